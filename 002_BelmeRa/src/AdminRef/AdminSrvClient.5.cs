@@ -1,0 +1,450 @@
+using System;
+using BelmeRa.Model;
+using System.Collections.Generic; 
+using System.Security.Cryptography;
+using BelmeRa.Model.Admin;
+using System.Threading;
+using System.ServiceModel;
+using System.Windows;
+using System.CodeDom.Compiler;
+using System.Windows.Threading;
+using System.ServiceModel.Channels;
+	
+
+namespace BelmeRa.AdminRef { 
+    public partial class AdminSrvClient : System.ServiceModel.ClientBase<AdminSrv>, AdminSrv
+	{
+		
+		/// <summary>
+		/// Runs the save on a new thread and raises SaveBranchProfileSettingCompleted on the UI
+		/// thread with the result or the caught error. Failures inside the call never reach the
+		/// caller directly.
+		/// </summary>
+		public void SaveBranchProfileSettingAsync(int intUserId, string strSettings, object userState)
+		{			
+			
+			// New threads are foreground by default, so a call in flight keeps the process alive
+			// until it returns. Each call gets its own thread, so overlapping calls may complete
+			// in any order.
+			var thread = new Thread(delegate() 
+			{
+				Exception error = null;
+				string obj = null;	
+				
+				try 
+				{
+				
+					// Local BLL is used only for a non-branch login on a non-cloud database.
+					// Branch logins and cloud databases both go through the remote service.
+					if(!ModuleHelper.IsBranchLogin )
+                    {
+						if(!ModuleHelper.IsCloudDatabase)
+							obj = new BLL.Admin.SetBranchProfileBLL(DspProvider).SaveBranchProfile(intUserId, strSettings);
+						else
+							obj = this.SaveBranchProfileSetting(intUserId, strSettings);
+					}
+					else                                     
+						obj = this.SaveBranchProfileSetting(intUserId, strSettings);
+
+				}
+				catch (Exception e) 
+				{
+					// Caught rather than rethrown, because an unhandled exception on this thread
+					// would end the process. obj stays null here.
+					error = e;
+				}
+
+				// Requires Application.Current to be set. Handlers run on the UI thread so they
+				// can touch controls. The empty array matches the parameterless Action.
+				Application.Current.Dispatcher.BeginInvoke(new Action(() =>
+				{
+					// Tested when the dispatcher runs the action. With no subscriber, the result
+					// and any error are dropped silently.
+					if ((this.SaveBranchProfileSettingCompleted != null)) 
+					{
+						// Cancelled is always false because there is no cancellation path.
+						this.SaveBranchProfileSettingCompleted(this, new SaveBranchProfileSettingCompletedEventArgs(new object[] {obj}, error, false, ((System.Object)(userState))));
+					}
+					error = null;
+				}), new object[] { });
+
+			});
+
+			thread.Start();
+		}
+	}
+
+
+
+
+	public partial class AdminSrvClient : System.ServiceModel.ClientBase<AdminSrv>, AdminSrv
+	{
+
+		/// <summary>
+		/// Same pattern as the save above: routes the read, then raises GetOperatorsCompleted on
+		/// the UI thread.
+		/// </summary>
+		public void GetOperatorsAsync(object userState)
+		{
+			
+			var thread = new Thread(delegate()
+			{
+				
+				
+				Exception error = null;
+				List<OperatorsSC> obj = null;	
+
+				try {
+					if(!ModuleHelper.IsBranchLogin)
+					{
+						if(!ModuleHelper.IsCloudDatabase)
+							obj = new BLL.Admin.BranchSecuritiesBLL(DspProvider).GetOperators();
+						else
+							obj = this.GetOperators();
+					}
+					else
+						obj = this.GetOperators();
+				}
+				catch(Exception e) 
+				{				
+					error = e;
+				}
+
+				Application.Current.Dispatcher.BeginInvoke(new Action(() =>
+				{
+					if ((this.GetOperatorsCompleted != null)) 
+					{
+						this.GetOperatorsCompleted(this, new GetOperatorsCompletedEventArgs(new object[] {obj}, error, false, ((System.Object)(userState))));
+					}
+					error = null;
+				}), new object[] { });
+
+			});
+
+			thread.Start();
+
+		}
+	}
+
+
+
+	public partial class AdminSrvClient : System.ServiceModel.ClientBase<AdminSrv>, AdminSrv
+	{
+
+		/// <summary>
+		/// The credentials are passed unchanged to whichever path the routing selects.
+		/// </summary>
+		public void AddBranchLevelOperatorDetailsAsync(BelmeRa.Model.Admin.SecurityDetailsSC objOperator, string strUsername, string strALTID, string strPassword, object userState)
+		{			
+			var thread = new Thread(delegate() 
+			{				
+				Exception error = null;
+				string obj = null;	
+				
+				try 
+				{
+					if(!ModuleHelper.IsBranchLogin )
+					{
+						if(!ModuleHelper.IsCloudDatabase)
+							obj = new BLL.Admin.BranchSecuritiesBLL(DspProvider).AddBranchLevelConfiguration(objOperator, strUsername, strALTID, strPassword);
+						else
+							obj = this.AddBranchLevelOperatorDetails(objOperator, strUsername, strALTID, strPassword);
+					}
+					else 
+						obj = this.AddBranchLevelOperatorDetails(objOperator, strUsername, strALTID, strPassword);
+				}
+				catch(Exception e) 
+				{						
+					error = e;
+				}
+
+				Application.Current.Dispatcher.BeginInvoke(new Action(() =>
+				{
+					if ((this.AddBranchLevelOperatorDetailsCompleted != null)) 
+					{
+						this.AddBranchLevelOperatorDetailsCompleted(this, new AddBranchLevelOperatorDetailsCompletedEventArgs(new object[] {obj}, error, false, ((System.Object)(userState))));
+					}
+					error = null;
+				}), new object[] { });
+			});
+
+			thread.Start();
+		}
+	}
+
+
+	public partial class AdminSrvClient : System.ServiceModel.ClientBase<AdminSrv>, AdminSrv
+	{
+		/// <summary>
+		/// Result type differs by path, hence obj is typed as object.
+		/// </summary>
+		public void CheckOperatorAsync(int intBranchID, string strUserName, string strPassword, object userState)
+		{			
+			var thread = new Thread(delegate() 
+			{				
+				Exception error = null;
+
+				object obj = null;
+				
+				try 
+				{
+					// Same routing as the nested form in the other methods, written as one
+					// condition.
+					if(!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase)
+						obj = new BLL.Admin.BranchSecuritiesBLL(DspProvider).CheckOperator(intBranchID, strUserName, strPassword);
+					else
+					{
+						// Remote results are copied into a ListContainer, so a null or empty reply
+						// yields an empty container rather than null. The local result is passed
+						// through as returned.
+						ListContainer objResult = new ListContainer();
+
+						var obj1 = this.CheckOperator(intBranchID, strUserName, strPassword);
+
+						if(obj1 != null && obj1.Count>0)
+						{
+							foreach( var objTemp in obj1)
+								objResult.Add(objTemp);
+						}
+
+						obj = objResult;
+					}
+				}
+				catch(Exception e) 
+				{						
+					error = e;
+				}
+
+				Application.Current.Dispatcher.BeginInvoke(new Action(() =>
+				{
+					if ((this.CheckOperatorCompleted != null)) 
+					{
+						this.CheckOperatorCompleted(this, new CheckOperatorCompletedEventArgs(new object[] {obj}, error, false, ((System.Object)(userState))));
+					}
+					error = null;
+				}), new object[] { });
+
+			});
+
+			thread.Start();
+		}
+	}
+
+
+	public partial class AdminSrvClient : System.ServiceModel.ClientBase<AdminSrv>, AdminSrv
+	{
+
+		/// <summary>
+		/// Completion is raised through AddSetMenuOptionsCompleted. Ordering against other menu
+		/// saves is not guaranteed.
+		/// </summary>
+		public void AddSetMenuOptionsAsync(BelmeRa.Model.ServiceRequest objServiceRequest, int intOperatorID, string strUserId, string strALTID, BelmeRa.Model.WindowType enumWindowType, object userState)
+		{			
+			var thread = new Thread(delegate() 
+			{				
+				Exception error = null;
+				string obj = null;	
+				
+				try 
+				{
+					if(!ModuleHelper.IsBranchLogin )
+					{
+						if(!ModuleHelper.IsCloudDatabase)
+							obj = new BLL.Admin.SetMenuOptionsBLL(DspProvider).AddOperatorsMenu(objServiceRequest, intOperatorID, strUserId, strALTID, enumWindowType);
+						else
+							obj = this.AddSetMenuOptions(objServiceRequest, intOperatorID, strUserId, strALTID, enumWindowType);
+					}
+					else 
+						obj = this.AddSetMenuOptions(objServiceRequest, intOperatorID, strUserId, strALTID, enumWindowType);
+				}
+				catch(Exception e) 
+				{						
+					error = e;
+				}
+
+				Application.Current.Dispatcher.BeginInvoke(new Action(() =>
+				{
+					if ((this.AddSetMenuOptionsCompleted != null)) 
+					{
+						this.AddSetMenuOptionsCompleted(this, new AddSetMenuOptionsCompletedEventArgs(new object[] {obj}, error, false, ((System.Object)(userState))));
+					}
+					error = null;
+				}), new object[] { });
+			});
+
+			thread.Start();
+		}
+	}
+
+
+	public partial class AdminSrvClient : System.ServiceModel.ClientBase<AdminSrv>, AdminSrv
+	{
+
+		/// <summary>
+		/// Quick-launch entries come back as a ServiceResponse from either path.
+		/// </summary>
+		public void GetQuickLaunchAsync(string strLoginType, int intWindowType, object userState)
+		{			
+			var thread = new Thread(delegate() 
+			{			
+				Exception error = null;
+				ServiceResponse obj = null;	
+				
+				try 
+				{					
+					if(!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase)
+						obj = new BLL.Admin.SetMenuOptionsBLL(DspProvider).GetQuickLaunch(strLoginType, intWindowType);
+					else
+						obj = this.GetQuickLaunch(strLoginType, intWindowType);
+				}
+				catch(Exception e) 
+				{						
+					error = e;
+				}
+
+				Application.Current.Dispatcher.BeginInvoke(new Action(() =>
+				{
+					if ((this.GetQuickLaunchCompleted != null)) 
+					{
+						this.GetQuickLaunchCompleted(this, new GetQuickLaunchCompletedEventArgs(new object[] {obj}, error, false, ((System.Object)(userState))));
+					}
+					error = null;
+				}), new object[] { });
+			});
+
+			thread.Start();
+		}
+	}
+
+
+	public partial class AdminSrvClient : System.ServiceModel.ClientBase<AdminSrv>, AdminSrv
+	{
+
+		/// <summary>
+		/// obj is null in the event args if either path throws.
+		/// </summary>
+		public void GetMultiDPAsync(int intBranchId, object userState)
+		{			
+			var thread = new Thread(delegate() 
+			{				
+				Exception error = null;
+				List<MultiDPSettingsSC> obj = null;	
+				
+				try 
+				{
+					if(!ModuleHelper.IsBranchLogin )
+					{
+						if(!ModuleHelper.IsCloudDatabase)
+							obj = new BLL.Admin.MultiDPBLL(DspProvider).GetMultiDP(intBranchId);
+						else
+						obj = this.GetMultiDP(intBranchId);
+					}
+					else 
+						obj = this.GetMultiDP(intBranchId);
+				}
+				catch(Exception e) 
+				{						
+					error = e;
+				}
+
+				Application.Current.Dispatcher.BeginInvoke(new Action(() =>
+				{
+					if ((this.GetMultiDPCompleted != null)) 
+					{
+						this.GetMultiDPCompleted(this, new GetMultiDPCompletedEventArgs(new object[] {obj}, error, false, ((System.Object)(userState))));
+					}
+					error = null;
+				}), new object[] { });
+			});
+
+			thread.Start();
+		}
+	}
+
+
+	public partial class AdminSrvClient : System.ServiceModel.ClientBase<AdminSrv>, AdminSrv
+	{
+
+
+		/// <summary>
+		/// The single-condition routing here is equivalent to the nested form.
+		/// </summary>
+		public void AddMultiDPSettingsAsync(BelmeRa.Model.Admin.MultiDPSettingsSC objMultiDPSettingsSC, object userState)
+		{			
+			var thread = new Thread(delegate() 
+			{				
+				Exception error = null;
+				string obj = null;	
+				
+				try 
+				{
+					if(!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase)
+						obj = new BLL.Admin.MultiDPBLL(DspProvider).AddMultiDPSettings(objMultiDPSettingsSC);
+					else
+						obj = this.AddMultiDPSettings(objMultiDPSettingsSC);
+				}
+				catch(Exception e) 
+				{						
+					error = e;
+				}
+
+				Application.Current.Dispatcher.BeginInvoke(new Action(() =>
+				{
+					if ((this.AddMultiDPSettingsCompleted != null)) 
+					{
+						this.AddMultiDPSettingsCompleted(this, new AddMultiDPSettingsCompletedEventArgs(new object[] {obj}, error, false, ((System.Object)(userState))));
+					}
+					error = null;
+				}), new object[] { });
+			});
+
+			thread.Start();
+		}
+	}
+
+
+	public partial class AdminSrvClient : System.ServiceModel.ClientBase<AdminSrv>, AdminSrv
+	{
+
+		/// <summary>
+		/// Report notes for the branch. The result goes to GetReportNotesCompleted on the UI
+		/// thread.
+		/// </summary>
+		public void GetReportNotesAsync(int intBranchId, object userState)
+		{			
+			var thread = new Thread(delegate() 
+			{				
+				Exception error = null;
+				List<ReportNotesSC> obj = null;	
+				
+				try 
+				{
+					if(!ModuleHelper.IsBranchLogin )
+					{
+						if(!ModuleHelper.IsCloudDatabase)
+							obj = new BLL.Admin.ReportNotesBLL(DspProvider).GetReportNotes(intBranchId);
+						else
+							obj = this.GetReportNotes(intBranchId);
+					}
+					else 
+						obj = this.GetReportNotes(intBranchId);
+				}
+				catch(Exception e) 
+				{						
+					error = e;
+				}
+
+				Application.Current.Dispatcher.BeginInvoke(new Action(() =>
+				{
+					if ((this.GetReportNotesCompleted != null)) 
+					{
+						this.GetReportNotesCompleted(this, new GetReportNotesCompletedEventArgs(new object[] {obj}, error, false, ((System.Object)(userState))));
+					}
+					error = null;
+				}), new object[] { });
+			});
+
+			thread.Start();
+		}
+    }
+}

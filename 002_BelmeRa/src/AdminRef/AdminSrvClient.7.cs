@@ -1,0 +1,837 @@
+namespace BelmeRa.AdminRef {
+    
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    public partial class AdminSrvClient : System.ServiceModel.ClientBase<AdminSrv>, AdminSrv {
+        
+        /// <remarks/>
+        public void SaveChangedDetailsAsync(string userId, string userName, string newPassword, string forApplication) {
+            base.Channel.SaveChangedDetailsAsync(userId, userName, newPassword, forApplication);
+        }
+
+        /// <remarks/>
+        public event System.EventHandler<SaveChangedDetailsCompletedEventArgs> SaveChangedDetailsCompleted;
+
+        /// <remarks/>
+        public void GetCompanyMastersAsync(bool isDematMaster, string masterName) {
+            base.Channel.GetCompanyMastersAsync(isDematMaster, masterName);
+        }
+
+        /// <remarks/>
+        public event System.EventHandler<GetCompanyMastersCompletedEventArgs> GetCompanyMastersCompleted;
+
+        /// <remarks/>
+        public void AddDeleteCompanyAsync(byte[] binaryData, string masterName, bool isDematName, byte[] activePassiveCompanyIdXML, byte[] groupWiseCompanyIds, int masterId, int companyId, int dpId, bool isActivePassiveFlag, bool isDelete) {
+            base.Channel.AddDeleteCompanyAsync(binaryData, masterName, isDematName, activePassiveCompanyIdXML, groupWiseCompanyIds, masterId, companyId, dpId, isActivePassiveFlag, isDelete);
+        }
+
+        /// <remarks/>
+        public event System.EventHandler<AddDeleteCompanyCompletedEventArgs> AddDeleteCompanyCompleted;
+
+        /// <remarks/>
+        public void GetCompanyParametersAsync(bool isAllCompanies, string paramName) {
+            base.Channel.GetCompanyParametersAsync(isAllCompanies, paramName);
+        }
+
+        /// <remarks/>
+        public event System.EventHandler<GetCompanyParametersCompletedEventArgs> GetCompanyParametersCompleted;
+
+        /// <remarks/>
+        public void GetFirmListAsync() {
+            base.Channel.GetFirmListAsync();
+        }
+
+        /// <remarks/>
+        public event System.EventHandler<GetFirmListCompletedEventArgs> GetFirmListCompleted;
+
+        /// <remarks/>
+        public void SetComparametersAsync(int companyPK, int comParamName, string comParamValue, string paramDescriptionType) {
+            base.Channel.SetComparametersAsync(companyPK, comParamName, comParamValue, paramDescriptionType);
+        }
+
+        /// <remarks/>
+        public event System.EventHandler<SetComparametersCompletedEventArgs> SetComparametersCompleted;
+
+        /// <remarks/>
+        public void GetFinancialYearAsync(bool isAllYears) {
+            base.Channel.GetFinancialYearAsync(isAllYears);
+        }
+
+        /// <remarks/>
+        public event System.EventHandler<GetFinancialYearCompletedEventArgs> GetFinancialYearCompleted;
+
+        /// <remarks/>
+        public void SaveFinancialYearAsync(int clientID, int dpAccNo, System.Nullable<int> fYear, System.Nullable<System.DateTime> fromDate, System.Nullable<System.DateTime> toDate, bool isDelete, int userID) {
+            base.Channel.SaveFinancialYearAsync(clientID, dpAccNo, fYear, fromDate, toDate, isDelete, userID);
+        }
+
+        /// <remarks/>
+        public event System.EventHandler<SaveFinancialYearCompletedEventArgs> SaveFinancialYearCompleted;
+
+        /// <remarks/>
+        public void GetUsersAsync(string UserCode, bool isActive, string action) {
+            base.Channel.GetUsersAsync(UserCode, isActive, action);
+        }
+
+        /// <remarks/>
+        public event System.EventHandler<GetUsersCompletedEventArgs> GetUsersCompleted;
+
+        /// <remarks/>
+        public void AddEditDeleteUserAsync(BelmeRa.Model.Admin.UserMasterSC userMasterSC, string action) {
+            base.Channel.AddEditDeleteUserAsync(userMasterSC, action);
+        }
+
+        /// <remarks/>
+        public event System.EventHandler<AddEditDeleteUserCompletedEventArgs> AddEditDeleteUserCompleted;
+
+        /// <remarks/>
+        public void GetUserMenuRightsAsync(int userPK, string forApplication) {
+            this.GetUserMenuRightsAsync(userPK, forApplication, null);
+        }
+
+        /// <remarks/>
+        public void GetUserMenuRightsAsync(int userPK, string forApplication, object userState) {
+            if ((this._GetUserMenuRightsOperationCompleted == null)) {
+                this._GetUserMenuRightsOperationCompleted = new System.Threading.SendOrPostCallback(this.OnGetUserMenuRightsOperationCompleted);
+            }
+            try
+            {
+                System.Windows.Application.Current.Dispatcher.BeginInvoke(new System.Action(() => {
+                    BelmeRa.Model.ServiceResponse rcvdResponse = null;
+                    System.Exception rcvdException = null;
+                    try
+                    {
+                        if (!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase)
+                            rcvdResponse = new BLL.Admin.UserMenuRightsBLL(this.ConnectionString).GetUserMenuRights(userPK, forApplication);
+                        else
+                            rcvdResponse = this.GetUserMenuRights(userPK, forApplication);
+                    }
+                    catch (System.Exception ex)
+                    {
+                        rcvdException = ex;
+                    }
+                    System.Windows.Application.Current.Dispatcher.BeginInvoke(new System.Action(() => {
+                        if (this.GetUserMenuRightsCompleted != null)
+                            this.GetUserMenuRightsCompleted(this, new GetUserMenuRightsCompletedEventArgs(new object[] { rcvdResponse }, rcvdException, false, userState));
+                        rcvdException = null;
+                    }));
+                }));
+            }
+            catch { }
+        }
+
+        /// <remarks/>
+        public event System.EventHandler<GetUserMenuRightsCompletedEventArgs> GetUserMenuRightsCompleted;
+
+        /// <remarks/>
+        public void GetComPK_CDSLVersionAsync() {
+            base.Channel.GetComPK_CDSLVersionAsync();
+        }
+
+        /// <remarks/>
+        public event System.EventHandler<GetComPK_CDSLVersionCompletedEventArgs> GetComPK_CDSLVersionCompleted;
+
+        /// <remarks/>
+        public void GetActiveOnlineUsersAsync(int companyPK) {
+            base.Channel.GetActiveOnlineUsersAsync(companyPK);
+        }
+
+        /// <remarks/>
+        public event System.EventHandler<GetActiveOnlineUsersCompletedEventArgs> GetActiveOnlineUsersCompleted;
+
+        /// <remarks/>
+        public void GetEmailNoteAsync(bool isAllEmail) {
+            base.Channel.GetEmailNoteAsync(isAllEmail);
+        }
+
+        /// <remarks/>
+        public event System.EventHandler<GetEmailNoteCompletedEventArgs> GetEmailNoteCompleted;
+
+        /// <remarks/>
+        public void SaveEmailNoteAsync(string emailTo, string emailCC, string emailSubject, string emailNote, int portal, int emailType, int emailNotePK, bool isDelete, bool isEncrypt, int pINCode, int crBy, string userPass) {
+            base.Channel.SaveEmailNoteAsync(emailTo, emailCC, emailSubject, emailNote, portal, emailType, emailNotePK, isDelete, isEncrypt, pINCode, crBy, userPass);
+        }
+
+        /// <remarks/>
+        public event System.EventHandler<SaveEmailNoteCompletedEventArgs> SaveEmailNoteCompleted;
+
+        /// <remarks/>
+        public void GetBranchProfileSettingAsync() {
+            base.Channel.GetBranchProfileSettingAsync();
+        }
+
+        /// <remarks/>
+        public event System.EventHandler<GetBranchProfileSettingCompletedEventArgs> GetBranchProfileSettingCompleted;
+
+        /// <remarks/>
+        public void SaveBranchProfileSettingAsync(string contactPerson, string contactPersonMobile, string contactPersonEmail, string contactPersonPhone, string emailIdName, string smtpServer, int port, bool isSmtpSsl, string emailId, string companyPassword, bool useFTPDetails, string hostURL, string userName, string userPassword, string hostRemoteDecryptPath, bool isAAndChgEnable, int insufficientBalanceSMSDay, string insufficientBalanceSMSTime) {
+            base.Channel.SaveBranchProfileSettingAsync(contactPerson, contactPersonMobile, contactPersonEmail, contactPersonPhone, emailIdName, smtpServer, port, isSmtpSsl, emailId, companyPassword, useFTPDetails, hostURL, userName, userPassword, hostRemoteDecryptPath, isAAndChgEnable, insufficientBalanceSMSDay, insufficientBalanceSMSTime);
+        }
+
+        /// <remarks/>
+        public event System.EventHandler<SaveBranchProfileSettingCompletedEventArgs> SaveBranchProfileSettingCompleted;
+
+        /// <remarks/>
+        public void GetOperatorsAsync(int accClientPK, int userPK, bool isShowNonInternalOperators) {
+            base.Channel.GetOperatorsAsync(accClientPK, userPK, isShowNonInternalOperators);
+        }
+
+        /// <remarks/>
+        public event System.EventHandler<GetOperatorsCompletedEventArgs> GetOperatorsCompleted;
+
+        /// <remarks/>
+        public void AddBranchLevelOperatorDetailsAsync(BelmeRa.Model.Admin.OperatorsSC moduleInstanceSC) {
+            base.Channel.AddBranchLevelOperatorDetailsAsync(moduleInstanceSC);
+        }
+
+        /// <remarks/>
+        public event System.EventHandler<AddBranchLevelOperatorDetailsCompletedEventArgs> AddBranchLevelOperatorDetailsCompleted;
+
+        /// <remarks/>
+        public void CheckOperatorAsync(string loginCode) {
+            base.Channel.CheckOperatorAsync(loginCode);
+        }
+
+        /// <remarks/>
+        public event System.EventHandler<CheckOperatorCompletedEventArgs> CheckOperatorCompleted;
+
+        /// <remarks/>
+        public void AddSetMenuOptionsAsync(int accClientPK, int accUserPK, string actionType, string topMenuVisibility) {
+            base.Channel.AddSetMenuOptionsAsync(accClientPK, accUserPK, actionType, topMenuVisibility);
+        }
+
+        /// <remarks/>
+        public event System.EventHandler<AddSetMenuOptionsCompletedEventArgs> AddSetMenuOptionsCompleted;
+
+        /// <remarks/>
+        public void GetQuickLaunchAsync(int accClientPK, int accUserPK) {
+            base.Channel.GetQuickLaunchAsync(accClientPK, accUserPK);
+        }
+
+        /// <remarks/>
+        public event System.EventHandler<GetQuickLaunchCompletedEventArgs> GetQuickLaunchCompleted;
+
+        /// <remarks/>
+        public void GetHideClientListAsync(int vClientPK, string vSearchString) {
+            this.GetHideClientListAsync(vClientPK, vSearchString, null);
+        }
+
+        /// <remarks/>
+        public void GetHideClientListAsync(int vClientPK, string vSearchString, object userState) {
+            if ((this._GetHideClientListOperationCompleted == null)) {
+                this._GetHideClientListOperationCompleted = new System.Threading.SendOrPostCallback(this.OnGetHideClientListOperationCompleted);
+            }
+            try
+            {
+                System.Windows.Application.Current.Dispatcher.BeginInvoke(new System.Action(() => {
+                    BelmeRa.Model.ServiceResponse rcvdResponse = null;
+                    System.Exception rcvdException = null;
+                    try
+                    {
+                        if (!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase)
+                            rcvdResponse = new BLL.Admin.AccountLevelSecurityBLL(this.ConnectionString).GetHideClientList(vClientPK, vSearchString);
+                        else
+                            rcvdResponse = this.GetHideClientList(vClientPK, vSearchString);
+                    }
+                    catch (System.Exception ex)
+                    {
+                        rcvdException = ex;
+                    }
+                    System.Windows.Application.Current.Dispatcher.BeginInvoke(new System.Action(() => {
+                        if (this.GetHideClientListCompleted != null)
+                            this.GetHideClientListCompleted(this, new GetHideClientListCompletedEventArgs(new object[] { rcvdResponse }, rcvdException, false, userState));
+                        rcvdException = null;
+                    }));
+                }));
+            }
+            catch { }
+        }
+
+        /// <remarks/>
+        public event System.EventHandler<GetHideClientListCompletedEventArgs> GetHideClientListCompleted;
+
+        /// <remarks/>
+        public void InsertAccountLevelSecurityAsync(byte[] hideXML, string action, BelmeRa.Model.Admin.AccordLevelSecuritySC accountLevelSecuritySC) {
+            this.InsertAccountLevelSecurityAsync(hideXML, action, accountLevelSecuritySC, null);
+        }
+
+        /// <remarks/>
+        public void InsertAccountLevelSecurityAsync(byte[] hideXML, string action, BelmeRa.Model.Admin.AccordLevelSecuritySC accountLevelSecuritySC, object userState) {
+            if ((this._InsertAccountLevelSecurityOperationCompleted == null)) {
+                this._InsertAccountLevelSecurityOperationCompleted = new System.Threading.SendOrPostCallback(this.OnInsertAccountLevelSecurityOperationCompleted);
+            }
+            try
+            {
+                System.Windows.Application.Current.Dispatcher.BeginInvoke(new System.Action(() => {
+                    string rcvdResponse = null;
+                    System.Exception rcvdException = null;
+                    try
+                    {
+                        if (!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase)
+                            rcvdResponse = new BLL.Admin.AccountLevelSecurityBLL(this.ConnectionString).InsertAccountLevelSecurity(hideXML, action, accountLevelSecuritySC);
+                        else
+                            rcvdResponse = this.InsertAccountLevelSecurity(hideXML, action, accountLevelSecuritySC);
+                    }
+                    catch (System.Exception ex)
+                    {
+                        rcvdException = ex;
+                    }
+                    System.Windows.Application.Current.Dispatcher.BeginInvoke(new System.Action(() => {
+                        if (this.InsertAccountLevelSecurityCompleted != null)
+                            this.InsertAccountLevelSecurityCompleted(this, new InsertAccountLevelSecurityCompletedEventArgs(new object[] { rcvdResponse }, rcvdException, false, userState));
+                        rcvdException = null;
+                    }));
+                }));
+            }
+            catch { }
+        }
+
+        /// <remarks/>
+        public event System.EventHandler<InsertAccountLevelSecurityCompletedEventArgs> InsertAccountLevelSecurityCompleted;
+        
+        /// <remarks/>
+        public void GetCDSLAPISettingsAsync() {
+            this.GetCDSLAPISettingsAsync(null);
+        }
+
+        /// <remarks/>
+        public void GetCDSLAPISettingsAsync(object userState) {
+            if ((this._GetCDSLAPISettingsOperationCompleted == null)) {
+                this._GetCDSLAPISettingsOperationCompleted = new System.Threading.SendOrPostCallback(this.OnGetCDSLAPISettingsOperationCompleted);
+            }
+            try
+            {
+                System.Windows.Application.Current.Dispatcher.BeginInvoke(new System.Action(() => {
+                    BelmeRa.Model.ServiceResponse rcvdResponse = null;
+                    System.Exception rcvdException = null;
+                    try
+                    {
+                        if (!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase)
+                            rcvdResponse = new BLL.Admin.APISettingForCDSLExportBLL(this.ConnectionString).GetCDSLAPISettings();
+                        else
+                            rcvdResponse = this.GetCDSLAPISettings();
+                    }
+                    catch (System.Exception ex)
+                    {
+                        rcvdException = ex;
+                    }
+                    System.Windows.Application.Current.Dispatcher.BeginInvoke(new System.Action(() => {
+                        if (this.GetCDSLAPISettingsCompleted != null)
+                            this.GetCDSLAPISettingsCompleted(this, new GetCDSLAPISettingsCompletedEventArgs(new object[] { rcvdResponse }, rcvdException, false, userState));
+                        rcvdException = null;
+                    }));
+                }));
+            }
+            catch { }
+        }
+
+        /// <remarks/>
+        public event System.EventHandler<GetCDSLAPISettingsCompletedEventArgs> GetCDSLAPISettingsCompleted;
+
+        /// <remarks/>
+        public void SaveCDSLAPISettingsAsync(BelmeRa.Model.Admin.APISettingsSC aPISettingsSC, string vLoginUserName) {
+            this.SaveCDSLAPISettingsAsync(aPISettingsSC, vLoginUserName, null);
+        }
+
+        /// <remarks/>
+        public void SaveCDSLAPISettingsAsync(BelmeRa.Model.Admin.APISettingsSC aPISettingsSC, string vLoginUserName, object userState) {
+            try
+            {
+                System.Windows.Application.Current.Dispatcher.BeginInvoke(new System.Action(() => {
+                    string rcvdResponse = string.Empty;
+                    System.Exception rcvdException = null;
+                    try
+                    {
+                        if (!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase)
+                        {
+                            rcvdResponse = new BLL.Admin.APISettingForCDSLExportBLL(this.ConnectionString).SaveCDSLAPISettings(aPISettingsSC, vLoginUserName);
+                        }
+                        else
+                        {
+                            AdminSrvClient adminClient = ServiceFactory.GetAdminClient();
+                            rcvdResponse = adminClient.SaveCDSLAPISettings(aPISettingsSC, vLoginUserName);
+                        }
+                    }
+                    catch (System.Exception ex)
+                    {
+                        rcvdException = ex;
+                    }
+                    System.Windows.Application.Current.Dispatcher.BeginInvoke(new System.Action(() => {
+                        if (this.SaveCDSLAPISettingsCompleted != null)
+                            this.SaveCDSLAPISettingsCompleted(this, new SaveCDSLAPISettingsCompletedEventArgs(new object[] { rcvdResponse }, rcvdException, false, userState));
+                        rcvdException = null;
+                    }));
+                }));
+            }
+            catch { }
+        }
+
+        /// <remarks/>
+        public event System.EventHandler<SaveCDSLAPISettingsCompletedEventArgs> SaveCDSLAPISettingsCompleted;
+
+        /// <remarks/>
+        public void GetReportNotesAsync(BelmeRa.Model.Admin.ReportNotesSC reportNotesSC) {
+            if ((this._GetReportNotesOperationCompleted == null)) {
+                this._GetReportNotesOperationCompleted = new System.Threading.SendOrPostCallback(this.OnGetReportNotesOperationCompleted);
+            }
+            try
+            {
+                if (!ModuleHelper.IsBranchLogin)
+                {
+                    this.GetReportNotesCompleted(this, new GetReportNotesCompletedEventArgs(new object[] { ModuleHelper.IsCloudDatabase ? base.Channel.GetReportNotes(reportNotesSC) : base.Channel.GetReportNotes(reportNotesSC) }, null, false, null));
+                }
+                else
+                {
+                    System.Windows.Application.Current.Dispatcher.BeginInvoke(new System.Action(() => {
+                        System.Collections.Generic.List<BelmeRa.Model.Admin.ReportNotesSC> rcvdResponse = null;
+                        System.Exception rcvdException = null;
+                        try
+                        {
+                            rcvdResponse = base.Channel.GetReportNotes(reportNotesSC);
+                        }
+                        catch (System.Exception ex)
+                        {
+                            rcvdException = ex;
+                        }
+                        finally
+                        {
+                             if (this.GetReportNotesCompleted != null)
+                              this.GetReportNotesCompleted(this, new GetReportNotesCompletedEventArgs(new object[] { rcvdResponse }, rcvdException, false, null));
+                            rcvdException = null;
+                        }
+                    }));
+                }
+            }
+            catch { }
+        }
+
+        /// <remarks/>
+        public event System.EventHandler<GetReportNotesCompletedEventArgs> GetReportNotesCompleted;
+
+        /// <remarks/>
+        public void AddMultiDPSettingsAsync(BelmeRa.Model.Admin.MultiDPSettingsSC multiDPSettingsSC) {
+            base.Channel.AddMultiDPSettingsAsync(multiDPSettingsSC);
+        }
+        
+        /// <remarks/>
+        public event System.EventHandler<AddMultiDPSettingsCompletedEventArgs> AddMultiDPSettingsCompleted;
+        
+        /// <remarks/>
+        public void GetMultiDPAsync(BelmeRa.Model.Admin.MultiDPSettingsSC multiDPSettingsSC) {
+            base.Channel.GetMultiDPAsync(multiDPSettingsSC);
+        }
+        
+        /// <remarks/>
+        public event System.EventHandler<GetMultiDPCompletedEventArgs> GetMultiDPCompleted;
+    }
+    
+    public class SaveChangedDetailsCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        public SaveChangedDetailsCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public string Result {
+            get {
+                return ((string)(this.results[0]));
+            }
+        }
+        
+        /// <remarks/>
+        public string NewPassword {
+            get {
+                return ((string)(this.results[1]));
+            }
+        }
+    }
+    
+    public class GetCompanyMastersCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        public GetCompanyMastersCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public BelmeRa.Model.ServiceResponse Result {
+            get {
+                return ((BelmeRa.Model.ServiceResponse)(this.results[0]));
+            }
+        }
+    }
+    
+    public class AddDeleteCompanyCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        public AddDeleteCompanyCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public string Result {
+            get {
+                return ((string)(this.results[0]));
+            }
+        }
+    }
+    
+    public class GetCompanyParametersCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        public GetCompanyParametersCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public BelmeRa.Model.ServiceResponse Result {
+            get {
+                return ((BelmeRa.Model.ServiceResponse)(this.results[0]));
+            }
+        }
+    }
+    
+    public class GetFirmListCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        public GetFirmListCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public BelmeRa.Model.ServiceResponse Result {
+            get {
+                return ((BelmeRa.Model.ServiceResponse)(this.results[0]));
+            }
+        }
+    }
+    
+    public class SetComparametersCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        public SetComparametersCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public string Result {
+            get {
+                return ((string)(this.results[0]));
+            }
+        }
+    }
+    
+    public class GetFinancialYearCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        public GetFinancialYearCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public BelmeRa.Model.ServiceResponse Result {
+            get {
+                return ((BelmeRa.Model.ServiceResponse)(this.results[0]));
+            }
+        }
+    }
+    
+    public class SaveFinancialYearCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        public SaveFinancialYearCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public string Result {
+            get {
+                return ((string)(this.results[0]));
+            }
+        }
+    }
+    
+    public class GetUsersCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        public GetUsersCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public BelmeRa.Model.ServiceResponse Result {
+            get {
+                return ((BelmeRa.Model.ServiceResponse)(this.results[0]));
+            }
+        }
+        
+        /// <remarks/>
+        public string vAdminRole {
+            get {
+                return ((string)(this.results[1]));
+            }
+        }
+    }
+    
+    public class AddEditDeleteUserCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        public AddEditDeleteUserCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public string Result {
+            get {
+                return ((string)(this.results[0]));
+            }
+        }
+    }
+    
+    public class GetActiveOnlineUsersCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        public GetActiveOnlineUsersCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public BelmeRa.Model.ServiceResponse Result {
+            get {
+                return ((BelmeRa.Model.ServiceResponse)(this.results[0]));
+            }
+        }
+    }
+    
+    public class GetEmailNoteCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        public GetEmailNoteCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public BelmeRa.Model.ServiceResponse Result {
+            get {
+                return ((BelmeRa.Model.ServiceResponse)(this.results[0]));
+            }
+        }
+    }
+    
+    public class SaveEmailNoteCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        public SaveEmailNoteCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public string Result {
+            get {
+                return ((string)(this.results[0]));
+            }
+        }
+    }
+    
+    public class GetBranchProfileSettingCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        public GetBranchProfileSettingCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public BelmeRa.Model.ServiceResponse Result {
+            get {
+                return ((BelmeRa.Model.ServiceResponse)(this.results[0]));
+            }
+        }
+    }
+    
+    public class SaveBranchProfileSettingCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        public SaveBranchProfileSettingCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public string Result {
+            get {
+                return ((string)(this.results[0]));
+            }
+        }
+    }
+    
+    public class GetOperatorsCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        public GetOperatorsCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public System.Collections.Generic.List<BelmeRa.Model.Admin.OperatorsSC> Result {
+            get {
+                return ((System.Collections.Generic.List<BelmeRa.Model.Admin.OperatorsSC>)(this.results[0]));
+            }
+        }
+    }
+    
+    public class AddBranchLevelOperatorDetailsCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        public AddBranchLevelOperatorDetailsCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public string Result {
+            get {
+                return ((string)(this.results[0]));
+            }
+        }
+    }
+    
+    public class CheckOperatorCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        public CheckOperatorCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public BelmeRa.Model.ListContainer Result {
+            get {
+                return ((BelmeRa.Model.ListContainer)(this.results[0]));
+            }
+        }
+    }
+    
+    public class AddSetMenuOptionsCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        public AddSetMenuOptionsCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public string Result {
+            get {
+                return ((string)(this.results[0]));
+            }
+        }
+    }
+    
+    public class GetQuickLaunchCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        public GetQuickLaunchCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public BelmeRa.Model.ServiceResponse Result {
+            get {
+                return ((BelmeRa.Model.ServiceResponse)(this.results[0]));
+            }
+        }
+    }
+    
+    public class GetMultiDPCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        public GetMultiDPCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public System.Collections.Generic.List<BelmeRa.Model.Admin.MultiDPSettingsSC> Result {
+            get {
+                return ((System.Collections.Generic.List<BelmeRa.Model.Admin.MultiDPSettingsSC>)(this.results[0]));
+            }
+        }
+    }
+    
+    public class AddMultiDPSettingsCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        public AddMultiDPSettingsCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public string Result {
+            get {
+                return ((string)(this.results[0]));
+            }
+        }
+    }
+
+    public class GetReportNotesCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs
+    {
+
+        private object[] results;
+
+        public GetReportNotesCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) :
+                base(exception, cancelled, userState)
+        {
+            this.results = results;
+        }
+
+        /// <remarks/>
+        public System.Collections.Generic.List<BelmeRa.Model.Admin.ReportNotesSC> Result
+        {
+            get
+            {
+                return ((System.Collections.Generic.List<BelmeRa.Model.Admin.ReportNotesSC>)(this.results[0]));
+            }
+        }
+    }
+}

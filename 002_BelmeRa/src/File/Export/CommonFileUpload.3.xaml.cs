@@ -1,0 +1,38 @@
+using AppControls;
+using AppModel;
+using DevExpress.Xpf.Editors.Settings;
+using DevExpress.Xpf.LayoutControl;
+using Ionic.Zip;
+using BelmeRa.FileRef;
+using BelmeRa.Model.App;
+using BelmeRa.Model.ApprovalFlow;
+using BelmeRa.Model.Export;
+using BelmeRa.Model.POFinance;
+using BelmeRa.Model.WorkFlow;
+using BelmeRa.PDF;
+using BelmeRa.Print;
+using BelmeRa.Util;
+using System.IO;
+using System.Runtime.CompilerServices;
+using System.ServiceModel;
+using System.Windows;
+using System.Windows.Markup;
+
+namespace BelmeRa.File.Export
+{
+    /// <summary>
+    /// CommonFileUpload.xaml 的交互逻辑
+    /// </summary>
+    public partial class CommonFileUpload : BaseControl, IComponentConnector, IStyleConnector
+    {
+        private void CommonFileUpload_DataReceived(CommonFileUploadSC commonFileUploadSC)
+        {
+            // Raised before the request so the busy indicator covers the whole round trip; this
+            // method never clears it, so it stays set after the call returns.
+            base.IsLoading = true;
+            // Returns without waiting for the records; every invocation sends a new request, even
+            // with unchanged criteria.
+            cc73135ea0272b4fd6f0cb66f234e08eb.GetExportCommonFileUploadRecordsAsync(commonFileUploadSC, null);
+        }
+    }
+}

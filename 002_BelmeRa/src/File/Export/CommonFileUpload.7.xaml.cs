@@ -1,0 +1,391 @@
+using AppControls;
+using DevExpress.Data.Filtering;
+using DevExpress.XtraReports.UI;
+using DevExpress.Xpf.Grid;
+using BelmeRa.BLL;
+using BelmeRa.Classes;
+using BelmeRa.Core.Enums.FileExport;
+using BelmeRa.Core.Exceptions;
+using BelmeRa.Exceptions;
+using BelmeRa.Export.BLL;
+using BelmeRa.Export.Model;
+using BelmeRa.File.Export.Criteria;
+using BelmeRa.File.Export.Report;
+using BelmeRa.Model;
+using BelmeRa.Model.Authentication;
+using BelmeRa.Services;
+using BelmeRa.Services.Web;
+using BelmeRa.Services.Web.File.Export;
+using BelmeRa.Utilities;
+using BelmeRa.Utilities.Logger;
+using System;
+using System.Data;
+using System.IO;
+using System.Linq;
+using System.Windows;
+using System.Windows.Controls;
+using File = System.IO.File;
+
+namespace BelmeRa.File.Export
+{
+    public partial class CommonFileUpload : BaseControl, IBaseControl
+    {
+        #region Member Variables...
+
+        #endregion
+
+        #region Additional Constructors...
+
+        public CommonFileUpload()
+        {
+            InitializeComponent();
+            // Handlers can be attached only after InitializeComponent has created the named
+            // controls.
+            AttachLayoutEvents();
+
+            AppInfo = new AppInfo()
+            {
+                AppControl = AppControlList.File_Export,
+                AppPage = AppPageList.Common_File_Upload
+            };
+
+            // The same ExportDb instance is kept in db and used as DataContext. The grid handlers
+            // rebind to this instance.
+            DataContext = db = new ExportDb();
+        }
+        #endregion
+
+        #region Layout Events...
+        private void AttachLayoutEvents()
+        {
+            c6c049eab34f0bdf76c34d2d5009d9e30.SelectedTabChanged += ParameterTab_SelectedTabChanged;
+
+            c417a62fc027293ea0f3ab3999bbcb5b3.EditValueChanged += ChkEasiestExport_EditValueChanged;
+            c4999ba3166ee48d106044514a7022fe3.EditValueChanged += ChkAPIExport_EditValueChanged;
+
+            ca26c3d420a2e40de762d807a3e87ab17.SelectedIndexChanged += cboExportFileName_SelectedIndexChanged;
+            c50e9be2a37cff6fe66506c358f0c57d4.SelectedIndexChanged += cbooffmarketExchangeIDOM_SelectedIndexChanged;
+            c330c3d3398f0778505d3f26b291c79de.SelectedIndexChanged += cbooffmarketExchangeID_SelectedIndexChanged;
+            c4216b148fd22ac525950ec9a6302b477.SelectedIndexChanged += cbooffmarketSettlementID_SelectedIndexChanged;
+            cfd16f84b7edb25c5abac9eae4d6ddb35.SelectedIndexChanged += cbooffmarketCMID_SelectedIndexChanged;
+
+            ce421061abb4f376836165cc67ab6b1a7.Validate += ChkExportAll_Validate;
+
+            c86fcfdd880955ca83b6639324014a07a.ColumnsPopulated += DgvExportList_ColumnsPopulated;
+            c86fcfdd880955ca83b6639324014a07a.ItemsSourceChanged += DgvExportList_ItemsSourceChanged;
+            c0b20f0b0f962cd5a8c290f933d394a09.InvalidRowException += DgvExportListView_InvalidRowException;
+
+            c2f0b1161098eac794ac02acd9d09aade.ColumnsPopulated += DgvExportPendingList_ColumnsPopulated;
+            c2f0b1161098eac794ac02acd9d09aade.ItemsSourceChanged += DgvExportPendingList_ItemsSourceChanged;
+            c334c3e549c4efd8506ea2c83a9dc3426.InvalidRowException += DgvExportPendingListView_InvalidRowException;
+
+            c8237f28056b014debd4e0ab2a154b251.ColumnsPopulated += DgvRecentExportList_ColumnsPopulated;
+            c8237f28056b014debd4e0ab2a154b251.ItemsSourceChanged += DgvRecentExportList_ItemsSourceChanged;
+            c95c727eb7a52a20664d3cd7bb3779273.InvalidRowException += DgvRecentExportListView_InvalidRowException;
+        }
+        #endregion
+
+        #region Member Functions...
+        /* RECENT EXPORT GRID - EVENTS */
+        private void DgvRecentExportList_ColumnsPopulated(object sender, RoutedEventArgs e)
+        {
+            try
+            {
+                #region Sorting...
+
+
+                #endregion
+            }
+            catch (Exception ex)
+            {
+                MsgBox.Show(ex);
+            }
+            finally
+            {
+                // Clearing DataContext and then setting the same ExportDb again makes the bindings
+                // re-evaluate. Assigning the object that is already there would not refresh them.
+                DataContext = null;
+                DataContext = db;
+                // The loading flag is cleared in finally, so the busy indicator is updated even
+                // when sorting throws.
+                this.IsLoading = false;
+
+                SetBusyIndicatorVisibility();
+            }
+
+        }
+
+        private void DgvRecentExportList_ItemsSourceChanged(object sender, ItemsSourceChangedEventArgs e)
+        {
+        }
+
+        private void DgvRecentExportListView_InvalidRowException(object sender, InvalidRowExceptionEventArgs e)
+        {
+            // Invalid-row errors from this grid are ignored instead of showing the grid's default
+            // error handling.
+            e.ExceptionMode = ExceptionMode.Ignore;
+        }
+
+        /* EXPORT PENDING GRID - EVENTS */
+        private void DgvExportPendingList_ColumnsPopulated(object sender, RoutedEventArgs e)
+        {
+            try
+            {
+                #region Sorting...
+
+
+                #endregion
+            }
+            catch (Exception ex)
+            {
+                MsgBox.Show(ex);
+            }
+            finally
+            {
+                // Same rebinding and busy-indicator reset as for the recent export grid.
+                DataContext = null;
+                DataContext = db;
+                this.IsLoading = false;
+
+                SetBusyIndicatorVisibility();
+            }
+
+        }
+
+        private void DgvExportPendingList_ItemsSourceChanged(object sender, ItemsSourceChangedEventArgs e)
+        {
+        }
+
+        private void DgvExportPendingListView_InvalidRowException(object sender, InvalidRowExceptionEventArgs e)
+        {
+            // Invalid-row errors from the pending grid are ignored the same way.
+            e.ExceptionMode = ExceptionMode.Ignore;
+        }
+
+        /* EXPORT LIST - GRID - EVENTS */
+        private void DgvExportList_ColumnsPopulated(object sender, RoutedEventArgs e)
+        {
+            try
+            {
+                #region Sorting...
+
+                //Grid sorting...
+                MsgBox.SetSortOrder(dgvExportList.Columns, "ExportKey", DevExpress.Data.ColumnSortOrder.Ascending);
+
+                #endregion
+            }
+            catch (Exception ex)
+            {
+                MsgBox.Show(ex);
+            }
+            finally
+            {
+                // Same rebinding and busy-indicator reset as for the other grids, done after
+                // ExportKey sorting is applied.
+                DataContext = null;
+                DataContext = db;
+                this.IsLoading = false;
+
+                SetBusyIndicatorVisibility();
+            }
+        }
+
+        private void DgvExportList_ItemsSourceChanged(object sender, ItemsSourceChangedEventArgs e)
+        {
+        }
+
+        private void DgvExportListView_InvalidRowException(object sender, InvalidRowExceptionEventArgs e)
+        {
+            // Invalid-row errors from the export list grid are ignored the same way.
+            e.ExceptionMode = ExceptionMode.Ignore;
+        }
+
+
+        private void UpdateExportParameterSelections(int pintExportID, int pintExportTemplateID, int pintExportCriteriaID, int pintExportMarketID, int pintSettlementCycleID, int pintClearingMemberID, int pintClearingMemberAccountID)
+        {
+            try
+            {
+
+                // The chosen file name is read before the lists reload so it can be picked again
+                // afterwards.
+                string lstrExportFileName = cboExportFileName.SelectedItem as string;
+
+                bool lblnIsExportCriteriaChanged = false;
+                bool lblnIsExportMarketChanged = false;
+                bool lblnIsSettlementCycleChanged = false;
+                bool lblnIsClearingMemberChanged = false;
+                bool lblnIsClearingMemberAccountChanged = false;
+
+                #region Load Export Criteria.
+                // A template ID of -1 means no template is chosen. Every dependent list is emptied
+                // and the method returns before the back end is queried.
+                if (pintExportTemplateID == -1)
+                {
+                    cboExportName.EditValue = null;
+
+                    cboExportCriteria.EditValue = null;
+                    cboExportCriteria.ItemsSource = null;
+
+                    cboExportMarket.EditValue = null;
+                    cboExportMarket.ItemsSource = null;
+
+                    cboSettlementCycle.EditValue = null;
+                    cboSettlementCycle.ItemsSource = null;
+
+                    cboClearingMember.EditValue = null;
+                    cboClearingMember.ItemsSource = null;
+
+                    cboClearingMemberAccount.EditValue = null;
+                    cboClearingMemberAccount.ItemsSource = null;
+                    return;
+                }
+
+                var fdsExportCriteria = BRBL.UpdateExportParameterSelection(pintExportID, pintExportTemplateID, 
+                    pintExportCriteriaID, pintExportMarketID, pintSettlementCycleID, pintClearingMemberID, pintClearingMemberAccountID);
+
+                // The flags cascade, so a change at one level reloads every list below it. For
+                // example, if table 0 is empty but table 4 has rows, the settlement cycle,
+                // clearing member and account lists get new items while criteria and market keep
+                // theirs. Only the even-numbered tables are read here.
+                lblnIsExportCriteriaChanged = (fdsExportCriteria.Tables.Count > 0) && (fdsExportCriteria.Tables[0].Rows.Count > 0);
+                lblnIsExportMarketChanged = lblnIsExportCriteriaChanged || ((fdsExportCriteria.Tables.Count > 2) && (fdsExportCriteria.Tables[2].Rows.Count > 0));
+                lblnIsSettlementCycleChanged = lblnIsExportMarketChanged || ((fdsExportCriteria.Tables.Count > 4) && (fdsExportCriteria.Tables[4].Rows.Count > 0));
+                lblnIsClearingMemberChanged = lblnIsSettlementCycleChanged || ((fdsExportCriteria.Tables.Count > 6) && (fdsExportCriteria.Tables[6].Rows.Count > 0));
+                lblnIsClearingMemberAccountChanged = lblnIsClearingMemberChanged || ((fdsExportCriteria.Tables.Count > 8) && (fdsExportCriteria.Tables[8].Rows.Count > 0));
+
+                if (lblnIsExportCriteriaChanged)
+                {
+
+                    cboExportCriteria.ItemsSource = fdsExportCriteria.Tables[0];
+
+                    // Lists are reselected from the passed IDs only when the criteria table has
+                    // rows. When a later level alone changed, its list gets new items without a
+                    // reselection. The first column of each list is the one matched against the
+                    // ID.
+                    if ((lblnIsExportCriteriaChanged) && (cboExportCriteria.Items != null))
+                        cboExportCriteria.SelectChangedOnly(cboExportCriteria.View.Columns[0], Comparison.Equals, pintExportCriteriaID);
+
+                }
+                #endregion
+
+                #region Load Market.
+                if (lblnIsExportMarketChanged)
+                {
+                    cboExportMarket.ItemsSource = fdsExportCriteria.Tables[2];
+
+                    if ((lblnIsExportCriteriaChanged) && (cboExportMarket.Items != null))
+                        cboExportMarket.SelectChangedOnly(cboExportMarket.View.Columns[0], Comparison.Equals, pintExportMarketID);
+
+                }
+                #endregion
+
+                #region Load Settlement Cycle
+                if (lblnIsSettlementCycleChanged)
+                {
+                    cboSettlementCycle.ItemsSource = fdsExportCriteria.Tables[4];
+
+                    if ((lblnIsExportCriteriaChanged) && (cboSettlementCycle.Items != null))
+                        cboSettlementCycle.SelectChangedOnly(cboSettlementCycle.View.Columns[0], Comparison.Equals, pintSettlementCycleID);
+                }
+                #endregion
+
+                #region Load Clearing Member
+                if (lblnIsClearingMemberChanged)
+                {
+                    cboClearingMember.ItemsSource = fdsExportCriteria.Tables[6];
+
+                    if ((lblnIsExportCriteriaChanged) && (cboClearingMember.Items != null))
+                        cboClearingMember.SelectChangedOnly(cboClearingMember.View.Columns[0], Comparison.Equals, pintClearingMemberID);
+                }
+                #endregion
+
+                #region Load Clearing Member Account
+                if (lblnIsClearingMemberAccountChanged)
+                {
+                    cboClearingMemberAccount.ItemsSource = fdsExportCriteria.Tables[8];
+
+                    if ((lblnIsExportCriteriaChanged) && (cboClearingMemberAccount.Items != null))
+                        cboClearingMemberAccount.SelectChangedOnly(cboClearingMemberAccount.View.Columns[0], Comparison.Equals, pintClearingMemberAccountID);
+
+                }
+                #endregion
+
+
+                #region Custom file name
+                // A previously chosen file name is restored by matching the ExportFileName column,
+                // and EditValue takes that row's first column. If no row matches, EditValue
+                // becomes null. With no earlier name and exactly one entry, that entry is picked
+                // only if its ExportTemplateID equals the passed template.
+                if (cboExportFileName.Items.IsNOTNull() && cboExportFileName.Items.Count > 0 && lstrExportFileName.IsNOTEmpty())
+                    cboExportFileName.EditValue = cboExportFileName.Items.Cast<object>().Where(i => ((DataRowView)i).Row.Field<string>("ExportFileName") == lstrExportFileName).Select(i => ((DataRowView)i).Row.ItemArray[0]).FirstOrDefault();
+                else if (cboExportFileName.Items.IsNotNull() && cboExportFileName.Items.Count == 1)
+                    cboExportFileName.EditValue = cboExportFileName.Items.Cast<object>().Where(i => ((DataRowView)i).Row.Field<int>("ExportTemplateID") == pintExportTemplateID && i is DataRowView)
+                    .Select(i => ((DataRowView)i).Row.ItemArray[0]).FirstOrDefault();
+
+                #endregion
+
+            }
+            catch (Exception ex)
+            {
+                // The error is logged here before being passed on to the caller.
+                ex.Log();
+
+                throw ex;
+            }
+        }
+
+        private void RefreshParameters()
+        {
+            // The current IDs are copied before InitializeParameters runs so that the earlier
+            // choices can be put back afterwards.
+            int lintExportID = db.ExpParameter.ExportID;
+            int lintExportTemplateID = db.ExpParameter.ExportTemplateID;
+            int lintExportCriteriaID = db.ExpParameter.ExportCriteriaID;
+            int lintExportMarketID = db.ExpParameter.ExportMarketID;
+            int lintSettlementCycle = db.ExpParameter.SettlementCycleID;
+            int lintClearingMemberID = db.ExpParameter.ClearingMemberID;
+            int lintClearingMemberAccountID = db.ExpParameter.ClearingMemberAccountID;
+
+            InitializeParameters();
+
+            // Only positive IDs are restored. Zero or negative values leave whatever
+            // InitializeParameters set.
+            if (lintExportID > 0) db.ExpParameter.SelectedExportID = lintExportID;
+            if (lintExportTemplateID > 0) db.ExpParameter.SelectedExportTemplateID = lintExportTemplateID;
+            if (lintExportCriteriaID > 0) db.ExpParameter.SelectedExportCriteriaID = lintExportCriteriaID;
+            if (lintExportMarketID > 0) db.ExpParameter.SelectedExportMarketID = lintExportMarketID;
+            if (lintSettlementCycle > 0) db.ExpParameter.SelectedSettlementCycleID = lintSettlementCycle;
+            if (lintClearingMemberID > 0) db.ExpParameter.SelectedClaerringmemberID = lintClearingMemberID;
+            if (lintClearingMemberAccountID > 0) db.ExpParameter.SelectedClearingMemberAccountID = lintClearingMemberAccountID;
+
+            // Application data is reloaded only after all saved selections have been reapplied.
+            RefreshApplicationData();
+        }
+
+        #endregion
+
+        private void ClearCheckedItems()
+        {
+            // Each grid is cleared only when it holds items. Deselecting, dropping the current row
+            // and clearing the view selection leaves no row checked or focused.
+            if (dgvExportList.Items.Count > 0)
+            {
+                dgvExportList.DeselectAllItems();
+                dgvExportListView.DataControl.CurrentItem = null;
+                dgvExportListView.ClearSelection();
+            }
+            if (dgvExportPendingList.Items.Count > 0)
+            {
+                dgvExportPendingList.DeselectAllItems();
+                dgvExportPendingListView.DataControl.CurrentItem = null;
+                dgvExportPendingListView.ClearSelection();
+            }
+            if (dgvRecentExportList.Items.Count > 0)
+            {
+                dgvRecentExportList.DeselectAllItems();
+                dgvRecentExportListView.DataControl.CurrentItem = null;
+                dgvRecentExportListView.ClearSelection();
+            }
+        }
+    }
+}

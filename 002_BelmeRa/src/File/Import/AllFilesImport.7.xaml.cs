@@ -1,0 +1,272 @@
+using BelmeRa.FileRef;
+using BelmeRa.Model;
+using System.Xml.Serialization;
+using System.IO;
+using DevExpress.Xpf.Grid;
+using System.ServiceModel;
+using System.Linq;
+using BelmeRa.Model.Import;
+using BelmeRa.ViewModel;
+using System.Collections.Generic;
+using System.Windows.Controls;
+using System.Windows.Input;
+using System.Windows;
+using AppControls;
+using MessageBox = System.Windows.Forms.MessageBox;
+
+namespace BelmeRa.File.Import
+{
+    public partial class AllFilesImport
+    {
+        private void btnShowError_Click(object sender, RoutedEventArgs e)
+        {
+            // The sender must be a Button with a non-null Tag; otherwise the cast or ToString
+            // throws.
+            var Btn = (Button)sender;
+            string eTag = Btn.Tag.ToString();
+            // The tag carries several parts. The text between '|' and '*' is the error tag that
+            // identifies the import row, and it is matched against both stats lists below.
+            var errTag = StringEditClass.TextBetweenChar(eTag, '|', '*');
+
+            // The single-file stats are checked before the multi-part grid rows, so a tag found in
+            // both lists is handled here. A tag found in neither list does nothing, and so does a
+            // tag with no matching case.
+            if (CurrBulkImportSC.Any(a => a.ErrorTag == errTag))
+            {
+                switch (errTag)
+                {
+                    case SysFileExtn.DPS:
+                        // Index 0 takes the first list of that element type in the last parsed
+                        // import result.
+                        Export_Templates<TempDpDetailsSC>(Parsedlst.GetSourceOfType<List<TempDpDetailsSC>>(0), "DpDetailsError");
+                        break;
+                    case SysFileExtn.BOB:
+                        Export_Templates<TempBankSC>(Parsedlst.GetSourceOfType<List<TempBankSC>>(0), "BankError");
+                        break;
+                    case SysFileExtn.DPB:
+                        Export_Templates<TempNsdlDpSC>(Parsedlst.GetSourceOfType<List<TempNsdlDpSC>>(0), "NsdlDPError");
+                        break;
+                    case SysFileExtn.RTA:
+                        Export_Templates<TempRTASC>(Parsedlst.GetSourceOfType<List<TempRTASC>>(0), "RTAError");
+                        break;
+                    case SysFileExtn.ISS:
+                        Export_Templates<TempIssuerSC>(Parsedlst.GetSourceOfType<List<TempIssuerSC>>(0), "IssuerError");
+                        break;
+                    case SysFileExtn.SEC:
+                        Export_Templates<TempISINSC>(Parsedlst.GetSourceOfType<List<TempISINSC>>(0), "ISINError");
+                        break;
+                    case SysFileExtn.SEC1:
+                        Export_Templates<TempExchangeSC>(Parsedlst.GetSourceOfType<List<TempExchangeSC>>(0), "ExchangeError");
+                        break;
+                    case SysFileExtn.COL:
+                        Export_Templates<TempSettlementSC>(Parsedlst.GetSourceOfType<List<TempSettlementSC>>(0), "SettlementError");
+                        break;
+                    case SysFileExtn.CM1:
+                        Export_Templates<TempCMIDSC>(Parsedlst.GetSourceOfType<List<TempCMIDSC>>(0), "CMIDError");
+                        break;
+                    case SysFileExtn.HLP:
+                        Export_Templates<TempCMIDdpa7SC>(Parsedlst.GetSourceOfType<List<TempCMIDdpa7SC>>(0), "CMIDError");
+                        break;
+                    case SysFileExtn.CLS:
+                        Export_Templates<TempClosingRatesSC>(Parsedlst.GetSourceOfType<List<TempClosingRatesSC>>(0), "ClosingRateError");
+                        break;
+                    case SysFileExtn.POS:
+                        Export_Templates<TempPinCodesSC>(Parsedlst.GetSourceOfType<List<TempPinCodesSC>>(0), "PinCodeError");
+                        break;
+                    case SysFileExtn.EMS:
+                        // For the multi-part account-opening types, a click in the main grid only
+                        // switches which of the four part grids is visible. Rows in that grid then
+                        // carry their own tags, which reach the branch below.
+                        GridControlMultiDP.Visibility = Visibility.Visible;
+                        GridControlMultiDPPOAL.Visibility = Visibility.Collapsed;
+                        GridControlMultiDPDPB9.Visibility = Visibility.Collapsed;
+                        GridControlMultiDPDPK3.Visibility = Visibility.Collapsed;
+                        ShowInformation("Data Exported at current location with name 'Data'.");
+                        break;
+                    case SysFileExtn.EMS1:
+                        GridControlMultiDP.Visibility = Visibility.Visible;
+                        GridControlMultiDPPOAL.Visibility = Visibility.Collapsed;
+                        GridControlMultiDPDPB9.Visibility = Visibility.Collapsed;
+                        GridControlMultiDPDPK3.Visibility = Visibility.Collapsed;
+                        ShowInformation("Data Exported at current location with name 'Data'.");
+                        break;
+                    case SysFileExtn.EMS2:
+                        GridControlMultiDP.Visibility = Visibility.Collapsed;
+                        GridControlMultiDPPOAL.Visibility = Visibility.Collapsed;
+                        GridControlMultiDPDPB9.Visibility = Visibility.Visible;
+                        GridControlMultiDPDPK3.Visibility = Visibility.Collapsed;
+                        ShowInformation("Data Exported at current location with name 'Data'.");
+                        break;
+                    case SysFileExtn.EMS4:
+                        GridControlMultiDP.Visibility = Visibility.Collapsed;
+                        GridControlMultiDPPOAL.Visibility = Visibility.Collapsed;
+                        GridControlMultiDPDPB9.Visibility = Visibility.Collapsed;
+                        GridControlMultiDPDPK3.Visibility = Visibility.Visible;
+                        ShowInformation("Data Exported at current location with name 'Data'.");
+                        break;
+                    case SysFileExtn.EMS3:
+                        GridControlMultiDP.Visibility = Visibility.Collapsed;
+                        GridControlMultiDPPOAL.Visibility = Visibility.Visible;
+                        GridControlMultiDPDPB9.Visibility = Visibility.Collapsed;
+                        GridControlMultiDPDPK3.Visibility = Visibility.Collapsed;
+                        ShowInformation("Data Exported at current location with name 'Data'.");
+                        break;
+                    case SysFileExtn.EMS5:
+                        Export_Templates<TempSMSAlertSC>(Parsedlst.GetSourceOfType<List<TempSMSAlertSC>>(0), "SMSAlertError");
+                        break;
+                    case SysFileExtn.STR:
+                        Export_Templates<TempTransactionsSC>(Parsedlst.GetSourceOfType<List<TempTransactionsSC>>(0), "TransactionError");
+                        break;
+                    case SysFileExtn.SHM:
+                        Export_Templates<TempHoldingsSC>(Parsedlst.GetSourceOfType<List<TempHoldingsSC>>(0), "HoldingError");
+                        break;
+                }
+            }
+            else if (CurrMultiDPGridSC.Any(f => f.ErrorTag == errTag))
+            {
+                // The text after '#' picks the part's file type. The error tag is added to the
+                // export name so that each part gets its own file name, for example
+                // "AcctOpeningError" followed by the EMS1 value and then the tag.
+                var vararray = StringEditClass.TextAfterChar(eTag, '#');
+
+                switch (vararray)
+                {
+                    case SysFileExtn.EMS:
+                        // EMS, EMS1 and EMS2 all produce TempAcctOpeningSC lists, so the right
+                        // list is found by file-type key rather than by type position.
+                        Export_Templates<TempAcctOpeningSC>(Parsedlst.GetSourceOfKey<List<TempAcctOpeningSC>>(SysFileExtn.EMS), $@"AcctOpeningError{SysFileExtn.EMS}{errTag}");
+                        break;
+                    case SysFileExtn.EMS1:
+                        Export_Templates<TempAcctOpeningSC>(Parsedlst.GetSourceOfKey<List<TempAcctOpeningSC>>(SysFileExtn.EMS1), $@"AcctOpeningError{SysFileExtn.EMS1}{errTag}");
+                        break;
+                    case SysFileExtn.EMS2:
+                        Export_Templates<TempAcctOpeningSC>(Parsedlst.GetSourceOfKey<List<TempAcctOpeningSC>>(SysFileExtn.EMS2), $@"AcctOpeningError{SysFileExtn.EMS2}{errTag}");
+                        break;
+                    case SysFileExtn.EMS4:
+                        Export_Templates<TempBsdaSC>(Parsedlst.GetSourceOfType<List<TempBsdaSC>>(0), $@"BSDAError{errTag}");
+                        break;
+                    case SysFileExtn.EMS3:
+                        Export_Templates<TempPOALinkSC>(Parsedlst.GetSourceOfType<List<TempPOALinkSC>>(0), $@"POALinkError{errTag}");
+                        break;
+                }
+
+            }
+        }
+
+        private void DgvVwMain_PreviewKeyPressed(object sender, PreviewKeyPressedArgs e)
+        {
+            // A negative handle means a group row or no focused data row, which has no ErrorTag
+            // cell to read.
+            if (DgvVwMain.FocusedRowHandle < 0)
+            {
+                return;
+            }
+
+            // F works as a keyboard shortcut for the row's error button. The focused row's
+            // ErrorTag is copied into the button's Tag so the handler gets the same input as it
+            // does from a click.
+            if (e.KeyEventArgs.Key == Key.F)
+            {
+                var btn = DgvVwMain.FindControlByType<System.Windows.Controls.Button>("btnErrMain");
+                btn.Tag = DgvVwSingleDP.GetCellValue(DgvVwMain.FocusedRowHandle, "ErrorTag").ToString();
+                btnShowError_Click(btn);
+            }
+        }
+
+        private void DgvVwMultiDP_PreviewKeyPressed(object sender, PreviewKeyPressedArgs e)
+        {
+            if (DgvVwMultiDP.FocusedRowHandle < 0)
+            {
+                return;
+            }
+
+            if (e.KeyEventArgs.Key == Key.F)
+            {
+                var btn = DgvVwMultiDP.FindControlByType<System.Windows.Controls.Button>("btnShowError");
+                btn.Tag = GridControlMultiDP.GetCellValue(DgvVwMultiDP.FocusedRowHandle, "ErrorTag").ToString();
+                btnShowError_Click(btn, ref ColName);
+            }
+        }
+
+        private void DgvVwMultiDPDPB9_PreviewKeyPressed(object sender, PreviewKeyPressedArgs e)
+        {
+            if (DgvVwMultiDPDPB9.FocusedRowHandle < 0)
+            {
+                return;
+            }
+
+            if (e.KeyEventArgs.Key == Key.F)
+            {
+                var btn = DgvVwMultiDPDPB9.FindControlByType<System.Windows.Controls.Button>("btnShowError");
+                btn.Tag = GridControlMultiDPDPB9.GetCellValue(DgvVwMultiDPDPB9.FocusedRowHandle, "ErrorTag").ToString();
+                btnShowError_Click(btn, ref ColName);
+            }
+        }
+
+        private void DgvVwMultiDPDPK3_PreviewKeyPressed(object sender, PreviewKeyPressedArgs e)
+        {
+            if (DgvVwMultiDPDPK3.FocusedRowHandle < 0)
+            {
+                return;
+            }
+
+            if (e.KeyEventArgs.Key == Key.F)
+            {
+                var btn = DgvVwMultiDPDPK3.FindControlByType<System.Windows.Controls.Button>("btnShowError");
+                btn.Tag = GridControlMultiDPDPK3.GetCellValue(DgvVwMultiDPDPK3.FocusedRowHandle, "ErrorTag").ToString();
+                btnShowError_Click(btn, ref ColName);
+            }
+        }
+
+        private void DgvVwMultiDPPOAL_PreviewKeyPressed(object sender, PreviewKeyPressedArgs e)
+        {
+            if (DgvVwMultiDPPOAL.FocusedRowHandle < 0)
+            {
+                return;
+            }
+
+            if (e.KeyEventArgs.Key == Key.F)
+            {
+                var btn = DgvVwMultiDPPOAL.FindControlByType<System.Windows.Controls.Button>("btnShowError");
+                btn.Tag = GridControlMultiDPPOAL.GetCellValue(DgvVwMultiDPPOAL.FocusedRowHandle, "ErrorTag").ToString();
+                btnShowError_Click(btn, ref ColName);
+            }
+        }
+
+        /// <summary>
+        /// This is the completion callback of the import service call.
+        /// </summary>
+        private void File_ImportDataCompleted(object sender, ImportDataCompletedEventArgs e)
+        {
+            // On failure, FileName and the uploaded file list are kept, so the same files stay
+            // available for another import attempt.
+            if (e.Error != null)
+            {
+                FillImportDetails(false);
+                SetGridState(GridStates.Ideal);
+                var reverse = MyMessageHelperEx.ShowServiceError(this, e.Error, null);
+            }
+            else
+            {
+                // A null result with no error leaves the screen unchanged.
+                if (e.Result != null)
+                {
+                    // Parsedlst is replaced here, and every later error export reads from it. It
+                    // must therefore be set before the stats and the recent-import grid are filled
+                    // from it.
+                    Parsedlst = Decompressor.DeSerialize(e.Result);
+                    FillStats(Parsedlst.GetSourceOfType<List<ImportStatsSC>>(0));
+                    ImportDetails.gridRecentImport.ItemsSource = Parsedlst.GetSourceOfType<List<RecentImportSC>>(0);
+                    FileName = string.Empty;
+                    SetGridState(GridStates.FillResult);
+                    // After a successful import, the uploaded files are cleared and import is
+                    // disabled, so the same batch is not submitted again from this state.
+                    TheFileUploadControl.Items.Clear();
+                    FillImportDetails(false);
+                    ShowInformation("Import completed successfully.");
+                    IsImportEnabled = false;
+                }
+            }
+        }
+    }
+}

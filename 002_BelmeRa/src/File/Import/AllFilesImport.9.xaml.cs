@@ -1,0 +1,200 @@
+using System;
+using System.ComponentModel;
+using System.IO;
+using AppControls;
+
+namespace BelmeRa.File.Import
+{
+    /// <summary>
+    /// 所有文件导入.xaml 的交互逻辑
+    /// </summary>
+    public partial class AllFilesImport : BaseControl
+    {
+        #region 自定义对象及枚举
+
+        public partial class AllFilesImportSC2 : INotifyPropertyChanged
+        {
+            public DateTime? FileDate
+            {
+                get { return c75cc215b2601afcb5d13acd0a4d34590; }
+                set
+                {
+                    c75cc215b2601afcb5d13acd0a4d34590 = value;
+                    c3cae80a5c5e0e1fd772ed63be2434323?.Invoke(this, new PropertyChangedEventArgs(nameof(FileDate)));
+                }
+            }
+            public int Succeeded
+            {
+                get { return _Succeeded; }
+                set
+                {
+                    _Succeeded = value;
+                    c3cae80a5c5e0e1fd772ed63be2434323?.Invoke(this, new PropertyChangedEventArgs(nameof(Succeeded)));
+                }
+            }
+            public int Total
+            {
+                get { return _Total; }
+                set
+                {
+                    _Total = value;
+                    c3cae80a5c5e0e1fd772ed63be2434323?.Invoke(this, new PropertyChangedEventArgs(nameof(Total)));
+                }
+            }
+            /// <summary>
+            /// When Total is nonzero, Failed is always Total minus Succeeded and the stored value
+            /// is ignored. Only when Total is zero does the value set here come back.
+            /// Convert.ToInt16 throws OverflowException if the difference falls outside the short
+            /// range, for example Total 40000 and Succeeded 0.
+            /// </summary>
+            public short Failed
+            {
+                get
+                {
+                    if (Total == 0)
+                    {
+                        return _Failed;
+                    }
+                    else
+                    {
+                        if (Succeeded == 0 || Succeeded != 0)
+                        {
+                            return Convert.ToInt16(Total - Succeeded);
+                        }
+                        return _Failed;
+                    }
+                }
+                set
+                {
+                    _Failed = value;
+                    c3cae80a5c5e0e1fd772ed63be2434323?.Invoke(this, new PropertyChangedEventArgs(nameof(Failed)));
+                }
+            }
+            /// <summary>
+            /// Joins the failed count, the file code and the succeeded count with slashes. For
+            /// example, Total 10 and Succeeded 8 give "2/" + FileCode + "/8". No change notice is
+            /// raised for this text.
+            /// </summary>
+            public string Error { get { return Failed.ToString() + "/" + FileCode + "/" + Succeeded.ToString(); } }
+
+            public double CalcPercent
+            {
+                get { return GetPercent(Succeeded, Total); }
+                set
+                {
+                    _CalcPercent = value;
+                    c3cae80a5c5e0e1fd772ed63be2434323?.Invoke(this, new PropertyChangedEventArgs(nameof(CalcPercent)));
+                }
+            }
+
+            public double ShowPercentage { get { return CalcPercent; } }
+
+            /// <summary>
+            /// Derived from Failed, so Total 10 and Succeeded 8 give Failed 2 and 20.
+            /// </summary>
+            public double ShowFailedPercentage { get { return GetPercent(Failed, Total); } }
+
+            /// <summary>
+            /// Rounds to two decimals. A zero vSum returns 0 instead of dividing by zero.
+            /// </summary>
+            public static double GetPercent(int vValue, int vSum)
+            {
+                if (vValue == 0 & vSum != 0)
+                {
+                    return 100.00;
+                }
+                else if (vValue == 0 & vSum == 0)
+                {
+                    return 0.00;
+                }
+                else if (vValue != 0 & vSum == 0)
+                {
+                    return 0.00;
+                }
+                else
+                {
+                    // Multiplying by 100.00 makes the division floating point, so 1 of 3 gives
+                    // 33.333... and rounds to 33.33 instead of truncating to 0.
+                    return Math.Round(vValue * 100.00 / vSum, 2);
+                }
+            }
+
+
+            public ItemInfo MyUploadItem
+            {
+                get { return cbfba36540c6c2d3c1913cd537e45efbb; }
+                set
+                {
+                    cbfba36540c6c2d3c1913cd537e45efbb = value;
+                    c3cae80a5c5e0e1fd772ed63be2434323?.Invoke(this, new PropertyChangedEventArgs(nameof(MyUploadItem)));
+                }
+            }
+            /// <summary>
+            /// Handlers go into the same delegate every setter invokes. Setters use ?.Invoke, so
+            /// with no subscribers nothing is raised.
+            /// </summary>
+            public event PropertyChangedEventHandler PropertyChanged
+            {
+                add { c3cae80a5c5e0e1fd772ed63be2434323 += value; }
+                remove { c3cae80a5c5e0e1fd772ed63be2434323 -= value; }
+            }
+            public string MyFileName
+            {
+                get { return c5364ca394420587ae72a8fee6763beeb; }
+                set
+                {
+                    c5364ca394420587ae72a8fee6763beeb = value;
+                    c3cae80a5c5e0e1fd772ed63be2434323?.Invoke(this, new PropertyChangedEventArgs(nameof(MyFileName)));
+                }
+            }
+
+            public long DPID
+            {
+                get { return ce5cff502e4a5d6979e226f176eb6486c; }
+                set { ce5cff502e4a5d6979e226f176eb6486c = value; }
+            }
+            public string DPFileName { get { if (DPFileStreamInfo == null) { return string.Empty; } else { return DPFileStreamInfo.Name; } } }
+            public string DPFullFileName { get { if (DPFileStreamInfo == null) { return string.Empty; } else { return DPFileStreamInfo.FullName; } } }
+            /// <summary>
+            /// 文件
+            /// </summary>
+            public FileInfo DPFileStreamInfo
+            {
+                get { return c4bac4ab62a944aa47a75b5dfbfea7212; }
+                // DPFileName and DPFullFileName are read from this file, so their bindings are
+                // told to refresh here. A null file turns both into empty strings.
+                set
+                {
+                    c4bac4ab62a944aa47a75b5dfbfea7212 = value;
+                    c3cae80a5c5e0e1fd772ed63be2434323?.Invoke(this, new PropertyChangedEventArgs(nameof(DPFileName)));
+                    c3cae80a5c5e0e1fd772ed63be2434323?.Invoke(this, new PropertyChangedEventArgs(nameof(DPFullFileName)));
+                }
+            }
+            /// <summary>
+            /// The same slash format, with DPID between the failed and succeeded counts and
+            /// FileCode last.
+            /// </summary>
+            public string DPError { get { return Failed.ToString() + "/" + DPID.ToString() + "/" + Succeeded.ToString() + "/" + FileCode; } }
+
+            public ItemInfo MyDPUploadItem
+            {
+                get { return c650d0b0a268712992844222c90391e64; }
+                set
+                {
+                    c650d0b0a268712992844222c90391e64 = value;
+                    c3cae80a5c5e0e1fd772ed63be2434323?.Invoke(this, new PropertyChangedEventArgs(nameof(MyDPUploadItem)));
+                }
+            }
+            public string MyDPFileName
+            {
+                get { return c3b2d1751da00626b9c1603f4c0af2c1e; }
+                set
+                {
+                    c3b2d1751da00626b9c1603f4c0af2c1e = value;
+                    c3cae80a5c5e0e1fd772ed63be2434323?.Invoke(this, new PropertyChangedEventArgs(nameof(MyDPFileName)));
+                }
+            }
+        }
+        #endregion
+    }
+}

@@ -1,0 +1,198 @@
+namespace BelmeRa.HelpersRef {
+    using BelmeRa.HelpersRef;
+    using System;
+    using System.Windows;
+    using System.ServiceModel;
+    #pragma warning disable // Disable all warnings
+    #pragma warning restore
+    public partial class HelpersSrvClient : System.ServiceModel.ClientBase<HelpersSrv>, HelpersSrv {
+
+        /// <summary>
+        /// Every ...Async method only hands a lambda to Extensions.Task along with the shared
+        /// c1cef1906bd87539de0d4324aeca6a874 field. The result arrives later through the matching
+        /// Completed event, not as a return value.
+        /// </summary>
+        public void GetExternalUnpledgorAcceptRejectDetailsAsync(int vFirmNumber, string vSequenceNo, object userState = null) {
+            Extensions.Task(c1cef1906bd87539de0d4324aeca6a874, () => InvokeGetExternalUnpledgorAcceptRejectDetailsOperation(vFirmNumber, vSequenceNo, userState));
+        }
+
+        public void GetUnpledgeAcceptRejectSeqDetailsAsync(int vFirmNumber, string vSequenceNo, object userState = null) {
+            Extensions.Task(c1cef1906bd87539de0d4324aeca6a874, () => InvokeGetUnpledgeAcceptRejectSeqDetailsOperation(vFirmNumber, vSequenceNo, userState));
+        }
+
+        public void GetBankDetailsAsync(int vFirmNumber, object userState = null) {
+            Extensions.Task(c1cef1906bd87539de0d4324aeca6a874, () => InvokeGetBankDetailsOperation(vFirmNumber, userState));
+        }
+
+        /// <summary>
+        /// ConvertBOID defaults to true and is passed unchanged to both the local and the remote
+        /// path.
+        /// </summary>
+        public void GetUnFreezeClientListAsync(int vFIRMNUMBER, string vBOID, bool ConvertBOID = true, object userState = null) {
+            Extensions.Task(c1cef1906bd87539de0d4324aeca6a874, () => InvokeGetUnFreezeClientListOperation(vFIRMNUMBER, vBOID, ConvertBOID, userState));
+        }
+
+        public void GetUnFreezeISINClientListAsync(int vFIRMNUMBER, string vBOID, bool ConvertBOID = true, object userState = null) {
+            Extensions.Task(c1cef1906bd87539de0d4324aeca6a874, () => InvokeGetUnFreezeISINClientListOperation(vFIRMNUMBER, vBOID, ConvertBOID, userState));
+        }
+
+        public void GetCDSLChargeCodeAsync(int vFIRMNUMBER, object userState = null) {
+            Extensions.Task(c1cef1906bd87539de0d4324aeca6a874, () => InvokeGetCDSLChargeCodeOperation(vFIRMNUMBER, userState));
+        }
+
+        public void GetChangeNameReasonListAsync(int vFirmnumber, string vReasonCode, object userState = null) {
+            Extensions.Task(c1cef1906bd87539de0d4324aeca6a874, () => InvokeGetChangeNameReasonListOperation(vFirmnumber, vReasonCode, userState));
+        }
+
+        public void GetPanExemptionListAsync(int vFirmNumber, object userState = null) {
+            Extensions.Task(c1cef1906bd87539de0d4324aeca6a874, () => InvokeGetPanExemptionListOperation(vFirmNumber, userState));
+        }
+
+        public void GetFileBytesAsync(string vFileName, object userState = null) {
+            Extensions.Task(c1cef1906bd87539de0d4324aeca6a874, () => InvokeGetFileBytesOperation(vFileName, userState));
+        }
+
+        public void SendSmsAsync(string vUrl, object userState = null) {
+            Extensions.Task(c1cef1906bd87539de0d4324aeca6a874, () => InvokeSendSmsOperation(vUrl, userState));
+        }
+
+        /// <summary>
+        /// The model objects are captured by reference in the lambda, so changing them after this
+        /// call may change what gets sent.
+        /// </summary>
+        public void SendingSMSAsync(BelmeRa.Model.ServiceRequest mlistSendSMS, BelmeRa.Model.Utilities.SMSSendLogReportSC mSMSUrl, BelmeRa.Model.Utilities.SMSTypeSC mSMSType, object userState = null) {
+            Extensions.Task(c1cef1906bd87539de0d4324aeca6a874, () => InvokeSendingSMSOperation(mlistSendSMS, mSMSUrl, mSMSType, userState));
+        }
+
+        public void SendingReportEmailAsync(BelmeRa.Model.ServiceRequest mlistSendSMS, BelmeRa.Model.ServiceRequest mlistEmaildata, BelmeRa.Model.Utilities.SMSSendLogReportSC mSMSUrl, BelmeRa.Model.Utilities.SMSTypeSC mSMSType, BelmeRa.Model.Utilities.SendsmsParamSC mSendsmsParamSC, BelmeRa.Model.Helpers.SmtpSetting mSmtpSetting, object userState = null) {
+            Extensions.Task(c1cef1906bd87539de0d4324aeca6a874, () => InvokeSendingReportEmailOperation(mlistSendSMS, mlistEmaildata, mSMSUrl, mSMSType, mSendsmsParamSC, mSmtpSetting, userState));
+        }
+
+        public void GetOtherClientListAsync(int vFirmNumber, string vBOID, string vExchangeID, BelmeRa.Model.Authentication.UserSC vUserSC, BelmeRa.Model.SearchType vSearchOption, object userState = null) {
+            Extensions.Task(c1cef1906bd87539de0d4324aeca6a874, () => InvokeGetOtherClientListOperation(vFirmNumber, vBOID, vExchangeID, vUserSC, vSearchOption, userState));
+        }
+
+        public void GetFeesCodeDetailsAsync(int vFirmNumber, BelmeRa.Model.SearchType vSearchType, object userState = null) {
+            Extensions.Task(c1cef1906bd87539de0d4324aeca6a874, () => InvokeGetFeesCodeDetailsOperation(vFirmNumber, vSearchType, userState));
+        }
+
+        public void GetOperatorDetailsAsync(int vFirmNumber, object UserState = null) {
+            Extensions.Task(c1cef1906bd87539de0d4324aeca6a874, () => InvokeGetOperatorDetailsOperation(vFirmNumber, UserState));
+        }
+
+        public void GetAutoImportInstructionsAsync(object UserState = null) {
+            Extensions.Task(c1cef1906bd87539de0d4324aeca6a874, () => InvokeGetAutoImportInstructionsOperation(UserState));
+        }
+
+        /// <summary>
+        /// All the Invoke...Operation methods below follow one pattern: pick a path, catch any
+        /// failure, then post a completion event carrying the result or the error.
+        /// </summary>
+        private void InvokeGetISINDetailsOperation(int vFirmNumber, string vISINScript, object userState) {
+            BelmeRa.Model.ServiceResponse result = null;
+            Exception error = null;
+            try {
+                // The local business layer, using LocalConnection, is used only when the login is
+                // neither a branch login nor on a cloud database. Either flag sends the call to
+                // the remote service instead.
+                if (!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase) {
+                    result = BLL.BLLHelpList.GetISINDetails(vFirmNumber, vISINScript, LocalConnection);
+                } else {
+                    result = GetISINDetails(vFirmNumber, vISINScript);
+                }
+            } catch (Exception e) {
+                // An exception from either path is stored and handed to the event args instead of
+                // being rethrown, so result stays null whenever error is set.
+                error = e;
+            }
+            // BeginInvoke posts the event to the dispatcher of Application.Current, so handlers
+            // run on the UI thread and can touch WPF controls. This method does not wait for them
+            // to finish. Cancelled is always false, and userState comes back unchanged so callers
+            // can match overlapping requests.
+            Application.Current.Dispatcher.BeginInvoke(new Action(() => GetISINDetailsCompleted.Invoke(this, new GetISINDetailsCompletedEventArgs(new object[] { result }, error, false, userState))));
+        }
+
+        private void InvokeGetAllISINDetailsOperation(int vFirmNumber, string vNameQuery, BelmeRa.Model.SearchType vSearchType, object userState) {
+            BelmeRa.Model.ServiceResponse result = null;
+            Exception error = null;
+            try {
+                if (!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase) {
+                    result = BLL.BLLHelpList.GetAllISINDetails(vFirmNumber, vNameQuery, vSearchType, LocalConnection);
+                } else {
+                    result = GetAllISINDetails(vFirmNumber, vNameQuery, vSearchType);
+                }
+            } catch (Exception e) {
+                error = e;
+            }
+            // This raises GetAllISINDetailsCompleted but builds GetISINDetailsCompletedEventArgs,
+            // so handlers of this event receive that type.
+            Application.Current.Dispatcher.BeginInvoke(new Action(() => GetAllISINDetailsCompleted.Invoke(this, new GetISINDetailsCompletedEventArgs(new object[] { result }, error, false, userState))));
+        }
+
+        private void InvokeGetNSDLDPDetailsOperation(int vFirmNumber, string vDepositoryID, object userState) {
+            BelmeRa.Model.ServiceResponse result = null;
+            Exception error = null;
+            try {
+                if (!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase) {
+                    result = BLL.BLLHelpList.GetNSDLDPDetails(vFirmNumber, vDepositoryID, LocalConnection);
+                } else {
+                    result = GetNSDLDPDetails(vFirmNumber, vDepositoryID);
+                }
+            } catch (Exception e) {
+                error = e;
+            }
+            Application.Current.Dispatcher.BeginInvoke(new Action(() => GetNSDLDPDetailsCompleted.Invoke(this, new GetNSDLDPDetailsCompletedEventArgs(new object[] { result }, error, false, userState))));
+        }
+
+        /// <summary>
+        /// Unlike the other lookups here, this one takes no firm number on either path.
+        /// </summary>
+        private void InvokeCheckAndRetrieveISINOperation(string vISIN, object userState) {
+            BelmeRa.Model.ServiceResponse result = null;
+            Exception error = null;
+            try {
+                if (!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase) {
+                    result = BLL.BLLHelpList.CheckAndRetrieveISIN(vISIN, LocalConnection);
+                } else {
+                    result = CheckAndRetrieveISIN(vISIN);
+                }
+            } catch (Exception e) {
+                error = e;
+            }
+            Application.Current.Dispatcher.BeginInvoke(new Action(() => CheckAndRetrieveISINCompleted.Invoke(this, new CheckAndRetrieveISINCompletedEventArgs(new object[] { result }, error, false, userState))));
+        }
+
+        private void InvokeGetCMIDDetailsOperation(int vFirmNumber, object userState) {
+            BelmeRa.Model.ServiceResponse result = null;
+            Exception error = null;
+            try {
+                if (!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase) {
+                    result = BLL.BLLHelpList.GetCMIDDetails(vFirmNumber, LocalConnection);
+                } else {
+                    result = GetCMIDDetails(vFirmNumber);
+                }
+            } catch (Exception e) {
+                error = e;
+            }
+            Application.Current.Dispatcher.BeginInvoke(new Action(() => GetCMIDDetailsCompleted.Invoke(this, new GetCMIDDetailsCompletedEventArgs(new object[] { result }, error, false, userState))));
+        }
+
+        private void InvokeGetClientListOperation(int vFIRMNUMBER, string vBOID, bool ConvertBOID, object userState) {
+            BelmeRa.Model.ServiceResponse result = null;
+            Exception error = null;
+            try {
+                if (!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase) {
+                    // The local call takes the connection before ConvertBOID, while the remote
+                    // call has no connection argument. Keep the argument order in step when
+                    // changing either signature.
+                    result = BLL.BLLHelpList.GetClientList(vFIRMNUMBER, vBOID, LocalConnection, ConvertBOID);
+                } else {
+                    result = GetClientList(vFIRMNUMBER, vBOID, ConvertBOID);
+                }
+            } catch (Exception e) {
+                error = e;
+            }
+            Application.Current.Dispatcher.BeginInvoke(new Action(() => GetClientListCompleted.Invoke(this, new GetClientListCompletedEventArgs(new object[] { result }, error, false, userState))));
+        }
+    }
+}

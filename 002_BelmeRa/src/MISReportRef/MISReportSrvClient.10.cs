@@ -1,0 +1,524 @@
+namespace BelmeRa.MISReportRef
+{
+    public partial class MISReportSrvClient : System.ServiceModel.ClientBase<BelmeRa.MISReportRef.MISReportSrv>, BelmeRa.MISReportRef.MISReportSrv
+    {
+        
+        public void GetDataForPledgeAsync(BelmeRa.Model.MISReports.ReportPledgeParamSC paramPledgeReport, object userState)
+        {
+            // The work for this operation is built once as an unstarted Task and kept in a field,
+            // so the delegate is created only on the first call on this client instance. Start is
+            // called outside the null check, on every call.
+            if ((this.cddf3e019cbd3989eea4d34d602b8d7df == null))
+            {
+                this.cddf3e019cbd3989eea4d34d602b8d7df = new System.Threading.Tasks.Task(delegate()
+                    {
+                        BelmeRa.Model.ServiceResponse result = null;
+                        System.Exception error = null;
+                        try
+                        {
+                            // Routing rule shared by every method in this class: only a non-branch
+                            // login on a database not flagged as cloud runs the business layer in
+                            // this process. Branch logins and cloud databases both call this
+                            // client's synchronous service operation. IsCloudDatabase is compared
+                            // with != true, so any value other than true takes the local path.
+                            if ((ModuleHelper.IsBranchLogin == false))
+                            {
+                                if ((ModuleHelper.IsCloudDatabase != true))
+                                {
+                                    // A new business layer object is created for each call and
+                                    // given the same client field that every other report method
+                                    // here passes to its own business layer.
+                                    result = new BLL.MISReports.ReportPledgeBLL(this.c9fcb180bdef4e7cb9e4ad2d429d5179d).GetDataForPledge(paramPledgeReport);
+
+                                }
+                                else
+                                {
+                                    result = this.GetDataForPledge(paramPledgeReport);
+
+                                }
+
+                            }
+                            else
+                            {
+                                result = this.GetDataForPledge(paramPledgeReport);
+
+                            }
+
+                        }
+                        catch (System.Exception ex)
+                        {
+                            // Failures from either path are caught here rather than left on the
+                            // pool thread. Subscribers then see them in the completed event's
+                            // Error instead of the exception staying inside the task unobserved.
+                            error = ex;
+                        }
+                        // Raising the event through the WPF dispatcher runs handlers on the UI
+                        // thread, where they can update bound controls. BeginInvoke only queues
+                        // the callback and does not wait for it. This needs Application.Current to
+                        // be set, as it is in a running WPF application.
+                        var operation = System.Windows.Application.Current.Dispatcher.BeginInvoke(
+                            (System.Action)delegate()
+                            {
+                                // The handler field is read on the UI thread when the callback
+                                // runs, not when the fetch starts. A subscriber added or removed
+                                // while the report is loading is therefore taken into account.
+                                if ((this.c6d5e94c73a0dc7e10401dd3b9fc5a6f1 != null))
+                                {
+                                    // The result goes in as a one-element array, the form the
+                                    // completed-event args read their Result from. Cancelled is
+                                    // always false because nothing here can cancel. When an
+                                    // exception was caught, result is still null and error carries
+                                    // the failure.
+                                    this.c6d5e94c73a0dc7e10401dd3b9fc5a6f1(this, new GetDataForPledgeCompletedEventArgs(new object[] {
+                                                result}, error, false, userState));
+                                }
+                                // This clears only the captured local after the event has been
+                                // raised; handlers have already received the exception through the
+                                // event args.
+                                error = null;
+                            });
+                    });
+            }
+            // Start queues the task on the default scheduler (the thread pool), so this method
+            // returns before the report is fetched. Callers get the data only through the
+            // completed event.
+            this.cddf3e019cbd3989eea4d34d602b8d7df.Start();
+        }
+        
+        /// <summary>
+        /// Same single-task, routing and UI-thread completion pattern as GetDataForPledgeAsync.
+        /// Here it calls the zoom operation of ReportPledgeBLL or of the service, and raises its
+        /// own completed event.
+        /// </summary>
+        public void GetDataForPledgeZoomAsync(BelmeRa.Model.MISReports.ReportPledgeParamSC paramPledgeReport, object userState)
+        {
+            if ((this.cf1e48885c21236b8e7e1e8b95794dbce == null))
+            {
+                this.cf1e48885c21236b8e7e1e8b95794dbce = new System.Threading.Tasks.Task(delegate()
+                    {
+                        BelmeRa.Model.ServiceResponse result = null;
+                        System.Exception error = null;
+                        try
+                        {
+                            if ((ModuleHelper.IsBranchLogin == false))
+                            {
+                                if ((ModuleHelper.IsCloudDatabase != true))
+                                {
+                                    result = new BLL.MISReports.ReportPledgeBLL(this.c9fcb180bdef4e7cb9e4ad2d429d5179d).GetDataForPledgeZoom(paramPledgeReport);
+
+                                }
+                                else
+                                {
+                                    result = this.GetDataForPledgeZoom(paramPledgeReport);
+
+                                }
+
+                            }
+                            else
+                            {
+                                result = this.GetDataForPledgeZoom(paramPledgeReport);
+
+                            }
+
+                        }
+                        catch (System.Exception ex)
+                        {
+                            error = ex;
+                        }
+                        var operation = System.Windows.Application.Current.Dispatcher.BeginInvoke(
+                            (System.Action)delegate()
+                            {
+                                if ((this.c3e26444a8c59ed409b1626b177d88602 != null))
+                                {
+                                    this.c3e26444a8c59ed409b1626b177d88602(this, new GetDataForPledgeZoomCompletedEventArgs(new object[] {
+                                                result}, error, false, userState));
+                                }
+                                error = null;
+                            });
+                    });
+            }
+            this.cf1e48885c21236b8e7e1e8b95794dbce.Start();
+        }
+        
+        /// <summary>
+        /// Same pattern as GetDataForPledgeAsync, using ReportBillAnaysisReportBLL locally (the
+        /// class name is spelled that way) or the bill analysis service operation otherwise.
+        /// </summary>
+        public void GetDataForBillAnalysisReportAsync(BelmeRa.Model.MISReports.ReportBillAnalysisReportParamSC paramBillAnalysisReport, object userState)
+        {
+            if ((this.c044de07eee8633fe5713fcef97829f3d == null))
+            {
+                this.c044de07eee8633fe5713fcef97829f3d = new System.Threading.Tasks.Task(delegate()
+                    {
+                        BelmeRa.Model.ServiceResponse result = null;
+                        System.Exception error = null;
+                        try
+                        {
+                            if ((ModuleHelper.IsBranchLogin == false))
+                            {
+                                if ((ModuleHelper.IsCloudDatabase != true))
+                                {
+                                    result = new BLL.MISReports.ReportBillAnaysisReportBLL(this.c9fcb180bdef4e7cb9e4ad2d429d5179d).GetDataForBillAnalysisReport(paramBillAnalysisReport);
+
+                                }
+                                else
+                                {
+                                    result = this.GetDataForBillAnalysisReport(paramBillAnalysisReport);
+
+                                }
+
+                            }
+                            else
+                            {
+                                result = this.GetDataForBillAnalysisReport(paramBillAnalysisReport);
+
+                            }
+
+                        }
+                        catch (System.Exception ex)
+                        {
+                            error = ex;
+                        }
+                        // The dispatcher operation is not stored here. As in the other methods,
+                        // nothing waits on it, so completion is reported only through the event.
+                        System.Windows.Application.Current.Dispatcher.BeginInvoke(
+                            (System.Action)delegate()
+                            {
+                                if ((this.c9f19d4ca97ec87002a2c4644b9a2e489 != null))
+                                {
+                                    this.c9f19d4ca97ec87002a2c4644b9a2e489(this, new GetDataForBillAnalysisReportCompletedEventArgs(new object[] {
+                                                result}, error, false, userState));
+                                }
+                                error = null;
+                            });
+                    });
+            }
+            this.c044de07eee8633fe5713fcef97829f3d.Start();
+        }
+        
+        /// <summary>
+        /// Same pattern as GetDataForBillAnalysisReportAsync, with the same parameter type passed
+        /// to the zoom variant of the business layer or service.
+        /// </summary>
+        public void GetDataForBillAnalysisReportZoomAsync(BelmeRa.Model.MISReports.ReportBillAnalysisReportParamSC paramBillAnalysisReport, object userState)
+        {
+            if ((this.cea7f67d20716e2e1867bb31a5a3f5fdb == null))
+            {
+                this.cea7f67d20716e2e1867bb31a5a3f5fdb = new System.Threading.Tasks.Task(delegate()
+                    {
+                        BelmeRa.Model.ServiceResponse result = null;
+                        System.Exception error = null;
+                        try
+                        {
+                            if ((ModuleHelper.IsBranchLogin == false))
+                            {
+                                if ((ModuleHelper.IsCloudDatabase != true))
+                                {
+                                    result = new BLL.MISReports.ReportBillAnaysisReportBLL(this.c9fcb180bdef4e7cb9e4ad2d429d5179d).GetDataForBillAnalysisReportZoom(paramBillAnalysisReport);
+
+                                }
+                                else
+                                {
+                                    result = this.GetDataForBillAnalysisReportZoom(paramBillAnalysisReport);
+
+                                }
+
+                            }
+                            else
+                            {
+                                result = this.GetDataForBillAnalysisReportZoom(paramBillAnalysisReport);
+
+                            }
+
+                        }
+                        catch (System.Exception ex)
+                        {
+                            error = ex;
+                        }
+                        var operation = System.Windows.Application.Current.Dispatcher.BeginInvoke(
+                            (System.Action)delegate()
+                            {
+                                if ((this.c4d2115443ac5fd41b7fa971fecc8f1ce != null))
+                                {
+                                    this.c4d2115443ac5fd41b7fa971fecc8f1ce(this, new GetDataForBillAnalysisReportZoomCompletedEventArgs(new object[] {
+                                                result}, error, false, userState));
+                                }
+                                error = null;
+                            });
+                    });
+            }
+            this.cea7f67d20716e2e1867bb31a5a3f5fdb.Start();
+        }
+        
+        /// <summary>
+        /// Same pattern as GetDataForPledgeAsync, routed to ReportSMSEmailStatusBLL or the
+        /// SMS/e-mail report service operation.
+        /// </summary>
+        public void GetDataForSMSEmailReportAsync(BelmeRa.Model.MISReports.ReportSMSEmailStatusParamSC paramSMSEmailReport, object userState)
+        {
+            if ((this.c3eb6dcd3a4b31638af630218b1478ab5 == null))
+            {
+                this.c3eb6dcd3a4b31638af630218b1478ab5 = new System.Threading.Tasks.Task(delegate()
+                    {
+                        BelmeRa.Model.ServiceResponse result = null;
+                        System.Exception error = null;
+                        try
+                        {
+                            if ((ModuleHelper.IsBranchLogin == false))
+                            {
+                                if ((ModuleHelper.IsCloudDatabase != true))
+                                {
+                                    result = new BLL.MISReports.ReportSMSEmailStatusBLL(this.c9fcb180bdef4e7cb9e4ad2d429d5179d).GetDataForSMSEmailReport(paramSMSEmailReport);
+
+                                }
+                                else
+                                {
+                                    result = this.GetDataForSMSEmailReport(paramSMSEmailReport);
+
+                                }
+
+                            }
+                            else
+                            {
+                                result = this.GetDataForSMSEmailReport(paramSMSEmailReport);
+
+                            }
+
+                        }
+                        catch (System.Exception ex)
+                        {
+                            error = ex;
+                        }
+                        var operation = System.Windows.Application.Current.Dispatcher.BeginInvoke(
+                            (System.Action)delegate()
+                            {
+                                if ((this.c23fe893f8f2bea11113e51e599802c68 != null))
+                                {
+                                    this.c23fe893f8f2bea11113e51e599802c68(this, new GetDataForSMSEmailReportCompletedEventArgs(new object[] {
+                                                result}, error, false, userState));
+                                }
+                                error = null;
+                            });
+                    });
+            }
+            this.c3eb6dcd3a4b31638af630218b1478ab5.Start();
+        }
+        
+        /// <summary>
+        /// Same pattern, sharing ReportSMSEmailStatusBLL with the SMS/e-mail report. The month
+        /// count is passed unchanged to whichever path runs; no range check is made here, so zero
+        /// or negative values reach the business layer or service as given.
+        /// </summary>
+        public void GetListForDPSMSSTATUSAsync(int FromAppMonths_DP_SMS_ST, object userState)
+        {
+            if ((this.cddd7166e6d8398ea15b26f2b5f8ccf71 == null))
+            {
+                this.cddd7166e6d8398ea15b26f2b5f8ccf71 = new System.Threading.Tasks.Task(delegate()
+                    {
+                        BelmeRa.Model.ServiceResponse result = null;
+                        System.Exception error = null;
+                        try
+                        {
+                            if ((ModuleHelper.IsBranchLogin == false))
+                            {
+                                if ((ModuleHelper.IsCloudDatabase != true))
+                                {
+                                    result = new BLL.MISReports.ReportSMSEmailStatusBLL(this.c9fcb180bdef4e7cb9e4ad2d429d5179d).GetListForDPSMSSTATUS(FromAppMonths_DP_SMS_ST);
+
+                                }
+                                else
+                                {
+                                    result = this.GetListForDPSMSSTATUS(FromAppMonths_DP_SMS_ST);
+
+                                }
+
+                            }
+                            else
+                            {
+                                result = this.GetListForDPSMSSTATUS(FromAppMonths_DP_SMS_ST);
+
+                            }
+
+                        }
+                        catch (System.Exception ex)
+                        {
+                            error = ex;
+                        }
+                        System.Windows.Application.Current.Dispatcher.BeginInvoke(
+                            (System.Action)delegate()
+                            {
+                                if ((this.c9aed97434b9ea0477acd6668afd96318 != null))
+                                {
+                                    this.c9aed97434b9ea0477acd6668afd96318(this, new GetListForDPSMSSTATUSCompletedEventArgs(new object[] {
+                                                result}, error, false, userState));
+                                }
+                                error = null;
+                            });
+                    });
+            }
+            this.cddd7166e6d8398ea15b26f2b5f8ccf71.Start();
+        }
+        
+        /// <summary>
+        /// Same pattern as GetDataForPledgeAsync, routed to ReportHighValueTransactionBLL or the
+        /// high-value transaction service operation.
+        /// </summary>
+        public void GetDataForHighValueTransactionReportAsync(BelmeRa.Model.MISReports.ReportHighValueParamSC paramReportHighValue, object userState)
+        {
+            if ((this.c2b88057e1471684bf6601bc87c5465bd == null))
+            {
+                this.c2b88057e1471684bf6601bc87c5465bd = new System.Threading.Tasks.Task(delegate()
+                    {
+                        BelmeRa.Model.ServiceResponse result = null;
+                        System.Exception error = null;
+                        try
+                        {
+                            if ((ModuleHelper.IsBranchLogin == false))
+                            {
+                                if ((ModuleHelper.IsCloudDatabase != true))
+                                {
+                                    result = new BLL.MISReports.ReportHighValueTransactionBLL(this.c9fcb180bdef4e7cb9e4ad2d429d5179d).GetDataForHighValueTransactionReport(paramReportHighValue);
+
+                                }
+                                else
+                                {
+                                    result = this.GetDataForHighValueTransactionReport(paramReportHighValue);
+
+                                }
+
+                            }
+                            else
+                            {
+                                result = this.GetDataForHighValueTransactionReport(paramReportHighValue);
+
+                            }
+
+                        }
+                        catch (System.Exception ex)
+                        {
+                            error = ex;
+                        }
+                        var operation = System.Windows.Application.Current.Dispatcher.BeginInvoke(
+                            (System.Action)delegate()
+                            {
+                                if ((this.c84bad79a68aabbd3cba8ba997f0bd1be != null))
+                                {
+                                    this.c84bad79a68aabbd3cba8ba997f0bd1be(this, new GetDataForHighValueTransactionReportCompletedEventArgs(new object[] {
+                                                result}, error, false, userState));
+                                }
+                                error = null;
+                            });
+                    });
+            }
+            this.c2b88057e1471684bf6601bc87c5465bd.Start();
+        }
+        
+        /// <summary>
+        /// Same pattern as GetDataForPledgeAsync, routed to ReportAmcRefundBLL or the AMC refund
+        /// service operation.
+        /// </summary>
+        public void GetDataReportAmcRefundAsync(BelmeRa.Model.MISReports.ReportAmcRefundParamSC paramReportAmcRefund, object userState)
+        {
+            if ((this.cf4fda6a71d2717acca69e2ee22164d67 == null))
+            {
+                this.cf4fda6a71d2717acca69e2ee22164d67 = new System.Threading.Tasks.Task(delegate()
+                    {
+                        BelmeRa.Model.ServiceResponse result = null;
+                        System.Exception error = null;
+                        try
+                        {
+                            if ((ModuleHelper.IsBranchLogin == false))
+                            {
+                                if ((ModuleHelper.IsCloudDatabase != true))
+                                {
+                                    result = new BLL.MISReports.ReportAmcRefundBLL(this.c9fcb180bdef4e7cb9e4ad2d429d5179d).GetDataReportAmcRefund(paramReportAmcRefund);
+
+                                }
+                                else
+                                {
+                                    result = this.GetDataReportAmcRefund(paramReportAmcRefund);
+
+                                }
+
+                            }
+                            else
+                            {
+                                result = this.GetDataReportAmcRefund(paramReportAmcRefund);
+
+                            }
+
+                        }
+                        catch (System.Exception ex)
+                        {
+                            error = ex;
+                        }
+                        var operation = System.Windows.Application.Current.Dispatcher.BeginInvoke(
+                            (System.Action)delegate()
+                            {
+                                if ((this.c3fb96724a28a84ef5832325eac07809f != null))
+                                {
+                                    this.c3fb96724a28a84ef5832325eac07809f(this, new GetDataReportAmcRefundCompletedEventArgs(new object[] {
+                                                result}, error, false, userState));
+                                }
+                                error = null;
+                            });
+                    });
+            }
+            this.cf4fda6a71d2717acca69e2ee22164d67.Start();
+        }
+        
+        /// <summary>
+        /// Same pattern as GetDataForPledgeAsync, routed to ReportImportBatchBLL or the import
+        /// batch service operation.
+        /// </summary>
+        public void GetDataForImportBatchReportAsync(BelmeRa.Model.MISReports.ReportImportBatchParamSC paramReportImportBatch, object userState)
+        {
+            if ((this.c60d3d5ecc9ff86f937483351f5b34468 == null))
+            {
+                this.c60d3d5ecc9ff86f937483351f5b34468 = new System.Threading.Tasks.Task(delegate()
+                    {
+                        BelmeRa.Model.ServiceResponse result = null;
+                        System.Exception error = null;
+                        try
+                        {
+                            if ((ModuleHelper.IsBranchLogin == false))
+                            {
+                                if ((ModuleHelper.IsCloudDatabase != true))
+                                {
+                                    result = new BLL.MISReports.ReportImportBatchBLL(this.c9fcb180bdef4e7cb9e4ad2d429d5179d).GetDataForImportBatchReport(paramReportImportBatch);
+
+                                }
+                                else
+                                {
+                                    result = this.GetDataForImportBatchReport(paramReportImportBatch);
+
+                                }
+
+                            }
+                            else
+                            {
+                                result = this.GetDataForImportBatchReport(paramReportImportBatch);
+
+                            }
+
+                        }
+                        catch (System.Exception ex)
+                        {
+                            error = ex;
+                        }
+                        var operation = System.Windows.Application.Current.Dispatcher.BeginInvoke(
+                            (System.Action)delegate()
+                            {
+                                if ((this.c1fdfe33c1cceb2951c17480f410fae01 != null))
+                                {
+                                    this.c1fdfe33c1cceb2951c17480f410fae01(this, new GetDataForImportBatchReportCompletedEventArgs(new object[] {
+                                                result}, error, false, userState));
+                                }
+                                error = null;
+                            });
+                    });
+            }
+            this.c60d3d5ecc9ff86f937483351f5b34468.Start();
+        }
+    }
+}

@@ -1,0 +1,613 @@
+#pragma warning disable 1591
+
+namespace BelmeRa.MISReportRef {
+    public partial class MISReportSrvClient : System.ServiceModel.ClientBase<BelmeRa.MISReportRef.MISReportSrv>, BelmeRa.MISReportRef.MISReportSrv {
+        /// <summary>
+        /// Despite the Async suffix, both paths run the report synchronously on the calling thread,
+        /// and the caller blocks until the business layer or the service returns. Only the
+        /// Completed event is marshalled to the UI dispatcher. Any exception is caught and handed
+        /// to the event instead of being thrown to the caller. Cancelled is always false. If
+        /// nothing is subscribed when the dispatcher runs, both the result and the error are
+        /// dropped.
+        /// </summary>
+        public void GetDataForExceptionalreportAsync(int companyId, System.DateTime fromDate, System.DateTime toDate, string userName, object userState) {
+            // A branch login always takes the remote path, whatever BusinessLocalLive says.
+            if ((false
+                        == ModuleHelper.IsBranchLogin)) {
+                // This report picks the local business layer by BusinessLocalLive, not by
+                // ModuleHelper.IsCloudDatabase as every other request in this class does, so
+                // changing the cloud flag alone does not reroute it.
+                if ((BusinessLocalLive == false)) {
+                    if ((this.GetDataForExceptionalreportOperationCompleted == null)) {
+                        this.GetDataForExceptionalreportOperationCompleted = new System.Threading.SendOrPostCallback(this.OnGetDataForExceptionalreportOperationCompleted);
+                    }
+                    
+                    System.Exception error = null;
+                    BelmeRa.Model.ServiceResponse result = null;
+                    // Constructing the BLL is inside the try too, so a failure there is reported
+                    // through the event like any other error.
+                    try {
+                        var blException = new BLL.MISReports.ExceptionReportBLL(className);
+                        result = blException.GetDataForExceptionalreportSingle(companyId, fromDate, toDate, userName);
+                    } catch (System.Exception ex) {
+                        error = ex;
+                    }
+                    
+                    // BeginInvoke only queues the delegate, so the event fires after this method
+                    // has returned, even when it is called on the UI thread. Application.Current
+                    // must be set, so this works only inside a running WPF application.
+                    System.Windows.Application.Current.Dispatcher.BeginInvoke(new System.Action(delegate () {
+                        // The subscriber is read when the dispatcher runs the delegate, not at
+                        // call time. A handler attached after this call but before the queued
+                        // delegate runs still receives the result.
+                        if ((this.GetDataForExceptionalreportCompleted != null)) {
+                            this.GetDataForExceptionalreportCompleted(this, new GetDataForExceptionalreportCompletedEventArgs(new object[] {
+                                                result}, error, false, userState));
+                        }
+                        // The event args already hold the exception, so clearing the captured
+                        // variable afterwards does not change what handlers saw.
+                        error = null;
+                    }));
+                    // Without this return the remote call below would also run, and one request
+                    // would raise the Completed event twice with two different results.
+                    return;
+                }
+            }
+            // Reached for branch logins or when BusinessLocalLive is true. Exactly one dispatch
+            // follows, the same as on the local path.
+            if ((this.GetDataForExceptionalreportOperationCompleted == null)) {
+                this.GetDataForExceptionalreportOperationCompleted = new System.Threading.SendOrPostCallback(this.OnGetDataForExceptionalreportOperationCompleted);
+            }
+            System.Exception ex1 = null;
+            BelmeRa.Model.ServiceResponse f = null;
+            try {
+                // This is the blocking service operation, so the caller waits for the full round
+                // trip before the event is queued.
+                f = this.GetDataForExceptionalreport(companyId, fromDate, toDate, userName);
+            } catch (System.Exception ex2) {
+                ex1 = ex2;
+            }
+
+            System.Windows.Application.Current.Dispatcher.BeginInvoke(new System.Action(delegate () {
+                if ((this.GetDataForExceptionalreportCompleted != null)) {
+                    this.GetDataForExceptionalreportCompleted(this, new GetDataForExceptionalreportCompletedEventArgs(new object[] { f }, ex1, false, userState));
+                }
+                ex1 = null;
+            }));
+        }
+        
+        /// <summary>
+        /// Routing uses ModuleHelper.IsCloudDatabase. The local BLL call and the remote operation
+        /// are both named GetDataForSuspendedIsinHoldreport, not after this Async method.
+        /// </summary>
+        public void GetDataForExpRptSuspendedISINHoldingAsync(long bOId, System.DateTime fromDate, string userName, object userState) {
+            if ((ModuleHelper.IsBranchLogin != true)) {
+                // A local run needs both a non-branch login and a database that is not in the
+                // cloud. If either check fails, execution falls through to the remote service.
+                if ((ModuleHelper.IsCloudDatabase != true)) {
+                    if ((this.GetDataForExpRptSuspendedISINHoldingOperationCompleted == null)) {
+                        this.GetDataForExpRptSuspendedISINHoldingOperationCompleted = new System.Threading.SendOrPostCallback(this.OnGetDataForExpRptSuspendedISINHoldingOperationCompleted);
+                    }
+
+                    System.Exception error = null;
+                    BelmeRa.Model.ServiceResponse result = null;
+                    try
+                    {
+                        var blException = new BLL.MISReports.ExceptionReportBLL(className);
+                        result = blException.GetDataForSuspendedIsinHoldreport(bOId, fromDate, userName);
+                    }
+                    catch (System.Exception ex)
+                    {
+                        error = ex;
+                    }
+
+                    System.Windows.Application.Current.Dispatcher.BeginInvoke(new System.Action(delegate ()
+                    {
+                        if ((this.GetDataForExpRptSuspendedISINHoldingCompleted != null))
+                        {
+                            this.GetDataForExpRptSuspendedISINHoldingCompleted(this, new GetDataForExpRptSuspendedISINHoldingCompletedEventArgs(new object[] {
+                                                result}, error, false, userState));
+                        }
+                        error = null;
+                    }));
+                    // Prevents the remote call below from running a second time for the same
+                    // request.
+                    return;
+            
+                }
+            }
+            if ((this.GetDataForExpRptSuspendedISINHoldingOperationCompleted == null)) {
+                this.GetDataForExpRptSuspendedISINHoldingOperationCompleted = new System.Threading.SendOrPostCallback(this.OnGetDataForExpRptSuspendedISINHoldingOperationCompleted);
+            }
+
+            System.Exception ex1 = null;
+            BelmeRa.Model.ServiceResponse f = null;
+            try
+            {
+                // The remote operation takes the same three arguments as the local BLL, so both
+                // paths see identical inputs.
+                f = this.GetDataForSuspendedIsinHoldreport(bOId, fromDate, userName);
+            }
+            catch (System.Exception ex2)
+            {
+                ex1 = ex2;
+            }
+
+            System.Windows.Application.Current.Dispatcher.BeginInvoke(new System.Action(delegate () {
+                if ((this.GetDataForExpRptSuspendedISINHoldingCompleted != null))
+                {
+                    this.GetDataForExpRptSuspendedISINHoldingCompleted(this, new GetDataForExpRptSuspendedISINHoldingCompletedEventArgs(new object[] { f }, ex1, false, userState));
+                }
+                ex1 = null;
+            }));
+        }
+
+        /// <summary>
+        /// The same parameter object goes to both the local BLL and the service. On the local path
+        /// it is passed by reference, so the BLL sees the caller's instance.
+        /// </summary>
+        public void GetDataForDebitCreditAgingAsync(BelmeRa.Model.MISReports.DebitCreditAgingAnalysisParamSC dbCrAgingParam, object userState)
+        {
+            if ((ModuleHelper.IsBranchLogin != true))
+            {
+                if ((ModuleHelper.IsCloudDatabase != true))
+                {
+                    if ((this.GetDataForDebitCreditAgingOperationCompleted == null))
+                    {
+                        this.GetDataForDebitCreditAgingOperationCompleted = new System.Threading.SendOrPostCallback(this.OnGetDataForDebitCreditAgingOperationCompleted);
+                    }
+
+                    System.Exception error = null;
+                    BelmeRa.Model.ServiceResponse result = null;
+                    try
+                    {
+                        var blExceptionRpt = new BLL.MISReports.DebitorCreditorAgeingAnalysisBLL(className);
+                        result = blExceptionRpt.GetDataForDebitCreditAging(dbCrAgingParam);
+                    } 
+                    catch (System.Exception ex)
+                    {
+                        error = ex;
+                    }
+                    System.Windows.Application.Current.Dispatcher.BeginInvoke(new System.Action(delegate () {
+                        if ((this.GetDataForDebitCreditAgingCompleted != null))
+                        {
+                            this.GetDataForDebitCreditAgingCompleted(this, new GetDataForDebitCreditAgingCompletedEventArgs(new object[] {
+                                                result}, error, false, userState));
+                        }
+                        error = null;
+                    }));
+                    // Ends the local path. Without it the service would also be called and the
+                    // event raised twice.
+                    return;
+
+                }
+            }
+            if ((this.GetDataForDebitCreditAgingOperationCompleted == null))
+            {
+                this.GetDataForDebitCreditAgingOperationCompleted = new System.Threading.SendOrPostCallback(this.OnGetDataForDebitCreditAgingOperationCompleted);
+            }
+            
+            System.Exception ex1 = null;
+            BelmeRa.Model.ServiceResponse f = null;
+            try
+            {
+                f = this.GetDataForDebitCreditAging(dbCrAgingParam);
+            }
+            catch (System.Exception ex2)
+            {
+                ex1 = ex2;
+            }
+
+            System.Windows.Application.Current.Dispatcher.BeginInvoke(new System.Action(delegate () {
+                if ((this.GetDataForDebitCreditAgingCompleted != null))
+                {
+                    // On the remote path the proxy's own synchronous call supplies f. When it
+                    // throws, f stays null and only the error is meaningful to handlers.
+                    this.GetDataForDebitCreditAgingCompleted(this, new GetDataForDebitCreditAgingCompletedEventArgs(new object[] { f }, ex1, false, userState));
+                }
+                ex1 = null;
+            }));
+        }
+        
+        /// <summary>
+        /// Unlike the other requests here, the result is a string, not a ServiceResponse. On
+        /// failure the event carries a null string together with the error.
+        /// </summary>
+        public void SaveDataForDebitCreditAgingAsync(int aGSPayOutBO, string BoCode, string userName, object userState) {
+            if ((ModuleHelper.IsBranchLogin != true)) {
+                if ((ModuleHelper.IsCloudDatabase != true)) {
+                    if ((this.SaveDataForDebitCreditAgingOperationCompleted == null)) {
+                        this.SaveDataForDebitCreditAgingOperationCompleted = new System.Threading.SendOrPostCallback(this.OnSaveDataForDebitCreditAgingOperationCompleted);
+                    }
+
+                    System.Exception error = null;
+                    string result = null;
+                    try
+                    {
+                        var blException = new BLL.MISReports.DebitorCreditorAgeingAnalysisBLL(className);
+                        // This is a save, not a read. Because the method falls through to the
+                        // remote path only when it does not return here, each call performs the
+                        // save exactly once.
+                        result = blException.SaveDataForDebitCreditAging(aGSPayOutBO, BoCode, userName);
+                    }
+                    catch (System.Exception ex)
+                    {
+                        error = ex;
+                    }
+                    
+                    System.Windows.Application.Current.Dispatcher.BeginInvoke(new System.Action(delegate () {
+                        if ((this.SaveDataForDebitCreditAgingCompleted != null))
+                        {
+                            this.SaveDataForDebitCreditAgingCompleted(this, new SaveDataForDebitCreditAgingCompletedEventArgs(new object[] {
+                                                result}, error, false, userState));
+                        }
+                        error = null;
+                    }));
+                    return;
+                    
+                }
+            }
+
+            if ((this.SaveDataForDebitCreditAgingOperationCompleted == null))
+            {
+                this.SaveDataForDebitCreditAgingOperationCompleted = new System.Threading.SendOrPostCallback(this.OnSaveDataForDebitCreditAgingOperationCompleted);
+            }
+            System.Exception ex1 = null;
+            string f = null;
+            try
+            {
+                // On the remote path the save happens in the service, so a network error can leave
+                // it unknown whether the save took effect. The handler sees only the exception.
+                f = this.SaveDataForDebitCreditAging(aGSPayOutBO, BoCode, userName);
+            }
+            catch (System.Exception ex2)
+            {
+                ex1 = ex2;
+            }
+            
+            System.Windows.Application.Current.Dispatcher.BeginInvoke(new System.Action(delegate () {
+                if ((this.SaveDataForDebitCreditAgingCompleted != null))
+                {
+                    this.SaveDataForDebitCreditAgingCompleted(this, new SaveDataForDebitCreditAgingCompletedEventArgs(new object[] { f }, ex1, false, userState));
+                }
+                ex1 = null;
+            }));
+        }
+        
+        /// <summary>
+        /// Routed like the other reports. Only the parameter object and userState reach the
+        /// handler's side, and userState comes back unchanged in the event args.
+        /// </summary>
+        public void GetActiveInactiveISINDataAsync(BelmeRa.Model.MISReports.ActiveInactiveISINHolderReportSC aisinParam, object userState) {
+            if ((ModuleHelper.IsBranchLogin != true)) {
+                if ((ModuleHelper.IsCloudDatabase != true)) {
+                    if ((this.GetActiveInactiveISINDataOperationCompleted == null)) {
+                        this.GetActiveInactiveISINDataOperationCompleted = new System.Threading.SendOrPostCallback(this.OnGetActiveInactiveISINDataOperationCompleted);
+                    }
+                    
+                    System.Exception error = null;
+                    BelmeRa.Model.ServiceResponse result = null;
+                    try
+                    {
+                        var bltemp = new BLL.MISReports.ActiveInactiveISINHolderBLL(className);
+                        result = bltemp.GetActiveInactiveISINData(aisinParam);
+                    }
+                    catch (System.Exception ex)
+                    {
+                        error = ex;
+                    }
+
+                    System.Windows.Application.Current.Dispatcher.BeginInvoke(new System.Action(delegate () {
+                        if ((this.GetActiveInactiveISINDataCompleted != null))
+                        {
+                            this.GetActiveInactiveISINDataCompleted(this, new GetActiveInactiveISINDataCompletedEventArgs(new object[] {
+                                                result}, error, false, userState));
+                        }
+                        error = null;
+                    }));
+                    return;
+                    
+                }
+            }
+            if ((this.GetActiveInactiveISINDataOperationCompleted == null)) {
+                this.GetActiveInactiveISINDataOperationCompleted = new System.Threading.SendOrPostCallback(this.OnGetActiveInactiveISINDataOperationCompleted);
+            }
+            System.Exception ex1 = null;
+            BelmeRa.Model.ServiceResponse f = null;
+            try {
+                f = this.GetActiveInactiveISINData(aisinParam);
+            } catch (System.Exception ex2) {
+                ex1 = ex2;
+            }
+
+            System.Windows.Application.Current.Dispatcher.BeginInvoke(new System.Action(delegate () {
+                if ((this.GetActiveInactiveISINDataCompleted != null)) {
+                    this.GetActiveInactiveISINDataCompleted(this, new GetActiveInactiveISINDataCompletedEventArgs(new object[] { f }, ex1, false, userState));
+                }
+                ex1 = null;
+            }));
+        }
+        
+        /// <summary>
+        /// The local BLL method is GetDataForModifyClient, while the remote operation is
+        /// GetDataForClientModifyReport. Both receive the same ClientModifyReportParam.
+        /// </summary>
+        public void GetDataForClientModifyReportAsync(BelmeRa.Model.MISReports.ClientModifyReportParam clientModifyParam, object userState) {
+            if ((false == ModuleHelper.IsBranchLogin)) {
+                if ((ModuleHelper.IsCloudDatabase != true)) {
+                    if ((this.GetDataForClientModifyReportOperationCompleted == null)) {
+                        this.GetDataForClientModifyReportOperationCompleted = new System.Threading.SendOrPostCallback(this.OnGetDataForClientModifyReportOperationCompleted);
+                    }
+                    
+                    System.Exception error = null;
+                    BelmeRa.Model.ServiceResponse result = null;
+                    try {
+                        var blClMdRpt = new BLL.MISReports.ClientModifyReportBLL(className);
+                        result = blClMdRpt.GetDataForModifyClient(clientModifyParam);
+                    } catch (System.Exception ex) {
+                        error = ex;
+                    }
+                    System.Windows.Application.Current.Dispatcher.BeginInvoke(new System.Action(delegate () {
+                        if ((this.GetDataForClientModifyReportCompleted != null)) {
+                            this.GetDataForClientModifyReportCompleted(this, new GetDataForClientModifyReportCompletedEventArgs(new object[] {
+                                                result}, error, false, userState));
+                        }
+                        error = null;
+                    }));
+                    return;
+                }
+            }
+            if ((this.GetDataForClientModifyReportOperationCompleted == null)) {
+                this.GetDataForClientModifyReportOperationCompleted = new System.Threading.SendOrPostCallback(this.OnGetDataForClientModifyReportOperationCompleted);
+            }
+            
+            System.Exception ex1 = null;
+            BelmeRa.Model.ServiceResponse f = null;
+            try {
+                f = this.GetDataForClientModifyReport(clientModifyParam);
+            } catch (System.Exception ex2) {
+                ex1 = ex2;
+            }
+
+            System.Windows.Application.Current.Dispatcher.BeginInvoke(new System.Action(delegate () {
+                if ((this.GetDataForClientModifyReportCompleted != null)) {
+                    this.GetDataForClientModifyReportCompleted(this, new GetDataForClientModifyReportCompletedEventArgs(new object[] { f }, ex1, false, userState));
+                }
+                ex1 = null;
+            }));
+        }
+        
+        /// <summary>
+        /// Unlike the letter report, this request takes the unpacked DPC2ReportParamSC directly on
+        /// both paths. The completion args type is GetDataForDPC2ReportCompletedEventArgs, while
+        /// the event is GetDataForDPC2Completed.
+        /// </summary>
+        public void GetDataForDPC2Async(BelmeRa.Model.MISReports.DPC2ReportParamSC dpc2Param, object userState) {
+            if ((false == ModuleHelper.IsBranchLogin)) {
+                if ((ModuleHelper.IsCloudDatabase != true)) {
+                    if ((this.GetDataForDPC2OperationCompleted == null)) {
+                        this.GetDataForDPC2OperationCompleted = new System.Threading.SendOrPostCallback(this.OnGetDataForDPC2OperationCompleted);
+                    }
+                    
+                    System.Exception error = null;
+                    BelmeRa.Model.ServiceResponse result = null;
+                    try {
+                        var blDpc2 = new BLL.MISReports.DPC2ReportBLL(className);
+                        result = blDpc2.GetDataForDPC2(dpc2Param);
+                    } catch (System.Exception ex) {
+                        error = ex;
+                    }
+
+                    System.Windows.Application.Current.Dispatcher.BeginInvoke(new System.Action(delegate () {
+                        if ((this.GetDataForDPC2Completed != null)) {
+                            this.GetDataForDPC2Completed(this, new GetDataForDPC2ReportCompletedEventArgs(new object[] {
+                                                result}, error, false, userState));
+                        }
+                        error = null;
+                    }));
+                    return;
+                }
+            }
+            if ((this.GetDataForDPC2OperationCompleted == null)) {
+                this.GetDataForDPC2OperationCompleted = new System.Threading.SendOrPostCallback(this.OnGetDataForDPC2OperationCompleted);
+            }
+            
+            System.Exception ex1 = null;
+            BelmeRa.Model.ServiceResponse f = null;
+            try {
+                f = this.GetDataForDPC2(dpc2Param);
+            } catch (System.Exception ex2) {
+                ex1 = ex2;
+            }
+
+            System.Windows.Application.Current.Dispatcher.BeginInvoke(new System.Action(delegate () {
+                if ((this.GetDataForDPC2Completed != null)) {
+                    this.GetDataForDPC2Completed(this, new GetDataForDPC2ReportCompletedEventArgs(new object[] { f }, ex1, false, userState));
+                }
+                ex1 = null;
+            }));
+        }
+        
+        /// <summary>
+        /// The parameter is a ServiceRequest. The remote path sends it as is, and the local path
+        /// unpacks it first, so a deserialization failure can occur only locally.
+        /// </summary>
+        public void GetDataForDPC2LetterReportAsync(BelmeRa.Model.ServiceRequest dpc2Param, object userState) {
+            if ((false == ModuleHelper.IsBranchLogin)) {
+                if ((ModuleHelper.IsCloudDatabase != true)) {
+                    if ((this.GetDataForDPC2LetterReportOperationCompleted == null)) {
+                        this.GetDataForDPC2LetterReportOperationCompleted = new System.Threading.SendOrPostCallback(this.OnGetDataForDPC2LetterReportOperationCompleted);
+                    }
+
+                    System.Exception error = null;
+                    BelmeRa.Model.ServiceResponse result = null;
+                    try
+                    {
+                        // The local path has to unpack the ServiceRequest into a DPC2ReportParamSC
+                        // itself, while the remote call below sends the request unchanged. A
+                        // request that does not deserialize fails here and reaches the handler as
+                        // the event's error rather than being thrown from this method.
+                        var dpc2param = BLL.BLLCompressor.DeSerialize<BelmeRa.Model.MISReports.DPC2ReportParamSC>(dpc2Param);
+                        var blDpc2 = new BLL.MISReports.DPC2ReportBLL(className);
+                        result = blDpc2.GetDataForDPC2LetterReport(dpc2param);
+                    } catch (System.Exception ex) {
+                        error = ex;
+                    }
+
+                    System.Windows.Application.Current.Dispatcher.BeginInvoke(new System.Action(delegate () {
+                        if ((this.GetDataForDPC2LetterReportCompleted != null)) {
+                            this.GetDataForDPC2LetterReportCompleted(this, new GetDataForDPC2LetterReportCompletedEventArgs(new object[] {
+                                                result}, error, false, userState));
+                        }
+                        error = null;
+                    }));
+                    return;
+                }
+            }
+            if ((this.GetDataForDPC2LetterReportOperationCompleted == null)) {
+                this.GetDataForDPC2LetterReportOperationCompleted = new System.Threading.SendOrPostCallback(this.OnGetDataForDPC2LetterReportOperationCompleted);
+            }
+            
+            System.Exception ex1 = null;
+            BelmeRa.Model.ServiceResponse f = null;
+            try {
+                // The packed request goes to the service without being deserialized here, so a
+                // malformed request surfaces only as a service-side error.
+                f = this.GetDataForDPC2LetterReport(dpc2Param);
+            } catch (System.Exception ex2) {
+                ex1 = ex2;
+            }
+
+            System.Windows.Application.Current.Dispatcher.BeginInvoke(new System.Action(delegate () {
+                if ((this.GetDataForDPC2LetterReportCompleted != null)) {
+                    this.GetDataForDPC2LetterReportCompleted(this, new GetDataForDPC2LetterReportCompletedEventArgs(new object[] { f }, ex1, false, userState));
+                }
+                ex1 = null;
+            }));
+        }
+        
+        /// <summary>
+        /// duedate is passed through as a string on both paths. No parsing or validation happens in
+        /// this method.
+        /// </summary>
+        public void GetBoDPC2SingleAsync(string duedate, int boId, object userState) {
+            if ((ModuleHelper.IsBranchLogin != true)) {
+                if ((ModuleHelper.IsCloudDatabase != true)) {
+                    if ((this.GetBoDPC2SingleOperationCompleted == null)) {
+                        this.GetBoDPC2SingleOperationCompleted = new System.Threading.SendOrPostCallback(this.OnGetBoDPC2SingleOperationCompleted);
+                    }
+                    
+                    System.Exception error = null;
+                    BelmeRa.Model.ServiceResponse result = null;
+                    try
+                    {
+                        var bldpc2 = new BLL.MISReports.DPC2ReportBLL(className);
+                        result = bldpc2.GetBoDPC2Single(duedate, boId);
+                    }
+                    catch (System.Exception ex)
+                    {
+                        error = ex;
+                    }
+
+                    System.Windows.Application.Current.Dispatcher.BeginInvoke(new System.Action(delegate () {
+                        if ((this.GetBoDPC2SingleCompleted != null))
+                        {
+                            this.GetBoDPC2SingleCompleted(this, new GetBoDPC2SingleCompletedEventArgs(new object[] {
+                                                result}, error, false, userState));
+                        }
+                        error = null;
+                    }));
+                    return;
+                   
+                }
+            }
+            if ((this.GetBoDPC2SingleOperationCompleted == null)) {
+                this.GetBoDPC2SingleOperationCompleted = new System.Threading.SendOrPostCallback(this.OnGetBoDPC2SingleOperationCompleted);
+            }
+            System.Exception ex1 = null;
+            BelmeRa.Model.ServiceResponse f = null;
+            try
+            {
+                f = this.GetBoDPC2Single(duedate, boId);
+            }
+            catch (System.Exception ex2)
+            {
+                ex1 = ex2;
+            }
+
+            System.Windows.Application.Current.Dispatcher.BeginInvoke(new System.Action(delegate () {
+                if ((this.GetBoDPC2SingleCompleted != null))
+                {
+                    this.GetBoDPC2SingleCompleted(this, new GetBoDPC2SingleCompletedEventArgs(new object[] { f }, ex1, false, userState));
+                }
+                ex1 = null;
+            }));
+        }
+        
+        /// <summary>
+        /// There are no request parameters. Only userState travels with the event. The event and
+        /// callback names use GetCutomerStatus without the Data suffix of this method.
+        /// </summary>
+        public void GetCutomerStatusDataAsync(object userState) {
+            if ((false == ModuleHelper.IsBranchLogin))
+            {
+                if ((ModuleHelper.IsCloudDatabase != true))
+                {
+                    if ((this.GetCutomerStatusOperationCompleted == null))
+                    {
+                        this.GetCutomerStatusOperationCompleted = new System.Threading.SendOrPostCallback(this.OnGetCutomerStatusOperationCompleted);
+                    }
+
+                    System.Exception error = null;
+                    BelmeRa.Model.ServiceResponse result = null;
+                    try
+                    {
+                        var blDpc2 = new BLL.MISReports.DPC2ReportBLL(className);
+                        // A new DPC2ReportBLL is created for each call, so no BLL state carries
+                        // over between requests.
+                        result = blDpc2.GetCutomerStatusData();
+                    } 
+                    catch (System.Exception ex)
+                    {
+                        error = ex;
+                    }
+
+                    System.Windows.Application.Current.Dispatcher.BeginInvoke(new System.Action(delegate () {
+                        if ((this.GetCutomerStatusCompleted != null))
+                        {
+                            this.GetCutomerStatusCompleted(this, new GetCutomerStatusCompletedEventArgs(new object[] {
+                                                result}, error, false, userState));
+                        }
+                        error = null;
+                    }));
+                    return;
+
+                }
+            }
+            if ((this.GetCutomerStatusOperationCompleted == null))
+            {
+                this.GetCutomerStatusOperationCompleted = new System.Threading.SendOrPostCallback(this.OnGetCutomerStatusOperationCompleted);
+            }
+            
+            System.Exception ex1 = null;
+            BelmeRa.Model.ServiceResponse f = null;
+            try
+            {
+                f = this.GetCutomerStatusData();
+            }
+            catch (System.Exception ex2)
+            {
+                ex1 = ex2;
+            }
+
+            System.Windows.Application.Current.Dispatcher.BeginInvoke(new System.Action(delegate () {
+                if ((this.GetCutomerStatusCompleted != null))
+                {
+                    this.GetCutomerStatusCompleted(this, new GetCutomerStatusCompletedEventArgs(new object[] { f }, ex1, false, userState));
+                }
+                ex1 = null;
+            }));
+        }
+    }
+}
+#pragma warning restore 1591

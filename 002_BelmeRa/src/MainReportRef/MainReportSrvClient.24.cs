@@ -1,0 +1,377 @@
+#pragma warning disable 1591
+
+namespace BelmeRa.MainReportRef {
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    public partial class MainReportSrvClient : System.ServiceModel.ClientBase<BelmeRa.MainReportRef.MainReportSrv>, BelmeRa.MainReportRef.MainReportSrv {
+
+        #region Async GetDRFDetailsForInternalRejectionDestatLetter
+        private sealed partial class ccaccbd52261128c1f5d4375411d238b9 {
+            internal void Execute() {
+                DestatLetterResult result = new DestatLetterResult();
+                result.State = this;
+                result.Error = null;
+                result.Response = null;
+                try {
+                    if (!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase) {
+                        result.Response = new BLL.Reports.Letters.RptInternalRejectionLettersBLL(c4dd10d732a11c82fb9c8c3d13f0a358a.c9fcb180bdef4e7cb9e4ad2d429d5179d)
+                        .GetDRFDetailsForInternalRejectionDestatLetter(c0644522edede8559891175b2eb37d0b0, cf467d1cb46b2b95276c001e8027a026a, c3843df4cc3a2dc301834692fa7cd522d, c24f1f82805f5ac3166b0c9dc515de410);
+                    } else {
+                        result.Response = c4dd10d732a11c82fb9c8c3d13f0a358a.GetDRFDetailsForInternalRejectionDestatLetter(c0644522edede8559891175b2eb37d0b0, cf467d1cb46b2b95276c001e8027a026a, c3843df4cc3a2dc301834692fa7cd522d, c24f1f82805f5ac3166b0c9dc515de410);
+                    }
+                } catch (System.Exception ex) {
+                    result.Error = ex;
+                }
+
+                System.Windows.Threading.DispatcherOperation operation = System.Windows.Application.Current.Dispatcher.BeginInvoke(new System.Action(result.Complete));
+            }
+        }
+        
+        private sealed class DestatLetterResult {
+            public BelmeRa.Model.ServiceResponse Response;
+            public System.Exception Error;
+            public ccaccbd52261128c1f5d4375411d238b9 State;
+            public DestatLetterResult() {
+            }
+            internal void Complete() {
+                if (State.c4dd10d732a11c82fb9c8c3d13f0a358a.c924e70229339d9f2eadaa89b6c506706 != null) {
+                    State.c4dd10d732a11c82fb9c8c3d13f0a358a.c924e70229339d9f2eadaa89b6c506706(State.c4dd10d732a11c82fb9c8c3d13f0a358a,
+                    new GetDRFDetailsForInternalRejectionDestatLetterCompletedEventArgs(new object[] {
+                                    Response}, Error, false, State.c6e1094addce3a73eb8fc9bb0220ae5c9));
+                }
+
+                Error = null;
+            }
+        }
+        #endregion
+        #region Async GetDRFDetailsForInternalRejectionRestatLetter
+        private sealed class RestatLetterState {
+            public MainReportSrvClient Client;
+            public int Id;
+            public System.DateTime FromDate;
+            public System.DateTime ToDate;
+            public string Text;
+            public object UserState;
+            public RestatLetterState() {
+            }
+            internal void Execute() {
+                RestatLetterResult result = new RestatLetterResult();
+                result.State = this;
+                result.Error = null;
+                result.Response = null;
+                try {
+                    if (!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase) {
+                        result.Response = new BLL.Reports.Letters.RptInternalRejectionLettersBLL(Client.c9fcb180bdef4e7cb9e4ad2d429d5179d)
+                        .GetDRFDetailsForInternalRejectionRestatLetter(Id, FromDate, ToDate, Text);
+                    } else {
+                        result.Response = Client.GetDRFDetailsForInternalRejectionRestatLetter(Id, FromDate, ToDate, Text);
+                    }
+                } catch (System.Exception ex) {
+                    result.Error = ex;
+                }
+
+                System.Windows.Threading.DispatcherOperation operation = System.Windows.Application.Current.Dispatcher.BeginInvoke(new System.Action(result.Complete));
+            }
+        }
+        
+        private sealed class RestatLetterResult {
+            public BelmeRa.Model.ServiceResponse Response;
+            public System.Exception Error;
+            public RestatLetterState State;
+            public RestatLetterResult() {
+            }
+            internal void Complete() {
+                if (State.Client.c992a7a9858f7d6feee7c05598b30bb1c != null) {
+                    State.Client.c992a7a9858f7d6feee7c05598b30bb1c(State.Client,
+                    new GetDRFDetailsForInternalRejectionRestatLetterCompletedEventArgs(new object[] {
+                                    Response}, Error, false, State.UserState));
+                }
+
+                Error = null;
+            }
+        }
+        #endregion
+        #region Async GetPledgeNoDetailsForInternalRejectionPledgeLetter
+        private sealed class PledgeLetterState {
+            public MainReportSrvClient Client;
+            public int Id;
+            public System.DateTime FromDate;
+            public System.DateTime ToDate;
+            public int SecondId;
+            public System.Nullable<int> OptionalId;
+            public object UserState;
+            public PledgeLetterState() {
+            }
+            internal void Execute() {
+                PledgeLetterResult result = new PledgeLetterResult();
+                result.State = this;
+                result.Error = null;
+                result.Response = null;
+                try {
+                    if (!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase) {
+                        result.Response = new BLL.Reports.Letters.RptInternalRejectionLettersBLL(Client.c9fcb180bdef4e7cb9e4ad2d429d5179d)
+                        .GetPledgeNoDetailsForInternalRejectionPledgeLetter(Id, FromDate, ToDate, SecondId,
+                        OptionalId);
+                    } else {
+                        result.Response = Client.GetPledgeNoDetailsForInternalRejectionPledgeLetter(Id, FromDate, ToDate, SecondId
+                        , OptionalId);
+                    }
+                } catch (System.Exception ex) {
+                    result.Error = ex;
+                }
+
+                System.Windows.Application.Current.Dispatcher.BeginInvoke(new System.Action(result.Complete));
+            }
+        }
+        
+        private sealed class PledgeLetterResult {
+            public BelmeRa.Model.ServiceResponse Response;
+            public System.Exception Error;
+            public PledgeLetterState State;
+            public PledgeLetterResult() {
+            }
+            internal void Complete() {
+                if (State.Client.c8c0d8fe3f1cb848e2abf3f71dbe6655b != null) {
+                    State.Client.c8c0d8fe3f1cb848e2abf3f71dbe6655b(State.Client,
+                    new GetPledgeNoDetailsForInternalRejectionPledgeLetterCompletedEventArgs(new object[] {
+                                    Response}, Error, false, State.UserState));
+                }
+
+                Error = null;
+            }
+        }
+        #endregion
+        #region Async GetDataForInternalRejectionLetters
+        private sealed class InternalRejectionDataState {
+            public BelmeRa.Model.ServiceRequest Request;
+            public MainReportSrvClient Client;
+            public string Context;
+            public object UserState;
+            public InternalRejectionDataState() {
+            }
+            internal void Execute() {
+                InternalRejectionDataResult result = new InternalRejectionDataResult();
+                result.State = this;
+                result.Error = null;
+                result.Response = null;
+                try {
+                    if (!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase) {
+                        global::BelmeRa.Model.Reports.RptInternalRejectionAndClientModifyLetterParamSC param = BLL.BLLCompressor.DeSerialize<global::BelmeRa.Model.Reports.RptInternalRejectionAndClientModifyLetterParamSC>(Request);
+                        result.Response = new BLL.Reports.Letters.RptInternalRejectionLettersBLL(Client.c9fcb180bdef4e7cb9e4ad2d429d5179d)
+                        .GetDataForInternalRejectionLetters(param, Context);
+                    } else {
+                        result.Response = Client.GetDataForInternalRejectionLetters(Request, Context);
+                    }
+                } catch (System.Exception ex) {
+                    result.Error = ex;
+                }
+
+                System.Windows.Application.Current.Dispatcher.BeginInvoke(new System.Action(result.Complete));
+            }
+        }
+        
+        private sealed class InternalRejectionDataResult {
+            public BelmeRa.Model.ServiceResponse Response;
+            public System.Exception Error;
+            public InternalRejectionDataState State;
+            public InternalRejectionDataResult() {
+            }
+            internal void Complete() {
+                if (State.Client.cbd2712b08d6a6d47ed869d1d84073fdc != null) {
+                    State.Client.cbd2712b08d6a6d47ed869d1d84073fdc(State.Client,
+                    new GetDataForInternalRejectionLettersCompletedEventArgs(new object[] {
+                                    Response}, Error, false, State.UserState));
+                }
+
+                Error = null;
+            }
+        }
+        #endregion
+        #region Async GetDRNNoListForRTADestatSetupAndRejectionLetters
+        private sealed class DestatDrnListState {
+            public MainReportSrvClient Client;
+            public int Number;
+            public System.DateTime FromDate;
+            public System.DateTime ToDate;
+            public System.Nullable<long> OptionalNumber;
+            public string Context;
+            public object UserState;
+            public DestatDrnListState() {
+            }
+            internal void Execute() {
+                DestatDrnListResult result = new DestatDrnListResult();
+                result.State = this;
+                result.Error = null;
+                result.Response = null;
+                try {
+                    if (!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase) {
+                        result.Response = new BLL.Reports.Letters.RptRTADestatLettersBLL(Client.c9fcb180bdef4e7cb9e4ad2d429d5179d).GetDRNNoListForRTADestatSetupAndRejectionLetters(Number, FromDate, ToDate, OptionalNumber, Context);
+                    } else {
+                        result.Response = Client.GetDRNNoListForRTADestatSetupAndRejectionLetters(Number, FromDate, ToDate, OptionalNumber, Context);
+                    }
+                } catch (System.Exception ex) {
+                    result.Error = ex;
+                }
+
+                System.Windows.Application.Current.Dispatcher.BeginInvoke(new System.Action(result.Complete));
+            }
+        }
+        
+        private sealed class DestatDrnListResult {
+            public BelmeRa.Model.ServiceResponse Response;
+            public System.Exception Error;
+            public DestatDrnListState State;
+            public DestatDrnListResult() {
+            }
+            internal void Complete() {
+                if (State.Client.c95ee6abb431a5ee85150788d4562e123 != null) {
+                    State.Client.c95ee6abb431a5ee85150788d4562e123(State.Client,
+                    new GetDRNNoListForRTADestatSetupAndRejectionLettersCompletedEventArgs(new object[] {
+                                    Response}, Error, false, State.UserState));
+                }
+
+                Error = null;
+            }
+        }
+        #endregion
+        #region Async GetRTAListForRTADestatSetupAndRejection
+        private sealed class DestatRtaListState {
+            public MainReportSrvClient Client;
+            public long Number;
+            public System.DateTime FromDate;
+            public System.DateTime ToDate;
+            public string Context;
+            public object UserState;
+            public DestatRtaListState() {
+            }
+            internal void Execute() {
+                DestatRtaListResult result = new DestatRtaListResult();
+                result.State = this;
+                result.Error = null;
+                result.Response = null;
+                try {
+                    if (!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase) {
+                        result.Response = new BLL.Reports.Letters.RptRTADestatLettersBLL(Client.c9fcb180bdef4e7cb9e4ad2d429d5179d).GetRTAListForDestatSetupAndRejection(Number, FromDate, ToDate, Context);
+                    } else {
+                        result.Response = Client.GetRTAListForRTADestatSetupAndRejection(Number, FromDate, ToDate, Context);
+                    }
+                } catch (System.Exception ex) {
+                    result.Error = ex;
+                }
+
+                System.Windows.Threading.DispatcherOperation operation = System.Windows.Application.Current.Dispatcher.BeginInvoke(new System.Action(result.Complete));
+            }
+        }
+        
+        private sealed class DestatRtaListResult {
+            public BelmeRa.Model.ServiceResponse Response;
+            public System.Exception Error;
+            public DestatRtaListState State;
+            public DestatRtaListResult() {
+            }
+            internal void Complete() {
+                if (State.Client.c9c94b3c334ee6756442bbfb85c06c1bb != null) {
+                    State.Client.c9c94b3c334ee6756442bbfb85c06c1bb(State.Client,
+                    new GetRTAListForRTADestatSetupAndRejectionCompletedEventArgs(new object[] {
+                                    Response}, Error, false, State.UserState));
+                }
+
+                Error = null;
+            }
+        }
+        #endregion
+        #region Async GetRTADestatSetupAndRejectionLetterData
+        private sealed class DestatLetterDataState {
+            public BelmeRa.Model.ServiceRequest Request;
+            public MainReportSrvClient Client;
+            public string Context;
+            public object UserState;
+            public DestatLetterDataState() {
+            }
+            internal void Execute() {
+                DestatLetterDataResult result = new DestatLetterDataResult();
+                result.State = this;
+                result.Error = null;
+                result.Response = null;
+                try {
+                    if (!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase) {
+                        global::BelmeRa.Model.Reports.RptRTADestatLettersParamSC param = BLL.BLLCompressor.DeSerialize<global::BelmeRa.Model.Reports.RptRTADestatLettersParamSC>(Request);
+                        result.Response = new BLL.Reports.Letters.RptRTADestatLettersBLL(Client.c9fcb180bdef4e7cb9e4ad2d429d5179d).GetRTADestatSetupAndRejectionLetterData(param, Context);
+                    } else {
+                        result.Response = Client.GetRTADestatSetupAndRejectionLetterData(Request, Context);
+                    }
+                } catch (System.Exception ex) {
+                    result.Error = ex;
+                }
+
+                System.Windows.Threading.DispatcherOperation operation = System.Windows.Application.Current.Dispatcher.BeginInvoke(new System.Action(result.Complete));
+            }
+        }
+        
+        private sealed class DestatLetterDataResult {
+            public BelmeRa.Model.ServiceResponse Response;
+            public System.Exception Error;
+            public DestatLetterDataState State;
+            public DestatLetterDataResult() {
+            }
+            internal void Complete() {
+                if (State.Client.cd52f334ad265336dded15c268a95bf1b != null) {
+                    State.Client.cd52f334ad265336dded15c268a95bf1b(State.Client,
+                    new GetRTADestatSetupAndRejectionLetterDataCompletedEventArgs(new object[] {
+                                    Response}, Error, false, State.UserState));
+                }
+
+                Error = null;
+            }
+        }
+        #endregion
+        #region Async GetDRNNoListForRTARestatSetupAndRejectionLetters
+        private sealed class RestatDrnListState {
+            public MainReportSrvClient Client;
+            public int Number;
+            public System.DateTime FromDate;
+            public System.DateTime ToDate;
+            public System.Nullable<long> OptionalNumber;
+            public string Context;
+            public object UserState;
+            public RestatDrnListState() {
+            }
+            internal void Execute() {
+                RestatDrnListResult result = new RestatDrnListResult();
+                result.State = this;
+                result.Error = null;
+                result.Response = null;
+                try {
+                    if (!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase) {
+                        result.Response = new BLL.Reports.Letters.RptRTARestatLettersBLL(Client.c9fcb180bdef4e7cb9e4ad2d429d5179d).GetDRNNoListForRTARestatSetupAndRejectionLetters(Number, FromDate, ToDate, OptionalNumber, Context);
+                    } else {
+                        result.Response = Client.GetDRNNoListForRTARestatSetupAndRejectionLetters(Number, FromDate, ToDate, OptionalNumber, Context);
+                    }
+                } catch (System.Exception ex) {
+                    result.Error = ex;
+                }
+
+                System.Windows.Threading.DispatcherOperation operation = System.Windows.Application.Current.Dispatcher.BeginInvoke(new System.Action(result.Complete));
+            }
+        }
+        
+        private sealed class RestatDrnListResult {
+            public BelmeRa.Model.ServiceResponse Response;
+            public System.Exception Error;
+            public RestatDrnListState State;
+            public RestatDrnListResult() {
+            }
+            internal void Complete() {
+                if (State.Client.c4f9a28aef89f90b5e23d20a78058d468 != null) {
+                    State.Client.c4f9a28aef89f90b5e23d20a78058d468(State.Client,
+                    new GetDRNNoListForRTARestatSetupAndRejectionLettersCompletedEventArgs(new object[] {
+                                    Response}, Error, false, State.UserState));
+                }
+
+                Error = null;
+            }
+        }
+        #endregion
+    }
+}
+#pragma warning restore 1591

@@ -1,0 +1,351 @@
+namespace BelmeRa.MainReportRef {
+    using System;
+    using System.ComponentModel;
+    using System.ServiceModel;
+    using BelmeRa.Model;
+    using BelmeRa.Model.Reports;
+    using BelmeRa.Model.Reports.Main_Reports;
+
+    
+    /// <remarks/>
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    public partial class MainReportSrvClient : System.ServiceModel.ClientBase<BelmeRa.MainReportRef.MainReportSrv>, BelmeRa.MainReportRef.MainReportSrv {
+        
+        
+        /// <remarks/>
+        public void GetDataForTrialBalanceReportZoomAsync(BelmeRa.Model.Reports.TrialReportZoomParam lTrialReportZoomParam, object userState) {
+            System.Threading.Tasks.Task.Run(() =>
+            {
+                BelmeRa.Model.ServiceResponse lServiceResp = null;
+                System.Exception ex = null;
+                try
+                {
+                    lServiceResp = this.GetDataForTrialBalanceReportZoom(lTrialReportZoomParam);
+                }
+                catch (Exception ex1)
+                {
+                    ex = ex1;
+                }
+                System.Windows.Application.Current.Dispatcher.BeginInvoke(new Action(() =>
+                {
+                    if (this.GetDataForTrialBalanceReportZoomCompleted != null)
+                        this.GetDataForTrialBalanceReportZoomCompleted(this, new GetDataForTrialBalanceReportZoomCompletedEventArgs(new object[] { lServiceResp }, ex, false, userState));
+                    ex = null;
+                }
+                ));
+            });
+        }
+
+        /// <remarks/>
+        public event GetDataForTrialBalanceReportZoomCompletedEventHandler GetDataForTrialBalanceReportZoomCompleted;
+
+        /// <remarks/>
+        public void GetDataForCashBankAndJVRegisterReportAsync(BelmeRa.Model.Reports.CashBankAndJVRegisterReportParam lCashBankAndJVRegisterReportParam, object userState) {
+            System.Threading.Tasks.Task.Run(() =>
+            {
+                BelmeRa.Model.ServiceResponse lServiceResp = null;
+                System.Exception ex = null;
+                try
+                {
+                    if (!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase)
+                    {
+                        lServiceResp = new BLL.Reports.CashBankAndJVRegisterReportBLL(BranchDBContext).GetDataForCashBankAndJVRegisterReport(lCashBankAndJVRegisterReportParam);
+                    }
+                    else
+                    {
+                        lServiceResp = this.GetDataForCashBankAndJVRegisterReport(lCashBankAndJVRegisterReportParam);
+                    }
+                }
+                catch (Exception ex1)
+                {
+                    ex = ex1;
+                }
+                System.Windows.Application.Current.Dispatcher.BeginInvoke(new Action(() =>
+                {
+                    if (this.GetDataForCashBankAndJVRegisterReportCompleted != null)
+                        this.GetDataForCashBankAndJVRegisterReportCompleted(this, new GetDataForCashBankAndJVRegisterReportCompletedEventArgs(new object[] { lServiceResp }, ex, false, userState));
+                    ex = null;
+                }
+                ));
+            });
+        }
+
+        /// <remarks/>
+        public event GetDataForCashBankAndJVRegisterReportCompletedEventHandler GetDataForCashBankAndJVRegisterReportCompleted;
+
+        /// <remarks/>
+        public void GetDataForBankReconcilationReportAsync(BelmeRa.Model.Reports.BankReconcilationReportParamSC lBankReconcilationReportParam, object userState) {
+            System.Threading.Tasks.Task.Run(() =>
+            {
+                BelmeRa.Model.ServiceResponse lServiceResp = null;
+                System.Exception ex = null;
+                try
+                {
+                    if (!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase)
+                    {
+                        lServiceResp = new BLL.Reports.ReportBankReconcilationBLL(BranchDBContext).GetDataForBankReconcilationReport(lBankReconcilationReportParam);
+                    }
+                    else
+                    {
+                        lServiceResp = this.GetDataForBankReconcilationReport(lBankReconcilationReportParam);
+                    }
+                }
+                catch (Exception ex1)
+                {
+                    ex = ex1;
+                }
+                System.Windows.Application.Current.Dispatcher.BeginInvoke(new Action(() =>
+                {
+                    if (this.GetDataForBankReconcilationReportCompleted != null)
+                        this.GetDataForBankReconcilationReportCompleted(this, new GetDataForBankReconcilationReportCompletedEventArgs(new object[] { lServiceResp }, ex, false, userState));
+                    ex = null;
+                }
+                ));
+            });
+        }
+        
+        /// <remarks/>
+        public event GetDataForBankReconcilationReportCompletedEventHandler GetDataForBankReconcilationReportCompleted;
+        
+        /// <remarks/>
+        public void ExportToExcelBankRecoReportAsync(BelmeRa.Model.Reports.BankReconcilationReportParamSC lBankReconcilationReportParam, string sPath, object userState) {
+            System.Threading.Tasks.Task.Run(() =>
+            {
+                System.Exception ex = null;
+                try
+                {
+                    if (!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase)
+                    {
+                        new BLL.Reports.ReportBankReconcilationBLL(BranchDBContext).ExportToExcelBankRecoReport(lBankReconcilationReportParam, sPath);
+                    }
+                    else
+                    {
+                        this.ExportToExcelBankRecoReport(lBankReconcilationReportParam, sPath);
+                    }
+                }
+                catch (Exception ex1)
+                {
+                    ex = ex1;
+                }
+                System.Windows.Application.Current.Dispatcher.BeginInvoke(new Action(() =>
+                {
+                    if (this.ExportToExcelBankRecoReportCompleted != null)
+                        this.ExportToExcelBankRecoReportCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(ex, false, userState));
+                    ex = null;
+                }
+                ));
+            });
+        }
+        
+        /// <remarks/>
+        public event System.ComponentModel.AsyncCompletedEventHandler ExportToExcelBankRecoReportCompleted;
+
+        /// <remarks/>
+        public void GetDataForBankReconcilationRegisterAsync(BelmeRa.Model.Reports.BankReconcilationRegisterParamSC lBankreconciliationRegisterParam, object userState)
+        {
+            System.Threading.Tasks.Task.Run(() =>
+            {
+                BelmeRa.Model.ServiceResponse lServiceResp = null;
+                System.Exception ex = null;
+                try
+                {
+                    if (!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase)
+                    {
+                        lServiceResp = new BLL.Reports.Main_Reports.BankReconcilationRegisterBLL(BranchDBContext).GetDataForBankReconcilationRegister(lBankreconciliationRegisterParam);
+                    }
+                    else
+                    {
+                        lServiceResp = this.GetDataForBankReconcilationRegister(lBankreconciliationRegisterParam);
+                    }
+                }
+                catch (Exception ex1)
+                {
+                    ex = ex1;
+                }
+                System.Windows.Application.Current.Dispatcher.BeginInvoke(new Action(() =>
+                {
+                    if (this.GetDataForBankReconcilationRegisterCompleted != null)
+                        this.GetDataForBankReconcilationRegisterCompleted(this, new GetDataForBankReconcilationRegisterCompletedEventArgs(new object[] { lServiceResp }, ex, false, userState));
+                    ex = null;
+                }
+                ));
+            });
+        }
+
+        /// <remarks/>
+        public event GetDataForBankReconcilationRegisterCompletedEventHandler GetDataForBankReconcilationRegisterCompleted;
+
+        /// <remarks/>
+        public void GetCatagoryTypeDetailsAsync(object userState)
+        {
+            System.Threading.Tasks.Task.Run(() =>
+            {
+                BelmeRa.Model.ServiceResponse lServiceResp = null;
+                System.Exception ex = null;
+                try
+                {
+                    if (!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase)
+                    {
+                        lServiceResp = new BLL.Reports.Main_Reports.CategoryHoldingBLL(BranchDBContext).GetCatagoryTypeDetails();
+                    }
+                    else
+                    {
+                        lServiceResp = this.GetCatagoryTypeDetails();
+                    }
+                }
+                catch (Exception ex1)
+                {
+                    ex = ex1;
+                }
+                System.Windows.Application.Current.Dispatcher.BeginInvoke(new Action(() =>
+                {
+                    if (this.GetCatagoryTypeDetailsCompleted != null)
+                        this.GetCatagoryTypeDetailsCompleted(this, new GetCatagoryTypeDetailsCompletedEventArgs(new object[] { lServiceResp }, ex, false, userState));
+                    ex = null;
+                }
+                ));
+            });
+        }
+
+        /// <remarks/>
+        public event GetCatagoryTypeDetailsCompletedEventHandler GetCatagoryTypeDetailsCompleted;
+        
+        /// <remarks/>
+        public void GetDataForCatagorywiseHoldingSummaryAsync(BelmeRa.Model.Reports.CategoryWiseHoldingParamSC lCategoryWiseHoldingParam, object userState) {
+            System.Threading.Tasks.Task.Run(() =>
+            {
+                BelmeRa.Model.ServiceResponse lServiceResp = null;
+                System.Exception ex = null;
+                try
+                {
+                    if (!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase)
+                    {
+                        lServiceResp = new BLL.Reports.Main_Reports.CategoryHoldingBLL(BranchDBContext).GetDataForCatagorywiseHoldingSummary(lCategoryWiseHoldingParam);
+                    }
+                    else
+                    {
+                        lServiceResp = this.GetDataForCatagorywiseHoldingSummary(lCategoryWiseHoldingParam);
+                    }
+                }
+                catch (Exception ex1)
+                {
+                    ex = ex1;
+                }
+                System.Windows.Application.Current.Dispatcher.BeginInvoke(new Action(() =>
+                {
+                    if (this.GetDataForCatagorywiseHoldingSummaryCompleted != null)
+                        this.GetDataForCatagorywiseHoldingSummaryCompleted(this, new GetDataForCatagorywiseHoldingSummaryCompletedEventArgs(new object[] { lServiceResp }, ex, false, userState));
+                    ex = null;
+                }
+                ));
+            });
+        }
+        
+        /// <remarks/>
+        public event GetDataForCatagorywiseHoldingSummaryCompletedEventHandler GetDataForCatagorywiseHoldingSummaryCompleted;
+
+        /// <remarks/>
+        public void GetDataForCatagorywiseHoldingAsync(BelmeRa.Model.Reports.CategoryWiseHoldingParamSC lCategoryWiseHoldingParam, object userState)
+        {
+            System.Threading.Tasks.Task.Run(() =>
+            {
+                BelmeRa.Model.ServiceResponse lServiceResp = null;
+                System.Exception ex = null;
+                try
+                {
+                    if (!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase)
+                    {
+                        lServiceResp = new BLL.Reports.Main_Reports.CategoryHoldingBLL(BranchDBContext).GetDataForCatagorywiseHolding(lCategoryWiseHoldingParam);
+                    }
+                    else
+                    {
+                        lServiceResp = this.GetDataForCatagorywiseHolding(lCategoryWiseHoldingParam);
+                    }
+                }
+                catch (Exception ex1)
+                {
+                    ex = ex1;
+                }
+                System.Windows.Application.Current.Dispatcher.BeginInvoke(new Action(() =>
+                {
+                    if (this.GetDataForCatagorywiseHoldingCompleted != null)
+                        this.GetDataForCatagorywiseHoldingCompleted(this, new GetDataForCatagorywiseHoldingCompletedEventArgs(new object[] { lServiceResp }, ex, false, userState));
+                    ex = null;
+                }
+                ));
+            });
+        }
+
+        /// <remarks/>
+        public event GetDataForCatagorywiseHoldingCompletedEventHandler GetDataForCatagorywiseHoldingCompleted;
+
+        /// <remarks/>
+        public void GetDataForStatusOfTransactionAndSubTransactionsAsync(BelmeRa.Model.Reports.Main_Reports.StatusofTransactionsParam lStatusofTransactionsParam, object userState) {
+            System.Threading.Tasks.Task.Run(() =>
+            {
+                BelmeRa.Model.ServiceResponse lServiceResp = null;
+                System.Exception ex = null;
+                try
+                {
+                    if (!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase)
+                    {
+                        lServiceResp = new BLL.Reports.Main_Reports.StatusofTransactionsBLL(BranchDBContext).GetDataForStatusOfTransactionAndSubTransactions(lStatusofTransactionsParam);
+                    }
+                    else
+                    {
+                        lServiceResp = this.GetDataForStatusOfTransactionAndSubTransactions(lStatusofTransactionsParam);
+                    }
+                }
+                catch (Exception ex1)
+                {
+                    ex = ex1;
+                }
+                System.Windows.Application.Current.Dispatcher.BeginInvoke(new Action(() =>
+                {
+                    if (this.GetDataForStatusOfTransactionAndSubTransactionsCompleted != null)
+                        this.GetDataForStatusOfTransactionAndSubTransactionsCompleted(this, new GetDataForStatusOfTransactionAndSubTransactionsCompletedEventArgs(new object[] { lServiceResp }, ex, false, userState));
+                    ex = null;
+                }
+                ));
+            });
+        }
+        
+        /// <remarks/>
+        public event GetDataForStatusOfTransactionAndSubTransactionsCompletedEventHandler GetDataForStatusOfTransactionAndSubTransactionsCompleted;
+
+        /// <remarks/>
+        public void GetStatusofTransactionDetailEODAsync(BelmeRa.Model.Reports.Main_Reports.StatusofTransactionsParam lStatusofTransactionsParam, object userState)
+        {
+            System.Threading.Tasks.Task.Run(() =>
+            {
+                BelmeRa.Model.ServiceResponse lServiceResp = null;
+                System.Exception ex = null;
+                try
+                {
+                    if (!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase)
+                    {
+                        lServiceResp = new BLL.Reports.Main_Reports.StatusofTransactionsBLL(BranchDBContext).GetStatusofTransactionDetailEOD(lStatusofTransactionsParam);
+                    }
+                    else
+                    {
+                        lServiceResp = this.GetStatusofTransactionDetailEOD(lStatusofTransactionsParam);
+                    }
+                }
+                catch (Exception ex1)
+                {
+                    ex = ex1;
+                }
+                System.Windows.Application.Current.Dispatcher.BeginInvoke(new Action(() =>
+                {
+                    if (this.GetStatusofTransactionDetailEODCompleted != null)
+                        this.GetStatusofTransactionDetailEODCompleted(this, new GetStatusofTransactionDetailEODCompletedEventArgs(new object[] { lServiceResp }, ex, false, userState));
+                }
+                ));
+            });
+        }
+
+        /// <remarks/>
+        public event GetStatusofTransactionDetailEODCompletedEventHandler GetStatusofTransactionDetailEODCompleted;
+    }
+}

@@ -1,0 +1,292 @@
+namespace BelmeRa.MainReportRef
+{
+    using System.ServiceModel;
+    using BelmeRa.Model;
+    using BelmeRa.Model.Reports.Main_Reports;
+    using BelmeRa.Model.Reports;
+    using BelmeRa.BLL.Helper;
+    using System.Windows;
+    using BelmeRa.BLL.Reports;
+    using BelmeRa.BLL.Reports.Main_Reports;
+    
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    public partial class MainReportSrvClient : System.ServiceModel.ClientBase<BelmeRa.MainReportRef.MainReportSrv>, BelmeRa.MainReportRef.MainReportSrv {
+        
+        public async void GetObligationReportDetailsAsync(ObligationBillParamSC ObligationBillPme, string ClientCodes, string ExChgSeg, string TMId, object userState) {
+            ServiceResponse Result = null;
+            System.Exception ee = null;
+            try
+            {
+                if(ModuleHelper.IsBranchLogin || ModuleHelper.IsCloudDatabase )
+                {
+                    Result = this.GetObligationReportDetails(ObligationBillPme, ClientCodes, ExChgSeg, TMId);
+                }
+                else
+                {
+                    Result = new ObligationBillReportBLL(this.ConnectionString).GetObligationReportDetails(ObligationBillPme, ClientCodes, ExChgSeg, TMId);
+                }
+            }
+            catch (System.Exception e)
+            {
+                ee = e;
+            }
+
+            System.Windows.Application.Current?.Dispatcher.BeginInvoke(new System.Action(async() =>
+            {
+                this.GetObligationReportDetailsCompleted?.Invoke(this, new GetObligationReportDetailsCompletedEventArgs(new object[] { Result }, ee, false, userState));
+            }));
+        }
+
+
+        public async void GetObligationReportZoomDetailsAsync(ObligationBillReportSC ObligationBillRptPme, ObligationBillParamSC ObligationBillPme, object userState) {
+            ServiceResponse Result = null;
+            System.Exception ee = null;
+            try
+            {
+                if(ModuleHelper.IsBranchLogin || ModuleHelper.IsCloudDatabase )
+                {
+                    Result = this.GetObligationReportZoomDetails(ObligationBillRptPme, ObligationBillPme);
+                }
+                else
+                {
+                    Result = new ObligationBillReportBLL(this.ConnectionString).GetObligationReportZoomDetails(ObligationBillRptPme, ObligationBillPme);
+                }
+            }
+            catch (System.Exception e)
+            {
+                ee = e;
+            }
+
+            var dt = System.Windows.Application.Current?.Dispatcher.BeginInvoke(new System.Action(async() =>
+            {
+                this.GetObligationReportZoomDetailsCompleted?.Invoke(this, new GetObligationReportZoomDetailsCompletedEventArgs(new object[] { Result }, ee, false, userState));
+            }));
+        }
+
+
+        public async void GetObligationBillRptDetailsAsync(ObligationBillParamSC ObligationBillPme, object userState) {
+            ServiceResponse Result = null;
+            System.Exception ee = null;
+            try
+            {
+                if(ModuleHelper.IsBranchLogin || ModuleHelper.IsCloudDatabase )
+                {
+                    Result = this.GetObligationBillRptDetails(ObligationBillPme);
+                }
+                else
+                {
+                    Result = new ObligationBillReportBLL(this.ConnectionString).GetObligationBillPrintReport(ObligationBillPme);
+                }
+            }
+            catch (System.Exception e)
+            {
+                ee = e;
+            }
+
+            var dt = System.Windows.Application.Current?.Dispatcher.BeginInvoke(new System.Action(async() =>
+            {
+                this.GetObligationBillRptDetailsCompleted?.Invoke(this, new GetObligationBillRptDetailsCompletedEventArgs(new object[] { Result }, ee, false, userState));
+            }));
+        }
+
+
+        public async void getGSTTaxPayabledetailsAsync(GSTTaxPayableParamSC GSTTaxPayableDb, object userState) {
+            ServiceResponse Result = null;
+            System.Exception ee = null;
+            try
+            {
+                if(ModuleHelper.IsBranchLogin || ModuleHelper.IsCloudDatabase )
+                {
+                    Result = this.getGSTTaxPayabledetails(GSTTaxPayableDb);
+                }
+                else
+                {
+                    Result = new ReportGSTTaxPayableBLL(this.ConnectionString).getGSTTaxPayabledetails(GSTTaxPayableDb);
+                }
+            }
+            catch (System.Exception e)
+            {
+                ee = e;
+            }
+
+            var dt = System.Windows.Application.Current?.Dispatcher.BeginInvoke(new System.Action(async() =>
+            {
+                this.getGSTTaxPayabledetailsCompleted?.Invoke(this, new getGSTTaxPayabledetailsCompletedEventArgs(new object[] { Result }, ee, false, userState));
+            }));
+        }
+
+
+        public async void GetCaisinDetailsReportAsync(CAISNDetailsReportParam ObligationBillPme, object userState) {
+            ServiceResponse Result = null;
+            System.Exception ee = null;
+            try
+            {
+                if(ModuleHelper.IsBranchLogin || ModuleHelper.IsCloudDatabase )
+                {
+                    Result = this.GetCaisinDetailsReport(ObligationBillPme);
+                }
+                else
+                {
+                    Result = new CAISNDetailsReportBLL(this.ConnectionString).GetCaisinDetailsReport(ObligationBillPme);
+                }
+            }
+            catch (System.Exception e)
+            {
+                ee = e;
+            }
+
+            System.Windows.Application.Current?.Dispatcher.BeginInvoke(new System.Action(async() =>
+            {
+                this.GetCaisinDetailsReporCompleted?.Invoke(this, new GetCaisinDetailsReporCompletedEventArgs(new object[] { Result }, ee, false, userState));
+            }));
+        }
+        
+        public async void GetClientLDFinanceDataAsync(LdDpFinantialStSC WindowType, System.String TMMemberId, object userState)
+        {
+            ServiceResponse Result = null;
+            System.Exception ee = null;
+            try
+            {
+                if(ModuleHelper.IsBranchLogin || ModuleHelper.IsCloudDatabase )
+                {
+                    Result = this.GetClientLDFinanceData(WindowType, TMMemberId);
+                }
+                else
+                {
+                    Result = new LdDpFinancialStatementBLL(this.ConnectionString).GetClientLDFinanceData(WindowType, TMMemberId);
+                }
+            }
+            catch (System.Exception e)
+            {
+                ee = e;
+            }
+
+            System.Windows.Application.Current?.Dispatcher.BeginInvoke(new System.Action(async() =>
+            {
+                this.GetClientLDFinanceDataCompleted?.Invoke(this, new GetClientLDFinanceDataCompletedEventArgs(new object[] { Result }, ee, false, userState));
+            }));
+        }
+
+        public async void GetDataForStampDutyRegAsync(ReportStampDutyRegisterSCParamSC sCParam, WindowType windType, object userState)
+        {
+            ServiceResponse Result = null;
+            System.Exception ee = null;
+            try
+            {
+                if (ModuleHelper.IsBranchLogin || ModuleHelper.IsCloudDatabase)
+                {
+                    Result = this.GetDataForStampDutyReg(sCParam, windType);
+                }
+                else
+                {
+                    Result = new ReportStampDutyRegBLL(this.ConnectionString).GetDataForStampDutyReg(sCParam, windType);
+                }
+            }
+            catch (System.Exception e)
+            {
+                ee = e;
+            }
+
+            System.Windows.Application.Current?.Dispatcher.BeginInvoke(new System.Action(async () =>
+            {
+                if (this.GetDataForStampDutyRegCompleted != null)
+                {
+                    this.GetDataForStampDutyRegCompleted(this, new GetDataForStampDutyRegCompletedEventArgs(new object[] { Result }, ee, false, userState));
+                }
+                ee = null;
+            }));
+        }
+
+        public async void GetDorrotroExportAnnexure1and2Async(DorrotroExportReportSC sCParam, object userState)
+        {
+            ServiceResponse Result = null;
+            System.Exception ee = null;
+            try
+            {
+                if (!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase)
+                {
+                    Result = new DorrotroExportReportBLL(this.ConnectionString).GetDorrotroExportAnnexure1and2(sCParam);
+                }
+                else
+                {
+                    Result = this.GetDorrotroExportAnnexure1and2(sCParam);
+                }
+            }
+            catch (System.Exception e)
+            {
+                ee = e;
+            }
+
+            var dt = System.Windows.Application.Current?.Dispatcher.BeginInvoke(new System.Action(async () =>
+            {
+                if (this.GetDorrotroExportAnnexure1and2Completed != null)
+                {
+                    this.GetDorrotroExportAnnexure1and2Completed(this, new GetDorrotroExportAnnexure1and2CompletedEventArgs(new object[] { Result }, ee, false, userState));
+                }
+                ee = null;
+            }));
+        }
+
+        public async void GetClientFreezeUnFreezeDataAsync(FreezeUnFreezeClientsSC sCParam, object userState)
+        {
+            ServiceResponse Result = null;
+            System.Exception ee = null;
+            try
+            {
+                if (!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase)
+                {
+                    Result = new FreezeUnFreezeClientsBLL(this.ConnectionString).GetClientFreezeUnFreezeData(sCParam);
+                }
+                else
+                {
+                    Result = this.GetClientFreezeUnFreezeData(sCParam);
+                }
+            }
+            catch (System.Exception e)
+            {
+                ee = e;
+            }
+
+            var dt = System.Windows.Application.Current?.Dispatcher.BeginInvoke(new System.Action(async () =>
+            {
+                if (this.GetClientFreezeUnFreezeDataCompleted != null)
+                {
+                    this.GetClientFreezeUnFreezeDataCompleted(this, new GetClientFreezeUnFreezeDataCompletedEventArgs(new object[] { Result }, ee, false, userState));
+                }
+                ee = null;
+            }));
+        }
+
+        public async void GetRiskCategorywiseSummaryReportAsync(RiskCategorywiseSummarySC sCParam, object userState)
+        {
+            ServiceResponse Result = null;
+            System.Exception ee = null;
+            try
+            {
+                if (!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase)
+                {
+                    Result = new RiskCategoryWiseSummaryBLL(this.ConnectionString).GetRiskCategorywiseSummaryReport(sCParam);
+                }
+                else
+                {
+                    Result = this.GetRiskCategorywiseSummaryReport(sCParam);
+                }
+            }
+            catch (System.Exception e)
+            {
+                ee = e;
+            }
+
+            var dt = System.Windows.Application.Current?.Dispatcher.BeginInvoke(new System.Action(async () =>
+            {
+                if (this.GetRiskCategorywiseSummaryReportCompleted != null)
+                {
+                    this.GetRiskCategorywiseSummaryReportCompleted(this, new GetRiskCategorywiseSummaryReportCompletedEventArgs(new object[] { Result }, ee, false, userState));
+                }
+                ee = null;
+            }));
+        }
+    }
+}

@@ -1,0 +1,421 @@
+using AppControls;
+using BelmeRa.Model;
+
+namespace BelmeRa.Masters
+{
+    public partial class CategoryMaster : BaseControl, IBaseControl
+    {
+        /// <summary>
+        /// Enables the Search button, then loads the list for CurrWindowType into SearchPanel and
+        /// shows it. The button is enabled before any branch runs, so it stays enabled even when
+        /// the matching list is null or empty, or when no branch matches CurrWindowType. In those
+        /// cases the panel is not filled or shown. The method always returns true, so a caller
+        /// cannot use the result to tell whether the panel opened.
+        /// </summary>
+        private bool SearchControl()
+        {
+            ToolbarControl.SetEnable(ButtonType.Search, true);
+            // Color and VendorColor share the vendorColor list and the same columns. A change here
+            // affects both window types.
+            if (CurrWindowType == WindowType.Color || CurrWindowType == WindowType.VendorColor)
+            {
+                // Every branch checks for null before Count. An unloaded list and an empty list
+                // are both skipped silently rather than showing an empty panel.
+                if (vendorColor != null && vendorColor.Count > 0)
+                {
+                    // In every branch the same Strings entry is passed to Initialize and to
+                    // SetColumnVisiblity. Most branches list it first among the visible columns.
+                    SearchPanel.Initialize(vendorColor, Strings.Get(437073));
+                    SearchPanel.SetColumnVisiblity(Strings.Get(437073), Strings.Get(219733));
+                    // Each branch keeps the same order: load the list, choose the visible columns,
+                    // then show the panel. Calling ShowSearchPanel first would display the panel
+                    // before its list and columns are set.
+                    SearchPanel.ShowSearchPanel();
+                }
+            }
+            else if (CurrWindowType == WindowType.VendorSize)
+            {
+                if (vendorSize != null && vendorSize.Count > 0)
+                {
+                    SearchPanel.Initialize(vendorSize, Strings.Get(291985));
+                    // VendorSize shows three columns where most types show two. Entry 291985 is
+                    // also listed among the SubUOM columns below.
+                    SearchPanel.SetColumnVisiblity(Strings.Get(291985), Strings.Get(437116), Strings.Get(437161));
+                    SearchPanel.ShowSearchPanel();
+                }
+            }
+            else if (CurrWindowType == WindowType.UOM)
+            {
+                if (uom != null && uom.Count > 0)
+                {
+                    SearchPanel.Initialize(uom, Strings.Get(437204));
+                    // UOM shows four columns. Entries 437204 and 330105 also appear among the
+                    // SubUOM columns, so editing their text changes both screens.
+                    SearchPanel.SetColumnVisiblity(Strings.Get(437204), Strings.Get(330105), Strings.Get(437243), Strings.Get(437270));
+                    SearchPanel.ShowSearchPanel();
+                }
+            }
+            else if (CurrWindowType == WindowType.SubUOM)
+            {
+                if (subuom != null && subuom.Count > 0)
+                {
+                    SearchPanel.Initialize(subuom, Strings.Get(437293));
+                    // Unlike most branches, the entry passed to Initialize (437293) comes last in
+                    // this column list rather than first. Entries 330105, 291985 and 437204 are
+                    // shared with the UOM and VendorSize branches.
+                    SearchPanel.SetColumnVisiblity(Strings.Get(330105), Strings.Get(291985), Strings.Get(437204), Strings.Get(437293));
+                    SearchPanel.ShowSearchPanel();
+                }
+            }
+            else if (CurrWindowType == WindowType.MainCategory)
+            {
+                if (Maincategory != null && Maincategory.Count > 0)
+                {
+                    SearchPanel.Initialize(Maincategory, Strings.Get(437338));
+                    SearchPanel.SetColumnVisiblity(Strings.Get(437338), Strings.Get(437383));
+                    SearchPanel.ShowSearchPanel();
+                }
+            }
+            else if (CurrWindowType == WindowType.Subcategory1)
+            {
+                if (objsubcategory1 != null && objsubcategory1.Count > 0)
+                {
+                    SearchPanel.Initialize(objsubcategory1, Strings.Get(437420));
+                    SearchPanel.SetColumnVisiblity(Strings.Get(437420), Strings.Get(437453));
+                    SearchPanel.ShowSearchPanel();
+                }
+            }
+            else if (CurrWindowType == WindowType.RMQCAttributeGroup)
+            {
+                if (RMQcgroup != null && RMQcgroup.Count > 0)
+                {
+                    SearchPanel.Initialize(RMQcgroup, Strings.Get(437490));
+                    SearchPanel.SetColumnVisiblity(Strings.Get(437490), Strings.Get(437517));
+                    SearchPanel.ShowSearchPanel();
+                }
+            }
+            else if (CurrWindowType == WindowType.RMQCGroupDetails)
+            {
+                if (_RMQCGrpDetails != null && _RMQCGrpDetails.Count > 0)
+                {
+                    SearchPanel.Initialize(_RMQCGrpDetails, Strings.Get(437558));
+                    SearchPanel.SetColumnVisiblity(Strings.Get(437558), Strings.Get(437593));
+                    SearchPanel.ShowSearchPanel();
+                }
+            }
+            else if (CurrWindowType == WindowType.FGQCAttributeGroup)
+            {
+                if (FGQCGroup != null && FGQCGroup.Count > 0)
+                {
+                    SearchPanel.Initialize(FGQCGroup, Strings.Get(437632));
+                    SearchPanel.SetColumnVisiblity(Strings.Get(437632), Strings.Get(437649));
+                    SearchPanel.ShowSearchPanel();
+                }
+            }
+            else if (CurrWindowType == WindowType.FGQCCode)
+            {
+                if (FGQCCode != null && FGQCCode.Count > 0)
+                {
+                    SearchPanel.Initialize(FGQCCode, Strings.Get(437666));
+                    SearchPanel.SetColumnVisiblity(Strings.Get(437666), Strings.Get(437689));
+                    SearchPanel.ShowSearchPanel();
+                }
+            }
+            else if (CurrWindowType == WindowType.FGQCGroupDetails)
+            {
+                if (_FGQCGrpDetails != null && _FGQCGrpDetails.Count > 0)
+                {
+                    SearchPanel.Initialize(_FGQCGrpDetails, Strings.Get(437720));
+                    // This branch shares entry 437649 with FGQCAttributeGroup, so the two panels
+                    // show the same second column name.
+                    SearchPanel.SetColumnVisiblity(Strings.Get(437720), Strings.Get(437649));
+                    SearchPanel.ShowSearchPanel();
+                }
+            }
+            else if (CurrWindowType == WindowType.SizeGroup)
+            {
+                if (SizeGroup != null && SizeGroup.Count > 0)
+                {
+                    SearchPanel.Initialize(SizeGroup, Strings.Get(437737));
+                    SearchPanel.SetColumnVisiblity(Strings.Get(437737), Strings.Get(437754));
+                    SearchPanel.ShowSearchPanel();
+                }
+            }
+            else if (CurrWindowType == WindowType.Size)
+            {
+                if (Size != null && Size.Count > 0)
+                {
+                    SearchPanel.Initialize(Size, Strings.Get(437773));
+                    SearchPanel.SetColumnVisiblity(Strings.Get(437773), Strings.Get(437800));
+                    SearchPanel.ShowSearchPanel();
+                }
+            }
+            else if (CurrWindowType == WindowType.MainStyle)
+            {
+                if (MainStyle != null && MainStyle.Count > 0)
+                {
+                    SearchPanel.Initialize(MainStyle, Strings.Get(437827));
+                    // Entry 437858 is shared by MainStyle, SubStyle and
+                    // MaincategoryandSubcategory. Editing its text relabels the column on all
+                    // three.
+                    SearchPanel.SetColumnVisiblity(Strings.Get(437827), Strings.Get(437858));
+                    SearchPanel.ShowSearchPanel();
+                }
+            }
+            else if (CurrWindowType == WindowType.SubStyle)
+            {
+                if (SubStyle != null && SubStyle.Count > 0)
+                {
+                    SearchPanel.Initialize(SubStyle, Strings.Get(437883));
+                    SearchPanel.SetColumnVisiblity(Strings.Get(437883), Strings.Get(437858));
+                    SearchPanel.ShowSearchPanel();
+                }
+            }
+            else if (CurrWindowType == WindowType.MaincategoryandSubcategory)
+            {
+                if (mainsubcategory != null && mainsubcategory.Count > 0)
+                {
+                    SearchPanel.Initialize(mainsubcategory, Strings.Get(437908));
+                    // MaincategoryandSubcategory shows a third column, 60282, on top of the 437858
+                    // column it shares with the style types.
+                    SearchPanel.SetColumnVisiblity(Strings.Get(437908), Strings.Get(437858), Strings.Get(60282));
+                    SearchPanel.ShowSearchPanel();
+                }
+            }
+            else if (CurrWindowType == WindowType.Quality)
+            {
+                if (quality != null && quality.Count > 0)
+                {
+                    SearchPanel.Initialize(quality, Strings.Get(437933));
+                    // Entry 82115 is also used by the SizeMatrix branch.
+                    SearchPanel.SetColumnVisiblity(Strings.Get(437933), Strings.Get(82115));
+                    SearchPanel.ShowSearchPanel();
+                }
+            }
+            else if (CurrWindowType == WindowType.Category)
+            {
+                if (mastercategory != null && mastercategory.Count > 0)
+                {
+                    SearchPanel.Initialize(mastercategory, Strings.Get(437956));
+                    // Entry 40211 is also used by the Department branch.
+                    SearchPanel.SetColumnVisiblity(Strings.Get(437956), Strings.Get(40211));
+                    SearchPanel.ShowSearchPanel();
+                }
+            }
+            else if (CurrWindowType == WindowType.SourcingStatus)
+            {
+                if (Sourcing != null && Sourcing.Count > 0)
+                {
+                    SearchPanel.Initialize(Sourcing, Strings.Get(437983));
+                    SearchPanel.SetColumnVisiblity(Strings.Get(437983), Strings.Get(438006));
+                    SearchPanel.ShowSearchPanel();
+                }
+            }
+            else if (CurrWindowType == WindowType.DevelopmentCategory)
+            {
+                if (DevelopmentCategory != null && DevelopmentCategory.Count > 0)
+                {
+                    // The DevelopmentCategory and SourcingStatus branches pass the same entry,
+                    // 437983, to Initialize and as their first column. Changing that entry affects
+                    // both panels.
+                    SearchPanel.Initialize(DevelopmentCategory, Strings.Get(437983));
+                    SearchPanel.SetColumnVisiblity(Strings.Get(437983), Strings.Get(438029), Strings.Get(352775));
+                    SearchPanel.ShowSearchPanel();
+                }
+            }
+            else if (CurrWindowType == WindowType.Department)
+            {
+                if (Department != null && Department.Count > 0)
+                {
+                    SearchPanel.Initialize(Department, Strings.Get(438058));
+                    SearchPanel.SetColumnVisiblity(Strings.Get(438058), Strings.Get(40211));
+                    SearchPanel.ShowSearchPanel();
+                }
+            }
+            else if (CurrWindowType == WindowType.QualityBrand)
+            {
+                if (QualityBrand != null && QualityBrand.Count > 0)
+                {
+                    SearchPanel.Initialize(QualityBrand, Strings.Get(438079));
+                    // QualityBrand and QualityUsage share entry 438100 for their second column.
+                    SearchPanel.SetColumnVisiblity(Strings.Get(438079), Strings.Get(438100));
+                    SearchPanel.ShowSearchPanel();
+                }
+            }
+            else if (CurrWindowType == WindowType.QualityType)
+            {
+                if (QualityType != null && QualityType.Count > 0)
+                {
+                    SearchPanel.Initialize(QualityType, Strings.Get(438129));
+                    SearchPanel.SetColumnVisiblity(Strings.Get(438129), Strings.Get(438156));
+                    SearchPanel.ShowSearchPanel();
+                }
+            }
+            else if (CurrWindowType == WindowType.QualityUsage)
+            {
+                if (QualityUsage != null && QualityUsage.Count > 0)
+                {
+                    SearchPanel.Initialize(QualityUsage, Strings.Get(438183));
+                    SearchPanel.SetColumnVisiblity(Strings.Get(438183), Strings.Get(438100));
+                    SearchPanel.ShowSearchPanel();
+                }
+            }
+            else if (CurrWindowType == WindowType.QualityComposition)
+            {
+                if (QualityComposition != null && QualityComposition.Count > 0)
+                {
+                    SearchPanel.Initialize(QualityComposition, Strings.Get(438204));
+                    SearchPanel.SetColumnVisiblity(Strings.Get(438204), Strings.Get(438255));
+                    SearchPanel.ShowSearchPanel();
+                }
+            }
+            else if (CurrWindowType == WindowType.QualityCompositionDetail)
+            {
+                if (QualityCompositionDetails != null && QualityCompositionDetails.Count > 0)
+                {
+                    SearchPanel.Initialize(QualityCompositionDetails, Strings.Get(438298));
+                    SearchPanel.SetColumnVisiblity(Strings.Get(438298), Strings.Get(303064));
+                    SearchPanel.ShowSearchPanel();
+                }
+            }
+            else if (CurrWindowType == WindowType.QualityWeave)
+            {
+                if (QualityWeave != null && QualityWeave.Count > 0)
+                {
+                    SearchPanel.Initialize(QualityWeave, Strings.Get(438329));
+                    SearchPanel.SetColumnVisiblity(Strings.Get(438329), Strings.Get(303688));
+                    SearchPanel.ShowSearchPanel();
+                }
+            }
+            else if (CurrWindowType == WindowType.QualityPattern)
+            {
+                if (QualityPattern != null && QualityPattern.Count > 0)
+                {
+                    SearchPanel.Initialize(QualityPattern, Strings.Get(438374));
+                    SearchPanel.SetColumnVisiblity(Strings.Get(438374), Strings.Get(438411));
+                    SearchPanel.ShowSearchPanel();
+                }
+            }
+            else if (CurrWindowType == WindowType.MasterCategory)
+            {
+                if (objmastercategory != null && objmastercategory.Count > 0)
+                {
+                    // MasterCategory is a separate window type from Category above. It uses its
+                    // own list (objmastercategory) and its own entries.
+                    SearchPanel.Initialize(objmastercategory, Strings.Get(60687));
+                    SearchPanel.SetColumnVisiblity(Strings.Get(60687), Strings.Get(86481));
+                    SearchPanel.ShowSearchPanel();
+                }
+            }
+            else if (CurrWindowType == WindowType.AttributeGroup)
+            {
+                if (objagroup != null && objagroup.Count > 0)
+                {
+                    SearchPanel.Initialize(objagroup, Strings.Get(438440));
+                    SearchPanel.SetColumnVisiblity(Strings.Get(438440), Strings.Get(438459));
+                    SearchPanel.ShowSearchPanel();
+                }
+            }
+            else if (CurrWindowType == WindowType.FGQCValue)
+            {
+                if (FGQCValue != null && FGQCValue.Count > 0)
+                {
+                    SearchPanel.Initialize(FGQCValue, Strings.Get(438486));
+                    SearchPanel.SetColumnVisiblity(Strings.Get(438486), Strings.Get(303499));
+                    SearchPanel.ShowSearchPanel();
+                }
+            }
+            else if (CurrWindowType == WindowType.FGQCType)
+            {
+                if (FGQCType != null && FGQCType.Count > 0)
+                {
+                    SearchPanel.Initialize(FGQCType, Strings.Get(438521));
+                    SearchPanel.SetColumnVisiblity(Strings.Get(438521), Strings.Get(438562));
+                    SearchPanel.ShowSearchPanel();
+                }
+            }
+            else if (CurrWindowType == WindowType.SourcingAttributeGroup)
+            {
+                if (sagroup != null && sagroup.Count > 0)
+                {
+                    SearchPanel.Initialize(sagroup, Strings.Get(438595));
+                    SearchPanel.SetColumnVisiblity(Strings.Get(438595), Strings.Get(438612));
+                    SearchPanel.ShowSearchPanel();
+                }
+            }
+            else if (CurrWindowType == WindowType.FGQualityControlType)
+            {
+                if (FGQualityControlType != null && FGQualityControlType.Count > 0)
+                {
+                    SearchPanel.Initialize(FGQualityControlType, Strings.Get(438643));
+                    // FGQualityControlType shows three columns.
+                    SearchPanel.SetColumnVisiblity(Strings.Get(438643), Strings.Get(438682), Strings.Get(438725));
+                    SearchPanel.ShowSearchPanel();
+                }
+            }
+            else if (CurrWindowType == WindowType.FGQualityControlCode)
+            {
+                if (FGQualityControlCode != null && FGQualityControlCode.Count > 0)
+                {
+                    SearchPanel.Initialize(FGQualityControlCode, Strings.Get(438772));
+                    SearchPanel.SetColumnVisiblity(Strings.Get(438772), Strings.Get(438805));
+                    SearchPanel.ShowSearchPanel();
+                }
+            }
+            else if (CurrWindowType == WindowType.SizeMatrix)
+            {
+                if (SizeMatrix != null && SizeMatrix.Count > 0)
+                {
+                    SearchPanel.Initialize(SizeMatrix, Strings.Get(438846));
+                    // SizeMatrix shows three columns, including 82115, which is shared with
+                    // Quality.
+                    SearchPanel.SetColumnVisiblity(Strings.Get(438846), Strings.Get(82115), Strings.Get(438873));
+                    SearchPanel.ShowSearchPanel();
+                }
+            }
+            else if (CurrWindowType == WindowType.SizeMatrixDetails)
+            {
+                if (SizeMatrixDetails != null && SizeMatrixDetails.Count > 0)
+                {
+                    SearchPanel.Initialize(SizeMatrixDetails, Strings.Get(438890));
+                    SearchPanel.SetColumnVisiblity(Strings.Get(438890), Strings.Get(438921));
+                    SearchPanel.ShowSearchPanel();
+                }
+            }
+            else if (CurrWindowType == WindowType.RMQCAttributeDetails)
+            {
+                if (RMQcgroupdetails != null && RMQcgroupdetails.Count > 0)
+                {
+                    // RMQCAttributeDetails passes the same entry, 438890, to Initialize as
+                    // SizeMatrixDetails, then adds two more columns of its own.
+                    SearchPanel.Initialize(RMQcgroupdetails, Strings.Get(438890));
+                    SearchPanel.SetColumnVisiblity(Strings.Get(438890), Strings.Get(438952), Strings.Get(438989));
+                    SearchPanel.ShowSearchPanel();
+                }
+            }
+            else if (CurrWindowType == WindowType.DevelopmentSubcategory)
+            {
+                if (DevelopmentSubCategory != null && DevelopmentSubCategory.Count > 0)
+                {
+                    SearchPanel.Initialize(DevelopmentSubCategory, Strings.Get(55006));
+                    SearchPanel.SetColumnVisiblity(Strings.Get(55006), Strings.Get(439026));
+                    SearchPanel.ShowSearchPanel();
+                }
+            }
+            else if (CurrWindowType == WindowType.DevelopmentSourcing)
+            {
+                if (DevelopmentSourcing != null && DevelopmentSourcing.Count > 0)
+                {
+                    // DevelopmentSourcing shows three columns.
+                    SearchPanel.Initialize(DevelopmentSourcing, Strings.Get(38227));
+                    SearchPanel.SetColumnVisiblity(Strings.Get(38227), Strings.Get(439051), Strings.Get(439076));
+                    SearchPanel.ShowSearchPanel();
+                }
+            }
+
+            // Reached for every window type, including one with no branch above. In that case only
+            // the Search button has changed.
+            return true;
+        }
+    }
+}

@@ -1,0 +1,438 @@
+using AppControls;
+using DevExpress.Xpf.Docking;
+using BelmeRa.Model;
+using BelmeRa.Model.Masters.Client;
+using BelmeRa.Model.Transactions;
+using System;
+using System.Collections.ObjectModel;
+using System.Linq;
+using System.Windows;
+using System.Windows.Controls;
+using System.Windows.Input;
+using System.Windows.Media;
+using Editors = DevExpress.Xpf.Editors;
+
+namespace BelmeRa.Masters.Client
+{
+    /// <summary>
+    /// Interaction logic for AccountClosingTrfOnetoMany.xaml
+    /// </summary>
+    public partial class AccountClosingTrfOnetoMany : BaseControl
+    {
+        private void TxtDPID_Validate(object sender, Editors.ValidationEventArgs e)
+        {
+            if (!string.IsNullOrWhiteSpace(Convert.ToString(e.Value)))
+            {                
+                // Only validation during typing updates AccountData. Other validation passes leave
+                // the stored DP details unchanged.
+                if (e.UpdateSource == Editors.Validation.Native.UpdateEditorSource.EditValueChanging)
+                {
+                    if (ce99f9c77a1e283ca5768691a9c2b5484 != null)
+                    {
+                        if (ce99f9c77a1e283ca5768691a9c2b5484.Any(a => a.DECODE == Convert.ToString(e.Value)))
+                        {
+                            // Any() above guarantees at least one match. If more than one entry
+                            // shares the same DECODE, SingleOrDefault throws
+                            // InvalidOperationException.
+                            var Data = ce99f9c77a1e283ca5768691a9c2b5484.Where(w => w.DECODE == Convert.ToString(e.Value)).SingleOrDefault();
+                            AccountData.CDPID = Data.CDPID;
+                            AccountData.CDPNAME = Data.CDPNAME;
+                            e.IsValid = true;
+                            e.ErrorContent = null;
+                        }
+                        else
+                        {
+                            e.IsValid = false;
+                            e.ErrorContent = Languages.FunctionResourceMessage.Message("463582");
+                            // The DP ID and name are cleared so a name from an earlier valid entry
+                            // does not stay next to a rejected ID.
+                            AccountData.CDPID = null;
+                            AccountData.CDPNAME = null;
+                            SetFocus(cdff317e68fd049d29695db7286208377);
+                        }
+                    }
+                    else
+                    {
+                        // The DP lookup runs asynchronously and validation cannot wait for it. The
+                        // value is accepted for now while IsLoading shows the busy state.
+                        IsLoading = true;
+                        cd7c77f477042b040d2c7fa6619406b95.GetNSDLDPNameAsync(Convert.ToString(e.Value));
+                        e.IsValid = true;
+                        e.ErrorContent = null;
+                    }
+                }
+            }
+        }
+
+        /// <summary>
+        /// Handles the SearchClicked event of the TxtTransferTo control.
+        /// </summary>
+        /// <param name="sender">The source of the event.</param>
+        /// <param name="e">The <see cref="SimpleSearchEditArgs"/> instance containing the event data.</param>
+        private void TxtTransferTo_SearchClicked(object sender, SimpleSearchEditArgs e)
+        {
+            TransferToPopUp(Languages.FunctionResourceMessage.Message("40086"));
+        }
+
+        /// <summary>
+        /// Handles the Validate event of the TxtTransferTo control.
+        /// </summary>
+        /// <param name="sender">The source of the event.</param>
+        /// <param name="e">The <see cref="Editors.ValidationEventArgs"/> instance containing the event data.</param>
+        private void TxtTransferTo_Validate(object sender, Editors.ValidationEventArgs e)
+        {
+            // Target validation applies only when the option is checked and only on the
+            // single-target screen.
+            if (c51ad02796433b6a66c7cb815dec6516e.IsChecked == true)
+            {
+                if (c0cbc1d481e74d18954756a416ba2830b == WindowType.AccountClosingTransfer)
+                {
+                    // This is stored before the blank check, so clearing the field also clears the
+                    // stored value, to an empty string because Convert.ToString turns null into
+                    // "".
+                    c8f0dea08bc601c97586f26d0196a4e6e = Convert.ToString(e.Value);
+                    if (!string.IsNullOrWhiteSpace(Convert.ToString(e.Value)) && e.UpdateSource == Editors.Validation.Native.UpdateEditorSource.EditValueChanging)
+                    {
+                        // A closing account cannot transfer to itself. The chosen target is
+                        // cleared and a message is shown.
+                        if (AccountData.CCLIENTBOID == Convert.ToString(e.Value))
+                        {
+                            ShowInformation(Languages.FunctionResourceMessage.Message("463617"));
+                            AccountData.TRANSFERTOCLIENTID = null;
+                        }
+                        else
+                        {
+                            IsLoading = true;
+                            c4abec00ec2984c07652dfd6f695c3c96.GettransfertoBoNameAsync(cc64012bd1bc8713c9e0e0635e90e470f.SelectedFirmNumber, Convert.ToString(e.Value));
+                            e.IsValid = true;
+                            e.ErrorContent = null;
+                        }
+                    }
+                }
+            }
+        }
+
+        /// <summary>
+        /// Handles the Checked event of the OptIntDp control.
+        /// </summary>
+        /// <param name="sender">The source of the event.</param>
+        /// <param name="e">The <see cref="RoutedEventArgs"/> instance containing the event data.</param>
+        private void OptIntDp_Checked(object sender, RoutedEventArgs e)
+        {
+            cd840799df8e20d149a7a1705a221cfef.IsEnabled = true;
+            c8dd26621649454dbf7b328f5926c86bc.IsEnabled = true;
+            AccountData.CTRANSFERCODE = null;
+            cbf56495809933a3083823052554bdc1c.IsEnabled = true;
+            EnableControl();
+            // The one-to-many screen shows a different set of columns for each option. The
+            // off-market option reverses these three visibilities.
+            if (c0cbc1d481e74d18954756a416ba2830b == WindowType.AccountClosingTransferOneToMany)
+            {
+                c5e86187050be93e1ca25c198cfd9cf66.Visible = false;
+                cb53932661a11069d5239317d7e71df5e.Visible = true;
+                c89ab20fda9df9d602898a8a18db02e69.Visible = true;
+            }
+            else if (c0cbc1d481e74d18954756a416ba2830b == WindowType.AccountClosingTransfer)
+            {
+                c3bb012d9db37fcf5887a6f9c76fd6c4f.IsEnabled = true;
+                cd840799df8e20d149a7a1705a221cfef.IsEnabled = true;
+                ce4084df20b3b1b25f7de82521110b5e9.IsEnabled = true;
+            }
+            AccountData.CTRANSFERCODE = null;
+            // The instruction list is replaced so rows built under the previous option do not stay
+            // on screen.
+            InstructionISIN = new ObservableCollection<AcClsISINDetails>();
+        }
+
+        /// <summary>
+        /// Handles the Checked event of the OptOffMrkt control.
+        /// </summary>
+        /// <param name="sender">The source of the event.</param>
+        /// <param name="e">The <see cref="RoutedEventArgs"/> instance containing the event data.</param>
+        private void OptOffMrkt_Checked(object sender, RoutedEventArgs e)
+        {
+            cbf56495809933a3083823052554bdc1c.IsEnabled = false;
+            c8dd26621649454dbf7b328f5926c86bc.IsEnabled = true;
+            // The disabled control is also made not required, so form validation does not demand a
+            // value the user cannot enter.
+            MyControlManager.SetIsRequired(cbf56495809933a3083823052554bdc1c, false);
+            // The closure approval date is cleared so a date entered under the other option does
+            // not carry over.
+            AccountData.CCLOSUREAPPROVALDATE = null;
+            cd840799df8e20d149a7a1705a221cfef.IsEnabled = false;
+            EnableControl();
+            if (c0cbc1d481e74d18954756a416ba2830b == WindowType.AccountClosingTransferOneToMany)
+            {
+                c5e86187050be93e1ca25c198cfd9cf66.Visible = true;
+                cb53932661a11069d5239317d7e71df5e.Visible = false;
+                c89ab20fda9df9d602898a8a18db02e69.Visible = false;
+            }
+            else if (c0cbc1d481e74d18954756a416ba2830b == WindowType.AccountClosingTransfer)
+            {
+                c3bb012d9db37fcf5887a6f9c76fd6c4f.IsEnabled = true;
+                cd840799df8e20d149a7a1705a221cfef.IsEnabled = false;
+                ce4084df20b3b1b25f7de82521110b5e9.IsEnabled = true;
+            }
+            // The instruction list is replaced so rows built under the previous option do not stay
+            // on screen.
+            InstructionISIN = new ObservableCollection<AcClsISINDetails>();
+        }
+
+        /// <summary>
+        /// Handles the EditValueChanged event of the CboTransactionType control.
+        /// </summary>
+        /// <param name="sender">The source of the event.</param>
+        /// <param name="e">The <see cref="Editors.EditValueChangedEventArgs"/> instance containing the event data.</param>
+        private void CboTransactionType_EditValueChanged(object sender, Editors.EditValueChangedEventArgs e)
+        {
+            // The closure balance is reset on every type change because the allowed reasons change
+            // with the type.
+            AccountData.CCLOSUREBALANCE = null;
+            // Transaction types are matched by their literal text, so renaming a combo item drops
+            // it into the final else branch. Sale and Buy allow only transfer code "33" and Gift
+            // only "32". Transmission keeps the full lists. Any other type excludes both codes
+            // from the reason list.
+            if (Convert.ToString(e.NewValue) == "Transmission")
+            {
+                c76abbc915370f36a108fec1718a6b234 = cbf39a2db08ebbcb2468cf98498c7d68e;
+                cd8cc7b4ba45801eedd8258d2997e709c.ItemsSource = c598c48253536c5d3868002928dacc59e;
+            }
+            else if (Convert.ToString(e.NewValue) == "Sale" || Convert.ToString(e.NewValue) == "Buy")
+            {
+                c76abbc915370f36a108fec1718a6b234 = (cbf39a2db08ebbcb2468cf98498c7d68e.Where(W => W.CSCREENMASTERSHORT == "AccountClosingTransfer" && W.CTRANSFERCODE == "33").ToList());
+                cd8cc7b4ba45801eedd8258d2997e709c.ItemsSource = c598c48253536c5d3868002928dacc59e.Where(a => a.CODE == "33").ToList();
+            }
+            else if (Convert.ToString(e.NewValue) == "Gift")
+            {
+                c76abbc915370f36a108fec1718a6b234 = (cbf39a2db08ebbcb2468cf98498c7d68e.Where(W => W.CSCREENMASTERSHORT == "AccountClosingTransfer" && W.CTRANSFERCODE == "32").ToList());
+                cd8cc7b4ba45801eedd8258d2997e709c.ItemsSource = c598c48253536c5d3868002928dacc59e.Where(a => a.CODE == "32").ToList();
+            }
+            else
+            {
+                c76abbc915370f36a108fec1718a6b234 = cbf39a2db08ebbcb2468cf98498c7d68e;
+                cd8cc7b4ba45801eedd8258d2997e709c.ItemsSource = c598c48253536c5d3868002928dacc59e.Where(a => a.CODE != "32" && a.CODE != "33").ToList();
+            }
+        }
+
+        /// <summary>
+        /// Handles the KeyDown event of the TxtBoid control.
+        /// </summary>
+        /// <param name="sender">The source of the event.</param>
+        /// <param name="e">The <see cref="KeyEventArgs"/> instance containing the event data.</param>
+        private void TxtBoid_KeyDown(object sender, KeyEventArgs e)
+        {
+            // F2 runs the client lookup with an empty ID filter, only on the single-target screen.
+            // The message passed differs between Insert and Update.
+            if (e.Key == Key.F2)
+            {
+                IsLoading = true;
+                if (c0cbc1d481e74d18954756a416ba2830b == WindowType.AccountClosingTransfer)
+                {
+                    if (c0b3790dbc70f59f5abe6f7bbc194f46e.CurrFormState == FormStates.Insert)
+                    {
+                        c4abec00ec2984c07652dfd6f695c3c96.GetBoDetailsAsync(cc64012bd1bc8713c9e0e0635e90e470f.SelectedFirmNumber, "", Languages.FunctionResourceMessage.Message("463921"));
+                    }
+                    else if (c0b3790dbc70f59f5abe6f7bbc194f46e.CurrFormState == FormStates.Update)
+                    {
+                        c4abec00ec2984c07652dfd6f695c3c96.GetBoDetailsAsync(cc64012bd1bc8713c9e0e0635e90e470f.SelectedFirmNumber, "", Languages.FunctionResourceMessage.Message("463451"));
+                    }
+                }
+            }
+        }
+
+        /// <summary>
+        /// Handles the SearchClicked event of the TxtBoid control.
+        /// </summary>
+        /// <param name="sender">The source of the event.</param>
+        /// <param name="e">The <see cref="SimpleSearchEditArgs"/> instance containing the event data.</param>
+        private void TxtBoid_SearchClicked(object sender, SimpleSearchEditArgs e)
+        {
+            if (c0cbc1d481e74d18954756a416ba2830b == WindowType.AccountClosingTransfer || c0cbc1d481e74d18954756a416ba2830b == WindowType.AccountClosingTransferOneToMany)
+            {
+                // A client list that is already loaded is shown from memory. Otherwise it is
+                // fetched, which also fills the cache used by validation.
+                if (cd20da7a01901116bd21b9deb287c9565 != null && cd20da7a01901116bd21b9deb287c9565.Count > 0)
+                {
+                    PopUp(cd20da7a01901116bd21b9deb287c9565, Languages.FunctionResourceMessage.Message("408547"));
+                }
+                else
+                {
+                    IsLoading = true;
+                    if (c0b3790dbc70f59f5abe6f7bbc194f46e.CurrFormState == FormStates.Insert)
+                    {
+                        c4abec00ec2984c07652dfd6f695c3c96.GetBoDetailsAsync(cc64012bd1bc8713c9e0e0635e90e470f.SelectedFirmNumber, "", Languages.FunctionResourceMessage.Message("463921"));
+                    }
+                    else if (c0b3790dbc70f59f5abe6f7bbc194f46e.CurrFormState == FormStates.Update)
+                    {
+                        c4abec00ec2984c07652dfd6f695c3c96.GetBoDetailsAsync(cc64012bd1bc8713c9e0e0635e90e470f.SelectedFirmNumber, "", Languages.FunctionResourceMessage.Message("463451"));
+                    }
+                }
+            }
+        }
+
+        /// <summary>
+        /// Handles the Validate event of the TxtBoid control.
+        /// </summary>
+        /// <param name="sender">The source of the event.</param>
+        /// <param name="e">The <see cref="Editors.ValidationEventArgs"/> instance containing the event data.</param>
+        private void TxtBoid_Validate(object sender, Editors.ValidationEventArgs e)
+        {
+            if (!string.IsNullOrWhiteSpace(Convert.ToString(e.Value)))
+            {
+                if (e.UpdateSource == Editors.Validation.Native.UpdateEditorSource.EditValueChanging)
+                {
+                    string clientid = Convert.ToString(e.Value);
+                    if (!IsValidClient(clientid))
+                    {
+                        // No cached client list is available, so the service is asked for this
+                        // client instead of the input being rejected.
+                        if (cd20da7a01901116bd21b9deb287c9565 == null || cd20da7a01901116bd21b9deb287c9565.Count == 0)
+                        {
+                            IsLoading = true;
+                            // IDs shorter than 16 characters go through ConvertToBOID before being
+                            // used. Full-length input is passed through unchanged.
+                            if (clientid.Length < 16)
+                            {
+                                clientid = clientid.ConvertToBOID(null);
+                            }
+                            if (c0b3790dbc70f59f5abe6f7bbc194f46e.CurrFormState == FormStates.Insert)
+                            {
+                                c4abec00ec2984c07652dfd6f695c3c96.GetBoDetailsAsync(cc64012bd1bc8713c9e0e0635e90e470f.SelectedFirmNumber, clientid, Languages.FunctionResourceMessage.Message("463921"));
+                            }
+                            else if (c0b3790dbc70f59f5abe6f7bbc194f46e.CurrFormState == FormStates.Update)
+                            {
+                                c4abec00ec2984c07652dfd6f695c3c96.GetBoDetailsAsync(cc64012bd1bc8713c9e0e0635e90e470f.SelectedFirmNumber, clientid, Languages.FunctionResourceMessage.Message("463451"));
+                            }
+                        }
+                        else
+                        {
+                            // The cached client list is loaded but does not contain this ID. The
+                            // entry is rejected, the stored BOID is cleared and focus goes back so
+                            // the user can correct it.
+                            e.IsValid = false;
+                            e.ErrorContent = Languages.FunctionResourceMessage.Message("464930");
+                            AccountData.CCLIENTBOID = null;
+                            SetFocus(c30d9abacb8a30c983526bbb0c798f202);
+                        }
+                    }
+                    else
+                    {
+                        if (clientid.Length < 16)
+                        {
+                            clientid = clientid.ConvertToBOID(null);
+                        }
+                        var BoIdList = cd20da7a01901116bd21b9deb287c9565.Where(w => w.CBOIDS == clientid).ToList();
+                        // When several cached entries share this BOID and it is not the one
+                        // already chosen, the user picks one in the popup. The early return skips
+                        // the balance fetch until that choice is made.
+                        if (BoIdList.Count > 1)
+                        {
+                            if (AccountData.CCLIENTBOID != clientid)
+                            {
+                                PopUp(BoIdList, Languages.FunctionResourceMessage.Message("408547"));
+                                e.IsValid = true;
+                                e.ErrorContent = null;
+                                return;
+                            }
+                        }
+                        IsLoading = true;
+                        // The balance is fetched for the firm and BOID already held in
+                        // AccountData, the current financial year and the current form state.
+                        c4abec00ec2984c07652dfd6f695c3c96.GetBOFreezeLederBalAsync(AccountData.NFIRMNUMBER, AccountData.CCLIENTBOID, Company.Current.CFINANCIALYEAR, c0b3790dbc70f59f5abe6f7bbc194f46e.GetCurrentFormState());
+
+                        e.IsValid = true;
+                        e.ErrorContent = null;
+                    }
+                }
+            }
+        }
+
+        /// <summary>
+        /// Handles the Click event of the Tile control.
+        /// </summary>
+        /// <param name="sender">The source of the event.</param>
+        /// <param name="e">The <see cref="EventArgs"/> instance containing the event data.</param>
+        private void Tile_Click(object sender, EventArgs e)
+        {
+            // Instruction rows are built only when holdings have been loaded.
+            if (HoldingList != null)
+            {
+                // Each click starts from an empty instruction list, so rows are not added twice.
+                InstructionISIN = new ObservableCollection<AcClsISINDetails>();
+                AccountData.NVALUE = HoldingList.Sum(a => a.NVALUE);
+                // The total decides the flag for every row. If the sum of all holdings reaches the
+                // threshold, every row is marked for reverification. Otherwise only rows whose own
+                // value reaches it are marked. For example, with a threshold of 1,000,000 and
+                // holdings of 400,000 and 700,000, the total is 1,100,000, so both rows are marked
+                // even though neither reaches the threshold alone.
+                var NoteIsv = AccountData.NVALUE >= cb530af61f012df25bd7966858e85afdd ? Languages.FunctionResourceMessage.Message("4407") : Languages.FunctionResourceMessage.Message("7757");
+                var VerifyRemark = Languages.FunctionResourceMessage.Message("10297");
+                // The row counter is reset so row numbers start at 1 on each build.
+                cc6d0c8cf1d15af504fc4902b0bd07d8a = 0;
+                if (AccountData.CMARKETTYPE == "CP")
+                {
+                    foreach (var item in HoldingList)
+                    {
+                        var IsAdd = c0476a634191eec1390f377d313c1e461.GetRowStates<AcClsISINDetails>(RowState.Deleted);
+                        AcClsISINDetails row = null;
+                        if (row == null)
+                        {
+                            ccbc0d1c6c2def84b10aed28beda57aff = true;
+                            row = new AcClsISINDetails();
+                            c0476a634191eec1390f377d313c1e461.AddNewEmptyRow(row);
+                            ccbc0d1c6c2def84b10aed28beda57aff = false;
+                        }
+                        cc6d0c8cf1d15af504fc4902b0bd07d8a++;
+                        row.ROWNO = cc6d0c8cf1d15af504fc4902b0bd07d8a;
+                        row.CISINCODE = item.CISINCODE;
+                        row.CISINSHORTNAME = item.CISINSHORTNAME;
+                        row.NQUANTITY = item.NHOLDINGQTY;
+                        row.NCLVALUE = item.NVALUE;
+                        // This compares localized message text, so it depends on messages "4407"
+                        // and "7757" returning different strings. If they matched, every row would
+                        // be marked.
+                        row.CREVERIFY = NoteIsv == Languages.FunctionResourceMessage.Message("4407") ? Languages.FunctionResourceMessage.Message("4407") : item.NVALUE >= cb530af61f012df25bd7966858e85afdd ? Languages.FunctionResourceMessage.Message("4407") : Languages.FunctionResourceMessage.Message("10297");
+                        row.CHOLDINGTYPEDESCRIPTION = item.CHOLDINGTYPEDESCRIPTION;
+                        if (NoteIsv == Languages.FunctionResourceMessage.Message("4407") || item.NVALUE >= cb530af61f012df25bd7966858e85afdd)
+                        {
+                            VerifyRemark = Languages.FunctionResourceMessage.Message("4407");
+                        }
+                    }
+                }
+                else
+                {
+                    foreach (var item in HoldingList)
+                    {
+                        var IsAdd = c0476a634191eec1390f377d313c1e461.GetRowStates<AcClsISINDetails>(RowState.Deleted);
+                        AcClsISINDetails row = null;
+                        if (row == null)
+                        {
+                            ccbc0d1c6c2def84b10aed28beda57aff = true;
+                            row = new AcClsISINDetails();
+                            c0476a634191eec1390f377d313c1e461.AddNewEmptyRow(row);
+                            ccbc0d1c6c2def84b10aed28beda57aff = false;
+                        }
+                        cc6d0c8cf1d15af504fc4902b0bd07d8a++;
+                        row.ROWNO = cc6d0c8cf1d15af504fc4902b0bd07d8a;
+                        row.CISINCODE = item.CISINCODE;
+                        row.CISINSHORTNAME = item.CISINSHORTNAME;
+                        row.NQUANTITY = item.NHOLDINGQTY;
+                        row.NCLVALUE = item.NVALUE;
+                        row.CREVERIFY = NoteIsv == Languages.FunctionResourceMessage.Message("4407") ? Languages.FunctionResourceMessage.Message("4407") : item.NVALUE >= cb530af61f012df25bd7966858e85afdd ? Languages.FunctionResourceMessage.Message("4407") : Languages.FunctionResourceMessage.Message("10297");
+                        row.CHOLDINGTYPEDESCRIPTION = item.CHOLDINGTYPEDESCRIPTION;
+                        if (NoteIsv == Languages.FunctionResourceMessage.Message("4407") || item.NVALUE >= cb530af61f012df25bd7966858e85afdd)
+                        {
+                            VerifyRemark = Languages.FunctionResourceMessage.Message("4407");
+                        }
+                    }
+                }
+                // The label only turns red when at least one row was marked. This method never
+                // sets it back to another colour, so it stays red for later runs.
+                if (VerifyRemark == Languages.FunctionResourceMessage.Message("4407"))
+                {
+                    cdbfe21e25be3ab91d56f53acfd42e46a.Foreground = new SolidColorBrush(Colors.Red);
+                }
+            }
+        }
+    }
+}

@@ -1,0 +1,8 @@
+using AppControls;
+
+namespace BelmeRa.Masters.Client
+{
+    public partial class AccountClosingTrfOnetoManyAuto : BaseControl
+    {
+    }
+}

@@ -1,0 +1,505 @@
+using AppServices;
+using AppControls;
+using BelmeRa.DataControls;
+using BelmeRa.BLL;
+using BelmeRa.Model;
+using BelmeRa.Model.Masters.Client;
+using BelmeRa.Model.Transactions;
+using BelmeRa.Model.Upload;
+using BelmeRa.MastersRef;
+using BelmeRa.HelpersRef;
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Collections.ObjectModel;
+using System.Data;
+using System.IO;
+using System.Linq;
+using System.ServiceModel;
+using System.Windows;
+using System.Windows.Controls;
+using System.Windows.Controls.Primitives;
+using DevExpress.Xpf.Printing;
+using DevExpress.XtraReports.UI;
+
+namespace BelmeRa.Masters.Client
+{
+    /// <summary>
+    /// Interaction logic for AccountClosingTrfOnetoMany.xaml
+    /// </summary>
+    public partial class AccountClosingTrfOnetoMany : BaseControl
+    {
+        /// <summary>
+        /// initializing the function to validate all the conditions
+        /// </summary>
+        /// <returns></returns>
+        private bool ValidateForm()
+        {
+            if (!MyValidationHelper.IsValid(this))
+                return false;
+            // With no holdings selected, only MAF and MTF closures may continue.
+            if (HoldingList == null)
+            {
+                if (AccountData.CCLOSURETYPE != ClosureTypes.MAF && AccountData.CCLOSURETYPE != ClosureTypes.MTF)
+                {
+                    base.ShowInformation("Please select atleast one security for closing the account.");
+                    return false;
+                }
+            }
+            // The per-ISIN quantity checks apply only to the one-to-many window in EDIT state.
+            if (c0cbc1d481e74d18954756a416ba2830b == WindowType.AccountClosingTransferOneToMany)
+            {
+                if (Extensions.GetCurrentFormState(c0b3790dbc70f59f5abe6f7bbc194f46e) == "EDIT")
+                {
+                    // Only rows whose NQUANTITY is exactly the text "0" are dropped. The removal
+                    // stays in the collection even if a later check fails.
+                    InstructionISIN.RemoveAll(c => c.NQUANTITY == "0");
+                    if (HoldingList != null && HoldingList.Count > 0)
+                    {
+                        if (InstructionISIN != null && InstructionISIN.Count > 0)
+                        {
+                            foreach (var SelectedHolding in HoldingList)
+                            {
+                                // Each holding's instruction rows are matched on holding type,
+                                // short name and ISIN code, and their NHOLDINGQTY values are
+                                // summed. For example, a holding of 100 split as 60 and 40 across
+                                // two target rows totals 100 and passes, while 70 and 20 totals 90
+                                // and is rejected.
+                                var bb = InstructionISIN.Where(ii => ii.CHOLDINGTYPEDESCRIPTION == SelectedHolding.CHOLDINGTYPEDESCRIPTION && ii.CISINSHORTNAME == SelectedHolding.CISINSHORTNAME && ii.CISINCODE == SelectedHolding.CISINCODE).Sum(x => double.Parse(x.NHOLDINGQTY.ToString()));
+                                if (bb == 0)
+                                {
+                                    base.ShowInformation("Please Enter the ISIN Free Qty for "+ SelectedHolding.CISINCODE+ " "+ SelectedHolding.CISINSHORTNAME + " "+ SelectedHolding.CHOLDINGTYPEDESCRIPTION);
+                                    return false;
+                                }
+                                else if (bb != SelectedHolding.NHOLDINGQTY)
+                                {
+                                    base.ShowInformation("Account Closing Qty Does Not Match with the No Of share Selected at ISIN " + SelectedHolding.CISINCODE + " " + SelectedHolding.CISINSHORTNAME + " " + SelectedHolding.CHOLDINGTYPEDESCRIPTION);
+                                    return false;
+                                }
+                               
+                            }
+                            // With this box checked every row needs a non-zero NFREE. With the
+                            // other box checked every row needs a non-zero NHOLDINGQTY.
+                            if (c51ad02796433b6a66c7cb815dec6516e.IsChecked == true)
+                            {
+                                if (InstructionISIN.Any(c => c.NFREE == 0))
+                                {
+                                    base.ShowInformation("Please Enter the Free Qty for Client CDSL");
+                                    return false;
+                                }
+                            }
+                            if (c84a17cacaa326c2c01217643361b51cf.IsChecked == true)
+                            {
+                                if (InstructionISIN.Any(c => c.NHOLDINGQTY == 0))
+                                {
+                                    base.ShowInformation("Please Enter the Free Qty for Client CDSL");
+                                    return false;
+                                }
+                            }
+                        }
+                    }
+                }
+            }
+            // Rows are renumbered from 1 after the removal above, so three remaining rows get 1, 2
+            // and 3. This runs for every window type and form state.
+            cc6d0c8cf1d15af504fc4902b0bd07d8a = 0;
+            foreach (var item in InstructionISIN)
+            {
+                item.ROWNO = cc6d0c8cf1d15af504fc4902b0bd07d8a + 1; cc6d0c8cf1d15af504fc4902b0bd07d8a++;
+            }
+
+            return true;
+        }
+        /// <summary>
+        /// Initializing the function to get the BODetails
+        /// </summary>
+        /// <returns></returns>
+        private bool fnGetBODetails()
+        {
+            // The closure type is set to MAF before the window type is checked, so it applies to
+            // every window.
+            caab53336ce393bbcd8dd35896d093b2c = ClosureTypes.MAF;
+            if (c0cbc1d481e74d18954756a416ba2830b == WindowType.AccountClosing)
+            {
+                // A loaded BO list is reused. Otherwise the list is requested asynchronously and
+                // no search panel is opened here.
+                if ((cd20da7a01901116bd21b9deb287c9565 != null) && (cd20da7a01901116bd21b9deb287c9565.Count > 0))
+                {
+                    fnSearch(cd20da7a01901116bd21b9deb287c9565, "BoSearch");
+                }
+                else
+                {
+                    base.IsLoading = true;
+                    c4abec00ec2984c07652dfd6f695c3c96.GetBoDetailsAsync(cc64012bd1bc8713c9e0e0635e90e470f.SelectedFirmNumber, "", "ACTM");
+                }
+            }
+
+            return true;
+        }
+        /// <summary>
+        /// Initializing the function to process record
+        /// </summary>
+        /// <param name="vVoucherType"></param>
+        /// <param name="vVoucherDate"></param>
+        /// <param name="vVoucherNo"></param>
+        private void fnDigitalProcessRecord(string vVoucherType, string vVoucherDate, string vVoucherNo)
+        {
+            // Each log line has the form type~dd-MM-yyyy~HH:mm:ss~number.
+            var vCreateLine =  string.Concat(vVoucherType, "~", 
+                Convert.ToDateTime(DateTime.Today.ToString()).ToString("dd-MM-yyyy"), "~", 
+                Convert.ToDateTime(DateTime.Now.ToString()).ToString("HH:mm:ss"), "~", vVoucherNo);
+
+            // The file name is the base directory, then vVoucherDate, then today's date as
+            // dd-MM-yyyy, then ".txt". This gives one log file per prefix per day.
+            var vFilePath = string.Concat(System.AppDomain.CurrentDomain.BaseDirectory, Path.DirectorySeparatorChar, vVoucherDate,
+                Convert.ToDateTime(DateTime.Today.ToString()).ToString("dd-MM-yyyy"), ".txt");
+            // Append mode creates the file if it is missing. FileShare.ReadWrite lets other
+            // handles keep the same log open while this line is written.
+            using (var vStream = new StreamWriter(System.IO.File.Open(vFilePath, FileMode.Append, FileAccess.Write, FileShare.ReadWrite)))
+            {
+                vStream.WriteLine(vCreateLine);
+                vStream.Close();
+            }
+        }
+        /// <summary>
+        /// Initializing the function to generate the new file name
+        /// </summary>
+        /// <returns></returns>
+        string fnNewFileName()
+        {
+            // The name is the 14-digit timestamp, then a GUID, then ".pdf". The GUID keeps names
+            // unique within the same second.
+            c937de2cc28285248bf03c524b443a5a8 = (String.Format(@"{0:yyyyMMddHHmmss}" + "{1}", DateTime.Now, Guid.NewGuid().ToString().ToString() + ".pdf"));
+            return c937de2cc28285248bf03c524b443a5a8;
+        }
+        /// <summary>
+        /// Initializing the function to save the data
+        /// </summary>
+        /// <returns></returns>
+        private bool Save()
+        {
+            c2119e40cb0fb5aa1ecbee552523ba937 = true;
+            if (c2119e40cb0fb5aa1ecbee552523ba937)
+            {
+                var _vFilePath = c2963ab231f8ea63f51c1051c3f0b18e9();
+                // For these DP IDs the instruction goes through the upload handler and no server
+                // save call is made. All other DP IDs take the asynchronous save below.
+                if (Company.Current.NDPID == 25100 || Company.Current.NDPID == 56600 || Company.Current.NDPID == 101500 || Company.Current.NDPID == 13300)
+                {
+                    AccountData.CFILENAME = ValidateContract();
+                    fnDigitalProcessRecord("MA", "AccClsTrfOneToMany", "AccountClosingTransferOneToMany");
+                    c23d01b31f65946b7862a054e5af40526.WebHandlerUri = ServiceFactory.GetPartUri("/Handler/ClientMasterOpeningHandler.ashx");
+                    c23d01b31f65946b7862a054e5af40526.Visibility = Visibility.Visible;
+                    // A fresh name is built on every save, so repeated uploads get distinct file
+                    // names.
+                    cb967e823f4891251c74d8cfb1cc87874 = string.Empty;
+                    cb967e823f4891251c74d8cfb1cc87874 = fnNewFileName();
+                    this.c23d01b31f65946b7862a054e5af40526.AddItem(AccountData.CFILENAME, cb967e823f4891251c74d8cfb1cc87874, true);
+                }
+                else
+                {
+                    AccountData.CFILENAME = ValidateContract();
+                    base.IsLoading = true;
+
+                    c4abec00ec2984c07652dfd6f695c3c96.SaveAcClosingTrnsfOneToOneAsync(AccountData, Extensions.GetCurrentFormState(c0b3790dbc70f59f5abe6f7bbc194f46e));
+                }
+            }
+            // This returns true on both routes. The outcome of the save or upload only comes from
+            // the asynchronous call.
+            return true;
+        }
+        /// <summary>
+        /// Initializing the function to get the account closing transfer details
+        /// </summary>
+        private void FngetAccountClosingTransferDetails()
+        {
+            base.IsLoading = true;
+            // Every window type other than AccountClosing requests the "TransferOneToMany"
+            // defaults.
+            c4abec00ec2984c07652dfd6f695c3c96.GetAccountClosingDefaultDetailsAsync(c0cbc1d481e74d18954756a416ba2830b == WindowType.AccountClosing ? "AccountClosing" : "TransferOneToMany");
+        }
+        /// <summary>
+        /// function to set the grid properties
+        /// </summary>
+        /// <param name="isEditable"></param>
+        private void fnSetGridProp(bool isEditable)
+        {
+            MyControlManager.IsEnabled(this, "gridbotrf", isEditable);
+            cd840799df8e20d149a7a1705a221cfef.IsEnabled = isEditable;
+        }
+        /// <summary>
+        /// Initializing the function to get the client transfer parameters
+        /// </summary>
+        /// <returns></returns>
+        private AcClsTranfOnetoOneParam fnGetParameters()
+        {
+            // ICOPTION is always "AccountClosing" whatever the window type. UACT carries the
+            // current form state.
+            return new AcClsTranfOnetoOneParam() {ICOPTION = "AccountClosing",CCLIENTBOID = AccountData.CCLIENTBOID, CFINANCIALYEAR = Company.Current.CFINANCIALYEAR, NFIRMNUMBER = cc64012bd1bc8713c9e0e0635e90e470f.SelectedFirmNumber, UACT = Extensions.GetCurrentFormState(c0b3790dbc70f59f5abe6f7bbc194f46e), NTRANNO = AccountData.NTRANNO };
+        }
+        /// <summary>
+        /// Initializing the function to search
+        /// </summary>
+        /// <param name="lstData"></param>
+        /// <param name="vSearchType"></param>
+        private void fnSearch(IList lstData, string vSearchType)
+        {
+            SearchPanel.Initialize(lstData, vSearchType);
+            // The status search shows the closure code and description columns. The BO search
+            // widens the grid and refreshes it.
+            if (vSearchType == "StatusWiseSearch")
+            {
+                SearchPanel.SetColumnNames("CCLOSURECODE", "CCLOSUREDESC");
+            }
+            if (vSearchType == "BoSearch")
+            {
+                SearchPanel.grid.Width = 500;
+                SearchPanel.DgvSearch.RefreshData();
+            }
+            SearchPanel.ShowSearchPanel();
+        }
+        /// <summary>
+        /// Initializing the function if the selected dpid changes
+        /// </summary>
+        /// <param name="losilist"></param>
+        void cdFaDPID_CustomEventOnDPIDChanged(NSDLDetailsSC losilist)
+        {
+
+            if (AccountData != null)
+            {
+                if (losilist != null)
+                {
+                    AccountData.CDPID = losilist.CDPID;
+                    AccountData.CDPNAME = losilist.CDPNAME;
+                }
+                else
+                {
+                    // A cleared selection empties both ID and name, so they never refer to
+                    // different DPs.
+                    AccountData.CDPID = null;
+                    AccountData.CDPNAME = null;
+                }
+            }
+        }
+        /// <summary>
+        /// Initializing the function to selected client id changes
+        /// </summary>
+        /// <param name="losilist"></param>
+        void cdTransfertoAccount_CustomEventOnBOIdChanged(ClientDetailsSC losilist)
+        {
+            if (AccountData != null)
+            {
+                if (losilist != null)
+                {
+                    AccountData.TRANSFERTOCLIENTID = losilist.CCLIENTBOID;
+                    AccountData.TRANSFERTOCLIENTNAME = losilist.CCLIENTNAME;
+                }
+                else
+                {
+                    AccountData.TRANSFERTOCLIENTID = null;
+                    AccountData.TRANSFERTOCLIENTNAME = null;
+                }
+            }
+        }
+        /// <summary>
+        /// Initializing the function if the selected account changes
+        /// </summary>
+        private void cbexportotherfacilityID_CustomEventOnOtherFacilityIdChanged()
+        {
+            // Changing the facility clears the DP and the target client picked for the previous
+            // one.
+            AccountData.CDPID = null;
+            AccountData.CDPNAME = null;
+            AccountData.TRANSFERTOCLIENTID = null;
+            AccountData.TRANSFERTOCLIENTNAME = null;
+        }
+        /// <summary>
+        /// method to build the instruction text of the selected ISINs
+        /// </summary>
+        /// <returns></returns>
+        string ValidateContract()
+        {
+            var isEditInstruction = Extensions.GetCurrentFormState(c0b3790dbc70f59f5abe6f7bbc194f46e) == "EDIT";
+            var qualifier = string.Empty;
+            // Text is built only in EDIT state; otherwise the result is an empty string. With the
+            // box checked each row reads "<ISIN> <accepted qty> shares self". Unchecked it reads
+            // "<ISIN> 0 shares <accepted qty>". Rows are joined by new lines, so an empty
+            // collection also gives an empty string.
+            if (isEditInstruction) qualifier = c51ad02796433b6a66c7cb815dec6516e.IsChecked == true ? string.Join(Environment.NewLine, InstructionISIN.Select((ic) => $"{ic.CISINCODE} {ic.NACCEPTEDQTY} shares self").ToArray()) : string.Join(Environment.NewLine, InstructionISIN.Select((ic) => $"{ic.CISINCODE} 0 shares {ic.NACCEPTEDQTY}").ToArray());
+            return qualifier;
+        }
+        /// <summary>
+        /// Initializing the function to search the client details
+        /// </summary>
+        /// <param name="vSearchType"></param>
+        private void fnGetClientDetails(string vSearchType)
+        {
+            // The client search runs only while this box is checked.
+            if (c51ad02796433b6a66c7cb815dec6516e.IsChecked == true)
+            {
+                if (cf552c9bd81b478bde0497750cf38dada != null)
+                {
+                    fnSearch(cf552c9bd81b478bde0497750cf38dada, vSearchType);
+                }
+                else
+                {
+                    base.IsLoading = true;
+                    c972b9f9ffcb303e3f9b93829f59da46f.GetClientListAsync(cc64012bd1bc8713c9e0e0635e90e470f.SelectedFirmNumber, string.Empty, false);
+                }
+            }
+        }
+        /// <summary>
+        /// Initializing the function to search the dp details
+        /// </summary>
+        /// <param name="vSearchType"></param>
+        private void fnGetNSDLDetails(string vSearchType)
+        {
+            if (ce99f9c77a1e283ca5768691a9c2b5484 != null)
+            {
+                fnSearch(ce99f9c77a1e283ca5768691a9c2b5484, vSearchType);
+            }
+            else
+            {
+                base.IsLoading = true;
+                c972b9f9ffcb303e3f9b93829f59da46f.GetNSDLDPDetailsCompleted += _HelpersSrvClient_GetNSDLDPDetailsCompleted;
+                c972b9f9ffcb303e3f9b93829f59da46f.GetNSDLDPDetailsAsync(cc64012bd1bc8713c9e0e0635e90e470f.SelectedFirmNumber, string.Empty, false);
+            }
+        }
+        /// <summary>
+        /// function to set the control visibility for the window type
+        /// </summary>
+        private void fnSetControlVisibility()
+        {
+            if (c0cbc1d481e74d18954756a416ba2830b == WindowType.AccountClosingTransferOneToMany)
+            {
+                c2561f12b0cca02dea08f4097223eb9b3.Visibility = Visibility.Collapsed;
+                c8dd26621649454dbf7b328f5926c86bc.Visibility = Visibility.Visible;
+            }
+            else
+            {
+                c5e86187050be93e1ca25c198cfd9cf66.Visible = false;
+                cb53932661a11069d5239317d7e71df5e.Visible = false;
+                c89ab20fda9df9d602898a8a18db02e69.Visible = false;
+                c52bfb5011c7939c9343e3aa5d64ce8af.Visible = false;
+            }
+        }
+        /// <summary>
+        /// Initializing the function to check clinet id
+        /// </summary>
+        /// <param name="vClientBOID"></param>
+        /// <returns></returns>
+        public bool IsValidClient(string vClientBOID)
+        {
+            // With no BO list loaded, every client is reported invalid.
+            if ((cd20da7a01901116bd21b9deb287c9565 != null) && (cd20da7a01901116bd21b9deb287c9565.Count > 0))
+            {
+                // When the entered client is the one already loaded with an existing transaction,
+                // only its presence in the list is checked. The ACTIVE status checks are skipped.
+                if (AccountData.CCLIENTBOID == vClientBOID && AccountData.NTRANNO > 0)
+                {
+                    return cd20da7a01901116bd21b9deb287c9565.Any(c => (c.CCLIENTBOID == vClientBOID));
+                }
+                else
+                {
+                    // Short IDs are expanded to a full BOID before matching, so a partial entry
+                    // can still be found.
+                    if (vClientBOID.Length < 16)
+                    {
+                        vClientBOID = AppHelpers.ConvertToBOID(vClientBOID);
+                    }
+
+                    // New selections need both the client status and the equity brokerage status
+                    // to be "ACTIVE".
+                    return cd20da7a01901116bd21b9deb287c9565.Any(c => (c.CCLIENTBOID == vClientBOID) && c.CCLIENTSTATUS == "ACTIVE" && c.CEQUITYBROKERAGESTATUS == "ACTIVE");
+                }
+            }
+            return false;
+        }
+        /// <summary>
+        /// event to get correct id while losing focus
+        /// </summary>
+        /// <param name="sender"></param>
+        /// <param name="e"></param>
+        private void BOEditControl_CustomEventOnGettingCorrectBOID(object sender, CustomEventOnGettingCorrectBOIDArgs e)
+        {
+            if (e.ClientDetailsSC != null)
+            {
+                base.IsLoading = true;
+                // A recognised client triggers a detail fetch. Otherwise the form resets to an
+                // empty record with the current login as maker.
+                c4abec00ec2984c07652dfd6f695c3c96.GetAccountClosingTransferDetailsAsync(fnGetParameters());
+            }
+            else
+            {
+                AccountData = new AccClsTransferOneToOneSC() { CMAKER = User.Current.LoginName };
+                HoldingList = new List<InstructionBOHoldingSC>();
+                InstructionISIN = new ObservableCollection<AcClsISINDetails>();
+                cfd55087e7f3993e50a7d9234f15c7158.BOID = null;
+                
+            }
+        }
+        /// <summary>
+        /// event to search
+        /// </summary>
+        /// <param name="sender"></param>
+        /// <param name="e"></param>
+        private void TxtReasonCode_SearchClicked(object sender, SimpleSearchEditArgs e)
+        {
+            if (cbf39a2db08ebbcb2468cf98498c7d68e != null)
+            {
+                fnSearch(c76abbc915370f36a108fec1718a6b234, "StatusWiseSearch");
+            }
+        }
+        /// <summary>
+        /// Initializing the function to validate the edittext
+        /// </summary>
+        /// <param name="sender"></param>
+        /// <param name="e"></param>
+        private void TxtReasonCode_Validate(object sender, DevExpress.Xpf.Editors.ValidationEventArgs e)
+        {
+            // Checking runs only on key-up with a non-blank value. Matching ignores case.
+            if (!string.IsNullOrWhiteSpace(Convert.ToString(e.Value)) && e.UpdateSource == DevExpress.Xpf.Editors.Validation.Native.UpdateEditorSource.EditorKeyUp)
+            {
+                if (cbf39a2db08ebbcb2468cf98498c7d68e != null)
+                {
+                    // On a mismatch the reason code and description are cleared so no earlier
+                    // reason is kept, and focus goes back to the reason field.
+                    if (!cbf39a2db08ebbcb2468cf98498c7d68e.Any(c=> c.CCLOSUREDESC.ToUpper() == e.Value.ToString().ToUpper()))
+                    {
+                        e.IsValid = false;
+                        e.ErrorContent = "Please select a valid reason desc";
+                        AccountData.CCLOSUREREASONCODE = null;
+                        AccountData.CCLOSUREREASONDESC = null;
+                        SetFocus(cdff317e68fd049d29695db7286208377);
+                        return;
+
+                    }
+                    else
+                    {
+                        // Closure descriptions must be unique ignoring case, because
+                        // SingleOrDefault throws when more than one reason matches.
+                        AcTransferReasonSC reasonCode = c76abbc915370f36a108fec1718a6b234.Where(c => c.CCLOSUREDESC.ToUpper() == e.Value.ToString().ToUpper()).SingleOrDefault();
+                        if (reasonCode != null)
+                        {
+                            AccountData.CCLOSUREREASONCODE = reasonCode.CCLOSURECODE;
+                            AccountData.CCLOSUREREASONDESC = reasonCode.CCLOSUREDESC;
+                            e.IsValid = true;
+                            e.ErrorContent = null;
+
+
+                        }
+                    }
+                }
+            }
+        }
+        /// <summary>
+        /// Initializing the function to dpid search
+        /// </summary>
+        /// <param name="sender"></param>
+        /// <param name="e"></param>
+        private void TxtDPID_SearchClicked(object sender, SimpleSearchEditArgs e)
+        {
+            fnGetNSDLDetails("DpidSearch");
+        }
+    }
+}

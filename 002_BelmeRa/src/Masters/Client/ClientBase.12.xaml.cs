@@ -1,0 +1,305 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Windows;
+using System.Windows.Controls;
+using System.Windows.Documents;
+using DevExpress.Xpf.Editors;
+using DevExpress.Xpf.Grid;
+using BelmeRa.Model;
+using BelmeRa.Model.Masters.Client;
+using AppControls;
+
+namespace BelmeRa.Masters.Client
+{
+    public partial class ClientBase : BaseControl, IBaseControl
+    {
+        /// <summary>
+        /// Rebuilds the AMC fees help list as a new ComboBoxSource from the items in
+        /// c85b756500681d975b11c3038fdf9f55c. If that source is null, the existing help list is
+        /// left unchanged.
+        /// </summary>
+        private void LoadAMCFeesHelp()
+        {
+            if (c85b756500681d975b11c3038fdf9f55c != null)
+            {
+                List<ComboBoxData> amcFeesHelpList = c85b756500681d975b11c3038fdf9f55c.ToList();
+                ComboBoxSource clientAMCFeesHelp = new ComboBoxSource();
+                clientAMCFeesHelp.AddRange(amcFeesHelpList);
+                c464611d73b4b0e57c54026242cc2eddc.ClientAMCFeesHelp = clientAMCFeesHelp;
+            }
+        }
+
+        /// <summary>
+        /// Applies product, status and sub-status rules to defaults, required flags, enabled fields
+        /// and tab state. It does nothing unless the form state is N or E.
+        /// </summary>
+        public void ValidateProductAndStatus()
+        {
+            if (c0b3790dbc70f59f5abe6f7bbc194f46e.CurrFormState == FormStates.N || c0b3790dbc70f59f5abe6f7bbc194f46e.CurrFormState == FormStates.E)
+            {
+                ProductSC selectedProduct = (ProductSC)cf531098334d706d8f2cdff32986ed195.SelectedItem;
+                StatusSC selectedStatus = (StatusSC)c607a1a0d614db9a377c9042ddbb70ad7.SelectedItem;
+                SubStatusSC selectedSubStatus = (SubStatusSC)ca206f6cfaa9d5801d265271126d13d32.SelectedItem;
+
+                // A missing selection is replaced by an empty instance so the checks below can
+                // read its properties without null checks.
+                selectedProduct = selectedProduct ?? new ProductSC();
+                selectedStatus = selectedStatus ?? new StatusSC();
+                selectedSubStatus = selectedSubStatus ?? new SubStatusSC();
+
+                //for new client
+                if (c0b3790dbc70f59f5abe6f7bbc194f46e.CurrFormState == FormStates.N)
+                {
+                    // This runs on every call while the form is new, so it overwrites any
+                    // nationality already entered whenever status code 2000200 is selected.
+                    if (selectedStatus.CCUSTOMERSTATUSCODE == "2000200")
+                    {
+                        c28343591e44b0cbd20567c275d98ebee.Data.CNATIONALITY = "I";
+                    }
+                }
+
+                //if sub status = hold, then center code is required field
+                if (selectedSubStatus.CCUSTOMERSUBSTATUSCODE == "30001019")
+                {
+                    // Under this sub-status the direct account number is disabled. Nothing in this
+                    // method enables it again when the sub-status changes.
+                    MyControlManager.SetIsRequired(c28343591e44b0cbd20567c275d98ebee.cbollcentercode, true);
+                    c5de161efe3226cfef942502acec71cc1.txtDirectAccNo.IsEnabled = false;
+                }
+
+                //if sales person required?
+                if (!string.IsNullOrWhiteSpace(selectedProduct.CCUSTOMERPRODUCTNO))
+                {
+                    // Only this check trims the product number; every other check below compares
+                    // it exactly as stored.
+                    if (selectedProduct.CCUSTOMERPRODUCTNO.Trim() == "CS0002" || selectedProduct.CCUSTOMERPRODUCTNO.Trim() == "CS0006" || selectedProduct.CCUSTOMERPRODUCTNO.Trim() == "CS0008" || selectedProduct.CCUSTOMERPRODUCTNO.Trim() == "CS0020" || selectedProduct.CCUSTOMERPRODUCTNO.Trim() == "CS0025")
+                    {
+                        // This branch only clears these two required flags. It never sets them, so
+                        // for other products they keep whatever state they already had.
+                        MyControlManager.SetIsRequired(c28343591e44b0cbd20567c275d98ebee.cbosalesperson, false);
+                        MyControlManager.SetIsRequired(c28343591e44b0cbd20567c275d98ebee.cboreferenceperson, false);
+                    }
+                }
+
+                //for new client
+                if (c0b3790dbc70f59f5abe6f7bbc194f46e.CurrFormState == FormStates.N)
+                {
+                    //if sub status = embassy
+                    if (selectedSubStatus.CSUBSTATUS == "EMB")
+                    {
+                        // Like the nationality default, this overwrites the education code on
+                        // every call for a new client with sub-status EMB.
+                        c28343591e44b0cbd20567c275d98ebee.Data.CCUSTOMEREDUCATIONCODE = "99";
+                    }
+                }
+
+                // These calls come after the defaults above and before the required-field rules
+                // below.
+                block1(selectedProduct);
+                block2(selectedProduct, selectedSubStatus);
+                block3(selectedProduct, selectedSubStatus);
+                block4(selectedProduct, selectedSubStatus);
+                block5(selectedProduct, selectedSubStatus);
+                block6(selectedProduct, selectedSubStatus);
+                block10(selectedProduct, selectedSubStatus);
+                blockSetDefTradeParams1(selectedProduct);
+                blockSetDefAMCFees1(selectedProduct);
+                blockCommPOS1(selectedProduct);
+                blockCommPOH1(selectedProduct);
+                // This sets which PAN fields are enabled, while the lines below decide which of
+                // them are required, so a field can be required and disabled at the same time.
+                blockUtility1(selectedProduct);
+
+                //for new client
+                if (c0b3790dbc70f59f5abe6f7bbc194f46e.CurrFormState == FormStates.N)
+                {
+                    if (selectedStatus.CCUSTOMERSTATUS == "OTHERS")
+                    {
+                        if (selectedSubStatus.CSUBSTATUS == "SE")
+                        {
+                            // Only a new client with status OTHERS and sub-status SE gets this
+                            // flag set; nothing in this method clears it.
+                            MyControlManager.SetIsRequired(c5de161efe3226cfef942502acec71cc1.txtDirectAccNo, true);
+                        }
+                    }
+                }
+
+                //pan details are required only in below cases
+                bool isreq = false;
+                if (selectedStatus.CCUSTOMERSTATUS == "REGULAR" && (selectedSubStatus.CSUBSTATUS == "ADP" || selectedSubStatus.CSUBSTATUS == "CHP" || selectedSubStatus.CSUBSTATUS == "SDP") ||
+                   selectedStatus.CCUSTOMERPRODUCTNO == "NRI" ||
+                   (selectedStatus.CCUSTOMERSTATUS == "SAPLING" && selectedProduct.CCUSTOMERPRODUCTNO == "CS0008") ||
+                   ((selectedStatus.CCUSTOMERSTATUS == "SAPLING" && selectedProduct.CCUSTOMERPRODUCTNO == "CS0008")))
+                    isreq = true;
+                MyControlManager.SetIsRequired(c5de161efe3226cfef942502acec71cc1.txtPanNo, isreq);
+                MyControlManager.SetIsRequired(c5de161efe3226cfef942502acec71cc1.txtApplDate, isreq);
+                MyControlManager.SetIsRequired(c5de161efe3226cfef942502acec71cc1.txtPanVerficationBy, isreq);
+                MyControlManager.SetIsRequired(c5de161efe3226cfef942502acec71cc1.txtPanVerDone, isreq);
+
+                // The flag is reset before each group so that one group's result never carries
+                // into the next.
+                isreq = false;
+                // The nominee and guardian fields are required only for REGULAR with DIR. In every
+                // other case they are set to not required on each call.
+                if (selectedStatus.CCUSTOMERSTATUS == "REGULAR")
+                {
+                    if (selectedSubStatus.CSUBSTATUS == "DIR")
+                    {
+                        isreq = true;
+                    }
+                }
+                MyControlManager.SetIsRequired(c04874857521e16636a48c88b71a17926.dtpDOB, isreq);
+                MyControlManager.SetIsRequired(c04874857521e16636a48c88b71a17926.txtRelationship, isreq);
+                MyControlManager.SetIsRequired(c04874857521e16636a48c88b71a17926.txtInPercentage, isreq);
+                MyControlManager.SetIsRequired(c04874857521e16636a48c88b71a17926.txtBelow18Add1, isreq);
+                MyControlManager.SetIsRequired(c04874857521e16636a48c88b71a17926.cbolegalgrd, isreq);
+                MyControlManager.SetIsRequired(c04874857521e16636a48c88b71a17926.dtpLegalDOB, isreq);
+                MyControlManager.SetIsRequired(c04874857521e16636a48c88b71a17926.txtLegalPanAdd, isreq);
+                MyControlManager.SetIsRequired(c04874857521e16636a48c88b71a17926.txtLegalCity, isreq);
+
+                // The field defaults to enabled and is disabled only for SAPLING with SDH.
+                isreq = true;
+                if (selectedStatus.CCUSTOMERSTATUS == "SAPLING" && selectedSubStatus.CSUBSTATUS == "SDH")
+                {
+                    isreq = false;
+                }
+                // The enabled state is changed only when the loaded record's status is S or H;
+                // otherwise the control keeps its current state.
+                if (Data != null)
+                {
+                    if (Data.CCLIENTSTATUS == "S" || Data.CCLIENTSTATUS == "H")
+                    {
+                        MyControlManager.IsEnabled(c04874857521e16636a48c88b71a17926, "cboSecondtaken", isreq);
+                    }
+                }
+
+                isreq = false;
+                // For example, status SAPLING with product CS0008 makes the PAN fields required
+                // whatever the sub-status is.
+                if (selectedStatus.CCUSTOMERSTATUS == "SAPLING")
+                {
+                    if (selectedSubStatus.CSUBSTATUS == "SDP" || selectedSubStatus.CSUBSTATUS == "SAPLING" || selectedProduct.CCUSTOMERPRODUCTNO == "CS0008")
+                    {
+                        isreq = true;
+                    }
+                }
+                MyControlManager.SetIsRequired(c5de161efe3226cfef942502acec71cc1.txtPanNo, isreq);
+                MyControlManager.SetIsRequired(c5de161efe3226cfef942502acec71cc1.txtApplDate, isreq);
+                MyControlManager.SetIsRequired(c5de161efe3226cfef942502acec71cc1.txtPanVerficationBy, isreq);
+                MyControlManager.SetIsRequired(c5de161efe3226cfef942502acec71cc1.txtPanVerDone, isreq);
+
+                //TAB control
+                if (selectedProduct.CCUSTOMERPRODUCTNO == "CS0020" ||
+                   selectedProduct.CCUSTOMERPRODUCTNO == "CS0006" ||
+                   selectedProduct.CCUSTOMERPRODUCTNO == "30001019" ||
+                   selectedProduct.CCUSTOMERPRODUCTNO == "OTH" ||
+                   selectedProduct.CCUSTOMERPRODUCTNO == "CS0020" ||
+                   selectedProduct.CCUSTOMERPRODUCTNO == "REG0014" ||
+                   selectedProduct.CCUSTOMERPRODUCTNO == "CS0008" ||
+                   selectedProduct.CCUSTOMERPRODUCTNO == "REG0014" ||
+                   selectedProduct.CCUSTOMERPRODUCTNO == "ICDST" ||
+                   selectedProduct.CCUSTOMERPRODUCTNO == "TAM" ||
+                   selectedProduct.CCUSTOMERPRODUCTNO == "OTH" ||
+                   selectedProduct.CCUSTOMERPRODUCTNO == "CS0020" ||
+                   selectedProduct.CCUSTOMERPRODUCTNO == "CS0022" ||
+                   selectedProduct.CCUSTOMERPRODUCTNO == "CS0023" ||
+                   selectedProduct.CCUSTOMERPRODUCTNO == "CS0002")
+                {
+                    c381050a2d39a309855a077d0a7763174.tabSTT.IsEnabled = true;
+                }
+                else
+                {
+                    c381050a2d39a309855a077d0a7763174.tabSTT.IsEnabled = false;
+                }
+
+                // This control is shown only for the listed combinations of status, sub-status and
+                // product, and collapsed otherwise. The check runs on every call, so changing any
+                // of the three selections can hide it again.
+                if ((selectedStatus.CCUSTOMERSTATUSCODE == "CODE_92272" &&
+                     (selectedSubStatus.CCUSTOMERSUBSTATUSCODE == "CODE_65627" ||
+                      selectedSubStatus.CCUSTOMERSUBSTATUSCODE == "CODE_75727" ||
+                      selectedSubStatus.CCUSTOMERSUBSTATUSCODE == "CODE_75732" ||
+                      selectedSubStatus.CCUSTOMERSUBSTATUSCODE == "CODE_462990") &&
+                     (selectedProduct.CCUSTOMERPRODUCTNO == "CODE_23172" ||
+                      selectedProduct.CCUSTOMERPRODUCTNO == "CS0006")) ||
+                    (selectedStatus.CCUSTOMERSTATUSCODE == "30001019" &&
+                     (selectedSubStatus.CCUSTOMERSUBSTATUSCODE == "CODE_65632" ||
+                      selectedSubStatus.CCUSTOMERSUBSTATUSCODE == "CODE_65637" ||
+                      selectedSubStatus.CCUSTOMERSUBSTATUSCODE == "CODE_479712" ||
+                      selectedSubStatus.CCUSTOMERSUBSTATUSCODE == "CODE_479719" ||
+                      selectedSubStatus.CCUSTOMERSUBSTATUSCODE == "CODE_479726" ||
+                      selectedSubStatus.CCUSTOMERSUBSTATUSCODE == "CODE_479733" ||
+                      selectedSubStatus.CCUSTOMERSUBSTATUSCODE == "CODE_479740" ||
+                      selectedSubStatus.CCUSTOMERSUBSTATUSCODE == "CODE_479747") &&
+                     selectedProduct.CCUSTOMERPRODUCTNO == "CODE_41664") ||
+                    (selectedStatus.CCUSTOMERSTATUSCODE == "CODE_479754" &&
+                     (selectedSubStatus.CCUSTOMERSUBSTATUSCODE == "CODE_65642" ||
+                      selectedSubStatus.CCUSTOMERSUBSTATUSCODE == "CODE_75737" ||
+                      selectedSubStatus.CCUSTOMERSUBSTATUSCODE == "CODE_479759") &&
+                     (selectedProduct.CCUSTOMERPRODUCTNO == "CS0020" ||
+                      selectedProduct.CCUSTOMERPRODUCTNO == "CODE_479766")) ||
+                    (selectedStatus.CCUSTOMERSTATUSCODE == "2000200" &&
+                     selectedSubStatus.CCUSTOMERSUBSTATUSCODE == "CODE_57008" &&
+                     selectedProduct.CCUSTOMERPRODUCTNO == "30001019") ||
+                    (selectedStatus.CCUSTOMERSTATUSCODE == "CODE_463916" &&
+                     selectedSubStatus.CCUSTOMERSUBSTATUSCODE == "CODE_479771" &&
+                     selectedProduct.CCUSTOMERPRODUCTNO == "CODE_68139") ||
+                    ((selectedProduct.CCUSTOMERPRODUCTNO == "NRI" ||
+                      selectedProduct.CCUSTOMERPRODUCTNO == "ICDST") &&
+                     (selectedSubStatus.CCUSTOMERSUBSTATUSCODE == "CODE_462990" ||
+                      selectedSubStatus.CCUSTOMERSUBSTATUSCODE == "CODE_479778" ||
+                      selectedSubStatus.CCUSTOMERSUBSTATUSCODE == "CODE_471244" ||
+                      selectedSubStatus.CCUSTOMERSUBSTATUSCODE == "CODE_479789")) ||
+                    (selectedProduct.CCUSTOMERPRODUCTNO == "CODE_479800" &&
+                     (selectedSubStatus.CCUSTOMERSUBSTATUSCODE == "CODE_479719" ||
+                      selectedSubStatus.CCUSTOMERSUBSTATUSCODE == "CODE_479807" ||
+                      selectedSubStatus.CCUSTOMERSUBSTATUSCODE == "CODE_479818" ||
+                      selectedSubStatus.CCUSTOMERSUBSTATUSCODE == "CODE_479829" ||
+                      selectedSubStatus.CCUSTOMERSUBSTATUSCODE == "CODE_479840" ||
+                      selectedSubStatus.CCUSTOMERSUBSTATUSCODE == "CODE_479851" ||
+                      selectedSubStatus.CCUSTOMERSUBSTATUSCODE == "CODE_479862" ||
+                      selectedSubStatus.CCUSTOMERSUBSTATUSCODE == "CODE_479873")) ||
+                    ((selectedProduct.CCUSTOMERPRODUCTNO == "REG0014" ||
+                      selectedProduct.CCUSTOMERPRODUCTNO == "CODE_479884") &&
+                     (selectedSubStatus.CCUSTOMERSUBSTATUSCODE == "CODE_479891" ||
+                      selectedSubStatus.CCUSTOMERSUBSTATUSCODE == "CODE_479902" ||
+                      selectedSubStatus.CCUSTOMERSUBSTATUSCODE == "CODE_479913")) ||
+                    (selectedProduct.CCUSTOMERPRODUCTNO == "TAM" &&
+                     (selectedSubStatus.CCUSTOMERSUBSTATUSCODE == "CODE_57008" ||
+                      selectedSubStatus.CCUSTOMERSUBSTATUSCODE == "CODE_479924")) ||
+                    (selectedProduct.CCUSTOMERPRODUCTNO == "CODE_68139" &&
+                     selectedSubStatus.CCUSTOMERSUBSTATUSCODE == "CODE_479935"))
+                {
+                    cb9c041fa42e2d1fcbcd83905e086d784.Visibility = Visibility.Visible;
+                }
+                else
+                {
+                    cb9c041fa42e2d1fcbcd83905e086d784.Visibility = Visibility.Collapsed;
+                }
+
+                // The default AMC payment field is disabled only for products CS0020 and REG0014
+                // and enabled for all others.
+                c688a24871231673ab399e9bd89b97d61.cboDefAMCPaymentRes.IsEnabled = (selectedProduct.CCUSTOMERPRODUCTNO == "CS0020" || selectedProduct.CCUSTOMERPRODUCTNO == "REG0014") ? false : true;
+            }
+        }
+
+        /// <summary>
+        /// Enables the four PAN fields only when the product number exactly matches an entry in the
+        /// list. A null or unlisted number disables them.
+        /// </summary>
+        private void blockUtility1(ProductSC selectedProduct)
+        {
+            // This repeats the caller's form-state check, so the fields are left untouched when
+            // this method runs in any other state.
+            if (c0b3790dbc70f59f5abe6f7bbc194f46e.CurrFormState == FormStates.N || c0b3790dbc70f59f5abe6f7bbc194f46e.CurrFormState == FormStates.E)
+            {
+                bool isenable = new[] { "CODE_39538", "CODE_82175", "CODE_55057", "CS0020", "REG0014", "CODE_479946", "CS0008", "CODE_39538", "CODE_82175", "CODE_55057", "CS0020", "CS0022", "CODE_479951", "CS0023", "CODE_479962", "CS0002" }.Contains(selectedProduct.CCUSTOMERPRODUCTNO);
+                c5de161efe3226cfef942502acec71cc1.txtPanVerficationBy.IsEnabled = isenable;
+                c5de161efe3226cfef942502acec71cc1.txtPanNo.IsEnabled = isenable;
+                c5de161efe3226cfef942502acec71cc1.txtApplDate.IsEnabled = isenable;
+                c5de161efe3226cfef942502acec71cc1.txtPanVerDone.IsEnabled = isenable;
+            }
+        }
+    }
+}

@@ -1,0 +1,509 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Linq;
+using System.Windows;
+using System.Windows.Controls;
+using System.ServiceModel;
+using AppControls;
+using BelmeRa.Model;
+using BelmeRa.Model.Masters;
+using DevExpress.Xpf.Editors.Settings;
+using DevExpress.Xpf.Editors;
+using AppControls.Export;
+using BelmeRa.Model.Masters.Client;
+using BelmeRa.Model.Information;
+using DevExpress.Xpf.Grid;
+using BelmeRa.Model.Reports;
+using DevExpress.XtraReports.UI;
+using DevExpress.XtraReports.Parameters;
+using BelmeRa.Model.Transaction.TransferInstruction;
+using System.Data;
+using DevExpress.Xpf.Docking;
+using ExceptionsHelper;
+using PagingHelper;
+using BelmeRa.Reports;
+using BelmeRa.Masters.Client;
+using BelmeRa.Information.Client;
+using MailHelper;
+using Newtonsoft.Json;
+using System.ServiceModel;
+
+namespace BelmeRa.Masters.Client
+{
+    /// <summary>
+    /// Interaction logic for ClientBase.xaml
+    /// </summary>
+    public partial class ClientBase : BaseControl, IBaseControl
+    {
+        private void leProduct_EditValueChanged(object sender, EditValueChangedEventArgs e)
+        {
+            bool valFlag = false;
+            // Codes "099" and "177" enable the whole MTF group below. "129" and "177b" enable only
+            // ccMTFNSE. Any other value, or a cleared value (null), disables all of them.
+            if (e.NewValue != null && (e.NewValue.ToString() == "099" || e.NewValue.ToString() == "177"))
+                valFlag = true;
+
+            if (e.NewValue != null && (e.NewValue.ToString() == "129" || e.NewValue.ToString() == "177b"))
+            {
+                c5de161efe3226cfef942502acec71cc1.ccMTFNSE.IsEnabled = true;
+            }
+            else
+            {
+                c5de161efe3226cfef942502acec71cc1.ccMTFNSE.IsEnabled = valFlag;
+            }
+            c5de161efe3226cfef942502acec71cc1.ccReasoneasedecirelyn.IsEnabled = valFlag;
+            c5de161efe3226cfef942502acec71cc1.ccExemptReasonMTFNSE.IsEnabled = valFlag;
+            c5de161efe3226cfef942502acec71cc1.ccReasonMTFNSE.IsEnabled = valFlag;
+            c5de161efe3226cfef942502acec71cc1.ccMTFCSE.IsEnabled = valFlag;
+            c5de161efe3226cfef942502acec71cc1.ccExemptReasonMTFCSE.IsEnabled = valFlag;
+            c5de161efe3226cfef942502acec71cc1.ccReasonMTFCSE.IsEnabled = valFlag;
+            c5de161efe3226cfef942502acec71cc1.ccMTFMSEI.IsEnabled = valFlag;
+            c5de161efe3226cfef942502acec71cc1.ccExemptReasonMTFMSEI.IsEnabled = valFlag;
+            c5de161efe3226cfef942502acec71cc1.ccReasonMTFMSEI.IsEnabled = valFlag;
+        }
+
+        private void OptByBoid_Checked(object sender, RoutedEventArgs e)
+        {
+            // A BOID search allows 16 characters.
+            if (cabced224e1bc9afd2276110cb476609f != null)
+                MyControlManager.SetStringLength(cabced224e1bc9afd2276110cb476609f, "16");
+
+            cabced224e1bc9afd2276110cb476609f.Style = Application.Current.Resources["MyTextEditStyle"] as Style;
+        }
+
+        private void OptByRefNo_Checked(object sender, RoutedEventArgs e)
+        {
+            // A reference number search allows 20 characters. The mask accepts only letters,
+            // digits and spaces.
+            if (cabced224e1bc9afd2276110cb476609f != null)
+                MyControlManager.SetStringLength(cabced224e1bc9afd2276110cb476609f, "20");
+
+            cabced224e1bc9afd2276110cb476609f.MaskType = MaskType.Custom;
+            cabced224e1bc9afd2276110cb476609f.Mask = @"^[a-zA-Z0-9 ]*";
+        }
+
+
+        private void cboInstaBOID_SelectedIndexChanged(object sender, RoutedEventArgs e)
+        {
+            // Picking from the dropdown copies its BOID into the client record.
+            Data.CCLIENTBOID = Data.CINSTABOID;
+        }
+        #region "Service Handlers"
+
+        private void Master_GetDefaultOnAddCompleted(object sender, MastersRef.GetDefaultOnAddCompletedEventArgs e)
+        {
+            if (e.Error != null)
+            {
+                ExceptionType? exType = MyMessageHelperEx.ShowServiceError(this, e.Error);
+                return;
+            }
+            // The result is a compressed list whose first item holds the fee code and state code
+            // joined by '~'. An empty list would fail at the index below.
+            List<string> objLst = Decompressor.DeSerialize<List<string>>(e.Result);
+
+            FeesMainCodeSC objFees = new FeesMainCodeSC();
+            // The first item must contain a '~'; without one IndexOf gives -1 and Substring
+            // throws. For "F01~27" the fee code is "F01" and the state code is "27".
+            string feestrno = objLst[0].Substring(0, objLst[0].IndexOf('~'));
+             string stateCode = objLst[0].Substring(objLst[0].IndexOf('~') + 1);
+            if (!string.IsNullOrWhiteSpace(feestrno))
+            {
+                objFees.CFEESMAINCODE = feestrno;
+            }
+            else
+            {
+                objFees.CFEESMAINCODE = "--DEFAULT--";
+            }
+            objFees.DFROMDATE = DateTime.Now;
+            // Convert.ToDateTime parses with the current culture, so the machine's regional
+            // settings decide whether the first number is read as day or month.
+            objFees.DTODATE = Convert.ToDateTime("01/01/2099");
+            c967a480c794fc0f258f0d2b2153d9a39.grdMaintFees.AddNewEmptyRow(objFees);
+
+            CLIENTAMCFEESSC objAMC = new CLIENTAMCFEESSC();
+            // The AMC scheme takes the same text before the '~' as the fee code. When that text is
+            // blank, both fall back to "--DEFAULT--".
+            string schemeno = objLst[0].Substring(0, objLst[0].IndexOf('~'));
+            if (!string.IsNullOrWhiteSpace(schemeno))
+            {
+                objAMC.CAMCSCHEMECODE = schemeno;
+            }
+            else
+            {
+                objAMC.CAMCSCHEMECODE = "--DEFAULT--";
+            }
+            // Parsed with the current culture like the other dates, so the day/month order follows
+            // the machine's regional settings.
+            objAMC.DFROMDATE = Convert.ToDateTime("01/04/2023");
+            objAMC.DTODATE = Convert.ToDateTime("01/01/2099");
+            c464611d73b4b0e57c54026242cc2eddc.grdAMCDetails.AddNewEmptyRow(objAMC);
+
+            c09dfbca46c11c30bc79ca80637d7660c.Data.CGSTSTATE = stateCode;
+
+            AdditionalKYCSC objAddKyc = new AdditionalKYCSC();
+            // New accounts start with one blank additional KYC row numbered 1.
+            objAddKyc.NASNUMBER = 1;
+            objAddKyc.CASNAME = string.Empty;
+            objAddKyc.CKYCNUMBER = string.Empty;
+            c203c0da6e4cd14773586a2b81586c531.grdAdditionalKYC.AddNewEmptyRow(objAddKyc);
+            
+
+            SetFocus(DefaultFocusableControl);
+        }
+
+        private void Master_SaveClientDetailsCompleted(object sender, MastersRef.SaveClientDetailsCompletedEventArgs e)
+        {
+            // The handler detaches itself so that a handler attached for a later save cannot fire
+            // twice.
+            c4abec00ec2984c07652dfd6f695c3c96.SaveClientDetailsCompleted -= Master_SaveClientDetailsCompleted;
+            if (e.Error != null)
+            {
+                MyMessageHelperEx.ShowServiceError(this, e.Error);
+            }
+            else
+            {
+                ClientDetailsSC objClientDet = new ClientDetailsSC
+                {
+                    CBRANCHCODE = Data.CBRANCHCODE,
+                    CBRANCHNAME = Data.CBRANCHNAME,
+                    CFAMILYCODE = Data.CFAMILYCODE,
+                    CFAMILYNAME = Data.CFAMILYNAME,
+                    CCLIENTBOID = Data.CCLIENTBOID,
+                    NFIRMNUMBER = Data.NFIRMNUMBER,
+                    CCLIENTNAME = string.Format("{0} {1}", Data.CCLIENTFIRSTNAME, Data.CCLIENTLASTNAME),
+                    CINTERNALREFERENCENO = Data.CDPINTERNALREFERENCENO
+                };
+
+                // After an edit, the saved client is dropped from the cached search list. Without
+                // a cached list, the form is cleared to its defaults instead.
+                if (c0b3790dbc70f59f5abe6f7bbc194f46e.CurrFormState == FormStates.Edit)
+                {
+                    if (ClientDetails != null && ClientDetails.Count > 0)
+                    {
+                        ClientDetails.RemoveAll(p => p.CCLIENTBOID == objClientDet.CCLIENTBOID);
+                    }
+                    else
+                    {
+                        this.Data = new ClientBaseSC();
+                        SetControlDefaults();
+                    }
+                }
+                else if (c0b3790dbc70f59f5abe6f7bbc194f46e.CurrFormState == FormStates.New)
+                {
+                    // After a new save, the client joins the cached search list, which is created
+                    // here if none exists yet.
+                    if (ClientDetails == null)
+                    {
+                        ClientDetails = new List<ClientDetailsSC>();
+                    }
+                    ClientDetails.Add(objClientDet);
+
+                    // The saved BOID leaves the dropdown so it cannot be picked again for another
+                    // account.
+                    if (CurrWindowType == WindowType.AddClientDetails)
+                    {
+                        (c8badffa73603ac4d8afe9c7c7cfac639.ItemsSource as List<string>).Remove(objClientDet.CCLIENTBOID);
+                    }
+
+                }
+                
+                ShowSavedSuccessfully(e.Result);
+
+                EnableControlsOnSave(false);
+
+                DisableControlsOnView(false);
+
+                ResetControlsAfterSave(true);
+
+                // After saving, grid editing and the key AMC and fee columns are locked, so saved
+                // rows stay read-only until the next add or edit.
+                c967a480c794fc0f258f0d2b2153d9a39.SetGridColumns(DevExpress.Utils.DefaultBoolean.False);
+                c688a24871231673ab399e9bd89b97d61.SetGridColumns(DevExpress.Utils.DefaultBoolean.False);
+                c381050a2d39a309855a077d0a7763174.MasterList.Columns["CFEESMAINCODE"].AllowEditing = DevExpress.Utils.DefaultBoolean.False;
+                c3101e53d0fe5fca5880a9aa6ea25b57d.MasterList.Columns["CAMCSCHEMECODE"].AllowEditing = DevExpress.Utils.DefaultBoolean.False;
+                c3101e53d0fe5fca5880a9aa6ea25b57d.MasterList.Columns["DFROMDATE"].AllowEditing = DevExpress.Utils.DefaultBoolean.False;
+                c3101e53d0fe5fca5880a9aa6ea25b57d.MasterList.Columns["CAMCCONTRACTNO"].AllowEditing = DevExpress.Utils.DefaultBoolean.False;
+                c3101e53d0fe5fca5880a9aa6ea25b57d.MasterList.Columns["CAMCCORPORATECODE"].AllowEditing = DevExpress.Utils.DefaultBoolean.False;
+                c3101e53d0fe5fca5880a9aa6ea25b57d.MasterList.Columns["CAMCEXEMPTED"].AllowEditing = DevExpress.Utils.DefaultBoolean.False;
+                c3101e53d0fe5fca5880a9aa6ea25b57d.MasterList.Columns["CAMCWAIVER"].AllowEditing = DevExpress.Utils.DefaultBoolean.False;
+                cc8dbf66907889097764b0c569354da2c.SelectedTabIndex = 0;
+                c464611d73b4b0e57c54026242cc2eddc.SetGridColumns(DevExpress.Utils.DefaultBoolean.False);
+                c203c0da6e4cd14773586a2b81586c531.SetGridColumns(DevExpress.Utils.DefaultBoolean.False);
+            }
+            // Runs on both the error and success paths, so a failed save still ends the loading
+            // state.
+            IsLoading = false;
+        }
+
+
+        void mClient_GetClientDetailsCompleted(object sender, MastersRef.GetClientDetailsCompletedEventArgs e)
+        {
+            c4abec00ec2984c07652dfd6f695c3c96.GetClientDetailsCompleted -= mClient_GetClientDetailsCompleted;
+            ListContainer objMainContainer = null;
+            if (e.Error != null)
+            {
+                MyMessageHelperEx.ShowServiceError(this, e.Error);
+                SetWaitCursor(false);
+            }
+            else
+            {
+                objMainContainer = Decompressor.DeSerialize(e.Result);
+                // A call made with user state "N" is a list lookup. Its first list fills the
+                // search panel instead of the form.
+                if (Convert.ToString(e.UserState) == "N")
+                {
+                    // ClientDetails is never left null after a list lookup, even when the service
+                    // sends no list.
+                    ClientDetails = objMainContainer.GetSourceOfType<List<ClientDetailsSC>>(0) ?? new List<ClientDetailsSC>();
+
+                    c1d3c17487a1ce7b031e4a221811376d1.IsChecked = true;
+
+                    SearchPanel.Initialize(ClientDetails, "CCLIENTBOID,CINTERNALREFERENCENO,CCLIENTNAME,NFIRMNUMBER");
+                    SearchPanel.View.DataRowTemplate = Resources["MyGridRowTemplate"] as DataTemplate;
+                    SearchPanel.ShowSearchPanel();
+                }
+                else if (CurrWindowType == WindowType.ClientHistory)
+                {
+                    setvaluesClientHistory(objMainContainer);
+                    if (c967a480c794fc0f258f0d2b2153d9a39.FeesCodeMaster != null)
+                    {
+                        List<FeesMasterSC> feesMasterlst = c967a480c794fc0f258f0d2b2153d9a39.FeesCodeMaster.Where(p => p.CFEESSCHEMECODE == "--DEFAULT--").ToList();
+                        AppHelpers.SetComboSource(c967a480c794fc0f258f0d2b2153d9a39.dbFeescode, "CFEESMAINCODE", feesMasterlst);
+                    }
+
+                    if (c967a480c794fc0f258f0d2b2153d9a39.MasterPoaID != null)
+                    {
+                        // Convert.ToDateTime returns DateTime.MinValue for null, so entries
+                        // without a withdrawal date also pass this filter.
+                        var oldPOA = c967a480c794fc0f258f0d2b2153d9a39.MasterPoaID.Where(p => Convert.ToDateTime(p.DWITHDRAWAL) <= DateTime.Now.Date && p.CPOADEFAULT == "0" && p.CPOADELETEFLAG == "N").ToList();
+                        AppHelpers.SetComboSource(c967a480c794fc0f258f0d2b2153d9a39.dbPOAID, "NPOAID", oldPOA);
+
+                        if (c688a24871231673ab399e9bd89b97d61.RemisserCode != null)
+                        {
+                            List<RemissierCodeSC> remlst = c688a24871231673ab399e9bd89b97d61.RemisserCode.Where(p => p.CDEFULT == "0").ToList();
+                            AppHelpers.SetComboSource(c688a24871231673ab399e9bd89b97d61.dbRemCode, "NREMCODE", remlst);
+                        }
+                    }
+                    setvalueGetClientDetails(objMainContainer);
+                }
+                else if (ClientDetails == null && c6f77766fd0318ab51a15a3394774e567)
+                {
+                    setvaluesClientHistory(objMainContainer);
+                }
+                else if (_CalledOption)
+                {
+                    // A null second list means no details came back for the requested client.
+                    if (objMainContainer[1] == null)
+                    {
+                        ShowInformation("MsgCouldNotProess");
+
+                    }
+                    else
+                    {
+                        setvaluesClientHistory(objMainContainer);
+                        setvalueGetClientDetails(objMainContainer);
+                    }
+                }
+                else if (!c6f77766fd0318ab51a15a3394774e567)
+                {
+                    if (objMainContainer[1] == null)
+                    {
+                        ShowInformation("MsgCouldNotProess", () => { NewClick(null, null);});
+                    }
+                    else
+                    {
+                        setvalueGetClientDetails(objMainContainer);
+                    }
+                }
+
+                DisableControlsOnView(false);
+                // When c6f77766fd0318ab51a15a3394774e567 is set, the loaded values are discarded.
+                // It is reset just below, so it affects only one load.
+                if (c6f77766fd0318ab51a15a3394774e567)
+                    this.Data = new ClientBaseSC();
+
+                SetWaitCursor(false);
+
+                c6f77766fd0318ab51a15a3394774e567 = false;
+                if (this.Data != null)
+                {
+                    // A record with status "V" or "P", not deleted and with batch number 0 is
+                    // reported and cleared from the form. The client history window is the
+                    // exception and still shows it.
+                    if (this.Data.CSTATUSFLAG == "V" || this.Data.CSTATUSFLAG == "P")
+                    {
+                        if (this.Data.CFHDELETEFLAG == "N")
+                        {
+                            if (this.Data.NBATCHNO == 0)
+                            {
+                                if (CurrWindowType != WindowType.ClientHistory)
+                                {
+                                    MyMessageBox objBox = MyMessageHelper.ShowMessage("ClientRecinProgress" + this.Data.CCLIENTBOID, LdMessageType.Information);
+                                    this.Data = new ClientBaseSC();
+                                    SetControlDefaults();
+                                }
+                            }
+                        }
+                    }
+                }
+            }
+        }
+
+        /// <summary>
+        /// There are three outcomes. An "Other" fault or an existing client both block saving and
+        /// clear the reference number. An empty result means the number is free, and entry of a new
+        /// account is enabled.
+        /// </summary>
+        void Master_CheckInternalRefNoCompleted(object sender, MastersRef.CheckInternalRefNoCompletedEventArgs e)
+        {
+            if (e.Error != null)
+            {
+                FaultException<FaultDetail> ex = e.Error as FaultException<FaultDetail>;
+                if (ex != null)
+                {
+                    if (ex.Detail.ExceptionType == ExceptionType.Other)
+                    {
+                        ShowInformation(ex.Detail.Header, c4c43cd7468ddc937eecbb0d2b782b225);
+                        c0b3790dbc70f59f5abe6f7bbc194f46e.AllowSaving = false;
+                        this.Data.CDPINTERNALREFERENCENO = null;
+                    }
+                    else
+                    {
+                        MyMessageHelperEx.ShowServiceError(this, e.Error);
+                    }
+                }
+                else
+                {
+                    ExceptionType? exType = MyMessageHelperEx.ShowServiceError(this, e.Error);
+                }
+            }
+            else if (Decompressor.DeSerialize<ClientBaseSC>(e.Result) != null)
+            {
+                // Data is replaced first, so the reference number is cleared on the loaded record
+                // rather than the old one.
+                this.Data = Decompressor.DeSerialize<ClientBaseSC>(e.Result);
+                c0b3790dbc70f59f5abe6f7bbc194f46e.AllowSaving = false;
+                ShowInformation("ClientVerified", c4c43cd7468ddc937eecbb0d2b782b225);
+                this.Data.CDPINTERNALREFERENCENO = null;
+            }
+            else
+            {
+                c0b3790dbc70f59f5abe6f7bbc194f46e.AllowSaving = true;
+
+                DisableControlsOnView(true);
+                c28343591e44b0cbd20567c275d98ebee.rdgrpCoh.IsChecked = false;
+                c28343591e44b0cbd20567c275d98ebee.ccgrpCoh.IsEnabled = false;
+                cef6a1be9396983013935e725763000aa.cboCohAccount.SelectedIndex = 0;
+
+                EnableControlsOnSave(true);
+                c4c43cd7468ddc937eecbb0d2b782b225.IsEnabled = false;
+                if (CurrWindowType == WindowType.AddClientDetails)
+                {
+                    // The handler is removed before it is added, so it stays attached once no
+                    // matter how often the check succeeds.
+                    c8badffa73603ac4d8afe9c7c7cfac639.SelectedIndexChanged -= cboInstaBOID_SelectedIndexChanged;
+                    c8badffa73603ac4d8afe9c7c7cfac639.SelectedIndexChanged += cboInstaBOID_SelectedIndexChanged;
+                    // In this window the BOID is left empty until a dropdown choice copies
+                    // CINSTABOID into it. Elsewhere the reference number doubles as the BOID.
+                    this.Data.CCLIENTBOID = null;
+                }
+                else
+                {
+                    this.Data.CCLIENTBOID = this.Data.CDPINTERNALREFERENCENO;
+                }
+            }
+
+            IsLoading = false;
+            // Focus moves to the BOID dropdown in the add-details window and to
+            // cf531098334d706d8f2cdff32986ed195 otherwise.
+            SetFocus(CurrWindowType == WindowType.AddClientDetails ? c8badffa73603ac4d8afe9c7c7cfac639 : cf531098334d706d8f2cdff32986ed195);
+        }
+
+        private void _MastersSrvClient_ExportToExcelForClientMasterSetupCompleted(object sender, System.ComponentModel.AsyncCompletedEventArgs e)
+        {
+            c4abec00ec2984c07652dfd6f695c3c96.ExportToExcelForClientMasterSetupCompleted -= _MastersSrvClient_ExportToExcelForClientMasterSetupCompleted;
+
+            if (e.Error != null)
+            {
+                MyMessageHelperEx.ShowServiceError(this, e.Error);
+            }
+            else
+            {
+                // The file is only downloaded once the service reports that the export has
+                // finished.
+                AppHelpers.DBDownloadFiles(ExcelFileName, true, DBDownloadFilesCallBack);
+            }
+        }
+
+        private void Helpers_GetClientListCompleted(object sender, HelpersRef.GetClientListCompletedEventArgs e)
+        {
+            c972b9f9ffcb303e3f9b93829f59da46f.GetClientListCompleted -= Helpers_GetClientListCompleted;
+            if (e.Error != null)
+            {
+                MyMessageHelperEx.ShowServiceError(this, e.Error);
+                SetWaitCursor(false);
+            }
+            else
+            {
+                SetWaitCursor(false);
+                var objClientDetails = Decompressor.DeSerialize<List<ClientDetailsSC>>(e.Result);
+
+                // An empty result shows a message. Several matches open the pick list. Exactly one
+                // match loads that client directly.
+                if (objClientDetails is null || objClientDetails.Count == 0)
+                    ShowInformation("MsgCouldNotProess");
+                else
+                {
+                    if (objClientDetails.Count > 1)
+                    {
+                        SearchPanel.Initialize(objClientDetails, "CCLIENTBOID,CINTERNALREFERENCENO,CCLIENTNAME,NFIRMNUMBER,CCLIENTMOBILE");
+                        SearchPanel.View.DataRowTemplate = Resources["MyGridRowTemplate"] as DataTemplate;
+                        SearchPanel.ShowSearchPanel();
+                    }
+                    else
+                    {
+                        var objClientDetail = objClientDetails[0];
+
+                        GetClientDetails(objClientDetail.CCLIENTBOID, objClientDetail.NFIRMNUMBER, "OLD", "N", "N", "OLD");
+
+                    }
+                }
+            }
+        }
+
+        void _MastersSrvClient_GetLabelIdentifierDetailsCompleted(object sender, MastersRef.GetLabelIdentifierDetailsCompletedEventArgs e)
+        {
+            c4abec00ec2984c07652dfd6f695c3c96.GetLabelIdentifierDetailsCompleted -= _MastersSrvClient_GetLabelIdentifierDetailsCompleted;
+
+            if (e.Error != null)
+            {
+                MyMessageHelperEx.ShowServiceError(this, e.Error);
+                return;
+            }
+
+            ListContainer mainContainer = Decompressor.DeSerialize<ListContainer>(e.Result);
+            // This takes the first list in the container. It is assigned as returned, even when
+            // that is null.
+            c94923678b0cbb5275ea4db74da9c0743.ModClientUserDefineds = mainContainer.GetSourceOfType<List<ModClientUserDefined>>(0);
+
+        }
+
+        #endregion
+
+        #region "IBase Members"
+
+        public MyBackStage GetBackStageControl()
+        {
+            return this.cc8dbf66907889097764b0c569354da2c;
+        }
+
+        public object GetExcelParameters()
+        {
+            // No extra parameters are supplied for the Excel export.
+            return null;
+        }
+
+        #endregion
+    }
+}

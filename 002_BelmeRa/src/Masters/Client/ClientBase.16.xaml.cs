@@ -1,0 +1,324 @@
+using AppControls;
+using DevExpress.Xpf.Editors.Settings;
+using DevExpress.Xpf.LayoutControl;
+using DevExpress.Xpf.Ribbon;
+using BelmeRa.DataControls;
+using BelmeRa.MastersRef;
+using BelmeRa.Model;
+using BelmeRa.Model.Masters.Client;
+using System;
+using System.Windows;
+using System.Windows.Controls;
+
+namespace BelmeRa.Masters.Client
+{
+    public partial class ClientBase : BaseControl, IBaseControl
+    {
+        #region Interface Implementation
+
+        #region public Functions
+
+        public void Dispose()
+        {
+            if (_proxy != null)
+            {
+                // Abort is used instead of Close, so closing the screen does not wait on an
+                // unfinished call or throw from a faulted channel.
+                _proxy.Abort();
+
+                // Detaching the proxy events drops the proxy's references back to this screen.
+                _proxy.GetDefaultOnAddCompleted -= Master_GetDefaultOnAddCompleted;
+                _proxy.CheckInternalRefNoCompleted -= Master_CheckInternalRefNoCompleted;
+
+                _proxy = null;
+            }
+
+            if (_helperProxy != null)
+            {
+                _helperProxy.Abort();
+
+                _helperProxy = null;
+            }
+
+            // Every handler this screen attached is removed, so control and panel events cannot
+            // reach the screen after disposal.
+            SearchPanel.SearchPanelOpened -= SearchPanel_SearchPanelOpened;
+            SearchPanel.SearchPanelClosed -= SearchPanel_SearchPanelClosed;
+
+            cboInstaBOID.SelectedIndexChanged -= cboInstaBOID_SelectedIndexChanged;
+
+            cTxtIntRefno.Validate -= cTxtIntRefno_Validate;
+
+            cTxtBoSearch.KeyDown -= cTxtBoSearch_KeyDown;
+            cTxtBoSearch.LostFocus -= cTxtBoSearch_LostFocus;
+            leProduct.SelectedIndexChanged -= leProduct_SelectedIndexChanged;
+            leStatus.SelectedIndexChanged -= leStatus_SelectedIndexChanged;
+            leSubStatus.SelectedIndexChanged -= leSubStatus_SelectedIndexChanged;
+
+            leCustCategory.LostKeyboardFocus -= leCustCategory_LostKeyboardFocus;
+
+            bckStage.SelectedTabChanged -= bckStage_SelectedTabChanged;
+
+            cboDP.SelectedIndexChanged -= cboDP_SelectedIndexChanged;
+            leProduct.EditValueChanged -= leProduct_EditValueChanged;
+
+            OptByBoid.Checked -= OptByBoid_Checked;
+            OptByRefNo.Checked -= OptByRefNo_Checked;
+
+            // The null checks skip lists that were never loaded. Each list is emptied before its
+            // field is released.
+            if (ClientDetails != null) { ClientDetails.Clear(); ClientDetails = null; }
+            if (_lstAICODESC != null) { _lstAICODESC.Clear(); _lstAICODESC = null; }
+            if (_lstProductSC != null) { _lstProductSC.Clear(); _lstProductSC = null; }
+            if (_lstStatusSC != null) { _lstStatusSC.Clear(); _lstStatusSC = null; }
+            if (_lstSubStatusSC != null) { _lstSubStatusSC.Clear(); _lstSubStatusSC = null; }
+            if (_lstACOPERATIONMODESC != null) { _lstACOPERATIONMODESC.Clear(); _lstACOPERATIONMODESC = null; }
+
+            if (_lstActiveCustCategory  != null) { _lstActiveCustCategory.Clear(); _lstActiveCustCategory = null; }
+
+            // The holder panels have no null check, so all of them must exist when Dispose runs.
+            hldFirstHolder.Dispose();  hldFirstHolder = null;
+            hldNomineeHolder.Dispose();  hldNomineeHolder = null;
+            hldPOADetailsHolder.Dispose(); hldPOADetailsHolder = null;
+
+            hldSecondThirdHolder.Dispose(); hldSecondThirdHolder = null;
+            hldFourthFifthHolder.Dispose(); hldFourthFifthHolder = null;
+            hldSixthSeventhHolder.Dispose();hldSixthSeventhHolder = null;
+            hldEighthNinethHolder.Dispose(); hldEighthNinethHolder = null;
+            hldTenthHolder.Dispose(); hldTenthHolder = null;
+            hldBOI.Dispose(); hldBOI = null;
+            hldBOII.Dispose(); hldBOII = null;
+            hldBOIII.Dispose(); hldBOIII = null;
+            hldBOIV.Dispose(); hldBOIV = null;
+
+
+
+            hldAdditionalKYC.Dispose();
+            hldAdditionalKYC = null;
+
+            hldUCCDetails.Dispose();
+            hldUCCDetails = null;
+
+            hldAMCFeesDetails.Dispose();
+            hldAMCFeesDetails = null;
+
+            hldPMSDetails.Dispose();
+            hldPMSDetails = null;
+
+            hldMarkForIncapacitationDetails.Dispose();
+            hldMarkForIncapacitationDetails = null;
+
+            // Setting the control fields to null releases this screen's references to them.
+            cboDP = null;
+            cboInstaBOID = null;
+            cTxtBoSearch = null;
+            reqAccOpenDate = null;
+
+            lcHoldersDetail = null;
+            clControl = null;
+            crudControl = null;
+            lgRefNo = null;
+            liDP = null;
+            liInstaBOID = null;
+            cTxtIntRefno = null;
+
+            cTxtPanNo = null;
+            cTxtRefNoStartwith = null;
+            cTxtOthRefNo = null;
+
+            cTxtRefNo = null;
+            cTxtOfficeName = null;
+            cTxtOfficeCode = null;
+
+            OptByBoid = null;
+            OptByRefNo = null;
+
+            bckStage = null;
+
+            tiGeneral = null;
+            tiSecondHolder = null;
+            tiFourthHolder = null;
+            tiSixthHolder = null;
+            tiEighthHolder = null;
+            tiTenthHolder = null;
+
+            tiBOI = null;
+            tiBOII = null;
+            tiBOIII = null;
+            tiBOIV = null;
+            tiUCCal = null;
+            tiAMCFeesDetails = null;
+            tiAdditionalDetails = null;
+            tiPMSal = null;
+            tiMarkForIncapacitationDetails = null;
+
+            Data = null;
+
+            // The lookup editors are cleared last, after their handlers were removed above, so
+            // clearing them cannot run this screen's selection or value handlers.
+            if (leCustCategory != null) { leCustCategory.Clear(); leCustCategory = null; }
+            if (leStatus != null) { leStatus.Clear(); leStatus = null; }
+            if (leProduct != null) { leProduct.Clear(); leProduct = null; }
+            if (leSubStatus != null) { leSubStatus.Clear(); leSubStatus = null; }
+        }
+
+        public string GetTitle()
+        {
+             // Asking for the title in Dashboard mode also hides the Insta BO ID row and box, so
+             // the controls must already exist when this runs.
+             if (CurrWindowType == WindowType.Dashboard)
+            {
+                liInstaBOID.Visibility = Visibility.Collapsed;
+                cboInstaBOID.Visibility = Visibility.Collapsed;
+
+                return A.Rs(21651);
+            }
+             return A.Rs(480305);
+        }
+
+        public Operations GetCRUDControl()
+        {
+            return crudControl;
+        }
+
+        /// <summary>
+        /// Binds each toolbar action of the CRUD control to this screen's handler. Each handler
+        /// returns a bool.
+        /// </summary>
+        public void IntializeCRUD()
+        {
+            crudControl.AddFunc = new System.Func<bool>(Controller_OnAddNew);
+            crudControl.SaveFunc = new System.Func<bool>(Controller_OnSaveData);
+            crudControl.EditFunc = new System.Func<bool>(Controller_OnEditData);
+            crudControl.CancelFunc = new System.Func<bool>(Controller_OnCancelClick);
+            crudControl.DeleteFunc = new System.Func<bool>(Controller_OnDeletePress);
+            crudControl.ValidateFunc = new System.Func<bool>(Controller_OnValidateData);
+            crudControl.SearchFunc = new System.Func<bool>(Controller_OnSearchPress);
+            crudControl.ExcelFunc = new System.Func<bool>(Controller_ExcelClick);
+        }
+
+        /// <summary>
+        /// The focus order is the DP box when the company has more than one DP, then the internal
+        /// reference number box if it is enabled, then the toolbar.
+        /// </summary>
+        public Control DefaultFocusableControl
+        {
+            get
+            {
+                if (Company.IsMultiDP)
+                    return cboDP;
+
+                if (cTxtIntRefno.IsEnabled)
+                    return cTxtIntRefno;
+
+                return crudControl;
+            }
+        }
+
+        #endregion
+
+        /// <summary>
+        /// Nothing is done per file. The save waits until every upload has finished.
+        /// </summary>
+        private void UploadControl_FileUploadCompleted(object sender, UploadItemEventArgs e)
+        {
+        }
+
+        /// <summary>
+        /// Runs once all documents have uploaded. An uploaded name is copied to its iC field only
+        /// when it has text, so a blank name never overwrites a value already on _cParam.
+        /// </summary>
+        void _UploadControl_TotalUploadCompleted(object sender, System.EventArgs e)
+        {
+            if (string.IsNullOrWhiteSpace(_cParam.ImportFileName1) == false)
+            {
+                _cParam.iCImportFileName1 = _cParam.ImportFileName1;
+            }
+
+            if (string.IsNullOrWhiteSpace(_cParam.ImportFileName2) == false)
+            {
+                _cParam.iCImportFileName2 = _cParam.ImportFileName2;
+            }
+
+            if (string.IsNullOrWhiteSpace(_cParam.ImportFileName3) == false)
+            {
+                _cParam.iCImportFileName3 = _cParam.ImportFileName3;
+            }
+
+            if (string.IsNullOrWhiteSpace(_cParam.ImportFileName4) == false)
+            {
+                _cParam.iCImportFileName4 = _cParam.ImportFileName4;
+            }
+
+            if (string.IsNullOrWhiteSpace(_cParam.ImportFileName5) == false)
+            {
+                _cParam.iCImportFileName5 = _cParam.ImportFileName5;
+            }
+
+            if (string.IsNullOrWhiteSpace(_cParam.ImportFileName6) == false)
+            {
+                _cParam.iCImportFileName6 = _cParam.ImportFileName6;
+            }
+
+            if (string.IsNullOrWhiteSpace(_cParam.ImportFileName7) == false)
+            {
+                _cParam.iCImportFileName7 = _cParam.ImportFileName7;
+            }
+
+            if (string.IsNullOrWhiteSpace(_cParam.ImportFileName9) == false)
+            {
+                _cParam.iCImportFileName9 = _cParam.ImportFileName9;
+            }
+
+            // The nominee fields follow the same rule. Blank values leave the DETAILS fields
+            // unchanged.
+            if (string.IsNullOrWhiteSpace(_cParam.NOMINEE2ANDNOMINEE3) == false)
+            {
+                _cParam.CNOMINEE2ANDNOMINEE3DETAILS = _cParam.NOMINEE2ANDNOMINEE3;
+            }
+
+            if (string.IsNullOrWhiteSpace(_cParam.NOMINEE2ANDNOMINEE3GUARDIAN) == false)
+            {
+                _cParam.CNOMINEE2ANDNOMINEE3GUARDIANDETAILS = _cParam.NOMINEE2ANDNOMINEE3GUARDIAN;
+            }
+
+            if (string.IsNullOrWhiteSpace(_cParam.ImportFileName10) == false)
+            {
+                _cParam.iCImportFileName10 = _cParam.ImportFileName10;
+            }
+
+            if (string.IsNullOrWhiteSpace(_cParam.ImportFileName11) == false)
+            {
+                _cParam.iCImportFileName11 = _cParam.ImportFileName11;
+            }
+
+            if (string.IsNullOrWhiteSpace(_cParam.ImportFileName12) == false)
+            {
+                _cParam.iCImportFileName12 = _cParam.ImportFileName12;
+            }
+
+            if (string.IsNullOrWhiteSpace(_cParam.ImportFileName13) == false)
+            {
+                _cParam.iCImportFileName13 = _cParam.ImportFileName13;
+            }
+
+            if (string.IsNullOrWhiteSpace(_cParam.ImportFileName14) == false)
+            {
+                _cParam.iCImportFileName14 = _cParam.ImportFileName14;
+            }
+
+            // The completion handler is attached just before the call, so it is in place before
+            // the asynchronous save can finish.
+            _proxy.SaveClientDetailsCompleted += Master_SaveClientDetailsCompleted;
+            // The record is sent only after the copies above, so it carries the uploaded names
+            // together with the firm number and database name.
+            _proxy.SaveClientDetailsAsync(_cParam, Data.NFIRMNUMBER, GetDBName(), null);
+
+            // The upload area is hidden as soon as the save is sent, without waiting for its
+            // result.
+            upCommonDocs.Visibility = Visibility.Collapsed;
+        }
+
+        #endregion
+    }
+}

@@ -1,0 +1,226 @@
+using AppControls;
+using DevExpress.Utils;
+using DevExpress.Xpf.Editors;
+using DevExpress.Xpf.Grid;
+using DevExpress.Xpf.WindowsUI;
+using BelmeRa.DataControls;
+using BelmeRa.HelpersRef;
+using BelmeRa.Model;
+using BelmeRa.Model.Masters.Client;
+using System;
+using System.Runtime.CompilerServices;
+using System.Runtime.Serialization.Json;
+using System.ServiceModel;
+using System.Windows;
+using System.Windows.Controls;
+using System.Windows.Markup;
+using BelmeRa.MastersRef;
+using System.ComponentModel.DataAnnotations;
+
+namespace BelmeRa.Masters.Client
+{
+	public partial class ClientBase : BaseControl, IBaseControl, IComponentConnector
+	{
+		private MastersSrvClient _mastersService;
+
+		private HelpersSrvClient _helpersService;
+
+		/// <summary>
+		/// load default data
+		/// </summary>
+		bool LoadDefaultData()
+		{
+			string e = string.Empty;
+			int g;
+			// Multi-DP companies pass firm 0 instead of the selected firm number.
+			if (!Company.IsMultiDP)
+			{
+				g = c8c763a7e9d629bf5d43d4f88dcf44b90.SelectedFirmNumber;
+			}
+			else
+			{
+				g = 0;
+			}
+			GetClientDetails(e, g, A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(4407), A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(10297), A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(10297), A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(10297));
+			// This always returns true, whatever GetClientDetails does.
+			return true;
+		}
+		void LockGrids()
+		{
+			SetGridsEditable(false);
+		}
+		void InitializeClient()
+		{
+			InitializeComponent();
+			_mastersService = ServiceFactory.c7017b47bc94cc3a2abe26bcbcb0cd30e();
+			_helpersService = ServiceFactory.ca09363c035d7c1be2fcfa556dd639cf6();
+			// The handler is attached once here, so calling InitializeClient again would make it
+			// run twice for each completed check.
+			_mastersService.CheckInternalRefNoCompleted += new EventHandler<CheckInternalRefNoCompletedEventArgs>(Master_CheckInternalRefNoCompleted);
+			// Grids start read-only and stay that way until SetGridsEditable(true) is called.
+			LockGrids();
+			ce9ac47583713f922f91ca78dbeb5aa8f();
+			SearchPanel.SearchPanelOpened += SearchPanel_SearchPanelOpened;
+			SearchPanel.SearchPanelClosed += SearchPanel_SearchPanelClosed;
+			SearchPanel.RowSearchedClicked += SearchPane_RowSearchedClicked;
+			ValidationPanel.ValidationControlSelected += ClientBase_ValidationControlSelected;
+		}
+		/// <summary>
+		/// Opetions not read because zoom
+		/// </summary>
+		public void SetDefaultForZoom()
+		{
+			c1d3c17487a1ce7b031e4a221811376d1.IsEnabled = false;
+			c34de06fe1889f9997995847125bab603.IsEnabled = false;
+			cabced224e1bc9afd2276110cb476609f.IsEnabled = false;
+			c0b3790dbc70f59f5abe6f7bbc194f46e.IsEnabled = false;
+			_CalledOption = true;
+			SetHolderOptionsEnabled(false);
+			c967a480c794fc0f258f0d2b2153d9a39.SetGridColumns(DefaultBoolean.False, "");
+			c688a24871231673ab399e9bd89b97d61.SetGridColumns(DefaultBoolean.False);
+			// On this grid only one column is locked. The other columns keep their editing
+			// setting.
+			c381050a2d39a309855a077d0a7763174.c209fab623b040340a1e5dd7be28ed484.Columns[A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(469380)].AllowEditing = DefaultBoolean.False;
+			c203c0da6e4cd14773586a2b81586c531.SetGridColumns(DefaultBoolean.False);
+			c464611d73b4b0e57c54026242cc2eddc.SetGridColumns(DefaultBoolean.False, "");
+		}
+		void SetHolderOptionsEnabled(bool isEnabled)
+		{
+			c1d3c17487a1ce7b031e4a221811376d1.IsEnabled = isEnabled;
+			c34de06fe1889f9997995847125bab603.IsEnabled = isEnabled;
+			cabced224e1bc9afd2276110cb476609f.IsEnabled = isEnabled;
+		}
+		string GetFormStateCode()
+		{
+			if (c0b3790dbc70f59f5abe6f7bbc194f46e.CurrFormState == FormStates.Add)
+			{
+				return A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(8473);
+			}
+			if (c0b3790dbc70f59f5abe6f7bbc194f46e.CurrFormState == FormStates.Edit)
+			{
+				return A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(8476);
+			}
+			if (c0b3790dbc70f59f5abe6f7bbc194f46e.CurrFormState == FormStates.View)
+			{
+				// In View state, a client whose status is the Add-state code or the default
+				// new-client status, or any client in the incomplete-client window, gets a
+				// different code from other viewed clients.
+				if (this.Data.CCLIENTSTATUS == A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(8473) || this.Data.CCLIENTSTATUS == A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(469706) || CurrWindowType == WindowType.CINCOMPLETECLIENT)
+				{
+					return A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(9899);
+				}
+				return A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(23438);
+			}
+			// A form state other than Add, Edit or View gives an empty code.
+			return string.Empty;
+		}
+		/// <summary>
+		/// Builds the defaults for a new client. DefaultCity and DefaultState must be non-null, or
+		/// ToUpper throws. The opening date uses the local clock.
+		/// </summary>
+		BelmeRa.Model.Masters.Client.ClientBaseSC CreateDefaultClient()
+		{
+			return new BelmeRa.Model.Masters.Client.ClientBaseSC
+			{
+				CMAKER = User.Current.LoginName,
+				CFREEZACCOUNT = A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(10297),
+				CPOAID = A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(4407),
+				CGROUPCODE = A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(141307),
+				DACCOUNTOPENINGDATE = DateTime.Now,
+				CPURCHASEWAIVER = A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(4407),
+				CNATIONALITY = A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(277158),
+				CMINORSTATUS = A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(8237),
+				CBRANCHCODE = A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(475540),
+				CBRANCHNAME = A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(475549),
+				CFAMILYCODE = A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(475572),
+				CFAMILYNAME = A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(475585),
+				CSTATEMENTFREQUENCY = A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(475614),
+				NBILLINGFREQUENCY = 4,
+				NLANGUAGECODE = 3,
+				CCUSTOMERCATEGORYCODE = A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(475619),
+				CCLIENTSTATUS = A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(469706),
+				CCUSTOMERPRODUCTNO = A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(408245),
+				CCUSTOMERSTATUSCODE = A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(408245),
+				CCUSTOMERSUBSTATUSCODE = A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(475626),
+				NCURRENY = 999001,
+				CSTAFFRELATIVE = A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(10297),
+				CCLIENTCOUNTRY = A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(467132),
+				CDIVIDENDBANKACTYPE = A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(475637),
+				CDIVIDEND = A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(4407),
+				CECS = A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(4407),
+				CACOPENSOURCE = A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(475644),
+				CPANVERIFYFLAG = A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(8237),
+				CCUSTOMEROCCUPATION = A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(475653),
+				CCLIENTCITY = Company.Parameters.CDefaultCity.ToUpper(),
+				CCLIENTSTATE = Company.Parameters.CDefaultState.ToUpper()
+			};
+		}
+		/// <summary>
+		/// Turns add, edit and delete on or off for every child grid. Some grids get only some of
+		/// these flags.
+		/// </summary>
+		void SetGridsEditable(bool allow)
+		{
+			c688a24871231673ab399e9bd89b97d61.cb4027dc8d4431e62bb50a6da14a6e8d3.AllowAddButton = allow;
+			c688a24871231673ab399e9bd89b97d61.c9016c6c12db3327488493468be90186f.AllowAddButton = allow;
+			c688a24871231673ab399e9bd89b97d61.c02afbeeed4129c2845073a46a219ded9.AllowAddButton = allow;
+			c688a24871231673ab399e9bd89b97d61.cb4027dc8d4431e62bb50a6da14a6e8d3.AllowEditing = allow;
+			c688a24871231673ab399e9bd89b97d61.cb4027dc8d4431e62bb50a6da14a6e8d3.AllowDeleteButton = allow;
+			c688a24871231673ab399e9bd89b97d61.c9016c6c12db3327488493468be90186f.AllowEditing = allow;
+			c688a24871231673ab399e9bd89b97d61.c02afbeeed4129c2845073a46a219ded9.AllowEditing = allow;
+			c203c0da6e4cd14773586a2b81586c531.c4314365145ede8f6db798dd482bde3ed.AllowAddButton = allow;
+			c203c0da6e4cd14773586a2b81586c531.c4314365145ede8f6db798dd482bde3ed.AllowDeleteButton = allow;
+			c967a480c794fc0f258f0d2b2153d9a39.c45989912ec552b91bf48e7f4e45b0f7e.AllowAddButton = allow;
+			c967a480c794fc0f258f0d2b2153d9a39.cad5de8189e8742b4820d142b03eadff3.AllowAddButton = allow;
+			c967a480c794fc0f258f0d2b2153d9a39.c45989912ec552b91bf48e7f4e45b0f7e.AllowEditing = allow;
+			c967a480c794fc0f258f0d2b2153d9a39.cad5de8189e8742b4820d142b03eadff3.AllowEditing = allow;
+			c967a480c794fc0f258f0d2b2153d9a39.cb2ddac47c517c6b1f0ecaafcbb6226b2.AllowEditing = allow;
+			c967a480c794fc0f258f0d2b2153d9a39.cad5de8189e8742b4820d142b03eadff3.AllowDeleteButton = allow;
+			// When editing is turned on for a client whose status is neither the Add-state code
+			// nor the default new-client status, add and delete on this holder grid are switched
+			// off again, so only editing stays open there.
+			if (this.Data != null && this.Data.CCLIENTSTATUS != A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(8473) && this.Data.CCLIENTSTATUS != A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(469706) && allow)
+			{
+				c967a480c794fc0f258f0d2b2153d9a39.cad5de8189e8742b4820d142b03eadff3.AllowAddButton = false;
+				c967a480c794fc0f258f0d2b2153d9a39.cad5de8189e8742b4820d142b03eadff3.AllowDeleteButton = false;
+			}
+			// This check must stay after the one above: in the incomplete-client window, add and
+			// delete on this grid are forced on even when allow is false.
+			if (CurrWindowType == WindowType.CINCOMPLETECLIENT)
+			{
+				c967a480c794fc0f258f0d2b2153d9a39.cad5de8189e8742b4820d142b03eadff3.AllowAddButton = true;
+				c967a480c794fc0f258f0d2b2153d9a39.cad5de8189e8742b4820d142b03eadff3.AllowDeleteButton = true;
+			}
+			c3101e53d0fe5fca5880a9aa6ea25b57d.c96422a8fd3fc8ff7863a9812a1673493.AllowAddButton = allow;
+			c3101e53d0fe5fca5880a9aa6ea25b57d.c96422a8fd3fc8ff7863a9812a1673493.AllowEditing = allow;
+			c3101e53d0fe5fca5880a9aa6ea25b57d.c96422a8fd3fc8ff7863a9812a1673493.AllowDeleteButton = allow;
+			c464611d73b4b0e57c54026242cc2eddc.c1781140f36224861d74db852f91a2a99.AllowAddButton = allow;
+			c464611d73b4b0e57c54026242cc2eddc.c1781140f36224861d74db852f91a2a99.AllowEditing = allow;
+		}
+		public void SetData5()
+		{
+			string d = string.Empty;
+			// Each blank masked PAN field adds one piece to d. The first check reads from a
+			// different control than the next two, so the three pieces do not all come from one
+			// place.
+			if (string.IsNullOrWhiteSpace(c28343591e44b0cbd20567c275d98ebee.Data.CITPANNUMBERFORMASK))
+			{
+				d = A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(23172);
+			}
+			if (string.IsNullOrWhiteSpace(cef6a1be9396983013935e725763000aa.Data.CSHITPANNUMBERFORMASK))
+			{
+				d += A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(23172);
+			}
+			if (string.IsNullOrWhiteSpace(cef6a1be9396983013935e725763000aa.Data.CTHITPANNUMBERFORMASK))
+			{
+				d += A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(23172);
+			}
+			// Convert.ToInt32 throws if the formatted text is not a whole number or is out of
+			// Int32 range. Turning it into an int and back drops leading zeros, so the stored text
+			// can be shorter than the formatted one. PadRight only lengthens d: when no mask field
+			// is blank, d is "" and becomes "000", and a d longer than three characters is kept
+			// whole.
+			c688a24871231673ab399e9bd89b97d61.Data.CUSERDEFINED5 = Convert.ToInt32(Convert.ToInt32(string.Format(A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(33152), d.PadRight(3, '0'), this.Data.CUIDSTATUS))).ToString();
+		}
+	}
+}

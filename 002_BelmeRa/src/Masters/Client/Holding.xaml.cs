@@ -1,0 +1,55 @@
+using System;
+using System.Windows;
+using System.Windows.Controls;
+using BelmeRa.Model.BackOffice;
+using BelmeRa.MastersRef;
+using AppControls;
+using BelmeRa.BLL.Client;
+using DevExpress.Xpf.Grid;
+using BelmeRa.Model;
+using BelmeRa.Model.Masters.Client;
+using BelmeRa.Model.Masters;
+using BelmeRa.Report.BusinessLayer;
+
+namespace BelmeRa.Masters.Client
+{
+    public partial class Holding : UserControl
+    {
+        #region Constructor(s)
+        private long nFirmNumber;
+        private string vholdflag = string.Empty;
+        private string vdate;
+        private string vmrkdate;
+        public ClientInformation CurrentParent { get; set; }
+        public Holding()
+        {
+            InitializeComponent();
+        }
+        /// <summary>
+        /// Dates are kept as dd/MM/yyyy text and parsed back with Convert.ToDateTime on print, so
+        /// the round trip relies on the current culture reading day before month.
+        /// </summary>
+        public void Setholdingdet(long vnfirmnumber, string vBoId, DateTime vHold, DateTime vMrkdate)
+        {
+            nFirmNumber = vnfirmnumber;
+            vholdflag = vBoId;
+            vdate = vHold.ToString("dd/MM/yyyy");
+            vmrkdate = vMrkdate.ToString("dd/MM/yyyy");
+        }
+        
+        #endregion
+
+        #region Events
+        /// <summary>
+        /// Setholdingdet and CurrentParent must be set before printing. IsLoading is raised here
+        /// but never cleared here.
+        /// </summary>
+        private void BtnPrint_Click(object sender, RoutedEventArgs e)
+        {
+            CurrentParent.IsLoading = true;
+            Report.Type.Holding.MainHolding objHolding = new Report.Type.Holding.MainHolding(nFirmNumber, vholdflag, Convert.ToDateTime(vdate), Convert.ToDateTime(vmrkdate), (BaseControl)this.CurrentParent);
+        }
+
+        #endregion
+    }
+}

@@ -1,0 +1,33 @@
+using DevExpress.Xpf.Grid;
+using DevExpress.Xpf.LayoutControl;
+using BelmeRa.Masters.BuyerBroker;
+using BelmeRa.Masters.Client.ClientConnect;
+using BelmeRa.Model.BaseSC.DataObjects;
+using BelmeRa.Model.DataServices;
+using BelmeRa.Model.Masters.Client;
+using BelmeRa.Model.MastersConnect;
+using BelmeRa.ServiceModel.SC;
+using System.Windows;
+using System.Windows.Controls;
+using System.Windows.Controls.Primitives;
+using System.Windows.Shell;
+
+namespace BelmeRa.Masters.Client
+{
+    /// <summary>
+    /// Interaction logic for OtherDetails.xaml
+    /// </summary>
+    public partial class OtherDetails : UserControl
+    {
+        #region [Constructor]
+        /// <summary>
+        /// InitializeComponent must run first. It loads the XAML, and named controls stay null
+        /// until it has run.
+        /// </summary>
+        public OtherDetails()
+        {
+            InitializeComponent();
+        }
+        #endregion
+    }
+}

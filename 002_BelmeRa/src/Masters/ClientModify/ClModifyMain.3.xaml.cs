@@ -1,0 +1,430 @@
+using AppControls;
+using DevExpress.Xpf.Editors;
+using BelmeRa.BLL.Masters.Client;
+using BelmeRa.BLL.Menu;
+using BelmeRa.BLL.POAUpload;
+using BelmeRa.BLL.WebComm;
+using BelmeRa.Enums;
+using BelmeRa.Model;
+using BelmeRa.Model.File;
+using BelmeRa.Model.Masters.Client;
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Windows;
+using System.Windows.Controls;
+using System.Windows.Controls.Primitives;
+
+namespace BelmeRa.Masters.ClientModify
+{
+    public partial class ClModifyMain : BaseControl
+    {
+        #region"Modify Client SC & Call Method"
+        /// <summary>
+        /// Builds one change request from every section's Data. It also edits the sections' new-row
+        /// lists in place: it drops zero-ID signatories, blank POA and trading-code rows, and
+        /// temporary rows. Calling it is therefore not free of side effects on the screen.
+        /// </summary>
+        private ClientParamSC ModifyClientDetailSC()
+        {
+            System.Collections.Generic.Dictionary<string, byte[]> lstSignature=null;
+
+            SaveParamSC = new ClientParamSC();
+            SaveParamSC.ClientBaseSC = Data;
+            SaveParamSC.ModifySecondHolderSC = AuthorisedHolders.Data;
+            SaveParamSC.ModifyThirdHolderSC = AuthorisedHolders2.Data;
+            SaveParamSC.ModifyFourthHolderSC = AuthorisedHolders3.Data;
+            SaveParamSC.ModifyFifthHolderSC = AuthorisedHolders4.Data;
+            SaveParamSC.ModifySixthHolderSC = AuthorisedHolders5.Data;
+            SaveParamSC.ModifySeventhHolderSC = AuthorisedHolders6.Data;
+            SaveParamSC.ModifyEighthHolderSC = AuthorisedHolders7.Data;
+            SaveParamSC.ModifyNinethHolderSC = AuthorisedHolders8.Data;
+            SaveParamSC.ModifyTenthHolderSC = AuthorisedHolders9.Data;
+
+            SaveParamSC.ModifyBankDetails = BankDetails.Data;
+
+            SaveParamSC.NomineeSC = Nominee1.Data;
+            SaveParamSC.NomineeSC2 = Nominee1.Data2;
+
+            SaveParamSC.NomineeSC3 = Nominee1.Data3;
+            SaveParamSC.NomineeSC4 = Nominee1.Data4;
+            SaveParamSC.NomineeSC5 = Nominee1.Data5;
+            SaveParamSC.NomineeSC6 = Nominee1.Data6;
+            SaveParamSC.NomineeSC7 = Nominee1.Data7;
+            SaveParamSC.NomineeSC8 = Nominee1.Data8;
+            SaveParamSC.NomineeSC9 = Nominee1.Data9;
+            SaveParamSC.NomineeSC10 = Nominee1.Data10;
+            SaveParamSC.MinorDetailSC = MinorDetails.Data;
+            SaveParamSC.ModifyOtherDetails = OtherDetails.Data;
+            SaveParamSC.ModifyPermanentSC = ModifyPermanent.Data;
+            SaveParamSC.BackOfficeSecondSC = BackOfficeSec.Data;
+            SaveParamSC.ModifyAuthorisedSignatory = AuthSignature.Data;
+
+            SaveParamSC.BOPOAHolderSC = BOPOA.Data;
+            SaveParamSC.ModifyBOSignatureSC = BOSignature.Data;
+            SaveParamSC.ModifyUCCHolderSC = UCC.Data;
+            SaveParamSC.PMSDetailsSC = PMSDetailsUC.Data;
+            SaveParamSC.MarkForIncapacitationSC = MarkForIncapacitation.Data;
+
+            if (AuthSignature.AuthSignatureNewList != null)
+            {
+                // Zero-ID rows are removed from AuthSignatureNewList itself, not just left out of
+                // the text. Each remaining row becomes ID|TRXTYPE|CDP|holder. An empty CDPID falls
+                // back to FH_CDPID. An empty HOLDER falls back to FUNCTION_DESC1, then
+                // HOLDER_DESC. For example, ID 12, TRXTYPE 2, empty CDPID, FH_CDPID "X" and HOLDER
+                // "H" give "12|2|X|H".
+                AuthSignature.AuthSignatureNewList.RemoveAll(a => a.ID.Equals(0L));
+                SaveParamSC.iCImportFileName1 = AuthSignature.AuthSignatureNewList.CSV(p => p.ID.ToString() + "|" + p.TRXTYPE.ToString() + "|" + (string.IsNullOrEmpty(p.CDPID) ? p.FH_CDPID : p.CDPID) + "|" + (string.IsNullOrEmpty(p.HOLDER) ? (!string.IsNullOrEmpty(p.FUNCTION_DESC1) ? p.FUNCTION_DESC1 : p.HOLDER_DESC) : p.HOLDER));
+
+                // The row text is followed by a line break and a dictionary message. The same tail
+                // is added to the POA, signature and trading-code texts below.
+                SaveParamSC.iCImportFileName1 = SaveParamSC.iCImportFileName1 + System.Environment.NewLine + Framework.DataDictionaryManager.GetMessageCode(511388);
+            }
+
+            if (BOPOA.BOPOAHoldersNew != null)
+            {
+                // Rows are removed from a copy, because removing from the ObservableCollection
+                // while a foreach walks it throws InvalidOperationException.
+                var newResult = BOPOA.BOPOAHoldersNew.ToList();
+
+                foreach (var item in BOPOA.BOPOAHoldersNew)
+                {
+                    if (string.IsNullOrWhiteSpace(item.CHOLDER))
+                    {
+                        _ = newResult.Remove(item);
+                    }
+                }
+
+                // The section's collection is replaced by a new instance rather than edited.
+                BOPOA.BOPOAHoldersNew = newResult.ToObservableCollection();
+            }
+            if (BOPOA.BOPOAHoldersNew != null)
+            {
+                // Only permanent POA holders go into this text, as ID|TRXTYPE|CDPID|CHOLDER.
+                // Temporary ones are taken out of the live collection right after, so they reach
+                // neither the request nor the screen.
+                SaveParamSC.iCImportFileName3 = BOPOA.BOPOAHoldersNew.Where(x => x.IsBOPOAHolderPerm).ToList().CSV(x => x.ID.ToString() + "|" + x.TRXTYPE.ToString() + "|" + x.CDPID + "|" + x.CHOLDER);
+
+                SaveParamSC.iCImportFileName3 = SaveParamSC.iCImportFileName3 + System.Environment.NewLine + Framework.DataDictionaryManager.GetMessageCode(511388);
+
+                // ToList snapshots the temporary rows first, so removing them from BOPOAHoldersNew
+                // does not disturb the enumeration.
+                foreach (var item in BOPOA.BOPOAHoldersNew.Where(x => x.IsBOPOAHolderTemp).ToList().ToObservableCollection())
+                {
+                    _ = BOPOA.BOPOAHoldersNew.Remove(item);
+                }
+
+            }
+
+            if (BOSignature.BOSignatureNew != null)
+            {
+                // Rows whose InputDate equals milOfDate are the newly added signatures. The text
+                // of the other rows is written only when at least one new row exists; otherwise
+                // iCImportFileName4 is not assigned here.
+                if (BOSignature.BOSignatureNew.Any(a => a.InputDate.Equals(milOfDate)))
+                {
+                    SaveParamSC.iCImportFileName4 = BOSignature.BOSignatureNew.Where(a => !a.InputDate.Equals(milOfDate)).ToList().CSV(p => p.ID.ToString() + "|" + p.TRXTYPE.ToString() + "|" + p.FolioNo + "|" + p.SeqNo);
+
+                    SaveParamSC.iCImportFileName4 = SaveParamSC.iCImportFileName4 + System.Environment.NewLine + Framework.DataDictionaryManager.GetMessageCode(511388);
+                }
+
+                var tempList = BOSignature.BOSignatureNew.Where(a => a.InputDate.Equals(milOfDate)).ToList();
+
+                tempList.ForEach(a => a.SerialNumber = "");
+
+                // Maps each new signature's TempGUID text to its ImgPath data. Two rows with the
+                // same TempGUID make ToDictionary throw ArgumentException. With no new rows the
+                // dictionary is empty, not null.
+                lstSignature = tempList.ToDictionary(a => a.TempGUID.ToString(), x => x.ImgPath);
+                SaveParamSC.ModifyBOSingnatureImages = lstSignature;
+            }
+
+
+            if (UCC.UCCSCNew != null)
+            {
+                // Same clean-up as for POA holders: rows with a blank CUCC are dropped through a
+                // copy before the text is built.
+                var newResult = UCC.UCCSCNew.ToList();
+
+                foreach (var item in UCC.UCCSCNew)
+                {
+                    if (string.IsNullOrWhiteSpace(item.CUCC))
+                    {
+                        newResult.Remove(item);
+                    }
+                }
+
+                UCC.UCCSCNew = newResult.ToObservableCollection();
+            }
+            if (UCC.UCCSCNew != null)
+            {
+                // Permanent trading codes only, as ID|TRXTYPE|CUCC|SinceWhen. Temporary ones are
+                // removed from UCCSCNew below.
+                SaveParamSC.iCImportFileName10 = UCC.UCCSCNew.Where(x => x.IsUCCHolderPerm).ToList().CSV(x => x.ID.ToString() + "|" + x.TRXTYPE.ToString() + "|" + x.CUCC + "|" + x.SinceWhen);
+
+                SaveParamSC.iCImportFileName10 = SaveParamSC.iCImportFileName10 + System.Environment.NewLine + Framework.DataDictionaryManager.GetMessageCode(511388);
+
+                foreach (UCCSC item in UCC.UCCSCNew.Where(x => x.IsUCCHolderTemp).ToList().ToObservableCollection())
+                {
+                    _ = UCC.UCCSCNew.Remove(item);
+                }
+            }
+
+
+            var checkEdits = grdDetail.FindAllChildren<CheckEdit>();
+            customHolderName = new List<string>();
+
+            string strChecked = string.Empty;
+            string strUnchecked = string.Empty;
+            checkEdits.ForEach(checkEdit =>
+            {
+                if (checkEdit.IsChecked == true)
+                {
+                    // Substring(3) drops a three-character prefix, e.g. "chkMandateDetailss"
+                    // becomes "MandateDetailss". A checkbox name shorter than three characters
+                    // would throw ArgumentOutOfRangeException.
+                    strChecked = strChecked + Framework.DataDictionaryManager.GetMessageCode(13410) + checkEdit.Name.Substring(3) + Framework.DataDictionaryManager.GetMessageCode(12415);
+                }
+                else
+                {
+                    strUnchecked = strUnchecked + checkEdit.Name.Substring(3) + Framework.DataDictionaryManager.GetMessageCode(12415);
+                }
+            });
+
+            // customHolderName is a fresh list here; string.Join over an empty list yields an
+            // empty string.
+            string iCImportFileName2 = string.Join(Framework.DataDictionaryManager.GetMessageCode(13410), customHolderName.ToArray());
+
+            SaveParamSC.iCImportFileName2 = iCImportFileName2;
+
+            return SaveParamSC;
+        }
+
+        #endregion
+
+        #region "Validate Client(ISSSICL2)" 
+        /// <summary>
+        /// Checks only the ticked sections. On a failure it sets strErrorMessage and strErrorFrom,
+        /// switches to the section's tab, focuses the field and returns false.
+        /// </summary>
+        private bool ClientDetailCheckedChanged()
+        {
+            string strHolderName = string.Empty;
+            string strHolderAssociateName = string.Empty;
+            string strHolderPanPOA = string.Empty;
+            string strHolderAssocCorporate = string.Empty;
+            string strHolderPanBOSign = string.Empty;
+            string strHolderPanUCC = string.Empty;
+            string strHolderAssociateBO = string.Empty;
+            string strGuardianAssociate = string.Empty;
+            string strPanNo_BankMandate = string.Empty;
+            string strPANNo_POA_BOSignAuthotisedSign = string.Empty;
+            string strPANNo_BankMandate = string.Empty;
+            string strPPANNo_AssociatesAuthBank = string.Empty;
+            string strAssociates_AuthBank_Mandate = string.Empty;
+            string strHolder_Associate = string.Empty;
+
+            double popCode2_POA = 0;
+            double popCode3_POA = 0;
+            double popCode4_POA = 0;
+            double popCode5_POA = 0;
+            double popCode2_BOSG = 0;
+            double popCode3_BOSG = 0;
+            double popCode4_BOSG = 0;
+            double popCode5_BOSG = 0;
+            double popCode2_BOAUTH = 0;
+            double popCode3_BOAUTH = 0;
+
+            bool isValidationSuccessful = true;
+
+            // Each break below leaves only the switch. The return further down leaves only this
+            // lambda call, and ForEach then moves on to the next checkbox.
+            grdDetail.FindAllChildren<CheckEdit>().ForEach(checkEdit =>
+            {
+                if (checkEdit.IsChecked == true)
+                {
+                    switch (checkEdit.Name)
+                    {
+                        case "chkMandateDetailss":
+
+                            // Fails only when account, MICR, NEFT and RTGS are all blank; any one
+                            // of them filled passes this check.
+                            if (string.IsNullOrWhiteSpace(BankDetails.tbBankAcNo.Text) && string.IsNullOrWhiteSpace(BankDetails.tbMicrNo.Text) && string.IsNullOrWhiteSpace(BankDetails.tbNEFTNo.Text) && string.IsNullOrWhiteSpace(BankDetails.tbRTGSNo.Text))
+                            {
+                                strErrorMessage = Framework.DataDictionaryManager.GetMessageCode(528917);
+                                SelectTab("Mandate Details");
+                                BankDetails.tbBankAcNo.Focus();
+                                strErrorFrom = "tbBankAcNo";
+                                isValidationSuccessful = false;
+                                break;
+                            }
+                            // The holder PAN is required only when ClientType matches dictionary
+                            // code 16000 and an account number is entered.
+                            if (ClientType.Equals(Framework.DataDictionaryManager.GetMessageCode(16000)) && string.IsNullOrWhiteSpace(BankDetails.txtHolderPANNo.Text) && !string.IsNullOrWhiteSpace(BankDetails.tbBankAcNo.Text))
+                            {
+                                strErrorMessage = Framework.DataDictionaryManager.GetMessageCode(537184);
+                                SelectTab("Mandate Details");
+                                BankDetails.tbBankAcNo.Focus();
+                                strErrorFrom = "tbBankAcNo";
+                                isValidationSuccessful = false;
+                                break;
+                            }
+                            // strErrorMessage is passed by ref, so this branch does not set the
+                            // message itself.
+                            if (BelmeRa.Enums.General.ValidateFlag("Y", BankDetails.txtHolderPANNo.Text, this.CDPId, ref strErrorMessage, BankDetails.tbAddressLine1.Text, BankDetails.tbAddressLine2.Text, BankDetails.tbAddressLine3.Text) == false)
+                            {
+                                SelectTab("Mandate Details");
+                                BankDetails.txtHolderPANNo.Focus();
+                                strErrorFrom = "txtHolderPANNo";
+                                isValidationSuccessful = false;
+
+                                break;
+                            }
+
+                            // With FATCA ticked, the foreign name, tax ID, foreign address, TIN
+                            // and nation must all be filled.
+                            if (BankDetails.chkFatca.IsChecked == true)
+                            {
+                                if (string.IsNullOrWhiteSpace(BankDetails.txtFornationName.Text) || string.IsNullOrWhiteSpace(BankDetails.txtTaxIDNo.Text) || string.IsNullOrWhiteSpace(BankDetails.txtForignAddress.Text) || string.IsNullOrWhiteSpace(BankDetails.txtTinNo.Text) || string.IsNullOrWhiteSpace(BankDetails.txtNation.Text) || string.IsNullOrWhiteSpace(BankDetails.txtTaxIDNo.Text))
+                                {
+                                    strErrorMessage = Framework.DataDictionaryManager.GetMessageCode(528920);
+                                    SelectTab("Mandate Details");
+                                    BankDetails.txtForignAddress.Focus();
+                                    strErrorFrom = "txtForignAddress";
+                                    isValidationSuccessful = false;
+                                    break;
+                                }
+
+                                if (BankDetails.tbfatcaApplicable.IsChecked == true)
+                                {
+                                    if (string.IsNullOrWhiteSpace(BankDetails.txtFornationName.Text))
+                                    {
+                                        strErrorMessage = Framework.DataDictionaryManager.GetMessageCode(535459);
+                                        SelectTab("FornationName");
+                                        BankDetails.txtFornationName.Focus();
+                                        strErrorFrom = "FornationName";
+                                        isValidationSuccessful = false;
+                                        break;
+                                    }
+                                    if (string.IsNullOrWhiteSpace(BankDetails.txtForignAddress.Text))
+                                    {
+                                        strErrorMessage = Framework.DataDictionaryManager.GetMessageCode(535458);
+                                        SelectTab("Mandate Details");
+                                        BankDetails.txtForignAddress.Focus();
+                                        strErrorFrom = "txtForignAddress";
+                                        isValidationSuccessful = false;
+                                        break;
+                                    }
+                                }
+                            }
+
+                            break;
+
+
+                        case "OpNomineecse":
+                            if (OptionFlag.Equals("Y") && OptionFlag.Equals("N"))
+                            {
+                                strErrorMessage = Framework.DataDictionaryManager.GetMessageCode(539357);
+                                SelectTab("Nominee");
+                                Nominee1.txtNomHolderPanNo.Focus();
+                                strErrorFrom = "txtNomHolderPanNo";
+                                isValidationSuccessful = false;
+                                break;
+                            }
+
+                            // The percentage is required only when OptionFlag is "Y" or "N". The
+                            // holder name, holder type, guardian and relation are always required.
+                            if (string.IsNullOrWhiteSpace(Nominee1.txtHolderNameNom.Text) || string.IsNullOrWhiteSpace(Nominee1.cmbHolderTypeNom.Text) || (string.IsNullOrWhiteSpace(Nominee1.txtPercentageNominee11.Text) && OptionFlag.Equals("N")) || (string.IsNullOrWhiteSpace(Nominee1.txtPercentageNominee11.Text) && OptionFlag.Equals("Y")) || string.IsNullOrWhiteSpace(Nominee1.cmdHOldGardianSlctNom.Text) || string.IsNullOrWhiteSpace(Nominee1.cmdRelSlctNom.Text))
+                            {
+                                strErrorMessage = Framework.DataDictionaryManager.GetMessageCode(539725);
+                                SelectTab("Nominee");
+                                Nominee1.txtNomHolderPanNo.Focus();
+                                strErrorFrom = "txtNomHolderPanNo";
+                                isValidationSuccessful = false;
+                                break;
+                            }
+
+                            break;
+
+                    }
+                }
+                if (isValidationSuccessful == false)
+                {
+                    return;
+                }
+
+            });
+
+            return isValidationSuccessful;
+        }
+        #endregion
+
+        #region "UnDo Modify"
+        /// <summary>
+        /// Rolls back edits through CancelEdit on the section data and detail tables, unticks every
+        /// section and restores the buttons to view mode. It always returns true.
+        /// </summary>
+        private bool ExecuteUndoDetail()
+        {
+            Data.CancelEdit();
+            HolderSectionVisibility(false);
+            VisibilityFlags(false);
+            if (AuthorisedHolders.Data != null || AuthorisedHolders2.Data != null || AuthorisedHolders3.Data != null || AuthorisedHolders4.Data != null || AuthorisedHolders5.Data != null || AuthorisedHolders6.Data != null || AuthorisedHolders7.Data != null || AuthorisedHolders8.Data != null || AuthorisedHolders9.Data != null)
+            {
+                AuthorisedHolders.Data.CancelEdit();
+                AuthorisedHolders2.Data.CancelEdit();
+            }
+            if (BankDetails.Data != null)
+            {
+                BankDetails.Data.CancelEdit();
+            }
+
+
+            Nominee1.Data.CancelEdit();
+            OtherDetails.Data.CancelEdit();
+            BackOfficeSec.Data.CancelEdit();
+            MinorDetails.Data.CancelEdit();
+            ModifyPermanent.Data.CancelEdit();
+            BackOfficeFirst.Data.CancelEdit();
+
+            BOPOA.Data.CancelEdit();
+            BOPOA.tblBOPOADetail.CancelEdit();
+
+            AuthSignature.tblAuthSignDetail.CancelEdit();
+
+            BOSignature.Data.CancelEdit();
+            BOSignature.tblBOSignDetail.CancelEdit();
+
+            UCC.Data.CancelEdit();
+            UCC.tblUCCDetail.CancelEdit();
+
+            // With every box unticked, a later validation pass has no section to check.
+            grdDetail.FindAllChildren<CheckEdit>().ForEach(checkEdit => { checkEdit.IsChecked = false; });
+            btnEdit.IsEnabled = true;
+            btnViewData.IsEnabled = true;
+            btnSale.IsEnabled = true;
+            miView.IsEnabled = false;
+            ClearModifyExtraControl(false);
+
+
+
+            return true;
+        }
+        #endregion
+
+        #region"GoBack" 
+        /// <summary>
+        /// Returns true as soon as the dialog is shown, so true does not mean the user confirmed.
+        /// The going back happens in OnGoBackConfirmationClosed once the dialog closes.
+        /// </summary>
+        private bool ExecuteGoBack()
+        {
+            var confirmation = MyMessageHelper.ShowConfirmation(Framework.DataDictionaryManager.GetMessageCode(511393));
+            // The dialog instance is captured so the handler can read the user's answer from it.
+            confirmation.Closed += (sender, e) => OnGoBackConfirmationClosed(confirmation);
+            return true;
+        }
+        #endregion
+
+    }
+}

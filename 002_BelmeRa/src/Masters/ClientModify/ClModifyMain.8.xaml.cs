@@ -1,0 +1,244 @@
+using System;
+using System.Windows;
+using System.Windows.Controls;
+using BelmeRa.BLL.DAL;
+using BelmeRa.Model.Masters.Client;
+using AppControls;
+using BelmeRa.Model;
+using AppUtility;
+using BelmeRa.BLL;
+using BelmeRa.Masters.Client;
+using DevExpress.Xpf.DataProcessing;
+using System.Windows.Markup; using DevExpress.Xpf.Grid;
+
+namespace BelmeRa.Masters.ClientModify
+{
+    public partial class ClModifyMain : BaseControl, IBaseControl
+    {
+        #region Events
+
+        /// <summary>
+        /// Each of the ten nominee slots is checked on its own. A null slot is skipped, and only a
+        /// slot whose name is null, empty or whitespace gets the default status, so named nominees
+        /// keep theirs.
+        /// </summary>
+        private void NomineeStatusSelection()
+        {
+            if (nomineeDetails.Data != null)
+            {
+                if (string.IsNullOrWhiteSpace(nomineeDetails.Data.CNOMINEENAME))
+                {
+                    nomineeDetails.Data.CNOMINEESTATUS = VarIconRange.StaticValues.GetDropDownValue(10603);
+                }
+            }
+            if (nomineeDetails.Data2 != null)
+            {
+                if (string.IsNullOrWhiteSpace(nomineeDetails.Data2.CNOMINEENAME))
+                {
+                    nomineeDetails.Data2.CNOMINEESTATUS = VarIconRange.StaticValues.GetDropDownValue(10603);
+                }
+            }
+            if (nomineeDetails.Data3 != null)
+            {
+                if (string.IsNullOrWhiteSpace(nomineeDetails.Data3.CNOMINEENAME))
+                {
+                    nomineeDetails.Data3.CNOMINEESTATUS = VarIconRange.StaticValues.GetDropDownValue(10603);
+                }
+            }
+            if (nomineeDetails.Data4 != null)
+            {
+                if (string.IsNullOrWhiteSpace(nomineeDetails.Data4.CNOMINEENAME))
+                {
+                    nomineeDetails.Data4.CNOMINEESTATUS = VarIconRange.StaticValues.GetDropDownValue(10603);
+                }
+            }
+            if (nomineeDetails.Data5 != null)
+            {
+                if (string.IsNullOrWhiteSpace(nomineeDetails.Data5.CNOMINEENAME))
+                {
+                    nomineeDetails.Data5.CNOMINEESTATUS = VarIconRange.StaticValues.GetDropDownValue(10603);
+                }
+            }
+            if (nomineeDetails.Data6 != null)
+            {
+                if (string.IsNullOrWhiteSpace(nomineeDetails.Data6.CNOMINEENAME))
+                {
+                    nomineeDetails.Data6.CNOMINEESTATUS = VarIconRange.StaticValues.GetDropDownValue(10603);
+                }
+            }
+            if (nomineeDetails.Data7 != null)
+            {
+                if (string.IsNullOrWhiteSpace(nomineeDetails.Data7.CNOMINEENAME))
+                {
+                    nomineeDetails.Data7.CNOMINEESTATUS = VarIconRange.StaticValues.GetDropDownValue(10603);
+                }
+            }
+            if (nomineeDetails.Data8 != null)
+            {
+                if (string.IsNullOrWhiteSpace(nomineeDetails.Data8.CNOMINEENAME))
+                {
+                    nomineeDetails.Data8.CNOMINEESTATUS = VarIconRange.StaticValues.GetDropDownValue(10603);
+                }
+            }
+            if (nomineeDetails.Data9 != null)
+            {
+                if (string.IsNullOrWhiteSpace(nomineeDetails.Data9.CNOMINEENAME))
+                {
+                    nomineeDetails.Data9.CNOMINEESTATUS = VarIconRange.StaticValues.GetDropDownValue(10603);
+                }
+            }
+            if (nomineeDetails.Data10 != null)
+            {
+                if (string.IsNullOrWhiteSpace(nomineeDetails.Data10.CNOMINEENAME))
+                {
+                    nomineeDetails.Data10.CNOMINEESTATUS = VarIconRange.StaticValues.GetDropDownValue(10603);
+                }
+            }
+        }
+
+        private void BoFaceAuthentication(string sConstant)
+        {
+            // Exactly one of the document ID and DP ID fields is enabled and required at a time,
+            // and every status not listed here, including null, falls to the else branch.
+            if (sConstant == VarIconRange.StaticValues.GetDropDownValue(23172) || sConstant == VarIconRange.StaticValues.GetDropDownValue(41664) ||
+              sConstant == VarIconRange.StaticValues.GetDropDownValue(41678) || sConstant == VarIconRange.StaticValues.GetDropDownValue(41692) ||
+              sConstant == VarIconRange.StaticValues.GetDropDownValue(39538) || sConstant == VarIconRange.StaticValues.GetDropDownValue(55057) ||
+              sConstant == VarIconRange.StaticValues.GetDropDownValue(479971) || sConstant == VarIconRange.StaticValues.GetDropDownValue(479976) ||
+              sConstant == VarIconRange.StaticValues.GetDropDownValue(479981) || sConstant == VarIconRange.StaticValues.GetDropDownValue(82730) ||
+              sConstant == VarIconRange.StaticValues.GetDropDownValue(408245) || sConstant == VarIconRange.StaticValues.GetDropDownValue(479800) ||
+              sConstant == VarIconRange.StaticValues.GetDropDownValue(479986) || sConstant == VarIconRange.StaticValues.GetDropDownValue(479993) ||
+              sConstant == VarIconRange.StaticValues.GetDropDownValue(39538) || sConstant == VarIconRange.StaticValues.GetDropDownValue(55057) ||
+              sConstant == VarIconRange.StaticValues.GetDropDownValue(480000) || sConstant == VarIconRange.StaticValues.GetDropDownValue(480009)||
+              sConstant == VarIconRange.StaticValues.GetDropDownValue(480018) || sConstant == VarIconRange.StaticValues.GetDropDownValue(480027)||
+              sConstant == VarIconRange.StaticValues.GetDropDownValue(457016))
+            {
+                otherDetails.beDocId.IsEnabled = true;
+                MyControlManager.SetIsRequired(otherDetails.beDocId, true);
+                otherDetails.txtDPId.IsEnabled = false;
+                MyControlManager.SetIsRequired(otherDetails.txtDPId, false);
+            }
+            else
+            {
+                otherDetails.beDocId.IsEnabled = false;
+                MyControlManager.SetIsRequired(otherDetails.beDocId, false);
+                otherDetails.txtDPId.IsEnabled = true;
+                MyControlManager.SetIsRequired(otherDetails.txtDPId, true);
+            }
+        }
+        private bool ShowReactivateStatus(string sConstant)
+        {
+            // Returns true only for this status, after showing the message. A false result lets
+            // the caller continue.
+            if (sConstant == VarIconRange.StaticValues.GetDropDownValue(60269))
+            {
+                var obj = MyMessageHelper.ShowMessage(VarIconRange.StaticValues.GetDropDownValue(511544),null);
+                obj.Closed += (x, y) => 
+                {
+                };
+                return true;
+            }
+            return false;
+        }
+        private void BooleanCheckChanged(object sender, RoutedEventArgs e)
+        {
+            var rb = (RadioButton)sender;
+            // Radio buttons without a name are ignored.
+            if (!string.IsNullOrWhiteSpace(rb.Name))
+            {
+                // IsChecked is a nullable bool, so Value throws if a three-state button is ever
+                // left indeterminate. An unchecked button changes nothing here.
+                if (rb.IsChecked.Value == true)
+                {
+                    if (rb.Name == VarIconRange.StaticValues.GetDropDownValue(489385))
+                    {
+                        cTxtBoSearch.MaskType = DevExpress.Xpf.Editors.MaskType.Regular;
+                        cTxtBoSearch.Mask = VarIconRange.StaticValues.GetDropDownValue(481126);
+                        ChangePanel(VarIconRange.StaticValues.GetDropDownValue(92277));
+                    }
+                    else if (rb.Name == VarIconRange.StaticValues.GetDropDownValue(489404))
+                    {
+                        cTxtBoSearch.Mask = VarIconRange.StaticValues.GetDropDownValue(489425);
+                        cTxtBoSearch.MaskType = DevExpress.Xpf.Editors.MaskType.Numeric;
+                        ChangePanel(VarIconRange.StaticValues.GetDropDownValue(82175));
+                    }
+                }
+            }
+        }
+
+        private void BtnCDAS_Click(object sender, EventArgs e)
+        {
+            // A blank sub-search ID opens no window.
+            if (!string.IsNullOrWhiteSpace(cTxtBoSearchSub.Text))
+            {
+                ClientBase control = new ClientBase(cTxtBoSearchSub.Text, _mFirmNumber, WindowType.Master);
+                ((MainMDI)base.MDI).MenuViewModel.GenerateForm(control, "");
+            }
+        }
+
+        private void ChkNomineeDetails_Loaded(object sender, RoutedEventArgs e)
+        {
+            // Keeps the checkbox instance so it can be used after it has loaded.
+            mChkNomineeDetails = (DevExpress.Xpf.Editors.CheckEdit)sender;
+        }
+        private void ClModifyMain_Loaded(object sender, RoutedEventArgs e)
+        {
+            // Detaching first makes this setup run only once, because WPF raises Loaded again
+            // whenever the control re-enters the visual tree.
+            this.Loaded -= new System.Windows.RoutedEventHandler(this.ClModifyMain_Loaded);
+            onPropertyChanged(false);
+            SearchControlChanged();
+        }
+        
+        private void bckStage_SelectedTabChanged(object sender, DevExpress.Xpf.Ribbon.RibbonPropertyChangedEventArgs e)
+        {
+            // When there was no previous tab, nothing runs, so pName stays as it was and the
+            // holder combo is not refreshed.
+            if (e.OldValue == null)
+            {
+                return;
+            }
+            // The holder combo is rebuilt every time this tab is entered, not only the first time.
+            if (e.NewValue == tabPOAHolderDetails)
+            {
+                pOAHolderDetails.SetHolderCombo();
+            }
+            pName = e.NewValue.ToString();
+        }
+
+        #endregion
+        private void cTxtBoSearch_SearchClicked(object sender, SimpleSearchEditArgs e)
+        {
+            // With no cached client list, the box is cleared and the search pane opens instead of
+            // searching.
+            if (clientList == null)
+            {
+                cTxtBoSearch.Text = null;
+                ShowSearchPane(null, VarIconRange.StaticValues.GetDropDownValue(4407));
+                return;
+            }
+            // The cached list is reused rather than fetched again.
+            SearchCallback(clientList);
+        }
+
+        private void SearchPane_RowSearchedClicked(object sender, RowSearchedArgs e)
+        {
+            // Only rows from the pane with this identity are handled, and selections from any
+            // other pane are ignored.
+            if (e.Identity == VarIconRange.StaticValues.GetDropDownValue(40086))
+            {
+                var gridSelectedItem = (ClientDetailsSC)e.GridSelectedItem;
+                _mFirmNumber = gridSelectedItem.NFIRMNUMBER;
+                cTxtBoSearch.Text = gridSelectedItem.CCLIENTBOID;
+                // This is taken after Text is set, so it holds the ID now shown in the box.
+                cTxtBoShowNSENameOldValue = cTxtBoSearch.Text;
+                // The ID and firm number are already set here, but a true result means the record
+                // is not loaded for this status, so the method returns before the search.
+                if (ShowReactivateStatus(gridSelectedItem.CDPSTATUSDESCRIPTION))
+                {
+                    return;
+                }
+                SearchAfterTouchMethod(gridSelectedItem.CCLIENTBOID, VarIconRange.StaticValues.GetDropDownValue(10297));
+            }
+        }
+    }
+}

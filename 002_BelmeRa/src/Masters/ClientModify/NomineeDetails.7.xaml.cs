@@ -1,0 +1,576 @@
+using AppControls;
+using DevExpress.Xpf.Core;
+using DevExpress.Xpf.Editors;
+using DevExpress.Xpf.Editors.Validation;
+using DevExpress.Xpf.Editors.Validation.Native;
+using DevExpress.Xpf.Grid;
+using BelmeRa.Masters.ClientMaster;
+using BelmeRa.Masters.Common;
+using BelmeRa.Masters.Controller;
+using BelmeRa.Model;
+using BelmeRa.Model.AppFramework;
+using BelmeRa.Model.ClientMaster;
+using BelmeRa.Model.Common;
+using BelmeRa.Model.Masters;
+using BelmeRa.Model.TransactionModel;
+using Newtonsoft.Json;
+using System;
+using System.Windows;
+using System.Windows.Controls;
+
+namespace BelmeRa.Masters.ClientModify
+{
+    /// <summary>
+    /// Interaction logic for NomineeDetails.xaml
+    /// </summary>
+    public partial class NomineeDetails : BaseControl, IBaseControl
+    {
+        /// <summary>
+        /// Copies the row picked in a lookup list into one of the ten nominee slots or guardian
+        /// slots. The lookup kind comes from e.Identity and the target slot from
+        /// mReasonCodeOption.Name.
+        /// </summary>
+        private void SearchPanel_RowSearchedClicked(object sender, RowSearchedArgs e)
+        {
+            // Nothing is written unless an option was recorded, because its Name is the only thing
+            // that picks the slot. A Name matching none of the keys below changes nothing.
+            if (mReasonCodeOption != null)
+            {
+                #region
+                // Reason code lookup. The code and its description are copied together so the
+                // stored code and the text shown for it always come from the same row.
+                if (Convert.ToString(e.Identity) == FormIdentity.ReasonCode)
+                {
+                    // An empty selection leaves every slot unchanged.
+                    if (e.GridSelectedItem != null)
+                    {
+                        // This is a direct cast, so the reason code lookup must return
+                        // HolderDetailSC rows; any other row type throws InvalidCastException
+                        // here.
+                        HolderDetailSC obj = (HolderDetailSC)e.GridSelectedItem;
+                        // Slot 1 is the plain Data object and slots 2 to 10 are Data2 to Data10.
+                        // When adding a slot, it has to be added to every chain in this method and
+                        // in the first name validator.
+                        if (mReasonCodeOption.Name == Name_1)
+                        {
+                            Data.CREASONCODE = obj.CREASONCODE;
+                            Data.CREASONDESCRIPTION = obj.CDESCRIPTION;
+                        }
+                        else if (mReasonCodeOption.Name == Name_2)
+                        {
+                            Data2.CREASONCODE = obj.CREASONCODE;
+                            Data2.CREASONDESCRIPTION = obj.CDESCRIPTION;
+                        }
+                        else if (mReasonCodeOption.Name == Name_3)
+                        {
+                            Data3.CREASONCODE = obj.CREASONCODE;
+                            Data3.CREASONDESCRIPTION = obj.CDESCRIPTION;
+                        }
+                        else if (mReasonCodeOption.Name == Name_4)
+                        {
+                            Data4.CREASONCODE = obj.CREASONCODE;
+                            Data4.CREASONDESCRIPTION = obj.CDESCRIPTION;
+                        }
+                        else if (mReasonCodeOption.Name == Name_5)
+                        {
+                            Data5.CREASONCODE = obj.CREASONCODE;
+                            Data5.CREASONDESCRIPTION = obj.CDESCRIPTION;
+                        }
+                        else if (mReasonCodeOption.Name == Name_6)
+                        {
+                            Data6.CREASONCODE = obj.CREASONCODE;
+                            Data6.CREASONDESCRIPTION = obj.CDESCRIPTION;
+                        }
+                        else if (mReasonCodeOption.Name == Name_7)
+                        {
+                            Data7.CREASONCODE = obj.CREASONCODE;
+                            Data7.CREASONDESCRIPTION = obj.CDESCRIPTION;
+                        }
+                        else if (mReasonCodeOption.Name == Name_8)
+                        {
+                            Data8.CREASONCODE = obj.CREASONCODE;
+                            Data8.CREASONDESCRIPTION = obj.CDESCRIPTION;
+                        }
+                        else if (mReasonCodeOption.Name == Name_9)
+                        {
+                            Data9.CREASONCODE = obj.CREASONCODE;
+                            Data9.CREASONDESCRIPTION = obj.CDESCRIPTION;
+                        }
+                        else if (mReasonCodeOption.Name == Name_10)
+                        {
+                            Data10.CREASONCODE = obj.CREASONCODE;
+                            Data10.CREASONDESCRIPTION = obj.CDESCRIPTION;
+                        }
+
+
+                        // The guardian chain is a separate if, not an else of the nominee chain,
+                        // so it is checked even after a nominee key matched. For reason codes the
+                        // guardian keys are NameGr_1 to NameGr_10.
+                        if (mReasonCodeOption.Name == NameGr_1)
+                        {
+                            Data.CGRREASONCODE = obj.CREASONCODE;
+                            Data.CGRREASONDESCRIPTION = obj.CDESCRIPTION;
+                        }
+                        else if (mReasonCodeOption.Name == NameGr_2)
+                        {
+                            Data2.CGRREASONCODE = obj.CREASONCODE;
+                            Data2.CGRREASONDESCRIPTION = obj.CDESCRIPTION;
+                        }
+                        else if (mReasonCodeOption.Name == NameGr_3)
+                        {
+                            Data3.CGRREASONCODE = obj.CREASONCODE;
+                            Data3.CGRREASONDESCRIPTION = obj.CDESCRIPTION;
+                        }
+                        else if (mReasonCodeOption.Name == NameGr_4)
+                        {
+                            Data4.CGRREASONCODE = obj.CREASONCODE;
+                            Data4.CGRREASONDESCRIPTION = obj.CDESCRIPTION;
+                        }
+                        else if (mReasonCodeOption.Name == NameGr_5)
+                        {
+                            Data5.CGRREASONCODE = obj.CREASONCODE;
+                            Data5.CGRREASONDESCRIPTION = obj.CDESCRIPTION;
+                        }
+                        else if (mReasonCodeOption.Name == NameGr_6)
+                        {
+                            Data6.CGRREASONCODE = obj.CREASONCODE;
+                            Data6.CGRREASONDESCRIPTION = obj.CDESCRIPTION;
+                        }
+                        else if (mReasonCodeOption.Name == NameGr_7)
+                        {
+                            Data7.CGRREASONCODE = obj.CREASONCODE;
+                            Data7.CGRREASONDESCRIPTION = obj.CDESCRIPTION;
+                        }
+                        else if (mReasonCodeOption.Name == NameGr_8)
+                        {
+                            Data8.CGRREASONCODE = obj.CREASONCODE;
+                            Data8.CGRREASONDESCRIPTION = obj.CDESCRIPTION;
+                        }
+                        else if (mReasonCodeOption.Name == NameGr_9)
+                        {
+                            Data9.CGRREASONCODE = obj.CREASONCODE;
+                            Data9.CGRREASONDESCRIPTION = obj.CDESCRIPTION;
+                        }
+                        else if (mReasonCodeOption.Name == NameGr_10)
+                        {
+                            Data10.CGRREASONCODE = obj.CREASONCODE;
+                            Data10.CGRREASONDESCRIPTION = obj.CDESCRIPTION;
+                        }
+
+                    }
+                }
+                #endregion
+                #region
+                // Country lookup. Only the country name is stored; no code is kept. Here the
+                // guardian keys are GuardianName_1 to GuardianName_10, not the NameGr_ keys used
+                // for reason codes, so a guardian field has to set its option Name to match the
+                // lookup it opens.
+                if (Convert.ToString(e.Identity) == FormIdentity.CountryCode)
+                {
+                    if (e.GridSelectedItem != null)
+                    {
+                        // A direct cast, so the country lookup must return CountrySC rows.
+                        Model.HelpList.CountrySC obj = (Model.HelpList.CountrySC)e.GridSelectedItem;
+                        if (mReasonCodeOption.Name == Name_1)
+                        {
+                            Data.CNOMINEECOUNTRY = obj.CCOUNTRYNAME;
+                        }
+                        else if (mReasonCodeOption.Name == Name_2)
+                        {
+                            Data2.CNOMINEECOUNTRY = obj.CCOUNTRYNAME;
+                        }
+                        else if (mReasonCodeOption.Name == Name_3)
+                        {
+                            Data3.CNOMINEECOUNTRY = obj.CCOUNTRYNAME;
+                        }
+                        else if (mReasonCodeOption.Name == Name_4)
+                        {
+                            Data4.CNOMINEECOUNTRY = obj.CCOUNTRYNAME;
+                        }
+                        else if (mReasonCodeOption.Name == Name_5)
+                        {
+                            Data5.CNOMINEECOUNTRY = obj.CCOUNTRYNAME;
+                        }
+                        else if (mReasonCodeOption.Name == Name_6)
+                        {
+                            Data6.CNOMINEECOUNTRY = obj.CCOUNTRYNAME;
+                        }
+                        else if (mReasonCodeOption.Name == Name_7)
+                        {
+                            Data7.CNOMINEECOUNTRY = obj.CCOUNTRYNAME;
+                        }
+                        else if (mReasonCodeOption.Name == Name_8)
+                        {
+                            Data8.CNOMINEECOUNTRY = obj.CCOUNTRYNAME;
+                        }
+                        else if (mReasonCodeOption.Name == Name_9)
+                        {
+                            Data9.CNOMINEECOUNTRY = obj.CCOUNTRYNAME;
+                        }
+                        else if (mReasonCodeOption.Name == Name_10)
+                        {
+                            Data10.CNOMINEECOUNTRY = obj.CCOUNTRYNAME;
+                        }
+                        // Guardian
+                        if (mReasonCodeOption.Name == GuardianName_1)
+                        {
+                            Data.CNMGUARDIANCOUNTRY = obj.CCOUNTRYNAME;
+                        }
+                        else if (mReasonCodeOption.Name == GuardianName_2)
+                        {
+                            Data2.CNMGUARDIANCOUNTRY = obj.CCOUNTRYNAME;
+                        }
+                        else if (mReasonCodeOption.Name == GuardianName_3)
+                        {
+                            Data3.CNMGUARDIANCOUNTRY = obj.CCOUNTRYNAME;
+                        }
+                        else if (mReasonCodeOption.Name == GuardianName_4)
+                        {
+                            Data4.CNMGUARDIANCOUNTRY = obj.CCOUNTRYNAME;
+                        }
+                        else if (mReasonCodeOption.Name == GuardianName_5)
+                        {
+                            Data5.CNMGUARDIANCOUNTRY = obj.CCOUNTRYNAME;
+                        }
+                        else if (mReasonCodeOption.Name == GuardianName_6)
+                        {
+                            Data6.CNMGUARDIANCOUNTRY = obj.CCOUNTRYNAME;
+                        }
+                        else if (mReasonCodeOption.Name == GuardianName_7)
+                        {
+                            Data7.CNMGUARDIANCOUNTRY = obj.CCOUNTRYNAME;
+                        }
+                        else if (mReasonCodeOption.Name == GuardianName_8)
+                        {
+                            Data8.CNMGUARDIANCOUNTRY = obj.CCOUNTRYNAME;
+                        }
+                        else if (mReasonCodeOption.Name == GuardianName_9)
+                        {
+                            Data9.CNMGUARDIANCOUNTRY = obj.CCOUNTRYNAME;
+                        }
+                        else if (mReasonCodeOption.Name == GuardianName_10)
+                        {
+                            Data10.CNMGUARDIANCOUNTRY = obj.CCOUNTRYNAME;
+                        }
+                    }
+                }
+                #endregion
+                #region
+                // Pin code lookup. One pick fills city, pin and state together, so the three
+                // always describe the same row.
+                if (Convert.ToString(e.Identity) == FormIdentity.PinCode)
+                {
+                    if (e.GridSelectedItem != null)
+                    {
+                        // A direct cast, so the pin code lookup must return PinCodeSC rows.
+                        Model.HelpList.PinCodeSC obj = (Model.HelpList.PinCodeSC)e.GridSelectedItem;
+                        if (mReasonCodeOption.Name == Name_1)
+                        {
+                            // The city field takes the district name from the row, and the state
+                            // takes CSTATENAMEINBO.
+                            Data.CNOMINEECITY = obj.CDISTRICTNAME;
+                            Data.CNOMINEEPIN = obj.CPINCODE;
+                            Data.CNOMINEESTATE = obj.CSTATENAMEINBO;
+                        }
+                        else if (mReasonCodeOption.Name == Name_2)
+                        {
+                            Data2.CNOMINEECITY = obj.CDISTRICTNAME;
+                            Data2.CNOMINEEPIN = obj.CPINCODE;
+                            Data2.CNOMINEESTATE = obj.CSTATENAMEINBO;
+                        }
+                        else if (mReasonCodeOption.Name == Name_3)
+                        {
+                            Data3.CNOMINEECITY = obj.CDISTRICTNAME;
+                            Data3.CNOMINEEPIN = obj.CPINCODE;
+                            Data3.CNOMINEESTATE = obj.CSTATENAMEINBO;
+                        }
+                        else if (mReasonCodeOption.Name == Name_4)
+                        {
+                            Data4.CNOMINEECITY = obj.CDISTRICTNAME;
+                            Data4.CNOMINEEPIN = obj.CPINCODE;
+                            Data4.CNOMINEESTATE = obj.CSTATENAMEINBO;
+                        }
+                        else if (mReasonCodeOption.Name == Name_5)
+                        {
+                            Data5.CNOMINEECITY = obj.CDISTRICTNAME;
+                            Data5.CNOMINEEPIN = obj.CPINCODE;
+                            Data5.CNOMINEESTATE = obj.CSTATENAMEINBO;
+                        }
+                        else if (mReasonCodeOption.Name == Name_6)
+                        {
+                            Data6.CNOMINEECITY = obj.CDISTRICTNAME;
+                            Data6.CNOMINEEPIN = obj.CPINCODE;
+                            Data6.CNOMINEESTATE = obj.CSTATENAMEINBO;
+                        }
+                        else if (mReasonCodeOption.Name == Name_7)
+                        {
+                            Data7.CNOMINEECITY = obj.CDISTRICTNAME;
+                            Data7.CNOMINEEPIN = obj.CPINCODE;
+                            Data7.CNOMINEESTATE = obj.CSTATENAMEINBO;
+                        }
+                        else if (mReasonCodeOption.Name == Name_8)
+                        {
+                            Data8.CNOMINEECITY = obj.CDISTRICTNAME;
+                            Data8.CNOMINEEPIN = obj.CPINCODE;
+                            Data8.CNOMINEESTATE = obj.CSTATENAMEINBO;
+                        }
+                        else if (mReasonCodeOption.Name == Name_9)
+                        {
+                            Data9.CNOMINEECITY = obj.CDISTRICTNAME;
+                            Data9.CNOMINEEPIN = obj.CPINCODE;
+                            Data9.CNOMINEESTATE = obj.CSTATENAMEINBO;
+                        }
+                        else if (mReasonCodeOption.Name == Name_10)
+                        {
+                            Data10.CNOMINEECITY = obj.CDISTRICTNAME;
+                            Data10.CNOMINEEPIN = obj.CPINCODE;
+                            Data10.CNOMINEESTATE = obj.CSTATENAMEINBO;
+                        }
+
+                        // Guardian
+                        if (mReasonCodeOption.Name == GuardianName_1)
+                        {
+                            Data.CNMGUARDIANCITY = obj.CDISTRICTNAME;
+                            Data.CNMGUARDIANPIN = obj.CPINCODE;
+                            Data.CNMGUARDIANSTATE = obj.CSTATENAMEINBO;
+                        }
+                        else if (mReasonCodeOption.Name == GuardianName_2)
+                        {
+                            Data2.CNMGUARDIANCITY = obj.CDISTRICTNAME;
+                            Data2.CNMGUARDIANPIN = obj.CPINCODE;
+                            Data2.CNMGUARDIANSTATE = obj.CSTATENAMEINBO;
+                        }
+                        else if (mReasonCodeOption.Name == GuardianName_3)
+                        {
+                            Data3.CNMGUARDIANCITY = obj.CDISTRICTNAME;
+                            Data3.CNMGUARDIANPIN = obj.CPINCODE;
+                            Data3.CNMGUARDIANSTATE = obj.CSTATENAMEINBO;
+                        }
+                        else if (mReasonCodeOption.Name == GuardianName_4)
+                        {
+                            Data4.CNMGUARDIANCITY = obj.CDISTRICTNAME;
+                            Data4.CNMGUARDIANPIN = obj.CPINCODE;
+                            Data4.CNMGUARDIANSTATE = obj.CSTATENAMEINBO;
+                        }
+                        else if (mReasonCodeOption.Name == GuardianName_5)
+                        {
+                            Data5.CNMGUARDIANCITY = obj.CDISTRICTNAME;
+                            Data5.CNMGUARDIANPIN = obj.CPINCODE;
+                            Data5.CNMGUARDIANSTATE = obj.CSTATENAMEINBO;
+                        }
+                        else if (mReasonCodeOption.Name == GuardianName_6)
+                        {
+                            Data6.CNMGUARDIANCITY = obj.CDISTRICTNAME;
+                            Data6.CNMGUARDIANPIN = obj.CPINCODE;
+                            Data6.CNMGUARDIANSTATE = obj.CSTATENAMEINBO;
+                        }
+                        else if (mReasonCodeOption.Name == GuardianName_7)
+                        {
+                            Data7.CNMGUARDIANCITY = obj.CDISTRICTNAME;
+                            Data7.CNMGUARDIANPIN = obj.CPINCODE;
+                            Data7.CNMGUARDIANSTATE = obj.CSTATENAMEINBO;
+                        }
+                        else if (mReasonCodeOption.Name == GuardianName_8)
+                        {
+                            Data8.CNMGUARDIANCITY = obj.CDISTRICTNAME;
+                            Data8.CNMGUARDIANPIN = obj.CPINCODE;
+                            Data8.CNMGUARDIANSTATE = obj.CSTATENAMEINBO;
+                        }
+                        else if (mReasonCodeOption.Name == GuardianName_9)
+                        {
+                            Data9.CNMGUARDIANCITY = obj.CDISTRICTNAME;
+                            Data9.CNMGUARDIANPIN = obj.CPINCODE;
+                            Data9.CNMGUARDIANSTATE = obj.CSTATENAMEINBO;
+                        }
+                        else if (mReasonCodeOption.Name == GuardianName_10)
+                        {
+                            Data10.CNMGUARDIANCITY = obj.CDISTRICTNAME;
+                            Data10.CNMGUARDIANPIN = obj.CPINCODE;
+                            Data10.CNMGUARDIANSTATE = obj.CSTATENAMEINBO;
+                        }
+                    }
+                }
+                #endregion
+            }
+        }
+
+        /// <summary>
+        /// Shared validator for the ten new first name editors. It makes the guardian field of the
+        /// same slot required when the nominee's first name differs from the old one, unless that
+        /// nominee's status is "7".
+        /// </summary>
+        private void cTxtFirstNameNew_Validate(object sender, DevExpress.Xpf.Editors.ValidationEventArgs e)
+        {
+
+            // Only EditValue and TextInput validations are handled. A validation from any other
+            // source leaves the guardian requirement as it was.
+            if(e.UpdateSource == UpdateEditorSource.EditValue || e.UpdateSource == UpdateEditorSource.TextInput) 
+            {
+                
+                // The sender is matched by Name against each slot's new name editor, so every new
+                // first name editor must have a distinct Name.
+                Control control = sender as Control;
+                
+                // The slot checks are separate ifs, not else-ifs. Because the Names are distinct,
+                // at most one of them acts.
+                if (control.Name == cTxtFirstNameNew_1.Name)
+                {
+                    // This is an ordinal, case-sensitive comparison of the editor texts. For
+                    // example, old "ABC" against new "abc", or a trailing space, counts as a
+                    // change and makes the guardian required. Putting the old text back clears the
+                    // requirement.
+                    if (cTxtFirstNameOld_1.Text != cTxtFirstNameNew_1.Text)
+                    {
+                        // When the name changed and the status is "7", nothing is set, so the
+                        // guardian keeps whatever requirement it had before. The status is read
+                        // only at the moment the name is validated.
+                        if(this.Data.CNOMINEESTATUS != "7")
+                        {
+                            MyControlManager.SetIsRequired(cTxtNomineeGurdianhide_1, true);
+                        }
+                    }
+                    else
+                    {
+                        // Matching names always clear the requirement, whatever the status is.
+                        MyControlManager.SetIsRequired(cTxtNomineeGurdianhide_1, false);
+                    }
+                }
+                // Same rule for slot 2, using Data2 and cTxtNomineeGurdianHide_2.
+                if (control.Name == cTxtFirstNameNew_2.Name)
+                {
+                    if (cTxtFirstNameOld_2.Text != cTxtFirstNameNew_2.Text)
+                    {
+                        if (Data2.CNOMINEESTATUS != "7")
+                        {
+                            MyControlManager.SetIsRequired(cTxtNomineeGurdianHide_2, true);
+                        }
+                    }
+                    else
+                    {
+                        MyControlManager.SetIsRequired(cTxtNomineeGurdianHide_2, false);
+                    }
+                }
+                // Same rule for slot 3, using Data3 and cTxtNomineeGurdianHide_3.
+                if (control.Name == cTxtFirstNameNew_3.Name)
+                {
+                    if (cTxtFirstNameOld_3.Text != cTxtFirstNameNew_3.Text)
+                    {
+                        if (Data3.CNOMINEESTATUS != "7")
+                        {
+                            MyControlManager.SetIsRequired(cTxtNomineeGurdianHide_3, true);
+                        }
+                    }
+                    else
+                    {
+                        MyControlManager.SetIsRequired(cTxtNomineeGurdianHide_3, false);
+                    }
+                }
+                // Same rule for slot 4, using Data4 and cTxtNomineeGurdianHide_4.
+                if (control.Name == cTxtFirstNameNew_4.Name)
+                {
+                    if (cTxtFirstNameOld_4.Text != cTxtFirstNameNew_4.Text)
+                    {
+                        if (Data4.CNOMINEESTATUS != "7")
+                        {
+                            MyControlManager.SetIsRequired(cTxtNomineeGurdianHide_4, true);
+                        }
+                    }
+                    else
+                    {
+                        MyControlManager.SetIsRequired(cTxtNomineeGurdianHide_4, false);
+                    }
+                }
+                // Same rule for slot 5, using Data5 and cTxtNomineeGurdianHide_5.
+                if (control.Name == cTxtFirstNameNew_5.Name)
+                {
+                    if (cTxtFirstNameOld_5.Text != cTxtFirstNameNew_5.Text)
+                    {
+                        if (Data5.CNOMINEESTATUS != "7")
+                        {
+                            MyControlManager.SetIsRequired(cTxtNomineeGurdianHide_5, true);
+                        }
+                    }
+                    else
+                    {
+                        MyControlManager.SetIsRequired(cTxtNomineeGurdianHide_5, false);
+                    }
+                }
+                // Same rule for slot 6, using Data6 and cTxtNomineeGurdianHide_6.
+                if (control.Name == cTxtFirstNameNew_6.Name)
+                {
+                    if (cTxtFirstNameOld_6.Text != cTxtFirstNameNew_6.Text)
+                    {
+                        if (Data6.CNOMINEESTATUS != "7")
+                        {
+                            MyControlManager.SetIsRequired(cTxtNomineeGurdianHide_6, true);
+                        }
+                    }
+                    else
+                    {
+                        MyControlManager.SetIsRequired(cTxtNomineeGurdianHide_6, false);
+                    }
+                }
+                // Same rule for slot 7, using Data7 and cTxtNomineeGurdianHide_7.
+                if (control.Name == cTxtFirstNameNew_7.Name)
+                {
+                    if (cTxtFirstNameOld_7.Text != cTxtFirstNameNew_7.Text)
+                    {
+                        if (Data7.CNOMINEESTATUS != "7")
+                        {
+                            MyControlManager.SetIsRequired(cTxtNomineeGurdianHide_7, true);
+                        }
+                    }
+                    else
+                    {
+                        MyControlManager.SetIsRequired(cTxtNomineeGurdianHide_7, false);
+                    }
+                }
+                // Same rule for slot 8, using Data8 and cTxtNomineeGurdianHide_8.
+                if (control.Name == cTxtFirstNameNew_8.Name)
+                {
+                    if (cTxtFirstNameOld_8.Text != cTxtFirstNameNew_8.Text)
+                    {
+                        if (Data8.CNOMINEESTATUS != "7")
+                        {
+                            MyControlManager.SetIsRequired(cTxtNomineeGurdianHide_8, true);
+                        }
+                    }
+                    else
+                    {
+                        MyControlManager.SetIsRequired(cTxtNomineeGurdianHide_8, false);
+                    }
+                }
+                // Same rule for slot 9, using Data9 and cTxtNomineeGurdianHide_9.
+                if (control.Name == cTxtFirstNameNew_9.Name)
+                {
+                    if (cTxtFirstNameOld_9.Text != cTxtFirstNameNew_9.Text)
+                    {
+                        if (Data9.CNOMINEESTATUS != "7")
+                        {
+                            MyControlManager.SetIsRequired(cTxtNomineeGurdianHide_9, true);
+                        }
+                    }
+                    else
+                    {
+                        MyControlManager.SetIsRequired(cTxtNomineeGurdianHide_9, false);
+                    }
+                }
+                // Same rule for slot 10, using Data10 and cTxtNomineeGurdianHide_10.
+                if (control.Name == cTxtFirstNameNew_10.Name)
+                {
+                    if (cTxtFirstNameOld_10.Text != cTxtFirstNameNew_10.Text)
+                    {
+                        if (Data10.CNOMINEESTATUS != "7")
+                        {
+                            MyControlManager.SetIsRequired(cTxtNomineeGurdianHide_10, true);
+                        }
+                    }
+                    else
+                    {
+                        MyControlManager.SetIsRequired(cTxtNomineeGurdianHide_10, false);
+                    }
+                }
+            }
+        }
+    }
+}

@@ -1,0 +1,361 @@
+using System;
+using System.CodeDom.Compiler;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Diagnostics;
+using System.Linq;
+using System.Runtime.CompilerServices;
+using System.Runtime.Versioning;
+using System.Windows;
+using System.Windows.Controls;
+using System.Windows.Markup;
+using AppControls;
+using DevExpress.Xpf.Grid;
+using DevExpress.Xpf.LayoutControl;
+using BelmeRa;
+using BelmeRa.DataControls;
+using BelmeRa.Model;
+using BelmeRa.Model.Masters;
+using BelmeRa.MastersRef;
+
+namespace BelmeRa.Masters
+{
+    public class PledgePreferenceMaster : BaseControl, IBaseControl, IComponentConnector
+    {
+        private MastersSrvClient _mastersClient;
+
+        internal LayoutControl lcPledgePreference;
+
+        internal Operations crudOperations;
+
+        internal LayoutItem liFirm;
+
+        internal DpComboEdit cmbFirm;
+
+        internal DevExpress.Xpf.Editors.TextEdit txtCode;
+
+        internal DevExpress.Xpf.Editors.TextEdit txtName;
+
+        internal DevExpress.Xpf.Editors.TextEdit txtValue;
+
+        internal GridControl dgvPledgePreference;
+
+        internal GridColumn colFirm;
+
+        internal MyTableView tvPledgePreference;
+
+        private bool _contentLoaded;
+
+        private PledgePreferenceMasterSC _PledgePreferenceMasterSC
+        {
+            get
+            {
+                return (PledgePreferenceMasterSC)(lcPledgePreference?.DataContext);
+            }
+            set
+            {
+                lcPledgePreference.DataContext = value;
+            }
+        }
+
+        public List<PledgePreferenceMasterSC> _PledgePreferenceMasterSCList
+        {
+            get
+            {
+                return dgvPledgePreference.ItemsSource as List<PledgePreferenceMasterSC>;
+            }
+            set
+            {
+                dgvPledgePreference.ItemsSource = value;
+            }
+        }
+
+        public PledgePreferenceMaster()
+        {
+            InitializeComponent();
+            _mastersClient = ServiceFactory.GetMastersClient();
+            _PledgePreferenceMasterSC = new PledgePreferenceMasterSC();
+            SetControlsEnabled(isInAddMode: false);
+            LoadPledgePreferences(Company.CurrentFirmNumber);
+            dgvPledgePreference.CurrentItemChanged += DgvPledgePreference_CurrentItemChanged;
+        }
+
+        private bool AddRecord()
+        {
+            SetControlsEnabled(isInAddMode: true);
+            dgvPledgePreference.IsEnabled = false;
+            _PledgePreferenceMasterSC = new PledgePreferenceMasterSC();
+            cmbFirm.EditValue = Company.Current.NFIRMNUMBER;
+            cmbFirm.Focus();
+            return true;
+        }
+
+        private bool CancelRecord()
+        {
+            _PledgePreferenceMasterSC.CancelEdit();
+            SetControlsEnabled(isInAddMode: false);
+            dgvPledgePreference.IsEnabled = true;
+            SelectFocusedRow();
+            return true;
+        }
+
+        private bool ValidateRecord()
+        {
+            return MyValidationHelper.IsValid(lcPledgePreference);
+        }
+
+        private bool SaveRecord()
+        {
+            string currentFormState = Extensions.GetCurrentFormState(crudOperations);
+            _PledgePreferenceMasterSC.NDPID = Data.Companies.Where((CompanySC x) => x.NFIRMNUMBER == _PledgePreferenceMasterSC.NFIRMNUMBER).Select((CompanySC x) => x.NDPID).SingleOrDefault();
+            base.IsLoading = true;
+            _mastersClient.SavePledgePreferenceMasterCompleted += Master_SavePledgePreferenceMasterCompleted;
+            _mastersClient.SavePledgePreferenceMasterAsync(currentFormState, _PledgePreferenceMasterSC, currentFormState);
+            return true;
+        }
+
+        private bool ExportRecords()
+        {
+            tvPledgePreference.ExportToExcel(showPrintPreview: true);
+            return true;
+        }
+
+        private bool EditRecord()
+        {
+            _PledgePreferenceMasterSC.BeginEdit();
+            SetControlsEnabled(isInAddMode: true);
+            txtCode.IsEnabled = false;
+            dgvPledgePreference.IsEnabled = false;
+            cmbFirm.IsEnabled = false;
+            return true;
+        }
+
+        private bool DeleteRecord()
+        {
+            string currentFormState = Extensions.GetCurrentFormState(crudOperations);
+            base.IsLoading = true;
+            _mastersClient.SavePledgePreferenceMasterCompleted += Master_SavePledgePreferenceMasterCompleted;
+            _mastersClient.SavePledgePreferenceMasterAsync(currentFormState, _PledgePreferenceMasterSC, currentFormState);
+            return true;
+        }
+
+        private void LoadPledgePreferences(int firmNumber)
+        {
+            base.IsLoading = true;
+            _mastersClient.GetPledgePreferenceMasterCompleted += Master_GetPledgePreferenceMasterCompleted;
+            _mastersClient.GetPledgePreferenceMasterAsync(firmNumber, null);
+        }
+
+        private void SelectFocusedRow()
+        {
+            _PledgePreferenceMasterSC = tvPledgePreference.FocusedRowData.Row as PledgePreferenceMasterSC;
+            UpdateCrudPermissions();
+        }
+
+        private void SetControlsEnabled(bool isInAddMode)
+        {
+            MyControlManager.IsEnabled(this, (from x in lcPledgePreference.GetVisualChildren().OfType<ILayoutControl>()
+                                              select x.ContentControl).OfType<Control>(), isInAddMode);
+        }
+
+        private void UpdateCrudPermissions()
+        {
+            if (_PledgePreferenceMasterSCList == null || _PledgePreferenceMasterSC == null)
+            {
+                crudOperations.AllowDeleting = false;
+                crudOperations.AllowEditing = false;
+            }
+            else
+            {
+                crudOperations.AllowDeleting = true;
+                crudOperations.AllowEditing = true;
+            }
+        }
+
+        private void DgvPledgePreference_CurrentItemChanged(object sender, CurrentItemChangedEventArgs e)
+        {
+            SelectFocusedRow();
+        }
+
+        private void Master_GetPledgePreferenceMasterCompleted(object sender, GetPledgePreferenceMasterCompletedEventArgs e)
+        {
+            _mastersClient.GetPledgePreferenceMasterCompleted -= Master_GetPledgePreferenceMasterCompleted;
+            if (e.Error != null)
+            {
+                ExceptionType? exceptionType = MyMessageHelperEx.ShowServiceError(this, e.Error);
+            }
+            else
+            {
+                ListContainer listContainer = Decompressor.DeSerialize<ListContainer>(e.Result);
+                _PledgePreferenceMasterSCList = listContainer.GetSourceOfType<List<PledgePreferenceMasterSC>>(0);
+            }
+            base.IsLoading = false;
+        }
+
+        private void Master_SavePledgePreferenceMasterCompleted(object sender, SavePledgePreferenceMasterCompletedEventArgs e)
+        {
+            _mastersClient.SavePledgePreferenceMasterCompleted -= Master_SavePledgePreferenceMasterCompleted;
+            if (_PledgePreferenceMasterSCList == null)
+            {
+                _PledgePreferenceMasterSCList = new List<PledgePreferenceMasterSC>();
+            }
+            string formState = (string)e.UserState;
+            if (e.Error == null)
+            {
+                base.ShowSavedSuccessfully(e.Result);
+                if (formState == "save-New")
+                {
+                    _PledgePreferenceMasterSCList.Add(_PledgePreferenceMasterSC);
+                }
+                if (formState == "save-Delete")
+                {
+                    _PledgePreferenceMasterSCList.Remove(_PledgePreferenceMasterSC);
+                    if (_PledgePreferenceMasterSCList != null && _PledgePreferenceMasterSCList.Count > 0)
+                    {
+                        _PledgePreferenceMasterSC = _PledgePreferenceMasterSCList[0];
+                        tvPledgePreference.FocusedRowHandle = 0;
+                    }
+                }
+            }
+            else
+            {
+                MyMessageHelperEx.ShowServiceError(this, e.Error);
+            }
+            dgvPledgePreference.RefreshData();
+            SetControlsEnabled(isInAddMode: false);
+            dgvPledgePreference.IsEnabled = true;
+            base.IsLoading = false;
+        }
+
+        public MyBackStage GetBackStageControl()
+        {
+            return null;
+        }
+
+        public object GetExcelParameters()
+        {
+            return null;
+        }
+
+        public void Dispose()
+        {
+            if (_mastersClient != null)
+            {
+                _mastersClient.Abort();
+                _mastersClient.GetPledgePreferenceMasterCompleted -= Master_GetPledgePreferenceMasterCompleted;
+                _mastersClient.SavePledgePreferenceMasterCompleted -= Master_SavePledgePreferenceMasterCompleted;
+                _mastersClient = null;
+            }
+            dgvPledgePreference.CurrentItemChanged -= DgvPledgePreference_CurrentItemChanged;
+            _PledgePreferenceMasterSC = null;
+            _PledgePreferenceMasterSCList = null;
+            cmbFirm.ItemsSource = null;
+            cmbFirm = null;
+            txtCode = null;
+            txtName = null;
+            txtValue = null;
+            dgvPledgePreference.ItemsSource = null;
+            dgvPledgePreference = null;
+            tvPledgePreference = null;
+            crudOperations = null;
+            liFirm = null;
+            colFirm = null;
+            lcPledgePreference = null;
+        }
+
+        public string GetTitle()
+        {
+            return Session.Notifications[19308].NOTTYDESCRIPTION;
+        }
+
+        public Operations GetCRUDControl()
+        {
+            return crudOperations;
+        }
+
+        public void IntializeCRUD()
+        {
+            crudOperations.EditFunc = EditRecord;
+            crudOperations.DeleteFunc = DeleteRecord;
+            crudOperations.AddFunc = AddRecord;
+            crudOperations.SaveFunc = SaveRecord;
+            crudOperations.ExcelFunc = ExportRecords;
+            crudOperations.CancelFunc = CancelRecord;
+            crudOperations.ValidateFunc = ValidateRecord;
+        }
+
+        public Control DefaultFocusableControl
+        {
+            get
+            {
+                if (!Company.IsMultiDP)
+                {
+                    return txtCode;
+                }
+                return cmbFirm;
+            }
+        }
+
+        [GeneratedCode("PresentationBuildTasks", "4.0.0.0")]
+        [DebuggerNonUserCode]
+        public void InitializeComponent()
+        {
+            if (!_contentLoaded)
+            {
+                _contentLoaded = true;
+                Uri resourceLocator = new Uri("Masters/PledgePreferenceMaster.xaml", UriKind.Relative);
+                Application.LoadComponent(this, resourceLocator);
+            }
+        }
+
+        [GeneratedCode("PresentationBuildTasks", "4.0.0.0")]
+        [DebuggerNonUserCode]
+        internal Delegate CreateDelegate(Type delegateType, string handler)
+        {
+            return Delegate.CreateDelegate(delegateType, this, handler);
+        }
+
+        [GeneratedCode("PresentationBuildTasks", "4.0.0.0")]
+        [DebuggerNonUserCode]
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        void IComponentConnector.Connect(int connectionId, object target)
+        {
+            switch (connectionId)
+            {
+                case 1:
+                    lcPledgePreference = (LayoutControl)target;
+                    break;
+                case 2:
+                    crudOperations = (Operations)target;
+                    break;
+                case 3:
+                    liFirm = (LayoutItem)target;
+                    break;
+                case 4:
+                    cmbFirm = (DpComboEdit)target;
+                    break;
+                case 5:
+                    txtCode = (DevExpress.Xpf.Editors.TextEdit)target;
+                    break;
+                case 6:
+                    txtName = (DevExpress.Xpf.Editors.TextEdit)target;
+                    break;
+                case 7:
+                    txtValue = (DevExpress.Xpf.Editors.TextEdit)target;
+                    break;
+                case 8:
+                    dgvPledgePreference = (GridControl)target;
+                    break;
+                case 9:
+                    colFirm = (GridColumn)target;
+                    break;
+                case 10:
+                    tvPledgePreference = (MyTableView)target;
+                    break;
+                default:
+                    _contentLoaded = true;
+                    break;
+            }
+        }
+    }
+}

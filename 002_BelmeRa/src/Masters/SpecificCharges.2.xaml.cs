@@ -1,0 +1,237 @@
+#region Using Directives
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using Ionic.Zip;
+
+using System.ServiceModel;
+using System.Windows;
+using System.Windows.Controls;
+using System.Windows.Documents;
+
+using BelmeRa.MastersRef;
+using BelmeRa.Model.Masters;
+
+using BelmeRa.Masters;
+using AppControls;
+using System.Windows.Forms;
+using System.IO;
+#endregion Using Directives
+
+namespace BelmeRa.Masters
+{
+    /// <summary>
+    /// To Get the CMCharges mapped with each SpecificCMChargesSC 
+    /// </summary>
+    public partial class SpecificCharges : BaseControl
+    {
+        #region Business operation methods
+        /// <summary>
+        /// To save the list to SpecificchargesSC object
+        /// </summary>
+        /// <returns></returns>
+        private bool SaveInternal()
+        {
+            ValidateListForZeroGridRows();
+            if (SpecificCMChargesSC != null)
+            {
+                c3b4c56da97539946a7984a58f19b51f5 = AppControls.Resources.LN0448;
+                c2f866c318b2b8e8f52e84749483ff222.AllowDeleteButton = false;
+                string xml = string.Empty;
+                // The form state is captured before the XML is built because both are passed by
+                // reference into the XML builder and then sent together.
+                c113bef2addca25acbc4c69a4f8ab81c4 = Extensions.GetCurrentFormState(c0b3790dbc70f59f5abe6f7bbc194f46e);
+                SetControlState(true);
+
+                GetXmlStringFromObject(ref xml, ref c113bef2addca25acbc4c69a4f8ab81c4);
+                dynamic CurrentListRow = (SpecificCMChargesSC)c8c683be9725fcf7b30b915d5896e9c0b.CurrentItem;
+                // The focused row handle is a view position, while neighbours are looked up by
+                // list index, so both indexes must refer to the same list order.
+                int RowIndex = c8c683be9725fcf7b30b915d5896e9c0b.GetListIndexByRowHandle(c2f866c318b2b8e8f52e84749483ff222.FocusedRowHandle);
+                dynamic PreviousListRow = c8c683be9725fcf7b30b915d5896e9c0b.GetRowByListIndex(RowIndex - 1);
+                dynamic NextListRow = c8c683be9725fcf7b30b915d5896e9c0b.GetRowByListIndex(RowIndex + 1);
+                // A null neighbour means the current row is first or last in the list.
+                if (PreviousListRow != null)
+                {
+                    // Two rows ending on the same date overlap, so the previous row is re-ended at
+                    // the saved range's end date and flagged as edited.
+                    if (CurrentListRow.dToDate == PreviousListRow.dToDate)
+                    {
+                        c8c683be9725fcf7b30b915d5896e9c0b.SetCellValue(RowIndex - 1, (Resources.LN0426), SpecificCMChargesSC.dToDate);
+                        c8c683be9725fcf7b30b915d5896e9c0b.SetCellValue(RowIndex - 1, (Resources.LN0440), AppControls.Resources.EDIT);
+                    }
+                }
+                else if (NextListRow != null)
+                {
+                    if (CurrentListRow.dToDate == NextListRow.dToDate)
+                    {
+                        // The next row gets the saved range's start date and is flagged as edited.
+                        c8c683be9725fcf7b30b915d5896e9c0b.SetCellValue(RowIndex + 1, AppControls.Resources.LN0425, SpecificCMChargesSC.dFromDate);
+                        c8c683be9725fcf7b30b915d5896e9c0b.SetCellValue(RowIndex + 1, (Resources.LN0440), AppControls.Resources.EDIT);
+                    }
+                }
+                // These four firms upload the XML as a file through the upload handler instead of
+                // calling the save service.
+                if (Company.Current.NDPID == 25100 || Company.Current.NDPID == 56600 || Company.Current.NDPID == 101500 || Company.Current.NDPID == 13300)
+                {
+                    AddUploadLogText(AppControls.Resources.LN3611, AppControls.Resources.LN3618, AppControls.Resources.LN0448);
+                    ((AppControls.UploadControl)c23d01b31f65946b7862a054e5af40526).WebHandlerUri = ServiceFactory.BuildServiceUri("UploadAndDownload.ashx");
+                    c23d01b31f65946b7862a054e5af40526.Visibility = System.Windows.Visibility.Visible;
+                    cb967e823f4891251c74d8cfb1cc87874 = string.Empty;
+                    cb967e823f4891251c74d8cfb1cc87874 = GetTmpFile();
+                    c23d01b31f65946b7862a054e5af40526.AddItem(xml, cb967e823f4891251c74d8cfb1cc87874, true);
+                }
+                else
+                {
+                    cc551ed64a10749a52ae364e277a0d192.SaveSpecificFeeCMChargeDetailsCompleted += new EventHandler<SaveSpecificFeeCMChargeDetailsCompletedEventArgs>(_MasterServiceClient_SaveSpecificFeeCMChargeDetailsCompleted);
+                    cc551ed64a10749a52ae364e277a0d192.SaveSpecificFeeCMChargeDetailsAsync(SpecificCMChargesSC, xml, c113bef2addca25acbc4c69a4f8ab81c4, cb97730cf9899597674977966630974ff, null);
+                }
+            }
+            // This returns true before the asynchronous save finishes, so it does not report the
+            // save result.
+            return true;
+        }
+
+        /// <summary>
+        /// Cancel Method for Specific
+        /// </summary>
+        /// <returns></returns>
+        private bool CancelInternal()
+        {
+            SetIsSettingData(false);
+            // Pending cell edits are cancelled before the items source is cleared.
+            MyTableViewEx.CancelEdit(c2f866c318b2b8e8f52e84749483ff222);
+            EnableControls(false);
+            ValidateListForZeroGridRows();
+            c8c683be9725fcf7b30b915d5896e9c0b.ItemsSource = null;
+            c2f866c318b2b8e8f52e84749483ff222.AllowAddButton = false;
+            c2f866c318b2b8e8f52e84749483ff222.AllowDeleteButton = false;
+            return true;
+        }
+
+        #endregion Business Operations
+
+        #region Validation
+
+        /// <summary>
+        /// Validate Method for SpecificCharges
+        /// </summary>
+        /// <returns></returns>
+        private bool ValidateInternal()
+        {
+            bool validate = true;
+            if (!MyValidationHelper.IsValid(this, new FrameworkElement[] { this }))
+            {
+                return false;
+            }
+
+            if (CurrSpecificCMChargesSC != null)
+            {
+                #region To Remove Blank List Row
+
+                // Last() throws on an empty list, so the count is checked first.
+                if (CurrSpecificCMChargesSC.Count != 0)
+                {
+                    SpecificCMChargesSC CurrentSpecificCMChargesSC = CurrSpecificCMChargesSC.Last();
+
+                    if (String.IsNullOrWhiteSpace(CurrentSpecificCMChargesSC.CTYPE))
+                    {
+                        if (String.IsNullOrWhiteSpace(CurrentSpecificCMChargesSC.CID))
+                        {
+                            // Only a trailing row with both type and ID blank is dropped, which
+                            // removes the empty new-item row before validation.
+                            CurrSpecificCMChargesSC.Remove(CurrentSpecificCMChargesSC);
+                        }
+
+                    }
+                    foreach (SpecificCMChargesSC chargesSC in CurrSpecificCMChargesSC)
+                    {
+                        // Every row is checked, so one pass can show several messages. The date
+                        // check is different: it returns at the first row whose range is reversed.
+                        if (chargesSC.CTYPE == null)
+                        {
+                            ShowInformation(AppControls.Resources.LN4042);
+                            validate = false;
+                        }
+                        else
+                        {
+                            // An ID is required only for these three charge types.
+                            if (chargesSC.CTYPE == Resources.LN3622)
+                            {
+                                if (chargesSC.CID == null)
+                                {
+                                    ShowInformation(Resources.LN3617);
+                                    validate = false;
+                                }
+                            }
+                            else if (chargesSC.CTYPE == Resources.LN3598)
+                            {
+                                if (chargesSC.CID == null)
+                                {
+                                    ShowInformation(Resources.LN3607);
+                                    validate = false;
+                                }
+                            }
+                            else if (chargesSC.CTYPE == Resources.LN3587)
+                            {
+                                if (chargesSC.CID == null)
+                                {
+                                    ShowInformation(Resources.LN3607);
+                                    validate = false;
+                                }
+                            }
+
+                            // An end date before the start date is rejected. A one-day range with
+                            // equal dates passes.
+                            if (DateTime.Compare(chargesSC.dToDate, chargesSC.dFromDate) < 0)
+                            {
+                                ShowInformation(AppControls.Resources.LN0391);
+                                return false;
+                            }
+                        }
+                    }
+                }
+                #endregion
+            }
+            return validate;
+        }
+
+        /// <summary>
+        /// Method to get ownership Data for Specific Charges
+        /// </summary>
+        /// <returns></returns>
+        private bool LookupInternal()
+        {
+            GetOwnershipData(cb97730cf9899597674977966630974ff, c7c8659aa34201d47fb75f9eacba12a00, c945dcc5cf879be384a974d351c935958, ccceb28ca456ae3b5307fa1b76cbeafb3);
+            return true;
+        }
+
+        #endregion Validation
+
+        /// <summary>
+        /// Appends a line to the upload log file of the day
+        /// </summary>
+        private void AddUploadLogText(string _DownloadType, string logName, string msg)
+        {
+            // There is one log file per day per log name. The date part uses the dd-MMM-yyyy
+            // format, and the LogFile folder must already exist under the application base
+            // directory.
+            string path = AppDomain.CurrentDomain.BaseDirectory  + @"LogFile\UploadSpecificChargesExcel-" + logName + Convert.ToDateTime(DateTime.Today.ToString()).ToString("dd-MMM-yyyy") + ".txt";
+
+            string message =_DownloadType+"\t"+Convert.ToDateTime(DateTime.Today.ToString()).ToString("dd-MMM-yyyy") +" "+Convert.ToDateTime(DateTime.Now.ToString()).ToString("hh:mm:ss tt")+ "\t"+msg;
+            // Append mode creates the file if it is missing, and ReadWrite sharing lets the log
+            // stay open elsewhere while lines are added.
+            using (StreamWriter w = new StreamWriter(File.Open(path, FileMode.Append, FileAccess.Write, FileShare.ReadWrite)))
+            {
+                w.WriteLine(message);
+                w.Close();
+            }
+        }
+
+        private string GetTmpFile()
+        {
+            c937de2cc28285248bf03c524b443a5a8 = string.Format("{0}.xls", DateTime.Now, Guid.NewGuid().ToString() + "SpecificChargesTemplate");
+            return c937de2cc28285248bf03c524b443a5a8;
+        }
+    }
+}

@@ -1,0 +1,186 @@
+using System.Windows;
+using System.Windows.Controls;
+using System.Windows.Markup;
+using DevExpress.Xpf.Core;
+using DevExpress.Xpf.Grid;
+using DevExpress.Xpf.Grid.Native;
+using AppControls;
+using System.ServiceModel;
+using System.Windows.Forms;
+using BelmeRa.MastersRef;
+using AppControls.UserControls;
+using BelmeRa.Model;
+using BelmeRa.Model.Masters;
+using BelmeRa.BLL.Masters;
+using DevExpress.Xpf.Editors.Helpers;
+using DevExpress.Xpf.Editors.Settings;
+using Dx2 = DevExpress.Xpf;
+using DevExpress.Xpf.LayoutControl;
+using BelmeRa.Reports.Masters;
+
+namespace BelmeRa.Masters
+{
+    /// <summary>
+    /// Interaction logic for SpecificCharges.xaml
+    /// </summary>
+    public partial class SpecificCharges : BaseControl, IBaseControl, IComponentConnector
+    {
+        #region LAYOUT
+
+        private void BuildLayout()
+        {
+            c4af14e733887aed47e0a66bcbfb15fc0 = new DevExpress.Xpf.LayoutControl.LayoutControl();
+
+            c601418e19a1a1033faf5b1a467d1cebc = new DevExpress.Xpf.LayoutControl.LayoutGroup();
+            c0b3790dbc70f59f5abe6f7bbc194f46e = new AppControls.Operations();
+            c82eda7b03ee69f2d38899c5ab27da329 = new System.Windows.Controls.TextBlock();
+            ca0133d16f490212b72f231e4f11e035b = new System.Windows.Controls.TextBlock();
+            c80d9f854ad995ccdb333517eb821e9d2 = new System.Windows.Controls.TextBlock();
+            // The operations bar and the three text blocks sit in the top group in this order.
+            c601418e19a1a1033faf5b1a467d1cebc.Children.Add(c0b3790dbc70f59f5abe6f7bbc194f46e);
+            c601418e19a1a1033faf5b1a467d1cebc.Children.Add(c82eda7b03ee69f2d38899c5ab27da329);
+            c601418e19a1a1033faf5b1a467d1cebc.Children.Add(ca0133d16f490212b72f231e4f11e035b);
+            c601418e19a1a1033faf5b1a467d1cebc.Children.Add(c80d9f854ad995ccdb333517eb821e9d2);
+
+            cec0ca34182481ba17a9a97e2b6194ddf = new DevExpress.Xpf.LayoutControl.LayoutGroup();
+            c8c683be9725fcf7b30b915d5896e9c0b = new DevExpress.Xpf.Grid.GridControl();
+            // CurrentItemChanged is hooked on the grid itself, while all other row and cell events
+            // are hooked on the view below.
+            c8c683be9725fcf7b30b915d5896e9c0b.CurrentItemChanged += DgvFeeClientCharges_CurrentItemChanged;
+
+            ceca66d12661f8d2179460e78225c392f = new DevExpress.Xpf.Grid.GridColumn();
+            ca3a747a5634c33e46243cc75e1dfbaa5 = new DevExpress.Xpf.Editors.Settings.ComboBoxEditSettings();
+            // Only the first two columns get explicit editors, a combo box and a text box; the
+            // rest use the grid's default editor.
+            ceca66d12661f8d2179460e78225c392f.EditSettings = ca3a747a5634c33e46243cc75e1dfbaa5;
+            c19dd9af31550139b8893265ebdc6bc26 = new DevExpress.Xpf.Grid.GridColumn();
+            c4316457fd71bf429b0bfdb6dc8cdc440 = new DevExpress.Xpf.Editors.Settings.TextEditSettings();
+            c19dd9af31550139b8893265ebdc6bc26.EditSettings = c4316457fd71bf429b0bfdb6dc8cdc440;
+            cee69a8c5b1a6fbe738596851ae43d007 = new DevExpress.Xpf.Grid.GridColumn();
+            cdb2d0233532af9bc1aca14c987e36008 = new DevExpress.Xpf.Grid.GridColumn();
+            ca639e1ccfc67369988a8be841adbdc97 = new DevExpress.Xpf.Grid.GridColumn();
+            c6638a7f386d204f08b7bd08f2b6aca30 = new DevExpress.Xpf.Grid.GridColumn();
+            c751def699f11e8b6c97e9d84ce0d3022 = new DevExpress.Xpf.Grid.GridColumn();
+            cd04d73d368f8a2f865b12526eb2c1e97 = new DevExpress.Xpf.Grid.GridColumn();
+            c110c3f090f35ecb7dea8e0e0f94710e6 = new DevExpress.Xpf.Grid.GridColumn();
+            c7eb753c89c6c11437997624777d0812d = new DevExpress.Xpf.Grid.GridColumn();
+            c7defc07e500c766877256d3d583e0cdf = new DevExpress.Xpf.Grid.GridColumn();
+            c59edde9896042b6cf2807ddeeccc7277 = new DevExpress.Xpf.Grid.GridColumn();
+            // Columns are added in declaration order, and that order is the left-to-right order in
+            // the grid.
+            c8c683be9725fcf7b30b915d5896e9c0b.Columns.Add(ceca66d12661f8d2179460e78225c392f);
+            c8c683be9725fcf7b30b915d5896e9c0b.Columns.Add(c19dd9af31550139b8893265ebdc6bc26);
+            c8c683be9725fcf7b30b915d5896e9c0b.Columns.Add(cee69a8c5b1a6fbe738596851ae43d007);
+            c8c683be9725fcf7b30b915d5896e9c0b.Columns.Add(cdb2d0233532af9bc1aca14c987e36008);
+            c8c683be9725fcf7b30b915d5896e9c0b.Columns.Add(ca639e1ccfc67369988a8be841adbdc97);
+            c8c683be9725fcf7b30b915d5896e9c0b.Columns.Add(c6638a7f386d204f08b7bd08f2b6aca30);
+            c8c683be9725fcf7b30b915d5896e9c0b.Columns.Add(c751def699f11e8b6c97e9d84ce0d3022);
+            c8c683be9725fcf7b30b915d5896e9c0b.Columns.Add(cd04d73d368f8a2f865b12526eb2c1e97);
+            c8c683be9725fcf7b30b915d5896e9c0b.Columns.Add(c110c3f090f35ecb7dea8e0e0f94710e6);
+            c8c683be9725fcf7b30b915d5896e9c0b.Columns.Add(c7eb753c89c6c11437997624777d0812d);
+            c8c683be9725fcf7b30b915d5896e9c0b.Columns.Add(c7defc07e500c766877256d3d583e0cdf);
+            c8c683be9725fcf7b30b915d5896e9c0b.Columns.Add(c59edde9896042b6cf2807ddeeccc7277);
+
+            c2f866c318b2b8e8f52e84749483ff222 = new AppControls.MyTableView();
+            c2f866c318b2b8e8f52e84749483ff222.CellValueChanged += DgvFeeClientChargesView_CellValueChanged;
+            c2f866c318b2b8e8f52e84749483ff222.GridRowStateChanged += DgvFeeClientChargesView_GridRowStateChanged;
+            c2f866c318b2b8e8f52e84749483ff222.PreviewKeyPressed += DgvFeeClientChargesView_PreviewKeyPressed;
+            c2f866c318b2b8e8f52e84749483ff222.FocusedRowChanged += DgvFeeClientChargesView_FocusedRowChanged;
+            c2f866c318b2b8e8f52e84749483ff222.ShowingEditor += DgvFeeClientChargesView_ShowingEditor;
+            c2f866c318b2b8e8f52e84749483ff222.CellValueChanging += DgvFeeClientChargesView_CellValueChanging;
+            c2f866c318b2b8e8f52e84749483ff222.ValidateRow += DgvFeeClientChargesView_ValidateRow;
+            c2f866c318b2b8e8f52e84749483ff222.InvalidRowException += DgvFeeClientChargesView_InvalidRowException;
+            c2f866c318b2b8e8f52e84749483ff222.GridRowDeleted += DgvFeeClientChargesView_GridRowDeleted;
+            // Every view handler is attached before the view is assigned to the grid, so no grid
+            // event is raised while the view is still unwired.
+            c8c683be9725fcf7b30b915d5896e9c0b.View = c2f866c318b2b8e8f52e84749483ff222;
+
+            // An upload raises FileUploadCompleted, the route by which file rows reach this screen
+            // alongside grid edits.
+            c23d01b31f65946b7862a054e5af40526 = new AppControls.MyUploadControl();
+            c23d01b31f65946b7862a054e5af40526.FileUploadCompleted += UploadControl_FileUploadCompleted;
+
+            // The grid comes before the upload control in the second group.
+            cec0ca34182481ba17a9a97e2b6194ddf.Children.Add(c8c683be9725fcf7b30b915d5896e9c0b);
+            cec0ca34182481ba17a9a97e2b6194ddf.Children.Add(c23d01b31f65946b7862a054e5af40526);
+
+            // The header group is added before the grid group, so it is laid out first.
+            c4af14e733887aed47e0a66bcbfb15fc0.Children.Add(c601418e19a1a1033faf5b1a467d1cebc);
+            c4af14e733887aed47e0a66bcbfb15fc0.Children.Add(cec0ca34182481ba17a9a97e2b6194ddf);
+
+            // Content is set last, once the whole tree is built, so the screen never shows a
+            // half-populated layout.
+            this.Content = c4af14e733887aed47e0a66bcbfb15fc0;
+        }
+
+        #endregion
+
+        #region METHODS
+
+        // C_MTH:UC:START
+        #region COMPLIANCE
+
+        private string FormatCharge(BelmeRa.Model.Masters.SpecificCMChargesSC charge)
+        {
+            // The format string is fetched on every call, once per charge row being formatted.
+            string format = A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(457956 
+            );
+            // Arguments are positional, so each placeholder index in the format string picks the
+            // value at that slot; inserting or reordering an argument shifts every later field in
+            // the output.
+            return   string.Format(format, charge.CID
+                , charge.CNAME
+                , charge.nFixed
+                , charge.nMinimum
+                , charge.nMaximum
+                , charge.nPercent
+                , charge.dFromDate.ToString(A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(7434))
+                , charge.dToDate.ToString(A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(7434))
+                , cb97730cf9899597674977966630974ff
+                , ccceb28ca456ae3b5307fa1b76cbeafb3
+                , c7c8659aa34201d47fb75f9eacba12a00
+                , charge.cIUAct??A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(7757)
+                , charge.CFEMALEDISCOUNT
+                , charge.CMUTUALFUNDDISCOUNT);
+        }
+
+        private string GetChargeCsv(BelmeRa.Model.Masters.SpecificCMChargesSC charge)
+        {
+            // The values follow the same field order as FormatCharge, so a column added to one
+            // belongs at the same position in the other.
+            return   AppControls.MyMethods.GetCSV(new object[]
+                {
+                charge.CID,
+                charge.CNAME,
+                charge.nFixed,
+                charge.nMinimum,
+                charge.nMaximum,
+                charge.nPercent,
+                charge.dFromDate.ToString(A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(7434)),
+                charge.dToDate.ToString(A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(7434)),
+                cb97730cf9899597674977966630974ff,
+                ccceb28ca456ae3b5307fa1b76cbeafb3,
+                c7c8659aa34201d47fb75f9eacba12a00,
+                A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(8476),
+                charge.CFEMALEDISCOUNT,
+                charge.CMUTUALFUNDDISCOUNT
+                });
+        }
+
+        private bool IsSelectedClient(ClientDetailsSC client)
+        {
+            // Throws NullReferenceException when client is null, so callers must pass a row.
+            return client.CCLIENTBOID == cf4047360e4565ada5de89a33053d44f9;
+        }
+
+        private bool IsCurrentFirm(CompanySC company)
+        {
+            // Throws NullReferenceException when company is null; the match is on firm number
+            // only.
+            return company.NFIRMNUMBER == cb97730cf9899597674977966630974ff;
+        }
+        #endregion
+        // C_MTH:UC:END
+        #endregion
+    }
+}

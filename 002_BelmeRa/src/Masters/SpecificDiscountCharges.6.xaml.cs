@@ -1,0 +1,387 @@
+using AppControls;
+using DevExpress.Xpf.Bars;
+using DevExpress.Xpf.Core;
+using DevExpress.Xpf.Grid;
+using BelmeRa.HelpersRef;
+using BelmeRa.Model;
+using BelmeRa.Model.Masters;
+using BelmeRa.MastersRef;
+using System;
+using System.Collections.Generic;
+using System.Collections.ObjectModel;
+using System.Windows;
+using System.Windows.Input;
+using System.Windows.Markup;
+
+namespace BelmeRa.Masters
+{
+    public partial class SpecificDiscountCharges : BaseControl, IBaseControl, IComponentConnector
+    {
+        private void DgvDiscountClientChargesView_PreviewKeyPressed(object sender, PreviewKeyPressedArgs e)
+        {
+            SpecificCMChargesSC sCC = (SpecificCMChargesSC)cb5ae03526dbe7f997658b290b0033a5b.CurrentItem;
+            if (sCC != null)
+            {
+                if (e.KeyEventArgs.Key == Key.F2)
+                {
+                    if (sCC.CTYPE == "String_457781")
+                    {
+                        // The client list is cached by the completion handler, so only the first
+                        // F2 calls the service.
+                        if (c9d5b31a208528f98ad39edc788653e72 != null)
+                        {
+                            SearchPanel.Initialize(c9d5b31a208528f98ad39edc788653e72, "String_177365");
+                            SearchPanel.ShowSearchPanel();
+                            return;
+                        }
+
+                        IsLoading = true;
+                        c972b9f9ffcb303e3f9b93829f59da46f.GetClientListAsync(cb97730cf9899597674977966630974ff, "", true, "String_51292");
+                        return;
+                    }
+
+                    if (sCC.CTYPE == "String_457721")
+                    {
+                        if (c3e21bccab78820a99ea45a6df5d7e5bd != null)
+                        {
+                            SearchPanel.Initialize(c3e21bccab78820a99ea45a6df5d7e5bd, "String_37825");
+                            SearchPanel.ShowSearchPanel();
+                            return;
+                        }
+
+                        IsLoading = true;
+                        cc551ed64a10749a52ae364e277a0d192.GetSingleCMChargeListAsync(ccceb28ca456ae3b5307fa1b76cbeafb3, sCC.CTYPE, "String_458445");
+                        return;
+                    }
+
+                    if (sCC.CTYPE == "String_83144")
+                    {
+                        // Unlike the other two cached lists, an empty list here also triggers a
+                        // new request, not only null.
+                        if (c7c3bd0ffeddf2edc8420346e39aac0f1 != null && c7c3bd0ffeddf2edc8420346e39aac0f1.Count != 0)
+                        {
+                            SearchPanel.Initialize(c7c3bd0ffeddf2edc8420346e39aac0f1, "String_297627");
+                            SearchPanel.ShowSearchPanel();
+                            return;
+                        }
+
+                        IsLoading = true;
+                        cc551ed64a10749a52ae364e277a0d192.GetSingleCMChargeListAsync(ccceb28ca456ae3b5307fa1b76cbeafb3, sCC.CTYPE, "String_458464");
+                        return;
+                    }
+
+                    if (sCC.CTYPE == "String_457951")
+                    {
+                        // This type only limits the column's text length and opens no search
+                        // panel.
+                        MyControlManager.SetStringLength(cb5ae03526dbe7f997658b290b0033a5b.Columns["String_452791"], "String_92277");
+                    }
+                }
+                else if (e.KeyEventArgs.Key == Key.Return && cb5ae03526dbe7f997658b290b0033a5b.CurrentColumn.FieldName == "String_452270")
+                {
+                    cdbf7e07f7a082e2116a09a0bb0e1b992.ShowEditor("String_452251");
+                    cdbf7e07f7a082e2116a09a0bb0e1b992.ShowEditor("String_452270");
+                    // Return in the "String_452270" column splits the period. A copy of the
+                    // focused row is inserted right after it, starting one day after the entered
+                    // date and ending on the "String_446790" date. For example, an entered 31
+                    // March gives a new row starting 1 April.
+                    SpecificCMChargesSC specificCMChargesSC = (cdbf7e07f7a082e2116a09a0bb0e1b992.FocusedRowData.Row as SpecificCMChargesSC).CreateCopy();
+                    // Insertion goes into the source collection, so the row handle is turned into
+                    // a list index first. Handles and list indices differ when the grid is sorted
+                    // or grouped.
+                    int mRowListIndex = cb5ae03526dbe7f997658b290b0033a5b.GetListIndexByRowHandle(cdbf7e07f7a082e2116a09a0bb0e1b992.FocusedRowHandle);
+                    DateTime dateTime = Convert.ToDateTime(cb5ae03526dbe7f997658b290b0033a5b.CurrentCellValue);
+                    specificCMChargesSC.dFromDate = dateTime.AddDays(1d);
+                    specificCMChargesSC.dToDate = Convert.ToDateTime("String_446790");
+                    CurrSpecificCMChargesSC.Insert(mRowListIndex + 1, specificCMChargesSC);
+                }
+            }
+        }
+
+        private void DgvDiscountClientCharges_ShowingEditor(object sender, ShowingEditorEventArgs e)
+        {
+            SpecificCMChargesSC specificCMChargesSC = e.Row as SpecificCMChargesSC;
+            int num = e.RowHandle;
+            if (c113bef2addca25acbc4c69a4f8ab81c4 == "String_8473")
+            {
+                // In "String_8473" mode only the last row can be edited. This compares the row
+                // handle with the collection count.
+                if (num == CurrSpecificCMChargesSC.Count - 1)
+                {
+                    e.Cancel = false;
+                    e.Handled = false;
+                }
+                else
+                {
+                    e.Cancel = true;
+                    e.Handled = true;
+                }
+            }
+
+            if (e.Value != null)
+            {
+                string dTString2 = specificCMChargesSC.dToDate.ToString("String_7434");
+                // The two conditions together force editing on only when the end date differs from
+                // "String_446790" and the flag set by ValidateRow is true. This keeps a row that
+                // failed validation editable.
+                if (!(dTString2 != "String_446790") || cea00ff9211f3b77df5a9195233ad3c4d)
+                {
+                    if (dTString2 != "String_446790" && cea00ff9211f3b77df5a9195233ad3c4d)
+                    {
+                        e.Cancel = false;
+                        e.Handled = false;
+                    }
+                }
+            }
+        }
+
+        private void DgvDiscountClientChargesView_CellValueChanging(object sender, CellValueChangedEventArgs e)
+        {
+            // Detached while dependent cells are cleared, so the SetCellValue calls below do not
+            // reach the changed handler.
+            cdbf7e07f7a082e2116a09a0bb0e1b992.CellValueChanged -= DgvDiscountClientChargesView_CellValueChanged;
+            // Cascading clears: a change to "String_39937" empties "String_452791" and
+            // "String_458075", and a change to "String_452791" empties only "String_458075".
+            if (e.Column.FieldName == "String_39937")
+            {
+                cb5ae03526dbe7f997658b290b0033a5b.SetCellValue(cdbf7e07f7a082e2116a09a0bb0e1b992.FocusedRowHandle, "String_452791", null);
+                cb5ae03526dbe7f997658b290b0033a5b.SetCellValue(cdbf7e07f7a082e2116a09a0bb0e1b992.FocusedRowHandle, "String_458075", null);
+            }
+            else if (e.Column.FieldName == "String_452791")
+            {
+                cb5ae03526dbe7f997658b290b0033a5b.SetCellValue(cdbf7e07f7a082e2116a09a0bb0e1b992.FocusedRowHandle, "String_458075", null);
+            }
+
+            cdbf7e07f7a082e2116a09a0bb0e1b992.CellValueChanged += DgvDiscountClientChargesView_CellValueChanged;
+        }
+
+        private void DgvDiscountClientChargesView_ValidateRow(object sender, GridRowValidationEventArgs e)
+        {
+            if (e.Value != null)
+            {
+                DateTime d = Convert.ToDateTime(cb5ae03526dbe7f997658b290b0033a5b.GetCellValue(e.RowHandle, "String_452251"));
+                if (DateTime.Compare(Convert.ToDateTime(cb5ae03526dbe7f997658b290b0033a5b.GetCellValue(e.RowHandle, "String_452270")), d) < 0)
+                {
+                    // Read by ShowingEditor so the invalid row can still be edited.
+                    cea00ff9211f3b77df5a9195233ad3c4d = true;
+                    e.IsValid = false;
+                    e.ErrorContent = "String_151566";
+                    // Focus is moved to the first visible column and an editor is opened, so the
+                    // user corrects the row in place.
+                    cb5ae03526dbe7f997658b290b0033a5b.CurrentColumn = (ColumnBase)cdbf7e07f7a082e2116a09a0bb0e1b992.VisibleColumns[0];
+                    cdbf7e07f7a082e2116a09a0bb0e1b992.ShowEditor();
+                }
+                else
+                {
+                    e.IsValid = true;
+                    e.ErrorContent = null;
+                }
+            }
+        }
+
+        private void DgvDiscountClientChargesView_InvalidRowException(object sender, InvalidRowExceptionEventArgs e)
+        {
+            // Suppresses the grid's own error reaction. ErrorContent from ValidateRow stays as the
+            // visible message.
+            e.ExceptionMode = ExceptionMode.NoAction;
+        }
+
+        private void DgvDiscountClientChargesView_FocusedRowChanged(object sender, FocusedRowChangedEventArgs e)
+        {
+            if (e.NewRow != null)
+            {
+                // A null NewRow keeps the last focused row.
+                c2e24ff338c5633058e128aef77ab1d51 = e.NewRow;
+            }
+        }
+
+        /// <summary>
+        /// Runs after a row is removed and keeps neighbouring periods contiguous.
+        /// c2ec9af76ed9b2d072fd70a3bd3db5b87 and c8f457676b98f4a913cd9865166ec41e7 are offsets kept
+        /// between deletions. Each grows by one when the row at that offset is in the Added state,
+        /// so later lookups reach past it.
+        /// </summary>
+        private void DgvDiscountClientCharges_GridRowDeleted(object sender, GridRowDeletedArgs e)
+        {
+            int focusedRowHandle = cdbf7e07f7a082e2116a09a0bb0e1b992.FocusedRowHandle;
+            // With one row or none there is no neighbour to adjust, so only the state is set.
+            if (CurrSpecificCMChargesSC.Count > 1)
+            {
+                string previousRowState = Convert.ToString(cb5ae03526dbe7f997658b290b0033a5b.GetCellDisplayTextByListIndex(focusedRowHandle - c2ec9af76ed9b2d072fd70a3bd3db5b87, "String_452285"));
+                string nextRowState = Convert.ToString(cb5ae03526dbe7f997658b290b0033a5b.GetCellDisplayTextByListIndex(focusedRowHandle + c8f457676b98f4a913cd9865166ec41e7, "String_452285"));
+                if (previousRowState == Convert.ToString(RowState.Added))
+                {
+                    c2ec9af76ed9b2d072fd70a3bd3db5b87++;
+                }
+
+                if (nextRowState == Convert.ToString(RowState.Added))
+                {
+                    c8f457676b98f4a913cd9865166ec41e7++;
+                }
+
+                string currentCharge = Convert.ToString(cb5ae03526dbe7f997658b290b0033a5b.GetCellValue(focusedRowHandle, "String_452791"));
+                string previousCharge = Convert.ToString(cb5ae03526dbe7f997658b290b0033a5b.GetCellValue(focusedRowHandle - c2ec9af76ed9b2d072fd70a3bd3db5b87, "String_452791"));
+                string nextCharge = Convert.ToString(cb5ae03526dbe7f997658b290b0033a5b.GetCellValue(focusedRowHandle + c8f457676b98f4a913cd9865166ec41e7, "String_452791"));
+                // The previous row is checked first, so when both neighbours carry the same charge
+                // only the previous one absorbs the deleted period.
+                if (currentCharge == previousCharge)
+                {
+                    DateTime dateTime = Convert.ToDateTime(cb5ae03526dbe7f997658b290b0033a5b.GetCellValueByListIndex(focusedRowHandle, "String_452270"));
+                    // Detached while neighbour cells are rewritten, so these writes do not run the
+                    // changed handler. It is attached again before leaving the branch.
+                    cdbf7e07f7a082e2116a09a0bb0e1b992.CellValueChanged -= DgvDiscountClientChargesView_CellValueChanged;
+                    // When the deleted row ended on the "String_446790" date, the previous row
+                    // takes over that end date. The deleted row is marked "String_8476" and the
+                    // previous one "String_9899".
+                    if (dateTime == Convert.ToDateTime("String_446790"))
+                    {
+                        cb5ae03526dbe7f997658b290b0033a5b.SetCellValue(focusedRowHandle - c2ec9af76ed9b2d072fd70a3bd3db5b87, "String_452270", dateTime);
+                        cb5ae03526dbe7f997658b290b0033a5b.SetCellValue(cdbf7e07f7a082e2116a09a0bb0e1b992.FocusedRowHandle, "String_452285", "String_8476");
+                        cb5ae03526dbe7f997658b290b0033a5b.SetCellValue(focusedRowHandle - c2ec9af76ed9b2d072fd70a3bd3db5b87, "String_452285", "String_9899");
+                    }
+                    else
+                    {
+                        DateTime dateTime2 = Convert.ToDateTime(cb5ae03526dbe7f997658b290b0033a5b.GetCellValueByListIndex(focusedRowHandle - c2ec9af76ed9b2d072fd70a3bd3db5b87, "String_452270"));
+                        DateTime dateTime3 = dateTime2.AddDays(1d);
+                        cb5ae03526dbe7f997658b290b0033a5b.SetCellValue(focusedRowHandle + c2ec9af76ed9b2d072fd70a3bd3db5b87, "String_452251", dateTime3);
+                        cb5ae03526dbe7f997658b290b0033a5b.SetCellValue(cdbf7e07f7a082e2116a09a0bb0e1b992.FocusedRowHandle, "String_452285", "String_8476");
+                        cb5ae03526dbe7f997658b290b0033a5b.SetCellValue(focusedRowHandle + c2ec9af76ed9b2d072fd70a3bd3db5b87, "String_452285", "String_9899");
+                    }
+
+                    cdbf7e07f7a082e2116a09a0bb0e1b992.CellValueChanged += DgvDiscountClientChargesView_CellValueChanged;
+                }
+                else if (currentCharge == nextCharge)
+                {
+                    DateTime dateTime4 = Convert.ToDateTime(cb5ae03526dbe7f997658b290b0033a5b.GetCellValueByListIndex(focusedRowHandle, "String_452251"));
+                    // The next row only inherits the deleted row's start when that start equals
+                    // the "String_29827" date. Otherwise nothing is adjusted.
+                    if (dateTime4 == Convert.ToDateTime("String_29827"))
+                    {
+                        cdbf7e07f7a082e2116a09a0bb0e1b992.CellValueChanged -= DgvDiscountClientChargesView_CellValueChanged;
+                        cb5ae03526dbe7f997658b290b0033a5b.SetCellValue(focusedRowHandle + c8f457676b98f4a913cd9865166ec41e7, "String_452251", dateTime4);
+                        cb5ae03526dbe7f997658b290b0033a5b.SetCellValue(cdbf7e07f7a082e2116a09a0bb0e1b992.FocusedRowHandle, "String_452285", "String_8476");
+                        cb5ae03526dbe7f997658b290b0033a5b.SetCellValue(focusedRowHandle + c8f457676b98f4a913cd9865166ec41e7, "String_452285", "String_9899");
+                        cdbf7e07f7a082e2116a09a0bb0e1b992.CellValueChanged += DgvDiscountClientChargesView_CellValueChanged;
+                    }
+                }
+                else
+                {
+                    // The charge differs from both neighbours, so the row is only marked
+                    // "String_8476" and no dates move.
+                    cb5ae03526dbe7f997658b290b0033a5b.SetCellValue(focusedRowHandle, "String_452285", "String_8476");
+                }
+            }
+            else
+            {
+                cb5ae03526dbe7f997658b290b0033a5b.SetCellValue(focusedRowHandle, "String_452285", "String_8476");
+            }
+        }
+
+        private void MasterServiceClient_GetSpecificDiscountDetailsCompleted(object sender, GetSpecificDiscountDetailsCompletedEventArgs e)
+        {
+            // Detached on every completion, including errors, so a later request needs it attached
+            // again.
+            cc551ed64a10749a52ae364e277a0d192.GetSpecificDiscountDetailsCompleted -= MasterServiceClient_GetSpecificDiscountDetailsCompleted;
+            // The wait box is closed before the error check so it does not stay up after a
+            // failure.
+            SetWaitBoxMessageAndState(false);
+            if (e.Error != null)
+            {
+                MyMessageHelperEx.ShowServiceError(this, e.Error, null);
+                return;
+            }
+
+            cb5ae03526dbe7f997658b290b0033a5b.ShowLoadingPanel = false;
+            cb5ae03526dbe7f997658b290b0033a5b.IsEnabled = true;
+            mSpecificCMCharges = Decompressor.DeSerialize<List<SpecificCMChargesSC>>(e.Result);
+            // Null and empty results are treated alike: an empty grid, Save enabled and an
+            // information message.
+            if (mSpecificCMCharges == null || mSpecificCMCharges.Count == 0)
+            {
+                StopProcess(false);
+                c0b3790dbc70f59f5abe6f7bbc194f46e.SetEnable(ButtonType.Save, true);
+                CurrSpecificCMChargesSC = new ObservableCollection<SpecificCMChargesSC>();
+                ShowInformation("String_22228");
+                return;
+            }
+
+            StopProcess(true);
+            CurrSpecificCMChargesSC = mSpecificCMCharges.ToObservableCollection();
+        }
+
+        private void _MasterServiceClient_SaveSpecificDiscountCMChargeDetailsCompleted(object sender, SaveSpecificDiscountCMChargeDetailsCompletedEventArgs e)
+        {
+            cc551ed64a10749a52ae364e277a0d192.SaveSpecificDiscountCMChargeDetailsCompleted -= _MasterServiceClient_SaveSpecificDiscountCMChargeDetailsCompleted;
+            SetWaitBoxMessageAndState(false);
+            if (e.Error != null)
+            {
+                MyMessageHelperEx.ShowServiceError(this, e.Error, null);
+                return;
+            }
+
+            // Reached only after a successful result. On error the method returns before this,
+            // leaving the transaction uncommitted.
+            c0b3790dbc70f59f5abe6f7bbc194f46e.CommitTransaction();
+            if (c113bef2addca25acbc4c69a4f8ab81c4 == "String_8473")
+            {
+                CurrSpecificCMChargesSC.Add(SpecificCMChargesSC);
+                CurrSpecificCMChargesSC.RemoveAt(cb5ae03526dbe7f997658b290b0033a5b.VisibleRowCount - 1);
+            }
+            else if (c113bef2addca25acbc4c69a4f8ab81c4 == "String_9899")
+            {
+                LoadDgvDiscountClientCharges();
+            }
+            else if (c113bef2addca25acbc4c69a4f8ab81c4 == "String_8476")
+            {
+                CurrSpecificCMChargesSC = new ObservableCollection<SpecificCMChargesSC>();
+            }
+
+            SetHaveChanges(false);
+            // After any successful save the grid is unbound and disabled, whatever the mode.
+            cb5ae03526dbe7f997658b290b0033a5b.ItemsSource = null;
+            ShowSavedSuccessfully(e.Result);
+            StopProcess(false);
+            cb5ae03526dbe7f997658b290b0033a5b.IsEnabled = false;
+        }
+
+        private void _HelpersSrvClient_GetClientListCompleted(object sender, GetClientListCompletedEventArgs e)
+        {
+            IsLoading = false;
+            if (e.Error != null)
+            {
+                MyMessageHelperEx.ShowServiceError(this, e.Error, null);
+                return;
+            }
+
+            // Stored so later F2 presses reuse this list.
+            c9d5b31a208528f98ad39edc788653e72 = Decompressor.DeSerialize<List<ClientDetailsSC>>(e.Result);
+            // A missing UserState is treated as "String_7757".
+            string userState = e.UserState == null ? "String_7757" : Convert.ToString(e.UserState);
+            if (c9d5b31a208528f98ad39edc788653e72 != null)
+            {
+                if (c9d5b31a208528f98ad39edc788653e72.Count > 0)
+                {
+                    // Only requests tagged "String_51292" open the search panel. Other callers get
+                    // the list applied to the current rows.
+                    if (userState == "String_51292")
+                    {
+                        SearchPanel.Initialize(c9d5b31a208528f98ad39edc788653e72, "String_177365");
+                        SearchPanel.SetColumnVisiblity(new string[]
+                        {
+                            "String_30457",
+                            "String_22134"
+                        });
+                        SearchPanel.ShowSearchPanel();
+                        return;
+                    }
+
+                    SetCurrentGridRows(cf4047360e4565ada5de89a33053d44f9);
+                    return;
+                }
+            }
+
+            // Reached for both a null and an empty list.
+            ShowInformation("String_22228");
+        }
+    }
+}

@@ -1,0 +1,170 @@
+using AppControls;
+using DevExpress.Xpf.Grid;
+using DevExpress.Xpf.LayoutControl;
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Windows.Controls;
+using BelmeRa.Model;
+using BelmeRa.Model.Masters;
+
+namespace BelmeRa.Masters
+{
+    /// <summary>
+    /// Interaction logic for SpecificDiscountCharges.xaml
+    /// </summary>
+    public partial class SpecificDiscountCharges : BaseControl, IBaseControl
+    {
+        void _MasterServiceClient_GetSingleCMChargeListCompleted(object sender, BelmeRa.MastersRef.GetSingleCMChargeListCompletedEventArgs e)
+        {
+            IsLoading = false;
+            if (e.Error != null)
+            {
+                ExceptionType? exceptionType = MyMessageHelperEx.ShowServiceError(this, e.Error, null);
+                return;
+            }
+            var userState = e.UserState == null ? string.Empty : Convert.ToString(e.UserState);
+            if (userState.Contains(TransactionType.Charges_Discount_CM.ToString()))
+            {
+                c3e21bccab78820a99ea45a6df5d7e5bd = Decompressor.DeSerialize<List<SpecificChargesCMListSC>>(e.Result);
+                if (userState.Contains(MethodTypeEnum.GetAllList.ToString()))
+                {
+                    SearchPanel.Initialize(c3e21bccab78820a99ea45a6df5d7e5bd, SP_CmClientCode);
+                    SearchPanel.SetColumnVisiblity(new string[] { SP_CmClientCode, SP_ClientCName });
+                    SearchPanel.SetColumnWidth(new int[] { 100, 250 });
+                    SearchPanel.ShowSearchPanel();
+                }
+                else if (userState.Contains(MethodTypeEnum.SingleRecord.ToString()))
+                {
+                    ShowCMChargesDetails(c4674a38222e29a337b88085a5670831c);
+                }
+            }
+            else if (userState.Contains(TransactionType.Charges_Discount_DIS.ToString()))
+            {
+                c7c3bd0ffeddf2edc8420346e39aac0f1 = Decompressor.DeSerialize<List<SpecificChargesDPListSC>>(e.Result);
+                if (userState.Contains(MethodTypeEnum.GetAllList.ToString()))
+                {
+                    SearchPanel.Initialize(c7c3bd0ffeddf2edc8420346e39aac0f1, SPDP_Bo_Id);
+                    SearchPanel.SetColumnVisiblity(new string[] { SPDP_Bo_Id, SPDP_Client_Name });
+                    SearchPanel.SetColumnWidth(new int[] { 100, 250 });
+                    SearchPanel.ShowSearchPanel();
+                }
+                else if (userState.Contains(MethodTypeEnum.SingleRecord.ToString()))
+                {
+                    ShowDPChargesDetails(c9349c325a5dbe3c6b3a6b84978643e14);
+                }
+            }
+        }
+        #region Public Methods
+        public void Dispose()
+        {
+            if (cc551ed64a10749a52ae364e277a0d192 != null)
+            {
+                cc551ed64a10749a52ae364e277a0d192.Abort();
+            }
+            if (c972b9f9ffcb303e3f9b93829f59da46f != null)
+            {
+                c972b9f9ffcb303e3f9b93829f59da46f.Abort();
+            }
+            this.c972b9f9ffcb303e3f9b93829f59da46f.GetClientListCompleted -= new EventHandler<BelmeRa.HelpersRef.GetClientListCompletedEventArgs>(_HelpersSrvClient_GetClientListCompleted);
+            this.cc551ed64a10749a52ae364e277a0d192.GetSingleCMChargeListCompleted -= new EventHandler<BelmeRa.MastersRef.GetSingleCMChargeListCompletedEventArgs>(_MasterServiceClient_GetSingleCMChargeListCompleted);
+
+            this.cdbf7e07f7a082e2116a09a0bb0e1b992.CellValueChanged -= DgvDiscountClientChargesView_CellValueChanged;
+            this.SearchPanel.RowSearchedClicked -= SearchPanel_RowSearchedClicked;
+            this.cdbf7e07f7a082e2116a09a0bb0e1b992.PreviewKeyPressed -= DgvDiscountClientChargesView_PreviewKeyPressed;
+            this.cb5ae03526dbe7f997658b290b0033a5b.CurrentItemChanged -= DgvDisCountClientCharges_CurrentItemChanged;
+            this.cdbf7e07f7a082e2116a09a0bb0e1b992.GridRowStateChanged -= DgvDiscountClientChargesViewView_GridRowStateChanged;
+            this.cdbf7e07f7a082e2116a09a0bb0e1b992.FocusedRowChanged -= DgvDiscountClientChargesView_FocusedRowChanged;
+            this.cdbf7e07f7a082e2116a09a0bb0e1b992.ShowingEditor -= DgvDiscountClientCharges_ShowingEditor;
+            this.cdbf7e07f7a082e2116a09a0bb0e1b992.CellValueChanging -= DgvDiscountClientChargesView_CellValueChanging;
+            this.cdbf7e07f7a082e2116a09a0bb0e1b992.ValidateRow -= DgvDiscountClientChargesView_ValidateRow;
+            this.cdbf7e07f7a082e2116a09a0bb0e1b992.GridRowDeleted -= new EventHandler<GridRowDeletedArgs>(DgvDiscountClientCharges_GridRowDeleted);
+
+            c945dcc5cf879be384a974d351c935958 = null;
+            c7c8659aa34201d47fb75f9eacba12a00 = null;
+            c4674a38222e29a337b88085a5670831c = null;
+            cf4047360e4565ada5de89a33053d44f9 = null;
+            c9349c325a5dbe3c6b3a6b84978643e14 = null;
+            c9d5b31a208528f98ad39edc788653e72 = null;
+            curCmCharges = null;
+            mSpecificCMCharges = null;
+            SpecificCMChargesSC = null;
+            CurrSpecificCMChargesSC = null;
+            c3e21bccab78820a99ea45a6df5d7e5bd = null;
+            c7c3bd0ffeddf2edc8420346e39aac0f1 = null;
+            caa8751042ff7b5ee5387ef310f64a105 = null;
+            c2e24ff338c5633058e128aef77ab1d51 = null;
+            c113bef2addca25acbc4c69a4f8ab81c4 = null;
+            c3b4c56da97539946a7984a58f19b51f5 = null;
+        }
+        public string GetTitle()
+        {
+            return TransactionType.Charges_Discount_CM.ToString();
+        }
+        public Operations GetCRUDControl()
+        {
+            return c0b3790dbc70f59f5abe6f7bbc194f46e;
+        }
+        public MyBackStage GetBackStageControl()
+        {
+            return null;
+        }
+        public void IntializeCRUD()
+        {
+            c0b3790dbc70f59f5abe6f7bbc194f46e.AddFunc = AddFunc;
+            c0b3790dbc70f59f5abe6f7bbc194f46e.EditFunc = EditFunc;
+            c0b3790dbc70f59f5abe6f7bbc194f46e.SaveFunc = SaveFunc;
+            c0b3790dbc70f59f5abe6f7bbc194f46e.DeleteFunc = DeleteFunc;
+            c0b3790dbc70f59f5abe6f7bbc194f46e.CancelFunc = CancelFunc;
+            c0b3790dbc70f59f5abe6f7bbc194f46e.ValidateFunc = ValidateFunc;
+            c0b3790dbc70f59f5abe6f7bbc194f46e.RefreshFunc = RefreshFunc;
+        }
+        public System.Windows.Controls.Control DefaultFocusableControl
+        {
+            get { return cb5ae03526dbe7f997658b290b0033a5b; }
+        }
+        public object GetExcelParameters()
+        {
+            return null;
+        }
+        #endregion
+
+        #region Private Methods
+        string GetSelectQuery(SpecificCMChargesSC charge)
+        {
+            var query = "CMSpecificCharges " +
+                                       "N'{0}'" +
+                                       ",N'{1}'" +
+                                       ",{2}" +
+                                       ",{3}" +
+                                       ",{4}" +
+                                       ",{5}" +
+                                       ",'{6}'" +
+                                       ",'{7}'" +
+                                       ",{8}" +
+                                       ",{9}" +
+                                       ",'{10}'" +
+                                       ",'{11}'";
+            return string.Format(query, EscapeSqlText(charge.CID), EscapeSqlText(charge.CNAME), charge.nFixed, charge.nMinimum, charge.nMaximum, charge.nPercent, charge.dFromDate.ToString(SQLDATEFORMAT), charge.dToDate.ToString(SQLDATEFORMAT)
+                , cb97730cf9899597674977966630974ff, ccceb28ca456ae3b5307fa1b76cbeafb3, EscapeSqlText(c7c8659aa34201d47fb75f9eacba12a00), charge.cIUAct == null ? string.Empty : EscapeSqlText(charge.cIUAct));
+        }
+        static string EscapeSqlText(string value)
+        {
+            return value == null ? null : value.Replace("'", "''");
+        }
+        string GetSelectQuery2(SpecificCMChargesSC charge)
+        {
+            return MyMethods.GetCSV(new object[] { charge.CID, charge.CNAME, charge.nFixed, charge.nMinimum, charge.nMaximum, charge.nPercent, charge.dFromDate.ToString(SQLDATEFORMAT), charge.dToDate.ToString(SQLDATEFORMAT)
+                , cb97730cf9899597674977966630974ff, ccceb28ca456ae3b5307fa1b76cbeafb3, c7c8659aa34201d47fb75f9eacba12a00, "{0}"});
+        }
+        bool FilterClientTotalList(ClientDetailsSC obj)
+        {
+            return obj.CCLIENTBOID == cf4047360e4565ada5de89a33053d44f9;
+        }
+        bool FilterCompanyList(CompanySC obj)
+        {
+            return obj.NFIRMNUMBER == cb97730cf9899597674977966630974ff;
+        }
+        #endregion
+    }
+}

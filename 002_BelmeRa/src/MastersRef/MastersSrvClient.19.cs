@@ -1,0 +1,647 @@
+using System;
+using BelmeRa.Model;
+using BelmeRa.Model.Masters;
+
+namespace BelmeRa.MastersRef
+{
+    public partial class MastersSrvClient : System.ServiceModel.ClientBase<MastersSrv>, MastersSrv
+    {
+
+        /// <summary>
+        /// Each event below keeps its handlers in its own backing field and updates that field
+        /// without a lock, so subscribers can be added or removed from several threads at once
+        /// without losing one another's changes.
+        /// </summary>
+        public event System.EventHandler<ExportDisBookGalvetroCompletedEventArgs> ExportDisBookGalvetroCompleted
+        {
+            // Builds a new list from a snapshot and publishes it only if the field still holds
+            // that snapshot; otherwise it retries with the newer list.
+            add
+            {
+                // Snapshot of the current invocation list. Delegates are immutable, so this
+                // snapshot cannot change while the new list is built from it.
+                System.EventHandler<ExportDisBookGalvetroCompletedEventArgs> inValue = c984a45842b11e6bf558b090f7fd0e4ce;
+                System.EventHandler<ExportDisBookGalvetroCompletedEventArgs> eventHandler;
+                // The loop condition casts to object so it tests reference identity, not delegate
+                // equality. The loop ends only when the field held exactly this snapshot, which
+                // means this thread's exchange took effect.
+                do
+                {
+                    eventHandler = inValue;
+                    // Delegate.Combine returns a new delegate and leaves eventHandler untouched.
+                    // With a null list it returns value itself, and a null value leaves the list
+                    // as it was. Adding the same handler twice puts it in the list twice, and it
+                    // is then called twice.
+                    System.EventHandler<ExportDisBookGalvetroCompletedEventArgs> value2 = (System.EventHandler<ExportDisBookGalvetroCompletedEventArgs>)System.Delegate.Combine(eventHandler, value);
+                    // CompareExchange stores value2 only if the field still holds eventHandler,
+                    // and it always returns what the field held. For example, this thread reads h1
+                    // and builds h1+h3, but another thread has meanwhile stored h1+h2. The call
+                    // then returns h1+h2, the loop runs again and stores h1+h2+h3, so neither
+                    // handler is lost.
+                    inValue = System.Threading.Interlocked.CompareExchange(ref c984a45842b11e6bf558b090f7fd0e4ce, value2, eventHandler);
+                }
+                while ((object)inValue != eventHandler);
+            }
+            // Same retry loop as add, with Delegate.Remove in place of Combine.
+            remove
+            {
+                System.EventHandler<ExportDisBookGalvetroCompletedEventArgs> inValue = c984a45842b11e6bf558b090f7fd0e4ce;
+                System.EventHandler<ExportDisBookGalvetroCompletedEventArgs> eventHandler;
+                do
+                {
+                    eventHandler = inValue;
+                    // Delegate.Remove drops only the last occurrence of value, so a handler added
+                    // twice needs two removals. If value was never added, the list comes back
+                    // unchanged. Removing the only handler leaves the field null, so whatever
+                    // raises the event must test for null first.
+                    System.EventHandler<ExportDisBookGalvetroCompletedEventArgs> value2 = (System.EventHandler<ExportDisBookGalvetroCompletedEventArgs>)System.Delegate.Remove(eventHandler, value);
+                    inValue = System.Threading.Interlocked.CompareExchange(ref c984a45842b11e6bf558b090f7fd0e4ce, value2, eventHandler);
+                }
+                while ((object)inValue != eventHandler);
+            }
+        }
+
+        /// <summary>
+        /// Same lock-free add and remove as ExportDisBookGalvetroCompleted, over its own backing
+        /// field.
+        /// </summary>
+        public event System.EventHandler<GetDISClientDetailsGalvetroCompletedEventArgs> GetDISClientDetailsGalvetroCompleted
+        {
+            add
+            {
+                System.EventHandler<GetDISClientDetailsGalvetroCompletedEventArgs> inValue = cef2a0cdfe0032385ed56a2bcca8bf871;
+                System.EventHandler<GetDISClientDetailsGalvetroCompletedEventArgs> eventHandler;
+                do
+                {
+                    eventHandler = inValue;
+                    System.EventHandler<GetDISClientDetailsGalvetroCompletedEventArgs> value2 = (System.EventHandler<GetDISClientDetailsGalvetroCompletedEventArgs>)System.Delegate.Combine(eventHandler, value);
+                    inValue = System.Threading.Interlocked.CompareExchange(ref cef2a0cdfe0032385ed56a2bcca8bf871, value2, eventHandler);
+                }
+                while ((object)inValue != eventHandler);
+            }
+            remove
+            {
+                System.EventHandler<GetDISClientDetailsGalvetroCompletedEventArgs> inValue = cef2a0cdfe0032385ed56a2bcca8bf871;
+                System.EventHandler<GetDISClientDetailsGalvetroCompletedEventArgs> eventHandler;
+                do
+                {
+                    eventHandler = inValue;
+                    System.EventHandler<GetDISClientDetailsGalvetroCompletedEventArgs> value2 = (System.EventHandler<GetDISClientDetailsGalvetroCompletedEventArgs>)System.Delegate.Remove(eventHandler, value);
+                    inValue = System.Threading.Interlocked.CompareExchange(ref cef2a0cdfe0032385ed56a2bcca8bf871, value2, eventHandler);
+                }
+                while ((object)inValue != eventHandler);
+            }
+        }
+
+        /// <summary>
+        /// Same lock-free add and remove as above. Its subscribers are independent of every other
+        /// event's.
+        /// </summary>
+        public event System.EventHandler<GetClientAMCChargesMasterDetailsListCompletedEventArgs> GetClientAMCChargesMasterDetailsListCompleted
+        {
+            add
+            {
+                System.EventHandler<GetClientAMCChargesMasterDetailsListCompletedEventArgs> inValue = c9e49147e6954d1d15f7bfad56cb4c385;
+                System.EventHandler<GetClientAMCChargesMasterDetailsListCompletedEventArgs> eventHandler;
+                do
+                {
+                    eventHandler = inValue;
+                    System.EventHandler<GetClientAMCChargesMasterDetailsListCompletedEventArgs> value2 = (System.EventHandler<GetClientAMCChargesMasterDetailsListCompletedEventArgs>)System.Delegate.Combine(eventHandler, value);
+                    inValue = System.Threading.Interlocked.CompareExchange(ref c9e49147e6954d1d15f7bfad56cb4c385, value2, eventHandler);
+                }
+                while ((object)inValue != eventHandler);
+            }
+            remove
+            {
+                System.EventHandler<GetClientAMCChargesMasterDetailsListCompletedEventArgs> inValue = c9e49147e6954d1d15f7bfad56cb4c385;
+                System.EventHandler<GetClientAMCChargesMasterDetailsListCompletedEventArgs> eventHandler;
+                do
+                {
+                    eventHandler = inValue;
+                    System.EventHandler<GetClientAMCChargesMasterDetailsListCompletedEventArgs> value2 = (System.EventHandler<GetClientAMCChargesMasterDetailsListCompletedEventArgs>)System.Delegate.Remove(eventHandler, value);
+                    inValue = System.Threading.Interlocked.CompareExchange(ref c9e49147e6954d1d15f7bfad56cb4c385, value2, eventHandler);
+                }
+                while ((object)inValue != eventHandler);
+            }
+        }
+
+        /// <summary>
+        /// Same lock-free add and remove as above, over its own backing field.
+        /// </summary>
+        public event System.EventHandler<SaveAMCChargesMasterListCompletedEventArgs> SaveAMCChargesMasterListCompleted
+        {
+            add
+            {
+                System.EventHandler<SaveAMCChargesMasterListCompletedEventArgs> inValue = c96fca35206385c35c425f5670df8777e;
+                System.EventHandler<SaveAMCChargesMasterListCompletedEventArgs> eventHandler;
+                do
+                {
+                    eventHandler = inValue;
+                    System.EventHandler<SaveAMCChargesMasterListCompletedEventArgs> value2 = (System.EventHandler<SaveAMCChargesMasterListCompletedEventArgs>)System.Delegate.Combine(eventHandler, value);
+                    inValue = System.Threading.Interlocked.CompareExchange(ref c96fca35206385c35c425f5670df8777e, value2, eventHandler);
+                }
+                while ((object)inValue != eventHandler);
+            }
+            remove
+            {
+                System.EventHandler<SaveAMCChargesMasterListCompletedEventArgs> inValue = c96fca35206385c35c425f5670df8777e;
+                System.EventHandler<SaveAMCChargesMasterListCompletedEventArgs> eventHandler;
+                do
+                {
+                    eventHandler = inValue;
+                    System.EventHandler<SaveAMCChargesMasterListCompletedEventArgs> value2 = (System.EventHandler<SaveAMCChargesMasterListCompletedEventArgs>)System.Delegate.Remove(eventHandler, value);
+                    inValue = System.Threading.Interlocked.CompareExchange(ref c96fca35206385c35c425f5670df8777e, value2, eventHandler);
+                }
+                while ((object)inValue != eventHandler);
+            }
+        }
+
+        /// <summary>
+        /// Same lock-free add and remove as above, over its own backing field.
+        /// </summary>
+        public event System.EventHandler<GetexpclientlistCompletedEventArgs> GetexpclientlistCompleted
+        {
+            add
+            {
+                System.EventHandler<GetexpclientlistCompletedEventArgs> inValue = c40ccd18ae490c53672c8cea827bfa570;
+                System.EventHandler<GetexpclientlistCompletedEventArgs> eventHandler;
+                do
+                {
+                    eventHandler = inValue;
+                    System.EventHandler<GetexpclientlistCompletedEventArgs> value2 = (System.EventHandler<GetexpclientlistCompletedEventArgs>)System.Delegate.Combine(eventHandler, value);
+                    inValue = System.Threading.Interlocked.CompareExchange(ref c40ccd18ae490c53672c8cea827bfa570, value2, eventHandler);
+                }
+                while ((object)inValue != eventHandler);
+            }
+            remove
+            {
+                System.EventHandler<GetexpclientlistCompletedEventArgs> inValue = c40ccd18ae490c53672c8cea827bfa570;
+                System.EventHandler<GetexpclientlistCompletedEventArgs> eventHandler;
+                do
+                {
+                    eventHandler = inValue;
+                    System.EventHandler<GetexpclientlistCompletedEventArgs> value2 = (System.EventHandler<GetexpclientlistCompletedEventArgs>)System.Delegate.Remove(eventHandler, value);
+                    inValue = System.Threading.Interlocked.CompareExchange(ref c40ccd18ae490c53672c8cea827bfa570, value2, eventHandler);
+                }
+                while ((object)inValue != eventHandler);
+            }
+        }
+
+        /// <summary>
+        /// Same lock-free add and remove as above, over its own backing field.
+        /// </summary>
+        public event System.EventHandler<SaveexcludecllistCompletedEventArgs> SaveexcludecllistCompleted
+        {
+            add
+            {
+                System.EventHandler<SaveexcludecllistCompletedEventArgs> inValue = ca068db46b647229d00a4e5b4401621bc;
+                System.EventHandler<SaveexcludecllistCompletedEventArgs> eventHandler;
+                do
+                {
+                    eventHandler = inValue;
+                    System.EventHandler<SaveexcludecllistCompletedEventArgs> value2 = (System.EventHandler<SaveexcludecllistCompletedEventArgs>)System.Delegate.Combine(eventHandler, value);
+                    inValue = System.Threading.Interlocked.CompareExchange(ref ca068db46b647229d00a4e5b4401621bc, value2, eventHandler);
+                }
+                while ((object)inValue != eventHandler);
+            }
+            remove
+            {
+                System.EventHandler<SaveexcludecllistCompletedEventArgs> inValue = ca068db46b647229d00a4e5b4401621bc;
+                System.EventHandler<SaveexcludecllistCompletedEventArgs> eventHandler;
+                do
+                {
+                    eventHandler = inValue;
+                    System.EventHandler<SaveexcludecllistCompletedEventArgs> value2 = (System.EventHandler<SaveexcludecllistCompletedEventArgs>)System.Delegate.Remove(eventHandler, value);
+                    inValue = System.Threading.Interlocked.CompareExchange(ref ca068db46b647229d00a4e5b4401621bc, value2, eventHandler);
+                }
+                while ((object)inValue != eventHandler);
+            }
+        }
+
+        /// <summary>
+        /// Same lock-free add and remove as above, over its own backing field.
+        /// </summary>
+        public event System.EventHandler<GetBOHolderDeletelistCompletedEventArgs> GetBOHolderDeletelistCompleted
+        {
+            add
+            {
+                System.EventHandler<GetBOHolderDeletelistCompletedEventArgs> inValue = cd3b1083a7d8d33efed21502b8beee93b;
+                System.EventHandler<GetBOHolderDeletelistCompletedEventArgs> eventHandler;
+                do
+                {
+                    eventHandler = inValue;
+                    System.EventHandler<GetBOHolderDeletelistCompletedEventArgs> value2 = (System.EventHandler<GetBOHolderDeletelistCompletedEventArgs>)System.Delegate.Combine(eventHandler, value);
+                    inValue = System.Threading.Interlocked.CompareExchange(ref cd3b1083a7d8d33efed21502b8beee93b, value2, eventHandler);
+                }
+                while ((object)inValue != eventHandler);
+            }
+            remove
+            {
+                System.EventHandler<GetBOHolderDeletelistCompletedEventArgs> inValue = cd3b1083a7d8d33efed21502b8beee93b;
+                System.EventHandler<GetBOHolderDeletelistCompletedEventArgs> eventHandler;
+                do
+                {
+                    eventHandler = inValue;
+                    System.EventHandler<GetBOHolderDeletelistCompletedEventArgs> value2 = (System.EventHandler<GetBOHolderDeletelistCompletedEventArgs>)System.Delegate.Remove(eventHandler, value);
+                    inValue = System.Threading.Interlocked.CompareExchange(ref cd3b1083a7d8d33efed21502b8beee93b, value2, eventHandler);
+                }
+                while ((object)inValue != eventHandler);
+            }
+        }
+
+        /// <summary>
+        /// Same lock-free add and remove as above, over its own backing field.
+        /// </summary>
+        public event System.EventHandler<SaveBOHolderRevertlistCompletedEventArgs> SaveBOHolderRevertlistCompleted
+        {
+            add
+            {
+                System.EventHandler<SaveBOHolderRevertlistCompletedEventArgs> inValue = ce13571f3609026f2331496799d5334fb;
+                System.EventHandler<SaveBOHolderRevertlistCompletedEventArgs> eventHandler;
+                do
+                {
+                    eventHandler = inValue;
+                    System.EventHandler<SaveBOHolderRevertlistCompletedEventArgs> value2 = (System.EventHandler<SaveBOHolderRevertlistCompletedEventArgs>)System.Delegate.Combine(eventHandler, value);
+                    inValue = System.Threading.Interlocked.CompareExchange(ref ce13571f3609026f2331496799d5334fb, value2, eventHandler);
+                }
+                while ((object)inValue != eventHandler);
+            }
+            remove
+            {
+                System.EventHandler<SaveBOHolderRevertlistCompletedEventArgs> inValue = ce13571f3609026f2331496799d5334fb;
+                System.EventHandler<SaveBOHolderRevertlistCompletedEventArgs> eventHandler;
+                do
+                {
+                    eventHandler = inValue;
+                    System.EventHandler<SaveBOHolderRevertlistCompletedEventArgs> value2 = (System.EventHandler<SaveBOHolderRevertlistCompletedEventArgs>)System.Delegate.Remove(eventHandler, value);
+                    inValue = System.Threading.Interlocked.CompareExchange(ref ce13571f3609026f2331496799d5334fb, value2, eventHandler);
+                }
+                while ((object)inValue != eventHandler);
+            }
+        }
+
+        /// <summary>
+        /// Same lock-free add and remove as above, over its own backing field.
+        /// </summary>
+        public event System.EventHandler<GetDataForBOHolderDeletionCompletedEventArgs> GetDataForBOHolderDeletionCompleted
+        {
+            add
+            {
+                System.EventHandler<GetDataForBOHolderDeletionCompletedEventArgs> inValue = c1ab403e486eb37c51f28d55e30abc26f;
+                System.EventHandler<GetDataForBOHolderDeletionCompletedEventArgs> eventHandler;
+                do
+                {
+                    eventHandler = inValue;
+                    System.EventHandler<GetDataForBOHolderDeletionCompletedEventArgs> value2 = (System.EventHandler<GetDataForBOHolderDeletionCompletedEventArgs>)System.Delegate.Combine(eventHandler, value);
+                    inValue = System.Threading.Interlocked.CompareExchange(ref c1ab403e486eb37c51f28d55e30abc26f, value2, eventHandler);
+                }
+                while ((object)inValue != eventHandler);
+            }
+            remove
+            {
+                System.EventHandler<GetDataForBOHolderDeletionCompletedEventArgs> inValue = c1ab403e486eb37c51f28d55e30abc26f;
+                System.EventHandler<GetDataForBOHolderDeletionCompletedEventArgs> eventHandler;
+                do
+                {
+                    eventHandler = inValue;
+                    System.EventHandler<GetDataForBOHolderDeletionCompletedEventArgs> value2 = (System.EventHandler<GetDataForBOHolderDeletionCompletedEventArgs>)System.Delegate.Remove(eventHandler, value);
+                    inValue = System.Threading.Interlocked.CompareExchange(ref c1ab403e486eb37c51f28d55e30abc26f, value2, eventHandler);
+                }
+                while ((object)inValue != eventHandler);
+            }
+        }
+
+        /// <summary>
+        /// Same lock-free add and remove as above, over its own backing field.
+        /// </summary>
+        public event System.EventHandler<SaveBOHolderDeletionCompletedEventArgs> SaveBOHolderDeletionCompleted
+        {
+            add
+            {
+                System.EventHandler<SaveBOHolderDeletionCompletedEventArgs> inValue = c70def0a274035775ca90383d8d75ff9f;
+                System.EventHandler<SaveBOHolderDeletionCompletedEventArgs> eventHandler;
+                do
+                {
+                    eventHandler = inValue;
+                    System.EventHandler<SaveBOHolderDeletionCompletedEventArgs> value2 = (System.EventHandler<SaveBOHolderDeletionCompletedEventArgs>)System.Delegate.Combine(eventHandler, value);
+                    inValue = System.Threading.Interlocked.CompareExchange(ref c70def0a274035775ca90383d8d75ff9f, value2, eventHandler);
+                }
+                while ((object)inValue != eventHandler);
+            }
+            remove
+            {
+                System.EventHandler<SaveBOHolderDeletionCompletedEventArgs> inValue = c70def0a274035775ca90383d8d75ff9f;
+                System.EventHandler<SaveBOHolderDeletionCompletedEventArgs> eventHandler;
+                do
+                {
+                    eventHandler = inValue;
+                    System.EventHandler<SaveBOHolderDeletionCompletedEventArgs> value2 = (System.EventHandler<SaveBOHolderDeletionCompletedEventArgs>)System.Delegate.Remove(eventHandler, value);
+                    inValue = System.Threading.Interlocked.CompareExchange(ref c70def0a274035775ca90383d8d75ff9f, value2, eventHandler);
+                }
+                while ((object)inValue != eventHandler);
+            }
+        }
+
+        /// <summary>
+        /// Same lock-free add and remove as above, over its own backing field.
+        /// </summary>
+        public event System.EventHandler<GetBOHolderDelModifyListCompletedEventArgs> GetBOHolderDelModifyListCompleted
+        {
+            add
+            {
+                System.EventHandler<GetBOHolderDelModifyListCompletedEventArgs> inValue = c931823161b1427cbe67f3944fd1289ea;
+                System.EventHandler<GetBOHolderDelModifyListCompletedEventArgs> eventHandler;
+                do
+                {
+                    eventHandler = inValue;
+                    System.EventHandler<GetBOHolderDelModifyListCompletedEventArgs> value2 = (System.EventHandler<GetBOHolderDelModifyListCompletedEventArgs>)System.Delegate.Combine(eventHandler, value);
+                    inValue = System.Threading.Interlocked.CompareExchange(ref c931823161b1427cbe67f3944fd1289ea, value2, eventHandler);
+                }
+                while ((object)inValue != eventHandler);
+            }
+            remove
+            {
+                System.EventHandler<GetBOHolderDelModifyListCompletedEventArgs> inValue = c931823161b1427cbe67f3944fd1289ea;
+                System.EventHandler<GetBOHolderDelModifyListCompletedEventArgs> eventHandler;
+                do
+                {
+                    eventHandler = inValue;
+                    System.EventHandler<GetBOHolderDelModifyListCompletedEventArgs> value2 = (System.EventHandler<GetBOHolderDelModifyListCompletedEventArgs>)System.Delegate.Remove(eventHandler, value);
+                    inValue = System.Threading.Interlocked.CompareExchange(ref c931823161b1427cbe67f3944fd1289ea, value2, eventHandler);
+                }
+                while ((object)inValue != eventHandler);
+            }
+        }
+
+        /// <summary>
+        /// Same lock-free add and remove as above, over its own backing field.
+        /// </summary>
+        public event System.EventHandler<GetBoidBuyerhelpdataCompletedEventArgs> GetBoidBuyerhelpdataCompleted
+        {
+            add
+            {
+                System.EventHandler<GetBoidBuyerhelpdataCompletedEventArgs> inValue = c2acfaeebe43440b43e1c306c0e158bb9;
+                System.EventHandler<GetBoidBuyerhelpdataCompletedEventArgs> eventHandler;
+                do
+                {
+                    eventHandler = inValue;
+                    System.EventHandler<GetBoidBuyerhelpdataCompletedEventArgs> value2 = (System.EventHandler<GetBoidBuyerhelpdataCompletedEventArgs>)System.Delegate.Combine(eventHandler, value);
+                    inValue = System.Threading.Interlocked.CompareExchange(ref c2acfaeebe43440b43e1c306c0e158bb9, value2, eventHandler);
+                }
+                while ((object)inValue != eventHandler);
+            }
+            remove
+            {
+                System.EventHandler<GetBoidBuyerhelpdataCompletedEventArgs> inValue = c2acfaeebe43440b43e1c306c0e158bb9;
+                System.EventHandler<GetBoidBuyerhelpdataCompletedEventArgs> eventHandler;
+                do
+                {
+                    eventHandler = inValue;
+                    System.EventHandler<GetBoidBuyerhelpdataCompletedEventArgs> value2 = (System.EventHandler<GetBoidBuyerhelpdataCompletedEventArgs>)System.Delegate.Remove(eventHandler, value);
+                    inValue = System.Threading.Interlocked.CompareExchange(ref c2acfaeebe43440b43e1c306c0e158bb9, value2, eventHandler);
+                }
+                while ((object)inValue != eventHandler);
+            }
+        }
+
+        /// <summary>
+        /// Same lock-free add and remove as above, over its own backing field.
+        /// </summary>
+        public event System.EventHandler<SaveBeneficiaryBuyersDtlsCompletedEventArgs> SaveBeneficiaryBuyersDtlsCompleted
+        {
+            add
+            {
+                System.EventHandler<SaveBeneficiaryBuyersDtlsCompletedEventArgs> inValue = c38736d335f44cd96421caf9b5ba62b24;
+                System.EventHandler<SaveBeneficiaryBuyersDtlsCompletedEventArgs> eventHandler;
+                do
+                {
+                    eventHandler = inValue;
+                    System.EventHandler<SaveBeneficiaryBuyersDtlsCompletedEventArgs> value2 = (System.EventHandler<SaveBeneficiaryBuyersDtlsCompletedEventArgs>)System.Delegate.Combine(eventHandler, value);
+                    inValue = System.Threading.Interlocked.CompareExchange(ref c38736d335f44cd96421caf9b5ba62b24, value2, eventHandler);
+                }
+                while ((object)inValue != eventHandler);
+            }
+            remove
+            {
+                System.EventHandler<SaveBeneficiaryBuyersDtlsCompletedEventArgs> inValue = c38736d335f44cd96421caf9b5ba62b24;
+                System.EventHandler<SaveBeneficiaryBuyersDtlsCompletedEventArgs> eventHandler;
+                do
+                {
+                    eventHandler = inValue;
+                    System.EventHandler<SaveBeneficiaryBuyersDtlsCompletedEventArgs> value2 = (System.EventHandler<SaveBeneficiaryBuyersDtlsCompletedEventArgs>)System.Delegate.Remove(eventHandler, value);
+                    inValue = System.Threading.Interlocked.CompareExchange(ref c38736d335f44cd96421caf9b5ba62b24, value2, eventHandler);
+                }
+                while ((object)inValue != eventHandler);
+            }
+        }
+
+        /// <summary>
+        /// Same lock-free add and remove as above, over its own backing field.
+        /// </summary>
+        public event System.EventHandler<GetbuyersdataforentryCompletedEventArgs> GetbuyersdataforentryCompleted
+        {
+            add
+            {
+                System.EventHandler<GetbuyersdataforentryCompletedEventArgs> inValue = c80473765c72adbae7276ba1a0f59e0a8;
+                System.EventHandler<GetbuyersdataforentryCompletedEventArgs> eventHandler;
+                do
+                {
+                    eventHandler = inValue;
+                    System.EventHandler<GetbuyersdataforentryCompletedEventArgs> value2 = (System.EventHandler<GetbuyersdataforentryCompletedEventArgs>)System.Delegate.Combine(eventHandler, value);
+                    inValue = System.Threading.Interlocked.CompareExchange(ref c80473765c72adbae7276ba1a0f59e0a8, value2, eventHandler);
+                }
+                while ((object)inValue != eventHandler);
+            }
+            remove
+            {
+                System.EventHandler<GetbuyersdataforentryCompletedEventArgs> inValue = c80473765c72adbae7276ba1a0f59e0a8;
+                System.EventHandler<GetbuyersdataforentryCompletedEventArgs> eventHandler;
+                do
+                {
+                    eventHandler = inValue;
+                    System.EventHandler<GetbuyersdataforentryCompletedEventArgs> value2 = (System.EventHandler<GetbuyersdataforentryCompletedEventArgs>)System.Delegate.Remove(eventHandler, value);
+                    inValue = System.Threading.Interlocked.CompareExchange(ref c80473765c72adbae7276ba1a0f59e0a8, value2, eventHandler);
+                }
+                while ((object)inValue != eventHandler);
+            }
+        }
+
+        /// <summary>
+        /// Same lock-free add and remove as above, over its own backing field.
+        /// </summary>
+        public event System.EventHandler<GetOffmktBuyersRegDataCompletedEventArgs> GetOffmktBuyersRegDataCompleted
+        {
+            add
+            {
+                System.EventHandler<GetOffmktBuyersRegDataCompletedEventArgs> inValue = c9d1057e92d239cd2c26382b7fab506d3;
+                System.EventHandler<GetOffmktBuyersRegDataCompletedEventArgs> eventHandler;
+                do
+                {
+                    eventHandler = inValue;
+                    System.EventHandler<GetOffmktBuyersRegDataCompletedEventArgs> value2 = (System.EventHandler<GetOffmktBuyersRegDataCompletedEventArgs>)System.Delegate.Combine(eventHandler, value);
+                    inValue = System.Threading.Interlocked.CompareExchange(ref c9d1057e92d239cd2c26382b7fab506d3, value2, eventHandler);
+                }
+                while ((object)inValue != eventHandler);
+            }
+            remove
+            {
+                System.EventHandler<GetOffmktBuyersRegDataCompletedEventArgs> inValue = c9d1057e92d239cd2c26382b7fab506d3;
+                System.EventHandler<GetOffmktBuyersRegDataCompletedEventArgs> eventHandler;
+                do
+                {
+                    eventHandler = inValue;
+                    System.EventHandler<GetOffmktBuyersRegDataCompletedEventArgs> value2 = (System.EventHandler<GetOffmktBuyersRegDataCompletedEventArgs>)System.Delegate.Remove(eventHandler, value);
+                    inValue = System.Threading.Interlocked.CompareExchange(ref c9d1057e92d239cd2c26382b7fab506d3, value2, eventHandler);
+                }
+                while ((object)inValue != eventHandler);
+            }
+        }
+
+        /// <summary>
+        /// Same lock-free add and remove as above, over its own backing field.
+        /// </summary>
+        public event System.EventHandler<GetBenBuyerVerifyUnverifyCompletedEventArgs> GetBenBuyerVerifyUnverifyCompleted
+        {
+            add
+            {
+                System.EventHandler<GetBenBuyerVerifyUnverifyCompletedEventArgs> inValue = c04ce20083ed087e7a0d3ed76773b6807;
+                System.EventHandler<GetBenBuyerVerifyUnverifyCompletedEventArgs> eventHandler;
+                do
+                {
+                    eventHandler = inValue;
+                    System.EventHandler<GetBenBuyerVerifyUnverifyCompletedEventArgs> value2 = (System.EventHandler<GetBenBuyerVerifyUnverifyCompletedEventArgs>)System.Delegate.Combine(eventHandler, value);
+                    inValue = System.Threading.Interlocked.CompareExchange(ref c04ce20083ed087e7a0d3ed76773b6807, value2, eventHandler);
+                }
+                while ((object)inValue != eventHandler);
+            }
+            remove
+            {
+                System.EventHandler<GetBenBuyerVerifyUnverifyCompletedEventArgs> inValue = c04ce20083ed087e7a0d3ed76773b6807;
+                System.EventHandler<GetBenBuyerVerifyUnverifyCompletedEventArgs> eventHandler;
+                do
+                {
+                    eventHandler = inValue;
+                    System.EventHandler<GetBenBuyerVerifyUnverifyCompletedEventArgs> value2 = (System.EventHandler<GetBenBuyerVerifyUnverifyCompletedEventArgs>)System.Delegate.Remove(eventHandler, value);
+                    inValue = System.Threading.Interlocked.CompareExchange(ref c04ce20083ed087e7a0d3ed76773b6807, value2, eventHandler);
+                }
+                while ((object)inValue != eventHandler);
+            }
+        }
+
+        /// <summary>
+        /// Hands the synchronous GetAccountSubGroup call to Extensions.Task as a lambda and returns
+        /// nothing. The outcome reaches the caller only through GetAccountSubGroupCompleted: a
+        /// result on success, or the exception as Error on failure. An exception from the service
+        /// call is never thrown back to the code that called this method.
+        /// </summary>
+        public void GetAccountSubGroupAsync(object userState = null)
+        {
+            // The lambda captures userState, so the same object comes back in the event args
+            // whichever path completes.
+            Extensions.Task(c1cef1906bd87539de0d4324aeca6a874, () =>
+            {
+                try
+                {
+                    object result = GetAccountSubGroup();
+                    // The event args take a results array, and the single return value sits at
+                    // index 0. Error is null and Cancelled is always false because nothing here
+                    // can cancel. The ?. reads the event once, so if there are no subscribers the
+                    // result is dropped without an exception.
+                    GetAccountSubGroupCompleted?.Invoke(this, new GetAccountSubGroupCompletedEventArgs(new object[1]
+                    {
+                        result
+                    }, null, false, userState));
+                }
+                catch (Exception error)
+                {
+                    // On failure the results array is null. Handlers must check Error before
+                    // reading the result, since there is nothing at index 0 to read.
+                    GetAccountSubGroupCompleted?.Invoke(this, new GetAccountSubGroupCompletedEventArgs(null, error, false, userState));
+                }
+            });
+        }
+
+        /// <summary>
+        /// Same pattern as GetAccountSubGroupAsync. mSubGroupSC and vIUACT are forwarded to
+        /// SaveAccountSubGroup as given, with no checks here for null or empty values.
+        /// </summary>
+        public void SaveAccountSubGroupAsync(BelmeRa.Model.Masters.SubGroupSC mSubGroupSC, string vIUACT, object userState = null)
+        {
+            Extensions.Task(c1cef1906bd87539de0d4324aeca6a874, () =>
+            {
+                try
+                {
+                    object result = SaveAccountSubGroup(mSubGroupSC, vIUACT);
+                    // Success path: the save's return value goes at index 0, with Error null and
+                    // Cancelled false.
+                    SaveAccountSubGroupCompleted?.Invoke(this, new SaveAccountSubGroupCompletedEventArgs(new object[1]
+                    {
+                        result
+                    }, null, false, userState));
+                }
+                catch (Exception error)
+                {
+                    // Failure path: results are null and the exception becomes Error, so a failed
+                    // save reaches the same handler as a successful one.
+                    SaveAccountSubGroupCompleted?.Invoke(this, new SaveAccountSubGroupCompletedEventArgs(null, error, false, userState));
+                }
+            });
+        }
+
+        /// <summary>
+        /// Same pattern as GetAccountSubGroupAsync. vFirmNumber, the slip range and vSlipChar go to
+        /// GetIssueSlipDetails unchanged. Nothing here requires vStartSlipNo to be at most
+        /// vEndSlipNo, or either to be positive.
+        /// </summary>
+        public void GetIssueSlipDetailsAsync(int vFirmNumber, long vStartSlipNo, long vEndSlipNo, string vSlipChar, object userState = null)
+        {
+            Extensions.Task(c1cef1906bd87539de0d4324aeca6a874, () =>
+            {
+                try
+                {
+                    object result = GetIssueSlipDetails(vFirmNumber, vStartSlipNo, vEndSlipNo, vSlipChar);
+                    // The slip details go at index 0, with Error null and Cancelled false.
+                    GetIssueSlipDetailsCompleted?.Invoke(this, new GetIssueSlipDetailsCompletedEventArgs(new object[1]
+                    {
+                        result
+                    }, null, false, userState));
+                }
+                catch (Exception error)
+                {
+                    // Failure path: results are null and the exception is passed as Error together
+                    // with the caller's userState.
+                    GetIssueSlipDetailsCompleted?.Invoke(this, new GetIssueSlipDetailsCompletedEventArgs(null, error, false, userState));
+                }
+            });
+        }
+
+        /// <summary>
+        /// Same pattern as GetAccountSubGroupAsync. The whole vIssueInstructionBookParam object is
+        /// passed to GetDistintClientInstructionBook in a single call, and a null argument is
+        /// forwarded as null.
+        /// </summary>
+        public void GetDistintClientInstructionBookAsync(BelmeRa.Model.Masters.IssueInstructionBookParam vIssueInstructionBookParam, object userState = null)
+        {
+            Extensions.Task(c1cef1906bd87539de0d4324aeca6a874, () =>
+            {
+                try
+                {
+                    object result = GetDistintClientInstructionBook(vIssueInstructionBookParam);
+                    // The instruction book result goes at index 0, with Error null and Cancelled
+                    // false.
+                    GetDistintClientInstructionBookCompleted?.Invoke(this, new GetDistintClientInstructionBookCompletedEventArgs(new object[1]
+                    {
+                        result
+                    }, null, false, userState));
+                }
+                catch (Exception error)
+                {
+                    // Failure path: results are null and the exception is passed as Error, so
+                    // handlers must test Error before reading the result.
+                    GetDistintClientInstructionBookCompleted?.Invoke(this, new GetDistintClientInstructionBookCompletedEventArgs(null, error, false, userState));
+                }
+            });
+        }
+
+    }
+}

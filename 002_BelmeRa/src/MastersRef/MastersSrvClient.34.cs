@@ -1,0 +1,393 @@
+namespace BelmeRa.MastersRef {
+    using System;
+    using System.Diagnostics;
+    using System.ServiceModel;
+    using BelmeRa.UserConfig.Model;
+    using BelmeRa.UserConfig.BLL;
+    
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [DebuggerStepThroughAttribute()]
+    public partial class MastersSrvClient : System.ServiceModel.ClientBase<BelmeRa.MastersRef.MastersSrv>, BelmeRa.MastersRef.MastersSrv {
+        public void GetFamilyDetailsAsync(
+                    int OrgId, 
+                    object userState) {
+            new System.Threading.Tasks.TaskFactory().StartNew(() =>
+            {
+                BelmeRa.Model.ServiceResponse retValue = null;
+                Exception exceptions = null;
+                
+                try
+                {
+                    if (!ModuleHelper.IsBranchLogin)
+                    {
+                        if (!ModuleHelper.IsCloudDatabase)
+                        {
+                            retValue = new BelmeRa.BLL.
+                            Masters.FamilyMasterBLL(this.PSCUR).GetFamilyDetails(OrgId);
+                        }
+                        else
+                        {
+                            MastersSrvClient client = ServiceFactory.GetMasterClient();
+                            retValue = client.GetFamilyDetails(OrgId);
+                        }
+                    }
+                    else {
+                    MastersSrvClient client = ServiceFactory.GetMasterClient();
+                    retValue = client.GetFamilyDetails(OrgId);
+                    }
+                }
+                catch (Exception ex)
+                {
+                    exceptions = ex;
+                }
+
+                System.Windows.Threading.DispatcherOperation operation = System.Windows.Application.Current.Dispatcher.BeginInvoke(new Action(() => { 
+                    if ((this.GetFamilyDetailsCompleted != null)) {
+                        this.GetFamilyDetailsCompleted(this, new GetFamilyDetailsCompletedEventArgs(new object[] {
+                            retValue}, exceptions, false, userState));
+                    }
+                    exceptions = null; }));
+            }, System.Threading.CancellationToken.None, System.Threading.Tasks.TaskCreationOptions.DenyChildAttach, System.Threading.Tasks.TaskScheduler.Default);
+        }
+
+
+
+        public void SaveFamilyMasterDetailsAsync(
+                    BelmeRa.Model.Masters.FamilyMasterSC familyMasterSC, 
+                    string ClientDate, 
+                    object userState) {
+            new System.Threading.Tasks.TaskFactory().StartNew(() =>
+            {
+                string retValue = null;
+                Exception exceptions = null;
+                
+                try
+                {
+                    if (!ModuleHelper.IsBranchLogin)
+                    {
+                        if (!ModuleHelper.IsCloudDatabase)
+                        {
+                            retValue = new BelmeRa.BLL.
+                            Masters.FamilyMasterBLL(this.PSCUR).SaveFamilyDetails(familyMasterSC,ClientDate);
+                        }
+                        else
+                        {
+                            MastersSrvClient client = ServiceFactory.GetMasterClient();
+                            retValue = client.SaveFamilyMasterDetails(familyMasterSC, ClientDate);
+                        }
+                    }
+                    else { 
+                    MastersSrvClient client = ServiceFactory.GetMasterClient();
+                    retValue = client.SaveFamilyMasterDetails(familyMasterSC, ClientDate);
+                    }
+                }
+                catch (Exception ex)
+                {
+                    exceptions = ex;
+                }
+
+                System.Windows.Threading.DispatcherOperation operation = System.Windows.Application.Current.Dispatcher.BeginInvoke(new Action(() => { 
+                    if ((this.SaveFamilyMasterDetailsCompleted != null)) {
+                        this.SaveFamilyMasterDetailsCompleted(this, new SaveFamilyMasterDetailsCompletedEventArgs(new object[] {
+                            retValue}, exceptions, false, userState));
+                    }
+                    exceptions = null; }));
+            }, System.Threading.CancellationToken.None, System.Threading.Tasks.TaskCreationOptions.DenyChildAttach, System.Threading.Tasks.TaskScheduler.Default);
+        }
+
+        public void GetZoneDetailsAsync(
+            int OrgId, 
+            object userState) {
+            new System.Threading.Tasks.TaskFactory().StartNew(() =>
+            {
+                BelmeRa.Model.ServiceResponse retValue = null;
+                Exception exceptions = null;
+                
+                try
+                {
+                    if (!ModuleHelper.IsBranchLogin)
+                    {
+                        if (!ModuleHelper.IsCloudDatabase)
+                        {
+                            retValue = new BelmeRa.BLL.
+                            Masters.ZoneMasterBLL(this.PSCUR).GetZoneDetails(OrgId);
+                        }
+                        else
+                        {
+                            MastersSrvClient client = ServiceFactory.GetMasterClient();
+                            retValue = client.GetZoneDetails(OrgId);
+                        }
+                    }
+                    else {
+                    MastersSrvClient client = ServiceFactory.GetMasterClient();
+                    retValue = client.GetZoneDetails(OrgId);
+                    }
+                }
+                catch (Exception ex)
+                {
+                    exceptions = ex;
+                }
+
+                System.Windows.Application.Current.Dispatcher.BeginInvoke(new Action(() => { 
+                    if ((this.GetZoneDetailsCompleted != null)) {
+                        this.GetZoneDetailsCompleted(this, new GetZoneDetailsCompletedEventArgs(new object[] {
+                            retValue}, exceptions, false, userState));
+                    }
+                    exceptions = null; }));
+            }, System.Threading.CancellationToken.None, System.Threading.Tasks.TaskCreationOptions.DenyChildAttach, System.Threading.Tasks.TaskScheduler.Default);
+        }
+
+        public void SaveZoneDetailsAsync(
+                    BelmeRa.Model.Masters.ZoneMasterSC zoneMasterSC, 
+                    string ClientDate, 
+                    object userState) {
+            new System.Threading.Tasks.TaskFactory().StartNew(() =>
+            {
+                string retValue = null;
+                Exception exceptions = null;
+                
+                try
+                {
+                    if (!ModuleHelper.IsBranchLogin)
+                    {
+                        if (!ModuleHelper.IsCloudDatabase)
+                        {
+                            retValue = new BelmeRa.BLL.
+                            Masters.ZoneMasterBLL(this.PSCUR).SaveZoneDetails(zoneMasterSC, ClientDate);
+                        }
+                        else
+                        {
+                            MastersSrvClient client = ServiceFactory.GetMasterClient();
+                            retValue = client.SaveZoneDetails(zoneMasterSC, ClientDate);
+                        }
+                    }
+                    else { 
+                    MastersSrvClient client = ServiceFactory.GetMasterClient();
+                    retValue = client.SaveZoneDetails(zoneMasterSC, ClientDate);
+                    }
+                }
+                catch (Exception ex)
+                {
+                    exceptions = ex;
+                }
+
+                System.Windows.Threading.DispatcherOperation operation = System.Windows.Application.Current.Dispatcher.BeginInvoke(new Action(() => { 
+                    if ((this.SaveZoneDetailsCompleted != null)) {
+                        this.SaveZoneDetailsCompleted(this, new SaveZoneDetailsCompletedEventArgs(new object[] {
+                            retValue}, exceptions, false, userState));
+                    }
+                    exceptions = null; }));
+            }, System.Threading.CancellationToken.None, System.Threading.Tasks.TaskCreationOptions.DenyChildAttach, System.Threading.Tasks.TaskScheduler.Default);
+        }
+
+        public void GetRegionDetailsAsync(
+                    int OrgId, 
+                    object userState) {
+            new System.Threading.Tasks.TaskFactory().StartNew(() =>
+            {
+                BelmeRa.Model.ServiceResponse retValue = null;
+                Exception exceptions = null;
+                
+                try
+                {
+                    if (!ModuleHelper.IsBranchLogin)
+                    {
+                        if (!ModuleHelper.IsCloudDatabase)
+                        {
+                            retValue = new BelmeRa.BLL.
+                            Masters.RegionMasterBLL(this.PSCUR).GetRegionDetails(OrgId);
+                        }
+                        else
+                        {
+                            MastersSrvClient client = ServiceFactory.GetMasterClient();
+                            retValue = client.GetRegionDetails(OrgId);
+                        }
+                    }
+                    else { 
+                    MastersSrvClient client = ServiceFactory.GetMasterClient();
+                    retValue = client.GetRegionDetails(OrgId);
+                    }
+                }
+                catch (Exception ex)
+                {
+                    exceptions = ex;
+                }
+
+                System.Windows.Threading.DispatcherOperation operation = System.Windows.Application.Current.Dispatcher.BeginInvoke(new Action(() => { 
+                    if ((this.GetRegionDetailsCompleted != null)) {
+                        this.GetRegionDetailsCompleted(this, new GetRegionDetailsCompletedEventArgs(new object[] {
+                            retValue}, exceptions, false, userState));
+                    }
+                    exceptions = null; }));
+            }, System.Threading.CancellationToken.None, System.Threading.Tasks.TaskCreationOptions.DenyChildAttach, System.Threading.Tasks.TaskScheduler.Default);
+        }
+
+        public void SaveRegionDetailsAsync(
+                    BelmeRa.Model.Masters.RegionMasterSC regionMasterSC, 
+                    string ClientDate, 
+                    object userState) {
+            new System.Threading.Tasks.TaskFactory().StartNew(() =>
+            {
+                string retValue = null;
+                Exception exceptions = null;
+                
+                try
+                {
+                    if (!ModuleHelper.IsBranchLogin)
+                    {
+                        if (!ModuleHelper.IsCloudDatabase)
+                        {
+                            retValue = new BelmeRa.BLL.
+                            Masters.RegionMasterBLL(this.PSCUR).SaveRegionDetails(regionMasterSC, ClientDate);
+                        }
+                        else
+                        {
+                            MastersSrvClient client = ServiceFactory.GetMasterClient();
+                            retValue = client.SaveRegionDetails(regionMasterSC, ClientDate);
+                        }
+                    }
+                    else { 
+                    MastersSrvClient client = ServiceFactory.GetMasterClient();
+                    retValue = client.SaveRegionDetails(regionMasterSC, ClientDate);
+                    }
+                }
+                catch (Exception ex)
+                {
+                    exceptions = ex;
+                }
+
+                System.Windows.Threading.DispatcherOperation operation = System.Windows.Application.Current.Dispatcher.BeginInvoke(new Action(() => { 
+                    if ((this.SaveRegionDetailsCompleted != null)) {
+                        this.SaveRegionDetailsCompleted(this, new SaveRegionDetailsCompletedEventArgs(new object[] {
+                            retValue}, exceptions, false, userState));
+                    }
+                    exceptions = null; }));
+            }, System.Threading.CancellationToken.None, System.Threading.Tasks.TaskCreationOptions.DenyChildAttach, System.Threading.Tasks.TaskScheduler.Default);
+        }
+
+        public void GetStopSlipAsync(
+                    BelmeRa.Model.Masters.StopSlipParamSC stopSlipParamSC, 
+                    object userState) {
+            new System.Threading.Tasks.TaskFactory().StartNew(() =>
+            {
+                BelmeRa.Model.ServiceResponse retValue = null;
+                string csmrText = string.Empty;
+                Exception exceptions = null;
+                
+                try
+                {
+                    if (!ModuleHelper.IsBranchLogin)
+                    {
+                        if (!ModuleHelper.IsCloudDatabase)
+                        {
+                            retValue = new BelmeRa.BLL.
+                            Masters.StopDestroySlipBLL(this.PSCUR).GetStopSlip(stopSlipParamSC, ref csmrText);
+                        }
+                        else
+                        {
+                            MastersSrvClient client = ServiceFactory.GetMasterClient();
+                            retValue = client.GetStopSlip(out csmrText, stopSlipParamSC);
+                        }
+                    }
+                    else { 
+                    MastersSrvClient client = ServiceFactory.GetMasterClient();
+                    retValue = client.GetStopSlip(out csmrText, stopSlipParamSC);
+                    }
+                }
+                catch (Exception ex)
+                {
+                    exceptions = ex;
+                }
+
+                System.Windows.Threading.DispatcherOperation operation = System.Windows.Application.Current.Dispatcher.BeginInvoke(new Action(() => { 
+                    if ((this.GetStopSlipCompleted != null)) {
+                        this.GetStopSlipCompleted(this, new GetStopSlipCompletedEventArgs(new object[] {
+                            retValue,
+                            csmrText}, exceptions, false, userState));
+                    }
+                    exceptions = null; }));
+            }, System.Threading.CancellationToken.None, System.Threading.Tasks.TaskCreationOptions.DenyChildAttach, System.Threading.Tasks.TaskScheduler.Default);
+        }
+
+        public void GetAllStoppedSlipAsync(
+                    int OrgId, 
+                    BelmeRa.Model.WindowType ApplicaitonType, 
+                    object userState) {
+            new System.Threading.Tasks.TaskFactory().StartNew(() =>
+            {
+                BelmeRa.Model.ServiceResponse retValue = null;
+                Exception exceptions = null;
+                
+                try
+                {
+                    if (!ModuleHelper.IsBranchLogin)
+                    {
+                        if (!ModuleHelper.IsCloudDatabase)
+                        {
+                            retValue = new BelmeRa.BLL.
+                            Masters.StopDestroySlipBLL(this.PSCUR).GetAllStoppedSlip(OrgId, ApplicaitonType);
+                        }
+                        else
+                        {
+                            MastersSrvClient client = ServiceFactory.GetMasterClient();
+                            retValue = client.GetAllStoppedSlip(OrgId, ApplicaitonType);
+                        }
+                    }
+                    else { 
+                    MastersSrvClient client = ServiceFactory.GetMasterClient();
+                    retValue = client.GetAllStoppedSlip(OrgId, ApplicaitonType);
+                    }
+                }
+                catch (Exception ex)
+                {
+                    exceptions = ex;
+                }
+
+                System.Windows.Threading.DispatcherOperation operation = System.Windows.Application.Current.Dispatcher.BeginInvoke(new Action(() => { 
+                    if ((this.GetAllStoppedSlipCompleted != null)) {
+                        this.GetAllStoppedSlipCompleted(this, new GetAllStoppedSlipCompletedEventArgs(new object[] {
+                            retValue}, exceptions, false, userState));
+                    }
+                    exceptions = null; }));
+            }, System.Threading.CancellationToken.None, System.Threading.Tasks.TaskCreationOptions.DenyChildAttach, System.Threading.Tasks.TaskScheduler.Default);
+        }
+
+        public void GetAllInstructionAsync(
+                    BelmeRa.Model.Masters.SlipInformation.SlipInfoSC slipInfoSC, 
+                    int OrgId, 
+                    int Branch_ID, 
+                    BelmeRa.Model.WindowType ApplicaitonType, 
+                    object userState) {
+            new System.Threading.Tasks.TaskFactory().StartNew(() =>
+            {
+                BelmeRa.Model.ServiceResponse retValue = null;
+                Exception exceptions = null;
+                
+                try
+                {
+                    if (!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase)
+                    {
+                        retValue = new BelmeRa.BLL.
+                        Masters.StopDestroySlipBLL(this.PSCUR).GetAllInstructions(slipInfoSC, OrgId, Branch_ID, ApplicaitonType);
+                    }
+                    else { 
+                    MastersSrvClient client = ServiceFactory.GetMasterClient();
+                    retValue = client.GetAllInstruction(slipInfoSC, OrgId, Branch_ID, ApplicaitonType);
+                    }
+                }
+                catch (Exception ex)
+                {
+                    exceptions = ex;
+                }
+
+                System.Windows.Threading.DispatcherOperation operation = System.Windows.Application.Current.Dispatcher.BeginInvoke(new Action(() => { 
+                    if ((this.GetAllInstructionCompleted != null)) {
+                        this.GetAllInstructionCompleted(this, new GetAllInstructionCompletedEventArgs(new object[] {
+                            retValue}, exceptions, false, userState));
+                    }
+                    exceptions = null; }));
+            }, System.Threading.CancellationToken.None, System.Threading.Tasks.TaskCreationOptions.DenyChildAttach, System.Threading.Tasks.TaskScheduler.Default);
+        }
+    }
+}

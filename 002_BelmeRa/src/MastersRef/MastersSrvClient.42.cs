@@ -1,0 +1,390 @@
+namespace BelmeRa.MastersRef {
+    public partial class MastersSrvClient : System.ServiceModel.ClientBase<BelmeRa.MastersRef.MastersSrv>, BelmeRa.MastersRef.MastersSrv {
+        
+        /// <summary>
+        /// Loads ACCLSISINDET data for the given criteria and reports it only through
+        /// GetACCLSISINDETCompleted. The method returns before any lookup runs.
+        /// </summary>
+        public void GetACCLSISINDETAsync(BelmeRa.Model.Masters.Client.DocumentsReceivedSC searchCriteria) {
+            object asyncState = null;
+            // The work is queued on the application's UI dispatcher, not a worker thread. The
+            // lookup therefore runs later on the UI thread, after the caller's current dispatcher
+            // work has finished.
+            System.Windows.Application.Current.Dispatcher.BeginInvoke(new System.Action(() => {
+                        System.Exception exception = null;
+                        BelmeRa.Model.ServiceResponse ServResponse = null;
+                        try {
+                            // The local business layer is used only for a non-branch login on a
+                            // non-cloud database. A branch login or a cloud database sends the
+                            // call through the remote masters service instead.
+                            if ((ModuleHelper.IsBranchLogin == false)) {
+                                if ((ModuleHelper.IsCloudDatabase == false)) {
+                                    ServResponse = new BLL.Masters.DocumentsReceivedBLL(DBConnectionString).GetACCLSISINDET(searchCriteria);
+                                }
+                                else {
+                                    MastersSrvClient client = ServiceFactory.GetMastersSrvClient();
+                                    ServResponse = client.GetACCLSISINDET(searchCriteria);
+                                }
+                            }
+                            else {
+                                MastersSrvClient client = ServiceFactory.GetMastersSrvClient();
+                                ServResponse = client.GetACCLSISINDET(searchCriteria);
+                            }
+                        }
+                        catch (System.Exception ex) {
+                            // Failures are caught and passed to the completion event rather than
+                            // thrown. The caller never sees an exception directly and must check
+                            // the event args' error.
+                            exception = ex;
+                        }
+                        // Completion is posted as a separate dispatcher item. Handlers never run
+                        // inside the lookup's own dispatcher item; they run after it returns.
+                        System.Windows.Application.Current.Dispatcher.BeginInvoke(new System.Action(() => {
+                                    if ((this.GetACCLSISINDETCompleted != null)) {
+                                        // The result goes in a single-element array. Cancellation
+                                        // is always reported as false and the user state is always
+                                        // null, so handlers cannot tell concurrent calls apart by
+                                        // state.
+                                        this.GetACCLSISINDETCompleted(this, new GetACCLSISINDETCompletedEventArgs(new object[1] {
+                                                        ServResponse}, exception, false, asyncState));
+                                    }
+                                    exception = null;
+                                }));
+                    }));
+        }
+        
+        /// <summary>
+        /// Saves received-document details under the given user name and reports the outcome
+        /// through SaveDocumentReceivedDetailsCompleted.
+        /// </summary>
+        public void SaveDocumentReceivedDetailsAsync(BelmeRa.Model.Masters.Client.DocumentsReceivedSC searchCriteria, string _UserName) {
+            object asyncState = null;
+            System.Windows.Application.Current.Dispatcher.BeginInvoke(new System.Action(() => {
+                        System.Exception exception = null;
+                        // The result starts as an empty string, not null. On failure, handlers
+                        // receive an empty string together with the exception.
+                        string SaveResult = string.Empty;
+                        try {
+                            // This single combined test routes the same way as the nested checks
+                            // in the other methods: local only when both flags are false, remote
+                            // otherwise.
+                            if (((ModuleHelper.IsBranchLogin == false) 
+                                        && (ModuleHelper.IsCloudDatabase == false))) {
+                                SaveResult = new BLL.Masters.DocumentsReceivedBLL(DBConnectionString).SaveDocumentReceivedDetails(searchCriteria, _UserName);
+                            }
+                            else {
+                                MastersSrvClient client = ServiceFactory.GetMastersSrvClient();
+                                SaveResult = client.SaveDocumentReceivedDetails(searchCriteria, _UserName);
+                            }
+                        }
+                        catch (System.Exception ex) {
+                            exception = ex;
+                        }
+                        System.Windows.Application.Current.Dispatcher.BeginInvoke(new System.Action(() => {
+                                    if ((this.SaveDocumentReceivedDetailsCompleted != null)) {
+                                        this.SaveDocumentReceivedDetailsCompleted(this, new SaveDocumentReceivedDetailsCompletedEventArgs(new object[1] {
+                                                        SaveResult}, exception, false, asyncState));
+                                    }
+                                    exception = null;
+                                }));
+                    }));
+        }
+        
+        /// <summary>
+        /// Fetches received-document details for the criteria. Routing, error capture and
+        /// completion posting follow the same pattern as GetACCLSISINDETAsync.
+        /// </summary>
+        public void GetDocumentReceivedDetailsAsync(BelmeRa.Model.Masters.Client.DocumentsReceivedSC searchCriteria) {
+            object asyncState = null;
+            System.Windows.Application.Current.Dispatcher.BeginInvoke(new System.Action(() => {
+                        System.Exception exception = null;
+                        // Stays null if the call throws, so handlers must check the error before
+                        // using the response.
+                        BelmeRa.Model.ServiceResponse ServResponse = null;
+                        try {
+                            if ((ModuleHelper.IsBranchLogin == false)) {
+                                if ((ModuleHelper.IsCloudDatabase == false)) {
+                                    ServResponse = new BLL.Masters.DocumentsReceivedBLL(DBConnectionString).GetDocumentReceivedDetails(searchCriteria);
+                                }
+                                else {
+                                    MastersSrvClient client = ServiceFactory.GetMastersSrvClient();
+                                    ServResponse = client.GetDocumentReceivedDetails(searchCriteria);
+                                }
+                            }
+                            else {
+                                MastersSrvClient client = ServiceFactory.GetMastersSrvClient();
+                                ServResponse = client.GetDocumentReceivedDetails(searchCriteria);
+                            }
+                        }
+                        catch (System.Exception ex) {
+                            exception = ex;
+                        }
+                        System.Windows.Application.Current.Dispatcher.BeginInvoke(new System.Action(() => {
+                                    if ((this.GetDocumentReceivedDetailsCompleted != null)) {
+                                        this.GetDocumentReceivedDetailsCompleted(this, new GetDocumentReceivedDetailsCompletedEventArgs(new object[1] {
+                                                        ServResponse}, exception, false, asyncState));
+                                    }
+                                    exception = null;
+                                }));
+                    }));
+        }
+        
+        /// <summary>
+        /// Fetches freeze-account details. The local path uses FreezeAccountsBLL; every other login
+        /// goes to the remote service.
+        /// </summary>
+        public void GetFreezeAccountsDetailsAsync(BelmeRa.Model.Masters.Client.FreezeAccountsSC searchCriteria) {
+            object asyncState = null;
+            System.Windows.Application.Current.Dispatcher.BeginInvoke(new System.Action(() => {
+                        System.Exception exception = null;
+                        BelmeRa.Model.ServiceResponse ServResponse = null;
+                        try {
+                            if ((ModuleHelper.IsBranchLogin == false)) {
+                                if ((ModuleHelper.IsCloudDatabase == false)) {
+                                    ServResponse = new BLL.Masters.FreezeAccountsBLL(DBConnectionString).GetFreezeAccountsDetails(searchCriteria);
+                                }
+                                else {
+                                    MastersSrvClient client = ServiceFactory.GetMastersSrvClient();
+                                    ServResponse = client.GetFreezeAccountsDetails(searchCriteria);
+                                }
+                            }
+                            else {
+                                MastersSrvClient client = ServiceFactory.GetMastersSrvClient();
+                                ServResponse = client.GetFreezeAccountsDetails(searchCriteria);
+                            }
+                        }
+                        catch (System.Exception ex) {
+                            exception = ex;
+                        }
+                        System.Windows.Application.Current.Dispatcher.BeginInvoke(new System.Action(() => {
+                                    if ((this.GetFreezeAccountsDetailsCompleted != null)) {
+                                        this.GetFreezeAccountsDetailsCompleted(this, new GetFreezeAccountsDetailsCompletedEventArgs(new object[1] {
+                                                        ServResponse}, exception, false, asyncState));
+                                    }
+                                    exception = null;
+                                }));
+                    }));
+        }
+        
+        /// <summary>
+        /// Saves freeze-account details. Unlike the received-document save, it yields a
+        /// ServiceResponse rather than a string.
+        /// </summary>
+        public void SaveFreezeAccountsDetailsAsync(BelmeRa.Model.Masters.Client.FreezeAccountsSC searchCriteria, string _UserName) {
+            object asyncState = null;
+            System.Windows.Application.Current.Dispatcher.BeginInvoke(new System.Action(() => {
+                        System.Exception exception = null;
+                        // Stays null on failure, so handlers should read the error first.
+                        BelmeRa.Model.ServiceResponse SaveResult = null;
+                        try {
+                            if (((ModuleHelper.IsBranchLogin == false) 
+                                        && (ModuleHelper.IsCloudDatabase == false))) {
+                                SaveResult = new BLL.Masters.FreezeAccountsBLL(DBConnectionString).SaveFreezeAccountsDetails(searchCriteria, _UserName);
+                            }
+                            else {
+                                MastersSrvClient client = ServiceFactory.GetMastersSrvClient();
+                                SaveResult = client.SaveFreezeAccountsDetails(searchCriteria, _UserName);
+                            }
+                        }
+                        catch (System.Exception ex) {
+                            exception = ex;
+                        }
+                        System.Windows.Application.Current.Dispatcher.BeginInvoke(new System.Action(() => {
+                                    if ((this.SaveFreezeAccountsDetailsCompleted != null)) {
+                                        this.SaveFreezeAccountsDetailsCompleted(this, new SaveFreezeAccountsDetailsCompletedEventArgs(new object[1] {
+                                                        SaveResult}, exception, false, asyncState));
+                                    }
+                                    exception = null;
+                                }));
+                    }));
+        }
+        
+        /// <summary>
+        /// Asks how many entries match the reference number for the department and control. The
+        /// count arrives through CheckRefNoCompleted.
+        /// </summary>
+        public void CheckRefNoAsync(int deptId, string control) {
+            object asyncState = null;
+            System.Windows.Application.Current.Dispatcher.BeginInvoke(new System.Action(() => {
+                        System.Exception exception = null;
+                        // Stays 0 if the call throws. A zero count on its own cannot be told from
+                        // a failed check unless the error is examined.
+                        int count = 0;
+                        try {
+                            if ((ModuleHelper.IsBranchLogin == false)) {
+                                if ((ModuleHelper.IsCloudDatabase == false)) {
+                                    var bll = new BLL.Masters.POAMasterBLL(DBConnectionString);
+                                    count = bll.CheckRefNo(deptId, control);
+                                }
+                                else {
+                                    var client = ServiceFactory.GetMastersSrvClient();
+                                    count = client.CheckRefNo(deptId, control);
+                                }
+                            }
+                            else {
+                                var client = ServiceFactory.GetMastersSrvClient();
+                                count = client.CheckRefNo(deptId, control);
+                            }
+                        }
+                        catch (System.Exception ex) {
+                            exception = ex;
+                        }
+                        System.Windows.Application.Current.Dispatcher.BeginInvoke(new System.Action(() => {
+                                    // The handler list is read when the completion item runs. A
+                                    // subscriber attached after this call but before completion is
+                                    // still notified.
+                                    if ((this.CheckRefNoCompleted != null)) {
+                                        this.CheckRefNoCompleted(this, new CheckRefNoCompletedEventArgs(new object[1] {
+                                                        count}, exception, false, asyncState));
+                                    }
+                                    exception = null;
+                                }));
+                    }));
+        }
+        
+        /// <summary>
+        /// Fetches power-of-attorney master details for a department. The fromFunction value is
+        /// passed through unchanged on both the local and remote paths.
+        /// </summary>
+        public void GetPOAMasterDetailsAsync(int deptId, string fromFunction) {
+            object asyncState = null;
+            System.Windows.Application.Current.Dispatcher.BeginInvoke(new System.Action(() => {
+                        System.Exception exception = null;
+                        // The local variable shares its name with the ServiceResponse type but
+                        // holds the fetched response. It is null if the call fails.
+                        BelmeRa.Model.ServiceResponse ServiceResponse = null;
+                        try {
+                            if ((ModuleHelper.IsBranchLogin == false)) {
+                                if ((ModuleHelper.IsCloudDatabase == false)) {
+                                    ServiceResponse = new BLL.Masters.POAMasterBLL(DBConnectionString).GetPOAMasterDetails(deptId, fromFunction);
+                                }
+                                else {
+                                    ServiceResponse = ServiceFactory.GetMastersSrvClient().GetPOAMasterDetails(deptId, fromFunction);
+                                }
+                            }
+                            else {
+                                ServiceResponse = ServiceFactory.GetMastersSrvClient().GetPOAMasterDetails(deptId, fromFunction);
+                            }
+                        }
+                        catch (System.Exception ex) {
+                            exception = ex;
+                        }
+                        System.Windows.Application.Current.Dispatcher.BeginInvoke(new System.Action(() => {
+                                    if ((this.GetPOAMasterDetailsCompleted != null)) {
+                                        this.GetPOAMasterDetailsCompleted(this, new GetPOAMasterDetailsCompletedEventArgs(new object[1] {
+                                                        ServiceResponse}, exception, false, asyncState));
+                                    }
+                                    exception = null;
+                                }));
+                    }));
+        }
+        
+        /// <summary>
+        /// Saves power-of-attorney master details under the given user name and returns the save
+        /// result as a string.
+        /// </summary>
+        public void SavePOAMasterDetailsAsync(BelmeRa.Model.Masters.MasterPOASC poaMasterSC, string userName) {
+            object asyncState = null;
+            System.Windows.Application.Current.Dispatcher.BeginInvoke(new System.Action(() => {
+                        System.Exception exception = null;
+                        // Starts as null, so a failed save hands handlers a null result along with
+                        // the exception.
+                        string SaveReuslt = null;
+                        try {
+                            if ((ModuleHelper.IsBranchLogin == false)) {
+                                if ((ModuleHelper.IsCloudDatabase == false)) {
+                                    SaveReuslt = new BLL.Masters.POAMasterBLL(DBConnectionString).SavePOAMasterDetails(poaMasterSC, userName);
+                                }
+                                else {
+                                    SaveReuslt = ServiceFactory.GetMastersSrvClient().SavePOAMasterDetails(poaMasterSC, userName);
+                                }
+                            }
+                            else {
+                                SaveReuslt = ServiceFactory.GetMastersSrvClient().SavePOAMasterDetails(poaMasterSC, userName);
+                            }
+                        }
+                        catch (System.Exception ex) {
+                            exception = ex;
+                        }
+                        System.Windows.Application.Current.Dispatcher.BeginInvoke(new System.Action(() => {
+                                    if ((this.SavePOAMasterDetailsCompleted != null)) {
+                                        this.SavePOAMasterDetailsCompleted(this, new SavePOAMasterDetailsCompletedEventArgs(new object[1] {
+                                                        SaveReuslt}, exception, false, asyncState));
+                                    }
+                                    exception = null;
+                                }));
+                    }));
+        }
+        
+        /// <summary>
+        /// Fetches power-of-attorney entries for verify or unverify. The window type is forwarded
+        /// so the same call serves both screens.
+        /// </summary>
+        public void GetPOAVerifyUnverifyDetailsAsync(int deptId, string control, BelmeRa.Model.WindowType windowType) {
+            object asyncState = null;
+            System.Windows.Application.Current.Dispatcher.BeginInvoke(new System.Action(() => {
+                        System.Exception exception = null;
+                        BelmeRa.Model.ServiceResponse ServResponse = null;
+                        try {
+                            // The combined condition routes the same way as the nested checks: the
+                            // local business layer only for non-branch, non-cloud logins.
+                            if (((ModuleHelper.IsBranchLogin == false) 
+                                        && (ModuleHelper.IsCloudDatabase == false))) {
+                                ServResponse = new BLL.Masters.POAMasterVerifyUnverifyBLL(DBConnectionString).GetPOAVerifyUnverifyDetails(deptId, control, windowType);
+                            }
+                            else {
+                                MastersSrvClient client = ServiceFactory.GetMastersSrvClient();
+                                ServResponse = client.GetPOAVerifyUnverifyDetails(deptId, control, windowType);
+                            }
+                        }
+                        catch (System.Exception ex) {
+                            exception = ex;
+                        }
+                        System.Windows.Application.Current.Dispatcher.BeginInvoke(new System.Action(() => {
+                                    if ((this.GetPOAVerifyUnverifyDetailsCompleted != null)) {
+                                        this.GetPOAVerifyUnverifyDetailsCompleted(this, new GetPOAVerifyUnverifyDetailsCompletedEventArgs(new object[1] {
+                                                        ServResponse}, exception, false, asyncState));
+                                    }
+                                    exception = null;
+                                }));
+                    }));
+        }
+        
+        /// <summary>
+        /// Applies the verify or unverify action for the department and window type, recorded
+        /// against the given user name.
+        /// </summary>
+        public void SavePOAVerifyUnverifyAsync(int DeptId, BelmeRa.Model.WindowType window, string _UserName) {
+            object asyncState = null;
+            System.Windows.Application.Current.Dispatcher.BeginInvoke(new System.Action(() => {
+                        System.Exception exception = null;
+                        // Starts as null, so on failure handlers receive null together with the
+                        // exception.
+                        string SaveResult = null;
+                        try {
+                            if ((ModuleHelper.IsBranchLogin == false)) {
+                                if ((ModuleHelper.IsCloudDatabase == false)) {
+                                    SaveResult = new BLL.Masters.POAMasterVerifyUnverifyBLL(DBConnectionString).SavePOAVerifyUnverify(DeptId, window, _UserName);
+                                }
+                                else {
+                                    SaveResult = ServiceFactory.GetMastersSrvClient().SavePOAVerifyUnverify(DeptId, window, _UserName);
+                                }
+                            }
+                            else {
+                                SaveResult = ServiceFactory.GetMastersSrvClient().SavePOAVerifyUnverify(DeptId, window, _UserName);
+                            }
+                        }
+                        catch (System.Exception ex) {
+                            exception = ex;
+                        }
+                        System.Windows.Application.Current.Dispatcher.BeginInvoke(new System.Action(() => {
+                                    if ((this.SavePOAVerifyUnverifyCompleted != null)) {
+                                        this.SavePOAVerifyUnverifyCompleted(this, new SavePOAVerifyUnverifyCompletedEventArgs(new object[1] {
+                                                        SaveResult}, exception, false, asyncState));
+                                    }
+                                    exception = null;
+                                }));
+                    }));
+        }
+    }
+}

@@ -1,0 +1,230 @@
+#pragma warning disable 1591
+
+namespace BelmeRa.MastersRef {
+    /// <remarks/>
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    public partial class MastersSrvClient : System.ServiceModel.ClientBase<BelmeRa.MastersRef.MastersSrv>, BelmeRa.MastersRef.MastersSrv {
+
+        private void onSaveBOClosureTypeMasterCompleted(BelmeRa.Model.ServiceResponse result, System.Exception error, object asyncState) {
+            if ((this.SaveBOClosureTypeMasterCompleted != null)) {
+                this.SaveBOClosureTypeMasterCompleted(this, new SaveBOClosureTypeMasterCompletedEventArgs(new object[] {
+                                        result}, error, false, asyncState));
+            }
+        }
+        
+        private void onBeginGetBOClosureReasonMaster(object asyncState) {
+            System.Exception error = null;
+            BelmeRa.Model.ServiceResponse result = default;
+            try {
+                if (!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase) {
+                    result = new BelmeRa.BLL.Masters.CategoryMasterBLL(this.DbContext).GetBOClosureReasonMaster();
+                } else {
+                    BelmeRa.MastersRef.MastersSrvClient serviceProxy = BelmeRa.ServiceFactory.GetMastersSrvClient();
+                    result = serviceProxy.GetBOClosureReasonMaster();
+                }
+            }
+            catch (System.Exception ex) {
+                error = ex;
+            }
+            System.Windows.Application.Current.Dispatcher.BeginInvoke(new System.Action(() => this.onGetBOClosureReasonMasterCompleted(result, error, asyncState)));
+        }
+
+        private void onGetBOClosureReasonMasterCompleted(BelmeRa.Model.ServiceResponse result, System.Exception error, object asyncState) {
+            if ((this.GetBOClosureReasonMasterCompleted != null)) {
+                this.GetBOClosureReasonMasterCompleted(this, new GetBOClosureReasonMasterCompletedEventArgs(new object[] {
+                                        result}, error, false, asyncState));
+            }
+        }
+
+        private void onBeginSaveBOClosureReasonMaster(BelmeRa.Model.Masters.BOClosureReasonMasterSC bOClosureReasonMasterSC, object asyncState) {
+            System.Exception error = null;
+            string result = default;
+            try {
+                if (!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase) {
+                    result = new BelmeRa.BLL.Masters.CategoryMasterBLL(this.DbContext).SaveBOClosureReasonMaster(bOClosureReasonMasterSC);
+                } else {
+                    BelmeRa.MastersRef.MastersSrvClient serviceProxy = BelmeRa.ServiceFactory.GetMastersSrvClient();
+                    result = serviceProxy.SaveBOClosureReasonMaster(bOClosureReasonMasterSC);
+                }
+            }
+            catch (System.Exception ex) {
+                error = ex;
+            }
+            System.Windows.Application.Current.Dispatcher.BeginInvoke(new System.Action(() => this.onSaveBOClosureReasonMasterCompleted(result, error, asyncState)));
+        }
+        private void onSaveBOClosureReasonMasterCompleted(string result, System.Exception error, object asyncState) {
+            if ((this.SaveBOClosureReasonMasterCompleted != null)) {
+                this.SaveBOClosureReasonMasterCompleted(this, new SaveBOClosureReasonMasterCompletedEventArgs(new object[] {
+                                        result}, error, false, asyncState));
+            }
+        }
+        
+        private void onBeginGetChangeNameReasonMaster(object asyncState) {
+            System.Exception error = null;
+            BelmeRa.Model.ServiceResponse result = default;
+            try {
+                if (!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase) {
+                    result = new BelmeRa.BLL.Masters.CategoryMasterBLL(this.DbContext).GetChangeNameReasonMaster();
+                } else {
+                    BelmeRa.MastersRef.MastersSrvClient serviceProxy = BelmeRa.ServiceFactory.GetMastersSrvClient();
+                    result = serviceProxy.GetChangeNameReasonMaster();
+                }
+            }
+            catch (System.Exception ex) {
+                error = ex;
+            }
+            System.Windows.Application.Current.Dispatcher.BeginInvoke(new System.Action(() => this.onGetChangeNameReasonMasterCompleted(result, error, asyncState)));
+        }
+
+        private void onGetChangeNameReasonMasterCompleted(BelmeRa.Model.ServiceResponse result, System.Exception error, object asyncState) {
+            if ((this.GetChangeNameReasonMasterCompleted != null)) {
+                this.GetChangeNameReasonMasterCompleted(this, new GetChangeNameReasonMasterCompletedEventArgs(new object[] {
+                                        result}, error, false, asyncState));
+            }
+        }
+
+        private void onBeginSaveChangeNameReasonMaster(BelmeRa.Model.Masters.ChangeNameReasonMasterSC changeNameReasonMasterSC, object asyncState) {
+            System.Exception error = null;
+            string result = default;
+            try {
+                if (!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase) {
+                    result = new BelmeRa.BLL.Masters.CategoryMasterBLL(this.DbContext).SaveChangeNameReasonMaster(changeNameReasonMasterSC);
+                } else {
+                    BelmeRa.MastersRef.MastersSrvClient serviceProxy = BelmeRa.ServiceFactory.GetMastersSrvClient();
+                    result = serviceProxy.SaveChangeNameReasonMaster(changeNameReasonMasterSC);
+                }
+            }
+            catch (System.Exception ex) {
+                error = ex;
+            }
+            System.Windows.Application.Current.Dispatcher.BeginInvoke(new System.Action(() => this.onSaveChangeNameReasonMasterCompleted(result, error, asyncState)));
+        }
+        private void onSaveChangeNameReasonMasterCompleted(string result, System.Exception error, object asyncState) {
+            if ((this.SaveChangeNameReasonMasterCompleted != null)) {
+                this.SaveChangeNameReasonMasterCompleted(this, new SaveChangeNameReasonMasterCompletedEventArgs(new object[] {
+                                        result}, error, false, asyncState));
+            }
+        }
+
+        private void onBeginGetDocumentTypeMaster(object asyncState) {
+            System.Exception error = null;
+            BelmeRa.Model.ServiceResponse result = default;
+            try {
+                if (!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase) {
+                    result = new BelmeRa.BLL.Masters.CategoryMasterBLL(this.DbContext).GetDocumentTypeMaster();
+                } else {
+                    BelmeRa.MastersRef.MastersSrvClient serviceProxy = BelmeRa.ServiceFactory.GetMastersSrvClient();
+                    result = serviceProxy.GetDocumentTypeMaster();
+                }
+            }
+            catch (System.Exception ex) {
+                error = ex;
+            }
+            System.Windows.Application.Current.Dispatcher.BeginInvoke(new System.Action(() => this.onGetDocumentTypeMasterCompleted(result, error, asyncState)));
+        }
+
+        private void onGetDocumentTypeMasterCompleted(BelmeRa.Model.ServiceResponse result, System.Exception error, object asyncState) {
+            if ((this.GetDocumentTypeMasterCompleted != null)) {
+                this.GetDocumentTypeMasterCompleted(this, new GetDocumentTypeMasterCompletedEventArgs(new object[] {
+                                        result}, error, false, asyncState));
+            }
+        }
+
+        private void onBeginSaveDocumentTypeMaster(BelmeRa.Model.Masters.DocumentTypeMasterSC documentTypeMasterSC, object asyncState) {
+            System.Exception error = null;
+            string result = default;
+            try {
+                if (!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase) {
+                    result = new BelmeRa.BLL.Masters.CategoryMasterBLL(this.DbContext).SaveDocumentTypeMaster(documentTypeMasterSC);
+                } else {
+                    BelmeRa.MastersRef.MastersSrvClient serviceProxy = BelmeRa.ServiceFactory.GetMastersSrvClient();
+                    result = serviceProxy.SaveDocumentTypeMaster(documentTypeMasterSC);
+                }
+            }
+            catch (System.Exception ex) {
+                error = ex;
+            }
+            System.Windows.Application.Current.Dispatcher.BeginInvoke(new System.Action(() => this.onSaveDocumentTypeMasterCompleted(result, error, asyncState)));
+        }
+        private void onSaveDocumentTypeMasterCompleted(string result, System.Exception error, object asyncState) {
+            if ((this.SaveDocumentTypeMasterCompleted != null)) {
+                this.SaveDocumentTypeMasterCompleted(this, new SaveDocumentTypeMasterCompletedEventArgs(new object[] {
+                                        result}, error, false, asyncState));
+            }
+        }
+
+        private void onBeginGetpledgetypeMaster(object asyncState) {
+            System.Exception error = null;
+            BelmeRa.Model.ServiceResponse result = default;
+            try {
+                if (!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase) {
+                    result = new BelmeRa.BLL.Masters.CategoryMasterBLL(this.DbContext).GetpledgetypeMaster();
+                } else {
+                    BelmeRa.MastersRef.MastersSrvClient serviceProxy = BelmeRa.ServiceFactory.GetMastersSrvClient();
+                    result = serviceProxy.GetpledgetypeMaster();
+                }
+            }
+            catch (System.Exception ex) {
+                error = ex;
+            }
+            System.Windows.Application.Current.Dispatcher.BeginInvoke(new System.Action(() => this.onGetpledgetypeMasterCompleted(result, error, asyncState)));
+        }
+
+        private void onGetpledgetypeMasterCompleted(BelmeRa.Model.ServiceResponse result, System.Exception error, object asyncState) {
+            if ((this.GetpledgetypeMasterCompleted != null)) {
+                this.GetpledgetypeMasterCompleted(this, new GetpledgetypeMasterCompletedEventArgs(new object[] {
+                                        result}, error, false, asyncState));
+            }
+        }
+
+        private void onBeginSavepledgetypeMaster(BelmeRa.Model.Masters.pledgetypeMasterSC pledgetypeMasterSC, object asyncState) {
+            System.Exception error = null;
+            string result = string.Empty;
+            try {
+                if (!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase) {
+                    result = new BelmeRa.BLL.Masters.CategoryMasterBLL(this.DbContext).SavepledgetypeMaster(pledgetypeMasterSC);
+                } else {
+                    BelmeRa.MastersRef.MastersSrvClient serviceProxy = BelmeRa.ServiceFactory.GetMastersSrvClient();
+                    result = serviceProxy.SavepledgetypeMaster(pledgetypeMasterSC);
+                }
+            }
+            catch (System.Exception ex) {
+                error = ex;
+            }
+            System.Windows.Application.Current.Dispatcher.BeginInvoke(new System.Action(() => this.onSavepledgetypeMasterCompleted(result, error, asyncState)));
+        }
+        private void onSavepledgetypeMasterCompleted(string result, System.Exception error, object asyncState) {
+            if ((this.SavepledgetypeMasterCompleted != null)) {
+                this.SavepledgetypeMasterCompleted(this, new SavepledgetypeMasterCompletedEventArgs(new object[] {
+                                        result}, error, false, asyncState));
+            }
+        }
+        
+        private void onBeginGetpledgeSubtypeMaster(object asyncState) {
+            System.Exception error = null;
+            BelmeRa.Model.ServiceResponse result = default;
+            try {
+                if (!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase) {
+                    result = new BelmeRa.BLL.Masters.CategoryMasterBLL(this.DbContext).GetpledgeSubtypeMaster();
+                } else {
+                    BelmeRa.MastersRef.MastersSrvClient serviceProxy = BelmeRa.ServiceFactory.GetMastersSrvClient();
+                    result = serviceProxy.GetpledgeSubtypeMaster();
+                }
+            }
+            catch (System.Exception ex) {
+                error = ex;
+            }
+            System.Windows.Application.Current.Dispatcher.BeginInvoke(new System.Action(() => this.onGetpledgeSubtypeMasterCompleted(result, error, asyncState)));
+        }
+
+        private void onGetpledgeSubtypeMasterCompleted(BelmeRa.Model.ServiceResponse result, System.Exception error, object asyncState) {
+            if ((this.GetpledgeSubtypeMasterCompleted != null)) {
+                this.GetpledgeSubtypeMasterCompleted(this, new GetpledgeSubtypeMasterCompletedEventArgs(new object[] {
+                                        result}, error, false, asyncState));
+            }
+        }
+    }
+}
+
+#pragma warning restore 1591

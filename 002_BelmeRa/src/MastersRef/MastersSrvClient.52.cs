@@ -1,0 +1,316 @@
+namespace BelmeRa.MastersRef {
+    using System;
+    
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    public partial class MastersSrvClient : System.ServiceModel.ClientBase<BelmeRa.MastersRef.MastersSrv>, BelmeRa.MastersRef.MastersSrv {
+
+        public void SavepledgeSubtypeMasterAsync(BelmeRa.Model.Masters.pledgeSubtypeMasterSC pledgeSubtypeMasterSC, object userState) {
+            Exception state = null;
+            string result = string.Empty;
+            try {
+                if (!ModuleHelper.IsBranchLogin) {
+                    if (!ModuleHelper.IsCloudDatabase) {
+                        result = new BLL.Masters.CategoryMasterBLL(this.endpointConfigurationName).SavepledgeSubtypeMaster(pledgeSubtypeMasterSC);
+                    }
+                    else {
+                        MastersSrvClient WCFclient = ServiceFactory.GetWCFClient();
+                        result = WCFclient.SavepledgeSubtypeMaster(pledgeSubtypeMasterSC);
+                    }
+                }
+                else {
+                    MastersSrvClient WCFclient2 = ServiceFactory.GetWCFClient();
+                    result = WCFclient2.SavepledgeSubtypeMaster(pledgeSubtypeMasterSC);
+                }
+            }
+            catch (Exception ex) {
+                state = ex;
+            }
+            System.Windows.Threading.DispatcherOperation dispatcherOperation = System.Windows.Application.Current.Dispatcher.BeginInvoke(new System.Action(delegate {
+                if (this.SavepledgeSubtypeMasterCompleted != null) {
+                    this.SavepledgeSubtypeMasterCompleted(this, new SavepledgeSubtypeMasterCompletedEventArgs(new object[]
+                    {
+                        result
+                    }, state, false, userState));
+                }
+                state = null;
+            }), new object[0]);
+        }
+
+        public void GetClientDocumentTypeMasterAsync(object userState) {
+            Exception state = null;
+            BelmeRa.Model.ServiceResponse result = null;
+            try {
+                if (!ModuleHelper.IsBranchLogin) {
+                    if (!ModuleHelper.IsCloudDatabase) {
+                        result = new BLL.Masters.CategoryMasterBLL(this.endpointConfigurationName).GetClientDocumentTypeMaster();
+                    }
+                    else {
+                        MastersSrvClient WCFclient = ServiceFactory.GetWCFClient();
+                        result = WCFclient.GetClientDocumentTypeMaster();
+                    }
+                }
+                else {
+                    MastersSrvClient WCFclient2 = ServiceFactory.GetWCFClient();
+                    result = WCFclient2.GetClientDocumentTypeMaster();
+                }
+            }
+            catch (Exception ex) {
+                state = ex;
+            }
+            System.Windows.Application.Current.Dispatcher.BeginInvoke(new System.Action(delegate {
+                if (this.GetClientDocumentTypeMasterCompleted != null) {
+                    this.GetClientDocumentTypeMasterCompleted(this, new GetClientDocumentTypeMasterCompletedEventArgs(new object[]
+                    {
+                        result
+                    }, state, false, userState));
+                }
+                state = null;
+            }), new object[0]);
+        }
+
+        public void SaveClientDocumentTypeMasterAsync(BelmeRa.Model.Masters.ClientDocumentTypeMasterSC clientDocumentTypeMasterSC, object userState) {
+            Exception state = null;
+            string result = null;
+            try {
+                if (!ModuleHelper.IsBranchLogin) {
+                    if (!ModuleHelper.IsCloudDatabase) {
+                        result = new BLL.Masters.CategoryMasterBLL(this.endpointConfigurationName).SaveClientDocumentTypeMaster(clientDocumentTypeMasterSC);
+                    }
+                    else {
+                        MastersSrvClient WCFclient = ServiceFactory.GetWCFClient();
+                        result = WCFclient.SaveClientDocumentTypeMaster(clientDocumentTypeMasterSC);
+                    }
+                }
+                else {
+                    MastersSrvClient WCFclient2 = ServiceFactory.GetWCFClient();
+                    result = WCFclient2.SaveClientDocumentTypeMaster(clientDocumentTypeMasterSC);
+                }
+            }
+            catch (Exception ex) {
+                state = ex;
+            }
+            System.Windows.Threading.DispatcherOperation dispatcherOperation = System.Windows.Application.Current.Dispatcher.BeginInvoke(new System.Action(delegate {
+                if (this.SaveClientDocumentTypeMasterCompleted != null) {
+                    this.SaveClientDocumentTypeMasterCompleted(this, new SaveClientDocumentTypeMasterCompletedEventArgs(new object[]
+                    {
+                        result
+                    }, state, false, userState));
+                }
+            }), new object[0]);
+        }
+
+        public void GetDISCancelMasterAsync(object userState) {
+            Exception state = null;
+            BelmeRa.Model.ServiceResponse result = null;
+            try {
+                if (!ModuleHelper.IsBranchLogin) {
+                    if (!ModuleHelper.IsCloudDatabase) {
+                        result = new BLL.Masters.CategoryMasterBLL(this.endpointConfigurationName).GetDISCancelMaster();
+                    }
+                    else {
+                        MastersSrvClient WCFclient = ServiceFactory.GetWCFClient();
+                        result = WCFclient.GetDISCancelMaster();
+                    }
+                }
+                else {
+                    MastersSrvClient WCFclient2 = ServiceFactory.GetWCFClient();
+                    result = WCFclient2.GetDISCancelMaster();
+                }
+            }
+            catch (Exception ex) {
+                state = ex;
+            }
+            System.Windows.Threading.DispatcherOperation dispatcherOperation = System.Windows.Application.Current.Dispatcher.BeginInvoke(new System.Action(delegate {
+                if (this.GetDISCancelMasterCompleted != null) {
+                    this.GetDISCancelMasterCompleted(this, new GetDISCancelMasterCompletedEventArgs(new object[]
+                    {
+                        result
+                    }, state, false, userState));
+                }
+                state = null;
+            }), new object[0]);
+        }
+
+        public void SaveDISCancelMasterAsync(BelmeRa.Model.Masters.DISCancelMasterSC disCancelMasterSC, object userState) {
+            Exception state = null;
+            string result = string.Empty;
+            try {
+                if (!ModuleHelper.IsBranchLogin) {
+                    if (!ModuleHelper.IsCloudDatabase) {
+                        result = new BLL.Masters.CategoryMasterBLL(this.endpointConfigurationName).SaveDISCancelMaster(disCancelMasterSC);
+                    }
+                    else {
+                        MastersSrvClient WCFclient = ServiceFactory.GetWCFClient();
+                        result = WCFclient.SaveDISCancelMaster(disCancelMasterSC);
+                    }
+                }
+                else {
+                    MastersSrvClient WCFclient2 = ServiceFactory.GetWCFClient();
+                    result = WCFclient2.SaveDISCancelMaster(disCancelMasterSC);
+                }
+            }
+            catch (Exception ex) {
+                state = ex;
+            }
+            System.Windows.Threading.DispatcherOperation dispatcherOperation = System.Windows.Application.Current.Dispatcher.BeginInvoke(new System.Action(delegate {
+                if (this.SaveDISCancelMasterCompleted != null) {
+                    this.SaveDISCancelMasterCompleted(this, new SaveDISCancelMasterCompletedEventArgs(new object[]
+                    {
+                        result
+                    }, state, false, userState));
+                }
+                state = null;
+            }), new object[0]);
+        }
+
+        public void GetDispatchModeMasterAsync(object userState) {
+            Exception state = null;
+            BelmeRa.Model.ServiceResponse result = null;
+            try {
+                if (!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase) {
+                    result = new BLL.Masters.CategoryMasterBLL(this.endpointConfigurationName).GetDispatchModeMaster();
+                }
+                else {
+                    MastersSrvClient WCFclient = ServiceFactory.GetWCFClient();
+                    result = WCFclient.GetDispatchModeMaster();
+                }
+            }
+            catch (Exception ex) {
+                state = ex;
+            }
+            System.Windows.Threading.DispatcherOperation dispatcherOperation = System.Windows.Application.Current.Dispatcher.BeginInvoke(new System.Action(delegate {
+                if (this.GetDispatchModeMasterCompleted != null) {
+                    this.GetDispatchModeMasterCompleted(this, new GetDispatchModeMasterCompletedEventArgs(new object[]
+                    {
+                        result
+                    }, state, false, userState));
+                }
+                state = null;
+            }), new object[0]);
+        }
+
+        public void SaveDispatchModeMasterAsync(BelmeRa.Model.Masters.DispatchModeMasterSC dispatchModeMasterSC, object userState) {
+            Exception state = null;
+            string result = string.Empty;
+            try {
+                if (!ModuleHelper.IsBranchLogin) {
+                    if (!ModuleHelper.IsCloudDatabase) {
+                        result = new BLL.Masters.CategoryMasterBLL(this.endpointConfigurationName).SaveDispatchModeMaster(dispatchModeMasterSC);
+                    }
+                    else {
+                        MastersSrvClient WCFclient = ServiceFactory.GetWCFClient();
+                        result = WCFclient.SaveDispatchModeMaster(dispatchModeMasterSC);
+                    }
+                }
+                else {
+                    MastersSrvClient WCFclient2 = ServiceFactory.GetWCFClient();
+                    result = WCFclient2.SaveDispatchModeMaster(dispatchModeMasterSC);
+                }
+            }
+            catch (Exception ex) {
+                state = ex;
+            }
+            System.Windows.Application.Current.Dispatcher.BeginInvoke(new System.Action(delegate {
+                if (this.SaveDispatchModeMasterCompleted != null) {
+                    this.SaveDispatchModeMasterCompleted(this, new SaveDispatchModeMasterCompletedEventArgs(new object[]
+                    {
+                        result
+                    }, state, false, userState));
+                }
+                state = null;
+            }), new object[0]);
+        }
+
+        public void GetDISStatusMasterAsync(object userState) {
+            Exception state = null;
+            BelmeRa.Model.ServiceResponse result = null;
+            try {
+                if (!ModuleHelper.IsBranchLogin) {
+                    if (!ModuleHelper.IsCloudDatabase) {
+                        result = new BLL.Masters.CategoryMasterBLL(this.endpointConfigurationName).GetDISStatusMaster();
+                    }
+                    else {
+                        MastersSrvClient WCFclient = ServiceFactory.GetWCFClient();
+                        result = WCFclient.GetDISStatusMaster();
+                    }
+                }
+                else {
+                    MastersSrvClient WCFclient2 = ServiceFactory.GetWCFClient();
+                    result = WCFclient2.GetDISStatusMaster();
+                }
+            }
+            catch (Exception ex) {
+                state = ex;
+            }
+            System.Windows.Threading.DispatcherOperation dispatcherOperation = System.Windows.Application.Current.Dispatcher.BeginInvoke(new System.Action(delegate {
+                if (this.GetDISStatusMasterCompleted != null) {
+                    this.GetDISStatusMasterCompleted(this, new GetDISStatusMasterCompletedEventArgs(new object[]
+                    {
+                        result
+                    }, state, false, userState));
+                }
+                state = null;
+            }), new object[0]);
+        }
+
+        public void SaveDISStatusMasterAsync(BelmeRa.Model.Masters.DISStatusMasterSC disStatusMasterSC, object userState) {
+            Exception state = null;
+            string result = string.Empty;
+            try {
+                if (!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase) {
+                    result = new BLL.Masters.CategoryMasterBLL(this.endpointConfigurationName).SaveDISStatusMaster(disStatusMasterSC);
+                }
+                else {
+                    MastersSrvClient WCFclient = ServiceFactory.GetWCFClient();
+                    result = WCFclient.SaveDISStatusMaster(disStatusMasterSC);
+                }
+            }
+            catch (Exception ex) {
+                state = ex;
+            }
+            System.Windows.Threading.DispatcherOperation dispatcherOperation = System.Windows.Application.Current.Dispatcher.BeginInvoke(new System.Action(delegate {
+                if (this.SaveDISStatusMasterCompleted != null) {
+                    this.SaveDISStatusMasterCompleted(this, new SaveDISStatusMasterCompletedEventArgs(new object[]
+                    {
+                        result
+                    }, state, false, userState));
+                }
+                state = null;
+            }), new object[0]);
+        }
+
+        public void GetFreezeActivationTypeMasterAsync(object userState) {
+            Exception state = null;
+            BelmeRa.Model.ServiceResponse result = null;
+            try {
+                if (!ModuleHelper.IsBranchLogin) {
+                    if (!ModuleHelper.IsCloudDatabase) {
+                        result = new BLL.Masters.CategoryMasterBLL(this.endpointConfigurationName).GetFreezeActivationTypeMaster();
+                    }
+                    else {
+                        MastersSrvClient WCFclient = ServiceFactory.GetWCFClient();
+                        result = WCFclient.GetFreezeActivationTypeMaster();
+                    }
+                }
+                else {
+                    MastersSrvClient WCFclient2 = ServiceFactory.GetWCFClient();
+                    result = WCFclient2.GetFreezeActivationTypeMaster();
+                }
+            }
+            catch (Exception ex) {
+                state = ex;
+            }
+            System.Windows.Application.Current.Dispatcher.BeginInvoke(new System.Action(delegate {
+                if (this.GetFreezeActivationTypeMasterCompleted != null) {
+                    this.GetFreezeActivationTypeMasterCompleted(this, new GetFreezeActivationTypeMasterCompletedEventArgs(new object[]
+                    {
+                        result
+                    }, state, false, userState));
+                }
+                state = null;
+            }), new object[0]);
+        }
+    }
+}

@@ -1,0 +1,211 @@
+using BelmeRa.Model;
+using BelmeRa.Model.Reports;
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.IO;
+using System.Text;
+
+namespace BelmeRa.Report.PrintFile
+{
+	public partial class PrintingLetters
+	{
+        #region "Destat"
+        public int StartClientDestatSetupRejLetWriting(Stream vWriteStream,
+                     List<RptClientDestatLettersSC> vListReportClientDestatLettersSC, RptClientDestatLettersParamSC vRptClientDestatLettersParamSC)
+        {
+            int returnValue = 0;
+            c940085bd2eb632346fbeb6272527286a = -1;
+            // Only the first record of each DESTATFORMSBILLNO is kept, so each bill number drives
+            // one letter; the full list is still passed on for detail rows.
+            var listOfClientRejectReports = vListReportClientDestatLettersSC.GroupBy(x => x.DESTATFORMSBILLNO).
+                Select(x => x.First()).ToList();
+            List<ReportClientListSC> listOfClientList = null;
+
+            // One entry per distinct CRTAFIRSTNAME, taken in input order before any sorting, feeds
+            // the optional client list.
+            var vListOutwards = vListReportClientDestatLettersSC.GroupBy(x => x.CRTAFIRSTNAME).
+                Select(x => x.First()).ToList();
+            if (vRptClientDestatLettersParamSC.IsClientList)
+            {
+                int MIndex = 1;
+                // MIndex increments as ToList enumerates, so SNO runs 1, 2, 3 in that order.
+                listOfClientList = vListOutwards.Cast<RptClientDestatLettersSC>().
+                Select(report => new ReportClientListSC
+                {
+                    SNO = (MIndex++).ToString(),
+                    CMSG = "(" + report.CRTAFIRSTNAME.Trim() + ")",
+                    CHOLDERNAME = report.CCLIENTNAME,
+                    CFOLIO = report.CFOLIO,
+                    CPA = report.CRTANUMBER
+                }).ToList();
+            }
+            c9d9760e596908de1fb7555a55bc09b61 = listOfClientRejectReports.Count;
+            cfe3ffbd9a582b008fd9de38711bd8415 = vListReportClientDestatLettersSC.Count;
+            // Sort order 0 sorts by CRTAFIRSTNAME, then client name; any other value sorts by
+            // client name only.
+            switch (vRptClientDestatLettersParamSC.NSORTORDER)
+            {
+                case 0: listOfClientRejectReports = listOfClientRejectReports.
+                                OrderBy(report => report.CRTAFIRSTNAME).ThenBy(report => report.CCLIENTNAME).ToList(); break;
+                default: listOfClientRejectReports = listOfClientRejectReports.
+                                OrderBy(report => report.CCLIENTNAME).ToList(); break;
+            }
+
+            while (listOfClientRejectReports.Count > 0)
+            {
+                // Letters go two per pass; Take(2) yields one record on the last pass when an odd
+                // number remains.
+                var records = listOfClientRejectReports.Take(2).ToList();
+                string printedLetter = PrintForm5xLetter(records, vListReportClientDestatLettersSC, vRptClientDestatLettersParamSC);
+
+                if (cd2b4816b89957a8daecb2f174e93fd30)
+                {
+                    // GetBytes never emits the UTF-8 preamble, so no byte order mark lands between
+                    // pages.
+                    c6b9bb72ebfe15cbf321c6ef8792d642b = new UTF8Encoding(true).GetBytes(c35745bbd815461a19158150e3fd80338.ToString());
+                    vWriteStream.Write(c6b9bb72ebfe15cbf321c6ef8792d642b, 0, c6b9bb72ebfe15cbf321c6ef8792d642b.Length);
+                }
+
+                // The count is capped at 2 so the last pass can remove a single record; with 5
+                // bills, passes remove 2, 2, then 1.
+                listOfClientRejectReports.RemoveRange(0, c9d9760e596908de1fb7555a55bc09b61 < 2 ? c9d9760e596908de1fb7555a55bc09b61 : 2);
+                c9d9760e596908de1fb7555a55bc09b61 -= 2;
+                // Progress drops by the number of detail rows the pair consumed, which
+                // PrintForm5xLetter accumulates from zero on each call.
+                cfe3ffbd9a582b008fd9de38711bd8415 -= c4c4549f019a7ad28fd754b17729d6ac6;
+                // The buffer is cleared after each write, so the later write only carries what the
+                // client list adds.
+                c35745bbd815461a19158150e3fd80338.Clear();
+                backgroundworker.ReportProgress(cfe3ffbd9a582b008fd9de38711bd8415);
+            }
+            if (vRptClientDestatLettersParamSC.IsClientList)
+            {
+                Printclientlist(listOfClientList, "CLIENT LIST", "");
+            }
+
+            if (cd2b4816b89957a8daecb2f174e93fd30)
+            {
+                c6b9bb72ebfe15cbf321c6ef8792d642b = new UTF8Encoding(true).GetBytes(c35745bbd815461a19158150e3fd80338.ToString());
+                vWriteStream.Write(c6b9bb72ebfe15cbf321c6ef8792d642b, 0, c6b9bb72ebfe15cbf321c6ef8792d642b.Length);
+            }
+
+            return returnValue;
+        }
+
+        private string PrintForm5xLetter(List<RptClientDestatLettersSC> vListReportClientOutwardsList,
+                                            List<RptClientDestatLettersSC> vListReportClientDestatLettersSC, RptClientDestatLettersParamSC vRptClientConfirmationParameterSC)
+		{
+			c2e715e768cba8709693b0a7f3854172c = 66;
+			// This count restarts for every pair and is read back by the caller for progress.
+			c4c4549f019a7ad28fd754b17729d6ac6 = 0;
+			c9295b70cf69210a93deee7fb39e8ae43 = string.Empty;
+
+			cd331638e4f1ebf9c4056cdee1a952830 = string.Empty;
+			if (c940085bd2eb632346fbeb6272527286a == -1)
+			{
+				c72b9e1946caeb515bf52cb389b475ff9 = 70;
+			}
+
+			cf269e44f5b73753c5698c0146f9b7130 = vRptClientConfirmationParameterSC.CADDRESS1;
+			c6bb01de1aa755f14bea88e0bacbc6554 = vRptClientConfirmationParameterSC.CADDRESS2;
+			c4d68e2550f238dca013c784a8c14559c = vRptClientConfirmationParameterSC.CADDRESS3;
+			c23e1d5a572010e1762512c82726a6f7c = string.Format("{0} - {1} {2}", vRptClientConfirmationParameterSC.CCITY.Trim(),
+				vRptClientConfirmationParameterSC.CPIN.Trim(), vRptClientConfirmationParameterSC.CSTATE.Trim());
+
+			// Each contact part appears only when non-blank, and each ends with "; ".
+			cd58b819de7d32e4d11d00d7e4c7b2846 = (vRptClientConfirmationParameterSC.CTELEPHONE.Trim() != "" ? "Tel : " + vRptClientConfirmationParameterSC.CTELEPHONE.Trim() + "; " : "") +
+				(vRptClientConfirmationParameterSC.CFAX.Trim() != "" ? "Fax : " + vRptClientConfirmationParameterSC.CFAX.Trim() + "; " : "") +
+				(vRptClientConfirmationParameterSC.CEMAIL.Trim() != "" ? "E-mail: " + vRptClientConfirmationParameterSC.CEMAIL.Trim() + "; " : "") +
+				(vRptClientConfirmationParameterSC.CWEBSITE.Trim() != "" ? "Website: " + vRptClientConfirmationParameterSC.CWEBSITE.Trim() + "; " : "");
+			c093cd346d8a5c073691a110fbbeb2d0f = vRptClientConfirmationParameterSC.CITPANNUMBER.Trim() != "" ? "PAN : " + vRptClientConfirmationParameterSC.CITPANNUMBER + "   " : "";
+			cb18d6beac41b2851a49f2620af744372 = vRptClientConfirmationParameterSC.CCIN.Trim() != "" ? "CIN.NO : " + vRptClientConfirmationParameterSC.CCIN.Trim() + "   " : "";
+
+			c12f65fbcd00ad5fe8070cc476a2918b0 = Company.Parameters.CPrePrinted == "1" ? true : false;
+			cbcca5abb8cb986c358b5fa6e2c11fe25 = Company.Parameters.NReportTop;
+			cf1e27a88c441d37702450d34ccc5f4ef = false;
+			c2610dec1e46408540ef687560e7468b7 = vRptClientConfirmationParameterSC.PAGESKIP;
+			List<RptClientDestatLettersSC> listdrf = null;
+			foreach (var letterClientDestatSC in vListReportClientOutwardsList)
+			{
+				// Folio_numeric matches on BOID and CRTAFIRSTNAME, sorted by DP ID, BOID, then
+				// folio. Folio_Date matches on BOID only, sorted by outward date.
+				if (c3e154a5a9d5f6d8b3a9023a4cc2e445a == "Folio_numeric")
+				{
+					listdrf = vListReportClientDestatLettersSC.Where(report => report.CCLIENTBOID == letterClientDestatSC.CCLIENTBOID
+						&& report.CRTAFIRSTNAME == letterClientDestatSC.CRTAFIRSTNAME).
+						OrderBy(report => report.CDPID).ThenBy(report => report.CCLIENTBOID).ThenBy(report => report.NFOLIONO).
+						ToList();
+				}
+				if (c3e154a5a9d5f6d8b3a9023a4cc2e445a == "Folio_Date")
+				{
+					listdrf = vListReportClientDestatLettersSC.Where(report => report.CCLIENTBOID == letterClientDestatSC.CCLIENTBOID).
+						OrderBy(report => report.NOUTWARDDATE).ThenBy(report => report.CRTAFIRSTNAME).
+						ToList();
+				}
+				if (vListReportClientDestatLettersSC.Count > 0)
+				{
+					cd331638e4f1ebf9c4056cdee1a952830 = letterClientDestatSC.CCLIENTBOID.ToString();
+					c9295b70cf69210a93deee7fb39e8ae43 = letterClientDestatSC.CCLIENTNAME.ToString();
+					// PadRight only lengthens values; anything over 30 characters is kept whole.
+					c6dd280d96aae95446b327f80ae212958 = letterClientDestatSC.CCLIENTADDRESS1.PadRight(30, ' ');
+					cdd5265e54ca862eeb21f05fb8416da55 = letterClientDestatSC.CCLIENTADDRESS2.PadRight(30, ' ');
+					c4742bcefba181eeb38292f73b5de6fab = letterClientDestatSC.CCLIENTADDRESS3.PadRight(30, ' ');
+					cfc401417d2b60e00251858aa1c3095a1 = letterClientDestatSC.CCLIENTCITYPIN.PadRight(30, ' ');
+					// A blank country ends the state with ";". Otherwise "," and the country
+					// follow, e.g. "KERALA,INDIA", then padding to 30.
+					c7311b9d88019e65a97b2d98fdbabc271 = (letterClientDestatSC.CCLIENTSTATE.Trim() +
+						(string.IsNullOrWhiteSpace(letterClientDestatSC.CCLIENTCOUNTRY) ?
+						";" :
+						"," + letterClientDestatSC.CCLIENTCOUNTRY.Trim())).
+						PadRight(30, ' ');
+					c3d8fb8d8545499bea619697a4854ad01 = string.Empty;
+					if (!string.IsNullOrEmpty(letterClientDestatSC.CCLIENTTELEPHONENO))
+					{
+						c3d8fb8d8545499bea619697a4854ad01 = letterClientDestatSC.CCLIENTTELEPHONENO.Trim() + ";";
+					}
+					if (!string.IsNullOrEmpty(letterClientDestatSC.CCLIENTFAXNO))
+					{
+						c3d8fb8d8545499bea619697a4854ad01 = c3d8fb8d8545499bea619697a4854ad01 + "  " + letterClientDestatSC.CCLIENTFAXNO.Trim();
+					}
+					c9581d2017391bcc3746dc3064f5426cc = letterClientDestatSC.CDRFNUMBER;
+					ce986573b4e93b9441e4a6ca459e26e37 = letterClientDestatSC.CRTAFIRSTNAME;
+					c9c4af798435ea7afdc33e29e976105e7 = false;
+					c4c4549f019a7ad28fd754b17729d6ac6 += listdrf.Count;
+
+					if (c3e154a5a9d5f6d8b3a9023a4cc2e445a == "Folio_numeric")
+					{
+
+						PrintForm5LetterHead(listdrf);
+					}
+
+					if (c3e154a5a9d5f6d8b3a9023a4cc2e445a == "Folio_Date")
+					{
+
+						PrintForm5LetterHeader(listdrf);
+					}
+
+				}
+
+				// Consumed rows are removed from the caller's list, so later letters and counts no
+				// longer see them.
+				int removeClients = vListReportClientDestatLettersSC.RemoveAll(report => report.CCLIENTBOID == letterClientDestatSC.CCLIENTBOID
+						&& report.CRTAFIRSTNAME == letterClientDestatSC.CRTAFIRSTNAME);
+
+			}
+			// if only 1 -2 records are there then 70 lines will be created for printing to occupy the paper to print signatory
+
+			if (c9d9760e596908de1fb7555a55bc09b61 <= 2 && (c72b9e1946caeb515bf52cb389b475ff9 >= 0 && c72b9e1946caeb515bf52cb389b475ff9 < 70))
+			{
+				// The bill counter is reduced only after this call returns, so a value of 2 or
+				// less here marks the final pair.
+				PrintForm5LetterFooter(0, 0);
+			}
+            #endregion
+			return c35745bbd815461a19158150e3fd80338.ToString();
+		}
+
+
+
+	}
+}

@@ -1,0 +1,200 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Linq;
+using System.Windows;
+using System.Data.SqlClient;
+using BelmeRa.Model.Reports;
+using BelmeRa.Model;
+
+namespace BelmeRa.Report.PrintFile
+{
+	public partial class PrintingLetters
+	{
+		/// <summary>
+		/// Builds the registrar letter text for every entry in rtaList and returns the whole
+		/// buffer. Rows are taken from letterRows, which this method shrinks as it goes, so the
+		/// caller's list ends up holding only rows that no registrar claimed.
+		/// </summary>
+		private string GetRtaDestatLetters(List<RptRTADestatLettersSC> rtaList, List<RptRTADestatLettersSC> letterRows, RptRTADestatLettersParamSC param)
+		{
+			// Page length in lines. The line counter is checked against it before each detail row
+			// and before the closing block.
+			c2e715e768cba8709693b0a7f3854172c = 66;
+			c4c4549f019a7ad28fd754b17729d6ac6 = 0;
+			c9295b70cf69210a93deee7fb39e8ae43 = string.Empty;
+			cd331638e4f1ebf9c4056cdee1a952830 = string.Empty;
+			// The value 70 is above the 66-line page and marks that nothing has been printed yet.
+			// AppendLockInDetails resets it to 0 before the first header, and the final call at
+			// the end is skipped while it is still 70.
+			if (c940085bd2eb632346fbeb6272527286a == -1)
+			{
+				c72b9e1946caeb515bf52cb389b475ff9 = 70;
+			}
+			cf269e44f5b73753c5698c0146f9b7130 = ((CompanySC)param).CADDRESS1;
+			c6bb01de1aa755f14bea88e0bacbc6554 = ((CompanySC)param).CADDRESS2;
+			c4d68e2550f238dca013c784a8c14559c = ((CompanySC)param).CADDRESS3;
+			c23e1d5a572010e1762512c82726a6f7c = string.Format(A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(97385), ((CompanySC)param).CCITY.Trim(), ((CompanySC)param).CPIN.Trim(), ((CompanySC)param).CSTATE.Trim());
+			// Each contact part is added only when its value is non-blank, so a missing fax or
+			// website leaves no empty label.
+			cd58b819de7d32e4d11d00d7e4c7b2846 = ((((CompanySC)param).CTELEPHONE.Trim() != "") ? (A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(97422) + ((CompanySC)param).CTELEPHONE.Trim() + A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(9902)) : "") + ((((CompanySC)param).CFAX.Trim() != "") ? (A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(98250) + ((CompanySC)param).CFAX.Trim() + A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(9902)) : "") + ((((CompanySC)param).CEMAIL.Trim() != "") ? (A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(98267) + ((CompanySC)param).CEMAIL.Trim() + A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(9902)) : "") + ((((CompanySC)param).CWEBSITE.Trim() != "") ? (A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(98288) + ((CompanySC)param).CWEBSITE.Trim() + A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(9902)) : "");
+			c093cd346d8a5c073691a110fbbeb2d0f = ((((CompanySC)param).CITPANNUMBER.Trim() != "") ? (A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(97487) + ((CompanySC)param).CITPANNUMBER + A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(119803)) : "");
+			cb18d6beac41b2851a49f2620af744372 = ((((CompanySC)param).CCIN.Trim() != "") ? (A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(366496) + ((CompanySC)param).CCIN.Trim() + A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(119803)) : "");
+			c12f65fbcd00ad5fe8070cc476a2918b0 = ((Company.Parameters.CPrePrinted == A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(4407)) ? true : false);
+			cbcca5abb8cb986c358b5fa6e2c11fe25 = Company.Parameters.NReportTop;
+			cf1e27a88c441d37702450d34ccc5f4ef = false;
+			c2610dec1e46408540ef687560e7468b7 = ((ReportBaseSC)param).PAGESKIP;
+			List<RptRTADestatLettersSC> list = null;
+			foreach (RptRTADestatLettersSC current in rtaList)
+			{
+				// The two modes differ only in row order and in which method writes the rows. Rows
+				// are grouped by benefit type and account in one mode, and by lock-in expiry then
+				// folio in the other.
+				if (c3e154a5a9d5f6d8b3a9023a4cc2e445a == A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(371343))
+				{
+					list = letterRows.Where((RptRTADestatLettersSC o) => o.CRTAID == current.CRTAID).OrderBy((RptRTADestatLettersSC o) => o.CBENTYPE).ThenBy((RptRTADestatLettersSC o) => o.COPTIONACCCODE).ToList();
+				}
+				if (c3e154a5a9d5f6d8b3a9023a4cc2e445a == A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(371378))
+				{
+					list = letterRows.Where((RptRTADestatLettersSC o) => o.CRTAID == current.CRTAID).OrderBy((RptRTADestatLettersSC o) => o.DLOCKINEXPIRYDATE).ThenBy((RptRTADestatLettersSC o) => o.CFOLIONUMBER).ToList();
+				}
+				// This tests the remaining pool, not this registrar's list, so a registrar with no
+				// rows still gets its letter fields set and its method called with an empty list.
+				if (letterRows.Count > 0)
+				{
+					cd331638e4f1ebf9c4056cdee1a952830 = current.NRTAID.ToString();
+					c9295b70cf69210a93deee7fb39e8ae43 = current.CRTAFIRSTNAME.ToString();
+					// Address lines are padded to 30 characters so they line up as a fixed-width
+					// block.
+					c6dd280d96aae95446b327f80ae212958 = current.CRTAADDRESS1.PadRight(30, ' ');
+					cdd5265e54ca862eeb21f05fb8416da55 = current.CRTAADDRESS2.PadRight(30, ' ');
+					c4742bcefba181eeb38292f73b5de6fab = current.CRTAADDRESS3.PadRight(30, ' ');
+					cfc401417d2b60e00251858aa1c3095a1 = (current.CRTACITY.Trim() + (string.IsNullOrWhiteSpace(current.CRTAZIP) ? A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(7757) : (A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(101947) + current.CRTAZIP.Trim()))).PadRight(30, ' ');
+					c7311b9d88019e65a97b2d98fdbabc271 = (current.CRTASTATE.Trim() + (string.IsNullOrWhiteSpace(current.CRTACOUNTRY) ? A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(7757) : (A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(33130) + current.CRTACOUNTRY.Trim()))).PadRight(30, ' ');
+					c3d8fb8d8545499bea619697a4854ad01 = string.Empty;
+					if (!string.IsNullOrEmpty(current.CRTAPHONE1))
+					{
+						c3d8fb8d8545499bea619697a4854ad01 = current.CRTAPHONE1.Trim() + A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(7757);
+					}
+					ce986573b4e93b9441e4a6ca459e26e37 = current.CRTAFIRSTNAME;
+					c53c5b6a57f2ebc235d85c4ea0c1a4ffa = current.CCLIENTBOID;
+					c9581d2017391bcc3746dc3064f5426cc = current.CDRFNUMBER.PadRight(30, ' ');
+					ca0d4b354ac157647f5b6fd651ae05925 = current.CCLIENTNAME;
+					c2d35d215b00fbca49e3a0c5a2cee4c01 = current.CCLIENTSHNAME;
+					c57232928d7212f0407a6de871a1b0801 = current.CCLIENTTHNAME;
+					c07ee9f9378fa7f76126173818a12eded = ((CompanySC)param).NDPID.ToString();
+					c9c4af798435ea7afdc33e29e976105e7 = false;
+					// Running total of detail rows across all registrars.
+					c4c4549f019a7ad28fd754b17729d6ac6 += list.Count;
+					if (c3e154a5a9d5f6d8b3a9023a4cc2e445a == A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(371343))
+					{
+						AppendLockInDetails(list);
+					}
+					if (c3e154a5a9d5f6d8b3a9023a4cc2e445a == A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(371378))
+					{
+						cd147e4a016aeb514a13fbb0591e3b182(list);
+					}
+				}
+				// Removing the rows already used keeps later registrars from filtering them again.
+				letterRows.RemoveAll((RptRTADestatLettersSC o) => o.CRTAID == current.CRTAID);
+			}
+			if (c9d9760e596908de1fb7555a55bc09b61 <= 2 && c72b9e1946caeb515bf52cb389b475ff9 >= 0L & c72b9e1946caeb515bf52cb389b475ff9 < 70)
+			{
+				c2606fcc4d502b48d5864b6cb52b2b00d(0, 0);
+			}
+			// The buffer is not cleared here, so any text appended before this call is returned
+			// too.
+			return c35745bbd815461a19158150e3fd80338.ToString();
+		}
+
+		/// <summary>
+		/// Writes one fixed-width line per holding, then a 12-line closing block. A header is
+		/// written before the first row and whenever the next row would pass the page length.
+		/// </summary>
+		private void AppendLockInDetails(List<RptRTADestatLettersSC> letterRows)
+		{
+			string previousRtaId = string.Empty;
+			string text = string.Empty;
+			string lockInExpiry = string.Empty;
+			foreach (RptRTADestatLettersSC row in letterRows)
+			{
+				// An empty previousRtaId means this is the first row of the list, so every
+				// registrar's letter opens with a header even when the page has room.
+				if (c72b9e1946caeb515bf52cb389b475ff9 + 1 > c2e715e768cba8709693b0a7f3854172c || previousRtaId == string.Empty)
+				{
+					// A negative value suppresses the page break, so the first page is not
+					// preceded by an empty one.
+					if (c940085bd2eb632346fbeb6272527286a >= 0L)
+					{
+						c2606fcc4d502b48d5864b6cb52b2b00d(0, 0);
+					}
+					if (c72b9e1946caeb515bf52cb389b475ff9 == 70 & c940085bd2eb632346fbeb6272527286a == -1)
+					{
+						c72b9e1946caeb515bf52cb389b475ff9 = 0;
+					}
+					c0892fbd63615cecac4d214be4b3ad9c3(A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(371415), previousRtaId, "", "");
+				}
+				previousRtaId = row.NRTAID.ToString();
+				// A missing expiry date is padded to 11 characters to fill the expiry column.
+				lockInExpiry = ((!row.DLOCKINEXPIRYDATE.HasValue) ? A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(7757).PadLeft(11, ' ') : row.DLOCKINEXPIRYDATE.Value.ToString(A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(7434)));
+				// Columns are padded to fixed widths: transaction 20, request number 8, folio 16,
+				// short name 25 and quantity 12. The transaction, folio and short name are also
+				// cut to their widths. A zero quantity prints the same filler used for other
+				// absent values.
+				text = string.Format(A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(9929), row.NSUBTRANSACTION).PadRight(20, ' ').Substring(0, 20) + A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(41249) + string.Format(A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(9929), row.NDRNNUMBER).PadRight(8, ' ') + A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(41249) + row.CFOLIONUMBER.PadRight(16, ' ').Substring(0, 16) + A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(41249) + row.CISINCODE + A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(41249) + row.CISINSHORTNAME.PadRight(25, ' ').Substring(0, 25) + A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(41249) + ((row.NQUANTITY == 0.0) ? A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(7757).PadLeft(12) : string.Format(A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(82884), row.NQUANTITY)).PadLeft(12, ' ') + A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(41249) + row.CLOCKINSTATUS + A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(41249) + lockInExpiry;
+				c35745bbd815461a19158150e3fd80338.AppendLine(text);
+				c72b9e1946caeb515bf52cb389b475ff9++;
+			}
+			// The closing block is exactly 12 lines. For example, with a 66-line page and the
+			// counter at 55, 55 + 12 = 67, so a new page and header come first and the block is
+			// never split.
+			if (c72b9e1946caeb515bf52cb389b475ff9 + 12 > c2e715e768cba8709693b0a7f3854172c)
+			{
+				if (c940085bd2eb632346fbeb6272527286a > 0)
+				{
+					c2606fcc4d502b48d5864b6cb52b2b00d(0, 0);
+				}
+				c0892fbd63615cecac4d214be4b3ad9c3(A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(371415), previousRtaId, "", "");
+			}
+			// The rule width follows the stored column width plus 28.
+			text = A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(99608).PadLeft(c062abc59a90ae90ea93bb859ffd05d03 + 13 + 15, '_');
+			c35745bbd815461a19158150e3fd80338.AppendLine(text);
+			c72b9e1946caeb515bf52cb389b475ff9++;
+			text = A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(371444);
+			c35745bbd815461a19158150e3fd80338.AppendLine(text);
+			c72b9e1946caeb515bf52cb389b475ff9++;
+			text = A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(372018);
+			c35745bbd815461a19158150e3fd80338.AppendLine(text);
+			c72b9e1946caeb515bf52cb389b475ff9++;
+			text = A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(372246);
+			c35745bbd815461a19158150e3fd80338.AppendLine(text);
+			c72b9e1946caeb515bf52cb389b475ff9++;
+			text = A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(7757);
+			c35745bbd815461a19158150e3fd80338.AppendLine(text);
+			c72b9e1946caeb515bf52cb389b475ff9++;
+			text = A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(321587);
+			c35745bbd815461a19158150e3fd80338.AppendLine(text);
+			c72b9e1946caeb515bf52cb389b475ff9++;
+			text = A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(7757);
+			c35745bbd815461a19158150e3fd80338.AppendLine(text);
+			c72b9e1946caeb515bf52cb389b475ff9++;
+			text = A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(7757);
+			c35745bbd815461a19158150e3fd80338.AppendLine(text);
+			c72b9e1946caeb515bf52cb389b475ff9++;
+			// The company name is wrapped in bold on and bold off sequences inside the print mode
+			// switches.
+			text = A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(106198) + InitM + InitBold + Company.Current.CCOMPANYNAME + InitBoldRelease + InitSmallPageHeader;
+			c35745bbd815461a19158150e3fd80338.AppendLine(text);
+			c72b9e1946caeb515bf52cb389b475ff9++;
+			text = A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(41249);
+			c35745bbd815461a19158150e3fd80338.AppendLine(text);
+			c72b9e1946caeb515bf52cb389b475ff9++;
+			text = A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(41249);
+			c35745bbd815461a19158150e3fd80338.AppendLine(text);
+			c72b9e1946caeb515bf52cb389b475ff9++;
+			text = A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(294174);
+			c35745bbd815461a19158150e3fd80338.AppendLine(text);
+			c72b9e1946caeb515bf52cb389b475ff9++;
+		}
+	}
+}

@@ -1,0 +1,218 @@
+using System.Collections.Generic;
+using System.Linq;
+using BelmeRa.Model.Reports;
+using System;
+using BelmeRa.Model;
+
+namespace BelmeRa.Report.PrintFile
+{
+    public partial class PrintingLetters
+    {
+        /// <summary>
+        /// Prints one letter per registrar in the first list, using matching rows from the second
+        /// list, and returns the whole text buffer. Rows are removed from the second list as they
+        /// are printed, so the caller's list is changed.
+        /// </summary>
+        private string PrintBankBranch(List<RptRTARematSetupAndRejectionLetterSC> objBankBranchRTAOtherBankBranchCollection, List<RptRTARematSetupAndRejectionLetterSC> objBankBranchSingleCollection, RptRTARematSetupAndRejectionLetterParamSC objBankBranchParam)
+        {
+            c2e715e768cba8709693b0a7f3854172c = 66;
+            c4c4549f019a7ad28fd754b17729d6ac6 = 0;
+            c9295b70cf69210a93deee7fb39e8ae43 = string.Empty;
+            cd331638e4f1ebf9c4056cdee1a952830 = string.Empty;
+            // A row counter of 70 is above the 66 compared against in
+            // CreateRTARematSetupAndRejectionLetter, so the first row always takes the page-break
+            // branch. That branch resets the counter to 0 instead of skipping a page.
+            if (c940085bd2eb632346fbeb6272527286a == -1)
+            {
+                c72b9e1946caeb515bf52cb389b475ff9 = 70;
+            }
+            cf269e44f5b73753c5698c0146f9b7130 = ((CompanySC)objBankBranchParam).CADDRESS1;
+            c6bb01de1aa755f14bea88e0bacbc6554 = ((CompanySC)objBankBranchParam).CADDRESS2;
+            c4d68e2550f238dca013c784a8c14559c = ((CompanySC)objBankBranchParam).CADDRESS3;
+            c23e1d5a572010e1762512c82726a6f7c = String.Format("{0} - {1} {2}", ((CompanySC)objBankBranchParam).CCITY.Trim(),
+                                    ((CompanySC)objBankBranchParam).CPIN.Trim(), ((CompanySC)objBankBranchParam).CSTATE.Trim());
+            // Empty contact fields are left out entirely, label included. Each field that is
+            // present ends with five spaces.
+            cd58b819de7d32e4d11d00d7e4c7b2846 = (((CompanySC)objBankBranchParam).CTELEPHONE.Trim() != "" ? "  Tel No: " + ((CompanySC)objBankBranchParam).CTELEPHONE.Trim() + "     " : "")
+                        + (((CompanySC)objBankBranchParam).CFAX.Trim() != "" ? "Fax: " + ((CompanySC)objBankBranchParam).CFAX.Trim() + "     " : "")
+                        + (((CompanySC)objBankBranchParam).CEMAIL.Trim() != "" ? "Email: " + ((CompanySC)objBankBranchParam).CEMAIL.Trim() + "     " : "")
+                        + (((CompanySC)objBankBranchParam).CWEBSITE.Trim() != "" ? "Website: " + ((CompanySC)objBankBranchParam).CWEBSITE.Trim() + "     " : "");
+
+            c093cd346d8a5c073691a110fbbeb2d0f = ((CompanySC)objBankBranchParam).CITPANNUMBER.Trim() != "" ? "PAN No: " + ((CompanySC)objBankBranchParam).CITPANNUMBER + " )" : "";
+            cb18d6beac41b2851a49f2620af744372 = ((CompanySC)objBankBranchParam).CCIN.Trim() != "" ? " ( CIN: " + ((CompanySC)objBankBranchParam).CCIN.Trim() + " )" : "";
+            // Only the exact value "Y" turns this on.
+            c12f65fbcd00ad5fe8070cc476a2918b0 = Company.Parameters.CPrePrinted == "Y" ? true : false;
+            cbcca5abb8cb986c358b5fa6e2c11fe25 = Company.Parameters.NReportTop;
+            cf1e27a88c441d37702450d34ccc5f4ef = false;
+            c2610dec1e46408540ef687560e7468b7 = objBankBranchParam.PAGESKIP;
+            List<RptRTARematSetupAndRejectionLetterSC> objBankBranchRTACollection = null;
+            foreach (RptRTARematSetupAndRejectionLetterSC RTAAddressCollection in objBankBranchRTAOtherBankBranchCollection)
+            {
+                if (c3e154a5a9d5f6d8b3a9023a4cc2e445a == "Letter")
+                {
+                    objBankBranchRTACollection = objBankBranchSingleCollection.Where(z => z.NRTAID == RTAAddressCollection.NRTAID)
+                                          .OrderBy(q => q.CSHORTNAME).ThenBy(r => r.NBANKID).ToList();
+                }
+                if (c3e154a5a9d5f6d8b3a9023a4cc2e445a == "Mail")
+                {
+                    objBankBranchRTACollection = objBankBranchSingleCollection.Where(z => z.NRTAID == RTAAddressCollection.NRTAID)
+                                      .OrderBy(q => q.NBANKID).ThenBy(r => r.CSHORTNAME).ToList();
+                }
+                // This tests the whole remaining collection, not this registrar's filtered rows.
+                if (objBankBranchSingleCollection.Count > 0)
+                {
+                    cd331638e4f1ebf9c4056cdee1a952830 = RTAAddressCollection.NRTAID.ToString();
+                    c9295b70cf69210a93deee7fb39e8ae43 = RTAAddressCollection.CRTAFIRSTNAME.ToString();
+                    // Padding to 30 aligns the address block. Longer values are not cut.
+                    c6dd280d96aae95446b327f80ae212958 = RTAAddressCollection.CRTAADDRESS1.PadRight(30, ' ');
+                    cdd5265e54ca862eeb21f05fb8416da55 = RTAAddressCollection.CRTAADDRESS2.PadRight(30, ' ');
+                    c4742bcefba181eeb38292f73b5de6fab = RTAAddressCollection.CRTAADDRESS3.PadRight(30, ' ');
+                    cfc401417d2b60e00251858aa1c3095a1 = (RTAAddressCollection.CRTACITY.Trim() + (string.IsNullOrWhiteSpace(RTAAddressCollection.CRTAZIP) ? string.Empty : " - " + RTAAddressCollection.CRTAZIP.Trim())).PadRight(30, ' ');
+                    c7311b9d88019e65a97b2d98fdbabc271 = (RTAAddressCollection.CRTASTATE.Trim() + (string.IsNullOrWhiteSpace(RTAAddressCollection.CRTACOUNTRY) ? string.Empty : " " + RTAAddressCollection.CRTACOUNTRY.Trim())).PadRight(30, ' ');
+                    c3d8fb8d8545499bea619697a4854ad01 = string.Empty;
+                    if (!string.IsNullOrEmpty(RTAAddressCollection.CRTAPHONE1))
+                    {
+                        c3d8fb8d8545499bea619697a4854ad01 = RTAAddressCollection.CRTAPHONE1.Trim() + string.Empty;
+                    }
+                    // The phones are joined with a space. If only the second phone exists, the
+                    // result starts with a space.
+                    if (!string.IsNullOrEmpty(RTAAddressCollection.CRTAPHONE2))
+                    {
+                        c3d8fb8d8545499bea619697a4854ad01 = c3d8fb8d8545499bea619697a4854ad01 + " " + RTAAddressCollection.CRTAPHONE2.Trim();
+                    }
+                    ce986573b4e93b9441e4a6ca459e26e37 = RTAAddressCollection.CRTAFIRSTNAME;
+                    c9581d2017391bcc3746dc3064f5426cc = RTAAddressCollection.CRRFNUMBER.ToString().PadRight(30, ' ');
+                    ca0d4b354ac157647f5b6fd651ae05925 = RTAAddressCollection.CCLIENTNAME;
+                    c2d35d215b00fbca49e3a0c5a2cee4c01 = RTAAddressCollection.CCLIENTSHNAME;
+                    c57232928d7212f0407a6de871a1b0801 = RTAAddressCollection.CCLIENTTHNAME;
+                    c07ee9f9378fa7f76126173818a12eded = ((CompanySC)objBankBranchParam).NDPID.ToString();
+                    c53c5b6a57f2ebc235d85c4ea0c1a4ffa = RTAAddressCollection.CCLIENTBOID;
+                    c9c4af798435ea7afdc33e29e976105e7 = false;
+
+                    // Running total of rows printed across all registrars.
+                    c4c4549f019a7ad28fd754b17729d6ac6 += objBankBranchRTACollection.Count;
+
+                    if (c3e154a5a9d5f6d8b3a9023a4cc2e445a == "Letter")
+                    {
+                        CreateRTARematSetupAndRejectionLetter(objBankBranchRTACollection);
+                    }
+                    if (c3e154a5a9d5f6d8b3a9023a4cc2e445a == "Mail")
+                    {
+                        CreateRTARematSetupAndRejectionMail(objBankBranchRTACollection);
+                    }
+                }
+                int iRow = objBankBranchSingleCollection.RemoveAll(x => x.NRTAID == RTAAddressCollection.NRTAID);
+            }
+            // A counter still at 70 means no page was started, so no final page skip is made.
+            if (c9d9760e596908de1fb7555a55bc09b61 <= 2 && c72b9e1946caeb515bf52cb389b475ff9 >= 0 && (c72b9e1946caeb515bf52cb389b475ff9 < 70))
+            {
+                PageSkip(0, 0);
+            }
+            return c35745bbd815461a19158150e3fd80338.ToString();
+        }
+        /// <summary>
+        /// Writes one registrar's rows and then a fixed 15-line trailer. Every appended line
+        /// increments the row counter, so the page-break checks stay correct only if each
+        /// AppendLine keeps its increment.
+        /// </summary>
+        private void CreateRTARematSetupAndRejectionLetter(List<RptRTARematSetupAndRejectionLetterSC> objBankBranchCollection)
+        {
+            string LetterId = string.Empty;
+            string Letter = string.Empty;
+            string ConfirmationDate = string.Empty;
+
+            foreach (RptRTARematSetupAndRejectionLetterSC objBankBranch in objBankBranchCollection)
+            {
+                // An empty LetterId means this is the first row of the letter, so a header is
+                // always written before it.
+                if ((c72b9e1946caeb515bf52cb389b475ff9 + 1 > c2e715e768cba8709693b0a7f3854172c) || LetterId == string.Empty)
+                {
+                    if (c940085bd2eb632346fbeb6272527286a >= 0)
+                        PageSkip(0, 0);
+                    if (c72b9e1946caeb515bf52cb389b475ff9 == 70 && c940085bd2eb632346fbeb6272527286a == -1)
+                    {
+                        c72b9e1946caeb515bf52cb389b475ff9 = 0;
+                    }
+                    PageHeader("Remat Setup And Rejection Letter", LetterId, "", "");
+                }
+
+                LetterId = string.Format("{0}", objBankBranch.NRTAID);
+                if (objBankBranch.DLOCKINRELEASEDATE != null && objBankBranch.DLOCKINRELEASEDATE != Convert.ToDateTime("00/00/0000"))
+                    ConfirmationDate = objBankBranch.DLOCKINRELEASEDATE.Value.ToString("dd-MMM-yyyy");
+                else
+                    ConfirmationDate = string.Empty.PadLeft(11, ' ');
+
+                // Fixed column widths: serial 5, request number 8. The name is padded to 25 and
+                // then cut to 24, so longer names are truncated. The quantity is right-aligned in
+                // 12: 1500 becomes eight spaces followed by "1500", and zero prints as 12 blanks.
+                Letter = string.Format("{0}", objBankBranch.NSRNO).PadRight(5, ' ') + "| "
+                                      + string.Format("{0}", objBankBranch.NRRNNUMBER).PadRight(8, ' ') + "| "
+                                      + objBankBranch.CISINCODE + "| " + objBankBranch.CISINSHORTNAME.PadRight(25, ' ').Substring(0, 24) + " |"
+                                      + (objBankBranch.NQUANTITY == 0 ? string.Empty.PadLeft(12) : string.Format("{0:############}", objBankBranch.NQUANTITY)).PadLeft(12, ' ') + "| "
+                                      + objBankBranch.CLOCKINSTATUS + string.Empty.PadRight(14, ' ') + ConfirmationDate;
+                c35745bbd815461a19158150e3fd80338.AppendLine(Letter);
+
+                c72b9e1946caeb515bf52cb389b475ff9++;
+            }
+            // The trailer below is exactly 15 lines. Breaking here first keeps the trailer from
+            // being split across pages.
+            if (c72b9e1946caeb515bf52cb389b475ff9 + 15 > c2e715e768cba8709693b0a7f3854172c)
+            {
+                if (c940085bd2eb632346fbeb6272527286a > 0)
+                    PageSkip(0, 0);
+                PageHeader("Remat Setup And Rejection Letter", LetterId, "", "");
+            }
+            // The line is padded to c062abc59a90ae90ea93bb859ffd05d03 + 28 characters, with
+            // underscores ahead of the final "--". For example, 60 gives 84 underscores and then
+            // "--", 86 characters in all.
+            Letter = "--".PadLeft(c062abc59a90ae90ea93bb859ffd05d03 + 13 + 15, '_');
+            c35745bbd815461a19158150e3fd80338.AppendLine(Letter);
+            c72b9e1946caeb515bf52cb389b475ff9++;
+            Letter = "\r";
+            c35745bbd815461a19158150e3fd80338.AppendLine(Letter);
+            c72b9e1946caeb515bf52cb389b475ff9++;
+            Letter = "\rOther Charges :";
+            c35745bbd815461a19158150e3fd80338.AppendLine(Letter);
+            c72b9e1946caeb515bf52cb389b475ff9++;
+            Letter = "\r";
+            c35745bbd815461a19158150e3fd80338.AppendLine(Letter);
+            c72b9e1946caeb515bf52cb389b475ff9++;
+            Letter = "\r";
+            c35745bbd815461a19158150e3fd80338.AppendLine(Letter);
+            c72b9e1946caeb515bf52cb389b475ff9++;
+            Letter = "\r";
+            c35745bbd815461a19158150e3fd80338.AppendLine(Letter);
+            c72b9e1946caeb515bf52cb389b475ff9++;
+            Letter = string.Empty;
+            c35745bbd815461a19158150e3fd80338.AppendLine(Letter);
+            c72b9e1946caeb515bf52cb389b475ff9++;
+            Letter = string.Empty;
+            c35745bbd815461a19158150e3fd80338.AppendLine(Letter);
+            c72b9e1946caeb515bf52cb389b475ff9++;
+            Letter = "\r";
+            c35745bbd815461a19158150e3fd80338.AppendLine(Letter);
+            c72b9e1946caeb515bf52cb389b475ff9++;
+            Letter = string.Empty;
+            c35745bbd815461a19158150e3fd80338.AppendLine(Letter);
+            c72b9e1946caeb515bf52cb389b475ff9++;
+            Letter = string.Empty;
+            c35745bbd815461a19158150e3fd80338.AppendLine(Letter);
+            c72b9e1946caeb515bf52cb389b475ff9++;
+
+            // The printer control strings around the company name must keep this order: bold is
+            // switched off before the small-header setting is applied.
+            Letter = "\r" + InitM + InitBold + Company.Current.CCOMPANYNAME + InitBoldRelease + InitSmallPageHeader;
+            c35745bbd815461a19158150e3fd80338.AppendLine(Letter);
+            c72b9e1946caeb515bf52cb389b475ff9++;
+            Letter = "| ";
+            c35745bbd815461a19158150e3fd80338.AppendLine(Letter);
+            c72b9e1946caeb515bf52cb389b475ff9++;
+            Letter = "| ";
+            c35745bbd815461a19158150e3fd80338.AppendLine(Letter);
+            c72b9e1946caeb515bf52cb389b475ff9++;
+            Letter = " S.No |Req No |ISIN       |Name.....................|     Qty Req|Status|Confirmation Date";
+            c35745bbd815461a19158150e3fd80338.AppendLine(Letter);
+            c72b9e1946caeb515bf52cb389b475ff9++;
+        }
+    }
+}

@@ -1,0 +1,248 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Text;
+using System.ComponentModel;
+using System.Windows.Forms;
+using Ionic.Zip;
+using BuildingBlocks;
+using BelmeRa.UI;
+using BelmeRa.Model;
+using BelmeRa.Model.Reports;
+using BelmeRa.BLL.ReportBLL.PrintsListingBLL;
+using BelmeRa.BLL.UpdateTrasactinBLL.CopyFiles;
+using BelmeRa.Mixed;
+using BelmeRa.DAL.ReportDAL;
+
+namespace BelmeRa.Report.PrintFile
+{
+    #region PrintingLetters
+    public partial class PrintingLetters
+    {
+        private void ReportHeader(List<RptRTARematSetupAndRejectionLetterSC> objRptRTARematLettersSC)
+        {
+            string LastAPPLICATIONID = string.Empty;
+            string stringOutput = string.Empty;
+            string DATE = string.Empty;
+
+            int totalrecords = 0;
+            foreach (RptRTARematSetupAndRejectionLetterSC item in objRptRTARematLettersSC)
+            {
+                // Each entry writes two lines, so a new page starts when two more would pass
+                // c2e715e768cba8709693b0a7f3854172c. LastAPPLICATIONID is empty only on the first
+                // entry, so the output always opens with a form feed.
+                if (c72b9e1946caeb515bf52cb389b475ff9 + 2 > c2e715e768cba8709693b0a7f3854172c || LastAPPLICATIONID == string.Empty)
+                {
+                    // StartClientRematSetupRejLetWriting sets this to -1, so no trailer comes
+                    // before the first page.
+                    if (c940085bd2eb632346fbeb6272527286a >= 0)
+                    {
+                        AddCopyPageTrailer(0, 0);
+                    }
+                    // The counter is reset only when it is exactly 70 and no trailer has been
+                    // written.
+                    if (c72b9e1946caeb515bf52cb389b475ff9 == 70 && c940085bd2eb632346fbeb6272527286a == -1)
+                    {
+                        c72b9e1946caeb515bf52cb389b475ff9 = 0;
+                    }
+                    WriteToFile("\f", LastAPPLICATIONID, "", "");
+                }
+
+                LastAPPLICATIONID = Convert.ToString(item.NRTAID);
+
+                totalrecords++;
+                DateTime dtDATE = item.DCLOSEDATE;
+                DATE = dtDATE.ToString("dd-MMM-yyyy");
+                // These are fixed-width columns: serial 6, RRN number 16, an 11-character date,
+                // ISIN, then the rejected quantity right-aligned in 12. A zero quantity prints as
+                // blanks, not "0".
+                stringOutput = string.Format("{0}", item.NSRNO).PadRight(6, ' ') + " " +      //6-6
+                     string.Format("{0}", item.NRRNNUMBER).PadRight(16, ' ') + " " +         //A16L
+                     DATE + " " +        //D8/
+                     item.CISINCODE +             //A12
+                     "".PadRight(12, ' ') +
+                     (item.NDEMATREJECTEDQTY == 0
+                     ? "".PadLeft(12)
+                     : string.Format("{0}", item.NDEMATREJECTEDQTY))
+                     .PadLeft(12, ' ') + " " +      //t0000000000
+                     item.CCLIENTBOID;          //A17
+
+                c35745bbd815461a19158150e3fd80338.AppendLine(stringOutput);
+                c72b9e1946caeb515bf52cb389b475ff9++;
+                stringOutput = "".PadRight(6, ' ') + " " +
+                              string.Format("{0}", item.CRRFNUMBER).PadRight(16, ' ') + " " +
+                                 "".PadRight(10, ' ') + " " +
+                                 item.CISINSHORTNAME.PadRight(25, ' ').Substring(0, 24) + " " +
+                                 "".PadRight(12, ' ') + item.CCLIENTNAME.PadRight(25, ' ').Substring(0, 24);
+                c35745bbd815461a19158150e3fd80338.AppendLine(stringOutput);
+                c72b9e1946caeb515bf52cb389b475ff9++;
+            }
+            // The block below appends exactly 10 lines, so it goes to a new page unless all 10 fit
+            // on the current one.
+            if (c72b9e1946caeb515bf52cb389b475ff9 + 10 > c2e715e768cba8709693b0a7f3854172c)
+            {
+                if (c940085bd2eb632346fbeb6272527286a > 0)
+                {
+                    AddCopyPageTrailer(0, 0);
+                }
+                WriteToFile("\f", LastAPPLICATIONID, "", "");
+            }
+            // The text is left-padded with underscores to a width of
+            // c062abc59a90ae90ea93bb859ffd05d03 + 28. The label is 17 characters, so if that field
+            // is 10 there are 21 underscores.
+            string BlankLine = "TOTALNOOFRECORDS:".PadLeft(c062abc59a90ae90ea93bb859ffd05d03 + 13 + 15, '_');
+            StringBuilder sb = c35745bbd815461a19158150e3fd80338.AppendLine(BlankLine);
+            c72b9e1946caeb515bf52cb389b475ff9++;
+            BlankLine = "";
+            StringBuilder sb1 = c35745bbd815461a19158150e3fd80338.AppendLine(BlankLine);
+            c72b9e1946caeb515bf52cb389b475ff9++;
+            BlankLine = "";
+            StringBuilder sb2 = c35745bbd815461a19158150e3fd80338.AppendLine(BlankLine);
+            c72b9e1946caeb515bf52cb389b475ff9++;
+            BlankLine = "";
+            StringBuilder sb3 = c35745bbd815461a19158150e3fd80338.AppendLine(BlankLine);
+            c72b9e1946caeb515bf52cb389b475ff9++;
+            BlankLine = "";
+            StringBuilder sb7 = c35745bbd815461a19158150e3fd80338.AppendLine(BlankLine);
+            c72b9e1946caeb515bf52cb389b475ff9++;
+            BlankLine = "";
+            StringBuilder sb8 = c35745bbd815461a19158150e3fd80338.AppendLine(BlankLine);
+            c72b9e1946caeb515bf52cb389b475ff9++;
+            BlankLine = InitM + InitBold + Company.Current.CCOMPANYNAME + InitBoldRelease + InitSmallPageHeader;
+            StringBuilder sb4 = c35745bbd815461a19158150e3fd80338.AppendLine(BlankLine);
+            c72b9e1946caeb515bf52cb389b475ff9++;
+            BlankLine = "";
+            StringBuilder sb5 = c35745bbd815461a19158150e3fd80338.AppendLine(BlankLine);
+            c72b9e1946caeb515bf52cb389b475ff9++;
+            StringBuilder sb6 = c35745bbd815461a19158150e3fd80338.AppendLine(BlankLine);
+            c72b9e1946caeb515bf52cb389b475ff9++;
+            BlankLine = "";
+            StringBuilder sb9 = c35745bbd815461a19158150e3fd80338.AppendLine(BlankLine);
+            c72b9e1946caeb515bf52cb389b475ff9++;
+        }
+
+        public string ShowRematClientLettersSaveBox(object vResult, Stream vStream, string vFileName,
+            RptClientRematSetupAndRejectionParamSC vRptClientRematSetupAndRejectionParamSC, String vReportoption)
+        {
+            ParametersClientRematSetupRejectLet objParametersRptRTARematSetupandRejectionLettersSC = new ParametersClientRematSetupRejectLet();
+            // If the option matches neither window type, c3e154a5a9d5f6d8b3a9023a4cc2e445a keeps
+            // its earlier value.
+            if (vReportoption == WindowType.ReportClientRematList.ToString())
+            {
+                c3e154a5a9d5f6d8b3a9023a4cc2e445a = "REPORTRTASETUPRECCLIENTREMATLETTERS";
+            }
+            else if (vReportoption == WindowType.ReportClientRejectionList.ToString())
+            {
+                c3e154a5a9d5f6d8b3a9023a4cc2e445a = "REPORTRTASETUPRECCLIENTREJLETTERS";
+            }
+            objParametersRptRTARematSetupandRejectionLettersSC.ListReportClientRematSetupAndRejectionSC = (List<RptClientRematSetupAndRejectionSC>)vResult;
+            objParametersRptRTARematSetupandRejectionLettersSC.PRptClientRematSetupAndRejectionParamSC = vRptClientRematSetupAndRejectionParamSC;
+            cd2b4816b89957a8daecb2f174e93fd30 = vRptClientRematSetupAndRejectionParamSC.REPORTOUTPUTTYPE == ReportOutputType.HTML;
+            c44370f3de7e2081309e6cfcda226067d = vRptClientRematSetupAndRejectionParamSC.bRunDateRunTime;
+            c5d366a32960eabaa3bb9190fbe37b3d2 = 1;
+            // The counter is reset here so a new run does not carry lines over from an earlier
+            // one.
+            c72b9e1946caeb515bf52cb389b475ff9 = 0;
+            objParametersRptRTARematSetupandRejectionLettersSC.Stream = vStream;
+            backgroundworker.WorkerReportsProgress = true;
+            backgroundworker.WorkerSupportsCancellation = true;
+            backgroundworker.DoWork += new DoWorkEventHandler(backgroundWorker_DoWork);
+            backgroundworker.ProgressChanged += new ProgressChangedEventHandler(backgroundWorker_ProgressChanged);
+            backgroundworker.RunWorkerCompleted += new RunWorkerCompletedEventHandler(backgroundWorker_RunWorkerCompleted);
+            // The work runs on the background worker, and this method returns null at once, before
+            // any output is written.
+            backgroundworker.RunWorkerAsync(objParametersRptRTARematSetupandRejectionLettersSC);
+            return null;
+        }
+
+        public int StartClientRematSetupRejLetWriting(Stream vWriteStream, List<RptClientRematSetupAndRejectionSC> vListReportClientRematLettersSC,
+           RptClientRematSetupAndRejectionParamSC vRptClientRematSetupAndRejectionParamSC)
+        {
+            int retVal = 0;
+            c940085bd2eb632346fbeb6272527286a = -1;
+            // Keeps only the first entry for each NRTAID, so each RTA ID produces one letter.
+            var objRTADematMasterDataSC = vListReportClientRematLettersSC.GroupBy(item => item.NRTAID).Select(g => g.FirstOrDefault()).ToList();
+
+            List<ReportClientListSC> objReportClientList = null;
+            // Keeps only the first entry for each client BO ID, so the client list has no
+            // duplicate clients.
+            var objRTADematContractDataSC = vListReportClientRematLettersSC.GroupBy(item => item.CCLIENTBOID).Select(g => g.FirstOrDefault()).ToList();
+            if (vRptClientRematSetupAndRejectionParamSC.IsClientList)
+            {
+                int PositionOfAppNo = 1;
+                objReportClientList = objRTADematContractDataSC.Cast<RptClientRematSetupAndRejectionSC>()
+                    .Select(ObjClientRematSetupAndRejectionSC => new ReportClientListSC()
+                    {
+                        CCLIENTBOID = ObjClientRematSetupAndRejectionSC.CCLIENTBOID,
+                        CCLIENTNAME = ObjClientRematSetupAndRejectionSC.CCLIENTNAME
+                    }
+                    ).ToList();
+            }
+            // This is the count after duplicates are removed. It decides how many entries each
+            // RemoveRange drops.
+            c9d9760e596908de1fb7555a55bc09b61 = objRTADematMasterDataSC.Count;
+            cfe3ffbd9a582b008fd9de38711bd8415 = vListReportClientRematLettersSC.Count;
+            if (vRptClientRematSetupAndRejectionParamSC.NSORTORDER == 0)
+            {
+                objRTADematMasterDataSC = (from item in objRTADematMasterDataSC
+                                           orderby item.CISINSHORTNAME, item.CCLIENTBOID
+                                           select item).ToList();
+            }
+            else
+            {
+                objRTADematMasterDataSC = (from item in objRTADematMasterDataSC
+                                           orderby item.CCLIENTBOID
+                                           select item).ToList();
+            }
+
+
+            // Letters are built two at a time. On an odd count, the last pass takes only one
+            // entry.
+            while (objRTADematMasterDataSC.Count > 0)
+            {
+                List<RptClientRematSetupAndRejectionSC> objRptRTADematLetterDataSC = (objRTADematMasterDataSC.Take(2)).ToList();
+
+                String  ClientNo =
+                    getClientDetailsHTMLOutputandSaveAndPrintFile(objRptRTADematLetterDataSC, vListReportClientRematLettersSC,
+                        vRptClientRematSetupAndRejectionParamSC);
+
+                // Only HTML output is written to the stream here, once per pair.
+                if (cd2b4816b89957a8daecb2f174e93fd30)
+                {
+                    c6b9bb72ebfe15cbf321c6ef8792d642b = new UTF8Encoding(true).GetBytes(c35745bbd815461a19158150e3fd80338.ToString());
+                    vWriteStream.Write(c6b9bb72ebfe15cbf321c6ef8792d642b, 0, c6b9bb72ebfe15cbf321c6ef8792d642b.Length);
+                }
+
+                objRTADematMasterDataSC.RemoveRange(0, c9d9760e596908de1fb7555a55bc09b61 < 2 ? c9d9760e596908de1fb7555a55bc09b61 : 2);
+                c9d9760e596908de1fb7555a55bc09b61 = c9d9760e596908de1fb7555a55bc09b61 - 2;
+                cfe3ffbd9a582b008fd9de38711bd8415 = cfe3ffbd9a582b008fd9de38711bd8415 - c4c4549f019a7ad28fd754b17729d6ac6;
+                // The buffer must be cleared after each write, or the next pair would write this
+                // pair's text again.
+                StringBuilder sbCleared = c35745bbd815461a19158150e3fd80338.Clear();
+
+                // Reports the remaining count, not the number done.
+                backgroundworker.ReportProgress(cfe3ffbd9a582b008fd9de38711bd8415);
+
+            }
+
+
+                if (vRptClientRematSetupAndRejectionParamSC.IsClientList)
+                {
+                    createClientListReport(objReportClientList,"CLIENT LIST", "");
+
+                }
+                // The client list is built into the same buffer after the loop, so in HTML mode it
+                // is written last.
+                if (cd2b4816b89957a8daecb2f174e93fd30)
+                {
+                    c6b9bb72ebfe15cbf321c6ef8792d642b = new UTF8Encoding(true).GetBytes(c35745bbd815461a19158150e3fd80338.ToString());
+                    vWriteStream.Write(c6b9bb72ebfe15cbf321c6ef8792d642b, 0, c6b9bb72ebfe15cbf321c6ef8792d642b.Length);
+                }
+
+                return retVal;
+            
+        }
+    }
+    #endregion      
+}

@@ -1,0 +1,258 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Text;
+using BelmeRa.Model;
+using BelmeRa.Model.Reports;
+using BelmeRa.Model.Reports.Letters;
+
+namespace BelmeRa.Report.PrintFile
+{
+
+
+    public partial class PrintingLetters
+    {
+        # region " Private "
+
+        private void CreateDematPageData(List<RptClientRematSetupAndRejectionSC> exdata)
+        {
+            string strOixreVanID = string.Empty;
+            string strData = string.Empty;
+
+            foreach (RptClientRematSetupAndRejectionSC row in exdata)
+            {
+                // A new header starts when fewer than 3 lines of room are left, or on the first
+                // row; an empty CCLIENTBOID keeps strOixreVanID empty, so the next row also
+                // starts one.
+                if (c72b9e1946caeb515bf52cb389b475ff9 + 3 > c2e715e768cba8709693b0a7f3854172c || strOixreVanID == string.Empty)
+                {
+                    // StartClientRestatSetupRejLetWriting sets c940085bd2eb632346fbeb6272527286a
+                    // to -1, so in that state the first header gets no page break.
+                    if (c940085bd2eb632346fbeb6272527286a >= 0)
+                    {
+                        RwAddPage(0, 0);
+                    }
+                    // The counter is reset only when it is exactly 70 and no page has been added.
+                    if (c72b9e1946caeb515bf52cb389b475ff9 == 70)
+                    {
+                        if (c940085bd2eb632346fbeb6272527286a == -1)
+                        {
+                            c72b9e1946caeb515bf52cb389b475ff9 = 0;
+                        }
+                    }
+                    CreateDematHeader("DP APPROVAL ", strOixreVanID, "", "");
+                }
+
+                strOixreVanID = row.CCLIENTBOID;
+
+                string RfDate = row.DCLOSEDATE.ToString("dd/MM/yyyy");
+
+                // The columns are 12|12|40|12|8|12|date. For example, 6 fields, 6 separators and a
+                // 10-character date give 112 characters. PadRight then Substring truncates longer
+                // values. A zero rejected quantity prints as blanks.
+                strData = string.Format("{0}", row.NSRNO).PadRight(12, ' ') + "|" +
+                          row.CISINCODE.PadRight(12, ' ').Substring(0, 12) + "|" +
+                          row.CISINSHORTNAME.PadRight(40, ' ').Substring(0, 40) + "|" +
+                          row.CRRFNUMBER.PadRight(12, ' ').Substring(0, 12) + "|" +
+                          string.Format("{0}", row.NRRNNUMBER).PadRight(8, ' ').Substring(0, 8) + "|" +
+                          (row.NDEMATREJECTEDQTY == 0 ? "".PadLeft(12) : string.Format("{0:0}", row.NDEMATREJECTEDQTY)).PadLeft(12, ' ') + "|" +
+                          RfDate;
+                // Each AppendLine is matched by one increment of
+                // c72b9e1946caeb515bf52cb389b475ff9, which the page-room checks rely on.
+                c35745bbd815461a19158150e3fd80338.AppendLine(strData);
+                c72b9e1946caeb515bf52cb389b475ff9 += 1;
+
+                // Remark lines are written only when not blank, one counted line each.
+                if (!string.IsNullOrWhiteSpace(row.CREJREMARK))
+                {
+                    strData = row.CREJREMARK;
+                    c35745bbd815461a19158150e3fd80338.AppendLine(strData);
+                    c72b9e1946caeb515bf52cb389b475ff9 += 1;
+                }
+
+                if (!string.IsNullOrWhiteSpace(row.CREMARKS))
+                {
+                    strData = row.CREMARKS;
+                    c35745bbd815461a19158150e3fd80338.AppendLine(strData);
+                    c72b9e1946caeb515bf52cb389b475ff9 += 1;
+                }
+
+                strData = "";
+                c35745bbd815461a19158150e3fd80338.AppendLine(strData);
+                c72b9e1946caeb515bf52cb389b475ff9 += 1;
+            }
+
+            // The 10 matches the ten trailer lines appended below, so the trailer stays together.
+            // A page is added here only when the value is above 0, not at or above 0 as in the
+            // loop.
+            if (c72b9e1946caeb515bf52cb389b475ff9 + 10 > c2e715e768cba8709693b0a7f3854172c)
+            {
+                if (c940085bd2eb632346fbeb6272527286a > 0)
+                {
+                    RwAddPage(0, 0);
+                }
+                CreateDematHeader("DP APPROVAL ", strOixreVanID, "", "");
+            }
+            // The rule is 28 characters wider than c062abc59a90ae90ea93bb859ffd05d03.
+            strData = "".PadLeft(c062abc59a90ae90ea93bb859ffd05d03 + 13 + 15, '_');
+            c35745bbd815461a19158150e3fd80338.AppendLine(strData);
+            c72b9e1946caeb515bf52cb389b475ff9 += 1;
+            strData = "";
+            c35745bbd815461a19158150e3fd80338.AppendLine(strData);
+            c72b9e1946caeb515bf52cb389b475ff9 += 1;
+            strData = "";
+            c35745bbd815461a19158150e3fd80338.AppendLine(strData);
+            c72b9e1946caeb515bf52cb389b475ff9 += 1;
+            strData = "END OF THE REPORT";
+            c35745bbd815461a19158150e3fd80338.AppendLine(strData);
+            c72b9e1946caeb515bf52cb389b475ff9 += 1;
+            strData = "";
+            c35745bbd815461a19158150e3fd80338.AppendLine(strData);
+            c72b9e1946caeb515bf52cb389b475ff9 += 1;
+            strData = "";
+            c35745bbd815461a19158150e3fd80338.AppendLine(strData);
+            c72b9e1946caeb515bf52cb389b475ff9 += 1;
+            strData = InitM + InitBold + Company.Current.CCOMPANYNAME + InitBoldRelease + InitSmallPageHeader;
+            c35745bbd815461a19158150e3fd80338.AppendLine(strData);
+            c72b9e1946caeb515bf52cb389b475ff9 += 1;
+            strData = "";
+            c35745bbd815461a19158150e3fd80338.AppendLine(strData);
+            c72b9e1946caeb515bf52cb389b475ff9 += 1;
+            strData = "";
+            c35745bbd815461a19158150e3fd80338.AppendLine(strData);
+            c72b9e1946caeb515bf52cb389b475ff9 += 1;
+            strData = "";
+            c35745bbd815461a19158150e3fd80338.AppendLine(strData);
+            c72b9e1946caeb515bf52cb389b475ff9 += 1;
+        }
+
+        #endregion " Private "
+
+        #region "Client Rejection and Remat Approval Letter"
+
+        /// <summary>
+        /// This only starts the background work and always returns null. An unmatched vReportoption
+        /// leaves c3e154a5a9d5f6d8b3a9023a4cc2e445a as it was.
+        /// </summary>
+        public string ShowRestatClientLettersSaveBox(object vResult, Stream vStream, string vFileName, RptClientRestatLettersParamSC vRptClientRestatLettersParamSC, string vReportoption)
+        {
+            ParametersClientRestatSetupRejLet param = new ParametersClientRestatSetupRejLet();
+
+            if (vReportoption == WindowType.T2H634.ToString())
+            {
+                c3e154a5a9d5f6d8b3a9023a4cc2e445a = "Rejection";
+            }
+
+            if (vReportoption == WindowType.T2H635.ToString())
+            {
+                c3e154a5a9d5f6d8b3a9023a4cc2e445a = "Restat_Approval";
+            }
+
+            // This throws InvalidCastException unless vResult is a List<RptClientRestatLettersSC>.
+            param.ListReportClientRestatLettersSC = (List<RptClientRestatLettersSC>)vResult;
+            param.PRptClientRestatLettersParamSC = vRptClientRestatLettersParamSC;
+
+            cd2b4816b89957a8daecb2f174e93fd30 = vRptClientRestatLettersParamSC.REPORTOUTPUTTYPE == ReportOutputType.File;
+            c44370f3de7e2081309e6cfcda226067d = vRptClientRestatLettersParamSC.bRunDateRunTime;
+
+            c5d366a32960eabaa3bb9190fbe37b3d2 = 1;
+            c72b9e1946caeb515bf52cb389b475ff9 = 0;
+            param.Stream = vStream;
+            backgroundworker.WorkerReportsProgress = true;
+            backgroundworker.WorkerSupportsCancellation = true;
+            backgroundworker.DoWork += backgroundworker_DoWork;
+            backgroundworker.ProgressChanged += backgroundworker_ProgressChanged;
+            backgroundworker.RunWorkerCompleted += backgroundworker_RunWorkerCompleted;
+            backgroundworker.RunWorkerAsync(param);
+
+            return null;
+        }
+
+        /// <summary>
+        /// This always returns 0.
+        /// </summary>
+        public int StartClientRestatSetupRejLetWriting(Stream vWriteStream, List<RptClientRestatLettersSC> vListReportClientRestatLettersSC, RptClientRestatLettersParamSC vRptClientRestatLettersParamSC)
+        {
+            int retval = 0;
+
+            c940085bd2eb632346fbeb6272527286a = -1;
+
+            // Keeps one row per CCLIENTBOID, the first seen. The client list below uses
+            // CREFCLIENTBOID instead.
+            List<RptClientRestatLettersSC> groupReportData = vListReportClientRestatLettersSC.GroupBy(d => d.CCLIENTBOID).Select(d => d.FirstOrDefault()).ToList();
+            List<ReportClientListSC> ClientListSC = null;
+            List<RptClientRestatLettersSC> listReportData = vListReportClientRestatLettersSC.GroupBy(d => d.CREFCLIENTBOID).Select(d => d.FirstOrDefault()).ToList();
+
+            if (vRptClientRestatLettersParamSC.IsClientList)
+            {
+                int serialNo = 1;
+                // serialNo advances as ToList runs, numbering clients 1, 2, 3 in listReportData
+                // order.
+                ClientListSC = listReportData.Cast<RptClientRestatLettersSC>().Select(row => new ReportClientListSC()
+                {
+                    NALLSLNO = serialNo++,
+                    NCLIENTID = Convert.ToInt64(row.CREFCLIENTBOID),
+                    CCLIENTNAME = row.CCLIENTNAME,
+                    CAREAID = row.CCLIENTCATEGORYNAME,
+                }).ToList();
+            }
+
+            c9d9760e596908de1fb7555a55bc09b61 = groupReportData.Count;
+            cfe3ffbd9a582b008fd9de38711bd8415 = vListReportClientRestatLettersSC.Count;
+
+            // NSORTORDER 0 orders by CPANNO, then CCLIENTNAME; any other value orders by
+            // CCLIENTBOID.
+            if (vRptClientRestatLettersParamSC.NSORTORDER == 0)
+            { //'Sorting By Name 
+                groupReportData = groupReportData.OrderBy(param => param.CPANNO).ThenBy(param => param.CCLIENTNAME).ToList();
+            }
+            else
+            {
+                groupReportData = groupReportData.OrderBy(param => param.CCLIENTBOID).ToList();
+            }
+            while (groupReportData.Count > 0)
+            {
+                // Each pass builds pages for at most two clients.
+                List<RptClientRestatLettersSC> Credentialsexdata = groupReportData.Take(2).ToList();
+                string strPageDataBackUp = CreateClientRestatSetupRejLetPageData(Credentialsexdata, vListReportClientRestatLettersSC, vRptClientRestatLettersParamSC);
+
+                // UTF8Encoding(true) adds no byte order mark through GetBytes. Without File output
+                // the buffer is cleared unwritten.
+                if (cd2b4816b89957a8daecb2f174e93fd30)
+                {
+                    c6b9bb72ebfe15cbf321c6ef8792d642b = (new UTF8Encoding(true)).GetBytes(c35745bbd815461a19158150e3fd80338.ToString());
+                    vWriteStream.Write(c6b9bb72ebfe15cbf321c6ef8792d642b, 0, c6b9bb72ebfe15cbf321c6ef8792d642b.Length);
+                }
+                // For example, 5 clients remove 2, 2, then 1 while the count goes 5, 3, 1, -1.
+                groupReportData.RemoveRange(0, c9d9760e596908de1fb7555a55bc09b61 < 2 ? c9d9760e596908de1fb7555a55bc09b61 : 2);
+                c9d9760e596908de1fb7555a55bc09b61 -= 2;
+
+                cfe3ffbd9a582b008fd9de38711bd8415 -= c4c4549f019a7ad28fd754b17729d6ac6;
+
+                // Clearing after each write keeps every pass from rewriting earlier pages.
+                c35745bbd815461a19158150e3fd80338.Clear();
+                backgroundworker.ReportProgress(cfe3ffbd9a582b008fd9de38711bd8415);
+            }
+
+
+
+            // The client list goes into the buffer after all letters and is written by the block
+            // below.
+            if (vRptClientRestatLettersParamSC.IsClientList)
+            {
+                PrintClientList(ClientListSC, "END OF CLIENT REPORT", "");
+
+            }
+            if (cd2b4816b89957a8daecb2f174e93fd30)
+            {
+                c6b9bb72ebfe15cbf321c6ef8792d642b = (new UTF8Encoding(true)).GetBytes(c35745bbd815461a19158150e3fd80338.ToString());
+                vWriteStream.Write(c6b9bb72ebfe15cbf321c6ef8792d642b, 0, c6b9bb72ebfe15cbf321c6ef8792d642b.Length);
+            }
+
+            return retval;
+        }
+
+        #endregion
+    }
+}

@@ -1,0 +1,200 @@
+using BelmeRa.BLL;
+using BelmeRa.Model;
+using BelmeRa.Model.Reports;
+using BelmeRa.Model.Reports.Letters;
+using System;
+using System.Collections.Generic;
+using System.Linq;
+
+namespace BelmeRa.Report.PrintFile
+{
+    public partial class PrintingLetters
+    {
+        /// <summary>
+        /// For each client in oRptCLRSI, picks that client's rows out of oRptCLRsql, sorts them by
+        /// the current mode and prints them. It then removes those rows from oRptCLRsql, so the
+        /// caller's list is changed. Returns the whole buffer built in
+        /// c35745bbd815461a19158150e3fd80338.
+        /// </summary>
+        private string PrintTheLetters(List<RptClientRestatLettersSC> oRptCLRSI, List<RptClientRestatLettersSC> oRptCLRsql, RptClientRestatLettersParamSC oRptCLRParamSC)
+        {
+            // 66 is the limit that getDetails checks the line counter against, both for row page
+            // breaks and for fitting the footer.
+            this.c2e715e768cba8709693b0a7f3854172c = 66;
+            this.c4c4549f019a7ad28fd754b17729d6ac6 = 0;
+            this.cd331638e4f1ebf9c4056cdee1a952830 = string.Empty;
+            this.c9295b70cf69210a93deee7fb39e8ae43 = string.Empty;
+            // When c940085bd2eb632346fbeb6272527286a is -1, the counter starts at 70. The first
+            // header pass in getDetails then resets it to 0, and the closing PrintLine after the
+            // loop is skipped while it still reads 70.
+            if (this.c940085bd2eb632346fbeb6272527286a == (long)-1)
+            {
+                this.c72b9e1946caeb515bf52cb389b475ff9 = 70;
+            }
+            this.cf269e44f5b73753c5698c0146f9b7130 = ((CompanySC)oRptCLRParamSC).CADDRESS1;
+            this.c6bb01de1aa755f14bea88e0bacbc6554 = ((CompanySC)oRptCLRParamSC).CADDRESS2;
+            this.c4d68e2550f238dca013c784a8c14559c = ((CompanySC)oRptCLRParamSC).CADDRESS3;
+            // The city, PIN and state values are trimmed, so each must be non-null.
+            this.c23e1d5a572010e1762512c82726a6f7c = string.Format(A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(97385), (object)((CompanySC)oRptCLRParamSC).CCITY.Trim(), (object)((CompanySC)oRptCLRParamSC).CPIN.Trim(), (object)((CompanySC)oRptCLRParamSC).CSTATE.Trim());
+            // Each contact part is added only when its trimmed value is non-empty, so a blank
+            // telephone, fax, email or website leaves no label behind.
+            this.cd58b819de7d32e4d11d00d7e4c7b2846 = (((CompanySC)oRptCLRParamSC).CTELEPHONE.Trim() != "" ? A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(97422) + ((CompanySC)oRptCLRParamSC).CTELEPHONE.Trim() + A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(9902) : "") + (((CompanySC)oRptCLRParamSC).CFAX.Trim() != "" ? A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(98250) + ((CompanySC)oRptCLRParamSC).CFAX.Trim() + A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(9902) : "") + (((CompanySC)oRptCLRParamSC).CEMAIL.Trim() != "" ? A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(98267) + ((CompanySC)oRptCLRParamSC).CEMAIL.Trim() + A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(9902) : "") + (((CompanySC)oRptCLRParamSC).CWEBSITE.Trim() != "" ? A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(98288) + ((CompanySC)oRptCLRParamSC).CWEBSITE.Trim() + A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(9902) : "");
+            this.c093cd346d8a5c073691a110fbbeb2d0f = (((CompanySC)oRptCLRParamSC).CITPANNUMBER.Trim() != "" ? A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(97487) + ((CompanySC)oRptCLRParamSC).CITPANNUMBER + A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(119803) : "");
+            this.cb18d6beac41b2851a49f2620af744372 = (((CompanySC)oRptCLRParamSC).CCIN.Trim() != "" ? A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(366496) + ((CompanySC)oRptCLRParamSC).CCIN.Trim() + A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(119803) : "");
+            this.c12f65fbcd00ad5fe8070cc476a2918b0 = (Company.Parameters.CPrePrinted == A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(4407));
+            this.cbcca5abb8cb986c358b5fa6e2c11fe25 = Company.Parameters.NReportTop;
+            this.cf1e27a88c441d37702450d34ccc5f4ef = false;
+            this.c2610dec1e46408540ef687560e7468b7 = ((ReportBaseSC)oRptCLRParamSC).PAGESKIP;
+            List<RptClientRestatLettersSC> list = null;
+            foreach (RptClientRestatLettersSC item in oRptCLRSI)
+            {
+                if (this.c3e154a5a9d5f6d8b3a9023a4cc2e445a == A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(373348))
+                {
+                    // Order is client name, then reason code, then DRN number.
+                    list = (from x in oRptCLRsql
+                            where x.CDPID == item.CDPID && x.CCLIENTID == item.CCLIENTID
+                            orderby x.CCLIENTNAME, x.NREASONCODE, x.NDRNNUMBER
+                            select x).ToList();
+                }
+                if (this.c3e154a5a9d5f6d8b3a9023a4cc2e445a == A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(373389))
+                {
+                    // Order is letter date, then client name.
+                    list = (from x in oRptCLRsql
+                            where x.CDPID == item.CDPID && x.CCLIENTID == item.CCLIENTID
+                            orderby x.DLETTERDATE, x.CCLIENTNAME
+                            select x).ToList();
+                }
+                if (oRptCLRsql.Count > 0)
+                {
+                    this.cd331638e4f1ebf9c4056cdee1a952830 = item.CCLIENTBOID.ToString();
+                    this.c9295b70cf69210a93deee7fb39e8ae43 = item.CCLIENTNAME.ToString();
+                    // PadRight only widens the value to 30 and never cuts it, so a longer address
+                    // pushes later columns right.
+                    this.c6dd280d96aae95446b327f80ae212958 = item.CCLIENTADDRESS1.PadRight(30, ' ');
+                    this.cdd5265e54ca862eeb21f05fb8416da55 = item.CCLIENTADDRESS2.PadRight(30, ' ');
+                    this.c4742bcefba181eeb38292f73b5de6fab = item.CCLIENTADDRESS3.PadRight(30, ' ');
+                    this.cfc401417d2b60e00251858aa1c3095a1 = item.CCLIENTCITYPIN.PadRight(30, ' ');
+                    // The country is joined to the state only when it is not blank.
+                    this.c7311b9d88019e65a97b2d98fdbabc271 = (item.CCLIENTSTATE.Trim() + (string.IsNullOrWhiteSpace(item.CCLIENTCOUNTRY) ? A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(7757) : A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(33130) + item.CCLIENTCOUNTRY.Trim())).PadRight(30, ' ');
+                    this.c3d8fb8d8545499bea619697a4854ad01 = string.Empty;
+                    if (!string.IsNullOrEmpty(item.CCLIENTTELEPHONENO))
+                    {
+                        this.c3d8fb8d8545499bea619697a4854ad01 = item.CCLIENTTELEPHONENO.Trim() + A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(7757);
+                    }
+                    if (!string.IsNullOrEmpty(item.CCLIENTFAXNO))
+                    {
+                        this.c3d8fb8d8545499bea619697a4854ad01 = this.c3d8fb8d8545499bea619697a4854ad01 + A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(368657) + item.CCLIENTFAXNO.Trim();
+                    }
+                    this.c9581d2017391bcc3746dc3064f5426cc = item.CDRFNUMBER;
+                    this.ce986573b4e93b9441e4a6ca459e26e37 = item.CRTAFIRSTNAME;
+                    this.c9c4af798435ea7afdc33e29e976105e7 = false;
+                    // This is a running total of detail rows across all clients.
+                    this.c4c4549f019a7ad28fd754b17729d6ac6 += list.Count;
+                    if (this.c3e154a5a9d5f6d8b3a9023a4cc2e445a == A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(373348))
+                    {
+                        this.getDetails(list);
+                    }
+                    if (this.c3e154a5a9d5f6d8b3a9023a4cc2e445a == A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(373389))
+                    {
+                        this.getDetails1(list);
+                    }
+                }
+                // Rows already printed are dropped, so later clients search a shorter list.
+                oRptCLRsql.RemoveAll((RptClientRestatLettersSC x) => x.CDPID == item.CDPID && x.CCLIENTID == item.CCLIENTID);
+            }
+            // & binds tighter than &&, so this reads as: c9d9760e596908de1fb7555a55bc09b61 <= 2
+            // and (counter >= 0 and counter < 70).
+            if (this.c9d9760e596908de1fb7555a55bc09b61 <= 2 && this.c72b9e1946caeb515bf52cb389b475ff9 >= 0 & this.c72b9e1946caeb515bf52cb389b475ff9 < 70)
+            {
+                this.PrintLine(0, 0);
+            }
+            return this.c35745bbd815461a19158150e3fd80338.ToString();
+        }
+
+        /// <summary>
+        /// Writes one fixed-width row per holding, then a fixed ten-line signature footer. Every
+        /// appended line adds one to c72b9e1946caeb515bf52cb389b475ff9.
+        /// </summary>
+        private void getDetails(List<RptClientRestatLettersSC> oRptCLRSQL)
+        {
+            string value = string.Empty;
+            string value2 = string.Empty;
+            string value3 = string.Empty;
+            foreach (RptClientRestatLettersSC item in oRptCLRSQL)
+            {
+                // value is empty before the first row, so a header always comes first. After that
+                // a header is printed only on overflow. For example, with the limit at 66 and the
+                // counter at 66, 67 > 66 starts a new page.
+                if (this.c72b9e1946caeb515bf52cb389b475ff9 + 1 > this.c2e715e768cba8709693b0a7f3854172c || value == string.Empty)
+                {
+                    if (this.c940085bd2eb632346fbeb6272527286a >= 0)
+                    {
+                        this.PrintLine(0, 0);
+                    }
+                    // Both operands of & are evaluated. The counter is reset only in the -1 mode
+                    // while it still holds its starting 70.
+                    if (this.c72b9e1946caeb515bf52cb389b475ff9 == 70 & this.c940085bd2eb632346fbeb6272527286a == (long)-1)
+                    {
+                        this.c72b9e1946caeb515bf52cb389b475ff9 = 0;
+                    }
+                    this.DetailHeader(A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(373432), value, "", "");
+                }
+                value = item.CCLIENTBOID;
+                // A missing lock-in date is replaced by a value padded to 11 so the column stays
+                // aligned.
+                string value4 = (item.DLOCKINEXPIRYDATE.HasValue ? item.DLOCKINEXPIRYDATE.Value.ToString(A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(7434)) : A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(7757).PadLeft(11, ' '));
+                value3 = value4;
+                // Column widths: subtransaction is padded and cut to 20; DRN is padded to 8 but
+                // not cut; folio is padded and cut to 16; ISIN is left as is. The short name is
+                // padded to 25 and then cut to 24. Quantity is right-aligned in 12 and printed
+                // blank when it is exactly 0.
+                value2 = string.Concat(string.Format(A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(9929), (object)item.NSUBTRANSACTION).PadRight(20, ' ').Substring(0, 20), A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(41249), string.Format(A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(9929), (object)item.NDRNNUMBER).PadRight(8, ' '), A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(41249), item.CFOLIONUMBER.PadRight(16, ' ').Substring(0, 16), A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(41249), item.CISINCODE, A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(41249), item.CISINSHORTNAME.PadRight(25, ' ').Substring(0, 24), A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(41249), (item.NQUANTITY == 0.0) ? A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(7757).PadLeft(12) : string.Format(A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(82884), (object)item.NQUANTITY).PadLeft(12, ' '), A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(41249), A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(7757).PadRight(10), item.CLOCKINSTATUS, A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(61302), value3);
+                this.c35745bbd815461a19158150e3fd80338.AppendLine(value2);
+                this.c72b9e1946caeb515bf52cb389b475ff9++;
+            }
+            // The footer below appends exactly 10 lines. If they would overrun the limit, a new
+            // page header comes first. For example, a counter of 57 gives 67 > 66, which triggers
+            // the break.
+            if (this.c72b9e1946caeb515bf52cb389b475ff9 + 10 > this.c2e715e768cba8709693b0a7f3854172c)
+            {
+                if (this.c940085bd2eb632346fbeb6272527286a > 0)
+                {
+                    this.PrintLine(0, 0);
+                }
+                this.DetailHeader(A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(373432), value, "", "");
+            }
+            // The rule width is c062abc59a90ae90ea93bb859ffd05d03 + 28.
+            value2 = A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(99608).PadLeft(this.c062abc59a90ae90ea93bb859ffd05d03 + 13 + 15, '_');
+            this.c35745bbd815461a19158150e3fd80338.AppendLine(value2);
+            this.c72b9e1946caeb515bf52cb389b475ff9++;
+            value2 = A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(7757);
+            this.c35745bbd815461a19158150e3fd80338.AppendLine(value2);
+            this.c72b9e1946caeb515bf52cb389b475ff9++;
+            value2 = A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(7757);
+            this.c35745bbd815461a19158150e3fd80338.AppendLine(value2);
+            this.c72b9e1946caeb515bf52cb389b475ff9++;
+            value2 = A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(321587);
+            this.c35745bbd815461a19158150e3fd80338.AppendLine(value2);
+            this.c72b9e1946caeb515bf52cb389b475ff9++;
+            value2 = A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(7757);
+            this.c35745bbd815461a19158150e3fd80338.AppendLine(value2);
+            this.c72b9e1946caeb515bf52cb389b475ff9++;
+            value2 = A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(7757);
+            this.c35745bbd815461a19158150e3fd80338.AppendLine(value2);
+            this.c72b9e1946caeb515bf52cb389b475ff9++;
+            // The company name is wrapped in the bold on and off sequences.
+            value2 = A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(106198) + this.InitM + this.InitBold + Company.Current.CCOMPANYNAME + this.InitBoldRelease + this.InitSmallPageHeader;
+            this.c35745bbd815461a19158150e3fd80338.AppendLine(value2);
+            this.c72b9e1946caeb515bf52cb389b475ff9++;
+            value2 = A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(41249);
+            this.c35745bbd815461a19158150e3fd80338.AppendLine(value2);
+            this.c72b9e1946caeb515bf52cb389b475ff9++;
+            value2 = A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(41249);
+            this.c35745bbd815461a19158150e3fd80338.AppendLine(value2);
+            this.c72b9e1946caeb515bf52cb389b475ff9++;
+            value2 = A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(294174);
+            this.c35745bbd815461a19158150e3fd80338.AppendLine(value2);
+            this.c72b9e1946caeb515bf52cb389b475ff9++;
+        }
+    }
+}

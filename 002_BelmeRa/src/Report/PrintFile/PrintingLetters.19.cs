@@ -1,0 +1,187 @@
+using System.Collections.Generic;
+using System.Linq;
+using BelmeRa.Model.Reports.Letters;
+using BelmeRa.Model;
+
+namespace BelmeRa.Report.PrintFile
+{
+	public partial class PrintingLetters
+	{
+		/// <summary>
+		/// Empties lstRptRTARestatLettersSC as it goes, so callers must not reuse that list
+		/// afterwards.
+		/// </summary>
+		private string PrintingText(List<RptRTARestatLettersSC> lstRptRTARestatLettersSCSORT, List<RptRTARestatLettersSC> lstRptRTARestatLettersSC, RptRTARestatLettersParamSC oRptRTARestatLettersParam)
+		{
+			c2e715e768cba8709693b0a7f3854172c = 66;
+			c4c4549f019a7ad28fd754b17729d6ac6 = 0;
+			c9295b70cf69210a93deee7fb39e8ae43 = string.Empty;
+			cd331638e4f1ebf9c4056cdee1a952830 = string.Empty;
+			if (c940085bd2eb632346fbeb6272527286a == -1)
+			{
+				c72b9e1946caeb515bf52cb389b475ff9 = 70;
+			}
+			cf269e44f5b73753c5698c0146f9b7130 = oRptRTARestatLettersParam.CADDRESS1;
+			c6bb01de1aa755f14bea88e0bacbc6554 = oRptRTARestatLettersParam.CADDRESS2;
+			c4d68e2550f238dca013c784a8c14559c = oRptRTARestatLettersParam.CADDRESS3;
+			c23e1d5a572010e1762512c82726a6f7c = string.Format("{0} {1}  {2}", oRptRTARestatLettersParam.CCITY.Trim(), oRptRTARestatLettersParam.CPIN.Trim(), oRptRTARestatLettersParam.CSTATE.Trim());
+			// Each contact part is added only when it is non-blank after Trim, and ends with two
+			// spaces. All four values must be non-null.
+			cd58b819de7d32e4d11d00d7e4c7b2846 = ((!(oRptRTARestatLettersParam.CTELEPHONE.Trim() != "")) ? "" : ("Phone : " + oRptRTARestatLettersParam.CTELEPHONE.Trim() + "  ")) + ((!(oRptRTARestatLettersParam.CFAX.Trim() != "")) ? "" : ("Fax : " + oRptRTARestatLettersParam.CFAX.Trim() + "  ")) + ((!(oRptRTARestatLettersParam.CEMAIL.Trim() != "")) ? "" : ("Email : " + oRptRTARestatLettersParam.CEMAIL.Trim() + "  ")) + ((!(oRptRTARestatLettersParam.CWEBSITE.Trim() != "")) ? "" : ("Website : " + oRptRTARestatLettersParam.CWEBSITE.Trim() + "  "));
+			c093cd346d8a5c073691a110fbbeb2d0f = ((oRptRTARestatLettersParam.CITPANNUMBER.Trim() != "") ? ("IT PAN No : " + oRptRTARestatLettersParam.CITPANNUMBER + "  ") : "");
+			cb18d6beac41b2851a49f2620af744372 = ((oRptRTARestatLettersParam.CCIN.Trim() != "") ? ("CIN : " + oRptRTARestatLettersParam.CCIN.Trim() + "  ") : "");
+			// Only the exact text "Yes" turns this on.
+			c12f65fbcd00ad5fe8070cc476a2918b0 = ((Company.Parameters.CPrePrinted == "Yes") ? true : false);
+			cbcca5abb8cb986c358b5fa6e2c11fe25 = Company.Parameters.NReportTop;
+			cf1e27a88c441d37702450d34ccc5f4ef = false;
+			c2610dec1e46408540ef687560e7468b7 = oRptRTARestatLettersParam.PAGESKIP;
+			// Only set when the mode is "NAME" or "DATE".
+			List<RptRTARestatLettersSC> lstGroup = null;
+			foreach (RptRTARestatLettersSC objRPT in lstRptRTARestatLettersSCSORT)
+			{
+				if (c3e154a5a9d5f6d8b3a9023a4cc2e445a == "NAME")
+				{
+					lstGroup = lstRptRTARestatLettersSC.Where((RptRTARestatLettersSC x) => x.CCLIENTNAME == objRPT.CCLIENTNAME).OrderBy((RptRTARestatLettersSC y) => y.CCLIENTNAME).ThenBy((RptRTARestatLettersSC y) => y.NRTAID).ToList();
+				}
+				if (c3e154a5a9d5f6d8b3a9023a4cc2e445a == "DATE")
+				{
+					lstGroup = lstRptRTARestatLettersSC.Where((RptRTARestatLettersSC x) => x.DDISPATCHDATE == objRPT.DDISPATCHDATE).OrderBy((RptRTARestatLettersSC y) => y.DDISPATCHDATE).ThenBy((RptRTARestatLettersSC y) => y.CDRFNUMBER).ToList();
+				}
+				// This tests the remaining list, not the group, so it passes while any rows
+				// remain.
+				if (lstRptRTARestatLettersSC.Count > 0)
+				{
+					cd331638e4f1ebf9c4056cdee1a952830 = objRPT.NRTAID.ToString();
+					c9295b70cf69210a93deee7fb39e8ae43 = objRPT.CRTAFIRSTNAME.ToString();
+					// PadRight only widens to 30 and never shortens, so longer address lines
+					// overrun the column.
+					c6dd280d96aae95446b327f80ae212958 = objRPT.CRTAADDRESS1.PadRight(30, ' ');
+					cdd5265e54ca862eeb21f05fb8416da55 = objRPT.CRTAADDRESS2.PadRight(30, ' ');
+					c4742bcefba181eeb38292f73b5de6fab = objRPT.CRTAADDRESS3.PadRight(30, ' ');
+					cfc401417d2b60e00251858aa1c3095a1 = (objRPT.CRTACITY.Trim() + (string.IsNullOrWhiteSpace(objRPT.CRTAZIP) ? "" : ("-" + objRPT.CRTAZIP.Trim()))).PadRight(30, ' ');
+					c7311b9d88019e65a97b2d98fdbabc271 = (objRPT.CRTASTATE.Trim() + (string.IsNullOrWhiteSpace(objRPT.CRTACOUNTRY) ? "" : (" " + objRPT.CRTACOUNTRY.Trim()))).PadRight(30, ' ');
+					c3d8fb8d8545499bea619697a4854ad01 = string.Empty;
+					if (!string.IsNullOrEmpty(objRPT.CRTAPHONE1))
+					{
+						c3d8fb8d8545499bea619697a4854ad01 = objRPT.CRTAPHONE1.Trim() + "";
+					}
+					ce986573b4e93b9441e4a6ca459e26e37 = objRPT.CRTAFIRSTNAME;
+					c53c5b6a57f2ebc235d85c4ea0c1a4ffa = objRPT.CCLIENTBOID;
+					c9581d2017391bcc3746dc3064f5426cc = objRPT.CDRFNUMBER.PadRight(30, ' ');
+					ca0d4b354ac157647f5b6fd651ae05925 = objRPT.CCLIENTNAME;
+					c2d35d215b00fbca49e3a0c5a2cee4c01 = objRPT.CCLIENTSHNAME;
+					c57232928d7212f0407a6de871a1b0801 = objRPT.CCLIENTTHNAME;
+					c07ee9f9378fa7f76126173818a12eded = oRptRTARestatLettersParam.NDPID.ToString();
+					c9c4af798435ea7afdc33e29e976105e7 = false;
+					// Running total of rows printed across all groups.
+					c4c4549f019a7ad28fd754b17729d6ac6 += lstGroup.Count;
+					if (c3e154a5a9d5f6d8b3a9023a4cc2e445a == "NAME")
+					{
+						PrintUnits(lstGroup);
+					}
+					if (c3e154a5a9d5f6d8b3a9023a4cc2e445a == "DATE")
+					{
+						PrintUnitsbyDate(lstGroup);
+					}
+				}
+				// Rows are removed by NRTAID, so a later sorted row with the same NRTAID finds
+				// nothing left, and its group is built only from rows still in the list.
+				lstRptRTARestatLettersSC.RemoveAll((RptRTARestatLettersSC x) => x.NRTAID == objRPT.NRTAID);
+			}
+			// Here a value of 70 means no rows were printed since it was set at the start, so no
+			// closing header is added.
+			if (c9d9760e596908de1fb7555a55bc09b61 <= 2 && c72b9e1946caeb515bf52cb389b475ff9 >= 0 && c72b9e1946caeb515bf52cb389b475ff9 < 70)
+			{
+				PrintHeaderP(0, 0);
+			}
+			return c35745bbd815461a19158150e3fd80338.ToString();
+		}
+
+		private void PrintUnits(List<RptRTARestatLettersSC> lstRptRTARestatLettersSC)
+		{
+			string PREVORDNO = string.Empty;
+			string record2 = string.Empty;
+			string LINE2 = string.Empty;
+			int SRNO = 0;
+			foreach (RptRTARestatLettersSC onelstRptRTARestatLettersSC in lstRptRTARestatLettersSC)
+			{
+				// Starts a page before the first row of each group (PREVORDNO still empty) and
+				// whenever one more line would pass c2e715e768cba8709693b0a7f3854172c.
+				if (c72b9e1946caeb515bf52cb389b475ff9 + 1 > c2e715e768cba8709693b0a7f3854172c || PREVORDNO == string.Empty)
+				{
+					if (c940085bd2eb632346fbeb6272527286a >= 0)
+					{
+						PrintHeaderP(0, 0);
+					}
+					// 70 is the value set at the start of PrintingText when
+					// c940085bd2eb632346fbeb6272527286a is -1, so the count restarts at 0 for the
+					// first page.
+					if (c72b9e1946caeb515bf52cb389b475ff9 == 70 && c940085bd2eb632346fbeb6272527286a == -1)
+					{
+						c72b9e1946caeb515bf52cb389b475ff9 = 0;
+					}
+					PrintBarCode("99", PREVORDNO, "", "");
+				}
+				PREVORDNO = onelstRptRTARestatLettersSC.NRTAID.ToString();
+				SRNO++;
+				// 11 blanks match the width of the dd-MMM-yyyy text, so the column stays aligned
+				// when there is no expiry date.
+				LINE2 = ((!onelstRptRTARestatLettersSC.DLOCKINEXPIRYDATE.HasValue) ? "".PadLeft(11, ' ') : onelstRptRTARestatLettersSC.DLOCKINEXPIRYDATE.Value.ToString("dd-MMM-yyyy"));
+				// Fixed-width row with five-space gaps. Sub-transaction, folio and short name are
+				// padded and then cut to 20, 16 and 25 characters. DRN number and ISIN are not
+				// cut, so long values shift the columns after them. A zero quantity prints as 12
+				// blanks, and 1234567 prints as 1,234,567 right-aligned in 12.
+				record2 = string.Format("{0}", onelstRptRTARestatLettersSC.NSUBTRANSACTION).PadRight(20, ' ').Substring(0, 20) + "     " + string.Format("{0}", onelstRptRTARestatLettersSC.NDRNNUMBER).PadRight(8, ' ') + "     " + onelstRptRTARestatLettersSC.CFOLIONUMBER.PadRight(16, ' ').Substring(0, 16) + "     " + onelstRptRTARestatLettersSC.CISINCODE + "     " + onelstRptRTARestatLettersSC.CISINSHORTNAME.PadRight(25, ' ').Substring(0, 25) + "     " + ((onelstRptRTARestatLettersSC.NQUANTITY == 0.0) ? "".PadLeft(12) : string.Format("{0:0,0}", onelstRptRTARestatLettersSC.NQUANTITY)).PadLeft(12, ' ') + "     " + onelstRptRTARestatLettersSC.CLOCKINSTATUS + "     " + LINE2;
+				c35745bbd815461a19158150e3fd80338.AppendLine(record2);
+				c72b9e1946caeb515bf52cb389b475ff9++;
+			}
+			// The footer below appends exactly 12 lines, so it moves to a fresh page when it would
+			// pass the limit of 66. For example, 55 + 12 = 67 starts a new page, while 54 + 12 =
+			// 66 stays.
+			if (c72b9e1946caeb515bf52cb389b475ff9 + 12 > c2e715e768cba8709693b0a7f3854172c)
+			{
+				if (c940085bd2eb632346fbeb6272527286a > 0)
+				{
+					PrintHeaderP(0, 0);
+				}
+				PrintBarCode("99", PREVORDNO, "", "");
+			}
+			record2 = string.Empty.PadLeft(c062abc59a90ae90ea93bb859ffd05d03 + 13 + 15, '_');
+			c35745bbd815461a19158150e3fd80338.AppendLine(record2);
+			c72b9e1946caeb515bf52cb389b475ff9++;
+			record2 = "Salient feature of this statement:";
+			c35745bbd815461a19158150e3fd80338.AppendLine(record2);
+			c72b9e1946caeb515bf52cb389b475ff9++;
+			record2 = "1.  All alterations to your details should be made only through your DP.";
+			c35745bbd815461a19158150e3fd80338.AppendLine(record2);
+			c72b9e1946caeb515bf52cb389b475ff9++;
+			record2 = "2.  Friendly, Rough and OTC debits will be not be required if transactions are done through NSDL/CDSL system and marked as BOOK.";
+			c35745bbd815461a19158150e3fd80338.AppendLine(record2);
+			c72b9e1946caeb515bf52cb389b475ff9++;
+			record2 = string.Empty;
+			c35745bbd815461a19158150e3fd80338.AppendLine(record2);
+			c72b9e1946caeb515bf52cb389b475ff9++;
+			record2 = "NOTE.FREEZE/LOCK/MARK/LIEN:The securities watch shown above is indicative only.It doed not cover prior encumberances not reported to us";
+			c35745bbd815461a19158150e3fd80338.AppendLine(record2);
+			c72b9e1946caeb515bf52cb389b475ff9++;
+			record2 = string.Empty;
+			c35745bbd815461a19158150e3fd80338.AppendLine(record2);
+			c72b9e1946caeb515bf52cb389b475ff9++;
+			record2 = string.Empty;
+			c35745bbd815461a19158150e3fd80338.AppendLine(record2);
+			c72b9e1946caeb515bf52cb389b475ff9++;
+			record2 = "For " + InitM + InitBold + Company.Current.CCOMPANYNAME + InitBoldRelease + InitSmallPageHeader;
+			c35745bbd815461a19158150e3fd80338.AppendLine(record2);
+			c72b9e1946caeb515bf52cb389b475ff9++;
+			record2 = "     ";
+			c35745bbd815461a19158150e3fd80338.AppendLine(record2);
+			c72b9e1946caeb515bf52cb389b475ff9++;
+			record2 = "     ";
+			c35745bbd815461a19158150e3fd80338.AppendLine(record2);
+			c72b9e1946caeb515bf52cb389b475ff9++;
+			record2 = "--------------------------------------------------------------------------------------------------------";
+			c35745bbd815461a19158150e3fd80338.AppendLine(record2);
+			c72b9e1946caeb515bf52cb389b475ff9++;
+		}
+	}
+}

@@ -1,0 +1,304 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Data;
+using System.Windows;
+using BelmeRa.Model;
+using BelmeRa.Model.Reports;
+using System.Windows.Controls;
+
+namespace BelmeRa.Report.PrintFile
+{
+    public partial class PrintingLetters
+    {
+        private string printingletters(List<ReportRTAPendingSC> BaseDataReportDematLetter, List<ReportRTAPendingSC> BaseDataReportDematLetterSCWISE, RRptRTADematLetterSC SelectedLetter)
+        {
+            
+            // Page length in lines; the checks in PrintSchemewise compare the counter against it.
+            c2e715e768cba8709693b0a7f3854172c = 66;
+            c4c4549f019a7ad28fd754b17729d6ac6 = 0;
+            cd331638e4f1ebf9c4056cdee1a952830 = string.Empty;
+            c9295b70cf69210a93deee7fb39e8ae43 = string.Empty;
+            if (c940085bd2eb632346fbeb6272527286a == -1)
+            {//beginning of the report , so 
+                // 70 is above the page length of 66, so the first record cannot trigger a page
+                // break. PrintSchemewise resets it to 0 while c940085bd2eb632346fbeb6272527286a is
+                // still -1.
+                c72b9e1946caeb515bf52cb389b475ff9 = 70;///just assume a number, make sure no next page is printed at beging
+            }
+            
+            cf269e44f5b73753c5698c0146f9b7130 =SelectedLetter.CADDRESS1;
+            c6bb01de1aa755f14bea88e0bacbc6554 = SelectedLetter.CADDRESS2;
+            c4d68e2550f238dca013c784a8c14559c = SelectedLetter.CADDRESS3;
+            c23e1d5a572010e1762512c82726a6f7c =string.Format("{0}-{1}-{2}", SelectedLetter.CCITY.Trim(),SelectedLetter.CPIN.Trim(),SelectedLetter.CSTATE.Trim());
+            // Each contact item is included only when it is non-blank and ends with its own
+            // newline, so this block is 0 to 4 lines.
+            cd58b819de7d32e4d11d00d7e4c7b2846 = (SelectedLetter.CTELEPHONE.Trim()==""?"":"Telephone No: "+SelectedLetter.CTELEPHONE.Trim()+"\n")
+                + (SelectedLetter.CFAX.Trim()== ""?"": "Fax No:" +SelectedLetter.CFAX.Trim()+ "\n")
+                + (SelectedLetter.CEMAIL.Trim()==""?"":"E-Mail Id: "+SelectedLetter.CEMAIL.Trim()+"\n")
+                + (SelectedLetter.CWEBSITE.Trim()==""?"":"Website :"+SelectedLetter.CWEBSITE.Trim() +"\n");
+            
+            c093cd346d8a5c073691a110fbbeb2d0f = SelectedLetter.CITPANNUMBER.Trim() != "" ? "Company PAN 		: " + SelectedLetter.CITPANNUMBER + "\n" :"";
+            cb18d6beac41b2851a49f2620af744372 = SelectedLetter.CCIN.Trim() != "" ? "CIN 		: " + SelectedLetter.CCIN.Trim() + "\n" : "";
+            
+            c12f65fbcd00ad5fe8070cc476a2918b0 = Company.Parameters.CPrePrinted == "Y"? true : false;
+            cbcca5abb8cb986c358b5fa6e2c11fe25 = Company.Parameters.NReportTop;
+            cf1e27a88c441d37702450d34ccc5f4ef = false;
+            c2610dec1e46408540ef687560e7468b7 = SelectedLetter.PAGESKIP;
+
+
+            foreach (var SelectedRTA in BaseDataReportDematLetter)
+            {
+                // Sorting by RTA, then request number, keeps the rows of each request together,
+                // which the run detection in PrintSchemewise depends on.
+                var selectedSCRip = BaseDataReportDematLetterSCWISE.Where(x=> x.CCLIENTBOID== SelectedRTA.CCLIENTBOID && x.CDPID == SelectedRTA.CDPID
+&& x.CBRANCH == SelectedRTA.CBRANCH).OrderBy(c => c.NRTAID).ThenBy(c => c.NDEMATREQUESTNUMBER).ThenBy(c=>c.CISINSHORTNAME).ThenBy(c => c.CISINCODE).ThenBy(c => c.CRTAADATTENTION).ThenBy(c=>c.CRTACITY)
+                    .ToList();
+                if (selectedSCRip.Count > 0)
+                {
+                    cd331638e4f1ebf9c4056cdee1a952830 = SelectedRTA.NRTAID.ToString();
+                    c9295b70cf69210a93deee7fb39e8ae43 = SelectedRTA.CRTAFIRSTNAME.ToString();
+                    c6dd280d96aae95446b327f80ae212958 = SelectedRTA.CRTAADDRESS1.PadRight(30,' ');
+                    cdd5265e54ca862eeb21f05fb8416da55 = SelectedRTA.CRTAADDRESS2.PadRight(30, ' ');
+                    c4742bcefba181eeb38292f73b5de6fab = SelectedRTA.CRTAADDRESS3.PadRight(30, ' ');
+                    // " - zip" and " , country" are added only when present. The lines are padded
+                    // to 30 so the RTA address block stays column-aligned.
+                    cfc401417d2b60e00251858aa1c3095a1 =(SelectedRTA.CRTACITY.Trim()+(string.IsNullOrWhiteSpace(SelectedRTA.CRTAZIP)?"":" - "+SelectedRTA.CRTAZIP.Trim())).PadRight(30, ' ');
+                    c7311b9d88019e65a97b2d98fdbabc271 = (SelectedRTA.CRTASTATE.Trim()+(string.IsNullOrWhiteSpace(SelectedRTA.CRTACOUNTRY)?"":" , "+SelectedRTA.CRTACOUNTRY.Trim())).PadRight(30, ' ');
+                    c3d8fb8d8545499bea619697a4854ad01 = string.Empty;
+                    
+                    c857b395a179758977a2ecebef7b32c9a = SelectedLetter.DFROMDATE.ToString("dd/MM/yyyy");
+                    c548f260c0c7361ea0bcc75751338fece= SelectedLetter.DTODATE.ToString("dd/MM/yyyy");
+                    cf469abb64b610b31c224e9810eb9b9cb = SelectedLetter.IsPeriaod;
+                    c3c2b0d32b6bae31391fbcb0450f22d3c = SelectedLetter.nPendingPeriod;
+                    if (!string.IsNullOrEmpty(SelectedRTA.CRTAPHONE1.Trim()))
+                    {
+
+                        c3d8fb8d8545499bea619697a4854ad01 = "Telephone No: " + SelectedRTA.CRTAPHONE1.Trim();
+                    }
+                    if (!string.IsNullOrEmpty(SelectedRTA.CRTAPHONE2.Trim()))
+                    {
+                        // If the first phone is blank, the second phone takes the label itself.
+                        // Otherwise it is joined with " , ".
+                        c3d8fb8d8545499bea619697a4854ad01 = c3d8fb8d8545499bea619697a4854ad01 + (!string.IsNullOrEmpty(SelectedRTA.CRTAPHONE1.Trim())?" , " : "Telephone No: ")+SelectedRTA.CRTAPHONE2.Trim(); 
+                    }
+                    c9c4af798435ea7afdc33e29e976105e7 = false;
+                    // Running count of scheme-wise rows across all clients printed in this call.
+                    c4c4549f019a7ad28fd754b17729d6ac6 = c4c4549f019a7ad28fd754b17729d6ac6 + selectedSCRip.Count;
+                    PrintSchemewise(selectedSCRip);
+                    
+
+                  
+                }
+                
+                // Removing the matched rows shrinks the scheme-wise list for later clients and
+                // also changes the caller's list. A repeated client/DP/branch key in
+                // BaseDataReportDematLetter then finds no rows and is skipped by the Count check.
+                int t = BaseDataReportDematLetterSCWISE.RemoveAll(x => x.CCLIENTBOID == SelectedRTA.CCLIENTBOID && x.CDPID == SelectedRTA.CDPID
+&& x.CBRANCH == SelectedRTA.CBRANCH);
+            }
+
+            // The trailing PrintHeader1 runs only if the counter left the 70 start value and
+            // stayed in 0..69, that is, if at least one line was counted.
+            if (c9d9760e596908de1fb7555a55bc09b61 <= 2 && c72b9e1946caeb515bf52cb389b475ff9 >= 0 && c72b9e1946caeb515bf52cb389b475ff9 < 70)
+            {
+                PrintHeader1(0, 0);
+            }
+
+            return c35745bbd815461a19158150e3fd80338.ToString();
+        }
+        
+        
+        /// <summary>
+        /// Writes one detail line per consecutive run of rows with the same client BOID, request
+        /// number and RTA id+address1. Then it writes the total and closing blocks. Every
+        /// AppendLine adds 1 to c72b9e1946caeb515bf52cb389b475ff9 so page breaks stay right.
+        /// </summary>
+        private void PrintSchemewise(List<ReportRTAPendingSC> BaseDataReportDematLetterSCWISE)
+        {
+            string PrevIRTAIDAdd = string.Empty;
+           string DPrintString  =string.Empty;
+
+            string PrevSecurityId = string.Empty ;
+            long NREQNoAll=0;
+            string Tempt5=string.Empty;string TempHoldingDate=string.Empty;
+            string ShortscipName=string.Empty;
+            long TempLPno=0;
+            int CountAll=0;
+            double TempDematReqQty=0.0, NDematReqQtyAll=0.0;
+
+            foreach (ReportRTAPendingSC SCWISE in BaseDataReportDematLetterSCWISE)
+            {
+                
+                // Breaks when one more line would pass 66, or on the first record of this call, so
+                // every letter starts with a client header.
+                if ((c72b9e1946caeb515bf52cb389b475ff9 + 1) > c2e715e768cba8709693b0a7f3854172c || PrevIRTAIDAdd == string.Empty)
+                   
+                {//next page or first record, so header followed by client header
+                    if (c940085bd2eb632346fbeb6272527286a >= 0)
+                    {
+                        PrintHeader1(0,0);
+                    }
+                    if (c72b9e1946caeb515bf52cb389b475ff9 == 70 && c940085bd2eb632346fbeb6272527286a == -1)
+                    {
+                        c72b9e1946caeb515bf52cb389b475ff9 = 0;
+                    }
+                    PrintClientHeader(PrintingLetters.Tabs, PrevIRTAIDAdd, "", "");
+                }
+                
+                // A run ends when client, request number or RTA id+address1 changes. Its line is
+                // written with the values of the run's last row. The first record writes nothing
+                // because PrevIRTAIDAdd is still empty.
+                if ((PrevSecurityId != SCWISE.CCLIENTBOID || NREQNoAll != SCWISE.NDEMATREQUESTNUMBER || SCWISE.NRTAID.ToString() + SCWISE.CRTAADDRESS1.ToString() != PrevIRTAIDAdd) && PrevIRTAIDAdd != string.Empty)//diferent client print details
+                {
+                    DPrintString = string.Format("{0}{1}", "",string.Format("{0,5}",CountAll).PadRight(5, ' '));
+                    DPrintString += " "+PrevSecurityId + " ";
+                    DPrintString +=string.Format("{0,5}",NREQNoAll).PadLeft(8, ' ') + " ";
+                    DPrintString +=TempHoldingDate + " "+ShortscipName.PadRight(20, ' '); 
+                    // Quantities are rounded to whole units, e.g. 1234.6 prints as 1235,
+                    // right-aligned in 20 columns. A zero quantity prints as blanks, not 0.
+                    DPrintString +=" "+Tempt5  + " "+(NDematReqQtyAll==0.0?"".PadLeft(20) :string.Format("{0,15:########0}",NDematReqQtyAll)).PadLeft(20, ' ')+" "+ string.Format("{0,5}",TempLPno);
+                    
+
+                    c35745bbd815461a19158150e3fd80338.AppendLine(DPrintString);
+                    
+                    c72b9e1946caeb515bf52cb389b475ff9 = c72b9e1946caeb515bf52cb389b475ff9 + 1;
+                    
+                    PrevSecurityId = SCWISE.CCLIENTBOID;
+                    NREQNoAll = SCWISE.NDEMATREQUESTNUMBER;
+                    
+                    // Only the per-request quantity is reset here. CountAll and TempDematReqQty
+                    // keep running for the whole call, so with runs of 2 and 1 rows the count
+                    // column shows 2 and then 3.
+                    NDematReqQtyAll=0;
+                }
+               
+                
+                PrevIRTAIDAdd = SCWISE.NRTAID.ToString() + SCWISE.CRTAADDRESS1.ToString();
+
+                // Seeds the run on the first row. Without this the first row would not match and
+                // would not be added.
+                if (PrevSecurityId == string.Empty && NREQNoAll ==0 )
+                {
+                    PrevSecurityId = SCWISE.CCLIENTBOID;  //first time
+                    NREQNoAll = SCWISE.NDEMATREQUESTNUMBER;
+                }
+                if (PrevSecurityId == SCWISE.CCLIENTBOID )
+                {
+
+                    if (NREQNoAll == SCWISE.NDEMATREQUESTNUMBER)
+                    {
+                        TempHoldingDate = SCWISE.DDRNSETUPDATE.ToString("dd/MM/yyyy");
+                        Tempt5 = SCWISE.CISINCODE;
+                        ShortscipName= SCWISE.CISINSHORTNAME;//for security short name  
+                        TempLPno=SCWISE.NAGE;
+                        
+                        NDematReqQtyAll =NDematReqQtyAll+ SCWISE.NDEMATREQQTY;
+                        TempDematReqQty = TempDematReqQty + SCWISE.NDEMATREQQTY;
+                        CountAll++;
+                    }
+                    
+                }
+
+            }
+
+            if ((c72b9e1946caeb515bf52cb389b475ff9 + 1) > c2e715e768cba8709693b0a7f3854172c  )
+            {
+                //next page
+                PrintHeader1(0, 0);
+                PrintClientHeader(PrintingLetters.Tabs, PrevIRTAIDAdd, "", "");
+            }
+            
+
+            // The last run is never closed inside the loop, so it is written here. The caller only
+            // calls this with a non-empty list.
+            DPrintString = string.Format("{0}{1}", "", string.Format("{0,5}", CountAll).PadRight(5, ' '));
+            DPrintString += " " + PrevSecurityId + " ";
+            DPrintString += string.Format("{0,5}", NREQNoAll).PadLeft(8, ' ') + " ";
+            DPrintString += TempHoldingDate + " " + ShortscipName.PadRight(20, ' ');            
+            DPrintString += " " + Tempt5 + " " + (NDematReqQtyAll == 0.0 ? "".PadLeft(20) : string.Format("{0,15:########0}", NDematReqQtyAll)).PadLeft(20, ' ') + " " + string.Format("{0,5}", TempLPno);
+
+            c35745bbd815461a19158150e3fd80338.AppendLine(DPrintString);
+            c72b9e1946caeb515bf52cb389b475ff9 = c72b9e1946caeb515bf52cb389b475ff9 + 1;
+
+            // Keeps the rule, the total and the second rule on one page. When the grand total is 0
+            // this reservation is skipped.
+            if ((c72b9e1946caeb515bf52cb389b475ff9 + 3) > c2e715e768cba8709693b0a7f3854172c && TempDematReqQty>0.0)
+               
+            {
+                //next page
+                if (c940085bd2eb632346fbeb6272527286a > 0)
+                {
+                    //new page(form feed) after footer then print header2 and client header
+                    PrintHeader1(0, 0);
+                    
+                }
+                PrintClientHeader(PrintingLetters.Tabs, PrevIRTAIDAdd, "", "");//WHEN NEW PAGE PRINT CLIENT
+            }
+            
+            DPrintString = "".PadLeft(c062abc59a90ae90ea93bb859ffd05d03+13 + 15, '_');
+            var s = c35745bbd815461a19158150e3fd80338.AppendLine(DPrintString);
+            c72b9e1946caeb515bf52cb389b475ff9 = c72b9e1946caeb515bf52cb389b475ff9 + 1;
+
+            
+           
+            // Blank padding fills the columns before the quantity so that the grand total
+            // TempDematReqQty is written in the last 20 columns.
+            DPrintString ="".PadRight(5,  ' ')+" "+ "".PadLeft(16, ' ') + " " + "".PadLeft(8, ' ') + " " +
+                "".PadLeft(11, ' ') + " " +
+                "".PadRight(20, ' ')+" "+(TempDematReqQty == 0.0 ? "".PadLeft(20) : string.Format("{0,15:########0}", TempDematReqQty)).PadLeft(20, ' ');
+
+            c35745bbd815461a19158150e3fd80338.AppendLine(DPrintString);
+            c72b9e1946caeb515bf52cb389b475ff9 = c72b9e1946caeb515bf52cb389b475ff9 + 1;
+
+            DPrintString = "".PadLeft(c062abc59a90ae90ea93bb859ffd05d03 + 13 + 15, '_');
+            c35745bbd815461a19158150e3fd80338.AppendLine(DPrintString);
+            c72b9e1946caeb515bf52cb389b475ff9 = c72b9e1946caeb515bf52cb389b475ff9 + 1;
+            //------------------------------------------------------
+            if ((c72b9e1946caeb515bf52cb389b475ff9 + 11) > c2e715e768cba8709693b0a7f3854172c  )
+            {//not to break the footer  so print footer and new page
+                //next page
+                if (c940085bd2eb632346fbeb6272527286a > 0)
+                {
+                    //new page(form feed) after footer then print header2 and client header
+                    PrintHeader1(0, 0);
+                   
+                }
+                PrintClientHeader(PrintingLetters.Tabs, PrevIRTAIDAdd, "", "");//WHEN NEW PAGE PRINT CLIENT
+            }
+                                        
+            DPrintString = "";
+            var v6 = c35745bbd815461a19158150e3fd80338.AppendLine(DPrintString);
+            c72b9e1946caeb515bf52cb389b475ff9 = c72b9e1946caeb515bf52cb389b475ff9 + 1;
+            DPrintString = "";
+            c35745bbd815461a19158150e3fd80338.AppendLine(DPrintString);
+            c72b9e1946caeb515bf52cb389b475ff9 = c72b9e1946caeb515bf52cb389b475ff9 + 1;
+            DPrintString = "";
+            var v7 = c35745bbd815461a19158150e3fd80338.AppendLine(DPrintString);
+            c72b9e1946caeb515bf52cb389b475ff9 = c72b9e1946caeb515bf52cb389b475ff9 + 1;
+            DPrintString =string.Format("\x1B" + "\x02");
+            c35745bbd815461a19158150e3fd80338.AppendLine(DPrintString);
+            c72b9e1946caeb515bf52cb389b475ff9 = c72b9e1946caeb515bf52cb389b475ff9 + 1;
+            DPrintString = "";
+            var v8 = c35745bbd815461a19158150e3fd80338.AppendLine(DPrintString);
+            c72b9e1946caeb515bf52cb389b475ff9 = c72b9e1946caeb515bf52cb389b475ff9 + 1;
+            DPrintString = "";
+            c35745bbd815461a19158150e3fd80338.AppendLine(DPrintString);
+            c72b9e1946caeb515bf52cb389b475ff9 = c72b9e1946caeb515bf52cb389b475ff9 + 1;
+            DPrintString = ""+InitM+ InitBold +Company.Current.CCOMPANYNAME+InitBoldRelease+ InitSmallPageHeader;
+            var v9 = c35745bbd815461a19158150e3fd80338.AppendLine(DPrintString);
+            c72b9e1946caeb515bf52cb389b475ff9 = c72b9e1946caeb515bf52cb389b475ff9 + 1;
+
+            DPrintString = " ";
+            var v0 = c35745bbd815461a19158150e3fd80338.AppendLine(DPrintString);
+            c72b9e1946caeb515bf52cb389b475ff9 = c72b9e1946caeb515bf52cb389b475ff9 + 1;
+            DPrintString = " ";
+            var v1 = c35745bbd815461a19158150e3fd80338.AppendLine(DPrintString);
+            c72b9e1946caeb515bf52cb389b475ff9 = c72b9e1946caeb515bf52cb389b475ff9 + 1;
+            DPrintString = "";
+            var v10 = c35745bbd815461a19158150e3fd80338.AppendLine(DPrintString);
+            c72b9e1946caeb515bf52cb389b475ff9 = c72b9e1946caeb515bf52cb389b475ff9 + 1 ;
+        }
+
+    }
+}

@@ -1,0 +1,240 @@
+using DevExpress.XtraReports.UI;
+using BelmeRa.BusinessRules;
+using BelmeRa.Model;
+using BelmeRa.Model.Reports;
+using BelmeRa.Model.Reports.Letters;
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Text;
+using System.Windows;
+
+namespace BelmeRa.Report.PrintFile
+{
+    public partial class PrintingLetters
+    {
+        private void ProcessListOfInternalRejecionLetter(List<RptRTARestatLettersSC> listInternalRejectionAndClientModifyLetterSC)
+        {
+            string rep = string.Empty;
+            string text = string.Empty;
+            string text2 = string.Empty;
+            foreach (RptRTARestatLettersSC current in listInternalRejectionAndClientModifyLetterSC)
+            {
+                // Each record takes two lines, so a new page starts when two more would pass the
+                // limit. An empty rep forces the heading before the first record.
+                if (c72b9e1946caeb515bf52cb389b475ff9 + 2 > c2e715e768cba8709693b0a7f3854172c || rep == string.Empty)
+                {
+                    if (c940085bd2eb632346fbeb6272527286a >= 0L)
+                    {
+                        CallRelease(0, 0);
+                    }
+                    // Only the exact count 70, together with -1, resets the line counter.
+                    if (c72b9e1946caeb515bf52cb389b475ff9 == 70 && c940085bd2eb632346fbeb6272527286a == -1L)
+                    {
+                        c72b9e1946caeb515bf52cb389b475ff9 = 0;
+                    }
+                    WriteTopPartOfLetter("268", rep, "", "");
+                }
+                rep = current.NRTAID.ToString();
+                if (current.DCLOSEDATE.HasValue)
+                {
+                    DateTime value = current.DCLOSEDATE.Value;
+                    text2 = value.ToString("dd-MMM-yyyy");
+                }
+                else
+                {
+                    // Eleven blanks match the width of "dd-MMM-yyyy" (2+1+3+1+4).
+                    text2 = "".PadLeft(11, ' ');
+                }
+                // Columns are serial (6), DRN (16), date (11), ISIN, 12 blanks, then quantity
+                // right-aligned in 12. "0,0" groups thousands and keeps two digits, so 1500 shows
+                // as "1,500" and 5 as "05". A zero quantity prints as blanks. PadLeft never
+                // truncates, so wider values push the client ID to the right.
+                text = string.Format("{0}", current.NSERIALNO).PadRight(6, ' ') + "" + string.Format("{0}", current.NDRNNUMBER).PadRight(16, ' ') + " " + text2 + " " + current.CISINCODE + "".PadRight(12, ' ') + ((current.NDEMATREJECTEDQTY == 0.0) ? "".PadLeft(12) : string.Format("{0:0,0}", current.NDEMATREJECTEDQTY)).PadLeft(12, ' ') + " " + current.CCLIENTBOID;
+                c35745bbd815461a19158150e3fd80338.AppendLine(text);
+                c72b9e1946caeb515bf52cb389b475ff9++;
+                // PadRight then Substring(0, 24) always yields exactly 24 characters and cuts
+                // longer names. A null short name or client name throws.
+                text = "".PadRight(6, ' ') + "" + string.Format("{0}", current.CDRFNUMBER).PadRight(16, ' ') + " " + "".PadRight(10, ' ') + " " + current.CISINSHORTNAME.PadRight(25, ' ').Substring(0, 24) + "   " + "".PadRight(12, ' ') + current.CCLIENTNAME.PadRight(25, ' ').Substring(0, 24);
+                c35745bbd815461a19158150e3fd80338.AppendLine(text);
+                c72b9e1946caeb515bf52cb389b475ff9++;
+            }
+            // The closing block below adds exactly ten lines, so it moves to a fresh page if those
+            // ten would not fit.
+            if (c72b9e1946caeb515bf52cb389b475ff9 + 10 > c2e715e768cba8709693b0a7f3854172c)
+            {
+                // Unlike the check inside the loop, zero here does not trigger a release.
+                if (c940085bd2eb632346fbeb6272527286a > 0L)
+                {
+                    CallRelease(0, 0);
+                }
+                WriteTopPartOfLetter("268", rep, "", "");
+            }
+            // Gives a rule of underscores one shorter than the padded width, ending in a form
+            // feed. A field value of 50 gives 77 underscores and then \f.
+            text = "\f".PadLeft(c062abc59a90ae90ea93bb859ffd05d03 + 13 + 15, '_');
+            c35745bbd815461a19158150e3fd80338.AppendLine(text);
+            c72b9e1946caeb515bf52cb389b475ff9++;
+            text = "";
+            c35745bbd815461a19158150e3fd80338.AppendLine(text);
+            c72b9e1946caeb515bf52cb389b475ff9++;
+            text = "";
+            c35745bbd815461a19158150e3fd80338.AppendLine(text);
+            c72b9e1946caeb515bf52cb389b475ff9++;
+            text = "[LETTER_TEXT_1]";
+            c35745bbd815461a19158150e3fd80338.AppendLine(text);
+            c72b9e1946caeb515bf52cb389b475ff9++;
+            text = "";
+            c35745bbd815461a19158150e3fd80338.AppendLine(text);
+            c72b9e1946caeb515bf52cb389b475ff9++;
+            text = "";
+            c35745bbd815461a19158150e3fd80338.AppendLine(text);
+            c72b9e1946caeb515bf52cb389b475ff9++;
+            text = " " + InitM + InitBold + Company.Current.CCOMPANYNAME + InitBoldRelease + InitSmallPageHeader;
+            c35745bbd815461a19158150e3fd80338.AppendLine(text);
+            c72b9e1946caeb515bf52cb389b475ff9++;
+            text = " ";
+            c35745bbd815461a19158150e3fd80338.AppendLine(text);
+            c72b9e1946caeb515bf52cb389b475ff9++;
+            text = " ";
+            c35745bbd815461a19158150e3fd80338.AppendLine(text);
+            c72b9e1946caeb515bf52cb389b475ff9++;
+            text = "[LETTER_TEXT_2]";
+            c35745bbd815461a19158150e3fd80338.AppendLine(text);
+            c72b9e1946caeb515bf52cb389b475ff9++;
+        }
+
+        /// <summary>
+        /// Returns null at once. Output is produced by the background worker handlers.
+        /// RunWorkerAsync throws if the worker is still busy.
+        /// </summary>
+        public string ShowInternalRejectionLettersSaveBox(object vResult, Stream vStream, string vFileName, RptInternalRejectionAndClientModifyLetterParamSC vRptInternalRejectionAndClientModifyLetterParamSC, string vReportoption)
+        {
+            ParametersIntRejectionLet parametersIntRejectionLet = new ParametersIntRejectionLet();
+            // An option matching none of these leaves the code from any earlier call.
+            if (vReportoption == WindowType.InternalRejectionLetter.ToString())
+            {
+                c3e154a5a9d5f6d8b3a9023a4cc2e445a = "intrej";
+            }
+            if (vReportoption == WindowType.InternalRejectionSMS.ToString())
+            {
+                c3e154a5a9d5f6d8b3a9023a4cc2e445a = "intrejsms";
+            }
+            if (vReportoption == WindowType.InternalRejectionMail.ToString())
+            {
+                c3e154a5a9d5f6d8b3a9023a4cc2e445a = "intrejmail";
+            }
+            if (vReportoption == WindowType.DematRejectionLetter.ToString())
+            {
+                c3e154a5a9d5f6d8b3a9023a4cc2e445a = "dematrej";
+            }
+            if (vReportoption == WindowType.DematRejectionSMS.ToString())
+            {
+                c3e154a5a9d5f6d8b3a9023a4cc2e445a = "dematrejsms";
+            }
+            if (vReportoption == WindowType.DematRejectionMail.ToString())
+            {
+                c3e154a5a9d5f6d8b3a9023a4cc2e445a = "dematrejmail";
+            }
+            if (vReportoption == WindowType.ClientForDemat.ToString())
+            {
+                c3e154a5a9d5f6d8b3a9023a4cc2e445a = "clientfordemat";
+            }
+            // Throws InvalidCastException unless vResult is this list type.
+            parametersIntRejectionLet.ListReportInternalRejectionAndClientModifyLetterSC = (List<RptInternalRejectionAndClientModifyLetterSC>)vResult;
+            parametersIntRejectionLet.PRptInternalRejectionAndClientModifyLetterParamSC = vRptInternalRejectionAndClientModifyLetterParamSC;
+            cd2b4816b89957a8daecb2f174e93fd30 = (vRptInternalRejectionAndClientModifyLetterParamSC.REPORTOUTPUTTYPE == ReportOutputType.LatterTypeNewFile);
+            c44370f3de7e2081309e6cfcda226067d = vRptInternalRejectionAndClientModifyLetterParamSC.bRunDateRunTime;
+            c5d366a32960eabaa3bb9190fbe37b3d2 = 1L;
+            c72b9e1946caeb515bf52cb389b475ff9 = 0;
+            parametersIntRejectionLet.Stream = vStream;
+            backgroundworker.WorkerReportsProgress = true;
+            backgroundworker.WorkerSupportsCancellation = true;
+            backgroundworker.DoWork += IntRejectionLet_DoWork;
+            backgroundworker.ProgressChanged += IntRejectionLet_ProgressChanged;
+            backgroundworker.RunWorkerCompleted += IntRejectionLet_RunWorkerCompleted;
+            backgroundworker.RunWorkerAsync(parametersIntRejectionLet);
+            return null;
+        }
+
+        /// <summary>
+        /// Writes letters two at a time and reports progress as remaining rows. It always returns
+        /// 0.
+        /// </summary>
+        public int StartIntRejectionLetWriting(Stream vWriteStream, List<RptInternalRejectionAndClientModifyLetterSC> vListReportInternalRejectionAndClientModifyLetterSC, RptInternalRejectionAndClientModifyLetterParamSC vRptInternalRejectionAndClientModifyLetterParamSC)
+        {
+            var res = 0;
+            c940085bd2eb632346fbeb6272527286a = -1L;
+            // One representative row per NRTAID. The full list is still passed to the writer for
+            // the detail rows.
+            List<RptInternalRejectionAndClientModifyLetterSC> list = (from r in vListReportInternalRejectionAndClientModifyLetterSC
+                                                                      group r by new { r.NRTAID } into gRes
+                                                                      select gRes.FirstOrDefault()).ToList();
+            List<ReportClientListSC> list2 = null;
+            // Distinct BOIDs are taken before sorting, so the client list keeps first-appearance
+            // order.
+            List<RptInternalRejectionAndClientModifyLetterSC> listClients = (from r in vListReportInternalRejectionAndClientModifyLetterSC
+                                                                             group r by new { r.CCLIENTBOID } into gRes
+                                                                             select gRes.FirstOrDefault()).ToList();
+            if (vRptInternalRejectionAndClientModifyLetterParamSC.IsClientList)
+            {
+                int num3 = 1;
+                list2 = (from RptInternalRejectionAndClientModifyLetterSC r in listClients
+                         select new ReportClientListSC
+                         {
+                             // The counter advances once per projected row, and ToList runs it
+                             // once, so serials are 1..n.
+                             SerialNo = num3++,
+                             CCLIENTBOID = (r.CCLIENTBOID ?? ""),
+                             NCLIENTRESIDENTIALPHONE = (r.CCLIENTCONTACTNO ?? "")
+                         }).ToList();
+            }
+            c9d9760e596908de1fb7555a55bc09b61 = list.Count;
+            cfe3ffbd9a582b008fd9de38711bd8415 = vListReportInternalRejectionAndClientModifyLetterSC.Count;
+            if (vRptInternalRejectionAndClientModifyLetterParamSC.NSORTORDER == 0)
+            {
+                list = (from r in list.OrderBy((RptInternalRejectionAndClientModifyLetterSC s) => s.CCLIENTBOID).ThenBy((RptInternalRejectionAndClientModifyLetterSC s) => s.CISINCODE)
+                        select r).ToList();
+            }
+            else
+            {
+                list = (from r in list.OrderBy((RptInternalRejectionAndClientModifyLetterSC s) => s.CISINSHORTNAME)
+                        select r).ToList();
+            }
+            while (list.Count > 0)
+            {
+                List<RptInternalRejectionAndClientModifyLetterSC> ListReportInternalRejectionAndClientModifyLetterSC = (from r in list.Take(2)
+                                                                                                                        select r).ToList();
+                WriteInternalRejectionLetter(ListReportInternalRejectionAndClientModifyLetterSC, vListReportInternalRejectionAndClientModifyLetterSC, vRptInternalRejectionAndClientModifyLetterParamSC);
+                if (cd2b4816b89957a8daecb2f174e93fd30)
+                {
+                    // UTF8Encoding(true) only affects GetPreamble, so GetBytes writes no byte
+                    // order mark into the stream.
+                    c6b9bb72ebfe15cbf321c6ef8792d642b = new UTF8Encoding(true).GetBytes(c35745bbd815461a19158150e3fd80338.ToString());
+                    vWriteStream.Write(c6b9bb72ebfe15cbf321c6ef8792d642b, 0, c6b9bb72ebfe15cbf321c6ef8792d642b.Length);
+                }
+                // Removes at most two rows. With five letters, the passes remove 2, 2 and 1, and
+                // the counter goes 5, 3, 1, -1. The loop ends on list.Count, not on the counter.
+                list.RemoveRange(0, (c9d9760e596908de1fb7555a55bc09b61 < 2) ? c9d9760e596908de1fb7555a55bc09b61 : 2);
+                c9d9760e596908de1fb7555a55bc09b61 -= 2;
+                cfe3ffbd9a582b008fd9de38711bd8415 -= c4c4549f019a7ad28fd754b17729d6ac6;
+                // Clearing after each pass stops the next write from repeating earlier letters.
+                c35745bbd815461a19158150e3fd80338.Clear();
+                backgroundworker.ReportProgress(cfe3ffbd9a582b008fd9de38711bd8415);
+            }
+            if (vRptInternalRejectionAndClientModifyLetterParamSC.IsClientList)
+            {
+                ClientListReporting(list2, "", "");
+            }
+            // The buffer was cleared after the last pass, so this writes only text appended after
+            // the loop.
+            if (cd2b4816b89957a8daecb2f174e93fd30)
+            {
+                c6b9bb72ebfe15cbf321c6ef8792d642b = new UTF8Encoding(true).GetBytes(c35745bbd815461a19158150e3fd80338.ToString());
+                vWriteStream.Write(c6b9bb72ebfe15cbf321c6ef8792d642b, 0, c6b9bb72ebfe15cbf321c6ef8792d642b.Length);
+            }
+            return res;
+        }
+    }
+}

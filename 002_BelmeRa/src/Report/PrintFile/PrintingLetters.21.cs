@@ -1,0 +1,268 @@
+using System;
+using System.Collections.Generic;
+using BelmeRa.BLL;
+using BelmeRa.Model;
+using BelmeRa.Model.Reports;
+using System.Linq;
+using System.Text;
+
+namespace BelmeRa.Report.PrintFile
+{
+    public partial class PrintingLetters
+    {
+        private string PrintInternalRejectionAndClientModifyLetterSC(List<RptInternalRejectionAndClientModifyLetterSC> lstPaySlips, List<RptInternalRejectionAndClientModifyLetterSC> lstPaySlipFields,
+
+            RptInternalRejectionAndClientModifyLetterParamSC ObjField)
+        {
+            // The detail-row and footer checks compare the running count against this 66-line
+            // limit.
+            c2e715e768cba8709693b0a7f3854172c = 66;
+            c4c4549f019a7ad28fd754b17729d6ac6 = 0;
+            c9295b70cf69210a93deee7fb39e8ae43 = "";
+            cd331638e4f1ebf9c4056cdee1a952830 = "";
+            if (c940085bd2eb632346fbeb6272527286a == -1)
+            {
+                c72b9e1946caeb515bf52cb389b475ff9 = 70;
+            }
+
+            cf269e44f5b73753c5698c0146f9b7130 = ((CompanySC)ObjField).CADDRESS1;
+            c6bb01de1aa755f14bea88e0bacbc6554 = ((CompanySC)ObjField).CADDRESS2;
+            c4d68e2550f238dca013c784a8c14559c = ((CompanySC)ObjField).CADDRESS3;
+            // Trim throws on null, so city, PIN and state must all be set.
+            c23e1d5a572010e1762512c82726a6f7c = string.Format("{0}, {1} {2}", ((CompanySC)ObjField).CCITY.Trim(), ((CompanySC)ObjField).CPIN.Trim(), ((CompanySC)ObjField).CSTATE.Trim());
+            // Each non-empty part adds its text with a trailing comma, and the phone also gets a
+            // leading comma. For example, phone "123" and email "x" give ",123,email-x,". All four
+            // fields must be non-null for Trim.
+            cd58b819de7d32e4d11d00d7e4c7b2846 =
+                (((CompanySC)ObjField).CTELEPHONE.Trim() != "" ? "," + ((CompanySC)ObjField).CTELEPHONE.Trim() + "," : "") +
+                (((CompanySC)ObjField).CFAX.Trim() != "" ? "FAX-" + ((CompanySC)ObjField).CFAX.Trim() + "," : "") +
+                (((CompanySC)ObjField).CEMAIL.Trim() != "" ? "email-" + ((CompanySC)ObjField).CEMAIL.Trim() + "," : "") +
+                (((CompanySC)ObjField).CWEBSITE.Trim() != "" ? "website-" + ((CompanySC)ObjField).CWEBSITE.Trim() + "," : "");
+
+            c093cd346d8a5c073691a110fbbeb2d0f = ((CompanySC)ObjField).CITPANNUMBER.Trim() != "" ? "PAN-" + ((CompanySC)ObjField).CITPANNUMBER + ",/" : "";
+            cb18d6beac41b2851a49f2620af744372 = ((CompanySC)ObjField).CCIN.Trim() != "" ? "CIN-" + ((CompanySC)ObjField).CCIN.Trim() + ",/" : "";
+
+            // Only an exact "N" sets true. Any other value, including "n", gives false.
+            c12f65fbcd00ad5fe8070cc476a2918b0 = (Company.Parameters.CPrePrinted == "N" ? true : false);
+
+            cbcca5abb8cb986c358b5fa6e2c11fe25 = Company.Parameters.NReportTop;
+            cf1e27a88c441d37702450d34ccc5f4ef = false;
+
+            c2610dec1e46408540ef687560e7468b7 = ((ReportBaseSC)ObjField).PAGESKIP;
+            foreach (RptInternalRejectionAndClientModifyLetterSC CData in lstPaySlips)
+            {
+                    RptInternalRejectionAndClientModifyLetterSC CData1 = CData;
+
+                List<RptInternalRejectionAndClientModifyLetterSC> LData = lstPaySlipFields
+                    .Where(x => x.CCLIENTBOID == CData1.CCLIENTBOID).ToList();
+
+                if (lstPaySlipFields.Count > 0)
+                {
+                    cd331638e4f1ebf9c4056cdee1a952830 = CData1.CCLIENTBOID.ToString();
+                    c9295b70cf69210a93deee7fb39e8ae43 = CData1.CCLIENTNAME.ToString();
+                    // PadRight only pads. Values longer than 30 characters are kept in full.
+                    c6dd280d96aae95446b327f80ae212958 = CData1.CCLIENTADDRESS1.PadRight(30, ' ');
+                    cdd5265e54ca862eeb21f05fb8416da55 = CData1.CCLIENTADDRESS2.PadRight(30, ' ');
+                    c4742bcefba181eeb38292f73b5de6fab = CData1.CCLIENTADDRESS3.PadRight(30, ' ');
+                    cfc401417d2b60e00251858aa1c3095a1 = CData1.CCLIENTCITYPIN.PadRight(30, ' ');
+                    // ",country" is appended only when the country is not blank. Trim throws if
+                    // the state is null.
+                    c7311b9d88019e65a97b2d98fdbabc271 = (CData1.CCLIENTSTATE.Trim() + (String.IsNullOrWhiteSpace(CData1.CCLIENTCOUNTRY) ? "" : "," + CData1.CCLIENTCOUNTRY.Trim())).PadRight(30, ' ');
+                    c3d8fb8d8545499bea619697a4854ad01 = "";
+                    c07ee9f9378fa7f76126173818a12eded = ((CompanySC)ObjField).NDPID.ToString();
+                    c53c5b6a57f2ebc235d85c4ea0c1a4ffa = CData1.CCLIENTBOID;
+                    // A 16-character BOID keeps only its last 8 characters, from index 8. Any
+                    // other length is used whole.
+                    if (cd331638e4f1ebf9c4056cdee1a952830.Trim().Length == 16)
+                    {
+                        c53c5b6a57f2ebc235d85c4ea0c1a4ffa = CData1.CCLIENTBOID.Substring(8,8);
+                    }
+                    if (!string.IsNullOrEmpty(CData1.CCLIENTTELEPHONENO)) c3d8fb8d8545499bea619697a4854ad01 = CData1.CCLIENTTELEPHONENO.Trim() + "" ;
+                    if (!string.IsNullOrEmpty(CData1.CCLIENTFAXNO)) c3d8fb8d8545499bea619697a4854ad01 = c3d8fb8d8545499bea619697a4854ad01 + ",FAX-" + CData1.CCLIENTFAXNO.Trim();
+
+                    c9c4af798435ea7afdc33e29e976105e7 = false;
+                    // This adds this client's row count to the total kept across all clients.
+                    this.c4c4549f019a7ad28fd754b17729d6ac6 = this.c4c4549f019a7ad28fd754b17729d6ac6 + LData.Count;
+                    addreportDetails(LData);
+                }
+                // This removes rows from the caller's list. A BOID repeated in lstPaySlips finds
+                // an empty LData on its second pass. Once the list is empty, the Count check above
+                // skips the remaining clients.
+                lstPaySlipFields.RemoveAll(x => x.CCLIENTBOID == CData1.CCLIENTBOID);
+            }
+
+            if ((c9d9760e596908de1fb7555a55bc09b61 <= 2) && (c72b9e1946caeb515bf52cb389b475ff9 >= 0 & c72b9e1946caeb515bf52cb389b475ff9 < 70))
+            {
+                PrintBlankLines(0, 0);
+            }
+
+            return c35745bbd815461a19158150e3fd80338.ToString();
+        }
+
+        private void addreportDetails(List<RptInternalRejectionAndClientModifyLetterSC> LData)
+        {
+            string OpenDate = string.Empty;
+            string AcDetails = string.Empty;
+
+            RptInternalRejectionAndClientModifyLetterSC CData;
+
+            foreach (RptInternalRejectionAndClientModifyLetterSC LData1 in LData)
+            {
+                CData = LData1;
+
+                if (c3e154a5a9d5f6d8b3a9023a4cc2e445a == "CMPRC")
+                {
+                    c8dc295bad7d0fcf19971a88ec31115f1 = CData.CBRANCHNAME;
+                }
+                
+
+                // A header is printed before the first row of each call, because OpenDate is empty
+                // then, or when the next row would pass the limit. SEGMENT2 reserves 2 lines
+                // because it may add a Remarks line. With the count at 65, a SEGMENT2 row breaks
+                // (67 > 66), while other types still fit (66).
+                if (c72b9e1946caeb515bf52cb389b475ff9 + (c3e154a5a9d5f6d8b3a9023a4cc2e445a == "SEGMENT2" ? 2 : 1) > c2e715e768cba8709693b0a7f3854172c || OpenDate == string.Empty)
+                {
+                    if (c940085bd2eb632346fbeb6272527286a >= 0)
+                        PrintBlankLines(0, 0);
+                    if (c72b9e1946caeb515bf52cb389b475ff9 == 70 && c940085bd2eb632346fbeb6272527286a == -1)
+                        c72b9e1946caeb515bf52cb389b475ff9 = 0;
+
+                    addHeadRow("Transaction Number", OpenDate, CData.DREJECTDATE.ToString("dd/MM/yyyy"), "");
+                }
+
+                // OpenDate is set to the BOID of each printed row. Within a call it only marks
+                // that a header has already been printed.
+                OpenDate = CData.CCLIENTBOID;
+
+                if (c3e154a5a9d5f6d8b3a9023a4cc2e445a == "CMPRC")
+                {
+                    AcDetails = "Remarks    : " + CData.CREMARKS;
+                }
+                if (c3e154a5a9d5f6d8b3a9023a4cc2e445a == "SEGMENT2" || c3e154a5a9d5f6d8b3a9023a4cc2e445a == "SEGMENT3" ||
+                    c3e154a5a9d5f6d8b3a9023a4cc2e445a == "SEGMENT4" || c3e154a5a9d5f6d8b3a9023a4cc2e445a == "SEGMENT5")
+                {
+                    // PadRight then Substring gives exact widths: a 4-character DRF becomes 16
+                    // with 12 trailing spaces, and a 20-character one is cut to 16. Substring
+                    // cannot throw, since padding comes first. A zero quantity prints as 12 blanks
+                    // instead of "0". Other quantities are right-aligned in 12.
+                    AcDetails = CData.CDRFNUMBER.PadRight(16, ' ').Substring(0, 16) +
+                                CData.CISINSHORTNAME.PadRight(25, ' ').Substring(0, 25) +
+                                (CData.NQUANTITY == 0 ? "".PadLeft(12) : string.Format("{0}", CData.NQUANTITY)).PadLeft(12, ' ') +
+                                CData.DREJECTDATE.ToString("dd/MM/yyyy") +
+                                CData.CREJECTIONDESC;
+                }
+                if (c3e154a5a9d5f6d8b3a9023a4cc2e445a == "CMREJ")
+                {
+                    // The column widths are 4, 16 and 20, followed by the 10-character date. The
+                    // rejection text is trimmed but not cut.
+                    AcDetails = CData.CISINSHORTNAME.Trim().PadRight(4, ' ').Substring(0, 4) +
+                                string.Format("{0}", CData.NSERIALNO).PadRight(16, ' ').Substring(0, 16) +
+                                CData.CDESCRIPTION.Trim().PadRight(20, ' ').Substring(0, 20) +
+                                CData.DREJECTDATE.ToString("dd/MM/yyyy") +
+                                CData.CREJECTIONDESC.Trim();
+                }
+                if (c3e154a5a9d5f6d8b3a9023a4cc2e445a == "SEGMENT7")
+                {
+                    AcDetails = CData.CPRFNUMBER.PadRight(16, ' ').Substring(0, 16) +
+                                CData.CISINCODE +
+                                CData.CISINSHORTNAME.PadRight(25, ' ').Substring(0, 25) +
+                                (CData.NQUANTITY == 0 ? "".PadLeft(12) : string.Format("{0}", CData.NQUANTITY)).PadLeft(12, ' ') +
+                                CData.DREJECTDATE.ToString("dd/MM/yyyy") +
+                                CData.CREJECTIONDESC;
+                }
+
+
+                // Every AppendLine is paired with one increment so the count matches the lines
+                // printed. The page checks rely on that pairing.
+                c35745bbd815461a19158150e3fd80338.AppendLine(AcDetails);
+                c72b9e1946caeb515bf52cb389b475ff9++;
+                // The Remarks line appears only for SEGMENT2 and CMREJ, and only when CREMARKS is
+                // not null. An empty string still prints "Remarks: ".
+                if (c3e154a5a9d5f6d8b3a9023a4cc2e445a == "SEGMENT2" || c3e154a5a9d5f6d8b3a9023a4cc2e445a == "CMREJ")
+                {
+                    if (CData.CREMARKS != null)
+                    {
+                        AcDetails = "Remarks: " + CData.CREMARKS;
+                        StringBuilder Report1 = c35745bbd815461a19158150e3fd80338.AppendLine(AcDetails);
+                        c72b9e1946caeb515bf52cb389b475ff9++;
+                    }
+                }
+
+            }
+
+
+            // 13 is the longest closing block: underline 1 + SEGMENT7 notes 3 + default block 9 =
+            // 13 lines. If the footer would pass the limit, a fresh header is printed so the
+            // footer is not split across pages.
+            if (c72b9e1946caeb515bf52cb389b475ff9 + 13 > c2e715e768cba8709693b0a7f3854172c)
+            {
+                if (c940085bd2eb632346fbeb6272527286a > 0)
+                    PrintBlankLines(0, 0);
+
+                addHeadRow("Transaction Number", OpenDate, "", "");
+            }
+            // Print dash lines at the end
+
+            AcDetails = "".PadLeft(c062abc59a90ae90ea93bb859ffd05d03 + 13 + 15, '_');
+            StringBuilder Report2 = c35745bbd815461a19158150e3fd80338.AppendLine(AcDetails);
+            c72b9e1946caeb515bf52cb389b475ff9++;
+            // print disclaimer at the end
+            AcDetails = "";
+            if (c3e154a5a9d5f6d8b3a9023a4cc2e445a == "SEGMENT7")
+            {
+                StringBuilder Report3 = c35745bbd815461a19158150e3fd80338.AppendLine(AcDetails);
+                c72b9e1946caeb515bf52cb389b475ff9++;
+                AcDetails = "                 Candidates selected for appropriation of the Securities/Mutual Funds may please use" +
+                            "the enclosed Demat Form for the purpose. The Demat Form may please be filled in all respects" +
+                            " to avoid rejection.";
+                c35745bbd815461a19158150e3fd80338.AppendLine(AcDetails);
+                c72b9e1946caeb515bf52cb389b475ff9++;
+
+                AcDetails = " Loss arising out of any discrepancy between the name, address and other details recorded " +
+                            "with the Depository Participant and your depository account will be solely on your account.";
+                c35745bbd815461a19158150e3fd80338.AppendLine(AcDetails);
+                c72b9e1946caeb515bf52cb389b475ff9++;
+            }
+            if (c3e154a5a9d5f6d8b3a9023a4cc2e445a == "CMPRC")
+            {
+                AcDetails = "";
+                c35745bbd815461a19158150e3fd80338.AppendLine(AcDetails);
+                c72b9e1946caeb515bf52cb389b475ff9++;
+                AcDetails = "";
+                c35745bbd815461a19158150e3fd80338.AppendLine(AcDetails);
+                c72b9e1946caeb515bf52cb389b475ff9++;
+            }
+            //Default Print
+            {
+                AcDetails = "";
+                c35745bbd815461a19158150e3fd80338.AppendLine(AcDetails);
+                c72b9e1946caeb515bf52cb389b475ff9++;
+                AcDetails = "";
+                c35745bbd815461a19158150e3fd80338.AppendLine(AcDetails);
+                c72b9e1946caeb515bf52cb389b475ff9++;
+                AcDetails = "";
+                c35745bbd815461a19158150e3fd80338.AppendLine(AcDetails);
+                c72b9e1946caeb515bf52cb389b475ff9++;
+                AcDetails = "";
+                c35745bbd815461a19158150e3fd80338.AppendLine(AcDetails);
+                c72b9e1946caeb515bf52cb389b475ff9++;
+                AcDetails = "                       " + InitM + InitBold + Company.Current.CCOMPANYNAME + InitBoldRelease + InitSmallPageHeader;
+                StringBuilder Report4 = c35745bbd815461a19158150e3fd80338.AppendLine(AcDetails);
+                c72b9e1946caeb515bf52cb389b475ff9++;
+                AcDetails = "";
+                StringBuilder Report5 = c35745bbd815461a19158150e3fd80338.AppendLine(AcDetails);
+                c72b9e1946caeb515bf52cb389b475ff9++;
+                AcDetails = "";
+                c35745bbd815461a19158150e3fd80338.AppendLine(AcDetails);
+                c72b9e1946caeb515bf52cb389b475ff9++;
+                AcDetails = "";
+                c35745bbd815461a19158150e3fd80338.AppendLine(AcDetails);
+                c72b9e1946caeb515bf52cb389b475ff9++;
+                AcDetails = "            ";
+                StringBuilder Report6 = c35745bbd815461a19158150e3fd80338.AppendLine(AcDetails);
+                c72b9e1946caeb515bf52cb389b475ff9++;
+            }
+
+        }
+    }
+}

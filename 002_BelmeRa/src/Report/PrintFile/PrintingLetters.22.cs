@@ -1,0 +1,211 @@
+using System.Collections.Generic;
+using System.Linq;
+using System;
+using System.IO;
+using BelmeRa.Model;
+using BelmeRa.Model.Reports;
+using System.Windows.Forms;
+using BelmeRa.Model.SupportClass;
+using Brush = System.Windows.Media.Brush;
+using Brushes = System.Windows.Media.Brushes;
+using SolidColorBrush = System.Windows.Media.SolidColorBrush;
+using Colors = System.Windows.Media.Colors;
+using System.Windows;
+using System.ComponentModel;
+using System.Text;
+using BelmeRa.Report.CDSLEntity;
+using Newtonsoft.Json;
+
+namespace BelmeRa.Report.PrintFile
+{
+    public partial class PrintingLetters
+    {
+        public string ShowACOPENLettersSaveBox(object vResult, Stream vStream, string vFileName, RptAccountOpeningAndWelComeLetterParamSC vRptAccountOpeningAndWelComeLetterParamSC, string vReportoption)
+        {
+            if (vReportoption == WindowType.frmAccOpenLet.ToString())
+            {
+                ParametersACOpenLet obj = new ParametersACOpenLet();
+                strTitleText = "Account Opening Verification";
+
+                obj.ListReportAccountOpeningAndWelComeLetterSC = (List<RptAccountOpeningAndWelComeLetterSC>)vResult;
+
+                obj.PRptAccountOpeningAndWelComeLetterParamSC = vRptAccountOpeningAndWelComeLetterParamSC;
+                // Text reaches the stream only for File output.
+                boStreamWrite = vRptAccountOpeningAndWelComeLetterParamSC.REPORTOUTPUTTYPE == ReportOutputType.File;
+                lbpgnorun = vRptAccountOpeningAndWelComeLetterParamSC.bRunDateRunTime;
+                lnTranId = 1;
+                lnCompanyheadstart = 0;
+                obj.Stream = vStream;
+                backgroundworker.WorkerReportsProgress = true;
+                backgroundworker.WorkerSupportsCancellation = true;
+                backgroundworker.DoWork += StartWritingParam;
+                backgroundworker.ProgressChanged += backgroundworker_ProgressChanged;
+                backgroundworker.RunWorkerCompleted += new RunWorkerCompletedEventHandler(backgroundWorker_RunWorkerCompleted);
+                backgroundworker.RunWorkerAsync(obj);
+
+            }
+
+
+
+            // This returns as soon as the worker starts. The letters are written in the
+            // background.
+            return null;
+        }
+
+        public int StartACOpenLetWriting(Stream vWriteStream, List<RptAccountOpeningAndWelComeLetterSC> vListReportAccountOpeningAndWelComeLetterSC, RptAccountOpeningAndWelComeLetterParamSC vRptAccountOpeningAndWelComeLetterParamSC)
+        {
+            int result = 0;
+            lpagecntr = -1;
+            // Takes one record per trimmed client id. This list is sorted and drained two at a
+            // time below.
+            var lRetClientTable = vListReportAccountOpeningAndWelComeLetterSC.GroupBy(x => x.CCLIENTID.Trim()).Select(x => x.First()).ToList();
+            //fill company table in the lst
+            List<ReportClientListSC> lclientlist = null;
+            // Same grouping as above, kept apart so the client list stays in input order and is
+            // not drained.
+            var lUniqueClients = vListReportAccountOpeningAndWelComeLetterSC.GroupBy(x => x.CCLIENTID.Trim()).Select(x => x.First()).ToList();
+            if (vRptAccountOpeningAndWelComeLetterParamSC.IsClientList)
+            {
+                RptAccountOpeningAndWelComeLetter objclist = new RptAccountOpeningAndWelComeLetter();
+                objclist.lGrouped = 1;
+                lclientlist = lUniqueClients.Cast<RptAccountOpeningAndWelComeLetterSC>().Select(objclist.FillClientTableSC).ToList();
+            }
+            //for client list end.
+
+            lnCounter = lRetClientTable.Count;
+            linputcnt = vListReportAccountOpeningAndWelComeLetterSC.Count;
+
+            if (vRptAccountOpeningAndWelComeLetterParamSC.NSORTORDER == 0)
+            {
+                lRetClientTable = lRetClientTable.OrderBy(x => x.CCLIENTID).ThenBy(x => x.CCLIENTBOID).ToList();
+            }
+            else
+            {
+                lRetClientTable = lRetClientTable.OrderBy(x => x.CACCOUNTNO).ToList();
+            }
+
+            while (lRetClientTable.Count > 0)
+            {
+                // Clients are handled two at a time.
+                var lclprlist = lRetClientTable.Take(2).ToList();
+                Print_AccountOpeningAndWelComeLetter(lclprlist, vListReportAccountOpeningAndWelComeLetterSC, vRptAccountOpeningAndWelComeLetterParamSC);
+                if (boStreamWrite)
+                {
+                    // The true flag affects only GetPreamble. GetBytes emits no byte order mark,
+                    // so each chunk is plain UTF-8.
+                    buffer = new UTF8Encoding(true).GetBytes(lsb.ToString());
+                    vWriteStream.Write(buffer, 0, buffer.Length);
+                }
+                // lnCounter mirrors the number of unsorted clients left, so the last pass of an
+                // odd count removes one. RemoveRange(0, 2) on a one-item list would throw.
+                lRetClientTable.RemoveRange(0, lnCounter < 2 ? lnCounter : 2);
+                lnCounter = lnCounter - 2;
+                // lnPageCnt is the number of input rows printed for this pair, so progress reports
+                // the rows still pending. For example, 10 rows with 3 in the first pair reports 7.
+                linputcnt = linputcnt - lnPageCnt;
+                // Clearing after each write keeps the next pair from writing this text again.
+                lsb.Clear();
+                backgroundworker.ReportProgress(linputcnt);
+            }
+            if (vRptAccountOpeningAndWelComeLetterParamSC.IsClientList)
+            {
+                PrintClientList(lclientlist, "Demo Registry Desk/Telvidex", "Client List (" + vRptAccountOpeningAndWelComeLetterParamSC.DFROMDATE.ToString("dd-MM-yyyy") + " to " + vRptAccountOpeningAndWelComeLetterParamSC.DTODATE.ToString("dd-MM-yyyy") + ")");
+            }
+            // The loop clears lsb after every pair, so this writes only text appended after the
+            // last pair.
+            if (boStreamWrite)
+            {
+                buffer = new UTF8Encoding(true).GetBytes(lsb.ToString());
+                vWriteStream.Write(buffer, 0, buffer.Length);
+            }
+            return result;
+        }
+        private string Print_AccountOpeningAndWelComeLetter(List<RptAccountOpeningAndWelComeLetterSC> clclientdt, List<RptAccountOpeningAndWelComeLetterSC> rptcursor, RptAccountOpeningAndWelComeLetterParamSC vRptAccountOpeningAndWelComeLetterParamSC)
+        {
+            lcValueLen = 66;
+            lnPageCnt = 0;
+            lcFirstHolderName = String.Empty;
+            lcFirstHolderID = String.Empty;
+            // On the first pair, the company header starts at 70.
+            if (lpagecntr == -1)
+                lnCompanyheadstart = 70;
+
+            lcCompanyAdd1 = vRptAccountOpeningAndWelComeLetterParamSC.CADDRESS1;
+            lcCompanyAdd2 = vRptAccountOpeningAndWelComeLetterParamSC.CADDRESS2;
+            lcCompanyAdd3 = vRptAccountOpeningAndWelComeLetterParamSC.CADDRESS3;
+            lcCompanyCityPinNo = String.Format("{0} {1} {2}", vRptAccountOpeningAndWelComeLetterParamSC.CCITY.Trim(), vRptAccountOpeningAndWelComeLetterParamSC.CPIN.Trim(), vRptAccountOpeningAndWelComeLetterParamSC.CSTATE.Trim());
+
+            // Empty parts are left out. Each present part gets its label and two trailing spaces.
+            lccomptel_fax = ((vRptAccountOpeningAndWelComeLetterParamSC.CTELEPHONE.Trim() == "") ? "" : ("TEL:" + vRptAccountOpeningAndWelComeLetterParamSC.CTELEPHONE.Trim() + "  ")) +
+                     ((vRptAccountOpeningAndWelComeLetterParamSC.CFAX.Trim() == "") ? "" : ("FAX:" + vRptAccountOpeningAndWelComeLetterParamSC.CFAX.Trim() + "  ")) +
+                     ((vRptAccountOpeningAndWelComeLetterParamSC.CEMAIL.Trim() == "") ? "" : ("EMAIL:" + vRptAccountOpeningAndWelComeLetterParamSC.CEMAIL.Trim() + "  ")) +
+                     ((vRptAccountOpeningAndWelComeLetterParamSC.CWEBSITE.Trim() == "") ? "" : ("WEBSITE:" + vRptAccountOpeningAndWelComeLetterParamSC.CWEBSITE.Trim() + "  "));
+
+            lc55CompanyITPan = (vRptAccountOpeningAndWelComeLetterParamSC.CITPANNUMBER.Trim() != "") ? ("IT PAN : " + vRptAccountOpeningAndWelComeLetterParamSC.CITPANNUMBER + " ") : "";
+            // When IsStReg is set, a space follows the CIN.
+            lc55CompanyCIN = (vRptAccountOpeningAndWelComeLetterParamSC.CCIN.Trim() != "") ? ("CIN : " + vRptAccountOpeningAndWelComeLetterParamSC.CCIN.Trim() + (vRptAccountOpeningAndWelComeLetterParamSC.IsStReg ? " " : "")) : "";
+
+            lbLetterPrintOnceDy = Company.Parameters.CPrePrinted == "N" ? true : false;
+            lnCompanyheadsize = Company.Parameters.NReportTop;
+            lbPrintedatBtm = false;
+
+            boPagebreak = ((vRptAccountOpeningAndWelComeLetterParamSC.PAGESKIP));
+
+            foreach (var rsclt in clclientdt)
+            {
+                // Detail rows are matched by BO id, not by client id.
+                var rsaoreport = rptcursor.Where(x => x.CCLIENTBOID == rsclt.CCLIENTBOID).ToList();
+
+                if (rptcursor.Count > 0)
+                {
+                    lcFirstHolderID = rsclt.CCLIENTBOID.ToString();
+                    lcFirstHolderName = rsclt.CCLIENTNAME.ToString();
+                    // Address lines are padded to 30 columns.
+                    lccltadd1 = rsclt.CCLIENTADDRESS1.PadRight(30, ' ');
+                    lccltadd2 = rsclt.CCLIENTADDRESS2.PadRight(30, ' ');
+                    lccltadd3 = rsclt.CCLIENTADDRESS3.PadRight(30, ' ');
+                    lccltcity = rsclt.CCLIENTCITYPIN.PadRight(30, ' ');
+                    lccltstate = (rsclt.CCLIENTSTATE.Trim() + (string.IsNullOrWhiteSpace(rsclt.CCLIENTCOUNTRY) ? " " : ("- " + rsclt.CCLIENTCOUNTRY.Trim()))).PadRight(30, ' ');
+                    lcFirstholderTeles = string.Empty;
+                    lccltbenacno = vRptAccountOpeningAndWelComeLetterParamSC.NDPID.ToString();
+                    lcclienttransMode = rsclt.CCLIENTBOID;
+
+                    if (lcFirstHolderID.Trim().Length == 16)
+                    {
+
+                        // For a 16-character BO id, only the last 8 characters are kept.
+                        lcclienttransMode = rsclt.CCLIENTBOID.Substring(8, 8);
+                    }
+                    if (!string.IsNullOrEmpty(rsclt.CCLIENTTELEPHONENO))
+                        lcFirstholderTeles = "TEL : " + rsclt.CCLIENTTELEPHONENO.Trim() + " ";
+                    if (!string.IsNullOrEmpty(rsclt.CCLIENTFAXNO))
+                        lcFirstholderTeles = lcFirstholderTeles + " FAX : " + rsclt.CCLIENTFAXNO.Trim();
+
+                    lb01 = false;
+                    // This adds up the rows for both clients of the pair and is read by the caller
+                    // for progress.
+                    lnPageCnt = lnPageCnt + rsaoreport.Count;
+
+                    // NAnnuturestatus 0 prints both sections, 1 only this one, 2 only the
+                    // systematic transfer one.
+                    if (vRptAccountOpeningAndWelComeLetterParamSC.NAnnuturestatus == 0 || vRptAccountOpeningAndWelComeLetterParamSC.NAnnuturestatus == 1)
+                    {
+                        StRegNParameterPrint(rsaoreport, vRptAccountOpeningAndWelComeLetterParamSC);
+                    }
+                    if (vRptAccountOpeningAndWelComeLetterParamSC.NAnnuturestatus == 0 || vRptAccountOpeningAndWelComeLetterParamSC.NAnnuturestatus == 2)
+                    {
+                        SystmaticTransferParameterPrint(rsaoreport, vRptAccountOpeningAndWelComeLetterParamSC);
+                    }
+                }
+                // This removes the client's rows from the caller's list, so the input list is
+                // emptied as the letters are produced.
+                rptcursor.RemoveAll(x => x.CCLIENTBOID == rsclt.CCLIENTBOID);
+            }
+
+            // Runs only when two or fewer clients remain and the header start lies in 0 to 69.
+            if ((lnCounter <= 2) && ((lnCompanyheadstart >= 0) & (lnCompanyheadstart < 70))) Retdescription(0, 0);
+
+            return lsb.ToString();
+        }
+    }
+}

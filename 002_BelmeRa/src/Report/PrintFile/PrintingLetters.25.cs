@@ -1,0 +1,251 @@
+#region Using Directives
+
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Text;
+using System.IO;
+using System.Drawing.Printing;
+using System.ComponentModel;
+using System.Windows.Forms;
+using BelmeRa.BLL;
+using BelmeRa.BLL.DataAccess;
+using BelmeRa.Model;
+using BelmeRa.Model.Reports;
+
+
+#endregion
+
+
+namespace BelmeRa.Report.PrintFile
+{
+    #region --- Class Summary ---
+
+
+
+
+    /// <summary>
+    /// Summary description for PrintingLetters.
+    /// </summary>
+    public partial class PrintingLetters
+    {
+        public string ShowBoModifyLettersSaveBox(object vResult, System.IO.Stream vStream, string vFileName, RptInternalRejectionAndClientModifyLetterParamSC vRptInternalRejectionAndClientModifyLetterParamSC, string vReportoption)
+        {
+            ParametersIntRejectionLet obj = new ParametersIntRejectionLet();
+
+            // Defaults to "Modified" when the option matches none of the three window types.
+            c3e154a5a9d5f6d8b3a9023a4cc2e445a = "Modified";
+            if (vReportoption == WindowType.Rpt_Rejection_Letter.ToString())
+            {
+                c3e154a5a9d5f6d8b3a9023a4cc2e445a = "Rejection";
+            }
+            if (vReportoption == WindowType.Rpt_BoConfirm_Regulated.ToString())
+            {
+                c3e154a5a9d5f6d8b3a9023a4cc2e445a = "BoConfirmRegulated";
+            }
+            if (vReportoption == WindowType.Rpt_BoConfirm_Nationalized.ToString())
+            {
+                c3e154a5a9d5f6d8b3a9023a4cc2e445a = "BoConfirmNationalized";
+            }
+            // Throws InvalidCastException unless vResult is exactly this list type.
+            obj.ListReportInternalRejectionAndClientModifyLetterSC = (List<RptInternalRejectionAndClientModifyLetterSC>)vResult;
+            obj.PRptInternalRejectionAndClientModifyLetterParamSC = vRptInternalRejectionAndClientModifyLetterParamSC;
+            this.cd2b4816b89957a8daecb2f174e93fd30 = vRptInternalRejectionAndClientModifyLetterParamSC.REPORTOUTPUTTYPE == ReportOutputType.RTF_File ? true : false;
+            c44370f3de7e2081309e6cfcda226067d = vRptInternalRejectionAndClientModifyLetterParamSC.bRunDateRunTime;
+
+            c5d366a32960eabaa3bb9190fbe37b3d2 = 1;
+            this.c72b9e1946caeb515bf52cb389b475ff9 = 0;
+            obj.Stream = vStream;
+            backgroundworker.WorkerReportsProgress = true;
+            backgroundworker.WorkerSupportsCancellation = true;
+            backgroundworker.DoWork += new DoWorkEventHandler(backgroundworker_DoWork);
+            backgroundworker.ProgressChanged += new ProgressChangedEventHandler(backgroundworker_ProgressChanged);
+            backgroundworker.RunWorkerCompleted += new RunWorkerCompletedEventHandler(backgroundworker_RunWorkerCompleted);
+            backgroundworker.RunWorkerAsync(obj);
+
+            return null;
+        }
+
+        public int StartBoModifyLetWriting(Stream vWriteStream, List<RptInternalRejectionAndClientModifyLetterSC> vListReportInternalRejectionAndClientModifyLetterSC, RptInternalRejectionAndClientModifyLetterParamSC vRptInternalRejectionAndClientModifyLetterParamSC)
+        {
+            
+            int vRetVal = 0;
+            c940085bd2eb632346fbeb6272527286a = -1;
+
+            string strAddTo = "";
+            string strCittyPin = "";
+            // Keeps only the first row for each NAUTONO, giving one letter per number. All rows
+            // stay in the full list for detail lookup.
+            List<RptInternalRejectionAndClientModifyLetterSC> _ListboLetter = vListReportInternalRejectionAndClientModifyLetterSC.GroupBy(g => g.NAUTONO).Select(s => s.First()).ToList();
+
+            List<ReportClientListSC> ListReportClientListSC = null;
+            // One entry per BO id for the optional client list.
+            var _ListReportClientListSC = vListReportInternalRejectionAndClientModifyLetterSC.GroupBy(g => g.CCLIENTBOID).Select(s => s.First()).ToList();
+
+            if (vRptInternalRejectionAndClientModifyLetterParamSC.IsClientList)
+            {
+                int PageCount = 1;
+                // Only built when IsClientList is set. Otherwise it stays null and is only read
+                // under the same flag.
+                ListReportClientListSC = _ListReportClientListSC.Cast<RptInternalRejectionAndClientModifyLetterSC>().Select(s => new ReportClientListSC
+                {
+                    CCLIENTBOID = s.CCLIENTBOID,
+                    CCLIENTNAME = s.CCLIENTNAME
+                }).ToList();
+            }
+
+           this.c9d9760e596908de1fb7555a55bc09b61 = _ListboLetter.Count;
+           this.cfe3ffbd9a582b008fd9de38711bd8415 = vListReportInternalRejectionAndClientModifyLetterSC.Count;
+
+           // A sort order of 0 sorts by BO id, then destination DP id. Any other value sorts by
+           // NAUTONO.
+           if (vRptInternalRejectionAndClientModifyLetterParamSC.NSORTORDER == 0)
+           {
+               _ListboLetter = _ListboLetter.OrderBy(o => o.CCLIENTBOID).ThenBy(t => t.CDESTDPID).ToList();
+           }
+           else
+           {
+               _ListboLetter = _ListboLetter.OrderBy(o => o.NAUTONO).ToList();
+           }
+
+
+            // Letters are built two per pass.
+            while (_ListboLetter.Count > 0)
+            {
+                List<RptInternalRejectionAndClientModifyLetterSC> objReportInternalRejectionAndClientModifyLetterSC = _ListboLetter.Take(2).ToList();
+
+
+                strAddTo = GetBoLetter(objReportInternalRejectionAndClientModifyLetterSC, vListReportInternalRejectionAndClientModifyLetterSC, vRptInternalRejectionAndClientModifyLetterParamSC);//get message body
+
+                if (cd2b4816b89957a8daecb2f174e93fd30)
+                {
+                    // The true flag only affects GetPreamble. GetBytes emits no byte order mark,
+                    // so no BOM is inserted between pairs in the stream.
+                    c6b9bb72ebfe15cbf321c6ef8792d642b = new UTF8Encoding(true).GetBytes(c35745bbd815461a19158150e3fd80338.ToString());
+                    vWriteStream.Write(c6b9bb72ebfe15cbf321c6ef8792d642b, 0, c6b9bb72ebfe15cbf321c6ef8792d642b.Length);
+                }
+                // Removes at most two letters, or fewer when fewer remain. The counter may go
+                // below zero on the last pass, but by then the list is empty and the loop ends.
+                // With 5 letters: removes 2, 2, 1; counter 5, 3, 1, -1.
+                _ListboLetter.RemoveRange(0, c9d9760e596908de1fb7555a55bc09b61 < 2 ? c9d9760e596908de1fb7555a55bc09b61 : 2);
+                c9d9760e596908de1fb7555a55bc09b61 = c9d9760e596908de1fb7555a55bc09b61 - 2;
+                // Subtracts the rows GetBoLetter consumed for this pair, so progress reports the
+                // remaining row count, not a percentage.
+                cfe3ffbd9a582b008fd9de38711bd8415 = cfe3ffbd9a582b008fd9de38711bd8415 - c4c4549f019a7ad28fd754b17729d6ac6;
+
+                // The buffer is cleared after each pair is written, so each pair is written once.
+                c35745bbd815461a19158150e3fd80338 = c35745bbd815461a19158150e3fd80338.Clear();
+                this.backgroundworker.ReportProgress(cfe3ffbd9a582b008fd9de38711bd8415);
+            }
+            if (vRptInternalRejectionAndClientModifyLetterParamSC.IsClientList)
+            {
+                ShowReportClientList(ListReportClientListSC, "Client Name List", "");
+            }
+            if (cd2b4816b89957a8daecb2f174e93fd30)
+            {
+                // Writes whatever the buffer holds after the last pair was cleared.
+                c6b9bb72ebfe15cbf321c6ef8792d642b = new UTF8Encoding(true).GetBytes(c35745bbd815461a19158150e3fd80338.ToString());
+                vWriteStream.Write(c6b9bb72ebfe15cbf321c6ef8792d642b, 0, c6b9bb72ebfe15cbf321c6ef8792d642b.Length);
+            }
+
+            return vRetVal;
+        }
+
+        private string GetBoLetter(List<RptInternalRejectionAndClientModifyLetterSC> obj, List<RptInternalRejectionAndClientModifyLetterSC> ListReportInternalRejectionAndClientModifyLetterSC, RptInternalRejectionAndClientModifyLetterParamSC vParamSC)
+        {
+            #region initialization
+
+            // Resets the row count so it covers only this pair.
+            c4c4549f019a7ad28fd754b17729d6ac6 = 0;
+            c2e715e768cba8709693b0a7f3854172c = 66;
+            c9295b70cf69210a93deee7fb39e8ae43 = string.Empty;
+            cd331638e4f1ebf9c4056cdee1a952830 = string.Empty;
+
+            if (c940085bd2eb632346fbeb6272527286a == -1)
+            {
+                c72b9e1946caeb515bf52cb389b475ff9 = 70;
+            }
+
+            cf269e44f5b73753c5698c0146f9b7130 = vParamSC.CADDRESS1;
+            c6bb01de1aa755f14bea88e0bacbc6554 = vParamSC.CADDRESS2;
+            c4d68e2550f238dca013c784a8c14559c = vParamSC.CADDRESS3;
+            // CCITY, CPIN and CSTATE must be non-null, or Trim throws. Example: "City", "123456",
+            // "State" gives "City - 123456, State".
+            c23e1d5a572010e1762512c82726a6f7c = vParamSC.CCITY.Trim() + " - " + vParamSC.CPIN.Trim() + ", " + vParamSC.CSTATE.Trim();
+
+            // Each non-blank part adds its label and a trailing ", ". The result is empty when all
+            // parts are blank.
+            cd58b819de7d32e4d11d00d7e4c7b2846 = ((vParamSC.CTELEPHONE.Trim() != "") ? "Tel: " + vParamSC.CTELEPHONE.Trim() + ", " : "") + ((vParamSC.CFAX.Trim() != "") ? "Fax:" + vParamSC.CFAX.Trim() + ", " : "")
+                + ((vParamSC.CEMAIL.Trim() != "") ? "email: " + vParamSC.CEMAIL.Trim() + ", " : "") + ((vParamSC.CWEBSITE.Trim() != "") ? "website: " + vParamSC.CWEBSITE.Trim() + ", " : "");
+
+            c093cd346d8a5c073691a110fbbeb2d0f = (vParamSC.CITPANNUMBER.Trim() != "") ? "Company PAN No: " + vParamSC.CITPANNUMBER + "         " : "";
+            cb18d6beac41b2851a49f2620af744372 = (vParamSC.CCIN.Trim() != "") ? "Intermediary IN/CC Code: " + vParamSC.CCIN.Trim() + "         " : "";
+
+            // The comparison is case-sensitive; only "Y" counts as pre-printed.
+            c12f65fbcd00ad5fe8070cc476a2918b0 = Company.Parameters.CPrePrinted == "Y" ? true : false;
+            cbcca5abb8cb986c358b5fa6e2c11fe25 = Company.Parameters.NReportTop;
+            cf1e27a88c441d37702450d34ccc5f4ef = false;
+            string strReason = string.Empty;
+            c2610dec1e46408540ef687560e7468b7 = vParamSC.PAGESKIP;
+
+            #endregion
+
+            foreach (RptInternalRejectionAndClientModifyLetterSC objRptInternalRejectionAndClientModifyLetterSC in obj)
+            {
+                List<RptInternalRejectionAndClientModifyLetterSC> objFilterReportInternalRejectionAndClientModifyLetterSC = null; //material details
+
+                // Collects every row for this client from the full list, not just the pair.
+                objFilterReportInternalRejectionAndClientModifyLetterSC = ListReportInternalRejectionAndClientModifyLetterSC.Where(w => w.CCLIENTBOID == objRptInternalRejectionAndClientModifyLetterSC.CCLIENTBOID).ToList();
+
+                if (ListReportInternalRejectionAndClientModifyLetterSC.Count > 0)
+                {
+                    cd331638e4f1ebf9c4056cdee1a952830 = objRptInternalRejectionAndClientModifyLetterSC.CCLIENTBOID.ToString();
+
+                    c9295b70cf69210a93deee7fb39e8ae43 = objRptInternalRejectionAndClientModifyLetterSC.CCLIENTNAME.ToString();
+
+                    // PadRight pads short values to 30 characters. Longer values are kept whole.
+                    c6dd280d96aae95446b327f80ae212958 = objRptInternalRejectionAndClientModifyLetterSC.CCLIENTADDRESS1.PadRight(30, ' ');
+
+                    cdd5265e54ca862eeb21f05fb8416da55 = objRptInternalRejectionAndClientModifyLetterSC.CCLIENTADDRESS2.PadRight(30, ' ');
+                    c4742bcefba181eeb38292f73b5de6fab = objRptInternalRejectionAndClientModifyLetterSC.CCLIENTADDRESS3.PadRight(30, ' ');
+                    cfc401417d2b60e00251858aa1c3095a1 = objRptInternalRejectionAndClientModifyLetterSC.CCLIENTCITYPIN.PadRight(30, ' ');
+                    // The country is appended only when present.
+                    c7311b9d88019e65a97b2d98fdbabc271 = (objRptInternalRejectionAndClientModifyLetterSC.CCLIENTSTATE.Trim() + (string.IsNullOrWhiteSpace(objRptInternalRejectionAndClientModifyLetterSC.CCLIENTCOUNTRY) ? "" : ", " + objRptInternalRejectionAndClientModifyLetterSC.CCLIENTCOUNTRY.Trim())).PadRight(30, ' ');
+                    c3d8fb8d8545499bea619697a4854ad01 = string.Empty;
+                    c07ee9f9378fa7f76126173818a12eded = vParamSC.NDPID.ToString();
+                    c53c5b6a57f2ebc235d85c4ea0c1a4ffa = objRptInternalRejectionAndClientModifyLetterSC.CCLIENTBOID;
+
+                    // A 16-character BO id is shown as its last 8 characters.
+                    if (cd331638e4f1ebf9c4056cdee1a952830.Trim().Length == 16)
+                    {
+                        c53c5b6a57f2ebc235d85c4ea0c1a4ffa = objRptInternalRejectionAndClientModifyLetterSC.CCLIENTBOID.Substring(8, 8);
+                    }
+                    if (!string.IsNullOrEmpty(objRptInternalRejectionAndClientModifyLetterSC.CCLIENTTELEPHONENO))
+                    {
+                        c3d8fb8d8545499bea619697a4854ad01 = objRptInternalRejectionAndClientModifyLetterSC.CCLIENTTELEPHONENO.Trim() + ", ";
+                    }
+                    if (!string.IsNullOrEmpty(objRptInternalRejectionAndClientModifyLetterSC.CCLIENTFAXNO))
+                    {
+                        c3d8fb8d8545499bea619697a4854ad01 = c3d8fb8d8545499bea619697a4854ad01 + "Fax: " + objRptInternalRejectionAndClientModifyLetterSC.CCLIENTFAXNO.Trim();
+                    }
+
+                    c9c4af798435ea7afdc33e29e976105e7 = false;
+                    // Adds this client's rows to the count the caller subtracts for progress.
+                    c4c4549f019a7ad28fd754b17729d6ac6 = c4c4549f019a7ad28fd754b17729d6ac6 + objFilterReportInternalRejectionAndClientModifyLetterSC.Count;
+                    PrintLetter(objFilterReportInternalRejectionAndClientModifyLetterSC);
+                }
+                // This removes rows from the caller's list, not a copy. A later letter with the
+                // same BO id therefore finds no rows for that client.
+                ListReportInternalRejectionAndClientModifyLetterSC.RemoveAll(r => r.CCLIENTBOID == objRptInternalRejectionAndClientModifyLetterSC.CCLIENTBOID);
+            }
+
+            // Runs only while this pair is among the last two letters.
+            if (this.c9d9760e596908de1fb7555a55bc09b61 <= 2 && c72b9e1946caeb515bf52cb389b475ff9 >= 0 && c72b9e1946caeb515bf52cb389b475ff9 < 70)
+            {
+                LinesFeedRequired(0, 0);
+            }
+            return c35745bbd815461a19158150e3fd80338.ToString();
+        }
+    }
+    #endregion
+}

@@ -1,0 +1,221 @@
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Text;
+using BelmeRa.Model;
+using BelmeRa.Model.Reports;
+using BelmeRa.Report.Global;
+
+namespace BelmeRa.Report.PrintFile
+{
+    public partial class PrintingLetters
+    {
+        private void WriteInternalRejectionAndClientModifyLetter(List<RptInternalRejectionAndClientModifyLetterSC> ju)
+        {
+            string a = string.Empty;
+            string a2 = string.Empty;
+            foreach (RptInternalRejectionAndClientModifyLetterSC item in ju)
+            {
+                // Breaks the page before the first row, or when one more row would pass the page
+                // length.
+                if (c72b9e1946caeb515bf52cb389b475ff9 + 1 > c2e715e768cba8709693b0a7f3854172c || a == string.Empty)
+                {
+                    if (c940085bd2eb632346fbeb6272527286a >= 0)
+                    {
+                        PrintPageEnd(0, 0);
+                    }
+                    if (c72b9e1946caeb515bf52cb389b475ff9 == 70 && c940085bd2eb632346fbeb6272527286a == -1)
+                    {
+                        c72b9e1946caeb515bf52cb389b475ff9 = 0;
+                    }
+                    PrintLetterHeader(StringTable.Get(378051), a, "", "");
+                }
+                a = item.CCLIENTBOID;
+                // Each value is padded and cut to exactly 30 characters so the columns line up.
+                // For example, a 42-character description keeps only its first 30.
+                string[] t = new string[7]
+                {
+                    item.CDESCRIPTION.PadRight(30, ' ').Substring(0, 30),
+                    StringTable.Get(41249),
+                    item.COLDVALUE.PadRight(30, ' ').Substring(0, 30),
+                    StringTable.Get(41249),
+                    item.CNEWVALUE.PadRight(30, ' ').Substring(0, 30),
+                    StringTable.Get(41249),
+                    item.DUPLOADEDON.ToString(StringTable.Get(7434))
+                };
+                a2 = string.Concat(t);
+                c35745bbd815461a19158150e3fd80338.AppendLine(a2);
+                c72b9e1946caeb515bf52cb389b475ff9++;
+            }
+            // Starts a new page unless 13 lines remain. The closing block below adds at most 12
+            // lines, so it stays on one page.
+            if (c72b9e1946caeb515bf52cb389b475ff9 + 13 > c2e715e768cba8709693b0a7f3854172c)
+            {
+                if (c940085bd2eb632346fbeb6272527286a > 0)
+                {
+                    PrintPageEnd(0, 0);
+                }
+                PrintLetterHeader(StringTable.Get(378051), a, "", "");
+            }
+            // Right-aligns the text after a run of underscores. With the other width at 50, the
+            // line is 78 characters long.
+            a2 = StringTable.Get(99608).PadLeft(c062abc59a90ae90ea93bb859ffd05d03 + 13 + 15, '_');
+            c35745bbd815461a19158150e3fd80338.AppendLine(a2);
+            c72b9e1946caeb515bf52cb389b475ff9++;
+            a2 = StringTable.Get(41249);
+            // Two extra lines are added only for the letter type that matches this letter's own
+            // header title.
+            if (c3e154a5a9d5f6d8b3a9023a4cc2e445a == StringTable.Get(378051))
+            {
+                c35745bbd815461a19158150e3fd80338.AppendLine(a2);
+                c72b9e1946caeb515bf52cb389b475ff9++;
+                a2 = StringTable.Get(378080);
+                c35745bbd815461a19158150e3fd80338.AppendLine(a2);
+                c72b9e1946caeb515bf52cb389b475ff9++;
+            }
+            a2 = StringTable.Get(41249);
+            c35745bbd815461a19158150e3fd80338.AppendLine(a2);
+            c72b9e1946caeb515bf52cb389b475ff9++;
+            a2 = StringTable.Get(321587);
+            c35745bbd815461a19158150e3fd80338.AppendLine(a2);
+            c72b9e1946caeb515bf52cb389b475ff9++;
+            a2 = StringTable.Get(7757);
+            c35745bbd815461a19158150e3fd80338.AppendLine(a2);
+            c72b9e1946caeb515bf52cb389b475ff9++;
+            a2 = StringTable.Get(7757);
+            c35745bbd815461a19158150e3fd80338.AppendLine(a2);
+            c72b9e1946caeb515bf52cb389b475ff9++;
+            // Company name in bold. This counts as one printed line.
+            a2 = StringTable.Get(106198) + InitM + InitBold + Company.Current.CCOMPANYNAME + InitBoldRelease + InitSmallPageHeader;
+            c35745bbd815461a19158150e3fd80338.AppendLine(a2);
+            c72b9e1946caeb515bf52cb389b475ff9++;
+            a2 = StringTable.Get(41249);
+            c35745bbd815461a19158150e3fd80338.AppendLine(a2);
+            c72b9e1946caeb515bf52cb389b475ff9++;
+            a2 = StringTable.Get(41249);
+            c35745bbd815461a19158150e3fd80338.AppendLine(a2);
+            c72b9e1946caeb515bf52cb389b475ff9++;
+            a2 = StringTable.Get(41249);
+            c35745bbd815461a19158150e3fd80338.AppendLine(a2);
+            c72b9e1946caeb515bf52cb389b475ff9++;
+            a2 = StringTable.Get(294174);
+            c35745bbd815461a19158150e3fd80338.AppendLine(a2);
+            c72b9e1946caeb515bf52cb389b475ff9++;
+        }
+
+        public string ShowDebitInfClientLettersSaveBox(object vResult, Stream vStream, string vFileName, RptDormantCommonDebitDISCloseNoteLetterParamSC vRptDormantCommonDebitDISCloseNoteLetterParamSC, string vReportoption)
+        {
+            ParametersDebitAmtLet parametersDebitAmtLet = new ParametersDebitAmtLet();
+            // If no option matches, the title from the previous run stays in place.
+            if (vReportoption == WindowType.CommonLetter.ToString())
+            {
+                c3e154a5a9d5f6d8b3a9023a4cc2e445a = StringTable.Get(378308);
+            }
+            if (vReportoption == WindowType.DebitLetter.ToString())
+            {
+                c3e154a5a9d5f6d8b3a9023a4cc2e445a = StringTable.Get(378341);
+            }
+            if (vReportoption == WindowType.DISCloseNoteLetter.ToString())
+            {
+                c3e154a5a9d5f6d8b3a9023a4cc2e445a = StringTable.Get(165578);
+            }
+            if (vReportoption == WindowType.DormantLetter.ToString())
+            {
+                c3e154a5a9d5f6d8b3a9023a4cc2e445a = StringTable.Get(163968);
+            }
+            parametersDebitAmtLet.ListReportMainDormantAndCommonAndDebitLetterSC = (List<RptDormantCommonDebitDISCloseNoteLetterSC>)vResult;
+            parametersDebitAmtLet.PRptDormantCommonDebitDISCloseNoteLetterParamSC = vRptDormantCommonDebitDISCloseNoteLetterParamSC;
+            // The stream is written only for File output.
+            cd2b4816b89957a8daecb2f174e93fd30 = vRptDormantCommonDebitDISCloseNoteLetterParamSC.REPORTOUTPUTTYPE == ReportOutputType.File;
+            c44370f3de7e2081309e6cfcda226067d = vRptDormantCommonDebitDISCloseNoteLetterParamSC.bRunDateRunTime;
+            c5d366a32960eabaa3bb9190fbe37b3d2 = 1L;
+            c72b9e1946caeb515bf52cb389b475ff9 = 0;
+            parametersDebitAmtLet.Stream = vStream;
+            backgroundworker.WorkerReportsProgress = true;
+            backgroundworker.WorkerSupportsCancellation = true;
+            backgroundworker.DoWork += BackgroundWorker_DoWork;
+            backgroundworker.ProgressChanged += BackgroundWorker_ProgressChanged;
+            backgroundworker.RunWorkerCompleted += BackgroundWorker_RunWorkerCompleted;
+            // RunWorkerAsync throws if the worker is still busy. This method returns null at once,
+            // and the letters are written on the worker thread.
+            backgroundworker.RunWorkerAsync(parametersDebitAmtLet);
+            return null;
+        }
+
+        public int StartDebitInfClientLetWriting(Stream vWriteStream, List<RptDormantCommonDebitDISCloseNoteLetterSC> vListReportDormantAndCommonAndDebitLetterSC, RptDormantCommonDebitDISCloseNoteLetterParamSC vRptDormantCommonDebitDISCloseNoteLetterParamSC)
+        {
+            int result = 0;
+            // -1 means no page has been printed yet. The page-end and counter-reset checks in the
+            // letter writers rely on it.
+            c940085bd2eb632346fbeb6272527286a = -1L;
+            // Keeps the first row of each CCLIENTBOID, one entry per client letter. The full list
+            // is still passed to the writer, so each letter can use all of that client's rows.
+            List<RptDormantCommonDebitDISCloseNoteLetterSC> list = vListReportDormantAndCommonAndDebitLetterSC.GroupBy((RptDormantCommonDebitDISCloseNoteLetterSC x) => x.CCLIENTBOID).Select((IGrouping<string, RptDormantCommonDebitDISCloseNoteLetterSC> ac) => ac.First())
+                .ToList();
+            List<ReportClientListSC> lstClientListSC = null;
+            // This copy is never sorted, so the client list keeps the input order.
+            List<RptDormantCommonDebitDISCloseNoteLetterSC> list3 = vListReportDormantAndCommonAndDebitLetterSC.GroupBy((RptDormantCommonDebitDISCloseNoteLetterSC xk) => xk.CCLIENTBOID).Select((IGrouping<string, RptDormantCommonDebitDISCloseNoteLetterSC> zk) => zk.First())
+                .ToList();
+            if (vRptDormantCommonDebitDISCloseNoteLetterParamSC.IsClientList)
+            {
+                int serialNo = 1;
+                lstClientListSC = list3.Cast<RptDormantCommonDebitDISCloseNoteLetterSC>().Select(delegate (RptDormantCommonDebitDISCloseNoteLetterSC g)
+                {
+                    ReportClientListSC reportClientListSC = new ReportClientListSC();
+                    reportClientListSC.NSRNO = serialNo++ + 1;
+                    reportClientListSC.CCLIENTBOID = g.CCLIENTBOID;
+                    reportClientListSC.CHOLDERNAME = g.ACCNAME;
+                    return reportClientListSC;
+                }).ToList();
+            }
+            c9d9760e596908de1fb7555a55bc09b61 = list.Count;
+            cfe3ffbd9a582b008fd9de38711bd8415 = vListReportDormantAndCommonAndDebitLetterSC.Count;
+            // Sort order 0 orders by account type, then account number. Any other value orders by
+            // BO id.
+            if (vRptDormantCommonDebitDISCloseNoteLetterParamSC.NSORTORDER == 0)
+            {
+                list = list.OrderBy((RptDormantCommonDebitDISCloseNoteLetterSC x) => x.CACCTYPE).ThenBy((RptDormantCommonDebitDISCloseNoteLetterSC x) => x.CACNO).ToList();
+            }
+            else
+            {
+                list = list.OrderBy((RptDormantCommonDebitDISCloseNoteLetterSC x) => x.CCLIENTBOID).ToList();
+            }
+            while (list.Count > 0)
+            {
+                // Letters are built two clients at a time, so the buffer holds at most one pair
+                // before it is flushed.
+                List<RptDormantCommonDebitDISCloseNoteLetterSC> list4 = list.Take(2).ToList();
+                WriteDebitInfClientLetters(list4, vListReportDormantAndCommonAndDebitLetterSC, vRptDormantCommonDebitDISCloseNoteLetterParamSC);
+                if (cd2b4816b89957a8daecb2f174e93fd30)
+                {
+                    // GetBytes never adds the UTF-8 byte-order mark, so each chunk written here
+                    // joins the file without a stray mark between chunks.
+                    c6b9bb72ebfe15cbf321c6ef8792d642b = new UTF8Encoding(encoderShouldEmitUTF8Identifier: true).GetBytes(c35745bbd815461a19158150e3fd80338.ToString());
+                    vWriteStream.Write(c6b9bb72ebfe15cbf321c6ef8792d642b, 0, c6b9bb72ebfe15cbf321c6ef8792d642b.Length);
+                }
+                // Removes at most the two clients just written. With one client left, only one is
+                // removed, which empties the list and ends the loop.
+                list.RemoveRange(0, (c9d9760e596908de1fb7555a55bc09b61 < 2) ? c9d9760e596908de1fb7555a55bc09b61 : 2);
+                c9d9760e596908de1fb7555a55bc09b61 -= 2;
+                cfe3ffbd9a582b008fd9de38711bd8415 -= c4c4549f019a7ad28fd754b17729d6ac6;
+                // The buffer is cleared after every pair even when output is not File, so nothing
+                // is written twice and, outside File output, the text is dropped.
+                c35745bbd815461a19158150e3fd80338.Clear();
+                // Reports the number of rows still to go, not a percentage, as the worker's
+                // progress value.
+                backgroundworker.ReportProgress(cfe3ffbd9a582b008fd9de38711bd8415);
+            }
+            if (vRptDormantCommonDebitDISCloseNoteLetterParamSC.IsClientList)
+            {
+                PrintClientList(lstClientListSC, StringTable.Get(40086), "");
+            }
+            if (cd2b4816b89957a8daecb2f174e93fd30)
+            {
+                c6b9bb72ebfe15cbf321c6ef8792d642b = new UTF8Encoding(encoderShouldEmitUTF8Identifier: true).GetBytes(c35745bbd815461a19158150e3fd80338.ToString());
+                vWriteStream.Write(c6b9bb72ebfe15cbf321c6ef8792d642b, 0, c6b9bb72ebfe15cbf321c6ef8792d642b.Length);
+            }
+            // Always returns 0.
+            return result;
+        }
+    }
+}

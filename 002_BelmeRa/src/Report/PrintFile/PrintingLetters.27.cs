@@ -1,0 +1,285 @@
+using System;
+using System.Collections.Generic;
+using System.Drawing.Printing;
+using System.Linq;
+using System.Text;
+using BelmeRa.Model;
+using BelmeRa.Model.Reports;
+
+namespace BelmeRa.Report.PrintFile
+{
+    public partial class PrintingLetters
+    {
+        /// <summary>
+        /// Builds one letter per distinct client account in lstReport from that client's rows in
+        /// lstReportFull, and returns all the text built so far. It removes rows from the caller's
+        /// lstReportFull list as it goes.
+        /// </summary>
+        private string PrintingDormantCloseNote
+            (List<RptDormantCommonDebitDISCloseNoteLetterSC> lstReport, List<RptDormantCommonDebitDISCloseNoteLetterSC> lstReportFull, RptDormantCommonDebitDISCloseNoteLetterParamSC Param)
+        {
+            #region BULK INIT
+
+            c2e715e768cba8709693b0a7f3854172c = 66; c4c4549f019a7ad28fd754b17729d6ac6 = 0; c9295b70cf69210a93deee7fb39e8ae43 = string.Empty; cd331638e4f1ebf9c4056cdee1a952830 = string.Empty;
+            if (c940085bd2eb632346fbeb6272527286a == -1)
+                c72b9e1946caeb515bf52cb389b475ff9 = 70;
+
+            cf269e44f5b73753c5698c0146f9b7130 = Param.CADDRESS1;
+            c6bb01de1aa755f14bea88e0bacbc6554 = Param.CADDRESS2;
+            c4d68e2550f238dca013c784a8c14559c = Param.CADDRESS3;
+            // Produces "CITY-PIN STATE" from the trimmed parts.
+            c23e1d5a572010e1762512c82726a6f7c = string.Format("{0}-{1} {2}", Param.CCITY.Trim(), Param.CPIN.Trim(), Param.CSTATE.Trim());
+            // Each non-empty contact part ends with a comma, and every part after the telephone
+            // starts on a new line. For example, Tel "123" and Fax "456" give
+            // "Tel:123,\nFax:456,".
+            cd58b819de7d32e4d11d00d7e4c7b2846 = (Param.CTELEPHONE.Trim() != "" ? "Tel:" + Param.CTELEPHONE.Trim() + "," : "") +
+                              (Param.CFAX.Trim() != "" ? "\nFax:" + Param.CFAX.Trim() + "," : "") +
+                              (Param.CEMAIL.Trim() != "" ? "\nEmail:" + Param.CEMAIL.Trim() + "," : "") +
+                              (Param.CWEBSITE.Trim() != "" ? "\nWebsite:" + Param.CWEBSITE.Trim() + "," : "");
+            // The emptiness test trims, so a PAN of only spaces prints nothing.
+            c093cd346d8a5c073691a110fbbeb2d0f = Param.CITPANNUMBER.Trim() != "" ? "PAN:" + Param.CITPANNUMBER + "\n" : "";
+
+            cb18d6beac41b2851a49f2620af744372 = Param.CCIN.Trim() != "" ? "CIN:" + Param.CCIN.Trim() + "\n" : "";
+            #endregion
+            //Print
+            c12f65fbcd00ad5fe8070cc476a2918b0 = Company.Parameters.CPrePrinted == "N" ? true : false;
+            cbcca5abb8cb986c358b5fa6e2c11fe25 = Company.Parameters.NReportTop;
+            cf1e27a88c441d37702450d34ccc5f4ef = false;
+
+            c2610dec1e46408540ef687560e7468b7 = Param.PAGESKIP;
+            List<RptDormantCommonDebitDISCloseNoteLetterSC> lstReference = null;
+            foreach (var RptData in lstReport)
+            {
+                lstReference = lstReportFull.Where(o => o.CCLIENTBOID == RptData.CCLIENTBOID).ToList();
+
+                if (lstReference.Count > 0)
+                {
+                    cd331638e4f1ebf9c4056cdee1a952830 = RptData.CCLIENTBOID.ToString();
+                    c9295b70cf69210a93deee7fb39e8ae43 = RptData.CCLIENTNAME.ToString();
+                    // PadRight only widens to 30 characters. Longer address lines are kept whole.
+                    c6dd280d96aae95446b327f80ae212958 = RptData.CCLIENTADDRESS1.PadRight(30, ' ');
+                    cdd5265e54ca862eeb21f05fb8416da55 = RptData.CCLIENTADDRESS2.PadRight(30, ' ');
+                    c4742bcefba181eeb38292f73b5de6fab = RptData.CCLIENTADDRESS3.PadRight(30, ' ');
+                    cfc401417d2b60e00251858aa1c3095a1 = RptData.CCLIENTCITYPIN.PadRight(30, ' ');
+                    c7311b9d88019e65a97b2d98fdbabc271 = "       ";
+                    c3d8fb8d8545499bea619697a4854ad01 = string.Empty;
+                    c07ee9f9378fa7f76126173818a12eded = Param.NDPID.ToString();
+                    // CLENT NAME DISPLAY
+                    c53c5b6a57f2ebc235d85c4ea0c1a4ffa = RptData.CCLIENTBOID;
+                    // A 16-character account number is shown by its last 8 characters, for example
+                    // "1234567812345678" gives "12345678". Other lengths are shown whole.
+                    if (cd331638e4f1ebf9c4056cdee1a952830.Trim().Length == 16)
+                        c53c5b6a57f2ebc235d85c4ea0c1a4ffa = RptData.CCLIENTBOID.Substring(8, 8);
+
+                    if (!string.IsNullOrWhiteSpace(RptData.CCLIENTTELEPHONENO))
+                    {
+                        // If there is only a fax number, the contact text starts with a newline.
+                        c3d8fb8d8545499bea619697a4854ad01 = "Ph: " + RptData.CCLIENTTELEPHONENO.Trim() + "       ";
+                    }
+                    if (!string.IsNullOrEmpty(RptData.CCLIENTFAXNO))
+                    {
+                        c3d8fb8d8545499bea619697a4854ad01 = c3d8fb8d8545499bea619697a4854ad01 + "\nFax:" + RptData.CCLIENTFAXNO.Trim();
+                    }
+                    c9c4af798435ea7afdc33e29e976105e7 = false;
+
+                    c4c4549f019a7ad28fd754b17729d6ac6 += lstReference.Count;
+                    // Only one layout can match the code. An unrecognised code prints nothing for
+                    // this client, but the rows are still counted above and removed below.
+                    if (c3e154a5a9d5f6d8b3a9023a4cc2e445a == "Y")
+                    {
+                        PageExecute(lstReference, Param);
+                    }
+                    if (c3e154a5a9d5f6d8b3a9023a4cc2e445a == "M")
+                    {
+                        cbacef4f8f4711599152012cc40a9c6ba(lstReference, Param);
+                    }
+                    if (c3e154a5a9d5f6d8b3a9023a4cc2e445a == "V")
+                    {
+                        c0cd1f7a757cb1dce633acbd389182061(lstReference, Param);
+                    }
+                    if (c3e154a5a9d5f6d8b3a9023a4cc2e445a == "C")
+                    {
+                        cb5572f2e840c49675325248d98f0b1b7(lstReference, Param);
+                    }
+                }
+
+                // Dropping every row of this account means a repeated account in lstReport later
+                // finds no rows (Count 0) and gets no second letter. It also shortens the later
+                // Where scans.
+                int iRemoved = lstReportFull.RemoveAll(i => i.CCLIENTBOID == RptData.CCLIENTBOID); //Remove
+            }
+
+            // The closing call runs only while the counter is between 0 and 69. A counter still at
+            // 70 means no record ever reset it.
+            if (c9d9760e596908de1fb7555a55bc09b61 <= 2 && c72b9e1946caeb515bf52cb389b475ff9 >= 0 & c72b9e1946caeb515bf52cb389b475ff9 < 70)
+            {
+                c2606fcc4d502b48d5864b6cb52b2b00d(0, 0);
+            }
+            return c35745bbd815461a19158150e3fd80338.ToString();
+        }
+
+        /// <summary>
+        /// Writes the balance, amount in words and sign-off for one client's rows into the shared
+        /// text, advancing the line counter for each line.
+        /// </summary>
+        private void PageExecute(List<RptDormantCommonDebitDISCloseNoteLetterSC> lstReport, RptDormantCommonDebitDISCloseNoteLetterParamSC Param)
+        {
+            string strFirstRecord = string.Empty;
+            string strLineText2 = string.Empty;
+            bool bBillPrinted = false;
+
+            foreach (RptDormantCommonDebitDISCloseNoteLetterSC rptData in lstReport)
+            {
+                strFirstRecord = string.Empty;
+                // strFirstRecord was just cleared, so this header branch runs for every record
+                // that reaches here.
+                if (c72b9e1946caeb515bf52cb389b475ff9 + 1 > c2e715e768cba8709693b0a7f3854172c || strFirstRecord == string.Empty)
+                {
+                    if (c940085bd2eb632346fbeb6272527286a >= 0)
+                    {
+                        c2606fcc4d502b48d5864b6cb52b2b00d(0, 0);
+                    }
+
+                    if (c72b9e1946caeb515bf52cb389b475ff9 == 70 && c940085bd2eb632346fbeb6272527286a == -1)
+                    {
+                        c72b9e1946caeb515bf52cb389b475ff9 = 0;
+                    }
+                    if (Param.IncludeFinance)
+                    {
+                        c0892fbd63615cecac4d214be4b3ad9c3("BILL", strFirstRecord, "", "");
+                    }
+                    else
+                    {
+                        c0892fbd63615cecac4d214be4b3ad9c3("BILL", strFirstRecord, "", "");
+                    }
+                }
+                strFirstRecord = rptData.CCLIENTBOID;
+                if (Param.IncludeFinance)
+                {
+                    bBillPrinted = true;
+                    c78b6c294f99b407e1085b8718f83e077(rptData, lstReport, Param, strLineText2, strFirstRecord);
+                }
+
+                // The balance is taken from the last row marked TOTAL. With no such row,
+                // LastOrDefault gives 0, which falls to the credit branch and prints "0 Cr".
+                double totalAmount = lstReport.Where(x => x.CHOLDINGNATURE == "TOTAL").Select(x => x.DDRAFTAMOUNT).LastOrDefault();
+                string creditDebit = string.Empty;
+                if (totalAmount > 0)
+                {
+                    creditDebit = totalAmount.ToString() + " Dr";
+                }
+                else
+                {
+                    // The sign is dropped so credits print unsigned, for example -200 becomes "200
+                    // Cr" while 1500.5 stays "1500.5 Dr". Default double formatting is used, so
+                    // there is no fixed number of decimals.
+                    totalAmount = -1 * totalAmount;
+                    creditDebit = totalAmount.ToString() + " Cr";
+                }
+                string amountInWord = AppControls.MyNumberConverter.ConvertAmountToWord(Math.Abs(totalAmount));
+                if (Param.IncludeFinance)
+                {
+                    strFirstRecord = string.Empty;
+                    c0892fbd63615cecac4d214be4b3ad9c3("BILL", strFirstRecord, "", "");
+                }
+                // Every emphasised value is closed with InitBoldRelease and InitSmallPageHeader.
+                // Keep that pair together when editing a line.
+                strLineText2 = "Balance:" + InitM + InitBold + creditDebit + InitBoldRelease + InitSmallPageHeader;
+                System.Text.StringBuilder sbpage = c35745bbd815461a19158150e3fd80338.AppendLine(strLineText2);
+                c72b9e1946caeb515bf52cb389b475ff9 += 1;
+                strLineText2 = "       ";
+                System.Text.StringBuilder sbpage1 = c35745bbd815461a19158150e3fd80338.AppendLine(strLineText2);
+                c72b9e1946caeb515bf52cb389b475ff9 = c72b9e1946caeb515bf52cb389b475ff9 + 1;
+                strLineText2 = "Rupee(s) " + InitM + InitBold + amountInWord + InitBoldRelease + InitSmallPageHeader;
+                System.Text.StringBuilder sbpage2 = c35745bbd815461a19158150e3fd80338.AppendLine(strLineText2);
+                c72b9e1946caeb515bf52cb389b475ff9 = c72b9e1946caeb515bf52cb389b475ff9 + 1;
+                strLineText2 = "       ";
+                System.Text.StringBuilder sbpage3 = c35745bbd815461a19158150e3fd80338.AppendLine(strLineText2);
+                c72b9e1946caeb515bf52cb389b475ff9 = c72b9e1946caeb515bf52cb389b475ff9 + 1;
+                strLineText2 = "by Account No      : " + cd331638e4f1ebf9c4056cdee1a952830;
+                c35745bbd815461a19158150e3fd80338.AppendLine(strLineText2);
+                c72b9e1946caeb515bf52cb389b475ff9 = c72b9e1946caeb515bf52cb389b475ff9 + 1;
+                strLineText2 = "       ";
+                System.Text.StringBuilder sbpage4 = c35745bbd815461a19158150e3fd80338.AppendLine(strLineText2);
+                c72b9e1946caeb515bf52cb389b475ff9 = c72b9e1946caeb515bf52cb389b475ff9 + 1;
+                // These letters always state the shares as NIL.
+                strLineText2 = "        Shares   " + InitM + InitBold + "NIL" + InitBoldRelease + InitSmallPageHeader;
+                System.Text.StringBuilder sbpage5 = c35745bbd815461a19158150e3fd80338.AppendLine(strLineText2);
+                c72b9e1946caeb515bf52cb389b475ff9 = c72b9e1946caeb515bf52cb389b475ff9 + 1;
+                strLineText2 = "       ";
+                c35745bbd815461a19158150e3fd80338.AppendLine(strLineText2);
+                c72b9e1946caeb515bf52cb389b475ff9 = c72b9e1946caeb515bf52cb389b475ff9 + 1;
+                strLineText2 = InitM + InitBold + string.Empty + InitBoldRelease + InitSmallPageHeader;
+                c35745bbd815461a19158150e3fd80338.AppendLine(strLineText2);
+                c72b9e1946caeb515bf52cb389b475ff9 = c72b9e1946caeb515bf52cb389b475ff9 + 1;
+                strLineText2 = "       ";
+                c35745bbd815461a19158150e3fd80338.AppendLine(strLineText2);
+                c72b9e1946caeb515bf52cb389b475ff9 = c72b9e1946caeb515bf52cb389b475ff9 + 1;
+                strLineText2 = string.Empty;
+                c35745bbd815461a19158150e3fd80338.AppendLine(strLineText2);
+                c72b9e1946caeb515bf52cb389b475ff9 = c72b9e1946caeb515bf52cb389b475ff9 + 1;
+                if (Param.IncludeFinance)
+                {
+                    strLineText2 = "       ";
+                    c35745bbd815461a19158150e3fd80338.AppendLine(strLineText2);
+                    c72b9e1946caeb515bf52cb389b475ff9 = c72b9e1946caeb515bf52cb389b475ff9 + 1;
+                    strLineText2 = string.Empty;
+                    c35745bbd815461a19158150e3fd80338.AppendLine(strLineText2);
+                    c72b9e1946caeb515bf52cb389b475ff9 = c72b9e1946caeb515bf52cb389b475ff9 + 1;
+                    strLineText2 = "       ";
+                    c35745bbd815461a19158150e3fd80338.AppendLine(strLineText2);
+                    c72b9e1946caeb515bf52cb389b475ff9 = c72b9e1946caeb515bf52cb389b475ff9 + 1;
+                    strLineText2 = string.Empty;
+                    c35745bbd815461a19158150e3fd80338.AppendLine(strLineText2);
+                    c72b9e1946caeb515bf52cb389b475ff9 = c72b9e1946caeb515bf52cb389b475ff9 + 1;
+                    strLineText2 = "       ";
+                    c35745bbd815461a19158150e3fd80338.AppendLine(strLineText2);
+                    c72b9e1946caeb515bf52cb389b475ff9 = c72b9e1946caeb515bf52cb389b475ff9 + 1;
+                    // The leading spaces set the column of the sign-off. Keep it in step with the
+                    // lines at 216 and 225.
+                    strLineText2 = "                                                                                                                                                                                                For " + InitM + InitBold + Company.Current.CCOMPANYNAME + InitBoldRelease + InitSmallPageHeader;
+                    System.Text.StringBuilder sbpage6 = c35745bbd815461a19158150e3fd80338.AppendLine(strLineText2);
+                    c72b9e1946caeb515bf52cb389b475ff9 = c72b9e1946caeb515bf52cb389b475ff9 + 1;
+
+                }
+                // With finance included, the letter ends after the company sign-off and leaves out
+                // the signatory block below.
+                if (bBillPrinted) break;
+                strLineText2 = "       ";
+                c35745bbd815461a19158150e3fd80338.AppendLine(strLineText2);
+                c72b9e1946caeb515bf52cb389b475ff9 = c72b9e1946caeb515bf52cb389b475ff9 + 1;
+                strLineText2 = "                                                                                                                                                                               AUTHORISED SIGNATORY";
+                c35745bbd815461a19158150e3fd80338.AppendLine(strLineText2);
+                c72b9e1946caeb515bf52cb389b475ff9 = c72b9e1946caeb515bf52cb389b475ff9 + 1;
+                strLineText2 = "       ";
+                c35745bbd815461a19158150e3fd80338.AppendLine(strLineText2);
+                c72b9e1946caeb515bf52cb389b475ff9 = c72b9e1946caeb515bf52cb389b475ff9 + 1;
+                strLineText2 = "       ";
+                c35745bbd815461a19158150e3fd80338.AppendLine(strLineText2);
+                c72b9e1946caeb515bf52cb389b475ff9 = c72b9e1946caeb515bf52cb389b475ff9 + 1;
+                strLineText2 = "                                                                                                                                                                                                For " + InitM + InitBold + Company.Current.CCOMPANYNAME + InitBoldRelease + InitSmallPageHeader;
+                c35745bbd815461a19158150e3fd80338.AppendLine(strLineText2);
+                c72b9e1946caeb515bf52cb389b475ff9 = c72b9e1946caeb515bf52cb389b475ff9 + 1;
+                strLineText2 = "       ";
+                c35745bbd815461a19158150e3fd80338.AppendLine(strLineText2);
+                c72b9e1946caeb515bf52cb389b475ff9 = c72b9e1946caeb515bf52cb389b475ff9 + 1;
+                strLineText2 = "       ";
+                c35745bbd815461a19158150e3fd80338.AppendLine(strLineText2);
+                c72b9e1946caeb515bf52cb389b475ff9 = c72b9e1946caeb515bf52cb389b475ff9 + 1;
+                strLineText2 = "       ";
+                c35745bbd815461a19158150e3fd80338.AppendLine(strLineText2);
+                c72b9e1946caeb515bf52cb389b475ff9 = c72b9e1946caeb515bf52cb389b475ff9 + 1;
+                break;
+
+            }
+            // When fewer than 8 lines remain before the limit, for example a counter of 59 (59 + 8
+            // = 67 > 66), a fresh header is emitted for whatever follows.
+            if (c72b9e1946caeb515bf52cb389b475ff9 + 8 > c2e715e768cba8709693b0a7f3854172c)
+            {
+                if (c940085bd2eb632346fbeb6272527286a > 0)
+                    c2606fcc4d502b48d5864b6cb52b2b00d(0, 0);
+                c0892fbd63615cecac4d214be4b3ad9c3("BILL", strFirstRecord, "", "");
+            }
+        }
+    }
+}

@@ -1,0 +1,382 @@
+using DevExpress.XtraReports.UI;
+using BelmeRa.BLL;
+using BelmeRa.Model;
+using BelmeRa.Model.Reports;
+using System;
+using System.Collections.Generic;
+using System.Windows;
+using System.Windows.Controls;
+
+namespace BelmeRa.Report.PrintFile
+{
+    public partial class PrintingLetters
+    {
+        /// <summary>
+        /// Writes the letter text into _lettrPrint. Every AppendLine is paired with _pageNumber++,
+        /// and all page breaks compare that counter with _pageLength. Any new output line must
+        /// increment it too, or the breaks drift. The address and company block is written only for
+        /// the first record, because str2 is set once and never cleared. Later records add only
+        /// their book line and slip table.
+        /// </summary>
+        private void WriteRptDormantCommonDebitDISCloseNote(List<RptDormantCommonDebitDISCloseNoteLetterSC> list, RptDormantCommonDebitDISCloseNoteLetterParamSC param)
+        {
+            string str2 = string.Empty;
+            string text = string.Empty;
+            string str4 = string.Empty;
+            string str5 = string.Empty;
+            string str6 = string.Empty;
+            string str7 = string.Empty;
+            string str8 = string.Empty;
+            string str9 = string.Empty;
+            string str10 = string.Empty;
+            string str11 = string.Empty;
+            int length = 0;
+            string _noteText = string.Empty;
+            string str14 = string.Empty;
+            string str15 = string.Empty;
+            str15 = AlertMessage.MessageAlert(0x5c00cL);
+            str2 = string.Empty;
+            foreach (RptDormantCommonDebitDISCloseNoteLetterSC rsc in list)
+            {
+                string cpannumber = rsc.citpannumber;
+                // Starts a new page when the next line would overflow, or for the first record
+                // (str2 still empty). The header then receives that empty str2, because the client
+                // ID is assigned only below.
+                if (((this._pageNumber + 1) > this._pageLength) || (str2 == string.Empty))
+                {
+                    // This check uses >= 0, so it also fires when clineCount is 0. The later
+                    // checks use > 0.
+                    if (this.clineCount >= 0L)
+                    {
+                        this.PagePrint(0, 0);
+                    }
+                    // The counter resets only in this exact state: _pageNumber is 70 and
+                    // clineCount is -1.
+                    if ((this._pageNumber == 70) && (this.clineCount == -1L))
+                    {
+                        this._pageNumber = 0;
+                    }
+                    this.CommonHeaderPrinting(AlertMessage.MessageAlert(0x5d1afL), str2, "", "");
+                }
+                if (str2 == string.Empty)
+                {
+                    str2 = rsc.CCLIENTBOID;
+                    string str17 = rsc.CCLIENTBOID;
+                    text = AlertMessage.MessageAlert(0x1e4dL);
+                    this._lettrPrint.AppendLine(text);
+                    this._pageNumber++;
+                    text = AlertMessage.MessageAlert(0x5d1ccL) + rsc.cclientshname;
+                    this._lettrPrint.AppendLine(text);
+                    this._pageNumber++;
+                    text = AlertMessage.MessageAlert(0x1e4dL);
+                    this._lettrPrint.AppendLine(text);
+                    this._pageNumber++;
+                    text = AlertMessage.MessageAlert(0x5d1edL) + rsc.cclientthname;
+                    this._lettrPrint.AppendLine(text);
+                    this._pageNumber++;
+                    text = AlertMessage.MessageAlert(0x1e4dL);
+                    this._lettrPrint.AppendLine(text);
+                    this._pageNumber++;
+                    text = AlertMessage.MessageAlert(0x4e497L);
+                    this._lettrPrint.AppendLine(text);
+                    this._pageNumber++;
+                    text = AlertMessage.MessageAlert(0x1e4dL);
+                    this._lettrPrint.AppendLine(text);
+                    this._pageNumber++;
+                    text = AlertMessage.MessageAlert(0x1e4dL);
+                    this._lettrPrint.AppendLine(text);
+                    this._pageNumber++;
+                    text = AlertMessage.MessageAlert(0x5d20eL);
+                    this._lettrPrint.AppendLine(text);
+                    this._pageNumber++;
+                    text = AlertMessage.MessageAlert(0x5d2a0L);
+                    this._lettrPrint.AppendLine(text);
+                    this._pageNumber++;
+                    text = AlertMessage.MessageAlert(0x5d31bL);
+                    this._lettrPrint.AppendLine(text);
+                    this._pageNumber++;
+                    text = AlertMessage.MessageAlert(0x1e4dL);
+                    this._lettrPrint.AppendLine(text);
+                    this._pageNumber++;
+                    text = AlertMessage.MessageAlert(0x1e4dL);
+                    this._lettrPrint.AppendLine(text);
+                    this._pageNumber++;
+                    // The block below is exactly 10 lines, so it never splits across pages. With
+                    // _pageLength 66 and _pageNumber 57, 57 + 10 = 67 > 66, so the page breaks
+                    // first.
+                    if ((this._pageNumber + 10) > this._pageLength)
+                    {
+                        if (this.clineCount > 0L)
+                        {
+                            this.PagePrint(0, 0);
+                        }
+                        this.CommonHeaderPrinting(AlertMessage.MessageAlert(0x5d1afL), str2, "", "");
+                    }
+                    text = AlertMessage.MessageAlert(0xa121L);
+                    this._lettrPrint.AppendLine(text);
+                    this._pageNumber++;
+                    text = AlertMessage.MessageAlert(0x4e833L);
+                    this._lettrPrint.AppendLine(text);
+                    this._pageNumber++;
+                    text = AlertMessage.MessageAlert(0x1e4dL);
+                    this._lettrPrint.AppendLine(text);
+                    this._pageNumber++;
+                    text = AlertMessage.MessageAlert(0x1e4dL);
+                    this._lettrPrint.AppendLine(text);
+                    this._pageNumber++;
+                    text = AlertMessage.MessageAlert(0x19ed6L) + this.InitM + this.InitBold + Company.Current.CCOMPANYNAME + this.InitBoldRelease + this.InitSmallPageHeader;
+                    this._lettrPrint.AppendLine(text);
+                    this._pageNumber++;
+                    text = AlertMessage.MessageAlert(0xa121L);
+                    this._lettrPrint.AppendLine(text);
+                    this._pageNumber++;
+                    text = AlertMessage.MessageAlert(0xa121L);
+                    this._lettrPrint.AppendLine(text);
+                    this._pageNumber++;
+                    text = AlertMessage.MessageAlert(0x47d1eL);
+                    this._lettrPrint.AppendLine(text);
+                    this._pageNumber++;
+                    text = AlertMessage.MessageAlert(0xa121L);
+                    this._lettrPrint.AppendLine(text);
+                    this._pageNumber++;
+                    text = AlertMessage.MessageAlert(0xa121L);
+                    this._lettrPrint.AppendLine(text);
+                    this._pageNumber++;
+                }
+                if ((this._pageNumber + 1) > this._pageLength)
+                {
+                    if (this.clineCount > 0L)
+                    {
+                        this.PagePrint(0, 0);
+                    }
+                    this.CommonHeaderPrinting(AlertMessage.MessageAlert(0x5d1afL), str2, "", "");
+                }
+                // Book number, start cheque and total are each padded to 20 columns so the labels
+                // line up from book to book.
+                text = this.InitM + this.InitBold + str15 + this.InitBoldRelease + this.InitSmallPageHeader + AlertMessage.MessageAlert(0x5d394L) + string.Format(AlertMessage.MessageAlert(0x26c9L), rsc.nbooknumber).PadRight(20, ' ') + AlertMessage.MessageAlert(0x5d3b1L) + string.Format(AlertMessage.MessageAlert(0x26c9L), rsc.nstartchequeno).PadRight(20, ' ') + AlertMessage.MessageAlert(0x5d3e0L) + string.Format(AlertMessage.MessageAlert(0x26c9L), rsc.ntotalcheques).PadRight(20, ' ');
+                this._lettrPrint.AppendLine(text);
+                this._pageNumber++;
+                str15 = AlertMessage.MessageAlert(0x5d3f1L);
+                // This captures the note length for the wrapping loop after all records. With an
+                // empty _noteText it is 0, and that loop writes nothing.
+                length = _noteText.Length;
+                str14 = _noteText;
+                text = AlertMessage.MessageAlert(0x1e4dL);
+                this._lettrPrint.AppendLine(text);
+                this._pageNumber++;
+                text = AlertMessage.MessageAlert(0x1e4dL);
+                this._lettrPrint.AppendLine(text);
+                this._pageNumber++;
+                text = AlertMessage.MessageAlert(0x5d40aL);
+                this._lettrPrint.AppendLine(text);
+                this._pageNumber++;
+                // Left-pads the rule with underscores to _pageWidthInit + 28 characters. For
+                // example, a width of 100 gives a 128-character line. The same rule is repeated
+                // below the column heading and in the continuation heading.
+                text = AlertMessage.MessageAlert(0x18518L).PadLeft((this._pageWidthInit + 13) + 15, '_');
+                this._lettrPrint.AppendLine(text);
+                this._pageNumber++;
+                text = AlertMessage.MessageAlert(0x5d50aL);
+                this._lettrPrint.AppendLine(text);
+                this._pageNumber++;
+                text = AlertMessage.MessageAlert(0x18518L).PadLeft((this._pageWidthInit + 13) + 15, '_');
+                this._lettrPrint.AppendLine(text);
+                this._pageNumber++;
+                foreach (UNUSEDSLIPSC unusedslipsc in rsc.UNUSEDSLIPSC)
+                {
+                    UNUSEDSLIPSC dt = unusedslipsc;
+                    string str16 = string.Empty;
+                    DateTime dissuedate = dt.dissuedate;
+                    // The issue date is formatted with a pattern taken from the message store, not
+                    // the current culture's default.
+                    str16 = dt.dissuedate.ToString(AlertMessage.MessageAlert(0x1d0aL));
+                    // Column widths are 16, 13, 12, 19, 20 and 12, with the date last. A null slip
+                    // number is replaced by a 12-wide left-padded filler, so the columns after it
+                    // keep their position. This also avoids calling PadRight on null.
+                    text = string.Format(AlertMessage.MessageAlert(0x26c9L), dt.NBOOKNUMBER).PadRight(0x10, ' ') + AlertMessage.MessageAlert(0x1e4dL) + string.Format(AlertMessage.MessageAlert(0x26c9L), dt.ntotalcheques).PadRight(13, ' ') + AlertMessage.MessageAlert(0x1e4dL) + string.Format(AlertMessage.MessageAlert(0x26c9L), (dt.cslipno == null) ? AlertMessage.MessageAlert(0x1e4dL).PadLeft(12, ' ') : dt.cslipno.PadRight(12, ' ')) + AlertMessage.MessageAlert(0x1e4dL) + string.Format(AlertMessage.MessageAlert(0x26c9L), dt.nstartchequeno).PadRight(0x13, ' ') + AlertMessage.MessageAlert(0x1e4dL) + string.Format(AlertMessage.MessageAlert(0x26c9L), dt.nendchequeno).PadRight(20, ' ') + AlertMessage.MessageAlert(0x1e4dL) + string.Format(AlertMessage.MessageAlert(0x26c9L), dt.ntotaluse).PadRight(12, ' ') + AlertMessage.MessageAlert(0x1e4dL) + string.Format(AlertMessage.MessageAlert(0x26c9L), str16);
+                    this._lettrPrint.AppendLine(text);
+                    this._pageNumber++;
+                    // The check runs after the row is written. Once fewer than 3 lines remain, the
+                    // page is closed and a continuation heading is written: blanks, a label, the
+                    // client name, and the ruled column heading. The table then resumes under its
+                    // own heading. No common page header is printed here.
+                    if ((this._pageNumber + 3) > this._pageLength)
+                    {
+                        this.PagePrint(0, 0);
+                        text = AlertMessage.MessageAlert(0x1e4dL);
+                        this._lettrPrint.AppendLine(text);
+                        this._pageNumber++;
+                        text = AlertMessage.MessageAlert(0x1e4dL);
+                        this._lettrPrint.AppendLine(text);
+                        this._pageNumber++;
+                        text = AlertMessage.MessageAlert(0x44276L);
+                        this._lettrPrint.AppendLine(text);
+                        this._pageNumber++;
+                        text = rsc.CCLIENTNAME;
+                        this._lettrPrint.AppendLine(text);
+                        this._pageNumber++;
+                        text = AlertMessage.MessageAlert(0x1e4dL);
+                        this._lettrPrint.AppendLine(text);
+                        this._pageNumber++;
+                        text = AlertMessage.MessageAlert(0x1e4dL);
+                        this._lettrPrint.AppendLine(text);
+                        this._pageNumber++;
+                        text = AlertMessage.MessageAlert(0x18518L).PadLeft((this._pageWidthInit + 13) + 15, '_');
+                        this._lettrPrint.AppendLine(text);
+                        this._pageNumber++;
+                        text = AlertMessage.MessageAlert(0x5d50aL);
+                        this._lettrPrint.AppendLine(text);
+                        this._pageNumber++;
+                        text = AlertMessage.MessageAlert(0x18518L).PadLeft((this._pageWidthInit + 13) + 15, '_');
+                        this._lettrPrint.AppendLine(text);
+                        this._pageNumber++;
+                    }
+                }
+            }
+            str15 = AlertMessage.MessageAlert(0x5d5e2L);
+            int startIndex = 0;
+            int num7 = 0;
+            for (startIndex = num7; startIndex < length; startIndex = num7)
+            {
+                // On the first pass num7 becomes -1, so Substring starts at index 0. Each pass
+                // then advances 100 characters. For a 250-character note the chunks are 0–99,
+                // 100–199 and 200–249. After that num7 is 299, which is not below 250, so the loop
+                // ends.
+                if (num7 == 0)
+                {
+                    num7 = -1;
+                }
+                str14 = str15 + _noteText.Substring(num7 + 1, ((length - num7) > 100) ? 100 : ((length - num7) - 1));
+                // When the length is an exact multiple of 100, the last pass takes a 0-length
+                // substring. It yields only the blank prefix, and this check stops the loop before
+                // a blank line is printed.
+                if (str14.Trim() == string.Empty)
+                {
+                    break;
+                }
+                if ((this._pageNumber + 1) > this._pageLength)
+                {
+                    if (this.clineCount > 0L)
+                    {
+                        this.PagePrint(0, 0);
+                    }
+                    this.CommonHeaderPrinting(AlertMessage.MessageAlert(0x5d1afL), str2, "", "");
+                }
+                text = str14;
+                this._lettrPrint.AppendLine(text);
+                this._pageNumber++;
+                num7 += 100;
+                str15 = AlertMessage.MessageAlert(0x1e4dL).PadLeft(20, ' ');
+            }
+        }
+        /// <summary>
+        /// This variant resets str2 for every record, so every record starts on a new page with the
+        /// common header. It writes the record's NDATE line and the company block. It does not
+        /// write a slip table.
+        /// </summary>
+        private void WriteRptDormantCommonDebitDISCloseNoteOld(List<RptDormantCommonDebitDISCloseNoteLetterSC> list, RptDormantCommonDebitDISCloseNoteLetterParamSC param)
+        {
+            string str2 = string.Empty;
+            string text = string.Empty;
+            string str4 = string.Empty;
+            string str5 = string.Empty;
+            string str6 = string.Empty;
+            string str7 = string.Empty;
+            string str8 = string.Empty;
+            string str9 = string.Empty;
+            string str10 = string.Empty;
+            string str11 = string.Empty;
+            using (List<RptDormantCommonDebitDISCloseNoteLetterSC>.Enumerator enumerator = list.GetEnumerator())
+            {
+                while (enumerator.MoveNext())
+                {
+                    RptDormantCommonDebitDISCloseNoteLetterSC rsc = enumerator.Current;
+                    string cpannumber = rsc.citpannumber;
+                    // Because str2 is cleared here, the condition below is always true. The header
+                    // is therefore called with an empty client ID.
+                    str2 = string.Empty;
+                    if (((this._pageNumber + 1) > this._pageLength) || (str2 == string.Empty))
+                    {
+                        if (this.clineCount >= 0L)
+                        {
+                            this.PagePrint(0, 0);
+                        }
+                        if ((this._pageNumber == 70) && (this.clineCount == -1L))
+                        {
+                            this._pageNumber = 0;
+                        }
+                        this.CommonHeaderPrinting(AlertMessage.MessageAlert(0x5d60bL), str2, "", "");
+                    }
+                    str2 = rsc.CCLIENTBOID;
+                    string str13 = rsc.CCLIENTBOID;
+                    text = AlertMessage.MessageAlert(0x1e4dL);
+                    this._lettrPrint.AppendLine(text);
+                    this._pageNumber++;
+                    text = AlertMessage.MessageAlert(0xa121L);
+                    this._lettrPrint.AppendLine(text);
+                    this._pageNumber++;
+                    text = AlertMessage.MessageAlert(0x1e4dL);
+                    this._lettrPrint.AppendLine(text);
+                    this._pageNumber++;
+                    // text still holds the previous line, so these two appends repeat it.
+                    this._lettrPrint.AppendLine(text);
+                    this._pageNumber++;
+                    this._lettrPrint.AppendLine(text);
+                    this._pageNumber++;
+                    text = AlertMessage.MessageAlert(0x4e7a4L) + rsc.NDATE;
+                    this._lettrPrint.AppendLine(text);
+                    this._pageNumber++;
+                    text = AlertMessage.MessageAlert(0x1e4dL);
+                    this._lettrPrint.AppendLine(text);
+                    this._pageNumber++;
+                    text = AlertMessage.MessageAlert(0x1e4dL);
+                    this._lettrPrint.AppendLine(text);
+                    this._pageNumber++;
+                    text = AlertMessage.MessageAlert(0x1e4dL);
+                    this._lettrPrint.AppendLine(text);
+                    this._pageNumber++;
+                    text = AlertMessage.MessageAlert(0x1e4dL);
+                    this._lettrPrint.AppendLine(text);
+                    this._pageNumber++;
+                    // The block after this check is 9 lines. The page breaks whenever fewer than
+                    // 11 lines remain.
+                    if ((this._pageNumber + 11) > this._pageLength)
+                    {
+                        if (this.clineCount > 0L)
+                        {
+                            this.PagePrint(0, 0);
+                        }
+                        this.CommonHeaderPrinting(AlertMessage.MessageAlert(0x5d60bL), str2, "", "");
+                    }
+                    text = AlertMessage.MessageAlert(0xa121L);
+                    this._lettrPrint.AppendLine(text);
+                    this._pageNumber++;
+                    text = AlertMessage.MessageAlert(0x4e833L);
+                    this._lettrPrint.AppendLine(text);
+                    this._pageNumber++;
+                    text = AlertMessage.MessageAlert(0x1e4dL);
+                    this._lettrPrint.AppendLine(text);
+                    this._pageNumber++;
+                    text = AlertMessage.MessageAlert(0x1e4dL);
+                    this._lettrPrint.AppendLine(text);
+                    this._pageNumber++;
+                    text = AlertMessage.MessageAlert(0x19ed6L) + this.InitM + this.InitBold + Company.Current.CCOMPANYNAME + this.InitBoldRelease + this.InitSmallPageHeader;
+                    this._lettrPrint.AppendLine(text);
+                    this._pageNumber++;
+                    text = AlertMessage.MessageAlert(0xa121L);
+                    this._lettrPrint.AppendLine(text);
+                    this._pageNumber++;
+                    text = AlertMessage.MessageAlert(0xa121L);
+                    this._lettrPrint.AppendLine(text);
+                    this._pageNumber++;
+                    text = AlertMessage.MessageAlert(0x47d1eL);
+                    this._lettrPrint.AppendLine(text);
+                    this._pageNumber++;
+                    text = AlertMessage.MessageAlert(0xa121L);
+                    this._lettrPrint.AppendLine(text);
+                    this._pageNumber++;
+                }
+            }
+        }
+    }
+}

@@ -1,0 +1,364 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Linq;
+using BelmeRa.Model;
+using BelmeRa.Model.Reports;
+using BelmeRa.BLL.Report;
+using System.IO;
+using System.Text;
+using System.Windows;
+using System.Security.Cryptography;
+using System.Windows.Threading;
+using System.ComponentModel;
+
+
+namespace BelmeRa.Report.PrintFile
+{
+    public partial class PrintingLetters
+    {
+
+        /// <summary>
+        /// Cancelled and failed runs return before e.Result is read, because BackgroundWorker
+        /// throws when Result is read after a cancel or an error. When
+        /// cd2b4816b89957a8daecb2f174e93fd30 is set, the result is the caller's stream, and it is
+        /// disposed here once the run has finished.
+        /// </summary>
+        private void LetterWorker_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
+        {
+            if (e.Cancelled)
+            {
+                MessageBox.Show("<unreadable:97265>");
+                return;
+            }
+            else if (e.Error != null)
+            {
+                MessageBox.Show("<unreadable:97284>" + e.Error.Message);
+                return;
+            }
+
+            if (cd2b4816b89957a8daecb2f174e93fd30)
+            {
+                ((Stream)e.Result).Dispose();
+            }
+        }
+
+        /// <summary>
+        /// This must stay in step with the completion handler. The stream is stored only when
+        /// cd2b4816b89957a8daecb2f174e93fd30 is set, and only in that case does the handler dispose
+        /// the result.
+        /// </summary>
+        private void SetWorkResult(DoWorkEventArgs e, object stream)
+        {
+            if (cd2b4816b89957a8daecb2f174e93fd30)
+            {
+                e.Result = stream;
+            }
+            else
+            {
+                e.Result = cd38291dfd8ca60174f5e2ce58a8bdeb5;
+            }
+        }
+
+        /// <summary>
+        /// This runs on the worker thread. Cancellation is checked once, before any writing starts,
+        /// so a cancel requested later does not stop the letter being written. Each report name
+        /// expects its own parameter type in e.Argument. A mismatch throws InvalidCastException,
+        /// which reaches the completion handler as e.Error. If no name matches, e.Result stays
+        /// null.
+        /// </summary>
+        private void LetterWorker_DoWork(object sender, DoWorkEventArgs e)
+        {
+            if ((sender as BackgroundWorker).CancellationPending)
+            {
+                e.Cancel = true;
+                return;
+            }
+
+            string reportName = c3e154a5a9d5f6d8b3a9023a4cc2e445a;
+
+            // Names are compared with ==, which is ordinal and case-sensitive. These are
+            // independent ifs rather than else-ifs, so every block whose names match will run.
+            if (reportName == "<unreadable:366411>" || reportName == "<unreadable:366434>" || reportName == "<unreadable:366463>")
+            {
+                ParametersRtaDematPendRejSetupLet rtaDematParams = (ParametersRtaDematPendRejSetupLet)e.Argument;
+                StartRtaPendRejSetupLetWriting(rtaDematParams.Stream, rtaDematParams.ListReportRTAPendingSC, rtaDematParams.ListReportRTADematRejLetSC, rtaDematParams.ListReportRTADematSetupLetSC, rtaDematParams.PRRptRTADematLetterSC, rtaDematParams.Reportname);
+                SetWorkResult(e, rtaDematParams.Stream);
+            }
+
+            if (reportName == "<unreadable:368571>" || reportName == "<unreadable:368618>")
+            {
+                ParametersClientDematSetupRejectionLet clientDematParams = (ParametersClientDematSetupRejectionLet)e.Argument;
+                StartClientDematSetupRejLetWriting(clientDematParams.Stream, clientDematParams.ListReportClientDematLettersSC, clientDematParams.PRptClientDematLetterParamSC);
+                SetWorkResult(e, clientDematParams.Stream);
+            }
+
+            if (reportName == "<unreadable:369664>" || reportName == "<unreadable:369705>")
+            {
+                ParametersClientPledgeUnPledgeSetupLet pledgeParams = (ParametersClientPledgeUnPledgeSetupLet)e.Argument;
+                StartClientPledgeUnPledgerLetWriting(pledgeParams.Stream, pledgeParams.ListReportClientPledgeLettersSC, pledgeParams.PRptPledgeLettersParamSC);
+                SetWorkResult(e, pledgeParams.Stream);
+            }
+
+            if (reportName == "<unreadable:371187>" || reportName == "<unreadable:371228>")
+            {
+                ParametersClientDestatSetupRejLet clientDestatParams = (ParametersClientDestatSetupRejLet)e.Argument;
+                StartClientDestatSetupRejLetWriting(clientDestatParams.Stream, clientDestatParams.ListReportClientDestatLettersSC, clientDestatParams.PRptClientDestatLettersParamSC);
+                SetWorkResult(e, clientDestatParams.Stream);
+            }
+
+            if (reportName == "<unreadable:371343>" || reportName == "<unreadable:371378>")
+            {
+                ParametersRTADestatSetupRejectLet rtaDestatParams = (ParametersRTADestatSetupRejectLet)e.Argument;
+                StartRTADestatSetupRejLetWriting(rtaDestatParams.Stream, rtaDestatParams.ListReportRTADestatLettersSC, rtaDestatParams.PRptRTADestatLettersParamSC);
+                SetWorkResult(e, rtaDestatParams.Stream);
+            }
+
+            if (reportName == "<unreadable:373504>" || reportName == "<unreadable:373539>")
+            {
+                ParametersRTARestatSetupRejectLet rtaRestatParams = (ParametersRTARestatSetupRejectLet)e.Argument;
+                StartRTARestatSetupRejLetWriting(rtaRestatParams.Stream, rtaRestatParams.ListReportRTARestatLettersSC, rtaRestatParams.PRptRTARestatLettersParamSC);
+                SetWorkResult(e, rtaRestatParams.Stream);
+            }
+
+            if (reportName == "<unreadable:372376>" || reportName == "<unreadable:372409>")
+            {
+                ParametersRTARematSetupRejectLet rtaRematParams = (ParametersRTARematSetupRejectLet)e.Argument;
+                StartRTARematSetupRejLetWriting(rtaRematParams.Stream, rtaRematParams.ListReportRTARematSetupAndRejectionLetterSC, rtaRematParams.PRptRTARematSetupAndRejectionLetterParamSC);
+                SetWorkResult(e, rtaRematParams.Stream);
+            }
+
+            if (reportName == "<unreadable:373070>" || reportName == "<unreadable:373109>")
+            {
+                ParametersClientRematSetupRejectLet clientRematParams = (ParametersClientRematSetupRejectLet)e.Argument;
+                StartClientRematSetupRejLetWriting(clientRematParams.Stream, clientRematParams.ListReportClientRematSetupAndRejectionSC, clientRematParams.PRptClientRematSetupAndRejectionParamSC);
+                SetWorkResult(e, clientRematParams.Stream);
+            }
+
+            if (reportName == "<unreadable:374210>" || reportName == "<unreadable:374241>" || reportName == "<unreadable:374361>" || reportName == "<unreadable:374386>" || reportName == "<unreadable:374270>" || reportName == "<unreadable:374299>" || reportName == "<unreadable:374330>")
+            {
+                ParametersIntRejectionLet intRejectionParams = (ParametersIntRejectionLet)e.Argument;
+                StartIntRejectionLetWriting(intRejectionParams.Stream, intRejectionParams.ListReportInternalRejectionAndClientModifyLetterSC, intRejectionParams.PRptInternalRejectionAndClientModifyLetterParamSC);
+                SetWorkResult(e, intRejectionParams.Stream);
+            }
+
+            if (reportName == "<unreadable:373348>" || reportName == "<unreadable:373389>")
+            {
+                ParametersClientRestatSetupRejLet clientRestatParams = (ParametersClientRestatSetupRejLet)e.Argument;
+                StartClientRestatSetupRejLetWriting(clientRestatParams.Stream, clientRestatParams.ListReportClientRestatLettersSC, clientRestatParams.PRptClientRestatLettersParamSC);
+                SetWorkResult(e, clientRestatParams.Stream);
+            }
+
+            if (reportName == "<unreadable:373504>" || reportName == "<unreadable:373539>")
+            {
+                ParametersRTARestatSetupRejectLet rtaRestatAgainParams = (ParametersRTARestatSetupRejectLet)e.Argument;
+                StartRTARestatSetupRejLetWriting(rtaRestatAgainParams.Stream, rtaRestatAgainParams.ListReportRTARestatLettersSC, rtaRestatAgainParams.PRptRTARestatLettersParamSC);
+                SetWorkResult(e, rtaRestatAgainParams.Stream);
+            }
+
+            // This takes the same parameter type as the internal rejection block, but it hands the
+            // data to a different writer.
+            if (reportName == "<unreadable:378028>")
+            {
+                ParametersIntRejectionLet boModifyParams = (ParametersIntRejectionLet)e.Argument;
+                StartBoModifyLetWriting(boModifyParams.Stream, boModifyParams.ListReportInternalRejectionAndClientModifyLetterSC, boModifyParams.PRptInternalRejectionAndClientModifyLetterParamSC);
+                SetWorkResult(e, boModifyParams.Stream);
+            }
+
+            if (reportName == "<unreadable:374681>")
+            {
+                ParametersACOpenLet acOpenParams = (ParametersACOpenLet)e.Argument;
+                StartACOpenLetWriting(acOpenParams.Stream, acOpenParams.ListReportAccountOpeningAndWelComeLetterSC, acOpenParams.PRptAccountOpeningAndWelComeLetterParamSC);
+                SetWorkResult(e, acOpenParams.Stream);
+            }
+
+            if (reportName == "<unreadable:378308>" || reportName == "<unreadable:378341>" || reportName == "<unreadable:165578>" || reportName == "<unreadable:163968>")
+            {
+                ParametersDebitAmtLet debitParams = (ParametersDebitAmtLet)e.Argument;
+                StartDebitInfClientLetWriting(debitParams.Stream, debitParams.ListReportMainDormantAndCommonAndDebitLetterSC, debitParams.PRptDormantCommonDebitDISCloseNoteLetterParamSC);
+                SetWorkResult(e, debitParams.Stream);
+            }
+        }
+
+        /// <summary>
+        /// BackgroundWorker raises this on the thread that started it. Only the percentage is
+        /// forwarded, and 0 is always passed as the first StatusArgs value.
+        /// </summary>
+        private void LetterWorker_ProgressChanged(object sender, ProgressChangedEventArgs e)
+        {
+            if (cae9b3bb5ac923b654c8b0ac32461a60f != null)
+            {
+                cae9b3bb5ac923b654c8b0ac32461a60f(sender, new StatusArgs(0, e.ProgressPercentage));
+            }
+        }
+
+        #region LetterLayout
+
+        private void WriteClientLetter(int nopad1 = 0, int nopad2 = 0)
+        {
+            string str = string.Empty;
+            int i = 0;
+            int LineCount = 0;
+            // This counter goes up once per call and is printed as the REPORT number in the
+            // footer.
+            c940085bd2eb632346fbeb6272527286a += 1;
+
+            LineCount = nopad2 > 0 ? nopad2 : c72b9e1946caeb515bf52cb389b475ff9;
+
+            if (LineCount < 66)
+            {
+                i = LineCount;
+                while (i <= 66)
+                {
+                    str = "";
+                    c35745bbd815461a19158150e3fd80338.AppendLine(str);
+                    i += 1;
+                    c72b9e1946caeb515bf52cb389b475ff9 += 1;
+                }
+            }
+
+            if (!c44370f3de7e2081309e6cfcda226067d)
+            {
+                // The run date uses a three-letter month and the culture held in
+                // cbabd16a192fd56fff7c2a3bb10e6a13d, not the thread culture.
+                str = "Page No  : " + DateTime.Now.GetString() + cbe3c69f205cd95ab561b3c4fe638d821.PadLeft(5, ' ') + "  RUN DATE  : " + cd21747aa10cf2e6545a54335f2432e0d.ToString("dd-MMM-yyyy", cbabd16a192fd56fff7c2a3bb10e6a13d) + cbe3c69f205cd95ab561b3c4fe638d821.PadLeft(5, ' ') + "  REPORT : "+ Convert.ToString(c940085bd2eb632346fbeb6272527286a);
+            }
+            else
+            {
+                str = cbe3c69f205cd95ab561b3c4fe638d821.PadLeft(30, ' ') + cbe3c69f205cd95ab561b3c4fe638d821.PadLeft(25, ' ') + "  REPORT : " + Convert.ToString(c940085bd2eb632346fbeb6272527286a);
+            }
+            c35745bbd815461a19158150e3fd80338.AppendLine(str);
+            c72b9e1946caeb515bf52cb389b475ff9 += 1;
+
+            c72b9e1946caeb515bf52cb389b475ff9 = 0;
+            str = InitPage;
+            if (!cb381a1495f963f81afd16a4aab0f3fe7)
+            {
+                str += InitM;
+            }
+            else
+            {
+                str += InitCondense;
+            }
+            c35745bbd815461a19158150e3fd80338.AppendLine(str);
+            c72b9e1946caeb515bf52cb389b475ff9 += 1;
+        }
+       /// <summary>
+       /// Each page begins with InitPage, a blank line and the heading. Before each client, 7 lines
+       /// are reserved. A client uses 1 to 5 lines: the main line plus up to four address lines.
+       /// </summary>
+       private void WriteClientList(List<ReportClientListSC> ListReportClientListSC, string ReportName = "Client", string type = "")
+        {
+            long SerialRecord = 0;
+            string SpaceClientNameStr = string.Empty;
+            string str = string.Empty;
+
+            str = string.Empty;
+            c72b9e1946caeb515bf52cb389b475ff9 = 69;
+            str = InitPage;
+           c35745bbd815461a19158150e3fd80338.AppendLine(str);
+            c35745bbd815461a19158150e3fd80338.AppendLine("");
+            c72b9e1946caeb515bf52cb389b475ff9 = 0;
+            Reportheading(ReportName, type);
+           
+            foreach (var ReportclientlistInstance in ListReportClientListSC)
+            {
+
+                // If the count is 60, then 60 + 7 = 67, which is more than 66, so the page is
+                // closed before this client is written.
+                if (c72b9e1946caeb515bf52cb389b475ff9 + 7 > 66)
+                {
+                    WriteClientLetter();
+                    str = InitPage;
+                    c35745bbd815461a19158150e3fd80338.AppendLine(str);
+                    c35745bbd815461a19158150e3fd80338.AppendLine("");
+                    c72b9e1946caeb515bf52cb389b475ff9 = 0;
+                    Reportheading(ReportName, "");
+
+                }
+
+                // A trimmed name longer than 26 characters has its characters from index 25 onward
+                // carried to the first address continuation line. For example, a 30-character name
+                // puts characters 25 to 29 there. Shorter names carry 26 spaces instead.
+                SpaceClientNameStr = ((ReportclientlistInstance.CLIENTNAME.Trim().Length) > 26 ? ReportclientlistInstance.CLIENTNAME.PadLeft(ReportclientlistInstance.CLIENTNAME.Trim().Length, ' ').Substring(25) : "".PadLeft(26, ' '));
+
+                SerialRecord += 1;
+                // The columns are: serial, left-aligned in 8; BOID, right-aligned in 16 (longer
+                // values are not cut); the first 25 characters of the name; and the first 9
+                // characters of the branch code, followed by two spaces and the first address
+                // line. A null name, BOID or branch code throws NullReferenceException.
+                str = string.Concat(new string[]
+                                {
+                                    "",
+                                    Convert.ToString(SerialRecord).PadRight(8, ' '),
+                                   ((ReportclientlistInstance.BOID.PadLeft(16, ' '))),
+                                    "",
+                                    ((ReportclientlistInstance.CLIENTNAME.PadRight(26, ' ')).Substring(0, 25)),
+                                    "",
+                                    ((ReportclientlistInstance.BRANCHCODE.PadRight(10, ' ')).Substring(0, 9)),
+                                    "  ",
+                                    ((ReportclientlistInstance.PRINTADDRESS1))
+                                });
+               c35745bbd815461a19158150e3fd80338.AppendLine(str);
+                c72b9e1946caeb515bf52cb389b475ff9 += 1;
+
+                // Blank address lines take no row. A null address field throws on Trim.
+                if (!(string.IsNullOrEmpty(ReportclientlistInstance.PRINTADDRESS2.Trim())))
+                {
+                    // The carried name text is cut to 37 characters, so every continuation address
+                    // starts at column 38.
+                    str = "" + SpaceClientNameStr.PadRight(49, ' ').Substring(0, 37) + ((ReportclientlistInstance.PRINTADDRESS2).PadRight(40, ' '));
+                   c35745bbd815461a19158150e3fd80338.AppendLine(str);
+                    c72b9e1946caeb515bf52cb389b475ff9 += 1;
+                    // From here on, continuation lines for this client show only the address.
+                    SpaceClientNameStr = "".PadLeft(25, ' ');
+
+                }
+                if (!(string.IsNullOrEmpty(ReportclientlistInstance.PRINTADDRESS3.Trim())))
+                {
+                    str = "" + SpaceClientNameStr.PadRight(49, ' ').Substring(0, 37) + ((ReportclientlistInstance.PRINTADDRESS3).PadRight(40, ' '));
+                   c35745bbd815461a19158150e3fd80338.AppendLine(str);
+                    c72b9e1946caeb515bf52cb389b475ff9 += 1;
+                    SpaceClientNameStr = "".PadLeft(25, ' ');
+                }
+
+                if (!(string.IsNullOrEmpty(ReportclientlistInstance.PRINTADDRESS4.Trim())))
+                {
+                    str = "" + SpaceClientNameStr.PadRight(49, ' ').Substring(0, 37) + ((ReportclientlistInstance.PRINTADDRESS4).PadRight(40, ' '));
+                   c35745bbd815461a19158150e3fd80338.AppendLine(str);
+                    c72b9e1946caeb515bf52cb389b475ff9 += 1;
+                    SpaceClientNameStr = "".PadLeft(25, ' ');
+                }
+
+                if (!(string.IsNullOrEmpty(ReportclientlistInstance.PRINTADDRESS5.Trim())))
+                {
+                    str = "" + SpaceClientNameStr.PadRight(49, ' ').Substring(0, 37) + ((ReportclientlistInstance.PRINTADDRESS5).PadRight(40, ' '));
+                    c35745bbd815461a19158150e3fd80338.AppendLine(str);
+                    c72b9e1946caeb515bf52cb389b475ff9 += 1;
+                    SpaceClientNameStr = "".PadLeft(25, ' ');
+                }
+
+            }
+
+            if (c72b9e1946caeb515bf52cb389b475ff9 + 1 > 66)
+            {
+                str = InitPage;
+               c35745bbd815461a19158150e3fd80338.AppendLine(str);
+                c35745bbd815461a19158150e3fd80338.AppendLine("");
+                c72b9e1946caeb515bf52cb389b475ff9 = 0;
+                Reportheading(ReportName, "");
+
+            }
+
+            // A 140-character dash rule marks the end of the list.
+            str = "".PadRight(140, '-');
+            c35745bbd815461a19158150e3fd80338.AppendLine(str);
+            c72b9e1946caeb515bf52cb389b475ff9 += 1;
+
+
+        }
+
+
+        #endregion
+    }
+}

@@ -1,0 +1,210 @@
+using System;
+using System.ComponentModel.Design;
+using System.Data;
+using System.Drawing.Printing;
+using System.Windows;
+using System.Windows.Forms;
+using BelmeRa.Model;
+using BelmeRa.BLL.Business;
+
+namespace BelmeRa.Report.PrintFile
+{
+    public partial class PrintingLetters
+    {
+        #region "Delegates & Event"
+
+        /// <summary>
+        /// Event data carrying a result code and a progress value. The one-argument constructor
+        /// leaves ProgressPercentage at 0.
+        /// </summary>
+        public class StatusArgs : System.EventArgs
+        {
+            private int mvarResult;
+            private int mvarProgressPercentage;
+            public StatusArgs(int vResult)
+            {
+                mvarResult = vResult;
+            }
+            public StatusArgs(int vResult, int vProgressPercentage)
+            {
+                mvarResult = vResult;
+                mvarProgressPercentage = vProgressPercentage;
+            }
+            public int Result
+            {
+                get
+                {
+                    return mvarResult;
+                }
+                set
+                {
+                    mvarResult = value;
+                }
+            }
+            public int ProgressPercentage
+            {
+                get
+                {
+                    return mvarProgressPercentage;
+                }
+                set
+                {
+                    mvarProgressPercentage = value;
+                }
+            }
+        }
+        #endregion
+
+        /// <summary>
+        /// Writes the page header, then a four-line column-title block: the title, a dashed rule,
+        /// the column titles and another dashed rule. "Free" switches both the title and the column
+        /// set.
+        /// </summary>
+        private void PrintTable(string vReportType, string vReportDesc = "")
+        {
+            string lstrPrintLine = string.Empty;
+            string lstrReportTitle = string.Empty;
+
+            //Company
+            PrintpHeader("", PrintHelper.GetString("ItemLine"), false, true);
+            lstrReportTitle = PrintHelper.GetString("BAHTTEXT");
+
+            if (!string.IsNullOrWhiteSpace(vReportDesc))
+            {
+                lstrReportTitle = vReportDesc;
+            }
+
+            // Title precedence: "Free" wins over vReportDesc, which wins over the default title.
+            if (vReportType == "Free")
+            {
+                lstrReportTitle = PrintHelper.GetString("COMMON0108");
+            }
+
+            c35745bbd815461a19158150e3fd80338.AppendLine(lstrReportTitle);
+
+            //Table Header
+            lstrPrintLine = cbe3c69f205cd95ab561b3c4fe638d821.PadRight(140, '-');
+            c35745bbd815461a19158150e3fd80338.AppendLine(lstrPrintLine);
+
+            // The gaps between titles come from padding the same field with spaces to 2, 8, 15 and
+            // 5 characters. The "Free" layout below uses 2, 8, 15 and 8 with different titles.
+            lstrPrintLine = PrintHelper.GetString("CUSTOMER") + cbe3c69f205cd95ab561b3c4fe638d821.PadRight(2, ' ') + PrintHelper.GetString("ItemLine") + cbe3c69f205cd95ab561b3c4fe638d821.PadRight(8, ' ') +
+                            PrintHelper.GetString("BAHTTEXT") + cbe3c69f205cd95ab561b3c4fe638d821.PadRight(15, ' ') + PrintHelper.GetString("DUEDATETERM20") + cbe3c69f205cd95ab561b3c4fe638d821.PadRight(5, ' ') + PrintHelper.GetString("COMMON0102");
+            if (vReportType == "Free")
+            {
+                lstrPrintLine = PrintHelper.GetString("CUSTOMER") + cbe3c69f205cd95ab561b3c4fe638d821.PadRight(2, ' ') + PrintHelper.GetString("COMMON0102") + cbe3c69f205cd95ab561b3c4fe638d821.PadRight(8, ' ') +
+                                PrintHelper.GetString("MATNONAME") + cbe3c69f205cd95ab561b3c4fe638d821.PadRight(15, ' ') + PrintHelper.GetString("COMMON0110") + cbe3c69f205cd95ab561b3c4fe638d821.PadRight(8, ' ') + PrintHelper.GetString("COMMON0102");
+            }
+            c35745bbd815461a19158150e3fd80338.AppendLine(lstrPrintLine);
+
+            lstrPrintLine = cbe3c69f205cd95ab561b3c4fe638d821.PadRight(140, '-');
+            c35745bbd815461a19158150e3fd80338.AppendLine(lstrPrintLine);
+
+            // Counts only the four lines appended here. The header lines were already counted
+            // inside PrintpHeader.
+            c72b9e1946caeb515bf52cb389b475ff9 = c72b9e1946caeb515bf52cb389b475ff9 + 4;
+        }
+
+
+        /// <summary>
+        /// Every line appended here must also advance the line counter, so the count stays equal to
+        /// the lines written.
+        /// </summary>
+        private void PrintpHeader(string vstrBorderCondition, string vstrPaperCondition = "YY", bool isSmallFontPageHeader = false, bool isPrintCompanyName = true)
+        {
+            string lstrPrintLine = null;
+            int lintNextFrom;
+            if (c12f65fbcd00ad5fe8070cc476a2918b0)
+            {
+                // The bound is inclusive, so this writes one more line than the field's value. For
+                // example, a value of 3 gives 4 lines.
+                for (lintNextFrom = 0; lintNextFrom <= cbcca5abb8cb986c358b5fa6e2c11fe25; lintNextFrom++)
+                {
+                    lstrPrintLine = PrintHelper.GetString("ItemLine");
+                    c35745bbd815461a19158150e3fd80338.AppendLine(lstrPrintLine);
+                    c72b9e1946caeb515bf52cb389b475ff9 = c72b9e1946caeb515bf52cb389b475ff9 + 1;
+                }
+            }
+            else
+            {
+                // The company name is wrapped in bold on and off, and the small-header code is
+                // added to the same line, so it counts as one line.
+                lstrPrintLine = InitM + InitBold + Company.Current.CCOMPANYNAME + InitBoldRelease + InitSmallPageHeader;
+                c35745bbd815461a19158150e3fd80338.AppendLine(lstrPrintLine);
+                c72b9e1946caeb515bf52cb389b475ff9 = c72b9e1946caeb515bf52cb389b475ff9 + 1;
+            }
+
+            // Only the second letter matters: "Y" selects condensed type and "N" selects normal
+            // type. Any other value writes nothing and leaves the counter unchanged.
+            switch (vstrPaperCondition)
+            {
+                case "YY":
+                    lstrPrintLine = PrintHelper.GetString("ItemLine");
+                    c35745bbd815461a19158150e3fd80338.AppendLine(lstrPrintLine);
+                    lstrPrintLine = InitCondense;
+                    c35745bbd815461a19158150e3fd80338.AppendLine(lstrPrintLine);
+                    // Counts both appended lines, including the one holding only the control code.
+                    c72b9e1946caeb515bf52cb389b475ff9 = c72b9e1946caeb515bf52cb389b475ff9 + 2;
+                    break;
+
+                case "YN":
+                    lstrPrintLine = PrintHelper.GetString("ItemLine");
+                    c35745bbd815461a19158150e3fd80338.AppendLine(lstrPrintLine);
+                    lstrPrintLine = InitNormal;
+                    c35745bbd815461a19158150e3fd80338.AppendLine(lstrPrintLine);
+                    c72b9e1946caeb515bf52cb389b475ff9 = c72b9e1946caeb515bf52cb389b475ff9 + 2;
+                    break;
+
+                case "NY":
+                    lstrPrintLine = PrintHelper.GetString("ItemLine");
+                    c35745bbd815461a19158150e3fd80338.AppendLine(lstrPrintLine);
+                    lstrPrintLine = InitCondense;
+                    c35745bbd815461a19158150e3fd80338.AppendLine(lstrPrintLine);
+                    c72b9e1946caeb515bf52cb389b475ff9 = c72b9e1946caeb515bf52cb389b475ff9 + 2;
+                    break;
+
+                case "NN":
+                    lstrPrintLine = PrintHelper.GetString("ItemLine");
+                    c35745bbd815461a19158150e3fd80338.AppendLine(lstrPrintLine);
+                    lstrPrintLine = InitNormal;
+                    c35745bbd815461a19158150e3fd80338.AppendLine(lstrPrintLine);
+                    c72b9e1946caeb515bf52cb389b475ff9 = c72b9e1946caeb515bf52cb389b475ff9 + 2;
+                    break;
+
+            }
+
+            // Address and contact lines need a small-font header, a field differing from
+            // "COMMON0002" and a non-empty border condition. PrintTable passes false, so it never
+            // gets this block.
+            if (isSmallFontPageHeader && cc64281204fe8c8f3a0be22b17d0e5c3e != PrintHelper.GetString("COMMON0002"))
+            {
+                if (!string.IsNullOrEmpty(vstrBorderCondition))
+                {
+                    // The separator is added only when the first part is non-blank, which avoids a
+                    // leading separator.
+                    lstrPrintLine = cf269e44f5b73753c5698c0146f9b7130 + ((cf269e44f5b73753c5698c0146f9b7130.Trim().Length > 0 ? PrintHelper.GetString("COMMON0284") : string.Empty)) + c6bb01de1aa755f14bea88e0bacbc6554;
+                    c35745bbd815461a19158150e3fd80338.AppendLine(lstrPrintLine);
+                    c72b9e1946caeb515bf52cb389b475ff9 = c72b9e1946caeb515bf52cb389b475ff9 + 1;
+
+                    lstrPrintLine = c4d68e2550f238dca013c784a8c14559c + ((c4d68e2550f238dca013c784a8c14559c.Trim().Length > 0 ? PrintHelper.GetString("COMMON0284") : string.Empty)) + c23e1d5a572010e1762512c82726a6f7c;
+                    c35745bbd815461a19158150e3fd80338.AppendLine(lstrPrintLine);
+                    c72b9e1946caeb515bf52cb389b475ff9 = c72b9e1946caeb515bf52cb389b475ff9 + 1;
+
+                    // The contact line is skipped when both trimmed parts are empty, and the
+                    // counter moves only when the line is written.
+                    if (c093cd346d8a5c073691a110fbbeb2d0f.Trim() + cb18d6beac41b2851a49f2620af744372.Trim() != string.Empty)
+                    {
+                        lstrPrintLine = c093cd346d8a5c073691a110fbbeb2d0f.Trim() + PrintHelper.GetString("COMMON0029") + cb18d6beac41b2851a49f2620af744372.Trim();
+                        c35745bbd815461a19158150e3fd80338.AppendLine(lstrPrintLine);
+                        c72b9e1946caeb515bf52cb389b475ff9 = c72b9e1946caeb515bf52cb389b475ff9 + 1;
+                    }
+                    lstrPrintLine = cd58b819de7d32e4d11d00d7e4c7b2846;
+                    c35745bbd815461a19158150e3fd80338.AppendLine(lstrPrintLine);
+                    c72b9e1946caeb515bf52cb389b475ff9 = c72b9e1946caeb515bf52cb389b475ff9 + 1;
+
+                    lstrPrintLine = PrintHelper.GetString("ItemLine");
+                }
+            }
+        }
+    }
+}

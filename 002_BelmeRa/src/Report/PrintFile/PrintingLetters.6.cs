@@ -1,0 +1,273 @@
+#region
+
+using C0611_CC00073_BelmeRa_Model;
+using DevExpress.Xpf.Core;
+using BelmeRa.Model;
+using BelmeRa.Model.Reports;
+using BelmeRa.Report.PrintFile;
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Text;
+using System.Windows;
+
+#endregion
+
+namespace BelmeRa.Report.PrintFile
+{
+    public partial class PrintingLetters
+    {
+        public string ShowDematClientLettersSaveBox(object vResult, Stream vStream, string vFileName,
+            RptClientDematLetterParamSC vRptClientDematLetterParamSC, string vReportoption)
+        {
+            var parameters = new ParametersClientDematSetupRejectionLet();
+            // If the option matches neither letter kind, the report kind keeps whatever value it
+            // had before. Main then needs it to be one of the two, or the per-client row list
+            // stays null.
+            if (vReportoption == WindowType.ClientDematSetUpLetter.ToString())
+            {
+                c3e154a5a9d5f6d8b3a9023a4cc2e445a = trn.Trnrcm;
+            }
+
+            if (vReportoption == WindowType.ClientRejectionLetter.ToString())
+            {
+                c3e154a5a9d5f6d8b3a9023a4cc2e445a = trn.Trnrcr;
+            }
+
+            // The result must be a List<RptClientDematLettersSC>, or this cast throws. The writer
+            // later empties this same list.
+            parameters.ListReportClientDematLettersSC = (List<RptClientDematLettersSC>)vResult;
+            parameters.PRptClientDematLetterParamSC = vRptClientDematLetterParamSC;
+            cd2b4816b89957a8daecb2f174e93fd30 = vRptClientDematLetterParamSC.REPORTOUTPUTTYPE == ReportOutputType.PDF;
+            c44370f3de7e2081309e6cfcda226067d = vRptClientDematLetterParamSC.bRunDateRunTime;
+            c5d366a32960eabaa3bb9190fbe37b3d2 = 1;
+            c72b9e1946caeb515bf52cb389b475ff9 = 0;
+            parameters.Stream = vStream;
+
+            backgroundworker.WorkerReportsProgress = true;
+            backgroundworker.WorkerSupportsCancellation = true;
+            backgroundworker.DoWork += backgroundworker_DoWork;
+            backgroundworker.ProgressChanged += backgroundworker_ProgressChanged;
+            backgroundworker.RunWorkerCompleted += backgroundworker_RunWorkerCompleted;
+            // The letters are built on the worker thread. This method always returns null at once,
+            // before any output is written.
+            backgroundworker.RunWorkerAsync(parameters);
+            return null;
+        }
+
+        public int StartClientDematSetupRejLetWriting(Stream vWriteStream,
+            List<RptClientDematLettersSC> vListReportClientDematLettersSC,
+            RptClientDematLetterParamSC vRptClientDematLetterParamSC)
+        {
+            var IRetVal = 0;
+            c940085bd2eb632346fbeb6272527286a = -1;
+            var result = string.Empty;
+
+
+            List<ReportClientListSC> rcllist = null;
+
+            // Keeps one row per BOID, the first seen. That row's slip date, REL and address drive
+            // the sort and the letter heading.
+            var data = vListReportClientDematLettersSC.GroupBy(i => i.CCLIENTBOID).Select(g => g.First()).ToList();
+
+            if (vRptClientDematLetterParamSC.IsClientList)
+            {
+                var ClientCount = 1;
+                // Serial numbers follow first appearance in the input, before the sort below. They
+                // can differ from the print order.
+                rcllist = data.Cast<RptClientDematLettersSC>().Select(item => new ReportClientListSC
+                {
+                    SiNo = ClientCount++,
+                    NCLIENTID = item.CCLIENTBOID,
+                    CCLIENTNAME = item.CCLIENTNAME,
+                    CCLIENTADDRESS = item.CCLIENTADDRESS1 + item.CCLIENTADDRESS2 + item.CCLIENTADDRESS3,
+                    CCLIENTCITYPIN = item.CCLIENTCITYPIN,
+                    CCLIENTSTATE = item.CCLIENTSTATE,
+                    CCLIENTCOUNTRY = item.CCLIENTCOUNTRY,
+                    CMOBILENO = item.CCLIENTTELEPHONENO,
+                    CEMAILID = item.CCLIENTEMAIL
+                }).ToList();
+            }
+
+            // Remaining distinct clients. Main reads it to spot the last page.
+            c9d9760e596908de1fb7555a55bc09b61 = data.Count;
+            // Remaining detail rows, used only for progress.
+            cfe3ffbd9a582b008fd9de38711bd8415 = vListReportClientDematLettersSC.Count;
+            if (vRptClientDematLetterParamSC.NSORTORDER == 0)
+            {
+                data = data.OrderBy(s => s.BenSLIPDATETIME).ThenBy(a => a.CCLIENTBOID).ToList();
+            }
+            else
+            {
+                data = data.OrderBy(s => s.REL).ToList();
+            }
+
+            while (data.Count > 0)
+            {
+                var pagelet = data.Take(2).ToList();
+                result = Main(pagelet, vListReportClientDematLettersSC, vRptClientDematLetterParamSC);
+
+                if (cd2b4816b89957a8daecb2f174e93fd30)
+                {
+                    c6b9bb72ebfe15cbf321c6ef8792d642b = new UTF8Encoding(true).GetBytes(c35745bbd815461a19158150e3fd80338.ToString());
+                    vWriteStream.Write(c6b9bb72ebfe15cbf321c6ef8792d642b, 0, c6b9bb72ebfe15cbf321c6ef8792d642b.Length);
+                }
+
+                // Takes two clients per page, or one if only one is left. For example, 5 clients
+                // leave 3, then 1, then -1, and the loop stops when the list is empty.
+                data.RemoveRange(0, c9d9760e596908de1fb7555a55bc09b61 < 2 ? c9d9760e596908de1fb7555a55bc09b61 : 2);
+                c9d9760e596908de1fb7555a55bc09b61 -= 2;
+                // Main sets this to the number of detail rows printed for this pair.
+                cfe3ffbd9a582b008fd9de38711bd8415 -= c4c4549f019a7ad28fd754b17729d6ac6;
+                // The page text is cleared after each pair, so each page is written to the stream
+                // only once.
+                var clear = c35745bbd815461a19158150e3fd80338.Clear();
+                // Reports the count of rows still to print, not a percentage.
+                backgroundworker.ReportProgress(cfe3ffbd9a582b008fd9de38711bd8415);
+            }
+
+            if (vRptClientDematLetterParamSC.IsClientList)
+            {
+                // The client list is appended after all letters. It reaches the stream only in PDF
+                // mode.
+                Clientslist(rcllist, trn.Trnrca, "");
+            }
+
+            if (cd2b4816b89957a8daecb2f174e93fd30)
+            {
+                c6b9bb72ebfe15cbf321c6ef8792d642b = new UTF8Encoding(true).GetBytes(c35745bbd815461a19158150e3fd80338.ToString());
+                vWriteStream.Write(c6b9bb72ebfe15cbf321c6ef8792d642b, 0, c6b9bb72ebfe15cbf321c6ef8792d642b.Length);
+            }
+
+            return IRetVal;
+        }
+
+        private string Main(List<RptClientDematLettersSC> pagelet,
+            List<RptClientDematLettersSC> vListReportClientDematLettersSC,
+            RptClientDematLetterParamSC vRptBODematStatementParamSC)
+        {
+            // These page values are reset for every pair of clients.
+            c2e715e768cba8709693b0a7f3854172c = 66;
+            c4c4549f019a7ad28fd754b17729d6ac6 = 0;
+            c9295b70cf69210a93deee7fb39e8ae43 = string.Empty;
+            cd331638e4f1ebf9c4056cdee1a952830 = string.Empty;
+            if (c940085bd2eb632346fbeb6272527286a == -1)
+            {
+                c72b9e1946caeb515bf52cb389b475ff9 = 70;
+            }
+
+            cf269e44f5b73753c5698c0146f9b7130 = vRptBODematStatementParamSC.CADDRESS1;
+            c6bb01de1aa755f14bea88e0bacbc6554 = vRptBODematStatementParamSC.CADDRESS2;
+            c4d68e2550f238dca013c784a8c14559c = vRptBODematStatementParamSC.CADDRESS3;
+            c23e1d5a572010e1762512c82726a6f7c =
+                string.Format("{0} {1} {2}", vRptBODematStatementParamSC.CCITY.Trim(),
+                    vRptBODematStatementParamSC.CPIN.Trim(),
+                    vRptBODematStatementParamSC.CSTATE.Trim());
+            // Trim is called directly, so every company field here must be non-null. Empty fields
+            // are left out, so a telephone of "123" with nothing else gives "Tel:123; ".
+            var sCompTel = vRptBODematStatementParamSC.CTELEPHONE.Trim() == ""
+                ? ""
+                : "Tel:" + vRptBODematStatementParamSC.CTELEPHONE.Trim() + "; ";
+            var faxno = vRptBODematStatementParamSC.CFAX.Trim() == ""
+                ? ""
+                : "; Fax:" + vRptBODematStatementParamSC.CFAX.Trim() + "; ";
+            var email = vRptBODematStatementParamSC.CEMAIL.Trim() == ""
+                ? ""
+                : "; Email:" + vRptBODematStatementParamSC.CEMAIL.Trim() + "; ";
+            var website = vRptBODematStatementParamSC.CWEBSITE.Trim() == ""
+                ? ""
+                : "Web:" + vRptBODematStatementParamSC.CWEBSITE.Trim() + "; ";
+            cd58b819de7d32e4d11d00d7e4c7b2846 = sCompTel + faxno + email + website;
+            c093cd346d8a5c073691a110fbbeb2d0f = vRptBODematStatementParamSC.CITPANNUMBER.Trim() != ""
+                ? "PAN : " + vRptBODematStatementParamSC.CITPANNUMBER + ". "
+                : "";
+            cb18d6beac41b2851a49f2620af744372 = vRptBODematStatementParamSC.CCIN.Trim() != ""
+                ? "DP CM Id : " + vRptBODematStatementParamSC.CCIN.Trim() + ". "
+                : "";
+
+            c12f65fbcd00ad5fe8070cc476a2918b0 = Company.Parameters.CPrePrinted == "P";
+
+            cbcca5abb8cb986c358b5fa6e2c11fe25 = Company.Parameters.NReportTop;
+            cf1e27a88c441d37702450d34ccc5f4ef = false;
+            c2610dec1e46408540ef687560e7468b7 = vRptBODematStatementParamSC.PAGESKIP;
+
+            List<RptClientDematLettersSC> SingleclientletterDatas = null;
+
+            foreach (var item in pagelet)
+            {
+                // Setup letters use only rows that have a slip date, ordered by date, request
+                // number and serial.
+                if (c3e154a5a9d5f6d8b3a9023a4cc2e445a == trn.Trnrcm)
+                {
+                    SingleclientletterDatas = vListReportClientDematLettersSC.Where(a =>
+                            a.BenSLIPDATETIME != null && a.CCLIENTBOID == item.CCLIENTBOID)
+                        .OrderBy(song => song.BenSLIPDATETIME).ThenBy(song => song.REQUESTNO)
+                        .ThenBy(song => song.SERIALNOFROM)
+                        .ToList();
+                }
+
+                // Rejection letters use every row of the client, ordered by slip number.
+                if (c3e154a5a9d5f6d8b3a9023a4cc2e445a == trn.Trnrcr)
+                {
+                    SingleclientletterDatas = vListReportClientDematLettersSC
+                        .Where(a => a.CCLIENTBOID == item.CCLIENTBOID)
+                        .OrderBy(song => song.SLIPNO).ToList();
+                }
+
+                if (vListReportClientDematLettersSC.Count > 0)
+                {
+                    cd331638e4f1ebf9c4056cdee1a952830 = item.CCLIENTBOID.ToString();
+                    c9295b70cf69210a93deee7fb39e8ae43 = item.CCLIENTNAME.ToString();
+                    // Pads each address line to at least 30 characters. Longer text is not cut.
+                    c6dd280d96aae95446b327f80ae212958 = item.CCLIENTADDRESS1.PadRight(30, ' ');
+                    cdd5265e54ca862eeb21f05fb8416da55 = item.CCLIENTADDRESS2.PadRight(30, ' ');
+                    c4742bcefba181eeb38292f73b5de6fab = item.CCLIENTADDRESS3.PadRight(30, ' ');
+                    cfc401417d2b60e00251858aa1c3095a1 = item.CCLIENTCITYPIN.PadRight(30, ' ');
+                    c7311b9d88019e65a97b2d98fdbabc271 = (item.CCLIENTSTATE.Trim() + (string.IsNullOrWhiteSpace(item.CCLIENTCOUNTRY)
+                            ? ""
+                            : ", " + item.CCLIENTCOUNTRY.Trim()))
+                        .PadRight(30, ' ');
+                    c3d8fb8d8545499bea619697a4854ad01 = string.Empty;
+                    if (!string.IsNullOrEmpty(item.CCLIENTTELEPHONENO.Trim()))
+                    {
+                        c3d8fb8d8545499bea619697a4854ad01 = "Tel:" + item.CCLIENTTELEPHONENO.Trim() + "; ";
+                    }
+
+                    if (!string.IsNullOrEmpty(item.CCLIENTFAXNO.Trim()))
+                    {
+                        c3d8fb8d8545499bea619697a4854ad01 = c3d8fb8d8545499bea619697a4854ad01 + "; Fax:" + item.CCLIENTFAXNO.Trim();
+                    }
+
+                    c9c4af798435ea7afdc33e29e976105e7 = false;
+                    // Adds up the detail rows of both clients for the progress countdown in the
+                    // caller.
+                    c4c4549f019a7ad28fd754b17729d6ac6 = c4c4549f019a7ad28fd754b17729d6ac6 + SingleclientletterDatas.Count;
+                    if (c3e154a5a9d5f6d8b3a9023a4cc2e445a == trn.Trnrcm)
+                    {
+                        ExecuteRemaDmatFromPOSTranDemat(SingleclientletterDatas);
+                    }
+
+                    if (c3e154a5a9d5f6d8b3a9023a4cc2e445a == trn.Trnrcr)
+                    {
+                        ExecuteRejectionFromPOSTranDemat(SingleclientletterDatas);
+                    }
+                }
+
+                // Drops this client's rows from the shared list. Later lookups scan fewer rows,
+                // and the caller's list is empty once every pair is done.
+                var iCount =
+                    vListReportClientDematLettersSC.RemoveAll(a => a.CCLIENTBOID == item.CCLIENTBOID);
+            }
+
+            // The footer goes only on the last page (two or fewer clients left). It also needs the
+            // line position to have moved into 0–69 from the 70 set at the start.
+            if (c9d9760e596908de1fb7555a55bc09b61 <= 2 && c72b9e1946caeb515bf52cb389b475ff9 >= 0 & c72b9e1946caeb515bf52cb389b475ff9 < 70)
+            {
+                EndOfPageFooter(0, 0);
+            }
+
+            return c35745bbd815461a19158150e3fd80338.ToString();
+        }
+    }
+}

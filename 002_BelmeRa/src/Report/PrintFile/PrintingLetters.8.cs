@@ -1,0 +1,203 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.IO;
+using System.Linq;
+using System.Text;
+using System.Windows;
+
+
+using System.Windows.Controls;
+using System.Windows.Documents;
+
+
+using System.Drawing.Printing;
+
+
+
+using System.Windows.Forms;
+
+using BelmeRa.Model.Constants;
+
+using BelmeRa.Model.Reports;
+
+namespace BelmeRa.Report.PrintFile
+{
+    public partial class PrintingLetters
+    {
+        /// <summary>
+        /// This method used to print the Pledge and un Pledger letters
+        /// </summary>
+        public int StartClientPledgeUnPledgerLetWriting(System.IO.Stream vWriteStream, List<RptPledgeSetupLetterSC> vListReportClientPledgeLettersSC, RptPledgeLettersParamSC vRptPledgeLettersParamSC)
+        {
+            int result = 0;
+            // The value -1 makes PrintingLetterHeader set c72b9e1946caeb515bf52cb389b475ff9 to 70.
+            this.c940085bd2eb632346fbeb6272527286a = -1;
+            // One letter is printed per distinct CPLEDGORDPID, and the first row of each group
+            // supplies the letter's client details.
+            List<RptPledgeSetupLetterSC> lstDistinctRptPledgeSetupLetterSC = vListReportClientPledgeLettersSC.GroupBy(x => new { x.CPLEDGORDPID }).Select(y => y.First()).ToList();
+
+            List<ReportClientListSC> vReportClientListSC = new List<ReportClientListSC>();
+            if (vRptPledgeLettersParamSC.IsClientList)
+            {
+
+                // The client list has one entry per CACCOUNTID, no matter how many orders that
+                // account has.
+                List<RptPledgeSetupLetterSC> lstClientRptPledgeSetupLetterSC = vListReportClientPledgeLettersSC.GroupBy(x => new { x.CACCOUNTID }).Select(y => y.First()).ToList();
+                vReportClientListSC = lstClientRptPledgeSetupLetterSC.Cast<RptPledgeSetupLetterSC>().Select(vRptPledgeSetupLetterSC => new ReportClientListSC(vRptPledgeSetupLetterSC.CACCOUNTID, vRptPledgeSetupLetterSC.CCLIENT1, vRptPledgeSetupLetterSC.CCLIENTADDRESS1, vRptPledgeSetupLetterSC.CCLIENTADDRESS2, vRptPledgeSetupLetterSC.CCLIENTADDRESS3, vRptPledgeSetupLetterSC.CCLIENTCITYPIN, vRptPledgeSetupLetterSC.CCLIENTSTATE, vRptPledgeSetupLetterSC.CCLIENTTELEPHONENO, vRptPledgeSetupLetterSC.CCLIENTFAXNO)).ToList();
+
+            }
+
+            c9d9760e596908de1fb7555a55bc09b61 = lstDistinctRptPledgeSetupLetterSC.Count;
+            cfe3ffbd9a582b008fd9de38711bd8415 = vListReportClientPledgeLettersSC.Count;
+
+            // NSORTORDER 0 sorts by pledge order and then DP type, and any other value sorts by
+            // account.
+            List<RptPledgeSetupLetterSC> tmplst = ((vRptPledgeLettersParamSC.NSORTORDER == 0) ? lstDistinctRptPledgeSetupLetterSC.OrderBy(x => x.CPLEDGORDPID).ThenBy(x => x.CDPTYPE).ToList() : lstDistinctRptPledgeSetupLetterSC.OrderBy(x => x.CACCOUNTID).ToList());            
+           
+            while (tmplst.Count > 0)
+            {
+                List<RptPledgeSetupLetterSC> vTemplstRptPledgeSetupLetterSC = tmplst.Take(2).ToList();
+                string vResult = PrintingLetterHeader(vTemplstRptPledgeSetupLetterSC, vListReportClientPledgeLettersSC, vRptPledgeLettersParamSC);
+
+                if (cd2b4816b89957a8daecb2f174e93fd30)
+                {
+                    this.c6b9bb72ebfe15cbf321c6ef8792d642b = new System.Text.UTF8Encoding(true).GetBytes(c35745bbd815461a19158150e3fd80338.ToString());
+                    vWriteStream.Write(this.c6b9bb72ebfe15cbf321c6ef8792d642b, 0, this.c6b9bb72ebfe15cbf321c6ef8792d642b.Length);
+                };
+
+                // This removes two letters, or fewer on the last pass. For example, five letters
+                // are removed as 2, 2 and 1 while the counter goes 5, 3, 1, -1.
+                tmplst.RemoveRange(0, c9d9760e596908de1fb7555a55bc09b61 < 2 ? c9d9760e596908de1fb7555a55bc09b61 : 2);
+                c9d9760e596908de1fb7555a55bc09b61 = c9d9760e596908de1fb7555a55bc09b61 - 2;
+                // c4c4549f019a7ad28fd754b17729d6ac6 holds the detail rows used by the pair just
+                // printed, so the progress value counts down the remaining rows.
+                cfe3ffbd9a582b008fd9de38711bd8415 = cfe3ffbd9a582b008fd9de38711bd8415 - this.c4c4549f019a7ad28fd754b17729d6ac6;
+                // The buffer is cleared even when it was not written, so a pair's text reaches the
+                // stream only while cd2b4816b89957a8daecb2f174e93fd30 is true.
+                c35745bbd815461a19158150e3fd80338.Clear();
+                backgroundworker.ReportProgress(cfe3ffbd9a582b008fd9de38711bd8415);
+            }
+
+            if (vRptPledgeLettersParamSC.IsClientList)
+            {
+                PrintJobClientList(vReportClientListSC, CConstant.PlegdeList, "");
+            };
+
+            // This writes any text added to the buffer after the loop's last clear.
+            if (cd2b4816b89957a8daecb2f174e93fd30)
+            {
+                this.c6b9bb72ebfe15cbf321c6ef8792d642b = new System.Text.UTF8Encoding(true).GetBytes(c35745bbd815461a19158150e3fd80338.ToString());
+                vWriteStream.Write(this.c6b9bb72ebfe15cbf321c6ef8792d642b, 0, this.c6b9bb72ebfe15cbf321c6ef8792d642b.Length);
+            }
+            // This always returns 0.
+            return result;
+        }
+
+
+        /// <summary>
+        /// Builds the letters for one pair of orders into the shared buffer. It also removes that
+        /// pair's rows from the caller's list.
+        /// </summary>
+        private string PrintingLetterHeader(List<RptPledgeSetupLetterSC> vListPledgeSetupLetterSC, List<RptPledgeSetupLetterSC> vListReportClientPledgeLettersSC, RptPledgeLettersParamSC vRptPledgeLettersParamSC)
+        {
+            c2e715e768cba8709693b0a7f3854172c = 66;
+
+            // This resets the per-pair row count that the caller subtracts from its progress
+            // total.
+            this.c4c4549f019a7ad28fd754b17729d6ac6 = 0;
+            cd331638e4f1ebf9c4056cdee1a952830 = c9295b70cf69210a93deee7fb39e8ae43 = string.Empty;
+            if (c940085bd2eb632346fbeb6272527286a == -1)
+            {
+                c72b9e1946caeb515bf52cb389b475ff9 = 70;
+            }
+
+            cf269e44f5b73753c5698c0146f9b7130 = vRptPledgeLettersParamSC.CADDRESS1;
+            c6bb01de1aa755f14bea88e0bacbc6554 = vRptPledgeLettersParamSC.CADDRESS2;
+            c4d68e2550f238dca013c784a8c14559c = vRptPledgeLettersParamSC.CADDRESS3;
+            c23e1d5a572010e1762512c82726a6f7c = string.Format("{0}-{1}-{2}", vRptPledgeLettersParamSC.CCITY.Trim(), vRptPledgeLettersParamSC.CPIN.Trim(), vRptPledgeLettersParamSC.CSTATE.Trim());
+            // Each contact item is included only when it is not blank, and each one ends with ", "
+            // plus a space. For example, a telephone "123" alone gives "Tel:123,  ". All these
+            // parameter strings must be non-null because Trim is called on them.
+            cd58b819de7d32e4d11d00d7e4c7b2846 = (vRptPledgeLettersParamSC.CTELEPHONE.Trim() != "" ? "Tel:" + vRptPledgeLettersParamSC.CTELEPHONE.Trim() + ",  " : "") + (vRptPledgeLettersParamSC.CFAX.Trim() != "" ? "Fax:" + vRptPledgeLettersParamSC.CFAX.Trim() + ",  " : "") + (vRptPledgeLettersParamSC.CEMAIL.Trim() != "" ? " E-Mail:" + vRptPledgeLettersParamSC.CEMAIL.Trim() + ",  " : "") + (vRptPledgeLettersParamSC.CWEBSITE.Trim() != "" ? " Website:" + vRptPledgeLettersParamSC.CWEBSITE.Trim() + ",  " : "");
+            c093cd346d8a5c073691a110fbbeb2d0f = (vRptPledgeLettersParamSC.CITPANNUMBER.Trim() != "") ? "Company PAN No.:" + vRptPledgeLettersParamSC.CITPANNUMBER + "     " : "";
+            cb18d6beac41b2851a49f2620af744372 = (vRptPledgeLettersParamSC.CCIN.Trim() != "") ? "Company CIN.:" + vRptPledgeLettersParamSC.CCIN.Trim() + "     " : "";
+            c12f65fbcd00ad5fe8070cc476a2918b0 = (Company.Parameters.CPrePrinted == "Y") ? true : false;
+            cbcca5abb8cb986c358b5fa6e2c11fe25 = Company.Parameters.NReportTop;
+
+            cf1e27a88c441d37702450d34ccc5f4ef = false;
+            this.c2610dec1e46408540ef687560e7468b7 = vRptPledgeLettersParamSC.PAGESKIP;
+            List<RptPledgeSetupLetterSC> _ListPledgeSetupLetterSC = null;
+            foreach (var vRptPledgeSetupLetterSC in vListPledgeSetupLetterSC)
+            {
+                if (c3e154a5a9d5f6d8b3a9023a4cc2e445a == "UNPLEDGER")
+                {
+                    // An unpledge letter lists DP rows that have an unpledge date, ordered by DP
+                    // scrip code.
+                    _ListPledgeSetupLetterSC = vListReportClientPledgeLettersSC.Where(x => x.CPLEDGORDPID == vRptPledgeSetupLetterSC.CPLEDGORDPID && x.CPLEDGSETNO == vRptPledgeSetupLetterSC.CPLEDGSETNO && x.CDPTYPE == "DP" && x.CUNPLEDGESETTRANDATE != null).OrderBy(x => x.CDPSCRIPCODE).ToList();
+                }
+                if (c3e154a5a9d5f6d8b3a9023a4cc2e445a == "PLEDGER")
+                {
+                    // A pledge letter lists LD rows that have a settlement date, ordered by scrip
+                    // code.
+                    _ListPledgeSetupLetterSC = vListReportClientPledgeLettersSC.Where(x => x.CPLEDGORDPID == vRptPledgeSetupLetterSC.CPLEDGORDPID && x.CPLEDGSETNO == vRptPledgeSetupLetterSC.CPLEDGSETNO && x.CDPTYPE == "LD" && x.DSETTDATE != null).OrderBy(x => x.CSCRIPCODE).ToList();
+                }
+
+                // An order with no matching rows prints nothing, but its rows are still removed
+                // below.
+                if (_ListPledgeSetupLetterSC.Count > 0)
+                {
+
+                    cd331638e4f1ebf9c4056cdee1a952830 = vRptPledgeSetupLetterSC.CPLEDGORDPID.ToString();
+                    c9295b70cf69210a93deee7fb39e8ae43 = vRptPledgeSetupLetterSC.CCLIENTNAME.ToString();
+                    // Padding fixes the width at 30 columns at minimum, and longer values are not
+                    // cut. A null address throws an exception here.
+                    c6dd280d96aae95446b327f80ae212958 = vRptPledgeSetupLetterSC.CCLIENTADDRESS1.PadRight(30, ' ');
+                    cdd5265e54ca862eeb21f05fb8416da55 = vRptPledgeSetupLetterSC.CCLIENTADDRESS2.PadRight(30, ' ');
+                    c4742bcefba181eeb38292f73b5de6fab = vRptPledgeSetupLetterSC.CCLIENTADDRESS3.PadRight(30, ' ');
+                    cfc401417d2b60e00251858aa1c3095a1 = vRptPledgeSetupLetterSC.CCLIENTCITYPIN.PadRight(30, ' ');
+                    // A state "X" with country "Y" gives "X-Y", and a blank country leaves just
+                    // "X".
+                    c7311b9d88019e65a97b2d98fdbabc271 = ((vRptPledgeSetupLetterSC.CCLIENTSTATE.Trim() + ((String.IsNullOrWhiteSpace(vRptPledgeSetupLetterSC.CCLIENTCOUNTRY)) ? "" : "-" + vRptPledgeSetupLetterSC.CCLIENTCOUNTRY.Trim()))).PadRight(30, ' ');
+                    c3d8fb8d8545499bea619697a4854ad01 = string.Empty;
+
+                    if (string.IsNullOrEmpty(vRptPledgeSetupLetterSC.CCLIENTTELEPHONENO) == false)
+                    {
+                        c3d8fb8d8545499bea619697a4854ad01 = "Tel No. :" + vRptPledgeSetupLetterSC.CCLIENTTELEPHONENO.Trim() + "";
+                    }
+                    if (string.IsNullOrEmpty(vRptPledgeSetupLetterSC.CCLIENTFAXNO) == false)
+                    {
+                        // Telephone and fax are joined with no separator between them.
+                        c3d8fb8d8545499bea619697a4854ad01 += "Fax No. :" + vRptPledgeSetupLetterSC.CCLIENTFAXNO.Trim();
+                    };
+
+                    c9c4af798435ea7afdc33e29e976105e7 = false;
+                    this.c4c4549f019a7ad28fd754b17729d6ac6 += _ListPledgeSetupLetterSC.Count;
+                    switch (this.c3e154a5a9d5f6d8b3a9023a4cc2e445a)
+                    {
+                        case CConstant.Plegder:
+                            this.PrintingPledgeLetter(_ListPledgeSetupLetterSC);
+                            break;
+                        case CConstant.Unplegder:
+                            this.PrintingUnPledgeLetter(_ListPledgeSetupLetterSC);
+                            break;
+                    }
+
+
+                }
+                // This shrinks the list the caller passed in, so the rows are not matched again
+                // and the list is smaller after the run.
+                vListReportClientPledgeLettersSC.RemoveAll(x => x.CPLEDGORDPID == vRptPledgeSetupLetterSC.CPLEDGORDPID && x.CPLEDGSETNO == vRptPledgeSetupLetterSC.CPLEDGSETNO);
+            }
+
+            // The footer is printed only on the last pair, because the caller lowers the remaining
+            // count only after this call returns.
+            if (this.c9d9760e596908de1fb7555a55bc09b61 <= 2 && c72b9e1946caeb515bf52cb389b475ff9 >= 0 && c72b9e1946caeb515bf52cb389b475ff9 < 70)
+            {
+                this.PrintingFooter(0, 0);
+            }
+            return this.c35745bbd815461a19158150e3fd80338.ToString();
+        }
+       
+    }
+}

@@ -1,0 +1,389 @@
+using BelmeRa.Model;
+using BelmeRa.Model.Reports;
+using BelmeRa.Report.Preview;
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.IO;
+
+namespace BelmeRa.Report.PrintFile
+{    
+    public partial class PrintingLetters
+    {     
+        #region "MEMBER FUNCTIONS"
+
+        /// <summary>
+        /// Appends a 23-line block for each pledge to lists, counting every line in
+        /// nPageLinesCounter, then a 10-line closing block. With an empty list no pledge lines are
+        /// written, but the closing block still is.
+        /// </summary>
+        void WriteReportList(List<RptPledgeSetupLetterSC> pPledgeSetup)
+        {
+            string strspl = string.Empty;
+            string strs = string.Empty;
+            foreach (RptPledgeSetupLetterSC pledge in pPledgeSetup)
+            {
+                // A page break is taken when one more line would pass nPageLinesTotal, or while
+                // strspl is still empty. strspl is only set after this check, so the first pledge
+                // always opens a page. A pledge whose SPECIALINDEXFORSORT is empty makes the next
+                // pledge open one too.
+                if (nPageLinesCounter + 1 > nPageLinesTotal || strspl == string.Empty)
+                {
+                    if (nPageCounter >= 0)
+                    {
+                        writepageheader(0, 0);
+                    }
+                    // This only resets the line count when nothing has been printed yet (page
+                    // counter -1) and the count is exactly 70. Both sides are evaluated, and
+                    // neither has side effects.
+                    if ((nPageLinesCounter == 70) & (nPageCounter == -1))
+                        nPageLinesCounter = 0;
+
+                    // strspl still holds the previous pledge's sort index here, or is empty on the
+                    // first page. Moving the assignment above this block would change both the
+                    // break trigger and the value passed to the footer.
+                    writeMemberFooter(Message.GetUserMessage(369750), strspl, "", "");
+
+                }
+                strs = LineDrawString();
+                lists.AppendLine(strs);
+                nPageLinesCounter += 1;
+
+                strspl = pledge.SPECIALINDEXFORSORT;
+                strs = LineDrawString();
+                lists.AppendLine(strs);
+                nPageLinesCounter += 1;
+
+                strs = Message.GetUserMessage(369775) + pledge.NPLEDGESEQUENCENO;
+                lists.AppendLine(strs);
+                nPageLinesCounter += 1;
+
+                strs = Message.GetUserMessage(369834) + pledge.NSERIALNO;
+                lists.AppendLine(strs);
+                nPageLinesCounter += 1;
+
+                strs = Message.GetUserMessage(369893) + pledge.CCLIENTNAME;
+                lists.AppendLine(strs);
+                nPageLinesCounter += 1;
+
+                strs = Message.GetUserMessage(369952) + pledge.CCLIENTSHNAME;
+                lists.AppendLine(strs);
+                nPageLinesCounter += 1;
+
+                strs = Message.GetUserMessage(370011) + pledge.CCLIENTTHNAME;
+                lists.AppendLine(strs);
+                nPageLinesCounter += 1;
+
+                strs = Message.GetUserMessage(370070) + pledge.CISINCODE;
+                lists.AppendLine(strs);
+                nPageLinesCounter += 1;
+
+                strs = Message.GetUserMessage(370129) + pledge.CISINSHORTNAME;
+                lists.AppendLine(strs);
+                nPageLinesCounter += 1;
+
+                strs = Message.GetUserMessage(370188) + pledge.CSECURITYTYPE;
+                lists.AppendLine(strs);
+                nPageLinesCounter += 1;
+
+                strs = Message.GetUserMessage(370247) + pledge.NQUANTITY;
+                lists.AppendLine(strs);
+                nPageLinesCounter += 1;
+
+                strs = Message.GetUserMessage(370306) + pledge.NPLEDGEVALUE;
+                lists.AppendLine(strs);
+                nPageLinesCounter += 1;
+
+                strs = Message.GetUserMessage(370365) + pledge.CDPINTERNALREFERENCENO;
+                lists.AppendLine(strs);
+                nPageLinesCounter += 1;
+
+                strs = Message.GetUserMessage(370424) + pledge.CPLEDGEEDPID;
+                lists.AppendLine(strs);
+                nPageLinesCounter += 1;
+
+                strs = Message.GetUserMessage(370483) + pledge.CPLEDGEECLIENTID;
+                lists.AppendLine(strs);
+                nPageLinesCounter += 1;
+
+                strs = Message.GetUserMessage(370542) + pledge.CDPNAME;
+                lists.AppendLine(strs);
+                nPageLinesCounter += 1;
+                // The month abbreviation in dd-MMM-yyyy follows the current thread culture.
+                strs = Message.GetUserMessage(370601) + pledge.DPLEDGEEXPDATE.ToString("dd-MMM-yyyy");
+                lists.AppendLine(strs);
+                nPageLinesCounter += 1;
+
+                strs = Message.GetUserMessage(370660) + pledge.CAGREEMENTNO;
+                lists.AppendLine(strs);
+                nPageLinesCounter += 1;
+
+                strs = Message.GetUserMessage(370719) + pledge.DDATEOFPLEDGE.ToString("dd-MMM-yyyy");
+                lists.AppendLine(strs);
+                nPageLinesCounter += 1;
+
+                strs = LineDrawString();
+                lists.AppendLine(strs);
+                nPageLinesCounter += 1;
+
+                strs = LineDrawString();
+                lists.AppendLine(strs);
+                nPageLinesCounter += 1;
+
+                strs = Message.GetUserMessage(370778);
+                lists.AppendLine(strs);
+                nPageLinesCounter += 1;
+
+                strs = Message.GetUserMessage(371000);
+                lists.AppendLine(strs);
+                nPageLinesCounter += 1;
+            }
+
+            // Exactly 10 lines follow this check, so the closing block is never split across a
+            // page break. Keep this number equal to the line count below if lines are added or
+            // removed.
+            if (nPageLinesCounter + 10 > nPageLinesTotal)
+            {
+                // This needs nPageCounter above zero, while the in-loop break accepts zero too. On
+                // the first page the closing block gets a footer without a header.
+                if (nPageCounter > 0)
+                    writepageheader(0, 0);
+
+                writeMemberFooter(Message.GetUserMessage(369750), strspl, "", "");
+            }
+            // This left-pads with underscores to nc5PageParticulars + 28 characters. With
+            // nc5PageParticulars at 40, a 10-character message gets 58 leading underscores. A
+            // message longer than the width is left unchanged.
+            strs = Message.GetUserMessage(99608).PadLeft(nc5PageParticulars + 13 + 15, '_');
+            lists.AppendLine(strs);
+            nPageLinesCounter += 1;
+            strs = LineDrawString();
+            lists.AppendLine(strs);
+            nPageLinesCounter += 1;
+            strs = LineDrawString();
+            lists.AppendLine(strs);
+            nPageLinesCounter += 1;
+            strs = Message.GetUserMessage(321587);
+            lists.AppendLine(strs);
+            nPageLinesCounter += 1;
+            strs = LineDrawString();
+            lists.AppendLine(strs);
+            nPageLinesCounter += 1;
+            strs = LineDrawString();
+            lists.AppendLine(strs);
+            nPageLinesCounter += 1;
+
+            strs = Message.GetUserMessage(106198) + InitM + InitBold + Company.Current.CCOMPANYNAME + InitBoldRelease + InitSmallPageHeader;
+            lists.AppendLine(strs);
+            nPageLinesCounter += 1;
+            strs = Message.GetUserMessage(41249);
+            lists.AppendLine(strs);
+            nPageLinesCounter += 1;
+            strs = Message.GetUserMessage(41249);
+            lists.AppendLine(strs);
+            nPageLinesCounter += 1;
+            strs = Message.GetUserMessage(294174);
+            lists.AppendLine(strs);
+            nPageLinesCounter += 1;
+        }
+        /// <summary>
+        /// This matches WriteReportList, but with a 20-line block per pledge. It has no serial
+        /// number line, different quantity and closing messages, and shows the transaction date
+        /// instead of the expiry and pledge dates.
+        /// </summary>
+        void WriteReportList2(List<RptPledgeSetupLetterSC> pPledgeSetup)
+        {
+            string strspl = string.Empty;
+            string strs = string.Empty;
+            foreach (RptPledgeSetupLetterSC pledge in pPledgeSetup)
+            {
+                if (nPageLinesCounter + 1 > nPageLinesTotal || strspl == string.Empty)
+                {
+                    if (nPageCounter >= 0)
+                    {
+                        writepageheader(0, 0);
+                    }
+                    if ((nPageLinesCounter == 70) & (nPageCounter == -1))
+                        nPageLinesCounter = 0;
+
+                    writeMemberFooter(Message.GetUserMessage(369750), strspl, "", "");
+
+                }
+
+                strspl = pledge.SPECIALINDEXFORSORT;
+                strs = LineDrawString();
+                lists.AppendLine(strs);
+                nPageLinesCounter += 1;
+
+                strs = Message.GetUserMessage(369775) + pledge.NPLEDGESEQUENCENO;
+                lists.AppendLine(strs);
+                nPageLinesCounter += 1;
+
+                strs = Message.GetUserMessage(369893) + pledge.CCLIENTNAME;
+                lists.AppendLine(strs);
+                nPageLinesCounter += 1;
+
+                strs = Message.GetUserMessage(369952) + pledge.CCLIENTSHNAME;
+                lists.AppendLine(strs);
+                nPageLinesCounter += 1;
+
+                strs = Message.GetUserMessage(370011) + pledge.CCLIENTTHNAME;
+                lists.AppendLine(strs);
+                nPageLinesCounter += 1;
+
+                strs = Message.GetUserMessage(370070) + pledge.CISINCODE;
+                lists.AppendLine(strs);
+                nPageLinesCounter += 1;
+
+                strs = Message.GetUserMessage(370129) + pledge.CISINSHORTNAME;
+                lists.AppendLine(strs);
+                nPageLinesCounter += 1;
+
+                strs = Message.GetUserMessage(370188) + pledge.CSECURITYTYPE;
+                lists.AppendLine(strs);
+                nPageLinesCounter += 1;
+
+                strs = Message.GetUserMessage(371069) + pledge.NQUANTITY;
+                lists.AppendLine(strs);
+                nPageLinesCounter += 1;
+
+                strs = Message.GetUserMessage(370306) + pledge.NPLEDGEVALUE;
+                lists.AppendLine(strs);
+                nPageLinesCounter += 1;
+
+                strs = Message.GetUserMessage(370365) + pledge.CDPINTERNALREFERENCENO;
+                lists.AppendLine(strs);
+                nPageLinesCounter += 1;
+
+                strs = Message.GetUserMessage(370424) + pledge.CPLEDGEEDPID;
+                lists.AppendLine(strs);
+                nPageLinesCounter += 1;
+
+                strs = Message.GetUserMessage(370483) + pledge.CPLEDGEECLIENTID;
+                lists.AppendLine(strs);
+                nPageLinesCounter += 1;
+
+                strs = Message.GetUserMessage(370542) + pledge.CDPNAME;
+                lists.AppendLine(strs);
+                nPageLinesCounter += 1;
+                
+                strs = Message.GetUserMessage(370660) + pledge.CAGREEMENTNO;
+                lists.AppendLine(strs);
+                nPageLinesCounter += 1;
+
+                strs = Message.GetUserMessage(371128) + pledge.DTRANSACTIONDATE.ToString("dd-MMM-yyyy");
+                lists.AppendLine(strs);
+                nPageLinesCounter += 1;
+
+                strs = LineDrawString();
+                lists.AppendLine(strs);
+                nPageLinesCounter += 1;
+
+                strs = LineDrawString();
+                lists.AppendLine(strs);
+                nPageLinesCounter += 1;
+
+                strs = Message.GetUserMessage(317691);
+                lists.AppendLine(strs);
+                nPageLinesCounter += 1;
+
+                strs = LineDrawString();
+                lists.AppendLine(strs);
+                nPageLinesCounter += 1;
+
+            }
+
+            if (nPageLinesCounter + 10 > nPageLinesTotal)
+            {
+                if (nPageCounter > 0)
+                    writepageheader(0, 0);
+
+                writeMemberFooter(Message.GetUserMessage(369750), strspl, "", "");
+            }
+            strs = Message.GetUserMessage(99608).PadLeft(nc5PageParticulars + 13 + 15, '_');
+            lists.AppendLine(strs);
+            nPageLinesCounter += 1;
+            strs = LineDrawString();
+            lists.AppendLine(strs);
+            nPageLinesCounter += 1;
+            strs = LineDrawString();
+            lists.AppendLine(strs);
+            nPageLinesCounter += 1;
+            strs = Message.GetUserMessage(321587);
+            lists.AppendLine(strs);
+            nPageLinesCounter += 1;
+            strs = LineDrawString();
+            lists.AppendLine(strs);
+            nPageLinesCounter += 1;
+            strs = LineDrawString();
+            lists.AppendLine(strs);
+            nPageLinesCounter += 1;
+
+            strs = Message.GetUserMessage(106198) + InitM + InitBold + Company.Current.CCOMPANYNAME + InitBoldRelease + InitSmallPageHeader;
+            lists.AppendLine(strs);
+            nPageLinesCounter += 1;
+            strs = Message.GetUserMessage(41249);
+            lists.AppendLine(strs);
+            nPageLinesCounter += 1;
+            strs = Message.GetUserMessage(41249);
+            lists.AppendLine(strs);
+            nPageLinesCounter += 1;
+            strs = Message.GetUserMessage(294174);
+            lists.AppendLine(strs);
+            nPageLinesCounter += 1;
+        }
+        #region DESTAT START PLEDGESETUPREJECTALLETTERS
+
+        /// <summary>
+        /// This always returns null. The letters are written to vStream by the background worker
+        /// after this returns. vResult must be a List&lt;RptClientDestatLettersSC&gt;, or the cast
+        /// throws InvalidCastException.
+        /// </summary>
+        public string ShowDestatClientLettersSaveBox(Object vResult, Stream vStream, string vFileName,
+                        RptClientDestatLettersParamSC vRptClientDestatLettersParamSC, string vReportoption)
+        {
+
+            ParametersClientDestatSetupRejLet oData = new ParametersClientDestatSetupRejLet();
+            // If vReportoption matches neither letter type, strreportname keeps whatever value it
+            // already had.
+            if (vReportoption == WindowType.PledgeRejectionLetter.ToString())
+                strreportname = "DESTAT PLEDGE REJECTION LETTER";
+            if (vReportoption == WindowType.PledgeSetUpLetter.ToString())
+                strreportname = "DESTAT PLEDGE SETUP LETTER";
+            oData.ListReportClientDestatLettersSC = (List<RptClientDestatLettersSC>)vResult;
+            oData.PRptClientDestatLettersParamSC = vRptClientDestatLettersParamSC;
+
+            bHtml = vRptClientDestatLettersParamSC.REPORTOUTPUTTYPE == ReportOutputType.Html;
+
+
+
+            bPDFWrite = vRptClientDestatLettersParamSC.bRunDateRunTime;
+
+            //Printing Part
+            nPageTotal = 1;
+            // The counters must be reset before RunWorkerAsync, because the worker's page breaks
+            // read them.
+            nPageLinesCounter = 0;
+            oData.Stream = vStream;
+            //End Printing Part
+
+            backgroundworker.WorkerReportsProgress = true;
+            backgroundworker.WorkerSupportsCancellation = true;
+            //Attach the methods to the events
+            backgroundworker.DoWork += new DoWorkEventHandler(worker_DoWork_WriteClientDestatLetters);
+            backgroundworker.ProgressChanged += new ProgressChangedEventHandler(worker_ProgressChanged);
+            backgroundworker.RunWorkerCompleted += new RunWorkerCompletedEventHandler(worker_RunWorkerCompleted);
+            // oData arrives as the DoWork argument. RunWorkerAsync throws
+            // InvalidOperationException if this worker is still busy with an earlier run.
+            backgroundworker.RunWorkerAsync(oData);
+            
+            return null;
+
+        }
+
+        #endregion DESTAT END  PLEDGESETUPREJECTALLETTERS
+
+
+        #endregion
+    }
+}

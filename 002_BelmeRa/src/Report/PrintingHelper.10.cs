@@ -1,0 +1,485 @@
+using System;
+using System.Collections.Generic;
+using System.Text;
+using System.ComponentModel;
+using System.Windows.Controls;
+using System.Windows;
+using System.Windows.Documents;
+using BelmeRa.Model;
+using BelmeRa.Model.Reports;
+using System.Data.SqlClient;
+using System.IO;
+
+namespace BelmeRa.Report
+{
+    public partial class PrintingHelper
+    {
+        /// <summary>
+        /// Write inter-face for reports
+        /// </summary>
+        private void WritingBackground_DoWork(object sender, DoWorkEventArgs e)
+        {
+            // Cancellation is checked only once, before writing starts. A cancel requested during
+            // writing does not stop the current report.
+            if ((sender as BackgroundWorker).CancellationPending == true)
+            {
+                e.Cancel = true;
+                return;
+            }
+
+            if (lcReportName == "aiHolding")
+            {
+                // Each report name expects its own parameter type in e.Argument. A mismatch throws
+                // InvalidCastException, which BackgroundWorker reports through the completed
+                // event's Error. An unrecognised name leaves e.Result null.
+                var Holder = (ParametersHold)e.Argument;
+                var status = StartWriting(Holder.Stream, Holder.ClientAddresses, Holder.HoldingReports, Holder.BoHoldLedgers, Holder.ReportNotes, Holder.Clients, Holder.Holding);
+                // The flag decides whether the caller receives the written stream or the other
+                // field's value.
+                if (cd2b4816b89957a8daecb2f174e93fd30)
+                {
+                    e.Result = Holder.Stream;
+                }
+                else
+                    e.Result = cd38291dfd8ca60174f5e2ce58a8bdeb5;
+
+            }
+            else if(lcReportName == "aiGlobalBills")
+            {
+                var Holder = (ParametersBill)e.Argument;
+                var status = StartWritingBill(Holder.Stream, Holder.GlobalBills, Holder.GlobalBillFirstPage,Holder.GlobalBillTranAll,Holder.GlobalBillTranOnly,Holder.HoldingReport, Holder.GlobalBillLedger,Holder.GlobalBillSummary,Holder.ReportNotes,Holder.GlobalBillClients,Holder.GlobalBill);
+                if (cd2b4816b89957a8daecb2f174e93fd30)
+                {
+                    e.Result = Holder.Stream;
+                }
+                else
+                    e.Result = cd38291dfd8ca60174f5e2ce58a8bdeb5;
+            }
+            else if(lcReportName == "aiTransaction")
+            {
+                var Holder = (ParametersTran)e.Argument;
+                var status = StartWritingTran(Holder.Stream, Holder.ClientAddresses, Holder.TranReports, Holder.BoHoldLedgers, Holder.ReportNotes, Holder.Cliens, Holder.Transaction);
+                if (cd2b4816b89957a8daecb2f174e93fd30)
+                {
+                    e.Result = Holder.Stream;
+                }
+                else
+                    e.Result = cd38291dfd8ca60174f5e2ce58a8bdeb5;
+            }
+            else if(lcReportName == "aiFinancialBills")
+            {
+                var Holder = (ParametersFinance)e.Argument;
+                var status = StartWritingFinance(Holder.Stream,Holder.ClientAddresses, Holder.GlobalBillLedgers,Holder.Financial);
+                if (cd2b4816b89957a8daecb2f174e93fd30)
+                {
+                    e.Result = Holder.Stream;
+                }
+                else
+                    e.Result = cd38291dfd8ca60174f5e2ce58a8bdeb5;
+            }
+            else if(lcReportName == "aiGlobalBillSummary")
+            {
+                var Holder = (ParametersCombinedBill)e.Argument;
+                var status = StartWritingCombinedBill(Holder.Stream,Holder.CombBillMainClientSC,Holder.CombBillFirstSC,Holder.CombBillLedgerSC,Holder.CombBillHoldTranSC,Holder.ReportNotes,Holder.GlobalBillClients,Holder.GlobalBill);
+                if (cd2b4816b89957a8daecb2f174e93fd30)
+                {
+                    e.Result = Holder.Stream;
+                }
+                else
+                    e.Result = cd38291dfd8ca60174f5e2ce58a8bdeb5;
+                
+            }
+        }
+        /// <summary>
+        /// implemented for progresss bar
+        /// </summary>
+        /// <param name="sender"></param>
+        /// <param name="e"></param>
+        private void WritingBackground_ProgressChanged(object sender, ProgressChangedEventArgs e)
+        {
+            // The null check lets the event be raised when nobody is subscribed. The first
+            // StatusArgs value is always 0 here.
+            if (cae9b3bb5ac923b654c8b0ac32461a60f != null)
+                cae9b3bb5ac923b654c8b0ac32461a60f(sender, new StatusArgs(0, e.ProgressPercentage));
+        }
+
+
+        /// <summary>
+        /// write header lines in DOS format Backgrond for Reports
+        /// </summary>
+        /// <param name="PageNo"></param>
+        private void PrintHeader(string PageNo, string isCondens = "YY", bool IsNEW = false, bool ReportNameEnable = true)
+        {
+            string str = null;
+            if (c12f65fbcd00ad5fe8070cc476a2918b0)
+            {
+                // The loop runs from 0 through the limit inclusive, so a limit of 3 writes 4 blank
+                // lines. Each one is counted so the footer padding stays correct.
+                for (int J = 0; J <= cbcca5abb8cb986c358b5fa6e2c11fe25; J++)
+                {
+                    str = " ";
+                    c35745bbd815461a19158150e3fd80338.AppendLine(lcDosstr + str);
+                    c72b9e1946caeb515bf52cb389b475ff9 = c72b9e1946caeb515bf52cb389b475ff9 + 1;
+                }
+            }
+            else
+            {
+                if (c2c91786a0504c830b2c23845ff154104)
+                {
+                    if (lbIsDos)
+                    {
+                        str = InitM + InitBold + "                                                    " + InitBoldRelease + InitSmallPageHeader;
+                    }
+                    else
+                    {
+                        // Only pages after the first begin with a form feed, so the output never
+                        // starts with an empty page.
+                        str = (c940085bd2eb632346fbeb6272527286a == 0 ? "" : "\f") + "                                                    ";
+                    }
+                    c35745bbd815461a19158150e3fd80338.AppendLine(str);
+                    c72b9e1946caeb515bf52cb389b475ff9++;
+                    str = (!lbIsDos ? new string(' ', 52) : "") + Company.Current.CCOMPANYNAME;
+                    c35745bbd815461a19158150e3fd80338.AppendLine(str);
+                    c72b9e1946caeb515bf52cb389b475ff9++;
+                }
+                else
+                {
+                    if (lbIsDos)
+                    {
+                        str = InitM + InitBold + Company.Current.CCOMPANYNAME +
+                              InitBoldRelease + InitSmallPageHeader;
+                    }
+                    else
+                    {
+                        str = (c940085bd2eb632346fbeb6272527286a == 0 ? "" : lcDosstr) + Company.Current.CCOMPANYNAME;
+                    }
+                    c35745bbd815461a19158150e3fd80338.AppendLine(str);
+                    c72b9e1946caeb515bf52cb389b475ff9++;
+                }
+            }
+
+            // Each recognised mode writes two lines and adds 2 to the count. Any other value
+            // writes nothing.
+            switch (isCondens)
+            {
+                case "CY":
+                    {
+                        str = lcDosstr + "                                                    ";
+                        c35745bbd815461a19158150e3fd80338.AppendLine(str);
+                        str = lbIsDos ? InitCondense : lcDosstr;
+                        c35745bbd815461a19158150e3fd80338.AppendLine(str);
+
+                        c72b9e1946caeb515bf52cb389b475ff9 = c72b9e1946caeb515bf52cb389b475ff9 + 2;
+
+                        break;
+                    }
+                case "YC":
+                    {
+                        str = lcDosstr + "                              " + "\t";
+                        c35745bbd815461a19158150e3fd80338.AppendLine(str);
+                        str = lbIsDos ? InitNormal : lcDosstr;
+                        c35745bbd815461a19158150e3fd80338.AppendLine(str);
+
+                        c72b9e1946caeb515bf52cb389b475ff9 = c72b9e1946caeb515bf52cb389b475ff9 + 2;
+
+                        break;
+                    }
+                case "CC":
+                    {
+                        str = lcDosstr + "                                                   ";
+                        c35745bbd815461a19158150e3fd80338.AppendLine(str);
+                        str = lbIsDos ? InitCondense : lcDosstr;
+                        c35745bbd815461a19158150e3fd80338.AppendLine(str);
+
+                        c72b9e1946caeb515bf52cb389b475ff9 = c72b9e1946caeb515bf52cb389b475ff9 + 2;
+                        break;
+                    }
+                case "YY":
+                    {
+                        str = lcDosstr + "                                                 ";
+                        c35745bbd815461a19158150e3fd80338.AppendLine(str);
+                        str = lbIsDos ? InitNormal : lcDosstr;
+                        c35745bbd815461a19158150e3fd80338.AppendLine(str);
+
+                        c72b9e1946caeb515bf52cb389b475ff9 = c72b9e1946caeb515bf52cb389b475ff9 + 2;
+
+                        break;
+
+                    }
+            }
+
+            // The client detail block is printed only when a header asks for it and the field it
+            // checks is not empty. Page-break headers inside the list leave it out.
+            if (IsNEW && cc64281204fe8c8f3a0be22b17d0e5c3e != string.Empty)
+            {   
+                
+                    // The " -  " separator is added only when the first part contains non-blank
+                    // text, so an empty first part doesn't leave a stray dash.
+                    str = cf269e44f5b73753c5698c0146f9b7130 + (cf269e44f5b73753c5698c0146f9b7130.Trim().Length > 0 ? " -  " : string.Empty) + c6bb01de1aa755f14bea88e0bacbc6554;
+                    c35745bbd815461a19158150e3fd80338.AppendLine(lcDosstr + str);
+                    c72b9e1946caeb515bf52cb389b475ff9++;
+
+                    str = c4d68e2550f238dca013c784a8c14559c + (c4d68e2550f238dca013c784a8c14559c.Trim().Length > 0 ? " -  " : string.Empty) + c23e1d5a572010e1762512c82726a6f7c;
+                    c35745bbd815461a19158150e3fd80338.AppendLine(lcDosstr + str);
+                    c72b9e1946caeb515bf52cb389b475ff9++;
+
+                    if (c093cd346d8a5c073691a110fbbeb2d0f.Trim() + cb18d6beac41b2851a49f2620af744372.Trim() != string.Empty)
+                    {
+                        str = c093cd346d8a5c073691a110fbbeb2d0f.Trim() + Environment.NewLine + cb18d6beac41b2851a49f2620af744372.Trim();
+                        c35745bbd815461a19158150e3fd80338.AppendLine(lcDosstr + str);
+                        c72b9e1946caeb515bf52cb389b475ff9++;
+                    }
+
+                    if (!IsPrintOldDosFormat)
+                    {
+                        str = cd58b819de7d32e4d11d00d7e4c7b2846;
+                        c35745bbd815461a19158150e3fd80338.AppendLine(lcDosstr + str);
+                        c72b9e1946caeb515bf52cb389b475ff9++;
+                        str = "";
+                    }
+                
+            } 
+        }
+        #region Set Formfeed
+        /// <summary>
+        /// Adds Form Feed.
+        /// </summary>
+        private void PrintFooter(int lnPageNo = 0, int lnPageLine = 0)
+        {
+            string str = string.Empty;
+            int lnLineCount = 0;
+            int lnL = 0;
+
+            // The page counter goes up before the footer text is built, so the first footer shows
+            // "Page No.  1". Once it is non-zero, later headers start with a form feed.
+            c940085bd2eb632346fbeb6272527286a = c940085bd2eb632346fbeb6272527286a + 1;
+            lnLineCount = lnPageLine > 0 ? lnPageLine : c72b9e1946caeb515bf52cb389b475ff9;
+
+            if (lnLineCount <= 67)
+            {
+                lnL = lnLineCount;
+                for (lnL = lnLineCount; lnL <= 67; lnL++)
+                {
+                    str = " ";
+                    c35745bbd815461a19158150e3fd80338.AppendLine(lcDosstr + str);
+                    c72b9e1946caeb515bf52cb389b475ff9 = c72b9e1946caeb515bf52cb389b475ff9 + 1;
+                }
+            }
+
+            // The combined-bill summary writes no SYS/page text in its footer line.
+            if (lcReportName == "aiGlobalBillSummary")
+            {
+                str = lcDosstr;
+            }
+            else if (lbrundate)
+                str = (lbIsDos ? "" : "\f") + "SYS: " + Extensions.GetString(DateTime.Now) +
+                    cbe3c69f205cd95ab561b3c4fe638d821.PadLeft(5, ' ') + "" + cd21747aa10cf2e6545a54335f2432e0d.ToString("dd/MM/yyyy", cbabd16a192fd56fff7c2a3bb10e6a13d) +
+                    cbe3c69f205cd95ab561b3c4fe638d821.PadLeft(5, ' ') + "Page No.  " + Convert.ToString(c940085bd2eb632346fbeb6272527286a);
+            else
+                str = (lbIsDos ? "" : "\f") + cbe3c69f205cd95ab561b3c4fe638d821.PadLeft(50, ' ') + "Page No.  " + Convert.ToString(c940085bd2eb632346fbeb6272527286a);
+            c35745bbd815461a19158150e3fd80338.AppendLine(str);
+            c72b9e1946caeb515bf52cb389b475ff9 = c72b9e1946caeb515bf52cb389b475ff9 + 1;
+
+            // The running line count restarts here for the next page. In DOS mode it ends at 3
+            // (page init, InitM and a blank line). Otherwise it ends at 2 (two form-feed lines).
+            // Callers compare against 66 starting from these values.
+            if (lbIsDos)
+            {
+                c72b9e1946caeb515bf52cb389b475ff9 = 0;
+                str = InitPage;
+                c35745bbd815461a19158150e3fd80338.AppendLine(str);
+                c72b9e1946caeb515bf52cb389b475ff9 = c72b9e1946caeb515bf52cb389b475ff9 + 1;
+
+                str = InitM;
+                c35745bbd815461a19158150e3fd80338.AppendLine(str);
+                c72b9e1946caeb515bf52cb389b475ff9 = c72b9e1946caeb515bf52cb389b475ff9 + 1;
+
+                str = " ";
+                c35745bbd815461a19158150e3fd80338.AppendLine(str);
+                c72b9e1946caeb515bf52cb389b475ff9 = c72b9e1946caeb515bf52cb389b475ff9 + 1;
+            }
+            else
+            {
+                c72b9e1946caeb515bf52cb389b475ff9 = 0;
+                str = "\f";
+                if (lcReportName == "aiGlobalBillSummary" && IsPrintOldDosFormat && IsRichTextPlain)
+                {
+                    str = "\f";
+                }
+                c35745bbd815461a19158150e3fd80338.AppendLine(str);
+                c72b9e1946caeb515bf52cb389b475ff9 = c72b9e1946caeb515bf52cb389b475ff9 + 1;
+
+                str = "\f";
+                if (lcReportName == "aiGlobalBillSummary" && IsPrintOldDosFormat && IsRichTextPlain)
+                {
+                    str = lcDosstr;
+                }
+                c35745bbd815461a19158150e3fd80338.AppendLine(str);
+                c72b9e1946caeb515bf52cb389b475ff9 = c72b9e1946caeb515bf52cb389b475ff9 + 1;
+            }
+        }
+        #endregion
+
+        #region Set String
+        private void PrintGlobalBillClientSC(List<vwRptGlobBillClientListSC> row, string lcmodule)
+        {
+            long i = 0;
+            string lcclientname = string.Empty;
+            string Gap = string.Empty;
+            Gap = string.Empty;
+
+            // Breaks to a new page before the list when more than 3 lines are already used. The
+            // list header is then printed with the client detail block (IsNEW true).
+            if (c72b9e1946caeb515bf52cb389b475ff9 + 7 > 10) PrintFooter();
+            PrintHeader(c940085bd2eb632346fbeb6272527286a.ToString(), lcmodule, true);
+            foreach (vwRptGlobBillClientListSC ld in row)
+            {
+                // Each client takes at most 5 lines (old layout) or 4 lines (new layout). Keeping
+                // 7 lines of headroom below 66 stops a client's block from being split across
+                // pages.
+                if (c72b9e1946caeb515bf52cb389b475ff9 + 7 > 66)
+                {
+                    PrintFooter();
+                    PrintHeader(c940085bd2eb632346fbeb6272527286a.ToString(), lcmodule);
+                }
+
+                if (!IsPrintOldDosFormat)
+                {
+                    // For a name longer than 26 trimmed characters, the part from index 25 onward
+                    // goes on the next printed line. A 30-character name puts characters 25 to 29
+                    // there. Once that overflow has been printed, it is replaced by blanks so it
+                    // appears only once.
+                    lcclientname = ld.cClientName.Trim().Length > 26 ?
+                         ld.cClientName.PadLeft(ld.cClientName.Trim().Length, ' ').Substring(25)
+                         : " ".PadLeft(26, ' ');
+                    i++;
+                    Gap = lcDosstr + " " +
+                          Convert.ToString(i).PadRight(8, ' ') + ld.cClientBoId.PadLeft(16, ' ') +
+                          " " + ld.cClientName.PadRight(26, ' ').Substring(0, 25) + " " +
+                          ld.cBranchCode.PadRight(10, ' ').Substring(0, 9) + "  " +
+                          ld.cClientAddress1.PadRight(15, ' ');
+                    c35745bbd815461a19158150e3fd80338.AppendLine(Gap);
+                    c72b9e1946caeb515bf52cb389b475ff9++;
+
+                    if (!string.IsNullOrEmpty(ld.cClientAddress2.Trim()))
+                    {
+                        Gap = lcDosstr + cbe3c69f205cd95ab561b3c4fe638d821.PadRight(26, ' ') +
+                              lcclientname.PadRight(49, ' ').Substring(0, 37) +
+                              ld.cClientAddress2.PadRight(40, ' ');
+                        c35745bbd815461a19158150e3fd80338.AppendLine(Gap);
+                        c72b9e1946caeb515bf52cb389b475ff9++;
+                        lcclientname = " ".PadLeft(25, ' ');
+                    }
+                    if (!string.IsNullOrEmpty(ld.cClientAddress3.Trim()))
+                    {
+                        Gap = lcDosstr + cbe3c69f205cd95ab561b3c4fe638d821.PadRight(26, ' ') +
+                              lcclientname.PadRight(49, ' ').Substring(0, 37) +
+                              ld.cClientAddress3.PadRight(40, ' ');
+                        c35745bbd815461a19158150e3fd80338.AppendLine(Gap);
+                        c72b9e1946caeb515bf52cb389b475ff9++;
+
+                        lcclientname = " ".PadLeft(25, ' ');
+                    }
+                    // Each part is followed by " -  " only when present. A pin code appears as "
+                    // PIN:" plus the code. An all-blank result prints no line.
+                    var cCityStateCountryPincode = ld.cClientCity.Trim() + " -  " +
+                        (ld.cClientState.Trim() == string.Empty
+                             ? " "
+                             : ld.cClientState.Trim() + " -  ") +
+                        (ld.cClientCountry.Trim() == string.Empty
+                             ? " "
+                             : ld.cClientCountry.Trim() + " -  ") +
+                        (ld.cClientPinCode.Trim() != string.Empty
+                             ? " PIN:" + ld.cClientPinCode.Trim()
+                             : string.Empty);
+                    if (!string.IsNullOrEmpty(cCityStateCountryPincode.Trim()))
+                    {
+                        Gap = lcDosstr + cbe3c69f205cd95ab561b3c4fe638d821.PadRight(26, ' ') +
+                              lcclientname.PadRight(49, ' ').Substring(0, 37) +
+                              cCityStateCountryPincode.PadRight(40, ' ');
+                        c35745bbd815461a19158150e3fd80338.AppendLine(Gap);
+                        c72b9e1946caeb515bf52cb389b475ff9++;
+
+                        lcclientname = " ".PadLeft(25, ' ');
+                    }
+                }
+                else
+                {
+                    lcclientname = ld.cClientName.Trim().Length > 25 ?
+                         ld.cClientName.PadLeft(ld.cClientName.Trim().Length, ' ').Substring(25)
+                         : " ".PadLeft(25, ' ');
+                    i++;
+                    // Old layout: the serial number is 9 columns wide and the branch code keeps 10
+                    // characters. The new layout uses an 8-column serial with a leading space and
+                    // keeps 9 branch characters.
+                    Gap = lcDosstr + Convert.ToString(i).PadRight(9, ' ') +
+                          ld.cClientBoId.PadLeft(16, ' ') + " " +
+                           ld.cClientName.PadRight(25, ' ').Substring(0, 25) + " " +
+                          ld.cBranchCode.PadRight(10, ' ').Substring(0, 10) + "  " +
+                          ld.cClientAddress1.PadRight(40, ' ');
+                    c35745bbd815461a19158150e3fd80338.AppendLine(Gap);
+                    c72b9e1946caeb515bf52cb389b475ff9++;
+
+                    if (!string.IsNullOrEmpty(ld.cClientAddress2.Trim()))
+                    {
+                        // The old layout's first line is 9 + 16 + 1 + 25 + 1 + 10 + 2 = 64 columns
+                        // before the address. Padding to 64 puts the remaining address lines under
+                        // the first one.
+                        Gap = lcDosstr + cbe3c69f205cd95ab561b3c4fe638d821.PadRight(64, ' ') +
+                              ld.cClientAddress2.PadRight(40, ' ');
+                        c35745bbd815461a19158150e3fd80338.AppendLine(Gap);
+                        c72b9e1946caeb515bf52cb389b475ff9++;
+                    }
+
+                    if (!string.IsNullOrEmpty(ld.cClientAddress3.Trim()))
+                    {
+                        Gap = lcDosstr + cbe3c69f205cd95ab561b3c4fe638d821.PadRight(64, ' ') +
+                              ld.cClientAddress3.PadRight(40, ' ');
+                        c35745bbd815461a19158150e3fd80338.AppendLine(Gap);
+                        c72b9e1946caeb515bf52cb389b475ff9++;
+                    }
+
+                    // Old layout splits the place into two lines: city/state, then country/pin.
+                    // Each part is padded to 15 so the slashes line up.
+                    var cCityStatePincode = ld.cClientCity.Trim().PadRight(15) + "/" +
+                                  (ld.cClientState.Trim() == string.Empty
+                                       ? " "
+                                       : ld.cClientState.Trim().PadRight(15) + " -  ");
+                    if (!string.IsNullOrEmpty(cCityStatePincode.Trim()))
+                    {
+                        Gap = lcDosstr + cbe3c69f205cd95ab561b3c4fe638d821.PadRight(64, ' ') + cCityStatePincode.PadRight(40, ' ');
+                        c35745bbd815461a19158150e3fd80338.AppendLine(Gap);
+                        c72b9e1946caeb515bf52cb389b475ff9++;
+                    }
+
+                    var cCountryPincode = (ld.cClientCountry.Trim() == string.Empty ? " " : ld.cClientCountry.Trim().PadRight(15) + "/") +
+                                  (ld.cClientPinCode.Trim() != string.Empty ? "PIN:" + ld.cClientPinCode.Trim().PadRight(15) : string.Empty);
+                    if (!string.IsNullOrEmpty(cCountryPincode.Trim()))
+                    {
+                        Gap = lcDosstr + cbe3c69f205cd95ab561b3c4fe638d821.PadRight(64, ' ') + cCountryPincode.PadRight(40, ' ');
+                        c35745bbd815461a19158150e3fd80338.AppendLine(Gap);
+                        c72b9e1946caeb515bf52cb389b475ff9++;
+                    }
+                }
+            }
+           
+            // Keeps the closing rule on the same page as the list, starting a new page if no line
+            // is left before 66.
+            if (c72b9e1946caeb515bf52cb389b475ff9 + 1 > 66)
+            {
+                PrintFooter();
+                PrintHeader(c940085bd2eb632346fbeb6272527286a.ToString(), lcmodule);
+            }
+
+            // PadRight with '-' fills the string with dashes up to a total width of 104, drawing
+            // the closing rule.
+            Gap = lcDosstr + cbe3c69f205cd95ab561b3c4fe638d821.PadRight(104, '-');
+            c35745bbd815461a19158150e3fd80338.AppendLine(Gap);
+            c72b9e1946caeb515bf52cb389b475ff9++;
+
+            // The list always ends with a footer, so whatever follows starts on a new page.
+            PrintFooter();
+        }
+        #endregion
+    }
+}

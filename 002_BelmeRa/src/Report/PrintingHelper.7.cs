@@ -1,0 +1,179 @@
+using AppControls;
+using DevExpress.XtraPrinting;
+using Ionic.Zip;
+using BelmeRa.Common;
+using BelmeRa.Common.Helper;
+using BelmeRa.Model;
+using BelmeRa.Model.Reports;
+using BelmeRa.Report.ms.reports;
+using BelmeRa.Report.ms.reports.tran;
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.IO;
+using System.Linq;
+using System.Text;
+using System.Windows.Forms;
+using System.Windows.Forms.VisualStyles;
+using BelmeRa.BLL;
+using HorizontalAlignment = DevExpress.XtraPrinting.HorizontalAlignment;
+
+namespace BelmeRa.Report
+{
+    public partial class PrintingHelper
+    {
+        #region Transaction Summary
+
+        public string ShowClTranSaveBox(List<object> vResult, Stream vStream, string vFilename, BelmeRa.Model.Reports.TransactionSC vTransactionSC)
+        {
+            ParametersTran parameters = new ParametersTran();
+            lcReportName = "TransactionSummaryStill";
+
+            // vResult must hold exactly these five lists in this order; a missing or differently
+            // typed entry throws here, before any work starts.
+            parameters.ClientAddresses = (List<vwRptClientAddrSC>)vResult[0];
+            parameters.TranReports = (List<vwRptTranAllSC>)vResult[1];
+            parameters.BoHoldLedgers = (List<vwRptBoHoldLedgerSC>)vResult[2];
+            parameters.ReportNotes = (List<vwRptReportNoteSC>)vResult[3];
+            parameters.Cliens = (List<vwRptGlobBillClientListSC>)vResult[4];
+            parameters.Transaction = vTransactionSC;
+
+            cceeabe827e9422c01b8966cb1cbad10f = vTransactionSC.DFROMDATE.Date.GetString();
+            c2610dec1e46408540ef687560e7468b7 = vTransactionSC.PAGESKIP;
+            cf0b9e9323bd19bcf09ea1a77929abe75 = vTransactionSC.NLedgerBalance;
+            c63f128e67dc16ea870cfdf418d24eda4 = vTransactionSC.NClientList;
+            cd2b4816b89957a8daecb2f174e93fd30 = vTransactionSC.REPORTOUTPUTTYPE == ReportOutputType.PDF;
+            IsPrintOldDosFormat = vTransactionSC.cprintolddosformat == "1";
+            lbIsDos = vTransactionSC.IsDosPrint;
+            lcDosstr = lbIsDos ? string.Empty : "";
+            c72b9e1946caeb515bf52cb389b475ff9 = 0;
+            parameters.Stream = vStream;
+            // RunWorkerAsync throws InvalidOperationException if this worker is still busy from an
+            // earlier run.
+            backgroundworker.WorkerReportsProgress = true;
+            backgroundworker.WorkerSupportsCancellation = true;
+            backgroundworker.DoWork += new DoWorkEventHandler(BackgroundWorkerDoWork);
+            backgroundworker.ProgressChanged += new ProgressChangedEventHandler(BackgroundWorkerProgrssChanged);
+            backgroundworker.RunWorkerCompleted += new RunWorkerCompletedEventHandler(BackgroundWorkerCompleted);
+            backgroundworker.RunWorkerAsync(parameters);
+
+            // The report is written later on the worker thread, so this returns null before any
+            // output exists.
+            return null;
+        }
+
+
+
+        public int StartWritingTran(Stream vWriteStream, List<vwRptClientAddrSC> vListClientAddrSC, List<vwRptTranAllSC> vListClTranAllReportSC, List<vwRptBoHoldLedgerSC> vListBoHoldLedgerSC, List<vwRptReportNoteSC> vListReportNoteSC, List<vwRptGlobBillClientListSC> vListClientListSC, BelmeRa.Model.Reports.TransactionSC vTransactionSC)
+        {
+            int lnSuccess = 0;
+
+            lbrundate = vTransactionSC.bRunDateRunTime;
+            c940085bd2eb632346fbeb6272527286a = -1;
+            c9d9760e596908de1fb7555a55bc09b61 = vListClientAddrSC.Count;
+            cfe3ffbd9a582b008fd9de38711bd8415 = vListClTranAllReportSC.Count;
+
+            // Only notes for the statement's own client with a cPara of "NOTE" go into the header.
+            // A null note field throws when trimmed.
+            List<vwRptReportNoteSC> lcReportNotes = vListReportNoteSC.Where(x =>
+                    x.cClientCode == vTransactionSC.CCLIENTCODE && x.cPara.Trim() == "NOTE").ToList();
+            string lcNotes = string.Empty;
+            int ictr = 0;
+            foreach (vwRptReportNoteSC lcReportNote in lcReportNotes)
+            {
+                for (int i = 1; i <= 6; i++)
+                {
+                    switch (i)
+                    {
+                        case 1:
+                            lcNotes = lcReportNote.cNotes1.Trim();
+                            break;
+                        case 2:
+                            lcNotes = lcReportNote.cNotes2.Trim();
+                            break;
+                        case 3:
+                            lcNotes = lcReportNote.cNotes3.Trim();
+                            break;
+                        case 4:
+                            lcNotes = lcReportNote.cNotes4.Trim();
+                            break;
+                        case 5:
+                            lcNotes = lcReportNote.cNotes5.Trim();
+                            break;
+                        case 6:
+                            lcNotes = lcReportNote.cNotes6.Trim();
+                            break;
+                    }
+
+                    if (!string.IsNullOrWhiteSpace(lcNotes))
+                    {
+                        if (cd2b4816b89957a8daecb2f174e93fd30)
+                        {
+                            // The counter runs across all matching notes, so blank lines leave no
+                            // gaps: two notes with three non-blank lines each are numbered 1 to 6.
+                            ictr = ictr + 1;
+                            FormateReportNote(ictr, lcNotes, 130, 2, this.ReportnoteTran);
+                        }
+                    }
+                }
+            }
+
+            while (vListClientAddrSC.Count > 0) //client loop
+            {
+                List<vwRptClientAddrSC> lcClientAddrSCCollections = vListClientAddrSC.Take(2).ToList();
+
+                GetClientAddrReport(lcClientAddrSCCollections, vListClTranAllReportSC, vListReportNoteSC, vListBoHoldLedgerSC, vListClientListSC, vTransactionSC);
+
+                if (cd2b4816b89957a8daecb2f174e93fd30)
+                {
+                    // GetBytes never emits the byte order mark, even with the flag set, so chunks
+                    // join without stray marks.
+                    c6b9bb72ebfe15cbf321c6ef8792d642b = (new System.Text.UTF8Encoding(true)).GetBytes(c35745bbd815461a19158150e3fd80338.ToString());
+                    vWriteStream.Write(c6b9bb72ebfe15cbf321c6ef8792d642b, 0, c6b9bb72ebfe15cbf321c6ef8792d642b.Length);
+                    // Holds only the size of the last chunk written, not a running total.
+                    c4a221d5d30a753933aabdf726dc8ca4f = c6b9bb72ebfe15cbf321c6ef8792d642b.Length;
+                }
+
+                // Removes at most the two entries just taken, so an odd count ends with a
+                // single-entry pass: 5 addresses are removed as 2, 2, 1. This empties the caller's
+                // list.
+                vListClientAddrSC.RemoveRange(0, c9d9760e596908de1fb7555a55bc09b61 < 2 ? c9d9760e596908de1fb7555a55bc09b61 : 2);
+
+                c9d9760e596908de1fb7555a55bc09b61 = c9d9760e596908de1fb7555a55bc09b61 - 2;
+                cfe3ffbd9a582b008fd9de38711bd8415 = cfe3ffbd9a582b008fd9de38711bd8415 - c4c4549f019a7ad28fd754b17729d6ac6;
+
+                // The buffer is cleared after every pass, so each address pair is written exactly
+                // once.
+                c35745bbd815461a19158150e3fd80338.Clear();
+
+                // Passes a remaining count rather than a percentage.
+                backgroundworker.ReportProgress(cfe3ffbd9a582b008fd9de38711bd8415);
+            }
+
+            if (c63f128e67dc16ea870cfdf418d24eda4 == 1)
+            {
+                List<vwRptGlobBillClientListSC> lcClients = vListClientListSC;
+                // The "/" in these formats is the current culture's date separator.
+                GetClientListbilled(lcClients, "Client List " + vTransactionSC.DFROMDATE.ToString("dd/MM/yyyy") + " to " + vTransactionSC.DTODATE.ToString("dd/MM/yyyy"));
+            }
+
+            if (!lbIsDos)
+            {
+                // The closing " |" line is added only for non-DOS output, after the billed client
+                // list.
+                c35745bbd815461a19158150e3fd80338.AppendLine(" |");
+            }
+
+            if (cd2b4816b89957a8daecb2f174e93fd30)
+            {
+                c6b9bb72ebfe15cbf321c6ef8792d642b = (new System.Text.UTF8Encoding(true)).GetBytes(c35745bbd815461a19158150e3fd80338.ToString());
+                vWriteStream.Write(c6b9bb72ebfe15cbf321c6ef8792d642b, 0, c6b9bb72ebfe15cbf321c6ef8792d642b.Length);
+                c4a221d5d30a753933aabdf726dc8ca4f = c6b9bb72ebfe15cbf321c6ef8792d642b.Length;
+            }
+
+            return lnSuccess;
+        }
+
+        #endregion Transaction Summary
+    }
+}

@@ -1,0 +1,251 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.IO;
+using System.Linq;
+using System.Text;
+using System.Windows.Documents;
+using DevExpress.XtraPrinting;
+using DevExpress.XtraPrintingLinks;
+using BelmeRa.Model;
+using DevExpress.XtraPrinting.DataNodes;
+using System.Windows.Forms;
+using BelmeRa.Model.Reports;
+using System.ComponentModel;
+
+namespace BelmeRa.Report
+{
+    public partial class PrintingHelper
+    {
+        /// <summary>
+        /// Returns null at once; the statement is built on the background worker and reported
+        /// through its events. vResult[0] and vResult[1] must hold these exact list types, or the
+        /// casts throw. RunWorkerAsync throws if the worker is still busy.
+        /// </summary>
+        public string ShowFinanceStSaveBox(List<object> vResult, Stream vStream, string vFilename, BelmeRa.Model.Reports.FinancialSC vFinancialSC)
+        {
+            ParametersFinance parameters = new ParametersFinance();
+            lcReportName = "Financial Statement";
+            parameters.ClientAddresses = (List<vwRptClientAddrSC>) vResult[0];
+            parameters.GlobalBillLedgers = (List<vwRptGlobBillLedgerSC>) vResult[1];
+            parameters.Financial = vFinancialSC;
+            c2610dec1e46408540ef687560e7468b7 = vFinancialSC.PAGESKIP;
+            cd2b4816b89957a8daecb2f174e93fd30 = vFinancialSC.REPORTOUTPUTTYPE == ReportOutputType.PDF;
+            IsPrintOldDosFormat = vFinancialSC.cprintolddosformat == "1" ? true : false;
+            lbIsDos = vFinancialSC.IsDosPrint;
+            // Lines written here get "#" in front outside DOS mode and nothing in DOS mode.
+            lcDosstr = lbIsDos == true ? "" : "#";
+            c72b9e1946caeb515bf52cb389b475ff9 = 0;
+            parameters.Stream = vStream;
+            backgroundworker.WorkerReportsProgress = true;
+            backgroundworker.WorkerSupportsCancellation = true;
+            backgroundworker.DoWork += new DoWorkEventHandler(backgroundworker_DoWork);
+            backgroundworker.ProgressChanged += new ProgressChangedEventHandler(backgroundworker_ProgressChanged);
+            backgroundworker.RunWorkerCompleted += new RunWorkerCompletedEventHandler(backgroundworker_RunWorkerCompleted);
+            backgroundworker.RunWorkerAsync(parameters);
+            return null;
+        }
+
+        private string FinanceStGetReportData(List<vwRptClientAddrSC> lstClientAddresses, List<vwRptTranAllSC> lstTransactionAlls, List<vwRptReportNoteSC> lstReportNote, List<vwRptBoHoldLedgerSC> lstBOHoldLedgers, List<vwRptGlobBillClientListSC> lstGlobbillclient, TransactionSC transaction)
+        {
+            string lcBdate = null;
+            string ReportFromDate = null;
+            string ReportToDate = null;
+            c4c4549f019a7ad28fd754b17729d6ac6 = 0;
+            c2e715e768cba8709693b0a7f3854172c = 66;
+            c473dbb0e2a996e7bb1d292e68734ba23 = string.Empty;
+            ceaa13c5d6ec52d4595474820c6258630 = string.Empty;
+            // -1 means the heading has not been written yet. Setting it to 0 keeps the heading to
+            // one per run.
+            if (c940085bd2eb632346fbeb6272527286a == -1)
+            {
+                c940085bd2eb632346fbeb6272527286a = 0;
+                c72b9e1946caeb515bf52cb389b475ff9 = 0;
+                if (lbIsDos == true)
+                {
+                    lcBdate = InitPageNormal;
+                    c35745bbd815461a19158150e3fd80338.AppendLine(lcBdate);
+                    c72b9e1946caeb515bf52cb389b475ff9 = c72b9e1946caeb515bf52cb389b475ff9 + 1;
+                    lcBdate = InitM;
+                    c35745bbd815461a19158150e3fd80338.AppendLine(lcBdate);
+                    c72b9e1946caeb515bf52cb389b475ff9 = c72b9e1946caeb515bf52cb389b475ff9 + 1;
+                    lcBdate = System.Environment.NewLine;
+                    c35745bbd815461a19158150e3fd80338.AppendLine(lcBdate);
+                    c72b9e1946caeb515bf52cb389b475ff9 = c72b9e1946caeb515bf52cb389b475ff9 + 1;
+                }
+                else
+                {
+                    // Right-aligns the title in a 90-character field, half of 180. The
+                    // 18-character title gets 72 leading spaces and ends at column 90.
+                    lcBdate = String.Format("{0," + ((180) / 2).ToString() + "}", "CLIENT LEDGER CARD");
+                    c35745bbd815461a19158150e3fd80338.AppendLine(lcBdate);
+                    c72b9e1946caeb515bf52cb389b475ff9 = c72b9e1946caeb515bf52cb389b475ff9 + 1;
+                }
+            }
+
+            CompanySC objCompany = transaction;
+            cf269e44f5b73753c5698c0146f9b7130 = objCompany.CADDRESS1;
+            c6bb01de1aa755f14bea88e0bacbc6554 = objCompany.CADDRESS2;
+            c4d68e2550f238dca013c784a8c14559c = objCompany.CADDRESS3;
+            string lcCity = objCompany.CCITY;
+            string lcState = objCompany.CSTATE;
+            string lcPin = objCompany.CPIN;
+            // Trim needs non-null city, state and pin. Example: "City ", "ST", "123456" become
+            // "City,ST-123456".
+            c23e1d5a572010e1762512c82726a6f7c = string.Format("{0},{1}-{2}", lcCity.Trim(), lcState.Trim(), lcPin.Trim());
+            // Each non-empty contact keeps a trailing ", ", so the joined line ends with ", "
+            // whenever any contact is present.
+            string contact1 = objCompany.CTELEPHONE.Trim() != "" ? "T:" + objCompany.CTELEPHONE.Trim() + ", " : "";
+            string contact2 = objCompany.CFAX.Trim() != "" ? "F:" + objCompany.CFAX.Trim() + ", " : "";
+            string contact3 = objCompany.CEMAIL.Trim() != "" ? "E:" + objCompany.CEMAIL.Trim() + ", " : "";
+            string contact4 = objCompany.CWEBSITE.Trim() != "" ? "W:" + objCompany.CWEBSITE.Trim() + ", " : "";
+            cd58b819de7d32e4d11d00d7e4c7b2846 = contact1+ contact2+ contact3 + contact4;
+
+            c093cd346d8a5c073691a110fbbeb2d0f = objCompany.CITPANNUMBER.Trim() != "" ? "PAN No. : " + objCompany.CITPANNUMBER + System.Environment.NewLine : "";
+            cb18d6beac41b2851a49f2620af744372 = "DP " + objCompany.CSTREGNUMBER.Trim() + System.Environment.NewLine;
+            // A date whose text is empty or equals the 1 Jan 1900 midnight text is left out. A
+            // CIN, when present, goes on its own line.
+            cb18d6beac41b2851a49f2620af744372 = cb18d6beac41b2851a49f2620af744372 + (Extensions.GetString(objCompany.DSTREGDDATE.Date).Trim() == string.Empty || Extensions.GetString(objCompany.DSTREGDDATE.Date).Trim() == "1/1/1900 12:00:00 AM" ? string.Empty : "Dt: " + Extensions.GetString(objCompany.DSTREGDDATE.Date).Trim()) + (objCompany.CCIN.Trim() != "" ? System.Environment.NewLine + "CIN : " + objCompany.CCIN.Trim() : "");
+            c12f65fbcd00ad5fe8070cc476a2918b0 = objCompany.CPREPRINTED == "1" ? true : false;
+            cbcca5abb8cb986c358b5fa6e2c11fe25 = objCompany.NREPORTTOP;
+            cf1e27a88c441d37702450d34ccc5f4ef = false;
+            ca8b2992cfb8cf9a3f17a3054dc421d70 = Company.Parameters.CPrintBranchName;
+            c2763363f0b124fdd9c831e033f1b0a0c = Company.Parameters.CPrintFamilyName;
+            // Replaces the page-skip value set from FinancialSC when the job started.
+            c2610dec1e46408540ef687560e7468b7 = transaction.PAGESKIP;
+            bool isGlob;
+            double LedgerBalance;
+            foreach (var clntaddress in lstClientAddresses)
+            {
+                ceaa13c5d6ec52d4595474820c6258630 = clntaddress.cClientBoId;
+
+                // PadRight only widens, so values longer than 30 stay longer.
+                c6dd280d96aae95446b327f80ae212958 = clntaddress.cClientAddress1.PadRight(30, ' ');
+                cdd5265e54ca862eeb21f05fb8416da55 = clntaddress.cClientAddress2.PadRight(30, ' ');
+                c4742bcefba181eeb38292f73b5de6fab = clntaddress.cClientAddress3.PadRight(30, ' ');
+                cfc401417d2b60e00251858aa1c3095a1 = clntaddress.cClientCityPin.PadRight(30, ' ');
+                c7311b9d88019e65a97b2d98fdbabc271 = clntaddress.cClientStateCountry.PadRight(30, ' ');
+                c3d8fb8d8545499bea619697a4854ad01 = string.Empty;
+                cf5042ccd483dda7c82a5d8f245a7cbd7 = string.Empty;
+                LedgerBalance = 0;
+
+                if (!string.IsNullOrEmpty(clntaddress.cClientPhoneFaxno.Trim()))
+                {
+                    c3d8fb8d8545499bea619697a4854ad01 = clntaddress.cClientPhoneFaxno;
+                }
+
+                if (!string.IsNullOrEmpty(clntaddress.cEmailAddress.Trim()))
+                {
+                    cf5042ccd483dda7c82a5d8f245a7cbd7 = "E-mail: " + clntaddress.cEmailAddress;
+                }
+
+                // Padding to 30 before Substring(0, 30) ensures exactly 30 characters, truncating
+                // or filling as needed. Example: "Main" and "001" give "Main - 001" plus trailing
+                // spaces to 30. Trim removes the name's padding, so only the code keeps its 10
+                // width.
+                c5d29ed72025a913137e360ac33e414a8 = (clntaddress.cBranchName.PadRight(30, ' ').Trim() + " - " + clntaddress.cBranchCode.PadRight(10, ' ')).PadRight(30, ' ').Substring(0, 30);
+                c718d8e10142ed8fb0fa03acba154f171 = clntaddress.cFamilyName.PadRight(30, ' ').Trim();
+                c473dbb0e2a996e7bb1d292e68734ba23 = clntaddress.cClientName.PadRight(30, ' ');
+                lbDigitalrecord = false;
+                c78f90228936ea3bba4db51c75e144e4d = clntaddress.cCustomerStatus.PadRight(20, ' ').Substring(0, 20);
+                cce1a1eedd80f1cce87b489211878f41f = clntaddress.cDpStatusDescription.PadRight(20, ' ').Substring(0, 20);
+                c51438b7548d4199ab6cac642610d2da5 = clntaddress.cCustomerSubStatus.PadRight(40, ' ').Substring(0, 40);
+                ce48dea5d0bfc7d92214ea95ce6fe81ac = "Sub Ststus: " + c51438b7548d4199ab6cac642610d2da5 + "Status: " + c78f90228936ea3bba4db51c75e144e4d + "(" + cce1a1eedd80f1cce87b489211878f41f;
+                c07d93ae7c5d0ee89f6875c93701eb422 = clntaddress.cClientShName.Trim();
+                cd990ef5e3e6bc896ae9f7d4c6281ca88 = clntaddress.cClientThName.Trim();
+                c4ef0eae435276faf714db2939ede5b40 = clntaddress.cguardianname.Trim();
+                // Example: short name "A", third name "B", guardian "C" give "A/B/c/o C". With no
+                // short name it is "B/c/o C".
+                c7c77581209e8bd8ffb7906c6517f5cca = c07d93ae7c5d0ee89f6875c93701eb422.Trim() + (c07d93ae7c5d0ee89f6875c93701eb422.Trim().Length > 0 ? "/" : string.Empty) + cd990ef5e3e6bc896ae9f7d4c6281ca88.Trim() + (c4ef0eae435276faf714db2939ede5b40.Trim().Length > 0 ? "/c/o " + c4ef0eae435276faf714db2939ede5b40.Trim() : string.Empty);
+                cdff5be3befbf0bb34360adc7f7577997 = clntaddress.ccustomercategory.Trim();
+                cf3138c044ca8a87ef54752edd8d7289a = clntaddress.cIxreVanCode.Trim();
+                // Only the PAN is checked for null. The other fields here are trimmed directly and
+                // must not be null.
+                c183110167c50575687027f3f25fcd50f = clntaddress.cClientItPan == null ? "NA" : clntaddress.cClientItPan.Trim();
+                lcReportName = "CLIENT ADDRESS LABELS";
+                c30b271f2567c37a5948eec52507125c8 = string.Empty;
+                isGlob = false;
+
+                // Splits the whole transaction list, not just this client's rows. The first list
+                // holds rows whose matured, con and hold quantities are all zero or below; the
+                // second holds every other row.
+                List<vwRptTranAllSC> TempTrxAll = lstTransactionAlls.Where(s => s.nmatBalQty <= 0 && s.nconBalQty <= 0 && s.nholdBalQty <= 0).ToList();
+                List<vwRptTranAllSC> TempTrxAll1 = lstTransactionAlls.Where(s => !(s.nmatBalQty <= 0 && s.nconBalQty <= 0 && s.nholdBalQty <= 0)).ToList();
+
+                // The balance comes from the first row of the first list, or else the second. A
+                // null NBAL counts as 0, and no rows leave it 0.
+                if (TempTrxAll.Count > 0)
+                {
+                    LedgerBalance = TempTrxAll.First().NBAL == null ? 0 : TempTrxAll.First().NBAL.Value;
+                }
+                else if (TempTrxAll1.Count > 0)
+                {
+                    LedgerBalance = TempTrxAll1.First().NBAL == null ? 0 : TempTrxAll1.First().NBAL.Value;
+
+                }
+
+                // Adds up, across all clients, the rows with some positive quantity.
+                c4c4549f019a7ad28fd754b17729d6ac6 += TempTrxAll1.Count;
+
+                ReportFromDate = Extensions.GetString(transaction.DFROMDATE);
+                ReportToDate = Extensions.GetString(transaction.DTODATE);
+
+                bool foundtran = false;
+                foundtran = LegacyBalanceFS(c30b271f2567c37a5948eec52507125c8, ReportFromDate, ReportToDate, TempTrxAll, TempTrxAll1, false, clntaddress.cClientBoId);
+
+                // Removes the first list's rows from the shared list, so the clients that follow
+                // no longer see them.
+                var RemoveRecordTrxAll = lstTransactionAlls.RemoveAll(delegate (vwRptTranAllSC s) { return TempTrxAll.Any(r => r == s); });
+
+                // Printed only when the transaction asks for it (NLedgerBalance == 1) and the
+                // balance is positive. A zero or negative balance prints nothing.
+                if (transaction.NLedgerBalance == 1 && LedgerBalance > 0)
+                {
+                    // The balance block needs 3 lines, so a new page header is written first if
+                    // those lines would pass the 66-line page.
+                    if (c72b9e1946caeb515bf52cb389b475ff9 + 3 > 66)
+                    {
+                        AddPageHeader(c30b271f2567c37a5948eec52507125c8, ReportFromDate, ReportToDate, isGlob, System.Environment.NewLine);
+                    }
+
+                    lcBdate = System.Environment.NewLine;
+                    c35745bbd815461a19158150e3fd80338.AppendLine(lcDosstr + lcBdate);
+                    // Only in DOS mode is the amount wrapped in the Init and release sequences.
+                    lcBdate = "Ledger Balance : " + (lbIsDos == true ? InitM + InitBold : "") + string.Format("{0}", LedgerBalance).Trim() + (lbIsDos == true ? InitBoldRelease + InitSmallPageHeader : "");
+                    c35745bbd815461a19158150e3fd80338.AppendLine(lcDosstr + lcBdate);
+                    lcBdate = string.Empty;
+                    c35745bbd815461a19158150e3fd80338.AppendLine(lcDosstr + lcBdate);
+                    c72b9e1946caeb515bf52cb389b475ff9 = c72b9e1946caeb515bf52cb389b475ff9 + 3;
+                }
+
+                // Notes are matched by BO id and written only when LegacyBalanceFS found a
+                // transaction.
+                var ReportNote = lstReportNote.Where(x => x.cstmtbocode == clntaddress.cClientBoId).ToList();
+
+                if (foundtran)
+                {
+                    ReportingNotes(clntaddress.cClientBoId
+                                 , ReportFromDate
+                                 , ReportToDate
+                                 , ReportnoteTran
+                                 , ReportNote
+                                 , "R");
+                }
+
+                var RemoveRecordTrxAll1 = lstTransactionAlls.RemoveAll(delegate (vwRptTranAllSC s) { return lstTransactionAlls.Any(r => r == s); });
+            }
+
+            if (c9d9760e596908de1fb7555a55bc09b61 <= 1185)
+            {
+                c350c0516ab17c90edd56361471174c51 = string.Empty;
+            }
+
+            if (c9d9760e596908de1fb7555a55bc09b61 <= 2 && c72b9e1946caeb515bf52cb389b475ff9 >= 0 && c72b9e1946caeb515bf52cb389b475ff9 < 70)
+            {
+                ReportFooter(0, 0);
+            }
+
+            return c35745bbd815461a19158150e3fd80338.ToString();
+        }
+    }
+}

@@ -1,0 +1,339 @@
+using BelmeRa.BLL;
+using BelmeRa.Model;
+using BelmeRa.Model.Reports;
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.IO;
+using System.Linq;
+using System.Text;
+using System.Windows;
+
+namespace BelmeRa.Report
+{
+    public partial class PrintingHelper
+    {
+        public int StartWritingFinance(
+          Stream vWriteStream,
+          List<vwRptClientAddrSC> vListClientAddrSC,
+          List<vwRptGlobBillLedgerSC> vListRptGlobBillLedgerSC,
+          FinancialSC vFinancialSC)
+        {
+            int errorCode = 0;
+            lbrundate = vFinancialSC.bRunDateRunTime;
+            UploadCounter = -1L;
+            pendingClientCount = vListClientAddrSC.Count;
+            // Copy taken before the loop, because the loop removes clients from the caller's list
+            // and the address listing still needs all of them.
+            List<vwRptClientAddrSC> vwRptClientAddrSCList = vListClientAddrSC.ToList<vwRptClientAddrSC>();
+            totalClient = vListRptGlobBillLedgerSC.Count;
+            while (vListClientAddrSC.Count > 0)
+            {
+                // The returned text is not used. Each batch's output builds up in UploadString and
+                // is written below.
+                string clientText = StartWritingFinance(vListClientAddrSC.Take<vwRptClientAddrSC>(2).ToList<vwRptClientAddrSC>(), vListRptGlobBillLedgerSC, vFinancialSC);
+                if (checkOnSize)
+                {
+                    // GetBytes does not emit a byte-order mark, even with the true argument, so no
+                    // mark is repeated between chunks.
+                    uploadBytes = new UTF8Encoding(true).GetBytes(UploadString.ToString());
+                    vWriteStream.Write(uploadBytes, 0, uploadBytes.Length);
+                    totalNumberOfBytes = uploadBytes.Length;
+                }
+
+                // Removes at most the two clients just printed. With an odd count the last batch
+                // holds one client, and pendingClientCount can drop to -1, which ends the loop
+                // because the list is empty.
+                vListClientAddrSC.RemoveRange(0, pendingClientCount < 2 ? pendingClientCount : 2);
+                pendingClientCount -= 2;
+
+                totalClient -= clientCount;
+
+                if (totalClient == Convert.ToInt32("44913"))
+                {
+                    UploadString.Clear();
+                }
+
+                // Cleared after each batch so the next batch does not write this text again.
+                UploadString.Clear();
+                // Progress counts down the ledger rows still to print.
+                backgroundworker.ReportProgress(totalClient);
+            }
+
+            long holdingBalanceCounter = 0;
+            string holdingBalanceName = string.Empty;
+            string holdingBalanceData = string.Empty;
+            if (vFinancialSC.IsClientList)
+            {
+                holdingBalanceData = string.Empty;
+                PrintingAddingHeaderFinanceOwnStyle(0, 0);
+                createLineFinanceCenteredText(ownStyleLineSize, Convert.ToString("BO CLIENT ADDRESS DETAILS  ") + vFinancialSC.DFROMDATE.ToString("dd/MM/yyyy") + " to " + vFinancialSC.DTODATE.ToString("dd/MM/yyyy"), true);
+
+                foreach (vwRptClientAddrSC item in vwRptClientAddrSCList)
+                {
+                    if (clientOnPageC + 7 > 66)
+                    {
+                        PrintingAddingHeaderFinanceOwnStyle(0, 0);
+                        createLineFinanceCenteredText(ownStyleLineSize, Convert.ToString("BO CLIENT ADDRESS DETAILS  ") + vFinancialSC.DFROMDATE.ToString("dd/MM/yyyy") + " to " + vFinancialSC.DTODATE.ToString("dd/MM/yyyy"), false);
+                    }
+
+                    holdingBalanceCounter++;
+
+                    // For a trimmed name longer than 26 characters, the text from index 25 onward
+                    // goes on the next address line, below the first 25 characters printed on the
+                    // first line. For example, a 30-character name shows characters 0 to 24 on the
+                    // first line and 25 to 29 below. Shorter names leave a blank 26-character
+                    // column.
+                    holdingBalanceName = item.cClientName.Trim().Length > 26 ? item.cClientName.PadLeft(item.cClientName.Trim().Length, ' ').Substring(25) : "".PadLeft(26, ' ');
+                    // The columns are fixed: an 8-wide counter, a right-aligned 16-wide BO id, a
+                    // 25-wide name and a 9-wide branch. Padding before Substring keeps short
+                    // values from throwing.
+                    holdingBalanceData = " " + Convert.ToString(holdingBalanceCounter).PadRight(8, ' ')
+                        + item.cClientBoId.PadLeft(16, ' ')
+                        + " " + item.cClientName.PadRight(26, ' ').Substring(0, 25)
+                        + " " + item.cBranchCode.PadRight(10, ' ').Substring(0, 9)
+                        + "   " + item.cClientAddress1.PadRight(15, ' ');
+                    UploadString.AppendLine(lcDosstr + holdingBalanceData);
+                    ++clientOnPageC;
+                    // Blank optional address lines are skipped. Trim throws on null, so these
+                    // fields must not be null.
+                    if (!string.IsNullOrEmpty(item.cClientAddress2.Trim()))
+                    {
+
+                        holdingBalanceData = lcIndent.PadRight(26, ' ')
+                            + holdingBalanceName.PadRight(49, ' ').Substring(0, 37)
+                            + item.cClientAddress2.PadRight(40, ' ');
+                        UploadString.AppendLine(lcDosstr + holdingBalanceData);
+                        ++clientOnPageC;
+                    }
+
+                    if (!string.IsNullOrEmpty(item.cClientAddress3.Trim()))
+                    {
+
+                        holdingBalanceData = lcIndent.PadRight(26, ' ')
+                            + holdingBalanceName.PadRight(49, ' ').Substring(0, 37)
+                            + item.cClientAddress3.PadRight(40, ' ');
+                        UploadString.AppendLine(lcDosstr + holdingBalanceData);
+                        ++clientOnPageC;
+                        holdingBalanceName = "".PadLeft(25, ' ');
+                    }
+
+                    if (!string.IsNullOrEmpty(item.cClientCityPin.Trim()))
+                    {
+
+                        holdingBalanceData = lcIndent.PadRight(26, ' ')
+                            + holdingBalanceName.PadRight(49, ' ').Substring(0, 37)
+                            + item.cClientCityPin.PadRight(40, ' ');
+                        UploadString.AppendLine(lcDosstr + holdingBalanceData);
+                        ++clientOnPageC;
+                        holdingBalanceName = "".PadLeft(25, ' ');
+                    }
+
+                    if (!string.IsNullOrEmpty(item.cClientStateCountry.Trim()))
+                    {
+
+                        holdingBalanceData = lcIndent.PadRight(26, ' ')
+                            + holdingBalanceName.PadRight(49, ' ').Substring(0, 37)
+                            + item.cClientStateCountry.PadRight(40, ' ');
+                        UploadString.AppendLine(lcDosstr + holdingBalanceData);
+                        ++clientOnPageC;
+                        holdingBalanceName = "".PadLeft(25, ' ');
+                    }
+                }
+            }
+
+            if (!lbIsDos)
+            {
+                UploadString.AppendLine("/* [Report Break] */ ");
+            }
+
+            if (checkOnSize)
+            {
+                uploadBytes = new UTF8Encoding(true).GetBytes(UploadString.ToString());
+                vWriteStream.Write(uploadBytes, 0, uploadBytes.Length);
+                totalNumberOfBytes = uploadBytes.Length;
+            }
+
+            return errorCode;
+        }
+
+        private string StartWritingFinance(
+      List<vwRptClientAddrSC> vListClientAddrSC,
+      List<vwRptGlobBillLedgerSC> vListRptGlobBillLedgerSC,
+      FinancialSC vFinancialSC)
+        {
+            string line = null;
+            string minStr = null;
+            string maxStr = null;
+            clientCount = 0;
+            peekLineSize = 66;
+            lcFinClientName = string.Empty;
+            lcCcode = string.Empty;
+            // The caller sets UploadCounter to -1, so the start-of-report preamble is written only
+            // in the first batch of a run.
+            if (UploadCounter == -1L)
+            {
+                UploadCounter = 0L;
+                clientOnPageC = 0;
+                // DOS output starts with the printer init strings, then a blank 136-character
+                // line.
+                if (lbIsDos)
+                {
+                    line = InitPageNormal;
+                    UploadString.AppendLine(line);
+                    ++clientOnPageC;
+                    line = InitM;
+                    UploadString.AppendLine(line);
+                    ++clientOnPageC;
+                    line = "".PadLeft(136, ' ');
+                    UploadString.AppendLine(line);
+                    ++clientOnPageC;
+                }
+                else
+                {
+                    // Non-DOS output marks the report start. The matching break marker is added at
+                    // the end of the report.
+                    line = "[Report Start][Landscape]";
+                    UploadString.AppendLine(line);
+                    ++clientOnPageC;
+                }
+            }
+
+            lcCompAddress1 = vFinancialSC.CADDRESS1;
+            lcCompAddress2 = vFinancialSC.CADDRESS2;
+            lcCompAddress3 = vFinancialSC.CADDRESS3;
+            lcCompCityStatePin = string.Format("{0}, {1} - {2}", vFinancialSC.CCITY.Trim(), (object)vFinancialSC.CSTATE.Trim(), (object)vFinancialSC.CPIN.Trim());
+            PrintingHelper printingHelper1 = this;
+            string str1;
+            if (!(vFinancialSC.CTELEPHONE.Trim() != ""))
+                str1 = "";
+            else
+                str1 = " Tel:" + vFinancialSC.CTELEPHONE.Trim() + "  ";
+            string str2;
+            if (!(vFinancialSC.CFAX.Trim() != ""))
+            {
+                str2 = "";
+            }
+            else
+                str2 = " Fax:" + vFinancialSC.CFAX.Trim() + "  ";
+            string str3;
+            if (!(vFinancialSC.CEMAIL.Trim() != ""))
+            {
+                str3 = "";
+            }
+            else
+                str3 = " E-mail:" + vFinancialSC.CEMAIL.Trim() + "  ";
+            // Only non-empty contact parts are included, and each is followed by two spaces.
+            string str4 = str1 + str2 + str3 + (vFinancialSC.CWEBSITE.Trim() != "" ? " Website:" + vFinancialSC.CWEBSITE.Trim() + "  " : "");
+            printingHelper1.lcFinCommunication = str4;
+            lcCompPan = vFinancialSC.CITPANNUMBER.Trim() != "" ? " PAN:" + vFinancialSC.CITPANNUMBER + "," : "";
+            PrintingHelper printingHelper2 = this;
+            string str5 = " TIN:" + vFinancialSC.CSTREGNUMBER.Trim() + ",";
+            // The registration date is left out when it is blank or "00-00-0000".
+            string str6 = !(vFinancialSC.DSTREGDDATE.Date.GetString().Trim() == string.Empty) && !(vFinancialSC.DSTREGDDATE.Date.GetString().Trim() == "00-00-0000") ? "   DT: " + vFinancialSC.DSTREGDDATE.Date.GetString().Trim() : string.Empty;
+            printingHelper2.lcFinTinValue = str5 + str6 + (vFinancialSC.CCIN.Trim() != "" ? "    CIN:" + vFinancialSC.CCIN.Trim() : "");
+            lbPreStamped = vFinancialSC.CPREPRINTED == "YES";
+            peekLineSizeMax = vFinancialSC.NREPORTTOP;
+            lbIsDigiSign = false;
+            lbIsClientBranch = Company.Parameters.CPrintBranchName;
+            lbPrintFamilyName = Company.Parameters.CPrintFamilyName;
+            lcPagePerHolder = vFinancialSC.PAGESKIP;
+            bool clientFlag;
+            using (List<vwRptClientAddrSC>.Enumerator enumerator1 = vListClientAddrSC.GetEnumerator())
+            {
+                while (enumerator1.MoveNext())
+                {
+                    PrintingHelper.ClientLedgerFilter clientFilter = new PrintingHelper.ClientLedgerFilter();
+                    clientFilter.Client = enumerator1.Current;
+
+                    lcCcode = clientFilter.Client.cClientBoId;
+                    lcFinCad1 = clientFilter.Client.cClientAddress1.PadRight(30, ' ');
+                    lcFinCad2 = clientFilter.Client.cClientAddress2.PadRight(30, ' ');
+                    lcFinCad3 = clientFilter.Client.cClientAddress3.PadRight(30, ' ');
+                    lcFinCCity = clientFilter.Client.cClientCityPin.PadRight(30, ' ');
+                    lcFinCState = clientFilter.Client.cClientStateCountry.PadRight(30, ' ');
+                    lcFinPhone = string.Empty;
+                    lcFinEmail = string.Empty;
+                    if (!string.IsNullOrEmpty(clientFilter.Client.cClientPhoneFaxno.Trim()))
+                        lcFinPhone = clientFilter.Client.cClientPhoneFaxno;
+                    if (!string.IsNullOrEmpty(clientFilter.Client.cEmailAddress.Trim()))
+                        lcFinEmail = " E-mail :" + clientFilter.Client.cEmailAddress;
+                    // The branch name and the id are cut to 30 characters together, so a long
+                    // branch name can push the id out of the field.
+                    lcFinBranch = (clientFilter.Client.cBranchName.PadRight(30, ' ').Trim() + "   Branch Id :" + clientFilter.Client.cBranchCode.PadRight(10, ' ')).PadRight(30, ' ').Substring(0, 30);
+                    lcFinFamily = clientFilter.Client.cFamilyName.PadRight(30, ' ').Trim();
+                    lcFinClientName = clientFilter.Client.cClientName.PadRight(30, ' ');
+                    lcFinPan = clientFilter.Client.cClientItPan.PadRight(30, ' ');
+                    lbDigitalrecord = false;
+                    // Status fields are padded and cut to fixed widths, which keeps the status
+                    // line aligned.
+                    lcStatus = clientFilter.Client.cCustomerStatus.PadRight(20, ' ').Substring(0, 20);
+                    lcDp1status = clientFilter.Client.cDpStatusDescription.PadRight(20, ' ').Substring(0, 20);
+                    lcsubStatus = clientFilter.Client.cCustomerSubStatus.PadRight(40, ' ').Substring(0, 40);
+                    lcHoldDesc = " Status : " + lcsubStatus + "  Demat Type :" + lcStatus + "  Account Type :" + lcDp1status;
+                    lcClientNameShTh = clientFilter.Client.cClientShName.Trim();
+                    lctoNameTh = clientFilter.Client.cClientThName.Trim();
+                    lcguardianNameTh = clientFilter.Client.cguardianname.Trim();
+                    // Optional name parts are joined with single spaces and never leave a leading
+                    // or doubled space.
+                    lcFinNamealltogether = lcClientNameShTh.Trim() + (lcClientNameShTh.Trim().Length > 0 ? " " : string.Empty) + lctoNameTh.Trim() + (lcguardianNameTh.Trim().Length > 0 ? " " + lcguardianNameTh.Trim() : string.Empty);
+                    lcccategorytype = clientFilter.Client.ccustomercategory.Trim();
+                    lcIxreVanCode = clientFilter.Client.cIxreVanCode.Trim();
+                    lcFinPan = clientFilter.Client.cClientItPan.Trim();
+                    lcReportName = string.Empty;
+                    lcClientRemark = string.Empty;
+                    clientFlag = false;
+                    // Materialised with ToList so the RemoveAll below cannot change the rows while
+                    // they are being printed.
+                    List<vwRptGlobBillLedgerSC> list = vListRptGlobBillLedgerSC.Where<vwRptGlobBillLedgerSC>(new Func<vwRptGlobBillLedgerSC, bool>(clientFilter.IsClientLedger)).ToList<vwRptGlobBillLedgerSC>();
+                    minStr = vFinancialSC.DFROMDATE.GetString();
+                    maxStr = vFinancialSC.DTODATE.GetString();
+                    // clientCount counts ledger rows, not clients. The caller subtracts it from
+                    // totalClient, which also counts ledger rows.
+                    clientCount += list.Count;
+                    PrintingForClientList(lcClientRemark, !string.IsNullOrWhiteSpace(vFinancialSC.CSpecialNote) ? vFinancialSC.CSpecialNote.Trim() : string.Empty, minStr, maxStr, list, clientFlag, clientFilter.Client.cClientBoId, "y");
+                    // Removes the rows that IsProcessedLedger matches, so later batches filter a
+                    // shrinking list. This also empties the caller's ledger list as the run
+                    // proceeds.
+                    vListRptGlobBillLedgerSC.RemoveAll(new Predicate<vwRptGlobBillLedgerSC>(clientFilter.IsProcessedLedger));
+                }
+            }
+
+            if (pendingClientCount <= 1185)
+                lbIsClosingBalance = string.Empty;
+
+            // pendingClientCount has not been reduced yet, so a value of 2 or less means this is
+            // the final batch.
+            if (pendingClientCount <= 2 && clientOnPageC >= 0 && clientOnPageC < Convert.ToInt32("70"))
+            {
+                PrintingAddingHeaderFinanceOwnStyle(0, 0);
+            }
+
+            return UploadString.ToString();
+        }
+
+
+        private void bw_this_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
+        {
+            if (e.Cancelled)
+            {
+                MessageBox.Show(Convert.ToString("Operation cancelled!"));
+            }
+            else if (e.Error != null)
+            {
+                MessageBox.Show(Convert.ToString("Error - Operation cacelled!") + e.Error.Message);
+            }
+
+            // The worker's result is a Stream only when checkOnSize is set. It is disposed here on
+            // every outcome, including cancellation and error.
+            if (checkOnSize)
+            {
+                ((Stream)e.Result).Dispose();
+            }
+            else
+            {
+                List<UploadList> result = (List<UploadList>)e.Result;
+            }
+        }
+    }
+}

@@ -1,0 +1,272 @@
+#region Using Directives
+
+using DevExpress.XtraReports.UI;
+
+using System;
+using System.Drawing;
+using System.Data;
+using DevExpress.XtraPrinting;
+using System.Collections.Generic;
+using BelmeRa.Model;
+using BelmeRa.Model.Reports;
+using System.Linq;
+using BelmeRa.Report.Helper;
+
+#endregion
+
+namespace BelmeRa.Report.Rpt.MainReports.ClientWiseDetails
+{
+    public partial class RptClientTransactionSt : DevExpress.XtraReports.UI.XtraReport
+    {
+        /// <summary>
+        /// Picks the output from REPORTOUTPUTTYPE. The Pdf path exports files itself and never
+        /// calls base.CreateDocument. Excel goes through ExportExcelMethod, while CSV and Email
+        /// build the document through the base class. Any failure reaches the caller as a
+        /// FaultException.
+        /// </summary>
+        public override void CreateDocument(bool buildPagesInBackground)
+        {
+            try
+            {
+                var company = Parameters["pCompanyInformation"].Value as TransactionSC;
+                // Later exports, data source swaps and page clearing all go through this field, so
+                // it must point at this report before the Pdf branch runs.
+                cde4feb2fe15591f7a03289351d371a20 = this;
+
+                if (Convert.ToString(Parameters["pIsMulComMergPDF"].Value) == "N")
+                {
+                    // The logo position, zoom and the width of the neighbouring control are
+                    // adjusted only for this NDPID. The logo is assigned afterwards in every "N"
+                    // case.
+                    if (company.NDPID == 48800)
+                    {
+                        c1fbed381df310f58e2ea3560f5fe74b9.LocationFloat = new DevExpress.Utils.PointFloat(600.1456F, 0F);
+                        c1fbed381df310f58e2ea3560f5fe74b9.SizeF = new System.Drawing.SizeF(185.4995F, 61F);
+                        c1fbed381df310f58e2ea3560f5fe74b9.Sizing = DevExpress.XtraPrinting.ImageSizeMode.ZoomImage;
+
+                        c7a3802da817e5b443b666608929a683a.SizeF = new System.Drawing.SizeF(577.8425F, 20.00002F);
+                    }
+
+                    c1fbed381df310f58e2ea3560f5fe74b9.ImageUrl = MainMDI.GetCompanyLogoFullName;
+                }
+                else
+                {
+                    // In merged multi-company output the header values, one control and the logo
+                    // are blanked.
+                    this.c75d60162409d2509ad520435a244d0f4.Value = string.Empty;
+                    this.ca4a01a21d685b24c51e8a01a1ffd9b26.Value = string.Empty;
+                    this.cc0860c59e26b6de6db0b50496f8850b1.Value = string.Empty;
+                    this.c3706920c80fb2f80e05e40f450056c3e.Value = string.Empty;
+                    this.c19dceced3f2eecb0a326bd0b886b5ba5.Value = string.Empty;
+                    this.caa2c2ccd4ef6a38ee59eafb76fb22eb3.Value = string.Empty;
+                    this.cf074ad157f2b69571f15b656ab55d097.Value = string.Empty;
+                    this.c3081972d2891c73ae0cbcfd85ea9a6fe.Value = string.Empty;
+                    cda72e706aec99255c2e4920b3e363217.Visible = false;
+                    c1fbed381df310f58e2ea3560f5fe74b9.ImageUrl = null;
+                    // The top band height changes only for a positive pTopMargin. Zero or a
+                    // negative value keeps the designed height.
+                    if (Convert.ToInt32(Parameters["pTopMargin"].Value) > 0)
+                    {
+                        c7957908eb7ab32b6ad9b385edf7b4f54.HeightF = Convert.ToInt32(Parameters["pTopMargin"].Value);
+                    }
+                }
+
+                if (!Convert.ToBoolean(Parameters["pIsNSDLHeader"].Value))
+                {
+                    c2ef3922a08d8fe6199373ada12f56d88.Text = string.Empty;
+                    c22907b56f05123b6b971dde6eb5f1f4d.Visible = false;
+                    c547d46e47a6003aa39155bd49ead98ef.Text = string.Empty;
+                    c743758605404d0010052e612adf202de.Visible = false;
+                }
+
+                if (Parameters["pIsClientwisePDF"].Value.ToString() == "Y")
+                {
+                    if (((ReportBaseSC)company).REPORTOUTPUTTYPE == ReportOutputType.ExcelXLSX)
+                    {
+                        c1bd4b1200037ac522b2645aef2718da9.Text = string.Empty;
+                    }
+                }
+
+                if (Parameters["pOutputType"].Value.ToString() == "Y")
+                {
+
+                    // With "Y" the amount shows two decimals, so 12.5 prints as 12.50. Otherwise
+                    // the raw value is shown.
+                    c269800b4fdb067e2618a7957d2aae32d.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
+                                        new DevExpress.XtraReports.UI.XRBinding("Text", null, "CAMOUNTORQTY", "{0:0.00}")});
+                    c70bc8d0f1c3c6628495effb25d2db491.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
+                                        new DevExpress.XtraReports.UI.XRBinding("Text", null, "CAMOUNTORQTY", "{0:0.00}")});
+
+                }
+                else
+                {
+                    c269800b4fdb067e2618a7957d2aae32d.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
+                                        new DevExpress.XtraReports.UI.XRBinding("Text", null, "CAMOUNTORQTY", null)});
+                    c70bc8d0f1c3c6628495effb25d2db491.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
+                                        new DevExpress.XtraReports.UI.XRBinding("Text", null, "CAMOUNTORQTY", null)});
+                }
+
+                // The breakdown balance is bound only when the flag is exactly 1.
+                if (Convert.ToInt32(Parameters["pIsbifurcatedSummary"].Value) == 1)
+                {
+                    c7cde281212eed5127417d462f02dbc14.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
+                                        new DevExpress.XtraReports.UI.XRBinding("Text", null, "pComBreakdownBalance", null)});
+                }
+
+                if (Parameters["pIsNorminee"].Value.ToString() == "N")
+                {
+                    c2a4928ebaf871ade57dded5baa1c89e7.Visible = false;
+                    c2873b22f86c1601aa6a1d86c976751ad.Visible = false;
+                }
+                else
+                {
+                    c2a4928ebaf871ade57dded5baa1c89e7.Visible = true;
+                    c2873b22f86c1601aa6a1d86c976751ad.Visible = true;
+                }
+
+                if (Parameters["pIsSingleClient"].Value.ToString() == "N")
+                {
+                    cd49eeeaefba6680ae9b74a5e570e75f3.Visible = false;
+                    c8e344dfc2fb1a1e234a3f1f3b9a84ab6.Visible = false;
+                }
+                else
+                {
+                    cd49eeeaefba6680ae9b74a5e570e75f3.Visible = true;
+                    c8e344dfc2fb1a1e234a3f1f3b9a84ab6.Visible = true;
+                }
+
+                // Text is nulled and suppressed only when both flags are "N". The controls are
+                // already hidden by the checks above.
+                if (Parameters["pIsSingleClient"].Value.ToString() == "N")
+                {
+                    if (Parameters["pIsNorminee"].Value.ToString() == "N")
+                    {
+                        c2a4928ebaf871ade57dded5baa1c89e7.Text = null;
+                        c2873b22f86c1601aa6a1d86c976751ad.Text = null;
+                        c2a4928ebaf871ade57dded5baa1c89e7.ProcessNullValues = ValueSuppressType.Suppress;
+                        c2873b22f86c1601aa6a1d86c976751ad.ProcessNullValues = ValueSuppressType.Suppress;
+
+                        this.cd49eeeaefba6680ae9b74a5e570e75f3.Text = null;
+                        this.c8e344dfc2fb1a1e234a3f1f3b9a84ab6.Text = null;
+                        this.cd49eeeaefba6680ae9b74a5e570e75f3.ProcessNullValues = ValueSuppressType.Suppress;
+                        this.c8e344dfc2fb1a1e234a3f1f3b9a84ab6.ProcessNullValues = ValueSuppressType.Suppress;
+                    }
+                }
+
+                if (((ReportBaseSC)company).REPORTOUTPUTTYPE == ReportOutputType.Pdf)
+                {
+
+                    if (!((ReportBaseSC)company).ISCLIENTWISEPDF)
+                    {
+
+                        // One combined file named "<POutputPath>\<pFileName>_B.pdf".
+                        string outputFileName = string.Format(@"{0}\{1}_B.pdf", this.cde4feb2fe15591f7a03289351d371a20.Parameters["POutputPath"].Value, this.cde4feb2fe15591f7a03289351d371a20.Parameters["pFileName"].Value);
+                        this.cde4feb2fe15591f7a03289351d371a20.ExportToPdf(outputFileName, (PdfExportOptions)null);
+                    }
+                    else
+                    {
+                        // A DataSource that is not a List<ReportTranSC> leaves this null, and the
+                        // loop below then fails with an exception that is rethrown as a
+                        // FaultException.
+                        this.c2495883d6dd461e00e25936c6b95e9b8 = this.cde4feb2fe15591f7a03289351d371a20.DataSource as List<ReportTranSC>;
+
+                        string cdslRegNo = Convert.ToString(this.cde4feb2fe15591f7a03289351d371a20.Parameters["pFileName"].Value);
+                        // Computed once, so every master record from this run lands in the same
+                        // timestamped file.
+                        string cdslRegNoDigi = string.Format(@"{0:ddMMMyy_hhmmss}.txt", DateTime.Now);
+
+                        string dpId = Convert.ToString(this.cde4feb2fe15591f7a03289351d371a20.Parameters["pClientId"].Value);
+
+                        // Keeps one row per CCLIENTBOID, namely the one with the lowest numeric
+                        // LID, so each account gets exactly one file. LIDs "10" and "9" sort as 9
+                        // then 10, not as text. A non-numeric LID makes Convert.ToInt32 throw.
+                        foreach (ReportTranSC singleTran in this.c2495883d6dd461e00e25936c6b95e9b8.OrderBy(r => Convert.ToInt32(r.LID)).GroupBy(r => r.CCLIENTBOID).Select(r => r.First()).ToList())
+                        {
+
+                            List<ReportTranSC> filterdRTSummary = this.c2495883d6dd461e00e25936c6b95e9b8.Where(rt => rt.CCLIENTBOID == singleTran.CCLIENTBOID).ToList();
+                            if (filterdRTSummary != null)
+                            {
+                                if (filterdRTSummary.Count > 0)
+                                {
+
+
+                                    // DataMember is cleared along with DataSource so the new
+                                    // per-account list binds without a leftover member path.
+                                    cde4feb2fe15591f7a03289351d371a20.DataMember = null;
+                                    cde4feb2fe15591f7a03289351d371a20.DataSource = null;
+
+                                    cde4feb2fe15591f7a03289351d371a20.DataSource = filterdRTSummary;
+
+                                    // For dpId "12" and BOID "345" this gives "12_345.pdf".
+                                    string outputFileName = string.Format(@"{0}_{1}.pdf", dpId, singleTran.CCLIENTBOID);
+                                    // Only goes into the master record. Its extension follows the
+                                    // configured output type, not the PDF actually written.
+                                    string outputFileName2 = string.Format(@"{0}_{1}.{2}", dpId, singleTran.CCLIENTBOID, Convert.ToString(BelmeRa.Report.Helper.ReportHelper.GetReportOutputType()).ToLowerInvariant());
+
+
+                                    this.cde4feb2fe15591f7a03289351d371a20.ExportToPdf(outputFileName, (PdfExportOptions)null);
+
+
+                                    bool isSucessUNIX = false;
+
+                                    isSucessUNIX = BelmeRa.Report.Helper.ReportFileHelper.WriteFileForDigital(outputFileName, cdslRegNo, dpId + ".txt", null);
+
+
+                                    if (Convert.ToBoolean(Parameters["pStatementMaster"].Value))
+                                    {
+                                        string keyFieldsMasterInfo = string.Empty;
+
+                                        // Pipe-delimited record that starts with "0" and ends with
+                                        // "0|IND|". Name, e-mail, city/PIN and state/country are
+                                        // trimmed, so a null in any of them throws. Address lines
+                                        // are written as they are.
+                                        keyFieldsMasterInfo = string.Format(@"0|{0}|{1}|{2}", singleTran.CCLIENTBOID, singleTran.CCLIENTNAME.Trim(), singleTran.CEMAILADDRESSORIGINAL.Trim());
+
+                                        keyFieldsMasterInfo = string.Format(@"{0}|{1}|{2}", keyFieldsMasterInfo, outputFileName2, singleTran.CCLIENTADDRESS1);
+                                        keyFieldsMasterInfo = string.Format(@"{0}|{1}|{2}|{3}", keyFieldsMasterInfo, singleTran.CCLIENTADDRESS2, singleTran.CCLIENTADDRESS3, singleTran.CCLIENTCITYPIN.Trim());
+                                        keyFieldsMasterInfo = string.Format(@"{0}|{1}|{2}", keyFieldsMasterInfo, singleTran.CCLIENTSTATECOUNTRY.Trim(), "0" + "|" + "IND" + "|");
+
+                                        BelmeRa.Report.Helper.ReportFileHelper.WriteFileForDigital(keyFieldsMasterInfo, cdslRegNoDigi, dpId + ".txt", null);
+                                    }
+
+                                    // Drops the pages built for this account so the next export
+                                    // does not carry them over.
+                                    cde4feb2fe15591f7a03289351d371a20.Pages.Clear();
+                                }
+                            }
+                        }
+                    }
+
+
+                }
+
+                else if (((ReportBaseSC)company).REPORTOUTPUTTYPE == ReportOutputType.ExcelXLSX)
+                {
+                    ExportExcelMethod();
+                }
+                else if (((ReportBaseSC)company).REPORTOUTPUTTYPE == ReportOutputType.CSV)
+                {
+                    base.CreateDocument(false);
+                }
+
+                // A separate if rather than else-if. Only the Email type reaches it and uses the
+                // caller's background-build choice.
+                if (((ReportBaseSC)company).REPORTOUTPUTTYPE == ReportOutputType.Email)
+                {
+                    base.CreateDocument(buildPagesInBackground);
+                }
+            }
+            catch (CustomException ex)
+            {
+                // Only the CustomException header is passed on, prefixed. Other exceptions pass
+                // their full ToString text, stack trace included.
+                throw new System.ServiceModel.FaultException("Client Ledger :-" + ex.FaultDetail.Header);
+            }
+            catch (Exception ex)
+            {
+                throw new System.ServiceModel.FaultException(string.Empty + ex);
+            }
+
+        }
+    }
+}

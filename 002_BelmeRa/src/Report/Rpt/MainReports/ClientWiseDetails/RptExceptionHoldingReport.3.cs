@@ -1,0 +1,164 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Linq;
+using System.Windows.Forms;
+using DevExpress.Utils;
+using DevExpress.XtraPrinting;
+using DevExpress.XtraReports.UI;
+using BelmeRa.Model.Entity;
+using BelmeRa.Model.Reports;
+using System.ComponentModel.DataAnnotations;
+using BelmeRa.Report.MainReports;
+using BelmeRa.Report.SubReports;
+using BelmeRa.Model.Common;
+using BelmeRa.Report.Helper;
+using Newtonsoft.Json;
+using BelmeRa.Model;
+
+namespace BelmeRa.Report.Rpt.MainReports.ClientWiseDetails
+{
+    public partial class RptExceptionHoldingReport : DevExpress.XtraReports.UI.XtraReport
+    {
+        /// <summary>
+        /// Signs one report per distinct client BO ID and adds a mail record for each to the
+        /// access's DIGITALSIGNTXT.csv. Any failure is rethrown as a plain Exception that keeps
+        /// only the message.
+        /// </summary>
+        private void ExportClientWiseSignedReports()
+        {
+            try
+            {
+                this.c63211af859caded7a8a2483b5041ad44 = base.DataSource as List<ExceptionHoldTransSC>;
+                List<string> list = new List<string>();
+                string accessName = Convert.ToString(base.Parameters["pAccess"].Value);
+                // Grouping keeps the order of first appearance, so clients are handled in
+                // firm-number order and each client's first row supplies its name, e-mail and PAN.
+                List<ExceptionHoldTransSC> list2 = (from item in this.c63211af859caded7a8a2483b5041ad44 orderby item.NFIRMNUMBER
+                                                    group item by item.CCLIENTBOID into clientGroup
+                                                    select clientGroup.FirstOrDefault<ExceptionHoldTransSC>()).ToList<ExceptionHoldTransSC>();
+                // Built once, so every record written in this run carries the same value.
+                string text = string.Format("D{0}", DateTime.Now);
+                list.Add(text + ".csv");
+                foreach (ExceptionHoldTransSC cCLIENTBOID in list2)
+                {
+                    // Only this client's rows are passed to signing, so each file holds one
+                    // client's data.
+                    List<ExceptionHoldTransSC> list3 = (from item in this.c63211af859caded7a8a2483b5041ad44
+                                                        where item.CCLIENTBOID == cCLIENTBOID.CCLIENTBOID
+                                                        select item).ToList<ExceptionHoldTransSC>();
+                    if (list3 != null && list3.Count > 0)
+                    {
+                        string password = string.Empty;
+                        password = string.Format("s{0}", accessName);
+                        // If the output type is Pdf, access "ABC" and client "1201" give
+                        // "ABC_1201.pdf".
+                        string outputSignedFileName = string.Format("{0}_{1}.{2}", accessName, cCLIENTBOID.CCLIENTBOID, Convert.ToString(ReportHelper.GetReportOutputType()).ToLowerInvariant());
+                        list.Add(string.Format("{0}_{1}.txt", cCLIENTBOID.CCLIENTBOID, Convert.ToString(ReportHelper.GetReportOutputType()).ToLowerInvariant()));
+                        password = string.Format("{0}_{1}.{2}", password, cCLIENTBOID.CCLIENTBOID, Convert.ToString(ReportHelper.GetReportOutputType()).ToLowerInvariant());
+                        PdfExportOptions options = base.ExportOptions.Pdf;
+                        string cpassword = string.Empty;
+                        // pPassword 0 keeps the options as they are, 1 uses the BO ID, 3 uses the
+                        // PAN and 2 passes null options. The options object belongs to the report,
+                        // so a password set for one client stays for later clients unless it is
+                        // overwritten.
+                        if (Convert.ToInt32(base.Parameters["pPassword"].Value) != 0)
+                        {
+                            if (Convert.ToInt32(base.Parameters["pPassword"].Value) == 1)
+                            {
+                                cpassword = cCLIENTBOID.CCLIENTBOID;
+                            }
+                            else if (Convert.ToInt32(base.Parameters["pPassword"].Value) == 2)
+                            {
+                                options = null;
+                            }
+                            else if (Convert.ToInt32(base.Parameters["pPassword"].Value) == 3)
+                            {
+                                cpassword = cCLIENTBOID.CITPANNUMBER;
+                            }
+                            // An empty value leaves the options unchanged, which also keeps the
+                            // null options of choice 2 from being used.
+                            if (!string.IsNullOrEmpty(cpassword))
+                            {
+                                options.PasswordSecurityOptions.OpenPassword = cpassword;
+                            }
+                        }
+                        ReportHelper.CreateDigitalSignature(this, outputSignedFileName, options, list3);
+                        string digididata = string.Empty;
+                        digididata = string.Format("NEWNSDLCDSL.REP.{0}.{1}.{2}.", Convert.ToString(cCLIENTBOID.NFIRMNUMBER).Trim(), cCLIENTBOID.CFINANCIALYEAR, cCLIENTBOID.CCLIENTBOID);
+                        string str2 = "Dear Sir/Madam,";
+                        string str3 = digididata;
+                        // ToString puts the culture's date separator in place of "/", so the fixed
+                        // offsets 0, 3 and 6 need a one-character separator.
+                        string[] value = new string[]
+                        {
+                            DateTime.Now.ToString("dd/MM/yyyy").Substring(0, 2),
+                            "/",
+                            DateTime.Now.ToString("dd/MM/yyyy").Substring(3, 2),
+                            "/",
+                            DateTime.Now.ToString("dd/MM/yyyy").Substring(6, 4)
+                        };
+                        digididata = string.Format(str2, str3, cCLIENTBOID.CCLIENTNAME.Trim(), string.Concat(value));
+                        // Trim throws if CC, BCC, e-mail or name is null.
+                        digididata = string.Format("{0}Enclosed {1} Report based on Data as on {2}. EMAIL CC - {3}", new object[]
+                        {
+                            digididata,
+                            password,
+                            string.Empty,
+                            cCLIENTBOID.CEMAILADDRESSCC.Trim()
+                        });
+                        digididata = string.Format("{0} EMAIL BCC - {1} {2} | PAN : {3} | BO DP ID : {4}.", new object[]
+                        {
+                            digididata,
+                            cCLIENTBOID.CEMAILADDRESSBCC.Trim(),
+                            cCLIENTBOID.CEMAILADDRESS.Trim(),
+                            cCLIENTBOID.CITPANNUMBER,
+                            cCLIENTBOID.CBRANCHCODE
+                        });
+                        bool flag = ReportFileHelper.WriteFileForDigital(digididata, text, accessName + "DIGITALSIGNTXT.csv", null);
+                    }
+                }
+            }
+            catch (Exception ex)
+            {
+                throw new Exception(ex.Message);
+            }
+        }
+
+        private void InactiveQtyCell_BeforePrint(object sender, CancelEventArgs e)
+        {
+            // When pSecurities is not 1, the cell's visibility is left unchanged.
+            if (Convert.ToInt32(base.Parameters["pSecurities"].Value) == 1)
+            {
+                if (!string.IsNullOrWhiteSpace(this.c0d939705fc6c7bcd03a1b138d0ca8be0.Text))
+                {
+                    if (Convert.ToDouble(this.c0d939705fc6c7bcd03a1b138d0ca8be0.Text) > 0.0)
+                    {
+                        this.c6194783fb1ee401f30db55793e2a2f6b.Text = string.Format("***Cum.Inactive Qty =  {0}" , this.c0d939705fc6c7bcd03a1b138d0ca8be0.Text);
+                        XRTableCell xrtableCell = this.c6194783fb1ee401f30db55793e2a2f6b;
+                        // A quantity of "150" gives "***Cum.Inactive Qty =  150***Sec Count - Cum
+                        // Qty Inactive***".
+                        xrtableCell.Text += "***Sec Count - Cum Qty Inactive***";
+                        this.c6194783fb1ee401f30db55793e2a2f6b.Visible = true;
+                        return;
+                    }
+                    this.c6194783fb1ee401f30db55793e2a2f6b.Visible = false;
+                    return;
+                }
+                this.c6194783fb1ee401f30db55793e2a2f6b.Visible = false;
+            }
+        }
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing)
+            {
+                if (this.c63c51f49e41b880b4dc94e9bced58900 != null)
+                {
+                    this.c63c51f49e41b880b4dc94e9bced58900.Dispose();
+                }
+            }
+            base.Dispose(disposing);
+        }
+    }
+}

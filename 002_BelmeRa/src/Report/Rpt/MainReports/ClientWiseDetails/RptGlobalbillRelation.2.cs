@@ -1,0 +1,315 @@
+using System;
+using System.ComponentModel;
+using System.Data;
+using System.Linq;
+
+namespace BelmeRa.Report.Rpt.MainReports.ClientWiseDetails
+{
+    using DevExpress.XtraPrinting;
+    using DevExpress.XtraReports.UI;
+    using BelmeRa.Model.Reports;
+
+    public partial class RptGlobalbillRelation : XtraReport
+    {
+        private void xrTableCell1_BeforePrint(object sender, CancelEventArgs e)
+        {
+            XRTableCell cell = (XRTableCell)sender;
+            cell.Text = "0.00";
+
+            // When there is no first-page list the cell keeps "0.00". Otherwise it sums only
+            // positive balances, so 100, -40 and 25 give "125.00".
+            if (cb48167a873c6cb57a0b05a4dcf121341.ReportGlobalBillFirstPageSC != null)
+                cell.Text = string.Format("{0:0.00}", cb48167a873c6cb57a0b05a4dcf121341.ReportGlobalBillFirstPageSC.Where(record => record.NPREVBAL > 0).Sum(record => record.NPREVBAL));
+        }
+
+        private void xrTableCell2_BeforePrint(object sender, CancelEventArgs e)
+        {
+            XRTableCell cell = (XRTableCell)sender;
+            cell.Text = "0.00";
+
+            if (cb48167a873c6cb57a0b05a4dcf121341.ReportGlobalBillFirstPageSC != null)
+            {
+                // Only negative previous balances are taken from the first-page list. The
+                // transaction-only list adds all its balances, whatever their sign. For example,
+                // -40 plus -10 and 5 gives "-45.00".
+                double preBalBF = cb48167a873c6cb57a0b05a4dcf121341.ReportGlobalBillFirstPageSC.Where(record => record.NPREVBAL < 0).Sum(record => record.NPREVBAL);
+                double preBalTrans = cb48167a873c6cb57a0b05a4dcf121341.ReportTranscationOnlySC.Sum(record => record.NPREVBAL);
+
+                cell.Text = string.Format("{0:0.00}", preBalBF + preBalTrans);
+            }
+        }
+
+        private void xrTableCell6_BeforePrint(object sender, CancelEventArgs e)
+        {
+            if (((XRTableCell)sender) != null)
+            {
+                if (!string.IsNullOrWhiteSpace(ce3953be78cfa8c3289fa445f75929306.Text))
+                {
+                    // Copies the last two characters, the Dr/Cr tag, into the tag cell. For
+                    // example, "150.00Dr" gives "Dr".
+                    cd1c77aea2b05b5b8cd49b1fab10d7ad9.Text = string.Format("{0}", ce3953be78cfa8c3289fa445f75929306.Text.Substring((ce3953be78cfa8c3289fa445f75929306.Text.Length - 2), 2));
+                }
+            }
+        }
+
+        private void xrTableCell12_BeforePrint(object sender, CancelEventArgs e)
+        {
+            XRTableCell cell = (XRTableCell)sender;
+            if (cell != null)
+            {
+                // The tag cell is cleared along with this cell, so only xrTableCell6_BeforePrint
+                // sets it again.
+                cell.Text = cd1c77aea2b05b5b8cd49b1fab10d7ad9.Text = string.Empty;
+
+                // "Dr" is tested before "Cr", so text containing both goes to the Dr column. The
+                // last two characters are cut off, so "150.00Dr" leaves "150.00".
+                if (ce3953be78cfa8c3289fa445f75929306.Text.Contains("Dr"))
+                {
+                    ceffe31d8acc536e00a7f8a69bc3bc44c.Text = ce3953be78cfa8c3289fa445f75929306.Text.Substring(0, ce3953be78cfa8c3289fa445f75929306.Text.Length - 2);
+                }
+                else if (ce3953be78cfa8c3289fa445f75929306.Text.Contains("Cr"))
+                {
+                    c45c251e1c699dc5220ed8980e7551f96.Text = ce3953be78cfa8c3289fa445f75929306.Text.Substring(0, ce3953be78cfa8c3289fa445f75929306.Text.Length - 2);
+                }
+            }
+        }
+
+        private void xrTableCell10_TextFormatting(object sender, TextFormatEventArgs e)
+        {
+            try
+            {
+                XRTableCell cell = (XRTableCell)sender;
+                if (cell != null)
+                {
+                    if (cell.Name == "CreditTextBox")
+                    {
+                        // The cell named "CreditTextBox" takes its extra amount from
+                        // ceffe31d8acc536e00a7f8a69bc3bc44c, which xrTableCell12_BeforePrint fills
+                        // only for text containing "Dr".
+                        e.Text = !string.IsNullOrWhiteSpace(ceffe31d8acc536e00a7f8a69bc3bc44c.Text) ? Convert.ToString(Convert.ToDouble(ceffe31d8acc536e00a7f8a69bc3bc44c.Text) + (string.IsNullOrWhiteSpace(e.Text) ? 0 : Convert.ToDouble(e.Text))) : e.Text;
+                    }
+                    else if (cell.Name == "DabitTextBox")
+                    {
+                        // The cell named "DabitTextBox" takes its extra amount from
+                        // c45c251e1c699dc5220ed8980e7551f96, which is filled only for text
+                        // containing "Cr".
+                        e.Text = !string.IsNullOrWhiteSpace(c45c251e1c699dc5220ed8980e7551f96.Text) ? Convert.ToString(Convert.ToDouble(c45c251e1c699dc5220ed8980e7551f96.Text) + (string.IsNullOrWhiteSpace(e.Text) ? 0 : Convert.ToDouble(e.Text))) : e.Text;
+                    }
+
+                    e.Text = string.Format("{0:0.00}", Convert.ToDouble(e.Text));
+                }
+            }
+            catch (Exception) { e.Text = string.Empty; }
+        }
+
+        private void Detail2_BeforePrint(object sender, CancelEventArgs e)
+        {
+            DetailReportBand reportBand = (DetailReportBand)sender;
+
+            // The current row is stored in this field for the cell handlers to read, so their
+            // totals come from the client being printed.
+            cb48167a873c6cb57a0b05a4dcf121341 = GetCurrentRow() as GlobalBillMainSC;
+
+            if ((bool)c9519695590f46c493e05e92513f7ed72.Value)
+            {
+                // Each client starts a new page when the parameter is set. The first client gets
+                // no break, so the report does not open with an empty page.
+                ccd0e2972972aa3ea444f51280afdcdd7.PageBreak = PageBreak.BeforeBandExceptFirstEntry;
+            }
+            else
+            {
+                ccd0e2972972aa3ea444f51280afdcdd7.PageBreak = PageBreak.None;
+            }
+
+            // Non-short-circuit & evaluates all three operands every time. The band is hidden when
+            // both IDs are blank and the parameter is set.
+            if (string.IsNullOrWhiteSpace(cb48167a873c6cb57a0b05a4dcf121341.CBILLCLBOID) & string.IsNullOrWhiteSpace(cb48167a873c6cb57a0b05a4dcf121341.CHOLDCLBOID) & (bool)cd184af9aef9fef88349f1ff626ce542b.Value)
+            {
+                ccd0e2972972aa3ea444f51280afdcdd7.Visible = false;
+            }
+            else
+            {
+                // After this return every later branch sees TOTAL > 0 and the parameter set.
+                if (!(bool)c86cf3c8b4f782328b75f8b930738bffe.Value || cb48167a873c6cb57a0b05a4dcf121341.TOTAL <= 0)
+                {
+                    ccd0e2972972aa3ea444f51280afdcdd7.Visible = false; return;
+                }
+
+                if (cb48167a873c6cb57a0b05a4dcf121341.CBILLCLBOID.Trim().Length == 0)
+                {
+                    // A client with no previous, pay or other balance is hidden even when TOTAL is
+                    // positive.
+                    if (cb48167a873c6cb57a0b05a4dcf121341.NPREVBAL == 0 & cb48167a873c6cb57a0b05a4dcf121341.NPAYBAL == 0 & cb48167a873c6cb57a0b05a4dcf121341.NOTHERBAL == 0)
+                    {
+                        ccd0e2972972aa3ea444f51280afdcdd7.Visible = false;
+                    }
+                    else
+                    {
+                        if (cb48167a873c6cb57a0b05a4dcf121341.TOTAL > 0)
+                        {
+                            ccd0e2972972aa3ea444f51280afdcdd7.Visible = true;
+                        }
+                        else
+                        {
+                            ccd0e2972972aa3ea444f51280afdcdd7.Visible = false;
+                        }
+                    }
+                }
+                else
+                {
+                    if ((bool)cecd5cac9b42e8456637f839d461b1c41.Value)
+                    {
+                        if ((bool)c826dfc4fe9c35bb7603c508276895349.Value)
+                        {
+                            if (cb48167a873c6cb57a0b05a4dcf121341.CBILLCLBOID.Trim().Length > 0 & cb48167a873c6cb57a0b05a4dcf121341.TOTAL <= 0)
+                            {
+                                // This hides the whole detail report band raising the event, not
+                                // only the inner band.
+                                reportBand.Visible = false;
+                            }
+                            else if (cb48167a873c6cb57a0b05a4dcf121341.CBILLCLBOID.Trim().Length > 0 & !((bool)c722f09ca91038dc64666e6638c497369.Value) & cb48167a873c6cb57a0b05a4dcf121341.ReportGlobalBillFirstPageSC != null)
+                            {
+                                ccd0e2972972aa3ea444f51280afdcdd7.Visible = true;
+                            }
+                            else
+                            {
+                                ccd0e2972972aa3ea444f51280afdcdd7.Visible = false;
+                            }
+                        }
+                        else
+                        {
+                            // Shows the band only when the transaction amounts of the first-page
+                            // records sum to exactly 0.
+                            if (cb48167a873c6cb57a0b05a4dcf121341.CBILLCLBOID.Trim().Length > 0 & !((bool)c722f09ca91038dc64666e6638c497369.Value) & cb48167a873c6cb57a0b05a4dcf121341.ReportGlobalBillFirstPageSC.Sum(record => record.NTXNAMOUNT) == 0)
+                            {
+                                ccd0e2972972aa3ea444f51280afdcdd7.Visible = true;
+                            }
+                            else if (cb48167a873c6cb57a0b05a4dcf121341.CBILLCLBOID.Trim().Length == 0)
+                            {
+                                ccd0e2972972aa3ea444f51280afdcdd7.Visible = true;
+                            }
+                            else
+                            {
+                                ccd0e2972972aa3ea444f51280afdcdd7.Visible = false;
+                            }
+                        }
+                    }
+                }
+            }
+        }
+        private void Detail3_BeforePrint(object sender, CancelEventArgs e)
+        {
+            if ((bool)ca253ee3cdd0c0584c8903c2fb4b805d2.Value)
+            {
+                cd773dc7bfab2d96e436e25fe64f60713.Visible = true;
+            }
+            else
+            {
+                cd773dc7bfab2d96e436e25fe64f60713.Visible = false;
+            }
+        }
+
+        /// <summary>
+        /// Same per-client page-break rule as Detail2, applied to this band.
+        /// </summary>
+        private void Detail5_BeforePrint(object sender, CancelEventArgs e)
+        {
+            if ((bool)c9519695590f46c493e05e92513f7ed72.Value)
+            {
+                c72f6bb8dcf29fdf8d928a04d67bd8b28.PageBreak = PageBreak.BeforeBandExceptFirstEntry;
+            }
+            else
+            {
+                c72f6bb8dcf29fdf8d928a04d67bd8b28.PageBreak = PageBreak.None;
+            }
+        }
+
+        private void Detail6_BeforePrint(object sender, CancelEventArgs e)
+        {
+            if ((bool)c9519695590f46c493e05e92513f7ed72.Value)
+            {
+                c791efe3d81991663e7d985cb86518d5f.PageBreak = PageBreak.BeforeBandExceptFirstEntry;
+            }
+            else
+            {
+                c791efe3d81991663e7d985cb86518d5f.PageBreak = PageBreak.None;
+            }
+        }
+
+        private void Detail7_BeforePrint(object sender, CancelEventArgs e)
+        {
+            if ((bool)c9519695590f46c493e05e92513f7ed72.Value)
+            {
+                cdef147e2418927e83ad3ef1d0027b559.PageBreak = PageBreak.BeforeBandExceptFirstEntry;
+            }
+            else
+            {
+                cdef147e2418927e83ad3ef1d0027b559.PageBreak = PageBreak.None;
+            }
+        }
+
+        private void Detail9_BeforePrint(object sender, CancelEventArgs e)
+        {
+            if ((bool)c9519695590f46c493e05e92513f7ed72.Value)
+            {
+                c10d21e182b2f6e4e59d3b1d8967fb063.PageBreak = PageBreak.BeforeBandExceptFirstEntry;
+            }
+            else
+            {
+                c10d21e182b2f6e4e59d3b1d8967fb063.PageBreak = PageBreak.None;
+            }
+        }
+
+        private void Detail8_BeforePrint(object sender, CancelEventArgs e)
+        {
+            if ((bool)c9519695590f46c493e05e92513f7ed72.Value)
+            {
+                c986bb2c648ebd0ed68337dc33d72d2c9.PageBreak = PageBreak.BeforeBandExceptFirstEntry;
+            }
+            else
+            {
+                c986bb2c648ebd0ed68337dc33d72d2c9.PageBreak = PageBreak.None;
+            }
+        }
+
+        private void Detail12_BeforePrint(object sender, CancelEventArgs e)
+        {
+            if ((bool)c9519695590f46c493e05e92513f7ed72.Value)
+            {
+                c26c329a3a6a7b6e90b4ff23715f72302.PageBreak = PageBreak.BeforeBandExceptFirstEntry;
+            }
+            else
+            {
+                c26c329a3a6a7b6e90b4ff23715f72302.PageBreak = PageBreak.None;
+            }
+        }
+
+        /// <summary>
+        /// This is the inverse of the per-client setting. The band breaks before itself only when
+        /// per-client page breaks are off.
+        /// </summary>
+        private void DetailReport3_BeforePrint(object sender, CancelEventArgs e)
+        {
+            if ((bool)c9519695590f46c493e05e92513f7ed72.Value)
+            {
+                c7c2e7e3776f12a485092fbf9f3647cce.PageBreak = PageBreak.None;
+            }
+            else
+            {
+                c7c2e7e3776f12a485092fbf9f3647cce.PageBreak = PageBreak.BeforeBand;
+            }
+        }
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing)
+            {
+                if (c63c51f49e41b880b4dc94e9bced58900 != null)
+                {
+                    c63c51f49e41b880b4dc94e9bced58900.Dispose();
+                }
+            }
+            base.Dispose(disposing);
+        }
+    }
+}

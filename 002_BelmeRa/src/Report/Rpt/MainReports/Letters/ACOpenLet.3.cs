@@ -1,0 +1,384 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Drawing.Printing;
+using System.Linq;
+using DevExpress.XtraPrintingLinks;
+using DevExpress.XtraReports.UI;
+using CurrentModel = BelmeRa.Model;
+using BelmeRa.Report.Helper;
+using DevExpress.XtraPrinting;
+namespace BelmeRa.Report.Rpt.MainReports.Letters
+{
+    /// <summary>
+    /// Account Opening Letter.
+    /// </summary>
+    public partial class ACOpenLet : XtraReport
+    {
+        private string originalBO;
+
+        /// <summary>
+        /// Builds one letter per client from the full row list and writes each one to its own file.
+        /// For each letter it also writes a dispatch record through ReportFileHelper into _Mail.csv
+        /// in the data folder.
+        /// </summary>
+        private void Rpt_DsClnt_DW_5_BeforePrint()
+        {
+            try
+            {
+                // Reading rows [0] and [1] means the data source must hold at least two rows, or
+                // this throws. The full list stays in this field after DataSource is narrowed per
+                // client below.
+                cff5be444c8b38eccd295e4f84ec8ec2b = this.DataSource as List<CurrentModel.Reports.RptAccountOpeningAndWelComeLetterSC>;
+                c677f662e4b9c77f591b97c7865470914.DataMember = cff5be444c8b38eccd295e4f84ec8ec2b[0]._STR;
+                c1148af011e69fe9410a272c3faef9d8c.DataMember = cff5be444c8b38eccd295e4f84ec8ec2b[1]._STR;
+
+
+                List<string> mailDataExportList = new List<string>();
+                string folderPath = Convert.ToString(this.Parameters[cff5be444c8b38eccd295e4f84ec8ec2b[0]._DATAFOLDERPATH]!.Value);
+                // LINQ GroupBy keeps the order in which keys first appear. Clients are therefore
+                // handled in ascending SORTID of their first row, and that row supplies the
+                // per-client fields.
+                var groupList = cff5be444c8b38eccd295e4f84ec8ec2b.OrderBy(x => x.SORTID).GroupBy(x => x.CCLIENTBOID).Select(y => y.First()).ToList();
+
+                // Taken once, so the header line and every dispatch record share the same
+                // timestamp.
+                var nowDateTime = $"{DateTime.Now}";
+                mailDataExportList.Add(nowDateTime + Environment.NewLine);
+
+                foreach (var item in groupList)
+                {
+                    List<CurrentModel.Reports.RptAccountOpeningAndWelComeLetterSC> _data = cff5be444c8b38eccd295e4f84ec8ec2b.Where(i => i.CCLIENTBOID == item.CCLIENTBOID).ToList();
+                    if (_data != null && _data.Count > 0)
+                    {
+                        // Narrowing the source to one client's rows makes each export hold that
+                        // client only.
+                        this.DataSource = _data;
+                        string filePath1 = string.Empty;
+                        filePath1 = $"{folderPath}";
+                        // The file name is the client id plus "ACCOPEN" and the lowercased output
+                        // type. For example, id "X1" with type Pdf gives folder\X1ACCOPEN.pdf.
+                        string exportReportPath = $@"{folderPath}\{item.CCLIENTBOID}ACCOPEN.{Convert.ToString(ReportHelper.GetReportOutputType()).ToLowerInvariant()}";
+                        mailDataExportList.Add($"{item.CCLIENTBOID}ACCOPEN.{Convert.ToString(ReportHelper.GetReportOutputType()).ToLowerInvariant()}");
+                        filePath1 = $@"{filePath1}\{item.CCLIENTBOID}ACCOPEN.{Convert.ToString(ReportHelper.GetReportOutputType()).ToLowerInvariant()}";
+
+                        PdfExportOptions exportOption = this.ExportOptions.Pdf;
+                        string encryptKey = string.Empty;
+                        // Password modes: 0 means no password, 1 uses the client id, 2 passes no
+                        // PDF options, and 3 uses the original tax number. Any other value leaves
+                        // the key empty. Convert.ToInt32 turns a null parameter value into 0.
+                        if (Convert.ToInt32(this.Parameters[cff5be444c8b38eccd295e4f84ec8ec2b[0]._PDFPASSWORD]!.Value) != 0)
+                        {
+                            if (Convert.ToInt32(this.Parameters[cff5be444c8b38eccd295e4f84ec8ec2b[0]._PDFPASSWORD]!.Value) == 1)
+                            {
+                                encryptKey = item.CCLIENTBOID;
+                            }
+                            else if (Convert.ToInt32(this.Parameters[cff5be444c8b38eccd295e4f84ec8ec2b[0]._PDFPASSWORD]!.Value) == 2)
+                            {
+                                // The key stays empty here, so the password assignment below is
+                                // skipped for the null options.
+                                exportOption = null;
+                            }
+                            else if (Convert.ToInt32(this.Parameters[cff5be444c8b38eccd295e4f84ec8ec2b[0]._PDFPASSWORD]!.Value) == 3)
+                            {
+                                encryptKey = item.CITPANNUMBERORIGNAL;
+                            }
+
+                            // A blank id or tax number leaves OpenPassword as it already was on
+                            // the shared options object.
+                            if (!string.IsNullOrEmpty(encryptKey))
+                            {
+                                exportOption.PasswordSecurityOptions.OpenPassword = encryptKey;
+                            }
+                        }
+
+                        // Exports the client's file to exportReportPath using the chosen options.
+                        ReportHelper.CreateDigitalSignature(this, reportLocation: exportReportPath, exportOption, _data);
+
+                        string mailDataExport = string.Empty;
+                        // The dispatch record starts with firm number, file-name parameter and
+                        // client id, separated by semicolons.
+                        mailDataExport = $"{Convert.ToString(item.NFIRMNUMBER).Trim()};{Convert.ToString(this.Parameters[cff5be444c8b38eccd295e4f84ec8ec2b[0]._FILENAME]!.Value)};{item.CCLIENTBOID}";
+                        // The channel is "BRJTS" when the branch code starts with "B", otherwise
+                        // "OFFLINE". An empty branch code makes Substring throw.
+                        mailDataExport = $"{mailDataExport};;02-12-2023;1;1;{(Convert.ToString(this.Parameters[cff5be444c8b38eccd295e4f84ec8ec2b[0]._BRANCHCODE]!.Value).Substring(0, 1) != "B" ? "OFFLINE" : "BRJTS")};{item.CCLIENTNAME.Trim()} ;;{DateTime.Now.ToString("dd-MM-yyyy")};;;;;;;;;;;;";
+                        mailDataExport = $"{mailDataExport};{filePath1};{string.Empty}{item.CEMAILADDRESSCC.Trim()}";
+                        // One record spans two text lines joined by "\n". The second line starts
+                        // with the tax number.
+                        mailDataExport = $"{mailDataExport};{item.CEMAILADDRESSBCC.Trim()};{item.CEMAILADDRESSORIGNAL.Trim()}" + "\n" + $"{item.CITPANNUMBERORIGNAL};DEMO_TMPLATE1_NSDLORA;{item.CBRANCHCODE};{item.CCLIENTTELNODIGITAL};.FWD2ETERIT.;.FWD2ETERIT.;.FWD2ETERIT.;";
+
+                        ReportFileHelper.WriteFileForDigital(mailDataExport, nowDateTime, $"{folderPath}\\_Mail.csv", null);
+                    }
+
+                    // Generated pages are dropped so the next client's export starts from an empty
+                    // document.
+                    this.Pages.Clear();
+                }
+            }
+            catch (Exception ex)
+            {
+                // Callers get only the message text. The original exception type and stack trace
+                // are not kept.
+                throw new Exception(ex.Message);
+            }
+        }
+
+        /// <summary>
+        /// Load Page
+        /// </summary>
+        /// <param name="e">e</param>
+        private void Data_Page(int e)
+        {
+            // Mode 0 groups by account number and then email. Every other value groups by email
+            // only. The list is cleared first so repeated calls do not stack group fields.
+            switch (e)
+            {
+                case 0:
+
+                    this.c89b5d7f37f3cd0b9cb4a66f6885e2ccc.GroupFields.Clear();
+                    GroupField g4 = new GroupField(cff5be444c8b38eccd295e4f84ec8ec2b[0]._ACCOUNTNUMBER);                   
+                    this.c89b5d7f37f3cd0b9cb4a66f6885e2ccc.GroupFields.Add(g4);
+
+                    GroupField g5 = new GroupField(cff5be444c8b38eccd295e4f84ec8ec2b[0]._EMAIL);                    
+                    this.c89b5d7f37f3cd0b9cb4a66f6885e2ccc.GroupFields.Add(g5);
+                    break;
+
+                case 1:
+                    this.c89b5d7f37f3cd0b9cb4a66f6885e2ccc.GroupFields.Clear();
+                    GroupField g1 = new GroupField(cff5be444c8b38eccd295e4f84ec8ec2b[0]._EMAIL);                    
+                    this.c89b5d7f37f3cd0b9cb4a66f6885e2ccc.GroupFields.Add(g1);
+
+
+                    break;
+
+                default:
+                    this.c89b5d7f37f3cd0b9cb4a66f6885e2ccc.GroupFields.Clear();
+                    GroupField g2 = new GroupField(cff5be444c8b38eccd295e4f84ec8ec2b[0]._EMAIL);                    
+                    this.c89b5d7f37f3cd0b9cb4a66f6885e2ccc.GroupFields.Add(g2);
+                    break;
+            }
+        }
+        private void GroupHeader4_BeforePrint(object sender, EventArgs e)
+        {
+            // Skipped when the parameter is 1. The value must be a boxed int, or the cast throws.
+            if ((int)this.Parameters[cff5be444c8b38eccd295e4f84ec8ec2b[0]._HIDECOPYOFORIGINALPARAM].Value != 1)
+            {
+                // The lookup key joins the two field texts. When both texts are equal, one copy
+                // alone is used as the key.
+                var originalEmail = cb635b02365bd6f34c2e74245745269e7.Text + cf8acf4bdc35cf63aeea3f8972010dc61.Text;
+                // Kept so the page-info handlers can tell which copy is printing.
+                c2fe900113de535a98bade1313916079a = cf8acf4bdc35cf63aeea3f8972010dc61.Text;
+
+                if (cb635b02365bd6f34c2e74245745269e7.Text == cf8acf4bdc35cf63aeea3f8972010dc61.Text)
+                {
+                    originalEmail = cb635b02365bd6f34c2e74245745269e7.Text;
+                }
+                var emailContent = cff5be444c8b38eccd295e4f84ec8ec2b.Where(i => i.CCLIENTBOID == originalEmail).FirstOrDefault();
+
+                // Each optional section is shown only when its data is present. Nominee rows 1 to
+                // 10 are shown only for names that are not blank.
+                if (emailContent.ReportAthoriseSignSC == null)
+                {
+                    this.c677f662e4b9c77f591b97c7865470914.Visible = false;
+                }
+                else
+                {
+                    this.c677f662e4b9c77f591b97c7865470914.Visible = true;
+                }
+                if (emailContent.ReportBoPoaSC == null)
+                {
+                    this.c1148af011e69fe9410a272c3faef9d8c.Visible = false;
+                }
+                else
+                {
+                    this.c1148af011e69fe9410a272c3faef9d8c.Visible = true;
+                }
+                if (string.IsNullOrWhiteSpace(emailContent.NM1CNOMINEENM))
+                {
+                    this.c59ae2b467892463c286663de22539193.Visible = false;
+                }
+                else
+                {
+                    this.c59ae2b467892463c286663de22539193.Visible = true;
+                }
+                if (string.IsNullOrWhiteSpace(emailContent.NM2CNOMINEENM))
+                {
+                    this.caa7dcd4d34f07f252c246a120207b4b9.Visible = false;
+                }
+                else
+                {
+                    this.caa7dcd4d34f07f252c246a120207b4b9.Visible = true;
+                }
+                if (string.IsNullOrWhiteSpace(emailContent.NM3CNOMINEENM))
+                {
+                    this.ca86a0dd3bf179bc0f3c1b9985a57b27b.Visible = false;
+                }
+                else
+                {
+                    this.ca86a0dd3bf179bc0f3c1b9985a57b27b.Visible = true;
+                }
+                if (string.IsNullOrWhiteSpace(emailContent.NM4CNOMINEENM))
+                {
+                    this.c77c36ec6404faba10f9e975b9142f43f.Visible = false;
+                }
+                else
+                {
+                    this.c77c36ec6404faba10f9e975b9142f43f.Visible = true;
+                }
+                if (string.IsNullOrWhiteSpace(emailContent.NM5CNOMINEENM))
+                {
+                    this.c2712aee82a0c71830f2e388851ad6879.Visible = false;
+                }
+                else
+                {
+                    this.c2712aee82a0c71830f2e388851ad6879.Visible = true;
+                }
+                if (string.IsNullOrWhiteSpace(emailContent.NM6CNOMINEENM))
+                {
+                    this.cdba0fbb7e674b36a1694db91a39007ff.Visible = false;
+                }
+                else
+                {
+                    this.cdba0fbb7e674b36a1694db91a39007ff.Visible = true;
+                }
+                if (string.IsNullOrWhiteSpace(emailContent.NM7CNOMINEENM))
+                {
+                    this.c5a4ae9575326d2870236eb4734096cf2.Visible = false;
+                }
+                else
+                {
+                    this.c5a4ae9575326d2870236eb4734096cf2.Visible = true;
+                }
+                if (string.IsNullOrWhiteSpace(emailContent.NM8CNOMINEENM))
+                {
+                    this.cb85fdecbe03f119ba42d964030613f7f.Visible = false;
+                }
+                else
+                {
+                    this.cb85fdecbe03f119ba42d964030613f7f.Visible = true;
+                }
+                if (string.IsNullOrWhiteSpace(emailContent.NM9CNOMINEENM))
+                {
+                    this.c487de1c8bc4a5382072ec52b0f2286ae.Visible = false;
+                }
+                else
+                {
+                    this.c487de1c8bc4a5382072ec52b0f2286ae.Visible = true;
+                }
+                if (string.IsNullOrWhiteSpace(emailContent.NM10CNOMINEENM))
+                {
+                    this.c3f082bf0bcdc79a45dbbc780e896eb28.Visible = false;
+                }
+                else
+                {
+                    this.c3f082bf0bcdc79a45dbbc780e896eb28.Visible = true;
+                }
+            }
+        }
+
+        private void DetailBand_BeforePrint(object sender, CancelEventArgs e)
+        {
+            // Visibility is switched off before the detail band prints and restored after it, so
+            // the change does not carry past this band.
+            this.ca84a84203c1d6f72fcd2dc91bdbcf0aa.Visible = false;
+        }
+
+        private void DetailBand_AfterPrint(object sender, EventArgs e)
+        {
+            this.ca84a84203c1d6f72fcd2dc91bdbcf0aa.Visible = true;
+        }
+
+        private void GroupHeader4_PrintPageInfo(object sender, CancelEventArgs e)
+        {
+            // Runs only for modes 0 and 1. It must match DetailBand_PrintPageInfo, which uses the
+            // same rule.
+            if (
+            (int)this.Parameters[cff5be444c8b38eccd295e4f84ec8ec2b[0]._HIDECOPYOFORIGINALPARAM].Value == 0 ||
+            (int)this.Parameters[cff5be444c8b38eccd295e4f84ec8ec2b[0]._HIDECOPYOFORIGINALPARAM].Value == 1)
+            {
+                if (c2a57070dc2d7a0a69cdc446fb71f150a == false)
+                {
+                    // A match with the stored text marks the second copy, labelled "2/2" and given
+                    // the logo. Otherwise the page is the first copy, with no logo.
+                    if (c2fe900113de535a98bade1313916079a == cd4a0a0421429b09af68d1849ea5e2cf3.Text)
+                    {
+                        c10240cc57504871d311293312879fb2d.Text = "2/2) Page No";
+                        cb692c5055c35d2df2ec53c4082e2d9e8.ImageUrl = $"{AppDomain.CurrentDomain.BaseDirectory}\\Resource\\Images\\Cc_brandLogo.png";
+                    }
+                    else
+                    {
+                        c10240cc57504871d311293312879fb2d.Text = "1/2) Page No";
+                        cb692c5055c35d2df2ec53c4082e2d9e8.ImageUrl = null;
+                    }
+                }
+            }
+        }
+
+        private void DetailBand_PrintPageInfo(object sender, CancelEventArgs e)
+        {
+            if (
+            (int)this.Parameters[cff5be444c8b38eccd295e4f84ec8ec2b[0]._HIDECOPYOFORIGINALPARAM].Value == 0 ||
+            (int)this.Parameters[cff5be444c8b38eccd295e4f84ec8ec2b[0]._HIDECOPYOFORIGINALPARAM].Value == 1)
+            {
+                if (c2a57070dc2d7a0a69cdc446fb71f150a == false)
+                {
+                    if (c2fe900113de535a98bade1313916079a == cd4a0a0421429b09af68d1849ea5e2cf3.Text)
+                    {
+                        c10240cc57504871d311293312879fb2d.Text = "2/2) Page No";                        
+                        cb692c5055c35d2df2ec53c4082e2d9e8.ImageUrl = $"{AppDomain.CurrentDomain.BaseDirectory}\\Resource\\Images\\Cc_brandLogo.png";
+                    }
+                    else
+                    {
+                        c10240cc57504871d311293312879fb2d.Text = "1/2) Page No";                        
+                        cb692c5055c35d2df2ec53c4082e2d9e8.ImageUrl = null;
+                    }
+                }
+            }
+        }
+
+        private void DetailReportBand1_BeforePrint(object sender, CancelEventArgs e)
+        {
+            // Replaces the "DPtext" placeholder with the number field's text. Nothing changes when
+            // originalBO is blank.
+            if (!string.IsNullOrWhiteSpace(originalBO))
+            {
+                var bodata = originalBO;
+                var numberData = ceea1dcd736900e8b5c5e6f8bf3373a24.Text;
+                bodata = bodata.Replace("DPtext", numberData);
+                c3b9ed4dfa840bc55bd05aeee3264c696.Text = bodata;
+
+            }
+        }
+
+        private void GroupHeader4_BeforePrint_1(object sender, CancelEventArgs e)
+        {
+            cb48167a873c6cb57a0b05a4dcf121341 = this.GetCurrentRow() as CurrentModel.Reports.RptAccountOpeningAndWelComeLetterSC;
+            // Status 25, or status 21 with sub-status "105", prints intermediary labels. All other
+            // rows print member labels.
+            if (cb48167a873c6cb57a0b05a4dcf121341.NCUSTOMERSTATUSCODE == 25 || (cb48167a873c6cb57a0b05a4dcf121341.NCUSTOMERSTATUSCODE == 21 && cb48167a873c6cb57a0b05a4dcf121341.CCUSTOMERSUBSTATUSCODE == "105"))
+            {
+                ce51581c896266aeaf7193c4f651fe60c.Text = "Intermediary ID: ";
+                c3baf405a237e7067201c19aba4c56b29.Text = "EM2ETER";
+                c8acb45af155cab77677a519e0d101f74.Text = "Intermediary:";
+            }
+            else
+            {
+                ce51581c896266aeaf7193c4f651fe60c.Text = "Member ID: ";
+                c3baf405a237e7067201c19aba4c56b29.Text = "IN202055";
+                c8acb45af155cab77677a519e0d101f74.Text = "Member Code";
+            }
+        }
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing)
+            {
+                if (c63c51f49e41b880b4dc94e9bced58900 != null)
+                {
+                    c63c51f49e41b880b4dc94e9bced58900.Dispose();
+                }
+            }
+            base.Dispose(disposing);
+        }
+    }
+}

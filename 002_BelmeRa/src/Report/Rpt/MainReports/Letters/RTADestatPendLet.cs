@@ -1,0 +1,480 @@
+namespace BelmeRa.Report.Rpt.MainReports.Letters {
+    using DevExpress.XtraReports.UI;
+    using BelmeRa.Model;
+    using BelmeRa.Model.Reports;
+    using System;
+    using System.Collections.Generic;
+    using System.ComponentModel;
+    using System.Drawing;
+    using System.Linq;
+    using System.Runtime.CompilerServices;
+    using System.ServiceModel;
+    
+    public partial class RTADestatPendLet : DevExpress.XtraReports.UI.XtraReport {
+
+        int _firstCounter;
+        
+        int _secondCounter;
+
+        List<ReportRTAPendingSC> _reportData;
+
+        XtraReport _report;
+
+        private BelmeRa.Model.Authentication.UserSC m_currUserObj;
+        
+        /// <summary>
+        /// Required designer variable.
+        /// </summary>
+        private System.ComponentModel.IContainer components = null;
+        
+        private DevExpress.XtraReports.UI.XRTableCell xrcBenefName2;
+        
+        private DevExpress.XtraReports.UI.XRLine xrLine1;
+        
+        private DevExpress.XtraReports.UI.XRTableCell xrTableCell29;
+        
+        private DevExpress.XtraReports.UI.XRControlStyle Style_NTC;
+        
+        private DevExpress.XtraReports.UI.XRControlStyle Style_OTC;
+        
+        private DevExpress.XtraReports.UI.XRTableCell xrTableCell30;
+        
+        private DevExpress.XtraReports.UI.XRTableRow xrTableRow13;
+        
+        private DevExpress.XtraReports.UI.XRTableCell xrTableCell28;
+        
+        private DevExpress.XtraReports.UI.XRTableRow xrTableRow15;
+        
+        private DevExpress.XtraReports.UI.XRTableCell xrTableCell34;
+        
+        private DevExpress.XtraReports.UI.XRLabel xrLabel4;
+        
+        private DevExpress.XtraReports.UI.XRTableCell xrTableCell6;
+        
+        private DevExpress.XtraReports.Parameters.Parameter Pm_ReportType;
+        
+        private DevExpress.XtraReports.UI.XRPageInfo xrPageInfo4;
+        
+        private DevExpress.XtraReports.UI.XRControlStyle Style_Others;
+        
+        private DevExpress.XtraReports.Parameters.Parameter Parameter2;
+        
+        private DevExpress.XtraReports.UI.XRTable tableHeader;
+        
+        private DevExpress.XtraReports.UI.XRTableRow xrTableRow5;
+        
+        private DevExpress.XtraReports.UI.XRTableCell xrTableCell8;
+        
+        private DevExpress.XtraReports.UI.XRTableRow xrTableRow6;
+        
+        private DevExpress.XtraReports.UI.XRTableCell xrTableCell13;
+        
+        private DevExpress.XtraReports.UI.XRTableCell xrTableCell14;
+        
+        private DevExpress.XtraReports.UI.GroupFooterBand GroupFooter2;
+        
+        private DevExpress.XtraReports.UI.XRTable XRTable4;
+        
+        private DevExpress.XtraReports.UI.XRTableRow XRTableRow19;
+        
+        private DevExpress.XtraReports.UI.XRTableCell xrTableCell46;
+        
+        private DevExpress.XtraReports.UI.XRTableCell xrTableCell47;
+        
+        private DevExpress.XtraReports.UI.XRTableCell xrTableCell48;
+        
+        private DevExpress.XtraReports.UI.XRTableCell xrTableCell49;
+        
+        private DevExpress.XtraReports.UI.XRTableCell xrTableCell37;
+        
+        private DevExpress.XtraReports.UI.XRTableCell xrTableCell38;
+        
+        private DevExpress.XtraReports.UI.XRTableCell xrTableCell39;
+        
+        private DevExpress.XtraReports.Parameters.Parameter Pm_UserName;
+        
+        private DevExpress.XtraReports.UI.XRTable xrTable9;
+        
+        private DevExpress.XtraReports.UI.XRTableRow xrTableRow38;
+        
+        private DevExpress.XtraReports.UI.XRTableCell xrTableCell96;
+        
+        private DevExpress.XtraReports.UI.XRTableRow xrTableRow39;
+        
+        private DevExpress.XtraReports.UI.XRTableCell xrTableCell102;
+        
+        private DevExpress.XtraReports.Parameters.Parameter Pm_CompLogo;
+        
+        private DevExpress.XtraReports.UI.XRTableCell xrTableCell111;
+        
+        private DevExpress.XtraReports.UI.XRTableRow xrTableRow40;
+        
+        private DevExpress.XtraReports.UI.XRTableCell xrTableCell112;
+        
+        private DevExpress.XtraReports.Parameters.Parameter Parameter4;
+        
+        private DevExpress.XtraReports.UI.XRTableCell xrTableCell114;
+        
+        private DevExpress.XtraReports.UI.PageFooterBand PageFooter;
+        
+        private DevExpress.XtraReports.UI.XRLabel xrLabel22;
+        
+        private DevExpress.XtraReports.UI.XRLabel xrLabel21;
+        
+        private DevExpress.XtraReports.UI.XRPageInfo xrPageInfo1;
+        
+        private DevExpress.XtraReports.UI.XRPageInfo xrPageInfo2;
+        
+        private DevExpress.XtraReports.UI.XRTable XRTable2;
+        
+        private DevExpress.XtraReports.UI.XRTableRow XRTableRow10;
+        
+        private DevExpress.XtraReports.UI.XRTableCell xrTableCell35;
+        
+        private DevExpress.XtraReports.UI.XRTableCell xrTableCell36;
+        
+        private DevExpress.XtraReports.Parameters.Parameter Parameter5;
+
+        private DevExpress.XtraReports.UI.XRTableCell xrTableCell18;
+
+        private DevExpress.XtraReports.Parameters.Parameter Pm_ShowBarAddress;
+
+        private DevExpress.XtraReports.UI.XRLabel xrLabeliN;
+
+        private DevExpress.XtraReports.UI.XRControlStyle Style_NRN;
+
+        private DevExpress.XtraReports.UI.XRTableCell xrTableCell16;
+
+        private DevExpress.XtraReports.Parameters.Parameter Pm_Dpid;
+
+        private DevExpress.XtraReports.UI.XRLabel xrLabel6;
+
+        private DevExpress.XtraReports.Parameters.Parameter Pm_PeraddressLine2;
+
+        private DevExpress.XtraReports.UI.XRControlStyle Style_SettlementNoHeading;
+
+        private DevExpress.XtraReports.UI.GroupHeaderBand GroupHeader1;
+
+        private DevExpress.XtraReports.UI.XRControlStyle Style_ReportHeading;
+
+        private DevExpress.XtraReports.Parameters.Parameter Pm_InsertPointDP;
+
+        private DevExpress.XtraReports.Parameters.Parameter Pm_CompanyName;
+
+        private DevExpress.XtraReports.UI.XRLabel xrLabeli;
+
+        private DevExpress.XtraReports.Parameters.Parameter Pm_PANNo;
+
+        private DevExpress.XtraReports.Parameters.Parameter Pm_InsertPointClient;
+
+        private DevExpress.XtraReports.UI.GroupHeaderBand GroupHeader3;
+
+        private DevExpress.XtraReports.UI.XRTableRow XRTableRow9;
+
+        private DevExpress.XtraReports.UI.XRTableCell xrTableCell4;
+
+        private DevExpress.XtraReports.UI.XRLabel xrLabel7;
+
+        private DevExpress.XtraReports.Parameters.Parameter Parameter1;
+
+        private DevExpress.XtraReports.UI.XRTableCell xrTableCell3;
+
+        private DevExpress.XtraReports.UI.XRControlStyle Style_SubHeading;
+
+        private DevExpress.XtraReports.UI.XRTableCell xrTableCell2;
+
+        private DevExpress.XtraReports.UI.TopMarginBand TopMargin;
+
+        private DevExpress.XtraReports.UI.XRPictureBox xrPictureProApp;
+
+        private DevExpress.XtraReports.UI.XRLine xrLine2;
+
+        private DevExpress.XtraReports.Parameters.Parameter Pm_PageHeading;
+
+        private DevExpress.XtraReports.UI.GroupHeaderBand GroupHeader2;
+
+        private DevExpress.XtraReports.UI.XRLabel xrLabel3;
+
+        private DevExpress.XtraReports.Parameters.Parameter Pm_LETTERTYPE;
+
+        private DevExpress.XtraReports.UI.XRControlStyle Style_BorderedCellOTC;
+
+        private DevExpress.XtraReports.UI.XRTableCell xrTableCell31;
+
+        private DevExpress.XtraReports.UI.XRTable Table_xrt1;
+
+        private DevExpress.XtraReports.UI.XRTableRow xrTableRow1;
+
+        private DevExpress.XtraReports.UI.XRTableCell xrTableCell15;
+
+        private DevExpress.XtraReports.UI.XRTableCell xrTableCell7;
+
+        private DevExpress.XtraReports.Parameters.Parameter Parameter8;
+
+        private DevExpress.XtraReports.UI.GroupHeaderBand GroupHeader4;
+
+        private DevExpress.XtraReports.UI.GroupHeaderBand GroupHeader5;
+
+        private DevExpress.XtraReports.Parameters.Parameter Parameter9;
+
+        private DevExpress.XtraReports.Parameters.Parameter Pm_PeraddressLine1;
+
+        private DevExpress.XtraReports.UI.GroupFooterBand GroupFooter3;
+
+        private DevExpress.XtraReports.UI.XRLabel xrLabel8;
+
+        private DevExpress.XtraReports.UI.XRTableRow xrTableRow2;
+
+        private DevExpress.XtraReports.UI.XRTableCell xrTableCell10;
+
+        private DevExpress.XtraReports.UI.BottomMarginBand BottomMargin;
+
+        private DevExpress.XtraReports.UI.XRLabel xrLabel9;
+
+        private DevExpress.XtraReports.UI.XRControlStyle Style_Detail;
+
+        private DevExpress.XtraReports.Parameters.Parameter Parameter10;
+
+        private DevExpress.XtraReports.UI.XRTableRow xrTableRow3;
+
+        private DevExpress.XtraReports.UI.GroupHeaderBand GroupHeader6;
+
+        private DevExpress.XtraReports.UI.XRTable XRTable1;
+
+        private DevExpress.XtraReports.UI.XRTableRow xrTableRow4;
+
+        private DevExpress.XtraReports.UI.DetailBand Detail;
+
+        private DevExpress.XtraReports.Parameters.Parameter Pm_SCHEMEDESC;
+
+        private DevExpress.XtraReports.Parameters.Parameter Pm_RandomNo;
+
+        private DevExpress.XtraReports.UI.XRControlStyle Style_OddEvenCellOTC;
+
+        private DevExpress.XtraReports.UI.XRLabel xrLabel1;
+
+        private DevExpress.XtraReports.UI.GroupFooterBand GroupFooter1;
+
+        private DevExpress.XtraReports.Parameters.Parameter Parameter6;
+
+        private DevExpress.XtraReports.Parameters.Parameter Pm_Fy;
+
+        private DevExpress.XtraReports.Parameters.Parameter Parameter3;
+
+        private DevExpress.XtraReports.Parameters.Parameter Parameter7;
+
+        private DevExpress.XtraReports.Parameters.Parameter Parameter11;
+
+        private DevExpress.XtraReports.UI.XRPictureBox xrPictureBox1;
+
+        private DevExpress.XtraReports.UI.XRLabel xrLabel5;
+
+        private DevExpress.XtraReports.UI.XRLabel xrLabel2;
+
+        private DevExpress.XtraReports.Parameters.Parameter Parameter12;
+
+        private DevExpress.XtraReports.Parameters.Parameter Parameter13;
+
+        private DevExpress.XtraReports.UI.XRTableCell xrTableCell27;
+
+        private DevExpress.XtraReports.UI.XRTableCell xrTableCell32;
+
+        private DevExpress.XtraReports.UI.XRPageInfo xrPageInfo3;
+
+        private DevExpress.XtraReports.Parameters.Parameter Pm_PaymentAgainst;
+
+        private DevExpress.XtraReports.Parameters.Parameter Parameter14;
+
+        /// <summary>
+        /// Stays true unless the CM path finds the watermark switched off. The non-CM path never
+        /// changes it.
+        /// </summary>
+        private bool _enableWatermark = true;
+        
+        public RTADestatPendLet() {
+            InitializeComponent();
+        }
+
+        private BelmeRa.Model.Authentication.UserSC CurrUserObj {
+            get {
+                return m_currUserObj;
+            }
+            set {
+                m_currUserObj = value;
+            }
+        }
+        
+        /// <summary>
+        /// Create a output file for the parameter 
+        /// </summary>
+        public override void CreateDocument(bool buildPagesInBackground) {
+            try {
+                RRptRTADematLetterSC param = Parameters[EnumHelper.GetEnumDesc(TableConstants.ReportParameterName_RRptMTransSC)].Value as RRptRTADematLetterSC;
+                _report = this;
+                // The CM layout keeps the logo and the watermark. Every other value blanks the
+                // address and header parameters, hides the logo and line, and may resize the top
+                // margin.
+                if (System.Convert.ToString(Parameters[EnumHelper.GetEnumDesc(TableConstants.ReportParameterName_UserObj)].Value) == EnumHelper.GetEnumDesc(LetterType.CM))
+                {
+                    // Only this NDPID value moves and resizes the logo. All others keep the
+                    // designer layout.
+                    if (param.NDPID == 48800) {
+                        xrPictureProApp.LocationFloat = new DevExpress.Utils.PointFloat(595.1456F, 0F);
+                        xrPictureProApp.SizeF = new System.Drawing.SizeF(185.4995F, 61F);
+                        xrPictureProApp.Sizing = DevExpress.XtraPrinting.ImageSizeMode.ZoomImage;
+                    }
+                    xrPictureProApp.ImageUrl = MainMDI.GetCompanyLogoFullName;
+
+
+
+                    // The watermark is on only when the ShowWatermark parameter equals the yes
+                    // description exactly. Null, blank or any other text turns it off and clears
+                    // the image.
+                    if (string.IsNullOrWhiteSpace(Convert.ToString(Parameters[EnumHelper.GetEnumDesc(TableConstants.ReportParameterName_ShowWatermark)].Value)) || Convert.ToString(Parameters[EnumHelper.GetEnumDesc(TableConstants.ReportParameterName_ShowWatermark)].Value) != EnumHelper.GetEnumDesc(TableConstants.yes))
+                    {
+                        _enableWatermark = false;
+                        xrPictureBox1.ImageUrl = string.Empty;
+                    }
+                    else
+                    { 
+
+                        // Convert.ToString gives an empty string for a null value, so a missing
+                        // Pm_PaymentAgainst still produces prefix plus suffix.
+                        xrLabel2.Text = BelmeRa.Model.Reports.ReportHelper.WatermarkTextPrefix + Convert.ToString(Pm_PaymentAgainst.Value).Trim() + BelmeRa.Model.Reports.ReportHelper.WatermarkTextSuffix;
+
+                        // watermark
+                        xrPictureBox1.ImageUrl = string.Format(BelmeRa.Model.Reports.ReportHelper.WatermarkImagePathFormat, System.AppDomain.CurrentDomain.BaseDirectory);
+                    }
+
+
+
+                } else {
+                    
+                    // blank these report parameters
+                    Pm_PeraddressLine1.Value = string.Empty;
+                    // These are cleared so the non-CM letter prints without the client address,
+                    // PAN and header details.
+                    Pm_PeraddressLine2.Value = string.Empty;
+                    Pm_PANNo.Value = string.Empty;
+                    Pm_RandomNo.Value = string.Empty;
+                    Parameter1.Value = string.Empty;
+                    Pm_SCHEMEDESC.Value = string.Empty;
+                    Parameter2.Value = string.Empty;
+                    Pm_CompanyName.Value = string.Empty;
+                    xrLine2.Visible = false;
+                    xrPictureProApp.ImageUrl = null;
+                    
+                    // Only a positive value overrides the designer top margin. Null converts to 0,
+                    // so it keeps the default. Non-numeric text throws and is reported as a fault.
+                    if (Convert.ToInt32(Parameters[EnumHelper.GetEnumDesc(TableConstants.ReportParameterName_TopMargin)].Value) > 0){
+                        TopMargin.HeightF = Convert.ToInt32(Parameters[EnumHelper.GetEnumDesc(TableConstants.ReportParameterName_TopMargin)].Value);
+                    }
+                }
+                
+                // hide bar address slip
+                if (!((bool)(Parameters[EnumHelper.GetEnumDesc(TableConstants.ReportParameterName_ShowBarAddress)].Value)))
+                {
+                    // Hiding these four controls removes the whole bar-coded address slip. When
+                    // the flag is true, the slip keeps its designer visibility.
+                    xrLabel4.Visible = false;
+                    xrPageInfo4.Visible = false;
+                    xrLabel21.Visible = false;
+                    xrPageInfo1.Visible = false;
+                }
+
+                // A null RandomNo converts to 0. A non-numeric value throws before any output is
+                // produced.
+                this.ApplyRandomNo(Convert.ToInt32(Parameters[EnumHelper.GetEnumDesc(TableConstants.ReportParameterName_RandomNo)].Value));
+
+                // Exactly one of the two insert-point labels keeps its text: the split label when
+                // this is yes, the other one otherwise.
+                if (Convert.ToString(Parameters[EnumHelper.GetEnumDesc(TableConstants.ReportParameterName_InsertPointWithSplit)].Value) == EnumHelper.GetEnumDesc(TableConstants.yes))
+                {
+                    xrLabeliN.Text = null;
+                }
+                else
+                { 
+                    xrLabeli.Text = null;
+                }
+
+
+                // A null param, meaning the parameter value was not an RRptRTADematLetterSC,
+                // throws here and ends up as a FaultException.
+                if (((BelmeRa.Model.Reports.ReportBaseSC)param).REPORTOUTPUTTYPE == ReportOutputType.Download) {
+                    if (!((BelmeRa.Model.Reports.ReportBaseSC)param).ISCLIENTWISEPDF)
+                    {
+                        // One PDF for all rows, named from the financial year and the page
+                        // heading.
+                        string path = string.Format(BelmeRa.Model.Reports.ReportHelper.PdfPathFormat, Pm_Fy.Value, Pm_PageHeading.Value);
+
+                        ExportToPdf(path);
+                    }
+                    else
+                    {
+
+                        // If DataSource is not a List<ReportRTAPendingSC>, this is null and the
+                        // OrderBy below throws. The general catch then turns that into a
+                        // FaultException.
+                        _reportData = DataSource as List<ReportRTAPendingSC>;
+
+                        string boiddir = System.Convert.ToString(Parameter6.Value);
+                        string settno = System.Convert.ToString(Pm_PageHeading.Value);
+                        // One pass per distinct CCLIENTBOID. The rows are sorted by NID first and
+                        // GroupBy keeps first-seen order, so clients come out in the order of
+                        // their lowest NID. For example, rows NID 1 (A), 2 (B) and 3 (A) give the
+                        // passes A, then B.
+                        foreach (var item in _reportData.OrderBy(d => d.NID).GroupBy(x => x.CCLIENTBOID).Select(y => y.First()).ToList())
+                        {
+                            // These rows keep their order from the original list, not the NID
+                            // order used to pick the clients.
+                            List<ReportRTAPendingSC> list = _reportData.Where(x => x.CCLIENTBOID == item.CCLIENTBOID).ToList();
+                            if (list != null && list.Count > 0)
+                            {
+                                // The report is rebound to one client's rows before each export.
+                                // After the loop, DataSource stays on the last client's rows, not
+                                // the full list.
+                                DataSource = list;
+
+                                // The file name comes from the BO ID, so each client gets its own
+                                // file under boiddir. Grouping keeps the names from repeating
+                                // within one run.
+                                string file = string.Format(BelmeRa.Model.Reports.ReportHelper.ClientPdfPathFormat, boiddir, item.CCLIENTBOID);
+
+                                ExportToPdf(file);
+                                // settno is the page heading value, passed with boiddir and the
+                                // digital suffix.
+                                BelmeRa.Report.Helper.ReportFileHelper.WriteFileForDigital(file, settno, boiddir + BelmeRa.Model.Reports.ReportHelper.DigitalFileSuffix, null);
+
+                                // Clearing the pages makes the next ExportToPdf build from the new
+                                // DataSource instead of reusing the previous client's pages.
+                                Pages.Clear();
+                            }
+                        }
+                    }
+                } else if (((BelmeRa.Model.Reports.ReportBaseSC)param).REPORTOUTPUTTYPE == ReportOutputType.Email) {
+                    // A null Email parameter throws on ToString and is reported as a fault rather
+                    // than sending.
+                    ReportHelper.SendEmail(this, ((object)(Parameters[EnumHelper.GetEnumDesc(TableConstants.ReportParameterName_Email)].Value)).ToString());
+                } else if (((BelmeRa.Model.Reports.ReportBaseSC)param).REPORTOUTPUTTYPE == ReportOutputType.Sms) {
+                    SendSMS_part1();
+                }
+
+                // print
+                if (((BelmeRa.Model.Reports.ReportBaseSC)param).REPORTOUTPUTTYPE == ReportOutputType.Print) {
+                    // Only Print builds pages through the base class. Download, Email and Sms
+                    // return without calling base.CreateDocument here.
+                    base.CreateDocument(buildPagesInBackground);
+                }
+
+            } catch (BelmeRa.Model.CustomException customerror) {
+                // Custom errors reach the caller as only the prefix plus the fault header, not the
+                // whole exception.
+                throw new FaultException(BelmeRa.Model.Reports.ReportHelper.FaultMessagePrefix + customerror.FaultDetail.Header);
+            } catch (System.Exception exception) {
+                // Concatenating with the exception embeds its full ToString text, with type,
+                // message and stack trace, in the fault sent to the WCF caller.
+                throw new FaultException(string.Empty + exception);
+            }
+        }
+    }
+}

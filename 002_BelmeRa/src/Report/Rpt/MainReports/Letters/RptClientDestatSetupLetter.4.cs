@@ -1,0 +1,80 @@
+using System;
+using System.Windows;
+using System.Data;
+using System.Collections.ObjectModel;
+using System.Linq;
+using DevExpress.XtraReports.UI;
+using System.Security.Principal;
+
+using BelmeRa.Providers;
+using BelmeRa.Model.Common;
+using BelmeRa.BLL.Reports;
+using BelmeRa.Model.Masters;
+using BelmeRa.Model.Masters.Settings;
+using BelmeRa.Providers.Common.Session;
+using BelmeRa.Model.Reports;
+using System.Data.SqlClient;
+using BelmeRa.BLL.Master;
+using CDSL.Common;
+
+namespace BelmeRa.Report.Rpt.MainReports.Letters
+{
+    /// <summary>
+    /// Report for Client DeStat Setup Letter
+    /// </summary>
+
+    [Serializable]
+    public partial class RptClientDestatSetupLetter : DevExpress.XtraReports.UI.XtraReport
+    {
+        public RptClientDestatSetupLetter()
+        {
+            InitializeComponent();
+
+            // Data is loaded only when at least one report parameter is present.
+            if (RptParameters.Get().ToList().Count > 0)
+            {
+
+                ObservableCollection<RptClientDestatLettersSC> _DestatLetters = new ObservableCollection<RptClientDestatLettersSC>();
+
+                var countresult = RptClientDestatBLL.RptClientDestatLetterReport(SessionHelper.Current.CUSERID, SessionHelper.Current.CSELECTEDCLIENTBOID, AESCryptoManager.Encrypt(null));
+
+                // When STATUS is false, no data source is assigned.
+                if (countresult.STATUS)
+                {
+                    foreach (var reportData in countresult.RESULT)
+                    {
+                        _DestatLetters.Add(new RptClientDestatLettersSC()
+                        {
+                             INDEX = reportData.INDEX,
+							CCLIENTBOID = reportData.CCLIENTBOID,
+							CAPPLICATIONTYPE = reportData.CAPPLICATIONTYPE,
+							CREMARKS = reportData.CREMARKS,
+							CACTION = reportData.CACTION,
+							CCLIENTNAME = reportData.CCLIENTNAME,
+							CPANNO = reportData.CPANNO,
+							CCLIENTADDRESS = reportData.CCLIENTADDRESS,
+							CCLIENTAADHAAR = reportData.CCLIENTAADHAAR,
+							CTYPE = reportData.CTYPE,
+							CDateOfRequest = SessionHelper.Current.CTODAYDATE,
+							CMOBILENO = reportData.CMOBILENO,
+							CEMAILID = reportData.CEMAILID,
+                            DAPPDATE = reportData.DAPPDATE
+								
+
+                        });
+
+                    }
+
+                    // Sorting before grouping keeps, for each CCLIENTBOID, the row with the lowest
+                    // INDEX, so each account prints one letter. For example, rows with INDEX 3 and
+                    // 1 for one account keep INDEX 1. Groups keep the order of their first sorted
+                    // row.
+                    rptDestatLetterSC.DataSource = _DestatLetters.OrderBy(x => x.INDEX).GroupBy(l => l.CCLIENTBOID).Select(g => g.First()).ToList();
+
+                }
+
+            }
+
+        }
+    }
+}

@@ -1,0 +1,249 @@
+namespace BelmeRa.Report.Rpt.MainReports.Letters {
+    using System;
+    using System.ComponentModel;
+    using System.Collections.Generic;
+    using DevExpress.XtraPrinting;
+    using DevExpress.XtraReports.UI;
+    using System.IO;
+    using System.Xml.Serialization;
+    using BelmeRa.Model.Reports;
+    using BelmeRa.BLL.ReportsBLL;
+    using BelmeRa.Report.Helper;
+    using System.Linq;
+    using System.Windows;
+    
+    public partial class RptClientHavingDebitBalance : DevExpress.XtraReports.UI.XtraReport {
+		
+		private void WriteClientLetterFiles() {
+			try
+			{
+				cff5be444c8b38eccd295e4f84ec8ec2b = DataSource as List<RptDormantCommonDebitDISCloseNoteLetterSC>;
+
+				//Create a list of strings
+				var names = new List<string>();
+
+				string FinancialYear = Convert.ToString(Parameters["FinancialYear"].Value);
+				var filename = string.Format("DebitBalanceRemoveLetter_{0:ddMMyyyy_HHmmss}", DateTime.Now);
+				names.Add(filename + ".txt");
+
+				var groups = cff5be444c8b38eccd295e4f84ec8ec2b.OrderBy(x => x.SRNO).GroupBy(a => a.CCLIENTBOID).Select(a => a.First()).ToList();
+				foreach (RptDormantCommonDebitDISCloseNoteLetterSC item in groups)
+				{
+					var itemlistData = cff5be444c8b38eccd295e4f84ec8ec2b.Where(a => a.CCLIENTBOID == item.CCLIENTBOID).ToList();
+					if (itemlistData != null && itemlistData.Count > 0)
+					{
+						var filePath = string.Empty;
+						filePath = string.Format(@"AllFiles/DebitBalanceRemoveLetter/{0}", FinancialYear);
+
+						var pdfFileCommonPath = string.Format(@"DebitBalanceRemoveLetter/{0}/{1}.{2}", FinancialYear, item.CCLIENTBOID, Convert.ToString(ReportHelper.GetReportOutputType()).ToLowerInvariant());
+						names.Add(string.Format(@"DebitBalanceRemoveLetter/{0}.{1}", item.CCLIENTBOID, Convert.ToString(ReportHelper.GetReportOutputType()).ToLowerInvariant()));
+
+						filePath = string.Format(@"DebitBalanceRemoveLetter/{0}/{1}.{2}", filePath, item.CCLIENTBOID, Convert.ToString(ReportHelper.GetReportOutputType()).ToLowerInvariant());
+						DevExpress.XtraPrinting.PdfExportOptions exportOptions = this.ExportOptions.Pdf;
+						string password = string.Empty;
+						if (Convert.ToInt32(c9d5b3ebb8d35fe9935fecbd1e5bbca98.NReportPDFPassword) != 0)
+						{
+							if (Convert.ToInt32(c9d5b3ebb8d35fe9935fecbd1e5bbca98.NReportPDFPassword) == (int)EnuPasswordType.DPID)
+							{
+								password = item.CCLIENTBOID;
+							}
+							else if (Convert.ToInt32(c9d5b3ebb8d35fe9935fecbd1e5bbca98.NReportPDFPassword) == (int)EnuPasswordType.NoPassward)
+							{
+								exportOptions = null;
+							}
+							else if (Convert.ToInt32(c9d5b3ebb8d35fe9935fecbd1e5bbca98.NReportPDFPassword) == (int)EnuPasswordType.PANNumber)
+							{
+								password = item.CITPANNUMBERORIGINAL;
+							}
+
+							if (!string.IsNullOrEmpty(password))
+							{
+								exportOptions.PasswordSecurityOptions.OpenPassword = password;
+
+							}
+						}
+
+						ReportHelper.CreateDigitalSignature(this, pdfFileCommonPath, exportOptions, itemlistData);
+						//File Write for Digital Flow
+						string fileData = string.Empty;
+						fileData = string.Format("Sr No|File Name|Client Name|Search Code|POA|Cheque required - Y/N|Cheque photo (Please upload along with actual cheque) (filename with extension)|Cheque front side- Y/N|Cheque back side- Y/N|Email to be sent to|NSDL Peak +Rosys|User Name\n{0}|{1}|{2}",
+							System.Convert.ToString(c9d5b3ebb8d35fe9935fecbd1e5bbca98.NFIRMNUMBER).Trim(), c9d5b3ebb8d35fe9935fecbd1e5bbca98.FinancialYear, item.CCLIENTBOID);
+						fileData = string.Format("{0}|{1} Belmera_Feb_{2}.{3} Letter",
+							fileData, item.CCLIENTNAME.Trim(), DateTime.Now.ToString("ddMyyyStime"), "pdf");
+						fileData = string.Format("{0}|{1}||NO||NO|NO|{2},{3}",
+							fileData,
+							filePath,
+							string.Empty,
+							item.CEMAILADDRESSCC.Trim());
+						fileData = string.Format("{0},{1},{2},{3}",
+							fileData,
+							item.CEMAILADDRESSBCC.Trim(),
+							item.CEMAILADDRESS.Trim(),
+							item.CITPANNUMBERORIGINAL,
+							item.cbranchcode);
+
+						var isWriteFile = ReportFileHelper.WriteFileForDigital(fileData, filename, string.Concat(FinancialYear, "FIRM.txt"), null);
+					}
+				}
+
+
+			}
+			catch (Exception ex)
+			{
+				throw new Exception(ex.Message);
+			}
+		}
+
+        private void cell_sum_BeforePrint(object sender, System.ComponentModel.CancelEventArgs e) {
+            XRTableCell cell = (XRTableCell)sender;
+            if (cell != null)
+            {
+                if (!string.IsNullOrWhiteSpace(ce3953be78cfa8c3289fa445f75929306.Text))
+                {
+                    cd1c77aea2b05b5b8cd49b1fab10d7ad9.Text = string.Format("Total in Rupees {0}", ce3953be78cfa8c3289fa445f75929306.Text.Substring(ce3953be78cfa8c3289fa445f75929306.Text.Length - 2, 2));
+                }
+            }
+        }
+
+		private void cellDebitCredit_BeforePrint(object sender, System.ComponentModel.CancelEventArgs e) {
+            XRTableCell cell = (XRTableCell)sender;
+            if (cell != null)
+            {
+                cell.Text = cd1c77aea2b05b5b8cd49b1fab10d7ad9.Text = string.Empty;
+                if (ce3953be78cfa8c3289fa445f75929306.Text.Contains("Cr."))
+                {
+                    ceffe31d8acc536e00a7f8a69bc3bc44c.Text = ce3953be78cfa8c3289fa445f75929306.Text.Substring(0, ce3953be78cfa8c3289fa445f75929306.Text.Length - 2);
+                }
+                else if (ce3953be78cfa8c3289fa445f75929306.Text.Contains("Dr."))
+                {
+                    c45c251e1c699dc5220ed8980e7551f96.Text = ce3953be78cfa8c3289fa445f75929306.Text.Substring(0, ce3953be78cfa8c3289fa445f75929306.Text.Length - 2);
+                }
+            }
+        }
+
+		private void cellCreditTotal_SummaryCalculated(object sender, TextFormatEventArgs e) {
+			try
+			{
+				XRTableCell cell = (XRTableCell)sender;
+				if (cell != null)
+				{
+					if (cell.Name == "xrTableCell11")
+					{
+						e.Text = !string.IsNullOrWhiteSpace(ceffe31d8acc536e00a7f8a69bc3bc44c.Text) ?
+							Convert.ToString(Convert.ToDouble(ceffe31d8acc536e00a7f8a69bc3bc44c.Text) + (string.IsNullOrWhiteSpace(e.Text) ? 0 : Convert.ToDouble(e.Text))) : e.Text;
+					}
+					else if (cell.Name == "xrTableCell12")
+					{
+						e.Text = !string.IsNullOrWhiteSpace(c45c251e1c699dc5220ed8980e7551f96.Text) ?
+							Convert.ToString(Convert.ToDouble(c45c251e1c699dc5220ed8980e7551f96.Text) + (string.IsNullOrWhiteSpace(e.Text) ? 0 : Convert.ToDouble(e.Text))) : e.Text;
+					}
+					e.Text = string.Format("{0:N2}", Convert.ToDouble(e.Text));
+				}
+			}
+			catch (Exception)
+			{
+				e.Text = string.Empty;
+			}
+		}
+
+		private void cellDebitTotal_SummaryCalculated(object sender, TextFormatEventArgs e) {
+			try
+			{
+				XRTableCell cell = (XRTableCell)sender;
+				if (cell != null)
+				{
+					if (cell.Name == "xrTableCell11")
+					{
+						e.Text = !string.IsNullOrWhiteSpace(ceffe31d8acc536e00a7f8a69bc3bc44c.Text) ?
+							Convert.ToString(Convert.ToDouble(ceffe31d8acc536e00a7f8a69bc3bc44c.Text) + (string.IsNullOrWhiteSpace(e.Text) ? 0 : Convert.ToDouble(e.Text))) : e.Text;
+					}
+					else if (cell.Name == "xrTableCell12")
+					{
+						e.Text = !string.IsNullOrWhiteSpace(c45c251e1c699dc5220ed8980e7551f96.Text) ?
+							Convert.ToString(Convert.ToDouble(c45c251e1c699dc5220ed8980e7551f96.Text) + (string.IsNullOrWhiteSpace(e.Text) ? 0 : Convert.ToDouble(e.Text))) : e.Text;
+					}
+					e.Text = string.Format("{0:N2}", Convert.ToDouble(e.Text));
+				}
+			}
+			catch (Exception)
+			{
+				e.Text = string.Empty;
+			}
+		}
+
+		private void cellClear_BeforePrint(object sender, System.ComponentModel.CancelEventArgs e) {
+			XRTableCell cell = (XRTableCell)sender;
+			if (cell != null)
+			{
+				if (cell != null)
+				{
+					cell.Text = cd1c77aea2b05b5b8cd49b1fab10d7ad9.Text = string.Empty;
+				}
+			}
+		}
+		
+		private void cellBalance_BeforePrint(object sender, System.ComponentModel.CancelEventArgs e) {
+			XRTableCell cell = (XRTableCell)sender;
+			if (cell != null)
+			{
+				if (!string.IsNullOrWhiteSpace(Convert.ToString(cell.Text)))
+				{
+					var value = Convert.ToDouble(cell.Text);
+					if (value > 0)
+					{
+						cell.Text = Convert.ToString(value);
+					}
+					else
+					{
+						cell.Text = string.Format("{0:N2}", Convert.ToDouble(-1 * value));
+					}
+				}
+				else
+				{
+					cell.Text = "0.00";
+				}
+			}
+		}
+		
+		private void letterBody_BeforePrint(object sender, System.ComponentModel.CancelEventArgs e) {
+			var value = cda8d5d2d8b1dae97826570305c8d2dc8;
+			c022d277c1825aa6ab58238bd18e38b55.Text = cda8d5d2d8b1dae97826570305c8d2dc8;
+			if (cda8d5d2d8b1dae97826570305c8d2dc8.Contains("##DEBIT_CREDIT##"))
+			{
+				value = c10e74f62587ae29bdc857d5ac2527166.Text;
+				c022d277c1825aa6ab58238bd18e38b55.Text = c022d277c1825aa6ab58238bd18e38b55.Text.Replace("##DEBIT_CREDIT##", value);
+			}
+
+			if (cda8d5d2d8b1dae97826570305c8d2dc8.Contains("##BALANCEINWORD##"))
+			{
+				if (Convert.ToDouble(c7f5f7a119799ff048746190165e9ba12.Text) < 0)
+				{
+					value = string.Format("NEGATIVE {0} RUPEES only", Math.Abs(Convert.ToDouble(c7f5f7a119799ff048746190165e9ba12.Text)), "AND");
+				}
+				else if (Convert.ToDouble(c7f5f7a119799ff048746190165e9ba12.Text) > 0)
+				{
+					value = string.Format("{0} RUPEES only", Convert.ToDouble(c7f5f7a119799ff048746190165e9ba12.Text), "AND");
+				}
+				else
+				{
+					value = "ZERO";
+				}
+				c022d277c1825aa6ab58238bd18e38b55.Text = c022d277c1825aa6ab58238bd18e38b55.Text.Replace("##BALANCEINWORD##", value);
+			}
+
+			if (cda8d5d2d8b1dae97826570305c8d2dc8.Contains("##TOTAL_IN_RUPEES##"))
+			{
+				value = c0e2d24af6e40a85d23c8b11ded8fba63.Text;
+				c022d277c1825aa6ab58238bd18e38b55.Text = c022d277c1825aa6ab58238bd18e38b55.Text.Replace("##TOTAL_IN_RUPEES##", value);
+			}
+		}
+
+		protected override void Dispose(bool disposing) {
+			if (disposing && (c63c51f49e41b880b4dc94e9bced58900 != null))
+			{
+				c63c51f49e41b880b4dc94e9bced58900.Dispose();
+			}
+			base.Dispose(disposing);
+		}
+	}
+}

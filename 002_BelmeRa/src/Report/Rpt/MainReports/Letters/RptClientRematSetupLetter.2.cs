@@ -1,0 +1,335 @@
+using System;
+using System.Collections.Generic;
+using System.Drawing;
+using System.Linq;
+using System.ServiceModel;
+using System.Windows.Controls;
+
+using DevExpress.Data.Filtering;
+using DevExpress.Utils;
+using DevExpress.XtraPrinting;
+using DevExpress.XtraReports.UI;
+
+using BelmeRa.BLL;
+using BelmeRa.BLL.Helper;
+using BelmeRa.Model;
+using BelmeRa.Model.Reports;
+using BelmeRa.Report.Helper;
+
+namespace BelmeRa.Report.Rpt.MainReports.Letters
+{
+    public partial class RptClientRematSetupLetter : DevExpress.XtraReports.UI.XtraReport
+    {
+        /// <summary>
+        /// Builds or exports the letter depending on the output type carried in the repository
+        /// parameter. Only the Print type builds pages for the viewer here; the PDF,
+        /// digital-signature and e-mail types write or send output instead. Any failure reaches the
+        /// caller as a FaultException.
+        /// </summary>
+        public override void CreateDocument(bool buildPagesInBackground)
+        {
+            try
+            {
+
+                // The "as" cast gives null for any other type, and the first member access then
+                // throws.
+                RptClientRematSetupAndRejectionParamSC lRptrepository = Parameters[ParameterConstantReport.PAR_REPORT_REPOSITORY].Value as RptClientRematSetupAndRejectionParamSC;
+                cde4feb2fe15591f7a03289351d371a20 = this;
+                cff5be444c8b38eccd295e4f84ec8ec2b = DataSource as List<RptClientRematSetupAndRejectionSC>;
+                #region Parameter
+                if (System.Convert.ToString(Parameters[ParameterConstantReport.PAR_REPORT_MODE].Value) == ApplicationModeConstants.MODEPRINT    )
+                {
+                    if (lRptrepository.NDPID == 48800)
+                    {
+                        c1fbed381df310f58e2ea3560f5fe74b9.LocationFloat = new PointFloat(595.1456f, 0f);
+                        c1fbed381df310f58e2ea3560f5fe74b9.SizeF = new SizeF(185.4995f, 61f);
+                        c1fbed381df310f58e2ea3560f5fe74b9.Sizing = ImageSizeMode.ZoomImage;
+                    }
+                    c1fbed381df310f58e2ea3560f5fe74b9.ImageUrl = MainMDI.GetCompanyLogoFullName;
+                    if (string.IsNullOrWhiteSpace(System.Convert.ToString(Parameters[ParameterConstantReport.PAR_REPORT_SAVE_AS_FORMAT].Value)) || !(System.Convert.ToString(Parameters[ParameterConstantReport.PAR_REPORT_SAVE_AS_FORMAT].Value) == ApplicationExtentsionConstants.PRINT_EXTENTIONTYPE))
+                    {
+                        c3df756d044bd8929ef0bd0209f5d23fc = false;
+                        cc69fc76f183ba8111b95f802104b2c89.ImageUrl = string.Empty;
+                    }
+                }
+                else
+                {
+                    c75d60162409d2509ad520435a244d0f4.Value = string.Empty;
+                    ca4a01a21d685b24c51e8a01a1ffd9b26.Value = string.Empty;
+                    cc0860c59e26b6de6db0b50496f8850b1.Value = string.Empty;
+                    c3706920c80fb2f80e05e40f450056c3e.Value = string.Empty;
+                    c19dceced3f2eecb0a326bd0b886b5ba5.Value = string.Empty;
+                    c3081972d2891c73ae0cbcfd85ea9a6fe.Value = string.Empty;
+                    caa2c2ccd4ef6a38ee59eafb76fb22eb3.Value = string.Empty;
+                    cf074ad157f2b69571f15b656ab55d097.Value = string.Empty;
+                    c1fbed381df310f58e2ea3560f5fe74b9.ImageUrl = null;
+
+                    // Convert.ToInt32 gives 0 for a null value, so a missing or non-positive
+                    // HIDETOP keeps the band's designed height.
+                    if (System.Convert.ToInt32(Parameters["HIDETOP"].Value) > 0)
+                    {
+                        c7957908eb7ab32b6ad9b385edf7b4f54.HeightF = System.Convert.ToInt32(Parameters["HIDETOP"].Value);
+                    }
+                }
+
+                // The cast throws unless the parameter holds a bool.
+                if (!(bool)Parameters["REPROT_TITLE"].Value)
+                {
+                    c2ef3922a08d8fe6199373ada12f56d88.Visible = false;
+                    c22907b56f05123b6b971dde6eb5f1f4d.Visible = false;
+                    c547d46e47a6003aa39155bd49ead98ef.Visible = false;
+                    c743758605404d0010052e612adf202de.Visible = false;
+                }
+
+                #endregion
+
+
+                cdfbe510d85b1919ff989899c82d94b94.Text = lRptrepository.CDetailsMsg;
+                c6c3b0c9254bab15ff1b329f3f38593ac.Text = "";
+                c7eed22ed634b7ddee5ca9dbeeefcb752.Visible = false;
+
+                c78bde1e8aca9a08c6e3db1e91e36089f.Text = "";
+                c8dc54b294da9b6abed6e9202e61ef941.Visible = false;
+                c6d8f248a39a83959c05838054049ef9c.Visible = false;
+
+                c33a02d7df294b443aa2590d047f4f098.Text = string.Empty;
+
+                #region Footer
+
+                c68e3e9844b410bfa087b1e14a001f73a = lRptrepository.CFooterMsg;
+
+
+                // A null footer message throws here. The catch below turns that into a
+                // FaultException.
+                if (c68e3e9844b410bfa087b1e14a001f73a.Contains("--noDp--"))
+                {
+                    cbbc7431ac352afed787cbbc2b8be0754.Text = (Parameters[ParameterConstantReportDeliveryRcp.PAR_CBOID].Value).ToString();
+                }
+                // The flag was cleared above when the save-as format is not the print extension.
+                // In that case no DP image is set, and the footer marker is later removed instead
+                // of split.
+                if (c68e3e9844b410bfa087b1e14a001f73a.Contains("--DP--") && c3df756d044bd8929ef0bd0209f5d23fc)
+                {
+                    if (c68e3e9844b410bfa087b1e14a001f73a.Contains("--bene"))
+                    {
+                        c33a02d7df294b443aa2590d047f4f098.Text = "" + System.Convert.ToString(Parameters["BeneficiaryAccount"].Value).Trim() + "";
+                    }
+                    cc69fc76f183ba8111b95f802104b2c89.ImageUrl = string.Format("{0}Rpt\\MainReports\\Images\\DP_Image.png", AppDomain.CurrentDomain.BaseDirectory);
+                }
+
+                cf7f49cd57b33a0617a460e96f7de0a92.Text = lRptrepository.CFooterMsg;
+
+                // These replacements must run after the two checks above, since those checks fill
+                // the labels used here. If the footer has no "--bene" marker, the label keeps the
+                // empty text set earlier, and the replacement just removes the marker.
+                cf7f49cd57b33a0617a460e96f7de0a92.Text = cf7f49cd57b33a0617a460e96f7de0a92.Text.Replace("--noDp--", cbbc7431ac352afed787cbbc2b8be0754.Text);
+                cf7f49cd57b33a0617a460e96f7de0a92.Text = cf7f49cd57b33a0617a460e96f7de0a92.Text.Replace("--bene", c33a02d7df294b443aa2590d047f4f098.Text);
+
+                if (!string.IsNullOrWhiteSpace(cc69fc76f183ba8111b95f802104b2c89.ImageUrl))
+                {
+                    int index = (cf7f49cd57b33a0617a460e96f7de0a92.Text.IndexOf("--DP--"));
+                    // A marker at position 0 is not split, so it stays in the footer text.
+                    if (index > 0)
+                    {
+                        cc69fc76f183ba8111b95f802104b2c89.Visible = true;
+                        // Splits the footer at the marker. Text before it stays in this label, and
+                        // text from 16 characters past the marker's start moves to the second
+                        // label. Substring throws if fewer than 16 characters follow the marker's
+                        // start.
+                        c78bde1e8aca9a08c6e3db1e91e36089f.Text = cf7f49cd57b33a0617a460e96f7de0a92.Text.Substring(index + 16);
+                        cf7f49cd57b33a0617a460e96f7de0a92.Text = cf7f49cd57b33a0617a460e96f7de0a92.Text.Substring(0, index);
+                    }
+                }
+                else
+                {
+                    cf7f49cd57b33a0617a460e96f7de0a92.Text = cf7f49cd57b33a0617a460e96f7de0a92.Text.Replace("--DP--", "");
+                }
+
+                if (lRptrepository.REPORTOUTPUTTYPE == ReportOutputType.Pdf)
+                {
+                    if (!lRptrepository.ISCLIENTWISEPDF)
+                    {
+                        var lfilename = string.Format(@"{0}\{1}.pdf", c6fcc66f00697a7ca26be1697d5b6618a.Value, cd47307e51133ca07b7f4759cf1e4654e.Value);
+                        ExportToPdf(lfilename);
+                    }
+                    else
+                    {
+                        cff5be444c8b38eccd295e4f84ec8ec2b = DataSource as List<RptClientRematSetupAndRejectionSC>;
+                        var lfileextension = System.Convert.ToString(Parameters["pFileExtenstion"].Value);
+                        var loutputdirectory = System.Convert.ToString(cd47307e51133ca07b7f4759cf1e4654e.Value);
+
+                        // Makes one output per distinct e-mail address. Ordering by NDPID first
+                        // means the first record of each group supplies the BO ID in the file
+                        // name. Clients who share an address end up in a single PDF.
+                        IList<RptClientRematSetupAndRejectionSC> lresultGroupIster = cff5be444c8b38eccd295e4f84ec8ec2b
+                                        .OrderBy(f => f.NDPID)
+                                        .GroupBy(ff => ff.CEMAILADDRESS)
+                                        .Select(ff => ff.First())
+                                        .ToList();
+
+                        foreach (RptClientRematSetupAndRejectionSC lItem in lresultGroupIster)
+                        {
+                            List<RptClientRematSetupAndRejectionSC> lresult = cff5be444c8b38eccd295e4f84ec8ec2b.Where(x => x.CEMAILADDRESS == lItem.CEMAILADDRESS).ToList();
+
+
+                            if (lresult != null)
+                            {
+                                if (lresult.Count > 0)
+                                {
+                                    // The data source is swapped to one group at a time. The full
+                                    // list stays in the field, so later groups still filter from
+                                    // it. After the loop, the data source is left holding the last
+                                    // group.
+                                    DataSource = lresult;
+
+                                    // The pFileExtenstion parameter supplies the folder part of
+                                    // the path here.
+                                    var lfilename = string.Format(@"{0}\{1}.pdf", lfileextension, lItem.CCLIENTBOID);
+                                    ExportToPdf(lfilename);
+
+                                    bool lIsfileCreated = BelmeRa.Report.Helper.ReportFileHelper.WriteFileForDigital(lfilename, loutputdirectory, lfileextension + ApplicationExtentsionConstants.DIGITAL_FILEEXTENSION, null);
+                                    // Drops the pages built for this group so the next export
+                                    // starts empty.
+                                    Pages.Clear();
+                                }
+                            }
+                        }
+                    }
+                }
+                else if (lRptrepository.REPORTOUTPUTTYPE == ReportOutputType.DigitalSignature) //Digital signature
+                {
+                    CreateDigitalSignatureFiles();
+
+                }
+                else if (lRptrepository.REPORTOUTPUTTYPE == ReportOutputType.Email)// Email
+                {
+                    // The whole report goes to a single address, and ToString throws if that
+                    // parameter is null.
+                    var lmessage = ReportHelper.SendEmail(this, Parameters["pEMAILTOADDRESS"].Value.ToString());
+                }
+                #endregion
+
+                if (lRptrepository.REPORTOUTPUTTYPE == ReportOutputType.Print)//print
+                {
+                    base.CreateDocument(buildPagesInBackground);
+                }
+
+
+            }
+            catch (CustomException gex)
+            {
+                // Only the header of a CustomException reaches the WCF client.
+                throw new FaultException(ExceptionMessageConstants.ERROR + gex.FaultDetail.Header);
+            }
+            catch (Exception ex)
+            {
+                throw new FaultException(string.Empty + ex);
+            }
+        }
+
+        /// <summary>
+        /// Writes one signed PDF and one notification text per distinct e-mail address, grouped the
+        /// same way as the client-wise PDF branch. Errors are rethrown with only their message.
+        /// </summary>
+        private void CreateDigitalSignatureFiles()
+        {
+            try
+            {
+                var dataSource = DataSource;
+                List<string> contentInNotification = new List<string>();
+
+                string lFileExtension = System.Convert.ToString(Parameters["pFileExtenstion"].Value);
+                var lGroup = cff5be444c8b38eccd295e4f84ec8ec2b
+                                .OrderBy(f => f.NDPID)
+                                .GroupBy(ff => ff.CEMAILADDRESS)
+                                .Select(ff => ff.First())
+                                .ToList();
+
+                // Uses the current local time, so each run gets a different name. The same name is
+                // passed with every client's notification text.
+                string ltxtfileformat = string.Format("Generated{0}.txt", DateTime.Now);
+                contentInNotification.Add(ltxtfileformat + @"
+");
+                foreach (RptClientRematSetupAndRejectionSC lItemGroup in lGroup)
+                {
+                    List<RptClientRematSetupAndRejectionSC> lresult = cff5be444c8b38eccd295e4f84ec8ec2b.Where(x => x.CEMAILADDRESS == lItemGroup.CEMAILADDRESS).ToList();
+
+                    if (lresult != null)
+                    {
+                        if (lresult.Count > 0)
+                        {
+                            string lfilename = string.Empty;
+
+                            lfilename = string.Format("{0}", lFileExtension);
+
+                            var lfilepath = string.Format(@"{0}\{1}_{2}.pdf", lFileExtension, lItemGroup.CCLIENTBOID, ReportHelper.GetReportOutputType().ToString().ToLowerInvariant());
+
+                            contentInNotification.Add(string.Format(@"{0}\{1}_Notification.txt", lItemGroup.CCLIENTBOID, ReportHelper.GetReportOutputType().ToString().ToLowerInvariant()));
+
+                            lfilename = string.Format(@"{0}\{1}_{2}.pdf", lfilename, lItemGroup.CCLIENTBOID, ReportHelper.GetReportOutputType().ToString().ToLowerInvariant());
+
+                            PdfExportOptions newdefaultPdfExportOptions = ExportOptions.Pdf;
+                            string passworddp = string.Empty;
+                            // A value of 0 keeps the default export options. None passes null
+                            // options, and because no password is set in that case, nothing is
+                            // dereferenced.
+                            if (Convert.ToInt32(Parameters["DISPLAYPASSWORD"].Value) != 0)
+                            {
+                                if (Convert.ToInt32(Parameters["DISPLAYPASSWORD"].Value) == (int)DisplayPasswordType.Beneficiary_ID)
+                                {
+                                    passworddp = lItemGroup.CCLIENTBOID;
+                                }
+                                else if (Convert.ToInt32(Parameters["DISPLAYPASSWORD"].Value) == (int)DisplayPasswordType.None)
+                                {
+                                    newdefaultPdfExportOptions = null;
+                                }
+                                else if (Convert.ToInt32(Parameters["DISPLAYPASSWORD"].Value) == (int)DisplayPasswordType.PAN)
+                                {
+                                    passworddp = lItemGroup.CITPANNUMBERORIGNAL;
+                                }
+                                if (!string.IsNullOrEmpty(passworddp))
+                                {
+                                    newdefaultPdfExportOptions.PasswordSecurityOptions.OpenPassword = passworddp;
+                                }
+                            }
+
+                            ReportHelper.CreateDigitalSignature(this, lfilepath, newdefaultPdfExportOptions, lresult);
+
+                            var lText = string.Empty;
+
+                            // Example first line:
+                            // "12_Name_1234--CLIENT-Statement-05-03-2024-10-15-30-pdf". The second
+                            // line holds the file name, an empty field and the CC address. The
+                            // third line holds BCC, the original e-mail, PAN and branch code. Trim
+                            // throws on a null name or address.
+                            lText = string.Format("{0}_{1}_{2}", System.Convert.ToString(lItemGroup.NFIRMNUMBER).Trim(), Parameters["pcmpnyname"].Value, lItemGroup.CCLIENTBOID);
+
+                            lText = string.Format("{0}--{1}-Statement-{2}-{3}", lText, lItemGroup.CCLIENTNAME.Trim(), System.DateTime.Now.ToString("dd-MM-yyyy-HH-mm-ss"), "pdf");
+
+                            lText = string.Format("{0}\r\n{1},{2},{3}", lText, lfilename, string.Empty, lItemGroup.CEMAILADDRESSCC.Trim());
+                            lText = string.Format("{0}\r\n{1},{2},{3},{4}", lText, lItemGroup.CEMAILADDRESSBCC.Trim(), lItemGroup.CEMAILADDRESSORIGNAL.Trim(), lItemGroup.CITPANNUMBERORIGNAL, lItemGroup.CBRANCHCODE);
+
+                            bool lIsfileCreated = BelmeRa.Report.Helper.ReportFileHelper.WriteFileForDigital(lText, ltxtfileformat, lFileExtension + ApplicationExtentsionConstants.DIGITAL_FILEEXTENSION, null);
+                        }
+                    }
+
+                }
+            }
+            catch (Exception ex)
+            {
+                throw new Exception(ex.Message);
+            }
+        }
+        #region Methods
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (c63c51f49e41b880b4dc94e9bced58900 != null))
+            {
+                c63c51f49e41b880b4dc94e9bced58900.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+        #endregion
+    }
+}

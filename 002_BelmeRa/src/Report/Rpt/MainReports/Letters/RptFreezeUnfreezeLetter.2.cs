@@ -1,0 +1,93 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using DevExpress.XtraPrinting;
+using DevExpress.XtraReports.UI;
+using BelmeRa.Common;
+using BelmeRa.Model.Reports;
+using BelmeRa.Report.Helper;
+
+namespace BelmeRa.Report.Rpt.MainReports.Letters
+{
+    /// <summary>
+    /// Summary description for RptFreezeUnfreezeLetter.
+    /// </summary>
+    public partial class RptFreezeUnfreezeLetter : DevExpress.XtraReports.UI.XtraReport
+	{
+        private void CreatePDFForDigitalSign()
+        {
+            try
+            {
+                cff5be444c8b38eccd295e4f84ec8ec2b = this.DataSource as List<Model.Reports.RptDormantCommonDebitDISCloseNoteLetterSC>;
+                List<string> FileContents = new List<string>();
+                string pdfPass = Convert.ToString(this.Parameters["pdfPass"].Value);
+
+                // One row per firm stands for all its rows. Sorting first makes that row the one
+                // with the lowest branch code, because GroupBy keeps the sorted order.
+                List<RptDormantCommonDebitDISCloseNoteLetterSC> fminfo = cff5be444c8b38eccd295e4f84ec8ec2b.OrderBy(x => x.CBRANCHCODE).GroupBy(z => z.NFIRMNUMBER).Select(r => r.FirstOrDefault()).ToList();
+                string Now = "CDAS_" + string.Format("{0:" + CommonConstants.CurrentDateFormat + "}", DateTime.Now);
+                // Header line of the dispatch list. Each firm then adds a "letter~BOID~type" line.
+                FileContents.Add(Now + ".001~");
+                foreach (var item in fminfo)
+                {
+                    List<RptDormantCommonDebitDISCloseNoteLetterSC> itemList = cff5be444c8b38eccd295e4f84ec8ec2b.Where(x => x.NFIRMNUMBER == item.NFIRMNUMBER).ToList();
+                    if (itemList != null)
+                    {
+                        if (itemList.Count > 0)
+                        {
+                            string pdfname = string.Empty;
+                            pdfname = string.Format("{0}_" + Now, pdfPass);
+                            string pdfsignname = string.Format("{0}_{1}_{2}", pdfPass, item.CCLIENTBOID, Convert.ToString(ReportHelper.GetReportOutputType()).ToLowerInvariant());
+
+                            FileContents.Add("letter" + '~' + item.CCLIENTBOID + '~' + Convert.ToString(ReportHelper.GetReportOutputType()).ToLowerInvariant());
+                            // The dispatch file name adds the run stamp, e.g.
+                            // "P_CDAS_<date>_123_pdf". The signed file name "P_123_pdf" has no
+                            // stamp.
+                            pdfname = string.Format("{0}_{1}_{2}", pdfname, item.CCLIENTBOID, Convert.ToString(ReportHelper.GetReportOutputType()).ToLowerInvariant());
+                            PdfExportOptions pdfOptions = this.ExportOptions.Pdf;
+                            string password = string.Empty;
+                            // 0 means no password, 1 the account BOID, 2 no export options at all,
+                            // and 3 the tax ID.
+                            if (Convert.ToInt32(this.Parameters["pdfPassOption"].Value) != 0)
+                            {
+                                if (Convert.ToInt32(this.Parameters["pdfPassOption"].Value) == 1) password = item.CCLIENTBOID;
+                                else if (Convert.ToInt32(this.Parameters["pdfPassOption"].Value) == 2) pdfOptions = null;
+                                else if (Convert.ToInt32(this.Parameters["pdfPassOption"].Value) == 3) password = item.citpannumber;
+
+                                // Option 2 leaves the password empty, so the null options are
+                                // never touched here. This writes onto the report's shared export
+                                // options, so the value stays for later firms.
+                                if (!string.IsNullOrEmpty(password)) pdfOptions.PasswordSecurityOptions.OpenPassword = password;
+                            }
+                            ReportHelper.CreateDigitalSignature(this, pdfsignname, pdfOptions, itemList);
+
+                            string Newstringbirn = string.Empty;
+                            Newstringbirn = string.Format("{0}~{1}~{2}", Convert.ToString(item.NFIRMNUMBER).Trim(), cdc0db423235bd51f903920a2ed16e265, item.CCLIENTBOID);
+                            string s2 = "0053" + '~' + Newstringbirn + '~' + item.CCLIENTNAME.Trim() + '~' + DateTime.Now.ToString(CommonConstants.CurrentDateFormat23);
+                            // Null email fields format as empty, so the "~" field positions stay
+                            // fixed.
+                            Newstringbirn = string.Format("{0}\n" + "{1}~" + "{2}~" + "1~" + "{3}", s2, pdfname, string.Empty, item.CEMAILADDRESSCC == null ? null : item.CEMAILADDRESSCC.Trim());
+                            Newstringbirn = string.Format("{0}~{1}~{2}~{3}~{4}~", Newstringbirn, item.CEMAILADDRESSBCC == null ? null : item.CEMAILADDRESSBCC.Trim(), item.CEMAILADDRESS == null ? null : item.CEMAILADDRESS.Trim(), item.citpannumber, item.cbranchcode);
+                            // Appends this firm's two-line record to the ".fdi" file named after
+                            // pdfPass.
+                            bool bl = Helper.ReportFileHelper.WriteFileForDigital(Newstringbirn, Now, pdfPass + ".fdi", null);
+                        }
+                    }
+                }
+            }
+            catch (Exception ex) { throw new Exception(ex.Message); }
+        }
+        #region ///Designer
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (c63c51f49e41b880b4dc94e9bced58900 != null))
+            {
+                c63c51f49e41b880b4dc94e9bced58900.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+        
+        #endregion
+    }
+}

@@ -1,0 +1,190 @@
+using DevExpress.XtraReports.UI;
+using BelmeRa.BLL;
+using BelmeRa.Model;
+using BelmeRa.Model.Authentication;
+using BelmeRa.Model.Reports;
+using BelmeRa.Report.Helper;
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.ServiceModel;
+
+namespace BelmeRa.Report.Rpt.MainReports.Letters
+{
+    public partial class RptRTARematRejectionLetter : DevExpress.XtraReports.UI.XtraReport
+    {
+        List<RptRTARematSetupAndRejectionLetterSC> EntityList;
+        XtraReport swiftMasterReport; // Swift Master File handle
+        UserSC CurrUserObj { get; set; } // Swift Master File handle
+     
+
+        public RptRTARematRejectionLetter()
+        {
+            InitializeComponent();
+
+        }
+
+
+        /// <summary>
+        /// The report's own pages are built only for designer preview; the other output types are
+        /// produced by the export, email and disc calls below.
+        /// </summary>
+        public override void CreateDocument(bool buildPagesInBackground)
+        {
+           
+
+            try
+            {
+                RptRTARematSetupAndRejectionLetterParamSC RptParam = (Parameters[ACEConstants.RPT_PARAM].Value as
+                    RptRTARematSetupAndRejectionLetterParamSC);
+                swiftMasterReport = this; // Swift Master File handle
+
+                if (Convert.ToString(Parameters[ACEConstants.RPT_HEADER_YN].Value) == ACEConstants.YES)
+                {
+
+                    #region Company Logo INLINE
+                    // Only for this NDPID, the logo is moved and resized, and zoomed to fit its
+                    // box.
+                    if (RptParam.NDPID ==48800)
+                    {
+                        xrPictureBox1.LocationFloat = new DevExpress.Utils.PointFloat(595.1456F, 0F);
+                        xrPictureBox1.SizeF = new System.Drawing.SizeF(185.4995F, 61F);
+                        xrPictureBox1.Sizing = DevExpress.XtraPrinting.ImageSizeMode.ZoomImage;
+                    }//END. Company Logo INLINE
+                    xrPictureBox1.ImageUrl = MainMDI.GetCompanyLogoFullName;
+                    #endregion
+
+
+
+
+                    #region "Bangladesh Bank Accounts"
+                    // The bank account notice shows only when the parameter equals YES. A blank or
+                    // any other value clears its image.
+                    if (string.IsNullOrWhiteSpace(Convert.ToString(Parameters[ACEConstants.BboAccountNo].Value)) || Convert.ToString(Parameters[ACEConstants.BboAccountNo].Value) != ACEConstants.YES)
+                    {
+                        xrPictureBox2.ImageUrl = string.Empty;
+                    }
+                    else
+                    {
+                        xrLabel7.Text = "A/C No.: " + Convert.ToString(Parameters[ACEConstants.BBOCOMPACCOUNTSTRING].Value).Trim() + ". Receiver's A/C No.: 000117";
+                        xrPictureBox2.ImageUrl = string.Format(@"{0}ReportFiles\ArifBoom.jpg", AppDomain.CurrentDomain.BaseDirectory);
+                    }
+                    #endregion
+                }
+                else
+                {
+                    // Without a letterhead, the sender detail parameters and the logo are blanked.
+                    // The top margin takes the parameter value only when it is positive; otherwise
+                    // the designed height stays.
+                    nspid.Value = string.Empty;
+                    nmailline1.Value = string.Empty;
+                    nmailline2.Value = string.Empty;
+                    nspfaxnumber.Value = string.Empty;
+                    nspemal.Value = string.Empty;
+                    nspwww.Value = string.Empty;
+                    nspidentity.Value = string.Empty;
+                    nitfnumber.Value = string.Empty;
+                    xrPictureBox1.ImageUrl = null;
+                    if (Convert.ToInt32(Parameters[ACEConstants.RPT_TOP_MARGIN].Value) > 0)
+                    {
+                        TopMarginBand1.HeightF = Convert.ToInt32(Parameters[ACEConstants.RPT_TOP_MARGIN].Value);
+                    }
+
+                }
+                // The unboxing cast throws if the parameter is not a bool; the catch below turns
+                // that into a FaultException.
+                if (!((bool)Parameters[ACEConstants.NeedSignatureYN].Value))
+                {
+                    xrLabel15.Visible = false;
+                    xrLabel31.Visible = false;
+                    xrLabel27.Visible = false;
+                    xrLabel17.Visible = false;
+                }
+                //"Exporting"
+                if (RptParam.REPORTOUTPUTTYPE == ReportOutputType.Excel)
+                {
+                    if (!(RptParam.ISCLIENTWISEPDF))           // PDF
+                    {
+                        // The single file is named from the folder date and client BOID
+                        // parameters.
+                        string ReportFileName = string.Format(@"{0}\RTARematSetupChangeRejectionLetter_{1}.pdf", nfolderdate.Value, nclientboid.Value);
+                        this.ExportToPdf(ReportFileName);
+                    }
+                    else
+                    {
+                        #region " Client Wise PDF When Header and Footer Parameter Enabled"
+                       
+                            EntityList = DataSource as List<RptRTARematSetupAndRejectionLetterSC>;
+                            string filePath = Convert.ToString(Parameters[ACEConstants.ApplicationFolderPath].Value);
+                            string FolderName = Convert.ToString(nclientboid.Value);
+                            // This takes the first row of each CCLIENTBOID in ascending order, so
+                            // each holder gets one file however many rows they have.
+                            foreach (RptRTARematSetupAndRejectionLetterSC objRptAudi in
+                                                 EntityList
+                                                        .OrderBy(s => s.CCLIENTBOID)
+                                                        .GroupBy(x => x.CCLIENTBOID)
+                                                        .Select(y => y.First()).ToList()
+                                                      )
+                            {
+                                var getDataForCurrentClient =   EntityList
+                                                    .Where(c => c.CCLIENTBOID.Equals(objRptAudi.CCLIENTBOID))
+                                                    .ToList();
+
+                                if (getDataForCurrentClient != null && getDataForCurrentClient.Count > 0)
+                                {
+                                    // DataSource is replaced for each holder, and after the loop
+                                    // it still holds only the last holder's rows.
+                                    DataSource = getDataForCurrentClient;
+                                    string reportLocation = string.Format(@"{0}\RTARematSetupChangeRejectionLetter_{1}.pdf", filePath, objRptAudi.CCLIENTBOID);
+                                    this.ExportToPdf( reportLocation);
+                                    // Every file is recorded under the same FolderName, which
+                                    // comes from the nclientboid parameter, not from the holder in
+                                    // the loop.
+                                    bool result = ReportFileHelper.WriteFileForDigital(
+                                                                                       reportLocation,
+                                                                                       FolderName,
+                                                                                       filePath + ACEConstants.PDFEXT,
+                                                                                       null
+                                                                                       );
+
+                                      
+                                    // Clearing the pages makes the next export build fresh pages
+                                    // from the next holder's rows.
+                                    this.Pages.Clear();
+
+                                }
+
+                            }
+                        
+
+                        #endregion
+                    }
+                }
+                else if (RptParam.REPORTOUTPUTTYPE == ReportOutputType.Email)
+                {
+                    string strng = ReportHelper.SendEmail(this, Parameters[ACEConstants.RPT_EMAIL_PARAM].Value.ToString());
+                }
+                else if (RptParam.REPORTOUTPUTTYPE == ReportOutputType.CD)
+                {
+                    ExportToCD();
+                }
+
+                //"For Verification Only"
+                if (RptParam.REPORTOUTPUTTYPE == ReportOutputType.DesignerPreview)
+                {
+                    base.CreateDocument(buildPagesInBackground);
+                }
+            }
+            catch (CustomException eee)
+            {
+                throw new FaultException(ACEConstants.RPT_FAULT_EXCEPTION + eee.FaultDetail.Header);
+            }
+            catch (Exception eee)
+            {
+                // Concatenation puts the whole exception text, stack trace included, into the
+                // fault message.
+                throw new FaultException(string.Empty + eee);
+            };
+        }
+    }
+}

@@ -1,0 +1,27 @@
+using DevExpress.XtraReports.UI;
+
+namespace BelmeRa.Report.Rpt.MainReports.MasterReports.ChequeBook
+{
+    public partial class DISReportA4QuanorioFinal : DevExpress.XtraReports.UI.XtraReport
+    {
+        public DISReportA4QuanorioFinal()
+        {
+            InitializeComponent();
+        }
+
+        protected override void Dispose(bool disposing)
+        {
+            // Components are released only on an explicit Dispose, never during finalization.
+            if (disposing)
+            {
+                if (c63c51f49e41b880b4dc94e9bced58900 != null)
+                {
+                    c63c51f49e41b880b4dc94e9bced58900.Dispose();
+                }
+            }
+
+            // Base cleanup always runs, even when not disposing.
+            base.Dispose(disposing);
+        }
+    }
+}

@@ -1,0 +1,29 @@
+using System.Drawing.Printing;
+using DevExpress.XtraPrinting;
+using DevExpress.XtraReports.UI;
+
+namespace BelmeRa.Report.Rpt.MainReports.MasterReports
+{
+    public partial class DISPrintCDSL : XtraReport
+    {
+        public DISPrintCDSL()
+        {
+            InitializeComponent();
+        }
+
+        protected override void Dispose(bool disposing)
+        {
+            // Owned components are released only on an explicit Dispose call, never from the
+            // finalizer.
+            if (disposing)
+            {
+                if (c63c51f49e41b880b4dc94e9bced58900 != null)
+                {
+                    c63c51f49e41b880b4dc94e9bced58900.Dispose();
+                }
+            }
+            // Runs last, so the base report still releases its own resources.
+            base.Dispose(disposing);
+        }
+    }
+}

@@ -1,0 +1,21 @@
+namespace BelmeRa.Report.Rpt.MainReports.MasterReports
+{
+    using DevExpress.XtraReports.UI;
+    
+    public partial class DISPrintCDSLWealth : DevExpress.XtraReports.UI.XtraReport
+    {
+        public DISPrintCDSLWealth()
+        {
+            InitializeComponent();
+        }
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (c63c51f49e41b880b4dc94e9bced58900 != null))
+            {
+                c63c51f49e41b880b4dc94e9bced58900.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+    }
+}

@@ -1,0 +1,29 @@
+namespace BelmeRa.Report.Rpt.MainReports.MasterReports
+{
+    public partial class RptSlipBookforANS : DevExpress.XtraReports.UI.XtraReport
+    {
+        public RptSlipBookforANS()
+        {
+            InitializeComponent();
+        }
+
+        private void es0_BeforePrint(object sender, System.ComponentModel.CancelEventArgs e)
+        {
+        }
+
+        protected override void Dispose(bool disposing)
+        {
+            // Release the held component only on explicit disposal, because during finalization it
+            // may already be finalized.
+            if (disposing)
+            {
+                if (c63c51f49e41b880b4dc94e9bced58900 != null)
+                {
+                    c63c51f49e41b880b4dc94e9bced58900.Dispose();
+                }
+            }
+            // Base cleanup runs on both paths, after this class's own.
+            base.Dispose(disposing);
+        }
+    }
+}

@@ -1,0 +1,164 @@
+namespace BelmeRa.Report.Rpt.MainReports {
+    using System;
+    using System.Collections.Generic;
+
+    using DevExpress.XtraReports;
+    using DevExpress.XtraReports.UI;
+
+    using BelmeRa.Util;
+    using BelmeRa.Model;
+    using BelmeRa.Model.Reports;
+    using BelmeRa.Model.Reports.Main_Reports;
+    using BelmeRa.BLL.ReportService.Main_Reports;
+
+	public partial class RptPOAInstSuccessUnSuccessList : DevExpress.XtraReports.UI.XtraReport
+	{
+		private void xrBarCode2_AfterPrint(object sender, EventArgs e)
+		{
+			// Reset to None first, so a break is applied only while PAGESKIP is set;
+			// BeforeBandExceptFirstEntry keeps a blank page from appearing before the first group.
+			this.cb38ec4ebfbd15cb982cdc4e77ba74eb3.PageBreak = PageBreak.None;
+			if (this.c4f420062b0b679eda25b9cf050de8b52.PAGESKIP)
+			{
+				this.cb38ec4ebfbd15cb982cdc4e77ba74eb3.PageBreak = PageBreak.BeforeBandExceptFirstEntry;
+			}
+		}
+
+		private void gfSuccess_AfterPrint(object sender, EventArgs e)
+		{
+			this.cd773dc7bfab2d96e436e25fe64f60713.PageBreak = PageBreak.None;
+			if (this.c4f420062b0b679eda25b9cf050de8b52.PAGESKIP)
+			{
+				this.cd773dc7bfab2d96e436e25fe64f60713.PageBreak = PageBreak.BeforeBandExceptFirstEntry;
+			}
+		}
+
+		private void gfUnSuccess_AfterPrint(object sender, EventArgs e)
+		{
+			this.cab679ba4934e0d00e9c5e1f1d2fc177f.PageBreak = PageBreak.None;
+			if (this.c4f420062b0b679eda25b9cf050de8b52.PAGESKIP)
+			{
+				this.cab679ba4934e0d00e9c5e1f1d2fc177f.PageBreak = PageBreak.BeforeBandExceptFirstEntry;
+			}
+		}
+
+		/// <summary>
+		/// 报表打印处理
+		/// </summary>
+		public override void CreateDocument(bool buildPagesInBackground)
+		{
+			try
+			{
+				// The ReportOption parameter must hold an RPOANormalInstListSC, since every later
+				// step reads it.
+				this.c4f420062b0b679eda25b9cf050de8b52 = this.Parameters[Resources.ReportOption].Value as RPOANormalInstListSC;
+				List<ReportPOANormalInstListSC> rptList = this.DataSource as List<ReportPOANormalInstListSC>;
+				// The list is handed to exactly one sub-report chosen below, and the report's own
+				// DataSource is cleared so the outer report does not iterate the rows itself.
+				this.DataSource = null;
+
+				this.cde4feb2fe15591f7a03289351d371a20 = this;
+				switch (this.c4f420062b0b679eda25b9cf050de8b52.CurrWindowType)
+				{
+					case WindowType.InstSuccess:
+						this.c22848441f59fc54abd9d029ed73b7746.Visible = false;
+						this.ce361798da5aefc3acfe82a0ea7927bc0.Visible = false;
+						this.c45d2055a8ee6c7e99162547921269f5d.DataSource = rptList;
+						break;
+					case WindowType.InstUnSuccess:
+						this.c22848441f59fc54abd9d029ed73b7746.Visible = false;
+						this.c45d2055a8ee6c7e99162547921269f5d.Visible = false;
+						// NFILETYPE 3, 4 and 5 select their own titles; every other value falls
+						// back to InstUnReportName.
+						this.cb03225081743dc8767baead63725e36c.Text = this.c4f420062b0b679eda25b9cf050de8b52.NFILETYPE == 3 ? Resources.InstUnToReportName : this.c4f420062b0b679eda25b9cf050de8b52.NFILETYPE == 4 ? Resources.InstUnToMangerReportName :  this.c4f420062b0b679eda25b9cf050de8b52.NFILETYPE == 5 ? Resources.InstUnToBarcodeReportName : Resources.InstUnReportName;
+						this.ce361798da5aefc3acfe82a0ea7927bc0.DataSource = rptList;
+						break;
+					default:
+						this.c45d2055a8ee6c7e99162547921269f5d.Visible = false;
+						this.ce361798da5aefc3acfe82a0ea7927bc0.Visible = false;
+						this.c22848441f59fc54abd9d029ed73b7746.DataSource = rptList;
+						break;
+				}
+
+				if (Convert.ToBoolean(this.Parameters[Resources.IPRODUCTNAME].Value))
+				{
+					this.cd842047e117957b0c0e6b7e595916b49.Visible = true;
+					this.c5d3a66b2eca6fb51fb7e7df643bb46a9.DataBindings.Add(new XRBinding(Resources.ReportParamProductName, null, Resources.ReportParamProductName, Resources.ReportParamProductNameFormat));
+					this.c5d3a66b2eca6fb51fb7e7df643bb46a9.Visible = true;
+				}
+				else
+				{
+					// With the product name off, the text is emptied and the binding removed so
+					// nothing prints.
+					this.cd842047e117957b0c0e6b7e595916b49.Text = null;
+					this.c5d3a66b2eca6fb51fb7e7df643bb46a9.DataBindings.Clear();
+				}
+
+				if (Convert.ToString(this.Parameters[Resources.ReportTitleIPRODUCTTYPE].Value) == CellString.ReportPANELSWAB)
+				{
+					this.c1fbed381df310f58e2ea3560f5fe74b9.ImageUrl = MainMDI.GetCompanyLogoFullName;
+				}
+				else
+				{
+					this.c75d60162409d2509ad520435a244d0f4.Value = string.Empty;
+					this.ca4a01a21d685b24c51e8a01a1ffd9b26.Value = string.Empty;
+					this.cc0860c59e26b6de6db0b50496f8850b1.Value = string.Empty;
+					this.c3706920c80fb2f80e05e40f450056c3e.Value = string.Empty;
+					this.c19dceced3f2eecb0a326bd0b886b5ba5.Value = string.Empty;
+					this.c3081972d2891c73ae0cbcfd85ea9a6fe.Value = string.Empty;
+					this.c67030158fab96d0df3b68786f85df762.Value = string.Empty;
+					this.cf074ad157f2b69571f15b656ab55d097.Value = string.Empty;
+
+					this.c1fbed381df310f58e2ea3560f5fe74b9.ImageUrl = null;
+
+					// 帳票HeightのPrint Heightを設定する
+					if (Convert.ToInt32(this.Parameters[Resources.ReportPOAPrintHeight].Value) > 0)
+					{
+						// Only a positive height replaces the designed one; zero or less keeps the
+						// layout height.
+						this.c7957908eb7ab32b6ad9b385edf7b4f54.HeightF = Convert.ToInt32(this.Parameters[Resources.ReportPOAPrintHeight].Value);
+					}
+				}
+
+				// The IRemarksPrint value must be a boolean because it is cast directly.
+				if (! (bool)this.Parameters[Resources.IRemarksPrint].Value)
+				{
+					this.c2ef3922a08d8fe6199373ada12f56d88.Visible = false;
+					this.c22907b56f05123b6b971dde6eb5f1f4d.Visible = false;
+					this.c547d46e47a6003aa39155bd49ead98ef.Visible = false;
+					this.c743758605404d0010052e612adf202de.Visible = false;
+				}
+
+				// Only PDF output that is not client-wise is exported here, without building the
+				// print document; PRINT builds it, and any other output type does neither.
+				if (this.c4f420062b0b679eda25b9cf050de8b52.REPORTOUTPUTTYPE == ReportOutputType.PDF && !this.c4f420062b0b679eda25b9cf050de8b52.ISCLIENTWISEPDF)
+				{
+					string fileName = string.Format(Constants.FilePath.LI_REPORT_LAYOUTLIST, this.c6fcc66f00697a7ca26be1697d5b6618a.Value, this.cd47307e51133ca07b7f4759cf1e4654e.Value);
+					this.ExportToPdf(fileName);
+				}
+
+				if (this.c4f420062b0b679eda25b9cf050de8b52.REPORTOUTPUTTYPE == ReportOutputType.PRINT)
+				{
+					base.CreateDocument(buildPagesInBackground);
+				}
+			}
+			catch (CustomException ex)
+			{
+				// Only CustomException is rewrapped; other exceptions propagate as they are.
+				throw new CustomException(ex);
+			}
+		}
+
+		protected override void Dispose(bool disposing)
+		{
+			if (disposing)
+			{
+				if (this.c63c51f49e41b880b4dc94e9bced58900 != null)
+				{
+					this.c63c51f49e41b880b4dc94e9bced58900.Dispose();
+				}
+			}
+			base.Dispose(disposing);
+		}
+	}
+}

@@ -1,0 +1,319 @@
+using System.Collections.Generic;
+using System.ComponentModel;
+using DevExpress.XtraPrinting;
+using DevExpress.XtraReports.Parameters;
+using DevExpress.XtraReports.UI;
+using BelmeRa.BLL.Authentication;
+using BelmeRa.BLL.Reports.Main_Reports;
+using BelmeRa.Model.Authentication;
+using BelmeRa.Model.DB;
+using BelmeRa.Model.Reports.Main_Reports;
+
+namespace BelmeRa.Report.Rpt.MainReports {
+    public partial class RptStatusofTransactions : DevExpress.XtraReports.UI.XtraReport {
+
+        /// <summary>
+        /// The class is partial, so these fields are shared with its other parts. Every field here
+        /// is private by C# default. The row list starts as null, so code that reads it before it
+        /// is assigned must allow for that.
+        /// </summary>
+        List<StatusofTransactionsSC> statusofTransactionsList;
+        /// <summary>
+        /// The nested sub-report is typed as a plain XtraReport and stays null until something
+        /// assigns it.
+        /// </summary>
+        XtraReport subReport;
+        /// <summary>
+        /// The running figure is a double and starts at 0. Binary floating point cannot hold most
+        /// decimal fractions exactly: adding 0.1 ten times gives 0.9999999999999999 rather than 1.
+        /// Round or compare with that in mind.
+        /// </summary>
+        double totalValue;
+        UserSC _CurrUserObj;
+        IContainer components;
+        XRTableCell xrTableCell1;
+        XRTableCell xrTableCell2;
+        XRTableCell xrTableCell3;
+        XRTableCell xrTableCell4;
+        XRControlStyle xrControlStyle1;
+        XRTableRow xrTableRow1;
+        XRTableCell xrTableCell5;
+        XRTableCell xrTableCell6;
+        XRTableCell xrTableCell7;
+        XRTableCell xrTableCell8;
+        XRTableCell xrTableCell9;
+        XRTableCell xrTableCell10;
+        XRTableCell xrTableCell11;
+        XRTableCell xrTableCell12;
+        XRTableCell xrTableCell13;
+        XRTableCell xrTableCell14;
+        XRTableCell xrTableCell15;
+        XRTableRow xrTableRow2;
+        XRTableCell xrTableCell16;
+        /// <summary>
+        /// The numbered names of the filter parameters imply no order between them. Renaming one
+        /// means updating every reference to it across the partial class.
+        /// </summary>
+        Parameter parameter1;
+        XRTableCell xrTableCell17;
+        Parameter parameter2;
+        XRTable xrTable1;
+        XRTableRow xrTableRow3;
+        XRTableCell xrTableCell18;
+        XRTableCell xrTableCell19;
+        XRTableCell xrTableCell20;
+        XRTableCell xrTableCell21;
+        XRTableCell xrTableCell22;
+        XRTableCell xrTableCell23;
+        XRTableCell xrTableCell24;
+        XRTableCell xrTableCell25;
+        XRTableCell xrTableCell26;
+        XRTableCell xrTableCell27;
+        XRTableCell xrTableCell28;
+        XRTableCell xrTableCell29;
+        XRTableCell xrTableCell30;
+        XRTableCell xrTableCell31;
+        XRTableCell xrTableCell32;
+        XRTableCell xrTableCell33;
+        XRTableCell xrTableCell34;
+        XRTableCell xrTableCell35;
+        XRTableCell xrTableCell36;
+        XRTableCell xrTableCell37;
+        Parameter parameter3;
+        XRTableCell xrTableCell38;
+        XRControlStyle xrControlStyle2;
+        XRTableCell xrTableCell39;
+        Parameter parameter4;
+        XRTableCell xrTableCell40;
+        XRTableCell xrTableCell41;
+        XRTableCell xrTableCell42;
+        XRTableCell xrTableCell43;
+        XRControlStyle xrControlStyle3;
+        XRTableCell xrTableCell44;
+        XRLabel xrLabel1;
+        XRTableCell xrTableCell45;
+        XRTableCell xrTableCell46;
+        XRTableCell xrTableCell47;
+        XRTableCell xrTableCell48;
+        XRLabel xrLabel2;
+        Parameter parameter5;
+        XRTableCell xrTableCell49;
+        XRControlStyle xrControlStyle4;
+        XRTableCell xrTableCell50;
+        XRLabel xrLabel3;
+        XRTableCell xrTableCell51;
+        XRTableRow xrTableRow4;
+        XRTableCell xrTableCell52;
+        XRTableCell xrTableCell53;
+        XRTableCell xrTableCell54;
+        XRTableCell xrTableCell55;
+        XRTableCell xrTableCell56;
+        XRTableCell xrTableCell57;
+        Parameter parameter6;
+        XRTableCell xrTableCell58;
+        Parameter parameter7;
+        XRTableCell xrTableCell59;
+        XRTableCell xrTableCell60;
+        XRTableCell xrTableCell61;
+        XRControlStyle xrControlStyle5;
+        XRTableRow xrTableRow5;
+        XRTableCell xrTableCell62;
+        Parameter parameter8;
+        XRTableCell xrTableCell63;
+        XRTableRow xrTableRow6;
+        XRTableCell xrTableCell64;
+        XRTableCell xrTableCell65;
+        XRTableCell xrTableCell66;
+        XRTableCell xrTableCell67;
+        XRTableCell xrTableCell68;
+        XRTableCell xrTableCell69;
+        XRTableCell xrTableCell70;
+        XRTableCell xrTableCell71;
+        XRTableCell xrTableCell72;
+        XRTableCell xrTableCell73;
+        XRTable xrTable2;
+        XRTableRow xrTableRow7;
+        XRTableCell xrTableCell74;
+        Parameter parameter9;
+        XRTableRow xrTableRow8;
+        XRTableCell xrTableCell75;
+        Parameter parameter10;
+        XRTableRow xrTableRow9;
+        XRTableCell xrTableCell76;
+        XRTableRow xrTableRow10;
+        XRLabel xrLabel4;
+        XRTableCell xrTableCell77;
+        XRTable xrTable3;
+        XRTableRow xrTableRow11;
+        XRTableCell xrTableCell78;
+        XRTableCell xrTableCell79;
+        XRTableCell xrTableCell80;
+        XRTableCell xrTableCell81;
+        XRTableCell xrTableCell82;
+        XRTableCell xrTableCell83;
+        XRTableCell xrTableCell84;
+        XRTableCell xrTableCell85;
+        XRTableCell xrTableCell86;
+        XRTableCell xrTableCell87;
+        XRTableCell xrTableCell88;
+        XRTableRow xrTableRow12;
+        XRTableCell xrTableCell89;
+        XRTableCell xrTableCell90;
+        XRTableCell xrTableCell91;
+        XRTableCell xrTableCell92;
+        XRTableCell xrTableCell93;
+        XRTableCell xrTableCell94;
+        XRControlStyle xrControlStyle6;
+        XRTable xrTable4;
+        XRTableRow xrTableRow13;
+        XRTableCell xrTableCell95;
+        XRTableCell xrTableCell96;
+        XRTableCell xrTableCell97;
+        XRTableCell xrTableCell98;
+        XRTableCell xrTableCell99;
+        XRTableCell xrTableCell100;
+        XRTableCell xrTableCell101;
+        XRTableCell xrTableCell102;
+        XRTableCell xrTableCell103;
+        XRTableCell xrTableCell104;
+        XRTableCell xrTableCell105;
+        XRTableCell xrTableCell106;
+        XRTableCell xrTableCell107;
+        XRTableCell xrTableCell108;
+        /// <summary>
+        /// A DetailReportBand prints its own nested set of detail rows under the main report's
+        /// rows, so its content repeats once for each main row.
+        /// </summary>
+        DetailReportBand detailReportBand1;
+        DetailBand detailBand1;
+        XRTable xrTable5;
+        XRTableRow xrTableRow14;
+        XRTableCell xrTableCell109;
+        XRTableCell xrTableCell110;
+        XRTableCell xrTableCell111;
+        XRTableCell xrTableCell112;
+        XRTableCell xrTableCell113;
+        XRTable xrTable6;
+        XRTableRow xrTableRow15;
+        XRTableCell xrTableCell114;
+        XRTableCell xrTableCell115;
+        XRTableCell xrTableCell116;
+        XRTableCell xrTableCell117;
+        XRTableCell xrTableCell118;
+        XRTableCell xrTableCell119;
+        XRTableCell xrTableCell120;
+        XRTableCell xrTableCell121;
+        XRTableCell xrTableCell122;
+        XRTableCell xrTableCell123;
+        XRTableCell xrTableCell124;
+        XRTableCell xrTableCell125;
+        XRTableCell xrTableCell126;
+        XRTableCell xrTableCell127;
+        GroupHeaderBand groupHeaderBand1;
+        DetailBand detailBand2;
+        XRTable xrTable7;
+        XRTableRow xrTableRow16;
+        XRTableCell xrTableCell128;
+        XRTableCell xrTableCell129;
+        XRTableCell xrTableCell130;
+        XRTableCell xrTableCell131;
+        XRTableCell xrTableCell132;
+        XRTableCell xrTableCell133;
+        XRTable xrTable8;
+        XRTableCell xrTableCell134;
+        TopMarginBand topMarginBand1;
+        XRLine xrLine1;
+        XRPictureBox xrPictureBox1;
+        XRTableCell xrTableCell135;
+        XRTableCell xrTableCell136;
+        XRTable xrTable9;
+        XRTableRow xrTableRow17;
+        XRTableCell xrTableCell137;
+        XRTableCell xrTableCell138;
+        XRTableCell xrTableCell139;
+        XRTableCell xrTableCell140;
+        XRTableCell xrTableCell141;
+        XRTableCell xrTableCell142;
+        XRTableCell xrTableCell143;
+        XRTableCell xrTableCell144;
+        DetailBand detailBand3;
+        XRControlStyle xrControlStyle7;
+        XRControlStyle xrControlStyle8;
+        GroupHeaderBand groupHeaderBand2;
+        XRLine xrLine2;
+        XRTableCell xrTableCell145;
+        XRControlStyle xrControlStyle9;
+        XRPageInfo xrPageInfo1;
+        Parameter parameter11;
+        XRTableCell xrTableCell146;
+        XRTableRow xrTableRow18;
+        XRTableCell xrTableCell147;
+        XRTableCell xrTableCell148;
+        XRTableCell xrTableCell149;
+        XRTableCell xrTableCell150;
+        XRTableCell xrTableCell151;
+        XRTableCell xrTableCell152;
+        XRTableCell xrTableCell153;
+        XRTableCell xrTableCell154;
+        XRTableCell xrTableCell155;
+        XRTableCell xrTableCell156;
+        XRTableCell xrTableCell157;
+        DetailReportBand detailReportBand2;
+        GroupHeaderBand groupHeaderBand3;
+        XRLabel xrLabel5;
+        GroupHeaderBand groupHeaderBand4;
+        XRLabel xrLabel6;
+        XRTable xrTable10;
+        XRTableRow xrTableRow19;
+        XRTableCell xrTableCell158;
+        XRTableCell xrTableCell159;
+        XRTableCell xrTableCell160;
+        XRTableCell xrTableCell161;
+        XRTableCell xrTableCell162;
+        XRTableCell xrTableCell163;
+        XRTableCell xrTableCell164;
+        XRTableCell xrTableCell165;
+        XRTable xrTable11;
+        XRControlStyle xrControlStyle10;
+        Parameter parameter12;
+        XRPageInfo xrPageInfo2;
+        Parameter parameter13;
+        GroupHeaderBand groupHeaderBand5;
+        XRLabel xrLabel7;
+        Parameter parameter14;
+        DetailReportBand detailReportBand3;
+        DetailBand detailBand4;
+        XRTable xrTable12;
+        Parameter parameter15;
+        Parameter parameter16;
+        PageFooterBand pageFooterBand1;
+        XRLabel xrLabel8;
+        XRPageInfo xrPageInfo3;
+        Parameter parameter17;
+        DetailReportBand detailReportBand4;
+        DetailBand detailBand5;
+        XRTable xrTable13;
+        Parameter parameter18;
+        BottomMarginBand bottomMarginBand1;
+        XRLabel xrLabel9;
+        GroupHeaderBand groupHeaderBand6;
+        XRControlStyle xrControlStyle11;
+        Parameter parameter19;
+        Parameter parameter20;
+        Parameter parameter21;
+        /// <summary>
+        /// The property is private, so only this class, across all its partial parts, can read or
+        /// replace the signed-in user. The setter accepts null and performs no check.
+        /// </summary>
+        private UserSC CurrUserObj {
+            get { return _CurrUserObj ; }
+            set { _CurrUserObj = value ; }
+        }
+        public RptStatusofTransactions() {
+            // This is the only step the constructor runs. Until it completes, every band, table,
+            // cell, label, style and parameter field is still null. Any setup that touches those
+            // fields belongs after this call.
+            InitializeComponent();
+        }
+    }
+}

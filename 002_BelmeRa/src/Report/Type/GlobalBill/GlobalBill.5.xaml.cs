@@ -1,0 +1,360 @@
+using System;
+using System.Collections.Generic;
+using System.Drawing;
+using System.Linq;
+using System.ServiceModel;
+using System.Windows;
+using System.Windows.Controls;
+using System.Windows.Markup;
+using AppControls;
+using Ionic.Zip;
+using BelmeRa.Model;
+using BelmeRa.Model.Reports;
+using BelmeRa.Report.Helper;
+using BelmeRa.Report.ReportConfiguration;
+using DevExpress.XtraPrinting;
+using DevExpress.Xpf.Editors;
+using Microsoft.Win32;
+using System.IO;
+using BelmeRa.MainReportRef;
+
+namespace BelmeRa.Report.Type.GlobalBill
+{
+    public partial class GlobalBill : BaseControl, IBaseControl
+    {
+        /// <summary>
+        /// Handles the global bill data. Preview asks for confirmation first. Save and other output
+        /// types build the report configuration and then pass the template list, file name, bill
+        /// number and client list to GlobalBillServiceCall.
+        /// </summary>
+        private void lcGlobBillPrint_GetGlobBillReportDataPrintCompleted(object sender, GetGlobBillReportDataPrintCompletedEventArgs e)
+        {
+            ListContainer objListContainerOTC = null;
+
+            if (e.Error != null)
+            {
+                var objMsgType = this.ShowServiceError(e.Error);
+                IsLoading = false;
+            }
+            else
+            {
+                IsLoading = false;
+                c62708c5a3e790d2a6302d2d439153fa6.Text = Message.MSG0007;
+                objListContainerOTC = Decompressor.DeSerialize<ListContainer>(e.Result);
+                int reportCount = objListContainerOTC.GetSourceOfType<List<GlobalBillMainSC>>(0).Count;
+                if (objListContainerOTC != null)
+                {
+                    GlobalBillSC objGlobalBillSC = objListContainerOTC.GetSourceOfType<GlobalBillSC>(0);
+                    // The market date and the transaction-number flag come from the service
+                    // result. They replace the values on the screen's criteria object that later
+                    // calls use.
+                    GlobalBillSC.DMARKETDATE = objGlobalBillSC.DMARKETDATE;
+                    GlobalBillSC.CPRINTTRNNOINBILL = objGlobalBillSC.CPRINTTRNNOINBILL;
+                    if (GlobalBillSC.REPORTOUTPUTTYPE == ReportOutputType.PREVIEW)
+                    {
+                        if (GlobalBillSC.REPORTOUTPUTTYPE == ReportOutputType.PREVIEW)
+                        {
+                            // The handler removes itself when the dialog closes, so a later
+                            // confirmation does not run it again.
+                            c926ef803bb407bc08f539ed2acdf2449 = (s1, e1) =>
+                            {
+                                MyMessageHelper.Closed -= c926ef803bb407bc08f539ed2acdf2449;
+                                if (MyMessageHelper.Result == MyMessageBoxResult.Yes)
+                                {
+                                    string strBillNO = objListContainerOTC.GetSourceOfKey<string>(ConstantFunctions.GlobalBillTrxPrintBillNo);
+                                }
+                            };
+                            MyMessageHelper.Closed += c926ef803bb407bc08f539ed2acdf2449;
+                            MyMessageHelper.ShowConfirmation(Message.MSGM0011);
+                        }
+                    }
+                    else
+                    {
+                        List<GlobalBillMainSC> objtemplist = objListContainerOTC.GetSourceOfKey<List<GlobalBillMainSC>>(ConstantFunctions.DataSourceTemplate);
+                        String cnsfileName = objListContainerOTC.GetSourceOfKey<String>(ConstantFunctions.ReportFileName);
+                        String billNo = objListContainerOTC.GetSourceOfKey<String>(ConstantFunctions.ReportBillNo);
+                        String cnsClientList = objListContainerOTC.GetSourceOfKey<String>(ConstantFunctions.ClientList);
+                        List<ReportClientListSC> objclientSCList = objListContainerOTC.GetSourceOfKey<List<ReportClientListSC>>(ConstantFunctions.ClientDetails);
+                        string savingPath = string.Empty;
+                        // The status line shows how many bill records were returned.
+                        c62708c5a3e790d2a6302d2d439153fa6.Text = string.Format(Message.MSG0006, reportCount);
+                        GlobalBillConfig objGlobalBillconfig = new GlobalBillConfig();
+                        c7125eeb33b872d80413dab36c78924b6 = objGlobalBillconfig.GlobalBillReportConfiguration(objtemplist, objclientSCList, GlobalBillSC);
+                        if (GlobalBillSC.REPORTOUTPUTTYPE == ReportOutputType.SAVEPDF || GlobalBillSC.REPORTOUTPUTTYPE == ReportOutputType.SAVEXLS)
+                        {
+                            string filename = string.Format("{0}_{1}", GlobalBillSC.CFILENAME, DateTime.Now);
+                            SaveFileDialog sfd = new SaveFileDialog() { FileName = filename };
+                            if (sfd.ShowDialog() == true)
+                            {
+                                // The chosen name is used as a folder. It is created if it does
+                                // not exist, and the same path is passed on as the saving
+                                // location.
+                                if (!Directory.Exists(sfd.FileName))
+                                {
+                                    DirectoryInfo directory = Directory.CreateDirectory(sfd.FileName);
+                                    savingPath = sfd.FileName;
+                                }
+                                else
+                                {
+                                    savingPath = sfd.FileName;
+                                }
+                                GlobalBillServiceCall(objtemplist, GlobalBillSC, filename, savingPath, cnsfileName, billNo, cnsClientList);
+                                cd7551e2a4070d3215bcdf2fb83fea710.Text = savingPath;
+                            }
+                        }
+                        else
+                        {
+                            // Output types other than preview and save need no dialog, so no file
+                            // name or saving path is passed.
+                            GlobalBillServiceCall(objtemplist, GlobalBillSC, null, null, cnsfileName, billNo, cnsClientList);
+                        }
+                    }
+                }
+            }
+        }
+
+        /// <summary>
+        /// This is the combined-bill version of the same flow. It reads the file path under
+        /// ReportfilePath and does not pass a bill number or client list to CombBillServiceCall.
+        /// </summary>
+        private void _MainReportSrvClient_GetCombiedBillReportDataPrintCompleted(object sender, GetCombiedBillReportDataPrintCompletedEventArgs e)
+        {
+            ListContainer objListContainerOTC = null;
+
+            if (e.Error != null)
+            {
+                var objMsgType = this.ShowServiceError(e.Error);
+                IsLoading = false;
+            }
+            else
+            {
+                IsLoading = false;
+                objListContainerOTC = Decompressor.DeSerialize<ListContainer>(e.Result);
+                if (objListContainerOTC != null)
+                {
+                    BelmeRa.Model.Reports.GlobalBillSC objCombBillSC = objListContainerOTC.GetSourceOfType<BelmeRa.Model.Reports.GlobalBillSC>(0);
+                    GlobalBillSC.DMARKETDATE = objCombBillSC.DMARKETDATE;
+                    GlobalBillSC.CPRINTTRNNOINBILL = objCombBillSC.CPRINTTRNNOINBILL;
+                    if (GlobalBillSC.REPORTOUTPUTTYPE == ReportOutputType.PREVIEW)
+                    {
+                        c926ef803bb407bc08f539ed2acdf2449 = (s1, e1) =>
+                        {
+                            MyMessageHelper.Closed -= c926ef803bb407bc08f539ed2acdf2449;
+                            if (MyMessageHelper.Result == MyMessageBoxResult.Yes)
+                            {
+                                string strBillNO = objListContainerOTC.GetSourceOfKey<string>(ConstantFunctions.ReportPrintBillNo);
+                            }
+                        };
+                        MyMessageHelper.Closed += c926ef803bb407bc08f539ed2acdf2449;
+                        MyMessageHelper.ShowConfirmation(Message.MSGM0011);
+                    }
+                    else
+                    {
+                        List<ReportCombBillMainXTRAClientSC> objtemplist = objListContainerOTC.GetSourceOfKey<List<ReportCombBillMainXTRAClientSC>>(ConstantFunctions.DataSourceTemplate);
+                        String cnsfileName = objListContainerOTC.GetSourceOfKey<String>(ConstantFunctions.ReportfilePath);
+                        List<ReportClientListSC> objclientSCList = objListContainerOTC.GetSourceOfKey<List<ReportClientListSC>>(ConstantFunctions.ClientDetails);
+                        string savingPath = string.Empty;
+                        CombinedBillConfig objCombinedBillconfig = new CombinedBillConfig();
+                        c7125eeb33b872d80413dab36c78924b6 = objCombinedBillconfig.CombinedBillConfiguration(objtemplist, objclientSCList, GlobalBillSC);
+                        if (GlobalBillSC.REPORTOUTPUTTYPE == ReportOutputType.SAVEPDF || GlobalBillSC.REPORTOUTPUTTYPE == ReportOutputType.SAVEXLS)
+                        {
+                            string filename = string.Format("{0}_{1}", GlobalBillSC.CFILENAME, DateTime.Now);
+                            SaveFileDialog sfd = new SaveFileDialog() { FileName = filename };
+                            if (sfd.ShowDialog() == true)
+                            {
+                                if (!Directory.Exists(sfd.FileName))
+                                {
+                                    DirectoryInfo directory = Directory.CreateDirectory(sfd.FileName);
+                                    savingPath = sfd.FileName;
+                                }
+                                else
+                                {
+                                    savingPath = sfd.FileName;
+                                }
+                                CombBillServiceCall(objtemplist, GlobalBillSC, filename, savingPath, cnsfileName);
+                            }
+                        }
+                        else
+                        {
+                            CombBillServiceCall(objtemplist, GlobalBillSC, null, null, cnsfileName);
+                        }
+                    }
+                }
+            }
+        }
+
+        /// <summary>
+        /// Receives the client list for the digital bill and sets the client range of the first
+        /// batch on GlobalBillSC.
+        /// </summary>
+        private void _MainReportSrvClient_GetDigitalGlobalBillReportDataCompleted(object sender, GetDigitalGlobalBillReportDataCompletedEventArgs e)
+        {
+            // The handler unsubscribes itself before doing anything else, so each service call
+            // runs it only once.
+            c633dca2d28d4f94f7af91ed9bdd559f9.GetDigitalGlobalBillReportDataCompleted -= _MainReportSrvClient_GetDigitalGlobalBillReportDataCompleted;
+            if (e.Error != null)
+            {
+                // Both lists are cleared on failure, so a later batch step cannot reuse clients
+                // from an earlier run.
+                cebe5d1f8b35bafe12c07ac41a48e6cc1 = null;
+                c95e33ae4937b9ce6a403c25bef736db5 = null;
+                var objMsgType = this.ShowServiceError(e.Error);
+                return;
+            }
+            ListContainer objContainer = Decompressor.DeSerialize<ListContainer>(e.Result);
+            // Two separate clones are kept. The first holds the full client list. The second is
+            // used up batch by batch through RemoveRange, so the full list is not affected.
+            cebe5d1f8b35bafe12c07ac41a48e6cc1 = objContainer.GetSourceOfType<List<ReportClientListSC>>(0).Clone();
+            c95e33ae4937b9ce6a403c25bef736db5 = objContainer.GetSourceOfType<List<ReportClientListSC>>(0).Clone();
+            // The pending flag is reset before a new set of batches starts.
+            ca95c0a34badd6fb1c245391b77193bee[ConstantFunctions.IsPendingCompleted] = false;
+            // Count is the total number of clients across all batches, not the size of one batch.
+            GlobalBillSC.Count = cebe5d1f8b35bafe12c07ac41a48e6cc1.Count;
+            // This takes the first batch of clients. With 250 clients and a batch size of 100, the
+            // range is set to the BOIDs of clients 1 and 100, the counter is incremented, and 150
+            // clients remain queued.
+            if (c95e33ae4937b9ce6a403c25bef736db5.Count > c94257c33ff0d655d11f3855667d263a8)
+            {
+                List<ReportClientListSC> ClientSCList = c95e33ae4937b9ce6a403c25bef736db5.Take(c94257c33ff0d655d11f3855667d263a8).ToList();
+                GlobalBillSC.CFROMCLIENTID = ClientSCList[0].BOID;
+                GlobalBillSC.CTOCLIENTID = ClientSCList[c94257c33ff0d655d11f3855667d263a8 - 1].BOID;
+                c8305a637e30beba4746ebc292e2c8e71++;
+                c95e33ae4937b9ce6a403c25bef736db5.RemoveRange(0, c94257c33ff0d655d11f3855667d263a8);
+            }
+            else
+            {
+                GlobalBillSC.CFROMCLIENTID = c95e33ae4937b9ce6a403c25bef736db5[0].BOID;
+                GlobalBillSC.CTOCLIENTID = c95e33ae4937b9ce6a403c25bef736db5[c95e33ae4937b9ce6a403c25bef736db5.Count - 1].BOID;
+                c95e33ae4937b9ce6a403c25bef736db5.RemoveRange(0, c95e33ae4937b9ce6a403c25bef736db5.Count);
+            }
+        }
+
+        /// <summary>
+        /// The service returns a message, which is shown as is when the save succeeds.
+        /// </summary>
+        private void _MainReportSrvClient_SaveLayoutDetailsCompleted(object sender, SaveLayoutDetailsCompletedEventArgs e)
+        {
+            if (e.Error != null)
+            {
+                IsLoading = false;
+                var objMsgType = this.ShowServiceError(e.Error);
+            }
+            else
+            {
+                this.ShowInformation(e.Result);
+            }
+        }
+
+        /// <summary>
+        /// Applies the saved layout by switching individual bill sections on GlobalBillSC on or
+        /// off.
+        /// </summary>
+        private void _MainReportSrvClient_GetLayoutDetailsCompleted(object sender, GetLayoutDetailsCompletedEventArgs e)
+        {
+            if (e.Error != null)
+            {
+                IsLoading = false;
+                var objMsgType = this.ShowServiceError(e.Error);
+            }
+            else
+            {
+                ListContainer objListContainerOTC = Decompressor.DeSerialize<ListContainer>(e.Result);
+                c5ae5040f0ec7cef17b95b824ca271c24 = objListContainerOTC.GetSourceOfType<List<LayoutImageSC>>(0);
+                if (c5ae5040f0ec7cef17b95b824ca271c24 != null && c5ae5040f0ec7cef17b95b824ca271c24.Count > 0)
+                {
+                    // Only the first saved layout record is applied, even if the service returns
+                    // several.
+                    var layoutImageStr = c5ae5040f0ec7cef17b95b824ca271c24.FirstOrDefault();
+                    // Each comma-separated entry has the form "<Key>V". The key runs from the
+                    // second character up to '>', and the value is the one character after '>'.
+                    // For example, "<AccountInfo>Y" gives the key "AccountInfo" (index 1, length
+                    // 12 - 1 = 11) and the value "Y". Each entry must contain '>' with at least
+                    // one character after it.
+                    foreach (var propertyValue in layoutImageStr.PBLOBSTRING.Split(','))
+                    {
+                        var key = propertyValue.Substring(1, propertyValue.IndexOf('>') - 1);
+                        var value = propertyValue.Substring(propertyValue.IndexOf('>') + 1, 1);
+
+                        // Unknown keys are skipped. A flag missing from the saved layout keeps
+                        // whatever value it already had on GlobalBillSC.
+                        switch (key)
+                        {
+                            case "AccountInfo":
+                                // Only an exact "Y" turns a section on. Any other character,
+                                // including lowercase "y", turns it off.
+                                GlobalBillSC.AccountInfo = value == "Y" ? true : false;
+                                break;
+                            case "AccountAck":
+                                GlobalBillSC.AccountAck = value == "Y" ? true : false;
+                                break;
+                            case "PrintZeroBill":
+                                GlobalBillSC.PrintZeroBill = value == "Y" ? true : false;
+                                break;
+                            case "PrintAllAC":
+                                GlobalBillSC.PrintAllAC = value == "Y" ? true : false;
+                                break;
+                            case "IsBillSummary":
+                                GlobalBillSC.IsBillSummary = value == "Y" ? true : false;
+                                break;
+                            case "IsDebitBal":
+                                GlobalBillSC.IsDebitBal = value == "Y" ? true : false;
+                                break;
+                            case "OnlyTrastCharged":
+                                GlobalBillSC.OnlyTrastCharged = value == "Y" ? true : false;
+                                break;
+                            case "AllTranst":
+                                GlobalBillSC.AllTranst = value == "Y" ? true : false;
+                                break;
+                            case "HoldingWithValue":
+                                GlobalBillSC.HoldingWithValue = value == "Y" ? true : false;
+                                break;
+                            case "HoldingWithoutValue":
+                                GlobalBillSC.HoldingWithoutValue = value == "Y" ? true : false;
+                                break;
+                            case "IsFinanceStatement":
+                                GlobalBillSC.IsFinanceStatement = value == "Y" ? true : false;
+                                break;
+                            case "IsFinanceTranStatement":
+                                GlobalBillSC.IsFinanceTranStatement = value == "Y" ? true : false;
+                                break;
+                            case "EasiestHolding":
+                                GlobalBillSC.EasiestHolding = value == "Y" ? true : false;
+                                break;
+                            case "IsClientList":
+                                GlobalBillSC.IsClientList = value == "Y" ? true : false;
+                                break;
+                            case "OmitClientAddress":
+                                GlobalBillSC.OmitClientAddress = value == "Y" ? true : false;
+                                break;
+                            case "IncludeDigital":
+                                GlobalBillSC.IncludeDigital = value == "Y" ? true : false;
+                                break;
+                            case "IsPermAddr":
+                                GlobalBillSC.IsPermAddr = value == "Y" ? true : false;
+                                break;
+                            case "IsExcludeAmc":
+                                GlobalBillSC.IsExcludeAmc = value == "Y" ? true : false;
+                                break;
+                        }
+                    }
+                }
+            }
+        }
+
+        #region BackStage Region
+
+        public MyBackStage GetBackStageControl()
+        {
+            return null;
+        }
+
+        #endregion
+
+
+
+        public object GetExcelParameters()
+        {
+            return null;
+        }
+    }
+}

@@ -1,0 +1,168 @@
+using System;
+using System.ServiceModel;
+using System.Windows;
+using System.Windows.Controls;
+using AppControls;
+using DevExpress.Xpf.Editors;
+using BelmeRa.Report.Controls;
+using BelmeRa.Model;
+using BelmeRa.Model.Masters;
+using BelmeRa.Model.Reports;
+using BelmeRa.Report.Helper;
+using BelmeRa.Report.Helper.ReportViewer;
+using BelmeRa.Report.SelectionCriteria;
+using MA = BelmeRa.MasterOperationRef;
+using MAH = BelmeRa.MasterOperationHelper;
+using MR = BelmeRa.Model.Masters;
+using MRH = BelmeRa.Model.MasterHelper;
+using MainRef = BelmeRa.MainReportRef;
+
+namespace BelmeRa.Report.Type.Letters
+{
+    /// <summary>
+    /// Interaction logic for AccountOpeningAndWelcomeLetter.xaml
+    /// </summary>
+    public partial class AccountOpeningAndWelcomeLetter : BaseControl
+    {
+        #region Dispose
+        /// <summary>
+        /// Abort is used instead of Close so disposal never waits on a pending WCF call. The
+        /// completed handlers are unhooked right after, so the client keeps no reference to this
+        /// control.
+        /// </summary>
+        public void Dispose()
+        {
+            // The client block is guarded, so it runs only while a client exists. Setting the
+            // field to null at the end makes a later pass skip it.
+            if (c633dca2d28d4f94f7af91ed9bdd559f9 != null)
+            {
+                c633dca2d28d4f94f7af91ed9bdd559f9.Abort();
+                c633dca2d28d4f94f7af91ed9bdd559f9.GetReportDataForAccountOpeningAndWelcomeLetterCompleted -= _MainReportSrvClient_GetReportDataForAccountOpeningAndWelcomeLetterCompleted;
+                c633dca2d28d4f94f7af91ed9bdd559f9.GetClientListForAccountOpeningAndWelcomeLetterCompleted -= _MainReportSrvClient_GetClientListForAccountOpeningAndWelcomeLetterCompleted;
+                c633dca2d28d4f94f7af91ed9bdd559f9.GetClientstatusDataCompleted -= MainReport_GetClientstatusDataCompleted;
+                c633dca2d28d4f94f7af91ed9bdd559f9 = null;
+            }
+            // Handlers come off before the fields are cleared below, because unhooking needs the
+            // live references. A handler left attached would keep the control reachable from the
+            // child control that raised it.
+            c8cc55b465fff4ebb1cbcb87550797615.EditValueChanged -= _ChkNormalAdvancedSlider_EditValueChanged;
+            c327d971f6a76fdc1e7820b7a0da0e4c3.EditValueChanged -= BranchFamily_EditValueChanged;
+            c71eaf3ea2b51795ee24227a5642caed1.chkUDS.EditValueChanged -= chkUDS_EditValueChanged;
+            c71eaf3ea2b51795ee24227a5642caed1.ODGVView.PreviewKeyPressed -= DgvUDSSearchView_PreviewKeyPressed;
+            c3328859b62df20bdb6ad7e58dc2f7346.EditValueChanged -= ReportCriteria_EditValueChanged;
+            c37e6715fc795e034c4adbc8cff5024cd.Checked -= chkcdslFormatsign_Checked;
+            c8cc55b465fff4ebb1cbcb87550797615.Loaded -= chkSlider_Loaded;
+            c2cf7fc07b903bbce8f1211e62a7c2251.SearchClicked -= ClientDetails_SearchClicked;
+            c71eaf3ea2b51795ee24227a5642caed1.ClientSearchClicked -= UDSControl_ClientSearchClicked;
+            c71eaf3ea2b51795ee24227a5642caed1.OnRowDelete -= UDSControl_OnRowDelete;
+            caebca23fb4c848b731caf3c0c4725cb8.SelectedIndexChanged -= cmbACStatus_SelectedIndexChanged;
+
+            // The references are cleared only after every subscription above is removed.
+            c8cc55b465fff4ebb1cbcb87550797615 = null;
+            cc81590787a2da94b7283084726aa9809 = null;
+            ca95c0a34badd6fb1c245391b77193bee = null;
+            cb98afcfa4288fbafe3856a0a7c891f51 = null;
+            c327d971f6a76fdc1e7820b7a0da0e4c3 = null;
+            c3328859b62df20bdb6ad7e58dc2f7346 = null;
+            c0ac9d321bcf091018eef8c52911b5f7b = null;
+            c7125eeb33b872d80413dab36c78924b6 = null;
+            c71eaf3ea2b51795ee24227a5642caed1 = null;
+            c2cf7fc07b903bbce8f1211e62a7c2251 = null;
+            c8d85273d1e029452561583e264e003be = null;
+            cf69aeba7d778dc1d5515da12183261e3 = null;
+            c230d17333da925bac4f818e9b3372072 = null;
+            c4afd05170065064b310101629f55d5be = null;
+            c6f594aba4ae3b56e5cc3849d0b48a144 = null;
+            cbb32de8db153f7f6a0d5e45e532db189 = null;
+            cfc8b746a75cb9f0f4aaed1dc1fc2f5c4 = null;
+            cbb227c610cafea6e44dbd0db1eb6ca56 = null;
+            c81a6e8eaa6cc91745f40f14882c7af50 = null;
+            c7f6a1842e3d04e1a92db1616ccee6a6c = null;
+            c102f8a0c556160df2fa76e5acf11a48b = null;
+            cf3e67124935a948d91503e840686df7c = null;
+            cff8fcc418b98d668d3988fba3459ef09 = null;
+            c923804e9fb29dc17d074befb5157bb2f = null;
+            c4ad907925847e9756e78f3c303e25cbd = null;
+            cd447853f80b8a7d2fb123277720ba3da = null;
+            c9af50908f3d65e8178269f1b78531d99 = null;
+            caebca23fb4c848b731caf3c0c4725cb8 = null;
+            c277f8b6b072d6392bc687f6817e1c3b5 = null;
+            c8702fffbddf04236971aa3af5f126103 = null;
+            c846f56b340cc7b21341aa6099054bf00 = null;
+            cea41bec88df31183b2ce1dfee1fa28cf = null;
+            c01c071b7f6f2c077d1f9d6b15c4498eb = null;
+            ce69b5b473d0f4fbe54cf695f9f8ad1aa = null;
+            c4af14e733887aed47e0a66bcbfb15fc0 = null;
+            cd412579a0b2ffb501f062860936f1d1e = null;
+            c0e6d6e24c59a065325eaa3001c23ba1e = null;
+            ce01479934eac6bc3e19824af9311034a = null;
+            c7ca2f9a0d1f500dbf0f2ff0ad42926e5 = null;
+            c0c350d8112fa1d939da9704c30cdfbe6 = null;
+            ca84f428015029d6fd27f973dc2a1776e = null;
+            c7196c7473d99ed6a2ecbedc2841fa638 = null;
+            RptAccountOpeningAndWelComeLetterParamSC = null;
+            c74da189c4a951e21ba5254475c0d284b = null;
+            ce801e33d26ac60f605356e81147bbf49 = null;
+            cd7808c7a6df20bac6e68e71cdbea1064 = null;
+            c64b59a9099c99a2161b5c19854d5c163 = null;
+            c8dc135fe1625823e407645e47bdcd98b = null;
+            ced4f520baf83746b9f70fe808c0265d9 = null;
+            c37e6715fc795e034c4adbc8cff5024cd = null;
+            c18f12f3550de8202ddad6c38b89a3712 = null;
+        }
+        #endregion
+
+        #region Title
+        /// <summary>
+        /// This also sets TabHeader as a side effect, and the returned text always equals the
+        /// header just set.
+        /// </summary>
+        public string GetTitle()
+        {
+            if (c0cbc1d481e74d18954756a416ba2830b == WindowType.AccountOpeningAndWelComeLetter)
+            {
+                TabHeader = "Account Opening And WelCome Letter";
+                return "Account Opening And WelCome Letter";
+            }
+            else if (c0cbc1d481e74d18954756a416ba2830b == WindowType.UDSWelComeAndAcOpeningLetter)
+            {
+                TabHeader = "UDS Account Opening And WelCome Letter";
+                return "UDS Account Opening And WelCome Letter";
+            }
+            else
+            {
+                // Any window type other than the two named ones collapses these two elements. For
+                // the named types their visibility is left as laid out.
+                c7ca2f9a0d1f500dbf0f2ff0ad42926e5.Visibility = Visibility.Collapsed;
+                c846f56b340cc7b21341aa6099054bf00.Visibility = Visibility.Collapsed;
+                TabHeader = "Account Opening And WelCome Letter";
+                return "Account Opening And WelCome Letter";
+            }
+        }
+
+        /// <summary>
+        /// This screen supplies no operations control, so callers always get null.
+        /// </summary>
+        public Operations GetCRUDControl()
+        {
+            return null;
+        }
+
+        public System.Windows.Controls.Control DefaultFocusableControl
+        {
+            get
+            {
+                // Multi-DP companies start with focus on ChkLdp. All others start on ChkDcsl.
+                if (Company.IsMultiDP)
+                {
+                    return c3328859b62df20bdb6ad7e58dc2f7346.ChkLdp;
+                }
+                else
+                {
+                    return c3328859b62df20bdb6ad7e58dc2f7346.ChkDcsl;
+                }
+            }
+        }
+        #endregion
+    }
+}

@@ -1,0 +1,60 @@
+using System;
+using AppControls;
+using BelmeRa.Report.Controls;
+using BelmeRa.Model.Reports;
+
+namespace BelmeRa.Report.Type.Letters
+{
+    public partial class InternalRejectionLetters : ReportLogic, IBaseControl
+    {
+        private void rm(object src, EventArgs res)
+        {
+            // Detach and drop the stored handler so this runs only for this prompt and not again
+            // when a later dialog closes.
+            MyMessageHelper.Closed -= c926ef803bb407bc08f539ed2acdf2449;
+            c926ef803bb407bc08f539ed2acdf2449 = null;
+
+            // A null result, from a dialog closed without an answer, counts as No.
+            if (MyMessageHelper.DialogResult.GetValueOrDefault())
+            {
+                _chkSelected();
+
+                c2cf7fc07b903bbce8f1211e62a7c2251.ClearAll();
+                c2cf7fc07b903bbce8f1211e62a7c2251.IsActive(false);
+            }
+            else
+            {
+                // Detach while reverting so that setting IsChecked back does not re-enter the
+                // slider handler and prompt again.
+                c8cc55b465fff4ebb1cbcb87550797615.EditValueChanged -= _ChkNormalAdvancedSlider_EditValueChanged;
+                c8cc55b465fff4ebb1cbcb87550797615.IsChecked = false;
+                c8cc55b465fff4ebb1cbcb87550797615.EditValueChanged += _ChkNormalAdvancedSlider_EditValueChanged;
+            }
+        }
+
+        #region " Checkbox changed Events "
+
+        private void rn(object src, EventArgs res2)
+        {
+            MyMessageHelper.Closed -= c926ef803bb407bc08f539ed2acdf2449;
+            c926ef803bb407bc08f539ed2acdf2449 = null;
+
+            if (MyMessageHelper.DialogResult.GetValueOrDefault())
+            {
+                // Clear the stored client list before the selection is reapplied.
+                _RptInternalRejectionAndClientModifyLetterParamSC.UDSClients = string.Empty;
+
+                _chkSelected();
+            }
+            else
+            {
+                // Same guarded revert, restoring the checked state.
+                c8cc55b465fff4ebb1cbcb87550797615.EditValueChanged -= _ChkNormalAdvancedSlider_EditValueChanged;
+                c8cc55b465fff4ebb1cbcb87550797615.IsChecked = true;
+                c8cc55b465fff4ebb1cbcb87550797615.EditValueChanged += _ChkNormalAdvancedSlider_EditValueChanged;
+            }
+        }
+
+        #endregion
+    }
+}

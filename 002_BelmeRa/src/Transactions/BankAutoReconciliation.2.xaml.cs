@@ -1,0 +1,161 @@
+using A;
+using AppBLL;
+using AppControls;
+using BelmeRa;
+using BelmeRa.DataControls;
+using BelmeRa.Model;
+using BelmeRa.Model.Transactions;
+using BelmeRa.TransactionsRef;
+using System;
+using System.Collections.Generic;
+using System.Collections.ObjectModel;
+using System.Linq;
+using System.Windows;
+using System.Windows.Controls;
+using System.Windows.Markup;
+using DevExpress.Utils;
+using DevExpress.Xpf.Editors;
+using DevExpress.Xpf.Grid;
+
+namespace BelmeRa.Transactions
+{
+	public partial class BankAutoReconciliation : BaseControl, IBaseControl, IComponentConnector
+	{
+		private void ResetEntryNumberOnMultipleSelection()
+		{
+			// Only rows that pass the predicate count as selected; with two or more selected, the
+			// shared entry number is cleared so no single entry number is applied to several rows.
+			ObservableCollection<CashBankDetailsParamSC> observableCollection = mObserCollCash.Where((CashBankDetailsParamSC a) => c38bc7ed3449b4cc0fe21fdcc925a594a(a)).ToList().ToObservableCollection();
+			if (observableCollection != null && observableCollection.Count > 1)
+			{
+				((ModelBase<CashBankDetailsParamSC>)cbf48c55d8365bd64fe25bcf31c537588).Metadata = false;
+				cbf48c55d8365bd64fe25bcf31c537588.NENTRYNUMBER = null;
+			}
+		}
+
+		private bool LoadReconciliationData()
+		{
+			base.IsLoading = true;
+			((ColumnCollectionBase<GridColumn>)(object)caf76ea56d34d29fa19e2993129c257ad.Columns)[cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(32711)].AllowEditing = DefaultBoolean.True;
+			// The request is always scoped to the current company's firm, period and financial
+			// year, whatever was loaded before.
+			mBankRecoParamSC.NFIRMNUMBER = Company.Current.NFIRMNUMBER;
+			mBankRecoParamSC.DSTARTDATE = Company.Current.DSTARTDATE;
+			mBankRecoParamSC.DENDDATE = Company.Current.DENDDATE;
+			// The lookup starts from the chosen account code.
+			mBankRecoParamSC.CFROMCODE = mBankRecoParamSC.ACCTCODE;
+			mBankRecoParamSC.CFINANCIALYEAR = Company.Current.CFINANCIALYEAR;
+			mBankRecoParamSC.RECOSTATUS = ((TextEditBase)(object)c62bf84b2b7d9cf2c67747fc7da2890e8).Text;
+			// Data is requested only when at least one of the two check boxes is ticked; otherwise
+			// a message is shown and nothing is sent.
+			if (c23329f0f2eff0f03ae8e2ff14d734101.IsChecked.GetValueOrDefault() || (cb973dfa69c1b79122c4feee03c51647c.IsChecked.GetValueOrDefault() || (c23329f0f2eff0f03ae8e2ff14d734101.IsChecked.GetValueOrDefault() && cb973dfa69c1b79122c4feee03c51647c.IsChecked.GetValueOrDefault())))
+			{
+				c7a95b9af8dee1ef92c8c8796e18d9321.GetDataForAutoBankRecoCompleted += vTransactionsSrvClient_GetDataForAutoBankRecoCompleted;
+				c7a95b9af8dee1ef92c8c8796e18d9321.GetDataForAutoBankRecoAsync(mBankRecoParamSC, null);
+				// Show stays disabled once a request is sent; of the code shown, only ResetForm
+				// turns it back on.
+				c0b3790dbc70f59f5abe6f7bbc194f46e.SetEnable(ButtonType.Show, false);
+			}
+			else
+			{
+				ShowInformation(cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(33486));
+			}
+			// Returns true in both branches, so the caller cannot tell whether a request was made.
+			return true;
+		}
+
+		private bool SaveReconciliation()
+		{
+			base.IsLoading = true;
+			List<BankStatementDetailsParamSC> list = (from g in c9c87b9187a83cbf3b5feb341557afe60
+				where g.CSELECT == cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(cfe94212e3317aeb84adbe9426c0e78b8.c7e3ceb52a75fe01006adc15ae0e99d5d ? 1326270579 : 857884727)
+				select g).ToList();
+			// One text line is built per selected statement row, joined with new lines.
+			c417d73ab663b8acc9c03d310fac7b794 = string.Format(cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(33565), string.Join(Environment.NewLine, (from i in list
+				select cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(33565) + i.NSRNO + cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(33546) + new DateTime(i.DDATE).ToString(cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(33575)) + cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(33570) + i.NCHEQUENO + cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(33541) + i.NRECOSTATUS + cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(29546)).ToArray()), Environment.NewLine);
+			List<CashBankDetailsParamSC> list2 = (from g in c3c714ccf2af28728846b99d4a94d0a86
+				where g.CSELECT == cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(cfe94212e3317aeb84adbe9426c0e78b8.c7e3ceb52a75fe01006adc15ae0e99d5d ? 1326270579 : 857884727)
+				select g).ToList();
+			cbee273067d3a9ceb902ccceb582c839c = list2.CSV((CashBankDetailsParamSC a) => a.NENTRYNUMBER + cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(33595) + a.NSRNO + cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(33546) + new DateTime(a.DDATE).ToString(cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(33575)) + cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(33570) + a.NCHEQUENO + cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(33541) + a.NRECOSTATUS + cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(29546));
+			// These counters restart at zero on each save; in the upload branch the second one
+			// ends at 2, one per queued file.
+			cd66ed469ceb40099b9ffb92fc0a3f833 = 0;
+			cbd6560fbb5b2f8488666d4b2f0a47a39 = 0;
+			// For these firm ids the two texts are queued as upload files instead of being passed
+			// to the service directly.
+			if (Company.Current.NDPID == 25100 || Company.Current.NDPID == 56600 || Company.Current.NDPID == 101500 || Company.Current.NDPID == 13300)
+			{
+				cb967e823f4891251c74d8cfb1cc87874 = string.Empty;
+				cb967e823f4891251c74d8cfb1cc87874 = Extensions.GenerateUploadFileName();
+				c23d01b31f65946b7862a054e5af40526.AddItem(c417d73ab663b8acc9c03d310fac7b794, cb967e823f4891251c74d8cfb1cc87874, true);
+				// From here on, this field holds the generated file name, not the row text.
+				c417d73ab663b8acc9c03d310fac7b794 = cb967e823f4891251c74d8cfb1cc87874;
+				cbd6560fbb5b2f8488666d4b2f0a47a39++;
+				cb967e823f4891251c74d8cfb1cc87874 = string.Empty;
+				cb967e823f4891251c74d8cfb1cc87874 = Extensions.GenerateUploadFileName();
+				c23d01b31f65946b7862a054e5af40526.AddItem(cbee273067d3a9ceb902ccceb582c839c, cb967e823f4891251c74d8cfb1cc87874, true);
+				cbee273067d3a9ceb902ccceb582c839c = cb967e823f4891251c74d8cfb1cc87874;
+				cbd6560fbb5b2f8488666d4b2f0a47a39++;
+			}
+			else
+			{
+				c7a95b9af8dee1ef92c8c8796e18d9321.SaveBankAutoRecoCompleted += vTransactionsSrvClient_SaveBankAutoRecoCompleted;
+				c7a95b9af8dee1ef92c8c8796e18d9321.SaveBankAutoRecoAsync(Company.CurrentFirmNumber, c0b3790dbc70f59f5abe6f7bbc194f46e.GetCurrentFormState(), c417d73ab663b8acc9c03d310fac7b794, cbee273067d3a9ceb902ccceb582c839c, "", Company.Current.CFINANCIALYEAR, null);
+			}
+			return true;
+		}
+
+		private bool ValidateAmount()
+		{
+			// The check applies only in one mode. A zero amount always passes. For example, 500
+			// against a credit of 800 fails, and so does 500 against a debit of 800.
+			if (((TextEditBase)(object)cf305e6ebdacb7352643c4870a70928fd).Text == cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(33371) && (c3fba61498a77ee82bbb3b372a75193f0 < cb85718bf4653d8862a11da0b6bffc881.NBANKCREDITAMT || c3fba61498a77ee82bbb3b372a75193f0 < mBankStatementSC.NBANKDEBITAMT) && c3fba61498a77ee82bbb3b372a75193f0 != 0.0)
+			{
+				ShowInformation(cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(33582));
+				return false;
+			}
+			return true;
+		}
+
+		private bool ResetForm()
+		{
+			((ColumnCollectionBase<GridColumn>)(object)caf76ea56d34d29fa19e2993129c257ad.Columns)[cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(32711)].AllowEditing = DefaultBoolean.True;
+			((ColumnCollectionBase<GridColumn>)(object)ce1d93a5a3aad16b46b85d74f5a97bf36.Columns)[cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(32711)].AllowEditing = DefaultBoolean.True;
+			// Re-enables Show, which LoadReconciliationData disabled.
+			c0b3790dbc70f59f5abe6f7bbc194f46e.SetEnable(ButtonType.Show, true);
+			c7a5e048115597cb4b011bf4579fd344f.IsEnabled = true;
+			((UIElement)(object)c62bf84b2b7d9cf2c67747fc7da2890e8).IsEnabled = true;
+			c23329f0f2eff0f03ae8e2ff14d734101.IsEnabled = true;
+			cb973dfa69c1b79122c4feee03c51647c.IsEnabled = true;
+			// The grids are emptied before their filters are cleared, so stale rows are not shown.
+			ce1d93a5a3aad16b46b85d74f5a97bf36.ItemsSource = null;
+			caf76ea56d34d29fa19e2993129c257ad.ItemsSource = null;
+			((BaseEdit)(object)c8d84bc8dd03ce82b05cd067c2293b67e).EditValue = Company.CurrentFirmNumber;
+			((LookUpEditBase)(object)c62bf84b2b7d9cf2c67747fc7da2890e8).SelectedIndex = 1;
+			((LookUpEditBase)(object)cf305e6ebdacb7352643c4870a70928fd).SelectedIndex = 0;
+			((TextBlock)(object)cbe158fedafcb7b3a3cb89cedadb025b5).Text = null;
+			((TextBlock)(object)ceeb8bc3e1439eabf983f629d81c261b8).Text = null;
+			((TextBlock)(object)c0228fb925dde088a9b48df386a3b18e7).Text = null;
+			// Both boxes are cleared first and then the second is ticked. A reset therefore always
+			// leaves the second box ticked, which meets the load condition.
+			c23329f0f2eff0f03ae8e2ff14d734101.IsChecked = false;
+			cb973dfa69c1b79122c4feee03c51647c.IsChecked = false;
+			((UIElement)(object)cf305e6ebdacb7352643c4870a70928fd).IsEnabled = false;
+			cb1b7e6e2f4c86c2e704b29fa8c462c04.IsEnabled = false;
+			cb973dfa69c1b79122c4feee03c51647c.IsChecked = true;
+			ccd2ceafc450c9391a4b24ee8dd9cd924 = null;
+			cb85718bf4653d8862a11da0b6bffc881 = null;
+			cbf48c55d8365bd64fe25bcf31c537588 = null;
+			// Old column filters are dropped so they cannot hide rows from the next load.
+			foreach (GridColumn item in (Collection<GridColumn>)(object)ce1d93a5a3aad16b46b85d74f5a97bf36.Columns)
+			{
+				ce1d93a5a3aad16b46b85d74f5a97bf36.ClearColumnFilter(item);
+			}
+			foreach (GridColumn item2 in (Collection<GridColumn>)(object)caf76ea56d34d29fa19e2993129c257ad.Columns)
+			{
+				caf76ea56d34d29fa19e2993129c257ad.ClearColumnFilter(item2);
+			}
+			return true;
+		}
+	}
+}

@@ -1,0 +1,355 @@
+using AppControls;
+using DevExpress.Utils;
+using DevExpress.XtraRichEdit.Layout;
+using BelmeRa.CommonOperationsRef;
+using BelmeRa.DataControls;
+using BelmeRa.Model;
+using BelmeRa.Model.Consts;
+using BelmeRa.Model.Transactions;
+using BelmeRa.Transactions.Explorer;
+using BelmeRa.TransactionsRef;
+using Newtonsoft.Json;
+using System;
+using System.Collections.Generic;
+using System.Collections.ObjectModel;
+using System.Data;
+using System.Linq;
+using System.ServiceModel;
+using System.Windows;
+using System.Windows.Controls;
+namespace BelmeRa.Transactions
+{
+    public partial class BankAutoReconciliation : BaseControl, IBaseControl
+    {
+
+        /// <summary>
+        /// Decides whether the cIsReco tick can be edited on a cash/bank row. This applies only in
+        /// "BankStatement" mode; other modes and columns pass through untouched.
+        /// </summary>
+        private void DgViewCashBankStatement_ShowingEditor(object sender, DevExpress.Xpf.Grid.ShowingEditorEventArgs e)
+        {
+            // The row is recorded before any check, so it is set even when the editor ends up
+            // cancelled.
+            cbf48c55d8365bd64fe25bcf31c537588 = e.Row as CashBankDetailsParamSC;
+            if (cf305e6ebdacb7352643c4870a70928fd.Text == "BankStatement"
+                && e.Column.FieldName == "cIsReco")
+            {
+                if (!String.IsNullOrEmpty(Convert.ToString(caf76ea56d34d29fa19e2993129c257ad.GetCellValue(e.RowHandle, "REFERENCE"))))
+                {
+
+                    e.Cancel = false;
+                    e.Handled = false;
+                }
+
+                // This check runs after the REFERENCE check and overrides it. Editing is cancelled
+                // whenever another cash/bank entry is already ticked with the same RECONO as
+                // cb85718bf4653d8862a11da0b6bffc881.
+                if (cb85718bf4653d8862a11da0b6bffc881 != null)
+                {
+                    if (mObserCollCash.Where(x => x.cIsReco == true
+                                                    && x.RECONO == cb85718bf4653d8862a11da0b6bffc881.RECONO).ToList().ToObservableCollection() is ObservableCollection<CashBankDetailsParamSC> vGetReco
+                        )
+                    {
+                        if (vGetReco != null)
+                        {
+                            if (vGetReco.Count > 0)
+                            {
+                                e.Cancel = true;
+                                e.Handled = true;
+                                return;
+                            }
+                        }
+                    }
+                }
+            }
+
+        }
+
+        /// <summary>
+        /// Rebuilds the cash/bank grid for the current filter. "BankStatement" shows only rows with
+        /// cIsReco false as a list built at this moment, so rows ticked afterwards stay visible
+        /// until the next refresh.
+        /// </summary>
+        private void btnRefresh_Click(object sender, RoutedEventArgs e)
+        {
+            IsLoading = true;
+            if (cf305e6ebdacb7352643c4870a70928fd.Text == "BankStatement")
+            {
+                caf76ea56d34d29fa19e2993129c257ad.ItemsSource = c3c714ccf2af28728846b99d4a94d0a86.Where(x => x.cIsReco == false).ToList();
+                caf76ea56d34d29fa19e2993129c257ad.RefreshData();
+            }
+            else if (cf305e6ebdacb7352643c4870a70928fd.Text == "All")
+            {
+                // "All" resets mObserCollCash to every loaded entry, which drops any earlier
+                // filtering.
+                mObserCollCash = (c3c714ccf2af28728846b99d4a94d0a86.ToObservableCollection());
+                caf76ea56d34d29fa19e2993129c257ad.ItemsSource = c3c714ccf2af28728846b99d4a94d0a86.ToObservableCollection();
+                caf76ea56d34d29fa19e2993129c257ad.Columns["cIsReco"].AllowEditing = DefaultBoolean.True;
+            }
+            // The three text boxes are cleared on every refresh, whatever the mode.
+            cbe158fedafcb7b3a3cb89cedadb025b5.Text = null;
+            ceeb8bc3e1439eabf983f629d81c261b8.Text = null;
+            c0228fb925dde088a9b48df386a3b18e7.Text = null;
+            IsLoading = false;
+        }
+
+        private void DgCCashBankReco_CurrentItemChanged(object sender, DevExpress.Xpf.Grid.CurrentItemChangedEventArgs e)
+        {
+            // Each row change moves the current column to cIsReco, so the tick cell is the one
+            // ready for editing.
+            caf76ea56d34d29fa19e2993129c257ad.CurrentColumn = caf76ea56d34d29fa19e2993129c257ad.Columns["cIsReco"];
+            if (e.NewItem != null)
+            {
+                cbf48c55d8365bd64fe25bcf31c537588 = e.NewItem as CashBankDetailsParamSC;
+            }
+
+        }
+        private void cboBankName_SelectedIndexChanged(object sender, RoutedEventArgs e)
+        {
+            if (c7a5e048115597cb4b011bf4579fd344f.SelectedItem != null)
+            {
+                ComboBoxData vCompany = c7a5e048115597cb4b011bf4579fd344f.SelectedItem as ComboBoxData;
+                c9ea18d936db2122d134b38c2a166a3bc.Text = vCompany.DisplayMember;
+            }
+        }
+
+        private void cboFilter_SelectedIndexChanged(object sender, RoutedEventArgs e)
+        {
+            if (c62bf84b2b7d9cf2c67747fc7da2890e8.SelectedItem != null)
+            {
+                ComboBoxData vCompany = c62bf84b2b7d9cf2c67747fc7da2890e8.SelectedItem as ComboBoxData;
+                c890b20f6cf75b113e96d560388b87a87.Text = vCompany.DisplayMember;
+            }
+        }
+
+        private void vTransactionsSrvClient_GetListForBankRecoCompleted(object sender, GetListForBankRecoCompletedEventArgs e)
+        {
+            IsLoading = false;
+            // The handler is attached per call on the shared client. Detaching it here stops a
+            // later call from running this handler twice.
+            c7a95b9af8dee1ef92c8c8796e18d9321.GetListForBankRecoCompleted -= vTransactionsSrvClient_GetListForBankRecoCompleted;
+
+            c7cef2fdc566a21d29889c48bef644018 = Decompressor.DeSerialize<ListContainer>(e.Result);
+            c7a5e048115597cb4b011bf4579fd344f.ItemsSource = c7cef2fdc566a21d29889c48bef644018.GetSourceOfType<ComboBoxSource>(0);
+            c62bf84b2b7d9cf2c67747fc7da2890e8.ItemsSource = c7cef2fdc566a21d29889c48bef644018.GetSourceOfType<ComboBoxSource>(1);
+            // Filter and refresh stay disabled until statement data has been loaded.
+            cf305e6ebdacb7352643c4870a70928fd.IsEnabled = false;
+            cb1b7e6e2f4c86c2e704b29fa8c462c04.IsEnabled = false;
+
+            c7a5e048115597cb4b011bf4579fd344f.SelectedIndex = 0;
+            // The filter defaults to its second entry.
+            c62bf84b2b7d9cf2c67747fc7da2890e8.SelectedIndex = 1;
+            c9ea18d936db2122d134b38c2a166a3bc.Text = c7a5e048115597cb4b011bf4579fd344f.Text;
+        }
+
+        private void vTransactionsSrvClient_GetDataForAutoBankRecoCompleted(object sender, GetDataForAutoBankRecoCompletedEventArgs e)
+        {
+            IsLoading = false;
+            if (e.Error != null)
+            {
+                ShowInformation("API Not Responding");
+                c0b3790dbc70f59f5abe6f7bbc194f46e.SetEnable(ButtonType.btnSave, true);
+                c0b3790dbc70f59f5abe6f7bbc194f46e.SetEnable(ButtonType.btnClose, true);
+                c8d84bc8dd03ce82b05cd067c2293b67e.IsEnabled = true;
+                c7a5e048115597cb4b011bf4579fd344f.IsEnabled = true;
+                c62bf84b2b7d9cf2c67747fc7da2890e8.IsEnabled = true;
+                c23329f0f2eff0f03ae8e2ff14d734101.IsEnabled = true;
+                cb973dfa69c1b79122c4feee03c51647c.IsEnabled = true;
+                return;
+            }
+
+
+            // On the error path above, the handler stays attached and the selection inputs are
+            // re-enabled so the user can retry.
+            c7a95b9af8dee1ef92c8c8796e18d9321.GetDataForAutoBankRecoCompleted -= vTransactionsSrvClient_GetDataForAutoBankRecoCompleted;
+
+            c7cef2fdc566a21d29889c48bef644018 = Decompressor.DeSerialize<ListContainer>(e.Result);
+
+            c9c87b9187a83cbf3b5feb341557afe60 = (c7cef2fdc566a21d29889c48bef644018.GetSourceOfType<List<BankStatementDetailsParamSC>>(0));
+            c3c714ccf2af28728846b99d4a94d0a86 = (c7cef2fdc566a21d29889c48bef644018.GetSourceOfType<List<CashBankDetailsParamSC>>(0));
+
+            mObserBankStmt = (c7cef2fdc566a21d29889c48bef644018.GetSourceOfType<List<BankStatementDetailsParamSC>>(0).ToObservableCollection());
+
+            mObserCollCash = (c7cef2fdc566a21d29889c48bef644018.GetSourceOfType<List<CashBankDetailsParamSC>>(0).ToObservableCollection());
+
+            // The counts are taken from the full lists before the "BankStatement" filter below
+            // narrows mObserCollCash.
+            ObjReadStatementdetCount();
+
+            ObjReadCashBankdetCount();
+            if (cf305e6ebdacb7352643c4870a70928fd.Text == "BankStatement")
+            {
+                // In "BankStatement" mode only unreconciled cash/bank entries are kept.
+                mObserCollCash = (c3c714ccf2af28728846b99d4a94d0a86.Where(x => x.cIsReco == false).ToList().ToObservableCollection());
+            }
+            else
+            {
+                caf76ea56d34d29fa19e2993129c257ad.ItemsSource = mObserCollCash;
+            }
+
+            // Once data is loaded, the selection inputs are locked and only the filter and refresh
+            // stay usable.
+            c7a5e048115597cb4b011bf4579fd344f.IsEnabled = false;
+            c62bf84b2b7d9cf2c67747fc7da2890e8.IsEnabled = false;
+            c23329f0f2eff0f03ae8e2ff14d734101.IsEnabled = false;
+            cb973dfa69c1b79122c4feee03c51647c.IsEnabled = false;
+            cf305e6ebdacb7352643c4870a70928fd.IsEnabled = true;
+            cb1b7e6e2f4c86c2e704b29fa8c462c04.IsEnabled = true;
+            caf76ea56d34d29fa19e2993129c257ad.Columns["cIsReco"].AllowEditing = DefaultBoolean.True;
+        }
+
+        private void vTransactionsSrvClient_SaveBankAutoRecoCompleted(object sender, SaveBankAutoRecoCompletedEventArgs e)
+        {
+            IsLoading = false;
+            c7a95b9af8dee1ef92c8c8796e18d9321.SaveBankAutoRecoCompleted -= vTransactionsSrvClient_SaveBankAutoRecoCompleted;
+
+            if (e.Error == null)
+            {
+                ShowSavedSuccessfully(e.Result);
+                ClearFunc();
+                return;
+            }
+            var exType = MyMessageHelperEx.ShowServiceError(this, e.Error, null);
+            // After a failed save, editing of the tick column is turned back on so the user can
+            // adjust it and save again.
+            caf76ea56d34d29fa19e2993129c257ad.Columns["cIsReco"].AllowEditing = DefaultBoolean.True;
+        }
+
+        public MyBackStage GetBackStageControl()
+
+        {
+
+            return null;
+
+        }
+
+        public object GetExcelParameters()
+
+        {
+
+            return null;
+
+        }
+
+        /// <summary>
+        /// Handlers are detached and the service client is aborted before fields are nulled. This
+        /// keeps a late completion callback from touching controls that are being released.
+        /// </summary>
+        public void Dispose()
+        {
+            ce1d93a5a3aad16b46b85d74f5a97bf36.CurrentItemChanged -= DgCBankStatementReco_CurrentItemChanged;
+            c0651f08eb7d1b2948cd8634da3e5d050.CellValueChanged -= DgViewBankStatementReco_CellValueChanged;
+            c0bf3767bffda6c922e4a3ef50767932e.CellValueChanged -= DgViewCashBankStatement_CellValueChanged;
+            c0651f08eb7d1b2948cd8634da3e5d050.ShowingEditor -= DgViewBankStatementReco_ShowingEditor;
+            c0bf3767bffda6c922e4a3ef50767932e.ShowingEditor -= DgViewCashBankStatement_ShowingEditor;
+
+            if (c7a95b9af8dee1ef92c8c8796e18d9321 != null)
+            {
+
+                // Abort comes before unsubscribing, so an in-flight call is dropped rather than
+                // left to complete.
+                c7a95b9af8dee1ef92c8c8796e18d9321.Abort();
+
+                c7a95b9af8dee1ef92c8c8796e18d9321.GetListForBankRecoCompleted -= vTransactionsSrvClient_GetListForBankRecoCompleted;
+
+                c7a95b9af8dee1ef92c8c8796e18d9321.GetDataForAutoBankRecoCompleted -= vTransactionsSrvClient_GetDataForAutoBankRecoCompleted;
+
+                c7a95b9af8dee1ef92c8c8796e18d9321.SaveBankAutoRecoCompleted -= vTransactionsSrvClient_SaveBankAutoRecoCompleted;
+
+                c7a95b9af8dee1ef92c8c8796e18d9321 = null;
+
+            }
+            cb1b7e6e2f4c86c2e704b29fa8c462c04.Click -= btnRefresh_Click;
+            caf76ea56d34d29fa19e2993129c257ad.CurrentItemChanged -= DgCCashBankReco_CurrentItemChanged;
+            c7a5e048115597cb4b011bf4579fd344f.SelectedIndexChanged -= cboBankName_SelectedIndexChanged;
+            c62bf84b2b7d9cf2c67747fc7da2890e8.SelectedIndexChanged -= cboFilter_SelectedIndexChanged;
+            c8d84bc8dd03ce82b05cd067c2293b67e.ItemsSource = null;
+            c7a5e048115597cb4b011bf4579fd344f.ItemsSource = null;
+            c62bf84b2b7d9cf2c67747fc7da2890e8.ItemsSource = null;
+            cf305e6ebdacb7352643c4870a70928fd.ItemsSource = null;
+            ce1d93a5a3aad16b46b85d74f5a97bf36.ItemsSource = null;
+            caf76ea56d34d29fa19e2993129c257ad.ItemsSource = null;
+            c0651f08eb7d1b2948cd8634da3e5d050 = null;
+            c0bf3767bffda6c922e4a3ef50767932e = null;
+            cbe158fedafcb7b3a3cb89cedadb025b5 = null;
+            ceeb8bc3e1439eabf983f629d81c261b8 = null;
+            c0228fb925dde088a9b48df386a3b18e7 = null;
+            mBankRecoParamSC = null;
+            mObserBankStmt = null;
+            mObserCollCash = null;
+            ca0479056fe73226ba9860ad39c1fc748 = null;
+            c0b3790dbc70f59f5abe6f7bbc194f46e = null;
+        }
+
+        public string GetTitle()
+        {
+
+            return "Bank Auto Reconciliation";
+
+        }
+
+        public Operations GetCRUDControl()
+
+        {
+
+            return c0b3790dbc70f59f5abe6f7bbc194f46e;
+
+        }
+
+        /// <summary>
+        /// Connects the toolbar's refresh, save, clear and validate actions to this screen.
+        /// </summary>
+        public void IntializeCRUD()
+
+        {
+            c0b3790dbc70f59f5abe6f7bbc194f46e.RefreshFunc = () => RefreshFunc();
+
+            c0b3790dbc70f59f5abe6f7bbc194f46e.SaveFunc = () => SaveFunc();
+
+            c0b3790dbc70f59f5abe6f7bbc194f46e.ClearFunc = () => ClearFunc();
+
+            c0b3790dbc70f59f5abe6f7bbc194f46e.ValidateFunc = () => ValidiateFunc();
+        }
+
+        /// <summary>
+        /// c8d84bc8dd03ce82b05cd067c2293b67e gets focus only when it is enabled and
+        /// Company.IsMultiDP is set. Otherwise the bank combo gets focus.
+        /// </summary>
+        public Control DefaultFocusableControl
+        {
+            get
+            {
+                if (c8d84bc8dd03ce82b05cd067c2293b67e.IsEnabled)
+                {
+                    if (Company.IsMultiDP)
+                    {
+                        return c8d84bc8dd03ce82b05cd067c2293b67e;
+                    }
+                }
+                return c7a5e048115597cb4b011bf4579fd344f;
+            }
+        }
+        /// <summary>
+        /// Sends the save once, on the upload completion where the counter equals
+        /// cbd6560fbb5b2f8488666d4b2f0a47a39. The counter is incremented after the check, so the
+        /// comparison uses the number of files completed before this one. For example, if
+        /// cbd6560fbb5b2f8488666d4b2f0a47a39 is 2, the save goes out on the third completion.
+        /// </summary>
+        private void UploadControl_FileUploadCompleted(object sender, UploadItemEventArgs e)
+        {
+            if (cd66ed469ceb40099b9ffb92fc0a3f833 == cbd6560fbb5b2f8488666d4b2f0a47a39)
+            {
+                // The handler is attached just before the call, and the completed handler detaches
+                // it.
+                c7a95b9af8dee1ef92c8c8796e18d9321.SaveBankAutoRecoCompleted += vTransactionsSrvClient_SaveBankAutoRecoCompleted;
+                c7a95b9af8dee1ef92c8c8796e18d9321.SaveBankAutoRecoAsync(Company.CurrentFirmNumber,
+                                                                                              c0b3790dbc70f59f5abe6f7bbc194f46e.GetCurrentFormState()
+                                                                                           ,
+                                                                                           c417d73ab663b8acc9c03d310fac7b794,
+                                                                                         cbee273067d3a9ceb902ccceb582c839c, string.Empty, Company.Current.CFINANCIALYEAR, null);
+
+            }
+            cd66ed469ceb40099b9ffb92fc0a3f833++;
+        }
+    }
+}

@@ -1,0 +1,418 @@
+using AppControls;
+using DevExpress.Xpf.Editors;
+using DevExpress.Xpf.Grid;
+using DevExpress.XtraGrid;
+using DevExpress.XtraPrinting;
+using DevExpress.XtraReports.UI;
+using BelmeRa.BLL;
+using BelmeRa.Model;
+using BelmeRa.Model.Report;
+using BelmeRa.Model.Transactions;
+using BelmeRa.Reports;
+using BelmeRa.Reports.Transactions;
+using System;
+using System.Collections.ObjectModel;
+using System.Data;
+using System.Linq;
+using System.Windows;
+using ColumnBase = DevExpress.Xpf.Grid.ColumnBase;
+
+namespace BelmeRa.Transactions
+{
+	/// <summary>
+	/// Interaction logic for BankAutoReconciliation.xaml
+	/// </summary>
+	public partial class BankAutoReconciliation : BaseControl
+	{
+		/// <summary>
+		/// Validates a tick in the book-entry grid against the selected statement line. It sets
+		/// e.IsValid and also isValidC, which the next untick reads to decide whether to subtract
+		/// the entry's amount.
+		/// </summary>
+		private void DgViewCashBankStatement_ValidateCell(object sender, GridCellValidationEventArgs e)
+        {
+            // With no statement line selected, an unlinked book entry is paired one-to-one with
+            // dObjBankStatementSC.
+            if (cObjBankStatementSC_N == null)
+            {
+                if (cObjCashBankStatementSC_N.NENTRYNUMBER == null)
+                {
+                    // Before a new pair is made, every ExistItem tick is cleared, so only the rows
+                    // of the new pair are shown ticked.
+                    if (txtUnpaired.Text == "T")
+                    {
+                        ObservableCollection<BankStatementDetailsParamSC> lstUnpairedBank = mObserBankStmt.Where(x => x.CCHECK == "F").ToList().ToObservableCollection();
+                        if (lstUnpairedBank != null)
+                        {
+                            if (lstUnpairedBank.Count > 0)
+                            {
+                                mObserBankStmt.Where(x => x.ExistItem == true).ToList().ForEach(y =>
+                                    {
+                                        y.ExistItem = false;
+                                    });
+                            }
+                        }
+
+                        ObservableCollection<CashBankDetailsParamSC> lstUnpairedCash = mObserCollCash.Where(x => x.CCASHCHECK == "F").ToList().ToObservableCollection();
+                        if (lstUnpairedCash != null)
+                        {
+                            if (lstUnpairedCash.Count > 0)
+                            {
+                                mObserCollCash.Where(x => x.ExistItem == true).ToList().ForEach(y =>
+                                {
+                                    y.ExistItem = false;
+                                });
+                            }
+                        }
+                    }
+
+                    dObjBankStatementSC.CBANKVOUCHERNO = cObjCashBankStatementSC_N.CVOUCHERNUMBER;
+                    // The stamp is the date followed by the millisecond part of the current
+                    // second, for example an 8-digit date plus "123" giving 11 digits, which fits
+                    // in Int64. It carries no hours or minutes, and each DateTime.Now call is
+                    // taken separately, so the bank and cash stamps need not be equal.
+                    dObjBankStatementSC.NBANKRECO = Convert.ToInt64(DateTime.Now.ToString("yyyyMMddfff"));
+                    dObjBankStatementSC.CBANKUPD = cObjCashBankStatementSC_N.CVOUCHERNUMBER;
+                    dObjBankStatementSC.ExistItem = true;
+                    dObjBankStatementSC.CCHECK = "T";
+
+                    cObjCashBankStatementSC_N.NENTRYNUMBER = dObjBankStatementSC.NBANKENTRYNO;
+                    cObjCashBankStatementSC_N.NCASHBANKRECO = Convert.ToInt64(DateTime.Now.ToString("yyyyMMddfff"));
+                    // CCASHUPD keeps NBANKCOL1 as text. The already-linked branch below converts
+                    // it back into NENTRYNUMBER.
+                    cObjCashBankStatementSC_N.CCASHUPD = Convert.ToString(dObjBankStatementSC.NBANKCOL1);
+                    cObjCashBankStatementSC_N.CCASHCHECK = "T";
+                    cObjCashBankStatementSC_N.Metadata = true;
+
+                    // Locks the tick column once a pair is made, so the new pair cannot be toggled
+                    // again straight away.
+                    DgViewCashBankStatement.Columns["ExistItem"].AllowEditing = DevExpress.Utils.DefaultBoolean.False;
+                    e.IsValid = true;
+                    isValidC = true;
+                    return;
+                }
+
+            }
+
+            if (cObjBankStatementSC_N != null && cObjCashBankStatementSC_N != null)
+            {
+                if (string.IsNullOrWhiteSpace(cObjCashBankStatementSC_N.CBRANCHCODE))
+                {
+                    if(string.IsNullOrWhiteSpace(cObjCashBankStatementSC_N.CACCOUNTNAME))
+                    {
+                        mBankRecoParamSC.BRANCH = cObjCashBankStatementSC_N.CBRANCHCODE;
+                        mBankRecoParamSC.CLIENTNAME = cObjCashBankStatementSC_N.CACCOUNTNAME;
+                    }
+                }
+
+                // When txtUnpaired holds "T", each book entry is linked to exactly one statement
+                // line and no running total is kept.
+                if (txtUnpaired.Text == "T")
+                {
+                    DgViewCashBankStatement.Columns["ExistItem"].AllowEditing = DevExpress.Utils.DefaultBoolean.False;
+
+                    if (e.Column.FieldName == "ExistItem")
+                    {
+                        // CCASHCHECK mirrors the proposed tick as "T" or "F".
+                        cObjCashBankStatementSC_N.CCASHCHECK = (bool)e.Value ? "T" : "F";
+                        cObjCashBankStatementSC_N.Metadata = (bool)e.Value;
+
+                        // The entry is already linked to a statement line. If that line is a
+                        // different one and the selected line is flagged, the tick is undone, the
+                        // entry's link is restored from CCASHUPD, and editing is unlocked again.
+                        if (cObjCashBankStatementSC_N.NENTRYNUMBER != null)
+                        {
+                            if (cObjCashBankStatementSC_N.NENTRYNUMBER != cObjBankStatementSC_N.NBANKENTRYNO)
+                            {
+                                if ((bool)cObjBankStatementSC_N.Metadata)
+                                {
+                                    DgViewCashBankStatement.SetCellValue(e.RowHandle, "ExistItem", false);
+                                    // CCASHUPD must hold a numeric string here, because
+                                    // Convert.ToInt64 throws FormatException on non-numeric text
+                                    // and returns 0 for null.
+                                    cObjCashBankStatementSC_N.NENTRYNUMBER = Convert.ToInt64(cObjCashBankStatementSC_N.CCASHUPD);
+                                    DgViewCashBankStatement.RefreshRow(e.RowHandle);
+                                    DgViewCashBankStatement.Columns["ExistItem"].AllowEditing = DevExpress.Utils.DefaultBoolean.True;
+                                }
+                            }
+
+                            e.IsValid = true;
+                            isValidC = true;
+                            return;
+
+                        }
+                        else if (mBankStatementSC.NBANKENTRYNO == dObjBankStatementSC.NBANKENTRYNO)
+                        {
+                            ClearPreviousPairing();
+                            cObjBankStatementSC_N.CBANKVOUCHERNO = cObjCashBankStatementSC_N.CVOUCHERNUMBER;
+                            cObjBankStatementSC_N.NBANKRECO = Convert.ToInt64(DateTime.Now.ToString("yyyyMMddfff"));
+                            cObjBankStatementSC_N.CBANKUPD = cObjCashBankStatementSC_N.CVOUCHERNUMBER;
+                            cObjBankStatementSC_N.CCHECK = "T";
+                            cObjBankStatementSC_N.Metadata = true;
+
+                            cObjCashBankStatementSC_N.NENTRYNUMBER = cObjBankStatementSC_N.NBANKENTRYNO;
+                            cObjCashBankStatementSC_N.NCASHBANKRECO = Convert.ToInt64(DateTime.Now.ToString("yyyyMMddfff"));
+                            cObjCashBankStatementSC_N.CCASHUPD = Convert.ToString(cObjBankStatementSC_N.NBANKCOL1);
+                            cObjCashBankStatementSC_N.CCASHCHECK = "T";
+                            cObjCashBankStatementSC_N.Metadata = true;
+
+                            DgViewCashBankStatement.Columns["ExistItem"].AllowEditing = DevExpress.Utils.DefaultBoolean.False;
+                            e.IsValid = true;
+                            isValidC = true;
+                            return;
+                        }
+                        else if (mBankStatementSC.NBANKENTRYNO != dObjBankStatementSC.NBANKENTRYNO)
+                        {
+                            if (txtUnpaired.Text == "T")
+                            {
+                                ObservableCollection<BankStatementDetailsParamSC> lstUnpairedBank = mObserBankStmt.Where(x => x.CCHECK == "F").ToList().ToObservableCollection();
+                                if (lstUnpairedBank != null)
+                                {
+                                    if (lstUnpairedBank.Count > 0)
+                                    {
+                                        mObserBankStmt.Where(x => x.ExistItem == true).ToList().ForEach(y =>
+                                        {
+                                            y.ExistItem = false;
+                                        });
+                                    }
+                                }
+
+                                ObservableCollection<CashBankDetailsParamSC> lstUnpairedCash = mObserCollCash.Where(x => x.CCASHCHECK == "F").ToList().ToObservableCollection();
+                                if (lstUnpairedCash != null)
+                                {
+                                    if (lstUnpairedCash.Count > 0)
+                                    {
+                                        mObserCollCash.Where(x => x.ExistItem == true).ToList().ForEach(y =>
+                                        {
+                                            y.ExistItem = false;
+                                        });
+                                    }
+                                }
+                            }
+
+                            dObjBankStatementSC.CBANKVOUCHERNO = cObjCashBankStatementSC_N.CVOUCHERNUMBER;
+                            dObjBankStatementSC.NBANKRECO = Convert.ToInt64(DateTime.Now.ToString("yyyyMMddfff"));
+                            dObjBankStatementSC.CBANKUPD = cObjCashBankStatementSC_N.CVOUCHERNUMBER;
+                            dObjBankStatementSC.ExistItem = true;
+                            dObjBankStatementSC.CCHECK = "T";
+
+                            cObjCashBankStatementSC_N.NENTRYNUMBER = dObjBankStatementSC.NBANKENTRYNO;
+                            cObjCashBankStatementSC_N.NCASHBANKRECO = Convert.ToInt64(DateTime.Now.ToString("yyyyMMddfff"));
+                            cObjCashBankStatementSC_N.CCASHUPD = Convert.ToString(dObjBankStatementSC.NBANKCOL1);
+                            cObjCashBankStatementSC_N.CCASHCHECK = "T";
+                            cObjCashBankStatementSC_N.Metadata = true;
+
+                            DgViewCashBankStatement.Columns["ExistItem"].AllowEditing = DevExpress.Utils.DefaultBoolean.False;
+                            e.IsValid = true;
+                            isValidC = true;
+                            return;
+                        }
+                    }
+
+                }
+                else if (txtUnpaired.Text == "F" && cObjCashBankStatementSC_N != null)
+                {
+                    if (e.Column.FieldName == "ExistItem")
+                    {
+                        #region UnPairedItem
+
+                        if (mObserCollCash != null)
+                        {
+                            if (cObjBankStatementSC_N.NBANKDEBITAMT.Equals(0))
+                            {
+                                // At validation time the current row's CCASHCHECK still holds its
+                                // previous state. So on a tick this sum leaves the row out, and on
+                                // an untick it includes the row, which is why the untick branch
+                                // subtracts its amount.
+                                dReconciliationSum = mObserCollCash.Where(x => x.CCASHCHECK == "T").Sum(y => y.NCREDITAMOUNT);
+                            }
+                            else
+                                dReconciliationSum = mObserCollCash.Where(x => x.CCASHCHECK == "T").Sum(y => y.NDEBITAMOUNT);
+
+                            // Rounds to two decimals so that floating-point sums compare reliably
+                            // against the statement amount. For example, 0.1 + 0.2 gives
+                            // 0.30000000000000004, which rounds to 0.3.
+                            dReconciliationSum = Math.Round(dReconciliationSum, 2);
+                        }
+
+                        // e.Value is the proposed tick state; the row itself is not yet updated.
+                        var checkdisplay = (bool)e.Value;
+
+                        if (cObjBankStatementSC_N.NBANKDEBITAMT.Equals(0))
+                        {
+                            if (checkdisplay == false)
+                            {
+                                if (dReconciliationSum != 0)
+                                {
+                                    // isValidC records whether the previous validation succeeded.
+                                    // After a rejected tick the amount was never added to the
+                                    // total, so a following untick must not subtract it.
+                                    if (isValidC)
+                                    {
+                                        dReconciliationSum = dReconciliationSum - ((CashBankDetailsParamSC)e.Row).NCREDITAMOUNT;
+                                    }
+                                   
+                                    dReconciliationSum = Math.Round(dReconciliationSum, 2);
+                                    cObjCashBankStatementSC_N.NENTRYNUMBER = null;
+                                    mBankRecoParamSC.TOTALRECO = dReconciliationSum;
+                                    mBankRecoParamSC.BRANCH = cObjCashBankStatementSC_N.CBRANCHCODE;
+                                    mBankRecoParamSC.CLIENTNAME = cObjCashBankStatementSC_N.CACCOUNTNAME;
+
+                                    // A total of zero means no entries are left on this statement
+                                    // line, so its voucher link is cleared.
+                                    if (dReconciliationSum == 0)
+                                    {
+                                        mBankStatementSC.CBANKVOUCHERNO = null;
+                                        mBankStatementSC.Metadata = false;
+                                    }
+                                }
+
+                                e.IsValid = true;
+                                isValidC = true;
+                                return;
+                            }
+
+                            else if (checkdisplay == true)
+                            {
+                                // Only rows whose CBANKVOUCHERNO cell is empty can be ticked. On
+                                // success that cell is filled with NBANKCOL1, so the same entry
+                                // cannot be added to the total twice.
+                                if (string.IsNullOrEmpty(Convert.ToString(DgViewCashBankStatement.GetCellValue(e.RowHandle, "CBANKVOUCHERNO"))))
+                                {
+                                    // Accepts the tick only if the new running total stays within
+                                    // the statement credit and the entry is nonzero. For example,
+                                    // a credit of 1000.00 with 750.00 already ticked accepts
+                                    // 250.00 (1000.00) but rejects 250.01 (1000.01).
+                                    if (Math.Round(dReconciliationSum + Convert.ToDouble(DgViewCashBankStatement.GetCellValue(e.RowHandle, "NCREDITAMOUNT")), 2) <= cObjBankStatementSC_N.NBANKCREDITAMT && cObjCashBankStatementSC_N.NCREDITAMOUNT != 0)
+                                    {
+                                        // The statement line gets the marker "P" rather than a
+                                        // single voucher number, because several book entries can
+                                        // add up to it in this mode.
+                                        cObjBankStatementSC_N.CBANKVOUCHERNO = "P";
+                                        mBankStatementSC.NBANKRECO = Convert.ToInt64(DateTime.Now.ToString("yyyyMMddfff"));
+                                        mBankStatementSC.CBANKUPD = cObjCashBankStatementSC_N.CVOUCHERNUMBER;
+                                        cObjCashBankStatementSC_N.NENTRYNUMBER = cObjBankStatementSC_N.NBANKENTRYNO;
+                                        cObjCashBankStatementSC_N.NCASHBANKRECO = Convert.ToInt64(DateTime.Now.ToString("yyyyMMddfff"));
+                                        // In this mode CCASHUPD holds the statement entry number,
+                                        // not NBANKCOL1 as in the one-to-one pairing.
+                                        cObjCashBankStatementSC_N.CCASHUPD = Convert.ToString(mBankStatementSC.NBANKENTRYNO);
+                                        dReconciliationSum = Math.Round(dReconciliationSum + Convert.ToDouble(DgViewCashBankStatement.GetCellValue(e.RowHandle, "NCREDITAMOUNT")), 2);
+                                        DgViewCashBankStatement.SetCellValue(e.RowHandle, "CBANKVOUCHERNO", cObjBankStatementSC_N.NBANKCOL1);
+                                        mBankRecoParamSC.TOTALRECO = dReconciliationSum;
+                                        mBankRecoParamSC.BRANCH = cObjCashBankStatementSC_N.CBRANCHCODE;
+                                        mBankRecoParamSC.CLIENTNAME = cObjCashBankStatementSC_N.CACCOUNTNAME;
+                                        cObjCashBankStatementSC_N.CCASHCHECK = "T";
+                                        e.IsValid = true;
+                                        isValidC = true;
+                                        return;
+                                    }
+                                    else if(cObjCashBankStatementSC_N.NCREDITAMOUNT == 0)
+                                    {
+                                        DgViewCashBankStatement.SetCellValue(e.RowHandle, "ExistItem", false);
+                                        e.ErrorContent = TransactionMessages.InvalidCreditLessthanR;
+                                        e.IsValid = false;
+                                        isValidC = false;
+                                        return;
+                                    }
+                                    else
+                                    {
+                                        // The running total would exceed the statement credit, so
+                                        // the tick is undone and the error is shown.
+                                        DgViewCashBankStatement.SetCellValue(e.RowHandle, "ExistItem", false);
+                                        e.ErrorContent = TransactionMessages.InvalidCreditLessthanBankCredit;
+                                        e.IsValid = false;
+                                        isValidC = false;
+                                        return;
+                                    }
+                                }
+                            }
+                        }
+                        else if (cObjBankStatementSC_N.NBANKCREDITAMT.Equals(0))
+                        {
+                            if (checkdisplay == false)
+                            {
+                                if (dReconciliationSum != 0)
+                                {
+                                    if (isValidC)
+                                    {
+                                        dReconciliationSum = dReconciliationSum - Convert.ToDouble(DgViewCashBankStatement.GetCellValue(e.RowHandle, "NDEBITAMOUNT"));
+                                    }
+
+                                    dReconciliationSum = Math.Round(dReconciliationSum, 2);
+                                    cObjCashBankStatementSC_N.NENTRYNUMBER = null;
+                                    mBankRecoParamSC.TOTALRECO = dReconciliationSum;
+                                    mBankRecoParamSC.BRANCH = cObjCashBankStatementSC_N.CBRANCHCODE;
+                                    mBankRecoParamSC.CLIENTNAME = cObjCashBankStatementSC_N.CACCOUNTNAME;
+
+                                    if (dReconciliationSum == 0)
+                                    {
+                                        mBankStatementSC.CBANKVOUCHERNO = null;
+                                    }
+
+                                    e.IsValid = true;
+                                    isValidC = true;
+                                    return;
+                                }
+                            }
+                            else if (checkdisplay == true)
+                            {
+                                if (string.IsNullOrEmpty(Convert.ToString(DgViewCashBankStatement.GetCellValue(e.RowHandle, "CBANKVOUCHERNO"))))
+                                {
+                                    // Same limit as on the credit side: the running total plus
+                                    // this entry must not exceed the statement debit.
+                                    if (Math.Round(dReconciliationSum + Convert.ToDouble(DgViewCashBankStatement.GetCellValue(e.RowHandle, "NDEBITAMOUNT")), 2) <= cObjBankStatementSC_N.NBANKDEBITAMT)
+                                    {
+                                        if (cObjCashBankStatementSC_N.NDEBITAMOUNT != 0)
+                                        {
+                                            cObjBankStatementSC_N.CBANKVOUCHERNO = "P";
+                                            mBankStatementSC.NBANKRECO = Convert.ToInt64(DateTime.Now.ToString("yyyyMMddfff"));
+                                            mBankStatementSC.CBANKUPD = cObjCashBankStatementSC_N.CVOUCHERNUMBER;
+                                            cObjCashBankStatementSC_N.NENTRYNUMBER = cObjBankStatementSC_N.NBANKENTRYNO;
+                                            cObjCashBankStatementSC_N.NCASHBANKRECO = Convert.ToInt64(DateTime.Now.ToString("yyyyMMddfff"));
+                                            cObjCashBankStatementSC_N.CCASHUPD = Convert.ToString(mBankStatementSC.NBANKENTRYNO);
+                                            dReconciliationSum = Math.Round(dReconciliationSum + Convert.ToDouble(DgViewCashBankStatement.GetCellValue(e.RowHandle, "NDEBITAMOUNT")), 2);
+                                            DgViewCashBankStatement.SetCellValue(e.RowHandle, "CBANKVOUCHERNO", cObjBankStatementSC_N.NBANKCOL1);
+                                            mBankRecoParamSC.TOTALRECO = dReconciliationSum;
+                                            mBankRecoParamSC.BRANCH = cObjCashBankStatementSC_N.CBRANCHCODE;
+                                            mBankRecoParamSC.CLIENTNAME = cObjCashBankStatementSC_N.CACCOUNTNAME;
+                                            cObjCashBankStatementSC_N.CCASHCHECK = "T";
+                                            e.IsValid = true;
+                                            isValidC = true;
+                                            return;
+                                        }
+                                    }
+
+                                    // Reached when the tick was not accepted above. A zero debit
+                                    // gets its own message; otherwise the total was exceeded.
+                                    if(cObjCashBankStatementSC_N.NDEBITAMOUNT == 0)
+                                    {
+                                        DgViewCashBankStatement.SetCellValue(e.RowHandle, "ExistItem", false);
+                                        e.ErrorContent = TransactionMessages.InvalidDebitLessthanR;
+                                        e.IsValid = false;
+                                        isValidC = false;
+                                        return;
+                                    }
+                                    else
+                                    {
+                                        // Clears the entry's tick state before the rejection is
+                                        // reported.
+                                        cObjCashBankStatementSC_N.CCASHCHECK = "F";
+                                        cObjCashBankStatementSC_N.Metadata = false;
+                                        DgViewCashBankStatement.SetCellValue(e.RowHandle, "ExistItem", false);
+                                        e.ErrorContent = TransactionMessages.InvalidCreditLessthanBankCredit;
+                                        e.IsValid = false;
+                                        isValidC = false;
+                                        return;
+                                    }
+                                }
+                            }
+                        }
+
+                        #endregion
+
+                    }
+                }
+            }
+        }
+	}
+}

@@ -1,0 +1,108 @@
+using System;
+using System.Linq;
+using System.Windows;
+using System.Windows.Controls;
+using BelmeRa.Model;
+using BelmeRa.Model.BcConnection;
+using BelmeRa.Model.Common;
+using BelmeRa.Model.Masters;
+using BelmeRa.Model.Masters.CompanyMaster;
+using BelmeRa.Model.Masters.TransactionMaster;
+using BelmeRa.Model.Properties;
+using BelmeRa.Model.SystemSetup;
+using BelmeRa.Model.Transactions;
+using System.Data.SqlTypes;
+using DevExpress.Xpf.Charts;
+using AppProperties;
+
+namespace BelmeRa.Transactions
+{
+    /// <summary>
+    /// Interaction logic for BankAutoReconciliation.xaml
+    /// </summary>
+    public partial class BankAutoReconciliation : AppControls.BaseControl, AppControls.IBaseControl
+    {
+        private bool MatchesItemAmount(CashBankDetailsParamSC entry)
+        {
+            // Amounts must be exactly equal with no tolerance, so 100.00 against 100.01 is no
+            // match.
+            return entry.NCREDITAMOUNT == ((dynamic)ccd2ceafc450c9391a4b24ee8dd9cd924).NAMOUNT;
+        }
+
+        private bool IsBankBookDateWithinItemDate(CashBankDetailsParamSC entry)
+        {
+            // The comparison is inclusive, so a bank-book entry dated on the document date still
+            // passes.
+            return entry.DCASHBANKDATE <= ((dynamic)ccd2ceafc450c9391a4b24ee8dd9cd924).DDOCDATE;
+        }
+
+        private bool IsBankBookDateWithinItemDate2(CashBankDetailsParamSC entry)
+        {
+            return entry.DCASHBANKDATE <= ((dynamic)ccd2ceafc450c9391a4b24ee8dd9cd924).DDOCDATE;
+        }
+
+        private bool MatchesSelectedStatementEntry(CashBankDetailsParamSC entry)
+        {
+            return entry.NENTRYNUMBER == cb85718bf4653d8862a11da0b6bffc881.NBANKENTRYNO;
+        }
+
+        private bool MatchesSelectedStatementEntry2(CashBankDetailsParamSC entry)
+        {
+            return entry.NENTRYNUMBER == cb85718bf4653d8862a11da0b6bffc881.NBANKENTRYNO;
+        }
+
+        private bool IsOtherActiveStatementEntry(BankStatementDetailsParamSC entry)
+        {
+            // Keeps active statement rows but leaves out the one whose entry number equals
+            // caf19e310c16b2f632a84e9bb7e5e0e1b.
+            return Convert.ToBoolean(((ModelBase<BankStatementDetailsParamSC>)entry).Metadata) && entry.NBANKENTRYNO != caf19e310c16b2f632a84e9bb7e5e0e1b;
+        }
+
+        private bool IsOtherActiveStatementEntry2(BankStatementDetailsParamSC entry)
+        {
+            return Convert.ToBoolean(((ModelBase<BankStatementDetailsParamSC>)entry).Metadata) && entry.NBANKENTRYNO != caf19e310c16b2f632a84e9bb7e5e0e1b;
+        }
+
+        private bool IsOtherActiveBankBookEntry(CashBankDetailsParamSC entry)
+        {
+            return Convert.ToBoolean(((ModelBase<CashBankDetailsParamSC>)entry).Metadata) && entry.NENTRYNUMBER != caf19e310c16b2f632a84e9bb7e5e0e1b;
+        }
+
+        private bool IsOtherActiveBankBookEntry2(CashBankDetailsParamSC entry)
+        {
+            return Convert.ToBoolean(((ModelBase<CashBankDetailsParamSC>)entry).Metadata) && entry.NENTRYNUMBER != caf19e310c16b2f632a84e9bb7e5e0e1b;
+        }
+
+        private bool IsActiveCurrentStatementEntry(BankStatementDetailsParamSC entry)
+        {
+            // A row passes only when it is active and has the same entry number as
+            // mBankStatementSC.
+            return Convert.ToBoolean(((ModelBase<BankStatementDetailsParamSC>)entry).Metadata) && entry.NBANKENTRYNO == mBankStatementSC.NBANKENTRYNO;
+        }
+
+        private bool MatchesSelectedStatementEntry3(CashBankDetailsParamSC entry)
+        {
+            return entry.NENTRYNUMBER == cb85718bf4653d8862a11da0b6bffc881.NBANKENTRYNO;
+        }
+
+        private bool MatchesFirstStatementEntry(CashBankDetailsParamSC entry)
+        {
+            // ElementAt(0) throws on an empty sequence, so this check needs at least one statement
+            // row.
+            return entry.NENTRYNUMBER == c9c87b9187a83cbf3b5feb341557afe60.ElementAt(0).NBANKENTRYNO;
+        }
+
+        private bool MatchesFirstStatementEntry2(CashBankDetailsParamSC entry)
+        {
+            return entry.NENTRYNUMBER == c9c87b9187a83cbf3b5feb341557afe60.ElementAt(0).NBANKENTRYNO;
+        }
+
+        private bool IsActiveEntryMatchingItem(CashBankDetailsParamSC entry)
+        {
+            // Only rows whose Metadata converts to true pass, and a null Metadata converts to
+            // false. NAMOUNT is looked up through dynamic, so the member is bound only when this
+            // check runs.
+            return Convert.ToBoolean(((ModelBase<CashBankDetailsParamSC>)entry).Metadata) && entry.NENTRYNUMBER == ((dynamic)ccd2ceafc450c9391a4b24ee8dd9cd924).NAMOUNT;
+        }
+    }
+}

@@ -1,0 +1,22 @@
+using System;
+using System.Windows;
+using System.Windows.Controls;
+using AppControls;
+using BelmeRa.BLL.Commands;
+using BelmeRa.Model;
+using DevExpress.Xpf.Grid;
+using BelmeRa.Model.Payroll;
+using BelmeRa.Model.Transactions;
+using BelmeRa.BLL.Queries;
+
+
+
+namespace BelmeRa.Transactions {
+    public partial class BankAutoReconciliation:BaseControl, IBaseControl {
+        bool CheckCondition(CashBankDetailsParamSC obj) {
+            // The dynamic lookup runs only when Metadata converts to true; a missing NENTRYNUMBER
+            // member throws at runtime.
+            return Convert.ToBoolean(obj.Metadata) && (obj.NENTRYNUMBER == ((dynamic)ccd2ceafc450c9391a4b24ee8dd9cd924).NENTRYNUMBER);
+        }
+    }
+}

@@ -1,0 +1,216 @@
+using AppControls;
+using DevExpress.Xpf.Editors;
+using DevExpress.Xpf.LayoutControl;
+using BelmeRa;
+using BelmeRa.DataControls;
+using BelmeRa.Model;
+using BelmeRa.Model.Administrator;
+using BelmeRa.Model.Masters;
+using BelmeRa.Model.Reports;
+using BelmeRa.Model.Transactions;
+using BelmeRa.webServRef;
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Windows.Controls;
+using System.ServiceModel;
+using System.Collections.ObjectModel;
+using BelmeRa.TransactionsRef;
+
+namespace BelmeRa.Transactions
+{
+    public partial class BankAutoReconciliationNew : BaseControl
+    {
+        private void chkShowAll_Unchecked()
+        {
+            // Only rows whose NLOANID equals 0 are unselected. Rows with a null NLOANID keep their
+            // Metadata value.
+            if (cf305e6ebdacb7352643c4870a70928fd.Text == ResTran.gMsg_All)
+            {
+                ObservableCollection<BankStatementDetailsParamSC> vBankStmtFilterAll =
+                mObserBankStmt.Where(x => x.NLOANID == 0).ToList().ToObservableCollection();
+                if (vBankStmtFilterAll != null)
+                {
+                    if (vBankStmtFilterAll.Count > 0)
+                    {
+                        mObserBankStmt.Where(x => x.NLOANID == 0).ToList().ForEach(e => e.Metadata = false);
+                    }
+                }
+
+
+
+                ObservableCollection<CashBankDetailsParamSC> vCashBankFilterAll =
+                mObserCollCash.Where(x => x.NLOANID == 0).ToList().ToObservableCollection();
+                if (vCashBankFilterAll != null)
+                {
+                    if (vCashBankFilterAll.Count > 0)
+                    {
+                        mObserCollCash.Where(x => x.NLOANID == 0).ToList().ForEach(e => e.Metadata = false);
+                    }
+                }
+            }
+        }
+
+        private void chkMatch_Unchecked()
+        {
+            ObservableCollection<CashBankDetailsParamSC> vCashBankFilterMatch =
+                mObserCollCash.Where(x => x.CRECOSTATUS != "") .ToList().ToObservableCollection();
+            if (vCashBankFilterMatch != null)
+            {
+                // The single entry is reset only when more than one cash row has a status other
+                // than the empty string. Null statuses count here.
+                if (vCashBankFilterMatch.Count > 1)
+                {
+                    cbf48c55d8365bd64fe25bcf31c537588.Metadata = false;
+                    cbf48c55d8365bd64fe25bcf31c537588.NENTRYNUMBER = null;
+                }
+            }
+        }
+
+        private bool Validate()
+        {
+            IsLoading = true;
+
+            caf76ea56d34d29fa19e2993129c257ad.Columns[ResTran.gMsg_Select].AllowEditing = DevExpress.Utils.DefaultBoolean.True;
+            mBankRecoParamSC.NFIRMNUMBER = c8d84bc8dd03ce82b05cd067c2293b67e.SelectedFirmNumber;
+            mBankRecoParamSC.DSTARTDATE = Company.Current.DSTARTDATE;
+            mBankRecoParamSC.DENDDATE = Company.Current.DENDDATE;
+            mBankRecoParamSC.CFROMCODE = mBankRecoParamSC.ACCTCODE;
+            mBankRecoParamSC.CFINANCIALYEAR = Company.Current.CFINANCIALYEAR;
+            mBankRecoParamSC.RECOSTATUS = c62bf84b2b7d9cf2c67747fc7da2890e8.Text;
+            // Data is requested only when at least one of the two boxes is ticked. Otherwise only
+            // a message is shown.
+            if (c23329f0f2eff0f03ae8e2ff14d734101.IsChecked == true || cb973dfa69c1b79122c4feee03c51647c.IsChecked == true ||
+                    (cb973dfa69c1b79122c4feee03c51647c.IsChecked == true && c23329f0f2eff0f03ae8e2ff14d734101.IsChecked == true))
+            {
+                c7a95b9af8dee1ef92c8c8796e18d9321.GetDataForAutoBankRecoCompleted += new EventHandler<GetDataForAutoBankRecoCompletedEventArgs>(vTransactionsSrvClient_GetDataForAutoBankRecoCompleted);
+                c7a95b9af8dee1ef92c8c8796e18d9321.GetDataForAutoBankRecoAsync(mBankRecoParamSC, null);
+                // Save is disabled once the request has been sent. The loaded data arrives later
+                // in the completed handler.
+                c0b3790dbc70f59f5abe6f7bbc194f46e.SetEnable(ButtonType.Save, false);
+            }
+            else
+            {
+                ShowInformation(ResTran.Msg_No_Rec_Format);
+            }
+
+            // This returns true in both branches, so callers cannot tell from the result whether a
+            // request was sent.
+            return true;
+        }
+
+        private bool Save()
+        {
+            IsLoading = true;
+            // Rows with a null or 0 NLOANID and a status other than the empty string are reported.
+            // A null status also passes, because null is not equal to "".
+            List<BankStatementDetailsParamSC> vBankStmtFilterAll =
+            c9c87b9187a83cbf3b5feb341557afe60.Where(x => (x.NLOANID == null || x.NLOANID == 0) && x.CRECOSTATUS != "").ToList();
+
+            // Each statement row becomes "date | narration | auto id", and rows are joined by new
+            // lines. A null date gives an empty date part.
+            string vBankStmtDetail = String.Format(ResTran.Msg_No_Bank_Statement_Matched,
+                                                    string.Join(System.Environment.NewLine, vBankStmtFilterAll.Select(j =>
+                                                  (string.IsNullOrEmpty(j.DTRANSDATE.ToString()) ? "" : j.DTRANSDATE.ToString()) + " | " +
+                                                  j.CNARRATION + " | " +
+                                                  j.NBANKSTATEMENTAUTOID).ToArray()), System.Environment.NewLine);
+            string vBankDetail = c3c714ccf2af28728846b99d4a94d0a86.
+                Where(x => (x.NLOANID == null || x.NLOANID == 0) && x.CRECOSTATUS != "").
+                ToList().CSV(j =>
+                        (string.IsNullOrEmpty(j.DCASHBANKDATE.ToString()) ? "" : j.DCASHBANKDATE.ToString()) + " | " +
+                        j.CNARRATION + " | " +
+                        j.NLOANID.ToString() + " | " +
+                        j.NENTRYNUMBER.ToString());
+
+            // Both counters are reset before every save, so a second save starts counting from
+            // zero.
+            cd66ed469ceb40099b9ffb92fc0a3f833 = 0;cbd6560fbb5b2f8488666d4b2f0a47a39 = 0;
+
+            // For these depository IDs each list text goes to the uploader under a newly generated
+            // file name. The variable then holds that file name instead of the text. No save
+            // request is sent in this branch.
+            if (Company.Current.NDPID == 25100 || Company.Current.NDPID == 56600 || Company.Current.NDPID == 101500 || Company.Current.NDPID == 13300)
+            {
+                cb967e823f4891251c74d8cfb1cc87874 = string.Empty;
+                cb967e823f4891251c74d8cfb1cc87874 = Extensions.GenerateUploadFileName();
+                c23d01b31f65946b7862a054e5af40526.AddItem(vBankStmtDetail, cb967e823f4891251c74d8cfb1cc87874, true);
+                vBankStmtDetail = cb967e823f4891251c74d8cfb1cc87874;
+                // The counter goes up once per queued file, so it ends at 2 when both lists are
+                // queued.
+                cbd6560fbb5b2f8488666d4b2f0a47a39 = cbd6560fbb5b2f8488666d4b2f0a47a39 + 1;
+
+                cb967e823f4891251c74d8cfb1cc87874 = string.Empty;
+                cb967e823f4891251c74d8cfb1cc87874 = Extensions.GenerateUploadFileName();
+                c23d01b31f65946b7862a054e5af40526.AddItem(vBankDetail, cb967e823f4891251c74d8cfb1cc87874, true);
+                vBankDetail = cb967e823f4891251c74d8cfb1cc87874;
+                cbd6560fbb5b2f8488666d4b2f0a47a39 = cbd6560fbb5b2f8488666d4b2f0a47a39 + 1;
+            }
+            else
+            {
+                c7a95b9af8dee1ef92c8c8796e18d9321.SaveBankAutoRecoCompleted += new EventHandler<SaveBankAutoRecoCompletedEventArgs>(vTransactionsSrvClient_SaveBankAutoRecoCompleted);
+                c7a95b9af8dee1ef92c8c8796e18d9321.SaveBankAutoRecoAsync(c8d84bc8dd03ce82b05cd067c2293b67e.SelectedFirmNumber,
+                                                             Extensions.GetCurrentFormState(c0b3790dbc70f59f5abe6f7bbc194f46e),
+                                                             vBankStmtDetail, vBankDetail, "", Company.Current.CFINANCIALYEAR, null);
+            }
+            return true;
+        }
+
+        private bool BankInBalance()
+        {
+            if (cf305e6ebdacb7352643c4870a70928fd.Text == ResTran.gMsg_Show_All)
+            {
+                if (mBankStatementSC != null)
+                {
+                    // Saving is blocked when the remaining difference is non-zero and below either
+                    // statement total. For example, a difference of 150 against a credit total of
+                    // 1000 blocks it, and a difference of 0 always passes. The check runs only
+                    // under the Show All filter and once a statement is loaded.
+                    if (c3fba61498a77ee82bbb3b372a75193f0 < mBankStatementSC.NBANKCREDITAMT || c3fba61498a77ee82bbb3b372a75193f0 < mBankStatementSC.NBANKDEBITAMT)
+                    {
+                        if (c3fba61498a77ee82bbb3b372a75193f0 != 0.00)
+                        {
+                            ShowInformation(ResTran.Msg_Selctd_Bnk_Bal_Mat);
+                            return false;
+                        }
+                    }
+                }
+            }
+            return true;
+        }
+
+        private bool Clear()
+        {
+            caf76ea56d34d29fa19e2993129c257ad.Columns[ResTran.gMsg_Select].AllowEditing = DevExpress.Utils.DefaultBoolean.True;
+            ce1d93a5a3aad16b46b85d74f5a97bf36.Columns[ResTran.gMsg_Select].AllowEditing = DevExpress.Utils.DefaultBoolean.True;
+            c0b3790dbc70f59f5abe6f7bbc194f46e.SetEnable(ButtonType.Save, true);
+            c7a5e048115597cb4b011bf4579fd344f.IsEnabled = true;
+            c62bf84b2b7d9cf2c67747fc7da2890e8.IsEnabled = true;
+            c23329f0f2eff0f03ae8e2ff14d734101.IsEnabled = true;
+            cb973dfa69c1b79122c4feee03c51647c.IsEnabled = true;
+            ce1d93a5a3aad16b46b85d74f5a97bf36.ItemsSource = null;
+            caf76ea56d34d29fa19e2993129c257ad.ItemsSource = null;
+
+            c8d84bc8dd03ce82b05cd067c2293b67e.EditValue = Company.CurrentFirmNumber;
+            c62bf84b2b7d9cf2c67747fc7da2890e8.SelectedIndex = 1;
+            cf305e6ebdacb7352643c4870a70928fd.SelectedIndex = 0;
+            cbe158fedafcb7b3a3cb89cedadb025b5.Text = null; ceeb8bc3e1439eabf983f629d81c261b8.Text = null; c0228fb925dde088a9b48df386a3b18e7.Text = null;
+            c23329f0f2eff0f03ae8e2ff14d734101.IsChecked = false;
+            cb973dfa69c1b79122c4feee03c51647c.IsChecked = false;
+            // Setting the box to false first makes the next line a real change to true, so its
+            // Checked handling runs even if it was already ticked.
+            cb973dfa69c1b79122c4feee03c51647c.IsChecked = true;
+            ccd2ceafc450c9391a4b24ee8dd9cd924 = null;
+            cb85718bf4653d8862a11da0b6bffc881 = null;
+            cbf48c55d8365bd64fe25bcf31c537588 = null;
+            foreach (var vColumn in ce1d93a5a3aad16b46b85d74f5a97bf36.Columns)
+            {
+                ce1d93a5a3aad16b46b85d74f5a97bf36.ClearColumnFilter(vColumn);
+            }
+            foreach (var vColumn in caf76ea56d34d29fa19e2993129c257ad.Columns)
+            {
+                caf76ea56d34d29fa19e2993129c257ad.ClearColumnFilter(vColumn);
+            }
+            return true;
+        }
+    }
+}

@@ -1,0 +1,50 @@
+using AppControls;
+using BelmeRa.BLL.CustomBLL;
+using BelmeRa.BLL.CustomCommands;
+using BelmeRa.BLL.Dashboard;
+using BelmeRa.BLL.Fonts;
+using BelmeRa.BLL.Help;
+using BelmeRa.BLL.MasterHelps;
+using BelmeRa.BLL.MasterHelps.FormReports;
+using BelmeRa.BLL.MasterHelps.FormSettings;
+using BelmeRa.BLL.Transactions;
+using BelmeRa.BLL.Transactions.FormControls;
+using BelmeRa.BLL.Transactions.FormReports;
+using BelmeRa.BLL.Utility.Reports;
+using BelmeRa.UIHandler.Common;
+using BelmeRa.Widgets;
+using BelmeRa.ZipUtility;
+using BelmeRa.Model;
+using BelmeRa.Model.Mapping;
+using BelmeRa.Model.Master;
+using BelmeRa.Model.Transactions;
+using Newtonsoft.Json;
+using System.Data.SqlClient;
+using System.Drawing;
+using System.Windows;
+using System.Windows.Forms;
+using System.Windows.Input;
+using System.Windows.Media;
+using System.Windows.Threading;
+using CheckBox = System.Windows.Controls.CheckBox;
+using ComboBox = System.Windows.Controls.ComboBox;
+using FontFamily = System.Windows.Media.FontFamily;
+using GridControl = DevExpress.Xpf.Grid.GridControl;
+using KeyEventArgs = System.Windows.Input.KeyEventArgs;
+using Window = System.Windows.Window;
+
+namespace BelmeRa.Transactions
+{
+    public partial class BankAutoReconciliationNew
+    {
+        /// <summary>
+        /// Leaves e.IsValid untouched, so the grid commits every edited statement row exactly as
+        /// entered. A check added here that sets e.IsValid to false would hold the user on that row
+        /// until the value is corrected or the edit is cancelled.
+        /// </summary>
+        private void DgViewBankStatementReco_ValidateRow(object sender, DevExpress.Xpf.Grid.GridRowValidationEventArgs e)
+        {
+
+        }
+    }
+}

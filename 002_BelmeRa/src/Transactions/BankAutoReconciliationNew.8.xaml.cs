@@ -1,0 +1,285 @@
+using AppControls;
+using DevExpress.Charts.Native;
+using DevExpress.Export.Xl;
+using DevExpress.Xpf.Bars;
+using DevExpress.Xpf.Controls;
+using DevExpress.Xpf.Editors;
+using DevExpress.Xpf.Grid;
+using Ionic.Zip;
+using BelmeRa.BLL;
+using BelmeRa.DataControls;
+using BelmeRa.Model;
+using BelmeRa.Model.Transactions;
+using BelmeRa.OLE;
+using BelmeRa.TransactionsRef;
+using BelmeRa.Utility;
+using System;
+using System.Collections.Generic;
+using System.ComponentModel.DataAnnotations;
+using System.Linq;
+using System.ServiceModel;
+using System.Windows;
+using System.Windows.Controls;
+using System.IO;
+using Font = System.Drawing.Font;
+using DevExpress.XtraPrinting;
+using BelmeRa.Model.Calc;
+using File = System.IO.File;
+using BelmeRa.DefaultParams;
+
+#pragma warning disable CS1591
+
+namespace BelmeRa.Transactions
+{
+    public partial class BankAutoReconciliationNew : BaseControl, IBaseControl
+    {
+        void vTransactionsSrvClient_GetListForBankRecoCompleted(object sender, GetListForBankRecoCompletedEventArgs e)
+        {
+            IsLoading = false;
+            // The handler detaches itself so a later reload, which subscribes again, runs it once
+            // instead of once per earlier load.
+            c7a95b9af8dee1ef92c8c8796e18d9321.GetListForBankRecoCompleted -= new EventHandler<GetListForBankRecoCompletedEventArgs>(vTransactionsSrvClient_GetListForBankRecoCompleted);
+            // This container field is replaced by each load, so it always holds the latest service
+            // result rather than the first one.
+            c7cef2fdc566a21d29889c48bef644018 = Decompressor.DeSerialize<ListContainer>(e.Result);
+            (c7a5e048115597cb4b011bf4579fd344f).ItemsSource = c7cef2fdc566a21d29889c48bef644018.GetSourceOfType<ComboBoxSource>(0);
+            (c62bf84b2b7d9cf2c67747fc7da2890e8).ItemsSource = c7cef2fdc566a21d29889c48bef644018.GetSourceOfType<ComboBoxSource>(1);
+            (c7a5e048115597cb4b011bf4579fd344f).SelectedIndex = 0;
+            (c62bf84b2b7d9cf2c67747fc7da2890e8).SelectedIndex = 1;
+            // Runs after the selection above, so the copied text is that of the first entry.
+            c9ea18d936db2122d134b38c2a166a3bc.Text = c7a5e048115597cb4b011bf4579fd344f.Text;
+        }
+        void vTransactionsSrvClient_GetDataForAutoBankRecoCompleted(object sender, GetDataForAutoBankRecoCompletedEventArgs e)
+        {
+            IsLoading = false;
+            // On this path the handler stays attached and the controls are re-enabled so the user
+            // can retry. Only the success path below detaches the handler.
+            if (e.Error != null)
+            {
+                ShowInformation("Please check the service is up and running, If you have recently updated the software then please log out and log into the software again due to which the service will get updated");
+                c0b3790dbc70f59f5abe6f7bbc194f46e.SetEnable(ButtonType.Save, true);
+                c0b3790dbc70f59f5abe6f7bbc194f46e.SetEnable(ButtonType.View, true);
+                c8d84bc8dd03ce82b05cd067c2293b67e.IsEnabled = true;
+                c7a5e048115597cb4b011bf4579fd344f.IsEnabled = true;
+                c62bf84b2b7d9cf2c67747fc7da2890e8.IsEnabled = true;
+                c23329f0f2eff0f03ae8e2ff14d734101.IsEnabled = true;
+                cb973dfa69c1b79122c4feee03c51647c.IsEnabled = true;
+                return;
+            }
+            // Detaching here, after the error check, means a failed call leaves the subscription
+            // in place.
+            c7a95b9af8dee1ef92c8c8796e18d9321.GetDataForAutoBankRecoCompleted -= new EventHandler<GetDataForAutoBankRecoCompletedEventArgs>(vTransactionsSrvClient_GetDataForAutoBankRecoCompleted);
+            c7cef2fdc566a21d29889c48bef644018 = Decompressor.DeSerialize<ListContainer>(e.Result);
+            // Both the plain lists and the observable collections are taken from index 0 of their
+            // type in the same container.
+            c9c87b9187a83cbf3b5feb341557afe60 = c7cef2fdc566a21d29889c48bef644018.GetSourceOfType<List<BankStatementDetailsParamSC>>(0);
+            c3c714ccf2af28728846b99d4a94d0a86 = c7cef2fdc566a21d29889c48bef644018.GetSourceOfType<List<CashBankDetailsParamSC>>(0);
+            mObserBankStmt = c7cef2fdc566a21d29889c48bef644018.GetSourceOfType<List<BankStatementDetailsParamSC>>(0).ToObservableCollection();
+            mObserCollCash = c7cef2fdc566a21d29889c48bef644018.GetSourceOfType<List<CashBankDetailsParamSC>>(0).ToObservableCollection();
+
+            ModifyColumns();
+            ComputeCOLS();
+
+            // An exact text match picks the filtered path. Only JV, CN and DN vouchers are kept,
+            // built from the unfiltered list above, not from mObserCollCash.
+            if (cf305e6ebdacb7352643c4870a70928fd.Text == "HDFC CC")
+            {
+                mObserCollCash = (from n in c3c714ccf2af28728846b99d4a94d0a86
+                                  where n.CVOUCHERTYPE.In("JV", "CN", "DN")
+                                  select n).ToList().ToObservableCollection();
+            }
+            else
+            {
+                // Only this branch assigns the cash grid's source. The filtered branch leaves the
+                // grid's current ItemsSource unchanged.
+                caf76ea56d34d29fa19e2993129c257ad.ItemsSource = mObserCollCash;
+            }
+            // The selection controls stay locked after a successful load. In this file only the
+            // error path above turns them back on.
+            c7a5e048115597cb4b011bf4579fd344f.IsEnabled = false;
+            c62bf84b2b7d9cf2c67747fc7da2890e8.IsEnabled = false;
+            c23329f0f2eff0f03ae8e2ff14d734101.IsEnabled = false;
+            cb973dfa69c1b79122c4feee03c51647c.IsEnabled = false;
+            c0b3790dbc70f59f5abe6f7bbc194f46e.SetEnable(ButtonType.View, true);
+
+            // ColEDIT becomes editable only once data has loaded. A failed save re-enables it
+            // below.
+            caf76ea56d34d29fa19e2993129c257ad.Columns["ColEDIT"].AllowEditing = DevExpress.Utils.DefaultBoolean.True;
+        }
+        void vTransactionsSrvClient_SaveBankAutoRecoCompleted(object sender, SaveBankAutoRecoCompletedEventArgs e)
+        {
+            IsLoading = false;
+            c7a95b9af8dee1ef92c8c8796e18d9321.SaveBankAutoRecoCompleted -= new EventHandler<SaveBankAutoRecoCompletedEventArgs>(vTransactionsSrvClient_SaveBankAutoRecoCompleted);
+            // On success the screen is reset. On failure the entered data is kept and ColEDIT is
+            // editable again, so the save can be retried.
+            if (e.Error == null)
+            {
+                ShowSavedSuccessfully(e.Result);
+                var flag = ResetAllControls();
+            }
+            else
+            {
+                var b = MyMessageHelperEx.ShowServiceError(this, e.Error, null);
+                caf76ea56d34d29fa19e2993129c257ad.Columns["ColEDIT"].AllowEditing = DevExpress.Utils.DefaultBoolean.True;
+            }
+
+        }
+
+        public MyBackStage GetBackStageControl()
+        {
+            return null;
+        }
+
+        public object GetExcelParameters()
+        {
+            return null;
+        }
+
+        /// <summary>
+        /// Aborts the client first, then detaches its completion handlers, so no callback reaches a
+        /// control whose fields are being cleared.
+        /// </summary>
+        public void Dispose()
+        {
+            if (c7a95b9af8dee1ef92c8c8796e18d9321 != null)
+            {
+                c7a95b9af8dee1ef92c8c8796e18d9321.Abort();
+                c7a95b9af8dee1ef92c8c8796e18d9321.GetListForBankRecoCompleted -= new EventHandler<GetListForBankRecoCompletedEventArgs>(vTransactionsSrvClient_GetListForBankRecoCompleted);
+                c7a95b9af8dee1ef92c8c8796e18d9321.GetDataForAutoBankRecoCompleted -= new EventHandler<GetDataForAutoBankRecoCompletedEventArgs>(vTransactionsSrvClient_GetDataForAutoBankRecoCompleted);
+                c7a95b9af8dee1ef92c8c8796e18d9321.SaveBankAutoRecoCompleted -= new EventHandler<SaveBankAutoRecoCompletedEventArgs>(vTransactionsSrvClient_SaveBankAutoRecoCompleted);
+                c7a95b9af8dee1ef92c8c8796e18d9321 = null;
+            }
+            // Grid and combo handlers are detached while the fields still point at the controls.
+            // After the fields are nulled below there is no reference left to detach them through.
+            ce1d93a5a3aad16b46b85d74f5a97bf36.CurrentItemChanged -= new CurrentItemChangedEventHandler(DgCBankStatementReco_CurrentItemChanged);
+            c0651f08eb7d1b2948cd8634da3e5d050.CellValueChanged -= new CellValueChangedEventHandler(DgViewBankStatementReco_CellValueChanged);
+            c0bf3767bffda6c922e4a3ef50767932e.CellValueChanged -= new CellValueChangedEventHandler(DgViewCashBankStatement_CellValueChanged);
+            c0651f08eb7d1b2948cd8634da3e5d050.ShowingEditor -= new ShowingEditorEventHandler(DgViewBankStatementReco_ShowingEditor);
+            c0bf3767bffda6c922e4a3ef50767932e.ShowingEditor -= new ShowingEditorEventHandler(DgViewCashBankStatement_ShowingEditor);
+            caf76ea56d34d29fa19e2993129c257ad.CurrentItemChanged -= new CurrentItemChangedEventHandler(DgCCashBankReco_CurrentItemChanged);
+            c7a5e048115597cb4b011bf4579fd344f.SelectedIndexChanged -= new RoutedEventHandler(cboBankName_SelectedIndexChanged);
+            c62bf84b2b7d9cf2c67747fc7da2890e8.SelectedIndexChanged -= new RoutedEventHandler(cboFilter_SelectedIndexChanged);
+            Unloaded -= new RoutedEventHandler(BankAutoReconciliationNew_Unloaded);
+            c8d84bc8dd03ce82b05cd067c2293b67e.SelectedIndexChanged -= new RoutedEventHandler(cboDPID_SelectedIndexChanged);
+            c0bf3767bffda6c922e4a3ef50767932e.ValidateCell -= new GridCellValidationEventHandler(DgViewCashBankStatement_ValidateCell);
+            c0651f08eb7d1b2948cd8634da3e5d050.ValidateRow -= new GridRowValidationEventHandler(DgViewBankStatementReco_ValidateRow);
+            c0651f08eb7d1b2948cd8634da3e5d050.FocusedRowChanged -= new FocusedRowChangedEventHandler(DgViewBankStatementReco_FocusedRowChanged);
+            // Sources are cleared before the fields are nulled, so the controls drop their
+            // collections too, not just this object.
+            c8d84bc8dd03ce82b05cd067c2293b67e.ItemsSource = null;
+            c7a5e048115597cb4b011bf4579fd344f.ItemsSource = null;
+            c62bf84b2b7d9cf2c67747fc7da2890e8.ItemsSource = null;
+            cf305e6ebdacb7352643c4870a70928fd.ItemsSource = null;
+            ce1d93a5a3aad16b46b85d74f5a97bf36.ItemsSource = null;
+            caf76ea56d34d29fa19e2993129c257ad.ItemsSource = null;
+            c0651f08eb7d1b2948cd8634da3e5d050 = null;
+            c0bf3767bffda6c922e4a3ef50767932e = null;
+            cbe158fedafcb7b3a3cb89cedadb025b5 = null;
+            ceeb8bc3e1439eabf983f629d81c261b8 = null;
+            c0228fb925dde088a9b48df386a3b18e7 = null;
+            mBankRecoParamSC = null;
+            mObserBankStmt = null;
+            mObserCollCash = null;
+            cc333121aa64fa72ec9ac033efc9b7925 = null;
+            c544f4caee7fd625700bbe9b48a661549 = null;
+            c4ea40a02df9ef9deeb52a6e51e37d385 = null;
+            cb0cc7a3057fe86b2a84f98553b514805 = null;
+            cb9c11c8ed0da0c9788fb8fdb7b67d376 = null;
+            c12e24c1fc4d14a86db1da399eae35613 = null;
+            cd81da8f1725b28673daa18e3bbe84fbb = null;
+            c80dea5a65640f15e0c6a60ea4853acad = null;
+            cd567a7cb02c49bc5ab8347b5465300d6 = null;
+            c7a5e048115597cb4b011bf4579fd344f = null;
+            c8d84bc8dd03ce82b05cd067c2293b67e = null;
+            c62bf84b2b7d9cf2c67747fc7da2890e8 = null;
+            cf305e6ebdacb7352643c4870a70928fd = null;
+            cd696e2d1de2c064267a9aa150af14149 = null;
+            c8bf81c6ea5e368b0c0bb8e651b1fd215 = null;
+            c2362131496fa73c489cae60daaf22b00 = null;
+            ca37cd43dd62a81f4498eb9142d5c18ac = null;
+            c4d005c4e9ee210019c734b3efb0acc52 = null;
+            c2c6b39b446d3ff5b603d29259ee419c0 = null;
+            cc2052bd8b4dcde48bee557f9dce38347 = null;
+            cd98a210877e41f8f0942030c2676befc = null;
+            ce486d206574367c36b045961087dff61 = null;
+            cc33ff7eb824fc846ef3e574151516a12 = null;
+            c23329f0f2eff0f03ae8e2ff14d734101 = null;
+            cb973dfa69c1b79122c4feee03c51647c = null;
+            ceff81c50461c57750bbffbafa724e4f7 = null;
+            c25a9c3ce31c6bfd5f5e25e3d0e8e8694 = null;
+            c7ba79efea114f6acb0f74d15a9246174 = null;
+            ce1d93a5a3aad16b46b85d74f5a97bf36 = null;
+            caf76ea56d34d29fa19e2993129c257ad = null;
+            cf1759dbc19374f271a749877cd08e4de = null;
+            c7cef2fdc566a21d29889c48bef644018 = null;
+            c52acfcf98635d27a935c11f82fe0ce73 = null;
+            c2491c33ebd746e4abf5131d475dec3f4 = null;
+            c31ef3ebb455021452e6f251fdef2cf60 = null;
+            c939e1cb0acc852c1edf575c15ff98fc9 = null;
+            c6e5fe7faa07f1f21e96374ff73295b6d = null;
+            cf1ac0c3fbc89de164e94fd294c3be068 = null;
+            c3b77e738baa7813d71b71d0800311721 = null;
+            c4b7b8f8de4eba86ea5cffc31fae6d13c = null;
+            ce098e1fdaca1f99f5442445ddd496a5f = null;
+            ce2bd43590d779ff417b37fa7c07d4633 = null;
+            c67ab3cf8e56462cec9dd26bb149e5cae = null;
+            cbc1dd6aa0b08bec9429e10036cb75e6f = null;
+            c34f418d5b8e22d4c290e62cf63591509 = null;
+            cd1196bb85a14552de6bc0d9ab9c112ef = null;
+            c9ea18d936db2122d134b38c2a166a3bc = null;
+            c890b20f6cf75b113e96d560388b87a87 = null;
+            ca0479056fe73226ba9860ad39c1fc748 = null;
+            c0b3790dbc70f59f5abe6f7bbc194f46e = null;
+        }
+        
+        public string GetTitle()
+        {
+            return "Bank Auto Reconciliation";
+        }
+
+        public AppControls.Operations GetCRUDControl()
+        {
+            return c0b3790dbc70f59f5abe6f7bbc194f46e;
+        }
+
+        public void IntializeCRUD()
+        {
+            // Maps the toolbar actions to this screen: refresh fills the grids, save uploads,
+            // clear resets, and validate checks required fields.
+            c0b3790dbc70f59f5abe6f7bbc194f46e.RefreshFunc = FillGrid;
+            c0b3790dbc70f59f5abe6f7bbc194f46e.SaveFunc = btnSave;
+            c0b3790dbc70f59f5abe6f7bbc194f46e.ClearFunc = ResetAllControls;
+            c0b3790dbc70f59f5abe6f7bbc194f46e.ValidateFunc = CheckAllRequiredFields;
+        }
+
+        private void UploadControl_FileUploadCompleted(object sender, UploadItemEventArgs e)
+        {
+            // The save starts on exactly one completion: the one whose count equals the target
+            // before the increment. For example, with the counter starting at 0 and a target of 2,
+            // the third completed upload triggers it. Completions after that only increase the
+            // counter.
+            if (cd66ed469ceb40099b9ffb92fc0a3f833 == cbd6560fbb5b2f8488666d4b2f0a47a39)
+            {
+                c7a95b9af8dee1ef92c8c8796e18d9321.SaveBankAutoRecoCompleted += new EventHandler<SaveBankAutoRecoCompletedEventArgs>(vTransactionsSrvClient_SaveBankAutoRecoCompleted);
+                c7a95b9af8dee1ef92c8c8796e18d9321.SaveBankAutoRecoAsync(c8d84bc8dd03ce82b05cd067c2293b67e.SelectedFirmNumber, c0b3790dbc70f59f5abe6f7bbc194f46e.GetCurrentFormState(), c417d73ab663b8acc9c03d310fac7b794, cbee273067d3a9ceb902ccceb582c839c, "", Company.Current.CFINANCIALYEAR, null);
+            }
+            // Counts every completion, including the one that started the save.
+            cd66ed469ceb40099b9ffb92fc0a3f833++;
+        }
+
+        public Control DefaultFocusableControl
+        {
+            get
+            {
+                // The firm combo gets focus only when it is enabled and the company is multi-DP.
+                // Otherwise focus goes to the bank combo.
+                if (c8d84bc8dd03ce82b05cd067c2293b67e.IsEnabled && Company.IsMultiDP)
+                    return c8d84bc8dd03ce82b05cd067c2293b67e;
+
+                return c7a5e048115597cb4b011bf4579fd344f;
+            }
+        }
+    }
+}
+
+#pragma warning restore CS1591

@@ -1,0 +1,88 @@
+using System;
+using System.Windows;
+using System.Windows.Controls;
+using BelmeRa.Global;
+using BelmeRa.Utilities;
+using BelmeRa.Model;
+using BelmeRa.Model.Transactions;
+using BelmeRa.Model.Operations;
+using AppControls;
+using BelmeRa.BLL.Utilities;
+using BelmeRa.BLL.Admin;
+using BelmeRa.BLL.Transactions;
+using DevExpress.Xpf.Grid;
+using DevExpress.Xpf.Core;
+using DevExpress.Xpf.Docking;
+using BelmeRa.DataControls;
+using DevExpress.Xpf.Editors;
+using PagedCollectionView = AppControls.PagedCollectionView;
+using BELBETIA_Model;
+using Microsoft.Win32;
+using DevExpress.Xpf.Charts;
+using DevExpress.Xpf.Spreadsheet.Mapping.Native;
+using DevExpress.Xpf.Printing;
+using Ionic.Zip;
+using DevExpress.Xpf.Core.ServerMode;
+using DevExpress.Data;
+using DevExpress.Export;
+using DevExpress.XtraReports.UI;
+using DevExpress.XtraPrintingLinks;
+
+namespace BelmeRa.Transactions
+{
+	/// <summary>
+	/// Interaction logic for BankAutoReconciliationNew.xaml
+	/// </summary>
+	public partial class BankAutoReconciliationNew : BaseControl
+	{
+		#region Events
+
+		#region Page Events
+		/// <summary>
+		/// Keeps statement lines whose Metadata converts to true, leaving out the entry equal to
+		/// lngNarray. A null Metadata converts to false.
+		/// </summary>
+		private bool ValidateRecoTranInWrite(BelmeRa.Model.Transactions.BankStatementDetailsParamSC x)
+		{
+			return Convert.ToBoolean(x.Metadata) && (x.NBANKENTRYNO != lngNarray);
+		}
+
+		private bool ValidateBankTrans(BelmeRa.Model.Transactions.BankStatementDetailsParamSC x)
+		{
+			return Convert.ToBoolean(x.Metadata) && (x.NBANKENTRYNO != lngNarray);
+		}
+
+
+		/// <summary>
+		/// Book-side test: Metadata must be true and the entry number must differ from lngNarray.
+		/// </summary>
+		private bool ValidateCashTranInWrite(CashBankDetailsParamSC x)
+		{
+			return Convert.ToBoolean(x.Metadata) && (x.NENTRYNUMBER != lngNarray);
+		}
+		private bool ValidateCashTran(CashBankDetailsParamSC x)
+		{
+			return Convert.ToBoolean(x.Metadata) && (x.NENTRYNUMBER != lngNarray);
+		}
+		private bool ValidateEntryNum(CashBankDetailsParamSC x)
+		{
+			// Pairs a book entry with the statement line getBankTrans by entry number.
+			return (x.NENTRYNUMBER == getBankTrans.NBANKENTRYNO);
+		}
+		private bool CheckBalance(CashBankDetailsParamSC x)
+		{
+			return x.NENTRYNUMBER == dynSelectedTrans.NENTRYNUMBER;
+		}
+		private bool ValidateBankBooktrans(CashBankDetailsParamSC x)
+		{
+			// Only book lines with NCASHBANKRECO of zero qualify, and the debit must equal
+			// dynSelectedTrans.RECONCILED exactly, so a total off by even 0.01 finds no match.
+			return x.NDEBITAMOUNT == dynSelectedTrans.RECONCILED
+				   && x.NCASHBANKRECO == 0;
+		}
+		#endregion
+
+
+		#endregion
+	}
+}

@@ -1,0 +1,487 @@
+using System;
+using System.Collections.Generic;
+using System.Collections.ObjectModel;
+using System.Linq;
+using System.Windows;
+using System.Windows.Controls;
+using System.Windows.Input;
+using AppControls;
+using BelmeRa.HelpersRef;
+using BelmeRa.TransactionsRef;
+using DevExpress.Xpf.Editors;
+using System.Windows.Media;
+using DevExpress.Xpf.Grid;
+using BelmeRa.Model;
+using BelmeRa.Model.Transactions;
+
+namespace BelmeRa.Transactions
+{
+	/// <summary>
+	/// Interaction logic for CashBankReceiptPayment.xaml
+	/// </summary>
+	public partial class CashBankReceiptPayment : BaseControl
+	{
+		#region Event Handlers for Service Responses
+		/// <summary>
+		/// Service Response for Getting Other Details Of a Particular Cash Bank Voucher 
+		/// </summary>
+		/// <param name="sender"></param>
+		/// <param name="e"></param>
+		void _TransactionsSrvClient_GetCashBankOtherDetailsCompleted(object sender, GetCashBankOtherDetailsCompletedEventArgs e)
+		{
+			// The loading flag is cleared before the error check, so the busy state ends on
+			// failures too.
+			IsLoading = false;
+			if (e.Error != null)
+			{
+				var serviceError = MyMessageHelperEx.ShowServiceError(this,e.Error);
+				return;
+			}
+			var retVal = e.Result;
+			if (retVal != null)
+			{
+                // In Add mode, any returned detail means this voucher already exists, so nothing
+                // is copied into Data and the screen keeps its new-entry state.
+                if(c0b3790dbc70f59f5abe6f7bbc194f46e.CurrFormState == FormStates.Add)
+                {
+                    ShowInformation(A.Z.a(70235));
+                    return;
+                }
+                else if(c0b3790dbc70f59f5abe6f7bbc194f46e.CurrFormState == FormStates.Edit)
+                {
+                    // Only the first returned row's reconciliation count is checked. A value above
+                    // zero stops the load before any field is overwritten.
+                    if(retVal[0].NBANKRECO > 0)
+                    {
+                        ShowInformation("This Cash Bank entry cannot be edited, as the same Account is reconciled.");
+                        return;
+                    }
+                }
+
+                Data.CCHEQUENUMBER = retVal[0].CCHEQUE;	
+				Data.CDEBITCREDIT = retVal[0].CDEBITCREDIT;
+				Data.CCONTRAENTRY = retVal[0].CCONTRAENTRY;
+                Data.CPREVIOUSYEAR = retVal[0].CPREVIOUSYEAR;	
+				Data.NBANKRECO = retVal[0].NBANKRECO;
+				Data.CCHEQUENUMBER = retVal[0].CCHEQUENUMBER;
+				Data.CBRANCHNAME = retVal[0].CBRANCHNAME;
+				Data.CBRANCHCODE = retVal[0].CBRANCHCODE;
+				Data.CBANKCODE = retVal[0].CBANKCODE;
+				Data.CBANKNAME = retVal[0].CBANKNAME;
+
+                // Both the voucher date and the series date take the cash bank date of the first
+                // row.
+                Data.DVOUCHERDATE = retVal[0].DCASHBANKDATE;
+                Data.DSERIESDATE = retVal[0].DCASHBANKDATE;
+
+				Data.NAMOUNT = retVal[0].NAMOUNT;
+				Data.CLASTMODIFIEDBY = retVal[0].CLASTMODIFIEDBY;
+
+				if (c0cbc1d481e74d18954756a416ba2830b == WindowType.CashReceipt)
+				{
+					// For a cash receipt, debit is the header amount plus all detail debits, and
+					// credit is the sum of detail credits. For example, amount 500 with detail
+					// credits 300 and 200 gives debit 500 and credit 500.
+					Data.NDEBIT = Data.NAMOUNT + retVal.Sum(c=>c.NDEBITVALUE);
+					Data.NCREDIT = retVal.Sum(c => c.NCREDITVALUE);
+				}
+				else if (c0cbc1d481e74d18954756a416ba2830b == WindowType.BankReceipt)
+				{
+                    // A bank receipt mirrors this: the header amount goes to the credit side.
+                    // Other window types leave both totals unchanged.
+                    Data.NCREDIT = Data.NAMOUNT + retVal.Sum(c => c.NCREDITVALUE);
+					Data.NDEBIT = retVal.Sum(c => c.NDEBITVALUE);
+				}
+
+
+
+                // In Edit mode the document number is taken from the server, two controls are
+                // locked and one is unlocked.
+                if (c0b3790dbc70f59f5abe6f7bbc194f46e.CurrFormState == FormStates.Edit)
+                {
+                    Data.CDOCNUMBER = retVal[0].CDOCNUMBER;
+                    
+                    c3a77c7ff07636c93ad0159c2aa1a82a7.IsEnabled = false;
+                    c803d5cb707705c362705cbeef761f18d.IsEnabled = false;
+
+                    c34adeda94694b724602ae3a80b94c814.IsEnabled = true;
+                    
+                }
+
+                c988ad87e9481d73ffe39825d8f5bf247.SelectionStart = 0;
+                c00b17bfd979c6358883ac5a0a863795b.SelectionStart = 0;
+				// The grid source is replaced after all header fields are set, so it always holds
+				// exactly the returned rows.
+				DgvCashBankList = retVal.ToObservableCollection<CashBankReceiptPaymentAccDetailsSC>();
+
+			}
+			else
+			{
+                // A null result re-enables the controls and clears the loaded fields. The
+                // last-modified user becomes the current login.
+                c3a77c7ff07636c93ad0159c2aa1a82a7.IsEnabled = true;
+                c803d5cb707705c362705cbeef761f18d.IsEnabled = true;
+
+                // The message is shown only in Edit or Delete mode when a voucher number was
+                // entered.
+                if ((c0b3790dbc70f59f5abe6f7bbc194f46e.CurrFormState == FormStates.Edit || c0b3790dbc70f59f5abe6f7bbc194f46e.CurrFormState == FormStates.Delete) && Data.NVOUCHERNO != null)
+                {
+                    ShowInformation(A.Z.a(70363));
+                }
+                Data.DCASHBANKDATE = null;
+				Data.CCHEQUENUMBER = null;
+				Data.CDEBITCREDIT = null;
+				Data.CCONTRAENTRY = null;
+				Data.CACCOUNTNAME = null;
+                Data.CPREVIOUSYEAR = null;
+				Data.NBANKRECO = null;
+				Data.CLASTMODIFIEDBY = User.Current.LoginName;
+
+			}
+		}
+
+		/// <summary>
+		/// Service Response for Getting BOID of Client Chosen from Popup
+		/// </summary>
+		/// <param name="sender"></param>
+		/// <param name="e"></param>
+		void _TransactionsSrvClient_GetCashBankBOIDCompleted(object sender, GetCashBankBOIDCompletedEventArgs e)
+		{
+			IsLoading = false;
+            if (e.Error != null)
+            {
+                var serviceError = MyMessageHelperEx.ShowServiceError(this, e.Error);
+                return;
+            }
+			var retVal = e.Result;
+			// No match clears the account entry before the message is shown.
+			if (retVal == null || retVal.Count == 0)
+			{
+                CancelAccountDetails(null);
+                ShowInformation(A.Z.a(70532));
+            }
+			else
+			{
+                // Several matches open the selection popup and return before any row is added.
+                if (retVal != null && retVal.Count > 1)
+                {
+                    popupClients(retVal, A.Z.a(69087));
+                    return;
+                }
+
+                // This check applies only to rows after the first. A bank account whose branch
+                // differs from the voucher's is refused if a modified row already holds a bank
+                // account. Branch logins skip this check and are handled below.
+                if (c28d7db4f87e014dd2c3a4859c3f828c7.FocusedRowHandle > 0)
+                {
+                    if (retVal[0].CDPACCOUNT == A.Z.a(4407))
+                    {
+                        if (retVal[0].CBRANCHCODE != Data.CBRANCHCODE && !ModuleHelper.IsBranchLogin)
+                        {
+                            if (c28d7db4f87e014dd2c3a4859c3f828c7.GetRowStates<BelmeRa.Model.Transactions.CashBankReceiptPaymentAccDetailsSC>().Where(m => m.Value == RowState.Modified).Select(m => m.Key).ToList().Any(m=>m.CDPACCOUNT == A.Z.a(4407)))
+                            {
+                                ShowInformation($"A Bank Account was already entered under this Cashbank entry. All Bank Accounts or level 1 Accounts under should have the same Branch." , delegate
+                                {
+                                    c28d7db4f87e014dd2c3a4859c3f828c7.CancelEdit();
+                                });
+                                return;
+                            }
+                        }
+                    }
+                }
+
+                // On the first row, when the grid has more than one visible row, a branch
+                // different from the voucher's is refused. The pending edit is committed, the grid
+                // is refreshed and focus returns to it.
+                if (ce0ba408d487394fdbb5a13c23e9301bc.VisibleRowCount > 1)
+                {
+                    if (c28d7db4f87e014dd2c3a4859c3f828c7.FocusedRowHandle == 0)
+                    {
+                        if (retVal[0].CBRANCHCODE != Data.CBRANCHCODE)
+                        {
+                            ShowInformation(A.Z.a(69427), delegate
+                            {
+                                ce0ba408d487394fdbb5a13c23e9301bc.BeginDataUpdate();
+                                ce0ba408d487394fdbb5a13c23e9301bc.DataController.EndCurrentEdit();
+                                ce0ba408d487394fdbb5a13c23e9301bc.RefreshData();
+                                ce0ba408d487394fdbb5a13c23e9301bc.UpdateLayout();
+                                ce0ba408d487394fdbb5a13c23e9301bc.EndDataUpdate();
+                                c28d7db4f87e014dd2c3a4859c3f828c7.Focus();
+                            });
+                            return;
+                        }
+                    }
+                }
+
+                // Under a branch login, a bank account from another branch is refused on any row.
+                if (ModuleHelper.IsBranchLogin)
+                {
+                    if (retVal[0].CBRANCHCODE != Data.CBRANCHCODE)
+                    {
+                        if (retVal[0].CDPACCOUNT == A.Z.a(4407))
+                        {
+                            ShowInformation(A.Z.a(69427), delegate
+                            {
+                                CancelAccountDetails(null);
+                            });
+                            return;
+                        }
+                    }
+                }
+
+
+                // The detail row is added before the account entry is reset with the result. Bank
+                // details are filled last, only for bank accounts.
+                AddNewAccDetailsRow(retVal[0].CCLIENTBOID, A.Z.a(69522));
+                AddNewAccDetailsRow(retVal[0].CGROUPCODE);
+                CancelAccountDetails(retVal[0]);
+                if(retVal[0].CDPACCOUNT == A.Z.a(4407))
+                {
+                    AutoFillBankDetails(retVal[0].CBRANCHCODE, retVal[0].CBRANCHNAME);
+                }
+            }
+		}
+
+		/// <summary>
+		/// Service Response for Saving the Cash Bank Voucher
+		/// </summary>
+		/// <param name="sender"></param>
+		/// <param name="e"></param>
+		void _TransactionsSrvClient_SaveCashBankReceiptPaymentCompleted(object sender, SaveCashBankReceiptPaymentCompletedEventArgs e)
+		{
+			IsLoading = false;
+			if (e.Error != null)
+			{
+				var serviceError = MyMessageHelperEx.ShowServiceError(this, e.Error);
+				return;
+			}
+
+			// After a save, the form returns to a blank voucher. The series tag depends on the
+			// window type and the financial year comes from the current company.
+			ShowSavedSuccessfully(e.Result);   
+			AddNew(false);
+            Data = new CashBankReceiptPaymentSC
+            {
+                CSERIESTAG = c0cbc1d481e74d18954756a416ba2830b == WindowType.CashReceipt ? A.Z.a(36236) : A.Z.a(68727),
+                CFINANCIALYEAR = Company.Current.CFINANCIALYEAR
+            };
+            DgvCashBankList = new ObservableCollection<Model.Transactions.CashBankReceiptPaymentAccDetailsSC>();
+            c28d7db4f87e014dd2c3a4859c3f828c7.CancelEdit();
+            c0b3790dbc70f59f5abe6f7bbc194f46e.SetEnable(ButtonType.Print, false);
+            this.c00d0996d1e42ef67f7f1aa720b4e21e6.DataContext = null;
+            // The print confirmation is offered only when this field differs from the compared
+            // value. Otherwise only the result message is shown.
+            if (c5032b631685fb76b66c694d68b8464ad != A.Z.a(8476))
+
+            {
+                ShowInformation(e.Result);
+                // The print handler is kept in a field and attached to the message helper's Closed
+                // event before the confirmation is shown.
+                c926ef803bb407bc08f539ed2acdf2449 = (o,arg) =>
+                {
+                    PrintCashBankReceiptPayment();
+                    
+                };
+                MyMessageHelper.Closed += c926ef803bb407bc08f539ed2acdf2449;
+                MyMessageHelper.ShowConfirmation("Do you want to Print the Voucher?");
+                
+            }
+            else
+            {
+                ShowInformation(e.Result);
+            }
+        }
+
+		/// <summary>
+		/// Service Response for Getting Client List
+		/// </summary>
+		/// <param name="sender"></param>
+		/// <param name="e"></param>
+		void _HelpersSrvClient_GetClientListForCashBankCompleted(object sender, GetClientListForCashBankCompletedEventArgs e)
+		{
+            // The handler detaches itself first, even on error, so a later subscription does not
+            // fire it twice.
+            c972b9f9ffcb303e3f9b93829f59da46f.GetClientListForCashBankCompleted -= _HelpersSrvClient_GetClientListForCashBankCompleted;
+			IsLoading = false;
+			if (e.Error != null)
+			{
+				var serviceError = MyMessageHelperEx.ShowServiceError(this, e.Error);
+				return;
+			}
+			// The result arrives as a compressed payload and is turned into the account list here.
+			var retVal = Decompressor.DeSerialize<List<AccountListSC>>(e.Result);
+			// A true user state means a list request for the popup, and the list is kept in a
+			// field. Otherwise it is a single-account lookup handled like the BOID response,
+			// though without a group row.
+			if (Convert.ToBoolean(e.UserState))
+			{
+				cca6cb6cba6688a0e32d9dd737a8f8160 = retVal;
+				if (cca6cb6cba6688a0e32d9dd737a8f8160 == null || cca6cb6cba6688a0e32d9dd737a8f8160.Count < 1)
+				{
+					ShowInformation(A.Z.a(70505));
+				}
+				else
+				{
+					popupClients(cca6cb6cba6688a0e32d9dd737a8f8160, A.Z.a(69087));
+				}
+			}
+			else
+			{
+				if (retVal == null || retVal.Count == 0)
+				{
+                    CancelAccountDetails(null);
+                    ShowInformation(A.Z.a(70532));
+                }
+				else
+				{
+                    if(retVal != null && retVal.Count > 1)
+                    {
+                        popupClients(retVal, A.Z.a(69087));
+                        return;
+                    }
+                    if (c28d7db4f87e014dd2c3a4859c3f828c7.FocusedRowHandle > 0)
+                    {
+                        if (retVal[0].CDPACCOUNT == A.Z.a(4407))
+                        {
+                            if (retVal[0].CBRANCHCODE != Data.CBRANCHCODE)
+                            {
+                                if (c28d7db4f87e014dd2c3a4859c3f828c7.GetRowStates<BelmeRa.Model.Transactions.CashBankReceiptPaymentAccDetailsSC>().Where(m => m.Value == RowState.Modified).Select(m => m.Key).ToList().Any(m => m.CDPACCOUNT == A.Z.a(4407)))
+                                {
+                                    ShowInformation($"A Bank Account was already entered under this Cashbank entry. All Bank Accounts or level 1 Accounts under should have the same Branch.", delegate
+                                    {
+                                        // The editor is closed and the grid refreshed only when a
+                                        // row has focus.
+                                        if (c28d7db4f87e014dd2c3a4859c3f828c7.GetFocusedRow() != null)
+                                        {                                      
+                                            c28d7db4f87e014dd2c3a4859c3f828c7.CloseEditor();
+                                            ce0ba408d487394fdbb5a13c23e9301bc.BeginDataUpdate();
+                                            ce0ba408d487394fdbb5a13c23e9301bc.DataController.EndCurrentEdit();
+                                            ce0ba408d487394fdbb5a13c23e9301bc.RefreshData();
+                                            ce0ba408d487394fdbb5a13c23e9301bc.UpdateLayout();
+                                            ce0ba408d487394fdbb5a13c23e9301bc.EndDataUpdate();
+                                            c28d7db4f87e014dd2c3a4859c3f828c7.Focus();
+                                        }
+                                    });
+                                    return;
+                                }
+                            }
+                        }
+                    }
+
+                    if (ce0ba408d487394fdbb5a13c23e9301bc.VisibleRowCount > 1)
+                    {
+                        if (c28d7db4f87e014dd2c3a4859c3f828c7.FocusedRowHandle == 0)
+                        {
+                            if (retVal[0].CBRANCHCODE != Data.CBRANCHCODE)
+                            {
+                                ShowInformation(A.Z.a(69427), delegate
+                                {
+                                    ce0ba408d487394fdbb5a13c23e9301bc.BeginDataUpdate();
+                                    ce0ba408d487394fdbb5a13c23e9301bc.DataController.EndCurrentEdit();
+                                    ce0ba408d487394fdbb5a13c23e9301bc.RefreshData();
+                                    ce0ba408d487394fdbb5a13c23e9301bc.UpdateLayout();
+                                    ce0ba408d487394fdbb5a13c23e9301bc.EndDataUpdate();
+                                    c28d7db4f87e014dd2c3a4859c3f828c7.Focus();
+                                });
+                                return;
+                            }
+                        }
+                    }
+
+                    AddNewAccDetailsRow(retVal[0].CCLIENTBOID, A.Z.a(69522));
+                    CancelAccountDetails(retVal[0]);
+                    if (retVal[0].CDPACCOUNT == A.Z.a(4407))
+                    {
+                        AutoFillBankDetails(retVal[0].CBRANCHCODE, retVal[0].CBRANCHNAME);
+                    }
+                }
+			}
+		}
+
+		/// <summary>
+		/// Service Response for Getting Ledger Balance
+		/// </summary>
+		/// <param name="sender"></param>
+		/// <param name="e"></param>
+		void _TransactionsSrvClient_GetLedgerBalanceCompleted(object sender, GetLedgerBalanceCompletedEventArgs e)
+		{
+			IsLoading = false;
+			if (e.Error != null)
+			{
+				var serviceError = MyMessageHelperEx.ShowServiceError(this, e.Error);
+				return;
+			}
+			// An empty or whitespace result is ignored and the shown balance stays as it was.
+			if (!string.IsNullOrWhiteSpace(e.Result))
+			{
+				if (e.UserState != null && Convert.ToString(e.UserState) == A.Z.a(69353))
+				{
+					// The sign picks the credit or debit marker and the magnitude is stored. For
+					// example, -1250.5 stores 1250.5 with the marker of the else branch. A zero
+					// balance also takes the else branch.
+					var ledgerBalance = Convert.ToDouble(e.Result);
+					Data.NBALANCE = Math.Abs(ledgerBalance);
+					if (ledgerBalance > 0)
+						Data.CCRDR = A.Z.a(62708);
+					else
+						Data.CCRDR = A.Z.a(62703);
+				}
+				else
+				{
+					var ledgerBalance = Convert.ToDouble(e.Result);
+					(this.c00d0996d1e42ef67f7f1aa720b4e21e6.DataContext as CashBankReceiptPaymentAccDetailsSC).CBALANCEAMOUNT = string.Format(A.Z.a(70573), Math.Abs(ledgerBalance));
+
+					// A positive balance is shown in red, and zero or negative in blue. Both
+					// branches open the same column editor for the window type.
+					if (ledgerBalance > 0)
+					{
+						this.cfafc0f7cbcad1337a24b68d93ef8d637.Foreground = new SolidColorBrush(Colors.Red);
+                        this.c9c8d5792080949fff59e5b457963897b.Text = A.Z.a(62708);
+                        if (c0cbc1d481e74d18954756a416ba2830b == WindowType.CashReceipt)
+                        {
+                            c28d7db4f87e014dd2c3a4859c3f828c7.ShowEditor(A.Z.a(31494));
+                        }
+                        else
+                        {
+                            c28d7db4f87e014dd2c3a4859c3f828c7.ShowEditor(A.Z.a(34066));
+                        }
+					}
+					else
+					{
+						this.cfafc0f7cbcad1337a24b68d93ef8d637.Foreground = new SolidColorBrush(Colors.Blue);
+                        this.c9c8d5792080949fff59e5b457963897b.Text = A.Z.a(62703);
+                        if (c0cbc1d481e74d18954756a416ba2830b == WindowType.CashReceipt)
+                        {
+                            c28d7db4f87e014dd2c3a4859c3f828c7.ShowEditor(A.Z.a(31494));
+                        }
+                        else
+                        {
+                            c28d7db4f87e014dd2c3a4859c3f828c7.ShowEditor(A.Z.a(34066));
+                        }
+                    }
+				}
+			}
+		}
+
+        /// <summary>
+        /// Besides returning the title, this sets control visibility, so it must run after the
+        /// controls are created.
+        /// </summary>
+        public string GetTitle()
+        {
+            if (c0cbc1d481e74d18954756a416ba2830b == WindowType.CashReceipt)
+            {
+                ceaef5debcdf7e9127ba5452616704599.Visibility = Visibility.Collapsed;
+                return A.Z.a(70590);
+            }
+            else
+            {
+                ceaef5debcdf7e9127ba5452616704599.Visibility = Visibility.Visible;
+                c097737b462f5f784b5db8c14afa6ed88.Visible = false;
+                return A.Z.a(70625);
+            }
+            
+        }
+        #endregion
+    }
+}

@@ -1,0 +1,40 @@
+using System.Windows;
+using System.Windows.Controls;
+using BelmeRa.BLL.UtilityClasses;
+using BelmeRa.Model;
+using BelmeRa.Model.Transactions;
+using DevExpress.Xpf.Core;
+using DevExpress.Xpf.Grid;
+using AppControls;
+using System.ServiceModel;
+using System.ServiceModel.Description;
+
+
+namespace BelmeRa.Transactions
+{
+    /// <summary>
+    /// Interaction logic for CashBankReceiptPayment.xaml
+    /// </summary>
+    public partial class CashBankReceiptPayment : BaseControl
+    {
+        /// <summary>
+        /// Opens the editor on the focused row, then sets that row's cell value to null, so the
+        /// value is cleared only after the editor is shown.
+        /// </summary>
+        private void ResetAndEditFocusedCell()
+        {
+            this.tableView.ShowEditor("");
+            this.gridControl.SetCellValue(this.tableView.FocusedRowHandle, "", null);
+        }
+
+        private void ShowFocusedCellEditor()
+        {
+            this.tableView.ShowEditor("");
+        }
+
+        private void ReopenFocusedCellEditor()
+        {
+            this.tableView.ShowEditor("");
+        }
+    }
+}

@@ -1,0 +1,164 @@
+#pragma warning disable 1591
+
+using System;
+using System.Linq;
+
+namespace BelmeRa.Transactions {
+    
+    
+    /// <summary>
+    /// CashBankReceiptPayment
+    /// </summary>
+    public partial class CashBankReceiptPayment : AppControls.BaseControl, AppControls.IBaseControl, System.Windows.Markup.IComponentConnector {
+        
+        /// <summary>
+        /// TxtVoucherNo_Validate
+        /// </summary>
+        private void TxtVoucherNo_Validate(object sender, DevExpress.Xpf.Editors.ValidationEventArgs e) {
+            string _value = string.Empty;
+            if ((e.Value != null)) {
+                _value = System.Convert.ToString(e.Value);
+            }
+            // The handler is detached while it runs, so validations raised by the message box or
+            // by GetCashBankByCode do not re-enter it. It is reattached at the end, since no path
+            // returns early.
+            this.c803d5cb707705c362705cbeef761f18d.Validate -= this.TxtVoucherNo_Validate;
+            if ((string.IsNullOrWhiteSpace(_value) == false)) {
+                // The voucher is looked up only when the value arrives through a DataContext
+                // change. Values from any other update source skip the lookup.
+                if ((e.UpdateSource == DevExpress.Xpf.Editors.Validation.Native.UpdateEditorSource.DataContextChanged)) {
+                    // A voucher number cannot be resolved without a cash/bank code, so the user is
+                    // sent to pick the firm first.
+                    if ((string.IsNullOrWhiteSpace(this.Data.CBCODE) == true)) {
+                        this.c803d5cb707705c362705cbeef761f18d.Validate -= this.TxtVoucherNo_Validate;
+                        this.ShowInformation("Please Select FirmName", new Action(this.FocusFirm));
+                        this.c803d5cb707705c362705cbeef761f18d.Validate += this.TxtVoucherNo_Validate;
+                    }
+                    else {
+                        this.GetCashBankByCode();
+                    }
+                }
+            }
+            this.c803d5cb707705c362705cbeef761f18d.Validate += this.TxtVoucherNo_Validate;
+        }
+        
+        /// <summary>
+        /// SearchPanel_RowSearchedClicked
+        /// </summary>
+        private void SearchPanel_RowSearchedClicked(object sender, AppControls.RowSearchedArgs e) {
+            if ((System.Convert.ToString(e.Identity) == "ACCOUNTSEARCH")) {
+                BelmeRa.Model.Transactions.AccountListSC o = ((BelmeRa.Model.Transactions.AccountListSC)(e.GridSelectedItem));
+                if ((o != null)) {
+                    // For any row after the first, a non-DP account from another branch is refused
+                    // if any row in New, Modified or None state has a contra branch different from
+                    // it.
+                    if ((this.c28d7db4f87e014dd2c3a4859c3f828c7.FocusedRowHandle > 0)) {
+                        if ((o.CDPACCOUNT == "N")) {
+                            if ((o.CBRANCHCODE != this.Data.CBRANCHCODE)) {
+                                if (this.c28d7db4f87e014dd2c3a4859c3f828c7.GetRowStates<BelmeRa.Model.Transactions.CashBankReceiptPaymentAccDetailsSC>().Where(((System.Func<System.Collections.Generic.KeyValuePair<BelmeRa.Model.Transactions.CashBankReceiptPaymentAccDetailsSC, AppControls.RowState>, bool>)((x => (x.Value == AppControls.RowState.New || x.Value == AppControls.RowState.Modified || x.Value == AppControls.RowState.None))))).Select(((System.Func<System.Collections.Generic.KeyValuePair<BelmeRa.Model.Transactions.CashBankReceiptPaymentAccDetailsSC, AppControls.RowState>, BelmeRa.Model.Transactions.CashBankReceiptPaymentAccDetailsSC>)((x => x.Key)))).ToList().Any(((System.Func<BelmeRa.Model.Transactions.CashBankReceiptPaymentAccDetailsSC, bool>)((x => (o.CBRANCHCODE != x.CCONTRABRANCH)))))) {
+                                    this.ShowInformation("Since this is first row, your branch and selected Contra Account branch must be same", new Action(this.DgvCashBankView_Clicked));
+                                    return;
+                                }
+                            }
+                        }
+                    }
+                    // The branch check on row 0 runs only when the grid shows more than one row. A
+                    // lone row is not checked here.
+                    if ((this.ce0ba408d487394fdbb5a13c23e9301bc.VisibleRowCount > 1)) {
+                        if ((this.c28d7db4f87e014dd2c3a4859c3f828c7.FocusedRowHandle == 0)) {
+                            if ((o.CBRANCHCODE != this.Data.CBRANCHCODE)) {
+                                this.ShowInformation("Since this is first row, your branch and selected Contra Account branch must be same", new Action(this.DgvCashBankView_lest));
+                                return;
+                            }
+                        }
+                    }
+                    // Group codes B06 and B01 force the contra flag to N on both Data and the
+                    // focused row. Every other group sets Y.
+                    if ((o.CGROUPCODE == "B06") || (o.CGROUPCODE == "B01")) {
+                        this.Data.CCONTRAENTRY = "N";
+                        this.ce0ba408d487394fdbb5a13c23e9301bc.SetCellValue(this.c28d7db4f87e014dd2c3a4859c3f828c7.FocusedRowHandle, "CCONTRAENTRY", "N");
+                        AppControls.MyMessageHelper.ShowMessage("Contra entry not possible since contra account type is Bank", AppControls.LdMessageType.Warning);
+                    }
+                    else {
+                        this.Data.CCONTRAENTRY = "Y";
+                        this.ce0ba408d487394fdbb5a13c23e9301bc.SetCellValue(this.c28d7db4f87e014dd2c3a4859c3f828c7.FocusedRowHandle, "CCONTRAENTRY", "Y");
+                    }
+                    // The contra branch is filled only for non-DP accounts. The contra client is
+                    // looked up for every account.
+                    if ((o.CDPACCOUNT == "N")) {
+                        this.GetContraBranchBasedOnBranch(o.CBRANCHCODE, o.CBRANCHNAME);
+                    }
+                    this.GetContraClientBasedOnClient(o.CCLIENTBOID, "TxtBOID");
+                    this.GetReceiptPaymentSub(o);
+                    // In the CashBankJournalSales window, the group code is kept and focus moves
+                    // to the credit column instead of the party narration.
+                    if ((this.c0cbc1d481e74d18954756a416ba2830b == BelmeRa.Model.WindowType.CashBankJournalSales)) {
+                        this.cdc8d07c3f5dbaaee295493c95cc78fe3 = o.CGROUPCODE;
+                        this.c28d7db4f87e014dd2c3a4859c3f828c7.ShowEditor("ColCREDIT");
+                        return;
+                    }
+                    this.c28d7db4f87e014dd2c3a4859c3f828c7.ShowEditor("COLPARTYNARR");
+                    return;
+                }
+            }
+            else {
+                if ((System.Convert.ToString(e.Identity) == "NARRATIONSEARCH")) {
+                    BelmeRa.Model.Masters.NarrationMasterSC o = ((BelmeRa.Model.Masters.NarrationMasterSC)(e.GridSelectedItem));
+                    if ((o != null)) {
+                        this.ce0ba408d487394fdbb5a13c23e9301bc.SetCellValue(this.c28d7db4f87e014dd2c3a4859c3f828c7.FocusedRowHandle, "CCONTRANARRATION", o.CNADESC);
+                    }
+                }
+            }
+        }
+        
+        /// <summary>
+        /// DgvCashBankView_PreviewKeyPressed
+        /// </summary>
+        private void DgvCashBankView_PreviewKeyPressed(object sender, AppControls.PreviewKeyPressedArgs e) {
+            if ((e.KeyEventArgs.Key == System.Windows.Input.Key.F2)) {
+                if ((this.ce0ba408d487394fdbb5a13c23e9301bc.CurrentColumn.FieldName == "CCONTRAACCOUNT")) {
+                    // With no cached account list, the list is requested asynchronously for the
+                    // selected firm. The search panel opens from the cache only once the list is
+                    // set.
+                    if ((this.cca6cb6cba6688a0e32d9dd737a8f8160 == null)) {
+                        this.IsLoading = true;
+                        this.c972b9f9ffcb303e3f9b93829f59da46f.GetClientListForCashBankCompleted += new System.EventHandler<BelmeRa.HelpersRef.GetClientListForCashBankCompletedEventArgs>(this._HelpersSrvClient_GetClientListForCashBankCompleted);
+                        this.c972b9f9ffcb303e3f9b93829f59da46f.GetClientListForCashBankAsync(this.c236e795136b86ab46a2c26aedf2241e1.SelectedFirmNumber, string.Empty, ((object)(true)));
+                    }
+                    else {
+                        this.ShowSearchPanel(this.cca6cb6cba6688a0e32d9dd737a8f8160, "ACCOUNTSEARCH");
+                    }
+                }
+                if (((this.ce0ba408d487394fdbb5a13c23e9301bc.CurrentColumn.FieldName == "COLPARTYNARR") 
+                            || (this.ce0ba408d487394fdbb5a13c23e9301bc.CurrentColumn.FieldName == "CCONTRANARRATION"))) {
+                    // F2 on either narration column needs the narration list to be loaded already.
+                    if ((this.c73e326bf97338d9e5cdacbce37b65139 == null)) {
+                        this.ShowInformation("Please select Narration Masters");
+                    }
+                    else {
+                        this.ShowSearchPanel(this.c73e326bf97338d9e5cdacbce37b65139, "NARRATIONSEARCH");
+                    }
+                }
+            }
+        }
+        
+        /// <summary>
+        /// DgvCashBankView_CellValueChanging
+        /// </summary>
+        private void DgvCashBankView_CellValueChanging(object sender, DevExpress.Xpf.Grid.CellValueChangedEventArgs e) {
+            // The row handle is recorded for a change in any column. The account text is tracked
+            // only for CCONTRAACCOUNT, and a null value clears it.
+            this.c5394a5f7d94290f0141369e981623e90 = e.RowHandle;
+            if ((e.Column.FieldName == "CCONTRAACCOUNT")) {
+                if ((e.Value != null)) {
+                    this.c151f860061a4a298ee4d47696a8b0054 = System.Convert.ToString(e.Value);
+                }
+                else {
+                    this.c151f860061a4a298ee4d47696a8b0054 = null;
+                }
+            }
+        }
+    }
+}
+
+#pragma warning restore 1591

@@ -1,0 +1,416 @@
+using System;
+using System.Windows.Input;
+using System.ServiceModel;
+using System.Windows;
+using System.Windows.Controls;
+using System.Collections.Generic;
+using DevExpress.Xpf.Grid;
+using BelmeRa.Model;
+using BelmeRa.Model.Transactions;
+using BelmeRa.BLL.Transactions;
+using AppControls;
+using System.Linq;
+using BelmeRa.AppResources;
+using BelmeRa.Logic;
+using DevExpress.Xpf.Core;
+using BelmeRa.Global;
+using BelmeRa.HelpersRef;
+using BelmeRa.TransactionsRef;
+using BelmeRa.Logic.Extensions;
+using CT = BelmeRa.Model.Transactions.CertificateStatusTypeSC;
+namespace BelmeRa.Transactions
+{
+	public partial class Demat : BaseControl, IBaseControl
+	{
+		private void _HelpersSrvClient_GetValidDateCompleted(object sender, GetValidDateCompletedEventArgs e)
+		{
+			// The handler unsubscribes itself, so it runs once per subscription; each new date
+			// check has to subscribe again.
+			_HelpersSrvClient.GetValidDateCompleted -= _HelpersSrvClient_GetValidDateCompleted;
+			if (e.Error != null)
+			{
+				AppControls.MyMessageHelper.ShowError(e.Error);
+				return;
+			}
+			string s = e.Result;
+			// Takes exactly 11 characters after the first ':'. With no colon, IndexOf gives -1 and
+			// reading starts at index 0. Fewer than 11 remaining characters throws
+			// ArgumentOutOfRangeException.
+			var d = Convert.ToDateTime(s.Substring(s.IndexOf(':') + 1, 11));
+			// Only the date part of the receipt date is compared, so a receipt on the valid date
+			// itself passes.
+			if (DematData.DDATEOFRECEIPT.Date < d)
+			{
+				AppControls.MyMessageHelper.ShowAlertMessage("Date cannot be less than valid date.");
+				_StrDate = "Date cannot be less than valid date.";
+				// True marks a failed date check, and _StrDate keeps the message that was shown.
+				_DateValidationFlag = true;
+				return;
+			}
+			_DateValidationFlag = false;
+		}
+		private void Transaction_GetDematCompleted(object sender, GetDematCompletedEventArgs e)
+		{
+			if (e.Error != null)
+			{
+				MyMessageHelperEx.ShowServiceError(this, e.Error);
+			}
+			else
+			{
+				var objContainer = Decompressor.DeSerialize<ListContainer>(e.Result);
+				// In New mode the first container item is checked for marker strings first. Either
+				// marker ends the handler before the search, detail and grid setup below.
+				if (ctlOperations.CurrFormState == FormStates.New)
+				{
+					SetTextVisibility(false);
+					if (objContainer[0].ToString() == "CCV2")
+					{
+						return;
+					}
+
+					if (objContainer[0].ToString() == "NO")
+					{
+						ShowInformation("Demat Entry for this DRF is Already Exists...", txtDRFNo);
+						txtDRFNo.Text = "";
+						SetFocus(txtDRFNo);
+						return;
+					}
+				}
+				// A UserState of "1" marks a search request. A null list becomes an empty one so
+				// the panel still opens.
+				if (Convert.ToString(e.UserState) == "1")
+				{
+					DematSearchList = objContainer.GetSourceOfType<List<DematSCList>>() ?? new List<DematSCList>();
+					SearchPanel.Initialize(DematSearchList, "CDRFNUMBER");
+					SearchPanel.ShowSearchPanel();
+				}
+				else
+				{
+					DematSC objDetails = objContainer.GetSourceOfType<DematSC>();
+					if (objDetails == null)
+					{
+						// The combo sources are loaded only while cmbType has none. Source index 1
+						// is the lock-in list, which defaults to the item shown as "0".
+						if (cmbType.ItemsSource == null) 
+						{
+							if (objContainer.GetSourceOfType<ComboBoxSource>() != null)
+							{
+								cmbType.ItemsSource = objContainer.GetSourceOfType<ComboBoxSource>();
+								cmbLockInPeriod.ItemsSource = objContainer.GetSourceOfType<ComboBoxSource>(1);
+								cmbLockInPeriod.SelectedItem = ((ComboBoxSource)cmbLockInPeriod.ItemsSource).Where(i => i.DisplayMember == "0").FirstOrDefault();
+							}
+						}
+						if (ctlOperations.CurrFormState != FormStates.View)
+						{
+							if (ctlOperations.GetCurrentFormState() != "View")
+							{
+								ShowInformation("Please Enter Another Number To View...", txtDRFNo);
+								txtDRFNo.Text = "";
+								SetFocus(txtDRFNo);
+							}
+
+						}
+						// Returning here skips the column-editing and confirmed-status steps
+						// below.
+						IsLoading = false;
+						return;
+					}
+					else
+					{
+						// In New mode, finding existing details means this DRF number is already
+						// taken.
+						if (ctlOperations.CurrFormState == FormStates.New)
+						{
+							ShowInformation("Demat Entry for this DRF is Already Exists...", txtDRFNo);
+							txtDRFNo.Text = "";
+							SetFocus(txtDRFNo);
+							return;
+						}
+						DematData = objDetails;
+						_CertificateData = objContainer.GetSourceOfType<List<CertificateSC>>().ToObservableCollection();
+						cmbType.ItemsSource = objContainer.GetSourceOfType<ComboBoxSource>();
+						cmbLockInPeriod.ItemsSource = objContainer.GetSourceOfType<ComboBoxSource>(1);
+						// FirstOrDefault leaves no selection when no item matches the stored
+						// lock-in period.
+						cmbLockInPeriod.SelectedItem = ((ComboBoxSource)cmbLockInPeriod.ItemsSource).Where(i => i.DisplayMember == DematData.CLOCKINPERIOD.ToString()).FirstOrDefault();
+						SetData();
+						IsEnabled = true;
+					}
+				}
+			}
+			SetTextVisibility(false);
+			ctlOperations.AllowDeleting = true;
+			if (ctlOperations.GetCurrentFormState() == "View" || ctlOperations.GetCurrentFormState() == "Delete")
+			{
+				SetButtonStates(true);
+				txtDRFNo.IsEnabled = false;
+			}
+			bool Check = dtExpiryDate.DoValidate();
+			gd.BeginEdit();
+			// When checked, every column is editable except NSTOCK and CMARKETTYPE. When
+			// unchecked, only NSTOCKINTRANSIT and NSTOCK are editable. An indeterminate (null)
+			// check leaves the columns as they are.
+			foreach (GridColumn col in GridMain.Columns)
+			{
+				if (ChkColSetting.IsChecked == true)
+				{
+					col.AllowEditing = DevExpress.Utils.DefaultBoolean.True;
+					if (col.FieldName == "NSTOCK" || col.FieldName == "CMARKETTYPE")
+					{
+						col.AllowEditing = DevExpress.Utils.DefaultBoolean.False;
+					}
+				}
+				else if (ChkColSetting.IsChecked == false)
+				{
+					col.AllowEditing = DevExpress.Utils.DefaultBoolean.False;
+					if (col.FieldName == "NSTOCKINTRANSIT" || col.FieldName == "NSTOCK")
+					{
+						col.AllowEditing = DevExpress.Utils.DefaultBoolean.True;
+					}
+				}
+			}
+
+			// A confirmed entry ("C") turns the buttons off again after they were set above.
+			if (DematData.cstatusflag == "C")
+			{
+				MyMessageBox msg = MyMessageHelper.ShowAlertMessage("This Entry Already has been Confirmed...");
+				SetButtonStates(false);
+			}
+		}
+		private void Transaction_SaveDematCompleted(object sender, SaveDematCompletedEventArgs e)
+		{
+			if (e.Error != null)
+			{
+				MyMessageHelperEx.ShowServiceError(this, e.Error);
+			}
+			else
+			{
+				if (ctlOperations.CurrFormState == FormStates.New)
+				{
+					// ToList takes a snapshot before _CertificateData is changed. New rows with
+					// NSTOCK of zero or less are not added to the local list.
+					foreach (var i in gd.GetRowStates<CertificateSC>(RowState.New).Where(l => l.NSTOCK > 0).ToList())
+					{
+						i.CDRFNUMBER = DematData.CDRFNUMBER;
+						_CertificateData.Add(i);
+					}
+					DematData.cstatusflag = "U";
+				}
+				if (ctlOperations.CurrFormState == FormStates.Edit)
+				{
+					foreach (var x in gd.GetRowStates<CertificateSC>(RowState.Modified))
+					{
+						bool b = _CertificateData.Remove(x);
+						bool y = DgvCertDetailsData.Remove(x);
+					}
+					foreach (var i in gd.GetRowStates<CertificateSC>(RowState.New).Where(l => l.NSTOCK > 0).ToList())
+					{
+						i.CDRFNUMBER = DematData.CDRFNUMBER;
+						_CertificateData.Add(i);
+					}
+				}
+				else if (ctlOperations.CurrFormState == FormStates.Delete)
+				{
+					// Only rows in the Deleted state are removed from the local certificate list.
+					foreach (var d in gd.GetRowStates<CertificateSC>(true).Where(k => k.Value == RowState.Deleted).ToDictionary(k => k.Key, k => k.Value))
+					{
+						bool b = _CertificateData.Remove(d.Key);
+					}
+				}
+				if (ctlOperations.CurrFormState != FormStates.View)
+				{
+					SetButtonStates(true);
+					SetButtonStates(false);
+					ListContainer objContainer = null;
+					objContainer = Decompressor.DeSerialize<ListContainer>(e.Result);
+					ShowSavedSuccessfully(objContainer.GetSourceOfType<string>(), () => SetFocus(txtDRFNo));
+					SetButtonStates(false);
+				}
+			}
+			// IsLoading is cleared on both the error and the success path.
+			IsLoading = false;
+		}
+		private void Transaction_CheckDRFNoCompleted(object sender, CheckDRFNoCompletedEventArgs e)
+		{
+			if (e.Error != null)
+			{
+				MyMessageHelperEx.ShowServiceError(this, e.Error);
+			}
+			else
+			{
+				if (e.Result == true)
+				{
+					bool Check = txtDRFNo.DoValidate();
+				}
+			}
+		}
+		private void Transaction_CheckPanStatusCompleted(object sender, CheckPanStatusCompletedEventArgs e)
+		{
+			if (e.Error != null)
+			{
+				MyMessageHelperEx.ShowServiceError(this, e.Error);
+			}
+			else
+			{
+				// "1" means the tax-ID status is accepted. Any other result text is shown to the
+				// user as is.
+				if (e.Result != "1")
+				{
+					ShowInformation(e.Result);
+				}
+			}
+		}
+		#region Helpers Events
+		private void Helpers_GetClientListCompleted(object sender, GetClientListCompletedEventArgs e)
+		{
+			_HelpersSrvClient.GetClientListCompleted -= Helpers_GetClientListCompleted;
+			if (e.Error != null)
+			{
+				MyMessageHelperEx.ShowServiceError(this, e.Error);
+			}
+			else
+			{
+				// False means a search, which opens the picker. True means a direct lookup. The
+				// cast throws if UserState is not a bool.
+				if ((bool)e.UserState == false)
+				{
+					_Clients = Decompressor.DeSerialize<List<ClientDetailsSC>>(e.Result);
+					if (_Clients == null)
+					{
+						ShowInformation("No Client Could Be Found...");
+					}
+					else
+					{
+						SearchPanel.Initialize(_Clients, "LONG_NAME");
+						SearchPanel.ShowSearchPanel();
+					}
+				}
+				else
+				{
+					var x = Decompressor.DeSerialize<List<ClientDetailsSC>>(e.Result);
+					if (x != null && x.HasRows())
+					{
+						// Several matches open a picker and a single match is selected directly.
+						// An empty result does nothing.
+						if (x.Count > 1)
+						{
+							ShowClientSearch(x, "LONG_NAME");
+						}
+						else
+						{
+							ClientSelected(x[0]);
+						}
+					}
+				}
+			}
+			IsLoading = false;
+		}
+		private void Helpers_GetAllISINDetailsCompleted(object sender, GetISINDetailsCompletedEventArgs e)
+		{
+			_HelpersSrvClient.GetAllISINDetailsCompleted -= Helpers_GetAllISINDetailsCompleted;
+			if (e.Error != null)
+			{
+				MyMessageHelperEx.ShowServiceError(this, e.Error);
+			}
+			else
+			{
+				if ((bool)e.UserState == false)
+				{
+					_ISIN = Decompressor.DeSerialize<List<ISINDetailsSC>>(e.Result);
+					if (_ISIN == null)
+					{
+						grbISINDetails.Header = "[Available Balance Details]";
+						ShowInformation("No ISIN Could Be Found...");
+					}
+					else
+					{
+						SearchPanel.Initialize(_ISIN, "CISIN");
+						SearchPanel.ShowSearchPanel();
+					}
+				}
+				else
+				{
+					var x = Decompressor.DeSerialize<List<ISINDetailsSC>>(e.Result);
+					if (x == null || !x.HasRows())
+					{
+						bool Check = txtCISIN.DoValidate();
+					}
+					else
+					{
+
+						ISINSelected(x[0]);
+						grbISINDetails.Header = "[Isin Details - " + x[0].CISINNAME;
+						// The ISIN is selected and the header set before the ban check, so the
+						// header keeps the banned ISIN's name after the selection is cleared.
+						if (x[0].CISBANNED == "1")
+						{
+							ShowInformation(x[0].CISIN + " ISIN Has Been Banned! You Cannot Make Any Transactions On It");
+							ISINSelected(null);
+							txtCISIN.Text = "";
+						}
+						if (x[0].CISBANNED == "5")
+						{
+							// The Closed handler is attached before the dialog is shown so that
+							// closing it runs the lock-in step.
+							MyMessageHelper.Closed += new EventHandler(DialogueBox_ClosedLockIn);
+							MyMessageBox msg = MyMessageHelper.ShowConfirmation("Isin has Lock In Please Select Lock In Details");
+						}
+					}
+				}
+			}
+			IsLoading = false;
+		}
+		private void Helpers_GetLockInDetailsCompleted(object sender, GetLockInDetailsCompletedEventArgs e)
+		{
+			_HelpersSrvClient.GetLockInDetailsCompleted -= Helpers_GetLockInDetailsCompleted;
+			if (e.Error != null)
+			{
+				MyMessageHelperEx.ShowServiceError(this, e.Error);
+			}
+			else
+			{
+				if ((bool)e.UserState == false)
+				{
+					_LockIn = Decompressor.DeSerialize<ComboBoxSource>(e.Result);
+					if (_LockIn == null)
+					{
+						ShowInformation("No Lock In Could Be Found...");
+					}
+					else
+					{
+						SearchPanel.Initialize(_LockIn, "LOCKIN_PERIOD");
+						SearchPanel.SetColumnNames("COMPANYLOCK_PERIOD", "NUMBER OF YEARS");
+						SearchPanel.SetColumnWidth(200, 100);
+						SearchPanel.ShowSearchPanel();
+					}
+				}
+				else
+				{
+					var x = Decompressor.DeSerialize<ComboBoxSource>(e.Result);
+					if (x != null)
+					{
+						if (!x.HasRows())
+						{
+							bool Check = txtLockInNo.DoValidate();
+						}
+						else
+						{
+							// The first "LEGAL" entry supplies the remarks. With no such entry,
+							// the lock-in field is validated instead.
+							if (x.Any(i => i.DisplayValue == "LEGAL"))
+							{
+								DematData.CLOCKINREMARKS = x.Where(i => i.DisplayValue == "LEGAL").FirstOrDefault().DisplayMember;
+							}
+							else
+							{
+								bool Check = txtLockInNo.DoValidate();
+							}
+						}
+					}
+				}
+			}
+			IsLoading = false;
+		}
+		#endregion
+	}
+}

@@ -1,0 +1,284 @@
+namespace BelmeRa.Transactions
+{
+    using System;
+    using System.Windows;
+    using System.Windows.Controls;
+    using AppControls;
+    using DevExpress.Xpf.LayoutControl;
+    using BelmeRa.Common;
+    using BelmeRa.Model;
+    using BelmeRa.Model.Transactions;
+    using BelmeRa.TransactionsRef;
+    using DevExpress.Xpf.Editors;
+    using DevExpress.Xpf.Grid;
+    using BelmeRa.BLL.VerificationRef;
+    
+    /// <summary>
+    /// Defines the <see cref="Demat" />
+    /// </summary>
+    public partial class Demat : BaseControl, IBaseControl
+    {
+        /// <summary>
+        /// The Helpers_GetCourierDetailsCompleted
+        /// </summary>
+        /// <param name="sender">The sender<see cref="object"/></param>
+        /// <param name="e">The e<see cref="HelpersRef.GetCourierDetailsCompletedEventArgs"/></param>
+        private void Helpers_GetCourierDetailsCompleted(object sender, HelpersRef.GetCourierDetailsCompletedEventArgs e)
+        {
+            // Detached first so this handler runs once per response; each later courier lookup has
+            // to attach it again before calling the service.
+            c972b9f9ffcb303e3f9b93829f59da46f.GetCourierDetailsCompleted -= new System.EventHandler<HelpersRef.GetCourierDetailsCompletedEventArgs>(this.Helpers_GetCourierDetailsCompleted);
+
+            if (e.Error != null)
+            {
+                MyMessageHelperEx.ShowServiceError(this, e.Error);
+            }
+            else
+            {
+                // UserState must be the boxed bool passed with the request; null or any other type
+                // makes this cast throw. False takes the search-button path, true the typed-text
+                // path.
+                if (!(bool)e.UserState) //Clicked on button
+                {
+                    // The full courier list is kept in _Courier and fed to the search panel. Only
+                    // a null result counts as no records; a non-null source goes to the panel
+                    // whatever its row count.
+                    _Courier = e.Result.DeSerialize<ComboBoxSource>();
+
+                    if (_Courier == null)
+                    {
+                        ShowInformation("No records found");
+                    }
+                    else
+                    {
+                        SearchPanel.Initialize(_Courier, "Courier Details");
+                        SearchPanel.SetColumnWidth(200, 100);
+                        SearchPanel.SetColumnNames("Value", "Description");
+                        SearchPanel.ShowSearchPanel();
+                    }
+                }
+                else //Clicked on textbox.
+                {                
+                    var MatchingCourier = e.Result.DeSerialize<ComboBoxSource>();
+                    // A null result and an empty one are handled alike here. The courier field is
+                    // validated again so that its own Validate handler reports the typed value.
+                    if (MatchingCourier == null || !MatchingCourier.HasRows())
+                    {
+                        bool Status = cf31ef206607ae305e54dd57944a20364.DoValidate();
+                    }
+                    else
+                    {
+                        // When several couriers match the typed text, only the first row is mapped
+                        // to the controls.
+                        MapCourierFromResultToControls(MatchingCourier[0]);
+                    }
+                }                          
+            }
+
+            // Cleared after both the error and the success paths, so the screen leaves the loading
+            // state even when the service call fails.
+            IsLoading = false;
+        }
+
+        /// <summary>
+        /// The GetBackStageControl
+        /// </summary>
+        /// <returns>The <see cref="MyBackStage"/></returns>
+        public MyBackStage GetBackStageControl()
+        {
+            // This screen supplies no backstage, so callers always get null here.
+            return null;
+        }
+
+        /// <summary>
+        /// The GetExcelParameters
+        /// </summary>
+        /// <returns>The <see cref="object"/></returns>
+        public object GetExcelParameters()
+        {
+            // Reads the firm number from DematData, so this must be called before Dispose sets
+            // DematData to null.
+            return new BelmeRa.Model.ExcelOptionSC
+            (Model.WindowType.NeunAdditionalDematRequest, DematData.NFIRMNUMBER);
+        }
+
+        /// <summary>
+        /// The Dispose
+        /// </summary>
+        public void Dispose()
+        {
+            // Pending service calls are aborted and their completion handlers detached before the
+            // screen's state is cleared, so a late response does not reach a disposed screen.
+            if (cd7c77f477042b040d2c7fa6619406b95 != null)
+            {
+                cd7c77f477042b040d2c7fa6619406b95.Abort();
+                cd7c77f477042b040d2c7fa6619406b95.GetDematCompleted -= new System.EventHandler<BelmeRa.TransactionsRef.GetDematCompletedEventArgs>(this.Transaction_GetDematCompleted);
+                cd7c77f477042b040d2c7fa6619406b95.SaveDematCompleted -= new System.EventHandler<BelmeRa.TransactionsRef.SaveDematCompletedEventArgs>(this.Transaction_SaveDematCompleted);
+                cd7c77f477042b040d2c7fa6619406b95.CheckDRFNoCompleted -= new System.EventHandler<BelmeRa.TransactionsRef.CheckDRFNoCompletedEventArgs>(this.Transaction_CheckDRFNoCompleted);
+                cd7c77f477042b040d2c7fa6619406b95.CheckPanStatusCompleted -= new System.EventHandler<BelmeRa.TransactionsRef.CheckPanStatusCompletedEventArgs>(this.Transaction_CheckPanStatusCompleted);
+                cd7c77f477042b040d2c7fa6619406b95 = null;
+            }
+
+            if (c972b9f9ffcb303e3f9b93829f59da46f != null)
+            {
+                c972b9f9ffcb303e3f9b93829f59da46f.Abort();
+                c972b9f9ffcb303e3f9b93829f59da46f.GetLockInDetailsCompleted -= new System.EventHandler<BelmeRa.HelpersRef.GetLockInDetailsCompletedEventArgs>(this.Helpers_GetLockInDetailsCompleted);
+                c972b9f9ffcb303e3f9b93829f59da46f.GetClientListCompleted -= new System.EventHandler<BelmeRa.HelpersRef.GetClientListCompletedEventArgs>(this.Helpers_GetClientListCompleted);
+                c972b9f9ffcb303e3f9b93829f59da46f.GetAllISINDetailsCompleted -= new System.EventHandler<BelmeRa.HelpersRef.GetISINDetailsCompletedEventArgs>(this.Helpers_GetAllISINDetailsCompleted);
+                c972b9f9ffcb303e3f9b93829f59da46f.GetCourierDetailsCompleted -= new System.EventHandler<HelpersRef.GetCourierDetailsCompletedEventArgs>(this.Helpers_GetCourierDetailsCompleted);
+                c972b9f9ffcb303e3f9b93829f59da46f = null;
+            }
+
+            // These lines dereference the controls, so they must run before the fields below are
+            // set to null; a second Dispose would reach them with those fields already null.
+            this.cf21c99010bee78e880cd982e35b454b0.EditValueChanged -= new DevExpress.Xpf.Editors.EditValueChangedEventHandler(this.ChkRescFields_EditValueChanged);
+            this.c8f76d53ff4f05ac8f7a891fb60b5f927.InvalidRowException -= new DevExpress.Xpf.Grid.InvalidRowExceptionEventHandler(this.DgvCertDetailsView_InvalidRowException);
+            this.c8f76d53ff4f05ac8f7a891fb60b5f927.CellValueChanged -= new DevExpress.Xpf.Grid.CellValueChangedEventHandler(this.DgvCertDetailsView_CellValueChanged);
+            this.c8f76d53ff4f05ac8f7a891fb60b5f927.ValidateRow -= new DevExpress.Xpf.Grid.GridRowValidationEventHandler(this.DgvCertDetailsView_ValidateRow);
+            this.c0d529bd9e7a981be85241636340c131a.Validate -= new DevExpress.Xpf.Editors.Validation.ValidateEventHandler(this.DtpSetUpDate_Validate);
+            this.c8f76d53ff4f05ac8f7a891fb60b5f927.GridRowStateChanged -= new MyTableView.GridRowStateChangedHandler(this.DgvCertDetailsView_GridRowStateChanged);
+            this.ce4203109437074ac0905ef303281f6cb.SearchClicked -= new System.EventHandler<SimpleSearchEditArgs>(this.TxtISINCode_SearchClicked);
+            this.ce4203109437074ac0905ef303281f6cb.Validate -= new DevExpress.Xpf.Editors.Validation.ValidateEventHandler(this.TxtISINCode_Validate);
+            this.cf1a6695085652a0b9486842f11acf3d9.Validate -= new DevExpress.Xpf.Editors.Validation.ValidateEventHandler(this.TxtDRFNo_Validate);
+
+            this.cf31ef206607ae305e54dd57944a20364.Validate -= new DevExpress.Xpf.Editors.Validation.ValidateEventHandler(this.TxtCourier_Validate);
+            this.cf31ef206607ae305e54dd57944a20364.SearchClicked -= new System.EventHandler<SimpleSearchEditArgs>(this.TxtCourier_SearchClicked);
+
+            this.c10f30c657a2a908ee355cef2d2821f6d.EditValueChanged -= new DevExpress.Xpf.Editors.EditValueChangedEventHandler(this.TxtSecondHolderName_EditValueChanged);
+            this.c14af0e9840921a2029a507a748eafd1b.EditValueChanged -= new DevExpress.Xpf.Editors.EditValueChangedEventHandler(this.TxtThirdHolderName_EditValueChanged);
+            this.cae18f7b0e0a73674cfd57ff7c86e9b77.Validate -= new DevExpress.Xpf.Editors.Validation.ValidateEventHandler(this.TxtLockinCode_Validate);
+            this.cae18f7b0e0a73674cfd57ff7c86e9b77.SearchClicked -= new System.EventHandler<SimpleSearchEditArgs>(this.TxtLockinCode_SearchClicked);
+            this.cf44aac63daf544677f70b6c7269363f9.CheckChanged -= new System.Action<MyLine, bool>(this.HasClosingDetails_LayoutItemsCheckValueChanged);
+            this.c183c87a0254564c4c293cd9334351d25.CheckChanged -= new System.Action<MyLine, bool>(this.HasRejectionDetails_LayoutItemsCheckValueChanged);
+            this.c8c763a7e9d629bf5d43d4f88dcf44b90.SelectedIndexChanged -= new System.Windows.RoutedEventHandler(this.cboDP_SelectedIndexChanged);
+
+            // GetExcelParameters reads DematData, so it cannot be used after this point.
+            DgvCertDetailsData = null;
+            DematData = null;
+            this.c8f76d53ff4f05ac8f7a891fb60b5f927 = null;
+            // ItemsSource is cleared before the reference is dropped, so the control lets go of
+            // its bound collection.
+            this.c4790a873740a639b34366c5c08b3ac33.ItemsSource = null;
+            this.c4790a873740a639b34366c5c08b3ac33 = null;
+            this.c8c763a7e9d629bf5d43d4f88dcf44b90.ItemsSource = null;
+            this.c8c763a7e9d629bf5d43d4f88dcf44b90 = null;           
+
+            this.ca377e18dddb8416695f349567cb9c6ab.ItemsSource = null;
+            this.ca377e18dddb8416695f349567cb9c6ab = null;
+            cdca29265ef6bbbbfca69ccd1a627a5b0 = null;
+            c3d0bc405bb7fd46f0a8cfa4beb419c23 = null;
+
+            cd6bbfff25715990bc025cc5d08faabda = null;
+            _Clients = null;
+            _ISIN = null;
+            _Courier = null;
+            _LockIn = null;
+            c0b3790dbc70f59f5abe6f7bbc194f46e = null;
+            ca601d96561b82cfc8b38fb6300be2666 = null;
+            cf21c99010bee78e880cd982e35b454b0 = null;
+            c032d5106e5623f5972bea76da3697af9 = null;
+            ccf62890aadb585dc2fbd986fa9c00f0b = null;
+            ce17962de2b0028dd26f9b72b6331769b = null;
+            cfd76d41d371ef9c6550f83c7fbd0558a = null;
+            cb78445fd1ab11cb7dcef7d9c09377b5b = null;
+            c0d529bd9e7a981be85241636340c131a = null;
+            c61f8ec524d9382202ecfecd4a606f958 = null;
+            ca14dde1717b45d14f403f3efd71a0039 = null;
+            c49e9f5f39bcf95fe2a6582bbf2348811 = null;
+            ce481499f3c394c0bf305e88a4c8539db = null;
+            ca0f439fd541e99f580b8ff22ef852069 = null;
+            ccf3e13a909ab88dbf341a8cb5ccdeae7 = null;
+            c5729268ca3b260e660234ee45121420f = null;
+            c52b3ad797df3fd6b9d3b541954223bea = null;
+            ca02adc3bbf2e00b4888c0961ce5bcfca = null;
+            c1423eb46524d5aa21fa715295721dbec = null;
+            c66b2e794fe6e2d358910ac54d2d245cb = null;
+            c3b71d74c500aa9a66815bcf49a9b26d4 = null;
+            c83d2a50d018ab149c41ff45b2d7a464d = null;
+            c3c4f866a583af17a4e40ebb133aff091 = null;
+            c669caa2ebe342eb6298f092bc777e34b = null;
+            c8b1884de97e5521a6ad0b3fc96183d4a = null;
+            cded7885fc58466735c779bbd809f5a99 = null;
+            c53886f829468127ed9d99b12462a15a3 = null;
+            cf44aac63daf544677f70b6c7269363f9 = null;
+            c183c87a0254564c4c293cd9334351d25 = null;
+            c0fe2be5da43b88a12981a2090aa8188d = null;
+            c64ad59a994b2cf8d76c5feca620edc80 = null;
+            c0e645106dc482605e5157bbdf3ede361 = null;
+            c9f531c8cd8e5203c044758d5dcb5297f = null;
+            cde30a8aa85779cbdc282ff789b4efce8 = null;
+            c5f56d62c8eac6f1c5ac2f78d360b1040 = null;
+            c6c2ccc6b47a0a28c021c9fefac49373f = null;
+            c2f613149401b2c20e6fad649597caa13 = null;
+            cc8ac145f16b83a451b26256f4b33c15a = null;
+            cde8948a00427064d2deaf70ca329b77a = null;
+            c2806c148835a02b4dd1cdf9e1f1b8a71 = null;
+            cf31ef206607ae305e54dd57944a20364 = null;
+            c1833bf90904c81f9a8ef80acff3cad7a = null;
+            cf1a6695085652a0b9486842f11acf3d9 = null;
+            c2cf6b7e246c2ffd99bdb1782ba43821b = null;
+            cc09b861215a633c5e29da36621167728 = null;
+            ce4203109437074ac0905ef303281f6cb = null;
+            cae18f7b0e0a73674cfd57ff7c86e9b77 = null;
+            c10f30c657a2a908ee355cef2d2821f6d = null;
+            c14af0e9840921a2029a507a748eafd1b = null;
+            c33960a182c021657af7fb0ca338bfd1d = null;
+            c886f8ca5411790bfb2043fe18ff16b34 = null;
+        }
+
+        /// <summary>
+        /// The GetTitle
+        /// </summary>
+        /// <returns>The <see cref="string"/></returns>
+        public string GetTitle()
+        {
+            return "Demat";
+        }
+
+        /// <summary>
+        /// The GetCRUDControl
+        /// </summary>
+        /// <returns>The <see cref="Operations"/></returns>
+        public Operations GetCRUDControl()
+        {
+            // Returns the same Operations instance whose delegates IntializeCRUD sets.
+            return this.c0b3790dbc70f59f5abe6f7bbc194f46e;
+        }
+
+        /// <summary>
+        /// The IntializeCRUD
+        /// </summary>
+        public void IntializeCRUD()
+        {
+            // Each toolbar action of the shared Operations control is routed to this screen's
+            // method. Until this runs, those actions have no delegate to call.
+            this.c0b3790dbc70f59f5abe6f7bbc194f46e.SaveFunc = new Func<bool>(Save_Method);
+            this.c0b3790dbc70f59f5abe6f7bbc194f46e.AddFunc = new Func<bool>(Add);
+            this.c0b3790dbc70f59f5abe6f7bbc194f46e.EditFunc = new Func<bool>(Edit);
+            this.c0b3790dbc70f59f5abe6f7bbc194f46e.DeleteFunc = new Func<bool>(Delete);
+            this.c0b3790dbc70f59f5abe6f7bbc194f46e.CancelFunc = new Func<bool>(Cancel);
+            this.c0b3790dbc70f59f5abe6f7bbc194f46e.ValidateFunc = new Func<bool>(ValidateFields);
+            this.c0b3790dbc70f59f5abe6f7bbc194f46e.SearchFunc = new Func<bool>(Search);
+        }
+
+        /// <summary>
+        /// Gets the DefaultFocusableControl
+        /// </summary>
+        public System.Windows.Controls.Control DefaultFocusableControl
+        {
+            get
+            {
+                // In multi-DP mode the control wired to cboDP_SelectedIndexChanged gets first
+                // focus; otherwise the other control does.
+                if (Company.IsMultiDP)
+                {
+                    return this.c8c763a7e9d629bf5d43d4f88dcf44b90;
+                }
+                else
+                {
+                    return this.c1833bf90904c81f9a8ef80acff3cad7a;
+                }                
+            }
+        }
+    }
+}

@@ -1,0 +1,353 @@
+using AppControls;
+using DevExpress.Charts.Native;
+using DevExpress.Data.ExpressionEditor;
+using DevExpress.XtraPrinting.Shape.Native;
+using BelmeRa.HelpersRef;
+using BelmeRa.Migration.Obsolete;
+using BelmeRa.Model;
+using BelmeRa.Model.Masters.Client;
+using BelmeRa.Model.Reports;
+using BelmeRa.Model.Transactions;
+using BelmeRa.TransactionsRef;
+using Newtonsoft.Json;
+using System;
+using System.IO.Compression;
+using System.Linq.Expressions;
+using System.Runtime.Remoting.Metadata.W3cXsd2001;
+using System.Security.Claims;
+using System.Windows;
+using System.Windows.Forms;
+using System.Windows.Media.Animation;
+using DataGrid = DevExpress.Xpf.Grid.GridControl;
+using RowSearchedArgs = AppControls.RowSearchedArgs;
+
+namespace BelmeRa.Transactions
+{
+    /// <summary>
+    /// Interaction logic for ExternalMarginPledge.xaml
+    /// </summary>
+    public partial class ExternalMarginPledge : BaseControl, IBaseControl
+    {
+        #region Searchpanel Event
+        /// <summary>
+        /// The event is called when user clicked row on search panel.
+        /// </summary>
+        /// <param name="sender"></param>  Object Sender
+        /// <param name="e"></param> Event Argument
+        private void SearchPanel_RowSearchedClicked(object sender, RowSearchedArgs e)
+        {
+            // Convert.ToString gives an empty string for a null identity, which matches no case.
+            switch (Convert.ToString(e.Identity))
+            {
+                case "NISIN":
+                    ISINDetailsSC iSIN = (ISINDetailsSC)e.GridSelectedItem;
+                    // The row being edited in the grid receives the chosen security's code, short
+                    // name, and paid-up value.
+                    ExternalMarginPledgeISINSC pledge = (ExternalMarginPledgeISINSC)c12f11dada6f697213c54e80e8d98479a.CurrentItem;
+                    pledge.CISINCODE = iSIN.CISIN;
+                    pledge.CISINSHORTNAME = iSIN.CISINNAME;
+                    // The rate starts as the security's paid-up value. Editing the value later
+                    // recomputes it.
+                    pledge.CLRATE = iSIN.NISINPAIDUPVAL;
+                    // After a security is picked, entry continues in the quantity cell.
+                    c26ce643c2a0b2bc816f6226bd7076724.ShowEditor("NPLEDGEQTY");
+                    bool check = CheckAlreadyAdded(pledge.CISINCODE);
+
+                    // The loading state is raised before the request. The row handle goes with it
+                    // so the result can be applied to the row it was asked for.
+                    base.IsLoading = true;
+                    cd7c77f477042b040d2c7fa6619406b95.CheckISINDetailsCompleted += new EventHandler<CheckISINDetailsCompletedEventArgs>(Transaction_CheckISINDetailsCompleted);
+                    cd7c77f477042b040d2c7fa6619406b95.CheckISINDetailsAsync(pledge.CISINCODE, c26ce643c2a0b2bc816f6226bd7076724.FocusedRowHandle);
+                    break;
+
+                case "NCEXCHANGEID":
+                    ExternalMarginPledgeISINSC pledge1 = (ExternalMarginPledgeISINSC)c12f11dada6f697213c54e80e8d98479a.CurrentItem;
+                    UCCCEXCH eXCH = (UCCCEXCH)e.GridSelectedItem;
+                    pledge1.CEXCHANGEDID = eXCH.CEXCHANGEID;
+                    // The pick chain runs exchange, then NCCID. Segment leads to CCMID, and CCMID
+                    // leads to CTMID, which ends the chain.
+                    c26ce643c2a0b2bc816f6226bd7076724.ShowEditor("NCCID");
+                    break;
+
+                case "NCCID":
+                    ExternalMarginPledgeISINSC pledge2 = (ExternalMarginPledgeISINSC)c12f11dada6f697213c54e80e8d98479a.CurrentItem;
+                    UCCCCCID nCCID = (UCCCCCID)e.GridSelectedItem;
+                    pledge2.NCCID = nCCID.nclearinghouseid;
+                    c26ce643c2a0b2bc816f6226bd7076724.ShowEditor("NCCID");
+                    break;
+
+                case "CSEGMENTCODE":
+                    ExternalMarginPledgeISINSC P2 = (ExternalMarginPledgeISINSC)c12f11dada6f697213c54e80e8d98479a.CurrentItem;
+                    UCCSEGMENT sEGMENT = (UCCSEGMENT)e.GridSelectedItem;
+                    P2.CSEGMENTCODE = sEGMENT.CSEGMENTCODE;
+                    c26ce643c2a0b2bc816f6226bd7076724.ShowEditor("CCMID");
+                    break;
+
+                case "CCMID":
+                    ExternalMarginPledgeISINSC p3 = (ExternalMarginPledgeISINSC)c12f11dada6f697213c54e80e8d98479a.CurrentItem;
+                    UCCCMID cCMID = (UCCCMID)e.GridSelectedItem;
+                    p3.CCMID = cCMID.CCMID;
+                    c26ce643c2a0b2bc816f6226bd7076724.ShowEditor("CTMID");
+                    break;
+
+                case "CTMID":
+                    ExternalMarginPledgeISINSC p4 = (ExternalMarginPledgeISINSC)c12f11dada6f697213c54e80e8d98479a.CurrentItem;
+                    UCCTMID cTMID = (UCCTMID)e.GridSelectedItem;
+                    p4.CTMID = cTMID.CTMID;
+                    break;
+
+                case "SearchPanel_BankSearch":
+                    ExternalMarginPledgeSC Bank = e.GridSelectedItem as ExternalMarginPledgeSC;
+
+                    long? NLEDGERSEQNO = Bank.NPLEDGESEQUENCENO;
+
+                    // Convert.ToInt64 turns a null sequence number into 0 rather than throwing.
+                    PledgeData.NPLEDGESEQUENCENO = System.Convert.ToInt64(NLEDGERSEQNO);
+                    // The serial number is stored before GetRecord so the record loaded in View
+                    // mode refers to this pledge.
+                    cc51dc6a1dbf1c74fef4c6aa404d64888 = Bank.NSERIALNO;
+                    GetRecord(Bank, "View", null);
+                    break;
+                case "SearchPanel_SetupClient":
+                    ClientDetailsSC od = (ClientDetailsSC)e.GridSelectedItem;
+                    _ClickMethod(od);
+                    break;
+                case "SearchPanel_ClientDP":
+                    ClientDetailsSC od1 = (ClientDetailsSC)e.GridSelectedItem;
+                    // A disabled beneficiary is refused, and the selection is not applied.
+                    if (od1.ClientStatus == false)
+                    {
+                        base.ShowInformation("Can't reference Disable Beneficiary");
+                        break;
+                    }
+                    _ClickMethodDp(od1);
+                    break;
+
+            }
+        }
+
+        #endregion
+        #region Event
+        /// <summary>
+        /// Checks the pledge validity date against the pledge date and, while typing, moves the
+        /// user into the securities grid.
+        /// </summary>
+        private void DtpExpiry_Validate(object sender, DevExpress.Xpf.Editors.ValidationEventArgs e)
+        {
+            DateTime? oDate = e.Value as DateTime?;
+
+            // An empty date is left valid here. No ordering check is made without a value.
+            if (oDate == null)
+            {
+                return;
+            }
+
+            if (string.IsNullOrWhiteSpace(Convert.ToString(e.Value)))
+            {
+                return;
+            }
+
+            // The date rule is enforced only while the form is in New or Edit state. In any other
+            // state the value passes unchecked.
+            if (c0b3790dbc70f59f5abe6f7bbc194f46e != null)
+            {
+                if (c0b3790dbc70f59f5abe6f7bbc194f46e.CurrFormState == FormStates.New || c0b3790dbc70f59f5abe6f7bbc194f46e.CurrFormState == FormStates.Edit)
+                {
+                    // Validity must be strictly after the pledge date, so a validity date on the
+                    // same day as the pledge is rejected.
+                    if (oDate <= PledgeData.DDATEOFPLEDGE)
+                    {
+                        e.IsValid = false;
+                        e.ErrorContent = "Pledge validity date should always be after pledge date";
+                    }
+                    else
+                        e.IsValid = true;
+                }
+            }
+
+            // On ValueChanging, focus moves to the first row, second visible column, and its
+            // editor opens so security entry can start.
+            if (e.UpdateSource == DevExpress.Xpf.Editors.Validation.Native.UpdateEditorSource.ValueChanging)
+            {
+                // Without loaded pledge data the focus move is skipped.
+                if (PledgeData != null)
+                {
+                    DateTime? mPLEDGEDATE = PledgeData.DPLEDGEEXPDATE;
+                }
+                else
+                    return;
+                if (e.Value == null)
+                    return;
+                if (e.Value.ToString() != "")
+                {
+                    c26ce643c2a0b2bc816f6226bd7076724.FocusedRowHandle = 0;
+                    c26ce643c2a0b2bc816f6226bd7076724.FocusedColumn = c26ce643c2a0b2bc816f6226bd7076724.VisibleColumns[1];
+                    c26ce643c2a0b2bc816f6226bd7076724.ShowEditor();
+                }
+            }
+        }
+
+        /// <summary>
+        /// Reacts to edits in the securities grid. Each column branch returns or ends after its own
+        /// work, so only one column's logic runs per change.
+        /// </summary>
+        private void DgvISINView_CellValueChanged(object sender, DevExpress.Xpf.Grid.CellValueChangedEventArgs e)
+        {
+            if (e.Column.FieldName == "CISINSHORTNAME")
+            {
+                if (!string.IsNullOrWhiteSpace(Convert.ToString(e.Value)))
+                {
+                    // The displayed text of the cell is checked and sent, not its raw value.
+                    string mValue = c12f11dada6f697213c54e80e8d98479a.GetCellDisplayText(e.RowHandle, e.Column);
+                    bool check = CheckAlreadyAdded(mValue);
+                    base.IsLoading = true;
+                    cd7c77f477042b040d2c7fa6619406b95.CheckISINDetailsCompleted += new EventHandler<CheckISINDetailsCompletedEventArgs>(Transaction_CheckISINDetailsCompleted);
+                    cd7c77f477042b040d2c7fa6619406b95.CheckISINDetailsAsync(mValue, e.RowHandle);
+                    return;
+                }
+            }
+            if (e.Column.FieldName == "NPLEDGEQTY")
+            {
+                if (!string.IsNullOrWhiteSpace(Convert.ToString(e.Value)))
+                {
+                    ExternalMarginPledgeISINSC ClrItem = e.Row as ExternalMarginPledgeISINSC;
+                    double settPrice = Convert.ToDouble(c12f11dada6f697213c54e80e8d98479a.GetCellValue(e.RowHandle, "CLRATE"));
+
+                    double pldSettPrice = Convert.ToDouble(e.Value);
+                    ChangePledgeValue(ClrItem, pldSettPrice);
+                    // The pledge value is rate times quantity. For example, a rate of 10 and a
+                    // quantity of 250 give 2500, which overwrites any value typed before.
+                    double amount = settPrice * pldSettPrice;
+                    ClrItem.NPLEDGEVALUE = amount;
+                    return;
+                }
+            }
+
+
+            if (e.Column.FieldName == "NPLEDGEVALUE")
+            {
+                if (!string.IsNullOrWhiteSpace(Convert.ToString(e.Value)))
+                {
+                    // The handler is detached while CLRATE is written back so that SetCellValue
+                    // does not run this handler again for the rate cell. It is attached again
+                    // right after.
+                    c26ce643c2a0b2bc816f6226bd7076724.CellValueChanged -= new DevExpress.Xpf.Grid.CellValueChangedEventHandler(DgvISINView_CellValueChanged);
+                    // The rate is derived back from value and quantity. For example, a value of
+                    // 5000 over a quantity of 100 gives a rate of 50.
+                    double pldSettPrice = Convert.ToDouble(e.Value) / Convert.ToDouble(c12f11dada6f697213c54e80e8d98479a.GetCellValue(e.RowHandle, "NPLEDGEQTY"));
+                    c12f11dada6f697213c54e80e8d98479a.SetCellValue(e.RowHandle, "CLRATE", pldSettPrice);
+                    c26ce643c2a0b2bc816f6226bd7076724.CellValueChanged += new DevExpress.Xpf.Grid.CellValueChangedEventHandler(DgvISINView_CellValueChanged);
+                    return;
+                }
+            }
+            if (e.Column.FieldName == "NCCID")
+            {
+                if (!string.IsNullOrWhiteSpace(Convert.ToString(e.Value)))
+                {
+                    ExternalMarginPledgeISINSC ClrItem = e.Row as ExternalMarginPledgeISINSC;
+                    // When a previous UCC lookup is held, its clearing, member, client, segment,
+                    // exchange, and identifier values overwrite the row's own.
+                    if (c213d4abfd37b0639b7415280d6a7aadb != null)
+                    {
+                        ClrItem.NCCID = c213d4abfd37b0639b7415280d6a7aadb.NCCID;
+                        ClrItem.CCMID = c213d4abfd37b0639b7415280d6a7aadb.CCMID;
+                        ClrItem.CTMID = c213d4abfd37b0639b7415280d6a7aadb.CTMID;
+                        ClrItem.CUCC = c213d4abfd37b0639b7415280d6a7aadb.CUCC;
+                        ClrItem.CSEGMENTCODE = c213d4abfd37b0639b7415280d6a7aadb.CSEGMENTCODE;
+                        ClrItem.CEXCHANGEDID = c213d4abfd37b0639b7415280d6a7aadb.CEXCHANGEDID;
+                        ClrItem.CIdentifier = c213d4abfd37b0639b7415280d6a7aadb.CIdentifier;
+                    }
+                    // The focused row's CCMID is sent in the CEXCHANGEDID field of the request.
+                    string oCCID = Convert.ToString(c12f11dada6f697213c54e80e8d98479a.GetCellValue(c26ce643c2a0b2bc816f6226bd7076724.FocusedRowHandle, "CCMID"));
+                    // Every UCC lookup reuses the same parameter field and completion handler.
+                    // CCALLFROM tells the handler which column asked.
+                    c7edb23403bdea02da8131fb31beda11d = new UCCPARAMSC
+                    {
+                        COPTION = "COVER_SEG2_EXCHANGE",
+                        CCHKDATA = ((object)e.Value).ToString(),
+                        CCALLFROM = "NCCID",
+                        CEXCHANGEDID = oCCID
+
+                    };
+                    c972b9f9ffcb303e3f9b93829f59da46f.GetUCCListCompleted += new EventHandler<GetUCCListCompletedEventArgs>(_HelpersSrvClient_GetUCCListCompleted);
+                    c972b9f9ffcb303e3f9b93829f59da46f.GetUCCListAsync(Company.Current.NFIRMNUMBER, c7edb23403bdea02da8131fb31beda11d, null);
+
+                }
+            }
+            if (e.Column.FieldName == "CCMID")
+            {
+                if (!string.IsNullOrWhiteSpace(Convert.ToString(e.Value)))
+                {
+                    string nCCID = c12f11dada6f697213c54e80e8d98479a.GetCellDisplayText(e.RowHandle, e.Column);
+                    // Both the old and new CCMID are passed so the lookup can compare them.
+                    c7edb23403bdea02da8131fb31beda11d = new UCCPARAMSC
+                    {
+                        COPTION = "COVER_SEG2_PROCLIID_CM",
+                        CCHKDATA = nCCID,
+                        CCALLFROM = "CCMID",
+                        COLDVALUE = Convert.ToString(e.OldValue),
+                        CNEWVALUE = ((object)e.Value).ToString(),
+
+                    };
+                    c972b9f9ffcb303e3f9b93829f59da46f.GetUCCListCompleted += new EventHandler<GetUCCListCompletedEventArgs>(_HelpersSrvClient_GetUCCListCompleted);
+                    c972b9f9ffcb303e3f9b93829f59da46f.GetUCCListAsync(Company.Current.NFIRMNUMBER, c7edb23403bdea02da8131fb31beda11d, null);
+                }
+            }
+            if (e.Column.FieldName == "CUCC")
+            {
+                if (!string.IsNullOrWhiteSpace(Convert.ToString(e.Value)))
+                {
+                    c7edb23403bdea02da8131fb31beda11d = new UCCPARAMSC
+                    {
+                        COPTION = "COVER_SEG2_UCC",
+                        CCHKDATA = ((object)e.Value).ToString(),
+                        CCALLFROM = "CUCC",
+
+                    };
+                    c972b9f9ffcb303e3f9b93829f59da46f.GetUCCListCompleted += new EventHandler<GetUCCListCompletedEventArgs>(_HelpersSrvClient_GetUCCListCompleted);
+                    c972b9f9ffcb303e3f9b93829f59da46f.GetUCCListAsync(Company.Current.NFIRMNUMBER, c7edb23403bdea02da8131fb31beda11d, null);
+                }
+            }
+
+
+            if (e.Column.FieldName == "CSEGMENTCODE")
+            {
+                if (!string.IsNullOrWhiteSpace(Convert.ToString(e.Value)))
+                {
+                    c7edb23403bdea02da8131fb31beda11d = new UCCPARAMSC
+                    {
+                        COPTION = "COVER_SEG2_SEGMENT",
+                        CCHKDATA = ((object)e.Value).ToString(),
+                        CCALLFROM = "CSEGMENTCODE",
+
+                    };
+                    c972b9f9ffcb303e3f9b93829f59da46f.GetUCCListCompleted += new EventHandler<GetUCCListCompletedEventArgs>(_HelpersSrvClient_GetUCCListCompleted);
+                    c972b9f9ffcb303e3f9b93829f59da46f.GetUCCListAsync(Company.Current.NFIRMNUMBER, c7edb23403bdea02da8131fb31beda11d, null);
+                }
+            }
+        }
+
+        #endregion
+        #region Method
+        /// <summary>
+        /// Refreshes CCMID reference detail for the current row. Both branches pass the same list.
+        /// </summary>
+        private void RefreshCCMIDRefDetail()
+        {
+            var CurrentItem = c12f11dada6f697213c54e80e8d98479a.CurrentItem;
+            if (!string.IsNullOrWhiteSpace(cef8c595bf6edccef987e8fef3d892f88))
+            {
+                var aCurrentCCMIDList = mCurrentCCMIDSC;
+                GetRefDetail(aCurrentCCMIDList, "CCMID");
+            }
+            else
+            {
+                GetRefDetail(mCurrentCCMIDSC, "CCMID");
+            }
+        }
+        private void GetRefDetail(object aCurrentCCMIDList, string v)
+        {
+        }
+        #endregion
+    }
+}

@@ -1,0 +1,171 @@
+using BelmeRa.DataControls;
+using BelmeRa.Model;
+using BelmeRa.Model.Common;
+using BelmeRa.Model.Enums;
+using BelmeRa.Model.Transactions;
+using System.Windows;
+using System.Windows.Controls;
+using AppControls;
+using BelmeRa.HelpersRef;
+using BelmeRa.TransactionsRef;
+
+namespace BelmeRa.Transactions
+{
+    public partial class ExternalMarginPledge : BaseControl, IBaseControl
+    {
+        #region Global Declarations
+        WindowType wType = WindowType.Transaction;
+        TransactionsSrvClient Transaction;
+        HelpersSrvClient Helpers;
+        #endregion
+
+        public BelmeRa.Model.Transactions.ExternalMarginPledgeDetailsSC PledgeData { get; set; }
+        #region De-initializing the WCF Services
+        /// <summary>
+        /// Both service clients are aborted before their Completed handlers are detached, so no
+        /// pending call can raise a callback into a screen that is being torn down.
+        /// </summary>
+        public void Dispose()
+        {
+            if (Transaction != null)
+            {
+                Transaction.Abort();
+                Transaction.ExternalMPGetPledgeeNameCompleted -= _TransactionsSrvClient_ExternalMPGetPledgeeNameCompleted;
+                Transaction.ExternalMPGetBONameCompleted -= Transaction_ExternalMPGetBONameCompleted;
+                Transaction.GetExternalMarginPledgeDetailsCompleted -= Transaction_GetExternalMarginPledgeDetailsCompleted;
+                Transaction.SaveExternalMarginPledgeDetailsCompleted -= Transaction_SaveExternalMarginPledgeDetailsCompleted;
+                Transaction.CheckISINDetailsCompleted -= Transaction_CheckISINDetailsCompleted;
+                Transaction.GetHoldingDetailsCompleted -= Transaction_GetHoldingDetailsCompleted;
+                Transaction.CheckPRFNoForExternalMarginCompleted -= Transaction_CheckPRFNoForExternalMarginCompleted;
+                Transaction = null;
+            }
+
+            if (Helpers != null)
+            {
+                Helpers.Abort();
+                Helpers.GetClientListForExternalMPCompleted -= _HelpersSrvClient_GetClientListForExternalMPCompleted;
+                Helpers.GetUCCListCompleted -= _HelpersSrvClient_GetUCCListCompleted;
+                Helpers.GetClientListCompleted -= Helpers_GetClientListCompleted;
+                Helpers.GetISINDetailsCompleted -= Helpers_GetISINDetailsCompleted;
+                Helpers.GetValidDateCompleted -= _HelpersSrvClient_GetValidDateCompleted;
+                Helpers = null;
+            }
+
+            // Control events are detached here, before the fields are nulled below; in the other
+            // order these lines would throw NullReferenceException.
+            c6e4af83420e9544828e4335974ec6eea.RowDoubleClick -= this.DgvHoldingView_RowDoubleClick;
+            c26ce643c2a0b2bc816f6226bd7076724.PreviewKeyPressed -= DgvISINView_PreviewKeyPressed;
+            c26ce643c2a0b2bc816f6226bd7076724.CellValueChanged -= DgvISINView_CellValueChanged;
+            c26ce643c2a0b2bc816f6226bd7076724.GridRowStateChanged -= DgvISINView_GridRowStateChanged;
+            c26ce643c2a0b2bc816f6226bd7076724.ValidateRow -= DgvISINView_ValidateRow;
+            cea3ba90965f82cba2b1f48af27d5e0ee.SelectedIndexChanged -= CboType_SelectedIndexChanged;
+            cda578da24215b6e1504b2bea33672742.Validate -= DtpEffective_Validate;
+            c16f15abfd4d10653585a0d5e7456c2c8.Validate -= DtpExpiry_Validate;
+            ce5f3bc5ac4790ca946a3f076848709c9.Validate -= DtpSetup_Validate;
+            cf753925e6b48448e5c4f9166c2150f23.Checked -= OptLockIn_Checked;
+            c00b21807c0e6094fb8040d82dc9231c1.Checked -= OptFree_Checked;
+            SearchPanel.RowSearchedClicked -= SearchPanel_RowSearchedClicked;
+            cdf96241b98a716517ccdcd16e4a3faf8.Validate -= TxtPledgeeBOID_Validate;
+            c880f652c7190b9b1ee0c3a81fd998eb4.Validate -= TxtPledgerBOID_Validate;
+            c880f652c7190b9b1ee0c3a81fd998eb4.SearchClicked -= TxtPledgerBOID_SearchClicked;
+            c8520f3c8ea2430d79d99cffc1402296f.Validate -= TxtPRFNo_Validate;
+
+            // ItemsSource is cleared before each reference is dropped so the bound lists are
+            // released along with the control.
+            c8c763a7e9d629bf5d43d4f88dcf44b90.ItemsSource = null;
+            c8c763a7e9d629bf5d43d4f88dcf44b90 = null;
+            cea3ba90965f82cba2b1f48af27d5e0ee.ItemsSource = null;
+            cea3ba90965f82cba2b1f48af27d5e0ee = null;
+            ce2b665e70db71510f80ae552125b3dfd.ItemsSource = null;
+            ce2b665e70db71510f80ae552125b3dfd = null;
+            c12f11dada6f697213c54e80e8d98479a.ItemsSource = null;
+            c26ce643c2a0b2bc816f6226bd7076724 = null;
+            c12f11dada6f697213c54e80e8d98479a = null;
+            cb5ec02d86eaf44ea3df867f5ea9a3205.ItemsSource = null;
+            c6e4af83420e9544828e4335974ec6eea = null;
+            cb5ec02d86eaf44ea3df867f5ea9a3205 = null;
+            cc1ee9574a9c5499f7c2149aace23af3c = null;
+            cb6425db9454569c32ef6b2b273dee309 = null;
+            c19eb0b1dbfa9b3d37cbe5b8bdb7170e9 = null;
+            c784ac7d932b87a3389020f802f074fa4 = null;
+            cda541a43733e43c5ac9952d612e2846b = null;
+            c95c10f59745142e69569bb683fd188a4 = null;
+            cdf96241b98a716517ccdcd16e4a3faf8 = null;
+            c077b66d4c1b5249038d32a46b41cb946 = null;
+            c880f652c7190b9b1ee0c3a81fd998eb4 = null;
+            c8520f3c8ea2430d79d99cffc1402296f = null;
+            c4652e8992bbcd592477b0a533d4e2292 = null;
+            cc4d20056d537be96d26875a6ec2e4fa3 = null;
+        }
+        #endregion
+
+        #region Control Specific Methods
+        public string GetTitle()
+        {
+            // Besides returning the caption, this sets TitleHint and collapses two controls, so
+            // callers depend on it for those side effects too.
+            TitleHint = "EXTERNAL MARGIN/PLEDGE";
+            c911b01c5d8e13a6f1f917585ee959956.Visibility = c99238e175eb5179b5cfacb1ffdd69bbe.Visibility = Visibility.Collapsed;
+            return "EXTERNAL MARGIN/PLEDGE DETAILS";
+        }
+
+        public Operations GetCRUDControl()
+        {
+            return c0b3790dbc70f59f5abe6f7bbc194f46e;
+        }
+
+        public MyBackStage GetBackStageControl()
+        {
+            // This screen supplies no backstage control.
+            return null;
+        }
+
+        public void IntializeCRUD()
+        {
+            // The toolbar calls back into these methods, so each CRUD action on the screen runs
+            // through the delegates set here.
+            c0b3790dbc70f59f5abe6f7bbc194f46e.SaveFunc = this.SaveData;
+            c0b3790dbc70f59f5abe6f7bbc194f46e.AddFunc = this.AddData;
+            c0b3790dbc70f59f5abe6f7bbc194f46e.EditFunc = this.EditData;
+            c0b3790dbc70f59f5abe6f7bbc194f46e.DeleteFunc = this.DeleteData;
+            c0b3790dbc70f59f5abe6f7bbc194f46e.CancelFunc = this.CancelData;
+            c0b3790dbc70f59f5abe6f7bbc194f46e.ValidateFunc = this.ValidateData;
+            c0b3790dbc70f59f5abe6f7bbc194f46e.SearchFunc = this.SearchData;
+            c0b3790dbc70f59f5abe6f7bbc194f46e.ClearFunc = this.ClearData;
+        }
+
+        public System.Windows.Controls.Control DefaultFocusableControl
+        {
+            get
+            {
+                // In the Idle state, focus goes to the operations toolbar itself rather than to a
+                // field.
+                if (c0b3790dbc70f59f5abe6f7bbc194f46e.CurrFormState == FormStates.Idle)
+                    return this.c0b3790dbc70f59f5abe6f7bbc194f46e;
+                else if (Company.IsMultiDP)
+                {
+                    // Multi-DP companies start a search on c8c763a7e9d629bf5d43d4f88dcf44b90 and
+                    // skip the check below.
+                    if (c0b3790dbc70f59f5abe6f7bbc194f46e.CurrFormState == FormStates.Search)
+                        return c8c763a7e9d629bf5d43d4f88dcf44b90;
+                }
+                // Search and New both focus the box whose Validate runs TxtPRFNo_Validate; any
+                // other state, such as Edit, returns null.
+                if (c0b3790dbc70f59f5abe6f7bbc194f46e.CurrFormState == FormStates.Search)
+                    return c8520f3c8ea2430d79d99cffc1402296f;
+                else if (c0b3790dbc70f59f5abe6f7bbc194f46e.CurrFormState == FormStates.New)
+                    return c8520f3c8ea2430d79d99cffc1402296f;
+                else
+                    return null;
+            }
+        }
+
+        public object GetExcelParameters()
+        {
+            // PledgeData must be set before export, because a null PledgeData throws here; wType
+            // makes the export options use the Transaction window type.
+            return new ExcelOptionSC(wType, PledgeData.NFIRMNUMBER);
+        }
+        #endregion
+    }
+}

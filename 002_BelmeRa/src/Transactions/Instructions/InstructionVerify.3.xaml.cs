@@ -1,0 +1,206 @@
+#region Using
+using System.Windows;
+using System.Windows.Controls;
+using System.Collections.ObjectModel;
+using DevExpress.Xpf.Core;
+using DevExpress.Xpf.Grid;
+using AppControls;
+using BelmeRa.Model.Masters;
+using BelmeRa.Model.Transactions;
+using DevExpress.Xpf.Editors;
+using System.Linq;
+using System;
+#endregion
+
+namespace BelmeRa.Transactions.Instructions
+{
+    /// <summary>
+    /// Interaction logic for InstructionVerify.xaml
+    /// </summary>
+    public partial class InstructionVerify : BaseControl, IBaseControl
+    {
+        private void TxtFamily_Validate(object sender , ValidationEventArgs e)
+        {
+            // An empty or blank entry counts as valid, so the family filter can be left out.
+            if (string.IsNullOrWhiteSpace(Convert.ToString(e.Value)))
+            {
+                e.IsValid = true;
+                e.ErrorContent = null;
+                return;
+            }
+            // The code must match exactly, case included, and the first match is used if codes
+            // repeat.
+            FamilyMasterSC lstData = Data.Families.FirstOrDefault(P => P.CFAMILYCODE == Convert.ToString(e.Value));
+            if (lstData != null)
+            {
+                TxtFamilyName.Text = lstData.CFAMILYNAME;
+                e.IsValid = true;
+                e.ErrorContent = null;
+            }
+            else
+            {
+                // The stale name is cleared so it cannot stay next to a code that failed
+                // validation.
+                TxtFamilyName.Text = string.Empty;
+                e.IsValid = false;
+                e.ErrorContent = "***";
+            }
+        }
+        private void SearchPane_RowSearchedClicked(object sender, RowSearchedArgs e)
+        {
+            // Any identity other than branch or family is ignored.
+            switch (e.Identity)
+            {
+                case "BRC":
+                    // The cast through object lets any selected row type compile. A row that is
+                    // not a BranchMasterSC throws here.
+                    CurrInstructionVerifyParam.CBRANCHCODE = ((BranchMasterSC)(object)e.GridSelectedItem).CBRANCHCODE;
+                    TxtBranchName.Text = ((BranchMasterSC)(object)e.GridSelectedItem).CBRANCHNAME;
+
+                    // A new branch keeps the current family only if its code is still found in
+                    // Data.Families. Otherwise the family code and name are cleared, so the
+                    // parameters never hold a family with no name shown.
+                    FamilyMasterSC lstData = Data.Families.FirstOrDefault(P => P.CFAMILYCODE == CurrInstructionVerifyParam.CFAMILYCODE);
+                    if (lstData != null)
+                    {
+                        CurrInstructionVerifyParam.CFAMILYCODE = lstData.CFAMILYCODE;
+                        TxtFamilyName.Text = lstData.CFAMILYNAME;
+                    }
+                    else
+                    {
+                        CurrInstructionVerifyParam.CFAMILYCODE = string.Empty;
+                        TxtFamilyName.Text = string.Empty;
+                    }
+                    break;
+                case "FAM":
+                    CurrInstructionVerifyParam.CFAMILYCODE = ((FamilyMasterSC)(object)e.GridSelectedItem).CFAMILYCODE;
+                    TxtFamilyName.Text = ((FamilyMasterSC)(object)e.GridSelectedItem).CFAMILYNAME;
+                    break;
+            }
+        }
+
+        private void RadiobtnClicked(MyLine sender, bool IsChecked)
+        {
+            // Only the newly checked button acts. The unchecked event from the old button is
+            // ignored, so the list is rebuilt once per change.
+            if (IsChecked)
+            {
+                // The button's Tag must hold the name of an Instructions member, since it is
+                // turned straight into the enum.
+                CurrInstructionType = ((MyLine)sender).Tag.ToEnum<Instructions>();
+                // Starts from an empty list so rows loaded for the previous instruction type never
+                // show under the new type's columns while Get_Data runs.
+                CurrInstructionVerify = new ObservableCollection<InstructionVerifySC>();
+                switch (CurrInstructionType)
+                {
+                    case Instructions.BLOCK_MARK:
+                        #region BLOCK MARK
+                        EPIVRLayout.Visibility = Visibility.Collapsed;
+                        GdcInstructionVerify.Columns["TRANSACTIONTYPE"].Visible = true;
+                        GdcInstructionVerify.Columns["SLIPTRANSACTIONTYPE"].Visible = false;
+                        GdcInstructionVerify.Columns["DPTRANTYPE"].Visible = false;
+                        GdcInstructionVerify.Columns["CERTIFICATENO"].Visible = false;
+                        // This puts the transaction type column at visible position 11, where
+                        // TRANSFER puts DPTRANTYPE.
+                        GdcInstructionVerify.Columns["TRANSACTIONTYPE"].VisibleIndex = 11;
+                        GdcInstructionVerify.Columns["SEGMENT"].Visible = false;
+                        CLPPDPInstruction.Visibility = Visibility.Collapsed;
+                        GdcInstructionVerify.Columns["CLPPDPFLAG"].Visible = false;
+                        SEBIInstruction.Visibility = Visibility.Visible;
+                        GdcInstructionVerify.Columns["PHYSICALDEMATFLAG"].Visible = true;
+                        GdcInstructionVerify.Columns["TAKEOVERFLAG"].Visible = true;
+                        GdcInstructionVerify.Columns["CAPLEDGERFOLIO"].Visible = false;
+                        TransferPledgeInstructionlayout.Visibility = Visibility.Collapsed;
+                        PledgeCrationlayout.Visibility = Visibility.Collapsed;
+                        break;
+                    #endregion
+                    case Instructions.EPIVR:
+                        #region EPIVR
+                        EPIVRLayout.Visibility = Visibility.Collapsed;
+                        TransferPledgeInstructionlayout.Visibility = Visibility.Collapsed;
+                        GdcInstructionVerify.Columns["TRANSACTIONTYPE"].Visible = true;
+                        GdcInstructionVerify.Columns["SLIPTRANSACTIONTYPE"].Visible = false;
+                        GdcInstructionVerify.Columns["DPTRANTYPE"].Visible = false;
+                        GdcInstructionVerify.Columns["CERTIFICATENO"].Visible = false;
+                        GdcInstructionVerify.Columns["TRANSACTIONTYPE"].VisibleIndex = 11;
+                        GdcInstructionVerify.Columns["SEGMENT"].Visible = false;
+                        CLPPDPInstruction.Visibility = Visibility.Visible;
+                        GdcInstructionVerify.Columns["CLPPDPFLAG"].Visible = false;
+                        SEBIInstruction.Visibility = Visibility.Visible;
+                        GdcInstructionVerify.Columns["PHYSICALDEMATFLAG"].Visible = false;
+                        GdcInstructionVerify.Columns["TAKEOVERFLAG"].Visible = false;
+                        GdcInstructionVerify.Columns["CAPLEDGERFOLIO"].Visible = false;
+                        PledgeCrationlayout.Visibility = Visibility.Collapsed;
+                        stlDPID.Visibility = Visibility.Collapsed;
+                        stlDPID1.Visibility = Visibility.Collapsed;
+                        #endregion
+                        break;
+                    case Instructions.TRANSFER:
+                        #region TRANSFER
+                        EPIVRLayout.Visibility = Visibility.Visible;
+                        SEBIInstruction.Visibility = Visibility.Collapsed;
+                        TransferPledgeInstructionlayout.Visibility = Visibility.Collapsed;
+                        GdcInstructionVerify.Columns["TRANSACTIONTYPE"].Visible = false;
+                        GdcInstructionVerify.Columns["SLIPTRANSACTIONTYPE"].Visible = false;
+                        GdcInstructionVerify.Columns["DPTRANTYPE"].Visible = true;
+                        GdcInstructionVerify.Columns["CERTIFICATENO"].Visible = true;
+                        // The DP transaction type and certificate number are placed next to each
+                        // other at positions 11 and 12.
+                        GdcInstructionVerify.Columns["DPTRANTYPE"].VisibleIndex = 11;
+                        GdcInstructionVerify.Columns["CERTIFICATENO"].VisibleIndex = 12;
+                        GdcInstructionVerify.Columns["SLIPBATCHNO"].Visible = true;
+                        GdcInstructionVerify.Columns["SLIPNO"].Visible = true;
+                        GdcInstructionVerify.Columns["LISTKEY"].Visible = true;
+                        GdcInstructionVerify.Columns["ENTEREDBY"].Visible = true;
+                        GdcInstructionVerify.Columns["NOOFSHARES"].Visible = true;
+                        GdcInstructionVerify.Columns["DISPATCHMODE"].Visible = true;
+                        GdcInstructionVerify.Columns["RMKS"].Visible = true;
+                        GdcInstructionVerify.Columns["UNITS"].Visible = true;
+                        GdcInstructionVerify.Columns["CLPPDPFLAG"].Visible = true;
+                        GdcInstructionVerify.Columns["PHYSICALDEMATFLAG"].Visible = true;
+                        GdcInstructionVerify.Columns["TAKEOVERFLAG"].Visible = true;
+                        GdcInstructionVerify.Columns["CAPLEDGERFOLIO"].Visible = true;
+                        SetLedgerFolioCaptions();
+                        CLPPDPInstruction.Visibility = Visibility.Collapsed;
+                        PledgeCrationlayout.Visibility = Visibility.Visible;
+                        InvokeModuleLayout("TRANSFER");
+                        break;
+                    #endregion
+                    case Instructions.PLEDGE:
+                        #region PLEDGE
+                        EPIVRLayout.Visibility = Visibility.Visible;
+                        SEBIInstruction.Visibility = Visibility.Collapsed;
+                        TransferPledgeInstructionlayout.Visibility = Visibility.Visible;
+                        PledgeCrationlayout.Visibility = Visibility.Collapsed;
+                        GdcInstructionVerify.Columns["TRANSACTIONTYPE"].Visible = false;
+                        GdcInstructionVerify.Columns["SLIPTRANSACTIONTYPE"].Visible = true;
+                        GdcInstructionVerify.Columns["DPTRANTYPE"].Visible = false;
+                        GdcInstructionVerify.Columns["CERTIFICATENO"].Visible = false;
+                        // The slip transaction type is put one place earlier, at position 10.
+                        GdcInstructionVerify.Columns["SLIPTRANSACTIONTYPE"].VisibleIndex = 10;
+                        GdcInstructionVerify.Columns["SLIPBATCHNO"].Visible = true;
+                        GdcInstructionVerify.Columns["SLIPNO"].Visible = true;
+                        GdcInstructionVerify.Columns["LISTKEY"].Visible = true;
+                        GdcInstructionVerify.Columns["ENTEREDBY"].Visible = true;
+                        GdcInstructionVerify.Columns["NOOFSHARES"].Visible = true;
+                        GdcInstructionVerify.Columns["DISPATCHMODE"].Visible = true;
+                        GdcInstructionVerify.Columns["RMKS"].Visible = true;
+                        GdcInstructionVerify.Columns["UNITS"].Visible = true;
+                        GdcInstructionVerify.Columns["CLPPDPFLAG"].Visible = false;
+                        GdcInstructionVerify.Columns["PHYSICALDEMATFLAG"].Visible = true;
+                        GdcInstructionVerify.Columns["TAKEOVERFLAG"].Visible = true;
+                        GdcInstructionVerify.Columns["CAPLEDGERFOLIO"].Visible = false;
+                        InvokeModuleLayout("PLEDGE");
+                        SetLedgerFolioCaptions();
+                        CLPPDPInstruction.Visibility = Visibility.Collapsed;
+                        break;
+                        #endregion
+                }
+                // The panels and columns are set before loading, so the data arrives in the layout
+                // for the new type. Any type not listed here only clears the list and reloads it.
+                Get_Data();
+                FillGridProperties();
+            }
+        }
+    }
+}

@@ -1,0 +1,473 @@
+using System;
+using System.Linq;
+using System.Windows;
+using System.Windows.Markup;
+using BelmeRa.Model.Transactions;
+using BelmeRa.Model;
+using BelmeRa.Model.Masters.Client;
+using System.Windows.Controls;
+using AppControls;
+using System.Windows.Media.Media3D;
+using System.ServiceModel;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Linq;
+using DevExpress.XtraPrinting;
+using ReportRef = BelmeRa.TransactionsRef;
+using DevExpress.Xpf.Grid;
+using System.Data;
+using DevExpress.Xpf.Charts;
+using DevExpress.Xpf.Core;
+
+namespace BelmeRa.Transactions.Instructions
+{
+    /// <summary>
+    /// Interaction logic for Instructions.xaml
+    /// </summary>
+    public partial class Instructions : BaseControl, IBaseControl
+    {
+        /// <summary>
+        /// Grid controls change in ISINs
+        /// </summary>
+        private void DgvISINView_GridRowStateChanged(object sender, GridRowStateChangedArgs e)
+        {
+            if (e.RowState == RowState.New)
+            {
+                if (!e.HasErrors)
+                {
+                    //Set the Parent Class properties to each ISIN
+                    var newISIN = (InstructionISINSC)e.NewItem;
+                    // This copies the header values onto each new line. When the grid already has
+                    // a row, the block below overwrites CCMIDBOID, CCMIDNAME and the CCUSPA fields
+                    // with the first row's values. Those fields keep the header values only for
+                    // the first line.
+                    newISIN.CCOUNTEREXCHANGEID = GetMarketTypePrefix(CurrInstructions.CEXCHANGEID);
+                    newISIN.CSETTLEMENTYEAR = CurrInstructions.CSETTLEMENTYEAR;
+                    newISIN.NSETTLEMENTNUMBER = CurrInstructions.NSETTLEMENTNUMBER;
+                    newISIN.CCOUNTERMARKETTYPE = CurrInstructions.CMARKETCODE;
+                    newISIN.CCOUNTEREXCHANGEID = CurrInstructions.CEXCHANGEID;
+                    newISIN.CCMIDBOID = CurrInstructions.CCMIDBOID;
+                    newISIN.CCMIDNAME = CurrInstructions.CCMIDNAME;
+                    newISIN.CCUSPABOID = CurrInstructions.CCUSPABOID;
+                    newISIN.CCUSPADPID = CurrInstructions.CCUSPADPID;
+                    newISIN.CCUSPAFLAG = CurrInstructions.CCUSPAFLAG;
+
+
+                    //Set properties of the parent set on sibling ISIN
+                    if (c12f11dada6f697213c54e80e8d98479a.VisibleRowCount > 0)
+                    {
+                        // Row 0 is the first visible row. It acts as the template for every line
+                        // added after it, so clearing-member, DP, UCC and CCUSPA details follow
+                        // the first line, not the header.
+                        var oldISIN = (InstructionISINSC)c12f11dada6f697213c54e80e8d98479a.GetRow(0);
+                        newISIN.CCMIDBOID = oldISIN.CCMIDBOID;
+                        newISIN.CCMIDNAME = oldISIN.CCMIDNAME;
+                        newISIN.CNSDLDPID = oldISIN.CNSDLDPID;
+                        newISIN.CNSDLDPNAME = oldISIN.CNSDLDPNAME;
+                        newISIN.CNSDLCLIENTID = oldISIN.CNSDLCLIENTID;
+                        newISIN.CUCCEXCHANGEID = oldISIN.CUCCEXCHANGEID;
+                        newISIN.NCCID = oldISIN.NCCID;
+
+                        newISIN.CUCC = oldISIN.CUCC;
+                        newISIN.CSEGMENTCODE = oldISIN.CSEGMENTCODE;
+                        newISIN.CCMID = oldISIN.CCMID;
+                        newISIN.CTMID = oldISIN.CTMID;
+                        newISIN.CIdentifier = oldISIN.CIdentifier;                        
+
+                        newISIN.CCUSPABOID = oldISIN.CCUSPABOID;
+                        newISIN.CCUSPADPID = oldISIN.CCUSPADPID;
+                        newISIN.CCUSPAFLAG = oldISIN.CCUSPAFLAG;
+
+                        c63046b834d3a301f4ba41c2f756a15ad = string.Empty;
+
+                        if (Company.Parameters.CCARRYPMTDETAILSININST == null)
+                        {
+                            // A null parameter falls back to the short name of the first company
+                            // in Data.Companies. The value is stored back into Company.Parameters,
+                            // so later rows skip this lookup. If Companies is empty it stays null,
+                            // and payment details are not carried.
+                            Company.Parameters.CCARRYPMTDETAILSININST = Data.Companies.Select(i => i.CSHORTNAME).FirstOrDefault();
+                        }
+
+                        // Payment details are carried only for these reason codes. With NSDLPMT
+                        // the codes are 13560, 82903, 82910 and 82915. With CDSLPMT they are
+                        // 13560, 82903 and 83378. Code 82922 qualifies under either depository,
+                        // but only when the current company's NDPID is 25100 or 56600.
+                        if ((c14402de362c6cd00372018156f3e4090 == Model.Masters.Instructions.NSDLPMT && (CurrInstructions.CTRANSFERREASONCODE == "13560" || CurrInstructions.CTRANSFERREASONCODE == "82903" || CurrInstructions.CTRANSFERREASONCODE == "82910" || CurrInstructions.CTRANSFERREASONCODE == "82915")) || ((CurrInstructions.CTRANSFERREASONCODE == "82922" && (Company.Current.NDPID == 25100 || Company.Current.NDPID == 56600)) || (c14402de362c6cd00372018156f3e4090 == Model.Masters.Instructions.CDSLPMT && (CurrInstructions.CTRANSFERREASONCODE == "13560" || (CurrInstructions.CTRANSFERREASONCODE == "82903" || CurrInstructions.CTRANSFERREASONCODE == "83378")))))
+                        {
+                            // Even for a qualifying reason code, nothing is carried unless the
+                            // parameter matches DepositoryMethod.PMT by name.
+                            if (Company.Parameters.CCARRYPMTDETAILSININST == DepositoryMethod.PMT.ToString())
+                            {
+                                newISIN.CINSTPAYMENTTRANSFREE = oldISIN.CINSTPAYMENTTRANSFREE;
+                                newISIN.CINSTPAYMENTMODE = oldISIN.CINSTPAYMENTMODE;
+                                newISIN.DINSTPAYMENTDATE = oldISIN.DINSTPAYMENTDATE;
+                                newISIN.CINSTPAYMENTBANKNAME = oldISIN.CINSTPAYMENTBANKNAME;
+                                newISIN.CINSTPAYMENTCHEQUENUMBER = oldISIN.CINSTPAYMENTCHEQUENUMBER;
+                                newISIN.CINSTPAYMENTBANKAC = oldISIN.CINSTPAYMENTBANKAC;
+                                newISIN.CINSTPAYMENTBANKBRANCH = oldISIN.CINSTPAYMENTBANKBRANCH;
+                            }
+                        }
+                    }
+                }
+            }
+
+            // This runs for any row state. When a row is rejected, it clears the Metadata mark
+            // that the holdings double-click sets on the focused holding row.
+            if (e.HasErrors)
+            {
+                var bo = c9ea42c912697a9cca43f99d3f5ba33e5.GetFocusedRow() as InstructionBOHoldingSC;
+                if (bo != null)
+                {
+                    bo.Metadata = false;
+                }
+            }
+        }
+
+        /// <summary>
+        /// Grid editor hidden
+        /// </summary>
+        private void DgvISINView_HiddenEditor(object sender, DevExpress.Xpf.Grid.EditorEventArgs e)
+        {
+            // Pending cell edits are committed before the column-specific cleanup.
+            var commit = c12f11dada6f697213c54e80e8d98479a.View.CommitEditing();
+
+            // When the exchange editor closes, its selection handler is detached. Later selection
+            // changes there then no longer reset the row's market type.
+            if (e.Column.FieldName == "CCOUNTEREXCHANGE" && c26ce643c2a0b2bc816f6226bd7076724.ActiveEditor != null)
+            {
+                ((DevExpress.Xpf.Editors.ComboBoxEdit)c26ce643c2a0b2bc816f6226bd7076724.ActiveEditor).SelectedIndexChanged -= new System.Windows.RoutedEventHandler(ExchangeID_SelectedIndexChanged);
+            }
+            else if (e.Column.FieldName == "CCOUNTERMARKETTYPE")
+            {
+                // Rebinds the market-type column to InstructionMarketType after its editor closes.
+                AppHelpers.SetComboSource(c12f11dada6f697213c54e80e8d98479a, "CCOUNTERMARKETTYPE", this.InstructionMarketType);
+            }
+        }
+
+        /// <summary>
+        /// Lookup search on grid control
+        /// </summary>
+        private void SearchPanel_SearchPanelClosed(object sender, SearchPanelClosedArgs e)
+        {
+            // Re-validates the ISIN grid's editor when the lookup closes without a selection.
+            if (e.Identity.ToString() == "GridISIN")
+            {
+                if (e.GridSelectedItem == null)
+                {
+                    c26ce643c2a0b2bc816f6226bd7076724.ValidateEditor(@"VisibleUpdated");
+                }
+            }
+        }
+
+        private void SearchPanel_SearchPanelOpened(object sender, SearchPanelOpenedArgs e)
+        {
+            if (e.Identity.ToString() == "GridISIN")
+            {
+                c26ce643c2a0b2bc816f6226bd7076724.ValidateEditor(@"VisibleUpdated");
+            }
+        }
+
+        /// <summary>
+        /// Each branch is chosen by the search panel's Identity string, so these literals must
+        /// match the identities the panels are opened with. Most branches then move focus to the
+        /// next editor. UCCCEXCH goes to UCCCCCID and then CCMID. UCCSEGMENT goes to UCCCMID, then
+        /// UCCTMID, then CIdentifier.
+        /// </summary>
+        private void SearchPanel_RowSearchedClicked(object sender, RowSearchedArgs e)
+        {
+            if (e.Identity.ToString() == "ClearingHouseID")
+            {
+                CurrInstructions.CCMIDBOID = ((ComboBoxData)e.GridSelectedItem).CValueMember;
+                CurrInstructions.CCMIDNAME = ((ComboBoxData)e.GridSelectedItem).DisplayMember;
+            }
+            else if (e.Identity.ToString() == "GridISIN")
+            {
+                var row = (InstructionISINSC)c12f11dada6f697213c54e80e8d98479a.CurrentItem;
+                var isin = (ISINDetailsSC)e.GridSelectedItem;
+
+                row.CISINCODE = isin.CISIN;
+                row.CISINSHORTNAME = isin.CISINNAME;
+                row.NCLOSINGVALUE = isin.NISINPAIDUPVAL;
+
+                c26ce643c2a0b2bc816f6226bd7076724.ShowEditor(@"CISINSHORTNAME");
+                SetISINEditableAndSuggestions(row.CISINCODE);
+
+                // The screen is flagged as loading while the ISIN is checked asynchronously for
+                // the focused row handle.
+                this.IsLoading = true;
+                cd7c77f477042b040d2c7fa6619406b95.CheckISINDetailsAsync(row.CISINCODE, c26ce643c2a0b2bc816f6226bd7076724.FocusedRowHandle);
+            }
+            else if (e.Identity.ToString() == "CMSPID")
+            {
+                var newAcc = (InstructionISINSC)c12f11dada6f697213c54e80e8d98479a.CurrentItem;
+                var c = (Model.NSDLDetailsSC)e.GridSelectedItem;
+                newAcc.CNSDLDPNAME = c.CDPNAME;
+                newAcc.CNSDLDPID = c.CDPID;
+                string subsequentvalidation = GetSubsequentTransactionEarlyPayment();
+
+                if (!subsequentvalidation.Equals("") && !subsequentvalidation.Equals(""))
+                {
+                    c26ce643c2a0b2bc816f6226bd7076724.ShowEditor(@"CNSDLDPID");
+                }
+                else
+                {
+                    c26ce643c2a0b2bc816f6226bd7076724.ShowEditor(@"CCOUNTEREXCHANGE");
+                }
+            }
+            else if (e.Identity.ToString() == "DgvClientDetails")
+            {
+                var newAcc = (ClientDetailsSC)e.GridSelectedItem;
+                CurrInstructions.CCLIENTBOID = newAcc.CCLIENTBOID;
+                CurrInstructions.CCLIENTNAME = newAcc.CCLIENTNAME;
+            }
+            else if (e.Identity.ToString() == "CTMID")
+            {
+                var newAcc = (InstructionISINSC)c12f11dada6f697213c54e80e8d98479a.CurrentItem;
+                c26ce643c2a0b2bc816f6226bd7076724.UpdateRowState();
+                var c = (ClientDetailsSC)e.GridSelectedItem;
+                newAcc.CCMIDBOID = c.CCLIENTBOID;
+                newAcc.CCMIDNAME = c.CCLIENTNAME;
+                c26ce643c2a0b2bc816f6226bd7076724.ShowEditor(@"CTMID");
+            }
+            else if (e.Identity.ToString() == "CNSETTNO")
+            {
+                var newAcc = (SettlementSC)e.GridSelectedItem;
+                // The first four characters of the selected settlement are dropped. A value of
+                // length 8 keeps its last 4 characters. A value shorter than 4 throws
+                // ArgumentOutOfRangeException.
+                CurrInstructions.NSETTLEMENTNUMBER = newAcc.CSettlement.Substring(4);
+            }
+            else if (e.Identity.ToString() == "EarlyPayInClients")
+            {
+
+                var newAcc = (EarlyPayInClientsSC)e.GridSelectedItem;
+                CurrInstructions.CEARLYPAYINBOID = newAcc.CEARLYPAYINBOID;
+                CurrInstructions.CEARLYPAYINNAME = newAcc.CEARLYPAYINNAME;
+            }
+            else if (e.Identity.ToString() == "CTRAFERREASONCODE")
+            {
+                var newAcc = (InstructionsSC)e.GridSelectedItem;
+                CurrInstructions.CTRANSFERREASONCODE = newAcc.CTRANSFERREASONCODE;
+                CurrInstructions.CDESCRIPTION = newAcc.CDESCRIPTION;
+                c39a1c356f9c1fd4fe66fceb5e1cd7505.EditValue = CurrInstructions.CTRANSFERREASONCODE;
+                cbb616c5d65144a3bf3948b7b0fd16cb9.Text = CurrInstructions.CDESCRIPTION;
+                // The description editors are shown for codes 81003 and 81004 under NSDLPMT, but
+                // only for 81003 under CDSLPMT.
+                if (((CurrInstructions.CTRANSFERREASONCODE == "81003" || CurrInstructions.CTRANSFERREASONCODE == "81004") && c14402de362c6cd00372018156f3e4090 == Model.Masters.Instructions.NSDLPMT) || (CurrInstructions.CTRANSFERREASONCODE == "81003" && c14402de362c6cd00372018156f3e4090 == Model.Masters.Instructions.CDSLPMT))
+                {
+                    c98443c0300fd44dbaaaf635ea093ab8b.Visibility = System.Windows.Visibility.Visible;
+                    cbb616c5d65144a3bf3948b7b0fd16cb9.Visibility = System.Windows.Visibility.Visible;
+                    ca4baf93e584976c4a0bf10f1f1e52230.Visibility = System.Windows.Visibility.Collapsed;
+                }
+                else
+                {
+                    c98443c0300fd44dbaaaf635ea093ab8b.Visibility = System.Windows.Visibility.Collapsed;
+                    cbb616c5d65144a3bf3948b7b0fd16cb9.Visibility = System.Windows.Visibility.Collapsed;
+                }
+            }
+            else if (e.Identity.ToString() == "UCCCEXCH")
+            {
+                var newAcc = (InstructionISINSC)c12f11dada6f697213c54e80e8d98479a.CurrentItem;
+                var c = (UCCCEXCH)e.GridSelectedItem;
+                newAcc.CUCCEXCHANGEID = c.CEXCHANGEID;
+                c26ce643c2a0b2bc816f6226bd7076724.ShowEditor(@"UCCCCCID");
+            }
+            else if (e.Identity.ToString() == "UCCCCCID")
+            {
+                var newAcc = (InstructionISINSC)c12f11dada6f697213c54e80e8d98479a.CurrentItem;
+                var c = (UCCCCCID)e.GridSelectedItem;
+                newAcc.NCCID = c.nclearinghouseid;
+                c26ce643c2a0b2bc816f6226bd7076724.ShowEditor(@"CCMID");
+            }
+            else if (e.Identity.ToString() == "UCCCMID")
+            {
+                var newAcc = (InstructionISINSC)c12f11dada6f697213c54e80e8d98479a.CurrentItem;
+                var c = (UCCCMID)e.GridSelectedItem;
+                newAcc.CCMID = c.CCMID;
+                c26ce643c2a0b2bc816f6226bd7076724.ShowEditor(@"UCCTMID");
+            }
+            else if (e.Identity.ToString() == "UCCTMID")
+            {
+                var newAcc = (InstructionISINSC)c12f11dada6f697213c54e80e8d98479a.CurrentItem;
+                var c = (UCCTMID)e.GridSelectedItem;
+                newAcc.CTMID = c.CTMID;
+                c26ce643c2a0b2bc816f6226bd7076724.ShowEditor(@"CIdentifier");
+            }
+            else if (e.Identity.ToString() == "UCCSEGMENT")
+            {
+                var newAcc = (InstructionISINSC)c12f11dada6f697213c54e80e8d98479a.CurrentItem;
+                var c = (UCCSEGMENT)e.GridSelectedItem;              
+                newAcc.CSEGMENTCODE = c.CSEGMENTCODE;
+                c26ce643c2a0b2bc816f6226bd7076724.ShowEditor(@"UCCCMID");
+            }
+            else if (e.Identity.ToString() == "UCCCCCID1")
+            {
+                // With CDSLPMT the picked client is not written to the row. Focus still returns to
+                // the same column.
+                if (c14402de362c6cd00372018156f3e4090 != Model.Masters.Instructions.CDSLPMT)
+                {
+                    var newAcc = (InstructionISINSC)c12f11dada6f697213c54e80e8d98479a.CurrentItem;
+                    c26ce643c2a0b2bc816f6226bd7076724.UpdateRowState();
+                    var c = (ClientDetailsSC)e.GridSelectedItem;
+                    newAcc.CCUSPABOID = c.CCLIENTBOID;
+                    newAcc.CCMIDNAME = c.CCLIENTNAME;
+                }
+
+                c26ce643c2a0b2bc816f6226bd7076724.ShowEditor(@"UCCCCCID1");
+            }
+            else if (e.Identity.ToString() == "CMSPID1")
+            {
+                var newAcc = (InstructionISINSC)c12f11dada6f697213c54e80e8d98479a.CurrentItem;
+                var c = (Model.NSDLDetailsSC)e.GridSelectedItem;
+                newAcc.CNSDLDPNAME = c.CDPNAME;
+                newAcc.CCUSPADPID = c.CDPID;
+                c26ce643c2a0b2bc816f6226bd7076724.ShowEditor(@"UCCCCCID1");
+            }
+        }
+
+
+        private void MarketType_SelectedIndexChanged(object sender, System.Windows.RoutedEventArgs e)
+        {
+            // While this flag is set, only the ISIN editing state and suggestions are refreshed.
+            // The settlement year and the lines' market types are not touched.
+            if (ccea46714ef825464c763d2e38cd5b157)
+            {
+                SetISINEditableAndSuggestions();
+                return;
+            }
+
+            var selectedMarketType = cb42fe9aea446843bbe239939d1d19ddf.SelectedItem as InstructionMarketTypeSC;
+
+            if (selectedMarketType == null)
+            {
+                return;
+            }
+
+            var selectedsettYear = c2b215b431f46d6bccb826f5041236633.SelectedItem as Model.ComboBoxData;
+
+            if (selectedsettYear != null)
+            {
+                // The settlement year is derived from the year's display text together with the
+                // selected market code.
+                CurrInstructions.CSETTLEMENTYEAR = GetFullSettlementYear(selectedsettYear.DisplayMember, selectedMarketType.CMARKETCODE);
+            }
+
+            // In New state, a single existing line also takes the header's settlement year. With
+            // more lines, only the market code is pushed to each of them below.
+            if (selectedMarketType != null && this.InstructionISIN != null && c0b3790dbc70f59f5abe6f7bbc194f46e != null && c0b3790dbc70f59f5abe6f7bbc194f46e.CurrFormState == FormStates.New)
+            {
+                if (this.InstructionISIN.Count == 1)
+                {
+                    InstructionISIN[0].CCOUNTERMARKETTYPE = selectedMarketType.CMARKETCODE;
+                    InstructionISIN[0].CSETTLEMENTYEAR = CurrInstructions.CSETTLEMENTYEAR;
+                }
+            }
+
+            if (c0b3790dbc70f59f5abe6f7bbc194f46e.CurrFormState == FormStates.Edit || c0b3790dbc70f59f5abe6f7bbc194f46e.CurrFormState == FormStates.New)
+            {
+                if (this.InstructionISIN.Count != 0)
+                {
+                    // Every line takes the header's market code, overwriting any per-line choice.
+                    for (int i = 0; i <= this.InstructionISIN.Count - 1; i++)
+                    {
+                        this.InstructionISIN[i].CCOUNTERMARKETTYPE = selectedMarketType.CMARKETCODE;
+                    }
+                }
+            }
+            SetISINEditableAndSuggestions(isMarketLoading: true);
+        }
+
+        private void cboTransferMode_SelectedIndexChanged(object sender, System.Windows.RoutedEventArgs e)
+        {
+            if (CurrInstructions == null || c91ee34e26275a5873322405e11879e58.SelectedItem == null)
+            {
+                return;
+            }
+
+            // The transfer option is stored as the display text of the selected item, not as its
+            // value.
+            CurrInstructions.CTRANSFEROPTION = ((ComboBoxData)c91ee34e26275a5873322405e11879e58.SelectedItem).DisplayMember;
+
+            if (c14402de362c6cd00372018156f3e4090 == Model.Masters.Instructions.NSDLPMT)
+            {
+                // Under NSDLPMT, a change of transfer mode drops the current client details.
+                CurrClientDetails = null;
+            }
+
+        }
+
+        /// <summary>
+        /// Focused row change in ISIN
+        /// </summary>
+        private void DgvISINView_FocusedRowChanged(object sender, DevExpress.Xpf.Grid.FocusedRowChangedEventArgs e)
+        {
+
+        }
+
+        private void DgvBOHoldingView_RowDoubleClick(object sender, DevExpress.Xpf.Grid.RowDoubleClickEventArgs e)
+        {
+            // Double-clicking a holding does nothing while this field is set.
+            if (c0efbdf4b3fb7ec64cb90adf4595a6ee4 != null)
+            {
+                return;
+            }
+
+            var bo = c9ea42c912697a9cca43f99d3f5ba33e5.CurrentItem as InstructionBOHoldingSC;
+            if (bo != null)
+            {
+                // Only holdings whose ISIN flag is "Y" or "B" can become instruction lines. Any
+                // other flag shows the ISIN status and adds nothing.
+                if (bo.CISINFLAG != "Y" && bo.CISINFLAG != "B")
+                {
+                    ShowInformation("ISIN status is " + bo.CISINSTATUS);
+                    return;
+                }
+                // Marks the holding as used by a line. The row-state handler clears this if the
+                // new row has errors.
+                bo.Metadata = true;
+                int handle = c26ce643c2a0b2bc816f6226bd7076724.FocusedRowHandle;
+                var rows = c26ce643c2a0b2bc816f6226bd7076724.GetRowStates<InstructionISINSC>(RowState.New);
+                InstructionISINSC newRow = null;
+                // An existing new row with a blank ISIN code is reused before a row is added.
+                // Repeated double-clicks therefore fill pending empty rows first and do not pile
+                // them up.
+                foreach (var row in rows)
+                {
+                    if (string.IsNullOrWhiteSpace(row.CISINCODE))
+                    {
+                        newRow = row;
+                        break;
+                    }
+                }
+
+                if (newRow == null)
+                {
+                    newRow = new InstructionISINSC();
+                    c26ce643c2a0b2bc816f6226bd7076724.AddNewEmptyRow(newRow);
+                }
+                newRow.CISINCODE = bo.CISINCODE;
+                newRow.CISINSHORTNAME = bo.CISINSHORTNAME;
+                // When this box is checked, the quantity is left for the user to enter. Otherwise
+                // the full holding quantity is proposed.
+                if (!c7c3b3d9658da52fb5df2a2ee0b6491ee.IsChecked)
+                {
+                    newRow.NQUANTITY = bo.NHOLDINGQTY;
+                }
+                newRow.NCLOSINGVALUE = bo.NCLOSINGRATE;
+
+                ShowCurrentBalanceTransfer();
+
+                c26ce643c2a0b2bc816f6226bd7076724.ShowEditor(@"CISINSHORTNAME");
+                c26ce643c2a0b2bc816f6226bd7076724.ValidateEditor();
+            }
+        }
+
+        private void ExchangeID_SelectedIndexChanged(object sender, System.Windows.RoutedEventArgs e)
+        {
+            var newAcc = c12f11dada6f697213c54e80e8d98479a.CurrentItem as InstructionISINSC;
+            // Picking an exchange on a line resets that line's market type to "N".
+            newAcc.CCOUNTERMARKETTYPE = "N";
+            GetFullSettlementYear(newAcc.CCOUNTEREXCHANGE, null);
+        }
+    }
+}

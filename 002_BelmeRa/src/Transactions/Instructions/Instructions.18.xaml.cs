@@ -1,0 +1,187 @@
+using AppControls;
+using BelmeRa.BLL;
+using BelmeRa.Model;
+using BelmeRa.Model.Transactions;
+using BelmeRa.TransactionsRef;
+using System;
+using System.Windows;
+
+namespace BelmeRa.Transactions.Instructions
+{
+    public partial class Instructions : BaseControl, IBaseControl, System.Windows.Markup.IComponentConnector, System.Windows.Markup.IStyleConnector
+    {
+        #region "HELPER METHODS"
+
+        void _Operations_FormSubmit(object sender, EventArgs e)
+        {
+            if (cAddEditOperations.OldFormState == FormStates.Edit)
+                cAddEditOperations.ExecuteEdit();
+            else if (cAddEditOperations.OldFormState == FormStates.Add)
+                cAddEditOperations.ExecuteAdd();
+        }
+
+        private void _ImportQuestion_Closed(object sender, EventArgs e)
+        {
+            this.IsLoading = true;
+            if (AppControls.MyMessageHelper.DialogResult == true)
+            {
+                scInstructionScan = new InstructionScan();
+                scInstructionScan.Owner = System.Windows.Application.Current.MainWindow;
+                scInstructionScan.Closed += new System.EventHandler(this._InstructionScan_Closed);
+                scInstructionScan.ShowDialog();
+                return;
+            }
+            InstructionsParam param = new InstructionsParam();
+            if (CopyClientDetails)
+            {
+                param.iclooseslip = MyMethods.GetClientSegments(4407);
+            }
+            else
+            {
+                param.iclooseslip = MyMethods.GetClientSegments(10297);
+            }
+            param.CEDISSLIP = this.CurrInstructions.CEDISSLIP;
+            param.CSTAMPDUTYPAID = CurrInstructions.CSTAMPDUTYPAID;
+            param.CalledFrom = MyMethods.GetClientSegments(79680);
+            param.CEPFLAG = this.CurrInstructions.CEPFLAG;
+            param.WindowType = CurrWindowType;
+            if (Company.Current.NDPID == 25100 || Company.Current.NDPID == 56600 || Company.Current.NDPID == 101500 || Company.Current.NDPID == 13300)
+            {
+                this.ValidateInstructions(MyMethods.GetClientSegments(3611), MyMethods.GetClientSegments(3618), MyMethods.GetClientSegments(79633));
+
+                this.BankProofUploadControl.WebHandlerUri = ServiceFactory.GetServicePath("CDSLService.UploadHandler.BankSignedProof");
+                this.BankProofUploadControl.Visibility = Visibility.Visible;
+                this.Files = string.Empty;
+                this.Files = this.GetInstructionMasterData();
+                this.BankProofUploadControl.AddItem(GetCurrentInstructions(), this.Files, true);
+                return;
+            }
+            transClient.SaveInstructionCompleted += new System.EventHandler<SaveInstructionCompletedEventArgs>(this.Transaction_SaveInstructionCompleted);
+            transClient.SaveInstructionAsync(param,
+                    cAddEditOperations.GetCurrentFormState(),
+                    BelmeRa.Model.SerializationHelper.Serialize(GetCurrentInstructions()), CurrInstructions.Clone());
+            this.CsvHelper = string.Empty;
+        }
+
+        void FocusToFirstElement()
+        {
+            BaseControl.SetFocus(txtInstructionsNo);
+        }
+
+        bool CheckIsinCode(ISINDetailsSC ISINDetails)
+        {
+            return ISINDetails.CISIN.StartsWith(ISINCode);
+        }
+
+        bool GetCompany(CompanySC firmnumber)
+        {
+            return firmnumber.NFIRMNUMBER == CurrInstructions.NFIRMNUMBER;
+        }
+
+        void FocusToIDPDetailsGrid()
+        {
+            IDPDetailsGrid.ShowEditor("BOCM_DPID");
+        }
+
+        void FocusToClientDetailsGrid()
+        {
+            IDPDetailsGrid.ShowEditor("BOCM_NSDL_CLTID");
+        }
+
+        bool GetCompanyNumber(CompanySC firmnumber)
+        {
+            return firmnumber.NFIRMNUMBER == CurrInstructions.NFIRMNUMBER;
+        }
+
+        void FocusAfterAccountNo()
+        {
+            if (cInstructionMode.IsEnabled)
+            {
+                BaseControl.SetFocus(cInstructionMode);
+            }
+            else
+            {
+                BaseControl.SetFocus(cShowAccount);
+            }
+            CopyClientData();
+        }
+
+        void FocusToDetailsGridEditor()
+        {
+            IDPDetailsGrid.ShowEditor(MyMethods.GetClientSegments(31573));
+        }
+
+        void RefocusDetailsGridEditor()
+        {
+            IDPDetailsGrid.ShowEditor(MyMethods.GetClientSegments(31573));
+        }
+
+        void FocusAfterClientId()
+        {
+            if (cInstructionMode.IsEnabled)
+            {
+                BaseControl.SetFocus(cInstructionMode);
+            }
+            else
+            {
+                BaseControl.SetFocus(cShowAccount);
+            }
+            CopyClientData();
+        }
+
+        bool CheckMarketType(InstructionMarketTypeSC marketType)
+        {
+            if (marketType.CEXCHANGECODE == GetExchangeCode(CurrInstructions.CEXCHANGEID))
+            {
+                return marketType.NFILETYPE == InstructionTypeSC.GetInstructionCode(instrType);
+            }
+            return false;
+        }
+
+        bool CheckData(ComboBoxData comboData)
+        {
+            return comboData.CValueMember == CurrInstructions.CRELATIONSHIPCODE;
+        }
+
+        #endregion
+
+        #region cRelationshipCode
+
+        bool GetRelationShipCode(InstructionMarketTypeSC marketType)
+        {
+            if (marketType.CEXCHANGECODE == GetExchangeCode(CurrInstructions.CEXCHANGEID))
+            {
+                return marketType.NFILETYPE == InstructionTypeSC.GetInstructionCode(instrType);
+            }
+            return false;
+        }
+
+        bool GetRelationShipCode(ComboBoxData comboData)
+        {
+            return comboData.NValueMember == Convert.ToInt32(CurrInstructions.CRELATIONSHIPCODE);
+        }
+
+        #endregion
+
+        #region IStyleConnector Members
+
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("PresentationBuildTasks", "4.0.0.0")]
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        void System.Windows.Markup.IStyleConnector.Connect(int connectionId, object target)
+        {
+            switch (connectionId)
+            {
+                case 55:
+                    ((System.Windows.Controls.Button)(target)).Click += new System.Windows.RoutedEventHandler(this.BtnImportFile_Click);
+                    return;
+                case 56:
+                    ((System.Windows.Controls.Button)(target)).Click += new System.Windows.RoutedEventHandler(this.BtnSampleFile_Click);
+                    return;
+            }
+        }
+
+        #endregion
+
+    }
+}

@@ -1,0 +1,460 @@
+using AppControls;
+using DevExpress.Xpf.Editors;
+using DevExpress.Xpf.Grid;
+using BelmeRa.DPM.HelperClasses;
+using BelmeRa.DPM.Report.ReportFactory;
+using BelmeRa.Model;
+using BelmeRa.Model.Helpers;
+using BelmeRa.Model.Transactions;
+using System;
+using System.Collections.ObjectModel;
+using System.IO;
+using System.Windows.Controls;
+using BelmeRa.HelperMessages;
+using AppControls.ReportSetter;
+using static BelmeRa.BusinessFactory.ReadDerivativeTransactionData;
+using BelmeRa.BusinessFactory;
+namespace BelmeRa.Transactions.Instructions
+{
+    /// <summary>
+    /// Interaction logic for Instructions.xaml
+    /// </summary>
+    public partial class Instructions : BaseControl
+    {
+        private bool CRUD_SaveClicked()
+        {
+            // Every CRUD action is logged with the firm, the window id, the button and a 1 or 0
+            // branch-login flag.
+            AppHelpers.InsertCrud(Company.Current.NFIRMNUMBER, Convert.ToInt16(UID), Title, CRUD.CurrButtonState.ToString(), User.Current.IsBranchLogin == MessageConstants.GLOBAL_SETTING_YES ? 1 : 0);
+
+            IsLoading = true;
+            // Only these four NDPID values upload the slip content first; the save then runs from
+            // UploadControl_FileUploadCompleted, which sends the token instead of the content.
+            // Every other value saves the serialized content directly below.
+            if (Company.Current.NDPID == 25100 || Company.Current.NDPID == 56600 || Company.Current.NDPID == 101500 || Company.Current.NDPID == 13300)
+            {
+                GetUploadPath(MessageConstants.UPLOADED, MessageConstants.FILESYSTEM_FOLDER_CSVFILES, MessageConstants.DPM_CSVFILES_INS);
+                uploadControl.WebHandlerUri = ServiceFactory.GetUploadFileServiceUrl(MessageConstants.CDSL_UPLOADHANDLER_URL);
+                uploadControl.Visibility = System.Windows.Visibility.Visible;
+                VumaToken = string.Empty;
+                // A new token is made on each save so each upload gets its own name. The save that
+                // follows the upload sends this same VumaToken, so it must not change until the
+                // upload completes.
+                VumaToken = GenerateToken();
+                uploadControl.AddItem(GetInstructionsContent(), VumaToken, true);
+            }
+            else
+            {
+                InstructionsParam objSaveClicked = new InstructionsParam();
+                objSaveClicked.iclooseslip = MessageConstants.GLOBAL_SETTING_NO;
+                objSaveClicked.WindowType = CurrWindowType;
+                _TransactionsSrvClient.SaveInstructionCompleted += new EventHandler<BelmeRa.TransactionsRef.SaveInstructionCompletedEventArgs>(Transaction_SaveInstructionCompleted);
+                // The last argument is null here. The upload-completed paths pass a clone of
+                // CurrInstructions instead.
+                _TransactionsSrvClient.SaveInstructionAsync(objSaveClicked, CRUD.GetCurrentFormState(), SerializationHelper.Serialize(GetInstructionsContent()), null);
+                MasterUploadFileName = string.Empty;
+            }
+            // This always returns true, because the save finishes asynchronously in
+            // Transaction_SaveInstructionCompleted.
+            return true;
+        }
+
+        private bool CRUD_AddClicked()
+        {
+            AppHelpers.InsertCrud(Company.Current.NFIRMNUMBER, Convert.ToInt16(UID), Title, CRUD.CurrButtonState.ToString(), User.Current.IsBranchLogin == MessageConstants.GLOBAL_SETTING_YES ? 1 : 0);
+
+            // Edit and Delete stay disabled while a new slip is being entered.
+            CRUD.SetEnable(ButtonType.EditButton, false);
+            CRUD.SetEnable(ButtonType.Delete, false);
+            MasterUploadFileName = string.Empty;
+            SetAddButtonEnabled(false);
+            SetAddISINButtonEnabled(false);
+            // Clearing CurrInstructions here means ImportFileCompleted and the upload save path
+            // cannot run until a slip is set up again.
+            CurrInstructions = null;
+            InstructionMarketType = null;
+            MyTableViewEx.CancelEdit(dgvItemISIN);
+            InstructionISIN = new ObservableCollection<InstructionISINSC>();
+            InstructionBOHoldings = new ObservableCollection<InstructionBOHoldingSC>();
+            ((LookUpEditBase)cmbOrderStatus).SelectedIndex = -1;
+            // The instruction number field is made writable but disabled, so it stays blank until
+            // it is enabled elsewhere.
+            this.txtInstructionnumber.IsReadOnly = false;
+            this.txtInstructionnumber.IsEnabled = false;
+            this.txtBSNo.Text = null;
+            this.txtSPNo.Text = null;
+            this.txtFromBOID.Text = null;
+            this.txtFromCMID.Text = null;
+            this.txtToCMIDBOID.Text = null;
+            this.imgBOID.Visibility = System.Windows.Visibility.Collapsed;
+            this.pbFromBOIDClearData.Visibility = System.Windows.Visibility.Collapsed;
+            this.pbCMIDBOIDClearData.Visibility = System.Windows.Visibility.Collapsed;
+            CurrDocToken = null;
+            return true;
+        }
+
+      
+        private bool CRUD_CancelClicked()
+        {
+            AppHelpers.InsertCrud(Company.Current.NFIRMNUMBER, Convert.ToInt16(UID), Title, CRUD.CurrButtonState.ToString(), User.Current.IsBranchLogin == MessageConstants.GLOBAL_SETTING_YES ? 1 : 0);
+            // A fresh collection replaces the BO holdings, so the grid no longer shows the
+            // holdings of the cancelled slip.
+            InstructionBOHoldings = new ObservableCollection<InstructionBOHoldingSC>();
+
+            SetAddISINButtonEnabled(false);
+            SetAddButtonEnabled(false);
+            this.CRUD.IsEnabled = false;
+
+            // When an instruction number was entered, only the ISIN and BO holding views are
+            // reset. Otherwise all four grid views are unlocked and deselected.
+            if (IsInstructionNumberEntered)
+            {
+                tableview_ISIN.AllowSelection = true;
+                tableview_BOHolding.AllowSelection = true;
+                tableview_ISIN.IsSelected = false;
+                tableview_BOHolding.IsSelected = false;
+                tableview_BOHolding.IsEnabled = true;
+                tableview_ISIN.IsEnabled = true;
+            }
+            else
+            {
+                tableViewEx_ISIN.AllowSelection = true;
+                tableview_ISIN.AllowSelection = true;
+                tableview_BOHolding.AllowSelection = true;
+                tableviewDebitMarket.AllowSelection = true;
+                tableViewEx_ISIN.IsSelected = false;
+                tableview_ISIN.IsSelected = false;
+                tableview_BOHolding.IsSelected = false;
+                tableviewDebitMarket.IsSelected = false;
+                tableViewEx_ISIN.IsEnabled = true;
+                tableview_ISIN.IsEnabled = true;
+                tableview_BOHolding.IsEnabled = true;
+                tableviewDebitMarket.IsEnabled = true;
+
+            }
+            // Focus goes to the ISIN grid in both cases, even when that view was not reset above.
+            SetFocus((Control)tableViewEx_ISIN.FocusableControl);
+            this.txtFromBOID.Text = null;
+            this.txtFromCMID.Text = null;
+            this.imgBOID.Visibility = System.Windows.Visibility.Collapsed;
+            this.pbFromBOIDClearData.Visibility = System.Windows.Visibility.Collapsed;
+            this.txtToCMIDBOID.Text = null;
+            return true;
+        }
+
+        private string GenerateToken()
+        {
+            // The result has the form "Token_<current date and time>-<new guid>_0". The date part
+            // follows the current culture's DateTime format.
+            GeneratedToken = string.Format("Token_{0}-{1}", DateTime.Now, Guid.NewGuid().ToString() + "_0");
+            return GeneratedToken;
+        }
+
+        private void BtnSampleFile_Click(object sender, System.Windows.RoutedEventArgs e)
+        {
+            // A new dialog is created on each click. The suggested file name depends on the window
+            // type.
+            wndSampleInstructionFile = new InstructionSampleFileDialog(CurrWindowType);
+            if (CurrWindowType == WindowType.BlockCustody)
+            {
+                wndSampleInstructionFile.txtFileName.Text = MessageConstants.BLOCK_CUSTODY_FILE_USER;
+            }
+            else if (CurrWindowType == WindowType.TransfertoPoolAC)
+            {
+                wndSampleInstructionFile.txtFileName.Text = MessageConstants.INVENTORY_TRANSFER_TO_POOL_AC_ACCOUNT_USER;
+            }
+            else if (CurrWindowType == WindowType.FromCustodytoCMtoPoolAC)
+            {
+                wndSampleInstructionFile.txtFileName.Text = MessageConstants.CUSTODIAN_TO_POOL_ACCOUNT_USER;
+            }
+            else
+            {
+                wndSampleInstructionFile.txtFileName.Text = MessageConstants.FILE_FORMAT_NAME;
+            }
+            var value = wndSampleInstructionFile.ShowDialog();
+        }
+
+        private void BtnImportFile_Click(object sender, System.Windows.RoutedEventArgs e)
+        {
+            // Set before the dialog opens so that UploadControl_FileUploadCompleted treats the
+            // next upload as an import rather than a save.
+            BtnImportFileClick = true;
+            ImportedFileContent = string.Empty;
+            Microsoft.Win32.OpenFileDialog uploadDialog = new Microsoft.Win32.OpenFileDialog { Multiselect = false };
+
+            // An import needs a non-blank txtImportFile. Otherwise the user is told and focus
+            // moves to btnImport.
+            if (!string.IsNullOrWhiteSpace(txtImportFile.Text))
+            {
+                if (uploadDialog.ShowDialog() == true)
+                {
+
+                    try
+                    {
+
+                        // Both branches read and upload the file the same way. Only this branch
+                        // also records the file name in ImportedFile, which ImportFileCompleted
+                        // sends for the four upload NDPID values.
+                        if (Convert.ToBoolean(ApplicationSettings.AppSettings[MessageConstants.NORMAL_INSTRUCTION_SLIP_OLD]))
+                        {
+                            using (StreamReader streamReader = new StreamReader(uploadDialog.OpenFile()))
+                            {
+                                ImportedFileContent = streamReader.ReadToEnd();
+                            }
+                            uploadControl.WebHandlerUri = ServiceFactory.GetUploadFileServiceUrl(MessageConstants.CDSL_UPLOADHANDLER_URL);
+                            // The upload control is shown only for the duration of AddItem and
+                            // then collapsed again.
+                            uploadControl.Visibility = System.Windows.Visibility.Visible;
+                            uploadControl.AddItem(ImportedFileContent, uploadDialog.SafeFileName, true);
+                            uploadControl.Visibility = System.Windows.Visibility.Collapsed;
+                            ImportedFile = uploadDialog.SafeFileName;
+                        }
+                        else
+                        {
+                            using (StreamReader streamReader = new StreamReader(uploadDialog.OpenFile()))
+                            {
+                                ImportedFileContent = streamReader.ReadToEnd();
+                            }
+                            uploadControl.WebHandlerUri = ServiceFactory.GetUploadFileServiceUrl(MessageConstants.CDSL_UPLOADHANDLER_URL);
+                            uploadControl.Visibility = System.Windows.Visibility.Visible;
+                            uploadControl.AddItem(ImportedFileContent, uploadDialog.SafeFileName, true);
+                            uploadControl.Visibility = System.Windows.Visibility.Collapsed;
+                        }
+                    }
+                    catch (Exception Ex)
+                    {
+                        MyMessageHelper.ShowError(Ex.Message);
+                    }
+                }
+            }
+            else
+            {
+                ShowInformation(MessageConstants.INSTRUCTION_VALIDATION_IMPORT_FILE, () =>
+                { btnImport.Focus(); });
+            }
+        }
+
+
+        /// <summary>
+        /// Runs after an import upload. CurrInstructions must be non-null here, since COPTION is
+        /// written to it, and CRUD_AddClicked sets it to null.
+        /// </summary>
+        public void ImportFileCompleted()
+        {
+            IsLoading = true;
+            // Cleared first so the next upload completion is routed to the save path again.
+            BtnImportFileClick = false;
+
+            // COPTION tells the service which import format applies to the current window type.
+            // The mapping matches the sample file names in BtnSampleFile_Click.
+            if (CurrWindowType == WindowType.BlockCustody)
+            {
+                CurrInstructions.COPTION = MessageConstants.BLOCK_CUSTODY_OPTION_COPTION;
+            }
+            else if (CurrWindowType == WindowType.TransfertoPoolAC)
+            {
+                CurrInstructions.COPTION = MessageConstants.INVENTORY_TRANSFERTOPOOL_AC_COPTION;
+            }
+            else if (CurrWindowType == WindowType.FromCustodytoCMtoPoolAC)
+            {
+                CurrInstructions.COPTION = MessageConstants.CUSTODIAN_TO_POOL_ACCOUNT_COPTION;
+            }
+            else
+            {
+                CurrInstructions.COPTION = MessageConstants.INSTRUCTION_IMPORT_NORMAL_COPTION;
+            }
+            // The four upload NDPID values pass the uploaded file name. Any other value passes the
+            // file text itself.
+            if (Company.Current.NDPID == 25100 || Company.Current.NDPID == 56600 || Company.Current.NDPID == 101500 || Company.Current.NDPID == 13300)
+            {
+                _TransactionsSrvClient.GetImportNormalInstCSVCompleted += new EventHandler<BelmeRa.TransactionsRef.GetImportNormalInstCSVCompletedEventArgs>(_TransactionsSrvClient_GetImportNormalInstCSVCompleted);
+                _TransactionsSrvClient.GetImportNormalInstCSVAsync(CurrInstructions, ImportedFile, null);
+            }
+            else
+            {
+                _TransactionsSrvClient.GetImportNormalInstCSVCompleted += new EventHandler<BelmeRa.TransactionsRef.GetImportNormalInstCSVCompletedEventArgs>(_TransactionsSrvClient_GetImportNormalInstCSVCompleted);
+                _TransactionsSrvClient.GetImportNormalInstCSVAsync(CurrInstructions, ImportedFileContent, null);
+            }
+        }
+        private void UploadControl_FileUploadCompleted(object sender, UploadItemEventArgs e)
+        {
+            // For any other NDPID, every completed upload is handled as an import, whatever the
+            // form state.
+            if (Company.Current.NDPID == 25100 || Company.Current.NDPID == 56600 || Company.Current.NDPID == 101500 || Company.Current.NDPID == 13300)
+            {
+                if (BtnImportFileClick)
+                {
+                    ImportFileCompleted();
+                }
+                else
+                {
+                    // In the temporary add state, only the token is saved. No clone of
+                    // CurrInstructions or loose-slip fields are sent.
+                    if (CRUD.GetCurrentFormState() == MessageConstants.INSTRUCTION_TEMP_FRMCRUD_ADD)
+                    {
+                        InstructionsParam objInstructionsParam = new InstructionsParam();
+                        objInstructionsParam.iclooseslip = MessageConstants.GLOBAL_SETTING_NO;
+                        objInstructionsParam.WindowType = CurrWindowType;
+
+                        _TransactionsSrvClient.SaveInstructionCompleted += new EventHandler<BelmeRa.TransactionsRef.SaveInstructionCompletedEventArgs>(Transaction_SaveInstructionCompleted);
+                        _TransactionsSrvClient.SaveInstructionAsync(objInstructionsParam, CRUD.GetCurrentFormState(), SerializationHelper.Serialize(VumaToken), null);
+                        MasterUploadFileName = string.Empty;
+                    }
+                    else
+                    {
+                        if (CRUD.CurrFormState == FormStates.CrudAdd)
+                        {
+                            InstructionsParam objInstructionsParam = new InstructionsParam();
+                            // The loose-slip flag and the slip fields are copied from
+                            // CurrInstructions, so it must be non-null here.
+                            if (IsLooseSlip)
+                            {
+                                objInstructionsParam.iclooseslip = MessageConstants.GLOBAL_SETTING_YES;
+                            }
+                            else
+                            {
+                                objInstructionsParam.iclooseslip = MessageConstants.GLOBAL_SETTING_NO;
+                            }
+                            objInstructionsParam.CEDISSLIP = CurrInstructions.CEDISSLIP;
+                            objInstructionsParam.CSTAMPDUTYPAID = CurrInstructions.CSTAMPDUTYPAID;
+                            objInstructionsParam.CalledFrom = MessageConstants.FROMINST_LOOSESLIP;
+                            objInstructionsParam.CEPFLAG = CurrInstructions.CEPFLAG;
+                            IsLoading = true;
+                            objInstructionsParam.WindowType = CurrWindowType;
+                            _TransactionsSrvClient.SaveInstructionCompleted += new EventHandler<BelmeRa.TransactionsRef.SaveInstructionCompletedEventArgs>(Transaction_SaveInstructionCompleted);
+                            _TransactionsSrvClient.SaveInstructionAsync(objInstructionsParam, CRUD.GetCurrentFormState(), SerializationHelper.Serialize(VumaToken), CurrInstructions.Clone());
+                            MasterUploadFileName = string.Empty;
+                        }
+                        else
+                        {
+                            {
+                                // The upload path is set to the upload folder before the save call
+                                // and to the saved folder after it. The save call is asynchronous,
+                                // so the second path is set before the save completes.
+                                GetUploadPath(MessageConstants.UPLOADED, MessageConstants.FILESYSTEM_FOLDER_CSVFILES, MessageConstants.DPM_CSVFILES_INS_UPLOAD);
+
+                                InstructionsParam objInstructionsParam = new InstructionsParam();
+                                if (IsLooseSlip)
+                                {
+                                    objInstructionsParam.iclooseslip = MessageConstants.GLOBAL_SETTING_YES;
+                                }
+                                else
+                                {
+                                    objInstructionsParam.iclooseslip = MessageConstants.GLOBAL_SETTING_NO;
+                                }
+                                objInstructionsParam.CEDISSLIP = CurrInstructions.CEDISSLIP;
+                                objInstructionsParam.CSTAMPDUTYPAID = CurrInstructions.CSTAMPDUTYPAID;
+                                objInstructionsParam.CalledFrom = MessageConstants.FROMINST_LOOSESLIP;
+                                objInstructionsParam.CEPFLAG = CurrInstructions.CEPFLAG;
+                                objInstructionsParam.WindowType = CurrWindowType;
+                                _TransactionsSrvClient.SaveInstructionCompleted += new EventHandler<BelmeRa.TransactionsRef.SaveInstructionCompletedEventArgs>(Transaction_SaveInstructionCompleted);
+                                _TransactionsSrvClient.SaveInstructionAsync(objInstructionsParam, CRUD.GetCurrentFormState(), SerializationHelper.Serialize(VumaToken), CurrInstructions.Clone());
+                                MasterUploadFileName = string.Empty;
+                                GetUploadPath(MessageConstants.UPLOADED, MessageConstants.FILESYSTEM_FOLDER_CSVFILES, MessageConstants.DPM_CSVFILES_INS_SAVED);
+                            }
+
+                        }
+                    }
+                }
+            }
+            else
+            {
+                ImportFileCompleted();
+            }
+        }
+
+        private void ShowReasonCodeSearch()
+        {
+            // The reason codes are fetched once and kept in ReasonCodeList. While the list is
+            // null, this call only starts the fetch and returns without showing the panel.
+            if (ReasonCodeList == null)
+            {
+                _FileSrvClient.GetInstTranReasonCodeCompleted += new EventHandler<BelmeRa.FileRef.GetInstTranReasonCodeCompletedEventArgs>(_FileSrvClient_GetInstTranReasonCodeCompleted);
+                _FileSrvClient.GetInstTranReasonCodeAsync(CurrInstructions, null);
+                return;
+            }
+            SearchPanel.Initialize(ReasonCodeList, MessageConstants.INST_TRAN_REASON_CODE_SEARCH);
+            SearchPanel.SetColumnVisiblity(new string[] { MessageConstants.INST_TRAN_REASON_CODE_COLUMN, MessageConstants.INST_TRAN_REASON_DESCRIPTION_COLUMN });
+            SearchPanel.ShowSearchPanel();
+        }
+
+
+
+        #region Constructor
+        public void Initialize(WindowType vImportType)
+        {
+            // This must run before any named control is used below, because the controls are
+            // created here.
+            InitializeComponent();
+           
+            // The service clients are created before any completion handler is attached to them.
+            _HelpersSrvClient = ServiceFactory.GetHelperService();
+            _TransactionsSrvClient = ServiceFactory.GetTransactionService();
+            _MasterSrvClient = ServiceFactory.GetMasterService();
+            _FileSrvClient = ServiceFactory.GetFileService();
+            _TransactionsSrvClient.CheckSettlementDetailsCompleted += new EventHandler<BelmeRa.TransactionsRef.CheckSettlementDetailsCompletedEventArgs>(Transaction_CheckSettlementDetailsCompleted);
+            _TransactionsSrvClient.GetInstructionDetailsCompleted += new EventHandler<BelmeRa.TransactionsRef.GetInstructionDetailsCompletedEventArgs>(Transaction_GetInstructionDetailsCompleted);
+            _TransactionsSrvClient.CheckISINDetailsCompleted += new EventHandler<BelmeRa.TransactionsRef.CheckISINDetailsCompletedEventArgs>(Transaction_CheckISINDetailsCompleted);
+            _TransactionsSrvClient.CheckInstructionEntryDateCompleted += new EventHandler<BelmeRa.TransactionsRef.CheckInstructionEntryDateCompletedEventArgs>(Transaction_CheckInstructionEntryDateCompleted);
+            _HelpersSrvClient.GetCMIDDetailsCompleted += new EventHandler<BelmeRa.HelpersRef.GetCMIDDetailsCompletedEventArgs>(Helpers_GetCMIDDetailsCompleted);
+            _TransactionsSrvClient.GetEarlyPayInBOIDAndCMIDCompleted += new EventHandler<BelmeRa.TransactionsRef.GetEarlyPayInBOIDAndCMIDCompletedEventArgs>(Transaction_GetEarlyPayInBOIDCompleted);
+            _HelpersSrvClient.GetSettlementDetailsCompleted += new EventHandler<BelmeRa.HelpersRef.GetSettlementDetailsCompletedEventArgs>(Helpers_GetSettlementDetailsCompleted);
+            _FileSrvClient.GetInstTranReasonCodeCompleted += new EventHandler<BelmeRa.FileRef.GetInstTranReasonCodeCompletedEventArgs>(_FileSrvClient_GetInstTranReasonCodeCompleted);
+            // Set before any CRUD or search events are wired, because the save and import paths
+            // read CurrWindowType.
+            CurrWindowType = vImportType;
+            CRUD.FormStateChanged += CRUD_FormStateChanged;
+            InstructionBOHoldings = new ObservableCollection<InstructionBOHoldingSC>();
+
+            SetAddButtonEnabled(false);
+            SetAddISINButtonEnabled(false);
+            SearchPanel.RowSearchedClicked += new MySearchPanel.RowSearchedClickedHandler(SearchPanel_RowSearchedClicked);
+            SearchPanel.SearchPanelClosed += new EventHandler<SearchPanelClosedArgs>(SearchPanel_SearchPanelClosed);
+            SearchPanel.SearchPanelOpened += new EventHandler<SearchPanelOpenedArgs>(SearchPanel_SearchPanelOpened);
+        }
+        public void SetDefaultForZooming()
+        {
+            // Removing the handler means double-clicking a holdings row does nothing in the zoomed
+            // view. Removal works with a new delegate because it matches on target and method.
+            DgvBOHoldingView.RowDoubleClick -= new DevExpress.Xpf.Grid.RowDoubleClickEventHandler(DgvBOHoldingView_RowDoubleClick);
+            txtInstructionnumber.IsEnabled = false;
+
+            // The first four characters of InstructionNumber become CSLIPNO, and the rest is
+            // parsed as NSLIPNO. For example, "ABCD00123" gives CSLIPNO "ABCD" and NSLIPNO 123. A
+            // number of four characters or fewer throws. CurrInstructions must be non-null.
+            CurrInstructions.NSLIPNO = Convert.ToInt64(InstructionNumber.Substring(4));
+            CurrInstructions.CSLIPNO = InstructionNumber.Substring(0, 4);
+            this.CRUD.IsEnabled = false;
+            SetAddButtonEnabled(false);
+            dgvOB_CMID.IsEnabled = true;
+            DgvItemISIN.IsEnabled = true;
+            // Locks every column of both grids against editing, which makes the zoomed slip
+            // read-only.
+            EnableControlValidation();
+            btnAdd.IsEnabled = false;
+            btnAddISINRow.IsEnabled = false;
+            btnImport.IsEnabled = false;
+            btnSampleFile.IsEnabled = false;
+            txtImportFile.IsEnabled = false;
+            ISCANCELCLICKED = true;
+            dgvItemISIN.AllowDeleteButton = false;
+        }
+
+
+
+        private void EnableControlValidation()
+        {
+            // This sets AllowEditing to False on each column. The grids themselves stay enabled so
+            // rows can still be viewed.
+            foreach (GridColumn item in dgvOB_CMID.Columns)
+            {
+                item.AllowEditing = DevExpress.Utils.DefaultBoolean.False;
+            }
+            foreach (GridColumn item in DgvItemISIN.Columns)
+            {
+                item.AllowEditing = DevExpress.Utils.DefaultBoolean.False;
+            }
+        }
+        #endregion
+    }
+}

@@ -1,0 +1,179 @@
+using System.Collections.ObjectModel;
+using System.Windows;
+using System.Windows.Controls;
+using DevExpress.Xpf.Core;
+using BelmeRa.Model;
+using BelmeRa.Model.Transactions;
+using AppControls;
+using System.ComponentModel.DataAnnotations;
+
+namespace BelmeRa.Transactions.Instructions
+{
+ public partial class Instructions : BaseControl
+
+ {
+  private bool bIsModify;
+  private bool bIsView;
+  private bool bIsCancel;
+
+  /// <summary>
+  /// Configures the form for CurrWindowType and returns the translated title. For any type not
+  /// listed, the title stays empty and c0b3790dbc70f59f5abe6f7bbc194f46e is disabled.
+  /// </summary>
+  private string InitializeWindowControls()
+  {
+   string StrWindowTitle = string.Empty;
+   // A new empty collection replaces the old one on every call, so rows held before this call are
+   // dropped.
+   InstructionISIN = new ObservableCollection<InstructionISINSC>();
+   switch (CurrWindowType)
+   {
+    case WindowType.DISPENSE_POOL_RAISE_REQUEST:
+     StrWindowTitle = CTranslation.Translate(R.DISPENSE_POOL_RAISE_REQUEST);
+     // In each known case exactly one of c431cf41671fb869f3b9f58c772e50288,
+     // cd4ecd8b7c98dcd4b4518de45fc84475a, c00cc525f79b3ec8dd53a96eaa6853001 and
+     // c3404f1946a4e0885cc441520933927e1 gets AllowSelection false and the other three are
+     // disabled.
+     c431cf41671fb869f3b9f58c772e50288.AllowSelection = false;
+     cd4ecd8b7c98dcd4b4518de45fc84475a.IsEnabled = false;
+     c00cc525f79b3ec8dd53a96eaa6853001.IsEnabled = false;
+     c3404f1946a4e0885cc441520933927e1.IsEnabled = false;
+     // Only the cancel and lock-system cases give this combo a source, and each uses a different
+     // one; the raise and RFA cases clear it.
+     c91ee34e26275a5873322405e11879e58.ItemsSource = null;
+
+     ceb126d7cf3e4b4ff3b7fa746073ce11c.Visibility = Visibility.Visible;
+     cdc9b9da0234f00ddaf41bc4f8f72c8c6.Visibility = Visibility.Visible;
+
+     cf81ba8e02f5885ee8b108fc8b69be85f.Visibility = Visibility.Collapsed;
+     c065ddd5123f30ac0e46602a7a61cccf7.Visibility = Visibility.Collapsed;
+
+     cef3ce572eebf2a9a36cd0139dfa36e0f.Visibility = Visibility.Collapsed;
+     c6e9229925fcc8bc6ea2ac5e515c5db85.Visibility = Visibility.Collapsed;
+     c98443c0300fd44dbaaaf635ea093ab8b.Visibility = Visibility.Collapsed;
+
+     cbb616c5d65144a3bf3948b7b0fd16cb9.Visibility = Visibility.Collapsed;
+     c7fff0aca7341e8e6504f30bc877e0665.Visibility = Visibility.Collapsed;
+
+     // The raise and RFA cases make c240185a65116041d287462f1ef4aefb9 required; the cancel and
+     // lock-system cases do not.
+     MyControlManager.SetIsRequired(c240185a65116041d287462f1ef4aefb9, true);
+     MyControlManager.SetIsRequired(c3b29a30f5fb378b18103e5d79b4d85f3, false);
+
+     ca4baf93e584976c4a0bf10f1f1e52230.Visibility = Visibility.Collapsed;
+     c0b3790dbc70f59f5abe6f7bbc194f46e.IsEnabled = true;
+     break;
+
+    case WindowType.DISSENSATION_POOL_RAISE_CANCEL_REQUEST:
+     StrWindowTitle = CTranslation.Translate(R.DISSENSATION_POOL_RAISE_CANCEL_REQUEST);
+     cd4ecd8b7c98dcd4b4518de45fc84475a.AllowSelection = false;
+
+     c431cf41671fb869f3b9f58c772e50288.IsEnabled = false;
+     c00cc525f79b3ec8dd53a96eaa6853001.IsEnabled = false;
+     c3404f1946a4e0885cc441520933927e1.IsEnabled = false;
+     c91ee34e26275a5873322405e11879e58.ItemsSource = GetComboBoxSource();
+
+     ceb126d7cf3e4b4ff3b7fa746073ce11c.Visibility = Visibility.Collapsed;
+     cdc9b9da0234f00ddaf41bc4f8f72c8c6.Visibility = Visibility.Collapsed;
+
+     cf81ba8e02f5885ee8b108fc8b69be85f.Visibility = Visibility.Collapsed;
+     c065ddd5123f30ac0e46602a7a61cccf7.Visibility = Visibility.Visible;
+
+     c2007e2829d889dbf2a65d271a7d2eb22.Visibility = Visibility.Visible;
+     c41929d73f5e6c7afcc29a571b7f4f191.Visibility = Visibility.Visible;
+     cef3ce572eebf2a9a36cd0139dfa36e0f.Visibility = Visibility.Visible;
+     c6e9229925fcc8bc6ea2ac5e515c5db85.Visibility = Visibility.Visible;
+
+     MyControlManager.SetIsRequired(c240185a65116041d287462f1ef4aefb9, false);
+     c9f13ec517a0a77185ae2742c2177368c.Visibility = Visibility.Visible;
+     c0b3790dbc70f59f5abe6f7bbc194f46e.IsEnabled = true;
+     break;
+
+    case WindowType.ISIN_CHANGE_OF_LOCK_SYSTEM_REQUEST:
+     StrWindowTitle = CTranslation.Translate(R.ISIN_CHANGE_OF_LOCK_SYSTEM_REQUEST);
+     c00cc525f79b3ec8dd53a96eaa6853001.AllowSelection = false;
+
+     c431cf41671fb869f3b9f58c772e50288.IsEnabled = false;
+     cd4ecd8b7c98dcd4b4518de45fc84475a.IsEnabled = false;
+     c3404f1946a4e0885cc441520933927e1.IsEnabled = false;
+     c91ee34e26275a5873322405e11879e58.ItemsSource = GetComboBoxSource1();
+
+     ceb126d7cf3e4b4ff3b7fa746073ce11c.Visibility = Visibility.Collapsed;
+     cdc9b9da0234f00ddaf41bc4f8f72c8c6.Visibility = Visibility.Collapsed;
+
+     cf81ba8e02f5885ee8b108fc8b69be85f.Visibility = Visibility.Collapsed;
+     c065ddd5123f30ac0e46602a7a61cccf7.Visibility = Visibility.Collapsed;
+
+     c2007e2829d889dbf2a65d271a7d2eb22.Visibility = Visibility.Visible;
+     c41929d73f5e6c7afcc29a571b7f4f191.Visibility = Visibility.Visible;
+     cef3ce572eebf2a9a36cd0139dfa36e0f.Visibility = Visibility.Visible;
+     c6e9229925fcc8bc6ea2ac5e515c5db85.Visibility = Visibility.Visible;
+     cb5ff4134d60cbca109b95258f1a9dc66.Visibility = Visibility.Visible;
+
+     MyControlManager.SetIsRequired(c240185a65116041d287462f1ef4aefb9, false);
+     c0b3790dbc70f59f5abe6f7bbc194f46e.IsEnabled = true;
+     break;
+
+    case WindowType.EMIR_RFA_REQUEST:
+     StrWindowTitle = CTranslation.Translate(R.EMIR_RFA_REQUEST);
+     c3404f1946a4e0885cc441520933927e1.AllowSelection = false;
+
+     c431cf41671fb869f3b9f58c772e50288.IsEnabled = false;
+     cd4ecd8b7c98dcd4b4518de45fc84475a.IsEnabled = false;
+     c00cc525f79b3ec8dd53a96eaa6853001.IsEnabled = false;
+     c91ee34e26275a5873322405e11879e58.ItemsSource = null;
+
+     ceb126d7cf3e4b4ff3b7fa746073ce11c.Visibility = Visibility.Visible;
+     cdc9b9da0234f00ddaf41bc4f8f72c8c6.Visibility = Visibility.Visible;
+
+     cf81ba8e02f5885ee8b108fc8b69be85f.Visibility = Visibility.Visible;
+     c065ddd5123f30ac0e46602a7a61cccf7.Visibility = Visibility.Collapsed;
+
+     cef3ce572eebf2a9a36cd0139dfa36e0f.Visibility = Visibility.Collapsed;
+     c6e9229925fcc8bc6ea2ac5e515c5db85.Visibility = Visibility.Collapsed;
+
+     MyControlManager.SetIsRequired(c240185a65116041d287462f1ef4aefb9, true);
+     MyControlManager.SetIsRequired(c3b29a30f5fb378b18103e5d79b4d85f3, false);
+     c98443c0300fd44dbaaaf635ea093ab8b.Visibility = Visibility.Collapsed;
+     cbb616c5d65144a3bf3948b7b0fd16cb9.Visibility = Visibility.Collapsed;
+     c7fff0aca7341e8e6504f30bc877e0665.Visibility = Visibility.Collapsed;
+     ca4baf93e584976c4a0bf10f1f1e52230.Visibility = Visibility.Collapsed;
+     c0b3790dbc70f59f5abe6f7bbc194f46e.IsEnabled = true;
+     break;
+
+    default:
+     c0b3790dbc70f59f5abe6f7bbc194f46e.IsEnabled = false;
+     break;
+   }
+
+   // This runs for every window type, the unknown default included.
+   if (bIsModify || bIsView || bIsCancel)
+    c0b3790dbc70f59f5abe6f7bbc194f46e.ShowRefresh = true;
+
+   // These three calls run whatever the type, and matching columns always start hidden.
+   ShowInstructionTypeSpecificFields();
+   SetColumnSetting(CurrWindowType);
+   ShowHideMatchingColumns(false);
+
+   return StrWindowTitle;
+  }
+
+  private void AddNewRow()
+  {
+   // Defaults are applied first, so they are already in place when AddNewEmptyRow runs.
+   SetDefaultExecutionDetails();
+   c26ce643c2a0b2bc816f6226bd7076724.AddNewEmptyRow(null);
+  }
+
+  public void SetDefaultExecutionDetails()
+  {
+   // In Modify state the current selection is kept; in every other state it is reset to the first
+   // item. The reason code is written only in Add state.
+   if (c0b3790dbc70f59f5abe6f7bbc194f46e.CurrFormState != FormStates.Modify)
+    c2b215b431f46d6bccb826f5041236633.SelectedIndex = 0;
+
+   if (c0b3790dbc70f59f5abe6f7bbc194f46e.CurrFormState == FormStates.Add)
+    CurrInstructions.CTRANSFERREASONCODE = GetTransferReasonDescription() == CTranslation.Translate(R.PLACEOFUNDERTAKING) ? "2" : "2";
+  }
+ }
+}

@@ -1,0 +1,332 @@
+using System;
+using System.Collections.Generic;
+using System.Collections.ObjectModel;
+using System.IO;
+using System.Windows.Controls;
+using AppControls;
+using DevExpress.Xpf.Grid;
+using BelmeRa.DataControls;
+using BelmeRa.HelpersRef;
+using BelmeRa.Model;
+using BelmeRa.Model.Transactions;
+using BelmeRa.Transactions.ISINDetails;
+using BelmeRa.TransactionsRef;
+using BelmeRa.UserControls;
+
+namespace BelmeRa.Transactions.Instructions
+{
+	public partial class POAInstructions : BaseControl, IBaseControl
+	{
+		private void AppendRequestLog(string DPUserID, string FileName, string Request)
+		{
+			// The log line joins the user ID, today's date, the current time and the request, with
+			// fixed separators between them.
+			string text = DPUserID + A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(7419) + DateTime.Today.ToString(A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(7434)) + A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(7455) + DateTime.Now.ToString(A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(7472)) + A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(7489) + Request;
+			// The log file sits under the application's base directory, and its name includes
+			// FileName and today's date. FileMode.Append adds each call's line at the end, and
+			// FileShare.ReadWrite lets the open succeed while another handle has the same file
+			// open. Any exception from File.Open goes to the caller.
+			using (StreamWriter streamWriter = new StreamWriter(File.Open(AppDomain.CurrentDomain.BaseDirectory + A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(7512) + FileName + DateTime.Today.ToString(A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(7551)) + A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(7568), FileMode.Append, FileAccess.Write, FileShare.ReadWrite)))
+			{
+				streamWriter.WriteLine(text);
+			}
+		}
+		/// <summary>
+		/// Checks run in this order and stop at the first failure: control validation, at least one
+		/// valid grid row, non-empty instruction XML, per-line checks, then the stored flag and its
+		/// message. The empty-row messages depend on OldFormState. If the state is neither Add nor
+		/// Edit, no message is shown but the save is still refused.
+		/// </summary>
+		private bool SaveValidation()
+		{
+			if (!MyValidationHelper.IsValid(this))
+			{
+				return false;
+			}
+			if (!MyValidationHelper.HasValidRows(c26ce643c2a0b2bc816f6226bd7076724))
+			{
+				if (c0b3790dbc70f59f5abe6f7bbc194f46e.OldFormState == FormStates.Add)
+				{
+					ShowInformation(A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(79722));
+				}
+				else if (c0b3790dbc70f59f5abe6f7bbc194f46e.OldFormState == FormStates.Edit)
+				{
+					ShowInformation(A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(79791));
+				}
+				return false;
+			}
+			// Rows can pass HasValidRows and still produce no XML. This check catches that case
+			// and shows the same messages.
+			if (string.IsNullOrWhiteSpace(GenerateInstructionXML()))
+			{
+				if (c0b3790dbc70f59f5abe6f7bbc194f46e.OldFormState == FormStates.Add)
+				{
+					ShowInformation(A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(79722));
+				}
+				else if (c0b3790dbc70f59f5abe6f7bbc194f46e.OldFormState == FormStates.Edit)
+				{
+					ShowInformation(A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(79791));
+				}
+				return false;
+			}
+			if (!ValidateISINDetails())
+			{
+				return false;
+			}
+			// When this flag is set, its stored message is shown and the save is refused even
+			// though every field check passed.
+			if (c0877e6204921fc96d833791192c2ee5a)
+			{
+				ShowInformation(c496a1fabc7c063c7fa8b0ec4e21141b7);
+				return false;
+			}
+			return true;
+		}
+		/// <summary>
+		/// Walks every line in POAInstructionISIN and reports only the first failure. An empty
+		/// collection passes. Grid checks apply only to visible columns, so columns hidden in
+		/// GetTitle are never checked.
+		/// </summary>
+		private bool ValidateISINDetails()
+		{
+			using (IEnumerator<POAInstructionISINSC> enumerator = POAInstructionISIN.GetEnumerator())
+			{
+				while (enumerator.MoveNext())
+				{
+					POAInstructionISINSC current = enumerator.Current;
+					// Only POA_Others requires CCMIDBOID. All other window types skip this check.
+					switch (CurrWindowType)
+					{
+					case Model.WindowType.POA_Others:
+						if (string.IsNullOrWhiteSpace(current.CCMIDBOID))
+						{
+							ShowInformation(A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(79953) + current.CISINSHORTNAME);
+							return false;
+						}
+						break;
+					}
+					// Convert.ToString turns null into an empty string, so a missing value fails
+					// the blank check the same way an empty one does.
+					if (c12f11dada6f697213c54e80e8d98479a.Columns[A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(31573)].Visible && string.IsNullOrWhiteSpace(Convert.ToString(current.NQUANTITY)))
+					{
+						ShowInformation(A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(64002));
+						return false;
+					}
+					if (c12f11dada6f697213c54e80e8d98479a.Columns[A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(31621)].Visible && string.IsNullOrWhiteSpace(Convert.ToString(current.NQUANTITY)))
+					{
+						ShowInformation(A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(55103));
+						return false;
+					}
+					if (c12f11dada6f697213c54e80e8d98479a.Columns[A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(52806)].Visible && string.IsNullOrWhiteSpace(Convert.ToString(current.NCCID)))
+					{
+						ShowInformation(A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(64163));
+						return false;
+					}
+				}
+			}
+			return true;
+		}
+		/// <summary>
+		/// Delete sends SaveInstructionAsync with the current form state and the generated XML.
+		/// Returning true means only that the request was sent. The result arrives in
+		/// Transaction_SaveInstructionCompleted.
+		/// </summary>
+		private bool Delete()
+		{
+			// The branch-login flag is passed as 1 or 0. The action is recorded before the service
+			// call, so it is logged even if the call later fails.
+			AppHelpers.InsertCrud(Company.Current.NFIRMNUMBER, Convert.ToInt16(UID), Title, c0b3790dbc70f59f5abe6f7bbc194f46e.CurrButtonState.ToString(), User.Current.IsBranchLogin == A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(4407) ? 1 : 0);
+			IsLoading = true;
+			InstructionsParam @object = new InstructionsParam
+			{
+				iclooseslip = A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(22188),
+				WindowType = CurrWindowType
+			};
+			cd7c77f477042b040d2c7fa6619406b95.SaveInstructionAsync(@object, c0b3790dbc70f59f5abe6f7bbc194f46e.GetCurrentFormState(), SerializationHelper.Serialize(GenerateInstructionXML()), null);
+			c161b8daa96b77a1dc37547baa965e916 = string.Empty;
+			return true;
+		}
+		/// <summary>
+		/// Cancel disables Insert and Delete, closes both entry sections and clears the current
+		/// instruction, its lines and the entry fields.
+		/// </summary>
+		private bool Cancel()
+		{
+			AppHelpers.InsertCrud(Company.Current.NFIRMNUMBER, Convert.ToInt16(UID), Title, c0b3790dbc70f59f5abe6f7bbc194f46e.CurrButtonState.ToString(), User.Current.IsBranchLogin == A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(4407) ? 1 : 0);
+			c0b3790dbc70f59f5abe6f7bbc194f46e.SetEnable(ButtonType.Insert, false);
+			c0b3790dbc70f59f5abe6f7bbc194f46e.SetEnable(ButtonType.Delete, false);
+			c161b8daa96b77a1dc37547baa965e916 = string.Empty;
+			SwitchExchangeCMIDDetails(false);
+			SwitchISINEntry(false);
+			CurrPOAInstruction = null;
+			POAInstructionMarketType = null;
+			// The grid's pending edit is cancelled before the line collection is replaced by a new
+			// empty one.
+			c26ce643c2a0b2bc816f6226bd7076724.CancelEdit();
+			POAInstructionISIN = new ObservableCollection<POAInstructionISINSC>();
+			// -1 leaves the combo with no selection.
+			c91ee34e26275a5873322405e11879e58.SelectedIndex = -1;
+			c8c763a7e9d629bf5d43d4f88dcf44b90.IsReadOnly = false;
+			c7eba84cbd072971b10f407f22e5b9f54.Text = null;
+			c0736969dc4c10f2cefe73c7e5d09312e.Text = null;
+			return true;
+		}
+		/// <summary>
+		/// Refresh disables the CRUD control and makes the four selection controls selectable,
+		/// unselected and enabled again.
+		/// </summary>
+		private bool Refresh()
+		{
+			AppHelpers.InsertCrud(Company.Current.NFIRMNUMBER, Convert.ToInt16(UID), Title, c0b3790dbc70f59f5abe6f7bbc194f46e.CurrButtonState.ToString(), User.Current.IsBranchLogin == A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(4407) ? 1 : 0);
+			SwitchISINEntry(false);
+			SwitchExchangeCMIDDetails(false);
+			c0b3790dbc70f59f5abe6f7bbc194f46e.IsEnabled = false;
+			c431cf41671fb869f3b9f58c772e50288.AllowSelection = true;
+			cd4ecd8b7c98dcd4b4518de45fc84475a.AllowSelection = true;
+			c00cc525f79b3ec8dd53a96eaa6853001.AllowSelection = true;
+			c3404f1946a4e0885cc441520933927e1.AllowSelection = true;
+			c431cf41671fb869f3b9f58c772e50288.IsSelected = false;
+			cd4ecd8b7c98dcd4b4518de45fc84475a.IsSelected = false;
+			c00cc525f79b3ec8dd53a96eaa6853001.IsSelected = false;
+			c3404f1946a4e0885cc441520933927e1.IsSelected = false;
+			c431cf41671fb869f3b9f58c772e50288.IsEnabled = true;
+			cd4ecd8b7c98dcd4b4518de45fc84475a.IsEnabled = true;
+			c00cc525f79b3ec8dd53a96eaa6853001.IsEnabled = true;
+			c3404f1946a4e0885cc441520933927e1.IsEnabled = true;
+			// This is the same control DefaultFocusableControl returns when the form state is
+			// None.
+			BaseControl.SetFocus(c431cf41671fb869f3b9f58c772e50288.FocusableControl);
+			return true;
+		}
+		public MyBackStage GetBackStageControl()
+		{
+			return null;
+		}
+		public object GetExcelParameters()
+		{
+			return null;
+		}
+		/// <summary>
+		/// Each client is aborted before its completion handlers are removed. Its field is then set
+		/// to null, so a second Dispose call skips that block.
+		/// </summary>
+		public void Dispose()
+		{
+			if (cd7c77f477042b040d2c7fa6619406b95 != null)
+			{
+				cd7c77f477042b040d2c7fa6619406b95.Abort();
+				cd7c77f477042b040d2c7fa6619406b95.CheckInstructionEntryDateCompleted -= Transaction_CheckInstructionEntryDateCompleted;
+				cd7c77f477042b040d2c7fa6619406b95.CheckISINDetailsCompleted -= Transaction_CheckISINDetailsCompleted;
+				cd7c77f477042b040d2c7fa6619406b95.CheckCMIDDetailsCompleted -= Transaction_CheckCMIDDetailsCompleted;
+				cd7c77f477042b040d2c7fa6619406b95.SaveInstructionCompleted -= Transaction_SaveInstructionCompleted;
+				cd7c77f477042b040d2c7fa6619406b95.GetPOAInstructionDetailsCompleted -= Transaction_GetPOAInstructionDetailsCompleted;
+				cd7c77f477042b040d2c7fa6619406b95.GetNSDLDPNameCompleted -= Transaction_GetNSDLDPNameCompleted;
+				cd7c77f477042b040d2c7fa6619406b95.CheckSettlementDetailsCompleted -= Transaction_CheckSettlementDetailsCompleted;
+				cd7c77f477042b040d2c7fa6619406b95.GetEarlyPayInBOIDAndCMIDCompleted -= Transaction_GetEarlyPayInBOIDCompleted;
+				cd7c77f477042b040d2c7fa6619406b95.GetCMIDNameCompleted -= Transaction_GetCMIDNameCompleted;
+				cd7c77f477042b040d2c7fa6619406b95.GetImportPOAInstCSVCompleted -= _TransactionsSrvClient_GetImportPOAInstCSVCompleted;
+				cd7c77f477042b040d2c7fa6619406b95 = null;
+			}
+			if (c972b9f9ffcb303e3f9b93829f59da46f != null)
+			{
+				c972b9f9ffcb303e3f9b93829f59da46f.Abort();
+				c972b9f9ffcb303e3f9b93829f59da46f.GetClientListCompleted -= Helpers_GetClientListCompleted;
+				c972b9f9ffcb303e3f9b93829f59da46f.GetISINDetailsCompleted -= Helpers_GetISINDetailsCompleted;
+				c972b9f9ffcb303e3f9b93829f59da46f.GetNSDLDPDetailsCompleted -= Helpers_GetNSDLDPDetailsCompleted;
+				c972b9f9ffcb303e3f9b93829f59da46f.GetCMIDDetailsCompleted -= Helpers_GetCMIDDetailsCompleted;
+				c972b9f9ffcb303e3f9b93829f59da46f.GetSettlementDetailsCompleted -= Helpers_GetSettlementDetailsCompleted;
+				c972b9f9ffcb303e3f9b93829f59da46f.GetOtherClientListCompleted -= _HelpersSrvClient_GetOtherClientListCompleted;
+				c972b9f9ffcb303e3f9b93829f59da46f = null;
+			}
+			ceac2d81317dc2b8788a3e6fa2e674101.LostFocus -= cboMode_LostFocus;
+			c240185a65116041d287462f1ef4aefb9.Validate -= TxtCCMID_Validate;
+			c2b215b431f46d6bccb826f5041236633.SelectedIndexChanged -= cboExchange_SelectedIndexChanged;
+			c0b3790dbc70f59f5abe6f7bbc194f46e.FormStateChanged -= CRUD_FormStateChanged;
+			c240185a65116041d287462f1ef4aefb9.SearchClicked -= TxtCCMIDBOID_SearchClicked;
+			c94bc5cc1ca0c69248f8200e75b0a22e4.Validate -= TxtSettlementName_Validate;
+			c94bc5cc1ca0c69248f8200e75b0a22e4.SearchClicked -= TxtSettlementName_SearchClicked;
+			c26ce643c2a0b2bc816f6226bd7076724.CellValueChanged -= DgvISINView_CellValueChanged;
+			c26ce643c2a0b2bc816f6226bd7076724.CellValueChanging -= DgvISINView_CellValueChanging;
+			c26ce643c2a0b2bc816f6226bd7076724.GridRowStateChanged -= DgvISINView_GridRowStateChanged;
+			c26ce643c2a0b2bc816f6226bd7076724.HiddenEditor -= DgvISINView_HiddenEditor;
+			c26ce643c2a0b2bc816f6226bd7076724.InvalidRowException -= DgvISINView_InvalidRowException;
+			c26ce643c2a0b2bc816f6226bd7076724.PreviewKeyPressed -= DgvISINView_PreviewKeyPressed;
+			c26ce643c2a0b2bc816f6226bd7076724.ShownEditor -= DgvISINView_ShownEditor;
+			c26ce643c2a0b2bc816f6226bd7076724.ValidateRow -= DgvISINView_ValidateRow;
+			c12f11dada6f697213c54e80e8d98479a.CustomUnboundColumnData -= DgvISIN_CustomUnboundColumnData;
+			c5c8df7e0afbe4ca673dd98cb5aa54296.Validate -= DtpHoldingDate_Validate;
+			SearchPanel.SearchPanelOpened -= SearchPanel_SearchPanelOpened;
+			SearchPanel.SearchPanelClosed -= SearchPanel_SearchPanelClosed;
+			SearchPanel.RowSearchedClicked -= SearchPanel_RowSearchedClicked;
+			cb42fe9aea446843bbe239939d1d19ddf.SelectedIndexChanged -= MarketType_SelectedIndexChanged;
+			c2b215b431f46d6bccb826f5041236633.SelectedIndexChanged -= cboExchange_SelectedIndexChanged;
+			c91ee34e26275a5873322405e11879e58.SelectedIndexChanged -= cboTransferMode_SelectedIndexChanged;
+			c26ce643c2a0b2bc816f6226bd7076724.GridRowDeleted -= DgvISINView_GridRowDeleted;
+			CurrPOAInstruction = null;
+			POAInstructionISIN = null;
+			cb9aa5b083c9b06cf5a0421547d6ec756 = null;
+			ca682957ad612b2fbb50416127817ba9e = null;
+			c28d7f3ee79ebc23c2c9580b4b44ade06 = null;
+			ce99f9c77a1e283ca5768691a9c2b5484 = null;
+			CurrClientDetails = null;
+			ca1abd1df45714039fa3bc5714f9bd467 = null;
+		}
+		/// <summary>
+		/// Besides returning the title, this disables the CRUD control. For POA_Market it also
+		/// hides three grid columns, which stay hidden for later validation.
+		/// </summary>
+		public string GetTitle()
+		{
+			c0b3790dbc70f59f5abe6f7bbc194f46e.IsEnabled = false;
+			if (CurrWindowType == Model.WindowType.POA_Market)
+			{
+				c12f11dada6f697213c54e80e8d98479a.Columns[A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(83051)].Visible = false;
+				c12f11dada6f697213c54e80e8d98479a.Columns[A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(60968)].Visible = false;
+				c12f11dada6f697213c54e80e8d98479a.Columns[A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(82774)].Visible = false;
+			}
+			return A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(90060);
+		}
+		public Operations GetCRUDControl()
+		{
+			return c0b3790dbc70f59f5abe6f7bbc194f46e;
+		}
+		/// <summary>
+		/// SaveValidation is registered as ValidateFunc, so its checks decide whether the save
+		/// runs.
+		/// </summary>
+		public void IntializeCRUD()
+		{
+			c0b3790dbc70f59f5abe6f7bbc194f46e.AddFunc = Add;
+			c0b3790dbc70f59f5abe6f7bbc194f46e.EditFunc = Edit;
+			c0b3790dbc70f59f5abe6f7bbc194f46e.SaveFunc = Save;
+			c0b3790dbc70f59f5abe6f7bbc194f46e.DeleteFunc = Delete;
+			c0b3790dbc70f59f5abe6f7bbc194f46e.CancelFunc = Cancel;
+			c0b3790dbc70f59f5abe6f7bbc194f46e.ValidateFunc = SaveValidation;
+			c0b3790dbc70f59f5abe6f7bbc194f46e.RefreshFunc = Refresh;
+		}
+		/// <summary>
+		/// Focus order: in state None, the first selection control. Otherwise, the multi-DP field
+		/// if it is enabled and the company is multi-DP; then the transfer-mode combo if enabled;
+		/// otherwise the last fallback control.
+		/// </summary>
+		public Control DefaultFocusableControl
+		{
+			get
+			{
+				if (c0b3790dbc70f59f5abe6f7bbc194f46e.CurrFormState == FormStates.None)
+				{
+					return c431cf41671fb869f3b9f58c772e50288.FocusableControl;
+				}
+				if (c8c763a7e9d629bf5d43d4f88dcf44b90.IsEnabled && Company.IsMultiDP)
+				{
+					return c8c763a7e9d629bf5d43d4f88dcf44b90;
+				}
+				if (c91ee34e26275a5873322405e11879e58.IsEnabled)
+				{
+					return c91ee34e26275a5873322405e11879e58;
+				}
+				return c75e0fcee4329834e7796de0f678f1221;
+			}
+		}
+	}
+}

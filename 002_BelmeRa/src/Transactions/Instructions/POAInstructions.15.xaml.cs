@@ -1,0 +1,117 @@
+using A = BelmeRa_Strings.Strings;
+using AppControls;
+using DevExpress.Xpf.Core;
+using DevExpress.Xpf.Editors;
+using BelmeRa;
+using BelmeRa.BLL.Services;
+using BelmeRa.Model;
+using BelmeRa.Model.Admin;
+using BelmeRa.Model.CDSL;
+using BelmeRa.Model.Global;
+using BelmeRa.Model.Masters;
+using BelmeRa.Model.Report;
+using BelmeRa.Model.Transactions;
+using BelmeRa.Proxy;
+using BelmeRa.Report;
+using BelmeRa.TransactionsRef;
+using System;
+using System.Collections.Generic;
+using System.Windows;
+
+namespace BelmeRa.Transactions.Instructions
+{
+    public partial class POAInstructions : BaseControl
+    {
+        private sealed partial class c509347f4c4c164f4bab381b8466e3af9
+        {
+            /// <summary>
+            /// Runs after the instruction is saved. The result window is only considered when the
+            /// toolbar's previous state was not SelectedToDelete. Otherwise the form goes straight
+            /// back to the mode held in ca3fb928b37cafc3801c1102bfe87b86e.
+            /// </summary>
+            internal void ShowResultOrRestart()
+            {
+                this.c4dd10d732a11c82fb9c8c3d13f0a358a.ti_Attorney.IsReadOnly = true;
+
+                if (this.c4dd10d732a11c82fb9c8c3d13f0a358a.ucToolBar.OldFormState != FormStates.SelectedToDelete)
+                {
+                    // If the box is unchecked or no result list is found, nothing else happens
+                    // here and the form mode is left unchanged.
+                    if (this.c4dd10d732a11c82fb9c8c3d13f0a358a.chkOpenCMWindow.IsChecked.GetValueOrDefault())
+                    {
+                        List<BelmeRa.Model.Transactions.CommonResultSC> oCommonResult = this.c7fe1f50503af2f6be875a4b2239caa84.GetSourceOfType<List<BelmeRa.Model.Transactions.CommonResultSC>>(EnumValues.DefaultList);
+                        if (oCommonResult != null)
+                        {
+                            this.c4dd10d732a11c82fb9c8c3d13f0a358a.oCommonResultWindow = new CommonResultWindow(CommonResultWindowType.CMAuto);
+                            this.c4dd10d732a11c82fb9c8c3d13f0a358a.oCommonResultWindow.lblCMAutoCaption.Label = A.Get_Confirmation_No(287012);
+                            this.c4dd10d732a11c82fb9c8c3d13f0a358a.oCommonResultWindow.lblCMAutoRefNo.Label = A.Get_Confirmation_No(111505);
+                            // UserState is cast with "as", so any other type gives a null source
+                            // and the name and reference boxes stay empty.
+                            this.c4dd10d732a11c82fb9c8c3d13f0a358a.oCommonResultWindow.DataContext = this.c5e7e0dc389d0385b2a25159a6f691e73.UserState as BelmeRa.Model.Transactions.POAInstructionSC;
+                            this.c4dd10d732a11c82fb9c8c3d13f0a358a.oCommonResultWindow.tiCMAutoName.SetBinding(TextEditBase.TextProperty, new System.Windows.Data.Binding
+                            {
+                                Source = this.c5e7e0dc389d0385b2a25159a6f691e73.UserState as BelmeRa.Model.Transactions.POAInstructionSC,
+                                Path = new PropertyPath(A.Get_Confirmation_No(286723))
+                            });
+                            this.c4dd10d732a11c82fb9c8c3d13f0a358a.oCommonResultWindow.tiCMAutoRefNo.SetBinding(TextEditBase.TextProperty, new System.Windows.Data.Binding
+                            {
+                                Source = this.c5e7e0dc389d0385b2a25159a6f691e73.UserState as BelmeRa.Model.Transactions.POAInstructionSC,
+                                Path = new PropertyPath(A.Get_Confirmation_No(448753))
+                            });
+                            this.c4dd10d732a11c82fb9c8c3d13f0a358a.oCommonResultWindow.grdCMAutoResult.ItemsSource = null;
+                            this.c4dd10d732a11c82fb9c8c3d13f0a358a.oCommonResultWindow.grdCMAutoResult.ItemsSource = oCommonResult;
+                            this.c4dd10d732a11c82fb9c8c3d13f0a358a.oCommonResultWindow.Focus();
+                            // The handler is stored in a field, so every window gets the same
+                            // delegate instance. It must be attached before ShowDialog, which
+                            // blocks until the window closes.
+                            this.c4dd10d732a11c82fb9c8c3d13f0a358a.oCommonResultWindow.Closed += this.cb627389d7d291871d88bbb33b1fa893c ?? (this.cb627389d7d291871d88bbb33b1fa893c = new EventHandler(this.CommonResultWindow_Closed));
+                            // Returning to add or edit mode on this path happens in
+                            // CommonResultWindow_Closed, not here.
+                            this.c4dd10d732a11c82fb9c8c3d13f0a358a.oCommonResultWindow.ShowDialog();
+                        }
+                    }
+                }
+                else if (this.ca3fb928b37cafc3801c1102bfe87b86e == FormStates.SelectedToEdit)
+                {
+                    this.c4dd10d732a11c82fb9c8c3d13f0a358a.ucToolBar.ExecuteEdit();
+                }
+                else if (this.ca3fb928b37cafc3801c1102bfe87b86e == FormStates.SelectedToAdd)
+                {
+                    this.c4dd10d732a11c82fb9c8c3d13f0a358a.ucToolBar.ExecuteAdd();
+                }
+            }
+
+            /// <summary>
+            /// States other than SelectedToEdit and SelectedToAdd leave the form as it is.
+            /// </summary>
+            internal void CommonResultWindow_Closed(object sender, System.EventArgs e)
+            {
+                if (this.ca3fb928b37cafc3801c1102bfe87b86e == FormStates.SelectedToEdit)
+                {
+                    this.c4dd10d732a11c82fb9c8c3d13f0a358a.ucToolBar.ExecuteEdit();
+                }
+                else if (this.ca3fb928b37cafc3801c1102bfe87b86e == FormStates.SelectedToAdd)
+                {
+                    this.c4dd10d732a11c82fb9c8c3d13f0a358a.ucToolBar.ExecuteAdd();
+                }
+            }
+        }
+        /// <summary>
+        /// Holds the grid owner and a row handle so that focusing the row can run later as a
+        /// callback.
+        /// </summary>
+        private sealed class AttorneyRowFocus
+        {
+            public POAInstructions Owner;
+
+            public int RowHandle;
+
+            internal void FocusAttorneyEditor()
+            {
+                // The row is focused first, so the editor opens on that row.
+                this.Owner.grdAttorneys.FocusedRowHandle = this.RowHandle;
+                this.Owner.grdAttorneys.ShowEditor(A.Get_Confirmation_No(60467));
+            }
+        }
+    }
+}

@@ -1,0 +1,226 @@
+#region NameSpaces
+
+using System;
+using System.Data;
+using System.Linq;
+using System.ServiceModel;
+using System.Windows.Media.Media3D;
+using System.Windows.Media.Animation;
+using System.Collections.Generic;
+using System.Security.Cryptography;
+using System.Windows;
+using System.Windows.Controls;
+
+using BelmeRa;
+using Newtonsoft.Json;
+using AppControls;
+using BelmeRa.BLL;
+using BelmeRa.BLL.CDSLWS;
+using BelmeRa.HelperClasses;
+using DevExpress.Xpf.Grid;
+using DevExpress.Xpf.Editors;
+using BelmeRa.DataControls;
+using BelmeRa.Model.Masters;
+using BelmeRa.BLL.Implementation.Masters;
+using BelmeRa.BLL.Implementation.Transactions;
+using BelmeRa.Model;
+using BelmeRa.Model.Transactions;
+
+#endregion
+
+namespace BelmeRa.Transactions.Instructions
+{
+    /// <summary>
+    /// Interaction logic for POAInstructions.xaml
+    /// </summary>
+    public partial class POAInstructions : BaseControl
+    {
+        #region Methods
+
+        public void SetDefaultForZooming()
+        {
+            DpInstructedClient.IsEnabled = false;
+            // _EditData splits into a 4-character CSLIPNO prefix and a numeric NSLIPNO remainder,
+            // e.g. "ABCD123" gives "ABCD" and 123. Shorter than 4 characters, or a remainder that
+            // is empty or not a whole number, throws here.
+            CurrPOAInstruction.NSLIPNO = Convert.ToInt64(_EditData.Substring(4, _EditData.Length - 4));
+            CurrPOAInstruction.CSLIPNO = _EditData.Substring(0, 4);
+            BtnAddISINDetails.IsEnabled = false;
+            ChkSlipBased(false);
+            // The grid stays enabled so rows can still be scrolled and selected. SetAllowEditing
+            // then makes every column read-only.
+            gdcISINDetails.IsEnabled = true;
+            // This must run after any RelocateColumnSequencing call, because that method switches
+            // editing back on for most columns.
+            SetAllowEditing();
+            opB.IsEnabled = false;
+            opS.IsEnabled = false;
+            TxtBalQty.IsEnabled = false;
+            TxtRefNoDP.IsEnabled = false;
+            TxtRefNoCM.IsEnabled = false;
+            IsZooming = true;
+            tvISINDetails.AllowDeleteButton = false;
+        }
+
+        private void SetAllowEditing()
+        {
+            // This covers every column, including ones that are hidden.
+            foreach (GridColumn col in gdcISINDetails.Columns)
+            {
+                col.AllowEditing = DevExpress.Utils.DefaultBoolean.False;
+            }
+        }
+
+        private string GetRefNo()
+        {
+            string strRefNoSettNo = string.Empty;
+            ComboBoxData cbd = DpRefNo.SelectedItem as ComboBoxData;
+
+
+            if (cbd != null)
+            {
+                // Example: with a settlement number of 7 and parts "AB", "CD" and 9, the result is
+                // "7/ABCD9".
+                int _SttNo = GetSetNum(cbd.CValueMember);
+                // Every listed side builds the same string. A display text not listed here, or no
+                // selection at all, returns an empty string.
+                switch (cbd.DisplayMember)
+                {
+                    case "Against Payment":
+                        strRefNoSettNo = _SttNo + "/" + CurrPOAInstruction.CMARKETCODE + CurrPOAInstruction.CSETTLEMENTYEAR + CurrPOAInstruction.NSETTLEMENTNUMBER;
+                        break;
+                    case "Against Delivery":
+                        strRefNoSettNo = _SttNo + "/" + CurrPOAInstruction.CMARKETCODE + CurrPOAInstruction.CSETTLEMENTYEAR + CurrPOAInstruction.NSETTLEMENTNUMBER;
+                        break;
+                    case "Both Sides":
+                        if (InstructionType == BelmeRa.Model.Masters.Instructions.SaleReceipt)
+                            strRefNoSettNo = _SttNo + "/" + CurrPOAInstruction.CMARKETCODE + CurrPOAInstruction.CSETTLEMENTYEAR + CurrPOAInstruction.NSETTLEMENTNUMBER;
+                        else
+                            strRefNoSettNo = _SttNo + "/" + CurrPOAInstruction.CMARKETCODE + CurrPOAInstruction.CSETTLEMENTYEAR + CurrPOAInstruction.NSETTLEMENTNUMBER;
+                        break;
+                    case "Buy":
+                        strRefNoSettNo = _SttNo + "/" + CurrPOAInstruction.CMARKETCODE + CurrPOAInstruction.CSETTLEMENTYEAR + CurrPOAInstruction.NSETTLEMENTNUMBER;
+                        break;
+                }
+            }
+            return strRefNoSettNo;
+        }
+
+        private void RelocateColumnSequencing()
+        {
+            // Columns are looked up by field name, so each name used below must exist in
+            // gdcISINDetails.Columns. Window types not listed keep their layout, but still get the
+            // editing flags set after the switch.
+            switch (CurrWindowType)
+            {
+                case WindowType.POAInstructions:
+                case WindowType.POAMcxInstruction:
+                    gdcISINDetails.Columns["CTRANSTYPE"].Visible = false;
+                    gdcISINDetails.Columns["CISIN"].Visible = false;
+                    gdcISINDetails.Columns["CISINDescription"].Visible = false;
+                    gdcISINDetails.Columns["CTPTYPE"].Visible = false;
+                    gdcISINDetails.Columns["NTPACCOUNTNO"].Visible = false;
+                    gdcISINDetails.Columns["CCTGTYPE"].Visible = false;
+                    gdcISINDetails.Columns["SliptableType"].Visible = false;
+                    gdcISINDetails.Columns["CTRANSCODE"].Visible = false;
+                    gdcISINDetails.Columns["CTRANSDESCRIPTION"].Visible = false;
+                    gdcISINDetails.Columns["CREQUESTTRANSCODE"].Visible = false;
+                    gdcISINDetails.Columns["CREQUESTDESCRIPTION"].Visible = false;
+                    gdcISINDetails.Columns["CCOLLATERALTYPE"].Visible = false;
+                    gdcISINDetails.Columns["NCMVALUE"].Visible = false;
+                    gdcISINDetails.Columns["CREQSLIPNO"].Visible = false;
+                    gdcISINDetails.Columns["CREQTRANSACTIONNO"].Visible = false;
+                    gdcISINDetails.Columns["CREQTRANSDATETIME"].Visible = false;
+
+                    // These positions place the transaction type, ISIN and counterparty columns
+                    // from index 4 onward, in this order, for when they are shown.
+                    gdcISINDetails.Columns["CTRANSTYPE"].VisibleIndex = 4;
+                    gdcISINDetails.Columns["CISIN"].VisibleIndex = 5;
+                    gdcISINDetails.Columns["CISINDescription"].VisibleIndex = 6;
+                    gdcISINDetails.Columns["CTPTYPE"].VisibleIndex = 7;
+                    gdcISINDetails.Columns["NTPACCOUNTNO"].VisibleIndex = 8;
+                    gdcISINDetails.Columns["CCTGTYPE"].VisibleIndex = 9;
+                    gdcISINDetails.Columns["SliptableType"].VisibleIndex = 10;
+                    break;
+                case WindowType.POAMFInstructions:
+                    gdcISINDetails.Columns["CTRANSTYPE"].Visible = false;
+                    break;
+                case WindowType.POAPayIn:
+                    // For pay-in only, the transaction type is shown, ahead of the other detail
+                    // columns at index 4.
+                    gdcISINDetails.Columns["CTRANSTYPE"].Visible = true;
+                    gdcISINDetails.Columns["CTRANSTYPE"].VisibleIndex = 4;
+                    gdcISINDetails.Columns["CISIN"].Visible = false;
+                    gdcISINDetails.Columns["CISINDescription"].Visible = false;
+                    gdcISINDetails.Columns["CTRANSCODE"].Visible = true;
+                    gdcISINDetails.Columns["CREQTRANSDATETIME"].Visible = false;
+
+                    gdcISINDetails.Columns["CTRANSCODE"].VisibleIndex = 16;
+                    gdcISINDetails.Columns["CTRANSDESCRIPTION"].VisibleIndex = 17;
+                    gdcISINDetails.Columns["CREQUESTTRANSCODE"].VisibleIndex = 18;
+                    gdcISINDetails.Columns["CREQUESTDESCRIPTION"].VisibleIndex = 19;
+                    gdcISINDetails.Columns["CCOLLATERALTYPE"].VisibleIndex = 20;
+                    gdcISINDetails.Columns["NCMVALUE"].VisibleIndex = 21;
+                    gdcISINDetails.Columns["CREQSLIPNO"].VisibleIndex = 22;
+                    gdcISINDetails.Columns["CREQTRANSACTIONNO"].VisibleIndex = 23;
+                    break;
+            }
+            // This runs for every window type and turns editing back on. Calling it after
+            // SetAllowEditing would undo the view-only lock.
+            gdcISINDetails.Columns["CSrNo"].AllowEditing = DevExpress.Utils.DefaultBoolean.True;
+            gdcISINDetails.Columns["NQUANTITY"].AllowEditing = DevExpress.Utils.DefaultBoolean.True;
+            gdcISINDetails.Columns["NAVAILQUANTITY"].AllowEditing = DevExpress.Utils.DefaultBoolean.True;
+            gdcISINDetails.Columns["CTRANSTYPE"].AllowEditing = DevExpress.Utils.DefaultBoolean.True;
+            gdcISINDetails.Columns["CTPTYPE"].AllowEditing = DevExpress.Utils.DefaultBoolean.True;
+            gdcISINDetails.Columns["NTPACCOUNTNO"].AllowEditing = DevExpress.Utils.DefaultBoolean.True;
+            gdcISINDetails.Columns["SliptableType"].AllowEditing = DevExpress.Utils.DefaultBoolean.True;
+            gdcISINDetails.Columns["CISIN"].AllowEditing = DevExpress.Utils.DefaultBoolean.True;
+            gdcISINDetails.Columns["CISINDescription"].AllowEditing = DevExpress.Utils.DefaultBoolean.True;
+            gdcISINDetails.Columns["CTRANSCODE"].AllowEditing = DevExpress.Utils.DefaultBoolean.True;
+            gdcISINDetails.Columns["NQUANTITY"].AllowEditing = DevExpress.Utils.DefaultBoolean.True;
+            gdcISINDetails.Columns["NAVAILQUANTITY"].AllowEditing = DevExpress.Utils.DefaultBoolean.True;
+            gdcISINDetails.Columns["CTRANSDESCRIPTION"].AllowEditing = DevExpress.Utils.DefaultBoolean.True;
+            gdcISINDetails.Columns["CREQUESTTRANSCODE"].AllowEditing = DevExpress.Utils.DefaultBoolean.True;
+
+            gdcISINDetails.Columns["CREQUESTDESCRIPTION"].AllowEditing = DevExpress.Utils.DefaultBoolean.True;
+            gdcISINDetails.Columns["CCOLLATERALTYPE"].AllowEditing = DevExpress.Utils.DefaultBoolean.True;
+            gdcISINDetails.Columns["NCMVALUE"].AllowEditing = DevExpress.Utils.DefaultBoolean.True;
+            gdcISINDetails.Columns["CREQSLIPNO"].AllowEditing = DevExpress.Utils.DefaultBoolean.True;
+            gdcISINDetails.Columns["CREQTRANSACTIONNO"].AllowEditing = DevExpress.Utils.DefaultBoolean.True;
+        }
+
+        private void OpenSearchPanel(object _source, string _searchPanelName)
+        {
+            SearchPanel.Initialize(_source, _searchPanelName);
+            SearchPanel.ShowSearchPanel();
+        }
+
+        private void SearchISIN()
+        {
+            var cCurrRow = gdcISINDetails.CurrentItem;
+            // A non-blank _ParamISIN limits the lookup to entries with that exact ISIN. If nothing
+            // matches, the panel opens with an empty list. Blank or whitespace values show the
+            // full list.
+            if (!string.IsNullOrWhiteSpace(_ParamISIN))
+            {
+                List<ISINDetailsSC> _FilteredList = new List<ISINDetailsSC>();
+                _FilteredList = ListISINDetailsSC.Where(p => p.CISIN == _ParamISIN).ToList();
+                OpenSearchPanel(_FilteredList, "ISIN");
+                return;
+            }
+            OpenSearchPanel(ListISINDetailsSC, "ISIN");
+        }
+
+        private void SearchDPId()
+        {
+            SearchPanel.Initialize(ObjComboBoxSource, "DP ID");
+            // Headings and widths are positional and apply in the same order: "Bo ID" is 200 wide
+            // and "DP ID" is 100.
+            SearchPanel.SetColumnNames("Bo ID", "DP ID");
+            SearchPanel.SetColumnWidth(200, 100);
+            SearchPanel.ShowSearchPanel();
+        }
+
+        #endregion Methods
+    }
+}

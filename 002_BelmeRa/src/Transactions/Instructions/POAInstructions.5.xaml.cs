@@ -1,0 +1,326 @@
+#region Namespaces
+
+using AppControls;
+using DevExpress.Xpf.Grid;
+using BelmeRa.BLL;
+using BelmeRa.BLL.Validations.Masters.Client;
+using BelmeRa.Model;
+using BelmeRa.Model.DataSets.MSTRSDUTDataSetTableAdapter;
+using BelmeRa.Model.DataSets.TransSetupDateSetTableAdapters;
+using BelmeRa.Model.Masters;
+using BelmeRa.Model.Masters.Client;
+using BelmeRa.Model.MasterServiceReference;
+using BelmeRa.Model.Reports.Parameters;
+using BelmeRa.Model.Reports.Services;
+using BelmeRa.Model.Transactions;
+using BelmeRa.Model.TransactionService;
+using BelmeRa.ServerConnect;
+using BelmeRa.ServerConnect.MasterServiceReference;
+using BelmeRa.Transactions.Reports;
+using System;
+using System.Linq;
+using System.Windows;
+using System.Windows.Controls;
+using Convert = System.Convert;
+#endregion Namespaces
+namespace BelmeRa.Transactions.Instructions
+{
+    /// <summary>
+    /// Interaction logic for POAInstructions.xaml
+    /// </summary>
+    public partial class POAInstructions : BaseControl
+    {
+        private void DgvISINView_CellValueChanged(object sender, CellValueChangedEventArgs e)
+        {
+            // The handler is detached from dgvISINView for the whole body so edits made here are
+            // not handled again. Every early return must reattach it first, as the early returns
+            // below do.
+            dgvISINView.CellValueChanged -= DgvISINView_CellValueChanged;         
+            if (e.Column.FieldName == COLUMN_CISIN)
+            {
+                // Copies the displayed ISIN text into the ISIN name column.
+                string strData = dgvISView.GetCellDisplayText(e.RowHandle, e.Column);
+                dgvISView.SetCellValue(e.RowHandle, dgvISView.Columns[COLUMN_CISINNAME], strData);
+            }
+            else if (e.Column.FieldName == COLUMN_CISINNAME)
+            {
+                if (!string.IsNullOrWhiteSpace(Convert.ToString(e.Value)))
+                {
+                    string strData = dgvISView.GetCellDisplayText(e.RowHandle, e.Column);
+                    // The row handle travels with the call so the reply can be matched to this
+                    // row.
+                    IsLoading = true;
+                    _HelpersSrvClient.CheckISINDetailsAsync(strData, e.RowHandle);
+                }
+            }
+            else if (e.Column.FieldName == COLUMN_CSETTTYPE)
+            {
+                if (!string.IsNullOrWhiteSpace(Convert.ToString(e.Value)))
+                {
+                    _HelpersSrvClient.GetNSDLDPNameAsync(Convert.ToString(e.Value), e.RowHandle);
+                }
+            } 
+            else if (e.Column.FieldName == COLUMN_NQT)
+            {
+                if (!string.IsNullOrWhiteSpace(Convert.ToString(e.Value)))
+                {
+                    POAInstructionISINSC obj = e.Row as POAInstructionISINSC;
+                    double qtyold = Convert.ToDouble(dgvISView.GetCellValue(e.RowHandle, COLUMN_NHLDQTY));
+                    double newval = Convert.ToDouble(e.Value);
+                    // This is the holding quantity times the entered value. For example, 1,000 ×
+                    // 600 = 600,000 sets Metadata to true, while exactly 500,000 leaves it false.
+                    double consideramt = qtyold * newval;
+                    obj.Metadata = consideramt > 500000;
+                    // Row amounts are recomputed only for DIBRSNTOTAL or OAPOA instructions with
+                    // transfer reason code 0009 or 0090. Otherwise the total is left unchanged.
+                    if ((POAInstructionType == Instructions.DIBRSNTOTAL || POAInstructionType == Instructions.OAPOA) && (CurrPOAInstruction.CTRANSFERREASONCODE == "0009" || CurrPOAInstruction.CTRANSFERREASONCODE == "0090"))
+                    {
+                        double nqt = Convert.ToDouble(e.Value);
+                        double total = qtyold * newval;
+                        // The list is indexed by the row handle, so this relies on row handles
+                        // matching list positions.
+                        POAInstructionISIN[e.RowHandle].NCONAMT = total;
+                        double finalValue = 0;
+                        // The total covers every row's NCONAMT, not just the edited row.
+                        for (int i = 0; i < POAInstructionISIN.Count; i++)
+                        {
+                            finalValue += POAInstructionISIN[i].NCONAMT;
+                        }
+                        // The number is formatted with the current culture.
+                        txtNConsiderationAmount.Text = finalValue.ToString();
+                    }
+                }
+            }
+            else if (e.Column.FieldName == COLUMN_NSETTPRICE)
+            {
+                if (!string.IsNullOrWhiteSpace(Convert.ToString(e.Value)))
+                {                    
+                    // A price change only re-sums the stored row amounts, and only while adding or
+                    // editing. It does not recompute any row's NCONAMT.
+                    if (CurrFormState == FormStates.AddNew || CurrFormState == FormStates.Edit)
+                    {
+                        double finalValue = 0;
+                        for (int i = 0; i < POAInstructionISIN.Count; i++)
+                        {
+                            finalValue += POAInstructionISIN[i].NCONAMT;
+                        }
+                        txtNConsiderationAmount.Text = finalValue.ToString();
+                    }
+                }
+            }
+            else if (e.Column.FieldName == COLUMN_CEXCHANGEDID)
+            {
+                if (!string.IsNullOrWhiteSpace(Convert.ToString(e.Value)))
+                {
+                    // The exchange combo and the grid column editor are rebound to the same
+                    // PaymentModelist source.
+                    cmbCOutExchange.ItemsSource = PaymentModelist;
+                    AppHelpers.SetComboSource(dgvISView, COLUMN_CEXCHANGEDID, cmbCOutExchange.ItemsSource);
+                }
+            }
+            else if (e.Column.FieldName == COLUMN_NRATE)
+            {
+                if (!string.IsNullOrWhiteSpace(Convert.ToString(e.Value)))
+                {
+                    object strData = e.Row;
+                }
+            }
+            else if (e.Column.FieldName == COLUMN_CDELFROMBOID)
+            {
+                if (!string.IsNullOrWhiteSpace(Convert.ToString(e.Value)))
+                {
+                   object strData = e.Row;
+                }
+            }
+            else if(e.Column.FieldName == COLUMN_CDELFROMBOIDNAME)
+            {
+                if (!string.IsNullOrWhiteSpace(Convert.ToString(e.Value)))
+                {
+                    object strData = e.Row;
+                }
+            }
+            else if (e.Column.FieldName == COLUMN_CTRANSFROMBOID)
+            {
+                if (!string.IsNullOrWhiteSpace(Convert.ToString(e.Value)))
+                {
+                    object strData = e.Row;
+                }
+            }
+            else if (e.Column.FieldName == COLUMN_CTRANSFROMBONAME)
+            {
+                if (!string.IsNullOrWhiteSpace(Convert.ToString(e.Value)))
+                {
+                    object strData = e.Row;
+                }
+            }            
+            else if (e.Column.FieldName == COLUMN_CLIENTID)
+            {
+                if (!string.IsNullOrWhiteSpace(Convert.ToString(e.Value)))
+                {
+                    // The typed ID is normalised to BOID form before matching. Client rows whose
+                    // error message contains the CM mismatch text are not accepted.
+                    string Boid = AppHelpers.ConvertToBOID(Convert.ToString(e.Value));
+                    if (POAInstructionClientsList.Any(a => (a.CCLIENTBOID == Boid && !a.CERRMSG.Contains("(CM)Client ID/DPID Mismatch"))))
+                    {
+                        // If several clients share the BOID, the first match wins.
+                        POAClientDetailsSC row = POAInstructionClientsList.Where(a => (a.CCLIENTBOID == Boid && !a.CERRMSG.Contains("(CM)Client ID/DPID Mismatch"))).FirstOrDefault();
+                        // The normalised BOID replaces what was typed.
+                        dgvISView.SetCellValue(e.RowHandle, COLUMN_CLIENTID, row.CCLIENTBOID);
+                        dgvISView.SetCellValue(e.RowHandle, COLUMN_CLIENTNAME, row.CCLIENTNAME);
+                        dgvISView.SetCellValue(e.RowHandle, COLUMN_CBRANCHCODE, row.CBRANCHCODE);
+                    }
+                    else
+                    {
+                        // The cell is cleared only after the message is acknowledged.
+                        ShowInformation("Client id doesn’t exist in database", () => dgvISView.SetCellValue(e.RowHandle, COLUMN_CLIENTID, string.Empty));
+                    }
+                }
+            }
+            else if (e.Column.FieldName == COLUMN_CCMID)
+            {
+                if (!string.IsNullOrWhiteSpace(Convert.ToString(e.Value)))
+                {
+                    // A CM ID needs a client ID on the row first. Without one, both cells are
+                    // cleared and the handler is reattached before returning.
+                    if (string.IsNullOrEmpty(Convert.ToString(dgvISView.GetCellValue(e.RowHandle, COLUMN_CLIENTID))))
+                    {
+                        ShowInformation("Please enter open client", () =>
+                        {
+                            dgvISView.SetCellValue(e.RowHandle, COLUMN_CCMID, string.Empty);
+                            dgvISView.CellValueChanged -= DgvISINView_CellValueChanged;
+                        });
+                        dgvISView.SetCellValue(e.RowHandle, COLUMN_CLIENTID, string.Empty);
+                        dgvISINView.CellValueChanged += DgvISINView_CellValueChanged;
+                        return;
+                    }
+                    else
+                    {
+                        // A non-numeric CM ID throws here.
+                        long inntcmid = Convert.ToInt64(dgvISView.GetCellValue(e.RowHandle, COLUMN_CCMID));
+                        string Cmid = AppHelpers.ConvertToBOID(inntcmid, Company.Current.SelectedCompany);
+                        dgvISView.SetCellValue(e.RowHandle, COLUMN_CCMID, Cmid);
+                        // The IDs are compared as numbers, so leading zeros are ignored. For
+                        // example, "0012" equals "12".
+                        if (inntcmid == Convert.ToInt64(dgvISView.GetCellValue(e.RowHandle, COLUMN_CLIENTID)))
+                        {
+                            ShowInformation("CM Boid should not be equal to Client Boid", () => dgvISView.SetCellValue(e.RowHandle, COLUMN_CCMID, string.Empty));
+                            dgvISView.SetCellValue(e.RowHandle, COLUMN_CCMID, string.Empty);
+                        }
+                        // The row handle travels with the call so the reply can be matched to this
+                        // row.
+                        IsLoading = true;
+                        _HelpersSrvClient.GetCMIDNameAsync(Company.Current.SelectedCompany, inntcmid.ToString(), Convert.ToString(cmbNSDLDPID.SelectedItem), e.RowHandle);                       
+                    }
+                }
+            }
+            else if (e.Column.FieldName == COLUMN_CCHKDATA)
+            {
+                if (!string.IsNullOrWhiteSpace(Convert.ToString(e.Value)))
+                {
+                    POAInstructionISINSC obj = e.Row as POAInstructionISINSC;
+                    // When a current POA object exists, its CM, UCC, segment, exchange and
+                    // identifier values are stamped onto the row before the UCC lookup.
+                    if (CurrPOAObj != null)
+                    {
+                        obj.NCCID = CurrPOAObj.NCCID;
+                        obj.CCMID = CurrPOAObj.CCMID;
+                        obj.CTMID = CurrPOAObj.CTMID;
+                        obj.CUCC = CurrPOAObj.CUCC;
+                        obj.CSEGMENTCODE = CurrPOAObj.CSEGMENTCODE;
+                        obj.CUCCEXCHANGEID = CurrPOAObj.CEXCHANGEDID;
+                        obj.CIdentifier = CurrPOAObj.CIdentifier;
+                    }
+                    string exchange = Convert.ToString(cmbNSDLDPID.SelectedItem);
+                    // DONT_DISPLAY_CM_CLIENT_MAPPING_EXISTS is passed as the option, with the
+                    // selected NSDL DP as the exchange.
+                    objUCCParamSC = new UCCPARAMSC
+                    {
+                        COPTION = DONT_DISPLAY_CM_CLIENT_MAPPING_EXISTS,
+                        CCHKDATA = e.Value.ToString(),
+                        CCALLFROM = COLUMN_CCHKDATA,
+                        CEXCHANGEDID = exchange
+                    };
+                    // Detaching before attaching keeps exactly one completion handler on
+                    // GetUCCListCompleted, however many cells trigger a lookup.
+                    _HelpersSrvClient.GetUCCListCompleted -= _HelpersSrvClient_GetUCCListCompleted;
+                    _HelpersSrvClient.GetUCCListCompleted += _HelpersSrvClient_GetUCCListCompleted;
+                    _HelpersSrvClient.GetUCCListAsync(Company.Current.NFIRMNUMBER, objUCCParamSC);
+                }
+            }
+            else if (e.Column.FieldName == COLUMN_CORD)
+            {
+                if (!string.IsNullOrWhiteSpace(Convert.ToString(e.Value)))
+                {
+                    string strData = dgvISView.GetCellDisplayText(e.RowHandle, e.Column);
+                    // Both the old and new order values are sent so the lookup can allocate the
+                    // change.
+                    objUCCParamSC = new UCCPARAMSC
+                    {
+                        COPTION = CONPERTOALLOCATION,
+                        CCHKDATA = strData,
+                        CCALLFROM = COLUMN_CORD,
+                        COLDVALUE=Convert.ToString(e.OldValue),
+                        CNEWVALUE=e.Value.ToString()
+                    };
+                    // Detach and reattach so the completion handler stays attached only once.
+                    _HelpersSrvClient.GetUCCListCompleted -= _HelpersSrvClient_GetUCCListCompleted;
+                    _HelpersSrvClient.GetUCCListCompleted += _HelpersSrvClient_GetUCCListCompleted;
+                    _HelpersSrvClient.GetUCCListAsync(Company.Current.NFIRMNUMBER, objUCCParamSC);
+                }
+            }
+            else if (e.Column.FieldName == COLUMN_COUTACNO)
+            {
+                if (!string.IsNullOrWhiteSpace(Convert.ToString(e.Value)))
+                {
+                   objUCCParamSC = new UCCPARAMSC
+                    {
+                        COPTION = CONVERT_NSDLDETAILS,
+                        CCHKDATA = e.Value.ToString(),
+                        CCALLFROM = COLUMN_COUTACNO
+                    };
+                    // Detach and reattach so the completion handler stays attached only once.
+                    _HelpersSrvClient.GetUCCListCompleted -= _HelpersSrvClient_GetUCCListCompleted;
+                    _HelpersSrvClient.GetUCCListCompleted += _HelpersSrvClient_GetUCCListCompleted;
+                    _HelpersSrvClient.GetUCCListAsync(Company.Current.NFIRMNUMBER, objUCCParamSC);
+                }
+            }
+            else if (e.Column.FieldName == COLUMN_COUTCTRID)
+            {
+                if (!string.IsNullOrWhiteSpace(Convert.ToString(e.Value)))
+                {
+                    // OAPOA instructions skip the CM ID check for this column.
+                    if (POAInstructionType != Instructions.OAPOA)
+                    {
+                        if (string.IsNullOrEmpty(Convert.ToString(dgvISView.GetCellValue(e.RowHandle, COLUMN_COUTCTRID))))
+                        {
+                            ShowInformation("Please enter open client", () => dgvISView.SetCellValue(e.RowHandle, COLUMN_COUTCTRID, string.Empty));
+                            dgvISView.SetCellValue(e.RowHandle, COLUMN_COUTCTRID, string.Empty);
+                            dgvISINView.CellValueChanged += DgvISINView_CellValueChanged;
+                            return;
+                        }
+                        // The CM ID column must hold a number, and it is rewritten in BOID form
+                        // for the selected company.
+                        long outcmid = Convert.ToInt64(dgvISView.GetCellValue(e.RowHandle, COLUMN_CCMID));
+                        string OutCmid = AppHelpers.ConvertToBOID(outcmid, Company.Current.SelectedCompany);
+                        dgvISView.SetCellValue(e.RowHandle, COLUMN_CCMID, OutCmid);
+                        if (outcmid == Convert.ToInt64(dgvISView.GetCellValue(e.RowHandle, COLUMN_COUTCTRID)))
+                        {
+                            ShowInformation("CM Boid should not be equal to Client Boid", () => dgvISView.SetCellValue(e.RowHandle, COLUMN_CCMID, string.Empty));
+                            dgvISView.SetCellValue(e.RowHandle, COLUMN_CCMID, string.Empty);
+                        }
+                        IsLoading = true;
+                        _HelpersSrvClient.GetCMIDNameAsync(Company.Current.SelectedCompany, outcmid.ToString(), Convert.ToString(cmbNSDLDPID.SelectedItem), e.RowHandle);
+                    }
+                }
+            }
+            else if (e.Column.FieldName == COLUMN_COUTDPID)
+            {
+                if (!string.IsNullOrWhiteSpace(Convert.ToString(e.Value)))
+                {
+                    _HelpersSrvClient.GetNSDLDPNameAsync(Convert.ToString(e.Value), e.RowHandle);
+                }
+            }
+            dgvISINView.CellValueChanged += DgvISINView_CellValueChanged;
+        }
+    }
+}

@@ -1,0 +1,357 @@
+using System;
+using System.Windows;
+
+using DevExpress.Xpf.Editors;
+using DevExpress.Xpf.Grid;
+
+using AppControls;
+using BelmeRa.Model;
+using BelmeRa.Model.Masters.Client;
+using BelmeRa.Model.Transactions;
+using InstructionTypes = BelmeRa.Model.Masters.Instructions;
+
+namespace BelmeRa.Transactions.Instructions
+{
+    public partial class POAInstructions : BaseControl
+    {
+        #region ISIN Grid Events
+        /// <summary>
+        /// Tracks the text of the CISINCODE cell on every change. A null cell value is stored as
+        /// null, not as an empty string.
+        /// </summary>
+        void DgvISINView_CellValueChanging(object sender, CellValueChangedEventArgs e)
+        {
+
+
+            if (e.Column.FieldName == "CISINCODE")
+            {
+                if (e.Value != null)
+                {
+                    c63046b834d3a301f4ba41c2f756a15ad = Convert.ToString(e.Value);
+                }
+                else
+                    c63046b834d3a301f4ba41c2f756a15ad = null;
+            }
+
+        }
+        /// <summary>
+        /// Only a new row that passes validation is filled in. The header's values are written
+        /// first; when the grid already shows a row, the matching fields from row 0 then overwrite
+        /// CCMIDBOID, CCMIDNAME and the CCUSPA fields. Exchange, settlement year, settlement number
+        /// and market type always come from the header.
+        /// </summary>
+        void DgvISINView_GridRowStateChanged(object sender, GridRowStateChangedArgs e)
+        {
+            switch (e.RowState)
+            {
+                case RowState.NewRecord:
+                    if (!e.HasErrors)
+                    {
+                        POAInstructionISINSC INSCSavingrows = (POAInstructionISINSC)e.NewItem;
+                        INSCSavingrows.CCOUNTEREXCHANGEID = CExchangeIDConvert(CurrPOAInstruction.CEXCHANGEID);
+                        INSCSavingrows.CSETTLEMENTYEAR = Convert.ToString(CurrPOAInstruction.CSETTLEMENTYEAR);
+                        INSCSavingrows.NSETTLEMENTNUMBER = CurrPOAInstruction.NSETTLEMENTNUMBER;
+                        INSCSavingrows.CCOUNTERMARKETTYPE = CurrPOAInstruction.CMARKETCODE;
+                        INSCSavingrows.CCMIDBOID = CurrPOAInstruction.CCMIDBOID;
+                        INSCSavingrows.CCMIDNAME = CurrPOAInstruction.CCMIDNAME;
+                        INSCSavingrows.CCUSPABOID = this.CurrPOAInstruction.CCUSPABOID;
+                        INSCSavingrows.CCUSPADPID = this.CurrPOAInstruction.CCUSPADPID;
+                        INSCSavingrows.CCUSPAFLAG = this.CurrPOAInstruction.CCUSPAFLAG;
+
+                        if (c12f11dada6f697213c54e80e8d98479a.VisibleRowCount > 0)
+                        {
+                            POAInstructionISINSC deliveryData2 = (POAInstructionISINSC)c12f11dada6f697213c54e80e8d98479a.GetRow(0);
+                            INSCSavingrows.CCMIDBOID = deliveryData2.CCMIDBOID;
+                            INSCSavingrows.CCMIDNAME = deliveryData2.CCMIDNAME;
+                            INSCSavingrows.CNSDLDPID = deliveryData2.CNSDLDPID;
+                            INSCSavingrows.CNSDLDPNAME = deliveryData2.CNSDLDPNAME;
+                            INSCSavingrows.CNSDLCLIENTID = deliveryData2.CNSDLCLIENTID;
+                            INSCSavingrows.CUCCEXCHANGEID = deliveryData2.CUCCEXCHANGEID;
+                            INSCSavingrows.NCCID = deliveryData2.NCCID;
+                            INSCSavingrows.CUCC = deliveryData2.CUCC;
+                            INSCSavingrows.CSEGMENTCODE = deliveryData2.CSEGMENTCODE;
+                            INSCSavingrows.CCMID = deliveryData2.CCMID;
+                            INSCSavingrows.CTMID = deliveryData2.CTMID;
+                            INSCSavingrows.CIdentifier = deliveryData2.CIdentifier;
+                            INSCSavingrows.CCUSPABOID = deliveryData2.CCUSPABOID;
+                            INSCSavingrows.CCUSPADPID = deliveryData2.CCUSPADPID;
+                            INSCSavingrows.CCUSPAFLAG = deliveryData2.CCUSPAFLAG;
+                            // Resets the tracked ISIN text to an empty string, but only when a
+                            // first row was copied. Otherwise it keeps whatever the last CISINCODE
+                            // edit left.
+                            c63046b834d3a301f4ba41c2f756a15ad = string.Empty;
+                        }
+                    }
+                    break;
+            }
+        }
+        void DgvISINView_HiddenEditor(object sender, EditorEventArgs e)
+        {
+            // The edit is committed before the column checks, so the typed value is already in the
+            // row when the combo handler is detached or the market type source is reset.
+            c12f11dada6f697213c54e80e8d98479a.View.CommitEditing();
+            if (e.Column.FieldName == "CCOUNTEREXCHANGE")
+            {
+                // Removes the handler added for this editor so it cannot fire again from a later
+                // editor. This is skipped when no editor is active.
+                if (c26ce643c2a0b2bc816f6226bd7076724.ActiveEditor != null)
+                    ((ComboBoxEdit)c26ce643c2a0b2bc816f6226bd7076724.ActiveEditor).SelectedIndexChanged -= ExchangeID_SelectedIndexChanged;
+            }
+            if (e.Column.FieldName == "CCOUNTERMARKETTYPE")
+            {
+                AppHelpers.SetComboSource(c12f11dada6f697213c54e80e8d98479a, "CCOUNTERMARKETTYPE", POAInstructionMarketType);
+
+            }
+        }
+        /// <summary>
+        /// A closed ISIN panel with no selection revalidates the ISIN cell. A made selection is
+        /// handled in RowSearchedClicked.
+        /// </summary>
+        void SearchPanel_SearchPanelClosed(object sender, SearchPanelClosedArgs e)
+        {
+            if (e.Identity.ToString() == "ISIN")
+            {
+                if (e.GridSelectedItem == null)
+                {
+                    c26ce643c2a0b2bc816f6226bd7076724.ValidateEditor("CISINCODE");
+                }
+            }
+        }
+        void SearchPanel_SearchPanelOpened(object sender, SearchPanelOpenedArgs e)
+        {
+            if (e.Identity.ToString() == "ISIN")
+            {
+                c26ce643c2a0b2bc816f6226bd7076724.ValidateEditor("CISINCODE");
+            }
+        }
+        /// <summary>
+        /// Dispatches on the search panel identity. Most branches write to the grid's current row,
+        /// while POABoIDAdvance, SettlementNoAdvance and EarlyPayInNameAdvance write to the header
+        /// instruction.
+        /// </summary>
+        void SearchPanel_RowSearchedClicked(object sender, RowSearchedArgs e)
+        {
+            // This test also stands on its own. It writes to the header instruction, not to a grid
+            // row.
+            if (e.Identity.ToString() == "POABoIDAdvance")
+            {
+                CurrPOAInstruction.CCMIDBOID = (e.GridSelectedItem as ComboBoxData).CValueMember;
+                CurrPOAInstruction.CCMIDNAME = (e.GridSelectedItem as ComboBoxData).DisplayMember;
+            }
+
+            if (e.Identity.ToString() == "ISIN")
+            {
+                POAInstructionISINSC vmmodel = (POAInstructionISINSC)c12f11dada6f697213c54e80e8d98479a.CurrentItem;
+                ISINDetailsSC ss = (ISINDetailsSC)e.GridSelectedItem;
+                vmmodel.CISINCODE = ss.CISIN;
+                vmmodel.CISINSHORTNAME = ss.CISINNAME;
+                vmmodel.NCLOSINGVALUE = ss.NISINPAIDUPVAL;
+                c26ce643c2a0b2bc816f6226bd7076724.ShowEditor("CISINSHORTNAME");
+                IsLoading = true;
+
+                // IsLoading is raised before the asynchronous check starts. The focused row handle
+                // is sent with the request.
+                cd7c77f477042b040d2c7fa6619406b95.CheckISINDetailsAsync(vmmodel.CISINCODE, c26ce643c2a0b2bc816f6226bd7076724.FocusedRowHandle);
+            }
+
+            else if (e.Identity.ToString() == "NSDLDPIDAdvance")
+            {
+                POAInstructionISINSC deliveryinstruction = (POAInstructionISINSC)c12f11dada6f697213c54e80e8d98479a.CurrentItem;
+                NSDLDetailsSC omodel = (NSDLDetailsSC)e.GridSelectedItem;
+                deliveryinstruction.CNSDLDPNAME = omodel.CDPNAME;
+                deliveryinstruction.CNSDLDPID = omodel.CDPID;
+
+                string transrefnotidfetching = FindTransRefNsdlNOT();
+                if (transrefnotidfetching.Equals("FETCH..."))
+                {
+                    c26ce643c2a0b2bc816f6226bd7076724.ShowEditor("CCOUNTEREXCHANGE");
+                }
+
+                else if(transrefnotidfetching.Equals("NOT FETCH"))
+                {
+                    c26ce643c2a0b2bc816f6226bd7076724.ShowEditor("CCOUNTEREXCHANGE");
+                }
+                else
+                {
+                    c26ce643c2a0b2bc816f6226bd7076724.ShowEditor("CNSDLCLIENTID");
+                }
+                c26ce643c2a0b2bc816f6226bd7076724.ShowEditor("CNSDLCLIENTID");
+            }
+            else if (e.Identity.ToString() == "fetchtaggingfromclientinstruction")
+            {
+                _ = (ClientDetailsSC)e.GridSelectedItem;
+            }
+            else if (e.Identity.ToString() == "CCMIDNAME")
+            {
+                POAInstructionISINSC vmmodel1 = (POAInstructionISINSC)c12f11dada6f697213c54e80e8d98479a.CurrentItem;
+                // The row state is refreshed before the selected client is written into the
+                // current row.
+                c26ce643c2a0b2bc816f6226bd7076724.UpdateRowState();
+                ClientDetailsSC deliveryData1 = (ClientDetailsSC)e.GridSelectedItem;
+                vmmodel1.CCMIDBOID = deliveryData1.CCLIENTBOID;
+                vmmodel1.CCMIDNAME = deliveryData1.CCLIENTNAME;
+                c26ce643c2a0b2bc816f6226bd7076724.ShowEditor("CCMIDNAME");
+            }
+            else if (e.Identity.ToString() == "SettlementNoAdvance")
+            {
+                SettlementSC settlement = (SettlementSC)e.GridSelectedItem;
+                // Drops the first four characters, so "ABCD0012" becomes "0012". A value shorter
+                // than four characters makes Substring throw.
+                CurrPOAInstruction.NSETTLEMENTNUMBER = settlement.CSettlement.Substring(4);
+            }
+            else if (e.Identity.ToString() == "ClientBOIDAdvance")
+            {
+                POAInstructionISINSC clientrow = (POAInstructionISINSC)c12f11dada6f697213c54e80e8d98479a.CurrentItem;
+                POAClientDetailsSC client = e.GridSelectedItem as POAClientDetailsSC;
+                clientrow.CCLIENTBOID = client.CCLIENTBOID;
+                clientrow.CCLIENTNAME = client.CCLIENTNAME;
+                clientrow.CBRANCHCODE = client.CBRANCHCODE;
+                c26ce643c2a0b2bc816f6226bd7076724.ShowEditor();
+            }
+            // This is a plain if, not else if, so EarlyPayInNameAdvance is tested whatever branch
+            // ran above.
+            if (e.Identity.ToString() == "EarlyPayInNameAdvance")
+            {
+                EarlyPayInClientsSC allotData = (EarlyPayInClientsSC)e.GridSelectedItem;
+                CurrPOAInstruction.CEARLYPAYINBOID = allotData.CEARLYPAYINBOID;
+                CurrPOAInstruction.CEARLYPAYINNAME = allotData.CEARLYPAYINNAME;
+            }
+
+            else if (e.Identity.ToString() == "UCCEXCHANGE")
+            {
+                // The UCC lookups form a chain: UCCEXCHANGE opens UCC, then UCCMARKETTYPE, then
+                // UCCTRXTYPE, then UCCSEGMENT, and segment opens UCCMARKETTYPE again. Each step
+                // writes one field of the current row.
+                POAInstructionISINSC d = (POAInstructionISINSC)c12f11dada6f697213c54e80e8d98479a.CurrentItem;
+                UCCCEXCH omodel = (UCCCEXCH)e.GridSelectedItem;
+                d.CUCCEXCHANGEID = omodel.CEXCHANGEID;
+                c26ce643c2a0b2bc816f6226bd7076724.ShowEditor("UCC");
+            }
+
+            else if (e.Identity.ToString() == "UCC")
+            {
+                POAInstructionISINSC d = (POAInstructionISINSC)c12f11dada6f697213c54e80e8d98479a.CurrentItem;
+                UCCCCCID omodel = (UCCCCCID)e.GridSelectedItem;
+                d.NCCID = omodel.nclearinghouseid;
+                c26ce643c2a0b2bc816f6226bd7076724.ShowEditor("UCCMARKETTYPE");
+            }
+
+            else if (e.Identity.ToString() == "UCCMARKETTYPE")
+            {
+                POAInstructionISINSC d = (POAInstructionISINSC)c12f11dada6f697213c54e80e8d98479a.CurrentItem;
+                UCCCMID omodel = (UCCCMID)e.GridSelectedItem;
+                d.CCMID = omodel.CCMID;
+                c26ce643c2a0b2bc816f6226bd7076724.ShowEditor("UCCTRXTYPE");
+            }
+
+            else if (e.Identity.ToString() == "UCCTRXTYPE")
+            {
+                POAInstructionISINSC d = (POAInstructionISINSC)c12f11dada6f697213c54e80e8d98479a.CurrentItem;
+                UCCTMID omodel = (UCCTMID)e.GridSelectedItem;
+                d.CTMID = omodel.CTMID;
+                c26ce643c2a0b2bc816f6226bd7076724.ShowEditor("UCCSEGMENT");
+            }
+
+            else if (e.Identity.ToString() == "UCCSEGMENT")
+            {
+                POAInstructionISINSC d = (POAInstructionISINSC)c12f11dada6f697213c54e80e8d98479a.CurrentItem;
+                UCCSEGMENT ss = (UCCSEGMENT)e.GridSelectedItem;
+                d.CSEGMENTCODE = ss.CSEGMENTCODE;
+                c26ce643c2a0b2bc816f6226bd7076724.ShowEditor("UCCMARKETTYPE");
+            }
+
+            else if (e.Identity.ToString() == "CCOUNTERBOIDAdvance")
+            {
+                POAInstructionISINSC deliveryinstruction = (POAInstructionISINSC)c12f11dada6f697213c54e80e8d98479a.CurrentItem;
+                c26ce643c2a0b2bc816f6226bd7076724.UpdateRowState();
+                ClientDetailsSC ss = (ClientDetailsSC)e.GridSelectedItem;
+                deliveryinstruction.CCUSPABOID = ss.CCLIENTBOID;
+                c26ce643c2a0b2bc816f6226bd7076724.ShowEditor("CCOUNTERBOIDAdvance");
+            }
+            else if (e.Identity.ToString() == "CCOUNTERDPIDAdvance")
+            {
+                POAInstructionISINSC deliveryinstruction = (POAInstructionISINSC)c12f11dada6f697213c54e80e8d98479a.CurrentItem;
+                NSDLDetailsSC em = (NSDLDetailsSC)e.GridSelectedItem;
+                deliveryinstruction.CCUSPADPID = em.CDPID;
+                string transrefnotidfetching = FindTransRefNsdlNOT();
+                if (transrefnotidfetching.Equals("FETCH..."))
+                {
+                    c26ce643c2a0b2bc816f6226bd7076724.ShowEditor("CCOUNTEREXCHANGE");
+                }
+                else if (transrefnotidfetching.Equals("NOT FETCH"))
+                {
+                    c26ce643c2a0b2bc816f6226bd7076724.ShowEditor("CCOUNTEREXCHANGE");
+                }
+
+                else
+                {
+                    c26ce643c2a0b2bc816f6226bd7076724.ShowEditor("CCOUNTERDPIDAdvance");
+                }
+                c26ce643c2a0b2bc816f6226bd7076724.ShowEditor("CCOUNTERDPIDAdvance");
+            }
+        }
+        #endregion
+        void MarketType_SelectedIndexChanged(object sender, RoutedEventArgs e)
+        {
+            POAInstructionMarketTypeSC d = cb42fe9aea446843bbe239939d1d19ddf.SelectedItem as POAInstructionMarketTypeSC;
+            if (d == null)
+                return;
+            // The settlement year is recalculated only when the year combo holds a ComboBoxData
+            // item. Otherwise the previous value stays.
+            if (c2b215b431f46d6bccb826f5041236633.SelectedItem is ComboBoxData body)
+                CurrPOAInstruction.CSETTLEMENTYEAR = GetFomattedSettlement(body.DisplayMember, d.CMARKETCODE);
+            if (d != null && POAInstructionISIN != null)
+            {
+                if (c0b3790dbc70f59f5abe6f7bbc194f46e != null)
+                {
+                    if (c0b3790dbc70f59f5abe6f7bbc194f46e.CurrFormState == FormStates.AddNew)
+                    {
+                        // Only while adding, and only when there is exactly one row, does that row
+                        // follow the new market type and settlement year. With two or more rows,
+                        // existing rows are left as they are.
+                        if ((POAInstructionISIN.Count == 1))
+                        {
+                            POAInstructionISIN[0].CCOUNTERMARKETTYPE = d.CMARKETCODE;
+                            POAInstructionISIN[0].CSETTLEMENTYEAR = CurrPOAInstruction.CSETTLEMENTYEAR;
+                        }
+                    }
+                }
+            }
+            // Runs for every non-null market type selection, including when no row was updated.
+            GetPurposeCode(true);
+        }
+        void cboTransferMode_SelectedIndexChanged(object sender, RoutedEventArgs e)
+        {
+            if (CurrPOAInstruction == null || c91ee34e26275a5873322405e11879e58.SelectedItem == null)
+                return;
+            // Stores the display text of the selected mode, not its value member.
+            CurrPOAInstruction.CTRANSFEROPTION = (c91ee34e26275a5873322405e11879e58.SelectedItem as ComboBoxData).DisplayMember;
+
+            if (c14402de362c6cd00372018156f3e4090 == InstructionTypes.OffMakerTargetToMaker)
+            {
+                CurrClientDetails = null;
+            }
+
+        }
+        private void ExchangeID_SelectedIndexChanged(object sender, RoutedEventArgs e)
+        {
+            POAInstructionISINSC data22 = c12f11dada6f697213c54e80e8d98479a.CurrentItem as POAInstructionISINSC;
+            // Selecting an exchange always sets the row's counter market type to "FO".
+            data22.CCOUNTERMARKETTYPE = "FO";
+            GetFomattedSettlement(data22.CCOUNTEREXCHANGE, null);
+        }
+
+        private void DgvISIN_CustomUnboundColumnData(object sender, GridColumnDataEventArgs e)
+        {
+            // The unbound value is the product of the two source fields, e.g. 10 and 25.5 give
+            // 255. Each field must be a boxed double: null or any other numeric type makes the
+            // unboxing cast throw.
+            if (e.IsGetData)
+            {
+                double d = (double)e.GetListSourceFieldValue("CISINSHORTNAME");
+                double m2 = (double)e.GetListSourceFieldValue("NCLOSINGVALUE");
+                e.Value = Convert.ToDouble(d * m2);
+            }
+        }
+    }
+}

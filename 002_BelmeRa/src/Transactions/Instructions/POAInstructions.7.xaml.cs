@@ -1,0 +1,302 @@
+using System;
+using System.Linq;
+using System.Windows;
+using System.Windows.Controls;
+using BelmeRa.Model;
+using BelmeRa.Model.Masters;
+using AppControls;
+using DevExpress.Xpf.Editors;
+using DevExpress.Xpf.Editors.Validation;
+using DevExpress.Xpf.Editors.Validation.Native;
+using BelmeRa.Model.Transactions;
+using BelmeRa.TransactionsRef;
+using BelmeRa.HelpersRef;
+using System.Data;
+using BelmeRa.DataControls;
+using Enumerable = System.Linq.Enumerable;
+
+namespace BelmeRa.Transactions.Instructions
+{
+    public partial class POAInstructions : BaseControl
+    {
+        private void cboReasonCode_EditValueChanged(object sender, EditValueChangedEventArgs e)
+        {
+            var CboReasonCode = cfb4dfabd4d8c344ad212657fb6835833.SelectedItem as ComboBoxData;
+            if (CboReasonCode != null)
+            {
+                // Clear both required flags and disable c3b29a30f5fb378b18103e5d79b4d85f3 first,
+                // so each reason change starts from the same state whichever branch follows.
+                MyControlManager.SetIsRequired(c8e7563de02c10f8e99d36567537a83e5, false);
+                MyControlManager.SetIsRequired(c3b29a30f5fb378b18103e5d79b4d85f3, false);
+                c3b29a30f5fb378b18103e5d79b4d85f3.IsEnabled = false;
+
+                // Third-party, invoke and recall collateralization enable
+                // c3b29a30f5fb378b18103e5d79b4d85f3, make it required and hide the eight holding
+                // columns.
+                if (CboReasonCode.CValueMember == AppConstants.THIRD_PARTY_COLLATERALIZATION || CboReasonCode.CValueMember == AppConstants.INVOKE_COLLATERALIZATION || CboReasonCode.CValueMember == AppConstants.RECALL_COLLATERALIZATION)
+                {
+                    c3b29a30f5fb378b18103e5d79b4d85f3.IsEnabled = true;
+                    MyControlManager.SetIsRequired(c3b29a30f5fb378b18103e5d79b4d85f3, true);
+                    c12f11dada6f697213c54e80e8d98479a.Columns[AppConstants.NSTATUS].Visible = false;
+                    c12f11dada6f697213c54e80e8d98479a.Columns[AppConstants.COUNTER_QTY].Visible = false;
+                    c12f11dada6f697213c54e80e8d98479a.Columns[AppConstants.COOMITTED].Visible = false;
+                    c12f11dada6f697213c54e80e8d98479a.Columns[AppConstants.CBUSYSTATUSNAME].Visible = false;
+                    c12f11dada6f697213c54e80e8d98479a.Columns[AppConstants.CREMARK].Visible = false;
+                    c12f11dada6f697213c54e80e8d98479a.Columns[AppConstants.ADD_REMOVE_COMMENT].Visible = false;
+                    c12f11dada6f697213c54e80e8d98479a.Columns[AppConstants.COLL_MARGIN].Visible = false;
+                    c12f11dada6f697213c54e80e8d98479a.Columns[AppConstants.COLLATERAL_QTY].Visible = false;
+
+                    // Invoke or recall on a COL/COLL instruction shows the relationship fields
+                    // instead of ca4baf93e584976c4a0bf10f1f1e52230. The remark then comes from the
+                    // relationship list, so c3b29a30f5fb378b18103e5d79b4d85f3 stops being
+                    // required.
+                    if ((CboReasonCode.CValueMember == AppConstants.INVOKE_COLLATERALIZATION || CboReasonCode.CValueMember == AppConstants.RECALL_COLLATERALIZATION) && (c14402de362c6cd00372018156f3e4090 == BelmeRa.Model.Masters.Instructions.COL || c14402de362c6cd00372018156f3e4090 == BelmeRa.Model.Masters.Instructions.COLL))
+                    {
+                        c979db5556755072b2a6edf3d9bb99329.Visibility = Visibility.Visible;
+                        c5ecbf7c621bc6f94869502f56ad8256e.Visibility = Visibility.Visible;
+                        ca4baf93e584976c4a0bf10f1f1e52230.Visibility = Visibility.Collapsed;
+
+                        MyControlManager.SetIsRequired(c3b29a30f5fb378b18103e5d79b4d85f3, false);
+                        cf8d77934a60fc38e763a25e07fd0f47b.ItemsSource = c30fccef7d0dc07e81c0e27b9c1fdc377;
+                        cf8d77934a60fc38e763a25e07fd0f47b.SelectedIndex = 0;
+                        // The list was just given a source and its first entry selected, so the
+                        // remark text starts out holding that entry's value.
+                        c5fcbb179fac505da89e0e214ddc67fc9.Text = (cf8d77934a60fc38e763a25e07fd0f47b.SelectedItem as ComboBoxData).CValueMember;
+                    }
+                    else
+                    {
+                        // Third-party collateralization, or invoke/recall on other instruction
+                        // types, drops the relationship list and any remark taken from it.
+                        c979db5556755072b2a6edf3d9bb99329.Visibility = Visibility.Collapsed;
+                        c5ecbf7c621bc6f94869502f56ad8256e.Visibility = Visibility.Collapsed;
+                        ca4baf93e584976c4a0bf10f1f1e52230.Visibility = Visibility.Visible;
+
+                        cf8d77934a60fc38e763a25e07fd0f47b.ItemsSource = null;
+                        CurrPOAInstruction.CREMARKS = null;
+                    }
+                }
+                else if (c14402de362c6cd00372018156f3e4090 == BelmeRa.Model.Masters.Instructions.COL || c14402de362c6cd00372018156f3e4090 == BelmeRa.Model.Masters.Instructions.COLL)
+                {
+                    // Holding modes other than PHYSICAL and DEMAT leave the layout unchanged.
+                    if (GetModeOfHolding() == "PHYSICAL" || GetModeOfHolding() == "DEMAT")
+                    {
+                        // Transfers to a BO account, including the gold variant, show all eight
+                        // holding columns and require c8e7563de02c10f8e99d36567537a83e5.
+                        if (CboReasonCode.CValueMember == AppConstants.TRANSFERRING_BO_ACCOUNT || CboReasonCode.CValueMember == AppConstants.TRANSFERRING_BO_ACCOUNT_GOLD)
+                        {
+                            MyControlManager.SetIsRequired(c8e7563de02c10f8e99d36567537a83e5, true);
+
+                            c12f11dada6f697213c54e80e8d98479a.Columns[AppConstants.NSTATUS].Visible = true;
+                            c12f11dada6f697213c54e80e8d98479a.Columns[AppConstants.COUNTER_QTY].Visible = true;
+                            c12f11dada6f697213c54e80e8d98479a.Columns[AppConstants.COOMITTED].Visible = true;
+                            c12f11dada6f697213c54e80e8d98479a.Columns[AppConstants.CBUSYSTATUSNAME].Visible = true;
+                            c12f11dada6f697213c54e80e8d98479a.Columns[AppConstants.CREMARK].Visible = true;
+                            c12f11dada6f697213c54e80e8d98479a.Columns[AppConstants.ADD_REMOVE_COMMENT].Visible = true;
+                            c12f11dada6f697213c54e80e8d98479a.Columns[AppConstants.COLL_MARGIN].Visible = true;
+                            c12f11dada6f697213c54e80e8d98479a.Columns[AppConstants.COLLATERAL_QTY].Visible = true;
+                            c979db5556755072b2a6edf3d9bb99329.Visibility = Visibility.Collapsed;
+                            c5ecbf7c621bc6f94869502f56ad8256e.Visibility = Visibility.Collapsed;
+                            ca4baf93e584976c4a0bf10f1f1e52230.Visibility = Visibility.Visible;
+                            cf8d77934a60fc38e763a25e07fd0f47b.ItemsSource = null;
+                            c5fcbb179fac505da89e0e214ddc67fc9.Text = null;
+                            CurrPOAInstruction.CREMARKS = null;
+                        }
+                        else
+                        {
+                            c12f11dada6f697213c54e80e8d98479a.Columns[AppConstants.NSTATUS].Visible = false;
+                            c12f11dada6f697213c54e80e8d98479a.Columns[AppConstants.COUNTER_QTY].Visible = false;
+                            c12f11dada6f697213c54e80e8d98479a.Columns[AppConstants.COOMITTED].Visible = false;
+                            c12f11dada6f697213c54e80e8d98479a.Columns[AppConstants.CBUSYSTATUSNAME].Visible = false;
+                            c12f11dada6f697213c54e80e8d98479a.Columns[AppConstants.CREMARK].Visible = false;
+                            c12f11dada6f697213c54e80e8d98479a.Columns[AppConstants.ADD_REMOVE_COMMENT].Visible = false;
+                            c12f11dada6f697213c54e80e8d98479a.Columns[AppConstants.COLL_MARGIN].Visible = false;
+                            c12f11dada6f697213c54e80e8d98479a.Columns[AppConstants.COLLATERAL_QTY].Visible = false;
+
+                            c979db5556755072b2a6edf3d9bb99329.Visibility = Visibility.Collapsed;
+                            c5ecbf7c621bc6f94869502f56ad8256e.Visibility = Visibility.Collapsed;
+                            ca4baf93e584976c4a0bf10f1f1e52230.Visibility = Visibility.Visible;
+                            cf8d77934a60fc38e763a25e07fd0f47b.ItemsSource = null;
+                            c5fcbb179fac505da89e0e214ddc67fc9.Text = null;
+                            CurrPOAInstruction.CREMARKS = null;
+                        }
+                    }
+                }
+            }
+        }
+
+        private void TxtSettlementName_SearchClicked(object sender, SimpleSearchEditArgs e)
+        {
+            // With no value yet, the settlement number is fetched. Otherwise the list opens in
+            // change mode for the existing value.
+            if (cc415219ee38c1300db0be2b9384145cd == null)
+                GetSettlementNo(false);
+            else
+                OpenSettlementList(cc415219ee38c1300db0be2b9384145cd, AppConstants.CHANGE);      // On Change Mode Search Button is Clicked
+        }
+
+        private void _InstructionScan_Closed(object sender, System.EventArgs e)
+        {
+            // Unsubscribe first so this handler runs only once for this scan window.
+            ca1abd1df45714039fa3bc5714f9bd467.Closed -= _InstructionScan_Closed;
+            var SaveInstruction = new InstructionsParam()
+            {
+                iclooseslip = AppConstants.DP_INS_CD,
+                CalledFrom = GlobalConstants.INSTRUCTIONS,
+                SCANFILESIZE = ca1abd1df45714039fa3bc5714f9bd467.ImageByte,
+                CSCANFILENAME = ca1abd1df45714039fa3bc5714f9bd467.ImageByte != null
+                    ? $"{CurrPOAInstruction.CSLIPNO + Convert.ToString(CurrPOAInstruction.NSLIPNO).PadLeft(12, '0')}{Convert.ToString(c58a91d49e026e8f77fe724e269019138).PadLeft(4, '0')}"
+                    : null,
+
+                CSCANFILECONTENT = ca1abd1df45714039fa3bc5714f9bd467.ImageByte != null
+                    ? (MyMethods.GetCSV(
+                        CurrPOAInstruction.CSLIPNO.PadRight(4),
+                        CurrPOAInstruction.NSLIPNO,
+                        AppConstants.IMAGETYPE,
+                        $"{CurrPOAInstruction.CSLIPNO + Convert.ToString(CurrPOAInstruction.NSLIPNO).PadLeft(12, '0')}{Convert.ToString(c58a91d49e026e8f77fe724e269019138).PadLeft(4, '0')}",
+                        1,
+                        CurrPOAInstruction.NFILETYPE,
+                        System.DateTime.Now.ToString(AppConstants.DATETIME_FORMAT))
+                    )
+                    : null
+            };
+
+            SaveInstruction.WindowType = CurrWindowType;
+            cd7c77f477042b040d2c7fa6619406b95.SaveInstructionAsync(SaveInstruction, Extensions.GetCurrentFormState(c0b3790dbc70f59f5abe6f7bbc194f46e), SerializationHelper.Serialize(GetPropertyValue()), CurrPOAInstruction.Clone());
+
+            // This is cleared as soon as the save request is sent, not when the save completes.
+            c161b8daa96b77a1dc37547baa965e916 = string.Empty;
+        }
+
+        private void TxtEaryPayinBOID_CustomEventOnGettingCorrectBOID(object sender, CustomEventOnGettingCorrectBOIDArgs e)
+        {
+            if (e.ClientDetailsSC != null)
+            {
+                CurrPOAInstruction.CEARLYPAYINNAME = e.ClientDetailsSC.CCLIENTNAME;
+            }
+        }
+
+        private void DgvISINView_GridRowDeleted(object sender, GridRowDeletedArgs e)
+        {
+            // When rows remain, the totals are recomputed. When the grid is empty, the labels are
+            // formatted with the count, which is 0 there.
+            if (POAInstructionISIN.Count > 0)
+            {
+                var CurrInstInSc = e.DeletedRow;
+                Total();
+            }
+            else
+            {
+                c7eba84cbd072971b10f407f22e5b9f54.Text = string.Format(
+                    AppConstants.VALUE_IN_INR,
+                    POAInstructionISIN.Count
+                );
+                c0736969dc4c10f2cefe73c7e5d09312e.Text = string.Format(
+                    AppConstants.TOTAL_AMOUNT,
+                    POAInstructionISIN.Count
+                );
+                return;
+            }
+        }
+
+
+        private void TxtEaryPayinBOID_SearchClicked(object sender, SimpleSearchEditArgs e)
+        {
+            // A null BOID with the final flag false asks for the early pay-in client list without
+            // narrowing it to one BOID.
+            c972b9f9ffcb303e3f9b93829f59da46f.GetOtherClientListAsync(
+                CurrPOAInstruction.NFIRMNUMBER,
+                null,
+                Convert.ToString(GetCompanyId(CurrPOAInstruction.CEXCHANGEID)),
+                User.Current,
+                SearchType.EARLYPAYIN,
+                false
+            );
+        }
+
+        private void TxtEaryPayinBOID_Validate(object sender, ValidationEventArgs e)
+        {
+            // The lookup runs only for a non-blank value and only when the editor loses focus.
+            if (!string.IsNullOrWhiteSpace(Convert.ToString(e.Value)))
+            {
+                if (e.UpdateSource == UpdateEditorSource.LostFocus)
+                {
+                    // The typed value is converted using the company whose exchange matches the
+                    // instruction. FirstOrDefault passes null when none matches.
+                    var ConvertedBOID = AppHelpers.ConvertToBOID(
+                        e.Value,
+                        Data.Companies.Where(r => r.CEXCHANGEID == CurrPOAInstruction.CEXCHANGEID).FirstOrDefault()
+                    );
+
+                    if (cb9aa5b083c9b06cf5a0421547d6ec756 != null)
+                    {
+                        // SingleOrDefault throws if the cached list holds the same BOID more than
+                        // once.
+                        var SelectedClient = cb9aa5b083c9b06cf5a0421547d6ec756.Where(r => r.CEARLYPAYINBOID == ConvertedBOID).SingleOrDefault();
+                        if (SelectedClient != null)
+                        {
+                            CurrPOAInstruction.CEARLYPAYINBOID = SelectedClient.CEARLYPAYINBOID;
+                            CurrPOAInstruction.CEARLYPAYINNAME = SelectedClient.CEARLYPAYINNAME;
+                            e.IsValid = true;
+                            e.ErrorContent = null;
+                        }
+                        else
+                        {
+                            // With no match, the raw typed value is kept, not the converted one,
+                            // and the name is set to Unknown. e.IsValid is left unchanged here.
+                            CurrPOAInstruction.CEARLYPAYINBOID = Convert.ToString(e.Value);
+                            CurrPOAInstruction.CEARLYPAYINNAME = Captions.Unknown;
+                        }
+                    }
+                    else
+                    {
+                        // With no cached list, the service is asked for the converted BOID and the
+                        // value is accepted for now. The name arrives later through the client
+                        // lookup.
+                        c972b9f9ffcb303e3f9b93829f59da46f.GetOtherClientListAsync(
+                            CurrPOAInstruction.NFIRMNUMBER,
+                            ConvertedBOID,
+                            Convert.ToString(GetCompanyId(CurrPOAInstruction.CEXCHANGEID)),
+                            User.Current,
+                            SearchType.EARLYPAYIN,
+                            true
+                        );
+                        e.IsValid = true;
+                        e.ErrorContent = null;
+                    }
+                }
+            }
+
+            // This check is separate from the lost-focus block above. Any PreviewKeyDown
+            // validation is rejected, clears the early pay-in BOID and name, and moves focus.
+            if (e.UpdateSource == UpdateEditorSource.PreviewKeyDown)
+            {
+                if (CurrPOAInstruction != null)
+                {
+                    e.IsValid = false;
+                    e.ErrorContent = "Entered BOID is Bank/Other BO ID";
+                    CurrPOAInstruction.CEARLYPAYINBOID = string.Empty;
+                    CurrPOAInstruction.CEARLYPAYINNAME = string.Empty;
+                    SetFocus(c2806c148835a02b4dd1cdf9e1f1b8a71);
+                }
+            }
+        }
+        private void cboPOARelationship_EditValueChanged(object sender, EditValueChangedEventArgs e)
+        {
+            // The type test skips a null selection. That covers the case where clearing the list
+            // below raises this handler again.
+            if (cf8d77934a60fc38e763a25e07fd0f47b.SelectedItem is ComboBoxData closetype)
+            {
+                c5fcbb179fac505da89e0e214ddc67fc9.Text = (cf8d77934a60fc38e763a25e07fd0f47b.SelectedItem as ComboBoxData).CValueMember;
+                // Only invoke and recall collateralization keep the chosen relationship as the
+                // remark. Any other reason drops the list and the remark.
+                if (CurrPOAInstruction.CTRANSFERREASONCODE == AppConstants.INVOKE_COLLATERALIZATION || CurrPOAInstruction.CTRANSFERREASONCODE == AppConstants.RECALL_COLLATERALIZATION)
+                    CurrPOAInstruction.CREMARKS = c5fcbb179fac505da89e0e214ddc67fc9.Text;
+                else
+                {
+                    cf8d77934a60fc38e763a25e07fd0f47b.ItemsSource = null;
+                    CurrPOAInstruction.CREMARKS = null;
+                }
+            }
+        }
+    }
+}

@@ -1,0 +1,258 @@
+using AppControls;
+using DevExpress.Xpf.Editors;
+using DevExpress.Xpf.Editors.Validation;
+using DevExpress.Xpf.Editors.Validation.Native;
+using DevExpress.Xpf.Grid;
+using BelmeRa.DataControls;
+using BelmeRa.HelpersRef;
+using BelmeRa.Model;
+using BelmeRa.Model.HelperEnums;
+using BelmeRa.Model.Transactions;
+using BelmeRa.TransactionsRef;
+using System;
+using System.Windows;
+using System.Windows.Controls;
+
+namespace BelmeRa.Transactions
+{
+    public partial class MarginPledge : BaseControl, IBaseControl
+    {
+        #region IBaseControl 
+
+        public string GetTitle()
+        {
+            string Title = string.Empty;
+            this.TitleHint = "Margin Pledge Details";
+
+            c911b01c5d8e13a6f1f917585ee959956.Visibility = Visibility.Collapsed;
+            c99238e175eb5179b5cfacb1ffdd69bbe.Visibility = Visibility.Collapsed;
+            return "Margin Pledge";
+        }
+
+        public Operations GetCRUDControl()
+        {
+            return c0b3790dbc70f59f5abe6f7bbc194f46e;
+        }
+        public MyBackStage GetBackStageControl()
+        {
+            return null;
+        }
+        public void IntializeCRUD()
+        {
+            // The CRUD control calls back into these methods, so this wiring must run before its
+            // buttons are used.
+            c0b3790dbc70f59f5abe6f7bbc194f46e.SaveFunc = Save;
+            c0b3790dbc70f59f5abe6f7bbc194f46e.AddFunc = Add;
+            c0b3790dbc70f59f5abe6f7bbc194f46e.EditFunc = Edit;
+            c0b3790dbc70f59f5abe6f7bbc194f46e.DeleteFunc = Delete;
+            c0b3790dbc70f59f5abe6f7bbc194f46e.CancelFunc = Cancel;
+            c0b3790dbc70f59f5abe6f7bbc194f46e.ValidateFunc = Validate;
+            c0b3790dbc70f59f5abe6f7bbc194f46e.SearchFunc = Search;
+            c0b3790dbc70f59f5abe6f7bbc194f46e.ClearFunc = Clear;
+        }
+        public Control DefaultFocusableControl
+        {
+            get
+            {
+                // Focus order: with all forms closed, focus goes to the CRUD control. In add mode
+                // on a multi-DP company it goes to a separate control. Other add and edit states
+                // share one control, and any remaining state returns null.
+                if (c0b3790dbc70f59f5abe6f7bbc194f46e.CurrFormState == FormStates.All_Forms_Close)
+                {
+                    return c0b3790dbc70f59f5abe6f7bbc194f46e;
+                }
+                else if (Company.IsMultiDP == true && c0b3790dbc70f59f5abe6f7bbc194f46e.CurrFormState == FormStates.Add_New)
+                {
+                    return c8c763a7e9d629bf5d43d4f88dcf44b90;
+                }
+                else if (c0b3790dbc70f59f5abe6f7bbc194f46e.CurrFormState == FormStates.Add_New)
+                {
+                    return c8520f3c8ea2430d79d99cffc1402296f;
+                }
+                else if (c0b3790dbc70f59f5abe6f7bbc194f46e.CurrFormState == FormStates.Edit_Rec)
+                {
+                    return c8520f3c8ea2430d79d99cffc1402296f;
+                }
+                return null;
+            }
+        }
+        public object GetExcelParameters()
+        {
+            // The Excel export takes its firm number from the current pledge data.
+            return new ExcelOptionSC(cdc08d33b6478dc7f7d7d6552c7a5e7c3, PledgeData.NFIRMNUMBER);
+        }
+        #endregion
+
+        #region Methods
+        private void TxtRemarks_Validate(object sender, ValidationEventArgs e)
+        {
+
+        }
+        private void DtpReceipt_Validate(object sender, ValidationEventArgs e)
+        {
+            // A blank date skips the remote check entirely.
+            if (!String.IsNullOrWhiteSpace(Convert.ToString(e.Value)))
+            {
+                // Only a lost-focus update makes the remote date check; other update sources do
+                // not trigger it.
+                if (e.UpdateSource == UpdateEditorSource.LostFocus)
+                {
+                    c26ce643c2a0b2bc816f6226bd7076724.ShowEditor("Validated");
+                    IsLoading = true;
+                    // A handler is attached on each lost-focus check and removed in the completion
+                    // handler, so one reply runs it once. Removing with a new delegate works
+                    // because delegates compare equal by target and method.
+                    c972b9f9ffcb303e3f9b93829f59da46f.GetValidDateCompleted += new EventHandler<GetValidDateCompletedEventArgs>(_HelpersSrvClient_GetValidDateCompleted);
+                    c972b9f9ffcb303e3f9b93829f59da46f.GetValidDateAsync(c8c763a7e9d629bf5d43d4f88dcf44b90.SelectedFirmNumber, PledgeData.DTRANSACTIONDATE, 7, "Date of Receipt", User.Current, null);
+                }
+            }
+        }
+
+        void _HelpersSrvClient_GetValidDateCompleted(object sender, GetValidDateCompletedEventArgs e)
+        {
+            // Cleared before the error check, so the loading state also ends when the call fails.
+            IsLoading = false;
+            c972b9f9ffcb303e3f9b93829f59da46f.GetValidDateCompleted -= new EventHandler<BelmeRa.HelpersRef.GetValidDateCompletedEventArgs>(_HelpersSrvClient_GetValidDateCompleted);
+
+            if (e.Error != null)
+            {
+                MyMessageHelper.ShowError(e.Error);
+                return;
+            }
+            else
+            {
+                string ValidateData = e.Result;
+                // Reads 11 characters starting just after the first colon in the reply. If the
+                // colon is at index 5, characters 6 through 16 are parsed. Without a colon IndexOf
+                // gives -1, so reading starts at index 0. Fewer than 11 characters after that
+                // point make Substring throw.
+                DateTime WDate = Convert.ToDateTime(ValidateData.Substring(ValidateData.IndexOf(":") + 1, 11));
+
+                // Only the date part of the receipt date is compared. A receipt date equal to the
+                // returned date passes, and any earlier one raises the closed-period alert.
+                if (PledgeData.DDATEOFRECEIPT.Date < WDate)
+                {
+                    MyMessageBox iMessageBox = MyMessageHelper.ShowAlertMessage("Date period is closed for Bo Id:", null);
+                    return;
+                }
+            }
+        }
+
+        /// <summary>
+        /// Limits apply after trimming: CSESSIONID 11, CINSTITUTIONTYPE 8, CQUOTENO 16, CSHORTNAME
+        /// 2, CMARGINESSENTIALFLAG 2. For CSHORTNAME, " AB " trims to 2 characters and passes. A
+        /// blank value is always valid and clears any earlier error, while a non-blank value within
+        /// the limit leaves the validity state unchanged.
+        /// </summary>
+        private void DgvISINView_ValidateCell(object sender, GridCellValidationEventArgs e)
+        {
+            if (e.Column.FieldName == "CSESSIONID")
+            {
+                if (!String.IsNullOrWhiteSpace(Convert.ToString(e.Value)))
+                {
+                    if (Convert.ToString(e.Value).Trim().Length > 11)
+                    {
+                        e.IsValid = false;
+                        e.ErrorContent = "Field length exceeded for " + e.Column.FieldName;
+                    }
+                }
+                else
+                {
+                    e.IsValid = true;
+                    e.ErrorContent = null;
+                }
+            }
+
+            else if (e.Column.FieldName == "CINSTITUTIONTYPE")
+            {
+                if (!String.IsNullOrWhiteSpace(Convert.ToString(e.Value)))
+                {
+                    if (Convert.ToString(e.Value).Trim().Length > 8)
+                    {
+                        e.IsValid = false;
+                        e.ErrorContent = "Field length exceeded for " + e.Column.FieldName;
+                    }
+                }
+                else
+                {
+                    e.IsValid = true;
+                    e.ErrorContent = null;
+                }
+            }
+
+            else if (e.Column.FieldName == "CQUOTENO")
+            {
+                if (!String.IsNullOrWhiteSpace(Convert.ToString(e.Value)))
+                {
+                    if (Convert.ToString(e.Value).Trim().Length > 16)
+                    {
+                        e.IsValid = false;
+                        e.ErrorContent = "Field length exceeded for " + e.Column.FieldName;
+                    }
+
+                }
+                else
+
+                {
+                    e.IsValid = true;
+                    e.ErrorContent = null;
+                }
+            }
+
+            else if (e.Column.FieldName == "CSHORTNAME")
+            {
+                if (!String.IsNullOrWhiteSpace(Convert.ToString(e.Value)))
+                {
+                    if (Convert.ToString(e.Value).Trim().Length > 2)
+                    {
+                        e.IsValid = false;
+                        e.ErrorContent = "Field length exceeded for " + e.Column.FieldName;
+                    }
+
+                }
+                else
+                {
+                    e.IsValid = true;
+                    e.ErrorContent = null;
+                }
+            }
+
+            else if (e.Column.FieldName == "CMARGINESSENTIALFLAG")
+            {
+                if (!String.IsNullOrWhiteSpace(Convert.ToString(e.Value)))
+                {
+                    if (Convert.ToString(e.Value).Trim().Length > 2)
+                    {
+                        e.IsValid = false;
+                        e.ErrorContent = "Field length exceeded for " + e.Column.FieldName;
+                    }
+                }
+                else
+                {
+                    e.IsValid = true;
+                    e.ErrorContent = null;
+
+                }
+
+            }
+
+
+        }
+        private void cboIdentifier_LostFocus(object sender, RoutedEventArgs e)
+        {
+        }
+        #endregion
+
+        private void UploadControl_FileUploadCompleted(object sender, UploadItemEventArgs e)
+        {
+            // A fresh transaction is built on each completed upload and given the file name before
+            // it is sent.
+            c16c1a513021f6f0d5c97baa41321eea9 = Transaction_Add();
+            c16c1a513021f6f0d5c97baa41321eea9.IFileName = cb967e823f4891251c74d8cfb1cc87874;
+            // The completion handler is attached before the async call so the reply cannot arrive
+            // unobserved.
+            cd7c77f477042b040d2c7fa6619406b95.SaveMarginPledgeDetailsCompleted += new EventHandler<SaveMarginPledgeDetailsCompletedEventArgs>(Transaction_SaveMarginPledgeDetailsCompleted);
+            cd7c77f477042b040d2c7fa6619406b95.SaveMarginPledgeDetailsAsync(c16c1a513021f6f0d5c97baa41321eea9, null);
+        }
+    }
+}

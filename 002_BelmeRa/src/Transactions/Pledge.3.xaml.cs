@@ -1,0 +1,468 @@
+using AppControls;
+using DevExpress.Xpf.Core;
+using DevExpress.Xpf.Grid;
+using BelmeRa.DataControls;
+using BelmeRa.HelpersRef;
+using BelmeRa.Model;
+using BelmeRa.Model.Masters;
+using BelmeRa.Model.Masters.Client;
+using BelmeRa.Model.Transactions;
+using BelmeRa.TransactionsRef;
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Windows;
+using System.Windows.Input;
+
+namespace BelmeRa.Transactions
+{
+    /// <summary>
+    /// Interaction logic for Pledge.xaml
+    /// </summary>
+    public partial class Pledge : BaseControl
+    {
+        #region Isin Datagrid Event
+
+        /// <summary>
+        /// This dispatches on the edited column. Each non-empty value starts its own lookup or
+        /// calculation, and blank values are ignored.
+        /// </summary>
+        private void DgvISINView_CellValueChanged(object sender, CellValueChangedEventArgs e)
+        {
+            if (e.Column.FieldName == "CISINCODE")
+            {
+                if (!string.IsNullOrWhiteSpace(Convert.ToString(e.Value)))
+                {
+                    string isinNo = c12f11dada6f697213c54e80e8d98479a.GetCellDisplayText(e.RowHandle, e.Column);
+                    bool findISIN = LoadISINDetails(isinNo);
+                    IsLoading = true;
+
+                    cd7c77f477042b040d2c7fa6619406b95.CheckISINDetailsCompleted += new EventHandler<CheckISINDetailsCompletedEventArgs>(Transaction_CheckISINDetailsCompleted);
+                    // The row handle goes with the request so the reply can be matched to the row
+                    // that asked.
+                    cd7c77f477042b040d2c7fa6619406b95.CheckISINDetailsAsync(isinNo, e.RowHandle);
+                }              
+            }
+            if (e.Column.FieldName == "NPLEDGEVALUE")
+            {
+                if (!string.IsNullOrWhiteSpace(Convert.ToString(e.Value)))
+                {
+                    PledgeISINSC objPledgeRow = e.Row as PledgeISINSC;
+                    double quantiy = Convert.ToDouble(c12f11dada6f697213c54e80e8d98479a.GetCellValue(e.RowHandle, "CLRATE"));
+                    double border = Convert.ToDouble(e.Value);
+
+                    CalculatePledgeValue(objPledgeRow, border);
+                    // The CLRATE cell is multiplied by the value just entered, e.g. 25 × 40 =
+                    // 1000. The product is written through the row object.
+                    double calValue = quantiy * border;
+                    objPledgeRow.NPLEDGEVALUE = calValue;
+                }
+            }
+            if (e.Column.FieldName == "CLRATE")
+            {
+                if (!string.IsNullOrWhiteSpace(Convert.ToString(e.Value)))
+                {
+                    // The handler is detached while NPLEDGEVALUE is written from code, so that
+                    // write does not run the NPLEDGEVALUE branch of this same handler. It must be
+                    // re-attached before the handler exits.
+                    c26ce643c2a0b2bc816f6226bd7076724.CellValueChanged -= new CellValueChangedEventHandler(DgvISINView_CellValueChanged);
+
+                    // This divides the rate just entered by the current NPLEDGEVALUE cell, e.g. 50
+                    // / 1000 = 0.05. An empty cell converts to 0, and double division then gives
+                    // infinity, or NaN when the rate is also 0.
+                    double border = Convert.ToDouble(e.Value) / Convert.ToDouble(c12f11dada6f697213c54e80e8d98479a.GetCellValue(e.RowHandle, "NPLEDGEVALUE"));
+                    c12f11dada6f697213c54e80e8d98479a.SetCellValue(e.RowHandle, "NPLEDGEVALUE", border);
+
+                    c26ce643c2a0b2bc816f6226bd7076724.CellValueChanged += new CellValueChangedEventHandler(DgvISINView_CellValueChanged);
+                    return;
+                }
+            }
+            if (e.Column.FieldName == "CPLEDGEECMUCC")
+            {
+                if (!string.IsNullOrWhiteSpace(Convert.ToString(e.Value)))
+                {
+                    PledgeISINSC _Mapped = e.Row as PledgeISINSC;
+                    // The ids from the last selected UCC record are copied into the row before the
+                    // lookup. When there is none, the row keeps its current ids.
+                    if (cb4408a28e1adfd369d60ba34b6bab122 != null)
+                    {
+                        _Mapped.NCCID = cb4408a28e1adfd369d60ba34b6bab122.NCCID;
+                        _Mapped.CCMID = cb4408a28e1adfd369d60ba34b6bab122.CCMID;
+                        _Mapped.CTMID = cb4408a28e1adfd369d60ba34b6bab122.CTMID;
+                        _Mapped.CUCC = cb4408a28e1adfd369d60ba34b6bab122.CUCC;
+                        _Mapped.CSEGMENTCODE = cb4408a28e1adfd369d60ba34b6bab122.CSEGMENTCODE;
+                        _Mapped.CEXCHANGEDID = cb4408a28e1adfd369d60ba34b6bab122.CEXCHANGEDID;
+                        _Mapped.CIdentifier = cb4408a28e1adfd369d60ba34b6bab122.CIdentifier;
+                    }
+
+
+                    // The exchange is read from the focused row, not from e.RowHandle.
+                    string exchnagedid = Convert.ToString(c12f11dada6f697213c54e80e8d98479a.GetCellValue(c26ce643c2a0b2bc816f6226bd7076724.FocusedRowHandle, "CEXCHANGEDID"));
+                    // Every lookup overwrites this shared parameter object and uses the same
+                    // completion handler. CCALLFROM tells the handler which column started the
+                    // request, and the latest request's parameters win.
+                    c7edb23403bdea02da8131fb31beda11d = new UCCPARAMSC { COPTION = CommonData.GetUCCHelpText, CCHKDATA = e.Value.ToString(), CCALLFROM = "CPLEDGEECMUCC", CEXCHANGEDID = exchnagedid };
+                    c972b9f9ffcb303e3f9b93829f59da46f.GetUCCListCompleted += new EventHandler<GetUCCListCompletedEventArgs>(_HelpersSrvClient_GetUCCListCompleted);
+                    c972b9f9ffcb303e3f9b93829f59da46f.GetUCCListAsync(Company.Current.NFIRMNUMBER, c7edb23403bdea02da8131fb31beda11d);
+                }
+            }
+
+            if (e.Column.FieldName == "CTMID")
+            {
+                if (!string.IsNullOrWhiteSpace(Convert.ToString(e.Value)))
+                {
+                    string uccId = c12f11dada6f697213c54e80e8d98479a.GetCellDisplayText(e.RowHandle, e.Column);
+                    // On a first entry, OldValue is null and Convert.ToString turns it into an
+                    // empty string.
+                    c7edb23403bdea02da8131fb31beda11d = new UCCPARAMSC { COPTION = CommonData.GetTMIDHelpText, CCHKDATA = uccId, CCALLFROM = "CTMID", COLDVALUE = Convert.ToString(e.OldValue), CNEWVALUE = e.Value.ToString() };
+                    c972b9f9ffcb303e3f9b93829f59da46f.GetUCCListCompleted += new EventHandler<GetUCCListCompletedEventArgs>(_HelpersSrvClient_GetUCCListCompleted);
+                    c972b9f9ffcb303e3f9b93829f59da46f.GetUCCListAsync(Company.Current.NFIRMNUMBER, c7edb23403bdea02da8131fb31beda11d);
+                }
+            }
+
+            if (e.Column.FieldName == "NCCID")
+            {
+                if (!string.IsNullOrWhiteSpace(Convert.ToString(e.Value)))
+                {
+                    c7edb23403bdea02da8131fb31beda11d = new UCCPARAMSC { COPTION = CommonData.GetCCIDHelpText, CCHKDATA = e.Value.ToString(), CCALLFROM = "NCCID" };
+                    c972b9f9ffcb303e3f9b93829f59da46f.GetUCCListCompleted += new EventHandler<GetUCCListCompletedEventArgs>(_HelpersSrvClient_GetUCCListCompleted);
+                    c972b9f9ffcb303e3f9b93829f59da46f.GetUCCListAsync(Company.Current.NFIRMNUMBER, c7edb23403bdea02da8131fb31beda11d);
+                }
+            }
+
+            if (e.Column.FieldName == "CCMID")
+            {
+                if (!string.IsNullOrWhiteSpace(Convert.ToString(e.Value)))
+                {
+                    c7edb23403bdea02da8131fb31beda11d = new UCCPARAMSC { COPTION = CommonData.GetCCMIDHelpText, CCHKDATA = e.Value.ToString(), CCALLFROM = "CCMID" };
+                    c972b9f9ffcb303e3f9b93829f59da46f.GetUCCListCompleted += new EventHandler<GetUCCListCompletedEventArgs>(_HelpersSrvClient_GetUCCListCompleted);
+                    c972b9f9ffcb303e3f9b93829f59da46f.GetUCCListAsync(Company.Current.NFIRMNUMBER, c7edb23403bdea02da8131fb31beda11d);
+                }
+            }
+
+        }
+
+        private void DgvISINView_PreviewKeyPressed(object sender, PreviewKeyPressedArgs e)
+        {
+            // A negative handle means no data row is focused, so key handling is skipped.
+            if (c26ce643c2a0b2bc816f6226bd7076724.FocusedRowHandle < 0)
+                return;
+
+            if (e.KeyEventArgs.Key == Key.F2)
+            {
+                if (c12f11dada6f697213c54e80e8d98479a.CurrentColumn.FieldName == "CISINCODE")
+                {
+                    // While this is null, the ISIN list is fetched from the service first.
+                    // Otherwise the search form opens directly.
+                    if (c28d7f3ee79ebc23c2c9580b4b44ade06 == null)
+                    {
+                        IsLoading = true;
+
+                        c972b9f9ffcb303e3f9b93829f59da46f.GetISINDetailsCompleted += new EventHandler<GetISINDetailsCompletedEventArgs>(Helpers_GetISINDetailsCompleted);
+                        c972b9f9ffcb303e3f9b93829f59da46f.GetISINDetailsAsync(c8c763a7e9d629bf5d43d4f88dcf44b90.SelectedFirmNumber, string.Empty);
+                    }
+                    else
+                    {
+                        NavigatetoISINSearchForm();
+                    }
+                    // This stops F2 from also reaching the grid's default handling.
+                    e.KeyEventArgs.Handled = true;
+                }
+
+                if (c12f11dada6f697213c54e80e8d98479a.CurrentColumn.FieldName == "CTMID")
+                {
+                    if (ce8cfb213b0541366f90247d3dc481c86 == null)
+                    {
+                        c7edb23403bdea02da8131fb31beda11d = new UCCPARAMSC { COPTION = CommonData.GetTMIDHelpText, CEXCHANGEDID = CommonData.ExchangeCMA };
+                        c972b9f9ffcb303e3f9b93829f59da46f.GetUCCListCompleted += new EventHandler<GetUCCListCompletedEventArgs>(_HelpersSrvClient_GetUCCListCompleted);
+                        c972b9f9ffcb303e3f9b93829f59da46f.GetUCCListAsync(Company.Current.NFIRMNUMBER, c7edb23403bdea02da8131fb31beda11d);
+                    }
+                    else
+                    {
+                        LoadHelpPopUp();
+                    }
+
+                }
+
+                if (c12f11dada6f697213c54e80e8d98479a.CurrentColumn.FieldName == "CPLEDGEECMUCC")
+                {
+                    if (ce8cfb213b0541366f90247d3dc481c86 == null)
+                    {
+                        c972b9f9ffcb303e3f9b93829f59da46f.GetUCCListCompleted += new EventHandler<GetUCCListCompletedEventArgs>(_HelpersSrvClient_GetUCCListCompleted);
+                        PledgeISINSC objCurrentItem = c12f11dada6f697213c54e80e8d98479a.CurrentItem as PledgeISINSC;
+                        // These lookups are filtered by the row's exchange. Without one, the user
+                        // is prompted and no request is sent.
+                        if (objCurrentItem.CEXCHANGEDID != null)
+                        {
+                            c7edb23403bdea02da8131fb31beda11d = new UCCPARAMSC { COPTION = CommonData.GetUCCHelpText, CEXCHANGEDID = objCurrentItem.CEXCHANGEDID };
+                            c972b9f9ffcb303e3f9b93829f59da46f.GetUCCListAsync(Company.Current.NFIRMNUMBER, c7edb23403bdea02da8131fb31beda11d);
+                        }
+                        else
+                        {
+                            ShowInformation("Please Select Exchange");
+                        }
+                    }
+                    else
+                    {
+                        LoadHelpPopUp();
+                    }
+
+                }
+
+                if (c12f11dada6f697213c54e80e8d98479a.CurrentColumn.FieldName == "CCMID")
+                {
+                    if (ce8cfb213b0541366f90247d3dc481c86 == null)
+                    {
+                        c972b9f9ffcb303e3f9b93829f59da46f.GetUCCListCompleted += new EventHandler<GetUCCListCompletedEventArgs>(_HelpersSrvClient_GetUCCListCompleted);
+                        PledgeISINSC objCurrentItem = c12f11dada6f697213c54e80e8d98479a.CurrentItem as PledgeISINSC;
+                        if (objCurrentItem.CEXCHANGEDID != null)
+                        {
+                            c7edb23403bdea02da8131fb31beda11d = new UCCPARAMSC { COPTION = CommonData.GetCCMIDHelpText, CEXCHANGEDID = objCurrentItem.CEXCHANGEDID };
+                            c972b9f9ffcb303e3f9b93829f59da46f.GetUCCListAsync(Company.Current.NFIRMNUMBER, c7edb23403bdea02da8131fb31beda11d);
+                        }
+                        else
+                        {
+                            ShowInformation("Please Select Exchange");
+                        }
+                    }
+                    else
+                    {
+                        LoadHelpPopUp();
+                    }
+                }
+
+                if (c12f11dada6f697213c54e80e8d98479a.CurrentColumn.FieldName == "NCCID")
+                {
+                    if (ce8cfb213b0541366f90247d3dc481c86 == null)
+                    {
+                        c972b9f9ffcb303e3f9b93829f59da46f.GetUCCListCompleted += new EventHandler<GetUCCListCompletedEventArgs>(_HelpersSrvClient_GetUCCListCompleted);
+                        PledgeISINSC objCurrentItem = c12f11dada6f697213c54e80e8d98479a.CurrentItem as PledgeISINSC;
+                        if (objCurrentItem.CEXCHANGEDID != null)
+                        {
+                            c7edb23403bdea02da8131fb31beda11d = new UCCPARAMSC { COPTION = CommonData.GetCCIDHelpText, CEXCHANGEDID = objCurrentItem.CEXCHANGEDID };
+                            c972b9f9ffcb303e3f9b93829f59da46f.GetUCCListAsync(Company.Current.NFIRMNUMBER, c7edb23403bdea02da8131fb31beda11d);
+                        }
+                        else
+                        {
+                            ShowInformation("Please Select Exchange");
+                        }
+                    }
+                    else
+                    {
+                        LoadHelpPopUp();
+                    }
+
+                }
+
+                if (c12f11dada6f697213c54e80e8d98479a.CurrentColumn.FieldName == "CPLEDGEECMUCC")
+                {
+                    if (ce8cfb213b0541366f90247d3dc481c86 == null)
+                    {
+                        c972b9f9ffcb303e3f9b93829f59da46f.GetUCCListCompleted += new EventHandler<GetUCCListCompletedEventArgs>(_HelpersSrvClient_GetUCCListCompleted);
+                        c7edb23403bdea02da8131fb31beda11d = new UCCPARAMSC { COPTION = CommonData.GetUCCHelpText };
+                        c972b9f9ffcb303e3f9b93829f59da46f.GetUCCListAsync(Company.Current.NFIRMNUMBER, c7edb23403bdea02da8131fb31beda11d);
+                        return;
+                    }
+                    else
+                    {
+                        LoadHelpPopUp();
+                    }
+                }
+            }
+        }
+
+        /// <summary>
+        /// This numbers ISIN rows through NSUBTRANSACTION using a counter kept on the form.
+        /// </summary>
+        private void DgvISINView_GridRowStateChanged(object sender, GridRowStateChangedArgs e)
+        {
+            PledgeISINSC objPledgeISC = (PledgeISINSC)e.NewItem;
+            if (objPledgeISC != null)
+            {
+                // The counter goes up only for an error-free added row in Create mode, or for any
+                // row state change in Edit mode. With the counter at 3, a qualifying row gets 4.
+                if ((e.RowState == RowState.Added && !e.HasErrors && c0b3790dbc70f59f5abe6f7bbc194f46e.CurrFormState == FormStates.Create) || c0b3790dbc70f59f5abe6f7bbc194f46e.CurrFormState == FormStates.Edit)
+                {
+                    cb3e802c429ba21790b0272d62aa8ee62 = cb3e802c429ba21790b0272d62aa8ee62 + 1;
+                }
+                // This runs whether or not the counter moved, so a change that does not qualify
+                // gets the current count unchanged.
+                objPledgeISC.NSUBTRANSACTION = cb3e802c429ba21790b0272d62aa8ee62;
+            }
+        }
+
+        /// <summary>
+        /// The later checks still run after the search-panel branch and can overwrite its result.
+        /// </summary>
+        private void DgvISINView_ValidateRow(object sender, GridRowValidationEventArgs e)
+        {
+            PledgeISINSC objData = e.Row as PledgeISINSC;
+            if (objData == null)
+                return;
+
+            if (SearchPanel.IsOpen)
+            {
+                e.IsValid = true;
+                e.ErrorContent = null;
+            }
+
+            if (c12f11dada6f697213c54e80e8d98479a.Columns["CISINCODE"].Visible && string.IsNullOrWhiteSpace(Convert.ToString(objData.NQUANTITY)))
+            {
+                e.IsValid = false;
+                e.ErrorContent = "Please Enter Joint Holder Name...";
+            }
+            else if (c12f11dada6f697213c54e80e8d98479a.Columns["NPLEDGEVALUE"].Visible && string.IsNullOrWhiteSpace(Convert.ToString(objData.NQUANTITY)))
+            {
+                e.IsValid = false;
+                e.ErrorContent = "Please Select Joint Holder PAN...";
+            }
+            else
+            {
+                e.IsValid = true;
+                e.ErrorContent = null;
+            }
+
+            // This is non-null only after a holding pick that added a row. It is cleared once a
+            // match is found, so the duplicate error is raised once per pick.
+            if (c63046b834d3a301f4ba41c2f756a15ad != null)
+            {
+                if (DgvISINData.Count(m => m.CISINCODE == c63046b834d3a301f4ba41c2f756a15ad) > 0)
+                {
+                    e.IsValid = false;
+                    e.ErrorContent = "ISIN Code Already Exists...";
+
+                    c63046b834d3a301f4ba41c2f756a15ad = null;
+                    return;
+                }
+                else
+                {
+                    e.IsValid = true;
+                    e.ErrorContent = null;
+                }
+            }
+        }
+        #endregion
+        #region  Holding DataGrid Event
+
+        /// <summary>
+        /// This moves the selected holding into the ISIN grid, but only in Create or Edit mode.
+        /// </summary>
+        private void DgvHoldingView_RowDoubleClick(object sender, DevExpress.Xpf.Grid.RowDoubleClickEventArgs e)
+        {
+            // This is cleared on every double-click and set again only when a new row is added
+            // below. That way the duplicate check in row validation applies only to picks that
+            // create a row.
+            c63046b834d3a301f4ba41c2f756a15ad = null;
+            if (c0b3790dbc70f59f5abe6f7bbc194f46e.CurrFormState == FormStates.Edit || c0b3790dbc70f59f5abe6f7bbc194f46e.CurrFormState == FormStates.Create)
+            {
+                PledgeHoldingSC objHoldingISC = cb5ec02d86eaf44ea3df867f5ea9a3205.CurrentItem as PledgeHoldingSC;
+                if (objHoldingISC != null)
+                {
+                    int rowHandle = c26ce643c2a0b2bc816f6226bd7076724.FocusedRowHandle;
+
+                    List<PledgeISINSC> lstISINData = c26ce643c2a0b2bc816f6226bd7076724.GetRowStates<PledgeISINSC>(RowState.Added);
+                    PledgeISINSC ISINData = null;
+                    // The first added row with a blank ISIN is reused, so repeated picks do not
+                    // leave empty rows behind.
+                    foreach (PledgeISINSC item in lstISINData)
+                    {
+                        if (string.IsNullOrWhiteSpace(item.CISINCODE))
+                        {
+                            ISINData = item;
+                            break;
+                        }
+                    }
+
+                    if (ISINData == null)
+                    {
+                        ISINData = new PledgeISINSC();
+                        c63046b834d3a301f4ba41c2f756a15ad = objHoldingISC.CISINCODE;
+                        c26ce643c2a0b2bc816f6226bd7076724.AddNewEmptyRow(ISINData);
+                    }
+
+                    ISINData.CISINCODE = objHoldingISC.CISINCODE;
+                    ISINData.CISINSHORTNAME = objHoldingISC.CISINSHORTNAME;
+                    ISINData.NQUANTITY = objHoldingISC.NHOLDINGQTY;
+                    ISINData.CLRATE = objHoldingISC.NCLOSINGRATE;
+
+                    // The pledge value defaults to closing rate × holding quantity, e.g. 120.5 ×
+                    // 10 = 1205. Null values convert to 0.
+                    double LateRate = Convert.ToDouble(ISINData.CLRATE);
+                    double Qty = Convert.ToDouble(ISINData.NQUANTITY);
+                    ISINData.NPLEDGEVALUE = LateRate * Qty;
+
+                    // The editor is opened and validated so the new values go through validation
+                    // straight away.
+                    c26ce643c2a0b2bc816f6226bd7076724.ShowEditor("NPLEDGEVALUE");
+                    c26ce643c2a0b2bc816f6226bd7076724.ValidateEditor();
+                }
+            }
+        }
+        #endregion
+        #region Other Control Event
+
+        #region Pledgor
+
+        /// <summary>
+        /// This looks up the PRF number remotely and keeps it as an Int32.
+        /// </summary>
+        private void TxtPRFNo_Validate(object sender, DevExpress.Xpf.Editors.ValidationEventArgs e)
+        {
+            if (!string.IsNullOrWhiteSpace(e.Value as string))
+            {
+                // The lookup runs only when focus leaves the editor or the editor loads, not on
+                // every keystroke.
+                if (e.UpdateSource == DevExpress.Xpf.Editors.Validation.Native.UpdateEditorSource.LostKeyboardFocus || e.UpdateSource == DevExpress.Xpf.Editors.Validation.Native.UpdateEditorSource.EditorLoaded)
+                {
+                    // The field is marked valid up front because the remote check answers
+                    // asynchronously.
+                    e.IsValid = true;
+                    e.ErrorContent = null;
+                    // The text must be numeric and within Int32 range, otherwise Convert.ToInt32
+                    // throws.
+                    cc51dc6a1dbf1c74fef4c6aa404d64888 = Convert.ToInt32(e.Value);
+
+                    cd7c77f477042b040d2c7fa6619406b95.CheckPRFNoCompleted += new EventHandler<CheckPRFNoCompletedEventArgs>(Transaction_CheckPRFNoCompleted);
+                    cd7c77f477042b040d2c7fa6619406b95.CheckPRFNoAsync(Convert.ToInt32(e.Value), c8c763a7e9d629bf5d43d4f88dcf44b90.SelectedFirmNumber);
+                }
+            }
+        }
+        /// <summary>
+        /// This fetches the account name for the entered pledgee id.
+        /// </summary>
+        private void TxtPledgeeBOID_Validate(object sender, DevExpress.Xpf.Editors.ValidationEventArgs e)
+        {
+            if (!string.IsNullOrWhiteSpace(Convert.ToString(e.Value)))
+            {
+                // Unlike the PRF number, this runs only when focus leaves, not when the editor
+                // loads.
+                if (e.UpdateSource == DevExpress.Xpf.Editors.Validation.Native.UpdateEditorSource.LostKeyboardFocus)
+                {
+                    e.IsValid = true;
+                    e.ErrorContent = null;
+
+                    cd7c77f477042b040d2c7fa6619406b95.GetBONameCompleted += new EventHandler<GetBONameCompletedEventArgs>(Transaction_GetBONameCompleted);
+                    cd7c77f477042b040d2c7fa6619406b95.GetBONameAsync(c8c763a7e9d629bf5d43d4f88dcf44b90.SelectedFirmNumber, Convert.ToString(e.Value));
+                }
+            }
+        }
+        #endregion
+        #region Pledgor
+        private void TxtPledgerBOID_SearchClicked(object sender, SimpleSearchEditArgs e)
+        {
+
+            NavigatetoHelpSearchForm();
+
+        }
+        #endregion
+
+        #region ..
+
+        private void seReasonCode_SearchClicked(object sender, SimpleSearchEditArgs e)
+        {
+            NavigatetoReasonCodeSearchForm();
+        }
+        #endregion
+        #endregion
+    }
+}

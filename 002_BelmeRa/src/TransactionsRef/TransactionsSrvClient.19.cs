@@ -1,0 +1,238 @@
+namespace BelmeRa.TransactionsRef {
+    public partial class TransactionsSrvClient : System.ServiceModel.ClientBase<TransactionsSrv>, TransactionsSrv {
+        
+        /// <summary>
+        /// Each Async method hands a work delegate to Extensions.Task and returns nothing. The
+        /// outcome has to reach the caller some other way than a return value.
+        /// </summary>
+        public void SaveSwitchInVerifyUnverfyDetailsAsync(BelmeRa.Model.Transactions.SwitchInSwitchOutISINVerifyUnverifyParam vSwitchInSwitchOutISINVerifyUnverifyParam, object userState = null) {
+            Extensions.Task(this.onControlTranslationMessageReceivedOperationCompleted, () => this.SaveSwitchInVerifyUnverfyDetailsWork(vSwitchInSwitchOutISINVerifyUnverifyParam, userState));
+        }
+
+        public void GetMarginInvocationReqHelpAsync(BelmeRa.Model.Transactions.MarginInvocationReqParam vMarginInvocationReqParam, object userState = null) {
+            Extensions.Task(this.onControlTranslationMessageReceivedOperationCompleted, () => this.GetMarginInvocationReqHelpWork(vMarginInvocationReqParam, userState));
+        }
+        
+        public void GetMarginInvocationReqDetailsAsync(BelmeRa.Model.Transactions.MarginInvocationReqParam vMarginInvocationReqParam, object userState = null) {
+            Extensions.Task(this.onControlTranslationMessageReceivedOperationCompleted, () => this.GetMarginInvocationReqDetailsWork(vMarginInvocationReqParam, userState));
+        }
+        
+        /// <summary>
+        /// vUact is passed to the work method unchanged; nothing here checks its value.
+        /// </summary>
+        public void SaveMarginInvocationReqDetailsAsync(BelmeRa.Model.Transactions.MarginInvocationReqParam vMarginInvocationReqParam, string vUact, object userState = null) {
+            Extensions.Task(this.onControlTranslationMessageReceivedOperationCompleted, () => this.SaveMarginInvocationReqDetailsWork(vMarginInvocationReqParam, vUact, userState));
+        }
+        
+        public void GetJournalVoucherDetailsForGSTNIncomeAsync(BelmeRa.Model.Transactions.JournalVoucherSC vJournalVoucherSC, object userState = null) {
+            // Journal voucher calls choose where the work runs. Branch logins and cloud databases
+            // go through the service. Other logins run the business layer in this process, built
+            // with _ioc. The screen gets the same completed event either way.
+            Extensions.Task(this.onControlTranslationMessageReceivedOperationCompleted, () =>
+            {
+                System.Exception ex = null;
+                BelmeRa.Model.ServiceResponse vGetJournalVoucherDetailsForGSTNIncome_Result = null;
+                try
+                {
+                    // A branch login always uses the service, whatever the database setting.
+                    if (ModuleHelper.IsBranchLogin)
+                    {
+                        vGetJournalVoucherDetailsForGSTNIncome_Result = this.GetJournalVoucherDetailsForGSTNIncome((vJournalVoucherSC));
+                    }
+                    else
+                    {
+                        // Outside a branch login, only a cloud database is reached through the
+                        // service. Otherwise the local business layer answers, so its result must
+                        // match what the service would return.
+                        if (ModuleHelper.IsCloudDatabase)
+                            vGetJournalVoucherDetailsForGSTNIncome_Result = this.GetJournalVoucherDetailsForGSTNIncome((vJournalVoucherSC));
+                        else
+                            vGetJournalVoucherDetailsForGSTNIncome_Result = new BLL.Transactions.JournalVoucherForGSTNINcomeBLL(_ioc).GetJournalVoucherDetailsForGSTNIncome(vJournalVoucherSC);
+                    }
+                }
+                catch (System.Exception e)
+                {
+                    // A failure from either the service or the local business layer is kept rather
+                    // than thrown. This lets it reach the screen as the event args' error instead
+                    // of being lost on the worker thread. The result stays null in that case.
+                    ex = e;
+                }
+                // The completed event is raised on the WPF dispatcher so handlers can update bound
+                // controls. BeginInvoke only queues the call, so this worker does not wait for the
+                // handler to finish.
+                System.Windows.Application.Current.Dispatcher.BeginInvoke(new System.Action(() =>
+                {
+                    // Cancelled is always false because this path has no cancellation. The result
+                    // is wrapped in a one-element array, and userState is passed through unchanged
+                    // so the caller can match the reply to its request.
+                    this.GetJournalVoucherDetailsForGSTNIncomeCompleted(this, new GetJournalVoucherDetailsForGSTNIncomeCompletedEventArgs(new object[] {
+                            vGetJournalVoucherDetailsForGSTNIncome_Result }, ex, false, userState));
+                }));
+            });
+        }
+        
+        public void GetJournalVoucherDataForGSTNIncomeAsync(BelmeRa.Model.Transactions.JournalVoucherSC vJournalVoucherSC, object userState = null) {
+            Extensions.Task(this.onControlTranslationMessageReceivedOperationCompleted, () =>
+            {
+                System.Exception ex = null;
+                BelmeRa.Model.Transactions.JournalVoucherSC vGetJournalVoucherDataForGSTNIncome_Result = null;
+                try
+                {
+                    if (ModuleHelper.IsBranchLogin)
+                    {
+                        vGetJournalVoucherDataForGSTNIncome_Result = this.GetJournalVoucherDataForGSTNIncome((vJournalVoucherSC));
+                    }
+                    else
+                    {
+                        if (ModuleHelper.IsCloudDatabase)
+                            vGetJournalVoucherDataForGSTNIncome_Result = this.GetJournalVoucherDataForGSTNIncome((vJournalVoucherSC));
+                        else
+                            vGetJournalVoucherDataForGSTNIncome_Result = new BLL.Transactions.JournalVoucherForGSTNINcomeBLL(_ioc).GetJournalVoucherDataForGSTNIncome(vJournalVoucherSC);
+                    }
+                }
+                catch (System.Exception e)
+                {
+                    ex = e;
+                }
+                System.Windows.Application.Current.Dispatcher.BeginInvoke(new System.Action(() =>
+                {
+                    this.GetJournalVoucherDataForGSTNIncomeCompleted(this, new GetJournalVoucherDataForGSTNIncomeCompletedEventArgs(new object[] {
+                            vGetJournalVoucherDataForGSTNIncome_Result }, ex, false, userState));
+                }));
+            });
+        }
+        
+        public void GetJournalVoucherOtherDetailsForGSTNIncomeAsync(BelmeRa.Model.Transactions.JournalVoucherSC vJournalVoucherSC, object userState = null) {
+            Extensions.Task(this.onControlTranslationMessageReceivedOperationCompleted, () =>
+            {
+                System.Exception ex = null;
+                // This stays null when the call throws, so handlers should check the error before
+                // reading the list.
+                System.Collections.Generic.List<BelmeRa.Model.Transactions.JournalVoucherDetailsSC> vGetJournalVoucherOtherDetailsForGSTNIncome_Result = null;
+                try
+                {
+                    // This uses the same routing as the calls above, with the test inverted.
+                    // Non-branch logins pick the service or the local business layer by database
+                    // type, and branch logins always use the service.
+                    if (!ModuleHelper.IsBranchLogin)
+                    {
+                        if (ModuleHelper.IsCloudDatabase)
+                            vGetJournalVoucherOtherDetailsForGSTNIncome_Result = this.GetJournalVoucherOtherDetailsForGSTNIncome((vJournalVoucherSC));
+                        else
+                            vGetJournalVoucherOtherDetailsForGSTNIncome_Result = new BLL.Transactions.JournalVoucherForGSTNINcomeBLL(_ioc).GetJournalVoucherOtherDetailsForGSTNIncome(vJournalVoucherSC);
+                    }
+                    else
+                    {
+                        vGetJournalVoucherOtherDetailsForGSTNIncome_Result = this.GetJournalVoucherOtherDetailsForGSTNIncome((vJournalVoucherSC));
+                    }
+                }
+                catch (System.Exception e)
+                {
+                    ex = e;
+                }
+                System.Windows.Application.Current.Dispatcher.BeginInvoke(new System.Action(() =>
+                {
+                    this.GetJournalVoucherOtherDetailsForGSTNIncomeCompleted(this, new GetJournalVoucherOtherDetailsForGSTNIncomeCompletedEventArgs(new object[] {
+                            vGetJournalVoucherOtherDetailsForGSTNIncome_Result }, ex, false, userState));
+                }));
+            });
+        }
+        
+        public void GetJVSeriesSearchFilterForGSTNIncomeAsync(BelmeRa.Model.Transactions.JournalVoucherSC vJournalVoucherSC, object userState = null) {
+            Extensions.Task(this.onControlTranslationMessageReceivedOperationCompleted, () =>
+            {
+                System.Exception ex = null;
+                BelmeRa.Model.ServiceResponse vGetJVSeriesSearchFilterForGSTNIncome_Result = null;
+                try
+                {
+                    // The routing matches the other journal voucher calls. Only the non-cloud,
+                    // non-branch case runs locally.
+                    if (!ModuleHelper.IsBranchLogin)
+                    {
+                        if (ModuleHelper.IsCloudDatabase)
+                            vGetJVSeriesSearchFilterForGSTNIncome_Result = this.GetJVSeriesSearchFilterForGSTNIncome(vJournalVoucherSC);
+                        else
+                            vGetJVSeriesSearchFilterForGSTNIncome_Result = new BLL.Transactions.JournalVoucherForGSTNINcomeBLL(_ioc).GetJVSeriesSearchFilterForGSTNIncome(vJournalVoucherSC);
+                    }
+                    else
+                    {
+                        vGetJVSeriesSearchFilterForGSTNIncome_Result = this.GetJVSeriesSearchFilterForGSTNIncome(vJournalVoucherSC);
+                    }
+                }
+                catch (System.Exception e)
+                {
+                    ex = e;
+                }
+                System.Windows.Application.Current.Dispatcher.BeginInvoke(new System.Action(() =>
+                {
+                    this.GetJVSeriesSearchFilterForGSTNIncomeCompleted(this, new GetJVSeriesSearchFilterForGSTNIncomeCompletedEventArgs(new object[] {
+                            vGetJVSeriesSearchFilterForGSTNIncome_Result }, ex, false, userState));
+                }));
+            });
+        }
+        
+        public void SaveJournalVoucherDetailsForGSTNIncomeAsync(BelmeRa.Model.Transactions.JournalVoucherParam vJournalVoucherParam, object userState = null) {
+            Extensions.Task(this.onControlTranslationMessageReceivedOperationCompleted, () => this.SaveJournalVoucherDetailsForGSTNIncomeWork(vJournalVoucherParam, userState));
+        }
+
+        /// <summary>
+        /// The PRF number and firm number are forwarded as given, with no range check at this
+        /// level.
+        /// </summary>
+        public void CheckPRFNoForExternalMarginAsync(int vPRFNo, int vFirmNumber, object userState = null) {
+            Extensions.Task(this.onControlTranslationMessageReceivedOperationCompleted, () => this.CheckPRFNoForExternalMarginWork(vPRFNo, vFirmNumber, userState));
+        }
+        
+        public void GetExternalMarginPledgeDetailsAsync(BelmeRa.Model.Transactions.ExternalMarginPledgeParam vMarginPledgeParam, object userState = null) {
+            Extensions.Task(this.onControlTranslationMessageReceivedOperationCompleted, () => this.GetExternalMarginPledgeDetailsWork(vMarginPledgeParam, userState));
+        }
+        
+        public void SaveExternalMarginPledgeDetailsAsync(BelmeRa.Model.Transactions.ExternalMarginPledgeParam vMarginPledgeParam, object userState = null) {
+            Extensions.Task(this.onControlTranslationMessageReceivedOperationCompleted, () => this.SaveExternalMarginPledgeDetailsWork(vMarginPledgeParam, userState));
+        }
+        
+        public void ExternalMPGetBONameAsync(int vNFirmnumber, string vClientBoid, object userState = null) {
+            Extensions.Task(this.onControlTranslationMessageReceivedOperationCompleted, () => this.ExternalMPGetBONameWork(vNFirmnumber, vClientBoid, userState));
+        }
+        
+        public void ExternalMPGetPledgeeNameAsync(int vNFirmnumber, string vClientBoid, object userState = null) {
+            Extensions.Task(this.onControlTranslationMessageReceivedOperationCompleted, () => this.ExternalMPGetPledgeeNameWork(vNFirmnumber, vClientBoid, userState));
+        }
+        
+        public void GetExtMargineUnPledgeDetailsAsync(BelmeRa.Model.Transactions.MargineUnPledgeParam vMargineUnPledgeParam, object userState = null) {
+            Extensions.Task(this.onControlTranslationMessageReceivedOperationCompleted, () => this.GetExtMargineUnPledgeDetailsWork(vMargineUnPledgeParam, userState));
+        }
+        
+        public void SaveExtMargineUnPledgeAsync(BelmeRa.Model.Transactions.MargineUnPledgeParam vMargineUnPledgeParam, string vUact, object userState = null) {
+            Extensions.Task(this.onControlTranslationMessageReceivedOperationCompleted, () => this.SaveExtMargineUnPledgeWork(vMargineUnPledgeParam, vUact, userState));
+        }
+        
+        public void GetExternalMarginInvocationReqDetailsAsync(BelmeRa.Model.Transactions.MarginInvocationReqParam vExternalMarginInvocationReqParam, object userState = null) {
+            Extensions.Task(this.onControlTranslationMessageReceivedOperationCompleted, () => this.GetExternalMarginInvocationReqDetailsWork(vExternalMarginInvocationReqParam, userState));
+        }
+        
+        public void SaveExternalMarginInvocationReqDetailsAsync(BelmeRa.Model.Transactions.MarginInvocationReqParam vExternalMarginInvocationReqParam, string vUact, object userState = null) {
+            Extensions.Task(this.onControlTranslationMessageReceivedOperationCompleted, () => this.SaveExternalMarginInvocationReqDetailsWork(vExternalMarginInvocationReqParam, vUact, userState));
+        }
+
+        /// <summary>
+        /// The transaction dates travel as strings and are not parsed here. Their format is
+        /// whatever the work method expects.
+        /// </summary>
+        public void GetFIUTransactionRemarkDetailsAsync(int vFirmnumber, string cTransFromDt, string cTransToDt, object userState = null) {
+            Extensions.Task(this.onControlTranslationMessageReceivedOperationCompleted, () => this.GetFIUTransactionRemarkDetailsWork(vFirmnumber, cTransFromDt, cTransToDt, userState));
+        }
+
+        public void SaveFIUTransactionRemarkDetailsAsync(int vFirmnumber, string vFileName, string vOption, object userState = null) {
+            Extensions.Task(this.onControlTranslationMessageReceivedOperationCompleted, () => this.SaveFIUTransactionRemarkDetailsWork(vFirmnumber, vFileName, userState));
+        }
+        
+        public void GetExternalMargineRePledgeDetailsAsync(BelmeRa.Model.Transactions.ExternalMargineRePledgeParam vExternalMargineRePledgeParam, object userState = null) {
+            Extensions.Task(this.onControlTranslationMessageReceivedOperationCompleted, () => this.GetExternalMargineRePledgeDetailsWork(vExternalMargineRePledgeParam, userState));
+        }
+        
+        public void SaveExternalMargineRePledgeDetailsAsync(BelmeRa.Model.Transactions.ExternalMargineRePledgeParam vExternalMargineRePledgeParam, string vUact, object userState = null) {
+            Extensions.Task(this.onControlTranslationMessageReceivedOperationCompleted, () => this.SaveExternalMargineRePledgeDetailsWork(vExternalMargineRePledgeParam, vUact, userState));
+        }
+    }
+}

@@ -1,0 +1,158 @@
+using System;
+using System.Collections.Generic;
+
+namespace BelmeRa.TransactionsRef {
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    public partial class TransactionsSrvClient : System.ServiceModel.ClientBase<BelmeRa.TransactionsRef.TransactionsSrv>, BelmeRa.TransactionsRef.TransactionsSrv {
+        public void GetCashBankBOIDAsync(int pGlMasterId, string pBOID, object userState) {
+            System.Windows.Threading.DispatcherOperation Do = System.Windows.Application.Current.Dispatcher.BeginInvoke(new Action(() => {
+                Exception exp = null; List<BelmeRa.Model.Transactions.AccountListSC> __result = null;
+                try {
+                    if (((ModuleHelper.IsBranchLogin == false) && (ModuleHelper.IsCloudDatabase == false)))
+                        __result = new BLL.Transactions.CashBankReceiptPaymentBLL(this._connectionString).GetCashBankBOID(pGlMasterId, pBOID);
+                    else __result = this.GetCashBankBOID(pGlMasterId, pBOID);
+                } catch (Exception ex) { exp = ex; }
+                System.Windows.Threading.DispatcherOperation Do1 = System.Windows.Application.Current.Dispatcher.BeginInvoke(new Action(() => {
+                    this.GetCashBankBOIDCompleted(this, new GetCashBankBOIDCompletedEventArgs(new object[] { __result }, exp, false,
+                        userState));
+                    exp = null;
+                }));
+            }));
+        }
+
+        public void GetJournalVoucherDetailsAsync(BelmeRa.Model.Transactions.JournalVoucherSC ModelObj, object userState) {
+            System.Windows.Application.Current.Dispatcher.BeginInvoke(new Action(() => {
+                Exception exp = null;
+                BelmeRa.Model.ServiceResponse __result = null;
+                try {
+                    if (((ModuleHelper.IsBranchLogin == false) && (ModuleHelper.IsCloudDatabase == false)))
+                        __result = new BLL.Transactions.JournalVoucherBLL(this._connectionString).GetJournalVoucherDetails(ModelObj);
+                    else __result = this.GetJournalVoucherDetails(ModelObj);
+                } catch (Exception ex) { exp = ex; }
+                System.Windows.Application.Current.Dispatcher.BeginInvoke(new Action(() => {
+                    this.GetJournalVoucherDetailsCompleted(this, new GetJournalVoucherDetailsCompletedEventArgs(new object[] { __result }, exp, false,
+                        userState));
+                    exp = null;
+                }));
+            }));
+        }
+
+        public void GetJVInvoiceCreationDetailsAsync(BelmeRa.Model.Transactions.JVInvoiceNoCreationSC ModelObj, object userState) {
+            System.Windows.Threading.DispatcherOperation Do = System.Windows.Application.Current.Dispatcher.BeginInvoke(new Action(() => {
+                Exception exp = null;
+                BelmeRa.Model.ServiceResponse __result = null;
+                try {
+                    if (((ModuleHelper.IsBranchLogin == false) && (ModuleHelper.IsCloudDatabase == false)))
+                        __result = new BLL.Transactions.JVInvoiceCreationBLL(this._connectionString).GetJVInvoiceCreationDetails(ModelObj);
+                    else __result = this.GetJVInvoiceCreationDetails(ModelObj);
+                } catch (Exception ex) { exp = ex; }
+                System.Windows.Application.Current.Dispatcher.BeginInvoke(new Action(() => {
+                    this.GetJVInvoiceCreationDetailsCompleted(this, new GetJVInvoiceCreationDetailsCompletedEventArgs(new object[] { __result }, exp, false,
+                        userState));
+                    exp = null;
+                }));
+            }));
+        }
+
+        public void GetJournalVoucherDataAsync(BelmeRa.Model.Transactions.JournalVoucherSC ModelObj, object userState) {
+            System.Windows.Threading.DispatcherOperation Do = System.Windows.Application.Current.Dispatcher.BeginInvoke(new Action(() => {
+                Exception exp = null;
+                BelmeRa.Model.Transactions.JournalVoucherSC __result = null;
+                try
+                {
+                    if (((ModuleHelper.IsBranchLogin == false) && (ModuleHelper.IsCloudDatabase == false)))
+                        __result = new BLL.Transactions.JournalVoucherBLL(this._connectionString).GetJournalVoucherData(ModelObj);
+                    else __result = this.GetJournalVoucherData(ModelObj);
+                }
+                catch (Exception ex) { exp = ex; }
+                System.Windows.Application.Current.Dispatcher.BeginInvoke(new Action(() => {
+                    this.GetJournalVoucherDataCompleted(this, new GetJournalVoucherDataCompletedEventArgs(new object[] { __result }, exp, false,
+                        userState));
+                    exp = null;
+                }));
+            }));
+        }
+
+        public void GetJournalVoucherOtherDetailsAsync(BelmeRa.Model.Transactions.JournalVoucherSC ModelObj, object userState) {
+            System.Windows.Threading.DispatcherOperation Do = System.Windows.Application.Current.Dispatcher.BeginInvoke(new Action(() => {
+                Exception exp = null; List<BelmeRa.Model.Transactions.JournalVoucherDetailsSC> __result = null;
+                try {
+                    if (((ModuleHelper.IsBranchLogin == false) && (ModuleHelper.IsCloudDatabase == false)))
+                        __result = new BLL.Transactions.JournalVoucherBLL(this._connectionString).GetJournalVoucherOtherDetails(ModelObj);
+                    else __result = this.GetJournalVoucherOtherDetails(ModelObj);
+                } catch (Exception ex) { exp = ex; }
+                System.Windows.Threading.DispatcherOperation Do1 = System.Windows.Application.Current.Dispatcher.BeginInvoke(new Action(() => {
+                    this.GetJournalVoucherOtherDetailsCompleted(this, new GetJournalVoucherOtherDetailsCompletedEventArgs(new object[] { __result }, exp, false,
+                        userState));
+                    exp = null;
+                }));
+            }));
+        }
+
+        public void GetJVSeriesSearchFilterAsync(BelmeRa.Model.Transactions.JournalVoucherSC ModelObj, object userState) {
+            System.Windows.Application.Current.Dispatcher.BeginInvoke(new Action(() => {
+                Exception exp = null; BelmeRa.Model.ServiceResponse __result = null;
+                try {
+                    if (((ModuleHelper.IsBranchLogin == false) && (ModuleHelper.IsCloudDatabase == false)))
+                        __result = new BLL.Transactions.JournalVoucherBLL(this._connectionString).GetJVSeriesSearchFilter(ModelObj);
+                    else __result = this.GetJVSeriesSearchFilter(ModelObj);
+                } catch (Exception ex) { exp = ex; }
+                System.Windows.Threading.DispatcherOperation Do = System.Windows.Application.Current.Dispatcher.BeginInvoke(new Action(() => {
+                    this.GetJVSeriesSearchFilterCompleted(this, new GetJVSeriesSearchFilterCompletedEventArgs(new object[] { __result }, exp, false,
+                        userState));
+                    exp = null;
+                }));
+            }));
+        }
+
+        public void SaveInvoiceAsync(BelmeRa.Model.Transactions.JVInvoiceNoCreationSC Values, object userState) {
+            System.Windows.Application.Current.Dispatcher.BeginInvoke(new Action(() => {
+                Exception exp = null; string __result = null;
+                try {
+                    if (((ModuleHelper.IsBranchLogin == false) && (ModuleHelper.IsCloudDatabase == false)))
+                        __result = new BLL.Transactions.JVInvoiceCreationBLL(this._connectionString).SaveInvoice(Values);
+                    else __result = this.SaveInvoice(Values);
+                } catch (Exception ex) { exp = ex; }
+                System.Windows.Application.Current.Dispatcher.BeginInvoke(new Action(() => {
+                    this.SaveInvoiceCompleted(this, new SaveInvoiceCompletedEventArgs(new object[] { __result }, exp, false,
+                        userState));
+                    exp = null;
+                }));
+            }));
+        }
+
+        public void SaveJournalVoucherDetailsAsync(BelmeRa.Model.Transactions.JournalVoucherParam ModelObj, object userState) {
+            System.Windows.Application.Current.Dispatcher.BeginInvoke(new Action(() => {
+                Exception exp = null; string __result = null;
+                try {
+                    if (((ModuleHelper.IsBranchLogin == false) && (ModuleHelper.IsCloudDatabase == false)))
+                        __result = new BLL.Transactions.JournalVoucherBLL(this._connectionString).SaveJournalVoucherDetails(ModelObj);
+                    else __result = this.SaveJournalVoucherDetails(ModelObj);
+                } catch (Exception ex) { exp = ex; }
+                System.Windows.Application.Current.Dispatcher.BeginInvoke(new Action(() => {
+                    this.SaveJournalVoucherDetailsCompleted(this, new SaveJournalVoucherDetailsCompletedEventArgs(new object[] { __result }, exp, false,
+                        userState));
+                    exp = null;
+                }));
+            }));
+        }
+
+        public void GetStateDetailsAsync(BelmeRa.Model.Transactions.JVInvoiceNoCreationSC ModelObj, object userState) {
+            System.Windows.Threading.DispatcherOperation Do = System.Windows.Application.Current.Dispatcher.BeginInvoke(new Action(() => {
+                Exception exp = null; BelmeRa.Model.ServiceResponse __result = null;
+                try {
+                    if (((ModuleHelper.IsBranchLogin == false) && (ModuleHelper.IsCloudDatabase == false)))
+                        __result = new BLL.Transactions.JVInvoiceCreationBLL(this._connectionString).GetStateDetails(ModelObj);
+                    else __result = this.GetStateDetails(ModelObj);
+                } catch (Exception ex) { exp = ex; }
+                System.Windows.Threading.DispatcherOperation Do1 = System.Windows.Application.Current.Dispatcher.BeginInvoke(new Action(() => {
+                    if (this.GetStateDetailsCompleted != null)
+                        this.GetStateDetailsCompleted(this, new GetStateDetailsCompletedEventArgs(new object[] { __result }, exp, false,
+                            userState));
+                    exp = null;
+                }));
+            }));
+        }
+    }
+}

@@ -1,0 +1,257 @@
+namespace BelmeRa.TransactionsRef {
+    
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    public partial class TransactionsSrvClient : System.ServiceModel.ClientBase<BelmeRa.TransactionsRef.TransactionsSrv>, BelmeRa.TransactionsRef.TransactionsSrv {
+        public event System.EventHandler<GetListForDoucumentIdPodStatusCompletedEventArgs> GetListForDoucumentIdPodStatusCompleted;
+
+        public event System.EventHandler<GetBillFrequencyDataCompletedEventArgs> GetBillFrequencyDataCompleted;
+
+        public event System.EventHandler<GetdataforadditionalchargesCompletedEventArgs> GetdataforadditionalchargesCompleted;
+
+        public event System.EventHandler<SavedataforadditionalchargesCompletedEventArgs> SavedataforadditionalchargesCompleted;
+
+        public event System.EventHandler<GetdataforBulkadditionalchargesCompletedEventArgs> GetdataforBulkadditionalchargesCompleted;
+
+        public event System.EventHandler<SavedataforBulkadditionalchargesCompletedEventArgs> SavedataforBulkadditionalchargesCompleted;
+
+        public event System.EventHandler<GetDataCourierDetailsCompletedEventArgs> GetDataCourierDetailsCompleted;
+
+        public event System.EventHandler<SavecourierDocdetailsCompletedEventArgs> SavecourierDocdetailsCompleted;
+
+        public event System.EventHandler<GetBillDataCompletedEventArgs> GetBillDataCompleted;
+
+        public event System.EventHandler<GetBillRefreshCheckforMissDataCompletedEventArgs> GetBillRefreshCheckforMissDataCompleted;
+
+        public void GetListForDoucumentIdPodStatusAsync(int DocId, object userState) {
+            var request = System.Windows.Application.Current.Dispatcher.BeginInvoke((System.Action)delegate() {
+                BelmeRa.Model.ServiceResponse publicResponse = null;
+                System.Exception error = null;
+                try {
+                    if (!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase) {
+
+                        publicResponse = new BLL.Transactions.CourierDocDetailsBLL(dal).GetListForDoucumentIdPodStatus(DocId);
+
+                    } else {
+                        publicResponse = this.GetListForDoucumentIdPodStatus(DocId);
+                    }
+                } catch (System.Exception ex) {
+                    error = ex;
+                }
+                System.Windows.Application.Current.Dispatcher.BeginInvoke((System.Delegate)new System.Action(() => {
+                    this.GetListForDoucumentIdPodStatusCompleted(this, new GetListForDoucumentIdPodStatusCompletedEventArgs(new object[] {
+                    publicResponse}, error, false, userState));
+                    error = null;
+                }));
+            });
+        }
+
+        public void GetBillFrequencyDataAsync(int CntrcId, object userState) {
+            var request = System.Windows.Application.Current.Dispatcher.BeginInvoke((System.Action)delegate() {
+                BelmeRa.Model.ServiceResponse publicResponse = null;
+                System.Exception error = null;
+                try {
+                    if (!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase) {
+
+                        publicResponse = new BLL.Transactions.BillDataBLL(dal).GetBillFrequencyData(CntrcId);
+
+                    } else {
+                        publicResponse = this.GetBillFrequencyData(CntrcId);
+                    }
+                } catch (System.Exception ex) {
+                    error = ex;
+                }
+                System.Windows.Application.Current.Dispatcher.BeginInvoke((System.Delegate)new System.Action(() => {
+                    this.GetBillFrequencyDataCompleted(this, new GetBillFrequencyDataCompletedEventArgs(new object[] {
+                    publicResponse}, error, false, userState));
+                    error = null;
+                }));
+            });
+        }
+
+        public void GetdataforadditionalchargesAsync(BelmeRa.Model.Transactions.AdditionalChgParamSC cs, object userState) {
+            var request = System.Windows.Application.Current.Dispatcher.BeginInvoke((System.Action)delegate() {
+                BelmeRa.Model.ServiceResponse publicResponse = null;
+                System.Exception error = null;
+                try {
+                    if (!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase) {
+
+                        publicResponse = new BLL.Transactions.BillDataBLL(dal).Getdataforadditionalcharges(cs);
+
+                    } else {
+                        publicResponse = this.Getdataforadditionalcharges(cs);
+                    }
+                } catch (System.Exception ex) {
+                    error = ex;
+                }
+                System.Windows.Application.Current.Dispatcher.BeginInvoke((System.Delegate)new System.Action(() => {
+                    this.GetdataforadditionalchargesCompleted(this, new GetdataforadditionalchargesCompletedEventArgs(new object[] {
+                    publicResponse}, error, false, userState));
+                    error = null;
+                }));
+            });
+        }
+
+        public void SavedataforadditionalchargesAsync(BelmeRa.Model.Transactions.AdditionalChgParamSC cs, object userState) {
+            var request = System.Windows.Application.Current.Dispatcher.BeginInvoke((System.Action)delegate() {
+                BelmeRa.Model.ServiceResponse publicResponse = null;
+                System.Exception error = null;
+                try {
+                    if (!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase) {
+
+                        publicResponse = new BLL.Transactions.BillDataBLL(dal).Savedataforadditionalcharges(cs);
+
+                    } else {
+                        publicResponse = this.Savedataforadditionalcharges(cs);
+                    }
+                } catch (System.Exception ex) {
+                    error = ex;
+                }
+                System.Windows.Application.Current.Dispatcher.BeginInvoke((System.Delegate)new System.Action(() => {
+                    this.SavedataforadditionalchargesCompleted(this, new SavedataforadditionalchargesCompletedEventArgs(new object[] {
+                    publicResponse}, error, false, userState));
+                    error = null;
+                }));
+            });
+        }
+
+        public void GetdataforBulkadditionalchargesAsync(BelmeRa.Model.Transactions.AdditionalChgParamSC cs, object userState) {
+            var request = System.Windows.Application.Current.Dispatcher.BeginInvoke((System.Action)delegate() {
+                BelmeRa.Model.ServiceResponse publicResponse = null;
+                System.Exception error = null;
+                try {
+                    if (!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase) {
+
+                        publicResponse = new BLL.Transactions.BillDataBLL(dal).GetdataforBulkadditionalcharges(cs);
+
+                    } else {
+                        publicResponse = this.GetdataforBulkadditionalcharges(cs);
+                    }
+                } catch (System.Exception ex) {
+                    error = ex;
+                }
+                System.Windows.Application.Current.Dispatcher.BeginInvoke((System.Delegate)new System.Action(() => {
+                    this.GetdataforBulkadditionalchargesCompleted(this, new GetdataforBulkadditionalchargesCompletedEventArgs(new object[] {
+                    publicResponse}, error, false, userState));
+                    error = null;
+                }));
+            });
+        }
+
+        public void SavedataforBulkadditionalchargesAsync(BelmeRa.Model.Transactions.AdditionalChgParamSC cs, object userState) {
+            var request = System.Windows.Application.Current.Dispatcher.BeginInvoke((System.Action)delegate() {
+                string publicResponse = null;
+                System.Exception error = null;
+                try {
+                    if (!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase) {
+
+                        publicResponse = new BLL.Transactions.BillDataBLL(dal).SavedataforBulkadditionalcharges(cs);
+
+                    } else {
+                        publicResponse = this.SavedataforBulkadditionalcharges(cs);
+                    }
+                } catch (System.Exception ex) {
+                    error = ex;
+                }
+                System.Windows.Application.Current.Dispatcher.BeginInvoke((System.Delegate)new System.Action(() => {
+                    this.SavedataforBulkadditionalchargesCompleted(this, new SavedataforBulkadditionalchargesCompletedEventArgs(new object[] {
+                    publicResponse}, error, false, userState));
+                    error = null;
+                }));
+            });
+        }
+
+        public void GetDataCourierDetailsAsync(BelmeRa.Model.Transactions.CourierDocDetailsParamSC response, object userState) {
+            var request = System.Windows.Application.Current.Dispatcher.BeginInvoke((System.Action)delegate() {
+                BelmeRa.Model.ServiceResponse publicResponse = null;
+                System.Exception error = null;
+                try {
+                    if (!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase) {
+
+                        publicResponse = new BLL.Transactions.CourierDocDetailsBLL(dal).GetDataCourierDetails(ref response);
+
+                    } else {
+                        publicResponse = this.GetDataCourierDetails(ref response);
+                    }
+                } catch (System.Exception ex) {
+                    error = ex;
+                }
+                System.Windows.Application.Current.Dispatcher.BeginInvoke((System.Delegate)new System.Action(() => {
+                    this.GetDataCourierDetailsCompleted(this, new GetDataCourierDetailsCompletedEventArgs(new object[] {
+                    publicResponse}, error, false, userState));
+                    error = null;
+                }));
+            });
+        }
+
+        public void SavecourierDocdetailsAsync(BelmeRa.Model.Transactions.CourierDocDetailsParamSC response, string Uname, object userState) {
+            var request = System.Windows.Application.Current.Dispatcher.BeginInvoke((System.Action)delegate() {
+                string publicResponse = null;
+                System.Exception error = null;
+                try {
+                    if (!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase) {
+
+                        publicResponse = new BLL.Transactions.CourierDocDetailsBLL(dal).SavecourierDocdetails(response, Uname);
+
+                    } else {
+                        publicResponse = this.SavecourierDocdetails(response, Uname);
+                    }
+                } catch (System.Exception ex) {
+                    error = ex;
+                }
+                System.Windows.Application.Current.Dispatcher.BeginInvoke((System.Delegate)new System.Action(() => {
+                    this.SavecourierDocdetailsCompleted(this, new SavecourierDocdetailsCompletedEventArgs(new object[] {
+                    publicResponse}, error, false, userState));
+                    error = null;
+                }));
+            });
+        }
+
+        public void GetBillDataAsync(object userState) {
+            var request = System.Windows.Application.Current.Dispatcher.BeginInvoke((System.Action)delegate() {
+                BelmeRa.Model.ServiceResponse publicResponse = null;
+                System.Exception error = null;
+                try {
+                    if (!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase) {
+
+                        publicResponse = new BLL.Transactions.BillDataBLL(dal).GetBillData();
+
+                    } else {
+                        publicResponse = this.GetBillData();
+                    }
+                } catch (System.Exception ex) {
+                    error = ex;
+                }
+                System.Windows.Application.Current.Dispatcher.BeginInvoke((System.Delegate)new System.Action(() => {
+                    this.GetBillDataCompleted(this, new GetBillDataCompletedEventArgs(new object[] {
+                    publicResponse}, error, false, userState));
+                    error = null;
+                }));
+            });
+        }
+
+        public void GetBillRefreshCheckforMissDataAsync(BelmeRa.Model.Transactions.BillGenerationParamSC cs, object userState) {
+            var request = System.Windows.Application.Current.Dispatcher.BeginInvoke((System.Action)delegate() {
+                BelmeRa.Model.ServiceResponse publicResponse = null;
+                System.Exception error = null;
+                try {
+                    if (!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase) {
+
+                        publicResponse = new BLL.Transactions.BillDataBLL(dal).GetBillRefreshCheckforMissData(cs);
+
+                    } else {
+                        publicResponse = this.GetBillRefreshCheckforMissData(cs);
+                    }
+                } catch (System.Exception ex) {
+                    error = ex;
+                }
+                System.Windows.Application.Current.Dispatcher.BeginInvoke((System.Delegate)new System.Action(() => {
+                    this.GetBillRefreshCheckforMissDataCompleted(this, new GetBillRefreshCheckforMissDataCompletedEventArgs(new object[] {
+                    publicResponse}, error, false, userState));
+                    error = null;
+                }));
+            });
+        }
+    }
+}
