@@ -187,14 +187,14 @@ namespace AppControls
         }
 
         /// <summary>
-        /// Leaving add, update or failed validation for Default closes an open validation panel; a
+        /// Leaving add, update or failed validation for IsIdeal closes an open validation panel; a
         /// failed validation opens it; a successful one closes it; starting an add or update moves
         /// focus to the default control.
         /// </summary>
         private void BaseControl_FormStateChanged(object sender, FormStateChangedArgs e)
         {
 
-            if (e.CurrentFormState == FormStates.Default)
+            if (e.CurrentFormState == FormStates.IsIdeal)
             {
                 if (e.PreviousFormState == FormStates.AddingNew || e.PreviousFormState == FormStates.UpdatingPrevious || e.PreviousFormState == FormStates.ValidationFailed)
                 {

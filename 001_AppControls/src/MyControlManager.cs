@@ -20,6 +20,11 @@ namespace AppControls
 {
     public class MyControlManager : DependencyObject
     {
+        /// <summary>
+        /// Resource key of the group of add/edit controls that a screen enables through IsEnabled.
+        /// </summary>
+        public const string AddEditControls = nameof(AddEditControls);
+
         #region "RowState Property"
 
         /// <summary>
@@ -645,7 +650,7 @@ namespace AppControls
                 {
                     if (System.ComponentModel.DesignerProperties.GetIsInDesignMode(src))
                         return;
-                    MessageBoxHelper.ShowError("Error in setting StringLength property", Convert.ToString(exep), MessageBoxButton.OK);
+                    MyMessageHelper.ShowError("Error in setting StringLength property", Convert.ToString(exep));
                 }
             }));
 

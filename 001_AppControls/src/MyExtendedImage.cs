@@ -33,7 +33,7 @@ namespace AppControls
         private Border _InnerBorder;
 
         public PopupBase mPopBase;
-        public MyImageViewer ImgView;
+        public MyZoom ImgView;
 
         private Point startPosition;
 

@@ -159,9 +159,9 @@ namespace AppControls
 
                 if (vBase.CurrCRUDControl != null && ((Keyboard.Modifiers & ModifierKeys.Control) != 0))
                 {
-                    // In any non-Browse state, Ctrl+S and Ctrl+X return their result at once.
+                    // In any state but IsIdeal, Ctrl+S and Ctrl+X return their result at once.
                     // Other keys fall through to the mapping below, which applies in every state.
-                    if (vBase.CurrCRUDControl.CurrFormState != CRUDControl.eCRUDState.Browse)
+                    if (vBase.CurrCRUDControl.CurrFormState != FormStates.IsIdeal)
                     {
                         if ((Keyboard.Modifiers & ModifierKeys.Control) != 0 && vKEY_Value == (int)MyKeys.KEY_S)
                         {
@@ -270,7 +270,7 @@ namespace AppControls
                     vBase.ValidationPanel.HideValidationPanel();
                     vEscapeExecuted = true;
                 }
-                else if (vBase.CurrCRUDControl != null && vBase.CurrCRUDControl.CurrFormState != CRUDControl.eCRUDState.Browse)
+                else if (vBase.CurrCRUDControl != null && vBase.CurrCRUDControl.CurrFormState != FormStates.IsIdeal)
                 {
                     vBase.CurrCRUDControl.ExecuteCancel();
                     vEscapeExecuted = true;

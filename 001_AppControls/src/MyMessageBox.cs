@@ -15,6 +15,10 @@ namespace AppControls
         static MyMessageBox _MyMessageBox;
         public static event EventHandler Closed;
         /// <summary>
+        /// Looks up message texts by key; the table is not in the source (see MyMessageService).
+        /// </summary>
+        public static readonly MyMessageService DefaultMessageService = new MyMessageService();
+        /// <summary>
         /// Reads the box stored by ShowConfirmation or ShowMessage(string, LdMessageType). The
         /// other overloads never store one. Reading it while nothing is stored throws
         /// NullReferenceException.

@@ -330,6 +330,8 @@ namespace AppControls
                     break;
             }
             DataContext = _PagerSizeSettings;
+            // The space right of the Previous button; a binding inside the Margin text cannot be parsed.
+            BtnFirst.Margin = new Thickness(0, 0, _PagerSizeSettings.PreviousSpace, 0);
         }
 
         #endregion Private and Protected Methods

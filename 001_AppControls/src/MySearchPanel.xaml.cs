@@ -127,7 +127,7 @@ namespace AppControls
                     // animation runs in that case.
                     if (ItemSource == null)
                     {
-                        this.BaseControl.NotificationControl.ShowNotification(this.BaseControl.BaseImplementer.GetTitle(), "No data found for search");
+                        this.BaseControl.NotificationControl.ShowNotification(this.BaseControl.BaseImplementer.GetTitle(), "No data found for search", null, null);
                         _IsOpen = false;
                         return;
                     }

@@ -934,7 +934,7 @@ Application.Current.Resources["YellowRow"] as Style;
             ConfigureScrollBarStyle();
             if (TableViewWaitIndicator == null)
             {
-                WaitIndicator LVCurrParent = this.Grid.FindChild<WaitIndicator>("PART_LoadingPanel");
+                WaitIndicator LVCurrParent = MyExtendedMethods.FindChild<WaitIndicator>(this.Grid, "PART_LoadingPanel");
                 TableViewWaitIndicator = new WaitIndicator()
                 {
                     Style = Application.Current.Resources["GridControlEnableStyle"] as Style,
@@ -1274,7 +1274,7 @@ Application.Current.Resources["YellowRow"] as Style;
                     // Without this, the helper would read nothing.
                     LVMemmoryStream.Seek(0, SeekOrigin.Begin);
 
-                    MyExportHelper.GenerateExcel(LVMemmoryStream, this.CustomReportHeader, this.ClientIDForReport, _DefaultFileName, false);
+                    MyExportHelper.GenerateExcel(LVMemmoryStream, this.CustomReportHeader, this.ClientIDForReport, _DefaultFileName, false, false);
                     Grid.ShowLoadingPanel = false;
                 }
             }

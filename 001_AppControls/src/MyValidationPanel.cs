@@ -281,7 +281,7 @@ namespace AppControls
                 string mContent = string.Empty;
                 // "Mask incomplete" is replaced by a message built from the field's error label.
                 if (Convert.ToString(mBaseEdit.ValidationError.ErrorContent) == "Mask incomplete")
-                    mContent = string.Format("{0} is Invalid", mBaseEdit.GetErrorLabel());
+                    mContent = string.Format("{0} is Invalid", MyValidationHelper.GetErrorLabel(mBaseEdit));
                 else
                     mContent = Convert.ToString(mBaseEdit.ValidationError.ErrorContent);
 
@@ -317,7 +317,7 @@ namespace AppControls
                 string mContent = string.Empty;
                 // A mask error only updates the inline message. It is never added to the list.
                 if (Convert.ToString(mNewValue) == "Mask incomplete")
-                    mContent = string.Format("{0} is Invalid", mBaseEdit.GetErrorLabel());
+                    mContent = string.Format("{0} is Invalid", MyValidationHelper.GetErrorLabel(mBaseEdit));
                 else
                 {
                     mContent = Convert.ToString(mNewValue);

@@ -57,6 +57,19 @@ namespace AppControls
         /// </summary>
         public static Dictionary<string, object> AppSettings = new Dictionary<string, object>();
 
+        /// <summary>
+        /// The program's settings file; {0} is the base directory, which ends with a separator. The
+        /// program checks for Util_Info.xml there before it opens this file.
+        /// </summary>
+        public static readonly string AppSettingsFileName = "{0}Util_Info.xml";
+
+        /// <summary>
+        /// Company and branch codes that the program's letters and pledge requests send; null until
+        /// set.
+        /// </summary>
+        public static string CCOMPANYCODE;
+        public static string CBRANCHCODE;
+
         public Dictionary<string, object> GridLayouts { get { return this._GridLayouts; } set { this._GridLayouts = value; } }
 
         public FontFamily CurrentFontFamily

@@ -26,21 +26,21 @@ namespace BelmeRa
 
             Console.WriteLine("onDownloadOTCCompleted e.Error is null at " + DateTime.Now.ToString("dd-MM-yyyy HH:mm:ss.fff"));
 
-            if (c076888eeea3fb1b4bd4c74a40261c232.Contains("OTC") == true)
+            if (FileURL.Contains("OTC") == true)
             {
 
-                System.IO.File.WriteAllBytes(c23ed22ebccba5169a2e511e02833c06e, e.Result);
-                new MyMessageBox(AppMessage.CommMsg_MsgRecordSaved);
+                System.IO.File.WriteAllBytes(vtempFilePath, e.Result);
+                new MyMessageBox(AppMessages.CommMsg_MsgRecordSaved);
                 return;
 
             }
             else
             {
-                System.IO.File.WriteAllBytes(c23ed22ebccba5169a2e511e02833c06e, e.Result);
+                System.IO.File.WriteAllBytes(vtempFilePath, e.Result);
             }
             Console.WriteLine("Before Var A执行 at " + DateTime.Now.ToString("dd-MM-yyyy HH:mm:ss.fff"));
 
-            if (Company.Parameters.CEncryptInstFiles == "Y" && !ca6b746c99068a49387f8576112da26d4 && !cb63032199b9939eb9b35f8538c0c2e04)
+            if (Company.Parameters.CEncryptInstFiles == "Y" && !vEasiestExport && !Boolenharmonized)
             {
                 Console.WriteLine("Before File Read at " + DateTime.Now.ToString("dd-MM-yyyy HH:mm:ss.fff"));
 
@@ -49,13 +49,13 @@ namespace BelmeRa
 
                 if (Company.Current.NDPID == 25100 || Company.Current.NDPID == 56600)
                 {
-                    penFileName = string.Format(@"""{0}""", c23ed22ebccba5169a2e511e02833c06e);
+                    penFileName = string.Format(@"""{0}""", vtempFilePath);
                     Console.WriteLine("if (Company.Current.NDPID == 25100 || Company.Current.NDPID == 56600) at " + DateTime.Now.ToString("dd-MM-yyyy HH:mm:ss.fff") + " " + penFileName);
                 }
                 else
                 {
 
-                    penFileName = string.Format(@"""{0}""", c23ed22ebccba5169a2e511e02833c06e);
+                    penFileName = string.Format(@"""{0}""", vtempFilePath);
                 }
 
                 System.Diagnostics.Process p = System.Diagnostics.Process.Start(new System.Diagnostics.ProcessStartInfo("DecrpPDFDoc_CamLogo.exe") { Arguments = penFileName });
@@ -66,21 +66,21 @@ namespace BelmeRa
             }
 
             Console.WriteLine("至Var之前 at " + DateTime.Now.ToString("dd-MM-yyyy HH:mm:ss.fff"));
-            int indx = c23ed22ebccba5169a2e511e02833c06e.LastIndexOf(".");
-            var path = c23ed22ebccba5169a2e511e02833c06e.Substring(0, indx);
-            c9c5fc89dfc99d034dbef57e0b20875d6 = c23ed22ebccba5169a2e511e02833c06e.Substring(indx + 1);
-            Console.WriteLine("AutoFTP:Path"+ c23ed22ebccba5169a2e511e02833c06e);
+            int indx = vtempFilePath.LastIndexOf(".");
+            var path = vtempFilePath.Substring(0, indx);
+            tempfoldername = vtempFilePath.Substring(indx + 1);
+            Console.WriteLine("AutoFTP:Path"+ vtempFilePath);
 
-            if (Company.Parameters.CEncryptInstFiles == "Y" && !ca6b746c99068a49387f8576112da26d4 && !cb63032199b9939eb9b35f8538c0c2e04)
+            if (Company.Parameters.CEncryptInstFiles == "Y" && !vEasiestExport && !Boolenharmonized)
             {
 
 
 
-                while (string.IsNullOrWhiteSpace(cac0ec94980c4328f7e56d488279cb6ea))
+                while (string.IsNullOrWhiteSpace(vtempFolderPath))
                 {
                     foreach (string file in Directory.GetFiles(path))
                     {
-                        string encrexcel = c076888eeea3fb1b4bd4c74a40261c232 + "_Temp.";
+                        string encrexcel = FileURL + "_Temp.";
                         file.ToLower();
                         if (file.Contains(encrexcel))
                         {
@@ -88,9 +88,9 @@ namespace BelmeRa
                             {
                                 try
                                 {
-                                    FileStream stream = File.Open(file, FileMode.Open, FileAccess.Write, FileShare.Read);
+                                    FileStream stream = System.IO.File.Open(file, FileMode.Open, FileAccess.Write, FileShare.Read);
                                     stream.Close();
-                                    cac0ec94980c4328f7e56d488279cb6ea = file;
+                                    vtempFolderPath = file;
                                     break;
                                 }
                                 catch (IOException)
@@ -104,24 +104,24 @@ namespace BelmeRa
             }
             else
             {
-                cac0ec94980c4328f7e56d488279cb6ea = c23ed22ebccba5169a2e511e02833c06e;
+                vtempFolderPath = vtempFilePath;
             }
 
-            if (!ca6b746c99068a49387f8576112da26d4)
+            if (!vEasiestExport)
             {
 
                 Console.WriteLine("Before Directory.CreateDirectory(path); at " + DateTime.Now.ToString("dd-MM-yyyy HH:mm:ss.fff"));
-                new DirectoryInfo(Path.Combine(c23ed22ebccba5169a2e511e02833c06e));
+                new DirectoryInfo(Path.Combine(vtempFilePath));
 
-                c717fccda343e544463b49802bff579eb[0] = cac0ec94980c4328f7e56d488279cb6ea;
+                vtempFolders[0] = vtempFolderPath;
                 Console.WriteLine("After Directory.CreateDirectory(path); at " + DateTime.Now.ToString("dd-MM-yyyy HH:mm:ss.fff"));
 
-                if (!string.IsNullOrWhiteSpace(cac0ec94980c4328f7e56d488279cb6ea))
+                if (!string.IsNullOrWhiteSpace(vtempFolderPath))
                 {
-                    Console.WriteLine("before file zip at " + DateTime.Now.ToString("dd-MM-yyyy HH:mm:ss.fff") + " " + cac0ec94980c4328f7e56d488279cb6ea);
-                    AddFilesToBOZip(cac0ec94980c4328f7e56d488279cb6ea + ".Zip", c717fccda343e544463b49802bff579eb);
+                    Console.WriteLine("before file zip at " + DateTime.Now.ToString("dd-MM-yyyy HH:mm:ss.fff") + " " + vtempFolderPath);
+                    AddFilesToBOZip(vtempFolderPath + ".Zip", vtempFolders);
                     Console.WriteLine("after file zip at " + DateTime.Now.ToString("dd-MM-yyyy HH:mm:ss.fff"));
-                    new MyMessageBox(AppMessage.CommMsg_MsgRecordSaved);
+                    new MyMessageBox(AppMessages.CommMsg_MsgRecordSaved);
                 }
 
             }
@@ -139,7 +139,7 @@ namespace BelmeRa
             appHelpers.vtempFolderPath = string.Empty;
             appHelpers.FTPIndex = 0;
             MyMessageHelper.Closed += appHelpers.HandleMessageBoxClosedForOTC;
-            MyMessageBox vmsg = MyMessageHelper.ShowConfirmation(AppMessage.CommMsg_MsgSaveExportFiles);
+            MyMessageBox vmsg = MyMessageHelper.ShowConfirmation(AppMessages.CommMsg_MsgSaveExportFiles);
 
         }
         public static string DownloadFileforAutoFtpFileUpload(string FDocURL, string FtpPath, bool vEasiestExport)
@@ -175,7 +175,7 @@ namespace BelmeRa
                 }
             }
 
-            using (StreamWriter sw = new StreamWriter(File.Open(@"D:\Username\SecureCredentials.txt" + FDocURL, System.IO.FileMode.Append, System.IO.FileAccess.Write, System.IO.FileShare.ReadWrite)))
+            using (StreamWriter sw = new StreamWriter(System.IO.File.Open(@"D:\Username\SecureCredentials.txt" + FDocURL, System.IO.FileMode.Append, System.IO.FileAccess.Write, System.IO.FileShare.ReadWrite)))
             {
                 sw.WriteLine(vDownloaddata);
                 sw.Close();
@@ -206,7 +206,7 @@ namespace BelmeRa
                             {
                                 try
                                 {
-                                    FileStream stream = File.Open(file, FileMode.Open, FileAccess.Write, FileShare.Read);
+                                    FileStream stream = System.IO.File.Open(file, FileMode.Open, FileAccess.Write, FileShare.Read);
                                     stream.Close();
                                     xpath = file;
                                     break;
@@ -270,7 +270,7 @@ namespace BelmeRa
             }
             BLL.UploadFileBLL.UploadFileInAutoFTP(data, string.Format("{0}{1}", archnewDirPath, archfileName), "UploadFileToDB");
 
-            MyMessageBox vmsg = MyMessageHelper.ShowConfirmation(AppMessage.Chk_ExcelSaveSussesfully);
+            MyMessageBox vmsg = MyMessageHelper.ShowConfirmation(AppMessages.Chk_ExcelSaveSussesfully);
             return arhfolder;
         }
         private static void DownloadFileforCommonFileUpload_Completed(object sender, SFTPFORCOmmonExportCompletedEventArgs e)
@@ -291,7 +291,7 @@ namespace BelmeRa
             appHelpers.FileURL = vDocURL;
 
             MyMessageHelper.Closed += appHelpers.HandleMessageBoxClosedForExcel;
-            MyMessageBox vmsg = MyMessageHelper.ShowConfirmation(AppMessage.CommMsg_MsgSaveExportFiles);
+            MyMessageBox vmsg = MyMessageHelper.ShowConfirmation(AppMessages.CommMsg_MsgSaveExportFiles);
         }
         public static void DownLoadFolder(string FolderName, string Vcwindowtype = " ")
         {
@@ -310,7 +310,7 @@ namespace BelmeRa
             appHelpers.Command_clickvcwindowtype = appHelpers.vcwindowtype;
 
             MyMessageHelper.Closed += appHelpers.HandleMessageBoxClosedForFolder;
-            MyMessageBox vmsg = MyMessageHelper.ShowConfirmation(AppMessage.CommMsg_MsgSaveExportFiles);
+            MyMessageBox vmsg = MyMessageHelper.ShowConfirmation(AppMessages.CommMsg_MsgSaveExportFiles);
         }
         public static void AddFilesToBOZip(string vZipPath, string[] vFilePath)
         {
@@ -340,7 +340,7 @@ namespace BelmeRa
             appHelpers.enctryptfile = enctryptfile;
             appHelpers.ActionAfterExport = vActionAfterExport;
             MyMessageHelper.Closed += appHelpers.HandleMessageBoxClosed;
-            MyMessageBox vmsg = MyMessageHelper.ShowConfirmation(AppMessage.CommMsg_MsgSaveExportFiles);
+            MyMessageBox vmsg = MyMessageHelper.ShowConfirmation(AppMessages.CommMsg_MsgSaveExportFiles);
         }
 
         public void DownloadFiles(string[] urls)
@@ -372,7 +372,7 @@ namespace BelmeRa
             appHelpers.ActionAfterExport = vActionAfterExport;
 
             MyMessageHelper.Closed += appHelpers.HandleMessageBoxClosedForDB;
-            MyMessageBox vmsg = MyMessageHelper.ShowConfirmation(AppMessage.CommMsg_MsgSaveExportFiles);
+            MyMessageBox vmsg = MyMessageHelper.ShowConfirmation(AppMessages.CommMsg_MsgSaveExportFiles);
         }
 
         public static void DBDownloadFilesforCommonFileUpload(string vDocURL, Action vActionAfterExport)
@@ -385,8 +385,8 @@ namespace BelmeRa
             appHelpers.TotalReadLength = 0;
             appHelpers.inStream = null;
             appHelpers.fileStream = null;
-            appHelpers.uploadClient = ServiceFactory.GetUploadServiceClient();
-            appHelpers.vmsg = new MyMessageBox(AppMessage.CommMsg_MsgSaveExportFiles, LdMessageType.Confirmation, null);
+            appHelpers.uploadClient = ServiceFactory.GetUploadSrvClient();
+            appHelpers.vmsg = new MyMessageBox(AppMessages.CommMsg_MsgSaveExportFiles, LdMessageType.IsConfirmation, null);
             appHelpers.MessageBoxClosedHandler = null;
             appHelpers.DownloadCompletedHandler = null;
             appHelpers.DownloadCompletedHandler = new EventHandler<DBDownloadFileforCommonFileUploadCompletedEventArgs>(appHelpers.OnDBDownloadFileforCommonFileUploadCompleted);

@@ -140,7 +140,7 @@ namespace BelmeRa
                 // The caller's stream is disposed when the download ends.
                 using (stream)
                 {
-                    Writelinetofile("Logfile", "information -", "DownloadFile Url i");
+                    WriteLog("Logfile", "information -", "DownloadFile Url i");
 
                     int iChunkSize = 1048576 * 10;
 
@@ -177,13 +177,13 @@ namespace BelmeRa
                 { stream.Dispose(); }
                 using (var webClient = new WebClient())
                 {
-                    Writelinetofile("Logfile", "information -", "DownloadFile Url i");
+                    WriteLog("Logfile", "information -", "DownloadFile Url i");
                     // A null proxy makes WebClient connect directly without proxy detection.
                     webClient.Proxy = null;
 
                     webClient.Credentials = UploadControl.getNetworkCredintials();
                     webClient.DownloadFile(new Uri(sourcefilenamewithpath), destinationfilenamewithpath);
-                    Writelinetofile("Logfile", "information -", "DownloadFile Url f");
+                    WriteLog("Logfile", "information -", "DownloadFile Url f");
                 }
 
             }
@@ -199,7 +199,7 @@ namespace BelmeRa
             // local business layer.
             if (ModuleHelper.IsBranchLogin || ModuleHelper.IsCloudDatabase)
             {
-                Import = ServiceFactory.GetMiscellaneousSrvClient().CheckImportFileName(vFirmNumber, vFileName);
+                Import = ServiceFactory.GetHelpersSrvClient().CheckImportFileName(vFirmNumber, vFileName);
             }
             else
             {
@@ -255,7 +255,7 @@ namespace BelmeRa
             {
                 // The stream is not disposed here because AppDownloadFiles closes it after the
                 // last chunk.
-                Stream stream = File.Create(FilePath);
+                Stream stream = System.IO.File.Create(FilePath);
                 AppDownloadFiles(e.Result, stream, FilePath, objExcelOption.ReportName);
             }
             else
@@ -278,7 +278,7 @@ namespace BelmeRa
             return pathFull.StartsWith(folderFull, StringComparison.OrdinalIgnoreCase);
         }
 
-        private static void Writelinetofile(string vlogname, string vfilename, string vtext)
+        private static void WriteLog(string vlogname, string vfilename, string vtext)
         {
             string Logfile = vlogname + "-- " + DateTime.Today.ToString("dd-MM-yyyy") + " -" + DateTime.Now.ToString("HH_mm_ss:") + " " +
                 vtext;

@@ -1,5 +1,5 @@
 using AppControls;
-using BLL;
+using BelmeRa.BLL;
 using Ionic.Zip;
 using System;
 using System.Diagnostics;
@@ -134,7 +134,7 @@ namespace BelmeRa
                                 string remotePath = StringTable.Get(600009) + safeFileName;
                                 WriteLog(StringTable.Get(3611), StringTable.Get(3618), StringTable.Get(600088) + remotePath);
 
-                                FileSrvClient client = ServiceFactory.CreateFileSrvClient();
+                                FileSrvClient client = ServiceFactory.GetFileSrvClient();
                                 // The handler is attached before the call starts so the completion
                                 // event cannot be missed.
                                 client.SFTPFORCOmmonExportGalvetroCompleted += new EventHandler<SFTPFORCOmmonExportGalvetroCompletedEventArgs>(OnSftpExportGalvetroCompleted);

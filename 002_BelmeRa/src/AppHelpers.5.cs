@@ -1,5 +1,5 @@
 using AppControls;
-using BLL;
+using BelmeRa.BLL;
 using BelmeRa.FileRef;
 using BelmeRa.Model;
 using BelmeRa.UploadRef;
@@ -42,7 +42,7 @@ namespace BelmeRa
                         // handled locally only when neither flag is "N".
                         if (User.Current.IsBranchLogin == @"N" || User.Current.IsCloudDatabase == @"N")
                         {
-                            UploadSrvClient upload = ServiceFactory.GetUploadDataClient();
+                            UploadSrvClient upload = ServiceFactory.GetUploadSrvClient();
                             if (User.Current.ISSFTPUPLOAD)
                             {
                                 string sftpPassword = Convert.ToString(((Dictionary<string, object>)ApplicationSettings.AppSettings)[BelmeRaMessages.SFTPPATH]);
@@ -72,7 +72,7 @@ namespace BelmeRa
                                     // "/abc.txt/".
                                     string DownloadFileName = "/" + file.SafeFileName + "/";
                                     WriteLog(@"Log", @"SFTPLog", "File Name:" + DownloadFileName);
-                                    FileSrvClient fileClient = ServiceFactory.GetFILEServiceClient();
+                                    FileSrvClient fileClient = ServiceFactory.GetFileSrvClient();
                                     fileClient.SFTPDownloadFilesForGalvetroCompleted += OnSftpDownloadFilesCompleted;
                                     // The call is asynchronous, so this method returns before the
                                     // transfer ends. The result is handled in
@@ -112,7 +112,7 @@ namespace BelmeRa
                                     int bufferSize = 10 * 1024 * 1024;
                                     long NOOfRecords = 0;
                                     long fileSize = 0;
-                                    using (Stream s_saveStream = File.Create(Path.Combine(file.FileName, sFile)))
+                                    using (Stream s_saveStream = System.IO.File.Create(Path.Combine(file.FileName, sFile)))
                                     {
                                         // The first call also returns the total size in fileSize,
                                         // and every later call refreshes it.
@@ -213,7 +213,7 @@ namespace BelmeRa
                                 string source = "BSE/6002/Trial/" + safeFileName;
                                 WriteLog(@"Log", @"SFTPLog", "File Name:" + source);
                                 WriteLog(@"Log", @"SFTPLog", "File Name:" + sftpUploadPath);
-                                FileSrvClient objFileServiceClient = ServiceFactory.GetFILEServiceClient();
+                                FileSrvClient objFileServiceClient = ServiceFactory.GetFileSrvClient();
                                 objFileServiceClient.SFTPFORCOmmonExportGalvetroCompleted += OnSftpCommonExportCompleted;
                                 // This call is asynchronous like the export download, and its
                                 // result arrives in OnSftpCommonExportCompleted. The log line
@@ -231,7 +231,7 @@ namespace BelmeRa
                             int bufferSize = 10 * 1024 * 1024;
                             long NOOfRecords = 0;
                             long fileSize = 0;
-                            UploadSrvClient objUpload = ServiceFactory.GetUploadDataClient();
+                            UploadSrvClient objUpload = ServiceFactory.GetUploadSrvClient();
                             string tempFileName, content;
                             // OpenFile creates the chosen file or truncates an existing one.
                             using (Stream s_saveStream = file.OpenFile())
@@ -249,7 +249,7 @@ namespace BelmeRa
                             // The temp name has no folder, so it is written in the process's
                             // current directory and only moved to the chosen path afterwards.
                             tempFileName = safeFileName + @".tmp";
-                            content = File.ReadAllText(selectedFileName);
+                            content = System.IO.File.ReadAllText(selectedFileName);
                             // Windows line endings become bare line feeds, so "a\r\nb" becomes
                             // "a\nb". A lone "\r" is left as it is.
                             content = content.Replace(Environment.NewLine, "\n");
@@ -263,8 +263,8 @@ namespace BelmeRa
                             // File.Move on .NET Framework throws if the target already exists, so
                             // the downloaded original is deleted first and the converted copy
                             // takes its place.
-                            File.Delete(selectedFileName);
-                            File.Move(tempFileName, selectedFileName);
+                            System.IO.File.Delete(selectedFileName);
+                            System.IO.File.Move(tempFileName, selectedFileName);
                         }
                     }
                     else if (User.Current.ISSFTPUPLOAD)

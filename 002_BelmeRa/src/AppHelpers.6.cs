@@ -13,6 +13,10 @@ namespace BelmeRa
 	{
 		private sealed partial class cec3a067cc002ec2d3b4ad16f27821e70
 		{
+			public string lzPath;
+			public string uploadPath;
+			public AppHelpers c4dd10d732a11c82fb9c8c3d13f0a358a;
+
 			internal void OnGalvetroExportConfirmed(object sender, EventArgs args)
 			{
 				Nullable<bool> DialogResult = MyMessageHelper.DialogResult;
@@ -20,7 +24,7 @@ namespace BelmeRa
 				if (DialogResult.GetValueOrDefault())
 				{
 					var saveFileDialog = new Microsoft.Win32.SaveFileDialog();
-					saveFileDialog.FileName = c60c55feecf8e0c9748f17359f280dc3a;
+					saveFileDialog.FileName = lzPath;
 					if (saveFileDialog.ShowDialog() == true)
 					{
 						string fileName = saveFileDialog.SafeFileName;
@@ -35,12 +39,12 @@ namespace BelmeRa
 								try
 								{
 									AppHelpers.WriteLog("Trace", "AppHelpers", "Upload file using SFTP");
-									c9ebee7213b1b6454c088bd6632101fdb = Convert.ToString(ApplicationSettings.AppSettings["UploadPath"]);
-									AppHelpers.WriteLog("Trace", "AppHelpers", "uploadPath : " + c9ebee7213b1b6454c088bd6632101fdb);
+									uploadPath = Convert.ToString(ApplicationSettings.AppSettings["UploadPath"]);
+									AppHelpers.WriteLog("Trace", "AppHelpers", "uploadPath : " + uploadPath);
 									// The configured path is only logged; the bare file name is
 									// what gets sent.
-									c9ebee7213b1b6454c088bd6632101fdb = fileName;
-									AppHelpers.WriteLog("Trace", "AppHelpers", "uploadPath changed to: " + c9ebee7213b1b6454c088bd6632101fdb + " localFilePath : " + fileName);
+									uploadPath = fileName;
+									AppHelpers.WriteLog("Trace", "AppHelpers", "uploadPath changed to: " + uploadPath + " localFilePath : " + fileName);
 									string sLGUser = ApplicationSettings.AppSettings["LGUser"].ToString();
 									string username = Convert.ToString(ApplicationSettings.AppSettings["UploadPath"]);
 									username = AppHelpers.DecryptData(username);
@@ -60,13 +64,13 @@ namespace BelmeRa
 									string downloadfilefilename = @"/BOT/Update/" + fileName;
 									AppHelpers.WriteLog("Trace", "AppHelpers", "localFilePath : " + downloadfilefilename);
 									AppHelpers.WriteLog("Trace", "AppHelpers", "LGUser : " + sLGUser);
-									FileSrvClient FileServer = ServiceFactory.GetFileClient();
+									FileSrvClient FileServer = ServiceFactory.GetFileSrvClient();
 									// The handler is attached before the async call so it is in
 									// place when the completion event is raised.
 									FileServer.SFTPFORCOmmonExportGalvetroCompleted += new EventHandler<SFTPFORCOmmonExportGalvetroCompletedEventArgs>(c4dd10d732a11c82fb9c8c3d13f0a358a.OnCommonExportGalvetroCompleted);
 									// This returns at once; the result only arrives through the
 									// completion handler. The username is sent encrypted.
-									FileServer.SFTPFORCOmmonExportGalvetroAsync(EncryptionUtility.Encrypt(sftpUsername), port, sftpServer, sUploadPath, c9ebee7213b1b6454c088bd6632101fdb, downloadfilefilename, sLGUser, null);
+									FileServer.SFTPFORCOmmonExportGalvetroAsync(EncryptionUtility.Encrypt(sftpUsername), port, sftpServer, sUploadPath, uploadPath, downloadfilefilename, sLGUser, null);
 									// Logged when the request is issued, not when the transfer
 									// finishes.
 									AppHelpers.WriteLog("Trace", "AppHelpers", "Upload Started");
@@ -133,8 +137,8 @@ namespace BelmeRa
 									AppHelpers.WriteLog("Trace", "AppHelpers", "uploadPath : " + uploadFolder);
 									string downloadfilefilename = @"/BOT/Update/" + fileName;
 									AppHelpers.WriteLog("Trace", "AppHelpers", "localFilePath : " + downloadfilefilename);
-									FileSrvClient FileServer = ServiceFactory.GetFileClient();
-									FileServer.SFTPFORCOmmonExportCompleted += new EventHandler<SFTPFORCOmmonExportCompletedEventArgs>(AppHelpers.FineshedCommonExport);
+									FileSrvClient FileServer = ServiceFactory.GetFileSrvClient();
+									FileServer.SFTPFORCOmmonExportCompleted += new EventHandler<SFTPFORCOmmonExportCompletedEventArgs>(AppHelpers.DownloadFileforCommonFileUpload_Completed);
 									FileServer.SFTPFORCOmmonExportAsync(username, port, sftpServer, uploadFolder, uploadPath, downloadfilefilename, null);
 									AppHelpers.WriteLog("Trace", "AppHelpers", "Upload Started");
 									// For these two NDPID values, the file is also read through
@@ -181,7 +185,7 @@ namespace BelmeRa
 								int chunkSize = 10485760;
 								long offset = 0L;
 								long fileSize = 0L;
-								UploadSrvClient uploadClient = ServiceFactory.GetUploadClient();
+								UploadSrvClient uploadClient = ServiceFactory.GetUploadSrvClient();
 								string tempPath, content;
 								using (Stream stream = saveFileDialog.OpenFile())
 								{
@@ -200,7 +204,7 @@ namespace BelmeRa
 								// fileName has no directory, so the temp file is created in the
 								// process working directory, not beside the chosen file.
 								tempPath = fileName + ".tmp";
-								content = File.ReadAllText(selectedPath);
+								content = System.IO.File.ReadAllText(selectedPath);
 								content = content.Replace(Environment.NewLine, "CRLF");
 								using (StreamWriter tempFile = new StreamWriter(tempPath))
 								{
@@ -209,8 +213,8 @@ namespace BelmeRa
 								}
 								// File.Move throws if the destination exists, so the original is
 								// deleted first.
-								File.Delete(selectedPath);
-								File.Move(tempPath, selectedPath);
+								System.IO.File.Delete(selectedPath);
+								System.IO.File.Move(tempPath, selectedPath);
 							}
 						}
 						else if (User.Current.ISSFTPUPLOAD)
@@ -292,7 +296,7 @@ namespace BelmeRa
 										{
 											try
 											{
-												File.Open(file, FileMode.Open, FileAccess.Write, FileShare.Read).Close();
+												System.IO.File.Open(file, FileMode.Open, FileAccess.Write, FileShare.Read).Close();
 												outputFilePath = file;
 											}
 											catch (IOException)
@@ -327,7 +331,7 @@ namespace BelmeRa
 								AppHelpers.WriteLog("Trace", "AppHelpers", "Zip file created");
 							}
 						}
-						new MyMessageBox("File exported successfully.", LdMessageType.Information, null);
+						new MyMessageBox("File exported successfully.", LdMessageType.IsInformation, null);
 					}
 				}
 			}
@@ -336,6 +340,20 @@ namespace BelmeRa
 		private sealed partial class c84033b9dda08b401b1ad4ab2c0d6a166
 		{
 			public string lzPath;
+		}
+
+		// Where the Galvetro export chosen in OnGalvetroExportConfirmed is saved.
+		private string exportFileName;
+		private string exportFilePath;
+
+		private void OnCommonExportGalvetroCompleted(object sender, SFTPFORCOmmonExportGalvetroCompletedEventArgs e)
+		{
+			if (e.Error != null)
+			{
+				MyMessageHelperEx.ShowServiceError(e.Error);
+				return;
+			}
+			System.IO.File.WriteAllBytes(exportFilePath, e.Result);
 		}
 	}
 }

@@ -3,7 +3,6 @@ using DevExpress.XtraPrinting;
 using DevExpress.Xpf.Core;
 using DevExpress.Xpf.Docking;
 using BelmeRa.BLL;
-using BelmeRa.Model.PublicClasses;
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -65,7 +64,7 @@ namespace BelmeRa
                             // Returning here skips the local copy below.
                             return;
                         }
-                        DownloadFileForWPF(dialog.OpenFile(), path, file, dialog.FileName);
+                        CopyExportFileForWPF(dialog.OpenFile(), path, file, dialog.FileName);
                         MyMessageHelper.ShowMessage(CommonMessages.DownloadCompleted);
                     }
                 }
@@ -77,7 +76,7 @@ namespace BelmeRa
         /// Checks that the server export folder exists and that today's file is there, then asks,
         /// saves and copies or uploads. It is async void, so exceptions are not seen by the caller.
         /// </summary>
-        public static async void ExportTo(Control sender, LayoutDirection loggedLayoutDirection)
+        public static async void ExportTo(Control sender, FlowDirection loggedLayoutDirection)
         {
 
             string hostport = Convert.ToString(System.Configuration.ConfigurationManager.AppSettings["SFTPHOST"]);
@@ -175,7 +174,7 @@ namespace BelmeRa
                             var msg = MyMessageHelper.ShowMessage(CommonMessages.UploadCompleted);
                             return;
                         }
-                        DownloadFileForWPF(dialog.OpenFile(), path, file, dialog.FileName);
+                        CopyExportFileForWPF(dialog.OpenFile(), path, file, dialog.FileName);
 
                         MyMessageHelper.ShowMessage(CommonMessages.DownloadCompleted);
                     }
@@ -188,7 +187,7 @@ namespace BelmeRa
         /// Runs when the download finishes. It reuses the answer from the earlier prompt, and a
         /// failed download only shows an error.
         /// </summary>
-        private static async void DownloadFile(object sender, DownloadDataCompletedEventArgs e, LayoutDirection loggedLayoutDirection)
+        private static async void DownloadFile(object sender, DownloadDataCompletedEventArgs e, FlowDirection loggedLayoutDirection)
         {
             if (e.Error != null)
             {
@@ -225,7 +224,7 @@ namespace BelmeRa
             }
         }
 
-        private static void DownloadFileForWPF(Stream stream, string sPath, string sSource, string FileName)
+        private static void CopyExportFileForWPF(Stream stream, string sPath, string sSource, string FileName)
         {
             // The name check is a case-insensitive substring match, so "a.zip.bak" also passes.
             // For any other name nothing is copied, and the caller still shows the completion
@@ -234,7 +233,7 @@ namespace BelmeRa
             {
                 try
                 {
-                    using (Stream source = File.OpenRead(sPath))
+                    using (Stream source = System.IO.File.OpenRead(sPath))
                     {
 
 
@@ -293,7 +292,7 @@ namespace BelmeRa
                         return;
                     }
                     // Copies the file from the export folder into the file chosen in the dialog.
-                    AppHelpers.DownloadFileForWPF(saveFileDialog.OpenFile(), filename, fileName, saveFileDialog.FileName);
+                    AppHelpers.CopyExportFileForWPF(saveFileDialog.OpenFile(), filename, fileName, saveFileDialog.FileName);
                     MyMessageHelper.ShowMessage(CommonMessages.DownloadCompleted);
                 }
             }

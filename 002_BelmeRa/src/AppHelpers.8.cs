@@ -42,7 +42,7 @@ namespace BelmeRa
 						// the SFTP flag alone or the shared drive decides.
 						if (User.Current.IsBranchLogin == "4407" || User.Current.IsCloudDatabase == "4407")
 						{
-							UploadRef.UploadSrvClient UploadSrvClient = ServiceFactory.CreateUploadSrv();
+							UploadRef.UploadSrvClient UploadSrvClient = ServiceFactory.GetUploadSrvClient();
 							if (User.Current.ISSFTPUPLOAD)
 							{
 								string userName = ApplicationSettings.AppSettings["SFTPUserName"].ToString();
@@ -52,13 +52,13 @@ namespace BelmeRa
 								string hostKey = ApplicationSettings.AppSettings["sFTPHostKey"].ToString();
 
 
-								AppHelpers.AddLogFiles("No File present in SFTP ----", "", "DownloadList Issue SFTPUpload" + User.Current.ISSFTPUPLOAD);
-								AppHelpers.AddLogFiles("No File present in SFTP ----", "", "File Name" + objFolder.SafeFileName.ToString());
-								AppHelpers.AddLogFiles("No File present in SFTP ----", "", "SFTP FILE Path ---" + objFolder.FileName.ToString());
-								AppHelpers.AddLogFiles("No File present in SFTP ----", "", "SFTP username  ---" + userName);
-								AppHelpers.AddLogFiles("No File present in SFTP ----", "", "SFTP Password ---" + "********");
-								AppHelpers.AddLogFiles("No File present in SFTP ----", "", "SFTP Directory ---" + destinationDirectory);
-								AppHelpers.AddLogFiles("No File present in SFTP ----", "", "SFTP Host Key ---" + hostKey);
+								AppHelpers.WriteLog("No File present in SFTP ----", "", "DownloadList Issue SFTPUpload" + User.Current.ISSFTPUPLOAD);
+								AppHelpers.WriteLog("No File present in SFTP ----", "", "File Name" + objFolder.SafeFileName.ToString());
+								AppHelpers.WriteLog("No File present in SFTP ----", "", "SFTP FILE Path ---" + objFolder.FileName.ToString());
+								AppHelpers.WriteLog("No File present in SFTP ----", "", "SFTP username  ---" + userName);
+								AppHelpers.WriteLog("No File present in SFTP ----", "", "SFTP Password ---" + "********");
+								AppHelpers.WriteLog("No File present in SFTP ----", "", "SFTP Directory ---" + destinationDirectory);
+								AppHelpers.WriteLog("No File present in SFTP ----", "", "SFTP Host Key ---" + hostKey);
 
 								if (Company.Current.NDPID == 101500)
 								{
@@ -71,7 +71,7 @@ namespace BelmeRa
 								{
 									filecollections = BLL.UploadFileBLL.GetFilesForBoExport(objFolder.SafeFileName, objFolder.FileName);
 
-									AppHelpers.AddLogFiles("No File present in SFTP ----", "", "DownloadList Issue SFTPUpload" + User.Current.ISSFTPUPLOAD);
+									AppHelpers.WriteLog("No File present in SFTP ----", "", "DownloadList Issue SFTPUpload" + User.Current.ISSFTPUPLOAD);
 								}
 							}
 							else
@@ -101,7 +101,7 @@ namespace BelmeRa
 									// Receive stream from WCF
 									long index = 0;
 									long upperlimit = 0;
-									using (Stream stream = File.Create(Path.Combine(objFolder.FileName, FileName)))
+									using (Stream stream = System.IO.File.Create(Path.Combine(objFolder.FileName, FileName)))
 									{
 										// The first chunk is fetched before the loop, and each
 										// call resets upperlimit. For a 25 MiB file, reads start
@@ -123,7 +123,7 @@ namespace BelmeRa
 						}
 						else if (User.Current.ISSFTPUPLOAD)
 						{
-							AppHelpers.AddLogFiles("No File present in SFTP ----", "", "No File present in download location ----");
+							AppHelpers.WriteLog("No File present in SFTP ----", "", "No File present in download location ----");
 							filecollections = BLL.UploadFileBLL.GetFilesForBoExport(objFolder.SafeFileName, objFolder.FileName);
 						}
 						else
@@ -220,7 +220,7 @@ namespace BelmeRa
 															// Opening for write succeeds only after no other
 															// handle blocks it, so this retries with no pause
 															// until the encryptor has released the file.
-															File.Open(file, FileMode.Open, FileAccess.Write, FileShare.Read).Close();
+															System.IO.File.Open(file, FileMode.Open, FileAccess.Write, FileShare.Read).Close();
 															fileforEncrypt = file;
 															fileFileNameForPwd = file;
 															break;
@@ -323,7 +323,7 @@ namespace BelmeRa
 															{
 																try
 																{
-																	File.Open(file, FileMode.Open, FileAccess.Write, FileShare.Read).Close();
+																	System.IO.File.Open(file, FileMode.Open, FileAccess.Write, FileShare.Read).Close();
 																	fileforEncrypt = file;
 																	fileFileNameForPwd = file;
 																	break;
@@ -431,7 +431,7 @@ namespace BelmeRa
 													{
 														try
 														{
-															File.Open(file, FileMode.Open, FileAccess.Write, FileShare.Read).Close();
+															System.IO.File.Open(file, FileMode.Open, FileAccess.Write, FileShare.Read).Close();
 
 															break;
 														}

@@ -13,7 +13,6 @@ using AppControls;
 using BelmeRa.Model;
 using System.IO.Compression;
 using Ionic.Zip;
-using BelmeRa.Infrastructure;
 using DevExpress.Spreadsheet;
 using Microsoft.Win32;
 
@@ -29,7 +28,7 @@ namespace BelmeRa
         /// <param name="fileExtension">pass file type extention ,eg:xls,pdf,doc.pptx,etc</param>
         /// <param name="owner"></param>
         /// <param name="ClosingHandler"></param>
-        public static void OpenExcel(string filename, string fileExtension, Control owner, ClosingEventHandler ClosingHandler = null)
+        public static void OpenExcel(string filename, string fileExtension, Control owner, EventHandler ClosingHandler = null)
         {
             MyMessageBox box = MyMessageHelper.Confirm("Are you sure you want to open the document?", owner, (f, e) =>
             {
@@ -70,7 +69,7 @@ namespace BelmeRa
                                     Process.Start(new ProcessStartInfo(Constants.FILE_EXCEL_BINDING_PATH) { Arguments = string.Format(Constants.IS_FILE_PATH_FOR_EXP, Constants.EXP_COLON_SCRIPT, Path.Combine(resultFolderPath, item.Name)) });
                                 }
                             }
-                            if (File.Exists(zipTextFilePath))
+                            if (System.IO.File.Exists(zipTextFilePath))
                             {
                                 Process.Start(new ProcessStartInfo(zipTextFilePath) { UseShellExecute = true });
                             }
@@ -412,7 +411,7 @@ namespace BelmeRa
         {
             MyMessageBox box = MyMessageHelper.Confirm("Are you sure you want to open the document?", null, (f, e) =>
             {
-                if (MyMessageHelper.DialogResult.Value && File.Exists(filepath + Constants.BACKSLASH + filename)==false)
+                if (MyMessageHelper.DialogResult.Value && System.IO.File.Exists(filepath + Constants.BACKSLASH + filename)==false)
                 {
 
                     Task t = new Task(() => DownloadFileNewfroWPF(Documents, filepath, filename));
@@ -497,7 +496,7 @@ namespace BelmeRa
         public static void DownloadFileForWPFScript(Stream Documents, string filepath, string filename, string filefullname)
         {
 
-            Task taska = new Task(() => DownloadFileNewfroWPFScript(Documents, filepath, filename));
+            Task taska = new Task(() => DownloadFileNewfroWPFFilesScript(Documents, filepath, filename));
             taska.ConfigureAwait(false);
             taska.Start();
 
@@ -512,21 +511,21 @@ namespace BelmeRa
         {
 
             string htmnewfilename = htmnewfilepath + "\\" + filename;
-            if (File.Exists(htmnewfilename))
+            if (System.IO.File.Exists(htmnewfilename))
             {
-                File.Delete(htmnewfilename);
+                System.IO.File.Delete(htmnewfilename);
             }
 
             string result;
             try
             {
                 FileStream fStream = new FileStream(htmnewfilename, FileMode.Create, FileAccess.Write);
-                fStream.Close();
-                if (!File.Exists(htmnewfilename))
+                Documents.CopyTo(fStream);
+                if (!System.IO.File.Exists(htmnewfilename))
                 {
                     result = "Error : Unable to connect to specified document";
                 }
-                Documents.CopyTo(fStream);
+                fStream.Close();
             }
             catch
             {
@@ -538,21 +537,21 @@ namespace BelmeRa
         {
 
             string htmnewfilename = htmnewfilepath + "\\" + filename;
-            if (File.Exists(htmnewfilename))
+            if (System.IO.File.Exists(htmnewfilename))
             {
-                File.Delete(htmnewfilename);
+                System.IO.File.Delete(htmnewfilename);
             }
 
             string result;
             try
             {
                 FileStream fStream = new FileStream(htmnewfilename, FileMode.Create, FileAccess.Write);
-                fStream.Close();
-                if (!File.Exists(htmnewfilename))
+                Documents.CopyTo(fStream);
+                if (!System.IO.File.Exists(htmnewfilename))
                 {
                     result = "Error : Unable to connect to specified document";
                 }
-                Documents.CopyTo(fStream);
+                fStream.Close();
             }
             catch
             {
@@ -567,26 +566,26 @@ namespace BelmeRa
 
             string htmnewfilename = htmnewfilepath + "\\" + filename;
             string htmnewfilename_html = htmnewfilepath + "\\ReportHTMLEMail.htm";
-            if (File.Exists(htmnewfilename))
+            if (System.IO.File.Exists(htmnewfilename))
             {
-                File.Delete(htmnewfilename);
+                System.IO.File.Delete(htmnewfilename);
             }
 
-            if (File.Exists(htmnewfilename_html))
+            if (System.IO.File.Exists(htmnewfilename_html))
             {
-                File.Delete(htmnewfilename_html);
+                System.IO.File.Delete(htmnewfilename_html);
             }
 
             string result;
             try
             {
                 FileStream fStream = new FileStream(htmnewfilename, FileMode.Create, FileAccess.Write);
-                fStream.Close();
-                if (!File.Exists(htmnewfilename))
+                Documents.CopyTo(fStream);
+                if (!System.IO.File.Exists(htmnewfilename))
                 {
                     result = "Error : Unable to connect to specified document";
                 }
-                Documents.CopyTo(fStream);
+                fStream.Close();
             }
             catch
             {
@@ -603,9 +602,9 @@ namespace BelmeRa
         {
             string htmnewfilename = htmnewfilepath + "\\DownLoadFiles" + "\\" + filename;
 
-            if (File.Exists(htmnewfilename))
+            if (System.IO.File.Exists(htmnewfilename))
             {
-                File.Delete(htmnewfilename);
+                System.IO.File.Delete(htmnewfilename);
             }
 
 
@@ -613,39 +612,18 @@ namespace BelmeRa
             try
             {
                 FileStream fStream = new FileStream(htmnewfilename, FileMode.Create, FileAccess.Write);
-                fStream.Close();
-                if (!File.Exists(htmnewfilename))
+                Documents.CopyTo(fStream);
+                if (!System.IO.File.Exists(htmnewfilename))
                 {
                     result = "Error : Unable to connect to specified document";
                 }
-                Documents.CopyTo(fStream);
+                fStream.Close();
 
 
             }
             catch
             {
             }
-        }
-
-        /// <summary>
-        /// to download the files in the custom filepath
-        /// </summary>
-        /// <param name="documents">pass the doc</param>
-        /// <param name="htmnewfilepath">filepath</param>
-        /// <param name="filename">filename</param>
-        /// <param name="htmnewfilename">filename with full name</param>
-        [Obsolete("Use AppControlHelper.Confirm instead, dont Remove this because it used in the VALNOFEN")]
-        public static void DownloadFileForWPF(Stream Documents, string htmnewfilepath, string filename, string htmnewfilename)
-        {
-            MyMessageBox box = MyMessageHelper.Confirm("Are you sure you want to open the document?", null, (f, e) =>
-            {
-                if (MyMessageHelper.DialogResult.Value)
-                {
-                    Task t = new Task(() => DownloadFileNewfroWPF(Documents, htmnewfilepath, filename));
-                    t.ConfigureAwait(false);
-                    t.Start();
-                }
-            });
         }
 
         /// <summary>
@@ -656,7 +634,7 @@ namespace BelmeRa
         /// <param name="filename">file name to download</param>
         public static void DownloadfileScriptsFromLogin(Stream Documents, string htmnewfilepath, string filename)
         {
-            DownloadFileNewfroWPFScript(Documents, htmnewfilepath, filename);
+            DownloadFileNewfroWPFFilesScript(Documents, htmnewfilepath, filename);
         }
     }
 }

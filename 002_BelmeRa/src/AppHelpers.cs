@@ -49,6 +49,70 @@ namespace BelmeRa
         private BelmeRa.AuthenticationRef.AuthenticationSrvClient _AuthenticationSrvClient;
         public FileSrvClient _FileSrvClient;
 
+        // The state of one download: set by the static entry points on a new AppHelpers, read by
+        // its message-box and completion handlers.
+        private string FileURL;
+        private bool vEasiestExport;
+        private bool Boolenharmonized;
+        private string tempfoldername;
+        private string[] vtempFolders;
+        private string vtempFilePath;
+        private string vtempFolderPath;
+        private int FTPIndex;
+        private bool enctryptfile;
+        private Action ActionAfterExport;
+        private bool excelfile;
+        private string vDownloadFileURL;
+        private string vcwindowtype;
+        private string[] vtempFilePaths;
+        private string[] vtempFilesLength;
+        private string selectedfname;
+        private string vtempFiles;
+        private string downloadFolderPath;
+        private string downloadfolderPath;
+        private string Command_clickvcwindowtype;
+        private int BUFFER_SIZE;
+        private long BufferLength;
+        private long TotalReadLength;
+        private Stream inStream;
+        private Stream fileStream;
+        private BelmeRa.UploadRef.UploadSrvClient uploadClient;
+        private MyMessageBox vmsg;
+        private EventHandler MessageBoxClosedHandler;
+        private EventHandler<BelmeRa.UploadRef.DBDownloadFileforCommonFileUploadCompletedEventArgs> DownloadCompletedHandler;
+
+        // The state of the BO-export, upload and save-dialog paths (AppHelpers.4, .5, .8) and of
+        // the Galvetro download (here).
+        private bool openFileAfterSave;
+        private string savedFileName;
+        private string savedFilePath;
+        private string DownloadFolderPath;
+        private string SelectedSafeFileName;
+        private string SelectedFileName;
+        private string[] BSeUploadedFileNames;
+        private string[] PDFUploadedFileNames;
+        private string[] SeboneDownloadFilesNames;
+        private ExportRecord SelectedRecord;
+        private string userSelectedFileType;
+        private string exportFileType;
+        private string fileforEncrypt;
+        private string encryptedFolderPath;
+        private string encryptedFileName;
+        private string fileFileNameForPwd;
+        private string[] zipFileEntries;
+        private string[] singleFileEntries;
+        private string[] groupFileEntries;
+        private string singleFileName;
+        private string groupFileName;
+        private string ExceptionMessage;
+        private string _FormatType1;
+
+        // The export a BO download works on.
+        private sealed class ExportRecord
+        {
+            public string ExportFileName;
+        }
+
         #endregion
         #region -----Prosperity------
         /// <summary>
@@ -149,8 +213,8 @@ namespace BelmeRa
         /// </summary>
         public static void GenerateExcel(ExcelOptionSC vExcelOptionSC)
         {
-            var Client = ServiceFactory.GetHelpersService();
-            Client.GenerateExcelCompleted += new EventHandler<GenerateExcelCompletedEventArgs>(Client_GenerateExcelCompleted);
+            var Client = ServiceFactory.GetHelpersSrvClient();
+            Client.GenerateExcelCompleted += new EventHandler<GenerateExcelCompletedEventArgs>(OnGenerateExcelCompleted);
             Client.GenerateExcelAsync(vExcelOptionSC, vExcelOptionSC);
         }
 
@@ -183,7 +247,7 @@ namespace BelmeRa
             {
                 if (Data.LdMessageBoxResult == System.Windows.MessageBoxResult.OK)
                 {
-                    FileSrvClient client = ServiceFactory.GetFileService();
+                    FileSrvClient client = ServiceFactory.GetFileSrvClient();
                     client.DownloadFileForGalvetroCompleted += (sender1, e1) =>
                     {
                         // On error nothing is written, and the callback and encryption are
@@ -256,7 +320,7 @@ namespace BelmeRa
                 {
                     if (convertandsave)
                     {
-                        FileSrvClient client = ServiceFactory.GetFileService();
+                        FileSrvClient client = ServiceFactory.GetFileSrvClient();
                         client.SFTPCOmmonExportGalvetroCompleted += Client_SFTPCOmmonExportGalvetroCompleted;
                         WriteAppLogFile(LogConstants.LogFolderBO, LogData.LogOptions, "DownloadFolderBOExportForGalvetro SFTPCOmmonExportGalvetro call called ");
                         // On the convert-and-save path, the folder and target are joined by a
@@ -266,7 +330,7 @@ namespace BelmeRa
                     }
                     else
                     {
-                        FileSrvClient client = ServiceFactory.GetFileService();
+                        FileSrvClient client = ServiceFactory.GetFileSrvClient();
                         client.SFTPDownloadFilesForGalvetroCompleted += Client_SFTPDownloadFilesForGalvetroCompleted;
                         WriteAppLogFile(LogConstants.LogFolderBO, LogData.LogOptions, "DownloadFolderBOExportForGalvetro SFTPDownloadFilesForGalvetroCompleted call start");
                         // The array sent to the service holds only the file taken from
@@ -372,7 +436,7 @@ namespace BelmeRa
                     AddFilesToBOZip(_HTMLIndirectTax + ".zip", _HTMLIndirectTaxlist);
                     WriteAppLogFile(LogConstants.LogFolderBO, LogData.LogOptions, "Zip Creation End");
                     // The success message appears only when a zip was built.
-                    new MyMessageBox("Instance Files Downloaded Successfully.", LdMessageType.Information, null);
+                    new MyMessageBox("Instance Files Downloaded Successfully.", LdMessageType.IsInformation, null);
                 }
             }
         }
@@ -440,7 +504,7 @@ namespace BelmeRa
                     // other name uses the single-file download below.
                     if (fileName.Contains(".zip") || fileName.Contains(".xml") || fileName.Contains(".html"))
                     {
-                        FileSrvClient client = ServiceFactory.GetFileService();
+                        FileSrvClient client = ServiceFactory.GetFileSrvClient();
                         WriteAppLogFile(LogConstants.LogFolderBO, LogData.LogOptions, "DownloadFileforCommonFileUploadGalvetro Service Call Start Vdocurl=" + vDocURL + ">>Result=" + _Result + " ExceptionMessage=" + ExceptionMessage);
                         client.SFTPFORCOmmonExportGalvetroCompleted += Client_SFTPFORCOmmonExportGalvetroCompleted1;
                         WriteAppLogFile(LogConstants.LogFolderBO, LogData.LogOptions, "SFTPFORCOmmonExportGalvetroAsync call called ");
@@ -449,7 +513,7 @@ namespace BelmeRa
                     }
                     else
                     {
-                        FileSrvClient client = ServiceFactory.GetFileService();
+                        FileSrvClient client = ServiceFactory.GetFileSrvClient();
                         WriteAppLogFile(LogConstants.LogFolderBO, LogData.LogOptions, "DownloadFileforCommonFileUploadGalvetro Service Call Start " + vDocURL);
                         _FormatType1 = string.Empty;
                         // The completion handler is attached only when Enable_INST_Files is 'Y'.
@@ -464,7 +528,7 @@ namespace BelmeRa
                                     var MyFile = _Result + _PploadedFileid + ".html";
                                     // Blocks the completion handler until the html file exists,
                                     // with no timeout.
-                                    while (!File.Exists(MyFile)) { }
+                                    while (!System.IO.File.Exists(MyFile)) { }
                                     string vScriptArguments = string.Format(HelpersConstants.PythonArgument, HelpersConstants.ScriptArgumentEncryptFile, MyFile);
                                     System.Diagnostics.Process oprocess = System.Diagnostics.Process.Start(new System.Diagnostics.ProcessStartInfo(GlobalSettings.AppData.PythonPath) { Arguments = vScriptArguments });
                                     oprocess.WaitForExit();
@@ -483,7 +547,7 @@ namespace BelmeRa
 
                                     var MyFile = _Result + @"\FROMBO" + ".zip";
                                     // Packing waits until FROMBO.zip exists in the result folder.
-                                    while (!File.Exists(MyFile)) { }
+                                    while (!System.IO.File.Exists(MyFile)) { }
                                     foreach (string file in fileList)
                                     {
                                         zip.AddFile(file, "");
@@ -500,7 +564,7 @@ namespace BelmeRa
                                 {
                                     ZipFile zip = new ZipFile(vZipPath + ".zip");
                                     var MyFile = _Result + @"\" + "FROMBO" + ".zip";
-                                    while (!File.Exists(MyFile)) { }
+                                    while (!System.IO.File.Exists(MyFile)) { }
                                     foreach (string file in fileList)
                                     {
                                         zip.AddFile(file, "");
@@ -540,7 +604,7 @@ namespace BelmeRa
                         }
                     }
 
-                    FileSrvClient client = ServiceFactory.GetFileService();
+                    FileSrvClient client = ServiceFactory.GetFileSrvClient();
                     WriteAppLogFile(LogConstants.LogFolderBO, LogData.LogOptions, "DownloadFileDisBookforGalvetro Service Call Start " + vDocURL);
                     client.SFTPDownloadFileForGalvetroCompleted += (sender1, e1) =>
                     {

@@ -98,7 +98,7 @@ namespace BelmeRa
 
             Closing += new CancelEventHandler(AppSettingsWindow_Closing);
 
-            _AuthenticationSrvClient = ServiceFactory.CreateClient();
+            _AuthenticationSrvClient = ServiceFactory.GetAuthenticationSrvClient();
         }
 
         private void AppSettingsWindow_Closing(object sender, CancelEventArgs e)

@@ -121,7 +121,7 @@ namespace BelmeRa
                 User.Configuration[vKey] = vNewValue;
 
 
-                AuthenticationSrvClient Client = ServiceFactory.Client as AuthenticationSrvClient;
+                AuthenticationSrvClient Client = ServiceFactory.GetAuthenticationSrvClient();
                 Client.UpdateUserConfigCompleted += Client_UpdateUserConfigCompleted;
                 Client.UpdateUserConfigAsync(vKey, vNewValue);
             }

@@ -17,6 +17,15 @@ namespace BelmeRa
 {
     public class Data
     {
+        // Another form of the string table's accessor (the table is not in the source; see Resources/A.cs).
+        public static readonly StringTableIndex Message = new StringTableIndex();
+
+        // The answer to the last MyMessageHelper box, as AppHelpers reads it.
+        public static MessageBoxResult LdMessageBoxResult
+        {
+            get { return MyMessageHelper.DialogResult == true ? MessageBoxResult.OK : MessageBoxResult.Cancel; }
+        }
+
         public static UserSC gCurrUser = new UserSC();
 
         private static List<ExchangeMasterSC> _exchanges;
@@ -88,7 +97,7 @@ namespace BelmeRa
             // calls after a successful load do nothing.
             if (Branches == null || Families == null || Exchanges == null || Groups == null)
             {
-                var client = ServiceFactory.ca09363c035d7c1be2fcfa556dd639cf6();
+                var client = ServiceFactory.GetHelpersSrvClient();
                 client.GetGlobalDataCompleted += OnGetGlobalDataCompleted;
                 // In multi-DP mode firm number 0 is sent instead of the current firm. The lists
                 // stay null until OnGetGlobalDataCompleted runs, because this call returns before
@@ -201,7 +210,7 @@ namespace BelmeRa
                 MyMessageHelper.ShowMessage("Application reload require due to update in application setting. Please, login once again.", null);
                 return;
             }
-            UserConfigSettings.ceb6d38ecd143d2dbbb40e23e0532ae88();
+            UserConfigSettings.LoadGridLayouts();
         }
 
         public static void Export(object vExportParameters)
@@ -262,14 +271,14 @@ namespace BelmeRa
         private static void OnColumnsPopulated(object sender, RoutedEventArgs e)
         {
             var grid = (GridControl)sender;
-            Type visibleColumnPropertyType = null;
+            System.Type visibleColumnPropertyType = null;
             if (grid.ItemsSource is System.Collections.IList)
             {
-                Type t = grid.ItemsSource.GetType();
+                System.Type t = grid.ItemsSource.GetType();
                 visibleColumnPropertyType = t;
                 if (visibleColumnPropertyType.IsGenericType)
                 {
-                    Type[] genericTypes = visibleColumnPropertyType.GetGenericArguments();
+                    System.Type[] genericTypes = visibleColumnPropertyType.GetGenericArguments();
                     var itemType = genericTypes.First();
                     visibleColumnPropertyType = itemType;
                 }

@@ -104,7 +104,7 @@ namespace BelmeRa
             }
             else
             {
-                _AuthenticationSrvClient = ServiceFactory.CreateAuthenticationSrvClient();
+                _AuthenticationSrvClient = ServiceFactory.GetAuthenticationSrvClient();
                 this.Title = "Update License";
                 layoutItemFileName.Visibility = Visibility.Collapsed;
                 layoutItemDatabaseConfigLabel.Text = "Select the license file.";

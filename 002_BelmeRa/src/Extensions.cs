@@ -9,7 +9,6 @@ using System.Windows;
 using System.Reflection;
 using System.Text;
 using System.Windows.Controls;
-using BelmeRa.Model.AccessDatabaseTableAdapters;
 
 namespace BelmeRa
 {
@@ -28,8 +27,14 @@ namespace BelmeRa
             return vDateTime.ToString(AppControls.MyStaticVariables.StringDateFormat);
         }
 
+        // Another form of the string table's accessor (the table is not in the source; see Resources/A.cs).
+        public static string GetString(int n)
+        {
+            return A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(n);
+        }
+
         /// <summary>
-        /// Plain state shows the add-new label only under CreateRead style, otherwise empty; states
+        /// The idle state shows the add-new label only under OnlySave style, otherwise empty; states
         /// not listed also give an empty string.
         /// </summary>
         public static string GetCurrentFormState(this Operations vOperations)
@@ -38,20 +43,20 @@ namespace BelmeRa
             
             switch (vOperations.CurrFormState)
             {
-                case FormStates.AddNew:
+                case FormStates.AddingNew:
                     lsState = MyStaticVariables.cAddNew;
                     break;
 
-                case FormStates.Update:
+                case FormStates.UpdatingPrevious:
                     lsState = MyStaticVariables.cUpdate;
                     break;
 
-                case FormStates.Delete:
+                case FormStates.Deleting:
                     lsState = MyStaticVariables.cDelete;
                     break;
 
-                case FormStates.Plain:
-                    if (vOperations.CurrCRUDStyle == CRUDStyle.CreateRead)
+                case FormStates.IsIdeal:
+                    if (vOperations.CurrCRUDStyle == CRUDStyle.OnlySave)
                         lsState = MyStaticVariables.cAddNew;
                     else
                         lsState = string.Empty;
@@ -201,6 +206,15 @@ namespace BelmeRa
 
             vBackgroundWorker.RunWorkerAsync();
 
+        }
+
+        /// <summary>
+        /// Queues vAction on the UI thread and returns at once; a Task body uses it to raise its
+        /// Completed event where WPF controls may be touched.
+        /// </summary>
+        public static void DoOnMainThread(this BackgroundWorker vBackgroundWorker, Action vAction)
+        {
+            Application.Current.Dispatcher.BeginInvoke(vAction);
         }
 
         public static void RemoveAll<T>(this IList<T> collection, Predicate<T> predicate)

@@ -251,7 +251,7 @@ namespace BelmeRa
 
                     User.Current.Password = EncryptionUtility.Encrypt(User.Current.Password);
 
-                    var client = ServiceFactory.Authentication();
+                    var client = ServiceFactory.GetAuthenticationSrvClient();
 
                     client.AuthenticateUserCompleted += delegate (object sender, BelmeRa.AuthenticationRef.AuthenticateUserCompletedEventArgs e1)
                     {

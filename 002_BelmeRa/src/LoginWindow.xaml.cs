@@ -60,7 +60,7 @@ namespace BelmeRa
             InitializeComponent();
             Unloaded += LoginWindow_Unloaded;
 
-            _Service = ServiceFactory.CreateAuthenticationClient();
+            _Service = ServiceFactory.GetAuthenticationSrvClient();
 
             (this.Resources[Elements.e55bb43] as Storyboard).Begin();
             (this.Resources[Elements.e38c8869bda92] as Storyboard).Begin();
@@ -227,7 +227,7 @@ namespace BelmeRa
             Company.Current = vSelectedCompany;
 
             // A fresh client per selection, so its completion handler is attached exactly once.
-            AuthenticationSrvClient _companyService = ServiceFactory.CreateAuthenticationClient();
+            AuthenticationSrvClient _companyService = ServiceFactory.GetAuthenticationSrvClient();
             _companyService.GetAuthorizedMenuCompleted += (s, e) =>
             {
                 ListContainer lContainer = null;

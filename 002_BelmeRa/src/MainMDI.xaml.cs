@@ -108,7 +108,7 @@ namespace BelmeRa
 		{
 			InitializeComponent();
 			KeyDown += MainMDI_KeyDown;
-			AuthenticationSrv = ServiceFactory.GetAuthentication();
+			AuthenticationSrv = ServiceFactory.GetAuthenticationSrvClient();
 			AuthenticationSrv.GetLogoCompleted += _AuthenticationSrvClient_GetLogoCompleted;
 			// Settings registration and the closing-handler hook happen before the design-time
 			// check, so they also run in the designer. Everything after the check runs only at
@@ -510,7 +510,7 @@ namespace BelmeRa
 
 		private void StartAlertTimer(double seconds)
 		{
-			HelpersSrv = ServiceFactory.GetHelpers();
+			HelpersSrv = ServiceFactory.GetHelpersSrvClient();
 			_Alert = new DispatcherTimer();
 			_Alert.Interval = TimeSpan.FromSeconds(seconds);
 			_Alert.Tick += _Alert_Tick;

@@ -17,26 +17,26 @@ namespace BelmeRa
     {
         public ICommand IReportAlertTransaction
         {
-            get { return cf2121e491bf9d43ea164428ee4eaf16d; }
-            private set { cf2121e491bf9d43ea164428ee4eaf16d = value; }
+            get { return _command691; }
+            private set { _command691 = value; }
         }
 
         public ICommand IRiskAssesmentTemplate
         {
-            get { return cc35ee2a5a79733db7f70ff6b4e3f4a82; }
-            private set { cc35ee2a5a79733db7f70ff6b4e3f4a82 = value; }
+            get { return _command692; }
+            private set { _command692 = value; }
         }
 
         public ICommand ICDSLFIUAlerts
         {
-            get { return c36019e6c0d1340bdc1de0c9c5be22b41; }
-            private set { c36019e6c0d1340bdc1de0c9c5be22b41 = value; }
+            get { return _command693; }
+            private set { _command693 = value; }
         }
 
         public object Target
         {
-            get { return cafa74ca506020cff97ace40835d7dd7d; }
-            set { cafa74ca506020cff97ace40835d7dd7d = value; }
+            get { return _parameter; }
+            set { _parameter = value; }
         }
 
         /// <summary>
@@ -44,68 +44,68 @@ namespace BelmeRa
         /// </summary>
         public static ICommand ICloseApplicationMenu
         {
-            get { return MenuViewModel.c535c8b7ef1f47217b553a886beb6ffae; }
-            private set { MenuViewModel.c535c8b7ef1f47217b553a886beb6ffae = value; }
+            get { return MenuViewModel._sharedCommand; }
+            private set { MenuViewModel._sharedCommand = value; }
         }
 
         public ICommand Close
         {
-            get { return ca8e015ebd78677af000e241d9d161abe; }
-            private set { ca8e015ebd78677af000e241d9d161abe = value; }
+            get { return _command694; }
+            private set { _command694 = value; }
         }
 
         public ICommand MDIStyle
         {
-            get { return c2f3ee089bd93e1db0b11c2ea3f137f11; }
-            private set { c2f3ee089bd93e1db0b11c2ea3f137f11 = value; }
+            get { return _command695; }
+            private set { _command695 = value; }
         }
 
         public ICommand Cascade
         {
-            get { return cfe91c34592195f4c34320a16e806786d; }
-            private set { cfe91c34592195f4c34320a16e806786d = value; }
+            get { return _command696; }
+            private set { _command696 = value; }
         }
 
         public ICommand TileHorizontal
         {
-            get { return cc0f12f06de1e2e47a336009cd2968ef6; }
-            private set { cc0f12f06de1e2e47a336009cd2968ef6 = value; }
+            get { return _command697; }
+            private set { _command697 = value; }
         }
 
         public ICommand TileVertical
         {
-            get { return cba87229211ad043942eb635421dccdaf; }
-            private set { cba87229211ad043942eb635421dccdaf = value; }
+            get { return _command698; }
+            private set { _command698 = value; }
         }
 
         public ICommand ArrangeIcons
         {
-            get { return cee9848336314b49f3068971891e08542; }
-            private set { cee9848336314b49f3068971891e08542 = value; }
+            get { return _command699; }
+            private set { _command699 = value; }
         }
 
         public ICommand Exit
         {
-            get { return cebb79591ce0ba4927c94dc26e1989047; }
-            private set { cebb79591ce0ba4927c94dc26e1989047 = value; }
+            get { return _command700; }
+            private set { _command700 = value; }
         }
 
         public ICommand AboutUs
         {
-            get { return c0526d5b5159ab01610ff2087b5a31b08; }
-            private set { c0526d5b5159ab01610ff2087b5a31b08 = value; }
+            get { return _command701; }
+            private set { _command701 = value; }
         }
 
         public ICommand OnFormClose
         {
-            get { return c6b7a57c1d079e57d63e25475761c3e66; }
-            private set { c6b7a57c1d079e57d63e25475761c3e66 = value; }
+            get { return _command702; }
+            private set { _command702 = value; }
         }
 
         public ICommand IDupAndMissingIntRefNos
         {
-            get { return c9e83fd2ff49bba7b33ac8d5074717ca3; }
-            private set { c9e83fd2ff49bba7b33ac8d5074717ca3 = value; }
+            get { return _command703; }
+            private set { _command703 = value; }
         }
 
         public void RemoveWallPaper()
@@ -124,7 +124,7 @@ namespace BelmeRa
         {
             // ActualWidth and ActualHeight are 0 until the group has been laid out, so calling
             // this earlier gives a zero size.
-            Size CurrSize = new Size(c0da8491b6ca843f6366af8013fb906db.ActualWidth, c0da8491b6ca843f6366af8013fb906db.ActualHeight);
+            Size CurrSize = new Size(_documentGroup.ActualWidth, _documentGroup.ActualHeight);
             DocumentPanel.SetMDISize(vDocumentPanel, CurrSize);
         }
 
@@ -169,7 +169,7 @@ namespace BelmeRa
                 int CurrDocumentPanelIndex = -1;
                 BaseLayoutItem CurrDocumentPanel = null;
 
-                foreach (DocumentPanel _panel in ((LayoutGroup)c0da8491b6ca843f6366af8013fb906db).Items.OfType<DocumentPanel>())
+                foreach (DocumentPanel _panel in ((LayoutGroup)_documentGroup).Items.OfType<DocumentPanel>())
                 {
                     CurrDocumentPanelIndex++;
                     // A panel whose content is not a BaseControl throws here, and the catch below
@@ -189,8 +189,8 @@ namespace BelmeRa
                 {
                     // The match is activated through the floating layout manager, and its tab is
                     // selected in the document group.
-                    c910061489c653581905a00715143b3c0.CurrDockLayoutManager_Floating.ActiveMDIItem = CurrDocumentPanel;
-                    ((LayoutGroup)c910061489c653581905a00715143b3c0.CurrDocumentGroup).SelectedTabIndex = CurrDocumentPanelIndex;
+                    _main.MainDockLayoutManager.ActiveMDIItem = CurrDocumentPanel;
+                    ((LayoutGroup)_main.CurrentDocumentGroup).SelectedTabIndex = CurrDocumentPanelIndex;
                 }
             }
             catch (Exception ex)
@@ -210,34 +210,34 @@ namespace BelmeRa
             {
                 // The blank navigation page is collapsed only when the group is still empty, which
                 // means this is the first document.
-                if (((LayoutGroup)c0da8491b6ca843f6366af8013fb906db).Items.Count == 0)
+                if (((LayoutGroup)_documentGroup).Items.Count == 0)
                 {
 
-                    c910061489c653581905a00715143b3c0.CurrBlankPgNavigationPge.Visibility = Visibility.Collapsed;
+                    _main.StartingGrid.Visibility = Visibility.Collapsed;
                 }
 
                 DocumentPanel _CurrDocumentPanel = new DocumentPanel() { CustomizationCaption = vForm.Title, Caption = vForm.TitleHint, AllowFloat = false, AllowMove = false };
-                vForm.MDI = c910061489c653581905a00715143b3c0;
+                vForm.MDI = _main;
                 // Every field of the menu-hit request is filled before GetMenuhit sends it. Firm
                 // number, caption and access source are taken at this point.
-                c5759d6a804bc7a7f177d4b8465d0b854.NFIRMNUMBER = Company.Current.NFIRMNUMBER;
-                c5759d6a804bc7a7f177d4b8465d0b854.MenuLevelName = _CurrDocumentPanel.Caption.ToString();
-                c5759d6a804bc7a7f177d4b8465d0b854.MenuName = _CurrDocumentPanel.Caption.ToString();
+                _HitSC.NFIRMNUMBER = Company.Current.NFIRMNUMBER;
+                _HitSC.MenuLevelName = _CurrDocumentPanel.Caption.ToString();
+                _HitSC.MenuName = _CurrDocumentPanel.Caption.ToString();
                 // The request object is shared between opens, so AspUniqueId is reset here.
                 // Otherwise a null or empty UID would keep the previous form's id.
-                c5759d6a804bc7a7f177d4b8465d0b854.AspUniqueId = 0;
+                _HitSC.AspUniqueId = 0;
                 if (vUID != null && vUID != (object)"")
-                    c5759d6a804bc7a7f177d4b8465d0b854.AspUniqueId = Convert.ToInt16(vUID);
+                    _HitSC.AspUniqueId = Convert.ToInt16(vUID);
 
                 UserSC _UserSC = new UserSC();
                 // Branch logins ("Y") are logged with CAccessedFrom 1, and all others with 0.
                 if (_UserSC.IsBranchLogin == "Y")
                 {
-                    c5759d6a804bc7a7f177d4b8465d0b854.CAccessedFrom = 1;
+                    _HitSC.CAccessedFrom = 1;
                 }
                 else
                 {
-                    c5759d6a804bc7a7f177d4b8465d0b854.CAccessedFrom = 0;
+                    _HitSC.CAccessedFrom = 0;
                 }
                 GetMenuhit();
 
@@ -257,7 +257,7 @@ namespace BelmeRa
                 try
                 {
                     // A failed add is reported and caught here, so the remaining steps still run.
-                    c0da8491b6ca843f6366af8013fb906db.Items.Add(_CurrDocumentPanel);
+                    _documentGroup.Items.Add(_CurrDocumentPanel);
                 }
                 catch (Exception ex)
                 {
@@ -271,9 +271,9 @@ namespace BelmeRa
                 SetCurrActiveForms(vForm);
                 // The role lookup runs only when the flag is set and the user is not a DBA user. A
                 // successful result is only written to the console.
-                if (ce7960a8f9cf3b21d1bdbae9b1448e2a5 && !User.IsDBAUser)
+                if (_HidePassword && !User.IsDBAUser)
                 {
-                    AuthenticationSrvClient CurrAuthenticationService = ServiceFactory.AuthenticationSvc();
+                    AuthenticationSrvClient CurrAuthenticationService = ServiceFactory.GetAuthenticationSrvClient();
 
                     CurrAuthenticationService.GetCurrentUserRoleCompleted += delegate (object sender, GetCurrentUserRoleCompletedEventArgs e)
                     {
@@ -294,13 +294,13 @@ namespace BelmeRa
                 {
                     // BeginInvoke defers the bar lookup until the dispatcher's current work has
                     // finished. The first open bar becomes the PopupBar.
-                    c910061489c653581905a00715143b3c0.Dispatcher.BeginInvoke((Action)(() =>
+                    _main.Dispatcher.BeginInvoke((Action)(() =>
                     {
-                        for (int i = 0; i < (c910061489c653581905a00715143b3c0.CurrNavigation as DevExpress.Xpf.Bars.DockItem).BarManager.Bars.Count; i++)
+                        for (int i = 0; i < (_main.CurrNavigation as DevExpress.Xpf.Bars.DockItem).BarManager.Bars.Count; i++)
                         {
-                            if ((c910061489c653581905a00715143b3c0.CurrNavigation as DevExpress.Xpf.Bars.DockItem).BarManager.Bars[i].IsOpen)
+                            if ((_main.CurrNavigation as DevExpress.Xpf.Bars.DockItem).BarManager.Bars[i].IsOpen)
                             {
-                                (c910061489c653581905a00715143b3c0.CurrNavigation as DevExpress.Xpf.Bars.DockItem).PopupBar = (c910061489c653581905a00715143b3c0.CurrNavigation as DevExpress.Xpf.Bars.DockItem).BarManager.Bars[i];
+                                (_main.CurrNavigation as DevExpress.Xpf.Bars.DockItem).PopupBar = (_main.CurrNavigation as DevExpress.Xpf.Bars.DockItem).BarManager.Bars[i];
                                 break;
                             }
                         }
@@ -308,7 +308,7 @@ namespace BelmeRa
                 }
 
 
-                ((LayoutGroup)c0da8491b6ca843f6366af8013fb906db).SelectedTabIndex = ((LayoutGroup)c0da8491b6ca843f6366af8013fb906db).Items.Count - 1;
+                ((LayoutGroup)_documentGroup).SelectedTabIndex = ((LayoutGroup)_documentGroup).Items.Count - 1;
             }
             catch (Exception ex)
             {
@@ -320,16 +320,16 @@ namespace BelmeRa
         {
             // Each call creates a new client and keeps it in the field, so the completion handler
             // can detach from it.
-            c54d18db45107e87473ff306347588a54 = ServiceFactory.AuthenticationSvc();
-            c54d18db45107e87473ff306347588a54.GetMenuHitCompleted += OnGetMenuHitCompleted;
-            c54d18db45107e87473ff306347588a54.GetMenuHitAsync(c5759d6a804bc7a7f177d4b8465d0b854, null);
+            _authenticationServiceClient = ServiceFactory.GetAuthenticationSrvClient();
+            _authenticationServiceClient.GetMenuHitCompleted += OnGetMenuHitCompleted;
+            _authenticationServiceClient.GetMenuHitAsync(_HitSC, null);
         }
 
         private void OnGetMenuHitCompleted(object sender, GetMenuHitCompletedEventArgs e)
         {
             // The handler is detached from the client held in the field, so each completion is
             // handled once.
-            c54d18db45107e87473ff306347588a54.GetMenuHitCompleted -= OnGetMenuHitCompleted;
+            _authenticationServiceClient.GetMenuHitCompleted -= OnGetMenuHitCompleted;
 
             if (e.Error == null)
             {
@@ -377,16 +377,32 @@ namespace BelmeRa
         {
             // Each call assigns a new list to the static field, so a list returned earlier is not
             // changed by later calls.
-            c6dd0b92760ee4685d5e8a45126b5cd3e = new List<MenuSC>();
+            MenuInfos = new List<MenuSC>();
             foreach (RibbonPageGroup Group in vPage.Groups)
             {
                 BarItemLinkCollection BarItemLinks = Group.ItemLinks;
                 // Groups are root entries: ParentID is empty and they start unauthorized.
-                c6dd0b92760ee4685d5e8a45126b5cd3e.Add(new MenuSC() { ID = Group.Name, ParentID = string.Empty, MenuCaption = Group.Caption, IsAuthorized = false });
+                MenuInfos.Add(new MenuSC() { ID = Group.Name, ParentID = string.Empty, MenuCaption = Group.Caption, IsAuthorized = false });
                 AddMenu(Group.Name, BarItemLinks); ;
             }
-            return c6dd0b92760ee4685d5e8a45126b5cd3e;
+            return MenuInfos;
 
+        }
+        /// <summary>
+        /// Adds one entry per bar item link under vParentID, and the links of a sub item under that
+        /// item. The id is the item's CommandParameter, the menu id its command opens with.
+        /// </summary>
+        private static void AddMenu(string vParentID, BarItemLinkCollection vBarItemLinks)
+        {
+            foreach (BarItemLink link in vBarItemLinks.OfType<BarItemLink>())
+            {
+                if (link.Item == null)
+                    continue;
+                string menuID = GetMenuID(link.Item.CommandParameter);
+                MenuInfos.Add(new MenuSC() { ID = menuID, ParentID = vParentID, MenuCaption = Convert.ToString(link.Item.Content), IsAuthorized = false });
+                if (link.Item is BarSubItem)
+                    AddMenu(menuID, ((BarSubItem)link.Item).ItemLinks);
+            }
         }
         private static string GetMenuID(object vMenuID)
         {

@@ -1,4 +1,3 @@
-using Common.Controls;
 using System;
 using System.Windows;
 using System.Windows.Controls;
@@ -14,41 +13,41 @@ namespace BelmeRa
         /// Builds the utility-tool commands. When several commands share a screen class, the window
         /// type passed to GetCommand is what tells them apart.
         /// </summary>
-        void InitializeCommands()
+        void InitializeAddOnUtilityCommands()
         {
-            IChangeFeesDescription = cfdd35ca4b827614ec504df668eab70e7.GetCommand<BelmeRa.AddOnUtility.ChangeFeesDescription>();
+            IChangeFeesDescription = _menuCommand.GetCommand<BelmeRa.AddOnUtility.ChangeFeesDescription>();
             // One SetAndRemoveFlag screen serves both the set and remove commands for the digital,
             // GST, internet-client and finance-transfer flags.
-            ISetDigitalFlag = cfdd35ca4b827614ec504df668eab70e7.GetCommand<BelmeRa.AddOnUtility.SetAndRemoveFlag>(Model.WindowType.DigitalFlag);
-            IRemoveDigitalFlag = cfdd35ca4b827614ec504df668eab70e7.GetCommand<BelmeRa.AddOnUtility.SetAndRemoveFlag>(Model.WindowType.RemoveDigitalFlag);
-            ISetGSTFlag = cfdd35ca4b827614ec504df668eab70e7.GetCommand<BelmeRa.AddOnUtility.SetAndRemoveFlag>(Model.WindowType.GSTFlag);
-            IRemoveGSTFlag = cfdd35ca4b827614ec504df668eab70e7.GetCommand<BelmeRa.AddOnUtility.SetAndRemoveFlag>(Model.WindowType.RemoveGSTFlag);
-            ISetInternetClientFlag = cfdd35ca4b827614ec504df668eab70e7.GetCommand<BelmeRa.AddOnUtility.SetAndRemoveFlag>(Model.WindowType.InternetClientFlag);
-            IRemoveInternetClientFlag = cfdd35ca4b827614ec504df668eab70e7.GetCommand<BelmeRa.AddOnUtility.SetAndRemoveFlag>(Model.WindowType.RemoveInternetClientFlag);
-            ISetFinanceTransferFlag = cfdd35ca4b827614ec504df668eab70e7.GetCommand<BelmeRa.AddOnUtility.SetAndRemoveFlag>(Model.WindowType.FinanceTransferFlag);
-            IRemoveFinanceTransferFlag = cfdd35ca4b827614ec504df668eab70e7.GetCommand<BelmeRa.AddOnUtility.SetAndRemoveFlag>(Model.WindowType.RemoveFinanceTransferFlag);
-            IDeleteInstructionImportedfromJallaLor = cfdd35ca4b827614ec504df668eab70e7.GetCommand<BelmeRa.AddOnUtility.DeleteInstructionImportedfromJallaLor>();
-            IReimportSignature = cfdd35ca4b827614ec504df668eab70e7.GetCommand<BelmeRa.AddOnUtility.ReimportSignature>();
+            ISetDigitalFlag = _menuCommand.GetCommand<BelmeRa.AddOnUtility.SetAndRemoveFlag>(Model.WindowType.DigitalFlag);
+            IRemoveDigitalFlag = _menuCommand.GetCommand<BelmeRa.AddOnUtility.SetAndRemoveFlag>(Model.WindowType.RemoveDigitalFlag);
+            ISetGSTFlag = _menuCommand.GetCommand<BelmeRa.AddOnUtility.SetAndRemoveFlag>(Model.WindowType.GSTFlag);
+            IRemoveGSTFlag = _menuCommand.GetCommand<BelmeRa.AddOnUtility.SetAndRemoveFlag>(Model.WindowType.RemoveGSTFlag);
+            ISetInternetClientFlag = _menuCommand.GetCommand<BelmeRa.AddOnUtility.SetAndRemoveFlag>(Model.WindowType.InternetClientFlag);
+            IRemoveInternetClientFlag = _menuCommand.GetCommand<BelmeRa.AddOnUtility.SetAndRemoveFlag>(Model.WindowType.RemoveInternetClientFlag);
+            ISetFinanceTransferFlag = _menuCommand.GetCommand<BelmeRa.AddOnUtility.SetAndRemoveFlag>(Model.WindowType.FinanceTransferFlag);
+            IRemoveFinanceTransferFlag = _menuCommand.GetCommand<BelmeRa.AddOnUtility.SetAndRemoveFlag>(Model.WindowType.RemoveFinanceTransferFlag);
+            IDeleteInstructionImportedfromJallaLor = _menuCommand.GetCommand<BelmeRa.AddOnUtility.DeleteInstructionImportedfromJallaLor>();
+            IReimportSignature = _menuCommand.GetCommand<BelmeRa.AddOnUtility.ReimportSignature>();
             // BulkJVImport serves both JV import and cash/bank import. BulkJVDelete likewise
             // serves both deletes, so the window type must match the menu entry.
-            IBulkJVImport = cfdd35ca4b827614ec504df668eab70e7.GetCommand<BelmeRa.AddOnUtility.BulkJVImport>(Model.WindowType.BulkJVImport);
-            IBulkJVDelete = cfdd35ca4b827614ec504df668eab70e7.GetCommand<BelmeRa.AddOnUtility.BulkJVDelete>(Model.WindowType.BulkJVDelete);
-            ICashBankDelete = cfdd35ca4b827614ec504df668eab70e7.GetCommand<BelmeRa.AddOnUtility.BulkJVDelete>(Model.WindowType.CashBankDelete);
-            ICashBankImport = cfdd35ca4b827614ec504df668eab70e7.GetCommand<BelmeRa.AddOnUtility.BulkJVImport>(Model.WindowType.CashBankImport);
-            IClientPasswordGeneration = cfdd35ca4b827614ec504df668eab70e7.GetCommand<BelmeRa.AddOnUtility.ClientPasswordGeneration>();
-            IChangeExecutionDate = cfdd35ca4b827614ec504df668eab70e7.GetCommand<BelmeRa.AddOnUtility.ChangeExecutionDate>();
-            IIntrestCalculationJV = cfdd35ca4b827614ec504df668eab70e7.GetCommand<BelmeRa.AddOnUtility.IntrestCalculationJournalEntries>();
+            IBulkJVImport = _menuCommand.GetCommand<BelmeRa.AddOnUtility.BulkJVImport>(Model.WindowType.BulkJVImport);
+            IBulkJVDelete = _menuCommand.GetCommand<BelmeRa.AddOnUtility.BulkJVDelete>(Model.WindowType.BulkJVDelete);
+            ICashBankDelete = _menuCommand.GetCommand<BelmeRa.AddOnUtility.BulkJVDelete>(Model.WindowType.CashBankDelete);
+            ICashBankImport = _menuCommand.GetCommand<BelmeRa.AddOnUtility.BulkJVImport>(Model.WindowType.CashBankImport);
+            IClientPasswordGeneration = _menuCommand.GetCommand<BelmeRa.AddOnUtility.ClientPasswordGeneration>();
+            IChangeExecutionDate = _menuCommand.GetCommand<BelmeRa.AddOnUtility.ChangeExecutionDate>();
+            IIntrestCalculationJV = _menuCommand.GetCommand<BelmeRa.AddOnUtility.IntrestCalculationJournalEntries>();
             // This is the only command here built with a bool argument instead of a window type.
-            IAppSettings = cfdd35ca4b827614ec504df668eab70e7.GetCommand<BelmeRa.Admin.ctrlAppSettings>(false);
-            IBilldeletion = cfdd35ca4b827614ec504df668eab70e7.GetCommand<BelmeRa.AddOnUtility.Billdeletion>();
-            IPrintAuthorisedSignReport = cfdd35ca4b827614ec504df668eab70e7.GetCommand<AddOnUtility.PrintAuthorisedSignatureInReport>();
-            IRemoveInactiveClient = cfdd35ca4b827614ec504df668eab70e7.GetCommand<AddOnUtility.RemoveInactiveClient>();
-            IDeleteMarginInstructionImportedfromJallaLor = cfdd35ca4b827614ec504df668eab70e7.GetCommand<AddOnUtility.DeleteMarginInstructionImportedfromJallaLor>();
-            IDeleteMTFInstructionImportedfromJallaLor = cfdd35ca4b827614ec504df668eab70e7.GetCommand<AddOnUtility.DeleteMTFInstructionImportedfromJallaLor>();
-            ICASFileDeletion = cfdd35ca4b827614ec504df668eab70e7.GetCommand<AddOnUtility.CASFileDeletion>();
-            IResetScanInstruction = cfdd35ca4b827614ec504df668eab70e7.GetCommand<AddOnUtility.ResetScanInstruction>();
+            IAppSettings = _menuCommand.GetCommand<BelmeRa.Admin.ctrlAppSettings>(false);
+            IBilldeletion = _menuCommand.GetCommand<BelmeRa.AddOnUtility.Billdeletion>();
+            IPrintAuthorisedSignReport = _menuCommand.GetCommand<AddOnUtility.PrintAuthorisedSignatureInReport>();
+            IRemoveInactiveClient = _menuCommand.GetCommand<AddOnUtility.RemoveInactiveClient>();
+            IDeleteMarginInstructionImportedfromJallaLor = _menuCommand.GetCommand<AddOnUtility.DeleteMarginInstructionImportedfromJallaLor>();
+            IDeleteMTFInstructionImportedfromJallaLor = _menuCommand.GetCommand<AddOnUtility.DeleteMTFInstructionImportedfromJallaLor>();
+            ICASFileDeletion = _menuCommand.GetCommand<AddOnUtility.CASFileDeletion>();
+            IResetScanInstruction = _menuCommand.GetCommand<AddOnUtility.ResetScanInstruction>();
 
-            ICDSLAPISettings = cfdd35ca4b827614ec504df668eab70e7.GetCommand<BelmeRa.Admin.APISettingForCDSLExport>();
+            ICDSLAPISettings = _menuCommand.GetCommand<BelmeRa.Admin.APISettingForCDSLExport>();
         }
 
 
@@ -57,132 +56,132 @@ namespace BelmeRa
         {
             // Open and close both use ClientStatusOpenCloseScreen. The combined report is a
             // separate class, ClientStatusOpenClose.
-            IClientStatusClose = cfdd35ca4b827614ec504df668eab70e7.GetCommand<BelmeRa.MISReports.ClientStatusOpenCloseScreen>(Model.WindowType.ReportClientStatusClose);
-            IClientStatusOpen = cfdd35ca4b827614ec504df668eab70e7.GetCommand<BelmeRa.MISReports.ClientStatusOpenCloseScreen>(Model.WindowType.ReportClientStatusOpen);
-            IClientStatusOpenClose = cfdd35ca4b827614ec504df668eab70e7.GetCommand<BelmeRa.MISReports.ClientStatusOpenClose>(Model.WindowType.ReportClientStatusOpenClose);
+            IClientStatusClose = _menuCommand.GetCommand<BelmeRa.MISReports.ClientStatusOpenCloseScreen>(Model.WindowType.ReportClientStatusClose);
+            IClientStatusOpen = _menuCommand.GetCommand<BelmeRa.MISReports.ClientStatusOpenCloseScreen>(Model.WindowType.ReportClientStatusOpen);
+            IClientStatusOpenClose = _menuCommand.GetCommand<BelmeRa.MISReports.ClientStatusOpenClose>(Model.WindowType.ReportClientStatusOpenClose);
             // Billing frequency and fees code share one screen, distinguished by window type.
-            IClientBillingFrequency = cfdd35ca4b827614ec504df668eab70e7.GetCommand<BelmeRa.MISReports.ClientBillingFrequencyDetails>(Model.WindowType.ReportClientBillingFrequency);
-            IClientFeesCode = cfdd35ca4b827614ec504df668eab70e7.GetCommand<BelmeRa.MISReports.ClientBillingFrequencyDetails>(Model.WindowType.ReportClientFeesCode);
-            IClientAccountOpeningStatus = cfdd35ca4b827614ec504df668eab70e7.GetCommand<BelmeRa.MISReports.AccountOpeningStatus>();
-            IClientDormantAccount = cfdd35ca4b827614ec504df668eab70e7.GetCommand<BelmeRa.MISReports.RptDormantAccount>();
+            IClientBillingFrequency = _menuCommand.GetCommand<BelmeRa.MISReports.ClientBillingFrequencyDetails>(Model.WindowType.ReportClientBillingFrequency);
+            IClientFeesCode = _menuCommand.GetCommand<BelmeRa.MISReports.ClientBillingFrequencyDetails>(Model.WindowType.ReportClientFeesCode);
+            IClientAccountOpeningStatus = _menuCommand.GetCommand<BelmeRa.MISReports.AccountOpeningStatus>();
+            IClientDormantAccount = _menuCommand.GetCommand<BelmeRa.MISReports.RptDormantAccount>();
             // The demat, destat, remat and restat registers are all one DematRegister screen.
-            IDematRegister = cfdd35ca4b827614ec504df668eab70e7.GetCommand<BelmeRa.MISReports.DematRegister>(Model.WindowType.DestatRematRestatDematRegister);
-            IDestatRegister = cfdd35ca4b827614ec504df668eab70e7.GetCommand<BelmeRa.MISReports.DematRegister>(Model.WindowType.DestatRematRestatDestatRegister);
-            IRematRegister = cfdd35ca4b827614ec504df668eab70e7.GetCommand<BelmeRa.MISReports.DematRegister>(Model.WindowType.DestatRematRestatRematRegister);
-            IRestatRegister = cfdd35ca4b827614ec504df668eab70e7.GetCommand<BelmeRa.MISReports.DematRegister>(Model.WindowType.DestatRematRestatRestatRegister);
-            ITransactionBreakup = cfdd35ca4b827614ec504df668eab70e7.GetCommand<BelmeRa.MISReports.TransactionBreakup>();
-            IReportImportExportFiles = cfdd35ca4b827614ec504df668eab70e7.GetCommand<BelmeRa.MISReports.ReportImportExportFiles>();
-            ISubBrokerTracker = cfdd35ca4b827614ec504df668eab70e7.GetCommand<BelmeRa.MISReports.SubBrokerTracker>();
-            IClientHoldingPatternReport = cfdd35ca4b827614ec504df668eab70e7.GetCommand<BelmeRa.MISReports.HoldingPatternReport>(Model.WindowType.ClientHoldingPatternReport);
-            IISINHoldingPatternReport = cfdd35ca4b827614ec504df668eab70e7.GetCommand<BelmeRa.MISReports.HoldingPatternReport>(Model.WindowType.ISINHoldingPatternReport);
+            IDematRegister = _menuCommand.GetCommand<BelmeRa.MISReports.DematRegister>(Model.WindowType.DestatRematRestatDematRegister);
+            IDestatRegister = _menuCommand.GetCommand<BelmeRa.MISReports.DematRegister>(Model.WindowType.DestatRematRestatDestatRegister);
+            IRematRegister = _menuCommand.GetCommand<BelmeRa.MISReports.DematRegister>(Model.WindowType.DestatRematRestatRematRegister);
+            IRestatRegister = _menuCommand.GetCommand<BelmeRa.MISReports.DematRegister>(Model.WindowType.DestatRematRestatRestatRegister);
+            ITransactionBreakup = _menuCommand.GetCommand<BelmeRa.MISReports.TransactionBreakup>();
+            IReportImportExportFiles = _menuCommand.GetCommand<BelmeRa.MISReports.ReportImportExportFiles>();
+            ISubBrokerTracker = _menuCommand.GetCommand<BelmeRa.MISReports.SubBrokerTracker>();
+            IClientHoldingPatternReport = _menuCommand.GetCommand<BelmeRa.MISReports.HoldingPatternReport>(Model.WindowType.ClientHoldingPatternReport);
+            IISINHoldingPatternReport = _menuCommand.GetCommand<BelmeRa.MISReports.HoldingPatternReport>(Model.WindowType.ISINHoldingPatternReport);
             // Pledge, unpledge and confiscate reports share PledgeDetails.
-            IPledgeReport = cfdd35ca4b827614ec504df668eab70e7.GetCommand<BelmeRa.MISReports.PledgeDetails>(Model.WindowType.PledgeReport);
-            IUnpledgeReport = cfdd35ca4b827614ec504df668eab70e7.GetCommand<BelmeRa.MISReports.PledgeDetails>(Model.WindowType.UnpledgeReport);
-            IConfiscateReport = cfdd35ca4b827614ec504df668eab70e7.GetCommand<BelmeRa.MISReports.PledgeDetails>(Model.WindowType.ConfiscateReport);
-            IMakerCheckerReport = cfdd35ca4b827614ec504df668eab70e7.GetCommand<BelmeRa.MISReports.MakerCheckerReport>();
-            IMakerCheckerOtherThanInstReport = cfdd35ca4b827614ec504df668eab70e7.GetCommand<BelmeRa.MISReports.MakerCheckerOtherThanInstReport>();
-            IClientModifyReport = cfdd35ca4b827614ec504df668eab70e7.GetCommand<BelmeRa.MISReports.ClientModifyReport>(Model.WindowType.ClientModifyReport);
-            IOnlineClientModifyReport = cfdd35ca4b827614ec504df668eab70e7.GetCommand<BelmeRa.MISReports.ClientModifyReport>(Model.WindowType.OnlineCltModifyReport);
-            IBillAnalysisReport = cfdd35ca4b827614ec504df668eab70e7.GetCommand<BelmeRa.MISReports.BillAnalysisReport>();
+            IPledgeReport = _menuCommand.GetCommand<BelmeRa.MISReports.PledgeDetails>(Model.WindowType.PledgeReport);
+            IUnpledgeReport = _menuCommand.GetCommand<BelmeRa.MISReports.PledgeDetails>(Model.WindowType.UnpledgeReport);
+            IConfiscateReport = _menuCommand.GetCommand<BelmeRa.MISReports.PledgeDetails>(Model.WindowType.ConfiscateReport);
+            IMakerCheckerReport = _menuCommand.GetCommand<BelmeRa.MISReports.MakerCheckerReport>();
+            IMakerCheckerOtherThanInstReport = _menuCommand.GetCommand<BelmeRa.MISReports.MakerCheckerOtherThanInstReport>();
+            IClientModifyReport = _menuCommand.GetCommand<BelmeRa.MISReports.ClientModifyReport>(Model.WindowType.ClientModifyReport);
+            IOnlineClientModifyReport = _menuCommand.GetCommand<BelmeRa.MISReports.ClientModifyReport>(Model.WindowType.OnlineCltModifyReport);
+            IBillAnalysisReport = _menuCommand.GetCommand<BelmeRa.MISReports.BillAnalysisReport>();
             // Email, SMS and the two participant-specific status reports all use
             // SMSEmailStatusReport, selected by window type.
-            IEmailStatusReport = cfdd35ca4b827614ec504df668eab70e7.GetCommand<BelmeRa.MISReports.SMSEmailStatusReport>(Model.WindowType.EmailStatusReport);
+            IEmailStatusReport = _menuCommand.GetCommand<BelmeRa.MISReports.SMSEmailStatusReport>(Model.WindowType.EmailStatusReport);
             // The branch/family email status command is built only for the participant with this
             // NDPID. For any other participant this property is not assigned here, so anything
             // bound to it must cope with that.
             if (Company.Current.NDPID == 20000)
             {
-                IBranchFamilyEmailStatusReport = cfdd35ca4b827614ec504df668eab70e7.GetCommand<BelmeRa.MISReports.SMSEmailStatusReport>(Model.WindowType.BranchFamilyEmailStatusReport);
+                IBranchFamilyEmailStatusReport = _menuCommand.GetCommand<BelmeRa.MISReports.SMSEmailStatusReport>(Model.WindowType.BranchFamilyEmailStatusReport);
             }
-            ISMSStatusReport = cfdd35ca4b827614ec504df668eab70e7.GetCommand<BelmeRa.MISReports.SMSEmailStatusReport>(Model.WindowType.SMSStatusReport);
+            ISMSStatusReport = _menuCommand.GetCommand<BelmeRa.MISReports.SMSEmailStatusReport>(Model.WindowType.SMSStatusReport);
             // Same pattern for the transaction email status command, which is built only for this
             // one NDPID.
             if (Company.Current.NDPID == 37600)
             {
-                IEmailTranStatusReport = cfdd35ca4b827614ec504df668eab70e7.GetCommand<BelmeRa.MISReports.SMSEmailStatusReport>(Model.WindowType.EmailTranStatusReport);
+                IEmailTranStatusReport = _menuCommand.GetCommand<BelmeRa.MISReports.SMSEmailStatusReport>(Model.WindowType.EmailTranStatusReport);
             }
-            IHighValueTransactionReport = cfdd35ca4b827614ec504df668eab70e7.GetCommand<BelmeRa.MISReports.HighValueTransactionReport>();
-            IReportAmcRefund = cfdd35ca4b827614ec504df668eab70e7.GetCommand<BelmeRa.MISReports.ReportAmcRefund>();
-            IImportBatchDetails = cfdd35ca4b827614ec504df668eab70e7.GetCommand<BelmeRa.MISReports.ImportBatchDetailsReportScreen>();
-            IDPF7Report = cfdd35ca4b827614ec504df668eab70e7.GetCommand<BelmeRa.MISReports.DPF7Report>();
-            IBLNGReport = cfdd35ca4b827614ec504df668eab70e7.GetCommand<BelmeRa.MISReports.BLNGReportScreen>();
-            IDPG1Report = cfdd35ca4b827614ec504df668eab70e7.GetCommand<BelmeRa.MISReports.DPG1Report>();
-            IDigitalInstructionSatusReport = cfdd35ca4b827614ec504df668eab70e7.GetCommand<BelmeRa.MISReports.DigitalInstructionsImportDetails>();
-            INetworthcalculator = cfdd35ca4b827614ec504df668eab70e7.GetCommand<BelmeRa.MISReports.NetWorthCalculator>();
-            ICourierReport = cfdd35ca4b827614ec504df668eab70e7.GetCommand<BelmeRa.MISReports.CourierReport>();
+            IHighValueTransactionReport = _menuCommand.GetCommand<BelmeRa.MISReports.HighValueTransactionReport>();
+            IReportAmcRefund = _menuCommand.GetCommand<BelmeRa.MISReports.ReportAmcRefund>();
+            IImportBatchDetails = _menuCommand.GetCommand<BelmeRa.MISReports.ImportBatchDetailsReportScreen>();
+            IDPF7Report = _menuCommand.GetCommand<BelmeRa.MISReports.DPF7Report>();
+            IBLNGReport = _menuCommand.GetCommand<BelmeRa.MISReports.BLNGReportScreen>();
+            IDPG1Report = _menuCommand.GetCommand<BelmeRa.MISReports.DPG1Report>();
+            IDigitalInstructionSatusReport = _menuCommand.GetCommand<BelmeRa.MISReports.DigitalInstructionsImportDetails>();
+            INetworthcalculator = _menuCommand.GetCommand<BelmeRa.MISReports.NetWorthCalculator>();
+            ICourierReport = _menuCommand.GetCommand<BelmeRa.MISReports.CourierReport>();
 
-            ICourierDocDetailsReports = cfdd35ca4b827614ec504df668eab70e7.GetCommand<BelmeRa.MISReports.CourierDocDetailsReport>();
-            IDpPerformenceReport = cfdd35ca4b827614ec504df668eab70e7.GetCommand<BelmeRa.MISReports.DpPerformenceReport>();
-            IDpIncomeReport = cfdd35ca4b827614ec504df668eab70e7.GetCommand<BelmeRa.MISReports.DpIncomeReport>();
-            IReportOnlineOffline = cfdd35ca4b827614ec504df668eab70e7.GetCommand<BelmeRa.MISReports.ReportOnlineOffline>();
-            IDematAgeingReport = cfdd35ca4b827614ec504df668eab70e7.GetCommand<BelmeRa.MISReports.DematAgeingReport>();
+            ICourierDocDetailsReports = _menuCommand.GetCommand<BelmeRa.MISReports.CourierDocDetailsReport>();
+            IDpPerformenceReport = _menuCommand.GetCommand<BelmeRa.MISReports.DpPerformenceReport>();
+            IDpIncomeReport = _menuCommand.GetCommand<BelmeRa.MISReports.DpIncomeReport>();
+            IReportOnlineOffline = _menuCommand.GetCommand<BelmeRa.MISReports.ReportOnlineOffline>();
+            IDematAgeingReport = _menuCommand.GetCommand<BelmeRa.MISReports.DematAgeingReport>();
             // Destat, remat and restat ageing analyses share one screen.
-            IDestatAgeingAnalysis = cfdd35ca4b827614ec504df668eab70e7.GetCommand<BelmeRa.MISReports.DestatRematRestatAgeingAnalysis>(Model.WindowType.DestatAgeingAnalysis);
-            IRematAgeingAnalysis = cfdd35ca4b827614ec504df668eab70e7.GetCommand<BelmeRa.MISReports.DestatRematRestatAgeingAnalysis>(Model.WindowType.RematAgeingAnalysis);
-            IRestatAgeingAnalysis = cfdd35ca4b827614ec504df668eab70e7.GetCommand<BelmeRa.MISReports.DestatRematRestatAgeingAnalysis>(Model.WindowType.RestatAgeingAnalysis);
-            IExtraChargesBifurcationReport = cfdd35ca4b827614ec504df668eab70e7.GetCommand<BelmeRa.MISReports.ExtraChargesBifurcationReport>();
-            IDirectCDSLInstructionsReport = cfdd35ca4b827614ec504df668eab70e7.GetCommand<BelmeRa.MISReports.DirectCDSLInstructionsReport>();
-            IServiceTaxRegisterReport = cfdd35ca4b827614ec504df668eab70e7.GetCommand<BelmeRa.MISReports.ServiceTaxRegisterReport>();
-            IExceptionalReports = cfdd35ca4b827614ec504df668eab70e7.GetCommand<BelmeRa.MISReports.ExceptionalReport>();
+            IDestatAgeingAnalysis = _menuCommand.GetCommand<BelmeRa.MISReports.DestatRematRestatAgeingAnalysis>(Model.WindowType.DestatAgeingAnalysis);
+            IRematAgeingAnalysis = _menuCommand.GetCommand<BelmeRa.MISReports.DestatRematRestatAgeingAnalysis>(Model.WindowType.RematAgeingAnalysis);
+            IRestatAgeingAnalysis = _menuCommand.GetCommand<BelmeRa.MISReports.DestatRematRestatAgeingAnalysis>(Model.WindowType.RestatAgeingAnalysis);
+            IExtraChargesBifurcationReport = _menuCommand.GetCommand<BelmeRa.MISReports.ExtraChargesBifurcationReport>();
+            IDirectCDSLInstructionsReport = _menuCommand.GetCommand<BelmeRa.MISReports.DirectCDSLInstructionsReport>();
+            IServiceTaxRegisterReport = _menuCommand.GetCommand<BelmeRa.MISReports.ServiceTaxRegisterReport>();
+            IExceptionalReports = _menuCommand.GetCommand<BelmeRa.MISReports.ExceptionalReport>();
             // Branch and family debtor/creditor ageing share DebitCreditAgeingAnalysis.
-            IBranchDebitorCreditorAgeingAnalysis = cfdd35ca4b827614ec504df668eab70e7.GetCommand<BelmeRa.MISReports.DebitCreditAgeingAnalysis>(Model.WindowType.BranchDebitorCreditorAgeingAnalysis);
-            IFamilyDebitorCreditorAgeingAnalysis = cfdd35ca4b827614ec504df668eab70e7.GetCommand<BelmeRa.MISReports.DebitCreditAgeingAnalysis>(Model.WindowType.FamilyDebitorCreditorAgeingAnalysis);
-            IActiveInactiveISINHolder = cfdd35ca4b827614ec504df668eab70e7.GetCommand<BelmeRa.MISReports.ActiveInactiveISINHolderReport>();
+            IBranchDebitorCreditorAgeingAnalysis = _menuCommand.GetCommand<BelmeRa.MISReports.DebitCreditAgeingAnalysis>(Model.WindowType.BranchDebitorCreditorAgeingAnalysis);
+            IFamilyDebitorCreditorAgeingAnalysis = _menuCommand.GetCommand<BelmeRa.MISReports.DebitCreditAgeingAnalysis>(Model.WindowType.FamilyDebitorCreditorAgeingAnalysis);
+            IActiveInactiveISINHolder = _menuCommand.GetCommand<BelmeRa.MISReports.ActiveInactiveISINHolderReport>();
 
-            IDPC2Report = cfdd35ca4b827614ec504df668eab70e7.GetCommand<BelmeRa.MISReports.DPC2CDSLLetter>();
+            IDPC2Report = _menuCommand.GetCommand<BelmeRa.MISReports.DPC2CDSLLetter>();
 
-            IInstructionScanImageReport = cfdd35ca4b827614ec504df668eab70e7.GetCommand<BelmeRa.MISReports.InstructionScanImageReport>();
-            IInstructionStatusReport = cfdd35ca4b827614ec504df668eab70e7.GetCommand<BelmeRa.MISReports.InstructionStatusReport>();
+            IInstructionScanImageReport = _menuCommand.GetCommand<BelmeRa.MISReports.InstructionScanImageReport>();
+            IInstructionStatusReport = _menuCommand.GetCommand<BelmeRa.MISReports.InstructionStatusReport>();
 
             // All the pledge, unpledge, confiscate, repledge and reconfiscate setup commands below
             // open ScreenPledgeRegister. Only the window type differs, so each new variant needs
             // its own window type.
-            IMISRepPledgeSetup = cfdd35ca4b827614ec504df668eab70e7.GetCommand<BelmeRa.MISReports.ScreenPledgeRegister>(Model.WindowType.PledgeReportSetup);
-            IMISRepUnPledgeSetup = cfdd35ca4b827614ec504df668eab70e7.GetCommand<BelmeRa.MISReports.ScreenPledgeRegister>(Model.WindowType.UnPledgeReportSetup);
-            IMISRepConfiscateSetup = cfdd35ca4b827614ec504df668eab70e7.GetCommand<BelmeRa.MISReports.ScreenPledgeRegister>(Model.WindowType.ConfiscateReportSetup);
-            IMISRepExtPledgeSetup = cfdd35ca4b827614ec504df668eab70e7.GetCommand<BelmeRa.MISReports.ScreenPledgeRegister>(Model.WindowType.ExtPledgeReportSetup);
-            IMISRepExtUnPledgeSetup = cfdd35ca4b827614ec504df668eab70e7.GetCommand<BelmeRa.MISReports.ScreenPledgeRegister>(Model.WindowType.ExtUnPledgeReportSetup);
-            IMISRepExtConfiscateSetup = cfdd35ca4b827614ec504df668eab70e7.GetCommand<BelmeRa.MISReports.ScreenPledgeRegister>(Model.WindowType.ExtConfiscateReportSetup);
-            IMISRepMTFPledgeSetup = cfdd35ca4b827614ec504df668eab70e7.GetCommand<BelmeRa.MISReports.ScreenPledgeRegister>(Model.WindowType.MTFPldReportSetup);
-            IMISRepMTFUnPledgeSetup = cfdd35ca4b827614ec504df668eab70e7.GetCommand<BelmeRa.MISReports.ScreenPledgeRegister>(Model.WindowType.MTFUnpldReportSetup);
-            IMISRepMTFConfiscateSetup = cfdd35ca4b827614ec504df668eab70e7.GetCommand<BelmeRa.MISReports.ScreenPledgeRegister>(Model.WindowType.MTFConfRptSetup);
-            IMISRepMarPledgeSetup = cfdd35ca4b827614ec504df668eab70e7.GetCommand<BelmeRa.MISReports.ScreenPledgeRegister>(Model.WindowType.MarPldReportSetup);
-            IMISRepMarUnPledgeSetup = cfdd35ca4b827614ec504df668eab70e7.GetCommand<BelmeRa.MISReports.ScreenPledgeRegister>(Model.WindowType.MarUnPldReportSetup);
-            IMISRepMarConfiscateSetup = cfdd35ca4b827614ec504df668eab70e7.GetCommand<BelmeRa.MISReports.ScreenPledgeRegister>(Model.WindowType.MarConfRptSetup);
-            IMISRepMarRePledgeSetup = cfdd35ca4b827614ec504df668eab70e7.GetCommand<BelmeRa.MISReports.ScreenPledgeRegister>(Model.WindowType.MarRePldReportSetup);
-            IMISRepMarReUnPledgeSetup = cfdd35ca4b827614ec504df668eab70e7.GetCommand<BelmeRa.MISReports.ScreenPledgeRegister>(Model.WindowType.MarReUnPldReportSetup);
-            IMISRepMarReConfiscateSetup = cfdd35ca4b827614ec504df668eab70e7.GetCommand<BelmeRa.MISReports.ScreenPledgeRegister>(Model.WindowType.MarReConfRptSetup);
-            IMISRepExtMarPledgeSetup = cfdd35ca4b827614ec504df668eab70e7.GetCommand<BelmeRa.MISReports.ScreenPledgeRegister>(Model.WindowType.ExtMarPldReportSetup);
-            IMISRepExtMarUnPledgeSetup = cfdd35ca4b827614ec504df668eab70e7.GetCommand<BelmeRa.MISReports.ScreenPledgeRegister>(Model.WindowType.ExtMarUnPldReportSetup);
-            IMISRepExtMarConfiscateSetup = cfdd35ca4b827614ec504df668eab70e7.GetCommand<BelmeRa.MISReports.ScreenPledgeRegister>(Model.WindowType.ExtMarConfRptSetup);
-            IMISRepExtMarRePledgeSetup = cfdd35ca4b827614ec504df668eab70e7.GetCommand<BelmeRa.MISReports.ScreenPledgeRegister>(Model.WindowType.ExtMarRePldReportSetup);
-            IMISRepExtMarReUnPledgeSetup = cfdd35ca4b827614ec504df668eab70e7.GetCommand<BelmeRa.MISReports.ScreenPledgeRegister>(Model.WindowType.ExtMarReUnPldReportSetup);
-            IMISRepExtMarReConfiscateSetup = cfdd35ca4b827614ec504df668eab70e7.GetCommand<BelmeRa.MISReports.ScreenPledgeRegister>(Model.WindowType.ExtMarReConfRptSetup);
+            IMISRepPledgeSetup = _menuCommand.GetCommand<BelmeRa.MISReports.ScreenPledgeRegister>(Model.WindowType.PledgeReportSetup);
+            IMISRepUnPledgeSetup = _menuCommand.GetCommand<BelmeRa.MISReports.ScreenPledgeRegister>(Model.WindowType.UnPledgeReportSetup);
+            IMISRepConfiscateSetup = _menuCommand.GetCommand<BelmeRa.MISReports.ScreenPledgeRegister>(Model.WindowType.ConfiscateReportSetup);
+            IMISRepExtPledgeSetup = _menuCommand.GetCommand<BelmeRa.MISReports.ScreenPledgeRegister>(Model.WindowType.ExtPledgeReportSetup);
+            IMISRepExtUnPledgeSetup = _menuCommand.GetCommand<BelmeRa.MISReports.ScreenPledgeRegister>(Model.WindowType.ExtUnPledgeReportSetup);
+            IMISRepExtConfiscateSetup = _menuCommand.GetCommand<BelmeRa.MISReports.ScreenPledgeRegister>(Model.WindowType.ExtConfiscateReportSetup);
+            IMISRepMTFPledgeSetup = _menuCommand.GetCommand<BelmeRa.MISReports.ScreenPledgeRegister>(Model.WindowType.MTFPldReportSetup);
+            IMISRepMTFUnPledgeSetup = _menuCommand.GetCommand<BelmeRa.MISReports.ScreenPledgeRegister>(Model.WindowType.MTFUnpldReportSetup);
+            IMISRepMTFConfiscateSetup = _menuCommand.GetCommand<BelmeRa.MISReports.ScreenPledgeRegister>(Model.WindowType.MTFConfRptSetup);
+            IMISRepMarPledgeSetup = _menuCommand.GetCommand<BelmeRa.MISReports.ScreenPledgeRegister>(Model.WindowType.MarPldReportSetup);
+            IMISRepMarUnPledgeSetup = _menuCommand.GetCommand<BelmeRa.MISReports.ScreenPledgeRegister>(Model.WindowType.MarUnPldReportSetup);
+            IMISRepMarConfiscateSetup = _menuCommand.GetCommand<BelmeRa.MISReports.ScreenPledgeRegister>(Model.WindowType.MarConfRptSetup);
+            IMISRepMarRePledgeSetup = _menuCommand.GetCommand<BelmeRa.MISReports.ScreenPledgeRegister>(Model.WindowType.MarRePldReportSetup);
+            IMISRepMarReUnPledgeSetup = _menuCommand.GetCommand<BelmeRa.MISReports.ScreenPledgeRegister>(Model.WindowType.MarReUnPldReportSetup);
+            IMISRepMarReConfiscateSetup = _menuCommand.GetCommand<BelmeRa.MISReports.ScreenPledgeRegister>(Model.WindowType.MarReConfRptSetup);
+            IMISRepExtMarPledgeSetup = _menuCommand.GetCommand<BelmeRa.MISReports.ScreenPledgeRegister>(Model.WindowType.ExtMarPldReportSetup);
+            IMISRepExtMarUnPledgeSetup = _menuCommand.GetCommand<BelmeRa.MISReports.ScreenPledgeRegister>(Model.WindowType.ExtMarUnPldReportSetup);
+            IMISRepExtMarConfiscateSetup = _menuCommand.GetCommand<BelmeRa.MISReports.ScreenPledgeRegister>(Model.WindowType.ExtMarConfRptSetup);
+            IMISRepExtMarRePledgeSetup = _menuCommand.GetCommand<BelmeRa.MISReports.ScreenPledgeRegister>(Model.WindowType.ExtMarRePldReportSetup);
+            IMISRepExtMarReUnPledgeSetup = _menuCommand.GetCommand<BelmeRa.MISReports.ScreenPledgeRegister>(Model.WindowType.ExtMarReUnPldReportSetup);
+            IMISRepExtMarReConfiscateSetup = _menuCommand.GetCommand<BelmeRa.MISReports.ScreenPledgeRegister>(Model.WindowType.ExtMarReConfRptSetup);
 
-            IClientAgeingDetailsReport = cfdd35ca4b827614ec504df668eab70e7.GetCommand<BelmeRa.MISReports.ClientAgeingDetailsReport>();
+            IClientAgeingDetailsReport = _menuCommand.GetCommand<BelmeRa.MISReports.ClientAgeingDetailsReport>();
             // The buyer details log and the CDAS DPU9 report share BuyerDetailsLog.
-            IBuyerDetailsLogReport = cfdd35ca4b827614ec504df668eab70e7.GetCommand<BelmeRa.MISReports.BuyerDetailsLog>(Model.WindowType.BuyerDetailsLogReport);
-            ICDASReportDPU9 = cfdd35ca4b827614ec504df668eab70e7.GetCommand<BelmeRa.MISReports.BuyerDetailsLog>(Model.WindowType.CDASReportDPU9);
+            IBuyerDetailsLogReport = _menuCommand.GetCommand<BelmeRa.MISReports.BuyerDetailsLog>(Model.WindowType.BuyerDetailsLogReport);
+            ICDASReportDPU9 = _menuCommand.GetCommand<BelmeRa.MISReports.BuyerDetailsLog>(Model.WindowType.CDASReportDPU9);
         }
 
         //Menu Inspection
         void InitializeInspectionMenu()
         {
             // Builds the inspection-report commands.
-            IIncomeValueTransaction = cfdd35ca4b827614ec504df668eab70e7.GetCommand<BelmeRa.InspectionReports.IncomeValueTransaction>();
-            IBSDAReports = cfdd35ca4b827614ec504df668eab70e7.GetCommand<BelmeRa.InspectionReports.BSDAHolding>();
-            IAMCHistoryReports = cfdd35ca4b827614ec504df668eab70e7.GetCommand<BelmeRa.InspectionReports.AMCHistoryReport>();
-            ISTPIReport = cfdd35ca4b827614ec504df668eab70e7.GetCommand<BelmeRa.InspectionReports.STPIQuarterlyReport>();
-            IFIUReport = cfdd35ca4b827614ec504df668eab70e7.GetCommand<BelmeRa.InspectionReports.ReportFIUTransaction>();
-            IReportAlertSummary = cfdd35ca4b827614ec504df668eab70e7.GetCommand<BelmeRa.InspectionReports.ReportAlertSummary>();
-            ICDSLFIUAlerts = cfdd35ca4b827614ec504df668eab70e7.GetCommand<BelmeRa.InspectionReports.CDSLFIUAlerts>();
-            IReportAlertTheme = cfdd35ca4b827614ec504df668eab70e7.GetCommand<BelmeRa.InspectionReports.ReportAlertTheme>();
+            IIncomeValueTransaction = _menuCommand.GetCommand<BelmeRa.InspectionReports.IncomeValueTransaction>();
+            IBSDAReports = _menuCommand.GetCommand<BelmeRa.InspectionReports.BSDAHolding>();
+            IAMCHistoryReports = _menuCommand.GetCommand<BelmeRa.InspectionReports.AMCHistoryReport>();
+            ISTPIReport = _menuCommand.GetCommand<BelmeRa.InspectionReports.STPIQuarterlyReport>();
+            IFIUReport = _menuCommand.GetCommand<BelmeRa.InspectionReports.ReportFIUTransaction>();
+            IReportAlertSummary = _menuCommand.GetCommand<BelmeRa.InspectionReports.ReportAlertSummary>();
+            ICDSLFIUAlerts = _menuCommand.GetCommand<BelmeRa.InspectionReports.CDSLFIUAlerts>();
+            IReportAlertTheme = _menuCommand.GetCommand<BelmeRa.InspectionReports.ReportAlertTheme>();
             // Alert status and alert transaction share ReportAlertLookup. Alert frequency has its
             // own screen but still passes a window type.
-            IReportAlertStatus = cfdd35ca4b827614ec504df668eab70e7.GetCommand<BelmeRa.InspectionReports.ReportAlertLookup>(Model.WindowType.ReportAlertStatus);
-            IReportAlertFrequency = cfdd35ca4b827614ec504df668eab70e7.GetCommand<BelmeRa.InspectionReports.ReportAlertFrequency>(Model.WindowType.ReportAlertFrequency);
-            IReportAlertTransaction = cfdd35ca4b827614ec504df668eab70e7.GetCommand<BelmeRa.InspectionReports.ReportAlertLookup>(Model.WindowType.ReportAlertTransaction);
-            IRiskAssesmentTemplate = cfdd35ca4b827614ec504df668eab70e7.GetCommand<BelmeRa.InspectionReports.RiskAssesmentTemplate>();
+            IReportAlertStatus = _menuCommand.GetCommand<BelmeRa.InspectionReports.ReportAlertLookup>(Model.WindowType.ReportAlertStatus);
+            IReportAlertFrequency = _menuCommand.GetCommand<BelmeRa.InspectionReports.ReportAlertFrequency>(Model.WindowType.ReportAlertFrequency);
+            IReportAlertTransaction = _menuCommand.GetCommand<BelmeRa.InspectionReports.ReportAlertLookup>(Model.WindowType.ReportAlertTransaction);
+            IRiskAssesmentTemplate = _menuCommand.GetCommand<BelmeRa.InspectionReports.RiskAssesmentTemplate>();
         }
         #endregion
 
@@ -192,7 +191,7 @@ namespace BelmeRa
         /// </summary>
         void CloseApplication()
         {
-            c910061489c653581905a00715143b3c0.MainRibbon.IsMinimized = true;
+            _main.RibbonControl.IsMinimized = true;
         }
 
 
@@ -201,7 +200,7 @@ namespace BelmeRa
         /// </summary>
         void ExitApplication(object x)
         {
-            c910061489c653581905a00715143b3c0.MainWindow.Close();
+            _main.Close();
         }
         #endregion
 
@@ -316,14 +315,10 @@ namespace BelmeRa
                     // could be raised with no listener.
                     client.GetCurrentUserRoleCompleted += completedHandler;
 
-                    // The role is looked up by user name, the screen's runtime type name, place ID
-                    // and participant NDPID. Renaming a screen class therefore changes the key
-                    // sent to the service. CurrentPlace.ID is nullable, and .Value throws if it
-                    // has no value.
-                    client.GetCurrentUserRoleAsync(Security.CurrentUser.Name,
-                                                       ctrl.GetType().Name,
-                                                            Security.CurrentPlace.ID.Value,
-                                                                Company.Current.NDPID,
+                    // The role is looked up by firm number and the screen's UID, as GenerateForm
+                    // does. ctrl.UID must convert to Int32.
+                    client.GetCurrentUserRoleAsync((Int32)Company.Current.NFIRMNUMBER,
+                                                       Convert.ToInt32(ctrl.UID),
                                                                      ctrl);
                 }
             }

@@ -21,10 +21,10 @@ namespace BelmeRa
         {
             // Returns null until this class assigns the field. A control bound to a null command
             // has nothing to invoke.
-            get { return c30518f50eb7b387b9563fb721f86bcc0; }
+            get { return _command168; }
             // No change notification is raised here. A command assigned after the view has bound
             // stays unseen by that binding unless the change is announced some other way.
-            private set { c30518f50eb7b387b9563fb721f86bcc0 = value; }
+            private set { _command168 = value; }
         }
         #endregion
 
@@ -36,8 +36,8 @@ namespace BelmeRa
         /// </summary>
         public ICommand ICourierMaster
         {
-            get { return c0a026ce058cb3f2acce93aa54c0624df; }
-            private set { c0a026ce058cb3f2acce93aa54c0624df = value; }
+            get { return _command169; }
+            private set { _command169 = value; }
         }
         #endregion
 
@@ -48,24 +48,24 @@ namespace BelmeRa
         /// </summary>
         public ICommand IClientInformationataGlance
         {
-            get { return c0c484de7cb05d3614366bd335e72f0a5; }
-            private set { c0c484de7cb05d3614366bd335e72f0a5 = value; }
+            get { return _command170; }
+            private set { _command170 = value; }
         }
         #endregion
 
         #region IZoneMaster
         public ICommand IZoneMaster
         {
-            get { return c4e2b4ff0c66c79bf1008981df568eb1b; }
-            private set { c4e2b4ff0c66c79bf1008981df568eb1b = value; }
+            get { return _command171; }
+            private set { _command171 = value; }
         }
         #endregion
 
         #region IRegionMaster
         public ICommand IRegionMaster
         {
-            get { return c530f75ddf244a36035538f4bedcc4d40; }
-            private set { c530f75ddf244a36035538f4bedcc4d40 = value; }
+            get { return _command172; }
+            private set { _command172 = value; }
         }
         #endregion
   
@@ -77,16 +77,16 @@ namespace BelmeRa
         /// </summary>
         public ICommand IStopDestroy
         {
-            get { return c1dc301d35f8bc13bfaab04e35165cf82; }
-            private set { c1dc301d35f8bc13bfaab04e35165cf82 = value; }
+            get { return _command173; }
+            private set { _command173 = value; }
         }
         #endregion
 
         #region IPoaStopDestroy
         public ICommand IPoaStopDestroy
         {
-            get { return c399e3c4dea50c6296fe52f09370129b2; }
-            private set { c399e3c4dea50c6296fe52f09370129b2 = value; }
+            get { return _command174; }
+            private set { _command174 = value; }
         }
         #endregion
 
@@ -97,88 +97,88 @@ namespace BelmeRa
         /// </summary>
         public ICommand IRevokeStoppedSlip
         {
-            get { return c53bb8b69774de41ffad317119595797c; }
-            private set { c53bb8b69774de41ffad317119595797c = value; }
+            get { return _command175; }
+            private set { _command175 = value; }
         }
         #endregion
 
         #region IRevokePOAStoppedSlip
         public ICommand IRevokePOAStoppedSlip
         {
-            get { return cad71399ab5026a61676de22db0e6b98c; }
-            private set { cad71399ab5026a61676de22db0e6b98c = value; }
+            get { return _command176; }
+            private set { _command176 = value; }
         }
         #endregion
 
         #region IVoucherMaster
         public ICommand IVoucherMaster
         {
-            get { return c9cbb0556de5b110609b753dfd1644881; }
-            private set { c9cbb0556de5b110609b753dfd1644881 = value; }
+            get { return _command177; }
+            private set { _command177 = value; }
         }
         #endregion
 
         #region IGeneralAccounts
         public ICommand IGeneralAccounts
         {
-            get { return c3cc6ee05728336fbecdaf8789a61a1f4; }
-            private set { c3cc6ee05728336fbecdaf8789a61a1f4 = value; }
+            get { return _command178; }
+            private set { _command178 = value; }
         }
         #endregion
 
         #region IAcSubGroup
         public ICommand IAcSubGroup
         {
-            get { return c8f8e833252339b4790a1f566302de938; }
-            private set { c8f8e833252339b4790a1f566302de938 = value; }
+            get { return _command179; }
+            private set { _command179 = value; }
         }
         #endregion
 
         #region IHolidayMaster
         public ICommand IHolidayMaster
         {
-            get { return c5830cf64d3cb34be05b2fa96a916e24c; }
-            private set { c5830cf64d3cb34be05b2fa96a916e24c = value; }
+            get { return _command180; }
+            private set { _command180 = value; }
         }
         #endregion
 
         #region IRemissierMaster
         public ICommand IRemissierMaster
         {
-            get { return cb068603b37e72ceeaceec4aa6fb96d57; }
-            private set { cb068603b37e72ceeaceec4aa6fb96d57 = value; }
+            get { return _command181; }
+            private set { _command181 = value; }
         }
         #endregion
 
         #region IExchangeInformation
         public ICommand IExchangeInformation
         {
-            get { return caea701c54e68be50258eeb4459e48d05; }
-            private set { caea701c54e68be50258eeb4459e48d05 = value; }
+            get { return _command182; }
+            private set { _command182 = value; }
         }
         #endregion
 
         #region IBank
         public ICommand IBank
         {
-            get { return c39d61c9856a189a8846d5583ffbaab09; }
-            private set { c39d61c9856a189a8846d5583ffbaab09 = value; }
+            get { return _command183; }
+            private set { _command183 = value; }
         }
         #endregion
 
         #region ISettlement
         public ICommand ISettlement
         {
-            get { return c53796ebda70a788500f35d2b83aa5df8; }
-            private set { c53796ebda70a788500f35d2b83aa5df8 = value; }
+            get { return _command184; }
+            private set { _command184 = value; }
         }
         #endregion
 
         #region IRTA
         public ICommand IRTA
         {
-            get { return c8f90a5144072a84ef3e97f2bcff3fde8; }
-            private set { c8f90a5144072a84ef3e97f2bcff3fde8 = value; }
+            get { return _command185; }
+            private set { _command185 = value; }
         }
         #endregion
 
@@ -189,24 +189,24 @@ namespace BelmeRa
         /// </summary>
         public ICommand ICM
         {
-            get { return cd2e655c4440eded34ae0a409bf682a29; }
-            private set { cd2e655c4440eded34ae0a409bf682a29 = value; }
+            get { return _command186; }
+            private set { _command186 = value; }
         }
         #endregion
 
         #region IDP
         public ICommand IDP
         {
-            get { return c8fc45faa06b47b81c29c9fd239301583; }
-            private set { c8fc45faa06b47b81c29c9fd239301583 = value; }
+            get { return _command187; }
+            private set { _command187 = value; }
         }
         #endregion
         
         #region IISIN
         public ICommand IISIN
         {
-            get { return c1be8f7383a813a5b4c1841b622e1619b; }
-            private set { c1be8f7383a813a5b4c1841b622e1619b = value; }
+            get { return _command188; }
+            private set { _command188 = value; }
         }
         #endregion
 
@@ -217,168 +217,168 @@ namespace BelmeRa
         /// </summary>
         public ICommand IClosingRatesOld
         {
-            get { return c8604e668dc7f3fc9f9a3ece6516d6b7d; }
-            private set { c8604e668dc7f3fc9f9a3ece6516d6b7d = value; }
+            get { return _command189; }
+            private set { _command189 = value; }
         }
         #endregion
 
         #region IClosingRatesNew
         public ICommand IClosingRatesNew
         {
-            get { return c6c0f46cfddf73dfeff7803b41ad8dc2f; }
-            private set { c6c0f46cfddf73dfeff7803b41ad8dc2f = value; }
+            get { return _command190; }
+            private set { _command190 = value; }
         }
         #endregion
 
         #region IRemissierCharges
         public ICommand IRemissierCharges
         {
-            get { return cb882ab55f405fea3b3039b876393df3f; }
-            private set { cb882ab55f405fea3b3039b876393df3f = value; }
+            get { return _command191; }
+            private set { _command191 = value; }
         }
         #endregion
 
         #region INSDLDPMaster
         public ICommand INSDLDPMaster
         {
-            get { return c664d67c4a8818245caeded4a8191fcd0; }
-            private set { c664d67c4a8818245caeded4a8191fcd0 = value; }
+            get { return _command192; }
+            private set { _command192 = value; }
         }
         #endregion
 
         #region IChequebookMaster
         public ICommand IChequebookMaster
         {
-            get { return c973fc5b3ce453e8aaa9e9422b6555b7a; }
-            private set { c973fc5b3ce453e8aaa9e9422b6555b7a = value; }
+            get { return _command193; }
+            private set { _command193 = value; }
         }
         #endregion
 
         #region IPledgePreferenceMaster
         public ICommand IPledgePreferenceMaster
         {
-            get { return ca9a84f80b90d812493f33dd20b363ce7; }
-            private set { ca9a84f80b90d812493f33dd20b363ce7 = value; }
+            get { return _command194; }
+            private set { _command194 = value; }
         }
         #endregion
 
         #region IExcludeISINforBilling
         public ICommand IExcludeISINforBilling
         {
-            get { return c6be717476e570f317976f68602ef9319; }
-            private set { c6be717476e570f317976f68602ef9319 = value; }
+            get { return _command195; }
+            private set { _command195 = value; }
         }
         #endregion
 
         #region IPromotersStock
         public ICommand IPromotersStock
         {
-            get { return c6dba9933f84c2a9661209c58bea75a57; }
-            private set { c6dba9933f84c2a9661209c58bea75a57 = value; }
+            get { return _command196; }
+            private set { _command196 = value; }
         }
         #endregion
 
         #region IExternalPledgeeMaster
         public ICommand IExternalPledgeeMaster
         {
-            get { return ce829f2ff6cbf136cffd8d73f9fd59a90; }
-            private set { ce829f2ff6cbf136cffd8d73f9fd59a90 = value; }
+            get { return _command197; }
+            private set { _command197 = value; }
         }
         #endregion
 
         #region IExternalPledgorMaster
         public ICommand IExternalPledgorMaster
         {
-            get { return c8601bbfb8d41bd42a807e39cb191a92c; }
-            private set { c8601bbfb8d41bd42a807e39cb191a92c = value; }
+            get { return _command198; }
+            private set { _command198 = value; }
         }
         #endregion
 
         #region IRejectionMaster
         public ICommand IRejectionMaster
         {
-            get { return c298e8e6ecffa27617b164a9b576b0ab8; }
-            private set { c298e8e6ecffa27617b164a9b576b0ab8 = value; }
+            get { return _command199; }
+            private set { _command199 = value; }
         }
         #endregion
 
         #region IGroupMaster
         public ICommand IGroupMaster
         {
-            get { return c9c001375631aa4b022b30165f12fd85c; }
-            private set { c9c001375631aa4b022b30165f12fd85c = value; }
+            get { return _command200; }
+            private set { _command200 = value; }
         }
         #endregion
 
         #region IDebarredEntityMaster
         public ICommand IDebarredEntityMaster
         {
-            get { return c737b0bb270afb95a9c0b784db42b2b84; }
-            private set { c737b0bb270afb95a9c0b784db42b2b84 = value; }
+            get { return _command201; }
+            private set { _command201 = value; }
         }
         #endregion
 
         #region ISMSMessageMaster
         public ICommand ISMSMessageMaster
         {
-            get { return ce643369c432d720a9751c438a1f192dc; }
-            private set { ce643369c432d720a9751c438a1f192dc = value; }
+            get { return _command202; }
+            private set { _command202 = value; }
         }
         #endregion
 
         #region IReportMessageMaster
         public ICommand IReportMessageMaster
         {
-            get { return c3d7a740c3e9e6ddd9771c62cf354612b; }
-            private set { c3d7a740c3e9e6ddd9771c62cf354612b = value; }
+            get { return _command203; }
+            private set { _command203 = value; }
         }
         #endregion
 
         #region IAutoEmailMaster
         public ICommand IAutoEmailMaster
         {
-            get { return c807fcaafe7ed93612283a1f4cb5b8a47; }
-            private set { c807fcaafe7ed93612283a1f4cb5b8a47 = value; }
+            get { return _command204; }
+            private set { _command204 = value; }
         }
         #endregion
 
         #region IOpeningBalanceMaster
         public ICommand IOpeningBalanceMaster
         {
-            get { return c0b23350aa021db09302ce724642a6a5c; }
-            private set { c0b23350aa021db09302ce724642a6a5c = value; }
+            get { return _command205; }
+            private set { _command205 = value; }
         }
         #endregion
 
         #region IIssuerMaster
         public ICommand IIssuerMaster
         {
-            get { return c214bc9de7b264eb538a4a257aa84f481; }
-            private set { c214bc9de7b264eb538a4a257aa84f481 = value; }
+            get { return _command206; }
+            private set { _command206 = value; }
         }
         #endregion
 
         #region IPinMaster
         public ICommand IPinMaster
         {
-            get { return c34a45ecc369145bbf73574489c61914e; }
-            private set { c34a45ecc369145bbf73574489c61914e = value; }
+            get { return _command207; }
+            private set { _command207 = value; }
         }
         #endregion
 
         #region ICountryMaster
         public ICommand ICountryMaster
         {
-            get { return c62bf09c06de28029a25acbcd561c9415; }
-            private set { c62bf09c06de28029a25acbcd561c9415 = value; }
+            get { return _command208; }
+            private set { _command208 = value; }
         }
         #endregion
 
         #region INarrationMaster
         public ICommand INarrationMaster
         {
-            get { return c03ca4e8616d658fa270e23998e9d026c; }
-            private set { c03ca4e8616d658fa270e23998e9d026c = value; }
+            get { return _command209; }
+            private set { _command209 = value; }
         }
         #endregion
 
@@ -389,24 +389,24 @@ namespace BelmeRa
         /// </summary>
         public ICommand IAccountClosingTransfer
         {
-            get { return c67ed2a231abc02b0e8176e40ee67e70c; }
-            private set { c67ed2a231abc02b0e8176e40ee67e70c = value; }
+            get { return _command210; }
+            private set { _command210 = value; }
         }
         #endregion
 
         #region IAccountClosingTransferOneToMany
         public ICommand IAccountClosingTransferOneToMany
         {
-            get { return ce8b732615e12ef8848b14bbe8059bfa9; }
-            private set { ce8b732615e12ef8848b14bbe8059bfa9 = value; }
+            get { return _command211; }
+            private set { _command211 = value; }
         }
         #endregion
 
         #region IAccountClosingTransferOneToManyWithNomineeDetails
         public ICommand IAccountClosingTransferOneToManyWithNomineeDetails
         {
-            get { return c7d564f331aee5683b8c8dfd88589ae6a; }
-            private set { c7d564f331aee5683b8c8dfd88589ae6a = value; }
+            get { return _command212; }
+            private set { _command212 = value; }
         }
         #endregion
 
@@ -417,40 +417,40 @@ namespace BelmeRa
         /// </summary>
         public ICommand IAccountClosingVerify
         {
-            get { return c5bc81187a6476b21334b19d5773a0415; }
-            private set { c5bc81187a6476b21334b19d5773a0415 = value; }
+            get { return _command213; }
+            private set { _command213 = value; }
         }
         #endregion
 
         #region IAccountClosingUnVerify
         public ICommand IAccountClosingUnVerify
         {
-            get { return cccf73bb734298bc4e103356b0527964d; }
-            private set { cccf73bb734298bc4e103356b0527964d = value; }
+            get { return _command214; }
+            private set { _command214 = value; }
         }
         #endregion
 
         #region IAccountClosingApproved
         public ICommand IAccountClosingApproved
         {
-            get { return cb69a7f71a4de356514d961bcf1ea7413; }
-            private set { cb69a7f71a4de356514d961bcf1ea7413 = value; }
+            get { return _command215; }
+            private set { _command215 = value; }
         }
         #endregion
 
         #region IAccountClosingCancelled
         public ICommand IAccountClosingCancelled
         {
-            get { return c5fa2f99eda4483749bce45642288fe4b; }
-            private set { c5fa2f99eda4483749bce45642288fe4b = value; }
+            get { return _command216; }
+            private set { _command216 = value; }
         }
         #endregion
 
         #region IDocumentsReceived
         public ICommand IDocumentsReceived
         {
-            get { return c440a56fd3c8421aa4d4ec4b7b93f2c55; }
-            private set { c440a56fd3c8421aa4d4ec4b7b93f2c55 = value; }
+            get { return _command217; }
+            private set { _command217 = value; }
         }
         #endregion
 
@@ -461,24 +461,24 @@ namespace BelmeRa
         /// </summary>
         public ICommand IPOAVerify
         {
-            get { return c98304cf6eacf7d34d711376fa16fcc23; }
-            private set { c98304cf6eacf7d34d711376fa16fcc23 = value; }
+            get { return _command218; }
+            private set { _command218 = value; }
         }
         #endregion
 
         #region IPOAUnVerify
         public ICommand IPOAUnVerify
         {
-            get { return c80f691f4b4d2345b0cc77c9fc9c7eabf; }
-            private set { c80f691f4b4d2345b0cc77c9fc9c7eabf = value; }
+            get { return _command219; }
+            private set { _command219 = value; }
         }
         #endregion
 
         #region IPOAMasterSetup
         public ICommand IPOAMasterSetup
         {
-            get { return cff256f275d84bfe81f07fc1908dbfb14; }
-            private set { cff256f275d84bfe81f07fc1908dbfb14 = value; }
+            get { return _command220; }
+            private set { _command220 = value; }
         }
         #endregion
 
@@ -490,8 +490,8 @@ namespace BelmeRa
         /// </summary>
         public ICommand IFreezeAccounts
         {
-            get { return c8d653445eeb76c801214cbe30d97e52f; }
-            private set { c8d653445eeb76c801214cbe30d97e52f = value; }
+            get { return _command221; }
+            private set { _command221 = value; }
         }
         #endregion
 
@@ -502,16 +502,16 @@ namespace BelmeRa
         /// </summary>
         public ICommand IClientQuery
         {
-            get { return c3ff3d04b064be22973ca42e803f69e8a; }
-            private set { c3ff3d04b064be22973ca42e803f69e8a = value; }
+            get { return _command222; }
+            private set { _command222 = value; }
         }
         #endregion
 
         #region IUnFreezeAccounts
         public ICommand IUnFreezeAccounts
         {
-            get { return c18d3147df320b91845ae6bfa0feb347f; }
-            private set { c18d3147df320b91845ae6bfa0feb347f = value; }
+            get { return _command223; }
+            private set { _command223 = value; }
         }
         #endregion
 
@@ -523,32 +523,32 @@ namespace BelmeRa
         /// </summary>
         public ICommand IFreezeAccountVerify
         {
-            get { return cb847c435f7eb2d1418240acd33df55e5; }
-            private set { cb847c435f7eb2d1418240acd33df55e5 = value; }
+            get { return _command224; }
+            private set { _command224 = value; }
         }
         #endregion
 
         #region IFreezeAccountUnVerify
         public ICommand IFreezeAccountUnVerify
         {
-            get { return cad50d3744bdccbe6d63446673459c730; }
-            private set { cad50d3744bdccbe6d63446673459c730 = value; }
+            get { return _command225; }
+            private set { _command225 = value; }
         }
         #endregion
 
         #region IUnFreezeAccountVerify
         public ICommand IUnFreezeAccountVerify
         {
-            get { return ce6acfe6cc3f12e9ef425c9182c14984a; }
-            private set { ce6acfe6cc3f12e9ef425c9182c14984a = value; }
+            get { return _command226; }
+            private set { _command226 = value; }
         }
         #endregion
 
         #region IUnFreezeAccountUnVerify
         public ICommand IUnFreezeAccountUnVerify
         {
-            get { return ccb28dcc4d6496fe6a5542dcbe5852e5c; }
-            private set { ccb28dcc4d6496fe6a5542dcbe5852e5c = value; }
+            get { return _command227; }
+            private set { _command227 = value; }
         }
         #endregion
 
@@ -559,48 +559,48 @@ namespace BelmeRa
         /// </summary>
         public ICommand IFreezeClientISIN
         {
-            get { return c3767f1c478926c7e11f212ebab2c093b; }
-            private set { c3767f1c478926c7e11f212ebab2c093b = value; }
+            get { return _command228; }
+            private set { _command228 = value; }
         }
         #endregion
 
         #region IUnFreezeClientISIN
         public ICommand IUnFreezeClientISIN
         {
-            get { return c35a295e7e019612dd147695e6457e4e1; }
-            private set { c35a295e7e019612dd147695e6457e4e1 = value; }
+            get { return _command229; }
+            private set { _command229 = value; }
         }
         #endregion
 
         #region IFreezeClientISINVerify
         public ICommand IFreezeClientISINVerify
         {
-            get { return cea22bd61920d03bcdd35473a86ff9df8; }
-            private set { cea22bd61920d03bcdd35473a86ff9df8 = value; }
+            get { return _command230; }
+            private set { _command230 = value; }
         }
         #endregion
 
         #region IFreezeClientISINUnVerify
         public ICommand IFreezeClientISINUnVerify
         {
-            get { return c603f5c2f63ac3a9471255995655d3faa; }
-            private set { c603f5c2f63ac3a9471255995655d3faa = value; }
+            get { return _command231; }
+            private set { _command231 = value; }
         }
         #endregion
 
         #region IUnFreezeClientISINVerify
         public ICommand IUnFreezeClientISINVerify
         {
-            get { return c46467643bfab68a263fcb76559f670fe; }
-            private set { c46467643bfab68a263fcb76559f670fe = value; }
+            get { return _command232; }
+            private set { _command232 = value; }
         }
         #endregion
 
         #region IUnFreezeClientISINUnVerify
         public ICommand IUnFreezeClientISINUnVerify
         {
-            get { return c385967f263485d1262d324b936b0ea5c; }
-            private set { c385967f263485d1262d324b936b0ea5c = value; }
+            get { return _command233; }
+            private set { _command233 = value; }
         }
         #endregion
 
@@ -611,24 +611,24 @@ namespace BelmeRa
         /// </summary>
         public ICommand IBOScanMultipleSignature
         {
-            get { return c65d27ae69c154888d1d871ce73b727e8; }
-            private set { c65d27ae69c154888d1d871ce73b727e8 = value; }
+            get { return _command234; }
+            private set { _command234 = value; }
         }
         #endregion
 
         #region IScanHUFSignature
         public ICommand IScanHUFSignature
         {
-            get { return c47a420b2213ffa1268e44f29d1d9b3be; }
-            private set { c47a420b2213ffa1268e44f29d1d9b3be = value; }
+            get { return _command235; }
+            private set { _command235 = value; }
         }
         #endregion
 
         #region IScanCorporateSignature
         public ICommand IScanCorporateSignature
         {
-            get { return cf92deea8c0a05facca8429a1dba5a622; }
-            private set { cf92deea8c0a05facca8429a1dba5a622 = value; }
+            get { return _command236; }
+            private set { _command236 = value; }
         }
         #endregion
 
@@ -639,32 +639,32 @@ namespace BelmeRa
         /// </summary>
         public ICommand ICDSLChargesVariation
         {
-            get { return cb245726584432b7dd06930b323385824; }
-            private set { cb245726584432b7dd06930b323385824 = value; }
+            get { return _command237; }
+            private set { _command237 = value; }
         }
         #endregion
 
         #region IImportCDSLChargesVariation
         public ICommand IImportCDSLChargesVariation
         {
-            get { return ca714e808f83c73f49504ab1d2f2a1b5b; }
-            private set { ca714e808f83c73f49504ab1d2f2a1b5b = value; }
+            get { return _command238; }
+            private set { _command238 = value; }
         }
         #endregion
 
         #region IAmcChgsVariationUsingCSVFile
         public ICommand IAmcChgsVariationUsingCSVFile
         {
-            get { return c18370749a8d5c3d4539a3d43d8f0ba82; }
-            private set { c18370749a8d5c3d4539a3d43d8f0ba82 = value; }
+            get { return _command239; }
+            private set { _command239 = value; }
         }
         #endregion
 
         #region IQueryFinder
         public ICommand IQueryFinder
         {
-            get { return cfb3c1a05a20b3aaacf5f6fc38774985f; }
-            private set { cfb3c1a05a20b3aaacf5f6fc38774985f = value; }
+            get { return _command240; }
+            private set { _command240 = value; }
         }
         #endregion
 
@@ -675,31 +675,31 @@ namespace BelmeRa
         /// </summary>
         public ICommand IImportClientData
         {
-            get { return c07e4a5389d8de2f54e6c13494c50e0df; }
-            private set { c07e4a5389d8de2f54e6c13494c50e0df = value; }
+            get { return _command241; }
+            private set { _command241 = value; }
         }
         #endregion
 
         #region ICourierPODStatus
         public ICommand ICourierPODStatus
         {
-            get { return c3362e318ef5b7f28bf0d636e764f3266; }
-            private set { c3362e318ef5b7f28bf0d636e764f3266 = value; }
+            get { return _command242; }
+            private set { _command242 = value; }
         }
         #endregion
         #region IDocumentType
         public ICommand IDocumentType
         {
-            get { return ca9f442ebd2150622aa72c01d69493e77; }
-            private set { ca9f442ebd2150622aa72c01d69493e77 = value; }
+            get { return _command243; }
+            private set { _command243 = value; }
         }
         #endregion
         
         #region IMarketType
         public ICommand IMarketType
         {
-            get { return c4cfd178a095972f88f85f178b38deb53; }
-            private set { c4cfd178a095972f88f85f178b38deb53 = value; }
+            get { return _command244; }
+            private set { _command244 = value; }
         }
         #endregion
         #region ICMACCMASTER
@@ -708,22 +708,22 @@ namespace BelmeRa
         /// </summary>
         public ICommand ICMACCMASTER
         {
-            get { return c0f075a560cb7facf4a94567e9f72ec44; }
-            private set { c0f075a560cb7facf4a94567e9f72ec44 = value; }
+            get { return _command245; }
+            private set { _command245 = value; }
         }
         #endregion
         #region IBSDACharges
         public ICommand IBSDACharges
         {
-            get { return c3cb2fe740f44a541ae878fff43dc1e81; }
-            private set { c3cb2fe740f44a541ae878fff43dc1e81 = value; }
+            get { return _command246; }
+            private set { _command246 = value; }
         }
         #endregion
         #region IStampDutyMaster
         public ICommand IStampDutyMaster
         {
-            get { return cc14cf04709628a31fb963d9fd3d83cb4; }
-            private set { cc14cf04709628a31fb963d9fd3d83cb4 = value; }
+            get { return _command247; }
+            private set { _command247 = value; }
         }
         #endregion
 
@@ -734,32 +734,32 @@ namespace BelmeRa
         /// </summary>
         public ICommand IIssuePOADISBookVerify
         {
-            get { return c4e70d30c97c54082e0347a78f1e6710f; }
-            private set { c4e70d30c97c54082e0347a78f1e6710f = value; }
+            get { return _command248; }
+            private set { _command248 = value; }
         }
         #endregion
 
         #region IIssuePOADISBookUnverify
         public ICommand IIssuePOADISBookUnverify
         {
-            get { return c1f71abea4834ec96fd2974023ed2f7be; }
-            private set { c1f71abea4834ec96fd2974023ed2f7be = value; }
+            get { return _command249; }
+            private set { _command249 = value; }
         }
         #endregion
 
         #region IStateMaster
         public ICommand IStateMaster
         {
-            get { return ccac744322a9c2faa6a646cf83dabe0de; }
-            private set { ccac744322a9c2faa6a646cf83dabe0de = value; }
+            get { return _command250; }
+            private set { _command250 = value; }
         }
         #endregion
 
         #region IAutoDIS
         public ICommand IAutoDIS
         {
-            get { return c39f9ac6a026ebcb4fd126a16f5e23846; }
-            private set { c39f9ac6a026ebcb4fd126a16f5e23846 = value; }
+            get { return _command251; }
+            private set { _command251 = value; }
         }
         #endregion
         #region IInstaClientMaster
@@ -769,24 +769,24 @@ namespace BelmeRa
         /// </summary>
         public ICommand IInstaClientMaster
         {
-            get { return c36017c5980157a9e9a0c79733a5c4c47; }
-            private set { c36017c5980157a9e9a0c79733a5c4c47 = value; }
+            get { return _command252; }
+            private set { _command252 = value; }
         }
         #endregion
 
         #region IInstaClientVerify
         public ICommand IInstaClientVerify
         {
-            get { return c5346010e402aa0a77d63e4c58f0663bd; }
-            private set { c5346010e402aa0a77d63e4c58f0663bd = value; }
+            get { return _command253; }
+            private set { _command253 = value; }
         }
         #endregion
 
         #region IInstaClientUnVerify
         public ICommand IInstaClientUnVerify
         {
-            get { return c223bf3256a3374dd98e30d7bc02b9d0f; }
-            private set { c223bf3256a3374dd98e30d7bc02b9d0f = value; }
+            get { return _command254; }
+            private set { _command254 = value; }
         }
         #endregion
 
@@ -797,8 +797,8 @@ namespace BelmeRa
         /// </summary>
         public ICommand ICDSLMasters
         {
-            get { return c12baacc29b80303ba4fbd4b9aca71821; }
-            private set { c12baacc29b80303ba4fbd4b9aca71821 = value; }
+            get { return _command255; }
+            private set { _command255 = value; }
         }
         #endregion
     }

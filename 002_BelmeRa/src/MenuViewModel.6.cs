@@ -1,10 +1,7 @@
 using BelmeRa.Controls;
 using BelmeRa.Core;
-using BelmeRa.Model.View;
-using OperationsEngine.Model;
 using System.Windows;
 using System.Windows.Input;
-using static BelmeRa.Model.View.ReportListModel;
 
 namespace BelmeRa
 {

@@ -5,7 +5,6 @@ using System.Linq;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Media;
-using BLLBase;
 using DevExpress.Xpf.Ribbon;
 using DevExpress.Xpf.Core;
 

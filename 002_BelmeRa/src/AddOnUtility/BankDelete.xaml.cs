@@ -29,7 +29,7 @@ namespace BelmeRa.AddOnUtility
         {
             InitializeComponent();            
             
-            userControl = ServiceFactory.AddOnUtilitySrvClient();
+            userControl = ServiceFactory.GetAddOnUtilitySrvClient();
             userControl.GetCBListCompleted += new EventHandler<AddOnUtilityRef.GetCBListCompletedEventArgs>(vAddOnUtilitySrvClient_GetCBListCompleted);
             userControl.GetDataCompleted += new EventHandler<AddOnUtilityRef.GetDataCompletedEventArgs>(vAddOnUtilitySrvClient_GetDataCompleted);
             userControl.DeleteDataCompleted += new EventHandler<AddOnUtilityRef.DeleteDataCompletedEventArgs>(vAddOnUtilitySrvClient_DeleteDataCompleted);

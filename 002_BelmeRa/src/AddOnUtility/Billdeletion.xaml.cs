@@ -99,7 +99,7 @@ namespace BelmeRa.AddOnUtility
                 // new line and ".txt". For two rows that is "row1", new line, "row2", new line,
                 // ".txt". Only the non-upload path sends it to the service.
                 _BillDeletionParam.CFILENAME = FileName();
-                _BillDeletionParam.CUCACT = ClientAppInformation.Current.GeUserInfo.CUCODE;
+                _BillDeletionParam.CUCACT = User.Current.LoginName;
 
                 // For these depository participant IDs, the service is called only from
                 // UploadControl_FileUploadCompleted, after the upload finishes.
@@ -163,7 +163,7 @@ namespace BelmeRa.AddOnUtility
 
         private string BillString(BillDeletionSC _BillDeletionSC)
         {
-            return AppControls.MyMethods.GetCSV(_BillDeletionParam.NFIRMNUMBER, ClientAppInformation.Current.GeUserInfo.CUCODE, _BillDeletionSC.DBILLDATE.ToString(DateFormat.DBDateFormatString), _BillDeletionSC.DSTARTTRANSACTIONDATE.ToString(DateFormat.DBDateFormatString), _BillDeletionSC.DENDTRANSACTIONDATE.ToString(DateFormat.DBDateFormatString));
+            return AppControls.MyMethods.GetCSV(_BillDeletionParam.NFIRMNUMBER, User.Current.LoginName, _BillDeletionSC.DBILLDATE.ToString(DateFormat.DBDateFormatString), _BillDeletionSC.DSTARTTRANSACTIONDATE.ToString(DateFormat.DBDateFormatString), _BillDeletionSC.DENDTRANSACTIONDATE.ToString(DateFormat.DBDateFormatString));
         }
 
         private Boolean Refresh()
@@ -181,7 +181,7 @@ namespace BelmeRa.AddOnUtility
         private void GetBillDeleteDatecheck()
         {
             IsLoading = true;
-            _AddOnUtilitySrvClient.GetBillDeleteDatecheckAsync(_BillDeletionParam.NFIRMNUMBER,ClientAppInformation.Current.GeUserInfo.CUCODE);
+            _AddOnUtilitySrvClient.GetBillDeleteDatecheckAsync(_BillDeletionParam.NFIRMNUMBER,User.Current.LoginName);
         }
 
         private List<BillLockCheckSC> _BillLockCheckSC;
@@ -192,7 +192,7 @@ namespace BelmeRa.AddOnUtility
         {
             InitializeComponent();
 
-            _AddOnUtilitySrvClient = ServiceFactory.GetAddOnUtilityService();
+            _AddOnUtilitySrvClient = ServiceFactory.GetAddOnUtilitySrvClient();
             _AddOnUtilitySrvClient.SaveBillDeleteCompleted += _AddOnUtilitySrvClient_SaveBillDeleteCompleted;
             _AddOnUtilitySrvClient.GetBillDeleteDatecheckCompleted += _AddOnUtilitySrvClient_GetBillDeleteDatecheckCompleted;
 

@@ -39,7 +39,7 @@ namespace BelmeRa.AddOnUtility
             InitializeComponent();
 
             currWindowType = vCurrWindowType;
-            _addOnUtilitySrvClient = ServiceFactory.GetAddOnUtilityServices();
+            _addOnUtilitySrvClient = ServiceFactory.GetAddOnUtilitySrvClient();
 
             _addOnUtilitySrvClient.GetDeleteBulkImportCompleted += new EventHandler<GetDeleteBulkImportCompletedEventArgs>(_AddOnUtilitySrvClient_GetDeleteBulkImportCompleted);
             _addOnUtilitySrvClient.SaveDeleteBulkImportCompleted += new EventHandler<SaveDeleteBulkImportCompletedEventArgs>(_AddOnUtilitySrvClient_SaveDeleteBulkImportCompleted);

@@ -59,7 +59,7 @@ namespace BelmeRa.AddOnUtility
             // COPTION and CIMPORTJVTEXT into it.
             BulkJVImportData = new Model.AddOnUtility.BulkJVImportSC();
 
-            mAccountsServiceClient = ServiceFactory.SchemefileServiceClient();
+            mAccountsServiceClient = ServiceFactory.GetAddOnUtilitySrvClient();
             mAccountsServiceClient.GetJVSeriesComboCompleted += AddOnUtilitySrvClient_GetJVSeriesComboCompleted;
             mAccountsServiceClient.ImportJVFileCompleted += AddOnUtilitySrvClient_ImportJVFileCompleted;
             mAccountsServiceClient.ImportCashBankFileCompleted += AddOnUtilitySrvClient_ImportCashBankFileCompleted;

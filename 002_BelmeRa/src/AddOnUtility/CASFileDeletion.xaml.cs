@@ -43,7 +43,7 @@ namespace BelmeRa.AddOnUtility
             InitializeComponent();
             
             
-            this._AddOnUtilitySrvClient = ServiceFactory.UseAddOnUtiityServiceClient();
+            this._AddOnUtilitySrvClient = ServiceFactory.GetAddOnUtilitySrvClient();
             this._AddOnUtilitySrvClient.SaveCASFileDeleteCompleted += new EventHandler<SaveCASFileDeleteCompletedEventArgs>(_AddOnUtilitySrvClient_SaveCASFileDeleteCompleted);
             this._AddOnUtilitySrvClient.CASFileDeletionCompleted += new EventHandler<CASFileDeletionCompletedEventArgs>(_AddOnUtilitySrvClient_CASFileDeletionCompleted);
             // Assigning this sets the DataContext; NFIRMNUMBER is fixed to the firm current at

@@ -5,8 +5,6 @@ using BelmeRa.AddOnUtilityRef;
 using BelmeRa.BLL;
 using BelmeRa.Model;
 using BelmeRa.Model.AddOnUtility;
-using BelmeRa.Model.ClietBilling;
-using BelmeRa.Model.DefinitionList;
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -25,7 +23,7 @@ namespace BelmeRa.AddOnUtility
         public ChangeExecutionDate()
         {
             InitializeComponent();
-            vAddOnUtilitySrvClient = ServiceFactory.GetAddOnUtilitySrv();
+            vAddOnUtilitySrvClient = ServiceFactory.GetAddOnUtilitySrvClient();
             vAddOnUtilitySrvClient.GetChangeExeDateCompleted += new EventHandler<GetChangeExeDateCompletedEventArgs>(vAddOnUtilitySrvClient_GetChangeExeDateCompleted);
             vAddOnUtilitySrvClient.SaveChangeExeDateCompleted += new EventHandler<SaveChangeExeDateCompletedEventArgs>(vAddOnUtilitySrvClient_SaveChangeExeDateCompleted);
             LoadComboBoxData();

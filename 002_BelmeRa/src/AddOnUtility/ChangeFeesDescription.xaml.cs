@@ -33,7 +33,7 @@ namespace BelmeRa.AddOnUtility
 
             InitializeComponent();
 
-            _AddOnUtilitySrvClient = ServiceFactory.GetAddOnUtilityClient();
+            _AddOnUtilitySrvClient = ServiceFactory.GetAddOnUtilitySrvClient();
             _AddOnUtilitySrvClient.GetChangeFeesDescriptionDetailsCompleted += new EventHandler<GetChangeFeesDescriptionDetailsCompletedEventArgs>(_AddOnUtilitySrvClient_GetChangeFeesDescriptionDetailsCompleted);
             _AddOnUtilitySrvClient.SaveChangeFeesDescriptionDetailsCompleted += new EventHandler<SaveChangeFeesDescriptionDetailsCompletedEventArgs>(_AddOnUtilitySrvClient_SaveChangeFeesDescriptionDetailsCompleted);
 

@@ -96,7 +96,7 @@ namespace BelmeRa.AddOnUtility
             _CompanySC = Data.Companies.Single(c => c.NFIRMNUMBER == _ClientPasswordGenerationSC.NFIRMNUMBER);
             _ClientPasswordGenerationSC.SetCompany(_CompanySC);
             UDSControl.OnRowDelete += UDSControl_OnRowDelete;
-            _AddOnUtilitySrvClient = BelmeRa.ServiceFactory.GetAddOnUtilityService();
+            _AddOnUtilitySrvClient = BelmeRa.ServiceFactory.GetAddOnUtilitySrvClient();
             _AddOnUtilitySrvClient.GetClientListForPasswordGenerationCompleted += _AddOnUtilitySrvClient_GetClientListForPasswordGenerationCompleted;
             _AddOnUtilitySrvClient.GeneratePasswordCompleted += _AddOnUtilitySrvClient_GeneratePasswordCompleted;
 

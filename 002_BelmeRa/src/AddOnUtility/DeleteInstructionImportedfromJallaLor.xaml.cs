@@ -27,7 +27,7 @@ namespace BelmeRa.AddOnUtility
         public DeleteInstructionImportedfromJallaLor()
         {
             InitializeComponent();
-            _AddOnUtilitySrvClient = ServiceFactory.CreateAddOnUtilitySrvClient();
+            _AddOnUtilitySrvClient = ServiceFactory.GetAddOnUtilitySrvClient();
             _AddOnUtilitySrvClient.GetbatchDetailNoCompleted += _AddOnUtilitySrvClient_GetbatchDetailNoCompleted;
             _AddOnUtilitySrvClient.SaveInstructionDeleteDetailsCompleted += _AddOnUtilitySrvClient_SaveInstructionDeleteDetailsCompleted;
             // The setter stores the object as DataContext, so the editors bound on this control

@@ -12,7 +12,6 @@ using BelmeRa.AddOnUtilityRef;
 using BelmeRa.Model;
 using BelmeRa.Model.AddOnUtility;
 using BelmeRa.Model.Masters;
-using BelmeRa.Model.UserManagement;
 using AppControls;
 using BelmeRa.DataControls;
 
@@ -62,7 +61,7 @@ namespace BelmeRa.AddOnUtility
                 CSERIESTAG = Parameters.JournalDocumentSeriesTag,
                 IsIgnorGst = true,
             };
-            this._AddOnUtilitySrvClient = ServiceFactory.GetAddOnUtilityServiceInstance();
+            this._AddOnUtilitySrvClient = ServiceFactory.GetAddOnUtilitySrvClient();
             this._AddOnUtilitySrvClient.GetIntrestCalculationCompleted += new EventHandler<GetIntrestCalculationCompletedEventArgs>(_AddOnUtilitySrvClient_GetIntrestCalculationCompleted);
             this._AddOnUtilitySrvClient.GetIntrestCalculationDetailsCompleted += new EventHandler<GetIntrestCalculationDetailsCompletedEventArgs>(_AddOnUtilitySrvClient_GetIntrestCalculationDetailsCompleted);
             SearchPanel.RowSearchedClicked += new MySearchPanel.RowSearchedClickedHandler(SearchPanel_RowSearchedClicked);
@@ -128,7 +127,7 @@ namespace BelmeRa.AddOnUtility
 
         private bool IsDateValidate(DateTime duedate)
         {
-            if (cRUDControl.CurrFormState == FormStates.Add)
+            if (cRUDControl.CurrFormState == FormStates.AddingNew)
             {
                 if (!string.IsNullOrWhiteSpace(Convert.ToString(duedate)))
                 {

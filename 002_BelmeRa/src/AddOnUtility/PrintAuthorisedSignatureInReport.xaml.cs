@@ -39,7 +39,7 @@ namespace BelmeRa.AddOnUtility
             mScanAuthorisedSignatureSC = new ScanAuthorisedSignatureSC() { NFIRMNUMBER = Company.CurrentFirmNumber };
             _mobjlstServ = new List<ScanAuthorisedSignatureSC>();
 
-            _mAddOnUtilitySrvClient = ServiceFactory.CreateAddOnUtilitySrvClient();
+            _mAddOnUtilitySrvClient = ServiceFactory.GetAddOnUtilitySrvClient();
             ApplyControlEnabled(false);
 
             // Both completion handlers are attached before the first async call. Dispose detaches

@@ -31,7 +31,7 @@ namespace BelmeRa.AddOnUtility
         {
             InitializeComponent();
 
-            _AddOnUtilitySrvClient = ServiceFactory.getAddOnUtilitySrv();
+            _AddOnUtilitySrvClient = ServiceFactory.GetAddOnUtilitySrvClient();
             _AddOnUtilitySrvClient.GetResetSignatureDetailsCompleted += new EventHandler<AddOnUtilityRef.GetResetSignatureDetailsCompletedEventArgs>(_AddOnUtilitySrvClient_GetResetSignatureDetailsCompleted);
             _AddOnUtilitySrvClient.SaveResetSignatureDetailsCompleted += new EventHandler<AddOnUtilityRef.SaveResetSignatureDetailsCompletedEventArgs>(_AddOnUtilitySrvClient_SaveResetSignatureDetailsCompleted);
             _ReImportSignatureParam = new ReImportSignatureParam();

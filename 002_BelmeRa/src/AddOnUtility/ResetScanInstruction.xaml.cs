@@ -20,7 +20,7 @@ namespace BelmeRa.AddOnUtility
         public ResetScanInstruction()
         {
             InitializeComponent();
-            _AddOnUtilitySrvClient = ServiceFactory.AddOnUtilitySrv;
+            _AddOnUtilitySrvClient = ServiceFactory.GetAddOnUtilitySrvClient();
             _AddOnUtilitySrvClient.GetResetScanInstructionDetailsCompleted += new EventHandler<BelmeRa.AddOnUtilityRef.GetResetScanInstructionDetailsCompletedEventArgs>(_AddOnUtilitySrvClient_GetResetScanInstructionDetailsCompleted);
             _AddOnUtilitySrvClient.SaveResetScanInstructionCompleted += new EventHandler<BelmeRa.AddOnUtilityRef.SaveResetScanInstructionCompletedEventArgs>(_AddOnUtilitySrvClient_SaveResetScanInstructionCompleted);
             ResetScanInstructionSCP = new ResetScanInstructionSC();

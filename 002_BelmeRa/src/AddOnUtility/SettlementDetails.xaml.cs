@@ -26,7 +26,7 @@ namespace BelmeRa.AddOnUtility
         public SettlementDetails()
         {
             InitializeComponent();
-            vAddOnUtilitySrvClient = ServiceFactory.GetAddOnUtilityServicesClient();
+            vAddOnUtilitySrvClient = ServiceFactory.GetAddOnUtilitySrvClient();
             // Creating the window starts the fetch, and the window shows itself once data arrives,
             // so callers should not call Show themselves.
             LoadData();

@@ -4,7 +4,7 @@ namespace BelmeRa.AddOnUtilityRef {
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ServiceModel.ServiceContractAttribute(ConfigurationName="AddOnUtilityRef.AddOnUtilitySrv")]
-    public interface AddOnUtilitySrv {
+    public partial interface AddOnUtilitySrv {
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/AddOnUtilitySrv/GetChangeFeesDescriptionDetails", ReplyAction="http://tempuri.org/AddOnUtilitySrv/GetChangeFeesDescriptionDetailsResponse")]
         [System.ServiceModel.FaultContractAttribute(typeof(BelmeRa.Model.FaultDetail), Action="http://tempuri.org/AddOnUtilitySrv/GetChangeFeesDescriptionDetailsFaultDetailFault", Name="FaultDetail", Namespace="http://schemas.datacontract.org/2004/07/BelmeRa.Model")]

@@ -48,7 +48,7 @@ namespace BelmeRa.AddOnUtilityRef {
             // Everything, including creating the AsyncOperation, runs inside the delegate passed
             // to this member's Task method. The context captured below is therefore the one
             // current where that delegate runs, which may not be the caller's.
-            this.c1cef1906bd87539de0d4324aeca6a874.Task(delegate
+            this.backgroundWorker.Task(delegate
 {
                 // CreateOperation takes a snapshot of SynchronizationContext.Current at this
                 // point. If that is null, the default context is used, and the completion handler
@@ -98,7 +98,7 @@ namespace BelmeRa.AddOnUtilityRef {
             // This follows the same pattern as GetChangeFeesDescriptionDetailsAsync:
             // CreateOperation inside the delegate captures the context of whichever thread runs
             // it.
-            this.c1cef1906bd87539de0d4324aeca6a874.Task(delegate
+            this.backgroundWorker.Task(delegate
 {
                 System.ComponentModel.AsyncOperation asyncOperation = System.ComponentModel.AsyncOperationManager.CreateOperation(userState);
                 base.Channel.BeginSaveChangeFeesDescriptionDetails(vCFileName, vCUact, delegate (System.IAsyncResult asyncResult) {
@@ -124,7 +124,7 @@ namespace BelmeRa.AddOnUtilityRef {
         
         /// <remarks/>
         public void GetSetAndRemoveFlagDetailsAsync(int vNFIRMNUMBER, string VCSETFLAG, string vWindowType, object userState = null) {
-            this.c1cef1906bd87539de0d4324aeca6a874.Task(delegate
+            this.backgroundWorker.Task(delegate
 {
                 System.ComponentModel.AsyncOperation asyncOperation = System.ComponentModel.AsyncOperationManager.CreateOperation(userState);
                 // The arguments are read from the closure when the delegate runs, not when the
@@ -152,7 +152,7 @@ namespace BelmeRa.AddOnUtilityRef {
         
         /// <remarks/>
         public void SaveSetAndRemoveFlagDetailsAsync(BelmeRa.Model.ServiceRequest vSetAndRemoveFlagSCParam, object userState = null) {
-            this.c1cef1906bd87539de0d4324aeca6a874.Task(delegate
+            this.backgroundWorker.Task(delegate
 {
                 System.ComponentModel.AsyncOperation asyncOperation = System.ComponentModel.AsyncOperationManager.CreateOperation(userState);
                 // vSetAndRemoveFlagSCParam is captured by reference, so any change the caller
@@ -177,7 +177,7 @@ namespace BelmeRa.AddOnUtilityRef {
         
         /// <remarks/>
         public void GetbatchDetailNoAsync(BelmeRa.Model.AddOnUtility.ImportedfromJallaLorDetailSC vImportedfromJallaLorDetailSC, object userState = null) {
-            this.c1cef1906bd87539de0d4324aeca6a874.Task(delegate
+            this.backgroundWorker.Task(delegate
 {
                 System.ComponentModel.AsyncOperation asyncOperation = System.ComponentModel.AsyncOperationManager.CreateOperation(userState);
                 // vImportedfromJallaLorDetailSC is captured by reference, so changes made after
@@ -202,7 +202,7 @@ namespace BelmeRa.AddOnUtilityRef {
         
         /// <remarks/>
         public void SaveInstructionDeleteDetailsAsync(BelmeRa.Model.AddOnUtility.ImportedfromJallaLorDetailSC vImportedfromJallaLorDetailSC, string vCUact, object userState = null) {
-            this.c1cef1906bd87539de0d4324aeca6a874.Task(delegate
+            this.backgroundWorker.Task(delegate
 {
                 System.ComponentModel.AsyncOperation asyncOperation = System.ComponentModel.AsyncOperationManager.CreateOperation(userState);
                 // This call shares the vImportedfromJallaLorDetailSC type with
@@ -228,7 +228,7 @@ namespace BelmeRa.AddOnUtilityRef {
         
         /// <remarks/>
         public void GetJVSeriesComboAsync(int vFirmnumber, string vOption, string vFinYear, object userState = null) {
-            this.c1cef1906bd87539de0d4324aeca6a874.Task(delegate
+            this.backgroundWorker.Task(delegate
 {
                 System.ComponentModel.AsyncOperation asyncOperation = System.ComponentModel.AsyncOperationManager.CreateOperation(userState);
                 // vFirmnumber, vOption and vFinYear are values or immutable strings, so the
@@ -253,7 +253,7 @@ namespace BelmeRa.AddOnUtilityRef {
         
         /// <remarks/>
         public void ImportJVFileAsync(string vJVSeries, string vJVNumber, string vImportFormat, BelmeRa.Model.AddOnUtility.BulkJVImportParam vBulkJVImportParam, object userState = null) {
-            this.c1cef1906bd87539de0d4324aeca6a874.Task(delegate
+            this.backgroundWorker.Task(delegate
 {
                 System.ComponentModel.AsyncOperation asyncOperation = System.ComponentModel.AsyncOperationManager.CreateOperation(userState);
                 // vBulkJVImportParam is captured by reference and sent as it stands when this
@@ -272,7 +272,7 @@ namespace BelmeRa.AddOnUtilityRef {
                         AddOnUtilitySrvClient.AddOnUtilitySrvClient_ImportJVFile_CompletedEventArgs eStar = ((AddOnUtilitySrvClient.AddOnUtilitySrvClient_ImportJVFile_CompletedEventArgs)(e));
                         // Import failures arrive only here, through Error, on whatever thread the
                         // captured context posts to.
-                        this.ImportJVFileCompleted?.Invoke(this, new ImportJVFileCompletedEventArgs(eStar.Results, eStar.Error, eStar.Cancelled, eStar.UserState));
+                        this.c432f35ef2edc0bd580e4768acc5160e9?.Invoke(this, new ImportJVFileCompletedEventArgs(eStar.Results, eStar.Error, eStar.Cancelled, eStar.UserState));
                     }, args);
                 }, null);
             });

@@ -21,7 +21,7 @@ namespace BelmeRa.AddOnUtilityRef {
             // The delegate never lets an exception from the service call escape. The exception is
             // caught and carried in the event args instead, so a caller learns of a failure only
             // through the Completed event.
-            Extensions.Task(onOperationCompleted, () => {
+            Extensions.Task(backgroundWorker, () => {
                 // This stays null when the call throws, so handlers must check Error before
                 // reading the result.
                 BelmeRa.Model.ServiceResponse result = null;
@@ -44,14 +44,14 @@ namespace BelmeRa.AddOnUtilityRef {
                     // The subscriber list is read when the queued action runs on the UI thread,
                     // not when the call started. A handler added in between still receives this
                     // result. With no subscribers the result is dropped without notice.
-                    if (GetResetSignatureDetailsCompleted != null) {
+                    if (c71221eae80453080622e9e8008099cb2 != null) {
                         // The result travels as a one-element array, the shape these event args
                         // are built from. Cancelled is always false because nothing here cancels a
                         // call. userState comes back unchanged, so a handler can tell overlapping
                         // calls of the same operation apart, since they all raise the same event.
                         // An exception thrown by a handler surfaces on the UI thread, not in this
                         // delegate.
-                        GetResetSignatureDetailsCompleted(this, new GetResetSignatureDetailsCompletedEventArgs(new object[] { result }, error, false, userState));
+                        c71221eae80453080622e9e8008099cb2(this, new GetResetSignatureDetailsCompletedEventArgs(new object[] { result }, error, false, userState));
                     }
                 }));
             });
@@ -62,8 +62,8 @@ namespace BelmeRa.AddOnUtilityRef {
         /// neither checked nor resolved on this side.
         /// </summary>
         public void SaveResetSignatureDetailsAsync(int vFirmNumber, string vICUact, string vOption, string vSignCriteria, string vFile, string vOutputFolder, object userState = null) {
-            Extensions.Task(onOperationCompleted, () => {
-                BelmeRa.Model.ServiceResponse result = null;
+            Extensions.Task(backgroundWorker, () => {
+                string result = null;
                 System.Exception error = null;
                 try {
                     result = SaveResetSignatureDetails(vFirmNumber, vICUact, vOption, vSignCriteria, vFile, vOutputFolder);
@@ -71,15 +71,15 @@ namespace BelmeRa.AddOnUtilityRef {
                     error = e;
                 }
                 System.Windows.Application.Current.Dispatcher.BeginInvoke(new System.Action(() => {
-                    if (SaveResetSignatureDetailsCompleted != null) {
-                        SaveResetSignatureDetailsCompleted(this, new SaveResetSignatureDetailsCompletedEventArgs(new object[] { result }, error, false, userState));
+                    if (ca46f255521d5e96f165d80b35ff033c7 != null) {
+                        ca46f255521d5e96f165d80b35ff033c7(this, new SaveResetSignatureDetailsCompletedEventArgs(new object[] { result }, error, false, userState));
                     }
                 }));
             });
         }
 
         public void GetDeleteBulkImportAsync(BelmeRa.Model.AddOnUtility.BulkJVDeleteParam vBulkJVDeleteParam, object userState = null) {
-            Extensions.Task(onOperationCompleted, () => {
+            Extensions.Task(backgroundWorker, () => {
                 BelmeRa.Model.ServiceResponse result = null;
                 System.Exception error = null;
                 try {
@@ -88,16 +88,16 @@ namespace BelmeRa.AddOnUtilityRef {
                     error = e;
                 }
                 System.Windows.Application.Current.Dispatcher.BeginInvoke(new System.Action(() => {
-                    if (GetDeleteBulkImportCompleted != null) {
-                        GetDeleteBulkImportCompleted(this, new GetDeleteBulkImportCompletedEventArgs(new object[] { result }, error, false, userState));
+                    if (c37b6c57c01d2c149352245bfacac17fe != null) {
+                        c37b6c57c01d2c149352245bfacac17fe(this, new GetDeleteBulkImportCompletedEventArgs(new object[] { result }, error, false, userState));
                     }
                 }));
             });
         }
 
         public void SaveDeleteBulkImportAsync(BelmeRa.Model.AddOnUtility.BulkJVDeleteParam vBulkJVDeleteParam, string vIUACT, object userState = null) {
-            Extensions.Task(onOperationCompleted, () => {
-                BelmeRa.Model.ServiceResponse result = null;
+            Extensions.Task(backgroundWorker, () => {
+                string result = null;
                 System.Exception error = null;
                 try {
                     result = SaveDeleteBulkImport(vBulkJVDeleteParam, vIUACT);
@@ -105,8 +105,8 @@ namespace BelmeRa.AddOnUtilityRef {
                     error = e;
                 }
                 System.Windows.Application.Current.Dispatcher.BeginInvoke(new System.Action(() => {
-                    if (SaveDeleteBulkImportCompleted != null) {
-                        SaveDeleteBulkImportCompleted(this, new SaveDeleteBulkImportCompletedEventArgs(new object[] { result }, error, false, userState));
+                    if (c45f47427a4b8c4d5e520f0c0b16a3302 != null) {
+                        c45f47427a4b8c4d5e520f0c0b16a3302(this, new SaveDeleteBulkImportCompletedEventArgs(new object[] { result }, error, false, userState));
                     }
                 }));
             });
@@ -118,8 +118,8 @@ namespace BelmeRa.AddOnUtilityRef {
         /// the other's result.
         /// </summary>
         public void SaveCashBankDeleteAsync(BelmeRa.Model.AddOnUtility.BulkJVDeleteParam vBulkJVDeleteParam, string vIUACT, object userState = null) {
-            Extensions.Task(onOperationCompleted, () => {
-                BelmeRa.Model.ServiceResponse result = null;
+            Extensions.Task(backgroundWorker, () => {
+                string result = null;
                 System.Exception error = null;
                 try {
                     result = SaveCashBankDelete(vBulkJVDeleteParam, vIUACT);
@@ -127,15 +127,15 @@ namespace BelmeRa.AddOnUtilityRef {
                     error = e;
                 }
                 System.Windows.Application.Current.Dispatcher.BeginInvoke(new System.Action(() => {
-                    if (SaveCashBankDeleteCompleted != null) {
-                        SaveCashBankDeleteCompleted(this, new SaveCashBankDeleteCompletedEventArgs(new object[] { result }, error, false, userState));
+                    if (c0bfe7faf351ff614df7e63272a1c6b1d != null) {
+                        c0bfe7faf351ff614df7e63272a1c6b1d(this, new SaveCashBankDeleteCompletedEventArgs(new object[] { result }, error, false, userState));
                     }
                 }));
             });
         }
 
         public void ImportCashBankFileAsync(string vSeries, BelmeRa.Model.AddOnUtility.BulkJVImportParam vBulkJVImportParam, object userState = null) {
-            Extensions.Task(onOperationCompleted, () => {
+            Extensions.Task(backgroundWorker, () => {
                 BelmeRa.Model.ServiceResponse result = null;
                 System.Exception error = null;
                 try {
@@ -144,8 +144,8 @@ namespace BelmeRa.AddOnUtilityRef {
                     error = e;
                 }
                 System.Windows.Application.Current.Dispatcher.BeginInvoke(new System.Action(() => {
-                    if (ImportCashBankFileCompleted != null) {
-                        ImportCashBankFileCompleted(this, new ImportCashBankFileCompletedEventArgs(new object[] { result }, error, false, userState));
+                    if (c0e73613f795011d2e2ab422bb8e03d1e != null) {
+                        c0e73613f795011d2e2ab422bb8e03d1e(this, new ImportCashBankFileCompletedEventArgs(new object[] { result }, error, false, userState));
                     }
                 }));
             });
@@ -156,7 +156,7 @@ namespace BelmeRa.AddOnUtilityRef {
         /// on or before vTodate, so an inverted range reaches the service as given.
         /// </summary>
         public void GetClientListForPasswordGenerationAsync(long vFirmnumber, System.DateTime vFromdate, System.DateTime vTodate, string vIncludeinstabo, object userState = null) {
-            Extensions.Task(onOperationCompleted, () => {
+            Extensions.Task(backgroundWorker, () => {
                 BelmeRa.Model.ServiceResponse result = null;
                 System.Exception error = null;
                 try {
@@ -165,15 +165,15 @@ namespace BelmeRa.AddOnUtilityRef {
                     error = e;
                 }
                 System.Windows.Application.Current.Dispatcher.BeginInvoke(new System.Action(() => {
-                    if (GetClientListForPasswordGenerationCompleted != null) {
-                        GetClientListForPasswordGenerationCompleted(this, new GetClientListForPasswordGenerationCompletedEventArgs(new object[] { result }, error, false, userState));
+                    if (c6de8aef94c979ad49caedda7590b9592 != null) {
+                        c6de8aef94c979ad49caedda7590b9592(this, new GetClientListForPasswordGenerationCompletedEventArgs(new object[] { result }, error, false, userState));
                     }
                 }));
             });
         }
 
         public void GeneratePasswordAsync(BelmeRa.Model.AddOnUtility.ClientPasswordGenerationSC vClientPasswordGenerationSC, object userState = null) {
-            Extensions.Task(onOperationCompleted, () => {
+            Extensions.Task(backgroundWorker, () => {
                 BelmeRa.Model.ServiceResponse result = null;
                 System.Exception error = null;
                 try {
@@ -182,8 +182,8 @@ namespace BelmeRa.AddOnUtilityRef {
                     error = e;
                 }
                 System.Windows.Application.Current.Dispatcher.BeginInvoke(new System.Action(() => {
-                    if (GeneratePasswordCompleted != null) {
-                        GeneratePasswordCompleted(this, new GeneratePasswordCompletedEventArgs(new object[] { result }, error, false, userState));
+                    if (c47cfadae19bb39ee7e7fd1c1e358f752 != null) {
+                        c47cfadae19bb39ee7e7fd1c1e358f752(this, new GeneratePasswordCompletedEventArgs(new object[] { result }, error, false, userState));
                     }
                 }));
             });
@@ -195,7 +195,7 @@ namespace BelmeRa.AddOnUtilityRef {
         /// caller must supply date text in whatever form the service accepts.
         /// </summary>
         public void GetChangeExeDateAsync(int vFirmNumber, string vAllDP, string vICOption, string ICExeDate, object userState = null) {
-            Extensions.Task(onOperationCompleted, () => {
+            Extensions.Task(backgroundWorker, () => {
                 BelmeRa.Model.ServiceResponse result = null;
                 System.Exception error = null;
                 try {
@@ -204,8 +204,8 @@ namespace BelmeRa.AddOnUtilityRef {
                     error = e;
                 }
                 System.Windows.Application.Current.Dispatcher.BeginInvoke(new System.Action(() => {
-                    if (GetChangeExeDateCompleted != null) {
-                        GetChangeExeDateCompleted(this, new GetChangeExeDateCompletedEventArgs(new object[] { result }, error, false, userState));
+                    if (c8620e370f056c3a5f09d8e61cc40afb1 != null) {
+                        c8620e370f056c3a5f09d8e61cc40afb1(this, new GetChangeExeDateCompletedEventArgs(new object[] { result }, error, false, userState));
                     }
                 }));
             });
@@ -217,8 +217,8 @@ namespace BelmeRa.AddOnUtilityRef {
         /// still compiles.
         /// </summary>
         public void SaveChangeExeDateAsync(int vFirmNumber, string vICUAct, string ICOption, string IDDateOfIssue, string IDExeDate, string IMultiDP, object userState = null) {
-            Extensions.Task(onOperationCompleted, () => {
-                BelmeRa.Model.ServiceResponse result = null;
+            Extensions.Task(backgroundWorker, () => {
+                string result = null;
                 System.Exception error = null;
                 try {
                     result = SaveChangeExeDate(vFirmNumber, vICUAct, ICOption, IDDateOfIssue, IDExeDate, IMultiDP);
@@ -226,15 +226,15 @@ namespace BelmeRa.AddOnUtilityRef {
                     error = e;
                 }
                 System.Windows.Application.Current.Dispatcher.BeginInvoke(new System.Action(() => {
-                    if (SaveChangeExeDateCompleted != null) {
-                        SaveChangeExeDateCompleted(this, new SaveChangeExeDateCompletedEventArgs(new object[] { result }, error, false, userState));
+                    if (c91442f7311d575572bf5cac305b18d18 != null) {
+                        c91442f7311d575572bf5cac305b18d18(this, new SaveChangeExeDateCompletedEventArgs(new object[] { result }, error, false, userState));
                     }
                 }));
             });
         }
 
         public void GetCBListAsync(long vFirmnumber, object userState = null) {
-            Extensions.Task(onOperationCompleted, () => {
+            Extensions.Task(backgroundWorker, () => {
                 BelmeRa.Model.ServiceResponse result = null;
                 System.Exception error = null;
                 try {
@@ -243,8 +243,8 @@ namespace BelmeRa.AddOnUtilityRef {
                     error = e;
                 }
                 System.Windows.Application.Current.Dispatcher.BeginInvoke(new System.Action(() => {
-                    if (GetCBListCompleted != null) {
-                        GetCBListCompleted(this, new GetCBListCompletedEventArgs(new object[] { result }, error, false, userState));
+                    if (c9d80d6406c0838c58625142bdc515925 != null) {
+                        c9d80d6406c0838c58625142bdc515925(this, new GetCBListCompletedEventArgs(new object[] { result }, error, false, userState));
                     }
                 }));
             });
@@ -255,7 +255,7 @@ namespace BelmeRa.AddOnUtilityRef {
         /// vIDStartDate and vIDEndDate. Nothing in this class converts one form into the other.
         /// </summary>
         public void GetDataAsync(long vFirmnumber, System.DateTime vFromdate, System.DateTime vTodate, string vBankCode, bool IsUnRecpOnly, object userState = null) {
-            Extensions.Task(onOperationCompleted, () => {
+            Extensions.Task(backgroundWorker, () => {
                 BelmeRa.Model.ServiceResponse result = null;
                 System.Exception error = null;
                 try {
@@ -264,8 +264,8 @@ namespace BelmeRa.AddOnUtilityRef {
                     error = e;
                 }
                 System.Windows.Application.Current.Dispatcher.BeginInvoke(new System.Action(() => {
-                    if (GetDataCompleted != null) {
-                        GetDataCompleted(this, new GetDataCompletedEventArgs(new object[] { result }, error, false, userState));
+                    if (c2ac9965f66adf9acabc23abc4f84d0e1 != null) {
+                        c2ac9965f66adf9acabc23abc4f84d0e1(this, new GetDataCompletedEventArgs(new object[] { result }, error, false, userState));
                     }
                 }));
             });
@@ -276,8 +276,8 @@ namespace BelmeRa.AddOnUtilityRef {
         /// a swapped pair still compiles and is sent as given.
         /// </summary>
         public void DeleteDataAsync(long vFirmNumber, string vIUCAct, string vICBankCode, string vIBUNRECOONLY, string vIDStartDate, string vIDEndDate, object userState = null) {
-            Extensions.Task(onOperationCompleted, () => {
-                BelmeRa.Model.ServiceResponse result = null;
+            Extensions.Task(backgroundWorker, () => {
+                string result = null;
                 System.Exception error = null;
                 try {
                     result = DeleteData(vFirmNumber, vIUCAct, vICBankCode, vIBUNRECOONLY, vIDStartDate, vIDEndDate);
@@ -285,15 +285,15 @@ namespace BelmeRa.AddOnUtilityRef {
                     error = e;
                 }
                 System.Windows.Application.Current.Dispatcher.BeginInvoke(new System.Action(() => {
-                    if (DeleteDataCompleted != null) {
-                        DeleteDataCompleted(this, new DeleteDataCompletedEventArgs(new object[] { result }, error, false, userState));
+                    if (cd2a6f3bbb7e9b7871cd9a5d3cfa60bad != null) {
+                        cd2a6f3bbb7e9b7871cd9a5d3cfa60bad(this, new DeleteDataCompletedEventArgs(new object[] { result }, error, false, userState));
                     }
                 }));
             });
         }
 
         public void GetBillDeleteDatecheckAsync(int vInFirmNumber, string vBsda, object userState = null) {
-            Extensions.Task(onOperationCompleted, () => {
+            Extensions.Task(backgroundWorker, () => {
                 BelmeRa.Model.ServiceResponse result = null;
                 System.Exception error = null;
                 try {
@@ -302,16 +302,16 @@ namespace BelmeRa.AddOnUtilityRef {
                     error = e;
                 }
                 System.Windows.Application.Current.Dispatcher.BeginInvoke(new System.Action(() => {
-                    if (GetBillDeleteDatecheckCompleted != null) {
-                        GetBillDeleteDatecheckCompleted(this, new GetBillDeleteDatecheckCompletedEventArgs(new object[] { result }, error, false, userState));
+                    if (c9d198b7dbd358a2decf876cd2a0105ed != null) {
+                        c9d198b7dbd358a2decf876cd2a0105ed(this, new GetBillDeleteDatecheckCompletedEventArgs(new object[] { result }, error, false, userState));
                     }
                 }));
             });
         }
 
         public void SaveBillDeleteAsync(BelmeRa.Model.AddOnUtility.BillDeletionParamSC vBillDeletionParamSC, object userState = null) {
-            Extensions.Task(onOperationCompleted, () => {
-                BelmeRa.Model.ServiceResponse result = null;
+            Extensions.Task(backgroundWorker, () => {
+                string result = null;
                 System.Exception error = null;
                 try {
                     result = SaveBillDelete(vBillDeletionParamSC);
@@ -319,8 +319,8 @@ namespace BelmeRa.AddOnUtilityRef {
                     error = e;
                 }
                 System.Windows.Application.Current.Dispatcher.BeginInvoke(new System.Action(() => {
-                    if (SaveBillDeleteCompleted != null) {
-                        SaveBillDeleteCompleted(this, new SaveBillDeleteCompletedEventArgs(new object[] { result }, error, false, userState));
+                    if (c8eba742a6e3565e5c24e79b38124857f != null) {
+                        c8eba742a6e3565e5c24e79b38124857f(this, new SaveBillDeleteCompletedEventArgs(new object[] { result }, error, false, userState));
                     }
                 }));
             });
@@ -331,7 +331,7 @@ namespace BelmeRa.AddOnUtilityRef {
         /// relate the event to this call.
         /// </summary>
         public void GetSettlementDetailsAsync(object userState = null) {
-            Extensions.Task(onOperationCompleted, () => {
+            Extensions.Task(backgroundWorker, () => {
                 BelmeRa.Model.ServiceResponse result = null;
                 System.Exception error = null;
                 try {
@@ -348,7 +348,7 @@ namespace BelmeRa.AddOnUtilityRef {
         }
 
         public void GetAMCDetailsAsync(object userState = null) {
-            Extensions.Task(onOperationCompleted, () => {
+            Extensions.Task(backgroundWorker, () => {
                 BelmeRa.Model.ServiceResponse result = null;
                 System.Exception error = null;
                 try {
@@ -365,7 +365,7 @@ namespace BelmeRa.AddOnUtilityRef {
         }
 
         public void GetReportInfoForAuthorisedSignAsync(int vFirmNumber, object userState = null) {
-            Extensions.Task(onOperationCompleted, () => {
+            Extensions.Task(backgroundWorker, () => {
                 BelmeRa.Model.ServiceResponse result = null;
                 System.Exception error = null;
                 try {
@@ -388,8 +388,8 @@ namespace BelmeRa.AddOnUtilityRef {
         /// a write on one thread alongside a read on another.
         /// </summary>
         public void SaveAuthorisedSignatureAsync(int vFirmNumber, string vUact, string vAuthorisedSignatory, string vFileName, System.Collections.Generic.Dictionary<string, byte[]> vScanImage, object userState = null) {
-            Extensions.Task(onOperationCompleted, () => {
-                BelmeRa.Model.ServiceResponse result = null;
+            Extensions.Task(backgroundWorker, () => {
+                string result = null;
                 System.Exception error = null;
                 try {
                     result = SaveAuthorisedSignature(vFirmNumber, vUact, vAuthorisedSignatory, vFileName, vScanImage);
@@ -405,7 +405,7 @@ namespace BelmeRa.AddOnUtilityRef {
         }
 
         public void GetIntrestCalculationAsync(BelmeRa.Model.AddOnUtility.IntrestParamSC vIntrestParamSC, object userState = null) {
-            Extensions.Task(onOperationCompleted, () => {
+            Extensions.Task(backgroundWorker, () => {
                 BelmeRa.Model.ServiceResponse result = null;
                 System.Exception error = null;
                 try {
@@ -422,7 +422,7 @@ namespace BelmeRa.AddOnUtilityRef {
         }
 
         public void GetIntrestCalculationDetailsAsync(BelmeRa.Model.AddOnUtility.IntrestParamSC vIntrestParamSC, object userState = null) {
-            Extensions.Task(onOperationCompleted, () => {
+            Extensions.Task(backgroundWorker, () => {
                 BelmeRa.Model.ServiceResponse result = null;
                 System.Exception error = null;
                 try {
@@ -439,7 +439,7 @@ namespace BelmeRa.AddOnUtilityRef {
         }
 
         public void GetDataForRemoveInactiveClientAsync(int vFirmNumber, string vICFileName, object userState = null) {
-            Extensions.Task(onOperationCompleted, () => {
+            Extensions.Task(backgroundWorker, () => {
                 BelmeRa.Model.ServiceResponse result = null;
                 System.Exception error = null;
                 try {
@@ -461,8 +461,8 @@ namespace BelmeRa.AddOnUtilityRef {
         /// raised.
         /// </summary>
         public void SaveRemoveInactiveClientAsync(byte[] lcFileContent, string FileName, BelmeRa.Model.RemoveInactiveClientSC mRemoveInactiveClientSC, object userState = null) {
-            Extensions.Task(onOperationCompleted, () => {
-                BelmeRa.Model.ServiceResponse result = null;
+            Extensions.Task(backgroundWorker, () => {
+                string result = null;
                 System.Exception error = null;
                 try {
                     result = SaveRemoveInactiveClient(lcFileContent, FileName, mRemoveInactiveClientSC);
@@ -478,7 +478,7 @@ namespace BelmeRa.AddOnUtilityRef {
         }
 
         public void GetMarginBatchDetailNoAsync(BelmeRa.Model.AddOnUtility.MarginImportedfromJallaLorDetailSC vImportedfromJallaLorDetailSC, object userState = null) {
-            Extensions.Task(onOperationCompleted, () => {
+            Extensions.Task(backgroundWorker, () => {
                 BelmeRa.Model.ServiceResponse result = null;
                 System.Exception error = null;
                 try {
@@ -499,8 +499,8 @@ namespace BelmeRa.AddOnUtilityRef {
         /// take the same criteria type, and the Save call adds vCUact.
         /// </summary>
         public void SaveMarginInstructionDeleteDetailsAsync(BelmeRa.Model.AddOnUtility.MarginImportedfromJallaLorDetailSC vImportedfromJallaLorDetailSC, string vCUact, object userState = null) {
-            Extensions.Task(onOperationCompleted, () => {
-                BelmeRa.Model.ServiceResponse result = null;
+            Extensions.Task(backgroundWorker, () => {
+                string result = null;
                 System.Exception error = null;
                 try {
                     result = SaveMarginInstructionDeleteDetails(vImportedfromJallaLorDetailSC, vCUact);
@@ -516,7 +516,7 @@ namespace BelmeRa.AddOnUtilityRef {
         }
 
         public void GetMTFBatchDetailNoAsync(BelmeRa.Model.AddOnUtility.MTFImportedfromJallaLorDetailSC vImportedfromJallaLorDetailSC, object userState = null) {
-            Extensions.Task(onOperationCompleted, () => {
+            Extensions.Task(backgroundWorker, () => {
                 BelmeRa.Model.ServiceResponse result = null;
                 System.Exception error = null;
                 try {
@@ -537,8 +537,8 @@ namespace BelmeRa.AddOnUtilityRef {
         /// The two raise different events, so each needs its own subscription.
         /// </summary>
         public void SaveMTFInstructionDeleteDetailsAsync(BelmeRa.Model.AddOnUtility.MTFImportedfromJallaLorDetailSC vImportedfromJallaLorDetailSC, string vCUact, object userState = null) {
-            Extensions.Task(onOperationCompleted, () => {
-                BelmeRa.Model.ServiceResponse result = null;
+            Extensions.Task(backgroundWorker, () => {
+                string result = null;
                 System.Exception error = null;
                 try {
                     result = SaveMTFInstructionDeleteDetails(vImportedfromJallaLorDetailSC, vCUact);
@@ -554,25 +554,25 @@ namespace BelmeRa.AddOnUtilityRef {
         }
 
         public void CASFileDeletionAsync(int vInFirmNumber, string vOption, object userState = null) {
-            Extensions.Task(onOperationCompleted, () => {
+            Extensions.Task(backgroundWorker, () => {
                 BelmeRa.Model.ServiceResponse result = null;
                 System.Exception error = null;
                 try {
-                    result = CASFileDeletion(vInFirmNumber, vOption);
+                    result = GetCASFileDelete(vInFirmNumber, vOption);
                 } catch (System.Exception e) {
                     error = e;
                 }
                 System.Windows.Application.Current.Dispatcher.BeginInvoke(new System.Action(() => {
-                    if (CASFileDeletionCompleted != null) {
-                        CASFileDeletionCompleted(this, new CASFileDeletionCompletedEventArgs(new object[] { result }, error, false, userState));
+                    if (c0a59ebedcc5be4c1253ca46a7ca6bd43 != null) {
+                        c0a59ebedcc5be4c1253ca46a7ca6bd43(this, new CASFileDeletionCompletedEventArgs(new object[] { result }, error, false, userState));
                     }
                 }));
             });
         }
 
         public void SaveCASFileDeleteAsync(BelmeRa.Model.AddOnUtility.CASFileDeletionParamSC vCASFileDeletionParamSCSC, object userState = null) {
-            Extensions.Task(onOperationCompleted, () => {
-                BelmeRa.Model.ServiceResponse result = null;
+            Extensions.Task(backgroundWorker, () => {
+                string result = null;
                 System.Exception error = null;
                 try {
                     result = SaveCASFileDelete(vCASFileDeletionParamSCSC);
@@ -580,15 +580,15 @@ namespace BelmeRa.AddOnUtilityRef {
                     error = e;
                 }
                 System.Windows.Application.Current.Dispatcher.BeginInvoke(new System.Action(() => {
-                    if (SaveCASFileDeleteCompleted != null) {
-                        SaveCASFileDeleteCompleted(this, new SaveCASFileDeleteCompletedEventArgs(new object[] { result }, error, false, userState));
+                    if (ce79cefe4ecfd8106a4d66737c34c018c != null) {
+                        ce79cefe4ecfd8106a4d66737c34c018c(this, new SaveCASFileDeleteCompletedEventArgs(new object[] { result }, error, false, userState));
                     }
                 }));
             });
         }
 
         public void GetResetScanInstructionDetailsAsync(BelmeRa.Model.AddOnUtility.ResetScanInstructionSC vResetScanInstructionSC, object userState = null) {
-            Extensions.Task(onOperationCompleted, () => {
+            Extensions.Task(backgroundWorker, () => {
                 BelmeRa.Model.ServiceResponse result = null;
                 System.Exception error = null;
                 try {
@@ -609,8 +609,8 @@ namespace BelmeRa.AddOnUtilityRef {
         /// without the option and criteria strings.
         /// </summary>
         public void SaveResetScanInstructionAsync(int vFirmNumber, string vFile, string vOutputFolder, object userState = null) {
-            Extensions.Task(onOperationCompleted, () => {
-                BelmeRa.Model.ServiceResponse result = null;
+            Extensions.Task(backgroundWorker, () => {
+                string result = null;
                 System.Exception error = null;
                 try {
                     result = SaveResetScanInstruction(vFirmNumber, vFile, vOutputFolder);

@@ -24,7 +24,7 @@ namespace BelmeRa.AddOnUtilityRef {
                 if (ModuleHelper.IsBranchLogin || ModuleHelper.IsCloudDatabase)
                     result = SaveChangeFeesDescriptionDetails(AddOnFilesXml, UserName);
                 else
-                    result = new BLL.AddOnUtility.ChangeFeesDescriptionBLL(DbConnectionInfo).SaveChangeFeesDescriptionDetails(AddOnFilesXml, UserName);
+                    result = new BLL.AddOnUtility.ChangeFeesDescriptionBLL(CurrentUser).SaveChangeFeesDescriptionDetails(AddOnFilesXml, UserName);
             }
             catch (Exception ex)
             {
@@ -57,7 +57,7 @@ namespace BelmeRa.AddOnUtilityRef {
                 if (ModuleHelper.IsBranchLogin || ModuleHelper.IsCloudDatabase)
                     result = GetSetAndRemoveFlagDetails(Mode, Vouchers, Remarks);
                 else
-                    result = new BLL.AddOnUtility.SetAndRemoveFlagBLL(DbConnectionInfo).GetSetAndRemoveFlagDetails(Mode, Vouchers, Remarks);
+                    result = new BLL.AddOnUtility.SetAndRemoveFlagBLL(CurrentUser).GetSetAndRemoveFlagDetails(Mode, Vouchers, Remarks);
             }
             catch (Exception ex)
             {
@@ -92,7 +92,7 @@ namespace BelmeRa.AddOnUtilityRef {
                     // cannot deserialize therefore fails only here, and that failure reaches the
                     // handler as the event's error.
                     var Detail = BLL.BLLCompressor.DeSerialize<BelmeRa.Model.AddOnUtility.SetAndRemoveFlagSCParam>(SCDBMessage);
-                    result = new BLL.AddOnUtility.SetAndRemoveFlagBLL(DbConnectionInfo).SaveSetAndRemoveFlagDetails(Detail);
+                    result = new BLL.AddOnUtility.SetAndRemoveFlagBLL(CurrentUser).SaveSetAndRemoveFlagDetails(Detail);
                 }
             }
             catch (Exception ex)
@@ -118,7 +118,7 @@ namespace BelmeRa.AddOnUtilityRef {
                 if (ModuleHelper.IsBranchLogin || ModuleHelper.IsCloudDatabase)
                     result = GetbatchDetailNo(ReferencVoucheNo);
                 else
-                    result = new BLL.AddOnUtility.DeleteInstructionImportedfromJallaLorBLL(DbConnectionInfo).GetBatchDetailNo(ReferencVoucheNo);
+                    result = new BLL.AddOnUtility.DeleteInstructionImportedfromJallaLorBLL(CurrentUser).GetBatchDetailNo(ReferencVoucheNo);
             }
             catch (Exception ex)
             {
@@ -147,7 +147,7 @@ namespace BelmeRa.AddOnUtilityRef {
                 if (ModuleHelper.IsBranchLogin || ModuleHelper.IsCloudDatabase)
                     result = SaveInstructionDeleteDetails(ReferencVoucheNo, DeleteRemarks);
                 else
-                    result = new BLL.AddOnUtility.DeleteInstructionImportedfromJallaLorBLL(DbConnectionInfo).SaveInstructionDeleteDetails(ReferencVoucheNo, DeleteRemarks);
+                    result = new BLL.AddOnUtility.DeleteInstructionImportedfromJallaLorBLL(CurrentUser).SaveInstructionDeleteDetails(ReferencVoucheNo, DeleteRemarks);
             }
             catch (Exception ex)
             {
@@ -172,7 +172,7 @@ namespace BelmeRa.AddOnUtilityRef {
                 if (ModuleHelper.IsBranchLogin || ModuleHelper.IsCloudDatabase)
                     result = GetJVSeriesCombo(Mode, Branches, BData);
                 else
-                    result = new BLL.AddOnUtility.BulkJVImportBLL(DbConnectionInfo).GetJVSeriesCombo(Mode, Branches, BData);
+                    result = new BLL.AddOnUtility.BulkJVImportBLL(CurrentUser).GetJVSeriesCombo(Mode, Branches, BData);
             }
             catch (Exception ex)
             {
@@ -201,7 +201,7 @@ namespace BelmeRa.AddOnUtilityRef {
                 if (ModuleHelper.IsBranchLogin || ModuleHelper.IsCloudDatabase)
                     result = ImportJVFile(BranchData, UserID, FileName, ImportJVParam);
                 else
-                    result = new BLL.AddOnUtility.BulkJVImportBLL(DbConnectionInfo).ImportJVFile(BranchData, UserID, FileName, ImportJVParam);
+                    result = new BLL.AddOnUtility.BulkJVImportBLL(CurrentUser).ImportJVFile(BranchData, UserID, FileName, ImportJVParam);
             }
             catch (Exception ex)
             {
@@ -210,8 +210,8 @@ namespace BelmeRa.AddOnUtilityRef {
 
             System.Windows.Application.Current.Dispatcher.BeginInvoke(new Action(() =>
             {
-                if (ImportJVFileCompleted != null)
-                    ImportJVFileCompleted(this, new ImportJVFileCompletedEventArgs(new object[] { result }, error, false, userState));
+                if (c432f35ef2edc0bd580e4768acc5160e9 != null)
+                    c432f35ef2edc0bd580e4768acc5160e9(this, new ImportJVFileCompletedEventArgs(new object[] { result }, error, false, userState));
                 error = null;
             }));
         }
@@ -226,7 +226,7 @@ namespace BelmeRa.AddOnUtilityRef {
                 if (ModuleHelper.IsBranchLogin || ModuleHelper.IsCloudDatabase)
                     result = GetResetSignatureDetails(Param);
                 else
-                    result = new BLL.AddOnUtility.ReImportSignatureBLL(DbConnectionInfo).GetResetSignatureDetails(Param);
+                    result = new BLL.AddOnUtility.ReImportSignatureBLL(CurrentUser).GetResetSignatureDetails(Param);
             }
             catch (Exception ex)
             {
@@ -235,8 +235,8 @@ namespace BelmeRa.AddOnUtilityRef {
 
             System.Windows.Application.Current.Dispatcher.BeginInvoke(new Action(() =>
             {
-                if (GetResetSignatureDetailsCompleted != null)
-                    GetResetSignatureDetailsCompleted(this, new GetResetSignatureDetailsCompletedEventArgs(new object[] { result }, error, false, userState));
+                if (c71221eae80453080622e9e8008099cb2 != null)
+                    c71221eae80453080622e9e8008099cb2(this, new GetResetSignatureDetailsCompletedEventArgs(new object[] { result }, error, false, userState));
                 error = null;
             }));
         }

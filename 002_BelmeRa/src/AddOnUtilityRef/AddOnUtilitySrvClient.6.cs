@@ -4,6 +4,15 @@ namespace BelmeRa.AddOnUtilityRef {
     public partial class AddOnUtilitySrvClient : System.ServiceModel.ClientBase<AddOnUtilitySrv>, AddOnUtilitySrv {
         
         private sealed partial class cde826e643fa8e4f56996ce3bbebbebba {
+            public string c03ac592042f190b36fafae5e08e57c3e;
+            public int c0644522edede8559891175b2eb37d0b0;
+            public string c0a8a48cde1a9062d63b77551156b1cf5;
+            public string c1e6e4ab90c58e6d649cb5fde4388ed14;
+            public string c3733f3626f513e6a3c31576d65a19851;
+            public AddOnUtilitySrvClient c4dd10d732a11c82fb9c8c3d13f0a358a;
+            public object c6e1094addce3a73eb8fc9bb0220ae5c9;
+            public string ce7f5a3ce53f7cd5e19f58d0ef7c6086c;
+
             
             /// <summary>
             /// Runs one change-execution-date request and hands the outcome to the UI thread. It
@@ -24,9 +33,9 @@ namespace BelmeRa.AddOnUtilityRef {
                     // so the outcome is the same either way.
                     if (!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase) {
                         // A new business-layer object is built for each request from the client's
-                        // c9fcb180bdef4e7cb9e4ad2d429d5179d value, so no state carries over
+                        // CurrentUser value, so no state carries over
                         // between requests.
-                        completion.Result = new BLL.AddOnUtility.ChangeExecutionDateBLL(this.c4dd10d732a11c82fb9c8c3d13f0a358a.c9fcb180bdef4e7cb9e4ad2d429d5179d).SaveChangeExeDate(this.c0644522edede8559891175b2eb37d0b0, this.c1e6e4ab90c58e6d649cb5fde4388ed14, this.c3733f3626f513e6a3c31576d65a19851, this.ce7f5a3ce53f7cd5e19f58d0ef7c6086c, this.c0a8a48cde1a9062d63b77551156b1cf5, this.c03ac592042f190b36fafae5e08e57c3e);
+                        completion.Result = new BLL.AddOnUtility.ChangeExecutionDateBLL(this.c4dd10d732a11c82fb9c8c3d13f0a358a.CurrentUser).SaveChangeExeDate(this.c0644522edede8559891175b2eb37d0b0, this.c1e6e4ab90c58e6d649cb5fde4388ed14, this.c3733f3626f513e6a3c31576d65a19851, this.ce7f5a3ce53f7cd5e19f58d0ef7c6086c, this.c0a8a48cde1a9062d63b77551156b1cf5, this.c03ac592042f190b36fafae5e08e57c3e);
                     }
                     else {
                         // This is the synchronous service operation on the same client. Its string
@@ -102,7 +111,7 @@ namespace BelmeRa.AddOnUtilityRef {
                 completion.Result = null;
                 try {
                     if (!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase) {
-                        completion.Result = new BLL.AddOnUtility.BankDeleteBLL(this.Client.c9fcb180bdef4e7cb9e4ad2d429d5179d).GetCBList(this.MasterCode);
+                        completion.Result = new BLL.AddOnUtility.BankDeleteBLL(this.Client.CurrentUser).GetCBList(this.MasterCode);
                     }
                     else {
                         completion.Result = this.Client.GetCBList(this.MasterCode);
@@ -167,7 +176,7 @@ namespace BelmeRa.AddOnUtilityRef {
                 completion.Result = null;
                 try {
                     if (!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase) {
-                        completion.Result = new BLL.AddOnUtility.BankDeleteBLL(this.Client.c9fcb180bdef4e7cb9e4ad2d429d5179d).GetData(this.MasterCode, this.FromDate, this.ToDate, this.Filter, this.Option);
+                        completion.Result = new BLL.AddOnUtility.BankDeleteBLL(this.Client.CurrentUser).GetData(this.MasterCode, this.FromDate, this.ToDate, this.Filter, this.Option);
                     }
                     else {
                         completion.Result = this.Client.GetData(this.MasterCode, this.FromDate, this.ToDate, this.Filter, this.Option);
@@ -230,7 +239,7 @@ namespace BelmeRa.AddOnUtilityRef {
                 completion.Result = null;
                 try {
                     if (!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase) {
-                        completion.Result = new BLL.AddOnUtility.BankDeleteBLL(this.Client.c9fcb180bdef4e7cb9e4ad2d429d5179d).DeleteData(this.Code, this.Argument1, this.Argument2, this.Argument3, this.Argument4, this.Argument5);
+                        completion.Result = new BLL.AddOnUtility.BankDeleteBLL(this.Client.CurrentUser).DeleteData(this.Code, this.Argument1, this.Argument2, this.Argument3, this.Argument4, this.Argument5);
                     }
                     else {
                         completion.Result = this.Client.DeleteData(this.Code, this.Argument1, this.Argument2, this.Argument3, this.Argument4, this.Argument5);
@@ -281,7 +290,7 @@ namespace BelmeRa.AddOnUtilityRef {
                 completion.Result = null;
                 try {
                     if (!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase) {
-                        completion.Result = new BLL.AddOnUtility.BillDeletionBLL(this.Client.c9fcb180bdef4e7cb9e4ad2d429d5179d).GetBillDeleteDatecheck(this.TypeId, this.DateText);
+                        completion.Result = new BLL.AddOnUtility.BillDeletionBLL(this.Client.CurrentUser).GetBillDeleteDatecheck(this.TypeId, this.DateText);
                     }
                     else {
                         completion.Result = this.Client.GetBillDeleteDatecheck(this.TypeId, this.DateText);
@@ -330,7 +339,7 @@ namespace BelmeRa.AddOnUtilityRef {
                 completion.Result = null;
                 try {
                     if (!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase) {
-                        completion.Result = new BLL.AddOnUtility.BillDeletionBLL(this.Client.c9fcb180bdef4e7cb9e4ad2d429d5179d).SaveBillDelete(this.Parameters);
+                        completion.Result = new BLL.AddOnUtility.BillDeletionBLL(this.Client.CurrentUser).SaveBillDelete(this.Parameters);
                     }
                     else {
                         completion.Result = this.Client.SaveBillDelete(this.Parameters);
@@ -377,7 +386,7 @@ namespace BelmeRa.AddOnUtilityRef {
                 completion.Result = null;
                 try {
                     if (!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase) {
-                        completion.Result = new BLL.AddOnUtility.SettlementDetailsBLL(this.Client.c9fcb180bdef4e7cb9e4ad2d429d5179d).GetSettlementDetails();
+                        completion.Result = new BLL.AddOnUtility.SettlementDetailsBLL(this.Client.CurrentUser).GetSettlementDetails();
                     }
                     else {
                         completion.Result = this.Client.GetSettlementDetails();
@@ -400,8 +409,8 @@ namespace BelmeRa.AddOnUtilityRef {
             
             internal void RaiseCompleted() {
                 AddOnUtilitySrvClient client = this.Request.Client;
-                if (client.cae1a483b5d2f958f49b2539885b651c0 != null) {
-                    client.cae1a483b5d2f958f49b2539885b651c0(client, new GetSettlementDetailsCompletedEventArgs(new object[] { this.Result }, this.Error, false, this.Request.UserState));
+                if (client.GetSettlementDetailsCompleted != null) {
+                    client.GetSettlementDetailsCompleted(client, new GetSettlementDetailsCompletedEventArgs(new object[] { this.Result }, this.Error, false, this.Request.UserState));
                 }
                 this.Error = null;
             }
@@ -424,7 +433,7 @@ namespace BelmeRa.AddOnUtilityRef {
                 completion.Result = null;
                 try {
                     if (!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase) {
-                        completion.Result = new BLL.AddOnUtility.AddOnOptions.AMCDetailsBLL(this.Client.c9fcb180bdef4e7cb9e4ad2d429d5179d).GetAMCDetails();
+                        completion.Result = new BLL.AddOnUtility.AddOnOptions.AMCDetailsBLL(this.Client.CurrentUser).GetAMCDetails();
                     }
                     else {
                         completion.Result = this.Client.GetAMCDetails();
@@ -447,8 +456,8 @@ namespace BelmeRa.AddOnUtilityRef {
             
             internal void RaiseCompleted() {
                 AddOnUtilitySrvClient client = this.Request.Client;
-                if (client.c174a19f1248d2909f7112d497e079fae != null) {
-                    client.c174a19f1248d2909f7112d497e079fae(client, new GetAMCDetailsCompletedEventArgs(new object[] { this.Result }, this.Error, false, this.Request.UserState));
+                if (client.GetAMCDetailsCompleted != null) {
+                    client.GetAMCDetailsCompleted(client, new GetAMCDetailsCompletedEventArgs(new object[] { this.Result }, this.Error, false, this.Request.UserState));
                 }
                 this.Error = null;
             }
@@ -468,13 +477,13 @@ namespace BelmeRa.AddOnUtilityRef {
             internal void Execute() {
                 // This completion is set up the same way as the others: Result and Error both
                 // start as null before the call.
-                cf189a2467bff10f987ed6c0fde34dba1 completion = new cf189a2467bff10f987ed6c0fde34dba1();
+                GetReportInfoForAuthorisedSignResultState completion = new GetReportInfoForAuthorisedSignResultState();
                 completion.Request = this;
                 completion.Result = null;
                 completion.Error = null;
                 try {
                     if (!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase) {
-                        completion.Result = new BLL.AddOnUtility.PrintAuthorisedSignatureInReportBLL(this.Client.c9fcb180bdef4e7cb9e4ad2d429d5179d).GetReportInfoForAuthorisedSign(this.Code);
+                        completion.Result = new BLL.AddOnUtility.PrintAuthorisedSignatureInReportBLL(this.Client.CurrentUser).GetReportInfoForAuthorisedSign(this.Code);
                     }
                     else {
                         completion.Result = this.Client.GetReportInfoForAuthorisedSign(this.Code);
@@ -485,11 +494,11 @@ namespace BelmeRa.AddOnUtilityRef {
                 }
                 // Like the other requests, the outcome is reported only by a method queued on the
                 // dispatcher, not returned from Execute.
-                System.Windows.Application.Current.Dispatcher.BeginInvoke(new System.Action(completion.c6a5f6d4497475da6c56f1aaba5438170));
+                System.Windows.Application.Current.Dispatcher.BeginInvoke(new System.Action(completion.RaiseCompleted));
             }
         }
         
-        private sealed partial class cf189a2467bff10f987ed6c0fde34dba1 {
+        private sealed partial class GetReportInfoForAuthorisedSignResultState {
             
             public BelmeRa.Model.ServiceResponse Result;
             

@@ -8,7 +8,7 @@ namespace BelmeRa.AddOnUtilityRef {
         
         private sealed partial class GetReportInfoForAuthorisedSignResultState {
             internal void RaiseCompleted() {
-                this.State.Client.GetReportInfoForAuthorisedSignCompleted.Invoke(this.State.Client, new GetReportInfoForAuthorisedSignCompletedEventArgs(new object[] { this.Result }, this.Error, false, this.State.UserState));
+                this.Request.Client.GetReportInfoForAuthorisedSignCompleted.Invoke(this.Request.Client, new GetReportInfoForAuthorisedSignCompletedEventArgs(new object[] { this.Result }, this.Error, false, this.Request.UserState));
             }
         }
         
@@ -43,7 +43,7 @@ namespace BelmeRa.AddOnUtilityRef {
                     // through this client's own synchronous service call. Both branches must pass
                     // the same arguments in the same order and yield the same result type.
                     if (!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase) {
-                        resultState.Result = new BelmeRa.BLL.AddOnUtility.PrintAuthorisedSignatureInReportBLL(this.Client._connectionInfo).SaveAuthorisedSignatureInReport(this.Id, this.Title, this.Designation, this.DisplayName, this.CertificatePayloadBytesList);
+                        resultState.Result = new BelmeRa.BLL.AddOnUtility.PrintAuthorisedSignatureInReportBLL(this.Client.CurrentUser).SaveAuthorisedSignatureInReport(this.Id, this.Title, this.Designation, this.DisplayName, this.CertificatePayloadBytesList);
                     } else {
                         resultState.Result = this.Client.SaveAuthorisedSignature(this.Id, this.Title, this.Designation, this.DisplayName, this.CertificatePayloadBytesList);
                     }
@@ -94,7 +94,7 @@ namespace BelmeRa.AddOnUtilityRef {
                 resultState.Result = null;
                 try {
                     if (!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase) {
-                        resultState.Result = new BelmeRa.BLL.AddOnUtility.IntrestCalculationBLL(this.Client._connectionInfo).GetIntrestCalculation(this.IntrestParam);
+                        resultState.Result = new BelmeRa.BLL.AddOnUtility.IntrestCalculationBLL(this.Client.CurrentUser).GetIntrestCalculation(this.IntrestParam);
                     } else {
                         resultState.Result = this.Client.GetIntrestCalculation(this.IntrestParam);
                     }
@@ -136,7 +136,7 @@ namespace BelmeRa.AddOnUtilityRef {
                 resultState.Result = null;
                 try {
                     if (!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase) {
-                        resultState.Result = new BelmeRa.BLL.AddOnUtility.IntrestCalculationBLL(this.Client._connectionInfo).GetIntrestCalculationDetails(this.IntrestParam);
+                        resultState.Result = new BelmeRa.BLL.AddOnUtility.IntrestCalculationBLL(this.Client.CurrentUser).GetIntrestCalculationDetails(this.IntrestParam);
                     } else {
                         resultState.Result = this.Client.GetIntrestCalculationDetails(this.IntrestParam);
                     }
@@ -177,7 +177,7 @@ namespace BelmeRa.AddOnUtilityRef {
                 resultState.Result = null;
                 try {
                     if (!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase) {
-                        resultState.Result = new BelmeRa.BLL.AddOnUtility.RemoveInactiveClientBLL(this.Client._connectionInfo).GetDataForRemoveInactiveClient(this.Id, this.RemoveBatchJson);
+                        resultState.Result = new BelmeRa.BLL.AddOnUtility.RemoveInactiveClientBLL(this.Client.CurrentUser).GetDataForRemoveInactiveClient(this.Id, this.RemoveBatchJson);
                     } else {
                         resultState.Result = this.Client.GetDataForRemoveInactiveClient(this.Id, this.RemoveBatchJson);
                     }
@@ -219,7 +219,7 @@ namespace BelmeRa.AddOnUtilityRef {
                 resultState.Result = null;
                 try {
                     if (!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase) {
-                        resultState.Result = new BelmeRa.BLL.AddOnUtility.RemoveInactiveClientBLL(this.Client._connectionInfo).SaveRemoveInactiveClient(this.CsvInBytes, this.ExcelFileName, this.ClientList);
+                        resultState.Result = new BelmeRa.BLL.AddOnUtility.RemoveInactiveClientBLL(this.Client.CurrentUser).SaveRemoveInactiveClient(this.CsvInBytes, this.ExcelFileName, this.ClientList);
                     } else {
                         resultState.Result = this.Client.SaveRemoveInactiveClient(this.CsvInBytes, this.ExcelFileName, this.ClientList);
                     }
@@ -259,7 +259,7 @@ namespace BelmeRa.AddOnUtilityRef {
                 resultState.Result = null;
                 try {
                     if (!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase) {
-                        resultState.Result = new BelmeRa.BLL.AddOnUtility.DeleteMarginInstructionImportedfromJallaLorBLL(this.Client._connectionInfo).GetMarginBatchDetailNo(this.DetailParam);
+                        resultState.Result = new BelmeRa.BLL.AddOnUtility.DeleteMarginInstructionImportedfromJallaLorBLL(this.Client.CurrentUser).GetMarginBatchDetailNo(this.DetailParam);
                     } else {
                         resultState.Result = this.Client.GetMarginBatchDetailNo(this.DetailParam);
                     }
@@ -299,7 +299,7 @@ namespace BelmeRa.AddOnUtilityRef {
                 resultState.Result = null;
                 try {
                     if (!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase) {
-                        resultState.Result = new BelmeRa.BLL.AddOnUtility.DeleteMarginInstructionImportedfromJallaLorBLL(this.Client._connectionInfo).SaveMarginInstructionDeleteDetails(this.DetailParam, this.DelBatchNo);
+                        resultState.Result = new BelmeRa.BLL.AddOnUtility.DeleteMarginInstructionImportedfromJallaLorBLL(this.Client.CurrentUser).SaveMarginInstructionDeleteDetails(this.DetailParam, this.DelBatchNo);
                     } else {
                         resultState.Result = this.Client.SaveMarginInstructionDeleteDetails(this.DetailParam, this.DelBatchNo);
                     }
@@ -340,7 +340,7 @@ namespace BelmeRa.AddOnUtilityRef {
                 resultState.Result = null;
                 try {
                     if (!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase) {
-                        resultState.Result = new BelmeRa.BLL.AddOnUtility.DeleteMTFInstrucImportedfromJallaLorBLL(this.Client._connectionInfo).GetMTFBatchDetailNo(this.DetailParam);
+                        resultState.Result = new BelmeRa.BLL.AddOnUtility.DeleteMTFInstrucImportedfromJallaLorBLL(this.Client.CurrentUser).GetMTFBatchDetailNo(this.DetailParam);
                     } else {
                         resultState.Result = this.Client.GetMTFBatchDetailNo(this.DetailParam);
                     }

@@ -4,6 +4,11 @@ namespace BelmeRa.AddOnUtilityRef {
     public partial class AddOnUtilitySrvClient : System.ServiceModel.ClientBase<AddOnUtilitySrv>, AddOnUtilitySrv {
         
         private sealed partial class ca056908e2e5be852936802b045fcbbba {
+            public object userState;
+            public string c2e005fea632afe34028f18071ece0877;
+            public AddOnUtilitySrvClient c4dd10d732a11c82fb9c8c3d13f0a358a;
+            public BelmeRa.Model.AddOnUtility.MTFImportedfromJallaLorDetailSC ca022a1446569acec50be25ea6fce6875;
+
             internal void Run() {
                 SaveMTFInstructionDeleteDetailsResult completion = new SaveMTFInstructionDeleteDetailsResult();
                 completion.state = this;
@@ -15,7 +20,7 @@ namespace BelmeRa.AddOnUtilityRef {
                     // service client instead. Both branches must return the type of
                     // completion.result.
                     if (!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase) {
-                        completion.result = new BLL.AddOnUtility.DeleteMTFInstrucImportedfromJallaLorBLL(c4dd10d732a11c82fb9c8c3d13f0a358a.connectionInfo).SaveMTFInstructionDeleteDetails(ca022a1446569acec50be25ea6fce6875, c2e005fea632afe34028f18071ece0877);
+                        completion.result = new BLL.AddOnUtility.DeleteMTFInstrucImportedfromJallaLorBLL(c4dd10d732a11c82fb9c8c3d13f0a358a.CurrentUser).SaveMTFInstructionDeleteDetails(ca022a1446569acec50be25ea6fce6875, c2e005fea632afe34028f18071ece0877);
                     } else {
                         completion.result = c4dd10d732a11c82fb9c8c3d13f0a358a.SaveMTFInstructionDeleteDetails(ca022a1446569acec50be25ea6fce6875, c2e005fea632afe34028f18071ece0877);
                     }
@@ -80,7 +85,7 @@ namespace BelmeRa.AddOnUtilityRef {
                     // Same routing rule as the other requests: the local business layer runs only
                     // when neither branch login nor cloud database applies.
                     if (!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase) {
-                        completion.result = new BLL.AddOnUtility.CASFileDeletionBLL(client.connectionInfo).GetCASFileDelete(branchCode, userName);
+                        completion.result = new BLL.AddOnUtility.CASFileDeletionBLL(client.CurrentUser).GetCASFileDelete(branchCode, userName);
                     } else {
                         completion.result = client.GetCASFileDelete(branchCode, userName);
                     }
@@ -99,8 +104,8 @@ namespace BelmeRa.AddOnUtilityRef {
             
             internal void RaiseCompleted() {
                 // No subscriber means the result and any error are discarded.
-                if (state.client.GetCASFileDeleteCompleted != null) {
-                    state.client.GetCASFileDeleteCompleted.Invoke(state.client, new CASFileDeletionCompletedEventArgs(new object[] { result }, error, false, state.userState));
+                if (state.client.c0a59ebedcc5be4c1253ca46a7ca6bd43 != null) {
+                    state.client.c0a59ebedcc5be4c1253ca46a7ca6bd43.Invoke(state.client, new CASFileDeletionCompletedEventArgs(new object[] { result }, error, false, state.userState));
                 }
                 // The raised args keep their own reference to the exception.
                 error = null;
@@ -127,7 +132,7 @@ namespace BelmeRa.AddOnUtilityRef {
                 completion.result = null;
                 try {
                     if (!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase) {
-                        completion.result = new BLL.AddOnUtility.CASFileDeletionBLL(client.connectionInfo).SaveCASFileDelete(ssc);
+                        completion.result = new BLL.AddOnUtility.CASFileDeletionBLL(client.CurrentUser).SaveCASFileDelete(ssc);
                     } else {
                         completion.result = client.SaveCASFileDelete(ssc);
                     }
@@ -149,8 +154,8 @@ namespace BelmeRa.AddOnUtilityRef {
             internal void RaiseCompleted() {
                 // cancelled is always false. userState comes back unchanged for correlating
                 // requests.
-                if (state.client.SaveCASFileDeleteCompleted != null) {
-                    state.client.SaveCASFileDeleteCompleted.Invoke(state.client, new SaveCASFileDeleteCompletedEventArgs(new object[] { result }, error, false, state.userState));
+                if (state.client.ce79cefe4ecfd8106a4d66737c34c018c != null) {
+                    state.client.ce79cefe4ecfd8106a4d66737c34c018c.Invoke(state.client, new SaveCASFileDeleteCompletedEventArgs(new object[] { result }, error, false, state.userState));
                 }
                 error = null;
             }
@@ -177,7 +182,7 @@ namespace BelmeRa.AddOnUtilityRef {
                     // Local business layer only for a non-branch, non-cloud session. Otherwise the
                     // service client runs the call.
                     if (!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase) {
-                        completion.result = new BLL.AddOnUtility.ResetScanInstructionBLL(client.connectionInfo).GetResetScanInstructionDetails(sc);
+                        completion.result = new BLL.AddOnUtility.ResetScanInstructionBLL(client.CurrentUser).GetResetScanInstructionDetails(sc);
                     } else {
                         completion.result = client.GetResetScanInstructionDetails(sc);
                     }
@@ -228,7 +233,7 @@ namespace BelmeRa.AddOnUtilityRef {
                     // Local business layer only for a non-branch, non-cloud session. Otherwise the
                     // service client runs the call.
                     if (!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase) {
-                        completion.result = new BLL.AddOnUtility.ResetScanInstructionBLL(client.connectionInfo).SaveResetScanInstruction(branchCode, fromClient, toClient);
+                        completion.result = new BLL.AddOnUtility.ResetScanInstructionBLL(client.CurrentUser).SaveResetScanInstruction(branchCode, fromClient, toClient);
                     } else {
                         completion.result = client.SaveResetScanInstruction(branchCode, fromClient, toClient);
                     }

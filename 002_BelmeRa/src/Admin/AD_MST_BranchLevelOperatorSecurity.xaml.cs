@@ -32,7 +32,7 @@ namespace BelmeRa.Admin
         {
             #region Service Assignment
             InitializeComponent();
-            admin = ServiceFactory.GetAdminService();
+            admin = ServiceFactory.GetAdminSrvClient();
             #endregion
 
             #region Initialization

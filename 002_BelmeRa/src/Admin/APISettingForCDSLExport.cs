@@ -4,7 +4,6 @@ using DevExpress.Xpf.Grid;
 using BelmeRa.BLL;
 using BelmeRa.DataControls;
 using BelmeRa.Model;
-using BelmeRa.Model.Finance;
 using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
@@ -26,7 +25,6 @@ using System.Collections.Generic;
 using System.Linq;
 using BelmeRa.Model.Admin;
 using BelmeRa.Model;
-using BelmeRa.Model.Finance;
 
 namespace BelmeRa.Admin
 {

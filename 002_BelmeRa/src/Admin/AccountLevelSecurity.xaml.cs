@@ -57,14 +57,14 @@ namespace BelmeRa.Admin
 
             // Find and Save stay off, and the grid stays disabled, until a user is chosen and that
             // user's account list has loaded.
-            Operations1.SetEnable(ButtonType.Find, false);
+            Operations1.SetEnable(ButtonType.Search, false);
             Operations1.SetEnable(ButtonType.Save, false);
             grdAccord.IsEnabled = false;
             
             AccordLevelSecuritySCP = new AccordLevelSecuritySC();
 
-            _AdminSrvClient = ServiceFactory.ObjInstAdminSrvClient();
-            _AuthenticationSrvClient = ServiceFactory.ObjInstAuthenticationSrvClient();             
+            _AdminSrvClient = ServiceFactory.GetAdminSrvClient();
+            _AuthenticationSrvClient = ServiceFactory.GetAuthenticationSrvClient();             
 
             txtUser.IsEnabled = false;
             int lngFirmNumber = AccordLevelSecuritySCP.NFIRMNUMBER;
@@ -225,7 +225,7 @@ namespace BelmeRa.Admin
         #region SearchButton Search Panel : User
         private void SearchPanel_RowSearchedClicked(object sender, RowSearchedArgs e)
         {
-            Operations1.SetEnable(ButtonType.Find, true);
+            Operations1.SetEnable(ButtonType.Search, true);
             _blnData = true;
             // The search panel is shared, so only rows picked for txtUser are handled here.
             if (e.Identity.ToString() == "txtUser")
@@ -281,7 +281,7 @@ namespace BelmeRa.Admin
                     e.IsValid = false;
                     e.ErrorContent = String.Format("No Commission Heads Available Under User");
                     grdAccord.ItemsSource = null;
-                    Operations1.SetEnable(ButtonType.Find, false);
+                    Operations1.SetEnable(ButtonType.Search, false);
                     Operations1.SetEnable(ButtonType.Save, false);
                 }
                 else
@@ -289,7 +289,7 @@ namespace BelmeRa.Admin
                     e.IsValid = true;
 
                     var newvlaueddt = lstUsers.Where(c => c.Username == text).FirstOrDefault();
-                    Operations1.SetEnable(ButtonType.Find, true);
+                    Operations1.SetEnable(ButtonType.Search, true);
 
                 }
             }

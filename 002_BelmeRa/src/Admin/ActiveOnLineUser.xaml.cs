@@ -24,7 +24,7 @@ namespace BelmeRa.Admin
         public ActiveOnLineUser()
         {
             InitializeComponent();
-            ServiceProxy = ServiceFactory.GetAdminServiceClient();
+            ServiceProxy = ServiceFactory.GetAdminSrvClient();
             // The fetch starts as soon as the screen is constructed, and the rows arrive later
             // through the completed event.
             LoadData();

@@ -20,7 +20,7 @@ namespace BelmeRa.Admin
         public ChangePValue()
         {
             InitializeComponent();
-            _admin = ServiceFactory.GetAdminService();
+            _admin = ServiceFactory.GetAdminSrvClient();
             if(Company.Current.NDPID == 33300)
             {
                 LayoutGroup1.Visibility = Visibility.Visible;
@@ -38,7 +38,7 @@ namespace BelmeRa.Admin
 
         private void onSave()
         {
-            _admin = ServiceFactory.GetAdminService();
+            _admin = ServiceFactory.GetAdminSrvClient();
             _admin.SaveChangedDetailsCompleted += new EventHandler<SaveChangedDetailsCompletedEventArgs>(_AdminSrvClient_SaveChangedDetailsCompleted);
             _admin.SaveChangedDetailsAsync(txtRetype.Text, null);
         }

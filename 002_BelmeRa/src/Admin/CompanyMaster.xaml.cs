@@ -35,7 +35,7 @@ namespace BelmeRa.Admin
             #region Initialization.
             InitializeComponent();
 
-            adminClient = ServiceFactory.GetAdminServiceClient();
+            adminClient = ServiceFactory.GetAdminSrvClient();
 
 
             // Handlers are attached before LoadData starts the async call, so its completion is
@@ -91,7 +91,7 @@ namespace BelmeRa.Admin
             DisableDisplayLayout(false);
             #endregion
             #region Changing the Form State to Add
-            OperationalButtons.CurrFormState = FormStates.Add;
+            OperationalButtons.CurrFormState = FormStates.AddingNew;
             #endregion
             EnableCompanyInfo(true);
             return true;
@@ -379,7 +379,7 @@ namespace BelmeRa.Admin
             {
                 // The duplicate check runs only while adding. Edit disables the DP ID box, so an
                 // existing ID cannot change.
-                if (this.OperationalButtons.CurrFormState == FormStates.Add)
+                if (this.OperationalButtons.CurrFormState == FormStates.AddingNew)
                 {
                     if (e.UpdateSource == UpdateEditorSource.EditValueChanged || e.UpdateSource == UpdateEditorSource.LostFocus)
                     {
@@ -425,7 +425,7 @@ namespace BelmeRa.Admin
             #region  Add Record.
             // Depends on the form state still being Add when this callback arrives. The row is
             // appended locally, and LoadData then replaces the whole list from the service.
-            if (this.OperationalButtons.CurrFormState == FormStates.Add)
+            if (this.OperationalButtons.CurrFormState == FormStates.AddingNew)
             {
                 (companyInfoGrid.ItemsSource as List<Model.Admin.CompanyInfoSC>).Add(CompanyInfoSC);
                 companyInfoGrid.RefreshData();

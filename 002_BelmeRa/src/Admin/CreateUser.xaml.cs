@@ -281,7 +281,7 @@ namespace BelmeRa.Admin
             CreateUserData = dataPager.GetCurrentItem<CreateUserSC>();
             pUsername = CreateUserData.Username;
             // Keeps the pager in edit mode when moving to another record during Edit.
-            if (CRUD.CurrFormState == FormStates.Edit)
+            if (CRUD.CurrFormState == FormStates.UpdatingPrevious)
                 dataPager.EditItem();
             // pUsername now names the selected user, so this reload only refreshes that user's
             // granted roles.
@@ -372,7 +372,7 @@ namespace BelmeRa.Admin
             // A null name is treated as valid.
             if (e.Value == null)
                 return;
-            if (CRUD.CurrFormState == FormStates.Add)
+            if (CRUD.CurrFormState == FormStates.AddingNew)
             {
                 if (!string.IsNullOrWhiteSpace(e.Value as string))
                     if (e.UpdateSource == UpdateEditorSource.ValueChanging)
@@ -526,18 +526,18 @@ namespace BelmeRa.Admin
             {
                 // Add and Delete change the pager's local list only after the server reports
                 // success, so no reload is needed.
-                if (CRUD.CurrFormState != FormStates.Edit || !dataPager.IsEditingItem)
+                if (CRUD.CurrFormState != FormStates.UpdatingPrevious || !dataPager.IsEditingItem)
                 {
-                    if (CRUD.CurrFormState == FormStates.Add)
+                    if (CRUD.CurrFormState == FormStates.AddingNew)
                     {
                         chkLocked.IsChecked = false;
                         dataPager.Add(CreateUserData);
                     }
-                    else if (CRUD.CurrFormState == FormStates.Delete)
+                    else if (CRUD.CurrFormState == FormStates.Deleting)
                     {
                         dataPager.Delete(CreateUserData);
                     }
-                    else if (CRUD.CurrFormState == FormStates.Edit)
+                    else if (CRUD.CurrFormState == FormStates.UpdatingPrevious)
                     {
                         txtPass.IsEnabled = false;
                         txtConfirmPass.IsEnabled = false;

@@ -6,7 +6,6 @@ using AppControls;
 using BelmeRa.Model;
 using BelmeRa.Model.Admin;
 using BelmeRa.AdminRef;
-using BelmeRa.Master;
 
 namespace BelmeRa.Admin
 {
@@ -20,7 +19,7 @@ namespace BelmeRa.Admin
         public EmailNotes()
         {
             InitializeComponent();
-            service = ServiceFactory.GetAdminService();                      
+            service = ServiceFactory.GetAdminSrvClient();                      
             // Handlers are attached before the first load is started, so the load's completion is
             // never raised without a listener.
             service.GetEmailNoteCompleted +=new System.EventHandler<GetEmailNoteCompletedEventArgs>(Admin_GetEmailNoteCompleted);

@@ -27,7 +27,7 @@ namespace BelmeRa.Admin
         public FinancialYear()
         {
             InitializeComponent();
-            client = ServiceFactory.GetRMSAdminServiceClient();
+            client = ServiceFactory.GetAdminSrvClient();
             // Both handlers are attached before GetDetails starts the first asynchronous call.
             client.GetFinancialYearCompleted += new EventHandler<GetFinancialYearCompletedEventArgs>(Admin_GetFinancialYearCompleted);
             client.SaveFinancialYearCompleted += new EventHandler<SaveFinancialYearCompletedEventArgs>(Admin_SaveFinancialYearCompleted);

@@ -22,13 +22,13 @@ namespace BelmeRa.Admin
         public FirmLevelSecurity()
 		{
             this.InitializeComponent();
-            this.mClient = ServiceFactory.GetAdminClient();
+            this.mClient = ServiceFactory.GetAdminSrvClient();
             this.mClient.SaveFirmLevelSecurityCompleted += Admin_SaveFirmLevelSecurityCompleted;
             this.mClient.GetFirmLevelSecurityCompleted += new EventHandler<GetFirmLevelSecurityCompletedEventArgs>(this.mClient_GetFirmLevelSecurityCompleted);
             this.FirmLevelSecuritySC = new FirmLevelSecuritySC();
             // EditValue is still null here, so Convert.ToString sends an empty login. This load
             // exists to fill Operators and the firm cache.
-            this.LoadData(FormStates.None);
+            this.LoadData(FormStates.IsIdeal);
             this.EnableControls(false);
             this.operations.AllowEditing = false;
 		}
@@ -95,7 +95,7 @@ namespace BelmeRa.Admin
                 // is shown when the login is unknown.
                 if (this.Operators.Any(op => op.User == this.cmbUser.Text))
                 {
-                    this.LoadData(FormStates.Edit);
+                    this.LoadData(FormStates.UpdatingPrevious);
                     this.operations.AllowEditing = true;
                 }
             }
@@ -219,7 +219,7 @@ namespace BelmeRa.Admin
                 this.FirmLevelSecurities = pipeDelimitedListContainer.GetSourceOfType<List<FirmLevelSecuritySC>>(0);
                 // UserState is the FormStates passed as the last argument in LoadData. Edit keeps
                 // the flags as the service returned them.
-                if ((FormStates)e.UserState == FormStates.Edit)
+                if ((FormStates)e.UserState == FormStates.UpdatingPrevious)
                 {
                     this.tlControls.ItemsSource = this.FirmLevelSecurities;
                 }

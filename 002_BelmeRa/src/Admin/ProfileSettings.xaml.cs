@@ -3,7 +3,6 @@ using BelmeRa.AdminRef;
 using BelmeRa.Model;
 using BelmeRa.Model.Admin;
 using BelmeRa.Model.Authentication;
-using BelmeRa.UserManager;
 using System;
 using System.Windows;
 using System.Windows.Controls;
@@ -27,7 +26,7 @@ namespace BelmeRa.Admin
         {
             InitializeComponent();          
 
-            mClient = ServiceFactory.GetAdminServiceClient();
+            mClient = ServiceFactory.GetAdminSrvClient();
             mClient.GetProfileSettingsCompleted += new EventHandler<GetProfileSettingsCompletedEventArgs>(mClient_GetProfileSettingsCompleted);
             mClient.SaveProfileSettingsCompleted += new EventHandler<SaveProfileSettingsCompletedEventArgs>(Admin_SaveProfileSettingsCompleted);
             ContentPanel.DataContext = new ProfileSettingsSC();

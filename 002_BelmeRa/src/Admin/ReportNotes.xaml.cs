@@ -28,7 +28,7 @@ namespace BelmeRa.Admin
 		public ReportNotes()
 		{
 			InitializeComponent();
-			_Client = ServiceFactory.GetAdminService();
+			_Client = ServiceFactory.GetAdminSrvClient();
 			_Client.GetReportNotesCompleted += new EventHandler<GetReportNotesCompletedEventArgs>(mClient_GetReportNotesCompleted);
             _Client.SaveReportNotesCompleted += Admin_SaveReportNotesCompleted;
             grpMain.DataContext = new ReportNotesSC();

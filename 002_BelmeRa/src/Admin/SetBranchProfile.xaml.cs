@@ -24,8 +24,8 @@ namespace BelmeRa.Admin
         /// <summary>
         ///     Variable to hold a reference of the WCF Client
         /// </summary>
-        private AdminRef.AdminSrvClient mClient = ServiceFactory.AdminServiceClient();
-        private HelpersRef.HelpersSrvClient _HelpersSrvClient = ServiceFactory.HelpersServiceClient();
+        private AdminRef.AdminSrvClient mClient = ServiceFactory.GetAdminSrvClient();
+        private HelpersRef.HelpersSrvClient _HelpersSrvClient = ServiceFactory.GetHelpersSrvClient();
 
         private List<Model.Admin.BranchOperatorSC> _Operators;
         private Model.Admin.SetBranchProfileSC mselectedListItem;

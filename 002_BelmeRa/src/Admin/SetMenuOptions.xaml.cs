@@ -50,8 +50,8 @@ namespace BelmeRa.Admin
         {
             this.InitializeComponent();
 
-            this._AdminSrvClient = ServiceFactory.GetAdminInstance();
-            this._AuthenticationSrvClient = ServiceFactory.GetAuthenticationInstance();
+            this._AdminSrvClient = ServiceFactory.GetAdminSrvClient();
+            this._AuthenticationSrvClient = ServiceFactory.GetAuthenticationSrvClient();
 
             this._AdminSrvClient.GetQuickLaunchCompleted += new EventHandler<GetQuickLaunchCompletedEventArgs>(this.Admin_GetQuickLaunchCompleted);
             this._AdminSrvClient.AddSetMenuOptionsCompleted += Admin_AddSetMenuOptionsCompleted;
@@ -620,14 +620,14 @@ namespace BelmeRa.Admin
             {
                 // Clears the quick-launch flag on every menu first, so entries removed from the
                 // list drop out of the toolbar.
-                foreach (var item in MenuDictionary.Current)
+                foreach (var item in MenuStructure.Current)
                 {
                     item.Value.IsQuickLaunch = false;
                 }
                 foreach (MenuSC objClMenuSc in this.QuickLaunchList)
                 {
                     // Entries are looked up by MenuName, not by ID.
-                    MenuSC objTempMenusSC = MenuDictionary.Current[objClMenuSc.MenuName];
+                    MenuSC objTempMenusSC = MenuStructure.Current[objClMenuSc.MenuName];
                     objTempMenusSC.KeyGesture = objClMenuSc.KeyGesture;
                     objTempMenusSC.IsQuickLaunch = true;
                 }

@@ -42,8 +42,8 @@ namespace BelmeRa.Admin
         public SetUserMenuRoles(MainMDI vMainMDI)
         {
             InitializeComponent();
-            mService = ServiceFactory.GetAdminService();
-            authenticationService = ServiceFactory.GetAuthenticationService();
+            mService = ServiceFactory.GetAdminSrvClient();
+            authenticationService = ServiceFactory.GetAuthenticationSrvClient();
             mService.GetUserMenuRolesCompleted += new EventHandler<AdminRef.GetUserMenuRolesCompletedEventArgs>(_AdminSrvClient_GetUserMenuRolesCompleted);
             mService.AddEditDeleteUserMenuRolesCompleted += new EventHandler<AdminRef.AddEditDeleteUserMenuRolesCompletedEventArgs>(_AdminSrvClient_AddEditDeleteUserMenuRolesCompleted);
             mainMDIPar = vMainMDI;
@@ -73,13 +73,13 @@ namespace BelmeRa.Admin
             // change their own password.
             if (User.IsDBAUser)
             {
-                mCheckOperator = Extensions.ModifyString("4407");
+                mCheckOperator = Extensions.GetString(4407);
                 IsLoading = true;
                 mService.GetUserMenuRolesAsync(mMenuSC.NFIRMNUMBER, BelmeRa.Model.DefaultValue.CurrentUser, mCheckOperator);
             }
             else
             {
-                mCheckOperator = Extensions.ModifyString("10297");
+                mCheckOperator = Extensions.GetString(10297);
                 mMenuSC.Username = BelmeRa.Model.DefaultValue.CurrentUser;
                 chkResetPass.IsEnabled = true;
                 TxtPass.IsEnabled = true;
@@ -87,7 +87,7 @@ namespace BelmeRa.Admin
                 GetMenuRoles();
             }
 
-            mMenuSC.IsHeaderTitle = mHead = Extensions.ModifyString("589552");
+            mMenuSC.IsHeaderTitle = mHead = Extensions.GetString(589552);
             // Rights stay read-only until Add or Edit enables the grid.
             dgvMenus.IsEnabled = false;
         }
@@ -106,7 +106,7 @@ namespace BelmeRa.Admin
                     MyTabButton mTbt = new MyTabButton();
                     MyTabSeperator mTs = new MyTabSeperator();
 
-                    mTbi.Template = Resources[Extensions.ModifyString("587376")] as ControlTemplate;
+                    mTbi.Template = Resources[Extensions.GetString(587376)] as ControlTemplate;
                     mTbi.ContentTemplate = Resources[item.Key] as DataTemplate;
                     mTbi.Content = item.Key;
                     bckStage.Items.Add(mTbi);
@@ -488,7 +488,7 @@ namespace BelmeRa.Admin
 
         private void FnctionalRoleSettingsEnabled(bool IsEnable)
         {
-            MyControlManager.IsEnabled(this, Extensions.ModifyString("22440"), IsEnable);
+            MyControlManager.IsEnabled(this, Extensions.GetString(22440), IsEnable);
         }
 
         /// <summary>
@@ -498,7 +498,7 @@ namespace BelmeRa.Admin
         {
             SearchPanel.Initialize(mUserList, controlName);
             SearchPanel.grid.Width = 300;
-            SearchPanel.SetColumnVisiblity(Extensions.ModifyString("582111"), Extensions.ModifyString("582128"));
+            SearchPanel.SetColumnVisiblity(Extensions.GetString(582111), Extensions.GetString(582128));
             SearchPanel.ShowSearchPanel();
         }
 
@@ -525,7 +525,7 @@ namespace BelmeRa.Admin
                         if (!exist)
                         {
                             e.IsValid = false;
-                            e.ErrorContent = string.Format(Extensions.ModifyString("582143"));
+                            e.ErrorContent = string.Format(Extensions.GetString(582143));
                         }
                         else
                         {
@@ -544,7 +544,7 @@ namespace BelmeRa.Admin
                         else
                         {
                             e.IsValid = false;
-                            e.ErrorContent = string.Format(Extensions.ModifyString("588988"));
+                            e.ErrorContent = string.Format(Extensions.GetString(588988));
                         }
                     }
                     if (crudOperations.CurrButtonState != ButtonType.Save)
@@ -554,12 +554,12 @@ namespace BelmeRa.Admin
                             if (!exist)
                             {
                                 e.IsValid = false;
-                                e.ErrorContent = string.Format(Extensions.ModifyString("582143"));
+                                e.ErrorContent = string.Format(Extensions.GetString(582143));
                             }
                             else
                             {
                                 e.IsValid = true;
-                                _activeCRUD = Extensions.ModifyString("582096");
+                                _activeCRUD = Extensions.GetString(582096);
 
                                 // Edit is enabled only on focus loss or explicit validation, not
                                 // on each keystroke.
@@ -600,13 +600,13 @@ namespace BelmeRa.Admin
                 if (!mUserList.Any(sc => sc.Username == Convert.ToString(e.Value)))
                 {
                     e.IsValid = false;
-                    e.ErrorContent = string.Format(Extensions.ModifyString("582143"));
+                    e.ErrorContent = string.Format(Extensions.GetString(582143));
                     crudOperations.SetEnable(ButtonType.Update, false);
 
                     if (!string.IsNullOrWhiteSpace(Convert.ToString(e.Value)))
                         if (e.UpdateSource == DevExpress.Xpf.Editors.Validation.Native.UpdateEditorSource.LostFocus || e.UpdateSource == DevExpress.Xpf.Editors.Validation.Native.UpdateEditorSource.DoValidate)
                         {
-                            ShowInformation(Extensions.ModifyString("589027"));
+                            ShowInformation(Extensions.GetString(589027));
                         }
                 }
                 else
@@ -619,7 +619,7 @@ namespace BelmeRa.Admin
                         if (!string.IsNullOrWhiteSpace(Convert.ToString(e.Value)))
                             if (e.UpdateSource == DevExpress.Xpf.Editors.Validation.Native.UpdateEditorSource.LostFocus || e.UpdateSource == DevExpress.Xpf.Editors.Validation.Native.UpdateEditorSource.DoValidate)
                             {
-                                respath = Extensions.ModifyString("589165");
+                                respath = Extensions.GetString(589165);
                                 IsLoading = true;
                                 crudOperations.SetEnable(ButtonType.Update, true);
                                 mService.GetUserMenuRolesAsync(mMenuSC.NFIRMNUMBER, mMenuSC.AsOperatorName, mCheckOperator);
@@ -647,11 +647,11 @@ namespace BelmeRa.Admin
                 if (!mUserList.Any(sc => sc.Username == Convert.ToString(e.Value)))
                 {
                     e.IsValid = false;
-                    e.ErrorContent = string.Format(Extensions.ModifyString("582143"));
+                    e.ErrorContent = string.Format(Extensions.GetString(582143));
                     if (!string.IsNullOrWhiteSpace(Convert.ToString(e.Value)))
                         if (e.UpdateSource == DevExpress.Xpf.Editors.Validation.Native.UpdateEditorSource.LostFocus || e.UpdateSource == DevExpress.Xpf.Editors.Validation.Native.UpdateEditorSource.DoValidate)
                         {
-                            ShowInformation(Extensions.ModifyString("589186"));
+                            ShowInformation(Extensions.GetString(589186));
                         }
                 }
                 else
@@ -662,7 +662,7 @@ namespace BelmeRa.Admin
                         if (!string.IsNullOrWhiteSpace(Convert.ToString(e.Value)))
                             if (e.UpdateSource == DevExpress.Xpf.Editors.Validation.Native.UpdateEditorSource.LostFocus || e.UpdateSource == DevExpress.Xpf.Editors.Validation.Native.UpdateEditorSource.DoValidate)
                             {
-                                respath = Extensions.ModifyString("589328");
+                                respath = Extensions.GetString(589328);
                                 IsLoading = true;
                                 mService.GetUserMenuRolesAsync(mMenuSC.NFIRMNUMBER, mMenuSC.UserProfileName, mCheckOperator);
                             }
@@ -685,7 +685,7 @@ namespace BelmeRa.Admin
         private void SearchPanel_RowSearchedClicked(object sender, RowSearchedArgs e)
         {
             IsSearch = true;
-            if (e.Identity.ToString() == Extensions.ModifyString("582096"))
+            if (e.Identity.ToString() == Extensions.GetString(582096))
             {
                 // The picked row becomes the data context, so every bound box shows that user's
                 // details.
@@ -693,18 +693,18 @@ namespace BelmeRa.Admin
                 _activeCRUD = e.Identity.ToString();
                 SetFocus(txtUser);
             }
-            else if (e.Identity.ToString() == Extensions.ModifyString("589353"))
+            else if (e.Identity.ToString() == Extensions.GetString(589353))
             {
-                respath = Extensions.ModifyString("589165");
+                respath = Extensions.GetString(589165);
                 IsLoading = true;
                 // The request reads AsOperatorName, which is bound to this box's EditValue.
                 txtOperatorAs.Text = ((MenuSC)e.GridSelectedItem).Username;
                 mService.GetUserMenuRolesAsync(mMenuSC.NFIRMNUMBER, mMenuSC.AsOperatorName, mCheckOperator);
                 SetFocus(txtOperatorAs);
             }
-            else if (e.Identity.ToString() == Extensions.ModifyString("589380"))
+            else if (e.Identity.ToString() == Extensions.GetString(589380))
             {
-                respath = Extensions.ModifyString("589328");
+                respath = Extensions.GetString(589328);
                 IsLoading = true;
                 txtRolesProfile.Text = ((MenuSC)e.GridSelectedItem).Username;
                 mService.GetUserMenuRolesAsync(mMenuSC.NFIRMNUMBER, mMenuSC.UserProfileName, mCheckOperator);
@@ -743,7 +743,7 @@ namespace BelmeRa.Admin
                         if ((string)e.Value != mMenuSC.ConfirmPassword)
                         {
                             e.IsValid = false;
-                            e.ErrorContent = Extensions.ModifyString("585132");
+                            e.ErrorContent = Extensions.GetString(585132);
                             return;
                         }
                     }
@@ -772,7 +772,7 @@ namespace BelmeRa.Admin
                         if (mMenuSC.NewPassword != e.Value as string)
                         {
                             e.IsValid = false;
-                            e.ErrorContent = Extensions.ModifyString("585282");
+                            e.ErrorContent = Extensions.GetString(585282);
                             return;
                         }
                     }
@@ -845,7 +845,7 @@ namespace BelmeRa.Admin
             {
                 if (chkAccountLocked.IsChecked.Value)
                 {
-                    chkPassExpired.EditValue = Extensions.ModifyString("10297");
+                    chkPassExpired.EditValue = Extensions.GetString(10297);
                 }
             }
         }
@@ -856,7 +856,7 @@ namespace BelmeRa.Admin
             {
                 if (chkPassExpired.IsChecked.Value)
                 {
-                    chkAccountLocked.EditValue = Extensions.ModifyString("10297");
+                    chkAccountLocked.EditValue = Extensions.GetString(10297);
                 }
             }
         }
@@ -1110,7 +1110,7 @@ namespace BelmeRa.Admin
                 // A roles-profile lookup copies only the rights and keeps each menu's current
                 // authorization and the selected tab. Every other lookup replaces authorization
                 // too and goes back to the first tab.
-                if (respath == Extensions.ModifyString("589328"))
+                if (respath == Extensions.GetString(589328))
                 {
                     foreach (var item in bckStage.Tabs)
                     {
@@ -1134,17 +1134,17 @@ namespace BelmeRa.Admin
                 // Each user-level check box is driven by the first row only. It is compared with
                 // the same text the save CSV writes for a set flag.
                 string frstr = mcas.Select(mc => mc.lcdbauser).FirstOrDefault();
-                if (frstr == Extensions.ModifyString("4407"))
+                if (frstr == Extensions.GetString(4407))
                 {
                     chkAdminRoles.EditValue = true;
                 }
 
-                if (mcas.Select(mc => mc.CISDISABLEMASK).FirstOrDefault() == Extensions.ModifyString("4407"))
+                if (mcas.Select(mc => mc.CISDISABLEMASK).FirstOrDefault() == Extensions.GetString(4407))
                 {
                     chkAccountDisabled.EditValue = true;
                 }
 
-                if (mcas.Select(mc => mc.FunctionalRole).FirstOrDefault() == Extensions.ModifyString("4407"))
+                if (mcas.Select(mc => mc.FunctionalRole).FirstOrDefault() == Extensions.GetString(4407))
                 {
                     chkFunctionalRole.EditValue = true;
                 }
@@ -1153,7 +1153,7 @@ namespace BelmeRa.Admin
                     chkFunctionalRole.EditValue = false;
                 }
 
-                if (mcas.Select(mc => mc.CSHOWCDSLCHGSINBILL).FirstOrDefault() == Extensions.ModifyString("4407"))
+                if (mcas.Select(mc => mc.CSHOWCDSLCHGSINBILL).FirstOrDefault() == Extensions.GetString(4407))
                 {
                     chkBillRole.EditValue = true;
                 }
@@ -1166,7 +1166,7 @@ namespace BelmeRa.Admin
 
                 // _activeCRUD is set once a known user has been chosen in the user box or the
                 // search panel. In that case Add is offered and Edit withdrawn.
-                if (_activeCRUD == Extensions.ModifyString("582096"))
+                if (_activeCRUD == Extensions.GetString(582096))
                 {
                     crudOperations.SetEnable(ButtonType.Add, true);
                     crudOperations.SetEnable(ButtonType.Edit, false);
@@ -1194,7 +1194,7 @@ namespace BelmeRa.Admin
 
             ShowSavedSuccessfully(e.Result);
 
-            if (crudOperations.CurrButtonState.ToString() == Extensions.ModifyString("435065"))
+            if (crudOperations.CurrButtonState.ToString() == Extensions.GetString(435065))
             {
                 // In this state the user leaves the list and the form is emptied, so a later name
                 // check no longer finds them.
@@ -1206,17 +1206,17 @@ namespace BelmeRa.Admin
                 mMenuSC.Username = null;
                 mMenuSC.AsOperatorName = null;
                 mMenuSC.UserProfileName = null;
-                mMenuSC.ResetPassword = Extensions.ModifyString("10297");
+                mMenuSC.ResetPassword = Extensions.GetString(10297);
                 mMenuSC.NewPassword = null;
                 mMenuSC.ConfirmPassword = null;
-                chkAccountLocked.EditValue = Extensions.ModifyString("10297");
-                chkPassExpired.EditValue = Extensions.ModifyString("10297");
-                chkAdminRoles.EditValue = Extensions.ModifyString("10297");
+                chkAccountLocked.EditValue = Extensions.GetString(10297);
+                chkPassExpired.EditValue = Extensions.GetString(10297);
+                chkAdminRoles.EditValue = Extensions.GetString(10297);
 
                 ClearAllMenusRoles();
             }
 
-            if (crudOperations.CurrButtonState.ToString() == Extensions.ModifyString("94677"))
+            if (crudOperations.CurrButtonState.ToString() == Extensions.GetString(94677))
             {
                 crudOperations.SetEnable(ButtonType.Refresh, true);
                 dgvMenus.IsEnabled = false;
@@ -1224,7 +1224,7 @@ namespace BelmeRa.Admin
                 // ffstr is set by AddMethodCalled and EditMethodCalled. Only a save that did not
                 // start from Edit adds the user to the list, so later name checks see the new
                 // user.
-                if (ffstr != Convert.ToString(FormStates.Edit))
+                if (ffstr != Convert.ToString(FormStates.UpdatingPrevious))
                 {
                     mUserList.Add(mMenuSC);
                 }
@@ -1301,7 +1301,7 @@ namespace BelmeRa.Admin
             respath = null;
         }
 
-        public string GetTitle() => Extensions.ModifyString("589411");
+        public string GetTitle() => Extensions.GetString(589411);
 
 
         public Operations GetCRUDControl()
@@ -1356,7 +1356,7 @@ namespace BelmeRa.Admin
             mobsMenuSC.Add(mMenuSC);
             cboUserGroup.SelectedIndex = 0;
             SetFocus(txtUser);
-            ffstr = Extensions.ModifyString("588822");
+            ffstr = Extensions.GetString(588822);
             chkBillRole.IsChecked = true;
             
             return true;
@@ -1378,7 +1378,7 @@ namespace BelmeRa.Admin
                 this.colIsAuthorized.AllowEditing = DefaultBoolean.True;
                 crudOperations.SetEnable(ButtonType.Refresh, true);
                 mMenuSC.IsHeaderTitle = mHead;
-                ffstr = Extensions.ModifyString("588841");
+                ffstr = Extensions.GetString(588841);
             }
 
             return true;
@@ -1391,12 +1391,12 @@ namespace BelmeRa.Admin
             string csv = string.Empty;
             // Ten fields per menu. Unlike Save, the flags after the username are the menu's …Col
             // availability flags, not the granted …Role rights.
-            csv = GetSelectedMenus().CSV(mq => MyMethods.GetCSV(new object[] { mq.NFIRMNUMBER, mq.ID, mMenuSC.Username, mq.IsAuthorized ? Extensions.ModifyString("4407") : Extensions.ModifyString("10297"), mq.IsAllCol ? Extensions.ModifyString("4407") : Extensions.ModifyString("10297"), mq.IsAddCol ? Extensions.ModifyString("4407") : Extensions.ModifyString("10297"), mq.IsEditCol ? Extensions.ModifyString("4407") : Extensions.ModifyString("10297"), mq.IsDeleteCol ? Extensions.ModifyString("4407") : Extensions.ModifyString("10297"), mq.IsImportCol ? Extensions.ModifyString("4407") : Extensions.ModifyString("10297"), mq.IsExportCol ? Extensions.ModifyString("4407") : Extensions.ModifyString("10297") }));
+            csv = GetSelectedMenus().CSV(mq => MyMethods.GetCSV(new object[] { mq.NFIRMNUMBER, mq.ID, mMenuSC.Username, mq.IsAuthorized ? Extensions.GetString(4407) : Extensions.GetString(10297), mq.IsAllCol ? Extensions.GetString(4407) : Extensions.GetString(10297), mq.IsAddCol ? Extensions.GetString(4407) : Extensions.GetString(10297), mq.IsEditCol ? Extensions.GetString(4407) : Extensions.GetString(10297), mq.IsDeleteCol ? Extensions.GetString(4407) : Extensions.GetString(10297), mq.IsImportCol ? Extensions.GetString(4407) : Extensions.GetString(10297), mq.IsExportCol ? Extensions.GetString(4407) : Extensions.GetString(10297) }));
             IsLoading = true;
             if (Company.Current.NDPID == 25100 || Company.Current.NDPID == 56600 || Company.Current.NDPID == 101500 || Company.Current.NDPID == 13300)
             {
-                aduseract(Extensions.ModifyString("3611"), Extensions.ModifyString("3618"), Extensions.ModifyString("588874"));
-                fileimport.WebHandlerUri = ServiceFactory.EFUSUploader(Extensions.ModifyString("35693"));
+                aduseract(Extensions.GetString(3611), Extensions.GetString(3618), Extensions.GetString(588874));
+                fileimport.WebHandlerUri = ServiceFactory.EFUSUploader(Extensions.GetString(35693));
                 fileimport.Visibility = Visibility.Visible;
                 respoo = string.Empty;
                 respoo = ActionRsp();
@@ -1417,14 +1417,14 @@ namespace BelmeRa.Admin
             // edit, delete, import, export, verify, unverify and other. Each flag is written as
             // one of two fixed texts.
             string csv = string.Empty;
-            csv = GetSelectedMenus().CSV(mq => MyMethods.GetCSV(new object[] { mq.NFIRMNUMBER, mq.ID, mMenuSC.Username, mq.IsAuthorized ? Extensions.ModifyString("4407") : Extensions.ModifyString("10297"), mq.IsAllRole ? Extensions.ModifyString("4407") : Extensions.ModifyString("10297"), mq.IsAddRole ? Extensions.ModifyString("4407") : Extensions.ModifyString("10297"), mq.IsEditRole ? Extensions.ModifyString("4407") : Extensions.ModifyString("10297"), mq.IsDeleteRole ? Extensions.ModifyString("4407") : Extensions.ModifyString("10297"), mq.IsImportRole ? Extensions.ModifyString("4407") : Extensions.ModifyString("10297"), mq.IsExportRole ? Extensions.ModifyString("4407") : Extensions.ModifyString("10297"), mq.IsVerifyRole ? Extensions.ModifyString("4407") : Extensions.ModifyString("10297"), mq.IsUnVerifyRole ? Extensions.ModifyString("4407") : Extensions.ModifyString("10297"), mq.IsOtherRole ? Extensions.ModifyString("4407") : Extensions.ModifyString("10297") }));
+            csv = GetSelectedMenus().CSV(mq => MyMethods.GetCSV(new object[] { mq.NFIRMNUMBER, mq.ID, mMenuSC.Username, mq.IsAuthorized ? Extensions.GetString(4407) : Extensions.GetString(10297), mq.IsAllRole ? Extensions.GetString(4407) : Extensions.GetString(10297), mq.IsAddRole ? Extensions.GetString(4407) : Extensions.GetString(10297), mq.IsEditRole ? Extensions.GetString(4407) : Extensions.GetString(10297), mq.IsDeleteRole ? Extensions.GetString(4407) : Extensions.GetString(10297), mq.IsImportRole ? Extensions.GetString(4407) : Extensions.GetString(10297), mq.IsExportRole ? Extensions.GetString(4407) : Extensions.GetString(10297), mq.IsVerifyRole ? Extensions.GetString(4407) : Extensions.GetString(10297), mq.IsUnVerifyRole ? Extensions.GetString(4407) : Extensions.GetString(10297), mq.IsOtherRole ? Extensions.GetString(4407) : Extensions.GetString(10297) }));
             // For these four participant IDs the CSV is not sent inline. It is uploaded as a file
             // named by ActionRsp, and the service call is made in
             // UploadControl_FileUploadCompleted with that file name in place of the CSV text.
             if (Company.Current.NDPID == 25100 || Company.Current.NDPID == 56600 || Company.Current.NDPID == 101500 || Company.Current.NDPID == 13300)
             {
-                aduseract(Extensions.ModifyString("3611"), Extensions.ModifyString("3618"), Extensions.ModifyString("49488"));
-                fileimport.WebHandlerUri = ServiceFactory.EFUSUploader(Extensions.ModifyString("35693"));
+                aduseract(Extensions.GetString(3611), Extensions.GetString(3618), Extensions.GetString(49488));
+                fileimport.WebHandlerUri = ServiceFactory.EFUSUploader(Extensions.GetString(35693));
                 fileimport.Visibility = Visibility.Visible;
                 respoo = string.Empty;
                 respoo = ActionRsp();
@@ -1464,7 +1464,7 @@ namespace BelmeRa.Admin
             }
             else
             {
-                ShowInformation(Extensions.ModifyString("588931"));
+                ShowInformation(Extensions.GetString(588931));
             }
 
             return true;
@@ -1489,7 +1489,7 @@ namespace BelmeRa.Admin
         /// </summary>
         private string ActionRsp()
         {
-            rspstr = String.Format(Extensions.ModifyString("9936"), DateTime.Now, Guid.NewGuid().ToString() + Extensions.ModifyString("9997"));
+            rspstr = String.Format(Extensions.GetString(9936), DateTime.Now, Guid.NewGuid().ToString() + Extensions.GetString(9997));
             return rspstr;
         }
 
@@ -1503,10 +1503,10 @@ namespace BelmeRa.Admin
         /// </summary>
         private void aduseract(string logPrefix, string logName, string logMessage)
         {
-            StreamWriter wr = new StreamWriter(File.Open(AppDomain.CurrentDomain.BaseDirectory + Extensions.ModifyString("7512") + logName + Convert.ToDateTime(DateTime.Today.ToString()).ToString(Extensions.ModifyString("7551")) + Extensions.ModifyString("7568"), FileMode.Append, FileAccess.Write, FileShare.ReadWrite));
+            StreamWriter wr = new StreamWriter(File.Open(AppDomain.CurrentDomain.BaseDirectory + Extensions.GetString(7512) + logName + Convert.ToDateTime(DateTime.Today.ToString()).ToString(Extensions.GetString(7551)) + Extensions.GetString(7568), FileMode.Append, FileAccess.Write, FileShare.ReadWrite));
             using (wr)
             {
-                wr.WriteLine(logPrefix + Extensions.ModifyString("7419") + Convert.ToDateTime(DateTime.Today.ToString()).ToString(Extensions.ModifyString("7434")) + Extensions.ModifyString("7455") + Convert.ToDateTime(DateTime.Now.ToString()).ToString(Extensions.ModifyString("7472")) + Extensions.ModifyString("7489") + logMessage);
+                wr.WriteLine(logPrefix + Extensions.GetString(7419) + Convert.ToDateTime(DateTime.Today.ToString()).ToString(Extensions.GetString(7434)) + Extensions.GetString(7455) + Convert.ToDateTime(DateTime.Now.ToString()).ToString(Extensions.GetString(7472)) + Extensions.GetString(7489) + logMessage);
                 wr.Close();
             }
         }
@@ -1531,7 +1531,7 @@ namespace BelmeRa.Admin
 
                     foreach (FrameworkElement item in bckStage.Tabs)
                     {
-                        if (((BackstageItem)bckStage.Tabs[I]).Content.ToString() == Extensions.ModifyString("589450"))
+                        if (((BackstageItem)bckStage.Tabs[I]).Content.ToString() == Extensions.GetString(589450))
                         {
                             Tab = (List<MenuSC>)item.Tag;
                             Tab = Tab.Select(ui =>
@@ -1624,7 +1624,7 @@ namespace BelmeRa.Admin
 
         private void UploadControl_FileUploadCompleted(object sender, UploadItemEventArgs e)
         {
-            if (crudOperations.GetCurrentFormState() == Extensions.ModifyString("8476"))
+            if (crudOperations.GetCurrentFormState() == Extensions.GetString(8476))
             {
                 // respoo must still hold the name given to the uploaded file. Passing it in the
                 // CSV argument tells the service to read the rights from the upload.

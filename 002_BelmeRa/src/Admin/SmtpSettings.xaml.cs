@@ -20,7 +20,7 @@ namespace BelmeRa.Admin
             this.Loaded -= SmtpSettings_Loaded;
             // Replaces any SmtpDetails assigned before loading with a blank setting on port 25.
             SmtpDetails = new SmtpSetting { NPORTNO = 25 };
-            _smtpClient = ServiceFactory.GetAuthenticationClient();
+            _smtpClient = ServiceFactory.GetAuthenticationSrvClient();
         }
 
         public ctrlAppSettings CurrParent { get => Currctrlconfiguration; set => Currctrlconfiguration = value; }

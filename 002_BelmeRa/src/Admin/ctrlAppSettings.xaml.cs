@@ -187,7 +187,7 @@ namespace BelmeRa.Admin
             CdslAPIBODetails = new CdslAPIBOSettingsSC();
             ProxySettingsDetails = new ProxySettingsSC();
 
-            _AuthenticationSrvClient = ServiceFactory.GetAuthenticationClient();
+            _AuthenticationSrvClient = ServiceFactory.GetAuthenticationSrvClient();
             PrepareSearchandGridTab();
             ctrlOtherSettings.IsActive(false);
             ctrlSmtpSetting.IsActive(false);

@@ -6,90 +6,44 @@ namespace BelmeRa.AdminRef {
 
 
     public partial class AdminSrvClient : System.ServiceModel.ClientBase<AdminSrv>, AdminSrv {
-        
-        /// <summary>
-        /// Unlike the methods further down, this wrapper raises no Completed event. Whatever the
-        /// synchronous call returns or throws is not handed back from here.
-        /// </summary>
-        public void AddMultiDPSettingsAsync(BelmeRa.Model.Admin.MultiDPSettingsSC mMultiDPSC, object userState = null) {
-            c1cef1906bd87539de0d4324aeca6a874.Task(delegate () {
-                AddMultiDPSettings(mMultiDPSC);
-            });
-        }
-        public void GetReportNotesAsync(int vInfirmNumber, object userState = null) {
-            c1cef1906bd87539de0d4324aeca6a874.Task(delegate () {
-                GetReportNotes(vInfirmNumber);
-            });
-        }
         public void SaveReportNotesAsync(System.Collections.Generic.List<BelmeRa.Model.Admin.ReportNoteLines> mReportNotesSC, int vINFIRMNUMBER, string vICUACT, object userState = null) {
-            c1cef1906bd87539de0d4324aeca6a874.Task(delegate () {
+            backgroundWorker.Task(delegate () {
                 SaveReportNotes(mReportNotesSC, vINFIRMNUMBER, vICUACT);
             });
         }
         public void GetProfileSettingsAsync(int vInfirmNumber, object userState = null) {
-            c1cef1906bd87539de0d4324aeca6a874.Task(delegate () {
+            backgroundWorker.Task(delegate () {
                 GetProfileSettings(vInfirmNumber);
             });
         }
         public void SaveProfileSettingsAsync(BelmeRa.Model.Admin.ProfileSettingsSC mProfileSettingsSC, int vINFIRMNUMBER, string vICUACT, object userState = null) {
-            c1cef1906bd87539de0d4324aeca6a874.Task(delegate () {
+            backgroundWorker.Task(delegate () {
                 SaveProfileSettings(mProfileSettingsSC, vINFIRMNUMBER, vICUACT);
             });
         }
         public void GetFirmLevelSecurityAsync(string vICUSER, int vINFIRMNUMBER, object userState = null) {
-            c1cef1906bd87539de0d4324aeca6a874.Task(delegate () {
+            backgroundWorker.Task(delegate () {
                 GetFirmLevelSecurity(vICUSER, vINFIRMNUMBER);
             });
         }
         public void SaveFirmLevelSecurityAsync(string vUSERNAME, string vICUACT, string vICFILENAME, object userState = null) {
-            c1cef1906bd87539de0d4324aeca6a874.Task(delegate () {
+            backgroundWorker.Task(delegate () {
                 SaveFirmLevelSecurity(vUSERNAME, vICUACT, vICFILENAME);
             });
         }
         public void GetUserListAsync(int vFirmNumber, string VUserName, object userState = null) {
-            c1cef1906bd87539de0d4324aeca6a874.Task(delegate () {
+            backgroundWorker.Task(delegate () {
                 GetUserList(vFirmNumber, VUserName);
             });
         }
         public void GetUserMenuRolesAsync(int vFirmNumber, string vUserID, string icisdbauser, object userState = null) {
-            c1cef1906bd87539de0d4324aeca6a874.Task(delegate () {
+            backgroundWorker.Task(delegate () {
                 GetUserMenuRoles(vFirmNumber, vUserID, icisdbauser);
             });
         }
         public void AddEditDeleteUserMenuRolesAsync(BelmeRa.Model.ServiceRequest vMenuSC, int vInFirmNumber, string vIUAct, string vICFileName, string vICFileDirectory, object userState = null) {
-            c1cef1906bd87539de0d4324aeca6a874.Task(delegate () {
+            backgroundWorker.Task(delegate () {
                 AddEditDeleteUserMenuRoles(vMenuSC, vInFirmNumber, vIUAct, vICFileName, vICFileDirectory);
-            });
-        }
-        public void GetUserMenuRightsAsync(int vFirmNumber, string vUserID, object userStatte = null) {
-            c1cef1906bd87539de0d4324aeca6a874.Task(delegate () {
-                GetUserMenuRights(vFirmNumber, vUserID);
-            });
-        }
-        public void GetHideClientListAsync(int vFirmNumber, string vUserID, object userState = null) {
-            c1cef1906bd87539de0d4324aeca6a874.Task(delegate () {
-                GetHideClientList(vFirmNumber, vUserID);
-            });
-        }
-        public void InsertAccountLevelSecurityAsync(byte[] lcFileContent, string FileName, BelmeRa.Model.Admin.AccordLevelSecuritySC mInsertAccordLevelSecurity, object userState = null) {
-            c1cef1906bd87539de0d4324aeca6a874.Task(delegate () {
-                InsertAccountLevelSecurity(lcFileContent, FileName, mInsertAccordLevelSecurity);
-            });
-        }
-        /// <summary>
-        /// This call has no parameters, so every request looks the same. Only userState could tell
-        /// requests apart, and this wrapper does not pass it on.
-        /// </summary>
-        public void GetCDSLAPISettingsAsync(object userState = null)
-        {
-            c1cef1906bd87539de0d4324aeca6a874.Task(delegate () {
-                GetCDSLAPISettings();
-            });
-        }
-        public void SaveCDSLAPISettingsAsync(BelmeRa.Model.Admin.APISettingsSC loAPISettingsSC, string lcUserAct, object userState = null)
-        {
-            c1cef1906bd87539de0d4324aeca6a874.Task(delegate () {
-                SaveCDSLAPISettings(loAPISettingsSC, lcUserAct);
             });
         }
 
@@ -100,7 +54,7 @@ namespace BelmeRa.AdminRef {
         /// </summary>
         public void SaveChangedDetailsAsync(string mServiceRequest, object userState = null) 
 		{
-            c1cef1906bd87539de0d4324aeca6a874.Task(delegate ()
+            backgroundWorker.Task(delegate ()
             {
                 Exception error = null;
                 string retStr = null, outParam = null;
@@ -130,11 +84,11 @@ namespace BelmeRa.AdminRef {
                     // The subscriber list is checked when the queued delegate runs on the UI
                     // thread. If nobody is attached by then, the result and any error are silently
                     // dropped.
-                    if (this.SaveChangedDetailsCompleted != null)
+                    if (this.saveChangedDetailsCompleted != null)
                     {
                         // The cancelled flag is always false here. userState is passed through
                         // unchanged so a caller can match the completion to its request.
-                        this.SaveChangedDetailsCompleted(this, new SaveChangedDetailsCompletedEventArgs(new object[] { retStr, outParam }, error, false, userState));
+                        this.saveChangedDetailsCompleted(this, new SaveChangedDetailsCompletedEventArgs(new object[] { retStr, outParam }, error, false, userState));
                     }
                     // This clears only the captured local. The event args built above still hold
                     // the exception, so handlers can read it afterwards.
@@ -145,7 +99,7 @@ namespace BelmeRa.AdminRef {
 
         public void GetCompanyMastersAsync(object userState = null)
         {
-            c1cef1906bd87539de0d4324aeca6a874.Task(delegate ()
+            backgroundWorker.Task(delegate ()
             {
                 Exception error = null;
                 BelmeRa.Model.ServiceResponse response = null;
@@ -170,9 +124,9 @@ namespace BelmeRa.AdminRef {
                 }
                 Application.Current.Dispatcher.BeginInvoke((Action)delegate
                 {
-                    if (this.GetCompanyMastersCompleted != null)
+                    if (this.getCompanyMastersCompleted != null)
                     {
-                        this.GetCompanyMastersCompleted(this, new GetCompanyMastersCompletedEventArgs(new object[] { response }, error, false, userState));
+                        this.getCompanyMastersCompleted(this, new GetCompanyMastersCompletedEventArgs(new object[] { response }, error, false, userState));
                     }
                     error = null;
                 });
@@ -186,7 +140,7 @@ namespace BelmeRa.AdminRef {
         /// </summary>
         public void SaveCompanyDetailsAsync(BelmeRa.Model.Admin.CompanyInfoSC mCompanyInfo, BelmeRa.Model.Admin.CompanyFinancialYearSC mCompanyFinancialYear, string lcType, object userState = null)
         {
-            c1cef1906bd87539de0d4324aeca6a874.Task(delegate ()
+            backgroundWorker.Task(delegate ()
             {
                 Exception error = null;
                 string response = null;
@@ -209,9 +163,9 @@ namespace BelmeRa.AdminRef {
                 }
                 Application.Current.Dispatcher.BeginInvoke((Action)delegate
                 {
-                    if (this.AddDeleteCompanyCompleted != null)
+                    if (this.addDeleteCompanyCompleted != null)
                     {
-                        this.AddDeleteCompanyCompleted(this, new AddDeleteCompanyCompletedEventArgs(new object[] { response }, error, false, userState));
+                        this.addDeleteCompanyCompleted(this, new AddDeleteCompanyCompletedEventArgs(new object[] { response }, error, false, userState));
                     }
                     error = null;
                 });
@@ -222,7 +176,7 @@ namespace BelmeRa.AdminRef {
         {
             // vInfirmNumber is captured by the delegate and goes unchanged to whichever of the two
             // paths is taken.
-            c1cef1906bd87539de0d4324aeca6a874.Task(delegate ()
+            backgroundWorker.Task(delegate ()
             {
                 Exception error = null;
                 BelmeRa.Model.ServiceResponse response = null;
@@ -245,9 +199,9 @@ namespace BelmeRa.AdminRef {
                 }
                 Application.Current.Dispatcher.BeginInvoke((Action)delegate
                 {
-                    if (this.GetCompanyParametersCompleted != null)
+                    if (this.getCompanyParametersCompleted != null)
                     {
-                        this.GetCompanyParametersCompleted(this, new GetCompanyParametersCompletedEventArgs(new object[] { response }, error, false, userState));
+                        this.getCompanyParametersCompleted(this, new GetCompanyParametersCompletedEventArgs(new object[] { response }, error, false, userState));
                     }
                     error = null;
                 });
@@ -256,7 +210,7 @@ namespace BelmeRa.AdminRef {
 
         public void GetFirmListAsync(object userState = null)
         {
-            c1cef1906bd87539de0d4324aeca6a874.Task(delegate ()
+            backgroundWorker.Task(delegate ()
             {
                 Exception error = null;
                 BelmeRa.Model.ServiceResponse response = null;
@@ -279,9 +233,9 @@ namespace BelmeRa.AdminRef {
                 }
                 Application.Current.Dispatcher.BeginInvoke((Action)delegate
                 {
-                    if (this.GetFirmListCompleted != null)
+                    if (this.getFirmListCompleted != null)
                     {
-                        this.GetFirmListCompleted(this, new GetFirmListCompletedEventArgs(new object[] { response }, error, false, userState));
+                        this.getFirmListCompleted(this, new GetFirmListCompletedEventArgs(new object[] { response }, error, false, userState));
                     }
                     error = null;
                 });
@@ -294,10 +248,10 @@ namespace BelmeRa.AdminRef {
         /// </summary>
         public void SetComparametersAsync(BelmeRa.Model.Admin.CompanyParametersSC mCompanyParameters, string lcDocType, System.Collections.Generic.List<string> mDocTypeList, object userState = null)
         {
-            c1cef1906bd87539de0d4324aeca6a874.Task(delegate ()
+            backgroundWorker.Task(delegate ()
             {
                 Exception error = null;
-                BelmeRa.Model.ServiceResponse response = null;
+                string response = null;
                 try
                 {
                     if (!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase)
@@ -319,9 +273,9 @@ namespace BelmeRa.AdminRef {
                 }
                 Application.Current.Dispatcher.BeginInvoke((Action)delegate
                 {
-                    if (this.SetComparametersCompleted != null)
+                    if (this.setComparametersCompleted != null)
                     {
-                        this.SetComparametersCompleted(this, new SetComparametersCompletedEventArgs(new object[] { response }, error, false, userState));
+                        this.setComparametersCompleted(this, new SetComparametersCompletedEventArgs(new object[] { response }, error, false, userState));
                     }
                     error = null;
                 });

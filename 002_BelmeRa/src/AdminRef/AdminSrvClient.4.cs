@@ -3,9 +3,13 @@
 namespace BelmeRa.AdminRef {
     
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
     public partial class AdminSrvClient : System.ServiceModel.ClientBase<AdminSrv>, AdminSrv {
+        // The request that SetComparametersCompletion reports back to; no file declared it.
+        private sealed class c7a0745619001c4e0b27e85aadb31fbe7
+        {
+            public AdminSrvClient c4dd10d732a11c82fb9c8c3d13f0a358a;
+            public object c6e1094addce3a73eb8fc9bb0220ae5c9;
+        }
         private sealed class SetComparametersCompletion
         {
             public string Result;
@@ -16,8 +20,8 @@ namespace BelmeRa.AdminRef {
             }
             internal void RaiseCompleted()
             {
-                if (Request.c4dd10d732a11c82fb9c8c3d13f0a358a.c87dbadff2cddd503fdc87b6ce750c46f != null)
-                    Request.c4dd10d732a11c82fb9c8c3d13f0a358a.c87dbadff2cddd503fdc87b6ce750c46f(Request.c4dd10d732a11c82fb9c8c3d13f0a358a, new BelmeRa.AdminRef.SetComparametersCompletedEventArgs(new object[] { Result }, Error, false, Request.c6e1094addce3a73eb8fc9bb0220ae5c9));
+                if (Request.c4dd10d732a11c82fb9c8c3d13f0a358a.setComparametersCompleted != null)
+                    Request.c4dd10d732a11c82fb9c8c3d13f0a358a.setComparametersCompleted(Request.c4dd10d732a11c82fb9c8c3d13f0a358a, new BelmeRa.AdminRef.SetComparametersCompletedEventArgs(new object[] { Result }, Error, false, Request.c6e1094addce3a73eb8fc9bb0220ae5c9));
                 Error = null;
             }
         }
@@ -39,7 +43,7 @@ namespace BelmeRa.AdminRef {
                 {
                     if (!BelmeRa.ModuleHelper.IsBranchLogin && !BelmeRa.ModuleHelper.IsCloudDatabase)
                     {
-                        completion.Result = new BelmeRa.BLL.Admin.FinancialYearBLL(Client.c9fcb180bdef4e7cb9e4ad2d429d5179d).GetFinancialYear(CompanyId);
+                        completion.Result = new BelmeRa.BLL.Admin.FinancialYearBLL(Client.vUserSC).GetFinancialYear(CompanyId);
                     }
                     else
                     {
@@ -63,8 +67,8 @@ namespace BelmeRa.AdminRef {
             }
             internal void RaiseCompleted()
             {
-                if (Request.Client.c4d2e9ad62b94a327ca4536a5de24acb5 != null)
-                    Request.Client.c4d2e9ad62b94a327ca4536a5de24acb5(Request.Client, new BelmeRa.AdminRef.GetFinancialYearCompletedEventArgs(new object[] { Result }, Error, false, Request.UserState));
+                if (Request.Client.getFinancialYearCompleted != null)
+                    Request.Client.getFinancialYearCompleted(Request.Client, new BelmeRa.AdminRef.GetFinancialYearCompletedEventArgs(new object[] { Result }, Error, false, Request.UserState));
                 Error = null;
             }
         }
@@ -90,7 +94,7 @@ namespace BelmeRa.AdminRef {
                 {
                     if (!BelmeRa.ModuleHelper.IsBranchLogin && !BelmeRa.ModuleHelper.IsCloudDatabase)
                     {
-                        completion.Result = new BelmeRa.BLL.Admin.FinancialYearBLL(Client.c9fcb180bdef4e7cb9e4ad2d429d5179d).SaveFinancialYear(CompanyId, FinancialYear, UserName);
+                        completion.Result = new BelmeRa.BLL.Admin.FinancialYearBLL(Client.vUserSC).SaveFinancialYear(CompanyId, FinancialYear, UserName);
                     }
                     else
                     {
@@ -114,8 +118,8 @@ namespace BelmeRa.AdminRef {
             }
             internal void RaiseCompleted()
             {
-                if (Request.Client.c1346c12e3eaff461ab4f2120897dc281 != null)
-                    Request.Client.c1346c12e3eaff461ab4f2120897dc281(Request.Client, new BelmeRa.AdminRef.SaveFinancialYearCompletedEventArgs(new object[] { Result }, Error, false, Request.UserState));
+                if (Request.Client.saveFinancialYearCompleted != null)
+                    Request.Client.saveFinancialYearCompleted(Request.Client, new BelmeRa.AdminRef.SaveFinancialYearCompletedEventArgs(new object[] { Result }, Error, false, Request.UserState));
                 Error = null;
             }
         }
@@ -141,7 +145,7 @@ namespace BelmeRa.AdminRef {
                 {
                     if (!BelmeRa.ModuleHelper.IsBranchLogin && !BelmeRa.ModuleHelper.IsCloudDatabase)
                     {
-                        completion.Result = new BelmeRa.BLL.Admin.CreateUserBLL(Client.c9fcb180bdef4e7cb9e4ad2d429d5179d).GetUsers(CompanyId, Criteria, ref completion.Message);
+                        completion.Result = new BelmeRa.BLL.Admin.CreateUserBLL(Client.vUserSC).GetUsers(CompanyId, Criteria, ref completion.Message);
                     }
                     else
                     {
@@ -166,8 +170,8 @@ namespace BelmeRa.AdminRef {
             }
             internal void RaiseCompleted()
             {
-                if (Request.Client.cac0c043e8f6e2d2a809ec19e0ad45589 != null)
-                    Request.Client.cac0c043e8f6e2d2a809ec19e0ad45589(Request.Client, new BelmeRa.AdminRef.GetUsersCompletedEventArgs(new object[] { Result, Message }, Error, false, Request.UserState));
+                if (Request.Client.getUsersCompleted != null)
+                    Request.Client.getUsersCompleted(Request.Client, new BelmeRa.AdminRef.GetUsersCompletedEventArgs(new object[] { Result, Message }, Error, false, Request.UserState));
                 Error = null;
             }
         }
@@ -191,7 +195,7 @@ namespace BelmeRa.AdminRef {
                 {
                     if (!BelmeRa.ModuleHelper.IsBranchLogin && !BelmeRa.ModuleHelper.IsCloudDatabase)
                     {
-                        completion.Result = new BelmeRa.BLL.Admin.CreateUserBLL(Client.c9fcb180bdef4e7cb9e4ad2d429d5179d).AddEditDeleteUser(User, CompanyId, UserName);
+                        completion.Result = new BelmeRa.BLL.Admin.CreateUserBLL(Client.vUserSC).AddEditDeleteUser(User, CompanyId, UserName);
                     }
                     else
                     {
@@ -215,8 +219,8 @@ namespace BelmeRa.AdminRef {
             }
             internal void RaiseCompleted()
             {
-                if (Request.Client.ca29c966b775d0dbcebd566f8e997f073 != null)
-                    Request.Client.ca29c966b775d0dbcebd566f8e997f073(Request.Client, new BelmeRa.AdminRef.AddEditDeleteUserCompletedEventArgs(new object[] { Result }, Error, false, Request.UserState));
+                if (Request.Client.AddEditDeleteUserCompleted != null)
+                    Request.Client.AddEditDeleteUserCompleted(Request.Client, new BelmeRa.AdminRef.AddEditDeleteUserCompletedEventArgs(new object[] { Result }, Error, false, Request.UserState));
                 Error = null;
             }
         }
@@ -237,7 +241,7 @@ namespace BelmeRa.AdminRef {
                 {
                     if (!BelmeRa.ModuleHelper.IsBranchLogin && !BelmeRa.ModuleHelper.IsCloudDatabase)
                     {
-                        completion.Result = new BelmeRa.BLL.Admin.ActiveOlineUserBLL(Client.c9fcb180bdef4e7cb9e4ad2d429d5179d).GetActiveOlineUsers();
+                        completion.Result = new BelmeRa.BLL.Admin.ActiveOlineUserBLL(Client.vUserSC).GetActiveOlineUsers();
                     }
                     else
                     {
@@ -261,8 +265,8 @@ namespace BelmeRa.AdminRef {
             }
             internal void RaiseCompleted()
             {
-                if (Request.Client.c9c584f3cd6dd1a60855fbe017bde5a42 != null)
-                    Request.Client.c9c584f3cd6dd1a60855fbe017bde5a42(Request.Client, new BelmeRa.AdminRef.GetActiveOnlineUsersCompletedEventArgs(new object[] { Result }, Error, false, Request.UserState));
+                if (Request.Client.GetActiveOnlineUsersCompleted != null)
+                    Request.Client.GetActiveOnlineUsersCompleted(Request.Client, new BelmeRa.AdminRef.GetActiveOnlineUsersCompletedEventArgs(new object[] { Result }, Error, false, Request.UserState));
                 Error = null;
             }
         }
@@ -284,7 +288,7 @@ namespace BelmeRa.AdminRef {
                 {
                     if (!BelmeRa.ModuleHelper.IsBranchLogin && !BelmeRa.ModuleHelper.IsCloudDatabase)
                     {
-                        completion.Result = new BelmeRa.BLL.Admin.EmailNotesBLL(Client.c9fcb180bdef4e7cb9e4ad2d429d5179d).GetEmailNotes(CompanyId);
+                        completion.Result = new BelmeRa.BLL.Admin.EmailNotesBLL(Client.vUserSC).GetEmailNotes(CompanyId);
                     }
                     else
                     {
@@ -308,8 +312,8 @@ namespace BelmeRa.AdminRef {
             }
             internal void RaiseCompleted()
             {
-                if (Request.Client.ccca88f826afc6dbe2a8c8c7ae93c5a5f != null)
-                    Request.Client.ccca88f826afc6dbe2a8c8c7ae93c5a5f(Request.Client, new BelmeRa.AdminRef.GetEmailNoteCompletedEventArgs(new object[] { Result }, Error, false, Request.UserState));
+                if (Request.Client.GetEmailNoteCompleted != null)
+                    Request.Client.GetEmailNoteCompleted(Request.Client, new BelmeRa.AdminRef.GetEmailNoteCompletedEventArgs(new object[] { Result }, Error, false, Request.UserState));
                 Error = null;
             }
         }
@@ -332,7 +336,7 @@ namespace BelmeRa.AdminRef {
                 {
                     if (!BelmeRa.ModuleHelper.IsBranchLogin && !BelmeRa.ModuleHelper.IsCloudDatabase)
                     {
-                        completion.Result = new BelmeRa.BLL.Admin.EmailNotesBLL(Client.c9fcb180bdef4e7cb9e4ad2d429d5179d).SaveEmailNotes(EmailNote, UserName);
+                        completion.Result = new BelmeRa.BLL.Admin.EmailNotesBLL(Client.vUserSC).SaveEmailNotes(EmailNote, UserName);
                     }
                     else
                     {
@@ -356,8 +360,8 @@ namespace BelmeRa.AdminRef {
             }
             internal void RaiseCompleted()
             {
-                if (Request.Client.cabce6a7b850fdba8820a32fef85f5500 != null)
-                    Request.Client.cabce6a7b850fdba8820a32fef85f5500(Request.Client, new BelmeRa.AdminRef.SaveEmailNoteCompletedEventArgs(new object[] { Result }, Error, false, Request.UserState));
+                if (Request.Client.SaveEmailNoteCompleted != null)
+                    Request.Client.SaveEmailNoteCompleted(Request.Client, new BelmeRa.AdminRef.SaveEmailNoteCompletedEventArgs(new object[] { Result }, Error, false, Request.UserState));
                 Error = null;
             }
         }
@@ -381,7 +385,7 @@ namespace BelmeRa.AdminRef {
                 {
                     if (!BelmeRa.ModuleHelper.IsBranchLogin && !BelmeRa.ModuleHelper.IsCloudDatabase)
                     {
-                        completion.Result = new BelmeRa.BLL.Admin.SetBranchProfileBLL(Client.c9fcb180bdef4e7cb9e4ad2d429d5179d).GetBranchProfile(CompanyId, BranchCode, SettingName);
+                        completion.Result = new BelmeRa.BLL.Admin.SetBranchProfileBLL(Client.vUserSC).GetBranchProfile(CompanyId, BranchCode, SettingName);
                     }
                     else
                     {
@@ -405,8 +409,8 @@ namespace BelmeRa.AdminRef {
             }
             internal void RaiseCompleted()
             {
-                if (Request.Client.cdd33529ee5826485a2a33cabde839a8e != null)
-                    Request.Client.cdd33529ee5826485a2a33cabde839a8e(Request.Client, new BelmeRa.AdminRef.GetBranchProfileSettingCompletedEventArgs(new object[] { Result }, Error, false, Request.UserState));
+                if (Request.Client.GetBranchProfileSettingCompleted != null)
+                    Request.Client.GetBranchProfileSettingCompleted(Request.Client, new BelmeRa.AdminRef.GetBranchProfileSettingCompletedEventArgs(new object[] { Result }, Error, false, Request.UserState));
                 Error = null;
             }
         }

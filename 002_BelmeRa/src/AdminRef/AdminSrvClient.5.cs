@@ -39,7 +39,7 @@ namespace BelmeRa.AdminRef {
 					if(!ModuleHelper.IsBranchLogin )
                     {
 						if(!ModuleHelper.IsCloudDatabase)
-							obj = new BLL.Admin.SetBranchProfileBLL(DspProvider).SaveBranchProfile(intUserId, strSettings);
+							obj = new BLL.Admin.SetBranchProfileBLL(vUserSC).SaveBranchProfile(intUserId, strSettings);
 						else
 							obj = this.SaveBranchProfileSetting(intUserId, strSettings);
 					}
@@ -98,7 +98,7 @@ namespace BelmeRa.AdminRef {
 					if(!ModuleHelper.IsBranchLogin)
 					{
 						if(!ModuleHelper.IsCloudDatabase)
-							obj = new BLL.Admin.BranchSecuritiesBLL(DspProvider).GetOperators();
+							obj = new BLL.Admin.BranchSecuritiesBLL(vUserSC).GetOperators();
 						else
 							obj = this.GetOperators();
 					}
@@ -146,7 +146,7 @@ namespace BelmeRa.AdminRef {
 					if(!ModuleHelper.IsBranchLogin )
 					{
 						if(!ModuleHelper.IsCloudDatabase)
-							obj = new BLL.Admin.BranchSecuritiesBLL(DspProvider).AddBranchLevelConfiguration(objOperator, strUsername, strALTID, strPassword);
+							obj = new BLL.Admin.BranchSecuritiesBLL(vUserSC).AddBranchLevelConfiguration(objOperator, strUsername, strALTID, strPassword);
 						else
 							obj = this.AddBranchLevelOperatorDetails(objOperator, strUsername, strALTID, strPassword);
 					}
@@ -191,7 +191,7 @@ namespace BelmeRa.AdminRef {
 					// Same routing as the nested form in the other methods, written as one
 					// condition.
 					if(!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase)
-						obj = new BLL.Admin.BranchSecuritiesBLL(DspProvider).CheckOperator(intBranchID, strUserName, strPassword);
+						obj = new BLL.Admin.BranchSecuritiesBLL(vUserSC).CheckOperator(intBranchID, strUserName, strPassword);
 					else
 					{
 						// Remote results are copied into a ListContainer, so a null or empty reply
@@ -250,7 +250,7 @@ namespace BelmeRa.AdminRef {
 					if(!ModuleHelper.IsBranchLogin )
 					{
 						if(!ModuleHelper.IsCloudDatabase)
-							obj = new BLL.Admin.SetMenuOptionsBLL(DspProvider).AddOperatorsMenu(objServiceRequest, intOperatorID, strUserId, strALTID, enumWindowType);
+							obj = new BLL.Admin.SetMenuOptionsBLL(vUserSC).AddOperatorsMenu(objServiceRequest, intOperatorID, strUserId, strALTID, enumWindowType);
 						else
 							obj = this.AddSetMenuOptions(objServiceRequest, intOperatorID, strUserId, strALTID, enumWindowType);
 					}
@@ -293,7 +293,7 @@ namespace BelmeRa.AdminRef {
 				try 
 				{					
 					if(!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase)
-						obj = new BLL.Admin.SetMenuOptionsBLL(DspProvider).GetQuickLaunch(strLoginType, intWindowType);
+						obj = new BLL.Admin.SetMenuOptionsBLL(vUserSC).GetQuickLaunch(strLoginType, intWindowType);
 					else
 						obj = this.GetQuickLaunch(strLoginType, intWindowType);
 				}
@@ -335,7 +335,7 @@ namespace BelmeRa.AdminRef {
 					if(!ModuleHelper.IsBranchLogin )
 					{
 						if(!ModuleHelper.IsCloudDatabase)
-							obj = new BLL.Admin.MultiDPBLL(DspProvider).GetMultiDP(intBranchId);
+							obj = new BLL.Admin.MultiDPBLL(vUserSC).GetMultiDP(intBranchId);
 						else
 						obj = this.GetMultiDP(intBranchId);
 					}
@@ -369,7 +369,7 @@ namespace BelmeRa.AdminRef {
 		/// <summary>
 		/// The single-condition routing here is equivalent to the nested form.
 		/// </summary>
-		public void AddMultiDPSettingsAsync(BelmeRa.Model.Admin.MultiDPSettingsSC objMultiDPSettingsSC, object userState)
+		public void AddMultiDPSettingsAsync(BelmeRa.Model.Admin.MultiDPSettingsSC objMultiDPSettingsSC, object userState = null)
 		{			
 			var thread = new Thread(delegate() 
 			{				
@@ -379,7 +379,7 @@ namespace BelmeRa.AdminRef {
 				try 
 				{
 					if(!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase)
-						obj = new BLL.Admin.MultiDPBLL(DspProvider).AddMultiDPSettings(objMultiDPSettingsSC);
+						obj = new BLL.Admin.MultiDPBLL(vUserSC).AddMultiDPSettings(objMultiDPSettingsSC);
 					else
 						obj = this.AddMultiDPSettings(objMultiDPSettingsSC);
 				}
@@ -410,7 +410,7 @@ namespace BelmeRa.AdminRef {
 		/// Report notes for the branch. The result goes to GetReportNotesCompleted on the UI
 		/// thread.
 		/// </summary>
-		public void GetReportNotesAsync(int intBranchId, object userState)
+		public void GetReportNotesAsync(int intBranchId, object userState = null)
 		{			
 			var thread = new Thread(delegate() 
 			{				
@@ -422,7 +422,7 @@ namespace BelmeRa.AdminRef {
 					if(!ModuleHelper.IsBranchLogin )
 					{
 						if(!ModuleHelper.IsCloudDatabase)
-							obj = new BLL.Admin.ReportNotesBLL(DspProvider).GetReportNotes(intBranchId);
+							obj = new BLL.Admin.ReportNotesBLL(vUserSC).GetReportNotes(intBranchId);
 						else
 							obj = this.GetReportNotes(intBranchId);
 					}

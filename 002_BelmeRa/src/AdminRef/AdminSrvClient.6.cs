@@ -53,7 +53,7 @@ namespace BelmeRa.AdminRef {
                     // The flags are read on every call, so a change takes effect on the next save.
                     if (((ModuleHelper.IsBranchLogin == false) 
                                 && (ModuleHelper.IsCloudDatabase == false))) {
-                        completion.Result = new BLL.Admin.ReportNotesBLL(this.c4dd10d732a11c82fb9c8c3d13f0a358a.c9fcb180bdef4e7cb9e4ad2d429d5179d).SaveReportNotes(this.cf66d0588898484a5686c87f18cb5f9db, this.cf15ef657b975b0ea3b8da9b9eab27631, this.c8852da804700375832f9165711b9bd4c);
+                        completion.Result = new BLL.Admin.ReportNotesBLL(this.c4dd10d732a11c82fb9c8c3d13f0a358a.vUserSC).SaveReportNotes(this.cf66d0588898484a5686c87f18cb5f9db, this.cf15ef657b975b0ea3b8da9b9eab27631, this.c8852da804700375832f9165711b9bd4c);
                     }
                     else {
                         completion.Result = this.c4dd10d732a11c82fb9c8c3d13f0a358a.SaveReportNotes(this.cf66d0588898484a5686c87f18cb5f9db, this.cf15ef657b975b0ea3b8da9b9eab27631, this.c8852da804700375832f9165711b9bd4c);
@@ -88,11 +88,11 @@ namespace BelmeRa.AdminRef {
             /// </summary>
             internal void RaiseCompleted() {
                 // With no handler attached, the result and any error are dropped without notice.
-                if ((this.Owner.c4dd10d732a11c82fb9c8c3d13f0a358a.c4fa7530a35bbfcbe1475209bca075744 != null)) {
+                if ((this.Owner.c4dd10d732a11c82fb9c8c3d13f0a358a.SaveReportNotesCompleted != null)) {
                     // The result goes in as the only element of the results array. Cancelled is
                     // always false because these calls have no cancel path. The caller's user
                     // state is passed back unchanged.
-                    this.Owner.c4dd10d732a11c82fb9c8c3d13f0a358a.c4fa7530a35bbfcbe1475209bca075744(this.Owner.c4dd10d732a11c82fb9c8c3d13f0a358a, new SaveReportNotesCompletedEventArgs(new object[] {
+                    this.Owner.c4dd10d732a11c82fb9c8c3d13f0a358a.SaveReportNotesCompleted(this.Owner.c4dd10d732a11c82fb9c8c3d13f0a358a, new SaveReportNotesCompletedEventArgs(new object[] {
                                 this.Result}, this.Error, false, this.Owner.c6e1094addce3a73eb8fc9bb0220ae5c9));
                 }
                 // Clearing Error after the event drops this object's reference to the exception;
@@ -123,7 +123,7 @@ namespace BelmeRa.AdminRef {
                     // the GetProfileSettings service operation otherwise.
                     if (((ModuleHelper.IsBranchLogin == false) 
                                 && (ModuleHelper.IsCloudDatabase == false))) {
-                        completion.Result = new BLL.Admin.ProfileSettingsBLL(this.c4dd10d732a11c82fb9c8c3d13f0a358a.c9fcb180bdef4e7cb9e4ad2d429d5179d).GetProfileSettings(this.cdbd56ffa81f2d7c1dbadcd967c0b9d35);
+                        completion.Result = new BLL.Admin.ProfileSettingsBLL(this.c4dd10d732a11c82fb9c8c3d13f0a358a.vUserSC).GetProfileSettings(this.cdbd56ffa81f2d7c1dbadcd967c0b9d35);
                     }
                     else {
                         completion.Result = this.c4dd10d732a11c82fb9c8c3d13f0a358a.GetProfileSettings(this.cdbd56ffa81f2d7c1dbadcd967c0b9d35);
@@ -149,8 +149,8 @@ namespace BelmeRa.AdminRef {
             public c3e5c405d68ea314e72ed0636b0115a72 Owner;
 
             internal void RaiseCompleted() {
-                if ((this.Owner.c4dd10d732a11c82fb9c8c3d13f0a358a.c05ba63df41a6385a7a72e6714c39ab7f != null)) {
-                    this.Owner.c4dd10d732a11c82fb9c8c3d13f0a358a.c05ba63df41a6385a7a72e6714c39ab7f(this.Owner.c4dd10d732a11c82fb9c8c3d13f0a358a, new GetProfileSettingsCompletedEventArgs(new object[] {
+                if ((this.Owner.c4dd10d732a11c82fb9c8c3d13f0a358a.GetProfileSettingsCompleted != null)) {
+                    this.Owner.c4dd10d732a11c82fb9c8c3d13f0a358a.GetProfileSettingsCompleted(this.Owner.c4dd10d732a11c82fb9c8c3d13f0a358a, new GetProfileSettingsCompletedEventArgs(new object[] {
                                 this.Result}, this.Error, false, this.Owner.c6e1094addce3a73eb8fc9bb0220ae5c9));
                 }
                 this.Error = null;
@@ -179,7 +179,7 @@ namespace BelmeRa.AdminRef {
                     // them, built fresh for this call.
                     if (((ModuleHelper.IsBranchLogin == false) 
                                 && (ModuleHelper.IsCloudDatabase == false))) {
-                        completion.Result = new BLL.Admin.ProfileSettingsBLL(this.c4dd10d732a11c82fb9c8c3d13f0a358a.c9fcb180bdef4e7cb9e4ad2d429d5179d).SaveProfileSettings(this.c9bae083a1e3488b773ce01b47d69a355, this.cf15ef657b975b0ea3b8da9b9eab27631, this.c8852da804700375832f9165711b9bd4c);
+                        completion.Result = new BLL.Admin.ProfileSettingsBLL(this.c4dd10d732a11c82fb9c8c3d13f0a358a.vUserSC).SaveProfileSettings(this.c9bae083a1e3488b773ce01b47d69a355, this.cf15ef657b975b0ea3b8da9b9eab27631, this.c8852da804700375832f9165711b9bd4c);
                     }
                     else {
                         completion.Result = this.c4dd10d732a11c82fb9c8c3d13f0a358a.SaveProfileSettings(this.c9bae083a1e3488b773ce01b47d69a355, this.cf15ef657b975b0ea3b8da9b9eab27631, this.c8852da804700375832f9165711b9bd4c);
@@ -201,8 +201,8 @@ namespace BelmeRa.AdminRef {
             public c1d85eef6758cc5f9afc82f82fa87c2fc Owner;
 
             internal void RaiseCompleted() {
-                if ((this.Owner.c4dd10d732a11c82fb9c8c3d13f0a358a.c560be5bf8d135e4204e6baec1816fc78 != null)) {
-                    this.Owner.c4dd10d732a11c82fb9c8c3d13f0a358a.c560be5bf8d135e4204e6baec1816fc78(this.Owner.c4dd10d732a11c82fb9c8c3d13f0a358a, new SaveProfileSettingsCompletedEventArgs(new object[] {
+                if ((this.Owner.c4dd10d732a11c82fb9c8c3d13f0a358a.SaveProfileSettingsCompleted != null)) {
+                    this.Owner.c4dd10d732a11c82fb9c8c3d13f0a358a.SaveProfileSettingsCompleted(this.Owner.c4dd10d732a11c82fb9c8c3d13f0a358a, new SaveProfileSettingsCompletedEventArgs(new object[] {
                                 this.Result}, this.Error, false, this.Owner.c6e1094addce3a73eb8fc9bb0220ae5c9));
                 }
                 this.Error = null;
@@ -230,7 +230,7 @@ namespace BelmeRa.AdminRef {
                     // handler sees the same shape either way.
                     if (((ModuleHelper.IsBranchLogin == false) 
                                 && (ModuleHelper.IsCloudDatabase == false))) {
-                        completion.Result = new BLL.Admin.FirmLevelSecurityBLL(this.c4dd10d732a11c82fb9c8c3d13f0a358a.c9fcb180bdef4e7cb9e4ad2d429d5179d).GetFirmLevels(this.c5b2533411db9c5282059824cedb0efe1, this.cf15ef657b975b0ea3b8da9b9eab27631);
+                        completion.Result = new BLL.Admin.FirmLevelSecurityBLL(this.c4dd10d732a11c82fb9c8c3d13f0a358a.vUserSC).GetFirmLevels(this.c5b2533411db9c5282059824cedb0efe1, this.cf15ef657b975b0ea3b8da9b9eab27631);
                     }
                     else {
                         completion.Result = this.c4dd10d732a11c82fb9c8c3d13f0a358a.GetFirmLevelSecurity(this.c5b2533411db9c5282059824cedb0efe1, this.cf15ef657b975b0ea3b8da9b9eab27631);
@@ -256,8 +256,8 @@ namespace BelmeRa.AdminRef {
             public c56eec1a21d358c808832814213ea21a0 Owner;
 
             internal void RaiseCompleted() {
-                if ((this.Owner.c4dd10d732a11c82fb9c8c3d13f0a358a.c81534ac04ad323297d6d5ae5ae4496a6 != null)) {
-                    this.Owner.c4dd10d732a11c82fb9c8c3d13f0a358a.c81534ac04ad323297d6d5ae5ae4496a6(this.Owner.c4dd10d732a11c82fb9c8c3d13f0a358a, new GetFirmLevelSecurityCompletedEventArgs(new object[] {
+                if ((this.Owner.c4dd10d732a11c82fb9c8c3d13f0a358a.GetFirmLevelSecurityCompleted != null)) {
+                    this.Owner.c4dd10d732a11c82fb9c8c3d13f0a358a.GetFirmLevelSecurityCompleted(this.Owner.c4dd10d732a11c82fb9c8c3d13f0a358a, new GetFirmLevelSecurityCompletedEventArgs(new object[] {
                                 this.Result}, this.Error, false, this.Owner.c6e1094addce3a73eb8fc9bb0220ae5c9));
                 }
                 this.Error = null;
@@ -286,7 +286,7 @@ namespace BelmeRa.AdminRef {
                     // always saves firm-level security through the service.
                     if (((ModuleHelper.IsBranchLogin == false) 
                                 && (ModuleHelper.IsCloudDatabase == false))) {
-                        completion.Result = new BLL.Admin.FirmLevelSecurityBLL(this.c4dd10d732a11c82fb9c8c3d13f0a358a.c9fcb180bdef4e7cb9e4ad2d429d5179d).SaveFirmLevelSecurity(this.c1980187385e159dd6540dbf6d3aabc8d, this.c8852da804700375832f9165711b9bd4c, this.cd84ea4fd4e8348490cdf7a3c099efad1);
+                        completion.Result = new BLL.Admin.FirmLevelSecurityBLL(this.c4dd10d732a11c82fb9c8c3d13f0a358a.vUserSC).SaveFirmLevelSecurity(this.c1980187385e159dd6540dbf6d3aabc8d, this.c8852da804700375832f9165711b9bd4c, this.cd84ea4fd4e8348490cdf7a3c099efad1);
                     }
                     else {
                         completion.Result = this.c4dd10d732a11c82fb9c8c3d13f0a358a.SaveFirmLevelSecurity(this.c1980187385e159dd6540dbf6d3aabc8d, this.c8852da804700375832f9165711b9bd4c, this.cd84ea4fd4e8348490cdf7a3c099efad1);
@@ -336,7 +336,7 @@ namespace BelmeRa.AdminRef {
                     // SetUserMenuRolesBLL when local. Each call builds its own instance.
                     if (((ModuleHelper.IsBranchLogin == false) 
                                 && (ModuleHelper.IsCloudDatabase == false))) {
-                        completion.Result = new BLL.Admin.SetUserMenuRolesBLL(this.c4dd10d732a11c82fb9c8c3d13f0a358a.c9fcb180bdef4e7cb9e4ad2d429d5179d).GetUserList(this.c0644522edede8559891175b2eb37d0b0, this.c13a20dca3e087d2adcd17e2eadf550ed);
+                        completion.Result = new BLL.Admin.SetUserMenuRolesBLL(this.c4dd10d732a11c82fb9c8c3d13f0a358a.vUserSC).GetUserList(this.c0644522edede8559891175b2eb37d0b0, this.c13a20dca3e087d2adcd17e2eadf550ed);
                     }
                     else {
                         completion.Result = this.c4dd10d732a11c82fb9c8c3d13f0a358a.GetUserList(this.c0644522edede8559891175b2eb37d0b0, this.c13a20dca3e087d2adcd17e2eadf550ed);
@@ -388,7 +388,7 @@ namespace BelmeRa.AdminRef {
                     // call.
                     if (((ModuleHelper.IsBranchLogin == false) 
                                 && (ModuleHelper.IsCloudDatabase == false))) {
-                        completion.Result = new BLL.Admin.SetUserMenuRolesBLL(this.c4dd10d732a11c82fb9c8c3d13f0a358a.c9fcb180bdef4e7cb9e4ad2d429d5179d).GetUserMenuRoles(this.c0644522edede8559891175b2eb37d0b0, this.caa15a501c0360a306e387168735d860c, this.ca3ab7c7eb1ad2837983a5f9ca6855679);
+                        completion.Result = new BLL.Admin.SetUserMenuRolesBLL(this.c4dd10d732a11c82fb9c8c3d13f0a358a.vUserSC).GetUserMenuRoles(this.c0644522edede8559891175b2eb37d0b0, this.caa15a501c0360a306e387168735d860c, this.ca3ab7c7eb1ad2837983a5f9ca6855679);
                     }
                     else {
                         completion.Result = this.c4dd10d732a11c82fb9c8c3d13f0a358a.GetUserMenuRoles(this.c0644522edede8559891175b2eb37d0b0, this.caa15a501c0360a306e387168735d860c, this.ca3ab7c7eb1ad2837983a5f9ca6855679);
@@ -445,7 +445,7 @@ namespace BelmeRa.AdminRef {
                     // values stored on this worker.
                     if (((ModuleHelper.IsBranchLogin == false) 
                                 && (ModuleHelper.IsCloudDatabase == false))) {
-                        completion.Result = new BLL.Admin.SetUserMenuRolesBLL(this.c4dd10d732a11c82fb9c8c3d13f0a358a.c9fcb180bdef4e7cb9e4ad2d429d5179d).AddEditDeleteUserMenuRoles(this.c8a76a3211048feb75906b80770d1087c, this.ccf942ce948615992af18ea3a329b60c5, this.cff3e57b95ad96f48c633697c9e913929, this.cef367c5877e4aaa88bd9d6e925595c2d, this.c8cff66af123e6555ee2cc7dfa588601e);
+                        completion.Result = new BLL.Admin.SetUserMenuRolesBLL(this.c4dd10d732a11c82fb9c8c3d13f0a358a.vUserSC).AddEditDeleteUserMenuRoles(this.c8a76a3211048feb75906b80770d1087c, this.ccf942ce948615992af18ea3a329b60c5, this.cff3e57b95ad96f48c633697c9e913929, this.cef367c5877e4aaa88bd9d6e925595c2d, this.c8cff66af123e6555ee2cc7dfa588601e);
                     }
                     else {
                         completion.Result = this.c4dd10d732a11c82fb9c8c3d13f0a358a.AddEditDeleteUserMenuRoles(this.c8a76a3211048feb75906b80770d1087c, this.ccf942ce948615992af18ea3a329b60c5, this.cff3e57b95ad96f48c633697c9e913929, this.cef367c5877e4aaa88bd9d6e925595c2d, this.c8cff66af123e6555ee2cc7dfa588601e);

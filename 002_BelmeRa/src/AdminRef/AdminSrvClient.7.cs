@@ -1,86 +1,7 @@
 namespace BelmeRa.AdminRef {
     
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
     public partial class AdminSrvClient : System.ServiceModel.ClientBase<AdminSrv>, AdminSrv {
-        
-        /// <remarks/>
-        public void SaveChangedDetailsAsync(string userId, string userName, string newPassword, string forApplication) {
-            base.Channel.SaveChangedDetailsAsync(userId, userName, newPassword, forApplication);
-        }
-
-        /// <remarks/>
-        public event System.EventHandler<SaveChangedDetailsCompletedEventArgs> SaveChangedDetailsCompleted;
-
-        /// <remarks/>
-        public void GetCompanyMastersAsync(bool isDematMaster, string masterName) {
-            base.Channel.GetCompanyMastersAsync(isDematMaster, masterName);
-        }
-
-        /// <remarks/>
-        public event System.EventHandler<GetCompanyMastersCompletedEventArgs> GetCompanyMastersCompleted;
-
-        /// <remarks/>
-        public void AddDeleteCompanyAsync(byte[] binaryData, string masterName, bool isDematName, byte[] activePassiveCompanyIdXML, byte[] groupWiseCompanyIds, int masterId, int companyId, int dpId, bool isActivePassiveFlag, bool isDelete) {
-            base.Channel.AddDeleteCompanyAsync(binaryData, masterName, isDematName, activePassiveCompanyIdXML, groupWiseCompanyIds, masterId, companyId, dpId, isActivePassiveFlag, isDelete);
-        }
-
-        /// <remarks/>
-        public event System.EventHandler<AddDeleteCompanyCompletedEventArgs> AddDeleteCompanyCompleted;
-
-        /// <remarks/>
-        public void GetCompanyParametersAsync(bool isAllCompanies, string paramName) {
-            base.Channel.GetCompanyParametersAsync(isAllCompanies, paramName);
-        }
-
-        /// <remarks/>
-        public event System.EventHandler<GetCompanyParametersCompletedEventArgs> GetCompanyParametersCompleted;
-
-        /// <remarks/>
-        public void GetFirmListAsync() {
-            base.Channel.GetFirmListAsync();
-        }
-
-        /// <remarks/>
-        public event System.EventHandler<GetFirmListCompletedEventArgs> GetFirmListCompleted;
-
-        /// <remarks/>
-        public void SetComparametersAsync(int companyPK, int comParamName, string comParamValue, string paramDescriptionType) {
-            base.Channel.SetComparametersAsync(companyPK, comParamName, comParamValue, paramDescriptionType);
-        }
-
-        /// <remarks/>
-        public event System.EventHandler<SetComparametersCompletedEventArgs> SetComparametersCompleted;
-
-        /// <remarks/>
-        public void GetFinancialYearAsync(bool isAllYears) {
-            base.Channel.GetFinancialYearAsync(isAllYears);
-        }
-
-        /// <remarks/>
-        public event System.EventHandler<GetFinancialYearCompletedEventArgs> GetFinancialYearCompleted;
-
-        /// <remarks/>
-        public void SaveFinancialYearAsync(int clientID, int dpAccNo, System.Nullable<int> fYear, System.Nullable<System.DateTime> fromDate, System.Nullable<System.DateTime> toDate, bool isDelete, int userID) {
-            base.Channel.SaveFinancialYearAsync(clientID, dpAccNo, fYear, fromDate, toDate, isDelete, userID);
-        }
-
-        /// <remarks/>
-        public event System.EventHandler<SaveFinancialYearCompletedEventArgs> SaveFinancialYearCompleted;
-
-        /// <remarks/>
-        public void GetUsersAsync(string UserCode, bool isActive, string action) {
-            base.Channel.GetUsersAsync(UserCode, isActive, action);
-        }
-
-        /// <remarks/>
-        public event System.EventHandler<GetUsersCompletedEventArgs> GetUsersCompleted;
-
-        /// <remarks/>
-        public void AddEditDeleteUserAsync(BelmeRa.Model.Admin.UserMasterSC userMasterSC, string action) {
-            base.Channel.AddEditDeleteUserAsync(userMasterSC, action);
-        }
 
         /// <remarks/>
         public event System.EventHandler<AddEditDeleteUserCompletedEventArgs> AddEditDeleteUserCompleted;
@@ -91,7 +12,7 @@ namespace BelmeRa.AdminRef {
         }
 
         /// <remarks/>
-        public void GetUserMenuRightsAsync(int userPK, string forApplication, object userState) {
+        public void GetUserMenuRightsAsync(int userPK, string forApplication, object userState = null) {
             if ((this._GetUserMenuRightsOperationCompleted == null)) {
                 this._GetUserMenuRightsOperationCompleted = new System.Threading.SendOrPostCallback(this.OnGetUserMenuRightsOperationCompleted);
             }
@@ -125,89 +46,34 @@ namespace BelmeRa.AdminRef {
         public event System.EventHandler<GetUserMenuRightsCompletedEventArgs> GetUserMenuRightsCompleted;
 
         /// <remarks/>
-        public void GetComPK_CDSLVersionAsync() {
-            base.Channel.GetComPK_CDSLVersionAsync();
-        }
-
-        /// <remarks/>
         public event System.EventHandler<GetComPK_CDSLVersionCompletedEventArgs> GetComPK_CDSLVersionCompleted;
-
-        /// <remarks/>
-        public void GetActiveOnlineUsersAsync(int companyPK) {
-            base.Channel.GetActiveOnlineUsersAsync(companyPK);
-        }
 
         /// <remarks/>
         public event System.EventHandler<GetActiveOnlineUsersCompletedEventArgs> GetActiveOnlineUsersCompleted;
 
         /// <remarks/>
-        public void GetEmailNoteAsync(bool isAllEmail) {
-            base.Channel.GetEmailNoteAsync(isAllEmail);
-        }
-
-        /// <remarks/>
         public event System.EventHandler<GetEmailNoteCompletedEventArgs> GetEmailNoteCompleted;
-
-        /// <remarks/>
-        public void SaveEmailNoteAsync(string emailTo, string emailCC, string emailSubject, string emailNote, int portal, int emailType, int emailNotePK, bool isDelete, bool isEncrypt, int pINCode, int crBy, string userPass) {
-            base.Channel.SaveEmailNoteAsync(emailTo, emailCC, emailSubject, emailNote, portal, emailType, emailNotePK, isDelete, isEncrypt, pINCode, crBy, userPass);
-        }
 
         /// <remarks/>
         public event System.EventHandler<SaveEmailNoteCompletedEventArgs> SaveEmailNoteCompleted;
 
         /// <remarks/>
-        public void GetBranchProfileSettingAsync() {
-            base.Channel.GetBranchProfileSettingAsync();
-        }
-
-        /// <remarks/>
         public event System.EventHandler<GetBranchProfileSettingCompletedEventArgs> GetBranchProfileSettingCompleted;
-
-        /// <remarks/>
-        public void SaveBranchProfileSettingAsync(string contactPerson, string contactPersonMobile, string contactPersonEmail, string contactPersonPhone, string emailIdName, string smtpServer, int port, bool isSmtpSsl, string emailId, string companyPassword, bool useFTPDetails, string hostURL, string userName, string userPassword, string hostRemoteDecryptPath, bool isAAndChgEnable, int insufficientBalanceSMSDay, string insufficientBalanceSMSTime) {
-            base.Channel.SaveBranchProfileSettingAsync(contactPerson, contactPersonMobile, contactPersonEmail, contactPersonPhone, emailIdName, smtpServer, port, isSmtpSsl, emailId, companyPassword, useFTPDetails, hostURL, userName, userPassword, hostRemoteDecryptPath, isAAndChgEnable, insufficientBalanceSMSDay, insufficientBalanceSMSTime);
-        }
 
         /// <remarks/>
         public event System.EventHandler<SaveBranchProfileSettingCompletedEventArgs> SaveBranchProfileSettingCompleted;
 
         /// <remarks/>
-        public void GetOperatorsAsync(int accClientPK, int userPK, bool isShowNonInternalOperators) {
-            base.Channel.GetOperatorsAsync(accClientPK, userPK, isShowNonInternalOperators);
-        }
-
-        /// <remarks/>
         public event System.EventHandler<GetOperatorsCompletedEventArgs> GetOperatorsCompleted;
-
-        /// <remarks/>
-        public void AddBranchLevelOperatorDetailsAsync(BelmeRa.Model.Admin.OperatorsSC moduleInstanceSC) {
-            base.Channel.AddBranchLevelOperatorDetailsAsync(moduleInstanceSC);
-        }
 
         /// <remarks/>
         public event System.EventHandler<AddBranchLevelOperatorDetailsCompletedEventArgs> AddBranchLevelOperatorDetailsCompleted;
 
         /// <remarks/>
-        public void CheckOperatorAsync(string loginCode) {
-            base.Channel.CheckOperatorAsync(loginCode);
-        }
-
-        /// <remarks/>
         public event System.EventHandler<CheckOperatorCompletedEventArgs> CheckOperatorCompleted;
 
         /// <remarks/>
-        public void AddSetMenuOptionsAsync(int accClientPK, int accUserPK, string actionType, string topMenuVisibility) {
-            base.Channel.AddSetMenuOptionsAsync(accClientPK, accUserPK, actionType, topMenuVisibility);
-        }
-
-        /// <remarks/>
         public event System.EventHandler<AddSetMenuOptionsCompletedEventArgs> AddSetMenuOptionsCompleted;
-
-        /// <remarks/>
-        public void GetQuickLaunchAsync(int accClientPK, int accUserPK) {
-            base.Channel.GetQuickLaunchAsync(accClientPK, accUserPK);
-        }
 
         /// <remarks/>
         public event System.EventHandler<GetQuickLaunchCompletedEventArgs> GetQuickLaunchCompleted;
@@ -218,7 +84,7 @@ namespace BelmeRa.AdminRef {
         }
 
         /// <remarks/>
-        public void GetHideClientListAsync(int vClientPK, string vSearchString, object userState) {
+        public void GetHideClientListAsync(int vClientPK, string vSearchString, object userState = null) {
             if ((this._GetHideClientListOperationCompleted == null)) {
                 this._GetHideClientListOperationCompleted = new System.Threading.SendOrPostCallback(this.OnGetHideClientListOperationCompleted);
             }
@@ -257,7 +123,7 @@ namespace BelmeRa.AdminRef {
         }
 
         /// <remarks/>
-        public void InsertAccountLevelSecurityAsync(byte[] hideXML, string action, BelmeRa.Model.Admin.AccordLevelSecuritySC accountLevelSecuritySC, object userState) {
+        public void InsertAccountLevelSecurityAsync(byte[] hideXML, string action, BelmeRa.Model.Admin.AccordLevelSecuritySC accountLevelSecuritySC, object userState = null) {
             if ((this._InsertAccountLevelSecurityOperationCompleted == null)) {
                 this._InsertAccountLevelSecurityOperationCompleted = new System.Threading.SendOrPostCallback(this.OnInsertAccountLevelSecurityOperationCompleted);
             }
@@ -296,7 +162,7 @@ namespace BelmeRa.AdminRef {
         }
 
         /// <remarks/>
-        public void GetCDSLAPISettingsAsync(object userState) {
+        public void GetCDSLAPISettingsAsync(object userState = null) {
             if ((this._GetCDSLAPISettingsOperationCompleted == null)) {
                 this._GetCDSLAPISettingsOperationCompleted = new System.Threading.SendOrPostCallback(this.OnGetCDSLAPISettingsOperationCompleted);
             }
@@ -335,7 +201,7 @@ namespace BelmeRa.AdminRef {
         }
 
         /// <remarks/>
-        public void SaveCDSLAPISettingsAsync(BelmeRa.Model.Admin.APISettingsSC aPISettingsSC, string vLoginUserName, object userState) {
+        public void SaveCDSLAPISettingsAsync(BelmeRa.Model.Admin.APISettingsSC aPISettingsSC, string vLoginUserName, object userState = null) {
             try
             {
                 System.Windows.Application.Current.Dispatcher.BeginInvoke(new System.Action(() => {
@@ -408,19 +274,9 @@ namespace BelmeRa.AdminRef {
 
         /// <remarks/>
         public event System.EventHandler<GetReportNotesCompletedEventArgs> GetReportNotesCompleted;
-
-        /// <remarks/>
-        public void AddMultiDPSettingsAsync(BelmeRa.Model.Admin.MultiDPSettingsSC multiDPSettingsSC) {
-            base.Channel.AddMultiDPSettingsAsync(multiDPSettingsSC);
-        }
         
         /// <remarks/>
         public event System.EventHandler<AddMultiDPSettingsCompletedEventArgs> AddMultiDPSettingsCompleted;
-        
-        /// <remarks/>
-        public void GetMultiDPAsync(BelmeRa.Model.Admin.MultiDPSettingsSC multiDPSettingsSC) {
-            base.Channel.GetMultiDPAsync(multiDPSettingsSC);
-        }
         
         /// <remarks/>
         public event System.EventHandler<GetMultiDPCompletedEventArgs> GetMultiDPCompleted;

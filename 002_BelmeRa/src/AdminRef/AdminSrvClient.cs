@@ -218,6 +218,10 @@ namespace BelmeRa.AdminRef {
         public string AddEditDeleteUserMenuRoles(BelmeRa.Model.ServiceRequest vMenuSC, int vInFirmNumber, string vIUAct, string vICFileName, string vICFileDirectory) {
             return base.Channel.AddEditDeleteUserMenuRoles(vMenuSC, vInFirmNumber, vIUAct, vICFileName, vICFileDirectory);
         }
+
+        public string AddEditDeleteUserFormMenuRights(BelmeRa.Model.ServiceRequest vFormMenuRightsSC, int vInFirmNumber, string vIUAct) {
+            return base.Channel.AddEditDeleteUserFormMenuRights(vFormMenuRightsSC, vInFirmNumber, vIUAct);
+        }
         public BelmeRa.Model.ServiceResponse GetUserMenuRights(int vFirmNumber, string vUserID)
         {
             return base.Channel.GetUserMenuRights(vFirmNumber, vUserID);

@@ -11,6 +11,7 @@ using BelmeRa.Model;
 using BelmeRa.Model.Reports;
 using AppControls;
 using BelmeRa.MainReportRef;
+using BelmeRa;
 
 namespace AppControls
 {

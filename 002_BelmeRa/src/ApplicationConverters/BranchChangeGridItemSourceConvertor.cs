@@ -1,4 +1,3 @@
-using BelmeRa.BLL.Masters;
 using BelmeRa.Model.Masters;
 using System;
 using System.Globalization;

@@ -1,5 +1,4 @@
 using BelmeRa.Model;
-using BelmeRa.Model.Entity;
 using System;
 using System.Collections.Generic;
 using System.Linq;

@@ -134,7 +134,7 @@ namespace BelmeRa.DataControls
                 return;
             }
 
-            Helpers = ServiceFactory.GetHelpersServiceReference();
+            Helpers = ServiceFactory.GetHelpersSrvClient();
 
             this.Loaded += BOEditControl_Loaded;
         }

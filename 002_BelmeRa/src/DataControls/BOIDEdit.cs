@@ -11,10 +11,8 @@ using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Input;
 using PropertyNameConstants;
+using Data = BelmeRa.Data;
 using BelmeRa.Model;
-using BelmeRa.Model.ReportModels;
-using BelmeRa.Model.ReportModels.Enums;
-using BelmeRa.Reports;
 using System.Windows.Data;
 
 public class BOIDEdit : LayoutGroup {
@@ -135,7 +133,7 @@ public class BOIDEdit : LayoutGroup {
     {
         if (e.Key == System.Windows.Input.Key.F2)
         {
-            RaiseClick(SearchEditType.BOID);
+            RaiseClick(SearchEditType.ShowSearchPane);
         }
     }    
 
@@ -289,7 +287,7 @@ public class BOIDEdit : LayoutGroup {
         myBaseControl = MyExtendedMethods.GetBaseControl(this);
 	}
 
-    protected internal virtual void RaiseClick() => RaiseClick(SearchEditType.BOID);
+    protected internal virtual void RaiseClick() => RaiseClick(SearchEditType.ShowSearchPane);
 
 
     protected virtual void RaiseClick(SearchEditType vSearchEditType)
@@ -364,13 +362,13 @@ public class BOIDEdit : LayoutGroup {
                     newBOID = Convert.ToString(e.Value);
                 }
                 UpdateBOIDSource(newBOID);
-                var a = new BOIDSearchedArg(newBOID, this, SearchEditType.BOIDChange);
+                var a = new BOIDSearchedArg(newBOID, this, SearchEditType.Validate);
                 BOIDSearched?.Invoke(this, a);
             }
             else
             {
                 // Blank text is reported as a null number, and the source is left unchanged.
-                var a = new BOIDSearchedArg(null, this, SearchEditType.BOIDChange);
+                var a = new BOIDSearchedArg(null, this, SearchEditType.Validate);
                 BOIDSearched?.Invoke(this, a);
             }
         }

@@ -165,7 +165,7 @@ namespace BelmeRa.DataControls
                 // In Edit state the control stays enabled only with EnableOnEdit set, or on the
                 // screens whose Title matches one of the listed menu descriptions.
                 if (mBaseControl != null && mBaseControl.CurrCRUDControl != null
-                    && mBaseControl.CurrCRUDControl.CurrFormState == FormStates.Edit)
+                    && mBaseControl.CurrCRUDControl.CurrFormState == FormStates.UpdatingPrevious)
                 {
                     if (EnableOnEdit)
                     {

@@ -53,8 +53,8 @@ namespace BelmeRa.DataControls
             this.Height = 22;
             this.Template = Application.Current.Resources["RennoRioComboBoxEdit"] as System.Windows.Controls.ControlTemplate;
 
-            mClient = ServiceFactory.GetMastersProxy();
-            mHelpersClient = ServiceFactory.GetHelpersProxy();
+            mClient = ServiceFactory.GetMastersSrvClient();
+            mHelpersClient = ServiceFactory.GetHelpersSrvClient();
             mButtonSearch = new ButtonInfo();
             mButtonValidate = new ButtonInfo();
             this.AllowDefaultButton = false;
@@ -268,7 +268,7 @@ namespace BelmeRa.DataControls
                     {
                         if (CurrParent != null)
                         {
-                            if ((CurrParent.CurrCRUDControl.CurrFormState == FormStates.New) && (lstResult.Count > 0))
+                            if ((CurrParent.CurrCRUDControl.CurrFormState == FormStates.AddingNew) && (lstResult.Count > 0))
                             {
                                 CurrParent.SearchPanel.Initialize(lstResult, "MatchingFetch");
                                 CurrParent.SearchPanel.ShowSearchPanel();

@@ -255,7 +255,7 @@ DependencyProperty.Register(nameof(IsEnabledProperty), typeof(bool), typeof(RTAI
         {
             if (e.Key == Key.F2)
             {
-                RaiseClick(SearchEditType.Composite);
+                RaiseClick(SearchEditType.ShowSearchPane);
             }
         }
         /// <summary>
@@ -314,7 +314,7 @@ DependencyProperty.Register(nameof(IsEnabledProperty), typeof(bool), typeof(RTAI
         }
         protected internal virtual void RaiseClick()
         {
-            RaiseClick(SearchEditType.Composite);
+            RaiseClick(SearchEditType.ShowSearchPane);
         }
         /// <summary>
         /// Clears OldRTAID first, so any ID chosen by the search counts as a change. Focus goes
@@ -362,7 +362,7 @@ DependencyProperty.Register(nameof(IsEnabledProperty), typeof(bool), typeof(RTAI
                     // becomes 1234.
                     System.Nullable<long> RefTAID = System.Convert.ToInt64(e.Value);
                     this.SetRTAID(RefTAID);
-                    RTAIDSearchedArg arg = new RTAIDSearchedArg(RefTAID, this, SearchEditType.TextEdit);
+                    RTAIDSearchedArg arg = new RTAIDSearchedArg(RefTAID, this, SearchEditType.Validate);
                     if (this.m_RTAIDSearched != null)
                     {
                         this.m_RTAIDSearched(this, arg);
@@ -372,7 +372,7 @@ DependencyProperty.Register(nameof(IsEnabledProperty), typeof(bool), typeof(RTAI
                 {
                     // A cleared box notifies subscribers with a null ID. RTAID is written only on
                     // the non-null path above.
-                    RTAIDSearchedArg arg = new RTAIDSearchedArg(default(System.Nullable<long>), this, SearchEditType.TextEdit);
+                    RTAIDSearchedArg arg = new RTAIDSearchedArg(default(System.Nullable<long>), this, SearchEditType.Validate);
                     if (this.m_RTAIDSearched != null)
                     {
                         this.m_RTAIDSearched(this, arg);

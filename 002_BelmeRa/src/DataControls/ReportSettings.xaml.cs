@@ -10,15 +10,14 @@ namespace BelmeRa.DataControls
     using DevExpress.Xpf.Printing;
     using DevExpress.Xpf.Utils;
     using DevExpress.Xpf.Editors;
-    using BelmeRa.Source.Model.Helpers;
     using BelmeRa.Model.Helpers;
-    using BelmeRa.Source.ApplicationFramework;
     using BelmeRa.Report.Rpt.MainReports;
     using BLL;
     using BelmeRa.Report;
     using System;
     using BelmeRa.HelpersRef;
     using AppControls;
+    using Data = BelmeRa.Data;
     using System.Drawing;
 
     public partial class ReportSettings : UserControl
@@ -33,7 +32,7 @@ namespace BelmeRa.DataControls
         public ReportSettings()
         {
             InitializeComponent();
-            _HelpersSrvClient = ServiceFactory.GetServiceClient<HelpersSrvClient>();
+            _HelpersSrvClient = ServiceFactory.GetHelpersSrvClient();
 
         }
 

@@ -29,7 +29,7 @@ namespace BelmeRa.DataControls {
             if (System.ComponentModel.DesignerProperties.GetIsInDesignMode(this))
                 return;
 
-            this._Helpers = ServiceFactory.CreateHelpersSrvClient();
+            this._Helpers = ServiceFactory.GetHelpersSrvClient();
 			this._Helpers.GetSignatureListCompleted += this.Helpers_GetSignatureListCompleted;
         }
 		#endregion
@@ -356,7 +356,7 @@ namespace BelmeRa.DataControls {
                 // unset.
                 if (vFirmNumber == 0)
                 {
-                    vFirmNumber = BelmeRa.DataControls.Company.CurrentFirmNumber;
+                    vFirmNumber = BelmeRa.Company.CurrentFirmNumber;
                 }
                 // The call is asynchronous. The images change only when
                 // Helpers_GetSignatureListCompleted runs.

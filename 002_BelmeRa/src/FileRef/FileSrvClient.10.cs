@@ -5,7 +5,7 @@ namespace BelmeRa.FileRef {
         
         /// <summary>
         /// Downloads over SFTP for the given exchange segment. It then raises
-        /// SFTPDownloadFilesForGalvetroForGalvetroBSECompleted on the UI thread with the byte array
+        /// SFTPDownloadFilesForGalvetroCompleted on the UI thread with the byte array
         /// as the result. On failure the result is null and Error holds the exception. Cancelled is
         /// always false.
         /// </summary>
@@ -38,10 +38,10 @@ namespace BelmeRa.FileRef {
                             // executes, not when the work finishes. A handler attached in between
                             // still receives the result, and with no handler the result is
                             // dropped.
-                            if ((this.SFTPDownloadFilesForGalvetroForGalvetroBSECompleted != null)) {
+                            if ((this.SFTPDownloadFilesForGalvetroCompleted != null)) {
                                 // The single result is placed at index 0, which is the slot the
                                 // Result property of the event args reads.
-                                this.SFTPDownloadFilesForGalvetroForGalvetroBSECompleted(this, new SFTPDownloadFilesForGalvetroCompletedEventArgs(new object[] {
+                                this.SFTPDownloadFilesForGalvetroCompleted(this, new SFTPDownloadFilesForGalvetroCompletedEventArgs(new object[] {
                                                     content}, exc, false, userState));
                             }
                             exc = null;
@@ -51,7 +51,7 @@ namespace BelmeRa.FileRef {
         /// <summary>
         /// Runs the export for the given exchange segment. It follows the same rules as the
         /// download above: it blocks while working, catches every exception, and reports through
-        /// SFTPFORCOmmonExportGalvetroForGalvetroBSECompleted on the UI thread. The result is a byte
+        /// SFTPFORCOmmonExportGalvetroCompleted on the UI thread. The result is a byte
         /// array, or null on failure.
         /// </summary>
         private void SFTPFORCOmmonExportGalvetro(string vServerAddress, int vServerPort, string vUserName, string vPassword, string vLocalPath, string vFileName, string exch_seg, object userState) {
@@ -70,8 +70,8 @@ namespace BelmeRa.FileRef {
             }
             System.Windows.Threading.DispatcherOperation dispatcherOperation = System.Windows.Application.Current.Dispatcher.BeginInvoke(
                         new System.Action(delegate {
-                            if ((this.SFTPFORCOmmonExportGalvetroForGalvetroBSECompleted != null)) {
-                                this.SFTPFORCOmmonExportGalvetroForGalvetroBSECompleted(this, new SFTPFORCOmmonExportGalvetroCompletedEventArgs(new object[] {
+                            if ((this.SFTPFORCOmmonExportGalvetroCompleted != null)) {
+                                this.SFTPFORCOmmonExportGalvetroCompleted(this, new SFTPFORCOmmonExportGalvetroCompletedEventArgs(new object[] {
                                                     content}, exc, false, userState));
                             }
                             exc = null;

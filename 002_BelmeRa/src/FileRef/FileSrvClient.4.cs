@@ -6,6 +6,8 @@ namespace BelmeRa.FileRef {
     /// </summary>
     public partial class FileSrvClient : System.ServiceModel.ClientBase<BelmeRa.FileRef.FileSrv>, BelmeRa.FileRef.FileSrv {
         
+        private System.EventHandler<BelmeRa.FileRef.GetTransHistoryCompareDP57CompletedEventArgs> cc7bfd4ff5c326a7762341af8f7c37c9c;
+
         /// <remarks/>
         public event System.EventHandler<BelmeRa.FileRef.GetTransHistoryCompareDP57CompletedEventArgs> GetTransHistoryCompareDP57Completed {
             // The handler is added to the backing field with +=, which is a Delegate.Combine. A
@@ -18,6 +20,8 @@ namespace BelmeRa.FileRef {
             remove { this.cc7bfd4ff5c326a7762341af8f7c37c9c -= value; }
         }
         
+        private System.EventHandler<BelmeRa.FileRef.GetBillAssociatedRecentDataCompletedEventArgs> c987cb99b46a855b583ee2bddee58d0cf;
+
         /// <remarks/>
         public event System.EventHandler<BelmeRa.FileRef.GetBillAssociatedRecentDataCompletedEventArgs> GetBillAssociatedRecentDataCompleted {
             // This uses the same add pattern as GetTransHistoryCompareDP57Completed, with the
@@ -28,6 +32,8 @@ namespace BelmeRa.FileRef {
             remove { this.c987cb99b46a855b583ee2bddee58d0cf -= value; }
         }
         
+        private System.EventHandler<BelmeRa.FileRef.GetBillImportDetailsCompletedEventArgs> c5b267004af5b8c9c92a8f8c4efadf3c1;
+
         /// <remarks/>
         public event System.EventHandler<BelmeRa.FileRef.GetBillImportDetailsCompletedEventArgs> GetBillImportDetailsCompleted {
             // This uses the same add pattern, here on the c5b267004af5b8c9c92a8f8c4efadf3c1 field.
@@ -36,6 +42,8 @@ namespace BelmeRa.FileRef {
             remove { this.c5b267004af5b8c9c92a8f8c4efadf3c1 -= value; }
         }
         
+        private System.EventHandler<BelmeRa.FileRef.GetCompareBillDataCompletedEventArgs> c483271bbf513075502cdf4afd50305d7;
+
         /// <remarks/>
         public event System.EventHandler<BelmeRa.FileRef.GetCompareBillDataCompletedEventArgs> GetCompareBillDataCompleted {
             // This uses the same add pattern, here on the c483271bbf513075502cdf4afd50305d7 field.
@@ -43,110 +51,6 @@ namespace BelmeRa.FileRef {
             // Removal follows the same rules as the other accessors: it is a no-op when the
             // handler is absent, and the field becomes null once empty.
             remove { this.c483271bbf513075502cdf4afd50305d7 -= value; }
-        }
-
-        /// <summary>
-        /// Implementation of the asynchronous operation
-        /// </summary>
-        /// <param name="vList">Invocation argument</param>
-        /// <param name="vVendorType">Invocation argument</param>
-        /// <param name="userState">Used by the client to identify the operation</param>
-        public void UpdateEInvoiceDetAsync(System.Collections.Generic.List<BelmeRa.Model.Import.modeInvoiceDetailsSC> vList, string vVendorType, object userState = null) {
-            // The anonymous delegate captures vList, vVendorType and userState as variables, so
-            // the array is filled when the delegate runs. If Extensions.Task runs it later, the
-            // handler sees any changes the caller makes to the list in the meantime, because the
-            // list goes into the array by reference, not as a copy.
-            Extensions.Task(this.c1cef1906bd87539de0d4324aeca6a874, delegate {
-                    // The completion is built from the call's own arguments, not from a service
-                    // reply. The results array is vList then vVendorType, the error is always null
-                    // and cancelled is always false, so a handler never sees a failure or
-                    // cancellation raised from this method.
-                    UpdateEInvoiceDetCompleted(this, new UpdateEInvoiceDetCompletedEventArgs(new object[] {
-                                    ((object)(vList)),
-                                    ((object)(vVendorType))}, null, false, userState));
-            });
-        }
-        
-        /// <summary>
-        /// Implementation of the asynchronous operation
-        /// </summary>
-        /// <param name="vImportSC">Invocation argument</param>
-        /// <param name="userState">Used by the client to identify the operation</param>
-        public void ImportDataAsync(BelmeRa.Model.Import.ImportParamSC vImportSC, object userState = null) {
-            // Every Async method in this class passes the same c1cef1906bd87539de0d4324aeca6a874
-            // field as the first argument to Extensions.Task, so they all depend on that field
-            // being set when called.
-            Extensions.Task(this.c1cef1906bd87539de0d4324aeca6a874, delegate {
-                    // userState is passed through untouched and defaults to null. Callers running
-                    // several imports at once need distinct userState values to tell their
-                    // completions apart.
-                    ImportDataCompleted(this, new ImportDataCompletedEventArgs(new object[] {
-                                    ((object)(vImportSC))}, null, false, userState));
-            });
-        }
-        
-        /// <summary>
-        /// Implementation of the asynchronous operation
-        /// </summary>
-        /// <param name="vInstructionsParamSC">Invocation argument</param>
-        /// <param name="userState">Used by the client to identify the operation</param>
-        public void ImportInstructionsDataAsync(BelmeRa.Model.Import.InstructionsParamSC vInstructionsParamSC, object userState = null) {
-            Extensions.Task(this.c1cef1906bd87539de0d4324aeca6a874, delegate {
-                    // The array holds a single entry, the InstructionsParamSC reference at index
-                    // 0.
-                    ImportInstructionsDataCompleted(this, new ImportInstructionsDataCompletedEventArgs(new object[] {
-                                    ((object)(vInstructionsParamSC))}, null, false, userState));
-            });
-        }
-        
-        /// <summary>
-        /// Implementation of the asynchronous operation
-        /// </summary>
-        /// <param name="vFilterBy">Invocation argument</param>
-        /// <param name="cFileType">Invocation argument</param>
-        /// <param name="userState">Used by the client to identify the operation</param>
-        public void RecentImportsAsync(System.Enum vFilterBy, string cFileType = "", object userState = null) {
-            Extensions.Task(this.c1cef1906bd87539de0d4324aeca6a874, delegate {
-                    // vFilterBy is already a reference of type System.Enum, so the cast adds no
-                    // boxing and keeps the concrete enum type. cFileType is stored exactly as
-                    // passed, including its empty-string default.
-                    RecentImportsCompleted(this, new RecentImportsCompletedEventArgs(new object[] {
-                                    ((object)(vFilterBy)),
-                                    ((object)(cFileType))}, null, false, userState));
-            });
-        }
-        
-        /// <summary>
-        /// Implementation of the asynchronous operation
-        /// </summary>
-        /// <param name="vFirmNumber">Invocation argument</param>
-        /// <param name="vCompareDate">Invocation argument</param>
-        /// <param name="userState">Used by the client to identify the operation</param>
-        public void GetRecoTranHoldingDp57Async(int vFirmNumber, string vCompareDate, object userState = null) {
-            Extensions.Task(this.c1cef1906bd87539de0d4324aeca6a874, delegate {
-                    // GetRecoTranHoldingDp57Async and GetRecoTranHoldingDpm3Async take the same
-                    // arguments and build identical arrays. Only the event raised differs, so a
-                    // handler attached to one never receives the other's result.
-                    GetRecoTranHoldingDp57Completed(this, new GetRecoTranHoldingDp57CompletedEventArgs(new object[] {
-                                    ((object)(vFirmNumber)),
-                                    ((object)(vCompareDate))}, null, false, userState));
-            });
-        }
-        
-        /// <summary>
-        /// Implementation of the asynchronous operation
-        /// </summary>
-        /// <param name="vFirmnumber">Invocation argument</param>
-        /// <param name="vLastCompareDate">Invocation argument</param>
-        /// <param name="userState">Used by the client to identify the operation</param>
-        public void GetLastComparedDateAsync(int vFirmnumber, string vLastCompareDate, object userState = null) {
-            Extensions.Task(this.c1cef1906bd87539de0d4324aeca6a874, delegate {
-                    // vLastCompareDate comes back unchanged as entry 1 of the results, next to the
-                    // boxed int firm number at entry 0.
-                    GetLastComparedDateCompleted(this, new GetLastComparedDateCompletedEventArgs(new object[] {
-                                    ((object)(vFirmnumber)),
-                                    ((object)(vLastCompareDate))}, null, false, userState));
-            });
         }
         
         /// <summary>
@@ -156,13 +60,8 @@ namespace BelmeRa.FileRef {
         /// <param name="vCompareDate">Invocation argument</param>
         /// <param name="userState">Used by the client to identify the operation</param>
         public void GetRecoTranHoldingDpm3Async(int vFirmNumber, string vCompareDate, object userState = null) {
-            Extensions.Task(this.c1cef1906bd87539de0d4324aeca6a874, delegate {
-                    // This has the same two-entry layout as the Dp57 variant, with the int firm
-                    // number at 0 and the compare date string at 1, but raises
-                    // GetRecoTranHoldingDpm3Completed.
-                    GetRecoTranHoldingDpm3Completed(this, new GetRecoTranHoldingDpm3CompletedEventArgs(new object[] {
-                                    ((object)(vFirmNumber)),
-                                    ((object)(vCompareDate))}, null, false, userState));
+            Extensions.Task(this.onInvokeBackgroundWorker, delegate {
+                    new GetRecoTranHoldingDpm3Worker { Client = this, BranchId = vFirmNumber, DematType = vCompareDate, UserState = userState }.Execute();
             });
         }
         
@@ -172,11 +71,8 @@ namespace BelmeRa.FileRef {
         /// <param name="vTempBankStatementParam">Invocation argument</param>
         /// <param name="userState">Used by the client to identify the operation</param>
         public void ImportBankStatementAsync(BelmeRa.Model.Import.TempBankStatementParam vTempBankStatementParam, object userState = null) {
-            Extensions.Task(this.c1cef1906bd87539de0d4324aeca6a874, delegate {
-                    // The array holds a single entry, the TempBankStatementParam reference at
-                    // index 0, not copied.
-                    ImportBankStatementCompleted(this, new ImportBankStatementCompletedEventArgs(new object[] {
-                                    ((object)(vTempBankStatementParam))}, null, false, userState));
+            Extensions.Task(this.onInvokeBackgroundWorker, delegate {
+                    new ImportBankStatementWorker { Client = this, BankStatementParam = vTempBankStatementParam, UserState = userState }.Execute();
             });
         }
         
@@ -186,11 +82,8 @@ namespace BelmeRa.FileRef {
         /// <param name="vImportType">Invocation argument</param>
         /// <param name="userState">Used by the client to identify the operation</param>
         public void GetFailedInstructionAsync(string vImportType, object userState = null) {
-            Extensions.Task(this.c1cef1906bd87539de0d4324aeca6a874, delegate {
-                    // vImportType is stored as passed at index 0; a null import type is not
-                    // rejected here.
-                    GetFailedInstructionCompleted(this, new GetFailedInstructionCompletedEventArgs(new object[] {
-                                    ((object)(vImportType))}, null, false, userState));
+            Extensions.Task(this.onInvokeBackgroundWorker, delegate {
+                    new GetFailedInstructionWorker { Client = this, InstructionType = vImportType, UserState = userState }.Execute();
             });
         }
         
@@ -199,10 +92,8 @@ namespace BelmeRa.FileRef {
         /// </summary>
         /// <param name="userState">Used by the client to identify the operation</param>
         public void GetImportBillFilecodeDataAsync(object userState = null) {
-            Extensions.Task(this.c1cef1906bd87539de0d4324aeca6a874, delegate {
-                    // There are no request arguments, so the results array has length zero and
-                    // reading any index from it throws IndexOutOfRangeException.
-                    GetImportBillFilecodeDataCompleted(this, new GetImportBillFilecodeDataCompletedEventArgs(new object[] {}, null, false, userState));
+            Extensions.Task(this.onInvokeBackgroundWorker, delegate {
+                    new GetImportBillFilecodeDataWorker { Client = this, UserState = userState }.Execute();
             });
         }
         
@@ -212,10 +103,8 @@ namespace BelmeRa.FileRef {
         /// <param name="vFirmNumber">Invocation argument</param>
         /// <param name="userState">Used by the client to identify the operation</param>
         public void GetImportCashBankExcelDetailsAsync(int vFirmNumber, object userState = null) {
-            Extensions.Task(this.c1cef1906bd87539de0d4324aeca6a874, delegate {
-                    // vFirmNumber is boxed as an int at index 0 and must be unboxed as an int.
-                    GetImportCashBankExcelDetailsCompleted(this, new GetImportCashBankExcelDetailsCompletedEventArgs(new object[] {
-                                    ((object)(vFirmNumber))}, null, false, userState));
+            Extensions.Task(this.onInvokeBackgroundWorker, delegate {
+                    new GetImportCashBankExcelDetailsWorker { Client = this, FileId = vFirmNumber, UserState = userState }.Execute();
             });
         }
         
@@ -225,10 +114,8 @@ namespace BelmeRa.FileRef {
         /// <param name="vInstructionsSC">Invocation argument</param>
         /// <param name="userState">Used by the client to identify the operation</param>
         public void GetInstTranReasonCodeAsync(BelmeRa.Model.Transactions.InstructionsSC vInstructionsSC, object userState = null) {
-            Extensions.Task(this.c1cef1906bd87539de0d4324aeca6a874, delegate {
-                    // The array holds a single entry, the InstructionsSC reference at index 0.
-                    GetInstTranReasonCodeCompleted(this, new GetInstTranReasonCodeCompletedEventArgs(new object[] {
-                                    ((object)(vInstructionsSC))}, null, false, userState));
+            Extensions.Task(this.onInvokeBackgroundWorker, delegate {
+                    new GetInstTranReasonCodeWorker { Client = this, SearchCriteria = vInstructionsSC, UserState = userState }.Execute();
             });
         }
         
@@ -241,13 +128,8 @@ namespace BelmeRa.FileRef {
         public void CheckImportCashBankFileAsync(byte[] lcFileContent, BelmeRa.Model.Import.CHECKIMPORTCASHBANKFILESC vCHECKIMPORTCASHBANKFILESC, object userState = null) {
             // Both arguments are reference types and nothing here checks them for null. A null is
             // stored in the array as is and surfaces only when the handler reads that entry.
-            Extensions.Task(this.c1cef1906bd87539de0d4324aeca6a874, delegate {
-                    // lcFileContent goes into the array as the same byte[] reference, not a copy,
-                    // so the handler reads whatever the buffer holds when the array is built. Keep
-                    // the buffer unchanged until the completion arrives.
-                    CheckImportCashBankFileCompleted(this, new CheckImportCashBankFileCompletedEventArgs(new object[] {
-                                    ((object)(lcFileContent)),
-                                    ((object)(vCHECKIMPORTCASHBANKFILESC))}, null, false, userState));
+            Extensions.Task(this.onInvokeBackgroundWorker, delegate {
+                    new CheckImportCashBankFileWorker { Client = this, ExcelFile = lcFileContent, CashBankSearchCriteria = vCHECKIMPORTCASHBANKFILESC, UserState = userState }.Execute();
             });
         }
         
@@ -258,13 +140,8 @@ namespace BelmeRa.FileRef {
         /// <param name="vCHECKIMPORTCASHBANKFILESC">Invocation argument</param>
         /// <param name="userState">Used by the client to identify the operation</param>
         public void ImportCashBankExcelAsync(string vSeries, BelmeRa.Model.Import.CHECKIMPORTCASHBANKFILESC vCHECKIMPORTCASHBANKFILESC, object userState = null) {
-            Extensions.Task(this.c1cef1906bd87539de0d4324aeca6a874, delegate {
-                    // vSeries is at index 0 and the CHECKIMPORTCASHBANKFILESC object is at index
-                    // 1, stored by reference. This is the reverse of CheckImportCashBankFileAsync,
-                    // which puts the object second after the byte array.
-                    ImportCashBankExcelCompleted(this, new ImportCashBankExcelCompletedEventArgs(new object[] {
-                                    ((object)(vSeries)),
-                                    ((object)(vCHECKIMPORTCASHBANKFILESC))}, null, false, userState));
+            Extensions.Task(this.onInvokeBackgroundWorker, delegate {
+                    new ImportCashBankExcelWorker { Client = this, ExcelFilePath = vSeries, CashBankSearchCriteria = vCHECKIMPORTCASHBANKFILESC, UserState = userState }.Execute();
             });
         }
         
@@ -274,11 +151,8 @@ namespace BelmeRa.FileRef {
         /// <param name="vBoModifyFilesUsingAPISC">Invocation argument</param>
         /// <param name="userState">Used by the client to identify the operation</param>
         public void GetBoModifyFilesDataAsync(BelmeRa.Model.Import.BoModifyFilesUsingAPISC vBoModifyFilesUsingAPISC, object userState = null) {
-            Extensions.Task(this.c1cef1906bd87539de0d4324aeca6a874, delegate {
-                    // The array holds a single entry, the BoModifyFilesUsingAPISC reference at
-                    // index 0.
-                    GetBoModifyFilesDataCompleted(this, new GetBoModifyFilesDataCompletedEventArgs(new object[] {
-                                    ((object)(vBoModifyFilesUsingAPISC))}, null, false, userState));
+            Extensions.Task(this.onInvokeBackgroundWorker, delegate {
+                    new GetBoModifyFilesDataWorker { Client = this, BoModifySearchCriteria = vBoModifyFilesUsingAPISC, UserState = userState }.Execute();
             });
         }
         
@@ -318,28 +192,8 @@ namespace BelmeRa.FileRef {
                     string lCCDSLCFAPIREFURL, 
                     string lCCDSLCFAPIRESURL, 
                     object userState = null) {
-            Extensions.Task(this.c1cef1906bd87539de0d4324aeca6a874, delegate {
-                    // The results array holds the fifteen request arguments in parameter order.
-                    // lnDpId sits at index 6 boxed as a long, and lnFirmNumber sits at index 7
-                    // boxed as an int. Unboxing either one as the other type throws
-                    // InvalidCastException, and adding or reordering a parameter shifts every
-                    // later index.
-                    CheckUploadStatusCompleted(this, new CheckUploadStatusCompletedEventArgs(new object[] {
-                                    ((object)(lcFileName)),
-                                    ((object)(lccdslbmapireqkey)),
-                                    ((object)(lcToken)),
-                                    ((object)(lccdslbmapiStatusurl)),
-                                    ((object)(lccdslbmapiresurl)),
-                                    ((object)(lcUploadFileName)),
-                                    ((object)(lnDpId)),
-                                    ((object)(lnFirmNumber)),
-                                    ((object)(lcAcknowledgementId)),
-                                    ((object)(lcUploadDate)),
-                                    ((object)(lcFilecode)),
-                                    ((object)(lCDSLCFAPIREQKEY)),
-                                    ((object)(lCCDSLCFAPISTATUSURL)),
-                                    ((object)(lCCDSLCFAPIREFURL)),
-                                    ((object)(lCCDSLCFAPIRESURL))}, null, false, userState));
+            Extensions.Task(this.onInvokeBackgroundWorker, delegate {
+                    new CheckUploadStatusState { client = this, arg1 = lcFileName, arg2 = lccdslbmapireqkey, arg3 = lcToken, arg4 = lccdslbmapiStatusurl, arg5 = lccdslbmapiresurl, arg6 = lcUploadFileName, arg7 = lnDpId, arg8 = lnFirmNumber, arg9 = lcAcknowledgementId, arg10 = lcUploadDate, arg11 = lcFilecode, arg12 = lCDSLCFAPIREQKEY, arg13 = lCCDSLCFAPISTATUSURL, arg14 = lCCDSLCFAPIREFURL, arg15 = lCCDSLCFAPIRESURL, userState = userState }.Run();
             });
         }
         
@@ -350,12 +204,8 @@ namespace BelmeRa.FileRef {
         /// <param name="vExportType">Invocation argument</param>
         /// <param name="userState">Used by the client to identify the operation</param>
         public void GetExportBoRecordsAsync(int vFirmNumber, BelmeRa.Model.ExportType vExportType, object userState = null) {
-            Extensions.Task(this.c1cef1906bd87539de0d4324aeca6a874, delegate {
-                    // vExportType is boxed as BelmeRa.Model.ExportType at index 1, after the
-                    // boxed int firm number at index 0. An unbox must name that enum type.
-                    GetExportBoRecordsCompleted(this, new GetExportBoRecordsCompletedEventArgs(new object[] {
-                                    ((object)(vFirmNumber)),
-                                    ((object)(vExportType))}, null, false, userState));
+            Extensions.Task(this.onInvokeBackgroundWorker, delegate {
+                    new GetExportBoRecordsState { client = this, id = vFirmNumber, exportType = vExportType, userState = userState }.Run();
             });
         }
         
@@ -365,12 +215,8 @@ namespace BelmeRa.FileRef {
         /// <param name="vTempExportParamSC">Invocation argument</param>
         /// <param name="userState">Used by the client to identify the operation</param>
         public void ExportBoRecordsAsync(BelmeRa.Model.Export.TempExportParamSC vTempExportParamSC, object userState = null) {
-            Extensions.Task(this.c1cef1906bd87539de0d4324aeca6a874, delegate {
-                    // The array holds a single entry, the TempExportParamSC reference at index 0,
-                    // and the error and cancelled values are fixed at null and false as in every
-                    // method here.
-                    ExportBoRecordsCompleted(this, new ExportBoRecordsCompletedEventArgs(new object[] {
-                                    ((object)(vTempExportParamSC))}, null, false, userState));
+            Extensions.Task(this.onInvokeBackgroundWorker, delegate {
+                    new ExportBoRecordsState { client = this, param = vTempExportParamSC, userState = userState }.Run();
             });
         }
         
@@ -380,10 +226,8 @@ namespace BelmeRa.FileRef {
         /// <param name="vTempBOPOAParamSC">Invocation argument</param>
         /// <param name="userState">Used by the client to identify the operation</param>
         public void GetExportBOPOASinaturesAsync(BelmeRa.Model.Export.TempBOPOAParamSC vTempBOPOAParamSC, object userState = null) {
-            Extensions.Task(this.c1cef1906bd87539de0d4324aeca6a874, delegate {
-                    // The array holds a single entry, the TempBOPOAParamSC reference at index 0.
-                    GetExportBOPOASinaturesCompleted(this, new GetExportBOPOASinaturesCompletedEventArgs(new object[] {
-                                    ((object)(vTempBOPOAParamSC))}, null, false, userState));
+            Extensions.Task(this.onInvokeBackgroundWorker, delegate {
+                    new GetExportBOPOASinaturesState { client = this, param = vTempBOPOAParamSC, userState = userState }.Run();
             });
         }
         
@@ -393,12 +237,8 @@ namespace BelmeRa.FileRef {
         /// <param name="vCommonFileUploadSC">Invocation argument</param>
         /// <param name="userState">Used by the client to identify the operation</param>
         public void GetExportCommonFileUploadRecordsAsync(BelmeRa.Model.Export.CommonFileUploadSC vCommonFileUploadSC, object userState = null) {
-            Extensions.Task(this.c1cef1906bd87539de0d4324aeca6a874, delegate {
-                    // GetExportCommonFileUploadRecordsAsync and ExportCommonFileRecordsAsync
-                    // accept the same CommonFileUploadSC type and raise separate events.
-                    // Subscribing to one does not observe the other.
-                    GetExportCommonFileUploadRecordsCompleted(this, new GetExportCommonFileUploadRecordsCompletedEventArgs(new object[] {
-                                    ((object)(vCommonFileUploadSC))}, null, false, userState));
+            Extensions.Task(this.onInvokeBackgroundWorker, delegate {
+                    new GetExportCommonFileUploadRecordsState { client = this, param = vCommonFileUploadSC, userState = userState }.Run();
             });
         }
         
@@ -410,13 +250,8 @@ namespace BelmeRa.FileRef {
         /// <param name="vBatchno">Invocation argument</param>
         /// <param name="userState">Used by the client to identify the operation</param>
         public void GetFtpAutoResponseAsync(string mstring, int vNFirmNumber, string vBatchno, object userState = null) {
-            Extensions.Task(this.c1cef1906bd87539de0d4324aeca6a874, delegate {
-                    // mstring is at 0, vNFirmNumber is boxed as an int at 1 and vBatchno is at 2.
-                    // Reading index 1 as a string fails.
-                    GetFtpAutoResponseCompleted(this, new GetFtpAutoResponseCompletedEventArgs(new object[] {
-                                    ((object)(mstring)),
-                                    ((object)(vNFirmNumber)),
-                                    ((object)(vBatchno))}, null, false, userState));
+            Extensions.Task(this.onInvokeBackgroundWorker, delegate {
+                    new GetFtpAutoResponseState { client = this, arg1 = mstring, arg2 = vNFirmNumber, arg3 = vBatchno, userState = userState }.Run();
             });
         }
         
@@ -426,11 +261,8 @@ namespace BelmeRa.FileRef {
         /// <param name="vCommonFileUploadSC">Invocation argument</param>
         /// <param name="userState">Used by the client to identify the operation</param>
         public void ExportCommonFileRecordsAsync(BelmeRa.Model.Export.CommonFileUploadSC vCommonFileUploadSC, object userState = null) {
-            Extensions.Task(this.c1cef1906bd87539de0d4324aeca6a874, delegate {
-                    // The array holds a single entry, the CommonFileUploadSC reference at index 0,
-                    // raised on ExportCommonFileRecordsCompleted.
-                    ExportCommonFileRecordsCompleted(this, new ExportCommonFileRecordsCompletedEventArgs(new object[] {
-                                    ((object)(vCommonFileUploadSC))}, null, false, userState));
+            Extensions.Task(this.onInvokeBackgroundWorker, delegate {
+                    new ExportCommonFileRecordsState { client = this, param = vCommonFileUploadSC, userState = userState }.Run();
             });
         }
         
@@ -440,10 +272,8 @@ namespace BelmeRa.FileRef {
         /// <param name="vTempODINFileSC">Invocation argument</param>
         /// <param name="userState">Used by the client to identify the operation</param>
         public void ExportODINFileAsync(BelmeRa.Model.Export.TempODINFileSC vTempODINFileSC, object userState = null) {
-            Extensions.Task(this.c1cef1906bd87539de0d4324aeca6a874, delegate {
-                    // The array holds a single entry, the TempODINFileSC reference at index 0.
-                    ExportODINFileCompleted(this, new ExportODINFileCompletedEventArgs(new object[] {
-                                    ((object)(vTempODINFileSC))}, null, false, userState));
+            Extensions.Task(this.onInvokeBackgroundWorker, delegate {
+                    new ExportODINFileState { client = this, param = vTempODINFileSC, userState = userState }.Run();
             });
         }
         
@@ -453,11 +283,8 @@ namespace BelmeRa.FileRef {
         /// <param name="vTempExportOtherFrontEndFileParam">Invocation argument</param>
         /// <param name="userState">Used by the client to identify the operation</param>
         public void ExportOtherFrontEndFileAsync(BelmeRa.Model.Export.TempExportOtherFrontEndFileParam vTempExportOtherFrontEndFileParam, object userState = null) {
-            Extensions.Task(this.c1cef1906bd87539de0d4324aeca6a874, delegate {
-                    // The array holds a single entry, the TempExportOtherFrontEndFileParam
-                    // reference at index 0.
-                    ExportOtherFrontEndFileCompleted(this, new ExportOtherFrontEndFileCompletedEventArgs(new object[] {
-                                    ((object)(vTempExportOtherFrontEndFileParam))}, null, false, userState));
+            Extensions.Task(this.onInvokeBackgroundWorker, delegate {
+                    new ExportOtherFrontEndFileState { client = this, param = vTempExportOtherFrontEndFileParam, userState = userState }.c3ef815543c8430b08b66abdc36304c92();
             });
         }
         
@@ -467,11 +294,8 @@ namespace BelmeRa.FileRef {
         /// <param name="vTempExportMilesTransSC">Invocation argument</param>
         /// <param name="userState">Used by the client to identify the operation</param>
         public void ExportMilesTransactionAsync(BelmeRa.Model.Export.TempExportMilesTransSC vTempExportMilesTransSC, object userState = null) {
-            Extensions.Task(this.c1cef1906bd87539de0d4324aeca6a874, delegate {
-                    // ExportMilesTransactionAsync and ExportMilesHoldingAsync take the same
-                    // TempExportMilesTransSC type and differ only in the event they raise.
-                    ExportMilesTransactionCompleted(this, new ExportMilesTransactionCompletedEventArgs(new object[] {
-                                    ((object)(vTempExportMilesTransSC))}, null, false, userState));
+            Extensions.Task(this.onInvokeBackgroundWorker, delegate {
+                    new c3f7bef872ab81170a407ab4b171e14d9 { c4dd10d732a11c82fb9c8c3d13f0a358a = this, c5a2e6543999801ea705e7357a821e56e = vTempExportMilesTransSC, c6e1094addce3a73eb8fc9bb0220ae5c9 = userState }.c90455f45f96270a7db42f10304dbfce6();
             });
         }
         
@@ -481,11 +305,8 @@ namespace BelmeRa.FileRef {
         /// <param name="vTempExportMilesTransSC">Invocation argument</param>
         /// <param name="userState">Used by the client to identify the operation</param>
         public void ExportMilesHoldingAsync(BelmeRa.Model.Export.TempExportMilesTransSC vTempExportMilesTransSC, object userState = null) {
-            Extensions.Task(this.c1cef1906bd87539de0d4324aeca6a874, delegate {
-                    // This is the same single-entry array as ExportMilesTransactionAsync, raised
-                    // on ExportMilesHoldingCompleted instead.
-                    ExportMilesHoldingCompleted(this, new ExportMilesHoldingCompletedEventArgs(new object[] {
-                                    ((object)(vTempExportMilesTransSC))}, null, false, userState));
+            Extensions.Task(this.onInvokeBackgroundWorker, delegate {
+                    new ccf464488f7fdb2c76401a56b13e5bdd8 { c4dd10d732a11c82fb9c8c3d13f0a358a = this, c5a2e6543999801ea705e7357a821e56e = vTempExportMilesTransSC, c6e1094addce3a73eb8fc9bb0220ae5c9 = userState }.ce777a95f094a3ca422e3bb2c541c31f8();
             });
         }
         
@@ -507,17 +328,8 @@ namespace BelmeRa.FileRef {
                     string vFinancialyear, 
                     string vCompanyNachid, 
                     object userState = null) {
-            Extensions.Task(this.c1cef1906bd87539de0d4324aeca6a874, delegate {
-                    // There are six entries in parameter order. Only index 0 is a boxed int;
-                    // indexes 1 to 5 are strings, and any of them may be null because nothing here
-                    // checks them.
-                    GetExportBSDAPANDetailsCompleted(this, new GetExportBSDAPANDetailsCompletedEventArgs(new object[] {
-                                    ((object)(vFirmNumber)),
-                                    ((object)(vOptionType)),
-                                    ((object)(vBsda)),
-                                    ((object)(vLedgerdate)),
-                                    ((object)(vFinancialyear)),
-                                    ((object)(vCompanyNachid))}, null, false, userState));
+            Extensions.Task(this.onInvokeBackgroundWorker, delegate {
+                    new c66c4f875ab2f1cf48df7bb5c0d83446d { c4dd10d732a11c82fb9c8c3d13f0a358a = this, c0644522edede8559891175b2eb37d0b0 = vFirmNumber, c117664ef7260100cf36e8f59b20f0b8f = vOptionType, c90ab7f69e41cca5cf36b8b67072d0d06 = vBsda, ce0b42b8f2fd4c406897f6245a6e24da0 = vLedgerdate, c69bfc2c0c9fa1da77f44bd70e51f23c8 = vFinancialyear, c4f9e2011f9a29b0cb65aec42eb0b1d82 = vCompanyNachid, c6e1094addce3a73eb8fc9bb0220ae5c9 = userState }.c5028bd609ceae0b76e8c511bdc73509b();
             });
         }
         
@@ -529,13 +341,8 @@ namespace BelmeRa.FileRef {
         /// <param name="vBsda">Invocation argument</param>
         /// <param name="userState">Used by the client to identify the operation</param>
         public void ExportBSDAListAsync(int vFirmNumber, string voptionType, string vBsda, object userState = null) {
-            Extensions.Task(this.c1cef1906bd87539de0d4324aeca6a874, delegate {
-                    // The layout is the boxed int vFirmNumber at 0, then voptionType and vBsda as
-                    // strings at 1 and 2.
-                    ExportBSDAListCompleted(this, new ExportBSDAListCompletedEventArgs(new object[] {
-                                    ((object)(vFirmNumber)),
-                                    ((object)(voptionType)),
-                                    ((object)(vBsda))}, null, false, userState));
+            Extensions.Task(this.onInvokeBackgroundWorker, delegate {
+                    new c9ad576901b7668eeff45ad428734c4d9 { c4dd10d732a11c82fb9c8c3d13f0a358a = this, c0644522edede8559891175b2eb37d0b0 = vFirmNumber, c8d4fce1dec22aa934bf3c943c47ad06d = voptionType, c90ab7f69e41cca5cf36b8b67072d0d06 = vBsda, c6e1094addce3a73eb8fc9bb0220ae5c9 = userState }.ce10337aea6da781303855ed7cf023f96();
             });
         }
         
@@ -547,14 +354,8 @@ namespace BelmeRa.FileRef {
         /// <param name="vExportType">Invocation argument</param>
         /// <param name="userState">Used by the client to identify the operation</param>
         public void GetExportBoRecordsDetailsAsync(int vFirmNumber, string vclientboid, BelmeRa.Model.ExportType vExportType, object userState = null) {
-            Extensions.Task(this.c1cef1906bd87539de0d4324aeca6a874, delegate {
-                    // There are three entries: the boxed int firm number at 0, the vclientboid
-                    // string at 1 and the ExportType value at 2. GetExportBoRecordsAsync puts
-                    // ExportType at index 1, so the two layouts are not interchangeable.
-                    GetExportBoRecordsDetailsCompleted(this, new GetExportBoRecordsDetailsCompletedEventArgs(new object[] {
-                                    ((object)(vFirmNumber)),
-                                    ((object)(vclientboid)),
-                                    ((object)(vExportType))}, null, false, userState));
+            Extensions.Task(this.onInvokeBackgroundWorker, delegate {
+                    new cdc9f7a4a3ff83b88e394e9d6fc698fe3 { c4dd10d732a11c82fb9c8c3d13f0a358a = this, c0644522edede8559891175b2eb37d0b0 = vFirmNumber, ca226fdbe938506da4982d971a877603d = vclientboid, cf2c5b62f5786797048bb18db5266e779 = vExportType, c6e1094addce3a73eb8fc9bb0220ae5c9 = userState }.cb96f593b0b0dd8a47f5007d40ebfc218();
             });
         }
         
@@ -564,11 +365,8 @@ namespace BelmeRa.FileRef {
         /// <param name="vvExportAldeRiaSC">Invocation argument</param>
         /// <param name="userState">Used by the client to identify the operation</param>
         public void ExportOffMktLTCGAsync(BelmeRa.Model.Export.ExportAldeRiaSC vvExportAldeRiaSC, object userState = null) {
-            Extensions.Task(this.c1cef1906bd87539de0d4324aeca6a874, delegate {
-                    // vvExportAldeRiaSC is stored at index 0 by reference; the handler sees later
-                    // changes to that object.
-                    ExportOffMktLTCGCompleted(this, new ExportOffMktLTCGCompletedEventArgs(new object[] {
-                                    ((object)(vvExportAldeRiaSC))}, null, false, userState));
+            Extensions.Task(this.onInvokeBackgroundWorker, delegate {
+                    new ca75d01b170c51dc143ec385fa9958722 { c4dd10d732a11c82fb9c8c3d13f0a358a = this, c3636d3e37faaa533d5036dcfe480b23d = vvExportAldeRiaSC, c6e1094addce3a73eb8fc9bb0220ae5c9 = userState }.c02c21affb24232c6dbbf6ba62f5e334d();
             });
         }
     }

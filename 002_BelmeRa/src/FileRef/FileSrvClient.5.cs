@@ -13,7 +13,7 @@ namespace BelmeRa.FileRef {
             // The work is handed over as a delegate, so nothing below runs until the Task member
             // invokes it. The lambda captures the arguments by reference, so a caller that changes
             // a passed object before then changes what is sent.
-            this.c1cef1906bd87539de0d4324aeca6a874.Task(() => {
+            this.onInvokeBackgroundWorker.Task(() => {
                 ServiceResponse lvSR = null;
                 // The error holder is local to each call, so concurrent calls never see each
                 // other's failures.
@@ -28,7 +28,7 @@ namespace BelmeRa.FileRef {
                     else {
                         // A new business-layer object is created for each call with the client's
                         // disableCompression setting. No state is kept between calls here.
-                        lvSR = new BLL.RecoTranHoldingDP57BLL(disableCompression).getRecoTranHoldingDp57(vFirmMumber, vImportFileName);
+                        lvSR = new BLL.RecoTranHoldingDP57BLL(CurrentUser).getRecoTranHoldingDp57(vFirmMumber, vImportFileName);
                     }
                 } catch (Exception ex) {
                     readException = ex;
@@ -41,12 +41,12 @@ namespace BelmeRa.FileRef {
                     // made, so a handler attached after the call but before dispatch still gets
                     // the result. With no subscriber at that moment, the result and any exception
                     // are dropped without trace.
-                    if ((GetRecoTranHoldingDp57Completed != null)) {
+                    if ((ongetrecotranholdingdp57completed != null)) {
                         // The single result is wrapped in a one-element array. The cancelled flag
                         // is always false here. userState is passed back unchanged, so callers
                         // with several calls in flight on the same event can tell the replies
                         // apart.
-                        GetRecoTranHoldingDp57Completed(this, new GetRecoTranHoldingDp57CompletedEventArgs(new object[] {
+                        ongetrecotranholdingdp57completed(this, new GetRecoTranHoldingDp57CompletedEventArgs(new object[] {
                                         lvSR}, readException, false, userState));
                     }
                     readException = null;
@@ -59,7 +59,7 @@ namespace BelmeRa.FileRef {
         /// remote one.
         /// </summary>
         public void ImportDataAsync(BelmeRa.Model.Import.ImportParamSC vParam, object userState = null) {
-            this.c1cef1906bd87539de0d4324aeca6a874.Task(() => {
+            this.onInvokeBackgroundWorker.Task(() => {
                 ServiceResponse lvSR = null;
                 Exception readException = null;
                 try {
@@ -67,14 +67,14 @@ namespace BelmeRa.FileRef {
                         lvSR = this.ImportData(vParam);
                     }
                     else {
-                        lvSR = new BLL.File.ImportBLL(disableCompression).ImportFiles(vParam);
+                        lvSR = new BLL.File.ImportBLL(CurrentUser).ImportFiles(vParam);
                     }
                 } catch (Exception ex) {
                     readException = ex;
                 }
                 System.Windows.Application.Current.Dispatcher.BeginInvoke(new Action(() => {
-                    if ((ImportDataCompleted != null)) {
-                        ImportDataCompleted(this, new ImportDataCompletedEventArgs(new object[] {
+                    if ((onImportDataCompleted != null)) {
+                        onImportDataCompleted(this, new ImportDataCompletedEventArgs(new object[] {
                                         lvSR}, readException, false, userState));
                     }
                     readException = null;
@@ -86,7 +86,7 @@ namespace BelmeRa.FileRef {
         /// The local path shares ImportBLL with ImportDataAsync but calls ImportInstructionsData.
         /// </summary>
         public void ImportInstructionsDataAsync(BelmeRa.Model.Import.InstructionsParamSC vInstructionsParamSC, object userState = null) {
-            this.c1cef1906bd87539de0d4324aeca6a874.Task(() => {
+            this.onInvokeBackgroundWorker.Task(() => {
                 ServiceResponse lvSR = null;
                 Exception readException = null;
                 try {
@@ -94,14 +94,14 @@ namespace BelmeRa.FileRef {
                         lvSR = this.ImportInstructionsData(vInstructionsParamSC);
                     }
                     else {
-                        lvSR = new BLL.File.ImportBLL(disableCompression).ImportInstructionsData(vInstructionsParamSC);
+                        lvSR = new BLL.File.ImportBLL(CurrentUser).ImportInstructionsData(vInstructionsParamSC);
                     }
                 } catch (Exception ex) {
                     readException = ex;
                 }
                 System.Windows.Application.Current.Dispatcher.BeginInvoke(new Action(() => {
-                    if ((ImportInstructionsDataCompleted != null)) {
-                        ImportInstructionsDataCompleted(this, new ImportInstructionsDataCompletedEventArgs(new object[] {
+                    if ((onImportInstructionsDataCompleted != null)) {
+                        onImportInstructionsDataCompleted(this, new ImportInstructionsDataCompletedEventArgs(new object[] {
                                         lvSR}, readException, false, userState));
                     }
                     readException = null;
@@ -114,7 +114,7 @@ namespace BelmeRa.FileRef {
         /// on as is.
         /// </summary>
         public void RecentImportsAsync(System.Enum vImportType, string vFtype, object userState = null) {
-            this.c1cef1906bd87539de0d4324aeca6a874.Task(() => {
+            this.onInvokeBackgroundWorker.Task(() => {
                 ServiceResponse lvSR = null;
                 Exception readException = null;
                 try {
@@ -124,14 +124,14 @@ namespace BelmeRa.FileRef {
                     else {
                         // The type argument fixes the shape of the returned value to
                         // ServiceResponse.
-                        lvSR = new BLL.File.ImportBLL(disableCompression).RecentImports<ServiceResponse>(vImportType, vFtype);
+                        lvSR = new BLL.File.ImportBLL(CurrentUser).RecentImports<ServiceResponse>(vImportType, vFtype);
                     }
                 } catch (Exception ex) {
                     readException = ex;
                 }
                 System.Windows.Application.Current.Dispatcher.BeginInvoke(new Action(() => {
-                    if ((RecentImportsCompleted != null)) {
-                        RecentImportsCompleted(this, new RecentImportsCompletedEventArgs(new object[] {
+                    if ((onRecentImportsCompleted != null)) {
+                        onRecentImportsCompleted(this, new RecentImportsCompletedEventArgs(new object[] {
                                         lvSR}, readException, false, userState));
                     }
                     readException = null;
@@ -145,7 +145,7 @@ namespace BelmeRa.FileRef {
         /// it.
         /// </summary>
         public void UpdateEInvoiceDetAsync(System.Collections.Generic.List<BelmeRa.Model.Import.modeInvoiceDetailsSC> vInvoiceDetails, string vFileName, object userState = null) {
-            this.c1cef1906bd87539de0d4324aeca6a874.Task(() => {
+            this.onInvokeBackgroundWorker.Task(() => {
                 string lcResult = null;
                 Exception readException = null;
                 try {
@@ -153,14 +153,14 @@ namespace BelmeRa.FileRef {
                         lcResult = this.UpdateEInvoiceDet(vInvoiceDetails, vFileName);
                     }
                     else {
-                        lcResult = new BLL.File.eInvoiceResponseBLL(disableCompression).UpdateEInvoiceDet(vInvoiceDetails, vFileName);
+                        lcResult = new BLL.File.eInvoiceResponseBLL(CurrentUser).UpdateEInvoiceDet(vInvoiceDetails, vFileName);
                     }
                 } catch (Exception ex) {
                     readException = ex;
                 }
                 System.Windows.Application.Current.Dispatcher.BeginInvoke(new Action(() => {
-                    if ((UpdateEInvoiceDetCompleted != null)) {
-                        UpdateEInvoiceDetCompleted(this, new UpdateEInvoiceDetCompletedEventArgs(new object[] {
+                    if ((ce662f4bcb920b52d28e8447058b201cf != null)) {
+                        ce662f4bcb920b52d28e8447058b201cf(this, new UpdateEInvoiceDetCompletedEventArgs(new object[] {
                                         lcResult}, readException, false, userState));
                     }
                     readException = null;
@@ -172,22 +172,22 @@ namespace BelmeRa.FileRef {
         /// Shares RecoTranHoldingDP57BLL with GetRecoTranHoldingDp57Async for the local path.
         /// </summary>
         public void GetLastComparedDateAsync(int vFirmNumber, string vFileName, object userState = null) {
-            this.c1cef1906bd87539de0d4324aeca6a874.Task(() => {
-                ServiceResponse lvSR = null;
+            this.onInvokeBackgroundWorker.Task(() => {
+                string lvSR = null;
                 Exception readException = null;
                 try {
                     if (ModuleHelper.IsBranchLogin || ModuleHelper.IsCloudDatabase) {
                         lvSR = this.GetLastComparedDate(vFirmNumber, vFileName);
                     }
                     else {
-                        lvSR = new BLL.RecoTranHoldingDP57BLL(disableCompression).GetLastComparedDate(vFirmNumber, vFileName);
+                        lvSR = new BLL.RecoTranHoldingDP57BLL(CurrentUser).GetLastComparedDate(vFirmNumber, vFileName);
                     }
                 } catch (Exception ex) {
                     readException = ex;
                 }
                 System.Windows.Application.Current.Dispatcher.BeginInvoke(new Action(() => {
-                    if ((GetLastComparedDateCompleted != null)) {
-                        GetLastComparedDateCompleted(this, new GetLastComparedDateCompletedEventArgs(new object[] {
+                    if ((ongetlastcompareddatecompleted != null)) {
+                        ongetlastcompareddatecompleted(this, new GetLastComparedDateCompletedEventArgs(new object[] {
                                         lvSR}, readException, false, userState));
                     }
                     readException = null;
@@ -196,31 +196,11 @@ namespace BelmeRa.FileRef {
         }
         
         /// <summary>
-        /// The method name and the service operation differ. Both paths run ExportDataLTCG, and the
-        /// remote path goes straight to base.Channel.
+        /// Starts the ExportRightsLTCG request (local BLL or the service's ExportRightsLTCG), which
+        /// raises ExportRightsLTCGCompleted on the UI thread.
         /// </summary>
         public void ExportRightsLTCGAsync(BelmeRa.Model.Export.ExportAldeRiaSC vExportAldeRiaSC, object userState = null) {
-            this.c1cef1906bd87539de0d4324aeca6a874.Task(() => {
-                ServiceResponse lvSR = null;
-                Exception readException = null;
-                try {
-                    if (ModuleHelper.IsBranchLogin || ModuleHelper.IsCloudDatabase) {
-                        lvSR = base.Channel.ExportDataLTCG(vExportAldeRiaSC);
-                    }
-                    else {
-                        lvSR = new BLL.File.ExportBLL(disableCompression).ExportDataLTCG(vExportAldeRiaSC);
-                    }
-                } catch (Exception ex) {
-                    readException = ex;
-                }
-                System.Windows.Application.Current.Dispatcher.BeginInvoke(new Action(() => {
-                    if (ExportRightsLTCGCompleted != null) {
-                        ExportRightsLTCGCompleted(this, new ExportRightsLTCGCompletedEventArgs(new object[] {
-                                        lvSR}, readException, false, userState));
-                    }
-                    readException = null;
-                }));
-            });
+            this.onInvokeBackgroundWorker.Task(() => new c4cc676375d52219a574d67b054bb0f3b { c4dd10d732a11c82fb9c8c3d13f0a358a = this, cb557dc5155e608705a656393c39a230a = vExportAldeRiaSC, c6e1094addce3a73eb8fc9bb0220ae5c9 = userState }.c234f0f95aee85adf385893b460ef4faf());
         }
 
         /// <summary>
@@ -228,7 +208,7 @@ namespace BelmeRa.FileRef {
         /// first, then firm number.
         /// </summary>
         public void GetDataFileTOExportAsync(string FileName, int vFirmNumber, object userState = null) {
-            this.c1cef1906bd87539de0d4324aeca6a874.Task(() => {
+            this.onInvokeBackgroundWorker.Task(() => {
                 ServiceResponse lvSR = null;
                 Exception readException = null;
                 try {
@@ -236,7 +216,7 @@ namespace BelmeRa.FileRef {
                         lvSR = base.Channel.GetDataFileTOExport(FileName,vFirmNumber);
                     }
                     else {
-                        lvSR = new BLL.File.ExportBLL(disableCompression).GetDataToExport(FileName,vFirmNumber);
+                        lvSR = new BLL.File.ExportBLL(CurrentUser).GetDataToExport(FileName,vFirmNumber);
                     }
                 } catch (Exception ex) {
                     readException = ex;
@@ -252,249 +232,12 @@ namespace BelmeRa.FileRef {
         }
 
         /// <summary>
-        /// The arguments follow the same order, file name then firm number, on both paths.
-        /// </summary>
-        public void GetMultibsdaDetailsAsync(string FileName, int vFirmNumber, object userState = null) {
-            this.c1cef1906bd87539de0d4324aeca6a874.Task(() => {
-                ServiceResponse lvSR = null;
-                Exception readException = null;
-                try {
-                    if (ModuleHelper.IsBranchLogin || ModuleHelper.IsCloudDatabase) {
-                        lvSR = base.Channel.GetMultibsdaDetails(FileName,vFirmNumber);
-                    }
-                    else {
-                        lvSR = new BLL.MultiBsdaBLL(disableCompression).GetMultibsdaDetails(FileName, vFirmNumber);
-                    }
-                } catch (Exception ex) {
-                    readException = ex;
-                }
-                System.Windows.Application.Current.Dispatcher.BeginInvoke(new Action(() => {
-                    if (GetMultibsdaDetailsCompleted != null) {
-                        GetMultibsdaDetailsCompleted(this, new GetMultibsdaDetailsCompletedEventArgs(new object[] {
-                                        lvSR}, readException, false, userState));
-                    }
-                    readException = null;
-                }));
-            });
-        }
-
-        /// <summary>
-        /// No local path: the file bytes always go to the remote service, whatever the login or
-        /// database flags say.
-        /// </summary>
-        public void InsertMultibsdaDetailsAsync(byte[] lcFileContent, int vFirmNumber, string FileName, object userState = null) {
-            this.c1cef1906bd87539de0d4324aeca6a874.Task(() => {
-                ServiceResponse lvSR = null;
-                Exception readException = null;
-                try {
-                    lvSR = base.Channel.InsertMultibsdaDetails(lcFileContent, vFirmNumber, FileName);
-                } catch (Exception ex) {
-                    readException = ex;
-                }
-                System.Windows.Application.Current.Dispatcher.BeginInvoke(new Action(() => {
-                    if ((InsertMultibsdaDetailsCompleted != null)) {
-                        InsertMultibsdaDetailsCompleted(this, new InsertMultibsdaDetailsCompletedEventArgs(new object[] {
-                                        lvSR}, readException, false, userState));
-                    }
-                    readException = null;
-                }));
-            });
-        }
-
-        /// <summary>
-        /// Always remote, like InsertMultibsdaDetailsAsync. The file content, narration and option
-        /// are passed through untouched.
-        /// </summary>
-        public void SaveClCASModeChargesAsync(byte[] lcFileContent, int vFirmNumber, string vNarration, string vOption, object userState = null) {
-            this.c1cef1906bd87539de0d4324aeca6a874.Task(() => {
-                ServiceResponse lvSR = null;
-                Exception readException = null;
-                try {
-                    lvSR = base.Channel.SaveClCASModeCharges(lcFileContent, vFirmNumber, vNarration, vOption);
-                } catch (Exception ex) {
-                    readException = ex;
-                }
-                System.Windows.Application.Current.Dispatcher.BeginInvoke(new Action(() => {
-                    if ((SaveClCASModeChargesCompleted != null)) {
-                        SaveClCASModeChargesCompleted(this, new SaveClCASModeChargesCompletedEventArgs(new object[] {
-                                        lvSR}, readException, false, userState));
-                    }
-                    readException = null;
-                }));
-            });
-        }
-
-        /// <summary>
-        /// The local path uses TranHoldingsDP57BLL.getTranHoldingDp57. GetRecoTranHoldingDp57Async
-        /// uses RecoTranHoldingDP57BLL instead, so the two calls are not interchangeable.
-        /// </summary>
-        public void GetTransHistoryCompareDP57Async(int vFirmNumber, string vImportFileName, object userState = null) {
-            this.c1cef1906bd87539de0d4324aeca6a874.Task(() => {
-                ServiceResponse lvSR = null;
-                Exception readException = null;
-                try {
-                    if (ModuleHelper.IsBranchLogin || ModuleHelper.IsCloudDatabase) {
-                        lvSR = base.Channel.GetTransHistoryCompareDP57(vFirmNumber,vImportFileName);
-                    }
-                    else {
-                        lvSR = new BLL.TranHoldingsDP57BLL(disableCompression).getTranHoldingDp57(vFirmNumber, vImportFileName);
-                    }
-                } catch (Exception ex) {
-                    readException = ex;
-                }
-                System.Windows.Application.Current.Dispatcher.BeginInvoke(new Action(() => {
-                    if ((GetTransHistoryCompareDP57Completed != null)) {
-                        GetTransHistoryCompareDP57Completed(this, new GetTransHistoryCompareDP57CompletedEventArgs(new object[] {
-                                        lvSR}, readException, false, userState));
-                    }
-                    readException = null;
-                }));
-            });
-        }
-        
-        /// <summary>
-        /// vFilterBy is passed unchanged to both paths; this code does no check on it.
-        /// </summary>
-        public void GetBillAssociatedRecentDataAsync(string vFilterBy, object userState = null) {
-            this.c1cef1906bd87539de0d4324aeca6a874.Task(() => {
-                ServiceResponse lvSR = null;
-                Exception readException = null;
-                try {
-                    if (ModuleHelper.IsBranchLogin || ModuleHelper.IsCloudDatabase) {
-                        lvSR = base.Channel.GetBillAssociatedRecentData(vFilterBy);
-                    }
-                    else {
-                        lvSR = new BLL.BillBLL(disableCompression).GetBillAssociatedRecentData(vFilterBy);
-                    }
-                } catch (Exception ex) {
-                    readException = ex;
-                }
-                System.Windows.Application.Current.Dispatcher.BeginInvoke(new Action(() => {
-                    if (GetBillAssociatedRecentDataCompleted != null) {
-                        GetBillAssociatedRecentDataCompleted(this, new GetBillAssociatedRecentDataCompletedEventArgs(new object[] {
-                                        lvSR}, readException, false, userState));
-                    }
-                    readException = null;
-                }));
-            });
-        }
-        
-        /// <summary>
-        /// Bill import details are keyed by firm number and file name.
-        /// </summary>
-        public void GetBillImportDetailsAsync(int vFirmNumber, string vFileName, object userState = null) {
-            this.c1cef1906bd87539de0d4324aeca6a874.Task(() => {
-                ServiceResponse lvSR = null;
-                Exception readException = null;
-                try {
-                    if (ModuleHelper.IsBranchLogin || ModuleHelper.IsCloudDatabase) {
-                        lvSR = base.Channel.GetBillImportDetails(vFirmNumber, vFileName);
-                    }
-                    else {
-                        lvSR = new BLL.BillBLL(disableCompression).GetBillImportDetails(vFirmNumber, vFileName);
-                    }
-                } catch (Exception ex) {
-                    readException = ex;
-                }
-                System.Windows.Application.Current.Dispatcher.BeginInvoke(new Action(() => {
-                    if (GetBillImportDetailsCompleted != null) {
-                        GetBillImportDetailsCompleted(this, new GetBillImportDetailsCompletedEventArgs(new object[] {
-                                        lvSR}, readException, false, userState));
-                    }
-                    readException = null;
-                }));
-            });
-        }
-
-        /// <summary>
-        /// All comparison inputs travel in one parameter object, which is passed on unchanged.
-        /// </summary>
-        public void GetCompareBillDataAsync(BelmeRa.Model.Import.CompareBillParamSC vCompareBillParamSC, object userState = null) {
-            this.c1cef1906bd87539de0d4324aeca6a874.Task(() => {
-                ServiceResponse lvSR = null;
-                Exception readException = null;
-                try {
-                    if (ModuleHelper.IsBranchLogin || ModuleHelper.IsCloudDatabase) {
-                        lvSR = base.Channel.GetCompareBillData(vCompareBillParamSC);
-                    }
-                    else {
-                        lvSR = new BLL.BillBLL(disableCompression).GetCompareBillData(vCompareBillParamSC);
-                    }
-                } catch (Exception ex) {
-                    readException = ex;
-                }
-                System.Windows.Application.Current.Dispatcher.BeginInvoke(new Action(() => {
-                    if ((GetCompareBillDataCompleted != null)) {
-                        GetCompareBillDataCompleted(this, new GetCompareBillDataCompletedEventArgs(new object[] {
-                                        lvSR}, readException, false, userState));
-                    }
-                    readException = null;
-                }));
-            });
-        }
-
-        /// <summary>
-        /// The local path reads buyer details through ExportBLL.GetBuyerDetails.
-        /// </summary>
-        public void GetDataExportBuyersDetailsAsync(int vFirmNumber, object userState = null) {
-            this.c1cef1906bd87539de0d4324aeca6a874.Task(() => {
-                ServiceResponse lvSR = null;
-                Exception readException = null;
-                try {
-                    if (ModuleHelper.IsBranchLogin || ModuleHelper.IsCloudDatabase) {
-                        lvSR = base.Channel.GetDataExportBuyersDetails(vFirmNumber);
-                    }
-                    else {
-                        lvSR = new BLL.File.ExportBLL(disableCompression).GetBuyerDetails(vFirmNumber);
-                    }
-                } catch (Exception ex) {
-                    readException = ex;
-                }
-                System.Windows.Application.Current.Dispatcher.BeginInvoke(new Action(() => {
-                    if (GetDataExportBuyersDetailsCompleted != null) {
-                        GetDataExportBuyersDetailsCompleted(this, new GetDataExportBuyersDetailsCompletedEventArgs(new object[] {
-                                        lvSR}, readException, false, userState));
-                    }
-                    readException = null;
-                }));
-            });
-        }
-
-        /// <summary>
-        /// Builds the buyers file. The local path uses the same ExportBLL as the buyer details
-        /// lookup.
-        /// </summary>
-        public void ExportBuyersFileAsync(int vFirmNumber, object userState = null) {
-            this.c1cef1906bd87539de0d4324aeca6a874.Task(() => {
-                ServiceResponse lvSR = null;
-                Exception readException = null;
-                try {
-                    if (ModuleHelper.IsBranchLogin || ModuleHelper.IsCloudDatabase) {
-                        lvSR = base.Channel.ExportBuyersFile(vFirmNumber);
-                    }
-                    else {
-                        lvSR = new BLL.File.ExportBLL(disableCompression).ExportBuyersFile(vFirmNumber);
-                    }
-                } catch (Exception ex) {
-                    readException = ex;
-                }
-                System.Windows.Application.Current.Dispatcher.BeginInvoke(new Action(() => {
-                    if (ExportBuyersFileCompleted != null) {
-                        ExportBuyersFileCompleted(this, new ExportBuyersFileCompletedEventArgs(new object[] {
-                                        lvSR}, readException, false, userState));
-                    }
-                    readException = null;
-                }));
-            });
-        }
-
-        /// <summary>
         /// Always remote. The host, port, user and password travel to the service as plain call
         /// arguments; this client opens no SFTP connection itself.
         /// </summary>
         public void SFTPDownloadFilesForGalvetroAsync(string gcSftpHostName, int gnSftpPort, string gcSftpUserId, string gcSftpPassword, string Returnfilesnew, string lcSourceFile, string lcTargetFile, string RemoteDirectory, object userState = null) {
-            this.c1cef1906bd87539de0d4324aeca6a874.Task(() => {
-                ServiceResponse lvSR = null;
+            this.onInvokeBackgroundWorker.Task(() => {
+                byte[] lvSR = null;
                 Exception readException = null;
                 try {
                     lvSR = base.Channel.SFTPDownloadFilesForGalvetro(gcSftpHostName, gnSftpPort, gcSftpUserId, gcSftpPassword, Returnfilesnew, lcSourceFile, lcTargetFile, RemoteDirectory);
@@ -515,8 +258,8 @@ namespace BelmeRa.FileRef {
         /// Same as SFTPFORCOmmonExportAsync, with a remote directory added. Always remote.
         /// </summary>
         public void SFTPFORCOmmonExportGalvetroAsync(string gcSftpHostName, int gnSftpPort, string gcSftpUserId, string gcSftpPassword, string lcSourceFile, string lcTargetFile, string RemoteDirectory, object userState = null) {
-            this.c1cef1906bd87539de0d4324aeca6a874.Task(() => {
-                ServiceResponse lvSR = null;
+            this.onInvokeBackgroundWorker.Task(() => {
+                byte[] lvSR = null;
                 Exception readException = null;
                 try {
                     lvSR = base.Channel.SFTPFORCOmmonExportGalvetro(gcSftpHostName, gnSftpPort, gcSftpUserId, gcSftpPassword, lcSourceFile, lcTargetFile, RemoteDirectory);
@@ -538,8 +281,8 @@ namespace BelmeRa.FileRef {
         /// location the service needs.
         /// </summary>
         public void SFTPFORCOmmonExportAsync(string gcSftpHostName, int gnSftpPort, string gcSftpUserId, string gcSftpPassword, string lcSourceFile, string lcTargetFile, object userState = null) {
-            this.c1cef1906bd87539de0d4324aeca6a874.Task(() => {
-                ServiceResponse lvSR = null;
+            this.onInvokeBackgroundWorker.Task(() => {
+                string lvSR = null;
                 Exception readException = null;
                 try {
                     lvSR = base.Channel.SFTPFORCOmmonExport(gcSftpHostName, gnSftpPort, gcSftpUserId, gcSftpPassword, lcSourceFile, lcTargetFile);

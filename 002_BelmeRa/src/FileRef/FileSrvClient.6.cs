@@ -23,11 +23,11 @@ namespace BelmeRa.FileRef {
             internal void RaiseCompleted()
             {
                 // With no subscriber, the result and any error are dropped without notice.
-                if (Worker.Client.GetLastComparedDateCompleted != null)
+                if (Worker.Client.ongetlastcompareddatecompleted != null)
                 {
                     // The sender is the client, not the worker. The cancelled flag is always false
                     // because these workers offer no way to cancel.
-                    Worker.Client.GetLastComparedDateCompleted(Worker.Client, new GetLastComparedDateCompletedEventArgs(new object[]
+                    Worker.Client.ongetlastcompareddatecompleted(Worker.Client, new GetLastComparedDateCompletedEventArgs(new object[]
                     {
                         Result
                     }, Error, false, Worker.UserState));
@@ -36,6 +36,17 @@ namespace BelmeRa.FileRef {
                 // what handlers saw.
                 Error = null;
             }
+        }
+
+        /// <summary>
+        /// The request that GetLastComparedDateCallback reports back to: the client whose event is raised
+        /// and the caller's state. Nothing else in the source declares it.
+        /// </summary>
+        private sealed class GetLastComparedDateWorker
+        {
+            public FileSrvClient Client;
+
+            public object UserState;
         }
 
         /// <summary>
@@ -79,7 +90,7 @@ namespace BelmeRa.FileRef {
                         // A new business-logic object is built for each call from the client's
                         // connection info, so no state from that object carries over between
                         // requests.
-                        callback.Result = new global::BelmeRa.BLL.RecoTranHoldingDPM3BLL(Client.connectionInfo).getRecoTranHoldingDpm3(BranchId, DematType);
+                        callback.Result = new global::BelmeRa.BLL.RecoTranHoldingDPM3BLL(Client.CurrentUser).getRecoTranHoldingDpm3(BranchId, DematType);
                     }
                     else
                     {
@@ -117,9 +128,9 @@ namespace BelmeRa.FileRef {
 
             internal void RaiseCompleted()
             {
-                if (Worker.Client.GetRecoTranHoldingDpm3Completed != null)
+                if (Worker.Client.ongetrecotranholdingdpm3completed != null)
                 {
-                    Worker.Client.GetRecoTranHoldingDpm3Completed(Worker.Client, new GetRecoTranHoldingDpm3CompletedEventArgs(new object[]
+                    Worker.Client.ongetrecotranholdingdpm3completed(Worker.Client, new GetRecoTranHoldingDpm3CompletedEventArgs(new object[]
                     {
                         Result
                     }, Error, false, Worker.UserState));
@@ -154,7 +165,7 @@ namespace BelmeRa.FileRef {
                 {
                     if (!global::BelmeRa.ModuleHelper.IsBranchLogin && !global::BelmeRa.ModuleHelper.IsCloudDatabase)
                     {
-                        callback.Result = new global::BelmeRa.BLL.File.ImportBLL(Client.connectionInfo).ImportBankStatement(BankStatementParam);
+                        callback.Result = new global::BelmeRa.BLL.File.ImportBLL(Client.CurrentUser).ImportBankStatement(BankStatementParam);
                     }
                     else
                     {
@@ -183,9 +194,9 @@ namespace BelmeRa.FileRef {
 
             internal void RaiseCompleted()
             {
-                if (Worker.Client.ImportBankStatementCompleted != null)
+                if (Worker.Client.c0ee1c38cc906bf709d68e135219b3654 != null)
                 {
-                    Worker.Client.ImportBankStatementCompleted(Worker.Client, new ImportBankStatementCompletedEventArgs(new object[]
+                    Worker.Client.c0ee1c38cc906bf709d68e135219b3654(Worker.Client, new ImportBankStatementCompletedEventArgs(new object[]
                     {
                         Result
                     }, Error, false, Worker.UserState));
@@ -220,7 +231,7 @@ namespace BelmeRa.FileRef {
                 {
                     if (!global::BelmeRa.ModuleHelper.IsBranchLogin && !global::BelmeRa.ModuleHelper.IsCloudDatabase)
                     {
-                        callback.Result = new global::BelmeRa.BLL.File.ImportBLL(Client.connectionInfo).GetFailedInstruction(InstructionType);
+                        callback.Result = new global::BelmeRa.BLL.File.ImportBLL(Client.CurrentUser).GetFailedInstruction(InstructionType);
                     }
                     else
                     {
@@ -249,9 +260,9 @@ namespace BelmeRa.FileRef {
 
             internal void RaiseCompleted()
             {
-                if (Worker.Client.GetFailedInstructionCompleted != null)
+                if (Worker.Client.cfb1929ce6620dcf86c92928e4714e55e != null)
                 {
-                    Worker.Client.GetFailedInstructionCompleted(Worker.Client, new GetFailedInstructionCompletedEventArgs(new object[]
+                    Worker.Client.cfb1929ce6620dcf86c92928e4714e55e(Worker.Client, new GetFailedInstructionCompletedEventArgs(new object[]
                     {
                         Result
                     }, Error, false, Worker.UserState));
@@ -284,7 +295,7 @@ namespace BelmeRa.FileRef {
                 {
                     if (!global::BelmeRa.ModuleHelper.IsBranchLogin && !global::BelmeRa.ModuleHelper.IsCloudDatabase)
                     {
-                        callback.Result = new global::BelmeRa.BLL.File.ImportBLL(Client.connectionInfo).GetImportBillFilecodeData();
+                        callback.Result = new global::BelmeRa.BLL.File.ImportBLL(Client.CurrentUser).GetImportBillFilecodeData();
                     }
                     else
                     {
@@ -313,9 +324,9 @@ namespace BelmeRa.FileRef {
 
             internal void RaiseCompleted()
             {
-                if (Worker.Client.GetImportBillFilecodeDataCompleted != null)
+                if (Worker.Client.c0363218032b4435eaeeba0374062bc72 != null)
                 {
-                    Worker.Client.GetImportBillFilecodeDataCompleted(Worker.Client, new GetImportBillFilecodeDataCompletedEventArgs(new object[]
+                    Worker.Client.c0363218032b4435eaeeba0374062bc72(Worker.Client, new GetImportBillFilecodeDataCompletedEventArgs(new object[]
                     {
                         Result
                     }, Error, false, Worker.UserState));
@@ -350,7 +361,7 @@ namespace BelmeRa.FileRef {
                 {
                     if (!global::BelmeRa.ModuleHelper.IsBranchLogin && !global::BelmeRa.ModuleHelper.IsCloudDatabase)
                     {
-                        callback.Result = new global::BelmeRa.BLL.File.ImportCashBankExcelBLL(Client.connectionInfo).GetImportCashBankExcelDetails(FileId);
+                        callback.Result = new global::BelmeRa.BLL.File.ImportCashBankExcelBLL(Client.CurrentUser).GetImportCashBankExcelDetails(FileId);
                     }
                     else
                     {
@@ -379,9 +390,9 @@ namespace BelmeRa.FileRef {
 
             internal void RaiseCompleted()
             {
-                if (Worker.Client.GetImportCashBankExcelDetailsCompleted != null)
+                if (Worker.Client.c7af04a2a6020999eb54af5dbcf03774e != null)
                 {
-                    Worker.Client.GetImportCashBankExcelDetailsCompleted(Worker.Client, new GetImportCashBankExcelDetailsCompletedEventArgs(new object[]
+                    Worker.Client.c7af04a2a6020999eb54af5dbcf03774e(Worker.Client, new GetImportCashBankExcelDetailsCompletedEventArgs(new object[]
                     {
                         Result
                     }, Error, false, Worker.UserState));
@@ -415,7 +426,7 @@ namespace BelmeRa.FileRef {
                 {
                     if (!global::BelmeRa.ModuleHelper.IsBranchLogin && !global::BelmeRa.ModuleHelper.IsCloudDatabase)
                     {
-                        callback.Result = new global::BelmeRa.BLL.File.ImportBLL(Client.connectionInfo).GetInstTranReasonCode(SearchCriteria);
+                        callback.Result = new global::BelmeRa.BLL.File.ImportBLL(Client.CurrentUser).GetInstTranReasonCode(SearchCriteria);
                     }
                     else
                     {
@@ -444,9 +455,9 @@ namespace BelmeRa.FileRef {
 
             internal void RaiseCompleted()
             {
-                if (Worker.Client.GetInstTranReasonCodeCompleted != null)
+                if (Worker.Client.c5f7e0029d223335ff172fa888819078d != null)
                 {
-                    Worker.Client.GetInstTranReasonCodeCompleted(Worker.Client, new GetInstTranReasonCodeCompletedEventArgs(new object[]
+                    Worker.Client.c5f7e0029d223335ff172fa888819078d(Worker.Client, new GetInstTranReasonCodeCompletedEventArgs(new object[]
                     {
                         Result
                     }, Error, false, Worker.UserState));
@@ -486,7 +497,7 @@ namespace BelmeRa.FileRef {
                 {
                     if (!global::BelmeRa.ModuleHelper.IsBranchLogin && !global::BelmeRa.ModuleHelper.IsCloudDatabase)
                     {
-                        callback.Result = new global::BelmeRa.BLL.File.ImportCashBankExcelBLL(Client.connectionInfo).CheckImportCashBankFile(ExcelFile, CashBankSearchCriteria);
+                        callback.Result = new global::BelmeRa.BLL.File.ImportCashBankExcelBLL(Client.CurrentUser).CheckImportCashBankFile(ExcelFile, CashBankSearchCriteria);
                     }
                     else
                     {
@@ -515,9 +526,9 @@ namespace BelmeRa.FileRef {
 
             internal void RaiseCompleted()
             {
-                if (Worker.Client.CheckImportCashBankFileCompleted != null)
+                if (Worker.Client.c9a5be682c96396e66ab550bbd4ce0f9a != null)
                 {
-                    Worker.Client.CheckImportCashBankFileCompleted(Worker.Client, new CheckImportCashBankFileCompletedEventArgs(new object[]
+                    Worker.Client.c9a5be682c96396e66ab550bbd4ce0f9a(Worker.Client, new CheckImportCashBankFileCompletedEventArgs(new object[]
                     {
                         Result
                     }, Error, false, Worker.UserState));
@@ -557,7 +568,7 @@ namespace BelmeRa.FileRef {
                 {
                     if (!global::BelmeRa.ModuleHelper.IsBranchLogin && !global::BelmeRa.ModuleHelper.IsCloudDatabase)
                     {
-                        callback.Result = new global::BelmeRa.BLL.File.ImportCashBankExcelBLL(Client.connectionInfo).ImportCashBankExcel(ExcelFilePath, CashBankSearchCriteria);
+                        callback.Result = new global::BelmeRa.BLL.File.ImportCashBankExcelBLL(Client.CurrentUser).ImportCashBankExcel(ExcelFilePath, CashBankSearchCriteria);
                     }
                     else
                     {
@@ -586,9 +597,9 @@ namespace BelmeRa.FileRef {
 
             internal void RaiseCompleted()
             {
-                if (Worker.Client.ImportCashBankExcelCompleted != null)
+                if (Worker.Client.c7160d598a617c4ceced4ae08b43105dc != null)
                 {
-                    Worker.Client.ImportCashBankExcelCompleted(Worker.Client, new ImportCashBankExcelCompletedEventArgs(new object[]
+                    Worker.Client.c7160d598a617c4ceced4ae08b43105dc(Worker.Client, new ImportCashBankExcelCompletedEventArgs(new object[]
                     {
                         Result
                     }, Error, false, Worker.UserState));
@@ -624,7 +635,7 @@ namespace BelmeRa.FileRef {
                     {
                         // Uses its own business-logic class, unlike the import calls above that
                         // share ImportBLL or ImportCashBankExcelBLL.
-                        callback.Result = new global::BelmeRa.BLL.File.BoModifyFilesUsingAPIBLL(Client.connectionInfo).GetBoModifyFilesData(BoModifySearchCriteria);
+                        callback.Result = new global::BelmeRa.BLL.File.BoModifyFilesUsingAPIBLL(Client.CurrentUser).GetBoModifyFilesData(BoModifySearchCriteria);
                     }
                     else
                     {
@@ -653,9 +664,9 @@ namespace BelmeRa.FileRef {
 
             internal void RaiseCompleted()
             {
-                if (Worker.Client.GetBoModifyFilesDataCompleted != null)
+                if (Worker.Client.c0922cb42fbc7cd27d78e91094d7d1764 != null)
                 {
-                    Worker.Client.GetBoModifyFilesDataCompleted(Worker.Client, new GetBoModifyFilesDataCompletedEventArgs(new object[]
+                    Worker.Client.c0922cb42fbc7cd27d78e91094d7d1764(Worker.Client, new GetBoModifyFilesDataCompletedEventArgs(new object[]
                     {
                         Result
                     }, Error, false, Worker.UserState));

@@ -42,7 +42,7 @@ namespace BelmeRa.FileRef {
                     // service. Both branches feed the same field, so they must return the same
                     // type.
                     if (!global::BelmeRa.ModuleHelper.IsBranchLogin && !global::BelmeRa.ModuleHelper.IsCloudDatabase)
-                        outcome.result = new global::BelmeRa.BLL.File.BoModifyFilesUsingAPIBLL(client.c9fcb180bdef4e7cb9e4ad2d429d5179d).CheckUploadStatus(arg1, arg2, arg3, arg4, arg5, arg6, arg7, arg8, arg9, arg10, arg11, arg12, arg13, arg14, arg15);
+                        outcome.result = new global::BelmeRa.BLL.File.BoModifyFilesUsingAPIBLL(client.CurrentUser).CheckUploadStatus(arg1, arg2, arg3, arg4, arg5, arg6, arg7, arg8, arg9, arg10, arg11, arg12, arg13, arg14, arg15);
                     else
                         outcome.result = client.CheckUploadStatus(arg1, arg2, arg3, arg4, arg5, arg6, arg7, arg8, arg9, arg10, arg11, arg12, arg13, arg14, arg15);
                 }
@@ -106,7 +106,7 @@ namespace BelmeRa.FileRef {
                     // This uses the same branch-login and cloud-database rule as every other call
                     // in this client, so all calls reach the same side.
                     if (!global::BelmeRa.ModuleHelper.IsBranchLogin && !global::BelmeRa.ModuleHelper.IsCloudDatabase)
-                        outcome.result = new global::BelmeRa.BLL.ExportBoBLL(client.c9fcb180bdef4e7cb9e4ad2d429d5179d).GetExportBoRecords(id, exportType);
+                        outcome.result = new global::BelmeRa.BLL.ExportBoBLL(client.CurrentUser).GetExportBoRecords(id, exportType);
                     else
                         outcome.result = client.GetExportBoRecords(id, exportType);
                 }
@@ -156,7 +156,7 @@ namespace BelmeRa.FileRef {
                     // proxy takes it by out before param. Keep each order when changing either
                     // signature.
                     if (!global::BelmeRa.ModuleHelper.IsBranchLogin && !global::BelmeRa.ModuleHelper.IsCloudDatabase)
-                        outcome.result = new global::BelmeRa.BLL.ExportBoBLL(client.c9fcb180bdef4e7cb9e4ad2d429d5179d).ExportBoRecords(param, ref outcome.outParam);
+                        outcome.result = new global::BelmeRa.BLL.ExportBoBLL(client.CurrentUser).ExportBoRecords(param, ref outcome.outParam);
                     else
                         outcome.result = client.ExportBoRecords(out outcome.outParam, param);
                 }
@@ -209,7 +209,7 @@ namespace BelmeRa.FileRef {
                 outcome.result = null;
                 try {
                     if (!global::BelmeRa.ModuleHelper.IsBranchLogin && !global::BelmeRa.ModuleHelper.IsCloudDatabase)
-                        outcome.result = new global::BelmeRa.BLL.File.ExportBOPOASinaturesBLL(client.c9fcb180bdef4e7cb9e4ad2d429d5179d).GetExportBOPOASinatures(param);
+                        outcome.result = new global::BelmeRa.BLL.File.ExportBOPOASinaturesBLL(client.CurrentUser).GetExportBOPOASinatures(param);
                     else
                         outcome.result = client.GetExportBOPOASinatures(param);
                 }
@@ -252,7 +252,7 @@ namespace BelmeRa.FileRef {
                 outcome.result = null;
                 try {
                     if (!global::BelmeRa.ModuleHelper.IsBranchLogin && !global::BelmeRa.ModuleHelper.IsCloudDatabase)
-                        outcome.result = new global::BelmeRa.BLL.File.ExportCommonFileUploadBLL(client.c9fcb180bdef4e7cb9e4ad2d429d5179d).GetExportCommonFileUploadRecords(param);
+                        outcome.result = new global::BelmeRa.BLL.File.ExportCommonFileUploadBLL(client.CurrentUser).GetExportCommonFileUploadRecords(param);
                     else
                         outcome.result = client.GetExportCommonFileUploadRecords(param);
                 }
@@ -300,7 +300,7 @@ namespace BelmeRa.FileRef {
                     // The local path uses ExportCommonFileUploadBLL here, the same class as the
                     // common-file-upload calls.
                     if (!global::BelmeRa.ModuleHelper.IsBranchLogin && !global::BelmeRa.ModuleHelper.IsCloudDatabase)
-                        outcome.result = new global::BelmeRa.BLL.File.ExportCommonFileUploadBLL(client.c9fcb180bdef4e7cb9e4ad2d429d5179d).GetFtpAutoResponse(arg1, arg2, arg3);
+                        outcome.result = new global::BelmeRa.BLL.File.ExportCommonFileUploadBLL(client.CurrentUser).GetFtpAutoResponse(arg1, arg2, arg3);
                     else
                         outcome.result = client.GetFtpAutoResponse(arg1, arg2, arg3);
                 }
@@ -344,7 +344,7 @@ namespace BelmeRa.FileRef {
                 outcome.result = null;
                 try {
                     if (!global::BelmeRa.ModuleHelper.IsBranchLogin && !global::BelmeRa.ModuleHelper.IsCloudDatabase)
-                        outcome.result = new global::BelmeRa.BLL.File.ExportCommonFileUploadBLL(client.c9fcb180bdef4e7cb9e4ad2d429d5179d).ExportCommonFileRecords(param);
+                        outcome.result = new global::BelmeRa.BLL.File.ExportCommonFileUploadBLL(client.CurrentUser).ExportCommonFileRecords(param);
                     else
                         outcome.result = client.ExportCommonFileRecords(param);
                 }
@@ -391,7 +391,7 @@ namespace BelmeRa.FileRef {
                 string message = string.Empty;
                 try {
                     if (!global::BelmeRa.ModuleHelper.IsBranchLogin && !global::BelmeRa.ModuleHelper.IsCloudDatabase)
-                        outcome.result = new global::BelmeRa.BLL.File.ExportODINFileBLL(client.c9fcb180bdef4e7cb9e4ad2d429d5179d).ExportODINFile(param, ref message);
+                        outcome.result = new global::BelmeRa.BLL.File.ExportODINFileBLL(client.CurrentUser).ExportODINFile(param, ref message);
                     else
                         outcome.result = client.ExportODINFile(out message, param);
                 }

@@ -1,7 +1,7 @@
 namespace BelmeRa.FileRef {
     public partial class FileSrvClient : System.ServiceModel.ClientBase<BelmeRa.FileRef.FileSrv>, BelmeRa.FileRef.FileSrv {
         
-        private sealed partial class c2623ff46f9e1846713535c939b35220e
+        private sealed partial class ExportOtherFrontEndFileState
         {
             
             internal void c3ef815543c8430b08b66abdc36304c92()
@@ -18,17 +18,17 @@ namespace BelmeRa.FileRef {
                 {
                     // The local path applies when the session is neither a branch login nor a
                     // cloud database. It runs the export in-process through a new BLL built from
-                    // the client's c9fcb180bdef4e7cb9e4ad2d429d5179d. Otherwise the client's own
+                    // the client's CurrentUser. Otherwise the client's own
                     // service operation is called. Both paths are synchronous, so completion is
                     // posted only after the export has returned.
                     if ((!(BelmeRa.ModuleHelper.IsBranchLogin 
                                 || BelmeRa.ModuleHelper.IsCloudDatabase)))
                     {
-                        callback.Result = new BelmeRa.BLL.File.ExportOtherFrontEndFileBLL(this.c4dd10d732a11c82fb9c8c3d13f0a358a.c9fcb180bdef4e7cb9e4ad2d429d5179d).ExportOtherFrontEndFile(cd25bfb8ee142b72007b58dce1e263631);
+                        callback.Result = new BelmeRa.BLL.File.ExportOtherFrontEndFileBLL(this.client.CurrentUser).ExportOtherFrontEndFile(param);
                     }
                     else
                     {
-                        callback.Result = this.c4dd10d732a11c82fb9c8c3d13f0a358a.ExportOtherFrontEndFile(cd25bfb8ee142b72007b58dce1e263631);
+                        callback.Result = this.client.ExportOtherFrontEndFile(param);
                     }
                 }
                 catch (System.Exception exception)
@@ -60,7 +60,7 @@ namespace BelmeRa.FileRef {
             /// The client and c6e1094addce3a73eb8fc9bb0220ae5c9 are reached through this reference
             /// when the event is raised.
             /// </summary>
-            public BelmeRa.FileRef.FileSrvClient.c2623ff46f9e1846713535c939b35220e Owner;
+            public BelmeRa.FileRef.FileSrvClient.ExportOtherFrontEndFileState Owner;
             
             public ExportOtherFrontEndFileCallback()
             {
@@ -72,12 +72,12 @@ namespace BelmeRa.FileRef {
                 // export starts. A handler attached or removed in between therefore decides
                 // whether anything is raised. With no handler the outcome is dropped, including
                 // any captured exception.
-                if ((this.Owner.c4dd10d732a11c82fb9c8c3d13f0a358a.cf49bebfc96cc500ee97a7fdacd26df2f != null))
+                if ((this.Owner.client.cf49bebfc96cc500ee97a7fdacd26df2f != null))
                 {
                     // Result travels as the single element of the object array. The third argument
                     // is always false, because nothing on this path cancels.
-                    this.Owner.c4dd10d732a11c82fb9c8c3d13f0a358a.cf49bebfc96cc500ee97a7fdacd26df2f(this.Owner.c4dd10d732a11c82fb9c8c3d13f0a358a, new BelmeRa.FileRef.ExportOtherFrontEndFileCompletedEventArgs(new object[] {
-                                    this.Result}, this.Error, false, this.Owner.c6e1094addce3a73eb8fc9bb0220ae5c9));
+                    this.Owner.client.cf49bebfc96cc500ee97a7fdacd26df2f(this.Owner.client, new BelmeRa.FileRef.ExportOtherFrontEndFileCompletedEventArgs(new object[] {
+                                    this.Result}, this.Error, false, this.Owner.userState));
                 }
                 // Error is reset only after the handler has returned, so the handler still sees
                 // the exception. Result keeps its value.
@@ -125,7 +125,7 @@ namespace BelmeRa.FileRef {
                         // The local and remote signatures differ. The BLL takes the
                         // TempExportMilesTransSC first and errorMessage by ref, while the service
                         // takes errorMessage as out first.
-                        callback.Result = new BelmeRa.BLL.File.ExportMilesTransactionBLL(this.c4dd10d732a11c82fb9c8c3d13f0a358a.c9fcb180bdef4e7cb9e4ad2d429d5179d).ExportMilesTransaction(this.c5a2e6543999801ea705e7357a821e56e, ref errorMessage);
+                        callback.Result = new BelmeRa.BLL.File.ExportMilesTransactionBLL(this.c4dd10d732a11c82fb9c8c3d13f0a358a.CurrentUser).ExportMilesTransaction(this.c5a2e6543999801ea705e7357a821e56e, ref errorMessage);
                     }
                     else
                     {
@@ -161,9 +161,9 @@ namespace BelmeRa.FileRef {
             
             internal void RaiseCompleted()
             {
-                if ((this.Owner.c4dd10d732a11c82fb9c8c3d13f0a358a.cf857cb39057c6f7800bdfd9e242f9aa8 != null))
+                if ((this.Owner.c4dd10d732a11c82fb9c8c3d13f0a358a.ExportMilesTransactionCompleted != null))
                 {
-                    this.Owner.c4dd10d732a11c82fb9c8c3d13f0a358a.cf857cb39057c6f7800bdfd9e242f9aa8(this.Owner.c4dd10d732a11c82fb9c8c3d13f0a358a, new BelmeRa.FileRef.ExportMilesTransactionCompletedEventArgs(new object[] {
+                    this.Owner.c4dd10d732a11c82fb9c8c3d13f0a358a.ExportMilesTransactionCompleted(this.Owner.c4dd10d732a11c82fb9c8c3d13f0a358a, new BelmeRa.FileRef.ExportMilesTransactionCompletedEventArgs(new object[] {
                                     this.Result}, this.Error, false, this.Owner.c6e1094addce3a73eb8fc9bb0220ae5c9));
                 }
                 Error = null;
@@ -202,7 +202,7 @@ namespace BelmeRa.FileRef {
                     {
                         // The local holding export takes errorMessage by ref, while the remote
                         // call below takes it as out.
-                        callback.Result = new BelmeRa.BLL.File.ExportMilesHoldingBLL(this.c4dd10d732a11c82fb9c8c3d13f0a358a.c9fcb180bdef4e7cb9e4ad2d429d5179d).ExportMilesHolding(this.c5a2e6543999801ea705e7357a821e56e, ref errorMessage);
+                        callback.Result = new BelmeRa.BLL.File.ExportMilesHoldingBLL(this.c4dd10d732a11c82fb9c8c3d13f0a358a.CurrentUser).ExportMilesHolding(this.c5a2e6543999801ea705e7357a821e56e, ref errorMessage);
                     }
                     else
                     {
@@ -233,9 +233,9 @@ namespace BelmeRa.FileRef {
             
             internal void RaiseCompleted()
             {
-                if ((this.Owner.c4dd10d732a11c82fb9c8c3d13f0a358a.c3c831eca7b7af5dc11d940035353b18c != null))
+                if ((this.Owner.c4dd10d732a11c82fb9c8c3d13f0a358a.ExportMilesHoldingCompleted != null))
                 {
-                    this.Owner.c4dd10d732a11c82fb9c8c3d13f0a358a.c3c831eca7b7af5dc11d940035353b18c(this.Owner.c4dd10d732a11c82fb9c8c3d13f0a358a, new BelmeRa.FileRef.ExportMilesHoldingCompletedEventArgs(new object[] {
+                    this.Owner.c4dd10d732a11c82fb9c8c3d13f0a358a.ExportMilesHoldingCompleted(this.Owner.c4dd10d732a11c82fb9c8c3d13f0a358a, new BelmeRa.FileRef.ExportMilesHoldingCompletedEventArgs(new object[] {
                                     this.Result}, this.Error, false, this.Owner.c6e1094addce3a73eb8fc9bb0220ae5c9));
                 }
                 Error = null;
@@ -285,7 +285,7 @@ namespace BelmeRa.FileRef {
                                 || BelmeRa.ModuleHelper.IsCloudDatabase) 
                                 == false))
                     {
-                        callback.Result = new BelmeRa.BLL.File.ExportBSDABLL(this.c4dd10d732a11c82fb9c8c3d13f0a358a.c9fcb180bdef4e7cb9e4ad2d429d5179d).GetExportBSDAPANDetails(this.c0644522edede8559891175b2eb37d0b0, this.c117664ef7260100cf36e8f59b20f0b8f, this.c90ab7f69e41cca5cf36b8b67072d0d06, this.ce0b42b8f2fd4c406897f6245a6e24da0, this.c69bfc2c0c9fa1da77f44bd70e51f23c8, this.c4f9e2011f9a29b0cb65aec42eb0b1d82);
+                        callback.Result = new BelmeRa.BLL.File.ExportBSDABLL(this.c4dd10d732a11c82fb9c8c3d13f0a358a.CurrentUser).GetExportBSDAPANDetails(this.c0644522edede8559891175b2eb37d0b0, this.c117664ef7260100cf36e8f59b20f0b8f, this.c90ab7f69e41cca5cf36b8b67072d0d06, this.ce0b42b8f2fd4c406897f6245a6e24da0, this.c69bfc2c0c9fa1da77f44bd70e51f23c8, this.c4f9e2011f9a29b0cb65aec42eb0b1d82);
                     }
                     else
                     {
@@ -323,9 +323,9 @@ namespace BelmeRa.FileRef {
             
             internal void RaiseCompleted()
             {
-                if ((this.Owner.c4dd10d732a11c82fb9c8c3d13f0a358a.c3b7e8e827715c1d8ba6d9758fa0ca6b1 != null))
+                if ((this.Owner.c4dd10d732a11c82fb9c8c3d13f0a358a.GetExportBSDAPANDetailsCompleted != null))
                 {
-                    this.Owner.c4dd10d732a11c82fb9c8c3d13f0a358a.c3b7e8e827715c1d8ba6d9758fa0ca6b1(this.Owner.c4dd10d732a11c82fb9c8c3d13f0a358a, new BelmeRa.FileRef.GetExportBSDAPANDetailsCompletedEventArgs(new object[] {
+                    this.Owner.c4dd10d732a11c82fb9c8c3d13f0a358a.GetExportBSDAPANDetailsCompleted(this.Owner.c4dd10d732a11c82fb9c8c3d13f0a358a, new BelmeRa.FileRef.GetExportBSDAPANDetailsCompletedEventArgs(new object[] {
                                     this.Result}, this.Error, false, this.Owner.c6e1094addce3a73eb8fc9bb0220ae5c9));
                 }
                 Error = null;
@@ -365,7 +365,7 @@ namespace BelmeRa.FileRef {
                     if ((!(BelmeRa.ModuleHelper.IsBranchLogin 
                                 || BelmeRa.ModuleHelper.IsCloudDatabase)))
                     {
-                        callback.Result = new BelmeRa.BLL.File.ExportBSDABLL(this.c4dd10d732a11c82fb9c8c3d13f0a358a.c9fcb180bdef4e7cb9e4ad2d429d5179d).ExportBSDAList(this.c0644522edede8559891175b2eb37d0b0, this.c8d4fce1dec22aa934bf3c943c47ad06d, this.c90ab7f69e41cca5cf36b8b67072d0d06);
+                        callback.Result = new BelmeRa.BLL.File.ExportBSDABLL(this.c4dd10d732a11c82fb9c8c3d13f0a358a.CurrentUser).ExportBSDAList(this.c0644522edede8559891175b2eb37d0b0, this.c8d4fce1dec22aa934bf3c943c47ad06d, this.c90ab7f69e41cca5cf36b8b67072d0d06);
                     }
                     else
                     {
@@ -400,9 +400,9 @@ namespace BelmeRa.FileRef {
             
             internal void RaiseCompleted()
             {
-                if ((this.Owner.c4dd10d732a11c82fb9c8c3d13f0a358a.cf6f7437a9cd13a56313d61fb71698ab3 != null))
+                if ((this.Owner.c4dd10d732a11c82fb9c8c3d13f0a358a.ExportBSDAListCompleted != null))
                 {
-                    this.Owner.c4dd10d732a11c82fb9c8c3d13f0a358a.cf6f7437a9cd13a56313d61fb71698ab3(this.Owner.c4dd10d732a11c82fb9c8c3d13f0a358a, new BelmeRa.FileRef.ExportBSDAListCompletedEventArgs(new object[] {
+                    this.Owner.c4dd10d732a11c82fb9c8c3d13f0a358a.ExportBSDAListCompleted(this.Owner.c4dd10d732a11c82fb9c8c3d13f0a358a, new BelmeRa.FileRef.ExportBSDAListCompletedEventArgs(new object[] {
                                     this.Result}, this.Error, false, this.Owner.c6e1094addce3a73eb8fc9bb0220ae5c9));
                 }
                 Error = null;
@@ -443,7 +443,7 @@ namespace BelmeRa.FileRef {
                                 || BelmeRa.ModuleHelper.IsCloudDatabase) 
                                 == false))
                     {
-                        callback.Result = new BelmeRa.BLL.ExportBoBLL(this.c4dd10d732a11c82fb9c8c3d13f0a358a.c9fcb180bdef4e7cb9e4ad2d429d5179d).GetExportBORecordsDetails(this.c0644522edede8559891175b2eb37d0b0, this.ca226fdbe938506da4982d971a877603d, this.cf2c5b62f5786797048bb18db5266e779);
+                        callback.Result = new BelmeRa.BLL.ExportBoBLL(this.c4dd10d732a11c82fb9c8c3d13f0a358a.CurrentUser).GetExportBORecordsDetails(this.c0644522edede8559891175b2eb37d0b0, this.ca226fdbe938506da4982d971a877603d, this.cf2c5b62f5786797048bb18db5266e779);
                     }
                     else
                     {
@@ -474,9 +474,9 @@ namespace BelmeRa.FileRef {
             
             internal void RaiseCompleted()
             {
-                if ((this.Owner.c4dd10d732a11c82fb9c8c3d13f0a358a.c937c584b63ea7548e9ec3e405e0ff064 != null))
+                if ((this.Owner.c4dd10d732a11c82fb9c8c3d13f0a358a.GetExportBoRecordsDetailsCompleted != null))
                 {
-                    this.Owner.c4dd10d732a11c82fb9c8c3d13f0a358a.c937c584b63ea7548e9ec3e405e0ff064(this.Owner.c4dd10d732a11c82fb9c8c3d13f0a358a, new BelmeRa.FileRef.GetExportBoRecordsDetailsCompletedEventArgs(new object[] {
+                    this.Owner.c4dd10d732a11c82fb9c8c3d13f0a358a.GetExportBoRecordsDetailsCompleted(this.Owner.c4dd10d732a11c82fb9c8c3d13f0a358a, new BelmeRa.FileRef.GetExportBoRecordsDetailsCompletedEventArgs(new object[] {
                                     this.Result}, this.Error, false, this.Owner.c6e1094addce3a73eb8fc9bb0220ae5c9));
                 }
                 Error = null;
@@ -514,7 +514,7 @@ namespace BelmeRa.FileRef {
                     if ((!(BelmeRa.ModuleHelper.IsBranchLogin 
                                 || BelmeRa.ModuleHelper.IsCloudDatabase)))
                     {
-                        callback.Result = new BelmeRa.BLL.File.ExportAldeRiaBLL(this.c4dd10d732a11c82fb9c8c3d13f0a358a.c9fcb180bdef4e7cb9e4ad2d429d5179d).ExportOffMktLTCG(this.c3636d3e37faaa533d5036dcfe480b23d, ref errorMessage);
+                        callback.Result = new BelmeRa.BLL.File.ExportAldeRiaBLL(this.c4dd10d732a11c82fb9c8c3d13f0a358a.CurrentUser).ExportOffMktLTCG(this.c3636d3e37faaa533d5036dcfe480b23d, ref errorMessage);
                     }
                     else
                     {
@@ -547,9 +547,9 @@ namespace BelmeRa.FileRef {
             
             internal void RaiseCompleted()
             {
-                if ((this.Owner.c4dd10d732a11c82fb9c8c3d13f0a358a.c11dcf7a410c50ff946cbe5486d6e0cb0 != null))
+                if ((this.Owner.c4dd10d732a11c82fb9c8c3d13f0a358a.ExportOffMktLTCGCompleted != null))
                 {
-                    this.Owner.c4dd10d732a11c82fb9c8c3d13f0a358a.c11dcf7a410c50ff946cbe5486d6e0cb0(this.Owner.c4dd10d732a11c82fb9c8c3d13f0a358a, new BelmeRa.FileRef.ExportOffMktLTCGCompletedEventArgs(new object[] {
+                    this.Owner.c4dd10d732a11c82fb9c8c3d13f0a358a.ExportOffMktLTCGCompleted(this.Owner.c4dd10d732a11c82fb9c8c3d13f0a358a, new BelmeRa.FileRef.ExportOffMktLTCGCompletedEventArgs(new object[] {
                                     this.Result}, this.Error, false, this.Owner.c6e1094addce3a73eb8fc9bb0220ae5c9));
                 }
                 Error = null;
@@ -587,7 +587,7 @@ namespace BelmeRa.FileRef {
                                 || BelmeRa.ModuleHelper.IsCloudDatabase) 
                                 == false))
                     {
-                        callback.Result = new BelmeRa.BLL.File.ExportAldeRiaBLL(this.c4dd10d732a11c82fb9c8c3d13f0a358a.c9fcb180bdef4e7cb9e4ad2d429d5179d).ExportRightsLTCG(this.cb557dc5155e608705a656393c39a230a, ref errorMessage);
+                        callback.Result = new BelmeRa.BLL.File.ExportAldeRiaBLL(this.c4dd10d732a11c82fb9c8c3d13f0a358a.CurrentUser).ExportRightsLTCG(this.cb557dc5155e608705a656393c39a230a, ref errorMessage);
                     }
                     else
                     {
@@ -619,9 +619,9 @@ namespace BelmeRa.FileRef {
             
             internal void RaiseCompleted()
             {
-                if ((this.Owner.c4dd10d732a11c82fb9c8c3d13f0a358a.c95f84ad33e90ec3d63d508bdac3d024c != null))
+                if ((this.Owner.c4dd10d732a11c82fb9c8c3d13f0a358a.ExportRightsLTCGCompleted != null))
                 {
-                    this.Owner.c4dd10d732a11c82fb9c8c3d13f0a358a.c95f84ad33e90ec3d63d508bdac3d024c(this.Owner.c4dd10d732a11c82fb9c8c3d13f0a358a, new BelmeRa.FileRef.ExportRightsLTCGCompletedEventArgs(new object[] {
+                    this.Owner.c4dd10d732a11c82fb9c8c3d13f0a358a.ExportRightsLTCGCompleted(this.Owner.c4dd10d732a11c82fb9c8c3d13f0a358a, new BelmeRa.FileRef.ExportRightsLTCGCompletedEventArgs(new object[] {
                                     this.Result}, this.Error, false, this.Owner.c6e1094addce3a73eb8fc9bb0220ae5c9));
                 }
                 Error = null;
@@ -663,7 +663,7 @@ namespace BelmeRa.FileRef {
                     {
                         // The local path builds ExportMultiBSDABLL from the same client member as
                         // every other worker, so both modes take the same string and int.
-                        callback.c7fe1f50503af2f6be875a4b2239caa84 = new BelmeRa.BLL.ExportMultiBSDABLL(this.c4dd10d732a11c82fb9c8c3d13f0a358a.c9fcb180bdef4e7cb9e4ad2d429d5179d).GetDataFileTOExport(this.cd47307e51133ca07b7f4759cf1e4654e, this.c0644522edede8559891175b2eb37d0b0);
+                        callback.c7fe1f50503af2f6be875a4b2239caa84 = new BelmeRa.BLL.ExportMultiBSDABLL(this.c4dd10d732a11c82fb9c8c3d13f0a358a.CurrentUser).GetDataFileTOExport(this.cd47307e51133ca07b7f4759cf1e4654e, this.c0644522edede8559891175b2eb37d0b0);
                     }
                     else
                     {
@@ -702,6 +702,18 @@ namespace BelmeRa.FileRef {
             
             public c3400271980c1e18583b96467002317bc()
             {
+            }
+
+            // Posted to the UI thread by the worker above; it raises GetDataFileTOExportCompleted as
+            // the named callbacks in this file raise theirs.
+            internal void c2d09ab61f041d7d19a8edad4266edf4b()
+            {
+                if ((this.c5608de518901ca3097883e6918249711.c4dd10d732a11c82fb9c8c3d13f0a358a.GetDataFileTOExportCompleted != null))
+                {
+                    this.c5608de518901ca3097883e6918249711.c4dd10d732a11c82fb9c8c3d13f0a358a.GetDataFileTOExportCompleted(this.c5608de518901ca3097883e6918249711.c4dd10d732a11c82fb9c8c3d13f0a358a, new BelmeRa.FileRef.GetDataFileTOExportCompletedEventArgs(new object[] {
+                                    this.c7fe1f50503af2f6be875a4b2239caa84}, this.c37c9a10616bfd6b0e032279db1274020, false, this.c5608de518901ca3097883e6918249711.c6e1094addce3a73eb8fc9bb0220ae5c9));
+                }
+                c37c9a10616bfd6b0e032279db1274020 = null;
             }
         }
     }

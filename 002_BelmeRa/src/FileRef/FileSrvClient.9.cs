@@ -15,7 +15,7 @@ namespace BelmeRa.FileRef {
         /// SaveClCASModeChargesCompleted is raised later on the UI thread. On failure it carries
         /// the exception and a null response.
         /// </summary>
-        public void SaveClCASModeChargesAsync(byte[] buffer , int branchCode , string assessmentType , string billingNO, object userState) {
+        public void SaveClCASModeChargesAsync(byte[] buffer , int branchCode , string assessmentType , string billingNO, object userState = null) {
 
             Action export = delegate () {
                 Exception backgroundException = null;
@@ -26,7 +26,7 @@ namespace BelmeRa.FileRef {
                     // synchronous call of the same name on this client. Both paths take the same
                     // arguments and give the same result type.
                     if (!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase)
-                        serviceResponse = new ImportBLL(_logInDBModel).SaveClCASModeCharges(buffer, branchCode, assessmentType, billingNO);
+                        serviceResponse = new ImportBLL(CurrentUser).SaveClCASModeCharges(buffer, branchCode, assessmentType, billingNO);
                     else
                         serviceResponse = SaveClCASModeCharges(buffer, branchCode, assessmentType, billingNO);
                 } catch (Exception ex) {
@@ -58,22 +58,22 @@ namespace BelmeRa.FileRef {
         /// Same pattern as SaveClCASModeChargesAsync, but the result is a ServiceResponse. It stays
         /// null when an exception is reported.
         /// </summary>
-        public void GetBillImportDetailsAsync(int branchCode , string fileName, object userState) {
+        public void GetBillImportDetailsAsync(int branchCode , string fileName, object userState = null) {
 
             Action export = delegate () {
                 Exception backgroundException = null;
                 ServiceResponse serviceResponse = null;
                 try {
                     if (!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase)
-                        serviceResponse = new BillTransactionComparisonBLL(_logInDBModel).GetBillImportDetails(branchCode, fileName);
+                        serviceResponse = new BillTransactionComparisonBLL(CurrentUser).GetBillImportDetails(branchCode, fileName);
                     else
                         serviceResponse = GetBillImportDetails(branchCode, fileName);
                 } catch (Exception ex) {
                     backgroundException = ex;
                 }
                 Application.Current.Dispatcher.BeginInvoke(new Action(() => {
-                    if (this.GetBillImportDetailsCompleted != null)
-                        this.GetBillImportDetailsCompleted(this,
+                    if (this.c5b267004af5b8c9c92a8f8c4efadf3c1 != null)
+                        this.c5b267004af5b8c9c92a8f8c4efadf3c1(this,
                         new GetBillImportDetailsCompletedEventArgs(new object[] { serviceResponse },
                         backgroundException, false,
                         userState));
@@ -83,22 +83,22 @@ namespace BelmeRa.FileRef {
             export.BeginInvoke(null, export);
         }
 
-        public void GetCompareBillDataAsync(CompareBillParamSC comParams, object userState) {
+        public void GetCompareBillDataAsync(CompareBillParamSC comParams, object userState = null) {
 
             Action export = delegate () {
                 Exception backgroundException = null;
                 ServiceResponse serviceResponse = null;
                 try {
                     if (!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase)
-                        serviceResponse = new BillTransactionComparisonBLL(_logInDBModel).GetCompareBillData(comParams);
+                        serviceResponse = new BillTransactionComparisonBLL(CurrentUser).GetCompareBillData(comParams);
                     else
                         serviceResponse = GetCompareBillData(comParams);
                 } catch (Exception ex) {
                     backgroundException = ex;
                 }
                 Application.Current.Dispatcher.BeginInvoke(new Action(() => {
-                    if (this.GetCompareBillDataCompleted != null)
-                        this.GetCompareBillDataCompleted(this,
+                    if (this.c483271bbf513075502cdf4afd50305d7 != null)
+                        this.c483271bbf513075502cdf4afd50305d7(this,
                         new GetCompareBillDataCompletedEventArgs(new object[] { serviceResponse },
                         backgroundException, false,
                         userState));
@@ -108,22 +108,22 @@ namespace BelmeRa.FileRef {
             export.BeginInvoke(null, export);
         }
 
-        public void GetTransHistoryCompareDP57Async(int branchCode , string reportType, object userState) {
+        public void GetTransHistoryCompareDP57Async(int branchCode , string reportType, object userState = null) {
 
             Action export = delegate () {
                 Exception backgroundException = null;
                 ServiceResponse serviceResponse = null;
                 try {
                     if (!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase)
-                        serviceResponse = new TransHistoryCompareDP57BLL(_logInDBModel).GetTransHistoryCompareDP57(branchCode, reportType);
+                        serviceResponse = new TransHistoryCompareDP57BLL(CurrentUser).GetTransHistoryCompareDP57(branchCode, reportType);
                     else
                         serviceResponse = GetTransHistoryCompareDP57(branchCode, reportType);
                 } catch (Exception ex) {
                     backgroundException = ex;
                 }
                 Application.Current.Dispatcher.BeginInvoke(new Action(() => {
-                    if (this.GetTransHistoryCompareDP57Completed != null)
-                        this.GetTransHistoryCompareDP57Completed(this,
+                    if (this.cc7bfd4ff5c326a7762341af8f7c37c9c != null)
+                        this.cc7bfd4ff5c326a7762341af8f7c37c9c(this,
                         new GetTransHistoryCompareDP57CompletedEventArgs(new object[] { serviceResponse },
                         backgroundException, false,
                         userState));
@@ -137,7 +137,7 @@ namespace BelmeRa.FileRef {
         /// Same background and dispatcher pattern. Only branchCode is sent, and the completed event
         /// carries the returned string.
         /// </summary>
-        public void ExportBuyersFileAsync(int branchCode, object userState) {
+        public void ExportBuyersFileAsync(int branchCode, object userState = null) {
 
             Action export = delegate () {
                 Exception backgroundException = null;
@@ -149,7 +149,7 @@ namespace BelmeRa.FileRef {
                     // Both paths return the same string as the response. Only the way outFile1 is
                     // filled differs: ref on the local path, out on the service path.
                     if (!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase)
-                        serviceResponse = new ExportBuyersDetailsBLL(_logInDBModel).ExportBuyersFile(branchCode, ref outFile1);
+                        serviceResponse = new ExportBuyersDetailsBLL(CurrentUser).ExportBuyersFile(branchCode, ref outFile1);
                     else
                         serviceResponse = ExportBuyersFile(out outFile1, branchCode);
                 } catch (Exception ex) {
@@ -168,7 +168,7 @@ namespace BelmeRa.FileRef {
             export.BeginInvoke(null, export);
         }
 
-        public void GetDataExportBuyersDetailsAsync(int branchCode, object userState)
+        public void GetDataExportBuyersDetailsAsync(int branchCode, object userState = null)
         {
 
             Action export = delegate () {
@@ -177,7 +177,7 @@ namespace BelmeRa.FileRef {
                 try
                 {
                     if (!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase)
-                        serviceResponse = new ExportBuyersDetailsBLL(_logInDBModel).GetDataExportBuyersDetails(branchCode);
+                        serviceResponse = new ExportBuyersDetailsBLL(CurrentUser).GetDataExportBuyersDetails(branchCode);
                     else
                         serviceResponse = GetDataExportBuyersDetails(branchCode);
                 }
@@ -198,7 +198,7 @@ namespace BelmeRa.FileRef {
             export.BeginInvoke(null, export);
         }
 
-        public void GetBillAssociatedRecentDataAsync(string transNumber, object userState)
+        public void GetBillAssociatedRecentDataAsync(string transNumber, object userState = null)
         {
 
             Action export = delegate () {
@@ -207,7 +207,7 @@ namespace BelmeRa.FileRef {
                 try
                 {
                     if (!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase)
-                        serviceResponse = new BillTransactionComparisonBLL(_logInDBModel).GetBillAssociatedRecentData(transNumber);
+                        serviceResponse = new BillTransactionComparisonBLL(CurrentUser).GetBillAssociatedRecentData(transNumber);
                     else
                         serviceResponse = GetBillAssociatedRecentData(transNumber);
                 }
@@ -216,8 +216,8 @@ namespace BelmeRa.FileRef {
                     backgroundException = ex;
                 }
                 Application.Current.Dispatcher.BeginInvoke(new Action(() => {
-                    if (this.GetBillAssociatedRecentDataCompleted != null)
-                        this.GetBillAssociatedRecentDataCompleted(this,
+                    if (this.c987cb99b46a855b583ee2bddee58d0cf != null)
+                        this.c987cb99b46a855b583ee2bddee58d0cf(this,
                         new GetBillAssociatedRecentDataCompletedEventArgs(new object[] { serviceResponse },
                         backgroundException, false,
                         userState));
@@ -231,7 +231,7 @@ namespace BelmeRa.FileRef {
         /// The closure holds the caller's own buffer array, so its contents should stay unchanged
         /// until InsertMultibsdaDetailsCompleted is raised.
         /// </summary>
-        public void InsertMultibsdaDetailsAsync(byte[] buffer, int branchCode, string fileName, object userState)
+        public void InsertMultibsdaDetailsAsync(byte[] buffer, int branchCode, string fileName, object userState = null)
         {
             Action export = delegate ()
             {
@@ -240,7 +240,7 @@ namespace BelmeRa.FileRef {
                 try
                 {
                     if (!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase)
-                        serviceResponse = new ExportMultiBSDABLL(_logInDBModel).InsertMultibsdaDetails(buffer, branchCode, fileName);
+                        serviceResponse = new ExportMultiBSDABLL(CurrentUser).InsertMultibsdaDetails(buffer, branchCode, fileName);
                     else
                         serviceResponse = InsertMultibsdaDetails(buffer, branchCode, fileName);
                 }
@@ -261,7 +261,7 @@ namespace BelmeRa.FileRef {
             export.BeginInvoke(null, export);
         }
 
-        public void GetMultibsdaDetailsAsync(string fileName, int branchCode, object userState)
+        public void GetMultibsdaDetailsAsync(string fileName, int branchCode, object userState = null)
         {
             Action export = delegate ()
             {
@@ -270,7 +270,7 @@ namespace BelmeRa.FileRef {
                 try
                 {
                     if (!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase)
-                        serviceResponse = new ExportMultiBSDABLL(_logInDBModel).GetMultibsdaDetails(fileName, branchCode);
+                        serviceResponse = new ExportMultiBSDABLL(CurrentUser).GetMultibsdaDetails(fileName, branchCode);
                     else
                         serviceResponse = GetMultibsdaDetails(fileName, branchCode);
                 }

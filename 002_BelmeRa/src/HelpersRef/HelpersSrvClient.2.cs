@@ -2,8 +2,6 @@ namespace BelmeRa.HelpersRef {
     
     
     /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
     public partial class HelpersSrvClient : System.ServiceModel.ClientBase<HelpersSrv>, HelpersSrv {
         /// <remarks/>
         public event System.EventHandler<GetClientListCompletedEventArgs> GetClientListCompleted;

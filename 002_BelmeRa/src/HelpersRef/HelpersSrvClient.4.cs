@@ -5,6 +5,8 @@ namespace BelmeRa.HelpersRef {
     
     public partial class HelpersSrvClient : System.ServiceModel.ClientBase<HelpersSrv>, HelpersSrv {
 
+        private System.EventHandler<GetOtherClientListCompletedEventArgs> c0140f76bbdd22e647601cb2b21e45efe;
+
         /// <summary>
         /// These accessors forward subscriptions to private delegate fields rather than
         /// compiler-generated ones. Adding or removing a handler here changes which handlers the
@@ -15,15 +17,21 @@ namespace BelmeRa.HelpersRef {
             remove { c0140f76bbdd22e647601cb2b21e45efe -= value; }
         }
 
+        private System.EventHandler<GetFeesCodeDetailsCompletedEventArgs> ce642862bf8e8e1d9706ba4a0de68f650;
+
         public event System.EventHandler<GetFeesCodeDetailsCompletedEventArgs> GetFeesCodeDetailsCompleted {
             add { ce642862bf8e8e1d9706ba4a0de68f650 += value; }
             remove { ce642862bf8e8e1d9706ba4a0de68f650 -= value; }
         }
 
+        private System.EventHandler<GetOperatorDetailsCompletedEventArgs> cfb2242ab51177595dfeb81055620e42f;
+
         public event System.EventHandler<GetOperatorDetailsCompletedEventArgs> GetOperatorDetailsCompleted {
             add { cfb2242ab51177595dfeb81055620e42f += value; }
             remove { cfb2242ab51177595dfeb81055620e42f -= value; }
         }
+
+        private System.EventHandler<GetAutoImportInstructionsCompletedEventArgs> c7b74982959dde6554c6d33d109be064c;
 
         public event System.EventHandler<GetAutoImportInstructionsCompletedEventArgs> GetAutoImportInstructionsCompleted {
             add { c7b74982959dde6554c6d33d109be064c += value; }
@@ -44,7 +52,7 @@ namespace BelmeRa.HelpersRef {
                     if (!ModuleHelper.IsCloudDatabase) {
                         // In-process path: the business layer is built from the stored field on
                         // each call, so nothing is cached between calls.
-                        result = new BLL.Authentication.DataBLL(c9fcb180bdef4e7cb9e4ad2d429d5179d).GetGlobalData(vFirmNumber, vFinancialyear, vIsBranchLogin, vUserName, cmultidp);
+                        result = new BLL.Authentication.DataBLL(CurrentUser).GetGlobalData(vFirmNumber, vFinancialyear, vIsBranchLogin, vUserName, cmultidp);
                     } else {
                         // A cloud database is reached through the service, the same as a branch
                         // login.
@@ -63,39 +71,39 @@ namespace BelmeRa.HelpersRef {
 
             // Raised exactly once per call. On failure Result is null and Error is set, so
             // handlers must check Error before reading Result. Cancelled is always false here.
-            c80e75811639bc9d55e64258854393201.Invoke(this, new GetGlobalDataCompletedEventArgs(new object[] {result}, error, false, userState));
+            GetGlobalDataCompleted.Invoke(this, new GetGlobalDataCompletedEventArgs(new object[] {result}, error, false, userState));
         }
 
         public void GetISINDetailsAsync(int vFirmNumber, string vISINCode, object userState = null) {
             // Each lookup below hands its channel call to Extensions.Task with the same shared
             // field as the first argument. The parameters are captured by the lambda and read when
             // the call runs.
-            Extensions.Task(c1cef1906bd87539de0d4324aeca6a874, () => {
-                base.Channel.GetISINDetails(vFirmNumber, vISINCode);
+            Extensions.Task(backgroundWorker, () => {
+                InvokeGetISINDetailsOperation(vFirmNumber, vISINCode, userState);
             });
         }
 
         public void GetAllISINDetailsAsync(int vFirmNumber, string vISINCode, BelmeRa.Model.SearchType vSearchType, object userState = null) {
-            Extensions.Task(c1cef1906bd87539de0d4324aeca6a874, () => {
-                base.Channel.GetAllISINDetails(vFirmNumber, vISINCode, vSearchType);
+            Extensions.Task(backgroundWorker, () => {
+                InvokeGetAllISINDetailsOperation(vFirmNumber, vISINCode, vSearchType, userState);
             });
         }
 
         public void GetNSDLDPDetailsAsync(int vFirmNumber, string vISINCode, object userState = null) {
-            Extensions.Task(c1cef1906bd87539de0d4324aeca6a874, () => {
-                base.Channel.GetNSDLDPDetails(vFirmNumber, vISINCode);
+            Extensions.Task(backgroundWorker, () => {
+                InvokeGetNSDLDPDetailsOperation(vFirmNumber, vISINCode, userState);
             });
         }
 
         public void CheckAndRetrieveISINAsync(string vISIN, object userState = null) {
-            Extensions.Task(c1cef1906bd87539de0d4324aeca6a874, () => {
-                base.Channel.CheckAndRetrieveISIN(vISIN);
+            Extensions.Task(backgroundWorker, () => {
+                InvokeCheckAndRetrieveISINOperation(vISIN, userState);
             });
         }
 
         public void GetCMIDDetailsAsync(int vFirmNumber, object userState = null) {
-            Extensions.Task(c1cef1906bd87539de0d4324aeca6a874, () => {
-                base.Channel.GetCMIDDetails(vFirmNumber);
+            Extensions.Task(backgroundWorker, () => {
+                InvokeGetCMIDDetailsOperation(vFirmNumber, userState);
             });
         }
 
@@ -104,98 +112,98 @@ namespace BelmeRa.HelpersRef {
         /// service.
         /// </summary>
         public void GetClientListAsync(int vFIRMNUMBER, string vBOID, bool ConvertBOID = true, object userState = null) {
-            Extensions.Task(c1cef1906bd87539de0d4324aeca6a874, () => {
-                base.Channel.GetClientList(vFIRMNUMBER, vBOID, ConvertBOID);
+            Extensions.Task(backgroundWorker, () => {
+                InvokeGetClientListOperation(vFIRMNUMBER, vBOID, ConvertBOID, userState);
             });
         }
 
         public void GetPOAReasonCodeListAsync(int vFIRMNUMBER, string vBOID, string vOptionName, object userState = null) {
-            Extensions.Task(c1cef1906bd87539de0d4324aeca6a874, () => {
-                base.Channel.GetPOAReasonCodeList(vFIRMNUMBER, vBOID, vOptionName);
+            Extensions.Task(backgroundWorker, () => {
+                GetPOAReasonCodeList(vFIRMNUMBER, vBOID, vOptionName, userState);
             });
         }
 
         public void GetClientListForExternalMPAsync(BelmeRa.Model.SearchType _SearchOption, int vFIRMNUMBER, string vBOID, bool ConvertBOID = true, object userState = null) {
-            Extensions.Task(c1cef1906bd87539de0d4324aeca6a874, () => {
-                base.Channel.GetClientListForExternalMP(_SearchOption, vFIRMNUMBER, vBOID, ConvertBOID);
+            Extensions.Task(backgroundWorker, () => {
+                GetClientListForExternalMP(_SearchOption, vFIRMNUMBER, vBOID, ConvertBOID, userState);
             });
         }
 
         public void GetClientListForCashBankAsync(int vFIRMNUMBER, string vBOID, object userState = null) {
-            Extensions.Task(c1cef1906bd87539de0d4324aeca6a874, () => {
-                base.Channel.GetClientListForCashBank(vFIRMNUMBER, vBOID);
+            Extensions.Task(backgroundWorker, () => {
+                GetClientListForCashBank(vFIRMNUMBER, vBOID, userState);
             });
         }
 
         public void GetClientListForJVIncomeAsync(int vFIRMNUMBER, string vBOID, object userState = null) {
-            Extensions.Task(c1cef1906bd87539de0d4324aeca6a874, () => {
-                base.Channel.GetClientListForJVIncome(vFIRMNUMBER, vBOID);
+            Extensions.Task(backgroundWorker, () => {
+                GetClientListForJVINCOME(vFIRMNUMBER, vBOID, userState);
             });
         }
 
         public void GetSearchIssueDetailsAsync(BelmeRa.Model.HelpListParamSC vHelpListParamSC, object userState = null) {
-            Extensions.Task(c1cef1906bd87539de0d4324aeca6a874, () => {
-                base.Channel.GetSearchIssueDetails(vHelpListParamSC);
+            Extensions.Task(backgroundWorker, () => {
+                GetSearchIssueDetails(vHelpListParamSC, userState);
             });
         }
 
         public void GetBoGroupListAsync(int vFirmNumber, string vGroupCode, object userState = null) {
-            Extensions.Task(c1cef1906bd87539de0d4324aeca6a874, () => {
-                base.Channel.GetBoGroupList(vFirmNumber, vGroupCode);
+            Extensions.Task(backgroundWorker, () => {
+                GetBoGroupList(vFirmNumber, vGroupCode, userState);
             });
         }
 
         public void GetUCCListAsync(int vFirmNumber, BelmeRa.Model.Masters.Client.UCCPARAMSC vUCCPARAMSC, object userState = null) {
-            Extensions.Task(c1cef1906bd87539de0d4324aeca6a874, () => {
-                base.Channel.GetUCCList(vFirmNumber, vUCCPARAMSC);
+            Extensions.Task(backgroundWorker, () => {
+                GetUCCList(vFirmNumber, vUCCPARAMSC, userState);
             });
         }
 
         public void GetCountryListAsync(int vFirmNumber, string vCountryCode, object userState = null) {
-            Extensions.Task(c1cef1906bd87539de0d4324aeca6a874, () => {
-                base.Channel.GetCountryList(vFirmNumber, vCountryCode);
+            Extensions.Task(backgroundWorker, () => {
+                GetCountryList(vFirmNumber, vCountryCode, userState);
             });
         }
 
         public void GetPinCodelistAsync(string vCountryCode, object userState = null) {
-            Extensions.Task(c1cef1906bd87539de0d4324aeca6a874, () => {
-                base.Channel.GetPinCodelist(vCountryCode);
+            Extensions.Task(backgroundWorker, () => {
+                GetPinCodelist(vCountryCode, userState);
             });
         }
 
         public void GetCourierDetailsAsync(int vFirmNumber, string vCourierCode, object userState = null) {
-            Extensions.Task(c1cef1906bd87539de0d4324aeca6a874, () => {
-                base.Channel.GetCourierDetails(vFirmNumber, vCourierCode);
+            Extensions.Task(backgroundWorker, () => {
+                new c87021568eebbe1b5a25fa30c6428d050 { c4dd10d732a11c82fb9c8c3d13f0a358a = this, c0644522edede8559891175b2eb37d0b0 = vFirmNumber, c19e052dd0ba02902c521c18301c531df = vCourierCode, c6e1094addce3a73eb8fc9bb0220ae5c9 = userState }.Run();
             });
         }
 
         public void GetPanCardListAsync(int vFirmNumber, object userState = null) {
-            Extensions.Task(c1cef1906bd87539de0d4324aeca6a874, () => {
-                base.Channel.GetPanCardList(vFirmNumber);
+            Extensions.Task(backgroundWorker, () => {
+                new PanCardListRequest { Id = vFirmNumber, Client = this, UserState = userState }.Run();
             });
         }
 
         public void GetSignatureListAsync(int vFirmNumber, string vClientBOID, string vSlipNo, string vCSIGNFLAG, object userState = null) {
-            Extensions.Task(c1cef1906bd87539de0d4324aeca6a874, () => {
-                base.Channel.GetSignatureList(vFirmNumber, vClientBOID, vSlipNo, vCSIGNFLAG);
+            Extensions.Task(backgroundWorker, () => {
+                new SignatureListRequest { Id = vFirmNumber, Filter = vClientBOID, FirstOption = vSlipNo, SecondOption = vCSIGNFLAG, Client = this, UserState = userState }.Run();
             });
         }
 
         public void GetLockInDetailsAsync(int vFirmNumber, object userState = null) {
-            Extensions.Task(c1cef1906bd87539de0d4324aeca6a874, () => {
-                base.Channel.GetLockInDetails(vFirmNumber);
+            Extensions.Task(backgroundWorker, () => {
+                new LockInDetailsRequest { Id = vFirmNumber, Client = this, UserState = userState }.Run();
             });
         }
 
         public void GetRejectionDetailsAsync(int vFirmNumber, object userState = null) {
-            Extensions.Task(c1cef1906bd87539de0d4324aeca6a874, () => {
-                base.Channel.GetRejectionDetails(vFirmNumber);
+            Extensions.Task(backgroundWorker, () => {
+                new RejectionDetailsRequest { Id = vFirmNumber, Client = this, UserState = userState }.Run();
             });
         }
 
         public void GenerateExcelAsync(BelmeRa.Model.ExcelOptionSC vExcelOptionSC, object userState = null) {
-            Extensions.Task(c1cef1906bd87539de0d4324aeca6a874, () => {
-                base.Channel.GenerateExcel(vExcelOptionSC);
+            Extensions.Task(backgroundWorker, () => {
+                new GenerateExcelRequest { Options = vExcelOptionSC, Client = this, UserState = userState }.Run();
             });
         }
 
@@ -204,65 +212,35 @@ namespace BelmeRa.HelpersRef {
         /// call runs are what get sent.
         /// </summary>
         public void SaveReportTemplateAsync(byte[] Mdata, BelmeRa.Model.Helpers.ReportSettingSC vReportSettingSC, string vstring, string vReportPath, string vFileName, object userState = null) {
-            Extensions.Task(c1cef1906bd87539de0d4324aeca6a874, () => {
-                base.Channel.SaveReportTemplate(Mdata, vReportSettingSC, vstring, vReportPath, vFileName);
+            Extensions.Task(backgroundWorker, () => {
+                new SaveReportTemplateRequest { TemplateData = Mdata, Settings = vReportSettingSC, FirstText = vstring, SecondText = vReportPath, ThirdText = vFileName, Client = this, UserState = userState }.Run();
             });
         }
 
         public void GetAllTemplatesAsync(int vFirmNumber, object userState = null) {
-            Extensions.Task(c1cef1906bd87539de0d4324aeca6a874, () => {
-                base.Channel.GetAllTemplates(vFirmNumber);
+            Extensions.Task(backgroundWorker, () => {
+                new AllTemplatesRequest { Id = vFirmNumber, Client = this, UserState = userState }.Run();
             });
         }
 
         public void UpdateSelectedTemplateAsync(int ID, string userid, string lcAction, int vFirmNumber, object userState = null) {
-            Extensions.Task(c1cef1906bd87539de0d4324aeca6a874, () => {
-                base.Channel.UpdateSelectedTemplate(ID, userid, lcAction, vFirmNumber);
-            });
-        }
-
-        public void GetClientNameAsync(int vFirmNumber, string vClientBOID, object userState = null) {
-            Extensions.Task(c1cef1906bd87539de0d4324aeca6a874, () => {
-                base.Channel.GetClientName(vFirmNumber, vClientBOID);
-            });
-        }
-
-        public void GetDPNameAsync(int vDPID, object userState = null) {
-            Extensions.Task(c1cef1906bd87539de0d4324aeca6a874, () => {
-                base.Channel.GetDPName(vDPID);
+            Extensions.Task(backgroundWorker, () => {
+                new UpdateSelectedTemplateRequest { TemplateId = ID, FirstText = userid, SecondText = lcAction, Id = vFirmNumber, Client = this, UserState = userState }.Run();
             });
         }
 
         public void GetServerDateAsync(BelmeRa.Model.Authentication.UserSC vUserSC, object userState = null) {
-            Extensions.Task(c1cef1906bd87539de0d4324aeca6a874, () => {
+            Extensions.Task(backgroundWorker, () => {
                 // The channel receives the stored field, not the vUserSC argument.
-                base.Channel.GetServerDate(c9fcb180bdef4e7cb9e4ad2d429d5179d);
+                GetServerDateAsync((object)userState);
             });
         }
 
         public void GetValidDateAsync(int vFirmNumber, System.DateTime vTranDate, long vDays2add, string vCheckdate, BelmeRa.Model.Authentication.UserSC vUserSC, object userState = null) {
-            Extensions.Task(c1cef1906bd87539de0d4324aeca6a874, () => {
+            Extensions.Task(backgroundWorker, () => {
                 // As with GetServerDateAsync, the last channel argument is the stored field rather
                 // than vUserSC. The other arguments are passed through unchanged.
-                base.Channel.GetValidDate(vFirmNumber, vTranDate, vDays2add, vCheckdate, c9fcb180bdef4e7cb9e4ad2d429d5179d);
-            });
-        }
-
-        public void GetBanksAsync(int vFirmNumber, object userState = null) {
-            Extensions.Task(c1cef1906bd87539de0d4324aeca6a874, () => {
-                base.Channel.GetBanks(vFirmNumber);
-            });
-        }
-
-        public void GetSettlementDetailsAsync(int vFirmnumber, string vSettlementID, object userState = null) {
-            Extensions.Task(c1cef1906bd87539de0d4324aeca6a874, () => {
-                base.Channel.GetSettlementDetails(vFirmnumber, vSettlementID);
-            });
-        }
-
-        public void GetSlipBookNoListAsync(int vFirmnumber, string SlipBookNo, string vQuery, object userState = null) {
-            Extensions.Task(c1cef1906bd87539de0d4324aeca6a874, () => {
-                base.Channel.GetSlipBookNoList(vFirmnumber, SlipBookNo, vQuery);
+                GetValidDateAsync(vFirmNumber, vTranDate, vDays2add, vCheckdate, (object)userState);
             });
         }
     }

@@ -8,52 +8,35 @@ namespace BelmeRa.HelpersRef {
     public partial class HelpersSrvClient : System.ServiceModel.ClientBase<HelpersSrv>, HelpersSrv {
 
         /// <summary>
-        /// Every ...Async method only hands a lambda to Extensions.Task along with the shared
-        /// c1cef1906bd87539de0d4324aeca6a874 field. The result arrives later through the matching
-        /// Completed event, not as a return value.
-        /// </summary>
-        public void GetExternalUnpledgorAcceptRejectDetailsAsync(int vFirmNumber, string vSequenceNo, object userState = null) {
-            Extensions.Task(c1cef1906bd87539de0d4324aeca6a874, () => InvokeGetExternalUnpledgorAcceptRejectDetailsOperation(vFirmNumber, vSequenceNo, userState));
-        }
-
-        public void GetUnpledgeAcceptRejectSeqDetailsAsync(int vFirmNumber, string vSequenceNo, object userState = null) {
-            Extensions.Task(c1cef1906bd87539de0d4324aeca6a874, () => InvokeGetUnpledgeAcceptRejectSeqDetailsOperation(vFirmNumber, vSequenceNo, userState));
-        }
-
-        public void GetBankDetailsAsync(int vFirmNumber, object userState = null) {
-            Extensions.Task(c1cef1906bd87539de0d4324aeca6a874, () => InvokeGetBankDetailsOperation(vFirmNumber, userState));
-        }
-
-        /// <summary>
         /// ConvertBOID defaults to true and is passed unchanged to both the local and the remote
         /// path.
         /// </summary>
         public void GetUnFreezeClientListAsync(int vFIRMNUMBER, string vBOID, bool ConvertBOID = true, object userState = null) {
-            Extensions.Task(c1cef1906bd87539de0d4324aeca6a874, () => InvokeGetUnFreezeClientListOperation(vFIRMNUMBER, vBOID, ConvertBOID, userState));
+            Extensions.Task(backgroundWorker, () => OnGetUnFreezeClientListAsync(vFIRMNUMBER, vBOID, ConvertBOID, userState));
         }
 
         public void GetUnFreezeISINClientListAsync(int vFIRMNUMBER, string vBOID, bool ConvertBOID = true, object userState = null) {
-            Extensions.Task(c1cef1906bd87539de0d4324aeca6a874, () => InvokeGetUnFreezeISINClientListOperation(vFIRMNUMBER, vBOID, ConvertBOID, userState));
+            Extensions.Task(backgroundWorker, () => OnGetUnFreezeISINClientListAsync(vFIRMNUMBER, vBOID, ConvertBOID, userState));
         }
 
         public void GetCDSLChargeCodeAsync(int vFIRMNUMBER, object userState = null) {
-            Extensions.Task(c1cef1906bd87539de0d4324aeca6a874, () => InvokeGetCDSLChargeCodeOperation(vFIRMNUMBER, userState));
+            Extensions.Task(backgroundWorker, () => OnGetCDSLChargeCodeAsync(vFIRMNUMBER, userState));
         }
 
         public void GetChangeNameReasonListAsync(int vFirmnumber, string vReasonCode, object userState = null) {
-            Extensions.Task(c1cef1906bd87539de0d4324aeca6a874, () => InvokeGetChangeNameReasonListOperation(vFirmnumber, vReasonCode, userState));
+            Extensions.Task(backgroundWorker, () => OnGetChangeNameReasonListAsync(vFirmnumber, vReasonCode, userState));
         }
 
         public void GetPanExemptionListAsync(int vFirmNumber, object userState = null) {
-            Extensions.Task(c1cef1906bd87539de0d4324aeca6a874, () => InvokeGetPanExemptionListOperation(vFirmNumber, userState));
+            Extensions.Task(backgroundWorker, () => OnGetPanExemptionListAsync(vFirmNumber, userState));
         }
 
         public void GetFileBytesAsync(string vFileName, object userState = null) {
-            Extensions.Task(c1cef1906bd87539de0d4324aeca6a874, () => InvokeGetFileBytesOperation(vFileName, userState));
+            Extensions.Task(backgroundWorker, () => OnGetFileBytesAsync(vFileName, userState));
         }
 
         public void SendSmsAsync(string vUrl, object userState = null) {
-            Extensions.Task(c1cef1906bd87539de0d4324aeca6a874, () => InvokeSendSmsOperation(vUrl, userState));
+            Extensions.Task(backgroundWorker, () => OnSendSmsAsync(vUrl, userState));
         }
 
         /// <summary>
@@ -61,27 +44,27 @@ namespace BelmeRa.HelpersRef {
         /// call may change what gets sent.
         /// </summary>
         public void SendingSMSAsync(BelmeRa.Model.ServiceRequest mlistSendSMS, BelmeRa.Model.Utilities.SMSSendLogReportSC mSMSUrl, BelmeRa.Model.Utilities.SMSTypeSC mSMSType, object userState = null) {
-            Extensions.Task(c1cef1906bd87539de0d4324aeca6a874, () => InvokeSendingSMSOperation(mlistSendSMS, mSMSUrl, mSMSType, userState));
+            Extensions.Task(backgroundWorker, () => OnSendingSMSAsync(mlistSendSMS, mSMSUrl, mSMSType, userState));
         }
 
         public void SendingReportEmailAsync(BelmeRa.Model.ServiceRequest mlistSendSMS, BelmeRa.Model.ServiceRequest mlistEmaildata, BelmeRa.Model.Utilities.SMSSendLogReportSC mSMSUrl, BelmeRa.Model.Utilities.SMSTypeSC mSMSType, BelmeRa.Model.Utilities.SendsmsParamSC mSendsmsParamSC, BelmeRa.Model.Helpers.SmtpSetting mSmtpSetting, object userState = null) {
-            Extensions.Task(c1cef1906bd87539de0d4324aeca6a874, () => InvokeSendingReportEmailOperation(mlistSendSMS, mlistEmaildata, mSMSUrl, mSMSType, mSendsmsParamSC, mSmtpSetting, userState));
+            Extensions.Task(backgroundWorker, () => OnSendingReportEmailAsync(mlistSendSMS, mlistEmaildata, mSMSUrl, mSMSType, mSendsmsParamSC, mSmtpSetting, userState));
         }
 
         public void GetOtherClientListAsync(int vFirmNumber, string vBOID, string vExchangeID, BelmeRa.Model.Authentication.UserSC vUserSC, BelmeRa.Model.SearchType vSearchOption, object userState = null) {
-            Extensions.Task(c1cef1906bd87539de0d4324aeca6a874, () => InvokeGetOtherClientListOperation(vFirmNumber, vBOID, vExchangeID, vUserSC, vSearchOption, userState));
+            Extensions.Task(backgroundWorker, () => InvokeGetOtherClientListOperation(vFirmNumber, vBOID, vExchangeID, vUserSC, vSearchOption, userState));
         }
 
         public void GetFeesCodeDetailsAsync(int vFirmNumber, BelmeRa.Model.SearchType vSearchType, object userState = null) {
-            Extensions.Task(c1cef1906bd87539de0d4324aeca6a874, () => InvokeGetFeesCodeDetailsOperation(vFirmNumber, vSearchType, userState));
+            Extensions.Task(backgroundWorker, () => InvokeGetFeesCodeDetailsOperation(vFirmNumber, vSearchType, userState));
         }
 
         public void GetOperatorDetailsAsync(int vFirmNumber, object UserState = null) {
-            Extensions.Task(c1cef1906bd87539de0d4324aeca6a874, () => InvokeGetOperatorDetailsOperation(vFirmNumber, UserState));
+            Extensions.Task(backgroundWorker, () => InvokeGetOperatorDetailsOperation(vFirmNumber, UserState));
         }
 
         public void GetAutoImportInstructionsAsync(object UserState = null) {
-            Extensions.Task(c1cef1906bd87539de0d4324aeca6a874, () => InvokeGetAutoImportInstructionsOperation(UserState));
+            Extensions.Task(backgroundWorker, () => InvokeGetAutoImportInstructionsOperation(UserState));
         }
 
         /// <summary>
@@ -96,7 +79,7 @@ namespace BelmeRa.HelpersRef {
                 // neither a branch login nor on a cloud database. Either flag sends the call to
                 // the remote service instead.
                 if (!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase) {
-                    result = BLL.BLLHelpList.GetISINDetails(vFirmNumber, vISINScript, LocalConnection);
+                    result = BLL.BLLHelpList.GetISINDetails(vFirmNumber, vISINScript, CurrentUser);
                 } else {
                     result = GetISINDetails(vFirmNumber, vISINScript);
                 }
@@ -117,7 +100,7 @@ namespace BelmeRa.HelpersRef {
             Exception error = null;
             try {
                 if (!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase) {
-                    result = BLL.BLLHelpList.GetAllISINDetails(vFirmNumber, vNameQuery, vSearchType, LocalConnection);
+                    result = BLL.BLLHelpList.GetAllISINDetails(vFirmNumber, vNameQuery, vSearchType, CurrentUser);
                 } else {
                     result = GetAllISINDetails(vFirmNumber, vNameQuery, vSearchType);
                 }
@@ -134,7 +117,7 @@ namespace BelmeRa.HelpersRef {
             Exception error = null;
             try {
                 if (!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase) {
-                    result = BLL.BLLHelpList.GetNSDLDPDetails(vFirmNumber, vDepositoryID, LocalConnection);
+                    result = BLL.BLLHelpList.GetNSDLDPDetails(vFirmNumber, vDepositoryID, CurrentUser);
                 } else {
                     result = GetNSDLDPDetails(vFirmNumber, vDepositoryID);
                 }
@@ -152,7 +135,7 @@ namespace BelmeRa.HelpersRef {
             Exception error = null;
             try {
                 if (!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase) {
-                    result = BLL.BLLHelpList.CheckAndRetrieveISIN(vISIN, LocalConnection);
+                    result = BLL.BLLHelpList.CheckAndRetrieveISIN(vISIN, CurrentUser);
                 } else {
                     result = CheckAndRetrieveISIN(vISIN);
                 }
@@ -167,7 +150,7 @@ namespace BelmeRa.HelpersRef {
             Exception error = null;
             try {
                 if (!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase) {
-                    result = BLL.BLLHelpList.GetCMIDDetails(vFirmNumber, LocalConnection);
+                    result = BLL.BLLHelpList.GetCMIDDetails(vFirmNumber, CurrentUser);
                 } else {
                     result = GetCMIDDetails(vFirmNumber);
                 }
@@ -185,7 +168,7 @@ namespace BelmeRa.HelpersRef {
                     // The local call takes the connection before ConvertBOID, while the remote
                     // call has no connection argument. Keep the argument order in step when
                     // changing either signature.
-                    result = BLL.BLLHelpList.GetClientList(vFIRMNUMBER, vBOID, LocalConnection, ConvertBOID);
+                    result = BLL.BLLHelpList.GetClientList(vFIRMNUMBER, vBOID, CurrentUser, ConvertBOID);
                 } else {
                     result = GetClientList(vFIRMNUMBER, vBOID, ConvertBOID);
                 }
@@ -193,6 +176,86 @@ namespace BelmeRa.HelpersRef {
                 error = e;
             }
             Application.Current.Dispatcher.BeginInvoke(new Action(() => GetClientListCompleted.Invoke(this, new GetClientListCompletedEventArgs(new object[] { result }, error, false, userState))));
+        }
+
+        private void InvokeGetOtherClientListOperation(int vFirmNumber, string vBOID, string vExchangeID, BelmeRa.Model.Authentication.UserSC vUserSC, BelmeRa.Model.SearchType vSearchOption, object userState) {
+            BelmeRa.Model.ServiceResponse result = null;
+            Exception error = null;
+            try {
+                if (!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase) {
+                    result = BLL.BLLHelpList.GetOtherClientList(vFirmNumber, vBOID, vExchangeID, vUserSC, vSearchOption);
+                } else {
+                    result = GetOtherClientList(vFirmNumber, vBOID, vExchangeID, vUserSC, vSearchOption);
+                }
+            } catch (Exception e) {
+                error = e;
+            }
+            // The event is declared with explicit accessors in HelpersSrvClient.4.cs, so it is
+            // raised through its handler field.
+            Application.Current.Dispatcher.BeginInvoke(new Action(() => {
+                if (c0140f76bbdd22e647601cb2b21e45efe != null)
+                    c0140f76bbdd22e647601cb2b21e45efe.Invoke(this, new GetOtherClientListCompletedEventArgs(new object[] { result }, error, false, userState));
+            }));
+        }
+
+        private void InvokeGetFeesCodeDetailsOperation(int vFirmNumber, BelmeRa.Model.SearchType vSearchType, object userState) {
+            BelmeRa.Model.ServiceResponse result = null;
+            Exception error = null;
+            try {
+                if (!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase) {
+                    result = BLL.BLLHelpList.GetFeesCodeDetails(vFirmNumber, vSearchType, CurrentUser);
+                } else {
+                    result = GetFeesCodeDetails(vFirmNumber, vSearchType);
+                }
+            } catch (Exception e) {
+                error = e;
+            }
+            // The event is declared with explicit accessors in HelpersSrvClient.4.cs, so it is
+            // raised through its handler field.
+            Application.Current.Dispatcher.BeginInvoke(new Action(() => {
+                if (ce642862bf8e8e1d9706ba4a0de68f650 != null)
+                    ce642862bf8e8e1d9706ba4a0de68f650.Invoke(this, new GetFeesCodeDetailsCompletedEventArgs(new object[] { result }, error, false, userState));
+            }));
+        }
+
+        private void InvokeGetOperatorDetailsOperation(int vFirmNumber, object userState) {
+            BelmeRa.Model.ServiceResponse result = null;
+            Exception error = null;
+            try {
+                if (!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase) {
+                    result = BLL.BLLHelpList.GetOperatorDetails(vFirmNumber, CurrentUser);
+                } else {
+                    result = GetOperatorDetails(vFirmNumber);
+                }
+            } catch (Exception e) {
+                error = e;
+            }
+            // The event is declared with explicit accessors in HelpersSrvClient.4.cs, so it is
+            // raised through its handler field.
+            Application.Current.Dispatcher.BeginInvoke(new Action(() => {
+                if (cfb2242ab51177595dfeb81055620e42f != null)
+                    cfb2242ab51177595dfeb81055620e42f.Invoke(this, new GetOperatorDetailsCompletedEventArgs(new object[] { result }, error, false, userState));
+            }));
+        }
+
+        private void InvokeGetAutoImportInstructionsOperation(object userState) {
+            System.Collections.Generic.List<BelmeRa.Model.HelpList.AutoLDImportInstructionsSC> result = null;
+            Exception error = null;
+            try {
+                if (!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase) {
+                    result = BLL.BLLHelpList.GetAutoImportInstructions(CurrentUser);
+                } else {
+                    result = GetAutoImportInstructions();
+                }
+            } catch (Exception e) {
+                error = e;
+            }
+            // The event is declared with explicit accessors in HelpersSrvClient.4.cs, so it is
+            // raised through its handler field.
+            Application.Current.Dispatcher.BeginInvoke(new Action(() => {
+                if (c7b74982959dde6554c6d33d109be064c != null)
+                    c7b74982959dde6554c6d33d109be064c.Invoke(this, new GetAutoImportInstructionsCompletedEventArgs(new object[] { result }, error, false, userState));
+            }));
         }
     }
 }

@@ -10,50 +10,6 @@ namespace BelmeRa.HelpersRef
 
     public partial class HelpersSrvClient : ClientBase<HelpersSrv>, HelpersSrv
     {
-        /// <summary>
-        /// Every method here follows one pattern. The work runs on a thread-pool task, which picks
-        /// either the local business layer or the remote service, and the matching Completed event
-        /// is then raised on the UI thread. Callers get no return value, so they must handle that
-        /// event. UserState is passed unchanged to the event args.
-        /// </summary>
-        public void GetClientList(
-          int PartyBranchId,
-          string CompanyCode,
-          BelmeRa.Model.SearchType SearchType,
-          bool exceptisdefunctclient,
-          object UserState)
-        {
-            // Task.Run keeps the blocking data call off the UI thread, so this method returns
-            // before any data is loaded.
-            Task.Run(() =>
-            {
-                // Both start null so that exactly one is set when the event fires: the response on
-                // success, or the exception on failure.
-                ServiceResponse r = null;
-                Exception error = null;
-                try
-                {
-                    // The local business layer is used only for a non-branch login against a
-                    // non-cloud database; branch or cloud sessions go through the service. The
-                    // else branch calls the synchronous overload without UserState, not this
-                    // method, so it does not recurse.
-                    if (!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase)
-                        r = BLL.BLLHelpList.GetClientList(PartyBranchId, CompanyCode, SearchType, exceptisdefunctclient, this.ModuleCode);
-                    else
-                        r = this.GetClientList(PartyBranchId, CompanyCode, SearchType, exceptisdefunctclient);
-                }
-                catch (Exception ex)
-                {
-                    // The exception is caught here rather than left in the task, so the handler
-                    // receives it as the event's error instead of it going unobserved.
-                    error = ex;
-                }
-                // BeginInvoke queues the handler on the WPF dispatcher so it may touch UI
-                // controls, and it does not wait for the handler to run. The cancelled flag is
-                // always false, and the response is the only element of the results array.
-                Application.Current.Dispatcher.BeginInvoke((Delegate)new Action(() => this.GetClientListCompleted((object)this, new GetClientListCompletedEventArgs(new object[1] { r }, error, false, UserState))), Array.Empty<object>());
-            });
-        }
 
         public void GetPOAReasonCodeList(
           int PartyBranchId,
@@ -68,7 +24,7 @@ namespace BelmeRa.HelpersRef
                 try
                 {
                     if (!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase)
-                        r = BLL.BLLHelpList.GetPOAReasonCodeList(PartyBranchId, CompanyCode, this.ModuleCode, POACategory);
+                        r = BLL.BLLHelpList.GetPOAReasonCodeList(PartyBranchId, CompanyCode, this.CurrentUser, POACategory);
                     else
                         r = this.GetPOAReasonCodeList(PartyBranchId, CompanyCode, POACategory);
                 }
@@ -98,7 +54,7 @@ namespace BelmeRa.HelpersRef
                 try
                 {
                     if (!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase)
-                        r = BLL.BLLHelpList.GetClientListForExternalMP(SearchType, PartyBranchId, CompanyCode, this.ModuleCode, IsLoadDefunctClient);
+                        r = BLL.BLLHelpList.GetClientListForExternalMP(SearchType, PartyBranchId, CompanyCode, this.CurrentUser, IsLoadDefunctClient);
                     else
                         r = this.GetClientListForExternalMP(SearchType, PartyBranchId, CompanyCode, IsLoadDefunctClient);
                 }
@@ -122,7 +78,7 @@ namespace BelmeRa.HelpersRef
                 try
                 {
                     if (!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase)
-                        r = BLL.BLLHelpList.GetClientListForCashBank(PartyBranchId, CompanyCode, this.ModuleCode);
+                        r = BLL.BLLHelpList.GetClientListForCashBank(PartyBranchId, CompanyCode, this.CurrentUser);
                     else
                         r = this.GetClientListForCashBank(PartyBranchId, CompanyCode);
                 }
@@ -146,7 +102,7 @@ namespace BelmeRa.HelpersRef
                 try
                 {
                     if (!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase)
-                        r = BLL.BLLHelpList.GetClientListForJVIncome(PartyBranchId, CompanyCode, this.ModuleCode);
+                        r = BLL.BLLHelpList.GetClientListForJVIncome(PartyBranchId, CompanyCode, this.CurrentUser);
                     else
                         r = this.GetClientListForJVIncome(PartyBranchId, CompanyCode);
                 }
@@ -167,7 +123,7 @@ namespace BelmeRa.HelpersRef
                 try
                 {
                     if (!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase)
-                        r = BLL.BLLHelpList.GetSearchIssueDetails(scp, this.ModuleCode);
+                        r = BLL.BLLHelpList.GetSearchIssueDetails(scp, this.CurrentUser);
                     else
                         r = this.GetSearchIssueDetails(scp);
                 }
@@ -191,7 +147,7 @@ namespace BelmeRa.HelpersRef
                 try
                 {
                     if (!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase)
-                        r = BLL.BLLHelpList.GetBoGroupList(PartyBranchId, CompanyCode, this.ModuleCode);
+                        r = BLL.BLLHelpList.GetBoGroupList(PartyBranchId, CompanyCode, this.CurrentUser);
                     else
                         r = this.GetBoGroupList(PartyBranchId, CompanyCode);
                 }
@@ -212,9 +168,9 @@ namespace BelmeRa.HelpersRef
                 try
                 {
                     if (!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase)
-                        r = BLL.BLLHelpList.GetUCCList(PartyBranchId, PC, this.ModuleCode);
+                        r = BLL.BLLHelpList.GetUCCList(PartyBranchId, PC, this.CurrentUser);
                     else
-                        r = this.GetUCCList(PartyBranchId, PC, this.ModuleCode);
+                        r = this.GetUCCList(PartyBranchId, PC, this.CurrentUser);
                 }
                 catch (Exception ex)
                 {
@@ -233,7 +189,7 @@ namespace BelmeRa.HelpersRef
                 try
                 {
                     if (!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase)
-                        r = BLL.BLLHelpList.GetCountryList(PartyBranchId, SearchString, this.ModuleCode);
+                        r = BLL.BLLHelpList.GetCountryList(PartyBranchId, SearchString, this.CurrentUser);
                     else
                         r = this.GetCountryList(PartyBranchId, SearchString);
                 }
@@ -254,7 +210,7 @@ namespace BelmeRa.HelpersRef
                 try
                 {
                     if (!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase)
-                        r = BLL.BLLHelpList.GetPinCodelist(SearchString, this.ModuleCode);
+                        r = BLL.BLLHelpList.GetPinCodelist(SearchString, this.CurrentUser);
                     else
                         r = this.GetPinCodelist(SearchString);
                 }

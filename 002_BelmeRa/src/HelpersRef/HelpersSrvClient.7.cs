@@ -3,7 +3,7 @@ namespace BelmeRa.HelpersRef {
     
     
     public partial class HelpersSrvClient : System.ServiceModel.ClientBase<BelmeRa.HelpersRef.HelpersSrv>, BelmeRa.HelpersRef.HelpersSrv {
-        private sealed partial class c175d92b1da2569efb5d0af3b69c08d5f {
+        private sealed partial class c87021568eebbe1b5a25fa30c6428d050 {
             internal void Run() {
                 // Both fields start null, so a failed call reports a null Result alongside the
                 // exception.
@@ -19,10 +19,10 @@ namespace BelmeRa.HelpersRef {
                     // made in all of them.
                     if (!(ModuleHelper.IsBranchLogin) || (!(ModuleHelper.IsPlantID == 1) &&
                         !(ModuleHelper.IsCloudDatabase))) {
-                        strongTyping.Result = BLL.BLLHelpList.GetCourierDetails(c0644522edede8559891175b2eb37d0b0, c3e5cdeed33c2a70a584ba1ef4eef477e, c4dd10d732a11c82fb9c8c3d13f0a358a.c9fcb180bdef4e7cb9e4ad2d429d5179d);
+                        strongTyping.Result = BLL.BLLHelpList.GetCourierDetails(c0644522edede8559891175b2eb37d0b0, c19e052dd0ba02902c521c18301c531df, c4dd10d732a11c82fb9c8c3d13f0a358a.CurrentUser);
                     }
                     else {
-                        strongTyping.Result = c4dd10d732a11c82fb9c8c3d13f0a358a.GetCourierDetails(c0644522edede8559891175b2eb37d0b0, c3e5cdeed33c2a70a584ba1ef4eef477e);
+                        strongTyping.Result = c4dd10d732a11c82fb9c8c3d13f0a358a.GetCourierDetails(c0644522edede8559891175b2eb37d0b0, c19e052dd0ba02902c521c18301c531df);
                     }
                 }
                 catch (Exception e) {
@@ -46,7 +46,7 @@ namespace BelmeRa.HelpersRef {
 
             public System.Exception Error;
 
-            public HelpersSrvClient.c175d92b1da2569efb5d0af3b69c08d5f Request;
+            public HelpersSrvClient.c87021568eebbe1b5a25fa30c6428d050 Request;
 
             public CourierDetailsResult() {
             }
@@ -55,7 +55,7 @@ namespace BelmeRa.HelpersRef {
                 // The handler is invoked with no null check, so one must be attached before Run or
                 // this throws on the UI thread. Cancelled is always false, and Result travels as
                 // the only element of the results array.
-                Request.c4dd10d732a11c82fb9c8c3d13f0a358a.c1e7e9f7c5c05f28269f842d67564eb52(Request.c4dd10d732a11c82fb9c8c3d13f0a358a, new GetCourierDetailsCompletedEventArgs(new System.Object[] {
+                Request.c4dd10d732a11c82fb9c8c3d13f0a358a.GetCourierDetailsCompleted(Request.c4dd10d732a11c82fb9c8c3d13f0a358a, new GetCourierDetailsCompletedEventArgs(new System.Object[] {
                             Result}, Error, false, Request.c6e1094addce3a73eb8fc9bb0220ae5c9));
             }
         }
@@ -76,7 +76,7 @@ namespace BelmeRa.HelpersRef {
 
             /// <summary>
             /// Uses the same routing and error capture as the courier call. The local path also
-            /// passes the client's c9fcb180bdef4e7cb9e4ad2d429d5179d member.
+            /// passes the client's CurrentUser member.
             /// </summary>
             internal void Run() {
                 HelpersSrvClient.PanCardListResult strongTyping = new HelpersSrvClient.PanCardListResult();
@@ -86,7 +86,7 @@ namespace BelmeRa.HelpersRef {
                 try {
                     if (!(ModuleHelper.IsBranchLogin) || (!(ModuleHelper.IsPlantID == 1) &&
                         !(ModuleHelper.IsCloudDatabase))) {
-                        strongTyping.Result = BLL.BLLHelpList.GetPanCardList(Id, Client.c9fcb180bdef4e7cb9e4ad2d429d5179d);
+                        strongTyping.Result = BLL.BLLHelpList.GetPanCardList(Id, Client.CurrentUser);
                     }
                     else {
                         strongTyping.Result = Client.GetPanCardList(Id);
@@ -110,7 +110,7 @@ namespace BelmeRa.HelpersRef {
             }
 
             internal void RaiseCompleted() {
-                Request.Client.c9c73bae913233ee4cfe1d3ab9e6e3e72(Request.Client, new GetPanCardListCompletedEventArgs(new System.Object[] {
+                Request.Client.GetPanCardListCompleted(Request.Client, new GetPanCardListCompletedEventArgs(new System.Object[] {
                             Result}, Error, false, Request.UserState));
             }
         }
@@ -146,7 +146,7 @@ namespace BelmeRa.HelpersRef {
                 try {
                     if (!(ModuleHelper.IsBranchLogin) || (!(ModuleHelper.IsPlantID == 1) &&
                         !(ModuleHelper.IsCloudDatabase))) {
-                        strongTyping.Result = BLL.BussinessLogic.GetSignatureList(Id, Filter, Client.c9fcb180bdef4e7cb9e4ad2d429d5179d, FirstOption, SecondOption);
+                        strongTyping.Result = BLL.BussinessLogic.GetSignatureList(Id, Filter, Client.CurrentUser, FirstOption, SecondOption);
                     }
                     else {
                         strongTyping.Result = Client.GetSignatureList(Id, Filter, FirstOption, SecondOption);
@@ -172,8 +172,8 @@ namespace BelmeRa.HelpersRef {
             internal void RaiseCompleted() {
                 // The event is skipped when nothing is subscribed. The courier, PAN card, lock-in,
                 // rejection, Excel and template-select results have no such check.
-                if ((Request.Client.c1f9636cb85e6429b0548aa1521dcaf18 != null)) {
-                    Request.Client.c1f9636cb85e6429b0548aa1521dcaf18(Request.Client, new GetSignatureListCompletedEventArgs(new System.Object[] {
+                if ((Request.Client.GetSignatureListCompleted != null)) {
+                    Request.Client.GetSignatureListCompleted(Request.Client, new GetSignatureListCompletedEventArgs(new System.Object[] {
                                 Result}, Error, false, Request.UserState));
                 }
             }
@@ -202,7 +202,7 @@ namespace BelmeRa.HelpersRef {
                         !(ModuleHelper.IsCloudDatabase))) {
                         // On the local path the lock-in data comes from GetLockinCode, while the
                         // remote path calls GetLockInDetails with the same Id.
-                        strongTyping.Result = BLL.BLLHelpList.GetLockinCode(Id, Client.c9fcb180bdef4e7cb9e4ad2d429d5179d);
+                        strongTyping.Result = BLL.BLLHelpList.GetLockinCode(Id, Client.CurrentUser);
                     }
                     else {
                         strongTyping.Result = Client.GetLockInDetails(Id);
@@ -226,7 +226,7 @@ namespace BelmeRa.HelpersRef {
             }
 
             internal void RaiseCompleted() {
-                Request.Client.ca077272382bbb318c638e8f58bebad0f(Request.Client, new GetLockInDetailsCompletedEventArgs(new System.Object[] {
+                Request.Client.GetLockInDetailsCompleted(Request.Client, new GetLockInDetailsCompletedEventArgs(new System.Object[] {
                             Result}, Error, false, Request.UserState));
             }
         }
@@ -252,7 +252,7 @@ namespace BelmeRa.HelpersRef {
                 try {
                     if (!(ModuleHelper.IsBranchLogin) || (!(ModuleHelper.IsPlantID == 1) &&
                         !(ModuleHelper.IsCloudDatabase))) {
-                        strongTyping.Result = BLL.BLLHelpList.GetRejectionDetails(Id, Client.c9fcb180bdef4e7cb9e4ad2d429d5179d);
+                        strongTyping.Result = BLL.BLLHelpList.GetRejectionDetails(Id, Client.CurrentUser);
                     }
                     else {
                         strongTyping.Result = Client.GetRejectionDetails(Id);
@@ -278,7 +278,7 @@ namespace BelmeRa.HelpersRef {
             }
 
             internal void RaiseCompleted() {
-                Request.Client.c006bb73c91a311ca239781f53bacce9d(Request.Client, new GetRejectionDetailsCompletedEventArgs(new System.Object[] {
+                Request.Client.GetRejectionDetailsCompleted(Request.Client, new GetRejectionDetailsCompletedEventArgs(new System.Object[] {
                             Result}, Error, false, Request.UserState));
             }
         }
@@ -305,7 +305,7 @@ namespace BelmeRa.HelpersRef {
                     if (!(ModuleHelper.IsBranchLogin) || (!(ModuleHelper.IsPlantID == 1) &&
                         !(ModuleHelper.IsCloudDatabase))) {
                         // A new ExportExcelBLL is built for each call.
-                        strongTyping.Result = (new BLL.ExportExcelBLL(Client.c9fcb180bdef4e7cb9e4ad2d429d5179d)).GenerateExcel(Options);
+                        strongTyping.Result = (new BLL.ExportExcelBLL(Client.CurrentUser)).GenerateExcel(Options);
                     }
                     else {
                         strongTyping.Result = Client.GenerateExcel(Options);
@@ -333,7 +333,7 @@ namespace BelmeRa.HelpersRef {
             }
 
             internal void RaiseCompleted() {
-                Request.Client.c5457260f9168aa8c5f7830eb68a691f4(Request.Client, new GenerateExcelCompletedEventArgs(new System.Object[] {
+                Request.Client.GenerateExcelCompleted(Request.Client, new GenerateExcelCompletedEventArgs(new System.Object[] {
                             Result}, Error, false, Request.UserState));
                 // Error is cleared only after the event args were built. The args keep their own
                 // reference to the exception, so handlers still see it.
@@ -372,10 +372,10 @@ namespace BelmeRa.HelpersRef {
                         !(ModuleHelper.IsCloudDatabase))) {
                         // A new ReportSettingBLL is built per call, as in the other template
                         // requests.
-                        strongTyping.Result = (new BLL.Helpers.ReportSettingBLL(Client.c9fcb180bdef4e7cb9e4ad2d429d5179d)).SaveReportTemplate(TemplateData, Settings, FirstText, SecondText, ThirdText);
+                        strongTyping.Result = (new BLL.Helpers.ReportSettingBLL(Client.CurrentUser)).SaveReportTemplate(TemplateData, Settings, FirstText, SecondText, ThirdText);
                     }
                     else {
-                        BelmeRa.HelpersRef.HelpersSrv service = BelmeRa.ServiceFactory.ca09363c035d7c1be2fcfa556dd639cf6();
+                        BelmeRa.HelpersRef.HelpersSrv service = BelmeRa.ServiceFactory.GetHelpersSrvClient();
                         strongTyping.Result = Client.SaveReportTemplate(TemplateData, Settings, FirstText, SecondText, ThirdText);
                     }
                 }
@@ -397,8 +397,8 @@ namespace BelmeRa.HelpersRef {
             }
 
             internal void RaiseCompleted() {
-                if ((Request.Client.c323bab974d2e1552f902e1684e78f5d7 != null)) {
-                    Request.Client.c323bab974d2e1552f902e1684e78f5d7(Request.Client, new SaveReportTemplateCompletedEventArgs(new System.Object[] {
+                if ((Request.Client.SaveReportTemplateCompleted != null)) {
+                    Request.Client.SaveReportTemplateCompleted(Request.Client, new SaveReportTemplateCompletedEventArgs(new System.Object[] {
                                 Result}, Error, false, Request.UserState));
                 }
                 // Same as above: the event args already hold the exception.
@@ -427,10 +427,10 @@ namespace BelmeRa.HelpersRef {
                 try {
                     if (!(ModuleHelper.IsBranchLogin) || (!(ModuleHelper.IsPlantID == 1) &&
                         !(ModuleHelper.IsCloudDatabase))) {
-                        strongTyping.Result = (new BLL.Helpers.ReportSettingBLL(Client.c9fcb180bdef4e7cb9e4ad2d429d5179d)).GetAllTemplates(Id);
+                        strongTyping.Result = (new BLL.Helpers.ReportSettingBLL(Client.CurrentUser)).GetAllTemplates(Id);
                     }
                     else {
-                        BelmeRa.HelpersRef.HelpersSrv service = BelmeRa.ServiceFactory.ca09363c035d7c1be2fcfa556dd639cf6();
+                        BelmeRa.HelpersRef.HelpersSrv service = BelmeRa.ServiceFactory.GetHelpersSrvClient();
                         strongTyping.Result = Client.GetAllTemplates(Id);
                     }
                 }
@@ -454,8 +454,8 @@ namespace BelmeRa.HelpersRef {
             internal void RaiseCompleted() {
                 // As with the signature and save results, the event is skipped when nothing is
                 // subscribed.
-                if ((Request.Client.c24ca31020749d81ffb697855248bf54a != null)) {
-                    Request.Client.c24ca31020749d81ffb697855248bf54a(Request.Client, new GetAllTemplatesCompletedEventArgs(new System.Object[] {
+                if ((Request.Client.GetAllTemplatesCompleted != null)) {
+                    Request.Client.GetAllTemplatesCompleted(Request.Client, new GetAllTemplatesCompletedEventArgs(new System.Object[] {
                                 Result}, Error, false, Request.UserState));
                 }
                 Error = null;
@@ -490,7 +490,7 @@ namespace BelmeRa.HelpersRef {
                 try {
                     if (!(ModuleHelper.IsBranchLogin) || (!(ModuleHelper.IsPlantID == 1) &&
                         !(ModuleHelper.IsCloudDatabase))) {
-                        strongTyping.Result = (new BLL.Helpers.ReportSettingBLL(Client.c9fcb180bdef4e7cb9e4ad2d429d5179d)).UpdateSelectedTemplate(TemplateId, FirstText, SecondText, Id);
+                        strongTyping.Result = (new BLL.Helpers.ReportSettingBLL(Client.CurrentUser)).UpdateSelectedTemplate(TemplateId, FirstText, SecondText, Id);
                     }
                     else {
                         strongTyping.Result = Client.UpdateSelectedTemplate(TemplateId, FirstText, SecondText, Id);
@@ -515,7 +515,7 @@ namespace BelmeRa.HelpersRef {
 
             internal void RaiseCompleted() {
                 // There is no null check here, so a handler must be attached before Run.
-                Request.Client.c15b8ead2fce858672af1f1d8c295a3f9(Request.Client, new UpdateSelectedTemplateCompletedEventArgs(new System.Object[] {
+                Request.Client.UpdateSelectedTemplateCompleted(Request.Client, new UpdateSelectedTemplateCompletedEventArgs(new System.Object[] {
                             Result}, Error, false, Request.UserState));
                 // Cleared after the args captured it, as in the other template results.
                 Error = null;

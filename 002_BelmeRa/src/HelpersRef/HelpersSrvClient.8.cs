@@ -20,7 +20,7 @@ namespace BelmeRa.HelpersRef {
                 }
                 System.Windows.Application.Current.Dispatcher.BeginInvoke(
                          new Action(() => {
-                    this.GetClientNameCompleted(this, new GetClientNameCompletedEventArgs(new object[] { clientName }, error, false, userState));
+                    this.c5a750df464af94e79a11285eda523a39(this, new GetClientNameCompletedEventArgs(new object[] { clientName }, error, false, userState));
                     error = null;
                 })
                );
@@ -44,7 +44,7 @@ namespace BelmeRa.HelpersRef {
                 }
                 System.Windows.Application.Current.Dispatcher.BeginInvoke(
                          new Action(() => {
-                    this.GetDPNameCompleted(this, new GetDPNameCompletedEventArgs(new object[] { dpName }, error, false, userState));
+                    this.c58b0cba4358455409d90a451c15a306f(this, new GetDPNameCompletedEventArgs(new object[] { dpName }, error, false, userState));
                 })
                );
             });
@@ -58,16 +58,16 @@ namespace BelmeRa.HelpersRef {
                 Exception error = null;
                 try {
                     if (!(ModuleHelper.IsBranchLogin) && !(ModuleHelper.IsCloudDatabase)) {
-                        serverDate = BLL.BussinessLogic.GetServerDate(userOperationsSC);
+                        serverDate = BLL.BussinessLogic.GetServerDate(CurrentUser);
                     } else {
-                        serverDate = GetServerDate(userOperationsSC);
+                        serverDate = GetServerDate(CurrentUser);
                     }
                 } catch (Exception ex) {
                     error = ex;
                 }
                 System.Windows.Application.Current.Dispatcher.BeginInvoke(
                          new Action(() => {
-                    this.GetServerDateCompleted(this, new GetServerDateCompletedEventArgs(new object[] { serverDate }, error, false, userState));
+                    this.c7c949ec459eee0d8361e6b51500e3fb0(this, new GetServerDateCompletedEventArgs(new object[] { serverDate }, error, false, userState));
                 })
                );
             });
@@ -81,16 +81,16 @@ namespace BelmeRa.HelpersRef {
                 Exception error = null;
                 try {
                     if (!(ModuleHelper.IsBranchLogin) && !(ModuleHelper.IsCloudDatabase)) {
-                        validDate = BLL.BussinessLogic.GetValidDate(CDAccountId, ddate, timer, ConnectionString, userOperationsSC);
+                        validDate = BLL.BussinessLogic.GetValidDate(CDAccountId, ddate, timer, ConnectionString, CurrentUser);
                     } else {
-                        validDate = GetValidDate(CDAccountId, ddate, timer, ConnectionString, userOperationsSC);
+                        validDate = GetValidDate(CDAccountId, ddate, timer, ConnectionString, CurrentUser);
                     }
                 } catch (Exception ex) {
                     error = ex;
                 }
                 System.Windows.Application.Current.Dispatcher.BeginInvoke(
                          new Action(() => {
-                    this.GetValidDateCompleted(this, new GetValidDateCompletedEventArgs(new object[] { validDate }, error, false, userState));
+                    this.ca816b837b489706412444d41ce6fa59a(this, new GetValidDateCompletedEventArgs(new object[] { validDate }, error, false, userState));
                 })
                );
             });
@@ -104,7 +104,7 @@ namespace BelmeRa.HelpersRef {
                 System.Collections.Generic.List<BelmeRa.Model.Masters.BankMasterSC> banks = null;
                 try {
                     if (!(ModuleHelper.IsBranchLogin) && !(ModuleHelper.IsCloudDatabase)) {
-                        banks = BLL.BLLHelpList.GetBanks(DepositoryParticipantID, userOperationsSC);
+                        banks = BLL.BLLHelpList.GetBanks(DepositoryParticipantID, CurrentUser);
                     } else {
                         banks = GetBanks(DepositoryParticipantID);
                     }
@@ -113,7 +113,7 @@ namespace BelmeRa.HelpersRef {
                 }
                 System.Windows.Application.Current.Dispatcher.BeginInvoke(
                          new Action(() => {
-                    this.GetBanksCompleted(this, new GetBanksCompletedEventArgs(new object[] { banks }, error, false, userState));
+                    this.c2ed7ed8c60a890173052bd10a92e1dca(this, new GetBanksCompletedEventArgs(new object[] { banks }, error, false, userState));
                 })
                );
             });
@@ -127,7 +127,7 @@ namespace BelmeRa.HelpersRef {
                 BelmeRa.Model.ServiceResponse response = null;
                 try {
                     if (!(ModuleHelper.IsBranchLogin) && !(ModuleHelper.IsCloudDatabase)) {
-                        response = BLL.BLLHelpList.GetSettlementDetails(BizProcessKey, userId, userOperationsSC);
+                        response = BLL.BLLHelpList.GetSettlementDetails(BizProcessKey, userId, CurrentUser);
                     } else {
                         response = GetSettlementDetails(BizProcessKey, userId);
                     }
@@ -136,7 +136,7 @@ namespace BelmeRa.HelpersRef {
                 }
                 System.Windows.Application.Current.Dispatcher.BeginInvoke(
                          new Action(() => {
-                    this.GetSettlementDetailsCompleted(this, new GetSettlementDetailsCompletedEventArgs(new object[] { response }, error, false, userState));
+                    this.cae1a483b5d2f958f49b2539885b651c0(this, new GetSettlementDetailsCompletedEventArgs(new object[] { response }, error, false, userState));
                 })
                );
             });
@@ -150,7 +150,7 @@ namespace BelmeRa.HelpersRef {
                 BelmeRa.Model.ServiceResponse response = null;
                 try {
                     if (!(ModuleHelper.IsBranchLogin) && !(ModuleHelper.IsCloudDatabase)) {
-                        response = BLL.BLLHelpList.GetSlipBookNoList(userid, userId, ConnectionString, userOperationsSC);
+                        response = BLL.BLLHelpList.GetSlipBookNoList(userid, userId, ConnectionString, CurrentUser);
                     } else {
                         response = GetSlipBookNoList(userid, userId, ConnectionString);
                     }
@@ -159,21 +159,22 @@ namespace BelmeRa.HelpersRef {
                 }
                 System.Windows.Application.Current.Dispatcher.BeginInvoke(
                          new Action(() => {
-                    this.GetSlipBookNoListCompleted(this, new GetSlipBookNoListCompletedEventArgs(new object[] { response }, error, false, userState));
+                    this.c0a51071f102c423670f8a8d706bbe65e(this, new GetSlipBookNoListCompletedEventArgs(new object[] { response }, error, false, userState));
                 })
                );
             });
         }
+
         
         [System.Diagnostics.DebuggerStepThrough()]
         [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-        public void GetExternalUnpledgorAcceptRejectDetailsAsync(int userid, string userId, object userState) {
+        public void GetExternalUnpledgorAcceptRejectDetailsAsync(int userid, string userId, object userState = null) {
             System.Threading.Tasks.Task.Run(() => {
                 Exception error = null;
                 BelmeRa.Model.ServiceResponse response = null;
                 try {
                     if (!(ModuleHelper.IsBranchLogin) && !(ModuleHelper.IsCloudDatabase)) {
-                        response = BLL.BLLHelpList.GetExternalUnpledgorAcceptRejectDetails(userid, userId, userOperationsSC);
+                        response = BLL.BLLHelpList.GetExternalUnpledgorAcceptRejectDetails(userid, userId, CurrentUser);
                     } else {
                         response = GetExternalUnpledgorAcceptRejectDetails(userid, userId);
                     }
@@ -182,7 +183,7 @@ namespace BelmeRa.HelpersRef {
                 }
                 System.Windows.Application.Current.Dispatcher.BeginInvoke(
                          new Action(() => {
-                    this.GetExternalUnpledgorAcceptRejectDetailsCompleted(this, new GetExternalUnpledgorAcceptRejectDetailsCompletedEventArgs(new object[] { response }, error, false, userState));
+                    this.cff6f31b717ffe6abdc6899cd644ea2f4(this, new GetExternalUnpledgorAcceptRejectDetailsCompletedEventArgs(new object[] { response }, error, false, userState));
                 })
                );
             });
@@ -190,13 +191,13 @@ namespace BelmeRa.HelpersRef {
         
         [System.Diagnostics.DebuggerStepThrough()]
         [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-        public void GetUnpledgeAcceptRejectSeqDetailsAsync(int userId, string compId, object userState) {
+        public void GetUnpledgeAcceptRejectSeqDetailsAsync(int userId, string compId, object userState = null) {
             System.Threading.Tasks.Task.Run(() => {
                 BelmeRa.Model.ServiceResponse response = null;
                 Exception error = null;
                 try {
                     if (!(ModuleHelper.IsBranchLogin) && !(ModuleHelper.IsCloudDatabase)) {
-                        response = BLL.BLLHelpList.GetUnpledgeAcceptRejectSeqDetails(userId, compId, userOperationsSC);
+                        response = BLL.BLLHelpList.GetUnpledgeAcceptRejectSeqDetails(userId, compId, CurrentUser);
                     } else {
                         response = GetUnpledgeAcceptRejectSeqDetails(userId, compId);
                     }
@@ -205,7 +206,7 @@ namespace BelmeRa.HelpersRef {
                 }
                 System.Windows.Application.Current.Dispatcher.BeginInvoke(
                          new Action(() => {
-                    this.GetUnpledgeAcceptRejectSeqDetailsCompleted(this, new GetUnpledgeAcceptRejectSeqDetailsCompletedEventArgs(new object[] { response }, error, false, userState));
+                    this.c51efda89b40679beee6343cb8e7c353e(this, new GetUnpledgeAcceptRejectSeqDetailsCompletedEventArgs(new object[] { response }, error, false, userState));
                 })
                );
             });
@@ -213,13 +214,13 @@ namespace BelmeRa.HelpersRef {
         
         [System.Diagnostics.DebuggerStepThrough()]
         [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-        public void GetBankDetailsAsync(int DepositoryParticipantID, object userState) {
+        public void GetBankDetailsAsync(int DepositoryParticipantID, object userState = null) {
             System.Threading.Tasks.Task.Run(() => {
                 Exception error = null;
                 BelmeRa.Model.ServiceResponse response = null;
                 try {
                     if (!(ModuleHelper.IsBranchLogin) && !(ModuleHelper.IsCloudDatabase)) {
-                        response = BLL.BLLHelpList.GetBankDetails(DepositoryParticipantID, userOperationsSC);
+                        response = BLL.BLLHelpList.GetBankDetails(DepositoryParticipantID, CurrentUser);
                     } else {
                         response = GetBankDetails(DepositoryParticipantID);
                     }
@@ -228,8 +229,8 @@ namespace BelmeRa.HelpersRef {
                 }
                 System.Windows.Application.Current.Dispatcher.BeginInvoke(
                          new Action(() => {
-                    if (this.GetBankDetailsCompleted != null)
-                        this.GetBankDetailsCompleted(this, new GetBankDetailsCompletedEventArgs(new object[] { response }, error, false, userState));
+                    if (this.c5d09c090021cf8b81a51d1e597bc2a4f != null)
+                        this.c5d09c090021cf8b81a51d1e597bc2a4f(this, new GetBankDetailsCompletedEventArgs(new object[] { response }, error, false, userState));
                 })
                );
             });

@@ -15,7 +15,7 @@ namespace BelmeRa.HelpersRef {
                     retVal = this.GetUnFreezeClientList(companyCode_, activeUserID_, isRest_);
                 }
                 else {
-                    retVal = BLL.BLLHelpList.GetUnFreezeClientList(companyCode_, activeUserID_, this.serviceAddress, isRest_);
+                    retVal = BLL.BLLHelpList.GetUnFreezeClientList(companyCode_, activeUserID_, this.CurrentUser, isRest_);
                 }
             }
             catch (System.Exception e) {
@@ -29,7 +29,7 @@ namespace BelmeRa.HelpersRef {
             _ = System.Windows.Application.Current.Dispatcher.BeginInvoke(new System.Action(() => {
                 // The handler reads the result as element 0 of the array. When the call failed,
                 // that element is null and the error is set.
-                this.GetUnFreezeClientListCompleted(this, new GetUnFreezeClientListCompletedEventArgs(new object[] {
+                this.c54940e1938a250a250e4b12485f25f4b(this, new GetUnFreezeClientListCompletedEventArgs(new object[] {
                                 retVal}, exception, false, userState));
             }));
         }
@@ -43,7 +43,7 @@ namespace BelmeRa.HelpersRef {
                 // branch login nor cloud database is set.
                 if ((ModuleHelper.IsBranchLogin == false)) {
                     if ((ModuleHelper.IsCloudDatabase == false)) {
-                        retVal = BLL.BLLHelpList.GetUnFreezeISINClientList(companyCode_, activeUserID_, this.serviceAddress, isRest_);
+                        retVal = BLL.BLLHelpList.GetUnFreezeISINClientList(companyCode_, activeUserID_, this.CurrentUser, isRest_);
                     }
                     else {
                         retVal = this.GetUnFreezeISINClientList(companyCode_, activeUserID_, isRest_);
@@ -57,7 +57,7 @@ namespace BelmeRa.HelpersRef {
                 exception = e;
             }
             _ = System.Windows.Application.Current.Dispatcher.BeginInvoke(new System.Action(() => {
-                this.GetUnFreezeISINClientListCompleted(this, new GetUnFreezeISINClientListCompletedEventArgs(new object[] {
+                this.c6085b2365192f61b5880f7beb508c8de(this, new GetUnFreezeISINClientListCompletedEventArgs(new object[] {
                                 retVal}, exception, false, userState));
             }));
         }
@@ -70,14 +70,14 @@ namespace BelmeRa.HelpersRef {
                     retVal = this.GetCDSLChargeCode(companyCode_);
                 }
                 else {
-                    retVal = BLL.BLLHelpList.GetCDSLChargeCode(companyCode_, this.serviceAddress);
+                    retVal = BLL.BLLHelpList.GetCDSLChargeCode(companyCode_, this.CurrentUser);
                 }
             }
             catch (System.Exception e) {
                 exception = e;
             }
             _ = System.Windows.Application.Current.Dispatcher.BeginInvoke(new System.Action(() => {
-                this.GetCDSLChargeCodeCompleted(this, new GetCDSLChargeCodeCompletedEventArgs(new object[] {
+                this.c865093efd2749c4e98698205514f1890(this, new GetCDSLChargeCodeCompletedEventArgs(new object[] {
                                 retVal}, exception, false, userState));
             }));
         }
@@ -88,7 +88,7 @@ namespace BelmeRa.HelpersRef {
             try {
                 if ((ModuleHelper.IsBranchLogin == false)) {
                     if ((ModuleHelper.IsCloudDatabase == false)) {
-                        retVal = BLL.BLLHelpList.GetChangeNameReasonList(companyCode_, txnType_, this.serviceAddress);
+                        retVal = BLL.BLLHelpList.GetChangeNameReasonList(companyCode_, txnType_, this.CurrentUser);
                     }
                     else {
                         // The cast through object compiles whatever type the service method
@@ -106,7 +106,7 @@ namespace BelmeRa.HelpersRef {
                 exception = e;
             }
             _ = System.Windows.Application.Current.Dispatcher.BeginInvoke(new System.Action(() => {
-                this.GetChangeNameReasonListCompleted(this, new GetChangeNameReasonListCompletedEventArgs(new object[] {
+                this.c0a53bcf8f764c530b0d1f427b3872fed(this, new GetChangeNameReasonListCompletedEventArgs(new object[] {
                                 retVal}, exception, false, userState));
             }));
         }
@@ -117,7 +117,7 @@ namespace BelmeRa.HelpersRef {
             try {
                 if ((ModuleHelper.IsBranchLogin == false)) {
                     if ((ModuleHelper.IsCloudDatabase == false)) {
-                        retVal = BLL.BLLHelpList.GetPanExemptionList(companyCode_, this.serviceAddress);
+                        retVal = BLL.BLLHelpList.GetPanExemptionList(companyCode_, this.CurrentUser);
                     }
                     else {
                         retVal = this.GetPanExemptionList(companyCode_);
@@ -131,7 +131,7 @@ namespace BelmeRa.HelpersRef {
                 exception = e;
             }
             _ = System.Windows.Application.Current.Dispatcher.BeginInvoke(new System.Action(() => {
-                this.GetPanExemptionListCompleted(this, new GetPanExemptionListCompletedEventArgs(new object[] {
+                this.c683182340da21b8e3fdaea6bbff047b6(this, new GetPanExemptionListCompletedEventArgs(new object[] {
                                 retVal}, exception, false, userState));
             }));
         }
@@ -142,7 +142,7 @@ namespace BelmeRa.HelpersRef {
             try {
                 if ((ModuleHelper.IsBranchLogin == false)) {
                     if ((ModuleHelper.IsCloudDatabase == false)) {
-                        retVal = BLL.BLLHelpList.GetFileBytes(serverFile_, this.serviceAddress);
+                        retVal = BLL.BLLHelpList.GetFileBytes(serverFile_, this.CurrentUser);
                     }
                     else {
                         retVal = this.GetFileBytes(serverFile_);
@@ -156,7 +156,7 @@ namespace BelmeRa.HelpersRef {
                 exception = e;
             }
             _ = System.Windows.Application.Current.Dispatcher.BeginInvoke(new System.Action(() => {
-                this.GetFileBytesCompleted(this, new GetFileBytesCompletedEventArgs(new object[] {
+                this.c7788c2af0f112b3092a496bc64b2883f(this, new GetFileBytesCompletedEventArgs(new object[] {
                                 retVal}, exception, false, userState));
             }));
         }
@@ -183,7 +183,7 @@ namespace BelmeRa.HelpersRef {
                 exception = e;
             }
             _ = System.Windows.Application.Current.Dispatcher.BeginInvoke(new System.Action(() => {
-                this.SendSmsCompleted(this, new SendSmsCompletedEventArgs(new object[] {
+                this.c81cc3fb5d756cc9b093d5048b5cd1420(this, new SendSmsCompletedEventArgs(new object[] {
                                 retVal}, exception, false, userState));
             }));
         }
@@ -208,7 +208,7 @@ namespace BelmeRa.HelpersRef {
                 exception = e;
             }
             _ = System.Windows.Application.Current.Dispatcher.BeginInvoke(new System.Action(() => {
-                this.SendingSMSCompleted(this, new SendingSMSCompletedEventArgs(new object[] {
+                this.ccffb930012b595195bf487ea663db1ef(this, new SendingSMSCompletedEventArgs(new object[] {
                                 retVal}, exception, false, userState));
             }));
         }
@@ -237,7 +237,7 @@ namespace BelmeRa.HelpersRef {
                 exception = e;
             }
             _ = System.Windows.Application.Current.Dispatcher.BeginInvoke(new System.Action(() => {
-                this.SendingReportEmailCompleted(this, new SendingReportEmailCompletedEventArgs(new object[] {
+                this.cda78af792e51eb779261c4927a8b0e40(this, new SendingReportEmailCompletedEventArgs(new object[] {
                                 retVal}, exception, false, userState));
             }));
         }

@@ -123,7 +123,7 @@ namespace BelmeRa.InspectionReportsRef {
         
         private BelmeRa.Model.Authentication.UserSC CurrentUser {
             get {
-                return BLL.BLLPathHelper.vUserSC= Authentication.User.Current;
+                return BLL.BLLPathHelper.vUserSC= User.Current;
             }
         }
         

@@ -1,6 +1,7 @@
 using DevExpress.Xpf.Core;
 using DevExpress.XtraReports.Parameters;
 using DevExpress.XtraReports.UI;
+using AppControls;
 using BelmeRa.MISReportRef;
 using BelmeRa.MISReports.DOSFile;
 using BelmeRa.Model;
@@ -10,7 +11,6 @@ using BelmeRa.Model.Reports;
 using BelmeRa.Report.Controls;
 using BelmeRa.Report.Helper;
 using BelmeRa.Report.Rpt.MISReports;
-using BelmeRa.Reports;
 using Microsoft.Win32;
 using System;
 using System.Collections.Generic;

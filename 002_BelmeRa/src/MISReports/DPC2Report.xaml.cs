@@ -11,7 +11,6 @@ using BelmeRa.HelpersRef;
 using EnumList;
 using BelmeRa.Model.MISReports;
 using BelmeRa.MainReportRef;
-using BelmeRa.Reports;
 using BelmeRa.MISReportRef;
 using BelmeRa.Common;
 using DevExpress.Xpf.Grid;

@@ -15,7 +15,6 @@ using System.Collections.Generic;
 using DevExpress.Xpf.Grid;
 using DevExpress.Xpf.Editors;
 using BelmeRa.Model.Reports;
-using BelmeRa.Report.Spreads;
 using DevExpress.Xpf.Printing;
 using Ionic.Zip;
 

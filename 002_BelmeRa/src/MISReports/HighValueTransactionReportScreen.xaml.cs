@@ -8,7 +8,6 @@ using BelmeRa.Model.MISReports;
 using IService = AppControls.IService;
 using BelmeRa.Report.Controls;
 using BelmeRa.Model;
-using BelmeRa.Report.Screens;
 using MyControlManager = AppControls.MyControlManager;
 
 namespace BelmeRa.MISReports

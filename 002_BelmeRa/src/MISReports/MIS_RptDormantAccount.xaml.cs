@@ -17,7 +17,6 @@ using DevExpress.XtraReports.UI;
 using BelmeRa.Report;
 using BelmeRa.Report.Controls;
 using BelmeRa.Report.Helper;
-using BelmeRa.Report.Rpt.CustomReports;
 using BelmeRa.Report.Rpt.MISReports;
 using DevExpress.XtraReports.Parameters;
 

@@ -3,7 +3,6 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Windows;
 using System.Windows.Controls;
-using BelmeRa.Report.Data;
 using BelmeRa.MISReportRef;
 using BelmeRa.Model;
 using BelmeRa.Report.Controls;

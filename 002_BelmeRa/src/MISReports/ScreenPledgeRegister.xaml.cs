@@ -11,7 +11,6 @@ using BelmeRa.Model.MISReports;
 using BelmeRa.Model.Masters;
 using BelmeRa.Model.Reports;
 using BelmeRa.Report.Controls;
-using BelmeRa.Report.Forms;
 
 namespace BelmeRa.MISReports
 {

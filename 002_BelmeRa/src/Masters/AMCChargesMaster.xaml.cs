@@ -47,7 +47,7 @@ namespace BelmeRa.Masters
         public AMCChargesMaster()
         {
             InitializeComponent();
-            _masterClient = ServiceFactory.GetMastersClient();
+            _masterClient = ServiceFactory.GetMastersSrvClient();
             // Created before LoadByIdentity because the load completion writes fields into this
             // instance.
             CurrAMCChargesMaster = new AMCChargesMasterSC();
@@ -437,7 +437,7 @@ namespace BelmeRa.Masters
                 return false;
             }
 
-            if (Operations.CurrFormState != FormStates.Edit)
+            if (Operations.CurrFormState != FormStates.UpdatingPrevious)
             {
                 // The duplicate check runs only outside Edit. It compares scheme codes ordinally,
                 // so case matters, and only within the firm selected in CmdDpId. A null cached
@@ -646,7 +646,7 @@ namespace BelmeRa.Masters
             // dates and focus returns to the scheme code.
             if (AMCChargesMasterSCList != null && AMCChargesMasterSCList.Count > 0)
             {
-                if (Operations.CurrFormState == FormStates.Add)
+                if (Operations.CurrFormState == FormStates.AddingNew)
                 {
                     ShowInformation(CS.NO_DATA_AVAILABLE);
                     CurrAMCChargesMaster = new AMCChargesMasterSC();
@@ -712,15 +712,15 @@ namespace BelmeRa.Masters
 
             // Add and Edit both reload the list so the cache and search panel reflect the saved
             // record.
-            if (Operations.CurrFormState == FormStates.Edit)
+            if (Operations.CurrFormState == FormStates.UpdatingPrevious)
             {
                 LoadByIdentity();
             }
-            else if (Operations.CurrFormState == FormStates.Add)
+            else if (Operations.CurrFormState == FormStates.AddingNew)
             {
                 LoadByIdentity();
             }
-            else if (Operations.CurrFormState == FormStates.Delete)
+            else if (Operations.CurrFormState == FormStates.Deleting)
             {
                 // Remove takes the first cached entry with this scheme code. When nothing matches
                 // it receives null and leaves the list unchanged, then the list is reloaded.

@@ -31,7 +31,7 @@ namespace BelmeRa.Masters
         public AccountSubGroup()
         {
             this.InitializeComponent();
-            svMasters = ServiceFactory.GetMastersService();
+            svMasters = ServiceFactory.GetMastersSrvClient();
             this.SubGroupSC = new Model.Masters.SubGroupSC();
             GetAcSubGroup();
             SetControlState(false);
@@ -184,7 +184,7 @@ namespace BelmeRa.Masters
                 return;
 
             // The duplicate check runs only in Add mode, because Edit locks the code field.
-            if (this.crudAcSubGroup.CurrFormState == FormStates.Add)
+            if (this.crudAcSubGroup.CurrFormState == FormStates.AddingNew)
             {
                 if (AcSubGroup.Where(x => x.CSUBGROUPCODE == this.SubGroupSC.CSUBGROUPCODE).Any(x => x.CSUBGROUPCODE == Convert.ToString(e.Value)))
                 {

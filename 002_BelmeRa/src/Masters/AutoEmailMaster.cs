@@ -27,8 +27,8 @@ namespace BelmeRa.Masters
         public AutoEmailMaster()
         {
             this.InitializeComponent();
-            this.objclnt = ServiceFactory.MastersSrv();
-            this.HelperObject = ServiceFactory.HelpersSrv();
+            this.objclnt = ServiceFactory.GetMastersSrvClient();
+            this.HelperObject = ServiceFactory.GetHelpersSrvClient();
             this.objclnt.GetAutoEmailMasterCompleted += new EventHandler<BelmeRa.MastersRef.GetAutoEmailMasterCompletedEventArgs>(this.Master_GetAutoEmailMasterCompleted);
             this.HelperObject.GetClientListCompleted += new EventHandler<BelmeRa.HelpersRef.GetClientListCompletedEventArgs>(this.Helpers_GetClientListCompleted);
             this._AutoEmailMasterSC = new AutoEmailMasterSC();
@@ -188,7 +188,7 @@ namespace BelmeRa.Masters
         {
             if (e.Value != null)
             {
-                if ((this.crudcontrol.CurrFormState == FormStates.Edit || this.crudcontrol.CurrFormState == FormStates.Add)
+                if ((this.crudcontrol.CurrFormState == FormStates.UpdatingPrevious || this.crudcontrol.CurrFormState == FormStates.AddingNew)
                     && (e.UpdateSource == DevExpress.Xpf.Editors.Validation.Native.UpdateEditorSource.LostFocus || e.UpdateSource == DevExpress.Xpf.Editors.Validation.Native.UpdateEditorSource.EnterKeyPressed))
                 {
                     // The typed value is normalised against the selected company before it is
@@ -303,7 +303,7 @@ namespace BelmeRa.Masters
                 }
                 else
                 {
-                    if (this.crudcontrol.CurrFormState == FormStates.Add)
+                    if (this.crudcontrol.CurrFormState == FormStates.AddingNew)
                     {
                         _AutoEmailReportsSCList = lstContainer.GetSourceOfType<List<AutoEmailReportsSC>>(0).ToObservableCollection();
                         var cloned = _AutoEmailReportsSCList.Clone();
@@ -330,14 +330,14 @@ namespace BelmeRa.Masters
             this.objclnt.SaveAutoEmailMasterCompleted -= new EventHandler<BelmeRa.MastersRef.SaveAutoEmailMasterCompletedEventArgs>(this.Master_SaveAutoEmailMasterCompleted);
             if (e.Error == null)
             {
-                if (this.crudcontrol.CurrFormState == FormStates.Edit)
+                if (this.crudcontrol.CurrFormState == FormStates.UpdatingPrevious)
                 {
                     if (this.pager.IsEditingItem)
                     {
                         this.pager.CommitEdit();
                     }
                 }
-                else if (this.crudcontrol.CurrFormState == FormStates.Add)
+                else if (this.crudcontrol.CurrFormState == FormStates.AddingNew)
                 {
                     // The first added record may arrive before any list was loaded, so the list is
                     // created here.
@@ -347,7 +347,7 @@ namespace BelmeRa.Masters
                     }
                     this._AutoEmailMasterSCList.Add(this._AutoEmailMasterSC);
                 }
-                else if (this.crudcontrol.CurrFormState == FormStates.Delete)
+                else if (this.crudcontrol.CurrFormState == FormStates.Deleting)
                 {
                     this._AutoEmailMasterSCList.Remove(this._AutoEmailMasterSC);
                     if (this._AutoEmailMasterSCList != null)

@@ -61,7 +61,7 @@ namespace BelmeRa.Masters
             InitializeComponent();
             CurrWindowType = vClientType;
             
-            mMainReportSrvClient = ServiceFactory.MainReportService();
+            mMainReportSrvClient = ServiceFactory.GetMainReportSrvClient();
             mMastersSrvClient = new MastersSrvClient();
             mMastersSrvClient.PrintAutoDISClientDetailsCompleted += new EventHandler<BelmeRa.MastersRef.PrintAutoDISClientCompletedEventArgs>(_MastersSrvClient_PrintAutoDISClientDetailsCompleted);
 

@@ -50,7 +50,7 @@ namespace BelmeRa.Masters
             // The criteria object lives in the layout's DataContext, so the controls and the
             // service request share one instance.
             BOHolderDelModifySCP = new BOHolderDelModifySC();              
-            _MastersSrvClient = ServiceFactory.GetMastersServiceClient();
+            _MastersSrvClient = ServiceFactory.GetMastersSrvClient();
         }
 
         #endregion //Constructors
@@ -228,21 +228,21 @@ namespace BelmeRa.Masters
                 {
                     dgvMilesExcludeClientView.ItemsSource = lstBOHolderDelModify;
                     dgvMilesExcludeClientView.ToolTip = "DoubleClick to Modify this Record";
-                    op.SetEnable(ButtonType.REFRESH, true);
-                    op.SetEnable(ButtonType.EXPORTTOEXCEL, true);
+                    op.SetEnable(ButtonType.Refresh, true);
+                    op.SetEnable(ButtonType.Excel, true);
                 }
                 else
                 {
                     ShowInformation("No Records to Display!");
-                    op.SetEnable(ButtonType.REFRESH, false);
-                    op.SetEnable(ButtonType.EXPORTTOEXCEL, false);
+                    op.SetEnable(ButtonType.Refresh, false);
+                    op.SetEnable(ButtonType.Excel, false);
                 }
             }
             else
             {
                 ShowInformation("No Records to Display!");
-                op.SetEnable(ButtonType.REFRESH, false);
-                op.SetEnable(ButtonType.EXPORTTOEXCEL, false);
+                op.SetEnable(ButtonType.Refresh, false);
+                op.SetEnable(ButtonType.Excel, false);
             }
 
         }

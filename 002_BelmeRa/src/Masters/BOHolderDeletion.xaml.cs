@@ -42,8 +42,8 @@ namespace BelmeRa.Masters
         {
             InitializeComponent();
             this._CLientdb = null;
-            this._MastersSrvClient = ServiceFactory.GetMastersService(); ;
-            this._HelpersSrvClient = ServiceFactory.GetHelpersService(); ;
+            this._MastersSrvClient = ServiceFactory.GetMastersSrvClient(); ;
+            this._HelpersSrvClient = ServiceFactory.GetHelpersSrvClient(); ;
 
             _BOHolderDeletionParam = new BOHolderDelParamSC { NFIRMNUMBER = Company.CurrentFirmNumber };
             SearchPanel.RowSearchedClicked += new MySearchPanel.RowSearchedClickedHandler(SearchPanel_RowSearchedClicked);

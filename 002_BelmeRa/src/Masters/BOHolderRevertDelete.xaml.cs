@@ -53,7 +53,7 @@ namespace BelmeRa.Masters
         {
             InitializeComponent();
             BOHolderRevertDeleteSCP = new BOHolderRevertDeleteSC();              
-            _MastersSrvClient = ServiceFactory.GetMastersServiceClient();
+            _MastersSrvClient = ServiceFactory.GetMastersSrvClient();
         }
 
         #endregion //Constructors
@@ -245,18 +245,18 @@ namespace BelmeRa.Masters
                 if (lstBOHolderRevertDelete.Count > 0)
                 {
                     dgvMilesExcludeClientView.ItemsSource = lstBOHolderRevertDelete;
-                    op.SetEnable(ButtonType.REFRESH, true);
+                    op.SetEnable(ButtonType.Refresh, true);
                 }
                 else
                 {
                     ShowInformation("No Records to Display!");
-                    op.SetEnable(ButtonType.REFRESH, false);
+                    op.SetEnable(ButtonType.Refresh, false);
                 }
             }
             else
             {
                 ShowInformation("No Records to Display!");
-                op.SetEnable(ButtonType.REFRESH, false);
+                op.SetEnable(ButtonType.Refresh, false);
             }
 
         }

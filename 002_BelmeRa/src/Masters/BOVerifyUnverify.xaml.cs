@@ -26,7 +26,7 @@ namespace BelmeRa.Masters
         {
             InitializeComponent();
 
-            masterService = ServiceFactory.GetMastersSrv();
+            masterService = ServiceFactory.GetMastersSrvClient();
             masterService.GetBoVerifyUnverifyCompleted += new EventHandler<GetBoVerifyUnverifyCompletedEventArgs>(Master_GetBoVerifyUnverifyCompleted);
 
             CurrWindowType = vClientType;

@@ -48,8 +48,8 @@ namespace BelmeRa.Masters
                 NFIRMNUMBER = Company.CurrentFirmNumber
             };
 
-            _MastersSrvClient = ServiceFactory.GetMastersServiceClient();
-            _HelpersSrvClient = ServiceFactory.GetHelpersServiceClient();
+            _MastersSrvClient = ServiceFactory.GetMastersSrvClient();
+            _HelpersSrvClient = ServiceFactory.GetHelpersSrvClient();
 
             _MastersSrvClient.GetBSDAChargesDetailsCompleted += new EventHandler<MastersRef.GetBSDAChargesDetailsCompletedEventArgs>(_MastersSrvClient_GetBSDAChargesDetailsCompleted);
             SearchPanel.RowSearchedClicked += new MySearchPanel.RowSearchedClickedHandler(SearchPanel_RowSearchedClicked);
@@ -322,7 +322,7 @@ namespace BelmeRa.Masters
 
                 // In Add mode the server's header is kept, but the grid starts from one empty row
                 // instead of the stored slabs.
-                if (this.opgBSDACharges.CurrFormState == FormStates.Add)
+                if (this.opgBSDACharges.CurrFormState == FormStates.AddingNew)
                 {
                     BSDAChargesList = new ObservableCollection<BSDAChargesDetailsSC>();
                     this.dgvBSDAChargesView.AddNewEmptyRow();
@@ -619,7 +619,7 @@ namespace BelmeRa.Masters
                 {
                     case FormStates.View:
                         return gdcsBSDACharges;
-                    case FormStates.Add:
+                    case FormStates.AddingNew:
                         // For multi-DP companies the firm number is chosen before the fee code.
                         return Company.IsMultiDP ? ddlFirmNumber : txtFees as Control;
                     default:

@@ -24,6 +24,11 @@ namespace BelmeRa.Masters
     /// </summary>
     public partial class BranchMaster : BaseControl, IBaseControl
     {
+        // The save modes' values are not in the source; each stands as its own name.
+        private const string AddRecordXml = nameof(AddRecordXml);
+        private const string EditRecordXml = nameof(EditRecordXml);
+        private const string DeleteRecordXml = nameof(DeleteRecordXml);
+
         #region Private Fields(7)
 
         private MastersRef.MastersSrvClient mastersClient;
@@ -282,7 +287,7 @@ namespace BelmeRa.Masters
                 {
                     // Uniqueness is checked only for new records. Edit disables txtCode, so an
                     // existing code cannot change.
-                    if (this.operations.CurrFormState == FormStates.New)
+                    if (this.operations.CurrFormState == FormStates.AddingNew)
                     {
                         var branchs = this.BranchMasterList.Where(c => c.NFIRMNUMBER == BranchMasterSC.NFIRMNUMBER && c.CBRANCHCODE == Convert.ToString(e.Value));
                         if (branchs.Any())
@@ -326,7 +331,7 @@ namespace BelmeRa.Masters
             if (this.BranchMasterSC != null)
             {
                 // No check runs in Idle state, so browsing rows never flags a stored date.
-                if (this.operations.CurrFormState == FormStates.Idle)
+                if (this.operations.CurrFormState == FormStates.IsIdeal)
                     return;
 
                 e.ErrorContent = null;

@@ -794,8 +794,8 @@ namespace BelmeRa.Masters
                 // true. Otherwise focus goes to Fees Code. Every other state focuses the grid.
                 switch (MyOperations.CurrFormState)
                 {
-                    case global::AppControls.FormStates.Addition:
-                    case global::AppControls.FormStates.Updation:
+                    case global::AppControls.FormStates.AddingNew:
+                    case global::AppControls.FormStates.UpdatingPrevious:
                         return icdata;
                     case global::AppControls.FormStates.Retrieval:
                         if (BelmeRa.Model.Admin.Company.IsMultiDP)

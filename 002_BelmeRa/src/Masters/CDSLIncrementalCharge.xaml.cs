@@ -463,7 +463,7 @@ namespace BelmeRa.Masters
 
         private void DgvCDSLChargesView_GridRowStateChanged(object sender, GridRowStateChangedArgs e)
         {
-            if (!e.HasErrors && e.RowState == RowState.Insert)
+            if (!e.HasErrors && e.RowState == RowState.I)
             {
                 if (grdCDSLCharges.VisibleRowCount - 1 >= 0)
                 {
@@ -650,7 +650,7 @@ namespace BelmeRa.Masters
 
         private void UploadControl_FileUploadCompleted(object sender, UploadItemEventArgs e)
         {
-            if (opBrokerage.CurrFormState == FormStates.Edit)
+            if (opBrokerage.CurrFormState == FormStates.UpdatingPrevious)
             {
                 this.MasterServiceClient.SaveIncrementalChargeDataCompleted += new System.EventHandler<BelmeRa.MastersRef.SaveIncrementalChargeDataCompletedEventArgs>(this.MasterServiceClient_SaveIncrementalChargeDataCompleted);
                 // On the upload path the service receives the upload key where the direct path

@@ -60,7 +60,7 @@ namespace BelmeRa.Masters
             this.InitializeComponent();
             try
             {
-                _MastersSrvClient = ServiceFactory.CreateMastersSrvClient();
+                _MastersSrvClient = ServiceFactory.GetMastersSrvClient();
                 _CDSLLookUpMasterSC = new CDSLLookUpMasterSC();
                 // Action buttons stay disabled at start.
                 CommonFunctions(false);
@@ -119,6 +119,17 @@ namespace BelmeRa.Masters
                 CategoryMaster CategoryMaster = new CategoryMaster(CurrWindowType);
                 (((DevExpress.Xpf.Ribbon.BackstageViewControl)_BackStageHeader).SelectedTab as MyTabItem).ControlPane = CategoryMaster;
             }
+        }
+
+        /// <summary>
+        /// Gives a newly selected category tab its CategoryMaster, as the load does for the first
+        /// tab.
+        /// </summary>
+        private void CdslTabitemMenu_SelectedTabChanged(object sender, DevExpress.Xpf.Ribbon.RibbonPropertyChangedEventArgs e)
+        {
+            MyTabItem vTabItem = e.NewValue as MyTabItem;
+            if (vTabItem != null && vTabItem.ControlPane == null)
+                vTabItem.ControlPane = new CategoryMaster(CurrWindowType);
         }
 
         #endregion Events

@@ -22,7 +22,7 @@ namespace BelmeRa.Masters
 
 		public Operations GetCRUDControl()
 		{
-			return c40867c398d8a487b862d431a9a757a14.CRUDObj_Party;
+			return _PackageCategory.CRUDObj_Party;
 		}
 
 		/// <summary>
@@ -36,7 +36,7 @@ namespace BelmeRa.Masters
 
 		public void IntializeCRUD()
 		{
-			c40867c398d8a487b862d431a9a757a14.CRUDObj_Party.AddFunc = c40867c398d8a487b862d431a9a757a14.Add;
+			_PackageCategory.CRUDObj_Party.AddFunc = _PackageCategory.Add;
 		}
 
 		public Control DefaultFocusableControl
@@ -53,7 +53,7 @@ namespace BelmeRa.Masters
 		{
 			// Detaching removes the client's reference to this control; an equal new delegate
 			// matches the one attached, since delegate equality compares target and method.
-			c4abec00ec2984c07652dfd6f695c3c96.GetCDSLMastersCompleted -= new EventHandler<GetCDSLMastersCompletedEventArgs>(_MastersSrvClient_GetCDSLMastersCompleted);
+			_MastersSrvClient.GetCDSLMastersCompleted -= new EventHandler<GetCDSLMastersCompletedEventArgs>(_MastersSrvClient_GetCDSLMastersCompleted);
 		}
 
 		/// <summary>
@@ -61,9 +61,9 @@ namespace BelmeRa.Masters
 		/// </summary>
 		public void InitializeComponent()
 		{
-			c153e33127d73d3f5bbc1b9436dda2ae1 = new MyBackStage();
-			c153e33127d73d3f5bbc1b9436dda2ae1.SelectedTabChanged += CdslTabitemMenu_SelectedTabChanged;
-			Content = c153e33127d73d3f5bbc1b9436dda2ae1;
+			_BackStageHeader = new MyBackStage();
+			_BackStageHeader.SelectedTabChanged += CdslTabitemMenu_SelectedTabChanged;
+			Content = _BackStageHeader;
 		}
 	}
 }

@@ -303,8 +303,8 @@ namespace BelmeRa.Masters
                 switch (this.CurrentFormOperation.CurrFormState)
                 {
                     case FormStates.View: return this.dgvCMList;
-                    case FormStates.New: return this.txtCMNAME;
-                    case FormStates.Edit: return this.txtCMCODE;
+                    case FormStates.AddingNew: return this.txtCMNAME;
+                    case FormStates.UpdatingPrevious: return this.txtCMCODE;
                 }
                 return this.dgvCMList;
             }

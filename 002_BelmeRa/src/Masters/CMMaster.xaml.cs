@@ -17,7 +17,7 @@ namespace BelmeRa.Masters
         {
             InitializeComponent();
 
-            _client = ServiceFactory.GetMasterInstance();
+            _client = ServiceFactory.GetMastersSrvClient();
             CMMasterSC = new CMMasterSC();
             Master_Load();
             DgvCM.CurrentItemChanged += DgvCM_CurrentItemChanged;

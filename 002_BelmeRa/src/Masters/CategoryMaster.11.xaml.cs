@@ -15,7 +15,6 @@ using System.ServiceModel;
 using BelmeRa.MastersRef;
 using DevExpress.Xpf.RichEdit;
 using System.Windows.Threading;
-using BelmeRa.Public;
 
 using DevExpress.Data;
 using DevExpress.Xpf.Data;
@@ -31,12 +30,6 @@ namespace BelmeRa.Masters
     /// </summary>
     public partial class CategoryMaster : AppControls.BaseControl, IBaseControl
     {
-        /// <summary>
-        /// GetTitle reads this to choose the tab header. Set it before GetTitle is called, or the
-        /// enum's default value is used.
-        /// </summary>
-        public WindowType CurrWindowType { get; set; }
-
         public string GetTitle()
         {
             string strTitle = string.Empty;

@@ -42,7 +42,7 @@ namespace BelmeRa.Masters
             // whatever instance getService returns this time. If getService hands back the same
             // client on a later call, the += attaches the handler again, and that handler then
             // runs once for each attachment when the request completes.
-            c4abec00ec2984c07652dfd6f695c3c96 = ServiceFactory.getService();
+            c4abec00ec2984c07652dfd6f695c3c96 = ServiceFactory.GetMastersSrvClient();
 
             // These are separate ifs rather than else-ifs. Each one tests a different WindowType
             // member, so at most one branch runs per call, unless two members share an underlying

@@ -29,7 +29,7 @@ namespace BelmeRa.Masters
             // any branch is chosen, so they take effect even when no branch matches or the product
             // branch throws.
             c0b3790dbc70f59f5abe6f7bbc194f46e.SetEnable(ButtonType.Save, false);
-            c0b3790dbc70f59f5abe6f7bbc194f46e.SetEnable(ButtonType.New, true);
+            c0b3790dbc70f59f5abe6f7bbc194f46e.SetEnable(ButtonType.Add, true);
 
             // Exactly one branch runs, chosen by CurrWindowType. Each branch sends the payload
             // object kept for that list. The payload must already hold the form's values, because

@@ -11,7 +11,6 @@ using DevExpress.Xpf.Ribbon;
 using AppControls;
 using BelmeRa.Model;
 using BelmeRa.Model.Masters;
-using BelmeRa.MastersRefEx;
 using BelmeRa.DataControls;
 using BelmeRa.MastersRef;
 using BelmeRa.BLL;
@@ -66,7 +65,7 @@ namespace BelmeRa.Masters
             // Must run first, because the _ChequebookMasterSC setter below dereferences
             // grdChequebookMaster.
             this.InitializeComponent();
-            _client = ServiceFactory.GetMastersServiceClient();
+            _client = ServiceFactory.GetMastersSrvClient();
             //Make Main Controls Panel Blank (New Window)
             _ChequebookMasterSC = new ChequebookMasterSC();
             // The form starts read-only; only Add and Edit enable input.

@@ -43,7 +43,7 @@ namespace BelmeRa.Masters
             this.InitializeComponent();
             // The service client must exist before LoadLabelIdentifier subscribes to it. The load
             // is asynchronous, so the grid fills later.
-            _MastersServiceClient = ServiceFactory.GetMastersServiceClient();
+            _MastersServiceClient = ServiceFactory.GetMastersSrvClient();
             AllowEditing(false);
             LoadLabelIdentifier();
             // This needs the columns from InitializeComponent to reach the data-type combo

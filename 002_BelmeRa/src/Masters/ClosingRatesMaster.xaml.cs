@@ -56,7 +56,7 @@ namespace BelmeRa.Masters
         {
             InitializeComponent();
             
-            proxy = ServiceFactory.CreateMastersSrvClient();
+            proxy = ServiceFactory.GetMastersSrvClient();
             proxy.GetMasterISINDetailsCompleted += Master_GetMasterISINDetailsCompleted;
 
                       
@@ -214,7 +214,7 @@ namespace BelmeRa.Masters
                 Optiontype = mWindowType.ToString()
             };
             StringBuilder filename = new StringBuilder();
-            if (Operations1.CurrFormState == FormStates.Add)
+            if (Operations1.CurrFormState == FormStates.AddingNew)
             {
                 filename.Append(string.Format("select to_date('{0}', 'dd/mm/yyyy') from DUAL union select '{1}' " +
                     "from dual union select '{2}' from dual union select '{3}' from dual union select {4} from dual union select '{5}'", 
@@ -436,7 +436,7 @@ namespace BelmeRa.Masters
                     };
 
                     MyMessageHelper.Closed += eventHandler;
-                    MyMessageHelper.ShowMessage("Do you want to Delete All Market Values?", LdMessageType.Question);
+                    MyMessageHelper.ShowMessage("Do you want to Delete All Market Values?", LdMessageType.IsConfirmation);
                 }
             }
 
@@ -666,7 +666,7 @@ namespace BelmeRa.Masters
                 {
                     string currentFormState = string.Empty;
                     currentFormState = Operations1.GetCurrentFormState();
-                    if (currentFormState == FormStates.Add.ToString())
+                    if (currentFormState == FormStates.AddingNew.ToString())
                     {
                         return dateEdit5;
                     }

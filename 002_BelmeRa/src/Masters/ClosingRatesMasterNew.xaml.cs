@@ -33,7 +33,7 @@ namespace BelmeRa.Masters
         {
             InitializeComponent();
 
-            _MastersSrvClient = ServiceFactory.GetMastersServiceClient();
+            _MastersSrvClient = ServiceFactory.GetMastersSrvClient();
             _MastersSrvClient.GetMasterISINDetailsCompleted += new EventHandler<GetMasterISINDetailsCompletedEventArgs>(Master_GetMasterISINDetailsCompleted);
 
             // The screen opens in browse mode, with the entry fields hidden.
@@ -244,7 +244,7 @@ namespace BelmeRa.Masters
 
             switch (this.opsMenu.CurrFormState)
             {
-                case FormStates.New:
+                case FormStates.AddingNew:
                     // ISIN code and rate are joined by a pipe, so code ABC with rate 10.5 gives
                     // "ABC|10.5".
                     _sbString.Append(String.Format("{0}|{1}", ClosingRatesSC.CISINCODE, ClosingRatesSC.NCLOSINGRATE));
@@ -455,7 +455,7 @@ namespace BelmeRa.Masters
                     // the first close. Later, unrelated messages must not trigger SaveRates.
                     this.faultEvent = new EventHandler(MsgHelper_Closed);
                     MyMessageHelper.Closed += this.faultEvent;
-                    MyMessageBox _msgbox = MyMessageHelper.ShowMessage("12926", LdMessageType.Question);
+                    MyMessageBox _msgbox = MyMessageHelper.ShowMessage("12926", LdMessageType.IsConfirmation);
                 }
             }
         }

@@ -43,7 +43,7 @@ namespace BelmeRa.Masters
         {
             InitializeComponent();
 
-            _MastersSrvClient = ServiceFactory.GetMasterServiceClient();
+            _MastersSrvClient = ServiceFactory.GetMastersSrvClient();
             // This handler stays attached for the control's lifetime, unlike the per-call save and
             // load handlers. It is removed in Dispose.
             _MastersSrvClient.GetMasterISINDetailsCompleted += new EventHandler<GetMasterISINDetailsCompletedEventArgs>(Master_GetMasterISINDetailsCompleted);
@@ -481,7 +481,7 @@ namespace BelmeRa.Masters
                 _messageClosedHandler = new EventHandler(OnDeleteAllRatesMessageClosed);
                 MyMessageHelper.Closed += _messageClosedHandler;
 
-                MyMessageBox _Mybox = MyMessageHelper.ShowMessage("Deletes all rates on ISIN & Date. Are you sure to continue?", LdMessageType.Question);
+                MyMessageBox _Mybox = MyMessageHelper.ShowMessage("Deletes all rates on ISIN & Date. Are you sure to continue?", LdMessageType.IsConfirmation);
 
             }
         }

@@ -253,7 +253,7 @@ namespace BelmeRa.Masters
             {
                 return;
             }
-            if (this.masterCrud.CurrFormState == FormStates.Add)
+            if (this.masterCrud.CurrFormState == FormStates.AddingNew)
             {
                 // The match is an exact, case-sensitive string comparison, so "ab" and "AB" count
                 // as different codes.

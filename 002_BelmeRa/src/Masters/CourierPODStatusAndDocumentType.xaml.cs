@@ -10,7 +10,6 @@ using Ionic.Zip;
 using BelmeRa.MastersRef;
 using BelmeRa.Model;
 using BelmeRa.Model.Masters;
-using static BelmeRa.Masters.A;
 namespace BelmeRa.Masters
 {
     /// <summary>
@@ -21,13 +20,19 @@ namespace BelmeRa.Masters
 
         MastersSrvClient _MastersSrvClient;
 
+        // The string table is not in the source: a numbered string stands as its key "#" + number.
+        private static string ResourceString(int vNumber)
+        {
+            return "#" + vNumber;
+        }
+
         public WindowType mWinType;
 
         public CourierPODStatusAndDocumentType(WindowType vCurrWindowType)
         {
             InitializeComponent();
 
-            _MastersSrvClient = ServiceFactory.GetMastersClient();
+            _MastersSrvClient = ServiceFactory.GetMastersSrvClient();
 
             // Must be assigned before SetFormBasedOnWindow, which reads CurrentWindowType from it.
             Reportdata = new CourierPODStatusAndDocumentTypeSC()

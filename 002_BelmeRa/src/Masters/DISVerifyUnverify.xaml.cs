@@ -31,7 +31,7 @@ namespace BelmeRa.Masters
         {
             InitializeComponent();
             CurrWindowType = vWindowType;
-            _MastersSrvClient = ServiceFactory.CreateMastersSrvClient();
+            _MastersSrvClient = ServiceFactory.GetMastersSrvClient();
             mDISVerifyUnverifySC = new DISVerifyUnverifySC();
             mDISVerifyDetails = new List<DISVerifyUnverifySC>();
             mObserCollDIS = new ObservableCollection<DISVerifyUnverifySC>();

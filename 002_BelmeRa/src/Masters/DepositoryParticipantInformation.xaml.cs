@@ -27,7 +27,7 @@ namespace BelmeRa.Masters
         {
          
             InitializeComponent();
-            _MasterClient = ServiceFactory.GetMastersServiceClient();
+            _MasterClient = ServiceFactory.GetMastersSrvClient();
             // An empty record gives the form a non-null context while the list is still loading.
             this.DPInformationMasterSC = new DPInformationMasterSC();
             SetViewData();

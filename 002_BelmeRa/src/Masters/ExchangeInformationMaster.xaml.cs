@@ -13,7 +13,7 @@ namespace BelmeRa.Masters {
         List<ExchangeInformationMasterSC> ExchangeInfo;
         public ExchangeInformationMaster() {
             InitializeComponent();
-            masterService = ServiceFactory.GetMastersClient();
+            masterService = ServiceFactory.GetMastersSrvClient();
             // An empty record gives the detail form a DataContext before the async load returns.
             ExchangeInformationMasterSC = new ExchangeInformationMasterSC();
             LoadMaster();

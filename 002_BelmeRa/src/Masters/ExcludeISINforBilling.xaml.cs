@@ -40,8 +40,8 @@ namespace BelmeRa.Masters
             // editors.
             this.InitializeComponent();
             //Initialize
-            this.Master_ServiceClientProxy = ServiceFactory.GetMastersServiceClient();
-            this.Helpers_ServiceClientProxy = ServiceFactory.GetHelperServiceClient();
+            this.Master_ServiceClientProxy = ServiceFactory.GetMastersSrvClient();
+            this.Helpers_ServiceClientProxy = ServiceFactory.GetHelpersSrvClient();
             // This handler stays attached for the life of the screen and serves both the search
             // and validation lookups. It is removed only in Dispose.
             this.Helpers_ServiceClientProxy.GetISINDetailsCompleted += new EventHandler<HelpersRef.GetISINDetailsCompletedEventArgs>(Helpers_GetISINDetailsCompleted);

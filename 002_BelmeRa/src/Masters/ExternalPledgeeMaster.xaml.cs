@@ -21,7 +21,7 @@ namespace BelmeRa.Masters
         public ExternalPledgeeMaster()
         {
             this.InitializeComponent();
-            this.Master = ServiceFactory.GetMastersSrv();
+            this.Master = ServiceFactory.GetMastersSrvClient();
             // Unlike the load and save handlers, the DP name handler stays attached for the
             // control's lifetime.
             this.Master.GetDPNameListCompleted += new EventHandler<GetDPNameListCompletedEventArgs>(Master_GetDPNameListCompleted);
@@ -120,7 +120,7 @@ namespace BelmeRa.Masters
                     ID = ID.Substring(3, 5);
                     e.IsValid = true;
                     e.ErrorContent = null;
-                    if (ucCRUDControl.CurrFormState == FormStates.New)
+                    if (ucCRUDControl.CurrFormState == FormStates.AddingNew)
                     {
                         // In New state the lookup runs only while the value is changing or being
                         // typed. A LostFocus validation never starts a lookup.
@@ -139,7 +139,7 @@ namespace BelmeRa.Masters
                         SetFocus(txtBoID);
                         return;
                     }
-                    if (ucCRUDControl.CurrFormState == FormStates.Edit)
+                    if (ucCRUDControl.CurrFormState == FormStates.UpdatingPrevious)
                     {
                         this.IsLoading = true;
                         BizAction(ID);
@@ -222,7 +222,7 @@ namespace BelmeRa.Masters
             }
             else
             {
-                if (this.ucCRUDControl.CurrFormState == FormStates.New)
+                if (this.ucCRUDControl.CurrFormState == FormStates.AddingNew)
                 {
                     // In New state an empty lookup result leaves DP name as it is and re-runs BO
                     // ID validation. In Edit state the result is assigned even when empty.

@@ -27,7 +27,7 @@ namespace BelmeRa.Masters
         public ExternalPledgorMaster()
         {
             InitializeComponent();
-            proxyMaster = ServiceFactory.CreateMastersService();
+            proxyMaster = ServiceFactory.GetMastersSrvClient();
             proxyMaster.GetPledgorDPNameListCompleted += new EventHandler<GetPledgorDPNameListCompletedEventArgs>(Master_GetPledgorDPNameListCompleted);
             // This runs after InitializeComponent because the setter writes to
             // layoutControl.DataContext without a null check.
@@ -219,7 +219,7 @@ namespace BelmeRa.Masters
 
                     // In Edit the lookup runs only when focus leaves the box, and returns before
                     // the typing check below.
-                    if (this.opr.CurrFormState == FormStates.Edit)
+                    if (this.opr.CurrFormState == FormStates.UpdatingPrevious)
                     {
                         if (e.UpdateSource == UpdateEditorSource.FocusOut || e.UpdateSource == UpdateEditorSource.LostFocus)
                         {
@@ -240,7 +240,7 @@ namespace BelmeRa.Masters
                         return;
                     }
                     // In New, any update source other than typing starts the lookup.
-                    if (this.opr.CurrFormState == FormStates.New)
+                    if (this.opr.CurrFormState == FormStates.AddingNew)
                     {
                         base.IsLoading = true;
                         FillBankDetailsByIFSC(strContent);
@@ -324,7 +324,7 @@ namespace BelmeRa.Masters
                 ExceptionType? result = this.ShowServiceError(e.Error);
             }
             else
-            {if (this.opr.CurrFormState == FormStates.Edit)
+            {if (this.opr.CurrFormState == FormStates.UpdatingPrevious)
                 {
                     // In Edit, an empty result runs BO ID validation again instead of clearing the
                     // DP name.

@@ -34,7 +34,7 @@ namespace BelmeRa.Masters
         public FamilyMaster()
         {
             InitializeComponent();
-            _MasterClient = ServiceFactory.GetMastersServiceClient();
+            _MasterClient = ServiceFactory.GetMastersSrvClient();
            
             FamilyMasterSC = new FamilyMasterSC();
             initialize();
@@ -184,7 +184,7 @@ namespace BelmeRa.Masters
         private bool cancel()
         {
             // CancelEdit is only called when an add or edit is in progress.
-            if (CRUDOperControl.GetCurrentFormState() != FormStates.None.ToString())
+            if (CRUDOperControl.GetCurrentFormState() != FormStates.IsIdeal.ToString())
             {
                 FamilyMasterSC.CancelEdit();
             }
@@ -353,7 +353,7 @@ namespace BelmeRa.Masters
 
                     if ((sender as TextEdit).Name == "txtCode")
                         {
-                            if (CRUDOperControl.CurrFormState == FormStates.Add)
+                            if (CRUDOperControl.CurrFormState == FormStates.AddingNew)
                             {
                                 // Codes must be unique within a firm and are compared as exact
                                 // strings. For example, "F01" may exist once in firm 1 and once in
@@ -389,7 +389,7 @@ namespace BelmeRa.Masters
             if (FamilyMasterSC != null)
             {
                 // While browsing (no add or edit in progress) the date is not checked.
-                if (CRUDOperControl.CurrFormState == FormStates.None)
+                if (CRUDOperControl.CurrFormState == FormStates.IsIdeal)
                 {
                 return;
                 }

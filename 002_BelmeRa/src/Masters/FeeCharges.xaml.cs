@@ -56,7 +56,7 @@ namespace BelmeRa.Masters
         {
             InitializeComponent();
 
-            mClient = ServiceFactory.Master();
+            mClient = ServiceFactory.GetMastersSrvClient();
             CurrFeeCharges = new BelmeRa.Model.Masters.FeeChargesMstSC();
             SetVisiCompMapping();
             SetLookupData();
@@ -86,7 +86,7 @@ namespace BelmeRa.Masters
         {
             InitializeComponent();
 
-            mClient = ServiceFactory.Master();
+            mClient = ServiceFactory.GetMastersSrvClient();
             CurrFeeCharges = new BelmeRa.Model.Masters.FeeChargesMstSC();
 
             mFeesCode = mFeeCode;
@@ -206,7 +206,7 @@ namespace BelmeRa.Masters
             dgvFeeClientChargesView.AllowEditing = IsButtonEnabled;
 
             // In Edit, the firm and fee code are locked so the key of the schedule cannot change.
-            if (mOperations.CurrFormState == FormStates.Edit && IsButtonEnabled)
+            if (mOperations.CurrFormState == FormStates.UpdatingPrevious && IsButtonEnabled)
             {
                 this.ddlFirms.IsEnabled = false;
                 this.txtFeesCode.IsEnabled = false;
@@ -367,7 +367,7 @@ namespace BelmeRa.Masters
             if (!MyValidationHelper.IsValid(layoutGroupMain))
                 return false;
 
-            if (mOperations.CurrFormState != FormStates.Edit)
+            if (mOperations.CurrFormState != FormStates.UpdatingPrevious)
             {
                 List<Model.Masters.FeeChargesMstSC> _DuplicateFees = null;
 
@@ -396,13 +396,13 @@ namespace BelmeRa.Masters
                 var _DefaultFees = FeeChargesMstSCList.Where(d => d.CSETASDEFAULT == "Y" && !ReferenceEquals(d, CurrFeeCharges)
                                                                   && d.NFIRMNUMBER == ddlFirms.SelectedFirmNumber).ToList();
 
-                if (mOperations.CurrFormState == FormStates.Edit && _DefaultFees.Count() > 1)
+                if (mOperations.CurrFormState == FormStates.UpdatingPrevious && _DefaultFees.Count() > 1)
                 {
                     ShowInformation("Default charges already exist for the selected firm.");
                     return false;
                 }
 
-                if (mOperations.CurrFormState == FormStates.New && _DefaultFees.Count() > 0)
+                if (mOperations.CurrFormState == FormStates.AddingNew && _DefaultFees.Count() > 0)
                 {
                     ShowInformation("Default charges already exist for the selected firm.");
                     return false;
@@ -488,7 +488,7 @@ namespace BelmeRa.Masters
         {
             ShowCharges();
 
-            if (mOperations.CurrFormState == FormStates.Edit)
+            if (mOperations.CurrFormState == FormStates.UpdatingPrevious)
                 dpControls.EditItem();
         }
 
@@ -793,13 +793,13 @@ namespace BelmeRa.Masters
 
             // Branches on the form state at completion time, not the state captured when the save
             // started.
-            if (mOperations.CurrFormState == FormStates.New)
+            if (mOperations.CurrFormState == FormStates.AddingNew)
             {
                 // The same object that is bound to the form is added, which is why ValidateForm
                 // compares defaults by reference.
                 FeeChargesMstSCList.Add(CurrFeeCharges);
             }
-            else if (mOperations.CurrFormState == FormStates.Delete)
+            else if (mOperations.CurrFormState == FormStates.Deleting)
             {
                 // Removes the first listed entry with the same code. When nothing matches, Remove
                 // receives null and the list is unchanged.

@@ -33,7 +33,7 @@ namespace BelmeRa.Masters
         {
             // This must come first, because the property setters below write to named controls.
             InitializeComponent();            
-            this.mMasterService = ServiceFactory.GetMastersServiceClient();
+            this.mMasterService = ServiceFactory.GetMastersSrvClient();
             // A blank record for the current DP is bound before the list loads. The load is
             // asynchronous, so its result arrives later.
             this.GeneralAccountsSC = new GeneralAccountsSC { NDPID = Company.Current.NDPID };
@@ -347,7 +347,7 @@ namespace BelmeRa.Masters
                 return;
             }
 
-            if (this.OperationsControl.CurrFormState == FormStates.Add)
+            if (this.OperationsControl.CurrFormState == FormStates.AddingNew)
             {
                 // Duplicates are checked only while adding, and only among accounts with the same
                 // firm number as the record in the form. In edit mode the code box is disabled, so
@@ -386,7 +386,7 @@ namespace BelmeRa.Masters
                 // This matches only when the state string from the Operations control equals the
                 // enum name. After an edit neither branch runs, because the edited object is
                 // already the grid's own row instance.
-                if (lOp == FormStates.Delete.ToString())
+                if (lOp == FormStates.Deleting.ToString())
                 {
                     this.GeneralAccounts.Remove(this.GeneralAccountsSC);
 
@@ -401,7 +401,7 @@ namespace BelmeRa.Masters
                         }
                     }
                 }
-                else if (lOp == FormStates.Add.ToString())
+                else if (lOp == FormStates.AddingNew.ToString())
                 {
                     // A saved new record is appended, so it appears in the grid without a reload.
                     this.GeneralAccounts.Add(this.GeneralAccountsSC);

@@ -412,7 +412,7 @@ namespace BelmeRa.Masters
             {
                 if (e.Value != null)
                 {
-                    if (Actions.CurrFormState == FormStates.Add)
+                    if (Actions.CurrFormState == FormStates.AddingNew)
                     {
                         // 1. For checking firm level duplicate in add mode
                         if (_GroupMasterSCList.Where(s => s.NFIRMNUMBER == _GroupMasterSC.NFIRMNUMBER).Any(c => c.CGROUPCODE == Convert.ToString(e.Value)))

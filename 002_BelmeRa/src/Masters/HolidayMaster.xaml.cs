@@ -24,7 +24,7 @@ namespace BelmeRa.Masters
         public HolidayMaster()
         {
             InitializeComponent();
-            client = ServiceFactory.GetMastersClient();
+            client = ServiceFactory.GetMastersSrvClient();
             HolidayMasterSC = new HolidayMasterSC();
             // These texts must be set before getGridColumn, which sends them as the "dd/MM/yy"
             // period bounds.

@@ -30,7 +30,7 @@ namespace BelmeRa.Masters
         {
             InitializeComponent();
 
-            mServiceProxy = ServiceFactory.GetMastersServiceClient();
+            mServiceProxy = ServiceFactory.GetMastersSrvClient();
             // Both layouts get a non-null DataContext before any load, because the page-change
             // handler writes NISINCODE into it.
             ISINMasterSC = new ISINMasterSC();
@@ -44,7 +44,7 @@ namespace BelmeRa.Masters
         {
             InitializeComponent();
 
-            mServiceProxy = ServiceFactory.GetMastersServiceClient();
+            mServiceProxy = ServiceFactory.GetMastersSrvClient();
             ISINMasterSC = new ISINMasterSC();
             RTAMasterSC = new RTAMasterSC();
             // Set before the request so the flag is already in place when the asynchronous result

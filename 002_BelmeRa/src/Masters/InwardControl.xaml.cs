@@ -35,7 +35,7 @@ namespace BelmeRa.Masters
             // An empty master is bound before the service replies, so the LostFocus handler has a
             // non-null master to work on.
             this.InwardControlMst = new InwardControlMstSC();
-            this.mClient = ServiceFactory.MastersSrvClient();
+            this.mClient = ServiceFactory.GetMastersSrvClient();
             // Stays true until the master list arrives in mClient_GetChqBookInwardMstCompleted.
             this.IsLoading = true;
             this.ClearAll(false);
@@ -117,7 +117,7 @@ namespace BelmeRa.Masters
             this.DgvChqBookDetView.AllowEditing = v;
             // In Edit mode, enabling the form keeps the book and slip range fields disabled, so
             // only the other fields and the grid can change on a saved receipt.
-            if ((this.FrmActions.CurrFormState == FormStates.Edit) && (v))
+            if ((this.FrmActions.CurrFormState == FormStates.UpdatingPrevious) && (v))
             {
                 this.CmbDealerFirmName.IsEnabled = false;
                 this.CmbInstructionType.IsEnabled = false;
@@ -195,7 +195,7 @@ namespace BelmeRa.Masters
 
         private bool SearchMethod()
         {
-            if (this.FrmActions.CurrFormState == FormStates.None)
+            if (this.FrmActions.CurrFormState == FormStates.IsIdeal)
             {
                 SearchPanel.Initialize(this.Navigator.ListSource);
                 SearchPanel.RowSearchedClicked += (src, args) =>
@@ -337,7 +337,7 @@ namespace BelmeRa.Masters
         {
             this.GetInwardRegisters();
             // Keeps edit mode across page changes by starting an edit on the newly current item.
-            if (this.FrmActions.CurrFormState == FormStates.Edit)
+            if (this.FrmActions.CurrFormState == FormStates.UpdatingPrevious)
                 this.Navigator.EditItem();
         }
 
@@ -389,7 +389,7 @@ namespace BelmeRa.Masters
                 // Locks the form before branching. The branches still read CurrFormState from
                 // FrmActions.
                 this.ClearAll(false);
-                if (this.FrmActions.CurrFormState == FormStates.Edit)
+                if (this.FrmActions.CurrFormState == FormStates.UpdatingPrevious)
                 {
                     if (this.Navigator.IsEditingItem)
                     {
@@ -407,7 +407,7 @@ namespace BelmeRa.Masters
                         }
                     }
                 }
-                else if (this.FrmActions.CurrFormState == FormStates.New)
+                else if (this.FrmActions.CurrFormState == FormStates.AddingNew)
                 {
                     // The service returns the new transaction number, which is stored on the
                     // master before it is added to the navigator.
@@ -416,7 +416,7 @@ namespace BelmeRa.Masters
                     this.GetInwardRegisters();
                 }
 
-                else if (this.FrmActions.CurrFormState == FormStates.Delete)
+                else if (this.FrmActions.CurrFormState == FormStates.Deleting)
                 {
                     this.Navigator.Delete(this.InwardControlMst);
                 }
@@ -613,7 +613,7 @@ namespace BelmeRa.Masters
             // field.
             if (e.UpdateSource == UpdateEditorSource.ValueChanging || e.UpdateSource == UpdateEditorSource.LostFocus)
             {
-                if (e.Value != null && this.FrmActions.CurrFormState == FormStates.New)
+                if (e.Value != null && this.FrmActions.CurrFormState == FormStates.AddingNew)
                 {
                     // A past date only raises a warning. IsValid is left unchanged, so the date is
                     // kept.
@@ -623,7 +623,7 @@ namespace BelmeRa.Masters
                         // delegate.
                         this.mMessageClosedHandler = this.Int_Closed;
                         MyMessageHelper.Closed += this.mMessageClosedHandler;
-                        MyMessageHelper.ShowMessage("Inward date cannot be less than current date \n Are you sure want to Continue ?", LdMessageType.Warning);
+                        MyMessageHelper.ShowMessage("Inward date cannot be less than current date \n Are you sure want to Continue ?", LdMessageType.IsAlert);
                     }
                 }
             }

@@ -38,7 +38,7 @@ namespace BelmeRa.Masters
             }
 
             //if updating first recond from load than update curent record also becasue insert on first record on new record case
-            if (this.cmbSave.CurrFormState != FormStates.New)
+            if (this.cmbSave.CurrFormState != FormStates.AddingNew)
             {
                 IssueInstructionBookSC = _currentSD;
             }
@@ -55,7 +55,7 @@ namespace BelmeRa.Masters
             {
                 case WindowType.IssueInstructionBookToClient:
                     {
-                        if (cmbSave.CurrFormState != FormStates.New)
+                        if (cmbSave.CurrFormState != FormStates.AddingNew)
                         {
                             IssueInstructionBookSC = _currentSD;
                         }
@@ -94,7 +94,7 @@ namespace BelmeRa.Masters
         void _UpdateBranchDetails(bool IsLoadIndata)
         {
             //if updating first recond from load than update curent record also becasue insert on first record on new record case
-            if (this.cmbSave.CurrFormState != FormStates.New)
+            if (this.cmbSave.CurrFormState != FormStates.AddingNew)
             {
                 // Outside New state the master comes from the grid's current row. If there is
                 // none, the null check below skips the request.
@@ -272,7 +272,7 @@ namespace BelmeRa.Masters
             //ASSIGN RECORD TO OBJECT
             this.SlipDetails = IssueInstructionBookSCs;
 
-            // A null p1 is the load path. FormStates.New is the new-record path, which also runs
+            // A null p1 is the load path. FormStates.AddingNew is the new-record path, which also runs
             // the status and utilization checks.
             if (p1 == null)
             {
@@ -288,7 +288,7 @@ namespace BelmeRa.Masters
             }
             else
             {
-                if ((FormStates)p1 == FormStates.New)
+                if ((FormStates)p1 == FormStates.AddingNew)
                 {
                     this.grVw_SlipDetails.IsEnabled = true;
                     // In New state the slip grid stays enabled but read-only, and editing and
@@ -314,8 +314,8 @@ namespace BelmeRa.Masters
             this.Loaded -= IssueInstructionBook_Loaded;
 
             //Set Service
-            this.mClient = ServiceFactory.GetMastersService();
-            this.helpersClient = ServiceFactory.GetHelpersService();
+            this.mClient = ServiceFactory.GetMastersSrvClient();
+            this.helpersClient = ServiceFactory.GetHelpersSrvClient();
 
             //Attach Event
             this.mClient.GetNextBookNoDetailsCompleted += Master_GetNextBookNoDetailsCompleted;

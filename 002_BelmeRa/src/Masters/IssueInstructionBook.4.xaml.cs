@@ -87,7 +87,7 @@ namespace BelmeRa.Masters {
             // edit for that record.
             BindCurrentItem(true);
 
-            if (operations.CurrFormState == FormStates.Edit) masterNavigator.EditItem();
+            if (operations.CurrFormState == FormStates.UpdatingPrevious) masterNavigator.EditItem();
         }
 
         /// <summary>
@@ -161,7 +161,7 @@ namespace BelmeRa.Masters {
 
                 // In New, the client is fetched from the service. In other states, the search
                 // stays within the already loaded instructions.
-                if (operations.CurrFormState == FormStates.New) {
+                if (operations.CurrFormState == FormStates.AddingNew) {
                     if (e.UpdateSource == DevExpress.Xpf.Editors.Validation.Native.UpdateEditorSource.LostFocus) {
                         if (IssueInstructions != null)
                             if (IssueInstructions.Any(m => m.CCLIENTBOID == _boid))
@@ -207,7 +207,7 @@ namespace BelmeRa.Masters {
             if (CurrIssueInstructionType == WindowType.SearchPoaMaster && e.UpdateSource == DevExpress.Xpf.Editors.Validation.Native.UpdateEditorSource.LostFocus) {
                 if (!e.IsValidString() || IssueInstructionMst == null) return;
 
-                if (operations.CurrFormState == FormStates.New) {
+                if (operations.CurrFormState == FormStates.AddingNew) {
                     // POA ids are sent as typed, with no BOID conversion.
                     SearchPanelService.GetSearchIssueDetailsAsync(new HelpListParamSC(cmbFirm.SelectedFirmNumber, Convert.ToString(e.Value), SearchType.POASearch));
                     e.IsValid = true;
@@ -233,7 +233,7 @@ namespace BelmeRa.Masters {
             if (CurrIssueInstructionType == WindowType.SearchBranchID && e.UpdateSource == DevExpress.Xpf.Editors.Validation.Native.UpdateEditorSource.LostFocus) {
                 if (!e.IsValidString() || IssueInstructionMst == null) return;
 
-                if (operations.CurrFormState == FormStates.New) {
+                if (operations.CurrFormState == FormStates.AddingNew) {
                     // In New, the branch is resolved from local data only.
                     var _searchID = Data.Branches.Where(m => m.CBRANCHCODE == Convert.ToString(e.Value)).ToList();
 
@@ -288,7 +288,7 @@ namespace BelmeRa.Masters {
                 IssueInstructionBookSC.NENDSLIPNUMBERTO = IssueInstructionBookSC.NENDSLIPNUMBER;
                 IssueInstructionBookSC.NTOTALSLIPSTO = IssueInstructionBookSC.NTOTALSLIPS;
 
-                if (operations.CurrFormState == FormStates.New) {
+                if (operations.CurrFormState == FormStates.AddingNew) {
                     // A new issue starts with today's default date for dispatch and issue.
                     IssueInstructionBookSC.DDISPATCHDATE = DefaultValue.Date;
                     IssueInstructionBookSC.DISSUEDON = DefaultValue.Date;
@@ -309,14 +309,14 @@ namespace BelmeRa.Masters {
             }
 
             // In New, the detail panel is left as it is.
-            if (operations.CurrFormState != FormStates.New) sgnBranchToClient.DataContext = _branch;
+            if (operations.CurrFormState != FormStates.AddingNew) sgnBranchToClient.DataContext = _branch;
         }
 
         /// <summary>
         /// This event is raised when current item is changed in grvwSlipDetails control for parentSearch
         /// </summary>
         private void grVw_SlipDetails_CurrentItemChanged(object sender, CurrentItemChangedEventArgs e) {
-            if (operations.CurrFormState != FormStates.New) {
+            if (operations.CurrFormState != FormStates.AddingNew) {
                 if (masterNavigator.ListSource != null && masterNavigator.ListSource.Count > 0) {
                     IssueInstructionMst = masterNavigator.GetCurrentItem<IssueInstructionMstSC>();
                     // In POA mode, the POA id is used as the key for the detail panel.
@@ -347,7 +347,7 @@ namespace BelmeRa.Masters {
             // not fetch them a second time.
             if (PrevBookNumber != 0) return;
 
-            if (!cmbInstype.IsEnabled && operations.CurrFormState == FormStates.New) {
+            if (!cmbInstype.IsEnabled && operations.CurrFormState == FormStates.AddingNew) {
                 // Companies that manage by ISIN statement need an account type before ranges can
                 // be fetched.
                 if (Company.Parameters.CManagedIsinStWise == "Y")
@@ -403,7 +403,7 @@ namespace BelmeRa.Masters {
             }
 
             if (e.UpdateSource == DevExpress.Xpf.Editors.Validation.Native.UpdateEditorSource.LostFocus)
-                if (operations.CurrFormState == FormStates.New)
+                if (operations.CurrFormState == FormStates.AddingNew)
                     if (e.IsValidNumber("Invalid Book No")) {
                         // This runs only when the typed number differs from the one suggested on
                         // focus. If it also differs from PrevBookNumber, the user is told that the
@@ -431,7 +431,7 @@ namespace BelmeRa.Masters {
 
             // Book To is checked only while creating a record. A null operations object also falls
             // through to the checks.
-            if (operations != null && operations.CurrFormState != FormStates.New) return;
+            if (operations != null && operations.CurrFormState != FormStates.AddingNew) return;
 
             // Book To must not be lower than Book From. With From 50, a To of 49 is rejected, 50
             // copies the single book's slip range, and 60 fetches ranges.

@@ -7,12 +7,10 @@ using DevExpress.Xpf.Editors;
 using DevExpress.Xpf.Editors.Settings;
 using DevExpress.Xpf.Grid;
 using BelmeRa.HelpersRef;
-using BelmeRa.Masters.WebService;
 using BelmeRa.Model;
 using BelmeRa.Model.HelpList;
 using BelmeRa.Model.Masters;
 using BelmeRa.DataControls;
-using BelmeRa.HelpClass;
 using AppControls;
 using System.Windows.Threading;
 using System.Windows.Media.Effects;
@@ -32,7 +30,7 @@ namespace BelmeRa.Masters
 
         private void CboInstType_SelectedIndexChanged(object sender, RoutedEventArgs e)
         {
-            if (this.c0b3790dbc70f59f5abe6f7bbc194f46e.CurrFormState == FormStates.New)
+            if (this.c0b3790dbc70f59f5abe6f7bbc194f46e.CurrFormState == FormStates.AddingNew)
             {
                 if (Company.Parameters.CManagedIsinStWise == true.ToBaseType())
                 {
@@ -56,7 +54,7 @@ namespace BelmeRa.Masters
         private void cboLot_SelectedIndexChanged(object sender, RoutedEventArgs e)
         {
             // Lot changes are acted on only while a new record is being entered.
-            if (this.c0b3790dbc70f59f5abe6f7bbc194f46e.CurrFormState == FormStates.New)
+            if (this.c0b3790dbc70f59f5abe6f7bbc194f46e.CurrFormState == FormStates.AddingNew)
             {
                 HandleSelectedLotSlips();
             }

@@ -7,9 +7,7 @@ using System.Windows.Media.Animation;
 using BelmeRa.Model;
 using BelmeRa.Model.Masters;
 using BelmeRa.BLL;
-using ProxyEntityMapper.EntityMapper;
 using AppControls;
-using ActionEnums;
 using DevExpress.Xpf.Editors.Validation;
 using DevExpress.Xpf.Grid;
 using BelmeRa.DataControls;
@@ -74,10 +72,10 @@ namespace BelmeRa.Masters
                         tmpParams.icclientboid = IssueInstructionMst.CCLIENTBOID;
                         // The holder record is fetched only in Add state. In other states, only
                         // the displayed fields change.
-                        if (this.Description.CurrFormState == FormStates.Add)
+                        if (this.Description.CurrFormState == FormStates.AddingNew)
                         {
                             this.IsLoading = true;
-                            this._MastersService.GetClientRecordAsync(tmpParams, FormStates.Add);
+                            this._MastersService.GetClientRecordAsync(tmpParams, FormStates.AddingNew);
                         }
                     }
                     break;
@@ -95,13 +93,13 @@ namespace BelmeRa.Masters
                         IssueInstructionMst.CMASTERPOAID = tmpPOA[0].CMASTERPOAID;
                         IssueInstructionMst.CPOANAME = tmpPOA[0].CPOANAME;
                         tmpParams.icmasterpoaid = IssueInstructionMst.CMASTERPOAID;
-                        if (this.Description.CurrFormState == FormStates.Add)
+                        if (this.Description.CurrFormState == FormStates.AddingNew)
                         {
                             this.IsLoading = true;
                             // The signature panel is keyed to the POA id before the POA record is
                             // requested.
                             this.signatures.BOID = IssueInstructionMst.CMASTERPOAID;
-                            this._MastersService.GetPOARecordAsync(tmpParams, FormStates.Add);
+                            this._MastersService.GetPOARecordAsync(tmpParams, FormStates.AddingNew);
                         }
                     }
                     break;
@@ -119,10 +117,10 @@ namespace BelmeRa.Masters
                         IssueInstructionMst.CBRANCHCODE = tmpBranch[0].CBRANCHCODE;
                         IssueInstructionMst.CBRANCHNAME = tmpBranch[0].CBRANCHNAME;
                         tmpParams.icbranchcode = IssueInstructionMst.CBRANCHCODE;
-                        if (this.Description.CurrFormState == FormStates.Add)
+                        if (this.Description.CurrFormState == FormStates.AddingNew)
                         {
                             this.IsLoading = true;
-                            this._MastersService.GetBranchRecordAsync(tmpParams, FormStates.Add);
+                            this._MastersService.GetBranchRecordAsync(tmpParams, FormStates.AddingNew);
                         }
                     }
                     break;

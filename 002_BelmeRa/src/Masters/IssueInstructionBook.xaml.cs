@@ -2,11 +2,8 @@
 
 using AppControls;
 using DevExpress.Xpf.Grid;
-using BelmeRa.Helpers;
 using BelmeRa.HelpersRef;
-using BelmeRa.Misc;
 using BelmeRa.Model;
-using BelmeRa.Model.BankBranch;
 using BelmeRa.Model.HelpList;
 using BelmeRa.Model.Masters;
 using BelmeRa.MastersRef;
@@ -224,7 +221,7 @@ namespace BelmeRa.Masters
         {
             _returnValue = true;
             _formMode = Constants.NORMAL;
-            if (_GenOperations.OldFormState == FormStates.New)
+            if (_GenOperations.OldFormState == FormStates.AddingNew)
             {
                 _dgvSlipDetails.CurrentItemChanged += new DevExpress.Xpf.Grid.CurrentItemChangedEventHandler(DgvSlipDetails_CurrentItemChanged);
             }
@@ -278,7 +275,7 @@ namespace BelmeRa.Masters
 
         private bool SearchExecute()
         {
-            if (_GenOperations.CurrFormState == FormStates.Normal)
+            if (_GenOperations.CurrFormState == FormStates.IsIdeal)
             {
                 SearchPanel.Initialize(_pagerControl.ListSource, RegisterResources.IssueInstructionBook);
                 SearchPanel.RowSearchedClicked += SearchPanel_RowSearchedClicked;
@@ -379,7 +376,7 @@ namespace BelmeRa.Masters
             _pagerControl.IsEnabled = !vIsEnabled;
             // In edit mode the account selectors, book number, lot and instruction type stay
             // locked, so an existing book cannot be moved to another account or renumbered.
-            if (_GenOperations.CurrFormState == FormStates.Edit && vIsEnabled)
+            if (_GenOperations.CurrFormState == FormStates.UpdatingPrevious && vIsEnabled)
             {
                 _sseClient.IsEnabled = false;
                 _ssePoa.IsEnabled = false;

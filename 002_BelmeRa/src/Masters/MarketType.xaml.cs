@@ -62,8 +62,8 @@ namespace BelmeRa.Masters
         public MarketType()
         {
             InitializeComponent();
-            vMastersSrvClient = ServiceFactory.GetMastersServiceInstance();
-            vHelpersSrvClient = ServiceFactory.GetHelpersServiceInstance();
+            vMastersSrvClient = ServiceFactory.GetMastersSrvClient();
+            vHelpersSrvClient = ServiceFactory.GetHelpersSrvClient();
             // Both loads are asynchronous. Until they complete, the exchange, market type and
             // segment lists stay null and the validators skip their checks.
             GetDetails();

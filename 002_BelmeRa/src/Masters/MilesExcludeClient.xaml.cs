@@ -21,6 +21,9 @@ namespace BelmeRa.Masters
 {
     public partial class MilesExcludeClient : BaseControl, IBaseControl
     {
+        // The upload file-name prefix is not in the source; it stands as its own name.
+        private const string KEY = nameof(KEY);
+
         #region MembersDeclaration
 
         MastersSrvClient _MastersSrvClient;
@@ -115,10 +118,10 @@ namespace BelmeRa.Masters
         {
             InitializeComponent();
             cboOperation.SetEnable(ButtonType.Save, false);
-            cboOperation.SetEnable(ButtonType.Send, false);
+            cboOperation.SetEnable(ButtonType.Mail, false);
             MilesExcludeClientSCP = new MilesExcludeClientSC();
-            _MastersSrvClient = ServiceFactory.GetMastersService();
-            _MainReportSrvClient = ServiceFactory.GetMainReportService();
+            _MastersSrvClient = ServiceFactory.GetMastersSrvClient();
+            _MainReportSrvClient = ServiceFactory.GetMainReportSrvClient();
             _MainReportSrvClient.SaveLayoutDetailsCompleted += new EventHandler<MainReportRef.SaveLayoutDetailsCompletedEventArgs>(_MainReportSrvClient_SaveLayoutDetailsCompleted);
             SearchPanel.RowSearchedClicked += new MySearchPanel.RowSearchedClickedHandler(SearchPane_RowSearchedClicked);
             chkTemplate.Visibility = System.Windows.Visibility.Hidden;
@@ -860,7 +863,7 @@ namespace BelmeRa.Masters
                 ClientDetailsSC mGridData = (ClientDetailsSC)e.GridSelectedItem;
                 txtBOID.Text = mGridData.CCLIENTBOID;
                 txtClientNameOverview.Text = mGridData.CCLIENTNAME;
-                cboOperation.SetEnable(ButtonType.Send, true);
+                cboOperation.SetEnable(ButtonType.Mail, true);
             }
         }
         #region PrivateMethod
@@ -1044,7 +1047,7 @@ namespace BelmeRa.Masters
                 // Storing the resolved id lets a later validation of the same text skip the
                 // service call.
                 sClientcid1 = _lstClientDetailForSearch.FirstOrDefault().CCLIENTBOID;
-                cboOperation.SetEnable(ButtonType.Send, true);
+                cboOperation.SetEnable(ButtonType.Mail, true);
             }
         }
         private void chkAllAutoCA_EditValueChanged(object sender, DevExpress.Xpf.Editors.EditValueChangedEventArgs e)

@@ -48,7 +48,7 @@ namespace BelmeRa.Masters
         {
             InitializeComponent();
 
-            Master = ServiceFactory.GetMasterServiceClient();
+            Master = ServiceFactory.GetMastersSrvClient();
             Master.GetBoVerifyUnverifyCompleted += new EventHandler<BelmeRa.MastersRef.GetBoVerifyUnverifyCompletedEventArgs>(Master_GetBoVerifyUnverifyCompleted);
 
             CurrWindowType = vClientType;

@@ -1,4 +1,3 @@
-using BelmeRa.Enums;
 using AppControls;
 using DevExpress.Xpf.Core;
 using BelmeRa.Model;

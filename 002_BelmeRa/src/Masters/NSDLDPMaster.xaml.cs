@@ -1,6 +1,5 @@
 using DevExpress.Xpf.Grid;
 using AppControls;
-using BelmeRa.Enums;
 using Microsoft.Win32;
 using System.Collections.Generic;
 using BelmeRa.Model;
@@ -9,16 +8,20 @@ using BelmeRa.Model.Masters;
 using System.Collections.ObjectModel;
 using DevExpress.Xpf.LayoutControl;
 using System.Windows.Controls;
-using AppProject.ExtendedClass;
 using DevExpress.Data.Linq.Helpers;
 using BelmeRa.Model.Reports;
-using BelmeRa.Model.Transaction;
 using DevExpress.XtraRichEdit.Layout;
 
 namespace BelmeRa.Masters
 {
     public partial class NSDLDPMaster : BaseControl, IBaseControl
     {
+        // These values are not in the source; each stands as its own name.
+        private const string FormTitle = nameof(FormTitle);
+        private const string EditableControlsGroup = nameof(EditableControlsGroup);
+        private const string AddState = nameof(AddState);
+        private const string DeleteState = nameof(DeleteState);
+
         #region Variables
 
         private MastersSrvClient _mastersClient;

@@ -38,7 +38,7 @@ namespace BelmeRa.Masters
         public OpeningBalanceMaster()
         {
             InitializeComponent();
-            this.Master = ServiceFactory.GetMastersCommService();
+            this.Master = ServiceFactory.GetMastersSrvClient();
             this.Master.GetOpeningBalanceMasterCompleted += new EventHandler<GetOpeningBalanceMasterCompletedEventArgs>(Master_GetOpeningBalanceMasterCompleted);
 
             this._OpeningBalMstrSCParam = new OpeningBalMstrSCParam() { DStartdate = Masters.Company.Current.DSTARTDATE };

@@ -1,14 +1,7 @@
 using AppControls;
 using DevExpress.Utils.Filtering;
 using DevExpress.Xpf.Grid;
-using BelmeRa.BLL.Masters;
-using BelmeRa.Controllers;
 using BelmeRa.DataControls;
-using BelmeRa.Helpers;
-using BelmeRa.Helpers.Controls;
-using BelmeRa.Helpers.DPLists;
-using BelmeRa.Helpers.Finyear;
-using BelmeRa.Helpers.UniqueId;
 using BelmeRa.Model;
 using Newtonsoft.Json;
 using System;

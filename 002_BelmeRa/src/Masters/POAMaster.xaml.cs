@@ -43,8 +43,8 @@ namespace BelmeRa.Masters
         public POAMaster()
         {
             InitializeComponent();
-            _MastersSrv = ServiceFactory.GetMastersService();
-            _HelpersSrv = ServiceFactory.GetHelpersService();
+            _MastersSrv = ServiceFactory.GetMastersSrvClient();
+            _HelpersSrv = ServiceFactory.GetHelpersSrvClient();
             _MastersSrv.GetPOAMasterDetailsCompleted += _MastersSrv_GetPOAMasterDetailsCompleted;
             _MastersSrv.CheckRefNoCompleted += _MastersSrv_CheckRefNoCompleted;
             _HelpersSrv.GetPanExemptionListCompleted += _HelpersSrvClient_GetPanExemptionListCompleted;
@@ -454,7 +454,7 @@ namespace BelmeRa.Masters
                     // and zero becomes one row; for example, 3 gives rows numbered 1, 2 and 3, all
                     // with NORDER 1.
                     int count = Convert.ToInt32(e.Value);
-                    if (this._Operations.CurrFormState == FormStates.AddNew)
+                    if (this._Operations.CurrFormState == FormStates.AddingNew)
                     {
                         count = (count == 0) ? 1 : count;
                         AuthorizedSignaturesList = new ObservableCollection<BOAutorisedSignatorySC>();
@@ -522,7 +522,7 @@ namespace BelmeRa.Masters
 
                 // The check runs only for new records when focus leaves the box. It sends the
                 // bound CPOAINTERNALREFID, not e.Value.
-                if (!string.IsNullOrWhiteSpace(Convert.ToString(e.Value)) && _Operations.CurrFormState == FormStates.AddNew)
+                if (!string.IsNullOrWhiteSpace(Convert.ToString(e.Value)) && _Operations.CurrFormState == FormStates.AddingNew)
                 {
                     if (e.UpdateSource == UpdateEditorSource.LostFocus)
                     {
@@ -577,7 +577,7 @@ namespace BelmeRa.Masters
         void SearchPanel_RowSearchedClicked(object sender, RowSearchedArgs e)
         {
             // A pick from the search panel is applied only while adding or editing.
-            if (GetCRUDControl().CurrFormState == FormStates.Edit || GetCRUDControl().CurrFormState == FormStates.AddNew)
+            if (GetCRUDControl().CurrFormState == FormStates.UpdatingPrevious || GetCRUDControl().CurrFormState == FormStates.AddingNew)
             {
                 PANEXEMPTSC searchCode = (PANEXEMPTSC)e.GridSelectedItem;
                 MasterPOAData.CUSERFIELD4 = searchCode.CEXEMPTIONCODE;
@@ -589,7 +589,7 @@ namespace BelmeRa.Masters
             {
                 // When no add or edit is in progress, setting the type while a record loads leaves
                 // the mapping controls alone.
-                if (this._Operations.CurrFormState != FormStates.None)
+                if (this._Operations.CurrFormState != FormStates.IsIdeal)
                 {
                     ComboBoxData POATYPE = cboPOAType.SelectedItem as ComboBoxData;
 
@@ -597,12 +597,12 @@ namespace BelmeRa.Masters
                     // mapping flag then starts at its first item.
                     if (POATYPE.CValueMember.Equals("DP POA") || POATYPE.CValueMember.Equals("non DP POA"))
                     {
-                        if (this._Operations.CurrFormState == FormStates.AddNew)
+                        if (this._Operations.CurrFormState == FormStates.AddingNew)
                         {
                             GetMasterPOADetails("", "GetAll");
                             cboMappingFlag.SelectedIndex = 0;
                         }
-                        if (this._Operations.CurrFormState == FormStates.Edit)
+                        if (this._Operations.CurrFormState == FormStates.UpdatingPrevious)
                         {
                             GetMasterPOADetails(MasterPOAData.CMASTERPOAID, "GetByMasterIds");
                             cboMappingFlag.SelectedIndex = 0;
@@ -616,7 +616,7 @@ namespace BelmeRa.Masters
                         // clearing the flag leaves no CM rows to change, and the flag is reset to
                         // 0 only for a new record.
                         cboMappingFlag.SelectedIndexChanged -= CboMappingFlag_SelectedIndexChanged;
-                        if (this._Operations.CurrFormState == FormStates.AddNew)
+                        if (this._Operations.CurrFormState == FormStates.AddingNew)
                         {
                             this.cboMappingFlag.SelectedIndex = -1;
                             MasterPOAData.NPOAMAPPINGFLAG = 0;
@@ -749,7 +749,7 @@ namespace BelmeRa.Masters
             // The cache is brought in line with this save. This master and firm's rows are
             // dropped, then re-added from the grid unless the record was deleted.
             _AuthSignatures.RemoveAll(s => s.CMASTERPOAID == MasterPOAData.CMASTERPOAID && s.NFIRMNUMBER == MasterPOAData.NFIRMNUMBER);
-            if (this._Operations.CurrFormState != FormStates.Delete && AuthorizedSignaturesList != null)
+            if (this._Operations.CurrFormState != FormStates.Deleting && AuthorizedSignaturesList != null)
             {
                 foreach (BOAutorisedSignatorySC auth in AuthorizedSignaturesList)
                 {
@@ -761,11 +761,11 @@ namespace BelmeRa.Masters
             }
             // In Edit the saved object is already in the pager, so only Add and Delete change the
             // pager's list.
-            if (this._Operations.CurrFormState == FormStates.AddNew)
+            if (this._Operations.CurrFormState == FormStates.AddingNew)
             {
                 this.MyPager.Add(MasterPOAData);
             }
-            else if (this._Operations.CurrFormState == FormStates.Delete)
+            else if (this._Operations.CurrFormState == FormStates.Deleting)
             {
                 this.MyPager.Delete(MasterPOAData);
             }
@@ -855,7 +855,7 @@ namespace BelmeRa.Masters
         /// </summary>
         private void cMapCmId_EditValueChanged(object sender, EditValueChangedEventArgs e)
         {
-            if (this._Operations.CurrFormState == FormStates.Edit)
+            if (this._Operations.CurrFormState == FormStates.UpdatingPrevious)
             {
                 SelectedItem = dgvView.FocusedRowData.Row as POACMDetailsSC;
                 if (SelectedItem != null)

@@ -73,7 +73,7 @@ namespace BelmeRa.Masters
         public PledgePreferenceMaster()
         {
             InitializeComponent();
-            _mastersClient = ServiceFactory.GetMastersClient();
+            _mastersClient = ServiceFactory.GetMastersSrvClient();
             _PledgePreferenceMasterSC = new PledgePreferenceMasterSC();
             SetControlsEnabled(isInAddMode: false);
             LoadPledgePreferences(Company.CurrentFirmNumber);

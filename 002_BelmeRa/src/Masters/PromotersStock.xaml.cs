@@ -44,8 +44,8 @@ namespace BelmeRa.Masters
         {
             InitializeComponent();
 
-            objMasters = ServiceFactory.GetMastersService();
-            objClientHelpers = ServiceFactory.GetHelperService();
+            objMasters = ServiceFactory.GetMastersSrvClient();
+            objClientHelpers = ServiceFactory.GetHelpersSrvClient();
             objClientHelpers.GetISINDetailsCompleted += new EventHandler<GetISINDetailsCompletedEventArgs>(Helpers_GetISINDetailsCompleted);
 
             objMasters.GetPromotersStockCompleted += new EventHandler<GetPromotersStockCompletedEventArgs>(Master_GetPromotersStockCompleted);
@@ -493,7 +493,7 @@ namespace BelmeRa.Masters
                 if (_Clients != null)
                 {
                     // Only Add and Edit check the BOID. In browse state any value passes.
-                    if (Ops.CurrFormState == FormStates.Add || Ops.CurrFormState == FormStates.Edit)
+                    if (Ops.CurrFormState == FormStates.AddingNew || Ops.CurrFormState == FormStates.UpdatingPrevious)
                     {
                         if (_Clients.Any(c => c.CCLIENTBOID == bOIDPassedFromControl) == false)
                         {
@@ -569,11 +569,11 @@ namespace BelmeRa.Masters
                     // In Add state the pick is not applied here. The client's stored rows are
                     // fetched again, and Master_GetPromotersStockCompleted applies the pick from
                     // SearchPanel after its duplicate check.
-                    if (Ops.CurrFormState == FormStates.Add)
+                    if (Ops.CurrFormState == FormStates.AddingNew)
                     {
                         FetchPromotersStock(_PromotersStockSC.NFIRMNUMBER, _PromotersStockSC.CLIENTBOID);
                     }
-                    else if (Ops.CurrFormState == FormStates.Edit)
+                    else if (Ops.CurrFormState == FormStates.UpdatingPrevious)
                     {
                         // update the grid row with the isin change
                         ISINDetailsSC ISINDetailsSC = (ISINDetailsSC)e.GridSelectedItem;
@@ -677,7 +677,7 @@ namespace BelmeRa.Masters
                 }
                
                 // grid control.itemssource add
-                if (Ops.CurrFormState == FormStates.Add)
+                if (Ops.CurrFormState == FormStates.AddingNew)
                 {
                     PromotersStockISINSC promoterISINSC = (PromotersStockISINSC)dgvPromoterISINList.CurrentItem;
                     ObservableCollection<PromotersStockISINSC> _PromotersISINList = dgvPromoterISINList.ItemsSource as ObservableCollection<PromotersStockISINSC>;
@@ -723,14 +723,14 @@ namespace BelmeRa.Masters
 
             if (e.Error == null)
             {
-                if (Ops.CurrFormState == FormStates.Edit)
+                if (Ops.CurrFormState == FormStates.UpdatingPrevious)
                 {
                     if (PagerPromoterList.IsEditingItem)
                     {
                         PagerPromoterList.CommitEdit(); // RefreshData
                     }
                 }
-                else if (Ops.CurrFormState == FormStates.Add)
+                else if (Ops.CurrFormState == FormStates.AddingNew)
                 {
                     // This gives the pager a list before the new header is added to it.
                     if (_PromotersStockSCList == null)
@@ -745,7 +745,7 @@ namespace BelmeRa.Masters
                     PagerPromoterList.Add(_PromotersStockSC);
                     _PromotersStockISINSCList.Add(_PromotersStockISINSC);
                 }
-                else if (Ops.CurrFormState == FormStates.Delete)
+                else if (Ops.CurrFormState == FormStates.Deleting)
                 {
                     if (_PromotersStockSCList != null)
                     {

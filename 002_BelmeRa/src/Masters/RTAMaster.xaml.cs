@@ -4,7 +4,6 @@ using DevExpress.Xpf.DXBinding;
 using DevExpress.Xpf.Editors;
 using DevExpress.Xpf.Grid;
 using BelmeRa.Model;
-using BelmeRa.Model.Masters.Entity;
 using BelmeRa.Model.Masters.View;
 using BelmeRa.MastersRef;
 using System;
@@ -56,7 +55,7 @@ namespace BelmeRa.Masters
         public RTAMaster()
         {
             InitializeComponent();
-            client = ServiceFactory._MastersServiceClient();
+            client = ServiceFactory.GetMastersSrvClient();
             // The first load depends on this new object having an NRTAID of 0, so the full
             // registrar list is fetched.
             RTAMasterSC = new RTAMasterSC();

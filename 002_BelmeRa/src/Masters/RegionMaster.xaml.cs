@@ -309,7 +309,7 @@ namespace BelmeRa.Masters
             }
             // The duplicate check applies only to new records, because EditFunc disables the code
             // box.
-            if (this.Data != null && this.Data.CurrFormState == FormStates.New)
+            if (this.Data != null && this.Data.CurrFormState == FormStates.AddingNew)
             {
                 if (Regions.Where(item => item.NFIRMNUMBER == RegionMasterSC.NFIRMNUMBER).Any(item => item.CREGIONCODE == Convert.ToString(e.Value)))
                 {

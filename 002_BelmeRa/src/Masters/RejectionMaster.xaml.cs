@@ -22,7 +22,7 @@ namespace BelmeRa.Masters
         public RejectionMaster()
         {
             this.InitializeComponent();
-            _MastersService = ServiceFactory.GetMastersSrv();
+            _MastersService = ServiceFactory.GetMastersSrvClient();
             _RejectionMasterSC = new RejectionMasterSC();
             SetIsEnabled(false);
             // Starts an asynchronous load; the grid stays empty until it completes.

@@ -14,7 +14,6 @@ using DevExpress.Xpf.Editors;
 using BelmeRa.Model;
 using BelmeRa.Model.Masters;
 using BelmeRa.DataControls;
-using UpDateCache;
 using BelmeRa.MastersRef;
 using System.IO;
 using DevExpress.Xpf.Editors.Settings;
@@ -43,7 +42,7 @@ namespace BelmeRa.Masters
         public RemissierCharges()
         {
             InitializeComponent();
-            _objService = ServiceFactory.GetMasterSrvClient();
+            _objService = ServiceFactory.GetMastersSrvClient();
             RemissierChargesSC = new RemissierChargesSC();
             RemissierChargesSC.NFIRMNUMBER = Company.CurrentFirmNumber;
 
@@ -242,7 +241,7 @@ namespace BelmeRa.Masters
             // in Add or Edit.
             if (e.Value != null)
             {
-                if (crudMaster.CurrFormState == FormStates.Add || crudMaster.CurrFormState == FormStates.Edit)
+                if (crudMaster.CurrFormState == FormStates.AddingNew || crudMaster.CurrFormState == FormStates.UpdatingPrevious)
                 {
                     if ((bool)e.Value)
                     {
@@ -343,7 +342,7 @@ namespace BelmeRa.Masters
         private void txtOnGross_Validate(object sender, DevExpress.Xpf.Editors.ValidationEventArgs e)
         {
             if (crudMaster == null) return;
-            if (crudMaster.CurrFormState == FormStates.Add || crudMaster.CurrFormState == FormStates.Edit)
+            if (crudMaster.CurrFormState == FormStates.AddingNew || crudMaster.CurrFormState == FormStates.UpdatingPrevious)
             {
                 if (e.Value != null)
                 {
@@ -380,7 +379,7 @@ namespace BelmeRa.Masters
         private void txtOnNet_Validate(object sender, DevExpress.Xpf.Editors.ValidationEventArgs e)
         {
             if (crudMaster == null) return;
-            if (crudMaster.CurrFormState == FormStates.Add || crudMaster.CurrFormState == FormStates.Edit)
+            if (crudMaster.CurrFormState == FormStates.AddingNew || crudMaster.CurrFormState == FormStates.UpdatingPrevious)
             {
                 if (e.Value != null)
                 {
@@ -412,7 +411,7 @@ namespace BelmeRa.Masters
 
         private void chkSharingOnIndividual_Checked(object sender, RoutedEventArgs e)
         {
-            if (crudMaster.CurrFormState == FormStates.Add || crudMaster.CurrFormState == FormStates.Edit)
+            if (crudMaster.CurrFormState == FormStates.AddingNew || crudMaster.CurrFormState == FormStates.UpdatingPrevious)
             {
                 // Refuses the tick with a message when a basis other than this one is chosen, or
                 // when no basis is chosen but an amount has been entered. Setting IsChecked to
@@ -511,16 +510,16 @@ namespace BelmeRa.Masters
             {
                 // The form state was captured at save time, and Edit commits only if the pager
                 // actually began an edit.
-                if (crudMaster.CurrFormState == FormStates.Edit && pgnRemissierCharges.IsEditingItem)
+                if (crudMaster.CurrFormState == FormStates.UpdatingPrevious && pgnRemissierCharges.IsEditingItem)
                 {
                     pgnRemissierCharges.CommitEdit();
                 }
-                else if (crudMaster.CurrFormState == FormStates.Add)
+                else if (crudMaster.CurrFormState == FormStates.AddingNew)
                 {
                     // Adds the same object that is bound to the form.
                     pgnRemissierCharges.Add(RemissierChargesSC);
                 }
-                else if (crudMaster.CurrFormState == FormStates.Delete)
+                else if (crudMaster.CurrFormState == FormStates.Deleting)
                 {
                     pgnRemissierCharges.Delete(RemissierChargesSC);
                 }

@@ -9,7 +9,6 @@ using BelmeRa.Model;
 using BelmeRa.Model.Masters;
 using BelmeRa.DataControls;
 using BelmeRa.MastersRef;
-using BelmeRa.Model.Masters.SearchObject;
 using DevExpress.Xpf.Editors;
 using System.Windows.Controls;
 
@@ -23,7 +22,7 @@ namespace BelmeRa.Masters
         public RemissierMaster()
         {
             InitializeComponent();
-            Master = ServiceFactory.MastersSrv();
+            Master = ServiceFactory.GetMastersSrvClient();
             // Must be set before getGridColumn, which reads Icremissiercode from this object as
             // the load filter. The setter also makes a blank record the form's DataContext.
             RemissierMasterSC = new RemissierMasterSC();
@@ -210,7 +209,7 @@ namespace BelmeRa.Masters
             if (((TextEdit)sender).Name == "txtRCode")
             {
                 // Only checked when adding, because the code box is locked during edit.
-                if (ctlOperations.CurrFormState == FormStates.Add)
+                if (ctlOperations.CurrFormState == FormStates.AddingNew)
                 {
                     if (mList.Where(c => c.NFIRMNUMBER == RemissierMasterSC.NFIRMNUMBER).Any(c => c.Icremissiercode == Convert.ToString(e.Value)))
                     {

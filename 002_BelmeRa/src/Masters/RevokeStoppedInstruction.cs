@@ -37,7 +37,7 @@ namespace BelmeRa.Masters
         public RevokeStoppedInstruction(WindowType vCurrWindowType)
         {
             InitializeComponent();
-            mProxy = ServiceFactory.GetProxy();
+            mProxy = ServiceFactory.GetMastersSrvClient();
             this.WindowType = vCurrWindowType;
             cmbClient.ItemsSource = Data.Companies;
             cmbClient.EditValue = Company.Current.NFIRMNUMBER;

@@ -19,7 +19,7 @@ namespace BelmeRa.Masters
             InitializeComponent();
 
             //Initial Service
-            Master = ServiceFactory.GetMasterClient();
+            Master = ServiceFactory.GetMastersSrvClient();
 
             //Initialize Null Source
             _SMSMessageMasterSC = new Model.Masters.SMSMessageMasterSC();

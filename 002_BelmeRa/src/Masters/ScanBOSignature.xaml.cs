@@ -7,7 +7,6 @@ using BelmeRa.DataControls;
 using BelmeRa.Model;
 using BelmeRa.Model.Masters;
 using BelmeRa.Model.Masters.Client;
-using BelmeRa.Model.ReadersAndWriters;
 using BelmeRa.MastersRef;
 using System;
 using System.IO;
@@ -51,7 +50,7 @@ namespace BelmeRa.Masters
         public ScanBOSignature(WindowType vWindowType)
         {
             InitializeComponent();
-            _MastersSrvClient = ServiceFactory.CreateMastersSrvClient();
+            _MastersSrvClient = ServiceFactory.GetMastersSrvClient();
             _ScanBOCorporateHUFSignatureSC = new ScanBOCorporateHUFSignatureSC();
             OWindowType = vWindowType;
             // HUF mode relabels the group and hides the signature option, which applies only to

@@ -27,7 +27,7 @@ namespace BelmeRa.Masters
         public ScanCorporateAndHUFSignature(WindowType vWindowType)
         {
             InitializeComponent();
-            _MastersSrvClient = ServiceFactory.MastersSrvClient();
+            _MastersSrvClient = ServiceFactory.GetMastersSrvClient();
             _ScanBOCorporateHUFSignatureSC = new ScanBOCorporateHUFSignatureSC();
 
             this.vWindowType = vWindowType;
@@ -112,7 +112,7 @@ namespace BelmeRa.Masters
                     if (_scannerSettings != null)
                     {
                         _dgvCurrentRowData.POAImageByte = _scannerSettings.ImageByte;
-                        this.signAuthorizeSignature.ImageBrush.ImageSource = _scannerSettings.ImageByte.ConvertByteToImageSource();
+                        this.signAuthorizeSignature.ImageSource = _scannerSettings.ImageByte.ConvertByteToImageSource();
                         SetCountOfSignedAndvisible();
                     }
                     IsLoading = false;
@@ -204,7 +204,7 @@ namespace BelmeRa.Masters
 
                 _dgvCurrentRowData.CIMAGEFILENAME = fdlg.SafeFileName;
                 _dgvCurrentRowData.POAImageByte = imageBytes;
-                signAuthorizeSignature.ImageBrush.ImageSource = imageBytes.ConvertByteToImageSource();
+                signAuthorizeSignature.ImageSource = imageBytes.ConvertByteToImageSource();
 
                 fs.Close();
 
@@ -310,11 +310,11 @@ namespace BelmeRa.Masters
             BOScannedSignData data = e.NewItem as BOScannedSignData;
             if (data != null)
             {
-                this.signAuthorizeSignature.ImageBrush.ImageSource = data.POAImageByte.ConvertByteToImageSource();
+                this.signAuthorizeSignature.ImageSource = data.POAImageByte.ConvertByteToImageSource();
             }
             else
             {
-                this.signAuthorizeSignature.ImageBrush.ImageSource = null;
+                this.signAuthorizeSignature.ImageSource = null;
             }
         }
 
@@ -364,7 +364,7 @@ namespace BelmeRa.Masters
                     tileViewSavedCount.Content = dgvScanView.GetSelectedRows<ScanBOSC>().Count();
                 }
                 dgvScanView.RemoveSelectedRows<ScanBOSC>();
-                this.signAuthorizeSignature.ImageBrush.ImageSource = null;
+                this.signAuthorizeSignature.ImageSource = null;
                 SetAuthorisedSignatoryList();
             }
             else

@@ -27,7 +27,7 @@ namespace BelmeRa.Masters
         public SettlementMaster()
         {
             InitializeComponent();
-            vClient = ServiceFactory.GetMastersService();
+            vClient = ServiceFactory.GetMastersSrvClient();
             // The bindings get an empty record to show until the service result arrives.
             this.SettlementMasterSC = new SettlementMasterSC();
             iniRequest();

@@ -30,7 +30,7 @@ namespace BelmeRa.Masters
 
             this.InitializeComponent();
 
-            this.Master = ServiceFactory.CreateBLLInstance();
+            this.Master = ServiceFactory.GetMastersSrvClient();
             this.Master.GetSlipInfoByNoCompleted += new EventHandler<GetSlipInfoByNoCompletedEventArgs>(this.Master_GetSlipInfoByNoCompleted);
             // Controls start disabled; MyControlManager decides their state from the
             // SlipInformation menu code.

@@ -78,8 +78,8 @@ namespace BelmeRa.Masters
             lblFeeCodeDesc.Text = cFeeCodeDesc; ;
             _option = lcOption;
             _fromDate = vdFromDate;
-            _MasterServiceClient = ServiceFactory.GetMasterServiceClient();
-            _ApprovalHelperClient = ServiceFactory.GetApprovalHelperServiceClient();
+            _MasterServiceClient = ServiceFactory.GetMastersSrvClient();
+            _ApprovalHelperClient = ServiceFactory.GetHelpersSrvClient();
             dgvFeeClientChargesView.AllowAddButton = false;
             dgvFeeClientChargesView.AllowDeleteButton = false;
             // Refresh loads the rows. Until then, the grid cannot be edited.
@@ -128,7 +128,7 @@ namespace BelmeRa.Masters
             dgvFeeClientChargesView.CellValueChanged -= new DevExpress.Xpf.Grid.CellValueChangedEventHandler(DgvFeeClientChargesView_CellValueChanged);
             dgvFeeClientChargesView.AllowAddButton = true;
             EnableControls(true);
-            currentState = FormStates.CREATE;
+            currentState = FormStates.AddingNew;
            
             if (dgvFeeClientCharges.VisibleRowCount == 0)
             {
@@ -140,7 +140,7 @@ namespace BelmeRa.Masters
                 // end date". Its action is CREATE.
                 dgvFeeClientCharges.SetCellValue(dgvFeeClientChargesView.FocusedRowHandle, "dFromDate", Convert.ToDateTime(MyConstants.MinDate));
                 dgvFeeClientCharges.SetCellValue(dgvFeeClientChargesView.FocusedRowHandle, "dToDate",Convert.ToDateTime(MyConstants.InvalidDate));
-                dgvFeeClientCharges.SetCellValue(dgvFeeClientChargesView.FocusedRowHandle,"cIUAct", FormStates.CREATE);
+                dgvFeeClientCharges.SetCellValue(dgvFeeClientChargesView.FocusedRowHandle,"cIUAct", FormStates.AddingNew);
                 dgvFeeClientChargesView.ShowEditor("nFromHoldValue");
             }
             else
@@ -150,7 +150,7 @@ namespace BelmeRa.Masters
                 dgvFeeClientChargesView.AddNewEmptyRow();                
                 dgvFeeClientCharges.SetCellValue(dgvFeeClientChargesView.FocusedRowHandle, "dFromDate", Convert.ToDateTime(MyConstants.MinDate));
                 dgvFeeClientCharges.SetCellValue(dgvFeeClientChargesView.FocusedRowHandle, "dToDate", Convert.ToDateTime(MyConstants.InvalidDate));
-                dgvFeeClientCharges.SetCellValue(dgvFeeClientChargesView.FocusedRowHandle, "cIUAct", FormStates.CREATE);
+                dgvFeeClientCharges.SetCellValue(dgvFeeClientChargesView.FocusedRowHandle, "cIUAct", FormStates.AddingNew);
 
             }           
             dgvFeeClientChargesView.CellValueChanged += new DevExpress.Xpf.Grid.CellValueChangedEventHandler(DgvFeeClientChargesView_CellValueChanged);
@@ -159,8 +159,8 @@ namespace BelmeRa.Masters
 
         bool mEditSelected()
         {
-            currentState = FormStates.EDIT;
-            mIncreaseDecreaseIn = FormStates.EDIT;
+            currentState = FormStates.UpdatingPrevious;
+            mIncreaseDecreaseIn = FormStates.UpdatingPrevious;
             // From Date is never made editable. It is always derived from the previous slab's To
             // Date, so the date ranges stay contiguous.
             dgvFeeClientChargesView.AllowEditingColumns(true, colNFrom, colNTo, colNPercent, colNFixed, colNMaximum, colNMinimum, colDToDate);            
@@ -212,7 +212,7 @@ namespace BelmeRa.Masters
             // Nothing happens unless a focused row has been captured.
             if (SpecificAMCChargesSC != null)
             {                
-                mIncreaseDecreaseIn = FormStates.DELETE;
+                mIncreaseDecreaseIn = FormStates.Deleting;
                 dgvFeeClientChargesView.AllowDeleteButton = false;
                 string lcOutXml = string.Empty;
                 currentState = Extensions.GetCurrentFormState(coperations);
@@ -337,7 +337,7 @@ namespace BelmeRa.Masters
             // items from a collection while enumerating it throws. The removal then acts on the
             // grid's bound collection itself, so rows whose action is the "Modified" state name
             // also disappear from the grid.
-            ObservableCollection<SpecificAMCChargesSC> lstRemoved = lstCharges.Where(x => x.cIUAct == Convert.ToString(RowState.Modified)).ToList().ToObservableCollection<SpecificAMCChargesSC>();
+            ObservableCollection<SpecificAMCChargesSC> lstRemoved = lstCharges.Where(x => x.cIUAct == Convert.ToString(RowState.U)).ToList().ToObservableCollection<SpecificAMCChargesSC>();
             foreach (SpecificAMCChargesSC removedRow in lstRemoved)
             {
                 lstCharges.Remove(removedRow);
@@ -347,7 +347,7 @@ namespace BelmeRa.Masters
             // The service therefore always receives at least one line for this fee code.
             if (lstCharges == null || lstCharges.Count == 0)
             {
-                return string.Format(CsvRowFormat, "0", "", null, null, null, null, MyConstants.MinDate, MyConstants.InvalidDate, _firmNumber, _feesCode, _feesMainCode, FormStates.DELETE);
+                return string.Format(CsvRowFormat, "0", "", null, null, null, null, MyConstants.MinDate, MyConstants.InvalidDate, _firmNumber, _feesCode, _feesMainCode, FormStates.Deleting);
             }
             // One CSV line per row, joined by the platform newline, with no trailing newline.
             return string.Join(Environment.NewLine, lstCharges.Select<SpecificAMCChargesSC, string>(getCsvRow).ToArray());
@@ -396,7 +396,7 @@ namespace BelmeRa.Masters
                 _firmNumber,
                 _feesCode,
                 _feesMainCode,
-                FormStates.DELETE
+                FormStates.Deleting
             });
         }
 
@@ -433,7 +433,7 @@ namespace BelmeRa.Masters
                         return;                    
                     // Skipped after GridRowStateChanged has recorded a "Modified" row, so editing
                     // an existing slab does not spawn new ones.
-                    if (mIncreaseDecreaseIn != Convert.ToString(RowState.Modified))
+                    if (mIncreaseDecreaseIn != Convert.ToString(RowState.U))
                     {
                         string mNewRowCount = Convert.ToString(e.Value);
                         int mCurrntRowCounting = dgvFeeClientCharges.GetListIndexByRowHandle(e.RowHandle);
@@ -444,7 +444,7 @@ namespace BelmeRa.Masters
                         {
                             if (mNewRowCount != MyConstants.InvalidDate)
                             {
-                                if (mIncreaseDecreaseIn == Convert.ToString(RowState.Added))
+                                if (mIncreaseDecreaseIn == Convert.ToString(RowState.I))
                                 {
                                     return;
                                 }
@@ -460,7 +460,7 @@ namespace BelmeRa.Masters
                                     {
                                         model.dFromDate = _next_FromHoldValueToDate.AddDays(1);
                                         model.dToDate = _next_FromHoldValueFromDate.AddDays(-1);
-                                        model.cIUAct = FormStates.CREATE;
+                                        model.cIUAct = FormStates.AddingNew;
                                         CurrSpecificAMCChargesSC.Insert(mCurrntRowCounting + mNextRowsCounting, model);
                                     }
                                     else
@@ -483,7 +483,7 @@ namespace BelmeRa.Masters
                                     // To Date day D gives a new row from day D+1 to InvalidDate.
                                     model.dFromDate = lastIdenticalToDate.AddDays(1);
                                     model.dToDate = Convert.ToDateTime(MyConstants.InvalidDate);
-                                    model.cIUAct = FormStates.CREATE;
+                                    model.cIUAct = FormStates.AddingNew;
                                     CurrSpecificAMCChargesSC.Insert(mCurrntRowCounting + mNextRowsCounting, model);
                                 }
                             }
@@ -493,7 +493,7 @@ namespace BelmeRa.Masters
                             // Editing the To Date of a row that is not last only marks the focused
                             // row CREATE. No row is inserted in that case.
                             dgvFeeClientChargesView.CellValueChanged -= new DevExpress.Xpf.Grid.CellValueChangedEventHandler(DgvFeeClientChargesView_CellValueChanged);
-                            dgvFeeClientCharges.SetCellValue(dgvFeeClientChargesView.FocusedRowHandle, "cIUAct", FormStates.CREATE);
+                            dgvFeeClientCharges.SetCellValue(dgvFeeClientChargesView.FocusedRowHandle, "cIUAct", FormStates.AddingNew);
                             dgvFeeClientChargesView.CellValueChanged += new DevExpress.Xpf.Grid.CellValueChangedEventHandler(DgvFeeClientChargesView_CellValueChanged);
                         }                       
                     }                   
@@ -537,7 +537,7 @@ namespace BelmeRa.Masters
         {
             if (SpecificAMCChargesSC != null)
             {              
-                if (e.NewItem != null && e.HasErrors == false && e.RowState == RowState.New)
+                if (e.NewItem != null && e.HasErrors == false && e.RowState == RowState.I)
                 {
                     if ((dgvFeeClientCharges.VisibleRowCount - 1) >= 0)
                     {
@@ -560,7 +560,7 @@ namespace BelmeRa.Masters
                                 lastRow.dFromDate = mCurrentCell.dToDate.AddDays(1);
                                 lastRow.dToDate = Convert.ToDateTime(MyConstants.InvalidDate);
                                 lastRow.nFromHoldValue = 0;
-                                lastRow.cIUAct = FormStates.CREATE;
+                                lastRow.cIUAct = FormStates.AddingNew;
                                 dgvFeeClientChargesView.AllowEditingColumns(false);
                                 dgvFeeClientChargesView.ShowEditor("");
                             }
@@ -568,7 +568,7 @@ namespace BelmeRa.Masters
                         }
                     }
                 }
-                else if (e.NewItem != null && e.HasErrors == false && e.RowState == RowState.Modified)
+                else if (e.NewItem != null && e.HasErrors == false && e.RowState == RowState.U)
                 {
                     mCheckSelectedCell();
                     if (SpecificAMCChargesSC != null)
@@ -585,7 +585,7 @@ namespace BelmeRa.Masters
             // Handle Scheme records Process Removal from list                       
             if (SpecificAMCChargesSC != null && e.NewItem==null)
             {
-                if (e.RowState == RowState.Modified)
+                if (e.RowState == RowState.U)
                 {
                     int CurrSelectedRow = dgvFeeClientChargesView.FocusedRowHandle;
                     SpecificAMCChargesSC _DeletingRowData = (SpecificAMCChargesSC)dgvFeeClientChargesView.FocusedRowData.Row;
@@ -624,7 +624,7 @@ namespace BelmeRa.Masters
             var _rowModel = e.Row as SpecificAMCChargesSC;
             int fromRowCount = e.RowHandle;
 
-            if (currentState == FormStates.CREATE)
+            if (currentState == FormStates.AddingNew)
             {
                 e.Cancel = false;
                 e.Handled = false;
@@ -685,7 +685,7 @@ namespace BelmeRa.Masters
                 {
                     e.IsValid = true;
                     e.ErrorContent = null;
-                    if (currentrowstate == FormStates.CREATE)
+                    if (currentrowstate == FormStates.AddingNew)
                     {
                         // A new row may not be saved while its To Date is still the open-ended
                         // marker, so the user must close it.
@@ -721,11 +721,11 @@ namespace BelmeRa.Masters
                 String prevRowmodelAct = Convert.ToString(dgvFeeClientCharges.GetCellDisplayTextByListIndex(CurrSelectedRow - mNextDnRowCounting, "cIUAct"));
                 String nextRowmodelAct = Convert.ToString(dgvFeeClientCharges.GetCellDisplayTextByListIndex(CurrSelectedRow + mNextUPRowCounting, "cIUAct"));
 
-                if (prevRowmodelAct == Convert.ToString(RowState.Modified))
+                if (prevRowmodelAct == Convert.ToString(RowState.U))
                 {
                     mNextDnRowCounting++;
                 }
-                if (nextRowmodelAct == Convert.ToString(RowState.Modified))
+                if (nextRowmodelAct == Convert.ToString(RowState.U))
                 {
                     mNextUPRowCounting++;
                 }
@@ -746,8 +746,8 @@ namespace BelmeRa.Masters
                     {
                         dgvFeeClientChargesView.CellValueChanged -= new DevExpress.Xpf.Grid.CellValueChangedEventHandler(DgvFeeClientChargesView_CellValueChanged);
                         dgvFeeClientCharges.SetCellValue(CurrSelectedRow - mNextDnRowCounting, "dToDate", lvToDate);
-                        dgvFeeClientCharges.SetCellValue(dgvFeeClientChargesView.FocusedRowHandle, "cIUAct", FormStates.DELETE);
-                        dgvFeeClientCharges.SetCellValue(CurrSelectedRow - mNextDnRowCounting, "cIUAct", FormStates.EDIT);
+                        dgvFeeClientCharges.SetCellValue(dgvFeeClientChargesView.FocusedRowHandle, "cIUAct", FormStates.Deleting);
+                        dgvFeeClientCharges.SetCellValue(CurrSelectedRow - mNextDnRowCounting, "cIUAct", FormStates.UpdatingPrevious);
                         dgvFeeClientChargesView.CellValueChanged += new DevExpress.Xpf.Grid.CellValueChangedEventHandler(DgvFeeClientChargesView_CellValueChanged);
                     }
                     else
@@ -759,8 +759,8 @@ namespace BelmeRa.Masters
                         DateTime nextToValue = prevToValue.AddDays(1);
                         dgvFeeClientChargesView.CellValueChanged -= new DevExpress.Xpf.Grid.CellValueChangedEventHandler(DgvFeeClientChargesView_CellValueChanged);
                         dgvFeeClientCharges.SetCellValue(CurrSelectedRow + mNextDnRowCounting, "dFromDate", nextToValue);
-                        dgvFeeClientCharges.SetCellValue(dgvFeeClientChargesView.FocusedRowHandle, "cIUAct", FormStates.DELETE);
-                        dgvFeeClientCharges.SetCellValue(CurrSelectedRow + mNextDnRowCounting, "cIUAct", FormStates.EDIT);
+                        dgvFeeClientCharges.SetCellValue(dgvFeeClientChargesView.FocusedRowHandle, "cIUAct", FormStates.Deleting);
+                        dgvFeeClientCharges.SetCellValue(CurrSelectedRow + mNextDnRowCounting, "cIUAct", FormStates.UpdatingPrevious);
                         dgvFeeClientChargesView.CellValueChanged += new DevExpress.Xpf.Grid.CellValueChangedEventHandler(DgvFeeClientChargesView_CellValueChanged);
                     }
 
@@ -776,14 +776,14 @@ namespace BelmeRa.Masters
                         {
                             dgvFeeClientChargesView.CellValueChanged -= new DevExpress.Xpf.Grid.CellValueChangedEventHandler(DgvFeeClientChargesView_CellValueChanged);
                             dgvFeeClientCharges.SetCellValue(CurrSelectedRow + mNextUPRowCounting, "dFromDate", nextFromdate);
-                            dgvFeeClientCharges.SetCellValue(dgvFeeClientChargesView.FocusedRowHandle, "cIUAct", FormStates.DELETE);
-                            dgvFeeClientCharges.SetCellValue(CurrSelectedRow + mNextUPRowCounting, "cIUAct", FormStates.EDIT);
+                            dgvFeeClientCharges.SetCellValue(dgvFeeClientChargesView.FocusedRowHandle, "cIUAct", FormStates.Deleting);
+                            dgvFeeClientCharges.SetCellValue(CurrSelectedRow + mNextUPRowCounting, "cIUAct", FormStates.UpdatingPrevious);
                             dgvFeeClientChargesView.CellValueChanged += new DevExpress.Xpf.Grid.CellValueChangedEventHandler(DgvFeeClientChargesView_CellValueChanged);
                         }
                     }
                     else
                     {
-                        dgvFeeClientCharges.SetCellValue(CurrSelectedRow, "cIUAct", FormStates.DELETE);
+                        dgvFeeClientCharges.SetCellValue(CurrSelectedRow, "cIUAct", FormStates.Deleting);
                     } 
                 }
             }
@@ -791,7 +791,7 @@ namespace BelmeRa.Masters
             {
                 // Rows are never removed here, only marked DELETE, so the save CSV can still
                 // report them.
-                dgvFeeClientCharges.SetCellValue(CurrSelectedRow, "cIUAct", FormStates.DELETE);
+                dgvFeeClientCharges.SetCellValue(CurrSelectedRow, "cIUAct", FormStates.Deleting);
             }
            
         }
@@ -841,16 +841,16 @@ namespace BelmeRa.Masters
             else
             {
                 coperations.CommitTransaction();
-                if (currentState == FormStates.CREATE)
+                if (currentState == FormStates.AddingNew)
                 {
                     this.CurrSpecificAMCChargesSC.Add(SpecificAMCChargesSC);
                     this.CurrSpecificAMCChargesSC.RemoveAt(dgvFeeClientCharges.VisibleRowCount - 1);
                 }
-                else if (currentState == FormStates.EDIT)
+                else if (currentState == FormStates.UpdatingPrevious)
                 {                    
                     mCheckSelectedCell();
                 }
-                else if (currentState == FormStates.DELETE)
+                else if (currentState == FormStates.Deleting)
                 {
                     this.CurrSpecificAMCChargesSC = new ObservableCollection<SpecificAMCChargesSC>();
                 }
@@ -941,7 +941,7 @@ namespace BelmeRa.Masters
 
         private void UploadControl_FileUploadCompleted(object sender, UploadItemEventArgs e)
         {
-            if (coperations.CurrFormState == AppControls.FormStates.DELETE)
+            if (coperations.CurrFormState == AppControls.FormStates.Deleting)
             {
                 _MasterServiceClient.SaveSpecificFeeAMCChargeDetailsCompleted += new EventHandler<SaveSpecificFeeAMCChargeDetailsCompletedEventArgs>(_MasterServiceClient_SaveSpecificFeeAMCChargeDetailsCompleted);
                 // The generated file name is passed where the direct path passes the CSV text.

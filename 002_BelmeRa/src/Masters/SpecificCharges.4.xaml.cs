@@ -5,11 +5,8 @@ using System.Windows.Controls;
 using BelmeRa.Model;
 using BelmeRa.Model.Masters;
 using AppControls;
-using BelmeRa.Model.BasicMaster;
 using Client = BelmeRa.BLL.Masters.Client;
-using BelmeRa.BLL.Common;
 using System.Data;
-using BelmeRa.BLL.Masters;
 
 namespace BelmeRa.Masters
 {

@@ -35,7 +35,7 @@ namespace BelmeRa.Masters
                             return;
 
                         // Period chaining runs only when the detail is not in Inserted mode.
-                        if (DetailMode != Convert.ToString(RowState.Inserted))
+                        if (DetailMode != Convert.ToString(RowState.I))
                         {
                             // check if not last record modified
                             string originalValue = Convert.ToString(e.Value);

@@ -6,7 +6,6 @@ using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Input;
 using AppControls;
-using BelmeRa.BLL.Controls;
 using BelmeRa.Model.Helpers;
 using BelmeRa.MastersRef;
 using BelmeRa.HelpersRef;

@@ -1,9 +1,7 @@
 using AppControls;
 using DevExpress.Data;
 using DevExpress.Xpf.Grid;
-using BelmeRa.BLL.Masters;
 using BelmeRa.Model.Masters;
-using BelmeRa.Model.Setting;
 using Newtonsoft.Json;
 using System;
 using System.Windows;
@@ -26,7 +24,7 @@ namespace BelmeRa.Masters
             {
                 if (e.NewItem is not null)
                 {
-                    if ((!e.HasErrors) && (e.RowState == RowState.Edit))
+                    if ((!e.HasErrors) && (e.RowState == RowState.U))
                     {
                         int _visibleRowCount = dgvClientChargesGird.VisibleRowCount - 1;
 
@@ -65,7 +63,7 @@ namespace BelmeRa.Masters
                             }
                         }
                     }
-                    else if ((!e.HasErrors) && (e.RowState == RowState.Add))
+                    else if ((!e.HasErrors) && (e.RowState == RowState.I))
                     {
                         // A completed add is saved immediately, after which deleting rows is
                         // turned off.

@@ -64,7 +64,7 @@ namespace BelmeRa.Masters
                         // The deleted row is set to None and the adjusted neighbour to Update, so
                         // the save sends the neighbour's changed date.
                         gvdBSCCharges.SetCellValue(dgvSpecificCharges.FocusedRowHandle, FRClient.RowStateFieldName, nameof(RowState.None));
-                        gvdBSCCharges.SetCellValue((RowIndex - RowBeforeDeleted), FRClient.RowStateFieldName, nameof(RowState.Update));
+                        gvdBSCCharges.SetCellValue((RowIndex - RowBeforeDeleted), FRClient.RowStateFieldName, nameof(RowState.U));
                         dgvSpecificCharges.CellValueChanged += new CellValueChangedEventHandler(DgvFeeClientChargesView_CellValueChanged);
                     }
                     else
@@ -79,7 +79,7 @@ namespace BelmeRa.Masters
                         dgvSpecificCharges.CellValueChanged -= new CellValueChangedEventHandler(DgvFeeClientChargesView_CellValueChanged);
                         gvdBSCCharges.SetCellValue((RowIndex + RowBeforeDeleted), SpecificCharges_SC.PROP_APPLICABLE_SDATE, NewPrevEndDate);
                         gvdBSCCharges.SetCellValue(dgvSpecificCharges.FocusedRowHandle, FRClient.RowStateFieldName, nameof(RowState.None));
-                        gvdBSCCharges.SetCellValue((RowIndex + RowBeforeDeleted), FRClient.RowStateFieldName, nameof(RowState.Update));
+                        gvdBSCCharges.SetCellValue((RowIndex + RowBeforeDeleted), FRClient.RowStateFieldName, nameof(RowState.U));
                         dgvSpecificCharges.CellValueChanged += new CellValueChangedEventHandler(DgvFeeClientChargesView_CellValueChanged);
 
                     }
@@ -95,7 +95,7 @@ namespace BelmeRa.Masters
                         dgvSpecificCharges.CellValueChanged -= new CellValueChangedEventHandler(DgvFeeClientChargesView_CellValueChanged);
                         gvdBSCCharges.SetCellValue((RowIndex + RowAfterDeleted), SpecificCharges_SC.PROP_APPLICABLE_SDATE, PrevEndDate);
                         gvdBSCCharges.SetCellValue(dgvSpecificCharges.FocusedRowHandle, FRClient.RowStateFieldName, nameof(RowState.None));
-                        gvdBSCCharges.SetCellValue((RowIndex + RowAfterDeleted), FRClient.RowStateFieldName, nameof(RowState.Update));
+                        gvdBSCCharges.SetCellValue((RowIndex + RowAfterDeleted), FRClient.RowStateFieldName, nameof(RowState.U));
                         dgvSpecificCharges.CellValueChanged += new CellValueChangedEventHandler(DgvFeeClientChargesView_CellValueChanged);
                     }
 
@@ -132,7 +132,7 @@ namespace BelmeRa.Masters
             if (mSpecificCMCharges != null && mSpecificCMCharges.Count > 0)
             {
                 UploadEnableDisable(true);
-                cbx.SetEnable(ButtonType.New, false); // For Save ,new totally disablea nd new Charges added in Existing one record
+                cbx.SetEnable(ButtonType.Add, false); // For Save ,new totally disablea nd new Charges added in Existing one record
                 CurrSpecificCMChargesSC = MyExtendedMethods.ToObservableCollection<SpecificCMChargesSC>(mSpecificCMCharges);
 
 
@@ -140,7 +140,7 @@ namespace BelmeRa.Masters
             else
             {
                 UploadEnableDisable(false);
-                cbx.SetEnable(ButtonType.New, true); // For No Data Grid is empty so need to enable New
+                cbx.SetEnable(ButtonType.Add, true); // For No Data Grid is empty so need to enable New
                 CurrSpecificCMChargesSC = new ObservableCollection<SpecificCMChargesSC>();
                 ShowInformation(CommonMessages.InfoNoRecordsFound);
             }
@@ -418,7 +418,7 @@ namespace BelmeRa.Masters
         /// </summary>
         private void UploadControl_FileUploadCompleted(object sender, UploadItemEventArgs e)
         {
-            if (cbx.CurrFormState == FormStates.Edit)
+            if (cbx.CurrFormState == FormStates.UpdatingPrevious)
             {
                 MasterServiceClient.SaveSpecificFeeCMChargeDetailsCompleted += _MasterServiceClient_SaveSpecificFeeCMChargeDetailsCompleted;
                 MasterServiceClient.SaveSpecificFeeCMChargeDetailsAsync(SpecificCMChargesSC, CurrApplicableDate, DBActionType, ModuleValueSC, null);

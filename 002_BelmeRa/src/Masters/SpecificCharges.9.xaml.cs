@@ -8,15 +8,12 @@ using AppControls;
 using System.ServiceModel;
 using System.Windows.Forms;
 using BelmeRa.MastersRef;
-using AppControls.UserControls;
 using BelmeRa.Model;
 using BelmeRa.Model.Masters;
-using BelmeRa.BLL.Masters;
 using DevExpress.Xpf.Editors.Helpers;
 using DevExpress.Xpf.Editors.Settings;
 using Dx2 = DevExpress.Xpf;
 using DevExpress.Xpf.LayoutControl;
-using BelmeRa.Reports.Masters;
 
 namespace BelmeRa.Masters
 {

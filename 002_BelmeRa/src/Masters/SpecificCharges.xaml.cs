@@ -56,7 +56,7 @@ namespace BelmeRa.Masters
             m_lcCurrenOpt = lcOption;
             m_fromDate = vdFromDate;
 
-            m_oServiceClient = ServiceFactory.GetMasterSrvClient();
+            m_oServiceClient = ServiceFactory.GetMastersSrvClient();
             m_oHelpersClient = ServiceFactory.GetHelpersSrvClient();
 
             m_oHelpersClient.GetClientListCompleted += _HelpersSrvClient_GetClientListCompleted;

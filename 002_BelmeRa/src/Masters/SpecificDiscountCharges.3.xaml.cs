@@ -1,7 +1,6 @@
 using BelmeRa.MastersRef;
 using BelmeRa.Model;
 using BelmeRa.Model.Masters;
-using BelmeRa.Model.TRX_Uploads;
 using System;
 using System.Collections.Generic;
 using System.Linq;

@@ -7,26 +7,20 @@ using System.Linq;
 using System.Windows;
 using System.Data;
 using System.Windows.Controls;
-using BelmeRa.Model.Masters.GridClasses;
 using DevExpress.Xpf.DocumentViewer;
 using DevExpress.Xpf.Printing;
 using BelmeRa.Model.Masters;
 using DevExpress.Xpf.Grid;
-using SimpleMessenger;
-using BelmeRa.Model.MasterGridClasses;
-using static BelmeRa.Model.Stk1SC;
 using BelmeRa.BLL;
 using System.ServiceModel;
 using DevExpress.Xpf.Bars;
 using BelmeRa.Model.Transactions;
-using BelmeRa.Model.TransactionsGridClasses;
 using System.Windows.Media.Animation;
 using DevExpress.Xpf.Editors.Settings;
 using Newtonsoft.Json;
 using DevExpress.Spreadsheet;
 using System.Data.SqlClient;
 using DevExpress.Xpf.Editors.Helpers;
-using BelmeRa.Model.MastersGridClasses;
 using DevExpress.Printing.Core.PdfExport.Metafile;
 
 namespace BelmeRa.Masters

@@ -18,8 +18,6 @@ namespace BelmeRa.Masters
         private dynamic changeRCIDName;
         private string xsaveType;
 
-        private SpecificCMChargesSC SpecificCMChargesSC { get; set; }
-
         private void DgvDiscountClientChargesViewView_GridRowStateChanged(object sender, GridRowStateChangedArgs e)
         {
             if (SpecificCMChargesSC != null)
@@ -28,7 +26,7 @@ namespace BelmeRa.Masters
                 {
                     if (!e.HasErrors)
                     {
-                        if (e.RowState == RowState.Add)
+                        if (e.RowState == RowState.I)
                         {
                             // Zero visible rows gives -1 here, so nothing is filled.
                             if (dgvDiscountClientCharges.VisibleRowCount - 1 < 0) return;
@@ -72,7 +70,7 @@ namespace BelmeRa.Masters
                     //Update
                     if (!e.HasErrors)
                     {
-                        if (e.RowState == RowState.Modify)
+                        if (e.RowState == RowState.U)
                         {
                             SetChangedRecord();
 

@@ -209,12 +209,12 @@ namespace BelmeRa.Masters
             {
                 string previousRowState = Convert.ToString(cb5ae03526dbe7f997658b290b0033a5b.GetCellDisplayTextByListIndex(focusedRowHandle - c2ec9af76ed9b2d072fd70a3bd3db5b87, "String_452285"));
                 string nextRowState = Convert.ToString(cb5ae03526dbe7f997658b290b0033a5b.GetCellDisplayTextByListIndex(focusedRowHandle + c8f457676b98f4a913cd9865166ec41e7, "String_452285"));
-                if (previousRowState == Convert.ToString(RowState.Added))
+                if (previousRowState == Convert.ToString(RowState.I))
                 {
                     c2ec9af76ed9b2d072fd70a3bd3db5b87++;
                 }
 
-                if (nextRowState == Convert.ToString(RowState.Added))
+                if (nextRowState == Convert.ToString(RowState.I))
                 {
                     c8f457676b98f4a913cd9865166ec41e7++;
                 }

@@ -52,8 +52,8 @@ namespace BelmeRa.Masters
             this.LblTxtFeesDescCode.Text = cFeeCodeDesc;
             Operation = lcOption;
             FromDate = vdFromDate;
-            mstmaster = ServiceFactory.GetMasterServiceClient();
-            msthelpers = ServiceFactory.GetHelperServiceClient();
+            mstmaster = ServiceFactory.GetMastersSrvClient();
+            msthelpers = ServiceFactory.GetHelpersSrvClient();
             // Completion handlers are attached before GetSpecificDiscountCharges runs, so its
             // result has a handler to reach.
             msthelpers.GetClientListCompleted += new EventHandler<BelmeRa.HelpersRef.GetClientListCompletedEventArgs>(_HelpersSrvClient_GetClientListCompleted);

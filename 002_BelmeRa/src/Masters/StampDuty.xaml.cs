@@ -33,7 +33,7 @@ namespace BelmeRa.Masters
             InitializeComponent();
             // An empty collection gives the grid a valid ItemsSource before the load completes.
             CurrStampDutyDetails = new ObservableCollection<StampDutyMasterSC>();
-            _MastersSrvClient = ServiceFactory.CreateMastersService();
+            _MastersSrvClient = ServiceFactory.GetMastersSrvClient();
             setEditMode(false);
             loadData();
         }

@@ -59,7 +59,7 @@ namespace BelmeRa.Masters
             dgvSubFamilyDetails.IsEnabled = false;
             ChangeControlsState(true);
             SubFamilyMasterSC = new SubFamilyMasterSC();
-            crudOperations.CurrFormState = FormStates.Add;
+            crudOperations.CurrFormState = FormStates.AddingNew;
             // Set after the new record is assigned. Family validation, the search panel and the
             // duplicate check all filter by this firm number.
             SubFamilyMasterSC.NFIRMNUMBER = Company.Current.NFIRMNUMBER;
@@ -215,7 +215,7 @@ namespace BelmeRa.Masters
             { 
                 // The uniqueness check is exact, case-sensitive string equality, scoped to the
                 // firm. Convert.ToString turns a null value into an empty string.
-                if (crudOperations.CurrFormState == FormStates.Add)
+                if (crudOperations.CurrFormState == FormStates.AddingNew)
                     if (SubFamilyMasterList.Where(o => o.NFIRMNUMBER == SubFamilyMasterSC.NFIRMNUMBER).Any(i => i.CSUBFAMILYCODE == Convert.ToString(e.Value)))
                     {
                         e.ErrorContent = string.Format("{0} sub family code already exists in {1} !!", Convert.ToString(e.Value), cboDP.SelectedDPID);

@@ -11,7 +11,6 @@ using BelmeRa.Model.Masters;
 using DevExpress.Xpf.Editors;
 using DevExpress.Xpf.Editors.Validation.Native;
 using AppControls;
-using BelmeRa.Model.BackStage;
 using BelmeRa.MastersRef;
 using DevExpress.Xpf.Grid;
 using BelmeRa.HelpersRef;
@@ -74,8 +73,8 @@ namespace BelmeRa.Masters
         public VoucherSeriesMaster()
         {
             InitializeComponent();
-            client = ServiceFactory.GetMastersService();
-            helperClient = ServiceFactory.GetHelpersService();
+            client = ServiceFactory.GetMastersSrvClient();
+            helperClient = ServiceFactory.GetHelpersSrvClient();
             helperClient.GetBanksCompleted += Helpers_GetBanksCompleted;
 
             cboSeriesTag.ItemsSource = new ComboBoxSource()
@@ -341,16 +340,16 @@ namespace BelmeRa.Masters
             // created they stay locked.
             if (mSeriesTag == WordConstants.VoucherSeriesTheirs)
             {
-                cecMonthlyCombo.IsEnabled = Operations.CurrFormState == FormStates.New;
-                MyControlManager.SetIsRequired(cecMonthlyCombo, Operations.CurrFormState == FormStates.New);
+                cecMonthlyCombo.IsEnabled = Operations.CurrFormState == FormStates.AddingNew;
+                MyControlManager.SetIsRequired(cecMonthlyCombo, Operations.CurrFormState == FormStates.AddingNew);
                 MyControlManager.SetIsRequired(dteVoucherStartDate, false);
                 dteVoucherStartDate.IsEnabled = false;
                 Data.DSERIESDATE = null;
             }
             else if (mSeriesTag == WordConstants.VoucherSeriesOurs)
             {
-                dteVoucherStartDate.IsEnabled = Operations.CurrFormState == FormStates.New;
-                MyControlManager.SetIsRequired(dteVoucherStartDate, Operations.CurrFormState == FormStates.New);
+                dteVoucherStartDate.IsEnabled = Operations.CurrFormState == FormStates.AddingNew;
+                MyControlManager.SetIsRequired(dteVoucherStartDate, Operations.CurrFormState == FormStates.AddingNew);
                 MyControlManager.SetIsRequired(cecMonthlyCombo, false);
                 cecMonthlyCombo.IsEnabled = false;
                 Data.CSERIESMONTH = string.Empty;
@@ -476,7 +475,7 @@ namespace BelmeRa.Masters
         {
             // This has an effect only while adding, so in Edit the bank field keeps its state.
             // Turning the bank off also clears the bank code and name.
-            if (Operations.CurrFormState == FormStates.New)
+            if (Operations.CurrFormState == FormStates.AddingNew)
             {
                 if (mEnabledOrDisable)
                 {
@@ -535,7 +534,7 @@ namespace BelmeRa.Masters
             if (e.NewValue == null)
                 return;
             // Bank controls react to the checkbox only while adding.
-            if (Operations.CurrFormState == FormStates.New)
+            if (Operations.CurrFormState == FormStates.AddingNew)
             {
                 EnableAndDisableBankControl((bool)e.NewValue);
             }
@@ -554,7 +553,7 @@ namespace BelmeRa.Masters
                 // This is limited to New and Edit because SetBehaviourByValue clears fields on
                 // Data. If it also ran while browsing, it would clear the month or date of the row
                 // being shown.
-                if (Operations.CurrFormState == FormStates.New || Operations.CurrFormState == FormStates.Edit)
+                if (Operations.CurrFormState == FormStates.AddingNew || Operations.CurrFormState == FormStates.UpdatingPrevious)
                 {
                     SetBehaviourByValue(Convert.ToString(e.NewValue));
                 }
@@ -630,7 +629,7 @@ namespace BelmeRa.Masters
 
             if (e.NewValue != null)
             {
-                if (Operations.CurrFormState == FormStates.New || Operations.CurrFormState == FormStates.Edit)
+                if (Operations.CurrFormState == FormStates.AddingNew || Operations.CurrFormState == FormStates.UpdatingPrevious)
                 {
                     // Only the checkbox is disabled for Others. Its checked value and any bank
                     // already chosen are left as they are.

@@ -206,11 +206,11 @@ namespace BelmeRa.Masters
             if (e.Error == null)
             {
                 this.ShowSavedSuccessfully(e.Result);
-                if (currFormState == FormStates.Create.ToString())
+                if (currFormState == FormStates.AddingNew.ToString())
                 {
                     this.Zones.Add(ZoneMasterSC);
                 }
-                else if (currFormState == FormStates.Delete.ToString())
+                else if (currFormState == FormStates.Deleting.ToString())
                 {
                     // After a delete the first remaining zone becomes current; if none remain, the
                     // removed zone stays current.
@@ -344,7 +344,7 @@ namespace BelmeRa.Masters
                 return;
             // Checked only on create, since the code cannot be changed while editing; blank codes
             // are left to other validation.
-            if (buttonControl.CurrFormState == FormStates.Create)
+            if (buttonControl.CurrFormState == FormStates.AddingNew)
             {
                 // Codes need only be unique within the same firm number.
                 if (Zones.Where(x => x.NFIRMNUMBER == ZoneMasterSC.NFIRMNUMBER).Any(x => x.CZONECODE == Convert.ToString(e.Value)))

@@ -14,7 +14,6 @@ using BelmeRa.BLL.Enums;
 using DevExpress.Xpf.Editors.Settings;
 using System.IO.Packaging;
 using DevExpress.Xpf.Bars;
-using CarInventory.EntityData;
 
 namespace BelmeRa.Menu
 {

@@ -6,7 +6,6 @@ using System.ComponentModel;
 using System.IO;
 
 using AppControls;
-using BelmeRa.Report.Properties;
 using DevExpress.Xpf.Core;
 using BelmeRa.Model.Reports;
 using Com = BelmeRa.Model;

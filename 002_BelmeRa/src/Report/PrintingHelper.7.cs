@@ -5,8 +5,6 @@ using BelmeRa.Common;
 using BelmeRa.Common.Helper;
 using BelmeRa.Model;
 using BelmeRa.Model.Reports;
-using BelmeRa.Report.ms.reports;
-using BelmeRa.Report.ms.reports.tran;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;

@@ -1,6 +1,8 @@
 namespace BelmeRa.ReportConfigurationRef {
     public partial class ReportConfigurationClient : System.ServiceModel.ClientBase<ReportConfiguration>, ReportConfiguration {
         
+        private System.EventHandler<DematSetupLetterConfigurationCompletedEventArgs> c44a9270366de216a6cffe25159294d10;
+
         /// <summary>
         /// The handler list is held in an instance field, so each client instance has its own
         /// subscribers. Add and remove are lock-free and may be called from any thread, including
@@ -55,6 +57,8 @@ namespace BelmeRa.ReportConfigurationRef {
             }
         }
         
+        private System.EventHandler<ClientUnpledgeSetupLetterReportConfigurationCompletedEventArgs> c5428c4f769fc201436ba1ef6a17adfbc;
+
         /// <summary>
         /// Subscribing the same handler twice stores it twice, so it runs twice per notice. Each
         /// removal takes out only one copy.
@@ -84,6 +88,8 @@ namespace BelmeRa.ReportConfigurationRef {
             }
         }
         
+        private System.EventHandler<ClientRematSetupAndRejectionConfigurationCompletedEventArgs> c047b25e093fd7914b614e9e3cb3ee8ed;
+
         /// <summary>
         /// Each event keeps its own backing field, so subscriptions to different notices never
         /// contend with one another.
@@ -113,6 +119,8 @@ namespace BelmeRa.ReportConfigurationRef {
             }
         }
         
+        private System.EventHandler<RTARematSetupAndRejectionConfigurationCompletedEventArgs> c2506cd04c6e51f1ec94dc228fa2bb0e0;
+
         /// <summary>
         /// The cast after Combine and after Remove must name this event's own handler type. When
         /// this block is copied for a new event, the event type, the cast and the backing field
@@ -145,6 +153,8 @@ namespace BelmeRa.ReportConfigurationRef {
             }
         }
         
+        private System.EventHandler<ClientDestatSetupAndRejectionLetterReportConfigurationCompletedEventArgs> c6db74df05a4013d25048aa6c0f6e2d73;
+
         /// <summary>
         /// A completed exchange publishes a whole list in one reference write. A thread reading the
         /// field sees either the old list or the new one, never a partly built one.
@@ -172,6 +182,8 @@ namespace BelmeRa.ReportConfigurationRef {
             }
         }
         
+        private System.EventHandler<InternalRejectionLettersConfigurationCompletedEventArgs> c67a7e50de334162ba3d3507bf2fc0ddc;
+
         /// <summary>
         /// The field holds a reference to every subscriber's target object for as long as this
         /// client lives. A screen that subscribes must unsubscribe, or it stays reachable through
@@ -201,6 +213,8 @@ namespace BelmeRa.ReportConfigurationRef {
             }
         }
         
+        private System.EventHandler<RTADestatSetupAndRejectionLetterReportConfigurationCompletedEventArgs> c1b18bc6c5ddfa4ac7c0fdad3334f76a8;
+
         /// <summary>
         /// Add and remove for this event follow the same snapshot, rebuild and exchange steps as
         /// DematSetupLetterConfigurationCompleted, against a separate field.
@@ -228,6 +242,8 @@ namespace BelmeRa.ReportConfigurationRef {
             }
         }
         
+        private System.EventHandler<DormantCommonDebitDISCloseNoteLetterConfigurationCompletedEventArgs> ccdeb6ccf938dfd036a806b7e9877bae9;
+
         /// <summary>
         /// A subscription to this event receives only this event's completion notices. Subscribing
         /// here delivers none of the other letter notices.
@@ -255,6 +271,8 @@ namespace BelmeRa.ReportConfigurationRef {
             }
         }
         
+        private System.EventHandler<HoldingReportConfigurationCompletedEventArgs> cd3d3ceb7fe5e6ddeba2a4b359abba68b;
+
         /// <summary>
         /// This holding report notice is separate from the branch family, exception and transaction
         /// hold notices further down. Each has its own list and must be subscribed to separately.
@@ -282,6 +300,8 @@ namespace BelmeRa.ReportConfigurationRef {
             }
         }
         
+        private System.EventHandler<GlobalBillReportConfigurationCompletedEventArgs> c95422625b7f389c7761a1bfb02d3cac3;
+
         /// <summary>
         /// The global bill and combined bill notices use separate fields. Subscribing to one never
         /// delivers the other.
@@ -309,6 +329,8 @@ namespace BelmeRa.ReportConfigurationRef {
             }
         }
         
+        private System.EventHandler<CombinedBillReportConfigurationCompletedEventArgs> ccd599b70fb7f88142a6e9f3a5fb730e7;
+
         /// <summary>
         /// Add and remove follow the pattern above. Only the handler type and the backing field
         /// differ.
@@ -336,6 +358,8 @@ namespace BelmeRa.ReportConfigurationRef {
             }
         }
         
+        private System.EventHandler<FinancialStatementConfigurationCompletedEventArgs> c5b7a6f253d551e9fd9221ddc706552b8;
+
         /// <summary>
         /// The financial statement notice has its own subscriber list. Adding and removing handlers
         /// here is safe from any thread in the same way as for the other events.
@@ -363,6 +387,8 @@ namespace BelmeRa.ReportConfigurationRef {
             }
         }
         
+        private System.EventHandler<TransactionReportConfigurationCompletedEventArgs> cfe19fc3f7ceebc10fd65ac91d34ecd99;
+
         /// <summary>
         /// The transaction report notice is distinct from
         /// TransactionHoldExcHoldReportConfigurationCompleted. A handler on one does not fire for
@@ -390,6 +416,8 @@ namespace BelmeRa.ReportConfigurationRef {
             }
         }
         
+        private System.EventHandler<BranchFamilyHoldingReportConfigurationCompletedEventArgs> cfccb94a0592f12b2328961f9f376ea22;
+
         /// <summary>
         /// The branch family holding notice keeps its own list, apart from
         /// HoldingReportConfigurationCompleted.
@@ -417,6 +445,8 @@ namespace BelmeRa.ReportConfigurationRef {
             }
         }
         
+        private System.EventHandler<ExceptionHoldingReportConfigurationCompletedEventArgs> c90b37c8e0c59f0ae16e47ce57cf97b08;
+
         /// <summary>
         /// This exception holding notice follows the same lock-free add and remove as every other
         /// event in this client.
@@ -444,6 +474,8 @@ namespace BelmeRa.ReportConfigurationRef {
             }
         }
         
+        private System.EventHandler<TransactionHoldExcHoldReportConfigurationCompletedEventArgs> cd7e7398218a74c70d06514705327b091;
+
         /// <summary>
         /// This is the last of the notices. Its subscribers are kept separately from both the
         /// transaction and the holding report events.

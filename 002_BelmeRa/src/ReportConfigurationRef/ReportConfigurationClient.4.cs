@@ -16,14 +16,14 @@ namespace BelmeRa.ReportConfigurationRef {
             // it through the synchronization context of the thread that started the call. A call
             // started from the WPF UI thread therefore raises its completed event back on that
             // thread.
-            if ((this.RTADematRejLetReportConfigurationOperationCompleted == null)) {
-                this.RTADematRejLetReportConfigurationOperationCompleted = new System.Threading.SendOrPostCallback(this.OnRTADematRejLetReportConfigurationOperationCompleted);
+            if ((this.onRTADematRejLetReportConfigurationCompletedDelegate == null)) {
+                this.onRTADematRejLetReportConfigurationCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnRTADematRejLetReportConfigurationCompleted);
             }
             // The call is queued on the channel and this method returns at once. Completion comes
             // only through the cached callback, which runs
             // OnRTADematRejLetReportConfigurationOperationCompleted.
             base.InvokeAsync(new System.ServiceModel.ClientBase<ReportConfiguration>.BeginOperationDelegate(this.OnBeginRTADematRejLetReportConfiguration), new object[] {
-                        vRptRTADematRejLetSC}, new System.ServiceModel.ClientBase<ReportConfiguration>.EndOperationDelegate(this.OnEndRTADematRejLetReportConfiguration), this.RTADematRejLetReportConfigurationOperationCompleted, userState);
+                        vRptRTADematRejLetSC}, new System.ServiceModel.ClientBase<ReportConfiguration>.EndOperationDelegate(this.OnEndRTADematRejLetReportConfiguration), this.onRTADematRejLetReportConfigurationCompletedDelegate, userState);
         }
         
         /// <remarks/>
@@ -96,13 +96,13 @@ namespace BelmeRa.ReportConfigurationRef {
             // The completion callback is created once per client instance and then reused. Later
             // calls skip this allocation, so the field must not be cleared while a call is in
             // flight.
-            if ((this.DematClientRejectionReportConfigurationOperationCompleted == null)) {
-                this.DematClientRejectionReportConfigurationOperationCompleted = new System.Threading.SendOrPostCallback(this.OnDematClientRejectionReportConfigurationOperationCompleted);
+            if ((this.onDematClientRejectionReportConfigurationCompletedDelegate == null)) {
+                this.onDematClientRejectionReportConfigurationCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnDematClientRejectionReportConfigurationOperationCompleted);
             }
             // This returns at once. The report bytes reach the caller only through
             // DematClientRejectionReportConfigurationCompleted.
             base.InvokeAsync(new System.ServiceModel.ClientBase<ReportConfiguration>.BeginOperationDelegate(this.OnBeginDematClientRejectionReportConfiguration), new object[] {
-                        vRptDematClientRejectionSC}, new System.ServiceModel.ClientBase<ReportConfiguration>.EndOperationDelegate(this.OnEndDematClientRejectionReportConfiguration), this.DematClientRejectionReportConfigurationOperationCompleted, userState);
+                        vRptDematClientRejectionSC}, new System.ServiceModel.ClientBase<ReportConfiguration>.EndOperationDelegate(this.OnEndDematClientRejectionReportConfiguration), this.onDematClientRejectionReportConfigurationCompletedDelegate, userState);
         }
         
         /// <remarks/>
@@ -158,14 +158,14 @@ namespace BelmeRa.ReportConfigurationRef {
         
         /// <remarks/>
         public void ClientPledgeRequestLetterReportConfigurationAsync(byte[] vRptPledgeSetupLetterParamSC, object userState) {
-            if ((this.ClientPledgeRequestLetterReportConfigurationOperationCompleted == null)) {
-                this.ClientPledgeRequestLetterReportConfigurationOperationCompleted = new System.Threading.SendOrPostCallback(this.OnClientPledgeRequestLetterReportConfigurationOperationCompleted);
+            if ((this.onClientPledgeRequestLetterReportConfigurationCompletedDelegate == null)) {
+                this.onClientPledgeRequestLetterReportConfigurationCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnClientPledgeRequestLetterReportConfigurationOperationCompleted);
             }
             // The argument array built here is what
             // OnBeginClientPledgeRequestLetterReportConfiguration unpacks. Adding a parameter
             // means updating both.
             base.InvokeAsync(new System.ServiceModel.ClientBase<ReportConfiguration>.BeginOperationDelegate(this.OnBeginClientPledgeRequestLetterReportConfiguration), new object[] {
-                        vRptPledgeSetupLetterParamSC}, new System.ServiceModel.ClientBase<ReportConfiguration>.EndOperationDelegate(this.OnEndClientPledgeRequestLetterReportConfiguration), this.ClientPledgeRequestLetterReportConfigurationOperationCompleted, userState);
+                        vRptPledgeSetupLetterParamSC}, new System.ServiceModel.ClientBase<ReportConfiguration>.EndOperationDelegate(this.OnEndClientPledgeRequestLetterReportConfiguration), this.onClientPledgeRequestLetterReportConfigurationCompletedDelegate, userState);
         }
         
         /// <remarks/>
@@ -206,9 +206,9 @@ namespace BelmeRa.ReportConfigurationRef {
         private void OnDematSetupLetterConfigurationOperationCompleted(object state) {
             // The demat setup letter result is raised only to current subscribers. A handler added
             // after completion never sees it.
-            if ((this.DematSetupLetterConfigurationCompleted != null)) {
+            if ((this.c44a9270366de216a6cffe25159294d10 != null)) {
                 System.ServiceModel.ClientBase<ReportConfiguration>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ReportConfiguration>.InvokeAsyncCompletedEventArgs)(state));
-                this.DematSetupLetterConfigurationCompleted(this, new DematSetupLetterConfigurationCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.c44a9270366de216a6cffe25159294d10(this, new DematSetupLetterConfigurationCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -221,13 +221,13 @@ namespace BelmeRa.ReportConfigurationRef {
         
         /// <remarks/>
         public void DematSetupLetterConfigurationAsync(byte[] vRptDematSetupLetterParamSC, object userState) {
-            if ((this.DematSetupLetterConfigurationOperationCompleted == null)) {
-                this.DematSetupLetterConfigurationOperationCompleted = new System.Threading.SendOrPostCallback(this.OnDematSetupLetterConfigurationOperationCompleted);
+            if ((this.onDematSetupLetterConfigurationCompletedDelegate == null)) {
+                this.onDematSetupLetterConfigurationCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnDematSetupLetterConfigurationOperationCompleted);
             }
             // This returns without waiting. The report bytes reach the caller only through
             // DematSetupLetterConfigurationCompleted.
             base.InvokeAsync(new System.ServiceModel.ClientBase<ReportConfiguration>.BeginOperationDelegate(this.OnBeginDematSetupLetterConfiguration), new object[] {
-                        vRptDematSetupLetterParamSC}, new System.ServiceModel.ClientBase<ReportConfiguration>.EndOperationDelegate(this.OnEndDematSetupLetterConfiguration), this.DematSetupLetterConfigurationOperationCompleted, userState);
+                        vRptDematSetupLetterParamSC}, new System.ServiceModel.ClientBase<ReportConfiguration>.EndOperationDelegate(this.OnEndDematSetupLetterConfiguration), this.onDematSetupLetterConfigurationCompletedDelegate, userState);
         }
         
         /// <remarks/>
@@ -270,9 +270,9 @@ namespace BelmeRa.ReportConfigurationRef {
         private void OnClientUnpledgeSetupLetterReportConfigurationOperationCompleted(object state) {
             // Failures of the unpledge letter call arrive here in e.Error, and Cancelled is passed
             // on as reported. Neither is raised as an exception.
-            if ((this.ClientUnpledgeSetupLetterReportConfigurationCompleted != null)) {
+            if ((this.c5428c4f769fc201436ba1ef6a17adfbc != null)) {
                 System.ServiceModel.ClientBase<ReportConfiguration>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ReportConfiguration>.InvokeAsyncCompletedEventArgs)(state));
-                this.ClientUnpledgeSetupLetterReportConfigurationCompleted(this, new ClientUnpledgeSetupLetterReportConfigurationCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.c5428c4f769fc201436ba1ef6a17adfbc(this, new ClientUnpledgeSetupLetterReportConfigurationCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -283,14 +283,14 @@ namespace BelmeRa.ReportConfigurationRef {
         
         /// <remarks/>
         public void ClientUnpledgeSetupLetterReportConfigurationAsync(byte[] vRptPledgeSetupLetterParamSC, object userState) {
-            if ((this.ClientUnpledgeSetupLetterReportConfigurationOperationCompleted == null)) {
-                this.ClientUnpledgeSetupLetterReportConfigurationOperationCompleted = new System.Threading.SendOrPostCallback(this.OnClientUnpledgeSetupLetterReportConfigurationOperationCompleted);
+            if ((this.onClientUnpledgeSetupLetterReportConfigurationCompletedDelegate == null)) {
+                this.onClientUnpledgeSetupLetterReportConfigurationCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnClientUnpledgeSetupLetterReportConfigurationOperationCompleted);
             }
             // The same array order must be kept in
             // OnBeginClientUnpledgeSetupLetterReportConfiguration. There index 0 is read as the
             // parameter bytes.
             base.InvokeAsync(new System.ServiceModel.ClientBase<ReportConfiguration>.BeginOperationDelegate(this.OnBeginClientUnpledgeSetupLetterReportConfiguration), new object[] {
-                        vRptPledgeSetupLetterParamSC}, new System.ServiceModel.ClientBase<ReportConfiguration>.EndOperationDelegate(this.OnEndClientUnpledgeSetupLetterReportConfiguration), this.ClientUnpledgeSetupLetterReportConfigurationOperationCompleted, userState);
+                        vRptPledgeSetupLetterParamSC}, new System.ServiceModel.ClientBase<ReportConfiguration>.EndOperationDelegate(this.OnEndClientUnpledgeSetupLetterReportConfiguration), this.onClientUnpledgeSetupLetterReportConfigurationCompletedDelegate, userState);
         }
         
         /// <remarks/>
@@ -337,9 +337,9 @@ namespace BelmeRa.ReportConfigurationRef {
         private void OnClientRematSetupAndRejectionConfigurationOperationCompleted(object state) {
             // If nothing is subscribed, the rematerialisation letter result and any fault are
             // dropped.
-            if ((this.ClientRematSetupAndRejectionConfigurationCompleted != null)) {
+            if ((this.c047b25e093fd7914b614e9e3cb3ee8ed != null)) {
                 System.ServiceModel.ClientBase<ReportConfiguration>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ReportConfiguration>.InvokeAsyncCompletedEventArgs)(state));
-                this.ClientRematSetupAndRejectionConfigurationCompleted(this, new ClientRematSetupAndRejectionConfigurationCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.c047b25e093fd7914b614e9e3cb3ee8ed(this, new ClientRematSetupAndRejectionConfigurationCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -350,14 +350,14 @@ namespace BelmeRa.ReportConfigurationRef {
         
         /// <remarks/>
         public void ClientRematSetupAndRejectionConfigurationAsync(byte[] vRptClientRematSetupAndRejectionParamSC, string vReportName, object userState) {
-            if ((this.ClientRematSetupAndRejectionConfigurationOperationCompleted == null)) {
-                this.ClientRematSetupAndRejectionConfigurationOperationCompleted = new System.Threading.SendOrPostCallback(this.OnClientRematSetupAndRejectionConfigurationOperationCompleted);
+            if ((this.onClientRematSetupAndRejectionConfigurationCompletedDelegate == null)) {
+                this.onClientRematSetupAndRejectionConfigurationCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnClientRematSetupAndRejectionConfigurationOperationCompleted);
             }
             // The two arguments are listed in the order the begin handler reads them. Changing
             // either side alone breaks the cast there.
             base.InvokeAsync(new System.ServiceModel.ClientBase<ReportConfiguration>.BeginOperationDelegate(this.OnBeginClientRematSetupAndRejectionConfiguration), new object[] {
                         vRptClientRematSetupAndRejectionParamSC,
-                        vReportName}, new System.ServiceModel.ClientBase<ReportConfiguration>.EndOperationDelegate(this.OnEndClientRematSetupAndRejectionConfiguration), this.ClientRematSetupAndRejectionConfigurationOperationCompleted, userState);
+                        vReportName}, new System.ServiceModel.ClientBase<ReportConfiguration>.EndOperationDelegate(this.OnEndClientRematSetupAndRejectionConfiguration), this.onClientRematSetupAndRejectionConfigurationCompletedDelegate, userState);
         }
         
         /// <remarks/>
@@ -403,9 +403,9 @@ namespace BelmeRa.ReportConfigurationRef {
         private void OnRTARematSetupAndRejectionConfigurationOperationCompleted(object state) {
             // The completed event sees the error, cancellation flag and user state exactly as
             // ClientBase reports them.
-            if ((this.RTARematSetupAndRejectionConfigurationCompleted != null)) {
+            if ((this.c2506cd04c6e51f1ec94dc228fa2bb0e0 != null)) {
                 System.ServiceModel.ClientBase<ReportConfiguration>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ReportConfiguration>.InvokeAsyncCompletedEventArgs)(state));
-                this.RTARematSetupAndRejectionConfigurationCompleted(this, new RTARematSetupAndRejectionConfigurationCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.c2506cd04c6e51f1ec94dc228fa2bb0e0(this, new RTARematSetupAndRejectionConfigurationCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -418,12 +418,12 @@ namespace BelmeRa.ReportConfigurationRef {
         public void RTARematSetupAndRejectionConfigurationAsync(byte[] vRptRTARematSetupAndRejectionLetterParamSC, string vReportName, object userState) {
             // The completion callback is cached on the first call and reused by every later call
             // on this instance.
-            if ((this.RTARematSetupAndRejectionConfigurationOperationCompleted == null)) {
-                this.RTARematSetupAndRejectionConfigurationOperationCompleted = new System.Threading.SendOrPostCallback(this.OnRTARematSetupAndRejectionConfigurationOperationCompleted);
+            if ((this.onRTARematSetupAndRejectionConfigurationCompletedDelegate == null)) {
+                this.onRTARematSetupAndRejectionConfigurationCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnRTARematSetupAndRejectionConfigurationOperationCompleted);
             }
             base.InvokeAsync(new System.ServiceModel.ClientBase<ReportConfiguration>.BeginOperationDelegate(this.OnBeginRTARematSetupAndRejectionConfiguration), new object[] {
                         vRptRTARematSetupAndRejectionLetterParamSC,
-                        vReportName}, new System.ServiceModel.ClientBase<ReportConfiguration>.EndOperationDelegate(this.OnEndRTARematSetupAndRejectionConfiguration), this.RTARematSetupAndRejectionConfigurationOperationCompleted, userState);
+                        vReportName}, new System.ServiceModel.ClientBase<ReportConfiguration>.EndOperationDelegate(this.OnEndRTARematSetupAndRejectionConfiguration), this.onRTARematSetupAndRejectionConfigurationCompletedDelegate, userState);
         }
         
         /// <remarks/>
@@ -469,9 +469,9 @@ namespace BelmeRa.ReportConfigurationRef {
         private void OnClientDestatSetupAndRejectionLetterReportConfigurationOperationCompleted(object state) {
             // Failures of the destatementisation call appear only in e.Error here. They are never
             // thrown to the original caller.
-            if ((this.ClientDestatSetupAndRejectionLetterReportConfigurationCompleted != null)) {
+            if ((this.c6db74df05a4013d25048aa6c0f6e2d73 != null)) {
                 System.ServiceModel.ClientBase<ReportConfiguration>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ReportConfiguration>.InvokeAsyncCompletedEventArgs)(state));
-                this.ClientDestatSetupAndRejectionLetterReportConfigurationCompleted(this, new ClientDestatSetupAndRejectionLetterReportConfigurationCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.c6db74df05a4013d25048aa6c0f6e2d73(this, new ClientDestatSetupAndRejectionLetterReportConfigurationCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -484,12 +484,12 @@ namespace BelmeRa.ReportConfigurationRef {
         public void ClientDestatSetupAndRejectionLetterReportConfigurationAsync(byte[] vRptClientDestatLettersParamSC, string vReportName, object userState) {
             // This callback is created lazily and kept for the lifetime of the client, so repeated
             // calls add no allocations.
-            if ((this.ClientDestatSetupAndRejectionLetterReportConfigurationOperationCompleted == null)) {
-                this.ClientDestatSetupAndRejectionLetterReportConfigurationOperationCompleted = new System.Threading.SendOrPostCallback(this.OnClientDestatSetupAndRejectionLetterReportConfigurationOperationCompleted);
+            if ((this.onClientDestatSetupAndRejectionLetterReportConfigurationCompletedDelegate == null)) {
+                this.onClientDestatSetupAndRejectionLetterReportConfigurationCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnClientDestatSetupAndRejectionLetterReportConfigurationOperationCompleted);
             }
             base.InvokeAsync(new System.ServiceModel.ClientBase<ReportConfiguration>.BeginOperationDelegate(this.OnBeginClientDestatSetupAndRejectionLetterReportConfiguration), new object[] {
                         vRptClientDestatLettersParamSC,
-                        vReportName}, new System.ServiceModel.ClientBase<ReportConfiguration>.EndOperationDelegate(this.OnEndClientDestatSetupAndRejectionLetterReportConfiguration), this.ClientDestatSetupAndRejectionLetterReportConfigurationOperationCompleted, userState);
+                        vReportName}, new System.ServiceModel.ClientBase<ReportConfiguration>.EndOperationDelegate(this.OnEndClientDestatSetupAndRejectionLetterReportConfiguration), this.onClientDestatSetupAndRejectionLetterReportConfigurationCompletedDelegate, userState);
         }
         
         /// <remarks/>

@@ -5,12 +5,12 @@ namespace BelmeRa.ReportConfigurationRef {
     public partial class ReportConfigurationClient : System.ServiceModel.ClientBase<BelmeRa.ReportConfigurationRef.ReportConfiguration>, BelmeRa.ReportConfigurationRef.ReportConfiguration {
         
         private void OnDownloadDigitalFileCompleted(object state) {
-            if ((this.c5103ba7330c6bc7bd40bbf9d601911c1 != null)) {
+            if ((this.DownloadDigitalFileCompleted != null)) {
                 System.ServiceModel.ClientBase<BelmeRa.ReportConfigurationRef.ReportConfiguration>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<BelmeRa.ReportConfigurationRef.ReportConfiguration>.InvokeAsyncCompletedEventArgs)(state));
                 // The handler runs on the synchronization context captured when the call started,
                 // so a UI caller can touch controls here. If nothing is subscribed, the result and
                 // any error in e.Error are dropped without notice.
-                this.c5103ba7330c6bc7bd40bbf9d601911c1(this, new DownloadDigitalFileCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.DownloadDigitalFileCompleted(this, new DownloadDigitalFileCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -27,21 +27,21 @@ namespace BelmeRa.ReportConfigurationRef {
             // The three delegates are created on the first async call and reused afterwards.
             // Concurrent first calls may each build one, but they wrap the same methods, so either
             // result works.
-            if ((this.c7a2be4b1f1ffe94856b51b8d68cb9c72 == null)) {
-                this.c7a2be4b1f1ffe94856b51b8d68cb9c72 = new System.ServiceModel.ClientBase<BelmeRa.ReportConfigurationRef.ReportConfiguration>.BeginOperationDelegate(this.OnBegin_DownloadDigitalFile);
+            if ((this.onBeginDownloadDigitalFileDelegate == null)) {
+                this.onBeginDownloadDigitalFileDelegate = new System.ServiceModel.ClientBase<BelmeRa.ReportConfigurationRef.ReportConfiguration>.BeginOperationDelegate(this.OnBeginDownloadDigitalFile);
             }
-            if ((this.c17e316b59fd19c5ba9867bdfc4aaf444 == null)) {
-                this.c17e316b59fd19c5ba9867bdfc4aaf444 = new System.ServiceModel.ClientBase<BelmeRa.ReportConfigurationRef.ReportConfiguration>.EndOperationDelegate(this.OnEnd_DownloadDigitalFile);
+            if ((this.onEndDownloadDigitalFileDelegate == null)) {
+                this.onEndDownloadDigitalFileDelegate = new System.ServiceModel.ClientBase<BelmeRa.ReportConfigurationRef.ReportConfiguration>.EndOperationDelegate(this.OnEndDownloadDigitalFile);
             }
-            if ((this.cdc44b205f56e99bf48127da04b8ddd2d == null)) {
-                this.cdc44b205f56e99bf48127da04b8ddd2d = new System.Threading.SendOrPostCallback(this.OnDownloadDigitalFileCompleted);
+            if ((this.onDownloadDigitalFileCompletedDelegate == null)) {
+                this.onDownloadDigitalFileCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnDownloadDigitalFileCompleted);
             }
             // The argument order DocUrl, Offset, BufferSize is the order the begin handler reads
             // back from the array. Offset is a long so positions past 2 GB can be requested.
-            base.InvokeAsync(this.c7a2be4b1f1ffe94856b51b8d68cb9c72, new object[] {
+            base.InvokeAsync(this.onBeginDownloadDigitalFileDelegate, new object[] {
                         DocUrl,
                         Offset,
-                        BufferSize}, this.c17e316b59fd19c5ba9867bdfc4aaf444, this.cdc44b205f56e99bf48127da04b8ddd2d, userState);
+                        BufferSize}, this.onEndDownloadDigitalFileDelegate, this.onDownloadDigitalFileCompletedDelegate, userState);
         }
         
         /// <remarks/>
@@ -85,11 +85,11 @@ namespace BelmeRa.ReportConfigurationRef {
         }
         
         private void OnZipPDFFileCompleted(object state) {
-            if ((this.c749090b6ad1339ba9056fa8ae2d21543 != null)) {
+            if ((this.ZipPDFFileCompleted != null)) {
                 System.ServiceModel.ClientBase<BelmeRa.ReportConfigurationRef.ReportConfiguration>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<BelmeRa.ReportConfigurationRef.ReportConfiguration>.InvokeAsyncCompletedEventArgs)(state));
                 // ZipPDFFileCompletedEventArgs is built from e.Results. If e.Error is set, the
                 // result it carries does not come from a successful call.
-                this.c749090b6ad1339ba9056fa8ae2d21543(this, new ZipPDFFileCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.ZipPDFFileCompleted(this, new ZipPDFFileCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -103,19 +103,19 @@ namespace BelmeRa.ReportConfigurationRef {
         /// User-supplied state to be passed to the callback.
         /// </param>
         public void ZipPDFFileAsync(byte[] ServiceResponse, object userState) {
-            if ((this.c1a8a60ef5f72466a5d017c713187b7b1 == null)) {
-                this.c1a8a60ef5f72466a5d017c713187b7b1 = new System.ServiceModel.ClientBase<BelmeRa.ReportConfigurationRef.ReportConfiguration>.BeginOperationDelegate(this.OnBegin_ZipPDFFile);
+            if ((this.onBeginZipPDFFileDelegate == null)) {
+                this.onBeginZipPDFFileDelegate = new System.ServiceModel.ClientBase<BelmeRa.ReportConfigurationRef.ReportConfiguration>.BeginOperationDelegate(this.OnBegin_ZipPDFFile);
             }
-            if ((this.c105ab6ace9a9bdea9c67e0b9025a1fbb == null)) {
-                this.c105ab6ace9a9bdea9c67e0b9025a1fbb = new System.ServiceModel.ClientBase<BelmeRa.ReportConfigurationRef.ReportConfiguration>.EndOperationDelegate(this.OnEnd_ZipPDFFile);
+            if ((this.onEndZipPDFFileDelegate == null)) {
+                this.onEndZipPDFFileDelegate = new System.ServiceModel.ClientBase<BelmeRa.ReportConfigurationRef.ReportConfiguration>.EndOperationDelegate(this.OnEnd_ZipPDFFile);
             }
-            if ((this.c5ace7cc362e9933913dcc833bb4d4ae3 == null)) {
-                this.c5ace7cc362e9933913dcc833bb4d4ae3 = new System.Threading.SendOrPostCallback(this.OnZipPDFFileCompleted);
+            if ((this.onZipPDFFileCompletedDelegate == null)) {
+                this.onZipPDFFileCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnZipPDFFileCompleted);
             }
             // A null userState is allowed. Whatever is passed comes back unchanged as e.UserState,
             // which lets a caller tell overlapping calls apart.
-            base.InvokeAsync(this.c1a8a60ef5f72466a5d017c713187b7b1, new object[] {
-                        ServiceResponse}, this.c105ab6ace9a9bdea9c67e0b9025a1fbb, this.c5ace7cc362e9933913dcc833bb4d4ae3, userState);
+            base.InvokeAsync(this.onBeginZipPDFFileDelegate, new object[] {
+                        ServiceResponse}, this.onEndZipPDFFileDelegate, this.onZipPDFFileCompletedDelegate, userState);
         }
         
         /// <remarks/>
@@ -156,14 +156,20 @@ namespace BelmeRa.ReportConfigurationRef {
         }
         
         private void OnZipSinglePDFFileCompleted(object state) {
-            if ((this.cb5bcf04ab7016483af251e0de1802c5f != null)) {
+            if ((this.ZipSinglePDFFileCompleted != null)) {
                 System.ServiceModel.ClientBase<BelmeRa.ReportConfigurationRef.ReportConfiguration>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<BelmeRa.ReportConfigurationRef.ReportConfiguration>.InvokeAsyncCompletedEventArgs)(state));
                 // Plain AsyncCompletedEventArgs is used because there is no return value.
                 // Subscribers only get the error, cancellation and user state.
-                this.cb5bcf04ab7016483af251e0de1802c5f(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
+                this.ZipSinglePDFFileCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
             }
         }
         
+        private System.ServiceModel.ClientBase<BelmeRa.ReportConfigurationRef.ReportConfiguration>.BeginOperationDelegate cd8a68889466da34959340bc8b97f0030;
+
+        private System.ServiceModel.ClientBase<BelmeRa.ReportConfigurationRef.ReportConfiguration>.EndOperationDelegate c1a4674fbdff4b4ce2b4305d004f82341;
+
+        private System.Threading.SendOrPostCallback c35fda2486b208bccfec65175af20671d;
+
         /// <remarks/>
         public void ZipSinglePDFFileAsync(string vFileNameWithPath) {
             this.ZipSinglePDFFileAsync(vFileNameWithPath, null);
@@ -224,11 +230,11 @@ namespace BelmeRa.ReportConfigurationRef {
         }
         
         private void OnZipClientWisePDFFileCompleted(object state) {
-            if ((this.cb5e86872ca04102a6cd4056152b0ca1d != null)) {
+            if ((this.ZipClientWisePDFFileCompleted != null)) {
                 System.ServiceModel.ClientBase<BelmeRa.ReportConfigurationRef.ReportConfiguration>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<BelmeRa.ReportConfigurationRef.ReportConfiguration>.InvokeAsyncCompletedEventArgs)(state));
                 // The args are built from e.Results, which holds the single string returned by
                 // OnEnd_ZipClientWisePDFFile.
-                this.cb5e86872ca04102a6cd4056152b0ca1d(this, new ZipClientWisePDFFileCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.ZipClientWisePDFFileCompleted(this, new ZipClientWisePDFFileCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -244,17 +250,17 @@ namespace BelmeRa.ReportConfigurationRef {
         public void ZipClientWisePDFFileAsync(byte[] ServiceResponse, object userState) {
             // These use their own delegate fields, separate from ZipPDFFileAsync, even though both
             // operations take a byte array and return a string.
-            if ((this.c9bacaf88e3b3330a5290283e9f1c2ea1 == null)) {
-                this.c9bacaf88e3b3330a5290283e9f1c2ea1 = new System.ServiceModel.ClientBase<BelmeRa.ReportConfigurationRef.ReportConfiguration>.BeginOperationDelegate(this.OnBegin_ZipClientWisePDFFile);
+            if ((this.onBeginZipClientWisePDFFileDelegate == null)) {
+                this.onBeginZipClientWisePDFFileDelegate = new System.ServiceModel.ClientBase<BelmeRa.ReportConfigurationRef.ReportConfiguration>.BeginOperationDelegate(this.OnBegin_ZipClientWisePDFFile);
             }
-            if ((this.c1b1cb3a302b7dfba65570ec2f5f6ffa2 == null)) {
-                this.c1b1cb3a302b7dfba65570ec2f5f6ffa2 = new System.ServiceModel.ClientBase<BelmeRa.ReportConfigurationRef.ReportConfiguration>.EndOperationDelegate(this.OnEnd_ZipClientWisePDFFile);
+            if ((this.onEndZipClientWisePDFFileDelegate == null)) {
+                this.onEndZipClientWisePDFFileDelegate = new System.ServiceModel.ClientBase<BelmeRa.ReportConfigurationRef.ReportConfiguration>.EndOperationDelegate(this.OnEnd_ZipClientWisePDFFile);
             }
-            if ((this.c3ed2ae29c043618a57702b6d0ca0f0d0 == null)) {
-                this.c3ed2ae29c043618a57702b6d0ca0f0d0 = new System.Threading.SendOrPostCallback(this.OnZipClientWisePDFFileCompleted);
+            if ((this.onZipClientWisePDFFileCompletedDelegate == null)) {
+                this.onZipClientWisePDFFileCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnZipClientWisePDFFileCompleted);
             }
-            base.InvokeAsync(this.c9bacaf88e3b3330a5290283e9f1c2ea1, new object[] {
-                        ServiceResponse}, this.c1b1cb3a302b7dfba65570ec2f5f6ffa2, this.c3ed2ae29c043618a57702b6d0ca0f0d0, userState);
+            base.InvokeAsync(this.onBeginZipClientWisePDFFileDelegate, new object[] {
+                        ServiceResponse}, this.onEndZipClientWisePDFFileDelegate, this.onZipClientWisePDFFileCompletedDelegate, userState);
         }
         
         /// <remarks/>
@@ -294,11 +300,11 @@ namespace BelmeRa.ReportConfigurationRef {
         }
         
         private void OnDirectCDSLReportConfigurationCompleted(object state) {
-            if ((this.c1fe73f59e64428647a90236bfb9a960e != null)) {
+            if ((this.DirectCDSLReportConfigurationCompleted != null)) {
                 System.ServiceModel.ClientBase<BelmeRa.ReportConfigurationRef.ReportConfiguration>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<BelmeRa.ReportConfigurationRef.ReportConfiguration>.InvokeAsyncCompletedEventArgs)(state));
                 // The byte-array result reaches subscribers through
                 // DirectCDSLReportConfigurationCompletedEventArgs, built from e.Results.
-                this.c1fe73f59e64428647a90236bfb9a960e(this, new DirectCDSLReportConfigurationCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.DirectCDSLReportConfigurationCompleted(this, new DirectCDSLReportConfigurationCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -312,19 +318,19 @@ namespace BelmeRa.ReportConfigurationRef {
         /// User-supplied state to be passed to the callback.
         /// </param>
         public void DirectCDSLReportConfigurationAsync(byte[] vDIRECTCDSLParamSC, object userState) {
-            if ((this.cb4d47d830619d5fa17baa47ffd2d25f7 == null)) {
-                this.cb4d47d830619d5fa17baa47ffd2d25f7 = new System.ServiceModel.ClientBase<BelmeRa.ReportConfigurationRef.ReportConfiguration>.BeginOperationDelegate(this.OnBegin_DirectCDSLReportConfiguration);
+            if ((this.onBeginDirectCDSLReportConfigurationDelegate == null)) {
+                this.onBeginDirectCDSLReportConfigurationDelegate = new System.ServiceModel.ClientBase<BelmeRa.ReportConfigurationRef.ReportConfiguration>.BeginOperationDelegate(this.OnBegin_DirectCDSLReportConfiguration);
             }
-            if ((this.c5e5c8a75e6efe7f26f72a46cb94d0399 == null)) {
-                this.c5e5c8a75e6efe7f26f72a46cb94d0399 = new System.ServiceModel.ClientBase<BelmeRa.ReportConfigurationRef.ReportConfiguration>.EndOperationDelegate(this.OnEnd_DirectCDSLReportConfiguration);
+            if ((this.onEndDirectCDSLReportConfigurationDelegate == null)) {
+                this.onEndDirectCDSLReportConfigurationDelegate = new System.ServiceModel.ClientBase<BelmeRa.ReportConfigurationRef.ReportConfiguration>.EndOperationDelegate(this.OnEnd_DirectCDSLReportConfiguration);
             }
-            if ((this.c0abc14722c8e2711e2d1abe413ca38f3 == null)) {
-                this.c0abc14722c8e2711e2d1abe413ca38f3 = new System.Threading.SendOrPostCallback(this.OnDirectCDSLReportConfigurationCompleted);
+            if ((this.onDirectCDSLReportConfigurationCompletedDelegate == null)) {
+                this.onDirectCDSLReportConfigurationCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnDirectCDSLReportConfigurationCompleted);
             }
             // The call returns at once. The completion delegate passed here delivers the outcome
             // later through OnDirectCDSLReportConfigurationCompleted.
-            base.InvokeAsync(this.cb4d47d830619d5fa17baa47ffd2d25f7, new object[] {
-                        vDIRECTCDSLParamSC}, this.c5e5c8a75e6efe7f26f72a46cb94d0399, this.c0abc14722c8e2711e2d1abe413ca38f3, userState);
+            base.InvokeAsync(this.onBeginDirectCDSLReportConfigurationDelegate, new object[] {
+                        vDIRECTCDSLParamSC}, this.onEndDirectCDSLReportConfigurationDelegate, this.onDirectCDSLReportConfigurationCompletedDelegate, userState);
         }
     }
 }

@@ -1,4 +1,3 @@
-using A;
 using AppBLL;
 using AppControls;
 using BelmeRa;
@@ -45,7 +44,7 @@ namespace BelmeRa.Transactions
 			// The lookup starts from the chosen account code.
 			mBankRecoParamSC.CFROMCODE = mBankRecoParamSC.ACCTCODE;
 			mBankRecoParamSC.CFINANCIALYEAR = Company.Current.CFINANCIALYEAR;
-			mBankRecoParamSC.RECOSTATUS = ((TextEditBase)(object)c62bf84b2b7d9cf2c67747fc7da2890e8).Text;
+			mBankRecoParamSC.RECOSTATUS = ((TextEditBase)(object)cboFilter).Text;
 			// Data is requested only when at least one of the two check boxes is ticked; otherwise
 			// a message is shown and nothing is sent.
 			if (c23329f0f2eff0f03ae8e2ff14d734101.IsChecked.GetValueOrDefault() || (cb973dfa69c1b79122c4feee03c51647c.IsChecked.GetValueOrDefault() || (c23329f0f2eff0f03ae8e2ff14d734101.IsChecked.GetValueOrDefault() && cb973dfa69c1b79122c4feee03c51647c.IsChecked.GetValueOrDefault())))
@@ -124,14 +123,14 @@ namespace BelmeRa.Transactions
 			// Re-enables Show, which LoadReconciliationData disabled.
 			c0b3790dbc70f59f5abe6f7bbc194f46e.SetEnable(ButtonType.Show, true);
 			c7a5e048115597cb4b011bf4579fd344f.IsEnabled = true;
-			((UIElement)(object)c62bf84b2b7d9cf2c67747fc7da2890e8).IsEnabled = true;
+			((UIElement)(object)cboFilter).IsEnabled = true;
 			c23329f0f2eff0f03ae8e2ff14d734101.IsEnabled = true;
 			cb973dfa69c1b79122c4feee03c51647c.IsEnabled = true;
 			// The grids are emptied before their filters are cleared, so stale rows are not shown.
 			ce1d93a5a3aad16b46b85d74f5a97bf36.ItemsSource = null;
 			caf76ea56d34d29fa19e2993129c257ad.ItemsSource = null;
 			((BaseEdit)(object)c8d84bc8dd03ce82b05cd067c2293b67e).EditValue = Company.CurrentFirmNumber;
-			((LookUpEditBase)(object)c62bf84b2b7d9cf2c67747fc7da2890e8).SelectedIndex = 1;
+			((LookUpEditBase)(object)cboFilter).SelectedIndex = 1;
 			((LookUpEditBase)(object)cf305e6ebdacb7352643c4870a70928fd).SelectedIndex = 0;
 			((TextBlock)(object)cbe158fedafcb7b3a3cb89cedadb025b5).Text = null;
 			((TextBlock)(object)ceeb8bc3e1439eabf983f629d81c261b8).Text = null;
@@ -141,7 +140,7 @@ namespace BelmeRa.Transactions
 			c23329f0f2eff0f03ae8e2ff14d734101.IsChecked = false;
 			cb973dfa69c1b79122c4feee03c51647c.IsChecked = false;
 			((UIElement)(object)cf305e6ebdacb7352643c4870a70928fd).IsEnabled = false;
-			cb1b7e6e2f4c86c2e704b29fa8c462c04.IsEnabled = false;
+			btnRefresh.IsEnabled = false;
 			cb973dfa69c1b79122c4feee03c51647c.IsChecked = true;
 			ccd2ceafc450c9391a4b24ee8dd9cd924 = null;
 			cb85718bf4653d8862a11da0b6bffc881 = null;

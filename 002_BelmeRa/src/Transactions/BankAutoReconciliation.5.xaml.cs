@@ -6,7 +6,6 @@ using BelmeRa.DataControls;
 using BelmeRa.Model;
 using BelmeRa.Model.Consts;
 using BelmeRa.Model.Transactions;
-using BelmeRa.Transactions.Explorer;
 using BelmeRa.TransactionsRef;
 using Newtonsoft.Json;
 using System;
@@ -115,9 +114,9 @@ namespace BelmeRa.Transactions
 
         private void cboFilter_SelectedIndexChanged(object sender, RoutedEventArgs e)
         {
-            if (c62bf84b2b7d9cf2c67747fc7da2890e8.SelectedItem != null)
+            if (cboFilter.SelectedItem != null)
             {
-                ComboBoxData vCompany = c62bf84b2b7d9cf2c67747fc7da2890e8.SelectedItem as ComboBoxData;
+                ComboBoxData vCompany = cboFilter.SelectedItem as ComboBoxData;
                 c890b20f6cf75b113e96d560388b87a87.Text = vCompany.DisplayMember;
             }
         }
@@ -131,14 +130,14 @@ namespace BelmeRa.Transactions
 
             c7cef2fdc566a21d29889c48bef644018 = Decompressor.DeSerialize<ListContainer>(e.Result);
             c7a5e048115597cb4b011bf4579fd344f.ItemsSource = c7cef2fdc566a21d29889c48bef644018.GetSourceOfType<ComboBoxSource>(0);
-            c62bf84b2b7d9cf2c67747fc7da2890e8.ItemsSource = c7cef2fdc566a21d29889c48bef644018.GetSourceOfType<ComboBoxSource>(1);
+            cboFilter.ItemsSource = c7cef2fdc566a21d29889c48bef644018.GetSourceOfType<ComboBoxSource>(1);
             // Filter and refresh stay disabled until statement data has been loaded.
             cf305e6ebdacb7352643c4870a70928fd.IsEnabled = false;
-            cb1b7e6e2f4c86c2e704b29fa8c462c04.IsEnabled = false;
+            btnRefresh.IsEnabled = false;
 
             c7a5e048115597cb4b011bf4579fd344f.SelectedIndex = 0;
             // The filter defaults to its second entry.
-            c62bf84b2b7d9cf2c67747fc7da2890e8.SelectedIndex = 1;
+            cboFilter.SelectedIndex = 1;
             c9ea18d936db2122d134b38c2a166a3bc.Text = c7a5e048115597cb4b011bf4579fd344f.Text;
         }
 
@@ -152,7 +151,7 @@ namespace BelmeRa.Transactions
                 c0b3790dbc70f59f5abe6f7bbc194f46e.SetEnable(ButtonType.btnClose, true);
                 c8d84bc8dd03ce82b05cd067c2293b67e.IsEnabled = true;
                 c7a5e048115597cb4b011bf4579fd344f.IsEnabled = true;
-                c62bf84b2b7d9cf2c67747fc7da2890e8.IsEnabled = true;
+                cboFilter.IsEnabled = true;
                 c23329f0f2eff0f03ae8e2ff14d734101.IsEnabled = true;
                 cb973dfa69c1b79122c4feee03c51647c.IsEnabled = true;
                 return;
@@ -190,11 +189,11 @@ namespace BelmeRa.Transactions
             // Once data is loaded, the selection inputs are locked and only the filter and refresh
             // stay usable.
             c7a5e048115597cb4b011bf4579fd344f.IsEnabled = false;
-            c62bf84b2b7d9cf2c67747fc7da2890e8.IsEnabled = false;
+            cboFilter.IsEnabled = false;
             c23329f0f2eff0f03ae8e2ff14d734101.IsEnabled = false;
             cb973dfa69c1b79122c4feee03c51647c.IsEnabled = false;
             cf305e6ebdacb7352643c4870a70928fd.IsEnabled = true;
-            cb1b7e6e2f4c86c2e704b29fa8c462c04.IsEnabled = true;
+            btnRefresh.IsEnabled = true;
             caf76ea56d34d29fa19e2993129c257ad.Columns["cIsReco"].AllowEditing = DefaultBoolean.True;
         }
 
@@ -238,10 +237,10 @@ namespace BelmeRa.Transactions
         public void Dispose()
         {
             ce1d93a5a3aad16b46b85d74f5a97bf36.CurrentItemChanged -= DgCBankStatementReco_CurrentItemChanged;
-            c0651f08eb7d1b2948cd8634da3e5d050.CellValueChanged -= DgViewBankStatementReco_CellValueChanged;
-            c0bf3767bffda6c922e4a3ef50767932e.CellValueChanged -= DgViewCashBankStatement_CellValueChanged;
-            c0651f08eb7d1b2948cd8634da3e5d050.ShowingEditor -= DgViewBankStatementReco_ShowingEditor;
-            c0bf3767bffda6c922e4a3ef50767932e.ShowingEditor -= DgViewCashBankStatement_ShowingEditor;
+            dgViewBankStatementReco.CellValueChanged -= DgViewBankStatementReco_CellValueChanged;
+            dgViewCashBankStatement.CellValueChanged -= DgViewCashBankStatement_CellValueChanged;
+            dgViewBankStatementReco.ShowingEditor -= DgViewBankStatementReco_ShowingEditor;
+            dgViewCashBankStatement.ShowingEditor -= DgViewCashBankStatement_ShowingEditor;
 
             if (c7a95b9af8dee1ef92c8c8796e18d9321 != null)
             {
@@ -259,18 +258,18 @@ namespace BelmeRa.Transactions
                 c7a95b9af8dee1ef92c8c8796e18d9321 = null;
 
             }
-            cb1b7e6e2f4c86c2e704b29fa8c462c04.Click -= btnRefresh_Click;
+            btnRefresh.Click -= btnRefresh_Click;
             caf76ea56d34d29fa19e2993129c257ad.CurrentItemChanged -= DgCCashBankReco_CurrentItemChanged;
             c7a5e048115597cb4b011bf4579fd344f.SelectedIndexChanged -= cboBankName_SelectedIndexChanged;
-            c62bf84b2b7d9cf2c67747fc7da2890e8.SelectedIndexChanged -= cboFilter_SelectedIndexChanged;
+            cboFilter.SelectedIndexChanged -= cboFilter_SelectedIndexChanged;
             c8d84bc8dd03ce82b05cd067c2293b67e.ItemsSource = null;
             c7a5e048115597cb4b011bf4579fd344f.ItemsSource = null;
-            c62bf84b2b7d9cf2c67747fc7da2890e8.ItemsSource = null;
+            cboFilter.ItemsSource = null;
             cf305e6ebdacb7352643c4870a70928fd.ItemsSource = null;
             ce1d93a5a3aad16b46b85d74f5a97bf36.ItemsSource = null;
             caf76ea56d34d29fa19e2993129c257ad.ItemsSource = null;
-            c0651f08eb7d1b2948cd8634da3e5d050 = null;
-            c0bf3767bffda6c922e4a3ef50767932e = null;
+            dgViewBankStatementReco = null;
+            dgViewCashBankStatement = null;
             cbe158fedafcb7b3a3cb89cedadb025b5 = null;
             ceeb8bc3e1439eabf983f629d81c261b8 = null;
             c0228fb925dde088a9b48df386a3b18e7 = null;

@@ -8,8 +8,6 @@ using BelmeRa.BLL;
 using BelmeRa.Model;
 using BelmeRa.Model.Report;
 using BelmeRa.Model.Transactions;
-using BelmeRa.Reports;
-using BelmeRa.Reports.Transactions;
 using System;
 using System.Collections.ObjectModel;
 using System.Data;

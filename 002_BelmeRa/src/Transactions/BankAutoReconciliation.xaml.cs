@@ -162,7 +162,6 @@ public partial class BankAutoReconciliation : BaseControl, IBaseControl, System.
 
 	internal MyUploadControl? dataUploadCtrl;
 
-	private bool _contentLoaded;
 
 	private string _selectedBankAccount = string.Empty;
 

@@ -1,6 +1,5 @@
 using System.Windows;
 using DevExpress.Xpf.Grid;
-using BelmeRa.Reports;
 using System.Windows.Controls;
 using System.Windows.Forms;
 using BelmeRa.Model.Masters;

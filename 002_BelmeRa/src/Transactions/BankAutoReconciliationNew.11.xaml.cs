@@ -9,9 +9,6 @@ namespace BelmeRa.Transactions
     using BelmeRa.Model.Payroll.Payroll;
     using BelmeRa.Model.Transactions;
     using BelmeRa.Model.Universal;
-    using BelmeRa.Reports;
-    using BelmeRa.Reports.Reconciliation;
-    using BelmeRa.Reports.Transactions;
     using BelmeRa.Windows;
     using Microsoft.CSharp.RuntimeBinder;
     using System.Windows;

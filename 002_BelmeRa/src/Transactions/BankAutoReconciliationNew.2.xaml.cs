@@ -71,20 +71,20 @@ namespace BelmeRa.Transactions
         {
             IsLoading = true;
 
-            caf76ea56d34d29fa19e2993129c257ad.Columns[ResTran.gMsg_Select].AllowEditing = DevExpress.Utils.DefaultBoolean.True;
+            dgCCashBankReco.Columns[ResTran.gMsg_Select].AllowEditing = DevExpress.Utils.DefaultBoolean.True;
             mBankRecoParamSC.NFIRMNUMBER = c8d84bc8dd03ce82b05cd067c2293b67e.SelectedFirmNumber;
             mBankRecoParamSC.DSTARTDATE = Company.Current.DSTARTDATE;
             mBankRecoParamSC.DENDDATE = Company.Current.DENDDATE;
             mBankRecoParamSC.CFROMCODE = mBankRecoParamSC.ACCTCODE;
             mBankRecoParamSC.CFINANCIALYEAR = Company.Current.CFINANCIALYEAR;
-            mBankRecoParamSC.RECOSTATUS = c62bf84b2b7d9cf2c67747fc7da2890e8.Text;
+            mBankRecoParamSC.RECOSTATUS = cboFilter.Text;
             // Data is requested only when at least one of the two boxes is ticked. Otherwise only
             // a message is shown.
             if (c23329f0f2eff0f03ae8e2ff14d734101.IsChecked == true || cb973dfa69c1b79122c4feee03c51647c.IsChecked == true ||
                     (cb973dfa69c1b79122c4feee03c51647c.IsChecked == true && c23329f0f2eff0f03ae8e2ff14d734101.IsChecked == true))
             {
-                c7a95b9af8dee1ef92c8c8796e18d9321.GetDataForAutoBankRecoCompleted += new EventHandler<GetDataForAutoBankRecoCompletedEventArgs>(vTransactionsSrvClient_GetDataForAutoBankRecoCompleted);
-                c7a95b9af8dee1ef92c8c8796e18d9321.GetDataForAutoBankRecoAsync(mBankRecoParamSC, null);
+                vTransactionsSrvClient.GetDataForAutoBankRecoCompleted += new EventHandler<GetDataForAutoBankRecoCompletedEventArgs>(vTransactionsSrvClient_GetDataForAutoBankRecoCompleted);
+                vTransactionsSrvClient.GetDataForAutoBankRecoAsync(mBankRecoParamSC, null);
                 // Save is disabled once the request has been sent. The loaded data arrives later
                 // in the completed handler.
                 c0b3790dbc70f59f5abe6f7bbc194f46e.SetEnable(ButtonType.Save, false);
@@ -147,8 +147,8 @@ namespace BelmeRa.Transactions
             }
             else
             {
-                c7a95b9af8dee1ef92c8c8796e18d9321.SaveBankAutoRecoCompleted += new EventHandler<SaveBankAutoRecoCompletedEventArgs>(vTransactionsSrvClient_SaveBankAutoRecoCompleted);
-                c7a95b9af8dee1ef92c8c8796e18d9321.SaveBankAutoRecoAsync(c8d84bc8dd03ce82b05cd067c2293b67e.SelectedFirmNumber,
+                vTransactionsSrvClient.SaveBankAutoRecoCompleted += new EventHandler<SaveBankAutoRecoCompletedEventArgs>(vTransactionsSrvClient_SaveBankAutoRecoCompleted);
+                vTransactionsSrvClient.SaveBankAutoRecoAsync(c8d84bc8dd03ce82b05cd067c2293b67e.SelectedFirmNumber,
                                                              Extensions.GetCurrentFormState(c0b3790dbc70f59f5abe6f7bbc194f46e),
                                                              vBankStmtDetail, vBankDetail, "", Company.Current.CFINANCIALYEAR, null);
             }
@@ -180,18 +180,18 @@ namespace BelmeRa.Transactions
 
         private bool Clear()
         {
-            caf76ea56d34d29fa19e2993129c257ad.Columns[ResTran.gMsg_Select].AllowEditing = DevExpress.Utils.DefaultBoolean.True;
-            ce1d93a5a3aad16b46b85d74f5a97bf36.Columns[ResTran.gMsg_Select].AllowEditing = DevExpress.Utils.DefaultBoolean.True;
+            dgCCashBankReco.Columns[ResTran.gMsg_Select].AllowEditing = DevExpress.Utils.DefaultBoolean.True;
+            dgCBankStatementReco.Columns[ResTran.gMsg_Select].AllowEditing = DevExpress.Utils.DefaultBoolean.True;
             c0b3790dbc70f59f5abe6f7bbc194f46e.SetEnable(ButtonType.Save, true);
             c7a5e048115597cb4b011bf4579fd344f.IsEnabled = true;
-            c62bf84b2b7d9cf2c67747fc7da2890e8.IsEnabled = true;
+            cboFilter.IsEnabled = true;
             c23329f0f2eff0f03ae8e2ff14d734101.IsEnabled = true;
             cb973dfa69c1b79122c4feee03c51647c.IsEnabled = true;
-            ce1d93a5a3aad16b46b85d74f5a97bf36.ItemsSource = null;
-            caf76ea56d34d29fa19e2993129c257ad.ItemsSource = null;
+            dgCBankStatementReco.ItemsSource = null;
+            dgCCashBankReco.ItemsSource = null;
 
             c8d84bc8dd03ce82b05cd067c2293b67e.EditValue = Company.CurrentFirmNumber;
-            c62bf84b2b7d9cf2c67747fc7da2890e8.SelectedIndex = 1;
+            cboFilter.SelectedIndex = 1;
             cf305e6ebdacb7352643c4870a70928fd.SelectedIndex = 0;
             cbe158fedafcb7b3a3cb89cedadb025b5.Text = null; ceeb8bc3e1439eabf983f629d81c261b8.Text = null; c0228fb925dde088a9b48df386a3b18e7.Text = null;
             c23329f0f2eff0f03ae8e2ff14d734101.IsChecked = false;
@@ -202,13 +202,13 @@ namespace BelmeRa.Transactions
             ccd2ceafc450c9391a4b24ee8dd9cd924 = null;
             cb85718bf4653d8862a11da0b6bffc881 = null;
             cbf48c55d8365bd64fe25bcf31c537588 = null;
-            foreach (var vColumn in ce1d93a5a3aad16b46b85d74f5a97bf36.Columns)
+            foreach (var vColumn in dgCBankStatementReco.Columns)
             {
-                ce1d93a5a3aad16b46b85d74f5a97bf36.ClearColumnFilter(vColumn);
+                dgCBankStatementReco.ClearColumnFilter(vColumn);
             }
-            foreach (var vColumn in caf76ea56d34d29fa19e2993129c257ad.Columns)
+            foreach (var vColumn in dgCCashBankReco.Columns)
             {
-                caf76ea56d34d29fa19e2993129c257ad.ClearColumnFilter(vColumn);
+                dgCCashBankReco.ClearColumnFilter(vColumn);
             }
             return true;
         }

@@ -38,14 +38,14 @@ namespace BelmeRa.Transactions
             IsLoading = false;
             // The handler detaches itself so a later reload, which subscribes again, runs it once
             // instead of once per earlier load.
-            c7a95b9af8dee1ef92c8c8796e18d9321.GetListForBankRecoCompleted -= new EventHandler<GetListForBankRecoCompletedEventArgs>(vTransactionsSrvClient_GetListForBankRecoCompleted);
+            vTransactionsSrvClient.GetListForBankRecoCompleted -= new EventHandler<GetListForBankRecoCompletedEventArgs>(vTransactionsSrvClient_GetListForBankRecoCompleted);
             // This container field is replaced by each load, so it always holds the latest service
             // result rather than the first one.
             c7cef2fdc566a21d29889c48bef644018 = Decompressor.DeSerialize<ListContainer>(e.Result);
             (c7a5e048115597cb4b011bf4579fd344f).ItemsSource = c7cef2fdc566a21d29889c48bef644018.GetSourceOfType<ComboBoxSource>(0);
-            (c62bf84b2b7d9cf2c67747fc7da2890e8).ItemsSource = c7cef2fdc566a21d29889c48bef644018.GetSourceOfType<ComboBoxSource>(1);
+            (cboFilter).ItemsSource = c7cef2fdc566a21d29889c48bef644018.GetSourceOfType<ComboBoxSource>(1);
             (c7a5e048115597cb4b011bf4579fd344f).SelectedIndex = 0;
-            (c62bf84b2b7d9cf2c67747fc7da2890e8).SelectedIndex = 1;
+            (cboFilter).SelectedIndex = 1;
             // Runs after the selection above, so the copied text is that of the first entry.
             c9ea18d936db2122d134b38c2a166a3bc.Text = c7a5e048115597cb4b011bf4579fd344f.Text;
         }
@@ -61,14 +61,14 @@ namespace BelmeRa.Transactions
                 c0b3790dbc70f59f5abe6f7bbc194f46e.SetEnable(ButtonType.View, true);
                 c8d84bc8dd03ce82b05cd067c2293b67e.IsEnabled = true;
                 c7a5e048115597cb4b011bf4579fd344f.IsEnabled = true;
-                c62bf84b2b7d9cf2c67747fc7da2890e8.IsEnabled = true;
+                cboFilter.IsEnabled = true;
                 c23329f0f2eff0f03ae8e2ff14d734101.IsEnabled = true;
                 cb973dfa69c1b79122c4feee03c51647c.IsEnabled = true;
                 return;
             }
             // Detaching here, after the error check, means a failed call leaves the subscription
             // in place.
-            c7a95b9af8dee1ef92c8c8796e18d9321.GetDataForAutoBankRecoCompleted -= new EventHandler<GetDataForAutoBankRecoCompletedEventArgs>(vTransactionsSrvClient_GetDataForAutoBankRecoCompleted);
+            vTransactionsSrvClient.GetDataForAutoBankRecoCompleted -= new EventHandler<GetDataForAutoBankRecoCompletedEventArgs>(vTransactionsSrvClient_GetDataForAutoBankRecoCompleted);
             c7cef2fdc566a21d29889c48bef644018 = Decompressor.DeSerialize<ListContainer>(e.Result);
             // Both the plain lists and the observable collections are taken from index 0 of their
             // type in the same container.
@@ -92,24 +92,24 @@ namespace BelmeRa.Transactions
             {
                 // Only this branch assigns the cash grid's source. The filtered branch leaves the
                 // grid's current ItemsSource unchanged.
-                caf76ea56d34d29fa19e2993129c257ad.ItemsSource = mObserCollCash;
+                dgCCashBankReco.ItemsSource = mObserCollCash;
             }
             // The selection controls stay locked after a successful load. In this file only the
             // error path above turns them back on.
             c7a5e048115597cb4b011bf4579fd344f.IsEnabled = false;
-            c62bf84b2b7d9cf2c67747fc7da2890e8.IsEnabled = false;
+            cboFilter.IsEnabled = false;
             c23329f0f2eff0f03ae8e2ff14d734101.IsEnabled = false;
             cb973dfa69c1b79122c4feee03c51647c.IsEnabled = false;
             c0b3790dbc70f59f5abe6f7bbc194f46e.SetEnable(ButtonType.View, true);
 
             // ColEDIT becomes editable only once data has loaded. A failed save re-enables it
             // below.
-            caf76ea56d34d29fa19e2993129c257ad.Columns["ColEDIT"].AllowEditing = DevExpress.Utils.DefaultBoolean.True;
+            dgCCashBankReco.Columns["ColEDIT"].AllowEditing = DevExpress.Utils.DefaultBoolean.True;
         }
         void vTransactionsSrvClient_SaveBankAutoRecoCompleted(object sender, SaveBankAutoRecoCompletedEventArgs e)
         {
             IsLoading = false;
-            c7a95b9af8dee1ef92c8c8796e18d9321.SaveBankAutoRecoCompleted -= new EventHandler<SaveBankAutoRecoCompletedEventArgs>(vTransactionsSrvClient_SaveBankAutoRecoCompleted);
+            vTransactionsSrvClient.SaveBankAutoRecoCompleted -= new EventHandler<SaveBankAutoRecoCompletedEventArgs>(vTransactionsSrvClient_SaveBankAutoRecoCompleted);
             // On success the screen is reset. On failure the entered data is kept and ColEDIT is
             // editable again, so the save can be retried.
             if (e.Error == null)
@@ -120,7 +120,7 @@ namespace BelmeRa.Transactions
             else
             {
                 var b = MyMessageHelperEx.ShowServiceError(this, e.Error, null);
-                caf76ea56d34d29fa19e2993129c257ad.Columns["ColEDIT"].AllowEditing = DevExpress.Utils.DefaultBoolean.True;
+                dgCCashBankReco.Columns["ColEDIT"].AllowEditing = DevExpress.Utils.DefaultBoolean.True;
             }
 
         }
@@ -141,24 +141,24 @@ namespace BelmeRa.Transactions
         /// </summary>
         public void Dispose()
         {
-            if (c7a95b9af8dee1ef92c8c8796e18d9321 != null)
+            if (vTransactionsSrvClient != null)
             {
-                c7a95b9af8dee1ef92c8c8796e18d9321.Abort();
-                c7a95b9af8dee1ef92c8c8796e18d9321.GetListForBankRecoCompleted -= new EventHandler<GetListForBankRecoCompletedEventArgs>(vTransactionsSrvClient_GetListForBankRecoCompleted);
-                c7a95b9af8dee1ef92c8c8796e18d9321.GetDataForAutoBankRecoCompleted -= new EventHandler<GetDataForAutoBankRecoCompletedEventArgs>(vTransactionsSrvClient_GetDataForAutoBankRecoCompleted);
-                c7a95b9af8dee1ef92c8c8796e18d9321.SaveBankAutoRecoCompleted -= new EventHandler<SaveBankAutoRecoCompletedEventArgs>(vTransactionsSrvClient_SaveBankAutoRecoCompleted);
-                c7a95b9af8dee1ef92c8c8796e18d9321 = null;
+                vTransactionsSrvClient.Abort();
+                vTransactionsSrvClient.GetListForBankRecoCompleted -= new EventHandler<GetListForBankRecoCompletedEventArgs>(vTransactionsSrvClient_GetListForBankRecoCompleted);
+                vTransactionsSrvClient.GetDataForAutoBankRecoCompleted -= new EventHandler<GetDataForAutoBankRecoCompletedEventArgs>(vTransactionsSrvClient_GetDataForAutoBankRecoCompleted);
+                vTransactionsSrvClient.SaveBankAutoRecoCompleted -= new EventHandler<SaveBankAutoRecoCompletedEventArgs>(vTransactionsSrvClient_SaveBankAutoRecoCompleted);
+                vTransactionsSrvClient = null;
             }
             // Grid and combo handlers are detached while the fields still point at the controls.
             // After the fields are nulled below there is no reference left to detach them through.
-            ce1d93a5a3aad16b46b85d74f5a97bf36.CurrentItemChanged -= new CurrentItemChangedEventHandler(DgCBankStatementReco_CurrentItemChanged);
+            dgCBankStatementReco.CurrentItemChanged -= new CurrentItemChangedEventHandler(DgCBankStatementReco_CurrentItemChanged);
             c0651f08eb7d1b2948cd8634da3e5d050.CellValueChanged -= new CellValueChangedEventHandler(DgViewBankStatementReco_CellValueChanged);
             c0bf3767bffda6c922e4a3ef50767932e.CellValueChanged -= new CellValueChangedEventHandler(DgViewCashBankStatement_CellValueChanged);
             c0651f08eb7d1b2948cd8634da3e5d050.ShowingEditor -= new ShowingEditorEventHandler(DgViewBankStatementReco_ShowingEditor);
             c0bf3767bffda6c922e4a3ef50767932e.ShowingEditor -= new ShowingEditorEventHandler(DgViewCashBankStatement_ShowingEditor);
-            caf76ea56d34d29fa19e2993129c257ad.CurrentItemChanged -= new CurrentItemChangedEventHandler(DgCCashBankReco_CurrentItemChanged);
+            dgCCashBankReco.CurrentItemChanged -= new CurrentItemChangedEventHandler(DgCCashBankReco_CurrentItemChanged);
             c7a5e048115597cb4b011bf4579fd344f.SelectedIndexChanged -= new RoutedEventHandler(cboBankName_SelectedIndexChanged);
-            c62bf84b2b7d9cf2c67747fc7da2890e8.SelectedIndexChanged -= new RoutedEventHandler(cboFilter_SelectedIndexChanged);
+            cboFilter.SelectedIndexChanged -= new RoutedEventHandler(cboFilter_SelectedIndexChanged);
             Unloaded -= new RoutedEventHandler(BankAutoReconciliationNew_Unloaded);
             c8d84bc8dd03ce82b05cd067c2293b67e.SelectedIndexChanged -= new RoutedEventHandler(cboDPID_SelectedIndexChanged);
             c0bf3767bffda6c922e4a3ef50767932e.ValidateCell -= new GridCellValidationEventHandler(DgViewCashBankStatement_ValidateCell);
@@ -168,10 +168,10 @@ namespace BelmeRa.Transactions
             // collections too, not just this object.
             c8d84bc8dd03ce82b05cd067c2293b67e.ItemsSource = null;
             c7a5e048115597cb4b011bf4579fd344f.ItemsSource = null;
-            c62bf84b2b7d9cf2c67747fc7da2890e8.ItemsSource = null;
+            cboFilter.ItemsSource = null;
             cf305e6ebdacb7352643c4870a70928fd.ItemsSource = null;
-            ce1d93a5a3aad16b46b85d74f5a97bf36.ItemsSource = null;
-            caf76ea56d34d29fa19e2993129c257ad.ItemsSource = null;
+            dgCBankStatementReco.ItemsSource = null;
+            dgCCashBankReco.ItemsSource = null;
             c0651f08eb7d1b2948cd8634da3e5d050 = null;
             c0bf3767bffda6c922e4a3ef50767932e = null;
             cbe158fedafcb7b3a3cb89cedadb025b5 = null;
@@ -191,7 +191,7 @@ namespace BelmeRa.Transactions
             cd567a7cb02c49bc5ab8347b5465300d6 = null;
             c7a5e048115597cb4b011bf4579fd344f = null;
             c8d84bc8dd03ce82b05cd067c2293b67e = null;
-            c62bf84b2b7d9cf2c67747fc7da2890e8 = null;
+            cboFilter = null;
             cf305e6ebdacb7352643c4870a70928fd = null;
             cd696e2d1de2c064267a9aa150af14149 = null;
             c8bf81c6ea5e368b0c0bb8e651b1fd215 = null;
@@ -208,8 +208,8 @@ namespace BelmeRa.Transactions
             ceff81c50461c57750bbffbafa724e4f7 = null;
             c25a9c3ce31c6bfd5f5e25e3d0e8e8694 = null;
             c7ba79efea114f6acb0f74d15a9246174 = null;
-            ce1d93a5a3aad16b46b85d74f5a97bf36 = null;
-            caf76ea56d34d29fa19e2993129c257ad = null;
+            dgCBankStatementReco = null;
+            dgCCashBankReco = null;
             cf1759dbc19374f271a749877cd08e4de = null;
             c7cef2fdc566a21d29889c48bef644018 = null;
             c52acfcf98635d27a935c11f82fe0ce73 = null;
@@ -260,8 +260,8 @@ namespace BelmeRa.Transactions
             // counter.
             if (cd66ed469ceb40099b9ffb92fc0a3f833 == cbd6560fbb5b2f8488666d4b2f0a47a39)
             {
-                c7a95b9af8dee1ef92c8c8796e18d9321.SaveBankAutoRecoCompleted += new EventHandler<SaveBankAutoRecoCompletedEventArgs>(vTransactionsSrvClient_SaveBankAutoRecoCompleted);
-                c7a95b9af8dee1ef92c8c8796e18d9321.SaveBankAutoRecoAsync(c8d84bc8dd03ce82b05cd067c2293b67e.SelectedFirmNumber, c0b3790dbc70f59f5abe6f7bbc194f46e.GetCurrentFormState(), c417d73ab663b8acc9c03d310fac7b794, cbee273067d3a9ceb902ccceb582c839c, "", Company.Current.CFINANCIALYEAR, null);
+                vTransactionsSrvClient.SaveBankAutoRecoCompleted += new EventHandler<SaveBankAutoRecoCompletedEventArgs>(vTransactionsSrvClient_SaveBankAutoRecoCompleted);
+                vTransactionsSrvClient.SaveBankAutoRecoAsync(c8d84bc8dd03ce82b05cd067c2293b67e.SelectedFirmNumber, c0b3790dbc70f59f5abe6f7bbc194f46e.GetCurrentFormState(), c417d73ab663b8acc9c03d310fac7b794, cbee273067d3a9ceb902ccceb582c839c, "", Company.Current.CFINANCIALYEAR, null);
             }
             // Counts every completion, including the one that started the save.
             cd66ed469ceb40099b9ffb92fc0a3f833++;

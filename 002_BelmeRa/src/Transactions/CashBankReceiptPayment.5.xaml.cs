@@ -102,7 +102,7 @@ namespace BelmeRa.Transactions
                     Data.CDOCNUMBER = retVal[0].CDOCNUMBER;
                     
                     c3a77c7ff07636c93ad0159c2aa1a82a7.IsEnabled = false;
-                    c803d5cb707705c362705cbeef761f18d.IsEnabled = false;
+                    txtVoucherNo.IsEnabled = false;
 
                     c34adeda94694b724602ae3a80b94c814.IsEnabled = true;
                     
@@ -120,7 +120,7 @@ namespace BelmeRa.Transactions
                 // A null result re-enables the controls and clears the loaded fields. The
                 // last-modified user becomes the current login.
                 c3a77c7ff07636c93ad0159c2aa1a82a7.IsEnabled = true;
-                c803d5cb707705c362705cbeef761f18d.IsEnabled = true;
+                txtVoucherNo.IsEnabled = true;
 
                 // The message is shown only in Edit or Delete mode when a voucher number was
                 // entered.
@@ -301,7 +301,7 @@ namespace BelmeRa.Transactions
 		{
             // The handler detaches itself first, even on error, so a later subscription does not
             // fire it twice.
-            c972b9f9ffcb303e3f9b93829f59da46f.GetClientListForCashBankCompleted -= _HelpersSrvClient_GetClientListForCashBankCompleted;
+            _HelpersSrvClient.GetClientListForCashBankCompleted -= _HelpersSrvClient_GetClientListForCashBankCompleted;
 			IsLoading = false;
 			if (e.Error != null)
 			{

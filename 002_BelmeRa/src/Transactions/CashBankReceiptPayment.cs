@@ -22,7 +22,7 @@ namespace BelmeRa.Transactions {
             // The handler is detached while it runs, so validations raised by the message box or
             // by GetCashBankByCode do not re-enter it. It is reattached at the end, since no path
             // returns early.
-            this.c803d5cb707705c362705cbeef761f18d.Validate -= this.TxtVoucherNo_Validate;
+            this.txtVoucherNo.Validate -= this.TxtVoucherNo_Validate;
             if ((string.IsNullOrWhiteSpace(_value) == false)) {
                 // The voucher is looked up only when the value arrives through a DataContext
                 // change. Values from any other update source skip the lookup.
@@ -30,16 +30,16 @@ namespace BelmeRa.Transactions {
                     // A voucher number cannot be resolved without a cash/bank code, so the user is
                     // sent to pick the firm first.
                     if ((string.IsNullOrWhiteSpace(this.Data.CBCODE) == true)) {
-                        this.c803d5cb707705c362705cbeef761f18d.Validate -= this.TxtVoucherNo_Validate;
+                        this.txtVoucherNo.Validate -= this.TxtVoucherNo_Validate;
                         this.ShowInformation("Please Select FirmName", new Action(this.FocusFirm));
-                        this.c803d5cb707705c362705cbeef761f18d.Validate += this.TxtVoucherNo_Validate;
+                        this.txtVoucherNo.Validate += this.TxtVoucherNo_Validate;
                     }
                     else {
                         this.GetCashBankByCode();
                     }
                 }
             }
-            this.c803d5cb707705c362705cbeef761f18d.Validate += this.TxtVoucherNo_Validate;
+            this.txtVoucherNo.Validate += this.TxtVoucherNo_Validate;
         }
         
         /// <summary>
@@ -122,8 +122,8 @@ namespace BelmeRa.Transactions {
                     // set.
                     if ((this.cca6cb6cba6688a0e32d9dd737a8f8160 == null)) {
                         this.IsLoading = true;
-                        this.c972b9f9ffcb303e3f9b93829f59da46f.GetClientListForCashBankCompleted += new System.EventHandler<BelmeRa.HelpersRef.GetClientListForCashBankCompletedEventArgs>(this._HelpersSrvClient_GetClientListForCashBankCompleted);
-                        this.c972b9f9ffcb303e3f9b93829f59da46f.GetClientListForCashBankAsync(this.c236e795136b86ab46a2c26aedf2241e1.SelectedFirmNumber, string.Empty, ((object)(true)));
+                        this._HelpersSrvClient.GetClientListForCashBankCompleted += new System.EventHandler<BelmeRa.HelpersRef.GetClientListForCashBankCompletedEventArgs>(this._HelpersSrvClient_GetClientListForCashBankCompleted);
+                        this._HelpersSrvClient.GetClientListForCashBankAsync(this.c236e795136b86ab46a2c26aedf2241e1.SelectedFirmNumber, string.Empty, ((object)(true)));
                     }
                     else {
                         this.ShowSearchPanel(this.cca6cb6cba6688a0e32d9dd737a8f8160, "ACCOUNTSEARCH");

@@ -27,7 +27,7 @@ namespace BelmeRa.Transactions
 		/// </summary>
 		private bool IsValidData()
 		{
-			c0d529bd9e7a981be85241636340c131a.DoValidate();
+			dtpSetUpDate.DoValidate();
 			if (DgvCertDetailsData == null || DgvCertDetailsData.Count == 0)
 			{
 				ShowInformation(Strings.c837270baa5ad10f2cf2d629f68f1d7ea(41119));
@@ -36,12 +36,12 @@ namespace BelmeRa.Transactions
 
 			// Commit the cell being edited first, so the last row is judged on what the user
 			// typed.
-			c8f76d53ff4f05ac8f7a891fb60b5f927.CommitEditing();
+			dgvCertDetailsView.CommitEditing();
 			CertificateSC lastRow = DgvCertDetailsData.Last();
 			bool isRowComplete;
 			// A null IsChecked counts as checked here, because only an explicit false takes the
 			// first branch.
-			if (cf21c99010bee78e880cd982e35b454b0.IsChecked == false)
+			if (chkRescFields.IsChecked == false)
 			{
 				isRowComplete = lastRow.NNOOFCERTIFICATES.HasValue
 					&& lastRow.NTOTAL.HasValue
@@ -62,7 +62,7 @@ namespace BelmeRa.Transactions
 			// skips the two checks below.
 			if (!isRowComplete)
 			{
-				c8f76d53ff4f05ac8f7a891fb60b5f927.DeleteRow(DgvCertDetailsData.Count - 1);
+				dgvCertDetailsView.DeleteRow(DgvCertDetailsData.Count - 1);
 				if (DgvCertDetailsData.Count == 0)
 				{
 					ShowInformation(Strings.c837270baa5ad10f2cf2d629f68f1d7ea(40998));
@@ -73,7 +73,7 @@ namespace BelmeRa.Transactions
 
 			// The non-short-circuit | makes both validators run, so both controls mark their
 			// errors in one pass.
-			if (!MyValidationHelper.IsValid(c0fe2be5da43b88a12981a2090aa8188d) | !MyValidationHelper.IsValid(c8f76d53ff4f05ac8f7a891fb60b5f927, this))
+			if (!MyValidationHelper.IsValid(c0fe2be5da43b88a12981a2090aa8188d) | !MyValidationHelper.IsValid(dgvCertDetailsView, this))
 				return false;
 
 			if (c0877e6204921fc96d833791192c2ee5a)
@@ -198,7 +198,7 @@ namespace BelmeRa.Transactions
 		private void LoadDemat()
 		{
 			SetLoading(true);
-			cd7c77f477042b040d2c7fa6619406b95.GetDematAsync(c8c763a7e9d629bf5d43d4f88dcf44b90.SelectedFirmNumber, c1833bf90904c81f9a8ef80acff3cad7a.Text.Trim(), Strings.c837270baa5ad10f2cf2d629f68f1d7ea(10297), null);
+			client.GetDematAsync(cboDP.SelectedFirmNumber, c1833bf90904c81f9a8ef80acff3cad7a.Text.Trim(), Strings.c837270baa5ad10f2cf2d629f68f1d7ea(10297), null);
 		}
 
 		private void LoadLockInDetails()
@@ -208,8 +208,8 @@ namespace BelmeRa.Transactions
 			// handler runs. Once _LockIn is set, the lookup opens with no service call.
 			if (_LockIn is null)
 			{
-				c972b9f9ffcb303e3f9b93829f59da46f.GetLockInDetailsCompleted += Helpers_GetLockInDetailsCompleted;
-				c972b9f9ffcb303e3f9b93829f59da46f.GetLockInDetailsAsync(c8c763a7e9d629bf5d43d4f88dcf44b90.SelectedFirmNumber, false);
+				clientHelper.GetLockInDetailsCompleted += Helpers_GetLockInDetailsCompleted;
+				clientHelper.GetLockInDetailsAsync(cboDP.SelectedFirmNumber, false);
 				return;
 			}
 			ShowLookup(_LockIn, Strings.c837270baa5ad10f2cf2d629f68f1d7ea(41979));
@@ -221,8 +221,8 @@ namespace BelmeRa.Transactions
 			IsLoading = true;
 			if (_Clients == null)
 			{
-				c972b9f9ffcb303e3f9b93829f59da46f.GetClientListCompleted += Helpers_GetClientListCompleted;
-				c972b9f9ffcb303e3f9b93829f59da46f.GetClientListAsync(c8c763a7e9d629bf5d43d4f88dcf44b90.SelectedFirmNumber, null, true, false);
+				clientHelper.GetClientListCompleted += Helpers_GetClientListCompleted;
+				clientHelper.GetClientListAsync(cboDP.SelectedFirmNumber, null, true, false);
 				return;
 			}
 			ShowLookup(_Clients, Strings.c837270baa5ad10f2cf2d629f68f1d7ea(40086));
@@ -234,8 +234,8 @@ namespace BelmeRa.Transactions
 			IsLoading = true;
 			if (_ISIN == null)
 			{
-				c972b9f9ffcb303e3f9b93829f59da46f.GetAllISINDetailsCompleted += Helpers_GetAllISINDetailsCompleted;
-				c972b9f9ffcb303e3f9b93829f59da46f.GetAllISINDetailsAsync(c8c763a7e9d629bf5d43d4f88dcf44b90.SelectedFirmNumber, null, SearchType.All, false);
+				clientHelper.GetAllISINDetailsCompleted += Helpers_GetAllISINDetailsCompleted;
+				clientHelper.GetAllISINDetailsAsync(cboDP.SelectedFirmNumber, null, SearchType.All, false);
 				return;
 			}
 			ShowLookup(_ISIN, Strings.c837270baa5ad10f2cf2d629f68f1d7ea(41992));
@@ -247,8 +247,8 @@ namespace BelmeRa.Transactions
 			IsLoading = true;
 			if (_Courier is null)
 			{
-				c972b9f9ffcb303e3f9b93829f59da46f.GetCourierDetailsCompleted += Helpers_GetCourierDetailsCompleted;
-				c972b9f9ffcb303e3f9b93829f59da46f.GetCourierDetailsAsync(c8c763a7e9d629bf5d43d4f88dcf44b90.SelectedFirmNumber, null, false);
+				clientHelper.GetCourierDetailsCompleted += Helpers_GetCourierDetailsCompleted;
+				clientHelper.GetCourierDetailsAsync(cboDP.SelectedFirmNumber, null, false);
 				return;
 			}
 			ShowLookup(_Courier, Strings.c837270baa5ad10f2cf2d629f68f1d7ea(42001));
@@ -265,7 +265,7 @@ namespace BelmeRa.Transactions
 			if (!enabled)
 			{
 				cb78445fd1ab11cb7dcef7d9c09377b5b.IsEnabled = false;
-				cae18f7b0e0a73674cfd57ff7c86e9b77.IsEnabled = false;
+				txtLockinCode.IsEnabled = false;
 			}
 
 			// With no form state, both tabs are disabled and the selection is left unchanged.

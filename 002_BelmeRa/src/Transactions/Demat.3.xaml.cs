@@ -18,8 +18,6 @@ namespace BelmeRa.Transactions
     public partial class Demat : BaseControl, IBaseControl
     {
         #region PropertyDeclaration
-        public DematSC DematData{ get; set; }
-        public ObservableCollection<CertificateSC> DgvCertDetailsData { get; set; }
         #endregion
 
         /// <summary>

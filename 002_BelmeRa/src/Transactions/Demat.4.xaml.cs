@@ -7,7 +7,6 @@ using BelmeRa.BLL;
 using BelmeRa.Model;
 using BelmeRa.DataControls;
 using AccCore_2023;
-using BelmeRa.Reports;
 using BelmeRa.Model.Common;
 using DevExpress.Xpf.Editors;
 using DevExpress.Xpf.Grid;

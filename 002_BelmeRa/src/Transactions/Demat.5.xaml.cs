@@ -9,7 +9,6 @@ using BelmeRa.HelpersRef;
 using BelmeRa.Masters;
 using BelmeRa.Model;
 using BelmeRa.Model.Transactions;
-using BelmeRa.Reports;
 using BelmeRa.TransactionsRef;
 using System;
 using System.Linq;

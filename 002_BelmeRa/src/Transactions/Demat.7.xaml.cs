@@ -27,7 +27,7 @@ namespace BelmeRa.Transactions
         {
             // Detached first so this handler runs once per response; each later courier lookup has
             // to attach it again before calling the service.
-            c972b9f9ffcb303e3f9b93829f59da46f.GetCourierDetailsCompleted -= new System.EventHandler<HelpersRef.GetCourierDetailsCompletedEventArgs>(this.Helpers_GetCourierDetailsCompleted);
+            clientHelper.GetCourierDetailsCompleted -= new System.EventHandler<HelpersRef.GetCourierDetailsCompletedEventArgs>(this.Helpers_GetCourierDetailsCompleted);
 
             if (e.Error != null)
             {
@@ -64,7 +64,7 @@ namespace BelmeRa.Transactions
                     // validated again so that its own Validate handler reports the typed value.
                     if (MatchingCourier == null || !MatchingCourier.HasRows())
                     {
-                        bool Status = cf31ef206607ae305e54dd57944a20364.DoValidate();
+                        bool Status = txtCourier.DoValidate();
                     }
                     else
                     {
@@ -109,59 +109,59 @@ namespace BelmeRa.Transactions
         {
             // Pending service calls are aborted and their completion handlers detached before the
             // screen's state is cleared, so a late response does not reach a disposed screen.
-            if (cd7c77f477042b040d2c7fa6619406b95 != null)
+            if (client != null)
             {
-                cd7c77f477042b040d2c7fa6619406b95.Abort();
-                cd7c77f477042b040d2c7fa6619406b95.GetDematCompleted -= new System.EventHandler<BelmeRa.TransactionsRef.GetDematCompletedEventArgs>(this.Transaction_GetDematCompleted);
-                cd7c77f477042b040d2c7fa6619406b95.SaveDematCompleted -= new System.EventHandler<BelmeRa.TransactionsRef.SaveDematCompletedEventArgs>(this.Transaction_SaveDematCompleted);
-                cd7c77f477042b040d2c7fa6619406b95.CheckDRFNoCompleted -= new System.EventHandler<BelmeRa.TransactionsRef.CheckDRFNoCompletedEventArgs>(this.Transaction_CheckDRFNoCompleted);
-                cd7c77f477042b040d2c7fa6619406b95.CheckPanStatusCompleted -= new System.EventHandler<BelmeRa.TransactionsRef.CheckPanStatusCompletedEventArgs>(this.Transaction_CheckPanStatusCompleted);
-                cd7c77f477042b040d2c7fa6619406b95 = null;
+                client.Abort();
+                client.GetDematCompleted -= new System.EventHandler<BelmeRa.TransactionsRef.GetDematCompletedEventArgs>(this.Transaction_GetDematCompleted);
+                client.SaveDematCompleted -= new System.EventHandler<BelmeRa.TransactionsRef.SaveDematCompletedEventArgs>(this.Transaction_SaveDematCompleted);
+                client.CheckDRFNoCompleted -= new System.EventHandler<BelmeRa.TransactionsRef.CheckDRFNoCompletedEventArgs>(this.Transaction_CheckDRFNoCompleted);
+                client.CheckPanStatusCompleted -= new System.EventHandler<BelmeRa.TransactionsRef.CheckPanStatusCompletedEventArgs>(this.Transaction_CheckPanStatusCompleted);
+                client = null;
             }
 
-            if (c972b9f9ffcb303e3f9b93829f59da46f != null)
+            if (clientHelper != null)
             {
-                c972b9f9ffcb303e3f9b93829f59da46f.Abort();
-                c972b9f9ffcb303e3f9b93829f59da46f.GetLockInDetailsCompleted -= new System.EventHandler<BelmeRa.HelpersRef.GetLockInDetailsCompletedEventArgs>(this.Helpers_GetLockInDetailsCompleted);
-                c972b9f9ffcb303e3f9b93829f59da46f.GetClientListCompleted -= new System.EventHandler<BelmeRa.HelpersRef.GetClientListCompletedEventArgs>(this.Helpers_GetClientListCompleted);
-                c972b9f9ffcb303e3f9b93829f59da46f.GetAllISINDetailsCompleted -= new System.EventHandler<BelmeRa.HelpersRef.GetISINDetailsCompletedEventArgs>(this.Helpers_GetAllISINDetailsCompleted);
-                c972b9f9ffcb303e3f9b93829f59da46f.GetCourierDetailsCompleted -= new System.EventHandler<HelpersRef.GetCourierDetailsCompletedEventArgs>(this.Helpers_GetCourierDetailsCompleted);
-                c972b9f9ffcb303e3f9b93829f59da46f = null;
+                clientHelper.Abort();
+                clientHelper.GetLockInDetailsCompleted -= new System.EventHandler<BelmeRa.HelpersRef.GetLockInDetailsCompletedEventArgs>(this.Helpers_GetLockInDetailsCompleted);
+                clientHelper.GetClientListCompleted -= new System.EventHandler<BelmeRa.HelpersRef.GetClientListCompletedEventArgs>(this.Helpers_GetClientListCompleted);
+                clientHelper.GetAllISINDetailsCompleted -= new System.EventHandler<BelmeRa.HelpersRef.GetISINDetailsCompletedEventArgs>(this.Helpers_GetAllISINDetailsCompleted);
+                clientHelper.GetCourierDetailsCompleted -= new System.EventHandler<HelpersRef.GetCourierDetailsCompletedEventArgs>(this.Helpers_GetCourierDetailsCompleted);
+                clientHelper = null;
             }
 
             // These lines dereference the controls, so they must run before the fields below are
             // set to null; a second Dispose would reach them with those fields already null.
-            this.cf21c99010bee78e880cd982e35b454b0.EditValueChanged -= new DevExpress.Xpf.Editors.EditValueChangedEventHandler(this.ChkRescFields_EditValueChanged);
-            this.c8f76d53ff4f05ac8f7a891fb60b5f927.InvalidRowException -= new DevExpress.Xpf.Grid.InvalidRowExceptionEventHandler(this.DgvCertDetailsView_InvalidRowException);
-            this.c8f76d53ff4f05ac8f7a891fb60b5f927.CellValueChanged -= new DevExpress.Xpf.Grid.CellValueChangedEventHandler(this.DgvCertDetailsView_CellValueChanged);
-            this.c8f76d53ff4f05ac8f7a891fb60b5f927.ValidateRow -= new DevExpress.Xpf.Grid.GridRowValidationEventHandler(this.DgvCertDetailsView_ValidateRow);
-            this.c0d529bd9e7a981be85241636340c131a.Validate -= new DevExpress.Xpf.Editors.Validation.ValidateEventHandler(this.DtpSetUpDate_Validate);
-            this.c8f76d53ff4f05ac8f7a891fb60b5f927.GridRowStateChanged -= new MyTableView.GridRowStateChangedHandler(this.DgvCertDetailsView_GridRowStateChanged);
-            this.ce4203109437074ac0905ef303281f6cb.SearchClicked -= new System.EventHandler<SimpleSearchEditArgs>(this.TxtISINCode_SearchClicked);
-            this.ce4203109437074ac0905ef303281f6cb.Validate -= new DevExpress.Xpf.Editors.Validation.ValidateEventHandler(this.TxtISINCode_Validate);
-            this.cf1a6695085652a0b9486842f11acf3d9.Validate -= new DevExpress.Xpf.Editors.Validation.ValidateEventHandler(this.TxtDRFNo_Validate);
+            this.chkRescFields.EditValueChanged -= new DevExpress.Xpf.Editors.EditValueChangedEventHandler(this.ChkRescFields_EditValueChanged);
+            this.dgvCertDetailsView.InvalidRowException -= new DevExpress.Xpf.Grid.InvalidRowExceptionEventHandler(this.DgvCertDetailsView_InvalidRowException);
+            this.dgvCertDetailsView.CellValueChanged -= new DevExpress.Xpf.Grid.CellValueChangedEventHandler(this.DgvCertDetailsView_CellValueChanged);
+            this.dgvCertDetailsView.ValidateRow -= new DevExpress.Xpf.Grid.GridRowValidationEventHandler(this.DgvCertDetailsView_ValidateRow);
+            this.dtpSetUpDate.Validate -= new DevExpress.Xpf.Editors.Validation.ValidateEventHandler(this.DtpSetUpDate_Validate);
+            this.dgvCertDetailsView.GridRowStateChanged -= new MyTableView.GridRowStateChangedHandler(this.DgvCertDetailsView_GridRowStateChanged);
+            this.txtISINCode.SearchClicked -= new System.EventHandler<SimpleSearchEditArgs>(this.TxtISINCode_SearchClicked);
+            this.txtISINCode.Validate -= new DevExpress.Xpf.Editors.Validation.ValidateEventHandler(this.TxtISINCode_Validate);
+            this.txtDRFNo.Validate -= new DevExpress.Xpf.Editors.Validation.ValidateEventHandler(this.TxtDRFNo_Validate);
 
-            this.cf31ef206607ae305e54dd57944a20364.Validate -= new DevExpress.Xpf.Editors.Validation.ValidateEventHandler(this.TxtCourier_Validate);
-            this.cf31ef206607ae305e54dd57944a20364.SearchClicked -= new System.EventHandler<SimpleSearchEditArgs>(this.TxtCourier_SearchClicked);
+            this.txtCourier.Validate -= new DevExpress.Xpf.Editors.Validation.ValidateEventHandler(this.TxtCourier_Validate);
+            this.txtCourier.SearchClicked -= new System.EventHandler<SimpleSearchEditArgs>(this.TxtCourier_SearchClicked);
 
-            this.c10f30c657a2a908ee355cef2d2821f6d.EditValueChanged -= new DevExpress.Xpf.Editors.EditValueChangedEventHandler(this.TxtSecondHolderName_EditValueChanged);
-            this.c14af0e9840921a2029a507a748eafd1b.EditValueChanged -= new DevExpress.Xpf.Editors.EditValueChangedEventHandler(this.TxtThirdHolderName_EditValueChanged);
-            this.cae18f7b0e0a73674cfd57ff7c86e9b77.Validate -= new DevExpress.Xpf.Editors.Validation.ValidateEventHandler(this.TxtLockinCode_Validate);
-            this.cae18f7b0e0a73674cfd57ff7c86e9b77.SearchClicked -= new System.EventHandler<SimpleSearchEditArgs>(this.TxtLockinCode_SearchClicked);
+            this.txtSecondHolderName.EditValueChanged -= new DevExpress.Xpf.Editors.EditValueChangedEventHandler(this.TxtSecondHolderName_EditValueChanged);
+            this.txtThirdHolderName.EditValueChanged -= new DevExpress.Xpf.Editors.EditValueChangedEventHandler(this.TxtThirdHolderName_EditValueChanged);
+            this.txtLockinCode.Validate -= new DevExpress.Xpf.Editors.Validation.ValidateEventHandler(this.TxtLockinCode_Validate);
+            this.txtLockinCode.SearchClicked -= new System.EventHandler<SimpleSearchEditArgs>(this.TxtLockinCode_SearchClicked);
             this.cf44aac63daf544677f70b6c7269363f9.CheckChanged -= new System.Action<MyLine, bool>(this.HasClosingDetails_LayoutItemsCheckValueChanged);
             this.c183c87a0254564c4c293cd9334351d25.CheckChanged -= new System.Action<MyLine, bool>(this.HasRejectionDetails_LayoutItemsCheckValueChanged);
-            this.c8c763a7e9d629bf5d43d4f88dcf44b90.SelectedIndexChanged -= new System.Windows.RoutedEventHandler(this.cboDP_SelectedIndexChanged);
+            this.cboDP.SelectedIndexChanged -= new System.Windows.RoutedEventHandler(this.cboDP_SelectedIndexChanged);
 
             // GetExcelParameters reads DematData, so it cannot be used after this point.
             DgvCertDetailsData = null;
             DematData = null;
-            this.c8f76d53ff4f05ac8f7a891fb60b5f927 = null;
+            this.dgvCertDetailsView = null;
             // ItemsSource is cleared before the reference is dropped, so the control lets go of
             // its bound collection.
             this.c4790a873740a639b34366c5c08b3ac33.ItemsSource = null;
             this.c4790a873740a639b34366c5c08b3ac33 = null;
-            this.c8c763a7e9d629bf5d43d4f88dcf44b90.ItemsSource = null;
-            this.c8c763a7e9d629bf5d43d4f88dcf44b90 = null;           
+            this.cboDP.ItemsSource = null;
+            this.cboDP = null;           
 
             this.ca377e18dddb8416695f349567cb9c6ab.ItemsSource = null;
             this.ca377e18dddb8416695f349567cb9c6ab = null;
@@ -175,13 +175,13 @@ namespace BelmeRa.Transactions
             _LockIn = null;
             c0b3790dbc70f59f5abe6f7bbc194f46e = null;
             ca601d96561b82cfc8b38fb6300be2666 = null;
-            cf21c99010bee78e880cd982e35b454b0 = null;
+            chkRescFields = null;
             c032d5106e5623f5972bea76da3697af9 = null;
             ccf62890aadb585dc2fbd986fa9c00f0b = null;
             ce17962de2b0028dd26f9b72b6331769b = null;
             cfd76d41d371ef9c6550f83c7fbd0558a = null;
             cb78445fd1ab11cb7dcef7d9c09377b5b = null;
-            c0d529bd9e7a981be85241636340c131a = null;
+            dtpSetUpDate = null;
             c61f8ec524d9382202ecfecd4a606f958 = null;
             ca14dde1717b45d14f403f3efd71a0039 = null;
             c49e9f5f39bcf95fe2a6582bbf2348811 = null;
@@ -213,15 +213,15 @@ namespace BelmeRa.Transactions
             cc8ac145f16b83a451b26256f4b33c15a = null;
             cde8948a00427064d2deaf70ca329b77a = null;
             c2806c148835a02b4dd1cdf9e1f1b8a71 = null;
-            cf31ef206607ae305e54dd57944a20364 = null;
+            txtCourier = null;
             c1833bf90904c81f9a8ef80acff3cad7a = null;
-            cf1a6695085652a0b9486842f11acf3d9 = null;
+            txtDRFNo = null;
             c2cf6b7e246c2ffd99bdb1782ba43821b = null;
             cc09b861215a633c5e29da36621167728 = null;
-            ce4203109437074ac0905ef303281f6cb = null;
-            cae18f7b0e0a73674cfd57ff7c86e9b77 = null;
-            c10f30c657a2a908ee355cef2d2821f6d = null;
-            c14af0e9840921a2029a507a748eafd1b = null;
+            txtISINCode = null;
+            txtLockinCode = null;
+            txtSecondHolderName = null;
+            txtThirdHolderName = null;
             c33960a182c021657af7fb0ca338bfd1d = null;
             c886f8ca5411790bfb2043fe18ff16b34 = null;
         }
@@ -272,7 +272,7 @@ namespace BelmeRa.Transactions
                 // focus; otherwise the other control does.
                 if (Company.IsMultiDP)
                 {
-                    return this.c8c763a7e9d629bf5d43d4f88dcf44b90;
+                    return this.cboDP;
                 }
                 else
                 {

@@ -50,14 +50,14 @@ namespace BelmeRa.Transactions
                     // recomputes it.
                     pledge.CLRATE = iSIN.NISINPAIDUPVAL;
                     // After a security is picked, entry continues in the quantity cell.
-                    c26ce643c2a0b2bc816f6226bd7076724.ShowEditor("NPLEDGEQTY");
+                    dgvISINView.ShowEditor("NPLEDGEQTY");
                     bool check = CheckAlreadyAdded(pledge.CISINCODE);
 
                     // The loading state is raised before the request. The row handle goes with it
                     // so the result can be applied to the row it was asked for.
                     base.IsLoading = true;
-                    cd7c77f477042b040d2c7fa6619406b95.CheckISINDetailsCompleted += new EventHandler<CheckISINDetailsCompletedEventArgs>(Transaction_CheckISINDetailsCompleted);
-                    cd7c77f477042b040d2c7fa6619406b95.CheckISINDetailsAsync(pledge.CISINCODE, c26ce643c2a0b2bc816f6226bd7076724.FocusedRowHandle);
+                    Transaction.CheckISINDetailsCompleted += new EventHandler<CheckISINDetailsCompletedEventArgs>(Transaction_CheckISINDetailsCompleted);
+                    Transaction.CheckISINDetailsAsync(pledge.CISINCODE, dgvISINView.FocusedRowHandle);
                     break;
 
                 case "NCEXCHANGEID":
@@ -66,28 +66,28 @@ namespace BelmeRa.Transactions
                     pledge1.CEXCHANGEDID = eXCH.CEXCHANGEID;
                     // The pick chain runs exchange, then NCCID. Segment leads to CCMID, and CCMID
                     // leads to CTMID, which ends the chain.
-                    c26ce643c2a0b2bc816f6226bd7076724.ShowEditor("NCCID");
+                    dgvISINView.ShowEditor("NCCID");
                     break;
 
                 case "NCCID":
                     ExternalMarginPledgeISINSC pledge2 = (ExternalMarginPledgeISINSC)c12f11dada6f697213c54e80e8d98479a.CurrentItem;
                     UCCCCCID nCCID = (UCCCCCID)e.GridSelectedItem;
                     pledge2.NCCID = nCCID.nclearinghouseid;
-                    c26ce643c2a0b2bc816f6226bd7076724.ShowEditor("NCCID");
+                    dgvISINView.ShowEditor("NCCID");
                     break;
 
                 case "CSEGMENTCODE":
                     ExternalMarginPledgeISINSC P2 = (ExternalMarginPledgeISINSC)c12f11dada6f697213c54e80e8d98479a.CurrentItem;
                     UCCSEGMENT sEGMENT = (UCCSEGMENT)e.GridSelectedItem;
                     P2.CSEGMENTCODE = sEGMENT.CSEGMENTCODE;
-                    c26ce643c2a0b2bc816f6226bd7076724.ShowEditor("CCMID");
+                    dgvISINView.ShowEditor("CCMID");
                     break;
 
                 case "CCMID":
                     ExternalMarginPledgeISINSC p3 = (ExternalMarginPledgeISINSC)c12f11dada6f697213c54e80e8d98479a.CurrentItem;
                     UCCCMID cCMID = (UCCCMID)e.GridSelectedItem;
                     p3.CCMID = cCMID.CCMID;
-                    c26ce643c2a0b2bc816f6226bd7076724.ShowEditor("CTMID");
+                    dgvISINView.ShowEditor("CTMID");
                     break;
 
                 case "CTMID":
@@ -180,9 +180,9 @@ namespace BelmeRa.Transactions
                     return;
                 if (e.Value.ToString() != "")
                 {
-                    c26ce643c2a0b2bc816f6226bd7076724.FocusedRowHandle = 0;
-                    c26ce643c2a0b2bc816f6226bd7076724.FocusedColumn = c26ce643c2a0b2bc816f6226bd7076724.VisibleColumns[1];
-                    c26ce643c2a0b2bc816f6226bd7076724.ShowEditor();
+                    dgvISINView.FocusedRowHandle = 0;
+                    dgvISINView.FocusedColumn = dgvISINView.VisibleColumns[1];
+                    dgvISINView.ShowEditor();
                 }
             }
         }
@@ -201,8 +201,8 @@ namespace BelmeRa.Transactions
                     string mValue = c12f11dada6f697213c54e80e8d98479a.GetCellDisplayText(e.RowHandle, e.Column);
                     bool check = CheckAlreadyAdded(mValue);
                     base.IsLoading = true;
-                    cd7c77f477042b040d2c7fa6619406b95.CheckISINDetailsCompleted += new EventHandler<CheckISINDetailsCompletedEventArgs>(Transaction_CheckISINDetailsCompleted);
-                    cd7c77f477042b040d2c7fa6619406b95.CheckISINDetailsAsync(mValue, e.RowHandle);
+                    Transaction.CheckISINDetailsCompleted += new EventHandler<CheckISINDetailsCompletedEventArgs>(Transaction_CheckISINDetailsCompleted);
+                    Transaction.CheckISINDetailsAsync(mValue, e.RowHandle);
                     return;
                 }
             }
@@ -231,12 +231,12 @@ namespace BelmeRa.Transactions
                     // The handler is detached while CLRATE is written back so that SetCellValue
                     // does not run this handler again for the rate cell. It is attached again
                     // right after.
-                    c26ce643c2a0b2bc816f6226bd7076724.CellValueChanged -= new DevExpress.Xpf.Grid.CellValueChangedEventHandler(DgvISINView_CellValueChanged);
+                    dgvISINView.CellValueChanged -= new DevExpress.Xpf.Grid.CellValueChangedEventHandler(DgvISINView_CellValueChanged);
                     // The rate is derived back from value and quantity. For example, a value of
                     // 5000 over a quantity of 100 gives a rate of 50.
                     double pldSettPrice = Convert.ToDouble(e.Value) / Convert.ToDouble(c12f11dada6f697213c54e80e8d98479a.GetCellValue(e.RowHandle, "NPLEDGEQTY"));
                     c12f11dada6f697213c54e80e8d98479a.SetCellValue(e.RowHandle, "CLRATE", pldSettPrice);
-                    c26ce643c2a0b2bc816f6226bd7076724.CellValueChanged += new DevExpress.Xpf.Grid.CellValueChangedEventHandler(DgvISINView_CellValueChanged);
+                    dgvISINView.CellValueChanged += new DevExpress.Xpf.Grid.CellValueChangedEventHandler(DgvISINView_CellValueChanged);
                     return;
                 }
             }
@@ -258,7 +258,7 @@ namespace BelmeRa.Transactions
                         ClrItem.CIdentifier = c213d4abfd37b0639b7415280d6a7aadb.CIdentifier;
                     }
                     // The focused row's CCMID is sent in the CEXCHANGEDID field of the request.
-                    string oCCID = Convert.ToString(c12f11dada6f697213c54e80e8d98479a.GetCellValue(c26ce643c2a0b2bc816f6226bd7076724.FocusedRowHandle, "CCMID"));
+                    string oCCID = Convert.ToString(c12f11dada6f697213c54e80e8d98479a.GetCellValue(dgvISINView.FocusedRowHandle, "CCMID"));
                     // Every UCC lookup reuses the same parameter field and completion handler.
                     // CCALLFROM tells the handler which column asked.
                     c7edb23403bdea02da8131fb31beda11d = new UCCPARAMSC
@@ -269,8 +269,8 @@ namespace BelmeRa.Transactions
                         CEXCHANGEDID = oCCID
 
                     };
-                    c972b9f9ffcb303e3f9b93829f59da46f.GetUCCListCompleted += new EventHandler<GetUCCListCompletedEventArgs>(_HelpersSrvClient_GetUCCListCompleted);
-                    c972b9f9ffcb303e3f9b93829f59da46f.GetUCCListAsync(Company.Current.NFIRMNUMBER, c7edb23403bdea02da8131fb31beda11d, null);
+                    _HelpersSrvClient.GetUCCListCompleted += new EventHandler<GetUCCListCompletedEventArgs>(_HelpersSrvClient_GetUCCListCompleted);
+                    _HelpersSrvClient.GetUCCListAsync(Company.Current.NFIRMNUMBER, c7edb23403bdea02da8131fb31beda11d, null);
 
                 }
             }
@@ -289,8 +289,8 @@ namespace BelmeRa.Transactions
                         CNEWVALUE = ((object)e.Value).ToString(),
 
                     };
-                    c972b9f9ffcb303e3f9b93829f59da46f.GetUCCListCompleted += new EventHandler<GetUCCListCompletedEventArgs>(_HelpersSrvClient_GetUCCListCompleted);
-                    c972b9f9ffcb303e3f9b93829f59da46f.GetUCCListAsync(Company.Current.NFIRMNUMBER, c7edb23403bdea02da8131fb31beda11d, null);
+                    _HelpersSrvClient.GetUCCListCompleted += new EventHandler<GetUCCListCompletedEventArgs>(_HelpersSrvClient_GetUCCListCompleted);
+                    _HelpersSrvClient.GetUCCListAsync(Company.Current.NFIRMNUMBER, c7edb23403bdea02da8131fb31beda11d, null);
                 }
             }
             if (e.Column.FieldName == "CUCC")
@@ -304,8 +304,8 @@ namespace BelmeRa.Transactions
                         CCALLFROM = "CUCC",
 
                     };
-                    c972b9f9ffcb303e3f9b93829f59da46f.GetUCCListCompleted += new EventHandler<GetUCCListCompletedEventArgs>(_HelpersSrvClient_GetUCCListCompleted);
-                    c972b9f9ffcb303e3f9b93829f59da46f.GetUCCListAsync(Company.Current.NFIRMNUMBER, c7edb23403bdea02da8131fb31beda11d, null);
+                    _HelpersSrvClient.GetUCCListCompleted += new EventHandler<GetUCCListCompletedEventArgs>(_HelpersSrvClient_GetUCCListCompleted);
+                    _HelpersSrvClient.GetUCCListAsync(Company.Current.NFIRMNUMBER, c7edb23403bdea02da8131fb31beda11d, null);
                 }
             }
 
@@ -321,8 +321,8 @@ namespace BelmeRa.Transactions
                         CCALLFROM = "CSEGMENTCODE",
 
                     };
-                    c972b9f9ffcb303e3f9b93829f59da46f.GetUCCListCompleted += new EventHandler<GetUCCListCompletedEventArgs>(_HelpersSrvClient_GetUCCListCompleted);
-                    c972b9f9ffcb303e3f9b93829f59da46f.GetUCCListAsync(Company.Current.NFIRMNUMBER, c7edb23403bdea02da8131fb31beda11d, null);
+                    _HelpersSrvClient.GetUCCListCompleted += new EventHandler<GetUCCListCompletedEventArgs>(_HelpersSrvClient_GetUCCListCompleted);
+                    _HelpersSrvClient.GetUCCListAsync(Company.Current.NFIRMNUMBER, c7edb23403bdea02da8131fb31beda11d, null);
                 }
             }
         }

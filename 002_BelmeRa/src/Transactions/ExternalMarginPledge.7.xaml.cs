@@ -19,7 +19,6 @@ namespace BelmeRa.Transactions
         HelpersSrvClient Helpers;
         #endregion
 
-        public BelmeRa.Model.Transactions.ExternalMarginPledgeDetailsSC PledgeData { get; set; }
         #region De-initializing the WCF Services
         /// <summary>
         /// Both service clients are aborted before their Completed handlers are detached, so no
@@ -54,18 +53,18 @@ namespace BelmeRa.Transactions
             // Control events are detached here, before the fields are nulled below; in the other
             // order these lines would throw NullReferenceException.
             c6e4af83420e9544828e4335974ec6eea.RowDoubleClick -= this.DgvHoldingView_RowDoubleClick;
-            c26ce643c2a0b2bc816f6226bd7076724.PreviewKeyPressed -= DgvISINView_PreviewKeyPressed;
-            c26ce643c2a0b2bc816f6226bd7076724.CellValueChanged -= DgvISINView_CellValueChanged;
-            c26ce643c2a0b2bc816f6226bd7076724.GridRowStateChanged -= DgvISINView_GridRowStateChanged;
-            c26ce643c2a0b2bc816f6226bd7076724.ValidateRow -= DgvISINView_ValidateRow;
+            dgvISINView.PreviewKeyPressed -= DgvISINView_PreviewKeyPressed;
+            dgvISINView.CellValueChanged -= DgvISINView_CellValueChanged;
+            dgvISINView.GridRowStateChanged -= DgvISINView_GridRowStateChanged;
+            dgvISINView.ValidateRow -= DgvISINView_ValidateRow;
             cea3ba90965f82cba2b1f48af27d5e0ee.SelectedIndexChanged -= CboType_SelectedIndexChanged;
             cda578da24215b6e1504b2bea33672742.Validate -= DtpEffective_Validate;
             c16f15abfd4d10653585a0d5e7456c2c8.Validate -= DtpExpiry_Validate;
             ce5f3bc5ac4790ca946a3f076848709c9.Validate -= DtpSetup_Validate;
-            cf753925e6b48448e5c4f9166c2150f23.Checked -= OptLockIn_Checked;
-            c00b21807c0e6094fb8040d82dc9231c1.Checked -= OptFree_Checked;
+            optLockIn.Checked -= OptLockIn_Checked;
+            optFree.Checked -= OptFree_Checked;
             SearchPanel.RowSearchedClicked -= SearchPanel_RowSearchedClicked;
-            cdf96241b98a716517ccdcd16e4a3faf8.Validate -= TxtPledgeeBOID_Validate;
+            txtPledgeeBOId.Validate -= TxtPledgeeBOID_Validate;
             c880f652c7190b9b1ee0c3a81fd998eb4.Validate -= TxtPledgerBOID_Validate;
             c880f652c7190b9b1ee0c3a81fd998eb4.SearchClicked -= TxtPledgerBOID_SearchClicked;
             c8520f3c8ea2430d79d99cffc1402296f.Validate -= TxtPRFNo_Validate;
@@ -79,7 +78,7 @@ namespace BelmeRa.Transactions
             ce2b665e70db71510f80ae552125b3dfd.ItemsSource = null;
             ce2b665e70db71510f80ae552125b3dfd = null;
             c12f11dada6f697213c54e80e8d98479a.ItemsSource = null;
-            c26ce643c2a0b2bc816f6226bd7076724 = null;
+            dgvISINView = null;
             c12f11dada6f697213c54e80e8d98479a = null;
             cb5ec02d86eaf44ea3df867f5ea9a3205.ItemsSource = null;
             c6e4af83420e9544828e4335974ec6eea = null;
@@ -90,7 +89,7 @@ namespace BelmeRa.Transactions
             c784ac7d932b87a3389020f802f074fa4 = null;
             cda541a43733e43c5ac9952d612e2846b = null;
             c95c10f59745142e69569bb683fd188a4 = null;
-            cdf96241b98a716517ccdcd16e4a3faf8 = null;
+            txtPledgeeBOId = null;
             c077b66d4c1b5249038d32a46b41cb946 = null;
             c880f652c7190b9b1ee0c3a81fd998eb4 = null;
             c8520f3c8ea2430d79d99cffc1402296f = null;

@@ -26,7 +26,7 @@ namespace BelmeRa.Transactions {
 public partial class InwardTransactionProcessing:BaseControl, IBaseControl {
     #region FIELDS
     TransactionsSrvClient _TransactionsSrvClient;
-    Instructions _currentInstType;
+    BelmeRa.Model.Masters.Instructions _currentInstType;
     bool _FillingBankData;
     #endregion
     #region PROPERTIES
@@ -144,10 +144,10 @@ public partial class InwardTransactionProcessing:BaseControl, IBaseControl {
     void ServiceType_CheckChanged(MyLine parmLine, bool L1) {
         if(L1) {
             // Tag must name an Instructions member (case-insensitive), or Enum.Parse throws.
-            _currentInstType = (Instructions)Enum.Parse(typeof(Instructions), parmLine.Tag.ToString(), true);
+            _currentInstType = (BelmeRa.Model.Masters.Instructions)Enum.Parse(typeof(BelmeRa.Model.Masters.Instructions), parmLine.Tag.ToString(), true);
             this.CRUD.IsEnabled = true;
             switch(_currentInstType) {
-            case Instructions.PledgeInvocation:
+            case BelmeRa.Model.Masters.Instructions.PledgeInvocation:
                 RfrsPledge.AllowSelection = false;
                 feesLine.IsEnabled = false;
                 fnsLine.IsEnabled = false;
@@ -156,20 +156,20 @@ public partial class InwardTransactionProcessing:BaseControl, IBaseControl {
                 // sets no code here.
                 _InwardBankDetailsSC.NFEESCODE = 9;
             break;
-            case Instructions.FeesTransactions:
+            case BelmeRa.Model.Masters.Instructions.FeesTransactions:
                 RfrsPledge.IsEnabled = false;
                 feesLine.AllowSelection = false;
                 fnsLine.IsEnabled = false;
                 ntsLine.IsEnabled = false;
                 break;
-            case Instructions.NonFinancialTransaction:
+            case BelmeRa.Model.Masters.Instructions.NonFinancialTransaction:
                 RfrsPledge.IsEnabled = false;
                 feesLine.IsEnabled = false;
                 fnsLine.IsEnabled = false;
                 ntsLine.AllowSelection = false;
                 _InwardBankDetailsSC.NFEESCODE = 23;
             break;
-            case Instructions.FinancialTransaction:
+            case BelmeRa.Model.Masters.Instructions.FinancialTransaction:
                 RfrsPledge.IsEnabled = false;
                 feesLine.IsEnabled = false;
                 fnsLine.AllowSelection = false;

@@ -22,7 +22,6 @@ using BelmeRa.Model.Masters.Client;
 using App.Admin.Masters.Client;
 using BelmeRa.Model.LightModels;
 using AppControls.Utilities;
-using BelmeRa.Reports.Response;
 using BelmeRa.Model.Response;
 
 namespace BelmeRa.Transactions
@@ -128,35 +127,11 @@ namespace BelmeRa.Transactions
 
 
         #region Dropdown
-        private void CboType_SelectedIndexChanged(object sender, RoutedEventArgs e)
-        {
-            // Subtypes are filtered to the NTYPEID of the chosen type. If MarginPledgeSubType is
-            // null, the subtype list is left as it was.
-            if (!(CboType.SelectedItem is MarginPledgeTypeSC))
-                return;
-            
-            {
-                if (MarginPledgeSubType != null)
-                { 
-                    CboSubType.ItemsSource = MarginPledgeSubType.Where(x => x.NTYPEID == ((Model.Transactions.MarginPledgeTypeSC)(CboType.SelectedItem)).NTYPEID).ToList();
-                }
-            }
-        }
 
 
         #endregion
 
         #region option
-        /// <summary>
-        /// Free and lock-in exclude each other: each option unchecks the other. Free always
-        /// disables expiry and makes it optional.
-        /// </summary>
-        private void OptFree_Checked(object sender, RoutedEventArgs e)
-        {
-            dtpExpiry.IsEnabled = false;
-            MyControlManager.SetIsRequired(dtpExpiry, false);
-            OptLockIn.IsChecked = false;
-        }
 
         private void OptLockIn_Checked(object sender, RoutedEventArgs e)
         {
@@ -213,115 +188,6 @@ namespace BelmeRa.Transactions
 
         #region CellValueChanged
 
-        private void DgvISINView_CellValueChanged(object sender, CellValueChangedEventArgs e)
-        {
-            if (e.Column.FieldName == "CISINCODE")
-            {
-                if (!string.IsNullOrWhiteSpace(Convert.ToString(e.Value)))
-                {
-                    // The display text is used, not the raw value, for both the holding check and
-                    // the server check.
-                    string editValue1 = grdMarginPledgeISIN.GetCellDisplayText(e.RowHandle, e.Column);
-                    var exists = CheckISINDetails(editValue1);
-                    IsLoading = true;
-                    TransactionsSrvClient.CheckISINDetailsCompleted +=
-                        new EventHandler
-                            <BelmeRa.TransactionsRef.CheckISINDetailsCompletedEventArgs>(
-                            Transaction_CheckISINDetailsCompleted);
-                    TransactionsSrvClient.CheckISINDetailsAsync(editValue1, e.RowHandle);
-                }
-
-            }
-
-            if (e.Column.FieldName == "NPLEDGEQUANTITY")
-            {
-                if (!string.IsNullOrWhiteSpace(Convert.ToString(e.Value)))
-                {
-
-                    MarginPledgeISINSC clPLedgeISIN = e.Row as MarginPledgeISINSC;
-                    Double rate = Convert.ToDouble(grdMarginPledgeISIN.GetCellValue(e.RowHandle, "CLRATE"));
-                    Double pledgequantity = Convert.ToDouble(e.Value);
-                    CalculatePledgeValue(clPLedgeISIN, pledgequantity);
-                    // Pledge value is rate times quantity, e.g. 12.5 × 400 = 5000. It is assigned
-                    // after CalculatePledgeValue, so this product is the value the row keeps.
-                    var lnpledgevalue = rate * pledgequantity;
-                    clPLedgeISIN.NPLEDGEVALUE = lnpledgevalue;
-                }
-
-            }
-
-            if (e.Column.FieldName == "NDPQUANTITY_HLDFREE")
-            {
-                if (!string.IsNullOrWhiteSpace(Convert.ToString(e.Value)))
-                {
-                    // The handler is detached while CLRATE is written back, so that SetCellValue
-                    // does not raise CellValueChanged into this method again. It is reattached
-                    // straight after. Rate is free quantity divided by pledge quantity, e.g. 5000
-                    // / 100 = 50.
-                    dgvISINView.CellValueChanged -= DgvISINView_CellValueChanged;
-                    double valua = Convert.ToDouble(e.Value) / Convert.ToDouble(grdMarginPledgeISIN.GetCellValue(e.RowHandle, "NPLEDGEQUANTITY"));
-                    grdMarginPledgeISIN.SetCellValue(e.RowHandle, "CLRATE", valua);
-                    dgvISINView.CellValueChanged += DgvISINView_CellValueChanged;
-                }
-            }
-
-            if (e.Column.FieldName == "NCCID")
-            {
-                if (!string.IsNullOrWhiteSpace(Convert.ToString(e.Value)))
-                {
-
-                    MarginPledgeISINSC mClient = e.Row as MarginPledgeISINSC;
-                    // When UccDetails is set, all its clearing fields overwrite the row before the
-                    // lookup. When it is null, the row keeps what was typed.
-                    if (UccDetails != null)
-                    {
-                        mClient.NCCID = UccDetails.NCCID;
-                        mClient.CCMID = UccDetails.CCMID;
-                        mClient.CTMID = UccDetails.CTMID;
-                        mClient.CUCC = UccDetails.CUCC;
-                        mClient.CSEGMENTCODE = UccDetails.CSEGMENTCODE;
-                        mClient.CEXCHANGEDID = UccDetails.CEXCHANGEDID;
-                        mClient.CIdentifier = UccDetails.CIdentifier;
-                    }
-                    // The exchange id is read from the focused row rather than from e.RowHandle.
-                    string cexchangedid = Convert.ToString(grdMarginPledgeISIN.GetCellValue(dgvISINView.FocusedRowHandle, "CEXCHANGEDID"));
-                    objUCCC_PARAMSC = new UCCPARAMSC { COPTION = "SEGEXCH", CCHKDATA = ((object)e.Value).ToString(), CCALLFROM = "NCCID", CEXCHANGEDID = cexchangedid };
-                    HelpersSrvClient.GetUCCListCompleted += new EventHandler<BelmeRa.HelpersRef.GetUCCListCompletedEventArgs>(_HelpersSrvClient_GetUCCListCompleted);
-                    HelpersSrvClient.GetUCCListAsync(Company.Current.NFIRMNUMBER, objUCCC_PARAMSC, null);
-                }
-            }
-
-            if (e.Column.FieldName == "CEXCHANGEDID")
-            {
-                if (!string.IsNullOrWhiteSpace(Convert.ToString(e.Value)))
-                {
-                    string editValue1 = grdMarginPledgeISIN.GetCellDisplayText(e.RowHandle, e.Column);
-                    objUCCC_PARAMSC = new UCCPARAMSC { COPTION = "EXCHSEG", CCHKDATA = editValue1, CCALLFROM = "CEXCHANGEDID", COLDVALUE = Convert.ToString(e.OldValue), CNEWVALUE = ((object)e.Value).ToString() };
-                    HelpersSrvClient.GetUCCListCompleted += new EventHandler<BelmeRa.HelpersRef.GetUCCListCompletedEventArgs>(_HelpersSrvClient_GetUCCListCompleted);
-                    HelpersSrvClient.GetUCCListAsync(Company.Current.NFIRMNUMBER, objUCCC_PARAMSC, null);
-                }
-            }
-
-            if (e.Column.FieldName == "CCCID")
-            {
-                if (!string.IsNullOrWhiteSpace(Convert.ToString(e.Value)))
-                {
-                    objUCCC_PARAMSC = new UCCPARAMSC { COPTION = "CCCCUCC", CCHKDATA = ((object)e.Value).ToString(), CCALLFROM = "CCCID" };
-                    HelpersSrvClient.GetUCCListCompleted += new EventHandler<BelmeRa.HelpersRef.GetUCCListCompletedEventArgs>(_HelpersSrvClient_GetUCCListCompleted);
-                    HelpersSrvClient.GetUCCListAsync(Company.Current.NFIRMNUMBER, objUCCC_PARAMSC, null);
-                }
-            }
-
-            if (e.Column.FieldName == "CSEGMENTCODE")
-            {
-                if (!string.IsNullOrWhiteSpace(Convert.ToString(e.Value)))
-                {
-                    objUCCC_PARAMSC = new UCCPARAMSC { COPTION = "SEGCC", CCHKDATA = ((object)e.Value).ToString(), CCALLFROM = "CSEGMENTCODE" };
-                    HelpersSrvClient.GetUCCListCompleted += new EventHandler<BelmeRa.HelpersRef.GetUCCListCompletedEventArgs>(_HelpersSrvClient_GetUCCListCompleted);
-                    HelpersSrvClient.GetUCCListAsync(Company.Current.NFIRMNUMBER, objUCCC_PARAMSC, null);
-                }
-            }
-        }
         #endregion
 
         #region SearchPanel_RowSearchedClicked

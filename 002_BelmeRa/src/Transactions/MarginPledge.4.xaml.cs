@@ -26,114 +26,6 @@ namespace BelmeRa.Transactions
     {
         #region Events
 
-        /// <summary>
-        /// F2 opens a lookup for the focused column. A negative handle is not a data row
-        /// (DevExpress uses negative handles for group rows and the new-item row), so nothing opens
-        /// there. Each lookup list is fetched from the service only while its cache is null; after
-        /// that the cached list is reused.
-        /// </summary>
-        private void DgvISINView_PreviewKeyPressed(object sender, PreviewKeyPressedArgs e)
-        {
-            if (DgvISINView.FocusedRowHandle < 0)
-                return;
-            if (e.KeyEventArgs.Key == Key.F2)
-            {
-                if (DgvISIN.CurrentColumn.FieldName == AppConstants.ISIN_PROPERTY)
-                {
-                    if (_ISINs == null)
-                    {
-                        IsLoading = true;
-                        _HelpersSrvClient.GetISINDetailsCompleted += Helpers_GetISINDetailsCompleted;
-                        _HelpersSrvClient.GetISINDetailsAsync(Company.SelectedFirmNumber, string.Empty);
-                    }
-                    else
-                        LoadISINsForLookup();
-
-                    e.KeyEventArgs.Handled = true;
-                }
-                if (DgvISIN.CurrentColumn.FieldName == AppConstants.SCRIPSERIES_PROPERTY)
-                {
-                    if (_Exchanges == null)
-                    {
-                        // The exchange lookup is not tied to the row and always starts from the
-                        // default exchange id.
-                        _MpSetupParams = new UCCPARAMSC() { COPTION = AppConstants.SECURITIES_BLOCK_PROPERTY, CEXCHANGEDID = AppConstants.CEXCHANGEDID_PROPERTY };
-                        _HelpersSrvClient.GetUCCListCompleted += _HelpersSrvClient_GetUCCListCompleted;
-                        _HelpersSrvClient.GetUCCListAsync(Company.Current.NFIRMNUMBER, _MpSetupParams);
-                    }
-                    else
-                        LoadExchangeForEdit();
-                }
-                if (DgvISIN.CurrentColumn.FieldName == AppConstants.NCCID_PROPERTY)
-                {
-                    if (_Exchanges == null)
-                    {
-                        _HelpersSrvClient.GetUCCListCompleted += _HelpersSrvClient_GetUCCListCompleted;
-                        MarginPledgeISINSC iSINDetails = DgvISIN.CurrentItem as MarginPledgeISINSC;
-                        // Clearing, CM and TM lookups are scoped to the row's exchange. Without an
-                        // exchange on the row, no request is sent and only a message is shown.
-                        if (iSINDetails.CEXCHANGEDID != null)
-                        {
-                            _MpSetupParams = new UCCPARAMSC() { COPTION = AppConstants.EXCHANGE_BLOCK_PROPERTY, CEXCHANGEDID = iSINDetails.CEXCHANGEDID };
-                            _HelpersSrvClient.GetUCCListAsync(Company.Current.NFIRMNUMBER, _MpSetupParams);
-                        }
-                        else
-                            ShowInformation(AppErrors.EMPTY_EXCHANGEID);
-                    }
-                    else
-                        LoadExchangeForEdit();
-                }
-
-                if (DgvISIN.CurrentColumn.FieldName == AppConstants.CMID_PROPERTY)
-                {
-                    if (_Exchanges == null)
-                    {
-                        _HelpersSrvClient.GetUCCListCompleted += _HelpersSrvClient_GetUCCListCompleted;
-                        MarginPledgeISINSC iSINDetails = DgvISIN.CurrentItem as MarginPledgeISINSC;
-                        if (iSINDetails.CEXCHANGEDID != null)
-                        {
-                            _MpSetupParams = new UCCPARAMSC() { COPTION = AppConstants.CMID_BLOCK_PROPERTY, CEXCHANGEDID = iSINDetails.CEXCHANGEDID };
-                            _HelpersSrvClient.GetUCCListAsync(Company.Current.NFIRMNUMBER, _MpSetupParams);
-                        }
-                        else
-                            ShowInformation(AppErrors.EMPTY_EXCHANGEID);
-                    }
-                    else
-                        LoadExchangeForEdit();
-                }
-                if (DgvISIN.CurrentColumn.FieldName == AppConstants.TMID_PROPERTY)
-                {
-                    if (_Exchanges == null)
-                    {
-                        _HelpersSrvClient.GetUCCListCompleted += _HelpersSrvClient_GetUCCListCompleted;
-                        MarginPledgeISINSC iSINDetails = DgvISIN.CurrentItem as MarginPledgeISINSC;
-                        if (iSINDetails.CEXCHANGEDID != null)
-                        {
-                            _MpSetupParams = new UCCPARAMSC() { COPTION = AppConstants.TMID_BLOCK_PROPERTY, CEXCHANGEDID = iSINDetails.CEXCHANGEDID };
-                            _HelpersSrvClient.GetUCCListAsync(Company.Current.NFIRMNUMBER, _MpSetupParams);
-                        }
-                        else
-                            ShowInformation(AppErrors.EMPTY_EXCHANGEID);
-                    }
-                    else
-                        LoadExchangeForEdit();
-                }
-
-                if (DgvISIN.CurrentColumn.FieldName == AppConstants.SEGMENT_CODE_PROPERTY)
-                {
-                    if (_Exchanges == null)
-                    {
-                        _HelpersSrvClient.GetUCCListCompleted += _HelpersSrvClient_GetUCCListCompleted;
-                        _MpSetupParams = new UCCPARAMSC() { COPTION = AppConstants.SEGMENT_CODE_BLOCK_PROPERTY };
-                        _HelpersSrvClient.GetUCCListAsync(Company.Current.NFIRMNUMBER, _MpSetupParams);
-                        // Returns here so the lookup is not opened before the segment list
-                        // arrives.
-                        return;
-                    }
-                    LoadExchangeForEdit();
-                }
-            }
-        }
 
         private void SetSelectedCMID(UCCCMID selectedItem)
         {
@@ -376,10 +268,6 @@ namespace BelmeRa.Transactions
             }
         }
 
-        private void TxtPledgerBOID_SearchClicked(object sender, SimpleSearchEditArgs e)
-        {
-            ViewPledger();
-        }
 
         private void TxtPledgerBOID_Validate(object sender, ValidationEventArgs e)
         {
@@ -449,15 +337,6 @@ namespace BelmeRa.Transactions
             }
         }
 
-        private void DgcOpeningBalance_CustomUnboundColumnData(object sender, GridColumnDataEventArgs e)
-        {
-            if (e.Column.Name == AppConstants.CUST_NSERIALNO)
-            {
-                // ListSourceRowIndex is zero-based and follows the data source, not the sorted
-                // view. The serial shown therefore starts at 1 in source order.
-                e.Value = e.ListSourceRowIndex + 1;
-            }
-        }
 
         private void txtSequenceNo_Validate(object sender, ValidationEventArgs e)
         {

@@ -102,8 +102,8 @@ namespace BelmeRa.Transactions
                     // A handler is attached on each lost-focus check and removed in the completion
                     // handler, so one reply runs it once. Removing with a new delegate works
                     // because delegates compare equal by target and method.
-                    c972b9f9ffcb303e3f9b93829f59da46f.GetValidDateCompleted += new EventHandler<GetValidDateCompletedEventArgs>(_HelpersSrvClient_GetValidDateCompleted);
-                    c972b9f9ffcb303e3f9b93829f59da46f.GetValidDateAsync(c8c763a7e9d629bf5d43d4f88dcf44b90.SelectedFirmNumber, PledgeData.DTRANSACTIONDATE, 7, "Date of Receipt", User.Current, null);
+                    _HelpersSrvClient.GetValidDateCompleted += new EventHandler<GetValidDateCompletedEventArgs>(_HelpersSrvClient_GetValidDateCompleted);
+                    _HelpersSrvClient.GetValidDateAsync(c8c763a7e9d629bf5d43d4f88dcf44b90.SelectedFirmNumber, PledgeData.DTRANSACTIONDATE, 7, "Date of Receipt", User.Current, null);
                 }
             }
         }
@@ -112,7 +112,7 @@ namespace BelmeRa.Transactions
         {
             // Cleared before the error check, so the loading state also ends when the call fails.
             IsLoading = false;
-            c972b9f9ffcb303e3f9b93829f59da46f.GetValidDateCompleted -= new EventHandler<BelmeRa.HelpersRef.GetValidDateCompletedEventArgs>(_HelpersSrvClient_GetValidDateCompleted);
+            _HelpersSrvClient.GetValidDateCompleted -= new EventHandler<BelmeRa.HelpersRef.GetValidDateCompletedEventArgs>(_HelpersSrvClient_GetValidDateCompleted);
 
             if (e.Error != null)
             {
@@ -138,121 +138,10 @@ namespace BelmeRa.Transactions
             }
         }
 
-        /// <summary>
-        /// Limits apply after trimming: CSESSIONID 11, CINSTITUTIONTYPE 8, CQUOTENO 16, CSHORTNAME
-        /// 2, CMARGINESSENTIALFLAG 2. For CSHORTNAME, " AB " trims to 2 characters and passes. A
-        /// blank value is always valid and clears any earlier error, while a non-blank value within
-        /// the limit leaves the validity state unchanged.
-        /// </summary>
-        private void DgvISINView_ValidateCell(object sender, GridCellValidationEventArgs e)
-        {
-            if (e.Column.FieldName == "CSESSIONID")
-            {
-                if (!String.IsNullOrWhiteSpace(Convert.ToString(e.Value)))
-                {
-                    if (Convert.ToString(e.Value).Trim().Length > 11)
-                    {
-                        e.IsValid = false;
-                        e.ErrorContent = "Field length exceeded for " + e.Column.FieldName;
-                    }
-                }
-                else
-                {
-                    e.IsValid = true;
-                    e.ErrorContent = null;
-                }
-            }
-
-            else if (e.Column.FieldName == "CINSTITUTIONTYPE")
-            {
-                if (!String.IsNullOrWhiteSpace(Convert.ToString(e.Value)))
-                {
-                    if (Convert.ToString(e.Value).Trim().Length > 8)
-                    {
-                        e.IsValid = false;
-                        e.ErrorContent = "Field length exceeded for " + e.Column.FieldName;
-                    }
-                }
-                else
-                {
-                    e.IsValid = true;
-                    e.ErrorContent = null;
-                }
-            }
-
-            else if (e.Column.FieldName == "CQUOTENO")
-            {
-                if (!String.IsNullOrWhiteSpace(Convert.ToString(e.Value)))
-                {
-                    if (Convert.ToString(e.Value).Trim().Length > 16)
-                    {
-                        e.IsValid = false;
-                        e.ErrorContent = "Field length exceeded for " + e.Column.FieldName;
-                    }
-
-                }
-                else
-
-                {
-                    e.IsValid = true;
-                    e.ErrorContent = null;
-                }
-            }
-
-            else if (e.Column.FieldName == "CSHORTNAME")
-            {
-                if (!String.IsNullOrWhiteSpace(Convert.ToString(e.Value)))
-                {
-                    if (Convert.ToString(e.Value).Trim().Length > 2)
-                    {
-                        e.IsValid = false;
-                        e.ErrorContent = "Field length exceeded for " + e.Column.FieldName;
-                    }
-
-                }
-                else
-                {
-                    e.IsValid = true;
-                    e.ErrorContent = null;
-                }
-            }
-
-            else if (e.Column.FieldName == "CMARGINESSENTIALFLAG")
-            {
-                if (!String.IsNullOrWhiteSpace(Convert.ToString(e.Value)))
-                {
-                    if (Convert.ToString(e.Value).Trim().Length > 2)
-                    {
-                        e.IsValid = false;
-                        e.ErrorContent = "Field length exceeded for " + e.Column.FieldName;
-                    }
-                }
-                else
-                {
-                    e.IsValid = true;
-                    e.ErrorContent = null;
-
-                }
-
-            }
-
-
-        }
         private void cboIdentifier_LostFocus(object sender, RoutedEventArgs e)
         {
         }
         #endregion
 
-        private void UploadControl_FileUploadCompleted(object sender, UploadItemEventArgs e)
-        {
-            // A fresh transaction is built on each completed upload and given the file name before
-            // it is sent.
-            c16c1a513021f6f0d5c97baa41321eea9 = Transaction_Add();
-            c16c1a513021f6f0d5c97baa41321eea9.IFileName = cb967e823f4891251c74d8cfb1cc87874;
-            // The completion handler is attached before the async call so the reply cannot arrive
-            // unobserved.
-            cd7c77f477042b040d2c7fa6619406b95.SaveMarginPledgeDetailsCompleted += new EventHandler<SaveMarginPledgeDetailsCompletedEventArgs>(Transaction_SaveMarginPledgeDetailsCompleted);
-            cd7c77f477042b040d2c7fa6619406b95.SaveMarginPledgeDetailsAsync(c16c1a513021f6f0d5c97baa41321eea9, null);
-        }
     }
 }

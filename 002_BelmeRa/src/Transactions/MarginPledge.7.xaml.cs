@@ -9,9 +9,7 @@ using BelmeRa.Model;
 using BelmeRa.Model.Masters;
 using BelmeRa.Model.ServiceClient;
 using BelmeRa.Model.Transactions;
-using BelmeRa.Reports;
 using BelmeRa.Setups;
-using BelmeRa.Transactions.MFApplication;
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -23,15 +21,6 @@ namespace BelmeRa.Transactions
 {
     public partial class MarginPledge : BaseControl
     {
-        private void txtSequenceNo_SearchClicked(object sender, SimpleSearchEditArgs e)
-        {
-            MySimpleSearchArgs arg = (MySimpleSearchArgs)e.SearchArgs;
-
-            // Sequence search lists only records dated on or after the From date.
-            arg.FilterExpression = "DTE >= @DTEFROM";
-
-            arg.AddFilterControl("DTE.>=", dteFrom);
-        }
 
         private void txtSequenceNo_Validate(object sender, DevExpress.Xpf.Editors.Validation.ValidateEventArgs e)
         {
@@ -273,13 +262,6 @@ namespace BelmeRa.Transactions
             }
         }
 
-        private void OptLockIn_Checked(object sender, RoutedEventArgs e)
-        {
-            if (cmbLockIn.IsNewItem == true) return;
-            {
-                cmbLockIn.IsEnabled = true;
-            }
-        }
 
         private void DtpSetup_Validate(object sender, DevExpress.Xpf.Editors.Validation.ValidateEventArgs e)
         {
@@ -750,10 +732,6 @@ namespace BelmeRa.Transactions
             }
         }
 
-        private void DgvISINView_ValidateRow(object sender, GridRowValidationEventArgs e)
-        {
-
-        }
 
         private void DgvISINView_ValidateCell(object sender, GridCellValidationEventArgs e)
         {

@@ -34,10 +34,6 @@ namespace BelmeRa.Transactions
             }
         }
 
-        private void seReasonCode_SearchClicked(object sender, SimpleSearchEditArgs e)
-        {
-            GetReasonCode();
-        }
 
         private void GetReasonCode()
         {

@@ -37,10 +37,10 @@ namespace BelmeRa.Transactions
                     bool findISIN = LoadISINDetails(isinNo);
                     IsLoading = true;
 
-                    cd7c77f477042b040d2c7fa6619406b95.CheckISINDetailsCompleted += new EventHandler<CheckISINDetailsCompletedEventArgs>(Transaction_CheckISINDetailsCompleted);
+                    transactionsClient.CheckISINDetailsCompleted += new EventHandler<CheckISINDetailsCompletedEventArgs>(Transaction_CheckISINDetailsCompleted);
                     // The row handle goes with the request so the reply can be matched to the row
                     // that asked.
-                    cd7c77f477042b040d2c7fa6619406b95.CheckISINDetailsAsync(isinNo, e.RowHandle);
+                    transactionsClient.CheckISINDetailsAsync(isinNo, e.RowHandle);
                 }              
             }
             if (e.Column.FieldName == "NPLEDGEVALUE")
@@ -65,7 +65,7 @@ namespace BelmeRa.Transactions
                     // The handler is detached while NPLEDGEVALUE is written from code, so that
                     // write does not run the NPLEDGEVALUE branch of this same handler. It must be
                     // re-attached before the handler exits.
-                    c26ce643c2a0b2bc816f6226bd7076724.CellValueChanged -= new CellValueChangedEventHandler(DgvISINView_CellValueChanged);
+                    dgvISINView.CellValueChanged -= new CellValueChangedEventHandler(DgvISINView_CellValueChanged);
 
                     // This divides the rate just entered by the current NPLEDGEVALUE cell, e.g. 50
                     // / 1000 = 0.05. An empty cell converts to 0, and double division then gives
@@ -73,7 +73,7 @@ namespace BelmeRa.Transactions
                     double border = Convert.ToDouble(e.Value) / Convert.ToDouble(c12f11dada6f697213c54e80e8d98479a.GetCellValue(e.RowHandle, "NPLEDGEVALUE"));
                     c12f11dada6f697213c54e80e8d98479a.SetCellValue(e.RowHandle, "NPLEDGEVALUE", border);
 
-                    c26ce643c2a0b2bc816f6226bd7076724.CellValueChanged += new CellValueChangedEventHandler(DgvISINView_CellValueChanged);
+                    dgvISINView.CellValueChanged += new CellValueChangedEventHandler(DgvISINView_CellValueChanged);
                     return;
                 }
             }
@@ -97,13 +97,13 @@ namespace BelmeRa.Transactions
 
 
                     // The exchange is read from the focused row, not from e.RowHandle.
-                    string exchnagedid = Convert.ToString(c12f11dada6f697213c54e80e8d98479a.GetCellValue(c26ce643c2a0b2bc816f6226bd7076724.FocusedRowHandle, "CEXCHANGEDID"));
+                    string exchnagedid = Convert.ToString(c12f11dada6f697213c54e80e8d98479a.GetCellValue(dgvISINView.FocusedRowHandle, "CEXCHANGEDID"));
                     // Every lookup overwrites this shared parameter object and uses the same
                     // completion handler. CCALLFROM tells the handler which column started the
                     // request, and the latest request's parameters win.
-                    c7edb23403bdea02da8131fb31beda11d = new UCCPARAMSC { COPTION = CommonData.GetUCCHelpText, CCHKDATA = e.Value.ToString(), CCALLFROM = "CPLEDGEECMUCC", CEXCHANGEDID = exchnagedid };
-                    c972b9f9ffcb303e3f9b93829f59da46f.GetUCCListCompleted += new EventHandler<GetUCCListCompletedEventArgs>(_HelpersSrvClient_GetUCCListCompleted);
-                    c972b9f9ffcb303e3f9b93829f59da46f.GetUCCListAsync(Company.Current.NFIRMNUMBER, c7edb23403bdea02da8131fb31beda11d);
+                    SearchClientCode = new UCCPARAMSC { COPTION = CommonData.GetUCCHelpText, CCHKDATA = e.Value.ToString(), CCALLFROM = "CPLEDGEECMUCC", CEXCHANGEDID = exchnagedid };
+                    LoginClient.GetUCCListCompleted += new EventHandler<GetUCCListCompletedEventArgs>(_HelpersSrvClient_GetUCCListCompleted);
+                    LoginClient.GetUCCListAsync(Company.Current.NFIRMNUMBER, SearchClientCode);
                 }
             }
 
@@ -114,9 +114,9 @@ namespace BelmeRa.Transactions
                     string uccId = c12f11dada6f697213c54e80e8d98479a.GetCellDisplayText(e.RowHandle, e.Column);
                     // On a first entry, OldValue is null and Convert.ToString turns it into an
                     // empty string.
-                    c7edb23403bdea02da8131fb31beda11d = new UCCPARAMSC { COPTION = CommonData.GetTMIDHelpText, CCHKDATA = uccId, CCALLFROM = "CTMID", COLDVALUE = Convert.ToString(e.OldValue), CNEWVALUE = e.Value.ToString() };
-                    c972b9f9ffcb303e3f9b93829f59da46f.GetUCCListCompleted += new EventHandler<GetUCCListCompletedEventArgs>(_HelpersSrvClient_GetUCCListCompleted);
-                    c972b9f9ffcb303e3f9b93829f59da46f.GetUCCListAsync(Company.Current.NFIRMNUMBER, c7edb23403bdea02da8131fb31beda11d);
+                    SearchClientCode = new UCCPARAMSC { COPTION = CommonData.GetTMIDHelpText, CCHKDATA = uccId, CCALLFROM = "CTMID", COLDVALUE = Convert.ToString(e.OldValue), CNEWVALUE = e.Value.ToString() };
+                    LoginClient.GetUCCListCompleted += new EventHandler<GetUCCListCompletedEventArgs>(_HelpersSrvClient_GetUCCListCompleted);
+                    LoginClient.GetUCCListAsync(Company.Current.NFIRMNUMBER, SearchClientCode);
                 }
             }
 
@@ -124,9 +124,9 @@ namespace BelmeRa.Transactions
             {
                 if (!string.IsNullOrWhiteSpace(Convert.ToString(e.Value)))
                 {
-                    c7edb23403bdea02da8131fb31beda11d = new UCCPARAMSC { COPTION = CommonData.GetCCIDHelpText, CCHKDATA = e.Value.ToString(), CCALLFROM = "NCCID" };
-                    c972b9f9ffcb303e3f9b93829f59da46f.GetUCCListCompleted += new EventHandler<GetUCCListCompletedEventArgs>(_HelpersSrvClient_GetUCCListCompleted);
-                    c972b9f9ffcb303e3f9b93829f59da46f.GetUCCListAsync(Company.Current.NFIRMNUMBER, c7edb23403bdea02da8131fb31beda11d);
+                    SearchClientCode = new UCCPARAMSC { COPTION = CommonData.GetCCIDHelpText, CCHKDATA = e.Value.ToString(), CCALLFROM = "NCCID" };
+                    LoginClient.GetUCCListCompleted += new EventHandler<GetUCCListCompletedEventArgs>(_HelpersSrvClient_GetUCCListCompleted);
+                    LoginClient.GetUCCListAsync(Company.Current.NFIRMNUMBER, SearchClientCode);
                 }
             }
 
@@ -134,9 +134,9 @@ namespace BelmeRa.Transactions
             {
                 if (!string.IsNullOrWhiteSpace(Convert.ToString(e.Value)))
                 {
-                    c7edb23403bdea02da8131fb31beda11d = new UCCPARAMSC { COPTION = CommonData.GetCCMIDHelpText, CCHKDATA = e.Value.ToString(), CCALLFROM = "CCMID" };
-                    c972b9f9ffcb303e3f9b93829f59da46f.GetUCCListCompleted += new EventHandler<GetUCCListCompletedEventArgs>(_HelpersSrvClient_GetUCCListCompleted);
-                    c972b9f9ffcb303e3f9b93829f59da46f.GetUCCListAsync(Company.Current.NFIRMNUMBER, c7edb23403bdea02da8131fb31beda11d);
+                    SearchClientCode = new UCCPARAMSC { COPTION = CommonData.GetCCMIDHelpText, CCHKDATA = e.Value.ToString(), CCALLFROM = "CCMID" };
+                    LoginClient.GetUCCListCompleted += new EventHandler<GetUCCListCompletedEventArgs>(_HelpersSrvClient_GetUCCListCompleted);
+                    LoginClient.GetUCCListAsync(Company.Current.NFIRMNUMBER, SearchClientCode);
                 }
             }
 
@@ -145,7 +145,7 @@ namespace BelmeRa.Transactions
         private void DgvISINView_PreviewKeyPressed(object sender, PreviewKeyPressedArgs e)
         {
             // A negative handle means no data row is focused, so key handling is skipped.
-            if (c26ce643c2a0b2bc816f6226bd7076724.FocusedRowHandle < 0)
+            if (dgvISINView.FocusedRowHandle < 0)
                 return;
 
             if (e.KeyEventArgs.Key == Key.F2)
@@ -158,8 +158,8 @@ namespace BelmeRa.Transactions
                     {
                         IsLoading = true;
 
-                        c972b9f9ffcb303e3f9b93829f59da46f.GetISINDetailsCompleted += new EventHandler<GetISINDetailsCompletedEventArgs>(Helpers_GetISINDetailsCompleted);
-                        c972b9f9ffcb303e3f9b93829f59da46f.GetISINDetailsAsync(c8c763a7e9d629bf5d43d4f88dcf44b90.SelectedFirmNumber, string.Empty);
+                        LoginClient.GetISINDetailsCompleted += new EventHandler<GetISINDetailsCompletedEventArgs>(Helpers_GetISINDetailsCompleted);
+                        LoginClient.GetISINDetailsAsync(c8c763a7e9d629bf5d43d4f88dcf44b90.SelectedFirmNumber, string.Empty);
                     }
                     else
                     {
@@ -171,11 +171,11 @@ namespace BelmeRa.Transactions
 
                 if (c12f11dada6f697213c54e80e8d98479a.CurrentColumn.FieldName == "CTMID")
                 {
-                    if (ce8cfb213b0541366f90247d3dc481c86 == null)
+                    if (mCurrentCCCTMID == null)
                     {
-                        c7edb23403bdea02da8131fb31beda11d = new UCCPARAMSC { COPTION = CommonData.GetTMIDHelpText, CEXCHANGEDID = CommonData.ExchangeCMA };
-                        c972b9f9ffcb303e3f9b93829f59da46f.GetUCCListCompleted += new EventHandler<GetUCCListCompletedEventArgs>(_HelpersSrvClient_GetUCCListCompleted);
-                        c972b9f9ffcb303e3f9b93829f59da46f.GetUCCListAsync(Company.Current.NFIRMNUMBER, c7edb23403bdea02da8131fb31beda11d);
+                        SearchClientCode = new UCCPARAMSC { COPTION = CommonData.GetTMIDHelpText, CEXCHANGEDID = CommonData.ExchangeCMA };
+                        LoginClient.GetUCCListCompleted += new EventHandler<GetUCCListCompletedEventArgs>(_HelpersSrvClient_GetUCCListCompleted);
+                        LoginClient.GetUCCListAsync(Company.Current.NFIRMNUMBER, SearchClientCode);
                     }
                     else
                     {
@@ -186,16 +186,16 @@ namespace BelmeRa.Transactions
 
                 if (c12f11dada6f697213c54e80e8d98479a.CurrentColumn.FieldName == "CPLEDGEECMUCC")
                 {
-                    if (ce8cfb213b0541366f90247d3dc481c86 == null)
+                    if (mCurrentCCCTMID == null)
                     {
-                        c972b9f9ffcb303e3f9b93829f59da46f.GetUCCListCompleted += new EventHandler<GetUCCListCompletedEventArgs>(_HelpersSrvClient_GetUCCListCompleted);
+                        LoginClient.GetUCCListCompleted += new EventHandler<GetUCCListCompletedEventArgs>(_HelpersSrvClient_GetUCCListCompleted);
                         PledgeISINSC objCurrentItem = c12f11dada6f697213c54e80e8d98479a.CurrentItem as PledgeISINSC;
                         // These lookups are filtered by the row's exchange. Without one, the user
                         // is prompted and no request is sent.
                         if (objCurrentItem.CEXCHANGEDID != null)
                         {
-                            c7edb23403bdea02da8131fb31beda11d = new UCCPARAMSC { COPTION = CommonData.GetUCCHelpText, CEXCHANGEDID = objCurrentItem.CEXCHANGEDID };
-                            c972b9f9ffcb303e3f9b93829f59da46f.GetUCCListAsync(Company.Current.NFIRMNUMBER, c7edb23403bdea02da8131fb31beda11d);
+                            SearchClientCode = new UCCPARAMSC { COPTION = CommonData.GetUCCHelpText, CEXCHANGEDID = objCurrentItem.CEXCHANGEDID };
+                            LoginClient.GetUCCListAsync(Company.Current.NFIRMNUMBER, SearchClientCode);
                         }
                         else
                         {
@@ -211,14 +211,14 @@ namespace BelmeRa.Transactions
 
                 if (c12f11dada6f697213c54e80e8d98479a.CurrentColumn.FieldName == "CCMID")
                 {
-                    if (ce8cfb213b0541366f90247d3dc481c86 == null)
+                    if (mCurrentCCCTMID == null)
                     {
-                        c972b9f9ffcb303e3f9b93829f59da46f.GetUCCListCompleted += new EventHandler<GetUCCListCompletedEventArgs>(_HelpersSrvClient_GetUCCListCompleted);
+                        LoginClient.GetUCCListCompleted += new EventHandler<GetUCCListCompletedEventArgs>(_HelpersSrvClient_GetUCCListCompleted);
                         PledgeISINSC objCurrentItem = c12f11dada6f697213c54e80e8d98479a.CurrentItem as PledgeISINSC;
                         if (objCurrentItem.CEXCHANGEDID != null)
                         {
-                            c7edb23403bdea02da8131fb31beda11d = new UCCPARAMSC { COPTION = CommonData.GetCCMIDHelpText, CEXCHANGEDID = objCurrentItem.CEXCHANGEDID };
-                            c972b9f9ffcb303e3f9b93829f59da46f.GetUCCListAsync(Company.Current.NFIRMNUMBER, c7edb23403bdea02da8131fb31beda11d);
+                            SearchClientCode = new UCCPARAMSC { COPTION = CommonData.GetCCMIDHelpText, CEXCHANGEDID = objCurrentItem.CEXCHANGEDID };
+                            LoginClient.GetUCCListAsync(Company.Current.NFIRMNUMBER, SearchClientCode);
                         }
                         else
                         {
@@ -233,14 +233,14 @@ namespace BelmeRa.Transactions
 
                 if (c12f11dada6f697213c54e80e8d98479a.CurrentColumn.FieldName == "NCCID")
                 {
-                    if (ce8cfb213b0541366f90247d3dc481c86 == null)
+                    if (mCurrentCCCTMID == null)
                     {
-                        c972b9f9ffcb303e3f9b93829f59da46f.GetUCCListCompleted += new EventHandler<GetUCCListCompletedEventArgs>(_HelpersSrvClient_GetUCCListCompleted);
+                        LoginClient.GetUCCListCompleted += new EventHandler<GetUCCListCompletedEventArgs>(_HelpersSrvClient_GetUCCListCompleted);
                         PledgeISINSC objCurrentItem = c12f11dada6f697213c54e80e8d98479a.CurrentItem as PledgeISINSC;
                         if (objCurrentItem.CEXCHANGEDID != null)
                         {
-                            c7edb23403bdea02da8131fb31beda11d = new UCCPARAMSC { COPTION = CommonData.GetCCIDHelpText, CEXCHANGEDID = objCurrentItem.CEXCHANGEDID };
-                            c972b9f9ffcb303e3f9b93829f59da46f.GetUCCListAsync(Company.Current.NFIRMNUMBER, c7edb23403bdea02da8131fb31beda11d);
+                            SearchClientCode = new UCCPARAMSC { COPTION = CommonData.GetCCIDHelpText, CEXCHANGEDID = objCurrentItem.CEXCHANGEDID };
+                            LoginClient.GetUCCListAsync(Company.Current.NFIRMNUMBER, SearchClientCode);
                         }
                         else
                         {
@@ -256,11 +256,11 @@ namespace BelmeRa.Transactions
 
                 if (c12f11dada6f697213c54e80e8d98479a.CurrentColumn.FieldName == "CPLEDGEECMUCC")
                 {
-                    if (ce8cfb213b0541366f90247d3dc481c86 == null)
+                    if (mCurrentCCCTMID == null)
                     {
-                        c972b9f9ffcb303e3f9b93829f59da46f.GetUCCListCompleted += new EventHandler<GetUCCListCompletedEventArgs>(_HelpersSrvClient_GetUCCListCompleted);
-                        c7edb23403bdea02da8131fb31beda11d = new UCCPARAMSC { COPTION = CommonData.GetUCCHelpText };
-                        c972b9f9ffcb303e3f9b93829f59da46f.GetUCCListAsync(Company.Current.NFIRMNUMBER, c7edb23403bdea02da8131fb31beda11d);
+                        LoginClient.GetUCCListCompleted += new EventHandler<GetUCCListCompletedEventArgs>(_HelpersSrvClient_GetUCCListCompleted);
+                        SearchClientCode = new UCCPARAMSC { COPTION = CommonData.GetUCCHelpText };
+                        LoginClient.GetUCCListAsync(Company.Current.NFIRMNUMBER, SearchClientCode);
                         return;
                     }
                     else
@@ -281,7 +281,7 @@ namespace BelmeRa.Transactions
             {
                 // The counter goes up only for an error-free added row in Create mode, or for any
                 // row state change in Edit mode. With the counter at 3, a qualifying row gets 4.
-                if ((e.RowState == RowState.Added && !e.HasErrors && c0b3790dbc70f59f5abe6f7bbc194f46e.CurrFormState == FormStates.Create) || c0b3790dbc70f59f5abe6f7bbc194f46e.CurrFormState == FormStates.Edit)
+                if ((e.RowState == RowState.Added && !e.HasErrors && CRUD.CurrFormState == FormStates.Create) || CRUD.CurrFormState == FormStates.Edit)
                 {
                     cb3e802c429ba21790b0272d62aa8ee62 = cb3e802c429ba21790b0272d62aa8ee62 + 1;
                 }
@@ -353,14 +353,14 @@ namespace BelmeRa.Transactions
             // below. That way the duplicate check in row validation applies only to picks that
             // create a row.
             c63046b834d3a301f4ba41c2f756a15ad = null;
-            if (c0b3790dbc70f59f5abe6f7bbc194f46e.CurrFormState == FormStates.Edit || c0b3790dbc70f59f5abe6f7bbc194f46e.CurrFormState == FormStates.Create)
+            if (CRUD.CurrFormState == FormStates.Edit || CRUD.CurrFormState == FormStates.Create)
             {
                 PledgeHoldingSC objHoldingISC = cb5ec02d86eaf44ea3df867f5ea9a3205.CurrentItem as PledgeHoldingSC;
                 if (objHoldingISC != null)
                 {
-                    int rowHandle = c26ce643c2a0b2bc816f6226bd7076724.FocusedRowHandle;
+                    int rowHandle = dgvISINView.FocusedRowHandle;
 
-                    List<PledgeISINSC> lstISINData = c26ce643c2a0b2bc816f6226bd7076724.GetRowStates<PledgeISINSC>(RowState.Added);
+                    List<PledgeISINSC> lstISINData = dgvISINView.GetRowStates<PledgeISINSC>(RowState.Added);
                     PledgeISINSC ISINData = null;
                     // The first added row with a blank ISIN is reused, so repeated picks do not
                     // leave empty rows behind.
@@ -377,7 +377,7 @@ namespace BelmeRa.Transactions
                     {
                         ISINData = new PledgeISINSC();
                         c63046b834d3a301f4ba41c2f756a15ad = objHoldingISC.CISINCODE;
-                        c26ce643c2a0b2bc816f6226bd7076724.AddNewEmptyRow(ISINData);
+                        dgvISINView.AddNewEmptyRow(ISINData);
                     }
 
                     ISINData.CISINCODE = objHoldingISC.CISINCODE;
@@ -393,8 +393,8 @@ namespace BelmeRa.Transactions
 
                     // The editor is opened and validated so the new values go through validation
                     // straight away.
-                    c26ce643c2a0b2bc816f6226bd7076724.ShowEditor("NPLEDGEVALUE");
-                    c26ce643c2a0b2bc816f6226bd7076724.ValidateEditor();
+                    dgvISINView.ShowEditor("NPLEDGEVALUE");
+                    dgvISINView.ValidateEditor();
                 }
             }
         }
@@ -422,8 +422,8 @@ namespace BelmeRa.Transactions
                     // throws.
                     cc51dc6a1dbf1c74fef4c6aa404d64888 = Convert.ToInt32(e.Value);
 
-                    cd7c77f477042b040d2c7fa6619406b95.CheckPRFNoCompleted += new EventHandler<CheckPRFNoCompletedEventArgs>(Transaction_CheckPRFNoCompleted);
-                    cd7c77f477042b040d2c7fa6619406b95.CheckPRFNoAsync(Convert.ToInt32(e.Value), c8c763a7e9d629bf5d43d4f88dcf44b90.SelectedFirmNumber);
+                    transactionsClient.CheckPRFNoCompleted += new EventHandler<CheckPRFNoCompletedEventArgs>(Transaction_CheckPRFNoCompleted);
+                    transactionsClient.CheckPRFNoAsync(Convert.ToInt32(e.Value), c8c763a7e9d629bf5d43d4f88dcf44b90.SelectedFirmNumber);
                 }
             }
         }
@@ -441,8 +441,8 @@ namespace BelmeRa.Transactions
                     e.IsValid = true;
                     e.ErrorContent = null;
 
-                    cd7c77f477042b040d2c7fa6619406b95.GetBONameCompleted += new EventHandler<GetBONameCompletedEventArgs>(Transaction_GetBONameCompleted);
-                    cd7c77f477042b040d2c7fa6619406b95.GetBONameAsync(c8c763a7e9d629bf5d43d4f88dcf44b90.SelectedFirmNumber, Convert.ToString(e.Value));
+                    transactionsClient.GetBONameCompleted += new EventHandler<GetBONameCompletedEventArgs>(Transaction_GetBONameCompleted);
+                    transactionsClient.GetBONameAsync(c8c763a7e9d629bf5d43d4f88dcf44b90.SelectedFirmNumber, Convert.ToString(e.Value));
                 }
             }
         }

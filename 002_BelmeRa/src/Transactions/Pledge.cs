@@ -8,7 +8,6 @@ using BelmeRa.Model.Masters.Client;
 using BelmeRa.Model.Transactions;
 using BelmeRa.Reporting;
 using BelmeRa.Reporting.Reports;
-using BelmeRa.Transactions.CoeringControls;
 using BelmeRa.TransactionsRef;
 using System;
 using System.Collections.Generic;

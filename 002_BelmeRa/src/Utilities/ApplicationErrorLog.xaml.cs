@@ -36,7 +36,7 @@ namespace BelmeRa.Utilities
         public ApplicationErrorLog()
         {
             InitializeComponent();
-            Utilities = ServiceFactory.GetUtilitiesService();
+            Utilities = ServiceFactory.GetUtilitiesSrvClient();
             this.Loaded += new RoutedEventHandler(ApplicationErrorLog_Loaded);
             Utilities.DeleteErrorLogCompleted += new EventHandler<DeleteErrorLogCompletedEventArgs>(Utilities_DeleteErrorLogCompleted);
             Utilities.ViewErrorLogCompleted += new EventHandler<ViewErrorLogCompletedEventArgs>(Utilities_ViewErrorLogCompleted);

@@ -32,7 +32,7 @@ namespace BelmeRa.Utilities
         public AuditTrail()
         {
             InitializeComponent();
-            objUtilitiesClient = ServiceFactory.GetUtilitiesClient();
+            objUtilitiesClient = ServiceFactory.GetUtilitiesSrvClient();
             // Completion events for every status arrive through this single handler.
             objUtilitiesClient.GetAuditTrailCompleted += new EventHandler<GetAuditTrailCompletedEventArgs>(Utilities_GetAuditTrailCompleted);
             

@@ -48,7 +48,7 @@ namespace BelmeRa.Utilities
         {
             InitializeComponent();
             DataGridInitialize(false);
-            _proxy = ServiceFactory.GetUtilitiesServiceProxy();
+            _proxy = ServiceFactory.GetUtilitiesSrvClient();
 
             _updatedRows = new List<BranchChangeSC>();
             DgvBranchView.CellValueChanged += DgvBranchView_CellValueChanged;

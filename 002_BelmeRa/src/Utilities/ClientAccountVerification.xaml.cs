@@ -32,8 +32,8 @@ namespace BelmeRa.Utilities
             InitializeComponent();
             // The Show option is bound through this DataContext and starts at All.
             InitData = new ClientAccountVerifySC() { cshowoption=RES.cAll };
-            objAdminSrv = ServiceFactory.GetAdminClient();
-            objUtilitiesSrv = ServiceFactory.GetUtilitiesClient();
+            objAdminSrv = ServiceFactory.GetAdminSrvClient();
+            objUtilitiesSrv = ServiceFactory.GetUtilitiesSrvClient();
             objAdminSrv.GetFirmListCompleted += new EventHandler<GetFirmListCompletedEventArgs>(_AdminSrvClient_GetFirmListCompleted);
             objUtilitiesSrv.ClientAccountVerifyCompleted += new EventHandler<ClientAccountVerifyCompletedEventArgs>(_UtilitiesSrvClient_ClientAccountVerifyCompleted);
             objUtilitiesSrv.UpdateIxreVanCodeCompleted += new EventHandler<UpdateIxreVanCodeCompletedEventArgs>(_UtilitiesSrvClient_UpdateIxreVanCodeCompleted);

@@ -35,7 +35,7 @@ namespace BelmeRa.Utilities
             //Main initialization
             InitializeComponent();
 
-            _UtilitiesSrvClient = ServiceFactory.GetUtilitiesService();
+            _UtilitiesSrvClient = ServiceFactory.GetUtilitiesSrvClient();
             //Datasource
             this.mDailyHitReportParamSC = new DailyHitReportParamSC { AllSOFTWARE = Resources.strAllSelection, CMENUSELECTION = null };
             // Raises EditValueChanged, which clears CMENUSELECTION on the initial parameter
@@ -88,7 +88,7 @@ namespace BelmeRa.Utilities
             // each time Loaded fires; FillSelectionType then writes the first selection type back
             // through the two-way binding.
             mDailyHitReportParamSC = new DailyHitReportParamSC();
-            _UtilitiesSrvClient = ServiceFactory.GetUtilitiesService();
+            _UtilitiesSrvClient = ServiceFactory.GetUtilitiesSrvClient();
 
             SetControlEnabled(true);
 

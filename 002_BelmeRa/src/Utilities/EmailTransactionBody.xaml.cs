@@ -23,7 +23,7 @@ namespace BelmeRa.Utilities
             InitializeComponent();
             // Each dialog gets its own service client, which both Save clicks and the whole window
             // lifetime use.
-            serviceClient = ServiceFactory.CreateClient();
+            serviceClient = ServiceFactory.GetUtilitiesSrvClient();
             // WindowStartupLocation.CenterOwner below positions the window against this Owner, so
             // the two settings go together.
             this.Owner = Application.Current.MainWindow;

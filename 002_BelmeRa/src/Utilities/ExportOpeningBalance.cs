@@ -53,7 +53,7 @@ namespace BelmeRa.Utilities
 		public ExportOpeningBalance()
 		{
 			InitializeComponent();
-			vUtilitiesSrv = ServiceFactory.GetService_UtilitiesSrvClient();
+			vUtilitiesSrv = ServiceFactory.GetUtilitiesSrvClient();
 			// Handlers are attached before DPIDFiller starts the first call, so its completion is
 			// received.
 			vUtilitiesSrv.SaveExportOpeningBalanceCompleted +=vUtilitiesSrv_SaveExportOpeningBalanceCompleted;
@@ -341,7 +341,7 @@ namespace BelmeRa.Utilities
 				if (_results[0].Contains("GOLIVEDATE"))
 				{
 					SetControlState(false);
-					MyMessageHelper.ShowMessage(_results[0], LdMessageType.Error);
+					MyMessageHelper.ShowMessage(_results[0], LdMessageType.IsError);
 				}
 				else
 				{
@@ -387,7 +387,7 @@ namespace BelmeRa.Utilities
 					};
 					MyMessageHelper.Closed += mainWindow_Closed;
 
-					MyMessageHelper.ShowMessage(_results[0], LdMessageType.Question);
+					MyMessageHelper.ShowMessage(_results[0], LdMessageType.IsConfirmation);
 
 				}
 

@@ -186,8 +186,8 @@ namespace BelmeRa.Utilities
         public FinancialTransferToLD(WindowType vWindowType)
         {
             InitializeComponent();
-            _AdminSrv = ServiceFactory.GetAdminServiceClient();
-            _UtilitiesSrv = ServiceFactory.GetUtilitiesServiceClient();
+            _AdminSrv = ServiceFactory.GetAdminSrvClient();
+            _UtilitiesSrv = ServiceFactory.GetUtilitiesSrvClient();
 
             // With several DPs the DP is unknown here and stays 0 until cboDP_EditValueChanged
             // sets it. With one DP it is read from the combo at once.

@@ -22,8 +22,8 @@ namespace BelmeRa.Utilities
             this.InitializeComponent();
 
             //Instantiating Service and Binding Events
-            this.vAdminsrv = ServiceFactory.GetAdminService();
-            this.vUtilitiessrv = ServiceFactory.GetUtilitiesService();
+            this.vAdminsrv = ServiceFactory.GetAdminSrvClient();
+            this.vUtilitiessrv = ServiceFactory.GetUtilitiesSrvClient();
             // The completion handlers must be attached before Initialize issues the firm-list
             // request, or a fast reply would have no handler.
             this.vAdminsrv.GetFirmListCompleted += new EventHandler<AdminRef.GetFirmListCompletedEventArgs>(_AdminSrvClient_GetFirmListCompleted);

@@ -34,7 +34,7 @@ namespace BelmeRa.Utilities
             InitializeComponent();
             _LDFinancialTranStatusReportSC = new BelmeRa.Model.Utilities.LDFinancialTranStatusReportSC();
             _LDFinancialTranStatusReportSC.NFIRMNUMBER = Company.CurrentFirmNumber;
-            vUtilitiesSrv = ServiceFactory.UtilitiesSrv();
+            vUtilitiesSrv = ServiceFactory.GetUtilitiesSrvClient();
 
             // This instance replaces the one built above and stays bound: the range runs from the
             // company start date to the current time, for the current firm.

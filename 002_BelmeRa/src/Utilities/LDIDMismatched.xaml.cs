@@ -25,8 +25,8 @@ namespace BelmeRa.Utilities
         public LDIDMismatched()
         {
             InitializeComponent();
-            vAdminSrv = ServiceFactory.AdminSrv();
-            vUtilitiesSrv = ServiceFactory.UtilitiesSrv();
+            vAdminSrv = ServiceFactory.GetAdminSrvClient();
+            vUtilitiesSrv = ServiceFactory.GetUtilitiesSrvClient();
             // Both handlers are attached once here. The firm-list handler is removed after its
             // first result, while the mismatch handler serves every refresh until Dispose.
             vAdminSrv.GetFirmListCompleted += new EventHandler<GetFirmListCompletedEventArgs>(_AdminSrvClient_GetFirmListCompleted);

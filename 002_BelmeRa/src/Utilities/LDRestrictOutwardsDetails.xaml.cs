@@ -1,8 +1,6 @@
 using AppControls;
-using BelmeRa.Client.Classes;
 using BelmeRa.Model;
 using BelmeRa.Model.Utilities;
-using BelmeRa.Resources.StringResources;
 using BelmeRa.UtilitiesRef;
 using System;
 using System.Collections.Generic;
@@ -96,7 +94,7 @@ namespace BelmeRa.Utilities
         {
             IsLoading = false;
             crudOperationsControl.AllowSaving = false;
-            vUtilitiesSrv = ServiceFactory.GetUtilitiesService();
+            vUtilitiesSrv = ServiceFactory.GetUtilitiesSrvClient();
             vLDRestrictOutwardDetailsSC = new LDRestrictOutwardsDetailsSC();
         }
 

@@ -29,7 +29,7 @@ namespace BelmeRa.Utilities
         {
             InitializeComponent();
             DematActionToPerform = vUpdateType;
-            Utilities = ServiceFactory.GetUtilitiesProxy();
+            Utilities = ServiceFactory.GetUtilitiesSrvClient();
             // One proxy serves both preview and save. The handlers tell them apart by strAction.
             Utilities.UpdateLdDematCompleted += new EventHandler<UpdateLdDematCompletedEventArgs>(UtilitiesSrvClient_UpdateLdDematCompleted);
             Utilities.DeleteLdDematCompleted += new EventHandler<DeleteLdDematCompletedEventArgs>(UtilitiesSrvClient_DeleteLdDematCompleted);

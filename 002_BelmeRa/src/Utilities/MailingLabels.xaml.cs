@@ -33,7 +33,7 @@ namespace BelmeRa.Utilities
         public MailingLabels()
         {
             InitializeComponent();
-            vUtilitiesSrv = ServiceFactory.CreateUtilitiesService();
+            vUtilitiesSrv = ServiceFactory.GetUtilitiesSrvClient();
             // The client is created once per screen and this handler stays attached until Dispose
             // removes it, so every GetClientDataAsync call ends in
             // vUtilitiesSrv_GetClientDataCompleted.

@@ -143,7 +143,7 @@ namespace BelmeRa.Utilities
                 IsLoading = false;
                 SetImportControlsEnableStatus(false);
 
-                MyMessageBox mbox = MyMessageHelper.ShowMessage(errorAndVersionDetails[0], LdMessageType.Error);
+                MyMessageBox mbox = MyMessageHelper.ShowMessage(errorAndVersionDetails[0], LdMessageType.IsError);
             }
             else
             {
@@ -191,7 +191,7 @@ namespace BelmeRa.Utilities
                 // when the dialog closes.
                 MyMessageHelper.Closed += _CloseEventHandlerType;
 
-                MyMessageHelper.ShowMessage(errorAndVersionDetails[0], LdMessageType.Confirm);
+                MyMessageHelper.ShowMessage(errorAndVersionDetails[0], LdMessageType.IsConfirmation);
             }
         }
 
@@ -638,7 +638,7 @@ namespace BelmeRa.Utilities
                         this.txtSearchBOID.IsEnabled = false;
 
                         IsLoading = false;
-                        MyMessageBox mb = MyMessageHelper.ShowMessage(errorMsg[0], LdMessageType.Error);
+                        MyMessageBox mb = MyMessageHelper.ShowMessage(errorMsg[0], LdMessageType.IsError);
                         return;
                     }
                     SetEnabled(true);

@@ -22,7 +22,7 @@ namespace BelmeRa.Utilities
         public MultiBranchChangeDetails(int vFirmNumber, List<MultiBranchChangeDetailsSC> vList, string vSaveOption, string vMessage)
         {
             InitializeComponent();
-            _UtilitiesSrvClient = ServiceFactory.UtilitiesClient;
+            _UtilitiesSrvClient = ServiceFactory.GetUtilitiesSrvClient();
 
             this.Owner = Application.Current.MainWindow;
             this.WindowStartupLocation = WindowStartupLocation.CenterOwner;
@@ -85,7 +85,7 @@ namespace BelmeRa.Utilities
             };
 
             MyMessageHelper.Closed += _onSaveBtnClose;
-            MyMessageBox messageBox = MyMessageHelper.ShowMessage(Message, LdMessageType.Question);
+            MyMessageBox messageBox = MyMessageHelper.ShowMessage(Message, LdMessageType.IsConfirmation);
         }
 
         private void _UtilitiesSrvClient_SaveMultiBranchChangeCompleted(object sender, UtilitiesRef.SaveMultiBranchChangeCompletedEventArgs e)
@@ -97,7 +97,7 @@ namespace BelmeRa.Utilities
             {
                 // On error the window stays open and _assignData is left unchanged, so the user
                 // can press Save again.
-                MyMessageBox messageBox = MyMessageHelper.ShowMessage("Record not saved...Try again !", LdMessageType.Error);
+                MyMessageBox messageBox = MyMessageHelper.ShowMessage("Record not saved...Try again !", LdMessageType.IsError);
                 return;
             }
             else
@@ -117,7 +117,7 @@ namespace BelmeRa.Utilities
                 };
 
                 MyMessageHelper.Closed += _onCloseClick;
-                MyMessageHelper.ShowMessage("Record(s) saved Successfully !", LdMessageType.Information);
+                MyMessageHelper.ShowMessage("Record(s) saved Successfully !", LdMessageType.IsInformation);
             }
         }
     }

@@ -31,8 +31,8 @@ namespace BelmeRa.Utilities
         public PANCrossVerification()
         {
             InitializeComponent();
-            AdminSrcClient = ServiceFactory.GetAdminSrv();
-            UtilitiesSrv = ServiceFactory.GetUtilitiesSrv();
+            AdminSrcClient = ServiceFactory.GetAdminSrvClient();
+            UtilitiesSrv = ServiceFactory.GetUtilitiesSrvClient();
             AdminSrcClient.GetFirmListCompleted +=
                 new System.EventHandler<BelmeRa.AdminRef.GetFirmListCompletedEventArgs>(_AdminSrcClient_GetFirmListCompleted);
             UtilitiesSrv.GetPANCrossVerificationCompleted += new System.EventHandler<GetPANCrossVerificationCompletedEventArgs>(vUtilitiesSrv_GetPANCrossVerificationCompleted);

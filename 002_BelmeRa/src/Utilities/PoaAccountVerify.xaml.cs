@@ -4,7 +4,6 @@ using DevExpress.Xpf.Grid;
 using BelmeRa.AdminRef;
 using BelmeRa.Model;
 using BelmeRa.Model.Admin;
-using BelmeRa.Model.GridHelpers;
 using BelmeRa.Model.Utilities;
 using BelmeRa.UtilitiesRef;
 using System;

@@ -22,7 +22,7 @@ namespace BelmeRa.Utilities
 		public ReInitializeBatchNo()
 		{
 			InitializeComponent();
-			_ProductCare = ServiceFactory.UtilitiesSrvClient();
+			_ProductCare = ServiceFactory.GetUtilitiesSrvClient();
 
 			_ProductCare.GetReInitializeBatchDetailsCompleted += Utilities_GetReInitializeBatchDetailsCompleted;
 			_ProductCare.SaveReInitializeBActhDetailsCompleted += Utilities_SaveReInitializeBActhDetailsCompleted;

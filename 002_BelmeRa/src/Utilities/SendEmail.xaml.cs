@@ -62,7 +62,7 @@ namespace BelmeRa.Utilities
             // SendMailData is the DataContext, so txtMsgNotes binds to its CNOTES1.
             SendMailData = new SendMailSC();
             
-            _Client = ServiceFactory.GetUtilitiesClient();
+            _Client = ServiceFactory.GetUtilitiesSrvClient();
             this.Loaded += new RoutedEventHandler(SendEmail_Loaded);
             CurrWindowType = vClientType;
             BasicContainer.BaseGrid = this;
@@ -361,7 +361,7 @@ namespace BelmeRa.Utilities
                         _MsgClosedHandler = null;
                         };
                     MyMessageHelper.Closed += _MsgClosedHandler;
-                    MyMessageBox _MsgForm = MyMessageHelper.ShowMessage(ExceptionHelper.NoBranchClientMapping, LdMessageType.Information);
+                    MyMessageBox _MsgForm = MyMessageHelper.ShowMessage(ExceptionHelper.NoBranchClientMapping, LdMessageType.IsInformation);
                     return;
                     }
                 BasicContainer.dgvBranches.ItemsSource = _ClientsList;

@@ -54,7 +54,7 @@ namespace BelmeRa.Utilities
 
             mWindowType = vWindowType;
 
-            mHelpersSrv = ServiceFactory.CreateHelperSrvClient();
+            mHelpersSrv = ServiceFactory.GetHelpersSrvClient();
             // The completion handlers are attached before InitializeData issues the first async
             // call, so that call's completion event reaches a handler.
             mHelpersSrv.SendingSMSCompleted += new EventHandler<BelmeRa.HelpersRef.SendingSMSCompletedEventArgs>(_HelpersSrvClient_SendingSMSCompleted);
@@ -65,7 +65,7 @@ namespace BelmeRa.Utilities
             // CREPORTBODY. It must exist before InitializeData passes it to the service.
             vSendsmsParamSC = new BelmeRa.Model.Utilities.SendsmsParamSC() { NFIRMNUMBER = Company.CurrentFirmNumber, };
 
-            mUtilitiesSrv = ServiceFactory.CreateUtilitiesSrvClient();
+            mUtilitiesSrv = ServiceFactory.GetUtilitiesSrvClient();
             mUtilitiesSrv.GetSmsDetailsCompleted += new EventHandler<BelmeRa.UtilitiesRef.GetSmsDetailsCompletedEventArgs>(vUtilitiesSrvClient_GetSmsDetailsCompleted);
             mUtilitiesSrv.GetDataCompleted += new EventHandler<BelmeRa.UtilitiesRef.GetDataCompletedEventArgs>(vUtilitiesSrvClient_GetDataCompleted);
             mUtilitiesSrv.GetSMSSendingResponseCompleted += new EventHandler<BelmeRa.UtilitiesRef.GetSMSSendingResponseCompletedEventArgs>(vUtilitiesSrvClient_GetSMSSendingResponseCompleted);

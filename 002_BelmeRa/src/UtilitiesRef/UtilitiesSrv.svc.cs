@@ -18,12 +18,12 @@ namespace BelmeRa.UtilitiesRef
         /// </summary>
         public void SaveExportOpeningBalanceAsync(int vFirmNumber, string vIUACT, string vICFILENAME, string vICDIRECTORY, string vICNEWFINYEAR, string vICBALADJACCT, object userState = null)
         {
-            c1cef1906bd87539de0d4324aeca6a874.Task(() =>
+            WorkerCaller.Task(() =>
             {
                 // Only a throwing call sets the exception, and then the result stays null. A call
                 // that returns null without throwing gives handlers null in both.
                 Exception exception = null;
-                ServiceResponse exportOpeningBalanceResult = null;
+                string exportOpeningBalanceResult = null;
                 try
                 {
                     // There is no local path here. The opening-balance export always goes through
@@ -31,7 +31,7 @@ namespace BelmeRa.UtilitiesRef
                     exportOpeningBalanceResult = Channel.SaveExportOpeningBalance(vFirmNumber, vIUACT, vICFILENAME, vICDIRECTORY, vICNEWFINYEAR, vICBALADJACCT);
                 }
                 catch (Exception e) { exception = e; }
-                c1cef1906bd87539de0d4324aeca6a874.DoOnMainThread(delegate
+                WorkerCaller.DoOnMainThread(delegate
                 {
                     // The single response sits at index 0 of the results array. userState is
                     // passed back untouched so a caller with several calls in flight can match
@@ -48,7 +48,7 @@ namespace BelmeRa.UtilitiesRef
 
         public void GetClientDataAsync(BelmeRa.Model.Utilities.MailingLabelsParamSC vMailingLabelsParamSC, object userState = null)
         {
-            c1cef1906bd87539de0d4324aeca6a874.Task(() =>
+            WorkerCaller.Task(() =>
             {
                 Exception exception = null;
                 // This holds the GetClientData response, whatever its name says.
@@ -58,7 +58,7 @@ namespace BelmeRa.UtilitiesRef
                     decryptStringResult = Channel.GetClientData(vMailingLabelsParamSC);
                 }
                 catch (Exception e) { exception = e; }
-                c1cef1906bd87539de0d4324aeca6a874.DoOnMainThread(delegate
+                WorkerCaller.DoOnMainThread(delegate
                 {
                     GetClientDataCompletedEventArgs e = new GetClientDataCompletedEventArgs(new Object[] { decryptStringResult }, exception, false, userState);
                     if (Async_GetClientData != null)
@@ -69,7 +69,7 @@ namespace BelmeRa.UtilitiesRef
 
         public void GetSmsDetailsAsync(BelmeRa.Model.Utilities.SendsmsParamSC vSendsmsParamSC, long ndpid, string vSelectedOption, object userState = null)
         {
-            c1cef1906bd87539de0d4324aeca6a874.Task(() =>
+            WorkerCaller.Task(() =>
             {
                 Exception exception = null;
                 ServiceResponse exportCollectionResult = null;
@@ -80,7 +80,7 @@ namespace BelmeRa.UtilitiesRef
                     exportCollectionResult = Channel.GetSmsDetails(vSendsmsParamSC, ndpid, vSelectedOption);
                 }
                 catch (Exception e) { exception = e; }
-                c1cef1906bd87539de0d4324aeca6a874.DoOnMainThread(delegate
+                WorkerCaller.DoOnMainThread(delegate
                 {
                     GetSmsDetailsCompletedEventArgs e = new GetSmsDetailsCompletedEventArgs(new Object[] { exportCollectionResult }, exception, false, userState);
                     if (Async_GetSmsDetails != null)
@@ -91,7 +91,7 @@ namespace BelmeRa.UtilitiesRef
 
         public void GetDataAsync(BelmeRa.Model.Utilities.SendsmsParamSC vSendsmsParamSC, object userState = null)
         {
-            c1cef1906bd87539de0d4324aeca6a874.Task(() =>
+            WorkerCaller.Task(() =>
             {
                 Exception exception = null;
                 ServiceResponse exportCollectionResult = null;
@@ -100,7 +100,7 @@ namespace BelmeRa.UtilitiesRef
                     exportCollectionResult = Channel.GetData(vSendsmsParamSC);
                 }
                 catch (Exception e) { exception = e; }
-                c1cef1906bd87539de0d4324aeca6a874.DoOnMainThread(delegate
+                WorkerCaller.DoOnMainThread(delegate
                 {
                     GetDataCompletedEventArgs e = new GetDataCompletedEventArgs(new Object[] { exportCollectionResult }, exception, false, userState);
                     if (Async_GetData != null)
@@ -111,7 +111,7 @@ namespace BelmeRa.UtilitiesRef
 
         public void GetSMSSendingResponseAsync(int vFirmNumber, string vFileName, int vSMSType, object userState = null)
         {
-            c1cef1906bd87539de0d4324aeca6a874.Task(() =>
+            WorkerCaller.Task(() =>
             {
                 Exception exception = null;
                 ServiceResponse exportCollectionResult = null;
@@ -120,7 +120,7 @@ namespace BelmeRa.UtilitiesRef
                     exportCollectionResult = Channel.GetSMSSendingResponse(vFirmNumber, vFileName, vSMSType);
                 }
                 catch (Exception e) { exception = e; }
-                c1cef1906bd87539de0d4324aeca6a874.DoOnMainThread(delegate
+                WorkerCaller.DoOnMainThread(delegate
                 {
                     GetSMSSendingResponseCompletedEventArgs e = new GetSMSSendingResponseCompletedEventArgs(new Object[] { exportCollectionResult }, exception, false, userState);
                     if (Async_GetSMSSendingResponse != null)
@@ -128,76 +128,14 @@ namespace BelmeRa.UtilitiesRef
                 });
             });
         }
-
-        public void GetEmailSendingResponseAsync(int vFirmNumber, string vFileName, int vSMSType, object userState = null)
-        {
-            c1cef1906bd87539de0d4324aeca6a874.Task(() =>
-            {
-                Exception exception = null;
-                ServiceResponse exportCollectionResult = null;
-                try
-                {
-                    // The third argument is named vSMSType here as well and is forwarded unchanged
-                    // to the e-mail response operation.
-                    exportCollectionResult = Channel.GetEmailSendingResponse(vFirmNumber, vFileName, vSMSType);
-                }
-                catch (Exception e) { exception = e; }
-                c1cef1906bd87539de0d4324aeca6a874.DoOnMainThread(delegate
-                {
-                    GetEmailSendingResponseCompletedEventArgs e = new GetEmailSendingResponseCompletedEventArgs(new Object[] { exportCollectionResult }, exception, false, userState);
-                    if (Async_GetEmailSendingResponse != null)
-                        Async_GetEmailSendingResponse(this, e);
-                });
-            });
-        }
-
-        public void SaveTranEmailBodyDetailsAsync(BelmeRa.Model.Utilities.EmailTranBodySC vEmailTranBodySC, object userState = null)
-        {
-            c1cef1906bd87539de0d4324aeca6a874.Task(() =>
-            {
-                Exception exception = null;
-                ServiceResponse exportCollectionResult = null;
-                try
-                {
-                    exportCollectionResult = Channel.SaveTranEmailBodyDetails(vEmailTranBodySC);
-                }
-                catch (Exception e) { exception = e; }
-                c1cef1906bd87539de0d4324aeca6a874.DoOnMainThread(delegate
-                {
-                    SaveTranEmailBodyDetailsCompletedEventArgs e = new SaveTranEmailBodyDetailsCompletedEventArgs(new Object[] { exportCollectionResult }, exception, false, userState);
-                    if (Async_SaveTranEmailBodyDetails != null)
-                        Async_SaveTranEmailBodyDetails(this, e);
-                });
-            });
-        }
-
-        public void GetDailyHitsDetailsAsync(BelmeRa.Model.Utilities.DailyHitReportParamSC vDailyHitReportParamSC, object userState = null)
-        {
-            c1cef1906bd87539de0d4324aeca6a874.Task(() =>
-            {
-                Exception exception = null;
-                ServiceResponse dailyhitsYearResult = null;
-                try
-                {
-                    dailyhitsYearResult = Channel.GetDailyHitsDetails(vDailyHitReportParamSC);
-                }
-                catch (Exception e) { exception = e; }
-                c1cef1906bd87539de0d4324aeca6a874.DoOnMainThread(delegate
-                {
-                    GetDailyHitsDetailsCompletedEventArgs e = new GetDailyHitsDetailsCompletedEventArgs(new Object[] { dailyhitsYearResult }, exception, false, userState);
-                    if (Async_GetDailyHitsDetails != null)
-                        Async_GetDailyHitsDetails(this, e);
-                });
-            });
-        }
         /// <summary>
         /// This follows the same pattern as the service-only methods, except that the call may run
         /// locally. Completion is queued on Application.Current.Dispatcher instead of going through
-        /// c1cef1906bd87539de0d4324aeca6a874.DoOnMainThread.
+        /// WorkerCaller.DoOnMainThread.
         /// </summary>
         public void ViewErrorLogAsync(string vErrorLog, object userState = null)
         {
-            c1cef1906bd87539de0d4324aeca6a874.Task(() =>
+            WorkerCaller.Task(() =>
             {
                 Exception exception = null;
                 ServiceResponse errorLogResult = null;
@@ -208,7 +146,7 @@ namespace BelmeRa.UtilitiesRef
                     // ViewErrorLog service operation.
                     if (!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase)
                     {
-                        errorLogResult = new BLL.ErrorBLL(ClientPath).ViewErrorLog(vErrorLog);
+                        errorLogResult = new BLL.ErrorBLL(CurrentUser).ViewErrorLog(vErrorLog);
                     }
                     else
                     {
@@ -222,8 +160,8 @@ namespace BelmeRa.UtilitiesRef
                 Application.Current.Dispatcher.BeginInvoke(new Action(delegate
                 {
                     ViewErrorLogCompletedEventArgs e = new ViewErrorLogCompletedEventArgs(new Object[] { errorLogResult }, exception, false, userState);
-                    if (Async_ViewErrorLog != null)
-                        Async_ViewErrorLog(this, e);
+                    if (viewErrorLogCompleted != null)
+                        viewErrorLogCompleted(this, e);
                     exception = null;
                 }));
             });
@@ -231,7 +169,7 @@ namespace BelmeRa.UtilitiesRef
 
         public void DeleteErrorLogAsync(string vErrorLog, object userState = null)
         {
-            c1cef1906bd87539de0d4324aeca6a874.Task(() =>
+            WorkerCaller.Task(() =>
             {
                 Exception exception = null;
                 // DeleteErrorLog returns a string rather than a ServiceResponse, and the completed
@@ -246,7 +184,7 @@ namespace BelmeRa.UtilitiesRef
                     {
                         if (!ModuleHelper.IsCloudDatabase)
                         {
-                            errorLogResult = new BLL.ErrorBLL(ClientPath).DeleteErrorLog(vErrorLog);
+                            errorLogResult = new BLL.ErrorBLL(CurrentUser).DeleteErrorLog(vErrorLog);
                         }
                         else { errorLogResult = DeleteErrorLog(vErrorLog); }
                     }
@@ -256,15 +194,15 @@ namespace BelmeRa.UtilitiesRef
                 Application.Current.Dispatcher.BeginInvoke(new Action(delegate
                 {
                     DeleteErrorLogCompletedEventArgs e = new DeleteErrorLogCompletedEventArgs(new Object[] { errorLogResult }, exception, false, userState);
-                    if (Async_DeleteErrorLog != null)
-                        Async_DeleteErrorLog(this, e);
+                    if (deleteErrorLogCompleted != null)
+                        deleteErrorLogCompleted(this, e);
                     exception = null;
                 }));
             });
         }
         public void GetReInitializeBatchDetailsAsync(BelmeRa.Model.Utilities.InitializeBatchNoSC vIBNSC, BelmeRa.Model.Utilities.FormStatus vFormStatus, object userState = null)
         {
-            c1cef1906bd87539de0d4324aeca6a874.Task(() =>
+            WorkerCaller.Task(() =>
             {
                 Exception exception = null;
                 ServiceResponse entryAllowedResult = null;
@@ -277,7 +215,7 @@ namespace BelmeRa.UtilitiesRef
                         // The local path calls ReInitializeBatchNoBLL.GetInitBatchDetails. The
                         // service path calls GetReInitializeBatchDetails with the same two
                         // arguments in the same order.
-                        entryAllowedResult = new BLL.Utilities.ReInitializeBatchNoBLL(ClientPath).GetInitBatchDetails(vIBNSC, vFormStatus);
+                        entryAllowedResult = new BLL.Utilities.ReInitializeBatchNoBLL(CurrentUser).GetInitBatchDetails(vIBNSC, vFormStatus);
                     }
                     else { entryAllowedResult = GetReInitializeBatchDetails(vIBNSC, vFormStatus); }
                 }
@@ -285,8 +223,8 @@ namespace BelmeRa.UtilitiesRef
                 Application.Current.Dispatcher.BeginInvoke(new Action(delegate
                 {
                     GetReInitializeBatchDetailsCompletedEventArgs e = new GetReInitializeBatchDetailsCompletedEventArgs(new Object[] { entryAllowedResult }, exception, false, userState);
-                    if (Async_GetReInitializeBatchDetails != null)
-                        Async_GetReInitializeBatchDetails(this, e);
+                    if (getReInitializeBatchDetailsCompleted != null)
+                        getReInitializeBatchDetailsCompleted(this, e);
                     exception = null;
                 }));
             });
@@ -294,7 +232,7 @@ namespace BelmeRa.UtilitiesRef
 
         public void SaveReInitializeBActhDetailsAsync(BelmeRa.Model.Utilities.InitializeBatchNoSC vIBNSC, string vUACT, object userState = null)
         {
-            c1cef1906bd87539de0d4324aeca6a874.Task(() =>
+            WorkerCaller.Task(() =>
             {
                 Exception exception = null;
                 // The save returns a string, not a ServiceResponse, on both the local and the
@@ -306,7 +244,7 @@ namespace BelmeRa.UtilitiesRef
                     {
                         // SaveInitBatchNo locally and SaveReInitializeBActhDetails through the
                         // service receive the same batch criteria and user argument.
-                        exportDayBooksResult = new BLL.Utilities.ReInitializeBatchNoBLL(ClientPath).SaveInitBatchNo(vIBNSC, vUACT);
+                        exportDayBooksResult = new BLL.Utilities.ReInitializeBatchNoBLL(CurrentUser).SaveInitBatchNo(vIBNSC, vUACT);
                     }
                     else { exportDayBooksResult = SaveReInitializeBActhDetails(vIBNSC, vUACT); }
                 }
@@ -314,8 +252,8 @@ namespace BelmeRa.UtilitiesRef
                 Application.Current.Dispatcher.BeginInvoke(new Action(delegate
                 {
                     SaveReInitializeBActhDetailsCompletedEventArgs e = new SaveReInitializeBActhDetailsCompletedEventArgs(new Object[] { exportDayBooksResult }, exception, false, userState);
-                    if (Async_SaveReInitializeBActhDetails != null)
-                        Async_SaveReInitializeBActhDetails(this, e);
+                    if (saveReInitializeBActhDetailsCompleted != null)
+                        saveReInitializeBActhDetailsCompleted(this, e);
                     exception = null;
                 }));
             });
@@ -323,7 +261,7 @@ namespace BelmeRa.UtilitiesRef
 
         public void SaveBranchChangeDetailsAsync(BelmeRa.Model.Utilities.BranchParamSC BranchSC, object userState = null)
         {
-            c1cef1906bd87539de0d4324aeca6a874.Task(() =>
+            WorkerCaller.Task(() =>
             {
                 // In this method the exception variable is named saveBranchChange. It plays the
                 // same role as exception in the other methods.
@@ -335,7 +273,7 @@ namespace BelmeRa.UtilitiesRef
                     // elsewhere, so branch change follows the same local-or-service rule.
                     if (!ModuleHelper.IsBranchLogin && ModuleHelper.IsCloudDatabase == false)
                     {
-                        saveBranchChangeResult = new BLL.Utilities.BranchChangeBLL(ClientPath).SaveBranchChange(BranchSC);
+                        saveBranchChangeResult = new BLL.Utilities.BranchChangeBLL(CurrentUser).SaveBranchChange(BranchSC);
                     }
                     else { saveBranchChangeResult = SaveBranchChangeDetails(BranchSC); }
                 }
@@ -346,8 +284,8 @@ namespace BelmeRa.UtilitiesRef
                     // check the exception before relying on the response, because the response is
                     // null whenever the call threw.
                     SaveBranchChangeDetailsCompletedEventArgs e = new SaveBranchChangeDetailsCompletedEventArgs(new Object[] { saveBranchChangeResult }, saveBranchChange, false, userState);
-                    if (Async_SaveBranchChangeDetails != null)
-                        Async_SaveBranchChangeDetails(this, e);
+                    if (saveBranchChangeDetailsCompleted != null)
+                        saveBranchChangeDetailsCompleted(this, e);
                     saveBranchChange = null;
                 }));
             });
@@ -355,7 +293,7 @@ namespace BelmeRa.UtilitiesRef
 
         public void GetBranchChangeDetailsAsync(int vBranchCode, bool blnMastertranBranch, DateTime vBranchChangeDate, DateTime vFinYear, string UACT, object userState = null)
         {
-            c1cef1906bd87539de0d4324aeca6a874.Task(() =>
+            WorkerCaller.Task(() =>
             {
                 Exception exception = null;
                 ServiceResponse getBranchChangeResult = null;
@@ -371,7 +309,7 @@ namespace BelmeRa.UtilitiesRef
                             // service path calls GetBranchChangeDetails with the same five
                             // arguments in the same order, so the two calls must stay in step if
                             // the parameters change.
-                            getBranchChangeResult = new BLL.Utilities.BranchChangeBLL(ClientPath).GetInitBatchDetails(vBranchCode, blnMastertranBranch, vBranchChangeDate, vFinYear, UACT);
+                            getBranchChangeResult = new BLL.Utilities.BranchChangeBLL(CurrentUser).GetInitBatchDetails(vBranchCode, blnMastertranBranch, vBranchChangeDate, vFinYear, UACT);
                         }
                         else { getBranchChangeResult = GetBranchChangeDetails(vBranchCode, blnMastertranBranch, vBranchChangeDate, vFinYear, UACT); }
                     }
@@ -381,8 +319,8 @@ namespace BelmeRa.UtilitiesRef
                 Application.Current.Dispatcher.BeginInvoke(new Action(delegate
                 {
                     GetBranchChangeDetailsCompletedEventArgs e = new GetBranchChangeDetailsCompletedEventArgs(new Object[] { getBranchChangeResult }, exception, false, userState);
-                    if (Async_GetBranchChangeDetails != null)
-                        Async_GetBranchChangeDetails(this, e);
+                    if (getBranchChangeDetailsCompleted != null)
+                        getBranchChangeDetailsCompleted(this, e);
                     exception = null;
                 }));
             });
@@ -390,7 +328,7 @@ namespace BelmeRa.UtilitiesRef
 
         public void CheckInitialDetailsAsync(int vBranchCode, string vUACT, object userState = null)
         {
-            c1cef1906bd87539de0d4324aeca6a874.Task(() =>
+            WorkerCaller.Task(() =>
             {
                 ServiceResponse getOBRResult = null;
                 Exception exception = null;
@@ -405,7 +343,7 @@ namespace BelmeRa.UtilitiesRef
                             // The local method is CheckInitialData and the service method is
                             // CheckInitialDetails. Both take the branch code and the user
                             // argument.
-                            getOBRResult = new BLL.Utilities.BranchChangeBLL(ClientPath).CheckInitialData(vBranchCode, vUACT);
+                            getOBRResult = new BLL.Utilities.BranchChangeBLL(CurrentUser).CheckInitialData(vBranchCode, vUACT);
                         }
                         else { getOBRResult = CheckInitialDetails(vBranchCode, vUACT); }
                     }
@@ -415,8 +353,8 @@ namespace BelmeRa.UtilitiesRef
                 Application.Current.Dispatcher.BeginInvoke(new Action(delegate
                 {
                     CheckInitialDetailsCompletedEventArgs e = new CheckInitialDetailsCompletedEventArgs(new Object[] { getOBRResult }, exception, false, userState);
-                    if (Async_CheckInitialDetails != null)
-                        Async_CheckInitialDetails(this, e);
+                    if (c1ea38459779b5a1c93b0ea835ccba0ed != null)
+                        c1ea38459779b5a1c93b0ea835ccba0ed(this, e);
                     exception = null;
                 }));
             });

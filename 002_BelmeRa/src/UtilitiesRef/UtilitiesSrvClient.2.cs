@@ -1,9 +1,9 @@
 namespace BelmeRa.UtilitiesRef {
     
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
     public partial class UtilitiesSrvClient : System.ServiceModel.ClientBase<UtilitiesSrv>, UtilitiesSrv {
+
+        private System.EventHandler<CheckInitialDetailsCompletedEventArgs> c1ea38459779b5a1c93b0ea835ccba0ed;
 
         public event System.EventHandler<CheckInitialDetailsCompletedEventArgs> CheckInitialDetailsCompleted {
             add {
@@ -28,6 +28,8 @@ namespace BelmeRa.UtilitiesRef {
             }
         }
 
+        private System.EventHandler<SaveMultiBranchChangeCompletedEventArgs> ce1b7e37e2528449849c2e8af6bf0198a;
+
         public event System.EventHandler<SaveMultiBranchChangeCompletedEventArgs> SaveMultiBranchChangeCompleted {
             add {
                 System.EventHandler<SaveMultiBranchChangeCompletedEventArgs> SaveMultiBranchChangeCompleted2;
@@ -51,6 +53,8 @@ namespace BelmeRa.UtilitiesRef {
             }
         }
         
+        private System.EventHandler<GetSendEmailDetailsCompletedEventArgs> c0b14341f257a9374f8b923875b41eb1f;
+
         public event System.EventHandler<GetSendEmailDetailsCompletedEventArgs> GetSendEmailDetailsCompleted {
             add {
                 System.EventHandler<GetSendEmailDetailsCompletedEventArgs> GetSendEmailDetailsCompleted2;
@@ -74,6 +78,8 @@ namespace BelmeRa.UtilitiesRef {
             }
         }
         
+        private System.EventHandler<SendMailCompletedEventArgs> c1ea1230af5c4e8c9e5c21ff9541502c0;
+
         public event System.EventHandler<SendMailCompletedEventArgs> SendMailCompleted {
             add {
                 System.EventHandler<SendMailCompletedEventArgs> SendMailCompleted2;
@@ -97,6 +103,8 @@ namespace BelmeRa.UtilitiesRef {
             }
         }
         
+        private System.EventHandler<GetAuditTrailCompletedEventArgs> cd501519ce86d4982316976e688308715;
+
         public event System.EventHandler<GetAuditTrailCompletedEventArgs> GetAuditTrailCompleted {
             add {
                 System.EventHandler<GetAuditTrailCompletedEventArgs> GetAuditTrailCompleted2;
@@ -120,6 +128,8 @@ namespace BelmeRa.UtilitiesRef {
             }
         }
         
+        private System.EventHandler<UpdateLdDematCompletedEventArgs> c710deb4cecd14303c9e4faf321f99f73;
+
         public event System.EventHandler<UpdateLdDematCompletedEventArgs> UpdateLdDematCompleted {
             add {
                 System.EventHandler<UpdateLdDematCompletedEventArgs> UpdateLdDematCompleted2;
@@ -143,6 +153,8 @@ namespace BelmeRa.UtilitiesRef {
             }
         }
         
+        private System.EventHandler<DeleteLdDematCompletedEventArgs> ca1f31719629de1c10832120b516570a7;
+
         public event System.EventHandler<DeleteLdDematCompletedEventArgs> DeleteLdDematCompleted {
             add {
                 System.EventHandler<DeleteLdDematCompletedEventArgs> DeleteLdDematCompleted2;
@@ -166,6 +178,8 @@ namespace BelmeRa.UtilitiesRef {
             }
         }
         
+        private System.EventHandler<ClientAccountVerifyCompletedEventArgs> c692252d670bc191310cfbe9590e82000;
+
         public event System.EventHandler<ClientAccountVerifyCompletedEventArgs> ClientAccountVerifyCompleted {
             add {
                 System.EventHandler<ClientAccountVerifyCompletedEventArgs> ClientAccountVerifyCompleted2;
@@ -189,6 +203,8 @@ namespace BelmeRa.UtilitiesRef {
             }
         }
         
+        private System.EventHandler<UpdateIxreVanCodeCompletedEventArgs> c4bc92de7e94622faef8897e3a2a5fdf2;
+
         public event System.EventHandler<UpdateIxreVanCodeCompletedEventArgs> UpdateIxreVanCodeCompleted {
             add {
                 System.EventHandler<UpdateIxreVanCodeCompletedEventArgs> UpdateIxreVanCodeCompleted2;
@@ -212,6 +228,8 @@ namespace BelmeRa.UtilitiesRef {
             }
         }
         
+        private System.EventHandler<PoaAccountVerifyCompletedEventArgs> c1858fd129ea15ad2e5412785849c4b1e;
+
         public event System.EventHandler<PoaAccountVerifyCompletedEventArgs> PoaAccountVerifyCompleted {
             add {
                 System.EventHandler<PoaAccountVerifyCompletedEventArgs> PoaAccountVerifyCompleted2;
@@ -235,6 +253,8 @@ namespace BelmeRa.UtilitiesRef {
             }
         }
         
+        private System.EventHandler<UpdateLdPoaCodeCompletedEventArgs> ce9822f79db3707bb52bfedcdd523f651;
+
         public event System.EventHandler<UpdateLdPoaCodeCompletedEventArgs> UpdateLdPoaCodeCompleted {
             add {
                 System.EventHandler<UpdateLdPoaCodeCompletedEventArgs> UpdateLdPoaCodeCompleted2;
@@ -258,6 +278,8 @@ namespace BelmeRa.UtilitiesRef {
             }
         }
         
+        private System.EventHandler<GetLockUnlockDetailsCompletedEventArgs> c5254dd229c9c1bd121091afa0483cd58;
+
         public event System.EventHandler<GetLockUnlockDetailsCompletedEventArgs> GetLockUnlockDetailsCompleted {
             add {
                 System.EventHandler<GetLockUnlockDetailsCompletedEventArgs> GetLockUnlockDetailsCompleted2;
@@ -281,6 +303,8 @@ namespace BelmeRa.UtilitiesRef {
             }
         }
         
+        private System.EventHandler<SaveLockUnlockDetailsCompletedEventArgs> cd2df54d886a5a91661ca6a64ce08173b;
+
         public event System.EventHandler<SaveLockUnlockDetailsCompletedEventArgs> SaveLockUnlockDetailsCompleted {
             add {
                 System.EventHandler<SaveLockUnlockDetailsCompletedEventArgs> SaveLockUnlockDetailsCompleted2;
@@ -304,6 +328,8 @@ namespace BelmeRa.UtilitiesRef {
             }
         }
         
+        private System.EventHandler<SaveRestrictOutwardDetailsCompletedEventArgs> cecfaa7e6a98e3657d6b03d2fd8f6cf66;
+
         public event System.EventHandler<SaveRestrictOutwardDetailsCompletedEventArgs> SaveRestrictOutwardDetailsCompleted {
             add {
                 System.EventHandler<SaveRestrictOutwardDetailsCompletedEventArgs> SaveRestrictOutwardDetailsCompleted2;
@@ -327,6 +353,8 @@ namespace BelmeRa.UtilitiesRef {
             }
         }
         
+        private System.EventHandler<GetRestrictOutwardDetailsCompletedEventArgs> cc24ec452c2161093d128a51afbd4d803;
+
         public event System.EventHandler<GetRestrictOutwardDetailsCompletedEventArgs> GetRestrictOutwardDetailsCompleted {
             add {
                 System.EventHandler<GetRestrictOutwardDetailsCompletedEventArgs> GetRestrictOutwardDetailsCompleted2;
@@ -350,6 +378,8 @@ namespace BelmeRa.UtilitiesRef {
             }
         }
         
+        private System.EventHandler<GetPANCrossVerificationCompletedEventArgs> c66f0ee18055ba5345cffe1a57c62b5b2;
+
         public event System.EventHandler<GetPANCrossVerificationCompletedEventArgs> GetPANCrossVerificationCompleted {
             add {
                 System.EventHandler<GetPANCrossVerificationCompletedEventArgs> GetPANCrossVerificationCompleted2;
@@ -373,6 +403,8 @@ namespace BelmeRa.UtilitiesRef {
             }
         }
         
+        private System.EventHandler<GetIsinStatusCompletedEventArgs> c8d86ce1163887972c0cd5003c7f31e94;
+
         public event System.EventHandler<GetIsinStatusCompletedEventArgs> GetIsinStatusCompleted {
             add {
                 System.EventHandler<GetIsinStatusCompletedEventArgs> GetIsinStatusCompleted2;
@@ -396,6 +428,8 @@ namespace BelmeRa.UtilitiesRef {
             }
         }
         
+        private System.EventHandler<SaveIsinStatusCompletedEventArgs> c3a4ead0b6c15383532a2fa9002f03f8e;
+
         public event System.EventHandler<SaveIsinStatusCompletedEventArgs> SaveIsinStatusCompleted {
             add {
                 System.EventHandler<SaveIsinStatusCompletedEventArgs> SaveIsinStatusCompleted2;

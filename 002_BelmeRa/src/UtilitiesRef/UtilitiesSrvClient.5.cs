@@ -32,7 +32,7 @@ namespace BelmeRa.UtilitiesRef
                     {
                         if (!ModuleHelper.IsCloudDatabase)
                         {
-                            result = new BLL.Utilities.BranchChangeBLL(this.appDataPath).SaveMultiBranchChange(userSetupID, xmlResponseListString, masterName, additionalParam, additionalParam2);
+                            result = new BLL.Utilities.BranchChangeBLL(this.CurrentUser).SaveMultiBranchChange(userSetupID, xmlResponseListString, masterName, additionalParam, additionalParam2);
                         }
                         else
                         {
@@ -55,7 +55,7 @@ namespace BelmeRa.UtilitiesRef
                 // BeginInvoke queues the handler on the UI thread without waiting for it, so
                 // handlers may update WPF controls directly. The false is the cancelled flag, and
                 // the single-element array carries the one result.
-                Application.Current.Dispatcher.BeginInvoke(new Action(() => this.SaveMultiBranchChangeCompleted(this, new SaveMultiBranchChangeCompletedEventArgs(new object[] { result }, error, false, userState))));
+                Application.Current.Dispatcher.BeginInvoke(new Action(() => this.ce1b7e37e2528449849c2e8af6bf0198a(this, new SaveMultiBranchChangeCompletedEventArgs(new object[] { result }, error, false, userState))));
             });
         }
 
@@ -73,7 +73,7 @@ namespace BelmeRa.UtilitiesRef
                 {
                     if (!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase)
                     {
-                        results = new BLL.Utilities.SendEmailBLL(this.appDataPath).GetSendMailDetails(EmailSetID, attachmentPath, fromEmail);
+                        results = new BLL.Utilities.SendEmailBLL(this.CurrentUser).GetSendMailDetails(EmailSetID, attachmentPath, fromEmail);
                     }
                     else
                     {
@@ -91,8 +91,8 @@ namespace BelmeRa.UtilitiesRef
                 // reported.
                 Application.Current.Dispatcher.BeginInvoke(new Action(() =>
                 {
-                    if (this.GetSendEmailDetailsCompleted != null)
-                        this.GetSendEmailDetailsCompleted(this, new GetSendEmailDetailsCompletedEventArgs(new object[] { results }, error, false, userState));
+                    if (this.c0b14341f257a9374f8b923875b41eb1f != null)
+                        this.c0b14341f257a9374f8b923875b41eb1f(this, new GetSendEmailDetailsCompletedEventArgs(new object[] { results }, error, false, userState));
                     error = null;
                 }));
             });
@@ -114,7 +114,7 @@ namespace BelmeRa.UtilitiesRef
                     {
                         if (!ModuleHelper.IsCloudDatabase)
                         {
-                            result = new BLL.Utilities.SendEmailBLL(this.appDataPath).SendMail(request, sendMailSc);
+                            result = new BLL.Utilities.SendEmailBLL(this.CurrentUser).SendMail(request, sendMailSc);
                         }
                         else
                         {
@@ -133,8 +133,8 @@ namespace BelmeRa.UtilitiesRef
 
                 Application.Current.Dispatcher.BeginInvoke(new Action(() =>
                 {
-                    if (this.SendMailCompleted != null)
-                        this.SendMailCompleted(this, new SendMailCompletedEventArgs(new object[] { result }, error, false, userState));
+                    if (this.c1ea1230af5c4e8c9e5c21ff9541502c0 != null)
+                        this.c1ea1230af5c4e8c9e5c21ff9541502c0(this, new SendMailCompletedEventArgs(new object[] { result }, error, false, userState));
                     error = null;
                 }));
             });
@@ -156,7 +156,7 @@ namespace BelmeRa.UtilitiesRef
                     {
                         if (!ModuleHelper.IsCloudDatabase)
                         {
-                            results = new BLL.Utilities.AuditTrailBLL(this.appDataPath).GetAuditTrail(auditTrailStruc, auditTrailFormStatus);
+                            results = new BLL.Utilities.AuditTrailBLL(this.CurrentUser).GetAuditTrail(auditTrailStruc, auditTrailFormStatus);
                         }
                         else
                         {
@@ -175,8 +175,8 @@ namespace BelmeRa.UtilitiesRef
 
                 Application.Current.Dispatcher.BeginInvoke(new Action(() =>
                 {
-                    if (this.GetAuditTrailCompleted != null)
-                        this.GetAuditTrailCompleted(this, new GetAuditTrailCompletedEventArgs(new object[] { results }, error, false, userState));
+                    if (this.cd501519ce86d4982316976e688308715 != null)
+                        this.cd501519ce86d4982316976e688308715(this, new GetAuditTrailCompletedEventArgs(new object[] { results }, error, false, userState));
                     error = null;
                 }));
             });
@@ -198,7 +198,7 @@ namespace BelmeRa.UtilitiesRef
                     {
                         if (!ModuleHelper.IsCloudDatabase)
                         {
-                            results = new BLL.Utilities.LdDematUpdateBLL(this.appDataPath).UpdateLdDemat(userSetupID, masterName, xmlGridList, additionalParam);
+                            results = new BLL.Utilities.LdDematUpdateBLL(this.CurrentUser).UpdateLdDemat(userSetupID, masterName, xmlGridList, additionalParam);
                         }
                         else
                             results = (this.UpdateLdDemat(userSetupID, masterName, xmlGridList, additionalParam));
@@ -213,8 +213,8 @@ namespace BelmeRa.UtilitiesRef
 
                 Application.Current.Dispatcher.BeginInvoke(new Action(() =>
                 {
-                    if (this.UpdateLdDematCompleted != null)
-                        this.UpdateLdDematCompleted(this, new UpdateLdDematCompletedEventArgs(new object[] { results }, error, false, userState));
+                    if (this.c710deb4cecd14303c9e4faf321f99f73 != null)
+                        this.c710deb4cecd14303c9e4faf321f99f73(this, new UpdateLdDematCompletedEventArgs(new object[] { results }, error, false, userState));
                     error = null;
                 }));
             });
@@ -234,7 +234,7 @@ namespace BelmeRa.UtilitiesRef
                 {
                     if (!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase)
                     {
-                        results = new BLL.Utilities.LdDematDeleteBLL(this.appDataPath).LdDematDelete(userSetupID, masterName, xmlGridList, additionalParam, deleteType, docMenuID);
+                        results = new BLL.Utilities.LdDematDeleteBLL(this.CurrentUser).LdDematDelete(userSetupID, masterName, xmlGridList, additionalParam, deleteType, docMenuID);
                     }
                     else
                     {
@@ -248,8 +248,8 @@ namespace BelmeRa.UtilitiesRef
 
                 Application.Current.Dispatcher.BeginInvoke(new Action(() =>
                 {
-                    if (this.DeleteLdDematCompleted != null)
-                        this.DeleteLdDematCompleted(this, new DeleteLdDematCompletedEventArgs(new object[] { results }, error, false, userState));
+                    if (this.ca1f31719629de1c10832120b516570a7 != null)
+                        this.ca1f31719629de1c10832120b516570a7(this, new DeleteLdDematCompletedEventArgs(new object[] { results }, error, false, userState));
                     error = null;
                 }));
             });
@@ -269,7 +269,7 @@ namespace BelmeRa.UtilitiesRef
                 {
                     if (!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase)
                     {
-                        results = new BLL.Utilities.ClientAccountVerifyBLL(this.appDataPath).ClientAccountVerify(userSetupID, clientAccountCode, requestType, dbauthGuid);
+                        results = new BLL.Utilities.ClientAccountVerifyBLL(this.CurrentUser).ClientAccountVerify(userSetupID, clientAccountCode, requestType, dbauthGuid);
                     }
                     else
                     {
@@ -282,39 +282,13 @@ namespace BelmeRa.UtilitiesRef
                 }
                 Application.Current.Dispatcher.BeginInvoke(new System.Action(() =>
                 {
-                    if (this.ClientAccountVerifyCompleted != null)
-                        this.ClientAccountVerifyCompleted(this, new ClientAccountVerifyCompletedEventArgs(new object[]
+                    if (this.c692252d670bc191310cfbe9590e82000 != null)
+                        this.c692252d670bc191310cfbe9590e82000(this, new ClientAccountVerifyCompletedEventArgs(new object[]
                         {
                             results
                         }, error, false, userState));
                     error = null;
                 }));
-            });
-        }
-
-        /// <summary>
-        /// Unlike the other calls, this one always goes through the service channel and never takes
-        /// the local path, whatever the login mode.
-        /// </summary>
-        public void CheckInitialDetails(object userState = null)
-        {
-            Task.Run(() =>
-            {
-                BelmeRa.Model.ServiceResponse results = null;
-                Exception error = null;
-                try
-                {
-                    // Calling base.Channel directly uses the proxy's own channel, so this needs a
-                    // reachable endpoint even in sessions that would otherwise run locally.
-                    results = (base.Channel.CheckInitialDetails());
-                }
-                catch (Exception ex3)
-                {
-                    error = ex3;
-                }
-
-                Application.Current.Dispatcher.BeginInvoke(new Action(() =>
-                    this.CheckInitialDetailsCompleted(this, new CheckInitialDetailsCompletedEventArgs(new object[] { results }, error, false, userState))));
             });
         }
 
@@ -334,7 +308,7 @@ namespace BelmeRa.UtilitiesRef
                     // local path, so routing changes should stay consistent between them.
                     if (!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase)
                     {
-                        results = new BLL.Utilities.ClientAccountVerifyBLL(this.appDataPath).UpdateIxreVanCode(userSetupID, clientAccountCode, ucc, dpID, bOID, controlYN, requestType);
+                        results = new BLL.Utilities.ClientAccountVerifyBLL(this.CurrentUser).UpdateIxreVanCode(userSetupID, clientAccountCode, ucc, dpID, bOID, controlYN, requestType);
                     }
                     else
                     {
@@ -348,8 +322,8 @@ namespace BelmeRa.UtilitiesRef
 
                 Application.Current.Dispatcher.BeginInvoke(new Action(() =>
                 {
-                    if (this.UpdateIxreVanCodeCompleted != null)
-                        this.UpdateIxreVanCodeCompleted(this, new UpdateIxreVanCodeCompletedEventArgs(new object[] { results }, error, false, userState));
+                    if (this.c4bc92de7e94622faef8897e3a2a5fdf2 != null)
+                        this.c4bc92de7e94622faef8897e3a2a5fdf2(this, new UpdateIxreVanCodeCompletedEventArgs(new object[] { results }, error, false, userState));
                 }));
             });
         }

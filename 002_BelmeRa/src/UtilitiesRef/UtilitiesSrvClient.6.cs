@@ -2,68 +2,18 @@ namespace BelmeRa.UtilitiesRef {
     
     
     public partial class UtilitiesSrvClient : System.ServiceModel.ClientBase<UtilitiesSrv>, UtilitiesSrv {
-        /// <summary>
-        /// These Async methods do not run in the background. Each lookup or save finishes on the
-        /// calling thread, and only the completed event is deferred. A caller on the UI thread
-        /// therefore waits for the whole call, including any service round trip.
-        /// </summary>
-        public void UpdateIxreVanCodeAsync(System.Nullable<int> ClientDetailID, string UlinNo, string Name, string ProductMappingName, string PinCode, object userState) {
-            string UpdatedULIN = default(string);
-            System.Exception error = default(System.Exception);
-            try {
-                // This routing rule is shared by every method here. Only a session that is neither
-                // a branch login nor on a cloud database uses the in-process BLL. Any other
-                // session goes through the WCF service.
-                if (((ModuleHelper.IsBranchLogin == false) 
-                            && (ModuleHelper.IsCloudDatabase == false))) {
-                    // Unlike the other BLLs in this class, this one is built without
-                    // connectionContext.
-                    BLL.Utilities.UtilitiesBLL PKG_Utilities = new BLL.Utilities.UtilitiesBLL();
-                    // .Value throws InvalidOperationException when ClientDetailID is null. The
-                    // catch below reports that as the event's error. The remote path passes the
-                    // nullable on unchanged.
-                    UpdatedULIN = PKG_Utilities.UpdateIxreVanCode(ClientDetailID.Value, UlinNo, Name, ProductMappingName, PinCode);
-                }
-                else {
-                    // This goes straight through base.Channel, while the other methods call this
-                    // client's own synchronous members.
-                    UpdatedULIN = base.Channel.UpdateIxreVanCode(ClientDetailID, UlinNo, Name, ProductMappingName, PinCode);
-                }
-            }
-            catch (System.Exception e) {
-                // A failure on either path is never rethrown. It reaches the caller only as the
-                // Error of the completed event, and the result stays at its default of null.
-                error = e;
-            }
-            // BeginInvoke queues the raise on the application dispatcher, so the event never fires
-            // before this method returns, even when called from the UI thread. This line sits
-            // outside the try, so if Application.Current is missing the exception goes straight to
-            // the caller.
-            System.Windows.Threading.DispatcherOperation dispOpr = System.Windows.Application.Current.Dispatcher.BeginInvoke(new System.Action(() => {
-                        // The handler check runs when the queued action executes, so only handlers
-                        // attached by then are raised. If none are attached, the result and any
-                        // error are dropped without notice.
-                        if ((this.UpdateIxreVanCodeCompleted != null)) {
-                            // The result travels as a one-element object array. The cancelled flag
-                            // is always false, because nothing here offers cancellation.
-                            this.UpdateIxreVanCodeCompleted(this, new UpdateIxreVanCodeCompletedEventArgs(new object[] {
-                                            UpdatedULIN}, error, false, userState));
-                        }
-                        error = null;
-                    }), null);
-        }
         
         /// <summary>
         /// This follows the same local-or-remote pattern as UpdateIxreVanCodeAsync. startDate and
         /// endDate go through unchanged on both paths.
         /// </summary>
-        public void PoaAccountVerifyAsync(int ClientDetailId, string UserName, string CertificateName, string CaAgency, System.DateTime startDate, System.DateTime endDate, string userType, object userState) {
+        public void PoaAccountVerifyAsync(int ClientDetailId, string UserName, string CertificateName, string CaAgency, System.DateTime startDate, System.DateTime endDate, string userType, object userState = null) {
             BelmeRa.Model.ServiceResponse PoaDetails = default(BelmeRa.Model.ServiceResponse);
             System.Exception error = default(System.Exception);
             try {
                 if (((ModuleHelper.IsBranchLogin == false) 
                             && (ModuleHelper.IsCloudDatabase == false))) {
-                    BLL.Utilities.PoaAccountVerifyBLL PKG_Utilities = new BLL.Utilities.PoaAccountVerifyBLL(this.connectionContext);
+                    BLL.Utilities.PoaAccountVerifyBLL PKG_Utilities = new BLL.Utilities.PoaAccountVerifyBLL(this.CurrentUser);
                     PoaDetails = PKG_Utilities.PoaAccountVerify(ClientDetailId, UserName, CertificateName, CaAgency, startDate, endDate, userType);
                 }
                 else {
@@ -76,8 +26,8 @@ namespace BelmeRa.UtilitiesRef {
                 error = e;
             }
             System.Windows.Threading.DispatcherOperation dispOpr = System.Windows.Application.Current.Dispatcher.BeginInvoke(new System.Action(() => {
-                        if ((this.PoaAccountVerifyCompleted != null)) {
-                            this.PoaAccountVerifyCompleted(this, new PoaAccountVerifyCompletedEventArgs(new object[] {
+                        if ((this.c1858fd129ea15ad2e5412785849c4b1e != null)) {
+                            this.c1858fd129ea15ad2e5412785849c4b1e(this, new PoaAccountVerifyCompletedEventArgs(new object[] {
                                             PoaDetails}, error, false, userState));
                         }
                         error = null;
@@ -88,13 +38,13 @@ namespace BelmeRa.UtilitiesRef {
         /// This follows the same pattern. UserId and UserType are forwarded so both paths receive
         /// who made the change.
         /// </summary>
-        public void UpdateLdPoaCodeAsync(int ClientDetailID, string CrmMemberId, string ClientName, string PoaName, string UserId, string UserType, object userState) {
+        public void UpdateLdPoaCodeAsync(int ClientDetailID, string CrmMemberId, string ClientName, string PoaName, string UserId, string UserType, object userState = null) {
             string result = default(string);
             System.Exception error = default(System.Exception);
             try {
                 if (((ModuleHelper.IsBranchLogin == false) 
                             && (ModuleHelper.IsCloudDatabase == false))) {
-                    BLL.Utilities.PoaAccountVerifyBLL PKG_Utilities = new BLL.Utilities.PoaAccountVerifyBLL(this.connectionContext);
+                    BLL.Utilities.PoaAccountVerifyBLL PKG_Utilities = new BLL.Utilities.PoaAccountVerifyBLL(this.CurrentUser);
                     result = PKG_Utilities.UpdateLdPoaCode(ClientDetailID, CrmMemberId, ClientName, PoaName, UserId, UserType);
                 }
                 else {
@@ -105,8 +55,8 @@ namespace BelmeRa.UtilitiesRef {
                 error = e;
             }
             System.Windows.Threading.DispatcherOperation dispOpr = System.Windows.Application.Current.Dispatcher.BeginInvoke(new System.Action(() => {
-                        if ((this.UpdateLdPoaCodeCompleted != null)) {
-                            this.UpdateLdPoaCodeCompleted(this, new UpdateLdPoaCodeCompletedEventArgs(new object[] {
+                        if ((this.ce9822f79db3707bb52bfedcdd523f651 != null)) {
+                            this.ce9822f79db3707bb52bfedcdd523f651(this, new UpdateLdPoaCodeCompletedEventArgs(new object[] {
                                             result}, error, false, userState));
                         }
                         error = null;
@@ -117,13 +67,13 @@ namespace BelmeRa.UtilitiesRef {
         /// This is a read with the same routing as above. The returned ServiceResponse is handed to
         /// GetLockUnlockDetailsCompleted as-is.
         /// </summary>
-        public void GetLockUnlockDetailsAsync(int clientDetailId, object userState) {
+        public void GetLockUnlockDetailsAsync(int clientDetailId, object userState = null) {
             BelmeRa.Model.ServiceResponse lockDetails = default(BelmeRa.Model.ServiceResponse);
             System.Exception error = default(System.Exception);
             try {
                 if (((ModuleHelper.IsBranchLogin == false) 
                             && (ModuleHelper.IsCloudDatabase == false))) {
-                    BLL.Utilities.LockUnlockDetailsBLL lockUnlockDetailsBLL = new BLL.Utilities.LockUnlockDetailsBLL(this.connectionContext);
+                    BLL.Utilities.LockUnlockDetailsBLL lockUnlockDetailsBLL = new BLL.Utilities.LockUnlockDetailsBLL(this.CurrentUser);
                     lockDetails = lockUnlockDetailsBLL.getLockUnlockDetails(clientDetailId);
                 }
                 else {
@@ -134,8 +84,8 @@ namespace BelmeRa.UtilitiesRef {
                 error = e;
             }
             System.Windows.Application.Current.Dispatcher.BeginInvoke(new System.Action(() => {
-                        if ((this.GetLockUnlockDetailsCompleted != null)) {
-                            this.GetLockUnlockDetailsCompleted(this, new GetLockUnlockDetailsCompletedEventArgs(new object[] {
+                        if ((this.c5254dd229c9c1bd121091afa0483cd58 != null)) {
+                            this.c5254dd229c9c1bd121091afa0483cd58(this, new GetLockUnlockDetailsCompletedEventArgs(new object[] {
                                             lockDetails}, error, false, userState));
                         }
                         error = null;
@@ -146,13 +96,13 @@ namespace BelmeRa.UtilitiesRef {
         /// The LockUnlockDetailsSC object is forwarded untouched to whichever path runs. Any check
         /// on it happens in the BLL or on the service.
         /// </summary>
-        public void SaveLockUnlockDetailsAsync(BelmeRa.Model.Utilities.LockUnlockDetailsSC objLockUnlockDetailsSC, string UserId, string UserType, object userState) {
+        public void SaveLockUnlockDetailsAsync(BelmeRa.Model.Utilities.LockUnlockDetailsSC objLockUnlockDetailsSC, string UserId, string UserType, object userState = null) {
             string result = default(string);
             System.Exception error = default(System.Exception);
             try {
                 if (((ModuleHelper.IsBranchLogin == false) 
                             && (ModuleHelper.IsCloudDatabase == false))) {
-                    BLL.Utilities.LockUnlockDetailsBLL lockUnlockDetailsBLL = new BLL.Utilities.LockUnlockDetailsBLL(this.connectionContext);
+                    BLL.Utilities.LockUnlockDetailsBLL lockUnlockDetailsBLL = new BLL.Utilities.LockUnlockDetailsBLL(this.CurrentUser);
                     result = lockUnlockDetailsBLL.SaveLockUnlockDetails(objLockUnlockDetailsSC, UserId, UserType);
                 }
                 else {
@@ -163,8 +113,8 @@ namespace BelmeRa.UtilitiesRef {
                 error = e;
             }
             System.Windows.Threading.DispatcherOperation dispOpr = System.Windows.Application.Current.Dispatcher.BeginInvoke(new System.Action(() => {
-                        if ((this.SaveLockUnlockDetailsCompleted != null)) {
-                            this.SaveLockUnlockDetailsCompleted(this, new SaveLockUnlockDetailsCompletedEventArgs(new object[] {
+                        if ((this.cd2df54d886a5a91661ca6a64ce08173b != null)) {
+                            this.cd2df54d886a5a91661ca6a64ce08173b(this, new SaveLockUnlockDetailsCompletedEventArgs(new object[] {
                                             result}, error, false, userState));
                         }
                         error = null;
@@ -175,13 +125,13 @@ namespace BelmeRa.UtilitiesRef {
         /// This is the outward-restriction read, paired with SaveRestrictOutwardDetailsAsync. It
         /// uses the same clientDetailId key as the lock details.
         /// </summary>
-        public void GetRestrictOutwardDetailsAsync(int clientDetailId, object userState) {
+        public void GetRestrictOutwardDetailsAsync(int clientDetailId, object userState = null) {
             BelmeRa.Model.ServiceResponse restrictOutwardDetails = default(BelmeRa.Model.ServiceResponse);
             System.Exception error = default(System.Exception);
             try {
                 if (((ModuleHelper.IsBranchLogin == false) 
                             && (ModuleHelper.IsCloudDatabase == false))) {
-                    BLL.Utilities.LDRestrictOutwardsDetailsBLL restrictOutwardsDetailsBLL = new BLL.Utilities.LDRestrictOutwardsDetailsBLL(this.connectionContext);
+                    BLL.Utilities.LDRestrictOutwardsDetailsBLL restrictOutwardsDetailsBLL = new BLL.Utilities.LDRestrictOutwardsDetailsBLL(this.CurrentUser);
                     restrictOutwardDetails = restrictOutwardsDetailsBLL.getRestrictOutwardDetails(clientDetailId);
                 }
                 else {
@@ -192,8 +142,8 @@ namespace BelmeRa.UtilitiesRef {
                 error = e;
             }
             System.Windows.Application.Current.Dispatcher.BeginInvoke(new System.Action(() => {
-                        if ((this.GetRestrictOutwardDetailsCompleted != null)) {
-                            this.GetRestrictOutwardDetailsCompleted(this, new GetRestrictOutwardDetailsCompletedEventArgs(new object[] {
+                        if ((this.cc24ec452c2161093d128a51afbd4d803 != null)) {
+                            this.cc24ec452c2161093d128a51afbd4d803(this, new GetRestrictOutwardDetailsCompletedEventArgs(new object[] {
                                             restrictOutwardDetails}, error, false, userState));
                         }
                         error = null;
@@ -203,13 +153,13 @@ namespace BelmeRa.UtilitiesRef {
         /// <summary>
         /// rarStatus and partyAlias are passed through as given. Nothing here checks their values.
         /// </summary>
-        public void SaveRestrictOutwardDetailsAsync(int clientDetailId, string userId, string rarStatus, string partyAlias, object userState) {
+        public void SaveRestrictOutwardDetailsAsync(int clientDetailId, string userId, string rarStatus, string partyAlias, object userState = null) {
             string result = default(string);
             System.Exception error = default(System.Exception);
             try {
                 if (((ModuleHelper.IsBranchLogin == false) 
                             && (ModuleHelper.IsCloudDatabase == false))) {
-                    BLL.Utilities.LDRestrictOutwardsDetailsBLL restrictOutwardsDetailsBLL = new BLL.Utilities.LDRestrictOutwardsDetailsBLL(this.connectionContext);
+                    BLL.Utilities.LDRestrictOutwardsDetailsBLL restrictOutwardsDetailsBLL = new BLL.Utilities.LDRestrictOutwardsDetailsBLL(this.CurrentUser);
                     result = restrictOutwardsDetailsBLL.SaveRestrictOutwardDetails(clientDetailId, userId, rarStatus, partyAlias);
                 }
                 else {
@@ -220,8 +170,8 @@ namespace BelmeRa.UtilitiesRef {
                 error = e;
             }
             System.Windows.Threading.DispatcherOperation dispOpr = System.Windows.Application.Current.Dispatcher.BeginInvoke(new System.Action(() => {
-                        if ((this.SaveRestrictOutwardDetailsCompleted != null)) {
-                            this.SaveRestrictOutwardDetailsCompleted(this, new SaveRestrictOutwardDetailsCompletedEventArgs(new object[] {
+                        if ((this.cecfaa7e6a98e3657d6b03d2fd8f6cf66 != null)) {
+                            this.cecfaa7e6a98e3657d6b03d2fd8f6cf66(this, new SaveRestrictOutwardDetailsCompletedEventArgs(new object[] {
                                             result}, error, false, userState));
                         }
                         error = null;
@@ -232,13 +182,13 @@ namespace BelmeRa.UtilitiesRef {
         /// utlDetailId and painNo reach both paths unchanged. Any failure in the check arrives only
         /// as the event's error.
         /// </summary>
-        public void GetPANCrossVerificationAsync(int utlDetailId, string painNo, object userState) {
+        public void GetPANCrossVerificationAsync(int utlDetailId, string painNo, object userState = null) {
             BelmeRa.Model.ServiceResponse PANCrossVerification = default(BelmeRa.Model.ServiceResponse);
             System.Exception error = default(System.Exception);
             try {
                 if (((ModuleHelper.IsBranchLogin == false) 
                             && (ModuleHelper.IsCloudDatabase == false))) {
-                    BLL.Utilities.PANCrossVerificationBLL PAncrossverificationBLL = new BLL.Utilities.PANCrossVerificationBLL(this.connectionContext);
+                    BLL.Utilities.PANCrossVerificationBLL PAncrossverificationBLL = new BLL.Utilities.PANCrossVerificationBLL(this.CurrentUser);
                     PANCrossVerification = PAncrossverificationBLL.getPANCrossVerification(utlDetailId, painNo);
                 }
                 else {
@@ -249,8 +199,8 @@ namespace BelmeRa.UtilitiesRef {
                 error = e;
             }
             System.Windows.Threading.DispatcherOperation dispOpr = System.Windows.Application.Current.Dispatcher.BeginInvoke(new System.Action(() => {
-                        if ((this.GetPANCrossVerificationCompleted != null)) {
-                            this.GetPANCrossVerificationCompleted(this, new GetPANCrossVerificationCompletedEventArgs(new object[] {
+                        if ((this.c66f0ee18055ba5345cffe1a57c62b5b2 != null)) {
+                            this.c66f0ee18055ba5345cffe1a57c62b5b2(this, new GetPANCrossVerificationCompletedEventArgs(new object[] {
                                             PANCrossVerification}, error, false, userState));
                         }
                         error = null;
@@ -261,13 +211,13 @@ namespace BelmeRa.UtilitiesRef {
         /// This takes the same utlDetailId and painNo pair as the PAN check. Its result is reported
         /// through GetIsinStatusCompleted.
         /// </summary>
-        public void GetIsinStatusAsync(int utlDetailId, string painNo, object userState) {
+        public void GetIsinStatusAsync(int utlDetailId, string painNo, object userState = null) {
             BelmeRa.Model.ServiceResponse isinstatus = default(BelmeRa.Model.ServiceResponse);
             System.Exception error = default(System.Exception);
             try {
                 if (((ModuleHelper.IsBranchLogin == false) 
                             && (ModuleHelper.IsCloudDatabase == false))) {
-                    BLL.Utilities.IsinStatusBLL IsinstatusBLL = new BLL.Utilities.IsinStatusBLL(this.connectionContext);
+                    BLL.Utilities.IsinStatusBLL IsinstatusBLL = new BLL.Utilities.IsinStatusBLL(this.CurrentUser);
                     isinstatus = IsinstatusBLL.getIsinStatus(utlDetailId, painNo);
                 }
                 else {
@@ -278,8 +228,8 @@ namespace BelmeRa.UtilitiesRef {
                 error = e;
             }
             System.Windows.Threading.DispatcherOperation dispOpr = System.Windows.Application.Current.Dispatcher.BeginInvoke(new System.Action(() => {
-                        if ((this.GetIsinStatusCompleted != null)) {
-                            this.GetIsinStatusCompleted(this, new GetIsinStatusCompletedEventArgs(new object[] {
+                        if ((this.c8d86ce1163887972c0cd5003c7f31e94 != null)) {
+                            this.c8d86ce1163887972c0cd5003c7f31e94(this, new GetIsinStatusCompletedEventArgs(new object[] {
                                             isinstatus}, error, false, userState));
                         }
                         error = null;

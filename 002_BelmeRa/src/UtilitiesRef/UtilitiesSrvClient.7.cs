@@ -11,7 +11,7 @@ namespace BelmeRa.UtilitiesRef {
         /// Saves ISIN status from a request XML string and reports the result through
         /// SaveIsinStatusCompleted. userState is handed back unchanged in the event args.
         /// </summary>
-        public void SaveIsinStatusAsync(string serviceRequestXML, object userState) {
+        public void SaveIsinStatusAsync(string serviceRequestXML, object userState = null) {
             Action CheckType = delegate ()
             {
                 string temp = string.Empty;
@@ -23,7 +23,7 @@ namespace BelmeRa.UtilitiesRef {
                     // BLLConnectionString. Branch and cloud logins go through the service
                     // operation on this client instead.
                     if (!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase)
-                        temp = new BLL.Utilities.IsinStatusBLL(BLLConnectionString).SaveIsinStatus(serviceRequestXML);
+                        temp = new BLL.Utilities.IsinStatusBLL(CurrentUser).SaveIsinStatus(serviceRequestXML);
                     else
                         temp = SaveIsinStatus(serviceRequestXML);
                 }
@@ -43,8 +43,8 @@ namespace BelmeRa.UtilitiesRef {
                     // The event is read when the queued item runs, so a handler attached after the
                     // call but before dispatch is still raised. With no handler attached, the
                     // result is dropped.
-                    if (SaveIsinStatusCompleted != null)
-                        SaveIsinStatusCompleted(this, new SaveIsinStatusCompletedEventArgs(new object[] { temp }, exep, false, userState));
+                    if (c3a4ead0b6c15383532a2fa9002f03f8e != null)
+                        c3a4ead0b6c15383532a2fa9002f03f8e(this, new SaveIsinStatusCompletedEventArgs(new object[] { temp }, exep, false, userState));
                     exep = null;
                 }));
             };
@@ -60,7 +60,7 @@ namespace BelmeRa.UtilitiesRef {
         /// Fetches ID mismatches for a branch and date range. The dates pass through as strings
         /// without parsing here, and isCDSLClient is an int flag forwarded as given.
         /// </summary>
-        public void GetIDMismatchedAsync(int branchCode, string fromDate, string toDate, int isCDSLClient, object userState)
+        public void GetIDMismatchedAsync(int branchCode, string fromDate, string toDate, int isCDSLClient, object userState = null)
         {
             Action CheckType = delegate ()
             {
@@ -69,7 +69,7 @@ namespace BelmeRa.UtilitiesRef {
                 try
                 {
                     if (!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase)
-                        temp = new BLL.Utilities.LDIDMismatchedBLL(BLLConnectionString).getIDMatched(branchCode, fromDate, toDate, isCDSLClient);
+                        temp = new BLL.Utilities.LDIDMismatchedBLL(CurrentUser).getIDMatched(branchCode, fromDate, toDate, isCDSLClient);
                     else
                         temp = GetIDMismatched(branchCode, fromDate, toDate, isCDSLClient);
                 }
@@ -89,7 +89,7 @@ namespace BelmeRa.UtilitiesRef {
             System.Windows.Application.Current.Dispatcher.BeginInvoke(CheckType);
         }
 
-        public void GetDataForLdFinancialTranDataAsync(LDFinancialTranStatusReportSC ldFinancialTranStatusReport, object userState) {
+        public void GetDataForLdFinancialTranDataAsync(LDFinancialTranStatusReportSC ldFinancialTranStatusReport, object userState = null) {
             Action CheckType = delegate ()
             {
                 ServiceResponse temp = null;
@@ -97,7 +97,7 @@ namespace BelmeRa.UtilitiesRef {
                 try
                 {
                     if (!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase)
-                        temp = new BLL.Utilities.LDFinancialTranStatusReportBLL(BLLConnectionString).GetDataForLdFinancialTranData(ldFinancialTranStatusReport);
+                        temp = new BLL.Utilities.LDFinancialTranStatusReportBLL(CurrentUser).GetDataForLdFinancialTranData(ldFinancialTranStatusReport);
                 }
                 catch (Exception ex)
                 {
@@ -118,7 +118,7 @@ namespace BelmeRa.UtilitiesRef {
         /// <summary>
         /// Same routing as above, fetching transfer details for a branch and date range.
         /// </summary>
-        public void GetTransferTOCDSLDetailsAsync(int branchCode, string fromDate, string toDate, object userState) {
+        public void GetTransferTOCDSLDetailsAsync(int branchCode, string fromDate, string toDate, object userState = null) {
             Action CheckType = delegate ()
             {
                 ServiceResponse temp = null;
@@ -126,7 +126,7 @@ namespace BelmeRa.UtilitiesRef {
                 try
                 {
                     if (!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase)
-                        temp = new BLL.Utilities.FinancialTransferToLDBLL(BLLConnectionString).getTransferToCDSLDetails(branchCode, fromDate, toDate);
+                        temp = new BLL.Utilities.FinancialTransferToLDBLL(CurrentUser).getTransferToCDSLDetails(branchCode, fromDate, toDate);
                     else
                         temp = GetTransferTOCDSLDetails(branchCode, fromDate, toDate);
                 }
@@ -150,7 +150,7 @@ namespace BelmeRa.UtilitiesRef {
         /// The branch code arrives as a string here, unlike the int used by the other branch
         /// queries, and is forwarded as is.
         /// </summary>
-        public void GetTransferToLDdetailsAsync(string branchCd, string asOnDate, int transferType, object userState) {
+        public void GetTransferToLDdetailsAsync(string branchCd, string asOnDate, int transferType, object userState = null) {
             Action CheckType = delegate ()
             {
                 ServiceResponse temp = null;
@@ -158,7 +158,7 @@ namespace BelmeRa.UtilitiesRef {
                 try
                 {
                     if (!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase)
-                        temp = new BLL.Utilities.FinancialTransferToLDBLL(BLLConnectionString).getTransferToLDDetails(branchCd, asOnDate, transferType);
+                        temp = new BLL.Utilities.FinancialTransferToLDBLL(CurrentUser).getTransferToLDDetails(branchCd, asOnDate, transferType);
                     else
                         temp = GetTransferToLDdetails(branchCd, asOnDate, transferType);
                 }
@@ -182,7 +182,7 @@ namespace BelmeRa.UtilitiesRef {
         /// Posts a debit transfer. A failed post is reported only through the completion event;
         /// nothing here retries or rolls back.
         /// </summary>
-        public void SaveDebitFinancialTransferToLDAsync(FinancialTransferToLDSC financialTransferToCDSLSC, object userState) {
+        public void SaveDebitFinancialTransferToLDAsync(FinancialTransferToLDSC financialTransferToCDSLSC, object userState = null) {
             Action CheckType = delegate ()
             {
                 ServiceResponse temp = null;
@@ -191,7 +191,7 @@ namespace BelmeRa.UtilitiesRef {
                 try
                 {
                     if (!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase)
-                        temp = new BLL.Utilities.FinancialTransferToLDBLL(BLLConnectionString).SaveDebitFinancialTransferToLD(financialTransferToCDSLSC);
+                        temp = new BLL.Utilities.FinancialTransferToLDBLL(CurrentUser).SaveDebitFinancialTransferToLD(financialTransferToCDSLSC);
                     else
                         temp = SaveDebitFinancialTransferToLD(financialTransferToCDSLSC);
                 }
@@ -214,7 +214,7 @@ namespace BelmeRa.UtilitiesRef {
         /// <summary>
         /// Individual JV variant of the debit post, with the same routing and error reporting.
         /// </summary>
-        public void SaveDebitFinancialTransferToLDJVIndividualAsync(FinancialTransferToLDSC financialTransferToCDSLSC, object userState) {
+        public void SaveDebitFinancialTransferToLDJVIndividualAsync(FinancialTransferToLDSC financialTransferToCDSLSC, object userState = null) {
             Action CheckType = delegate ()
             {
                 ServiceResponse temp = null;
@@ -223,7 +223,7 @@ namespace BelmeRa.UtilitiesRef {
                 try
                 {
                     if (!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase)
-                        temp = new BLL.Utilities.FinancialTransferToLDBLL(BLLConnectionString).SaveDebitFinancialTransferToLDJVIndividual(financialTransferToCDSLSC);
+                        temp = new BLL.Utilities.FinancialTransferToLDBLL(CurrentUser).SaveDebitFinancialTransferToLDJVIndividual(financialTransferToCDSLSC);
                     else
                         temp = SaveDebitFinancialTransferToLDJVIndividual(financialTransferToCDSLSC);
                 }
@@ -246,7 +246,7 @@ namespace BelmeRa.UtilitiesRef {
         /// <summary>
         /// Posts a credit transfer with the same routing and error handling as the debit version.
         /// </summary>
-        public void SaveCreditFinancialTransferToLDAsync(FinancialTransferToLDSC financialTransferToCDSLSC, object userState) {
+        public void SaveCreditFinancialTransferToLDAsync(FinancialTransferToLDSC financialTransferToCDSLSC, object userState = null) {
             Action CheckType = delegate ()
             {
                 ServiceResponse temp = null;
@@ -255,7 +255,7 @@ namespace BelmeRa.UtilitiesRef {
                 try
                 {
                     if (!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase)
-                        temp = new BLL.Utilities.FinancialTransferToLDBLL(BLLConnectionString).SaveCreditFinancialTransferToLD(financialTransferToCDSLSC);
+                        temp = new BLL.Utilities.FinancialTransferToLDBLL(CurrentUser).SaveCreditFinancialTransferToLD(financialTransferToCDSLSC);
                     else
                         temp = SaveCreditFinancialTransferToLD(financialTransferToCDSLSC);
                 }

@@ -3,6 +3,22 @@ namespace BelmeRa.UtilitiesRef {
     public partial class UtilitiesSrvClient : System.ServiceModel.ClientBase<UtilitiesSrv>, UtilitiesSrv {
         
         private sealed partial class cabc9c3d5e82883e396344cc470f14c57 {
+            public UtilitiesSrvClient c4dd10d732a11c82fb9c8c3d13f0a358a;
+
+            public int c2b267348ac7ce097ce0d5a04a566608f;
+
+            public string cbb4f3f9ce83aed4ccb1b2ad82727421a;
+
+            public string cf5465677cb3f3307ed3b3701ef402596;
+
+            public string c2ae9ec69078a0b82313908cf17c0d020;
+
+            public string c4b92b2359a768a37bae7b3ba96c35551;
+
+            public int cad167d5d588dbf76f1a86c42f7faf259;
+
+            public object c6e1094addce3a73eb8fc9bb0220ae5c9;
+
             
             /// <summary>
             /// Runs one journal-voucher lookup and hands the outcome to the UI thread. It does not
@@ -22,7 +38,7 @@ namespace BelmeRa.UtilitiesRef {
                     // through the service client instead. Both paths take the same six arguments
                     // in the same order, so a change to one must be made to the other.
                     if ((!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase)) {
-                        state.Result = new BLL.Utilities.FinancialTransferToLDBLL(c4dd10d732a11c82fb9c8c3d13f0a358a.c9fcb180bdef4e7cb9e4ad2d429d5179d).GetJVDetails(c2b267348ac7ce097ce0d5a04a566608f, cbb4f3f9ce83aed4ccb1b2ad82727421a, cf5465677cb3f3307ed3b3701ef402596, c2ae9ec69078a0b82313908cf17c0d020, c4b92b2359a768a37bae7b3ba96c35551, cad167d5d588dbf76f1a86c42f7faf259);
+                        state.Result = new BLL.Utilities.FinancialTransferToLDBLL(c4dd10d732a11c82fb9c8c3d13f0a358a.CurrentUser).GetJVDetails(c2b267348ac7ce097ce0d5a04a566608f, cbb4f3f9ce83aed4ccb1b2ad82727421a, cf5465677cb3f3307ed3b3701ef402596, c2ae9ec69078a0b82313908cf17c0d020, c4b92b2359a768a37bae7b3ba96c35551, cad167d5d588dbf76f1a86c42f7faf259);
                     }
                     else {
                         state.Result = c4dd10d732a11c82fb9c8c3d13f0a358a.GetJVDetails(c2b267348ac7ce097ce0d5a04a566608f, cbb4f3f9ce83aed4ccb1b2ad82727421a, cf5465677cb3f3307ed3b3701ef402596, c2ae9ec69078a0b82313908cf17c0d020, c4b92b2359a768a37bae7b3ba96c35551, cad167d5d588dbf76f1a86c42f7faf259);
@@ -63,12 +79,12 @@ namespace BelmeRa.UtilitiesRef {
             internal void RaiseCompleted() {
                 // The handler field is read when this runs, not when the call started. A handler
                 // attached in between still receives the result.
-                if ((Request.c4dd10d732a11c82fb9c8c3d13f0a358a.cf4810e2512e02c2512315a348b1927ad != null)) {
+                if ((Request.c4dd10d732a11c82fb9c8c3d13f0a358a.GetJVDetailsCompleted != null)) {
                     // Result is wrapped in a one-element array because the event args read the
                     // result from the first slot. Cancelled is always false because no path here
                     // cancels. The user state is passed back unchanged so callers can match the
                     // event to their request.
-                    Request.c4dd10d732a11c82fb9c8c3d13f0a358a.cf4810e2512e02c2512315a348b1927ad(Request.c4dd10d732a11c82fb9c8c3d13f0a358a, new GetJVDetailsCompletedEventArgs(new object[] {
+                    Request.c4dd10d732a11c82fb9c8c3d13f0a358a.GetJVDetailsCompleted(Request.c4dd10d732a11c82fb9c8c3d13f0a358a, new GetJVDetailsCompletedEventArgs(new object[] {
                                     Result}, Error, false, Request.c6e1094addce3a73eb8fc9bb0220ae5c9));
                 }
                 // The event args keep their own reference to the exception, so clearing the field
@@ -110,7 +126,7 @@ namespace BelmeRa.UtilitiesRef {
                 state.Result = null;
                 try {
                     if ((!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase)) {
-                        state.Result = new BLL.Utilities.ExportOpeningBalanceBLL(c4dd10d732a11c82fb9c8c3d13f0a358a.c9fcb180bdef4e7cb9e4ad2d429d5179d).getBalAdjAcct(c0644522edede8559891175b2eb37d0b0);
+                        state.Result = new BLL.Utilities.ExportOpeningBalanceBLL(c4dd10d732a11c82fb9c8c3d13f0a358a.CurrentUser).getBalAdjAcct(c0644522edede8559891175b2eb37d0b0);
                     }
                     else {
                         state.Result = c4dd10d732a11c82fb9c8c3d13f0a358a.GetBalAdjAcct(c0644522edede8559891175b2eb37d0b0);
@@ -125,7 +141,7 @@ namespace BelmeRa.UtilitiesRef {
         
         /// <summary>
         /// Completion for the balance-adjustment lookup. It raises the handler held in the owning
-        /// client's cfe590c746e2e954656fcf8e05a537dfd field.
+        /// client's GetBalAdjAcctCompleted field.
         /// </summary>
         private sealed class BalAdjAcctCompletion {
             
@@ -139,8 +155,8 @@ namespace BelmeRa.UtilitiesRef {
             }
             
             internal void RaiseCompleted() {
-                if ((Request.c4dd10d732a11c82fb9c8c3d13f0a358a.cfe590c746e2e954656fcf8e05a537dfd != null)) {
-                    Request.c4dd10d732a11c82fb9c8c3d13f0a358a.cfe590c746e2e954656fcf8e05a537dfd(Request.c4dd10d732a11c82fb9c8c3d13f0a358a, new GetBalAdjAcctCompletedEventArgs(new object[] {
+                if ((Request.c4dd10d732a11c82fb9c8c3d13f0a358a.GetBalAdjAcctCompleted != null)) {
+                    Request.c4dd10d732a11c82fb9c8c3d13f0a358a.GetBalAdjAcctCompleted(Request.c4dd10d732a11c82fb9c8c3d13f0a358a, new GetBalAdjAcctCompletedEventArgs(new object[] {
                                     Result}, Error, false, Request.c6e1094addce3a73eb8fc9bb0220ae5c9));
                 }
                 Error = null;
@@ -182,7 +198,7 @@ namespace BelmeRa.UtilitiesRef {
                 state.Result = null;
                 try {
                     if ((!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase)) {
-                        state.Result = new BLL.Utilities.ExportOpeningBalanceBLL(c4dd10d732a11c82fb9c8c3d13f0a358a.c9fcb180bdef4e7cb9e4ad2d429d5179d).getExportOpeningBalance(c0644522edede8559891175b2eb37d0b0, c113bef2addca25acbc4c69a4f8ab81c4, caba019af1d0994295dcecf5a74eb8aa2, c1485906d3044f3501bd975d0a9ce9b9c, cb9048d37b578aa4770b49e1ac8e7d1f1, cea6b633271dff34eda46bca03b60a9cd);
+                        state.Result = new BLL.Utilities.ExportOpeningBalanceBLL(c4dd10d732a11c82fb9c8c3d13f0a358a.CurrentUser).getExportOpeningBalance(c0644522edede8559891175b2eb37d0b0, c113bef2addca25acbc4c69a4f8ab81c4, caba019af1d0994295dcecf5a74eb8aa2, c1485906d3044f3501bd975d0a9ce9b9c, cb9048d37b578aa4770b49e1ac8e7d1f1, cea6b633271dff34eda46bca03b60a9cd);
                     }
                     else {
                         state.Result = c4dd10d732a11c82fb9c8c3d13f0a358a.GetExportOpeningBalance(c0644522edede8559891175b2eb37d0b0, c113bef2addca25acbc4c69a4f8ab81c4, caba019af1d0994295dcecf5a74eb8aa2, c1485906d3044f3501bd975d0a9ce9b9c, cb9048d37b578aa4770b49e1ac8e7d1f1, cea6b633271dff34eda46bca03b60a9cd);
@@ -197,7 +213,7 @@ namespace BelmeRa.UtilitiesRef {
         
         /// <summary>
         /// Completion for the export read. The handler is taken from the owning client's
-        /// c9447b8a286bca9c00a1d473319bf4a24 field.
+        /// GetExportOpeningBalanceCompleted field.
         /// </summary>
         private sealed class ExportOpeningBalanceCompletion {
             
@@ -211,8 +227,8 @@ namespace BelmeRa.UtilitiesRef {
             }
             
             internal void RaiseCompleted() {
-                if ((Request.c4dd10d732a11c82fb9c8c3d13f0a358a.c9447b8a286bca9c00a1d473319bf4a24 != null)) {
-                    Request.c4dd10d732a11c82fb9c8c3d13f0a358a.c9447b8a286bca9c00a1d473319bf4a24(Request.c4dd10d732a11c82fb9c8c3d13f0a358a, new GetExportOpeningBalanceCompletedEventArgs(new object[] {
+                if ((Request.c4dd10d732a11c82fb9c8c3d13f0a358a.GetExportOpeningBalanceCompleted != null)) {
+                    Request.c4dd10d732a11c82fb9c8c3d13f0a358a.GetExportOpeningBalanceCompleted(Request.c4dd10d732a11c82fb9c8c3d13f0a358a, new GetExportOpeningBalanceCompletedEventArgs(new object[] {
                                     Result}, Error, false, Request.c6e1094addce3a73eb8fc9bb0220ae5c9));
                 }
                 Error = null;
@@ -255,7 +271,7 @@ namespace BelmeRa.UtilitiesRef {
                 state.Result = null;
                 try {
                     if ((!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase)) {
-                        state.Result = new BLL.Utilities.ExportOpeningBalanceBLL(c4dd10d732a11c82fb9c8c3d13f0a358a.c9fcb180bdef4e7cb9e4ad2d429d5179d).saveExportOpeningBalance(c0644522edede8559891175b2eb37d0b0, c113bef2addca25acbc4c69a4f8ab81c4, cd84ea4fd4e8348490cdf7a3c099efad1, c1485906d3044f3501bd975d0a9ce9b9c, cb9048d37b578aa4770b49e1ac8e7d1f1, cea6b633271dff34eda46bca03b60a9cd);
+                        state.Result = new BLL.Utilities.ExportOpeningBalanceBLL(c4dd10d732a11c82fb9c8c3d13f0a358a.CurrentUser).saveExportOpeningBalance(c0644522edede8559891175b2eb37d0b0, c113bef2addca25acbc4c69a4f8ab81c4, cd84ea4fd4e8348490cdf7a3c099efad1, c1485906d3044f3501bd975d0a9ce9b9c, cb9048d37b578aa4770b49e1ac8e7d1f1, cea6b633271dff34eda46bca03b60a9cd);
                     }
                     else {
                         state.Result = c4dd10d732a11c82fb9c8c3d13f0a358a.SaveExportOpeningBalance(c0644522edede8559891175b2eb37d0b0, c113bef2addca25acbc4c69a4f8ab81c4, cd84ea4fd4e8348490cdf7a3c099efad1, c1485906d3044f3501bd975d0a9ce9b9c, cb9048d37b578aa4770b49e1ac8e7d1f1, cea6b633271dff34eda46bca03b60a9cd);
@@ -284,8 +300,8 @@ namespace BelmeRa.UtilitiesRef {
             }
             
             internal void RaiseCompleted() {
-                if ((Request.c4dd10d732a11c82fb9c8c3d13f0a358a.c5e2b4c7da8f776db0df0e0e800d286d1 != null)) {
-                    Request.c4dd10d732a11c82fb9c8c3d13f0a358a.c5e2b4c7da8f776db0df0e0e800d286d1(Request.c4dd10d732a11c82fb9c8c3d13f0a358a, new SaveExportOpeningBalanceCompletedEventArgs(new object[] {
+                if ((Request.c4dd10d732a11c82fb9c8c3d13f0a358a.SaveExportOpeningBalanceCompleted != null)) {
+                    Request.c4dd10d732a11c82fb9c8c3d13f0a358a.SaveExportOpeningBalanceCompleted(Request.c4dd10d732a11c82fb9c8c3d13f0a358a, new SaveExportOpeningBalanceCompletedEventArgs(new object[] {
                                     Result}, Error, false, Request.c6e1094addce3a73eb8fc9bb0220ae5c9));
                 }
                 Error = null;
@@ -318,7 +334,7 @@ namespace BelmeRa.UtilitiesRef {
                 state.Result = null;
                 try {
                     if ((!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase)) {
-                        state.Result = new BLL.Utilities.MailLableBLL(c4dd10d732a11c82fb9c8c3d13f0a358a.c9fcb180bdef4e7cb9e4ad2d429d5179d).GetClientData(c5dd107bd76cc057af1dfbf2eed6cd658);
+                        state.Result = new BLL.Utilities.MailLableBLL(c4dd10d732a11c82fb9c8c3d13f0a358a.CurrentUser).GetClientData(c5dd107bd76cc057af1dfbf2eed6cd658);
                     }
                     else {
                         state.Result = c4dd10d732a11c82fb9c8c3d13f0a358a.GetClientData(c5dd107bd76cc057af1dfbf2eed6cd658);
@@ -343,8 +359,8 @@ namespace BelmeRa.UtilitiesRef {
             }
             
             internal void RaiseCompleted() {
-                if ((Request.c4dd10d732a11c82fb9c8c3d13f0a358a.c273b477745dfdca62dcf6a15a9d572f6 != null)) {
-                    Request.c4dd10d732a11c82fb9c8c3d13f0a358a.c273b477745dfdca62dcf6a15a9d572f6(Request.c4dd10d732a11c82fb9c8c3d13f0a358a, new GetClientDataCompletedEventArgs(new object[] {
+                if ((Request.c4dd10d732a11c82fb9c8c3d13f0a358a.GetClientDataCompleted != null)) {
+                    Request.c4dd10d732a11c82fb9c8c3d13f0a358a.GetClientDataCompleted(Request.c4dd10d732a11c82fb9c8c3d13f0a358a, new GetClientDataCompletedEventArgs(new object[] {
                                     Result}, Error, false, Request.c6e1094addce3a73eb8fc9bb0220ae5c9));
                 }
                 Error = null;
@@ -381,7 +397,7 @@ namespace BelmeRa.UtilitiesRef {
                 state.Result = null;
                 try {
                     if ((!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase)) {
-                        state.Result = new BLL.Utilities.SendSMSBLL(c4dd10d732a11c82fb9c8c3d13f0a358a.c9fcb180bdef4e7cb9e4ad2d429d5179d).GetSmsDetails(cca1096e1dcf6354f0a42b58c413abed5, c18e10f85f6a43055e06e264dca8590e2, c1d257d718353d72f66539dcb7c0f9b26);
+                        state.Result = new BLL.Utilities.SendSMSBLL(c4dd10d732a11c82fb9c8c3d13f0a358a.CurrentUser).GetSmsDetails(cca1096e1dcf6354f0a42b58c413abed5, c18e10f85f6a43055e06e264dca8590e2, c1d257d718353d72f66539dcb7c0f9b26);
                     }
                     else {
                         state.Result = c4dd10d732a11c82fb9c8c3d13f0a358a.GetSmsDetails(cca1096e1dcf6354f0a42b58c413abed5, c18e10f85f6a43055e06e264dca8590e2, c1d257d718353d72f66539dcb7c0f9b26);
@@ -396,7 +412,7 @@ namespace BelmeRa.UtilitiesRef {
         
         /// <summary>
         /// Completion for the SMS details lookup. The handler is taken from the owning client's
-        /// c0cace6c6c4d8cf128d86e6d24d34215c field.
+        /// GetSmsDetailsCompleted field.
         /// </summary>
         private sealed class SmsDetailsCompletion {
             
@@ -410,8 +426,8 @@ namespace BelmeRa.UtilitiesRef {
             }
             
             internal void RaiseCompleted() {
-                if ((Request.c4dd10d732a11c82fb9c8c3d13f0a358a.c0cace6c6c4d8cf128d86e6d24d34215c != null)) {
-                    Request.c4dd10d732a11c82fb9c8c3d13f0a358a.c0cace6c6c4d8cf128d86e6d24d34215c(Request.c4dd10d732a11c82fb9c8c3d13f0a358a, new GetSmsDetailsCompletedEventArgs(new object[] {
+                if ((Request.c4dd10d732a11c82fb9c8c3d13f0a358a.GetSmsDetailsCompleted != null)) {
+                    Request.c4dd10d732a11c82fb9c8c3d13f0a358a.GetSmsDetailsCompleted(Request.c4dd10d732a11c82fb9c8c3d13f0a358a, new GetSmsDetailsCompletedEventArgs(new object[] {
                                     Result}, Error, false, Request.c6e1094addce3a73eb8fc9bb0220ae5c9));
                 }
                 Error = null;
@@ -443,7 +459,7 @@ namespace BelmeRa.UtilitiesRef {
                 state.Result = null;
                 try {
                     if ((!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase)) {
-                        state.Result = new BLL.Utilities.SendSMSBLL(c4dd10d732a11c82fb9c8c3d13f0a358a.c9fcb180bdef4e7cb9e4ad2d429d5179d).GetData(cca1096e1dcf6354f0a42b58c413abed5);
+                        state.Result = new BLL.Utilities.SendSMSBLL(c4dd10d732a11c82fb9c8c3d13f0a358a.CurrentUser).GetData(cca1096e1dcf6354f0a42b58c413abed5);
                     }
                     else {
                         state.Result = c4dd10d732a11c82fb9c8c3d13f0a358a.GetData(cca1096e1dcf6354f0a42b58c413abed5);
@@ -468,8 +484,8 @@ namespace BelmeRa.UtilitiesRef {
             }
             
             internal void RaiseCompleted() {
-                if ((Request.c4dd10d732a11c82fb9c8c3d13f0a358a.c2ac9965f66adf9acabc23abc4f84d0e1 != null)) {
-                    Request.c4dd10d732a11c82fb9c8c3d13f0a358a.c2ac9965f66adf9acabc23abc4f84d0e1(Request.c4dd10d732a11c82fb9c8c3d13f0a358a, new GetDataCompletedEventArgs(new object[] {
+                if ((Request.c4dd10d732a11c82fb9c8c3d13f0a358a.GetDataCompleted != null)) {
+                    Request.c4dd10d732a11c82fb9c8c3d13f0a358a.GetDataCompleted(Request.c4dd10d732a11c82fb9c8c3d13f0a358a, new GetDataCompletedEventArgs(new object[] {
                                     Result}, Error, false, Request.c6e1094addce3a73eb8fc9bb0220ae5c9));
                 }
                 Error = null;
@@ -506,7 +522,7 @@ namespace BelmeRa.UtilitiesRef {
                 state.Result = null;
                 try {
                     if ((!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase)) {
-                        state.Result = new BLL.Utilities.SendSMSBLL(c4dd10d732a11c82fb9c8c3d13f0a358a.c9fcb180bdef4e7cb9e4ad2d429d5179d).GetSMSSendingResponse(c0644522edede8559891175b2eb37d0b0, c5d7c92810f192ad9026af1e90b21f01f, c36965eaafda6b6f92cc4ced849f58bce);
+                        state.Result = new BLL.Utilities.SendSMSBLL(c4dd10d732a11c82fb9c8c3d13f0a358a.CurrentUser).GetSMSSendingResponse(c0644522edede8559891175b2eb37d0b0, c5d7c92810f192ad9026af1e90b21f01f, c36965eaafda6b6f92cc4ced849f58bce);
                     }
                     else {
                         state.Result = c4dd10d732a11c82fb9c8c3d13f0a358a.GetSMSSendingResponse(c0644522edede8559891175b2eb37d0b0, c5d7c92810f192ad9026af1e90b21f01f, c36965eaafda6b6f92cc4ced849f58bce);
@@ -521,7 +537,7 @@ namespace BelmeRa.UtilitiesRef {
         
         /// <summary>
         /// Completion for the SMS sending-response lookup. The handler is taken from the owning
-        /// client's ca628feb84226aa5937c87cde607c1a2b field.
+        /// client's GetSMSSendingResponseCompleted field.
         /// </summary>
         private sealed class SmsSendingResponseCompletion {
             
@@ -535,8 +551,8 @@ namespace BelmeRa.UtilitiesRef {
             }
             
             internal void RaiseCompleted() {
-                if ((Request.c4dd10d732a11c82fb9c8c3d13f0a358a.ca628feb84226aa5937c87cde607c1a2b != null)) {
-                    Request.c4dd10d732a11c82fb9c8c3d13f0a358a.ca628feb84226aa5937c87cde607c1a2b(Request.c4dd10d732a11c82fb9c8c3d13f0a358a, new GetSMSSendingResponseCompletedEventArgs(new object[] {
+                if ((Request.c4dd10d732a11c82fb9c8c3d13f0a358a.GetSMSSendingResponseCompleted != null)) {
+                    Request.c4dd10d732a11c82fb9c8c3d13f0a358a.GetSMSSendingResponseCompleted(Request.c4dd10d732a11c82fb9c8c3d13f0a358a, new GetSMSSendingResponseCompletedEventArgs(new object[] {
                                     Result}, Error, false, Request.c6e1094addce3a73eb8fc9bb0220ae5c9));
                 }
                 Error = null;

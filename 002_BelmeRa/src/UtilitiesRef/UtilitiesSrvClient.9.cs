@@ -9,7 +9,7 @@ namespace BelmeRa.UtilitiesRef {
         /// This hides the base method. The work runs on a pool thread, and completion is always
         /// raised on the UI dispatcher with Cancelled set to false.
         /// </summary>
-        public new void GetEmailSendingResponseAsync(int transactionId, string emailType, int branchCode, object userState) {
+        public new void GetEmailSendingResponseAsync(int transactionId, string emailType, int branchCode, object userState = null) {
 
             ModuleHelper.Log("GetEmailSendingResponseAsync", "UtilitiesSrvClient", "Entry");
             try
@@ -25,7 +25,7 @@ namespace BelmeRa.UtilitiesRef {
                         // returns.
                         if (!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase)
                         {
-                            serviceResponse = new BLL.Utilities.SendSMSBLL(this.BllContext).GetEmailSendingResponse(transactionId, emailType, branchCode);
+                            serviceResponse = new BLL.Utilities.SendSMSBLL(this.CurrentUser).GetEmailSendingResponse(transactionId, emailType, branchCode);
                         }
                         else
                         {
@@ -68,7 +68,7 @@ namespace BelmeRa.UtilitiesRef {
         /// <summary>
         /// This follows the same flow and reports through SaveTranEmailBodyDetailsCompleted.
         /// </summary>
-        public new void SaveTranEmailBodyDetailsAsync(BelmeRa.Model.Utilities.EmailTranBodySC emailTranBodyDetails, object userState) {
+        public new void SaveTranEmailBodyDetailsAsync(BelmeRa.Model.Utilities.EmailTranBodySC emailTranBodyDetails, object userState = null) {
 
             ModuleHelper.Log("SaveTranEmailBodyDetailsAsync", "UtilitiesSrvClient", "Entry");
             try
@@ -81,7 +81,7 @@ namespace BelmeRa.UtilitiesRef {
                     {
                         if (!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase)
                         {
-                            serviceResponse = new BLL.Utilities.SaveTranEmailBodyDetailsBLL(this.BllContext).SaveTranEmailBodyDetails(emailTranBodyDetails);
+                            serviceResponse = new BLL.Utilities.SaveTranEmailBodyDetailsBLL(this.CurrentUser).SaveTranEmailBodyDetails(emailTranBodyDetails);
                         }
                         else
                         {
@@ -115,7 +115,7 @@ namespace BelmeRa.UtilitiesRef {
         /// <summary>
         /// This follows the same flow and reports through GetDailyHitsDetailsCompleted.
         /// </summary>
-        public new void GetDailyHitsDetailsAsync(BelmeRa.Model.Utilities.DailyHitReportParamSC dailyhitreportparamsc, object userState) {
+        public new void GetDailyHitsDetailsAsync(BelmeRa.Model.Utilities.DailyHitReportParamSC dailyhitreportparamsc, object userState = null) {
             
             ModuleHelper.Log("GetDailyHitsDetailsAsync", "UtilitiesSrvClient", "Entry");
             try
@@ -128,7 +128,7 @@ namespace BelmeRa.UtilitiesRef {
                     {
                         if (!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase)
                         {
-                            serviceResponse = new BLL.Utilities.DailyHitReportBLL(this.BllContext).GetDailyHitsDetails(dailyhitreportparamsc);
+                            serviceResponse = new BLL.Utilities.DailyHitReportBLL(this.CurrentUser).GetDailyHitsDetails(dailyhitreportparamsc);
                         }
                         else
                         {

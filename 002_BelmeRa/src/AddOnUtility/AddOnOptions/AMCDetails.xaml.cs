@@ -25,7 +25,7 @@ namespace BelmeRa.AddOnUtility.AddOnOptions
         public AMCDetails()
         {
             InitializeComponent();
-            vAddOnUtilitySrvClient = ServiceFactory.GetAddOnUtilityServicesClient();
+            vAddOnUtilitySrvClient = ServiceFactory.GetAddOnUtilitySrvClient();
             // Constructing the window triggers the load, and the handler displays it, so no
             // separate Show is needed.
             LoadData();

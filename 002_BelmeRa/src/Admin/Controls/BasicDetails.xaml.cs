@@ -1,6 +1,4 @@
-using AppControls.Helpers;
 using DevExpress.Xpf.Editors;
-using BelmeRa.Admin.BelmeraAdminRef;
 using BelmeRa.BLL;
 using BelmeRa.Model;
 using System.Windows;

@@ -1,5 +1,3 @@
-using AppControls.Helpers;
-using BelmeRa.Admin.BelmeraAdminRef;
 using BelmeRa.BLL;
 using BelmeRa.Model;
 using System.Windows.Controls;

@@ -53,7 +53,7 @@ namespace BelmeRa.Admin.Controls
         {
             InitializeComponent();
             // One service proxy serves every lookup from this control.
-            HelpersService = ServiceFactory.GetHelpersServiceReference();
+            HelpersService = ServiceFactory.GetHelpersSrvClient();
             CreateGrid();
         }
 

@@ -35,7 +35,7 @@ namespace BelmeRa.Admin.Controls
         public ParameterIV()
         {
             InitializeComponent();
-            clientHelpers = ServiceFactory.HelpersService();
+            clientHelpers = ServiceFactory.GetHelpersSrvClient();
             // Participant 37600 also gets IV Add. IV Delete is shown for every participant.
             if (Company.Current.NDPID == 37600)
             {
@@ -258,7 +258,7 @@ namespace BelmeRa.Admin.Controls
             // imagefreezetrans are blocked, and every other column is editable. Existing rows are
             // read-only.
             var _State = dgvMTFBOID.GetRowState(e.RowHandle, true).GetRowState();
-            if (!_State.HasValue || _State == AppControls.RowState.Added)
+            if (!_State.HasValue || _State == AppControls.RowState.I)
             {
                 if (e.Row != null)
                 {

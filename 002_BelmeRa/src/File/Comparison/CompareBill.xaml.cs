@@ -6,7 +6,6 @@ using DevExpress.Xpf.Grid;
 using BelmeRa.Model;
 using BelmeRa.FileRef;
 using BelmeRa.Model.Import;
-using BelmeRa.File.Comparison.A;
 
 namespace BelmeRa.File.Comparison
 {

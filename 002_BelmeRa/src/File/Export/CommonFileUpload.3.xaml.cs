@@ -32,7 +32,7 @@ namespace BelmeRa.File.Export
             base.IsLoading = true;
             // Returns without waiting for the records; every invocation sends a new request, even
             // with unchanged criteria.
-            cc73135ea0272b4fd6f0cb66f234e08eb.GetExportCommonFileUploadRecordsAsync(commonFileUploadSC, null);
+            _fileSrvClient.GetExportCommonFileUploadRecordsAsync(commonFileUploadSC, null);
         }
     }
 }

@@ -167,7 +167,7 @@ namespace BelmeRa.File.Export
             {
                 if(_CommonFileUploadSCList.Count > 0)
                 {
-                    this.c86fcfdd880955ca83b6639324014a07a.ShowLoadingPanel = true;
+                    this.dgvExportList.ShowLoadingPanel = true;
                 }
             }
             List<CheckEdit> _TabSelectedCheckEdit = MyExtendedMethods.FindAllChildren<CheckEdit>(this.c6c049eab34f0bdf76c34d2d5009d9e30, null);
@@ -186,7 +186,7 @@ namespace BelmeRa.File.Export
                 MyControlManager.SetIsRequired(this.cb3a7611e69c66b2f720dfcdbeb88ee9c, false);
                 // The loading panel is hidden on this early exit as well as at the end, so it is
                 // never left showing.
-                this.c86fcfdd880955ca83b6639324014a07a.ShowLoadingPanel = false;
+                this.dgvExportList.ShowLoadingPanel = false;
                 return;
             }
             var _TabSelectedCheckEdit1 = _TabSelectedCheckEdit.Where(c => c.EditValue == "1").ToList();
@@ -208,13 +208,13 @@ namespace BelmeRa.File.Export
             // be swapped to that tab's own member and settlement lists on every switch.
             if (_cChildName == "OrderModification")
             {
-                this.cfd16f84b7edb25c5abac9eae4d6ddb35.ItemsSource = CboCmIDData;
-                this.c4216b148fd22ac525950ec9a6302b477.ItemsSource = CboSettlementData;
+                this.cbooffmarketCMID.ItemsSource = CboCmIDData;
+                this.cbooffmarketSettlementID.ItemsSource = CboSettlementData;
             }
             else if(_cChildName == "ERModification")
             {
-                this.cfd16f84b7edb25c5abac9eae4d6ddb35.ItemsSource = ERCboCmIDData;
-                this.c4216b148fd22ac525950ec9a6302b477.ItemsSource = ERCboSettlementData;
+                this.cbooffmarketCMID.ItemsSource = ERCboCmIDData;
+                this.cbooffmarketSettlementID.ItemsSource = ERCboSettlementData;
             }
             else
             {
@@ -222,7 +222,7 @@ namespace BelmeRa.File.Export
                 // are dropped.
                 DgvExportListData = null;
             }
-            this.c86fcfdd880955ca83b6639324014a07a.ShowLoadingPanel = false;
+            this.dgvExportList.ShowLoadingPanel = false;
         }
         /// <summary>
         /// The binding keeps the criteria object held at the time of the call. If
@@ -266,38 +266,13 @@ namespace BelmeRa.File.Export
             // because columns may be generated after the new source arrives.
             RefreshExportListColumns();
         }
-        private void DgvExportList_ColumnsPopulated(object sender, RoutedEventArgs e)
-        {
-            RefreshExportListColumns();
-        }
-        private void DgvExportListView_InvalidRowException(object sender, InvalidRowExceptionEventArgs e)
-        {
-            // Suppresses the grid's own error message for an invalid row.
-            e.ExceptionMode = ExceptionMode.NoAction;
-        }
         private void DgvExportPendingList_ItemsSourceChanged(object sender, DevExpress.Xpf.Grid.ItemsSourceChangedEventArgs e)
         {
             RefreshExportPendingListColumns();
         }
-        private void DgvExportPendingList_ColumnsPopulated(object sender, RoutedEventArgs e)
-        {
-            RefreshExportPendingListColumns();
-        }
-        private void DgvExportPendingListView_InvalidRowException(object sender, InvalidRowExceptionEventArgs e)
-        {
-            e.ExceptionMode = ExceptionMode.NoAction;
-        }
         private void DgvRecentExportList_ItemsSourceChanged(object sender, DevExpress.Xpf.Grid.ItemsSourceChangedEventArgs e)
         {
             RefreshRecentExportListColumns();
-        }
-        private void DgvRecentExportList_ColumnsPopulated(object sender, RoutedEventArgs e)
-        {
-            RefreshRecentExportListColumns();
-        }
-        private void DgvRecentExportListView_InvalidRowException(object sender, InvalidRowExceptionEventArgs e)
-        {
-            e.ExceptionMode = ExceptionMode.NoAction;
         }
     }
 }

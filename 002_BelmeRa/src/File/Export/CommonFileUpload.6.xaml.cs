@@ -118,7 +118,7 @@ namespace BelmeRa.File.Export
                     // The call is asynchronous, and its reply arrives through the
                     // ExportCommonFileRecordsCompleted event. IsLoading is set before the call
                     // starts.
-                    cc73135ea0272b4fd6f0cb66f234e08eb.ExportCommonFileRecordsAsync(_CommonFileUploadSC, null);
+                    _fileSrvClient.ExportCommonFileRecordsAsync(_CommonFileUploadSC, null);
                 }
                 else
                 {
@@ -141,7 +141,7 @@ namespace BelmeRa.File.Export
 
             c39ebfa0831be870a91a148985e6df516.Text = "";
 
-            c2f0b1161098eac794ac02acd9d09aade.ItemsSource = null;
+            dgvExportPendingList.ItemsSource = null;
             DgvExportListData = new List<CommonFileUploadSC>();
 
             List<CheckEdit> ChkList = c6c049eab34f0bdf76c34d2d5009d9e30.FindAllChildren<CheckEdit>().ToList();
@@ -172,34 +172,34 @@ namespace BelmeRa.File.Export
 
         public void Dispose()
         {
-            if (cc73135ea0272b4fd6f0cb66f234e08eb != null)
+            if (_fileSrvClient != null)
             {
                 // Pending service calls are aborted before the handlers are detached.
-                cc73135ea0272b4fd6f0cb66f234e08eb.Abort();
+                _fileSrvClient.Abort();
             }
 
-            cc73135ea0272b4fd6f0cb66f234e08eb.GetExportCommonFileUploadRecordsCompleted -= File_GetExportCommonFileUploadRecordsCompleted;
-            cc73135ea0272b4fd6f0cb66f234e08eb.ExportCommonFileRecordsCompleted -= File_ExportCommonFileRecordsCompleted;
-            cc73135ea0272b4fd6f0cb66f234e08eb.GetFtpAutoResponseCompleted -= _FileSrvClient_GetFtpAutoResponseCompleted;
+            _fileSrvClient.GetExportCommonFileUploadRecordsCompleted -= File_GetExportCommonFileUploadRecordsCompleted;
+            _fileSrvClient.ExportCommonFileRecordsCompleted -= File_ExportCommonFileRecordsCompleted;
+            _fileSrvClient.GetFtpAutoResponseCompleted -= _FileSrvClient_GetFtpAutoResponseCompleted;
 
             _INSTRUCTIONTYPE = null;
             _CommonFileUploadSCList = null;
             _CommonFileUploadSC = null;
             DgvExportListData = null;
 
-            c86fcfdd880955ca83b6639324014a07a.ColumnsPopulated -= DgvExportList_ColumnsPopulated;
-            c86fcfdd880955ca83b6639324014a07a.ItemsSourceChanged -= DgvExportList_ItemsSourceChanged;
-            c0b20f0b0f962cd5a8c290f933d394a09.InvalidRowException -= DgvExportListView_InvalidRowException;
+            dgvExportList.ColumnsPopulated -= DgvExportList_ColumnsPopulated;
+            dgvExportList.ItemsSourceChanged -= DgvExportList_ItemsSourceChanged;
+            dgvExportListView.InvalidRowException -= DgvExportListView_InvalidRowException;
 
-            c2f0b1161098eac794ac02acd9d09aade.ColumnsPopulated -= DgvExportPendingList_ColumnsPopulated;
-            c2f0b1161098eac794ac02acd9d09aade.ItemsSourceChanged -= DgvExportPendingList_ItemsSourceChanged;
-            c334c3e549c4efd8506ea2c83a9dc3426.InvalidRowException -= DgvExportPendingListView_InvalidRowException;
+            dgvExportPendingList.ColumnsPopulated -= DgvExportPendingList_ColumnsPopulated;
+            dgvExportPendingList.ItemsSourceChanged -= DgvExportPendingList_ItemsSourceChanged;
+            dgvExportPendingListView.InvalidRowException -= DgvExportPendingListView_InvalidRowException;
 
-            c8237f28056b014debd4e0ab2a154b251.ColumnsPopulated -= DgvRecentExportList_ColumnsPopulated;
-            c8237f28056b014debd4e0ab2a154b251.ItemsSourceChanged -= DgvRecentExportList_ItemsSourceChanged;
-            c95c727eb7a52a20664d3cd7bb3779273.InvalidRowException -= DgvRecentExportListView_InvalidRowException;
+            dgvRecentExportList.ColumnsPopulated -= DgvRecentExportList_ColumnsPopulated;
+            dgvRecentExportList.ItemsSourceChanged -= DgvRecentExportList_ItemsSourceChanged;
+            dgvRecentExportListView.InvalidRowException -= DgvRecentExportListView_InvalidRowException;
 
-            ce421061abb4f376836165cc67ab6b1a7.Validate -= ChkExportAll_Validate;
+            chkExportAll.Validate -= ChkExportAll_Validate;
             // Child handlers are detached while the container reference is still set, because
             // nulling it first would leave no way to reach the children.
             List<CheckEdit> ChkList = c6c049eab34f0bdf76c34d2d5009d9e30.FindAllChildren<CheckEdit>().ToList();
@@ -225,27 +225,27 @@ namespace BelmeRa.File.Export
 
             c8c763a7e9d629bf5d43d4f88dcf44b90 = null;
 
-            c50e9be2a37cff6fe66506c358f0c57d4 = null;
-            c4216b148fd22ac525950ec9a6302b477 = null;
-            ca26c3d420a2e40de762d807a3e87ab17 = null;
+            cbooffmarketExchangeIDOM = null;
+            cbooffmarketSettlementID = null;
+            cboExportFileName = null;
 
-            cfd16f84b7edb25c5abac9eae4d6ddb35 = null;
+            cbooffmarketCMID = null;
             ccd909d16492865970780c71807c40fdc = null;
 
-            ce421061abb4f376836165cc67ab6b1a7 = null;
+            chkExportAll = null;
             c0022855642872ca3fdc776d075f5f384 = null;
             cf633fa6d21f0a5989e5a14c923ddbfc5 = null;
 
             c4f5a1280517f9f0b40c0038e71902f1c = null;
 
-            c86fcfdd880955ca83b6639324014a07a = null;
-            c0b20f0b0f962cd5a8c290f933d394a09 = null;
+            dgvExportList = null;
+            dgvExportListView = null;
 
-            c2f0b1161098eac794ac02acd9d09aade = null;
-            c334c3e549c4efd8506ea2c83a9dc3426 = null;
+            dgvExportPendingList = null;
+            dgvExportPendingListView = null;
 
-            c8237f28056b014debd4e0ab2a154b251 = null;
-            c95c727eb7a52a20664d3cd7bb3779273 = null;
+            dgvRecentExportList = null;
+            dgvRecentExportListView = null;
         }
 
         public string GetTitle()
@@ -316,16 +316,16 @@ namespace BelmeRa.File.Export
 
         private void cboExportFileName_SelectedIndexChanged(object sender, RoutedEventArgs e)
         {
-            if (this.ca26c3d420a2e40de762d807a3e87ab17.SelectedItem is ComboBoxData)
+            if (this.cboExportFileName.SelectedItem is ComboBoxData)
             {
-                this.c02c7c77a0c8aee8febac3187a1029f66.Text = (this.ca26c3d420a2e40de762d807a3e87ab17.SelectedItem as ComboBoxData).DisplayMember;
-                this.ca26c3d420a2e40de762d807a3e87ab17.SelectionStart = 0;
+                this.c02c7c77a0c8aee8febac3187a1029f66.Text = (this.cboExportFileName.SelectedItem as ComboBoxData).DisplayMember;
+                this.cboExportFileName.SelectionStart = 0;
                 // Names of 17 characters or more show only the part after the first 17 characters.
                 // A 20-character name leaves its last 3, and exactly 17 leaves an empty text.
                 // Shorter names are shown whole.
-                if ((this.ca26c3d420a2e40de762d807a3e87ab17.SelectedItem as ComboBoxData).DisplayMember.Length >= 17)
+                if ((this.cboExportFileName.SelectedItem as ComboBoxData).DisplayMember.Length >= 17)
                 {
-                    this.c02c7c77a0c8aee8febac3187a1029f66.Text = (this.ca26c3d420a2e40de762d807a3e87ab17.SelectedItem as ComboBoxData).DisplayMember.Substring(17);
+                    this.c02c7c77a0c8aee8febac3187a1029f66.Text = (this.cboExportFileName.SelectedItem as ComboBoxData).DisplayMember.Substring(17);
                 }
             }
         }

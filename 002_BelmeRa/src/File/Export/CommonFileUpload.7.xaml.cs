@@ -9,8 +9,6 @@ using BelmeRa.Core.Exceptions;
 using BelmeRa.Exceptions;
 using BelmeRa.Export.BLL;
 using BelmeRa.Export.Model;
-using BelmeRa.File.Export.Criteria;
-using BelmeRa.File.Export.Report;
 using BelmeRa.Model;
 using BelmeRa.Model.Authentication;
 using BelmeRa.Services;
@@ -63,25 +61,25 @@ namespace BelmeRa.File.Export
             c417a62fc027293ea0f3ab3999bbcb5b3.EditValueChanged += ChkEasiestExport_EditValueChanged;
             c4999ba3166ee48d106044514a7022fe3.EditValueChanged += ChkAPIExport_EditValueChanged;
 
-            ca26c3d420a2e40de762d807a3e87ab17.SelectedIndexChanged += cboExportFileName_SelectedIndexChanged;
-            c50e9be2a37cff6fe66506c358f0c57d4.SelectedIndexChanged += cbooffmarketExchangeIDOM_SelectedIndexChanged;
-            c330c3d3398f0778505d3f26b291c79de.SelectedIndexChanged += cbooffmarketExchangeID_SelectedIndexChanged;
-            c4216b148fd22ac525950ec9a6302b477.SelectedIndexChanged += cbooffmarketSettlementID_SelectedIndexChanged;
-            cfd16f84b7edb25c5abac9eae4d6ddb35.SelectedIndexChanged += cbooffmarketCMID_SelectedIndexChanged;
+            cboExportFileName.SelectedIndexChanged += cboExportFileName_SelectedIndexChanged;
+            cbooffmarketExchangeIDOM.SelectedIndexChanged += cbooffmarketExchangeIDOM_SelectedIndexChanged;
+            cbooffmarketExchangeID.SelectedIndexChanged += cbooffmarketExchangeID_SelectedIndexChanged;
+            cbooffmarketSettlementID.SelectedIndexChanged += cbooffmarketSettlementID_SelectedIndexChanged;
+            cbooffmarketCMID.SelectedIndexChanged += cbooffmarketCMID_SelectedIndexChanged;
 
-            ce421061abb4f376836165cc67ab6b1a7.Validate += ChkExportAll_Validate;
+            chkExportAll.Validate += ChkExportAll_Validate;
 
-            c86fcfdd880955ca83b6639324014a07a.ColumnsPopulated += DgvExportList_ColumnsPopulated;
-            c86fcfdd880955ca83b6639324014a07a.ItemsSourceChanged += DgvExportList_ItemsSourceChanged;
-            c0b20f0b0f962cd5a8c290f933d394a09.InvalidRowException += DgvExportListView_InvalidRowException;
+            dgvExportList.ColumnsPopulated += DgvExportList_ColumnsPopulated;
+            dgvExportList.ItemsSourceChanged += DgvExportList_ItemsSourceChanged;
+            dgvExportListView.InvalidRowException += DgvExportListView_InvalidRowException;
 
-            c2f0b1161098eac794ac02acd9d09aade.ColumnsPopulated += DgvExportPendingList_ColumnsPopulated;
-            c2f0b1161098eac794ac02acd9d09aade.ItemsSourceChanged += DgvExportPendingList_ItemsSourceChanged;
-            c334c3e549c4efd8506ea2c83a9dc3426.InvalidRowException += DgvExportPendingListView_InvalidRowException;
+            dgvExportPendingList.ColumnsPopulated += DgvExportPendingList_ColumnsPopulated;
+            dgvExportPendingList.ItemsSourceChanged += DgvExportPendingList_ItemsSourceChanged;
+            dgvExportPendingListView.InvalidRowException += DgvExportPendingListView_InvalidRowException;
 
-            c8237f28056b014debd4e0ab2a154b251.ColumnsPopulated += DgvRecentExportList_ColumnsPopulated;
-            c8237f28056b014debd4e0ab2a154b251.ItemsSourceChanged += DgvRecentExportList_ItemsSourceChanged;
-            c95c727eb7a52a20664d3cd7bb3779273.InvalidRowException += DgvRecentExportListView_InvalidRowException;
+            dgvRecentExportList.ColumnsPopulated += DgvRecentExportList_ColumnsPopulated;
+            dgvRecentExportList.ItemsSourceChanged += DgvRecentExportList_ItemsSourceChanged;
+            dgvRecentExportListView.InvalidRowException += DgvRecentExportListView_InvalidRowException;
         }
         #endregion
 
@@ -115,9 +113,6 @@ namespace BelmeRa.File.Export
 
         }
 
-        private void DgvRecentExportList_ItemsSourceChanged(object sender, ItemsSourceChangedEventArgs e)
-        {
-        }
 
         private void DgvRecentExportListView_InvalidRowException(object sender, InvalidRowExceptionEventArgs e)
         {
@@ -152,9 +147,6 @@ namespace BelmeRa.File.Export
 
         }
 
-        private void DgvExportPendingList_ItemsSourceChanged(object sender, ItemsSourceChangedEventArgs e)
-        {
-        }
 
         private void DgvExportPendingListView_InvalidRowException(object sender, InvalidRowExceptionEventArgs e)
         {
@@ -190,9 +182,6 @@ namespace BelmeRa.File.Export
             }
         }
 
-        private void DgvExportList_ItemsSourceChanged(object sender, ItemsSourceChangedEventArgs e)
-        {
-        }
 
         private void DgvExportListView_InvalidRowException(object sender, InvalidRowExceptionEventArgs e)
         {

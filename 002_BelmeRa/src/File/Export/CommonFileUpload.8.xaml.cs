@@ -13,7 +13,6 @@ namespace BelmeRa.File.Export
 {
     public partial class CommonFileUpload : AppControls.BaseControl
     {
-        private string _INSTRUCTIONTYPE { get; set; }
 
         /// <summary>
         /// Handles a ticked box. When the box's group matches the active menu and the firm matches,

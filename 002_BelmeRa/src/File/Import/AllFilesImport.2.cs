@@ -27,11 +27,6 @@ namespace BelmeRa.File.Import
 {
     public partial class AllFilesImport : BaseControl
     {
-        public ObservableCollection<AllFilesImportSC2> CurrBulkImportSC { get; set; }
-        public ObservableCollection<AllFilesImportSC2> CurrMultiDPGridSC { get; set; }
-        public ObservableCollection<AllFilesImportSC2> CurrMultiDPDPB9GridSC { get; set; }
-        public ObservableCollection<AllFilesImportSC2> CurrMultiDPDPK3GridSC { get; set; }
-        public ObservableCollection<AllFilesImportSC2> CurrMultiDPPOALGridSC { get; set; }
         /// <summary>
         /// Copies total and successful line counts from the import statistics onto the rows of all
         /// five file grids.

@@ -6,7 +6,6 @@ using DevExpress.Xpf.Docking;
 using DevExpress.Xpf.Editors.Validation;
 using Ionic.Zip;
 using BelmeRa.BLL;
-using BelmeRa.File.Multi;
 using BelmeRa.FileRef;
 using BelmeRa.FTP;
 using BelmeRa.Model;

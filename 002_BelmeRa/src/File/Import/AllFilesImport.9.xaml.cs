@@ -20,7 +20,7 @@ namespace BelmeRa.File.Import
                 set
                 {
                     c75cc215b2601afcb5d13acd0a4d34590 = value;
-                    c3cae80a5c5e0e1fd772ed63be2434323?.Invoke(this, new PropertyChangedEventArgs(nameof(FileDate)));
+                    PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(FileDate)));
                 }
             }
             public int Succeeded
@@ -29,7 +29,7 @@ namespace BelmeRa.File.Import
                 set
                 {
                     _Succeeded = value;
-                    c3cae80a5c5e0e1fd772ed63be2434323?.Invoke(this, new PropertyChangedEventArgs(nameof(Succeeded)));
+                    PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(Succeeded)));
                 }
             }
             public int Total
@@ -38,7 +38,7 @@ namespace BelmeRa.File.Import
                 set
                 {
                     _Total = value;
-                    c3cae80a5c5e0e1fd772ed63be2434323?.Invoke(this, new PropertyChangedEventArgs(nameof(Total)));
+                    PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(Total)));
                 }
             }
             /// <summary>
@@ -67,7 +67,7 @@ namespace BelmeRa.File.Import
                 set
                 {
                     _Failed = value;
-                    c3cae80a5c5e0e1fd772ed63be2434323?.Invoke(this, new PropertyChangedEventArgs(nameof(Failed)));
+                    PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(Failed)));
                 }
             }
             /// <summary>
@@ -83,7 +83,7 @@ namespace BelmeRa.File.Import
                 set
                 {
                     _CalcPercent = value;
-                    c3cae80a5c5e0e1fd772ed63be2434323?.Invoke(this, new PropertyChangedEventArgs(nameof(CalcPercent)));
+                    PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(CalcPercent)));
                 }
             }
 
@@ -126,17 +126,8 @@ namespace BelmeRa.File.Import
                 set
                 {
                     cbfba36540c6c2d3c1913cd537e45efbb = value;
-                    c3cae80a5c5e0e1fd772ed63be2434323?.Invoke(this, new PropertyChangedEventArgs(nameof(MyUploadItem)));
+                    PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(MyUploadItem)));
                 }
-            }
-            /// <summary>
-            /// Handlers go into the same delegate every setter invokes. Setters use ?.Invoke, so
-            /// with no subscribers nothing is raised.
-            /// </summary>
-            public event PropertyChangedEventHandler PropertyChanged
-            {
-                add { c3cae80a5c5e0e1fd772ed63be2434323 += value; }
-                remove { c3cae80a5c5e0e1fd772ed63be2434323 -= value; }
             }
             public string MyFileName
             {
@@ -144,7 +135,7 @@ namespace BelmeRa.File.Import
                 set
                 {
                     c5364ca394420587ae72a8fee6763beeb = value;
-                    c3cae80a5c5e0e1fd772ed63be2434323?.Invoke(this, new PropertyChangedEventArgs(nameof(MyFileName)));
+                    PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(MyFileName)));
                 }
             }
 
@@ -166,8 +157,8 @@ namespace BelmeRa.File.Import
                 set
                 {
                     c4bac4ab62a944aa47a75b5dfbfea7212 = value;
-                    c3cae80a5c5e0e1fd772ed63be2434323?.Invoke(this, new PropertyChangedEventArgs(nameof(DPFileName)));
-                    c3cae80a5c5e0e1fd772ed63be2434323?.Invoke(this, new PropertyChangedEventArgs(nameof(DPFullFileName)));
+                    PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(DPFileName)));
+                    PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(DPFullFileName)));
                 }
             }
             /// <summary>
@@ -182,7 +173,7 @@ namespace BelmeRa.File.Import
                 set
                 {
                     c650d0b0a268712992844222c90391e64 = value;
-                    c3cae80a5c5e0e1fd772ed63be2434323?.Invoke(this, new PropertyChangedEventArgs(nameof(MyDPUploadItem)));
+                    PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(MyDPUploadItem)));
                 }
             }
             public string MyDPFileName
@@ -191,7 +182,7 @@ namespace BelmeRa.File.Import
                 set
                 {
                     c3b2d1751da00626b9c1603f4c0af2c1e = value;
-                    c3cae80a5c5e0e1fd772ed63be2434323?.Invoke(this, new PropertyChangedEventArgs(nameof(MyDPFileName)));
+                    PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(MyDPFileName)));
                 }
             }
         }

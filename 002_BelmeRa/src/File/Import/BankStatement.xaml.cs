@@ -8,7 +8,6 @@ using DevExpress.Xpf.Editors;
 using DevExpress.Xpf.Grid;
 using BelmeRa.DataControls;
 using BelmeRa.DataControls.Controls;
-using BelmeRa.File.Properties;
 using BelmeRa.FileRef;
 using BelmeRa.HelpersRef;
 using BelmeRa.Model;

@@ -5,7 +5,6 @@ using System.Text;
 using System.IO;
 using BelmeRa.Report;
 using AppControls;
-using BelmeRa.MISReports.Reports;
 using BelmeRa.Model.MISReports;
 using BelmeRa.Model.Reports;
 

@@ -20,7 +20,6 @@ using System.Windows.Documents;
 using DevExpress.XtraRichEdit.Model.History;
 using System.ServiceModel;
 using BelmeRa.Report;
-using BelmeRa.MISReports.Views;
 
 namespace BelmeRa.MISReports.DOSFile
 {

@@ -6,7 +6,6 @@ using DevExpress.Utils;
 using DevExpress.Xpf.Grid;
 using BelmeRa.Model;
 using static AppControls.RowState;
-using BelmeRa.Masters.ClientMaster;
 
 namespace BelmeRa.Masters.Client
 {
@@ -68,7 +67,7 @@ namespace BelmeRa.Masters.Client
         {
             if (e.HasErrors == false)
             {
-                if (e.RowState == Editing)
+                if (e.RowState == U)
                 {
                     // The last visible row is treated as the latest period, so sorting or
                     // filtering the grid changes which row supplies the start date.

@@ -63,13 +63,13 @@ namespace BelmeRa.Masters.Client
             nHighValueLevel = Company.Parameters.NHighValue;
             TheMastersSrvClient = ServiceFactory.GetMastersSrvClient();
             TheHelpersSrvClient = ServiceFactory.GetHelpersSrvClient();
-            TheTransactionsSrvClient = ServiceFactory.GettransactionsclientSrvClient();
+            TheTransactionsSrvClient = ServiceFactory.GetTransactionsSrvClient();
 
             txtBoId.IsEnabled = false;
             SetEnability(false);
             dgvHoldingListView.IsEnabled = false;
             dgvIsinView.IsEnabled = false;
-            CRUDOperations.SetEnable(ButtonType.SaveButton, false);
+            CRUDOperations.SetEnable(ButtonType.Save, false);
             // The combo sources load asynchronously, and the callback clears IsLoading.
             SetCurrentFormState();
             SearchPanel.RowSearchedClicked += SearchPanel_RowSearchedClicked;
@@ -131,7 +131,7 @@ namespace BelmeRa.Masters.Client
             dpDpClients.IsEnabled = true;
             HoldingList = new List<InstructionBOHoldingSC>();
             InstructionISIN = new ObservableCollection<AcClsISINDetails>();
-            CurrCRUDControl.SetEnable(ButtonType.SearchButton, false);
+            CurrCRUDControl.SetEnable(ButtonType.Search, false);
             Client = null;
 
             txtBoId.Validate -= TxtBoid_Validate; // detached so that clearing the BO Id does not trigger validation
@@ -155,7 +155,7 @@ namespace BelmeRa.Masters.Client
             rOffMrkt.IsEnabled = false;
             rInt.IsEnabled = false;
             txtExDate.IsEnabled = false;
-            CurrCRUDControl.SetEnable(ButtonType.SearchButton, false);
+            CurrCRUDControl.SetEnable(ButtonType.Search, false);
             txtLedgerBalance.Foreground = new SolidColorBrush(Colors.Black);
             txtCDSLLedgerBalance.Foreground = new SolidColorBrush(Colors.Black);
             return true;
@@ -166,8 +166,8 @@ namespace BelmeRa.Masters.Client
             cPreBO = "Cancal Cancel Button Clicked";
             AccountData = new AccClsTransferOneToOneSC() { CMAKER = User.Current.LoginName };
             AccountData.CancelEdit();
-            CurrCRUDControl.SetEnable(ButtonType.SaveButton, false);
-            CurrCRUDControl.SetEnable(ButtonType.SearchButton, true);
+            CurrCRUDControl.SetEnable(ButtonType.Save, false);
+            CurrCRUDControl.SetEnable(ButtonType.Search, true);
             HoldingList = new List<InstructionBOHoldingSC>();
             InstructionISIN = new ObservableCollection<AcClsISINDetails>();
             SetEnability(false);
@@ -239,15 +239,15 @@ namespace BelmeRa.Masters.Client
                         if (CurrCRUDControl.CurrFormState != FormStates.View)
                         {
                             base.ShowSavedSuccessfully("No ISIN has been selected for transfer");
-                            if (uFormState == FormStates.New)
+                            if (uFormState == FormStates.AddingNew)
                             {
-                                CRUDOperations.SetEnable(ButtonType.SaveButton, false);
+                                CRUDOperations.SetEnable(ButtonType.Save, false);
                                 CRUDOperations.ExecuteAdd();
                                 SetFocus(dpDpClients);
                             }
-                            if (uFormState == FormStates.Edit)
+                            if (uFormState == FormStates.UpdatingPrevious)
                             {
-                                CRUDOperations.SetEnable(ButtonType.SaveButton, false);
+                                CRUDOperations.SetEnable(ButtonType.Save, false);
                                 CRUDOperations.ExecuteEdit();
                                 SetFocus(dpDpClients);
                             }
@@ -277,15 +277,15 @@ namespace BelmeRa.Masters.Client
                     // form leaves its saving state.
                     CurrCRUDControl.CommitTransaction();
                 }
-                if (uFormState == FormStates.New)
+                if (uFormState == FormStates.AddingNew)
                 {
-                    CRUDOperations.SetEnable(ButtonType.SaveButton, false);
+                    CRUDOperations.SetEnable(ButtonType.Save, false);
                     CRUDOperations.ExecuteAdd();
                     SetFocus(dpDpClients);
                 }
-                if (uFormState == FormStates.Edit)
+                if (uFormState == FormStates.UpdatingPrevious)
                 {
-                    CRUDOperations.SetEnable(ButtonType.SaveButton, false);
+                    CRUDOperations.SetEnable(ButtonType.Save, false);
                     CRUDOperations.ExecuteEdit();
                     SetFocus(dpDpClients);
                 }
@@ -521,7 +521,7 @@ namespace BelmeRa.Masters.Client
             string formState = CRUDOperations.GetCurrentFormState();
             // Lines are built only in the New state. Edit and Delete return an empty string, so
             // CFILENAME is empty for them.
-            if (CRUDOperations.CurrFormState == FormStates.New)
+            if (CRUDOperations.CurrFormState == FormStates.AddingNew)
             {
                 // A null or false Off Market radio falls through to the inter-DP layout. This
                 // happens when the user confirms saving with no transfer type selected.
@@ -541,7 +541,7 @@ namespace BelmeRa.Masters.Client
 
         private string GetOffMarketCsvLine(AcClsISINDetails isin, string formState)
         {
-            bool isNew = CRUDOperations.CurrFormState == FormStates.New;
+            bool isNew = CRUDOperations.CurrFormState == FormStates.AddingNew;
             bool isOneToOne = gFormIdentity == WindowType.AccountClosingOneToOneTransfer;
             // DEXECUTIONDATE and CREQUESTEDCLOSUREDATE must both be set before a line is built.
             // Reading .Value on a null Nullable throws InvalidOperationException.
@@ -589,7 +589,7 @@ namespace BelmeRa.Masters.Client
 
         private string GetInterDpCsvLine(AcClsISINDetails isin, string formState)
         {
-            bool isNew = CRUDOperations.CurrFormState == FormStates.New;
+            bool isNew = CRUDOperations.CurrFormState == FormStates.AddingNew;
             bool isOneToOne = gFormIdentity == WindowType.AccountClosingOneToOneTransfer;
             string executionDate = AccountData.DEXECUTIONDATE.Value.ToString("yyyy-MM-dd");
             // The inter-DP layout also has 33 columns. It drops the off-market 9th column and puts
@@ -1253,12 +1253,12 @@ namespace BelmeRa.Masters.Client
                 base.IsLoading = true;
                 if (gFormIdentity == WindowType.AccountClosingOneToOneTransfer)
                 {
-                    if (CRUDOperations.CurrFormState == FormStates.New)
+                    if (CRUDOperations.CurrFormState == FormStates.AddingNew)
                     {
                         TheMastersSrvClient.GetBoDetailsAsync(dpDpClients.SelectedFirmNumber, "", "BOClosingAdd");
                         return;
                     }
-                    if (CRUDOperations.CurrFormState == FormStates.Edit)
+                    if (CRUDOperations.CurrFormState == FormStates.UpdatingPrevious)
                     {
                         TheMastersSrvClient.GetBoDetailsAsync(dpDpClients.SelectedFirmNumber, "", "BOClosing");
                     }
@@ -1281,12 +1281,12 @@ namespace BelmeRa.Masters.Client
                 base.IsLoading = true;
                 // New asks with "BOClosingAdd" and Edit with "BOClosing". Other states send
                 // nothing.
-                if (CRUDOperations.CurrFormState == FormStates.New)
+                if (CRUDOperations.CurrFormState == FormStates.AddingNew)
                 {
                     TheMastersSrvClient.GetBoDetailsAsync(dpDpClients.SelectedFirmNumber, "", "BOClosingAdd");
                     return;
                 }
-                if (CRUDOperations.CurrFormState == FormStates.Edit)
+                if (CRUDOperations.CurrFormState == FormStates.UpdatingPrevious)
                 {
                     TheMastersSrvClient.GetBoDetailsAsync(dpDpClients.SelectedFirmNumber, "", "BOClosing");
                 }
@@ -1311,11 +1311,11 @@ namespace BelmeRa.Masters.Client
                             {
                                 boId = AppHelpers.ConvertToBOID(boId, null);
                             }
-                            if (CRUDOperations.CurrFormState == FormStates.New)
+                            if (CRUDOperations.CurrFormState == FormStates.AddingNew)
                             {
                                 TheMastersSrvClient.GetBoDetailsAsync(dpDpClients.SelectedFirmNumber, boId, "BOClosingAdd");
                             }
-                            else if (CRUDOperations.CurrFormState == FormStates.Edit)
+                            else if (CRUDOperations.CurrFormState == FormStates.UpdatingPrevious)
                             {
                                 TheMastersSrvClient.GetBoDetailsAsync(dpDpClients.SelectedFirmNumber, boId, "BOClosing");
                             }
@@ -1403,7 +1403,7 @@ namespace BelmeRa.Masters.Client
                 txtLedgerBalance.Foreground = new SolidColorBrush(Colors.Black);
                 txtCDSLLedgerBalance.Foreground = new SolidColorBrush(Colors.Black);
                 txtBoId.IsEnabled = false;
-                CRUDOperations.SetEnable(ButtonType.SaveButton, false);
+                CRUDOperations.SetEnable(ButtonType.Save, false);
                 tLoad.IsEnabled = false;
             }
             else
@@ -1502,7 +1502,7 @@ namespace BelmeRa.Masters.Client
 
                 // A new instruction starts with no ISIN rows, so the user has to press Load. Edit
                 // and View show the rows that were saved.
-                if (CRUDOperations.CurrFormState == FormStates.New)
+                if (CRUDOperations.CurrFormState == FormStates.AddingNew)
                 {
                     InstructionISIN = new ObservableCollection<AcClsISINDetails>();
                     if (AccountData != null) { AccountData.NINITIATEDBYDP = 1; }
@@ -1539,10 +1539,10 @@ namespace BelmeRa.Masters.Client
 
                 // In Edit the transfer type, execution date and Load stay locked, so the saved
                 // rows cannot be rebuilt in a different layout.
-                if (CRUDOperations.CurrFormState == FormStates.Edit)
+                if (CRUDOperations.CurrFormState == FormStates.UpdatingPrevious)
                 {
-                    CRUDOperations.SetEnable(ButtonType.SaveButton, true);
-                    CRUDOperations.SetEnable(ButtonType.DeleteButton, true);
+                    CRUDOperations.SetEnable(ButtonType.Save, true);
+                    CRUDOperations.SetEnable(ButtonType.Delete, true);
                     rOffMrkt.IsEnabled = false;
                     rInt.IsEnabled = false;
                     txtExDate.IsEnabled = false;
@@ -1793,7 +1793,7 @@ namespace BelmeRa.Masters.Client
                 {
                     // A null result is reported differently in New and Edit, matching the
                     // "BOClosingAdd" and "BOClosing" options sent with the request.
-                    if (CRUDOperations.CurrFormState == FormStates.New)
+                    if (CRUDOperations.CurrFormState == FormStates.AddingNew)
                     {
                         base.ShowInformation("This BO Id already exists.");
                     }

@@ -439,8 +439,8 @@ namespace BelmeRa.Masters.Client
             {
                 // && binds tighter than ||, so in New state every change counts, whatever the row
                 // state or errors. In Edit, only error-free existing rows count.
-                if ((e.RowState == RowState.Existing && !e.HasErrors && Operation.CurrFormState == FormStates.Edit)
-                    || Operation.CurrFormState == FormStates.New)
+                if ((e.RowState == RowState.Existing && !e.HasErrors && Operation.CurrFormState == FormStates.UpdatingPrevious)
+                    || Operation.CurrFormState == FormStates.AddingNew)
                 {
                     _NSubTransaction++;
                 }

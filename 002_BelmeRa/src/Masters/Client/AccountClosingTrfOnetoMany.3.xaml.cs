@@ -228,11 +228,11 @@ namespace BelmeRa.Masters.Client
                 IsLoading = true;
                 if (c0cbc1d481e74d18954756a416ba2830b == WindowType.AccountClosingTransfer)
                 {
-                    if (c0b3790dbc70f59f5abe6f7bbc194f46e.CurrFormState == FormStates.Insert)
+                    if (c0b3790dbc70f59f5abe6f7bbc194f46e.CurrFormState == FormStates.AddingNew)
                     {
                         c4abec00ec2984c07652dfd6f695c3c96.GetBoDetailsAsync(cc64012bd1bc8713c9e0e0635e90e470f.SelectedFirmNumber, "", Languages.FunctionResourceMessage.Message("463921"));
                     }
-                    else if (c0b3790dbc70f59f5abe6f7bbc194f46e.CurrFormState == FormStates.Update)
+                    else if (c0b3790dbc70f59f5abe6f7bbc194f46e.CurrFormState == FormStates.UpdatingPrevious)
                     {
                         c4abec00ec2984c07652dfd6f695c3c96.GetBoDetailsAsync(cc64012bd1bc8713c9e0e0635e90e470f.SelectedFirmNumber, "", Languages.FunctionResourceMessage.Message("463451"));
                     }
@@ -258,11 +258,11 @@ namespace BelmeRa.Masters.Client
                 else
                 {
                     IsLoading = true;
-                    if (c0b3790dbc70f59f5abe6f7bbc194f46e.CurrFormState == FormStates.Insert)
+                    if (c0b3790dbc70f59f5abe6f7bbc194f46e.CurrFormState == FormStates.AddingNew)
                     {
                         c4abec00ec2984c07652dfd6f695c3c96.GetBoDetailsAsync(cc64012bd1bc8713c9e0e0635e90e470f.SelectedFirmNumber, "", Languages.FunctionResourceMessage.Message("463921"));
                     }
-                    else if (c0b3790dbc70f59f5abe6f7bbc194f46e.CurrFormState == FormStates.Update)
+                    else if (c0b3790dbc70f59f5abe6f7bbc194f46e.CurrFormState == FormStates.UpdatingPrevious)
                     {
                         c4abec00ec2984c07652dfd6f695c3c96.GetBoDetailsAsync(cc64012bd1bc8713c9e0e0635e90e470f.SelectedFirmNumber, "", Languages.FunctionResourceMessage.Message("463451"));
                     }
@@ -295,11 +295,11 @@ namespace BelmeRa.Masters.Client
                             {
                                 clientid = clientid.ConvertToBOID(null);
                             }
-                            if (c0b3790dbc70f59f5abe6f7bbc194f46e.CurrFormState == FormStates.Insert)
+                            if (c0b3790dbc70f59f5abe6f7bbc194f46e.CurrFormState == FormStates.AddingNew)
                             {
                                 c4abec00ec2984c07652dfd6f695c3c96.GetBoDetailsAsync(cc64012bd1bc8713c9e0e0635e90e470f.SelectedFirmNumber, clientid, Languages.FunctionResourceMessage.Message("463921"));
                             }
-                            else if (c0b3790dbc70f59f5abe6f7bbc194f46e.CurrFormState == FormStates.Update)
+                            else if (c0b3790dbc70f59f5abe6f7bbc194f46e.CurrFormState == FormStates.UpdatingPrevious)
                             {
                                 c4abec00ec2984c07652dfd6f695c3c96.GetBoDetailsAsync(cc64012bd1bc8713c9e0e0635e90e470f.SelectedFirmNumber, clientid, Languages.FunctionResourceMessage.Message("463451"));
                             }
@@ -373,7 +373,7 @@ namespace BelmeRa.Masters.Client
                 {
                     foreach (var item in HoldingList)
                     {
-                        var IsAdd = c0476a634191eec1390f377d313c1e461.GetRowStates<AcClsISINDetails>(RowState.Deleted);
+                        var IsAdd = c0476a634191eec1390f377d313c1e461.GetRowStates<AcClsISINDetails>(RowState.D);
                         AcClsISINDetails row = null;
                         if (row == null)
                         {
@@ -403,7 +403,7 @@ namespace BelmeRa.Masters.Client
                 {
                     foreach (var item in HoldingList)
                     {
-                        var IsAdd = c0476a634191eec1390f377d313c1e461.GetRowStates<AcClsISINDetails>(RowState.Deleted);
+                        var IsAdd = c0476a634191eec1390f377d313c1e461.GetRowStates<AcClsISINDetails>(RowState.D);
                         AcClsISINDetails row = null;
                         if (row == null)
                         {

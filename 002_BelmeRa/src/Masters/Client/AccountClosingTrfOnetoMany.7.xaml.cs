@@ -152,7 +152,7 @@ namespace BelmeRa.Masters.Client
 
                 // This runs after the holdings checks, so in Add state the options stay disabled
                 // even when holdings exist.
-                if (c0b3790dbc70f59f5abe6f7bbc194f46e.CurrFormState == FormStates.Add)
+                if (c0b3790dbc70f59f5abe6f7bbc194f46e.CurrFormState == FormStates.AddingNew)
                 {
                     c0b3790dbc70f59f5abe6f7bbc194f46e.SetEnable(ButtonType.Save, true);
                     c0b3790dbc70f59f5abe6f7bbc194f46e.SetEnable(ButtonType.Delete, true);

@@ -3,7 +3,6 @@ namespace BelmeRa.Masters.Client
     using AppControls;
     using BelmeRa.Model;
     using BelmeRa.Model.Masters.Client;
-    using BelmeRa.Model.Masters.Scheme;
     using BelmeRa.Model.Transactions;
     using Ionic.Zip;
     using System;

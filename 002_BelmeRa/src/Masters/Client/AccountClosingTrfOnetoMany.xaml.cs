@@ -7,10 +7,8 @@ using System.Linq;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Media;
-using BelmeRa.Assets;
 using BelmeRa.HelpersRef;
 using BelmeRa.Model;
-using BelmeRa.Model.Helper;
 using BelmeRa.Model.Masters.Client;
 using BelmeRa.Model.Transactions;
 using BelmeRa.MastersRef;
@@ -54,9 +52,9 @@ namespace BelmeRa.Masters.Client
             ShowPageLoadAnimation();
             AccountData = new AccClsTransferOneToOneSC { CMAKER = User.Current.LoginName };
             chargeamt = Company.Parameters.NHighValue;
-            _MastersService = ServiceFactory.GetMastersServiceClient();
-            _HelpersService = ServiceFactory.GetHelpersServiceClient();
-            _TransactionService = ServiceFactory.GetTransactionServiceClient();
+            _MastersService = ServiceFactory.GetMastersSrvClient();
+            _HelpersService = ServiceFactory.GetHelpersSrvClient();
+            _TransactionService = ServiceFactory.GetTransactionsSrvClient();
             // Input stays disabled until Add enables the BO id and both grids.
             txtBoId.IsEnabled = false;
             StackPanelBOandNSDL_Info(false);

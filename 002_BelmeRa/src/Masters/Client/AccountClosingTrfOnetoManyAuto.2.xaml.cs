@@ -7,7 +7,6 @@ using DevExpress.Xpf.Grid.HitTesting;
 using BelmeRa.Model;
 using BelmeRa.Model.Masters.Client;
 using BelmeRa.Model.Transactions;
-using BelmeRa.Model.Utility_Report;
 using Newtonsoft.Json;
 using System;
 using System.Collections;

@@ -10,14 +10,10 @@ using DevExpress.Xpf.Grid;
 using BelmeRa.DataControls;
 using BelmeRa.Model;
 using BelmeRa.Model.Masters.Client;
-using BelmeRa.Model.Reports.Client;
 using BelmeRa.Model.Transactions;
-using BelmeRa.RepSrvRef;
-using BelmeRa.ClientSrvRef;
 using DevExpress.Xpf.Editors;
 using DevExpress.Xpf.Editors.Validation.Native;
 using BelmeRa.HelpersRef;
-using AppControls.Helpers.Printing;
 
 namespace BelmeRa.Masters.Client
 {
@@ -84,7 +80,7 @@ namespace BelmeRa.Masters.Client
             string Message = string.Empty;
             string currState = Extensions.GetCurrentFormState(myFormControlComponents);
             // Outside Edit state the popup text is empty.
-            if (currState == FormStates.Edit.ToString())
+            if (currState == FormStates.UpdatingPrevious.ToString())
             {
                 if (cboInstruction.IsChecked.GetValueOrDefault())
                 {
@@ -209,11 +205,11 @@ namespace BelmeRa.Masters.Client
                 if (DPTYPE == DPTypes.CDSL)
                 {
                     // F2 lookups differ by form state: "A" in New state and "AE" in Edit state.
-                    if (myFormControlComponents.CurrFormState == FormStates.New)
+                    if (myFormControlComponents.CurrFormState == FormStates.AddingNew)
                     {
                         _ClientSrvClient.GetBoDetailsAsync(FirmNo.SelectedFirmNumber, "", "A");
                     }
-                    else if (myFormControlComponents.CurrFormState == FormStates.Edit)
+                    else if (myFormControlComponents.CurrFormState == FormStates.UpdatingPrevious)
                     {
                         _ClientSrvClient.GetBoDetailsAsync(FirmNo.SelectedFirmNumber, "", "AE");
                     }

@@ -6,7 +6,6 @@ using System.Linq;
 using AppControls;
 using DevExpress.Xpf.Editors.Validation.Native;
 using DevExpress.Xpf.Grid;
-using BelmeRa.CustomRules;
 using BelmeRa.Model;
 using BelmeRa.Model.Masters.Client;
 using BelmeRa.Model.Transactions;
@@ -43,11 +42,11 @@ namespace BelmeRa.Masters.Client
 
             // New mode passes "0" and Edit mode passes "1" to the service. In any other form state
             // no request is sent.
-            if (ctlOperations.CurrFormState == FormStates.New)
+            if (ctlOperations.CurrFormState == FormStates.AddingNew)
             {
                 _MastersSrvClient.GetBoDetailsAsync(cmbFirm.SelectedFirmNumber, string.Empty, "0", null);
             }
-            else if (ctlOperations.CurrFormState == FormStates.Edit)
+            else if (ctlOperations.CurrFormState == FormStates.UpdatingPrevious)
             {
                 _MastersSrvClient.GetBoDetailsAsync(cmbFirm.SelectedFirmNumber, string.Empty, "1", null);
             }
@@ -81,11 +80,11 @@ namespace BelmeRa.Masters.Client
                                     enteredClient = AppHelpers.ConvertToBOID(enteredClient);
                                 }
 
-                                if (ctlOperations.CurrFormState == FormStates.New)
+                                if (ctlOperations.CurrFormState == FormStates.AddingNew)
                                 {
                                     _MastersSrvClient.GetBoDetailsAsync(cmbFirm.SelectedFirmNumber, enteredClient, "0", null);
                                 }
-                                else if (ctlOperations.CurrFormState == FormStates.Edit)
+                                else if (ctlOperations.CurrFormState == FormStates.UpdatingPrevious)
                                 {
                                     _MastersSrvClient.GetBoDetailsAsync(cmbFirm.SelectedFirmNumber, enteredClient, "1", null);
                                 }                            

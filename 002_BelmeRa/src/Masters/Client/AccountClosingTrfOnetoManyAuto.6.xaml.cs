@@ -7,7 +7,6 @@ using AppControls;
 using BelmeRa.Model.Masters.Client;
 using BelmeRa.MastersRef;
 using DevExpress.Xpf.Grid;
-using BelmeRa.Common;
 using System.Windows.Media;
 using BelmeRa.Model;
 using BelmeRa.Model.Transactions;
@@ -274,7 +273,7 @@ namespace BelmeRa.Masters.Client
                 if (btnTransact.CurrFormState == FormStates.View)
                 {
                     btnTransact.SetEnable(ButtonType.Save, true);
-                    btnTransact.SetEnable(ButtonType.Modify, true);
+                    btnTransact.SetEnable(ButtonType.Edit, true);
                     RefreshBO.IsEnabled = false;
                     RefreshLink.IsEnabled = false;
                     dwgLinkUDTISIN.IsEnabled = false;

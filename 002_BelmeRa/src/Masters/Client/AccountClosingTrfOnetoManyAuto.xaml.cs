@@ -8,7 +8,6 @@ using System.Linq;
 using BelmeRa.Model;
 using BelmeRa.Model.Masters.Client;
 using BelmeRa.Model.Transactions;
-using BelmeRaClient.Helpers;
 using System.Collections.ObjectModel;
 using System.Windows.Controls.Primitives;
 using DevExpress.Xpf.Editors.Validation;
@@ -71,9 +70,9 @@ namespace BelmeRa.Masters.Client
 
             _NVHIGHVALUE = Company.Parameters.NHighValue;
 
-            _MastersSrvClient = ServiceFactory.GetMastersService();
-            _HelpersSrvClient = ServiceFactory.GetHelpersService();
-            _TransactionSrvClient = ServiceFactory.GetTransactionsServiceClient();
+            _MastersSrvClient = ServiceFactory.GetMastersSrvClient();
+            _HelpersSrvClient = ServiceFactory.GetHelpersSrvClient();
+            _TransactionSrvClient = ServiceFactory.GetTransactionsSrvClient();
 
             // Editing stays off until a record is loaded.
             cmbConsulatCM.IsEnabled = false;

@@ -1,11 +1,9 @@
-using AppServices;
 using AppControls;
 using BelmeRa.DataControls;
 using BelmeRa.BLL;
 using BelmeRa.Model;
 using BelmeRa.Model.Masters.Client;
 using BelmeRa.Model.Transactions;
-using BelmeRa.Model.Upload;
 using BelmeRa.MastersRef;
 using BelmeRa.HelpersRef;
 using System;

@@ -4,7 +4,6 @@ using DevExpress.Xpf.Editors.Validation;
 using DevExpress.Xpf.Editors.Validation.Native;
 using BelmeRa.Model;
 using BelmeRa.Model.Masters.Client;
-using BelmeRa.Model.SignalR;
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -53,7 +52,7 @@ namespace BelmeRa.Masters.Client
         {
             // A picked row is applied only in Add or Edit state. In any other state the selection
             // is ignored.
-            if (CurrParent.GetCRUDControl().CurrFormState == FormStates.Add || CurrParent.GetCRUDControl().CurrFormState == FormStates.Edit)
+            if (CurrParent.GetCRUDControl().CurrFormState == FormStates.AddingNew || CurrParent.GetCRUDControl().CurrFormState == FormStates.UpdatingPrevious)
             {
                 // Identity is the key passed to SearchPanel.Initialize ("txtRemissierCode" or
                 // "txtScheme"). That key fixes which list type GridSelectedItem holds, so each

@@ -45,7 +45,7 @@ namespace BelmeRa.Masters.Client
             this.Loaded += new RoutedEventHandler(BackOfficeII_Loaded);
             // Each instance of the control has its own service client, which the PAN exemption
             // lookup uses.
-            _HelpersSrvClient = ServiceFactory.CreateHelpersSrvClient();
+            _HelpersSrvClient = ServiceFactory.GetHelpersSrvClient();
         }
 
         #endregion Constructor
@@ -222,7 +222,7 @@ namespace BelmeRa.Masters.Client
         /// </summary>
         public void SelectAllSMSOutput()
         {
-            if (CurrParent.CurrCRUDControl.CurrFormState == FormStates.Edit)
+            if (CurrParent.CurrCRUDControl.CurrFormState == FormStates.UpdatingPrevious)
             {
                 foreach (SMSOutputSC _objSMSOutputSC in SMSOutput)
                 {
@@ -233,7 +233,7 @@ namespace BelmeRa.Masters.Client
 
         public void UnSelectAllSMSOutput()
         {
-            if (CurrParent.CurrCRUDControl.CurrFormState == FormStates.Edit)
+            if (CurrParent.CurrCRUDControl.CurrFormState == FormStates.UpdatingPrevious)
             {
                 foreach (SMSOutputSC _objSMSOutputSC in SMSOutput)
                 {
@@ -471,7 +471,7 @@ namespace BelmeRa.Masters.Client
         {
             // A pick only changes the record in Add or Edit state. In any other state it is
             // ignored.
-            if (CurrParent.GetCRUDControl().CurrFormState == FormStates.Add || CurrParent.GetCRUDControl().CurrFormState == FormStates.Edit)
+            if (CurrParent.GetCRUDControl().CurrFormState == FormStates.AddingNew || CurrParent.GetCRUDControl().CurrFormState == FormStates.UpdatingPrevious)
             {
                 PANEXEMPTSC _PANEXEMPTSC = (PANEXEMPTSC)e.GridSelectedItem;
                 this.Data.CPANEXEMPTCODE = _PANEXEMPTSC.CEXEMPTIONCODE;

@@ -91,7 +91,7 @@ namespace BelmeRa.Masters.Client
             // Copy only while the record is new or modified; in other states the bound address is
             // left alone. No snapshot is taken here, so a later uncheck uses whatever snapshot
             // already exists or clears the fields.
-            if (CurrParent.CurrCRUDControl.CurrFormState == FormStates.New || CurrParent.CurrCRUDControl.CurrFormState == FormStates.Modified)
+            if (CurrParent.CurrCRUDControl.CurrFormState == FormStates.AddingNew || CurrParent.CurrCRUDControl.CurrFormState == FormStates.UpdatingPrevious)
             {
                 if (chkSameCorrespondenceAddress.IsChecked == true)
                 {

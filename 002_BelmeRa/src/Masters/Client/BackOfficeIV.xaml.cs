@@ -2,7 +2,6 @@ using System;
 using System.Collections.ObjectModel;
 using System.Windows.Controls;
 using BelmeRa.Model.Masters.Client;
-using BelmeRa.BLL.Trans;
 using System.Windows;
 using DevExpress.Xpf.Grid;
 using DevExpress.Xpf.Editors;
@@ -62,7 +61,7 @@ namespace BelmeRa.Masters.Client
         /// </summary>
         public void SetHolderCheckBox()
         {
-            if (CurrParent.formStateManager.CurrFormState == AppControls.FormStates.FStateNew || CurrParent.formStateManager.CurrFormState == AppControls.FormStates.FStateEdit)
+            if (CurrParent.formStateManager.CurrFormState == AppControls.FormStates.AddingNew || CurrParent.formStateManager.CurrFormState == AppControls.FormStates.UpdatingPrevious)
             {
                 if (CurrParent.Data == null || CurrParent.cteBackOffDesc.Data == null)
                     return;

@@ -67,8 +67,8 @@ namespace BelmeRa.Masters.Client
             InitializeComponent();
 
             //Service
-            _HelperSrv = ServiceFactory.HelperClient;
-            _MastersSrv = ServiceFactory.MastersClient;
+            _HelperSrv = ServiceFactory.GetHelpersSrvClient();
+            _MastersSrv = ServiceFactory.GetMastersSrvClient();
             _MastersSrv.GetBoidBuyerhelpdataCompleted += new EventHandler<GetBoidBuyerhelpdataCompletedEventArgs>(_MastersSrvClient_GetBoidBuyerhelpdataCompleted);
             _MastersSrv.SaveBeneficiaryBuyersDtlsCompleted += new EventHandler<SaveBeneficiaryBuyersDtlsCompletedEventArgs>(_MastersSrvClient_SaveBeneficiaryBuyersDtlsCompleted);
 
@@ -432,15 +432,22 @@ namespace BelmeRa.Masters.Client
 
         }
 
+        /// <summary>
+        /// Wired in the view; the source holds no body for it.
+        /// </summary>
+        private void DgvCertDetailsView_ShownEditor(object sender, DevExpress.Xpf.Grid.EditorEventArgs e)
+        {
+        }
+
         private void DgvCertDetailsView_GridRowStateChanged(object sender, GridRowStateChangedArgs e)
         {
 
             if (e.NewItem as BenificiaryBuyerDetailsSC != null)
             {
-                if (e.RowState == RowState.Insert)
+                if (e.RowState == RowState.I)
                 {
                     if (!e.HasErrors)
-                        if (this._Operations.CurrFormState == FormStates.Edit)
+                        if (this._Operations.CurrFormState == FormStates.UpdatingPrevious)
                         {
                             var dtxSC = DgvCertDetails.GetRowByListIndex(CurrBenBuyersDetails.Count - 1) as BenificiaryBuyerDetailsSC;
                         }
@@ -456,8 +463,8 @@ namespace BelmeRa.Masters.Client
                 // on the client column of an inserted or updated row.
                 e.KeyEventArgs.Handled = true;
                 if (DgvCertDetails.CurrentColumn.FieldName == "CCLIENTBOID")
-                    if (DgvCertDetailsView.GetRowState(DgvCertDetailsView.FocusedRowHandle) == RowState.Insert ||
-                        DgvCertDetailsView.GetRowState(DgvCertDetailsView.FocusedRowHandle) == RowState.Update)
+                    if (DgvCertDetailsView.GetRowState(DgvCertDetailsView.FocusedRowHandle) == RowState.I ||
+                        DgvCertDetailsView.GetRowState(DgvCertDetailsView.FocusedRowHandle) == RowState.U)
                     {
                         LoadClientList();
                     }

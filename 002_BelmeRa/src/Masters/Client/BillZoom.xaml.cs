@@ -34,7 +34,7 @@ namespace BelmeRa.Masters.Client
             WindowStartupLocation = WindowStartupLocation.CenterOwner;
             WindowStyle = System.Windows.WindowStyle.ToolWindow;
             Title = "BILPST";
-            MainReport = ServiceFactory.GetMainReport_Client();
+            MainReport = ServiceFactory.GetMainReportSrvClient();
             // With no from-date, the company start date is used instead. The service call below
             // repeats this fallback, so keep the two in step. The details window also receives
             // strFromDate.

@@ -22,7 +22,7 @@ namespace BelmeRa.Masters.Client
             ShowInTaskbar = false;
             WindowStartupLocation = System.Windows.WindowStartupLocation.CenterOwner;
             WindowStyle = System.Windows.WindowStyle.ToolWindow;
-            MainReport = ServiceFactory.GetMainReport_Client();
+            MainReport = ServiceFactory.GetMainReportSrvClient();
             dgvBillDetail.ShowLoadingPanel = true;
             if (vFeesCode == 910)
             {

@@ -1,7 +1,6 @@
 using AppControls;
 using DevExpress.Xpf.Grid;
 using BelmeRa.BLL;
-using BelmeRa.Client.WCFCompression;
 using BelmeRa.Model;
 using BelmeRa.Model.Reports;
 using System;
@@ -49,7 +48,7 @@ namespace BelmeRa.Masters.Client
             WindowStartupLocation = System.Windows.WindowStartupLocation.CenterOwner;
             WindowStyle = System.Windows.WindowStyle.ToolWindow;
 
-            _db = ServiceFactory.GetMainReportService();
+            _db = ServiceFactory.GetMainReportSrvClient();
             _creportfinancialyear = creportfinancialyear;
             txtScreenVoucherNo.Text = ScreenVoucherno;
             // DFROMDATE is parsed with the current culture and shown as day, abbreviated month and

@@ -68,8 +68,8 @@ namespace BelmeRa.Masters.Client
             this.InitializeComponent();
 
             this._CDSLChargesVariationSC = new CDSLChargesVariationSC { NFIRMNUMBER = Company.CurrentFirmNumber };
-            this.HelpersService = ServiceFactory.GetHelpersService();
-            this.MainReportService = ServiceFactory.GetMainReportService();
+            this.HelpersService = ServiceFactory.GetHelpersSrvClient();
+            this.MainReportService = ServiceFactory.GetMainReportSrvClient();
             this.MastersService = ServiceFactory.GetMastersSrvClient();
 
             this._CompanySC = Data.Companies.Single(c => c.NFIRMNUMBER == this._CDSLChargesVariationSC.NFIRMNUMBER);

@@ -14,7 +14,7 @@ namespace BelmeRa.Masters.Client
 		public ClInfoDISZoom(int vFirmNumber, string vClientBOID, IssueInstructionBookSC vIssueInstructionBookSC, string vOption)
 		{
 			this.InitializeComponent();
-			this._MastersSrvClient = ServiceFactory.MakeMasterService();
+			this._MastersSrvClient = ServiceFactory.GetMastersSrvClient();
 			base.Owner = Application.Current.MainWindow;
 			base.ShowInTaskbar = false;
 			base.WindowStartupLocation = WindowStartupLocation.CenterOwner;

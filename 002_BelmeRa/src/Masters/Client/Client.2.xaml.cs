@@ -11,8 +11,6 @@ using DevExpress.Xpf.Grid;
 using Newtonsoft.Json;
 using System.Windows.Media.Animation;
 using System.Windows.Controls.Primitives;
-using BelmeRa.Model.Masters.Client.ExportClient;
-using BelmeRa.Utils.ClientUtils;
 using DevExpress.Xpf.DocumentViewer;
 using System.Windows.Documents.Serialization;
 using DevExpress.Xpf.Printing;

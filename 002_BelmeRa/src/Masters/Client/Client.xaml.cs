@@ -5,10 +5,6 @@ using DevExpress.Xpf.Grid;
 using BelmeRa.Model;
 using BelmeRa.Model.Masters.Client;
 using BelmeRa.Model.Transactions;
-using BelmeRa.Utility;
-using BelmeRa.Utility.Decoder;
-using BelmeRa.Utility.XmlReqRes.RPStatutoryDetails;
-using BelmeRa.Model.Products;
 using AppControls;
 
 namespace BelmeRa.Masters.Client

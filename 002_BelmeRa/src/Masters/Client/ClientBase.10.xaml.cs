@@ -14,10 +14,8 @@ using DevExpress.Xpf.LayoutControl;
 using System.Windows.Media.Animation;
 using Newtonsoft.Json.Linq;
 using BelmeRa.Model.Masters.Client;
-using BelmeRa.Masters.Client.BackOffice;
 using AppControls;
 using static AppControls.Facade;
-using static BelmeRa.BLL.Constants;
 
 #endregion NameSpaces
 
@@ -183,7 +181,7 @@ namespace BelmeRa.Masters.Client
 					// The source of the row states decides the labels. Edit mode takes precedence
 					// and uses each holder's own RowState. Otherwise, CPOAID "N" marks every
 					// holder Read, and only the remaining case asks the grid.
-					if (oParentForm.CurrFormState == FormStates.E)
+					if (oParentForm.CurrFormState == FormStates.UpdatingPrevious)
 					{
 						// The keys are the holder objects themselves, so the same holder object
 						// appearing twice in the list makes ToDictionary throw.
@@ -208,7 +206,7 @@ namespace BelmeRa.Masters.Client
 					// Deleted " or "FIRST LAST Modified ". Any state other than Inserted or
 					// Deleted counts as modified, every line ends in a space, and the lines are
 					// joined with a newline.
-					feildvalue = string.Join(Environment.NewLine, BoMulitHolderDict.Select(_ => $"{_.Key.CFIRSTNAME} {_.Key.CLASTNAME}{((_.Value == RowState.Inserted) ? " Insert " : (_.Value == RowState.Deleted) ? " Deleted " : " Modified ")} ").ToArray());
+					feildvalue = string.Join(Environment.NewLine, BoMulitHolderDict.Select(_ => $"{_.Key.CFIRSTNAME} {_.Key.CLASTNAME}{((_.Value == RowState.I) ? " Insert " : (_.Value == RowState.D) ? " Deleted " : " Modified ")} ").ToArray());
 
 					// Summary 7 keeps a fixed three-space prefix before the holder lines and a
 					// trailing newline after them.
@@ -242,7 +240,7 @@ namespace BelmeRa.Masters.Client
 			{
 				var TrustDict = oclientbaseBackofficeFourth.dgridclientHolding1.GetRowStates<TrustSC>(true);
 				oFeesMainCodeSCCSVString = string.Join(Environment.NewLine,
-				   TrustDict.Select(_ => $"{_.Key.CTRADINGID} / {_.Key.CMERGEID}{((_.Value == RowState.Inserted) ? " Insert" : (_.Value == RowState.Deleted) ? " Deleted" : " Modified")}").ToArray());
+				   TrustDict.Select(_ => $"{_.Key.CTRADINGID} / {_.Key.CMERGEID}{((_.Value == RowState.I) ? " Insert" : (_.Value == RowState.D) ? " Deleted" : " Modified")}").ToArray());
 			}
 			else
 			{
@@ -257,7 +255,7 @@ namespace BelmeRa.Masters.Client
 				// "CODE  Insert " with two spaces inside and one at the end.
 				var UccListDict = oclientbaseUCCDetail.dgriducclient.GetRowStates<UCCSC>(true);
 				UccListDict = UccListDict.Where(_ => _.Key.CUCCCLTCODE.IsNotBlank()).ToDictionary(_ => _.Key, _ => _.Value);
-				oFeesMainCodeSCCSVString = string.Join(Environment.NewLine, UccListDict.Select(_ => $"{_.Key.CUCCCLTCODE} {((_.Value == RowState.Inserted) ? " Insert" : (_.Value == RowState.Deleted) ? " Deleted" : " Modified")} ").ToArray());
+				oFeesMainCodeSCCSVString = string.Join(Environment.NewLine, UccListDict.Select(_ => $"{_.Key.CUCCCLTCODE} {((_.Value == RowState.I) ? " Insert" : (_.Value == RowState.D) ? " Deleted" : " Modified")} ").ToArray());
 
 			}
 			else

@@ -36,7 +36,7 @@ namespace BelmeRa.Masters.Client
         /// </summary>
         public void ValidateProductAndStatus()
         {
-            if (c0b3790dbc70f59f5abe6f7bbc194f46e.CurrFormState == FormStates.N || c0b3790dbc70f59f5abe6f7bbc194f46e.CurrFormState == FormStates.E)
+            if (c0b3790dbc70f59f5abe6f7bbc194f46e.CurrFormState == FormStates.AddingNew || c0b3790dbc70f59f5abe6f7bbc194f46e.CurrFormState == FormStates.UpdatingPrevious)
             {
                 ProductSC selectedProduct = (ProductSC)cf531098334d706d8f2cdff32986ed195.SelectedItem;
                 StatusSC selectedStatus = (StatusSC)c607a1a0d614db9a377c9042ddbb70ad7.SelectedItem;
@@ -49,7 +49,7 @@ namespace BelmeRa.Masters.Client
                 selectedSubStatus = selectedSubStatus ?? new SubStatusSC();
 
                 //for new client
-                if (c0b3790dbc70f59f5abe6f7bbc194f46e.CurrFormState == FormStates.N)
+                if (c0b3790dbc70f59f5abe6f7bbc194f46e.CurrFormState == FormStates.AddingNew)
                 {
                     // This runs on every call while the form is new, so it overwrites any
                     // nationality already entered whenever status code 2000200 is selected.
@@ -83,7 +83,7 @@ namespace BelmeRa.Masters.Client
                 }
 
                 //for new client
-                if (c0b3790dbc70f59f5abe6f7bbc194f46e.CurrFormState == FormStates.N)
+                if (c0b3790dbc70f59f5abe6f7bbc194f46e.CurrFormState == FormStates.AddingNew)
                 {
                     //if sub status = embassy
                     if (selectedSubStatus.CSUBSTATUS == "EMB")
@@ -112,7 +112,7 @@ namespace BelmeRa.Masters.Client
                 blockUtility1(selectedProduct);
 
                 //for new client
-                if (c0b3790dbc70f59f5abe6f7bbc194f46e.CurrFormState == FormStates.N)
+                if (c0b3790dbc70f59f5abe6f7bbc194f46e.CurrFormState == FormStates.AddingNew)
                 {
                     if (selectedStatus.CCUSTOMERSTATUS == "OTHERS")
                     {
@@ -292,7 +292,7 @@ namespace BelmeRa.Masters.Client
         {
             // This repeats the caller's form-state check, so the fields are left untouched when
             // this method runs in any other state.
-            if (c0b3790dbc70f59f5abe6f7bbc194f46e.CurrFormState == FormStates.N || c0b3790dbc70f59f5abe6f7bbc194f46e.CurrFormState == FormStates.E)
+            if (c0b3790dbc70f59f5abe6f7bbc194f46e.CurrFormState == FormStates.AddingNew || c0b3790dbc70f59f5abe6f7bbc194f46e.CurrFormState == FormStates.UpdatingPrevious)
             {
                 bool isenable = new[] { "CODE_39538", "CODE_82175", "CODE_55057", "CS0020", "REG0014", "CODE_479946", "CS0008", "CODE_39538", "CODE_82175", "CODE_55057", "CS0020", "CS0022", "CODE_479951", "CS0023", "CODE_479962", "CS0002" }.Contains(selectedProduct.CCUSTOMERPRODUCTNO);
                 c5de161efe3226cfef942502acec71cc1.txtPanVerficationBy.IsEnabled = isenable;

@@ -6,7 +6,6 @@ using System.Windows.Controls;
 using System.Windows.Documents;
 using System.Windows.Media;
 using System.Windows.Threading;
-using BelmeRa.BLL.Masters.Client;
 using BelmeRa.Model;
 using BelmeRa.Model.Masters.Client;
 using AppControls;
@@ -24,7 +23,7 @@ public partial class ClientBase : BaseControl
     {
         // Only New and Edit states change anything; in any other state every control keeps
         // whatever enablement it last had.
-        if (c0b3790dbc70f59f5abe6f7bbc194f46e.CurrFormState == FormStates.New || c0b3790dbc70f59f5abe6f7bbc194f46e.CurrFormState == FormStates.Edit)
+        if (c0b3790dbc70f59f5abe6f7bbc194f46e.CurrFormState == FormStates.AddingNew || c0b3790dbc70f59f5abe6f7bbc194f46e.CurrFormState == FormStates.UpdatingPrevious)
         {
             // && binds tighter than ||, so this reads as (status is neither A nor ACTIVE) OR
             // back-office window. A back-office window therefore gets through even for an active
@@ -171,7 +170,7 @@ public partial class ClientBase : BaseControl
     /// </summary>
     private void DisableEnableSmsOutputFields(ProductSC _item)
     {
-        if (c0b3790dbc70f59f5abe6f7bbc194f46e.CurrFormState == FormStates.New || c0b3790dbc70f59f5abe6f7bbc194f46e.CurrFormState == FormStates.Edit)
+        if (c0b3790dbc70f59f5abe6f7bbc194f46e.CurrFormState == FormStates.AddingNew || c0b3790dbc70f59f5abe6f7bbc194f46e.CurrFormState == FormStates.UpdatingPrevious)
         {
             bool checkApply = true;
             var DPType1Type = new List<string> { "ICICI1", "ICICIDPT1", "ICICIDPT1_INV", "ICICIMTF", "ICICINEWMTF", "ICICINEW_ACT", "ICICIMTF_ACT", "ICICINEW_REM", "ICICIDPT2_INV", "ICICIMTF_REM", "ICICINEW_INV", "ICICI1_INV" };
@@ -191,7 +190,7 @@ public partial class ClientBase : BaseControl
     /// </summary>
     private void DisableEnableTariffField(ProductSC _item)
     {
-        if (c0b3790dbc70f59f5abe6f7bbc194f46e.CurrFormState == FormStates.New || c0b3790dbc70f59f5abe6f7bbc194f46e.CurrFormState == FormStates.Edit)
+        if (c0b3790dbc70f59f5abe6f7bbc194f46e.CurrFormState == FormStates.AddingNew || c0b3790dbc70f59f5abe6f7bbc194f46e.CurrFormState == FormStates.UpdatingPrevious)
         {
             var DPType1Type = new List<string> { "ICICI1", "ICICIDPT1", "ICICIMTF", "ICICINEWMTF", "ICICINEW_ACT", "ICICIMTF_ACT", "ICICINEW_REM", "ICICIMTF_REM", "ICICINEW_INV", "ICICI1_INV" };
             if (DPType1Type.Contains(_item.CCUSTOMERPRODUCTNO))
@@ -217,7 +216,7 @@ public partial class ClientBase : BaseControl
     /// </summary>
     private void DisableEnableFieldA(ProductSC _item)
     {
-        if (c0b3790dbc70f59f5abe6f7bbc194f46e.CurrFormState == FormStates.New || c0b3790dbc70f59f5abe6f7bbc194f46e.CurrFormState == FormStates.Edit)
+        if (c0b3790dbc70f59f5abe6f7bbc194f46e.CurrFormState == FormStates.AddingNew || c0b3790dbc70f59f5abe6f7bbc194f46e.CurrFormState == FormStates.UpdatingPrevious)
         {
             bool checkApply = false;
             var DPType1Type = new List<string> { "ICICIDPT1", "ALEDPIPO", "ALEDPIPOTM", "ALEDP", "ICICIMTF_INV", "ICICINEWMTF", "CLTL", "ICICINEW_ACT", "ICICINEW_REM", "ICICINEWMTF_INV", "ALEDPIPOTM", "ICICIMTFNEW", "ICICI1PLUS", "ICICINEW_INV", "ICICI1PLUS_ACT", "ICICI1_INV" };
@@ -259,7 +258,7 @@ public partial class ClientBase : BaseControl
     /// </summary>
     private void DisableEnableFieldsForMandatoryField(ProductSC _item)
     {
-        if (c0b3790dbc70f59f5abe6f7bbc194f46e.CurrFormState == FormStates.New || c0b3790dbc70f59f5abe6f7bbc194f46e.CurrFormState == FormStates.Edit)
+        if (c0b3790dbc70f59f5abe6f7bbc194f46e.CurrFormState == FormStates.AddingNew || c0b3790dbc70f59f5abe6f7bbc194f46e.CurrFormState == FormStates.UpdatingPrevious)
         {
             bool checkApply = false;
             var DPType1Type = new List<string> { "19", "457721" };

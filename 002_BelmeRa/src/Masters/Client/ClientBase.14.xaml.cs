@@ -17,12 +17,9 @@ using Ionic.Zip;
 using BelmeRa.Model.Masters.Client;
 using BelmeRa.Model.Masters;
 using System.Windows.Automation.Peers;
-using BelmeRa.Model.CommonMastersSC;
 using DevExpress.Xpf.Bars;
 using System.Reflection.Emit;
 using System.Data;
-using AppControls.ReportViewerModels;
-using BelmeRa.Model.Masters.CommonMastersSC;
 using DevExpress.Drawing;
 
 namespace BelmeRa.Masters.Client
@@ -67,7 +64,7 @@ namespace BelmeRa.Masters.Client
                 {
                     if (!string.IsNullOrWhiteSpace(Data.CDPINTERNALREFERENCENO))
                     {
-                        if (baseMode.CurrFormState == FormStates.AddNew)
+                        if (baseMode.CurrFormState == FormStates.AddingNew)
                         {
                             if (e.UpdateSource == DevExpress.Xpf.Editors.Validation.Native.UpdateEditorSource.EnterKeyPressed || e.UpdateSource == DevExpress.Xpf.Editors.Validation.Native.UpdateEditorSource.DoValidate)
                             {
@@ -174,7 +171,7 @@ namespace BelmeRa.Masters.Client
             }
             // Category and education defaults are applied only while adding, so editing an
             // existing client never overwrites saved values.
-            if (baseMode.CurrFormState == FormStates.AddNew)
+            if (baseMode.CurrFormState == FormStates.AddingNew)
             {
                 if (prod != null)
                 {
@@ -224,7 +221,7 @@ namespace BelmeRa.Masters.Client
 
                     // Applies only while adding. Either status code "46" or product number "405"
                     // forces sub-status "600".
-                    if (baseMode.CurrFormState == FormStates.AddNew && (Status.CCUSTOMERSTATUSCODE == "46" || Status.CCUSTOMERPRODUCTNO == "405"))//EXITING CLIENT
+                    if (baseMode.CurrFormState == FormStates.AddingNew && (Status.CCUSTOMERSTATUSCODE == "46" || Status.CCUSTOMERPRODUCTNO == "405"))//EXITING CLIENT
                         ClientMainDetails.Data.CCUSTOMERSUBSTATUSCODE = "600";
                 }
                 else
@@ -323,7 +320,7 @@ namespace BelmeRa.Masters.Client
                 SetFocus(ClientContactCommunication.cTxtContactFirst);
                 // While adding, the SMS email is copied from the main email every time this tab
                 // opens, replacing anything typed here earlier.
-                if (baseMode.CurrFormState == FormStates.AddNew)
+                if (baseMode.CurrFormState == FormStates.AddingNew)
                 {
                     ClientContactCommunication.Data.CEMAILFORSMS = ClientMainDetails.Data.CEMAILADDRESS;
                 }

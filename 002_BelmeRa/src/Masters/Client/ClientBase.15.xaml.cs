@@ -177,7 +177,7 @@ namespace BelmeRa.Masters.Client
 
                 // After an edit, the saved client is dropped from the cached search list. Without
                 // a cached list, the form is cleared to its defaults instead.
-                if (c0b3790dbc70f59f5abe6f7bbc194f46e.CurrFormState == FormStates.Edit)
+                if (c0b3790dbc70f59f5abe6f7bbc194f46e.CurrFormState == FormStates.UpdatingPrevious)
                 {
                     if (ClientDetails != null && ClientDetails.Count > 0)
                     {
@@ -189,7 +189,7 @@ namespace BelmeRa.Masters.Client
                         SetControlDefaults();
                     }
                 }
-                else if (c0b3790dbc70f59f5abe6f7bbc194f46e.CurrFormState == FormStates.New)
+                else if (c0b3790dbc70f59f5abe6f7bbc194f46e.CurrFormState == FormStates.AddingNew)
                 {
                     // After a new save, the client joins the cached search list, which is created
                     // here if none exists yet.
@@ -339,7 +339,7 @@ namespace BelmeRa.Masters.Client
                             {
                                 if (CurrWindowType != WindowType.ClientHistory)
                                 {
-                                    MyMessageBox objBox = MyMessageHelper.ShowMessage("ClientRecinProgress" + this.Data.CCLIENTBOID, LdMessageType.Information);
+                                    MyMessageBox objBox = MyMessageHelper.ShowMessage("ClientRecinProgress" + this.Data.CCLIENTBOID, LdMessageType.IsInformation);
                                     this.Data = new ClientBaseSC();
                                     SetControlDefaults();
                                 }

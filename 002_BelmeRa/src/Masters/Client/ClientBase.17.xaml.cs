@@ -1,26 +1,17 @@
 using System;
 using System.Windows;
 using System.Windows.Controls;
-using System.Service.Client;
 using AppControls;
-using AppClasses;
 using DevExpress.Xpf.Core;
 using DevExpress.Xpf.Printing;
 using BelmeRa.Model;
 using DevExpress.Xpf.Core.Serialization;
-using SettingsManager;
 using System.Collections.Generic;
 using System.Collections;
 using A = AppControls.Resource;
 using C = BelmeRa.Model.ControlsDataDependent;
-using ServiceProxy;
 using BelmeRa.Model.Masters.Client;
 using BelmeRa.Model.Masters;
-using BelmeRa.Model.History;
-using BelmeRa.Model.Masters.Client.AC;
-using BelmeRa.Model.OnlineServices.CD;
-using BelmeRa.Printing;
-using BelmeRa.BLL.Commands;
 using DevExpress.Xpf.Editors.Settings;
 using DevExpress.Xpf.Docking;
 using DevExpress.Xpf.Docking.Base;
@@ -30,12 +21,9 @@ using DevExpress.Xpf.LayoutControl;
 using DevExpress.Xpf.Ribbon;
 using Newtonsoft.Json;
 using Ionic.Zip;
-using AppContracts;
 using System.ServiceModel;
-using BelmeRa.Model.Systems.UserRights;
 using BelmeRa.BLL;
 using BelmeRa.DataControls;
-using BelmeRa.Model.OnlineServices.CD.Communications.Client;
 
 namespace BelmeRa.Masters.Client
 {

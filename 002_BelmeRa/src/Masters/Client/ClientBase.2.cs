@@ -52,8 +52,8 @@ namespace BelmeRa.Masters.Client
 		void InitializeClient()
 		{
 			InitializeComponent();
-			_mastersService = ServiceFactory.c7017b47bc94cc3a2abe26bcbcb0cd30e();
-			_helpersService = ServiceFactory.ca09363c035d7c1be2fcfa556dd639cf6();
+			_mastersService = ServiceFactory.GetMastersSrvClient();
+			_helpersService = ServiceFactory.GetHelpersSrvClient();
 			// The handler is attached once here, so calling InitializeClient again would make it
 			// run twice for each completed check.
 			_mastersService.CheckInternalRefNoCompleted += new EventHandler<CheckInternalRefNoCompletedEventArgs>(Master_CheckInternalRefNoCompleted);
@@ -92,11 +92,11 @@ namespace BelmeRa.Masters.Client
 		}
 		string GetFormStateCode()
 		{
-			if (c0b3790dbc70f59f5abe6f7bbc194f46e.CurrFormState == FormStates.Add)
+			if (c0b3790dbc70f59f5abe6f7bbc194f46e.CurrFormState == FormStates.AddingNew)
 			{
 				return A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(8473);
 			}
-			if (c0b3790dbc70f59f5abe6f7bbc194f46e.CurrFormState == FormStates.Edit)
+			if (c0b3790dbc70f59f5abe6f7bbc194f46e.CurrFormState == FormStates.UpdatingPrevious)
 			{
 				return A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(8476);
 			}

@@ -5,9 +5,7 @@ using DevExpress.Xpf.Editors;
 using DevExpress.Xpf.Editors.Validation.Native;
 using DevExpress.Xpf.Grid;
 using BelmeRa.Model;
-using BelmeRa.Model.Common;
 using BelmeRa.Model.Masters.Client;
-using BelmeRa.Resources.Popups;
 using System;
 using System.IO;
 using System.Linq;
@@ -195,7 +193,7 @@ namespace BelmeRa.Masters.Client
             // state is New, and the parent/sub-holder box is checked.
             if (Data.CCLIENTSTATUS == "DE" || Data.CCLIENTSTATUS == "DD")
             {
-                if (c0b3790dbc70f59f5abe6f7bbc194f46e.CurrFormState == FormStates.New)
+                if (c0b3790dbc70f59f5abe6f7bbc194f46e.CurrFormState == FormStates.AddingNew)
                 {
                     if (c28343591e44b0cbd20567c275d98ebee.ParentSubHolder.IsChecked == true)
                     {

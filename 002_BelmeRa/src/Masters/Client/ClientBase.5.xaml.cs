@@ -7,7 +7,6 @@ using DevExpress.Xpf.LayoutControl;
 using DevExpress.Xpf.Ribbon;
 using BelmeRa.DataControls;
 using BelmeRa.Model;
-using BelmeRa.Model.Common;
 using BelmeRa.Model.Masters.Client;
 using BelmeRa.MastersRef;
 using Newtonsoft.Json;
@@ -25,7 +24,7 @@ public partial class ClientBase : BaseControl
 	/// </summary>
 	private bool CancelEdit()
 	{
-		if (c0b3790dbc70f59f5abe6f7bbc194f46e.OldFormState == FormStates.Edit)
+		if (c0b3790dbc70f59f5abe6f7bbc194f46e.OldFormState == FormStates.UpdatingPrevious)
 		{
 			Data.CancelEdit();
 			// This rollback must run before the tax-ID boxes below are refilled, because they read
@@ -104,7 +103,7 @@ public partial class ClientBase : BaseControl
 			c0ffa0e8e244534e3729e862dacd661f0.ca9529f7c260166ac3e669e42ed2c09b2.Text = MaskedPAN_10;
 
 		}
-		else if (c0b3790dbc70f59f5abe6f7bbc194f46e.OldFormState == FormStates.New)
+		else if (c0b3790dbc70f59f5abe6f7bbc194f46e.OldFormState == FormStates.AddingNew)
 		{
 			CancelCharges();
 			// A new client has nothing saved to roll back, so the draft is replaced with an empty

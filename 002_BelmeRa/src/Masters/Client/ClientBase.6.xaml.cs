@@ -10,12 +10,9 @@ using System.IO;
 using System.Security.Cryptography.X509Certificates;
 using AppControls;
 using BelmeRa.Model.Masters.Client;
-using BelmeRa.Model.Masters.Login;
-using BelmeRa.Model.DPUsers;
 using System.Windows.Threading;
 using BelmeRa.Model.Masters;
 using System.Data;
-using BelmeRa.Model.BackOffice.Process;
 using DevExpress.Xpf.Printing;
 
 namespace BelmeRa.Masters.Client

@@ -334,14 +334,14 @@ namespace BelmeRa.Masters.Client
 
             // Net banking stays locked in Edit mode even after the screen has been opened for
             // editing.
-            if ((this.cFormActions.CurrFormState == FormStates.Edit) && IsChecked)
+            if ((this.cFormActions.CurrFormState == FormStates.UpdatingPrevious) && IsChecked)
             {
                 this.cFirstHolder.NetBanking.IsEnabled = false;
             }
 
             // In Insert mode the guardian section inside nomination details starts disabled,
             // whatever the checkbox state.
-            if (this.cFormActions.CurrFormState == FormStates.Insert)
+            if (this.cFormActions.CurrFormState == FormStates.AddingNew)
             {
                 this.cNominationDetails.SetGuardianDetailsEnableDisable(false);
             }
@@ -353,7 +353,7 @@ namespace BelmeRa.Masters.Client
             // A client that has not yet been saved cannot be previewed, printed, exported to PDF
             // or emailed. This comes after ValidateProductAndStatus so that nothing it does can
             // re-enable these buttons.
-            if (this.cFormActions.CurrFormState == FormStates.Insert)
+            if (this.cFormActions.CurrFormState == FormStates.AddingNew)
             {
                 this.cClientDetails.cBtnPreview.IsEnabled = false;
                 this.cClientDetails.cBtnPrint.IsEnabled = false;

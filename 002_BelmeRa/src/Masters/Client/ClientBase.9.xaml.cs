@@ -1,6 +1,4 @@
 using DevExpress.Xpf.Grid;
-using BelmeRa.Business;
-using BelmeRa.Common;
 using BelmeRa.HelpersRef;
 using BelmeRa.Model;
 using System;

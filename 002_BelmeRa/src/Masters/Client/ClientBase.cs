@@ -1,12 +1,7 @@
 using AppControls;
-using BelmeRa.Common;
 using DevExpress.Xpf.Editors;
 using DevExpress.Xpf.Editors.Settings;
-using BelmeRa.Masters.Client.HelpWindow;
-using BelmeRa.Masters.HelpWindow;
 using BelmeRa.Model.Masters.Client;
-using BelmeRa.View.Masters;
-using BelmeRa.View.Masters.Client;
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -14,7 +9,6 @@ using System.Linq;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Forms;
-using static BelmeRa.Masters.Client.HelpWindow.KYCEntry;
 
 namespace BelmeRa.Masters.Client
 {

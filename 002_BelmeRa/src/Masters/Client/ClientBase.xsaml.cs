@@ -1,7 +1,6 @@
 using AppControls;
 using DevExpress.Xpf.Bars;
 using DevExpress.Xpf.Layout.Core;
-using BelmeRa.BLL.Masters.Client;
 using BelmeRa.Model;
 using BelmeRa.Model.Masters.Client;
 using System;
@@ -22,7 +21,7 @@ namespace BelmeRa.Masters.Client
         /// </summary>
         private void ProductCode_11spcl(ProductSC product)
         {
-            if (itemOperations.CurrFormState == FormStates.New || itemOperations.CurrFormState == FormStates.Edit)
+            if (itemOperations.CurrFormState == FormStates.AddingNew || itemOperations.CurrFormState == FormStates.UpdatingPrevious)
             {
                 // The status is upper-cased first, so "c" and "r" are excluded as well;
                 // CCLIENTSTATUS must not be null here, because ToUpper is called on it.
@@ -65,7 +64,7 @@ namespace BelmeRa.Masters.Client
         /// </summary>
         private void ProductCode_13SUPP(ProductSC product, SubStatusSC substatus)
         {
-            if (itemOperations.CurrFormState == FormStates.New || itemOperations.CurrFormState == FormStates.Edit)
+            if (itemOperations.CurrFormState == FormStates.AddingNew || itemOperations.CurrFormState == FormStates.UpdatingPrevious)
             {
                 if (Data.CCLIENTSTATUS.ToUpper() != "C" && Data.CCLIENTSTATUS.ToUpper() != "R")
                 {
@@ -94,7 +93,7 @@ namespace BelmeRa.Masters.Client
         /// </summary>
         private void ProductCode_01PRMM(ProductSC product, SubStatusSC substatus)
         {
-            if (itemOperations.CurrFormState == FormStates.New || itemOperations.CurrFormState == FormStates.Edit)
+            if (itemOperations.CurrFormState == FormStates.AddingNew || itemOperations.CurrFormState == FormStates.UpdatingPrevious)
             {
                 if (Data.CCLIENTSTATUS.ToUpper() != "C" && Data.CCLIENTSTATUS.ToUpper() != "R")
                 {
@@ -118,7 +117,7 @@ namespace BelmeRa.Masters.Client
         /// </summary>
         private void ProductCode_05tips(ProductSC product, SubStatusSC substatus)
         {
-            if (itemOperations.CurrFormState == FormStates.New || itemOperations.CurrFormState == FormStates.Edit)
+            if (itemOperations.CurrFormState == FormStates.AddingNew || itemOperations.CurrFormState == FormStates.UpdatingPrevious)
             {
                 if (Data.CCLIENTSTATUS.ToUpper() != "C" && Data.CCLIENTSTATUS.ToUpper() != "R")
                 {
@@ -142,7 +141,7 @@ namespace BelmeRa.Masters.Client
         /// </summary>
         private void ProductCode_08UID(ProductSC product, SubStatusSC substatus)
         {
-            if (itemOperations.CurrFormState == FormStates.New || itemOperations.CurrFormState == FormStates.Edit)
+            if (itemOperations.CurrFormState == FormStates.AddingNew || itemOperations.CurrFormState == FormStates.UpdatingPrevious)
             {
                 if (Data.CCLIENTSTATUS.ToUpper() != "C" && Data.CCLIENTSTATUS.ToUpper() != "R")
                 {
@@ -166,7 +165,7 @@ namespace BelmeRa.Masters.Client
         /// </summary>
         private void ProductCode_06SBI(ProductSC product, SubStatusSC substatus)
         {
-            if (itemOperations.CurrFormState == FormStates.New || itemOperations.CurrFormState == FormStates.Edit)
+            if (itemOperations.CurrFormState == FormStates.AddingNew || itemOperations.CurrFormState == FormStates.UpdatingPrevious)
             {
                 if (Data.CCLIENTSTATUS.ToUpper() != "C" && Data.CCLIENTSTATUS.ToUpper() != "R")
                 {

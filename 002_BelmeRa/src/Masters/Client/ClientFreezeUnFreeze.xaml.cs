@@ -1,7 +1,3 @@
-using BelmeRa.BLL.Masters;
-using BelmeRa.Common;
-using BelmeRa.Masters.Base;
-using BelmeRa.Model.Common;
 using BelmeRa.Model.Masters;
 using BelmeRa.Model.Transactions;
 using DevExpress.Xpf.Grid;

@@ -22,6 +22,8 @@ namespace BelmeRa.Masters.Client
     public partial class ClientISINFreezeUnFreezeVerifyUnverify : BaseControl, IBaseControl
     {
         public WindowType CurrWindowType;
+        // The log's date format is not in the source; it stands as its own name.
+        private const string DATEFORMAT = nameof(DATEFORMAT);
         private int RecCount = 0;
         private MastersSrvClient _MastersSrvClient;
         private HelpersSrvClient _HelpersSrvClient;
@@ -35,8 +37,8 @@ namespace BelmeRa.Masters.Client
             InitializeComponent();
             this.CurrWindowType = vWindowType;
             _Data = new ClientISINFreezeUnFreezeVerifyUnverifySC();            
-            _MastersSrvClient = ServiceFactory.CreateMastersClient();
-            _HelpersSrvClient = ServiceFactory.CreateHelpersClient();
+            _MastersSrvClient = ServiceFactory.GetMastersSrvClient();
+            _HelpersSrvClient = ServiceFactory.GetHelpersSrvClient();
             
             // Saving stays disabled until a query returns at least one row.
             _Operations.AllowSaving = false;

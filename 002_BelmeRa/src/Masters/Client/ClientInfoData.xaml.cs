@@ -5,7 +5,6 @@ using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Documents;
 using BelmeRa.Model.Masters;
-using BelmeRa.BLL.Masters;
 using BelmeRa.Model.Masters.Client;
 using AppControls;
 

@@ -103,7 +103,7 @@ namespace BelmeRa.Masters.Client
             if (this.IsInDesignTool())
                 return;
             // One service client serves every request of this screen and is aborted in Dispose.
-            mClient = ServiceFactory.GetClient();
+            mClient = ServiceFactory.GetMastersSrvClient();
             lcClientListOrg = null;
 
             // These tabs are given the screen as their parent; the other tabs are not.
@@ -183,7 +183,7 @@ namespace BelmeRa.Masters.Client
         public ClientInformation(string vBOID)
         {
             InitializeComponent();
-            mClient = ServiceFactory.GetClient();
+            mClient = ServiceFactory.GetMastersSrvClient();
             lcClientListOrg = null;
 
             txtBOID.IsEnabled = false;

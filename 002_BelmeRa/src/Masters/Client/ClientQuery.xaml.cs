@@ -60,8 +60,8 @@ namespace BelmeRa.Masters.Client
         {
             InitializeComponent();
            
-            _MasterSrvClient = ServiceFactory.GetMastersServiceClient();
-            _MainReportSrvClient = ServiceFactory.GetMainReportServiceClient();
+            _MasterSrvClient = ServiceFactory.GetMastersSrvClient();
+            _MainReportSrvClient = ServiceFactory.GetMainReportSrvClient();
             _MainReportSrvClient.SaveLayoutDetailsCompleted += new EventHandler<SaveLayoutDetailsCompletedEventArgs>(_MainReportSrvClient_SaveLayoutDetailsCompleted);
             _MainReportSrvClient.GetLayoutDetailsCompleted += new EventHandler<GetLayoutDetailsCompletedEventArgs>(_MainReportSrvClient_GetLayoutDetailsCompleted);
 
@@ -687,7 +687,7 @@ namespace BelmeRa.Masters.Client
 
             // Each query creates a new service client and subscribes once.
             // _MasterQueryClient_GetQueryClientsCompleted unsubscribes.
-            _MasterQueryClient = ServiceFactory.GetMastersServiceClient();
+            _MasterQueryClient = ServiceFactory.GetMastersSrvClient();
             List<ClientQueryColumnsSC> clientcolumns = null;
             clientcolumns = clientQueryColumns.Where(p => p.SELECTCOL == true).ToList();
 
@@ -901,7 +901,7 @@ namespace BelmeRa.Masters.Client
                 List<ClientQueryColumnsSC> clientcolumns = null;
                 clientcolumns = clientQueryColumns.Where(p => p.SELECTCOL == true).ToList();
 
-                _MasterQueryClient = ServiceFactory.GetMastersServiceClient();
+                _MasterQueryClient = ServiceFactory.GetMastersSrvClient();
 
                 bool cChkBox = chkValidDates.IsChecked;
                 base.IsLoading = true;

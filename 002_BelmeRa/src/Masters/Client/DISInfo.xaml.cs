@@ -1,8 +1,6 @@
 using DevExpress.Xpf.Bars;
 using DevExpress.Xpf.Grid;
 using DevExpress.Xpf.LayoutControl;
-using BelmeRa.BLL.Masters.Client;
-using BelmeRa.Model.ClsMasters;
 using BelmeRa.Model.Masters;
 using System;
 using System.Windows;

@@ -41,8 +41,8 @@ namespace BelmeRa.Masters.Client
             // The tabs stay disabled until a client's details load.
             tabHost.IsEnabled = false;
 
-            _HelpersSrvClient = ServiceFactory.GetInstance<HelpersSrvClient>();
-            _MastersSrvClient = ServiceFactory.GetInstance<MastersSrvClient>();
+            _HelpersSrvClient = ServiceFactory.GetHelpersSrvClient();
+            _MastersSrvClient = ServiceFactory.GetMastersSrvClient();
             
             // Subscribed once for the control's lifetime and removed in Dispose. The client list
             // and save handlers are instead added for each request.
@@ -117,35 +117,35 @@ namespace BelmeRa.Masters.Client
                 case "tabPassport":
                     MyControlManager.SetIsRequired(tabPassport.cuxPassportNo, isEnabled);
                     MyControlManager.SetIsRequired(tabPassport.cuxPassportName, isEnabled);
-                    MyControlManager.SetIsRequired(tabPassport.cuxIssueDate, isEnabled);
-                    MyControlManager.SetIsRequired(tabPassport.cuxExpiryDate, isEnabled);
+                    MyControlManager.SetIsRequired(tabPassport.txtIssueDate, isEnabled);
+                    MyControlManager.SetIsRequired(tabPassport.txtExpiryDate, isEnabled);
                     MyControlManager.SetIsRequired(tabPassport.cuxIssueAuth, isEnabled);
                     break;
                 #endregion
 
                 #region DrivingLicence
                 case "tabDrivingLicence":
-                    MyControlManager.SetIsRequired(tabDrivingLicence.cuxDrivingLicenceNo, isEnabled);
-                    MyControlManager.SetIsRequired(tabDrivingLicence.cuxPassportName, isEnabled);
-                    MyControlManager.SetIsRequired(tabDrivingLicence.cuxIssueDate, isEnabled);
-                    MyControlManager.SetIsRequired(tabDrivingLicence.cuxExpiryDate, isEnabled);
+                    MyControlManager.SetIsRequired(tabDrivingLicence.TxtDocumentNumber, isEnabled);
+                    MyControlManager.SetIsRequired(tabDrivingLicence.TxtName, isEnabled);
+                    MyControlManager.SetIsRequired(tabDrivingLicence.TxtIssueDate, isEnabled);
+                    MyControlManager.SetIsRequired(tabDrivingLicence.TxtExpiryDate, isEnabled);
                     MyControlManager.SetIsRequired(tabDrivingLicence.cuxIssueAuth, isEnabled);
                     break;
                 #endregion
 
                 #region VoterID
                 case "tabVoterID":
-                    MyControlManager.SetIsRequired(tabVoterID.cuxVoterIDNo, isEnabled);
+                    MyControlManager.SetIsRequired(tabVoterID.txtVoterIdNo, isEnabled);
                     MyControlManager.SetIsRequired(tabVoterID.cuxPassportName, isEnabled);
-                    MyControlManager.SetIsRequired(tabVoterID.cuxIssueDate, isEnabled);
-                    MyControlManager.SetIsRequired(tabVoterID.cuxExpiryDate, isEnabled);
+                    MyControlManager.SetIsRequired(tabVoterID.txtIssueDate, isEnabled);
+                    MyControlManager.SetIsRequired(tabVoterID.txtExpiryDate, isEnabled);
                     MyControlManager.SetIsRequired(tabVoterID.cuxIssueAuth, isEnabled);
                     break;
                 #endregion
 
                 #region Mapin
                 case "tabMapinCard":
-                    MyControlManager.SetIsRequired(tabMapinCard.cuxMapinCardNo, isEnabled);
+                    MyControlManager.SetIsRequired(tabMapinCard.txtMapinNumber, isEnabled);
                     MyControlManager.SetIsRequired(tabMapinCard.cuxPassportName, isEnabled);
                     break;
                 #endregion
@@ -280,17 +280,17 @@ namespace BelmeRa.Masters.Client
                         document.SetPassportData(tabPassport._Data, false);
                         // Correspondence details are applied after the document's own data, and
                         // only when the attached box is ticked.
-                        if (tabPassport.chkCorrDetailsAttached.IsChecked.GetValueOrDefault())
+                        if (tabPassport.chkSameAsBO.IsChecked.GetValueOrDefault())
                             document.SetPassportData(tabPassport.CorrespondenceDetail, true);
                         break;
                     case "tabDrivingLicence":
                         document.SetDrivingLicenceData(tabDrivingLicence._Data, false);
-                        if (tabDrivingLicence.chkCorrDetailsAttached.IsChecked.GetValueOrDefault())
+                        if (tabDrivingLicence.ChkSameAsBO.IsChecked.GetValueOrDefault())
                             document.SetDrivingLicenceData(tabDrivingLicence.CorrespondenceDetail, true);
                         break;
                     case "tabVoterID":
                         document.SetVoterIDData(tabVoterID._Data, false);
-                        if (tabVoterID.chkCorrDetailsAttached.IsChecked.GetValueOrDefault())
+                        if (tabVoterID.chkSameAsBO.IsChecked.GetValueOrDefault())
                             document.SetVoterIDData(tabVoterID.CorrespondenceDetail, true);
                         break;
                     case "tabMapinCard":
@@ -324,7 +324,7 @@ namespace BelmeRa.Masters.Client
                         if (isChecked)
                         {
                             document.NPASSPORT = 1;
-                            document.PPASSPORT = tabPassport.cuxDocumentImage.ImageByte == null ? tabPassport.cuxDocumentImage.ImageByteArray : tabPassport.cuxDocumentImage.ImageByte;
+                            document.PPASSPORT = tabPassport.imgPassport.ImageByte == null ? tabPassport.imgPassport.ImageByteArray : tabPassport.imgPassport.ImageByte;
                             document.CPASSPORTFILENAME = "Passport.jpg";
                             break;
                         }
@@ -335,7 +335,7 @@ namespace BelmeRa.Masters.Client
                         if (isChecked)
                         {
                             document.NDRIVINGLICENCE = 1;
-                            document.PDRLICENCE = tabDrivingLicence.cuxDocumentImage.ImageByte == null ? tabDrivingLicence.cuxDocumentImage.ImageByteArray : tabDrivingLicence.cuxDocumentImage.ImageByte;
+                            document.PDRLICENCE = tabDrivingLicence.ImgDocument.ImageByte == null ? tabDrivingLicence.ImgDocument.ImageByteArray : tabDrivingLicence.ImgDocument.ImageByte;
                             document.CDRLICENCEFILENAME = "DrivingLicence.jpg";
                             break;
                         }
@@ -346,7 +346,7 @@ namespace BelmeRa.Masters.Client
                         if (isChecked)
                         {
                             document.NVOTERID = 1;
-                            document.PVOTERID = tabVoterID.cuxDocumentImage.ImageByte == null ? tabVoterID.cuxDocumentImage.ImageByteArray : tabVoterID.cuxDocumentImage.ImageByte;
+                            document.PVOTERID = tabVoterID.myExtendedImage1.ImageByte == null ? tabVoterID.myExtendedImage1.ImageByteArray : tabVoterID.myExtendedImage1.ImageByte;
                             document.CVOTERIDFILENAME = "VoterID.jpg";
                             break;
                         }
@@ -357,7 +357,7 @@ namespace BelmeRa.Masters.Client
                         if (isChecked)
                         {
                             document.NMAPINCARD = 1;
-                            document.PMAPINCARD = tabMapinCard.cuxDocumentImage.ImageByte == null ? tabMapinCard.cuxDocumentImage.ImageByteArray : tabMapinCard.cuxDocumentImage.ImageByte;
+                            document.PMAPINCARD = tabMapinCard.imgMapinCard.ImageByte == null ? tabMapinCard.imgMapinCard.ImageByteArray : tabMapinCard.imgMapinCard.ImageByte;
                             document.CMAPINCARDFILENAME = "MapinCard.jpg";
                             break;
                         }
@@ -469,7 +469,7 @@ namespace BelmeRa.Masters.Client
                 case "chkPanCard":
                     // A panel is enabled and made required only while the form state is not
                     // Nothing. Otherwise the tick is just recorded.
-                    if (crudDocumentsReceived.CurrFormState != AppControls.FormStates.Nothing)
+                    if (crudDocumentsReceived.CurrFormState != AppControls.FormStates.IsIdeal)
                         SetControlEnableDisable((bool)e.NewValue, tabPanCard);
 
                     // Remove comes before Add because Dictionary.Add throws on a key already
@@ -481,7 +481,7 @@ namespace BelmeRa.Masters.Client
                     break;
                 case "chkPassport":
 
-                    if (crudDocumentsReceived.CurrFormState != AppControls.FormStates.Nothing)
+                    if (crudDocumentsReceived.CurrFormState != AppControls.FormStates.IsIdeal)
                         SetControlEnableDisable((bool)e.NewValue, tabPassport);
 
                     keyValueTemp.Remove(tabPassport);
@@ -489,7 +489,7 @@ namespace BelmeRa.Masters.Client
                     break;
                 case "chkDrivingLicence":
 
-                    if (crudDocumentsReceived.CurrFormState != AppControls.FormStates.Nothing)
+                    if (crudDocumentsReceived.CurrFormState != AppControls.FormStates.IsIdeal)
                         SetControlEnableDisable((bool)e.NewValue, tabDrivingLicence);
 
                     keyValueTemp.Remove(tabDrivingLicence);
@@ -497,7 +497,7 @@ namespace BelmeRa.Masters.Client
                     break;
                 case "chkVoterId":
 
-                    if (crudDocumentsReceived.CurrFormState != AppControls.FormStates.Nothing)
+                    if (crudDocumentsReceived.CurrFormState != AppControls.FormStates.IsIdeal)
                         SetControlEnableDisable((bool)e.NewValue, tabVoterID);
 
                     keyValueTemp.Remove(tabVoterID);
@@ -505,7 +505,7 @@ namespace BelmeRa.Masters.Client
                     break;
                 case "chkMapinCard":
 
-                    if (crudDocumentsReceived.CurrFormState != AppControls.FormStates.Nothing)
+                    if (crudDocumentsReceived.CurrFormState != AppControls.FormStates.IsIdeal)
                         SetControlEnableDisable((bool)e.NewValue, tabMapinCard);
 
                     keyValueTemp.Remove(tabMapinCard);
@@ -513,7 +513,7 @@ namespace BelmeRa.Masters.Client
                     break;
                 case "chkSignature":
 
-                    if (crudDocumentsReceived.CurrFormState != AppControls.FormStates.Nothing)
+                    if (crudDocumentsReceived.CurrFormState != AppControls.FormStates.IsIdeal)
                         SetControlEnableDisable((bool)e.NewValue, tabSignature);
 
                     keyValueTemp.Remove(tabSignature);
@@ -843,16 +843,16 @@ namespace BelmeRa.Masters.Client
                     switch (panel.Key.Name)
                     {
                         case "tabPassport":
-                            if (tabPassport.chkCorrDetailsAttached.IsChecked.GetValueOrDefault())
-                                tabPassport.chkCorrDetailsAttached.IsChecked = false;
+                            if (tabPassport.chkSameAsBO.IsChecked.GetValueOrDefault())
+                                tabPassport.chkSameAsBO.IsChecked = false;
                             break;
                         case "tabDrivingLicence":
-                            if (tabDrivingLicence.chkCorrDetailsAttached.IsChecked.GetValueOrDefault())
-                                tabDrivingLicence.chkCorrDetailsAttached.IsChecked = false;
+                            if (tabDrivingLicence.ChkSameAsBO.IsChecked.GetValueOrDefault())
+                                tabDrivingLicence.ChkSameAsBO.IsChecked = false;
                             break;
                         case "tabVoterID":
-                            if (tabVoterID.chkCorrDetailsAttached.IsChecked.GetValueOrDefault())
-                                tabVoterID.chkCorrDetailsAttached.IsChecked = false;
+                            if (tabVoterID.chkSameAsBO.IsChecked.GetValueOrDefault())
+                                tabVoterID.chkSameAsBO.IsChecked = false;
                             break;
                     }
                 });
@@ -1016,18 +1016,18 @@ namespace BelmeRa.Masters.Client
                 switch (panel.Key.Name)
                 {
                     case "tabPassport":
-                        if (tabPassport.chkCorrDetailsAttached.IsChecked.GetValueOrDefault())
-                            tabPassport.chkCorrDetailsAttached.IsChecked = false;
+                        if (tabPassport.chkSameAsBO.IsChecked.GetValueOrDefault())
+                            tabPassport.chkSameAsBO.IsChecked = false;
                         tabPassport._Data = _DocumentsReceived;
                         break;
                     case "tabDrivingLicence":
-                        if (tabDrivingLicence.chkCorrDetailsAttached.IsChecked.GetValueOrDefault())
-                            tabDrivingLicence.chkCorrDetailsAttached.IsChecked = false;
+                        if (tabDrivingLicence.ChkSameAsBO.IsChecked.GetValueOrDefault())
+                            tabDrivingLicence.ChkSameAsBO.IsChecked = false;
                         tabDrivingLicence._Data = _DocumentsReceived;
                         break;
                     case "tabVoterID":
-                        if (tabVoterID.chkCorrDetailsAttached.IsChecked.GetValueOrDefault())
-                            tabVoterID.chkCorrDetailsAttached.IsChecked = false;
+                        if (tabVoterID.chkSameAsBO.IsChecked.GetValueOrDefault())
+                            tabVoterID.chkSameAsBO.IsChecked = false;
                         tabVoterID._Data = _DocumentsReceived;
                         break;
                     default:

@@ -2,7 +2,6 @@ using System;
 using System.Windows;
 using System.Windows.Controls;
 using AppControls;
-using BelmeRa.BLL.Masters;
 using BelmeRa.Model.Masters.Client;
 using BelmeRa.Model;
 using BelmeRa.BLL;

@@ -1,8 +1,6 @@
 using System.Windows;
 using System.Windows.Controls;
 using BelmeRa.Model.Masters;
-using BelmeRa.BLL.Masters;
-using BelmeRa.Model.Common;
 using System.ServiceModel;
 using System.Windows.Threading;
 using System.Windows.Media.Effects;

@@ -73,7 +73,7 @@ namespace BelmeRa.Masters.Client
             InitializeComponent();
             txtVIIISameAsFirstHolder.IsEnabledChanged += txtVIIISameAsFirstHolder_IsEnabledChanged;
             txtIXSameAsFirstHolder.IsEnabledChanged += txtIXSameAsFirstHolder_IsEnabledChanged;
-            mHelpeService = ServiceFactory.GetHelpersService();
+            mHelpeService = ServiceFactory.GetHelpersSrvClient();
             mHelpeService.GetCountryListCompleted += Helpers_GetCountryListCompleted;
             mHelpeService.GetPinCodelistCompleted += Helpers_GetPinCodelistCompleted;
             cboVIIIPANVerificationCode.Validate += cbVIIIPANVerificationCode_Validate;
@@ -197,11 +197,11 @@ namespace BelmeRa.Masters.Client
             bool mEnable = false;
             // Fields open only outside Insert, with a record loaded, in Modify or Verify, for an
             // OBH_MINOR client whose eighth title is filled. Every other case disables them all.
-            if (CurrParent == null || CurrParent.CurrCRUDControl.CurrFormState != FormStates.Insert)
+            if (CurrParent == null || CurrParent.CurrCRUDControl.CurrFormState != FormStates.AddingNew)
             {
                 if (this.Data != null)
                 {
-                    if (CurrParent.CurrCRUDControl.CurrFormState == FormStates.Modify || CurrParent.CurrCRUDControl.CurrFormState == FormStates.Verify)
+                    if (CurrParent.CurrCRUDControl.CurrFormState == FormStates.UpdatingPrevious || CurrParent.CurrCRUDControl.CurrFormState == FormStates.Verify)
                     {
                         if (CurrParent.Data.CCLIENTSTATUS == MyCommonHelper.GetDataForKey(ClientStatus.OBH_MINOR))
                         {
@@ -249,7 +249,7 @@ namespace BelmeRa.Masters.Client
         public void SetNinethHolderEnableDisable()
         {
             bool mEnable = false;
-            if (CurrParent == null || CurrParent.CurrCRUDControl.CurrFormState != FormStates.Insert)
+            if (CurrParent == null || CurrParent.CurrCRUDControl.CurrFormState != FormStates.AddingNew)
             {
                 if (this.Data != null)
                 {
@@ -436,7 +436,7 @@ namespace BelmeRa.Masters.Client
                 {
                     if (e.UpdateSource == UpdateEditorSource.TextInput || e.UpdateSource == UpdateEditorSource.LostFocus)
                     {
-                        if (CurrParent.mCRUDControl.CurrFormState == FormStates.Modify || CurrParent.mCRUDControl.CurrFormState == FormStates.Verify)
+                        if (CurrParent.mCRUDControl.CurrFormState == FormStates.UpdatingPrevious || CurrParent.mCRUDControl.CurrFormState == FormStates.Verify)
                         {
                             if (CurrParent.mClientController != null)
                             {
@@ -474,7 +474,7 @@ namespace BelmeRa.Masters.Client
                     // Modify or Verify.
                     if (e.UpdateSource == UpdateEditorSource.TextInput || e.UpdateSource == UpdateEditorSource.LostFocus)
                     {
-                        if (CurrParent.mCRUDControl.CurrFormState == FormStates.Modify || CurrParent.mCRUDControl.CurrFormState == FormStates.Verify)
+                        if (CurrParent.mCRUDControl.CurrFormState == FormStates.UpdatingPrevious || CurrParent.mCRUDControl.CurrFormState == FormStates.Verify)
                         {
                             if (CurrParent.mClientController != null)
                             {
@@ -1073,7 +1073,7 @@ namespace BelmeRa.Masters.Client
             // verification.
             if (CurrParent != null)
             {
-                if (CurrParent.mCRUDControl.CurrFormState == FormStates.Modify || CurrParent.mCRUDControl.CurrFormState == FormStates.Verify)
+                if (CurrParent.mCRUDControl.CurrFormState == FormStates.UpdatingPrevious || CurrParent.mCRUDControl.CurrFormState == FormStates.Verify)
                 {
                     if (!string.IsNullOrWhiteSpace(Convert.ToString(cboVIIITitle.EditValue)))
                     {
@@ -1210,7 +1210,7 @@ namespace BelmeRa.Masters.Client
             // cleared title wipes them and resets Pan3Verified.
             if (CurrParent != null)
             {
-                if (CurrParent.mCRUDControl.CurrFormState == FormStates.Modify || CurrParent.mCRUDControl.CurrFormState == FormStates.Verify)
+                if (CurrParent.mCRUDControl.CurrFormState == FormStates.UpdatingPrevious || CurrParent.mCRUDControl.CurrFormState == FormStates.Verify)
                 {
                     if (!string.IsNullOrWhiteSpace(Convert.ToString(cboIXTitle.EditValue)))
                     {
@@ -1307,7 +1307,7 @@ namespace BelmeRa.Masters.Client
             }
             if (this.Data.CEIGHTHHOLDERUID != null)
             {
-                if (CurrParent.mCRUDControl.CurrFormState == FormStates.Modify || CurrParent.mCRUDControl.CurrFormState == FormStates.Verify)
+                if (CurrParent.mCRUDControl.CurrFormState == FormStates.UpdatingPrevious || CurrParent.mCRUDControl.CurrFormState == FormStates.Verify)
                 {
                     if (!string.IsNullOrWhiteSpace(Convert.ToString(e.Value)))
                     {
@@ -1336,7 +1336,7 @@ namespace BelmeRa.Masters.Client
             }
             if (this.Data.CNINETHHOLDERUID != null)
             {
-                if (CurrParent.mCRUDControl.CurrFormState == FormStates.Modify || CurrParent.mCRUDControl.CurrFormState == FormStates.Verify)
+                if (CurrParent.mCRUDControl.CurrFormState == FormStates.UpdatingPrevious || CurrParent.mCRUDControl.CurrFormState == FormStates.Verify)
                 {
                     if (!string.IsNullOrWhiteSpace(Convert.ToString(e.Value)))
                     {
@@ -1381,7 +1381,7 @@ namespace BelmeRa.Masters.Client
             }
             if (this.CurrParent.mCRUDControl != null && e.UpdateSource == UpdateEditorSource.ValueChanging)
             {
-                if (this.CurrParent.mCRUDControl.CurrFormState == FormStates.Modify || CurrParent.mCRUDControl.CurrFormState == FormStates.Verify)
+                if (this.CurrParent.mCRUDControl.CurrFormState == FormStates.UpdatingPrevious || CurrParent.mCRUDControl.CurrFormState == FormStates.Verify)
                 {
                     if (CurrParent.mClientController != null)
                     {
@@ -1394,7 +1394,7 @@ namespace BelmeRa.Masters.Client
             }
             if (this.CurrParent.mCRUDControl != null)
             {
-                if (this.CurrParent.mCRUDControl.CurrFormState == FormStates.Modify || CurrParent.mCRUDControl.CurrFormState == FormStates.Verify)
+                if (this.CurrParent.mCRUDControl.CurrFormState == FormStates.UpdatingPrevious || CurrParent.mCRUDControl.CurrFormState == FormStates.Verify)
                 {
                     if (CurrParent.mClientController != null)
                     {
@@ -1487,7 +1487,7 @@ namespace BelmeRa.Masters.Client
             }
             if (CurrParent.mCRUDControl != null)
             {
-                if (CurrParent.mCRUDControl.CurrFormState == FormStates.Modify || CurrParent.mCRUDControl.CurrFormState == FormStates.Verify)
+                if (CurrParent.mCRUDControl.CurrFormState == FormStates.UpdatingPrevious || CurrParent.mCRUDControl.CurrFormState == FormStates.Verify)
                 {
                     if (CurrParent.mClientController != null)
                     {

@@ -9,7 +9,6 @@ using DevExpress.Xpf.Grid.Native;
 using System.ServiceModel;
 using BelmeRa.Model.Masters;
 using System.Windows.Threading;
-using BelmeRa.BLL.Masters;
 namespace BelmeRa.Masters.Client
 {
     /// <summary>

@@ -47,8 +47,8 @@ namespace BelmeRa.Masters.Client
             // events.
             if (DesignerProperties.GetIsInDesignMode(this)) return;
 
-            _MastersSrvClient = ServiceFactory.GetMasterNewClient();
-            _HelpersSrvClient = ServiceFactory.GetHelpersClient();
+            _MastersSrvClient = ServiceFactory.GetMastersSrvClient();
+            _HelpersSrvClient = ServiceFactory.GetHelpersSrvClient();
 
             _MastersSrvClient.CheckDuplicateMobileNoAndEmailIDCompleted += new EventHandler<CheckDuplicateMobileNoAndEmailIDCompletedEventArgs>(_MastersSrvClient_CheckDuplicateMobileNoAndEmailIDCompleted);
             chkPoa.Checked += new System.Windows.RoutedEventHandler(chkPoa_Checked);
@@ -623,7 +623,7 @@ namespace BelmeRa.Masters.Client
         /// </summary>
         private void cTxtFirstName_EditValueChanged(object sender, EditValueChangedEventArgs e)
         {
-            if (CurrParent.CurrCRUDControl.CurrFormState == FormStates.New || CurrParent.CurrCRUDControl.CurrFormState == FormStates.Edit)
+            if (CurrParent.CurrCRUDControl.CurrFormState == FormStates.AddingNew || CurrParent.CurrCRUDControl.CurrFormState == FormStates.UpdatingPrevious)
             {
                 CurrParent.Data.CCLIENTNAME = string.Format("{0} {1} {2}", this.Data.CCLIENTFIRSTNAME, this.Data.CCLIENTMIDDLENAME, this.Data.CCLIENTLASTNAME);
                 CurrParent.CurrSecondHolder.ValidateSSameAsFirstHolder();
@@ -648,7 +648,7 @@ namespace BelmeRa.Masters.Client
             if (CurrParent.CurrCRUDControl != null)
             {
                 if (e.UpdateSource == UpdateEditorSource.TextInput)
-                    if (CurrParent.CurrCRUDControl.CurrFormState == FormStates.New || CurrParent.CurrCRUDControl.CurrFormState == FormStates.Edit)
+                    if (CurrParent.CurrCRUDControl.CurrFormState == FormStates.AddingNew || CurrParent.CurrCRUDControl.CurrFormState == FormStates.UpdatingPrevious)
                         if (CurrParent.CurrOtherDetails != null)
                             if (!string.IsNullOrWhiteSpace(Convert.ToString(e.Value)))
                                 CurrParent.CurrOtherDetails.Pan1Verified = true;
@@ -666,7 +666,7 @@ namespace BelmeRa.Masters.Client
             }
             if (CurrParent.CurrCRUDControl != null)
             {
-                if (CurrParent.CurrCRUDControl.CurrFormState == FormStates.New || CurrParent.CurrCRUDControl.CurrFormState == FormStates.Edit)
+                if (CurrParent.CurrCRUDControl.CurrFormState == FormStates.AddingNew || CurrParent.CurrCRUDControl.CurrFormState == FormStates.UpdatingPrevious)
                 {
                     if (CurrParent.CurrOtherDetails != null)
                     {
@@ -723,7 +723,7 @@ namespace BelmeRa.Masters.Client
             {
                 if (e.UpdateSource == UpdateEditorSource.TextInput || e.UpdateSource == UpdateEditorSource.ValueChanging)
                 {
-                    if (CurrParent.CurrCRUDControl.CurrFormState == FormStates.New || CurrParent.CurrCRUDControl.CurrFormState == FormStates.Edit)
+                    if (CurrParent.CurrCRUDControl.CurrFormState == FormStates.AddingNew || CurrParent.CurrCRUDControl.CurrFormState == FormStates.UpdatingPrevious)
                     {
                         if (CurrParent.CurrOtherDetails != null)
                         {
@@ -786,7 +786,7 @@ namespace BelmeRa.Masters.Client
         {
             if (CurrParent.CurrCRUDControl != null)
             {
-                if (CurrParent.CurrCRUDControl.CurrFormState == FormStates.New)
+                if (CurrParent.CurrCRUDControl.CurrFormState == FormStates.AddingNew)
                 {
                     if (CurrParent.Data != null)
                     {
@@ -889,7 +889,7 @@ namespace BelmeRa.Masters.Client
                     {
                         if (CurrParent.CurrCRUDControl != null)
                         {
-                            if (CurrParent.CurrCRUDControl.CurrFormState == FormStates.New || CurrParent.CurrCRUDControl.CurrFormState == FormStates.Edit)
+                            if (CurrParent.CurrCRUDControl.CurrFormState == FormStates.AddingNew || CurrParent.CurrCRUDControl.CurrFormState == FormStates.UpdatingPrevious)
                             {
                                 CheckBankMaster();
                                 e.IsValid = true;
@@ -1031,7 +1031,7 @@ namespace BelmeRa.Masters.Client
                         {
                             // ISD codes are taken from the country only for a new record. In Edit
                             // the stored codes are kept when the country changes.
-                            if (CurrParent.CurrCRUDControl.CurrFormState == FormStates.New)
+                            if (CurrParent.CurrCRUDControl.CurrFormState == FormStates.AddingNew)
                             {
                                 this.Data.CISDCODE = CountryListData.Where(x => x.CCOUNTRYNAME.Trim().ToUpper() == Convert.ToString(e.Value).ToUpper().Trim()).FirstOrDefault().CISDCODE;
                                 this.Data.CISDCODEIIND = CountryListData.Where(x => x.CCOUNTRYNAME.Trim().ToUpper() == Convert.ToString(e.Value).ToUpper().Trim()).FirstOrDefault().CISDCODE;
@@ -1044,7 +1044,7 @@ namespace BelmeRa.Masters.Client
                         }
                         else
                         {
-                            if (CurrParent.CurrCRUDControl.CurrFormState == FormStates.New)
+                            if (CurrParent.CurrCRUDControl.CurrFormState == FormStates.AddingNew)
                             {
                                 this.Data.CISDCODE = CountryListData.Where(x => x.CCOUNTRYNAME.Trim().ToUpper() == Convert.ToString(e.Value).ToUpper().Trim()).FirstOrDefault().CISDCODE;
                                 this.Data.CISDCODEIIND = CountryListData.Where(x => x.CCOUNTRYNAME.Trim().ToUpper() == Convert.ToString(e.Value).ToUpper().Trim()).FirstOrDefault().CISDCODE;
@@ -1155,7 +1155,7 @@ namespace BelmeRa.Masters.Client
         /// </summary>
         private void SearchPane_RowSearchedClicked(object sender, AppControls.RowSearchedArgs e)
         {
-            if (CurrParent.GetCRUDControl().CurrFormState == FormStates.Edit || CurrParent.GetCRUDControl().CurrFormState == FormStates.New)
+            if (CurrParent.GetCRUDControl().CurrFormState == FormStates.UpdatingPrevious || CurrParent.GetCRUDControl().CurrFormState == FormStates.AddingNew)
             {
                 switch (e.Identity as string)
                 {
@@ -1231,7 +1231,7 @@ namespace BelmeRa.Masters.Client
                     return;
                 }
             }
-            if (this.CurrParent == null || this.CurrParent.CurrCRUDControl == null || (this.CurrParent.CurrCRUDControl.CurrFormState != FormStates.New && this.CurrParent.CurrCRUDControl.CurrFormState != FormStates.Edit) || !AppControls.MyValidationHelper.IsValidDate(e))
+            if (this.CurrParent == null || this.CurrParent.CurrCRUDControl == null || (this.CurrParent.CurrCRUDControl.CurrFormState != FormStates.AddingNew && this.CurrParent.CurrCRUDControl.CurrFormState != FormStates.UpdatingPrevious) || !AppControls.MyValidationHelper.IsValidDate(e))
                 return;
             ProductSC selectedItem = (ProductSC)this.CurrParent.cTxtBoAccountType.SelectedItem;
             // Product "4" rejects any holder under 18 rather than marking a minor. AddYears keeps
@@ -1283,7 +1283,7 @@ namespace BelmeRa.Masters.Client
             {
                 // In New or Edit, a date that fails the common date check keeps that check's
                 // result and skips the age rule.
-                if (this.CurrParent != null && this.CurrParent.CurrCRUDControl != null && (this.CurrParent.CurrCRUDControl.CurrFormState == FormStates.Edit || this.CurrParent.CurrCRUDControl.CurrFormState == FormStates.New) && !AppControls.MyValidationHelper.IsValidDate(e))
+                if (this.CurrParent != null && this.CurrParent.CurrCRUDControl != null && (this.CurrParent.CurrCRUDControl.CurrFormState == FormStates.UpdatingPrevious || this.CurrParent.CurrCRUDControl.CurrFormState == FormStates.AddingNew) && !AppControls.MyValidationHelper.IsValidDate(e))
                     return;
                 if (vMinorDob.HasValue)
                 {
@@ -1310,7 +1310,7 @@ namespace BelmeRa.Masters.Client
                 return;
             // Only a new record gets an empty POA row on check. In Edit the existing rows are
             // kept, and only adding is re-enabled.
-            if (this.CurrParent.CurrCRUDControl.CurrFormState == FormStates.New)
+            if (this.CurrParent.CurrCRUDControl.CurrFormState == FormStates.AddingNew)
                 this.CurrParent.CurrPOA.cTgPOA.AddNewEmptyRow((object)null);
             this.CurrParent.CurrPOA.cTgPOA.AllowAddButton = true;
             this.CurrParent.CurrPOA.cBtnAddPOA.IsEnabled = true;
@@ -1321,7 +1321,7 @@ namespace BelmeRa.Masters.Client
             // With no POA rows there is nothing to delete, so unchecking needs no confirmation.
             if (this.CurrParent.Data == null || this.CurrParent.CurrPOA.BOPOAHolders == null || this.CurrParent.CurrPOA.BOPOAHolders.Count == 0)
                 return;
-            if (this.CurrParent.CurrCRUDControl.CurrFormState == FormStates.New)
+            if (this.CurrParent.CurrCRUDControl.CurrFormState == FormStates.AddingNew)
             {
                 if (this.CurrParent.CurrPOA.BOPOAHolders != null && this.CurrParent.CurrPOA.BOPOAHolders.Count == 0)
                 {
@@ -1330,7 +1330,7 @@ namespace BelmeRa.Masters.Client
                     return;
                 }
             }
-            if (this.CurrParent.CurrCRUDControl.CurrFormState == FormStates.New)
+            if (this.CurrParent.CurrCRUDControl.CurrFormState == FormStates.AddingNew)
             {
                 // MyMessageHelper.Closed is a shared event. Message_Closed removes itself on first
                 // call so later dialogs elsewhere do not reach this form.
@@ -1339,7 +1339,7 @@ namespace BelmeRa.Masters.Client
                 this.CurrParent.CurrPOA.cBtnAddPOA.IsEnabled = false;
                 this.CurrParent.CurrPOA.cTgPOA.AllowAddButton = false;
             }
-            else if (this.CurrParent.CurrCRUDControl.CurrFormState == FormStates.Edit)
+            else if (this.CurrParent.CurrCRUDControl.CurrFormState == FormStates.UpdatingPrevious)
             {
                 // A BOID longer than 15 characters means the account already carries a POA, so
                 // unchecking is refused. The handler is detached while CPOAID is reset so that any
@@ -1426,13 +1426,13 @@ namespace BelmeRa.Masters.Client
             if (!string.IsNullOrWhiteSpace(this.Data.CCLIENTTELEPHONENO))
             {
                 MyControlManager.SetStringLength(cTxtPhone, "10");
-                if (this.CurrParent.CurrCRUDControl.CurrFormState == FormStates.New || this.CurrParent.CurrCRUDControl.CurrFormState == FormStates.Edit)
+                if (this.CurrParent.CurrCRUDControl.CurrFormState == FormStates.AddingNew || this.CurrParent.CurrCRUDControl.CurrFormState == FormStates.UpdatingPrevious)
                     this.cDlgPhone.IsEnabled = true;
             }
             else
             {
                 MyControlManager.SetStringLength(cTxtPhone, "16");
-                if (this.CurrParent.CurrCRUDControl.CurrFormState == FormStates.New || this.CurrParent.CurrCRUDControl.CurrFormState == FormStates.Edit)
+                if (this.CurrParent.CurrCRUDControl.CurrFormState == FormStates.AddingNew || this.CurrParent.CurrCRUDControl.CurrFormState == FormStates.UpdatingPrevious)
                     this.cDlgPhone.SelectedIndex = 0;
                 this.CurrParent.Data.CCLIENTTELEPHONENO = (string)null;
             }
@@ -1445,7 +1445,7 @@ namespace BelmeRa.Masters.Client
         {
             if (CurrParent != null)
             {
-                if (CurrParent.CurrCRUDControl != null && (CurrParent.CurrCRUDControl.CurrFormState == FormStates.Edit || CurrParent.CurrCRUDControl.CurrFormState == FormStates.New))
+                if (CurrParent.CurrCRUDControl != null && (CurrParent.CurrCRUDControl.CurrFormState == FormStates.UpdatingPrevious || CurrParent.CurrCRUDControl.CurrFormState == FormStates.AddingNew))
                 {
                     AppControls.MyValidationHelper.IsValidDate(e);
                 }
@@ -1575,7 +1575,7 @@ namespace BelmeRa.Masters.Client
                     this.Data.CCLIENTCOUNTRY = vCountryList.FirstOrDefault().CCOUNTRYNAME;
                     if (this.Data.CCLIENTCOUNTRY.Trim().ToUpper() != "INDIA")
                     {
-                        if (CurrParent.CurrCRUDControl.CurrFormState == FormStates.New)
+                        if (CurrParent.CurrCRUDControl.CurrFormState == FormStates.AddingNew)
                         {
                             this.Data.CISDCODE = vCountryList.Where(x => x.CCOUNTRYNAME.Trim().ToUpper() == this.Data.CCLIENTCOUNTRY.Trim().ToUpper()).FirstOrDefault().CISDCODE;
                             this.Data.CISDCODEIIND = vCountryList.Where(x => x.CCOUNTRYNAME.Trim().ToUpper() == this.Data.CCLIENTCOUNTRY.Trim().ToUpper()).FirstOrDefault().CISDCODE;
@@ -1586,7 +1586,7 @@ namespace BelmeRa.Masters.Client
                         this.Data.CCLIENTSTATE = "";
                         return;
                     }
-                    if (CurrParent.CurrCRUDControl.CurrFormState == FormStates.New)
+                    if (CurrParent.CurrCRUDControl.CurrFormState == FormStates.AddingNew)
                     {
                         this.Data.CISDCODE = vCountryList.Where(x => x.CCOUNTRYNAME.Trim().ToUpper() == this.Data.CCLIENTCOUNTRY.Trim().ToUpper()).FirstOrDefault().CISDCODE;
                         this.Data.CISDCODEIIND = vCountryList.Where(x => x.CCOUNTRYNAME.Trim().ToUpper() == this.Data.CCLIENTCOUNTRY.Trim().ToUpper()).FirstOrDefault().CISDCODE;
@@ -1685,7 +1685,7 @@ namespace BelmeRa.Masters.Client
                 {
                     if (CurrParent.Data.CUID != null)
                     {
-                        if (CurrParent.CurrCRUDControl.CurrFormState == FormStates.New || CurrParent.CurrCRUDControl.CurrFormState == FormStates.Edit)
+                        if (CurrParent.CurrCRUDControl.CurrFormState == FormStates.AddingNew || CurrParent.CurrCRUDControl.CurrFormState == FormStates.UpdatingPrevious)
                         {
                             if (!string.IsNullOrWhiteSpace(Convert.ToString(e.Value)))
                             {

@@ -48,7 +48,7 @@ namespace BelmeRa.Masters.Client
             txtIVSameAsFirstHolder.IsEnabledChanged += txtIVSameAsFirstHolder_IsEnabledChanged;
             txtVSameAsFirstHolder.IsEnabledChanged += txtVSameAsFirstHolder_IsEnabledChanged;
             
-            proxyHelpers = ServiceFactory.GetHelpersServiceProxy();
+            proxyHelpers = ServiceFactory.GetHelpersSrvClient();
             // These handlers are also added before each request, and each reply removes one
             // subscription.
             proxyHelpers.GetCountryListCompleted += Helpers_GetCountryListCompleted;
@@ -195,11 +195,11 @@ namespace BelmeRa.Masters.Client
             bool isenabled = false;
             // In the New state with a parent, the required flags are left as they were and every
             // field below is disabled.
-            if (CurrParent == null || CurrParent.CurrCRUDControl.CurrFormState != FormStates.New)
+            if (CurrParent == null || CurrParent.CurrCRUDControl.CurrFormState != FormStates.AddingNew)
             {
                 if (Data != null)
                 {
-                    if (CurrParent.CurrCRUDControl.CurrFormState == FormStates.Add || CurrParent.CurrCRUDControl.CurrFormState == FormStates.Edit)
+                    if (CurrParent.CurrCRUDControl.CurrFormState == FormStates.AddingNew || CurrParent.CurrCRUDControl.CurrFormState == FormStates.UpdatingPrevious)
                     {
                         if (CurrParent.Data.CCLIENTSTATUS == GlobalVariables.CLIENT_SUB_STATUS_CDSL_WAIT)
                         {
@@ -251,11 +251,11 @@ namespace BelmeRa.Masters.Client
         public void SetFifthHolderEnableDisable()
         {
             bool isenabled = false;
-            if (CurrParent == null || CurrParent.CurrCRUDControl.CurrFormState != FormStates.New)
+            if (CurrParent == null || CurrParent.CurrCRUDControl.CurrFormState != FormStates.AddingNew)
             {
                 if (Data != null)
                 {
-                    if (CurrParent.CurrCRUDControl.CurrFormState == FormStates.Edit)
+                    if (CurrParent.CurrCRUDControl.CurrFormState == FormStates.UpdatingPrevious)
                     {
                         if (CurrParent.Data.CCLIENTSTATUS == GlobalVariables.CLIENT_SUB_STATUS_CDSL_WAIT)
                         {
@@ -275,7 +275,7 @@ namespace BelmeRa.Masters.Client
             // follow a fourth. This block only ever enables it.
             if (Data != null)
             {
-                if (CurrParent.CurrCRUDControl.CurrFormState == FormStates.Edit)
+                if (CurrParent.CurrCRUDControl.CurrFormState == FormStates.UpdatingPrevious)
                 {
                     if (CurrParent.Data.CCLIENTSTATUS == GlobalVariables.CLIENT_SUB_STATUS_CDSL_WAIT)
                     {
@@ -388,7 +388,7 @@ namespace BelmeRa.Masters.Client
                     // Edit.
                     if ((e.UpdateSource == DevExpress.Xpf.Editors.Validation.Native.UpdateEditorSource.ValueChanging) || (e.UpdateSource == DevExpress.Xpf.Editors.Validation.Native.UpdateEditorSource.LostFocus))
                     {
-                        if (CurrParent.crudControl.CurrFormState == FormStates.Add || CurrParent.crudControl.CurrFormState == FormStates.Edit)
+                        if (CurrParent.crudControl.CurrFormState == FormStates.AddingNew || CurrParent.crudControl.CurrFormState == FormStates.UpdatingPrevious)
                         {
                             if (CurrParent.currentUI != null)
                             {
@@ -425,7 +425,7 @@ namespace BelmeRa.Masters.Client
                 {
                     if ((e.UpdateSource == DevExpress.Xpf.Editors.Validation.Native.UpdateEditorSource.ValueChanging) || (e.UpdateSource == DevExpress.Xpf.Editors.Validation.Native.UpdateEditorSource.LostFocus))
                     {
-                        if (CurrParent.crudControl.CurrFormState == FormStates.Add || CurrParent.crudControl.CurrFormState == FormStates.Edit)
+                        if (CurrParent.crudControl.CurrFormState == FormStates.AddingNew || CurrParent.crudControl.CurrFormState == FormStates.UpdatingPrevious)
                         {
                             if (CurrParent.currentUI != null)
                             {
@@ -527,7 +527,7 @@ namespace BelmeRa.Masters.Client
              {
                  if ((e.UpdateSource == DevExpress.Xpf.Editors.Validation.Native.UpdateEditorSource.TextInput))
                  {
-                     if (CurrParent.crudControl.CurrFormState == FormStates.Add || CurrParent.crudControl.CurrFormState == FormStates.Edit)
+                     if (CurrParent.crudControl.CurrFormState == FormStates.AddingNew || CurrParent.crudControl.CurrFormState == FormStates.UpdatingPrevious)
                      {
                          if (CurrParent.currentUI != null)
                          {
@@ -542,7 +542,7 @@ namespace BelmeRa.Masters.Client
              bool panNotVerified = false;
              if (CurrParent.crudControl != null)
              {
-                 if (CurrParent.crudControl.CurrFormState == FormStates.Add || CurrParent.crudControl.CurrFormState == FormStates.Edit)
+                 if (CurrParent.crudControl.CurrFormState == FormStates.AddingNew || CurrParent.crudControl.CurrFormState == FormStates.UpdatingPrevious)
                  {
                      if (CurrParent.currentUI != null)
                      {
@@ -654,7 +654,7 @@ namespace BelmeRa.Masters.Client
             bool panNotVerified = false;
             if (CurrParent.crudControl != null)
             {
-                if (CurrParent.crudControl.CurrFormState == FormStates.Add || CurrParent.crudControl.CurrFormState == FormStates.Edit)
+                if (CurrParent.crudControl.CurrFormState == FormStates.AddingNew || CurrParent.crudControl.CurrFormState == FormStates.UpdatingPrevious)
                 {
                     if (CurrParent.currentUI != null)
                     {
@@ -781,8 +781,8 @@ namespace BelmeRa.Masters.Client
             bool isvalid = false;
             if (CurrParent != null)
             {
-                if (CurrParent.crudControl.CurrFormState == FormStates.Add ||
-                CurrParent.crudControl.CurrFormState == FormStates.Edit)
+                if (CurrParent.crudControl.CurrFormState == FormStates.AddingNew ||
+                CurrParent.crudControl.CurrFormState == FormStates.UpdatingPrevious)
                 {
                     if (!string.IsNullOrWhiteSpace(Convert.ToString(cboIVTitle.EditValue)))
                     {
@@ -913,8 +913,8 @@ namespace BelmeRa.Masters.Client
             bool isvalid = false;
             if (CurrParent != null)
             {
-                if (CurrParent.crudControl.CurrFormState == FormStates.Add ||
-            CurrParent.crudControl.CurrFormState == FormStates.Edit)
+                if (CurrParent.crudControl.CurrFormState == FormStates.AddingNew ||
+            CurrParent.crudControl.CurrFormState == FormStates.UpdatingPrevious)
                 {
                     if (!string.IsNullOrWhiteSpace(Convert.ToString(cboVTitle.EditValue)))
                     {
@@ -990,7 +990,7 @@ namespace BelmeRa.Masters.Client
         {
             if (CurrParent != null)
             {
-                if (CurrParent.CurrCRUDControl.CurrFormState != FormStates.New)
+                if (CurrParent.CurrCRUDControl.CurrFormState != FormStates.AddingNew)
                 {
                     return;
                 }
@@ -1045,7 +1045,7 @@ namespace BelmeRa.Masters.Client
                             {
                                 if (this.Data.CFOURTHHOLDERUID != null)
                                 {
-                                    if (CurrParent.crudControl.CurrFormState == FormStates.Add || CurrParent.crudControl.CurrFormState == FormStates.Edit)
+                                    if (CurrParent.crudControl.CurrFormState == FormStates.AddingNew || CurrParent.crudControl.CurrFormState == FormStates.UpdatingPrevious)
                                     {
                                         if (!string.IsNullOrWhiteSpace(Convert.ToString(e.Value)))
                                         {
@@ -1088,7 +1088,7 @@ namespace BelmeRa.Masters.Client
                             {
                                 if (this.Data.CFIFTHHOLDERUID != null)
                                 {
-                                    if (CurrParent.crudControl.CurrFormState == FormStates.Add || CurrParent.crudControl.CurrFormState == FormStates.Edit)
+                                    if (CurrParent.crudControl.CurrFormState == FormStates.AddingNew || CurrParent.crudControl.CurrFormState == FormStates.UpdatingPrevious)
                                     {
                                         if (!string.IsNullOrWhiteSpace(Convert.ToString(e.Value)))
                                         {

@@ -49,8 +49,8 @@ namespace BelmeRa.Masters.Client
         public FreezeAccounts()
         {
             InitializeComponent();
-            this._MastersSrvClient = ServiceFactory.GetMastersServiceInstance();
-            this._HelpersSrvClient = ServiceFactory.GetHelpersServiceInstance();
+            this._MastersSrvClient = ServiceFactory.GetMastersSrvClient();
+            this._HelpersSrvClient = ServiceFactory.GetHelpersSrvClient();
             this._FreezeAccountsSC = new Model.Masters.Client.FreezeAccountsSC();
 
             // The DP combo is disabled while the constructor runs and enabled once the first load
@@ -459,7 +459,7 @@ namespace BelmeRa.Masters.Client
                 // there, or this cast fails.
                 FormStates state = (FormStates)e.UserState;
                 this.ShowSavedSuccessfully(e.Result);
-                if (state == FormStates.Create)
+                if (state == FormStates.AddingNew)
                 {
 
                     if (_FreezeAccountsSCList == null)
@@ -468,11 +468,11 @@ namespace BelmeRa.Masters.Client
                     // is. The list is created first when the grid had no source.
                     _FreezeAccountsSCList.Add(this._FreezeAccountsSC);
                 }
-                else if (state == FormStates.Edit)
+                else if (state == FormStates.UpdatingPrevious)
                 {
                     RowSelection();
                 }
-                else if (state == FormStates.Delete)
+                else if (state == FormStates.Deleting)
                 {
                     // After a delete, focus moves to the first remaining row. If no rows remain,
                     // the current entry is cleared so RowSelection turns off Edit and Delete.

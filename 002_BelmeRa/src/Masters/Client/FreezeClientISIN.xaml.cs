@@ -40,7 +40,7 @@ namespace BelmeRa.Masters.Client
         {
             this.InitializeComponent();
 
-            _MastersSrvClient = ServiceFactory.GetMastersServiceClient();
+            _MastersSrvClient = ServiceFactory.GetMastersSrvClient();
             _FreezeClientISINSC = new FreezeClientISINSC();
 
             SearchPanel.RowSearchedClicked += new MySearchPanel.RowSearchedClickedHandler(SearchPanel_RowSearchedClicked);            
@@ -431,7 +431,7 @@ namespace BelmeRa.Masters.Client
 
             // The duplicate check applies only to new records. It matches BO ID and Internal Ref
             // No against every record loaded in the pager.
-            if (oCRUD.CurrFormState == FormStates.AddNew)
+            if (oCRUD.CurrFormState == FormStates.AddingNew)
             {
                 if (_FreezeClientISINSCList != null)
                 {
@@ -556,15 +556,15 @@ namespace BelmeRa.Masters.Client
                 // pager action matches the state at save time.
                 FormStates loFormState = (FormStates)e.UserState;
 
-                if (loFormState == FormStates.Edit)
+                if (loFormState == FormStates.UpdatingPrevious)
                 {
                     Pager.CommitEdit();
                 }
-                else if (loFormState == FormStates.AddNew)
+                else if (loFormState == FormStates.AddingNew)
                 {
                     Pager.Add(_FreezeClientISINSC);
                 }
-                else if (loFormState == FormStates.Delete)
+                else if (loFormState == FormStates.Deleting)
                 {
                     Pager.Delete(_FreezeClientISINSC);
                 }

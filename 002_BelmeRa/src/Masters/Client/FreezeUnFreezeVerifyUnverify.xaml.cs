@@ -65,7 +65,7 @@ namespace BelmeRa.Masters.Client
             InitializeComponent();
             CurrWindowType = vWindowType;
             _Data = new FreezeUnFreezeVerifyUnverifySC();
-            m_objMastersSrv = ServiceFactory.MastersSrvClient;
+            m_objMastersSrv = ServiceFactory.GetMastersSrvClient();
             // Saving stays off until a refresh returns at least one row.
             _crudMenus.AllowSaving = false;
             Loaded += FreezeUnFreezeVerifyUnverify_Loaded;

@@ -1,7 +1,6 @@
 using System;
 using System.Windows;
 using System.Windows.Controls;
-using BelmeRa.Model.BackOffice;
 using BelmeRa.MastersRef;
 using AppControls;
 using BelmeRa.BLL.Client;
@@ -9,7 +8,6 @@ using DevExpress.Xpf.Grid;
 using BelmeRa.Model;
 using BelmeRa.Model.Masters.Client;
 using BelmeRa.Model.Masters;
-using BelmeRa.Report.BusinessLayer;
 
 namespace BelmeRa.Masters.Client
 {

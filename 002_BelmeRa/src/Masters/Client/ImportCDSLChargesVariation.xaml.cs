@@ -35,7 +35,7 @@ namespace BelmeRa.Masters.Client
                 IsOldExpiryDate = Company.Current.NDPID != 16000 ? true : false
             };
 
-            _MastersSrvClient = ServiceFactory.GetMastersServiceHandle();
+            _MastersSrvClient = ServiceFactory.GetMastersSrvClient();
             BtnImport.MouseLeftButtonDown += new MouseButtonEventHandler(BtnImport_MouseLeftButtonDown);
             // Only the additional-charges window gets the longer template name, and not when NDPID
             // is 16000. The check box can change it later.

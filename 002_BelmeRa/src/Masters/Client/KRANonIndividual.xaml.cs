@@ -1,4 +1,3 @@
-using BelmeRa.BLL.Masters;
 using BelmeRa.Model.Masters.Client;
 
 namespace BelmeRa.Masters.Client {

@@ -33,15 +33,15 @@ namespace BelmeRa.Masters.Client
                 if (this.Data.CCLIENTSTATUS.ToUpper() == @"DELETED" || this.Data.CCLIENTSTATUS.ToUpper() == @"DEACTIVATED")
                 {
                     //_Save
-                    if (ButtonCollectionHelper.CurrFormState == AppControls.FormStates.NEW)
+                    if (ButtonCollectionHelper.CurrFormState == AppControls.FormStates.AddingNew)
 
                     {
                         // The lock applies only when the status is deleted or deactivated and the
                         // form is also in the NEW state. In any other form state such a client
                         // still gets save enabled below.
-                        ButtonCollectionHelper.SetEnable(AppControls.ButtonType.SAVE, false);
+                        ButtonCollectionHelper.SetEnable(AppControls.ButtonType.Save, false);
                         //_Close
-                        ButtonCollectionHelper.SetEnable(AppControls.ButtonType.CANCEL, false);
+                        ButtonCollectionHelper.SetEnable(AppControls.ButtonType.Cancel, false);
                         buttonsLocked = true;
 
                     }
@@ -56,12 +56,12 @@ namespace BelmeRa.Masters.Client
                 {
                     // In a RELAXDELETE window cancel is not touched here and keeps the enabled
                     // state it had before this load.
-                    ButtonCollectionHelper.SetEnable(AppControls.ButtonType.CANCEL, true);
+                    ButtonCollectionHelper.SetEnable(AppControls.ButtonType.Cancel, true);
                 }
 
                 // Save is enabled in every case except the locked one above, including RELAXDELETE
                 // windows.
-                ButtonCollectionHelper.SetEnable(AppControls.ButtonType.SAVE, true);
+                ButtonCollectionHelper.SetEnable(AppControls.ButtonType.Save, true);
             }
 
             //SecondThirdHolder

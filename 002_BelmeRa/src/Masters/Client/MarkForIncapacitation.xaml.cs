@@ -1,5 +1,3 @@
-using BelmeRa.Helpers;
-using BelmeRa.BLL.Masters;
 using BelmeRa.HelpersRef;
 using BelmeRa.Model.Masters.Client;
 using AppControls;
@@ -52,7 +50,7 @@ private void lytlft_CheckChanged(object sender, AppControls.CheckChangedArgs e) 
 
 private void BackOfficeIII_Loaded(object sender, System.Windows.RoutedEventArgs e) {
     // Proxy is opened only once the panel is shown.
-    HelperBLWeb = ServiceFactory.CreateProxy();
+    HelperBLWeb = ServiceFactory.GetHelpersSrvClient();
 }
 }
 }

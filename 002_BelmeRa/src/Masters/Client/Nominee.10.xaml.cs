@@ -8,8 +8,6 @@ using System;
 using BelmeRa.Model.Masters.Client;
 using DevExpress.Xpf.Editors.Validation;
 using System.Windows;
-using BelmeRa.Common;
-using BelmeRa.Model.Masters.Common;
 
 #endregion
 
@@ -35,7 +33,7 @@ namespace BelmeRa.Masters.Client
                     // IsNominee3Enabled receives true only when the box is ticked, the form is in
                     // New or Edit, and CCLIENTSTATUS equals C.ACCCLOSED or C.ACCFREEZE. Every
                     // other path passes false.
-                    if (CurrParent.CurrCRUDControl.CurrFormState == FormStates.New || CurrParent.CurrCRUDControl.CurrFormState == FormStates.Edit)
+                    if (CurrParent.CurrCRUDControl.CurrFormState == FormStates.AddingNew || CurrParent.CurrCRUDControl.CurrFormState == FormStates.UpdatingPrevious)
                     {
                         if (CurrParent.Data.CCLIENTSTATUS == C.ACCCLOSED || CurrParent.Data.CCLIENTSTATUS == C.ACCFREEZE)
                         {
@@ -66,7 +64,7 @@ namespace BelmeRa.Masters.Client
             {
                 if ((bool)e.NewValue == false)
                 {
-                    if (CurrParent.CurrCRUDControl.CurrFormState == FormStates.New || CurrParent.CurrCRUDControl.CurrFormState == FormStates.Edit)
+                    if (CurrParent.CurrCRUDControl.CurrFormState == FormStates.AddingNew || CurrParent.CurrCRUDControl.CurrFormState == FormStates.UpdatingPrevious)
                     {
                         if (!string.IsNullOrWhiteSpace(Data3.CNMGUARDIANFIRSTNAME) || !string.IsNullOrWhiteSpace(Data3.CNMGUARDIANMIDDLENAME) || !string.IsNullOrWhiteSpace(Data3.CNMGUARDIANLASTNAME) || !string.IsNullOrWhiteSpace(Data3.CNMGUARDIANADDRESS1) || !string.IsNullOrWhiteSpace(Data3.CNMGUARDIANADDRESS2) || !string.IsNullOrWhiteSpace(Data3.CNMGUARDIANADDRESS3))
                         {
@@ -98,7 +96,7 @@ namespace BelmeRa.Masters.Client
             {
                 if ((bool)e.NewValue == true)
                 {
-                    if (CurrParent.CurrCRUDControl.CurrFormState == FormStates.New || CurrParent.CurrCRUDControl.CurrFormState == FormStates.Edit)
+                    if (CurrParent.CurrCRUDControl.CurrFormState == FormStates.AddingNew || CurrParent.CurrCRUDControl.CurrFormState == FormStates.UpdatingPrevious)
                     {
                         if (CurrParent.Data.CCLIENTSTATUS == C.ACCCLOSED || CurrParent.Data.CCLIENTSTATUS == C.ACCFREEZE)
                         {
@@ -124,7 +122,7 @@ namespace BelmeRa.Masters.Client
             {
                 if ((bool)e.NewValue == false)
                 {
-                    if (CurrParent.CurrCRUDControl.CurrFormState == FormStates.New || CurrParent.CurrCRUDControl.CurrFormState == FormStates.Edit)
+                    if (CurrParent.CurrCRUDControl.CurrFormState == FormStates.AddingNew || CurrParent.CurrCRUDControl.CurrFormState == FormStates.UpdatingPrevious)
                     {
                         if (!string.IsNullOrWhiteSpace(Data4.CNMGUARDIANFIRSTNAME) || !string.IsNullOrWhiteSpace(Data4.CNMGUARDIANMIDDLENAME) || !string.IsNullOrWhiteSpace(Data4.CNMGUARDIANLASTNAME) || !string.IsNullOrWhiteSpace(Data4.CNMGUARDIANADDRESS1) || !string.IsNullOrWhiteSpace(Data4.CNMGUARDIANADDRESS2) || !string.IsNullOrWhiteSpace(Data4.CNMGUARDIANADDRESS3))
                         {
@@ -150,7 +148,7 @@ namespace BelmeRa.Masters.Client
             {
                 if ((bool)e.NewValue == true)
                 {
-                    if (CurrParent.CurrCRUDControl.CurrFormState == FormStates.New || CurrParent.CurrCRUDControl.CurrFormState == FormStates.Edit)
+                    if (CurrParent.CurrCRUDControl.CurrFormState == FormStates.AddingNew || CurrParent.CurrCRUDControl.CurrFormState == FormStates.UpdatingPrevious)
                     {
                         if (CurrParent.Data.CCLIENTSTATUS == C.ACCCLOSED || CurrParent.Data.CCLIENTSTATUS == C.ACCFREEZE)
                         {
@@ -176,7 +174,7 @@ namespace BelmeRa.Masters.Client
             {
                 if ((bool)e.NewValue == false)
                 {
-                    if (CurrParent.CurrCRUDControl.CurrFormState == FormStates.New || CurrParent.CurrCRUDControl.CurrFormState == FormStates.Edit)
+                    if (CurrParent.CurrCRUDControl.CurrFormState == FormStates.AddingNew || CurrParent.CurrCRUDControl.CurrFormState == FormStates.UpdatingPrevious)
                     {
                         // The extra parentheses around the address checks do not change the
                         // result. Any one non-blank field still triggers the prompt.
@@ -205,7 +203,7 @@ namespace BelmeRa.Masters.Client
             {
                 if ((bool)e.NewValue == true)
                 {
-                    if (CurrParent.CurrCRUDControl.CurrFormState == FormStates.New || CurrParent.CurrCRUDControl.CurrFormState == FormStates.Edit)
+                    if (CurrParent.CurrCRUDControl.CurrFormState == FormStates.AddingNew || CurrParent.CurrCRUDControl.CurrFormState == FormStates.UpdatingPrevious)
                     {
                         if (CurrParent.Data.CCLIENTSTATUS == C.ACCCLOSED || CurrParent.Data.CCLIENTSTATUS == C.ACCFREEZE)
                         {
@@ -232,7 +230,7 @@ namespace BelmeRa.Masters.Client
             {
                 if ((bool)e.NewValue == false)
                 {
-                    if (CurrParent.CurrCRUDControl.CurrFormState == FormStates.New || CurrParent.CurrCRUDControl.CurrFormState == FormStates.Edit)
+                    if (CurrParent.CurrCRUDControl.CurrFormState == FormStates.AddingNew || CurrParent.CurrCRUDControl.CurrFormState == FormStates.UpdatingPrevious)
                     {
                         if (!string.IsNullOrWhiteSpace(Data6.CNMGUARDIANFIRSTNAME) || !string.IsNullOrWhiteSpace(Data6.CNMGUARDIANMIDDLENAME) || !string.IsNullOrWhiteSpace(Data6.CNMGUARDIANLASTNAME) || !string.IsNullOrWhiteSpace(Data6.CNMGUARDIANADDRESS1) || !string.IsNullOrWhiteSpace(Data6.CNMGUARDIANADDRESS2) || !string.IsNullOrWhiteSpace(Data6.CNMGUARDIANADDRESS3))
                         {
@@ -257,7 +255,7 @@ namespace BelmeRa.Masters.Client
             {
                 if ((bool)e.NewValue == true)
                 {
-                    if (CurrParent.CurrCRUDControl.CurrFormState == FormStates.New || CurrParent.CurrCRUDControl.CurrFormState == FormStates.Edit)
+                    if (CurrParent.CurrCRUDControl.CurrFormState == FormStates.AddingNew || CurrParent.CurrCRUDControl.CurrFormState == FormStates.UpdatingPrevious)
                     {
                         if (CurrParent.Data.CCLIENTSTATUS == C.ACCCLOSED || CurrParent.Data.CCLIENTSTATUS == C.ACCFREEZE)
                         {
@@ -284,7 +282,7 @@ namespace BelmeRa.Masters.Client
             {
                 if ((bool)e.NewValue == false)
                 {
-                    if (CurrParent.CurrCRUDControl.CurrFormState == FormStates.New || CurrParent.CurrCRUDControl.CurrFormState == FormStates.Edit)
+                    if (CurrParent.CurrCRUDControl.CurrFormState == FormStates.AddingNew || CurrParent.CurrCRUDControl.CurrFormState == FormStates.UpdatingPrevious)
                     {
                         if (!string.IsNullOrWhiteSpace(Data7.CNMGUARDIANFIRSTNAME) || !string.IsNullOrWhiteSpace(Data7.CNMGUARDIANMIDDLENAME) || !string.IsNullOrWhiteSpace(Data7.CNMGUARDIANLASTNAME) || !string.IsNullOrWhiteSpace(Data7.CNMGUARDIANADDRESS1) || !string.IsNullOrWhiteSpace(Data7.CNMGUARDIANADDRESS2) || !string.IsNullOrWhiteSpace(Data7.CNMGUARDIANADDRESS3))
                         {
@@ -311,7 +309,7 @@ namespace BelmeRa.Masters.Client
             {
                 if ((bool)e.NewValue == true)
                 {
-                    if (CurrParent.CurrCRUDControl.CurrFormState == FormStates.New || CurrParent.CurrCRUDControl.CurrFormState == FormStates.Edit)
+                    if (CurrParent.CurrCRUDControl.CurrFormState == FormStates.AddingNew || CurrParent.CurrCRUDControl.CurrFormState == FormStates.UpdatingPrevious)
                     {
                         if (CurrParent.Data.CCLIENTSTATUS == C.ACCCLOSED || CurrParent.Data.CCLIENTSTATUS == C.ACCFREEZE)
                         {
@@ -337,7 +335,7 @@ namespace BelmeRa.Masters.Client
             {
                 if ((bool)e.NewValue == false)
                 {
-                    if (CurrParent.CurrCRUDControl.CurrFormState == FormStates.New || CurrParent.CurrCRUDControl.CurrFormState == FormStates.Edit)
+                    if (CurrParent.CurrCRUDControl.CurrFormState == FormStates.AddingNew || CurrParent.CurrCRUDControl.CurrFormState == FormStates.UpdatingPrevious)
                     {
                         if (!string.IsNullOrWhiteSpace(Data8.CNMGUARDIANFIRSTNAME) || !string.IsNullOrWhiteSpace(Data8.CNMGUARDIANMIDDLENAME) || !string.IsNullOrWhiteSpace(Data8.CNMGUARDIANLASTNAME) || !string.IsNullOrWhiteSpace(Data8.CNMGUARDIANADDRESS1) || !string.IsNullOrWhiteSpace(Data8.CNMGUARDIANADDRESS2) || !string.IsNullOrWhiteSpace(Data8.CNMGUARDIANADDRESS3))
                         {
@@ -363,7 +361,7 @@ namespace BelmeRa.Masters.Client
             {
                 if ((bool)e.NewValue == true)
                 {
-                    if (CurrParent.CurrCRUDControl.CurrFormState == FormStates.New || CurrParent.CurrCRUDControl.CurrFormState == FormStates.Edit)
+                    if (CurrParent.CurrCRUDControl.CurrFormState == FormStates.AddingNew || CurrParent.CurrCRUDControl.CurrFormState == FormStates.UpdatingPrevious)
                     {
                         if (CurrParent.Data.CCLIENTSTATUS == C.ACCCLOSED || CurrParent.Data.CCLIENTSTATUS == C.ACCFREEZE)
                         {
@@ -389,7 +387,7 @@ namespace BelmeRa.Masters.Client
             {
                 if ((bool)e.NewValue == false)
                 {
-                    if (CurrParent.CurrCRUDControl.CurrFormState == FormStates.New || CurrParent.CurrCRUDControl.CurrFormState == FormStates.Edit)
+                    if (CurrParent.CurrCRUDControl.CurrFormState == FormStates.AddingNew || CurrParent.CurrCRUDControl.CurrFormState == FormStates.UpdatingPrevious)
                     {
                         if (!string.IsNullOrWhiteSpace(Data9.CNMGUARDIANFIRSTNAME) || !string.IsNullOrWhiteSpace(Data9.CNMGUARDIANMIDDLENAME) || !string.IsNullOrWhiteSpace(Data9.CNMGUARDIANLASTNAME) || !string.IsNullOrWhiteSpace(Data9.CNMGUARDIANADDRESS1) || !string.IsNullOrWhiteSpace(Data9.CNMGUARDIANADDRESS2) || !string.IsNullOrWhiteSpace(Data9.CNMGUARDIANADDRESS3))
                         {
@@ -416,7 +414,7 @@ namespace BelmeRa.Masters.Client
             {
                 if ((bool)e.NewValue == true)
                 {
-                    if (CurrParent.CurrCRUDControl.CurrFormState == FormStates.New || CurrParent.CurrCRUDControl.CurrFormState == FormStates.Edit)
+                    if (CurrParent.CurrCRUDControl.CurrFormState == FormStates.AddingNew || CurrParent.CurrCRUDControl.CurrFormState == FormStates.UpdatingPrevious)
                     {
                         if (CurrParent.Data.CCLIENTSTATUS == C.ACCCLOSED || CurrParent.Data.CCLIENTSTATUS == C.ACCFREEZE)
                         {
@@ -441,7 +439,7 @@ namespace BelmeRa.Masters.Client
             {
                 if ((bool)e.NewValue == false)
                 {
-                    if (CurrParent.CurrCRUDControl.CurrFormState == FormStates.New || CurrParent.CurrCRUDControl.CurrFormState == FormStates.Edit)
+                    if (CurrParent.CurrCRUDControl.CurrFormState == FormStates.AddingNew || CurrParent.CurrCRUDControl.CurrFormState == FormStates.UpdatingPrevious)
                     {
                         if (!string.IsNullOrWhiteSpace(Data10.CNMGUARDIANFIRSTNAME) || !string.IsNullOrWhiteSpace(Data10.CNMGUARDIANMIDDLENAME) || !string.IsNullOrWhiteSpace(Data10.CNMGUARDIANLASTNAME) || !string.IsNullOrWhiteSpace(Data10.CNMGUARDIANADDRESS1) || !string.IsNullOrWhiteSpace(Data10.CNMGUARDIANADDRESS2) || !string.IsNullOrWhiteSpace(Data10.CNMGUARDIANADDRESS3))
                         {
@@ -643,7 +641,7 @@ namespace BelmeRa.Masters.Client
         {
             if (e.NewValue == null) return;
             var mIsNominee1Disabled = (bool)e.NewValue;
-            if (CurrParent.CurrCRUDControl.CurrFormState != FormStates.Idle)
+            if (CurrParent.CurrCRUDControl.CurrFormState != FormStates.IsIdeal)
             {
                 if (!mIsNominee1Disabled)
                 {

@@ -55,7 +55,7 @@ namespace BelmeRa.Masters.Client
             // The completion handlers must be attached before any async call is made on this
             // client, or its results would arrive with nobody listening. The client is created
             // once, because Loaded is detached above.
-            client = ServiceFactory.GetClient();
+            client = ServiceFactory.GetHelpersSrvClient();
             client.GetCountryListCompleted += new EventHandler<BelmeRa.HelpersRef.GetCountryListCompletedEventArgs>(Helpers_GetCountryListCompleted);
             client.GetPinCodelistCompleted += new EventHandler<BelmeRa.HelpersRef.GetPinCodelistCompletedEventArgs>(Helpers_GetPinCodelistCompleted);
             #endregion
@@ -561,7 +561,7 @@ namespace BelmeRa.Masters.Client
                 return;
             if (Data1.CNOMINEEUID != null)
             {
-                if (CurrParent.ParentForm.CurrFormState == FormStates.Add_1 || CurrParent.ParentForm.CurrFormState == FormStates.Edit_2)
+                if (CurrParent.ParentForm.CurrFormState == FormStates.AddingNew || CurrParent.ParentForm.CurrFormState == FormStates.UpdatingPrevious)
                 {
                     // The typed value (e.Value) is tested, not the bound model field, so the check
                     // reflects the text being committed.
@@ -596,7 +596,7 @@ namespace BelmeRa.Masters.Client
                 return;
             if (Data2.CNOMINEEUID != null)
             {
-                if (CurrParent.ParentForm.CurrFormState == FormStates.Add_1 || CurrParent.ParentForm.CurrFormState == FormStates.Edit_2)
+                if (CurrParent.ParentForm.CurrFormState == FormStates.AddingNew || CurrParent.ParentForm.CurrFormState == FormStates.UpdatingPrevious)
                 {
                     if (!string.IsNullOrWhiteSpace(Convert.ToString(e.Value)))
                     {
@@ -622,7 +622,7 @@ namespace BelmeRa.Masters.Client
 
             if (Data3.CNOMINEEUID != null)
             {
-                if (CurrParent.ParentForm.CurrFormState == FormStates.Add_1 || CurrParent.ParentForm.CurrFormState == FormStates.Edit_2)
+                if (CurrParent.ParentForm.CurrFormState == FormStates.AddingNew || CurrParent.ParentForm.CurrFormState == FormStates.UpdatingPrevious)
                 {
                     if (!string.IsNullOrWhiteSpace(Convert.ToString(e.Value)))
                     {
@@ -648,7 +648,7 @@ namespace BelmeRa.Masters.Client
 
             if (Data4.CNOMINEEUID != null)
             {
-                if (CurrParent.ParentForm.CurrFormState == FormStates.Add_1 || CurrParent.ParentForm.CurrFormState == FormStates.Edit_2)
+                if (CurrParent.ParentForm.CurrFormState == FormStates.AddingNew || CurrParent.ParentForm.CurrFormState == FormStates.UpdatingPrevious)
                 {
                     if (!string.IsNullOrWhiteSpace(Convert.ToString(e.Value)))
                     {
@@ -673,7 +673,7 @@ namespace BelmeRa.Masters.Client
 
             if (Data5.CNOMINEEUID != null)
             {
-                if (CurrParent.ParentForm.CurrFormState == FormStates.Add_1 || CurrParent.ParentForm.CurrFormState == FormStates.Edit_2)
+                if (CurrParent.ParentForm.CurrFormState == FormStates.AddingNew || CurrParent.ParentForm.CurrFormState == FormStates.UpdatingPrevious)
                 {
                     if (!string.IsNullOrWhiteSpace(Convert.ToString(e.Value)))
                     {
@@ -699,7 +699,7 @@ namespace BelmeRa.Masters.Client
 
             if (Data6.CNOMINEEUID != null)
             {
-                if (CurrParent.ParentForm.CurrFormState == FormStates.Add_1 || CurrParent.ParentForm.CurrFormState == FormStates.Edit_2)
+                if (CurrParent.ParentForm.CurrFormState == FormStates.AddingNew || CurrParent.ParentForm.CurrFormState == FormStates.UpdatingPrevious)
                 {
                     if (!string.IsNullOrWhiteSpace(Convert.ToString(e.Value)))
                     {
@@ -724,7 +724,7 @@ namespace BelmeRa.Masters.Client
 
             if (Data7.CNOMINEEUID != null)
             {
-                if (CurrParent.ParentForm.CurrFormState == FormStates.Add_1 || CurrParent.ParentForm.CurrFormState == FormStates.Edit_2)
+                if (CurrParent.ParentForm.CurrFormState == FormStates.AddingNew || CurrParent.ParentForm.CurrFormState == FormStates.UpdatingPrevious)
                 {
                     if (!string.IsNullOrWhiteSpace(Convert.ToString(e.Value)))
                     {
@@ -749,7 +749,7 @@ namespace BelmeRa.Masters.Client
 
             if (Data8.CNOMINEEUID != null)
             {
-                if (CurrParent.ParentForm.CurrFormState == FormStates.Add_1 || CurrParent.ParentForm.CurrFormState == FormStates.Edit_2)
+                if (CurrParent.ParentForm.CurrFormState == FormStates.AddingNew || CurrParent.ParentForm.CurrFormState == FormStates.UpdatingPrevious)
                 {
                     if (!string.IsNullOrWhiteSpace(Convert.ToString(e.Value)))
                     {
@@ -774,7 +774,7 @@ namespace BelmeRa.Masters.Client
 
             if (Data9.CNOMINEEUID != null)
             {
-                if (CurrParent.ParentForm.CurrFormState == FormStates.Add_1 || CurrParent.ParentForm.CurrFormState == FormStates.Edit_2)
+                if (CurrParent.ParentForm.CurrFormState == FormStates.AddingNew || CurrParent.ParentForm.CurrFormState == FormStates.UpdatingPrevious)
                 {
                     if (!string.IsNullOrWhiteSpace(Convert.ToString(e.Value)))
                     {
@@ -799,7 +799,7 @@ namespace BelmeRa.Masters.Client
 
             if (Data10.CNOMINEEUID != null)
             {
-                if (CurrParent.ParentForm.CurrFormState == FormStates.Add_1 || CurrParent.ParentForm.CurrFormState == FormStates.Edit_2)
+                if (CurrParent.ParentForm.CurrFormState == FormStates.AddingNew || CurrParent.ParentForm.CurrFormState == FormStates.UpdatingPrevious)
                 {
                     if (!string.IsNullOrWhiteSpace(Convert.ToString(e.Value)))
                     {
@@ -830,7 +830,7 @@ namespace BelmeRa.Masters.Client
                 // other update sources or other form states, the value goes on to CheckPanType.
                 if (e.UpdateSource == DevExpress.Xpf.Editors.Validation.Native.UpdateEditorSource.LostFocus)
                 {
-                    if (CurrParent.ParentForm.CurrFormState == FormStates.Add_1 || CurrParent.ParentForm.CurrFormState == FormStates.Edit_2)
+                    if (CurrParent.ParentForm.CurrFormState == FormStates.AddingNew || CurrParent.ParentForm.CurrFormState == FormStates.UpdatingPrevious)
                     {
                         if (CurrParent.rwPAN != null)
                         {

@@ -32,7 +32,7 @@ namespace BelmeRa.Masters.Client
             if (string.IsNullOrEmpty(vStrPan)) return;
             if (CurrParent.mClientNominee != null && e.UpdateSource == DevExpress.Xpf.Editors.Validation.Native.UpdateEditorSource.ValueChanged)
             {
-                if (CurrParent.mClientNominee.CurrFormState == FormStates.New || CurrParent.mClientNominee.CurrFormState == FormStates.Edit)
+                if (CurrParent.mClientNominee.CurrFormState == FormStates.AddingNew || CurrParent.mClientNominee.CurrFormState == FormStates.UpdatingPrevious)
                 {
                     if (CurrParent.mClientBasePref != null)
                         if (!string.IsNullOrWhiteSpace(Convert.ToString(e.Value)))
@@ -50,7 +50,7 @@ namespace BelmeRa.Masters.Client
             if (string.IsNullOrEmpty(vStrPan)) return;
             if (CurrParent.mClientNominee != null && e.UpdateSource == DevExpress.Xpf.Editors.Validation.Native.UpdateEditorSource.ValueChanged)
             {
-                if (CurrParent.mClientNominee.CurrFormState == FormStates.New || CurrParent.mClientNominee.CurrFormState == FormStates.Edit)
+                if (CurrParent.mClientNominee.CurrFormState == FormStates.AddingNew || CurrParent.mClientNominee.CurrFormState == FormStates.UpdatingPrevious)
                 {
                     if (CurrParent.mClientBasePref != null)
                         if (!string.IsNullOrWhiteSpace(Convert.ToString(e.Value)))
@@ -66,7 +66,7 @@ namespace BelmeRa.Masters.Client
             if (string.IsNullOrEmpty(vStrPan)) return;
             if (CurrParent.mClientNominee != null && e.UpdateSource == DevExpress.Xpf.Editors.Validation.Native.UpdateEditorSource.ValueChanged)
             {
-                if (CurrParent.mClientNominee.CurrFormState == FormStates.New || CurrParent.mClientNominee.CurrFormState == FormStates.Edit)
+                if (CurrParent.mClientNominee.CurrFormState == FormStates.AddingNew || CurrParent.mClientNominee.CurrFormState == FormStates.UpdatingPrevious)
                 {
                     if (CurrParent.mClientBasePref != null)
                         if (!string.IsNullOrWhiteSpace(Convert.ToString(e.Value)))
@@ -82,7 +82,7 @@ namespace BelmeRa.Masters.Client
             if (string.IsNullOrEmpty(vStrPan)) return;
             if (CurrParent.mClientNominee != null && e.UpdateSource == DevExpress.Xpf.Editors.Validation.Native.UpdateEditorSource.ValueChanged)
             {
-                if (CurrParent.mClientNominee.CurrFormState == FormStates.New || CurrParent.mClientNominee.CurrFormState == FormStates.Edit)
+                if (CurrParent.mClientNominee.CurrFormState == FormStates.AddingNew || CurrParent.mClientNominee.CurrFormState == FormStates.UpdatingPrevious)
                 {
                     if (CurrParent.mClientBasePref != null)
                         if (!string.IsNullOrWhiteSpace(Convert.ToString(e.Value)))
@@ -98,7 +98,7 @@ namespace BelmeRa.Masters.Client
             if (string.IsNullOrEmpty(vStrPan)) return;
             if (CurrParent.mClientNominee != null && e.UpdateSource == DevExpress.Xpf.Editors.Validation.Native.UpdateEditorSource.ValueChanged)
             {
-                if (CurrParent.mClientNominee.CurrFormState == FormStates.New || CurrParent.mClientNominee.CurrFormState == FormStates.Edit)
+                if (CurrParent.mClientNominee.CurrFormState == FormStates.AddingNew || CurrParent.mClientNominee.CurrFormState == FormStates.UpdatingPrevious)
                 {
                     if (CurrParent.mClientBasePref != null)
                         if (!string.IsNullOrWhiteSpace(Convert.ToString(e.Value)))
@@ -114,7 +114,7 @@ namespace BelmeRa.Masters.Client
             if (string.IsNullOrEmpty(vStrPan)) return;
             if (CurrParent.mClientNominee != null && e.UpdateSource == DevExpress.Xpf.Editors.Validation.Native.UpdateEditorSource.ValueChanged)
             {
-                if (CurrParent.mClientNominee.CurrFormState == FormStates.New || CurrParent.mClientNominee.CurrFormState == FormStates.Edit)
+                if (CurrParent.mClientNominee.CurrFormState == FormStates.AddingNew || CurrParent.mClientNominee.CurrFormState == FormStates.UpdatingPrevious)
                 {
                     if (CurrParent.mClientBasePref != null)
                         if (!string.IsNullOrWhiteSpace(Convert.ToString(e.Value)))
@@ -130,7 +130,7 @@ namespace BelmeRa.Masters.Client
             if (string.IsNullOrEmpty(vStrPan)) return;
             if (CurrParent.mClientNominee != null && e.UpdateSource == DevExpress.Xpf.Editors.Validation.Native.UpdateEditorSource.ValueChanged)
             {
-                if (CurrParent.mClientNominee.CurrFormState == FormStates.New || CurrParent.mClientNominee.CurrFormState == FormStates.Edit)
+                if (CurrParent.mClientNominee.CurrFormState == FormStates.AddingNew || CurrParent.mClientNominee.CurrFormState == FormStates.UpdatingPrevious)
                 {
                     if (CurrParent.mClientBasePref != null)
                         if (!string.IsNullOrWhiteSpace(Convert.ToString(e.Value)))
@@ -146,7 +146,7 @@ namespace BelmeRa.Masters.Client
             if (string.IsNullOrEmpty(vStrPan)) return;
             if (CurrParent.mClientNominee != null && e.UpdateSource == DevExpress.Xpf.Editors.Validation.Native.UpdateEditorSource.ValueChanged)
             {
-                if (CurrParent.mClientNominee.CurrFormState == FormStates.New || CurrParent.mClientNominee.CurrFormState == FormStates.Edit)
+                if (CurrParent.mClientNominee.CurrFormState == FormStates.AddingNew || CurrParent.mClientNominee.CurrFormState == FormStates.UpdatingPrevious)
                 {
                     if (CurrParent.mClientBasePref != null)
                         if (!string.IsNullOrWhiteSpace(Convert.ToString(e.Value)))
@@ -162,7 +162,7 @@ namespace BelmeRa.Masters.Client
             if (string.IsNullOrEmpty(vStrPan)) return;
             if (CurrParent.mClientNominee != null && e.UpdateSource == DevExpress.Xpf.Editors.Validation.Native.UpdateEditorSource.ValueChanged)
             {
-                if (CurrParent.mClientNominee.CurrFormState == FormStates.New || CurrParent.mClientNominee.CurrFormState == FormStates.Edit)
+                if (CurrParent.mClientNominee.CurrFormState == FormStates.AddingNew || CurrParent.mClientNominee.CurrFormState == FormStates.UpdatingPrevious)
                 {
                     if (CurrParent.mClientBasePref != null)
                         if (!string.IsNullOrWhiteSpace(Convert.ToString(e.Value)))

@@ -6,18 +6,12 @@ using System.Windows.Controls;
 using System.Windows.Documents;
 using System.Windows.Ink;
 using System.ServiceModel;
-using BelmeRa.Masters.Client.CompanyMasterReference;
-using BelmeRa.SearchDialog.Client;
-using BelmeRa.HelpersContect;
 using DevExpress.Xpf.Editors;
-using BelmeRa.Transaction.Clients;
 using BelmeRa.HelpersRef;
 using System.Data;
 using DevExpress.Xpf.Grid;
-using BelmeRa.ExecQuery.Clients;
 using BelmeRa.Masters.Client;
 using BelmeRa.Model.HelpList;
-using BelmeRa.Reports.Client;
 using DevExpress.Xpf.Printing;
 using DevExpress.XtraReports.UI;
 using DevExpress.XtraReports.Design;
@@ -29,8 +23,6 @@ using System.Windows.Markup;
 using System.CodeDom.Compiler;
 using System.Data.SqlClient;
 using System.Windows.Media.Animation;
-using BLL;
-using BelmeRa.HelpersWorkFlow;
 
 namespace BelmeRa.Masters.Client
 {

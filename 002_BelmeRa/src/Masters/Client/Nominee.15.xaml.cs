@@ -77,7 +77,7 @@ namespace BelmeRa.Masters.Client {
                 if (Data1.CNMGUARDIANUID != null)
             {
                 // In any other form state the value is accepted without checking.
-                if (CurrParent.UCMaster.CurrFormState == FormStates.New || CurrParent.UCMaster.CurrFormState == FormStates.Edit)
+                if (CurrParent.UCMaster.CurrFormState == FormStates.AddingNew || CurrParent.UCMaster.CurrFormState == FormStates.UpdatingPrevious)
                 {
                     // Convert.ToString turns a null e.Value into an empty string, so null and
                     // blank input are both accepted and the field may be cleared.
@@ -112,7 +112,7 @@ namespace BelmeRa.Masters.Client {
 
                 if (Data2.CNMGUARDIANUID != null)
             {
-                if (CurrParent.UCMaster.CurrFormState == FormStates.New || CurrParent.UCMaster.CurrFormState == FormStates.Edit)
+                if (CurrParent.UCMaster.CurrFormState == FormStates.AddingNew || CurrParent.UCMaster.CurrFormState == FormStates.UpdatingPrevious)
                 {
                     if (!string.IsNullOrWhiteSpace(Convert.ToString(e.Value)))
                     {
@@ -139,7 +139,7 @@ namespace BelmeRa.Masters.Client {
 
                 if (Data3.CNMGUARDIANUID != null)
             {
-                if (CurrParent.UCMaster.CurrFormState == FormStates.New || CurrParent.UCMaster.CurrFormState == FormStates.Edit)
+                if (CurrParent.UCMaster.CurrFormState == FormStates.AddingNew || CurrParent.UCMaster.CurrFormState == FormStates.UpdatingPrevious)
                 {
                     if (!string.IsNullOrWhiteSpace(Convert.ToString(e.Value)))
                     {
@@ -166,7 +166,7 @@ namespace BelmeRa.Masters.Client {
 
                 if (Data4.CNMGUARDIANUID != null)
             {
-                if (CurrParent.UCMaster.CurrFormState == FormStates.New || CurrParent.UCMaster.CurrFormState == FormStates.Edit)
+                if (CurrParent.UCMaster.CurrFormState == FormStates.AddingNew || CurrParent.UCMaster.CurrFormState == FormStates.UpdatingPrevious)
                 {
                     if (!string.IsNullOrWhiteSpace(Convert.ToString(e.Value)))
                     {
@@ -193,7 +193,7 @@ namespace BelmeRa.Masters.Client {
 
                 if (Data5.CNMGUARDIANUID != null)
             {
-                if (CurrParent.UCMaster.CurrFormState == FormStates.New || CurrParent.UCMaster.CurrFormState == FormStates.Edit)
+                if (CurrParent.UCMaster.CurrFormState == FormStates.AddingNew || CurrParent.UCMaster.CurrFormState == FormStates.UpdatingPrevious)
                 {
                     if (!string.IsNullOrWhiteSpace(Convert.ToString(e.Value)))
                     {
@@ -221,7 +221,7 @@ namespace BelmeRa.Masters.Client {
 
                 if (Data6.CNMGUARDIANUID != null)
             {
-                if (CurrParent.UCMaster.CurrFormState == FormStates.New || CurrParent.UCMaster.CurrFormState == FormStates.Edit)
+                if (CurrParent.UCMaster.CurrFormState == FormStates.AddingNew || CurrParent.UCMaster.CurrFormState == FormStates.UpdatingPrevious)
                 {
                     if (!string.IsNullOrWhiteSpace(Convert.ToString(e.Value)))
                     {
@@ -248,7 +248,7 @@ namespace BelmeRa.Masters.Client {
 
                 if (Data7.CNMGUARDIANUID != null)
             {
-                if (CurrParent.UCMaster.CurrFormState == FormStates.New || CurrParent.UCMaster.CurrFormState == FormStates.Edit)
+                if (CurrParent.UCMaster.CurrFormState == FormStates.AddingNew || CurrParent.UCMaster.CurrFormState == FormStates.UpdatingPrevious)
                 {
                     if (!string.IsNullOrWhiteSpace(Convert.ToString(e.Value)))
                     {
@@ -275,7 +275,7 @@ namespace BelmeRa.Masters.Client {
 
                 if (Data8.CNMGUARDIANUID != null)
             {
-                if (CurrParent.UCMaster.CurrFormState == FormStates.New || CurrParent.UCMaster.CurrFormState == FormStates.Edit)
+                if (CurrParent.UCMaster.CurrFormState == FormStates.AddingNew || CurrParent.UCMaster.CurrFormState == FormStates.UpdatingPrevious)
                 {
                     if (!string.IsNullOrWhiteSpace(Convert.ToString(e.Value)))
                     {
@@ -302,7 +302,7 @@ namespace BelmeRa.Masters.Client {
 
                 if (Data9.CNMGUARDIANUID != null)
             {
-                if (CurrParent.UCMaster.CurrFormState == FormStates.New || CurrParent.UCMaster.CurrFormState == FormStates.Edit)
+                if (CurrParent.UCMaster.CurrFormState == FormStates.AddingNew || CurrParent.UCMaster.CurrFormState == FormStates.UpdatingPrevious)
                 {
                     if (!string.IsNullOrWhiteSpace(Convert.ToString(e.Value)))
                     {
@@ -329,7 +329,7 @@ namespace BelmeRa.Masters.Client {
 
                 if (Data10.CNMGUARDIANUID != null)
             {
-                if (CurrParent.UCMaster.CurrFormState == FormStates.New || CurrParent.UCMaster.CurrFormState == FormStates.Edit)
+                if (CurrParent.UCMaster.CurrFormState == FormStates.AddingNew || CurrParent.UCMaster.CurrFormState == FormStates.UpdatingPrevious)
                 {
                     if (!string.IsNullOrWhiteSpace(Convert.ToString(e.Value)))
                     {
@@ -366,7 +366,7 @@ namespace BelmeRa.Masters.Client {
                 // Any other update source still reaches CheckPanType.
                 if (e.UpdateSource == UpdateEditorSource.TextInput)
                 {
-                    if (CurrParent.UCMaster.CurrFormState == FormStates.New || CurrParent.UCMaster.CurrFormState == FormStates.Edit)
+                    if (CurrParent.UCMaster.CurrFormState == FormStates.AddingNew || CurrParent.UCMaster.CurrFormState == FormStates.UpdatingPrevious)
                     {
                         // A whitespace-only value gets past the IsNullOrEmpty check but fails this
                         // test. It is therefore not skipped and reaches CheckPanType. When there
@@ -396,7 +396,7 @@ namespace BelmeRa.Masters.Client {
             // the same as the nested form in the other handlers.
             if (CurrParent.UCMaster != null && e.UpdateSource == UpdateEditorSource.TextInput)
             {
-                if (CurrParent.UCMaster.CurrFormState == FormStates.New || CurrParent.UCMaster.CurrFormState == FormStates.Edit)
+                if (CurrParent.UCMaster.CurrFormState == FormStates.AddingNew || CurrParent.UCMaster.CurrFormState == FormStates.UpdatingPrevious)
                 {
                     if (CurrParent.CurrentRecord != null && !string.IsNullOrWhiteSpace(Convert.ToString(e.Value)))
                         return;
@@ -420,7 +420,7 @@ namespace BelmeRa.Masters.Client {
             {
                 if (e.UpdateSource == UpdateEditorSource.TextInput)
                 {
-                    if (CurrParent.UCMaster.CurrFormState == FormStates.New || CurrParent.UCMaster.CurrFormState == FormStates.Edit)
+                    if (CurrParent.UCMaster.CurrFormState == FormStates.AddingNew || CurrParent.UCMaster.CurrFormState == FormStates.UpdatingPrevious)
                     {
                         if (CurrParent.CurrentRecord != null && !string.IsNullOrWhiteSpace(Convert.ToString(e.Value)))
                             return;
@@ -445,7 +445,7 @@ namespace BelmeRa.Masters.Client {
             {
                 if (e.UpdateSource == UpdateEditorSource.TextInput)
                 {
-                    if (CurrParent.UCMaster.CurrFormState == FormStates.New || CurrParent.UCMaster.CurrFormState == FormStates.Edit)
+                    if (CurrParent.UCMaster.CurrFormState == FormStates.AddingNew || CurrParent.UCMaster.CurrFormState == FormStates.UpdatingPrevious)
                     {
                         if (CurrParent.CurrentRecord != null && !string.IsNullOrWhiteSpace(Convert.ToString(e.Value)))
                             return;
@@ -470,7 +470,7 @@ namespace BelmeRa.Masters.Client {
             {
                 if (e.UpdateSource == UpdateEditorSource.TextInput)
                 {
-                    if (CurrParent.UCMaster.CurrFormState == FormStates.New || CurrParent.UCMaster.CurrFormState == FormStates.Edit)
+                    if (CurrParent.UCMaster.CurrFormState == FormStates.AddingNew || CurrParent.UCMaster.CurrFormState == FormStates.UpdatingPrevious)
                     {
                         if (CurrParent.CurrentRecord != null && !string.IsNullOrWhiteSpace(Convert.ToString(e.Value)))
                             return;
@@ -495,7 +495,7 @@ namespace BelmeRa.Masters.Client {
             {
                 if (e.UpdateSource == UpdateEditorSource.TextInput)
                 {
-                    if (CurrParent.UCMaster.CurrFormState == FormStates.New || CurrParent.UCMaster.CurrFormState == FormStates.Edit)
+                    if (CurrParent.UCMaster.CurrFormState == FormStates.AddingNew || CurrParent.UCMaster.CurrFormState == FormStates.UpdatingPrevious)
                     {
                         if (CurrParent.CurrentRecord != null && !string.IsNullOrWhiteSpace(Convert.ToString(e.Value)))
                             return;
@@ -520,7 +520,7 @@ namespace BelmeRa.Masters.Client {
             // guardian's handler.
             if (CurrParent.UCMaster != null && e.UpdateSource == UpdateEditorSource.TextInput)
             {
-                if (CurrParent.UCMaster.CurrFormState == FormStates.New || CurrParent.UCMaster.CurrFormState == FormStates.Edit)
+                if (CurrParent.UCMaster.CurrFormState == FormStates.AddingNew || CurrParent.UCMaster.CurrFormState == FormStates.UpdatingPrevious)
                 {
                     if (CurrParent.CurrentRecord != null && !string.IsNullOrWhiteSpace(Convert.ToString(e.Value)))
                         return;
@@ -544,7 +544,7 @@ namespace BelmeRa.Masters.Client {
             {
                 if (e.UpdateSource == UpdateEditorSource.TextInput)
                 {
-                    if (CurrParent.UCMaster.CurrFormState == FormStates.New || CurrParent.UCMaster.CurrFormState == FormStates.Edit)
+                    if (CurrParent.UCMaster.CurrFormState == FormStates.AddingNew || CurrParent.UCMaster.CurrFormState == FormStates.UpdatingPrevious)
                     {
                         if (CurrParent.CurrentRecord != null && !string.IsNullOrWhiteSpace(Convert.ToString(e.Value)))
                             return;
@@ -569,7 +569,7 @@ namespace BelmeRa.Masters.Client {
             {
                 if (e.UpdateSource == UpdateEditorSource.TextInput)
                 {
-                    if (CurrParent.UCMaster.CurrFormState == FormStates.New || CurrParent.UCMaster.CurrFormState == FormStates.Edit)
+                    if (CurrParent.UCMaster.CurrFormState == FormStates.AddingNew || CurrParent.UCMaster.CurrFormState == FormStates.UpdatingPrevious)
                     {
                         if (CurrParent.CurrentRecord != null && !string.IsNullOrWhiteSpace(Convert.ToString(e.Value)))
                             return;
@@ -594,7 +594,7 @@ namespace BelmeRa.Masters.Client {
             {
                 if (e.UpdateSource == UpdateEditorSource.TextInput)
                 {
-                    if (CurrParent.UCMaster.CurrFormState == FormStates.New || CurrParent.UCMaster.CurrFormState == FormStates.Edit)
+                    if (CurrParent.UCMaster.CurrFormState == FormStates.AddingNew || CurrParent.UCMaster.CurrFormState == FormStates.UpdatingPrevious)
                     {
                         if (CurrParent.CurrentRecord != null && !string.IsNullOrWhiteSpace(Convert.ToString(e.Value)))
                             return;

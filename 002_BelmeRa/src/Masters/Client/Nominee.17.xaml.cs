@@ -1,11 +1,8 @@
 using AppControls;
 using DevExpress.Xpf.Grid;
 using BelmeRa.HelpersRef;
-using BelmeRa.Masters.BLL;
 using BelmeRa.Model;
-using BelmeRa.Model.Help;
 using BelmeRa.Model.HelpList;
-using RenleZo.ORM;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations;

@@ -1,7 +1,6 @@
 using System;
 using System.Windows;
 using System.Windows.Controls;
-using BelmeRa.BLL.Connection;
 using BelmeRa.Model.Masters.Client;
 using BelmeRa.Model.HelpList;
 using DevExpress.Xpf.Editors;

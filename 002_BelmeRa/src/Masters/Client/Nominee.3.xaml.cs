@@ -1,11 +1,7 @@
 using System.Windows.Controls;
 using BelmeRa.Model.Masters.Client;
-using BelmeRa.BLL.Masters.Client;
-using BelmeRa.BLL.CustomerRelation.Sales_Ref;
-using BelmeRa.Model.CustomerRelation.Sales_Ref;
 using System.Windows;
 using DevExpress.Xpf.Editors.Settings;
-using CommonLib;
 
 namespace BelmeRa.Masters.Client
 {

@@ -1,6 +1,4 @@
 using BelmeRa.BLL;
-using BelmeRa.BLL.Masters.Client;
-using BelmeRa.Dto;
 using BelmeRa.Model.Masters;
 using System.Windows;
 using System.Windows.Controls;

@@ -1,15 +1,7 @@
 using AppControls;
 using DevExpress.Spreadsheet;
 using DevExpress.Xpf.Editors;
-using BelmeRa.Clients;
 using BelmeRa.HelpersRef;
-using BelmeRaControl.Helper;
-using BelmeRaControl.Manager;
-using BelmeRaControl.Registry;
-using BelmeRaControl.ServiceTaxX;
-using BelmeRaControl.TaxInfoXC;
-using BelmeRaControl.UserService;
-using BelmeRaServices.Interfaces;
 using System;
 using System.Data;
 using System.Text;
@@ -338,7 +330,7 @@ namespace BelmeRa.Masters.Client
                 // is in Edit or New, and the client status is MINOR or MINORPAN. Any other ticked
                 // or unticked value disables it.
                 if ((bool)e.NewValue
-                    && (CurrParent.CurrCRUDControl.CurrFormState == FormStates.Edit || CurrParent.CurrCRUDControl.CurrFormState == FormStates.New)
+                    && (CurrParent.CurrCRUDControl.CurrFormState == FormStates.UpdatingPrevious || CurrParent.CurrCRUDControl.CurrFormState == FormStates.AddingNew)
                     && (CurrParent.Data.CCLIENTSTATUS == MyConstants.MINOR || CurrParent.Data.CCLIENTSTATUS == MyConstants.MINORPAN))
                 {
                     IsNominee1Enabled((bool)e.NewValue);
@@ -354,7 +346,7 @@ namespace BelmeRa.Masters.Client
             {
                 if (!(bool)e.NewValue)
                 {
-                    if (CurrParent.CurrCRUDControl.CurrFormState == FormStates.Edit || CurrParent.CurrCRUDControl.CurrFormState == FormStates.New)
+                    if (CurrParent.CurrCRUDControl.CurrFormState == FormStates.UpdatingPrevious || CurrParent.CurrCRUDControl.CurrFormState == FormStates.AddingNew)
                     {
                         // The prompt appears only when a guardian name or address line is
                         // non-blank. A guardian PIN, city, state or country on its own does not
@@ -426,7 +418,7 @@ namespace BelmeRa.Masters.Client
             if (e.NewValue != null)
             {
                 if ((bool)e.NewValue
-                    && (CurrParent.CurrCRUDControl.CurrFormState == FormStates.Edit || CurrParent.CurrCRUDControl.CurrFormState == FormStates.New)
+                    && (CurrParent.CurrCRUDControl.CurrFormState == FormStates.UpdatingPrevious || CurrParent.CurrCRUDControl.CurrFormState == FormStates.AddingNew)
                     && (CurrParent.Data.CCLIENTSTATUS == MyConstants.MINOR || CurrParent.Data.CCLIENTSTATUS == MyConstants.MINORPAN))
                 {
                     IsNominee2Enabled((bool)e.NewValue);
@@ -442,7 +434,7 @@ namespace BelmeRa.Masters.Client
             {
                 if (!(bool)e.NewValue)
                 {
-                    if (CurrParent.CurrCRUDControl.CurrFormState == FormStates.Edit || CurrParent.CurrCRUDControl.CurrFormState == FormStates.New)
+                    if (CurrParent.CurrCRUDControl.CurrFormState == FormStates.UpdatingPrevious || CurrParent.CurrCRUDControl.CurrFormState == FormStates.AddingNew)
                     {
                         if (!string.IsNullOrWhiteSpace(Data2.CNMGUARDIANFIRSTNAME) || !string.IsNullOrWhiteSpace(Data2.CNMGUARDIANMIDDLENAME) ||
                         !string.IsNullOrWhiteSpace(Data2.CNMGUARDIANLASTNAME) || !string.IsNullOrWhiteSpace(Data2.CNMGUARDIANADDRESS1) ||

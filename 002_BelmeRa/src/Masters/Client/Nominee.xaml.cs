@@ -8,7 +8,6 @@ using BelmeRa.BLL;
 using BelmeRa.Model;
 using DevExpress.Xpf.Grid;
 using DevExpress.XtraReports;
-using BelmeRa.Services;
 using DevExpress.Data.Filtering;
 
 namespace BelmeRa.Masters.Client

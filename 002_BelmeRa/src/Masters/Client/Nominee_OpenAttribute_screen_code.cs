@@ -25,7 +25,7 @@ namespace BelmeRa.Masters.Client
                 // reaches CheckPanType.
                 if (e.UpdateSource == UpdateEditorSource.LostFocus)
                 {
-                    if (CurrParent.ParentForm.CurrFormState == FormStates.EditMode || CurrParent.ParentForm.CurrFormState == FormStates.NewRecordMode)
+                    if (CurrParent.ParentForm.CurrFormState == FormStates.UpdatingPrevious || CurrParent.ParentForm.CurrFormState == FormStates.AddingNew)
                     {
                         if (CurrParent.ExistingRecord != null)
                         {
@@ -57,7 +57,7 @@ namespace BelmeRa.Masters.Client
 
             if (Data11.CMINORUID != null)
             {
-                if (CurrParent.ParentForm.CurrFormState == FormStates.EditMode || CurrParent.ParentForm.CurrFormState == FormStates.NewRecordMode)
+                if (CurrParent.ParentForm.CurrFormState == FormStates.UpdatingPrevious || CurrParent.ParentForm.CurrFormState == FormStates.AddingNew)
                 {
                     // A blank value stays valid; a non-blank one must be exactly twelve
                     // characters, so eleven or thirteen fails.

@@ -1,12 +1,6 @@
 using DevExpress.Xpf.Grid;
 using DevExpress.Xpf.LayoutControl;
-using BelmeRa.Masters.BuyerBroker;
-using BelmeRa.Masters.Client.ClientConnect;
-using BelmeRa.Model.BaseSC.DataObjects;
-using BelmeRa.Model.DataServices;
 using BelmeRa.Model.Masters.Client;
-using BelmeRa.Model.MastersConnect;
-using BelmeRa.ServiceModel.SC;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Controls.Primitives;

@@ -47,8 +47,8 @@ namespace BelmeRa.Masters.Client
             // depends on them and on CurrParent.
             if (DesignerProperties.GetIsInDesignMode(this)) return;
 
-            _serviceClass = ServiceFactory.GetMastersSrvProxy();
-            Helpers = ServiceFactory.GetHelpersSrvProxy();
+            _serviceClass = ServiceFactory.GetMastersSrvClient();
+            Helpers = ServiceFactory.GetHelpersSrvClient();
 
             // One handler serves both the mobile and e-mail checks, and it has no way to tell
             // which field a reply belongs to.
@@ -180,7 +180,7 @@ namespace BelmeRa.Masters.Client
 
             if (_currParent.Data.CUID != null)
             {
-                if (_currParent._CRUDControl.CurrFormState == FormStates.EditX || _currParent._CRUDControl.CurrFormState == FormStates.NewX)
+                if (_currParent._CRUDControl.CurrFormState == FormStates.UpdatingPrevious || _currParent._CRUDControl.CurrFormState == FormStates.AddingNew)
                 {
                     if (!(string.IsNullOrWhiteSpace(Convert.ToString(e.Value))))
                     {
@@ -202,7 +202,7 @@ namespace BelmeRa.Masters.Client
         private void cTxtPMSFirstName_EditValueChanged(object sender, EditValueChangedEventArgs e)
         {
             // Limited to edit and new so that loading a record does not rewrite the client name.
-            if (_currParent._CRUDControl.CurrFormState == FormStates.EditX || _currParent._CRUDControl.CurrFormState == FormStates.NewX)
+            if (_currParent._CRUDControl.CurrFormState == FormStates.UpdatingPrevious || _currParent._CRUDControl.CurrFormState == FormStates.AddingNew)
             {
                 _currParent.Data.CCLIENTNAME = string.Format("{0}{1}{2}", this.Data.CPMSFIRSTNAME, this.Data.CPMSMIDDLENAME, this.Data.CPMSLASTNAME);
                 _currParent.ThirdHolderDetailsControl.ValidateSSameAsFirstHolder();
@@ -225,7 +225,7 @@ namespace BelmeRa.Masters.Client
             var isPanInvalid = false;
 
             if (_currParent._CRUDControl != null)
-                if (_currParent._CRUDControl.CurrFormState == FormStates.EditX || _currParent._CRUDControl.CurrFormState == FormStates.NewX)
+                if (_currParent._CRUDControl.CurrFormState == FormStates.UpdatingPrevious || _currParent._CRUDControl.CurrFormState == FormStates.AddingNew)
                     if (_currParent._POAControl != null)
                         if (!(string.IsNullOrWhiteSpace(Convert.ToString(e.Value))))
                             if (!_currParent._POAControl.Pan1Verified)
@@ -298,7 +298,7 @@ namespace BelmeRa.Masters.Client
                         {
                             // The ISD code is filled only for new records, so editing a record
                             // keeps its stored code.
-                            if (_currParent._CRUDControl.CurrFormState == FormStates.NewX)
+                            if (_currParent._CRUDControl.CurrFormState == FormStates.AddingNew)
                                 this.Data.CPMSISDCODE = _countryListData.Where(c => c.CCOUNTRYNAME.Trim().ToUpper() == Convert.ToString(e.Value).ToUpper().Trim()).FirstOrDefault().CISDCODE;
                             TxtCMSState.IsEnabled = true;
                             TxtCMSCity.IsEnabled = true;
@@ -307,7 +307,7 @@ namespace BelmeRa.Masters.Client
                         }
                         else
                         {
-                            if (_currParent._CRUDControl.CurrFormState == FormStates.NewX)
+                            if (_currParent._CRUDControl.CurrFormState == FormStates.AddingNew)
                                 this.Data.CPMSISDCODE = _countryListData.Where(c => c.CCOUNTRYNAME.Trim().ToUpper() == Convert.ToString(e.Value).ToUpper().Trim()).FirstOrDefault().CISDCODE;
                             TxtCMSState.IsEnabled = false;
                             TxtCMSCity.IsEnabled = false;
@@ -426,7 +426,7 @@ namespace BelmeRa.Masters.Client
         /// </summary>
         void SearchPane_RowSearchedClicked(object sender, AppControls.RowSearchedArgs e)
         {
-            if (CurrParent.GetCRUDControl().CurrFormState == FormStates.EditX || CurrParent.GetCRUDControl().CurrFormState == FormStates.NewX)
+            if (CurrParent.GetCRUDControl().CurrFormState == FormStates.UpdatingPrevious || CurrParent.GetCRUDControl().CurrFormState == FormStates.AddingNew)
             {
                 switch ((string)e.Identity)
                 {
@@ -459,7 +459,7 @@ namespace BelmeRa.Masters.Client
         {
             if (_currParent != null)
             {
-                if (_currParent.CurrCRUDControl != null && _currParent.CurrCRUDControl.CurrFormState == FormStates.EditX || _currParent.CurrCRUDControl.CurrFormState == FormStates.NewX)
+                if (_currParent.CurrCRUDControl != null && _currParent.CurrCRUDControl.CurrFormState == FormStates.UpdatingPrevious || _currParent.CurrCRUDControl.CurrFormState == FormStates.AddingNew)
                 {
                     // Date checks run only while editing or creating.
                     AppControls.MyValidationHelper.IsValidDate(e);
@@ -527,7 +527,7 @@ namespace BelmeRa.Masters.Client
                     this.Data.CPMSCOUNTRY = CountryData.FirstOrDefault().CCOUNTRYNAME;
                     if (this.Data.CPMSCOUNTRY.Trim().ToUpper() != "INDIA")
                     {
-                        if (_currParent._CRUDControl.CurrFormState == FormStates.NewX)
+                        if (_currParent._CRUDControl.CurrFormState == FormStates.AddingNew)
                             this.Data.CPMSISDCODE = CountryData.Where(c => c.CCOUNTRYNAME.Trim().ToUpper() == this.Data.CPMSCOUNTRY.Trim().ToUpper()).FirstOrDefault().CISDCODE;
                         TxtCMSCity.IsEnabled = true;
                         TxtCMSState.IsEnabled = true;
@@ -536,7 +536,7 @@ namespace BelmeRa.Masters.Client
                     }
                     else
                     {
-                        if (_currParent._CRUDControl.CurrFormState == FormStates.NewX)
+                        if (_currParent._CRUDControl.CurrFormState == FormStates.AddingNew)
                             this.Data.CPMSISDCODE = CountryData.Where(c => c.CCOUNTRYNAME.Trim().ToUpper() == this.Data.CPMSCOUNTRY.Trim().ToUpper()).FirstOrDefault().CISDCODE;
                         TxtCMSCity.IsEnabled = false;
                         TxtCMSState.IsEnabled = false;

@@ -245,7 +245,7 @@ namespace BelmeRa.Masters.Client
         {
             if (!e.HasErrors)
             {
-                if (e.RowState == RowState.New)
+                if (e.RowState == RowState.I)
                 {
                     // A new fee period begins the day after the last visible row's To date and
                     // stays open until 9999-12-31. If the last row already ends on 9999-12-31, the
@@ -303,7 +303,7 @@ namespace BelmeRa.Masters.Client
             if (e.HasErrors) { return; }
             // This resets on every error-free row state change, both new and deleted.
             isMasterPoaComboSet = 0;
-            if (e.RowState == RowState.New)
+            if (e.RowState == RowState.I)
             {
                 BOPOAHolderSC focusedRow = (BOPOAHolderSC)e.NewItem;
                 focusedRow.DSETUPDATE = DateTime.Now;
@@ -328,7 +328,7 @@ namespace BelmeRa.Masters.Client
             }
             else
             {
-                if (e.RowState == RowState.Deleted)
+                if (e.RowState == RowState.D)
                 {
                     // While TogPOA is checked, deleting the only visible holder is marked handled
                     // and a message is shown instead.
@@ -379,7 +379,7 @@ namespace BelmeRa.Masters.Client
                     // with this POA type.
                     if (CdslPoaFlagMaster.Where(x => x.CMASTERPOAFLAG == focusedRow.CGPABPAFLAG && x.CMASTERPOATYPE == poaType).ToList().Count == 0)
                     {
-                        MyMessageBox msgbx = MyMessageHelper.ShowMessage("Invalid CGPABPAFLAG!", LdMessageType.Error);
+                        MyMessageBox msgbx = MyMessageHelper.ShowMessage("Invalid CGPABPAFLAG!", LdMessageType.IsError);
                         e.IsValid = false;
                         return;
                     }
@@ -487,7 +487,7 @@ namespace BelmeRa.Masters.Client
             }
             if (CdslPoaFlagMaster.Where(x => x.CMASTERPOAFLAG == cdslPOAFlag.CMASTERPOAFLAG && x.CMASTERPOATYPE == poaType).ToList().Count == 0)
             {
-                MyMessageBox msgbx = MyMessageHelper.ShowMessage("Invalid CGPABPAFLAG!", LdMessageType.Error);
+                MyMessageBox msgbx = MyMessageHelper.ShowMessage("Invalid CGPABPAFLAG!", LdMessageType.IsError);
                 ((ComboBoxEdit)DgvMasterView.ActiveEditor).SelectedIndexChanged += GPABPAFLAG_SelectedIndexChanged;
                 return;
             }

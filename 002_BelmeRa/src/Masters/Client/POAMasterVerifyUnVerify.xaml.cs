@@ -35,7 +35,7 @@ namespace BelmeRa.Masters.Client
         {
             InitializeComponent();
 
-            _MastersSrvClient = ServiceFactory.GetMastersService();
+            _MastersSrvClient = ServiceFactory.GetMastersSrvClient();
 
             _MasterPOAData = new MasterPOASC();
             _WindowType = vWindowType;
@@ -170,7 +170,7 @@ namespace BelmeRa.Masters.Client
                     var POASignature = _POASignature.Where(ss => ss.CMASTERPOAID == this._MasterPOAData.CPOAINTERNALREFID).FirstOrDefault();
                     if(POASignature != null)
                     {
-                        signatures.signImage.ImageSource = MyMethods.ConvertByteToImageSource(POASignature.PSCANNEDIMAGE);
+                        signatures.ImageSource = MyMethods.ConvertByteToImageSource(POASignature.PSCANNEDIMAGE);
                     }
                 }
 
@@ -308,7 +308,7 @@ namespace BelmeRa.Masters.Client
             {
                 _MasterPOAData = new MasterPOASC();
                 dgvPOADetails.ItemsSource = null;
-                signatures.signImage.ImageSource = null;
+                signatures.ImageSource = null;
             }
 
             tileDoneCount.Content = intTotalPOAs;

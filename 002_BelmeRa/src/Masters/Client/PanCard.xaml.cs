@@ -34,7 +34,7 @@ namespace BelmeRa.Masters.Client
             // A null DataContext clears every binding that reads from Data.
             this.Data = null;
             this.txtPanNo=null;
-            this.txtDate=null;
+            this.cuxPanDate=null;
         }
     }
 

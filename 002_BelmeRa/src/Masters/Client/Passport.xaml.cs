@@ -7,7 +7,6 @@ using DevExpress.Xpf.Grid;
 using BelmeRa.BLL;
 using BelmeRa.Model;
 using BelmeRa.Model.Masters.Client;
-using BelmeRa.Model.Report;
 using System;
 using System.IO;
 using System.Linq;

@@ -5,14 +5,8 @@ using System.Windows.Controls;
 using System.Windows.Documents;
 using System.Data;
 using BelmeRa.Model;
-using BelmeRa.Model.ViewModel;
-using BelmeRa.BLL.Transactions;
-using BelmeRa.Model.Common;
-using BelmeRa.Client.MainPage.Class;
 using Newtonsoft.Json;
-using BelmeRa.Chit.Client;
 using BelmeRa.Model.Transactions;
-using BelmeRa.Client;
 using BelmeRa.Model.Masters;
 
 namespace BelmeRa.Masters.Client

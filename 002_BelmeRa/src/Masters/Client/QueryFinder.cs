@@ -34,7 +34,7 @@ namespace BelmeRa.Masters.Client
         {
             InitializeComponent();
             InitializeCombo();
-            vMastersSrvClient = ServiceFactory.GetMastersServiceInstance();
+            vMastersSrvClient = ServiceFactory.GetMastersSrvClient();
             vMastersSrvClient.GetQueryFinderDataCompleted += new EventHandler<MastersRef.GetQueryFinderDataCompletedEventArgs>(vMastersSrvClient_GetQueryFinderDataCompleted);
             // The form binds to this object, so the company, dates and query option picked on
             // screen are written straight into it. ICOPTION starts as the first combo entry so

@@ -56,7 +56,7 @@ namespace BelmeRa.Masters.Client
              #region Lazy loading
              // The completion handlers are attached once here. Each request site attaches them
              // again before calling, and each handler detaches one subscription on entry.
-             objHelpersSrvClient = ServiceFactory.GetHelpersService();
+             objHelpersSrvClient = ServiceFactory.GetHelpersSrvClient();
              objHelpersSrvClient.GetCountryListCompleted += new EventHandler<GetCountryListCompletedEventArgs>(Helpers_GetCountryListCompleted);
              objHelpersSrvClient.GetPinCodelistCompleted += new EventHandler<GetPinCodelistCompletedEventArgs>(Helpers_GetPinCodelistCompleted);
              #endregion
@@ -189,7 +189,7 @@ namespace BelmeRa.Masters.Client
              bool mDone = false;
              if (CurrParent != null)
              {
-                 if (CurrParent.CurrCRUDControl.CurrFormState == FormStates.FIND)
+                 if (CurrParent.CurrCRUDControl.CurrFormState == FormStates.Searching)
                  {
                      mSwitch = false;
                      mDone = true;
@@ -199,7 +199,7 @@ namespace BelmeRa.Masters.Client
              // CurrParent is read here without a null check, so it must be set whenever Data is.
              if (!mDone && Data != null)
              {
-                 if (CurrParent.CurrCRUDControl.CurrFormState == FormStates.INSERT || CurrParent.CurrCRUDControl.CurrFormState == FormStates.EDIT)
+                 if (CurrParent.CurrCRUDControl.CurrFormState == FormStates.AddingNew || CurrParent.CurrCRUDControl.CurrFormState == FormStates.UpdatingPrevious)
                  {
                      if (CurrParent.Data.CCLIENTSTATUS == A.U._N_469706)
                      {
@@ -256,7 +256,7 @@ namespace BelmeRa.Masters.Client
              bool mIsFind = false;
              if (CurrParent != null)
              {
-                 if (CurrParent.CurrCRUDControl.CurrFormState == FormStates.FIND)
+                 if (CurrParent.CurrCRUDControl.CurrFormState == FormStates.Searching)
                  {
                      mSwitch = false;
                      mIsFind = true;
@@ -264,7 +264,7 @@ namespace BelmeRa.Masters.Client
              }
              if (!mIsFind && Data != null)
              {
-                 if (CurrParent.CurrCRUDControl.CurrFormState == FormStates.EDIT)
+                 if (CurrParent.CurrCRUDControl.CurrFormState == FormStates.UpdatingPrevious)
                  {
                      if (CurrParent.Data.CCLIENTSTATUS == A.U._N_469706)
                      {
@@ -280,7 +280,7 @@ namespace BelmeRa.Masters.Client
              }
              if (Data != null)
              {
-                 if (CurrParent.CurrCRUDControl.CurrFormState == FormStates.EDIT)
+                 if (CurrParent.CurrCRUDControl.CurrFormState == FormStates.UpdatingPrevious)
                  {
                      if (CurrParent.Data.CCLIENTSTATUS == A.U._N_469706)
                      {
@@ -416,7 +416,7 @@ namespace BelmeRa.Masters.Client
                  {
                      if (e.UpdateSource == UpdateEditorSource.DoValidate || e.UpdateSource == UpdateEditorSource.EnterKeyPressed)
                      {
-                         if (CurrParent.CurrHead1.CurrFormState == FormStates.INSERT || CurrParent.CurrHead1.CurrFormState == FormStates.EDIT)
+                         if (CurrParent.CurrHead1.CurrFormState == FormStates.AddingNew || CurrParent.CurrHead1.CurrFormState == FormStates.UpdatingPrevious)
                          {
                              if (CurrParent.Client4Data != null)
                              {
@@ -448,7 +448,7 @@ namespace BelmeRa.Masters.Client
                  {
                      if (e.UpdateSource == UpdateEditorSource.DoValidate || e.UpdateSource == UpdateEditorSource.EnterKeyPressed)
                      {
-                         if (CurrParent.CurrHead1.CurrFormState == FormStates.INSERT || CurrParent.CurrHead1.CurrFormState == FormStates.EDIT)
+                         if (CurrParent.CurrHead1.CurrFormState == FormStates.AddingNew || CurrParent.CurrHead1.CurrFormState == FormStates.UpdatingPrevious)
                          {
                              if (CurrParent.Client4Data != null)
                              {
@@ -540,7 +540,7 @@ namespace BelmeRa.Masters.Client
                  // verified again.
                  if (e.UpdateSource == UpdateEditorSource.ValueChanging)
                  {
-                     if (CurrParent.CurrHead1.CurrFormState == FormStates.INSERT || CurrParent.CurrHead1.CurrFormState == FormStates.EDIT)
+                     if (CurrParent.CurrHead1.CurrFormState == FormStates.AddingNew || CurrParent.CurrHead1.CurrFormState == FormStates.UpdatingPrevious)
                      {
                          if (CurrParent.Client4Data != null)
                          {
@@ -555,7 +555,7 @@ namespace BelmeRa.Masters.Client
              bool mNotVerified = false;
              if (CurrParent.CurrHead1 != null)
              {
-                 if (CurrParent.CurrHead1.CurrFormState == FormStates.INSERT || CurrParent.CurrHead1.CurrFormState == FormStates.EDIT)
+                 if (CurrParent.CurrHead1.CurrFormState == FormStates.AddingNew || CurrParent.CurrHead1.CurrFormState == FormStates.UpdatingPrevious)
                  {
                      if (CurrParent.Client4Data != null)
                      {
@@ -664,7 +664,7 @@ namespace BelmeRa.Masters.Client
              bool mNotVerified = false;
              if (CurrParent.CurrHead1 != null)
              {
-                 if (CurrParent.CurrHead1.CurrFormState == FormStates.INSERT || CurrParent.CurrHead1.CurrFormState == FormStates.EDIT)
+                 if (CurrParent.CurrHead1.CurrFormState == FormStates.AddingNew || CurrParent.CurrHead1.CurrFormState == FormStates.UpdatingPrevious)
                  {
                      if (CurrParent.Client4Data != null)
                      {
@@ -787,7 +787,7 @@ namespace BelmeRa.Masters.Client
              bool mSwitch = false;
              if (CurrParent != null)
              {
-                 if (CurrParent.CurrHead1.CurrFormState == FormStates.INSERT || CurrParent.CurrHead1.CurrFormState == FormStates.EDIT)
+                 if (CurrParent.CurrHead1.CurrFormState == FormStates.AddingNew || CurrParent.CurrHead1.CurrFormState == FormStates.UpdatingPrevious)
                  {
                      if (!string.IsNullOrWhiteSpace(Convert.ToString(cboSTitle.EditValue)))
                      {
@@ -906,7 +906,7 @@ namespace BelmeRa.Masters.Client
              bool mSwitch = false;
              if (CurrParent != null)
              {
-                 if (CurrParent.CurrHead1.CurrFormState == FormStates.INSERT || CurrParent.CurrHead1.CurrFormState == FormStates.EDIT)
+                 if (CurrParent.CurrHead1.CurrFormState == FormStates.AddingNew || CurrParent.CurrHead1.CurrFormState == FormStates.UpdatingPrevious)
                  {
                      if (!string.IsNullOrWhiteSpace(Convert.ToString(cboTTitle.EditValue)))
                      {
@@ -980,7 +980,7 @@ namespace BelmeRa.Masters.Client
          {
              if (CurrParent != null)
              {
-                 if (CurrParent.CurrCRUDControl.CurrFormState != FormStates.FIND)
+                 if (CurrParent.CurrCRUDControl.CurrFormState != FormStates.Searching)
                  {
                      return;
                  }
@@ -1016,7 +1016,7 @@ namespace BelmeRa.Masters.Client
                      {
                          if (Data.CSHUID != null)
                          {
-                             if (CurrParent.CurrHead1.CurrFormState == FormStates.INSERT || CurrParent.CurrHead1.CurrFormState == FormStates.EDIT)
+                             if (CurrParent.CurrHead1.CurrFormState == FormStates.AddingNew || CurrParent.CurrHead1.CurrFormState == FormStates.UpdatingPrevious)
                              {
                                  if (!string.IsNullOrWhiteSpace(Convert.ToString(e.Value)))
                                  {
@@ -1046,7 +1046,7 @@ namespace BelmeRa.Masters.Client
                      {
                          if (Data.CTHUID != null)
                          {
-                             if (CurrParent.CurrHead1.CurrFormState == FormStates.INSERT || CurrParent.CurrHead1.CurrFormState == FormStates.EDIT)
+                             if (CurrParent.CurrHead1.CurrFormState == FormStates.AddingNew || CurrParent.CurrHead1.CurrFormState == FormStates.UpdatingPrevious)
                              {
                                  if (!string.IsNullOrWhiteSpace(Convert.ToString(e.Value)))
                                  {

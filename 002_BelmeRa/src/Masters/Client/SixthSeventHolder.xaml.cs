@@ -28,7 +28,7 @@ namespace BelmeRa.Masters.Client
             // Disabling it does nothing.
             txtVISameAsFirstHolder.IsEnabledChanged += new System.Windows.DependencyPropertyChangedEventHandler(txtVISameAsFirstHolder_IsEnabledChanged);
             txtVIISameAsFirstHolder.IsEnabledChanged += new System.Windows.DependencyPropertyChangedEventHandler(txtVIISameAsFirstHolder_IsEnabledChanged);
-            Helpers = ServiceFactory.GetHelpers();
+            Helpers = ServiceFactory.GetHelpersSrvClient();
             // The service completion handlers are subscribed here and again before each async
             // request. Each completion removes one subscription.
             Helpers.GetCountryListCompleted += new EventHandler<GetCountryListCompletedEventArgs>(Helpers_GetCountryListCompleted);
@@ -206,7 +206,7 @@ namespace BelmeRa.Masters.Client
             {
                 if (this.Data != null)
                 {
-                    if (CurrParent.CurrCRUDControl.CurrFormState == AppControls.FormStates.New || CurrParent.CurrCRUDControl.CurrFormState == AppControls.FormStates.Edit)
+                    if (CurrParent.CurrCRUDControl.CurrFormState == AppControls.FormStates.AddingNew || CurrParent.CurrCRUDControl.CurrFormState == AppControls.FormStates.UpdatingPrevious)
                     {
                         if (CurrParent.Data.CCLIENTSTATUS == CSQLHELP.Helpers.GetDisplayValue(BelmeRa.Model.ClientStatus.Demat2FAModification))
                         {
@@ -259,7 +259,7 @@ namespace BelmeRa.Masters.Client
             }
             else if (this.Data != null)
             {
-                if (CurrParent.CurrCRUDControl.CurrFormState == AppControls.FormStates.Edit)
+                if (CurrParent.CurrCRUDControl.CurrFormState == AppControls.FormStates.UpdatingPrevious)
                 {
                     if (CurrParent.Data.CCLIENTSTATUS == CSQLHELP.Helpers.GetDisplayValue(BelmeRa.Model.ClientStatus.Demat2FAModification))
                     {
@@ -278,7 +278,7 @@ namespace BelmeRa.Masters.Client
             // only enables it and never disables it.
             if (this.Data != null)
             {
-                if (CurrParent.CurrCRUDControl.CurrFormState == AppControls.FormStates.Edit)
+                if (CurrParent.CurrCRUDControl.CurrFormState == AppControls.FormStates.UpdatingPrevious)
                 {
                     if (CurrParent.Data.CCLIENTSTATUS == CSQLHELP.Helpers.GetDisplayValue(BelmeRa.Model.ClientStatus.Demat2FAModification))
                     {
@@ -404,7 +404,7 @@ namespace BelmeRa.Masters.Client
                 {
                     if (e.UpdateSource == UpdateEditorSource.ValueChanging || e.UpdateSource == UpdateEditorSource.LostFocus)
                     {
-                        if (CurrParent.CmessageHelper.CurrFormState == AppControls.FormStates.New || CurrParent.CmessageHelper.CurrFormState == AppControls.FormStates.Edit)
+                        if (CurrParent.CmessageHelper.CurrFormState == AppControls.FormStates.AddingNew || CurrParent.CmessageHelper.CurrFormState == AppControls.FormStates.UpdatingPrevious)
                         {
                             if (CurrParent.CcliendPanDetails != null)
                             {
@@ -438,7 +438,7 @@ namespace BelmeRa.Masters.Client
                 {
                     if (e.UpdateSource == UpdateEditorSource.ValueChanging || e.UpdateSource == UpdateEditorSource.LostFocus)
                     {
-                        if (CurrParent.CmessageHelper.CurrFormState == AppControls.FormStates.New || CurrParent.CmessageHelper.CurrFormState == AppControls.FormStates.Edit)
+                        if (CurrParent.CmessageHelper.CurrFormState == AppControls.FormStates.AddingNew || CurrParent.CmessageHelper.CurrFormState == AppControls.FormStates.UpdatingPrevious)
                         {
                             if (CurrParent.CcliendPanDetails != null)
                             {
@@ -522,7 +522,7 @@ namespace BelmeRa.Masters.Client
             {
                 if (e.UpdateSource == UpdateEditorSource.TextInput)
                 {
-                    if (CurrParent.CmessageHelper.CurrFormState == AppControls.FormStates.New || CurrParent.CmessageHelper.CurrFormState == AppControls.FormStates.Edit)
+                    if (CurrParent.CmessageHelper.CurrFormState == AppControls.FormStates.AddingNew || CurrParent.CmessageHelper.CurrFormState == AppControls.FormStates.UpdatingPrevious)
                     {
                         if (CurrParent.CcliendPanDetails != null)
                         {
@@ -537,7 +537,7 @@ namespace BelmeRa.Masters.Client
             bool lNotVerified = false;
             if (CurrParent.CmessageHelper != null)
             {
-                if (CurrParent.CmessageHelper.CurrFormState == AppControls.FormStates.New || CurrParent.CmessageHelper.CurrFormState == AppControls.FormStates.Edit)
+                if (CurrParent.CmessageHelper.CurrFormState == AppControls.FormStates.AddingNew || CurrParent.CmessageHelper.CurrFormState == AppControls.FormStates.UpdatingPrevious)
                 {
                     if (CurrParent.CcliendPanDetails != null)
                     {
@@ -629,7 +629,7 @@ namespace BelmeRa.Masters.Client
             bool lNotVerified = false;
             if (CurrParent.CmessageHelper != null)
             {
-                if (CurrParent.CmessageHelper.CurrFormState == AppControls.FormStates.New || CurrParent.CmessageHelper.CurrFormState == AppControls.FormStates.Edit)
+                if (CurrParent.CmessageHelper.CurrFormState == AppControls.FormStates.AddingNew || CurrParent.CmessageHelper.CurrFormState == AppControls.FormStates.UpdatingPrevious)
                 {
                     if (CurrParent.CcliendPanDetails != null)
                     {
@@ -751,7 +751,7 @@ namespace BelmeRa.Masters.Client
             bool lEnabled = false;
             if (CurrParent != null)
             {
-                if (CurrParent.CmessageHelper.CurrFormState == AppControls.FormStates.New || CurrParent.CmessageHelper.CurrFormState == AppControls.FormStates.Edit)
+                if (CurrParent.CmessageHelper.CurrFormState == AppControls.FormStates.AddingNew || CurrParent.CmessageHelper.CurrFormState == AppControls.FormStates.UpdatingPrevious)
                 {
                     if (!string.IsNullOrWhiteSpace(Convert.ToString(cboVITitle.EditValue)))
                     {
@@ -875,7 +875,7 @@ namespace BelmeRa.Masters.Client
             bool lEnabled = false;
             if (CurrParent != null)
             {
-                if (CurrParent.CmessageHelper.CurrFormState == AppControls.FormStates.New || CurrParent.CmessageHelper.CurrFormState == AppControls.FormStates.Edit)
+                if (CurrParent.CmessageHelper.CurrFormState == AppControls.FormStates.AddingNew || CurrParent.CmessageHelper.CurrFormState == AppControls.FormStates.UpdatingPrevious)
                 {
                     if (!string.IsNullOrWhiteSpace(Convert.ToString(cboVIITitle.EditValue)))
                     {
@@ -1007,7 +1007,7 @@ namespace BelmeRa.Masters.Client
             if (this.Data.CSIXTHHOLDERUID != null)
             {
 
-                if (CurrParent.CmessageHelper.CurrFormState == AppControls.FormStates.New || CurrParent.CmessageHelper.CurrFormState == AppControls.FormStates.Edit)
+                if (CurrParent.CmessageHelper.CurrFormState == AppControls.FormStates.AddingNew || CurrParent.CmessageHelper.CurrFormState == AppControls.FormStates.UpdatingPrevious)
                 {
                     if (!string.IsNullOrWhiteSpace(Convert.ToString(e.Value)))
                     {
@@ -1047,7 +1047,7 @@ namespace BelmeRa.Masters.Client
 
             if (this.Data.CSEVENTHHOLDERUID != null)
             {
-                if (CurrParent.CmessageHelper.CurrFormState == AppControls.FormStates.New || CurrParent.CmessageHelper.CurrFormState == AppControls.FormStates.Edit)
+                if (CurrParent.CmessageHelper.CurrFormState == AppControls.FormStates.AddingNew || CurrParent.CmessageHelper.CurrFormState == AppControls.FormStates.UpdatingPrevious)
                 {
                     if (!string.IsNullOrWhiteSpace(Convert.ToString(e.Value)))
                     {

@@ -58,7 +58,7 @@ namespace BelmeRa.Masters.Client
 
             // The completion handlers attached here detach themselves when they run, so later
             // requests attach them again before each call.
-            _wsProxyHelpers = ServiceFactory.GetHelpersProxy();
+            _wsProxyHelpers = ServiceFactory.GetHelpersSrvClient();
             _wsProxyHelpers.GetCountryListCompleted += new
               EventHandler<GetCountryListCompletedEventArgs>(
               Helpers_GetCountryListCompleted);
@@ -144,11 +144,11 @@ namespace BelmeRa.Masters.Client
         {
             bool IsControlEnable = false;
 
-            if (CurrParent != null && CurrParent.CurrCRUDControl.CurrFormState == FormStates.New)
+            if (CurrParent != null && CurrParent.CurrCRUDControl.CurrFormState == FormStates.AddingNew)
             {
                 IsControlEnable = false;
             }
-            else if (this.Data != null && (CurrParent.CurrCRUDControl.CurrFormState == FormStates.Edit || CurrParent.CurrCRUDControl.CurrFormState == FormStates.Modified)
+            else if (this.Data != null && (CurrParent.CurrCRUDControl.CurrFormState == FormStates.UpdatingPrevious || CurrParent.CurrCRUDControl.CurrFormState == FormStates.UpdatingPrevious)
                 && CurrParent.Data.CCLIENTSTATUS == DBLookupEx.GetDBLookup((int)DBLookupTypes.CLIENTSTATUS, "M")
                 && !string.IsNullOrWhiteSpace(this.Data.CTENTHHOLDERTITLE))
             {
@@ -288,8 +288,8 @@ namespace BelmeRa.Masters.Client
                     if (e.UpdateSource == UpdateEditorSource.EditValueChanged ||
                         e.UpdateSource == UpdateEditorSource.TextInput)
                     {
-                        if (CurrParent.TradingDetail.CurrFormState == FormStates.Edit ||
-                            CurrParent.TradingDetail.CurrFormState == FormStates.Modified)
+                        if (CurrParent.TradingDetail.CurrFormState == FormStates.UpdatingPrevious ||
+                            CurrParent.TradingDetail.CurrFormState == FormStates.UpdatingPrevious)
                         {
                             if (CurrParent.SecondHolder != null)
                             {
@@ -328,8 +328,8 @@ namespace BelmeRa.Masters.Client
                     if (e.UpdateSource == UpdateEditorSource.EditValueChanged ||
                         e.UpdateSource == UpdateEditorSource.TextInput)
                     {
-                        if (CurrParent.TradingDetail.CurrFormState == FormStates.Edit ||
-                            CurrParent.TradingDetail.CurrFormState == FormStates.Modified)
+                        if (CurrParent.TradingDetail.CurrFormState == FormStates.UpdatingPrevious ||
+                            CurrParent.TradingDetail.CurrFormState == FormStates.UpdatingPrevious)
                         {
                             if (CurrParent.SecondHolder != null)
                             {
@@ -393,7 +393,7 @@ namespace BelmeRa.Masters.Client
 
             if (CurrParent.TradingDetail != null)
             {
-                if (CurrParent.TradingDetail.CurrFormState == FormStates.Edit || CurrParent.TradingDetail.CurrFormState == FormStates.Modified)
+                if (CurrParent.TradingDetail.CurrFormState == FormStates.UpdatingPrevious || CurrParent.TradingDetail.CurrFormState == FormStates.UpdatingPrevious)
                 {
                     if (CurrParent.SecondHolder != null)
                     {
@@ -476,8 +476,8 @@ namespace BelmeRa.Masters.Client
             {
                 // Unlike SetTenthHolderEnableDisable, this keys on TradingDetail's form state and
                 // does not check client status. In any other state the editors are left untouched.
-                if (CurrParent.TradingDetail.CurrFormState == FormStates.Edit ||
-                   CurrParent.TradingDetail.CurrFormState == FormStates.Modified)
+                if (CurrParent.TradingDetail.CurrFormState == FormStates.UpdatingPrevious ||
+                   CurrParent.TradingDetail.CurrFormState == FormStates.UpdatingPrevious)
                 {
                     if (!string.IsNullOrWhiteSpace(Convert.ToString(this.cboXTitle.EditValue)))
                     {
@@ -565,7 +565,7 @@ namespace BelmeRa.Masters.Client
         {
             if (CurrParent != null)
             {
-                if (CurrParent.CurrCRUDControl.CurrFormState != FormStates.New)
+                if (CurrParent.CurrCRUDControl.CurrFormState != FormStates.AddingNew)
                 {
                     return;
                 }
@@ -602,7 +602,7 @@ namespace BelmeRa.Masters.Client
             }
             if (Data.CTENTHHOLDERUID != null)
             {
-                if (CurrParent.TradingDetail.CurrFormState == FormStates.Edit || CurrParent.TradingDetail.CurrFormState == FormStates.Modified)
+                if (CurrParent.TradingDetail.CurrFormState == FormStates.UpdatingPrevious || CurrParent.TradingDetail.CurrFormState == FormStates.UpdatingPrevious)
                 {
                     if (!string.IsNullOrWhiteSpace(Convert.ToString(e.Value)))
                     {

@@ -67,7 +67,7 @@ namespace BelmeRa.Masters.Client
         /// </summary>
         private void UCCDetails_Loaded(object sender, RoutedEventArgs e)
         {
-            _HelpersSrvClient = ServiceFactory.Get_HelpersSrv();
+            _HelpersSrvClient = ServiceFactory.GetHelpersSrvClient();
             _HelpersSrvClient.GetUCCListCompleted += _HelpersSrvClient_GetUCCListCompleted;
             CurrParent.SearchPanel.RowSearchedClicked += SearchPanel_RowSearchedClicked;
         }

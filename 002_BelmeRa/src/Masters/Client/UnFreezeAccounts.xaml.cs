@@ -39,8 +39,8 @@ namespace BelmeRa.Masters.Client
         public UnFreezeAccounts()
         {
             InitializeComponent();
-            _HelpersSrvClient = ServiceFactory.GetService<HelpersSrvClient>();
-            _MastersSrvClient = ServiceFactory.GetService<MastersSrvClient>();
+            _HelpersSrvClient = ServiceFactory.GetHelpersSrvClient();
+            _MastersSrvClient = ServiceFactory.GetMastersSrvClient();
 
             // A starting DataContext gives the search bindings a target before any row is focused.
             this._FreezeAccountsSC = new FreezeAccountsSC();
@@ -388,7 +388,7 @@ namespace BelmeRa.Masters.Client
                 // message is shown.
                 if ((e.Row as FreezeAccountsSC).CUNFREEZESTATUSFLAG != "N")
                 {
-                    MyMessageBox _result = AppControls.MyMessageHelper.ShowMessage("To Edit, Status should be N", LdMessageType.Information);
+                    MyMessageBox _result = AppControls.MyMessageHelper.ShowMessage("To Edit, Status should be N", LdMessageType.IsInformation);
                     e.Cancel = true;
                     return;
                 }

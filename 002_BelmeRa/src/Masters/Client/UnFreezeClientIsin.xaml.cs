@@ -15,7 +15,6 @@ using System.Linq;
 using System.Collections.ObjectModel;
 using System.Security.Principal;
 using DevExpress.Xpf.Docking;
-using BelmeRa.Model.Workflow.ClientDMT;
 
 namespace BelmeRa.Masters.Client
 {
@@ -35,8 +34,8 @@ namespace BelmeRa.Masters.Client
         public UnFreezeClientISIN()
         {
             InitializeComponent();
-            _HelpersSrvClient = ServiceFactory.GetHelpersService();
-            _MastersSrvClient = ServiceFactory.GetMastersService();
+            _HelpersSrvClient = ServiceFactory.GetHelpersSrvClient();
+            _MastersSrvClient = ServiceFactory.GetMastersSrvClient();
             _HelpersSrvClient.GetUnFreezeISINClientListCompleted += new EventHandler<GetUnFreezeISINClientListCompletedEventArgs>(_HelpersSrvClient_GetUnFreezeISINClientListCompleted);
             _FreezeClientISINSC = new FreezeClientISINSC();
             SearchPanel.RowSearchedClicked += new MySearchPanel.RowSearchedClickedHandler(SearchPanel_RowSearchedClicked);

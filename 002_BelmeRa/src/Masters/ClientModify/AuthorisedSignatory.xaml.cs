@@ -34,7 +34,7 @@ namespace BelmeRa.Masters.ClientModify
         {
             InitializeComponent();
             // The completion handler is attached once here and removed only in Dispose.
-            _MasterSrv = ServiceFactory.GetMastersServiceProxy();
+            _MasterSrv = ServiceFactory.GetMastersSrvClient();
             _MasterSrv.GetRevertDetailsCompleted += MastersSrvClient_GetRevertDetailsCompleted;
         }
         #endregion
@@ -69,7 +69,7 @@ namespace BelmeRa.Masters.ClientModify
 
             // New rows get a serial number and the Success code. Modified rows get the Error code
             // instead.
-            if (e.RowState == RowState.New)
+            if (e.RowState == RowState.I)
             {
                 SetAuthorisedSignatoryStatus();
                 // The new row's cells sit one handle below the focused row. With 3 items in the
@@ -87,7 +87,7 @@ namespace BelmeRa.Masters.ClientModify
                 }
                 DgvAuthSignViewNew.SetCellValue(tableViewAssStatus.FocusedRowHandle, ColAssNameNew.FieldName, Constants.UNCHECKED);
             }
-            else if (e.RowState == RowState.Modified)
+            else if (e.RowState == RowState.U)
             {
                 DgvAuthSignViewNew.SetCellValue(tableViewAssStatus.FocusedRowHandle, ColAssNameNew.FieldName, StatusType.Error.ToCode());
             }

@@ -14,7 +14,6 @@ using DevExpress.Xpf.Grid;
 
 using BelmeRa.MastersRef;
 using BelmeRa.DataControls;
-using CommonDataServices;
 
 namespace BelmeRa.Masters.ClientModify
 {
@@ -29,7 +28,7 @@ namespace BelmeRa.Masters.ClientModify
         {
             InitializeComponent();
 
-            _mastersProxy = ServiceFactory.GetSrvClientMasters();
+            _mastersProxy = ServiceFactory.GetMastersSrvClient();
 
             ClearData();
         }
@@ -193,7 +192,7 @@ namespace BelmeRa.Masters.ClientModify
 
             if (record != null)
             {
-                if (e.RowState == RowState.Create)
+                if (e.RowState == RowState.I)
                 {
                     // "N" marks rows created on this screen. CellValueChanged lets such rows keep
                     // only status "C", which is also their default.
@@ -206,7 +205,7 @@ namespace BelmeRa.Masters.ClientModify
                     DgvBOSignatureNew.CurrentItem = record;
                 }
 
-                if (e.RowState == RowState.Modify)
+                if (e.RowState == RowState.U)
                 {
                     // "M" marks edited rows. The Closed and Pending Sign rules below apply only to
                     // them.

@@ -21,8 +21,8 @@ namespace BelmeRa.Masters.ClientModify
     /// </summary>
     public partial class BankDetails : BaseControl, IBaseControl
     {
-        MastersRef.MastersSrvClient m_objMasterServiceClient = ServiceFactory.GetMasterService();
-        HelpersRef.HelpersSrvClient m_objHelpersSrvClient = ServiceFactory.GetHelpersService();
+        MastersRef.MastersSrvClient m_objMasterServiceClient = ServiceFactory.GetMastersSrvClient();
+        HelpersRef.HelpersSrvClient m_objHelpersSrvClient = ServiceFactory.GetHelpersSrvClient();
         private ClModifyMain clModify;
 
         #region Construction

@@ -1,11 +1,9 @@
 using System;
 using System.Windows;
 using System.Windows.Controls;
-using BelmeRa.BLL.DAL;
 using BelmeRa.Model.Masters.Client;
 using AppControls;
 using BelmeRa.Model;
-using AppUtility;
 using BelmeRa.BLL;
 using BelmeRa.Masters.Client;
 using DevExpress.Xpf.DataProcessing;

@@ -1,11 +1,7 @@
 using AppControls;
 using DevExpress.Xpf.Editors;
-using BelmeRa.BLL.Class;
-using BelmeRa.BLL.Class.Masters;
-using BelmeRa.Masters.ClientModify.DO;
 using BelmeRa.Model;
 using BelmeRa.Model.Masters.Client;
-using BelmeRa.Model.Utility;
 using System;
 using System.Collections.ObjectModel;
 using System.Linq;

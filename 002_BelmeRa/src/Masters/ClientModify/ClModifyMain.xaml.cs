@@ -7,13 +7,10 @@ namespace BelmeRa.Masters.ClientModify
     using BelmeRa.Model.Masters.Client;
     using BelmeRa.Model.Masters.ClientModify;
     using Ionic.Zip;
-    using BelmeRa.Reports;
-    using BelmeRa.ReportsRef;
     using System;
     using System.Collections.Generic;
     using AppControls;
     using DevExpress.Data;
-    using BelmeRa.Model.Masters.ClientParameters;
     using DevExpress.Xpf.Charts;
     using DevExpress.Xpf.DocumentViewer;
     using DevExpress.Xpf.Editors;
@@ -50,7 +47,6 @@ namespace BelmeRa.Masters.ClientModify
     using System.Windows.Markup;
     using DevExpress.Xpf.Docking;
     using DevExpress.Xpf.Ribbon;
-    using MasterFileRef;
 
     public partial class ClModifyMain : BaseControl, IBaseControl, IComponentConnector, IStyleConnector
     {
@@ -83,8 +79,8 @@ namespace BelmeRa.Masters.ClientModify
             // The signature control's own label is blanked.
             SignatureModify.SingCtrl.Label = string.Empty;
 
-            this._MService = ServiceFactory.GetMastersService();
-            this._HService = ServiceFactory.GetHelpersService();
+            this._MService = ServiceFactory.GetMastersSrvClient();
+            this._HService = ServiceFactory.GetHelpersSrvClient();
 
             this._HService.GetClientListCompleted += new EventHandler<GetClientListCompletedEventArgs>(Helpers_GetClientListCompleted);
             this._MService.GetClientDetailsCompleted += new EventHandler<GetClientDetailsCompletedEventArgs>(this._MastersSrvClient_GetClientDetailsCompleted);

@@ -59,8 +59,8 @@ namespace BelmeRa.Masters.ClientModify
         public EighthHolderDetails()
         {
             InitializeComponent();
-            mMastersClient = ServiceFactory.GetMastersServiceHelper();
-            mHelpersClient = ServiceFactory.GetHelpersServiceHelper();
+            mMastersClient = ServiceFactory.GetMastersSrvClient();
+            mHelpersClient = ServiceFactory.GetHelpersSrvClient();
             // These three handlers stay attached for the control's lifetime and are removed in
             // Dispose.
             mMastersClient.GetReasonCodeCompleted += MastersSrvClient_GetReasonCodeCompleted;

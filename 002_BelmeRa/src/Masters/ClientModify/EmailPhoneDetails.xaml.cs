@@ -5,7 +5,6 @@ using BelmeRa.Model;
 using BelmeRa.Model.Masters.Client;
 using BelmeRa.Model.Masters;
 using BelmeRa.MastersRef;
-using BelmeRa.Model.User;
 using DevExpress.Xpf.Editors;
 
 namespace BelmeRa.Masters.ClientModify
@@ -33,7 +32,7 @@ namespace BelmeRa.Masters.ClientModify
         public EmailPhoneDetails()
         {
             InitializeComponent();
-            MastersCient = ServiceFactory.GetMastersClient();
+            MastersCient = ServiceFactory.GetMastersSrvClient();
             MastersCient.GetRevertDetailsCompleted += new EventHandler<GetRevertDetailsCompletedEventArgs>(MastersSrvClient_GetRevertDetailsCompleted);
             ComboBoxSource con = new ComboBoxSource();
             // These values must match what CEmailPhoneRevertStatus holds, because the combo binds

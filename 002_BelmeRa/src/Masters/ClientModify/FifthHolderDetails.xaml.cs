@@ -14,7 +14,6 @@ using BelmeRa.Model.Masters;
 using BelmeRa.MastersRef;
 using BelmeRa.Model.HelpList;
 using BelmeRa.HelpersRef;
-using BelmeRa.Model.CommonAttributes;
 
 namespace BelmeRa.Masters.ClientModify
 {
@@ -59,8 +58,8 @@ namespace BelmeRa.Masters.ClientModify
             InitializeComponent();
             // Each control owns its proxies, so completion events here answer only this control's
             // requests.
-            svcMasters = ServiceFactory.CreateMasterServiceProxy();
-            svcHelpers = ServiceFactory.CreateHelpersProxy();
+            svcMasters = ServiceFactory.GetMastersSrvClient();
+            svcHelpers = ServiceFactory.GetHelpersSrvClient();
 
             // The master-service handlers are attached once here and removed in Dispose.
             // Helper-service handlers are attached per request instead.

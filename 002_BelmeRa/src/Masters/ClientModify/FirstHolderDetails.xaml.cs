@@ -51,8 +51,8 @@ namespace BelmeRa.Masters.ClientModify
         public FirstHolderDetails()
         {
             InitializeComponent();
-            _MastersSrvClient = ServiceFactory.getMastersServiceClient();
-            _HelpersSrvClient = ServiceFactory.getHelpersServiceClient();
+            _MastersSrvClient = ServiceFactory.GetMastersSrvClient();
+            _HelpersSrvClient = ServiceFactory.GetHelpersSrvClient();
 
             // The masters client handlers are attached once here. Helper lookups subscribe per
             // call instead.
@@ -185,7 +185,7 @@ namespace BelmeRa.Masters.ClientModify
             // Loaded runs again each time the control re-enters the visual tree. Detaching it
             // first stops the shared search panel from getting a second row-click handler.
             this.Loaded -= new RoutedEventHandler(FirstHolderDetails_Loaded);
-            _HelpersSrvClient = ServiceFactory.getHelpersServiceClient();
+            _HelpersSrvClient = ServiceFactory.GetHelpersSrvClient();
             // The parent's search panel is shared. Every row chosen there arrives in
             // SearchPanel_RowSearchedClicked and is told apart by its Identity.
             CurrParent.SearchPanel.RowSearchedClicked += new MySearchPanel.RowSearchedClickedHandler(SearchPanel_RowSearchedClicked);

@@ -50,8 +50,8 @@ namespace BelmeRa.Masters.ClientModify
         public FourthHolderDetails()
         {
             InitializeComponent();
-            client = ServiceFactory.CreateMastersSrvClient();
-            client1 = ServiceFactory.CreateHelpersSrvClient();
+            client = ServiceFactory.GetMastersSrvClient();
+            client1 = ServiceFactory.GetHelpersSrvClient();
             // Masters-client handlers stay attached for the control's life and are removed in
             // Dispose. Helpers-client handlers are attached per request.
             client.GetReasonCodeCompleted += new EventHandler<GetReasonCodeCompletedEventArgs>(MastersSrvClient_GetReasonCodeCompleted); client.CheckReasonCodeCompleted += new EventHandler<CheckReasonCodeCompletedEventArgs>(MastersSrvClient_CheckReasonCodeCompleted);

@@ -67,14 +67,14 @@ namespace BelmeRa.Masters.ClientModify
             InitializeComponent();
             // The master client is subscribed once here. The helper client is wired in Loaded,
             // because CurrParent has to be assigned by then.
-            masterServiceClient = ServiceFactory.Get_MasterSrvClient();
+            masterServiceClient = ServiceFactory.GetMastersSrvClient();
             masterServiceClient.GetRevertDetailsCompleted += new EventHandler<GetRevertDetailsCompletedEventArgs>(_MastersSrvClient_GetRevertDetailsCompleted);
 
             this.Loaded += MUCCDetails_Loaded;
         }
         private void MUCCDetails_Loaded(object sender, RoutedEventArgs e)
         {
-            _HelpersSrvClient = ServiceFactory.Get_HelperSrvClient();
+            _HelpersSrvClient = ServiceFactory.GetHelpersSrvClient();
             _HelpersSrvClient.GetUCCListCompleted += new EventHandler<GetUCCListCompletedEventArgs>(_HelpersSrvClient_GetUCCListCompleted);
             // CurrParent must be set before the control loads, since its search panel raises the
             // pick events handled below.
@@ -414,7 +414,7 @@ namespace BelmeRa.Masters.ClientModify
 
             // New rows start with CCDSLStatus "0" and INSERTSTATUS. DgvUCCViewNew_CellValueChanged
             // relies on that insert state to keep them out of MODIFIEDSTATUS.
-            if (e.RowState == RowState.New)
+            if (e.RowState == RowState.I)
             {
                 var uccNew = (UCCSC)e.NewItem;
                 uccNew.CCDSLStatus = "0";

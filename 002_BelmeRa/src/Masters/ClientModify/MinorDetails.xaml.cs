@@ -18,7 +18,6 @@ using BelmeRa.Model.Masters;
 using BelmeRa.Model.Masters.Client;
 using BelmeRa.MastersRef;
 using BelmeRa.HelpersRef; 
-using BelmeRa.CommonServiceRef;
 using DevExpress.Xpf.Editors;
 using DevExpress.Xpf.Editors.Validation.Native;
 
@@ -56,8 +55,8 @@ namespace BelmeRa.Masters.ClientModify
         public MinorDetails()
         {
             InitializeComponent();
-            clientMastersServiceReference = ServiceFactory.CreateMastersServiceRef();
-            clientHelperServiceReference = ServiceFactory.CreateHelpersServiceRef();
+            clientMastersServiceReference = ServiceFactory.GetMastersSrvClient();
+            clientHelperServiceReference = ServiceFactory.GetHelpersSrvClient();
 
             // The masters client handlers are hooked once here and removed in Dispose. The helper
             // client handlers are instead added per request and removed by their own completion

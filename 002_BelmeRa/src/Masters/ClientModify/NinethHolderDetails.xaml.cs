@@ -6,10 +6,8 @@ using BelmeRa.Model.Masters.Client;
 using BelmeRa.MastersRef;
 using System.Windows;
 using System.Windows.Controls;
-using BelmeRa.Model.Token;
 using AppControls;
 using System;
-using BelmeRa.Model.InvestorServices;
 using DevExpress.Xpf.Editors;
 using DevExpress.Xpf.Editors.Validation.Native;
 using System.Collections.Generic;
@@ -25,6 +23,16 @@ namespace BelmeRa.Masters.ClientModify
         MastersSrvClient _MastersClient;
         HelpersSrvClient _HelperClient;
         ComboBoxSource CRUDS;
+        // The constants below are not in the source; each stands as its own name.
+        const string TITLE_REASONCODE = nameof(TITLE_REASONCODE);
+        const string TITLE_COUNTRY = nameof(TITLE_COUNTRY);
+        const string TITLE_PIN = nameof(TITLE_PIN);
+        const string ACTIVE = nameof(ACTIVE);
+        const string ACTIVE1 = nameof(ACTIVE1);
+        const string INDIA = nameof(INDIA);
+        const string NA = nameof(NA);
+        const string NULL = null;
+        const string CONTAINER_BASECONTROL = nameof(CONTAINER_BASECONTROL);
         /// <summary>
         /// Null means the list is not loaded yet. Validation then falls back to the service, and
         /// the search opens only after a fetch.
@@ -48,8 +56,8 @@ namespace BelmeRa.Masters.ClientModify
         public NinethHolderDetails()
         {
             InitializeComponent();
-            _MastersClient = ServiceFactory.MastersClient();
-            _HelperClient = ServiceFactory.HelpersClient();
+            _MastersClient = ServiceFactory.GetMastersSrvClient();
+            _HelperClient = ServiceFactory.GetHelpersSrvClient();
             _MastersClient.GetReasonCodeCompleted += new EventHandler<BelmeRa.MastersRef.GetReasonCodeCompletedEventArgs>(MastersSrvClient_GetReasonCodeCompleted);
             _MastersClient.CheckReasonCodeCompleted += new EventHandler<CheckReasonCodeCompletedEventArgs>(MastersSrvClient_CheckReasonCodeCompleted);
             _MastersClient.GetRevertDetailsCompleted += new EventHandler<GetRevertDetailsCompletedEventArgs>(MastersSrvClient_GetRevertDetailsCompleted);

@@ -3,14 +3,12 @@ using System.Windows.Controls;
 using AppControls;
 using BelmeRa.BLL;
 using BelmeRa.Controls;
-using BelmeRa.Model.Custom;
 using DevExpress.Xpf.Bars;
 using DevExpress.Xpf.Docking;
 using DevExpress.Xpf.Docking.Platform;
 using DevExpress.Xpf.Editors;
 using BelmeRa.Model;
 using System.Windows.Controls.Primitives;
-using BelmeRa.BLL.Misc;
 using MsgBox = DevExpress.Xpf.Core.DXMessageBox;
 using System.Windows.Threading;
 

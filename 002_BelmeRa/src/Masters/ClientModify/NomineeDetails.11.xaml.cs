@@ -4,7 +4,6 @@ using System.Windows.Controls;
 using BelmeRa.Model.Masters.Client;
 using System.ComponentModel.Design;
 using AppControls;
-using Master;
 
 namespace BelmeRa.Masters.ClientModify
 {

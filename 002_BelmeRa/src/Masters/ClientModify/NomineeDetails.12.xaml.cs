@@ -12,22 +12,10 @@ using BelmeRa;
 using DevExpress.XtraReports.UI;
 using BelmeRa.Model;
 using BelmeRa.Resources;
-using BelmeRa.Common;
 namespace BelmeRa.Masters.ClientModify
 {
     public partial class NomineeDetails : AppControls.BaseControl
     {
-        public Control mReasonCodeOption;
-        public BelmeRa.Model.Masters.Client.NomineeSC Data { get; set; }
-        public BelmeRa.Model.Masters.Client.NomineeSC2 Data2 { get; set; }
-        public BelmeRa.Model.Masters.Client.NomineeSC3 Data3 { get; set; }
-        public BelmeRa.Model.Masters.Client.NomineeSC4 Data4 { get; set; }
-        public BelmeRa.Model.Masters.Client.NomineeSC5 Data5 { get; set; }
-        public BelmeRa.Model.Masters.Client.NomineeSC6 Data6 { get; set; }
-        public BelmeRa.Model.Masters.Client.NomineeSC7 Data7 { get; set; }
-        public BelmeRa.Model.Masters.Client.NomineeSC8 Data8 { get; set; }
-        public BelmeRa.Model.Masters.Client.NomineeSC9 Data9 { get; set; }
-        public BelmeRa.Model.Masters.Client.NomineeSC10 Data10 { get; set; }
         /// <summary>
         /// Handles the PIN-code search for any of the twenty nominee and guardian PIN boxes. The
         /// search runs only when the matching person's country equals the fixed code.

@@ -11,9 +11,7 @@ namespace BelmeRa.Masters.ClientModify
     using DevExpress.Mvvm;
     using DevExpress.Xpf.Editors;
     using DevExpress.Xpf.LayoutControl;
-    using BelmeRa.BLL.HelpLists;
     using BelmeRa.HelpersRef;
-    using BelmeRa.Model.Base;
     using BelmeRa.Model.HelpList;
     using Common = BelmeRa.Model.Base.Common;
 

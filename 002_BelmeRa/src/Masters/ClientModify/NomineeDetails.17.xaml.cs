@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using BelmeRa.ClientMasterSrvRef;
 using System.Windows;
 using System.Windows.Controls;
 using System.Linq;
@@ -12,14 +11,9 @@ using Ionic.Zip;
 using BelmeRa.BLL;
 using DevExpress.Xpf.Docking;
 using AppControls;
-using BelmeRa.Helpers;
-using BelmeRa.Model.EntityClasses;
-using BelmeRa.Model.Base;
 using DevExpress.Xpf.Spreadsheet;
 using DevExpress.XtraSpreadsheet.Model;
 using System.Security.Cryptography.X509Certificates;
-using BelmeRa.SalesTrackerSrvRef;
-using BelmeRa.PopupWindows;
 
 namespace BelmeRa.Masters.ClientModify
 {

@@ -1,12 +1,9 @@
 using AppControls;
 using BelmeRa.HelpersRef;
 using BelmeRa.MastersRef;
-using BelmeRa.MasterStore;
-using BelmeRa.Reports.Viewers;
 using System;
 using System.Windows;
 using System.Windows.Controls;
-using static BelmeRa.Reports.Viewers.QueryReport;
 
 namespace BelmeRa.Masters.ClientModify
 {

@@ -1,8 +1,6 @@
 using AppControls;
 using BelmeRa.BLL;
 using BelmeRa.Model;
-using BelmeRa.Model.CommonModel;
-using BelmeRa.Model.ExceptionModel;
 using BelmeRa.Model.Masters;
 using BelmeRa.Model.Masters.Client;
 using System.Windows;

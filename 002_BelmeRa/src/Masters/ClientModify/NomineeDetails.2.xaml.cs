@@ -29,7 +29,7 @@ namespace BelmeRa.Masters.ClientModify
         public NomineeDetails()
         {
             InitializeComponent();
-            proxy = ServiceFactory.ClientMastersServiceProxy();
+            proxy = ServiceFactory.GetMastersSrvClient();
             CommonserviceProxy = ServiceFactory.CommonServiceProxy();
             this.Loaded += NomineeDetails_Loaded;
             proxy.GetRevertDetailsCompleted += new EventHandler<GetRevertDetailsCompletedEventArgs>(MastersSrvClient_GetRevertDetailsCompleted);

@@ -1,11 +1,6 @@
 using DevExpress.Xpf.Editors;
-using BelmeRa.Config;
-using BelmeRa.Model.Masters.Client.Shared;
-using BelmeRa.Model.Masters.Person;
-using BelmeRa.Model.Masters.System;
 using DevExpress.Mvvm.Native;
 using System.Windows;
-using BelmeRa.Model.Common;
 using DevExpress.Xpf.LayoutControl;
 using System.Windows.Controls;
 using BelmeRa.Model.Masters.Client;

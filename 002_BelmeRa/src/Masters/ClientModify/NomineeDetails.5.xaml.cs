@@ -24,56 +24,6 @@ namespace BelmeRa.Masters.ClientModify
         public Control mReasonCodeOption = null;
 
         /// <summary>
-        /// One model per nominee, II through X. Each birth-date handler below reads and writes only
-        /// its own model.
-        /// </summary>
-        public NomineeSC2 Data2  // property
-        {
-            get;    // get method
-            set;    // set method
-        }
-        public NomineeSC3 Data3  // property
-        {
-            get;    // get method
-            set;    // set method
-        }
-        public NomineeSC4 Data4  // property
-        {
-            get;    // get method
-            set;    // set method
-        }
-        public NomineeSC5 Data5  // property
-        {
-            get;    // get method
-            set;    // set method
-        }
-        public NomineeSC6 Data6  // property
-        {
-            get;    // get method
-            set;    // set method
-        }
-        public NomineeSC7 Data7  // property
-        {
-            get;    // get method
-            set;    // set method
-        }
-        public NomineeSC8 Data8  // property
-        {
-            get;    // get method
-            set;    // set method
-        }
-        public NomineeSC9 Data9  // property
-        {
-            get;    // get method
-            set;    // set method
-        }
-        public NomineeSC10 Data10  // property
-        {
-            get;    // get method
-            set;    // set method
-        }
-
-        /// <summary>
         /// Recomputes the guardian rules for nominee II whenever its birth date changes. It reads
         /// and writes Data2, so Data2 must be assigned before this editor can raise the event.
         /// </summary>

@@ -1,15 +1,10 @@
 using AppControls;
 using DevExpress.Xpf.Editors.Validation.Native;
-using BelmeRa.Masters.Company;
 using BelmeRa.Model.Masters;
 using BelmeRa.Model.Masters.ClientModify;
-using BelmeRa.Model.Masters.CompanyMaster;
-using BelmeRa.Responses;
-using NSDLAuthClient;
 using System;
 using System.Linq;
 using System.Windows.Controls;
-using static AppUtility.EnumUtils;
 
 namespace BelmeRa.Masters.ClientModify
 {

@@ -32,31 +32,8 @@ namespace BelmeRa.Masters.ClientModify
         bool IsValidOldPinCode = false, IsValidCurrPinCode = false;
         public bool IsValidReasonCode;
 
-        public Control mReasonCodeOption = null;
-
         #endregion
 
-
-        #region Constructor(s)
-
-        /// <summary>
-        /// Constructor
-        /// </summary>
-        public NomineeDetails()
-        {
-            // Only the message is logged, so the control is still constructed even if
-            // InitializeComponent throws partway through.
-            try
-            {
-                InitializeComponent();
-            }
-            catch (Exception ex)
-            {
-                LogError("Main.MainWindow()", ex.Message.ToString());
-            }
-        }
-
-        #endregion
 
         #region Form Event(s)
 

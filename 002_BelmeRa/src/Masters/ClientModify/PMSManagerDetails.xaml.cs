@@ -48,8 +48,8 @@ namespace BelmeRa.Masters.ClientModify
         public PMSManagerDetails()
         {
             this.InitializeComponent();
-            this.moSrvcMasterClient = ServiceFactory.CreateMasterdataServiceClient();
-            this.moSrvcHelperClient = ServiceFactory.CreateHelpersServiceClient();
+            this.moSrvcMasterClient = ServiceFactory.GetMastersSrvClient();
+            this.moSrvcHelperClient = ServiceFactory.GetHelpersSrvClient();
             this.moSrvcMasterClient.GetRevertDetailsCompleted += new EventHandler<MastersRef.GetRevertDetailsCompletedEventArgs>(MastersSrvClient_GetRevertDetailsCompleted);
             this.Loaded += new RoutedEventHandler(PMSManagerDetails_Loaded);
         }
@@ -61,7 +61,7 @@ namespace BelmeRa.Masters.ClientModify
             // or refill the combos. A new delegate over the same method and target compares equal,
             // so the removal works.
             this.Loaded -= new RoutedEventHandler(PMSManagerDetails_Loaded);
-            this.moSrvcHelperClient = ServiceFactory.CreateHelpersServiceClient();
+            this.moSrvcHelperClient = ServiceFactory.GetHelpersSrvClient();
             // CurrParent must be assigned before the control loads, or this line throws. The
             // search panel is shared through the parent, so each selection is told apart by the
             // identity string passed to Initialize.

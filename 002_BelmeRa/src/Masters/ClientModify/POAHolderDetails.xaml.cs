@@ -35,7 +35,7 @@ namespace BelmeRa.Masters.ClientModify
         {
             InitializeComponent();
 
-            this._mClient = ServiceFactory.GetSrvClient();
+            this._mClient = ServiceFactory.GetMastersSrvClient();
             // Detached in Dispose so the service client stops calling into this control.
             _mClient.GetRevertDetailsCompleted += MastersSrvClient_GetRevertDetailsCompleted;
         }
@@ -228,7 +228,7 @@ namespace BelmeRa.Masters.ClientModify
             // Rows still in error get none of the defaults below.
             if (e.HasErrors)
                 return;
-            if (e.RowState == RowState.Added)
+            if (e.RowState == RowState.I)
             {
                 
                 BOPOAHolderSC o = (BOPOAHolderSC)e.NewItem;
@@ -258,7 +258,7 @@ namespace BelmeRa.Masters.ClientModify
                     o.CPOAID = BOPOAHoldersNew[0].CPOAID;
                 }
             }
-            else if (e.RowState == RowState.Modified)
+            else if (e.RowState == RowState.U)
             {
                 // Writes through the focused row handle, so this assumes the modified row is the
                 // focused one.
@@ -294,7 +294,7 @@ namespace BelmeRa.Masters.ClientModify
                     AppControls.MyMessageHelper.ShowMessage(
                         "You are not sure this POA ID " + o.CMASTERPOAID +
                         " or  this  POA DP Processing Flag.\n\r" +
-                        "Please check immediately", LdMessageType.Error);
+                        "Please check immediately", LdMessageType.IsError);
                     // Reopens the master POA editor so the user can correct the pair at once.
                     dgvPOAHolderViewNew.ShowEditor("CMASTERPOAID");
                 }

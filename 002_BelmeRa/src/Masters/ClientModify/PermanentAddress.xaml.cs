@@ -9,7 +9,6 @@ using BelmeRa.Model;
 using BelmeRa.Model.HelpList;
 using DevExpress.Xpf.Editors;
 using BelmeRa.Model.Masters.Client;
-using BelmeRa.Model.Masters.Common;
 
 namespace BelmeRa.Masters.ClientModify
 {
@@ -28,8 +27,8 @@ namespace BelmeRa.Masters.ClientModify
             InitializeComponent();
 
             //********** Service Proxy **************************//
-            _MastersProxy = ServiceFactory.CreateMastersProxy();
-            _helperProxy = ServiceFactory.CreateHelpersProxy();
+            _MastersProxy = ServiceFactory.GetMastersSrvClient();
+            _helperProxy = ServiceFactory.GetHelpersSrvClient();
             _MastersProxy.GetRevertDetailsCompleted += new EventHandler<MastersRef.GetRevertDetailsCompletedEventArgs>(MastersSrvClient_GetRevertDetailsCompleted);
         }
 

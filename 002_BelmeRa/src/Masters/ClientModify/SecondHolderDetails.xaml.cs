@@ -43,8 +43,8 @@ namespace BelmeRa.Masters.ClientModify
         {
             InitializeComponent();
 
-            mastersserice = ServiceFactory.MastersServiceProxy();
-            helperservice = ServiceFactory.HelpersServiceProxy();
+            mastersserice = ServiceFactory.GetMastersSrvClient();
+            helperservice = ServiceFactory.GetHelpersSrvClient();
 
             mastersserice.GetReasonCodeCompleted += MastersSrvClient_GetReasonCodeCompleted;
             mastersserice.CheckReasonCodeCompleted += MastersSrvClient_CheckReasonCodeCompleted;

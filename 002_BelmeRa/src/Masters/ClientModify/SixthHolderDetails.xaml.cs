@@ -10,7 +10,6 @@ using DevExpress.Xpf.Docking;
 using DevExpress.Xpf.Editors;
 using DevExpress.Xpf.Editors.Validation.Native;
 using BelmeRa.Model;
-using BelmeRa.Model.Extensions;
 using BelmeRa.Model.HelpList;
 using BelmeRa.Model.Masters;
 using BelmeRa.Model.Masters.Client;
@@ -58,8 +57,8 @@ namespace BelmeRa.Masters.ClientModify
             InitializeComponent();
 
             //Initialize Servcie----------
-            mService = ServiceFactory.GetMasterService();
-            hService = ServiceFactory.GetHelperService();
+            mService = ServiceFactory.GetMastersSrvClient();
+            hService = ServiceFactory.GetHelpersSrvClient();
             mService.GetReasonCodeCompleted += new EventHandler<BelmeRa.MastersRef.GetReasonCodeCompletedEventArgs>(MastersSrvClient_GetReasonCodeCompleted);
             mService.CheckReasonCodeCompleted += new EventHandler<BelmeRa.MastersRef.CheckReasonCodeCompletedEventArgs>(MastersSrvClient_CheckReasonCodeCompleted);
             mService.GetRevertDetailsCompleted += new EventHandler<BelmeRa.MastersRef.GetRevertDetailsCompletedEventArgs>(MastersSrvClient_GetRevertDetailsCompleted);

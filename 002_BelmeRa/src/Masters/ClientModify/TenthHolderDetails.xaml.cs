@@ -11,7 +11,6 @@ using BelmeRa.Model;
 using BelmeRa.Model.HelpList;
 using BelmeRa.Model.Masters;
 using BelmeRa.Model.Masters.Client;
-using BelmeRa.Model.MastersOperations;
 
 namespace BelmeRa.Masters.ClientModify
 {
@@ -39,8 +38,8 @@ namespace BelmeRa.Masters.ClientModify
         {
             InitializeComponent();
 
-            mClient = ServiceFactory.CreateMastersClient();
-            mHelperClient = ServiceFactory.CreateHelpersClient();
+            mClient = ServiceFactory.GetMastersSrvClient();
+            mHelperClient = ServiceFactory.GetHelpersSrvClient();
             mClient.GetReasonCodeCompleted += new EventHandler<GetReasonCodeCompletedEventArgs>(MastersSrvClient_GetReasonCodeCompleted);
             mClient.CheckReasonCodeCompleted += new EventHandler<CheckReasonCodeCompletedEventArgs>(MastersSrvClient_CheckReasonCodeCompleted);
             mClient.GetRevertDetailsCompleted += new EventHandler<GetRevertDetailsCompletedEventArgs>(MastersSrvClient_GetRevertDetailsCompleted);

@@ -69,7 +69,7 @@ namespace BelmeRa.Masters.ClientModify
         public ThirdHolderDetails()
         {
             InitializeComponent();
-            this.MastersSrvClient = BelmeRa.ServiceFactory.GetMasterSrvClient();
+            this.MastersSrvClient = BelmeRa.ServiceFactory.GetMastersSrvClient();
             this.mHelpSrvClient = BelmeRa.ServiceFactory.GetHelpersSrvClient();
             this.MastersSrvClient.GetReasonCodeCompleted += new EventHandler<BelmeRa.MastersRef.GetReasonCodeCompletedEventArgs>(MastersSrvClient_GetReasonCodeCompleted);
             this.MastersSrvClient.CheckReasonCodeCompleted += new EventHandler<BelmeRa.MastersRef.CheckReasonCodeCompletedEventArgs>(MastersSrvClient_CheckReasonCodeCompleted);

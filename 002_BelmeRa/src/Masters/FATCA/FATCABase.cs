@@ -128,8 +128,8 @@ namespace BelmeRa.Masters.FATCA
             vCountry = new Country();
             vMaritalStatusSC = new MaritalStatusSC();
             
-            m_MastersSrv = ServiceFactory.GetMastersService();
-            Helpers = ServiceFactory.GetHelpersService();
+            m_MastersSrv = ServiceFactory.GetMastersSrvClient();
+            Helpers = ServiceFactory.GetHelpersSrvClient();
             backStage.SelectedTab = tabTrans;
             backStage.SelectedTabIndex = 0;
 
@@ -1298,7 +1298,7 @@ namespace BelmeRa.Masters.FATCA
                     CINTERNALREFERENCENO = vFatcaBaseSC.CDPINTERNALREFERENCENO
                 };
                 // CurrFormState is read when the reply arrives, not when the request was sent.
-                if (CRUD.CurrFormState == FormStates.Delete)
+                if (CRUD.CurrFormState == FormStates.Deleting)
                 {
 
                     // A delete removes every cached entry with this BOID. With no cached list, the
@@ -1313,7 +1313,7 @@ namespace BelmeRa.Masters.FATCA
                         ResetFatcaClientDetails();
                     }
                 }
-                else if (CRUD.CurrFormState == FormStates.Edit)
+                else if (CRUD.CurrFormState == FormStates.UpdatingPrevious)
                 {
 
                     if (CmpLstClientHoldingDetails == null)

@@ -4,8 +4,6 @@ using System.Windows.Controls;
 using AppControls;
 using DevExpress.Xpf.Grid;
 using DevExpress.Xpf.LayoutControl;
-using BelmeRa.BLL.FATCA;
-using BelmeRa.Masters.Global;
 using BelmeRa.BLL;
 
 namespace BelmeRa.Masters.FATCA

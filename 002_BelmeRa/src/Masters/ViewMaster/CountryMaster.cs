@@ -13,6 +13,8 @@ namespace BelmeRa.Masters.ViewMaster
     public partial class CountryMaster : BaseControl, IBaseControl
     {
         MastersSrvClient _MastersSrvClient;
+        // Key of the editing group's ControlSettings; its value is not in the source.
+        private const string pEditingControlNames = nameof(pEditingControlNames);
 
         #region @@ Constructor @@
 
@@ -20,7 +22,7 @@ namespace BelmeRa.Masters.ViewMaster
         {
             InitializeComponent();
 
-            _MastersSrvClient = ServiceFactory.GetMastersServiceProxy();
+            _MastersSrvClient = ServiceFactory.GetMastersSrvClient();
 
             // The header fields bind through frmHeader's DataContext, not the control's own.
             _CountryMasterSC = new CountryMasterSC(); // Always Bound to Header Controls Eg: TxtCode, TxtName

@@ -23,7 +23,7 @@ namespace BelmeRa.Masters.ViewMaster
         public IssuerMaster()
         {
             InitializeComponent();
-            _MastersSrvClient = ServiceFactory.GetMastersSrvSoapClient();
+            _MastersSrvClient = ServiceFactory.GetMastersSrvClient();
             _IssuerMasterSC = new IssuerMasterSC();
             pagerMaster.PagerIndexChanged += new MyPager.PageIndexhandler(Pager_PagerIndexChanged);
 

@@ -14,6 +14,8 @@ namespace BelmeRa.Masters.ViewMaster
     public partial class NarrationMaster : BaseControl,IBaseControl
     {
         MastersSrvClient _MastersSrvClient;
+        // Key of the editing group's ControlSettings; its value is not in the source.
+        private const string pEditingControlNames = nameof(pEditingControlNames);
 
         #region @@ Constructor @@
 
@@ -21,7 +23,7 @@ namespace BelmeRa.Masters.ViewMaster
         {
             InitializeComponent();
 
-            _MastersSrvClient = ServiceFactory.GetMastersServiceProxy();
+            _MastersSrvClient = ServiceFactory.GetMastersSrvClient();
 
             // The header fields bind through DataContext, so assigning a new object here rebinds
             // TxtCode and TxtName to it.

@@ -22,7 +22,7 @@ namespace BelmeRa.Masters.ViewMaster
         public PincodeMaster()
         {
             InitializeComponent();
-            _MastersSrvClient = ServiceFactory.GetMastersSrvSoapClient();
+            _MastersSrvClient = ServiceFactory.GetMastersSrvClient();
             _PincodeMasterSC = new PincodeMasterSC();
 
             ctrlCRUD.SetEnable(ButtonType.Clear, false);

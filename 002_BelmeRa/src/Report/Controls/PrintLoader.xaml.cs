@@ -1,6 +1,5 @@
 using AppControls;
 using DevExpress.Xpf.Printing;
-using BelmeRa.Report.CommonReports;
 using System;
 using System.Windows;
 using System.Windows.Controls;

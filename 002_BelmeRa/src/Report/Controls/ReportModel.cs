@@ -18,13 +18,10 @@ using SysEnv = System.Environment;
 using SysIO = System.IO;
 using System.Windows;
 using System.Windows.Controls;
-using BelmeRa.Report.Rpt.ClientMasterRpt;
 using static BelmeRa.Model.Constants;
 using DevExpress.Utils;
-using BelmeRa.Report.Rpt.ReportRPT;
 using AppControls;
 using DevExpress.Xpf.Bars;
-using BelmeRa.Report.Rpt.DematClientRpt;
 
 namespace BelmeRa.Report.Controls
 {

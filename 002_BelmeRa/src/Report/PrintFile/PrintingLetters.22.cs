@@ -13,7 +13,6 @@ using Colors = System.Windows.Media.Colors;
 using System.Windows;
 using System.ComponentModel;
 using System.Text;
-using BelmeRa.Report.CDSLEntity;
 using Newtonsoft.Json;
 
 namespace BelmeRa.Report.PrintFile

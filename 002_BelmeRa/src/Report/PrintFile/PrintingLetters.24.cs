@@ -12,8 +12,6 @@ using BelmeRa.Model.CDSL;
 using BelmeRa.Model.CSt;
 using BelmeRa.Model.Reports;
 using BelmeRa.Report.PrintFile;
-using BelmeRa.Report.Report;
-using BelmeRa.Report.ReportTO;
 using System;
 using System.Collections.Generic;
 using System.Drawing.Printing;

@@ -4,7 +4,6 @@ using System.Linq;
 using System.Text;
 using BelmeRa.Model;
 using BelmeRa.Model.Reports;
-using BelmeRa.Report.Global;
 
 namespace BelmeRa.Report.PrintFile
 {

@@ -14,7 +14,7 @@ namespace BelmeRa.Report.PrintFile
     /// Builds recipient lists for each letter type. Every method returns a list that is never null,
     /// and returns an empty list when the query yields no rows.
     /// </summary>
-    public class PrintingLetters
+    public partial class PrintingLetters
     {
         public List<ReportClientListSC> GetRejectionCumCPModificationLetter(string CompanyCode, List<int> BOIds)
         {

@@ -13,7 +13,6 @@ using System.Windows.Media.Animation;
 using System.Windows.Media.TextFormatting;
 using BelmeRa.BLL.ServiceContractsData;
 using DevExpress.XtraReports;
-using BelmeRa.Report.Rpt_Framework;
 using DevExpress.Utils.Extensions;
 
 namespace BelmeRa.Report.PrintFile

@@ -5,7 +5,6 @@ using BelmeRa.BLL.Reports;
 using BelmeRa.Model;
 using BelmeRa.Model.EMsgDocuments;
 using BelmeRa.Model.Reports;
-using BelmeRa.Report.Control;
 using BelmeRa.UI.Control;
 using BelmeRa.UI.Control.Shared;
 using Newtonsoft.Json.Linq;

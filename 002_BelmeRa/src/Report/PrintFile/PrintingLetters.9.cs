@@ -1,6 +1,5 @@
 using BelmeRa.Model;
 using BelmeRa.Model.Reports;
-using BelmeRa.Report.Preview;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;

@@ -12,7 +12,6 @@ using BelmeRa.Model.Parameters;
 using BelmeRa.Model.Reports;
 using BelmeRa.Model.Masters.User;
 using System.Collections.Generic;
-using BelmeRa.Report.PrintFile.Common;
 using System.Dynamic;
 using System.ComponentModel;
 

@@ -1,7 +1,6 @@
 using DevExpress.XtraReports.UI;
 using System.Data.SqlClient;
 using DevExpress.XtraPrinting;
-using BelmeRa.Data;
 using System.ServiceModel;
 
 using System.Collections.Generic;

@@ -14,7 +14,6 @@ using BelmeRa.Model.Reports;
 using DevExpress.XtraReports.Parameters;
 using System.Windows.Media.Animation;
 using DevExpress.Xpf.Core.ConditionalFormatting;
-using BelmeRa.Report.ControlEventArgs;
 using System.Collections.ObjectModel;
 
 namespace BelmeRa.Report.Type

@@ -13,7 +13,6 @@ using BelmeRa.Model;
 using BelmeRa.Model.Reports;
 using BelmeRa.Report.Controls;
 using BelmeRa.Report.Helper;
-using BelmeRa.Report.Rpt.ExcelSheet;
 using BelmeRa.Report.Rpt.MainReports;
 using BelmeRa.Report.Type.DOSFile; 
 using DevExpress.XtraPrinting;

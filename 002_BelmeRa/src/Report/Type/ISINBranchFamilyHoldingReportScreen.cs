@@ -19,7 +19,6 @@ using System.ServiceModel;
 using BelmeRa.Report.Type;
 using BelmeRa.DataControls;
 using AppControls;
-using BelmeRa.Report.Print;
 using DevExpress.XtraPrinting;
 namespace BelmeRa.Report.Type
 {

@@ -15,7 +15,6 @@ using Microsoft.Win32;
 using BelmeRa.Model;
 using BelmeRa.Model.Reports;
 using BelmeRa.Report.Controls;
-using BelmeRa.Report.Export;
 using BelmeRa.Report.Helper;
 using BelmeRa.Report.Rpt.MainReports.ClientWiseDetails;
 using BelmeRa.Report.Type.DOSFile;

@@ -20,7 +20,6 @@ using System.Linq;
 using DevExpress.Xpf.Editors;
 using BelmeRa.MainReportRef;
 using DevExpress.Xpf.Editors.Validation.Native;
-using BelmeRa.Reports;
 
 namespace BelmeRa.Report.Type
 {

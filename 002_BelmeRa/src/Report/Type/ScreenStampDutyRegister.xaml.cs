@@ -13,7 +13,6 @@ using BelmeRa.Model.Reports.Holding_Reports;
 using BelmeRa.Model.Reports.Main_Reports;
 using BelmeRa.Model.SettingsModuleSC;
 using BelmeRa.Model.TransModuleSC;
-using BelmeRa.Report.UserControls;
 using BelmeRa.ReportHelper;
 using System;
 using System.Collections;

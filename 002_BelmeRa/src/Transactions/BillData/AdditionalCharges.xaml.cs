@@ -25,7 +25,6 @@ using BelmeRa.ClientRef;
 using BelmeRa.Model.Transactions;
 using BelmeRa.TransactionsRef;
 using BelmeRa.ErrorLogRef;
-using BelmeRa.Reports.UplaodCSR;
 using BelmeRa.Transactions.BillData;
 using System.Data.OleDb;
 using System.Data.Common;

@@ -11,7 +11,7 @@ using BelmeRa.Model.Transactions;
 
 namespace BelmeRa.Transactions.Instructions
 {
-    using Instructions = BelmeRa.Model.Masters.Instructions;
+    using MastersInstructions = BelmeRa.Model.Masters.Instructions;
 
     /// <summary>
     /// Interaction logic for BoClosureInstructionVerify.xaml
@@ -35,7 +35,7 @@ namespace BelmeRa.Transactions.Instructions
 
         #region variables
         private TransactionsRef.TransactionsSrvClient mTransactionsClient;
-        private Instructions mMandateType;
+        private MastersInstructions mMandateType;
         #endregion variables
 
         #region Properties
@@ -119,11 +119,11 @@ namespace BelmeRa.Transactions.Instructions
         {
             if (!vVal)
             {
-                if (mMandateType == Instructions.BuybackTenderClosure)
+                if (mMandateType == MastersInstructions.BuybackTenderClosure)
                 {
                     cols_Buyback.IsEnabled = vVal;
                 }
-                if (mMandateType == Instructions.GSECClosure)
+                if (mMandateType == MastersInstructions.GSECClosure)
                 {
                     cols_SecuritiesLending.IsEnabled = vVal;
                 }
@@ -157,7 +157,7 @@ namespace BelmeRa.Transactions.Instructions
         {
             if (vIsChecked)
             {
-                mMandateType = MyMethods.ToEnum<Instructions>(vLine.Tag);
+                mMandateType = MyMethods.ToEnum<MastersInstructions>(vLine.Tag);
 
                 if (BoClosureInstructionVerifyData != null)
                 {
@@ -283,7 +283,7 @@ namespace BelmeRa.Transactions.Instructions
             BoClosureInstructionVerifySC paginCondition = new BoClosureInstructionVerifySC() { NFIRMNUMBER = DefaultValue.FirmNumber, COPTION = q.From_QDHHJb(23388) };
             // The pending query uses only the chosen type and the date in the header, not the
             // other filters.
-            paginCondition.CMAINOPTION = mMandateType == Instructions.BuybackTenderClosure ? q.From_QDHHJb(39605) : q.From_QDHHJb(21527);
+            paginCondition.CMAINOPTION = mMandateType == MastersInstructions.BuybackTenderClosure ? q.From_QDHHJb(39605) : q.From_QDHHJb(21527);
 
             paginCondition.DDATEOFISSUE = BoClosureInstructionVerifyData.DDATEOFISSUE;
             BoClosureInstructionVerifySC request = paginCondition;
@@ -377,7 +377,7 @@ namespace BelmeRa.Transactions.Instructions
                 BoClosureInstructionVerifySCParam saveData = new BoClosureInstructionVerifySCParam()
                 {
                     NFIRMNUMBER = BoClosureInstructionVerifyData.NFIRMNUMBER,
-                    NFILETYPE = mMandateType == Instructions.BuybackTenderClosure ? 5 : 4,
+                    NFILETYPE = mMandateType == MastersInstructions.BuybackTenderClosure ? 5 : 4,
                     COPTION = mOperationType == WindowType.ClosureInstructionVerify ? q.From_QDHHJb(22273) : q.From_QDHHJb(57219),
                     CCHEKER = mOperationType == WindowType.ClosureInstructionVerify ? User.Current.LoginName.ToUpper() : "",
                     CRECHEKER = mOperationType == WindowType.ClosureInstructionVerifyReVerify ? User.Current.LoginName.ToUpper() : "",
@@ -399,7 +399,7 @@ namespace BelmeRa.Transactions.Instructions
                 BoClosureInstructionVerifySCParam saveData = new BoClosureInstructionVerifySCParam()
                 {
                     NFIRMNUMBER = BoClosureInstructionVerifyData.NFIRMNUMBER,
-                    NFILETYPE = mMandateType == Instructions.BuybackTenderClosure ? 5 : 4,
+                    NFILETYPE = mMandateType == MastersInstructions.BuybackTenderClosure ? 5 : 4,
                     COPTION = mOperationType == WindowType.ClosureInstructionVerify ? q.From_QDHHJb(22273) : q.From_QDHHJb(57219),
                     CCHEKER = mOperationType == WindowType.ClosureInstructionVerify ? User.Current.LoginName.ToUpper() : "",
                     CRECHEKER = mOperationType == WindowType.ClosureInstructionVerifyReVerify ? User.Current.LoginName.ToUpper() : "",
@@ -540,7 +540,7 @@ namespace BelmeRa.Transactions.Instructions
             var data = new BoClosureInstructionVerifySCParam()
             {
                 NFIRMNUMBER = BoClosureInstructionVerifyData.NFIRMNUMBER,
-                NFILETYPE = mMandateType == Instructions.BuybackTenderClosure ? 5 : 4,
+                NFILETYPE = mMandateType == MastersInstructions.BuybackTenderClosure ? 5 : 4,
                 COPTION = mOperationType == WindowType.ClosureInstructionVerify ? q.From_QDHHJb(22273) : q.From_QDHHJb(57219),
                 CCHEKER = mOperationType == WindowType.ClosureInstructionVerify ? User.Current.LoginName.ToUpper() : "",
                 CRECHEKER = mOperationType == WindowType.ClosureInstructionVerifyReVerify ? User.Current.LoginName.ToUpper() : "",

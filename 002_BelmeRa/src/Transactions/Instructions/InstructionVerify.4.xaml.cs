@@ -16,7 +16,6 @@ using BelmeRa.Model.Masters;
 using BelmeRa.TransactionsRef;
 using BelmeRa.Model.Transactions;
 using BelmeRa.MastersRef;
-using BelmeRa.Reports;
 using DevExpress.Xpf.Printing;
 using DevExpress.XtraPrinting;
 
@@ -142,7 +141,7 @@ namespace BelmeRa.Transactions.Instructions
             // those updates cannot re-enter it. It is reattached at the end of the method; the
             // early return above comes before the detach, so it is never left detached by that
             // path.
-            cd84388344e54d41ff0416574e15f6f15.CellValueChanged -= new CellValueChangedEventHandler(DgvVerifyInstructionView_CellValueChanged);
+            dgvVerifyInstructionView.CellValueChanged -= new CellValueChangedEventHandler(DgvVerifyInstructionView_CellValueChanged);
 
             InstructionVerifySC TempInstructionVerifySC = e.Row as InstructionVerifySC;
             if (e.Column.FieldName == "Verify")
@@ -243,7 +242,7 @@ namespace BelmeRa.Transactions.Instructions
                 }
                 CalculateVerifyCount();
             }
-            cd84388344e54d41ff0416574e15f6f15.CellValueChanged += new CellValueChangedEventHandler(DgvVerifyInstructionView_CellValueChanged);
+            dgvVerifyInstructionView.CellValueChanged += new CellValueChangedEventHandler(DgvVerifyInstructionView_CellValueChanged);
         }
 
         private void DgvVerifyInstructionView_RowDoubleClick(object sender, RowDoubleClickEventArgs e)
@@ -252,7 +251,7 @@ namespace BelmeRa.Transactions.Instructions
             // opened.
             if (e.HitInfo.Column.FieldName == "Verify")
                 return;
-            InstructionVerifySC SelectedItem = cb65141912bf592b4bbb02ac575e92426.CurrentItem as InstructionVerifySC;
+            InstructionVerifySC SelectedItem = dgvVerifyInstruction.CurrentItem as InstructionVerifySC;
             if (SelectedItem == null) return;
             Instructions BioEntry = null;      
             // Each instruction type opens the edit screen in its own window type with the slip's
@@ -284,9 +283,9 @@ namespace BelmeRa.Transactions.Instructions
             // Select-all touches only visible rows, so rows hidden by a filter keep their state.
             // Rows the user may not verify are forced to unchecked and "0" rather than left as
             // they were.
-            for (int i = 0; i < cb65141912bf592b4bbb02ac575e92426.VisibleRowCount; i++)
+            for (int i = 0; i < dgvVerifyInstruction.VisibleRowCount; i++)
             {
-                InstructionVerifySC  instructionVerifySC = cb65141912bf592b4bbb02ac575e92426.GetRow(i) as InstructionVerifySC;
+                InstructionVerifySC  instructionVerifySC = dgvVerifyInstruction.GetRow(i) as InstructionVerifySC;
 
                 switch (CurrWindowType)
                 {
@@ -352,14 +351,14 @@ namespace BelmeRa.Transactions.Instructions
                 {
                     if (CurrInstructionVerify.Count > 0)
                     {
-                        if (cd84388344e54d41ff0416574e15f6f15.FocusedRowHandle == GridControl.InvalidRowHandle)
+                        if (dgvVerifyInstructionView.FocusedRowHandle == GridControl.InvalidRowHandle)
                             return;
 
                         if (e.KeyEventArgs.Key == Key.F8)
                         {
                             // Only unticked rows can be rejected or reset; a ticked row must be
                             // unticked first.
-                            if (Convert.ToBoolean(cb65141912bf592b4bbb02ac575e92426.GetCellValue(cd84388344e54d41ff0416574e15f6f15.FocusedRowHandle, "Verify")) == false)
+                            if (Convert.ToBoolean(dgvVerifyInstruction.GetCellValue(dgvVerifyInstructionView.FocusedRowHandle, "Verify")) == false)
                             {
                                 // The field holds the row last made current or last opened for
                                 // editing.
@@ -383,9 +382,9 @@ namespace BelmeRa.Transactions.Instructions
                                 {
                                     // The dialog starts with the row's current remarks and its
                                     // subtransaction number.
-                                    ceebe30db9a2b89f4d4c5f50a0b48aa80 = new InstructionVerifyRejectDialog(Convert.ToString(cb65141912bf592b4bbb02ac575e92426.GetCellValue(cd84388344e54d41ff0416574e15f6f15.FocusedRowHandle, "CREMARKS")), Convert.ToInt32(cb65141912bf592b4bbb02ac575e92426.GetCellValue(cd84388344e54d41ff0416574e15f6f15.FocusedRowHandle, "NSUBTRANSACTION")));
-                                    ceebe30db9a2b89f4d4c5f50a0b48aa80.Closed += new EventHandler(mInstructionVerifyRejectDialog_Closed);
-                                    bool? DialogResult = ceebe30db9a2b89f4d4c5f50a0b48aa80.ShowDialog();
+                                    mInstructionVerifyRejectDialog = new InstructionVerifyRejectDialog(Convert.ToString(dgvVerifyInstruction.GetCellValue(dgvVerifyInstructionView.FocusedRowHandle, "CREMARKS")), Convert.ToInt32(dgvVerifyInstruction.GetCellValue(dgvVerifyInstructionView.FocusedRowHandle, "NSUBTRANSACTION")));
+                                    mInstructionVerifyRejectDialog.Closed += new EventHandler(mInstructionVerifyRejectDialog_Closed);
+                                    bool? DialogResult = mInstructionVerifyRejectDialog.ShowDialog();
                                 }
                             }
                             else
@@ -402,8 +401,8 @@ namespace BelmeRa.Transactions.Instructions
         {
             // Detached so the closed dialog keeps no reference back to this screen; a new dialog
             // is created on each F8.
-            ceebe30db9a2b89f4d4c5f50a0b48aa80.Closed -= new EventHandler(mInstructionVerifyRejectDialog_Closed);
-            InstructionVerifySC InstrucionVerifyRejectData = ceebe30db9a2b89f4d4c5f50a0b48aa80.InstructionVerifyRejectData;
+            mInstructionVerifyRejectDialog.Closed -= new EventHandler(mInstructionVerifyRejectDialog_Closed);
+            InstructionVerifySC InstrucionVerifyRejectData = mInstructionVerifyRejectDialog.InstructionVerifyRejectData;
             // A false status means the dialog was cancelled, and no row changes.
             if (InstrucionVerifyRejectData.BDXWindowStatus)
             {
@@ -428,7 +427,7 @@ namespace BelmeRa.Transactions.Instructions
         {
             // Completion handlers are detached on entry, so each must be attached again before its
             // next call; otherwise one save would fire it more than once.
-            cd7c77f477042b040d2c7fa6619406b95.SaveInstructionVerifyCompleted -= new EventHandler<SaveInstructionVerifyCompletedEventArgs>(Transaction_SaveInstructionVerifyCompleted);
+            mClient.SaveInstructionVerifyCompleted -= new EventHandler<SaveInstructionVerifyCompletedEventArgs>(Transaction_SaveInstructionVerifyCompleted);
             if (e.Error != null)
             {
                 MyMessageHelperEx.ShowServiceError(this, e.Error);
@@ -440,13 +439,13 @@ namespace BelmeRa.Transactions.Instructions
             // Set before the reload request, so the loading state covers the whole time the call
             // is pending.
             IsLoading = true;
-            cd7c77f477042b040d2c7fa6619406b95.GetInstructionVerifyAsync(GetWindowDictionary());
+            mClient.GetInstructionVerifyAsync(GetWindowDictionary());
         }
 
         private void Transaction_GetInstructionCMIDDetailsCompleted(object sender, GetInstructionCMIDDetailsCompletedEventArgs e)
         {
             // Same one-shot attach and detach as for the save.
-            cd7c77f477042b040d2c7fa6619406b95.GetInstructionCMIDDetailsCompleted -= new EventHandler<GetInstructionCMIDDetailsCompletedEventArgs>(Transaction_GetInstructionCMIDDetailsCompleted);
+            mClient.GetInstructionCMIDDetailsCompleted -= new EventHandler<GetInstructionCMIDDetailsCompletedEventArgs>(Transaction_GetInstructionCMIDDetailsCompleted);
             if (e.Error != null)
             {
                 MyMessageHelperEx.ShowServiceError(this, e.Error);
@@ -457,7 +456,7 @@ namespace BelmeRa.Transactions.Instructions
 
         private void Transaction_GetSettlementDetailsCompleted(object sender, GetSettlementDetailsCompletedEventArgs e)
         {
-            cd7c77f477042b040d2c7fa6619406b95.GetSettlementDetailsCompleted -= new EventHandler<GetSettlementDetailsCompletedEventArgs>(Transaction_GetSettlementDetailsCompleted);
+            mClient.GetSettlementDetailsCompleted -= new EventHandler<GetSettlementDetailsCompletedEventArgs>(Transaction_GetSettlementDetailsCompleted);
             if (e.Error != null)
             {
                 MyMessageHelperEx.ShowServiceError(this, e.Error);

@@ -20,9 +20,7 @@ namespace BelmeRa.Transactions.Instructions
     {
         #region Variables
 
-        private TransactionsSrvClient mClient;
 
-        InstructionVerifyRejectDialog mInstructionVerifyRejectDialog;
 
         private string cFilename;
 
@@ -112,7 +110,7 @@ namespace BelmeRa.Transactions.Instructions
             if (InstructionVerifyHoldingList != null)
             {
                 // The selection is read when the reply arrives, not when the request was sent.
-                InstructionVerifySC InstructionVerifySC = cb65141912bf592b4bbb02ac575e92426.SelectedItem as InstructionVerifySC;
+                InstructionVerifySC InstructionVerifySC = dgvVerifyInstruction.SelectedItem as InstructionVerifySC;
 
                 if (InstructionVerifyHoldingList.Count > 0 && InstructionVerifySC != null)
                 {
@@ -160,8 +158,8 @@ namespace BelmeRa.Transactions.Instructions
                 mClient = null;
             }
 
-            c73b707f08ccca283978c8b1082895eb7.Checked -= new System.Windows.RoutedEventHandler(chkBulkVerify_Checked);
-            c73b707f08ccca283978c8b1082895eb7.Unchecked -= new System.Windows.RoutedEventHandler(chkBulkVerify_Unchecked);
+            chkBulkVerify.Checked -= new System.Windows.RoutedEventHandler(chkBulkVerify_Checked);
+            chkBulkVerify.Unchecked -= new System.Windows.RoutedEventHandler(chkBulkVerify_Unchecked);
 
             c2873b22f86c1601aa6a1d86c976751ad.SearchClicked -= new EventHandler<SimpleSearchEditArgs>(TxtBranch_SearchClicked);
             c2873b22f86c1601aa6a1d86c976751ad.Validate -= new DevExpress.Xpf.Editors.Validation.ValidateEventHandler(TxtBranch_Validate);
@@ -176,14 +174,14 @@ namespace BelmeRa.Transactions.Instructions
             c00cc525f79b3ec8dd53a96eaa6853001.CheckChanged -= new Action<MyLine, bool>(mControlBar_SelectAllSelected);
             c00cc525f79b3ec8dd53a96eaa6853001.CheckChanged -= new Action<MyLine, bool>(mControlBar_SelectAllSelected);
 
-            cd84388344e54d41ff0416574e15f6f15.CellValueChanged -= new CellValueChangedEventHandler(DgvVerifyInstructionView_CellValueChanged);
-            cd84388344e54d41ff0416574e15f6f15.GridSelectCheckBoxChanged -= new MyTableView.GridSelectCheckBoxChangedEventHandler(DgvVerifyInstructionView_GridSelectCheckBoxChanged);
-            cd84388344e54d41ff0416574e15f6f15.RowDoubleClick -= new RowDoubleClickEventHandler(DgvVerifyInstructionView_RowDoubleClick);
-            cd84388344e54d41ff0416574e15f6f15.ShowingEditor -= new ShowingEditorEventHandler(DgvVerifyInstructionView_ShowingEditor);
-            cb65141912bf592b4bbb02ac575e92426.CurrentItemChanged -= new CurrentItemChangedEventHandler(DgvVerifyInstruction_CurrentItemChanged);
+            dgvVerifyInstructionView.CellValueChanged -= new CellValueChangedEventHandler(DgvVerifyInstructionView_CellValueChanged);
+            dgvVerifyInstructionView.GridSelectCheckBoxChanged -= new MyTableView.GridSelectCheckBoxChangedEventHandler(DgvVerifyInstructionView_GridSelectCheckBoxChanged);
+            dgvVerifyInstructionView.RowDoubleClick -= new RowDoubleClickEventHandler(DgvVerifyInstructionView_RowDoubleClick);
+            dgvVerifyInstructionView.ShowingEditor -= new ShowingEditorEventHandler(DgvVerifyInstructionView_ShowingEditor);
+            dgvVerifyInstruction.CurrentItemChanged -= new CurrentItemChangedEventHandler(DgvVerifyInstruction_CurrentItemChanged);
 
-            cd84388344e54d41ff0416574e15f6f15.CellValueChanging -= new CellValueChangedEventHandler(DgvVerifyInstructionView_CellValueChanging);
-            cd84388344e54d41ff0416574e15f6f15.PreviewKeyPressed -= DgvVerifyInstructionView_PreviewKeyPressed;
+            dgvVerifyInstructionView.CellValueChanging -= new CellValueChangedEventHandler(DgvVerifyInstructionView_CellValueChanging);
+            dgvVerifyInstructionView.PreviewKeyPressed -= DgvVerifyInstructionView_PreviewKeyPressed;
             // The dialog exists only if it was opened, so it is detached only then.
             if (mInstructionVerifyRejectDialog != null)
             {
@@ -193,9 +191,9 @@ namespace BelmeRa.Transactions.Instructions
 
             // ItemsSource is cleared before the field is nulled, because the grid cannot be
             // reached afterwards.
-            cb65141912bf592b4bbb02ac575e92426.ItemsSource = null;
-            cd84388344e54d41ff0416574e15f6f15 = null;
-            cb65141912bf592b4bbb02ac575e92426 = null;
+            dgvVerifyInstruction.ItemsSource = null;
+            dgvVerifyInstructionView = null;
+            dgvVerifyInstruction = null;
 
             c8c763a7e9d629bf5d43d4f88dcf44b90.ItemsSource = null;
             c8c763a7e9d629bf5d43d4f88dcf44b90 = null;
@@ -204,7 +202,7 @@ namespace BelmeRa.Transactions.Instructions
             c6e4af83420e9544828e4335974ec6eea = null;
             cb5ec02d86eaf44ea3df867f5ea9a3205 = null;
 
-            c73b707f08ccca283978c8b1082895eb7 = null;
+            chkBulkVerify = null;
             cb8d571cd04d7afb14c3bd9233ae62c29 = null;
             c2873b22f86c1601aa6a1d86c976751ad = null;
             ca8ed2b02b196fcd093e9f6b36e9e0be9 = null;
@@ -270,35 +268,35 @@ namespace BelmeRa.Transactions.Instructions
             {
                 case WindowType.InstructionVerify:
                     {
-                        cd84388344e54d41ff0416574e15f6f15.DataRowTemplate = Resources["rowItemVerify"] as DataTemplate;
+                        dgvVerifyInstructionView.DataRowTemplate = Resources["rowItemVerify"] as DataTemplate;
                         return "Instruction Verify";
                     }
                 case WindowType.InstructionVerifyAmend:
                     {
-                        cd84388344e54d41ff0416574e15f6f15.DataRowTemplate = Resources["rowItemAmend"] as DataTemplate;
+                        dgvVerifyInstructionView.DataRowTemplate = Resources["rowItemAmend"] as DataTemplate;
                         return "Instruction Amend";
                     }
                 case WindowType.InstructionVerifyFund:
                     {
                         // Fund verify shares the verify template and title.
-                        cd84388344e54d41ff0416574e15f6f15.DataRowTemplate = Resources["rowItemVerify"] as DataTemplate;
+                        dgvVerifyInstructionView.DataRowTemplate = Resources["rowItemVerify"] as DataTemplate;
                         return "Instruction Verify";
                     }
                 case WindowType.InstructionVerifyReject:
                     {
-                        cd84388344e54d41ff0416574e15f6f15.DataRowTemplate = Resources["rowItemAmend"] as DataTemplate;
+                        dgvVerifyInstructionView.DataRowTemplate = Resources["rowItemAmend"] as DataTemplate;
                         c906943816a55183f322b50f009abcedb.Visible = false;
                         ca12f99bb4fedc14b454a447b58e2c518.Visible = true;
                         return "Instruction Reject";
                     }
                 case WindowType.FreezeVerify:
                     {
-                        cd84388344e54d41ff0416574e15f6f15.DataRowTemplate = Resources["rowItemVerify"] as DataTemplate;
+                        dgvVerifyInstructionView.DataRowTemplate = Resources["rowItemVerify"] as DataTemplate;
                         return "Freeze Verify";
                     }
                 case WindowType.FreezeVerifyAmend:
                     {
-                        cd84388344e54d41ff0416574e15f6f15.DataRowTemplate = Resources["rowItemAmend"] as DataTemplate;
+                        dgvVerifyInstructionView.DataRowTemplate = Resources["rowItemAmend"] as DataTemplate;
                         c906943816a55183f322b50f009abcedb.Visible = false;
                         ca12f99bb4fedc14b454a447b58e2c518.Visible = true;
                         return "Freeze Amend";

@@ -134,8 +134,8 @@ namespace BelmeRa.Transactions.Instructions
         {
             // Detaching here means the handler runs once for the dialog that was shown. The next
             // F8 builds and wires a new dialog.
-            this.ceebe30db9a2b89f4d4c5f50a0b48aa80.Closed -= this.mInstructionVerifyRejectDialog_Closed;
-            InstructionVerifySC CurRow = this.ceebe30db9a2b89f4d4c5f50a0b48aa80.InstructionVerifyRejectData;
+            this.rejectDialog.Closed -= this.mInstructionVerifyRejectDialog_Closed;
+            InstructionVerifySC CurRow = this.rejectDialog.InstructionVerifyRejectData;
             InstructionVerifySC slRow = new InstructionVerifySC();
             // Single() throws when no row, or more than one row, has this CSERIALNO. Each serial
             // must appear exactly once in CurrInstructionVerify.
@@ -334,7 +334,7 @@ namespace BelmeRa.Transactions.Instructions
         private void Transaction_SaveInstructionVerifyCompleted(object sender, SaveInstructionVerifyCompletedEventArgs e)
         {
             // Detached first so this handler runs once per save request.
-            cd7c77f477042b040d2c7fa6619406b95.SaveInstructionVerifyCompleted -= this.Transaction_SaveInstructionVerifyCompleted;
+            Transaction.SaveInstructionVerifyCompleted -= this.Transaction_SaveInstructionVerifyCompleted;
             if (e.Error != null)
             {
                 MyMessageHelperEx.ShowServiceError(this, e.Error);
@@ -346,7 +346,7 @@ namespace BelmeRa.Transactions.Instructions
             // and the counters recalculated right after the request is sent, not when it
             // completes.
             base.IsLoading = true;
-            this.cd7c77f477042b040d2c7fa6619406b95.GetInstructionVerifyAsync(User.Current.FirmNumber);
+            this.Transaction.GetInstructionVerifyAsync(User.Current.FirmNumber);
             this.InitiliazeGrid();
             this.CalculateTextTotal();
         }
@@ -380,8 +380,8 @@ namespace BelmeRa.Transactions.Instructions
                             // This instance is never shown. It is only used to read
                             // InstructionVerifyRejectData so the permission checks can run before
                             // any dialog appears.
-                            this.ceebe30db9a2b89f4d4c5f50a0b48aa80 = new InstructionVerifyRejectDialog(Convert.ToString(cb65141912bf592b4bbb02ac575e92426.GetCellValue(this.cd84388344e54d41ff0416574e15f6f15.FocusedRowHandle, "CSERIALNO")), Convert.ToInt32(cb65141912bf592b4bbb02ac575e92426.GetCellValue(this.cd84388344e54d41ff0416574e15f6f15.FocusedRowHandle, "NTRANSACTION")));
-                            InstructionVerifySC CurRow = this.ceebe30db9a2b89f4d4c5f50a0b48aa80.InstructionVerifyRejectData;
+                            this.rejectDialog = new InstructionVerifyRejectDialog(Convert.ToString(cb65141912bf592b4bbb02ac575e92426.GetCellValue(this.cd84388344e54d41ff0416574e15f6f15.FocusedRowHandle, "CSERIALNO")), Convert.ToInt32(cb65141912bf592b4bbb02ac575e92426.GetCellValue(this.cd84388344e54d41ff0416574e15f6f15.FocusedRowHandle, "NTRANSACTION")));
+                            InstructionVerifySC CurRow = this.rejectDialog.InstructionVerifyRejectData;
                             bool reject = false;
                             InstructionVerifySC slRow = new InstructionVerifySC();
                             slRow = CurrInstructionVerify.Where(x => x.CSERIALNO == CurRow.CSERIALNO).Single();
@@ -452,12 +452,12 @@ namespace BelmeRa.Transactions.Instructions
                             {
                                 // A new dialog is built for display, and its Closed handler
                                 // applies the rejection.
-                                this.ceebe30db9a2b89f4d4c5f50a0b48aa80 = new InstructionVerifyRejectDialog(Convert.ToString(cb65141912bf592b4bbb02ac575e92426.GetCellValue(this.cd84388344e54d41ff0416574e15f6f15.FocusedRowHandle, "CSERIALNO")), Convert.ToInt32(cb65141912bf592b4bbb02ac575e92426.GetCellValue(this.cd84388344e54d41ff0416574e15f6f15.FocusedRowHandle, "NTRANSACTION")));
+                                this.rejectDialog = new InstructionVerifyRejectDialog(Convert.ToString(cb65141912bf592b4bbb02ac575e92426.GetCellValue(this.cd84388344e54d41ff0416574e15f6f15.FocusedRowHandle, "CSERIALNO")), Convert.ToInt32(cb65141912bf592b4bbb02ac575e92426.GetCellValue(this.cd84388344e54d41ff0416574e15f6f15.FocusedRowHandle, "NTRANSACTION")));
                                 // The handler must be attached before ShowDialog. ShowDialog
                                 // blocks until the window closes, so Closed fires before
                                 // ShowDialog returns.
-                                this.ceebe30db9a2b89f4d4c5f50a0b48aa80.Closed += this.mInstructionVerifyRejectDialog_Closed;
-                                bool? result = this.ceebe30db9a2b89f4d4c5f50a0b48aa80.ShowDialog();
+                                this.rejectDialog.Closed += this.mInstructionVerifyRejectDialog_Closed;
+                                bool? result = this.rejectDialog.ShowDialog();
                             }
 
                         }

@@ -9,7 +9,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows;
-using static BelmeRa.Model.Enums;
+using BelmeRa.Model.Enums;
 using CS = BelmeRa.Model.CommonStrings;
 using HelpersRef = BelmeRa.HelpersRef;
 using EntHelper = AppControls.HelperFunctions;

@@ -195,7 +195,7 @@ namespace BelmeRa.Transactions.Instructions
                 // The screen is flagged as loading while the ISIN is checked asynchronously for
                 // the focused row handle.
                 this.IsLoading = true;
-                cd7c77f477042b040d2c7fa6619406b95.CheckISINDetailsAsync(row.CISINCODE, c26ce643c2a0b2bc816f6226bd7076724.FocusedRowHandle);
+                Transac.CheckISINDetailsAsync(row.CISINCODE, c26ce643c2a0b2bc816f6226bd7076724.FocusedRowHandle);
             }
             else if (e.Identity.ToString() == "CMSPID")
             {

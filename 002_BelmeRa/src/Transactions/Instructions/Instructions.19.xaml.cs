@@ -4,8 +4,6 @@ using BelmeRa.Model.Reports;
 using BelmeRa.Model.Tables;
 using BelmeRa.Model.Tables.BelmeraLive;
 using BelmeRa.Model.Transactions;
-using BelmeRa.Transactions.FirmAndOtherInformation.ClientInformation;
-using BelmeRa.Transactions.Inward_DPInitiated;
 using Microsoft.Win32;
 using System;
 using System.Collections.Generic;

@@ -6,7 +6,6 @@ using BelmeRa.Model;
 using BelmeRa.Model.Masters;
 using BelmeRa.Model.Reports;
 using BelmeRa.Model.Transactions;
-using BelmeRa.Reports;
 using BelmeRa.TransactionsRef;
 using System;
 using System.Data;

@@ -216,8 +216,8 @@ namespace BelmeRa.Transactions.Instructions
                         // Both fields are assigned before the async call starts.
                         c34284b812542bbcc3ed1f9f87f07426c = "ChkSlipInCommon";
                         c58b7006b13f6f39ad9fb68eae6b5e700 = "No Holding for this transaction!";
-                        c972b9f9ffcb303e3f9b93829f59da46f.GetValidDateCompleted += _HelpersSrvClient_GetValidDateCompleted;
-                        c972b9f9ffcb303e3f9b93829f59da46f.GetValidDateAsync(c8c763a7e9d629bf5d43d4f88dcf44b90.SelectedFirmNumber, CurrInstructions.DHOLDINGDATE,
+                        _HelpersSrvClient.GetValidDateCompleted += _HelpersSrvClient_GetValidDateCompleted;
+                        _HelpersSrvClient.GetValidDateAsync(c8c763a7e9d629bf5d43d4f88dcf44b90.SelectedFirmNumber, CurrInstructions.DHOLDINGDATE,
                             10L, c34284b812542bbcc3ed1f9f87f07426c, User.Current);
                     }
                 }
@@ -252,8 +252,8 @@ namespace BelmeRa.Transactions.Instructions
                     if (ca682957ad612b2fbb50416127817ba9e == null)
                     {
                         IsLoading = true;
-                        cd7c77f477042b040d2c7fa6619406b95.CheckCMIDDetailsCompleted += Transaction_CheckCMIDDetailsCompleted;
-                        cd7c77f477042b040d2c7fa6619406b95.CheckCMIDDetailsAsync(Convert.ToString(e.Value), Convert.ToString(GetCExchId(CurrInstructions.CEXCHANGEID)), null);
+                        Transac.CheckCMIDDetailsCompleted += Transaction_CheckCMIDDetailsCompleted;
+                        Transac.CheckCMIDDetailsAsync(Convert.ToString(e.Value), Convert.ToString(GetCExchId(CurrInstructions.CEXCHANGEID)), null);
                         return;
                     }
 
@@ -336,7 +336,7 @@ namespace BelmeRa.Transactions.Instructions
                         {
                             if (CurrInstructions.NFILETYPE == 4)
                             {
-                                cd7c77f477042b040d2c7fa6619406b95.CheckInstructionEntryDateAsync(CurrInstructions.NFIRMNUMBER, Convert.ToDateTime(e.Value), XYS,
+                                Transac.CheckInstructionEntryDateAsync(CurrInstructions.NFIRMNUMBER, Convert.ToDateTime(e.Value), XYS,
                                     Convert.ToInt64(CurrInstructions.NFILETYPE));
                             }
                         }

@@ -93,7 +93,7 @@ namespace BelmeRa.Transactions.Instructions
             if (ca682957ad612b2fbb50416127817ba9e == null)
             {
                 IsLoading = true;
-                c972b9f9ffcb303e3f9b93829f59da46f.GetCMIDDetailsAsync(GetExchangeId(CurrInstructions.CEXCHANGEID));
+                _HelpersSrvClient.GetCMIDDetailsAsync(GetExchangeId(CurrInstructions.CEXCHANGEID));
             }
             else
                 BindMetadata();
@@ -113,8 +113,8 @@ namespace BelmeRa.Transactions.Instructions
                         IsLoading = true;
                         // The completion handler is attached on every press made while the cache
                         // is still null.
-                        c972b9f9ffcb303e3f9b93829f59da46f.GetISINDetailsCompleted += Helpers_GetISINDetailsCompleted;
-                        c972b9f9ffcb303e3f9b93829f59da46f.GetISINDetailsAsync(c8c763a7e9d629bf5d43d4f88dcf44b90.SelectedFirmNumber, string.Empty);
+                        _HelpersSrvClient.GetISINDetailsCompleted += Helpers_GetISINDetailsCompleted;
+                        _HelpersSrvClient.GetISINDetailsAsync(c8c763a7e9d629bf5d43d4f88dcf44b90.SelectedFirmNumber, string.Empty);
                     }
                     else
                         ShowISINSearchResult();
@@ -127,8 +127,8 @@ namespace BelmeRa.Transactions.Instructions
                     if (ce99f9c77a1e283ca5768691a9c2b5484 == null)
                     {
                         IsLoading = true;
-                        c972b9f9ffcb303e3f9b93829f59da46f.GetNSDLDPDetailsCompleted += Helpers_GetNSDLDPDetailsCompleted;
-                        c972b9f9ffcb303e3f9b93829f59da46f.GetNSDLDPDetailsAsync(c8c763a7e9d629bf5d43d4f88dcf44b90.SelectedFirmNumber, string.Empty);
+                        _HelpersSrvClient.GetNSDLDPDetailsCompleted += Helpers_GetNSDLDPDetailsCompleted;
+                        _HelpersSrvClient.GetNSDLDPDetailsAsync(c8c763a7e9d629bf5d43d4f88dcf44b90.SelectedFirmNumber, string.Empty);
                     }
                     else
                         ShowPopupSearchResult(ce99f9c77a1e283ca5768691a9c2b5484, Model.A.CInstructionISIN.Cbeneficiarycd);
@@ -169,8 +169,8 @@ namespace BelmeRa.Transactions.Instructions
                         };
                         // The UCC branches neither set Handled nor raise IsLoading, unlike the
                         // other lookups.
-                        c972b9f9ffcb303e3f9b93829f59da46f.GetUCCListCompleted += _HelpersSrvClient_GetUCCListCompleted;
-                        c972b9f9ffcb303e3f9b93829f59da46f.GetUCCListAsync(Company.Current.NFIRMNUMBER, c7edb23403bdea02da8131fb31beda11d);
+                        _HelpersSrvClient.GetUCCListCompleted += _HelpersSrvClient_GetUCCListCompleted;
+                        _HelpersSrvClient.GetUCCListAsync(Company.Current.NFIRMNUMBER, c7edb23403bdea02da8131fb31beda11d);
                         return;
                     }
                     BindUCC();
@@ -182,7 +182,7 @@ namespace BelmeRa.Transactions.Instructions
                     {
                         // The handler is attached before the exchange id is checked. It is
                         // therefore added even when no request is sent.
-                        c972b9f9ffcb303e3f9b93829f59da46f.GetUCCListCompleted += _HelpersSrvClient_GetUCCListCompleted;
+                        _HelpersSrvClient.GetUCCListCompleted += _HelpersSrvClient_GetUCCListCompleted;
                         InstructionISINSC CurrRowData = (InstructionISINSC)c12f11dada6f697213c54e80e8d98479a.CurrentItem;
                         // Custodian and broker lists depend on the row's exchange id. Without one,
                         // no request is made and a message is shown.
@@ -193,7 +193,7 @@ namespace BelmeRa.Transactions.Instructions
                                 COPTION = "CCUSTODIAN",
                                 CEXCHANGEDID = Convert.ToString(CurrRowData.CUCCEXCHANGEID),
                             };
-                            c972b9f9ffcb303e3f9b93829f59da46f.GetUCCListAsync(Company.Current.NFIRMNUMBER, c7edb23403bdea02da8131fb31beda11d);
+                            _HelpersSrvClient.GetUCCListAsync(Company.Current.NFIRMNUMBER, c7edb23403bdea02da8131fb31beda11d);
                         }
                         else
                             ShowInformation("Please select Custodian for BSE, NSE or MCX");
@@ -206,7 +206,7 @@ namespace BelmeRa.Transactions.Instructions
                 {
                     if (ce8cfb213b0541366f90247d3dc481c86 == null)
                     {
-                        c972b9f9ffcb303e3f9b93829f59da46f.GetUCCListCompleted += _HelpersSrvClient_GetUCCListCompleted;
+                        _HelpersSrvClient.GetUCCListCompleted += _HelpersSrvClient_GetUCCListCompleted;
                         InstructionISINSC CurrRowData = (InstructionISINSC)c12f11dada6f697213c54e80e8d98479a.CurrentItem;
                         if (CurrRowData.CUCCEXCHANGEID != null)
                         {
@@ -215,7 +215,7 @@ namespace BelmeRa.Transactions.Instructions
                                 COPTION = "CCUSTODIAN",
                                 CEXCHANGEDID = Convert.ToString(CurrRowData.CUCCEXCHANGEID),
                             };
-                            c972b9f9ffcb303e3f9b93829f59da46f.GetUCCListAsync(Company.Current.NFIRMNUMBER, c7edb23403bdea02da8131fb31beda11d);
+                            _HelpersSrvClient.GetUCCListAsync(Company.Current.NFIRMNUMBER, c7edb23403bdea02da8131fb31beda11d);
                         }
                         else
                             ShowInformation("Please select Custodian for BSE, NSE or MCX");
@@ -228,7 +228,7 @@ namespace BelmeRa.Transactions.Instructions
                 {
                     if (ce8cfb213b0541366f90247d3dc481c86 == null)
                     {
-                        c972b9f9ffcb303e3f9b93829f59da46f.GetUCCListCompleted += _HelpersSrvClient_GetUCCListCompleted;
+                        _HelpersSrvClient.GetUCCListCompleted += _HelpersSrvClient_GetUCCListCompleted;
                         InstructionISINSC CurrRowData = (InstructionISINSC)c12f11dada6f697213c54e80e8d98479a.CurrentItem;
                         if (CurrRowData.CUCCEXCHANGEID != null)
                         {
@@ -237,7 +237,7 @@ namespace BelmeRa.Transactions.Instructions
                                 COPTION = "CBROKER",
                                 CEXCHANGEDID = Convert.ToString(CurrRowData.CUCCEXCHANGEID),
                             };
-                            c972b9f9ffcb303e3f9b93829f59da46f.GetUCCListAsync(Company.Current.NFIRMNUMBER, c7edb23403bdea02da8131fb31beda11d);
+                            _HelpersSrvClient.GetUCCListAsync(Company.Current.NFIRMNUMBER, c7edb23403bdea02da8131fb31beda11d);
                         }
                         else
                             ShowInformation("Please select Custodian for BSE, NSE or MCX");
@@ -251,13 +251,13 @@ namespace BelmeRa.Transactions.Instructions
                 {
                     if (ce8cfb213b0541366f90247d3dc481c86 == null)
                     {
-                        c972b9f9ffcb303e3f9b93829f59da46f.GetUCCListCompleted += _HelpersSrvClient_GetUCCListCompleted;
+                        _HelpersSrvClient.GetUCCListCompleted += _HelpersSrvClient_GetUCCListCompleted;
                         // The trading member request carries no exchange id.
                         c7edb23403bdea02da8131fb31beda11d = new UCCPARAMSC
                         {
                             COPTION = "TRADINGMEMBER",
                         };
-                        c972b9f9ffcb303e3f9b93829f59da46f.GetUCCListAsync(Company.Current.NFIRMNUMBER, c7edb23403bdea02da8131fb31beda11d);
+                        _HelpersSrvClient.GetUCCListAsync(Company.Current.NFIRMNUMBER, c7edb23403bdea02da8131fb31beda11d);
                         return;
                     }
                     BindUCC();
@@ -290,8 +290,8 @@ namespace BelmeRa.Transactions.Instructions
                     if (ce99f9c77a1e283ca5768691a9c2b5484 == null)
                     {
                         IsLoading = true;
-                        c972b9f9ffcb303e3f9b93829f59da46f.GetNSDLDPDetailsCompleted += Helpers_GetNSDLDPDetailsCompleted;
-                        c972b9f9ffcb303e3f9b93829f59da46f.GetNSDLDPDetailsAsync(c8c763a7e9d629bf5d43d4f88dcf44b90.SelectedFirmNumber, string.Empty);
+                        _HelpersSrvClient.GetNSDLDPDetailsCompleted += Helpers_GetNSDLDPDetailsCompleted;
+                        _HelpersSrvClient.GetNSDLDPDetailsAsync(c8c763a7e9d629bf5d43d4f88dcf44b90.SelectedFirmNumber, string.Empty);
                     }
                     else
                         ShowPopupSearchResult(ce99f9c77a1e283ca5768691a9c2b5484, "NSDLDPFIELD");

@@ -20,8 +20,6 @@ using BelmeRa.LedgerAccountsRef;
 using BelmeRa.TransactionsRef;
 using BelmeRa.EMAILSERVICE;
 using BelmeRa.HelpersRef;
-using BelmeRa.Transactions.ConfirmPop;
-using BelmeRa.Reports;
 
 namespace BelmeRa.Transactions.Instructions
 {
@@ -500,7 +498,7 @@ namespace BelmeRa.Transactions.Instructions
         /// When the current form state is Save, this path submits the instructions. Otherwise it
         /// asks before clearing the entered details.
         /// </summary>
-        private bool Cancel()
+        private bool Save()
         {
             AppHelpers.InsertCrud(Company.Current.NFIRMNUMBER, Convert.ToInt16(base.UID), base.Title, CurrentState.CurrButtonState.ToString(), (User.Current.IsBranchLogin == "B") ? 1 : 0);
 

@@ -9,7 +9,6 @@ using BelmeRa.DataControls;
 using BelmeRa.HelpersRef;
 using BelmeRa.Model;
 using BelmeRa.Model.Transactions;
-using BelmeRa.Transactions.ISINDetails;
 using BelmeRa.TransactionsRef;
 using BelmeRa.UserControls;
 
@@ -43,7 +42,7 @@ namespace BelmeRa.Transactions.Instructions
 			{
 				return false;
 			}
-			if (!MyValidationHelper.HasValidRows(c26ce643c2a0b2bc816f6226bd7076724))
+			if (!MyValidationHelper.HasValidRows(dgvISINView))
 			{
 				if (c0b3790dbc70f59f5abe6f7bbc194f46e.OldFormState == FormStates.Add)
 				{
@@ -107,17 +106,17 @@ namespace BelmeRa.Transactions.Instructions
 					}
 					// Convert.ToString turns null into an empty string, so a missing value fails
 					// the blank check the same way an empty one does.
-					if (c12f11dada6f697213c54e80e8d98479a.Columns[A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(31573)].Visible && string.IsNullOrWhiteSpace(Convert.ToString(current.NQUANTITY)))
+					if (dgvISIN.Columns[A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(31573)].Visible && string.IsNullOrWhiteSpace(Convert.ToString(current.NQUANTITY)))
 					{
 						ShowInformation(A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(64002));
 						return false;
 					}
-					if (c12f11dada6f697213c54e80e8d98479a.Columns[A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(31621)].Visible && string.IsNullOrWhiteSpace(Convert.ToString(current.NQUANTITY)))
+					if (dgvISIN.Columns[A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(31621)].Visible && string.IsNullOrWhiteSpace(Convert.ToString(current.NQUANTITY)))
 					{
 						ShowInformation(A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(55103));
 						return false;
 					}
-					if (c12f11dada6f697213c54e80e8d98479a.Columns[A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(52806)].Visible && string.IsNullOrWhiteSpace(Convert.ToString(current.NCCID)))
+					if (dgvISIN.Columns[A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(52806)].Visible && string.IsNullOrWhiteSpace(Convert.ToString(current.NCCID)))
 					{
 						ShowInformation(A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(64163));
 						return false;
@@ -142,7 +141,7 @@ namespace BelmeRa.Transactions.Instructions
 				iclooseslip = A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(22188),
 				WindowType = CurrWindowType
 			};
-			cd7c77f477042b040d2c7fa6619406b95.SaveInstructionAsync(@object, c0b3790dbc70f59f5abe6f7bbc194f46e.GetCurrentFormState(), SerializationHelper.Serialize(GenerateInstructionXML()), null);
+			_transactionsSrvClient.SaveInstructionAsync(@object, c0b3790dbc70f59f5abe6f7bbc194f46e.GetCurrentFormState(), SerializationHelper.Serialize(GenerateInstructionXML()), null);
 			c161b8daa96b77a1dc37547baa965e916 = string.Empty;
 			return true;
 		}
@@ -162,7 +161,7 @@ namespace BelmeRa.Transactions.Instructions
 			POAInstructionMarketType = null;
 			// The grid's pending edit is cancelled before the line collection is replaced by a new
 			// empty one.
-			c26ce643c2a0b2bc816f6226bd7076724.CancelEdit();
+			dgvISINView.CancelEdit();
 			POAInstructionISIN = new ObservableCollection<POAInstructionISINSC>();
 			// -1 leaves the combo with no selection.
 			c91ee34e26275a5873322405e11879e58.SelectedIndex = -1;
@@ -212,56 +211,56 @@ namespace BelmeRa.Transactions.Instructions
 		/// </summary>
 		public void Dispose()
 		{
-			if (cd7c77f477042b040d2c7fa6619406b95 != null)
+			if (_transactionsSrvClient != null)
 			{
-				cd7c77f477042b040d2c7fa6619406b95.Abort();
-				cd7c77f477042b040d2c7fa6619406b95.CheckInstructionEntryDateCompleted -= Transaction_CheckInstructionEntryDateCompleted;
-				cd7c77f477042b040d2c7fa6619406b95.CheckISINDetailsCompleted -= Transaction_CheckISINDetailsCompleted;
-				cd7c77f477042b040d2c7fa6619406b95.CheckCMIDDetailsCompleted -= Transaction_CheckCMIDDetailsCompleted;
-				cd7c77f477042b040d2c7fa6619406b95.SaveInstructionCompleted -= Transaction_SaveInstructionCompleted;
-				cd7c77f477042b040d2c7fa6619406b95.GetPOAInstructionDetailsCompleted -= Transaction_GetPOAInstructionDetailsCompleted;
-				cd7c77f477042b040d2c7fa6619406b95.GetNSDLDPNameCompleted -= Transaction_GetNSDLDPNameCompleted;
-				cd7c77f477042b040d2c7fa6619406b95.CheckSettlementDetailsCompleted -= Transaction_CheckSettlementDetailsCompleted;
-				cd7c77f477042b040d2c7fa6619406b95.GetEarlyPayInBOIDAndCMIDCompleted -= Transaction_GetEarlyPayInBOIDCompleted;
-				cd7c77f477042b040d2c7fa6619406b95.GetCMIDNameCompleted -= Transaction_GetCMIDNameCompleted;
-				cd7c77f477042b040d2c7fa6619406b95.GetImportPOAInstCSVCompleted -= _TransactionsSrvClient_GetImportPOAInstCSVCompleted;
-				cd7c77f477042b040d2c7fa6619406b95 = null;
+				_transactionsSrvClient.Abort();
+				_transactionsSrvClient.CheckInstructionEntryDateCompleted -= Transaction_CheckInstructionEntryDateCompleted;
+				_transactionsSrvClient.CheckISINDetailsCompleted -= Transaction_CheckISINDetailsCompleted;
+				_transactionsSrvClient.CheckCMIDDetailsCompleted -= Transaction_CheckCMIDDetailsCompleted;
+				_transactionsSrvClient.SaveInstructionCompleted -= Transaction_SaveInstructionCompleted;
+				_transactionsSrvClient.GetPOAInstructionDetailsCompleted -= Transaction_GetPOAInstructionDetailsCompleted;
+				_transactionsSrvClient.GetNSDLDPNameCompleted -= Transaction_GetNSDLDPNameCompleted;
+				_transactionsSrvClient.CheckSettlementDetailsCompleted -= Transaction_CheckSettlementDetailsCompleted;
+				_transactionsSrvClient.GetEarlyPayInBOIDAndCMIDCompleted -= Transaction_GetEarlyPayInBOIDCompleted;
+				_transactionsSrvClient.GetCMIDNameCompleted -= Transaction_GetCMIDNameCompleted;
+				_transactionsSrvClient.GetImportPOAInstCSVCompleted -= _TransactionsSrvClient_GetImportPOAInstCSVCompleted;
+				_transactionsSrvClient = null;
 			}
-			if (c972b9f9ffcb303e3f9b93829f59da46f != null)
+			if (_HelpersSrvClient != null)
 			{
-				c972b9f9ffcb303e3f9b93829f59da46f.Abort();
-				c972b9f9ffcb303e3f9b93829f59da46f.GetClientListCompleted -= Helpers_GetClientListCompleted;
-				c972b9f9ffcb303e3f9b93829f59da46f.GetISINDetailsCompleted -= Helpers_GetISINDetailsCompleted;
-				c972b9f9ffcb303e3f9b93829f59da46f.GetNSDLDPDetailsCompleted -= Helpers_GetNSDLDPDetailsCompleted;
-				c972b9f9ffcb303e3f9b93829f59da46f.GetCMIDDetailsCompleted -= Helpers_GetCMIDDetailsCompleted;
-				c972b9f9ffcb303e3f9b93829f59da46f.GetSettlementDetailsCompleted -= Helpers_GetSettlementDetailsCompleted;
-				c972b9f9ffcb303e3f9b93829f59da46f.GetOtherClientListCompleted -= _HelpersSrvClient_GetOtherClientListCompleted;
-				c972b9f9ffcb303e3f9b93829f59da46f = null;
+				_HelpersSrvClient.Abort();
+				_HelpersSrvClient.GetClientListCompleted -= Helpers_GetClientListCompleted;
+				_HelpersSrvClient.GetISINDetailsCompleted -= Helpers_GetISINDetailsCompleted;
+				_HelpersSrvClient.GetNSDLDPDetailsCompleted -= Helpers_GetNSDLDPDetailsCompleted;
+				_HelpersSrvClient.GetCMIDDetailsCompleted -= Helpers_GetCMIDDetailsCompleted;
+				_HelpersSrvClient.GetSettlementDetailsCompleted -= Helpers_GetSettlementDetailsCompleted;
+				_HelpersSrvClient.GetOtherClientListCompleted -= _HelpersSrvClient_GetOtherClientListCompleted;
+				_HelpersSrvClient = null;
 			}
 			ceac2d81317dc2b8788a3e6fa2e674101.LostFocus -= cboMode_LostFocus;
 			c240185a65116041d287462f1ef4aefb9.Validate -= TxtCCMID_Validate;
-			c2b215b431f46d6bccb826f5041236633.SelectedIndexChanged -= cboExchange_SelectedIndexChanged;
+			cboExchange.SelectedIndexChanged -= cboExchange_SelectedIndexChanged;
 			c0b3790dbc70f59f5abe6f7bbc194f46e.FormStateChanged -= CRUD_FormStateChanged;
 			c240185a65116041d287462f1ef4aefb9.SearchClicked -= TxtCCMIDBOID_SearchClicked;
 			c94bc5cc1ca0c69248f8200e75b0a22e4.Validate -= TxtSettlementName_Validate;
 			c94bc5cc1ca0c69248f8200e75b0a22e4.SearchClicked -= TxtSettlementName_SearchClicked;
-			c26ce643c2a0b2bc816f6226bd7076724.CellValueChanged -= DgvISINView_CellValueChanged;
-			c26ce643c2a0b2bc816f6226bd7076724.CellValueChanging -= DgvISINView_CellValueChanging;
-			c26ce643c2a0b2bc816f6226bd7076724.GridRowStateChanged -= DgvISINView_GridRowStateChanged;
-			c26ce643c2a0b2bc816f6226bd7076724.HiddenEditor -= DgvISINView_HiddenEditor;
-			c26ce643c2a0b2bc816f6226bd7076724.InvalidRowException -= DgvISINView_InvalidRowException;
-			c26ce643c2a0b2bc816f6226bd7076724.PreviewKeyPressed -= DgvISINView_PreviewKeyPressed;
-			c26ce643c2a0b2bc816f6226bd7076724.ShownEditor -= DgvISINView_ShownEditor;
-			c26ce643c2a0b2bc816f6226bd7076724.ValidateRow -= DgvISINView_ValidateRow;
-			c12f11dada6f697213c54e80e8d98479a.CustomUnboundColumnData -= DgvISIN_CustomUnboundColumnData;
-			c5c8df7e0afbe4ca673dd98cb5aa54296.Validate -= DtpHoldingDate_Validate;
+			dgvISINView.CellValueChanged -= DgvISINView_CellValueChanged;
+			dgvISINView.CellValueChanging -= DgvISINView_CellValueChanging;
+			dgvISINView.GridRowStateChanged -= DgvISINView_GridRowStateChanged;
+			dgvISINView.HiddenEditor -= DgvISINView_HiddenEditor;
+			dgvISINView.InvalidRowException -= DgvISINView_InvalidRowException;
+			dgvISINView.PreviewKeyPressed -= DgvISINView_PreviewKeyPressed;
+			dgvISINView.ShownEditor -= DgvISINView_ShownEditor;
+			dgvISINView.ValidateRow -= DgvISINView_ValidateRow;
+			dgvISIN.CustomUnboundColumnData -= DgvISIN_CustomUnboundColumnData;
+			dtpHoldingDate.Validate -= DtpHoldingDate_Validate;
 			SearchPanel.SearchPanelOpened -= SearchPanel_SearchPanelOpened;
 			SearchPanel.SearchPanelClosed -= SearchPanel_SearchPanelClosed;
 			SearchPanel.RowSearchedClicked -= SearchPanel_RowSearchedClicked;
 			cb42fe9aea446843bbe239939d1d19ddf.SelectedIndexChanged -= MarketType_SelectedIndexChanged;
-			c2b215b431f46d6bccb826f5041236633.SelectedIndexChanged -= cboExchange_SelectedIndexChanged;
+			cboExchange.SelectedIndexChanged -= cboExchange_SelectedIndexChanged;
 			c91ee34e26275a5873322405e11879e58.SelectedIndexChanged -= cboTransferMode_SelectedIndexChanged;
-			c26ce643c2a0b2bc816f6226bd7076724.GridRowDeleted -= DgvISINView_GridRowDeleted;
+			dgvISINView.GridRowDeleted -= DgvISINView_GridRowDeleted;
 			CurrPOAInstruction = null;
 			POAInstructionISIN = null;
 			cb9aa5b083c9b06cf5a0421547d6ec756 = null;
@@ -269,7 +268,7 @@ namespace BelmeRa.Transactions.Instructions
 			c28d7f3ee79ebc23c2c9580b4b44ade06 = null;
 			ce99f9c77a1e283ca5768691a9c2b5484 = null;
 			CurrClientDetails = null;
-			ca1abd1df45714039fa3bc5714f9bd467 = null;
+			_InstructionScan = null;
 		}
 		/// <summary>
 		/// Besides returning the title, this disables the CRUD control. For POA_Market it also
@@ -280,9 +279,9 @@ namespace BelmeRa.Transactions.Instructions
 			c0b3790dbc70f59f5abe6f7bbc194f46e.IsEnabled = false;
 			if (CurrWindowType == Model.WindowType.POA_Market)
 			{
-				c12f11dada6f697213c54e80e8d98479a.Columns[A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(83051)].Visible = false;
-				c12f11dada6f697213c54e80e8d98479a.Columns[A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(60968)].Visible = false;
-				c12f11dada6f697213c54e80e8d98479a.Columns[A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(82774)].Visible = false;
+				dgvISIN.Columns[A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(83051)].Visible = false;
+				dgvISIN.Columns[A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(60968)].Visible = false;
+				dgvISIN.Columns[A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(82774)].Visible = false;
 			}
 			return A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(90060);
 		}

@@ -56,7 +56,7 @@ namespace BelmeRa.Transactions.Instructions
                 MyControlManager.IsEnabled(this, OperationPermissions.ActiveForm, CanBeActive);
                 c94bc5cc1ca0c69248f8200e75b0a22e4.IsEnabled = CanBeActive;
                 cf68758dabf9566d71b21339352000b95.IsEnabled = CanBeActive;
-                c2b215b431f46d6bccb826f5041236633.IsEnabled = CanBeActive;
+                cboExchange.IsEnabled = CanBeActive;
                 cb42fe9aea446843bbe239939d1d19ddf.IsEnabled = CanBeActive;
                 c240185a65116041d287462f1ef4aefb9.IsEnabled = CanBeActive;
                 c0b3790dbc70f59f5abe6f7bbc194f46e.AllowSaving = CanBeActive;
@@ -80,7 +80,7 @@ namespace BelmeRa.Transactions.Instructions
         {
             c94bc5cc1ca0c69248f8200e75b0a22e4.IsEnabled = vValue;
             MyControlManager.SetIsRequiredNumber(c94bc5cc1ca0c69248f8200e75b0a22e4, vValue);
-            c2b215b431f46d6bccb826f5041236633.IsEnabled = vValue;
+            cboExchange.IsEnabled = vValue;
             cb42fe9aea446843bbe239939d1d19ddf.IsEnabled = vValue;
             if (vValue == false)
             {
@@ -128,12 +128,12 @@ namespace BelmeRa.Transactions.Instructions
             {
                 ceac2d81317dc2b8788a3e6fa2e674101.IsEnabled = true;
                 cf68758dabf9566d71b21339352000b95.IsEnabled = true;
-                c2b215b431f46d6bccb826f5041236633.IsEnabled = true;
+                cboExchange.IsEnabled = true;
                 cb42fe9aea446843bbe239939d1d19ddf.IsEnabled = true;
             }
 
             // Adding rows is allowed only while the detail fields are inactive.
-            c26ce643c2a0b2bc816f6226bd7076724.AllowAddButton = !CanBeActive;
+            dgvISINView.AllowAddButton = !CanBeActive;
         }
 
         private List<string> GetPOATYPE()
@@ -380,7 +380,7 @@ namespace BelmeRa.Transactions.Instructions
         {
             // Defaults are applied before the empty row is added.
             SetDefaultExecutionDetails();
-            c26ce643c2a0b2bc816f6226bd7076724.AddNewEmptyRow(null);
+            dgvISINView.AddNewEmptyRow(null);
         }
 
         public void SetDefaultExecutionDetails()
@@ -389,7 +389,7 @@ namespace BelmeRa.Transactions.Instructions
             // first item.
             if (c0b3790dbc70f59f5abe6f7bbc194f46e.CurrFormState != FormStates.Load)
             {
-                c2b215b431f46d6bccb826f5041236633.SelectedIndex = 0;
+                cboExchange.SelectedIndex = 0;
             }
             // The transfer reason is blanked only for a new record.
             if (c0b3790dbc70f59f5abe6f7bbc194f46e.CurrFormState == FormStates.New)

@@ -16,7 +16,6 @@ using BelmeRa.Model.Transactions;
 using BelmeRa.Model.TransactionService;
 using BelmeRa.ServerConnect;
 using BelmeRa.ServerConnect.MasterServiceReference;
-using BelmeRa.Transactions.Reports;
 using System;
 using System.Linq;
 using System.Windows;

@@ -58,9 +58,9 @@ namespace BelmeRa.Transactions.Instructions
                         INSCSavingrows.CCUSPADPID = this.CurrPOAInstruction.CCUSPADPID;
                         INSCSavingrows.CCUSPAFLAG = this.CurrPOAInstruction.CCUSPAFLAG;
 
-                        if (c12f11dada6f697213c54e80e8d98479a.VisibleRowCount > 0)
+                        if (dgvISIN.VisibleRowCount > 0)
                         {
-                            POAInstructionISINSC deliveryData2 = (POAInstructionISINSC)c12f11dada6f697213c54e80e8d98479a.GetRow(0);
+                            POAInstructionISINSC deliveryData2 = (POAInstructionISINSC)dgvISIN.GetRow(0);
                             INSCSavingrows.CCMIDBOID = deliveryData2.CCMIDBOID;
                             INSCSavingrows.CCMIDNAME = deliveryData2.CCMIDNAME;
                             INSCSavingrows.CNSDLDPID = deliveryData2.CNSDLDPID;
@@ -89,17 +89,17 @@ namespace BelmeRa.Transactions.Instructions
         {
             // The edit is committed before the column checks, so the typed value is already in the
             // row when the combo handler is detached or the market type source is reset.
-            c12f11dada6f697213c54e80e8d98479a.View.CommitEditing();
+            dgvISIN.View.CommitEditing();
             if (e.Column.FieldName == "CCOUNTEREXCHANGE")
             {
                 // Removes the handler added for this editor so it cannot fire again from a later
                 // editor. This is skipped when no editor is active.
-                if (c26ce643c2a0b2bc816f6226bd7076724.ActiveEditor != null)
-                    ((ComboBoxEdit)c26ce643c2a0b2bc816f6226bd7076724.ActiveEditor).SelectedIndexChanged -= ExchangeID_SelectedIndexChanged;
+                if (dgvISINView.ActiveEditor != null)
+                    ((ComboBoxEdit)dgvISINView.ActiveEditor).SelectedIndexChanged -= ExchangeID_SelectedIndexChanged;
             }
             if (e.Column.FieldName == "CCOUNTERMARKETTYPE")
             {
-                AppHelpers.SetComboSource(c12f11dada6f697213c54e80e8d98479a, "CCOUNTERMARKETTYPE", POAInstructionMarketType);
+                AppHelpers.SetComboSource(dgvISIN, "CCOUNTERMARKETTYPE", POAInstructionMarketType);
 
             }
         }
@@ -113,7 +113,7 @@ namespace BelmeRa.Transactions.Instructions
             {
                 if (e.GridSelectedItem == null)
                 {
-                    c26ce643c2a0b2bc816f6226bd7076724.ValidateEditor("CISINCODE");
+                    dgvISINView.ValidateEditor("CISINCODE");
                 }
             }
         }
@@ -121,7 +121,7 @@ namespace BelmeRa.Transactions.Instructions
         {
             if (e.Identity.ToString() == "ISIN")
             {
-                c26ce643c2a0b2bc816f6226bd7076724.ValidateEditor("CISINCODE");
+                dgvISINView.ValidateEditor("CISINCODE");
             }
         }
         /// <summary>
@@ -141,22 +141,22 @@ namespace BelmeRa.Transactions.Instructions
 
             if (e.Identity.ToString() == "ISIN")
             {
-                POAInstructionISINSC vmmodel = (POAInstructionISINSC)c12f11dada6f697213c54e80e8d98479a.CurrentItem;
+                POAInstructionISINSC vmmodel = (POAInstructionISINSC)dgvISIN.CurrentItem;
                 ISINDetailsSC ss = (ISINDetailsSC)e.GridSelectedItem;
                 vmmodel.CISINCODE = ss.CISIN;
                 vmmodel.CISINSHORTNAME = ss.CISINNAME;
                 vmmodel.NCLOSINGVALUE = ss.NISINPAIDUPVAL;
-                c26ce643c2a0b2bc816f6226bd7076724.ShowEditor("CISINSHORTNAME");
+                dgvISINView.ShowEditor("CISINSHORTNAME");
                 IsLoading = true;
 
                 // IsLoading is raised before the asynchronous check starts. The focused row handle
                 // is sent with the request.
-                cd7c77f477042b040d2c7fa6619406b95.CheckISINDetailsAsync(vmmodel.CISINCODE, c26ce643c2a0b2bc816f6226bd7076724.FocusedRowHandle);
+                _transactionsSrvClient.CheckISINDetailsAsync(vmmodel.CISINCODE, dgvISINView.FocusedRowHandle);
             }
 
             else if (e.Identity.ToString() == "NSDLDPIDAdvance")
             {
-                POAInstructionISINSC deliveryinstruction = (POAInstructionISINSC)c12f11dada6f697213c54e80e8d98479a.CurrentItem;
+                POAInstructionISINSC deliveryinstruction = (POAInstructionISINSC)dgvISIN.CurrentItem;
                 NSDLDetailsSC omodel = (NSDLDetailsSC)e.GridSelectedItem;
                 deliveryinstruction.CNSDLDPNAME = omodel.CDPNAME;
                 deliveryinstruction.CNSDLDPID = omodel.CDPID;
@@ -164,18 +164,18 @@ namespace BelmeRa.Transactions.Instructions
                 string transrefnotidfetching = FindTransRefNsdlNOT();
                 if (transrefnotidfetching.Equals("FETCH..."))
                 {
-                    c26ce643c2a0b2bc816f6226bd7076724.ShowEditor("CCOUNTEREXCHANGE");
+                    dgvISINView.ShowEditor("CCOUNTEREXCHANGE");
                 }
 
                 else if(transrefnotidfetching.Equals("NOT FETCH"))
                 {
-                    c26ce643c2a0b2bc816f6226bd7076724.ShowEditor("CCOUNTEREXCHANGE");
+                    dgvISINView.ShowEditor("CCOUNTEREXCHANGE");
                 }
                 else
                 {
-                    c26ce643c2a0b2bc816f6226bd7076724.ShowEditor("CNSDLCLIENTID");
+                    dgvISINView.ShowEditor("CNSDLCLIENTID");
                 }
-                c26ce643c2a0b2bc816f6226bd7076724.ShowEditor("CNSDLCLIENTID");
+                dgvISINView.ShowEditor("CNSDLCLIENTID");
             }
             else if (e.Identity.ToString() == "fetchtaggingfromclientinstruction")
             {
@@ -183,14 +183,14 @@ namespace BelmeRa.Transactions.Instructions
             }
             else if (e.Identity.ToString() == "CCMIDNAME")
             {
-                POAInstructionISINSC vmmodel1 = (POAInstructionISINSC)c12f11dada6f697213c54e80e8d98479a.CurrentItem;
+                POAInstructionISINSC vmmodel1 = (POAInstructionISINSC)dgvISIN.CurrentItem;
                 // The row state is refreshed before the selected client is written into the
                 // current row.
-                c26ce643c2a0b2bc816f6226bd7076724.UpdateRowState();
+                dgvISINView.UpdateRowState();
                 ClientDetailsSC deliveryData1 = (ClientDetailsSC)e.GridSelectedItem;
                 vmmodel1.CCMIDBOID = deliveryData1.CCLIENTBOID;
                 vmmodel1.CCMIDNAME = deliveryData1.CCLIENTNAME;
-                c26ce643c2a0b2bc816f6226bd7076724.ShowEditor("CCMIDNAME");
+                dgvISINView.ShowEditor("CCMIDNAME");
             }
             else if (e.Identity.ToString() == "SettlementNoAdvance")
             {
@@ -201,12 +201,12 @@ namespace BelmeRa.Transactions.Instructions
             }
             else if (e.Identity.ToString() == "ClientBOIDAdvance")
             {
-                POAInstructionISINSC clientrow = (POAInstructionISINSC)c12f11dada6f697213c54e80e8d98479a.CurrentItem;
+                POAInstructionISINSC clientrow = (POAInstructionISINSC)dgvISIN.CurrentItem;
                 POAClientDetailsSC client = e.GridSelectedItem as POAClientDetailsSC;
                 clientrow.CCLIENTBOID = client.CCLIENTBOID;
                 clientrow.CCLIENTNAME = client.CCLIENTNAME;
                 clientrow.CBRANCHCODE = client.CBRANCHCODE;
-                c26ce643c2a0b2bc816f6226bd7076724.ShowEditor();
+                dgvISINView.ShowEditor();
             }
             // This is a plain if, not else if, so EarlyPayInNameAdvance is tested whatever branch
             // ran above.
@@ -222,72 +222,72 @@ namespace BelmeRa.Transactions.Instructions
                 // The UCC lookups form a chain: UCCEXCHANGE opens UCC, then UCCMARKETTYPE, then
                 // UCCTRXTYPE, then UCCSEGMENT, and segment opens UCCMARKETTYPE again. Each step
                 // writes one field of the current row.
-                POAInstructionISINSC d = (POAInstructionISINSC)c12f11dada6f697213c54e80e8d98479a.CurrentItem;
+                POAInstructionISINSC d = (POAInstructionISINSC)dgvISIN.CurrentItem;
                 UCCCEXCH omodel = (UCCCEXCH)e.GridSelectedItem;
                 d.CUCCEXCHANGEID = omodel.CEXCHANGEID;
-                c26ce643c2a0b2bc816f6226bd7076724.ShowEditor("UCC");
+                dgvISINView.ShowEditor("UCC");
             }
 
             else if (e.Identity.ToString() == "UCC")
             {
-                POAInstructionISINSC d = (POAInstructionISINSC)c12f11dada6f697213c54e80e8d98479a.CurrentItem;
+                POAInstructionISINSC d = (POAInstructionISINSC)dgvISIN.CurrentItem;
                 UCCCCCID omodel = (UCCCCCID)e.GridSelectedItem;
                 d.NCCID = omodel.nclearinghouseid;
-                c26ce643c2a0b2bc816f6226bd7076724.ShowEditor("UCCMARKETTYPE");
+                dgvISINView.ShowEditor("UCCMARKETTYPE");
             }
 
             else if (e.Identity.ToString() == "UCCMARKETTYPE")
             {
-                POAInstructionISINSC d = (POAInstructionISINSC)c12f11dada6f697213c54e80e8d98479a.CurrentItem;
+                POAInstructionISINSC d = (POAInstructionISINSC)dgvISIN.CurrentItem;
                 UCCCMID omodel = (UCCCMID)e.GridSelectedItem;
                 d.CCMID = omodel.CCMID;
-                c26ce643c2a0b2bc816f6226bd7076724.ShowEditor("UCCTRXTYPE");
+                dgvISINView.ShowEditor("UCCTRXTYPE");
             }
 
             else if (e.Identity.ToString() == "UCCTRXTYPE")
             {
-                POAInstructionISINSC d = (POAInstructionISINSC)c12f11dada6f697213c54e80e8d98479a.CurrentItem;
+                POAInstructionISINSC d = (POAInstructionISINSC)dgvISIN.CurrentItem;
                 UCCTMID omodel = (UCCTMID)e.GridSelectedItem;
                 d.CTMID = omodel.CTMID;
-                c26ce643c2a0b2bc816f6226bd7076724.ShowEditor("UCCSEGMENT");
+                dgvISINView.ShowEditor("UCCSEGMENT");
             }
 
             else if (e.Identity.ToString() == "UCCSEGMENT")
             {
-                POAInstructionISINSC d = (POAInstructionISINSC)c12f11dada6f697213c54e80e8d98479a.CurrentItem;
+                POAInstructionISINSC d = (POAInstructionISINSC)dgvISIN.CurrentItem;
                 UCCSEGMENT ss = (UCCSEGMENT)e.GridSelectedItem;
                 d.CSEGMENTCODE = ss.CSEGMENTCODE;
-                c26ce643c2a0b2bc816f6226bd7076724.ShowEditor("UCCMARKETTYPE");
+                dgvISINView.ShowEditor("UCCMARKETTYPE");
             }
 
             else if (e.Identity.ToString() == "CCOUNTERBOIDAdvance")
             {
-                POAInstructionISINSC deliveryinstruction = (POAInstructionISINSC)c12f11dada6f697213c54e80e8d98479a.CurrentItem;
-                c26ce643c2a0b2bc816f6226bd7076724.UpdateRowState();
+                POAInstructionISINSC deliveryinstruction = (POAInstructionISINSC)dgvISIN.CurrentItem;
+                dgvISINView.UpdateRowState();
                 ClientDetailsSC ss = (ClientDetailsSC)e.GridSelectedItem;
                 deliveryinstruction.CCUSPABOID = ss.CCLIENTBOID;
-                c26ce643c2a0b2bc816f6226bd7076724.ShowEditor("CCOUNTERBOIDAdvance");
+                dgvISINView.ShowEditor("CCOUNTERBOIDAdvance");
             }
             else if (e.Identity.ToString() == "CCOUNTERDPIDAdvance")
             {
-                POAInstructionISINSC deliveryinstruction = (POAInstructionISINSC)c12f11dada6f697213c54e80e8d98479a.CurrentItem;
+                POAInstructionISINSC deliveryinstruction = (POAInstructionISINSC)dgvISIN.CurrentItem;
                 NSDLDetailsSC em = (NSDLDetailsSC)e.GridSelectedItem;
                 deliveryinstruction.CCUSPADPID = em.CDPID;
                 string transrefnotidfetching = FindTransRefNsdlNOT();
                 if (transrefnotidfetching.Equals("FETCH..."))
                 {
-                    c26ce643c2a0b2bc816f6226bd7076724.ShowEditor("CCOUNTEREXCHANGE");
+                    dgvISINView.ShowEditor("CCOUNTEREXCHANGE");
                 }
                 else if (transrefnotidfetching.Equals("NOT FETCH"))
                 {
-                    c26ce643c2a0b2bc816f6226bd7076724.ShowEditor("CCOUNTEREXCHANGE");
+                    dgvISINView.ShowEditor("CCOUNTEREXCHANGE");
                 }
 
                 else
                 {
-                    c26ce643c2a0b2bc816f6226bd7076724.ShowEditor("CCOUNTERDPIDAdvance");
+                    dgvISINView.ShowEditor("CCOUNTERDPIDAdvance");
                 }
-                c26ce643c2a0b2bc816f6226bd7076724.ShowEditor("CCOUNTERDPIDAdvance");
+                dgvISINView.ShowEditor("CCOUNTERDPIDAdvance");
             }
         }
         #endregion
@@ -298,7 +298,7 @@ namespace BelmeRa.Transactions.Instructions
                 return;
             // The settlement year is recalculated only when the year combo holds a ComboBoxData
             // item. Otherwise the previous value stays.
-            if (c2b215b431f46d6bccb826f5041236633.SelectedItem is ComboBoxData body)
+            if (cboExchange.SelectedItem is ComboBoxData body)
                 CurrPOAInstruction.CSETTLEMENTYEAR = GetFomattedSettlement(body.DisplayMember, d.CMARKETCODE);
             if (d != null && POAInstructionISIN != null)
             {
@@ -335,7 +335,7 @@ namespace BelmeRa.Transactions.Instructions
         }
         private void ExchangeID_SelectedIndexChanged(object sender, RoutedEventArgs e)
         {
-            POAInstructionISINSC data22 = c12f11dada6f697213c54e80e8d98479a.CurrentItem as POAInstructionISINSC;
+            POAInstructionISINSC data22 = dgvISIN.CurrentItem as POAInstructionISINSC;
             // Selecting an exchange always sets the row's counter market type to "FO".
             data22.CCOUNTERMARKETTYPE = "FO";
             GetFomattedSettlement(data22.CCOUNTEREXCHANGE, null);

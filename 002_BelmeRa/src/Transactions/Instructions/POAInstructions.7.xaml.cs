@@ -37,14 +37,14 @@ namespace BelmeRa.Transactions.Instructions
                 {
                     c3b29a30f5fb378b18103e5d79b4d85f3.IsEnabled = true;
                     MyControlManager.SetIsRequired(c3b29a30f5fb378b18103e5d79b4d85f3, true);
-                    c12f11dada6f697213c54e80e8d98479a.Columns[AppConstants.NSTATUS].Visible = false;
-                    c12f11dada6f697213c54e80e8d98479a.Columns[AppConstants.COUNTER_QTY].Visible = false;
-                    c12f11dada6f697213c54e80e8d98479a.Columns[AppConstants.COOMITTED].Visible = false;
-                    c12f11dada6f697213c54e80e8d98479a.Columns[AppConstants.CBUSYSTATUSNAME].Visible = false;
-                    c12f11dada6f697213c54e80e8d98479a.Columns[AppConstants.CREMARK].Visible = false;
-                    c12f11dada6f697213c54e80e8d98479a.Columns[AppConstants.ADD_REMOVE_COMMENT].Visible = false;
-                    c12f11dada6f697213c54e80e8d98479a.Columns[AppConstants.COLL_MARGIN].Visible = false;
-                    c12f11dada6f697213c54e80e8d98479a.Columns[AppConstants.COLLATERAL_QTY].Visible = false;
+                    dgvISIN.Columns[AppConstants.NSTATUS].Visible = false;
+                    dgvISIN.Columns[AppConstants.COUNTER_QTY].Visible = false;
+                    dgvISIN.Columns[AppConstants.COOMITTED].Visible = false;
+                    dgvISIN.Columns[AppConstants.CBUSYSTATUSNAME].Visible = false;
+                    dgvISIN.Columns[AppConstants.CREMARK].Visible = false;
+                    dgvISIN.Columns[AppConstants.ADD_REMOVE_COMMENT].Visible = false;
+                    dgvISIN.Columns[AppConstants.COLL_MARGIN].Visible = false;
+                    dgvISIN.Columns[AppConstants.COLLATERAL_QTY].Visible = false;
 
                     // Invoke or recall on a COL/COLL instruction shows the relationship fields
                     // instead of ca4baf93e584976c4a0bf10f1f1e52230. The remark then comes from the
@@ -86,14 +86,14 @@ namespace BelmeRa.Transactions.Instructions
                         {
                             MyControlManager.SetIsRequired(c8e7563de02c10f8e99d36567537a83e5, true);
 
-                            c12f11dada6f697213c54e80e8d98479a.Columns[AppConstants.NSTATUS].Visible = true;
-                            c12f11dada6f697213c54e80e8d98479a.Columns[AppConstants.COUNTER_QTY].Visible = true;
-                            c12f11dada6f697213c54e80e8d98479a.Columns[AppConstants.COOMITTED].Visible = true;
-                            c12f11dada6f697213c54e80e8d98479a.Columns[AppConstants.CBUSYSTATUSNAME].Visible = true;
-                            c12f11dada6f697213c54e80e8d98479a.Columns[AppConstants.CREMARK].Visible = true;
-                            c12f11dada6f697213c54e80e8d98479a.Columns[AppConstants.ADD_REMOVE_COMMENT].Visible = true;
-                            c12f11dada6f697213c54e80e8d98479a.Columns[AppConstants.COLL_MARGIN].Visible = true;
-                            c12f11dada6f697213c54e80e8d98479a.Columns[AppConstants.COLLATERAL_QTY].Visible = true;
+                            dgvISIN.Columns[AppConstants.NSTATUS].Visible = true;
+                            dgvISIN.Columns[AppConstants.COUNTER_QTY].Visible = true;
+                            dgvISIN.Columns[AppConstants.COOMITTED].Visible = true;
+                            dgvISIN.Columns[AppConstants.CBUSYSTATUSNAME].Visible = true;
+                            dgvISIN.Columns[AppConstants.CREMARK].Visible = true;
+                            dgvISIN.Columns[AppConstants.ADD_REMOVE_COMMENT].Visible = true;
+                            dgvISIN.Columns[AppConstants.COLL_MARGIN].Visible = true;
+                            dgvISIN.Columns[AppConstants.COLLATERAL_QTY].Visible = true;
                             c979db5556755072b2a6edf3d9bb99329.Visibility = Visibility.Collapsed;
                             c5ecbf7c621bc6f94869502f56ad8256e.Visibility = Visibility.Collapsed;
                             ca4baf93e584976c4a0bf10f1f1e52230.Visibility = Visibility.Visible;
@@ -103,14 +103,14 @@ namespace BelmeRa.Transactions.Instructions
                         }
                         else
                         {
-                            c12f11dada6f697213c54e80e8d98479a.Columns[AppConstants.NSTATUS].Visible = false;
-                            c12f11dada6f697213c54e80e8d98479a.Columns[AppConstants.COUNTER_QTY].Visible = false;
-                            c12f11dada6f697213c54e80e8d98479a.Columns[AppConstants.COOMITTED].Visible = false;
-                            c12f11dada6f697213c54e80e8d98479a.Columns[AppConstants.CBUSYSTATUSNAME].Visible = false;
-                            c12f11dada6f697213c54e80e8d98479a.Columns[AppConstants.CREMARK].Visible = false;
-                            c12f11dada6f697213c54e80e8d98479a.Columns[AppConstants.ADD_REMOVE_COMMENT].Visible = false;
-                            c12f11dada6f697213c54e80e8d98479a.Columns[AppConstants.COLL_MARGIN].Visible = false;
-                            c12f11dada6f697213c54e80e8d98479a.Columns[AppConstants.COLLATERAL_QTY].Visible = false;
+                            dgvISIN.Columns[AppConstants.NSTATUS].Visible = false;
+                            dgvISIN.Columns[AppConstants.COUNTER_QTY].Visible = false;
+                            dgvISIN.Columns[AppConstants.COOMITTED].Visible = false;
+                            dgvISIN.Columns[AppConstants.CBUSYSTATUSNAME].Visible = false;
+                            dgvISIN.Columns[AppConstants.CREMARK].Visible = false;
+                            dgvISIN.Columns[AppConstants.ADD_REMOVE_COMMENT].Visible = false;
+                            dgvISIN.Columns[AppConstants.COLL_MARGIN].Visible = false;
+                            dgvISIN.Columns[AppConstants.COLLATERAL_QTY].Visible = false;
 
                             c979db5556755072b2a6edf3d9bb99329.Visibility = Visibility.Collapsed;
                             c5ecbf7c621bc6f94869502f56ad8256e.Visibility = Visibility.Collapsed;
@@ -137,17 +137,17 @@ namespace BelmeRa.Transactions.Instructions
         private void _InstructionScan_Closed(object sender, System.EventArgs e)
         {
             // Unsubscribe first so this handler runs only once for this scan window.
-            ca1abd1df45714039fa3bc5714f9bd467.Closed -= _InstructionScan_Closed;
+            _InstructionScan.Closed -= _InstructionScan_Closed;
             var SaveInstruction = new InstructionsParam()
             {
                 iclooseslip = AppConstants.DP_INS_CD,
                 CalledFrom = GlobalConstants.INSTRUCTIONS,
-                SCANFILESIZE = ca1abd1df45714039fa3bc5714f9bd467.ImageByte,
-                CSCANFILENAME = ca1abd1df45714039fa3bc5714f9bd467.ImageByte != null
+                SCANFILESIZE = _InstructionScan.ImageByte,
+                CSCANFILENAME = _InstructionScan.ImageByte != null
                     ? $"{CurrPOAInstruction.CSLIPNO + Convert.ToString(CurrPOAInstruction.NSLIPNO).PadLeft(12, '0')}{Convert.ToString(c58a91d49e026e8f77fe724e269019138).PadLeft(4, '0')}"
                     : null,
 
-                CSCANFILECONTENT = ca1abd1df45714039fa3bc5714f9bd467.ImageByte != null
+                CSCANFILECONTENT = _InstructionScan.ImageByte != null
                     ? (MyMethods.GetCSV(
                         CurrPOAInstruction.CSLIPNO.PadRight(4),
                         CurrPOAInstruction.NSLIPNO,
@@ -161,7 +161,7 @@ namespace BelmeRa.Transactions.Instructions
             };
 
             SaveInstruction.WindowType = CurrWindowType;
-            cd7c77f477042b040d2c7fa6619406b95.SaveInstructionAsync(SaveInstruction, Extensions.GetCurrentFormState(c0b3790dbc70f59f5abe6f7bbc194f46e), SerializationHelper.Serialize(GetPropertyValue()), CurrPOAInstruction.Clone());
+            _transactionsSrvClient.SaveInstructionAsync(SaveInstruction, Extensions.GetCurrentFormState(c0b3790dbc70f59f5abe6f7bbc194f46e), SerializationHelper.Serialize(GetPropertyValue()), CurrPOAInstruction.Clone());
 
             // This is cleared as soon as the save request is sent, not when the save completes.
             c161b8daa96b77a1dc37547baa965e916 = string.Empty;
@@ -203,7 +203,7 @@ namespace BelmeRa.Transactions.Instructions
         {
             // A null BOID with the final flag false asks for the early pay-in client list without
             // narrowing it to one BOID.
-            c972b9f9ffcb303e3f9b93829f59da46f.GetOtherClientListAsync(
+            _HelpersSrvClient.GetOtherClientListAsync(
                 CurrPOAInstruction.NFIRMNUMBER,
                 null,
                 Convert.ToString(GetCompanyId(CurrPOAInstruction.CEXCHANGEID)),
@@ -252,7 +252,7 @@ namespace BelmeRa.Transactions.Instructions
                         // With no cached list, the service is asked for the converted BOID and the
                         // value is accepted for now. The name arrives later through the client
                         // lookup.
-                        c972b9f9ffcb303e3f9b93829f59da46f.GetOtherClientListAsync(
+                        _HelpersSrvClient.GetOtherClientListAsync(
                             CurrPOAInstruction.NFIRMNUMBER,
                             ConvertedBOID,
                             Convert.ToString(GetCompanyId(CurrPOAInstruction.CEXCHANGEID)),

@@ -4,7 +4,6 @@ using BelmeRa.HelpersRef;
 using BelmeRa.Model;
 using BelmeRa.Model.Masters;
 using BelmeRa.Model.Transactions;
-using BelmeRa.Transactions.Instructions.Windows;
 using BelmeRa.TransactionsRef;
 using Microsoft.Win32;
 using System;
@@ -221,7 +220,7 @@ namespace BelmeRa.Transactions.Instructions
                 {
                     // The save is sent only after the upload finishes. The slip key is then
                     // cleared.
-                    cd7c77f477042b040d2c7fa6619406b95.SaveInstructionAsync(mInstructionsParam, Extensions.GetCurrentFormState(c0b3790dbc70f59f5abe6f7bbc194f46e), SerializationHelper.Serialize(cb967e823f4891251c74d8cfb1cc87874), CurrPOAInstruction.Clone());
+                    _transactionsSrvClient.SaveInstructionAsync(mInstructionsParam, Extensions.GetCurrentFormState(c0b3790dbc70f59f5abe6f7bbc194f46e), SerializationHelper.Serialize(cb967e823f4891251c74d8cfb1cc87874), CurrPOAInstruction.Clone());
                     c161b8daa96b77a1dc37547baa965e916 = string.Empty;
                 }
             }
@@ -258,7 +257,7 @@ namespace BelmeRa.Transactions.Instructions
         {
             // Unsubscribes first, so the handler runs once for each subscription and repeated date
             // checks do not stack handlers.
-            this.c972b9f9ffcb303e3f9b93829f59da46f.GetValidDateCompleted -= new EventHandler<GetValidDateCompletedEventArgs>(this._HelpersSrvClient_GetValidDateCompleted);
+            this._HelpersSrvClient.GetValidDateCompleted -= new EventHandler<GetValidDateCompletedEventArgs>(this._HelpersSrvClient_GetValidDateCompleted);
             if (e.Error != null)
             {
                 MyMessageBox msg = MyMessageHelper.ShowError(e.Error);
@@ -318,7 +317,7 @@ namespace BelmeRa.Transactions.Instructions
             // ComboBoxSource index 0 feeds this combo and index 1 feeds the exchange combo. Index
             // 2 is read only for InterDepository and OffMarket.
             ceac2d81317dc2b8788a3e6fa2e674101.ItemsSource = container.GetSourceOfType<ComboBoxSource>(0);
-            c2b215b431f46d6bccb826f5041236633.ItemsSource = container.GetSourceOfType<ComboBoxSource>(1);
+            cboExchange.ItemsSource = container.GetSourceOfType<ComboBoxSource>(1);
             POAInstructionMarketType = container.GetSourceOfType<List<POAInstructionMarketTypeSC>>(0);
             POAInstructionISIN = container.GetSourceOfType<List<POAInstructionISINSC>>(0).ToObservableCollection();
             PaymentModelist = container.GetSourceOfType<List<POAInstructionPaymentModeSC>>(0);
@@ -329,12 +328,12 @@ namespace BelmeRa.Transactions.Instructions
             {
                 isin.CSETTLEMENTYEAR = GetSettlementYear(isin.CCOUNTEREXCHANGE, null);
             }
-            AppHelpers.SetComboSource(c12f11dada6f697213c54e80e8d98479a, "CEXCHANGE", c2b215b431f46d6bccb826f5041236633.ItemsSource);
-            AppHelpers.SetComboSource(c12f11dada6f697213c54e80e8d98479a, "CMARKETTYPE", POAInstructionMarketType);
+            AppHelpers.SetComboSource(dgvISIN, "CEXCHANGE", cboExchange.ItemsSource);
+            AppHelpers.SetComboSource(dgvISIN, "CMARKETTYPE", POAInstructionMarketType);
             if (c14402de362c6cd00372018156f3e4090 == BelmeRa.Model.Masters.Instructions.InterDepository || c14402de362c6cd00372018156f3e4090 == BelmeRa.Model.Masters.Instructions.OffMarket)
             {
                 cfb4dfabd4d8c344ad212657fb6835833.ItemsSource = container.GetSourceOfType<ComboBoxSource>(2);
-                AppHelpers.SetComboSource(c12f11dada6f697213c54e80e8d98479a, "CSETTLEMENTTYPE", c49440087a78e85017fd6ca9315b0c10d.ItemsSource);
+                AppHelpers.SetComboSource(dgvISIN, "CSETTLEMENTTYPE", c49440087a78e85017fd6ca9315b0c10d.ItemsSource);
             }
             else
             {
@@ -354,7 +353,7 @@ namespace BelmeRa.Transactions.Instructions
             IsLoading = false;
             // Edit sessions on the grid and the instruction begin before the screen is made
             // editable and dependent fields are refreshed.
-            MyTableViewEx.BeginEdit(c26ce643c2a0b2bc816f6226bd7076724);
+            MyTableViewEx.BeginEdit(dgvISINView);
             CurrPOAInstruction.BeginEdit();
             SetEditable(true);
             UpdateTransferOption();
@@ -375,10 +374,10 @@ namespace BelmeRa.Transactions.Instructions
             IsDirtyMethod();
             c8c763a7e9d629bf5d43d4f88dcf44b90.IsReadOnly = true;
             // Focus goes to c91ee34e26275a5873322405e11879e58 when it is enabled, otherwise to
-            // c5c8df7e0afbe4ca673dd98cb5aa54296.
+            // dtpHoldingDate.
             if (!c91ee34e26275a5873322405e11879e58.IsEnabled)
             {
-                AppControls.BaseControl.SetFocus(c5c8df7e0afbe4ca673dd98cb5aa54296);
+                AppControls.BaseControl.SetFocus(dtpHoldingDate);
                 return;
             }
             AppControls.BaseControl.SetFocus(c91ee34e26275a5873322405e11879e58);
@@ -451,7 +450,7 @@ namespace BelmeRa.Transactions.Instructions
                 }
                 else
                 {
-                    var currItem = c12f11dada6f697213c54e80e8d98479a.CurrentItem as POAInstructionISINSC;
+                    var currItem = dgvISIN.CurrentItem as POAInstructionISINSC;
                     if (currClientDetails == null || !currClientDetails.HasRows())
                     {
                         ShowInformation("Client Not Found");

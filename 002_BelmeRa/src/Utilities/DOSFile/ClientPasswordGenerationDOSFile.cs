@@ -24,11 +24,17 @@ namespace BelmeRa.Utilities.DOSFile
         int _vTotalCorpusCount;
         bool _vCorpusRecord;
         int _MAXCharacterPerLine = 50 ;
+        string tabTemplatePropertyName;
+        // The HTML fragments of the letter are not in the source; each stands as its own name.
+        const string HTMLRowWithString = nameof(HTMLRowWithString);
+        const string HTMLDivNewPage = nameof(HTMLDivNewPage);
+        const string HTMLTableHeaderNotBackup = nameof(HTMLTableHeaderNotBackup);
+        const string HTMLTableHeaderBackup = nameof(HTMLTableHeaderBackup);
 
         public ClientPasswordGenerationDOSFile(int vMaxProgressCount, BaseControl vCurrParrent) : base(vMaxProgressCount)
         {
-            vCurrParrent.AddTabItem(rep, rep.ReportTabHeader);
-            bgw.DoWork += Backgroundw_DoWork;
+            vCurrParrent.AddTabItem(vLoader, vLoader.ReportTabHeader);
+            bw.DoWork += Backgroundw_DoWork;
         }
 
         private void Backgroundw_DoWork(object sender, DoWorkEventArgs e)
@@ -68,8 +74,8 @@ namespace BelmeRa.Utilities.DOSFile
                 _vActualEntry = _vActualEntry - _pClientWriteCount;
                 // CreateHTMPPage returns the whole shared buffer, so it must be cleared here or
                 // the next chunk would write this text again.
-                System.Text.StringBuilder strHTMMPage = vPageToPrintSB.Clear();
-                bgw.ReportProgress(_vActualEntry);
+                System.Text.StringBuilder strHTMMPage = sbl.Clear();
+                bw.ReportProgress(_vActualEntry);
             }
         }
 
@@ -129,13 +135,13 @@ namespace BelmeRa.Utilities.DOSFile
                     strbData.AppendLine(clientDetails);
 
 
-                    vPageToPrintSB.AppendLine(strbData.ToString());
+                    sbl.AppendLine(strbData.ToString());
                     // Each letter takes 15 lines: 7 filler rows, 7 data rows, and a blank from
                     // AppendLine on text already ending in a newline.
-                    _vCorpusCount = _vCorpusCount + 7 + 7 + 1;
+                    intPageo = intPageo + 7 + 7 + 1;
 
                     // Four letters at 15 lines each reach 60 and trigger the page fill.
-                    if (_vCorpusCount >= 60)
+                    if (intPageo >= 60)
                     {
                         AddLineTo66(0, 0);
                     }
@@ -145,7 +151,7 @@ namespace BelmeRa.Utilities.DOSFile
                 }
             }
 
-            return vPageToPrintSB.ToString();
+            return sbl.ToString();
         }
         private void AddLineTo66(int vActualEntry = 0, int cNoLineToWrite = 0)
         {
@@ -153,7 +159,7 @@ namespace BelmeRa.Utilities.DOSFile
             int vBaseTotal = 0;
             int mbaseline = 0;
             _pTotalReports++;
-            mbaseline = cNoLineToWrite > 0 ? cNoLineToWrite : _vCorpusCount;
+            mbaseline = cNoLineToWrite > 0 ? cNoLineToWrite : intPageo;
             if (mbaseline < 66)
             {
                 vBaseTotal = mbaseline;
@@ -162,28 +168,28 @@ namespace BelmeRa.Utilities.DOSFile
                 while (vBaseTotal <= 66)
                 {
                     AddEmptyLine = HTMLRowWithString;
-                    vPageToPrintSB.AppendLine(AddEmptyLine);
+                    sbl.AppendLine(AddEmptyLine);
                     vBaseTotal++;
-                    _vCorpusCount++;
+                    intPageo++;
                 }
             }
             
             AddEmptyLine = HTMLRowWithString;
-            StringBuilder strblAddEmptyLine = vPageToPrintSB.AppendLine(AddEmptyLine);
-            _vCorpusCount++;
+            StringBuilder strblAddEmptyLine = sbl.AppendLine(AddEmptyLine);
+            intPageo++;
             // After the reset, the page break and header bring the count to 2, so later pages
             // still hold four letters.
-            _vCorpusCount = 0;
+            intPageo = 0;
 
             AddEmptyLine = HTMLDivNewPage;
-            StringBuilder strblAddEmptyLine2 = vPageToPrintSB.AppendLine(AddEmptyLine);
-            _vCorpusCount++;
+            StringBuilder strblAddEmptyLine2 = sbl.AppendLine(AddEmptyLine);
+            intPageo++;
             if (!_vCorpusRecord)
                 AddEmptyLine = HTMLTableHeaderNotBackup;
             else
                 AddEmptyLine = HTMLTableHeaderBackup;
-            vPageToPrintSB.AppendLine(AddEmptyLine);
-            _vCorpusCount++;
+            sbl.AppendLine(AddEmptyLine);
+            intPageo++;
         }
         public void PrintDOSFile(List<PasswordDataSC> mlistPasswordSC, Stream FileWritingStream, ClientPasswordGenerationSC mClientPasswordGenerationSC)
         {
@@ -192,7 +198,7 @@ namespace BelmeRa.Utilities.DOSFile
             TabList.Add(FileWritingStream);
             TabList.Add(mClientPasswordGenerationSC);
             tabTemplatePropertyName = "ClientPasswordGeneration";
-            bgw.RunWorkerAsync(TabList);
+            bw.RunWorkerAsync(TabList);
         }
     }
 }

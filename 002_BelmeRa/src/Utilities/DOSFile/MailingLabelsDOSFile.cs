@@ -20,9 +20,9 @@ namespace BelmeRa.Utilities.DOSFile
         public MailingLabelsDOSFile(int vMaxProgressCount, AppControls.BaseControl vCurrParrent)
             : base(vMaxProgressCount)
         {
-            var vReportTabItem = vCurrParrent.AddTabItem(ReportTabItem, ReportTabItem.ReportTabHeader);
+            var vReportTabItem = vCurrParrent.AddTabItem(vLoader, vLoader.ReportTabHeader);
 
-            PrintBGWorker.DoWork += PrintBGWorker_DoWork;
+            bw.DoWork += PrintBGWorker_DoWork;
         }
 
         private int NTOTALITEMS;
@@ -30,6 +30,8 @@ namespace BelmeRa.Utilities.DOSFile
         private int NCOUNT;
         private int NDETAILS;
         private int NPAGELENGTH;
+        private int NPAGECOUNT;
+        private string CurrentFileName;
         private int LABELSPERROW;
         private int LABELSPERCOL;
         private int LABELHEIGHT;
@@ -81,9 +83,9 @@ namespace BelmeRa.Utilities.DOSFile
 
                 // Each batch is encoded and written in turn, so only one batch of text is held at
                 // a time. GetBytes adds no byte order mark.
-                _PhotoContent = new UTF8Encoding(true).GetBytes(mSBreportContents.ToString());
-                mStream.Write(_PhotoContent, 0, _PhotoContent.Length);
-                NPAGELENGTH = _PhotoContent.Length;
+                vBytes = new UTF8Encoding(true).GetBytes(sbl.ToString());
+                mStream.Write(vBytes, 0, vBytes.Length);
+                NPAGELENGTH = vBytes.Length;
 
                 // The last batch is usually short, so only the smaller of the remaining count and
                 // the batch size is removed. NTOTALITEMS can then go below zero, which does not
@@ -93,12 +95,12 @@ namespace BelmeRa.Utilities.DOSFile
                 // NCOUNT is the real size of the batch just built, so NDETAILS is the number of
                 // labels still to write, and that number is reported as progress.
                 NDETAILS = NDETAILS - NCOUNT;
-                mSBreportContents.Clear();
-                PrintBGWorker.ReportProgress(NDETAILS);
+                sbl.Clear();
+                bw.ReportProgress(NDETAILS);
             }
-            _PhotoContent = new UTF8Encoding(true).GetBytes(mSBreportContents.ToString());
-            mStream.Write(_PhotoContent, 0, _PhotoContent.Length);
-            NPAGELENGTH = _PhotoContent.Length;
+            vBytes = new UTF8Encoding(true).GetBytes(sbl.ToString());
+            mStream.Write(vBytes, 0, vBytes.Length);
+            NPAGELENGTH = vBytes.Length;
         }
 
         private string BuildLabelsContent(List<MailingLabelsSC> mMailingLabelsSClist, int NTOTALLINES)
@@ -219,9 +221,9 @@ namespace BelmeRa.Utilities.DOSFile
                         }
                     }
                 }
-                // Each batch goes into mSBreportContents, which the caller writes to the stream
+                // Each batch goes into sbl, which the caller writes to the stream
                 // and then clears.
-                mSBreportContents.AppendLine(sb.ToString());
+                sbl.AppendLine(sb.ToString());
                 NPAGECOUNT++;
             }
             // NTOTALITEMS still holds the count from before this batch is removed, so this holds
@@ -231,7 +233,7 @@ namespace BelmeRa.Utilities.DOSFile
             {
                 PrintPageEndPara(0, 0);
             }
-            return mSBreportContents.ToString();
+            return sbl.ToString();
         }
 
         public void PrintDOSFile(List<MeasurementSC> mMeasurementSCList, List<MailingLabelsSC> mMailingLabelsSClist,
@@ -247,7 +249,7 @@ namespace BelmeRa.Utilities.DOSFile
             CurrentFileName = CommonFunctions.GetResourceStringValue(28879);
             // The stream is written on the worker thread. RunWorkerAsync throws if the worker is
             // still busy with an earlier job.
-            PrintBGWorker.RunWorkerAsync(ReportIDList);
+            bw.RunWorkerAsync(ReportIDList);
         }
 
     }

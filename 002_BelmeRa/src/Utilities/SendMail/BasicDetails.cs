@@ -4,7 +4,6 @@ namespace BelmeRa.Utilities.SendMail
     using DevExpress.Xpf.Editors;
     using DevExpress.Xpf.Grid;
     using DevExpress.Xpf.LayoutControl;
-    using BelmeRa.BLL.All;
     using BelmeRa.Model;
     using BelmeRa.Model.Utilities;
     using Microsoft.Win32;
@@ -291,7 +290,7 @@ namespace BelmeRa.Utilities.SendMail
                     this._MessageClosedHandler = null;
                 };
                 MyMessageHelper.Closed += this._MessageClosedHandler;
-                var lmb = MyMessageHelper.ShowMessage("There are no clients found based on Input.", LdMessageType.Warning);
+                var lmb = MyMessageHelper.ShowMessage("There are no clients found based on Input.", LdMessageType.IsAlert);
             }
         }
         #endregion Utility Methods
@@ -530,7 +529,7 @@ namespace BelmeRa.Utilities.SendMail
                 };
                 MyMessageHelper.Closed += this._MessageClosedHandler;
 
-                var lmb = MyMessageHelper.ShowMessage("Family Code does not exist in Branch Details.", LdMessageType.Warning);
+                var lmb = MyMessageHelper.ShowMessage("Family Code does not exist in Branch Details.", LdMessageType.IsAlert);
 
                 // Loading is cleared here as well as in the handler, so the panel does not wait
                 // for the message box to close.
@@ -621,7 +620,7 @@ namespace BelmeRa.Utilities.SendMail
                 };
                 this.BaseGrid.IsLoading = false;
                 MyMessageHelper.Closed += this._MessageClosedHandler;
-                var lmb = MyMessageHelper.ShowMessage("BO Code does not exist in Investor Details.", LdMessageType.Warning);
+                var lmb = MyMessageHelper.ShowMessage("BO Code does not exist in Investor Details.", LdMessageType.IsAlert);
                 return;
             }
 

@@ -16,7 +16,6 @@ using BelmeRa.Model.Authentication;
 using BelmeRa.Model.InternalReports;
 using BelmeRa.Model.MISReports;
 using BelmeRa.Model.Reports;
-using BelmeRa.Report.ReportDesigner.Common;
 
 
 namespace BelmeRa.Report.Rpt.MISReports

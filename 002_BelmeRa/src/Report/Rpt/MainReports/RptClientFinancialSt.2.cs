@@ -49,8 +49,8 @@ namespace BelmeRa.Report.Rpt.MainReports {
         }
         protected override void Dispose(bool disposing) {
             if (disposing) {
-                if (this.c63c51f49e41b880b4dc94e9bced58900 != null) {
-                    this.c63c51f49e41b880b4dc94e9bced58900.Dispose();
+                if (this.components != null) {
+                    this.components.Dispose();
                 }
             }
             base.Dispose(disposing);

@@ -10,7 +10,6 @@ using DevExpress.Xpf.Core;
 using DevExpress.Xpf.Printing;
 using BelmeRa.Model;
 using BelmeRa.Model.Reports;
-using BelmeRa.Report.Common;
 using BelmeRa.BLL.Report;
 //For generating the CashBankRegister Report
 namespace BelmeRa.Report.Type.DOSFile

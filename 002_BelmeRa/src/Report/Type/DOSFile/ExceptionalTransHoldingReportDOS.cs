@@ -8,7 +8,6 @@ using System.Windows;
 using DevExpress.Xpf.Core;
 using DevExpress.Xpf.LayoutControl;
 using BelmeRa.Model.Reports;
-using BelmeRa.Report.Type.PDF;
 using BelmeRa.Model;
 using BelmeRa.Model.DummyParameter;
 using BelmeRa.View;

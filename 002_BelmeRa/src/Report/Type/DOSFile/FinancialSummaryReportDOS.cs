@@ -5,8 +5,6 @@ using BelmeRa.BLL.Reports.TypeBLL.MainReport.DOSFile;
 using BelmeRa.Model;
 using BelmeRa.Model.Reports;
 using BelmeRa.Model.Reports.Main_Reports;
-using BelmeRa.Report.CommonClass;
-using BelmeRa.Report.Type.MainReport;
 using NSE_Reports_Import.Utility;
 using System;
 using System.Collections.Generic;

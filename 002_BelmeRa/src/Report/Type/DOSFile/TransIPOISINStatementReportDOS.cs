@@ -4,7 +4,6 @@ using BelmeRa.Model;
 using BelmeRa.Model.Masters;
 using BelmeRa.Model.Reports.Main_Reports;
 using BelmeRa.Model.Reports.Report_Filters;
-using BelmeRa.Report.View.Transaction.TransactionReport;
 using System;
 using System.Collections.Generic;
 using System.IO;

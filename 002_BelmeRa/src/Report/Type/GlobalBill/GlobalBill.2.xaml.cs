@@ -4,7 +4,6 @@ using BelmeRa.Model;
 using BelmeRa.Model.Reports;
 using BelmeRa.Printing;
 using BelmeRa.Report.Controls;
-using BelmeRa.Report.Print;
 using ReportCB;
 using System;
 using System.Collections.Generic;
@@ -119,8 +118,8 @@ namespace BelmeRa.Report.Type.GlobalBill
         {
             // Each call adds another subscription, so repeated calls run the completed handler
             // more than once.
-            c633dca2d28d4f94f7af91ed9bdd559f9.GetLayoutDetailsCompleted += new EventHandler<MainReportRef.GetLayoutDetailsCompletedEventArgs>(_MainReportSrvClient_GetLayoutDetailsCompleted);
-            c633dca2d28d4f94f7af91ed9bdd559f9.GetLayoutDetailsAsync(Company.Current.NFIRMNUMBER, null);
+            _MainReportSrvClient.GetLayoutDetailsCompleted += new EventHandler<MainReportRef.GetLayoutDetailsCompletedEventArgs>(_MainReportSrvClient_GetLayoutDetailsCompleted);
+            _MainReportSrvClient.GetLayoutDetailsAsync(Company.Current.NFIRMNUMBER, null);
         }
 
         private int Selectedclients()
@@ -161,7 +160,7 @@ namespace BelmeRa.Report.Type.GlobalBill
             GlobalBillSC.SetCompany(cc81590787a2da94b7283084726aa9809);
             IsLoading = true;
             GlobalBillSC.FinancialYear = Company.Current.CFINANCIALYEAR;
-            GlobalBillSC.cSortOrder = this.c3328859b62df20bdb6ad7e58dc2f7346.tbxSortOrder.Text;
+            GlobalBillSC.cSortOrder = this.ReportCriteria.tbxSortOrder.Text;
             GlobalBillSC.dFromFinDate = GlobalBillSC.DLDSTARTDATE;
             // This is true only when the parameter is exactly "01".
             GlobalBillSC.bRunDateRunTime = (Company.Parameters.CPrintRunDate == "01" ? true : false);
@@ -226,11 +225,11 @@ namespace BelmeRa.Report.Type.GlobalBill
                 {
                     // GlobalBillSC is serialized at call time, so every field set in SetReportType
                     // must be assigned before this point. Only IOException is caught here.
-                    c633dca2d28d4f94f7af91ed9bdd559f9.GetCombiedBillReportDataPrintAsync(Decompressor.Serialize(GlobalBillSC));
+                    _MainReportSrvClient.GetCombiedBillReportDataPrintAsync(Decompressor.Serialize(GlobalBillSC));
                 }
                 else
                 {
-                    c633dca2d28d4f94f7af91ed9bdd559f9.GetGlobBillReportDataPrintAsync(Decompressor.Serialize(GlobalBillSC));
+                    _MainReportSrvClient.GetGlobBillReportDataPrintAsync(Decompressor.Serialize(GlobalBillSC));
                 }
             }
             catch (System.IO.IOException ex)
@@ -250,11 +249,11 @@ namespace BelmeRa.Report.Type.GlobalBill
             {
                 // The change handler stays detached while the to-date is forced to the from-date,
                 // so this assignment does not run ReportCriteria_EditValueChanged.
-                this.c3328859b62df20bdb6ad7e58dc2f7346.EditValueChanged -= ReportCriteria_EditValueChanged;
+                this.ReportCriteria.EditValueChanged -= ReportCriteria_EditValueChanged;
                 GlobalBillSC.DTODATE = GlobalBillSC.DFROMDATE;
-                this.c3328859b62df20bdb6ad7e58dc2f7346.EditValueChanged += ReportCriteria_EditValueChanged;
+                this.ReportCriteria.EditValueChanged += ReportCriteria_EditValueChanged;
             }
-            var reportDates = this.c3328859b62df20bdb6ad7e58dc2f7346._ReportDates.Where(r => !string.IsNullOrWhiteSpace(r.txtFrom)).ToList();
+            var reportDates = this.ReportCriteria._ReportDates.Where(r => !string.IsNullOrWhiteSpace(r.txtFrom)).ToList();
             if (reportDates != null)
             {
                 // The range spans every row that has a from text: the start is the earliest
@@ -275,10 +274,10 @@ namespace BelmeRa.Report.Type.GlobalBill
         /// </summary>
         private void OnUDSToggled()
         {
-            if (this.c8cc55b465fff4ebb1cbcb87550797615 == null) return;
+            if (this._ChkNormalAdvancedSlider == null) return;
             // IsChecked.Value throws if the check state is null. Both branches reset CODE and
             // ALPHA and leave NONE true.
-            if (!this.c8cc55b465fff4ebb1cbcb87550797615.IsChecked.Value)
+            if (!this._ChkNormalAdvancedSlider.IsChecked.Value)
             {
                 GlobalBillSC.UDS = false;
                 GlobalBillSC.NONE = true;

@@ -12,7 +12,6 @@ using BelmeRa.Report.Controls;
 using BelmeRa.MainReportRef;
 using BelmeRa.Model;
 using BelmeRa.Model.Reports;
-using BelmeRa.Report.Type.ShareLedger;
 
 namespace BelmeRa.Report.Type.GlobalBill
 {
@@ -20,7 +19,6 @@ namespace BelmeRa.Report.Type.GlobalBill
     {
         #region Properties
 
-        public BelmeRa.Model.Reports.GlobalBillSC GlobalBillSC { get; set; }
 
         #endregion
 

@@ -191,7 +191,7 @@ namespace BelmeRa.Report.Type.GlobalBill
         {
             // The handler unsubscribes itself before doing anything else, so each service call
             // runs it only once.
-            c633dca2d28d4f94f7af91ed9bdd559f9.GetDigitalGlobalBillReportDataCompleted -= _MainReportSrvClient_GetDigitalGlobalBillReportDataCompleted;
+            _MainReportSrvClient.GetDigitalGlobalBillReportDataCompleted -= _MainReportSrvClient_GetDigitalGlobalBillReportDataCompleted;
             if (e.Error != null)
             {
                 // Both lists are cleared on failure, so a later batch step cannot reuse clients

@@ -105,9 +105,9 @@ namespace BelmeRa.Report.Type.GlobalBill
         /// </summary>
         private void chkSlider_Loaded(object sender, RoutedEventArgs e)
         {
-            this.c8cc55b465fff4ebb1cbcb87550797615 = (CheckEdit)sender;
-            this.c8cc55b465fff4ebb1cbcb87550797615.EditValueChanged += new DevExpress.Xpf.Editors.EditValueChangedEventHandler(this._ChkNormalAdvancedSlider_EditValueChanged);
-            this.c8cc55b465fff4ebb1cbcb87550797615.Loaded -= new System.Windows.RoutedEventHandler(this.chkSlider_Loaded);
+            this._ChkNormalAdvancedSlider = (CheckEdit)sender;
+            this._ChkNormalAdvancedSlider.EditValueChanged += new DevExpress.Xpf.Editors.EditValueChangedEventHandler(this._ChkNormalAdvancedSlider_EditValueChanged);
+            this._ChkNormalAdvancedSlider.Loaded -= new System.Windows.RoutedEventHandler(this.chkSlider_Loaded);
         }
 
         private void BooleanCheckChanged(object sender, RoutedEventArgs e)
@@ -222,9 +222,9 @@ namespace BelmeRa.Report.Type.GlobalBill
                         this.GlobalBillSC.IsDualPrinting = false;
                         this.c0f814666351d2aabf9fee1a6dfeecb60.IsChecked = new bool?(true);
                         this.c0f814666351d2aabf9fee1a6dfeecb60.IsEnabled = false;
-                        if (this.c8cc55b465fff4ebb1cbcb87550797615 != null)
+                        if (this._ChkNormalAdvancedSlider != null)
                         {
-                            this.c8cc55b465fff4ebb1cbcb87550797615.IsEnabled = true;
+                            this._ChkNormalAdvancedSlider.IsEnabled = true;
                         }
                         this.c55ee1e60bd8b1abb027957597a178a6f.IsEnabled = false;
                         this.c55ee1e60bd8b1abb027957597a178a6f.IsChecked = new bool?(false);
@@ -233,9 +233,9 @@ namespace BelmeRa.Report.Type.GlobalBill
                     {
                         this.c55ee1e60bd8b1abb027957597a178a6f.IsEnabled = true;
                         this.c0f814666351d2aabf9fee1a6dfeecb60.IsEnabled = true;
-                        if (this.c8cc55b465fff4ebb1cbcb87550797615 != null)
+                        if (this._ChkNormalAdvancedSlider != null)
                         {
-                            this.c8cc55b465fff4ebb1cbcb87550797615.IsEnabled = true;
+                            this._ChkNormalAdvancedSlider.IsEnabled = true;
                         }
                         Toggle(true);
                         this.cc5c0ce7077040544f0ab1584c68d1fab.IsEnabled = true;

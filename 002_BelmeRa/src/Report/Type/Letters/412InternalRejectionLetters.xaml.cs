@@ -23,7 +23,6 @@ using BelmeRa.Report.Helper;
 using BelmeRa.Report.PrintFile;
 using BelmeRa.Report.ReportConfiguration;
 using BelmeRa.Report.ReportConfiguration.Letters;
-using BelmeRa.Report.Viewer;
 
 
 namespace BelmeRa.Report.Type.Letters
@@ -159,11 +158,11 @@ namespace BelmeRa.Report.Type.Letters
                     // PDF letters are built only after the confirmation message is closed. The
                     // handler is attached to Closed before ShowConfirmation so it is in place when
                     // the user dismisses the message.
-                    c926ef803bb407bc08f539ed2acdf2449 = delegate
+                    _handler = delegate
               {
                   _PrintingLetters.PrintLettersReport(_RptInternalRejectionAndClientModifyLetterParamSC, _InternalRejectionsLetterList, null, "", cba26c03b7f43aa8183b7666fe3df24b4);
               };
-                    MyMessageHelper.Closed += c926ef803bb407bc08f539ed2acdf2449;
+                    MyMessageHelper.Closed += _handler;
                     var msb = MyMessageHelper.ShowConfirmation(Var._PDF_REPORT_GENERATED_MESSAGE);
                 }
                 else if (_RptInternalRejectionAndClientModifyLetterParamSC.REPORTOUTPUTTYPE == ReportOutputType.PRINTER)
@@ -213,7 +212,7 @@ namespace BelmeRa.Report.Type.Letters
         private void _MainReportSrvClient_GetReportmsgCompleted(object sender, MainReportRef.GetReportmsgCompletedEventArgs e)
         {
             // The handler detaches itself first, so each subscription is served once.
-            c633dca2d28d4f94f7af91ed9bdd559f9.GetReportmsgCompleted -= _MainReportSrvClient_GetReportmsgCompleted;
+            _reportService.GetReportmsgCompleted -= _MainReportSrvClient_GetReportmsgCompleted;
             if (e.Error != null)
             {
                 // The busy state is reset here only on error. On success it is left as it is.
@@ -250,18 +249,18 @@ namespace BelmeRa.Report.Type.Letters
         {
             // The client's completion handlers are detached so the client no longer references
             // this screen.
-            if (c633dca2d28d4f94f7af91ed9bdd559f9 != null)
+            if (_reportService != null)
             {
-                c633dca2d28d4f94f7af91ed9bdd559f9.Abort();
-                c633dca2d28d4f94f7af91ed9bdd559f9.GetDataForInternalRejectionLettersCompleted -= _MainReportSrvClient_GetDataForInternalRejectionLettersCompleted;
-                c633dca2d28d4f94f7af91ed9bdd559f9.GetDRFDetailsForInternalRejectionDematLetterCompleted -= _MainReportSrvClient_GetDRFDetailsForInternalRejectionDematLetterCompleted;
-                c633dca2d28d4f94f7af91ed9bdd559f9.GetClientListForInternalRejectionLettersCompleted -= _MainReportSrvClient_GetClientListForInternalRejectionLettersCompleted;
-                c633dca2d28d4f94f7af91ed9bdd559f9.GetSerialNoDetailsForInternalRejectionDematLetterCompleted -= _MainReportSrvClient_GetSerialNoDetailsForInternalRejectionDematLetterCompleted;
-                c633dca2d28d4f94f7af91ed9bdd559f9.GetPledgeNoDetailsForInternalRejectionPledgeLetterCompleted -= _MainReportSrvClient_GetPledgeNoDetailsForInternalRejectionPledgeLetterCompleted;
-                c633dca2d28d4f94f7af91ed9bdd559f9.GetDRFDetailsForInternalRejectionRematLetterCompleted -= _MainReportSrvClient_GetDRFDetailsForInternalRejectionRematLetterCompleted;
-                c633dca2d28d4f94f7af91ed9bdd559f9.GetDRFDetailsForInternalRejectionDestatLetterCompleted -= _MainReportSrvClient_GetDRFDetailsForInternalRejectionDestatLetterCompleted;
-                c633dca2d28d4f94f7af91ed9bdd559f9.GetReportmsgCompleted -= _MainReportSrvClient_GetReportmsgCompleted;
-                c633dca2d28d4f94f7af91ed9bdd559f9 = null;
+                _reportService.Abort();
+                _reportService.GetDataForInternalRejectionLettersCompleted -= _MainReportSrvClient_GetDataForInternalRejectionLettersCompleted;
+                _reportService.GetDRFDetailsForInternalRejectionDematLetterCompleted -= _MainReportSrvClient_GetDRFDetailsForInternalRejectionDematLetterCompleted;
+                _reportService.GetClientListForInternalRejectionLettersCompleted -= _MainReportSrvClient_GetClientListForInternalRejectionLettersCompleted;
+                _reportService.GetSerialNoDetailsForInternalRejectionDematLetterCompleted -= _MainReportSrvClient_GetSerialNoDetailsForInternalRejectionDematLetterCompleted;
+                _reportService.GetPledgeNoDetailsForInternalRejectionPledgeLetterCompleted -= _MainReportSrvClient_GetPledgeNoDetailsForInternalRejectionPledgeLetterCompleted;
+                _reportService.GetDRFDetailsForInternalRejectionRematLetterCompleted -= _MainReportSrvClient_GetDRFDetailsForInternalRejectionRematLetterCompleted;
+                _reportService.GetDRFDetailsForInternalRejectionDestatLetterCompleted -= _MainReportSrvClient_GetDRFDetailsForInternalRejectionDestatLetterCompleted;
+                _reportService.GetReportmsgCompleted -= _MainReportSrvClient_GetReportmsgCompleted;
+                _reportService = null;
             }
             // The UI handlers must be detached before the fields they go through are nulled below.
             // In the reverse order these lines throw NullReferenceException.

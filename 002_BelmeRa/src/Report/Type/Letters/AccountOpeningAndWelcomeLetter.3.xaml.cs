@@ -70,8 +70,8 @@ namespace BelmeRa.Report.Type.Letters
             if (this.c2cf7fc07b903bbce8f1211e62a7c2251.ActualClients == null)
             {
                 IsLoading = true;
-                c633dca2d28d4f94f7af91ed9bdd559f9.GetClientListForAccountOpeningAndWelcomeLetterCompleted += _MainReportSrvClient_GetClientListForAccountOpeningAndWelcomeLetterCompleted;
-                c633dca2d28d4f94f7af91ed9bdd559f9.GetClientListForAccountOpeningAndWelcomeLetterAsync(ced4f520baf83746b9f70fe808c0265d9, RptAccountOpeningAndWelComeLetterParamSC.NFIRMNUMBER, RptAccountOpeningAndWelComeLetterParamSC.DFROMDATE, RptAccountOpeningAndWelComeLetterParamSC.DTODATE, RptAccountOpeningAndWelComeLetterParamSC.CDPSTATUS, querytype);
+                _MainReportSrvClient.GetClientListForAccountOpeningAndWelcomeLetterCompleted += _MainReportSrvClient_GetClientListForAccountOpeningAndWelcomeLetterCompleted;
+                _MainReportSrvClient.GetClientListForAccountOpeningAndWelcomeLetterAsync(ced4f520baf83746b9f70fe808c0265d9, RptAccountOpeningAndWelComeLetterParamSC.NFIRMNUMBER, RptAccountOpeningAndWelComeLetterParamSC.DFROMDATE, RptAccountOpeningAndWelComeLetterParamSC.DTODATE, RptAccountOpeningAndWelComeLetterParamSC.CDPSTATUS, querytype);
             }
             else
             {

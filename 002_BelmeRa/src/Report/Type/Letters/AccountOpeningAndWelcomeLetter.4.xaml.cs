@@ -28,10 +28,6 @@ namespace BelmeRa.Report.Type.Letters
     {
         WindowType _WindowType;
         List<LetterReportMessageSC> listLetterMsg;
-        public RptAccountOpeningAndWelComeLetterParamSC RptAccountOpeningAndWelComeLetterParamSC
-        {
-            get; set;
-        }
         #region Events
 
         private void cmbACStatus_SelectedIndexChanged(object sender, RoutedEventArgs e)

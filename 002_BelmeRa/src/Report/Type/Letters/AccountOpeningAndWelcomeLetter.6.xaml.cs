@@ -9,8 +9,6 @@ using BelmeRa.Model;
 using BelmeRa.Model.Masters;
 using BelmeRa.Model.Reports;
 using BelmeRa.Report.Helper;
-using BelmeRa.Report.Helper.ReportViewer;
-using BelmeRa.Report.SelectionCriteria;
 using MA = BelmeRa.MasterOperationRef;
 using MAH = BelmeRa.MasterOperationHelper;
 using MR = BelmeRa.Model.Masters;
@@ -34,13 +32,13 @@ namespace BelmeRa.Report.Type.Letters
         {
             // The client block is guarded, so it runs only while a client exists. Setting the
             // field to null at the end makes a later pass skip it.
-            if (c633dca2d28d4f94f7af91ed9bdd559f9 != null)
+            if (_MainReportSrvClient != null)
             {
-                c633dca2d28d4f94f7af91ed9bdd559f9.Abort();
-                c633dca2d28d4f94f7af91ed9bdd559f9.GetReportDataForAccountOpeningAndWelcomeLetterCompleted -= _MainReportSrvClient_GetReportDataForAccountOpeningAndWelcomeLetterCompleted;
-                c633dca2d28d4f94f7af91ed9bdd559f9.GetClientListForAccountOpeningAndWelcomeLetterCompleted -= _MainReportSrvClient_GetClientListForAccountOpeningAndWelcomeLetterCompleted;
-                c633dca2d28d4f94f7af91ed9bdd559f9.GetClientstatusDataCompleted -= MainReport_GetClientstatusDataCompleted;
-                c633dca2d28d4f94f7af91ed9bdd559f9 = null;
+                _MainReportSrvClient.Abort();
+                _MainReportSrvClient.GetReportDataForAccountOpeningAndWelcomeLetterCompleted -= _MainReportSrvClient_GetReportDataForAccountOpeningAndWelcomeLetterCompleted;
+                _MainReportSrvClient.GetClientListForAccountOpeningAndWelcomeLetterCompleted -= _MainReportSrvClient_GetClientListForAccountOpeningAndWelcomeLetterCompleted;
+                _MainReportSrvClient.GetClientstatusDataCompleted -= MainReport_GetClientstatusDataCompleted;
+                _MainReportSrvClient = null;
             }
             // Handlers come off before the fields are cleared below, because unhooking needs the
             // live references. A handler left attached would keep the control reachable from the

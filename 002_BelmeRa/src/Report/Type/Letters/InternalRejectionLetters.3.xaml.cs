@@ -229,26 +229,26 @@ namespace BelmeRa.Report.Type.Letters
                         // value, so at most one request is sent.
                         if (CurrWindowType == WindowType.INTERNALREJECTIONDEMATLETTER)
                         {
-                            c633dca2d28d4f94f7af91ed9bdd559f9.GetDRFDetailsForInternalRejectionDematLetterAsync(_RptInternalRejectionAndClientModifyLetterParamSC.NFIRMNUMBER, _RptInternalRejectionAndClientModifyLetterParamSC.DFROMDATE, _RptInternalRejectionAndClientModifyLetterParamSC.DTODATE, Convert.ToString(e.Value), InfoToPass);
+                            _reportService.GetDRFDetailsForInternalRejectionDematLetterAsync(_RptInternalRejectionAndClientModifyLetterParamSC.NFIRMNUMBER, _RptInternalRejectionAndClientModifyLetterParamSC.DFROMDATE, _RptInternalRejectionAndClientModifyLetterParamSC.DTODATE, Convert.ToString(e.Value), InfoToPass);
                         }
 
                         if (CurrWindowType == WindowType.INTERNALREJECTIONREMATLETTER)
                         {
 
-                            c633dca2d28d4f94f7af91ed9bdd559f9.GetDRFDetailsForInternalRejectionRematLetterAsync(_RptInternalRejectionAndClientModifyLetterParamSC.NFIRMNUMBER, _RptInternalRejectionAndClientModifyLetterParamSC.DFROMDATE, _RptInternalRejectionAndClientModifyLetterParamSC.DTODATE, Convert.ToString(e.Value), InfoToPass);
+                            _reportService.GetDRFDetailsForInternalRejectionRematLetterAsync(_RptInternalRejectionAndClientModifyLetterParamSC.NFIRMNUMBER, _RptInternalRejectionAndClientModifyLetterParamSC.DFROMDATE, _RptInternalRejectionAndClientModifyLetterParamSC.DTODATE, Convert.ToString(e.Value), InfoToPass);
                         }
 
 
                         if (CurrWindowType == WindowType.DESTATINTERNALREJECTION)
                         {
 
-                            c633dca2d28d4f94f7af91ed9bdd559f9.GetDRFDetailsForInternalRejectionDestatLetterAsync(_RptInternalRejectionAndClientModifyLetterParamSC.NFIRMNUMBER, _RptInternalRejectionAndClientModifyLetterParamSC.DFROMDATE, _RptInternalRejectionAndClientModifyLetterParamSC.DTODATE, Convert.ToString(e.Value), InfoToPass);
+                            _reportService.GetDRFDetailsForInternalRejectionDestatLetterAsync(_RptInternalRejectionAndClientModifyLetterParamSC.NFIRMNUMBER, _RptInternalRejectionAndClientModifyLetterParamSC.DFROMDATE, _RptInternalRejectionAndClientModifyLetterParamSC.DTODATE, Convert.ToString(e.Value), InfoToPass);
                         }
 
                         if (CurrWindowType == WindowType.RESTATINTERNALREJECTION)
                         {
 
-                            c633dca2d28d4f94f7af91ed9bdd559f9.GetDRFDetailsForInternalRejectionRestatLetterAsync(_RptInternalRejectionAndClientModifyLetterParamSC.NFIRMNUMBER, _RptInternalRejectionAndClientModifyLetterParamSC.DFROMDATE, _RptInternalRejectionAndClientModifyLetterParamSC.DTODATE, Convert.ToString(e.Value), InfoToPass);
+                            _reportService.GetDRFDetailsForInternalRejectionRestatLetterAsync(_RptInternalRejectionAndClientModifyLetterParamSC.NFIRMNUMBER, _RptInternalRejectionAndClientModifyLetterParamSC.DFROMDATE, _RptInternalRejectionAndClientModifyLetterParamSC.DTODATE, Convert.ToString(e.Value), InfoToPass);
                         }
 
                         if (CurrWindowType == WindowType.SERIALCERTIFICATEINTERNALREJECTIONADDDEMATLETTER)
@@ -256,7 +256,7 @@ namespace BelmeRa.Report.Type.Letters
 
                             // These two kinds take an integer number from the entry.
                             // Convert.ToInt32 throws FormatException on text that is not numeric.
-                            c633dca2d28d4f94f7af91ed9bdd559f9.GetSerialNoDetailsForInternalRejectionDematLetterAsync(_RptInternalRejectionAndClientModifyLetterParamSC.NFIRMNUMBER, _RptInternalRejectionAndClientModifyLetterParamSC.DFROMDATE, _RptInternalRejectionAndClientModifyLetterParamSC.DTODATE, _RptInternalRejectionAndClientModifyLetterParamSC.nInstId, Convert.ToInt32(e.Value), InfoToPass);
+                            _reportService.GetSerialNoDetailsForInternalRejectionDematLetterAsync(_RptInternalRejectionAndClientModifyLetterParamSC.NFIRMNUMBER, _RptInternalRejectionAndClientModifyLetterParamSC.DFROMDATE, _RptInternalRejectionAndClientModifyLetterParamSC.DTODATE, _RptInternalRejectionAndClientModifyLetterParamSC.nInstId, Convert.ToInt32(e.Value), InfoToPass);
 
 
 
@@ -265,7 +265,7 @@ namespace BelmeRa.Report.Type.Letters
                         if (CurrWindowType == WindowType.PLEDGEINTERNALREJECTIONADDDEMATLETTER)
                         {
 
-                            c633dca2d28d4f94f7af91ed9bdd559f9.GetPledgeNoDetailsForInternalRejectionPledgeLetterAsync(_RptInternalRejectionAndClientModifyLetterParamSC.NFIRMNUMBER, _RptInternalRejectionAndClientModifyLetterParamSC.DFROMDATE, _RptInternalRejectionAndClientModifyLetterParamSC.DTODATE, _RptInternalRejectionAndClientModifyLetterParamSC.nInstId, Convert.ToInt32(e.Value), InfoToPass);
+                            _reportService.GetPledgeNoDetailsForInternalRejectionPledgeLetterAsync(_RptInternalRejectionAndClientModifyLetterParamSC.NFIRMNUMBER, _RptInternalRejectionAndClientModifyLetterParamSC.DFROMDATE, _RptInternalRejectionAndClientModifyLetterParamSC.DTODATE, _RptInternalRejectionAndClientModifyLetterParamSC.nInstId, Convert.ToInt32(e.Value), InfoToPass);
 
 
 
@@ -299,32 +299,32 @@ namespace BelmeRa.Report.Type.Letters
             if (CurrWindowType == WindowType.INTERNALREJECTIONDEMATLETTER)
             {
 
-                c633dca2d28d4f94f7af91ed9bdd559f9.GetDRFDetailsForInternalRejectionDematLetterAsync(_RptInternalRejectionAndClientModifyLetterParamSC.NFIRMNUMBER, _RptInternalRejectionAndClientModifyLetterParamSC.DFROMDATE, _RptInternalRejectionAndClientModifyLetterParamSC.DTODATE, null, InfoToPass);
+                _reportService.GetDRFDetailsForInternalRejectionDematLetterAsync(_RptInternalRejectionAndClientModifyLetterParamSC.NFIRMNUMBER, _RptInternalRejectionAndClientModifyLetterParamSC.DFROMDATE, _RptInternalRejectionAndClientModifyLetterParamSC.DTODATE, null, InfoToPass);
             }
 
             if (CurrWindowType == WindowType.INTERNALREJECTIONREMATLETTER)
             {
 
-                c633dca2d28d4f94f7af91ed9bdd559f9.GetDRFDetailsForInternalRejectionRematLetterAsync(_RptInternalRejectionAndClientModifyLetterParamSC.NFIRMNUMBER, _RptInternalRejectionAndClientModifyLetterParamSC.DFROMDATE, _RptInternalRejectionAndClientModifyLetterParamSC.DTODATE, null, InfoToPass);
+                _reportService.GetDRFDetailsForInternalRejectionRematLetterAsync(_RptInternalRejectionAndClientModifyLetterParamSC.NFIRMNUMBER, _RptInternalRejectionAndClientModifyLetterParamSC.DFROMDATE, _RptInternalRejectionAndClientModifyLetterParamSC.DTODATE, null, InfoToPass);
             }
 
 
             if (CurrWindowType == WindowType.DESTATINTERNALREJECTION)
             {
 
-                c633dca2d28d4f94f7af91ed9bdd559f9.GetDRFDetailsForInternalRejectionDestatLetterAsync(_RptInternalRejectionAndClientModifyLetterParamSC.NFIRMNUMBER, _RptInternalRejectionAndClientModifyLetterParamSC.DFROMDATE, _RptInternalRejectionAndClientModifyLetterParamSC.DTODATE, null, InfoToPass);
+                _reportService.GetDRFDetailsForInternalRejectionDestatLetterAsync(_RptInternalRejectionAndClientModifyLetterParamSC.NFIRMNUMBER, _RptInternalRejectionAndClientModifyLetterParamSC.DFROMDATE, _RptInternalRejectionAndClientModifyLetterParamSC.DTODATE, null, InfoToPass);
             }
 
             if (CurrWindowType == WindowType.RESTATINTERNALREJECTION)
             {
 
-                c633dca2d28d4f94f7af91ed9bdd559f9.GetDRFDetailsForInternalRejectionRestatLetterAsync(_RptInternalRejectionAndClientModifyLetterParamSC.NFIRMNUMBER, _RptInternalRejectionAndClientModifyLetterParamSC.DFROMDATE, _RptInternalRejectionAndClientModifyLetterParamSC.DTODATE, null, InfoToPass);
+                _reportService.GetDRFDetailsForInternalRejectionRestatLetterAsync(_RptInternalRejectionAndClientModifyLetterParamSC.NFIRMNUMBER, _RptInternalRejectionAndClientModifyLetterParamSC.DFROMDATE, _RptInternalRejectionAndClientModifyLetterParamSC.DTODATE, null, InfoToPass);
             }
 
             if (CurrWindowType == WindowType.SERIALCERTIFICATEINTERNALREJECTIONADDDEMATLETTER)
             {
 
-                c633dca2d28d4f94f7af91ed9bdd559f9.GetSerialNoDetailsForInternalRejectionDematLetterAsync(_RptInternalRejectionAndClientModifyLetterParamSC.NFIRMNUMBER, _RptInternalRejectionAndClientModifyLetterParamSC.DFROMDATE, _RptInternalRejectionAndClientModifyLetterParamSC.DTODATE, _RptInternalRejectionAndClientModifyLetterParamSC.nInstId, null, InfoToPass);
+                _reportService.GetSerialNoDetailsForInternalRejectionDematLetterAsync(_RptInternalRejectionAndClientModifyLetterParamSC.NFIRMNUMBER, _RptInternalRejectionAndClientModifyLetterParamSC.DFROMDATE, _RptInternalRejectionAndClientModifyLetterParamSC.DTODATE, _RptInternalRejectionAndClientModifyLetterParamSC.nInstId, null, InfoToPass);
 
 
             }
@@ -332,7 +332,7 @@ namespace BelmeRa.Report.Type.Letters
             if (CurrWindowType == WindowType.PLEDGEINTERNALREJECTIONADDDEMATLETTER)
             {
 
-                c633dca2d28d4f94f7af91ed9bdd559f9.GetPledgeNoDetailsForInternalRejectionPledgeLetterAsync(_RptInternalRejectionAndClientModifyLetterParamSC.NFIRMNUMBER, _RptInternalRejectionAndClientModifyLetterParamSC.DFROMDATE, _RptInternalRejectionAndClientModifyLetterParamSC.DTODATE, _RptInternalRejectionAndClientModifyLetterParamSC.nInstId, null, InfoToPass);
+                _reportService.GetPledgeNoDetailsForInternalRejectionPledgeLetterAsync(_RptInternalRejectionAndClientModifyLetterParamSC.NFIRMNUMBER, _RptInternalRejectionAndClientModifyLetterParamSC.DFROMDATE, _RptInternalRejectionAndClientModifyLetterParamSC.DTODATE, _RptInternalRejectionAndClientModifyLetterParamSC.nInstId, null, InfoToPass);
 
 
             }
@@ -451,8 +451,8 @@ namespace BelmeRa.Report.Type.Letters
             {
                 // Closed is wired to rm before the box is shown, so the close cannot happen before
                 // the handler is attached.
-                c926ef803bb407bc08f539ed2acdf2449 = new EventHandler(rm);
-                MyMessageHelper.Closed += c926ef803bb407bc08f539ed2acdf2449;
+                _handler = new EventHandler(rm);
+                MyMessageHelper.Closed += _handler;
 
                 MyMessageBox msg = MyMessageHelper.ShowConfirmation("Changing option will discard Account Id entered. Do you want to continue? ");
             }
@@ -460,8 +460,8 @@ namespace BelmeRa.Report.Type.Letters
             {
                 if (cb98afcfa4288fbafe3856a0a7c891f51 != null && cb98afcfa4288fbafe3856a0a7c891f51.Count > 0)
                 {
-                    c926ef803bb407bc08f539ed2acdf2449 = new EventHandler(rn);
-                    MyMessageHelper.Closed += c926ef803bb407bc08f539ed2acdf2449;
+                    _handler = new EventHandler(rn);
+                    MyMessageHelper.Closed += _handler;
                     MyMessageHelper.ShowConfirmation(Constants.ClearDataSet);
                 }
                 else

@@ -11,8 +11,8 @@ namespace BelmeRa.Report.Type.Letters
         {
             // Detach and drop the stored handler so this runs only for this prompt and not again
             // when a later dialog closes.
-            MyMessageHelper.Closed -= c926ef803bb407bc08f539ed2acdf2449;
-            c926ef803bb407bc08f539ed2acdf2449 = null;
+            MyMessageHelper.Closed -= _handler;
+            _handler = null;
 
             // A null result, from a dialog closed without an answer, counts as No.
             if (MyMessageHelper.DialogResult.GetValueOrDefault())
@@ -36,8 +36,8 @@ namespace BelmeRa.Report.Type.Letters
 
         private void rn(object src, EventArgs res2)
         {
-            MyMessageHelper.Closed -= c926ef803bb407bc08f539ed2acdf2449;
-            c926ef803bb407bc08f539ed2acdf2449 = null;
+            MyMessageHelper.Closed -= _handler;
+            _handler = null;
 
             if (MyMessageHelper.DialogResult.GetValueOrDefault())
             {

@@ -7,7 +7,6 @@ using BelmeRa.Model.Reports.Helper;
 using BelmeRa.Model.Utility;
 using BelmeRa.Report.Controls;
 using BelmeRa.Report.Helper;
-using BelmeRa.Report.Utilities;
 using System;
 using System.Collections.Generic;
 using System.IO;

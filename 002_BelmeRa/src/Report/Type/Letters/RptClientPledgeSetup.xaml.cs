@@ -3,7 +3,6 @@ using BelmeRa.DataControls;
 using BelmeRa.Model;
 using BelmeRa.Model.Reports;
 using BelmeRa.Report.Controls;
-using BelmeRa.Report.Factory;
 using BelmeRa.Report.Helper;
 using BelmeRa.Report.PrintFile;
 using BelmeRa.Report.Rpt.MainReports.Letters;

@@ -16,7 +16,6 @@ using BelmeRa.Report.PrintFile;
 using BelmeRa.Report.Controls;
 using BelmeRa.Report.ReportConfiguration.Letters;
 using BelmeRa.Report.Rpt.MainReports.Letters;
-using BelmeRa.Report.Type.Common;
 
 using AppControls;
 

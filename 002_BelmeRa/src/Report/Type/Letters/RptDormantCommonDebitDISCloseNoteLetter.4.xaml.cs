@@ -13,7 +13,6 @@ using BelmeRa.Model;
 using BelmeRa.Model.Masters;
 using BelmeRa.Model.Reports;
 using BelmeRa.Model.Tables;
-using BelmeRa.Report.Type.Account;
 using BelmeRa.ServiceAdaptor;
 
 namespace BelmeRa.Report.Type.Letters
@@ -88,7 +87,7 @@ namespace BelmeRa.Report.Type.Letters
             {
                 _RptDormantCommonDebitDISCloseNoteLetterParamSC.ReportName = "Dormant Common Debit DIS Close Notice List";
                 // The UDS filter group is shown only for the List variant.
-                c71eaf3ea2b51795ee24227a5642caed1.grpUDS.Visibility = Visibility.Visible;
+                udsControl.grpUDS.Visibility = Visibility.Visible;
                 c3328859b62df20bdb6ad7e58dc2f7346.ShowPreview = true;
                 c3328859b62df20bdb6ad7e58dc2f7346.ShowPrint = false;
                 c3328859b62df20bdb6ad7e58dc2f7346.ShowScreen = false;
@@ -219,14 +218,14 @@ namespace BelmeRa.Report.Type.Letters
         /// </summary>
         private void SetEventHandlers()
         {
-            c71eaf3ea2b51795ee24227a5642caed1.chkUDS.EditValueChanged += new DevExpress.Xpf.Editors.EditValueChangedEventHandler(chkUDS_EditValueChanged);
-            c71eaf3ea2b51795ee24227a5642caed1.DgvUDSSearchView.PreviewKeyPressed += DgvUDSSearchView_PreviewKeyPressed;
-            c71eaf3ea2b51795ee24227a5642caed1.OnRowDelete += UDSControl_OnRowDelete;
+            udsControl.chkUDS.EditValueChanged += new DevExpress.Xpf.Editors.EditValueChangedEventHandler(chkUDS_EditValueChanged);
+            udsControl.DgvUDSSearchView.PreviewKeyPressed += DgvUDSSearchView_PreviewKeyPressed;
+            udsControl.OnRowDelete += UDSControl_OnRowDelete;
             // Field names and column headers pair up by position, so both arrays must keep the
             // same length and order. For example, NCLIENTUDSID is shown under "UDS ID" and CVALUE
             // under "Value".
-            c71eaf3ea2b51795ee24227a5642caed1.SetFieldNames(new string[] { "NCLIENTUDSID", "CFLDNAME", "CVALUE" });
-            c71eaf3ea2b51795ee24227a5642caed1.SetColumnHeaders(new string[] { "UDS ID", "Field Name", "Value" });
+            udsControl.SetFieldNames(new string[] { "NCLIENTUDSID", "CFLDNAME", "CVALUE" });
+            udsControl.SetColumnHeaders(new string[] { "UDS ID", "Field Name", "Value" });
         }
         
         /// <summary>
@@ -243,7 +242,7 @@ namespace BelmeRa.Report.Type.Letters
                 // Sends the name string set in SetSelectionReport, so that method must have run
                 // before this one. The call is asynchronous, and totals are not computed on this
                 // path.
-                c633dca2d28d4f94f7af91ed9bdd559f9.GetClientListForDormantCommonDebitDISCloseNoteLetterAsync(ced4f520baf83746b9f70fe808c0265d9, _RptDormantCommonDebitDISCloseNoteLetterParamSC.NFIRMNUMBER,
+                _MainReportSrv.GetClientListForDormantCommonDebitDISCloseNoteLetterAsync(ced4f520baf83746b9f70fe808c0265d9, _RptDormantCommonDebitDISCloseNoteLetterParamSC.NFIRMNUMBER,
                     _RptDormantCommonDebitDISCloseNoteLetterParamSC.DFROMDATE, _RptDormantCommonDebitDISCloseNoteLetterParamSC.DTODATE,
                     reportType);
             }

@@ -247,37 +247,6 @@ namespace BelmeRa.Report.Type.Letters
 
         }
 
-        private void _ChkNormalAdvancedSlider_EditValueChanged(object sender, DevExpress.Xpf.Editors.EditValueChangedEventArgs e)
-        {
-            // A null NewValue is ignored.
-            if (e.NewValue == null)
-            {
-                return;
-            }
-
-            _ChkNormalAdvancedSlider = (CheckEdit)sender;
-
-
-            // Entered range values are checked before the imported list, so they get the
-            // confirmation prompt first. With nothing to lose, the mode switches straight away.
-            if (!string.IsNullOrWhiteSpace(_RptDormantCommonDebitDISCloseNoteLetterParamSC.CTOCLIENTID) || !string.IsNullOrWhiteSpace(_RptDormantCommonDebitDISCloseNoteLetterParamSC.CFROMCLIENTID) ||
-            !string.IsNullOrWhiteSpace(_RptDormantCommonDebitDISCloseNoteLetterParamSC.CTOCLIENTNAME) || !string.IsNullOrWhiteSpace(_RptDormantCommonDebitDISCloseNoteLetterParamSC.CFROMCLIENTNAME))
-            {
-                _MsgClose = new EventHandler(_MsgBoxYesNo_NormalAdvancedCriteria_Closed);
-                MyMessageHelper.Closed += _MsgClose;
-                MyMessageHelper.ShowConfirmation("Are you sure to switch the mode? Client details will be lost.");
-            }
-            else if (_UDSClientCollection != null && _UDSClientCollection.Count > 0)
-            {
-                _MsgClose = new EventHandler(_MsgBoxYesNo_NormalAdvancedCriteria_UDS);
-                MyMessageHelper.Closed += _MsgClose;
-                MyMessageBox ms = MyMessageHelper.ShowConfirmation("Are you sure to switch the mode? Imported client details will be lost.");
-            }
-            else
-            {
-                SwitchNormalAdvancedMode();
-            }
-        }
 
         #endregion
 

@@ -9,7 +9,6 @@ using BelmeRa.Model.Reports;
 using BelmeRa.Model;
 using BelmeRa.Model.Masters;
 using BelmeRa.Report.PrintFile;
-using BelmeRa.Report.Common;
 using AppControls;
 namespace BelmeRa.Report.Type.Letters
 {

@@ -7,7 +7,6 @@ using BelmeRa.MainReportRef;
 using BelmeRa.Model.Types;
 using BelmeRa.Report.Controls;
 using BelmeRa.Report.Helper;
-using BelmeRa.Report.Trigers;
 using Microsoft.Win32;
 using System;
 using System.Collections.Generic;

@@ -4,10 +4,8 @@ using BelmeRa.CommonRef;
 using BelmeRa.Model;
 using BelmeRa.Model.Master;
 using BelmeRa.Model.Reports;
-using BelmeRa.Report.Commands;
 using BelmeRa.Report.Controls;
 using BelmeRa.Report.PrintFile;
-using BelmeRa.Report.ReportConfiguration.Disclaimer;
 using Microsoft.Win32;
 using Newtonsoft.Json;
 using System;
@@ -31,7 +29,6 @@ using BelmeRa.MenuControls;
 using DevExpress.XtraReports.UI;
 using BOMLib;
 using BelmeRa.Report.ReportConfiguration.Letters;
-using BelmeRa.Report.Type.DPLetters;
 using System.Runtime.Serialization.Json;
 using BelmeRa.MainReportRef;
 namespace BelmeRa.Report.Type.Letters

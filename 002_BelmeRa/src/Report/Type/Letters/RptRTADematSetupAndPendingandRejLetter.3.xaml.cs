@@ -4,7 +4,6 @@ using BelmeRa.Model;
 using BelmeRa.Model.Reports;
 using BelmeRa.Report.Controls;
 using BelmeRa.Report.Rpt.MainReports.Letters;
-using BelmeRa.Report.Rpt.SubReports;
 using Newtonsoft.Json;
 using System;
 using System.Collections.Generic;
@@ -24,7 +23,6 @@ namespace BelmeRa.Report.Type.Letters
         private List<ReportServiceResponse> lReportServiceResponses;
         private int iTabCounter = 0;
         private PrintAuthoriseSignNameSC printAuthoriseSignNameSC = null;
-        public RRptRTADematLetterSC RRptRTADematLetterSC { get; set; }
 
         /// <summary>
         /// Builds the rejection letter from the given rows and opens it in a new tab only when the

@@ -4,8 +4,6 @@ using BelmeRa.Model;
 using BelmeRa.Model.Reports;
 using BelmeRa.Report.Controls;
 using BelmeRa.Report.PrintFile;
-using BelmeRa.Report.Type.Report;
-using BelmeRa.Report.Type.Setup;
 using Microsoft.Win32;
 using System;
 using System.Collections.Generic;
@@ -38,9 +36,9 @@ namespace BelmeRa.Report.Type.Letters
                 // raise EditValueChanged and reopen the confirmation. It is attached again
                 // afterwards so later user toggles are still handled. Keep these three steps in
                 // this order.
-                c8cc55b465fff4ebb1cbcb87550797615.EditValueChanged -= _ChkNormalAdvancedSlider_EditValueChanged;
-                c8cc55b465fff4ebb1cbcb87550797615.IsChecked = false;
-                c8cc55b465fff4ebb1cbcb87550797615.EditValueChanged += _ChkNormalAdvancedSlider_EditValueChanged;
+                _chkNormalAdvancedSlider.EditValueChanged -= _ChkNormalAdvancedSlider_EditValueChanged;
+                _chkNormalAdvancedSlider.IsChecked = false;
+                _chkNormalAdvancedSlider.EditValueChanged += _ChkNormalAdvancedSlider_EditValueChanged;
             }
         }
 
@@ -60,9 +58,9 @@ namespace BelmeRa.Report.Type.Letters
                 // The handler is detached while IsChecked is set back to true, so restoring the
                 // previous mode does not count as a new switch request. It is reattached so the
                 // next real toggle is seen.
-                c8cc55b465fff4ebb1cbcb87550797615.EditValueChanged -= _ChkNormalAdvancedSlider_EditValueChanged;
-                c8cc55b465fff4ebb1cbcb87550797615.IsChecked = true;
-                c8cc55b465fff4ebb1cbcb87550797615.EditValueChanged += _ChkNormalAdvancedSlider_EditValueChanged;
+                _chkNormalAdvancedSlider.EditValueChanged -= _ChkNormalAdvancedSlider_EditValueChanged;
+                _chkNormalAdvancedSlider.IsChecked = true;
+                _chkNormalAdvancedSlider.EditValueChanged += _ChkNormalAdvancedSlider_EditValueChanged;
             }
         }
 

@@ -9,7 +9,6 @@ using System.Text;
 using System.Windows;
 using System.Windows.Controls;
 using DevExpress.Xpf.Layout.Core;
-using BelmeRa.Report.Proxy.MainReports;
 using BelmeRa.MainReportRef;
 using BelmeRa.Model;
 using BelmeRa.Report.Helper;
@@ -24,8 +23,6 @@ using BelmeRa.Report.Controls;
 using BelmeRa.Model.BaseTypes;
 using BelmeRa.Model.Reports;
 using AppControls.Resources;
-using BelmeRa.Report.Rpt.PaymentReport;
-using BelmeRa.Report.Type.JournalVoucherReport;
 using CommonOperation;
 using System.Windows.Controls.Primitives;
 

@@ -9,8 +9,6 @@ using DevExpress.XtraReports.UI;
 using BelmeRa.Model.Entity;
 using BelmeRa.Model.Reports;
 using System.ComponentModel.DataAnnotations;
-using BelmeRa.Report.MainReports;
-using BelmeRa.Report.SubReports;
 using BelmeRa.Model.Common;
 using BelmeRa.Report.Helper;
 using Newtonsoft.Json;
@@ -153,9 +151,9 @@ namespace BelmeRa.Report.Rpt.MainReports.ClientWiseDetails
         {
             if (disposing)
             {
-                if (this.c63c51f49e41b880b4dc94e9bced58900 != null)
+                if (this.components != null)
                 {
-                    this.c63c51f49e41b880b4dc94e9bced58900.Dispose();
+                    this.components.Dispose();
                 }
             }
             base.Dispose(disposing);

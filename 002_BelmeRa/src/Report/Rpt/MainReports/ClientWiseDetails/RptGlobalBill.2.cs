@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using DevExpress.XtraReports.UI;
-using BelmeRa.Report.Class;
 using BelmeRa.Model.Reports;
 using System.Windows.Forms;
 using BelmeRa.Model;

@@ -17,7 +17,7 @@ namespace BelmeRa.Report.Rpt.MainReports.ClientWiseDetails
         /// Exports one signed PDF per client and appends one line per client to a shared upload
         /// file.
         /// </summary>
-        private void cb238a33aa3f2f4c8e0b05c8d8b5629ff()
+        private void InitializeComponent()
         {
             try
             {

@@ -5,9 +5,7 @@ using System.Linq;
 using DevExpress.XtraReports.UI;
 using BelmeRa.Model;
 using BelmeRa.Model.Reports;
-using BelmeRa.Report.BLL.Report;
 using BelmeRa.Report.Helper;
-using BelmeRa.Report.MainReports.ClientWiseDetails;
 
 namespace BelmeRa.Report.Rpt.MainReports.ClientWiseDetails
 {

@@ -6,7 +6,6 @@ using BelmeRa.BLL.ServiceCaller;
 using BelmeRa.Helper;
 using BelmeRa.Model;
 using BelmeRa.Model.Reports;
-using BelmeRa.Report.Rpt.Bill;
 using System;
 using System.ComponentModel;
 using System.Data;

@@ -12,7 +12,6 @@ using BelmeRa.Model;
 using BelmeRa.Model.Reports;
 using BelmeRa.Report.Helper;
 using BelmeRa.Report.Rpt.MainReports.ClientWiseDetails;
-using BelmeRa.Report.Rpt.MainReports.SubReports.FooterSubReports;
 
 #endregion
 

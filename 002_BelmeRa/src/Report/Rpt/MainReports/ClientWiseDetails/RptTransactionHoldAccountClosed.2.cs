@@ -25,13 +25,6 @@ namespace BelmeRa.Report.Rpt.MainReports.ClientWiseDetails
     /// </summary>
     public partial class RptTransactionHoldAccountClosed : XtraReport
     {
-        /// <summary>
-        /// Initializes a new instance of the <see cref="RptTransactionHoldAccountClosed" /> class.
-        /// </summary>
-        public RptTransactionHoldAccountClosed()
-        {
-            InitializeComponent();
-        }
         private UserSC CurrUserObj { get; set; }
 
         /// <summary>

@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using DevExpress.XtraReports.UI;
 using System.Drawing.Imaging;
 using BelmeRa.Model.Reports ;
-using BelmeRa.Report.Interface;
 using DevExpress.XtraPrinting ;
 using BelmeRa.Report.Helper ;
 

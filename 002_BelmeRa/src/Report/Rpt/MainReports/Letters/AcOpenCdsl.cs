@@ -6,7 +6,6 @@ using System.Linq;
 using System.Collections.Generic;
 using System.ServiceModel;
 using BelmeRa.Model.Reports;
-using BelmeRa.Report.Properties;
 using BelmeRa.Model;
 using BelmeRa.Report.Helper;
 using BelmeRa.Model.Authentication;

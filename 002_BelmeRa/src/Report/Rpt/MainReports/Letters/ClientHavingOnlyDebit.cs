@@ -3,7 +3,6 @@ using DevExpress.XtraReports.UI;
 using BelmeRa.Model;
 using BelmeRa.Model.Reports;
 using BelmeRa.Report.Helper;
-using BelmeRa.Report.Rpt.SubReports.Common;
 using System;
 using System.Linq;
 using System.Collections.Generic;

@@ -107,7 +107,7 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
         {
             // The counter grows once per printed cell and is shown on the letter.
             c2dd6f0dd5b0ce4b8cf4fe919a20a93cb += 1;
-            ce51581c896266aeaf7193c4f651fe60c.Text = string.Format("Email Sent on : {0}", c2dd6f0dd5b0ce4b8cf4fe919a20a93cb);
+            xrTableCell11.Text = string.Format("Email Sent on : {0}", c2dd6f0dd5b0ce4b8cf4fe919a20a93cb);
         }
 
         private void GroupFooter1_BeforePrint(object sender, System.ComponentModel.CancelEventArgs e)
@@ -115,16 +115,16 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
             // Resetting at the footer makes each group's count start again from 1.
             c2dd6f0dd5b0ce4b8cf4fe919a20a93cb = 0;
             // The page break after this band starts the next group's letter on a new page.
-            cd773dc7bfab2d96e436e25fe64f60713.Band.PageBreak = PageBreak.AfterBand;
+            GroupFooter1.Band.PageBreak = PageBreak.AfterBand;
         }
 
         protected override void Dispose(bool disposing)
         {
             if (disposing)
             {
-                if (c63c51f49e41b880b4dc94e9bced58900 != null)
+                if (components != null)
                 {
-                    c63c51f49e41b880b4dc94e9bced58900.Dispose();
+                    components.Dispose();
                 }
             }
             base.Dispose(disposing);

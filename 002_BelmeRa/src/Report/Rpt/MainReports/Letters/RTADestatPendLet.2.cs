@@ -23,13 +23,13 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
         {
             try
             {
-                cff5be444c8b38eccd295e4f84ec8ec2b = DataSource as List<ReportRTAPendingSC>;
+                _reportData = DataSource as List<ReportRTAPendingSC>;
                 List<string> strContentItemsDigital = new List<string>();
                 string strParam = Convert.ToString(Parameters["prmNSCBROKERAGEID"].Value);
                 // Keeps one row per distinct NRTAID, in ascending NRTAID order, so the loop below
                 // runs once per agent. For example, rows with NRTAID 7, 3, 7 give two passes: 3,
                 // then 7.
-                List<ReportRTAPendingSC> templstDeptPending = cff5be444c8b38eccd295e4f84ec8ec2b.OrderBy(x => x.NRTAID).GroupBy(x => x.NRTAID).Select(x => x.FirstOrDefault()).ToList();
+                List<ReportRTAPendingSC> templstDeptPending = _reportData.OrderBy(x => x.NRTAID).GroupBy(x => x.NRTAID).Select(x => x.FirstOrDefault()).ToList();
                 // The run stamp uses "h", which has no leading zero. Its length therefore varies:
                 // 9:07 gives "907" and 10:07 gives "1007". The same stamp is passed to every
                 // per-agent text write in this run.
@@ -41,7 +41,7 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
                 foreach (ReportRTAPendingSC objReport in templstDeptPending)
                 {
                     //OrderBy should be in the same order as report layout group by. If group by is not there then dont use group by or use group by on OrderBy
-                    List<ReportRTAPendingSC> templstDeptPendingNew = cff5be444c8b38eccd295e4f84ec8ec2b.Where(x => x.NRTAID == objReport.NRTAID)
+                    List<ReportRTAPendingSC> templstDeptPendingNew = _reportData.Where(x => x.NRTAID == objReport.NRTAID)
                                                                                     .ToList();
 
                     if (templstDeptPendingNew != null)
@@ -213,9 +213,9 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
             {
                 // The field is disposed only on an explicit dispose, not from a finalizer, and
                 // only if it was created.
-                if (c63c51f49e41b880b4dc94e9bced58900 != null)
+                if (components != null)
                 {
-                    c63c51f49e41b880b4dc94e9bced58900.Dispose();
+                    components.Dispose();
                 }
             }
             base.Dispose(disposing);

@@ -1,4 +1,3 @@
-using A;
 using BelmeRa.BLL;
 using Microsoft.CSharp.RuntimeBinder;
 using System;

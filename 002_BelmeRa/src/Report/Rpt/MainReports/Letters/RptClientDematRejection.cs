@@ -9,10 +9,6 @@ using BelmeRa.Dal.Helper;
 using BelmeRa.Model;
 using BelmeRa.Model.Reports;
 using BelmeRa.Report.Helper;
-using BelmeRa.Report.Rpt.SubReports;
-using BelmeRa.Report.Rpt.SubReports.ReportDesignNew;
-using BelmeRa.Report.Rpt.SubReports.ReportDesignNew.BoidStments;
-using BelmeRa.Report.Rpt.SubReports.ReportDesignNew.Holdings;
 
 namespace BelmeRa.Report.Rpt.MainReports.Letters
 {

@@ -12,8 +12,6 @@ using DevExpress.XtraPrinting.BarCode;
 using BelmeRa.ApplicationLogic.Resources;
 using BelmeRa.Model.Constants;
 using BelmeRa.BLL.Auth;
-using BelmeRa.Report.Masters;
-using BelmeRa.Report.Transactions;
 using BelmeRa.BLL.Printing;
 using BelmeRa.Model.Reports;
 using BelmeRa.Model.Authentication;

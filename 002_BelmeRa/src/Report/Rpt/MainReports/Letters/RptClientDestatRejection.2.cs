@@ -2,7 +2,6 @@ using System;
 using System.Linq;
 using BelmeRa.Report.Helper;
 using System.Collections.Generic;
-using BelmeRa.Report.MenuPrint.Models;
 using DevExpress.XtraReports.UI;
 using Newtonsoft.Json;
 
@@ -107,18 +106,5 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
                 throw new Exception(objEx.Message);
             } // Catch
         }// signReport
-        /// <summary>
-        ///
-        /// </summary>
-        /// <param name="disposing"></param>
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing && this.components != null)
-            {
-                this.components.Dispose();
-            }
-
-            base.Dispose(disposing);
-        }
     }// cls
 }// nms

@@ -6,8 +6,6 @@ using System.Linq;
 using DevExpress.XtraReports.UI;
 
 using BelmeRa.Model.Reports;
-using BelmeRa.Report.Class;
-using BelmeRa.Report.Rpt.SubReports.Letters;
 using BelmeRa.Model.Common;
 using DevExpress.XtraPrinting;
 

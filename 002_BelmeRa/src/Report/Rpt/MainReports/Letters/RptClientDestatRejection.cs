@@ -25,7 +25,6 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters {
         DevExpress.XtraReports.UI.XtraReport report = null;
 		private UserSC CurrUserObj { get; set; }
 
-        private System.ComponentModel.IContainer components;
         private BottomMarginBand bottomMarginBand1;
         private XRTableRow xrTableRow1;
         private XRTableCell xrTableCell1;
@@ -60,7 +59,6 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters {
         private XRTableRow xrTableRow7;
         private XRTableCell xrTableCell14;
         private XRLabel xrLabel2;
-        private DevExpress.XtraReports.Parameters.Parameter parameter1;
         private DevExpress.XtraReports.Parameters.Parameter lblFolioNumber;
         private XRTableRow xrTableRow8;
         private XRTableCell xrTableCell15;
@@ -76,7 +74,6 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters {
         private XRLabel xrLabel38;
         private XRLabel xrLabel7;
         private XRPageInfo xrPageInfo1;
-        private DevExpress.XtraReports.Parameters.Parameter parameter2;
         private XRTableCell xrTableCell17;
         private XRLine xrLine2;
         private XRTableRow xrTableRow9;
@@ -94,11 +91,8 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters {
         private XRTableCell xrTableCell20;
         private XRTableCell xrTableCell21;
         private XRTableCell xrTableCell22;
-        private DevExpress.XtraReports.Parameters.Parameter parameter3;
         private XRControlStyle xrControlStyle3;
         private XRTableRow xrTableRow12;
-        private DevExpress.XtraReports.Parameters.Parameter parameter4;
-        private DevExpress.XtraReports.Parameters.Parameter parameter5;
         private XRControlStyle xrControlStyle4;
         private XRLabel xrLabel9;
         private XRLabel xrLabel10;
@@ -109,44 +103,33 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters {
         private XRLabel xrLabel14;
         private XRLabel xrLabel15;
         private XRTable xrTable5;
-        private DevExpress.XtraReports.Parameters.Parameter parameter6;
         private XRLabel xrLabel16;
         private XRControlStyle xrControlStyle5;
         private XRControlStyle xrControlStyle6;
         private XRControlStyle xrControlStyle7;
-        private DevExpress.XtraReports.Parameters.Parameter parameter7;
         private XRControlStyle xrControlStyle8;
         private GroupFooterBand GroupFooter1;
-        private DevExpress.XtraReports.Parameters.Parameter parameter8;
         private GroupHeaderBand GroupHeader3;
         private GroupHeaderBand GroupHeader4;
         private XRControlStyle xrControlStyle9;
         private GroupHeaderBand GroupHeader5;
-        private DevExpress.XtraReports.Parameters.Parameter parameter9;
         private XRControlStyle xrControlStyle10;
         private DevExpress.XtraReports.Parameters.Parameter ReportFileName;
         private XRLine xrLine4;
-        private DevExpress.XtraReports.Parameters.Parameter parameter10;
         private XRControlStyle xrControlStyle11;
         private XRControlStyle xrControlStyle12;
         private DevExpress.XtraReports.Parameters.Parameter lblNoOfHoldings;
         private DetailBand Detail;
         private DevExpress.XtraReports.Parameters.Parameter lblClientAddress;
         private DevExpress.XtraReports.Parameters.Parameter DefaultFilePath;
-        private DevExpress.XtraReports.Parameters.Parameter parameter11;
-        private DevExpress.XtraReports.Parameters.Parameter parameter12;
         private XRLabel cFileName;
         private XRPictureBox cIPRLogo;
-        private DevExpress.XtraReports.Parameters.Parameter parameter13;
-        private DevExpress.XtraReports.Parameters.Parameter parameter14;
         private XRLabel xrLabel17;
         private XRTableCell xrTableCell23;
         private XRTableCell xrTableCell24;
         private XRPageInfo xrPageInfo2;
         private XRTableRow xrTableRow13;
         private XRTableCell xrTableCell25;
-        private DevExpress.XtraReports.Parameters.Parameter parameter15;
-        private DevExpress.XtraReports.Parameters.Parameter parameter16;
 
         public RptClientDestatRejection() {
             

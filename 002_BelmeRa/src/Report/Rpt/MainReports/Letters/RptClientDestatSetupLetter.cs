@@ -5,7 +5,6 @@ using System.Data;
 using DevExpress.Xpf.Core;
 using DevExpress.XtraReports.UI;
 using DevExpress.XtraReports.Parameters;
-using BelmeRa.Report.Utility;
 using System.Linq;
 using System.Collections.Generic;
 using System.Windows;
@@ -159,10 +158,6 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
       private Parameter parameter20;
       private Parameter parameter21;
       
-      public RptClientDestatSetupLetter()
-      {
-         InitializeComponent();                        
-      }
 
       private UserSC CurrUserObj
       {

@@ -1,7 +1,6 @@
 using BelmeRa.Model;
 using BelmeRa.Model.Reports;
 using BelmeRa.Report.Helper;
-using BelmeRa.Report.Rpt.Print;
 
 using System;
 using System.Collections.Generic;
@@ -12,7 +11,6 @@ using System.Windows.Forms;
 using DevExpress.XtraReports.UI;
 using BelmeRa.Model.Authentication;
 using System.Data;
-using BelmeRa.Report.Rpt.MainReports.Client_Portfolio_Statement;
 using System.ServiceModel;
 using System.Drawing.Printing;
 

@@ -17,7 +17,7 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters {
 		private void WriteClientLetterFiles() {
 			try
 			{
-				cff5be444c8b38eccd295e4f84ec8ec2b = DataSource as List<RptDormantCommonDebitDISCloseNoteLetterSC>;
+				reportData = DataSource as List<RptDormantCommonDebitDISCloseNoteLetterSC>;
 
 				//Create a list of strings
 				var names = new List<string>();
@@ -26,10 +26,10 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters {
 				var filename = string.Format("DebitBalanceRemoveLetter_{0:ddMMyyyy_HHmmss}", DateTime.Now);
 				names.Add(filename + ".txt");
 
-				var groups = cff5be444c8b38eccd295e4f84ec8ec2b.OrderBy(x => x.SRNO).GroupBy(a => a.CCLIENTBOID).Select(a => a.First()).ToList();
+				var groups = reportData.OrderBy(x => x.SRNO).GroupBy(a => a.CCLIENTBOID).Select(a => a.First()).ToList();
 				foreach (RptDormantCommonDebitDISCloseNoteLetterSC item in groups)
 				{
-					var itemlistData = cff5be444c8b38eccd295e4f84ec8ec2b.Where(a => a.CCLIENTBOID == item.CCLIENTBOID).ToList();
+					var itemlistData = reportData.Where(a => a.CCLIENTBOID == item.CCLIENTBOID).ToList();
 					if (itemlistData != null && itemlistData.Count > 0)
 					{
 						var filePath = string.Empty;
@@ -239,9 +239,9 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters {
 		}
 
 		protected override void Dispose(bool disposing) {
-			if (disposing && (c63c51f49e41b880b4dc94e9bced58900 != null))
+			if (disposing && (components != null))
 			{
-				c63c51f49e41b880b4dc94e9bced58900.Dispose();
+				components.Dispose();
 			}
 			base.Dispose(disposing);
 		}

@@ -5,7 +5,6 @@ using DevExpress.XtraReports.UI;
 using BelmeRa.Model;
 using BelmeRa.Model.Reports;
 using BelmeRa.Report.Helper;
-using BelmeRa.Report.Reports;
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -24,7 +23,7 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
                 // member access throws.
                 RptClientDestatLettersParamSC rptHdrParam = this.Parameters["rptHdrParamObj"].Value as RptClientDestatLettersParamSC;
                 cde4feb2fe15591f7a03289351d371a20 = this;
-                c80034211e99ce7b0638e3583155a2ccc = this.DataSource as List<RptClientDematLettersSC>;
+                _detailList = this.DataSource as List<RptClientDematLettersSC>;
 
                 if (Convert.ToString(this.Parameters[ParameterConstant.ReportOutputTypeParam].Value) == ReportConstant.ReportTypePdf)
                 {
@@ -126,14 +125,14 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
                     }
                     else
                     {
-                        this.c80034211e99ce7b0638e3583155a2ccc = this.DataSource as List<RptClientDematLettersSC>;
+                        this._detailList = this.DataSource as List<RptClientDematLettersSC>;
                         string exportPath = Convert.ToString(this.Parameters[ParameterConstant.PdfExportFolderPath].Value);
                         string folderName = Convert.ToString(this.cd47307e51133ca07b7f4759cf1e4654e.Value);
                         // One representative row per branch, in order of first PAGENO. Each
                         // branch's file is named after the BOID in that first row.
-                        foreach (var item in (this.c80034211e99ce7b0638e3583155a2ccc.OrderBy(x => x.PAGENO).GroupBy(x => x.CBRANCHCODE).Select(y => y.First())).ToList<RptClientDematLettersSC>())
+                        foreach (var item in (this._detailList.OrderBy(x => x.PAGENO).GroupBy(x => x.CBRANCHCODE).Select(y => y.First())).ToList<RptClientDematLettersSC>())
                         {
-                            List<RptClientDematLettersSC> lstNew = this.c80034211e99ce7b0638e3583155a2ccc.Where(x => x.CBRANCHCODE == item.CBRANCHCODE).ToList<RptClientDematLettersSC>();
+                            List<RptClientDematLettersSC> lstNew = this._detailList.Where(x => x.CBRANCHCODE == item.CBRANCHCODE).ToList<RptClientDematLettersSC>();
                             if (lstNew != null && lstNew.Count > 0)
                             {
                                 this.DataSource = lstNew;
@@ -194,7 +193,7 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
         {
             try
             {
-                this.c80034211e99ce7b0638e3583155a2ccc = this.DataSource as List<RptClientDematLettersSC>;
+                this._detailList = this.DataSource as List<RptClientDematLettersSC>;
                 List<string> lstLogFile = new List<string>();
                 string exportPath = Convert.ToString(this.Parameters[ParameterConstant.PdfExportFolderPath].Value);
 
@@ -202,7 +201,7 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
                 // One row per client BOID, in PAGENO order; the filter below also matches the firm
                 // number of that first row, so rows with the same BOID but another firm number are
                 // left out.
-                List<RptClientDematLettersSC> lstRematConfirmationRpt = new List<RptClientDematLettersSC>(this.c80034211e99ce7b0638e3583155a2ccc.OrderBy(x => x.PAGENO).GroupBy(x => x.CCLIENTBOID).Select(y => y.First()));
+                List<RptClientDematLettersSC> lstRematConfirmationRpt = new List<RptClientDematLettersSC>(this._detailList.OrderBy(x => x.PAGENO).GroupBy(x => x.CCLIENTBOID).Select(y => y.First()));
 
                 // This timestamp is formatted with the current culture and is used both as the log
                 // name and as the key for every check entry in this run.
@@ -211,7 +210,7 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
                 foreach (var item in lstRematConfirmationRpt)
                 {
 
-                    List<RptClientDematLettersSC> lstNew = this.c80034211e99ce7b0638e3583155a2ccc.Where(x => 
+                    List<RptClientDematLettersSC> lstNew = this._detailList.Where(x => 
                       x.CCLIENTBOID == item.CCLIENTBOID && x.NFIRMNUMBER == item.NFIRMNUMBER).ToList<RptClientDematLettersSC>();
                     if (lstNew != null && lstNew.Count > 0)
                     {
@@ -279,9 +278,9 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
 
         protected override void Dispose(bool disposing)
         {
-            if (disposing && (this.c63c51f49e41b880b4dc94e9bced58900 != null))
+            if (disposing && (this.components != null))
             {
-               this.c63c51f49e41b880b4dc94e9bced58900.Dispose();
+               this.components.Dispose();
             }
             base.Dispose(disposing);
        }

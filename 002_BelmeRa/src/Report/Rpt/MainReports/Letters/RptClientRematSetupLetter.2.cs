@@ -324,9 +324,9 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
 
         protected override void Dispose(bool disposing)
         {
-            if (disposing && (c63c51f49e41b880b4dc94e9bced58900 != null))
+            if (disposing && (components != null))
             {
-                c63c51f49e41b880b4dc94e9bced58900.Dispose();
+                components.Dispose();
             }
             base.Dispose(disposing);
         }

@@ -6,7 +6,6 @@ using BelmeRa.Model.Reports;
 using BelmeRa.BLL.iNt;
 using BelmeRa.BLL.Dependency;
 using BelmeRa.Model.Enum;
-using BelmeRa.Report.Helpers;
 using BelmeRa.BLL;
 
 namespace BelmeRa.Report.Rpt.MainReports.Letters {

@@ -19,12 +19,12 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
         {
             try
             {
-                cff5be444c8b38eccd295e4f84ec8ec2b = this.DataSource as List<RptPledgeSetupLetterSC>;
+                objRptList = this.DataSource as List<RptPledgeSetupLetterSC>;
                 List<string> logMistakes = new List<string>();
                 string sEmailSubject = Convert.ToString(Parameters[Ice5dp14fbadckMzOK9V.pny7ck1NPwS06eiAXLg6("丄覎谯髻伢鞉")].Value);
 
                 // client's order should be same
-                List<RptPledgeSetupLetterSC> lstGroups = cff5be444c8b38eccd295e4f84ec8ec2b.OrderBy(i => i.SRNO).GroupBy(p => p.CPLEDGORBOID).Select(s => s.FirstOrDefault()).ToList();
+                List<RptPledgeSetupLetterSC> lstGroups = objRptList.OrderBy(i => i.SRNO).GroupBy(p => p.CPLEDGORBOID).Select(s => s.FirstOrDefault()).ToList();
 
                 // The trail name is built once from the run's start time, so every client in this
                 // run uses the same trail file.
@@ -36,7 +36,7 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
                     foreach (RptPledgeSetupLetterSC objClient in lstGroups) {
                         // These rows keep their order in the data source. They are not re-sorted
                         // by SRNO.
-                        List<RptPledgeSetupLetterSC> lstPledgeSetup = cff5be444c8b38eccd295e4f84ec8ec2b.Where(p => p.CPLEDGORBOID == objClient.CPLEDGORBOID).ToList();
+                        List<RptPledgeSetupLetterSC> lstPledgeSetup = objRptList.Where(p => p.CPLEDGORBOID == objClient.CPLEDGORBOID).ToList();
 
                         string sNsdlEntryAmt = string.Empty;
                         if (lstPledgeSetup != null && lstPledgeSetup.Count > 0)
@@ -105,9 +105,9 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
 
         protected override void Dispose(bool disposing)
         {
-            if (disposing && (c63c51f49e41b880b4dc94e9bced58900 != null))
+            if (disposing && (components != null))
             {
-                c63c51f49e41b880b4dc94e9bced58900.Dispose();
+                components.Dispose();
             }
             base.Dispose(disposing);
         }

@@ -3,7 +3,6 @@ using DevExpress.XtraReports.UI;
 using BelmeRa.Model;
 using BelmeRa.Model.Reports;
 using BelmeRa.Report.Helper;
-using BelmeRa.Report.Infra;
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -17,14 +16,14 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
             try
             {
 
-                cff5be444c8b38eccd295e4f84ec8ec2b = this.DataSource as List<RptDormantCommonDebitDISCloseNoteLetterSC>;
+                DISCoverLetterList = this.DataSource as List<RptDormantCommonDebitDISCloseNoteLetterSC>;
                 var clntList = new List<string>();
                 // This value is the output folder and also names the dispatch text file.
                 string lstAccountNo = Convert.ToString(this.Parameters["SevenRptDIS"].Value);
 
                 // One PDF per tax ID. Sorting by CORGNUMBER first means the row with the lowest
                 // CORGNUMBER for each tax ID supplies the file name, e-mail addresses and name.
-                var distinctClients = cff5be444c8b38eccd295e4f84ec8ec2b.OrderBy(q => q.CORGNUMBER).GroupBy(c => c.citpannumber).Select(group => group.First()).ToList();
+                var distinctClients = DISCoverLetterList.OrderBy(q => q.CORGNUMBER).GroupBy(c => c.citpannumber).Select(group => group.First()).ToList();
 
                 var FileName = string.Format("Digital_DIS_{0}", DateTime.Now);
 
@@ -32,7 +31,7 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
 
                 foreach (var dClient in distinctClients)
                 {
-                    var lilstData = cff5be444c8b38eccd295e4f84ec8ec2b.Where(q => q.citpannumber == dClient.citpannumber).ToList();
+                    var lilstData = DISCoverLetterList.Where(q => q.citpannumber == dClient.citpannumber).ToList();
                     if (lilstData != null && lilstData.Count > 0)
                     {
                         string attachmentPath = string.Empty;
@@ -88,9 +87,9 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
         {
             if (disposing)
             {
-                if (c63c51f49e41b880b4dc94e9bced58900 != null)
+                if (components != null)
                 {
-                    c63c51f49e41b880b4dc94e9bced58900.Dispose();
+                    components.Dispose();
                 }
             }
             base.Dispose(disposing);

@@ -13,12 +13,7 @@ using BelmeRa.Model;
 using BelmeRa.Model.Authentication;
 using BelmeRa.Model.DocumentGenerationServices;
 using BelmeRa.Model.Reports;
-using BelmeRa.Report.Bll;
-using BelmeRa.Report.Bll.CommonReport;
-using BelmeRa.Report.Bll.ReportBll;
 using BelmeRa.Report.Helper;
-using BelmeRa.Report.Rpt.Classes.BaseLetters;
-using static BelmeRa.Report.Helper.MailHelper;
 namespace BelmeRa.Report.Rpt.MainReports.Letters
 {
     /// <summary>

@@ -16,13 +16,13 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
         {
             try
             {
-                cff5be444c8b38eccd295e4f84ec8ec2b = DataSource as List<RptInternalRejectionAndClientModifyLetterSC>;
+                listRptInternalRejectionDISLetter = DataSource as List<RptInternalRejectionAndClientModifyLetterSC>;
                 List<string> fileNameDIS = new List<string>();
                 string outputFilePath = Convert.ToString(Parameters[ReportFileHelper.OutputFileDisPath].Value);
                 // One letter per tax number. Rows are sorted by NDOCKEY first, so the row kept for
                 // each tax number is the one with the lowest NDOCKEY, and its client and mailing
                 // fields head the letter.
-                var letters = cff5be444c8b38eccd295e4f84ec8ec2b.OrderBy(m=> m.NDOCKEY).GroupBy(m => Convert.ToString(m.CITPANNUMBER)).Select(m => m.FirstOrDefault()).ToList();
+                var letters = listRptInternalRejectionDISLetter.OrderBy(m=> m.NDOCKEY).GroupBy(m => Convert.ToString(m.CITPANNUMBER)).Select(m => m.FirstOrDefault()).ToList();
                 string CurrentFileName = string.Format(ReportFileHelper.TodayFolderDIG, DateTime.Now);
                 // The index file name is always the first entry, ahead of the per-client files.
                 fileNameDIS.Add(CurrentFileName + "INDEX.LST");
@@ -30,7 +30,7 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
                 {
                     // Every row sharing the kept row's tax number goes into the same letter, not
                     // just the first row.
-                    List<RptInternalRejectionAndClientModifyLetterSC> letterList = cff5be444c8b38eccd295e4f84ec8ec2b.Where(m => m.CITPANNUMBER == letter.CITPANNUMBER).ToList();
+                    List<RptInternalRejectionAndClientModifyLetterSC> letterList = listRptInternalRejectionDISLetter.Where(m => m.CITPANNUMBER == letter.CITPANNUMBER).ToList();
                     if (letterList != null && letterList.Count > 0)
                     {
                         string filepath = string.Empty;
@@ -87,9 +87,9 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
         {
             if (disposing)
             {
-                if (c63c51f49e41b880b4dc94e9bced58900 != null)
+                if (components != null)
                 {
-                    c63c51f49e41b880b4dc94e9bced58900.Dispose();
+                    components.Dispose();
                 }
             }
 

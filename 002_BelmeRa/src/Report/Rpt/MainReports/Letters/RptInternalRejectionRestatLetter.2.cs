@@ -23,19 +23,19 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
         {
             try
             {
-                cff5be444c8b38eccd295e4f84ec8ec2b = this.DataSource as List<RptInternalRejectionAndClientModifyLetterSC>;
+                dtRpt = this.DataSource as List<RptInternalRejectionAndClientModifyLetterSC>;
                 List<string> erroFile = new List<string>();
                 string outputFolderpath = Convert.ToString(Parameters["OutputFolderPath"].Value);
                 // One representative record per CFILENAME, taken from the list ordered by firm
                 // number. Its client ID, name, e-mail addresses and branch are used for that whole
                 // file's letter and header.
-                var lstInternalRejectionLetterGroup = cff5be444c8b38eccd295e4f84ec8ec2b.OrderBy(x => x.NFIRMNUMBER).GroupBy(x => x.CFILENAME).Select(y => y.FirstOrDefault()).ToList();
+                var lstInternalRejectionLetterGroup = dtRpt.OrderBy(x => x.NFIRMNUMBER).GroupBy(x => x.CFILENAME).Select(y => y.FirstOrDefault()).ToList();
                 string errorFilePath = string.Format(@"D:\ImportErrorFile_{0:dd_MM_yyyy}.txt", DateTime.Now);
                 erroFile.Add(errorFilePath + "Sr.No.,Filename,Client ID,Error Message");
                 foreach (var lstInternal in lstInternalRejectionLetterGroup)
                 {
                     // All records of the same source file go into that file's letter.
-                    var lstData = cff5be444c8b38eccd295e4f84ec8ec2b.Where(x => x.CFILENAME == lstInternal.CFILENAME).ToList();
+                    var lstData = dtRpt.Where(x => x.CFILENAME == lstInternal.CFILENAME).ToList();
                     if (lstData != null)
                     {
                         if (lstData.Count > 0)
@@ -96,9 +96,9 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
 
         protected override void Dispose(bool disposing)
         {
-            if (disposing && (c63c51f49e41b880b4dc94e9bced58900 != null))
+            if (disposing && (components != null))
             {
-                c63c51f49e41b880b4dc94e9bced58900.Dispose();
+                components.Dispose();
             }
             base.Dispose(disposing);
         }

@@ -15,15 +15,15 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
         {
             try
             {
-                cff5be444c8b38eccd295e4f84ec8ec2b = this.DataSource as List<RptRTADestatLettersSC>;
+                _datasource = this.DataSource as List<RptRTADestatLettersSC>;
                 List<string> lstTrxLog = new List<string>();
                 string FirmName = Convert.ToString(Parameters["HeaderText"].Value);
-                List<RptRTADestatLettersSC> lstRTA = cff5be444c8b38eccd295e4f84ec8ec2b.OrderBy(x => x.NRTAID).GroupBy(w => w.NRTAID).Select(fc => fc.First()).ToList();
+                List<RptRTADestatLettersSC> lstRTA = _datasource.OrderBy(x => x.NRTAID).GroupBy(w => w.NRTAID).Select(fc => fc.First()).ToList();
                 string TRXLOGTIME = string.Format("RTA Rejection Letter generated at {0}", DateTime.Now);
                 lstTrxLog.Add(TRXLOGTIME + "\n");
                 foreach (var item in lstRTA)
                 {
-                    List<RptRTADestatLettersSC> lstRTADestat = cff5be444c8b38eccd295e4f84ec8ec2b.Where(x => x.NRTAID == item.NRTAID).ToList();
+                    List<RptRTADestatLettersSC> lstRTADestat = _datasource.Where(x => x.NRTAID == item.NRTAID).ToList();
                     if (lstRTADestat != null && lstRTADestat.Count > 0)
                     {
                         string RemarkHtmlValue = string.Empty;
@@ -74,9 +74,9 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
         }
         protected override void Dispose(bool disposing)
         {
-            if (disposing && (c63c51f49e41b880b4dc94e9bced58900 != null))
+            if (disposing && (components != null))
             {
-                c63c51f49e41b880b4dc94e9bced58900.Dispose();
+                components.Dispose();
             }
             base.Dispose(disposing);
         }

@@ -15,18 +15,18 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
         {
             try
             {
-                cff5be444c8b38eccd295e4f84ec8ec2b = DataSource as List<RptRTADestatLettersSC>;
+                dsList = DataSource as List<RptRTADestatLettersSC>;
                 List<string> arrayFileData = new List<string>();
                 string strCUSTODIANCODE = Convert.ToString(Parameters["cCUSTODIANCODE"].Value);
                 #region Get Full List
                 // One row per NRTAID, in ascending order, so each registrar yields one export and
                 // one index entry; the rest of its rows are gathered below.
-                var lstInputs1 = cff5be444c8b38eccd295e4f84ec8ec2b.OrderBy(x => x.NRTAID).GroupBy(x => x.NRTAID).Select(x => x.FirstOrDefault()).ToList();
+                var lstInputs1 = dsList.OrderBy(x => x.NRTAID).GroupBy(x => x.NRTAID).Select(x => x.FirstOrDefault()).ToList();
                 string arrayFileDataHeadder = string.Format("Start LetterPrinting,{0}", DateTime.Now);
                 arrayFileData.Add(arrayFileDataHeadder + ",&pib=N");
                 foreach (var line in lstInputs1)
                 {
-                    List<RptRTADestatLettersSC> lstBranch = cff5be444c8b38eccd295e4f84ec8ec2b.Where(x => x.NRTAID == line.NRTAID).ToList();
+                    List<RptRTADestatLettersSC> lstBranch = dsList.Where(x => x.NRTAID == line.NRTAID).ToList();
                     if (lstBranch != null && lstBranch.Count > 0)
                     {
                         string filenameBranch = string.Empty;
@@ -96,9 +96,9 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
 
         protected override void Dispose(bool disposing)
         {
-            if (disposing && (c63c51f49e41b880b4dc94e9bced58900 != null))
+            if (disposing && (components != null))
             {
-                c63c51f49e41b880b4dc94e9bced58900.Dispose();
+                components.Dispose();
             }
             base.Dispose(disposing);
         }

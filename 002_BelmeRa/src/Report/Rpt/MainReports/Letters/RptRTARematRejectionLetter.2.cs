@@ -15,14 +15,14 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
             try
             {
                 // DataSource must be this list type, or the grouping below fails.
-                cff5be444c8b38eccd295e4f84ec8ec2b = DataSource as List<RptRTARematSetupAndRejectionLetterSC>;
+                EntityList = DataSource as List<RptRTARematSetupAndRejectionLetterSC>;
                 List<string> fileListing = new List<string>();
 
                 //1)RTARemat Rejection Letter
                 string strSCMASTERTEMPID = Convert.ToString(Parameters["pSCMASTERTEMPID"].Value);
                 // Keeps one record per NRTAID, in ascending NRTAID order, so each agent gets at
                 // most one letter.
-                var groupedDataRTARNRATMRejectionLetter = cff5be444c8b38eccd295e4f84ec8ec2b.OrderBy(x => x.NRTAID)
+                var groupedDataRTARNRATMRejectionLetter = EntityList.OrderBy(x => x.NRTAID)
                                                .GroupBy(x => x.NRTAID)
                                                .Select(g => g.FirstOrDefault())
                                                .ToList();
@@ -36,7 +36,7 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
                 {
                     // Only rows with 30 days and surveillance status 1 count; an agent with none
                     // gets no file and no listing entry.
-                    List<RptRTARematSetupAndRejectionLetterSC> currentRecords = cff5be444c8b38eccd295e4f84ec8ec2b
+                    List<RptRTARematSetupAndRejectionLetterSC> currentRecords = EntityList
                         .Where(x => x.NRTANOOFDAYS == 30 && x.NSURVEILLANCESTATUS == 1 && x.NRTAID == item.NRTAID).ToList();
 
                     if (currentRecords != null)
@@ -130,6 +130,8 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
                 throw new Exception(ex.Message);
             }
         }
+
+        private System.ComponentModel.IContainer c63c51f49e41b880b4dc94e9bced58900;
 
         protected override void Dispose(bool disposing)
         {

@@ -13,7 +13,7 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
         {
             try
             {
-                cff5be444c8b38eccd295e4f84ec8ec2b = this.DataSource as List<RptRTARematSetupAndRejectionLetterSC>;
+                listSC = this.DataSource as List<RptRTARematSetupAndRejectionLetterSC>;
 
                 List<string> ReportOwnerIds = new List<string>();
 
@@ -21,7 +21,7 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
 
                 // OrderBy is stable and GroupBy keeps that order, so each firm is represented by
                 // its row with the lowest CATEGORY_PRIORITY_NUMBER.
-                var GroupBY_NFIRMNumber = cff5be444c8b38eccd295e4f84ec8ec2b.OrderBy(x => x.CATEGORY_PRIORITY_NUMBER).GroupBy(x => x.NFIRMNUMBER)
+                var GroupBY_NFIRMNumber = listSC.OrderBy(x => x.CATEGORY_PRIORITY_NUMBER).GroupBy(x => x.NFIRMNUMBER)
                                                 .Select(x => x.First()).ToList();
 
                 // Captured once so that every record of this batch is written with the same time
@@ -32,7 +32,7 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
                 foreach (var item in GroupBY_NFIRMNumber)
                 {
                     // The firm's PDF holds all of its rows, not only the representative row.
-                    var ListItem = cff5be444c8b38eccd295e4f84ec8ec2b.Where(x => x.NFIRMNUMBER == item.NFIRMNUMBER)?.ToList();
+                    var ListItem = listSC.Where(x => x.NFIRMNUMBER == item.NFIRMNUMBER)?.ToList();
 
                     if (ListItem ?.Count > 0)
                     {
@@ -107,9 +107,9 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
         {
             if (disposing)
             {
-                if (c63c51f49e41b880b4dc94e9bced58900 != null)
+                if (components != null)
                 {
-                    c63c51f49e41b880b4dc94e9bced58900.Dispose();
+                    components.Dispose();
                 }
             }
             base.Dispose(disposing);

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.Linq;
 using BelmeRa.Model.Reports;
-using BelmeRa.Report.Rpt.SubReports.Common;
 
 namespace BelmeRa.Report.Rpt.MainReports.Letters
 {

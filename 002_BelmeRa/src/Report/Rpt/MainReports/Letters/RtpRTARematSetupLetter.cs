@@ -11,7 +11,6 @@ using BelmeRa.Model;
 using BelmeRa.Model.Reports;
 using BelmeRa.Model.Authentication;
 using DevExpress.XtraPrinting.Drawing;
-using BelmeRa.Report.API;
 using System.ServiceModel;
 using BelmeRa.Report.Helper;
 

@@ -11,6 +11,8 @@ namespace BelmeRa.Report.Rpt.MainReports.MasterReports
             InitializeComponent();
         }
 
+        private System.ComponentModel.IContainer c63c51f49e41b880b4dc94e9bced58900;
+
         protected override void Dispose(bool disposing)
         {
             // Owned components are released only on an explicit Dispose call, never from the

@@ -17,11 +17,11 @@ namespace BelmeRa.Report.Rpt.MainReports.MasterReports
             this.AfterPrint += DISPrintCDSL_AfterPrint;
         }
 
-        private void InitializeComponent1()
+        private void InitializeComponent()
         {
             // Groups rows by dispatch order number, ascending, and then by batch number within
             // each order.
-            this.c89b5d7f37f3cd0b9cb4a66f6885e2ccc.GroupFields.AddRange(new DevExpress.XtraReports.UI.GroupField[] {
+            this.groupHeaderBand1.GroupFields.AddRange(new DevExpress.XtraReports.UI.GroupField[] {
             new DevExpress.XtraReports.UI.GroupField("AutoDispatch_OrderNo", DevExpress.XtraReports.UI.XRColumnSortOrder.Ascending),
             new DevExpress.XtraReports.UI.GroupField("Trans_BatchNo")});
         }
@@ -58,9 +58,9 @@ namespace BelmeRa.Report.Rpt.MainReports.MasterReports
         {
             if (disposing)
             {
-                if (c63c51f49e41b880b4dc94e9bced58900 != null)
+                if (components != null)
                 {
-                    c63c51f49e41b880b4dc94e9bced58900.Dispose();
+                    components.Dispose();
                 }
             }
             base.Dispose(disposing);

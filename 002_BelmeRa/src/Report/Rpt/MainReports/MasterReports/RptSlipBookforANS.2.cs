@@ -17,9 +17,9 @@ namespace BelmeRa.Report.Rpt.MainReports.MasterReports
             // may already be finalized.
             if (disposing)
             {
-                if (c63c51f49e41b880b4dc94e9bced58900 != null)
+                if (components != null)
                 {
-                    c63c51f49e41b880b4dc94e9bced58900.Dispose();
+                    components.Dispose();
                 }
             }
             // Base cleanup runs on both paths, after this class's own.

@@ -14,9 +14,9 @@ namespace BelmeRa.Report.Rpt.MainReports.MasterReports.ChequeBook
             // Components are released only on an explicit Dispose, never during finalization.
             if (disposing)
             {
-                if (c63c51f49e41b880b4dc94e9bced58900 != null)
+                if (components != null)
                 {
-                    c63c51f49e41b880b4dc94e9bced58900.Dispose();
+                    components.Dispose();
                 }
             }
 

@@ -2,9 +2,6 @@ namespace BelmeRa.Report.Rpt.MainReports.MasterReports.ChequeBook
 {
     using DevExpress.XtraReports.UI;
     using BelmeRa.BLL.BAL.homeBAL;
-    using BelmeRa.Report.Rpt.HomeRpt;
-    using BelmeRa.Report.Rpt.Manager;
-    using BelmeRa.Report.Rpt.Reports;
     using System.ComponentModel;
     using System.Windows.Forms;
 

@@ -3,7 +3,6 @@ using BelmeRa.Model.Reports;
 using BelmeRa.BLL;
 using BelmeRa.Model.Model;
 
-using BelmeRa.Report.Rpt.Base;
 using BelmeRa.Report.Rpt;
 
 namespace BelmeRa.Report.Rpt.MainReports.MasterReports.ChequeBook

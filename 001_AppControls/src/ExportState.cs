@@ -1,0 +1,12 @@
+namespace AppControls
+{
+    /// <summary>
+    /// What MyTableView.GenerateExcel produces from the grid.
+    /// </summary>
+    public enum ExportState
+    {
+        Excel,
+        Preview,
+        Pdf
+    }
+}

@@ -1,0 +1,32 @@
+namespace AppControls
+{
+    /// <summary>
+    /// The state of a screen as its CRUD bar (Operations.CurrFormState) sets it. IsIdeal is the
+    /// idle state; the three Validation states are transient, raised around a save. The members
+    /// after them are set and tested by the program's screens themselves.
+    /// </summary>
+    public enum FormStates
+    {
+        IsIdeal,
+        AddingNew,
+        UpdatingPrevious,
+        Deleting,
+        Clearing,
+        Searching,
+        Printing,
+        Mailing,
+        Refreshing,
+        Excelling,
+        Exporting,
+        Importing,
+        ValidationStarted,
+        ValidationFailed,
+        ValidationSuccessful,
+        View,
+        Verify,
+        Display,
+        Details,
+        Retrieval,
+        Authorization
+    }
+}

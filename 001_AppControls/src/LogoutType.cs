@@ -1,0 +1,12 @@
+namespace AppControls
+{
+    /// <summary>
+    /// The logout style chosen in the style settings (ApplicationSettings.LogoutType). With
+    /// Hanging, MyMovingArrow is shown (LoginStyleHangingConverter).
+    /// </summary>
+    public enum LogoutType
+    {
+        None,
+        Hanging
+    }
+}

@@ -1,0 +1,42 @@
+// The program's resource strings are not in the source. These members only stand for them:
+// each returns its own name as its key, never the text behind it.
+namespace AppControls
+{
+    public static class Resource
+    {
+        public static string GetString(string key)
+        {
+            return key;
+        }
+
+        public const string CAvailableQuantity = nameof(CAvailableQuantity);
+        public const string DeleteMTFInstructionImportedfromJallaLor = nameof(DeleteMTFInstructionImportedfromJallaLor);
+        public const string DeleteMTFInstructionImportedfromJallaLorDetail = nameof(DeleteMTFInstructionImportedfromJallaLorDetail);
+        public const string FreeBalQTY = nameof(FreeBalQTY);
+        public const string FreePendingConfQTY = nameof(FreePendingConfQTY);
+        public const string FrozenBalQty = nameof(FrozenBalQty);
+        public const string FrozenPendingConfQTY = nameof(FrozenPendingConfQTY);
+        public const string NoBatchNumberIsFound = nameof(NoBatchNumberIsFound);
+        public const string NoDataAvailable = nameof(NoDataAvailable);
+        public const string OwnerPendingConfQTY = nameof(OwnerPendingConfQTY);
+        public const string PledgeBalQTY = nameof(PledgeBalQTY);
+        public const string PledgePendingConfQTY = nameof(PledgePendingConfQTY);
+        public const string StampDutyTranType = nameof(StampDutyTranType);
+        public const string StaticMember_ClientAgeingDetailsReport = nameof(StaticMember_ClientAgeingDetailsReport);
+        public const string StaticMember_ClientAgeingHeader = nameof(StaticMember_ClientAgeingHeader);
+        public const string StaticMember_Credit = nameof(StaticMember_Credit);
+        public const string StaticMember_DateFormat = nameof(StaticMember_DateFormat);
+        public const string StaticMember_Debit = nameof(StaticMember_Debit);
+        public const string StaticMember_DoubleClickCellForDetail = nameof(StaticMember_DoubleClickCellForDetail);
+        public const string TotalQTY = nameof(TotalQTY);
+        public const string TransReasoncodePledgeCreation = nameof(TransReasoncodePledgeCreation);
+        public const string TransReasoncodePledgeInvocation = nameof(TransReasoncodePledgeInvocation);
+        public const string TransReasoncodePledgeReselddue = nameof(TransReasoncodePledgeReselddue);
+        public const string TransReasoncodePledgeRevalidation = nameof(TransReasoncodePledgeRevalidation);
+        public const string TransReasoncodeSuccessfulpledgeinvocation = nameof(TransReasoncodeSuccessfulpledgeinvocation);
+        public const string TransReasoncode_Other = nameof(TransReasoncode_Other);
+        public const string TrtransReasoncode_ConversionfromCollateralisedstatus = nameof(TrtransReasoncode_ConversionfromCollateralisedstatus);
+        public const string TrtransReasoncode_ConversionfromNonCollateralised = nameof(TrtransReasoncode_ConversionfromNonCollateralised);
+        public const string UploadError = nameof(UploadError);
+    }
+}

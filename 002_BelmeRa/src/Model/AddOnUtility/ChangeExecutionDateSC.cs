@@ -1,0 +1,43 @@
+using System;
+using System.Collections.Generic;
+using System.Collections.ObjectModel;
+using System.Runtime.Serialization;
+
+namespace BelmeRa.Model.AddOnUtility
+{
+    [DataContract]
+    public class ChangeExecutionDateSC : ModelBase<ChangeExecutionDateSC>
+    {
+        private string _CMARTYPE;
+        [DataMember]
+        public string CMARTYPE
+        {
+            get { return _CMARTYPE; }
+            set { SetValue(ref _CMARTYPE, value, "CMARTYPE"); }
+        }
+
+        private string _ICALLDP;
+        [DataMember]
+        public string ICALLDP
+        {
+            get { return _ICALLDP; }
+            set { SetValue(ref _ICALLDP, value, "ICALLDP"); }
+        }
+
+        private string _ICEXECUTEDATE;
+        [DataMember]
+        public string ICEXECUTEDATE
+        {
+            get { return _ICEXECUTEDATE; }
+            set { SetValue(ref _ICEXECUTEDATE, value, "ICEXECUTEDATE"); }
+        }
+
+        private string _ICEXEDATE2;
+        [DataMember]
+        public string ICEXEDATE2
+        {
+            get { return _ICEXEDATE2; }
+            set { SetValue(ref _ICEXEDATE2, value, "ICEXEDATE2"); }
+        }
+    }
+}

@@ -1,0 +1,27 @@
+using System;
+using System.Collections.Generic;
+using System.Collections.ObjectModel;
+using System.Runtime.Serialization;
+
+namespace BelmeRa.Model.AddOnUtility
+{
+    [DataContract]
+    public class ReImportSignatureParam : ModelBase<ReImportSignatureParam>
+    {
+        private string _COPTION;
+        [DataMember]
+        public string COPTION
+        {
+            get { return _COPTION; }
+            set { SetValue(ref _COPTION, value, "COPTION"); }
+        }
+
+        private int _NFIRMNUMBER;
+        [DataMember]
+        public int NFIRMNUMBER
+        {
+            get { return _NFIRMNUMBER; }
+            set { SetValue(ref _NFIRMNUMBER, value, "NFIRMNUMBER"); }
+        }
+    }
+}

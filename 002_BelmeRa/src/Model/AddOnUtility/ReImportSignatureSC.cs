@@ -1,0 +1,19 @@
+using System;
+using System.Collections.Generic;
+using System.Collections.ObjectModel;
+using System.Runtime.Serialization;
+
+namespace BelmeRa.Model.AddOnUtility
+{
+    [DataContract]
+    public class ReImportSignatureSC : ModelBase<ReImportSignatureSC>
+    {
+        private string _CCLIENTBOID;
+        [DataMember]
+        public string CCLIENTBOID
+        {
+            get { return _CCLIENTBOID; }
+            set { SetValue(ref _CCLIENTBOID, value, "CCLIENTBOID"); }
+        }
+    }
+}

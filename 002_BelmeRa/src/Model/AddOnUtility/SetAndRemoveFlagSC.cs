@@ -1,0 +1,83 @@
+using System;
+using System.Collections.Generic;
+using System.Collections.ObjectModel;
+using System.Runtime.Serialization;
+
+namespace BelmeRa.Model.AddOnUtility
+{
+    [DataContract]
+    public class SetAndRemoveFlagSC : ModelBase<SetAndRemoveFlagSC>
+    {
+        private string _CBRANCHNAME;
+        [DataMember]
+        public string CBRANCHNAME
+        {
+            get { return _CBRANCHNAME; }
+            set { SetValue(ref _CBRANCHNAME, value, "CBRANCHNAME"); }
+        }
+
+        private int _CCLIENTBOID;
+        [DataMember]
+        public int CCLIENTBOID
+        {
+            get { return _CCLIENTBOID; }
+            set { SetValue(ref _CCLIENTBOID, value, "CCLIENTBOID"); }
+        }
+
+        private string _CCLIENTNAME;
+        [DataMember]
+        public string CCLIENTNAME
+        {
+            get { return _CCLIENTNAME; }
+            set { SetValue(ref _CCLIENTNAME, value, "CCLIENTNAME"); }
+        }
+
+        private string _CEMAILADDRESS;
+        [DataMember]
+        public string CEMAILADDRESS
+        {
+            get { return _CEMAILADDRESS; }
+            set { SetValue(ref _CEMAILADDRESS, value, "CEMAILADDRESS"); }
+        }
+
+        private string _CFAMILYNAME;
+        [DataMember]
+        public string CFAMILYNAME
+        {
+            get { return _CFAMILYNAME; }
+            set { SetValue(ref _CFAMILYNAME, value, "CFAMILYNAME"); }
+        }
+
+        private string _CIXREVANCODE;
+        [DataMember]
+        public string CIXREVANCODE
+        {
+            get { return _CIXREVANCODE; }
+            set { SetValue(ref _CIXREVANCODE, value, "CIXREVANCODE"); }
+        }
+
+        private int _CPOAID;
+        [DataMember]
+        public int CPOAID
+        {
+            get { return _CPOAID; }
+            set { SetValue(ref _CPOAID, value, "CPOAID"); }
+        }
+
+        private DateTime? _DEFFECTIVEENDDATE;
+        [DataMember]
+        public DateTime? DEFFECTIVEENDDATE
+        {
+            get { return _DEFFECTIVEENDDATE; }
+            set { SetValue(ref _DEFFECTIVEENDDATE, value, "DEFFECTIVEENDDATE"); }
+        }
+
+        private int _NFIRMNUMBER;
+        [DataMember]
+        public int NFIRMNUMBER
+        {
+            get { return _NFIRMNUMBER; }
+            set { SetValue(ref _NFIRMNUMBER, value, "NFIRMNUMBER"); }
+        }
+    }
+}

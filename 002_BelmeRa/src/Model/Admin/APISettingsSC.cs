@@ -1,0 +1,35 @@
+using System;
+using System.Collections.Generic;
+using System.Collections.ObjectModel;
+using System.Runtime.Serialization;
+
+namespace BelmeRa.Model.Admin
+{
+    [DataContract]
+    public class APISettingsSC : ModelBase<APISettingsSC>
+    {
+        private string _CAPIUPLOADTYPE;
+        [DataMember]
+        public string CAPIUPLOADTYPE
+        {
+            get { return _CAPIUPLOADTYPE; }
+            set { SetValue(ref _CAPIUPLOADTYPE, value, "CAPIUPLOADTYPE"); }
+        }
+
+        private long _NDPID;
+        [DataMember]
+        public long NDPID
+        {
+            get { return _NDPID; }
+            set { SetValue(ref _NDPID, value, "NDPID"); }
+        }
+
+        private int _NFIRMNUMBER;
+        [DataMember]
+        public int NFIRMNUMBER
+        {
+            get { return _NFIRMNUMBER; }
+            set { SetValue(ref _NFIRMNUMBER, value, "NFIRMNUMBER"); }
+        }
+    }
+}

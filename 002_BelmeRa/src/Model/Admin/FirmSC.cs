@@ -1,0 +1,19 @@
+using System;
+using System.Collections.Generic;
+using System.Collections.ObjectModel;
+using System.Runtime.Serialization;
+
+namespace BelmeRa.Model.Admin
+{
+    [DataContract]
+    public class FirmSC : ModelBase<FirmSC>
+    {
+        private string _cuserfirmcode;
+        [DataMember]
+        public string cuserfirmcode
+        {
+            get { return _cuserfirmcode; }
+            set { SetValue(ref _cuserfirmcode, value, "cuserfirmcode"); }
+        }
+    }
+}

@@ -1,0 +1,19 @@
+using System;
+using System.Collections.Generic;
+using System.Collections.ObjectModel;
+using System.Runtime.Serialization;
+
+namespace BelmeRa.Model.Admin
+{
+    [DataContract]
+    public class ProfileSettingsSC : ModelBase<ProfileSettingsSC>
+    {
+        private int _CUSERID;
+        [DataMember]
+        public int CUSERID
+        {
+            get { return _CUSERID; }
+            set { SetValue(ref _CUSERID, value, "CUSERID"); }
+        }
+    }
+}

@@ -1,0 +1,19 @@
+using System;
+using System.Collections.Generic;
+using System.Collections.ObjectModel;
+using System.Runtime.Serialization;
+
+namespace BelmeRa.Model.Admin
+{
+    [DataContract]
+    public class ReportNotesSC : ModelBase<ReportNotesSC>
+    {
+        private object _Statement;
+        [DataMember]
+        public object Statement
+        {
+            get { return _Statement; }
+            set { SetValue(ref _Statement, value, "Statement"); }
+        }
+    }
+}

@@ -1,0 +1,43 @@
+using System;
+using System.Collections.Generic;
+using System.Collections.ObjectModel;
+using System.Runtime.Serialization;
+
+namespace BelmeRa.Model.Admin
+{
+    [DataContract]
+    public class SetBranchProfileSC : ModelBase<SetBranchProfileSC>
+    {
+        private long? _NFIRMNUMBER;
+        [DataMember]
+        public long? NFIRMNUMBER
+        {
+            get { return _NFIRMNUMBER; }
+            set { SetValue(ref _NFIRMNUMBER, value, "NFIRMNUMBER"); }
+        }
+
+        private string _cbranchcode;
+        [DataMember]
+        public string cbranchcode
+        {
+            get { return _cbranchcode; }
+            set { SetValue(ref _cbranchcode, value, "cbranchcode"); }
+        }
+
+        private string _coperatorcode;
+        [DataMember]
+        public string coperatorcode
+        {
+            get { return _coperatorcode; }
+            set { SetValue(ref _coperatorcode, value, "coperatorcode"); }
+        }
+
+        private string _coperatorname;
+        [DataMember]
+        public string coperatorname
+        {
+            get { return _coperatorname; }
+            set { SetValue(ref _coperatorname, value, "coperatorname"); }
+        }
+    }
+}

@@ -1,0 +1,8 @@
+namespace BelmeRa.Model
+{
+    public enum ApplicationModifyRequestStatus
+    {
+        Approved,
+        New
+    }
+}

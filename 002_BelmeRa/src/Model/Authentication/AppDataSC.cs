@@ -1,0 +1,19 @@
+using System;
+using System.Collections.Generic;
+using System.Collections.ObjectModel;
+using System.Runtime.Serialization;
+
+namespace BelmeRa.Model.Authentication
+{
+    [DataContract]
+    public class AppDataSC : ModelBase<AppDataSC>
+    {
+        private string _DBAUser;
+        [DataMember]
+        public string DBAUser
+        {
+            get { return _DBAUser; }
+            set { SetValue(ref _DBAUser, value, "DBAUser"); }
+        }
+    }
+}

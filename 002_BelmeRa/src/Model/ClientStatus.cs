@@ -1,0 +1,8 @@
+namespace BelmeRa.Model
+{
+    public enum ClientStatus
+    {
+        Demat2FAModification,
+        OBH_MINOR
+    }
+}

@@ -1,0 +1,7 @@
+namespace BelmeRa.Model
+{
+    public enum DigitalSignatureFileType
+    {
+        JPG
+    }
+}

@@ -1,0 +1,7 @@
+namespace BelmeRa.Model.Enums
+{
+    public enum EnumRptRtaRematsetup
+    {
+        pobjRptRTARematSetupObj
+    }
+}

@@ -1,0 +1,35 @@
+using System;
+using System.Collections.Generic;
+using System.Collections.ObjectModel;
+using System.Runtime.Serialization;
+
+namespace BelmeRa.Model.Export
+{
+    [DataContract]
+    public class TempBODetailsValuesSC : ModelBase<TempBODetailsValuesSC>
+    {
+        private string _CCAPTION;
+        [DataMember]
+        public string CCAPTION
+        {
+            get { return _CCAPTION; }
+            set { SetValue(ref _CCAPTION, value, "CCAPTION"); }
+        }
+
+        private int _CCLIENTBOID;
+        [DataMember]
+        public int CCLIENTBOID
+        {
+            get { return _CCLIENTBOID; }
+            set { SetValue(ref _CCLIENTBOID, value, "CCLIENTBOID"); }
+        }
+
+        private string _CCOLUMNVALUE;
+        [DataMember]
+        public string CCOLUMNVALUE
+        {
+            get { return _CCOLUMNVALUE; }
+            set { SetValue(ref _CCOLUMNVALUE, value, "CCOLUMNVALUE"); }
+        }
+    }
+}

@@ -1,0 +1,19 @@
+using System;
+using System.Collections.Generic;
+using System.Collections.ObjectModel;
+using System.Runtime.Serialization;
+
+namespace BelmeRa.Model.HelpList
+{
+    [DataContract]
+    public class BookNoSC : ModelBase<BookNoSC>
+    {
+        private int _NBOOKNUMBER;
+        [DataMember]
+        public int NBOOKNUMBER
+        {
+            get { return _NBOOKNUMBER; }
+            set { SetValue(ref _NBOOKNUMBER, value, "NBOOKNUMBER"); }
+        }
+    }
+}

@@ -1,0 +1,19 @@
+using System;
+using System.Collections.Generic;
+using System.Collections.ObjectModel;
+using System.Runtime.Serialization;
+
+namespace BelmeRa.Model.Import
+{
+    [DataContract]
+    public class ImportClientMasterHarmonizedSC : ModelBase<ImportClientMasterHarmonizedSC>
+    {
+        private int _ntableno;
+        [DataMember]
+        public int ntableno
+        {
+            get { return _ntableno; }
+            set { SetValue(ref _ntableno, value, "ntableno"); }
+        }
+    }
+}

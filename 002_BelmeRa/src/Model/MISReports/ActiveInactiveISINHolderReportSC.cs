@@ -1,0 +1,75 @@
+using System;
+using System.Collections.Generic;
+using System.Collections.ObjectModel;
+using System.Runtime.Serialization;
+
+namespace BelmeRa.Model.MISReports
+{
+    [DataContract]
+    public class ActiveInactiveISINHolderReportSC : ModelBase<ActiveInactiveISINHolderReportSC>
+    {
+        private string _CFINANCIALYEAR;
+        [DataMember]
+        public string CFINANCIALYEAR
+        {
+            get { return _CFINANCIALYEAR; }
+            set { SetValue(ref _CFINANCIALYEAR, value, "CFINANCIALYEAR"); }
+        }
+
+        private DateTime _DDATE;
+        [DataMember]
+        public DateTime DDATE
+        {
+            get { return _DDATE; }
+            set { SetValue(ref _DDATE, value, "DDATE"); }
+        }
+
+        private DateTime? _DLEDGERDATE;
+        [DataMember]
+        public DateTime? DLEDGERDATE
+        {
+            get { return _DLEDGERDATE; }
+            set { SetValue(ref _DLEDGERDATE, value, "DLEDGERDATE"); }
+        }
+
+        private bool _IsBranchLogin;
+        [DataMember]
+        public bool IsBranchLogin
+        {
+            get { return _IsBranchLogin; }
+            set { SetValue(ref _IsBranchLogin, value, "IsBranchLogin"); }
+        }
+
+        private int _NFIRMNUMBER;
+        [DataMember]
+        public int NFIRMNUMBER
+        {
+            get { return _NFIRMNUMBER; }
+            set { SetValue(ref _NFIRMNUMBER, value, "NFIRMNUMBER"); }
+        }
+
+        private bool _SHOWVALUATION;
+        [DataMember]
+        public bool SHOWVALUATION
+        {
+            get { return _SHOWVALUATION; }
+            set { SetValue(ref _SHOWVALUATION, value, "SHOWVALUATION"); }
+        }
+
+        private bool _SHOWVALUATIONLEDGER;
+        [DataMember]
+        public bool SHOWVALUATIONLEDGER
+        {
+            get { return _SHOWVALUATIONLEDGER; }
+            set { SetValue(ref _SHOWVALUATIONLEDGER, value, "SHOWVALUATIONLEDGER"); }
+        }
+
+        private string _UserName;
+        [DataMember]
+        public string UserName
+        {
+            get { return _UserName; }
+            set { SetValue(ref _UserName, value, "UserName"); }
+        }
+    }
+}

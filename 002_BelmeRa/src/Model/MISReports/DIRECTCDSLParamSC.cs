@@ -1,0 +1,27 @@
+using System;
+using System.Collections.Generic;
+using System.Collections.ObjectModel;
+using System.Runtime.Serialization;
+
+namespace BelmeRa.Model.MISReports
+{
+    [DataContract]
+    public class DIRECTCDSLParamSC : BelmeRa.Model.Reports.ReportBaseSC
+    {
+        private int _nModeOption;
+        [DataMember]
+        public int nModeOption
+        {
+            get { return _nModeOption; }
+            set { SetValue(ref _nModeOption, value, "nModeOption"); }
+        }
+
+        private string _nSortorder;
+        [DataMember]
+        public string nSortorder
+        {
+            get { return _nSortorder; }
+            set { SetValue(ref _nSortorder, value, "nSortorder"); }
+        }
+    }
+}

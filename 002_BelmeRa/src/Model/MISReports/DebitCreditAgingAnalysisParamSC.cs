@@ -1,0 +1,227 @@
+using System;
+using System.Collections.Generic;
+using System.Collections.ObjectModel;
+using System.Runtime.Serialization;
+
+namespace BelmeRa.Model.MISReports
+{
+    [DataContract]
+    public class DebitCreditAgingAnalysisParamSC : ModelBase<DebitCreditAgingAnalysisParamSC>
+    {
+        private string _CBRANCHNAME;
+        [DataMember]
+        public string CBRANCHNAME
+        {
+            get { return _CBRANCHNAME; }
+            set { SetValue(ref _CBRANCHNAME, value, "CBRANCHNAME"); }
+        }
+
+        private string _CFAMILYNAME;
+        [DataMember]
+        public string CFAMILYNAME
+        {
+            get { return _CFAMILYNAME; }
+            set { SetValue(ref _CFAMILYNAME, value, "CFAMILYNAME"); }
+        }
+
+        private string _CFINANCIALYEAR;
+        [DataMember]
+        public string CFINANCIALYEAR
+        {
+            get { return _CFINANCIALYEAR; }
+            set { SetValue(ref _CFINANCIALYEAR, value, "CFINANCIALYEAR"); }
+        }
+
+        private int _COL1;
+        [DataMember]
+        public int COL1
+        {
+            get { return _COL1; }
+            set { SetValue(ref _COL1, value, "COL1"); }
+        }
+
+        private string _COL10;
+        [DataMember]
+        public string COL10
+        {
+            get { return _COL10; }
+            set { SetValue(ref _COL10, value, "COL10"); }
+        }
+
+        private string _COL11;
+        [DataMember]
+        public string COL11
+        {
+            get { return _COL11; }
+            set { SetValue(ref _COL11, value, "COL11"); }
+        }
+
+        private string _COL12;
+        [DataMember]
+        public string COL12
+        {
+            get { return _COL12; }
+            set { SetValue(ref _COL12, value, "COL12"); }
+        }
+
+        private int _COL2;
+        [DataMember]
+        public int COL2
+        {
+            get { return _COL2; }
+            set { SetValue(ref _COL2, value, "COL2"); }
+        }
+
+        private int _COL3;
+        [DataMember]
+        public int COL3
+        {
+            get { return _COL3; }
+            set { SetValue(ref _COL3, value, "COL3"); }
+        }
+
+        private string _COL4;
+        [DataMember]
+        public string COL4
+        {
+            get { return _COL4; }
+            set { SetValue(ref _COL4, value, "COL4"); }
+        }
+
+        private string _COL5;
+        [DataMember]
+        public string COL5
+        {
+            get { return _COL5; }
+            set { SetValue(ref _COL5, value, "COL5"); }
+        }
+
+        private string _COL6;
+        [DataMember]
+        public string COL6
+        {
+            get { return _COL6; }
+            set { SetValue(ref _COL6, value, "COL6"); }
+        }
+
+        private string _COL7;
+        [DataMember]
+        public string COL7
+        {
+            get { return _COL7; }
+            set { SetValue(ref _COL7, value, "COL7"); }
+        }
+
+        private string _COL8;
+        [DataMember]
+        public string COL8
+        {
+            get { return _COL8; }
+            set { SetValue(ref _COL8, value, "COL8"); }
+        }
+
+        private string _COL9;
+        [DataMember]
+        public string COL9
+        {
+            get { return _COL9; }
+            set { SetValue(ref _COL9, value, "COL9"); }
+        }
+
+        private int _CurrTotal;
+        [DataMember]
+        public int CurrTotal
+        {
+            get { return _CurrTotal; }
+            set { SetValue(ref _CurrTotal, value, "CurrTotal"); }
+        }
+
+        private bool _EnableCols;
+        [DataMember]
+        public bool EnableCols
+        {
+            get { return _EnableCols; }
+            set { SetValue(ref _EnableCols, value, "EnableCols"); }
+        }
+
+        private bool _IsHoldValue;
+        [DataMember]
+        public bool IsHoldValue
+        {
+            get { return _IsHoldValue; }
+            set { SetValue(ref _IsHoldValue, value, "IsHoldValue"); }
+        }
+
+        private bool _IsPreviewsYear;
+        [DataMember]
+        public bool IsPreviewsYear
+        {
+            get { return _IsPreviewsYear; }
+            set { SetValue(ref _IsPreviewsYear, value, "IsPreviewsYear"); }
+        }
+
+        private int _NFIRMNUMBER;
+        [DataMember]
+        public int NFIRMNUMBER
+        {
+            get { return _NFIRMNUMBER; }
+            set { SetValue(ref _NFIRMNUMBER, value, "NFIRMNUMBER"); }
+        }
+
+        private DateTime? _UpToDate;
+        [DataMember]
+        public DateTime? UpToDate
+        {
+            get { return _UpToDate; }
+            set { SetValue(ref _UpToDate, value, "UpToDate"); }
+        }
+
+        private string _cCondition;
+        [DataMember]
+        public string cCondition
+        {
+            get { return _cCondition; }
+            set { SetValue(ref _cCondition, value, "cCondition"); }
+        }
+
+        private string _cDebitCreditOption;
+        [DataMember]
+        public string cDebitCreditOption
+        {
+            get { return _cDebitCreditOption; }
+            set { SetValue(ref _cDebitCreditOption, value, "cDebitCreditOption"); }
+        }
+
+        private string _cFilename;
+        [DataMember]
+        public string cFilename
+        {
+            get { return _cFilename; }
+            set { SetValue(ref _cFilename, value, "cFilename"); }
+        }
+
+        private bool _cIsBalCheck;
+        [DataMember]
+        public bool cIsBalCheck
+        {
+            get { return _cIsBalCheck; }
+            set { SetValue(ref _cIsBalCheck, value, "cIsBalCheck"); }
+        }
+
+        private bool _cIsNewCheck;
+        [DataMember]
+        public bool cIsNewCheck
+        {
+            get { return _cIsNewCheck; }
+            set { SetValue(ref _cIsNewCheck, value, "cIsNewCheck"); }
+        }
+
+        private string _cSelection;
+        [DataMember]
+        public string cSelection
+        {
+            get { return _cSelection; }
+            set { SetValue(ref _cSelection, value, "cSelection"); }
+        }
+    }
+}

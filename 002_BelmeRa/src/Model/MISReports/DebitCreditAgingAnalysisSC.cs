@@ -1,0 +1,155 @@
+using System;
+using System.Collections.Generic;
+using System.Collections.ObjectModel;
+using System.Runtime.Serialization;
+
+namespace BelmeRa.Model.MISReports
+{
+    [DataContract]
+    public class DebitCreditAgingAnalysisSC : ModelBase<DebitCreditAgingAnalysisSC>
+    {
+        private string _CACCOUNTCODE;
+        [DataMember]
+        public string CACCOUNTCODE
+        {
+            get { return _CACCOUNTCODE; }
+            set { SetValue(ref _CACCOUNTCODE, value, "CACCOUNTCODE"); }
+        }
+
+        private string _CACCOUNTNAME;
+        [DataMember]
+        public string CACCOUNTNAME
+        {
+            get { return _CACCOUNTNAME; }
+            set { SetValue(ref _CACCOUNTNAME, value, "CACCOUNTNAME"); }
+        }
+
+        private string _CBRANCHCODE;
+        [DataMember]
+        public string CBRANCHCODE
+        {
+            get { return _CBRANCHCODE; }
+            set { SetValue(ref _CBRANCHCODE, value, "CBRANCHCODE"); }
+        }
+
+        private string _CFAMILYCODE;
+        [DataMember]
+        public string CFAMILYCODE
+        {
+            get { return _CFAMILYCODE; }
+            set { SetValue(ref _CFAMILYCODE, value, "CFAMILYCODE"); }
+        }
+
+        private string _CFREEZACCOUNT;
+        [DataMember]
+        public string CFREEZACCOUNT
+        {
+            get { return _CFREEZACCOUNT; }
+            set { SetValue(ref _CFREEZACCOUNT, value, "CFREEZACCOUNT"); }
+        }
+
+        private long? _COL1;
+        [DataMember]
+        public long? COL1
+        {
+            get { return _COL1; }
+            set { SetValue(ref _COL1, value, "COL1"); }
+        }
+
+        private long? _COL10;
+        [DataMember]
+        public long? COL10
+        {
+            get { return _COL10; }
+            set { SetValue(ref _COL10, value, "COL10"); }
+        }
+
+        private long? _COL11;
+        [DataMember]
+        public long? COL11
+        {
+            get { return _COL11; }
+            set { SetValue(ref _COL11, value, "COL11"); }
+        }
+
+        private long? _COL12;
+        [DataMember]
+        public long? COL12
+        {
+            get { return _COL12; }
+            set { SetValue(ref _COL12, value, "COL12"); }
+        }
+
+        private long? _COL2;
+        [DataMember]
+        public long? COL2
+        {
+            get { return _COL2; }
+            set { SetValue(ref _COL2, value, "COL2"); }
+        }
+
+        private long? _COL3;
+        [DataMember]
+        public long? COL3
+        {
+            get { return _COL3; }
+            set { SetValue(ref _COL3, value, "COL3"); }
+        }
+
+        private long? _COL4;
+        [DataMember]
+        public long? COL4
+        {
+            get { return _COL4; }
+            set { SetValue(ref _COL4, value, "COL4"); }
+        }
+
+        private long? _COL5;
+        [DataMember]
+        public long? COL5
+        {
+            get { return _COL5; }
+            set { SetValue(ref _COL5, value, "COL5"); }
+        }
+
+        private long? _COL6;
+        [DataMember]
+        public long? COL6
+        {
+            get { return _COL6; }
+            set { SetValue(ref _COL6, value, "COL6"); }
+        }
+
+        private long? _COL7;
+        [DataMember]
+        public long? COL7
+        {
+            get { return _COL7; }
+            set { SetValue(ref _COL7, value, "COL7"); }
+        }
+
+        private long? _COL8;
+        [DataMember]
+        public long? COL8
+        {
+            get { return _COL8; }
+            set { SetValue(ref _COL8, value, "COL8"); }
+        }
+
+        private long? _COL9;
+        [DataMember]
+        public long? COL9
+        {
+            get { return _COL9; }
+            set { SetValue(ref _COL9, value, "COL9"); }
+        }
+
+        private long? _CURRDRCR;
+        [DataMember]
+        public long? CURRDRCR
+        {
+            get { return _CURRDRCR; }
+            set { SetValue(ref _CURRDRCR, value, "CURRDRCR"); }
+        }
+    }
+}

@@ -1,0 +1,123 @@
+using System;
+using System.Collections.Generic;
+using System.Collections.ObjectModel;
+using System.Runtime.Serialization;
+
+namespace BelmeRa.Model.MISReports
+{
+    [DataContract]
+    public class ReportDematRegisterSC : ModelBase<ReportDematRegisterSC>
+    {
+        private string _CALLQTYFLAG;
+        [DataMember]
+        public string CALLQTYFLAG
+        {
+            get { return _CALLQTYFLAG; }
+            set { SetValue(ref _CALLQTYFLAG, value, "CALLQTYFLAG"); }
+        }
+
+        private string _CCLIENTBOID;
+        [DataMember]
+        public string CCLIENTBOID
+        {
+            get { return _CCLIENTBOID; }
+            set { SetValue(ref _CCLIENTBOID, value, "CCLIENTBOID"); }
+        }
+
+        private string _CCLIENTNAME;
+        [DataMember]
+        public string CCLIENTNAME
+        {
+            get { return _CCLIENTNAME; }
+            set { SetValue(ref _CCLIENTNAME, value, "CCLIENTNAME"); }
+        }
+
+        private string _CDRFNUMBER;
+        [DataMember]
+        public string CDRFNUMBER
+        {
+            get { return _CDRFNUMBER; }
+            set { SetValue(ref _CDRFNUMBER, value, "CDRFNUMBER"); }
+        }
+
+        private string _CISINCODE;
+        [DataMember]
+        public string CISINCODE
+        {
+            get { return _CISINCODE; }
+            set { SetValue(ref _CISINCODE, value, "CISINCODE"); }
+        }
+
+        private string _CISINSHORTNAME;
+        [DataMember]
+        public string CISINSHORTNAME
+        {
+            get { return _CISINSHORTNAME; }
+            set { SetValue(ref _CISINSHORTNAME, value, "CISINSHORTNAME"); }
+        }
+
+        private string _CREJECTIONREASON;
+        [DataMember]
+        public string CREJECTIONREASON
+        {
+            get { return _CREJECTIONREASON; }
+            set { SetValue(ref _CREJECTIONREASON, value, "CREJECTIONREASON"); }
+        }
+
+        private DateTime? _DCLOSEDATE;
+        [DataMember]
+        public DateTime? DCLOSEDATE
+        {
+            get { return _DCLOSEDATE; }
+            set { SetValue(ref _DCLOSEDATE, value, "DCLOSEDATE"); }
+        }
+
+        private DateTime? _DDRNSETUPDATE;
+        [DataMember]
+        public DateTime? DDRNSETUPDATE
+        {
+            get { return _DDRNSETUPDATE; }
+            set { SetValue(ref _DDRNSETUPDATE, value, "DDRNSETUPDATE"); }
+        }
+
+        private int? _NDEMATACCEPTEDQTY;
+        [DataMember]
+        public int? NDEMATACCEPTEDQTY
+        {
+            get { return _NDEMATACCEPTEDQTY; }
+            set { SetValue(ref _NDEMATACCEPTEDQTY, value, "NDEMATACCEPTEDQTY"); }
+        }
+
+        private int? _NDEMATREJECTEDQTY;
+        [DataMember]
+        public int? NDEMATREJECTEDQTY
+        {
+            get { return _NDEMATREJECTEDQTY; }
+            set { SetValue(ref _NDEMATREJECTEDQTY, value, "NDEMATREJECTEDQTY"); }
+        }
+
+        private int? _NDEMATREQQTY;
+        [DataMember]
+        public int? NDEMATREQQTY
+        {
+            get { return _NDEMATREQQTY; }
+            set { SetValue(ref _NDEMATREQQTY, value, "NDEMATREQQTY"); }
+        }
+
+        private int _NDEMATREQUESTNUMBER;
+        [DataMember]
+        public int NDEMATREQUESTNUMBER
+        {
+            get { return _NDEMATREQUESTNUMBER; }
+            set { SetValue(ref _NDEMATREQUESTNUMBER, value, "NDEMATREQUESTNUMBER"); }
+        }
+
+        private int? _NPENDQTY;
+        [DataMember]
+        public int? NPENDQTY
+        {
+            get { return _NPENDQTY; }
+            set { SetValue(ref _NPENDQTY, value, "NPENDQTY"); }
+        }
+    }
+}

@@ -1,0 +1,83 @@
+using System;
+using System.Collections.Generic;
+using System.Collections.ObjectModel;
+using System.Runtime.Serialization;
+
+namespace BelmeRa.Model.MISReports
+{
+    [DataContract]
+    public class ReportMakerCheckerParamSC : ModelBase<ReportMakerCheckerParamSC>
+    {
+        private string _CFROMCLIENTID;
+        [DataMember]
+        public string CFROMCLIENTID
+        {
+            get { return _CFROMCLIENTID; }
+            set { SetValue(ref _CFROMCLIENTID, value, "CFROMCLIENTID"); }
+        }
+
+        private string _CISIN;
+        [DataMember]
+        public string CISIN
+        {
+            get { return _CISIN; }
+            set { SetValue(ref _CISIN, value, "CISIN"); }
+        }
+
+        private string _CSRNO;
+        [DataMember]
+        public string CSRNO
+        {
+            get { return _CSRNO; }
+            set { SetValue(ref _CSRNO, value, "CSRNO"); }
+        }
+
+        private DateTime _DFROMDATE;
+        [DataMember]
+        public DateTime DFROMDATE
+        {
+            get { return _DFROMDATE; }
+            set { SetValue(ref _DFROMDATE, value, "DFROMDATE"); }
+        }
+
+        private DateTime? _DMARKETDATE;
+        [DataMember]
+        public DateTime? DMARKETDATE
+        {
+            get { return _DMARKETDATE; }
+            set { SetValue(ref _DMARKETDATE, value, "DMARKETDATE"); }
+        }
+
+        private DateTime _DTODATE;
+        [DataMember]
+        public DateTime DTODATE
+        {
+            get { return _DTODATE; }
+            set { SetValue(ref _DTODATE, value, "DTODATE"); }
+        }
+
+        private int _NCMBEXCHANGE;
+        [DataMember]
+        public int NCMBEXCHANGE
+        {
+            get { return _NCMBEXCHANGE; }
+            set { SetValue(ref _NCMBEXCHANGE, value, "NCMBEXCHANGE"); }
+        }
+
+        private int _NFIRMNUMBER;
+        [DataMember]
+        public int NFIRMNUMBER
+        {
+            get { return _NFIRMNUMBER; }
+            set { SetValue(ref _NFIRMNUMBER, value, "NFIRMNUMBER"); }
+        }
+
+        private long _NFiletype;
+        [DataMember]
+        public long NFiletype
+        {
+            get { return _NFiletype; }
+            set { SetValue(ref _NFiletype, value, "NFiletype"); }
+        }
+    }
+}

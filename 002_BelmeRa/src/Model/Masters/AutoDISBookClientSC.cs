@@ -1,0 +1,19 @@
+using System;
+using System.Collections.Generic;
+using System.Collections.ObjectModel;
+using System.Runtime.Serialization;
+
+namespace BelmeRa.Model.Masters
+{
+    [DataContract]
+    public class AutoDISBookClientSC : ModelBase<AutoDISBookClientSC>
+    {
+        private int _CCLIENTBOID;
+        [DataMember]
+        public int CCLIENTBOID
+        {
+            get { return _CCLIENTBOID; }
+            set { SetValue(ref _CCLIENTBOID, value, "CCLIENTBOID"); }
+        }
+    }
+}

@@ -1,0 +1,35 @@
+using System;
+using System.Collections.Generic;
+using System.Collections.ObjectModel;
+using System.Runtime.Serialization;
+
+namespace BelmeRa.Model.Masters
+{
+    [DataContract]
+    public class BoidBuyerhelpSC : ModelBase<BoidBuyerhelpSC>
+    {
+        private string _CCLIENTBOID;
+        [DataMember]
+        public string CCLIENTBOID
+        {
+            get { return _CCLIENTBOID; }
+            set { SetValue(ref _CCLIENTBOID, value, "CCLIENTBOID"); }
+        }
+
+        private string _CMAKER;
+        [DataMember]
+        public string CMAKER
+        {
+            get { return _CMAKER; }
+            set { SetValue(ref _CMAKER, value, "CMAKER"); }
+        }
+
+        private int _NFIRMNUMBER;
+        [DataMember]
+        public int NFIRMNUMBER
+        {
+            get { return _NFIRMNUMBER; }
+            set { SetValue(ref _NFIRMNUMBER, value, "NFIRMNUMBER"); }
+        }
+    }
+}

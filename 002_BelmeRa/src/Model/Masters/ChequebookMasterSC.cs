@@ -1,0 +1,43 @@
+using System;
+using System.Collections.Generic;
+using System.Collections.ObjectModel;
+using System.Runtime.Serialization;
+
+namespace BelmeRa.Model.Masters
+{
+    [DataContract]
+    public class ChequebookMasterSC : ModelBase<ChequebookMasterSC>
+    {
+        private int _CACCOUNTCODE;
+        [DataMember]
+        public int CACCOUNTCODE
+        {
+            get { return _CACCOUNTCODE; }
+            set { SetValue(ref _CACCOUNTCODE, value, "CACCOUNTCODE"); }
+        }
+
+        private int _CACCOUNTNAME;
+        [DataMember]
+        public int CACCOUNTNAME
+        {
+            get { return _CACCOUNTNAME; }
+            set { SetValue(ref _CACCOUNTNAME, value, "CACCOUNTNAME"); }
+        }
+
+        private long _NDPID;
+        [DataMember]
+        public long NDPID
+        {
+            get { return _NDPID; }
+            set { SetValue(ref _NDPID, value, "NDPID"); }
+        }
+
+        private int _NFIRMNUMBER;
+        [DataMember]
+        public int NFIRMNUMBER
+        {
+            get { return _NFIRMNUMBER; }
+            set { SetValue(ref _NFIRMNUMBER, value, "NFIRMNUMBER"); }
+        }
+    }
+}

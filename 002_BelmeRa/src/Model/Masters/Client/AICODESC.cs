@@ -1,0 +1,19 @@
+using System;
+using System.Collections.Generic;
+using System.Collections.ObjectModel;
+using System.Runtime.Serialization;
+
+namespace BelmeRa.Model.Masters.Client
+{
+    [DataContract]
+    public class AICODESC : ModelBase<AICODESC>
+    {
+        private string _COtherDetails;
+        [DataMember]
+        public string COtherDetails
+        {
+            get { return _COtherDetails; }
+            set { SetValue(ref _COtherDetails, value, "COtherDetails"); }
+        }
+    }
+}

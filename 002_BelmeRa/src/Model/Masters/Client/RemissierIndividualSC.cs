@@ -1,0 +1,43 @@
+using System;
+using System.Collections.Generic;
+using System.Collections.ObjectModel;
+using System.Runtime.Serialization;
+
+namespace BelmeRa.Model.Masters.Client
+{
+    [DataContract]
+    public class RemissierIndividualSC : ModelBase<RemissierIndividualSC>
+    {
+        private string _CREMISSIERCODE;
+        [DataMember]
+        public string CREMISSIERCODE
+        {
+            get { return _CREMISSIERCODE; }
+            set { SetValue(ref _CREMISSIERCODE, value, "CREMISSIERCODE"); }
+        }
+
+        private string _CRP;
+        [DataMember]
+        public string CRP
+        {
+            get { return _CRP; }
+            set { SetValue(ref _CRP, value, "CRP"); }
+        }
+
+        private int? _NSHARINGONNET;
+        [DataMember]
+        public int? NSHARINGONNET
+        {
+            get { return _NSHARINGONNET; }
+            set { SetValue(ref _NSHARINGONNET, value, "NSHARINGONNET"); }
+        }
+
+        private int? _NSHARINGPERCENT;
+        [DataMember]
+        public int? NSHARINGPERCENT
+        {
+            get { return _NSHARINGPERCENT; }
+            set { SetValue(ref _NSHARINGPERCENT, value, "NSHARINGPERCENT"); }
+        }
+    }
+}

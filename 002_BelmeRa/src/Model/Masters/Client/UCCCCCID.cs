@@ -1,0 +1,27 @@
+using System;
+using System.Collections.Generic;
+using System.Collections.ObjectModel;
+using System.Runtime.Serialization;
+
+namespace BelmeRa.Model.Masters.Client
+{
+    [DataContract]
+    public class UCCCCCID : ModelBase<UCCCCCID>
+    {
+        private int _CCHID;
+        [DataMember]
+        public int CCHID
+        {
+            get { return _CCHID; }
+            set { SetValue(ref _CCHID, value, "CCHID"); }
+        }
+
+        private string _nclearinghouseid;
+        [DataMember]
+        public string nclearinghouseid
+        {
+            get { return _nclearinghouseid; }
+            set { SetValue(ref _nclearinghouseid, value, "nclearinghouseid"); }
+        }
+    }
+}

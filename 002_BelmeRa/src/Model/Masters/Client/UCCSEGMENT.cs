@@ -1,0 +1,27 @@
+using System;
+using System.Collections.Generic;
+using System.Collections.ObjectModel;
+using System.Runtime.Serialization;
+
+namespace BelmeRa.Model.Masters.Client
+{
+    [DataContract]
+    public class UCCSEGMENT : ModelBase<UCCSEGMENT>
+    {
+        private string _CSEGMENTCODE;
+        [DataMember]
+        public string CSEGMENTCODE
+        {
+            get { return _CSEGMENTCODE; }
+            set { SetValue(ref _CSEGMENTCODE, value, "CSEGMENTCODE"); }
+        }
+
+        private string _CSEGMENTDESC;
+        [DataMember]
+        public string CSEGMENTDESC
+        {
+            get { return _CSEGMENTDESC; }
+            set { SetValue(ref _CSEGMENTDESC, value, "CSEGMENTDESC"); }
+        }
+    }
+}

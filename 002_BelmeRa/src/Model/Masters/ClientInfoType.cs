@@ -1,0 +1,18 @@
+namespace BelmeRa.Model.Masters
+{
+    public enum ClientInfoType
+    {
+        OBIOC,
+        POAHolder,
+        demat,
+        dis,
+        extpledge,
+        feesDetails,
+        financialstst,
+        freeze,
+        helding,
+        pledge,
+        transaction,
+        ucc
+    }
+}

@@ -1,0 +1,27 @@
+using System;
+using System.Collections.Generic;
+using System.Collections.ObjectModel;
+using System.Runtime.Serialization;
+
+namespace BelmeRa.Model.Masters
+{
+    [DataContract]
+    public class ExchangeMasterSC : ModelBase<ExchangeMasterSC>
+    {
+        private string _CEXCHANGEID;
+        [DataMember]
+        public string CEXCHANGEID
+        {
+            get { return _CEXCHANGEID; }
+            set { SetValue(ref _CEXCHANGEID, value, "CEXCHANGEID"); }
+        }
+
+        private string _CEXCHSHORTCODE;
+        [DataMember]
+        public string CEXCHSHORTCODE
+        {
+            get { return _CEXCHSHORTCODE; }
+            set { SetValue(ref _CEXCHSHORTCODE, value, "CEXCHSHORTCODE"); }
+        }
+    }
+}

@@ -1,0 +1,51 @@
+using System;
+using System.Collections.Generic;
+using System.Collections.ObjectModel;
+using System.Runtime.Serialization;
+
+namespace BelmeRa.Model.Masters
+{
+    [DataContract]
+    public class LetterReportMessageSC : ModelBase<LetterReportMessageSC>
+    {
+        private string _CATTRIBUTE;
+        [DataMember]
+        public string CATTRIBUTE
+        {
+            get { return _CATTRIBUTE; }
+            set { SetValue(ref _CATTRIBUTE, value, "CATTRIBUTE"); }
+        }
+
+        private string _CCODEDATA;
+        [DataMember]
+        public string CCODEDATA
+        {
+            get { return _CCODEDATA; }
+            set { SetValue(ref _CCODEDATA, value, "CCODEDATA"); }
+        }
+
+        private string _CLETTER_COVER;
+        [DataMember]
+        public string CLETTER_COVER
+        {
+            get { return _CLETTER_COVER; }
+            set { SetValue(ref _CLETTER_COVER, value, "CLETTER_COVER"); }
+        }
+
+        private int _NCODE;
+        [DataMember]
+        public int NCODE
+        {
+            get { return _NCODE; }
+            set { SetValue(ref _NCODE, value, "NCODE"); }
+        }
+
+        private int _NFIRMNUMBER;
+        [DataMember]
+        public int NFIRMNUMBER
+        {
+            get { return _NFIRMNUMBER; }
+            set { SetValue(ref _NFIRMNUMBER, value, "NFIRMNUMBER"); }
+        }
+    }
+}

@@ -1,0 +1,59 @@
+using System;
+using System.Collections.Generic;
+using System.Collections.ObjectModel;
+using System.Runtime.Serialization;
+
+namespace BelmeRa.Model.Masters.SlipInformation
+{
+    [DataContract]
+    public class ChqStopSC : ModelBase<ChqStopSC>
+    {
+        private int _CCLIENTBOID;
+        [DataMember]
+        public int CCLIENTBOID
+        {
+            get { return _CCLIENTBOID; }
+            set { SetValue(ref _CCLIENTBOID, value, "CCLIENTBOID"); }
+        }
+
+        private int _CMASTERPOAID;
+        [DataMember]
+        public int CMASTERPOAID
+        {
+            get { return _CMASTERPOAID; }
+            set { SetValue(ref _CMASTERPOAID, value, "CMASTERPOAID"); }
+        }
+
+        private string _CSLIPDESTRUCTION;
+        [DataMember]
+        public string CSLIPDESTRUCTION
+        {
+            get { return _CSLIPDESTRUCTION; }
+            set { SetValue(ref _CSLIPDESTRUCTION, value, "CSLIPDESTRUCTION"); }
+        }
+
+        private string _CSTARTCHEQUENO;
+        [DataMember]
+        public string CSTARTCHEQUENO
+        {
+            get { return _CSTARTCHEQUENO; }
+            set { SetValue(ref _CSTARTCHEQUENO, value, "CSTARTCHEQUENO"); }
+        }
+
+        private int _NENDCHEQUENO;
+        [DataMember]
+        public int NENDCHEQUENO
+        {
+            get { return _NENDCHEQUENO; }
+            set { SetValue(ref _NENDCHEQUENO, value, "NENDCHEQUENO"); }
+        }
+
+        private int _NSTARTCHEQUENO;
+        [DataMember]
+        public int NSTARTCHEQUENO
+        {
+            get { return _NSTARTCHEQUENO; }
+            set { SetValue(ref _NSTARTCHEQUENO, value, "NSTARTCHEQUENO"); }
+        }
+    }
+}

@@ -1,0 +1,35 @@
+using System;
+using System.Collections.Generic;
+using System.Collections.ObjectModel;
+using System.Runtime.Serialization;
+
+namespace BelmeRa.Model.Masters
+{
+    [DataContract]
+    public class pledgeSubtypeMasterSC : ModelBase<pledgeSubtypeMasterSC>
+    {
+        private string _CPLEDGECODE;
+        [DataMember]
+        public string CPLEDGECODE
+        {
+            get { return _CPLEDGECODE; }
+            set { SetValue(ref _CPLEDGECODE, value, "CPLEDGECODE"); }
+        }
+
+        private string _CPLEDGESUBCODE;
+        [DataMember]
+        public string CPLEDGESUBCODE
+        {
+            get { return _CPLEDGESUBCODE; }
+            set { SetValue(ref _CPLEDGESUBCODE, value, "CPLEDGESUBCODE"); }
+        }
+
+        private string _CPLEDGESUBTYPE;
+        [DataMember]
+        public string CPLEDGESUBTYPE
+        {
+            get { return _CPLEDGESUBTYPE; }
+            set { SetValue(ref _CPLEDGESUBTYPE, value, "CPLEDGESUBTYPE"); }
+        }
+    }
+}

@@ -1,0 +1,27 @@
+using System;
+using System.Collections.Generic;
+using System.Collections.ObjectModel;
+using System.Runtime.Serialization;
+
+namespace BelmeRa.Model.Reports
+{
+    [DataContract]
+    public class BillMainSC : ModelBase<BillMainSC>
+    {
+        private long _NBILLNO;
+        [DataMember]
+        public long NBILLNO
+        {
+            get { return _NBILLNO; }
+            set { SetValue(ref _NBILLNO, value, "NBILLNO"); }
+        }
+
+        private int _NFEESCODE;
+        [DataMember]
+        public int NFEESCODE
+        {
+            get { return _NFEESCODE; }
+            set { SetValue(ref _NFEESCODE, value, "NFEESCODE"); }
+        }
+    }
+}

@@ -1,0 +1,35 @@
+using System;
+using System.Collections.Generic;
+using System.Collections.ObjectModel;
+using System.Runtime.Serialization;
+
+namespace BelmeRa.Model.Reports
+{
+    [DataContract]
+    public class DorrotroExportReportSC : ModelBase<DorrotroExportReportSC>
+    {
+        private DateTime _DFROMDATE;
+        [DataMember]
+        public DateTime DFROMDATE
+        {
+            get { return _DFROMDATE; }
+            set { SetValue(ref _DFROMDATE, value, "DFROMDATE"); }
+        }
+
+        private DateTime _DTODATE;
+        [DataMember]
+        public DateTime DTODATE
+        {
+            get { return _DTODATE; }
+            set { SetValue(ref _DTODATE, value, "DTODATE"); }
+        }
+
+        private BelmeRa.Model.WindowType _VWindowType;
+        [DataMember]
+        public BelmeRa.Model.WindowType VWindowType
+        {
+            get { return _VWindowType; }
+            set { SetValue(ref _VWindowType, value, "VWindowType"); }
+        }
+    }
+}

@@ -1,0 +1,27 @@
+using System;
+using System.Collections.Generic;
+using System.Collections.ObjectModel;
+using System.Runtime.Serialization;
+
+namespace BelmeRa.Model.Reports.Main_Reports
+{
+    [DataContract]
+    public class CAISNDetailsReportParam : ModelBase<CAISNDetailsReportParam>
+    {
+        private DateTime _DFROMDATE;
+        [DataMember]
+        public DateTime DFROMDATE
+        {
+            get { return _DFROMDATE; }
+            set { SetValue(ref _DFROMDATE, value, "DFROMDATE"); }
+        }
+
+        private DateTime _DTODATE;
+        [DataMember]
+        public DateTime DTODATE
+        {
+            get { return _DTODATE; }
+            set { SetValue(ref _DTODATE, value, "DTODATE"); }
+        }
+    }
+}

@@ -1,0 +1,27 @@
+using System;
+using System.Collections.Generic;
+using System.Collections.ObjectModel;
+using System.Runtime.Serialization;
+
+namespace BelmeRa.Model.Reports.Main_Reports
+{
+    [DataContract]
+    public class ObligationBillReportSC : ModelBase<ObligationBillReportSC>
+    {
+        private int _CCLIENTBOID;
+        [DataMember]
+        public int CCLIENTBOID
+        {
+            get { return _CCLIENTBOID; }
+            set { SetValue(ref _CCLIENTBOID, value, "CCLIENTBOID"); }
+        }
+
+        private string _CCLIENTNAME;
+        [DataMember]
+        public string CCLIENTNAME
+        {
+            get { return _CCLIENTNAME; }
+            set { SetValue(ref _CCLIENTNAME, value, "CCLIENTNAME"); }
+        }
+    }
+}

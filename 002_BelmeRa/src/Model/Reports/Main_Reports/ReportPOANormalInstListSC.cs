@@ -1,0 +1,147 @@
+using System;
+using System.Collections.Generic;
+using System.Collections.ObjectModel;
+using System.Runtime.Serialization;
+
+namespace BelmeRa.Model.Reports.Main_Reports
+{
+    [DataContract]
+    public class ReportPOANormalInstListSC : ModelBase<ReportPOANormalInstListSC>
+    {
+        private string _CCLIENTBOID;
+        [DataMember]
+        public string CCLIENTBOID
+        {
+            get { return _CCLIENTBOID; }
+            set { SetValue(ref _CCLIENTBOID, value, "CCLIENTBOID"); }
+        }
+
+        private string _CCLIENTNAME;
+        [DataMember]
+        public string CCLIENTNAME
+        {
+            get { return _CCLIENTNAME; }
+            set { SetValue(ref _CCLIENTNAME, value, "CCLIENTNAME"); }
+        }
+
+        private string _CCMID;
+        [DataMember]
+        public string CCMID
+        {
+            get { return _CCMID; }
+            set { SetValue(ref _CCMID, value, "CCMID"); }
+        }
+
+        private string _CEXCHANGECODE;
+        [DataMember]
+        public string CEXCHANGECODE
+        {
+            get { return _CEXCHANGECODE; }
+            set { SetValue(ref _CEXCHANGECODE, value, "CEXCHANGECODE"); }
+        }
+
+        private string _CEXCHANGEID;
+        [DataMember]
+        public string CEXCHANGEID
+        {
+            get { return _CEXCHANGEID; }
+            set { SetValue(ref _CEXCHANGEID, value, "CEXCHANGEID"); }
+        }
+
+        private string _CINSTREFNO;
+        [DataMember]
+        public string CINSTREFNO
+        {
+            get { return _CINSTREFNO; }
+            set { SetValue(ref _CINSTREFNO, value, "CINSTREFNO"); }
+        }
+
+        private string _CISINCODE;
+        [DataMember]
+        public string CISINCODE
+        {
+            get { return _CISINCODE; }
+            set { SetValue(ref _CISINCODE, value, "CISINCODE"); }
+        }
+
+        private string _CISINNAME;
+        [DataMember]
+        public string CISINNAME
+        {
+            get { return _CISINNAME; }
+            set { SetValue(ref _CISINNAME, value, "CISINNAME"); }
+        }
+
+        private string _CMAKER;
+        [DataMember]
+        public string CMAKER
+        {
+            get { return _CMAKER; }
+            set { SetValue(ref _CMAKER, value, "CMAKER"); }
+        }
+
+        private string _CMARKETTYPE;
+        [DataMember]
+        public string CMARKETTYPE
+        {
+            get { return _CMARKETTYPE; }
+            set { SetValue(ref _CMARKETTYPE, value, "CMARKETTYPE"); }
+        }
+
+        private string _CSERIALNO;
+        [DataMember]
+        public string CSERIALNO
+        {
+            get { return _CSERIALNO; }
+            set { SetValue(ref _CSERIALNO, value, "CSERIALNO"); }
+        }
+
+        private string _CSETTLEMENTTYPE;
+        [DataMember]
+        public string CSETTLEMENTTYPE
+        {
+            get { return _CSETTLEMENTTYPE; }
+            set { SetValue(ref _CSETTLEMENTTYPE, value, "CSETTLEMENTTYPE"); }
+        }
+
+        private DateTime? _DEXECDATE;
+        [DataMember]
+        public DateTime? DEXECDATE
+        {
+            get { return _DEXECDATE; }
+            set { SetValue(ref _DEXECDATE, value, "DEXECDATE"); }
+        }
+
+        private DateTime _DISSUEDATE;
+        [DataMember]
+        public DateTime DISSUEDATE
+        {
+            get { return _DISSUEDATE; }
+            set { SetValue(ref _DISSUEDATE, value, "DISSUEDATE"); }
+        }
+
+        private long? _NQUANTITY;
+        [DataMember]
+        public long? NQUANTITY
+        {
+            get { return _NQUANTITY; }
+            set { SetValue(ref _NQUANTITY, value, "NQUANTITY"); }
+        }
+
+        private int? _NVALUE;
+        [DataMember]
+        public int? NVALUE
+        {
+            get { return _NVALUE; }
+            set { SetValue(ref _NVALUE, value, "NVALUE"); }
+        }
+
+        private object _SuccessResponceList;
+        [DataMember]
+        public object SuccessResponceList
+        {
+            get { return _SuccessResponceList; }
+            set { SetValue(ref _SuccessResponceList, value, "SuccessResponceList"); }
+        }
+    }
+}

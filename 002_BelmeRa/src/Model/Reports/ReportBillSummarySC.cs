@@ -1,0 +1,83 @@
+using System;
+using System.Collections.Generic;
+using System.Collections.ObjectModel;
+using System.Runtime.Serialization;
+
+namespace BelmeRa.Model.Reports
+{
+    [DataContract]
+    public class ReportBillSummarySC : ModelBase<ReportBillSummarySC>
+    {
+        private string _CBILLNUMBER;
+        [DataMember]
+        public string CBILLNUMBER
+        {
+            get { return _CBILLNUMBER; }
+            set { SetValue(ref _CBILLNUMBER, value, "CBILLNUMBER"); }
+        }
+
+        private int _CCLIENTBOID;
+        [DataMember]
+        public int CCLIENTBOID
+        {
+            get { return _CCLIENTBOID; }
+            set { SetValue(ref _CCLIENTBOID, value, "CCLIENTBOID"); }
+        }
+
+        private int _CCLIENTNAME;
+        [DataMember]
+        public int CCLIENTNAME
+        {
+            get { return _CCLIENTNAME; }
+            set { SetValue(ref _CCLIENTNAME, value, "CCLIENTNAME"); }
+        }
+
+        private DateTime _DBILLDATE;
+        [DataMember]
+        public DateTime DBILLDATE
+        {
+            get { return _DBILLDATE; }
+            set { SetValue(ref _DBILLDATE, value, "DBILLDATE"); }
+        }
+
+        private string _DENDTRANSACTIONDATE;
+        [DataMember]
+        public string DENDTRANSACTIONDATE
+        {
+            get { return _DENDTRANSACTIONDATE; }
+            set { SetValue(ref _DENDTRANSACTIONDATE, value, "DENDTRANSACTIONDATE"); }
+        }
+
+        private string _DSTARTTRANSACTIONDATE;
+        [DataMember]
+        public string DSTARTTRANSACTIONDATE
+        {
+            get { return _DSTARTTRANSACTIONDATE; }
+            set { SetValue(ref _DSTARTTRANSACTIONDATE, value, "DSTARTTRANSACTIONDATE"); }
+        }
+
+        private int _NBILLAMOUNT;
+        [DataMember]
+        public int NBILLAMOUNT
+        {
+            get { return _NBILLAMOUNT; }
+            set { SetValue(ref _NBILLAMOUNT, value, "NBILLAMOUNT"); }
+        }
+
+        private int _NBILLNUMBER;
+        [DataMember]
+        public int NBILLNUMBER
+        {
+            get { return _NBILLNUMBER; }
+            set { SetValue(ref _NBILLNUMBER, value, "NBILLNUMBER"); }
+        }
+
+        private int _NCDSLAMOUNT;
+        [DataMember]
+        public int NCDSLAMOUNT
+        {
+            get { return _NCDSLAMOUNT; }
+            set { SetValue(ref _NCDSLAMOUNT, value, "NCDSLAMOUNT"); }
+        }
+    }
+}

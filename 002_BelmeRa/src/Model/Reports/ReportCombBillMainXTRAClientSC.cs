@@ -1,0 +1,91 @@
+using System;
+using System.Collections.Generic;
+using System.Collections.ObjectModel;
+using System.Runtime.Serialization;
+
+namespace BelmeRa.Model.Reports
+{
+    [DataContract]
+    public class ReportCombBillMainXTRAClientSC : ModelBase<ReportCombBillMainXTRAClientSC>
+    {
+        private string _CBRANCHCODE;
+        [DataMember]
+        public string CBRANCHCODE
+        {
+            get { return _CBRANCHCODE; }
+            set { SetValue(ref _CBRANCHCODE, value, "CBRANCHCODE"); }
+        }
+
+        private string _CCLIENTBOID;
+        [DataMember]
+        public string CCLIENTBOID
+        {
+            get { return _CCLIENTBOID; }
+            set { SetValue(ref _CCLIENTBOID, value, "CCLIENTBOID"); }
+        }
+
+        private string _CCLIENTNAME;
+        [DataMember]
+        public string CCLIENTNAME
+        {
+            get { return _CCLIENTNAME; }
+            set { SetValue(ref _CCLIENTNAME, value, "CCLIENTNAME"); }
+        }
+
+        private string _CEMAILADDRESSBCC;
+        [DataMember]
+        public string CEMAILADDRESSBCC
+        {
+            get { return _CEMAILADDRESSBCC; }
+            set { SetValue(ref _CEMAILADDRESSBCC, value, "CEMAILADDRESSBCC"); }
+        }
+
+        private string _CEMAILADDRESSCC;
+        [DataMember]
+        public string CEMAILADDRESSCC
+        {
+            get { return _CEMAILADDRESSCC; }
+            set { SetValue(ref _CEMAILADDRESSCC, value, "CEMAILADDRESSCC"); }
+        }
+
+        private string _CEMAILADDRESSORIGINAL;
+        [DataMember]
+        public string CEMAILADDRESSORIGINAL
+        {
+            get { return _CEMAILADDRESSORIGINAL; }
+            set { SetValue(ref _CEMAILADDRESSORIGINAL, value, "CEMAILADDRESSORIGINAL"); }
+        }
+
+        private object _CFINANCIALYEAR;
+        [DataMember]
+        public object CFINANCIALYEAR
+        {
+            get { return _CFINANCIALYEAR; }
+            set { SetValue(ref _CFINANCIALYEAR, value, "CFINANCIALYEAR"); }
+        }
+
+        private string _CITPANNUMBERORIGINAL;
+        [DataMember]
+        public string CITPANNUMBERORIGINAL
+        {
+            get { return _CITPANNUMBERORIGINAL; }
+            set { SetValue(ref _CITPANNUMBERORIGINAL, value, "CITPANNUMBERORIGINAL"); }
+        }
+
+        private int _INDEX;
+        [DataMember]
+        public int INDEX
+        {
+            get { return _INDEX; }
+            set { SetValue(ref _INDEX, value, "INDEX"); }
+        }
+
+        private int _NFIRMNUMBER;
+        [DataMember]
+        public int NFIRMNUMBER
+        {
+            get { return _NFIRMNUMBER; }
+            set { SetValue(ref _NFIRMNUMBER, value, "NFIRMNUMBER"); }
+        }
+    }
+}

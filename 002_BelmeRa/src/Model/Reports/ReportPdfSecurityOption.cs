@@ -1,0 +1,10 @@
+namespace BelmeRa.Model.Reports
+{
+    public enum ReportPdfSecurityOption
+    {
+        BOID,
+        DONTENCRYPT,
+        NORECORD,
+        PANNUMBER
+    }
+}

@@ -1,0 +1,91 @@
+using System;
+using System.Collections.Generic;
+using System.Collections.ObjectModel;
+using System.Runtime.Serialization;
+
+namespace BelmeRa.Model.Reports
+{
+    [DataContract]
+    public class ReportTranSC : ModelBase<ReportTranSC>
+    {
+        private string _CBRANCHNAME;
+        [DataMember]
+        public string CBRANCHNAME
+        {
+            get { return _CBRANCHNAME; }
+            set { SetValue(ref _CBRANCHNAME, value, "CBRANCHNAME"); }
+        }
+
+        private string _CCLIENTADDRESS1;
+        [DataMember]
+        public string CCLIENTADDRESS1
+        {
+            get { return _CCLIENTADDRESS1; }
+            set { SetValue(ref _CCLIENTADDRESS1, value, "CCLIENTADDRESS1"); }
+        }
+
+        private string _CCLIENTADDRESS2;
+        [DataMember]
+        public string CCLIENTADDRESS2
+        {
+            get { return _CCLIENTADDRESS2; }
+            set { SetValue(ref _CCLIENTADDRESS2, value, "CCLIENTADDRESS2"); }
+        }
+
+        private string _CCLIENTADDRESS3;
+        [DataMember]
+        public string CCLIENTADDRESS3
+        {
+            get { return _CCLIENTADDRESS3; }
+            set { SetValue(ref _CCLIENTADDRESS3, value, "CCLIENTADDRESS3"); }
+        }
+
+        private int _CCLIENTBOID;
+        [DataMember]
+        public int CCLIENTBOID
+        {
+            get { return _CCLIENTBOID; }
+            set { SetValue(ref _CCLIENTBOID, value, "CCLIENTBOID"); }
+        }
+
+        private string _CCLIENTCITYPIN;
+        [DataMember]
+        public string CCLIENTCITYPIN
+        {
+            get { return _CCLIENTCITYPIN; }
+            set { SetValue(ref _CCLIENTCITYPIN, value, "CCLIENTCITYPIN"); }
+        }
+
+        private string _CCLIENTNAME;
+        [DataMember]
+        public string CCLIENTNAME
+        {
+            get { return _CCLIENTNAME; }
+            set { SetValue(ref _CCLIENTNAME, value, "CCLIENTNAME"); }
+        }
+
+        private string _CCLIENTSTATECOUNTRY;
+        [DataMember]
+        public string CCLIENTSTATECOUNTRY
+        {
+            get { return _CCLIENTSTATECOUNTRY; }
+            set { SetValue(ref _CCLIENTSTATECOUNTRY, value, "CCLIENTSTATECOUNTRY"); }
+        }
+
+        private string _CEMAILADDRESSORIGINAL;
+        [DataMember]
+        public string CEMAILADDRESSORIGINAL
+        {
+            get { return _CEMAILADDRESSORIGINAL; }
+            set { SetValue(ref _CEMAILADDRESSORIGINAL, value, "CEMAILADDRESSORIGINAL"); }
+        }
+
+        private int _INDEX;
+        [DataMember]
+        public int INDEX
+        {
+            get { return _INDEX; }
+            set { SetValue(ref _INDEX, value, "INDEX"); }
+        }
+    }
+}

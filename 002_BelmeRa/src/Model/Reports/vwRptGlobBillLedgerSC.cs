@@ -1,0 +1,91 @@
+using System;
+using System.Collections.Generic;
+using System.Collections.ObjectModel;
+using System.Runtime.Serialization;
+
+namespace BelmeRa.Model.Reports
+{
+    [DataContract]
+    public class vwRptGlobBillLedgerSC : ModelBase<vwRptGlobBillLedgerSC>
+    {
+        private string _cBankChequeNo;
+        [DataMember]
+        public string cBankChequeNo
+        {
+            get { return _cBankChequeNo; }
+            set { SetValue(ref _cBankChequeNo, value, "cBankChequeNo"); }
+        }
+
+        private int _cClientBoId;
+        [DataMember]
+        public int cClientBoId
+        {
+            get { return _cClientBoId; }
+            set { SetValue(ref _cClientBoId, value, "cClientBoId"); }
+        }
+
+        private string _cDLedgerDate;
+        [DataMember]
+        public string cDLedgerDate
+        {
+            get { return _cDLedgerDate; }
+            set { SetValue(ref _cDLedgerDate, value, "cDLedgerDate"); }
+        }
+
+        private string _cDebitCredit;
+        [DataMember]
+        public string cDebitCredit
+        {
+            get { return _cDebitCredit; }
+            set { SetValue(ref _cDebitCredit, value, "cDebitCredit"); }
+        }
+
+        private string _cLedgerNarration;
+        [DataMember]
+        public string cLedgerNarration
+        {
+            get { return _cLedgerNarration; }
+            set { SetValue(ref _cLedgerNarration, value, "cLedgerNarration"); }
+        }
+
+        private string _cLedgerVoucherNumber;
+        [DataMember]
+        public string cLedgerVoucherNumber
+        {
+            get { return _cLedgerVoucherNumber; }
+            set { SetValue(ref _cLedgerVoucherNumber, value, "cLedgerVoucherNumber"); }
+        }
+
+        private string _cdledgerdatestr;
+        [DataMember]
+        public string cdledgerdatestr
+        {
+            get { return _cdledgerdatestr; }
+            set { SetValue(ref _cdledgerdatestr, value, "cdledgerdatestr"); }
+        }
+
+        private int _nFirmnumber;
+        [DataMember]
+        public int nFirmnumber
+        {
+            get { return _nFirmnumber; }
+            set { SetValue(ref _nFirmnumber, value, "nFirmnumber"); }
+        }
+
+        private long? _nLedgerCreditAmt;
+        [DataMember]
+        public long? nLedgerCreditAmt
+        {
+            get { return _nLedgerCreditAmt; }
+            set { SetValue(ref _nLedgerCreditAmt, value, "nLedgerCreditAmt"); }
+        }
+
+        private long? _nLedgerDebitAmt;
+        [DataMember]
+        public long? nLedgerDebitAmt
+        {
+            get { return _nLedgerDebitAmt; }
+            set { SetValue(ref _nLedgerDebitAmt, value, "nLedgerDebitAmt"); }
+        }
+    }
+}

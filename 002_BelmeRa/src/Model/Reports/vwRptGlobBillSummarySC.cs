@@ -1,0 +1,19 @@
+using System;
+using System.Collections.Generic;
+using System.Collections.ObjectModel;
+using System.Runtime.Serialization;
+
+namespace BelmeRa.Model.Reports
+{
+    [DataContract]
+    public class vwRptGlobBillSummarySC : ModelBase<vwRptGlobBillSummarySC>
+    {
+        private int _cClientBoId;
+        [DataMember]
+        public int cClientBoId
+        {
+            get { return _cClientBoId; }
+            set { SetValue(ref _cClientBoId, value, "cClientBoId"); }
+        }
+    }
+}

@@ -1,0 +1,91 @@
+using System;
+using System.Collections.Generic;
+using System.Collections.ObjectModel;
+using System.Runtime.Serialization;
+
+namespace BelmeRa.Model.Reports
+{
+    [DataContract]
+    public class vwRptTranAllSC : ModelBase<vwRptTranAllSC>
+    {
+        private int _CCOUNTERSETTLEMENTID;
+        [DataMember]
+        public int CCOUNTERSETTLEMENTID
+        {
+            get { return _CCOUNTERSETTLEMENTID; }
+            set { SetValue(ref _CCOUNTERSETTLEMENTID, value, "CCOUNTERSETTLEMENTID"); }
+        }
+
+        private int? _NBAL;
+        [DataMember]
+        public int? NBAL
+        {
+            get { return _NBAL; }
+            set { SetValue(ref _NBAL, value, "NBAL"); }
+        }
+
+        private string _cCdslDescription;
+        [DataMember]
+        public string cCdslDescription
+        {
+            get { return _cCdslDescription; }
+            set { SetValue(ref _cCdslDescription, value, "cCdslDescription"); }
+        }
+
+        private int _cClientBoId;
+        [DataMember]
+        public int cClientBoId
+        {
+            get { return _cClientBoId; }
+            set { SetValue(ref _cClientBoId, value, "cClientBoId"); }
+        }
+
+        private string _cIsinShortname;
+        [DataMember]
+        public string cIsinShortname
+        {
+            get { return _cIsinShortname; }
+            set { SetValue(ref _cIsinShortname, value, "cIsinShortname"); }
+        }
+
+        private string _cIsincode;
+        [DataMember]
+        public string cIsincode
+        {
+            get { return _cIsincode; }
+            set { SetValue(ref _cIsincode, value, "cIsincode"); }
+        }
+
+        private string _cTransactiontype;
+        [DataMember]
+        public string cTransactiontype
+        {
+            get { return _cTransactiontype; }
+            set { SetValue(ref _cTransactiontype, value, "cTransactiontype"); }
+        }
+
+        private int _nconBalQty;
+        [DataMember]
+        public int nconBalQty
+        {
+            get { return _nconBalQty; }
+            set { SetValue(ref _nconBalQty, value, "nconBalQty"); }
+        }
+
+        private int _nholdBalQty;
+        [DataMember]
+        public int nholdBalQty
+        {
+            get { return _nholdBalQty; }
+            set { SetValue(ref _nholdBalQty, value, "nholdBalQty"); }
+        }
+
+        private int _nmatBalQty;
+        [DataMember]
+        public int nmatBalQty
+        {
+            get { return _nmatBalQty; }
+            set { SetValue(ref _nmatBalQty, value, "nmatBalQty"); }
+        }
+    }
+}

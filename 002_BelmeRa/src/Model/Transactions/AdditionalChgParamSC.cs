@@ -1,0 +1,163 @@
+using System;
+using System.Collections.Generic;
+using System.Collections.ObjectModel;
+using System.Runtime.Serialization;
+
+namespace BelmeRa.Model.Transactions
+{
+    [DataContract]
+    public class AdditionalChgParamSC : ModelBase<AdditionalChgParamSC>
+    {
+        private string _CBRANCHCODE;
+        [DataMember]
+        public string CBRANCHCODE
+        {
+            get { return _CBRANCHCODE; }
+            set { SetValue(ref _CBRANCHCODE, value, "CBRANCHCODE"); }
+        }
+
+        private string _CFILENAME;
+        [DataMember]
+        public string CFILENAME
+        {
+            get { return _CFILENAME; }
+            set { SetValue(ref _CFILENAME, value, "CFILENAME"); }
+        }
+
+        private string _CFINANCIALYEAR;
+        [DataMember]
+        public string CFINANCIALYEAR
+        {
+            get { return _CFINANCIALYEAR; }
+            set { SetValue(ref _CFINANCIALYEAR, value, "CFINANCIALYEAR"); }
+        }
+
+        private string _CFROMFAMILYCODE;
+        [DataMember]
+        public string CFROMFAMILYCODE
+        {
+            get { return _CFROMFAMILYCODE; }
+            set { SetValue(ref _CFROMFAMILYCODE, value, "CFROMFAMILYCODE"); }
+        }
+
+        private string _CGROUPCODE;
+        [DataMember]
+        public string CGROUPCODE
+        {
+            get { return _CGROUPCODE; }
+            set { SetValue(ref _CGROUPCODE, value, "CGROUPCODE"); }
+        }
+
+        private string _CTRANSACTIONBILLED;
+        [DataMember]
+        public string CTRANSACTIONBILLED
+        {
+            get { return _CTRANSACTIONBILLED; }
+            set { SetValue(ref _CTRANSACTIONBILLED, value, "CTRANSACTIONBILLED"); }
+        }
+
+        private string _CWEBSITE;
+        [DataMember]
+        public string CWEBSITE
+        {
+            get { return _CWEBSITE; }
+            set { SetValue(ref _CWEBSITE, value, "CWEBSITE"); }
+        }
+
+        private DateTime? _DFROMDATE;
+        [DataMember]
+        public DateTime? DFROMDATE
+        {
+            get { return _DFROMDATE; }
+            set { SetValue(ref _DFROMDATE, value, "DFROMDATE"); }
+        }
+
+        private DateTime? _DTODATE;
+        [DataMember]
+        public DateTime? DTODATE
+        {
+            get { return _DTODATE; }
+            set { SetValue(ref _DTODATE, value, "DTODATE"); }
+        }
+
+        private int _NFIRMNUMBER;
+        [DataMember]
+        public int NFIRMNUMBER
+        {
+            get { return _NFIRMNUMBER; }
+            set { SetValue(ref _NFIRMNUMBER, value, "NFIRMNUMBER"); }
+        }
+
+        private string _cClientboid;
+        [DataMember]
+        public string cClientboid
+        {
+            get { return _cClientboid; }
+            set { SetValue(ref _cClientboid, value, "cClientboid"); }
+        }
+
+        private int _cClientname;
+        [DataMember]
+        public int cClientname
+        {
+            get { return _cClientname; }
+            set { SetValue(ref _cClientname, value, "cClientname"); }
+        }
+
+        private string _cDescription;
+        [DataMember]
+        public string cDescription
+        {
+            get { return _cDescription; }
+            set { SetValue(ref _cDescription, value, "cDescription"); }
+        }
+
+        private string _cFeesDesc;
+        [DataMember]
+        public string cFeesDesc
+        {
+            get { return _cFeesDesc; }
+            set { SetValue(ref _cFeesDesc, value, "cFeesDesc"); }
+        }
+
+        private string _cUact;
+        [DataMember]
+        public string cUact
+        {
+            get { return _cUact; }
+            set { SetValue(ref _cUact, value, "cUact"); }
+        }
+
+        private DateTime _dTrandate;
+        [DataMember]
+        public DateTime dTrandate
+        {
+            get { return _dTrandate; }
+            set { SetValue(ref _dTrandate, value, "dTrandate"); }
+        }
+
+        private int _nAmount;
+        [DataMember]
+        public int nAmount
+        {
+            get { return _nAmount; }
+            set { SetValue(ref _nAmount, value, "nAmount"); }
+        }
+
+        private int _nCdslcharge;
+        [DataMember]
+        public int nCdslcharge
+        {
+            get { return _nCdslcharge; }
+            set { SetValue(ref _nCdslcharge, value, "nCdslcharge"); }
+        }
+
+        private string _nFeescode;
+        [DataMember]
+        public string nFeescode
+        {
+            get { return _nFeescode; }
+            set { SetValue(ref _nFeescode, value, "nFeescode"); }
+        }
+    }
+}

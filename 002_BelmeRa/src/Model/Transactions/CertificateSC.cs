@@ -1,0 +1,115 @@
+using System;
+using System.Collections.Generic;
+using System.Collections.ObjectModel;
+using System.Runtime.Serialization;
+
+namespace BelmeRa.Model.Transactions
+{
+    [DataContract]
+    public class CertificateSC : ModelBase<CertificateSC>
+    {
+        private string _CCERTIFICATENUMBER;
+        [DataMember]
+        public string CCERTIFICATENUMBER
+        {
+            get { return _CCERTIFICATENUMBER; }
+            set { SetValue(ref _CCERTIFICATENUMBER, value, "CCERTIFICATENUMBER"); }
+        }
+
+        private string _CCERTIFICATENUMBERTO;
+        [DataMember]
+        public string CCERTIFICATENUMBERTO
+        {
+            get { return _CCERTIFICATENUMBERTO; }
+            set { SetValue(ref _CCERTIFICATENUMBERTO, value, "CCERTIFICATENUMBERTO"); }
+        }
+
+        private string _CDRFNUMBER;
+        [DataMember]
+        public string CDRFNUMBER
+        {
+            get { return _CDRFNUMBER; }
+            set { SetValue(ref _CDRFNUMBER, value, "CDRFNUMBER"); }
+        }
+
+        private string _CENDDISTINCTIVENO;
+        [DataMember]
+        public string CENDDISTINCTIVENO
+        {
+            get { return _CENDDISTINCTIVENO; }
+            set { SetValue(ref _CENDDISTINCTIVENO, value, "CENDDISTINCTIVENO"); }
+        }
+
+        private string _CFOLIONUMBER;
+        [DataMember]
+        public string CFOLIONUMBER
+        {
+            get { return _CFOLIONUMBER; }
+            set { SetValue(ref _CFOLIONUMBER, value, "CFOLIONUMBER"); }
+        }
+
+        private string _CROWSTATE;
+        [DataMember]
+        public string CROWSTATE
+        {
+            get { return _CROWSTATE; }
+            set { SetValue(ref _CROWSTATE, value, "CROWSTATE"); }
+        }
+
+        private string _CSTARTDISTINCTIVENO;
+        [DataMember]
+        public string CSTARTDISTINCTIVENO
+        {
+            get { return _CSTARTDISTINCTIVENO; }
+            set { SetValue(ref _CSTARTDISTINCTIVENO, value, "CSTARTDISTINCTIVENO"); }
+        }
+
+        private int _NLINENO;
+        [DataMember]
+        public int NLINENO
+        {
+            get { return _NLINENO; }
+            set { SetValue(ref _NLINENO, value, "NLINENO"); }
+        }
+
+        private int? _NNOOFCERTIFICATES;
+        [DataMember]
+        public int? NNOOFCERTIFICATES
+        {
+            get { return _NNOOFCERTIFICATES; }
+            set { SetValue(ref _NNOOFCERTIFICATES, value, "NNOOFCERTIFICATES"); }
+        }
+
+        private double? _NQUANTITY;
+        [DataMember]
+        public double? NQUANTITY
+        {
+            get { return _NQUANTITY; }
+            set { SetValue(ref _NQUANTITY, value, "NQUANTITY"); }
+        }
+
+        private int _NSUBTRANSACTION;
+        [DataMember]
+        public int NSUBTRANSACTION
+        {
+            get { return _NSUBTRANSACTION; }
+            set { SetValue(ref _NSUBTRANSACTION, value, "NSUBTRANSACTION"); }
+        }
+
+        private long _NTOTAL;
+        [DataMember]
+        public long NTOTAL
+        {
+            get { return _NTOTAL; }
+            set { SetValue(ref _NTOTAL, value, "NTOTAL"); }
+        }
+
+        private int _NTRANSACTION;
+        [DataMember]
+        public int NTRANSACTION
+        {
+            get { return _NTRANSACTION; }
+            set { SetValue(ref _NTRANSACTION, value, "NTRANSACTION"); }
+        }
+    }
+}

@@ -1,0 +1,19 @@
+using System;
+using System.Collections.Generic;
+using System.Collections.ObjectModel;
+using System.Runtime.Serialization;
+
+namespace BelmeRa.Model.Transactions
+{
+    [DataContract]
+    public class CodesISINNSDLsSC : ModelBase<CodesISINNSDLsSC>
+    {
+        private string _CISINCODE;
+        [DataMember]
+        public string CISINCODE
+        {
+            get { return _CISINCODE; }
+            set { SetValue(ref _CISINCODE, value, "CISINCODE"); }
+        }
+    }
+}

@@ -1,0 +1,339 @@
+using System;
+using System.Collections.Generic;
+using System.Collections.ObjectModel;
+using System.Runtime.Serialization;
+
+namespace BelmeRa.Model.Transactions
+{
+    [DataContract]
+    public class ConfiscateSC : ModelBase<ConfiscateSC>
+    {
+        private string _CAGREEMENTNO;
+        [DataMember]
+        public string CAGREEMENTNO
+        {
+            get { return _CAGREEMENTNO; }
+            set { SetValue(ref _CAGREEMENTNO, value, "CAGREEMENTNO"); }
+        }
+
+        private string _CCCID;
+        [DataMember]
+        public string CCCID
+        {
+            get { return _CCCID; }
+            set { SetValue(ref _CCCID, value, "CCCID"); }
+        }
+
+        private string _CCMID;
+        [DataMember]
+        public string CCMID
+        {
+            get { return _CCMID; }
+            set { SetValue(ref _CCMID, value, "CCMID"); }
+        }
+
+        private string _CCUSPATRANFLAG;
+        [DataMember]
+        public string CCUSPATRANFLAG
+        {
+            get { return _CCUSPATRANFLAG; }
+            set { SetValue(ref _CCUSPATRANFLAG, value, "CCUSPATRANFLAG"); }
+        }
+
+        private string _CEARLYPAYINACCOUNT;
+        [DataMember]
+        public string CEARLYPAYINACCOUNT
+        {
+            get { return _CEARLYPAYINACCOUNT; }
+            set { SetValue(ref _CEARLYPAYINACCOUNT, value, "CEARLYPAYINACCOUNT"); }
+        }
+
+        private string _CENTITY;
+        [DataMember]
+        public string CENTITY
+        {
+            get { return _CENTITY; }
+            set { SetValue(ref _CENTITY, value, "CENTITY"); }
+        }
+
+        private string _CEXCHANGEID;
+        [DataMember]
+        public string CEXCHANGEID
+        {
+            get { return _CEXCHANGEID; }
+            set { SetValue(ref _CEXCHANGEID, value, "CEXCHANGEID"); }
+        }
+
+        private string _CINTERNALSLIPNO;
+        [DataMember]
+        public string CINTERNALSLIPNO
+        {
+            get { return _CINTERNALSLIPNO; }
+            set { SetValue(ref _CINTERNALSLIPNO, value, "CINTERNALSLIPNO"); }
+        }
+
+        private string _CISINCODE;
+        [DataMember]
+        public string CISINCODE
+        {
+            get { return _CISINCODE; }
+            set { SetValue(ref _CISINCODE, value, "CISINCODE"); }
+        }
+
+        private int _CNSDLCMBPIDCDSLDPID;
+        [DataMember]
+        public int CNSDLCMBPIDCDSLDPID
+        {
+            get { return _CNSDLCMBPIDCDSLDPID; }
+            set { SetValue(ref _CNSDLCMBPIDCDSLDPID, value, "CNSDLCMBPIDCDSLDPID"); }
+        }
+
+        private string _COTHRDPSTRYFLG;
+        [DataMember]
+        public string COTHRDPSTRYFLG
+        {
+            get { return _COTHRDPSTRYFLG; }
+            set { SetValue(ref _COTHRDPSTRYFLG, value, "COTHRDPSTRYFLG"); }
+        }
+
+        private string _CPLEDGECODE;
+        [DataMember]
+        public string CPLEDGECODE
+        {
+            get { return _CPLEDGECODE; }
+            set { SetValue(ref _CPLEDGECODE, value, "CPLEDGECODE"); }
+        }
+
+        private int _CPLEDGEEBOID;
+        [DataMember]
+        public int CPLEDGEEBOID
+        {
+            get { return _CPLEDGEEBOID; }
+            set { SetValue(ref _CPLEDGEEBOID, value, "CPLEDGEEBOID"); }
+        }
+
+        private string _CPLEDGESTATUS;
+        [DataMember]
+        public string CPLEDGESTATUS
+        {
+            get { return _CPLEDGESTATUS; }
+            set { SetValue(ref _CPLEDGESTATUS, value, "CPLEDGESTATUS"); }
+        }
+
+        private string _CPLEDGESUBCODE;
+        [DataMember]
+        public string CPLEDGESUBCODE
+        {
+            get { return _CPLEDGESUBCODE; }
+            set { SetValue(ref _CPLEDGESUBCODE, value, "CPLEDGESUBCODE"); }
+        }
+
+        private string _CPLEDGETYPE;
+        [DataMember]
+        public string CPLEDGETYPE
+        {
+            get { return _CPLEDGETYPE; }
+            set { SetValue(ref _CPLEDGETYPE, value, "CPLEDGETYPE"); }
+        }
+
+        private int _CPLEDGORBOID;
+        [DataMember]
+        public int CPLEDGORBOID
+        {
+            get { return _CPLEDGORBOID; }
+            set { SetValue(ref _CPLEDGORBOID, value, "CPLEDGORBOID"); }
+        }
+
+        private string _CREMARKS;
+        [DataMember]
+        public string CREMARKS
+        {
+            get { return _CREMARKS; }
+            set { SetValue(ref _CREMARKS, value, "CREMARKS"); }
+        }
+
+        private string _CSECURITYTYPE;
+        [DataMember]
+        public string CSECURITYTYPE
+        {
+            get { return _CSECURITYTYPE; }
+            set { SetValue(ref _CSECURITYTYPE, value, "CSECURITYTYPE"); }
+        }
+
+        private string _CSEGMENTCODE;
+        [DataMember]
+        public string CSEGMENTCODE
+        {
+            get { return _CSEGMENTCODE; }
+            set { SetValue(ref _CSEGMENTCODE, value, "CSEGMENTCODE"); }
+        }
+
+        private int _CSETTLEMENTID;
+        [DataMember]
+        public int CSETTLEMENTID
+        {
+            get { return _CSETTLEMENTID; }
+            set { SetValue(ref _CSETTLEMENTID, value, "CSETTLEMENTID"); }
+        }
+
+        private string _CTMID;
+        [DataMember]
+        public string CTMID
+        {
+            get { return _CTMID; }
+            set { SetValue(ref _CTMID, value, "CTMID"); }
+        }
+
+        private string _CUCC;
+        [DataMember]
+        public string CUCC
+        {
+            get { return _CUCC; }
+            set { SetValue(ref _CUCC, value, "CUCC"); }
+        }
+
+        private string _CurrFormState;
+        [DataMember]
+        public string CurrFormState
+        {
+            get { return _CurrFormState; }
+            set { SetValue(ref _CurrFormState, value, "CurrFormState"); }
+        }
+
+        private DateTime _DCONFISCATEDATE;
+        [DataMember]
+        public DateTime DCONFISCATEDATE
+        {
+            get { return _DCONFISCATEDATE; }
+            set { SetValue(ref _DCONFISCATEDATE, value, "DCONFISCATEDATE"); }
+        }
+
+        private DateTime _DDATEOFPLEDGE;
+        [DataMember]
+        public DateTime DDATEOFPLEDGE
+        {
+            get { return _DDATEOFPLEDGE; }
+            set { SetValue(ref _DDATEOFPLEDGE, value, "DDATEOFPLEDGE"); }
+        }
+
+        private DateTime _DDATEOFRECEIPT;
+        [DataMember]
+        public DateTime DDATEOFRECEIPT
+        {
+            get { return _DDATEOFRECEIPT; }
+            set { SetValue(ref _DDATEOFRECEIPT, value, "DDATEOFRECEIPT"); }
+        }
+
+        private DateTime? _DPLEDGEEXPDATE;
+        [DataMember]
+        public DateTime? DPLEDGEEXPDATE
+        {
+            get { return _DPLEDGEEXPDATE; }
+            set { SetValue(ref _DPLEDGEEXPDATE, value, "DPLEDGEEXPDATE"); }
+        }
+
+        private int _NAVAILABLEQTY;
+        [DataMember]
+        public int NAVAILABLEQTY
+        {
+            get { return _NAVAILABLEQTY; }
+            set { SetValue(ref _NAVAILABLEQTY, value, "NAVAILABLEQTY"); }
+        }
+
+        private double? _NAVALQTYCAL;
+        [DataMember]
+        public double? NAVALQTYCAL
+        {
+            get { return _NAVALQTYCAL; }
+            set { SetValue(ref _NAVALQTYCAL, value, "NAVALQTYCAL"); }
+        }
+
+        private double _NCONFISCATEQTY;
+        [DataMember]
+        public double NCONFISCATEQTY
+        {
+            get { return _NCONFISCATEQTY; }
+            set { SetValue(ref _NCONFISCATEQTY, value, "NCONFISCATEQTY"); }
+        }
+
+        private int _NCONFISCATEQTYOLD;
+        [DataMember]
+        public int NCONFISCATEQTYOLD
+        {
+            get { return _NCONFISCATEQTYOLD; }
+            set { SetValue(ref _NCONFISCATEQTYOLD, value, "NCONFISCATEQTYOLD"); }
+        }
+
+        private int _NCONFISCATEVALOLD;
+        [DataMember]
+        public int NCONFISCATEVALOLD
+        {
+            get { return _NCONFISCATEVALOLD; }
+            set { SetValue(ref _NCONFISCATEVALOLD, value, "NCONFISCATEVALOLD"); }
+        }
+
+        private int? _NCONFISCATEVALUE;
+        [DataMember]
+        public int? NCONFISCATEVALUE
+        {
+            get { return _NCONFISCATEVALUE; }
+            set { SetValue(ref _NCONFISCATEVALUE, value, "NCONFISCATEVALUE"); }
+        }
+
+        private int _NCONSUBTRANSACTION;
+        [DataMember]
+        public int NCONSUBTRANSACTION
+        {
+            get { return _NCONSUBTRANSACTION; }
+            set { SetValue(ref _NCONSUBTRANSACTION, value, "NCONSUBTRANSACTION"); }
+        }
+
+        private int _NINVOCATIONAMT;
+        [DataMember]
+        public int NINVOCATIONAMT
+        {
+            get { return _NINVOCATIONAMT; }
+            set { SetValue(ref _NINVOCATIONAMT, value, "NINVOCATIONAMT"); }
+        }
+
+        private int? _NPLEDGESEQUENCENO;
+        [DataMember]
+        public int? NPLEDGESEQUENCENO
+        {
+            get { return _NPLEDGESEQUENCENO; }
+            set { SetValue(ref _NPLEDGESEQUENCENO, value, "NPLEDGESEQUENCENO"); }
+        }
+
+        private int _NPLEDGESUBTRANSACTION;
+        [DataMember]
+        public int NPLEDGESUBTRANSACTION
+        {
+            get { return _NPLEDGESUBTRANSACTION; }
+            set { SetValue(ref _NPLEDGESUBTRANSACTION, value, "NPLEDGESUBTRANSACTION"); }
+        }
+
+        private int _NSERIALNO;
+        [DataMember]
+        public int NSERIALNO
+        {
+            get { return _NSERIALNO; }
+            set { SetValue(ref _NSERIALNO, value, "NSERIALNO"); }
+        }
+
+        private double _NTOTCONFISCATEQTY;
+        [DataMember]
+        public double NTOTCONFISCATEQTY
+        {
+            get { return _NTOTCONFISCATEQTY; }
+            set { SetValue(ref _NTOTCONFISCATEQTY, value, "NTOTCONFISCATEQTY"); }
+        }
+
+        private int _NTOTUNPLEDGEQTY;
+        [DataMember]
+        public int NTOTUNPLEDGEQTY
+        {
+            get { return _NTOTUNPLEDGEQTY; }
+            set { SetValue(ref _NTOTUNPLEDGEQTY, value, "NTOTUNPLEDGEQTY"); }
+        }
+    }
+}

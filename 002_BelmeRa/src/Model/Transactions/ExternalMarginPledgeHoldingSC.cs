@@ -1,0 +1,35 @@
+using System;
+using System.Collections.Generic;
+using System.Collections.ObjectModel;
+using System.Runtime.Serialization;
+
+namespace BelmeRa.Model.Transactions
+{
+    [DataContract]
+    public class ExternalMarginPledgeHoldingSC : ModelBase<ExternalMarginPledgeHoldingSC>
+    {
+        private string _CISIN;
+        [DataMember]
+        public string CISIN
+        {
+            get { return _CISIN; }
+            set { SetValue(ref _CISIN, value, "CISIN"); }
+        }
+
+        private string _CISINCODE;
+        [DataMember]
+        public string CISINCODE
+        {
+            get { return _CISINCODE; }
+            set { SetValue(ref _CISINCODE, value, "CISINCODE"); }
+        }
+
+        private double _NHOLDINGQTY;
+        [DataMember]
+        public double NHOLDINGQTY
+        {
+            get { return _NHOLDINGQTY; }
+            set { SetValue(ref _NHOLDINGQTY, value, "NHOLDINGQTY"); }
+        }
+    }
+}

@@ -1,0 +1,12 @@
+using System;
+using System.Collections.Generic;
+using System.Collections.ObjectModel;
+using System.Runtime.Serialization;
+
+namespace BelmeRa.Model.Transactions
+{
+    [DataContract]
+    public class ExternalMarginPledgeTypeSC : ModelBase<ExternalMarginPledgeTypeSC>
+    {
+    }
+}

@@ -1,0 +1,35 @@
+using System;
+using System.Collections.Generic;
+using System.Collections.ObjectModel;
+using System.Runtime.Serialization;
+
+namespace BelmeRa.Model.Transactions
+{
+    [DataContract]
+    public class MarginInvocationReqHelpSC : ModelBase<MarginInvocationReqHelpSC>
+    {
+        private string _CCLIENTNAME;
+        [DataMember]
+        public string CCLIENTNAME
+        {
+            get { return _CCLIENTNAME; }
+            set { SetValue(ref _CCLIENTNAME, value, "CCLIENTNAME"); }
+        }
+
+        private int _CPLEDGORBOID;
+        [DataMember]
+        public int CPLEDGORBOID
+        {
+            get { return _CPLEDGORBOID; }
+            set { SetValue(ref _CPLEDGORBOID, value, "CPLEDGORBOID"); }
+        }
+
+        private long _NPLEDGESEQUENCENO;
+        [DataMember]
+        public long NPLEDGESEQUENCENO
+        {
+            get { return _NPLEDGESEQUENCENO; }
+            set { SetValue(ref _NPLEDGESEQUENCENO, value, "NPLEDGESEQUENCENO"); }
+        }
+    }
+}

@@ -1,0 +1,67 @@
+using System;
+using System.Collections.Generic;
+using System.Collections.ObjectModel;
+using System.Runtime.Serialization;
+
+namespace BelmeRa.Model.Transactions
+{
+    [DataContract]
+    public class MargineUnPledgeParam : ModelBase<MargineUnPledgeParam>
+    {
+        private string _CFilename;
+        [DataMember]
+        public string CFilename
+        {
+            get { return _CFilename; }
+            set { SetValue(ref _CFilename, value, "CFilename"); }
+        }
+
+        private string _CUnpledgeoption;
+        [DataMember]
+        public string CUnpledgeoption
+        {
+            get { return _CUnpledgeoption; }
+            set { SetValue(ref _CUnpledgeoption, value, "CUnpledgeoption"); }
+        }
+
+        private string _ICoption;
+        [DataMember]
+        public string ICoption
+        {
+            get { return _ICoption; }
+            set { SetValue(ref _ICoption, value, "ICoption"); }
+        }
+
+        private int _NFirmNumber;
+        [DataMember]
+        public int NFirmNumber
+        {
+            get { return _NFirmNumber; }
+            set { SetValue(ref _NFirmNumber, value, "NFirmNumber"); }
+        }
+
+        private long _NPLEDGESEQUENCENO;
+        [DataMember]
+        public long NPLEDGESEQUENCENO
+        {
+            get { return _NPLEDGESEQUENCENO; }
+            set { SetValue(ref _NPLEDGESEQUENCENO, value, "NPLEDGESEQUENCENO"); }
+        }
+
+        private int _NSerialNo;
+        [DataMember]
+        public int NSerialNo
+        {
+            get { return _NSerialNo; }
+            set { SetValue(ref _NSerialNo, value, "NSerialNo"); }
+        }
+
+        private string _WindowType;
+        [DataMember]
+        public string WindowType
+        {
+            get { return _WindowType; }
+            set { SetValue(ref _WindowType, value, "WindowType"); }
+        }
+    }
+}

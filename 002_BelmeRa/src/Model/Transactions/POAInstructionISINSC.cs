@@ -1,0 +1,347 @@
+using System;
+using System.Collections.Generic;
+using System.Collections.ObjectModel;
+using System.Runtime.Serialization;
+
+namespace BelmeRa.Model.Transactions
+{
+    [DataContract]
+    public class POAInstructionISINSC : ModelBase<POAInstructionISINSC>
+    {
+        private string _CBRANCHCODE;
+        [DataMember]
+        public string CBRANCHCODE
+        {
+            get { return _CBRANCHCODE; }
+            set { SetValue(ref _CBRANCHCODE, value, "CBRANCHCODE"); }
+        }
+
+        private int _CCLIENTBOID;
+        [DataMember]
+        public int CCLIENTBOID
+        {
+            get { return _CCLIENTBOID; }
+            set { SetValue(ref _CCLIENTBOID, value, "CCLIENTBOID"); }
+        }
+
+        private string _CCLIENTNAME;
+        [DataMember]
+        public string CCLIENTNAME
+        {
+            get { return _CCLIENTNAME; }
+            set { SetValue(ref _CCLIENTNAME, value, "CCLIENTNAME"); }
+        }
+
+        private string _CCMID;
+        [DataMember]
+        public string CCMID
+        {
+            get { return _CCMID; }
+            set { SetValue(ref _CCMID, value, "CCMID"); }
+        }
+
+        private string _CCMIDBOID;
+        [DataMember]
+        public string CCMIDBOID
+        {
+            get { return _CCMIDBOID; }
+            set { SetValue(ref _CCMIDBOID, value, "CCMIDBOID"); }
+        }
+
+        private int _CCMIDNAME;
+        [DataMember]
+        public int CCMIDNAME
+        {
+            get { return _CCMIDNAME; }
+            set { SetValue(ref _CCMIDNAME, value, "CCMIDNAME"); }
+        }
+
+        private string _CCOUNTEREXCHANGE;
+        [DataMember]
+        public string CCOUNTEREXCHANGE
+        {
+            get { return _CCOUNTEREXCHANGE; }
+            set { SetValue(ref _CCOUNTEREXCHANGE, value, "CCOUNTEREXCHANGE"); }
+        }
+
+        private int _CCOUNTEREXCHANGEID;
+        [DataMember]
+        public int CCOUNTEREXCHANGEID
+        {
+            get { return _CCOUNTEREXCHANGEID; }
+            set { SetValue(ref _CCOUNTEREXCHANGEID, value, "CCOUNTEREXCHANGEID"); }
+        }
+
+        private string _CCOUNTERMARKETTYPE;
+        [DataMember]
+        public string CCOUNTERMARKETTYPE
+        {
+            get { return _CCOUNTERMARKETTYPE; }
+            set { SetValue(ref _CCOUNTERMARKETTYPE, value, "CCOUNTERMARKETTYPE"); }
+        }
+
+        private int _CCUSPABOID;
+        [DataMember]
+        public int CCUSPABOID
+        {
+            get { return _CCUSPABOID; }
+            set { SetValue(ref _CCUSPABOID, value, "CCUSPABOID"); }
+        }
+
+        private int _CCUSPADPID;
+        [DataMember]
+        public int CCUSPADPID
+        {
+            get { return _CCUSPADPID; }
+            set { SetValue(ref _CCUSPADPID, value, "CCUSPADPID"); }
+        }
+
+        private string _CCUSPAFLAG;
+        [DataMember]
+        public string CCUSPAFLAG
+        {
+            get { return _CCUSPAFLAG; }
+            set { SetValue(ref _CCUSPAFLAG, value, "CCUSPAFLAG"); }
+        }
+
+        private string _CFOLIONO;
+        [DataMember]
+        public string CFOLIONO
+        {
+            get { return _CFOLIONO; }
+            set { SetValue(ref _CFOLIONO, value, "CFOLIONO"); }
+        }
+
+        private string _CINSTPAYMENTBANKAC;
+        [DataMember]
+        public string CINSTPAYMENTBANKAC
+        {
+            get { return _CINSTPAYMENTBANKAC; }
+            set { SetValue(ref _CINSTPAYMENTBANKAC, value, "CINSTPAYMENTBANKAC"); }
+        }
+
+        private string _CINSTPAYMENTBANKBRANCH;
+        [DataMember]
+        public string CINSTPAYMENTBANKBRANCH
+        {
+            get { return _CINSTPAYMENTBANKBRANCH; }
+            set { SetValue(ref _CINSTPAYMENTBANKBRANCH, value, "CINSTPAYMENTBANKBRANCH"); }
+        }
+
+        private string _CINSTPAYMENTBANKNAME;
+        [DataMember]
+        public string CINSTPAYMENTBANKNAME
+        {
+            get { return _CINSTPAYMENTBANKNAME; }
+            set { SetValue(ref _CINSTPAYMENTBANKNAME, value, "CINSTPAYMENTBANKNAME"); }
+        }
+
+        private string _CINSTPAYMENTCHEQUENUMBER;
+        [DataMember]
+        public string CINSTPAYMENTCHEQUENUMBER
+        {
+            get { return _CINSTPAYMENTCHEQUENUMBER; }
+            set { SetValue(ref _CINSTPAYMENTCHEQUENUMBER, value, "CINSTPAYMENTCHEQUENUMBER"); }
+        }
+
+        private string _CINSTPAYMENTMODE;
+        [DataMember]
+        public string CINSTPAYMENTMODE
+        {
+            get { return _CINSTPAYMENTMODE; }
+            set { SetValue(ref _CINSTPAYMENTMODE, value, "CINSTPAYMENTMODE"); }
+        }
+
+        private string _CINSTPAYMENTTRANSFREE;
+        [DataMember]
+        public string CINSTPAYMENTTRANSFREE
+        {
+            get { return _CINSTPAYMENTTRANSFREE; }
+            set { SetValue(ref _CINSTPAYMENTTRANSFREE, value, "CINSTPAYMENTTRANSFREE"); }
+        }
+
+        private string _CISINCODE;
+        [DataMember]
+        public string CISINCODE
+        {
+            get { return _CISINCODE; }
+            set { SetValue(ref _CISINCODE, value, "CISINCODE"); }
+        }
+
+        private string _CISINSHORTNAME;
+        [DataMember]
+        public string CISINSHORTNAME
+        {
+            get { return _CISINSHORTNAME; }
+            set { SetValue(ref _CISINSHORTNAME, value, "CISINSHORTNAME"); }
+        }
+
+        private string _CIdentifier;
+        [DataMember]
+        public string CIdentifier
+        {
+            get { return _CIdentifier; }
+            set { SetValue(ref _CIdentifier, value, "CIdentifier"); }
+        }
+
+        private string _CJHAREHOLDERNO;
+        [DataMember]
+        public string CJHAREHOLDERNO
+        {
+            get { return _CJHAREHOLDERNO; }
+            set { SetValue(ref _CJHAREHOLDERNO, value, "CJHAREHOLDERNO"); }
+        }
+
+        private int _CNSDLCLIENTID;
+        [DataMember]
+        public int CNSDLCLIENTID
+        {
+            get { return _CNSDLCLIENTID; }
+            set { SetValue(ref _CNSDLCLIENTID, value, "CNSDLCLIENTID"); }
+        }
+
+        private int _CNSDLDPID;
+        [DataMember]
+        public int CNSDLDPID
+        {
+            get { return _CNSDLDPID; }
+            set { SetValue(ref _CNSDLDPID, value, "CNSDLDPID"); }
+        }
+
+        private string _CNSDLDPNAME;
+        [DataMember]
+        public string CNSDLDPNAME
+        {
+            get { return _CNSDLDPNAME; }
+            set { SetValue(ref _CNSDLDPNAME, value, "CNSDLDPNAME"); }
+        }
+
+        private string _CPOLIONO;
+        [DataMember]
+        public string CPOLIONO
+        {
+            get { return _CPOLIONO; }
+            set { SetValue(ref _CPOLIONO, value, "CPOLIONO"); }
+        }
+
+        private string _CSEGMENTCODE;
+        [DataMember]
+        public string CSEGMENTCODE
+        {
+            get { return _CSEGMENTCODE; }
+            set { SetValue(ref _CSEGMENTCODE, value, "CSEGMENTCODE"); }
+        }
+
+        private string _CSETTLEMENTYEAR;
+        [DataMember]
+        public string CSETTLEMENTYEAR
+        {
+            get { return _CSETTLEMENTYEAR; }
+            set { SetValue(ref _CSETTLEMENTYEAR, value, "CSETTLEMENTYEAR"); }
+        }
+
+        private string _CTMID;
+        [DataMember]
+        public string CTMID
+        {
+            get { return _CTMID; }
+            set { SetValue(ref _CTMID, value, "CTMID"); }
+        }
+
+        private string _CTORDERNO;
+        [DataMember]
+        public string CTORDERNO
+        {
+            get { return _CTORDERNO; }
+            set { SetValue(ref _CTORDERNO, value, "CTORDERNO"); }
+        }
+
+        private string _CUCC;
+        [DataMember]
+        public string CUCC
+        {
+            get { return _CUCC; }
+            set { SetValue(ref _CUCC, value, "CUCC"); }
+        }
+
+        private int _CUCCEXCHANGEID;
+        [DataMember]
+        public int CUCCEXCHANGEID
+        {
+            get { return _CUCCEXCHANGEID; }
+            set { SetValue(ref _CUCCEXCHANGEID, value, "CUCCEXCHANGEID"); }
+        }
+
+        private object _DINSTPAYMENTDATE;
+        [DataMember]
+        public object DINSTPAYMENTDATE
+        {
+            get { return _DINSTPAYMENTDATE; }
+            set { SetValue(ref _DINSTPAYMENTDATE, value, "DINSTPAYMENTDATE"); }
+        }
+
+        private int _NAVAILQTY;
+        [DataMember]
+        public int NAVAILQTY
+        {
+            get { return _NAVAILQTY; }
+            set { SetValue(ref _NAVAILQTY, value, "NAVAILQTY"); }
+        }
+
+        private int _NCCID;
+        [DataMember]
+        public int NCCID
+        {
+            get { return _NCCID; }
+            set { SetValue(ref _NCCID, value, "NCCID"); }
+        }
+
+        private string _NCLOSINGVALUE;
+        [DataMember]
+        public string NCLOSINGVALUE
+        {
+            get { return _NCLOSINGVALUE; }
+            set { SetValue(ref _NCLOSINGVALUE, value, "NCLOSINGVALUE"); }
+        }
+
+        private double _NCONAMT;
+        [DataMember]
+        public double NCONAMT
+        {
+            get { return _NCONAMT; }
+            set { SetValue(ref _NCONAMT, value, "NCONAMT"); }
+        }
+
+        private int _NCONQTY;
+        [DataMember]
+        public int NCONQTY
+        {
+            get { return _NCONQTY; }
+            set { SetValue(ref _NCONQTY, value, "NCONQTY"); }
+        }
+
+        private int _NQUANTITY;
+        [DataMember]
+        public int NQUANTITY
+        {
+            get { return _NQUANTITY; }
+            set { SetValue(ref _NQUANTITY, value, "NQUANTITY"); }
+        }
+
+        private string _NSETTLEMENTNUMBER;
+        [DataMember]
+        public string NSETTLEMENTNUMBER
+        {
+            get { return _NSETTLEMENTNUMBER; }
+            set { SetValue(ref _NSETTLEMENTNUMBER, value, "NSETTLEMENTNUMBER"); }
+        }
+
+        private int _NSUBTRANSACTION;
+        [DataMember]
+        public int NSUBTRANSACTION
+        {
+            get { return _NSUBTRANSACTION; }
+            set { SetValue(ref _NSUBTRANSACTION, value, "NSUBTRANSACTION"); }
+        }
+    }
+}

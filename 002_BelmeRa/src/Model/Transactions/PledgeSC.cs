@@ -1,0 +1,59 @@
+using System;
+using System.Collections.Generic;
+using System.Collections.ObjectModel;
+using System.Runtime.Serialization;
+
+namespace BelmeRa.Model.Transactions
+{
+    [DataContract]
+    public class PledgeSC : ModelBase<PledgeSC>
+    {
+        private int? _CDEFQTY;
+        [DataMember]
+        public int? CDEFQTY
+        {
+            get { return _CDEFQTY; }
+            set { SetValue(ref _CDEFQTY, value, "CDEFQTY"); }
+        }
+
+        private int _CPLEDGORBOID;
+        [DataMember]
+        public int CPLEDGORBOID
+        {
+            get { return _CPLEDGORBOID; }
+            set { SetValue(ref _CPLEDGORBOID, value, "CPLEDGORBOID"); }
+        }
+
+        private string _CPRFNO;
+        [DataMember]
+        public string CPRFNO
+        {
+            get { return _CPRFNO; }
+            set { SetValue(ref _CPRFNO, value, "CPRFNO"); }
+        }
+
+        private int _NFIRMNUMBER;
+        [DataMember]
+        public int NFIRMNUMBER
+        {
+            get { return _NFIRMNUMBER; }
+            set { SetValue(ref _NFIRMNUMBER, value, "NFIRMNUMBER"); }
+        }
+
+        private int _NPLEDGESEQUENCENO;
+        [DataMember]
+        public int NPLEDGESEQUENCENO
+        {
+            get { return _NPLEDGESEQUENCENO; }
+            set { SetValue(ref _NPLEDGESEQUENCENO, value, "NPLEDGESEQUENCENO"); }
+        }
+
+        private int _NSERIALNO;
+        [DataMember]
+        public int NSERIALNO
+        {
+            get { return _NSERIALNO; }
+            set { SetValue(ref _NSERIALNO, value, "NSERIALNO"); }
+        }
+    }
+}

@@ -1,0 +1,35 @@
+using System;
+using System.Collections.Generic;
+using System.Collections.ObjectModel;
+using System.Runtime.Serialization;
+
+namespace BelmeRa.Model.Transactions
+{
+    [DataContract]
+    public class PledgeSubTypeSC : ModelBase<PledgeSubTypeSC>
+    {
+        private string _CPLEDGECODE;
+        [DataMember]
+        public string CPLEDGECODE
+        {
+            get { return _CPLEDGECODE; }
+            set { SetValue(ref _CPLEDGECODE, value, "CPLEDGECODE"); }
+        }
+
+        private string _CPLEDGEMODE;
+        [DataMember]
+        public string CPLEDGEMODE
+        {
+            get { return _CPLEDGEMODE; }
+            set { SetValue(ref _CPLEDGEMODE, value, "CPLEDGEMODE"); }
+        }
+
+        private string _CPLEDGESUBCODE;
+        [DataMember]
+        public string CPLEDGESUBCODE
+        {
+            get { return _CPLEDGESUBCODE; }
+            set { SetValue(ref _CPLEDGESUBCODE, value, "CPLEDGESUBCODE"); }
+        }
+    }
+}

@@ -1,0 +1,67 @@
+using System;
+using System.Collections.Generic;
+using System.Collections.ObjectModel;
+using System.Runtime.Serialization;
+
+namespace BelmeRa.Model.Transactions
+{
+    [DataContract]
+    public class SwitchInSwitchOutISINDetailsSC : ModelBase<SwitchInSwitchOutISINDetailsSC>
+    {
+        private string _CISINCODEOUT;
+        [DataMember]
+        public string CISINCODEOUT
+        {
+            get { return _CISINCODEOUT; }
+            set { SetValue(ref _CISINCODEOUT, value, "CISINCODEOUT"); }
+        }
+
+        private string _CISINSHORTNAMEOUT;
+        [DataMember]
+        public string CISINSHORTNAMEOUT
+        {
+            get { return _CISINSHORTNAMEOUT; }
+            set { SetValue(ref _CISINSHORTNAMEOUT, value, "CISINSHORTNAMEOUT"); }
+        }
+
+        private string _CQTYFLAG;
+        [DataMember]
+        public string CQTYFLAG
+        {
+            get { return _CQTYFLAG; }
+            set { SetValue(ref _CQTYFLAG, value, "CQTYFLAG"); }
+        }
+
+        private int _NAMOUNT;
+        [DataMember]
+        public int NAMOUNT
+        {
+            get { return _NAMOUNT; }
+            set { SetValue(ref _NAMOUNT, value, "NAMOUNT"); }
+        }
+
+        private int _NHOLDINGQTY;
+        [DataMember]
+        public int NHOLDINGQTY
+        {
+            get { return _NHOLDINGQTY; }
+            set { SetValue(ref _NHOLDINGQTY, value, "NHOLDINGQTY"); }
+        }
+
+        private int _NQUANTITY;
+        [DataMember]
+        public int NQUANTITY
+        {
+            get { return _NQUANTITY; }
+            set { SetValue(ref _NQUANTITY, value, "NQUANTITY"); }
+        }
+
+        private string _SELECT;
+        [DataMember]
+        public string SELECT
+        {
+            get { return _SELECT; }
+            set { SetValue(ref _SELECT, value, "SELECT"); }
+        }
+    }
+}

@@ -1,0 +1,107 @@
+using System;
+using System.Collections.Generic;
+using System.Collections.ObjectModel;
+using System.Runtime.Serialization;
+
+namespace BelmeRa.Model.Transactions
+{
+    [DataContract]
+    public class UnPledgeDetailsSC : ModelBase<UnPledgeDetailsSC>
+    {
+        private string _CAGREEMENTNO;
+        [DataMember]
+        public string CAGREEMENTNO
+        {
+            get { return _CAGREEMENTNO; }
+            set { SetValue(ref _CAGREEMENTNO, value, "CAGREEMENTNO"); }
+        }
+
+        private string _CISINCODE;
+        [DataMember]
+        public string CISINCODE
+        {
+            get { return _CISINCODE; }
+            set { SetValue(ref _CISINCODE, value, "CISINCODE"); }
+        }
+
+        private int _CPLEDGEEBOID;
+        [DataMember]
+        public int CPLEDGEEBOID
+        {
+            get { return _CPLEDGEEBOID; }
+            set { SetValue(ref _CPLEDGEEBOID, value, "CPLEDGEEBOID"); }
+        }
+
+        private int _CPLEDGORBOID;
+        [DataMember]
+        public int CPLEDGORBOID
+        {
+            get { return _CPLEDGORBOID; }
+            set { SetValue(ref _CPLEDGORBOID, value, "CPLEDGORBOID"); }
+        }
+
+        private string _CSECURITYTYPE;
+        [DataMember]
+        public string CSECURITYTYPE
+        {
+            get { return _CSECURITYTYPE; }
+            set { SetValue(ref _CSECURITYTYPE, value, "CSECURITYTYPE"); }
+        }
+
+        private DateTime? _DPLEDGEEXPDATE;
+        [DataMember]
+        public DateTime? DPLEDGEEXPDATE
+        {
+            get { return _DPLEDGEEXPDATE; }
+            set { SetValue(ref _DPLEDGEEXPDATE, value, "DPLEDGEEXPDATE"); }
+        }
+
+        private int _NAVAILABLEQTY;
+        [DataMember]
+        public int NAVAILABLEQTY
+        {
+            get { return _NAVAILABLEQTY; }
+            set { SetValue(ref _NAVAILABLEQTY, value, "NAVAILABLEQTY"); }
+        }
+
+        private int _NPLEDGESUBTRAN;
+        [DataMember]
+        public int NPLEDGESUBTRAN
+        {
+            get { return _NPLEDGESUBTRAN; }
+            set { SetValue(ref _NPLEDGESUBTRAN, value, "NPLEDGESUBTRAN"); }
+        }
+
+        private int _NSEQUENCENO;
+        [DataMember]
+        public int NSEQUENCENO
+        {
+            get { return _NSEQUENCENO; }
+            set { SetValue(ref _NSEQUENCENO, value, "NSEQUENCENO"); }
+        }
+
+        private int _NSERIALNO;
+        [DataMember]
+        public int NSERIALNO
+        {
+            get { return _NSERIALNO; }
+            set { SetValue(ref _NSERIALNO, value, "NSERIALNO"); }
+        }
+
+        private int _NTOTCONFISCATEQUANTITY;
+        [DataMember]
+        public int NTOTCONFISCATEQUANTITY
+        {
+            get { return _NTOTCONFISCATEQUANTITY; }
+            set { SetValue(ref _NTOTCONFISCATEQUANTITY, value, "NTOTCONFISCATEQUANTITY"); }
+        }
+
+        private double _NTOTUNPLEDGEQTY;
+        [DataMember]
+        public double NTOTUNPLEDGEQTY
+        {
+            get { return _NTOTUNPLEDGEQTY; }
+            set { SetValue(ref _NTOTUNPLEDGEQTY, value, "NTOTUNPLEDGEQTY"); }
+        }
+    }
+}

@@ -1,0 +1,9 @@
+namespace BelmeRa.Model.Utilities
+{
+    public enum AuditTrailFormStatus
+    {
+        Initial,
+        Previous,
+        Refresh
+    }
+}

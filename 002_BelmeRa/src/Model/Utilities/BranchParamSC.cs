@@ -1,0 +1,75 @@
+using System;
+using System.Collections.Generic;
+using System.Collections.ObjectModel;
+using System.Runtime.Serialization;
+
+namespace BelmeRa.Model.Utilities
+{
+    [DataContract]
+    public class BranchParamSC : ModelBase<BranchParamSC>
+    {
+        private string _CTEMPCHECK;
+        [DataMember]
+        public string CTEMPCHECK
+        {
+            get { return _CTEMPCHECK; }
+            set { SetValue(ref _CTEMPCHECK, value, "CTEMPCHECK"); }
+        }
+
+        private DateTime? _DFROMDATE;
+        [DataMember]
+        public DateTime? DFROMDATE
+        {
+            get { return _DFROMDATE; }
+            set { SetValue(ref _DFROMDATE, value, "DFROMDATE"); }
+        }
+
+        private DateTime? _DTODATE;
+        [DataMember]
+        public DateTime? DTODATE
+        {
+            get { return _DTODATE; }
+            set { SetValue(ref _DTODATE, value, "DTODATE"); }
+        }
+
+        private string _FileDirectory;
+        [DataMember]
+        public string FileDirectory
+        {
+            get { return _FileDirectory; }
+            set { SetValue(ref _FileDirectory, value, "FileDirectory"); }
+        }
+
+        private string _Filename;
+        [DataMember]
+        public string Filename
+        {
+            get { return _Filename; }
+            set { SetValue(ref _Filename, value, "Filename"); }
+        }
+
+        private string _FinancialYear;
+        [DataMember]
+        public string FinancialYear
+        {
+            get { return _FinancialYear; }
+            set { SetValue(ref _FinancialYear, value, "FinancialYear"); }
+        }
+
+        private string _INFirmNumber;
+        [DataMember]
+        public string INFirmNumber
+        {
+            get { return _INFirmNumber; }
+            set { SetValue(ref _INFirmNumber, value, "INFirmNumber"); }
+        }
+
+        private int _UAct;
+        [DataMember]
+        public int UAct
+        {
+            get { return _UAct; }
+            set { SetValue(ref _UAct, value, "UAct"); }
+        }
+    }
+}

@@ -1,0 +1,8 @@
+namespace BelmeRa.Model.Utilities
+{
+    public enum FormStatus
+    {
+        Display,
+        Edit
+    }
+}

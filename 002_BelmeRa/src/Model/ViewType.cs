@@ -1,0 +1,11 @@
+namespace BelmeRa.Model
+{
+    public enum ViewType
+    {
+        CropMasterReport,
+        DpInformation,
+        ExchangeInformationMaster,
+        SettlementMaster,
+        PROC_ADD
+    }
+}

@@ -1,0 +1,11 @@
+namespace BelmeRa.Model
+{
+    public enum YesNo
+    {
+        N,
+        NO,
+        No,
+        Y,
+        Yes
+    }
+}

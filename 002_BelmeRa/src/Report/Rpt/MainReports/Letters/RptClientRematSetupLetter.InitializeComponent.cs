@@ -1,0 +1,57 @@
+// The designer part of RptClientRematSetupLetter (its InitializeComponent, which lays out the bands and controls) is not in
+// the source. This is the plainest InitializeComponent that the constructor can call: it builds nothing.
+using BelmeRa.BLL.Dependency;
+using BelmeRa.BLL.Helper;
+using BelmeRa.BLL.iNt;
+using BelmeRa.BLL;
+using BelmeRa.Model.Authentication;
+using BelmeRa.Model.Enum;
+using BelmeRa.Model.Reports;
+using BelmeRa.Model;
+using BelmeRa.Report.Helper;
+using DevExpress.Data.Filtering;
+using DevExpress.Utils;
+using DevExpress.XtraPrinting;
+using DevExpress.XtraReports.UI;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Drawing;
+using System.Linq;
+using System.ServiceModel;
+using System.Windows.Controls;
+using System;
+namespace BelmeRa.Report.Rpt.MainReports.Letters
+{
+    public partial class RptClientRematSetupLetter
+    {
+        private DevExpress.XtraReports.UI.XtraReport cde4feb2fe15591f7a03289351d371a20;
+        private List<RptClientRematSetupAndRejectionSC> cff5be444c8b38eccd295e4f84ec8ec2b;
+        private DevExpress.XtraReports.UI.XRPictureBox c1fbed381df310f58e2ea3560f5fe74b9;
+        private DevExpress.XtraReports.UI.XRPictureBox cc69fc76f183ba8111b95f802104b2c89;
+        private DevExpress.XtraReports.Parameters.Parameter c75d60162409d2509ad520435a244d0f4;
+        private DevExpress.XtraReports.Parameters.Parameter ca4a01a21d685b24c51e8a01a1ffd9b26;
+        private DevExpress.XtraReports.Parameters.Parameter cc0860c59e26b6de6db0b50496f8850b1;
+        private DevExpress.XtraReports.Parameters.Parameter c3706920c80fb2f80e05e40f450056c3e;
+        private DevExpress.XtraReports.Parameters.Parameter c19dceced3f2eecb0a326bd0b886b5ba5;
+        private DevExpress.XtraReports.Parameters.Parameter c3081972d2891c73ae0cbcfd85ea9a6fe;
+        private DevExpress.XtraReports.Parameters.Parameter caa2c2ccd4ef6a38ee59eafb76fb22eb3;
+        private DevExpress.XtraReports.Parameters.Parameter cf074ad157f2b69571f15b656ab55d097;
+        private DevExpress.XtraReports.UI.TopMarginBand c7957908eb7ab32b6ad9b385edf7b4f54;
+        private DevExpress.XtraReports.UI.XRLabel c2ef3922a08d8fe6199373ada12f56d88;
+        private DevExpress.XtraReports.UI.XRPageInfo c22907b56f05123b6b971dde6eb5f1f4d;
+        private DevExpress.XtraReports.UI.XRLabel c547d46e47a6003aa39155bd49ead98ef;
+        private DevExpress.XtraReports.UI.XRPageInfo c743758605404d0010052e612adf202de;
+        private DevExpress.XtraReports.UI.XRTableCell cdfbe510d85b1919ff989899c82d94b94;
+        private DevExpress.XtraReports.UI.XRTableCell c6c3b0c9254bab15ff1b329f3f38593ac;
+        private DevExpress.XtraReports.UI.XRLabel c7eed22ed634b7ddee5ca9dbeeefcb752;
+        private DevExpress.XtraReports.UI.XRLabel c78bde1e8aca9a08c6e3db1e91e36089f;
+        private DevExpress.XtraReports.UI.XRLabel c8dc54b294da9b6abed6e9202e61ef941;
+        private DevExpress.XtraReports.UI.XRLabel c6d8f248a39a83959c05838054049ef9c;
+        private DevExpress.XtraReports.UI.XRLabel cf7f49cd57b33a0617a460e96f7de0a92;
+        private DevExpress.XtraReports.Parameters.Parameter c6fcc66f00697a7ca26be1697d5b6618a;
+
+        private void InitializeComponent()
+        {
+        }
+    }
+}

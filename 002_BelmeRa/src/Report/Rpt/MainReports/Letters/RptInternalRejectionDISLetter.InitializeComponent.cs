@@ -1,0 +1,11 @@
+// The designer part of RptInternalRejectionDISLetter (its InitializeComponent, which lays out the bands and controls) is not in
+// the source. This is the plainest InitializeComponent that the constructor can call: it builds nothing.
+namespace BelmeRa.Report.Rpt.MainReports.Letters
+{
+    public partial class RptInternalRejectionDISLetter
+    {
+        private void InitializeComponent()
+        {
+        }
+    }
+}

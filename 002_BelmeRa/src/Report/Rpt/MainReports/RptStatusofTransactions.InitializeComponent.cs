@@ -1,0 +1,47 @@
+// The designer part of RptStatusofTransactions (its InitializeComponent, which lays out the bands and controls) is not in
+// the source. This is the plainest InitializeComponent that the constructor can call: it builds nothing.
+using BLL.SecurityBLL;
+using BelmeRa.BLL.Authentication;
+using BelmeRa.BLL.Reports.Main_Reports;
+using BelmeRa.Model.Authentication;
+using BelmeRa.Model.DB;
+using BelmeRa.Model.Reports.Main_Reports;
+using CommonCS;
+using DevExpress.XtraPrinting;
+using DevExpress.XtraReports.Parameters;
+using DevExpress.XtraReports.UI;
+using MasterTables.ACPositionMasters;
+using MasterTables;
+using Model.Reports.Main_Reports;
+using Model.Reports;
+using Model;
+using ModelContext;
+using Newtonsoft.Json;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Data.SqlClient;
+using System.Drawing.Drawing2D;
+using System.Runtime.Serialization.Json;
+using System.ServiceModel;
+using System.Windows.Forms;
+using System;
+namespace BelmeRa.Report.Rpt.MainReports
+{
+    public partial class RptStatusofTransactions
+    {
+        private DevExpress.XtraReports.UI.XtraReport cde4feb2fe15591f7a03289351d371a20;
+        private List<StatusofTransactionsSC> c19013bb056ab8ade0f594e7914c671a3;
+        private DevExpress.XtraReports.UI.XRPictureBox c1fbed381df310f58e2ea3560f5fe74b9;
+        private DevExpress.XtraReports.UI.XRLine cda72e706aec99255c2e4920b3e363217;
+        private DevExpress.XtraReports.UI.TopMarginBand c7957908eb7ab32b6ad9b385edf7b4f54;
+        private DevExpress.XtraReports.UI.XRLabel c2ef3922a08d8fe6199373ada12f56d88;
+        private DevExpress.XtraReports.UI.XRPageInfo c22907b56f05123b6b971dde6eb5f1f4d;
+        private DevExpress.XtraReports.UI.XRLabel c547d46e47a6003aa39155bd49ead98ef;
+        private DevExpress.XtraReports.UI.XRPageInfo c743758605404d0010052e612adf202de;
+        private DevExpress.XtraReports.Parameters.Parameter c6fcc66f00697a7ca26be1697d5b6618a;
+
+        private void InitializeComponent()
+        {
+        }
+    }
+}
