@@ -118,7 +118,7 @@ namespace BelmeRa
                           "        </BelmeRa.Properties.Settings>\n" +
                           "    </userSettings> {1}SecondNum", txtServerName, System.Environment.NewLine, txtUserName, txtPwd, txtDbName); 
 
-                    File.WriteAllText(txtFileName, appsetting); 
+                    System.IO.File.WriteAllText(txtFileName, appsetting); 
                    
                     SaveCredentials("Visible");
 

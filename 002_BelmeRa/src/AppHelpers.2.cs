@@ -375,6 +375,23 @@ namespace BelmeRa
             MyMessageBox vmsg = MyMessageHelper.ShowConfirmation(AppMessages.CommMsg_MsgSaveExportFiles);
         }
 
+        // The answer to DBDownloadFiles' confirmation, handled once: CreateDownloadConfirmedHandler
+        // takes the same three values (file, open it after saving, action afterwards).
+        private void HandleMessageBoxClosedForDB(object sender, EventArgs e)
+        {
+            MyMessageHelper.Closed -= HandleMessageBoxClosedForDB;
+            CreateDownloadConfirmedHandler(FileURL, excelfile, ActionAfterExport)(sender, e);
+        }
+
+        // The answer to DownloadFileforCommonFileUpload's confirmation, handled once: the export
+        // is saved where the user chooses (OnGalvetroExportConfirmed) and onDownloadOTCCompleted
+        // writes it there.
+        private void HandleMessageBoxClosedForOTC(object sender, EventArgs e)
+        {
+            MyMessageHelper.Closed -= HandleMessageBoxClosedForOTC;
+            new cec3a067cc002ec2d3b4ad16f27821e70 { lzPath = FileURL, c4dd10d732a11c82fb9c8c3d13f0a358a = this }.OnGalvetroExportConfirmed(sender, e);
+        }
+
         public static void DBDownloadFilesforCommonFileUpload(string vDocURL, Action vActionAfterExport)
         {
             AppHelpers appHelpers = new AppHelpers();

@@ -182,5 +182,22 @@ namespace BelmeRa
                 }
             };
         }
+
+        // The file service's answer to the SFTP export started above: the bytes go to the file
+        // chosen in the save dialog, which is then opened when asked for, as in the other branches.
+        private void OnSftpExportGalvetroCompleted(object sender, SFTPFORCOmmonExportGalvetroCompletedEventArgs e)
+        {
+            if (e.Error != null)
+            {
+                MyMessageHelperEx.ShowServiceError(e.Error);
+                return;
+            }
+            System.IO.File.WriteAllBytes(savedFilePath, e.Result);
+            if (openFileAfterSave)
+            {
+                string arguments = string.Format(StringTable.Get(3912), StringTable.Get(5689), savedFilePath);
+                Process.Start(new ProcessStartInfo(StringTable.Get(3996)) { Arguments = arguments });
+            }
+        }
     }
 }

@@ -40,7 +40,7 @@ namespace BelmeRa
                         string[] sFileNames;
                         // If either flag is "N", files come through the server services. They are
                         // handled locally only when neither flag is "N".
-                        if (User.Current.IsBranchLogin == @"N" || User.Current.IsCloudDatabase == @"N")
+                        if (User.Current.IsBranchLogin == false || User.Current.IsCloudDatabase == false)
                         {
                             UploadSrvClient upload = ServiceFactory.GetUploadSrvClient();
                             if (User.Current.ISSFTPUPLOAD)
@@ -190,7 +190,7 @@ namespace BelmeRa
                     string selectedFileName = file.FileName;
                     SelectedSafeFileName = file.SafeFileName;
                     SelectedFileName = file.FileName;
-                    if (User.Current.IsBranchLogin == @"N" || User.Current.IsCloudDatabase == @"N")
+                    if (User.Current.IsBranchLogin == false || User.Current.IsCloudDatabase == false)
                     {
                         if (User.Current.ISSFTPUPLOAD)
                         {
@@ -311,6 +311,30 @@ namespace BelmeRa
                     }
                 }
             }
+        }
+
+        // The file service's answer to UploadClick's SFTP download: the file is written inside the
+        // folder the user chose (DownloadFolderPath), under that folder's name.
+        private void OnSftpDownloadFilesCompleted(object sender, SFTPDownloadFilesForGalvetroCompletedEventArgs e)
+        {
+            if (e.Error != null)
+            {
+                MyMessageHelperEx.ShowServiceError(e.Error);
+                return;
+            }
+            System.IO.File.WriteAllBytes(Path.Combine(DownloadFolderPath, Path.GetFileName(DownloadFolderPath)), e.Result);
+        }
+
+        // The file service's answer to DownloadCommonFileUpload's SFTP export: the bytes go to the
+        // file chosen in the save dialog (SelectedFileName).
+        private void OnSftpCommonExportCompleted(object sender, SFTPFORCOmmonExportGalvetroCompletedEventArgs e)
+        {
+            if (e.Error != null)
+            {
+                MyMessageHelperEx.ShowServiceError(e.Error);
+                return;
+            }
+            System.IO.File.WriteAllBytes(SelectedFileName, e.Result);
         }
     }
 }

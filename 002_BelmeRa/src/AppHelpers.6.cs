@@ -29,10 +29,10 @@ namespace BelmeRa
 					{
 						string fileName = saveFileDialog.SafeFileName;
 						c4dd10d732a11c82fb9c8c3d13f0a358a.exportFileName = saveFileDialog.SafeFileName;
-						c4dd10d732a11c82fb9c8c3d13f0a358a.exportFilePath = saveFileDialog.FileName;
+						c4dd10d732a11c82fb9c8c3d13f0a358a.vtempFilePath = saveFileDialog.FileName;
 						// Either flag being "N" selects the client-side export paths. Only a
 						// branch login on a cloud database takes the else-if chain.
-						if (User.Current.IsBranchLogin == "N" || User.Current.IsCloudDatabase == "N")
+						if (User.Current.IsBranchLogin == false || User.Current.IsCloudDatabase == false)
 						{
 							if (User.Current.ISSFTPUPLOAD)
 							{
@@ -67,7 +67,7 @@ namespace BelmeRa
 									FileSrvClient FileServer = ServiceFactory.GetFileSrvClient();
 									// The handler is attached before the async call so it is in
 									// place when the completion event is raised.
-									FileServer.SFTPFORCOmmonExportGalvetroCompleted += new EventHandler<SFTPFORCOmmonExportGalvetroCompletedEventArgs>(c4dd10d732a11c82fb9c8c3d13f0a358a.OnCommonExportGalvetroCompleted);
+									FileServer.SFTPFORCOmmonExportGalvetroCompleted += new EventHandler<SFTPFORCOmmonExportGalvetroCompletedEventArgs>(c4dd10d732a11c82fb9c8c3d13f0a358a.onDownloadOTCCompleted);
 									// This returns at once; the result only arrives through the
 									// completion handler. The username is sent encrypted.
 									FileServer.SFTPFORCOmmonExportGalvetroAsync(EncryptionUtility.Encrypt(sftpUsername), port, sftpServer, sUploadPath, uploadPath, downloadfilefilename, sLGUser, null);
@@ -114,7 +114,7 @@ namespace BelmeRa
 						string selectedPath = saveFileDialog.FileName;
 						int num;
 						string selectedDir;
-						if (User.Current.IsBranchLogin == "N" || User.Current.IsCloudDatabase == "N")
+						if (User.Current.IsBranchLogin == false || User.Current.IsCloudDatabase == false)
 						{
 							if (User.Current.ISSFTPUPLOAD)
 							{
@@ -342,18 +342,7 @@ namespace BelmeRa
 			public string lzPath;
 		}
 
-		// Where the Galvetro export chosen in OnGalvetroExportConfirmed is saved.
+		// The name of the Galvetro export chosen in OnGalvetroExportConfirmed.
 		private string exportFileName;
-		private string exportFilePath;
-
-		private void OnCommonExportGalvetroCompleted(object sender, SFTPFORCOmmonExportGalvetroCompletedEventArgs e)
-		{
-			if (e.Error != null)
-			{
-				MyMessageHelperEx.ShowServiceError(e.Error);
-				return;
-			}
-			System.IO.File.WriteAllBytes(exportFilePath, e.Result);
-		}
 	}
 }

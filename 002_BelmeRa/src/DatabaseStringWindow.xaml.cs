@@ -41,7 +41,7 @@ namespace BelmeRa
                 layoutItemLicense.Visibility = Visibility.Collapsed;
                 layoutItemDatabaseConfigLabel.Text = "Enter the database server details.";
                 _dbConnectionPath = string.Format(@"{0}Connstr\DBServerconfig.txt", AppDomain.CurrentDomain.BaseDirectory);
-                if (File.Exists(_dbConnectionPath))
+                if (System.IO.File.Exists(_dbConnectionPath))
                 {
                     string sContents = string.Empty;
                     using (StreamReader oStreamReaderDatabase = new StreamReader(new FileStream(_dbConnectionPath, FileMode.Open)))
@@ -152,7 +152,7 @@ namespace BelmeRa
                         , !ModuleHelper.IsBranchLogin == true ? EncryptionUtility.Encrypt(_SourceConnectionString) : _backupRestorePath
                         , _formatPath
                         , _userName);
-                    File.WriteAllText(_dbConnectionPath, connectionString);
+                    System.IO.File.WriteAllText(_dbConnectionPath, connectionString);
                     ShowSaveProgress(Visibility.Visible);
                     this.Close();
                 }

@@ -865,7 +865,7 @@ namespace BelmeRa
 					else
 					{
 						string imagePath = Path.Combine(ApplicationSettings.AppSettings["ServerPath"].ToString(), ApplicationFolders.IMAGE);
-						using (Stream stream = File.Create(localPath))
+						using (Stream stream = System.IO.File.Create(localPath))
 						{
 							AppHelpers.DownloadFileForWPF(stream, Path.Combine(imagePath, fileName), "Downloading " + fileName, localPath);
 						}
@@ -1001,7 +1001,7 @@ namespace BelmeRa
 			// The settings are serialized with DataContract and stored under the
 			// ModuleHelper.ExcelSettings key.
 			string thevalue = SerializationHelper.DataContract.Serialize(theSESC);
-			UserConfigSettings.SetExcelSreadsheetSettings(ModuleHelper.ExcelSettings, thevalue);
+			UserConfigSettings.SaveConfig(ModuleHelper.ExcelSettings, thevalue);
 		}
 
 		private void CurrentApplicationMenu_SelectedTabChanged(object sender, RibbonPropertyChangedEventArgs e)
@@ -1047,7 +1047,7 @@ namespace BelmeRa
 			}
 			else if (Equals(backstageTabItem, ImportDataTabItem))
 			{
-				if (File.Exists(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "AlriliaSetup.dll")))
+				if (System.IO.File.Exists(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "AlriliaSetup.dll")))
 				{
 					try
 					{

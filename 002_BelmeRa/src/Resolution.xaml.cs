@@ -187,11 +187,11 @@ namespace BelmeRa
                     arrTxt[index2] = string.Format("[高さ]={0}", sliderHeight.Value);
                 }
 
-                File.WriteAllLines(FilePath, arrTxt);
+                System.IO.File.WriteAllLines(FilePath, arrTxt);
             }
             else
             {
-                File.AppendAllText(FilePath, string.Format("[Resolution]={0}{1}[高さ]={2}", sliderWidth.Value, Environment.NewLine, sliderHeight.Value));
+                System.IO.File.AppendAllText(FilePath, string.Format("[Resolution]={0}{1}[高さ]={2}", sliderWidth.Value, Environment.NewLine, sliderHeight.Value));
             }
 
             this.Close();

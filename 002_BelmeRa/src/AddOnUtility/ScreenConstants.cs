@@ -42,4 +42,21 @@ namespace BelmeRa.AddOnUtility
         public const string ReflectionMember_AccountSC = nameof(ReflectionMember_AccountSC);
         public const string ReflectionMember_BranchMasterSC = nameof(ReflectionMember_BranchMasterSC);
     }
+
+    /// <summary>Constants of ChangeExecutionDate; their values are not in the source.</summary>
+    public static class Dictionary
+    {
+        public static class Resource
+        {
+            public const string ACCOUNT_DEAL_NUMBER = nameof(ACCOUNT_DEAL_NUMBER);
+            public const string BILLINGA_BORC = nameof(BILLINGA_BORC);
+            public const string BILLINGA_UPDATE = nameof(BILLINGA_UPDATE);
+            public const string CANCELATION_TRANSACTION = nameof(CANCELATION_TRANSACTION);
+            public const string CCY_RATE = nameof(CCY_RATE);
+            public const string CHANGE_EXECUTION_DATE = nameof(CHANGE_EXECUTION_DATE);
+            public const string CLEDIT_LIMIT = nameof(CLEDIT_LIMIT);
+            public const string DC_CODE = nameof(DC_CODE);
+            public const string NO_RECORD_FOUND = nameof(NO_RECORD_FOUND);
+        }
+    }
 }

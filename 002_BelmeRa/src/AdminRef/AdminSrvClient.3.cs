@@ -65,7 +65,7 @@ namespace BelmeRa.AdminRef {
                     // the remote service instead.
                     if (!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase)
                     {
-                        retStr = new BLL.Admin.ChangePValueBLL(_conSRV).SaveChangedDetails(mServiceRequest, ref outParam);
+                        retStr = new BLL.Admin.ChangePValueBLL(vUserSC).SaveChangedDetails(mServiceRequest, ref outParam);
                     }
                     else
                     {
@@ -110,7 +110,7 @@ namespace BelmeRa.AdminRef {
                     if (!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase)
                     {
                         {
-                            response = new BLL.Admin.CompanyBLL(_conSRV).GetCompanyMasters();
+                            response = new BLL.Admin.CompanyBLL(vUserSC).GetCompanyMasters();
                         }
                     }
                     else
@@ -149,7 +149,7 @@ namespace BelmeRa.AdminRef {
                     if (!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase)
                     {
                         {
-                            response = new BLL.Admin.CompanyBLL(_conSRV).SaveCompanyDetails(mCompanyInfo, mCompanyFinancialYear, lcType);
+                            response = new BLL.Admin.CompanyBLL(vUserSC).SaveCompanyDetails(mCompanyInfo, mCompanyFinancialYear, lcType);
                         }
                     }
                     else
@@ -185,7 +185,7 @@ namespace BelmeRa.AdminRef {
                     if (!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase)
                     {
                         {
-                            response = new BLL.Admin.CompanyParametersBLL(_conSRV).GetCompanyParameters(vInfirmNumber);
+                            response = new BLL.Admin.CompanyParametersBLL(vUserSC).GetCompanyParameters(vInfirmNumber);
                         }
                     }
                     else
@@ -219,7 +219,7 @@ namespace BelmeRa.AdminRef {
                     if (!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase)
                     {
                         {
-                            response = new BLL.Admin.CompanyParametersBLL(_conSRV).GetFirmList();
+                            response = new BLL.Admin.CompanyParametersBLL(vUserSC).GetFirmList();
                         }
                     }
                     else
@@ -259,7 +259,7 @@ namespace BelmeRa.AdminRef {
                         {
                             // mDocTypeList is passed as the same list reference. Changing it
                             // before the background call runs can change what gets saved.
-                            response = new BLL.Admin.CompanyParametersBLL(_conSRV).SetCompParameters(mCompanyParameters, lcDocType, mDocTypeList);
+                            response = new BLL.Admin.CompanyParametersBLL(vUserSC).SetCompParameters(mCompanyParameters, lcDocType, mDocTypeList);
                         }
                     }
                     else

@@ -4,6 +4,13 @@ namespace BelmeRa.AdminRef {
     public partial class AdminSrvClient : System.ServiceModel.ClientBase<AdminSrv>, AdminSrv {
 
         private sealed partial class ccfd048c691c5154da7ba59d04561e66c {
+            // The fields of this GetReportNotes completion that no file declared; its owner is a request
+            // holding the client and the caller state, as c7a0745… (AdminSrvClient.4.cs).
+            public System.Collections.Generic.List<BelmeRa.Model.Admin.ReportNotesSC> c7fe1f50503af2f6be875a4b2239caa84;
+
+            public System.Exception c37c9a10616bfd6b0e032279db1274020;
+
+            public AdminSrvClient.c7a0745619001c4e0b27e85aadb31fbe7 c5608de518901ca3097883e6918249711;
 
             /// <summary>
             /// Raises the GetReportNotes completed event the same way as the other completions. It
@@ -11,8 +18,8 @@ namespace BelmeRa.AdminRef {
             /// state, with cancelled set to false.
             /// </summary>
             internal void c6190a1a65633185e33c080c966e59675() {
-                if ((this.c5608de518901ca3097883e6918249711.c4dd10d732a11c82fb9c8c3d13f0a358a.c14dbf838c3ecbc5af554e9a987ab0f08 != null)) {
-                    this.c5608de518901ca3097883e6918249711.c4dd10d732a11c82fb9c8c3d13f0a358a.c14dbf838c3ecbc5af554e9a987ab0f08(this.c5608de518901ca3097883e6918249711.c4dd10d732a11c82fb9c8c3d13f0a358a, new GetReportNotesCompletedEventArgs(new object[] {
+                if ((this.c5608de518901ca3097883e6918249711.c4dd10d732a11c82fb9c8c3d13f0a358a.GetReportNotesCompleted != null)) {
+                    this.c5608de518901ca3097883e6918249711.c4dd10d732a11c82fb9c8c3d13f0a358a.GetReportNotesCompleted(this.c5608de518901ca3097883e6918249711.c4dd10d732a11c82fb9c8c3d13f0a358a, new GetReportNotesCompletedEventArgs(new object[] {
                                 this.c7fe1f50503af2f6be875a4b2239caa84}, this.c37c9a10616bfd6b0e032279db1274020, false, this.c5608de518901ca3097883e6918249711.c6e1094addce3a73eb8fc9bb0220ae5c9));
                 }
                 // Cleared after raising, so the exception is not held by this object once it has
@@ -308,8 +315,8 @@ namespace BelmeRa.AdminRef {
             public cd7a5bf853304bb32434d3f2e105d2e18 Owner;
 
             internal void RaiseCompleted() {
-                if ((this.Owner.c4dd10d732a11c82fb9c8c3d13f0a358a.c0a9848180dc861deb298787da6108370 != null)) {
-                    this.Owner.c4dd10d732a11c82fb9c8c3d13f0a358a.c0a9848180dc861deb298787da6108370(this.Owner.c4dd10d732a11c82fb9c8c3d13f0a358a, new SaveFirmLevelSecurityCompletedEventArgs(new object[] {
+                if ((this.Owner.c4dd10d732a11c82fb9c8c3d13f0a358a.saveFirmLevelSecurityCompleted != null)) {
+                    this.Owner.c4dd10d732a11c82fb9c8c3d13f0a358a.saveFirmLevelSecurityCompleted(this.Owner.c4dd10d732a11c82fb9c8c3d13f0a358a, new SaveFirmLevelSecurityCompletedEventArgs(new object[] {
                                 this.Result}, this.Error, false, this.Owner.c6e1094addce3a73eb8fc9bb0220ae5c9));
                 }
                 this.Error = null;
@@ -358,8 +365,8 @@ namespace BelmeRa.AdminRef {
             public cd588f4579d3e81f60e558866f2f6aa37 Owner;
 
             internal void RaiseCompleted() {
-                if ((this.Owner.c4dd10d732a11c82fb9c8c3d13f0a358a.c5581279cc85b3bd4898817d560278eb7 != null)) {
-                    this.Owner.c4dd10d732a11c82fb9c8c3d13f0a358a.c5581279cc85b3bd4898817d560278eb7(this.Owner.c4dd10d732a11c82fb9c8c3d13f0a358a, new GetUserListCompletedEventArgs(new object[] {
+                if ((this.Owner.c4dd10d732a11c82fb9c8c3d13f0a358a.getUserListCompleted != null)) {
+                    this.Owner.c4dd10d732a11c82fb9c8c3d13f0a358a.getUserListCompleted(this.Owner.c4dd10d732a11c82fb9c8c3d13f0a358a, new GetUserListCompletedEventArgs(new object[] {
                                 this.Result}, this.Error, false, this.Owner.c6e1094addce3a73eb8fc9bb0220ae5c9));
                 }
                 this.Error = null;
@@ -411,8 +418,8 @@ namespace BelmeRa.AdminRef {
 
             internal void RaiseCompleted() {
                 // Fired on the UI thread; without a handler the loaded roles are discarded.
-                if ((this.Owner.c4dd10d732a11c82fb9c8c3d13f0a358a.ce29e3295f7c8bc7d342c25afa950e157 != null)) {
-                    this.Owner.c4dd10d732a11c82fb9c8c3d13f0a358a.ce29e3295f7c8bc7d342c25afa950e157(this.Owner.c4dd10d732a11c82fb9c8c3d13f0a358a, new GetUserMenuRolesCompletedEventArgs(new object[] {
+                if ((this.Owner.c4dd10d732a11c82fb9c8c3d13f0a358a.getUserMenuRolesCompleted != null)) {
+                    this.Owner.c4dd10d732a11c82fb9c8c3d13f0a358a.getUserMenuRolesCompleted(this.Owner.c4dd10d732a11c82fb9c8c3d13f0a358a, new GetUserMenuRolesCompletedEventArgs(new object[] {
                                 this.Result}, this.Error, false, this.Owner.c6e1094addce3a73eb8fc9bb0220ae5c9));
                 }
                 this.Error = null;
@@ -470,8 +477,8 @@ namespace BelmeRa.AdminRef {
             public c2d167712985c13ef6b6837b14373cf93 Owner;
 
             internal void RaiseCompleted() {
-                if ((this.Owner.c4dd10d732a11c82fb9c8c3d13f0a358a.c9887c53b400005fe04fcc08a3ded3adb != null)) {
-                    this.Owner.c4dd10d732a11c82fb9c8c3d13f0a358a.c9887c53b400005fe04fcc08a3ded3adb(this.Owner.c4dd10d732a11c82fb9c8c3d13f0a358a, new AddEditDeleteUserMenuRolesCompletedEventArgs(new object[] {
+                if ((this.Owner.c4dd10d732a11c82fb9c8c3d13f0a358a.addEditDeleteUserMenuRolesCompleted != null)) {
+                    this.Owner.c4dd10d732a11c82fb9c8c3d13f0a358a.addEditDeleteUserMenuRolesCompleted(this.Owner.c4dd10d732a11c82fb9c8c3d13f0a358a, new AddEditDeleteUserMenuRolesCompletedEventArgs(new object[] {
                                 this.Result}, this.Error, false, this.Owner.c6e1094addce3a73eb8fc9bb0220ae5c9));
                 }
                 this.Error = null;

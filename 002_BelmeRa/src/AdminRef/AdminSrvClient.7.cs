@@ -24,7 +24,7 @@ namespace BelmeRa.AdminRef {
                     try
                     {
                         if (!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase)
-                            rcvdResponse = new BLL.Admin.UserMenuRightsBLL(this.ConnectionString).GetUserMenuRights(userPK, forApplication);
+                            rcvdResponse = new BLL.Admin.UserMenuRightsBLL(this.vUserSC).GetUserMenuRights(userPK, forApplication);
                         else
                             rcvdResponse = this.GetUserMenuRights(userPK, forApplication);
                     }
@@ -96,7 +96,7 @@ namespace BelmeRa.AdminRef {
                     try
                     {
                         if (!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase)
-                            rcvdResponse = new BLL.Admin.AccountLevelSecurityBLL(this.ConnectionString).GetHideClientList(vClientPK, vSearchString);
+                            rcvdResponse = new BLL.Admin.AccountLevelSecurityBLL(this.vUserSC).GetHideClientList(vClientPK, vSearchString);
                         else
                             rcvdResponse = this.GetHideClientList(vClientPK, vSearchString);
                     }
@@ -135,7 +135,7 @@ namespace BelmeRa.AdminRef {
                     try
                     {
                         if (!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase)
-                            rcvdResponse = new BLL.Admin.AccountLevelSecurityBLL(this.ConnectionString).InsertAccountLevelSecurity(hideXML, action, accountLevelSecuritySC);
+                            rcvdResponse = new BLL.Admin.AccountLevelSecurityBLL(this.vUserSC).InsertAccountLevelSecurity(hideXML, action, accountLevelSecuritySC);
                         else
                             rcvdResponse = this.InsertAccountLevelSecurity(hideXML, action, accountLevelSecuritySC);
                     }
@@ -174,7 +174,7 @@ namespace BelmeRa.AdminRef {
                     try
                     {
                         if (!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase)
-                            rcvdResponse = new BLL.Admin.APISettingForCDSLExportBLL(this.ConnectionString).GetCDSLAPISettings();
+                            rcvdResponse = new BLL.Admin.APISettingForCDSLExportBLL(this.vUserSC).GetCDSLAPISettings();
                         else
                             rcvdResponse = this.GetCDSLAPISettings();
                     }
@@ -211,7 +211,7 @@ namespace BelmeRa.AdminRef {
                     {
                         if (!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase)
                         {
-                            rcvdResponse = new BLL.Admin.APISettingForCDSLExportBLL(this.ConnectionString).SaveCDSLAPISettings(aPISettingsSC, vLoginUserName);
+                            rcvdResponse = new BLL.Admin.APISettingForCDSLExportBLL(this.vUserSC).SaveCDSLAPISettings(aPISettingsSC, vLoginUserName);
                         }
                         else
                         {
@@ -235,42 +235,6 @@ namespace BelmeRa.AdminRef {
 
         /// <remarks/>
         public event System.EventHandler<SaveCDSLAPISettingsCompletedEventArgs> SaveCDSLAPISettingsCompleted;
-
-        /// <remarks/>
-        public void GetReportNotesAsync(BelmeRa.Model.Admin.ReportNotesSC reportNotesSC) {
-            if ((this._GetReportNotesOperationCompleted == null)) {
-                this._GetReportNotesOperationCompleted = new System.Threading.SendOrPostCallback(this.OnGetReportNotesOperationCompleted);
-            }
-            try
-            {
-                if (!ModuleHelper.IsBranchLogin)
-                {
-                    this.GetReportNotesCompleted(this, new GetReportNotesCompletedEventArgs(new object[] { ModuleHelper.IsCloudDatabase ? base.Channel.GetReportNotes(reportNotesSC) : base.Channel.GetReportNotes(reportNotesSC) }, null, false, null));
-                }
-                else
-                {
-                    System.Windows.Application.Current.Dispatcher.BeginInvoke(new System.Action(() => {
-                        System.Collections.Generic.List<BelmeRa.Model.Admin.ReportNotesSC> rcvdResponse = null;
-                        System.Exception rcvdException = null;
-                        try
-                        {
-                            rcvdResponse = base.Channel.GetReportNotes(reportNotesSC);
-                        }
-                        catch (System.Exception ex)
-                        {
-                            rcvdException = ex;
-                        }
-                        finally
-                        {
-                             if (this.GetReportNotesCompleted != null)
-                              this.GetReportNotesCompleted(this, new GetReportNotesCompletedEventArgs(new object[] { rcvdResponse }, rcvdException, false, null));
-                            rcvdException = null;
-                        }
-                    }));
-                }
-            }
-            catch { }
-        }
 
         /// <remarks/>
         public event System.EventHandler<GetReportNotesCompletedEventArgs> GetReportNotesCompleted;

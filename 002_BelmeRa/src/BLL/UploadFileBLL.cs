@@ -137,6 +137,44 @@ namespace BelmeRa.BLL
         }
 
         /// <summary>
+        /// The head-office side of FileSrv's SFTPFORCOmmonExportGalvetro (FileSrvClient runs it in
+        /// process): the source file is read from the remote directory over SFTP, written to the
+        /// target file and returned.
+        /// </summary>
+        public static byte[] SFTPFORCOmmonExportGalvetro(string vHost, int vPort, string vUserName, string vPassword, string vSourceFile, string vTargetFile, string vRemoteDirectory, bool vFlag)
+        {
+            return SFTPDownloadFile(vHost, vPort, vUserName, vPassword, vSourceFile, vTargetFile, vRemoteDirectory);
+        }
+
+        /// <summary>
+        /// The head-office side of FileSrv's SFTPDownloadFilesForGalvetro, as above; vReturnFiles
+        /// is passed on by the caller and not needed here.
+        /// </summary>
+        public static byte[] SFTPDownloadFilesForGalvetro(string vHost, int vPort, string vUserName, string vPassword, string vReturnFiles, string vSourceFile, string vTargetFile, string vRemoteDirectory, bool vFlag)
+        {
+            return SFTPDownloadFile(vHost, vPort, vUserName, vPassword, vSourceFile, vTargetFile, vRemoteDirectory);
+        }
+
+        private static byte[] SFTPDownloadFile(string vHost, int vPort, string vUserName, string vPassword, string vSourceFile, string vTargetFile, string vRemoteDirectory)
+        {
+            string remotePath = string.IsNullOrEmpty(vRemoteDirectory) ? vSourceFile : vRemoteDirectory.TrimEnd('/') + "/" + vSourceFile;
+            byte[] content;
+            using (var client = new SftpClient(vHost, vPort, vUserName, vPassword))
+            {
+                client.Connect();
+                using (var buffer = new MemoryStream())
+                {
+                    client.DownloadFile(remotePath, buffer);
+                    content = buffer.ToArray();
+                }
+                client.Disconnect();
+            }
+            if (!string.IsNullOrEmpty(vTargetFile))
+                System.IO.File.WriteAllBytes(vTargetFile, content);
+            return content;
+        }
+
+        /// <summary>
         /// Downloads every file of the remote folder into vLocalFolder over SFTP and returns the
         /// local files written. The server must present the host key vHostKey (its SHA-256
         /// fingerprint as SSH.NET prints it).

@@ -40,7 +40,7 @@ namespace BelmeRa.InspectionReports
             CDSLFIUAlertsParam.CTRANOPTION = "A";
             // This is the default header shown until an alert type is loaded and its own header
             // replaces it.
-            grdDynamicHeader.Header = Language.GetMyString(34693);
+            grdDynamicHeader.Header = A.cfe94212e3(34693);
             // This runs with CTRANOPTION "A", so it fetches settings and binds no rows.
             GetAlertDetails();
 
@@ -62,7 +62,7 @@ namespace BelmeRa.InspectionReports
             // that the refresh did not run.
             if (string.IsNullOrWhiteSpace(CDSLFIUAlertsParam.CALERTTYPE))
             {
-                ShowInformation(Language.GetMyString(33215));
+                ShowInformation(A.cfe94212e3(33215));
                 return false;
             }
             GetAlertDetails();
@@ -75,7 +75,7 @@ namespace BelmeRa.InspectionReports
             // until the next request clears it.
             this.objActList = null;
             // Print and SMS stay disabled after a clear.
-            CRUD.SetEnable(ButtonType.fbtnPrint, false);
+            CRUD.SetEnable(ButtonType.Print, false);
             CRUD.SetEnable(ButtonType.fbtnSMS, false);
             txtfromdate.Focus();
 
@@ -118,37 +118,37 @@ namespace BelmeRa.InspectionReports
                             CDSLFIUAlertsParam.CTRANOPTION = "1.Dorman";
                             // If the settings load has not finished, the header shows the default
                             // value of NPERIOD.
-                            grdDynamicHeader.Header = Language.GetMyString(33232) + Convert.ToString(CDSLFIUAlertsParam.NPERIOD);
+                            grdDynamicHeader.Header = A.cfe94212e3(33232) + Convert.ToString(CDSLFIUAlertsParam.NPERIOD);
                             break;
                         }
                     case ("2. Subst"):
                         {
                             CDSLFIUAlertsParam.CTRANOPTION = "2. Subst";
-                            grdDynamicHeader.Header = Language.GetMyString(34714) + Convert.ToString(CDSLFIUAlertsParam.NSUBSTANTIALPERCENT);
+                            grdDynamicHeader.Header = A.cfe94212e3(34714) + Convert.ToString(CDSLFIUAlertsParam.NSUBSTANTIALPERCENT);
                             break;
                         }
                     case ("3.Inacti"):
                         {
                             CDSLFIUAlertsParam.CTRANOPTION = "3.Inacti";
-                            grdDynamicHeader.Header = Language.GetMyString(34883);
+                            grdDynamicHeader.Header = A.cfe94212e3(34883);
                             break;
                         }
                     case ("4.Transa"):
                         {
                             CDSLFIUAlertsParam.CTRANOPTION = "4.Transa";
-                            grdDynamicHeader.Header = Language.GetMyString(35017);
+                            grdDynamicHeader.Header = A.cfe94212e3(35017);
                             break;
                         }
                     case ("5.Accoun"):
                         {
                             CDSLFIUAlertsParam.CTRANOPTION = "5.Accoun";
-                            grdDynamicHeader.Header = Language.GetMyString(35219);
+                            grdDynamicHeader.Header = A.cfe94212e3(35219);
                             break;
                         }
                     case ("6.Accoun"):
                         {
                             CDSLFIUAlertsParam.CTRANOPTION = "6.Accoun";
-                            grdDynamicHeader.Header = Language.GetMyString(35421) + Convert.ToString(CDSLFIUAlertsParam.NSUBSTANTIALPERCENT);
+                            grdDynamicHeader.Header = A.cfe94212e3(35421) + Convert.ToString(CDSLFIUAlertsParam.NSUBSTANTIALPERCENT);
                             break;
                         }
 
@@ -393,7 +393,7 @@ namespace BelmeRa.InspectionReports
                         return;
                     }
                 }
-                ShowInformation(Language.GetMyString(22228));
+                ShowInformation(A.cfe94212e3(22228));
 
             }
         }
@@ -417,8 +417,8 @@ namespace BelmeRa.InspectionReports
         {
             // Also sets TabHeader as a side effect, so the tab caption follows the current
             // language string.
-            TabHeader = Language.GetMyString(34716);
-            return Language.GetMyString(34716);
+            TabHeader = A.cfe94212e3(34716);
+            return A.cfe94212e3(34716);
         }
 
         public Operations GetCRUDControl()

@@ -80,8 +80,8 @@ namespace BelmeRa.InspectionReports
         bool Clear()
         {
             mReportAlertSummaryCollection = null;
-            _CommandButton.SetEnable(ButtonType.btnSave, false);
-            _CommandButton.SetEnable(ButtonType.btnDelete, false);
+            _CommandButton.SetEnable(ButtonType.Save, false);
+            _CommandButton.SetEnable(ButtonType.Delete, false);
             dtpFrom.Focus();
             return true;
         } 
@@ -245,7 +245,7 @@ namespace BelmeRa.InspectionReports
             if (mZoomAlertDetailsSCCollection != null)
             {
                 mZoomAlertSummary = new ZoomAlertSummary(mAlertNumber, mAlertDesc, mAlertDetailsSCCollection, dpDpCombo.SelectedFirmNumber);
-                mZoomAlertSummary.dgAlertDetailForZoom.ItemsSource = mZoomAlertDetailsSCCollection;
+                mZoomAlertSummary.dgvZoomAlert.ItemsSource = mZoomAlertDetailsSCCollection;
                 mZoomAlertSummary.Closed += mZoomAlertSummary_Closed;
                 // ShowDialog blocks until the popup closes. The Closed handler then detaches
                 // itself.

@@ -109,7 +109,7 @@ namespace BelmeRa.InspectionReports
                 {
                     if (_STPIQuarterlyReportSCZoomList.Count > 0)
                     {
-                        _ZoomTotalTransAndChargesGrid.DgViewZoomTotalTrans.ItemsSource = _STPIQuarterlyReportSCZoomList;
+                        _ZoomTotalTransAndChargesGrid.grd.ItemsSource = _STPIQuarterlyReportSCZoomList;
                         _ZoomTotalTransAndChargesGrid.Closed += new System.EventHandler(ZoomTotalTransAndChargesGrid_Closed);
                         // ShowDialog is modal and returns only after the zoom window closes.
                         _ZoomTotalTransAndChargesGrid.ShowDialog();
@@ -134,7 +134,7 @@ namespace BelmeRa.InspectionReports
                 {
                     if (_STPIQuarterlyReportSCZoomList.Count > 0)
                     {
-                        ZoomTotalTransandCharges.DgViewZoomTotalTrans.ItemsSource = _STPIQuarterlyReportSCZoomList;
+                        ZoomTotalTransandCharges.grd.ItemsSource = _STPIQuarterlyReportSCZoomList;
                         ZoomTotalTransandCharges.Closed += new System.EventHandler(ZoomTotalTransAndChargesGrid_Closed);
                         bool? b = ZoomTotalTransandCharges.ShowDialog();
                     }

@@ -165,7 +165,7 @@ namespace BelmeRa.InspectionReports
             // the Logs folder. File.Open throws if that folder does not exist. FileShare.ReadWrite
             // lets other writers keep the file open at the same time.
             using (StreamWriter streamWriter =
-                new StreamWriter(File.Open(AppDomain.CurrentDomain.BaseDirectory + @"Logs\" + filePath + Convert.ToDateTime(DateTime.Today.ToString()).ToString("ddMMyyyy") + ".txt", FileMode.Append, FileAccess.Write, FileShare.ReadWrite)))
+                new StreamWriter(System.IO.File.Open(AppDomain.CurrentDomain.BaseDirectory + @"Logs\" + filePath + Convert.ToDateTime(DateTime.Today.ToString()).ToString("ddMMyyyy") + ".txt", FileMode.Append, FileAccess.Write, FileShare.ReadWrite)))
             {
                 streamWriter.WriteLine(dataToWrite);
                 streamWriter.Close();

@@ -3,7 +3,7 @@ namespace BelmeRa.MISReportRef
     public partial class MISReportSrvClient : System.ServiceModel.ClientBase<BelmeRa.MISReportRef.MISReportSrv>, BelmeRa.MISReportRef.MISReportSrv
     {
         
-        public void GetDataForPledgeAsync(BelmeRa.Model.MISReports.ReportPledgeParamSC paramPledgeReport, object userState)
+        public void GetDataForPledgeAsync(BelmeRa.Model.MISReports.ReportPledgeParamSC paramPledgeReport, object userState = null)
         {
             // The work for this operation is built once as an unstarted Task and kept in a field,
             // so the delegate is created only on the first call on this client instance. Start is
@@ -90,7 +90,7 @@ namespace BelmeRa.MISReportRef
         /// Here it calls the zoom operation of ReportPledgeBLL or of the service, and raises its
         /// own completed event.
         /// </summary>
-        public void GetDataForPledgeZoomAsync(BelmeRa.Model.MISReports.ReportPledgeParamSC paramPledgeReport, object userState)
+        public void GetDataForPledgeZoomAsync(BelmeRa.Model.MISReports.ReportPledgeParamSC paramPledgeReport, object userState = null)
         {
             if ((this.cf1e48885c21236b8e7e1e8b95794dbce == null))
             {
@@ -144,7 +144,7 @@ namespace BelmeRa.MISReportRef
         /// Same pattern as GetDataForPledgeAsync, using ReportBillAnaysisReportBLL locally (the
         /// class name is spelled that way) or the bill analysis service operation otherwise.
         /// </summary>
-        public void GetDataForBillAnalysisReportAsync(BelmeRa.Model.MISReports.ReportBillAnalysisReportParamSC paramBillAnalysisReport, object userState)
+        public void GetDataForBillAnalysisReportAsync(BelmeRa.Model.MISReports.ReportBillAnalysisReportParamSC paramBillAnalysisReport, object userState = null)
         {
             if ((this.c044de07eee8633fe5713fcef97829f3d == null))
             {
@@ -200,7 +200,7 @@ namespace BelmeRa.MISReportRef
         /// Same pattern as GetDataForBillAnalysisReportAsync, with the same parameter type passed
         /// to the zoom variant of the business layer or service.
         /// </summary>
-        public void GetDataForBillAnalysisReportZoomAsync(BelmeRa.Model.MISReports.ReportBillAnalysisReportParamSC paramBillAnalysisReport, object userState)
+        public void GetDataForBillAnalysisReportZoomAsync(BelmeRa.Model.MISReports.ReportBillAnalysisReportParamSC paramBillAnalysisReport, object userState = null)
         {
             if ((this.cea7f67d20716e2e1867bb31a5a3f5fdb == null))
             {
@@ -254,7 +254,7 @@ namespace BelmeRa.MISReportRef
         /// Same pattern as GetDataForPledgeAsync, routed to ReportSMSEmailStatusBLL or the
         /// SMS/e-mail report service operation.
         /// </summary>
-        public void GetDataForSMSEmailReportAsync(BelmeRa.Model.MISReports.ReportSMSEmailStatusParamSC paramSMSEmailReport, object userState)
+        public void GetDataForSMSEmailReportAsync(BelmeRa.Model.MISReports.ReportSMSEmailStatusParamSC paramSMSEmailReport, object userState = null)
         {
             if ((this.c3eb6dcd3a4b31638af630218b1478ab5 == null))
             {
@@ -309,7 +309,7 @@ namespace BelmeRa.MISReportRef
         /// count is passed unchanged to whichever path runs; no range check is made here, so zero
         /// or negative values reach the business layer or service as given.
         /// </summary>
-        public void GetListForDPSMSSTATUSAsync(int FromAppMonths_DP_SMS_ST, object userState)
+        public void GetListForDPSMSSTATUSAsync(int FromAppMonths_DP_SMS_ST, object userState = null)
         {
             if ((this.cddd7166e6d8398ea15b26f2b5f8ccf71 == null))
             {
@@ -363,7 +363,7 @@ namespace BelmeRa.MISReportRef
         /// Same pattern as GetDataForPledgeAsync, routed to ReportHighValueTransactionBLL or the
         /// high-value transaction service operation.
         /// </summary>
-        public void GetDataForHighValueTransactionReportAsync(BelmeRa.Model.MISReports.ReportHighValueParamSC paramReportHighValue, object userState)
+        public void GetDataForHighValueTransactionReportAsync(BelmeRa.Model.MISReports.ReportHighValueParamSC paramReportHighValue, object userState = null)
         {
             if ((this.c2b88057e1471684bf6601bc87c5465bd == null))
             {
@@ -417,7 +417,7 @@ namespace BelmeRa.MISReportRef
         /// Same pattern as GetDataForPledgeAsync, routed to ReportAmcRefundBLL or the AMC refund
         /// service operation.
         /// </summary>
-        public void GetDataReportAmcRefundAsync(BelmeRa.Model.MISReports.ReportAmcRefundParamSC paramReportAmcRefund, object userState)
+        public void GetDataReportAmcRefundAsync(BelmeRa.Model.MISReports.ReportAmcRefundParamSC paramReportAmcRefund, object userState = null)
         {
             if ((this.cf4fda6a71d2717acca69e2ee22164d67 == null))
             {
@@ -471,7 +471,7 @@ namespace BelmeRa.MISReportRef
         /// Same pattern as GetDataForPledgeAsync, routed to ReportImportBatchBLL or the import
         /// batch service operation.
         /// </summary>
-        public void GetDataForImportBatchReportAsync(BelmeRa.Model.MISReports.ReportImportBatchParamSC paramReportImportBatch, object userState)
+        public void GetDataForImportBatchReportAsync(BelmeRa.Model.MISReports.ReportImportBatchParamSC paramReportImportBatch, object userState = null)
         {
             if ((this.c60d3d5ecc9ff86f937483351f5b34468 == null))
             {

@@ -9,22 +9,6 @@ namespace BelmeRa.MISReportRef
 
     public partial class MISReportSrvClient : ClientBase<MISReportSrv>, MISReportSrv
     {
-        private sealed partial class ccb80fb24850fa3f5b0ce52aeeaee513f
-        {
-            internal void cf25d54b9eb80596c57e262863b9463aa()
-            {
-                // Raises the import batch report completion on the owning client, with the same
-                // result, error and user state layout as the other reports. It is skipped when
-                // nothing is subscribed.
-                if (this.c5608de518901ca3097883e6918249711.c4dd10d732a11c82fb9c8c3d13f0a358a.cc6c4466cbfe3e73470bc8bd4a52d1b5c != null)
-                {
-                    this.c5608de518901ca3097883e6918249711.c4dd10d732a11c82fb9c8c3d13f0a358a.cc6c4466cbfe3e73470bc8bd4a52d1b5c(this.c5608de518901ca3097883e6918249711.c4dd10d732a11c82fb9c8c3d13f0a358a, new GetDataForImportBatchReportCompletedEventArgs(new object[] { this.c7fe1f50503af2f6be875a4b2239caa84 }, this.c37c9a10616bfd6b0e032279db1274020, false, this.c5608de518901ca3097883e6918249711.c6e1094addce3a73eb8fc9bb0220ae5c9));
-                }
-                // Releases the captured exception once the handlers have seen it.
-                this.c37c9a10616bfd6b0e032279db1274020 = null;
-            }
-        }
-
         /// <summary>
         /// Holds one digital instruction report request: the owning client, its parameters and the
         /// caller's user state.
@@ -547,6 +531,17 @@ namespace BelmeRa.MISReportRef
             /// </summary>
             public Exception c37c9a10616bfd6b0e032279db1274020;
             public c1a73f71ba76056a84cfcb8468b4455c8 c5608de518901ca3097883e6918249711;
+
+            // Posted to the UI thread by c1a73f71…; raises GetDataForDpperformenceCompleted as the named
+            // callbacks in this file raise theirs.
+            internal void c6caacd1493fd587541868c4462509a2e()
+            {
+                if (this.c5608de518901ca3097883e6918249711.c4dd10d732a11c82fb9c8c3d13f0a358a.GetDataForDpperformenceCompleted != null)
+                {
+                    this.c5608de518901ca3097883e6918249711.c4dd10d732a11c82fb9c8c3d13f0a358a.GetDataForDpperformenceCompleted(this.c5608de518901ca3097883e6918249711.c4dd10d732a11c82fb9c8c3d13f0a358a, new GetDataForDpperformenceCompletedEventArgs(new object[] { this.c7fe1f50503af2f6be875a4b2239caa84 }, this.c37c9a10616bfd6b0e032279db1274020, false, this.c5608de518901ca3097883e6918249711.c6e1094addce3a73eb8fc9bb0220ae5c9));
+                }
+                this.c37c9a10616bfd6b0e032279db1274020 = null;
+            }
         }
     }
 }

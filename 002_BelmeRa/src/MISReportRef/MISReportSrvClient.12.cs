@@ -2,15 +2,13 @@ namespace BelmeRa.MISReportRef {
     using System;
     
     
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public partial class MISReportSrvClient : System.ServiceModel.ClientBase<MISReportSrv>, MISReportSrv {
         
         public void GetDataForDpPerformanceZoomAsync(BelmeRa.Model.MISReports.ReportDpperformenceParamSC reportDpperformenceParamSC) {
             this.GetDataForDpPerformanceZoomAsync(reportDpperformenceParamSC, null);
         }
         
-        public void GetDataForDpPerformanceZoomAsync(BelmeRa.Model.MISReports.ReportDpperformenceParamSC reportDpperformenceParamSC, object userState) {
+        public void GetDataForDpPerformanceZoomAsync(BelmeRa.Model.MISReports.ReportDpperformenceParamSC reportDpperformenceParamSC, object userState = null) {
             System.Threading.Tasks.Task.Run(() =>
             {
                 Exception m_exception = null;
@@ -46,7 +44,7 @@ namespace BelmeRa.MISReportRef {
             this.GetDataForOnLineOffLineAsync(reportonlineofflineRequestSC, null);
         }
         
-        public void GetDataForOnLineOffLineAsync(BelmeRa.Model.ServiceRequest reportonlineofflineRequestSC, object userState) {
+        public void GetDataForOnLineOffLineAsync(BelmeRa.Model.ServiceRequest reportonlineofflineRequestSC, object userState = null) {
             System.Threading.Tasks.Task.Run(() =>
             {
                 Exception m_exception = null;
@@ -83,7 +81,7 @@ namespace BelmeRa.MISReportRef {
             this.GetDataForMainDematListAsync(reportDematAgeingParamSC, null);
         }
         
-        public void GetDataForMainDematListAsync(BelmeRa.Model.MISReports.ReportDematAgeingParamSC reportDematAgeingParamSC, object userState) {
+        public void GetDataForMainDematListAsync(BelmeRa.Model.MISReports.ReportDematAgeingParamSC reportDematAgeingParamSC, object userState = null) {
             System.Threading.Tasks.Task.Run(() =>
             {
                 Exception m_exception = null;
@@ -119,7 +117,7 @@ namespace BelmeRa.MISReportRef {
             this.GetDataForDRFDematDetailAsync(reportdetailParam, null);
         }
         
-        public void GetDataForDRFDematDetailAsync(BelmeRa.Model.MISReports.ReportDematAgeingParamSC reportdetailParam, object userState) {
+        public void GetDataForDRFDematDetailAsync(BelmeRa.Model.MISReports.ReportDematAgeingParamSC reportdetailParam, object userState = null) {
             System.Threading.Tasks.Task.Run(() =>
             {
                 Exception m_exception = null;
@@ -155,7 +153,7 @@ namespace BelmeRa.MISReportRef {
             this.GetDataForAgeingAnalysisListAsync(reportAgeingAnalysisParamSC, windowModel, null);
         }
         
-        public void GetDataForAgeingAnalysisListAsync(BelmeRa.Model.MISReports.ReportAgeingAnalysisParamSC reportAgeingAnalysisParamSC, BelmeRa.Model.WindowType windowModel, object userState) {
+        public void GetDataForAgeingAnalysisListAsync(BelmeRa.Model.MISReports.ReportAgeingAnalysisParamSC reportAgeingAnalysisParamSC, BelmeRa.Model.WindowType windowModel, object userState = null) {
             System.Threading.Tasks.Task.Run(() =>
             {
                 Exception m_exception = null;
@@ -190,7 +188,7 @@ namespace BelmeRa.MISReportRef {
             this.GetDataForExtrachgAsync(extraChargesBifurcationReportParamSC, null);
         }
         
-        public void GetDataForExtrachgAsync(BelmeRa.Model.MISReports.ExtraChargesBifurcationReportParamSC extraChargesBifurcationReportParamSC, object userState) {
+        public void GetDataForExtrachgAsync(BelmeRa.Model.MISReports.ExtraChargesBifurcationReportParamSC extraChargesBifurcationReportParamSC, object userState = null) {
             System.Threading.Tasks.Task.Run(() =>
             {
                 Exception m_exception = null;
@@ -226,7 +224,7 @@ namespace BelmeRa.MISReportRef {
             this.GetDataForServiceTaxAsync(reportServiceTaxSC, null);
         }
         
-        public void GetDataForServiceTaxAsync(BelmeRa.Model.MISReports.ReportServiceTaxParamSC reportServiceTaxSC, object userState) {
+        public void GetDataForServiceTaxAsync(BelmeRa.Model.MISReports.ReportServiceTaxParamSC reportServiceTaxSC, object userState = null) {
             System.Threading.Tasks.Task.Run(() =>
             {
                 Exception m_exception = null;
@@ -262,7 +260,7 @@ namespace BelmeRa.MISReportRef {
             this.GetDirectCDSLDataAsync(directCDSLParamSC, null);
         }
         
-        public void GetDirectCDSLDataAsync(BelmeRa.Model.MISReports.DIRECTCDSLParamSC directCDSLParamSC, object userState) {
+        public void GetDirectCDSLDataAsync(BelmeRa.Model.MISReports.DIRECTCDSLParamSC directCDSLParamSC, object userState = null) {
             System.Threading.Tasks.Task.Run(() =>
             {
                 Exception m_exception = null;
@@ -298,7 +296,7 @@ namespace BelmeRa.MISReportRef {
             this.GetDataForExceptionalreportAsync(exceptionalParamSC, null);
         }
         
-        public void GetDataForExceptionalreportAsync(BelmeRa.Model.MISReports.ExceptionalReportParamSC exceptionalParamSC, object userState) {
+        public void GetDataForExceptionalreportAsync(BelmeRa.Model.MISReports.ExceptionalReportParamSC exceptionalParamSC, object userState = null) {
             System.Threading.Tasks.Task.Run(() =>
             {
                 Exception m_exception = null;

@@ -146,7 +146,7 @@ namespace BelmeRa.MISReportRef {
         /// The same parameter object goes to both the local BLL and the service. On the local path
         /// it is passed by reference, so the BLL sees the caller's instance.
         /// </summary>
-        public void GetDataForDebitCreditAgingAsync(BelmeRa.Model.MISReports.DebitCreditAgingAnalysisParamSC dbCrAgingParam, object userState)
+        public void GetDataForDebitCreditAgingAsync(BelmeRa.Model.MISReports.DebitCreditAgingAnalysisParamSC dbCrAgingParam, object userState = null)
         {
             if ((ModuleHelper.IsBranchLogin != true))
             {
@@ -213,7 +213,7 @@ namespace BelmeRa.MISReportRef {
         /// Unlike the other requests here, the result is a string, not a ServiceResponse. On
         /// failure the event carries a null string together with the error.
         /// </summary>
-        public void SaveDataForDebitCreditAgingAsync(int aGSPayOutBO, string BoCode, string userName, object userState) {
+        public void SaveDataForDebitCreditAgingAsync(int aGSPayOutBO, string BoCode, string userName, object userState = null) {
             if ((ModuleHelper.IsBranchLogin != true)) {
                 if ((ModuleHelper.IsCloudDatabase != true)) {
                     if ((this.SaveDataForDebitCreditAgingOperationCompleted == null)) {
@@ -278,7 +278,7 @@ namespace BelmeRa.MISReportRef {
         /// Routed like the other reports. Only the parameter object and userState reach the
         /// handler's side, and userState comes back unchanged in the event args.
         /// </summary>
-        public void GetActiveInactiveISINDataAsync(BelmeRa.Model.MISReports.ActiveInactiveISINHolderReportSC aisinParam, object userState) {
+        public void GetActiveInactiveISINDataAsync(BelmeRa.Model.MISReports.ActiveInactiveISINHolderReportSC aisinParam, object userState = null) {
             if ((ModuleHelper.IsBranchLogin != true)) {
                 if ((ModuleHelper.IsCloudDatabase != true)) {
                     if ((this.GetActiveInactiveISINDataOperationCompleted == null)) {
@@ -332,7 +332,7 @@ namespace BelmeRa.MISReportRef {
         /// The local BLL method is GetDataForModifyClient, while the remote operation is
         /// GetDataForClientModifyReport. Both receive the same ClientModifyReportParam.
         /// </summary>
-        public void GetDataForClientModifyReportAsync(BelmeRa.Model.MISReports.ClientModifyReportParam clientModifyParam, object userState) {
+        public void GetDataForClientModifyReportAsync(BelmeRa.Model.MISReports.ClientModifyReportParam clientModifyParam, object userState = null) {
             if ((false == ModuleHelper.IsBranchLogin)) {
                 if ((ModuleHelper.IsCloudDatabase != true)) {
                     if ((this.GetDataForClientModifyReportOperationCompleted == null)) {
@@ -399,8 +399,8 @@ namespace BelmeRa.MISReportRef {
                     }
 
                     System.Windows.Application.Current.Dispatcher.BeginInvoke(new System.Action(delegate () {
-                        if ((this.GetDataForDPC2Completed != null)) {
-                            this.GetDataForDPC2Completed(this, new GetDataForDPC2ReportCompletedEventArgs(new object[] {
+                        if ((this.GetDataForDPC2ReportCompleted != null)) {
+                            this.GetDataForDPC2ReportCompleted(this, new GetDataForDPC2ReportCompletedEventArgs(new object[] {
                                                 result}, error, false, userState));
                         }
                         error = null;
@@ -421,8 +421,8 @@ namespace BelmeRa.MISReportRef {
             }
 
             System.Windows.Application.Current.Dispatcher.BeginInvoke(new System.Action(delegate () {
-                if ((this.GetDataForDPC2Completed != null)) {
-                    this.GetDataForDPC2Completed(this, new GetDataForDPC2ReportCompletedEventArgs(new object[] { f }, ex1, false, userState));
+                if ((this.GetDataForDPC2ReportCompleted != null)) {
+                    this.GetDataForDPC2ReportCompleted(this, new GetDataForDPC2ReportCompletedEventArgs(new object[] { f }, ex1, false, userState));
                 }
                 ex1 = null;
             }));
@@ -432,7 +432,7 @@ namespace BelmeRa.MISReportRef {
         /// The parameter is a ServiceRequest. The remote path sends it as is, and the local path
         /// unpacks it first, so a deserialization failure can occur only locally.
         /// </summary>
-        public void GetDataForDPC2LetterReportAsync(BelmeRa.Model.ServiceRequest dpc2Param, object userState) {
+        public void GetDataForDPC2LetterReportAsync(BelmeRa.Model.ServiceRequest dpc2Param, object userState = null) {
             if ((false == ModuleHelper.IsBranchLogin)) {
                 if ((ModuleHelper.IsCloudDatabase != true)) {
                     if ((this.GetDataForDPC2LetterReportOperationCompleted == null)) {
@@ -490,7 +490,7 @@ namespace BelmeRa.MISReportRef {
         /// duedate is passed through as a string on both paths. No parsing or validation happens in
         /// this method.
         /// </summary>
-        public void GetBoDPC2SingleAsync(string duedate, int boId, object userState) {
+        public void GetBoDPC2SingleAsync(string duedate, int boId, object userState = null) {
             if ((ModuleHelper.IsBranchLogin != true)) {
                 if ((ModuleHelper.IsCloudDatabase != true)) {
                     if ((this.GetBoDPC2SingleOperationCompleted == null)) {
@@ -539,71 +539,6 @@ namespace BelmeRa.MISReportRef {
                 if ((this.GetBoDPC2SingleCompleted != null))
                 {
                     this.GetBoDPC2SingleCompleted(this, new GetBoDPC2SingleCompletedEventArgs(new object[] { f }, ex1, false, userState));
-                }
-                ex1 = null;
-            }));
-        }
-        
-        /// <summary>
-        /// There are no request parameters. Only userState travels with the event. The event and
-        /// callback names use GetCutomerStatus without the Data suffix of this method.
-        /// </summary>
-        public void GetCutomerStatusDataAsync(object userState) {
-            if ((false == ModuleHelper.IsBranchLogin))
-            {
-                if ((ModuleHelper.IsCloudDatabase != true))
-                {
-                    if ((this.GetCutomerStatusOperationCompleted == null))
-                    {
-                        this.GetCutomerStatusOperationCompleted = new System.Threading.SendOrPostCallback(this.OnGetCutomerStatusOperationCompleted);
-                    }
-
-                    System.Exception error = null;
-                    BelmeRa.Model.ServiceResponse result = null;
-                    try
-                    {
-                        var blDpc2 = new BLL.MISReports.DPC2ReportBLL(className);
-                        // A new DPC2ReportBLL is created for each call, so no BLL state carries
-                        // over between requests.
-                        result = blDpc2.GetCutomerStatusData();
-                    } 
-                    catch (System.Exception ex)
-                    {
-                        error = ex;
-                    }
-
-                    System.Windows.Application.Current.Dispatcher.BeginInvoke(new System.Action(delegate () {
-                        if ((this.GetCutomerStatusCompleted != null))
-                        {
-                            this.GetCutomerStatusCompleted(this, new GetCutomerStatusCompletedEventArgs(new object[] {
-                                                result}, error, false, userState));
-                        }
-                        error = null;
-                    }));
-                    return;
-
-                }
-            }
-            if ((this.GetCutomerStatusOperationCompleted == null))
-            {
-                this.GetCutomerStatusOperationCompleted = new System.Threading.SendOrPostCallback(this.OnGetCutomerStatusOperationCompleted);
-            }
-            
-            System.Exception ex1 = null;
-            BelmeRa.Model.ServiceResponse f = null;
-            try
-            {
-                f = this.GetCutomerStatusData();
-            }
-            catch (System.Exception ex2)
-            {
-                ex1 = ex2;
-            }
-
-            System.Windows.Application.Current.Dispatcher.BeginInvoke(new System.Action(delegate () {
-                if ((this.GetCutomerStatusCompleted != null))
-                {
-                    this.GetCutomerStatusCompleted(this, new GetCutomerStatusCompletedEventArgs(new object[] { f }, ex1, false, userState));
                 }
                 ex1 = null;
             }));

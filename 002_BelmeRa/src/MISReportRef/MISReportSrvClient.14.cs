@@ -9,7 +9,7 @@ namespace BelmeRa.MISReportRef {
         /// concurrent calls may complete in any order. Callers tell them apart by userState, which
         /// is passed through unchanged.
         /// </summary>
-        public void GetCutomerStatusDataAsync(object userState) {
+        public void GetCutomerStatusDataAsync(object userState = null) {
             // No scheduler is given, so TaskFactory uses TaskScheduler.Current at call time. From
             // UI code outside any task, that is the thread pool.
             new System.Threading.Tasks.TaskFactory().StartNew(delegate() {

@@ -3,108 +3,16 @@ namespace BelmeRa.MISReportRef {
     
     public partial class MISReportSrvClient : System.ServiceModel.ClientBase<MISReportSrv>, MISReportSrv {
         
-        /// <summary>
-        /// Each Async method hands its Run method to the same member and returns nothing. The
-        /// result, or the error, arrives only through the matching Completed event. userState is
-        /// passed through unchanged so callers can match a reply to its request.
-        /// </summary>
-        public void GetDataForAgeingAnalysisListAsync(BelmeRa.Model.MISReports.ReportAgeingAnalysisParamSC vReportAgeingAnalysisParamSC, BelmeRa.Model.WindowType vWindowType, object userState = null) {
-            this.c1cef1906bd87539de0d4324aeca6a874.Task(() => this.RunGetDataForAgeingAnalysisList(vReportAgeingAnalysisParamSC, vWindowType, userState));
-        }
-        
-        public void GetDataForExtrachgAsync(BelmeRa.Model.MISReports.ExtraChargesBifurcationReportParamSC vExtraChargesBifurcationReportParamSC, object userState = null) {
-            this.c1cef1906bd87539de0d4324aeca6a874.Task(() => this.RunGetDataForExtrachg(vExtraChargesBifurcationReportParamSC, userState));
-        }
-        
-        public void GetDataForServiceTaxAsync(BelmeRa.Model.MISReports.ReportServiceTaxParamSC vReportServiceTaxParamSC, object userState = null) {
-            this.c1cef1906bd87539de0d4324aeca6a874.Task(() => this.RunGetDataForServiceTax(vReportServiceTaxParamSC, userState));
-        }
-        
-        public void GetDirectCDSLDataAsync(BelmeRa.Model.MISReports.DIRECTCDSLParamSC vDIRECTCDSLParamSC, object userState = null) {
-            this.c1cef1906bd87539de0d4324aeca6a874.Task(() => this.RunGetDirectCDSLData(vDIRECTCDSLParamSC, userState));
-        }
-        
-        public void GetDataForExceptionalreportAsync(BelmeRa.Model.MISReports.ExceptionalReportParamSC vExceptionalReportParamSC, object userState = null) {
-            this.c1cef1906bd87539de0d4324aeca6a874.Task(() => this.RunGetDataForExceptionalreport(vExceptionalReportParamSC, userState));
-        }
-        
-        public void GetDataForExpRptISINHoldingAsync(long vFirmnumber, System.DateTime vFromdate, string vClientboid, object userState = null) {
-            this.c1cef1906bd87539de0d4324aeca6a874.Task(() => this.RunGetDataForExpRptISINHolding(vFirmnumber, vFromdate, vClientboid, userState));
-        }
-        
-        public void GetDataForDebitCreditAgingAsync(BelmeRa.Model.MISReports.DebitCreditAgingAnalysisParamSC vDebitCreditAgingAnalysisParamSC, object userState = null) {
-            this.c1cef1906bd87539de0d4324aeca6a874.Task(() => this.RunGetDataForDebitCreditAging(vDebitCreditAgingAnalysisParamSC, userState));
-        }
-        
-        public void SaveDataForDebitCreditAgingAsync(int vINFIRMNUMBER, string vICUACT, string vICFILENAME, object userState = null) {
-            this.c1cef1906bd87539de0d4324aeca6a874.Task(() => this.RunSaveDataForDebitCreditAging(vINFIRMNUMBER, vICUACT, vICFILENAME, userState));
-        }
-        
-        public void GetActiveInactiveISINDataAsync(BelmeRa.Model.MISReports.ActiveInactiveISINHolderReportSC vActiveInactiveISINHolderReportSC, object userState = null) {
-            this.c1cef1906bd87539de0d4324aeca6a874.Task(() => this.RunGetActiveInactiveISINData(vActiveInactiveISINHolderReportSC, userState));
-        }
-        
-        public void GetDataForClientModifyReportAsync(BelmeRa.Model.MISReports.ClientModifyReportParam vClientModifyReportParam, object userState = null) {
-            this.c1cef1906bd87539de0d4324aeca6a874.Task(() => this.RunGetDataForClientModifyReport(vClientModifyReportParam, userState));
-        }
-        
         public void GetDataForDPC2ReportAsync(BelmeRa.Model.MISReports.DPC2ReportParamSC vDPC2ReportParamSC, object userState = null) {
-            this.c1cef1906bd87539de0d4324aeca6a874.Task(() => this.RunGetDataForDPC2Report(vDPC2ReportParamSC, userState));
-        }
-        
-        public void GetDataForDPC2LetterReportAsync(BelmeRa.Model.ServiceRequest vDPC2ReportParamSC, object userState = null) {
-            this.c1cef1906bd87539de0d4324aeca6a874.Task(() => this.RunGetDataForDPC2LetterReport(vDPC2ReportParamSC, userState));
-        }
-        
-        public void GetBoDPC2SingleAsync(string vBocode, int vFirmnumber, object userState = null) {
-            this.c1cef1906bd87539de0d4324aeca6a874.Task(() => this.RunGetBoDPC2Single(vBocode, vFirmnumber, userState));
-        }
-        
-        /// <summary>
-        /// Takes no report parameters; userState is the only value that comes back in the event.
-        /// </summary>
-        public void GetCutomerStatusDataAsync(object userState = null) {
-            this.c1cef1906bd87539de0d4324aeca6a874.Task(() => this.RunGetCutomerStatusData(userState));
-        }
-        
-        public void GetDataForCourierAsync(BelmeRa.Model.MISReports.CourierDocDetailsReportSC vCourierDocDetailsReportSC, object userState = null) {
-            this.c1cef1906bd87539de0d4324aeca6a874.Task(() => this.RunGetDataForCourier(vCourierDocDetailsReportSC, userState));
-        }
-        
-        public void GetDataForInstructScanImageAsync(BelmeRa.Model.MISReports.InstructionScanImageParamSC vInstructionScanImageParamSC, object userState = null) {
-            this.c1cef1906bd87539de0d4324aeca6a874.Task(() => this.RunGetDataForInstructScanImage(vInstructionScanImageParamSC, userState));
-        }
-        
-        public void GetInstructionStatusReportListAsync(BelmeRa.Model.MISReports.InstructionStatusReportSC vInstructionStatusReportSC, object userState = null) {
-            this.c1cef1906bd87539de0d4324aeca6a874.Task(() => this.RunGetInstructionStatusReportList(vInstructionStatusReportSC, userState));
-        }
-        
-        public void GetDataForDPJ9Async(BelmeRa.Model.MISReports.ReportDPJ9SC vReportDPJ9SC, object userState = null) {
-            this.c1cef1906bd87539de0d4324aeca6a874.Task(() => this.RunGetDataForDPJ9(vReportDPJ9SC, userState));
-        }
-        
-        public void GetDataForMakerCheckerOtherThanInstAsync(BelmeRa.Model.MISReports.MakerCheckerOtherThanInstSC vMakerCheckerOtherThanInstSC, object userState = null) {
-            this.c1cef1906bd87539de0d4324aeca6a874.Task(() => this.RunGetDataForMakerCheckerOtherThanInst(vMakerCheckerOtherThanInstSC, userState));
-        }
-        
-        public void GetDataForAUMReportAsync(BelmeRa.Model.MISReports.AMUReportSC vAUMReportSC, object userState = null) {
-            this.c1cef1906bd87539de0d4324aeca6a874.Task(() => this.RunGetDataForAUMReport(vAUMReportSC, userState));
-        }
-        
-        public void GetDataForDebitCreditAgingFOR3yearAsync(BelmeRa.Model.MISReports.ClientAgeingDetailsReportParamSC vClientAgeingDetailsReportParamSC, object userState = null) {
-            this.c1cef1906bd87539de0d4324aeca6a874.Task(() => this.RunGetDataForDebitCreditAgingFOR3year(vClientAgeingDetailsReportParamSC, userState));
-        }
-        
-        public void GetOffmktBuyersRegDataAsync(int tnfirmnumber, string tcClientBoid, object userState = null) {
-            this.c1cef1906bd87539de0d4324aeca6a874.Task(() => this.RunGetOffmktBuyersRegData(tnfirmnumber, tcClientBoid, userState));
+            this.c1cef1906bd87539de0d4324aeca6a874.Task(() => this.GetDataForDPC2Async(vDPC2ReportParamSC, userState));
         }
         
         public void GetDPU9DataAsync(int vFirmnumber, System.DateTime vFromdate, System.DateTime vTodate, string vClientboid, object userState = null) {
-            this.c1cef1906bd87539de0d4324aeca6a874.Task(() => this.RunGetDPU9Data(vFirmnumber, vFromdate, vTodate, vClientboid, userState));
+            this.c1cef1906bd87539de0d4324aeca6a874.Task(() => new c9db57e7c02aa6b39fcd0c1ac4ed2da5c { c4dd10d732a11c82fb9c8c3d13f0a358a = this, c8684d409c65fa5db26dc851e234b5de0 = vFirmnumber, cf467d1cb46b2b95276c001e8027a026a = vFromdate, c3843df4cc3a2dc301834692fa7cd522d = vTodate, cf943fc5fb7daa1a5872607c28e407969 = vClientboid, c6e1094addce3a73eb8fc9bb0220ae5c9 = userState }.LoadDPU9Data());
         }
         
         public void GetDupAndMissingIntRefNosAsync(int tnfirmnumber, object userState = null) {
-            this.c1cef1906bd87539de0d4324aeca6a874.Task(() => this.RunGetDupAndMissingIntRefNos(tnfirmnumber, userState));
+            this.c1cef1906bd87539de0d4324aeca6a874.Task(() => new DupAndMissingIntRefNosRequest { Client = this, ClientCodeGroupId = tnfirmnumber, UserState = userState }.LoadDupAndMissingIntRefNos());
         }
         
         /// <summary>

@@ -13,8 +13,6 @@ using BLL.MISReports;
 
 namespace BelmeRa.MISReportRef
 {
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public partial class MISReportSrvClient : System.ServiceModel.ClientBase<BelmeRa.MISReportRef.MISReportSrv>, BelmeRa.MISReportRef.MISReportSrv
     {
         #region GetClientOpenCloseZoom Async
@@ -22,7 +20,7 @@ namespace BelmeRa.MISReportRef
         {
             this.GetClientOpenCloseZoomAsync(oParam, null);
         }
-        public void GetClientOpenCloseZoomAsync(ClientStatusOpenCloseParam oParam, object userState)
+        public void GetClientOpenCloseZoomAsync(ClientStatusOpenCloseParam oParam, object userState = null)
         {
             System.Threading.ThreadPool.QueueUserWorkItem(delegate
             {
@@ -58,7 +56,7 @@ namespace BelmeRa.MISReportRef
         {
             this.GetClientPanStatusAsync(oParam, null);
         }
-        public void GetClientPanStatusAsync(AccountOpeningStatusParam oParam, object userState)
+        public void GetClientPanStatusAsync(AccountOpeningStatusParam oParam, object userState = null)
         {
             System.Threading.ThreadPool.QueueUserWorkItem(delegate
             {
@@ -93,7 +91,7 @@ namespace BelmeRa.MISReportRef
         {
             this.GetDormentClientListAsync(oParam, null);
         }
-        public void GetDormentClientListAsync(ClientDormantAccountParam oParam, object userState)
+        public void GetDormentClientListAsync(ClientDormantAccountParam oParam, object userState = null)
         {
             System.Threading.ThreadPool.QueueUserWorkItem(delegate
             {
@@ -129,7 +127,7 @@ namespace BelmeRa.MISReportRef
         {
             this.GettransactionBreakupListAsync(oParam, null);
         }
-        public void GettransactionBreakupListAsync(ReportTransactionBreakupParam oParam, object userState)
+        public void GettransactionBreakupListAsync(ReportTransactionBreakupParam oParam, object userState = null)
         {
             System.Threading.ThreadPool.QueueUserWorkItem(delegate
             {
@@ -165,7 +163,7 @@ namespace BelmeRa.MISReportRef
         {
             this.GettransactionBreakupZoomListAsync(oParam, null);
         }
-        public void GettransactionBreakupZoomListAsync(ReportTransactionBreakupParam oParam, object userState)
+        public void GettransactionBreakupZoomListAsync(ReportTransactionBreakupParam oParam, object userState = null)
         {
             System.Threading.ThreadPool.QueueUserWorkItem(delegate
             {
@@ -201,7 +199,7 @@ namespace BelmeRa.MISReportRef
         {
             this.GettransactionBreakupSubZoomListAsync(oParam, null);
         }
-        public void GettransactionBreakupSubZoomListAsync(ReportTransactionBreakupParam oParam, object userState)
+        public void GettransactionBreakupSubZoomListAsync(ReportTransactionBreakupParam oParam, object userState = null)
         {
             System.Threading.ThreadPool.QueueUserWorkItem(delegate
             {
@@ -237,7 +235,7 @@ namespace BelmeRa.MISReportRef
         {
             this.GetDataForDematRegAsync(oParam, null);
         }
-        public void GetDataForDematRegAsync(ReportDematRegParamSC oParam, object userState)
+        public void GetDataForDematRegAsync(ReportDematRegParamSC oParam, object userState = null)
         {
             System.Threading.ThreadPool.QueueUserWorkItem(delegate
             {
@@ -273,7 +271,7 @@ namespace BelmeRa.MISReportRef
         {
             this.GetDataForPledgeRegAsync(oParam, null);
         }
-        public void GetDataForPledgeRegAsync(ReportPledgeRegParamSC oParam, object userState)
+        public void GetDataForPledgeRegAsync(ReportPledgeRegParamSC oParam, object userState = null)
         {
             System.Threading.ThreadPool.QueueUserWorkItem(delegate
             {
@@ -310,7 +308,7 @@ namespace BelmeRa.MISReportRef
         {
             this.GetListForImportExportAsync(oParam, null);
         }
-        public void GetListForImportExportAsync(ReportImpExpParam oParam, object userState)
+        public void GetListForImportExportAsync(ReportImpExpParam oParam, object userState = null)
         {
             System.Threading.ThreadPool.QueueUserWorkItem(delegate
             {

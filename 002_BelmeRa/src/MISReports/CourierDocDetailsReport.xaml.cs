@@ -99,7 +99,7 @@ namespace BelmeRa.MISReports
             _MISReportSrvClient.GetDataForCourierAsync(_CourierDocDetailsReportSC);
 
             // Print is enabled when the request is sent, before any rows have arrived.
-            opsOperations.SetEnable(ButtonType.PRINT, true);
+            opsOperations.SetEnable(ButtonType.Print, true);
             return true;
         }
 
@@ -107,7 +107,7 @@ namespace BelmeRa.MISReports
         {
             gridCourier.ItemsSource = null;
 
-            opsOperations.SetEnable(ButtonType.PRINT, false);
+            opsOperations.SetEnable(ButtonType.Print, false);
             return true;
         }
 

@@ -773,9 +773,9 @@ namespace BelmeRa.MISReports
                     // The existing UDSFiles file is deleted first because CreateCSV opens it in
                     // Append mode. Without this, clients from earlier runs would be reloaded along
                     // with the current ones.
-                    if (File.Exists(destUDSPath))
+                    if (System.IO.File.Exists(destUDSPath))
                     {
-                        File.Delete(destUDSPath);
+                        System.IO.File.Delete(destUDSPath);
                     }
                     this.CreateCSV(destUDSPath, ucDPC2UDS.UDSClientCollection);
                     this.ucDPC2UDS.UDSClientCollection = null;
@@ -806,7 +806,7 @@ namespace BelmeRa.MISReports
             string clientString = sClients.CSV(x => MyMethods.GetCSV(new object[] { x.cClientBoId, x.cClientName, x.nFirmnumber }));
 
             // FileShare.ReadWrite allows other readers or writers while the file is open.
-            using (StreamWriter sb = new StreamWriter(File.Open(destPath, FileMode.Append, FileAccess.Write, FileShare.ReadWrite)))
+            using (StreamWriter sb = new StreamWriter(System.IO.File.Open(destPath, FileMode.Append, FileAccess.Write, FileShare.ReadWrite)))
             {
 
                 sb.WriteLine(clientString);

@@ -39,7 +39,7 @@ namespace BelmeRa.MISReports
             _ReportData = mReportDPF7ParamSC;
             // Print and export stay disabled until a load returns at least one row.
             _Operations.SetEnable(ButtonType.Print, false);
-            _Operations.SetEnable(ButtonType.ExportExcel, false);
+            _Operations.SetEnable(ButtonType.Excel, false);
         }
 
         public ReportDPF7ParamSC _ReportData
@@ -66,12 +66,12 @@ namespace BelmeRa.MISReports
                 if (value != null && value.Count > 0)
                 {
                     _Operations.SetEnable(ButtonType.Print, true);
-                    _Operations.SetEnable(ButtonType.ExportExcel, true);
+                    _Operations.SetEnable(ButtonType.Excel, true);
                 }
                 else
                 {
                     _Operations.SetEnable(ButtonType.Print, false);
-                    _Operations.SetEnable(ButtonType.ExportExcel, false);
+                    _Operations.SetEnable(ButtonType.Excel, false);
                 }
             }
         }
@@ -109,7 +109,7 @@ namespace BelmeRa.MISReports
         private bool _ClearData()
         {
             _Operations.SetEnable(ButtonType.Print, false);
-            _Operations.SetEnable(ButtonType.ExportExcel, false);
+            _Operations.SetEnable(ButtonType.Excel, false);
             _ReportDPF7tDataList = null;
             return true;
         }

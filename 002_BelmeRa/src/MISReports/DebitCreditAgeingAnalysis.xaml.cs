@@ -711,7 +711,7 @@ namespace BelmeRa.MISReports
             // FileShare.ReadWrite lets other processes keep the log open for reading or writing.
             // Append mode creates the file but not its folder, which must already exist. The name
             // carries today's date, so there is one file per day.
-            using (var writer = new StreamWriter(File.Open(logpathfilename, FileMode.Append, FileAccess.Write, FileShare.ReadWrite)))
+            using (var writer = new StreamWriter(System.IO.File.Open(logpathfilename, FileMode.Append, FileAccess.Write, FileShare.ReadWrite)))
             {
                 writer.WriteLine(entry);
                 writer.Close();

@@ -87,20 +87,20 @@ namespace BelmeRa.MISReports
                     if (value.Count > 0)
                     {
                         SetNotEmptyFilter(false);
-                        ocOperations.SetEnable(ButtonType.ExportToExcel, true);
+                        ocOperations.SetEnable(ButtonType.Excel, true);
                         ocOperations.SetEnable(ButtonType.Preview, true);
                     }
                     else
                     {
                         SetNotEmptyFilter(true);
-                        ocOperations.SetEnable(ButtonType.ExportToExcel, false);
+                        ocOperations.SetEnable(ButtonType.Excel, false);
                         ocOperations.SetEnable(ButtonType.Preview, false);
                     }
                 }
                 else
                 {
                     SetNotEmptyFilter(true);
-                    ocOperations.SetEnable(ButtonType.ExportToExcel, false);
+                    ocOperations.SetEnable(ButtonType.Excel, false);
                     ocOperations.SetEnable(ButtonType.Preview, false);
                 }
             }
@@ -120,7 +120,7 @@ namespace BelmeRa.MISReports
             // Subscribed once here and removed in Dispose; each Refresh reuses this client.
             _MISReportSrvClient.GetDataForDigitalInstructionReportCompleted += _MISReportSrvClient_GetDataForDigitalInstructionReportCompleted;
 
-            ocOperations.SetEnable(ButtonType.ExportToExcel, false);
+            ocOperations.SetEnable(ButtonType.Excel, false);
             ocOperations.SetEnable(ButtonType.Preview, false);
 
             // The first entry, "ALL", is the one selected by SelectedIndex="0" in the XAML.
@@ -175,7 +175,7 @@ namespace BelmeRa.MISReports
         {
             // The ReportDataList setter already re-enables the filter group.
             ReportDataList = null;
-            ocOperations.SetEnable(ButtonType.ExportToExcel, false);
+            ocOperations.SetEnable(ButtonType.Excel, false);
             ocOperations.SetEnable(ButtonType.Preview, false);
             if (Company.IsMultiDP)
                 SetFocus(cmbDpNo);

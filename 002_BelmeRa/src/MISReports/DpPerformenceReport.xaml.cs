@@ -41,8 +41,8 @@ namespace BelmeRa.MISReports
             _ReportData = new ReportDpperformenceParamSC() { NFIRMNUMBER = Company.CurrentFirmNumber };
             _MISReportSrvClient = ServiceFactory.CreateMISReportSrvClient();
             _MISReportSrvClient.GetDataForDpperformenceCompleted += new EventHandler<GetDataForDpperformenceCompletedEventArgs>(_MISReportSrvClient_GetDataForDpperformenceCompleted);
-            CRUDControl.SetEnable(ButtonType.NEW, false);
-            CRUDControl.SetEnable(ButtonType.EXCEL_EXPORT, false);
+            CRUDControl.SetEnable(ButtonType.Add, false);
+            CRUDControl.SetEnable(ButtonType.Excel, false);
 
             // An empty typed list lets AutoGenerateColumns="AddNew" build the
             // ReportDpperformenceSC columns before any data arrives. It assigns ItemsSource
@@ -88,21 +88,21 @@ namespace BelmeRa.MISReports
                     if (value.Count > 0)
                     {
                         ToolTipService.SetToolTip(dgvDpPerformanceReport, Resources.CSRToolTip);
-                        CRUDControl.SetEnable(ButtonType.NEW, true);
-                        CRUDControl.SetEnable(ButtonType.EXCEL_EXPORT, true);
+                        CRUDControl.SetEnable(ButtonType.Add, true);
+                        CRUDControl.SetEnable(ButtonType.Excel, true);
                     }
                     else
                     {
                         ToolTipService.SetToolTip(dgvDpPerformanceReport, string.Empty);
-                        CRUDControl.SetEnable(ButtonType.NEW, false);
-                        CRUDControl.SetEnable(ButtonType.EXCEL_EXPORT, false);
+                        CRUDControl.SetEnable(ButtonType.Add, false);
+                        CRUDControl.SetEnable(ButtonType.Excel, false);
                     }
                 }
                 else
                 {
                     ToolTipService.SetToolTip(dgvDpPerformanceReport, string.Empty);
-                    CRUDControl.SetEnable(ButtonType.NEW, false);
-                    CRUDControl.SetEnable(ButtonType.EXCEL_EXPORT, false);
+                    CRUDControl.SetEnable(ButtonType.Add, false);
+                    CRUDControl.SetEnable(ButtonType.Excel, false);
                 }
             }
         }
@@ -143,8 +143,8 @@ namespace BelmeRa.MISReports
         {
             // Goes through the property setter, so the tooltip is reset along with the grid.
             _DpPerformanceReportDataList = null;
-            CRUDControl.SetEnable(ButtonType.NEW,false);
-            CRUDControl.SetEnable(ButtonType.EXCEL_EXPORT, false);
+            CRUDControl.SetEnable(ButtonType.Add,false);
+            CRUDControl.SetEnable(ButtonType.Excel, false);
             if (Company.IsMultiDP)
                 SetFocus(reportSelectionMIS.ChkenableDate);
             else

@@ -23,7 +23,7 @@ namespace BelmeRa.MISReports
             // so edits land directly in the request sent on refresh.
             ReportData = new InstructionScanImageParamSC() { NFIRMNUMBER = Company.CurrentFirmNumber, DFROMDATE = Company.Current.DSTARTDATE, DTODATE = Company.Current.DENDDATE };
             _MISReportSrvClient = ServiceFactory.CreateMISReportServiceClient();
-            cmdCRUD.SetEnable(AppControls.ButtonType.PRINT, false);
+            cmdCRUD.SetEnable(AppControls.ButtonType.Print, false);
             var list = new ComboBoxSource();
             // Display order differs from value order. ALL carries "2" and SCANNED carries "5".
             list.Add(new ComboBoxData { DisplayMember = "ALL", CValueMember = "2" });
@@ -54,18 +54,18 @@ namespace BelmeRa.MISReports
                     if (value.Count > 0)
                     {
                         SetExcelEnabled(false);
-                        cmdCRUD.SetEnable(AppControls.ButtonType.PRINT, true);
+                        cmdCRUD.SetEnable(AppControls.ButtonType.Print, true);
                     }
                     else
                     {
                         SetExcelEnabled(true);
-                        cmdCRUD.SetEnable(AppControls.ButtonType.PRINT, false);
+                        cmdCRUD.SetEnable(AppControls.ButtonType.Print, false);
                     }
                 }
                 else
                 {
                     SetExcelEnabled(true);
-                    cmdCRUD.SetEnable(AppControls.ButtonType.PRINT, false);
+                    cmdCRUD.SetEnable(AppControls.ButtonType.Print, false);
                 }
             }
         }
@@ -219,13 +219,13 @@ namespace BelmeRa.MISReports
             {
                 grdVEIssue.ItemsSource = scanned;
                 SetExcelEnabled(false);
-                cmdCRUD.SetEnable(AppControls.ButtonType.PRINT, true);
+                cmdCRUD.SetEnable(AppControls.ButtonType.Print, true);
             }
             else
             {
                 grdVEIssue.ItemsSource = null;
                 SetExcelEnabled(true);
-                cmdCRUD.SetEnable(AppControls.ButtonType.PRINT, false);
+                cmdCRUD.SetEnable(AppControls.ButtonType.Print, false);
             }
             // This block runs after the scanned one, so its Excel and print settings are the ones
             // that remain.
@@ -233,13 +233,13 @@ namespace BelmeRa.MISReports
             {
                 grdNotScanned.ItemsSource = NotScanned;
                 SetExcelEnabled(false);
-                cmdCRUD.SetEnable(AppControls.ButtonType.PRINT, true);
+                cmdCRUD.SetEnable(AppControls.ButtonType.Print, true);
             }
             else
             {
                 grdNotScanned.ItemsSource = null;
                 SetExcelEnabled(true);
-                cmdCRUD.SetEnable(AppControls.ButtonType.PRINT, false);
+                cmdCRUD.SetEnable(AppControls.ButtonType.Print, false);
             }
             // Counts only the two filtered lists. A reply holding only rows with other flags still
             // shows this message.
@@ -254,7 +254,7 @@ namespace BelmeRa.MISReports
             ReportDataList = null;
             grdNotScanned.ItemsSource = null;
             grdVEIssue.ItemsSource = null;
-            cmdCRUD.SetEnable(AppControls.ButtonType.PRINT, false);
+            cmdCRUD.SetEnable(AppControls.ButtonType.Print, false);
 
             if (Company.IsMultiDP)
                 SetFocus(cmbDematCash);

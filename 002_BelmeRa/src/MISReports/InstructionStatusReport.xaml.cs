@@ -124,7 +124,7 @@ namespace BelmeRa.MISReports
         {
             listInstructionStatusReport = null;
             bckStage_CRUD.SetEnable(ButtonType.Print, false);
-            bckStage_CRUD.SetEnable(ButtonType.ExcelExport, false);
+            bckStage_CRUD.SetEnable(ButtonType.Excel, false);
             dtpReportDate.Focus();
             return true;
         }

@@ -216,7 +216,7 @@ namespace BelmeRa.MISReports
         private void SetNavigationButtons(bool vState)
         {
             // New is enabled exactly when Clear and Refresh are not.
-            ocButtons.SetEnable(ButtonType.New, !vState);
+            ocButtons.SetEnable(ButtonType.Add, !vState);
             ocButtons.SetEnable(ButtonType.Clear, vState);
             ocButtons.SetEnable(ButtonType.Refresh, vState);
         }

@@ -28,8 +28,8 @@ namespace BelmeRa.MISReports
 		public RptDormantAccountDOSFile(int vMaxProgressCount, AppControls.BaseControl vCurrParrent)
 			: base(vMaxProgressCount)
 		{
-			DXTabItem dXTabItem = vCurrParrent.AddTabItem(Document, Document.ReportTabHeader);
-			mBWInitializeDataSource.DoWork += InitializeDataSource_DoWork;
+			DXTabItem dXTabItem = vCurrParrent.AddTabItem(vLoader, vLoader.ReportTabHeader);
+			bw.DoWork += InitializeDataSource_DoWork;
 		}
 
 		private void InitializeDataSource_DoWork(object sender, DoWorkEventArgs e)
@@ -46,7 +46,7 @@ namespace BelmeRa.MISReports
 			list.Add(vClientDormantAccountParam);
 			list.Add(vStream);
 			mReportTitle = "Client Dormant Account Report";
-			mBWInitializeDataSource.RunWorkerAsync(list);
+			bw.RunWorkerAsync(list);
 		}
 
 		private void PrintFile(List<ClientDormantAccountSC> vClientDormantAccountSC, ClientDormantAccountParam vClientDormantAccountParam, Stream vStream)
@@ -66,9 +66,9 @@ namespace BelmeRa.MISReports
 			while (vClientDormantAccountSC.Count > 0)
 			{
 				string s = CreateReportString(vClientDormantAccountSC.Take(num).ToList(), vClientDormantAccountParam, num);
-				mDocumentBytes = new UTF8Encoding(encoderShouldEmitUTF8Identifier: true).GetBytes(PageDataBuilder.ToString());
-				vStream.Write(mDocumentBytes, 0, mDocumentBytes.Length);
-				mCurrDocumentLength = mDocumentBytes.Length;
+				vBytes = new UTF8Encoding(encoderShouldEmitUTF8Identifier: true).GetBytes(sbl.ToString());
+				vStream.Write(vBytes, 0, vBytes.Length);
+				mCurrDocumentLength = vBytes.Length;
 				// Clamped to the records still counted, so the last, shorter batch is removed
 				// without running past the list.
 				vClientDormantAccountSC.RemoveRange(0, (mTotalRec >= num) ? num : mTotalRec);
@@ -76,12 +76,12 @@ namespace BelmeRa.MISReports
 				// mCntToSkip holds this batch's size, so progress reports the records left.
 				mDisplayCount -= mCntToSkip;
 				// Cleared after each write so the builder holds one batch at a time.
-				PageDataBuilder.Clear();
-				mBWInitializeDataSource.ReportProgress(mDisplayCount);
+				sbl.Clear();
+				bw.ReportProgress(mDisplayCount);
 			}
-			mDocumentBytes = new UTF8Encoding(encoderShouldEmitUTF8Identifier: true).GetBytes(PageDataBuilder.ToString());
-			vStream.Write(mDocumentBytes, 0, mDocumentBytes.Length);
-			mCurrDocumentLength = mDocumentBytes.Length;
+			vBytes = new UTF8Encoding(encoderShouldEmitUTF8Identifier: true).GetBytes(sbl.ToString());
+			vStream.Write(vBytes, 0, vBytes.Length);
+			mCurrDocumentLength = vBytes.Length;
 		}
 
 		private string CreateReportString(List<ClientDormantAccountSC> vClientDormantAccountSC, ClientDormantAccountParam vClientDormantAccountParam, int vNoOfLinePerPage)
@@ -97,7 +97,7 @@ namespace BelmeRa.MISReports
 					mPageCount = 0L;
 				}
 				// A new page starts before any line past 66, with footer then header.
-				if (mLineNo + 1 > 66)
+				if (intLineno + 1 > 66)
 				{
 					PrintPageEndPara(0, 0);
 					PrintHeader(false, null, null);
@@ -121,31 +121,31 @@ namespace BelmeRa.MISReports
 				text = string.Format(format, text, obj);
 				text = $"{text}|{Convert.ToString(item.CBRANCHNAME).PadRight(21).Substring(0, 21)}";
 				text = $"{text}|{Convert.ToString(item.CFAMILYNAME).PadRight(21).Substring(0, 21)}";
-				PageDataBuilder.AppendLine(text);
-				mLineNo++;
+				sbl.AppendLine(text);
+				intLineno++;
 			}
 			// The closing footer is written only for the batch that holds the last remaining
 			// records.
-			if (mTotalRec <= vNoOfLinePerPage && mLineNo >= 0 && mLineNo < 70)
+			if (mTotalRec <= vNoOfLinePerPage && intLineno >= 0 && intLineno < 70)
 			{
 				PrintPageEndPara(0, 0);
 			}
-			return PageDataBuilder.ToString();
+			return sbl.ToString();
 		}
 
 		private void HeaderData()
 		{
-			PageDataBuilder.AppendLine(new string('-', 135));
+			sbl.AppendLine(new string('-', 135));
 			string text = $"{string.Format("{0}|", "BEN ACC NO".PadRight(17))}";
 			text = $"{text}|{$"{"CUSTOMER NAME".PadRight(30)}"}";
 			text = $"{text}|{$"{"OPEN DATE".PadRight(13)}"}";
 			text = $"{text}|{$"{"LAST TRAN.DATE".PadRight(13)}"}";
 			text = $"{text}|{$"{"BRANCH NAME".PadRight(21)}"}";
 			text = $"{text}|{$"{"RM NAME".PadRight(21)}"}";
-			PageDataBuilder.AppendLine(text);
-			PageDataBuilder.AppendLine(new string('-', 135));
+			sbl.AppendLine(text);
+			sbl.AppendLine(new string('-', 135));
 			// Counts the two rules and the caption line.
-			mLineNo += 3;
+			intLineno += 3;
 		}
 	}
 }

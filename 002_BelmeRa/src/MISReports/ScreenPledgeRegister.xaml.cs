@@ -53,7 +53,7 @@ namespace BelmeRa.MISReports
             this.SearchPanel.RowSearchedClicked += new MySearchPanel.RowSearchedClickedHandler(SearchPanel_RowSearchedClicked);
             // Export stays off until the first refresh, since there is nothing to export before
             // then.
-            this.crudFileInformation.SetEnable(ButtonType.ExcelExport, false);
+            this.crudFileInformation.SetEnable(ButtonType.Excel, false);
             this.crudFileInformation.SetEnable(ButtonType.CloseExport, false);
         }
 
@@ -175,7 +175,7 @@ namespace BelmeRa.MISReports
             IsLoading = true;
             _client.GetDataForPledgeRegAsync(ReportData);
             // Export is enabled as soon as the request is sent, before any rows arrive.
-            this.crudFileInformation.SetEnable(ButtonType.ExcelExport, true);
+            this.crudFileInformation.SetEnable(ButtonType.Excel, true);
             this.crudFileInformation.SetEnable(ButtonType.CloseExport, true);
             // Filters are locked while a result is shown so the grid always matches the parameters
             // it was fetched with.
@@ -194,7 +194,7 @@ namespace BelmeRa.MISReports
 
             this.pledgeRegisterGridControl.ItemsSource = null;
             this.UnPledgeRegisterGridControl.ItemsSource = null;
-            crudFileInformation.SetEnable(ButtonType.ExcelExport, false);
+            crudFileInformation.SetEnable(ButtonType.Excel, false);
             this.crudFileInformation.SetEnable(ButtonType.Refresh, true);
             // Re-enables the controls that ClearControls manages and makes the branch/family
             // control editable again.

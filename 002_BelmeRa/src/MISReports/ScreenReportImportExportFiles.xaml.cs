@@ -36,7 +36,7 @@ namespace BelmeRa.MISReports
 
             // Cancel and Modify stay off until a result list arrives.
             Ops.SetEnable(ButtonType.Cancel, false);
-            Ops.SetEnable(ButtonType.Modify, false);
+            Ops.SetEnable(ButtonType.Edit, false);
 
             dgvReportImportExportScreenView.RowDoubleClick += dgvReportImportExportScreenView_RowDoubleClick;
         }
@@ -64,7 +64,7 @@ namespace BelmeRa.MISReports
                 if (value != null && value.Count > 0)
                 {
                     Ops.SetEnable(ButtonType.Cancel, true);
-                    Ops.SetEnable(ButtonType.Modify, true);
+                    Ops.SetEnable(ButtonType.Edit, true);
 
                     Ops.SetEnable(ButtonType.Refresh, false);
                     rdbSaleInvoice.IsEnabled = false;
@@ -75,7 +75,7 @@ namespace BelmeRa.MISReports
                 else
                 {
                     Ops.SetEnable(ButtonType.Cancel, false);
-                    Ops.SetEnable(ButtonType.Modify, false);
+                    Ops.SetEnable(ButtonType.Edit, false);
 
                     Ops.SetEnable(ButtonType.Refresh, true);
                     rdbSaleInvoice.IsEnabled = true;
@@ -215,7 +215,7 @@ namespace BelmeRa.MISReports
             _ImportExportlist = null;
             Ops.SetEnable(ButtonType.Refresh, true);
             Ops.SetEnable(ButtonType.Cancel, false);
-            Ops.SetEnable(ButtonType.Modify, false);
+            Ops.SetEnable(ButtonType.Edit, false);
             if (Company.IsMultiDP)
             {
                 AppControls.BaseControl.SetFocus(cboDIVISIONHO);
@@ -288,7 +288,7 @@ namespace BelmeRa.MISReports
                 _ImportExportlist = null;
                 Ops.SetEnable(ButtonType.Refresh, true);
                 Ops.SetEnable(ButtonType.Cancel, false);
-                Ops.SetEnable(ButtonType.Modify, false);
+                Ops.SetEnable(ButtonType.Edit, false);
                 return;
             }
 

@@ -27,7 +27,7 @@ namespace BelmeRa.MISReports
             // Save and print stay disabled until a refresh returns at least one row. The list
             // setter turns them back on.
             tbiCrud.SetEnable(ButtonType.AdBtnSaveToFile, false);
-            tbiCrud.SetEnable(ButtonType.AdBtnPrint, false);
+            tbiCrud.SetEnable(ButtonType.Print, false);
         }
 
         public System.Collections.IList _ReportSubbrokertrackerDatalist
@@ -44,14 +44,14 @@ namespace BelmeRa.MISReports
                     {
                         ToolTipService.SetToolTip(dgvScreenSubBrokerTackerView, "Double Click for detailed account statement of client");
                         tbiCrud.SetEnable(ButtonType.AdBtnSaveToFile, true);
-                        tbiCrud.SetEnable(ButtonType.AdBtnPrint, true);
+                        tbiCrud.SetEnable(ButtonType.Print, true);
                         return;
                     } 
 
                 }
                 ToolTipService.SetToolTip(dgvScreenSubBrokerTackerView, string.Empty);
                 tbiCrud.SetEnable(ButtonType.AdBtnSaveToFile, false);
-                tbiCrud.SetEnable(ButtonType.AdBtnPrint, false);
+                tbiCrud.SetEnable(ButtonType.Print, false);
             }
         }
         public ReportSubbrokertrackerParam _ReportSubbrokertrackerParam
@@ -117,7 +117,7 @@ namespace BelmeRa.MISReports
             // Going through the property also clears the tooltip and disables both buttons.
             _ReportSubbrokertrackerDatalist = null;
             tbiCrud.SetEnable(ButtonType.AdBtnSaveToFile, false);
-            tbiCrud.SetEnable(ButtonType.AdBtnPrint, false);
+            tbiCrud.SetEnable(ButtonType.Print, false);
             FamilyCombo.ClearBranch();
             FamilyCombo.ClearFromFamily();
             FamilyCombo.ClearToFamily();

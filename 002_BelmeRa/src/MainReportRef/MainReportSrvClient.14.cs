@@ -6,35 +6,15 @@ namespace BelmeRa.MainReportRef {
     
     public partial class MainReportSrvClient : System.ServiceModel.ClientBase<BelmeRa.MainReportRef.MainReportSrv>, BelmeRa.MainReportRef.MainReportSrv {
 
-        /// <summary>
-        /// Every method here follows one pattern: the service call and its completion handler run
-        /// together inside the action handed to Extensions.Task with
-        /// c1cef1906bd87539de0d4324aeca6a874, and the method returns nothing. The result reaches
-        /// the caller only through the matching On...Completed handler. userState is passed along
-        /// as it is, so a caller with several requests in flight can tell the replies apart by it.
-        /// vCDRFNO defaults to null and is forwarded without change.
-        /// </summary>
-        public void GetDRFDetailsForInternalRejectionRematLetterAsync(int vFirmNumber, System.DateTime vFromdate, System.DateTime vTodate, string vCDRFNO = null, object userState = null) {
-            Extensions.Task(c1cef1906bd87539de0d4324aeca6a874, new System.Action(() => {
-                // base.Channel is read inside the action, so the call uses whatever channel this
-                // client holds when the action runs. If this call throws, the exception leaves the
-                // action before the next line, and the handler is not reached from here.
-                var result = base.Channel.GetDRFDetailsForInternalRejectionRematLetter(vFirmNumber, vFromdate, vTodate, vCDRFNO);
-                // The handler comes after the call, so it always receives a finished result and
-                // never runs before the call returns.
-                this.OnGetDRFDetailsForInternalRejectionRematLetterCompleted(result, userState);
-            }));
-        }
-
         public void GetDRFDetailsForInternalRejectionDestatLetterAsync(int vFirmNumber, System.DateTime vFromdate, System.DateTime vTodate, string vCDRFNO = null, object userState = null) {
-            Extensions.Task(c1cef1906bd87539de0d4324aeca6a874, new System.Action(() => {
+            Extensions.Task(onGetBoHoldingSingleCompletedDelegate, new System.Action(() => {
                 var result = base.Channel.GetDRFDetailsForInternalRejectionDestatLetter(vFirmNumber, vFromdate, vTodate, vCDRFNO);
                 this.OnGetDRFDetailsForInternalRejectionDestatLetterCompleted(result, userState);
             }));
         }
 
         public void GetDRFDetailsForInternalRejectionRestatLetterAsync(int vFirmNumber, System.DateTime vFromdate, System.DateTime vTodate, string vCDRFNO = null, object userState = null) {
-            Extensions.Task(c1cef1906bd87539de0d4324aeca6a874, new System.Action(() => {
+            Extensions.Task(onGetBoHoldingSingleCompletedDelegate, new System.Action(() => {
                 var result = base.Channel.GetDRFDetailsForInternalRejectionRestatLetter(vFirmNumber, vFromdate, vTodate, vCDRFNO);
                 this.OnGetDRFDetailsForInternalRejectionRestatLetterCompleted(result, userState);
             }));
@@ -45,7 +25,7 @@ namespace BelmeRa.MainReportRef {
         /// Nullable&lt;int&gt; and is forwarded as it is.
         /// </summary>
         public void GetPledgeNoDetailsForInternalRejectionPledgeLetterAsync(int vFirmNumber, System.DateTime vFromdate, System.DateTime vTodate, int vinsttype, System.Nullable<int> vSerialNo = default(System.Nullable<int>), object userState = null) {
-            Extensions.Task(c1cef1906bd87539de0d4324aeca6a874, new System.Action(() => {
+            Extensions.Task(onGetBoHoldingSingleCompletedDelegate, new System.Action(() => {
                 var result = base.Channel.GetPledgeNoDetailsForInternalRejectionPledgeLetter(vFirmNumber, vFromdate, vTodate, vinsttype, vSerialNo);
                 this.OnGetPledgeNoDetailsForInternalRejectionPledgeLetterCompleted(result, userState);
             }));
@@ -57,7 +37,7 @@ namespace BelmeRa.MainReportRef {
         /// Leave the object alone until the handler fires.
         /// </summary>
         public void GetDataForInternalRejectionLettersAsync(BelmeRa.Model.ServiceRequest vRptInternalRejectionLetterParamSC, string vReportName, object userState = null) {
-            Extensions.Task(c1cef1906bd87539de0d4324aeca6a874, new System.Action(() => {
+            Extensions.Task(onGetBoHoldingSingleCompletedDelegate, new System.Action(() => {
                 var result = base.Channel.GetDataForInternalRejectionLetters(vRptInternalRejectionLetterParamSC, vReportName);
                 this.OnGetDataForInternalRejectionLettersCompleted(result, userState);
             }));
@@ -68,7 +48,7 @@ namespace BelmeRa.MainReportRef {
         /// out.
         /// </summary>
         public void GetDRNNoListForRTADestatSetupAndRejectionLettersAsync(int vFirmnumber, System.DateTime vFromdate, System.DateTime vTodate, System.Nullable<long> vnsrno, string vReportName, object userState = null) {
-            Extensions.Task(c1cef1906bd87539de0d4324aeca6a874, new System.Action(() => {
+            Extensions.Task(onGetBoHoldingSingleCompletedDelegate, new System.Action(() => {
                 var result = base.Channel.GetDRNNoListForRTADestatSetupAndRejectionLetters(vFirmnumber, vFromdate, vTodate, vnsrno, vReportName);
                 this.OnGetDRNNoListForRTADestatSetupAndRejectionLettersCompleted(result, userState);
             }));
@@ -79,14 +59,14 @@ namespace BelmeRa.MainReportRef {
         /// above int.MaxValue, such as 3000000000, fits this call but not those.
         /// </summary>
         public void GetRTAListForRTADestatSetupAndRejectionAsync(long vFirmnumber, System.DateTime vFromdate, System.DateTime vTodate, string vReportName, object userState = null) {
-            Extensions.Task(c1cef1906bd87539de0d4324aeca6a874, new System.Action(() => {
+            Extensions.Task(onGetBoHoldingSingleCompletedDelegate, new System.Action(() => {
                 var result = base.Channel.GetRTAListForRTADestatSetupAndRejection(vFirmnumber, vFromdate, vTodate, vReportName);
                 this.OnGetRTAListForRTADestatSetupAndRejectionCompleted(result, userState);
             }));
         }
 
         public void GetRTADestatSetupAndRejectionLetterDataAsync(BelmeRa.Model.ServiceRequest vRptRTADestatLettersParamSC, string vReportName, object userState = null) {
-            Extensions.Task(c1cef1906bd87539de0d4324aeca6a874, new System.Action(() => {
+            Extensions.Task(onGetBoHoldingSingleCompletedDelegate, new System.Action(() => {
                 var result = base.Channel.GetRTADestatSetupAndRejectionLetterData(vRptRTADestatLettersParamSC, vReportName);
                 this.OnGetRTADestatSetupAndRejectionLetterDataCompleted(result, userState);
             }));
@@ -97,21 +77,21 @@ namespace BelmeRa.MainReportRef {
         /// same nullable vnsrno without a default.
         /// </summary>
         public void GetDRNNoListForRTARestatSetupAndRejectionLettersAsync(int vFirmnumber, System.DateTime vFromdate, System.DateTime vTodate, System.Nullable<long> vnsrno, string vReportName, object userState = null) {
-            Extensions.Task(c1cef1906bd87539de0d4324aeca6a874, new System.Action(() => {
+            Extensions.Task(onGetBoHoldingSingleCompletedDelegate, new System.Action(() => {
                 var result = base.Channel.GetDRNNoListForRTARestatSetupAndRejectionLetters(vFirmnumber, vFromdate, vTodate, vnsrno, vReportName);
                 this.OnGetDRNNoListForRTARestatSetupAndRejectionLettersCompleted(result, userState);
             }));
         }
 
         public void GetRTAListForRTARestatSetupAndRejectionAsync(long vFirmnumber, System.DateTime vFromdate, System.DateTime vTodate, string vReportName, object userState = null) {
-            Extensions.Task(c1cef1906bd87539de0d4324aeca6a874, new System.Action(() => {
+            Extensions.Task(onGetBoHoldingSingleCompletedDelegate, new System.Action(() => {
                 var result = base.Channel.GetRTAListForRTARestatSetupAndRejection(vFirmnumber, vFromdate, vTodate, vReportName);
                 this.OnGetRTAListForRTARestatSetupAndRejectionCompleted(result, userState);
             }));
         }
 
         public void GetRTARestatSetupAndRejectionLetterDataAsync(BelmeRa.Model.ServiceRequest vRptRTARestatLettersParamSC, string vReportName, object userState = null) {
-            Extensions.Task(c1cef1906bd87539de0d4324aeca6a874, new System.Action(() => {
+            Extensions.Task(onGetBoHoldingSingleCompletedDelegate, new System.Action(() => {
                 var result = base.Channel.GetRTARestatSetupAndRejectionLetterData(vRptRTARestatLettersParamSC, vReportName);
                 this.OnGetRTARestatSetupAndRejectionLetterDataCompleted(result, userState);
             }));
@@ -123,14 +103,14 @@ namespace BelmeRa.MainReportRef {
         /// vClientStatus defaults to null.
         /// </summary>
         public void GetClientListForAccountOpeningAndWelcomeLetterAsync(string vReportName, int vFirmnumber, System.DateTime vFromDate, System.DateTime vToDate, string vClientStatus = null, object userState = null) {
-            Extensions.Task(c1cef1906bd87539de0d4324aeca6a874, new System.Action(() => {
+            Extensions.Task(onGetBoHoldingSingleCompletedDelegate, new System.Action(() => {
                 var result = base.Channel.GetClientListForAccountOpeningAndWelcomeLetter(vReportName, vFirmnumber, vFromDate, vToDate, vClientStatus);
                 this.OnGetClientListForAccountOpeningAndWelcomeLetterCompleted(result, userState);
             }));
         }
 
         public void GetReportDataForAccountOpeningAndWelcomeLetterAsync(BelmeRa.Model.ServiceRequest vRptAccountOpeningAndWelComeLetterParamSC, string vReportName, object userState = null) {
-            Extensions.Task(c1cef1906bd87539de0d4324aeca6a874, new System.Action(() => {
+            Extensions.Task(onGetBoHoldingSingleCompletedDelegate, new System.Action(() => {
                 var result = base.Channel.GetReportDataForAccountOpeningAndWelcomeLetter(vRptAccountOpeningAndWelComeLetterParamSC, vReportName);
                 this.OnGetReportDataForAccountOpeningAndWelcomeLetterCompleted(result, userState);
             }));
@@ -141,7 +121,7 @@ namespace BelmeRa.MainReportRef {
         /// forwarded in the same order they arrive.
         /// </summary>
         public void GetClientListForDormantCommonDebitDISCloseNoteLetterAsync(string vReportName, int vFirmnumber, System.DateTime vFromDate, System.DateTime vToDate, object userState = null) {
-            Extensions.Task(c1cef1906bd87539de0d4324aeca6a874, new System.Action(() => {
+            Extensions.Task(onGetBoHoldingSingleCompletedDelegate, new System.Action(() => {
                 var result = base.Channel.GetClientListForDormantCommonDebitDISCloseNoteLetter(vReportName, vFirmnumber,vFromDate, vToDate);
                 this.OnGetClientListForDormantCommonDebitDISCloseNoteLetterCompleted(result, userState);
             }));
@@ -149,14 +129,14 @@ namespace BelmeRa.MainReportRef {
 
         public void GetReportDataForDormantCommonDebitDISCloseNoteLetterAsync(BelmeRa.Model.ServiceRequest vRptDormantCommonDebitDISCloseNoteLetterParamSC, string vReportName, object userState = null)
         {
-            Extensions.Task(c1cef1906bd87539de0d4324aeca6a874, new System.Action(() => {
+            Extensions.Task(onGetBoHoldingSingleCompletedDelegate, new System.Action(() => {
                 var result = base.Channel.GetReportDataForDormantCommonDebitDISCloseNoteLetter(vRptDormantCommonDebitDISCloseNoteLetterParamSC, vReportName);
                 this.OnGetReportDataForDormantCommonDebitDISCloseNoteLetterCompleted(result, userState);
             }));
         }
 
         public void GetBranchMasterDataPrintAsync(BelmeRa.Model.ServiceRequest mRBranchMasterSC, object userState = null) {
-            Extensions.Task(c1cef1906bd87539de0d4324aeca6a874, new System.Action(() => {
+            Extensions.Task(onGetBoHoldingSingleCompletedDelegate, new System.Action(() => {
                 var result = base.Channel.GetBranchMasterDataPrint(mRBranchMasterSC);
                 this.OnGetBranchMasterDataPrintCompleted(result, userState);
             }));
@@ -167,7 +147,7 @@ namespace BelmeRa.MainReportRef {
         /// GetCheqBookIssueInfoSingle. A change to its shape affects all three calls.
         /// </summary>
         public void GetRptCheqBookIssueInfoAsync(BelmeRa.Model.Reports.RCheqbookIssueInfoSC vRCheqbookIssueInfoSC, object userState = null) {
-            Extensions.Task(c1cef1906bd87539de0d4324aeca6a874, new System.Action(() => {
+            Extensions.Task(onGetBoHoldingSingleCompletedDelegate, new System.Action(() => {
                 var result = base.Channel.GetRptCheqBookIssueInfo(vRCheqbookIssueInfoSC);
                 this.OnGetRptCheqBookIssueInfoCompleted(result, userState);
             }));
@@ -178,14 +158,14 @@ namespace BelmeRa.MainReportRef {
         /// in arguments from GetRptCheqBookIssueInfo.
         /// </summary>
         public void GetReportCheckBookMasterAsync(BelmeRa.Model.Reports.RCheqbookIssueInfoSC vReportCheckBookMasterParam, BelmeRa.Model.WindowType vWindowType, object userState = null) {
-            Extensions.Task(c1cef1906bd87539de0d4324aeca6a874, new System.Action(() => {
+            Extensions.Task(onGetBoHoldingSingleCompletedDelegate, new System.Action(() => {
                 var result = base.Channel.GetReportCheckBookMaster(vReportCheckBookMasterParam, vWindowType);
                 this.OnGetReportCheckBookMasterCompleted(result, userState);
             }));
         }
 
         public void GetCheqBookIssueInfoSingleAsync(BelmeRa.Model.Reports.RCheqbookIssueInfoSC vRCheqbookIssueInfoSC, object userState = null) {
-            Extensions.Task(c1cef1906bd87539de0d4324aeca6a874, new System.Action(() => {
+            Extensions.Task(onGetBoHoldingSingleCompletedDelegate, new System.Action(() => {
                 var result = base.Channel.GetCheqBookIssueInfoSingle(vRCheqbookIssueInfoSC);
                 this.OnGetCheqBookIssueInfoSingleCompleted(result, userState);
             }));
@@ -196,7 +176,7 @@ namespace BelmeRa.MainReportRef {
         /// meaning.
         /// </summary>
         public void GetPoaIssueZoomDataAsync(BelmeRa.Model.Reports.RptPoaIssueChqBookSC vRptPoaIssueChqBookSC, string vOption, object userState = null) {
-            Extensions.Task(c1cef1906bd87539de0d4324aeca6a874, new System.Action(() => {
+            Extensions.Task(onGetBoHoldingSingleCompletedDelegate, new System.Action(() => {
                 var result = base.Channel.GetPoaIssueZoomData(vRptPoaIssueChqBookSC, vOption);
                 this.OnGetPoaIssueZoomDataCompleted(result, userState);
             }));
@@ -206,14 +186,14 @@ namespace BelmeRa.MainReportRef {
         /// vInvFlag is passed through as an int with no check on this side.
         /// </summary>
         public void GetRptAllInventMaintainDataZoomAsync(BelmeRa.Model.Reports.Cheque_Book.ReportDISInventoryMaintenanceSC vReportDISInventoryMaintenanceSC, int vInvFlag, object userState = null) {
-            Extensions.Task(c1cef1906bd87539de0d4324aeca6a874, new System.Action(() => {
+            Extensions.Task(onGetBoHoldingSingleCompletedDelegate, new System.Action(() => {
                 var result = base.Channel.GetRptAllInventMaintainDataZoom(vReportDISInventoryMaintenanceSC, vInvFlag);
                 this.OnGetRptAllInventMaintainDataZoomCompleted(result, userState);
             }));
         }
 
         public void GetBoSetupSingleAsync(BelmeRa.Model.Reports.RBoSetupMasterSC vRBoSetupMasterSC, object userState = null) {
-            Extensions.Task(c1cef1906bd87539de0d4324aeca6a874, new System.Action(() => {
+            Extensions.Task(onGetBoHoldingSingleCompletedDelegate, new System.Action(() => {
                 var result = base.Channel.GetBoSetupSingle(vRBoSetupMasterSC);
                 this.OnGetBoSetupSingleCompleted(result, userState);
             }));
@@ -224,113 +204,30 @@ namespace BelmeRa.MainReportRef {
         /// OnGetBoSetupClientStatusListCompleted.
         /// </summary>
         public void GetBoSetupClientStatusListAsync(object userState = null) {
-            Extensions.Task(c1cef1906bd87539de0d4324aeca6a874, new System.Action(() => {
+            Extensions.Task(onGetBoHoldingSingleCompletedDelegate, new System.Action(() => {
                 var result = base.Channel.GetBoSetupClientStatusList();
                 this.OnGetBoSetupClientStatusListCompleted(result, userState);
             }));
         }
 
         public void GetBoSetupDataPrintAsync(BelmeRa.Model.ServiceRequest vRBoSetupMasterSC, object userState = null) {
-            Extensions.Task(c1cef1906bd87539de0d4324aeca6a874, new System.Action(() => {
+            Extensions.Task(onGetBoHoldingSingleCompletedDelegate, new System.Action(() => {
                 var result = base.Channel.GetBoSetupDataPrint(vRBoSetupMasterSC);
                 this.OnGetBoSetupDataPrintCompleted(result, userState);
             }));
         }
 
         public void GetClientAndNomineeMinorAsync(BelmeRa.Model.Reports.ClientAndNomineeMinorReportSC vClientAndNomineeMinorReportSC, object userState = null) {
-            Extensions.Task(c1cef1906bd87539de0d4324aeca6a874, new System.Action(() => {
+            Extensions.Task(onGetBoHoldingSingleCompletedDelegate, new System.Action(() => {
                 var result = base.Channel.GetClientAndNomineeMinor(vClientAndNomineeMinorReportSC);
                 this.OnGetClientAndNomineeMinorCompleted(result, userState);
             }));
         }
 
         public void GetChargeMasterSingleAsync(BelmeRa.Model.Reports.RChargeMasterSC vRChargeMasterSC, object userState = null) {
-            Extensions.Task(c1cef1906bd87539de0d4324aeca6a874, new System.Action(() => {
+            Extensions.Task(onGetBoHoldingSingleCompletedDelegate, new System.Action(() => {
                 var result = base.Channel.GetChargeMasterSingle(vRChargeMasterSC);
                 this.OnGetChargeMasterSingleCompleted(result, userState);
-            }));
-        }
-
-        public void GetChargeMasterDataPrintAsync(BelmeRa.Model.ServiceRequest vServiceRequest, object userState = null) {
-            Extensions.Task(c1cef1906bd87539de0d4324aeca6a874, new System.Action(() => {
-                var result = base.Channel.GetChargeMasterDataPrint(vServiceRequest);
-                this.OnGetChargeMasterDataPrintCompleted(result, userState);
-            }));
-        }
-
-        public void GetVoucherDataPrintAsync(BelmeRa.Model.ServiceRequest mRVoucherSeriesSC, object userState = null) {
-            Extensions.Task(c1cef1906bd87539de0d4324aeca6a874, new System.Action(() => {
-                var result = base.Channel.GetVoucherDataPrint(mRVoucherSeriesSC);
-                this.OnGetVoucherDataPrintCompleted(result, userState);
-            }));
-        }
-
-        /// <summary>
-        /// The firm number is a long and vCode has no default. Both go to the service together with
-        /// the report name, in this order.
-        /// </summary>
-        public void GetClientListForPOAAndNomineeReportsAsync(long vFirmnumber, System.DateTime vFromDate, System.DateTime vToDate, string vCode, string vReportName, object userState = null) {
-            Extensions.Task(c1cef1906bd87539de0d4324aeca6a874, new System.Action(() => {
-                var result = base.Channel.GetClientListForPOAAndNomineeReports(vFirmnumber, vFromDate, vToDate, vCode, vReportName);
-                this.OnGetClientListForPOAAndNomineeReportsCompleted(result, userState);
-            }));
-        }
-
-        public void GetPOAAndNomineeReportsDataAsync(BelmeRa.Model.ServiceRequest vPoaAndNomineeRegisterParamSC, string vReportName, object userState = null) {
-            Extensions.Task(c1cef1906bd87539de0d4324aeca6a874, new System.Action(() => {
-                var result = base.Channel.GetPOAAndNomineeReportsData(vPoaAndNomineeRegisterParamSC, vReportName);
-                this.OnGetPOAAndNomineeReportsDataCompleted(result, userState);
-            }));
-        }
-
-        public void GetFamilyMasterDataPrintAsync(BelmeRa.Model.ServiceRequest mRFamilyMasterSC, object userState = null) {
-            Extensions.Task(c1cef1906bd87539de0d4324aeca6a874, new System.Action(() => {
-                var result = base.Channel.GetFamilyMasterDataPrint(mRFamilyMasterSC);
-                this.OnGetFamilyMasterDataPrintCompleted(result, userState);
-            }));
-        }
-
-        public void GetDataForCourierMasterAsync(BelmeRa.Model.ServiceRequest vReportCourierMasterParamSC, object userState = null) {
-            Extensions.Task(c1cef1906bd87539de0d4324aeca6a874, new System.Action(() => {
-                var result = base.Channel.GetDataForCourierMaster(vReportCourierMasterParamSC);
-                this.OnGetDataForCourierMasterCompleted(result, userState);
-            }));
-        }
-        
-        public void GetDataForGeneralMasterReportAsync(BelmeRa.Model.ServiceRequest vReportGeneralMasterParamSC, object userState = null) {
-            Extensions.Task(c1cef1906bd87539de0d4324aeca6a874, new System.Action(() => {
-                var result = base.Channel.GetDataForGeneralMasterReport(vReportGeneralMasterParamSC);
-                this.OnGetDataForGeneralMasterReportCompleted(result, userState);
-            }));
-        }
-
-        /// <summary>
-        /// This takes a raw byte array rather than a ServiceRequest. The array is captured, not
-        /// copied, so its contents are read when the action runs. Reusing or clearing the buffer
-        /// before the handler fires changes what is sent.
-        /// </summary>
-        public void GetDataForOpeningBalanceMasterReportAsync(byte[] vReportOpeningBalanceMasterParamSC, object userState = null) {
-            Extensions.Task(c1cef1906bd87539de0d4324aeca6a874, new System.Action(() => {
-                var result = base.Channel.GetDataForOpeningBalanceMasterReport(vReportOpeningBalanceMasterParamSC);
-                this.OnGetDataForOpeningBalanceMasterReportCompleted(result, userState);
-            }));
-        }
-
-        /// <summary>
-        /// The same ReportBillSummaryParamSC type is also sent by GetFeesCodeListBillSummary, which
-        /// takes no window type.
-        /// </summary>
-        public void GetDataForBillSummaryReportAsync(BelmeRa.Model.Reports.ReportBillSummaryParamSC vReportBillSummaryParamSC, BelmeRa.Model.WindowType vWindowType, object userState = null) {
-            Extensions.Task(c1cef1906bd87539de0d4324aeca6a874, new System.Action(() => {
-                var result = base.Channel.GetDataForBillSummaryReport(vReportBillSummaryParamSC, vWindowType);
-                this.OnGetDataForBillSummaryReportCompleted(result, userState);
-            }));
-        }
-
-        public void GetFeesCodeListBillSummaryAsync(BelmeRa.Model.Reports.ReportBillSummaryParamSC vReportBillSummaryParamSC, object userState = null) {
-            Extensions.Task(c1cef1906bd87539de0d4324aeca6a874, new System.Action(() => {
-                var result = base.Channel.GetFeesCodeListBillSummary(vReportBillSummaryParamSC);
-                this.OnGetFeesCodeListBillSummaryCompleted(result, userState);
             }));
         }
     }

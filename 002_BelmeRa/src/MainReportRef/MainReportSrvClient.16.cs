@@ -1,119 +1,13 @@
 namespace BelmeRa.MainReportRef {
     public partial class MainReportSrvClient : System.ServiceModel.ClientBase<MainReportSrv>, MainReportSrv {
         
-        /// <summary>
-        /// Each call packs its arguments and userState into a new state object, so overlapping
-        /// requests on one client never share inputs. The outcome is not returned here but reported
-        /// later through the matching Completed event.
-        /// </summary>
-        public void GetHoldingTypeWiseDataAsync(BelmeRa.Model.Reports.Main_Reports.HoldingTypeWiseReportSC vHoldingTypeWiseReportSC, object userState = null) {
-			MainReportSrvClient.GetHoldingTypeWiseDataState d = new MainReportSrvClient.GetHoldingTypeWiseDataState();
-			d.client = this;
-			d.vHoldingTypeWiseReportSC = vHoldingTypeWiseReportSC;
-			d.userState = userState;
-			// Every Async method in this class hands its work to Extensions.Task with this same
-			// field, so all requests from one client go through it.
-			Extensions.Task(this.c1cef1906bd87539de0d4324aeca6a874, new System.Action(d.Run));
-		}
-        
-        /// <summary>
-        /// vIsBranchLogin is carried as a string and passed through as it stands.
-        /// </summary>
-        public void GetObligationBillClientDetailsAsync(int vFirmNumber, string vUserName, string vFinancialYear, string vIsBranchLogin, object userState = null) {
-			MainReportSrvClient.GetObligationBillClientDetailsState d = new MainReportSrvClient.GetObligationBillClientDetailsState();
-			d.client = this;
-			d.vFirmNumber = vFirmNumber;
-			d.vUserName = vUserName;
-			d.vFinancialYear = vFinancialYear;
-			d.vIsBranchLogin = vIsBranchLogin;
-			d.userState = userState;
-			Extensions.Task(this.c1cef1906bd87539de0d4324aeca6a874, new System.Action(d.Run));
-		}
-        
-        public void DeleteObligationReportDetailsAsync(BelmeRa.Model.Reports.Main_Reports.ObligationBillParamSC vObligationBillParamSC, object userState = null) {
-			MainReportSrvClient.DeleteObligationReportDetailsState d = new MainReportSrvClient.DeleteObligationReportDetailsState();
-			d.client = this;
-			d.vObligationBillParamSC = vObligationBillParamSC;
-			d.userState = userState;
-			Extensions.Task(this.c1cef1906bd87539de0d4324aeca6a874, new System.Action(d.Run));
-		}
-        
-        public void GetObligationReportDetailsAsync(BelmeRa.Model.Reports.Main_Reports.ObligationBillParamSC vObligationBillParamSC, string vLoginName, string vFinancialYear, string vIsBranchLogin, object userState = null) {
-			MainReportSrvClient.GetObligationReportDetailsState d = new MainReportSrvClient.GetObligationReportDetailsState();
-			d.client = this;
-			d.vObligationBillParamSC = vObligationBillParamSC;
-			d.vLoginName = vLoginName;
-			d.vFinancialYear = vFinancialYear;
-			d.vIsBranchLogin = vIsBranchLogin;
-			d.userState = userState;
-			Extensions.Task(this.c1cef1906bd87539de0d4324aeca6a874, new System.Action(d.Run));
-		}
-        
-        public void GetObligationReportZoomDetailsAsync(BelmeRa.Model.Reports.Main_Reports.ObligationBillReportSC vObligationBillReportSC, BelmeRa.Model.Reports.Main_Reports.ObligationBillParamSC vObligationBillParamSC, object userState = null) {
-			MainReportSrvClient.GetObligationReportZoomDetailsState d = new MainReportSrvClient.GetObligationReportZoomDetailsState();
-			d.client = this;
-			d.vObligationBillReportSC = vObligationBillReportSC;
-			d.vObligationBillParamSC = vObligationBillParamSC;
-			d.userState = userState;
-			Extensions.Task(this.c1cef1906bd87539de0d4324aeca6a874, new System.Action(d.Run));
-		}
-        
-        public void GetObligationBillRptDetailsAsync(BelmeRa.Model.Reports.Main_Reports.ObligationBillParamSC vObligationBillParamSC, object userState = null) {
-			MainReportSrvClient.GetObligationBillRptDetailsState d = new MainReportSrvClient.GetObligationBillRptDetailsState();
-			d.client = this;
-			d.vObligationBillParamSC = vObligationBillParamSC;
-			d.userState = userState;
-			Extensions.Task(this.c1cef1906bd87539de0d4324aeca6a874, new System.Action(d.Run));
-		}
-        
-        public void getGSTTaxPayabledetailsAsync(BelmeRa.Model.Reports.Main_Reports.GSTTaxPayableParamSC vGSTTaxPayableParamSC, object userState = null) {
-			MainReportSrvClient.GetGSTTaxPayabledetailsState d = new MainReportSrvClient.GetGSTTaxPayabledetailsState();
-			d.client = this;
-			d.vGSTTaxPayableParamSC = vGSTTaxPayableParamSC;
-			d.userState = userState;
-			Extensions.Task(this.c1cef1906bd87539de0d4324aeca6a874, new System.Action(d.Run));
-		}
-        
-        public void GetCaisinDetailsReportAsync(BelmeRa.Model.Reports.Main_Reports.CAISNDetailsReportParam vCAISNDetailsReportParam, object userState = null) {
-			MainReportSrvClient.GetCaisinDetailsReportState d = new MainReportSrvClient.GetCaisinDetailsReportState();
-			d.client = this;
-			d.vCAISNDetailsReportParam = vCAISNDetailsReportParam;
-			d.userState = userState;
-			Extensions.Task(this.c1cef1906bd87539de0d4324aeca6a874, new System.Action(d.Run));
-		}
-        
         public void GetClientLDFinanceDataAsync(BelmeRa.Model.Reports.LdDpFinantialStSC vLdDpFinantialStSC, string vIsBranchLogin, object userState = null) {
 			MainReportSrvClient.GetClientLDFinanceDataState d = new MainReportSrvClient.GetClientLDFinanceDataState();
 			d.client = this;
 			d.vLdDpFinantialStSC = vLdDpFinantialStSC;
 			d.vIsBranchLogin = vIsBranchLogin;
 			d.userState = userState;
-			Extensions.Task(this.c1cef1906bd87539de0d4324aeca6a874, new System.Action(d.Run));
-		}
-        
-        public void GetDataForStampDutyRegAsync(BelmeRa.Model.Reports.ReportStampDutyRegisterSCParamSC vReportStampDutyRegisterSCParamSC, BelmeRa.Model.WindowType vWindowType, object userState = null) {
-			MainReportSrvClient.GetDataForStampDutyRegState d = new MainReportSrvClient.GetDataForStampDutyRegState();
-			d.client = this;
-			d.vReportStampDutyRegisterSCParamSC = vReportStampDutyRegisterSCParamSC;
-			d.vWindowType = vWindowType;
-			d.userState = userState;
-			Extensions.Task(this.c1cef1906bd87539de0d4324aeca6a874, new System.Action(d.Run));
-		}
-        
-        public void GetDorrotroExportAnnexure1and2Async(BelmeRa.Model.Reports.DorrotroExportReportSC vDorrotroExportReportSC, object userState = null) {
-			MainReportSrvClient.GetDorrotroExportAnnexure1and2State d = new MainReportSrvClient.GetDorrotroExportAnnexure1and2State();
-			d.client = this;
-			d.vDorrotroExportReportSC = vDorrotroExportReportSC;
-			d.userState = userState;
-			Extensions.Task(this.c1cef1906bd87539de0d4324aeca6a874, new System.Action(d.Run));
-		}
-        
-        public void GetClientFreezeUnFreezeDataAsync(BelmeRa.Model.Reports.FreezeUnFreezeClientsSC vFreezeUnFreezeClientsSC, object userState = null) {
-			MainReportSrvClient.GetClientFreezeUnFreezeDataState d = new MainReportSrvClient.GetClientFreezeUnFreezeDataState();
-			d.client = this;
-			d.vFreezeUnFreezeClientsSC = vFreezeUnFreezeClientsSC;
-			d.userState = userState;
-			Extensions.Task(this.c1cef1906bd87539de0d4324aeca6a874, new System.Action(d.Run));
+			Extensions.Task(this.onGetBoHoldingSingleCompletedDelegate, new System.Action(d.Run));
 		}
         
         public void GetDataForClientRiskCategorywiseSummaryAsync(BelmeRa.Model.Reports.RiskCategorywiseSummarySC vRiskCategorywiseSummarySC, object userState = null) {
@@ -121,15 +15,7 @@ namespace BelmeRa.MainReportRef {
 			d.client = this;
 			d.vRiskCategorywiseSummarySC = vRiskCategorywiseSummarySC;
 			d.userState = userState;
-			Extensions.Task(this.c1cef1906bd87539de0d4324aeca6a874, new System.Action(d.Run));
-		}
-        
-        public void GetAnnualIncomeTranValueDataAsync(BelmeRa.Model.Reports.Main_Reports.AnnulIncomeTranValueSC vAnnulIncomeTranValueSC, object userState = null) {
-			MainReportSrvClient.GetAnnualIncomeTranValueDataState d = new MainReportSrvClient.GetAnnualIncomeTranValueDataState();
-			d.client = this;
-			d.vAnnulIncomeTranValueSC = vAnnulIncomeTranValueSC;
-			d.userState = userState;
-			Extensions.Task(this.c1cef1906bd87539de0d4324aeca6a874, new System.Action(d.Run));
+			Extensions.Task(this.onGetBoHoldingSingleCompletedDelegate, new System.Action(d.Run));
 		}
         
         /// <summary>
@@ -164,7 +50,7 @@ namespace BelmeRa.MainReportRef {
 					if (!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase) {
 						// A new BLL instance is created per request, so no BLL state carries over
 						// between calls.
-						result.response = new BelmeRa.BLL.Reports.ReportHoldingBLL(this.client.connectionInfo).GetBoHoldingSingle(this.vClientID, this.vIsinCode, this.vSlipNo, this.vBenAcc, this.vDpId, this.vBoId);
+						result.response = new BelmeRa.BLL.Reports.ReportHoldingBLL(this.client.CurrentUserSC).GetBoHoldingSingle(this.vClientID, this.vIsinCode, this.vSlipNo, this.vBenAcc, this.vDpId, this.vBoId);
 					} else {
 						// This is the blocking proxy operation, called from inside Run rather than
 						// through its Async counterpart.
@@ -228,7 +114,7 @@ namespace BelmeRa.MainReportRef {
 				result.response = null;
 				try {
 					if (!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase) {
-						result.response = new BelmeRa.BLL.Reports.ReportHoldingBLL(this.client.connectionInfo).GetISIN(this.vISINCode);
+						result.response = new BelmeRa.BLL.Reports.ReportHoldingBLL(this.client.CurrentUserSC).GetISIN(this.vISINCode);
 					} else {
 						result.response = this.client.GetISIN(this.vISINCode);
 					}
@@ -269,7 +155,7 @@ namespace BelmeRa.MainReportRef {
 				result.response = null;
 				try {
 					if (!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase) {
-						result.response = new BelmeRa.BLL.Reports.ReportHoldingBLL(this.client.connectionInfo).GetHoldingReportDataPrint(this.vHoldingSC);
+						result.response = new BelmeRa.BLL.Reports.ReportHoldingBLL(this.client.CurrentUserSC).GetHoldingReportDataPrint(this.vHoldingSC);
 					} else {
 						result.response = this.client.GetHoldingReportDataPrint(this.vHoldingSC);
 					}
@@ -309,7 +195,7 @@ namespace BelmeRa.MainReportRef {
 				result.response = null;
 				try {
 					if (!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase) {
-						result.response = new BelmeRa.BLL.Reports.ReportHoldingBLL(this.client.connectionInfo).GetTranStReportZoom(this.vHoldingSC);
+						result.response = new BelmeRa.BLL.Reports.ReportHoldingBLL(this.client.CurrentUserSC).GetTranStReportZoom(this.vHoldingSC);
 					} else {
 						result.response = this.client.GetTranStReportZoom(this.vHoldingSC);
 					}
@@ -349,7 +235,7 @@ namespace BelmeRa.MainReportRef {
 				result.response = null;
 				try {
 					if (!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase) {
-						result.response = new BelmeRa.BLL.Reports.ReportHoldingBLL(this.client.connectionInfo).GetGlobBoHolding(this.vHoldingSC);
+						result.response = new BelmeRa.BLL.Reports.ReportHoldingBLL(this.client.CurrentUserSC).GetGlobBoHolding(this.vHoldingSC);
 					} else {
 						result.response = this.client.GetGlobBoHolding(this.vHoldingSC);
 					}
@@ -389,7 +275,7 @@ namespace BelmeRa.MainReportRef {
 				result.response = null;
 				try {
 					if (!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase) {
-						result.response = new BelmeRa.BLL.Reports.ReportHoldingBLL(this.client.connectionInfo).GetGlobBoHoldingwithvalue(this.vHoldingSC);
+						result.response = new BelmeRa.BLL.Reports.ReportHoldingBLL(this.client.CurrentUserSC).GetGlobBoHoldingwithvalue(this.vHoldingSC);
 					} else {
 						result.response = this.client.GetGlobBoHoldingwithvalue(this.vHoldingSC);
 					}

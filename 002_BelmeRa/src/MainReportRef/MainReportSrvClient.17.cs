@@ -5,36 +5,7 @@ namespace BelmeRa.MainReportRef {
 
 
 
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public partial class MainReportSrvClient : System.ServiceModel.ClientBase<BelmeRa.MainReportRef.MainReportSrv>, BelmeRa.MainReportRef.MainReportSrv {
-        
-        /// <remarks/>
-        public event System.EventHandler<GetGlobBoHoldingwithvalueCompletedEventArgs> GetGlobBoHoldingwithvalueCompleted;
-        
-        /// <remarks/>
-        public event System.EventHandler<GetHoldingForPreviewCompletedEventArgs> GetHoldingForPreviewCompleted;
-        
-        /// <remarks/>
-        public event System.EventHandler<GetBoGlobSingleCompletedEventArgs> GetBoGlobSingleCompleted;
-        
-        /// <remarks/>
-        public event System.EventHandler<GetGlobBillReportDataPrintCompletedEventArgs> GetGlobBillReportDataPrintCompleted;
-        
-        /// <remarks/>
-        public event System.EventHandler<GetCombiedBillReportDataPrintCompletedEventArgs> GetCombiedBillReportDataPrintCompleted;
-        
-        /// <remarks/>
-        public event System.EventHandler<GetDigitalGlobalBillReportDataCompletedEventArgs> GetDigitalGlobalBillReportDataCompleted;
-        
-        /// <remarks/>
-        public event System.EventHandler<SaveLayoutDetailsCompletedEventArgs> SaveLayoutDetailsCompleted;
-        
-        /// <remarks/>
-        public event System.EventHandler<GetLayoutDetailsCompletedEventArgs> GetLayoutDetailsCompleted;
-        
-        /// <remarks/>
-        public event System.EventHandler<SaveHoldingLayoutDetailsCompletedEventArgs> SaveHoldingLayoutDetailsCompleted;
         
         /// <remarks/>
         public event System.EventHandler<GetLayoutDetailsCompletedEventArgs> GetLayoutDetailsCompleted1;
@@ -47,7 +18,7 @@ namespace BelmeRa.MainReportRef {
                 try {
                     if (!(ModuleHelper.IsBranchLogin || ModuleHelper.IsCloudDatabase))
                     {
-                        response = new BLL.Reports.ReportHoldingBLL(base.Channel.OperationCulture).GetGlobBoHoldingwithvalue(request);
+                        response = new BLL.Reports.ReportHoldingBLL(this.CurrentUserSC).GetGlobBoHoldingwithvalue(request);
                     }
                     else
                         response = base.Channel.GetGlobBoHoldingwithvalue(request);
@@ -75,7 +46,7 @@ namespace BelmeRa.MainReportRef {
                 {
                     if (!(ModuleHelper.IsBranchLogin || ModuleHelper.IsCloudDatabase))
                     {
-                        response = new BLL.Reports.ReportHoldingBLL(base.Channel.OperationCulture).GetHoldingForPreview(request);
+                        response = new BLL.Reports.ReportHoldingBLL(this.CurrentUserSC).GetHoldingForPreview(request);
                     }
                     else
                         response = base.Channel.GetHoldingForPreview(request);
@@ -102,7 +73,7 @@ namespace BelmeRa.MainReportRef {
                 {
                     if (!(ModuleHelper.IsBranchLogin || ModuleHelper.IsCloudDatabase))
                     {
-                        response = new BLL.Reports.ReportGlobBillBLL(base.Channel.OperationCulture).GetBoGlobSingle(activityID, format, globName);
+                        response = new BLL.Reports.ReportGlobBillBLL(this.CurrentUserSC).GetBoGlobSingle(activityID, format, globName);
                     }
                     else
                         response = base.Channel.GetBoGlobSingle(activityID, format, globName);
@@ -131,7 +102,7 @@ namespace BelmeRa.MainReportRef {
                 {
                     if (!(ModuleHelper.IsBranchLogin || ModuleHelper.IsCloudDatabase))
                     {
-                        response = new BLL.Reports.ReportGlobBillBLL(base.Channel.OperationCulture).GetGlobBillReportDataPrint(serviceRequest);
+                        response = new BLL.Reports.ReportGlobBillBLL(this.CurrentUserSC).GetGlobBillReportDataPrint(serviceRequest);
                     }
                     else
                         response = base.Channel.GetGlobBillReportDataPrint(serviceRequest);
@@ -161,7 +132,7 @@ namespace BelmeRa.MainReportRef {
                 {
                     if (!(ModuleHelper.IsBranchLogin || ModuleHelper.IsCloudDatabase))
                     {
-                        response = new BLL.Reports.ReportCombBillBLL(base.Channel.OperationCulture).GetCombiedBillReportDataPrint(serviceRequest);
+                        response = new BLL.Reports.ReportCombBillBLL(this.CurrentUserSC).GetCombiedBillReportDataPrint(serviceRequest);
                     }
                     else
                         response = base.Channel.GetCombiedBillReportDataPrint(serviceRequest);
@@ -189,7 +160,7 @@ namespace BelmeRa.MainReportRef {
                 {
                     if (!(ModuleHelper.IsBranchLogin || ModuleHelper.IsCloudDatabase))
                     {
-                        response = new BLL.Reports.ReportGlobBillBLL(base.Channel.OperationCulture).GetDigitalGlobalBillReportData(serviceRequest);
+                        response = new BLL.Reports.ReportGlobBillBLL(this.CurrentUserSC).GetDigitalGlobalBillReportData(serviceRequest);
                     }
                     else
                         response = base.Channel.GetDigitalGlobalBillReportData(serviceRequest);
@@ -219,7 +190,7 @@ namespace BelmeRa.MainReportRef {
                 {
                     if (!(ModuleHelper.IsBranchLogin || ModuleHelper.IsCloudDatabase))
                     {
-                        response = new BLL.Reports.ReportGlobBillBLL(base.Channel.OperationCulture).SaveLayoutDetails(base64string, format, activityId);
+                        response = new BLL.Reports.ReportGlobBillBLL(this.CurrentUserSC).SaveLayoutDetails(base64string, format, activityId);
                     }
                     else
                         response = base.Channel.SaveLayoutDetails(base64string, format, activityId);
@@ -248,7 +219,7 @@ namespace BelmeRa.MainReportRef {
                 {
                     if (!(ModuleHelper.IsBranchLogin || ModuleHelper.IsCloudDatabase))
                     {
-                        response = new BLL.Reports.ReportGlobBillBLL(base.Channel.OperationCulture).GetLayoutDetails(activityId);
+                        response = new BLL.Reports.ReportGlobBillBLL(this.CurrentUserSC).GetLayoutDetails(activityId);
                     }
                     else
                         response = base.Channel.GetLayoutDetails(activityId);
@@ -278,7 +249,7 @@ namespace BelmeRa.MainReportRef {
                 {
                     if (!(ModuleHelper.IsBranchLogin || ModuleHelper.IsCloudDatabase))
                     {
-                        response = new BLL.Reports.ReportHoldingBLL(base.Channel.OperationCulture).SaveLayoutDetails(base64string, format, activityId);
+                        response = new BLL.Reports.ReportHoldingBLL(this.CurrentUserSC).SaveLayoutDetails(base64string, format, activityId);
                     }
                     else
                         response = base.Channel.SaveLayoutDetails(base64string, format, activityId);
@@ -307,7 +278,7 @@ namespace BelmeRa.MainReportRef {
                 {
                     if (!(ModuleHelper.IsBranchLogin || ModuleHelper.IsCloudDatabase))
                     {
-                        response = new BLL.Reports.ReportHoldingBLL(base.Channel.OperationCulture).GetLayoutDetails(activityId);
+                        response = new BLL.Reports.ReportHoldingBLL(this.CurrentUserSC).GetLayoutDetails(activityId);
                     }
                     else
                         response = base.Channel.GetLayoutDetails(activityId);

@@ -2,15 +2,13 @@ using System;
 
 namespace BelmeRa.MainReportRef {
     /// <remarks/>
-    [global::System.Diagnostics.DebuggerStepThroughAttribute()]
-    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public partial class MainReportSrvClient : global::System.ServiceModel.ClientBase<MainReportSrv>, MainReportSrv {
         /// <summary>
         /// Starts a dedicated thread for each call and reports through
         /// GetHoldingLayoutDetailsCompleted on the UI thread. Calls are neither queued nor
         /// cancelled, so overlapping requests may complete in any order.
         /// </summary>
-        public void GetHoldingLayoutDetailsAsync(int Bo_code, object userState) {
+        public void GetHoldingLayoutDetailsAsync(int Bo_code, object userState = null) {
             // A new Thread is a foreground thread by default, so the process stays alive until
             // this call has finished.
             global::System.Threading.Thread t = new global::System.Threading.Thread(
@@ -31,7 +29,7 @@ namespace BelmeRa.MainReportRef {
                     {
                         // The BLL is built from the client's BOCode member, while the Bo_code
                         // argument selects the data. The two values need not be equal.
-                        BLL.Reports.ReportCommonBLL bll = new BLL.Reports.ReportCommonBLL(BOCode);
+                        BLL.Reports.ReportCommonBLL bll = new BLL.Reports.ReportCommonBLL(CurrentUserSC);
                         ress = bll.GetHoldingLayoutDetails(Bo_code);
                     }
                 }
@@ -67,7 +65,7 @@ namespace BelmeRa.MainReportRef {
             t.Start();
         }
         /// <remarks/>
-        public void GetSortTypeDataAsync(int bocode, object userState) {
+        public void GetSortTypeDataAsync(int bocode, object userState = null) {
             global::System.Threading.Thread t = new global::System.Threading.Thread(
              delegate() {
                 Exception error = null;
@@ -80,7 +78,7 @@ namespace BelmeRa.MainReportRef {
                     }
                     else
                     {
-                        BLL.Reports.ReportCommonBLL bll = new BLL.Reports.ReportCommonBLL(BOCode);
+                        BLL.Reports.ReportCommonBLL bll = new BLL.Reports.ReportCommonBLL(CurrentUserSC);
                         ress = bll.GetSortTypeData(bocode);  //get from database
                     }
                 }
@@ -105,7 +103,7 @@ namespace BelmeRa.MainReportRef {
         }
 
         /// <remarks/>
-        public void GetClientstatusDataAsync(int Bo_code, object userState) {
+        public void GetClientstatusDataAsync(int Bo_code, object userState = null) {
             global::System.Threading.Thread t = new global::System.Threading.Thread(
              delegate() {
                 Exception error = null;
@@ -118,7 +116,7 @@ namespace BelmeRa.MainReportRef {
                     }
                     else
                     {
-                        BLL.Reports.ReportCommonBLL bll = new BLL.Reports.ReportCommonBLL(BOCode);
+                        BLL.Reports.ReportCommonBLL bll = new BLL.Reports.ReportCommonBLL(CurrentUserSC);
                         ress = bll.GetClientstatusData(Bo_code);  //get from database
                     }
                 }
@@ -155,7 +153,7 @@ namespace BelmeRa.MainReportRef {
                     }
                     else
                     {
-                        BLL.Reports.ReportCommonBLL bll = new BLL.Reports.ReportCommonBLL(BOCode);
+                        BLL.Reports.ReportCommonBLL bll = new BLL.Reports.ReportCommonBLL(CurrentUserSC);
                        ress = bll.GetCompanyAddrData( bocode,  ReportName,  ReportFrom,  ReportCode,  quotation_flag);  //get from database
                     }
                 }
@@ -178,7 +176,7 @@ namespace BelmeRa.MainReportRef {
         /// <summary>
         /// A null BOCode is forwarded as is to either source, with no default applied here.
         /// </summary>
-        public void GetRTALISTDataAsync(global::System.Nullable<long> BOCode, object userState) {
+        public void GetRTALISTDataAsync(global::System.Nullable<long> BOCode, object userState = null) {
             global::System.Threading.Thread t = new global::System.Threading.Thread(
              delegate() {
                 Exception error = null;
@@ -194,7 +192,7 @@ namespace BelmeRa.MainReportRef {
                         // The BOCode parameter hides the client member of the same name, so
                         // this.BOCode is needed to build the BLL. The nullable parameter is what
                         // gets forwarded to the query.
-                        BLL.Reports.ReportCommonBLL bll = new BLL.Reports.ReportCommonBLL(this.BOCode);
+                        BLL.Reports.ReportCommonBLL bll = new BLL.Reports.ReportCommonBLL(this.CurrentUserSC);
                         ress = bll.GetRTALISTData(BOCode);  //get from database
                     }
                 }
@@ -214,7 +212,7 @@ namespace BelmeRa.MainReportRef {
             t.SetApartmentState(ModuleHelper.ApartmentState);
             t.Start();
         }
-        public void GetOtherDetailsListAsync(OtherDetailsParamSC paramSC, object userState) {
+        public void GetOtherDetailsListAsync(BelmeRa.Model.Reports.OtherDetailsParamSC paramSC, object userState = null) {
             global::System.Threading.Thread t = new global::System.Threading.Thread(
              delegate() {
                 Exception error = null;
@@ -227,7 +225,7 @@ namespace BelmeRa.MainReportRef {
                     }
                     else
                     {
-                        BLL.Reports.ReportCommonBLL bll = new BLL.Reports.ReportCommonBLL(this.BOCode);
+                        BLL.Reports.ReportCommonBLL bll = new BLL.Reports.ReportCommonBLL(this.CurrentUserSC);
                         ress = bll.GetOtherDetailsList(paramSC);  //get from database
                     }
                 }
@@ -251,7 +249,7 @@ namespace BelmeRa.MainReportRef {
         /// SC is forwarded unchanged, and nothing here checks it for null before either path uses
         /// it.
         /// </summary>
-        public void GetNewClientDetailsListAsync(BelmeRa.Model.Reports.SelectedClientSC SC, object userState) {
+        public void GetNewClientDetailsListAsync(BelmeRa.Model.Reports.SelectedClientSC SC, object userState = null) {
             global::System.Threading.Thread t = new global::System.Threading.Thread(
              delegate() {
                 Exception error = null;
@@ -264,7 +262,7 @@ namespace BelmeRa.MainReportRef {
                     }
                     else
                     {
-                        BLL.Reports.ReportCommonBLL bll = new BLL.Reports.ReportCommonBLL(BOCode);
+                        BLL.Reports.ReportCommonBLL bll = new BLL.Reports.ReportCommonBLL(CurrentUserSC);
                         ress = bll.GetNewClientDetailsList(SC);  //get from database
                     }
                 }
@@ -298,7 +296,7 @@ namespace BelmeRa.MainReportRef {
                     }
                     else
                     {
-                        BLL.Reports.ReportCommonBLL bll = new BLL.Reports.ReportCommonBLL(BOCode);
+                        BLL.Reports.ReportCommonBLL bll = new BLL.Reports.ReportCommonBLL(CurrentUserSC);
                         ress = bll.GetReportmsg(Esauth_no);  //get from database
                     }
                 }
@@ -322,7 +320,7 @@ namespace BelmeRa.MainReportRef {
         /// td, tm, trntp and seqno are passed through untouched, and both paths receive the same
         /// four values.
         /// </summary>
-        public void GetBoTranSingleAsync(string td, string tm, string trntp, int seqno, object userState) {
+        public void GetBoTranSingleAsync(string td, string tm, string trntp, int seqno, object userState = null) {
             global::System.Threading.Thread t = new global::System.Threading.Thread(
              delegate() {
                 Exception error = null;
@@ -337,7 +335,7 @@ namespace BelmeRa.MainReportRef {
                     {
                         // Transaction lookups use ReportTranBLL instead of ReportCommonBLL, built
                         // the same way from the client's BOCode member.
-                        BLL.Reports.ReportTranBLL bll = new BLL.Reports.ReportTranBLL(BOCode);
+                        BLL.Reports.ReportTranBLL bll = new BLL.Reports.ReportTranBLL(CurrentUserSC);
                         ress = bll.GetBoTranSingle(td, tm, trntp, seqno);  //get from database
                     }
                 }
@@ -357,7 +355,7 @@ namespace BelmeRa.MainReportRef {
             t.SetApartmentState(ModuleHelper.ApartmentState);
             t.Start();
         }
-        public void GetTranStReportDataPrintAsync(BelmeRa.Model.ServiceRequest requestmodel, object userState) {
+        public void GetTranStReportDataPrintAsync(BelmeRa.Model.ServiceRequest requestmodel, object userState = null) {
             global::System.Threading.Thread t = new global::System.Threading.Thread(
              delegate() {
                 Exception error = null;
@@ -370,7 +368,7 @@ namespace BelmeRa.MainReportRef {
                     }
                     else
                     {
-                        BLL.Reports.ReportTranBLL bll = new BLL.Reports.ReportTranBLL(this.BOCode);
+                        BLL.Reports.ReportTranBLL bll = new BLL.Reports.ReportTranBLL(this.CurrentUserSC);
                         ress = bll.GetTranStReportDataPrint(requestmodel);  //get from database
                     }
                 }

@@ -7,7 +7,7 @@ namespace BelmeRa.MainReportRef {
         /// always false, and userState comes back unchanged, so callers can match completions to
         /// requests. Completions of overlapping calls may arrive in any order.
         /// </summary>
-        public void GetFinancialStDataPrintAsync(BelmeRa.Model.ServiceRequest requestJson, object userState) {
+        public void GetFinancialStDataPrintAsync(BelmeRa.Model.ServiceRequest requestJson, object userState = null) {
             System.Threading.Tasks.Task.Run(() => {
                 System.Exception err = null;
                 // Remains null when the call throws.
@@ -20,7 +20,7 @@ namespace BelmeRa.MainReportRef {
                     if ((!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase)) {
                         // A new business object is built for each call, but overlapping calls
                         // share this.localContext from different pool threads.
-                        result = new BLL.Reports.ReportFinancialStBLL(this.localContext).GetFinancialStDataPrint(requestJson);
+                        result = new BLL.Reports.ReportFinancialStBLL(this.CurrentUserSC).GetFinancialStDataPrint(requestJson);
                     }
                     else {
                         result = this.GetFinancialStDataPrint(requestJson);
@@ -47,13 +47,13 @@ namespace BelmeRa.MainReportRef {
             });
         }
         
-        public void GetScreenFinancialStDataPreviewAsync(BelmeRa.Model.ServiceRequest requestJson, object userState) {
+        public void GetScreenFinancialStDataPreviewAsync(BelmeRa.Model.ServiceRequest requestJson, object userState = null) {
             System.Threading.Tasks.Task.Run(() => {
                 System.Exception err = null;
                 BelmeRa.Model.ServiceResponse result = null;
                 try {
                     if ((!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase)) {
-                        result = new BLL.Reports.ReportFinancialStBLL(this.localContext).GetScreenFinancialStDataPreview(requestJson);
+                        result = new BLL.Reports.ReportFinancialStBLL(this.CurrentUserSC).GetScreenFinancialStDataPreview(requestJson);
                     }
                     else {
                         result = this.GetScreenFinancialStDataPreview(requestJson);
@@ -71,13 +71,13 @@ namespace BelmeRa.MainReportRef {
             });
         }
         
-        public void GetFinancialStSetupYearAsync(int branchId, object userState) {
+        public void GetFinancialStSetupYearAsync(int branchId, object userState = null) {
             System.Threading.Tasks.Task.Run(() => {
                 System.Exception err = null;
                 BelmeRa.Model.ServiceResponse result = null;
                 try {
                     if ((!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase)) {
-                        result = new BLL.Reports.ReportFinancialStBLL(this.localContext).GetFinancialStSetupYear(branchId);
+                        result = new BLL.Reports.ReportFinancialStBLL(this.CurrentUserSC).GetFinancialStSetupYear(branchId);
                     }
                     else {
                         result = this.GetFinancialStSetupYear(branchId);
@@ -95,13 +95,13 @@ namespace BelmeRa.MainReportRef {
             });
         }
         
-        public void GetFinancialStSingleAsync(int branchId, string showReport, string lastUpdateTime, string conditionUrl, string defaultUrl, object userState) {
+        public void GetFinancialStSingleAsync(int branchId, string showReport, string lastUpdateTime, string conditionUrl, string defaultUrl, object userState = null) {
             System.Threading.Tasks.Task.Run(() => {
                 System.Exception err = null;
                 BelmeRa.Model.ServiceResponse result = null;
                 try {
                     if ((!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase)) {
-                        result = new BLL.Reports.ReportFinancialStBLL(this.localContext).GetFinancialStSingle(branchId, showReport, lastUpdateTime, conditionUrl, defaultUrl);
+                        result = new BLL.Reports.ReportFinancialStBLL(this.CurrentUserSC).GetFinancialStSingle(branchId, showReport, lastUpdateTime, conditionUrl, defaultUrl);
                     }
                     else {
                         result = this.GetFinancialStSingle(branchId, showReport, lastUpdateTime, conditionUrl, defaultUrl);
@@ -122,12 +122,12 @@ namespace BelmeRa.MainReportRef {
         /// <summary>
         /// Produces no result, so completion carries only the error and userState.
         /// </summary>
-        public void ExportToExcelForTranStateAsync(string username, string conditionJson, int branchId, string lastUpdateTime, string cultureInfoJson, string printDateTime, string logo, object userState) {
+        public void ExportToExcelForTranStateAsync(string username, string conditionJson, int branchId, string lastUpdateTime, string cultureInfoJson, string printDateTime, string logo, object userState = null) {
             System.Threading.Tasks.Task.Run(() => {
                 System.Exception err = null;
                 try {
                     if ((!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase)) {
-                        new BLL.Reports.ReportTranBLL(this.localContext).ExportToExcelForTranState(username, conditionJson, branchId, lastUpdateTime, cultureInfoJson, printDateTime, logo);
+                        new BLL.Reports.ReportTranBLL(this.CurrentUserSC).ExportToExcelForTranState(username, conditionJson, branchId, lastUpdateTime, cultureInfoJson, printDateTime, logo);
                     }
                     else {
                         // The remote branch goes through ServiceFactory.GetReportService() instead
@@ -146,7 +146,7 @@ namespace BelmeRa.MainReportRef {
             });
         }
         
-        public void DeleteFilesAsync(string cancellationTokenSource, object userState) {
+        public void DeleteFilesAsync(string cancellationTokenSource, object userState = null) {
             System.Threading.Tasks.Task.Run(() => {
                 System.Exception err = null;
                 // Stays false when the call throws, so handlers see false together with the error.
@@ -173,13 +173,13 @@ namespace BelmeRa.MainReportRef {
             });
         }
         
-        public void GetFinancialZoomAsync(int branchId, string showReport, string lastUpdateTime, string conditionUrl, object userState) {
+        public void GetFinancialZoomAsync(int branchId, string showReport, string lastUpdateTime, string conditionUrl, object userState = null) {
             System.Threading.Tasks.Task.Run(() => {
                 System.Exception err = null;
                 BelmeRa.Model.ServiceResponse result = null;
                 try {
                     if ((!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase)) {
-                        result = new BLL.Reports.ZoomBLL(this.localContext).GetFinanceZoom(branchId, showReport, lastUpdateTime, conditionUrl);
+                        result = new BLL.Reports.ZoomBLL(this.CurrentUserSC).GetFinanceZoom(branchId, showReport, lastUpdateTime, conditionUrl);
                     }
                     else {
                         result = this.GetFinancialZoom(branchId, showReport, lastUpdateTime, conditionUrl);
@@ -197,13 +197,13 @@ namespace BelmeRa.MainReportRef {
             });
         }
         
-        public void GetFinancialBillZoomAsync(int branchId, string showReport, string lastUpdateTime, string conditionUrl, string defaultUrl, string cultureInfoJson, object userState) {
+        public void GetFinancialBillZoomAsync(int branchId, string showReport, string lastUpdateTime, string conditionUrl, string defaultUrl, string cultureInfoJson, object userState = null) {
             System.Threading.Tasks.Task.Run(() => {
                 System.Exception err = null;
                 BelmeRa.Model.ServiceResponse result = null;
                 try {
                     if ((!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase)) {
-                        result = new BLL.Reports.ZoomBLL(this.localContext).GetFinanceBillZoom(branchId, showReport, lastUpdateTime, conditionUrl, defaultUrl, cultureInfoJson);
+                        result = new BLL.Reports.ZoomBLL(this.CurrentUserSC).GetFinanceBillZoom(branchId, showReport, lastUpdateTime, conditionUrl, defaultUrl, cultureInfoJson);
                     }
                     else {
                         result = this.GetFinancialBillZoom(branchId, showReport, lastUpdateTime, conditionUrl, defaultUrl, cultureInfoJson);

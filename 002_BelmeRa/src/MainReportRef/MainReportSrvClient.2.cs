@@ -1,8 +1,6 @@
 namespace BelmeRa.MainReportRef {
         
         
-        [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-        [System.Diagnostics.DebuggerStepThroughAttribute()]
         public partial class MainReportSrvClient : System.ServiceModel.ClientBase<BelmeRa.MainReportRef.MainReportSrv>, BelmeRa.MainReportRef.MainReportSrv {
             
             public MainReportSrvClient() {
@@ -224,7 +222,7 @@ namespace BelmeRa.MainReportRef {
                 return base.Channel.GetRTALISTData(vRTINo);
             }
             
-            public BelmeRa.Model.ServiceResponse GetOtherDetailsList(global::OtherDetailsParamSC vOtherDetailsParamSC) {
+            public BelmeRa.Model.ServiceResponse GetOtherDetailsList(BelmeRa.Model.Reports.OtherDetailsParamSC vOtherDetailsParamSC) {
                 return base.Channel.GetOtherDetailsList(vOtherDetailsParamSC);
             }
             

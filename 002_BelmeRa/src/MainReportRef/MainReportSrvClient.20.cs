@@ -12,7 +12,7 @@ namespace BelmeRa.MainReportRef {
         /// event. It never throws to the caller. The debugger steps over this method.
         /// </summary>
         [System.Diagnostics.DebuggerStepThroughAttribute()]
-        public void GetBillDetZoomAsync(int branch_id, string seriestype, long seriestypekey, int bill_id, string currdate, string finyear, object userState) {
+        public void GetBillDetZoomAsync(int branch_id, string seriestype, long seriestypekey, int bill_id, string currdate, string finyear, object userState = null) {
             // The work runs off the caller's thread so the UI thread is not held up by the
             // synchronous service or database call.
             System.Threading.Tasks.Task.Run(() =>
@@ -32,7 +32,7 @@ namespace BelmeRa.MainReportRef {
                     }
                     else {
                         // A new business-layer object is built for each request.
-                        _ServiceResponse = new BLL.Reports.ZoomBLL(DataProxy).GetBillDetZoom(branch_id, seriestype, seriestypekey, bill_id, currdate, finyear);
+                        _ServiceResponse = new BLL.Reports.ZoomBLL(CurrentUserSC).GetBillDetZoom(branch_id, seriestype, seriestypekey, bill_id, currdate, finyear);
                     }
                 }
                 catch (System.Exception ex) {
@@ -55,7 +55,7 @@ namespace BelmeRa.MainReportRef {
         #region GetLetRTAPendDataPrint
         
         [System.Diagnostics.DebuggerStepThroughAttribute()]
-        public void GetLetRTAPendDataPrintAsync(BelmeRa.Model.ServiceRequest _ServiceRequest, object userState) {
+        public void GetLetRTAPendDataPrintAsync(BelmeRa.Model.ServiceRequest _ServiceRequest, object userState = null) {
             // This follows GetBillDetZoomAsync, with the request object passed on unchanged to
             // either path.
             System.Threading.Tasks.Task.Run(() =>
@@ -67,7 +67,7 @@ namespace BelmeRa.MainReportRef {
                         _ServiceResponse = this.GetLetRTAPendDataPrint(_ServiceRequest);
                     }
                     else {
-                        _ServiceResponse = new BLL.Reports.RptRTADematSetupAndPendingandRejLetBLL(DataProxy).GetLetRTAPendDataPrint(_ServiceRequest);
+                        _ServiceResponse = new BLL.Reports.RptRTADematSetupAndPendingandRejLetBLL(CurrentUserSC).GetLetRTAPendDataPrint(_ServiceRequest);
                     }
                 }
                 catch (System.Exception ex) {
@@ -85,7 +85,7 @@ namespace BelmeRa.MainReportRef {
         #region GetDestatPendDataPrint
         
         [System.Diagnostics.DebuggerStepThroughAttribute()]
-        public void GetDestatPendDataPrintAsync(BelmeRa.Model.ServiceRequest _ServiceRequest, object userState) {
+        public void GetDestatPendDataPrintAsync(BelmeRa.Model.ServiceRequest _ServiceRequest, object userState = null) {
             // This follows GetBillDetZoomAsync, with the request object passed on unchanged to
             // either path.
             System.Threading.Tasks.Task.Run(() =>
@@ -97,7 +97,7 @@ namespace BelmeRa.MainReportRef {
                         _ServiceResponse = this.GetDestatPendDataPrint(_ServiceRequest);
                     }
                     else {
-                        _ServiceResponse = new BLL.Reports.RptRTADematSetupAndPendingandRejLetBLL(DataProxy).GetDestatPendDataPrint(_ServiceRequest);
+                        _ServiceResponse = new BLL.Reports.RptRTADematSetupAndPendingandRejLetBLL(CurrentUserSC).GetDestatPendDataPrint(_ServiceRequest);
                     }
                 }
                 catch (System.Exception ex) {
@@ -115,7 +115,7 @@ namespace BelmeRa.MainReportRef {
         #region GetLetRTADematRejLISTSingleData
         
         [System.Diagnostics.DebuggerStepThroughAttribute()]
-        public void GetLetRTADematRejLISTSingleDataAsync(string SearchType, int PrefNo, System.DateTime FromDate, System.DateTime ToDate, object userState) {
+        public void GetLetRTADematRejLISTSingleDataAsync(string SearchType, int PrefNo, System.DateTime FromDate, System.DateTime ToDate, object userState = null) {
             System.Threading.Tasks.Task.Run(() =>
             {
                 BelmeRa.Model.ServiceResponse _ServiceResponse = null;
@@ -127,7 +127,7 @@ namespace BelmeRa.MainReportRef {
                     else {
                         // The in-process method has a different name from the service operation
                         // but takes the same arguments in the same order.
-                        _ServiceResponse = new BLL.Reports.RptRTADematSetupAndPendingandRejLetBLL(DataProxy).GetRTALISTSingleData(SearchType, PrefNo, FromDate, ToDate);
+                        _ServiceResponse = new BLL.Reports.RptRTADematSetupAndPendingandRejLetBLL(CurrentUserSC).GetRTALISTSingleData(SearchType, PrefNo, FromDate, ToDate);
                     }
                 }
                 catch (System.Exception ex) {
@@ -145,7 +145,7 @@ namespace BelmeRa.MainReportRef {
         #region GetLetRTADematRejListSingleDrnData
         
         [System.Diagnostics.DebuggerStepThroughAttribute()]
-        public void GetLetRTADematRejListSingleDrnDataAsync(string SearchType, int PrefNo, System.DateTime FromDate, System.DateTime ToDate, System.Nullable<long> DPId, object userState) {
+        public void GetLetRTADematRejListSingleDrnDataAsync(string SearchType, int PrefNo, System.DateTime FromDate, System.DateTime ToDate, System.Nullable<long> DPId, object userState = null) {
             System.Threading.Tasks.Task.Run(() =>
             {
                 BelmeRa.Model.ServiceResponse _ServiceResponse = null;
@@ -157,7 +157,7 @@ namespace BelmeRa.MainReportRef {
                     else {
                         // The in-process method name differs from the service operation, and the
                         // arguments line up one for one.
-                        _ServiceResponse = new BLL.Reports.RptRTADematSetupAndPendingandRejLetBLL(DataProxy).GetRTAListSingleDrnData(SearchType, PrefNo, FromDate, ToDate, DPId);
+                        _ServiceResponse = new BLL.Reports.RptRTADematSetupAndPendingandRejLetBLL(CurrentUserSC).GetRTAListSingleDrnData(SearchType, PrefNo, FromDate, ToDate, DPId);
                     }
                 }
                 catch (System.Exception ex) {
@@ -175,7 +175,7 @@ namespace BelmeRa.MainReportRef {
         #region GetLetRTADematRejDataPrint
         
         [System.Diagnostics.DebuggerStepThroughAttribute()]
-        public void GetLetRTADematRejDataPrintAsync(BelmeRa.Model.ServiceRequest _ServiceRequest, object userState) {
+        public void GetLetRTADematRejDataPrintAsync(BelmeRa.Model.ServiceRequest _ServiceRequest, object userState = null) {
             // This follows GetBillDetZoomAsync, with the request object passed on unchanged to
             // either path.
             System.Threading.Tasks.Task.Run(() =>
@@ -187,7 +187,7 @@ namespace BelmeRa.MainReportRef {
                         _ServiceResponse = this.GetLetRTADematRejDataPrint(_ServiceRequest);
                     }
                     else {
-                        _ServiceResponse = new BLL.Reports.RptRTADematSetupAndPendingandRejLetBLL(DataProxy).GetLetRTADematRejDataPrint(_ServiceRequest);
+                        _ServiceResponse = new BLL.Reports.RptRTADematSetupAndPendingandRejLetBLL(CurrentUserSC).GetLetRTADematRejDataPrint(_ServiceRequest);
                     }
                 }
                 catch (System.Exception ex) {
@@ -205,7 +205,7 @@ namespace BelmeRa.MainReportRef {
         #region GetRTADematRejectionFollowData
         
         [System.Diagnostics.DebuggerStepThroughAttribute()]
-        public void GetRTADematRejectionFollowDataAsync(BelmeRa.Model.ServiceRequest _ServiceRequest, object userState) {
+        public void GetRTADematRejectionFollowDataAsync(BelmeRa.Model.ServiceRequest _ServiceRequest, object userState = null) {
             System.Threading.Tasks.Task.Run(() =>
             {
                 BelmeRa.Model.ServiceResponse _ServiceResponse = null;
@@ -217,7 +217,7 @@ namespace BelmeRa.MainReportRef {
                     else {
                         // The in-process counterpart is named GetRTADematRejectionFollowDataset,
                         // and it takes the same request object.
-                        _ServiceResponse = new BLL.Reports.RptRTADematSetupAndPendingandRejLetBLL(DataProxy).GetRTADematRejectionFollowDataset(_ServiceRequest);
+                        _ServiceResponse = new BLL.Reports.RptRTADematSetupAndPendingandRejLetBLL(CurrentUserSC).GetRTADematRejectionFollowDataset(_ServiceRequest);
                     }
                 }
                 catch (System.Exception ex) {
@@ -235,7 +235,7 @@ namespace BelmeRa.MainReportRef {
         #region GetLetRTADematSetupDataPrint
         
         [System.Diagnostics.DebuggerStepThroughAttribute()]
-        public void GetLetRTADematSetupDataPrintAsync(BelmeRa.Model.ServiceRequest _ServiceRequest, object userState) {
+        public void GetLetRTADematSetupDataPrintAsync(BelmeRa.Model.ServiceRequest _ServiceRequest, object userState = null) {
             // This follows GetBillDetZoomAsync, with the request object passed on unchanged to
             // either path.
             System.Threading.Tasks.Task.Run(() =>
@@ -247,7 +247,7 @@ namespace BelmeRa.MainReportRef {
                         _ServiceResponse = this.GetLetRTADematSetupDataPrint(_ServiceRequest);
                     }
                     else {
-                        _ServiceResponse = new BLL.Reports.RptRTADematSetupAndPendingandRejLetBLL(DataProxy).GetLetRTADematSetupDataPrint(_ServiceRequest);
+                        _ServiceResponse = new BLL.Reports.RptRTADematSetupAndPendingandRejLetBLL(CurrentUserSC).GetLetRTADematSetupDataPrint(_ServiceRequest);
                     }
                 }
                 catch (System.Exception ex) {

@@ -4,6 +4,10 @@ namespace BelmeRa.MainReportRef {
     public partial class MainReportSrvClient : System.ServiceModel.ClientBase<BelmeRa.MainReportRef.MainReportSrv>, BelmeRa.MainReportRef.MainReportSrv {
         
         private sealed partial class cd595109c06c3b288d487ac93fb5c012c {
+            public MainReportSrvClient c4dd10d732a11c82fb9c8c3d13f0a358a;
+            public object c6e1094addce3a73eb8fc9bb0220ae5c9;
+            public BelmeRa.Model.ServiceRequest cf2ffff7bdef85afc247bee632d9fd242;
+
             
             internal void Run() {
                 // If the fetch returns null without throwing, the completion carries neither a
@@ -22,7 +26,7 @@ namespace BelmeRa.MainReportRef {
                         BelmeRa.Model.Reports.RptClientDematLetterParamSC param = BLL.BLLCompressor.DeSerialize<BelmeRa.Model.Reports.RptClientDematLetterParamSC>(this.cf2ffff7bdef85afc247bee632d9fd242);
                         // A new business object is built for each call, while localContext belongs
                         // to the owning client and is shared by every call made through it.
-                        result.response = new BLL.Reports.RptClientDematRejectionLetterBLL(this.c4dd10d732a11c82fb9c8c3d13f0a358a.localContext).GetRptClientDematRejectionData(param);
+                        result.response = new BLL.Reports.RptClientDematRejectionLetterBLL(this.c4dd10d732a11c82fb9c8c3d13f0a358a.CurrentUserSC).GetRptClientDematRejectionData(param);
                     }
                     else {
                         // This is a synchronous proxy call, so the thread running Run is blocked
@@ -86,7 +90,7 @@ namespace BelmeRa.MainReportRef {
                     if ((!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase)) {
                         // The date range goes to either path unchanged. Nothing here checks that
                         // fromDate is not after toDate.
-                        result.response = new BLL.Reports.RptClientDematRejectionLetterBLL(this.client.localContext).GetBoSingleForDematClientRejection(this.clientId, this.fromDate, this.toDate);
+                        result.response = new BLL.Reports.RptClientDematRejectionLetterBLL(this.client.CurrentUserSC).GetBoSingleForDematClientRejection(this.clientId, this.fromDate, this.toDate);
                     }
                     else {
                         result.response = this.client.GetBoSingleForDematClientRejection(this.clientId, this.fromDate, this.toDate);
@@ -134,7 +138,7 @@ namespace BelmeRa.MainReportRef {
                 result.response = null;
                 try {
                     if ((!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase)) {
-                        result.response = new BLL.Reports.RptClientDematRejectionLetterBLL(this.client.localContext).GetDRNDetailsForDematClientRejection(this.clientId, this.fromDate, this.toDate, this.drnNumber);
+                        result.response = new BLL.Reports.RptClientDematRejectionLetterBLL(this.client.CurrentUserSC).GetDRNDetailsForDematClientRejection(this.clientId, this.fromDate, this.toDate, this.drnNumber);
                     }
                     else {
                         result.response = this.client.GetDRNDetailsForDematClientRejection(this.clientId, this.fromDate, this.toDate, this.drnNumber);
@@ -181,7 +185,7 @@ namespace BelmeRa.MainReportRef {
                         BelmeRa.Model.Reports.RptClientDematLetterParamSC param = BLL.BLLCompressor.DeSerialize<BelmeRa.Model.Reports.RptClientDematLetterParamSC>(this.request);
                         // Handlers cannot tell which path produced the response, so the local and
                         // remote paths must return the same ServiceResponse shape.
-                        result.response = new BLL.Reports.RptClientDematConfirmationLetterBLL(this.client.localContext).GetDataForClientDematCloseLetterData(param);
+                        result.response = new BLL.Reports.RptClientDematConfirmationLetterBLL(this.client.CurrentUserSC).GetDataForClientDematCloseLetterData(param);
                     }
                     else {
                         result.response = this.client.GetDataForClientDematCloseLetterData(this.request);
@@ -223,7 +227,7 @@ namespace BelmeRa.MainReportRef {
                 result.response = null;
                 try {
                     if ((!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase)) {
-                        result.response = new BLL.Reports.RptClientDematConfirmationLetterBLL(this.client.localContext).GetBoSingleClientDematCloseLetter(this.clientId, this.fromDate, this.toDate);
+                        result.response = new BLL.Reports.RptClientDematConfirmationLetterBLL(this.client.CurrentUserSC).GetBoSingleClientDematCloseLetter(this.clientId, this.fromDate, this.toDate);
                     }
                     else {
                         result.response = this.client.GetBoSingleClientDematCloseLetter(this.clientId, this.fromDate, this.toDate);
@@ -266,7 +270,7 @@ namespace BelmeRa.MainReportRef {
                 result.response = null;
                 try {
                     if ((!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase)) {
-                        result.response = new BLL.Reports.RptClientDematConfirmationLetterBLL(this.client.localContext).GetDrnSingleClientDematCloseLetter(this.clientId, this.fromDate, this.toDate, this.drnNumber);
+                        result.response = new BLL.Reports.RptClientDematConfirmationLetterBLL(this.client.CurrentUserSC).GetDrnSingleClientDematCloseLetter(this.clientId, this.fromDate, this.toDate, this.drnNumber);
                     }
                     else {
                         result.response = this.client.GetDrnSingleClientDematCloseLetter(this.clientId, this.fromDate, this.toDate, this.drnNumber);
@@ -311,7 +315,7 @@ namespace BelmeRa.MainReportRef {
                 try {
                     if ((!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase)) {
                         BelmeRa.Model.Reports.RptClientDematLetterParamSC param = BLL.BLLCompressor.DeSerialize<BelmeRa.Model.Reports.RptClientDematLetterParamSC>(this.request);
-                        result.response = new BLL.Reports.Letters.RptClientDematSetupLetterBLL(this.client.localContext).GetDataForDematSetupLetter(param);
+                        result.response = new BLL.Reports.Letters.RptClientDematSetupLetterBLL(this.client.CurrentUserSC).GetDataForDematSetupLetter(param);
                     }
                     else {
                         result.response = this.client.GetRptClientDematSetupData(this.request);
@@ -355,7 +359,7 @@ namespace BelmeRa.MainReportRef {
                     // The login check runs on every call rather than once, so each request follows
                     // the login mode in effect when it runs.
                     if ((!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase)) {
-                        result.response = new BLL.Reports.Letters.RptClientDematSetupLetterBLL(this.client.localContext).GetBoSingleClientDematSetupLetter(this.clientId, this.fromDate, this.toDate);
+                        result.response = new BLL.Reports.Letters.RptClientDematSetupLetterBLL(this.client.CurrentUserSC).GetBoSingleClientDematSetupLetter(this.clientId, this.fromDate, this.toDate);
                     }
                     else {
                         result.response = this.client.GetBoSingleClientDematSetupLetter(this.clientId, this.fromDate, this.toDate);

@@ -20,7 +20,7 @@ namespace BelmeRa.MainReportRef {
                 // the service operation on this client.
                 if (ModuleHelper.IsBranchLogin == false && ModuleHelper.IsCloudDatabase == false)
                 {
-                    BLL.Reports.Letters.RptClientRematSetupAndRejectionLetterBLL obj = new BLL.Reports.Letters.RptClientRematSetupAndRejectionLetterBLL(this.mDataContext);
+                    BLL.Reports.Letters.RptClientRematSetupAndRejectionLetterBLL obj = new BLL.Reports.Letters.RptClientRematSetupAndRejectionLetterBLL(this.CurrentUserSC);
                     cusResponse = obj.GetBoSingleClientRematSetupAndRejectionLetter(logInID, reportingBranchID, fromDate, toDate);
                 }
                 else
@@ -63,7 +63,7 @@ namespace BelmeRa.MainReportRef {
             {
                 if (ModuleHelper.IsBranchLogin == false && ModuleHelper.IsCloudDatabase == false)
                 {
-                    BLL.Reports.Letters.RptClientRematSetupAndRejectionLetterBLL obj = new BLL.Reports.Letters.RptClientRematSetupAndRejectionLetterBLL(this.mDataContext);
+                    BLL.Reports.Letters.RptClientRematSetupAndRejectionLetterBLL obj = new BLL.Reports.Letters.RptClientRematSetupAndRejectionLetterBLL(this.CurrentUserSC);
                     cusResponse = obj.GetRRNForClientRematSetupAndRejectionLetter(logInID, reportingBranchID, fromDate, toDate, fileNo);
                 }
                 else
@@ -102,7 +102,7 @@ namespace BelmeRa.MainReportRef {
                     // request is unpacked here. The remote path sends compressedParamSC as it
                     // came.
                     Model.Reports.RptRTARematSetupAndRejectionLetterParamSC rptClientParam = BLL.BLLCompressor.DeSerialize<Model.Reports.RptRTARematSetupAndRejectionLetterParamSC>(compressedParamSC);
-                    BLL.Reports.Letters.RptRTARematSetupAndRejectionLetterBLL obj = new BLL.Reports.Letters.RptRTARematSetupAndRejectionLetterBLL(this.mDataContext);
+                    BLL.Reports.Letters.RptRTARematSetupAndRejectionLetterBLL obj = new BLL.Reports.Letters.RptRTARematSetupAndRejectionLetterBLL(this.CurrentUserSC);
                     cusResponse = obj.GetDataForRTARematSetupAndRejectionLetter(rptClientParam, logInID);
                 }
                 else
@@ -136,7 +136,7 @@ namespace BelmeRa.MainReportRef {
             {
                 if (ModuleHelper.IsBranchLogin == false && ModuleHelper.IsCloudDatabase == false)
                 {
-                    BLL.Reports.Letters.RptRTARematSetupAndRejectionLetterBLL obj = new BLL.Reports.Letters.RptRTARematSetupAndRejectionLetterBLL(this.mDataContext);
+                    BLL.Reports.Letters.RptRTARematSetupAndRejectionLetterBLL obj = new BLL.Reports.Letters.RptRTARematSetupAndRejectionLetterBLL(this.CurrentUserSC);
                     cusResponse = obj.GetRTAListForRematSetupAndRejectionLetter(reportingBranchID, fromDate, toDate, logInID);
                 }
                 else
@@ -167,7 +167,7 @@ namespace BelmeRa.MainReportRef {
             {
                 if (ModuleHelper.IsBranchLogin == false && ModuleHelper.IsCloudDatabase == false)
                 {
-                    BLL.Reports.Letters.RptRTARematSetupAndRejectionLetterBLL obj = new BLL.Reports.Letters.RptRTARematSetupAndRejectionLetterBLL(this.mDataContext);
+                    BLL.Reports.Letters.RptRTARematSetupAndRejectionLetterBLL obj = new BLL.Reports.Letters.RptRTARematSetupAndRejectionLetterBLL(this.CurrentUserSC);
                     cusResponse = obj.GetRRNForRTARematSetupAndRejectionLetter(logInID, reportingBranchID, fromDate, toDate, fileNo);
                 }
                 else
@@ -200,7 +200,7 @@ namespace BelmeRa.MainReportRef {
             {
                 if (ModuleHelper.IsBranchLogin == false && ModuleHelper.IsCloudDatabase == false)
                 {
-                    BLL.Reports.Letters.RptClientDestatLettersBLL obj = new BLL.Reports.Letters.RptClientDestatLettersBLL(this.mDataContext);
+                    BLL.Reports.Letters.RptClientDestatLettersBLL obj = new BLL.Reports.Letters.RptClientDestatLettersBLL(this.CurrentUserSC);
                     cusResponse = obj.GetDRNNoListForClientDestatSetupAndRejectionLetters(reportingBranchID, fromDate, toDate, clientBenfID, isDRN, logInID);
                 }
                 else
@@ -234,7 +234,7 @@ namespace BelmeRa.MainReportRef {
             {
                 if (ModuleHelper.IsBranchLogin == false && ModuleHelper.IsCloudDatabase == false)
                 {
-                    BLL.Reports.Letters.RptClientDestatLettersBLL obj = new BLL.Reports.Letters.RptClientDestatLettersBLL(this.mDataContext);
+                    BLL.Reports.Letters.RptClientDestatLettersBLL obj = new BLL.Reports.Letters.RptClientDestatLettersBLL(this.CurrentUserSC);
                     cusResponse = obj.GetClientListForDestatSetupAndRejection(reportingBranchID, fromDate, toDate, isSetup, logInID);
                 }
                 else
@@ -271,7 +271,7 @@ namespace BelmeRa.MainReportRef {
                     // As with the RTA letter data, the compressed parameters are unpacked only on
                     // the in-process path.
                     BelmeRa.Model.Reports.RptClientDestatLettersParamSC rptClientParam = BLL.BLLCompressor.DeSerialize<BelmeRa.Model.Reports.RptClientDestatLettersParamSC>(compressedParamSC);
-                    BLL.Reports.Letters.RptClientDestatLettersBLL obj = new BLL.Reports.Letters.RptClientDestatLettersBLL(this.mDataContext);
+                    BLL.Reports.Letters.RptClientDestatLettersBLL obj = new BLL.Reports.Letters.RptClientDestatLettersBLL(this.CurrentUserSC);
                     cusResponse = obj.GetDestatSetupAndRejectionLetterData(rptClientParam, logInID);
                 }
                 else

@@ -8,7 +8,7 @@ namespace BelmeRa.MainReportRef {
         /// flight together and can finish in any order, so callers tell the results apart by
         /// userState.
         /// </summary>
-        public void GetRestatSetupAndRejectionLetterDataAsync(ServiceRequest RequestMessage, string Mode, object userState) {
+        public void GetRestatSetupAndRejectionLetterDataAsync(ServiceRequest RequestMessage, string Mode, object userState = null) {
             System.Threading.Tasks.Task.Run(() => {
                 ServiceResponse response = null;
                 System.Exception error = null;
@@ -20,7 +20,7 @@ namespace BelmeRa.MainReportRef {
                         // The business layer takes a typed parameter object, so the request is
                         // deserialized here. The remote path sends the request unchanged.
                         BelmeRa.Model.Reports.Letters.RptClientRestatLettersParamSC param = BelmeRa.BLL.BLLCompressor.DeSerialize<BelmeRa.Model.Reports.Letters.RptClientRestatLettersParamSC>(RequestMessage);
-                        response = new BelmeRa.BLL.Reports.Letters.RptClientRestatLettersBLL(this.loginContext).GetRestatSetupAndRejectionLetterData(param, Mode);
+                        response = new BelmeRa.BLL.Reports.Letters.RptClientRestatLettersBLL(this.CurrentUserSC).GetRestatSetupAndRejectionLetterData(param, Mode);
                     }
                     else {
                         response = this.GetRestatSetupAndRejectionLetterData(RequestMessage, Mode);
@@ -53,23 +53,17 @@ namespace BelmeRa.MainReportRef {
         }
 
         /// <summary>
-        /// Raised on the UI thread once for each call, after success or failure, provided the
-        /// dispatcher runs the posted action.
-        /// </summary>
-        public event System.EventHandler<GetRestatSetupAndRejectionLetterDataCompletedEventArgs> GetRestatSetupAndRejectionLetterDataCompleted;
-
-        /// <summary>
         /// Same pattern as the restatement data call. Either the local business layer or the
         /// service does the work, and completion is then reported on the UI thread. Here no packed
         /// request is involved, so both paths take the plain arguments.
         /// </summary>
-        public void GetDRNNoListForClientRestatSetupAndRejectionLettersAsync(int DPId, System.DateTime FromDate, System.DateTime ToDate, System.Nullable<long> InstructedBy, string Mode, object userState) {
+        public void GetDRNNoListForClientRestatSetupAndRejectionLettersAsync(int DPId, System.DateTime FromDate, System.DateTime ToDate, System.Nullable<long> InstructedBy, string Mode, object userState = null) {
             System.Threading.Tasks.Task.Run(() => {
                 ServiceResponse response = null;
                 System.Exception error = null;
                 try {
                     if ((!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase)) {
-                        response = new BelmeRa.BLL.Reports.Letters.RptClientRestatLettersBLL(this.loginContext).GetDRNNoListForClientRestatSetupAndRejectionLetters(DPId, FromDate, ToDate, InstructedBy, Mode);
+                        response = new BelmeRa.BLL.Reports.Letters.RptClientRestatLettersBLL(this.CurrentUserSC).GetDRNNoListForClientRestatSetupAndRejectionLetters(DPId, FromDate, ToDate, InstructedBy, Mode);
                     }
                     else {
                         response = this.GetDRNNoListForClientRestatSetupAndRejectionLetters(DPId, FromDate, ToDate, InstructedBy, Mode);
@@ -88,15 +82,13 @@ namespace BelmeRa.MainReportRef {
             });
         }
 
-        public event System.EventHandler<GetDRNNoListForClientRestatSetupAndRejectionLettersCompletedEventArgs> GetDRNNoListForClientRestatSetupAndRejectionLettersCompleted;
-
-        public void GetClientListForRestatSetupAndRejectionAsync(long DPId, System.DateTime FromDate, System.DateTime ToDate, string Mode, object userState) {
+        public void GetClientListForRestatSetupAndRejectionAsync(long DPId, System.DateTime FromDate, System.DateTime ToDate, string Mode, object userState = null) {
             System.Threading.Tasks.Task.Run(() => {
                 ServiceResponse response = null;
                 System.Exception error = null;
                 try {
                     if ((!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase)) {
-                        response = new BelmeRa.BLL.Reports.Letters.RptClientRestatLettersBLL(this.loginContext).GetClientListForRestatSetupAndRejection(DPId, FromDate, ToDate, Mode);
+                        response = new BelmeRa.BLL.Reports.Letters.RptClientRestatLettersBLL(this.CurrentUserSC).GetClientListForRestatSetupAndRejection(DPId, FromDate, ToDate, Mode);
                     }
                     else {
                         response = this.GetClientListForRestatSetupAndRejection(DPId, FromDate, ToDate, Mode);
@@ -115,19 +107,17 @@ namespace BelmeRa.MainReportRef {
             });
         }
 
-        public event System.EventHandler<GetClientListForRestatSetupAndRejectionCompletedEventArgs> GetClientListForRestatSetupAndRejectionCompleted;
-
         /// <summary>
         /// InstructedBy is not a parameter here. RejectionReasonsId may be null and is passed on as
         /// is to either path.
         /// </summary>
-        public void GetClientListForInternalRejectionLettersAsync(string Mode, int DPId, System.DateTime FromDate, System.DateTime ToDate, System.Nullable<int> RejectionReasonsId, object userState) {
+        public void GetClientListForInternalRejectionLettersAsync(string Mode, int DPId, System.DateTime FromDate, System.DateTime ToDate, System.Nullable<int> RejectionReasonsId, object userState = null) {
             System.Threading.Tasks.Task.Run(() => {
                 ServiceResponse response = null;
                 System.Exception error = null;
                 try {
                     if ((!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase)) {
-                        response = new BelmeRa.BLL.Reports.Letters.RptInternalRejectionLettersBLL(this.loginContext).GetClientListForInternalRejectionLetters(Mode, DPId, FromDate, ToDate, RejectionReasonsId);
+                        response = new BelmeRa.BLL.Reports.Letters.RptInternalRejectionLettersBLL(this.CurrentUserSC).GetClientListForInternalRejectionLetters(Mode, DPId, FromDate, ToDate, RejectionReasonsId);
                     }
                     else {
                         response = this.GetClientListForInternalRejectionLetters(Mode, DPId, FromDate, ToDate, RejectionReasonsId);
@@ -146,19 +136,17 @@ namespace BelmeRa.MainReportRef {
             });
         }
 
-        public event System.EventHandler<GetClientListForInternalRejectionLettersCompletedEventArgs> GetClientListForInternalRejectionLettersCompleted;
-
         /// <summary>
         /// Demat counterpart of the remat call below. Both take the same arguments and follow the
         /// same routing rule.
         /// </summary>
-        public void GetDRFDetailsForInternalRejectionDematLetterAsync(int InstructedBy, System.DateTime FromDate, System.DateTime ToDate, string Mode, object userState) {
+        public void GetDRFDetailsForInternalRejectionDematLetterAsync(int InstructedBy, System.DateTime FromDate, System.DateTime ToDate, string Mode, object userState = null) {
             System.Threading.Tasks.Task.Run(() => {
                 ServiceResponse response = null;
                 System.Exception error = null;
                 try {
                     if ((!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase)) {
-                        response = new BelmeRa.BLL.Reports.Letters.RptInternalRejectionLettersBLL(this.loginContext).GetDRFDetailsForInternalRejectionDematLetter(InstructedBy, FromDate, ToDate, Mode);
+                        response = new BelmeRa.BLL.Reports.Letters.RptInternalRejectionLettersBLL(this.CurrentUserSC).GetDRFDetailsForInternalRejectionDematLetter(InstructedBy, FromDate, ToDate, Mode);
                     }
                     else {
                         response = this.GetDRFDetailsForInternalRejectionDematLetter(InstructedBy, FromDate, ToDate, Mode);
@@ -177,19 +165,17 @@ namespace BelmeRa.MainReportRef {
             });
         }
 
-        public event System.EventHandler<GetDRFDetailsForInternalRejectionDematLetterCompletedEventArgs> GetDRFDetailsForInternalRejectionDematLetterCompleted;
-
         /// <summary>
         /// RejectionReasonsId is required here, unlike in the internal rejection client list.
         /// DealerInstructionDetailsId may be null and reaches both paths unchanged.
         /// </summary>
-        public void GetSerialNoDetailsForInternalRejectionDematLetterAsync(int InstructedBy, System.DateTime FromDate, System.DateTime ToDate, int RejectionReasonsId, System.Nullable<int> DealerInstructionDetailsId, object userState) {
+        public void GetSerialNoDetailsForInternalRejectionDematLetterAsync(int InstructedBy, System.DateTime FromDate, System.DateTime ToDate, int RejectionReasonsId, System.Nullable<int> DealerInstructionDetailsId, object userState = null) {
             System.Threading.Tasks.Task.Run(() => {
                 ServiceResponse response = null;
                 System.Exception error = null;
                 try {
                     if ((!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase)) {
-                        response = new BelmeRa.BLL.Reports.Letters.RptInternalRejectionLettersBLL(this.loginContext).GetSerialNoDetailsForInternalRejectionDISLetter(InstructedBy, FromDate, ToDate, RejectionReasonsId, DealerInstructionDetailsId);
+                        response = new BelmeRa.BLL.Reports.Letters.RptInternalRejectionLettersBLL(this.CurrentUserSC).GetSerialNoDetailsForInternalRejectionDISLetter(InstructedBy, FromDate, ToDate, RejectionReasonsId, DealerInstructionDetailsId);
                     }
                     else {
                         response = this.GetSerialNoDetailsForInternalRejectionDematLetter(InstructedBy, FromDate, ToDate, RejectionReasonsId, DealerInstructionDetailsId);
@@ -208,15 +194,13 @@ namespace BelmeRa.MainReportRef {
             });
         }
 
-        public event System.EventHandler<GetSerialNoDetailsForInternalRejectionDematLetterCompletedEventArgs> GetSerialNoDetailsForInternalRejectionDematLetterCompleted;
-
-        public void GetDRFDetailsForInternalRejectionRematLetterAsync(int InstructedBy, System.DateTime FromDate, System.DateTime ToDate, string Mode, object userState) {
+        public void GetDRFDetailsForInternalRejectionRematLetterAsync(int InstructedBy, System.DateTime FromDate, System.DateTime ToDate, string Mode, object userState = null) {
             System.Threading.Tasks.Task.Run(() => {
                 ServiceResponse response = null;
                 System.Exception error = null;
                 try {
                     if ((!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase)) {
-                        response = new BelmeRa.BLL.Reports.Letters.RptInternalRejectionLettersBLL(this.loginContext).GetDRFDetailsForInternalRejectionRematLetter(InstructedBy, FromDate, ToDate, Mode);
+                        response = new BelmeRa.BLL.Reports.Letters.RptInternalRejectionLettersBLL(this.CurrentUserSC).GetDRFDetailsForInternalRejectionRematLetter(InstructedBy, FromDate, ToDate, Mode);
                     }
                     else {
                         response = this.GetDRFDetailsForInternalRejectionRematLetter(InstructedBy, FromDate, ToDate, Mode);
@@ -234,7 +218,5 @@ namespace BelmeRa.MainReportRef {
                 }));
             });
         }
-
-        public event System.EventHandler<GetDRFDetailsForInternalRejectionRematLetterCompletedEventArgs> GetDRFDetailsForInternalRejectionRematLetterCompleted;
     }
 }

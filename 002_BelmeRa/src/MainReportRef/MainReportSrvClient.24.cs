@@ -1,12 +1,17 @@
 #pragma warning disable 1591
 
 namespace BelmeRa.MainReportRef {
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public partial class MainReportSrvClient : System.ServiceModel.ClientBase<BelmeRa.MainReportRef.MainReportSrv>, BelmeRa.MainReportRef.MainReportSrv {
 
         #region Async GetDRFDetailsForInternalRejectionDestatLetter
         private sealed partial class ccaccbd52261128c1f5d4375411d238b9 {
+            public int c0644522edede8559891175b2eb37d0b0;
+            public string c24f1f82805f5ac3166b0c9dc515de410;
+            public System.DateTime c3843df4cc3a2dc301834692fa7cd522d;
+            public MainReportSrvClient c4dd10d732a11c82fb9c8c3d13f0a358a;
+            public object c6e1094addce3a73eb8fc9bb0220ae5c9;
+            public System.DateTime cf467d1cb46b2b95276c001e8027a026a;
+
             internal void Execute() {
                 DestatLetterResult result = new DestatLetterResult();
                 result.State = this;
@@ -14,7 +19,7 @@ namespace BelmeRa.MainReportRef {
                 result.Response = null;
                 try {
                     if (!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase) {
-                        result.Response = new BLL.Reports.Letters.RptInternalRejectionLettersBLL(c4dd10d732a11c82fb9c8c3d13f0a358a.c9fcb180bdef4e7cb9e4ad2d429d5179d)
+                        result.Response = new BLL.Reports.Letters.RptInternalRejectionLettersBLL(c4dd10d732a11c82fb9c8c3d13f0a358a.CurrentUserSC)
                         .GetDRFDetailsForInternalRejectionDestatLetter(c0644522edede8559891175b2eb37d0b0, cf467d1cb46b2b95276c001e8027a026a, c3843df4cc3a2dc301834692fa7cd522d, c24f1f82805f5ac3166b0c9dc515de410);
                     } else {
                         result.Response = c4dd10d732a11c82fb9c8c3d13f0a358a.GetDRFDetailsForInternalRejectionDestatLetter(c0644522edede8559891175b2eb37d0b0, cf467d1cb46b2b95276c001e8027a026a, c3843df4cc3a2dc301834692fa7cd522d, c24f1f82805f5ac3166b0c9dc515de410);
@@ -34,8 +39,8 @@ namespace BelmeRa.MainReportRef {
             public DestatLetterResult() {
             }
             internal void Complete() {
-                if (State.c4dd10d732a11c82fb9c8c3d13f0a358a.c924e70229339d9f2eadaa89b6c506706 != null) {
-                    State.c4dd10d732a11c82fb9c8c3d13f0a358a.c924e70229339d9f2eadaa89b6c506706(State.c4dd10d732a11c82fb9c8c3d13f0a358a,
+                if (State.c4dd10d732a11c82fb9c8c3d13f0a358a.GetDRFDetailsForInternalRejectionDestatLetterCompleted != null) {
+                    State.c4dd10d732a11c82fb9c8c3d13f0a358a.GetDRFDetailsForInternalRejectionDestatLetterCompleted(State.c4dd10d732a11c82fb9c8c3d13f0a358a,
                     new GetDRFDetailsForInternalRejectionDestatLetterCompletedEventArgs(new object[] {
                                     Response}, Error, false, State.c6e1094addce3a73eb8fc9bb0220ae5c9));
                 }
@@ -61,7 +66,7 @@ namespace BelmeRa.MainReportRef {
                 result.Response = null;
                 try {
                     if (!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase) {
-                        result.Response = new BLL.Reports.Letters.RptInternalRejectionLettersBLL(Client.c9fcb180bdef4e7cb9e4ad2d429d5179d)
+                        result.Response = new BLL.Reports.Letters.RptInternalRejectionLettersBLL(Client.CurrentUserSC)
                         .GetDRFDetailsForInternalRejectionRestatLetter(Id, FromDate, ToDate, Text);
                     } else {
                         result.Response = Client.GetDRFDetailsForInternalRejectionRestatLetter(Id, FromDate, ToDate, Text);
@@ -81,8 +86,8 @@ namespace BelmeRa.MainReportRef {
             public RestatLetterResult() {
             }
             internal void Complete() {
-                if (State.Client.c992a7a9858f7d6feee7c05598b30bb1c != null) {
-                    State.Client.c992a7a9858f7d6feee7c05598b30bb1c(State.Client,
+                if (State.Client.GetDRFDetailsForInternalRejectionRestatLetterCompleted != null) {
+                    State.Client.GetDRFDetailsForInternalRejectionRestatLetterCompleted(State.Client,
                     new GetDRFDetailsForInternalRejectionRestatLetterCompletedEventArgs(new object[] {
                                     Response}, Error, false, State.UserState));
                 }
@@ -109,7 +114,7 @@ namespace BelmeRa.MainReportRef {
                 result.Response = null;
                 try {
                     if (!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase) {
-                        result.Response = new BLL.Reports.Letters.RptInternalRejectionLettersBLL(Client.c9fcb180bdef4e7cb9e4ad2d429d5179d)
+                        result.Response = new BLL.Reports.Letters.RptInternalRejectionLettersBLL(Client.CurrentUserSC)
                         .GetPledgeNoDetailsForInternalRejectionPledgeLetter(Id, FromDate, ToDate, SecondId,
                         OptionalId);
                     } else {
@@ -131,8 +136,8 @@ namespace BelmeRa.MainReportRef {
             public PledgeLetterResult() {
             }
             internal void Complete() {
-                if (State.Client.c8c0d8fe3f1cb848e2abf3f71dbe6655b != null) {
-                    State.Client.c8c0d8fe3f1cb848e2abf3f71dbe6655b(State.Client,
+                if (State.Client.GetPledgeNoDetailsForInternalRejectionPledgeLetterCompleted != null) {
+                    State.Client.GetPledgeNoDetailsForInternalRejectionPledgeLetterCompleted(State.Client,
                     new GetPledgeNoDetailsForInternalRejectionPledgeLetterCompletedEventArgs(new object[] {
                                     Response}, Error, false, State.UserState));
                 }
@@ -157,7 +162,7 @@ namespace BelmeRa.MainReportRef {
                 try {
                     if (!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase) {
                         global::BelmeRa.Model.Reports.RptInternalRejectionAndClientModifyLetterParamSC param = BLL.BLLCompressor.DeSerialize<global::BelmeRa.Model.Reports.RptInternalRejectionAndClientModifyLetterParamSC>(Request);
-                        result.Response = new BLL.Reports.Letters.RptInternalRejectionLettersBLL(Client.c9fcb180bdef4e7cb9e4ad2d429d5179d)
+                        result.Response = new BLL.Reports.Letters.RptInternalRejectionLettersBLL(Client.CurrentUserSC)
                         .GetDataForInternalRejectionLetters(param, Context);
                     } else {
                         result.Response = Client.GetDataForInternalRejectionLetters(Request, Context);
@@ -177,8 +182,8 @@ namespace BelmeRa.MainReportRef {
             public InternalRejectionDataResult() {
             }
             internal void Complete() {
-                if (State.Client.cbd2712b08d6a6d47ed869d1d84073fdc != null) {
-                    State.Client.cbd2712b08d6a6d47ed869d1d84073fdc(State.Client,
+                if (State.Client.GetDataForInternalRejectionLettersCompleted != null) {
+                    State.Client.GetDataForInternalRejectionLettersCompleted(State.Client,
                     new GetDataForInternalRejectionLettersCompletedEventArgs(new object[] {
                                     Response}, Error, false, State.UserState));
                 }
@@ -205,7 +210,7 @@ namespace BelmeRa.MainReportRef {
                 result.Response = null;
                 try {
                     if (!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase) {
-                        result.Response = new BLL.Reports.Letters.RptRTADestatLettersBLL(Client.c9fcb180bdef4e7cb9e4ad2d429d5179d).GetDRNNoListForRTADestatSetupAndRejectionLetters(Number, FromDate, ToDate, OptionalNumber, Context);
+                        result.Response = new BLL.Reports.Letters.RptRTADestatLettersBLL(Client.CurrentUserSC).GetDRNNoListForRTADestatSetupAndRejectionLetters(Number, FromDate, ToDate, OptionalNumber, Context);
                     } else {
                         result.Response = Client.GetDRNNoListForRTADestatSetupAndRejectionLetters(Number, FromDate, ToDate, OptionalNumber, Context);
                     }
@@ -224,8 +229,8 @@ namespace BelmeRa.MainReportRef {
             public DestatDrnListResult() {
             }
             internal void Complete() {
-                if (State.Client.c95ee6abb431a5ee85150788d4562e123 != null) {
-                    State.Client.c95ee6abb431a5ee85150788d4562e123(State.Client,
+                if (State.Client.GetDRNNoListForRTADestatSetupAndRejectionLettersCompleted != null) {
+                    State.Client.GetDRNNoListForRTADestatSetupAndRejectionLettersCompleted(State.Client,
                     new GetDRNNoListForRTADestatSetupAndRejectionLettersCompletedEventArgs(new object[] {
                                     Response}, Error, false, State.UserState));
                 }
@@ -251,7 +256,7 @@ namespace BelmeRa.MainReportRef {
                 result.Response = null;
                 try {
                     if (!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase) {
-                        result.Response = new BLL.Reports.Letters.RptRTADestatLettersBLL(Client.c9fcb180bdef4e7cb9e4ad2d429d5179d).GetRTAListForDestatSetupAndRejection(Number, FromDate, ToDate, Context);
+                        result.Response = new BLL.Reports.Letters.RptRTADestatLettersBLL(Client.CurrentUserSC).GetRTAListForDestatSetupAndRejection(Number, FromDate, ToDate, Context);
                     } else {
                         result.Response = Client.GetRTAListForRTADestatSetupAndRejection(Number, FromDate, ToDate, Context);
                     }
@@ -270,8 +275,8 @@ namespace BelmeRa.MainReportRef {
             public DestatRtaListResult() {
             }
             internal void Complete() {
-                if (State.Client.c9c94b3c334ee6756442bbfb85c06c1bb != null) {
-                    State.Client.c9c94b3c334ee6756442bbfb85c06c1bb(State.Client,
+                if (State.Client.GetRTAListForRTADestatSetupAndRejectionCompleted != null) {
+                    State.Client.GetRTAListForRTADestatSetupAndRejectionCompleted(State.Client,
                     new GetRTAListForRTADestatSetupAndRejectionCompletedEventArgs(new object[] {
                                     Response}, Error, false, State.UserState));
                 }
@@ -296,7 +301,7 @@ namespace BelmeRa.MainReportRef {
                 try {
                     if (!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase) {
                         global::BelmeRa.Model.Reports.RptRTADestatLettersParamSC param = BLL.BLLCompressor.DeSerialize<global::BelmeRa.Model.Reports.RptRTADestatLettersParamSC>(Request);
-                        result.Response = new BLL.Reports.Letters.RptRTADestatLettersBLL(Client.c9fcb180bdef4e7cb9e4ad2d429d5179d).GetRTADestatSetupAndRejectionLetterData(param, Context);
+                        result.Response = new BLL.Reports.Letters.RptRTADestatLettersBLL(Client.CurrentUserSC).GetRTADestatSetupAndRejectionLetterData(param, Context);
                     } else {
                         result.Response = Client.GetRTADestatSetupAndRejectionLetterData(Request, Context);
                     }
@@ -315,8 +320,8 @@ namespace BelmeRa.MainReportRef {
             public DestatLetterDataResult() {
             }
             internal void Complete() {
-                if (State.Client.cd52f334ad265336dded15c268a95bf1b != null) {
-                    State.Client.cd52f334ad265336dded15c268a95bf1b(State.Client,
+                if (State.Client.GetRTADestatSetupAndRejectionLetterDataCompleted != null) {
+                    State.Client.GetRTADestatSetupAndRejectionLetterDataCompleted(State.Client,
                     new GetRTADestatSetupAndRejectionLetterDataCompletedEventArgs(new object[] {
                                     Response}, Error, false, State.UserState));
                 }
@@ -343,7 +348,7 @@ namespace BelmeRa.MainReportRef {
                 result.Response = null;
                 try {
                     if (!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase) {
-                        result.Response = new BLL.Reports.Letters.RptRTARestatLettersBLL(Client.c9fcb180bdef4e7cb9e4ad2d429d5179d).GetDRNNoListForRTARestatSetupAndRejectionLetters(Number, FromDate, ToDate, OptionalNumber, Context);
+                        result.Response = new BLL.Reports.Letters.RptRTARestatLettersBLL(Client.CurrentUserSC).GetDRNNoListForRTARestatSetupAndRejectionLetters(Number, FromDate, ToDate, OptionalNumber, Context);
                     } else {
                         result.Response = Client.GetDRNNoListForRTARestatSetupAndRejectionLetters(Number, FromDate, ToDate, OptionalNumber, Context);
                     }
@@ -362,8 +367,8 @@ namespace BelmeRa.MainReportRef {
             public RestatDrnListResult() {
             }
             internal void Complete() {
-                if (State.Client.c4f9a28aef89f90b5e23d20a78058d468 != null) {
-                    State.Client.c4f9a28aef89f90b5e23d20a78058d468(State.Client,
+                if (State.Client.GetDRNNoListForRTARestatSetupAndRejectionLettersCompleted != null) {
+                    State.Client.GetDRNNoListForRTARestatSetupAndRejectionLettersCompleted(State.Client,
                     new GetDRNNoListForRTARestatSetupAndRejectionLettersCompletedEventArgs(new object[] {
                                     Response}, Error, false, State.UserState));
                 }

@@ -1,9 +1,8 @@
 using System;
 using System.ServiceModel;
-using BLL;
-using BLL.Reports;
-using BLL.Reports.Letters;
-using BelmeRa.Data;
+using BelmeRa.BLL;
+using BelmeRa.BLL.Reports;
+using BelmeRa.BLL.Reports.Letters;
 using BelmeRa.Model;
 using BelmeRa.Model.Reports;
 using BelmeRa.Model.Reports.Letters;
@@ -48,7 +47,7 @@ namespace BelmeRa.MainReportRef
                     // built.
                     if (!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase)
                     {
-                        result.Response = new RptRTARestatLettersBLL(Client.DataSource).GetRTAListForRestatSetupAndRejection(CCode, FromDate, ToDate, MenuId);
+                        result.Response = new RptRTARestatLettersBLL(Client.CurrentUserSC).GetRTAListForRestatSetupAndRejection(CCode, FromDate, ToDate, MenuId);
                     }
                     else
                     {
@@ -121,7 +120,7 @@ namespace BelmeRa.MainReportRef
                         // while the remote call forwards Request unchanged. A Request of another
                         // type throws here and is reported as Error.
                         RptRTARestatLettersParamSC param = BLLCompressor.DeSerialize<RptRTARestatLettersParamSC>(Request);
-                        result.Response = new RptRTARestatLettersBLL(Client.DataSource).GetRTARestatSetupAndRejectionLetterData(param, MenuId);
+                        result.Response = new RptRTARestatLettersBLL(Client.CurrentUserSC).GetRTARestatSetupAndRejectionLetterData(param, MenuId);
                     }
                     else
                     {
@@ -175,7 +174,7 @@ namespace BelmeRa.MainReportRef
                 {
                     if (!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase)
                     {
-                        result.Response = new RptAccountOpeningAndWelcomeLetterBLL(Client.DataSource).GetClientListForAccountOpeningAndWelcomeLetter(MenuId, CCode, FromDate, ToDate, TabName);
+                        result.Response = new RptAccountOpeningAndWelcomeLetterBLL(Client.CurrentUserSC).GetClientListForAccountOpeningAndWelcomeLetter(MenuId, CCode, FromDate, ToDate, TabName);
                     }
                     else
                     {
@@ -226,7 +225,7 @@ namespace BelmeRa.MainReportRef
                         // Request must hold a serialized RptAccountOpeningAndWelComeLetterParamSC,
                         // or this throws and is reported as Error.
                         RptAccountOpeningAndWelComeLetterParamSC param = BLLCompressor.DeSerialize<RptAccountOpeningAndWelComeLetterParamSC>(Request);
-                        result.Response = new RptAccountOpeningAndWelcomeLetterBLL(Client.DataSource).GetReportDataForAccountOpeningLetterAndWelcomeLetter(param, MenuId);
+                        result.Response = new RptAccountOpeningAndWelcomeLetterBLL(Client.CurrentUserSC).GetReportDataForAccountOpeningLetterAndWelcomeLetter(param, MenuId);
                     }
                     else
                     {
@@ -279,7 +278,7 @@ namespace BelmeRa.MainReportRef
                 {
                     if (!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase)
                     {
-                        result.Response = new RptDormantCommonDebitDISCloseNoteLetterBLL(Client.DataSource).GetClientListForDormantCommonDebitDISCloseNoteLetter(MenuId, CCode, FromDate, ToDate);
+                        result.Response = new RptDormantCommonDebitDISCloseNoteLetterBLL(Client.CurrentUserSC).GetClientListForDormantCommonDebitDISCloseNoteLetter(MenuId, CCode, FromDate, ToDate);
                     }
                     else
                     {
@@ -331,7 +330,7 @@ namespace BelmeRa.MainReportRef
                         // RptDormantCommonDebitDISCloseNoteLetterParamSC, or this throws and is
                         // reported as Error.
                         RptDormantCommonDebitDISCloseNoteLetterParamSC param = BLLCompressor.DeSerialize<RptDormantCommonDebitDISCloseNoteLetterParamSC>(Request);
-                        result.Response = new RptDormantCommonDebitDISCloseNoteLetterBLL(Client.DataSource).GetReportDataForDormantCommonDebitDISCloseNoteLetter(param, MenuId);
+                        result.Response = new RptDormantCommonDebitDISCloseNoteLetterBLL(Client.CurrentUserSC).GetReportDataForDormantCommonDebitDISCloseNoteLetter(param, MenuId);
                     }
                     else
                     {
@@ -380,7 +379,7 @@ namespace BelmeRa.MainReportRef
                     {
                         // The branch master BLL takes the raw ServiceRequest, so unlike the letter
                         // reports nothing is deserialized on either path.
-                        result.Response = new ReportBranchMasterBLL(Client.DataSource).GetBranchMasterDataPrint(Request);
+                        result.Response = new ReportBranchMasterBLL(Client.CurrentUserSC).GetBranchMasterDataPrint(Request);
                     }
                     else
                     {
@@ -430,7 +429,7 @@ namespace BelmeRa.MainReportRef
                 {
                     if (!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase)
                     {
-                        result.Response = new ReportChqbookIssueInfoBLL(Client.DataSource).GetRptCheqBookIssueInfo(Option);
+                        result.Response = new ReportChqbookIssueInfoBLL(Client.CurrentUserSC).GetRptCheqBookIssueInfo(Option);
                     }
                     else
                     {

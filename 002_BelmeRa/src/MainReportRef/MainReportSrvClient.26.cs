@@ -2,19 +2,7 @@
 
 namespace BelmeRa.MainReportRef {
     /// <remarks/>
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public partial class MainReportSrvClient : System.ServiceModel.ClientBase<MainReportSrv>, MainReportSrv {
-
-        /// <remarks/>
-        public void GetReportCheckBookMasterAsync(BelmeRa.Model.Reports.RCheqbookIssueInfoSC rCheqCsInfoPara, BelmeRa.Model.WindowType windowType, object userState) {
-            if ((this.GetReportCheckBookMasterOperationCompleted == null)) {
-                this.GetReportCheckBookMasterOperationCompleted = new System.Threading.SendOrPostCallback(this.OnGetReportCheckBookMasterOperationCompleted);
-            }
-            this.InvokeAsync(this.GetReportCheckBookMasterOperationCompleted, new object[] {
-                        rCheqCsInfoPara,
-                        windowType}, this.GetReportCheckBookMasterOperationCompleted, userState);
-        }
         private System.Threading.Tasks.Task<BelmeRa.Model.ServiceResponse> GetReportCheckBookMasterAsync(BelmeRa.Model.Reports.RCheqbookIssueInfoSC rCheqCsInfoPara, BelmeRa.Model.WindowType windowType) {
             object statePara = null;
             System.Threading.Tasks.TaskCompletionSource<BelmeRa.Model.ServiceResponse> onCompleted = new System.Threading.Tasks.TaskCompletionSource<BelmeRa.Model.ServiceResponse>();
@@ -26,7 +14,7 @@ namespace BelmeRa.MainReportRef {
                         result = this.GetReportCheckBookMaster(rCheqCsInfoPara, windowType);
                     }
                     else {
-                        result = new BLL.Reports.ReportChqbookIssueInfoBLL(ReportLoginInfo).GetReportCheckBookMaster(rCheqCsInfoPara, windowType);
+                        result = new BLL.Reports.ReportChqbookIssueInfoBLL(CurrentUserSC).GetReportCheckBookMaster(rCheqCsInfoPara, windowType);
                     }
                 }
                 catch (System.Exception ex) {
@@ -42,14 +30,6 @@ namespace BelmeRa.MainReportRef {
             }));
             return System.Threading.Tasks.Task.FromResult(onCompleted.Task.Result);
         }
-        /// <remarks/>
-        public void GetCheqBookIssueInfoSingleAsync(BelmeRa.Model.Reports.RCheqbookIssueInfoSC rCheqCsInfoPara, object userState) {
-            if ((this.GetCheqBookIssueInfoSingleOperationCompleted == null)) {
-                this.GetCheqBookIssueInfoSingleOperationCompleted = new System.Threading.SendOrPostCallback(this.OnGetCheqBookIssueInfoSingleOperationCompleted);
-            }
-            this.InvokeAsync(this.GetCheqBookIssueInfoSingleOperationCompleted, new object[] {
-                        rCheqCsInfoPara}, this.GetCheqBookIssueInfoSingleOperationCompleted, userState);
-        }
         private System.Threading.Tasks.Task<BelmeRa.Model.ServiceResponse> GetCheqBookIssueInfoSingleAsync(BelmeRa.Model.Reports.RCheqbookIssueInfoSC rCheqCsInfoPara) {
             object statePara = null;
             System.Threading.Tasks.TaskCompletionSource<BelmeRa.Model.ServiceResponse> onCompleted = new System.Threading.Tasks.TaskCompletionSource<BelmeRa.Model.ServiceResponse>();
@@ -61,7 +41,7 @@ namespace BelmeRa.MainReportRef {
                         result = this.GetCheqBookIssueInfoSingle(rCheqCsInfoPara);
                     } 
                     else {
-                        result = new BLL.Reports.ReportChqbookIssueInfoBLL(ReportLoginInfo).GetSingleClientList(rCheqCsInfoPara);
+                        result = new BLL.Reports.ReportChqbookIssueInfoBLL(CurrentUserSC).GetSingleClientList(rCheqCsInfoPara);
                     }
                     
                 }
@@ -78,15 +58,6 @@ namespace BelmeRa.MainReportRef {
             }));
             return System.Threading.Tasks.Task.FromResult(onCompleted.Task.Result);
         }
-        /// <remarks/>
-        public void GetPoaIssueZoomDataAsync(BelmeRa.Model.Reports.RptPoaIssueChqBookSC rptPoaIssueChqInfo, string poaIssueChequeNo, object userState) {
-            if ((this.GetPoaIssueZoomDataOperationCompleted == null)) {
-                this.GetPoaIssueZoomDataOperationCompleted = new System.Threading.SendOrPostCallback(this.OnGetPoaIssueZoomDataOperationCompleted);
-            }
-            this.InvokeAsync(this.GetPoaIssueZoomDataOperationCompleted, new object[] {
-                        rptPoaIssueChqInfo,
-                        poaIssueChequeNo}, this.GetPoaIssueZoomDataOperationCompleted, userState);
-        }
         private System.Threading.Tasks.Task<BelmeRa.Model.ServiceResponse> GetPoaIssueZoomDataAsync(BelmeRa.Model.Reports.RptPoaIssueChqBookSC rptPoaIssueChqInfo, string poaIssueChequeNo) {
             object statePara = null;
             System.Threading.Tasks.TaskCompletionSource<BelmeRa.Model.ServiceResponse> onCompleted = new System.Threading.Tasks.TaskCompletionSource<BelmeRa.Model.ServiceResponse>();
@@ -98,7 +69,7 @@ namespace BelmeRa.MainReportRef {
                         result = this.GetPoaIssueZoomData(rptPoaIssueChqInfo, poaIssueChequeNo);
                     } 
                     else {
-                        result = new BLL.Reports.ReportChqbookIssueInfoBLL(ReportLoginInfo).GetPoaIssueZoomData(rptPoaIssueChqInfo, poaIssueChequeNo);
+                        result = new BLL.Reports.ReportChqbookIssueInfoBLL(CurrentUserSC).GetPoaIssueZoomData(rptPoaIssueChqInfo, poaIssueChequeNo);
                     }
                     
                 }
@@ -115,15 +86,6 @@ namespace BelmeRa.MainReportRef {
             }));
             return System.Threading.Tasks.Task.FromResult(onCompleted.Task.Result);
         }
-        /// <remarks/>
-        public void GetRptAllInventMaintainDataZoomAsync(BelmeRa.Model.Reports.Cheque_Book.ReportDISInventoryMaintenanceSC reportData, int chequeNo, object userState) {
-            if ((this.GetRptAllInventMaintainDataZoomOperationCompleted == null)) {
-                this.GetRptAllInventMaintainDataZoomOperationCompleted = new System.Threading.SendOrPostCallback(this.OnGetRptAllInventMaintainDataZoomOperationCompleted);
-            }
-            this.InvokeAsync(this.GetRptAllInventMaintainDataZoomOperationCompleted, new object[] {
-                        reportData,
-                        chequeNo}, this.GetRptAllInventMaintainDataZoomOperationCompleted, userState);
-        }
         private System.Threading.Tasks.Task<BelmeRa.Model.ServiceResponse> GetRptAllInventMaintainDataZoomAsync(BelmeRa.Model.Reports.Cheque_Book.ReportDISInventoryMaintenanceSC reportData, int chequeNo) {
             object statePara = null;
             System.Threading.Tasks.TaskCompletionSource<BelmeRa.Model.ServiceResponse> onCompleted = new System.Threading.Tasks.TaskCompletionSource<BelmeRa.Model.ServiceResponse>();
@@ -135,7 +97,7 @@ namespace BelmeRa.MainReportRef {
                         result = this.GetRptAllInventMaintainDataZoom(reportData, chequeNo);
                     }
                     else {
-                        result = new BLL.Reports.ReportChqbookIssueInfoBLL(ReportLoginInfo).GetRptAllInventMaintainDataZoom(reportData, chequeNo);
+                        result = new BLL.Reports.ReportChqbookIssueInfoBLL(CurrentUserSC).GetRptAllInventMaintainDataZoom(reportData, chequeNo);
                     }
                 }
                 catch (System.Exception ex) {
@@ -151,14 +113,6 @@ namespace BelmeRa.MainReportRef {
             }));
             return System.Threading.Tasks.Task.FromResult(onCompleted.Task.Result);
         }
-        /// <remarks/>
-        public void GetBoSetupSingleAsync(BelmeRa.Model.Reports.RBoSetupMasterSC boMaster, object userState) {
-            if ((this.GetBoSetupSingleOperationCompleted == null)) {
-                this.GetBoSetupSingleOperationCompleted = new System.Threading.SendOrPostCallback(this.OnGetBoSetupSingleOperationCompleted);
-            }
-            this.InvokeAsync(this.GetBoSetupSingleOperationCompleted, new object[] {
-                        boMaster}, this.GetBoSetupSingleOperationCompleted, userState);
-        }
         private System.Threading.Tasks.Task<BelmeRa.Model.ServiceResponse> GetBoSetupSingleAsync(BelmeRa.Model.Reports.RBoSetupMasterSC boMaster) {
             object statePara = null;
             System.Threading.Tasks.TaskCompletionSource<BelmeRa.Model.ServiceResponse> onCompleted = new System.Threading.Tasks.TaskCompletionSource<BelmeRa.Model.ServiceResponse>();
@@ -170,7 +124,7 @@ namespace BelmeRa.MainReportRef {
                         result = this.GetBoSetupSingle(boMaster);
                     }
                     else {
-                        result = new BLL.Reports.Main_Reports.ReportBoSetupMasterBLL(ReportLoginInfo).GetSingleClientList(boMaster);
+                        result = new BLL.Reports.Main_Reports.ReportBoSetupMasterBLL(CurrentUserSC).GetSingleClientList(boMaster);
                     }
                 }
                 catch (System.Exception ex) {
@@ -186,13 +140,6 @@ namespace BelmeRa.MainReportRef {
             }));
             return System.Threading.Tasks.Task.FromResult(onCompleted.Task.Result);
         }
-        /// <remarks/>
-        public void GetBoSetupClientStatusListAsync(object userState) {
-            if ((this.GetBoSetupClientStatusListOperationCompleted == null)) {
-                this.GetBoSetupClientStatusListOperationCompleted = new System.Threading.SendOrPostCallback(this.OnGetBoSetupClientStatusListOperationCompleted);
-            }
-            this.InvokeAsync(this.GetBoSetupClientStatusListOperationCompleted, null, this.GetBoSetupClientStatusListOperationCompleted, userState);
-        }
         private System.Threading.Tasks.Task<BelmeRa.Model.ServiceResponse> GetBoSetupClientStatusListAsync() {
             object statePara = null;
             System.Threading.Tasks.TaskCompletionSource<BelmeRa.Model.ServiceResponse> onCompleted = new System.Threading.Tasks.TaskCompletionSource<BelmeRa.Model.ServiceResponse>();
@@ -204,7 +151,7 @@ namespace BelmeRa.MainReportRef {
                         result = this.GetBoSetupClientStatusList();
                     }
                     else {
-                        result = new BLL.Reports.Main_Reports.ReportBoSetupMasterBLL(ReportLoginInfo).GetClientStatusList();
+                        result = new BLL.Reports.Main_Reports.ReportBoSetupMasterBLL(CurrentUserSC).GetClientStatusList();
                     }
                 }
                 catch (System.Exception ex) {
@@ -220,14 +167,6 @@ namespace BelmeRa.MainReportRef {
             }));
             return System.Threading.Tasks.Task.FromResult(onCompleted.Task.Result);
         }
-        /// <remarks/>
-        public void GetBoSetupDataPrintAsync(BelmeRa.Model.ServiceRequest serviceRequest, object userState) {
-            if ((this.GetBoSetupDataPrintOperationCompleted == null)) {
-                this.GetBoSetupDataPrintOperationCompleted = new System.Threading.SendOrPostCallback(this.OnGetBoSetupDataPrintOperationCompleted);
-            }
-            this.InvokeAsync(this.GetBoSetupDataPrintOperationCompleted, new object[] {
-                        serviceRequest}, this.GetBoSetupDataPrintOperationCompleted, userState);
-        }
         private System.Threading.Tasks.Task<BelmeRa.Model.ServiceResponse> GetBoSetupDataPrintAsync(BelmeRa.Model.ServiceRequest serviceRequest) {
             object statePara = null;
             System.Threading.Tasks.TaskCompletionSource<BelmeRa.Model.ServiceResponse> onCompleted = new System.Threading.Tasks.TaskCompletionSource<BelmeRa.Model.ServiceResponse>();
@@ -239,7 +178,7 @@ namespace BelmeRa.MainReportRef {
                         result = this.GetBoSetupDataPrint(serviceRequest);
                     }
                     else {
-                        result = new BLL.Reports.Main_Reports.ReportBoSetupMasterBLL(ReportLoginInfo).GetBoSetupDataPrint(serviceRequest);
+                        result = new BLL.Reports.Main_Reports.ReportBoSetupMasterBLL(CurrentUserSC).GetBoSetupDataPrint(serviceRequest);
                     }
                 }
                 catch (System.Exception ex) {
@@ -255,14 +194,6 @@ namespace BelmeRa.MainReportRef {
             }));
             return System.Threading.Tasks.Task.FromResult(onCompleted.Task.Result);
         }
-        /// <remarks/>
-        public void GetClientAndNomineeMinorAsync(BelmeRa.Model.Reports.ClientAndNomineeMinorReportSC clientAndNomineeMinorReport, object userState) {
-            if ((this.GetClientAndNomineeMinorOperationCompleted == null)) {
-                this.GetClientAndNomineeMinorOperationCompleted = new System.Threading.SendOrPostCallback(this.OnGetClientAndNomineeMinorOperationCompleted);
-            }
-            this.InvokeAsync(this.GetClientAndNomineeMinorOperationCompleted, new object[] {
-                        clientAndNomineeMinorReport}, this.GetClientAndNomineeMinorOperationCompleted, userState);
-        }
         private System.Threading.Tasks.Task<BelmeRa.Model.ServiceResponse> GetClientAndNomineeMinorAsync(BelmeRa.Model.Reports.ClientAndNomineeMinorReportSC clientAndNomineeMinorReport) {
             object statePara = null;
             System.Threading.Tasks.TaskCompletionSource<BelmeRa.Model.ServiceResponse> onCompleted = new System.Threading.Tasks.TaskCompletionSource<BelmeRa.Model.ServiceResponse>();
@@ -274,7 +205,7 @@ namespace BelmeRa.MainReportRef {
                         result = this.GetClientAndNomineeMinor(clientAndNomineeMinorReport);
                     }
                     else {
-                        result = new BLL.Reports.Main_Reports.ClientAndNomineeMinorReportBLL(ReportLoginInfo).GetClientAndNomineeMinor(clientAndNomineeMinorReport);
+                        result = new BLL.Reports.Main_Reports.ClientAndNomineeMinorReportBLL(CurrentUserSC).GetClientAndNomineeMinor(clientAndNomineeMinorReport);
                     }
                 }
                 catch (System.Exception ex) {
@@ -290,14 +221,6 @@ namespace BelmeRa.MainReportRef {
             }));
             return System.Threading.Tasks.Task.FromResult(onCompleted.Task.Result);
         }
-        /// <remarks/>
-        public void GetChargeMasterSingleAsync(BelmeRa.Model.Reports.RChargeMasterSC rChequeParaInfo, object userState) {
-            if ((this.GetChargeMasterSingleOperationCompleted == null)) {
-                this.GetChargeMasterSingleOperationCompleted = new System.Threading.SendOrPostCallback(this.OnGetChargeMasterSingleOperationCompleted);
-            }
-            this.InvokeAsync(this.GetChargeMasterSingleOperationCompleted, new object[] {
-                        rChequeParaInfo}, this.GetChargeMasterSingleOperationCompleted, userState);
-        }
         private System.Threading.Tasks.Task<BelmeRa.Model.ServiceResponse> GetChargeMasterSingleAsync(BelmeRa.Model.Reports.RChargeMasterSC rChequeParaInfo) {
             object statePara = null;
             System.Threading.Tasks.TaskCompletionSource<BelmeRa.Model.ServiceResponse> onCompleted = new System.Threading.Tasks.TaskCompletionSource<BelmeRa.Model.ServiceResponse>();
@@ -309,7 +232,7 @@ namespace BelmeRa.MainReportRef {
                         result = this.GetChargeMasterSingle(rChequeParaInfo);
                     }
                     else {
-                        result = new BLL.Reports.Main_Reports.ReportChargeMasterBLL(ReportLoginInfo).GetSingleChargeList(rChequeParaInfo);
+                        result = new BLL.Reports.Main_Reports.ReportChargeMasterBLL(CurrentUserSC).GetSingleChargeList(rChequeParaInfo);
                     }
                 }
                 catch (System.Exception ex) {

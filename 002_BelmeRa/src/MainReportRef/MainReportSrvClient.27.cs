@@ -1,8 +1,6 @@
 using System;
 
 namespace BelmeRa.MainReportRef {
-    [global::System.Diagnostics.DebuggerStepThroughAttribute()]
-    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public partial class MainReportSrvClient : System.ServiceModel.ClientBase<MainReportSrv>, MainReportSrv {
         
         /// <summary>
@@ -11,7 +9,7 @@ namespace BelmeRa.MainReportRef {
         /// remote service synchronously on that worker thread. Other logins build the matching
         /// business-logic class with the report settings and call it in-process.
         /// </summary>
-        public void GetChargeMasterDataPrintAsync(BelmeRa.Model.ServiceRequest oServiceRequestParameters, object userState) {
+        public void GetChargeMasterDataPrintAsync(BelmeRa.Model.ServiceRequest oServiceRequestParameters, object userState = null) {
             if ((this.GetChargeMasterDataPrintOperationCompleted == null)) {
                 this.GetChargeMasterDataPrintOperationCompleted = new System.Threading.SendOrPostCallback(this.OnGetChargeMasterDataPrintOperationCompleted);
             }
@@ -31,7 +29,7 @@ namespace BelmeRa.MainReportRef {
                     else {
                         // A new business-logic instance is created per call, so no state carries
                         // over between reports or between concurrent calls.
-                        retVal = new BLL.Reports.Main_Reports.ReportChargeMasterBLL(this.ObjReportMainSettingInfo).GetChargeMasterDataPrint(oServiceRequestParameters);
+                        retVal = new BLL.Reports.Main_Reports.ReportChargeMasterBLL(this.CurrentUserSC).GetChargeMasterDataPrint(oServiceRequestParameters);
                     }
                 }
                 catch (Exception ex) {
@@ -59,7 +57,7 @@ namespace BelmeRa.MainReportRef {
             });
         }
         
-        public void GetVoucherDataPrintAsync(BelmeRa.Model.ServiceRequest oServiceRequestParameters, object userState) {
+        public void GetVoucherDataPrintAsync(BelmeRa.Model.ServiceRequest oServiceRequestParameters, object userState = null) {
             if ((this.GetVoucherDataPrintOperationCompleted == null)) {
                 this.GetVoucherDataPrintOperationCompleted = new System.Threading.SendOrPostCallback(this.OnGetVoucherDataPrintOperationCompleted);
             }
@@ -73,7 +71,7 @@ namespace BelmeRa.MainReportRef {
                     else {
                         // The voucher report's local logic lives with the voucher series master
                         // classes, not with a separate voucher class.
-                        retVal = new BLL.Reports.Main_Reports.Master.ReportVoucherSeriesMasterBLL(this.ObjReportMainSettingInfo).GetVoucherDataPrint(oServiceRequestParameters);
+                        retVal = new BLL.Reports.Main_Reports.Master.ReportVoucherSeriesMasterBLL(this.CurrentUserSC).GetVoucherDataPrint(oServiceRequestParameters);
                     }
                 }
                 catch (Exception ex) {
@@ -89,7 +87,7 @@ namespace BelmeRa.MainReportRef {
             });
         }
 
-        public void GetClientListForPOAAndNomineeReportsAsync(long oLongUserID, System.DateTime oFromDate, System.DateTime oTODate, string oStringGroupBy, string sClientIds, object userState) {
+        public void GetClientListForPOAAndNomineeReportsAsync(long oLongUserID, System.DateTime oFromDate, System.DateTime oTODate, string oStringGroupBy, string sClientIds, object userState = null) {
             if ((this.GetClientListForPOAAndNomineeReportsOperationCompleted == null)) {
                 this.GetClientListForPOAAndNomineeReportsOperationCompleted = new System.Threading.SendOrPostCallback(this.OnGetClientListForPOAAndNomineeReportsOperationCompleted);
             }
@@ -105,7 +103,7 @@ namespace BelmeRa.MainReportRef {
                     else {
                         // The client list and the register data share one business-logic class,
                         // which each call constructs separately.
-                        retVal = new BLL.Reports.Main_Reports.Master.PoaAndNomineeRegisterBLL(this.ObjReportMainSettingInfo).GetClientListForPOAAndNomineeReports(oLongUserID, oFromDate, oTODate, oStringGroupBy, sClientIds);
+                        retVal = new BLL.Reports.Main_Reports.Master.PoaAndNomineeRegisterBLL(this.CurrentUserSC).GetClientListForPOAAndNomineeReports(oLongUserID, oFromDate, oTODate, oStringGroupBy, sClientIds);
                     }
                 }
                 catch (Exception ex) {
@@ -125,7 +123,7 @@ namespace BelmeRa.MainReportRef {
 		/// <summary>
 		/// The extra user-type argument is forwarded unchanged to both paths alongside the request.
 		/// </summary>
-		public void GetPOAAndNomineeReportsDataAsync(BelmeRa.Model.ServiceRequest oPOAAndNomineeParamSC, string sUserTypeToShowInfo ,object userState) {
+		public void GetPOAAndNomineeReportsDataAsync(BelmeRa.Model.ServiceRequest oPOAAndNomineeParamSC, string sUserTypeToShowInfo ,object userState = null) {
             if ((this.GetPOAAndNomineeReportsDataOperationCompleted == null)) {
                 this.GetPOAAndNomineeReportsDataOperationCompleted = new System.Threading.SendOrPostCallback(this.OnGetPOAAndNomineeReportsDataOperationCompleted);
             }
@@ -142,7 +140,7 @@ namespace BelmeRa.MainReportRef {
                         // branch or cloud path sends the wrapper unchanged and leaves unpacking to
                         // the service.
                         BelmeRa.Model.Reports.PoaAndNomineeRegisterParamSC SerializedoPOAAndNomineeParamSC = BLL.BLLCompressor.DeSerialize<BelmeRa.Model.Reports.PoaAndNomineeRegisterParamSC>(oPOAAndNomineeParamSC);
-                        retVal = new BLL.Reports.Main_Reports.Master.PoaAndNomineeRegisterBLL(this.ObjReportMainSettingInfo).GetPOAAndNomineeReportsData(SerializedoPOAAndNomineeParamSC, sUserTypeToShowInfo);
+                        retVal = new BLL.Reports.Main_Reports.Master.PoaAndNomineeRegisterBLL(this.CurrentUserSC).GetPOAAndNomineeReportsData(SerializedoPOAAndNomineeParamSC, sUserTypeToShowInfo);
                     }
                 }
                 catch (Exception ex) {
@@ -159,7 +157,7 @@ namespace BelmeRa.MainReportRef {
             });
         }
         
-        public void GetFamilyMasterDataPrintAsync(BelmeRa.Model.ServiceRequest oServiceRequestParameters, object userState) {
+        public void GetFamilyMasterDataPrintAsync(BelmeRa.Model.ServiceRequest oServiceRequestParameters, object userState = null) {
             if ((this.GetFamilyMasterDataPrintOperationCompleted == null)) {
                 this.GetFamilyMasterDataPrintOperationCompleted = new System.Threading.SendOrPostCallback(this.OnGetFamilyMasterDataPrintOperationCompleted);
             }
@@ -171,7 +169,7 @@ namespace BelmeRa.MainReportRef {
                         retVal = this.GetFamilyMasterDataPrint(oServiceRequestParameters);
                     }
                     else {
-                        retVal = new BLL.Reports.ReportFamilyMasterBLL(this.ObjReportMainSettingInfo).GetFamilyMasterDataPrint(oServiceRequestParameters);
+                        retVal = new BLL.Reports.ReportFamilyMasterBLL(this.CurrentUserSC).GetFamilyMasterDataPrint(oServiceRequestParameters);
                     }
                 }
                 catch (Exception ex) {
@@ -187,7 +185,7 @@ namespace BelmeRa.MainReportRef {
             });
         }
         
-        public void GetDataForCourierMasterAsync(BelmeRa.Model.ServiceRequest oServiceRequestParameters, object userState) {
+        public void GetDataForCourierMasterAsync(BelmeRa.Model.ServiceRequest oServiceRequestParameters, object userState = null) {
             if ((this.GetDataForCourierMasterOperationCompleted == null)) {
                 this.GetDataForCourierMasterOperationCompleted = new System.Threading.SendOrPostCallback(this.OnGetDataForCourierMasterOperationCompleted);
             }
@@ -199,7 +197,7 @@ namespace BelmeRa.MainReportRef {
                         retVal = this.GetDataForCourierMaster(oServiceRequestParameters);
                     }
                     else {
-                        retVal = new BLL.Reports.ReportCourierMasterBLL(this.ObjReportMainSettingInfo).GetDataForCourierMaster(oServiceRequestParameters);
+                        retVal = new BLL.Reports.ReportCourierMasterBLL(this.CurrentUserSC).GetDataForCourierMaster(oServiceRequestParameters);
                     }
                 }
                 catch (Exception ex) {
@@ -215,7 +213,7 @@ namespace BelmeRa.MainReportRef {
             });
         }
         
-        public void GetDataForGeneralMasterReportAsync(BelmeRa.Model.ServiceRequest oServiceRequestParameters, object userState) {
+        public void GetDataForGeneralMasterReportAsync(BelmeRa.Model.ServiceRequest oServiceRequestParameters, object userState = null) {
             if ((this.GetDataForGeneralMasterReportOperationCompleted == null)) {
                 this.GetDataForGeneralMasterReportOperationCompleted = new System.Threading.SendOrPostCallback(this.OnGetDataForGeneralMasterReportOperationCompleted);
             }
@@ -227,7 +225,7 @@ namespace BelmeRa.MainReportRef {
                         retVal = this.GetDataForGeneralMasterReport(oServiceRequestParameters);
                     }
                     else {
-                        retVal = new BLL.Reports.ReportGeneralMasterBLL(this.ObjReportMainSettingInfo).GetDataForGeneralMasterReport(oServiceRequestParameters);
+                        retVal = new BLL.Reports.ReportGeneralMasterBLL(this.CurrentUserSC).GetDataForGeneralMasterReport(oServiceRequestParameters);
                     }
                 }
                 catch (Exception ex) {
@@ -247,7 +245,7 @@ namespace BelmeRa.MainReportRef {
         /// The opening balance parameters arrive already serialized as bytes. The same byte array
         /// is passed unchanged to whichever path runs.
         /// </summary>
-        public void GetDataForOpeningBalanceMasterReportAsync(byte[] oOpeningBalanceReportParamSC, object userState) {
+        public void GetDataForOpeningBalanceMasterReportAsync(byte[] oOpeningBalanceReportParamSC, object userState = null) {
             if ((this.GetDataForOpeningBalanceMasterReportOperationCompleted == null)) {
                 this.GetDataForOpeningBalanceMasterReportOperationCompleted = new System.Threading.SendOrPostCallback(this.OnGetDataForOpeningBalanceMasterReportOperationCompleted);
             }
@@ -259,7 +257,7 @@ namespace BelmeRa.MainReportRef {
                         retVal = this.GetDataForOpeningBalanceMasterReport(oOpeningBalanceReportParamSC);
                     }
                     else {
-                        retVal = new BLL.Reports.ReportOpeningBalanceMasterBLL(this.ObjReportMainSettingInfo).GetDataForOpeningBalanceMasterReport(oOpeningBalanceReportParamSC);
+                        retVal = new BLL.Reports.ReportOpeningBalanceMasterBLL(this.CurrentUserSC).GetDataForOpeningBalanceMasterReport(oOpeningBalanceReportParamSC);
                     }
                 }
                 catch (Exception ex) {
@@ -279,7 +277,7 @@ namespace BelmeRa.MainReportRef {
         /// Unlike the other reports, the bill summary passes its typed parameter object and the
         /// window type directly to both paths, with no wrapper to unpack.
         /// </summary>
-        public void GetDataForBillSummaryReportAsync(BelmeRa.Model.Reports.ReportBillSummaryParamSC oBillSummaryReportParamSC, BelmeRa.Model.WindowType oRptWindowType, object userState) {
+        public void GetDataForBillSummaryReportAsync(BelmeRa.Model.Reports.ReportBillSummaryParamSC oBillSummaryReportParamSC, BelmeRa.Model.WindowType oRptWindowType, object userState = null) {
             if ((this.GetDataForBillSummaryReportOperationCompleted == null)) {
                 this.GetDataForBillSummaryReportOperationCompleted = new System.Threading.SendOrPostCallback(this.OnGetDataForBillSummaryReportOperationCompleted);
             }
@@ -291,7 +289,7 @@ namespace BelmeRa.MainReportRef {
                         retVal = this.GetDataForBillSummaryReport(oBillSummaryReportParamSC, oRptWindowType);
                     }
                     else {
-                        retVal = new BLL.Reports.BillSummaryBLL(this.ObjReportMainSettingInfo).GetDataForBillSummaryReport(oBillSummaryReportParamSC, oRptWindowType);
+                        retVal = new BLL.Reports.BillSummaryBLL(this.CurrentUserSC).GetDataForBillSummaryReport(oBillSummaryReportParamSC, oRptWindowType);
                     }
                 }
                 catch (Exception ex) {

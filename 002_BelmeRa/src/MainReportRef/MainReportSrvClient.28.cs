@@ -8,18 +8,16 @@ namespace BelmeRa.MainReportRef {
     using System.ServiceModel;
 
     /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
     public partial class MainReportSrvClient : System.ServiceModel.ClientBase<MainReportSrv>, MainReportSrv {
 
         /// <remarks/>
-        public void GetDataforRemissierBreakupReportAsync(BelmeRa.Model.Reports.ReportRemissierParamSC param, object userState) {
+        public void GetDataforRemissierBreakupReportAsync(BelmeRa.Model.Reports.ReportRemissierParamSC param, object userState = null) {
             System.Threading.Tasks.Task.Run(() => {
                 BelmeRa.Model.ServiceResponse response = null;
                 Exception error = null;
                 try {
                     if ((!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase)) {
-                        response = new BelmeRa.BLL.Reports.Main_Reports.ReportRemissierBLL(this.DataBase).GetDataforRemissierBreakupReport(param);
+                        response = new BelmeRa.BLL.Reports.Main_Reports.ReportRemissierBLL(this.CurrentUserSC).GetDataforRemissierBreakupReport(param);
                     }
                     else {
                         response = this.GetDataforRemissierBreakupReport(param);
@@ -38,13 +36,13 @@ namespace BelmeRa.MainReportRef {
         }
 
         /// <remarks/>
-        public void GetDataforRemissierRefundZoomReportAsync(BelmeRa.Model.Reports.ReportRemissierParamSC param, object userState) {
+        public void GetDataforRemissierRefundZoomReportAsync(BelmeRa.Model.Reports.ReportRemissierParamSC param, object userState = null) {
             System.Threading.Tasks.Task.Run(() => {
                 BelmeRa.Model.ServiceResponse response = null;
                 Exception error = null;
                 try {
                     if ((!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase)) {
-                        response = new BelmeRa.BLL.Reports.Main_Reports.ReportRemissierBLL(this.DataBase).GetDataforRemissierRefundZoomReport(param);
+                        response = new BelmeRa.BLL.Reports.Main_Reports.ReportRemissierBLL(this.CurrentUserSC).GetDataforRemissierRefundZoomReport(param);
                     }
                     else {
                         response = this.GetDataforRemissierRefundZoomReport(param);
@@ -63,13 +61,13 @@ namespace BelmeRa.MainReportRef {
         }
 
         /// <remarks/>
-        public void GetClientPledgeInformationDataAsync(BelmeRa.Model.Reports.RptClientPledgeInformationParam param, object userState) {
+        public void GetClientPledgeInformationDataAsync(BelmeRa.Model.Reports.RptClientPledgeInformationParam param, object userState = null) {
             System.Threading.Tasks.Task.Run(() => {
                 BelmeRa.Model.ServiceResponse response = null;
                 Exception error = null;
                 try {
                     if ((!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase)) {
-                        response = new BelmeRa.BLL.Reports.Main_Reports.RptClientPledgeInformationBLL(this.DataBase).GetClientPledgeInformationData(param);
+                        response = new BelmeRa.BLL.Reports.Main_Reports.RptClientPledgeInformationBLL(this.CurrentUserSC).GetClientPledgeInformationData(param);
                     }
                     else {
                         response = this.GetClientPledgeInformationData(param);
@@ -88,13 +86,13 @@ namespace BelmeRa.MainReportRef {
         }
 
         /// <remarks/>
-        public void GetDematSlipSummaryAsync(BelmeRa.Model.Reports.Main_Reports.ClientDet.DematSlipReconciliationParam param, BelmeRa.Model.WindowType wndType, object userState) {
+        public void GetDematSlipSummaryAsync(BelmeRa.Model.Reports.Main_Reports.ClientDet.DematSlipReconciliationParam param, BelmeRa.Model.WindowType wndType, object userState = null) {
             System.Threading.Tasks.Task.Run(() => {
                 BelmeRa.Model.ServiceResponse response = null;
                 Exception error = null;
                 try {
                     if ((!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase)) {
-                        response = new BelmeRa.BLL.Reports.Main_Reports.ClientDet.DematSlipReconciliationBLL(this.DataBase).GetDematSlipSummary(param, wndType);
+                        response = new BelmeRa.BLL.Reports.Main_Reports.ClientDet.DematSlipReconciliationBLL(this.CurrentUserSC).GetDematSlipSummary(param, wndType);
                     }
                     else {
                         response = this.GetDematSlipSummary(param, wndType);
@@ -113,13 +111,13 @@ namespace BelmeRa.MainReportRef {
         }
 
         /// <remarks/>
-        public void GetDataForInstructionVerificationStatusReportAsync(BelmeRa.Model.Reports.DormentInstructionVerificationStatusReportParamSC param, object userState) {
+        public void GetDataForInstructionVerificationStatusReportAsync(BelmeRa.Model.Reports.DormentInstructionVerificationStatusReportParamSC param, object userState = null) {
             System.Threading.Tasks.Task.Run(() => {
                 BelmeRa.Model.ServiceResponse response = null;
                 Exception error = null;
                 try {
                     if ((!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase)) {
-                        response = new BelmeRa.BLL.Reports.DormentInstructionVerificationStatusReportBLL(this.DataBase).GetDataForInstructionVerificationStatusReport(param);
+                        response = new BelmeRa.BLL.Reports.DormentInstructionVerificationStatusReportBLL(this.CurrentUserSC).GetDataForInstructionVerificationStatusReport(param);
                     }
                     else {
                         response = this.GetDataForInstructionVerificationStatusReport(param);
@@ -138,13 +136,13 @@ namespace BelmeRa.MainReportRef {
         }
 
         /// <remarks/>
-        public void GetDatesAsync(int BrokerId, int BranchId, string param, object userState) {
+        public void GetDatesAsync(int BrokerId, int BranchId, string param, object userState = null) {
             System.Threading.Tasks.Task.Run(() => {
                 BelmeRa.Model.ServiceResponse response = null;
                 Exception error = null;
                 try {
                     if ((!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase)) {
-                        response = new BelmeRa.BLL.Reports.Main_Reports.ReportPoaNormalInstListBLL(this.DataBase).GetDates(BrokerId, BranchId, param);
+                        response = new BelmeRa.BLL.Reports.Main_Reports.ReportPoaNormalInstListBLL(this.CurrentUserSC).GetDates(BrokerId, BranchId, param);
                     }
                     else {
                         response = this.GetDates(BrokerId, BranchId, param);
@@ -163,13 +161,13 @@ namespace BelmeRa.MainReportRef {
         }
 
         /// <remarks/>
-        public void GetFeesCodeListBillSummaryAsync(BelmeRa.Model.Reports.ReportBillSummaryParamSC ReportBillSummaryParam, object userState) {
+        public void GetFeesCodeListBillSummaryAsync(BelmeRa.Model.Reports.ReportBillSummaryParamSC ReportBillSummaryParam, object userState = null) {
             System.Threading.Tasks.Task.Run(() => {
                 BelmeRa.Model.ServiceResponse response = null;
                 Exception error = null;
                 try {
                     if ((!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase)) {
-                        response = new BelmeRa.BLL.Reports.BillSummaryBLL(this.DataBase).GetFeesCodeListBillSummary(ReportBillSummaryParam);
+                        response = new BelmeRa.BLL.Reports.BillSummaryBLL(this.CurrentUserSC).GetFeesCodeListBillSummary(ReportBillSummaryParam);
                     }
                     else {
                         response = this.GetFeesCodeListBillSummary(ReportBillSummaryParam);
@@ -188,13 +186,13 @@ namespace BelmeRa.MainReportRef {
         }
 
         /// <remarks/>
-        public void GetReportDataForClientWiseBillSummaryAsync(BelmeRa.Model.Reports.ReportBillSummaryParamSC ReportBillSummaryParam, object userState) {
+        public void GetReportDataForClientWiseBillSummaryAsync(BelmeRa.Model.Reports.ReportBillSummaryParamSC ReportBillSummaryParam, object userState = null) {
             System.Threading.Tasks.Task.Run(() => {
                 BelmeRa.Model.ServiceResponse response = null;
                 Exception error = null;
                 try {
                     if ((!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase)) {
-                        response = new BelmeRa.BLL.Reports.BillSummaryBLL(this.DataBase).GetReportDataForClientWiseBillSummary(ReportBillSummaryParam);
+                        response = new BelmeRa.BLL.Reports.BillSummaryBLL(this.CurrentUserSC).GetReportDataForClientWiseBillSummary(ReportBillSummaryParam);
                     }
                     else {
                         response = this.GetReportDataForClientWiseBillSummary(ReportBillSummaryParam);

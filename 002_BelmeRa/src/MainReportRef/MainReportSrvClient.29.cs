@@ -10,7 +10,7 @@ namespace BelmeRa.MainReportRef {
         /// userState comes back untouched in the completed event args, so the caller can match each
         /// result to its request.
         /// </summary>
-        public void GetListforSerialnoAndExchAndSettlementAndCmIdAsync(int SerialNo, int ExchangeSegmentId, System.DateTime FromDate, System.DateTime ToDate, string CmID, object userState) {
+        public void GetListforSerialnoAndExchAndSettlementAndCmIdAsync(int SerialNo, int ExchangeSegmentId, System.DateTime FromDate, System.DateTime ToDate, string CmID, object userState = null) {
             // The callback is created on first use and then reused for every later call on this
             // client instance.
             if ((this.onGetListforSerialnoAndExchAndSettlementAndCmIdCompletedDelegate == null)) {
@@ -31,7 +31,7 @@ namespace BelmeRa.MainReportRef {
                         if ((ModuleHelper.IsCloudDatabase == false)) {
                             // A new BLL object is built for each call, using this client's
                             // EDISAuthCallContext.
-                            retVal = new BLL.Reports.Main_Reports.ReportPoaNormalInstListBLL(this.EDISAuthCallContext).GetListforSerialnoAndExchAndSettlementAndCmId(SerialNo, ExchangeSegmentId, FromDate, ToDate, CmID);
+                            retVal = new BLL.Reports.Main_Reports.ReportPoaNormalInstListBLL(this.CurrentUserSC).GetListforSerialnoAndExchAndSettlementAndCmId(SerialNo, ExchangeSegmentId, FromDate, ToDate, CmID);
                         }
                         else {
                             // This is the synchronous service operation on this same client. It
@@ -57,11 +57,11 @@ namespace BelmeRa.MainReportRef {
                 // thread and does not wait, so the worker task ends without waiting for the UI to
                 // handle the result.
                 System.Windows.Threading.DispatcherOperation ret = System.Windows.Application.Current.Dispatcher.BeginInvoke(new System.Action(delegate () {
-                    if ((this.onGetListforSerialnoAndExchAndSettlementAndCmIdCompletedDelegate != null)) {
+                    if ((this.GetListforSerialnoAndExchAndSettlementAndCmIdCompleted != null)) {
                         // The result goes into a one-element array, so the event args read it at
                         // index 0. Cancelled is always false because these calls take no
                         // cancellation.
-                        this.onGetListforSerialnoAndExchAndSettlementAndCmIdCompletedDelegate(this, new GetListforSerialnoAndExchAndSettlementAndCmIdCompletedEventArgs(new object[] {
+                        this.GetListforSerialnoAndExchAndSettlementAndCmIdCompleted(this, new GetListforSerialnoAndExchAndSettlementAndCmIdCompletedEventArgs(new object[] {
                                         retVal}, retError, false, userState));
                     }
                     retError = null;
@@ -73,7 +73,7 @@ namespace BelmeRa.MainReportRef {
         /// This fetches POA normal report data for the given search criteria and CMID. The routing,
         /// error capture and UI-thread callback work the same as in the method above.
         /// </summary>
-        public void GetDataForPoaNormalReportAsync(BelmeRa.Model.Reports.Main_Reports.RPOANormalInstListSC oRPOANInstListSC, string CMID, object userState) {
+        public void GetDataForPoaNormalReportAsync(BelmeRa.Model.Reports.Main_Reports.RPOANormalInstListSC oRPOANInstListSC, string CMID, object userState = null) {
             if ((this.onGetDataForPoaNormalReportCompletedDelegate == null)) {
                 this.onGetDataForPoaNormalReportCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnGetDataForPoaNormalReportCompleted);
             }
@@ -84,7 +84,7 @@ namespace BelmeRa.MainReportRef {
                     // Running locally needs both flags to be false, the same routing rule as the
                     // nested checks elsewhere.
                     if ((ModuleHelper.IsBranchLogin == false && ModuleHelper.IsCloudDatabase == false)) {
-                        retVal = new BLL.Reports.Main_Reports.ReportPoaNormalInstListBLL(this.EDISAuthCallContext).GetDataForPoaNormalReport(oRPOANInstListSC, CMID);
+                        retVal = new BLL.Reports.Main_Reports.ReportPoaNormalInstListBLL(this.CurrentUserSC).GetDataForPoaNormalReport(oRPOANInstListSC, CMID);
                     }
                     else {
                         retVal = this.GetDataForPoaNormalReport(oRPOANInstListSC, CMID);
@@ -96,8 +96,8 @@ namespace BelmeRa.MainReportRef {
                 }
 
                 System.Windows.Threading.DispatcherOperation ret = System.Windows.Application.Current.Dispatcher.BeginInvoke(new System.Action(delegate () {
-                    if ((this.onGetDataForPoaNormalReportCompletedDelegate != null)) {
-                        this.onGetDataForPoaNormalReportCompletedDelegate(this, new GetDataForPoaNormalReportCompletedEventArgs(new object[] {
+                    if ((this.GetDataForPoaNormalReportCompleted != null)) {
+                        this.GetDataForPoaNormalReportCompleted(this, new GetDataForPoaNormalReportCompletedEventArgs(new object[] {
                                         retVal}, retError, false, userState));
                     }
                     retError = null;
@@ -109,7 +109,7 @@ namespace BelmeRa.MainReportRef {
         /// AutoBatchOrManualBatch is passed through as given to whichever path runs. It is not
         /// checked here.
         /// </summary>
-        public void GetDataForAutobatchReportAsync(BelmeRa.Model.Reports.Main_Reports.ReportAutoBatchSc oReportAutoBatchSc, int AutoBatchOrManualBatch, object userState) {
+        public void GetDataForAutobatchReportAsync(BelmeRa.Model.Reports.Main_Reports.ReportAutoBatchSc oReportAutoBatchSc, int AutoBatchOrManualBatch, object userState = null) {
             if ((this.onGetDataForAutobatchReportCompletedDelegate == null)) {
                 this.onGetDataForAutobatchReportCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnGetDataForAutobatchReportCompleted);
             }
@@ -119,7 +119,7 @@ namespace BelmeRa.MainReportRef {
                 try {
                     if ((ModuleHelper.IsBranchLogin == false)) {
                         if ((ModuleHelper.IsCloudDatabase == false)) {
-                            retVal = new BLL.Reports.Main_Reports.ReportPoaNormalInstListBLL(this.EDISAuthCallContext).GetDataForAutobatchReport(oReportAutoBatchSc, AutoBatchOrManualBatch);
+                            retVal = new BLL.Reports.Main_Reports.ReportPoaNormalInstListBLL(this.CurrentUserSC).GetDataForAutobatchReport(oReportAutoBatchSc, AutoBatchOrManualBatch);
                         }
                         else {
                             retVal = this.GetDataForAutobatchReport(oReportAutoBatchSc, AutoBatchOrManualBatch);
@@ -135,8 +135,8 @@ namespace BelmeRa.MainReportRef {
                 }
 
                 System.Windows.Threading.DispatcherOperation ret = System.Windows.Application.Current.Dispatcher.BeginInvoke(new System.Action(delegate () {
-                    if ((this.onGetDataForAutobatchReportCompletedDelegate != null)) {
-                        this.onGetDataForAutobatchReportCompletedDelegate(this, new GetDataForAutobatchReportCompletedEventArgs(new object[] {
+                    if ((this.GetDataForAutobatchReportCompleted != null)) {
+                        this.GetDataForAutobatchReportCompleted(this, new GetDataForAutobatchReportCompletedEventArgs(new object[] {
                                         retVal}, retError, false, userState));
                     }
                     retError = null;
@@ -147,7 +147,7 @@ namespace BelmeRa.MainReportRef {
         /// <summary>
         /// This takes no report parameters, only userState, which is echoed back to the caller.
         /// </summary>
-        public void GetListForRejectionOptionAsync(object userState) {
+        public void GetListForRejectionOptionAsync(object userState = null) {
             if ((this.onGetListForRejectionOptionCompletedDelegate == null)) {
                 this.onGetListForRejectionOptionCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnGetListForRejectionOptionCompleted);
             }
@@ -157,7 +157,7 @@ namespace BelmeRa.MainReportRef {
                 try {
                     if ((ModuleHelper.IsBranchLogin == false)) {
                         if ((ModuleHelper.IsCloudDatabase == false)) {
-                            retVal = new BLL.Reports.ReportRejectionBLL(this.EDISAuthCallContext).GetListForRejectionOption();
+                            retVal = new BLL.Reports.ReportRejectionBLL(this.CurrentUserSC).GetListForRejectionOption();
                         }
                         else {
                             retVal = this.GetListForRejectionOption();
@@ -173,8 +173,8 @@ namespace BelmeRa.MainReportRef {
                 }
 
                 System.Windows.Threading.DispatcherOperation ret = System.Windows.Application.Current.Dispatcher.BeginInvoke(new System.Action(delegate () {
-                    if ((this.onGetListForRejectionOptionCompletedDelegate != null)) {
-                        this.onGetListForRejectionOptionCompletedDelegate(this, new GetListForRejectionOptionCompletedEventArgs(new object[] {
+                    if ((this.GetListForRejectionOptionCompleted != null)) {
+                        this.GetListForRejectionOptionCompleted(this, new GetListForRejectionOptionCompletedEventArgs(new object[] {
                                         retVal}, retError, false, userState));
                     }
                     retError = null;
@@ -185,7 +185,7 @@ namespace BelmeRa.MainReportRef {
         /// <summary>
         /// This fetches rejection report data for oParams, using the same local-or-remote rule.
         /// </summary>
-        public void GetDataForRejectionReportAsync(BelmeRa.Model.Reports.RejectionReportParamSC oParams, object userState) {
+        public void GetDataForRejectionReportAsync(BelmeRa.Model.Reports.RejectionReportParamSC oParams, object userState = null) {
             if ((this.onGetDataForRejectionReportCompletedDelegate == null)) {
                 this.onGetDataForRejectionReportCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnGetDataForRejectionReportCompleted);
             }
@@ -194,7 +194,7 @@ namespace BelmeRa.MainReportRef {
                 System.Exception retError = null;
                 try {
                     if ((ModuleHelper.IsBranchLogin == false && ModuleHelper.IsCloudDatabase == false)) {
-                        retVal = new BLL.Reports.ReportRejectionBLL(this.EDISAuthCallContext).GetDataForRejectionReport(oParams);
+                        retVal = new BLL.Reports.ReportRejectionBLL(this.CurrentUserSC).GetDataForRejectionReport(oParams);
                     }
                     else {
                         retVal = this.GetDataForRejectionReport(oParams);
@@ -206,8 +206,8 @@ namespace BelmeRa.MainReportRef {
                 }
 
                 System.Windows.Threading.DispatcherOperation ret = System.Windows.Application.Current.Dispatcher.BeginInvoke(new System.Action(delegate () {
-                    if ((this.onGetDataForRejectionReportCompletedDelegate != null)) {
-                        this.onGetDataForRejectionReportCompletedDelegate(this, new GetDataForRejectionReportCompletedEventArgs(new object[] {
+                    if ((this.GetDataForRejectionReportCompleted != null)) {
+                        this.GetDataForRejectionReportCompleted(this, new GetDataForRejectionReportCompletedEventArgs(new object[] {
                                         retVal}, retError, false, userState));
                     }
                     retError = null;
@@ -219,7 +219,7 @@ namespace BelmeRa.MainReportRef {
         /// reportType is passed unchanged to both paths and selects which pledge report data the
         /// call returns.
         /// </summary>
-        public void GetPledgeReportAsync(BelmeRa.Model.Reports.Main_Reports.PledgeReportsParam oParams, BelmeRa.Model.WindowType reportType, object userState) {
+        public void GetPledgeReportAsync(BelmeRa.Model.Reports.Main_Reports.PledgeReportsParam oParams, BelmeRa.Model.WindowType reportType, object userState = null) {
             if ((this.onGetPledgeReportCompletedDelegate == null)) {
                 this.onGetPledgeReportCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnGetPledgeReportCompleted);
             }
@@ -229,7 +229,7 @@ namespace BelmeRa.MainReportRef {
                 try {
                     if ((ModuleHelper.IsBranchLogin == false)) {
                         if ((ModuleHelper.IsCloudDatabase == false)) {
-                            retVal = new BLL.Reports.Main_Reports.ReportInternalExternalPledgeBLL(this.EDISAuthCallContext).GetPledgeReport(oParams, reportType);
+                            retVal = new BLL.Reports.Main_Reports.ReportInternalExternalPledgeBLL(this.CurrentUserSC).GetPledgeReport(oParams, reportType);
                         }
                         else {
                             retVal = this.GetPledgeReport(oParams, reportType);
@@ -245,8 +245,8 @@ namespace BelmeRa.MainReportRef {
                 }
 
                 System.Windows.Threading.DispatcherOperation ret = System.Windows.Application.Current.Dispatcher.BeginInvoke(new System.Action(delegate () {
-                    if ((this.onGetPledgeReportCompletedDelegate != null)) {
-                        this.onGetPledgeReportCompletedDelegate(this, new GetPledgeReportCompletedEventArgs(new object[] {
+                    if ((this.GetPledgeReportCompleted != null)) {
+                        this.GetPledgeReportCompleted(this, new GetPledgeReportCompletedEventArgs(new object[] {
                                         retVal}, retError, false, userState));
                     }
                     retError = null;
@@ -258,7 +258,7 @@ namespace BelmeRa.MainReportRef {
         /// This fetches profit-and-loss data. A branch or cloud login always calls the remote
         /// service.
         /// </summary>
-        public void GetProfitAndLossDataAsync(BelmeRa.Model.Reports.Main_Reports.ProfitAndLossAccountsParam objProfitandLossAccountsParam, object userState) {
+        public void GetProfitAndLossDataAsync(BelmeRa.Model.Reports.Main_Reports.ProfitAndLossAccountsParam objProfitandLossAccountsParam, object userState = null) {
             if ((this.onGetProfitAndLossDataCompletedDelegate == null)) {
                 this.onGetProfitAndLossDataCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnGetProfitAndLossDataCompleted);
             }
@@ -267,7 +267,7 @@ namespace BelmeRa.MainReportRef {
                 System.Exception retError = null;
                 try {
                     if ((ModuleHelper.IsBranchLogin == false && ModuleHelper.IsCloudDatabase == false)) {
-                        retVal = new BLL.Reports.Main_Reports.ProfitAndLossAccountsBLL(this.EDISAuthCallContext).GetProfitAndLossData(objProfitandLossAccountsParam);
+                        retVal = new BLL.Reports.Main_Reports.ProfitAndLossAccountsBLL(this.CurrentUserSC).GetProfitAndLossData(objProfitandLossAccountsParam);
                     }
                     else {
                         retVal = this.GetProfitAndLossData(objProfitandLossAccountsParam);
@@ -279,8 +279,8 @@ namespace BelmeRa.MainReportRef {
                 }
 
                 System.Windows.Threading.DispatcherOperation ret = System.Windows.Application.Current.Dispatcher.BeginInvoke(new System.Action(delegate () {
-                    if ((this.onGetProfitAndLossDataCompletedDelegate != null)) {
-                        this.onGetProfitAndLossDataCompletedDelegate(this, new GetProfitAndLossDataCompletedEventArgs(new object[] {
+                    if ((this.GetProfitAndLossDataCompleted != null)) {
+                        this.GetProfitAndLossDataCompleted(this, new GetProfitAndLossDataCompletedEventArgs(new object[] {
                                         retVal}, retError, false, userState));
                     }
                     retError = null;
@@ -292,7 +292,7 @@ namespace BelmeRa.MainReportRef {
         /// This fetches trial balance report data. Only the non-branch, non-cloud combination runs
         /// the TrialBalanceReportBLL in process.
         /// </summary>
-        public void GetDataForTrialBalanceReportAsync(BelmeRa.Model.Reports.TrialBalanceReportParamSC trialBalanceReportParamSC, object userState) {
+        public void GetDataForTrialBalanceReportAsync(BelmeRa.Model.Reports.TrialBalanceReportParamSC trialBalanceReportParamSC, object userState = null) {
             if ((this.onGetDataForTrialBalanceReportCompletedDelegate == null)) {
                 this.onGetDataForTrialBalanceReportCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnGetDataForTrialBalanceReportCompleted);
             }
@@ -302,7 +302,7 @@ namespace BelmeRa.MainReportRef {
                 try {
                     if ((ModuleHelper.IsBranchLogin == false)) {
                         if ((ModuleHelper.IsCloudDatabase == false)) {
-                            retVal = new BLL.Reports.TrialBalanceReportBLL(this.EDISAuthCallContext).GetDataForTrialBalanceReport(trialBalanceReportParamSC);
+                            retVal = new BLL.Reports.TrialBalanceReportBLL(this.CurrentUserSC).GetDataForTrialBalanceReport(trialBalanceReportParamSC);
                         }
                         else {
                             retVal = this.GetDataForTrialBalanceReport(trialBalanceReportParamSC);
@@ -318,8 +318,8 @@ namespace BelmeRa.MainReportRef {
                 }
 
                 System.Windows.Threading.DispatcherOperation ret = System.Windows.Application.Current.Dispatcher.BeginInvoke(new System.Action(delegate () {
-                    if ((this.onGetDataForTrialBalanceReportCompletedDelegate != null)) {
-                        this.onGetDataForTrialBalanceReportCompletedDelegate(this, new GetDataForTrialBalanceReportCompletedEventArgs(new object[] {
+                    if ((this.GetDataForTrialBalanceReportCompleted != null)) {
+                        this.GetDataForTrialBalanceReportCompleted(this, new GetDataForTrialBalanceReportCompletedEventArgs(new object[] {
                                         retVal}, retError, false, userState));
                     }
                     retError = null;
@@ -331,13 +331,13 @@ namespace BelmeRa.MainReportRef {
         /// This takes the same trial balance parameters as the method above but calls the Zoom
         /// operation, using the same local-or-remote rule.
         /// </summary>
-        public void GetDataForTrialBalanceReportZoomAsync(BelmeRa.Model.Reports.TrialBalanceReportParamSC trialBalanceReportParamSC, object userState) {
+        public void GetDataForTrialBalanceReportZoomAsync(BelmeRa.Model.Reports.TrialBalanceReportParamSC trialBalanceReportParamSC, object userState = null) {
             System.Threading.Tasks.Task.Factory.StartNew(delegate () {
                 BelmeRa.Model.ServiceResponse retVal = null;
                 System.Exception retError = null;
                 try {
                     if ((ModuleHelper.IsBranchLogin == false && ModuleHelper.IsCloudDatabase == false)) {
-                        retVal = new BLL.Reports.TrialBalanceReportBLL(this.EDISAuthCallContext).GetDataForTrialBalanceReportZoom(trialBalanceReportParamSC);
+                        retVal = new BLL.Reports.TrialBalanceReportBLL(this.CurrentUserSC).GetDataForTrialBalanceReportZoom(trialBalanceReportParamSC);
                     }
                     else {
                         retVal = this.GetDataForTrialBalanceReportZoom(trialBalanceReportParamSC);

@@ -1,8 +1,6 @@
 namespace BelmeRa.MainReportRef {
     
     
-    [global::System.Diagnostics.DebuggerStepThroughAttribute()]
-    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public partial class MainReportSrvClient : System.ServiceModel.ClientBase<MainReportSrv>, MainReportSrv {
         
         /// <summary>
@@ -14,62 +12,6 @@ namespace BelmeRa.MainReportRef {
             get {
                 return BLL.BLLPathHelper.vUserSC = User.Current;
             }
-        }
-        
-        /// <summary>
-        /// Each event passes add and remove through to its own private delegate field using += and
-        /// -=. Subscribing the same handler twice makes it run twice per completion and takes two
-        /// removes to undo. Removing a handler that was never added changes nothing. The delegate
-        /// keeps a reference to the subscriber for as long as this client lives, so a closing
-        /// screen should unsubscribe.
-        /// </summary>
-        public event System.EventHandler<GetBoHoldingSingleCompletedEventArgs> GetBoHoldingSingleCompleted {
-            add { c4c30a58d3f06ddaabb6f2414e47e884d += value; }
-            remove { c4c30a58d3f06ddaabb6f2414e47e884d -= value; }
-        }
-        
-        /// <summary>
-        /// This uses the same add/remove pattern with a separate backing field, so handlers added
-        /// here never run for the other completion events.
-        /// </summary>
-        public event System.EventHandler<GetISINCompletedEventArgs> GetISINCompleted {
-            add { cf91724de5e4b955c4bd963d7b96e669e += value; }
-            remove { cf91724de5e4b955c4bd963d7b96e669e -= value; }
-        }
-        
-        public event System.EventHandler<GetHoldingReportDataPrintCompletedEventArgs> GetHoldingReportDataPrintCompleted {
-            add { cd03ce15e2559c5e7968d947a95118fb3 += value; }
-            remove { cd03ce15e2559c5e7968d947a95118fb3 -= value; }
-        }
-        
-        public event System.EventHandler<GetTranStReportZoomCompletedEventArgs> GetTranStReportZoomCompleted {
-            add { c4335a29e37e89135b3bac0dc63d007f3 += value; }
-            remove { c4335a29e37e89135b3bac0dc63d007f3 -= value; }
-        }
-        
-        public event System.EventHandler<GetGlobBoHoldingCompletedEventArgs> GetGlobBoHoldingCompleted {
-            add { c842decd53110c302a740a363bda04afc += value; }
-            remove { c842decd53110c302a740a363bda04afc -= value; }
-        }
-        
-        public event System.EventHandler<GetHoldingForPreviewCompletedEventArgs> GetHoldingForPreviewCompleted {
-            add { cbd3db72c2e31fb3b11287c42ed032078 += value; }
-            remove { cbd3db72c2e31fb3b11287c42ed032078 -= value; }
-        }
-        
-        public event System.EventHandler<GetGlobBoHoldingwithvalueCompletedEventArgs> GetGlobBoHoldingwithvalueCompleted {
-            add { c486d9640c9c8cc9179dc45d27a582213 += value; }
-            remove { c486d9640c9c8cc9179dc45d27a582213 -= value; }
-        }
-        
-        public event System.EventHandler<GetBoGlobSingleCompletedEventArgs> GetBoGlobSingleCompleted {
-            add { ca22f020a41dffa7c3d8a6861f20d0823 += value; }
-            remove { ca22f020a41dffa7c3d8a6861f20d0823 -= value; }
-        }
-        
-        public event System.EventHandler<GetGlobBillReportDataPrintCompletedEventArgs> GetGlobBillReportDataPrintCompleted {
-            add { c3b2d67670c360ef6cde4f4c185562d19 += value; }
-            remove { c3b2d67670c360ef6cde4f4c185562d19 -= value; }
         }
         
         /// <summary>

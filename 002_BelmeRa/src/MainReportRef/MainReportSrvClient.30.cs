@@ -8,8 +8,6 @@ namespace BelmeRa.MainReportRef {
 
     
     /// <remarks/>
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public partial class MainReportSrvClient : System.ServiceModel.ClientBase<BelmeRa.MainReportRef.MainReportSrv>, BelmeRa.MainReportRef.MainReportSrv {
         
         
@@ -38,10 +36,7 @@ namespace BelmeRa.MainReportRef {
         }
 
         /// <remarks/>
-        public event GetDataForTrialBalanceReportZoomCompletedEventHandler GetDataForTrialBalanceReportZoomCompleted;
-
-        /// <remarks/>
-        public void GetDataForCashBankAndJVRegisterReportAsync(BelmeRa.Model.Reports.CashBankAndJVRegisterReportParam lCashBankAndJVRegisterReportParam, object userState) {
+        public void GetDataForCashBankAndJVRegisterReportAsync(BelmeRa.Model.Reports.CashBankAndJVRegisterReportParam lCashBankAndJVRegisterReportParam, object userState = null) {
             System.Threading.Tasks.Task.Run(() =>
             {
                 BelmeRa.Model.ServiceResponse lServiceResp = null;
@@ -50,7 +45,7 @@ namespace BelmeRa.MainReportRef {
                 {
                     if (!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase)
                     {
-                        lServiceResp = new BLL.Reports.CashBankAndJVRegisterReportBLL(BranchDBContext).GetDataForCashBankAndJVRegisterReport(lCashBankAndJVRegisterReportParam);
+                        lServiceResp = new BLL.Reports.CashBankAndJVRegisterReportBLL(CurrentUserSC).GetDataForCashBankAndJVRegisterReport(lCashBankAndJVRegisterReportParam);
                     }
                     else
                     {
@@ -72,10 +67,7 @@ namespace BelmeRa.MainReportRef {
         }
 
         /// <remarks/>
-        public event GetDataForCashBankAndJVRegisterReportCompletedEventHandler GetDataForCashBankAndJVRegisterReportCompleted;
-
-        /// <remarks/>
-        public void GetDataForBankReconcilationReportAsync(BelmeRa.Model.Reports.BankReconcilationReportParamSC lBankReconcilationReportParam, object userState) {
+        public void GetDataForBankReconcilationReportAsync(BelmeRa.Model.Reports.BankReconcilationReportParamSC lBankReconcilationReportParam, object userState = null) {
             System.Threading.Tasks.Task.Run(() =>
             {
                 BelmeRa.Model.ServiceResponse lServiceResp = null;
@@ -84,7 +76,7 @@ namespace BelmeRa.MainReportRef {
                 {
                     if (!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase)
                     {
-                        lServiceResp = new BLL.Reports.ReportBankReconcilationBLL(BranchDBContext).GetDataForBankReconcilationReport(lBankReconcilationReportParam);
+                        lServiceResp = new BLL.Reports.ReportBankReconcilationBLL(CurrentUserSC).GetDataForBankReconcilationReport(lBankReconcilationReportParam);
                     }
                     else
                     {
@@ -106,10 +98,7 @@ namespace BelmeRa.MainReportRef {
         }
         
         /// <remarks/>
-        public event GetDataForBankReconcilationReportCompletedEventHandler GetDataForBankReconcilationReportCompleted;
-        
-        /// <remarks/>
-        public void ExportToExcelBankRecoReportAsync(BelmeRa.Model.Reports.BankReconcilationReportParamSC lBankReconcilationReportParam, string sPath, object userState) {
+        public void ExportToExcelBankRecoReportAsync(BelmeRa.Model.Reports.BankReconcilationReportParamSC lBankReconcilationReportParam, string sPath, object userState = null) {
             System.Threading.Tasks.Task.Run(() =>
             {
                 System.Exception ex = null;
@@ -117,7 +106,7 @@ namespace BelmeRa.MainReportRef {
                 {
                     if (!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase)
                     {
-                        new BLL.Reports.ReportBankReconcilationBLL(BranchDBContext).ExportToExcelBankRecoReport(lBankReconcilationReportParam, sPath);
+                        new BLL.Reports.ReportBankReconcilationBLL(CurrentUserSC).ExportToExcelBankRecoReport(lBankReconcilationReportParam, sPath);
                     }
                     else
                     {
@@ -130,19 +119,16 @@ namespace BelmeRa.MainReportRef {
                 }
                 System.Windows.Application.Current.Dispatcher.BeginInvoke(new Action(() =>
                 {
-                    if (this.ExportToExcelBankRecoReportCompleted != null)
-                        this.ExportToExcelBankRecoReportCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(ex, false, userState));
+                    if (this.c94b6e964da7692ca398b145e31476e4c != null)
+                        this.c94b6e964da7692ca398b145e31476e4c(this, new System.ComponentModel.AsyncCompletedEventArgs(ex, false, userState));
                     ex = null;
                 }
                 ));
             });
         }
-        
-        /// <remarks/>
-        public event System.ComponentModel.AsyncCompletedEventHandler ExportToExcelBankRecoReportCompleted;
 
         /// <remarks/>
-        public void GetDataForBankReconcilationRegisterAsync(BelmeRa.Model.Reports.BankReconcilationRegisterParamSC lBankreconciliationRegisterParam, object userState)
+        public void GetDataForBankReconcilationRegisterAsync(BelmeRa.Model.Reports.BankReconcilationRegisterParamSC lBankreconciliationRegisterParam, object userState = null)
         {
             System.Threading.Tasks.Task.Run(() =>
             {
@@ -152,7 +138,7 @@ namespace BelmeRa.MainReportRef {
                 {
                     if (!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase)
                     {
-                        lServiceResp = new BLL.Reports.Main_Reports.BankReconcilationRegisterBLL(BranchDBContext).GetDataForBankReconcilationRegister(lBankreconciliationRegisterParam);
+                        lServiceResp = new BLL.Reports.Main_Reports.BankReconcilationRegisterBLL(CurrentUserSC).GetDataForBankReconcilationRegister(lBankreconciliationRegisterParam);
                     }
                     else
                     {
@@ -174,10 +160,7 @@ namespace BelmeRa.MainReportRef {
         }
 
         /// <remarks/>
-        public event GetDataForBankReconcilationRegisterCompletedEventHandler GetDataForBankReconcilationRegisterCompleted;
-
-        /// <remarks/>
-        public void GetCatagoryTypeDetailsAsync(object userState)
+        public void GetCatagoryTypeDetailsAsync(object userState = null)
         {
             System.Threading.Tasks.Task.Run(() =>
             {
@@ -187,7 +170,7 @@ namespace BelmeRa.MainReportRef {
                 {
                     if (!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase)
                     {
-                        lServiceResp = new BLL.Reports.Main_Reports.CategoryHoldingBLL(BranchDBContext).GetCatagoryTypeDetails();
+                        lServiceResp = new BLL.Reports.Main_Reports.CategoryHoldingBLL(CurrentUserSC).GetCatagoryTypeDetails();
                     }
                     else
                     {
@@ -207,12 +190,9 @@ namespace BelmeRa.MainReportRef {
                 ));
             });
         }
-
-        /// <remarks/>
-        public event GetCatagoryTypeDetailsCompletedEventHandler GetCatagoryTypeDetailsCompleted;
         
         /// <remarks/>
-        public void GetDataForCatagorywiseHoldingSummaryAsync(BelmeRa.Model.Reports.CategoryWiseHoldingParamSC lCategoryWiseHoldingParam, object userState) {
+        public void GetDataForCatagorywiseHoldingSummaryAsync(BelmeRa.Model.Reports.CategoryWiseHoldingParamSC lCategoryWiseHoldingParam, object userState = null) {
             System.Threading.Tasks.Task.Run(() =>
             {
                 BelmeRa.Model.ServiceResponse lServiceResp = null;
@@ -221,7 +201,7 @@ namespace BelmeRa.MainReportRef {
                 {
                     if (!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase)
                     {
-                        lServiceResp = new BLL.Reports.Main_Reports.CategoryHoldingBLL(BranchDBContext).GetDataForCatagorywiseHoldingSummary(lCategoryWiseHoldingParam);
+                        lServiceResp = new BLL.Reports.Main_Reports.CategoryHoldingBLL(CurrentUserSC).GetDataForCatagorywiseHoldingSummary(lCategoryWiseHoldingParam);
                     }
                     else
                     {
@@ -241,12 +221,9 @@ namespace BelmeRa.MainReportRef {
                 ));
             });
         }
-        
-        /// <remarks/>
-        public event GetDataForCatagorywiseHoldingSummaryCompletedEventHandler GetDataForCatagorywiseHoldingSummaryCompleted;
 
         /// <remarks/>
-        public void GetDataForCatagorywiseHoldingAsync(BelmeRa.Model.Reports.CategoryWiseHoldingParamSC lCategoryWiseHoldingParam, object userState)
+        public void GetDataForCatagorywiseHoldingAsync(BelmeRa.Model.Reports.CategoryWiseHoldingParamSC lCategoryWiseHoldingParam, object userState = null)
         {
             System.Threading.Tasks.Task.Run(() =>
             {
@@ -256,7 +233,7 @@ namespace BelmeRa.MainReportRef {
                 {
                     if (!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase)
                     {
-                        lServiceResp = new BLL.Reports.Main_Reports.CategoryHoldingBLL(BranchDBContext).GetDataForCatagorywiseHolding(lCategoryWiseHoldingParam);
+                        lServiceResp = new BLL.Reports.Main_Reports.CategoryHoldingBLL(CurrentUserSC).GetDataForCatagorywiseHolding(lCategoryWiseHoldingParam);
                     }
                     else
                     {
@@ -278,10 +255,7 @@ namespace BelmeRa.MainReportRef {
         }
 
         /// <remarks/>
-        public event GetDataForCatagorywiseHoldingCompletedEventHandler GetDataForCatagorywiseHoldingCompleted;
-
-        /// <remarks/>
-        public void GetDataForStatusOfTransactionAndSubTransactionsAsync(BelmeRa.Model.Reports.Main_Reports.StatusofTransactionsParam lStatusofTransactionsParam, object userState) {
+        public void GetDataForStatusOfTransactionAndSubTransactionsAsync(BelmeRa.Model.Reports.Main_Reports.StatusofTransactionsParam lStatusofTransactionsParam, object userState = null) {
             System.Threading.Tasks.Task.Run(() =>
             {
                 BelmeRa.Model.ServiceResponse lServiceResp = null;
@@ -290,7 +264,7 @@ namespace BelmeRa.MainReportRef {
                 {
                     if (!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase)
                     {
-                        lServiceResp = new BLL.Reports.Main_Reports.StatusofTransactionsBLL(BranchDBContext).GetDataForStatusOfTransactionAndSubTransactions(lStatusofTransactionsParam);
+                        lServiceResp = new BLL.Reports.Main_Reports.StatusofTransactionsBLL(CurrentUserSC).GetDataForStatusOfTransactionAndSubTransactions(lStatusofTransactionsParam);
                     }
                     else
                     {
@@ -310,12 +284,9 @@ namespace BelmeRa.MainReportRef {
                 ));
             });
         }
-        
-        /// <remarks/>
-        public event GetDataForStatusOfTransactionAndSubTransactionsCompletedEventHandler GetDataForStatusOfTransactionAndSubTransactionsCompleted;
 
         /// <remarks/>
-        public void GetStatusofTransactionDetailEODAsync(BelmeRa.Model.Reports.Main_Reports.StatusofTransactionsParam lStatusofTransactionsParam, object userState)
+        public void GetStatusofTransactionDetailEODAsync(BelmeRa.Model.Reports.Main_Reports.StatusofTransactionsParam lStatusofTransactionsParam, object userState = null)
         {
             System.Threading.Tasks.Task.Run(() =>
             {
@@ -325,7 +296,7 @@ namespace BelmeRa.MainReportRef {
                 {
                     if (!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase)
                     {
-                        lServiceResp = new BLL.Reports.Main_Reports.StatusofTransactionsBLL(BranchDBContext).GetStatusofTransactionDetailEOD(lStatusofTransactionsParam);
+                        lServiceResp = new BLL.Reports.Main_Reports.StatusofTransactionsBLL(CurrentUserSC).GetStatusofTransactionDetailEOD(lStatusofTransactionsParam);
                     }
                     else
                     {
@@ -344,8 +315,5 @@ namespace BelmeRa.MainReportRef {
                 ));
             });
         }
-
-        /// <remarks/>
-        public event GetStatusofTransactionDetailEODCompletedEventHandler GetStatusofTransactionDetailEODCompleted;
     }
 }

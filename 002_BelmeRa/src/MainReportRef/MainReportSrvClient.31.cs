@@ -28,7 +28,7 @@ namespace BelmeRa.MainReportRef {
                     // login nor a cloud database. Any other combination goes through the remote
                     // service, so both paths must return the same ServiceResponse shape.
                     if (!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase) {
-                        dispatch.Response = new BLL.Reports.Main_Reports.IsinBranchFamilyHoldBLL(this.Client.connectionString).GetIsinBranchFamilyHold(this.Param, this.WindowType);
+                        dispatch.Response = new BLL.Reports.Main_Reports.IsinBranchFamilyHoldBLL(this.Client.CurrentUserSC).GetIsinBranchFamilyHold(this.Param, this.WindowType);
                     }
                     else {
                         // This is the synchronous service operation, so it is safe here only
@@ -87,7 +87,7 @@ namespace BelmeRa.MainReportRef {
                 dispatch.Response = null;
                 try {
                     if (!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase) {
-                        dispatch.Response = new BLL.Reports.Main_Reports.IsinBranchFamilyHoldBLL(this.Client.connectionString).GetBranchHoldingZoom(this.Param, this.WindowType);
+                        dispatch.Response = new BLL.Reports.Main_Reports.IsinBranchFamilyHoldBLL(this.Client.CurrentUserSC).GetBranchHoldingZoom(this.Param, this.WindowType);
                     }
                     else {
                         dispatch.Response = this.Client.GetBranchHoldingZoom(this.Param, this.WindowType);
@@ -133,7 +133,7 @@ namespace BelmeRa.MainReportRef {
                 dispatch.Response = null;
                 try {
                     if (!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase) {
-                        dispatch.Response = new BLL.Reports.Main_Reports.TransactionHoldExcHoldBLL(this.Client.connectionString).GetListForTranHoldReport(this.Param);
+                        dispatch.Response = new BLL.Reports.Main_Reports.TransactionHoldExcHoldBLL(this.Client.CurrentUserSC).GetListForTranHoldReport(this.Param);
                     }
                     else {
                         dispatch.Response = this.Client.GetListForTranHoldReport(this.Param);
@@ -180,7 +180,7 @@ namespace BelmeRa.MainReportRef {
                         // deserialized first. A request that does not deserialize to
                         // TransactionHoldExcHoldParamSC throws here and is reported through Error.
                         BelmeRa.Model.Reports.TransactionHoldExcHoldParamSC param = BLL.BLLCompressor.DeSerialize<BelmeRa.Model.Reports.TransactionHoldExcHoldParamSC>(this.Request);
-                        dispatch.Response = new BLL.Reports.Main_Reports.TransactionHoldExcHoldBLL(this.Client.connectionString).GetDataForClientTranStReport(param, this.WindowType);
+                        dispatch.Response = new BLL.Reports.Main_Reports.TransactionHoldExcHoldBLL(this.Client.CurrentUserSC).GetDataForClientTranStReport(param, this.WindowType);
                     }
                     else {
                         // The remote path sends the serialized request as it is, and the service
@@ -223,7 +223,7 @@ namespace BelmeRa.MainReportRef {
                 dispatch.Response = null;
                 try {
                     if (!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase) {
-                        dispatch.Response = new BLL.Reports.Main_Reports.TransIPOISINStatementReportBLL(this.Client.connectionString).GetDataForIsinTransaction(this.Param);
+                        dispatch.Response = new BLL.Reports.Main_Reports.TransIPOISINStatementReportBLL(this.Client.CurrentUserSC).GetDataForIsinTransaction(this.Param);
                     }
                     else {
                         dispatch.Response = this.Client.GetDataForIsinTransaction(this.Param);
@@ -264,7 +264,7 @@ namespace BelmeRa.MainReportRef {
                 dispatch.Response = null;
                 try {
                     if (!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase) {
-                        dispatch.Response = new BLL.Reports.Main_Reports.IsinPledgeReportBLL(this.Client.connectionString).GetDataForIsinPledgeReport(this.Param);
+                        dispatch.Response = new BLL.Reports.Main_Reports.IsinPledgeReportBLL(this.Client.CurrentUserSC).GetDataForIsinPledgeReport(this.Param);
                     }
                     else {
                         dispatch.Response = this.Client.GetDataForIsinPledgeReport(this.Param);
@@ -309,7 +309,7 @@ namespace BelmeRa.MainReportRef {
                 dispatch.Response = null;
                 try {
                     if (!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase) {
-                        dispatch.Response = new BLL.Reports.ClientFilterBLL(this.Client.connectionString).GetClientFilterColumns(this.Id, this.Argument1, this.Argument2, this.Argument3);
+                        dispatch.Response = new BLL.Reports.ClientFilterBLL(this.Client.CurrentUserSC).GetClientFilterColumns(this.Id, this.Argument1, this.Argument2, this.Argument3);
                     }
                     else {
                         dispatch.Response = this.Client.GetClientFilterColumns(this.Id, this.Argument1, this.Argument2, this.Argument3);
@@ -351,7 +351,7 @@ namespace BelmeRa.MainReportRef {
                 dispatch.Response = null;
                 try {
                     if (!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase) {
-                        dispatch.Response = new BLL.Reports.Main_Reports.CBJVVoucherPrintBLL(this.Client.connectionString).GetJournalVoucherList(this.Param);
+                        dispatch.Response = new BLL.Reports.Main_Reports.CBJVVoucherPrintBLL(this.Client.CurrentUserSC).GetJournalVoucherList(this.Param);
                     }
                     else {
                         dispatch.Response = this.Client.GetJournalVoucherList(this.Param);
@@ -394,7 +394,7 @@ namespace BelmeRa.MainReportRef {
                 dispatch.Response = null;
                 try {
                     if (!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase) {
-                        dispatch.Response = new BLL.Reports.Main_Reports.CBJVVoucherPrintBLL(this.Client.connectionString).GetDataForCashBankReceiptPayment(this.Param, this.WindowType);
+                        dispatch.Response = new BLL.Reports.Main_Reports.CBJVVoucherPrintBLL(this.Client.CurrentUserSC).GetDataForCashBankReceiptPayment(this.Param, this.WindowType);
                     }
                     else {
                         dispatch.Response = this.Client.GetDataForCashBankReceiptPayment(this.Param, this.WindowType);

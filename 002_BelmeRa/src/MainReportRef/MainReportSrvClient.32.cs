@@ -14,7 +14,7 @@ namespace BelmeRa.MainReportRef
         /// result is delivered later through GetDataForCBDepositCompleted on the UI thread, with
         /// userState passed back unchanged so the caller can match the reply to its request.
         /// </summary>
-        public void GetDataForCBDepositAsync(CBJVVoucherPrintParamSC parameters, object userState)
+        public void GetDataForCBDepositAsync(CBJVVoucherPrintParamSC parameters, object userState = null)
         {
             Task.Run(() =>
             {
@@ -25,7 +25,7 @@ namespace BelmeRa.MainReportRef
                     // Report logic runs in-process only when both flags are false. A branch login
                     // or a cloud database sends the call through this service proxy instead.
                     if (!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase)
-                        result = new BLL.Reports.Main_Reports.CBJVVoucherPrintBLL(connectionInfo).GetDataForCBDeposit(parameters);
+                        result = new BLL.Reports.Main_Reports.CBJVVoucherPrintBLL(CurrentUserSC).GetDataForCBDeposit(parameters);
                     else
                         result = GetDataForCBDeposit(parameters);
                 }
@@ -54,7 +54,7 @@ namespace BelmeRa.MainReportRef
             });
         }
 
-        public void GetDataForClientFinanceAsync(ClientFinanceParamSC parameters, object userState)
+        public void GetDataForClientFinanceAsync(ClientFinanceParamSC parameters, object userState = null)
         {
             Task.Run(() =>
             {
@@ -63,7 +63,7 @@ namespace BelmeRa.MainReportRef
                 try
                 {
                     if (!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase)
-                        result = new BLL.Reports.Main_Reports.ClientFinanceBLL(connectionInfo).GetDataForClientFinance(parameters);
+                        result = new BLL.Reports.Main_Reports.ClientFinanceBLL(CurrentUserSC).GetDataForClientFinance(parameters);
                     else
                         result = GetDataForClientFinance(parameters);
                 }
@@ -82,7 +82,7 @@ namespace BelmeRa.MainReportRef
             });
         }
 
-        public void GetDataForUnusedSlipAsync(ReportUnusedSlipParamSC parameters, object userState)
+        public void GetDataForUnusedSlipAsync(ReportUnusedSlipParamSC parameters, object userState = null)
         {
             Task.Run(() =>
             {
@@ -91,7 +91,7 @@ namespace BelmeRa.MainReportRef
                 try
                 {
                     if (!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase)
-                        result = new BLL.Reports.Main_Reports.Master.Cheque_Book.ReportUnUsedSlipsBLL(connectionInfo).GetDataForUnusedSlip(parameters);
+                        result = new BLL.Reports.Main_Reports.Master.Cheque_Book.ReportUnUsedSlipsBLL(CurrentUserSC).GetDataForUnusedSlip(parameters);
                     else
                         result = GetDataForUnusedSlip(parameters);
                 }
@@ -113,7 +113,7 @@ namespace BelmeRa.MainReportRef
         /// <summary>
         /// Takes no filter, so both paths fetch the full transaction type list.
         /// </summary>
-        public void GetTransactionTypeDetailsAsync(object userState)
+        public void GetTransactionTypeDetailsAsync(object userState = null)
         {
             Task.Run(() =>
             {
@@ -122,7 +122,7 @@ namespace BelmeRa.MainReportRef
                 try
                 {
                     if (!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase)
-                        result = new BLL.Reports.Main_Reports.TransactionTypeWiseReportBLL(connectionInfo).GetTransactionTypeDetails();
+                        result = new BLL.Reports.Main_Reports.TransactionTypeWiseReportBLL(CurrentUserSC).GetTransactionTypeDetails();
                     else
                         result = GetTransactionTypeDetails();
                 }
@@ -139,7 +139,7 @@ namespace BelmeRa.MainReportRef
             });
         }
 
-        public void GetTransactionTypeWiseDataAsync(TransactionTypewiseReportParamSC parameters, object userState)
+        public void GetTransactionTypeWiseDataAsync(TransactionTypewiseReportParamSC parameters, object userState = null)
         {
             Task.Run(() =>
             {
@@ -148,7 +148,7 @@ namespace BelmeRa.MainReportRef
                 try
                 {
                     if (!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase)
-                        result = new BLL.Reports.Main_Reports.TransactionTypeWiseReportBLL(connectionInfo).GetTransactionTypeWiseData(parameters);
+                        result = new BLL.Reports.Main_Reports.TransactionTypeWiseReportBLL(CurrentUserSC).GetTransactionTypeWiseData(parameters);
                     else
                         result = GetTransactionTypeWiseData(parameters);
                 }
@@ -165,7 +165,7 @@ namespace BelmeRa.MainReportRef
             });
         }
 
-        public void GetHoldingTypeDetailsAsync(object userState)
+        public void GetHoldingTypeDetailsAsync(object userState = null)
         {
             Task.Run(() =>
             {
@@ -174,7 +174,7 @@ namespace BelmeRa.MainReportRef
                 try
                 {
                     if (!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase)
-                        result = new BLL.Reports.Main_Reports.HoldingTypeWiseReportBLL(connectionInfo).GetHoldingTypeDetails();
+                        result = new BLL.Reports.Main_Reports.HoldingTypeWiseReportBLL(CurrentUserSC).GetHoldingTypeDetails();
                     else
                         result = GetHoldingTypeDetails();
                 }
@@ -191,7 +191,7 @@ namespace BelmeRa.MainReportRef
             });
         }
 
-        public void GetHoldingTypeWiseDataAsync(HoldingTypeWiseReportSC parameters, object userState)
+        public void GetHoldingTypeWiseDataAsync(HoldingTypeWiseReportSC parameters, object userState = null)
         {
             Task.Run(() =>
             {
@@ -200,7 +200,7 @@ namespace BelmeRa.MainReportRef
                 try
                 {
                     if (!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase)
-                        result = new BLL.Reports.Main_Reports.HoldingTypeWiseReportBLL(connectionInfo).GetHoldingTypeWiseData(parameters);
+                        result = new BLL.Reports.Main_Reports.HoldingTypeWiseReportBLL(CurrentUserSC).GetHoldingTypeWiseData(parameters);
                     else
                         result = GetHoldingTypeWiseData(parameters);
                 }
@@ -221,7 +221,7 @@ namespace BelmeRa.MainReportRef
         /// The dates are passed as strings, unchanged, to whichever path runs. Any format the back
         /// end expects has to be met by the caller.
         /// </summary>
-        public void GetObligationBillClientDetailsAsync(int obligationId, string partyCode, string fromDate, string toDate, object userState)
+        public void GetObligationBillClientDetailsAsync(int obligationId, string partyCode, string fromDate, string toDate, object userState = null)
         {
             Task.Run(() =>
             {
@@ -230,7 +230,7 @@ namespace BelmeRa.MainReportRef
                 try
                 {
                     if (!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase)
-                        result = new BLL.Reports.Main_Reports.ObligationBillReportBLL(connectionInfo).GetObligationBillClientDetails(obligationId, partyCode, fromDate, toDate);
+                        result = new BLL.Reports.Main_Reports.ObligationBillReportBLL(CurrentUserSC).GetObligationBillClientDetails(obligationId, partyCode, fromDate, toDate);
                     else
                         result = GetObligationBillClientDetails(obligationId, partyCode, fromDate, toDate);
                 }
@@ -247,7 +247,7 @@ namespace BelmeRa.MainReportRef
             });
         }
 
-        public void DeleteObligationReportDetailsAsync(ObligationBillParamSC parameters, object userState)
+        public void DeleteObligationReportDetailsAsync(ObligationBillParamSC parameters, object userState = null)
         {
             Task.Run(() =>
             {
@@ -258,7 +258,7 @@ namespace BelmeRa.MainReportRef
                 try
                 {
                     if (!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase)
-                        result = new BLL.Reports.Main_Reports.ObligationBillReportBLL(connectionInfo).DeleteObligationReportDetails(parameters);
+                        result = new BLL.Reports.Main_Reports.ObligationBillReportBLL(CurrentUserSC).DeleteObligationReportDetails(parameters);
                     else
                         result = DeleteObligationReportDetails(parameters);
                 }

@@ -10,11 +10,9 @@ namespace BelmeRa.MainReportRef
     using BelmeRa.BLL.Reports.Main_Reports;
     
     
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public partial class MainReportSrvClient : System.ServiceModel.ClientBase<BelmeRa.MainReportRef.MainReportSrv>, BelmeRa.MainReportRef.MainReportSrv {
         
-        public async void GetObligationReportDetailsAsync(ObligationBillParamSC ObligationBillPme, string ClientCodes, string ExChgSeg, string TMId, object userState) {
+        public async void GetObligationReportDetailsAsync(ObligationBillParamSC ObligationBillPme, string ClientCodes, string ExChgSeg, string TMId, object userState = null) {
             ServiceResponse Result = null;
             System.Exception ee = null;
             try
@@ -25,7 +23,7 @@ namespace BelmeRa.MainReportRef
                 }
                 else
                 {
-                    Result = new ObligationBillReportBLL(this.ConnectionString).GetObligationReportDetails(ObligationBillPme, ClientCodes, ExChgSeg, TMId);
+                    Result = new ObligationBillReportBLL(this.CurrentUserSC).GetObligationReportDetails(ObligationBillPme, ClientCodes, ExChgSeg, TMId);
                 }
             }
             catch (System.Exception e)
@@ -40,7 +38,7 @@ namespace BelmeRa.MainReportRef
         }
 
 
-        public async void GetObligationReportZoomDetailsAsync(ObligationBillReportSC ObligationBillRptPme, ObligationBillParamSC ObligationBillPme, object userState) {
+        public async void GetObligationReportZoomDetailsAsync(ObligationBillReportSC ObligationBillRptPme, ObligationBillParamSC ObligationBillPme, object userState = null) {
             ServiceResponse Result = null;
             System.Exception ee = null;
             try
@@ -51,7 +49,7 @@ namespace BelmeRa.MainReportRef
                 }
                 else
                 {
-                    Result = new ObligationBillReportBLL(this.ConnectionString).GetObligationReportZoomDetails(ObligationBillRptPme, ObligationBillPme);
+                    Result = new ObligationBillReportBLL(this.CurrentUserSC).GetObligationReportZoomDetails(ObligationBillRptPme, ObligationBillPme);
                 }
             }
             catch (System.Exception e)
@@ -66,7 +64,7 @@ namespace BelmeRa.MainReportRef
         }
 
 
-        public async void GetObligationBillRptDetailsAsync(ObligationBillParamSC ObligationBillPme, object userState) {
+        public async void GetObligationBillRptDetailsAsync(ObligationBillParamSC ObligationBillPme, object userState = null) {
             ServiceResponse Result = null;
             System.Exception ee = null;
             try
@@ -77,7 +75,7 @@ namespace BelmeRa.MainReportRef
                 }
                 else
                 {
-                    Result = new ObligationBillReportBLL(this.ConnectionString).GetObligationBillPrintReport(ObligationBillPme);
+                    Result = new ObligationBillReportBLL(this.CurrentUserSC).GetObligationBillPrintReport(ObligationBillPme);
                 }
             }
             catch (System.Exception e)
@@ -92,7 +90,7 @@ namespace BelmeRa.MainReportRef
         }
 
 
-        public async void getGSTTaxPayabledetailsAsync(GSTTaxPayableParamSC GSTTaxPayableDb, object userState) {
+        public async void getGSTTaxPayabledetailsAsync(GSTTaxPayableParamSC GSTTaxPayableDb, object userState = null) {
             ServiceResponse Result = null;
             System.Exception ee = null;
             try
@@ -103,7 +101,7 @@ namespace BelmeRa.MainReportRef
                 }
                 else
                 {
-                    Result = new ReportGSTTaxPayableBLL(this.ConnectionString).getGSTTaxPayabledetails(GSTTaxPayableDb);
+                    Result = new ReportGSTTaxPayableBLL(this.CurrentUserSC).getGSTTaxPayabledetails(GSTTaxPayableDb);
                 }
             }
             catch (System.Exception e)
@@ -118,7 +116,7 @@ namespace BelmeRa.MainReportRef
         }
 
 
-        public async void GetCaisinDetailsReportAsync(CAISNDetailsReportParam ObligationBillPme, object userState) {
+        public async void GetCaisinDetailsReportAsync(CAISNDetailsReportParam ObligationBillPme, object userState = null) {
             ServiceResponse Result = null;
             System.Exception ee = null;
             try
@@ -129,7 +127,7 @@ namespace BelmeRa.MainReportRef
                 }
                 else
                 {
-                    Result = new CAISNDetailsReportBLL(this.ConnectionString).GetCaisinDetailsReport(ObligationBillPme);
+                    Result = new CAISNDetailsReportBLL(this.CurrentUserSC).GetCaisinDetailsReport(ObligationBillPme);
                 }
             }
             catch (System.Exception e)
@@ -142,34 +140,8 @@ namespace BelmeRa.MainReportRef
                 this.GetCaisinDetailsReporCompleted?.Invoke(this, new GetCaisinDetailsReporCompletedEventArgs(new object[] { Result }, ee, false, userState));
             }));
         }
-        
-        public async void GetClientLDFinanceDataAsync(LdDpFinantialStSC WindowType, System.String TMMemberId, object userState)
-        {
-            ServiceResponse Result = null;
-            System.Exception ee = null;
-            try
-            {
-                if(ModuleHelper.IsBranchLogin || ModuleHelper.IsCloudDatabase )
-                {
-                    Result = this.GetClientLDFinanceData(WindowType, TMMemberId);
-                }
-                else
-                {
-                    Result = new LdDpFinancialStatementBLL(this.ConnectionString).GetClientLDFinanceData(WindowType, TMMemberId);
-                }
-            }
-            catch (System.Exception e)
-            {
-                ee = e;
-            }
 
-            System.Windows.Application.Current?.Dispatcher.BeginInvoke(new System.Action(async() =>
-            {
-                this.GetClientLDFinanceDataCompleted?.Invoke(this, new GetClientLDFinanceDataCompletedEventArgs(new object[] { Result }, ee, false, userState));
-            }));
-        }
-
-        public async void GetDataForStampDutyRegAsync(ReportStampDutyRegisterSCParamSC sCParam, WindowType windType, object userState)
+        public async void GetDataForStampDutyRegAsync(ReportStampDutyRegisterSCParamSC sCParam, WindowType windType, object userState = null)
         {
             ServiceResponse Result = null;
             System.Exception ee = null;
@@ -181,7 +153,7 @@ namespace BelmeRa.MainReportRef
                 }
                 else
                 {
-                    Result = new ReportStampDutyRegBLL(this.ConnectionString).GetDataForStampDutyReg(sCParam, windType);
+                    Result = new ReportStampDutyRegBLL(this.CurrentUserSC).GetDataForStampDutyReg(sCParam, windType);
                 }
             }
             catch (System.Exception e)
@@ -199,7 +171,7 @@ namespace BelmeRa.MainReportRef
             }));
         }
 
-        public async void GetDorrotroExportAnnexure1and2Async(DorrotroExportReportSC sCParam, object userState)
+        public async void GetDorrotroExportAnnexure1and2Async(DorrotroExportReportSC sCParam, object userState = null)
         {
             ServiceResponse Result = null;
             System.Exception ee = null;
@@ -207,7 +179,7 @@ namespace BelmeRa.MainReportRef
             {
                 if (!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase)
                 {
-                    Result = new DorrotroExportReportBLL(this.ConnectionString).GetDorrotroExportAnnexure1and2(sCParam);
+                    Result = new DorrotroExportReportBLL(this.CurrentUserSC).GetDorrotroExportAnnexure1and2(sCParam);
                 }
                 else
                 {
@@ -229,7 +201,7 @@ namespace BelmeRa.MainReportRef
             }));
         }
 
-        public async void GetClientFreezeUnFreezeDataAsync(FreezeUnFreezeClientsSC sCParam, object userState)
+        public async void GetClientFreezeUnFreezeDataAsync(FreezeUnFreezeClientsSC sCParam, object userState = null)
         {
             ServiceResponse Result = null;
             System.Exception ee = null;
@@ -237,7 +209,7 @@ namespace BelmeRa.MainReportRef
             {
                 if (!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase)
                 {
-                    Result = new FreezeUnFreezeClientsBLL(this.ConnectionString).GetClientFreezeUnFreezeData(sCParam);
+                    Result = new FreezeUnFreezeClientsBLL(this.CurrentUserSC).GetClientFreezeUnFreezeData(sCParam);
                 }
                 else
                 {
@@ -267,7 +239,7 @@ namespace BelmeRa.MainReportRef
             {
                 if (!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase)
                 {
-                    Result = new RiskCategoryWiseSummaryBLL(this.ConnectionString).GetRiskCategorywiseSummaryReport(sCParam);
+                    Result = new RiskCategoryWiseSummaryBLL(this.CurrentUserSC).GetRiskCategorywiseSummaryReport(sCParam);
                 }
                 else
                 {

@@ -27,7 +27,7 @@ namespace BelmeRa.MainReportRef {
                     {
                         // This path hands connectionString to the business layer and does not go
                         // through the WCF channel of this client.
-                        response = new BLL.Reports.Main_Reports.RiskCategorywiseSummaryBLL(this.connectionString).GetDataForClientRiskCategorywiseSummary(criteria);
+                        response = new BLL.Reports.Main_Reports.RiskCategorywiseSummaryBLL(this.CurrentUserSC).GetDataForClientRiskCategorywiseSummary(criteria);
                     }
                     else
                     {
@@ -612,7 +612,7 @@ namespace BelmeRa.MainReportRef {
         /// local or remote by login mode, and raises GetAnnualIncomeTranValueDataCompleted on the
         /// dispatcher thread. The criteria must stay unchanged until that event fires.
         /// </summary>
-        public void GetAnnualIncomeTranValueDataAsync(BelmeRa.Model.Reports.Main_Reports.AnnulIncomeTranValueSC criteria, object userState)
+        public void GetAnnualIncomeTranValueDataAsync(BelmeRa.Model.Reports.Main_Reports.AnnulIncomeTranValueSC criteria, object userState = null)
         {
             // Each call captures its own response and error, so concurrent requests stay separate.
             System.Threading.Tasks.Task.Factory.StartNew(() =>
@@ -625,7 +625,7 @@ namespace BelmeRa.MainReportRef {
                     // branch login nor a cloud database is in effect.
                     if (!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase)
                     {
-                        response = new BLL.Reports.Main_Reports.AnnulIncomeTranValueBLL(this.connectionString).GetAnnualIncomeTranValueData(criteria);
+                        response = new BLL.Reports.Main_Reports.AnnulIncomeTranValueBLL(this.CurrentUserSC).GetAnnualIncomeTranValueData(criteria);
                     }
                     else
                     {

@@ -4,7 +4,7 @@ namespace BelmeRa.MainReportRef {
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ServiceModel.ServiceContractAttribute(ConfigurationName="MainReportRef.MainReportSrv")]
-    public interface MainReportSrv {
+    public partial interface MainReportSrv {
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/MainReportSrv/GetDrnSingleClientDematSetupLetter", ReplyAction="http://tempuri.org/MainReportSrv/GetDrnSingleClientDematSetupLetterRespon" +
             "se")]
@@ -189,56 +189,15 @@ namespace BelmeRa.MainReportRef {
         }
     }
     
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public partial class MainReportSrvClient : System.ServiceModel.ClientBase<MainReportSrv>, MainReportSrv {
         
-        public event System.EventHandler<GetDrnSingleClientDematSetupLetterCompletedEventArgs> GetDrnSingleClientDematSetupLetterCompleted;
-        
-        public event System.EventHandler<GetClientListForPledgeSetupLetterCompletedEventArgs> GetClientListForPledgeSetupLetterCompleted;
-        
-        public event System.EventHandler<GetSrNoListForPledgeSetupLetterCompletedEventArgs> GetSrNoListForPledgeSetupLetterCompleted;
-        
-        public event System.EventHandler<GetClientPledgeSetupLetterDataCompletedEventArgs> GetClientPledgeSetupLetterDataCompleted;
-        
-        public event System.EventHandler<GetClientListForUnpledgeSetupLetterCompletedEventArgs> GetClientListForUnpledgeSetupLetterCompleted;
-        
-        public event System.EventHandler<GetSrNoListForUnpledgeSetupLetterCompletedEventArgs> GetSrNoListForUnpledgeSetupLetterCompleted;
-        
-        public event System.EventHandler<GetClientUnpledgeSetupLetterDataCompletedEventArgs> GetClientUnpledgeSetupLetterDataCompleted;
-        
-        public event System.EventHandler<GetDataForClientRematSetupAndRejectionLetterCompletedEventArgs> GetDataForClientRematSetupAndRejectionLetterCompleted;
-        
-        public MainReportSrvClient() {
-        }
-        
-        public MainReportSrvClient(string endpointConfigurationName) : 
-                base(endpointConfigurationName) {
-        }
-        
-        public MainReportSrvClient(string endpointConfigurationName, string remoteAddress) : 
-                base(endpointConfigurationName, remoteAddress) {
-        }
-        
-        public MainReportSrvClient(string endpointConfigurationName, System.ServiceModel.EndpointAddress remoteAddress) : 
-                base(endpointConfigurationName, remoteAddress) {
-        }
-        
-        public MainReportSrvClient(System.ServiceModel.Channels.Binding binding, System.ServiceModel.EndpointAddress remoteAddress) : 
-                base(binding, remoteAddress) {
-        }
-        
-        public BelmeRa.Model.ServiceResponse GetDrnSingleClientDematSetupLetter(int branchcode, System.DateTime frmDate, System.DateTime toDate, System.Nullable<long> drn) {
-            return base.Channel.GetDrnSingleClientDematSetupLetter(branchcode, frmDate, toDate, drn);
-        }
-        
-        public void GetDrnSingleClientDematSetupLetterAsync(int branchcode, System.DateTime frmDate, System.DateTime toDate, System.Nullable<long> drn, object userState) {
+        public void GetDrnSingleClientDematSetupLetterAsync(int branchcode, System.DateTime frmDate, System.DateTime toDate, System.Nullable<long> drn, object userState = null) {
             System.Threading.Tasks.Task.Run(() => {
                 BelmeRa.Model.ServiceResponse response = null;
                 System.Exception error = null;
                 try {
                     if (!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase) {
-                        response = new BLL.Reports.Letters.RptClientDematSetupLetterBLL(this.connectionInfo).GetDrnSingleClientDematSetupLetter(branchcode, frmDate, toDate, drn);
+                        response = new BLL.Reports.Letters.RptClientDematSetupLetterBLL(this.CurrentUserSC).GetDrnSingleClientDematSetupLetter(branchcode, frmDate, toDate, drn);
                     }
                     else {
                         response = this.GetDrnSingleClientDematSetupLetter(branchcode, frmDate, toDate, drn);
@@ -256,17 +215,13 @@ namespace BelmeRa.MainReportRef {
             });
         }
         
-        public BelmeRa.Model.ServiceResponse GetClientListForPledgeSetupLetter(BelmeRa.Model.Reports.RptPledgeLettersParamSC ParamsString) {
-            return base.Channel.GetClientListForPledgeSetupLetter(ParamsString);
-        }
-        
-        public void GetClientListForPledgeSetupLetterAsync(BelmeRa.Model.Reports.RptPledgeLettersParamSC ParamsString, object userState) {
+        public void GetClientListForPledgeSetupLetterAsync(BelmeRa.Model.Reports.RptPledgeLettersParamSC ParamsString, object userState = null) {
             System.Threading.Tasks.Task.Run(() => {
                 BelmeRa.Model.ServiceResponse response = null;
                 System.Exception error = null;
                 try {
                     if (!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase) {
-                        response = new BLL.Reports.Letters.RptPledgeSetupLetterBLL(this.connectionInfo).GetClientListForPledgeSetupLetter(ParamsString);
+                        response = new BLL.Reports.Letters.RptPledgeSetupLetterBLL(this.CurrentUserSC).GetClientListForPledgeSetupLetter(ParamsString);
                     }
                     else {
                         response = this.GetClientListForPledgeSetupLetter(ParamsString);
@@ -284,17 +239,13 @@ namespace BelmeRa.MainReportRef {
             });
         }
         
-        public BelmeRa.Model.ServiceResponse GetSrNoListForPledgeSetupLetter(int branchcode, System.DateTime todate, System.DateTime fromdate, System.Nullable<long> drnno) {
-            return base.Channel.GetSrNoListForPledgeSetupLetter(branchcode, todate, fromdate, drnno);
-        }
-        
-        public void GetSrNoListForPledgeSetupLetterAsync(int branchcode, System.DateTime todate, System.DateTime fromdate, System.Nullable<long> drnno, object userState) {
+        public void GetSrNoListForPledgeSetupLetterAsync(int branchcode, System.DateTime todate, System.DateTime fromdate, System.Nullable<long> drnno, object userState = null) {
             System.Threading.Tasks.Task.Run(() => {
                 BelmeRa.Model.ServiceResponse response = null;
                 System.Exception error = null;
                 try {
                     if (!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase) {
-                        response = new BLL.Reports.Letters.RptPledgeSetupLetterBLL(this.connectionInfo).GetSrNoListForPledgeSetupLetter(branchcode, todate, fromdate, drnno);
+                        response = new BLL.Reports.Letters.RptPledgeSetupLetterBLL(this.CurrentUserSC).GetSrNoListForPledgeSetupLetter(branchcode, todate, fromdate, drnno);
                     }
                     else {
                         response = this.GetSrNoListForPledgeSetupLetter(branchcode, todate, fromdate, drnno);
@@ -312,18 +263,14 @@ namespace BelmeRa.MainReportRef {
             });
         }
         
-        public BelmeRa.Model.ServiceResponse GetClientPledgeSetupLetterData(BelmeRa.Model.ServiceRequest Param) {
-            return base.Channel.GetClientPledgeSetupLetterData(Param);
-        }
-        
-        public void GetClientPledgeSetupLetterDataAsync(BelmeRa.Model.ServiceRequest Param, object userState) {
+        public void GetClientPledgeSetupLetterDataAsync(BelmeRa.Model.ServiceRequest Param, object userState = null) {
             System.Threading.Tasks.Task.Run(() => {
                 BelmeRa.Model.ServiceResponse response = null;
                 System.Exception error = null;
                 try {
                     if (!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase) {
                         BelmeRa.Model.Reports.RptPledgeLettersParamSC letterParams = BLL.BLLCompressor.DeSerialize<BelmeRa.Model.Reports.RptPledgeLettersParamSC>(Param);
-                        response = new BLL.Reports.Letters.RptPledgeSetupLetterBLL(this.connectionInfo).GetClientPledgeSetupLetterData(letterParams);
+                        response = new BLL.Reports.Letters.RptPledgeSetupLetterBLL(this.CurrentUserSC).GetClientPledgeSetupLetterData(letterParams);
                     }
                     else {
                         response = this.GetClientPledgeSetupLetterData(Param);
@@ -341,17 +288,13 @@ namespace BelmeRa.MainReportRef {
             });
         }
         
-        public BelmeRa.Model.ServiceResponse GetClientListForUnpledgeSetupLetter(BelmeRa.Model.Reports.RptPledgeLettersParamSC ParamsString) {
-            return base.Channel.GetClientListForUnpledgeSetupLetter(ParamsString);
-        }
-        
-        public void GetClientListForUnpledgeSetupLetterAsync(BelmeRa.Model.Reports.RptPledgeLettersParamSC ParamsString, object userState) {
+        public void GetClientListForUnpledgeSetupLetterAsync(BelmeRa.Model.Reports.RptPledgeLettersParamSC ParamsString, object userState = null) {
             System.Threading.Tasks.Task.Run(() => {
                 BelmeRa.Model.ServiceResponse response = null;
                 System.Exception error = null;
                 try {
                     if (!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase) {
-                        response = new BLL.Reports.Letters.RptUnPledgeSetupLetterBLL(this.connectionInfo).GetClientListForUnpledgeSetupLetter(ParamsString);
+                        response = new BLL.Reports.Letters.RptUnPledgeSetupLetterBLL(this.CurrentUserSC).GetClientListForUnpledgeSetupLetter(ParamsString);
                     }
                     else {
                         response = this.GetClientListForUnpledgeSetupLetter(ParamsString);
@@ -369,17 +312,13 @@ namespace BelmeRa.MainReportRef {
             });
         }
         
-        public BelmeRa.Model.ServiceResponse GetSrNoListForUnpledgeSetupLetter(int branchcode, System.DateTime todate, System.DateTime fromdate, System.Nullable<long> drnno) {
-            return base.Channel.GetSrNoListForUnpledgeSetupLetter(branchcode, todate, fromdate, drnno);
-        }
-        
-        public void GetSrNoListForUnpledgeSetupLetterAsync(int branchcode, System.DateTime todate, System.DateTime fromdate, System.Nullable<long> drnno, object userState) {
+        public void GetSrNoListForUnpledgeSetupLetterAsync(int branchcode, System.DateTime todate, System.DateTime fromdate, System.Nullable<long> drnno, object userState = null) {
             System.Threading.Tasks.Task.Run(() => {
                 BelmeRa.Model.ServiceResponse response = null;
                 System.Exception error = null;
                 try {
                     if (!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase) {
-                        response = new BLL.Reports.Letters.RptUnPledgeSetupLetterBLL(this.connectionInfo).GetSrNoListForUnpledgeSetupLetter(branchcode, todate, fromdate, drnno);
+                        response = new BLL.Reports.Letters.RptUnPledgeSetupLetterBLL(this.CurrentUserSC).GetSrNoListForUnpledgeSetupLetter(branchcode, todate, fromdate, drnno);
                     }
                     else {
                         response = this.GetSrNoListForUnpledgeSetupLetter(branchcode, todate, fromdate, drnno);
@@ -397,18 +336,14 @@ namespace BelmeRa.MainReportRef {
             });
         }
         
-        public BelmeRa.Model.ServiceResponse GetClientUnpledgeSetupLetterData(BelmeRa.Model.ServiceRequest Param) {
-            return base.Channel.GetClientUnpledgeSetupLetterData(Param);
-        }
-        
-        public void GetClientUnpledgeSetupLetterDataAsync(BelmeRa.Model.ServiceRequest Param, object userState) {
+        public void GetClientUnpledgeSetupLetterDataAsync(BelmeRa.Model.ServiceRequest Param, object userState = null) {
             System.Threading.Tasks.Task.Run(() => {
                 BelmeRa.Model.ServiceResponse response = null;
                 System.Exception error = null;
                 try {
                     if (!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase) {
                         BelmeRa.Model.Reports.RptPledgeLettersParamSC letterParams = BLL.BLLCompressor.DeSerialize<BelmeRa.Model.Reports.RptPledgeLettersParamSC>(Param);
-                        response = new BLL.Reports.Letters.RptUnPledgeSetupLetterBLL(this.connectionInfo).GetClientUnpledgeSetupLetterData(letterParams);
+                        response = new BLL.Reports.Letters.RptUnPledgeSetupLetterBLL(this.CurrentUserSC).GetClientUnpledgeSetupLetterData(letterParams);
                     }
                     else {
                         response = this.GetClientUnpledgeSetupLetterData(Param);
@@ -426,18 +361,14 @@ namespace BelmeRa.MainReportRef {
             });
         }
         
-        public BelmeRa.Model.ServiceResponse GetDataForClientRematSetupAndRejectionLetter(BelmeRa.Model.ServiceRequest ParamsString, string ClientsBOIDs) {
-            return base.Channel.GetDataForClientRematSetupAndRejectionLetter(ParamsString, ClientsBOIDs);
-        }
-        
-        public void GetDataForClientRematSetupAndRejectionLetterAsync(BelmeRa.Model.ServiceRequest ParamsString, string ClientsBOIDs, object userState) {
+        public void GetDataForClientRematSetupAndRejectionLetterAsync(BelmeRa.Model.ServiceRequest ParamsString, string ClientsBOIDs, object userState = null) {
             System.Threading.Tasks.Task.Run(() => {
                 BelmeRa.Model.ServiceResponse response = null;
                 System.Exception error = null;
                 try {
                     if (!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase) {
                         BelmeRa.Model.Reports.RptClientRematSetupAndRejectionParamSC letterParams = BLL.BLLCompressor.DeSerialize<BelmeRa.Model.Reports.RptClientRematSetupAndRejectionParamSC>(ParamsString);
-                        response = new BLL.Reports.Letters.RptClientRematSetupAndRejectionLetterBLL(this.connectionInfo).GetDataForClientRematSetupAndRejectionLetter(letterParams, ClientsBOIDs);
+                        response = new BLL.Reports.Letters.RptClientRematSetupAndRejectionLetterBLL(this.CurrentUserSC).GetDataForClientRematSetupAndRejectionLetter(letterParams, ClientsBOIDs);
                     }
                     else {
                         response = this.GetDataForClientRematSetupAndRejectionLetter(ParamsString, ClientsBOIDs);

@@ -22,7 +22,7 @@ namespace BelmeRa.Masters
 
 		public Operations GetCRUDControl()
 		{
-			return _PackageCategory.CRUDObj_Party;
+			return _PackageCategory.operations;
 		}
 
 		/// <summary>
@@ -36,7 +36,7 @@ namespace BelmeRa.Masters
 
 		public void IntializeCRUD()
 		{
-			_PackageCategory.CRUDObj_Party.AddFunc = _PackageCategory.Add;
+			_PackageCategory.operations.AddFunc = _PackageCategory.Add;
 		}
 
 		public Control DefaultFocusableControl

@@ -69,7 +69,7 @@ namespace BelmeRa.Masters
         public Operations GetCRUDControl()
         {
            // This is the same control whose delegates IntializeCRUD assigns.
-           return this.ctlCategoryOpns;
+           return this.operations;
         }
 
         public MyBackStage GetBackStageControl()
@@ -86,12 +86,12 @@ namespace BelmeRa.Masters
         public void IntializeCRUD()
         {
             // Assign delegates to the Oprations buttons in the control and implement these functions
-            ctlCategoryOpns.AddFunc = Add;
-            ctlCategoryOpns.EditFunc = Edit;
-            ctlCategoryOpns.SaveFunc = Save;
-            ctlCategoryOpns.SearchFunc = Search;
-            ctlCategoryOpns.CancelFunc = Cancel;
-            ctlCategoryOpns.ValidateFunc = Validate;
+            operations.AddFunc = Add;
+            operations.EditFunc = Edit;
+            operations.SaveFunc = Save;
+            operations.SearchFunc = Search;
+            operations.CancelFunc = Cancel;
+            operations.ValidateFunc = Validate;
         }
 
         public Control DefaultFocusableControl
@@ -113,100 +113,100 @@ namespace BelmeRa.Masters
         public void Dispose()
         {
             // deregister the async events and nullify the object
-            serviceAgent.GetCategoryMasterDetailsCompleted -= _MastersSrvClient_GetCategoryMasterDetailsCompleted;
-            // Every handler added to serviceAgent needs a matching removal in this method. A
+            _MastersSrvClient.GetCategoryMasterDetailsCompleted -= _MastersSrvClient_GetCategoryMasterDetailsCompleted;
+            // Every handler added to _MastersSrvClient needs a matching removal in this method. A
             // handler left attached keeps this tab reachable through the agent, and it can still
             // run after the tab is closed. Removing a handler that was never added does nothing,
             // so an extra line here is harmless.
-            serviceAgent.GetSubStatusMasterDetailsCompleted -= _MastersSrvClient_GetSubStatusMasterDetailsCompleted;
-            serviceAgent.GetProductMasterDetailsCompleted -= _MastersSrvClient_GetProductMasterDetailsCompleted;
-            serviceAgent.GetStatusMasterDetailsCompleted -= _MastersSrvClient_GetStatusMasterDetailsCompleted;
-            serviceAgent.GetEducationMasterDetailsCompleted -= _MastersSrvClient_GetEducationMasterDetailsCompleted;
-            serviceAgent.GetNationalityMasterDetailsCompleted -= _MastersSrvClient_GetNationalityMasterDetailsCompleted;
-            serviceAgent.GetLanguageLookupCompleted -= _MastersSrvClient_GetLanguageLookupCompleted;
-            serviceAgent.GetAnnualLookupCompleted -= _MastersSrvClient_GetAnnualLookupCompleted;
-            serviceAgent.GetBillingFrequencyMasterCompleted -= _MastersSrvClient_GetBillingFrequencyMasterCompleted;
-            serviceAgent.GetCaseModeMasterCompleted -= _MastersSrvClient_GetCaseModeMasterCompleted;
-            serviceAgent.GetPreferedDPMasterCompleted -= _MastersSrvClient_GetPreferedDPMasterCompleted;
-            serviceAgent.GetCaseFlagMasterCompleted -= _MastersSrvClient_GetCaseFlagMasterCompleted;
-            serviceAgent.GetAMCDescriptionMasterCompleted -= _MastersSrvClient_GetAMCDescriptionMasterCompleted;
-            serviceAgent.GetBonafiedFlagMasterCompleted -= _MastersSrvClient_GetBonafiedFlagMasterCompleted;
-            serviceAgent.GetBOClosureBalanceMasterCompleted -= _MastersSrvClient_GetBOClosureBalanceMasterCompleted;
-            serviceAgent.GetBOClosureTypeMasterCompleted -= _MastersSrvClient_GetBOClosureTypeMasterCompleted;
-            serviceAgent.GetBOClosureReasonMasterCompleted -= _MastersSrvClient_GetBOClosureReasonMasterCompleted;
-            serviceAgent.GetChangeNameReasonMasterCompleted -= _MastersSrvClient_GetChangeNameReasonMasterCompleted;
-            serviceAgent.GetDocumentTypeMasterCompleted -= _MastersSrvClient_GetDocumentTypeMasterCompleted;
+            _MastersSrvClient.GetSubStatusMasterDetailsCompleted -= _MastersSrvClient_GetSubStatusMasterDetailsCompleted;
+            _MastersSrvClient.GetProductMasterDetailsCompleted -= _MastersSrvClient_GetProductMasterDetailsCompleted;
+            _MastersSrvClient.GetStatusMasterDetailsCompleted -= _MastersSrvClient_GetStatusMasterDetailsCompleted;
+            _MastersSrvClient.GetEducationMasterDetailsCompleted -= _MastersSrvClient_GetEducationMasterDetailsCompleted;
+            _MastersSrvClient.GetNationalityMasterDetailsCompleted -= _MastersSrvClient_GetNationalityMasterDetailsCompleted;
+            _MastersSrvClient.GetLanguageLookupCompleted -= _MastersSrvClient_GetLanguageLookupCompleted;
+            _MastersSrvClient.GetAnnualLookupCompleted -= _MastersSrvClient_GetAnnualLookupCompleted;
+            _MastersSrvClient.GetBillingFrequencyMasterCompleted -= _MastersSrvClient_GetBillingFrequencyMasterCompleted;
+            _MastersSrvClient.GetCaseModeMasterCompleted -= _MastersSrvClient_GetCaseModeMasterCompleted;
+            _MastersSrvClient.GetPreferedDPMasterCompleted -= _MastersSrvClient_GetPreferedDPMasterCompleted;
+            _MastersSrvClient.GetCaseFlagMasterCompleted -= _MastersSrvClient_GetCaseFlagMasterCompleted;
+            _MastersSrvClient.GetAMCDescriptionMasterCompleted -= _MastersSrvClient_GetAMCDescriptionMasterCompleted;
+            _MastersSrvClient.GetBonafiedFlagMasterCompleted -= _MastersSrvClient_GetBonafiedFlagMasterCompleted;
+            _MastersSrvClient.GetBOClosureBalanceMasterCompleted -= _MastersSrvClient_GetBOClosureBalanceMasterCompleted;
+            _MastersSrvClient.GetBOClosureTypeMasterCompleted -= _MastersSrvClient_GetBOClosureTypeMasterCompleted;
+            _MastersSrvClient.GetBOClosureReasonMasterCompleted -= _MastersSrvClient_GetBOClosureReasonMasterCompleted;
+            _MastersSrvClient.GetChangeNameReasonMasterCompleted -= _MastersSrvClient_GetChangeNameReasonMasterCompleted;
+            _MastersSrvClient.GetDocumentTypeMasterCompleted -= _MastersSrvClient_GetDocumentTypeMasterCompleted;
 
             // The pledge and client document handlers follow the same rule as the rest of the
             // list.
-            serviceAgent.GetpledgetypeMasterCompleted -= _MastersSrvClient_GetpledgetypeMasterCompleted;
-            serviceAgent.GetpledgeSubtypeMasterCompleted -= _MastersSrvClient_GetpledgeSubtypeMasterCompleted;
-            serviceAgent.GetClientDocumentTypeMasterCompleted -= _MastersSrvClient_GetClientDocumentTypeMasterCompleted;
+            _MastersSrvClient.GetpledgetypeMasterCompleted -= _MastersSrvClient_GetpledgetypeMasterCompleted;
+            _MastersSrvClient.GetpledgeSubtypeMasterCompleted -= _MastersSrvClient_GetpledgeSubtypeMasterCompleted;
+            _MastersSrvClient.GetClientDocumentTypeMasterCompleted -= _MastersSrvClient_GetClientDocumentTypeMasterCompleted;
 
-            serviceAgent.GetDISCancelMasterCompleted -= _MastersSrvClient_GetDISCancelMasterCompleted;
-            serviceAgent.GetDispatchModeMasterCompleted -= _MastersSrvClient_GetDispatchModeMasterCompleted;
-            serviceAgent.GetDISStatusMasterCompleted -= _MastersSrvClient_GetDISStatusMasterCompleted;
-            serviceAgent.GetFreezedForMasterCompleted -= _MastersSrvClient_GetFreezedForMasterCompleted;
-            serviceAgent.GetFreezeInitiatedByCompleted -= _MastersSrvClient_GetFreezeInitiatedByCompleted;
-            serviceAgent.GetFreezeQuantityTypeCompleted -= _MastersSrvClient_GetFreezeQuantityTypeCompleted;
-            serviceAgent.GetInstructionPaymentModeCompleted -= _MastersSrvClient_GetInstructionPaymentModeCompleted;
-            serviceAgent.GetInstructionModeCompleted -= _MastersSrvClient_GetInstructionModeCompleted;
-            serviceAgent.GetFreezeReasonMasterCompleted -= _MastersSrvClient_GetFreezeReasonMasterCompleted;
-            serviceAgent.GetFreezeSubOptionMasterCompleted -= _MastersSrvClient_GetFreezeSubOptionMasterCompleted;
+            _MastersSrvClient.GetDISCancelMasterCompleted -= _MastersSrvClient_GetDISCancelMasterCompleted;
+            _MastersSrvClient.GetDispatchModeMasterCompleted -= _MastersSrvClient_GetDispatchModeMasterCompleted;
+            _MastersSrvClient.GetDISStatusMasterCompleted -= _MastersSrvClient_GetDISStatusMasterCompleted;
+            _MastersSrvClient.GetFreezedForMasterCompleted -= _MastersSrvClient_GetFreezedForMasterCompleted;
+            _MastersSrvClient.GetFreezeInitiatedByCompleted -= _MastersSrvClient_GetFreezeInitiatedByCompleted;
+            _MastersSrvClient.GetFreezeQuantityTypeCompleted -= _MastersSrvClient_GetFreezeQuantityTypeCompleted;
+            _MastersSrvClient.GetInstructionPaymentModeCompleted -= _MastersSrvClient_GetInstructionPaymentModeCompleted;
+            _MastersSrvClient.GetInstructionModeCompleted -= _MastersSrvClient_GetInstructionModeCompleted;
+            _MastersSrvClient.GetFreezeReasonMasterCompleted -= _MastersSrvClient_GetFreezeReasonMasterCompleted;
+            _MastersSrvClient.GetFreezeSubOptionMasterCompleted -= _MastersSrvClient_GetFreezeSubOptionMasterCompleted;
 
-            serviceAgent.GetGeographicalMasterCompleted -= _MastersSrvClient_GetGeographicalMasterCompleted;
-            serviceAgent.GetStatementFrequencyMasterCompleted -= _MastersSrvClient_GetStatementFrequencyMasterCompleted;
-            serviceAgent.GetAccountTypeMasterCompleted -= _MastersSrvClient_GetAccountTypeMasterCompleted;
-            serviceAgent.GetInstructionTransferCompleted -= _MastersSrvClient_GetInstructionTransferCompleted;
-            serviceAgent.GetCdslPledgeTypeCompleted -= _MastersSrvClient_GetCdslPledgeTypeCompleted;
-            serviceAgent.GetCdslPledgeSubTypeCompleted -= _MastersSrvClient_GetCdslPledgeSubTypeCompleted;
+            _MastersSrvClient.GetGeographicalMasterCompleted -= _MastersSrvClient_GetGeographicalMasterCompleted;
+            _MastersSrvClient.GetStatementFrequencyMasterCompleted -= _MastersSrvClient_GetStatementFrequencyMasterCompleted;
+            _MastersSrvClient.GetAccountTypeMasterCompleted -= _MastersSrvClient_GetAccountTypeMasterCompleted;
+            _MastersSrvClient.GetInstructionTransferCompleted -= _MastersSrvClient_GetInstructionTransferCompleted;
+            _MastersSrvClient.GetCdslPledgeTypeCompleted -= _MastersSrvClient_GetCdslPledgeTypeCompleted;
+            _MastersSrvClient.GetCdslPledgeSubTypeCompleted -= _MastersSrvClient_GetCdslPledgeSubTypeCompleted;
 
 
 
             // The save completion handlers are listed apart from the get completion handlers. A
             // new table whose tab subscribes to both needs a removal in each list.
-            serviceAgent.SaveCategoryMasterDetailsCompleted -= _MastersSrvClient_SaveCategoryMasterDetailsCompleted;
-            serviceAgent.SaveProductMasterDetailsCompleted -= _MastersSrvClient_SaveProductMasterDetailsCompleted;
-            serviceAgent.SaveStatusMasterDetailsCompleted -= _MastersSrvClient_SaveStatusMasterDetailsCompleted;
-            serviceAgent.SaveSubStatusMasterDetailsCompleted -= _MastersSrvClient_SaveSubStatusMasterDetailsCompleted;
-            serviceAgent.SaveEducationMasterDetailsCompleted -= _MastersSrvClient_SaveEducationMasterDetailsCompleted;
-            serviceAgent.SaveNationalityMasterDetailsCompleted -= _MastersSrvClient_SaveNationalityMasterDetailsCompleted;
-            serviceAgent.SaveLanguageLookupCompleted -= _MastersSrvClient_SaveLanguageLookupCompleted;
-            serviceAgent.SaveAnnualLookupCompleted -= _MastersSrvClient_SaveAnnualLookupCompleted;
-            serviceAgent.SaveBillingFrequencyMasterCompleted -= _MastersSrvClient_SaveBillingFrequencyMasterCompleted;
-            serviceAgent.SaveCaseModeMasterCompleted -= _MastersSrvClient_SaveCaseModeMasterCompleted;
-            serviceAgent.SavePreferedDPMasterCompleted -= _MastersSrvClient_SavePreferedDPMasterCompleted;
-            serviceAgent.SaveCaseFlagMasterCompleted -= _MastersSrvClient_SaveCaseFlagMasterCompleted;
-            serviceAgent.SaveAMCDescriptionMasterCompleted -= _MastersSrvClient_SaveAMCDescriptionMasterCompleted;
-            serviceAgent.SaveBonafiedFlagMasterCompleted -= _MastersSrvClient_SaveBonafiedFlagMasterCompleted;
-            serviceAgent.SaveBOClosureBalanceMasterCompleted -= _MastersSrvClient_SaveBOClosureBalanceMasterCompleted;
-            serviceAgent.SaveBOClosureTypeMasterCompleted -= _MastersSrvClient_SaveBOClosureTypeMasterCompleted;
-            serviceAgent.SaveBOClosureReasonMasterCompleted -= _MastersSrvClient_SaveBOClosureReasonMasterCompleted;
-            serviceAgent.SaveChangeNameReasonMasterCompleted -= _MastersSrvClient_SaveChangeNameReasonMasterCompleted;
-            serviceAgent.SaveDocumentTypeMasterCompleted -= _MastersSrvClient_SaveDocumentTypeMasterCompleted;
+            _MastersSrvClient.SaveCategoryMasterDetailsCompleted -= _MastersSrvClient_SaveCategoryMasterDetailsCompleted;
+            _MastersSrvClient.SaveProductMasterDetailsCompleted -= _MastersSrvClient_SaveProductMasterDetailsCompleted;
+            _MastersSrvClient.SaveStatusMasterDetailsCompleted -= _MastersSrvClient_SaveStatusMasterDetailsCompleted;
+            _MastersSrvClient.SaveSubStatusMasterDetailsCompleted -= _MastersSrvClient_SaveSubStatusMasterDetailsCompleted;
+            _MastersSrvClient.SaveEducationMasterDetailsCompleted -= _MastersSrvClient_SaveEducationMasterDetailsCompleted;
+            _MastersSrvClient.SaveNationalityMasterDetailsCompleted -= _MastersSrvClient_SaveNationalityMasterDetailsCompleted;
+            _MastersSrvClient.SaveLanguageLookupCompleted -= _MastersSrvClient_SaveLanguageLookupCompleted;
+            _MastersSrvClient.SaveAnnualLookupCompleted -= _MastersSrvClient_SaveAnnualLookupCompleted;
+            _MastersSrvClient.SaveBillingFrequencyMasterCompleted -= _MastersSrvClient_SaveBillingFrequencyMasterCompleted;
+            _MastersSrvClient.SaveCaseModeMasterCompleted -= _MastersSrvClient_SaveCaseModeMasterCompleted;
+            _MastersSrvClient.SavePreferedDPMasterCompleted -= _MastersSrvClient_SavePreferedDPMasterCompleted;
+            _MastersSrvClient.SaveCaseFlagMasterCompleted -= _MastersSrvClient_SaveCaseFlagMasterCompleted;
+            _MastersSrvClient.SaveAMCDescriptionMasterCompleted -= _MastersSrvClient_SaveAMCDescriptionMasterCompleted;
+            _MastersSrvClient.SaveBonafiedFlagMasterCompleted -= _MastersSrvClient_SaveBonafiedFlagMasterCompleted;
+            _MastersSrvClient.SaveBOClosureBalanceMasterCompleted -= _MastersSrvClient_SaveBOClosureBalanceMasterCompleted;
+            _MastersSrvClient.SaveBOClosureTypeMasterCompleted -= _MastersSrvClient_SaveBOClosureTypeMasterCompleted;
+            _MastersSrvClient.SaveBOClosureReasonMasterCompleted -= _MastersSrvClient_SaveBOClosureReasonMasterCompleted;
+            _MastersSrvClient.SaveChangeNameReasonMasterCompleted -= _MastersSrvClient_SaveChangeNameReasonMasterCompleted;
+            _MastersSrvClient.SaveDocumentTypeMasterCompleted -= _MastersSrvClient_SaveDocumentTypeMasterCompleted;
 
-            serviceAgent.SavepledgetypeMasterCompleted -= _MastersSrvClient_SavepledgetypeMasterCompleted;
-            serviceAgent.SavepledgeSubtypeMasterCompleted -= _MastersSrvClient_SavepledgeSubtypeMasterCompleted;
-            serviceAgent.SaveClientDocumentTypeMasterCompleted -= _MastersSrvClient_SaveClientDocumentTypeMasterCompleted;
+            _MastersSrvClient.SavepledgetypeMasterCompleted -= _MastersSrvClient_SavepledgetypeMasterCompleted;
+            _MastersSrvClient.SavepledgeSubtypeMasterCompleted -= _MastersSrvClient_SavepledgeSubtypeMasterCompleted;
+            _MastersSrvClient.SaveClientDocumentTypeMasterCompleted -= _MastersSrvClient_SaveClientDocumentTypeMasterCompleted;
 
-            serviceAgent.SaveDISCancelMasterCompleted -= _MastersSrvClient_SaveDISCancelMasterCompleted;
-            serviceAgent.SaveDispatchModeMasterCompleted -= _MastersSrvClient_SaveDispatchModeMasterCompleted;
-            serviceAgent.SaveDISStatusMasterCompleted -= _MastersSrvClient_SaveDISStatusMasterCompleted;
-            serviceAgent.SaveFreezeActivationTypeMasterCompleted -= _MastersSrvClient_SaveFreezeActivationTypeMasterCompleted;
-            serviceAgent.SaveFreezedForMasterCompleted -= _MastersSrvClient_SaveFreezedForMasterCompleted;
-            serviceAgent.SaveFreezeInitiatedByCompleted -= _MastersSrvClient_SaveFreezeInitiatedByCompleted;
-            serviceAgent.SaveFreezeQuantityTypeCompleted -= _MastersSrvClient_SaveFreezeQuantityTypeCompleted;
-            serviceAgent.SaveInstructionPaymentModeCompleted -= _MastersSrvClient_SaveInstructionPaymentModeCompleted;
-            serviceAgent.SaveInstructionModeCompleted -= _MastersSrvClient_SaveInstructionModeCompleted;
-            serviceAgent.SaveFreezeReasonMasterCompleted -= _MastersSrvClient_SaveFreezeReasonMasterCompleted;
-            serviceAgent.SaveFreezeSubOptionMasterCompleted -= _MastersSrvClient_SaveFreezeSubOptionMasterCompleted;
+            _MastersSrvClient.SaveDISCancelMasterCompleted -= _MastersSrvClient_SaveDISCancelMasterCompleted;
+            _MastersSrvClient.SaveDispatchModeMasterCompleted -= _MastersSrvClient_SaveDispatchModeMasterCompleted;
+            _MastersSrvClient.SaveDISStatusMasterCompleted -= _MastersSrvClient_SaveDISStatusMasterCompleted;
+            _MastersSrvClient.SaveFreezeActivationTypeMasterCompleted -= _MastersSrvClient_SaveFreezeActivationTypeMasterCompleted;
+            _MastersSrvClient.SaveFreezedForMasterCompleted -= _MastersSrvClient_SaveFreezedForMasterCompleted;
+            _MastersSrvClient.SaveFreezeInitiatedByCompleted -= _MastersSrvClient_SaveFreezeInitiatedByCompleted;
+            _MastersSrvClient.SaveFreezeQuantityTypeCompleted -= _MastersSrvClient_SaveFreezeQuantityTypeCompleted;
+            _MastersSrvClient.SaveInstructionPaymentModeCompleted -= _MastersSrvClient_SaveInstructionPaymentModeCompleted;
+            _MastersSrvClient.SaveInstructionModeCompleted -= _MastersSrvClient_SaveInstructionModeCompleted;
+            _MastersSrvClient.SaveFreezeReasonMasterCompleted -= _MastersSrvClient_SaveFreezeReasonMasterCompleted;
+            _MastersSrvClient.SaveFreezeSubOptionMasterCompleted -= _MastersSrvClient_SaveFreezeSubOptionMasterCompleted;
 
-            serviceAgent.SaveGeographicalMasterCompleted -= _MastersSrvClient_SaveGeographicalMasterCompleted;
-            serviceAgent.SaveStatementFrequencyMasterCompleted -= _MastersSrvClient_SaveStatementFrequencyMasterCompleted;
-            serviceAgent.SaveAccountTypeMasterCompleted -= _MastersSrvClient_SaveAccountTypeMasterCompleted;
-            serviceAgent.SaveInstructionTransferCompleted -= _MastersSrvClient_SaveInstructionTransferCompleted;
-            serviceAgent.SaveCdslPledgeTypeCompleted -= _MastersSrvClient_SaveCdslPledgeTypeCompleted;
-            serviceAgent.SaveCdslPledgeSubTypeCompleted -= _MastersSrvClient_SaveCdslPledgeSubTypeCompleted;
+            _MastersSrvClient.SaveGeographicalMasterCompleted -= _MastersSrvClient_SaveGeographicalMasterCompleted;
+            _MastersSrvClient.SaveStatementFrequencyMasterCompleted -= _MastersSrvClient_SaveStatementFrequencyMasterCompleted;
+            _MastersSrvClient.SaveAccountTypeMasterCompleted -= _MastersSrvClient_SaveAccountTypeMasterCompleted;
+            _MastersSrvClient.SaveInstructionTransferCompleted -= _MastersSrvClient_SaveInstructionTransferCompleted;
+            _MastersSrvClient.SaveCdslPledgeTypeCompleted -= _MastersSrvClient_SaveCdslPledgeTypeCompleted;
+            _MastersSrvClient.SaveCdslPledgeSubTypeCompleted -= _MastersSrvClient_SaveCdslPledgeSubTypeCompleted;
 
 
             // deregister the validation event

@@ -42,7 +42,7 @@ namespace BelmeRa.Masters
             // whatever instance getService returns this time. If getService hands back the same
             // client on a later call, the += attaches the handler again, and that handler then
             // runs once for each attachment when the request completes.
-            c4abec00ec2984c07652dfd6f695c3c96 = ServiceFactory.GetMastersSrvClient();
+            _MastersSrvClient = ServiceFactory.GetMastersSrvClient();
 
             // These are separate ifs rather than else-ifs. Each one tests a different WindowType
             // member, so at most one branch runs per call, unless two members share an underlying
@@ -53,10 +53,10 @@ namespace BelmeRa.Masters
                 // The handler is attached before the request starts, so the completion never fires
                 // with nothing listening. Every branch below follows the same order: subscribe,
                 // start the call, then reset the criteria.
-                c4abec00ec2984c07652dfd6f695c3c96.GetCategoryMasterDetailsCompleted += new EventHandler<GetCategoryMasterDetailsCompletedEventArgs>(_MastersSrvClient_GetCategoryMasterDetailsCompleted);
+                _MastersSrvClient.GetCategoryMasterDetailsCompleted += new EventHandler<GetCategoryMasterDetailsCompletedEventArgs>(_MastersSrvClient_GetCategoryMasterDetailsCompleted);
                 // The request is asynchronous and returns at once. The result, or any error, comes
                 // back through the Completed event args and not from this call.
-                c4abec00ec2984c07652dfd6f695c3c96.GetCategoryMasterDetailsAsync(null);
+                _MastersSrvClient.GetCategoryMasterDetailsAsync(null);
                 // When this runs on the UI thread, the generated client posts its completion back
                 // through the dispatcher. The handler therefore cannot run before this method
                 // returns, and the new criteria object is already in place when it does. Any
@@ -65,115 +65,115 @@ namespace BelmeRa.Masters
             }
             if (windowType == WindowType.ProductMaster)
             {
-                c4abec00ec2984c07652dfd6f695c3c96.GetProductMasterDetailsCompleted += new EventHandler<GetProductMasterDetailsCompletedEventArgs>(_MastersSrvClient_GetProductMasterDetailsCompleted);
-                c4abec00ec2984c07652dfd6f695c3c96.GetProductMasterDetailsAsync(null);
+                _MastersSrvClient.GetProductMasterDetailsCompleted += new EventHandler<GetProductMasterDetailsCompletedEventArgs>(_MastersSrvClient_GetProductMasterDetailsCompleted);
+                _MastersSrvClient.GetProductMasterDetailsAsync(null);
                 vProductMasterSC = new ProductMasterSC();
             }
             if (windowType == WindowType.StatusMaster)
             {
-                c4abec00ec2984c07652dfd6f695c3c96.GetStatusMasterDetailsCompleted += new EventHandler<GetStatusMasterDetailsCompletedEventArgs>(_MastersSrvClient_GetStatusMasterDetailsCompleted);
-                c4abec00ec2984c07652dfd6f695c3c96.GetStatusMasterDetailsAsync(null);
+                _MastersSrvClient.GetStatusMasterDetailsCompleted += new EventHandler<GetStatusMasterDetailsCompletedEventArgs>(_MastersSrvClient_GetStatusMasterDetailsCompleted);
+                _MastersSrvClient.GetStatusMasterDetailsAsync(null);
                 vStatusMasterSC = new StatusMasterSC();
             }
             if (windowType == WindowType.SubStatusMaster)
             {
-                c4abec00ec2984c07652dfd6f695c3c96.GetSubStatusMasterDetailsCompleted += new EventHandler<GetSubStatusMasterDetailsCompletedEventArgs>(_MastersSrvClient_GetSubStatusMasterDetailsCompleted);
-                c4abec00ec2984c07652dfd6f695c3c96.GetSubStatusMasterDetailsAsync(null);
+                _MastersSrvClient.GetSubStatusMasterDetailsCompleted += new EventHandler<GetSubStatusMasterDetailsCompletedEventArgs>(_MastersSrvClient_GetSubStatusMasterDetailsCompleted);
+                _MastersSrvClient.GetSubStatusMasterDetailsAsync(null);
                 vSubStatusMasterSC = new SubStatusMasterSC();
             }
             if (windowType == WindowType.EducationMaster)
             {
-                c4abec00ec2984c07652dfd6f695c3c96.GetEducationMasterDetailsCompleted += new EventHandler<GetEducationMasterDetailsCompletedEventArgs>(_MastersSrvClient_GetEducationMasterDetailsCompleted);
-                c4abec00ec2984c07652dfd6f695c3c96.GetEducationMasterDetailsAsync(null);
+                _MastersSrvClient.GetEducationMasterDetailsCompleted += new EventHandler<GetEducationMasterDetailsCompletedEventArgs>(_MastersSrvClient_GetEducationMasterDetailsCompleted);
+                _MastersSrvClient.GetEducationMasterDetailsAsync(null);
                 vEducationMasterSC = new EducationMasterSC();
             }
             if (windowType == WindowType.NationalityMaster)
             {
-                c4abec00ec2984c07652dfd6f695c3c96.GetNationalityMasterDetailsCompleted += new EventHandler<GetNationalityMasterDetailsCompletedEventArgs>(_MastersSrvClient_GetNationalityMasterDetailsCompleted);
-                c4abec00ec2984c07652dfd6f695c3c96.GetNationalityMasterDetailsAsync(null);
+                _MastersSrvClient.GetNationalityMasterDetailsCompleted += new EventHandler<GetNationalityMasterDetailsCompletedEventArgs>(_MastersSrvClient_GetNationalityMasterDetailsCompleted);
+                _MastersSrvClient.GetNationalityMasterDetailsAsync(null);
                 vNationalityMasterSC = new NationalityMasterSC();
             }
             if (windowType == WindowType.LanguageLookup)
             {
-                c4abec00ec2984c07652dfd6f695c3c96.GetLanguageLookupCompleted += new EventHandler<GetLanguageLookupCompletedEventArgs>(_MastersSrvClient_GetLanguageLookupCompleted);
-                c4abec00ec2984c07652dfd6f695c3c96.GetLanguageLookupAsync(null);
+                _MastersSrvClient.GetLanguageLookupCompleted += new EventHandler<GetLanguageLookupCompletedEventArgs>(_MastersSrvClient_GetLanguageLookupCompleted);
+                _MastersSrvClient.GetLanguageLookupAsync(null);
                 vLanguageLookupSC = new LanguageLookupSC();
             }
             if (windowType == WindowType.BillingFrequency)
             {
-                c4abec00ec2984c07652dfd6f695c3c96.GetBillingFrequencyMasterCompleted += new EventHandler<GetBillingFrequencyMasterCompletedEventArgs>(_MastersSrvClient_GetBillingFrequencyMasterCompleted);
-                c4abec00ec2984c07652dfd6f695c3c96.GetBillingFrequencyMasterAsync(null);
+                _MastersSrvClient.GetBillingFrequencyMasterCompleted += new EventHandler<GetBillingFrequencyMasterCompletedEventArgs>(_MastersSrvClient_GetBillingFrequencyMasterCompleted);
+                _MastersSrvClient.GetBillingFrequencyMasterAsync(null);
                 vBillingFrequencyMasterSC = new BillingFrequencyMasterSC();
             }
             if (windowType == WindowType.CaseMode)
             {
-                c4abec00ec2984c07652dfd6f695c3c96.GetCaseModeMasterCompleted += new EventHandler<GetCaseModeMasterCompletedEventArgs>(_MastersSrvClient_GetCaseModeMasterCompleted);
-                c4abec00ec2984c07652dfd6f695c3c96.GetCaseModeMasterAsync(null);
+                _MastersSrvClient.GetCaseModeMasterCompleted += new EventHandler<GetCaseModeMasterCompletedEventArgs>(_MastersSrvClient_GetCaseModeMasterCompleted);
+                _MastersSrvClient.GetCaseModeMasterAsync(null);
                 vCaseModeMasterSC = new CaseModeMasterSC();
             }
             // PreferedDP is spelled this way in both the WindowType member and the service
             // operation, so both names must stay in step.
             if (windowType == WindowType.PreferedDP)
             {
-                c4abec00ec2984c07652dfd6f695c3c96.GetPreferedDPMasterCompleted += new EventHandler<GetPreferedDPMasterCompletedEventArgs>(_MastersSrvClient_GetPreferedDPMasterCompleted);
-                c4abec00ec2984c07652dfd6f695c3c96.GetPreferedDPMasterAsync(null);
+                _MastersSrvClient.GetPreferedDPMasterCompleted += new EventHandler<GetPreferedDPMasterCompletedEventArgs>(_MastersSrvClient_GetPreferedDPMasterCompleted);
+                _MastersSrvClient.GetPreferedDPMasterAsync(null);
                 vPreferedDPMasterSC = new PreferedDPMasterSC();
             }
             if (windowType == WindowType.CaseFlag)
             {
-                c4abec00ec2984c07652dfd6f695c3c96.GetCaseFlagMasterCompleted += new EventHandler<GetCaseFlagMasterCompletedEventArgs>(_MastersSrvClient_GetCaseFlagMasterCompleted);
-                c4abec00ec2984c07652dfd6f695c3c96.GetCaseFlagMasterAsync(null);
+                _MastersSrvClient.GetCaseFlagMasterCompleted += new EventHandler<GetCaseFlagMasterCompletedEventArgs>(_MastersSrvClient_GetCaseFlagMasterCompleted);
+                _MastersSrvClient.GetCaseFlagMasterAsync(null);
                 vCaseFlagMasterSC = new CaseFlagMasterSC();
             }
             if (windowType == WindowType.AMCDescription)
             {
-                c4abec00ec2984c07652dfd6f695c3c96.GetAMCDescriptionMasterCompleted += new EventHandler<GetAMCDescriptionMasterCompletedEventArgs>(_MastersSrvClient_GetAMCDescriptionMasterCompleted);
-                c4abec00ec2984c07652dfd6f695c3c96.GetAMCDescriptionMasterAsync(null);
+                _MastersSrvClient.GetAMCDescriptionMasterCompleted += new EventHandler<GetAMCDescriptionMasterCompletedEventArgs>(_MastersSrvClient_GetAMCDescriptionMasterCompleted);
+                _MastersSrvClient.GetAMCDescriptionMasterAsync(null);
                 vAMCDescriptionMasterSC = new AMCDescriptionMasterSC();
             }
             if (windowType == WindowType.BonafiedFlag)
             {
-                c4abec00ec2984c07652dfd6f695c3c96.GetBonafiedFlagMasterCompleted += new EventHandler<GetBonafiedFlagMasterCompletedEventArgs>(_MastersSrvClient_GetBonafiedFlagMasterCompleted);
-                c4abec00ec2984c07652dfd6f695c3c96.GetBonafiedFlagMasterAsync(null);
+                _MastersSrvClient.GetBonafiedFlagMasterCompleted += new EventHandler<GetBonafiedFlagMasterCompletedEventArgs>(_MastersSrvClient_GetBonafiedFlagMasterCompleted);
+                _MastersSrvClient.GetBonafiedFlagMasterAsync(null);
                 vBonafiedFlagMasterSC = new BonafiedFlagMasterSC();
             }
             if (windowType == WindowType.BOBankClosureBalance)
             {
                 // The BOBankClosureBalance window is served by the BOClosureBalance operation and
                 // its criteria type.
-                c4abec00ec2984c07652dfd6f695c3c96.GetBOClosureBalanceMasterCompleted += new EventHandler<GetBOClosureBalanceMasterCompletedEventArgs>(_MastersSrvClient_GetBOClosureBalanceMasterCompleted);
-                c4abec00ec2984c07652dfd6f695c3c96.GetBOClosureBalanceMasterAsync(null);
+                _MastersSrvClient.GetBOClosureBalanceMasterCompleted += new EventHandler<GetBOClosureBalanceMasterCompletedEventArgs>(_MastersSrvClient_GetBOClosureBalanceMasterCompleted);
+                _MastersSrvClient.GetBOClosureBalanceMasterAsync(null);
                 vBOClosureBalanceMasterSC = new BOClosureBalanceMasterSC();
             }
             if (windowType == WindowType.BankClosureType)
             {
                 // The BankClosureType window is served by the BOClosureType operation and its
                 // criteria type.
-                c4abec00ec2984c07652dfd6f695c3c96.GetBOClosureTypeMasterCompleted += new EventHandler<GetBOClosureTypeMasterCompletedEventArgs>(_MastersSrvClient_GetBOClosureTypeMasterCompleted);
-                c4abec00ec2984c07652dfd6f695c3c96.GetBOClosureTypeMasterAsync(null);
+                _MastersSrvClient.GetBOClosureTypeMasterCompleted += new EventHandler<GetBOClosureTypeMasterCompletedEventArgs>(_MastersSrvClient_GetBOClosureTypeMasterCompleted);
+                _MastersSrvClient.GetBOClosureTypeMasterAsync(null);
                 vBOClosureTypeMasterSC = new BOClosureTypeMasterSC();
             }
             if (windowType == WindowType.BankClosureReason)
             {
                 // The BankClosureReason window is served by the BOClosureReason operation.
-                c4abec00ec2984c07652dfd6f695c3c96.GetBOClosureReasonMasterCompleted += new EventHandler<GetBOClosureReasonMasterCompletedEventArgs>(_MastersSrvClient_GetBOClosureReasonMasterCompleted);
-                c4abec00ec2984c07652dfd6f695c3c96.GetBOClosureReasonMasterAsync(null);
+                _MastersSrvClient.GetBOClosureReasonMasterCompleted += new EventHandler<GetBOClosureReasonMasterCompletedEventArgs>(_MastersSrvClient_GetBOClosureReasonMasterCompleted);
+                _MastersSrvClient.GetBOClosureReasonMasterAsync(null);
                 // From here on, the criteria fields end in SCP, while the object assigned is still
                 // the matching SC type.
                 vBOClosureReasonMasterSCP = new BOClosureReasonMasterSC();
             }
             if (windowType == WindowType.ChangeNameReason)
             {
-                c4abec00ec2984c07652dfd6f695c3c96.GetChangeNameReasonMasterCompleted += new EventHandler<GetChangeNameReasonMasterCompletedEventArgs>(_MastersSrvClient_GetChangeNameReasonMasterCompleted);
-                c4abec00ec2984c07652dfd6f695c3c96.GetChangeNameReasonMasterAsync(null);
+                _MastersSrvClient.GetChangeNameReasonMasterCompleted += new EventHandler<GetChangeNameReasonMasterCompletedEventArgs>(_MastersSrvClient_GetChangeNameReasonMasterCompleted);
+                _MastersSrvClient.GetChangeNameReasonMasterAsync(null);
                 vChangeNameReasonMasterSCP = new ChangeNameReasonMasterSC();
             }
             if (windowType == WindowType.DocumentCategory)
             {
                 // The DocumentCategory window loads the document type list, using the
                 // DocumentTypeMaster operation, handler and criteria type.
-                c4abec00ec2984c07652dfd6f695c3c96.GetDocumentTypeMasterCompleted += new EventHandler<GetDocumentTypeMasterCompletedEventArgs>(_MastersSrvClient_GetDocumentTypeMasterCompleted);
-                c4abec00ec2984c07652dfd6f695c3c96.GetDocumentTypeMasterAsync(null);
+                _MastersSrvClient.GetDocumentTypeMasterCompleted += new EventHandler<GetDocumentTypeMasterCompletedEventArgs>(_MastersSrvClient_GetDocumentTypeMasterCompleted);
+                _MastersSrvClient.GetDocumentTypeMasterAsync(null);
                 vDocumentTypeMasterSCP = new DocumentTypeMasterSC();
             }
             // This pledge branch and Pledgesubtype use the pledgetype operations. The
@@ -181,58 +181,58 @@ namespace BelmeRa.Masters
             // CdslPledgeType operations, so the two pairs load different lists.
             if (windowType == WindowType.pledge)
             {
-                c4abec00ec2984c07652dfd6f695c3c96.GetpledgetypeMasterCompleted += new EventHandler<GetpledgetypeMasterCompletedEventArgs>(_MastersSrvClient_GetpledgetypeMasterCompleted);
-                c4abec00ec2984c07652dfd6f695c3c96.GetpledgetypeMasterAsync(null);
+                _MastersSrvClient.GetpledgetypeMasterCompleted += new EventHandler<GetpledgetypeMasterCompletedEventArgs>(_MastersSrvClient_GetpledgetypeMasterCompleted);
+                _MastersSrvClient.GetpledgetypeMasterAsync(null);
                 vpledgetypeMasterSCP = new pledgetypeMasterSC();
             }
             if (windowType == WindowType.Pledgesubtype)
             {
-                c4abec00ec2984c07652dfd6f695c3c96.GetpledgeSubtypeMasterCompleted += new EventHandler<GetpledgeSubtypeMasterCompletedEventArgs>(_MastersSrvClient_GetpledgeSubtypeMasterCompleted);
-                c4abec00ec2984c07652dfd6f695c3c96.GetpledgeSubtypeMasterAsync(null);
+                _MastersSrvClient.GetpledgeSubtypeMasterCompleted += new EventHandler<GetpledgeSubtypeMasterCompletedEventArgs>(_MastersSrvClient_GetpledgeSubtypeMasterCompleted);
+                _MastersSrvClient.GetpledgeSubtypeMasterAsync(null);
                 vpledgeSubtypeMasterSCP = new pledgeSubtypeMasterSC();
             }
             if (windowType == WindowType.ClientDocumentType)
             {
-                c4abec00ec2984c07652dfd6f695c3c96.GetClientDocumentTypeMasterCompleted += new EventHandler<GetClientDocumentTypeMasterCompletedEventArgs>(_MastersSrvClient_GetClientDocumentTypeMasterCompleted);
-                c4abec00ec2984c07652dfd6f695c3c96.GetClientDocumentTypeMasterAsync(null);
+                _MastersSrvClient.GetClientDocumentTypeMasterCompleted += new EventHandler<GetClientDocumentTypeMasterCompletedEventArgs>(_MastersSrvClient_GetClientDocumentTypeMasterCompleted);
+                _MastersSrvClient.GetClientDocumentTypeMasterAsync(null);
                 vClientDocumentTypeMasterSCP = new ClientDocumentTypeMasterSC();
             }
             if (windowType == WindowType.DISCancel)
             {
-                c4abec00ec2984c07652dfd6f695c3c96.GetDISCancelMasterCompleted += new EventHandler<GetDISCancelMasterCompletedEventArgs>(_MastersSrvClient_GetDISCancelMasterCompleted);
-                c4abec00ec2984c07652dfd6f695c3c96.GetDISCancelMasterAsync(null);
+                _MastersSrvClient.GetDISCancelMasterCompleted += new EventHandler<GetDISCancelMasterCompletedEventArgs>(_MastersSrvClient_GetDISCancelMasterCompleted);
+                _MastersSrvClient.GetDISCancelMasterAsync(null);
                 vDISCancelMasterSCP = new DISCancelMasterSC();
             }
             if (windowType == WindowType.DispatchMode)
             {
-                c4abec00ec2984c07652dfd6f695c3c96.GetDispatchModeMasterCompleted += new EventHandler<GetDispatchModeMasterCompletedEventArgs>(_MastersSrvClient_GetDispatchModeMasterCompleted);
-                c4abec00ec2984c07652dfd6f695c3c96.GetDispatchModeMasterAsync(null);
+                _MastersSrvClient.GetDispatchModeMasterCompleted += new EventHandler<GetDispatchModeMasterCompletedEventArgs>(_MastersSrvClient_GetDispatchModeMasterCompleted);
+                _MastersSrvClient.GetDispatchModeMasterAsync(null);
                 vDispatchModeMasterSCP = new DispatchModeMasterSC();
             }
             if (windowType == WindowType.DISStatus)
             {
-                c4abec00ec2984c07652dfd6f695c3c96.GetDISStatusMasterCompleted += new EventHandler<GetDISStatusMasterCompletedEventArgs>(_MastersSrvClient_GetDISStatusMasterCompleted);
-                c4abec00ec2984c07652dfd6f695c3c96.GetDISStatusMasterAsync(null);
+                _MastersSrvClient.GetDISStatusMasterCompleted += new EventHandler<GetDISStatusMasterCompletedEventArgs>(_MastersSrvClient_GetDISStatusMasterCompleted);
+                _MastersSrvClient.GetDISStatusMasterAsync(null);
                 vDISStatusMasterSCP = new DISStatusMasterSC();
             }
             if (windowType == WindowType.FreezeActivationType)
             {
-                c4abec00ec2984c07652dfd6f695c3c96.GetFreezeActivationTypeMasterCompleted += new EventHandler<GetFreezeActivationTypeMasterCompletedEventArgs>(_MastersSrvClient_GetFreezeActivationTypeMasterCompleted);
-                c4abec00ec2984c07652dfd6f695c3c96.GetFreezeActivationTypeMasterAsync(null);
+                _MastersSrvClient.GetFreezeActivationTypeMasterCompleted += new EventHandler<GetFreezeActivationTypeMasterCompletedEventArgs>(_MastersSrvClient_GetFreezeActivationTypeMasterCompleted);
+                _MastersSrvClient.GetFreezeActivationTypeMasterAsync(null);
                 vFreezeActivationTypesSCP = new FreezeActivationTypesSC();
             }
             if (windowType == WindowType.FreezeFor)
             {
                 // The FreezeFor window is served by the FreezedFor operation and its criteria
                 // type.
-                c4abec00ec2984c07652dfd6f695c3c96.GetFreezedForMasterCompleted += new EventHandler<GetFreezedForMasterCompletedEventArgs>(_MastersSrvClient_GetFreezedForMasterCompleted);
-                c4abec00ec2984c07652dfd6f695c3c96.GetFreezedForMasterAsync(null);
+                _MastersSrvClient.GetFreezedForMasterCompleted += new EventHandler<GetFreezedForMasterCompletedEventArgs>(_MastersSrvClient_GetFreezedForMasterCompleted);
+                _MastersSrvClient.GetFreezedForMasterAsync(null);
                 vFreezedForMasterSCP = new FreezedForMasterSC();
             }
             if (windowType == WindowType.FreezeInitiatedBy)
             {
-                c4abec00ec2984c07652dfd6f695c3c96.GetFreezeInitiatedByCompleted += new EventHandler<GetFreezeInitiatedByCompletedEventArgs>(_MastersSrvClient_GetFreezeInitiatedByCompleted);
-                c4abec00ec2984c07652dfd6f695c3c96.GetFreezeInitiatedByAsync(null);
+                _MastersSrvClient.GetFreezeInitiatedByCompleted += new EventHandler<GetFreezeInitiatedByCompletedEventArgs>(_MastersSrvClient_GetFreezeInitiatedByCompleted);
+                _MastersSrvClient.GetFreezeInitiatedByAsync(null);
                 // The field and type are spelled FreezeInititatedBy, while the operation and
                 // window type are spelled FreezeInitiatedBy. Searches for one spelling will miss
                 // the other.
@@ -240,84 +240,84 @@ namespace BelmeRa.Masters
             }
             if (windowType == WindowType.FreezeQuantityType)
             {
-                c4abec00ec2984c07652dfd6f695c3c96.GetFreezeQuantityTypeCompleted += new EventHandler<GetFreezeQuantityTypeCompletedEventArgs>(_MastersSrvClient_GetFreezeQuantityTypeCompleted);
-                c4abec00ec2984c07652dfd6f695c3c96.GetFreezeQuantityTypeAsync(null);
+                _MastersSrvClient.GetFreezeQuantityTypeCompleted += new EventHandler<GetFreezeQuantityTypeCompletedEventArgs>(_MastersSrvClient_GetFreezeQuantityTypeCompleted);
+                _MastersSrvClient.GetFreezeQuantityTypeAsync(null);
                 vFreezeQuantityTypeSCP = new FreezeQuantityTypeSC();
             }
             if (windowType == WindowType.InstructionPaymentMode)
             {
-                c4abec00ec2984c07652dfd6f695c3c96.GetInstructionPaymentModeCompleted += new EventHandler<GetInstructionPaymentModeCompletedEventArgs>(_MastersSrvClient_GetInstructionPaymentModeCompleted);
-                c4abec00ec2984c07652dfd6f695c3c96.GetInstructionPaymentModeAsync(null);
+                _MastersSrvClient.GetInstructionPaymentModeCompleted += new EventHandler<GetInstructionPaymentModeCompletedEventArgs>(_MastersSrvClient_GetInstructionPaymentModeCompleted);
+                _MastersSrvClient.GetInstructionPaymentModeAsync(null);
                 vInstructionPaymentModeSCP = new InstructionPaymentModeSC();
             }
             if (windowType == WindowType.InstructionMode)
             {
-                c4abec00ec2984c07652dfd6f695c3c96.GetInstructionModeCompleted += new EventHandler<GetInstructionModeCompletedEventArgs>(_MastersSrvClient_GetInstructionModeCompleted);
-                c4abec00ec2984c07652dfd6f695c3c96.GetInstructionModeAsync(null);
+                _MastersSrvClient.GetInstructionModeCompleted += new EventHandler<GetInstructionModeCompletedEventArgs>(_MastersSrvClient_GetInstructionModeCompleted);
+                _MastersSrvClient.GetInstructionModeAsync(null);
                 vInstructionModeSCP = new InstructionModeSC();
             }
             if (windowType == WindowType.FreezeReason)
             {
-                c4abec00ec2984c07652dfd6f695c3c96.GetFreezeReasonMasterCompleted += new EventHandler<GetFreezeReasonMasterCompletedEventArgs>(_MastersSrvClient_GetFreezeReasonMasterCompleted);
-                c4abec00ec2984c07652dfd6f695c3c96.GetFreezeReasonMasterAsync(null);
+                _MastersSrvClient.GetFreezeReasonMasterCompleted += new EventHandler<GetFreezeReasonMasterCompletedEventArgs>(_MastersSrvClient_GetFreezeReasonMasterCompleted);
+                _MastersSrvClient.GetFreezeReasonMasterAsync(null);
                 vFreezeReasonMasterSCP = new FreezeReasonMasterSC();
             }
             if (windowType == WindowType.FreezeSubReason)
             {
                 // The FreezeSubReason window is served by the FreezeSubOption operation and its
                 // criteria type.
-                c4abec00ec2984c07652dfd6f695c3c96.GetFreezeSubOptionMasterCompleted += new EventHandler<GetFreezeSubOptionMasterCompletedEventArgs>(_MastersSrvClient_GetFreezeSubOptionMasterCompleted);
-                c4abec00ec2984c07652dfd6f695c3c96.GetFreezeSubOptionMasterAsync(null);
+                _MastersSrvClient.GetFreezeSubOptionMasterCompleted += new EventHandler<GetFreezeSubOptionMasterCompletedEventArgs>(_MastersSrvClient_GetFreezeSubOptionMasterCompleted);
+                _MastersSrvClient.GetFreezeSubOptionMasterAsync(null);
                 vFreezeSubOptionMasterSCP = new FreezeSubOptionMasterSC();
             }
             if (windowType == WindowType.Geographical)
             {
-                c4abec00ec2984c07652dfd6f695c3c96.GetGeographicalMasterCompleted += new EventHandler<GetGeographicalMasterCompletedEventArgs>(_MastersSrvClient_GetGeographicalMasterCompleted);
-                c4abec00ec2984c07652dfd6f695c3c96.GetGeographicalMasterAsync(null);
+                _MastersSrvClient.GetGeographicalMasterCompleted += new EventHandler<GetGeographicalMasterCompletedEventArgs>(_MastersSrvClient_GetGeographicalMasterCompleted);
+                _MastersSrvClient.GetGeographicalMasterAsync(null);
                 vGeographicalMasterSCP = new GeographicalMasterSC();
             }
             if (windowType == WindowType.StatementFrequency)
             {
-                c4abec00ec2984c07652dfd6f695c3c96.GetStatementFrequencyMasterCompleted += new EventHandler<GetStatementFrequencyMasterCompletedEventArgs>(_MastersSrvClient_GetStatementFrequencyMasterCompleted);
-                c4abec00ec2984c07652dfd6f695c3c96.GetStatementFrequencyMasterAsync(null);
+                _MastersSrvClient.GetStatementFrequencyMasterCompleted += new EventHandler<GetStatementFrequencyMasterCompletedEventArgs>(_MastersSrvClient_GetStatementFrequencyMasterCompleted);
+                _MastersSrvClient.GetStatementFrequencyMasterAsync(null);
                 vStatementFrequencyMasterSCP = new StatementFrequencyMasterSC();
             }
             if (windowType == WindowType.AccountType)
             {
-                c4abec00ec2984c07652dfd6f695c3c96.GetAccountTypeMasterCompleted += new EventHandler<GetAccountTypeMasterCompletedEventArgs>(_MastersSrvClient_GetAccountTypeMasterCompleted);
-                c4abec00ec2984c07652dfd6f695c3c96.GetAccountTypeMasterAsync(null);
+                _MastersSrvClient.GetAccountTypeMasterCompleted += new EventHandler<GetAccountTypeMasterCompletedEventArgs>(_MastersSrvClient_GetAccountTypeMasterCompleted);
+                _MastersSrvClient.GetAccountTypeMasterAsync(null);
                 vAccountTypeMasterSCP = new AccountTypeMasterSC();
             }
             if (windowType == WindowType.InstructionTransfer)
             {
-                c4abec00ec2984c07652dfd6f695c3c96.GetInstructionTransferCompleted += new EventHandler<GetInstructionTransferCompletedEventArgs>(_MastersSrvClient_GetInstructionTransferCompleted);
-                c4abec00ec2984c07652dfd6f695c3c96.GetInstructionTransferAsync(null);
+                _MastersSrvClient.GetInstructionTransferCompleted += new EventHandler<GetInstructionTransferCompletedEventArgs>(_MastersSrvClient_GetInstructionTransferCompleted);
+                _MastersSrvClient.GetInstructionTransferAsync(null);
                 vInstructionTransferSCP = new InstructionTransferSC();
             }
             if (windowType == WindowType.CDSLPledgeType)
             {
-                c4abec00ec2984c07652dfd6f695c3c96.GetCdslPledgeTypeCompleted += new EventHandler<GetCdslPledgeTypeCompletedEventArgs>(_MastersSrvClient_GetCdslPledgeTypeCompleted);
-                c4abec00ec2984c07652dfd6f695c3c96.GetCdslPledgeTypeAsync(null);
+                _MastersSrvClient.GetCdslPledgeTypeCompleted += new EventHandler<GetCdslPledgeTypeCompletedEventArgs>(_MastersSrvClient_GetCdslPledgeTypeCompleted);
+                _MastersSrvClient.GetCdslPledgeTypeAsync(null);
                 vCdslPledgeTypeSCP = new CdslPledgeTypeSC();
             }
             if (windowType == WindowType.CDSLPledgeSubType)
             {
-                c4abec00ec2984c07652dfd6f695c3c96.GetCdslPledgeSubTypeCompleted += new EventHandler<GetCdslPledgeSubTypeCompletedEventArgs>(_MastersSrvClient_GetCdslPledgeSubTypeCompleted);
-                c4abec00ec2984c07652dfd6f695c3c96.GetCdslPledgeSubTypeAsync(null);
+                _MastersSrvClient.GetCdslPledgeSubTypeCompleted += new EventHandler<GetCdslPledgeSubTypeCompletedEventArgs>(_MastersSrvClient_GetCdslPledgeSubTypeCompleted);
+                _MastersSrvClient.GetCdslPledgeSubTypeAsync(null);
                 vCdslPledgeSubTypeSCP = new CdslPledgeSubTypeSC();
             }
             if (windowType == WindowType.InstructionConsentFlag)
             {
                 // The InstructionConsentFlag window is served by the ConsentFlag operation and its
                 // criteria type.
-                c4abec00ec2984c07652dfd6f695c3c96.GetConsentFlagCompleted += new EventHandler<GetConsentFlagCompletedEventArgs>(_MastersSrvClient_GetConsentFlagCompleted);
-                c4abec00ec2984c07652dfd6f695c3c96.GetConsentFlagAsync(null);
+                _MastersSrvClient.GetConsentFlagCompleted += new EventHandler<GetConsentFlagCompletedEventArgs>(_MastersSrvClient_GetConsentFlagCompleted);
+                _MastersSrvClient.GetConsentFlagAsync(null);
                 vConsentFlagSCP = new ConsentFlagSC();
             }
             if (windowType == WindowType.SegmentMaster)
             {
-                c4abec00ec2984c07652dfd6f695c3c96.GetSegmentMasterCompleted += new EventHandler<GetSegmentMasterCompletedEventArgs>(_MastersSrvClient_GetSegmentMasterCompleted);
-                c4abec00ec2984c07652dfd6f695c3c96.GetSegmentMasterAsync(null);
+                _MastersSrvClient.GetSegmentMasterCompleted += new EventHandler<GetSegmentMasterCompletedEventArgs>(_MastersSrvClient_GetSegmentMasterCompleted);
+                _MastersSrvClient.GetSegmentMasterAsync(null);
                 vSegmentMasterSCP = new SegmentMasterSC();
             }
         }

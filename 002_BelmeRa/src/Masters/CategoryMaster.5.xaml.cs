@@ -28,8 +28,8 @@ namespace BelmeRa.Masters
             // entry cannot be submitted again while this call is pending. These lines run before
             // any branch is chosen, so they take effect even when no branch matches or the product
             // branch throws.
-            c0b3790dbc70f59f5abe6f7bbc194f46e.SetEnable(ButtonType.Save, false);
-            c0b3790dbc70f59f5abe6f7bbc194f46e.SetEnable(ButtonType.Add, true);
+            operations.SetEnable(ButtonType.Save, false);
+            operations.SetEnable(ButtonType.Add, true);
 
             // Exactly one branch runs, chosen by CurrWindowType. Each branch sends the payload
             // object kept for that list. The payload must already hold the form's values, because
@@ -39,8 +39,8 @@ namespace BelmeRa.Masters
                 // Each branch attaches its Completed handler before making the Async call, so the
                 // reply to this request has a listener when it arrives. Every branch below repeats
                 // the same attach-then-call pair.
-                c4abec00ec2984c07652dfd6f695c3c96.SaveCategoryMasterDetailsCompleted += new EventHandler<SaveCategoryMasterDetailsCompletedEventArgs>(_MastersSrvClient_SaveCategoryMasterDetailsCompleted);
-                c4abec00ec2984c07652dfd6f695c3c96.SaveCategoryMasterDetailsAsync(vCategoryMasterSC);
+                _MastersSrvClient.SaveCategoryMasterDetailsCompleted += new EventHandler<SaveCategoryMasterDetailsCompletedEventArgs>(_MastersSrvClient_SaveCategoryMasterDetailsCompleted);
+                _MastersSrvClient.SaveCategoryMasterDetailsAsync(vCategoryMasterSC);
             }
             else if (CurrWindowType == WindowType.ProductMaster)
             {
@@ -50,91 +50,91 @@ namespace BelmeRa.Masters
                 // DisplayMember then throws NullReferenceException before any request goes out,
                 // and by then the Save and New buttons have already been switched above.
                 vProductMasterSC.CCUSTOMERCATEGORY = (c8344a38794bba3dcd4f3f280b45cc87c.SelectedItem as ComboBoxData).DisplayMember;
-                c4abec00ec2984c07652dfd6f695c3c96.SaveProductMasterDetailsCompleted += new EventHandler<SaveProductMasterDetailsCompletedEventArgs>(_MastersSrvClient_SaveProductMasterDetailsCompleted);
-                c4abec00ec2984c07652dfd6f695c3c96.SaveProductMasterDetailsAsync(vProductMasterSC);
+                _MastersSrvClient.SaveProductMasterDetailsCompleted += new EventHandler<SaveProductMasterDetailsCompletedEventArgs>(_MastersSrvClient_SaveProductMasterDetailsCompleted);
+                _MastersSrvClient.SaveProductMasterDetailsAsync(vProductMasterSC);
             }
             else if (CurrWindowType == WindowType.StatusMaster)
             {
-                c4abec00ec2984c07652dfd6f695c3c96.SaveStatusMasterDetailsCompleted += new EventHandler<SaveStatusMasterDetailsCompletedEventArgs>(_MastersSrvClient_SaveStatusMasterDetailsCompleted);
-                c4abec00ec2984c07652dfd6f695c3c96.SaveStatusMasterDetailsAsync(vStatusMasterSC);
+                _MastersSrvClient.SaveStatusMasterDetailsCompleted += new EventHandler<SaveStatusMasterDetailsCompletedEventArgs>(_MastersSrvClient_SaveStatusMasterDetailsCompleted);
+                _MastersSrvClient.SaveStatusMasterDetailsAsync(vStatusMasterSC);
             }
             else if (CurrWindowType == WindowType.SubStatusMaster)
             {
-                c4abec00ec2984c07652dfd6f695c3c96.SaveSubStatusMasterDetailsCompleted += new EventHandler<SaveSubStatusMasterDetailsCompletedEventArgs>(_MastersSrvClient_SaveSubStatusMasterDetailsCompleted);
-                c4abec00ec2984c07652dfd6f695c3c96.SaveSubStatusMasterDetailsAsync(vSubStatusMasterSC);
+                _MastersSrvClient.SaveSubStatusMasterDetailsCompleted += new EventHandler<SaveSubStatusMasterDetailsCompletedEventArgs>(_MastersSrvClient_SaveSubStatusMasterDetailsCompleted);
+                _MastersSrvClient.SaveSubStatusMasterDetailsAsync(vSubStatusMasterSC);
             }
             else if (CurrWindowType == WindowType.EducationMaster)
             {
-                c4abec00ec2984c07652dfd6f695c3c96.SaveEducationMasterDetailsCompleted += new EventHandler<SaveEducationMasterDetailsCompletedEventArgs>(_MastersSrvClient_SaveEducationMasterDetailsCompleted);
-                c4abec00ec2984c07652dfd6f695c3c96.SaveEducationMasterDetailsAsync(vEducationMasterSC);
+                _MastersSrvClient.SaveEducationMasterDetailsCompleted += new EventHandler<SaveEducationMasterDetailsCompletedEventArgs>(_MastersSrvClient_SaveEducationMasterDetailsCompleted);
+                _MastersSrvClient.SaveEducationMasterDetailsAsync(vEducationMasterSC);
             }
             else if (CurrWindowType == WindowType.NationalityMaster)
             {
-                c4abec00ec2984c07652dfd6f695c3c96.SaveNationalityMasterDetailsCompleted += new EventHandler<SaveNationalityMasterDetailsCompletedEventArgs>(_MastersSrvClient_SaveNationalityMasterDetailsCompleted);
-                c4abec00ec2984c07652dfd6f695c3c96.SaveNationalityMasterDetailsAsync(vNationalityMasterSC);
+                _MastersSrvClient.SaveNationalityMasterDetailsCompleted += new EventHandler<SaveNationalityMasterDetailsCompletedEventArgs>(_MastersSrvClient_SaveNationalityMasterDetailsCompleted);
+                _MastersSrvClient.SaveNationalityMasterDetailsAsync(vNationalityMasterSC);
             }
             else if (CurrWindowType == WindowType.Language)
             {
-                c4abec00ec2984c07652dfd6f695c3c96.SaveLanguageLookupCompleted += new EventHandler<SaveLanguageLookupCompletedEventArgs>(_MastersSrvClient_SaveLanguageLookupCompleted);
-                c4abec00ec2984c07652dfd6f695c3c96.SaveLanguageLookupAsync(vLanguageLookupSC);
+                _MastersSrvClient.SaveLanguageLookupCompleted += new EventHandler<SaveLanguageLookupCompletedEventArgs>(_MastersSrvClient_SaveLanguageLookupCompleted);
+                _MastersSrvClient.SaveLanguageLookupAsync(vLanguageLookupSC);
             }
             else if (CurrWindowType == WindowType.BillingFrequencyMaster)
             {
-                c4abec00ec2984c07652dfd6f695c3c96.SaveBillingFrequencyMasterCompleted += new EventHandler<SaveBillingFrequencyMasterCompletedEventArgs>(_MastersSrvClient_SaveBillingFrequencyMasterCompleted);
-                c4abec00ec2984c07652dfd6f695c3c96.SaveBillingFrequencyMasterAsync(vBillingFrequencyMasterSC);
+                _MastersSrvClient.SaveBillingFrequencyMasterCompleted += new EventHandler<SaveBillingFrequencyMasterCompletedEventArgs>(_MastersSrvClient_SaveBillingFrequencyMasterCompleted);
+                _MastersSrvClient.SaveBillingFrequencyMasterAsync(vBillingFrequencyMasterSC);
             }
             else if (CurrWindowType == WindowType.CaseModeMaster)
             {
-                c4abec00ec2984c07652dfd6f695c3c96.SaveCaseModeMasterCompleted += new EventHandler<SaveCaseModeMasterCompletedEventArgs>(_MastersSrvClient_SaveCaseModeMasterCompleted);
-                c4abec00ec2984c07652dfd6f695c3c96.SaveCaseModeMasterAsync(vCaseModeMasterSC);
+                _MastersSrvClient.SaveCaseModeMasterCompleted += new EventHandler<SaveCaseModeMasterCompletedEventArgs>(_MastersSrvClient_SaveCaseModeMasterCompleted);
+                _MastersSrvClient.SaveCaseModeMasterAsync(vCaseModeMasterSC);
             }
             else if (CurrWindowType == WindowType.PreferedDPMaster)
             {
-                c4abec00ec2984c07652dfd6f695c3c96.SavePreferedDPMasterCompleted += new EventHandler<SavePreferedDPMasterCompletedEventArgs>(_MastersSrvClient_SavePreferedDPMasterCompleted);
-                c4abec00ec2984c07652dfd6f695c3c96.SavePreferedDPMasterAsync(vPreferedDPMasterSC);
+                _MastersSrvClient.SavePreferedDPMasterCompleted += new EventHandler<SavePreferedDPMasterCompletedEventArgs>(_MastersSrvClient_SavePreferedDPMasterCompleted);
+                _MastersSrvClient.SavePreferedDPMasterAsync(vPreferedDPMasterSC);
             }
             else if (CurrWindowType == WindowType.CaseFlagMaster)
             {
-                c4abec00ec2984c07652dfd6f695c3c96.SaveCaseFlagMasterCompleted += new EventHandler<SaveCaseFlagMasterCompletedEventArgs>(_MastersSrvClient_SaveCaseFlagMasterCompleted);
-                c4abec00ec2984c07652dfd6f695c3c96.SaveCaseFlagMasterAsync(vCaseFlagMasterSC);
+                _MastersSrvClient.SaveCaseFlagMasterCompleted += new EventHandler<SaveCaseFlagMasterCompletedEventArgs>(_MastersSrvClient_SaveCaseFlagMasterCompleted);
+                _MastersSrvClient.SaveCaseFlagMasterAsync(vCaseFlagMasterSC);
             }
             else if (CurrWindowType == WindowType.AMCDescriptionMaster)
             {
-                c4abec00ec2984c07652dfd6f695c3c96.SaveAMCDescriptionMasterCompleted += new EventHandler<SaveAMCDescriptionMasterCompletedEventArgs>(_MastersSrvClient_SaveAMCDescriptionMasterCompleted);
-                c4abec00ec2984c07652dfd6f695c3c96.SaveAMCDescriptionMasterAsync(vAMCDescriptionMasterSC);
+                _MastersSrvClient.SaveAMCDescriptionMasterCompleted += new EventHandler<SaveAMCDescriptionMasterCompletedEventArgs>(_MastersSrvClient_SaveAMCDescriptionMasterCompleted);
+                _MastersSrvClient.SaveAMCDescriptionMasterAsync(vAMCDescriptionMasterSC);
             }
             else if (CurrWindowType == WindowType.BonafiedFlagMaster)
             {
-                c4abec00ec2984c07652dfd6f695c3c96.SaveBonafiedFlagMasterCompleted += new EventHandler<SaveBonafiedFlagMasterCompletedEventArgs>(_MastersSrvClient_SaveBonafiedFlagMasterCompleted);
-                c4abec00ec2984c07652dfd6f695c3c96.SaveBonafiedFlagMasterAsync(vBonafiedFlagMasterSC);
+                _MastersSrvClient.SaveBonafiedFlagMasterCompleted += new EventHandler<SaveBonafiedFlagMasterCompletedEventArgs>(_MastersSrvClient_SaveBonafiedFlagMasterCompleted);
+                _MastersSrvClient.SaveBonafiedFlagMasterAsync(vBonafiedFlagMasterSC);
             }
             else if (CurrWindowType == WindowType.BOClosureBalanceMaster)
             {
-                c4abec00ec2984c07652dfd6f695c3c96.SaveBOClosureBalanceMasterCompleted += new EventHandler<SaveBOClosureBalanceMasterCompletedEventArgs>(_MastersSrvClient_SaveBOClosureBalanceMasterCompleted);
-                c4abec00ec2984c07652dfd6f695c3c96.SaveBOClosureBalanceMasterAsync(vBOClosureBalanceMasterSC);
+                _MastersSrvClient.SaveBOClosureBalanceMasterCompleted += new EventHandler<SaveBOClosureBalanceMasterCompletedEventArgs>(_MastersSrvClient_SaveBOClosureBalanceMasterCompleted);
+                _MastersSrvClient.SaveBOClosureBalanceMasterAsync(vBOClosureBalanceMasterSC);
             }
             else if (CurrWindowType == WindowType.BOClosureTypeMaster)
             {
-                c4abec00ec2984c07652dfd6f695c3c96.SaveBOClosureTypeMasterCompleted += new EventHandler<SaveBOClosureTypeMasterCompletedEventArgs>(_MastersSrvClient_SaveBOClosureTypeMasterCompleted);
-                c4abec00ec2984c07652dfd6f695c3c96.SaveBOClosureTypeMasterAsync(vBOClosureTypeMasterSC);
+                _MastersSrvClient.SaveBOClosureTypeMasterCompleted += new EventHandler<SaveBOClosureTypeMasterCompletedEventArgs>(_MastersSrvClient_SaveBOClosureTypeMasterCompleted);
+                _MastersSrvClient.SaveBOClosureTypeMasterAsync(vBOClosureTypeMasterSC);
             }
             else if (CurrWindowType == WindowType.BOClosureReasonMaster)
             {
-                c4abec00ec2984c07652dfd6f695c3c96.SaveBOClosureReasonMasterCompleted += new EventHandler<SaveBOClosureReasonMasterCompletedEventArgs>(_MastersSrvClient_SaveBOClosureReasonMasterCompleted);
+                _MastersSrvClient.SaveBOClosureReasonMasterCompleted += new EventHandler<SaveBOClosureReasonMasterCompletedEventArgs>(_MastersSrvClient_SaveBOClosureReasonMasterCompleted);
                 // From this branch on, the payload fields end in SCP instead of SC. Each branch
                 // must pass the field that belongs to its own list, so check the payload name as
                 // well as the event when editing a branch.
-                c4abec00ec2984c07652dfd6f695c3c96.SaveBOClosureReasonMasterAsync(vBOClosureReasonMasterSCP);
+                _MastersSrvClient.SaveBOClosureReasonMasterAsync(vBOClosureReasonMasterSCP);
             }
             else if (CurrWindowType == WindowType.ChangeNameReasonMaster)
             {
-                c4abec00ec2984c07652dfd6f695c3c96.SaveChangeNameReasonMasterCompleted += new EventHandler<SaveChangeNameReasonMasterCompletedEventArgs>(_MastersSrvClient_SaveChangeNameReasonMasterCompleted);
-                c4abec00ec2984c07652dfd6f695c3c96.SaveChangeNameReasonMasterAsync(vChangeNameReasonMasterSCP);
+                _MastersSrvClient.SaveChangeNameReasonMasterCompleted += new EventHandler<SaveChangeNameReasonMasterCompletedEventArgs>(_MastersSrvClient_SaveChangeNameReasonMasterCompleted);
+                _MastersSrvClient.SaveChangeNameReasonMasterAsync(vChangeNameReasonMasterSCP);
             }
             else if (CurrWindowType == WindowType.DocumentTypeMaster)
             {
-                c4abec00ec2984c07652dfd6f695c3c96.SaveDocumentTypeMasterCompleted += new EventHandler<SaveDocumentTypeMasterCompletedEventArgs>(_MastersSrvClient_SaveDocumentTypeMasterCompleted);
-                c4abec00ec2984c07652dfd6f695c3c96.SaveDocumentTypeMasterAsync(vDocumentTypeMasterSCP);
+                _MastersSrvClient.SaveDocumentTypeMasterCompleted += new EventHandler<SaveDocumentTypeMasterCompletedEventArgs>(_MastersSrvClient_SaveDocumentTypeMasterCompleted);
+                _MastersSrvClient.SaveDocumentTypeMasterAsync(vDocumentTypeMasterSCP);
             }
             else if (CurrWindowType == WindowType.pledgetypeMaster)
             {
@@ -142,72 +142,72 @@ namespace BelmeRa.Masters
                 // CdslPledgeType and CdslPledgeSubType further down. Each pair has its own event,
                 // handler and payload. Copying a branch without changing all three would send one
                 // list's entry through another list's call.
-                c4abec00ec2984c07652dfd6f695c3c96.SavepledgetypeMasterCompleted += new EventHandler<SavepledgetypeMasterCompletedEventArgs>(_MastersSrvClient_SavepledgetypeMasterCompleted);
-                c4abec00ec2984c07652dfd6f695c3c96.SavepledgetypeMasterAsync(vpledgetypeMasterSCP);
+                _MastersSrvClient.SavepledgetypeMasterCompleted += new EventHandler<SavepledgetypeMasterCompletedEventArgs>(_MastersSrvClient_SavepledgetypeMasterCompleted);
+                _MastersSrvClient.SavepledgetypeMasterAsync(vpledgetypeMasterSCP);
             }
             else if (CurrWindowType == WindowType.pledgesubtypeMaster)
             {
-                c4abec00ec2984c07652dfd6f695c3c96.SavepledgeSubtypeMasterCompleted += new EventHandler<SavepledgeSubtypeMasterCompletedEventArgs>(_MastersSrvClient_SavepledgeSubtypeMasterCompleted);
-                c4abec00ec2984c07652dfd6f695c3c96.SavepledgeSubtypeMasterAsync(vpledgeSubtypeMasterSCP);
+                _MastersSrvClient.SavepledgeSubtypeMasterCompleted += new EventHandler<SavepledgeSubtypeMasterCompletedEventArgs>(_MastersSrvClient_SavepledgeSubtypeMasterCompleted);
+                _MastersSrvClient.SavepledgeSubtypeMasterAsync(vpledgeSubtypeMasterSCP);
             }
             else if (CurrWindowType == WindowType.ClientDocumentTypeMaster)
             {
-                c4abec00ec2984c07652dfd6f695c3c96.SaveClientDocumentTypeMasterCompleted += new EventHandler<SaveClientDocumentTypeMasterCompletedEventArgs>(_MastersSrvClient_SaveClientDocumentTypeMasterCompleted);
-                c4abec00ec2984c07652dfd6f695c3c96.SaveClientDocumentTypeMasterAsync(vClientDocumentTypeMasterSCP);
+                _MastersSrvClient.SaveClientDocumentTypeMasterCompleted += new EventHandler<SaveClientDocumentTypeMasterCompletedEventArgs>(_MastersSrvClient_SaveClientDocumentTypeMasterCompleted);
+                _MastersSrvClient.SaveClientDocumentTypeMasterAsync(vClientDocumentTypeMasterSCP);
             }
             else if (CurrWindowType == WindowType.DISCancelMaster)
             {
-                c4abec00ec2984c07652dfd6f695c3c96.SaveDISCancelMasterCompleted += new EventHandler<SaveDISCancelMasterCompletedEventArgs>(_MastersSrvClient_SaveDISCancelMasterCompleted);
-                c4abec00ec2984c07652dfd6f695c3c96.SaveDISCancelMasterAsync(vDISCancelMasterSCP);
+                _MastersSrvClient.SaveDISCancelMasterCompleted += new EventHandler<SaveDISCancelMasterCompletedEventArgs>(_MastersSrvClient_SaveDISCancelMasterCompleted);
+                _MastersSrvClient.SaveDISCancelMasterAsync(vDISCancelMasterSCP);
             }
             else if (CurrWindowType == WindowType.DispatchModeMaster)
             {
-                c4abec00ec2984c07652dfd6f695c3c96.SaveDispatchModeMasterCompleted += new EventHandler<SaveDispatchModeMasterCompletedEventArgs>(_MastersSrvClient_SaveDispatchModeMasterCompleted);
-                c4abec00ec2984c07652dfd6f695c3c96.SaveDispatchModeMasterAsync(vDispatchModeMasterSCP);
+                _MastersSrvClient.SaveDispatchModeMasterCompleted += new EventHandler<SaveDispatchModeMasterCompletedEventArgs>(_MastersSrvClient_SaveDispatchModeMasterCompleted);
+                _MastersSrvClient.SaveDispatchModeMasterAsync(vDispatchModeMasterSCP);
             }
             else if (CurrWindowType == WindowType.DISStatusMaster)
             {
-                c4abec00ec2984c07652dfd6f695c3c96.SaveDISStatusMasterCompleted += new EventHandler<SaveDISStatusMasterCompletedEventArgs>(_MastersSrvClient_SaveDISStatusMasterCompleted);
-                c4abec00ec2984c07652dfd6f695c3c96.SaveDISStatusMasterAsync(vDISStatusMasterSCP);
+                _MastersSrvClient.SaveDISStatusMasterCompleted += new EventHandler<SaveDISStatusMasterCompletedEventArgs>(_MastersSrvClient_SaveDISStatusMasterCompleted);
+                _MastersSrvClient.SaveDISStatusMasterAsync(vDISStatusMasterSCP);
             }
             else if (CurrWindowType == WindowType.FreezeActivationTypeMaster)
             {
-                c4abec00ec2984c07652dfd6f695c3c96.SaveFreezeActivationTypeMasterCompleted += new EventHandler<SaveFreezeActivationTypeMasterCompletedEventArgs>(_MastersSrvClient_SaveFreezeActivationTypeMasterCompleted);
+                _MastersSrvClient.SaveFreezeActivationTypeMasterCompleted += new EventHandler<SaveFreezeActivationTypeMasterCompletedEventArgs>(_MastersSrvClient_SaveFreezeActivationTypeMasterCompleted);
                 // The payload field here is spelled vFreezeActivationTypesSCP, not after the
                 // window type. Use it as written.
-                c4abec00ec2984c07652dfd6f695c3c96.SaveFreezeActivationTypeMasterAsync(vFreezeActivationTypesSCP);
+                _MastersSrvClient.SaveFreezeActivationTypeMasterAsync(vFreezeActivationTypesSCP);
             }
             else if (CurrWindowType == WindowType.FreezedForMaster)
             {
-                c4abec00ec2984c07652dfd6f695c3c96.SaveFreezedForMasterCompleted += new EventHandler<SaveFreezedForMasterCompletedEventArgs>(_MastersSrvClient_SaveFreezedForMasterCompleted);
-                c4abec00ec2984c07652dfd6f695c3c96.SaveFreezedForMasterAsync(vFreezedForMasterSCP);
+                _MastersSrvClient.SaveFreezedForMasterCompleted += new EventHandler<SaveFreezedForMasterCompletedEventArgs>(_MastersSrvClient_SaveFreezedForMasterCompleted);
+                _MastersSrvClient.SaveFreezedForMasterAsync(vFreezedForMasterSCP);
             }
             else if (CurrWindowType == WindowType.FreezeInitiatedBy)
             {
-                c4abec00ec2984c07652dfd6f695c3c96.SaveFreezeInitiatedByCompleted += new EventHandler<SaveFreezeInitiatedByCompletedEventArgs>(_MastersSrvClient_SaveFreezeInitiatedByCompleted);
+                _MastersSrvClient.SaveFreezeInitiatedByCompleted += new EventHandler<SaveFreezeInitiatedByCompletedEventArgs>(_MastersSrvClient_SaveFreezeInitiatedByCompleted);
                 // The payload field here is spelled vFreezeInititatedBySCP. Use it exactly as
                 // written, since it does not match the window type FreezeInitiatedBy.
-                c4abec00ec2984c07652dfd6f695c3c96.SaveFreezeInitiatedByAsync(vFreezeInititatedBySCP);
+                _MastersSrvClient.SaveFreezeInitiatedByAsync(vFreezeInititatedBySCP);
             }
             else if (CurrWindowType == WindowType.FreezeQuantityType)
             {
-                c4abec00ec2984c07652dfd6f695c3c96.SaveFreezeQuantityTypeCompleted += new EventHandler<SaveFreezeQuantityTypeCompletedEventArgs>(_MastersSrvClient_SaveFreezeQuantityTypeCompleted);
-                c4abec00ec2984c07652dfd6f695c3c96.SaveFreezeQuantityTypeAsync(vFreezeQuantityTypeSCP);
+                _MastersSrvClient.SaveFreezeQuantityTypeCompleted += new EventHandler<SaveFreezeQuantityTypeCompletedEventArgs>(_MastersSrvClient_SaveFreezeQuantityTypeCompleted);
+                _MastersSrvClient.SaveFreezeQuantityTypeAsync(vFreezeQuantityTypeSCP);
             }
             else if (CurrWindowType == WindowType.InstructionPaymentMode)
             {
-                c4abec00ec2984c07652dfd6f695c3c96.SaveInstructionPaymentModeCompleted += new EventHandler<SaveInstructionPaymentModeCompletedEventArgs>(_MastersSrvClient_SaveInstructionPaymentModeCompleted);
-                c4abec00ec2984c07652dfd6f695c3c96.SaveInstructionPaymentModeAsync(vInstructionPaymentModeSCP);
+                _MastersSrvClient.SaveInstructionPaymentModeCompleted += new EventHandler<SaveInstructionPaymentModeCompletedEventArgs>(_MastersSrvClient_SaveInstructionPaymentModeCompleted);
+                _MastersSrvClient.SaveInstructionPaymentModeAsync(vInstructionPaymentModeSCP);
             }
             else if (CurrWindowType == WindowType.InstructionMode)
             {
-                c4abec00ec2984c07652dfd6f695c3c96.SaveInstructionModeCompleted += new EventHandler<SaveInstructionModeCompletedEventArgs>(_MastersSrvClient_SaveInstructionModeCompleted);
-                c4abec00ec2984c07652dfd6f695c3c96.SaveInstructionModeAsync(vInstructionModeSCP);
+                _MastersSrvClient.SaveInstructionModeCompleted += new EventHandler<SaveInstructionModeCompletedEventArgs>(_MastersSrvClient_SaveInstructionModeCompleted);
+                _MastersSrvClient.SaveInstructionModeAsync(vInstructionModeSCP);
             }
             else if (CurrWindowType == WindowType.FreezeReasonMaster)
             {
-                c4abec00ec2984c07652dfd6f695c3c96.SaveFreezeReasonMasterCompleted += new EventHandler<SaveFreezeReasonMasterCompletedEventArgs>(_MastersSrvClient_SaveFreezeReasonMasterCompleted);
-                c4abec00ec2984c07652dfd6f695c3c96.SaveFreezeReasonMasterAsync(vFreezeReasonMasterSCP);
+                _MastersSrvClient.SaveFreezeReasonMasterCompleted += new EventHandler<SaveFreezeReasonMasterCompletedEventArgs>(_MastersSrvClient_SaveFreezeReasonMasterCompleted);
+                _MastersSrvClient.SaveFreezeReasonMasterAsync(vFreezeReasonMasterSCP);
             }
             else if (CurrWindowType == WindowType.FreezeSubOptionsMaster)
             {
@@ -215,50 +215,50 @@ namespace BelmeRa.Masters
                 // FreezeSubOptionsMaster saves through SaveFreezeSubOptionMaster, and Language
                 // saves through SaveLanguageLookup. When tracing a list, search by its window
                 // type, not by the method name.
-                c4abec00ec2984c07652dfd6f695c3c96.SaveFreezeSubOptionMasterCompleted += new EventHandler<SaveFreezeSubOptionMasterCompletedEventArgs>(_MastersSrvClient_SaveFreezeSubOptionMasterCompleted);
-                c4abec00ec2984c07652dfd6f695c3c96.SaveFreezeSubOptionMasterAsync(vFreezeSubOptionMasterSCP);
+                _MastersSrvClient.SaveFreezeSubOptionMasterCompleted += new EventHandler<SaveFreezeSubOptionMasterCompletedEventArgs>(_MastersSrvClient_SaveFreezeSubOptionMasterCompleted);
+                _MastersSrvClient.SaveFreezeSubOptionMasterAsync(vFreezeSubOptionMasterSCP);
             }
             else if (CurrWindowType == WindowType.GeographicalMaster)
             {
-                c4abec00ec2984c07652dfd6f695c3c96.SaveGeographicalMasterCompleted += new EventHandler<SaveGeographicalMasterCompletedEventArgs>(_MastersSrvClient_SaveGeographicalMasterCompleted);
-                c4abec00ec2984c07652dfd6f695c3c96.SaveGeographicalMasterAsync(vGeographicalMasterSCP);
+                _MastersSrvClient.SaveGeographicalMasterCompleted += new EventHandler<SaveGeographicalMasterCompletedEventArgs>(_MastersSrvClient_SaveGeographicalMasterCompleted);
+                _MastersSrvClient.SaveGeographicalMasterAsync(vGeographicalMasterSCP);
             }
             else if (CurrWindowType == WindowType.StatementFrequencyMaster)
             {
-                c4abec00ec2984c07652dfd6f695c3c96.SaveStatementFrequencyMasterCompleted += new EventHandler<SaveStatementFrequencyMasterCompletedEventArgs>(_MastersSrvClient_SaveStatementFrequencyMasterCompleted);
-                c4abec00ec2984c07652dfd6f695c3c96.SaveStatementFrequencyMasterAsync(vStatementFrequencyMasterSCP);
+                _MastersSrvClient.SaveStatementFrequencyMasterCompleted += new EventHandler<SaveStatementFrequencyMasterCompletedEventArgs>(_MastersSrvClient_SaveStatementFrequencyMasterCompleted);
+                _MastersSrvClient.SaveStatementFrequencyMasterAsync(vStatementFrequencyMasterSCP);
             }
             else if (CurrWindowType == WindowType.AccountTypeMaster)
             {
-                c4abec00ec2984c07652dfd6f695c3c96.SaveAccountTypeMasterCompleted += new EventHandler<SaveAccountTypeMasterCompletedEventArgs>(_MastersSrvClient_SaveAccountTypeMasterCompleted);
-                c4abec00ec2984c07652dfd6f695c3c96.SaveAccountTypeMasterAsync(vAccountTypeMasterSCP);
+                _MastersSrvClient.SaveAccountTypeMasterCompleted += new EventHandler<SaveAccountTypeMasterCompletedEventArgs>(_MastersSrvClient_SaveAccountTypeMasterCompleted);
+                _MastersSrvClient.SaveAccountTypeMasterAsync(vAccountTypeMasterSCP);
             }
             else if (CurrWindowType == WindowType.InstructionTransferMaster)
             {
                 // InstructionTransferMaster saves through SaveInstructionTransfer, which has no
                 // Master suffix. The handler name follows the service call, not the window type.
-                c4abec00ec2984c07652dfd6f695c3c96.SaveInstructionTransferCompleted += new EventHandler<SaveInstructionTransferCompletedEventArgs>(_MastersSrvClient_SaveInstructionTransferCompleted);
-                c4abec00ec2984c07652dfd6f695c3c96.SaveInstructionTransferAsync(vInstructionTransferSCP);
+                _MastersSrvClient.SaveInstructionTransferCompleted += new EventHandler<SaveInstructionTransferCompletedEventArgs>(_MastersSrvClient_SaveInstructionTransferCompleted);
+                _MastersSrvClient.SaveInstructionTransferAsync(vInstructionTransferSCP);
             }
             else if (CurrWindowType == WindowType.CdslPledgeTypeMaster)
             {
-                c4abec00ec2984c07652dfd6f695c3c96.SaveCdslPledgeTypeCompleted += new EventHandler<SaveCdslPledgeTypeCompletedEventArgs>(_MastersSrvClient_SaveCdslPledgeTypeCompleted);
-                c4abec00ec2984c07652dfd6f695c3c96.SaveCdslPledgeTypeAsync(vCdslPledgeTypeSCP);
+                _MastersSrvClient.SaveCdslPledgeTypeCompleted += new EventHandler<SaveCdslPledgeTypeCompletedEventArgs>(_MastersSrvClient_SaveCdslPledgeTypeCompleted);
+                _MastersSrvClient.SaveCdslPledgeTypeAsync(vCdslPledgeTypeSCP);
             }
             else if (CurrWindowType == WindowType.CdslPledgeSubTypeMaster)
             {
-                c4abec00ec2984c07652dfd6f695c3c96.SaveCdslPledgeSubTypeCompleted += new EventHandler<SaveCdslPledgeSubTypeCompletedEventArgs>(_MastersSrvClient_SaveCdslPledgeSubTypeCompleted);
-                c4abec00ec2984c07652dfd6f695c3c96.SaveCdslPledgeSubTypeAsync(vCdslPledgeSubTypeSCP);
+                _MastersSrvClient.SaveCdslPledgeSubTypeCompleted += new EventHandler<SaveCdslPledgeSubTypeCompletedEventArgs>(_MastersSrvClient_SaveCdslPledgeSubTypeCompleted);
+                _MastersSrvClient.SaveCdslPledgeSubTypeAsync(vCdslPledgeSubTypeSCP);
             }
             else if (CurrWindowType == WindowType.ConsentFlagMaster)
             {
-                c4abec00ec2984c07652dfd6f695c3c96.SaveConsentFlagCompleted += new EventHandler<SaveConsentFlagCompletedEventArgs>(_MastersSrvClient_SaveConsentFlagCompleted);
-                c4abec00ec2984c07652dfd6f695c3c96.SaveConsentFlagAsync(vConsentFlagSCP);
+                _MastersSrvClient.SaveConsentFlagCompleted += new EventHandler<SaveConsentFlagCompletedEventArgs>(_MastersSrvClient_SaveConsentFlagCompleted);
+                _MastersSrvClient.SaveConsentFlagAsync(vConsentFlagSCP);
             }
             else if (CurrWindowType == WindowType.SegmentMaster)
             {
-                c4abec00ec2984c07652dfd6f695c3c96.SaveSegmentMasterCompleted += new EventHandler<SaveSegmentMasterCompletedEventArgs>(_MastersSrvClient_SaveSegmentMasterCompleted);
-                c4abec00ec2984c07652dfd6f695c3c96.SaveSegmentMasterAsync(vSegmentMasterSCP);
+                _MastersSrvClient.SaveSegmentMasterCompleted += new EventHandler<SaveSegmentMasterCompletedEventArgs>(_MastersSrvClient_SaveSegmentMasterCompleted);
+                _MastersSrvClient.SaveSegmentMasterAsync(vSegmentMasterSCP);
             }
 
             // This returns true as soon as a request has been started, not when the service has

@@ -16,7 +16,7 @@ namespace BelmeRa.Masters
     {
       // Saving is turned off before any field is blanked, so the emptied form is never left with
       // saving enabled.
-      operationG.SetEnable(ButtonType.Save, false);
+      operations.SetEnable(ButtonType.Save, false);
       this.txt_ControllerModel.EditValue = null;
       this.txt_ControllerMake.EditValue = null;
       this.txt_EquipmentID.EditValue = null;

@@ -25,7 +25,7 @@ namespace BelmeRa.Masters
       #region Class Members
 
       private WindowType _WindowType;
-      private MastersSrvClient objMastersSrv;
+      private MastersSrvClient _MastersSrvClient;
       /// <summary>
       /// These fields hold the lookup lists behind the form's choice fields. The list names and
       /// their element types do not always match, so go by the declared type.
@@ -79,7 +79,7 @@ namespace BelmeRa.Masters
       #region Constructor
       public CategoryMaster(WindowType vWindowType)
       {
-         // This must run first, because the lines below reach SearchPanel, currOperation and the
+         // This must run first, because the lines below reach SearchPanel, operations and the
          // form's input controls, which the XAML sets up.
          InitializeComponent();
          this.CurrWindowType = vWindowType;
@@ -91,7 +91,7 @@ namespace BelmeRa.Masters
          // event.
          SearchPanel.RowSearchedClicked += new AppControls.MySearchPanel.RowSearchedClickedHandler(SearchPanel_RowSearchedClicked);
          // Approve starts disabled and stays that way until other code turns it on again.
-         this.currOperation.SetEnable(ButtonType.Approve, false);
+         this.operations.SetEnable(ButtonType.Approve, false);
          EnabledControl(false);
       }
       #endregion

@@ -133,7 +133,7 @@ namespace BelmeRa.Masters
                 }
                 // The last argument tags the request with the field it came from, "Instruction"
                 // here and "InstructionTo" for the To field.
-                c972b9f9ffcb303e3f9b93829f59da46f.GetSlipBookNoListAsync(c8c763a7e9d629bf5d43d4f88dcf44b90.SelectedFirmNumber, string.Empty, bookType, "Instruction");
+                _HelperServiceClient.GetSlipBookNoListAsync(c8c763a7e9d629bf5d43d4f88dcf44b90.SelectedFirmNumber, string.Empty, bookType, "Instruction");
             }
             else
             {
@@ -147,7 +147,7 @@ namespace BelmeRa.Masters
             if (cee1bb23a5c67f5602351656c2d22a75d == null)
             {
                 IsLoading = true;
-                c972b9f9ffcb303e3f9b93829f59da46f.GetSlipBookNoListAsync(c8c763a7e9d629bf5d43d4f88dcf44b90.SelectedFirmNumber, string.Empty, CurrIssueInstructionType == WindowType.Instruction ? "SLIP" : "LOOSE", "InstructionTo");
+                _HelperServiceClient.GetSlipBookNoListAsync(c8c763a7e9d629bf5d43d4f88dcf44b90.SelectedFirmNumber, string.Empty, CurrIssueInstructionType == WindowType.Instruction ? "SLIP" : "LOOSE", "InstructionTo");
             }
             else
             {
@@ -262,7 +262,7 @@ namespace BelmeRa.Masters
 
             IsLoading = true;
             // An empty or null slip prefix is sent as "SINGLE".
-            c4abec00ec2984c07652dfd6f695c3c96.GetIssueSlipDetailsAsync(c8c763a7e9d629bf5d43d4f88dcf44b90.SelectedFirmNumber, IssueInstructionBookSC.NISSUESLIPNOFROM.Value, Convert.ToInt64(e.Value), IssueInstructionBookSC.CISSUESLIPNO == null || IssueInstructionBookSC.CISSUESLIPNO == string.Empty ? "SINGLE" : IssueInstructionBookSC.CISSUESLIPNO);
+            _MasterServiceClient.GetIssueSlipDetailsAsync(c8c763a7e9d629bf5d43d4f88dcf44b90.SelectedFirmNumber, IssueInstructionBookSC.NISSUESLIPNOFROM.Value, Convert.ToInt64(e.Value), IssueInstructionBookSC.CISSUESLIPNO == null || IssueInstructionBookSC.CISSUESLIPNO == string.Empty ? "SINGLE" : IssueInstructionBookSC.CISSUESLIPNO);
         }
 
         private void Master_GetNextBookNoDetailsCompleted(object sender, GetNextBookNoDetailsCompletedEventArgs e)
@@ -419,8 +419,8 @@ namespace BelmeRa.Masters
             // This handler serves one completion only: it swaps itself for the SINGLE handler
             // before checking for errors, so even a failed call leaves later completions going to
             // the SINGLE handler.
-            this.c972b9f9ffcb303e3f9b93829f59da46f.GetSearchIssueDetailsCompleted -= Helpers_GetSearchIssueDetailsCompletedALL;
-            this.c972b9f9ffcb303e3f9b93829f59da46f.GetSearchIssueDetailsCompleted += Helpers_GetSearchIssueDetailsCompletedSINGLE;
+            this._HelperServiceClient.GetSearchIssueDetailsCompleted -= Helpers_GetSearchIssueDetailsCompletedALL;
+            this._HelperServiceClient.GetSearchIssueDetailsCompleted += Helpers_GetSearchIssueDetailsCompletedSINGLE;
             IsLoading = false;
             if (e.Error != null)
             {

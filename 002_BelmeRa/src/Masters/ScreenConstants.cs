@@ -369,4 +369,11 @@ namespace BelmeRa.Masters
     {
         Source0
     }
+
+    /// <summary>Constants of ExternalPledgeeMaster; their values are not in the source.</summary>
+    public static class myConstants
+    {
+        public const string frmExternalPledgee = nameof(frmExternalPledgee);
+        public const string LayoutControl1 = nameof(LayoutControl1);
+    }
 }

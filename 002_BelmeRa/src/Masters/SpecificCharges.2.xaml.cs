@@ -83,8 +83,8 @@ namespace BelmeRa.Masters
                 }
                 else
                 {
-                    cc551ed64a10749a52ae364e277a0d192.SaveSpecificFeeCMChargeDetailsCompleted += new EventHandler<SaveSpecificFeeCMChargeDetailsCompletedEventArgs>(_MasterServiceClient_SaveSpecificFeeCMChargeDetailsCompleted);
-                    cc551ed64a10749a52ae364e277a0d192.SaveSpecificFeeCMChargeDetailsAsync(SpecificCMChargesSC, xml, c113bef2addca25acbc4c69a4f8ab81c4, cb97730cf9899597674977966630974ff, null);
+                    m_oServiceClient.SaveSpecificFeeCMChargeDetailsCompleted += new EventHandler<SaveSpecificFeeCMChargeDetailsCompletedEventArgs>(_MasterServiceClient_SaveSpecificFeeCMChargeDetailsCompleted);
+                    m_oServiceClient.SaveSpecificFeeCMChargeDetailsAsync(SpecificCMChargesSC, xml, c113bef2addca25acbc4c69a4f8ab81c4, cb97730cf9899597674977966630974ff, null);
                 }
             }
             // This returns true before the asynchronous save finishes, so it does not report the

@@ -36,7 +36,7 @@ namespace BelmeRa.Masters
                         }
 
                         IsLoading = true;
-                        c972b9f9ffcb303e3f9b93829f59da46f.GetClientListAsync(cb97730cf9899597674977966630974ff, "", true, "String_51292");
+                        msthelpers.GetClientListAsync(cb97730cf9899597674977966630974ff, "", true, "String_51292");
                         return;
                     }
 
@@ -50,7 +50,7 @@ namespace BelmeRa.Masters
                         }
 
                         IsLoading = true;
-                        cc551ed64a10749a52ae364e277a0d192.GetSingleCMChargeListAsync(ccceb28ca456ae3b5307fa1b76cbeafb3, sCC.CTYPE, "String_458445");
+                        mstmaster.GetSingleCMChargeListAsync(ccceb28ca456ae3b5307fa1b76cbeafb3, sCC.CTYPE, "String_458445");
                         return;
                     }
 
@@ -66,7 +66,7 @@ namespace BelmeRa.Masters
                         }
 
                         IsLoading = true;
-                        cc551ed64a10749a52ae364e277a0d192.GetSingleCMChargeListAsync(ccceb28ca456ae3b5307fa1b76cbeafb3, sCC.CTYPE, "String_458464");
+                        mstmaster.GetSingleCMChargeListAsync(ccceb28ca456ae3b5307fa1b76cbeafb3, sCC.CTYPE, "String_458464");
                         return;
                     }
 
@@ -281,7 +281,7 @@ namespace BelmeRa.Masters
         {
             // Detached on every completion, including errors, so a later request needs it attached
             // again.
-            cc551ed64a10749a52ae364e277a0d192.GetSpecificDiscountDetailsCompleted -= MasterServiceClient_GetSpecificDiscountDetailsCompleted;
+            mstmaster.GetSpecificDiscountDetailsCompleted -= MasterServiceClient_GetSpecificDiscountDetailsCompleted;
             // The wait box is closed before the error check so it does not stay up after a
             // failure.
             SetWaitBoxMessageAndState(false);
@@ -311,7 +311,7 @@ namespace BelmeRa.Masters
 
         private void _MasterServiceClient_SaveSpecificDiscountCMChargeDetailsCompleted(object sender, SaveSpecificDiscountCMChargeDetailsCompletedEventArgs e)
         {
-            cc551ed64a10749a52ae364e277a0d192.SaveSpecificDiscountCMChargeDetailsCompleted -= _MasterServiceClient_SaveSpecificDiscountCMChargeDetailsCompleted;
+            mstmaster.SaveSpecificDiscountCMChargeDetailsCompleted -= _MasterServiceClient_SaveSpecificDiscountCMChargeDetailsCompleted;
             SetWaitBoxMessageAndState(false);
             if (e.Error != null)
             {

@@ -58,16 +58,16 @@ namespace BelmeRa.Masters
         #region Public Methods
         public void Dispose()
         {
-            if (cc551ed64a10749a52ae364e277a0d192 != null)
+            if (mstmaster != null)
             {
-                cc551ed64a10749a52ae364e277a0d192.Abort();
+                mstmaster.Abort();
             }
-            if (c972b9f9ffcb303e3f9b93829f59da46f != null)
+            if (msthelpers != null)
             {
-                c972b9f9ffcb303e3f9b93829f59da46f.Abort();
+                msthelpers.Abort();
             }
-            this.c972b9f9ffcb303e3f9b93829f59da46f.GetClientListCompleted -= new EventHandler<BelmeRa.HelpersRef.GetClientListCompletedEventArgs>(_HelpersSrvClient_GetClientListCompleted);
-            this.cc551ed64a10749a52ae364e277a0d192.GetSingleCMChargeListCompleted -= new EventHandler<BelmeRa.MastersRef.GetSingleCMChargeListCompletedEventArgs>(_MasterServiceClient_GetSingleCMChargeListCompleted);
+            this.msthelpers.GetClientListCompleted -= new EventHandler<BelmeRa.HelpersRef.GetClientListCompletedEventArgs>(_HelpersSrvClient_GetClientListCompleted);
+            this.mstmaster.GetSingleCMChargeListCompleted -= new EventHandler<BelmeRa.MastersRef.GetSingleCMChargeListCompletedEventArgs>(_MasterServiceClient_GetSingleCMChargeListCompleted);
 
             this.cdbf7e07f7a082e2116a09a0bb0e1b992.CellValueChanged -= DgvDiscountClientChargesView_CellValueChanged;
             this.SearchPanel.RowSearchedClicked -= SearchPanel_RowSearchedClicked;

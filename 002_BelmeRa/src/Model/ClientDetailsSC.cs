@@ -72,9 +72,9 @@ namespace BelmeRa.Model
             set { SetValue(ref _CCLIENTBOID, value, "CCLIENTBOID"); }
         }
 
-        private string _CCLIENTNAME;
+        private int? _CCLIENTNAME;
         [DataMember]
-        public string CCLIENTNAME
+        public int? CCLIENTNAME
         {
             get { return _CCLIENTNAME; }
             set { SetValue(ref _CCLIENTNAME, value, "CCLIENTNAME"); }

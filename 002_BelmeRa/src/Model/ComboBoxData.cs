@@ -40,6 +40,14 @@ namespace BelmeRa.Model
             set { SetValue(ref _DisplayMember, value, "DisplayMember"); }
         }
 
+        private string _DisplayValue;
+        [DataMember]
+        public string DisplayValue
+        {
+            get { return _DisplayValue; }
+            set { SetValue(ref _DisplayValue, value, "DisplayValue"); }
+        }
+
         private string _Group;
         [DataMember]
         public string Group

@@ -48,12 +48,60 @@ namespace BelmeRa.Model
             set { SetValue(ref _CCITY, value, "CCITY"); }
         }
 
+        private string _CCMID;
+        [DataMember]
+        public string CCMID
+        {
+            get { return _CCMID; }
+            set { SetValue(ref _CCMID, value, "CCMID"); }
+        }
+
         private int _CCMSTCOMPANYID;
         [DataMember]
         public int CCMSTCOMPANYID
         {
             get { return _CCMSTCOMPANYID; }
             set { SetValue(ref _CCMSTCOMPANYID, value, "CCMSTCOMPANYID"); }
+        }
+
+        private string _CCOMPANYADD1;
+        [DataMember]
+        public string CCOMPANYADD1
+        {
+            get { return _CCOMPANYADD1; }
+            set { SetValue(ref _CCOMPANYADD1, value, "CCOMPANYADD1"); }
+        }
+
+        private string _CCOMPANYADD2;
+        [DataMember]
+        public string CCOMPANYADD2
+        {
+            get { return _CCOMPANYADD2; }
+            set { SetValue(ref _CCOMPANYADD2, value, "CCOMPANYADD2"); }
+        }
+
+        private string _CCOMPANYADD3;
+        [DataMember]
+        public string CCOMPANYADD3
+        {
+            get { return _CCOMPANYADD3; }
+            set { SetValue(ref _CCOMPANYADD3, value, "CCOMPANYADD3"); }
+        }
+
+        private string _CCOMPANYADD4;
+        [DataMember]
+        public string CCOMPANYADD4
+        {
+            get { return _CCOMPANYADD4; }
+            set { SetValue(ref _CCOMPANYADD4, value, "CCOMPANYADD4"); }
+        }
+
+        private string _CCOMPANYADD5;
+        [DataMember]
+        public string CCOMPANYADD5
+        {
+            get { return _CCOMPANYADD5; }
+            set { SetValue(ref _CCOMPANYADD5, value, "CCOMPANYADD5"); }
         }
 
         private string _CCOMPANYCITYSTATEPIN;
@@ -88,6 +136,22 @@ namespace BelmeRa.Model
             set { SetValue(ref _CDESCRIPTION, value, "CDESCRIPTION"); }
         }
 
+        private string _CDORMANTCHECKER;
+        [DataMember]
+        public string CDORMANTCHECKER
+        {
+            get { return _CDORMANTCHECKER; }
+            set { SetValue(ref _CDORMANTCHECKER, value, "CDORMANTCHECKER"); }
+        }
+
+        private string _CDPTYPE;
+        [DataMember]
+        public string CDPTYPE
+        {
+            get { return _CDPTYPE; }
+            set { SetValue(ref _CDPTYPE, value, "CDPTYPE"); }
+        }
+
         private string _CDetailsMsg;
         [DataMember]
         public string CDetailsMsg
@@ -104,9 +168,9 @@ namespace BelmeRa.Model
             set { SetValue(ref _CEMAIL, value, "CEMAIL"); }
         }
 
-        private int _CEXCHANGEID;
+        private string _CEXCHANGEID;
         [DataMember]
-        public int CEXCHANGEID
+        public string CEXCHANGEID
         {
             get { return _CEXCHANGEID; }
             set { SetValue(ref _CEXCHANGEID, value, "CEXCHANGEID"); }
@@ -136,6 +200,14 @@ namespace BelmeRa.Model
             set { SetValue(ref _CFIRMID, value, "CFIRMID"); }
         }
 
+        private string _CFTPEXPINSTPATH;
+        [DataMember]
+        public string CFTPEXPINSTPATH
+        {
+            get { return _CFTPEXPINSTPATH; }
+            set { SetValue(ref _CFTPEXPINSTPATH, value, "CFTPEXPINSTPATH"); }
+        }
+
         private string _CFooterMsg;
         [DataMember]
         public string CFooterMsg
@@ -158,6 +230,22 @@ namespace BelmeRa.Model
         {
             get { return _CID; }
             set { SetValue(ref _CID, value, "CID"); }
+        }
+
+        private string _CIGNOREDORMANTREVERIFY;
+        [DataMember]
+        public string CIGNOREDORMANTREVERIFY
+        {
+            get { return _CIGNOREDORMANTREVERIFY; }
+            set { SetValue(ref _CIGNOREDORMANTREVERIFY, value, "CIGNOREDORMANTREVERIFY"); }
+        }
+
+        private string _CIGNOREHIGHVALUEREVERIFY;
+        [DataMember]
+        public string CIGNOREHIGHVALUEREVERIFY
+        {
+            get { return _CIGNOREHIGHVALUEREVERIFY; }
+            set { SetValue(ref _CIGNOREHIGHVALUEREVERIFY, value, "CIGNOREHIGHVALUEREVERIFY"); }
         }
 
         private string _CITPANNUMBER;
@@ -190,6 +278,14 @@ namespace BelmeRa.Model
         {
             get { return _COLDEXCELFORMAT; }
             set { SetValue(ref _COLDEXCELFORMAT, value, "COLDEXCELFORMAT"); }
+        }
+
+        private string _CPHONE;
+        [DataMember]
+        public string CPHONE
+        {
+            get { return _CPHONE; }
+            set { SetValue(ref _CPHONE, value, "CPHONE"); }
         }
 
         private string _CPIN;
@@ -232,6 +328,14 @@ namespace BelmeRa.Model
             set { SetValue(ref _CPRINTFAMILYNAME, value, "CPRINTFAMILYNAME"); }
         }
 
+        private string _CRECHECKER;
+        [DataMember]
+        public string CRECHECKER
+        {
+            get { return _CRECHECKER; }
+            set { SetValue(ref _CRECHECKER, value, "CRECHECKER"); }
+        }
+
         private string _CROUNDOFFBILLAMOUNT;
         [DataMember]
         public string CROUNDOFFBILLAMOUNT
@@ -272,6 +376,14 @@ namespace BelmeRa.Model
             set { SetValue(ref _CSTREGNUMBER, value, "CSTREGNUMBER"); }
         }
 
+        private string _CTANNO;
+        [DataMember]
+        public string CTANNO
+        {
+            get { return _CTANNO; }
+            set { SetValue(ref _CTANNO, value, "CTANNO"); }
+        }
+
         private string _CTELEPHONE;
         [DataMember]
         public string CTELEPHONE
@@ -296,12 +408,84 @@ namespace BelmeRa.Model
             set { SetValue(ref _CWEBSITE, value, "CWEBSITE"); }
         }
 
+        private string _ChkIgnoreHolidaysDefault;
+        [DataMember]
+        public string ChkIgnoreHolidaysDefault
+        {
+            get { return _ChkIgnoreHolidaysDefault; }
+            set { SetValue(ref _ChkIgnoreHolidaysDefault, value, "ChkIgnoreHolidaysDefault"); }
+        }
+
+        private string _ChkIgnoreInactive;
+        [DataMember]
+        public string ChkIgnoreInactive
+        {
+            get { return _ChkIgnoreInactive; }
+            set { SetValue(ref _ChkIgnoreInactive, value, "ChkIgnoreInactive"); }
+        }
+
+        private string _ChkUIgnoreNonPOA;
+        [DataMember]
+        public string ChkUIgnoreNonPOA
+        {
+            get { return _ChkUIgnoreNonPOA; }
+            set { SetValue(ref _ChkUIgnoreNonPOA, value, "ChkUIgnoreNonPOA"); }
+        }
+
+        private DateTime _DENDDATE;
+        [DataMember]
+        public DateTime DENDDATE
+        {
+            get { return _DENDDATE; }
+            set { SetValue(ref _DENDDATE, value, "DENDDATE"); }
+        }
+
+        private string _DPID;
+        [DataMember]
+        public string DPID
+        {
+            get { return _DPID; }
+            set { SetValue(ref _DPID, value, "DPID"); }
+        }
+
+        private DateTime _DSTARTDATE;
+        [DataMember]
+        public DateTime DSTARTDATE
+        {
+            get { return _DSTARTDATE; }
+            set { SetValue(ref _DSTARTDATE, value, "DSTARTDATE"); }
+        }
+
         private DateTime _DSTREGDDATE;
         [DataMember]
         public DateTime DSTREGDDATE
         {
             get { return _DSTREGDDATE; }
             set { SetValue(ref _DSTREGDDATE, value, "DSTREGDDATE"); }
+        }
+
+        private object _DSystemDate;
+        [DataMember]
+        public object DSystemDate
+        {
+            get { return _DSystemDate; }
+            set { SetValue(ref _DSystemDate, value, "DSystemDate"); }
+        }
+
+        private object _DefaultDP;
+        [DataMember]
+        public object DefaultDP
+        {
+            get { return _DefaultDP; }
+            set { SetValue(ref _DefaultDP, value, "DefaultDP"); }
+        }
+
+        private bool _ISBRANCHVIEWONLY;
+        [DataMember]
+        public bool ISBRANCHVIEWONLY
+        {
+            get { return _ISBRANCHVIEWONLY; }
+            set { SetValue(ref _ISBRANCHVIEWONLY, value, "ISBRANCHVIEWONLY"); }
         }
 
         private int _Id;
@@ -328,17 +512,17 @@ namespace BelmeRa.Model
             set { SetValue(ref _NCMPID, value, "NCMPID"); }
         }
 
-        private int _NDPID;
+        private int? _NDPID;
         [DataMember]
-        public int NDPID
+        public int? NDPID
         {
             get { return _NDPID; }
             set { SetValue(ref _NDPID, value, "NDPID"); }
         }
 
-        private int _NFIRMNO;
+        private int? _NFIRMNO;
         [DataMember]
-        public int NFIRMNO
+        public int? NFIRMNO
         {
             get { return _NFIRMNO; }
             set { SetValue(ref _NFIRMNO, value, "NFIRMNO"); }
@@ -360,6 +544,14 @@ namespace BelmeRa.Model
             set { SetValue(ref _NREPORTTOP, value, "NREPORTTOP"); }
         }
 
+        private string _PCOMPANYLOGO;
+        [DataMember]
+        public string PCOMPANYLOGO
+        {
+            get { return _PCOMPANYLOGO; }
+            set { SetValue(ref _PCOMPANYLOGO, value, "PCOMPANYLOGO"); }
+        }
+
         private string _PreprintCompany;
         [DataMember]
         public string PreprintCompany
@@ -368,12 +560,36 @@ namespace BelmeRa.Model
             set { SetValue(ref _PreprintCompany, value, "PreprintCompany"); }
         }
 
+        private BelmeRa.Model.CompanySC _SelectedCompany;
+        [DataMember]
+        public BelmeRa.Model.CompanySC SelectedCompany
+        {
+            get { return _SelectedCompany; }
+            set { SetValue(ref _SelectedCompany, value, "SelectedCompany"); }
+        }
+
         private bool _bPreprinted;
         [DataMember]
         public bool bPreprinted
         {
             get { return _bPreprinted; }
             set { SetValue(ref _bPreprinted, value, "bPreprinted"); }
+        }
+
+        private string _cimpholdingusingdpm4;
+        [DataMember]
+        public string cimpholdingusingdpm4
+        {
+            get { return _cimpholdingusingdpm4; }
+            set { SetValue(ref _cimpholdingusingdpm4, value, "cimpholdingusingdpm4"); }
+        }
+
+        private string _cupdateholdinginld;
+        [DataMember]
+        public string cupdateholdinginld
+        {
+            get { return _cupdateholdinginld; }
+            set { SetValue(ref _cupdateholdinginld, value, "cupdateholdinginld"); }
         }
 
         private string _nReportTop;

@@ -8,9 +8,9 @@ namespace BelmeRa.Model
     [DataContract]
     public class GridControlLayoutSC : ModelBase<GridControlLayoutSC>
     {
-        private string _BVALUE;
+        private byte[] _BVALUE;
         [DataMember]
-        public string BVALUE
+        public byte[] BVALUE
         {
             get { return _BVALUE; }
             set { SetValue(ref _BVALUE, value, "BVALUE"); }

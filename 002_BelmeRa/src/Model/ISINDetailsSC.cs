@@ -80,9 +80,9 @@ namespace BelmeRa.Model
             set { SetValue(ref _NCLOSINGRATE, value, "NCLOSINGRATE"); }
         }
 
-        private int _NISINPAIDUPVAL;
+        private string _NISINPAIDUPVAL;
         [DataMember]
-        public int NISINPAIDUPVAL
+        public string NISINPAIDUPVAL
         {
             get { return _NISINPAIDUPVAL; }
             set { SetValue(ref _NISINPAIDUPVAL, value, "NISINPAIDUPVAL"); }

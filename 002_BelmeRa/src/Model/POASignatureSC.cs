@@ -8,9 +8,9 @@ namespace BelmeRa.Model
     [DataContract]
     public class POASignatureSC : ModelBase<POASignatureSC>
     {
-        private string _CMASTERPOAID;
+        private int _CMASTERPOAID;
         [DataMember]
-        public string CMASTERPOAID
+        public int CMASTERPOAID
         {
             get { return _CMASTERPOAID; }
             set { SetValue(ref _CMASTERPOAID, value, "CMASTERPOAID"); }
@@ -24,9 +24,9 @@ namespace BelmeRa.Model
             set { SetValue(ref _CPOAID, value, "CPOAID"); }
         }
 
-        private string _PSCANNEDIMAGE;
+        private byte[] _PSCANNEDIMAGE;
         [DataMember]
-        public string PSCANNEDIMAGE
+        public byte[] PSCANNEDIMAGE
         {
             get { return _PSCANNEDIMAGE; }
             set { SetValue(ref _PSCANNEDIMAGE, value, "PSCANNEDIMAGE"); }

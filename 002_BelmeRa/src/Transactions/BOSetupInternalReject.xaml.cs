@@ -183,7 +183,7 @@ namespace BelmeRa.Transactions
         /// </summary>
         private void SetDataState(bool enableState)
         {
-            if (crud.CurrFormState == FormStates.AddNew)
+            if (crud.CurrFormState == FormStates.AddingNew)
             {
                 // AddNew always starts from an empty entry, even when this is reached through
                 // ModeAdd, which has already created one.
@@ -195,7 +195,7 @@ namespace BelmeRa.Transactions
 
                 dgvBOSetupReject.IsEnabled = false;
             }
-            else if ((crud.CurrFormState == FormStates.Edit))
+            else if ((crud.CurrFormState == FormStates.UpdatingPrevious))
             {
                 MyControlManager.IsEnabled(this, "splEntry", enableState);
                 dgvBOSetupReject.IsEnabled = false;
@@ -204,7 +204,7 @@ namespace BelmeRa.Transactions
             {
                 MyControlManager.IsEnabled(this, "splEntry", enableState);
             }
-            else if ((crud.CurrFormState == FormStates.Idle))
+            else if ((crud.CurrFormState == FormStates.IsIdeal))
             {
                 MyControlManager.IsEnabled(this, "splEntry", enableState);
                 crud.AllowDeleting = false;
@@ -345,7 +345,7 @@ namespace BelmeRa.Transactions
                 if (_Selected == null)
                     return;
 
-                if (crud.CurrFormState == FormStates.AddNew)
+                if (crud.CurrFormState == FormStates.AddingNew)
                 {
                     // CINTERNALREFERENCENO is compared with the selected row's CCLIENTBOID because
                     // the search list only holds clients whose BO ID equals their internal
@@ -386,7 +386,7 @@ namespace BelmeRa.Transactions
         /// </summary>
         private void DgvBOSetupReject_CurrentItemChanged(object sender, CurrentItemChangedEventArgs e)
         {
-            if (crud.CurrFormState == FormStates.Idle || crud.CurrFormState == FormStates.Edit)
+            if (crud.CurrFormState == FormStates.IsIdeal || crud.CurrFormState == FormStates.UpdatingPrevious)
             {
                 if (e.NewItem != null)
                 {
@@ -416,7 +416,7 @@ namespace BelmeRa.Transactions
         /// </summary>
         private void CRUD_FormStateChanged(object sender, FormStateChangedArgs e)
         {
-            if (e.CurrentFormState == FormStates.AddNew)
+            if (e.CurrentFormState == FormStates.AddingNew)
             {
                 LoadForm();
                 dgvBOSetupReject.UnselectAll();
@@ -490,7 +490,7 @@ namespace BelmeRa.Transactions
                         {
                             if (MyExtendedMethods.HasRows(_ClientList))
                             {
-                                if (crud.CurrFormState == FormStates.AddNew)
+                                if (crud.CurrFormState == FormStates.AddingNew)
                                 {
                                     if (CurrBOSetupInternalRejectSC.Any(m => m.CINTERNALREFERENCENO == (_ClientList.FirstOrDefault(n => n.CCLIENTBOID == BOSetupRejectData.CCLIENTBOID).CINTERNALREFERENCENO) && m.CREJECTSTATUS == "Rejected"))
                                     {
@@ -589,7 +589,7 @@ namespace BelmeRa.Transactions
 
                 // A load finishing in AddNew replaces any half-filled entry with a fresh one, so
                 // the fields start empty after the list arrives.
-                if (crud.CurrFormState == FormStates.AddNew)
+                if (crud.CurrFormState == FormStates.AddingNew)
                 {
                     BOSetupRejectData = new BOSetupInternalRejectSC();
                     SetDataState(true);

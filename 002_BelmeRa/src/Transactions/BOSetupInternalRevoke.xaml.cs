@@ -265,7 +265,7 @@ namespace BelmeRa.Transactions
             // Appends to one file per method name per day, for example "BO Setup Internal
             // Revoke-yyyyMMdd.txt". FileShare.ReadWrite lets other writers open it at the same
             // time. File.Open throws if the ErrorMethodsLog folder does not exist.
-            StreamWriter writer = new StreamWriter(File.Open(str2 + NameOfMethod + Convert.ToDateTime(DateTime.Today.ToString()).ToString("-yyyyMMdd") + ".txt", FileMode.Append, FileAccess.Write, FileShare.ReadWrite));
+            StreamWriter writer = new StreamWriter(System.IO.File.Open(str2 + NameOfMethod + Convert.ToDateTime(DateTime.Today.ToString()).ToString("-yyyyMMdd") + ".txt", FileMode.Append, FileAccess.Write, FileShare.ReadWrite));
             try
             {
                 writer.WriteLine(msg);

@@ -147,7 +147,7 @@ namespace BelmeRa.Transactions
             if (e.Error != null)
             {
                 ShowInformation("API Not Responding");
-                c0b3790dbc70f59f5abe6f7bbc194f46e.SetEnable(ButtonType.btnSave, true);
+                c0b3790dbc70f59f5abe6f7bbc194f46e.SetEnable(ButtonType.Save, true);
                 c0b3790dbc70f59f5abe6f7bbc194f46e.SetEnable(ButtonType.btnClose, true);
                 c8d84bc8dd03ce82b05cd067c2293b67e.IsEnabled = true;
                 c7a5e048115597cb4b011bf4579fd344f.IsEnabled = true;

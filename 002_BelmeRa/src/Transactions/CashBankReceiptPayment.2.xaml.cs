@@ -56,7 +56,7 @@ namespace BelmeRa.Transactions
             }
             // The voucher's contra flag comes from the first row that is not deleted. If every row
             // is deleted, the flag is left as it was.
-            foreach (var c in rowstate.Where(x => x.Value != RowState.Deleted))
+            foreach (var c in rowstate.Where(x => x.Value != RowState.D))
             {
                 Data.CCONTRAENTRY = c.Key.CCOLCONTRAENTRY;
                 break;
@@ -99,7 +99,7 @@ namespace BelmeRa.Transactions
                     cboCashBank.IsEnabled = false;
                     btnLast.IsEnabled = false;
                 }
-                else if (this.CurrFormState == FormStates.Edit)
+                else if (this.CurrFormState == FormStates.UpdatingPrevious)
                 {
                     btnPrev.IsEnabled = true;
                     btnLast.IsEnabled = true;
@@ -110,7 +110,7 @@ namespace BelmeRa.Transactions
                         btnLastBalance.IsEnabled = true;
                     }
                 }
-                else if (this.CurrFormState == FormStates.Add)
+                else if (this.CurrFormState == FormStates.AddingNew)
                 {
                     btnLast.IsEnabled = true;
                 }
@@ -183,7 +183,7 @@ namespace BelmeRa.Transactions
             PopulateOthers();
             if (((DpComboEdit)sender).SelectedCompany != null)
             {
-                if (this.CurrFormState == FormStates.Add || this.CurrFormState == FormStates.Edit)
+                if (this.CurrFormState == FormStates.AddingNew || this.CurrFormState == FormStates.UpdatingPrevious)
                 {
                     this.Data.NFIRMNUMBER = ((DpComboEdit)sender).SelectedFirmNumber;
                     GetSeries();
@@ -243,7 +243,7 @@ namespace BelmeRa.Transactions
         {
             // Numbers are built only while adding and once a series code is known. Edit keeps the
             // stored number.
-            if (this.Data.CBCODE != null && (this.CurrFormState == FormStates.Add))
+            if (this.Data.CBCODE != null && (this.CurrFormState == FormStates.AddingNew))
             {
                 if (this.Data.CBCODE.Trim().Length <= 5)
                 {
@@ -348,7 +348,7 @@ namespace BelmeRa.Transactions
         private bool CheckLockedDate(DateTime date)
         {
             // Outside add and edit, every date is accepted.
-            if (this.CurrFormState == FormStates.Add || this.CurrFormState == FormStates.Edit)
+            if (this.CurrFormState == FormStates.AddingNew || this.CurrFormState == FormStates.UpdatingPrevious)
             {
                 if (!string.IsNullOrWhiteSpace(Convert.ToString(date)))
                 {

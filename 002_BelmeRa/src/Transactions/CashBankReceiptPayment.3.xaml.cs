@@ -56,7 +56,7 @@ namespace BelmeRa.Transactions
                                 {
                                     if (selectedouter.CBRANCHCODE != this.Data.CBRANCHCODE)
                                     {
-                                        if (DgvCashBankView.GetRowStates<CashBankReceiptPaymentAccDetailsSC>().Where(x => x.Value != RowState.Removed).Select(x => x.Key).ToList().Any(x => x.CBRANCHCODE != this.Data.CBRANCHCODE))
+                                        if (DgvCashBankView.GetRowStates<CashBankReceiptPaymentAccDetailsSC>().Where(x => x.Value != RowState.D).Select(x => x.Key).ToList().Any(x => x.CBRANCHCODE != this.Data.CBRANCHCODE))
                                         {
                                             ShowInformation("You can't enter Accounts from Different Branch in same. Record", () =>
                                             {
@@ -156,7 +156,7 @@ namespace BelmeRa.Transactions
 
                             // Each non-removed row's credit is taken off again. Example: list sum
                             // 500, NAMOUNT 200, non-removed rows 300 gives 500 + 200 - 300 = 400.
-                            foreach (var record in allRecords.Where(p => p.Value != RowState.Removed))
+                            foreach (var record in allRecords.Where(p => p.Value != RowState.D))
                             {
                                 this.Data.NCREDIT = (this.Data.NCREDIT - record.Key.NCREDITAMOUNT);
                             }
@@ -183,7 +183,7 @@ namespace BelmeRa.Transactions
                             }
 
 
-                            foreach (var record in allRecords.Where(p => p.Value != RowState.Removed))
+                            foreach (var record in allRecords.Where(p => p.Value != RowState.D))
                             {
                                 this.Data.NDEBIT = (this.Data.NDEBIT - record.Key.NDEBITAMOUNT);
                             }
@@ -232,7 +232,7 @@ namespace BelmeRa.Transactions
                 {
                     // Defaults apply to an error-free insert on a saved form, or to any state
                     // change while the form is New.
-                    if ((e.RowState == RowState.Inserted && !e.HasErrors && ucOperations.CurrFormState == FormStates.Saved) || ucOperations.CurrFormState == FormStates.New)
+                    if ((e.RowState == RowState.I && !e.HasErrors && ucOperations.CurrFormState == FormStates.Saved) || ucOperations.CurrFormState == FormStates.AddingNew)
                     {
                         var newRow = e.NewItem as CashBankReceiptPaymentAccDetailsSC;
                         if (newRow != null)
@@ -252,7 +252,7 @@ namespace BelmeRa.Transactions
 
                     // With a new item present, each total is rebuilt from the list sum minus the
                     // current row's amount. This happens only when that sum is positive.
-                    if (e.RowState == RowState.Removed)
+                    if (e.RowState == RowState.D)
                     {
                         var rowItem = DgvCashBank.CurrentItem as CashBankReceiptPaymentAccDetailsSC;
                         if (DgvCashBankList.Sum(z => z.NDEBITAMOUNT) > 0)
@@ -274,7 +274,7 @@ namespace BelmeRa.Transactions
                 {
                     // Without a new item, the current row's amounts come off the running totals
                     // instead of a fresh sum.
-                    if (e.RowState == RowState.Removed)
+                    if (e.RowState == RowState.D)
                     {
                         var rowItem = DgvCashBank.CurrentItem as CashBankReceiptPaymentAccDetailsSC;
 

@@ -70,7 +70,7 @@ namespace BelmeRa.Transactions
 
                             // In edit mode the cash account list is rebound from the first grid
                             // row's account code, so that row must hold a code.
-                            if (MasterControls.CurrFormState == FormStates.Edit)
+                            if (MasterControls.CurrFormState == FormStates.UpdatingPrevious)
                             {
                                 BindCashAccountList(DgvCashBank.GetCellValue(0, "CACCOUNTCODE").ToString(), "PartyCashSundry_CMB");
                             }
@@ -104,7 +104,7 @@ namespace BelmeRa.Transactions
                                 if (dataList.Count > 0)
                                 {
                                     // Rows marked deleted are left out of the credit total.
-                                    foreach (var item in dataList.Where(x => x.Value != RowState.Deleted))
+                                    foreach (var item in dataList.Where(x => x.Value != RowState.D))
                                     {
                                         Data.NCREDIT = Data.NAMOUNT + item.Key.NCREDITAMOUNT;
                                     }
@@ -119,7 +119,7 @@ namespace BelmeRa.Transactions
                                 Data.NCREDIT = Data.NAMOUNT;
                             }
 
-                            if (MasterControls.CurrFormState == FormStates.Edit)
+                            if (MasterControls.CurrFormState == FormStates.UpdatingPrevious)
                             {
                                 BindCashAccountList(DgvCashBank.GetCellValue(0, "CACCOUNTCODE").ToString(), "PartyCashSundry_CMB");
                             }
@@ -174,7 +174,7 @@ namespace BelmeRa.Transactions
                         {
                             // The blocked-period list is checked only for new vouchers. Only the
                             // entry with firm number 0 is used.
-                            if (MasterControls.CurrFormState == FormStates.New)
+                            if (MasterControls.CurrFormState == FormStates.AddingNew)
                             {
                                 if (!string.IsNullOrWhiteSpace(Convert.ToString(e.Value)))
                                 {
@@ -498,7 +498,7 @@ namespace BelmeRa.Transactions
                 // In edit mode the voucher number is cleared. On a new voucher the server's number
                 // is taken only when mIsInitialSeriesNo is set; otherwise the current number is
                 // kept.
-                if (MasterControls.CurrFormState == FormStates.Edit)
+                if (MasterControls.CurrFormState == FormStates.UpdatingPrevious)
                 {
                     this.Data.NVOUCHERNO = null;
                 }

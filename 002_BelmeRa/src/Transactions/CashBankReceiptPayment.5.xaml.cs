@@ -42,12 +42,12 @@ namespace BelmeRa.Transactions
 			{
                 // In Add mode, any returned detail means this voucher already exists, so nothing
                 // is copied into Data and the screen keeps its new-entry state.
-                if(c0b3790dbc70f59f5abe6f7bbc194f46e.CurrFormState == FormStates.Add)
+                if(c0b3790dbc70f59f5abe6f7bbc194f46e.CurrFormState == FormStates.AddingNew)
                 {
                     ShowInformation(A.Z.a(70235));
                     return;
                 }
-                else if(c0b3790dbc70f59f5abe6f7bbc194f46e.CurrFormState == FormStates.Edit)
+                else if(c0b3790dbc70f59f5abe6f7bbc194f46e.CurrFormState == FormStates.UpdatingPrevious)
                 {
                     // Only the first returned row's reconciliation count is checked. A value above
                     // zero stops the load before any field is overwritten.
@@ -97,7 +97,7 @@ namespace BelmeRa.Transactions
 
                 // In Edit mode the document number is taken from the server, two controls are
                 // locked and one is unlocked.
-                if (c0b3790dbc70f59f5abe6f7bbc194f46e.CurrFormState == FormStates.Edit)
+                if (c0b3790dbc70f59f5abe6f7bbc194f46e.CurrFormState == FormStates.UpdatingPrevious)
                 {
                     Data.CDOCNUMBER = retVal[0].CDOCNUMBER;
                     
@@ -124,7 +124,7 @@ namespace BelmeRa.Transactions
 
                 // The message is shown only in Edit or Delete mode when a voucher number was
                 // entered.
-                if ((c0b3790dbc70f59f5abe6f7bbc194f46e.CurrFormState == FormStates.Edit || c0b3790dbc70f59f5abe6f7bbc194f46e.CurrFormState == FormStates.Delete) && Data.NVOUCHERNO != null)
+                if ((c0b3790dbc70f59f5abe6f7bbc194f46e.CurrFormState == FormStates.UpdatingPrevious || c0b3790dbc70f59f5abe6f7bbc194f46e.CurrFormState == FormStates.Deleting) && Data.NVOUCHERNO != null)
                 {
                     ShowInformation(A.Z.a(70363));
                 }
@@ -178,7 +178,7 @@ namespace BelmeRa.Transactions
                     {
                         if (retVal[0].CBRANCHCODE != Data.CBRANCHCODE && !ModuleHelper.IsBranchLogin)
                         {
-                            if (c28d7db4f87e014dd2c3a4859c3f828c7.GetRowStates<BelmeRa.Model.Transactions.CashBankReceiptPaymentAccDetailsSC>().Where(m => m.Value == RowState.Modified).Select(m => m.Key).ToList().Any(m=>m.CDPACCOUNT == A.Z.a(4407)))
+                            if (c28d7db4f87e014dd2c3a4859c3f828c7.GetRowStates<BelmeRa.Model.Transactions.CashBankReceiptPaymentAccDetailsSC>().Where(m => m.Value == RowState.U).Select(m => m.Key).ToList().Any(m=>m.CDPACCOUNT == A.Z.a(4407)))
                             {
                                 ShowInformation($"A Bank Account was already entered under this Cashbank entry. All Bank Accounts or level 1 Accounts under should have the same Branch." , delegate
                                 {
@@ -345,7 +345,7 @@ namespace BelmeRa.Transactions
                         {
                             if (retVal[0].CBRANCHCODE != Data.CBRANCHCODE)
                             {
-                                if (c28d7db4f87e014dd2c3a4859c3f828c7.GetRowStates<BelmeRa.Model.Transactions.CashBankReceiptPaymentAccDetailsSC>().Where(m => m.Value == RowState.Modified).Select(m => m.Key).ToList().Any(m => m.CDPACCOUNT == A.Z.a(4407)))
+                                if (c28d7db4f87e014dd2c3a4859c3f828c7.GetRowStates<BelmeRa.Model.Transactions.CashBankReceiptPaymentAccDetailsSC>().Where(m => m.Value == RowState.U).Select(m => m.Key).ToList().Any(m => m.CDPACCOUNT == A.Z.a(4407)))
                                 {
                                     ShowInformation($"A Bank Account was already entered under this Cashbank entry. All Bank Accounts or level 1 Accounts under should have the same Branch.", delegate
                                     {

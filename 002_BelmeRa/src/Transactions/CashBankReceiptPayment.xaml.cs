@@ -360,7 +360,7 @@ namespace BelmeRa.Transactions
             });
             // Append adds to the day's file. ReadWrite sharing lets other writers keep the file
             // open at the same time.
-            using (StreamWriter writer = new StreamWriter(File.Open(logFile, FileMode.Append, FileAccess.Write, FileShare.ReadWrite)))
+            using (StreamWriter writer = new StreamWriter(System.IO.File.Open(logFile, FileMode.Append, FileAccess.Write, FileShare.ReadWrite)))
             {
                 writer.WriteLine(logLine);
                 writer.Close();

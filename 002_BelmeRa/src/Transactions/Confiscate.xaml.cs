@@ -582,7 +582,7 @@ namespace BelmeRa.Transactions
                 WindowType = mWindowType.ToString()
             };
             var selectedRows = ConfiscateSCData.ToList();
-            if (operations.CurrFormState == FormStates.Add)
+            if (operations.CurrFormState == FormStates.AddingNew)
             {
                 selectedRows = selectedRows.Where(item => item.CPLEDGESTATUS == Properties.Resources.ModifiedRecord).ToList();
             }
@@ -612,7 +612,7 @@ namespace BelmeRa.Transactions
             // There is one log file per day in the application folder. Append creates it when
             // missing, and ReadWrite sharing lets another open handle coexist.
             using (var sw = new StreamWriter(
-                                    File.Open(AppDomain.CurrentDomain.BaseDirectory + "\\" + vPrefix + DateTime.Today.ToString(Properties.Resources.DATE_CSVTIMEFORMAT) + ".txt"
+                                    System.IO.File.Open(AppDomain.CurrentDomain.BaseDirectory + "\\" + vPrefix + DateTime.Today.ToString(Properties.Resources.DATE_CSVTIMEFORMAT) + ".txt"
                                     , FileMode.Append, FileAccess.Write, FileShare.ReadWrite)))
             {
                 sw.WriteLine(mLogLine);
@@ -782,11 +782,11 @@ namespace BelmeRa.Transactions
                 // Editing is enabled only when the row's status matches the current mode: modified
                 // rows in Edit, new rows in Add. The opposite pairing locks the form. Any other
                 // combination leaves the form as it is.
-                if ((operations.CurrFormState == FormStates.Edit && tmpCurrent.CPLEDGESTATUS == Properties.Resources.ModifiedRecord) || (operations.CurrFormState == FormStates.Add && tmpCurrent.CPLEDGESTATUS == Properties.Resources.NewRecord))
+                if ((operations.CurrFormState == FormStates.UpdatingPrevious && tmpCurrent.CPLEDGESTATUS == Properties.Resources.ModifiedRecord) || (operations.CurrFormState == FormStates.AddingNew && tmpCurrent.CPLEDGESTATUS == Properties.Resources.NewRecord))
                 {
                     FormState(true);
                 }
-                else if ((operations.CurrFormState == FormStates.Edit && tmpCurrent.CPLEDGESTATUS == Properties.Resources.NewRecord) || (operations.CurrFormState == FormStates.Add && tmpCurrent.CPLEDGESTATUS == Properties.Resources.ModifiedRecord))
+                else if ((operations.CurrFormState == FormStates.UpdatingPrevious && tmpCurrent.CPLEDGESTATUS == Properties.Resources.NewRecord) || (operations.CurrFormState == FormStates.AddingNew && tmpCurrent.CPLEDGESTATUS == Properties.Resources.ModifiedRecord))
                 {
                     FormState(false);
                 }
@@ -830,7 +830,7 @@ namespace BelmeRa.Transactions
         {
             if (operations != null)
             {
-                if ((operations.CurrFormState == FormStates.Add) || (operations.CurrFormState == FormStates.Edit))
+                if ((operations.CurrFormState == FormStates.AddingNew) || (operations.CurrFormState == FormStates.UpdatingPrevious))
                 {
                     // An empty date skips all checks here.
                     if (String.IsNullOrWhiteSpace(Convert.ToString(e.Value)))
@@ -856,7 +856,7 @@ namespace BelmeRa.Transactions
                             // this instance.
                             onClosed = new EventHandler(OnClosed);
                             MyMessageHelper.Closed += onClosed;
-                            MyMessageBox mbx = MyMessageHelper.ShowMessage("Confiscate Date Greater than Pledege Expire Date", LdMessageType.Confirmation);
+                            MyMessageBox mbx = MyMessageHelper.ShowMessage("Confiscate Date Greater than Pledege Expire Date", LdMessageType.IsConfirmation);
                         }
                         else
                         {

@@ -191,7 +191,7 @@ namespace BelmeRa.Transactions
             string logLine = logStep + " : " + DateTime.Today.ToString("dd-MMM-yyyy") + " : " + DateTime.Now.ToString("HH:mm:ss") + " : " + logMessage;
             string logPath = AppDomain.CurrentDomain.BaseDirectory + "Logs\\" + logFolder + "_" + DateTime.Today.ToString("dd-MM-yyyy") + ".txt";
 
-            using (StreamWriter writer = new StreamWriter(File.Open(logPath, FileMode.Append, FileAccess.Write, FileShare.ReadWrite)))
+            using (StreamWriter writer = new StreamWriter(System.IO.File.Open(logPath, FileMode.Append, FileAccess.Write, FileShare.ReadWrite)))
             {
                 writer.WriteLine(logLine);
                 writer.Close();
@@ -390,11 +390,11 @@ namespace BelmeRa.Transactions
             string currentRow = string.Empty;
 
             Dictionary<CourierDocDetailsSC, RowState> currentGridState = null;
-            // In Modification every row is sent as RowState.Normal. In other states the row states
+            // In Modification every row is sent as RowState.Unchanged. In other states the row states
             // are taken from the view.
-            if (Crud.CurrFormState == FormStates.Modification)
+            if (Crud.CurrFormState == FormStates.UpdatingPrevious)
             {
-                currentGridState = DgvCourierData.ToDictionary(x => x, t => RowState.Normal);
+                currentGridState = DgvCourierData.ToDictionary(x => x, t => RowState.Unchanged);
             }
             else 
             {

@@ -104,7 +104,7 @@ namespace BelmeRa.Transactions
 				+ Strings.c837270baa5ad10f2cf2d629f68f1d7ea(7568);
 			// FileShare.ReadWrite lets other writers and readers keep the file open while this
 			// line is appended.
-			using (StreamWriter writer = new StreamWriter(File.Open(path, FileMode.Append, FileAccess.Write, FileShare.ReadWrite)))
+			using (StreamWriter writer = new StreamWriter(System.IO.File.Open(path, FileMode.Append, FileAccess.Write, FileShare.ReadWrite)))
 			{
 				writer.WriteLine(line);
 				writer.Close();
@@ -269,7 +269,7 @@ namespace BelmeRa.Transactions
 			}
 
 			// With no form state, both tabs are disabled and the selection is left unchanged.
-			if (c0b3790dbc70f59f5abe6f7bbc194f46e.CurrFormState == FormStates.None)
+			if (c0b3790dbc70f59f5abe6f7bbc194f46e.CurrFormState == FormStates.IsIdeal)
 			{
 				c183c87a0254564c4c293cd9334351d25.IsEnabled = false;
 				cf44aac63daf544677f70b6c7269363f9.IsEnabled = false;

@@ -294,7 +294,7 @@ namespace BelmeRa.Transactions
             // Edit mode copies files under DematXML and new requests under DematNewXML. Both then
             // save with the imported file name, and only the edit path clears the loading flag
             // here.
-            if (OpDemat.CurrFormState==FormStates.Edit)
+            if (OpDemat.CurrFormState==FormStates.UpdatingPrevious)
             {
                 CopyUploadedFiles("Demat", "DematId", "DematXML");
                 SetIsLoading(false);

@@ -409,7 +409,7 @@ namespace BelmeRa.Transactions
                 {
                     // The date window applies only when adding a record. Edits keep whatever date
                     // was saved.
-                    if (OkCancelOperation.CurrFormState == FormStates.Add)
+                    if (OkCancelOperation.CurrFormState == FormStates.AddingNew)
                     {
                         // With DefaultValue.Date as day D, dates from D to D + 3 are accepted.
                         // Anything earlier or later is rejected.

@@ -28,12 +28,12 @@ namespace BelmeRa.Transactions
         {
             if ((CertificateSC)e.NewItem != null)
             {
-                if (e.RowState == RowState.None && ((e.HasErrors == false) && operations.CurrFormState == FormStates.Edit) || operations.CurrFormState == FormStates.AddNew)
+                if (e.RowState == RowState.None && ((e.HasErrors == false) && operations.CurrFormState == FormStates.UpdatingPrevious) || operations.CurrFormState == FormStates.AddingNew)
                 {
                     dgCertDetails.SetCellValue(dgvCertDetailsView.FocusedRowHandle, dgCertDetails.Columns["Status"], "A");
                 }
             }
-            if (e.RowState == RowState.Deleted)
+            if (e.RowState == RowState.D)
             {
                 if (e.NewItem == null)
                 {
@@ -297,7 +297,7 @@ namespace BelmeRa.Transactions
         {
             if (e.NewValue != null)
             {
-                if (operations.CurrFormState == FormStates.AddNew || operations.CurrFormState == FormStates.Edit)
+                if (operations.CurrFormState == FormStates.AddingNew || operations.CurrFormState == FormStates.UpdatingPrevious)
                 {
                     if (!string.IsNullOrWhiteSpace(Convert.ToString(e.NewValue)))
                     {
@@ -311,7 +311,7 @@ namespace BelmeRa.Transactions
         {
             if (e.NewValue != null)
             {
-                if (operations.CurrFormState == FormStates.AddNew || operations.CurrFormState == FormStates.Edit)
+                if (operations.CurrFormState == FormStates.AddingNew || operations.CurrFormState == FormStates.UpdatingPrevious)
                 {
                     if (!string.IsNullOrWhiteSpace(Convert.ToString(e.NewValue)))
                     {
@@ -325,7 +325,7 @@ namespace BelmeRa.Transactions
         {
             if (e.NewValue != null)
             {
-                if (operations.CurrFormState == FormStates.AddNew || operations.CurrFormState == FormStates.Edit)
+                if (operations.CurrFormState == FormStates.AddingNew || operations.CurrFormState == FormStates.UpdatingPrevious)
                 {
                     if (!string.IsNullOrWhiteSpace(Convert.ToString(e.NewValue)))
                     {
@@ -384,7 +384,7 @@ namespace BelmeRa.Transactions
 
         private void SetCascadePanel(MyLine line, bool hasdata)
         {
-            if (hasdata && operations.CurrFormState == FormStates.AddNew || operations.CurrFormState == FormStates.Edit)
+            if (hasdata && operations.CurrFormState == FormStates.AddingNew || operations.CurrFormState == FormStates.UpdatingPrevious)
             {
                 txtCDSLConcent.IsEnabled = false;
                 txtCDSLConcent.IsEnabled = false;
@@ -402,7 +402,7 @@ namespace BelmeRa.Transactions
 
         private void EnableDisablePanel(MyLine line, bool hasdata)
         {
-            if (hasdata && operations.CurrFormState == FormStates.AddNew || operations.CurrFormState == FormStates.Edit)
+            if (hasdata && operations.CurrFormState == FormStates.AddingNew || operations.CurrFormState == FormStates.UpdatingPrevious)
             {
                 // Focus is queued on the dispatcher so it is applied after the current event
                 // finishes.

@@ -60,7 +60,7 @@ namespace BelmeRa.Transactions
 				var objContainer = Decompressor.DeSerialize<ListContainer>(e.Result);
 				// In New mode the first container item is checked for marker strings first. Either
 				// marker ends the handler before the search, detail and grid setup below.
-				if (ctlOperations.CurrFormState == FormStates.New)
+				if (ctlOperations.CurrFormState == FormStates.AddingNew)
 				{
 					SetTextVisibility(false);
 					if (objContainer[0].ToString() == "CCV2")
@@ -119,7 +119,7 @@ namespace BelmeRa.Transactions
 					{
 						// In New mode, finding existing details means this DRF number is already
 						// taken.
-						if (ctlOperations.CurrFormState == FormStates.New)
+						if (ctlOperations.CurrFormState == FormStates.AddingNew)
 						{
 							ShowInformation("Demat Entry for this DRF is Already Exists...", txtDRFNo);
 							txtDRFNo.Text = "";
@@ -185,34 +185,34 @@ namespace BelmeRa.Transactions
 			}
 			else
 			{
-				if (ctlOperations.CurrFormState == FormStates.New)
+				if (ctlOperations.CurrFormState == FormStates.AddingNew)
 				{
 					// ToList takes a snapshot before _CertificateData is changed. New rows with
 					// NSTOCK of zero or less are not added to the local list.
-					foreach (var i in gd.GetRowStates<CertificateSC>(RowState.New).Where(l => l.NSTOCK > 0).ToList())
+					foreach (var i in gd.GetRowStates<CertificateSC>(RowState.I).Where(l => l.NSTOCK > 0).ToList())
 					{
 						i.CDRFNUMBER = DematData.CDRFNUMBER;
 						_CertificateData.Add(i);
 					}
 					DematData.cstatusflag = "U";
 				}
-				if (ctlOperations.CurrFormState == FormStates.Edit)
+				if (ctlOperations.CurrFormState == FormStates.UpdatingPrevious)
 				{
-					foreach (var x in gd.GetRowStates<CertificateSC>(RowState.Modified))
+					foreach (var x in gd.GetRowStates<CertificateSC>(RowState.U))
 					{
 						bool b = _CertificateData.Remove(x);
 						bool y = DgvCertDetailsData.Remove(x);
 					}
-					foreach (var i in gd.GetRowStates<CertificateSC>(RowState.New).Where(l => l.NSTOCK > 0).ToList())
+					foreach (var i in gd.GetRowStates<CertificateSC>(RowState.I).Where(l => l.NSTOCK > 0).ToList())
 					{
 						i.CDRFNUMBER = DematData.CDRFNUMBER;
 						_CertificateData.Add(i);
 					}
 				}
-				else if (ctlOperations.CurrFormState == FormStates.Delete)
+				else if (ctlOperations.CurrFormState == FormStates.Deleting)
 				{
 					// Only rows in the Deleted state are removed from the local certificate list.
-					foreach (var d in gd.GetRowStates<CertificateSC>(true).Where(k => k.Value == RowState.Deleted).ToDictionary(k => k.Key, k => k.Value))
+					foreach (var d in gd.GetRowStates<CertificateSC>(true).Where(k => k.Value == RowState.D).ToDictionary(k => k.Key, k => k.Value))
 					{
 						bool b = _CertificateData.Remove(d.Key);
 					}

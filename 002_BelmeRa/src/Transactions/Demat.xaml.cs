@@ -274,7 +274,7 @@ namespace BelmeRa.Transactions
 					}
 				});
 				AppControls.MyMessageHelper.Closed += messageClosedHandler;
-				MyMessageBox m = AppControls.MyMessageHelper.ShowMessage(AppControls.Translater.GetMessage(40773), LdMessageType.Question);
+				MyMessageBox m = AppControls.MyMessageHelper.ShowMessage(AppControls.Translater.GetMessage(40773), LdMessageType.IsConfirmation);
 			}
 			else
 			{

@@ -336,7 +336,7 @@ namespace BelmeRa.Transactions
             string PathName = System.AppDomain.CurrentDomain.BaseDirectory + "Log\\" + strFileName + Convert.ToDateTime(DateTime.Today.ToString()).ToString("ddMMyyyy") + ".txt";
             // FileShare.ReadWrite lets other handles read or append to the same daily file while
             // this line is written.
-            using (StreamWriter objSW = new StreamWriter(File.Open(PathName, FileMode.Append, FileAccess.Write, FileShare.ReadWrite)))
+            using (StreamWriter objSW = new StreamWriter(System.IO.File.Open(PathName, FileMode.Append, FileAccess.Write, FileShare.ReadWrite)))
             {
                 objSW.WriteLine(strText);
                 objSW.Close();
@@ -474,7 +474,7 @@ namespace BelmeRa.Transactions
                 cudCRUD.AllowDeleting = false;
                 cudCRUD.AllowEditing = true;
             }
-            else if (cudCRUD.CurrFormState == FormStates.New)
+            else if (cudCRUD.CurrFormState == FormStates.AddingNew)
             {
                 // New starts with an empty record and allows BO entry. Neither editing nor
                 // deleting is offered until a record is loaded.
@@ -488,7 +488,7 @@ namespace BelmeRa.Transactions
                 cudCRUD.AllowDeleting = false;
                 cudCRUD.AllowEditing = false;
             }
-            else if (cudCRUD.CurrFormState == FormStates.Edit)
+            else if (cudCRUD.CurrFormState == FormStates.UpdatingPrevious)
             {
                 // Edit keeps the loaded record and only changes which controls are enabled.
                 MyControlManager.IsEnabled(this, "EditableItem", state);
@@ -621,7 +621,7 @@ namespace BelmeRa.Transactions
                 // Picking a request switches the form to Edit. Its details load through
                 // txtRefNo_Validate once the trade number field is left or Enter is pressed.
                 DematInternalRejectData.CREFNO = TradeNumber.CDRFNUMBER;
-                cudCRUD.CurrFormState = FormStates.Edit;
+                cudCRUD.CurrFormState = FormStates.UpdatingPrevious;
                 txtTradeNumber.Focus();
             }
         }
@@ -850,7 +850,7 @@ namespace BelmeRa.Transactions
             {
                 if (dgvISINDetails.CurrentColumn.FieldName == "CISINCODE")
                 {
-                    if (dgvISINDetailsView.GetRowState(dgvISINDetailsView.FocusedRowHandle) == RowState.Added)
+                    if (dgvISINDetailsView.GetRowState(dgvISINDetailsView.FocusedRowHandle) == RowState.I)
                     {
                         GetISINDetails();
                     }
@@ -893,7 +893,7 @@ namespace BelmeRa.Transactions
                     {
                         if (!string.IsNullOrWhiteSpace(Convert.ToString(dgvISINDetails.GetFocusedRowCellValue("CISINCODE"))))
                         {
-                            if (dgvISINDetailsView.GetRowState(dgvISINDetailsView.FocusedRowHandle) == RowState.Added)
+                            if (dgvISINDetailsView.GetRowState(dgvISINDetailsView.FocusedRowHandle) == RowState.I)
                             {
                                 if (_ISIN != null)
                                 {
@@ -949,7 +949,7 @@ namespace BelmeRa.Transactions
         /// </summary>
         private void DgvISINDetailsView_ShowingEditor(object sender, ShowingEditorEventArgs e)
         {
-            if (cudCRUD.CurrFormState == FormStates.Edit)
+            if (cudCRUD.CurrFormState == FormStates.UpdatingPrevious)
             {
                 if (e.Column.FieldName == "CISINCODE")
                 {
@@ -958,7 +958,7 @@ namespace BelmeRa.Transactions
                         // In Edit, an ISIN that already holds a value can be changed only on newly
                         // added rows. Rows loaded from the server (no row state), edited rows and
                         // deleted rows keep their code.
-                        if (dgvISINDetailsView.GetRowState(e.RowHandle) == RowState.Edited || dgvISINDetailsView.GetRowState(e.RowHandle) == RowState.Deleted || dgvISINDetailsView.GetRowState(e.RowHandle) == null)
+                        if (dgvISINDetailsView.GetRowState(e.RowHandle) == RowState.U || dgvISINDetailsView.GetRowState(e.RowHandle) == RowState.D || dgvISINDetailsView.GetRowState(e.RowHandle) == null)
                         {
                             e.Cancel = true;
                         }
@@ -978,7 +978,7 @@ namespace BelmeRa.Transactions
                 {
                     if (dgvISINDetails.GetFocusedRowCellValue("NQUANTITY") != null)
                     {
-                        if (dgvISINDetailsView.GetRowState(e.RowHandle) == RowState.Deleted)
+                        if (dgvISINDetailsView.GetRowState(e.RowHandle) == RowState.D)
                         {
                             e.Cancel = true;
                         }
@@ -1002,11 +1002,11 @@ namespace BelmeRa.Transactions
             DematInternalRejectISINDetailsSC row = (DematInternalRejectISINDetailsSC)e.NewItem;
             if (row != null)
             {
-                if ((e.RowState == RowState.Added))
+                if ((e.RowState == RowState.I))
                 {
                     if (!e.HasErrors)
                     {
-                        if (cudCRUD.CurrFormState == FormStates.Edit)
+                        if (cudCRUD.CurrFormState == FormStates.UpdatingPrevious)
                         {
                             // In Edit, a newly added row without errors gets the NSUBTRANSACTION
                             // of the row at the last list index plus one: if that row is numbered
@@ -1018,7 +1018,7 @@ namespace BelmeRa.Transactions
                         }
                     }
                 }
-                if (cudCRUD.CurrFormState == FormStates.New)
+                if (cudCRUD.CurrFormState == FormStates.AddingNew)
                 {
                     // In New, any row change renumbers the row as the collection count plus one:
                     // with 2 items in CurrISINDetails, it gets 3. In Edit, rows that are not newly
@@ -1163,7 +1163,7 @@ namespace BelmeRa.Transactions
                     CurrISINDetails = new ObservableCollection<DematInternalRejectISINDetailsSC>();
                     CurrBOHolding = new ObservableCollection<DematInternalRejectSC>();
                     CurrDematInternalRejectRevokeDetails = new ObservableCollection<DematInternalRejectRevokeDetailsSC>();
-                    if (cudCRUD.CurrFormState == FormStates.New)
+                    if (cudCRUD.CurrFormState == FormStates.AddingNew)
                     {
                         dgvISINDetailsView.AddNewEmptyRow();
                     }
@@ -1175,7 +1175,7 @@ namespace BelmeRa.Transactions
                 ResultContainer = Decompressor.DeSerialize<ListContainer>(e.Result);
                 // In New, only the holdings and the header are taken from the result. The ISIN
                 // grid and revoke details keep what the user has entered.
-                if (cudCRUD.CurrFormState == FormStates.New)
+                if (cudCRUD.CurrFormState == FormStates.AddingNew)
                 {
                     if (!string.IsNullOrWhiteSpace(DematInternalRejectData.CREFNO))
                     {
@@ -1200,7 +1200,7 @@ namespace BelmeRa.Transactions
                         }
                     }
                 }
-                if (cudCRUD.CurrFormState == FormStates.Edit)
+                if (cudCRUD.CurrFormState == FormStates.UpdatingPrevious)
                 {
                     if (!string.IsNullOrWhiteSpace(DematInternalRejectData.CREFNO))
                     {
@@ -1286,7 +1286,7 @@ namespace BelmeRa.Transactions
                     CurrISINDetails = new ObservableCollection<DematInternalRejectISINDetailsSC>();
                     CurrBOHolding = new ObservableCollection<DematInternalRejectSC>();
                     CurrDematInternalRejectRevokeDetails = new ObservableCollection<DematInternalRejectRevokeDetailsSC>();
-                    if (cudCRUD.CurrFormState == FormStates.New)
+                    if (cudCRUD.CurrFormState == FormStates.AddingNew)
                     {
                         dgvISINDetailsView.AddNewEmptyRow();
                     }
@@ -1296,7 +1296,7 @@ namespace BelmeRa.Transactions
             {
                 ListContainer ResultContainer = null;
                 ResultContainer = Decompressor.DeSerialize<ListContainer>(e.Result);
-                if (cudCRUD.CurrFormState == FormStates.New)
+                if (cudCRUD.CurrFormState == FormStates.AddingNew)
                 {
                     if (!string.IsNullOrWhiteSpace(DematInternalRejectData.CREFNO))
                     {
@@ -1317,7 +1317,7 @@ namespace BelmeRa.Transactions
                         }
                     }
                 }
-                if (cudCRUD.CurrFormState == FormStates.Edit)
+                if (cudCRUD.CurrFormState == FormStates.UpdatingPrevious)
                 {
                     if (!string.IsNullOrWhiteSpace(DematInternalRejectData.CREFNO))
                     {
@@ -1391,7 +1391,7 @@ namespace BelmeRa.Transactions
                     CurrISINDetails = new ObservableCollection<DematInternalRejectISINDetailsSC>();
                     CurrBOHolding = new ObservableCollection<DematInternalRejectSC>();
                     CurrDematInternalRejectRevokeDetails = new ObservableCollection<DematInternalRejectRevokeDetailsSC>();
-                    if (cudCRUD.CurrFormState == FormStates.New)
+                    if (cudCRUD.CurrFormState == FormStates.AddingNew)
                     {
                         dgvISINDetailsView.AddNewEmptyRow();
                     }
@@ -1401,7 +1401,7 @@ namespace BelmeRa.Transactions
             {
                 ListContainer ResultContainer = null;
                 ResultContainer = Decompressor.DeSerialize<ListContainer>(e.Result);
-                if (cudCRUD.CurrFormState == FormStates.New)
+                if (cudCRUD.CurrFormState == FormStates.AddingNew)
                 {
                     if (!string.IsNullOrWhiteSpace(DematInternalRejectData.CREFNO))
                     {
@@ -1422,7 +1422,7 @@ namespace BelmeRa.Transactions
                         }
                     }
                 }
-                if (cudCRUD.CurrFormState == FormStates.Edit)
+                if (cudCRUD.CurrFormState == FormStates.UpdatingPrevious)
                 {
                     if (!string.IsNullOrWhiteSpace(DematInternalRejectData.CREFNO))
                     {
@@ -1496,7 +1496,7 @@ namespace BelmeRa.Transactions
                     CurrISINDetails = new ObservableCollection<DematInternalRejectISINDetailsSC>();
                     CurrBOHolding = new ObservableCollection<DematInternalRejectSC>();
                     CurrDematInternalRejectRevokeDetails = new ObservableCollection<DematInternalRejectRevokeDetailsSC>();
-                    if (cudCRUD.CurrFormState == FormStates.New)
+                    if (cudCRUD.CurrFormState == FormStates.AddingNew)
                     {
                         dgvISINDetailsView.AddNewEmptyRow();
                     }
@@ -1506,7 +1506,7 @@ namespace BelmeRa.Transactions
             {
                 ListContainer ResultContainer = null;
                 ResultContainer = Decompressor.DeSerialize<ListContainer>(e.Result);
-                if (cudCRUD.CurrFormState == FormStates.New)
+                if (cudCRUD.CurrFormState == FormStates.AddingNew)
                 {
                     if (!string.IsNullOrWhiteSpace(DematInternalRejectData.CREFNO))
                     {
@@ -1527,7 +1527,7 @@ namespace BelmeRa.Transactions
                         }
                     }
                 }
-                if (cudCRUD.CurrFormState == FormStates.Edit)
+                if (cudCRUD.CurrFormState == FormStates.UpdatingPrevious)
                 {
                     if (!string.IsNullOrWhiteSpace(DematInternalRejectData.CREFNO))
                     {
@@ -1601,7 +1601,7 @@ namespace BelmeRa.Transactions
                     CurrISINDetails = new ObservableCollection<DematInternalRejectISINDetailsSC>();
                     CurrBOHolding = new ObservableCollection<DematInternalRejectSC>();
                     CurrDematInternalRejectRevokeDetails = new ObservableCollection<DematInternalRejectRevokeDetailsSC>();
-                    if (cudCRUD.CurrFormState == FormStates.New)
+                    if (cudCRUD.CurrFormState == FormStates.AddingNew)
                     {
                         dgvISINDetailsView.AddNewEmptyRow();
                     }
@@ -1611,7 +1611,7 @@ namespace BelmeRa.Transactions
             {
                 ListContainer ResultContainer = null;
                 ResultContainer = Decompressor.DeSerialize<ListContainer>(e.Result);
-                if (cudCRUD.CurrFormState == FormStates.New)
+                if (cudCRUD.CurrFormState == FormStates.AddingNew)
                 {
                     if (!string.IsNullOrWhiteSpace(DematInternalRejectData.CREFNO))
                     {
@@ -1632,7 +1632,7 @@ namespace BelmeRa.Transactions
                         }
                     }
                 }
-                if (cudCRUD.CurrFormState == FormStates.Edit)
+                if (cudCRUD.CurrFormState == FormStates.UpdatingPrevious)
                 {
                     if (!string.IsNullOrWhiteSpace(DematInternalRejectData.CREFNO))
                     {

@@ -280,7 +280,7 @@ namespace BelmeRa.Transactions
 
             // This is the same filter as GetRemarkSelectedIDs. The DRF numbers collected here
             // therefore match the rows sent in RejectRemarkDetails.
-            var rowStates = allfields.Where(c => c.Value == RowState.Changed && c.Key.CEDITSTATUS == Extensions.GetString(48243)).ToDictionary(c => c.Key, c => c.Value);
+            var rowStates = allfields.Where(c => c.Value == RowState.U && c.Key.CEDITSTATUS == Extensions.GetString(48243)).ToDictionary(c => c.Key, c => c.Value);
             SelectedIds = string.Join(Extensions.GetString(27982), rowStates.Keys.Select(d => d.CDRFNUMBER));
             SelectedIds = SelectedIds.Insert(0, Extensions.GetString(47846));
             // Count() on a string counts its characters, so this Insert appends. The list is
@@ -335,7 +335,7 @@ namespace BelmeRa.Transactions
 
             // The log is appended to a file under the base directory. FileShare.ReadWrite lets
             // other writers keep the same file open.
-            using (StreamWriter sw = new StreamWriter(File.Open(strPath, FileMode.Append, FileAccess.Write, FileShare.ReadWrite)))
+            using (StreamWriter sw = new StreamWriter(System.IO.File.Open(strPath, FileMode.Append, FileAccess.Write, FileShare.ReadWrite)))
             {
                 sw.WriteLine(strLine);
                 sw.Close();
@@ -459,7 +459,7 @@ namespace BelmeRa.Transactions
             // Only rows that the grid marks as Changed and that carry the edit marker (key 48243)
             // are counted. The cell handlers stamp that marker into the row whenever a tracked
             // column is touched. Rows changed only in other columns are left out.
-            var rowStates = allfields.Where(c => c.Value == RowState.Changed && c.Key.CEDITSTATUS == Extensions.GetString(48243)).ToDictionary(c => c.Key, c => c.Value);
+            var rowStates = allfields.Where(c => c.Value == RowState.U && c.Key.CEDITSTATUS == Extensions.GetString(48243)).ToDictionary(c => c.Key, c => c.Value);
             // HandleValidation reads this count. Zero blocks the save.
             CurrDematSetupRejectDetails = rowStates.Count;
             SelectedClientBoIds = string.Format(Extensions.GetString(27967), string.Join(Extensions.GetString(27982), rowStates.Select(c => c.Key.CCLIENTBOID).ToArray()));

@@ -220,7 +220,7 @@ namespace BelmeRa.Transactions
                 // A fresh name on every save. The GUID keeps names distinct even when two saves
                 // fall in the same second.
                 InputFile = U_MarginFIleUploadPathCreationWeb();
-                if (CRUD.CurrFormState == FormStates.New)
+                if (CRUD.CurrFormState == FormStates.AddingNew)
                 {
                     // ExternalMarginnReqSRP returns the joined record lines in CFilename, and that
                     // text is handed to the upload control together with InputFile.
@@ -228,7 +228,7 @@ namespace BelmeRa.Transactions
                 }
                 else _uploadControl.AddItem(ExternalMarginnReqSRP("E").CFilename, InputFile, true);
             }
-            else if (CRUD.CurrFormState == FormStates.New)
+            else if (CRUD.CurrFormState == FormStates.AddingNew)
             {
                 // The completed handler unsubscribes itself, so repeated saves do not stack
                 // handlers.
@@ -570,7 +570,7 @@ namespace BelmeRa.Transactions
         private void UploadControl_FileUploadCompleted(object sender, UploadItemEventArgs e)
         {
             IsLoading = true;
-            if (CRUD.CurrFormState == FormStates.New)
+            if (CRUD.CurrFormState == FormStates.AddingNew)
             {
                 ExternalMarginInvocationReqParamP = ExternalMarginnReqSRP("A");
                 // After the upload, the service receives the uploaded file's name in CFilename
@@ -673,7 +673,7 @@ namespace BelmeRa.Transactions
         {
             if (CRUD != null)
             {
-                if (CRUD.CurrFormState == FormStates.Edit || CRUD.CurrFormState == FormStates.New)
+                if (CRUD.CurrFormState == FormStates.UpdatingPrevious || CRUD.CurrFormState == FormStates.AddingNew)
                 {
                     // Blank values return with the editor's validity untouched. Text that is not a
                     // date makes Convert.ToDateTime throw FormatException.
@@ -876,7 +876,7 @@ namespace BelmeRa.Transactions
                     cboSubType.SelectedItem = ExternalMarginInvocationReqSubTypeSource.Where(c => c.CPLEDGESUBCODE == "10603").FirstOrDefault();
                     Data.CCDSLPLEDGESUBCODE = ExternalMarginInvocationReqSubTypeSource.Where(c => c.CPLEDGESUBCODE == "10603").Select(c => c.CPLEDGESUBCODE).FirstOrDefault();
                 }
-                else if (CRUD.CurrFormState == FormStates.Edit)
+                else if (CRUD.CurrFormState == FormStates.UpdatingPrevious)
                 {
                     var s = e.NewItem as MarginInvocationReqSC;
                     var oldItem = e.OldItem;
@@ -945,7 +945,7 @@ namespace BelmeRa.Transactions
             var item = (MarginInvocationReqSC)e.NewItem;
             if (item != null)
             {
-                if (e.RowState == RowState.Added && !e.HasErrors && CRUD.CurrFormState == FormStates.Edit || CRUD.CurrFormState == FormStates.New)
+                if (e.RowState == RowState.I && !e.HasErrors && CRUD.CurrFormState == FormStates.UpdatingPrevious || CRUD.CurrFormState == FormStates.AddingNew)
                 {
                     TRow++;
                 }

@@ -55,7 +55,7 @@ namespace BelmeRa.Transactions
             // Deleted rows are dropped. Each row object is a dictionary key, so it appears once.
             Dictionary<ExternalMarginPledgeISINSC, RowState> PledgeIsinList = 
             dgvPledgeDetail.GetRowStates<ExternalMarginPledgeISINSC>(true)
-            .Where(p => p.Value != RowState.Deleted)
+            .Where(p => p.Value != RowState.D)
             .ToDictionary(k => k.Key, v => v.Value);
 
             // Stored in the Param field rather than a local, so other handlers see the last built
@@ -365,7 +365,7 @@ namespace BelmeRa.Transactions
                 // Only checked while the value is changing in Edit or Add state.
                 if (e.UpdateSource == UpdateEditorSource.ValueChanging)
                 {
-                    if (errorTooltip.CurrFormState == FormStates.Edit || errorTooltip.CurrFormState == FormStates.Add)
+                    if (errorTooltip.CurrFormState == FormStates.UpdatingPrevious || errorTooltip.CurrFormState == FormStates.AddingNew)
                     {
                         // Compares dates only, so the same day as the pledge-on date passes
                         // whatever the time.

@@ -151,7 +151,7 @@ namespace BelmeRa.Transactions
             // state the value passes unchecked.
             if (c0b3790dbc70f59f5abe6f7bbc194f46e != null)
             {
-                if (c0b3790dbc70f59f5abe6f7bbc194f46e.CurrFormState == FormStates.New || c0b3790dbc70f59f5abe6f7bbc194f46e.CurrFormState == FormStates.Edit)
+                if (c0b3790dbc70f59f5abe6f7bbc194f46e.CurrFormState == FormStates.AddingNew || c0b3790dbc70f59f5abe6f7bbc194f46e.CurrFormState == FormStates.UpdatingPrevious)
                 {
                     // Validity must be strictly after the pledge date, so a validity date on the
                     // same day as the pledge is rejected.

@@ -295,8 +295,8 @@ namespace BelmeRa.Transactions
             ExternalMarginPledgeISINSC item = (ExternalMarginPledgeISINSC)e.NewItem;
             if (item != null)
             {
-                if ((e.RowState == RowState.Added && e.HasErrors == false && ctlOperations.CurrFormState == FormStates.Edit) ||
-                    ctlOperations.CurrFormState == FormStates.New)
+                if ((e.RowState == RowState.I && e.HasErrors == false && ctlOperations.CurrFormState == FormStates.UpdatingPrevious) ||
+                    ctlOperations.CurrFormState == FormStates.AddingNew)
                 {
                     _SubTransactionNumber++;
                 }
@@ -378,13 +378,13 @@ namespace BelmeRa.Transactions
             // Reset so a marker from an earlier double-click cannot trigger the duplicate check on
             // a reused row.
             _Top1ISIN = null;
-            if (ctlOperations.CurrFormState == FormStates.New || ctlOperations.CurrFormState == FormStates.Edit)
+            if (ctlOperations.CurrFormState == FormStates.AddingNew || ctlOperations.CurrFormState == FormStates.UpdatingPrevious)
             {
                 PledgeHoldingSC item = DgvHoldingsView.CurrentItem as PledgeHoldingSC;
                 if (item != null)
                 {
                     int RowHandle = DgvISINView.FocusedRowHandle;
-                    var emptyRows = DgvISINView.GetRowStates<PledgeISINSC>(RowState.Added);
+                    var emptyRows = DgvISINView.GetRowStates<PledgeISINSC>(RowState.I);
                     PledgeISINSC row = null;
                     foreach (var _emptyRow in emptyRows)
                     {
@@ -552,7 +552,7 @@ namespace BelmeRa.Transactions
             }
             if (ctlOperations != null)
             {
-                if (ctlOperations.CurrFormState == FormStates.Edit || ctlOperations.CurrFormState == FormStates.New)
+                if (ctlOperations.CurrFormState == FormStates.UpdatingPrevious || ctlOperations.CurrFormState == FormStates.AddingNew)
                 {
                     var expDate = PledgeData.DPLEDGEEXPDATE;
                     if (Convert.ToDateTime(e.Value).Date > PledgeData.DPLEDGEEXPDATE.Date)

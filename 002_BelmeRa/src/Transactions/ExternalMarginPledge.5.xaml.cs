@@ -120,9 +120,9 @@ namespace BelmeRa.Transactions
         private void CRUD_FormStateChanged(object sender, FormStateChangedArgs e)
         {
             // Modify is only ever disabled here. Re-enabling it for other states is left to CRUD.
-            if (e.CurrentFormState == FormStates.NoData)
+            if (e.CurrentFormState == FormStates.IsIdeal)
             {
-                CRUD.SetEnable(ButtonType.Modify, false);
+                CRUD.SetEnable(ButtonType.Edit, false);
             }
         }
 

@@ -131,13 +131,13 @@ namespace BelmeRa.Transactions
                             if (IsEditable())
                             {
                                 EnableDisableControls(true, false);
-                                DpMenu.SetEnable(AppControls.ButtonType.btnSave, true);
+                                DpMenu.SetEnable(AppControls.ButtonType.Save, true);
                                 gridViewAllotment.ShowEditor("OTOTALISINQTY");
                             }
                             else
                             {
                                 DpMenu.CommitTransaction();
-                                DpMenu.SetEnable(AppControls.ButtonType.btnSave, false);
+                                DpMenu.SetEnable(AppControls.ButtonType.Save, false);
                             }
                             TxtPRFNo.IsEnabled = false;
                         }
@@ -145,13 +145,13 @@ namespace BelmeRa.Transactions
                         {
                             if (IsEditable())
                             {
-                                DpMenu.SetEnable(AppControls.ButtonType.btnEdit, true);
-                                DpMenu.SetEnable(AppControls.ButtonType.btnSave, _WindowType == WindowType.Default);
+                                DpMenu.SetEnable(AppControls.ButtonType.Edit, true);
+                                DpMenu.SetEnable(AppControls.ButtonType.Save, _WindowType == WindowType.Default);
                             }
                             else
                             {
-                                DpMenu.SetEnable(AppControls.ButtonType.btnEdit, false);
-                                DpMenu.SetEnable(AppControls.ButtonType.btnSave, false);
+                                DpMenu.SetEnable(AppControls.ButtonType.Edit, false);
+                                DpMenu.SetEnable(AppControls.ButtonType.Save, false);
                             }
                         }
                     }
@@ -175,7 +175,7 @@ namespace BelmeRa.Transactions
             EnableDisableControls(false, false);
             // After an edit is saved, the saved pledge is dropped from the cached list by firm and
             // serial number, and the list is then fetched again.
-            if (DpMenu.CurrFormState == FormStates.Edit)
+            if (DpMenu.CurrFormState == FormStates.UpdatingPrevious)
             {
                 if (MarginPledgeList != null)
                 {
@@ -196,7 +196,7 @@ namespace BelmeRa.Transactions
                 int row = 0;
                 while (row < DgvISINData.Count())
                 {
-                    if (gridViewAllotment.GetRowState(row) == RowState.Deleted)
+                    if (gridViewAllotment.GetRowState(row) == RowState.D)
                     {
                         this.gridViewAllotment.DeleteRow(row);
                     }
@@ -209,7 +209,7 @@ namespace BelmeRa.Transactions
             // any open cell edit is committed.
             txtBackDatedNarration.IsEnabled = false;
             cboActionType.IsEnabled = false;
-            DpMenu.SetEnable(AppControls.ButtonType.btnSave, false);
+            DpMenu.SetEnable(AppControls.ButtonType.Save, false);
             gridViewAllotment.CommitEditing();
             FetchPledgeDetails();
             // "1" is the same UserState value the details handler sends to the summary report.

@@ -139,20 +139,20 @@ namespace BelmeRa.Transactions
             {
                 // In the Idle state, focus goes to the operations toolbar itself rather than to a
                 // field.
-                if (c0b3790dbc70f59f5abe6f7bbc194f46e.CurrFormState == FormStates.Idle)
+                if (c0b3790dbc70f59f5abe6f7bbc194f46e.CurrFormState == FormStates.IsIdeal)
                     return this.c0b3790dbc70f59f5abe6f7bbc194f46e;
                 else if (Company.IsMultiDP)
                 {
                     // Multi-DP companies start a search on c8c763a7e9d629bf5d43d4f88dcf44b90 and
                     // skip the check below.
-                    if (c0b3790dbc70f59f5abe6f7bbc194f46e.CurrFormState == FormStates.Search)
+                    if (c0b3790dbc70f59f5abe6f7bbc194f46e.CurrFormState == FormStates.Searching)
                         return c8c763a7e9d629bf5d43d4f88dcf44b90;
                 }
                 // Search and New both focus the box whose Validate runs TxtPRFNo_Validate; any
                 // other state, such as Edit, returns null.
-                if (c0b3790dbc70f59f5abe6f7bbc194f46e.CurrFormState == FormStates.Search)
+                if (c0b3790dbc70f59f5abe6f7bbc194f46e.CurrFormState == FormStates.Searching)
                     return c8520f3c8ea2430d79d99cffc1402296f;
-                else if (c0b3790dbc70f59f5abe6f7bbc194f46e.CurrFormState == FormStates.New)
+                else if (c0b3790dbc70f59f5abe6f7bbc194f46e.CurrFormState == FormStates.AddingNew)
                     return c8520f3c8ea2430d79d99cffc1402296f;
                 else
                     return null;

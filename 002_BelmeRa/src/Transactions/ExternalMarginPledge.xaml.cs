@@ -283,7 +283,7 @@ namespace BelmeRa.Transactions
             // Append creates the file if it is missing and writes at its end. ReadWrite sharing
             // lets other handles keep the file open meanwhile. Disposing the writer closes the
             // file after each line.
-            using (StreamWriter writer = new StreamWriter(File.Open(logPath, FileMode.Append, FileAccess.Write, FileShare.ReadWrite)))
+            using (StreamWriter writer = new StreamWriter(System.IO.File.Open(logPath, FileMode.Append, FileAccess.Write, FileShare.ReadWrite)))
             {
                 writer.WriteLine(logLine);
             }

@@ -19,7 +19,7 @@ namespace BelmeRa.Transactions
                 // Only a viewed record keeps each security's stored state; in any other form state
                 // every line goes out as Inserted.
                 string rowState = this.GetCurrentFormState() == FormState.Viewing ?
-                    sc.Value.ToString() : RowState.Inserted.ToString();
+                    sc.Value.ToString() : RowState.I.ToString();
                 // Column order follows this array; dates are written as yyyy-MM-dd.
                 sb.AppendLine(MyMethods.GetCSV(new object[] { rowState,
                 PledgeData.PRFNO,sc.Key.NSUBTRANSACTION,

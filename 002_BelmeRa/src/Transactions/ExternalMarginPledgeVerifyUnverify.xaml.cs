@@ -244,7 +244,7 @@ namespace BelmeRa.Transactions
 
             // Appends to a per-day file in the application folder; FileShare.ReadWrite lets other
             // writers open it at the same time.
-            using (StreamWriter writer = new StreamWriter(File.Open(AppDomain.CurrentDomain.BaseDirectory + @"\" + filename1 + DateTime.Today.ToString("ddMMMyy") + "_Pldeg" + ".csv", FileMode.Append, FileAccess.Write, FileShare.ReadWrite)))
+            using (StreamWriter writer = new StreamWriter(System.IO.File.Open(AppDomain.CurrentDomain.BaseDirectory + @"\" + filename1 + DateTime.Today.ToString("ddMMMyy") + "_Pldeg" + ".csv", FileMode.Append, FileAccess.Write, FileShare.ReadWrite)))
             {
                 writer.WriteLine(csvRow);
                 writer.Close();

@@ -197,7 +197,7 @@ namespace BelmeRa.Transactions
             }
             else
             {
-                if (ops.CurrFormState == FormStates.New)
+                if (ops.CurrFormState == FormStates.AddingNew)
                     _TransactionsSrvClient.SaveExtMargineUnPledgeAsync(GetExtConfirmParameter(), Extensions.GetCurrentFormState(ops).ToString(), null);
                 else
                     _TransactionsSrvClient.SaveExtMargineUnPledgeAsync(GetExtConfirmParameter(), Extensions.GetCurrentFormState(ops).ToString(), null);
@@ -237,7 +237,7 @@ namespace BelmeRa.Transactions
         {
             if (ops != null)
             {
-                if (ops.CurrFormState == FormStates.Edit || ops.CurrFormState == FormStates.New)
+                if (ops.CurrFormState == FormStates.UpdatingPrevious || ops.CurrFormState == FormStates.AddingNew)
                 {
                     // An empty setup date is accepted here. Whether it is required is left to the
                     // needEntry validation.
@@ -263,7 +263,7 @@ namespace BelmeRa.Transactions
             // One log file per log name and day, kept in the application base directory. Lines are
             // appended, and ReadWrite sharing lets another writer keep the file open.
             string vPath = AppDomain.CurrentDomain.BaseDirectory + "Log_" + vFileName + "_" + DateTime.Today.ToString("ddMMyyyy") + ".txt";
-            using (StreamWriter vWriter = new StreamWriter(File.Open(vPath, FileMode.Append, FileAccess.Write, FileShare.ReadWrite)))
+            using (StreamWriter vWriter = new StreamWriter(System.IO.File.Open(vPath, FileMode.Append, FileAccess.Write, FileShare.ReadWrite)))
             {
                 vWriter.WriteLine(vLine);
             }
@@ -283,7 +283,7 @@ namespace BelmeRa.Transactions
             // The saved parameter carries the generated name the file was uploaded under, not the
             // request text that was built for the upload.
             cb.CFilename = ofileNameWithGuid;
-            if (ops.CurrFormState == FormStates.New)
+            if (ops.CurrFormState == FormStates.AddingNew)
                 _TransactionsSrvClient.SaveExtMargineUnPledgeAsync(cb, Extensions.GetCurrentFormState(ops).ToString(), null);
             else
                 _TransactionsSrvClient.SaveExtMargineUnPledgeAsync(cb, Extensions.GetCurrentFormState(ops).ToString(), null);
@@ -567,7 +567,7 @@ namespace BelmeRa.Transactions
             MargineUnPledgeData = new ObservableCollection<MargineUnPledgeSC>();
             ops.SetEnable(ButtonType.Edit, false);
             ops.SetEnable(ButtonType.Delete, false);
-            ops.SetEnable(ButtonType.New, false);
+            ops.SetEnable(ButtonType.Add, false);
             // The panel searches the cached help list. No service call is made here.
             SearchPanel.Initialize(_MargineUnPledgeHelp);
             SearchPanel.grid.Width = 550;
@@ -693,7 +693,7 @@ namespace BelmeRa.Transactions
                     CboType.SelectedItem = _MargineUnPledgeType?.Where(w => w.CPLEDGECODE == Data.CUNPLEDGECODE).FirstOrDefault();
                     CboSubType.SelectedItem = _MargineUnPledgeSubType.Where(w => w.CPLEDGESUBCODE == Data.CUNPLEDGESUBCODE).FirstOrDefault();
                 }
-                else if (ops.CurrFormState == FormStates.Edit)
+                else if (ops.CurrFormState == FormStates.UpdatingPrevious)
                 {
                     MargineUnPledgeSC vPledgeData = e.NewItem as MargineUnPledgeSC;
                     nQtyValueDiff = vPledgeData.NQUANTITY;
@@ -740,7 +740,7 @@ namespace BelmeRa.Transactions
             _MargineUnPledgeHelp = new List<MargineUnPledgeHelpSC>();
             ops.SetEnable(ButtonType.Edit, false);
             ops.SetEnable(ButtonType.Delete, false);
-            ops.SetEnable(ButtonType.New, false);
+            ops.SetEnable(ButtonType.Add, false);
         }
         void _TransactionsSrvClient_GetExtMargineUnPledgeDetailsCompleted(object sender, GetExtMargineUnPledgeDetailsCompletedEventArgs e)
         {

@@ -95,7 +95,7 @@ namespace BelmeRa.Transactions
             // Starts in browse state: details are locked, and New and Delete stay off until a
             // serial lookup enables one of them.
             SetDataControlState(false);
-            _mOperations.SetEnable(ButtonType.New, false);
+            _mOperations.SetEnable(ButtonType.Add, false);
             _mOperations.SetEnable(ButtonType.Delete, false);
             #endregion
         }
@@ -344,7 +344,7 @@ namespace BelmeRa.Transactions
             }
             else
             {
-                if (_mOperations.CurrFormState == FormStates.Edit)
+                if (_mOperations.CurrFormState == FormStates.UpdatingPrevious)
                     _transSrvClient.SaveExternalMargineRePledgeDetailsAsync(CreateParam(), _mOperations.GetCurrentFormState().ToString(), null);
                 else
                     _transSrvClient.SaveExternalMargineRePledgeDetailsAsync(CreateParam(), _mOperations.GetCurrentFormState().ToString(), null);
@@ -360,7 +360,7 @@ namespace BelmeRa.Transactions
         private Boolean CancelExec()
         {
             SetDataControlState(false);
-            if (_mOperations.CurrFormState == FormStates.Add)
+            if (_mOperations.CurrFormState == FormStates.AddingNew)
             {
                 this.Data = new ExternalMargineRePledgeSC();
                 ExternalMargineRpledgeData = new ObservableCollection<ExternalMargineRePledgeSC>();
@@ -427,7 +427,7 @@ namespace BelmeRa.Transactions
         {
             var _TransData = queryOption + ";" + Convert.ToDateTime(DateTime.Today.ToString()).ToString(Messages.cCommonDateFormat) + ";" + Convert.ToDateTime(DateTime.Now.ToString()).ToString("HH:mm") + ";" + firmno;
 
-            using (StreamWriter s = new StreamWriter(File.Open(AppDomain.CurrentDomain.BaseDirectory + Messages.cMarginPledgeSettingLogFolder + queryPath + Convert.ToDateTime(DateTime.Today.ToString()).ToString("ddMMMyyyy") + ".txt", FileMode.Append, FileAccess.Write, FileShare.ReadWrite)))
+            using (StreamWriter s = new StreamWriter(System.IO.File.Open(AppDomain.CurrentDomain.BaseDirectory + Messages.cMarginPledgeSettingLogFolder + queryPath + Convert.ToDateTime(DateTime.Today.ToString()).ToString("ddMMMyyyy") + ".txt", FileMode.Append, FileAccess.Write, FileShare.ReadWrite)))
             {
                 s.WriteLine(_TransData);
                 s.Close();
@@ -567,7 +567,7 @@ namespace BelmeRa.Transactions
         {
             if (e.NewItem != null)
             {
-                if (_mOperations.CurrFormState == FormStates.Add)
+                if (_mOperations.CurrFormState == FormStates.AddingNew)
                 {
                     this.Data = e.NewItem as ExternalMargineRePledgeSC;
                     this.Data.NAVLQTYVAL = this.Data.NAVAILABLEQTY;
@@ -581,13 +581,13 @@ namespace BelmeRa.Transactions
 
                     this.Data.NAVLQTYVAL = this.Data.NAVAILABLEQTY;
 
-                    if ((_mOperations.CurrFormState == FormStates.Edit && (oData).CPLEDGESTATUS == "I")
-                        || (_mOperations.CurrFormState == FormStates.Delete && oData.CPLEDGESTATUS == "U"))
+                    if ((_mOperations.CurrFormState == FormStates.UpdatingPrevious && (oData).CPLEDGESTATUS == "I")
+                        || (_mOperations.CurrFormState == FormStates.Deleting && oData.CPLEDGESTATUS == "U"))
                     {
                         SetDataControlState(true);
                     }
-                    else if ((_mOperations.CurrFormState == FormStates.Edit && (oData).CPLEDGESTATUS == "U")
-                        || (_mOperations.CurrFormState == FormStates.Delete && (oData).CPLEDGESTATUS == "I"))
+                    else if ((_mOperations.CurrFormState == FormStates.UpdatingPrevious && (oData).CPLEDGESTATUS == "U")
+                        || (_mOperations.CurrFormState == FormStates.Deleting && (oData).CPLEDGESTATUS == "I"))
                     {
                         SetDataControlState(false);
                     }
@@ -631,7 +631,7 @@ namespace BelmeRa.Transactions
             if (oType != null)
             {
                 // Does nothing in Add state, where AddExec sets both combos itself.
-                if (this._mOperations.CurrFormState != FormStates.Add)
+                if (this._mOperations.CurrFormState != FormStates.AddingNew)
                 {
                     // Offers only the sub-types of the chosen type.
                     cboSubType.ItemsSource = _licencePledgeSubType
@@ -655,7 +655,7 @@ namespace BelmeRa.Transactions
         private void DtpDate_Validate(object sender, DevExpress.Xpf.Editors.ValidationEventArgs e)
         {
             if (_mOperations != null)
-                if (_mOperations.CurrFormState == FormStates.Delete || _mOperations.CurrFormState == FormStates.Edit)
+                if (_mOperations.CurrFormState == FormStates.Deleting || _mOperations.CurrFormState == FormStates.UpdatingPrevious)
                 {
                     if (string.IsNullOrWhiteSpace(Convert.ToString(e.Value)))
                     {
@@ -686,7 +686,7 @@ namespace BelmeRa.Transactions
 
                             MyMessageHelper.Closed += _timerTickHandler;
 
-                            MyMessageBox ck = MyMessageHelper.ShowMessage(Messages.cMarginPledgeSetting0012, LdMessageType.Question);
+                            MyMessageBox ck = MyMessageHelper.ShowMessage(Messages.cMarginPledgeSetting0012, LdMessageType.IsConfirmation);
                         }
                     }
                     else
@@ -1378,7 +1378,7 @@ namespace BelmeRa.Transactions
                         cboType.ItemsSource = _licencePledgeType;
                         cboSubType.ItemsSource = _licencePledgeSubType;
                         ExternalMargineRpledgeData = _ExternalMargineRePledgeList.ToObservableCollection();
-                        _mOperations.SetEnable(ButtonType.New, false);
+                        _mOperations.SetEnable(ButtonType.Add, false);
                         _mOperations.SetEnable(ButtonType.Delete, false);
                         if (ExternalMargineRpledgeData.Count > 0)
                         {
@@ -1414,7 +1414,7 @@ namespace BelmeRa.Transactions
                             // No rows yet: New is enabled, and Data starts empty except for
                             // sequence and serial.
                             _ExternalMargineRePledgeDetailsSC.NSERIALNO = Convert.ToInt64(txtSerialNo.Text);
-                            _mOperations.SetEnable(ButtonType.New, true);
+                            _mOperations.SetEnable(ButtonType.Add, true);
                             this.Data = new ExternalMargineRePledgeSC();
                             this.Data.NMPSEQUENCENO = _ExternalMargineRePledgeDetailsSC.NPLEDGESEQUENCENO;
                             this.Data.NSERIALNO = _ExternalMargineRePledgeDetailsSC.NSERIALNO;
@@ -1454,7 +1454,7 @@ namespace BelmeRa.Transactions
             ExternalMargineRpledgeData = new ObservableCollection<ExternalMargineRePledgeSC>();
             _ExternalMargineRePledgeDetailsSC = new ExternalMargineRePledgeDetailsSC();
             _mOperations.SetEnable(ButtonType.Delete, false);
-            _mOperations.SetEnable(ButtonType.New, false);
+            _mOperations.SetEnable(ButtonType.Add, false);
             _mOperations.SetEnable(ButtonType.Edit, false);
             SetFocus(txtSequenceNo);
         }

@@ -456,7 +456,7 @@ namespace BelmeRa.Transactions
                     };
 
                     MyMessageHelper.Closed += Handler;
-                    MyMessageHelper.ShowMessage("Requested Date is greater than Expiry Date! Requested Date Will be changed! Click OK to proceed", LdMessageType.Alert);
+                    MyMessageHelper.ShowMessage("Requested Date is greater than Expiry Date! Requested Date Will be changed! Click OK to proceed", LdMessageType.IsAlert);
                 }
                 else
                 {
@@ -493,13 +493,13 @@ namespace BelmeRa.Transactions
             // The controls are enabled when the form state matches the row's status: New with "0",
             // or Edit with "2". When the two disagree, the controls are disabled. Any other
             // combination leaves them as they were.
-            if ((CRUD.CurrFormState == FormStates.New && Data.CPLEDGESTATUS == "0")
-                        || (CRUD.CurrFormState == FormStates.Edit && Data.CPLEDGESTATUS == "2"))
+            if ((CRUD.CurrFormState == FormStates.AddingNew && Data.CPLEDGESTATUS == "0")
+                        || (CRUD.CurrFormState == FormStates.UpdatingPrevious && Data.CPLEDGESTATUS == "2"))
             {
                 EnableDisableControls(true);
             }
-            else if ((CRUD.CurrFormState == FormStates.New && Data.CPLEDGESTATUS == "2")
-                        || (CRUD.CurrFormState == FormStates.Edit && Data.CPLEDGESTATUS == "0"))
+            else if ((CRUD.CurrFormState == FormStates.AddingNew && Data.CPLEDGESTATUS == "2")
+                        || (CRUD.CurrFormState == FormStates.UpdatingPrevious && Data.CPLEDGESTATUS == "0"))
             {
                 EnableDisableControls(false);
             }
@@ -519,7 +519,7 @@ namespace BelmeRa.Transactions
             {
                 if (CurrWindowType == WindowType.ExternalUnPledgorAcceptReject)
                 {
-                    if (CRUD.CurrFormState == FormStates.New || CRUD.CurrFormState == FormStates.Edit)
+                    if (CRUD.CurrFormState == FormStates.AddingNew || CRUD.CurrFormState == FormStates.UpdatingPrevious)
                     {
                         cboWithdrawlSubType.ItemsSource = _PledgeSubTypeSource.Where(ut => ut.CPLEDGECODE == cbo.CPLEDGECODE).ToList();
                         cboWithdrawlSubType.SelectedIndex = 0;
@@ -528,7 +528,7 @@ namespace BelmeRa.Transactions
                 }
                 else if (CurrWindowType == WindowType.UpdateMarginFundingDetails)
                 {
-                    if (CRUD.CurrFormState == FormStates.New || CRUD.CurrFormState == FormStates.Edit)
+                    if (CRUD.CurrFormState == FormStates.AddingNew || CRUD.CurrFormState == FormStates.UpdatingPrevious)
                     {
                         // In the margin funding window, the TPIN sub type is offered only under
                         // the TPIN type.
@@ -563,7 +563,7 @@ namespace BelmeRa.Transactions
                 var cbo = cboType.SelectedItem as PledgeTypeSC;
                 if (cbo != null && CurrWindowType == WindowType.ExternalUnPledgorAcceptReject)
                 {
-                    if (CRUD.CurrFormState == FormStates.New || CRUD.CurrFormState == FormStates.Edit)
+                    if (CRUD.CurrFormState == FormStates.AddingNew || CRUD.CurrFormState == FormStates.UpdatingPrevious)
                     {
                         cboWithdrawlSubType.ItemsSource = _PledgeSubTypeSource.Where(ut => ut.CPLEDGECODE == cbo.CPLEDGECODE).ToList();
                         cboWithdrawlSubType.SelectedIndex = 0;
@@ -687,7 +687,7 @@ namespace BelmeRa.Transactions
                     }
                     else
                     {
-                        if (CRUD.CurrFormState == FormStates.New)
+                        if (CRUD.CurrFormState == FormStates.AddingNew)
                         {
                             // A new row is not yet in the list, so nothing is added back. For
                             // example, 1000 - (300 + 600) = 100.

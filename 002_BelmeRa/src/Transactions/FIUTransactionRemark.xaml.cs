@@ -125,7 +125,7 @@ namespace BelmeRa.Transactions
         private bool FuncSave()
         {
             var _editedDetails = DgvDematRejectDetailsView.GetRowStates<FIUTransactionRemarkSC>(true)
-                .Where(v => v.Value == RowState.Modified && v.Key.CEDITSTATUS == "U").ToDictionary(p => p.Key, p => p.Value);
+                .Where(v => v.Value == RowState.U && v.Key.CEDITSTATUS == "U").ToDictionary(p => p.Key, p => p.Value);
             // The DIS reference numbers of the edited rows are joined by "|" and wrapped in single
             // quotes. Refs A1 and B2 give 'A1|B2', and no edited rows give ''.
             csvvalue = string.Join("|", _editedDetails.Select(_Details => _Details.Key.CDISREFNO).ToArray());
@@ -279,7 +279,7 @@ namespace BelmeRa.Transactions
         {
 
             Dictionary<FIUTransactionRemarkSC, RowState> _modRows = MyExtendedMethods.GetRowStates<FIUTransactionRemarkSC>(this.DgvDematRejectDetailsView, true);
-            Dictionary<FIUTransactionRemarkSC, RowState> _editedDetails = _modRows.Where(v => v.Value == RowState.Modified && v.Key.CEDITSTATUS == "U").ToDictionary(p => p.Key, p => p.Value);
+            Dictionary<FIUTransactionRemarkSC, RowState> _editedDetails = _modRows.Where(v => v.Value == RowState.U && v.Key.CEDITSTATUS == "U").ToDictionary(p => p.Key, p => p.Value);
             SelectedCount = _editedDetails.Count();
             // Client BOIDs of the edited rows, quoted and "|"-joined in the same way as the DIS
             // refs in FuncSave.

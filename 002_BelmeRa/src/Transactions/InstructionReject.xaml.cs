@@ -328,7 +328,7 @@ namespace BelmeRa.Transactions
                 // while the form is in use.
                 superOperations.AllowEditing = true;
             }
-            else if (superOperations.CurrFormState == FormStates.Edit)
+            else if (superOperations.CurrFormState == FormStates.UpdatingPrevious)
             {
                 InstructionRejectData = new InstructionRejectSC();
                 CurrBOHolding = new ObservableCollection<InstructionRejectSC>();
@@ -671,7 +671,7 @@ namespace BelmeRa.Transactions
             {
                 if (dgvISINDetails.CurrentColumn.FieldName == StaticResources.CISIN)
                 {
-                    if (dgvISINDetailsView.GetRowState(dgvISINDetailsView.FocusedRowHandle) == RowState.New)
+                    if (dgvISINDetailsView.GetRowState(dgvISINDetailsView.FocusedRowHandle) == RowState.I)
                     {
                         GetISINDetails();
                     }
@@ -708,7 +708,7 @@ namespace BelmeRa.Transactions
                     {
                         if (!string.IsNullOrWhiteSpace(Convert.ToString(dgvISINDetails.GetFocusedRowCellValue(StaticResources.CISIN))))
                         {
-                            if (dgvISINDetailsView.GetRowState(dgvISINDetailsView.FocusedRowHandle) == RowState.New)
+                            if (dgvISINDetailsView.GetRowState(dgvISINDetailsView.FocusedRowHandle) == RowState.I)
                             {
                                 if (_ISIN != null)
                                 {
@@ -752,7 +752,7 @@ namespace BelmeRa.Transactions
             InstructionRejectISINDetailsSC _Current = (InstructionRejectISINDetailsSC)e.NewItem;
             if (_Current != null)
             {
-                if (((e.RowState == RowState.InEditMode || e.RowState == RowState.New) && !e.HasErrors && superOperations.CurrFormState == FormStates.View || superOperations.CurrFormState == FormStates.Edit))
+                if (((e.RowState == RowState.InEditMode || e.RowState == RowState.I) && !e.HasErrors && superOperations.CurrFormState == FormStates.View || superOperations.CurrFormState == FormStates.UpdatingPrevious))
                 {
                     _Current.NSUBTRANSACTION = CurrISINDetails.Count + 1;
                 }
@@ -782,7 +782,7 @@ namespace BelmeRa.Transactions
                 {
                     if (dgvISINDetails.GetFocusedRowCellValue(StaticResources.CISIN) != null)
                     {
-                        if (dgvISINDetailsView.GetRowState(e.RowHandle) == RowState.InEditMode || dgvISINDetailsView.GetRowState(e.RowHandle) == RowState.Deleted || dgvISINDetailsView.GetRowState(e.RowHandle) == null)
+                        if (dgvISINDetailsView.GetRowState(e.RowHandle) == RowState.InEditMode || dgvISINDetailsView.GetRowState(e.RowHandle) == RowState.D || dgvISINDetailsView.GetRowState(e.RowHandle) == null)
                         {
                             e.Cancel = true;
                             return;
@@ -794,7 +794,7 @@ namespace BelmeRa.Transactions
                 {
                     if (dgvISINDetails.GetFocusedRowCellValue(StaticResources.NQuantity) != null)
                     {
-                        if (dgvISINDetailsView.GetRowState(e.RowHandle) == RowState.Deleted)
+                        if (dgvISINDetailsView.GetRowState(e.RowHandle) == RowState.D)
                         {
                             e.Cancel = true;
                             return;
@@ -953,7 +953,7 @@ namespace BelmeRa.Transactions
             // In Edit state the instruction lookup is only the first step. The saved rejection
             // details are fetched next. IsLoading was cleared just above, and the chained call
             // sets it again.
-            if (superOperations.CurrFormState == FormStates.Edit)
+            if (superOperations.CurrFormState == FormStates.UpdatingPrevious)
             {
                 GetEditInstructionRejectDetails();
             }
@@ -976,7 +976,7 @@ namespace BelmeRa.Transactions
             {
                 ListContainer mData = null;
                 mData = Decompressor.DeSerialize<ListContainer>(e.Result);
-                if (superOperations.CurrFormState == FormStates.Edit)
+                if (superOperations.CurrFormState == FormStates.UpdatingPrevious)
                 {
                     CurrBOHolding = mData.GetSourceOfType<List<InstructionRejectSC>>(0).ToObservableCollection();
                     InstructionRejectData = mData.GetSourceOfType<InstructionRejectSC>(0);

@@ -182,7 +182,7 @@ namespace BelmeRa.Transactions
 		{
 			// The type is restored only in Blank state, from the type of the last refresh. Any
 			// other code leaves the buttons as they are.
-			if (mtOperations.CurrFormState == FormStates.Blank)
+			if (mtOperations.CurrFormState == FormStates.IsIdeal)
 			{
 				// Corporate Actions
 				if (_mFileType == 3)

@@ -305,13 +305,13 @@ namespace BelmeRa.Transactions
                 this.EnableEdit(false);
                 // CurrFormState still holds the state of the operation just saved. It decides how
                 // the local list is updated, without reloading from the service.
-                if (cudInwardOutwardRegister.CurrFormState == FormStates.New)
+                if (cudInwardOutwardRegister.CurrFormState == FormStates.AddingNew)
                 {
                     (grdInOutRegister.ItemsSource as List<InwardOutwardRegisterSC>).Add(InwardOutwardRegisterSC);
                     grdInOutRegister.RefreshData();
                     grvInOutReg.FocusedRowHandle = 0;
                 }
-                else if (cudInwardOutwardRegister.CurrFormState == FormStates.Delete)
+                else if (cudInwardOutwardRegister.CurrFormState == FormStates.Deleting)
                 {
                     // With no visible rows there is nothing to remove or refocus.
                     if (grdInOutRegister.VisibleRowCount > 0)
@@ -325,7 +325,7 @@ namespace BelmeRa.Transactions
                         grvInOutReg.FocusedRowHandle = 0;
                     }
                 }
-                else if (cudInwardOutwardRegister.CurrFormState == FormStates.Edit)
+                else if (cudInwardOutwardRegister.CurrFormState == FormStates.UpdatingPrevious)
                 {
                     if (grdInOutRegister.VisibleRowCount > 0)
                     {

@@ -295,7 +295,7 @@ namespace BelmeRa.Transactions
             if (Data != null)
             {
                 // With no form state the voucher date stays disabled whatever IsEnabled says.
-                if (cmdCommand.CurrFormState == FormStates.None)
+                if (cmdCommand.CurrFormState == FormStates.IsIdeal)
                 {
                     txtVoucherNo.IsEnabled = IsEnabled;
                     dtpVoucherDate.IsEnabled = false;
@@ -336,7 +336,7 @@ namespace BelmeRa.Transactions
             // Automatic Document Number Generation
             if (Data.CBCODE != null)
             {
-                if (cmdCommand.CurrFormState == FormStates.Add)
+                if (cmdCommand.CurrFormState == FormStates.AddingNew)
                 {
                     //Generate        
                     if (Data.CBCODE.Trim().Length <= 5)  //5 Series Code Length
@@ -394,7 +394,7 @@ namespace BelmeRa.Transactions
 
             // Appends to one file per day in the application folder. FileShare.ReadWrite lets
             // another instance write to the same day's log at the same time.
-            using (StreamWriter writer = new StreamWriter(File.Open(logPath, FileMode.Append, FileAccess.Write, FileShare.ReadWrite)))
+            using (StreamWriter writer = new StreamWriter(System.IO.File.Open(logPath, FileMode.Append, FileAccess.Write, FileShare.ReadWrite)))
             {
                 writer.WriteLine(logLine);
             }
@@ -442,11 +442,11 @@ namespace BelmeRa.Transactions
             string csv = string.Empty;
             Dictionary<JournalVoucherDetailsSC, RowState> rowStates = null;
 
-            if (cmdCommand.CurrFormState == FormStates.Delete)
+            if (cmdCommand.CurrFormState == FormStates.Deleting)
             {
                 // On Delete every row is sent, each marked Modified. In other states only rows the
                 // view reports, with a non-blank account code, are sent.
-                rowStates = DgvJournalVoucherList.ToDictionary(k => k, v => RowState.Modified);
+                rowStates = DgvJournalVoucherList.ToDictionary(k => k, v => RowState.U);
             }
             else
             {
@@ -552,7 +552,7 @@ namespace BelmeRa.Transactions
         }
         private bool ValidateBlockDate(DateTime SetVoucherDate)
         {
-            if (cmdCommand.CurrFormState == FormStates.Add)
+            if (cmdCommand.CurrFormState == FormStates.AddingNew)
             {
                 if (!string.IsNullOrWhiteSpace(Convert.ToString(SetVoucherDate)))
                 {
@@ -638,7 +638,7 @@ namespace BelmeRa.Transactions
         {
             if (((DpComboEdit)sender).SelectedCompany != null)
             {
-                if (cmdCommand.CurrFormState == FormStates.Add | cmdCommand.CurrFormState == FormStates.Edit)
+                if (cmdCommand.CurrFormState == FormStates.AddingNew | cmdCommand.CurrFormState == FormStates.UpdatingPrevious)
                 {
                     Data.NFIRMNUMBER = ((DpComboEdit)sender).SelectedFirmNumber;
 
@@ -733,7 +733,7 @@ namespace BelmeRa.Transactions
             {
                 if (e.NewItem != null)
                 {
-                    if ((e.RowState == RowState.Undefined && (!e.HasErrors && cmdCommand.CurrFormState == FormStates.Edit)) || cmdCommand.CurrFormState == FormStates.Add)
+                    if ((e.RowState == RowState.Undefined && (!e.HasErrors && cmdCommand.CurrFormState == FormStates.UpdatingPrevious)) || cmdCommand.CurrFormState == FormStates.AddingNew)
                     {
                         var Row1 = DgvJournalVoucher.GetRow(DgvJournalVoucher.VisibleRowCount - 1) as JournalVoucherDetailsSC;
                         var Row11 = e.NewItem as JournalVoucherDetailsSC;
@@ -749,7 +749,7 @@ namespace BelmeRa.Transactions
                         }
                     }
 
-                    if (e.RowState == RowState.Modified)
+                    if (e.RowState == RowState.U)
                     {
                         // For a Modified row the edited row's amount is taken out of the totals.
                         // CellValueChanged works the same way.
@@ -774,7 +774,7 @@ namespace BelmeRa.Transactions
             {
                 if (e.NewItem == null)
                 {
-                    if (e.RowState == RowState.Modified)
+                    if (e.RowState == RowState.U)
                     {
                         JournalVoucherDetailsSC Row2 = DgvJournalVoucher.CurrentItem as JournalVoucherDetailsSC;
 
@@ -973,7 +973,7 @@ namespace BelmeRa.Transactions
                         if (currRow.NJOURNALCREDIT != 0)
                         {
                             Data.NCREDIT = DgvJournalVoucherList.Sum(s => s.NJOURNALCREDIT);
-                            foreach (var modifiedRow in rowStates.Where(w => w.Value == RowState.Modified))
+                            foreach (var modifiedRow in rowStates.Where(w => w.Value == RowState.U))
                             {
                                 Data.NCREDIT = Data.NCREDIT - modifiedRow.Key.NJOURNALCREDIT;
                             }
@@ -988,7 +988,7 @@ namespace BelmeRa.Transactions
                     if (rowStates != null && currRow.NJOURNALDEBIT != 0)
                     {
                         Data.NDEBIT = DgvJournalVoucherList.Sum(s => s.NJOURNALDEBIT);
-                        foreach (var modifiedRow in rowStates.Where(w => w.Value == RowState.Modified))
+                        foreach (var modifiedRow in rowStates.Where(w => w.Value == RowState.U))
                         {
                             Data.NDEBIT = Data.NDEBIT - modifiedRow.Key.NJOURNALDEBIT;
                         }
@@ -1025,7 +1025,7 @@ namespace BelmeRa.Transactions
         {
             if (cmdCommand != null)
             {
-                if (cmdCommand.CurrFormState != FormStates.None)
+                if (cmdCommand.CurrFormState != FormStates.IsIdeal)
                 {
                     ///Block Date
                     if (!string.IsNullOrWhiteSpace(Convert.ToString(e.Value)))
@@ -1063,7 +1063,7 @@ namespace BelmeRa.Transactions
 
                     if (AllJVBlockDateList != null)
                     {
-                        if (cmdCommand.CurrFormState == FormStates.Add)
+                        if (cmdCommand.CurrFormState == FormStates.AddingNew)
                         {
                             if (!string.IsNullOrWhiteSpace(Convert.ToString(e.Value)))
                             {
@@ -1136,7 +1136,7 @@ namespace BelmeRa.Transactions
                     {
                         if (e.UpdateSource == UpdateEditorSource.LostFocus)
                         {
-                            if ((cmdCommand.CurrFormState == FormStates.Add))  //Add
+                            if ((cmdCommand.CurrFormState == FormStates.AddingNew))  //Add
                             {
                                 // On the first valid date in Add mode an empty row is opened in
                                 // the account column. With rows already present, focus returns to
@@ -1236,7 +1236,7 @@ namespace BelmeRa.Transactions
                     Data.DVOUCHERDATE = e.Result.DVOUCHERDATE;
                 }
 
-                if (cmdCommand.CurrFormState == FormStates.Edit)
+                if (cmdCommand.CurrFormState == FormStates.UpdatingPrevious)
                 {
                     Data.NVOUCHERNO = null;
                 }
@@ -1272,14 +1272,14 @@ namespace BelmeRa.Transactions
             {
                 // In Add, an existing voucher under this series and number means the number is
                 // taken, so it is cleared and nothing is loaded.
-                if (cmdCommand.CurrFormState == FormStates.Add)
+                if (cmdCommand.CurrFormState == FormStates.AddingNew)
                 {
 
                     ShowInformation(AppConstants.SERIES_VOUCHERNO_CONSTANT);
                     Data.NVOUCHERNO = null;
                     return;
                 }
-                else if (cmdCommand.CurrFormState == FormStates.Edit)
+                else if (cmdCommand.CurrFormState == FormStates.UpdatingPrevious)
                 {
                     // In Edit the stored voucher is loaded, and the series and number are locked
                     // so they cannot move away from the loaded lines.
@@ -1315,7 +1315,7 @@ namespace BelmeRa.Transactions
                 // is cleared.
                 if (Data.NVOUCHERNO != null)
                 {
-                    if (cmdCommand.CurrFormState == FormStates.Edit || cmdCommand.CurrFormState == FormStates.Delete)
+                    if (cmdCommand.CurrFormState == FormStates.UpdatingPrevious || cmdCommand.CurrFormState == FormStates.Deleting)
                     {
                         ShowInformation(AppConstants.SERIES_FOUND_CONSTANT);
                         Data.NVOUCHERNO = null;

@@ -87,7 +87,7 @@ namespace BelmeRa.Transactions
             // Appends to a per-day file under Logs in the application folder; FileShare.ReadWrite
             // lets other writers hold the file open. File.Open does not create the Logs folder, so
             // it must already exist.
-            using (StreamWriter writer = new StreamWriter(File.Open(AppDomain.CurrentDomain.BaseDirectory + "Logs\\" + cStatement + System.DateTime.Today.Date.ToString("dd-MM-yyyy") + "(Server).txt", FileMode.Append, FileAccess.Write, FileShare.ReadWrite)))
+            using (StreamWriter writer = new StreamWriter(System.IO.File.Open(AppDomain.CurrentDomain.BaseDirectory + "Logs\\" + cStatement + System.DateTime.Today.Date.ToString("dd-MM-yyyy") + "(Server).txt", FileMode.Append, FileAccess.Write, FileShare.ReadWrite)))
             {
                 writer.WriteLine(ctxtMessage);
                 writer.Close();

@@ -389,7 +389,7 @@ namespace BelmeRa.Transactions
         {
             IsLoading = true;
 
-            if (CRUD.CurrFormState == FormStates.Edit)
+            if (CRUD.CurrFormState == FormStates.UpdatingPrevious)
             {
                 _TransactionsSrvClient.SaveMarginInvocationReqDetailsCompleted += new EventHandler<SaveMarginInvocationReqDetailsCompletedEventArgs>(_TransactionsSrvClient_SaveMarginInvocationReqDetailsCompleted);
                 _TransactionsSrvClient.SaveMarginInvocationReqDetailsAsync(GetParams(App.Messages.GetMessageBykey(8473)), Convert.ToString(CRUD.GetCurrentFormState()), null);           
@@ -1363,7 +1363,7 @@ namespace BelmeRa.Transactions
         {
             if (CRUD != null)
             {
-                if ((CRUD.CurrFormState == FormStates.New) || (CRUD.CurrFormState == FormStates.Edit))
+                if ((CRUD.CurrFormState == FormStates.AddingNew) || (CRUD.CurrFormState == FormStates.UpdatingPrevious))
                 {
                     if (String.IsNullOrWhiteSpace(Convert.ToString(e.Value)))
                     {
@@ -1593,7 +1593,7 @@ namespace BelmeRa.Transactions
                 return;
             }
 
-            if (CRUD.CurrFormState == FormStates.New)
+            if (CRUD.CurrFormState == FormStates.AddingNew)
             {
                 // In New state, the row's own invocation codes drive the combos. Its quantity
                 // becomes _MConfQty so the quantity check can add it back.
@@ -1668,7 +1668,7 @@ namespace BelmeRa.Transactions
             MarginInvocationReqSC currentRow = (MarginInvocationReqSC)e.NewItem;
             if (currentRow != null)
             {
-                if ((e.RowState == RowState.Added && (!e.HasErrors && CRUD.CurrFormState == FormStates.New)) || CRUD.CurrFormState == FormStates.Edit)
+                if ((e.RowState == RowState.I && (!e.HasErrors && CRUD.CurrFormState == FormStates.AddingNew)) || CRUD.CurrFormState == FormStates.UpdatingPrevious)
                 {
                     mlngNMaxRows++;
                 }

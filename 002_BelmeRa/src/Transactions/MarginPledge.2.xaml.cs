@@ -198,7 +198,7 @@ namespace BelmeRa.Transactions
             // One file per prefix per day, named LogPath plus MMddyyyy plus ".log" and appended
             // to. FileShare.ReadWrite lets other open handles keep the file. File.Open creates the
             // file but not the CDSLD\Log folder, which must already exist.
-            using (StreamWriter sw = new StreamWriter(File.Open(AppDomain.CurrentDomain.BaseDirectory + @"\CDSLD\Log\" + LogPath + Convert.ToDateTime(DateTime.Today.ToString()).ToString("MMddyyyy") + ".log", FileMode.Append, FileAccess.Write, FileShare.ReadWrite)))
+            using (StreamWriter sw = new StreamWriter(System.IO.File.Open(AppDomain.CurrentDomain.BaseDirectory + @"\CDSLD\Log\" + LogPath + Convert.ToDateTime(DateTime.Today.ToString()).ToString("MMddyyyy") + ".log", FileMode.Append, FileAccess.Write, FileShare.ReadWrite)))
             { sw.WriteLine(message); sw.Close(); }
         }
 
@@ -234,7 +234,7 @@ namespace BelmeRa.Transactions
         {
             Dictionary<MarginPledgeISINSC, RowState> RowStates = MyTableView.GetRowStates<MarginPledgeISINSC>(true);
             // Deleted rows are dropped here, so they never reach the file lines below.
-            Dictionary<MarginPledgeISINSC, RowState> PledgeRows = RowStates.Where(t => t.Value != RowState.Deleted).ToDictionary(t => t.Key, t => t.Value);
+            Dictionary<MarginPledgeISINSC, RowState> PledgeRows = RowStates.Where(t => t.Value != RowState.D).ToDictionary(t => t.Key, t => t.Value);
 
             objPledgeParam = new MarginPledgeParam
             {
@@ -256,7 +256,7 @@ namespace BelmeRa.Transactions
             objPledgeParam.IFileName =
                 string.Join(Environment.NewLine,
                     PledgeRows.Select(item =>
-                                            item.Value == RowState.Inserted
+                                            item.Value == RowState.I
                                             ? item.Key.CFEESCODE
                                             : item.Key.CFIELD920 + "|" +
                                             item.Key.CSTATUSCODE + "|" +

@@ -112,7 +112,7 @@ namespace BelmeRa.Transactions
             if (Flip != null)
                 if (e.UpdateSource == DevExpress.Xpf.Editors.Validation.Native.UpdateEditorSource.LostFocus)
                 {
-                    if (Flip.CurrFormState == FormStates.New || Flip.CurrFormState == FormStates.Edit)
+                    if (Flip.CurrFormState == FormStates.AddingNew || Flip.CurrFormState == FormStates.UpdatingPrevious)
                         if (((DateTime)e.Value).Date < PledgeData.DDATEOFPLEDGE.Date)
                         {
                             e.IsValid = false;
@@ -152,7 +152,7 @@ namespace BelmeRa.Transactions
             if(string.IsNullOrWhiteSpace(Convert.ToString(e.Value))) return;
             if (Flip != null)
             {
-                if (Flip.CurrFormState == FormStates.New || Flip.CurrFormState == FormStates.Edit)
+                if (Flip.CurrFormState == FormStates.AddingNew || Flip.CurrFormState == FormStates.UpdatingPrevious)
                     if ((DateTime?)e.Value <= PledgeData.DDATEOFPLEDGE)
                     {
                         e.IsValid = false;

@@ -135,7 +135,7 @@ namespace BelmeRa.Transactions
                 // only when the row state is None and has no errors. The row always takes the
                 // counter's current value, so in Edit a row can share the previous number. For
                 // example, a counter at 4 in New state gives this row 5.
-                if ((e.RowState == RowState.None && (!e.HasErrors && _CurrForm.CurrFormState == FormStates.Edit)) || _CurrForm.CurrFormState == FormStates.New)
+                if ((e.RowState == RowState.None && (!e.HasErrors && _CurrForm.CurrFormState == FormStates.UpdatingPrevious)) || _CurrForm.CurrFormState == FormStates.AddingNew)
                 {
                     sequenceNo++;
                 }
@@ -182,7 +182,7 @@ namespace BelmeRa.Transactions
             // Cleared first so an ISIN from an earlier double-click cannot trigger the duplicate
             // check.
             _IsinSelectedRow = null;
-            if (_CurrForm.CurrFormState == FormStates.Edit || _CurrForm.CurrFormState == FormStates.New)
+            if (_CurrForm.CurrFormState == FormStates.UpdatingPrevious || _CurrForm.CurrFormState == FormStates.AddingNew)
             {
                 PledgeHoldingSC holdingDetails = DgvHolding.CurrentItem as PledgeHoldingSC;
                 if (holdingDetails != null)
@@ -321,7 +321,7 @@ namespace BelmeRa.Transactions
                 return;
             if (_CurrForm != null)
             {
-                if (_CurrForm.CurrFormState == FormStates.New || _CurrForm.CurrFormState == FormStates.Edit)
+                if (_CurrForm.CurrFormState == FormStates.AddingNew || _CurrForm.CurrFormState == FormStates.UpdatingPrevious)
                 {
                     DateTime dt = PledgeData.DPLEDGEEXPDATE;
                     // Only the date parts are compared, so a date on the same day as expiry is

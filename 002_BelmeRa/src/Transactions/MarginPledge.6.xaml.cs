@@ -61,15 +61,15 @@ namespace BelmeRa.Transactions
                 {
                     return c0b3790dbc70f59f5abe6f7bbc194f46e;
                 }
-                else if (Company.IsMultiDP == true && c0b3790dbc70f59f5abe6f7bbc194f46e.CurrFormState == FormStates.Add_New)
+                else if (Company.IsMultiDP == true && c0b3790dbc70f59f5abe6f7bbc194f46e.CurrFormState == FormStates.AddingNew)
                 {
                     return c8c763a7e9d629bf5d43d4f88dcf44b90;
                 }
-                else if (c0b3790dbc70f59f5abe6f7bbc194f46e.CurrFormState == FormStates.Add_New)
+                else if (c0b3790dbc70f59f5abe6f7bbc194f46e.CurrFormState == FormStates.AddingNew)
                 {
                     return c8520f3c8ea2430d79d99cffc1402296f;
                 }
-                else if (c0b3790dbc70f59f5abe6f7bbc194f46e.CurrFormState == FormStates.Edit_Rec)
+                else if (c0b3790dbc70f59f5abe6f7bbc194f46e.CurrFormState == FormStates.UpdatingPrevious)
                 {
                     return c8520f3c8ea2430d79d99cffc1402296f;
                 }

@@ -319,7 +319,7 @@ namespace BelmeRa.Transactions
 
             SetLogFieldsStatus(false, false);
 
-            if (CRUD.CurrFormState == FormStates.Create)
+            if (CRUD.CurrFormState == FormStates.AddingNew)
             {
                 if (MarginPledgeList != null)
                 {
@@ -333,7 +333,7 @@ namespace BelmeRa.Transactions
                 var r = RefreshPledgeDetails();
             }
 
-            if (CRUD.CurrFormState == FormStates.Edit)
+            if (CRUD.CurrFormState == FormStates.UpdatingPrevious)
             {
                 // In edit mode, rows whose delete was committed are taken out of the grid only
                 // once the save has succeeded.

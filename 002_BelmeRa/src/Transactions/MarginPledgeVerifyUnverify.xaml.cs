@@ -243,7 +243,7 @@ namespace BelmeRa.Transactions
                 DefaultValue.EventTagValue,
                 pstrEventText
             });
-            using (var sw = new StreamWriter(File.Open(AppDomain.CurrentDomain.BaseDirectory + DefaultValue.BatchFilesUploadPath +
+            using (var sw = new StreamWriter(System.IO.File.Open(AppDomain.CurrentDomain.BaseDirectory + DefaultValue.BatchFilesUploadPath +
                              pstrFilePrefix + Convert.ToDateTime(DateTime.Today.ToString()).ToString(DefaultValue.BatchDateFormat) +
                              DefaultValue.ButlerLogFileExtension, FileMode.Append, FileAccess.Write, FileShare.ReadWrite)))
             {

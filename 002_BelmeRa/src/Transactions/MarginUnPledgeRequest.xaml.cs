@@ -313,7 +313,7 @@ namespace BelmeRa.Transactions
         private bool SaveFuncExec()
         {
             IsLoading = true;
-            if (myBtnSave.CurrFormState == FormStates.EditMode)
+            if (myBtnSave.CurrFormState == FormStates.UpdatingPrevious)
             {
                 // The form state is sent both as an argument and as the first field of every batch
                 // line.
@@ -333,7 +333,7 @@ namespace BelmeRa.Transactions
             myBtnSave.SetEnable(MyControlID.BTN_DELETE, false);
             // Only a cancel from Find clears the record and the grid. In other states the current
             // data stays on screen.
-            if (myBtnSave.CurrFormState == FormStates.Find)
+            if (myBtnSave.CurrFormState == FormStates.Searching)
             {
                 this.Data = new MargineUnPledgeSC();
                 MargineUnPledgeData = new ObservableCollection<MargineUnPledgeSC>();
@@ -1180,7 +1180,7 @@ namespace BelmeRa.Transactions
             if (this.myBtnSave != null)
             {
                 // Date checks apply only in add or edit. An empty value is accepted.
-                if (this.myBtnSave.CurrFormState == FormStates.AddNewMode || this.myBtnSave.CurrFormState == FormStates.EditMode)
+                if (this.myBtnSave.CurrFormState == FormStates.AddingNew || this.myBtnSave.CurrFormState == FormStates.UpdatingPrevious)
                 {
                     if (string.IsNullOrWhiteSpace(Convert.ToString(e.Value)))
                         return;
@@ -1202,7 +1202,7 @@ namespace BelmeRa.Transactions
             MargineUnPledgeTypeSC selectedList = cboType.SelectedItem as MargineUnPledgeTypeSC;
             if (selectedList != null)
             {
-                if (myBtnSave.CurrFormState != FormStates.Find)
+                if (myBtnSave.CurrFormState != FormStates.Searching)
                 {
                     // Sub types are narrowed to those of the chosen type. In Find mode nothing
                     // changes, so browsing rows never rewrites the codes in Data.
@@ -1478,7 +1478,7 @@ namespace BelmeRa.Transactions
             // added, and its available quantity is reset from the pledge.
             if (e.NewItem != null)
             {
-                if (myBtnSave.CurrFormState == FormStates.Find)
+                if (myBtnSave.CurrFormState == FormStates.Searching)
                 {
                     this.Data = e.NewItem as MargineUnPledgeSC;
 
@@ -1507,7 +1507,7 @@ namespace BelmeRa.Transactions
                     cboType.SelectedItem = lstMargineUnPledgeTypeSC == null ? null : lstMargineUnPledgeTypeSC.Where(x => x.CPLEDGECODE == this.Data.CUNPLEDGECODE).FirstOrDefault();
                     cboSubType.SelectedItem = lstMargineUnPledgeSubTypeSC.Where(x => x.CPLEDGESUBCODE == this.Data.CUNPLEDGESUBCODE).FirstOrDefault();
                 }
-                else if (myBtnSave.CurrFormState == FormStates.AddNewMode)
+                else if (myBtnSave.CurrFormState == FormStates.AddingNew)
                 {
                     var selectedRow = e.NewItem as MargineUnPledgeSC;
                     oldQty = selectedRow.NQUANTITY;

@@ -91,7 +91,7 @@ namespace BelmeRa.Transactions
             SearchPanel.RowSearchedClicked += new MySearchPanel.RowSearchedClickedHandler(SearchPanel_RowSearchedClicked);
             CurrWindowType = vWindowType;
             ControlsEnability(false);
-            crudTransaction.SetEnable(ButtonType.AddNew, false);
+            crudTransaction.SetEnable(ButtonType.Add, false);
             crudTransaction.SetEnable(ButtonType.Delete, false);
         }
 
@@ -265,7 +265,7 @@ namespace BelmeRa.Transactions
             // _HelpInput comes from GenerateParams in OnSave. Only CFilename is replaced, so the
             // request carries the uploaded file's name instead of the field string.
             _HelpInput.CFilename = _filenaming;
-            if (crudTransaction.CurrFormState == FormStates.AddNew)
+            if (crudTransaction.CurrFormState == FormStates.AddingNew)
                 _Transactions.SaveMargineRePledgeDetailsAsync(_HelpInput, Convert.ToString(Extensions.GetCurrentFormState(crudTransaction)), null);
             else
                 _Transactions.SaveMargineRePledgeDetailsAsync(_HelpInput, Convert.ToString(Extensions.GetCurrentFormState(crudTransaction)), null);
@@ -289,7 +289,7 @@ namespace BelmeRa.Transactions
             }
             else
             {
-                if (crudTransaction.CurrFormState == FormStates.AddNew)
+                if (crudTransaction.CurrFormState == FormStates.AddingNew)
                     _Transactions.SaveMargineRePledgeDetailsAsync(GenerateParams(), Convert.ToString(Extensions.GetCurrentFormState(crudTransaction)), null);
                 else
                     _Transactions.SaveMargineRePledgeDetailsAsync(GenerateParams(), Convert.ToString(Extensions.GetCurrentFormState(crudTransaction)), null);
@@ -347,7 +347,7 @@ namespace BelmeRa.Transactions
             string MsgToWrite = msg + "     Date : " + DateTime.Today.ToString("yyyy-MM-dd") + "     Time : " + DateTime.Now.ToString("HH:mm:ss") + "     suid : " + detail;
             // FileShare.ReadWrite lets other writers append to the same file at the same time. One
             // file is written per log name per day.
-            using (var swLog = new StreamWriter(File.Open(AppDomain.CurrentDomain.BaseDirectory + @"\" + logName + DateTime.Today.ToString("dd-MM-yyyy") + ".txt", FileMode.Append, FileAccess.Write, FileShare.ReadWrite)))
+            using (var swLog = new StreamWriter(System.IO.File.Open(AppDomain.CurrentDomain.BaseDirectory + @"\" + logName + DateTime.Today.ToString("dd-MM-yyyy") + ".txt", FileMode.Append, FileAccess.Write, FileShare.ReadWrite)))
             {
                 swLog.WriteLine(MsgToWrite);
                 swLog.Close();
@@ -466,9 +466,9 @@ namespace BelmeRa.Transactions
 
                     // Editing is enabled only for rows that match the mode: new pledges while
                     // adding, reversals while editing.
-                    if ((crudTransaction.CurrFormState == FormStates.AddNew && current.CPLEDGESTATUS == Status.Pledged) || (crudTransaction.CurrFormState == FormStates.Edit && current.CPLEDGESTATUS == Status.ReversePledge))
+                    if ((crudTransaction.CurrFormState == FormStates.AddingNew && current.CPLEDGESTATUS == Status.Pledged) || (crudTransaction.CurrFormState == FormStates.UpdatingPrevious && current.CPLEDGESTATUS == Status.ReversePledge))
                         ControlsEnability(true);
-                    else if ((crudTransaction.CurrFormState == FormStates.AddNew && current.CPLEDGESTATUS == Status.ReversePledge) || (crudTransaction.CurrFormState == FormStates.Edit && current.CPLEDGESTATUS == Status.Pledged))
+                    else if ((crudTransaction.CurrFormState == FormStates.AddingNew && current.CPLEDGESTATUS == Status.ReversePledge) || (crudTransaction.CurrFormState == FormStates.UpdatingPrevious && current.CPLEDGESTATUS == Status.Pledged))
                         ControlsEnability(false);
 
                 }
@@ -530,7 +530,7 @@ namespace BelmeRa.Transactions
         {
             if (crudTransaction != null)
             {
-                if (crudTransaction.CurrFormState == FormStates.Edit || crudTransaction.CurrFormState == FormStates.AddNew)
+                if (crudTransaction.CurrFormState == FormStates.UpdatingPrevious || crudTransaction.CurrFormState == FormStates.AddingNew)
                 {
                     if (string.IsNullOrWhiteSpace(Convert.ToString(e.Value))) { return; }
                     // The transaction date may not fall before the pledge date.
@@ -550,7 +550,7 @@ namespace BelmeRa.Transactions
                             // instance, which makes the message a one-shot subscription.
                             _okClickedHandler = new EventHandler(OkClicked);
                             MyMessageHelper.Closed += _okClickedHandler;
-                            MyMessageBox msgBox = MyMessageHelper.ShowMessage("Date should be lesser than or equal to date of expiry", LdMessageType.Information);
+                            MyMessageBox msgBox = MyMessageHelper.ShowMessage("Date should be lesser than or equal to date of expiry", LdMessageType.IsInformation);
                         }
                     }
                     else
@@ -1176,7 +1176,7 @@ namespace BelmeRa.Transactions
                         cboType.ItemsSource = cboTypeList;
                         cboSubType.ItemsSource = cboSubTypeList;
                         MargineRpledgeData = MargineRPledgeDetails.ToObservableCollection<MargineRePledgeSC>();
-                        crudTransaction.SetEnable(ButtonType.AddNew, false);
+                        crudTransaction.SetEnable(ButtonType.Add, false);
                         crudTransaction.SetEnable(ButtonType.Delete, false);
                         if (MargineRpledgeData.Count > 0)
                         {
@@ -1204,7 +1204,7 @@ namespace BelmeRa.Transactions
                         else
                         {
                             _MargineRePledgeDetailsSC.NSERIALNO = Convert.ToInt64(txtSerialNo.Text);
-                            crudTransaction.SetEnable(ButtonType.AddNew, true);
+                            crudTransaction.SetEnable(ButtonType.Add, true);
                             this.Data = new MargineRePledgeSC();
                             this.Data.NMPSEQUENCENO = _MargineRePledgeDetailsSC.NPLEDGESEQUENCENO;
                             this.Data.NSERIALNO = _MargineRePledgeDetailsSC.NSERIALNO;
@@ -1245,7 +1245,7 @@ namespace BelmeRa.Transactions
                 MargineRpledgeData = new ObservableCollection<MargineRePledgeSC>();
                 _MargineRePledgeDetailsSC = new MargineRePledgeDetailsSC();
                 crudTransaction.SetEnable(ButtonType.Delete, false);
-                crudTransaction.SetEnable(ButtonType.AddNew, false);
+                crudTransaction.SetEnable(ButtonType.Add, false);
                 crudTransaction.SetEnable(ButtonType.Print, false);
                 SetFocus(txtSequenceNo);
             }

@@ -138,7 +138,7 @@ namespace BelmeRa.Transactions
             // are compared, so an effective date on the pledge day passes.
             if (objmode != null && e.UpdateSource == DevExpress.Xpf.Editors.Validation.Native.UpdateEditorSource.ValueChanging)
             {
-                if (objmode.CurrFormState == FormStates.Edit || objmode.CurrFormState == FormStates.New)
+                if (objmode.CurrFormState == FormStates.UpdatingPrevious || objmode.CurrFormState == FormStates.AddingNew)
                 {
                     if (date.Value.Date < PledgeData.DDATEOFPLEDGE.Date)
                     {
@@ -285,7 +285,7 @@ namespace BelmeRa.Transactions
             if (string.IsNullOrWhiteSpace(Convert.ToString(e.Value))) return;
             if (objmode != null)
             {
-                if (objmode.CurrFormState == FormStates.Edit || objmode.CurrFormState == FormStates.New)
+                if (objmode.CurrFormState == FormStates.UpdatingPrevious || objmode.CurrFormState == FormStates.AddingNew)
                 {
                     // Expiry must be strictly after the pledge date. A pledge on day D with expiry
                     // D is rejected, and D+1 is accepted.

@@ -281,7 +281,7 @@ namespace BelmeRa.Transactions
             {
                 // The counter goes up only for an error-free added row in Create mode, or for any
                 // row state change in Edit mode. With the counter at 3, a qualifying row gets 4.
-                if ((e.RowState == RowState.Added && !e.HasErrors && CRUD.CurrFormState == FormStates.Create) || CRUD.CurrFormState == FormStates.Edit)
+                if ((e.RowState == RowState.I && !e.HasErrors && CRUD.CurrFormState == FormStates.AddingNew) || CRUD.CurrFormState == FormStates.UpdatingPrevious)
                 {
                     cb3e802c429ba21790b0272d62aa8ee62 = cb3e802c429ba21790b0272d62aa8ee62 + 1;
                 }
@@ -353,14 +353,14 @@ namespace BelmeRa.Transactions
             // below. That way the duplicate check in row validation applies only to picks that
             // create a row.
             c63046b834d3a301f4ba41c2f756a15ad = null;
-            if (CRUD.CurrFormState == FormStates.Edit || CRUD.CurrFormState == FormStates.Create)
+            if (CRUD.CurrFormState == FormStates.UpdatingPrevious || CRUD.CurrFormState == FormStates.AddingNew)
             {
                 PledgeHoldingSC objHoldingISC = cb5ec02d86eaf44ea3df867f5ea9a3205.CurrentItem as PledgeHoldingSC;
                 if (objHoldingISC != null)
                 {
                     int rowHandle = dgvISINView.FocusedRowHandle;
 
-                    List<PledgeISINSC> lstISINData = dgvISINView.GetRowStates<PledgeISINSC>(RowState.Added);
+                    List<PledgeISINSC> lstISINData = dgvISINView.GetRowStates<PledgeISINSC>(RowState.I);
                     PledgeISINSC ISINData = null;
                     // The first added row with a blank ISIN is reused, so repeated picks do not
                     // leave empty rows behind.

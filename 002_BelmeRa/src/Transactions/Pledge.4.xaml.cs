@@ -115,7 +115,7 @@ namespace BelmeRa.Transactions
             // Checked only while creating or editing. In other states e.IsValid is left as it is.
             if (crud != null)
             {
-                if (crud.CurrFormState == FormStates.Edit || crud.CurrFormState == FormStates.New)
+                if (crud.CurrFormState == FormStates.UpdatingPrevious || crud.CurrFormState == FormStates.AddingNew)
                 {
                     if (PledgeData.DPLEDGEEXPDATE.HasValue)
                     {

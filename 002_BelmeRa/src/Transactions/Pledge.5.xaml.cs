@@ -378,7 +378,7 @@ namespace BelmeRa.Transactions
                 // in delete mode.
                 setRelatesFieldEditable(false, !(New_Edit_Delete == NewEditDeleteMode.Delete));
 
-                if (GridAppControl.CurrFormState == FormStates.Adding)
+                if (GridAppControl.CurrFormState == FormStates.AddingNew)
                 {
                     // Rows with CPRFNO "#" are unsaved placeholders. They are dropped before the
                     // form is reset for the next entry.
@@ -391,12 +391,12 @@ namespace BelmeRa.Transactions
                 }
 
 
-                if (GridAppControl.CurrFormState == FormStates.Edit)
+                if (GridAppControl.CurrFormState == FormStates.UpdatingPrevious)
                 {
                     // After an edit is saved, rows still marked Deleted are taken out of the grid.
                     for (int i = 0; i < DgvISINData.Count(); i++)
                     {
-                        if (GvwPledgedDetails.GetRowState(i) == RowState.Deleted)
+                        if (GvwPledgedDetails.GetRowState(i) == RowState.D)
                             GvwPledgedDetails.DeleteRow(i);
                     }
                 }

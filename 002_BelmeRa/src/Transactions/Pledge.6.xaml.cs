@@ -176,7 +176,7 @@ namespace BelmeRa.Transactions
                 MyMessageHelperEx.ShowServiceError(this, e.Error);
                 return;
             }
-            if (CRUDControl.CurrFormState == FormStates.Edit)
+            if (CRUDControl.CurrFormState == FormStates.UpdatingPrevious)
             {
                 // Multi-DP companies send firm number 0 and the others send the current firm
                 // number. Example: with IsMultiDP true, NFIRMNUMBER is 0 whatever
@@ -438,16 +438,16 @@ namespace BelmeRa.Transactions
                 }
                 else if (Company.IsMultiDP)
                 {
-                    if (CRUDControl.CurrFormState == FormStates.Add)
+                    if (CRUDControl.CurrFormState == FormStates.AddingNew)
                     {
                         return cboBranch;
                     }
                 }
-                if (CRUDControl.CurrFormState == FormStates.Add)
+                if (CRUDControl.CurrFormState == FormStates.AddingNew)
                 {
                     return txtPRFNo;
                 }
-                else if (CRUDControl.CurrFormState == FormStates.Edit)
+                else if (CRUDControl.CurrFormState == FormStates.UpdatingPrevious)
                 {
                     // When the PRF number is locked in Edit, focus falls to remarks instead.
                     if(CurrWindowType == WindowType.Pledge) return txtPRFNo.IsEnabled ? txtPRFNo : txtRemarks;

@@ -56,7 +56,7 @@ namespace BelmeRa.Transactions
             // One file per staff ID per day: DPStaffID followed by ddMMyyyy and "_ChrgCall.csv".
             // Append mode creates the file on first use and adds a line each later call. The
             // Export folder must already exist, or File.Open throws.
-            using (FileStream fs = File.Open(AppDomain.CurrentDomain.BaseDirectory + @"\Export\" + DPStaffID + DateTime.Today.ToString("ddMMyyyy") + "_ChrgCall.csv", FileMode.Append, FileAccess.Write, FileShare.ReadWrite))
+            using (FileStream fs = System.IO.File.Open(AppDomain.CurrentDomain.BaseDirectory + @"\Export\" + DPStaffID + DateTime.Today.ToString("ddMMyyyy") + "_ChrgCall.csv", FileMode.Append, FileAccess.Write, FileShare.ReadWrite))
             using (StreamWriter m_streamWriter = new StreamWriter(fs))
             {
                 m_streamWriter.WriteLine(charges);
@@ -106,7 +106,7 @@ namespace BelmeRa.Transactions
         {
             System.Collections.Generic.Dictionary<BelmeRa.Model.Transactions.PledgeISINSC, AppControls.RowState> ChangedISIN = cpiCFEData.GetRowStates<BelmeRa.Model.Transactions.PledgeISINSC>(true);
             // Only added or modified rows are sent. Deleted and unchanged rows are dropped.
-            IEnumerable<KeyValuePair<BelmeRa.Model.Transactions.PledgeISINSC, RowState>> objChISIN = ChangedISIN.Where(a => a.Value == RowState.Added || a.Value == RowState.Modified).ToDictionary(a => a.Key, a => a.Value);
+            IEnumerable<KeyValuePair<BelmeRa.Model.Transactions.PledgeISINSC, RowState>> objChISIN = ChangedISIN.Where(a => a.Value == RowState.I || a.Value == RowState.U).ToDictionary(a => a.Key, a => a.Value);
 
             ModelParam = new BelmeRa.Model.Transactions.PledgeParam() { SerialNo = PledgeData.PRFNO, FirmNumber = Info.SelectedFirmNumber, ClientBoid = PledgeData.CPLEDGORBOID };
             if (WindowType == BelmeRa.Model.WindowType.PledgeCreationApprove)

@@ -215,7 +215,7 @@ namespace BelmeRa.Transactions
             string Txtvalue = transType + ",Date-" + DateTime.Today.ToString("dd/MM/yyyy") +",Time-"+ DateTime.Now.ToString("hh:mm:ss") + ",Txnnumber-" + txnNumber;
             // There is one log file per day, named fileName plus yyyyMMdd, and it is appended to.
             // FileShare.ReadWrite lets other writers keep the same file open.
-            using (StreamWriter sw = new StreamWriter(File.Open(Filepath + @"NTDPLogs\" + fileName + DateTime.Today.ToString("yyyyMMdd") + ".txt", FileMode.Append, FileAccess.Write, FileShare.ReadWrite)))
+            using (StreamWriter sw = new StreamWriter(System.IO.File.Open(Filepath + @"NTDPLogs\" + fileName + DateTime.Today.ToString("yyyyMMdd") + ".txt", FileMode.Append, FileAccess.Write, FileShare.ReadWrite)))
             {
                 sw.WriteLine(Txtvalue);
                 sw.Close();

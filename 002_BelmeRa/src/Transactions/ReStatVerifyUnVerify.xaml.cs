@@ -185,7 +185,7 @@ namespace BelmeRa.Transactions
             // FileMode.Append creates the file if needed, but the Data folder must already exist.
             // FileShare.ReadWrite lets other writers append at the same time. With an empty
             // fileDir the name is FileLog_<dd-MMM-yyyy>.csv.
-            StreamWriter writer = new StreamWriter(File.Open(AppDomain.CurrentDomain.BaseDirectory + @"Data\FileLog_" + fileDir + DateTime.Today.ToString("dd-MMM-yyyy") + ".csv", FileMode.Append, FileAccess.Write, FileShare.ReadWrite));
+            StreamWriter writer = new StreamWriter(System.IO.File.Open(AppDomain.CurrentDomain.BaseDirectory + @"Data\FileLog_" + fileDir + DateTime.Today.ToString("dd-MMM-yyyy") + ".csv", FileMode.Append, FileAccess.Write, FileShare.ReadWrite));
             try
             {
                 writer.WriteLine(strHeading);
@@ -442,7 +442,7 @@ namespace BelmeRa.Transactions
                             // would stack another handler.
                             mMessageClicked = new EventHandler(mymessage_Clicked);
                             MyMessageHelper.Closed += mMessageClicked;
-                            MyMessageHelper.ShowMessage(Message.Tab_RejectedByChecker, LdMessageType.YesNo);
+                            MyMessageHelper.ShowMessage(Message.Tab_RejectedByChecker, LdMessageType.IsConfirmation);
                             return;
                         }
 

@@ -364,7 +364,7 @@ namespace BelmeRa.Transactions
         {
             // While adding or editing, DP and form number stay enabled whatever isEnabled is. The
             // lock-in detail editors are then left to the radio handlers.
-            if (this.wwcrud.CurrFormState == FormStates.Add || this.wwcrud.CurrFormState == FormStates.Upd)
+            if (this.wwcrud.CurrFormState == FormStates.AddingNew || this.wwcrud.CurrFormState == FormStates.UpdatingPrevious)
             {
                 this.slkDP.IsEnabled = true;
                 this.txtRequestFormNo.IsEnabled = true;
@@ -375,7 +375,7 @@ namespace BelmeRa.Transactions
             }
 
             // With no form state, the lock-in editors follow isEnabled too.
-            if (this.wwcrud.CurrFormState == FormStates.None)
+            if (this.wwcrud.CurrFormState == FormStates.IsIdeal)
             {
                 this.slkDP.IsEnabled = !isEnabled;
                 this.txtRequestFormNo.IsEnabled = isEnabled;
@@ -558,7 +558,7 @@ namespace BelmeRa.Transactions
             {
                 // The jumbo reason text is written or cleared only while adding, so loaded records
                 // keep their stored reason.
-                if (this.wwcrud.CurrFormState == FormStates.Add)
+                if (this.wwcrud.CurrFormState == FormStates.AddingNew)
                 {
                     this.txtrejectreason.Text = "CERTIFICATES ARE JUMBO.";
                 }
@@ -574,7 +574,7 @@ namespace BelmeRa.Transactions
         {
             if (this.wwcrud != null)
             {
-                if (this.wwcrud.CurrFormState == FormStates.Add)
+                if (this.wwcrud.CurrFormState == FormStates.AddingNew)
                 {
                     this.txtrejectreason.Text = string.Empty;
                 }
@@ -727,7 +727,7 @@ namespace BelmeRa.Transactions
         {
             if (e.UpdateSource == UpdateEditorSource.TextInput || e.UpdateSource == UpdateEditorSource.DoValidate)
             {
-                if (this.wwcrud.CurrFormState == FormStates.Add)
+                if (this.wwcrud.CurrFormState == FormStates.AddingNew)
                 {
                     // While adding, the quantity per certificate follows the quantity until it is
                     // changed.
@@ -951,7 +951,7 @@ namespace BelmeRa.Transactions
 
                 // While adding, a record that already exists means the number is taken, so the
                 // number is cleared. A new number enables the rest of the form.
-                if (this.wwcrud.CurrFormState == FormStates.Add)
+                if (this.wwcrud.CurrFormState == FormStates.AddingNew)
                 {
                     this.wwcrud.IsEnabled = true;
                     this.txtRequestFormNo.IsEnabled = false;
@@ -975,7 +975,7 @@ namespace BelmeRa.Transactions
                     }
                 }
 
-                if (this.wwcrud.CurrFormState == FormStates.Upd)
+                if (this.wwcrud.CurrFormState == FormStates.UpdatingPrevious)
                 {
                     this.wwcrud.IsEnabled = true;
                     // A new empty record keeps the bindings pointed at an object when nothing was
@@ -1075,7 +1075,7 @@ namespace BelmeRa.Transactions
             // reuses it, shows the change without another call.
             if (this.CurrRematData != null)
             {
-                if (this.wwcrud.CurrFormState == FormStates.Del || this._CurrentRematActionType == "D")
+                if (this.wwcrud.CurrFormState == FormStates.Deleting || this._CurrentRematActionType == "D")
                 {
                     // The entry is matched on both request form number and firm number. If none
                     // matches, Remove gets null and the list is left unchanged.
@@ -1087,7 +1087,7 @@ namespace BelmeRa.Transactions
                     this.wwcrud.AllowDeleting = false;
                 }
 
-                if (this.wwcrud.CurrFormState == FormStates.Add || this._CurrentRematActionType == "P")
+                if (this.wwcrud.CurrFormState == FormStates.AddingNew || this._CurrentRematActionType == "P")
                 {
                     RematFilterSC AddRecord = new RematFilterSC();
                     // RematData still holds the saved values here, because it is only reset

@@ -235,7 +235,7 @@ namespace BelmeRa.Transactions
             string filePath = AppDomain.CurrentDomain.BaseDirectory + "RematVerifyUnVerify_" + fileName + Convert.ToDateTime(DateTime.Today.ToString()).ToString("dd-MM-yyyy") + ".csv";
             // Opening in append mode with FileShare.ReadWrite lets the log be added to while
             // another process has it open.
-            using (var writer = new StreamWriter(File.Open(filePath, FileMode.Append, FileAccess.Write, FileShare.ReadWrite)))
+            using (var writer = new StreamWriter(System.IO.File.Open(filePath, FileMode.Append, FileAccess.Write, FileShare.ReadWrite)))
             {
                 writer.WriteLine(message);
                 writer.Close();
@@ -428,7 +428,7 @@ namespace BelmeRa.Transactions
                             // shown. The handler detaches itself so it does not fire for later
                             // messages.
                             MyMessageHelper.Closed += mVerifyRejRemark_UnRejectClosing;
-                            MyMessageBox msgBox = MyMessageHelper.ShowMessage(UIMessages.MsgComUnRejectRecords, LdMessageType.YesNo);
+                            MyMessageBox msgBox = MyMessageHelper.ShowMessage(UIMessages.MsgComUnRejectRecords, LdMessageType.IsConfirmation);
                         }
                         else
                         {

@@ -336,7 +336,7 @@ namespace BelmeRa.Transactions
         /// </summary>
         private void ManageRequiredProperty(bool EnableAllObjects)
         {
-            if (operation.CurrFormState == FormStates.Add)
+            if (operation.CurrFormState == FormStates.AddingNew)
             {
                 dpCompanies.IsEnabled = true;
                 txtRRFNo.IsEnabled = true;
@@ -349,7 +349,7 @@ namespace BelmeRa.Transactions
                 return;
             }
 
-            if (operation.CurrFormState == FormStates.Edit)
+            if (operation.CurrFormState == FormStates.UpdatingPrevious)
             {
                 dpCompanies.IsEnabled = true;
                 txtRRFNo.IsEnabled = true;
@@ -362,7 +362,7 @@ namespace BelmeRa.Transactions
                 return;
             }
 
-            if (operation.CurrFormState == FormStates.None)
+            if (operation.CurrFormState == FormStates.IsIdeal)
             {
                 dpCompanies.IsEnabled = EnableAllObjects;
                 txtRRFNo.IsEnabled = EnableAllObjects;
@@ -857,7 +857,7 @@ namespace BelmeRa.Transactions
 
                     // In Add state an existing number is a duplicate and is cleared; otherwise the
                     // remaining fields are unlocked and focus moves to the BOID.
-                    if (operation.CurrFormState == FormStates.Add)
+                    if (operation.CurrFormState == FormStates.AddingNew)
                     {
                         operation.IsEnabled = true;
                         txtRRFNo.IsEnabled = false;
@@ -876,7 +876,7 @@ namespace BelmeRa.Transactions
 
                     }
 
-                    if (operation.CurrFormState == FormStates.Edit)
+                    if (operation.CurrFormState == FormStates.UpdatingPrevious)
                     {
                         operation.IsEnabled = true;
                         // Falls back to an empty object so the editors always have a DataContext
@@ -974,7 +974,7 @@ namespace BelmeRa.Transactions
                 // nothing is done if the list was never loaded.
                 if (CurrRestatData != null)
                 {
-                    if (operation.CurrFormState == FormStates.Delete)
+                    if (operation.CurrFormState == FormStates.Deleting)
                     {
                         // Matches on both RRF number and firm. If no row matches, Remove(null)
                         // returns false and nothing is removed.
@@ -984,7 +984,7 @@ namespace BelmeRa.Transactions
                         RestatData = new RestateSC();
                         operation.AllowDeleting = false;
                     }
-                    if (operation.CurrFormState == FormStates.Add)
+                    if (operation.CurrFormState == FormStates.AddingNew)
                     {
                         // The new grid row is built from the form values just saved.
                         RestateFilterSC curr = new RestateFilterSC();

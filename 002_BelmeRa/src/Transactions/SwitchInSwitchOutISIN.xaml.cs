@@ -80,7 +80,7 @@ namespace BelmeRa.Transactions
 
             // In Edit or Open the grid columns are always unlocked, whatever is passed in. In
             // Current they are always locked.
-            if (this.OperationsControl.CurrFormState == FormStates.Edit || this.OperationsControl.CurrFormState == FormStates.Open)
+            if (this.OperationsControl.CurrFormState == FormStates.UpdatingPrevious || this.OperationsControl.CurrFormState == FormStates.Open)
             {
                 if (b == false)
                     b = true;

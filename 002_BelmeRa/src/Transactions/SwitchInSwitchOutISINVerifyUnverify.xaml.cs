@@ -84,7 +84,7 @@ namespace BelmeRa.Transactions
             string strLogData = strFunctionName + System.Environment.NewLine + Convert.ToDateTime(DateTime.Today.ToString()).ToString("dd-MMM-yyyy") + System.Environment.NewLine + Convert.ToDateTime(DateTime.Now.ToString()).ToString("HHmmss") + System.Environment.NewLine + strErrorMessage;
             // Appends to Logs/<strFileName><dd-MMM-yyyy>.txt under the application folder, one
             // file per day. File.Open throws if the Logs folder does not exist.
-            StreamWriter writeLogData = new StreamWriter(File.Open(AppDomain.CurrentDomain.BaseDirectory + @"Logs/" + strFileName + Convert.ToDateTime(DateTime.Today.ToString()).ToString("dd-MMM-yyyy") + ".txt", FileMode.Append, FileAccess.Write, FileShare.ReadWrite));
+            StreamWriter writeLogData = new StreamWriter(System.IO.File.Open(AppDomain.CurrentDomain.BaseDirectory + @"Logs/" + strFileName + Convert.ToDateTime(DateTime.Today.ToString()).ToString("dd-MMM-yyyy") + ".txt", FileMode.Append, FileAccess.Write, FileShare.ReadWrite));
             writeLogData.WriteLine(strLogData);
             writeLogData.Close();
         }

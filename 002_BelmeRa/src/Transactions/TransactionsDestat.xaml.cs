@@ -325,7 +325,7 @@ namespace BelmeRa.Transactions
             string text = strtext + "|" + DateTime.Today.ToString("MM/dd/yyyy") + "|" + DateTime.Now.ToString("HH:mm:ss") + "|" + logid;
             // There is one file per day, <BaseDirectory>/<module>dd-MM-yyyy.txt, opened for
             // append. FileShare.ReadWrite lets other writers keep the file open at the same time.
-            using (StreamWriter log = new StreamWriter(File.Open(AppDomain.CurrentDomain.BaseDirectory + @"/" + module + DateTime.Today.ToString("dd-MM-yyyy") + ".txt", FileMode.Append, FileAccess.Write, FileShare.ReadWrite)))
+            using (StreamWriter log = new StreamWriter(System.IO.File.Open(AppDomain.CurrentDomain.BaseDirectory + @"/" + module + DateTime.Today.ToString("dd-MM-yyyy") + ".txt", FileMode.Append, FileAccess.Write, FileShare.ReadWrite)))
             {
                 log.WriteLine(text);
                 log.Close();
@@ -362,7 +362,7 @@ namespace BelmeRa.Transactions
             }
             // Edit mode re-enables the DP combo and DRF box. Callers that have already loaded a
             // record disable both again after calling this.
-            if (_Operations.CurrFormState == FormStates.Edit)
+            if (_Operations.CurrFormState == FormStates.UpdatingPrevious)
             {
                 _ucDpComboEdit.IsEnabled = true;
                 txtDRFNo.IsEnabled = true;
@@ -666,7 +666,7 @@ namespace BelmeRa.Transactions
                 // The entry-date range is enforced only when adding: from DefaultValue.Date to
                 // three days later, inclusive. For example, day D allows D to D+3. Empty values
                 // are not checked here.
-                if (_Operations.CurrFormState == FormStates.Add)
+                if (_Operations.CurrFormState == FormStates.AddingNew)
                 {
                     if ((DateTime)e.Value < DefaultValue.Date.Date)
                     {
@@ -749,7 +749,7 @@ namespace BelmeRa.Transactions
         {
             if (state)
             {
-                if (_Operations.CurrFormState == FormStates.Add || _Operations.CurrFormState == FormStates.Edit)
+                if (_Operations.CurrFormState == FormStates.AddingNew || _Operations.CurrFormState == FormStates.UpdatingPrevious)
                 {
 
                     txtLocInCourCode.IsEnabled = false;
@@ -769,7 +769,7 @@ namespace BelmeRa.Transactions
         {
             if (state)
             {
-                if (_Operations.CurrFormState == FormStates.Add || _Operations.CurrFormState == FormStates.Edit)
+                if (_Operations.CurrFormState == FormStates.AddingNew || _Operations.CurrFormState == FormStates.UpdatingPrevious)
                 {
                     // Focus is queued on the dispatcher so it runs after this handler has enabled
                     // the code box, because a disabled control cannot take focus.
@@ -921,9 +921,9 @@ namespace BelmeRa.Transactions
             DestatCertificateDetailsSC newlyInsertedRow = (DestatCertificateDetailsSC)e.NewItem;
             if (newlyInsertedRow != null)
             {
-                if (e.RowState == RowState.Added && !e.HasErrors)
+                if (e.RowState == RowState.I && !e.HasErrors)
                 {
-                    if (_Operations.CurrFormState == FormStates.Edit)
+                    if (_Operations.CurrFormState == FormStates.UpdatingPrevious)
                     {
                         DestatCertificateDetailsSC currentlyInsertedRow = (DestatCertificateDetailsSC)_dgvCertDetails.GetRowByListIndex(CurrCertDetails.Count - 1);
                         newlyInsertedRow.NSUBTRANSACTION = InternalDocumentID + 1;
@@ -931,7 +931,7 @@ namespace BelmeRa.Transactions
                 }
                 // In Add mode the first row starts at InternalDocumentID + 1, and each later row
                 // continues from the last row's number.
-                if (_Operations.CurrFormState == FormStates.Add)
+                if (_Operations.CurrFormState == FormStates.AddingNew)
                 {
                     if (CurrCertDetails.Count == 0)
                     {
@@ -950,13 +950,13 @@ namespace BelmeRa.Transactions
         {
             // In Edit mode an ISIN that already has a value is locked on loaded rows, including
             // rows with no state. Only added rows, or rows whose ISIN is empty, can change it.
-            if (_Operations.CurrFormState == FormStates.Edit)
+            if (_Operations.CurrFormState == FormStates.UpdatingPrevious)
             {
                 if (e.Column.FieldName == "CISINCODE")
                 {
                     RowState? rowState = _dgvCertDetailsView.GetRowState(e.RowHandle);
                     if (_dgvCertDetails.GetFocusedRowCellValue("CISINCODE") != null
-                        && (rowState == RowState.Modified || rowState == RowState.Unchanged || !rowState.HasValue))
+                        && (rowState == RowState.U || rowState == RowState.Unchanged || !rowState.HasValue))
                     {
                         e.Cancel = true;
                     }
@@ -1004,7 +1004,7 @@ namespace BelmeRa.Transactions
                 if (_dgvCertDetails.CurrentColumn.FieldName == "CISINCODE")
                 {
                     RowState? rowState = _dgvCertDetailsView.GetRowState(_dgvCertDetailsView.FocusedRowHandle);
-                    if (rowState == RowState.Added)
+                    if (rowState == RowState.I)
                     {
                         LoadStockDetails();
                     }
@@ -1274,7 +1274,7 @@ namespace BelmeRa.Transactions
                 // In Add mode the lookup only checks whether the DRF number is already used. If it
                 // is, the loaded lines are dropped and the DRF number is cleared for re-entry;
                 // otherwise the form is enabled for entry.
-                if (_Operations.CurrFormState == FormStates.Add)
+                if (_Operations.CurrFormState == FormStates.AddingNew)
                 {
                     _Operations.IsEnabled = true;
                     txtDRFNo.IsEnabled = false;
@@ -1292,7 +1292,7 @@ namespace BelmeRa.Transactions
                 }
                 // In Edit mode the loaded record becomes the DataContext. A rejected or processed
                 // record, or one entered by another maker, stops here without enabling the fields.
-                if (_Operations.CurrFormState == FormStates.Edit)
+                if (_Operations.CurrFormState == FormStates.UpdatingPrevious)
                 {
                     _Operations.IsEnabled = true;
                     DestatData = _Destat == null ? new DestatSC() : _Destat;

@@ -388,7 +388,7 @@ namespace BelmeRa.Transactions
         private void WriteAsyncLog(string message, string fileName, string details)
         {
                 string messag = message + "," + DateTime.Today.ToString(S.DateFormat) + "," + DateTime.Now.ToShortTimeString() + "," + details;
-                using (StreamWriter log = new StreamWriter(File.Open(System.AppDomain.CurrentDomain.BaseDirectory + "LogForDelete\\" + fileName + DateTime.Today.ToString("ddMMyyyy") + ".txt", FileMode.Append, FileAccess.Write, FileShare.ReadWrite)))
+                using (StreamWriter log = new StreamWriter(System.IO.File.Open(System.AppDomain.CurrentDomain.BaseDirectory + "LogForDelete\\" + fileName + DateTime.Today.ToString("ddMMyyyy") + ".txt", FileMode.Append, FileAccess.Write, FileShare.ReadWrite)))
                 {
                     log.WriteLine(messag);
                 }
@@ -520,12 +520,12 @@ namespace BelmeRa.Transactions
                     // Edit state on a NEW row, or Save state on an EDIT row, unlocks the panel.
                     // Edit on an EDIT row, or Save on a NEW row, locks it. Any other combination
                     // leaves the panel as it was.
-                    if ((GetCRUDControl().CurrFormState == FormStates.Edit && whotrans.CPLEDGESTATUS == "NEW") ||
+                    if ((GetCRUDControl().CurrFormState == FormStates.UpdatingPrevious && whotrans.CPLEDGESTATUS == "NEW") ||
                         (GetCRUDControl().CurrFormState == FormStates.Save && whotrans.CPLEDGESTATUS == "EDIT"))
                     {
                         DoHandle(true);
                     }
-                    else if ((GetCRUDControl().CurrFormState == FormStates.Edit && whotrans.CPLEDGESTATUS == "EDIT") || (GetCRUDControl().CurrFormState == FormStates.Save && whotrans.CPLEDGESTATUS == "NEW"))
+                    else if ((GetCRUDControl().CurrFormState == FormStates.UpdatingPrevious && whotrans.CPLEDGESTATUS == "EDIT") || (GetCRUDControl().CurrFormState == FormStates.Save && whotrans.CPLEDGESTATUS == "NEW"))
                     {
                         DoHandle(false);
                     }
@@ -577,7 +577,7 @@ namespace BelmeRa.Transactions
         /// </summary>
         private void DtpDate_Validate(object sender, ValidationEventArgs e)
         {
-            if (this.GetCRUDControl() != null && (this.GetCRUDControl().CurrFormState == FormStates.Save || this.GetCRUDControl().CurrFormState == FormStates.Edit))
+            if (this.GetCRUDControl() != null && (this.GetCRUDControl().CurrFormState == FormStates.Save || this.GetCRUDControl().CurrFormState == FormStates.UpdatingPrevious))
             {
                 if (!string.IsNullOrWhiteSpace(Convert.ToString(e.Value)))
                 {
@@ -595,7 +595,7 @@ namespace BelmeRa.Transactions
                             // and removes itself in OnMessageBoxClosed, so a prompt triggers one
                             // callback.
                             AppControls.MyMessageHelper.Closed += OnMessageBoxClosed;
-                            MyMessageBox MyMsg = AppControls.MyMessageHelper.ShowMessage(A.C_SCMTRN[59499], LdMessageType.YesNo);
+                            MyMessageBox MyMsg = AppControls.MyMessageHelper.ShowMessage(A.C_SCMTRN[59499], LdMessageType.IsConfirmation);
                         }
                         else
                         {
@@ -1567,7 +1567,7 @@ namespace BelmeRa.Transactions
             CurrUnpledgeparam = GetActualData();
             CurrUnpledgeparam.CFilename = _fileName;
 
-            if (GetCRUDControl().CurrFormState == FormStates.Edit)
+            if (GetCRUDControl().CurrFormState == FormStates.UpdatingPrevious)
             {
                 _TransactionsSrvClient.SaveUnPledgeDetailsAsync(CurrUnpledgeparam, Convert.ToString(Extensions.GetCurrentFormState(this.GetCRUDControl())));
             }

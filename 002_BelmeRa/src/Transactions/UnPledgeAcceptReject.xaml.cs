@@ -82,7 +82,7 @@ namespace BelmeRa.Transactions
             // One log file per logName per day, named with a dd-MM-yyyy suffix and appended to.
             // FileShare.ReadWrite lets other writers keep the file open. File.Open throws if the
             // Log folder is missing.
-            using (StreamWriter sw = new StreamWriter(File.Open(AppDomain.CurrentDomain.BaseDirectory + @"\Log\LogFiles&Folders\" + logName + DateTime.Today.ToString("dd-MM-yyyy") + ".LOG",
+            using (StreamWriter sw = new StreamWriter(System.IO.File.Open(AppDomain.CurrentDomain.BaseDirectory + @"\Log\LogFiles&Folders\" + logName + DateTime.Today.ToString("dd-MM-yyyy") + ".LOG",
                                                                      FileMode.Append, FileAccess.Write, FileShare.ReadWrite)))
             {
                 sw.WriteLine(logFormat);

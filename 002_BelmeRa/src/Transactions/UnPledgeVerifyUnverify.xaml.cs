@@ -49,7 +49,7 @@ namespace BelmeRa.Transactions
         private void UpdateErrorMessageBox(string Message, string LogFileName, string ErrorFileName)
         {
             string _Error = Message + "\t:\t" + DateTime.Today.ToString("dd/MMM/yyyy") + " === " + DateTime.Now.ToString("hh:mm") + " === " + ErrorFileName;
-            using (StreamWriter Writer = new StreamWriter(File.Open(AppDomain.CurrentDomain.BaseDirectory + "\\log" + LogFileName + DateTime.Today.ToString("dd-MM-yyyy") + ".txt", FileMode.Append, FileAccess.Write, FileShare.ReadWrite)))
+            using (StreamWriter Writer = new StreamWriter(System.IO.File.Open(AppDomain.CurrentDomain.BaseDirectory + "\\log" + LogFileName + DateTime.Today.ToString("dd-MM-yyyy") + ".txt", FileMode.Append, FileAccess.Write, FileShare.ReadWrite)))
             {
                 Writer.WriteLine(_Error);
                 Writer.Close();

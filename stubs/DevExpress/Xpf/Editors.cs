@@ -38,6 +38,8 @@ namespace DevExpress.Xpf.Editors
         public event DevExpress.Xpf.Editors.Validation.ValidateEventHandler Validate;
         public static readonly DependencyProperty HasValidationErrorProperty = DependencyProperty.Register("HasValidationError", typeof(bool), typeof(BaseEdit));
         public bool HasValidationError { get { return (bool)GetValue(HasValidationErrorProperty); } set { SetValue(HasValidationErrorProperty, value); } }
+        public static readonly DependencyProperty ColumnsProperty = DependencyProperty.Register("Columns", typeof(int), typeof(BaseEdit));
+        public int Columns { get { return (int)GetValue(ColumnsProperty); } set { SetValue(ColumnsProperty, value); } }
         public static readonly DependencyProperty ValidationErrorProperty = DependencyProperty.Register("ValidationError", typeof(BaseValidationError), typeof(BaseEdit));
         public BaseValidationError ValidationError { get { return (BaseValidationError)GetValue(ValidationErrorProperty); } set { SetValue(ValidationErrorProperty, value); } }
         public static readonly DependencyProperty ValidateOnEnterKeyPressedProperty = DependencyProperty.Register("ValidateOnEnterKeyPressed", typeof(bool), typeof(BaseEdit), new PropertyMetadata(true));
@@ -194,6 +196,8 @@ namespace DevExpress.Xpf.Editors
     }
     public class CheckEdit : BaseEdit
     {
+        public static readonly DependencyProperty SettingsBindingsProperty = DependencyProperty.Register("SettingsBindings", typeof(BaseEditSettings), typeof(CheckEdit));
+        public BaseEditSettings SettingsBindings { get { return (BaseEditSettings)GetValue(SettingsBindingsProperty); } set { SetValue(SettingsBindingsProperty, value); } }
         public static readonly RoutedEvent ContentChangedEvent = EventManager.RegisterRoutedEvent("ContentChanged", RoutingStrategy.Direct, typeof(RoutedEventHandler), typeof(CheckEdit));
         public static readonly DependencyProperty ContentProperty = DependencyProperty.Register("Content", typeof(object), typeof(CheckEdit));
         public object Content { get { return (object)GetValue(ContentProperty); } set { SetValue(ContentProperty, value); } }

@@ -20,8 +20,8 @@ namespace DevExpress.Xpf.Grid
         public object ItemsSource { get { return (object)GetValue(ItemsSourceProperty); } set { SetValue(ItemsSourceProperty, value); } }
         public static readonly DependencyProperty ViewProperty = DependencyProperty.Register("View", typeof(DataViewBase), typeof(DataControlBase), new PropertyMetadata(null, (d, e) => { if (e.NewValue != null) ((DataViewBase)e.NewValue).DataControl = (DataControlBase)d; }));
         public DataViewBase View { get { return (DataViewBase)GetValue(ViewProperty); } set { SetValue(ViewProperty, value); } }
-        public static readonly DependencyProperty AutoGenerateColumnsProperty = DependencyProperty.Register("AutoGenerateColumns", typeof(bool), typeof(DataControlBase));
-        public bool AutoGenerateColumns { get { return (bool)GetValue(AutoGenerateColumnsProperty); } set { SetValue(AutoGenerateColumnsProperty, value); } }
+        public static readonly DependencyProperty AutoGenerateColumnsProperty = DependencyProperty.Register("AutoGenerateColumns", typeof(AutoGenerateColumnsMode), typeof(DataControlBase));
+        public AutoGenerateColumnsMode AutoGenerateColumns { get { return (AutoGenerateColumnsMode)GetValue(AutoGenerateColumnsProperty); } set { SetValue(AutoGenerateColumnsProperty, value); } }
         public static readonly DependencyProperty EnableSmartColumnsGenerationProperty = DependencyProperty.Register("EnableSmartColumnsGeneration", typeof(bool), typeof(DataControlBase));
         public bool EnableSmartColumnsGeneration { get { return (bool)GetValue(EnableSmartColumnsGenerationProperty); } set { SetValue(EnableSmartColumnsGenerationProperty, value); } }
         public static readonly DependencyProperty ShowBorderProperty = DependencyProperty.Register("ShowBorder", typeof(bool), typeof(DataControlBase), new PropertyMetadata(true));
@@ -198,8 +198,8 @@ namespace DevExpress.Xpf.Grid
     }
     public class GridSummaryItem : SummaryItemBase
     {
-        public static readonly DependencyProperty ShowInGroupColumnFooterProperty = DependencyProperty.Register("ShowInGroupColumnFooter", typeof(bool), typeof(GridSummaryItem));
-        public bool ShowInGroupColumnFooter { get { return (bool)GetValue(ShowInGroupColumnFooterProperty); } set { SetValue(ShowInGroupColumnFooterProperty, value); } }
+        public static readonly DependencyProperty ShowInGroupColumnFooterProperty = DependencyProperty.Register("ShowInGroupColumnFooter", typeof(string), typeof(GridSummaryItem));
+        public string ShowInGroupColumnFooter { get { return (string)GetValue(ShowInGroupColumnFooterProperty); } set { SetValue(ShowInGroupColumnFooterProperty, value); } }
         public static readonly DependencyProperty ShowInColumnProperty = DependencyProperty.Register("ShowInColumn", typeof(string), typeof(GridSummaryItem));
         public string ShowInColumn { get { return (string)GetValue(ShowInColumnProperty); } set { SetValue(ShowInColumnProperty, value); } }
     }
@@ -216,6 +216,13 @@ namespace DevExpress.Xpf.Grid
         public static readonly DependencyProperty NavigationStyleProperty = DependencyProperty.Register("NavigationStyle", typeof(GridViewNavigationStyle), typeof(DataViewBase));
         public GridViewNavigationStyle NavigationStyle { get { return (GridViewNavigationStyle)GetValue(NavigationStyleProperty); } set { SetValue(NavigationStyleProperty, value); } }
         public event CustomFilterDisplayTextEventHandler CustomFilterDisplayText;
+        public event ShowingEditorEventHandler ShowingEditor;
+        public event FocusedRowChangedEventHandler FocusedRowChanged;
+        public event FocusedColumnChangedEventHandler FocusedColumnChanged;
+        public event GridCellValidationEventHandler ValidateCell;
+        public RowData FocusedRowData { get; set; }
+        /// <summary>The selected rows of type T.</summary>
+        public System.Collections.Generic.IEnumerable<T> GetSelectedRows<T>() { return DataControl == null ? System.Linq.Enumerable.Empty<T>() : System.Linq.Enumerable.OfType<T>(DataControl.SelectedItems); }
         public static readonly DependencyProperty SearchStringProperty = DependencyProperty.Register("SearchString", typeof(string), typeof(DataViewBase));
         public string SearchString { get { return (string)GetValue(SearchStringProperty); } set { SetValue(SearchStringProperty, value); } }
         public static readonly DependencyProperty PrintCellStyleProperty = DependencyProperty.Register("PrintCellStyle", typeof(Style), typeof(DataViewBase));
@@ -311,6 +318,10 @@ namespace DevExpress.Xpf.Grid
     {
         public static readonly DependencyProperty FieldNameProperty = DependencyProperty.Register("FieldName", typeof(string), typeof(FormatConditionBase));
         public string FieldName { get { return (string)GetValue(FieldNameProperty); } set { SetValue(FieldNameProperty, value); } }
+        public static readonly DependencyProperty FontWeightProperty = DependencyProperty.Register("FontWeight", typeof(FontWeight), typeof(FormatConditionBase));
+        public FontWeight FontWeight { get { return (FontWeight)GetValue(FontWeightProperty); } set { SetValue(FontWeightProperty, value); } }
+        public static readonly DependencyProperty FontStyleProperty = DependencyProperty.Register("FontStyle", typeof(FontStyle), typeof(FormatConditionBase));
+        public FontStyle FontStyle { get { return (FontStyle)GetValue(FontStyleProperty); } set { SetValue(FontStyleProperty, value); } }
         public static readonly DependencyProperty ExpressionProperty = DependencyProperty.Register("Expression", typeof(string), typeof(FormatConditionBase));
         public string Expression { get { return (string)GetValue(ExpressionProperty); } set { SetValue(ExpressionProperty, value); } }
         public static readonly DependencyProperty PredefinedFormatNameProperty = DependencyProperty.Register("PredefinedFormatName", typeof(string), typeof(FormatConditionBase));
@@ -558,6 +569,7 @@ namespace DevExpress.Xpf.Grid
     public delegate void RowEventHandler(object sender, RowEventArgs e);
     public delegate void InvalidRowExceptionEventHandler(object sender, InvalidRowExceptionEventArgs e);
     public delegate void CustomFilterDisplayTextEventHandler(object sender, CustomFilterDisplayTextEventArgs e);
+    public enum AutoGenerateColumnsMode { None, AddNew, KeepOld, RemoveOld }
     public enum GridViewNavigationStyle { None, Row, Cell }
     public enum FilterPopupMode { Default, List, CheckedList, Custom, Date, DateAlt, DateSmart, DateCompact, Excel, Disabled }
 }

@@ -283,6 +283,9 @@ namespace DevExpress.XtraReports.UI
         public object DataSource { get; set; }
         public string DataMember { get; set; }
         public ReportPrintOptions ReportPrintOptions { get; } = new ReportPrintOptions();
+        /// <summary>No row is current: the stand-in does not run through the data source.</summary>
+        public object GetCurrentRow() { return null; }
+        public object GetCurrentColumnValue(string columnName) { return null; }
     }
 
     public class ReportPrintOptions
@@ -316,6 +319,8 @@ namespace DevExpress.XtraReports.UI
         public PrintingSystemBase PrintingSystem { get; } = new PrintingSystemBase();
         public XtraReportExportOptions ExportOptions { get { return PrintingSystem.ExportOptions; } }
         public object UserData { get; set; }
+        public bool RequestParameters { get; set; } = true;
+        public float SnapGridSize { get; set; }
         /// <summary>The documents that export calls were asked for, in order; no file is written.</summary>
         public IList<string> RequestedExports { get { return exports; } }
         public virtual void CreateDocument() { CreateDocument(false); }
@@ -329,6 +334,7 @@ namespace DevExpress.XtraReports.UI
         public void ExportToXlsx(Stream stream) { exports.Add("xlsx"); }
         public void ExportToXlsx(Stream stream, XlsxExportOptions options) { exports.Add("xlsx"); }
         public void ExportToHtml(string path, HtmlExportOptions options) { exports.Add(path); }
+        public void ExportToImage(string path) { exports.Add(path); }
     }
 
     public class PageList : Collection<Page>

@@ -199,7 +199,7 @@ namespace BelmeRa.File.Export
                     // Only the text before the first '~' is shown to the user. "Saved~AB12.txt"
                     // shows "Saved".
                     returnMessage = returnMessage.Split('~')[0].ToString(); 
-                    MyMessageBox msg = MyMessageHelper.ShowMessage(returnMessage, LdMessageType.Information);
+                    MyMessageBox msg = MyMessageHelper.ShowMessage(returnMessage, LdMessageType.IsInformation);
                     RecentExportList = objLC.GetSourceOfType<List<CommonFileRecentExportSC>>(0);
                     DgvExportListData = null;
                     _CommonFileUploadSCList = null;

@@ -319,7 +319,7 @@ namespace BelmeRa.File.Export
                     // shown, so "ABCDEdone" shows "done".
                     if (vOutParam.cresultreturn.Length > 5)
                     {
-                        MyMessageHelper.ShowMessage(vOutParam.cresultreturn.Substring(5), LdMessageType.Information);
+                        MyMessageHelper.ShowMessage(vOutParam.cresultreturn.Substring(5), LdMessageType.IsInformation);
                     }
                     // This path writes no local file and returns early, so it clears IsLoading and
                     // the grids itself.

@@ -51,7 +51,7 @@ namespace BelmeRa.File.Import
         public ImportCashBankExcel(WindowType vImportType)
         {
             InitializeComponent();
-            Toolbar.SetEnable(ButtonType.refreshButton, false);
+            Toolbar.SetEnable(ButtonType.Refresh, false);
          
             _FileSrvClient = ServiceFactory.GetFileSrvClient();
 
@@ -83,7 +83,7 @@ namespace BelmeRa.File.Import
             SetMandatory(true);
             gridImportDetailsEx.ItemsSource = null;
             gridCB_ImportDetails.ItemsSource = null;
-            Toolbar.SetEnable(ButtonType.refreshButton, false);
+            Toolbar.SetEnable(ButtonType.Refresh, false);
             return true;
         }
         bool Cancel()
@@ -91,7 +91,7 @@ namespace BelmeRa.File.Import
             SetMandatory(true);
             gridImportDetailsEx.ItemsSource = null;
             gridCB_ImportDetails.ItemsSource = null;
-            Toolbar.SetEnable(ButtonType.saveButton, false);
+            Toolbar.SetEnable(ButtonType.Save, false);
             return true;
         }
         
@@ -382,7 +382,7 @@ namespace BelmeRa.File.Import
                 {
                     IsLoading = true;
                     btnfileimport();
-                    Toolbar.SetEnable(ButtonType.refreshButton, true);
+                    Toolbar.SetEnable(ButtonType.Refresh, true);
                     IsLoading = false;
                     return;
                 }

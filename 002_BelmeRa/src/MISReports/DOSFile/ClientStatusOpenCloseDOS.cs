@@ -28,8 +28,8 @@ namespace BelmeRa.MISReports.DOSFile
         public ClientStatusOpenCloseDOS(int vMaxProgressCount, BaseControl vCurrParrent)
             : base(vMaxProgressCount)
         {
-            DXTabItem vDOSTab = vCurrParrent.AddTabItem(reportPanel, reportPanel.ReportTabHeader);
-            worker.DoWork += worker_DoWork;
+            DXTabItem vDOSTab = vCurrParrent.AddTabItem(vLoader, vLoader.ReportTabHeader);
+            bw.DoWork += worker_DoWork;
         }
 
         void worker_DoWork(object sender, DoWorkEventArgs e)
@@ -50,7 +50,7 @@ namespace BelmeRa.MISReports.DOSFile
             vThreadParam.Add(vStream);
 
             progressMessage = "Start writting 113029";
-            worker.RunWorkerAsync(vThreadParam);
+            bw.RunWorkerAsync(vThreadParam);
         }
 
         /// <summary>
@@ -81,10 +81,10 @@ namespace BelmeRa.MISReports.DOSFile
                 fillRecordIntoBuffer(vListClientStatusOpenCloseSC.Take(takeCount).ToList(), vClientStatusOpenCloseParam, takeCount);
 
                 // GetBytes never emits a byte-order mark, so no mark appears between batches.
-                byteArray = new UTF8Encoding(true).GetBytes(plainTextBuffer.ToString());
-                vWriteStream.Write(byteArray, 0, byteArray.Length);
+                vBytes = new UTF8Encoding(true).GetBytes(sbl.ToString());
+                vWriteStream.Write(vBytes, 0, vBytes.Length);
 
-                printedSize = byteArray.Length;
+                printedSize = vBytes.Length;
 
                 #region Remove Precessed List
 
@@ -98,16 +98,16 @@ namespace BelmeRa.MISReports.DOSFile
                 #endregion
 
                 // The buffer is cleared after each write so no batch is written twice.
-                plainTextBuffer.Clear();
-                worker.ReportProgress(recordCount);
+                sbl.Clear();
+                bw.ReportProgress(recordCount);
             }
 
             // With an empty list the loop never runs, so no header, rows or totals line is
             // written.
-            byteArray = new UTF8Encoding(true).GetBytes(plainTextBuffer.ToString());
-            vWriteStream.Write(byteArray, 0, byteArray.Length);
+            vBytes = new UTF8Encoding(true).GetBytes(sbl.ToString());
+            vWriteStream.Write(vBytes, 0, vBytes.Length);
 
-            printedSize = byteArray.Length;
+            printedSize = vBytes.Length;
 
 
             return result;
@@ -131,7 +131,7 @@ namespace BelmeRa.MISReports.DOSFile
                     headerFlag = 0;
                 }
 
-                if (currentPrintedLines + 1 > 66)
+                if (intLineno + 1 > 66)
                 {
                     PrintPageEndPara(0, 0);
                     PrintHeaderString(false, null, null);
@@ -149,8 +149,8 @@ namespace BelmeRa.MISReports.DOSFile
                 vTemp = String.Format("{0}{1}", vTemp, Convert.ToString(vClientStatusOpenCloseSC.NCLOSING == 0 ? "".PadLeft(16, ' ') : String.Format("{0:0.00}", vClientStatusOpenCloseSC.NCLOSING)).PadLeft(16).Substring(0, 16));
                 vTemp = String.Format("{0}{1}", vTemp, Convert.ToString(vClientStatusOpenCloseSC.NASONQTY == 0 ? "".PadLeft(16, ' ') : String.Format("{0:0.00}", vClientStatusOpenCloseSC.NASONQTY)).PadLeft(16).Substring(0, 16));
 
-                plainTextBuffer.AppendLine(vTemp);
-                currentPrintedLines += 1;
+                sbl.AppendLine(vTemp);
+                intLineno += 1;
 
             }
 
@@ -158,9 +158,9 @@ namespace BelmeRa.MISReports.DOSFile
             // totals block is therefore written only on the final batch.
             if (totalRecord <= pagesize)
             {
-                if (currentPrintedLines >= 0 & currentPrintedLines < 70)
+                if (intLineno >= 0 & intLineno < 70)
                 {
-                    plainTextBuffer.AppendLine(new string('-', 135));
+                    sbl.AppendLine(new string('-', 135));
                 }
 
                 string vSummary = String.Format("{0}", "TOTAL AMOUNT".PadRight(62));
@@ -168,18 +168,18 @@ namespace BelmeRa.MISReports.DOSFile
                 vSummary = String.Format("{0}{1}", vSummary, String.Format("{0:0.00}", NETAMCFEE).PadLeft(16).Substring(0, 16));
                 vSummary = String.Format("{0}{1}", vSummary, String.Format("{0:0.00}", NETLFEE).PadLeft(16).Substring(0, 16));
                 vSummary = String.Format("{0}{1}", vSummary, String.Format("{0:0.00}", NETFSKYEACRDISCOUNT).PadLeft(16).Substring(0, 16));
-                plainTextBuffer.AppendLine(vSummary);
+                sbl.AppendLine(vSummary);
 
-                plainTextBuffer.AppendLine(new string('-', 135));
+                sbl.AppendLine(new string('-', 135));
                 PrintPageEndPara(0, 0);
             }
-            return plainTextBuffer.ToString();
+            return sbl.ToString();
         }
 
         private void PrintColumnHeadingString()
         {
 
-            plainTextBuffer.AppendLine(new string('-', 135));
+            sbl.AppendLine(new string('-', 135));
             string summaryRecord = String.Format("{0}", "NEW BRANCH LISTED / CLOSED DURING THIS PERIOD".PadRight(17));
             summaryRecord = String.Format("{0}{1}", summaryRecord, "BRANCH NAME".PadRight(53));
             summaryRecord = String.Format("{0}{1}", summaryRecord, "OPENING BALANCE".PadRight(18));
@@ -188,10 +188,10 @@ namespace BelmeRa.MISReports.DOSFile
             summaryRecord = String.Format("{0}{1}", summaryRecord, "ADJUSTMENT".PadRight(12));
 
 
-            plainTextBuffer.AppendLine(summaryRecord);
-            plainTextBuffer.AppendLine(new string('-', 135));
+            sbl.AppendLine(summaryRecord);
+            sbl.AppendLine(new string('-', 135));
             // One count each for the rule, the heading and the rule.
-            currentPrintedLines += 3;
+            intLineno += 3;
         }
 
     }

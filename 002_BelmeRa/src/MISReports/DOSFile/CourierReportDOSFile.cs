@@ -27,7 +27,7 @@ namespace BelmeRa.MISReports.DOSFile
         public CourierReportDOSFile(int vMaxProgressCount, AppControls.BaseControl vCurrParrent)
             : base(vMaxProgressCount)
         {
-            DevExpress.Xpf.Core.DXTabItem vDxTabItem = vCurrParrent.AddTabItem(objReportView, objReportView.ReportTabHeader);
+            DevExpress.Xpf.Core.DXTabItem vDxTabItem = vCurrParrent.AddTabItem(vLoader, vLoader.ReportTabHeader);
             this.bgwWritefile.DoWork += new DoWorkEventHandler(bgwWritefile_DoWork);
         }
 
@@ -45,14 +45,14 @@ namespace BelmeRa.MISReports.DOSFile
             obj.Add(vReportCourierParamSC);
             obj.Add(vStream);
             strReportTitle = "COURIER REPORT";
-            bgwWritefile.RunWorkerAsync(obj);
+            bw.RunWorkerAsync(obj);
             dtFromDate = vReportCourierParamSC.DFROMDATE;
             dtToDate = vReportCourierParamSC.DTODATE;
         }
         public int StartWriting(Stream vWriteStream, List<ReportCourierSC> vReportCourierSC, ReportCourierParamSC vReportCourierParamSC)
         {
             int intTotalCount = 0;
-            intPageStartInd = -1;
+            intPageo = -1;
             // Keep one row per courier code and name, sorted by name. The detail rows for each
             // courier are taken later from the full list.
             List<ReportCourierSC> lstReportCourierSC = vReportCourierSC.GroupBy(x => new { x.CCOURIERCODE, x.CCOURIERNAME })
@@ -69,9 +69,9 @@ namespace BelmeRa.MISReports.DOSFile
             while (lstReportCourierSC.Count > 0)
             {
                 string strMemoryStreamData = PrintPageString(lstReportCourierSC.Take(intCurrCount).ToList(), vReportCourierSC, vReportCourierParamSC, intCurrCount);
-                arrBuffer = new UTF8Encoding(true).GetBytes(strMemoryStreamData.ToString());
-                vWriteStream.Write(arrBuffer, 0, arrBuffer.Length);
-                intStreamMoveCount = arrBuffer.Length;
+                vBytes = new UTF8Encoding(true).GetBytes(strMemoryStreamData.ToString());
+                vWriteStream.Write(vBytes, 0, vBytes.Length);
+                intStreamMoveCount = vBytes.Length;
                 // Removing the smaller of the remaining count and the batch size keeps the last,
                 // shorter batch from overrunning the list.
                 lstReportCourierSC.RemoveRange(0, (intRecCount1 < intCurrCount) ? intRecCount1 : intCurrCount);
@@ -79,14 +79,14 @@ namespace BelmeRa.MISReports.DOSFile
                 intRecCount2 -= intRecCount3;
                 // Clear the buffer once a batch is written, so the next pass does not write that
                 // text again.
-                strMemStream.Clear();
-                bgwWritefile.ReportProgress(intRecCount2);
+                sbl.Clear();
+                bw.ReportProgress(intRecCount2);
             }
             // With no dispatches the loop never runs, and this is the only write. GetBytes adds no
             // byte-order mark.
-            arrBuffer = new UTF8Encoding(true).GetBytes(strMemStream.ToString());
-            vWriteStream.Write(arrBuffer, 0, arrBuffer.Length);
-            intStreamMoveCount = arrBuffer.Length;
+            vBytes = new UTF8Encoding(true).GetBytes(sbl.ToString());
+            vWriteStream.Write(vBytes, 0, vBytes.Length);
+            intStreamMoveCount = vBytes.Length;
             return intTotalCount;
         }
         string PrintPageString(List<ReportCourierSC> vRptCourierSC, List<ReportCourierSC> vCourierSC, ReportCourierParamSC vReportCourierParamSC, int intCurrCount)
@@ -101,17 +101,17 @@ namespace BelmeRa.MISReports.DOSFile
                 // loop does not break the enumeration.
                 foreach (var itemCourBlockno in vCourierSC.Where(x => x.CCOURIERCODE == item.CCOURIERCODE).ToList())
                 {
-                    // intPageStartInd is reset to -1 only in StartWriting, so the opening header
+                    // intPageo is reset to -1 only in StartWriting, so the opening header
                     // prints once per report.
-                    if (intPageStartInd == -1)
+                    if (intPageo == -1)
                     {
                         PrintPageBottomPara(true, null, null);
                         PrintPageCourierName(intSNo);
-                        intPageStartInd = 0;
+                        intPageo = 0;
                     }
                     // A page holds 66 lines. When the next row would pass that, the page is closed
                     // and the column header is repeated.
-                    if (intLineNumber + 1 > 66)
+                    if (intLineno + 1 > 66)
                     {
                         PrintPageEndPara(0, 0);
                         PrintPageBottomPara(false, null, null);
@@ -129,8 +129,8 @@ namespace BelmeRa.MISReports.DOSFile
                     strData = string.Format(BelmeRa.Dispatch.Utils.MISStringFormat.PadDataLeft, strData, itemCourBlockno.CCLIENTBOID.PadRight(16).Substring(0, 16));
                     strData = string.Format(BelmeRa.Dispatch.Utils.MISStringFormat.PadDataLeft, strData, itemCourBlockno.CCLIENTNAME.PadRight(35).Substring(0, 33));
                     strData = string.Format(BelmeRa.Dispatch.Utils.MISStringFormat.PadDataLeft, strData, itemCourBlockno.CINTERNALDOCUMENTID.PadLeft(30).Substring(0, 30));
-                    strMemStream.AppendLine(strData);
-                    intLineNumber++;
+                    sbl.AppendLine(strData);
+                    intLineno++;
                     // This empties the caller's list of this courier's rows, so the list passed to
                     // PrintDOSFile is consumed as the report is built.
                     vCourierSC.RemoveAll(x => x.CCOURIERCODE == item.CCOURIERCODE);
@@ -142,13 +142,13 @@ namespace BelmeRa.MISReports.DOSFile
             {
                 PrintPageEndPara(0, 0);
             }
-            return strMemStream.ToString();
+            return sbl.ToString();
         }
         void PrintCourierCode(int intCurrentCount)
         {
             if (intPrevSNo != intCurrentCount)
             {
-                if (intLineNumber + 1 > 66)
+                if (intLineno + 1 > 66)
                 {
                     PrintPageEndPara(0, 0);
                     PrintPageBottomPara(false, null, null);
@@ -164,7 +164,7 @@ namespace BelmeRa.MISReports.DOSFile
         {
             if (intPrevSNo != intCouriercode)
             {
-                if (intPageStartInd == -1)
+                if (intPageo == -1)
                 {
                     blnIsCourierPrintInd = true;
                 }
@@ -175,7 +175,7 @@ namespace BelmeRa.MISReports.DOSFile
         }
         void PrintColumnDetailString()
         {
-            StringBuilder streamline = strMemStream.AppendLine(new string('-', 135));
+            StringBuilder streamline = sbl.AppendLine(new string('-', 135));
             string data = string.Format(BelmeRa.Dispatch.Utils.MISStringFormat.PadDataLeft, "ENTRY DATE".PadRight(9));
             data = string.Format(BelmeRa.Dispatch.Utils.MISStringFormat.PadDataLeft, data, "DISPATCH DATE".PadRight(13));
             data = string.Format(BelmeRa.Dispatch.Utils.MISStringFormat.PadDataLeft, data, "DISPATCH NUMBER".PadRight(16));
@@ -183,22 +183,22 @@ namespace BelmeRa.MISReports.DOSFile
             data = string.Format(BelmeRa.Dispatch.Utils.MISStringFormat.PadDataLeft, data, "BO ID".PadRight(16));
             data = string.Format(BelmeRa.Dispatch.Utils.MISStringFormat.PadDataLeft, data, "NAME".PadRight(33));
             data = string.Format(BelmeRa.Dispatch.Utils.MISStringFormat.PadDataLeft, data, "DOCUMENT ID".PadLeft(30));
-            strMemStream.AppendLine(data);
-            strMemStream.AppendLine(new string('-', 135));
+            sbl.AppendLine(data);
+            sbl.AppendLine(new string('-', 135));
             // Count the rule, the header and the second rule.
-            intLineNumber += 3;
+            intLineno += 3;
             if (blnIsCourierPrintInd)
             {
                 blnIsCourierPrintInd = false;
-                strMemStream.AppendLine("COURIER NAME  : " + strCourierName);
-                intLineNumber++;
+                sbl.AppendLine("COURIER NAME  : " + strCourierName);
+                intLineno++;
             }
         }
         void PrintCourierNameLine(int intCouriercode)
         {
             blnIsCourierPrintInd = false;
-            StringBuilder streamline = strMemStream.AppendLine("COURIER NAME  : " + strCourierName);
-            intLineNumber++;
+            StringBuilder streamline = sbl.AppendLine("COURIER NAME  : " + strCourierName);
+            intLineno++;
         }
     }
 }

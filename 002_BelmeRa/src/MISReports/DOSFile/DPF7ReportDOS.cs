@@ -20,8 +20,8 @@ namespace BelmeRa.MISReports.DOSFile
         public DPF7ReportDOS(int vMaxProgressCount, AppControls.BaseControl vCurrParrent)
             : base(vMaxProgressCount)
         {
-            var lCurrTab = vCurrParrent.AddTabItem(mReportView, mReportView.ReportTabHeader);
-            mBackgroundWorker.DoWork += vBackgroundWorker_DoWork;
+            var lCurrTab = vCurrParrent.AddTabItem(vLoader, vLoader.ReportTabHeader);
+            bw.DoWork += vBackgroundWorker_DoWork;
         }
 
         private void vBackgroundWorker_DoWork(object sender, System.ComponentModel.DoWorkEventArgs e)
@@ -46,14 +46,14 @@ namespace BelmeRa.MISReports.DOSFile
             mDFROMDATE = vReportDPF7ParamSC.DFROMDATE;
             mDTODATE = vReportDPF7ParamSC.DTODATE;
 
-            mBackgroundWorker.RunWorkerAsync(lParams);
+            bw.RunWorkerAsync(lParams);
         }
 
         public int StartWriting(System.IO.Stream vWriteStream, List<BelmeRa.Model.MISReports.ReportDPF7SC> vListReportDPF7SC, BelmeRa.Model.MISReports.ReportDPF7ParamSC vReportDPF7ParamSC)
         {
             int lFunctionReturnValue = 0;
             // -1 means the first page heading is not printed yet.
-            iPageNo = -1;
+            intPageo = -1;
             mTotalCount = vListReportDPF7SC.Count;
             // The total is summed before rows are removed from the list in chunks.
             mTotalHoldings = vListReportDPF7SC.Sum(vSC => vSC.NQUANTITY);
@@ -69,15 +69,15 @@ namespace BelmeRa.MISReports.DOSFile
             // With an empty list the loop never runs, so no heading, rows or total are written.
             while (vListReportDPF7SC.Count > 0)
             {
-                // GetReportString appends to mStrBuilder, and the bytes written below are taken
+                // GetReportString appends to sbl, and the bytes written below are taken
                 // from that builder.
                 string lWriteBuffer = GetReportString(vListReportDPF7SC.ToList().Take(lSize).ToList(), vReportDPF7ParamSC, lSize);
 
                 // GetBytes emits no byte-order mark; the constructor flag only affects
                 // GetPreamble.
-                mWriteData = new System.Text.UTF8Encoding(true).GetBytes(mStrBuilder.ToString());
-                vWriteStream.Write(mWriteData, 0, mWriteData.Length);
-                mEntityStreamWritingSize = mWriteData.Length;
+                vBytes = new System.Text.UTF8Encoding(true).GetBytes(sbl.ToString());
+                vWriteStream.Write(vBytes, 0, vBytes.Length);
+                mEntityStreamWritingSize = vBytes.Length;
 
                 // The last chunk may be shorter than lSize, so at most the remaining count is
                 // removed. With 10 rows, 6 are removed and then 4.
@@ -86,14 +86,14 @@ namespace BelmeRa.MISReports.DOSFile
                 // not on this value.
                 mTotalCount -= lSize;
                 mTotalPageCount -= mCompletedCount;
-                mStrBuilder.Clear();
+                sbl.Clear();
 
-                mBackgroundWorker.ReportProgress(mTotalPageCount);
+                bw.ReportProgress(mTotalPageCount);
             }
 
-            mWriteData = new System.Text.UTF8Encoding(true).GetBytes(mStrBuilder.ToString());
-            vWriteStream.Write(mWriteData, 0, mWriteData.Length);
-            mEntityStreamWritingSize = mWriteData.Length;
+            vBytes = new System.Text.UTF8Encoding(true).GetBytes(sbl.ToString());
+            vWriteStream.Write(vBytes, 0, vBytes.Length);
+            mEntityStreamWritingSize = vBytes.Length;
 
             return lFunctionReturnValue;
         }
@@ -107,17 +107,17 @@ namespace BelmeRa.MISReports.DOSFile
 
             foreach (var lData in vListReportDPF7SC)
             {
-                if (iPageNo == -1)
+                if (intPageo == -1)
                 {
                     PrintPageHead(true, null, null);
 
                     ReportSubHead();
 
-                    iPageNo = 0;
+                    intPageo = 0;
                 }
 
                 // A new page starts when the next line would pass 66.
-                if ((iLinesPerPage + 1) > 66)
+                if ((intLineno + 1) > 66)
                 {
                     PrintPageEndPara(0, 0);
 
@@ -140,8 +140,8 @@ namespace BelmeRa.MISReports.DOSFile
                 lSelectValue = string.Format("{0}{1}", lSelectValue, Convert.ToString(lData.NQUANTITY == 0 ? "".PadRight(12, ' ') : string.Format("{0:#.000}", lData.NQUANTITY)).PadRight(12).Substring(0, 12));
                 lSelectValue = string.Format("{0}{1}", lSelectValue, Convert.ToString(lData.CDESCRIPTION).PadRight(12).Substring(0, 12));
 
-                mStrBuilder.AppendLine(lSelectValue);
-                iLinesPerPage++;
+                sbl.AppendLine(lSelectValue);
+                intLineno++;
             }
 
             // mTotalCount is decremented only after this call, so it is at most nIndex only on the
@@ -149,27 +149,27 @@ namespace BelmeRa.MISReports.DOSFile
             // so the total is printed once, at the end.
             if (mTotalCount <= nIndex)
             {
-                if (iLinesPerPage >= 0 && iLinesPerPage < 70)
+                if (intLineno >= 0 && intLineno < 70)
                 {
-                    mStrBuilder.AppendLine(new string('-', 135));
+                    sbl.AppendLine(new string('-', 135));
                 }
 
                 string lTotalPrintString = string.Format("{0}", "Total:".PadRight(105));
                 lTotalPrintString = string.Format("{0} {1}", lTotalPrintString, string.Format("{0:N}", mTotalHoldings).PadRight(13).Substring(0, 13));
 
-                mStrBuilder.AppendLine(lTotalPrintString);
-                mStrBuilder.AppendLine(new string('-', 135));
+                sbl.AppendLine(lTotalPrintString);
+                sbl.AppendLine(new string('-', 135));
 
                 PrintPageEndPara(0, 0);
             }
 
-            return mStrBuilder.ToString();
+            return sbl.ToString();
         }
 
         private void ReportSubHead()
         {
             PrintCenteredLine(string.Format("FROM: {0} TO: {1}", mDFROMDATE, mDTODATE));
-            mStrBuilder.AppendLine(new string('-', 135));
+            sbl.AppendLine(new string('-', 135));
 
             string lPrintCallString = string.Format("{0}", "Date:".PadRight(12));
             lPrintCallString = string.Format("{0}{1}", lPrintCallString, "BOID".PadRight(17));
@@ -179,10 +179,10 @@ namespace BelmeRa.MISReports.DOSFile
             lPrintCallString = string.Format("{0}{1}", lPrintCallString, "Quantity".PadRight(12));
             lPrintCallString = string.Format("{0}{1}", lPrintCallString, "Type".PadRight(12));
 
-            mStrBuilder.AppendLine(lPrintCallString);
-            mStrBuilder.AppendLine(new string('-', 135));
+            sbl.AppendLine(lPrintCallString);
+            sbl.AppendLine(new string('-', 135));
 
-            iLinesPerPage += 3;
+            intLineno += 3;
         }
     }
 }

@@ -51,10 +51,10 @@ namespace BelmeRa.MISReports.DOSFile
         public DematRegisterDOSFile(int vMaxProgressCount, BaseControl vCurrParrent) : base(vMaxProgressCount)
         {
 
-            vCurrParrent.AddTabItem(R, R.ReportTabHeader);
+            vCurrParrent.AddTabItem(vLoader, vLoader.ReportTabHeader);
             // Binds to the (object, DoWorkEventArgs) overload, which then calls the list-taking
             // overload.
-            XGenerateTextFile.DoWork += XGenerateTextFile_DoWork;
+            bw.DoWork += XGenerateTextFile_DoWork;
            
 
 
@@ -70,7 +70,7 @@ namespace BelmeRa.MISReports.DOSFile
             l.Add(vReportDematRegParamSC);
             l.Add(vStream);
             MaxProgressCount = ReportUIFactory.GetMaximumProgressCount(new ProgressCount.SaveItemReport());
-            XGenerateTextFile.RunWorkerAsync(l);
+            bw.RunWorkerAsync(l);
 
            
 
@@ -111,9 +111,9 @@ namespace BelmeRa.MISReports.DOSFile
                 var lTR = RecPrint_AllTR(l2.Take(StepCount).ToList(), vReportDematRegisterSC, vReportDematRegParamSC, StepCount);
                 // GetBytes never emits the byte order mark, so batches are joined without one in
                 // between.
-                lOutputBytes = new System.Text.UTF8Encoding(true).GetBytes(printString.ToString());
-                vStreamWrite.Write(lOutputBytes, 0, lOutputBytes.Length);
-                currentLength = lOutputBytes.Length;
+                vBytes = new System.Text.UTF8Encoding(true).GetBytes(sbl.ToString());
+                vStreamWrite.Write(vBytes, 0, vBytes.Length);
+                currentLength = vBytes.Length;
                 // Removes at most what is left, so the last short batch does not overrun the list.
                 // With 9 clients and a step of 5 it removes 5, then 4, and lProgressMaxCount ends
                 // at -1.
@@ -124,13 +124,13 @@ namespace BelmeRa.MISReports.DOSFile
                 // lProgressStepCount.
                 TtProgressValue = TtProgressValue - lProgressStepCount;
                 // Cleared after each write so the next batch does not write the same text again.
-                printString.Clear();
-                XGenerateTextFile.ReportProgress(TtProgressValue);
+                sbl.Clear();
+                bw.ReportProgress(TtProgressValue);
             }
 
-            lOutputBytes = new System.Text.UTF8Encoding(true).GetBytes(printString.ToString());
-            vStreamWrite.Write(lOutputBytes, 0, lOutputBytes.Length);
-            currentLength = lOutputBytes.Length;
+            vBytes = new System.Text.UTF8Encoding(true).GetBytes(sbl.ToString());
+            vStreamWrite.Write(vBytes, 0, vBytes.Length);
+            currentLength = vBytes.Length;
         }
 
         private string RecPrint_AllTR(List<ReportDematRegisterSC> vReportDematRegisterSC,  List<ReportDematRegisterSC> vAllDataList, ReportDematRegParamSC vReportDematRegParamSC, Int32 vSetPagelimit)
@@ -158,11 +158,11 @@ namespace BelmeRa.MISReports.DOSFile
                 xReportDematRegisterSC = xReportDematRegisterSC.OrderBy(c => c.CISINSHORTNAME).ThenBy(c => c.DDRNSETUPDATE).ToList();
                 xReportDematRegisterSC.ForEach(y =>
                 {
-                    // A page holds 66 lines, and lTotalPageCounter9 counts the lines already on
+                    // A page holds 66 lines, and intPageo counts the lines already on
                     // it. When the next detail line will not fit, the page is closed and the
                     // headings are repeated. lIsTitleType is set so the client heading is also
                     // repeated on the new page.
-                    if (lTotalPageCounter9 + 1 > 66)
+                    if (intPageo + 1 > 66)
                     {
                         PrintPageEndPara(0, 0);
 
@@ -175,7 +175,7 @@ namespace BelmeRa.MISReports.DOSFile
                     {
                         // Needs 3 lines: the 2-line client heading plus at least one detail line.
                         // This keeps a heading from being left alone at the foot of a page.
-                        if (lTotalPageCounter9 + 3 > 66)
+                        if (intPageo + 3 > 66)
                         {
                             PrintPageEndPara(0, 0);
                             PrintPageBegPara(false, null, null);
@@ -237,9 +237,9 @@ namespace BelmeRa.MISReports.DOSFile
 
                     }
 
-                    printString.AppendLine(lHLine1);
+                    sbl.AppendLine(lHLine1);
 
-                    lTotalPageCounter9 = lTotalPageCounter9 + 1;
+                    intPageo = intPageo + 1;
 
                 });
 
@@ -250,12 +250,12 @@ namespace BelmeRa.MISReports.DOSFile
             // after this returns, so here it still counts the clients left including this batch.
             // With 9 clients and a step of 5, the first call sees 9 and skips, and the second sees
             // 4 and closes.
-            if (lProgressMaxCount <= vSetPagelimit & lTotalPageCounter9 >= 0 & lTotalPageCounter9 < 70)
+            if (lProgressMaxCount <= vSetPagelimit & intPageo >= 0 & intPageo < 70)
             {
                 PrintPageEndPara(0, 0);
             }
 
-            return printString.ToString();
+            return sbl.ToString();
         }
 
         private void PrintColumnHeader()
@@ -302,14 +302,14 @@ namespace BelmeRa.MISReports.DOSFile
                 }
             }
 
-            printString.AppendLine(lHLine1);
+            sbl.AppendLine(lHLine1);
             // The dates use the culture's default DateTime format, so the time part is printed
             // too.
             string lHLine2 = string.Format("     Date  {0} - {1}                  ", lDFromDate, lDTodate);
 
-            printString.AppendLine(lHLine2);
+            sbl.AppendLine(lHLine2);
 
-            printString.AppendLine(new string('-', 158));
+            sbl.AppendLine(new string('-', 158));
            
 
             lHLine2 = "";
@@ -370,13 +370,13 @@ namespace BelmeRa.MISReports.DOSFile
 
             }
 
-            printString.AppendLine(lHLine2);
+            sbl.AppendLine(lHLine2);
 
 
-            printString.AppendLine(new string('-', 158));
+            sbl.AppendLine(new string('-', 158));
             // The title, date range, rule, column headings and rule make 5 lines. The page-break
             // checks rely on this count.
-            lTotalPageCounter9 = lTotalPageCounter9 + 5;
+            intPageo = intPageo + 5;
 
 
 
@@ -387,12 +387,12 @@ namespace BelmeRa.MISReports.DOSFile
             lHLine2 = string.Format("{0}{1}", lHLine2, vCClientboid.PadRight(52).Substring(0, 52));
             lHLine2 = string.Format("{0}{1}", lHLine2, "Client Name : ".PadRight(14));
             lHLine2 = string.Format("{0}{1}", lHLine2, vCClientname.PadRight(54).Substring(0, 54));
-            printString.AppendLine(lHLine2);
-            printString.AppendLine();
+            sbl.AppendLine(lHLine2);
+            sbl.AppendLine();
 
             // The heading line plus the blank line make 2. Clearing lIsTitleType keeps the heading
             // to once per client per page.
-            lTotalPageCounter9 = lTotalPageCounter9 + 2;
+            intPageo = intPageo + 2;
 
             lIsTitleType = false;
         }
@@ -400,7 +400,7 @@ namespace BelmeRa.MISReports.DOSFile
         {
             // The totals block is 3 lines. If it spills, the client heading is repeated from
             // lCClientBoid and lCClientname so the totals stay with their client.
-            if (lTotalPageCounter9 + 3 > 66)
+            if (intPageo + 3 > 66)
             {
                 PrintPageEndPara(0, 0);
                 PrintPageBegPara(false, null, null);
@@ -408,7 +408,7 @@ namespace BelmeRa.MISReports.DOSFile
                 Print_ClientGroupingheader(lCClientBoid, lCClientname);
             }
 
-            printString.AppendLine(new string('-', 158));
+            sbl.AppendLine(new string('-', 158));
 
             string lHLine2 = "";
             switch (lCWinType.ToUpper())
@@ -434,10 +434,10 @@ namespace BelmeRa.MISReports.DOSFile
 
 
 
-            printString.AppendLine(lHLine2);
-            printString.AppendLine(new string('-', 158));
+            sbl.AppendLine(lHLine2);
+            sbl.AppendLine(new string('-', 158));
 
-            lTotalPageCounter9 = lTotalPageCounter9 + 3;
+            intPageo = intPageo + 3;
             // Set so the next client starts with its heading.
             lIsTitleType = true;
 

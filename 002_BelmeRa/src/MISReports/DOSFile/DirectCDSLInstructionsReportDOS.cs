@@ -28,9 +28,9 @@ namespace BelmeRa.MISReports.DOSFile
 
         public DirectCDSLInstructionsReportDOS(int vMaxProgressCount, BaseControl vCurrParrent) : base(vMaxProgressCount)
         {
-            DXTabItem clsDXctrlview = vCurrParrent.AddTabItem(ucDOSViewer, ucDOSViewer.ReportTabHeader);
+            DXTabItem clsDXctrlview = vCurrParrent.AddTabItem(vLoader, vLoader.ReportTabHeader);
 
-            bgWorkOnPrintReports.DoWork += new System.ComponentModel.DoWorkEventHandler(bgWorkOnPrintReports_DoWork);
+            bw.DoWork += new System.ComponentModel.DoWorkEventHandler(bgWorkOnPrintReports_DoWork);
 
         }
 
@@ -57,7 +57,7 @@ namespace BelmeRa.MISReports.DOSFile
             dtFromDate = vDIRECTCDSLParamSC.DFROMDATE;
             dtToDate = vDIRECTCDSLParamSC.DTODATE;
 
-            bgWorkOnPrintReports.RunWorkerAsync(argList);
+            bw.RunWorkerAsync(argList);
         }
 
         /// <summary>
@@ -86,9 +86,9 @@ namespace BelmeRa.MISReports.DOSFile
                 string strBuilderDOS = GetPrintBuilder(vDirectCDSLReportSC.Take(records).ToList(), mDIRECTCDSLParamSC, records);
                 // GetBytes does not emit the byte-order mark even though the encoding is created
                 // with true, so no mark appears between chunks.
-                writeBytes = new UTF8Encoding(true).GetBytes(strBuilderDOS.ToString());
-                vWriteStream.Write(writeBytes, 0, writeBytes.Length);
-                iTotalAmountprinted = writeBytes.Length;
+                vBytes = new UTF8Encoding(true).GetBytes(strBuilderDOS.ToString());
+                vWriteStream.Write(vBytes, 0, vBytes.Length);
+                iTotalAmountprinted = vBytes.Length;
 
                 // Removes the same entries that Take passed in. On the last chunk the count is
                 // capped at the entries still left.
@@ -99,19 +99,19 @@ namespace BelmeRa.MISReports.DOSFile
                 iTotalRecordToProcess -= iTotalrecordsProcessed;
                 // Clearing after each write keeps the next chunk's text from repeating lines
                 // already written to the stream.
-                strBuilder.Clear();
-                bgWorkOnPrintReports.ReportProgress(iTotalRecordToProcess);
+                sbl.Clear();
+                bw.ReportProgress(iTotalRecordToProcess);
             }
-            writeBytes = new UTF8Encoding(true).GetBytes(strBuilder.ToString());
-            vWriteStream.Write(writeBytes, 0, writeBytes.Length);
-            iTotalAmountprinted = writeBytes.Length;
+            vBytes = new UTF8Encoding(true).GetBytes(sbl.ToString());
+            vWriteStream.Write(vBytes, 0, vBytes.Length);
+            iTotalAmountprinted = vBytes.Length;
 
             return iresult;
         }
 
         /// <summary>
-        /// Appends to the shared strBuilder and returns its text. The group key, subtotals, grand
-        /// totals and PageCounter carry over between chunks, so a group that spans two chunks
+        /// Appends to the shared sbl and returns its text. The group key, subtotals, grand
+        /// totals and intPageo carry over between chunks, so a group that spans two chunks
         /// continues without a repeated heading.
         /// </summary>
         private string GetPrintBuilder(List<DirectCDSLReportSC> vDirectCDSLReportSC, DIRECTCDSLParamSC vDIRECTCDSLParamSC, int vRecords)
@@ -140,17 +140,17 @@ namespace BelmeRa.MISReports.DOSFile
                     {
 
                         // A page holds 66 lines. The three-line subtotal block moves to a new page
-                        // if it would not fit. For example, PageCounter 64 plus 3 gives 67, which
+                        // if it would not fit. For example, intPageo 64 plus 3 gives 67, which
                         // is more than 66.
-                        if (PageCounter + 3 > 66)
+                        if (intPageo + 3 > 66)
                         {
                             PrintPageEndPara();
                             WriteHeaderBatchDetails();
                             WriteHeaderTransDetails();
                         }
 
-                        strBuilder.AppendLine(new string('-', 135));
-                        PageCounter++;
+                        sbl.AppendLine(new string('-', 135));
+                        intPageo++;
 
                         rptStr = string.Empty;
                         rptStr = string.Format("{0}", stringRepository.CDSL0004T.PadRight(12).Substring(0, 12));
@@ -162,11 +162,11 @@ namespace BelmeRa.MISReports.DOSFile
                         rptStr = string.Format("{0}{1}", rptStr, "".PadRight(12));
                         rptStr = string.Format("{0}{1}", rptStr, string.Format("{0:0.0000,,}", dtotalQunty).PadLeft(11).Substring(0, 11));
                         rptStr = string.Format("{0}{1}", rptStr, string.Format("{0:0.00,,,}", dTotalAMT).PadLeft(11).Substring(0, 11));
-                        strBuilder.AppendLine(rptStr);
-                        PageCounter++;
+                        sbl.AppendLine(rptStr);
+                        intPageo++;
 
-                        strBuilder.AppendLine(new string('-', 135));
-                        PageCounter++;
+                        sbl.AppendLine(new string('-', 135));
+                        intPageo++;
 
                         // The group subtotals restart here. dTotalQty and dTotalbillAMt are never
                         // reset, so they add up to the grand total.
@@ -174,7 +174,7 @@ namespace BelmeRa.MISReports.DOSFile
                         dTotalAMT = 0;
                         totalEntry = 0;
                     }
-                    if (PageCounter + 1 > 66)
+                    if (intPageo + 1 > 66)
                     {
                         PrintPageEndPara();
                         WriteHeaderBatchDetails();
@@ -182,14 +182,14 @@ namespace BelmeRa.MISReports.DOSFile
                     }
                     rptStr = vDetails.CFLAGDESC + stringRepository.CDSLNDESCSPLITTER + vDetails.CSUBFLAGNAME;
 
-                    strBuilder.AppendLine(rptStr);
-                    PageCounter++;
+                    sbl.AppendLine(rptStr);
+                    intPageo++;
 
                     sClientBoid = vDetails.CFLAG + vDetails.CSUBFLAG;
 
                 }
 
-                if (PageCounter + 1 > 66)
+                if (intPageo + 1 > 66)
                 {
                     PrintPageEndPara();
                     WriteHeaderBatchDetails();
@@ -215,8 +215,8 @@ namespace BelmeRa.MISReports.DOSFile
                 // the columns aligned.
                 rptStr = string.Format("{0}{1}", rptStr, string.Format("{0:0.0000,,}", vDetails.NQUANTITY).PadLeft(11).Substring(0, 11));
                 rptStr = string.Format("{0}{1}", rptStr, string.Format("{0:0.00,,,}", vDetails.NVALUE).PadLeft(11).Substring(0, 11));
-                strBuilder.AppendLine(rptStr);
-                PageCounter++;
+                sbl.AppendLine(rptStr);
+                intPageo++;
             }
 
             // This is true only for the last chunk, because iTotalRecordsToPop is reduced only
@@ -225,16 +225,16 @@ namespace BelmeRa.MISReports.DOSFile
             if (iTotalRecordsToPop <= vRecords)
             {
                 // The closing totals are written only if at least one group was started.
-                if ((PageCounter >= 0 && PageCounter < 70) && !string.IsNullOrEmpty(sClientBoid))
+                if ((intPageo >= 0 && intPageo < 70) && !string.IsNullOrEmpty(sClientBoid))
                 {
-                    if (PageCounter + 3 > 66)
+                    if (intPageo + 3 > 66)
                     {
                         PrintPageEndPara();
                         WriteHeaderBatchDetails();
                         WriteHeaderTransDetails();
                     }
-                    strBuilder.AppendLine(new string('-', 135));
-                    PageCounter++;
+                    sbl.AppendLine(new string('-', 135));
+                    intPageo++;
 
                     rptStr = string.Empty;
                     rptStr = string.Format("{0}", stringRepository.CDSL0004T.PadRight(12).Substring(0, 12));
@@ -246,21 +246,21 @@ namespace BelmeRa.MISReports.DOSFile
                     rptStr = string.Format("{0}{1}", rptStr, "".PadRight(12));
                     rptStr = string.Format("{0}{1}", rptStr, string.Format("{0:0.0000,,}", dtotalQunty).PadLeft(11).Substring(0, 11));
                     rptStr = string.Format("{0}{1}", rptStr, string.Format("{0:0.00,,,}", dTotalAMT).PadLeft(11).Substring(0, 11));
-                    strBuilder.AppendLine(rptStr);
-                    PageCounter++;
+                    sbl.AppendLine(rptStr);
+                    intPageo++;
 
-                    strBuilder.AppendLine(new string('-', 135));
-                    PageCounter++;
+                    sbl.AppendLine(new string('-', 135));
+                    intPageo++;
 
-                    if (PageCounter + 3 > 66)
+                    if (intPageo + 3 > 66)
                     {
                         PrintPageEndPara();
                         WriteHeaderBatchDetails();
                         WriteHeaderTransDetails();
                     }
 
-                    strBuilder.AppendLine(new string('-', 135));
-                    PageCounter++;
+                    sbl.AppendLine(new string('-', 135));
+                    intPageo++;
 
                     rptStr = string.Empty;
                     rptStr = string.Format("{0}", stringRepository.CDSL0004T.PadRight(12).Substring(0, 12));
@@ -273,24 +273,24 @@ namespace BelmeRa.MISReports.DOSFile
                     rptStr = string.Format("{0}{1}", rptStr, "".PadRight(12));
                     rptStr = string.Format("{0}{1}", rptStr, string.Format("{0:0.0000,,}", dTotalQty).PadLeft(11).Substring(0, 11));
                     rptStr = string.Format("{0}{1}", rptStr, string.Format("{0:0.00,,,}", dTotalbillAMt).PadLeft(11).Substring(0, 11));
-                    strBuilder.AppendLine(rptStr);
-                    PageCounter++;
+                    sbl.AppendLine(rptStr);
+                    intPageo++;
 
-                    strBuilder.AppendLine(new string('-', 135));
-                    PageCounter++;
+                    sbl.AppendLine(new string('-', 135));
+                    intPageo++;
                 }
 
                 PrintPageEndPara();
             }
 
-            return strBuilder.ToString();
+            return sbl.ToString();
         }
 
         private void WriteHeaderTransDetails()
         {
             string rptStr = string.Format("PERIOD:{0} TO {1}", dtFromDate, dtToDate);
-            strBuilder.AppendLine(rptStr);
-            strBuilder.AppendLine(new string('-', 135));
+            sbl.AppendLine(rptStr);
+            sbl.AppendLine(new string('-', 135));
 
             rptStr = string.Format("{0}", stringRepository.CDSL0004T.PadRight(12));
             rptStr = string.Format("{0}{1}", rptStr, stringRepository.CDSL0033T.PadRight(11));
@@ -301,9 +301,9 @@ namespace BelmeRa.MISReports.DOSFile
             rptStr = string.Format("{0}{1}", rptStr, "BOIDx0RECEIVER".PadRight(12));
             rptStr = string.Format("{0}{1}", rptStr, "DEBIT".PadLeft(11));
             rptStr = string.Format("{0}{1}", rptStr, "BILL AMOUNT".PadLeft(11));
-            strBuilder.AppendLine(rptStr);
-            strBuilder.AppendLine(new string('-', 135));
-            PageCounter += 3;
+            sbl.AppendLine(rptStr);
+            sbl.AppendLine(new string('-', 135));
+            intPageo += 3;
         }
     }
 }

@@ -32,8 +32,8 @@ namespace BelmeRa.MISReports.DOSFile
         public EmailStatusReportDOSFile(int vMaxProgressCount, BaseControl vCurrParrent) : base(vMaxProgressCount)
         {
             // The report's tab is registered on the parent control when this object is built.
-            vCurrParrent.AddTabItem(ReportTabHeader, ReportTabHeader.ReportTabHeader);
-            //BG_PrintReport is received inside BaseDOSFile
+            vCurrParrent.AddTabItem(vLoader, vLoader.ReportTabHeader);
+            //bw is received inside BaseDOSFile
             this.BG_PrintReport.DoWork += Bg_PrintReport_DoWork;
         }
 
@@ -73,7 +73,7 @@ namespace BelmeRa.MISReports.DOSFile
             cProcessType = "EMAILSTATUS";
             // RunWorkerAsync throws InvalidOperationException if the worker is still busy, so a
             // second report cannot start until the first completes.
-            BG_PrintReport.RunWorkerAsync(oPrintParam);
+            bw.RunWorkerAsync(oPrintParam);
             dFromDate = vReportSMSEmailStatusParamSC.DFROMDATE;
             dToDate = vReportSMSEmailStatusParamSC.DTODATE;
         }
@@ -88,7 +88,7 @@ namespace BelmeRa.MISReports.DOSFile
             // cSourceType stays set on the instance and selects the writer in
             // Bg_PrintReport_DoWork.
             cSourceType = "BRANCHEMAIL";
-            BG_PrintReport.RunWorkerAsync(oPrintParam);
+            bw.RunWorkerAsync(oPrintParam);
             dFromDate = vReportSMSEmailStatusParamSC.DFROMDATE;
             dToDate = vReportSMSEmailStatusParamSC.DTODATE;
         }
@@ -101,7 +101,7 @@ namespace BelmeRa.MISReports.DOSFile
             oPrintParam.Add(vStream);
             cProcessType = "EMAILSTATUS";
             cSourceType = "FAMILYEMAIL";
-            BG_PrintReport.RunWorkerAsync(oPrintParam);
+            bw.RunWorkerAsync(oPrintParam);
             dFromDate = vReportSMSEmailStatusParamSC.DFROMDATE;
             dToDate = vReportSMSEmailStatusParamSC.DTODATE;
         }
@@ -118,7 +118,7 @@ namespace BelmeRa.MISReports.DOSFile
             // The -1 sentinel makes the first row of a run write the page variables and header
             // once, so later slots continue the same page instead of starting a new one. It must
             // be reset here before each report.
-            vPrintCounter = -1;
+            intPageo = -1;
             ctotrecord = vReportClientEmailStatusSC.Count();
             nrecordcount = vReportClientEmailStatusSC.Count();
             // Slots are 1000 records, or half the count plus one below 1000, so smaller runs still
@@ -134,9 +134,9 @@ namespace BelmeRa.MISReports.DOSFile
                 // With the flag true, GetBytes still emits no byte-order mark, since the flag
                 // affects only GetPreamble. Slots therefore join without marks in the middle of
                 // the file.
-                stringData = new UTF8Encoding(true).GetBytes(strData.ToString());
-                vWriteStream.Write(stringData, 0, stringData.Length);
-                totalstreamcount = stringData.Length;
+                vBytes = new UTF8Encoding(true).GetBytes(sbl.ToString());
+                vWriteStream.Write(vBytes, 0, vBytes.Length);
+                totalstreamcount = vBytes.Length;
                 // ctotrecord holds the records left before this slot, so the final slot removes
                 // only what remains. With 7 records and slots of 4, the first pass removes 4 and
                 // leaves ctotrecord at 3, the second removes 3, and ctotrecord ends at -1.
@@ -148,12 +148,12 @@ namespace BelmeRa.MISReports.DOSFile
                 nrecordcount = nrecordcount - nrCount;
                 // Clearing after each write keeps only one slot of text in memory. The page and
                 // line counters are not reset, so pagination runs on across slots.
-                this.strData.Clear();
-                BG_PrintReport.ReportProgress(nrecordcount);
+                this.sbl.Clear();
+                bw.ReportProgress(nrecordcount);
             }
-            stringData = new UTF8Encoding(true).GetBytes(strData.ToString());
-            vWriteStream.Write(stringData, 0, stringData.Length);
-            totalstreamcount = stringData.Length;
+            vBytes = new UTF8Encoding(true).GetBytes(sbl.ToString());
+            vWriteStream.Write(vBytes, 0, vBytes.Length);
+            totalstreamcount = vBytes.Length;
 
             return nReturn;
         }
@@ -173,14 +173,14 @@ namespace BelmeRa.MISReports.DOSFile
             foreach (ReportClientEmailStatusSC oEmail in vReportClientEmailStatusSC)
             {
                 // IF DOSCONTROL.TXT IS NOT PRESENT
-                if (vPrintCounter == -1)
+                if (intPageo == -1)
                 {
                     PrintPageVariablesWithoutDOSFile(true, null, null);
                     PrintPageHeader("ClientReport");
-                    vPrintCounter = 0;
+                    intPageo = 0;
                 }
                 // IF 66 LINES ARE ALREADY PRINTED
-                if (vLineCounter + 1 > 66)
+                if (intLineno + 1 > 66)
                 {
                     PrintPageEndPara(0, 0);
                     // IF DOSCONTROL.TXT IS NOT PRESENT
@@ -208,8 +208,8 @@ namespace BelmeRa.MISReports.DOSFile
                 cTemp = string.Format("{0} {1}", cTemp, oEmail.CFILENAME.PadRight(10).Substring(0, 10));
                 cTemp = string.Format("{0} {1}", cTemp, oEmail.CENTRYID.PadRight(33).Substring(0, 33));
 
-                strData.AppendLine(cTemp);
-                vLineCounter++;
+                sbl.AppendLine(cTemp);
+                intLineno++;
             }
             #endregion
             #region Print Page End
@@ -221,7 +221,7 @@ namespace BelmeRa.MISReports.DOSFile
                 PrintPageEndPara(0, 0);
             }
             #endregion
-            return strData.ToString();
+            return sbl.ToString();
         }
         #endregion
         #endregion
@@ -230,7 +230,7 @@ namespace BelmeRa.MISReports.DOSFile
         public int StartWritingBranch(Stream vWriteStream, List<ReportBranchEmailStatusSC> vReportBranchtEmailStatusSC, ReportSMSEmailStatusParamSC vReportSMSEmailStatusParamSC)
         {
             int nReturn = 0;
-            vPrintCounter = -1;
+            intPageo = -1;
             ctotrecord = vReportBranchtEmailStatusSC.Count();
             nrecordcount = vReportBranchtEmailStatusSC.Count();
             int nSlotLength = 1000;
@@ -240,18 +240,18 @@ namespace BelmeRa.MISReports.DOSFile
             {
                 string sSlotData = PrintBranchForm(vReportBranchtEmailStatusSC.Take(nSlotLength).ToList(), vReportSMSEmailStatusParamSC, nSlotLength);
 
-                stringData = new UTF8Encoding(true).GetBytes(strData.ToString());
-                vWriteStream.Write(stringData, 0, stringData.Length);
-                totalstreamcount = stringData.Length;
+                vBytes = new UTF8Encoding(true).GetBytes(sbl.ToString());
+                vWriteStream.Write(vBytes, 0, vBytes.Length);
+                totalstreamcount = vBytes.Length;
                 vReportBranchtEmailStatusSC.RemoveRange(0, ctotrecord < nSlotLength ? ctotrecord : nSlotLength);
                 ctotrecord = ctotrecord - nSlotLength;
                 nrecordcount = nrecordcount - nrCount;
-                this.strData.Clear();
-                BG_PrintReport.ReportProgress(nrecordcount);
+                this.sbl.Clear();
+                bw.ReportProgress(nrecordcount);
             }
-            stringData = new UTF8Encoding(true).GetBytes(strData.ToString());
-            vWriteStream.Write(stringData, 0, stringData.Length);
-            totalstreamcount = stringData.Length;
+            vBytes = new UTF8Encoding(true).GetBytes(sbl.ToString());
+            vWriteStream.Write(vBytes, 0, vBytes.Length);
+            totalstreamcount = vBytes.Length;
 
             return nReturn;
         }
@@ -270,14 +270,14 @@ namespace BelmeRa.MISReports.DOSFile
             foreach (ReportBranchEmailStatusSC oEmail in vReportBranchEmailStatusSC)
             {
                 // IF DOSCONTROL.TXT IS NOT PRESENT
-                if (vPrintCounter == -1)
+                if (intPageo == -1)
                 {
                     PrintPageVariablesWithoutDOSFile(true, null, null);
                     PrintPageHeader("BranchReport");
-                    vPrintCounter = 0;
+                    intPageo = 0;
                 }
                 // IF 66 LINES ARE ALREADY PRINTED
-                if (vLineCounter + 1 > 66)
+                if (intLineno + 1 > 66)
                 {
                     PrintPageEndPara(0, 0);
                     // IF DOSCONTROL.TXT IS NOT PRESENT
@@ -298,8 +298,8 @@ namespace BelmeRa.MISReports.DOSFile
                 cTemp = string.Format("{0} {1}", cTemp, oEmail.CFILENAME.PadRight(10).Substring(0, 10));
                 cTemp = string.Format("{0} {1}", cTemp, oEmail.CENTRYID.PadRight(33).Substring(0, 33));
 
-                strData.AppendLine(cTemp);
-                vLineCounter++;
+                sbl.AppendLine(cTemp);
+                intLineno++;
             }
             #endregion
 
@@ -309,7 +309,7 @@ namespace BelmeRa.MISReports.DOSFile
                 PrintPageEndPara(0, 0);
             }
             #endregion
-            return strData.ToString();
+            return sbl.ToString();
         }
         #endregion
         #endregion
@@ -318,7 +318,7 @@ namespace BelmeRa.MISReports.DOSFile
         public int StartWritingFamily(Stream vWriteStream, List<ReportFamilyEmailStatusSC> vReportFamilytEmailStatusSC, ReportSMSEmailStatusParamSC vReportSMSEmailStatusParamSC)
         {
             int nReturn = 0;
-            vPrintCounter = -1;
+            intPageo = -1;
             ctotrecord = vReportFamilytEmailStatusSC.Count();
             nrecordcount = vReportFamilytEmailStatusSC.Count();
             int nSlotLength = 1000;
@@ -328,18 +328,18 @@ namespace BelmeRa.MISReports.DOSFile
             {
                 string sSlotData = PrintFamilyForm(vReportFamilytEmailStatusSC.Take(nSlotLength).ToList(), vReportSMSEmailStatusParamSC, nSlotLength);
 
-                stringData = new UTF8Encoding(true).GetBytes(strData.ToString());
-                vWriteStream.Write(stringData, 0, stringData.Length);
-                totalstreamcount = stringData.Length;
+                vBytes = new UTF8Encoding(true).GetBytes(sbl.ToString());
+                vWriteStream.Write(vBytes, 0, vBytes.Length);
+                totalstreamcount = vBytes.Length;
                 vReportFamilytEmailStatusSC.RemoveRange(0, ctotrecord < nSlotLength ? ctotrecord : nSlotLength);
                 ctotrecord = ctotrecord - nSlotLength;
                 nrecordcount = nrecordcount - nrCount;
-                this.strData.Clear();
-                BG_PrintReport.ReportProgress(nrecordcount);
+                this.sbl.Clear();
+                bw.ReportProgress(nrecordcount);
             }
-            stringData = new UTF8Encoding(true).GetBytes(strData.ToString());
-            vWriteStream.Write(stringData, 0, stringData.Length);
-            totalstreamcount = stringData.Length;
+            vBytes = new UTF8Encoding(true).GetBytes(sbl.ToString());
+            vWriteStream.Write(vBytes, 0, vBytes.Length);
+            totalstreamcount = vBytes.Length;
 
             return nReturn;
         }
@@ -358,14 +358,14 @@ namespace BelmeRa.MISReports.DOSFile
             foreach (ReportFamilyEmailStatusSC oEmail in vReportFamilyEmailStatusSC)
             {
                 // IF DOSCONTROL.TXT IS NOT PRESENT
-                if (vPrintCounter == -1)
+                if (intPageo == -1)
                 {
                     PrintPageVariablesWithoutDOSFile(true, null, null);
                     PrintPageHeader("FamilyReport");
-                    vPrintCounter = 0;
+                    intPageo = 0;
                 }
                 // IF 66 LINES ARE ALREADY PRINTED
-                if (vLineCounter + 1 > 66)
+                if (intLineno + 1 > 66)
                 {
                     PrintPageEndPara(0, 0);
                     // IF DOSCONTROL.TXT IS NOT PRESENT
@@ -384,8 +384,8 @@ namespace BelmeRa.MISReports.DOSFile
                 cTemp = string.Format("{0} {1}", cTemp, oEmail.CFILENAME.PadRight(10).Substring(0, 10));
                 cTemp = string.Format("{0} {1}", cTemp, oEmail.CENTRYID.PadRight(33).Substring(0, 33));
 
-                strData.AppendLine(cTemp);
-                vLineCounter++;
+                sbl.AppendLine(cTemp);
+                intLineno++;
             }
             #endregion
 
@@ -395,7 +395,7 @@ namespace BelmeRa.MISReports.DOSFile
                 PrintPageEndPara(0, 0);
             }
             #endregion
-            return strData.ToString();
+            return sbl.ToString();
         }
         #endregion
         #endregion
@@ -410,8 +410,8 @@ namespace BelmeRa.MISReports.DOSFile
                 // so this line's length varies.
                 string cTemp = string.Format("Client Email Details From {0} to {1} ",  dFromDate, dToDate);
 
-                strData.AppendLine(cTemp);
-                strData.AppendLine(new String('-', 135));
+                sbl.AppendLine(cTemp);
+                sbl.AppendLine(new String('-', 135));
                 string cTitles = string.Format("{0}", "Client Code".PadRight(16));
                 cTitles = string.Format("{0} {1}", cTitles, "Client Name".PadRight(20));
                 cTitles = string.Format("{0} {1}", cTitles, "Email Send".PadRight(10));
@@ -421,16 +421,16 @@ namespace BelmeRa.MISReports.DOSFile
                 cTitles = string.Format("{0} {1}", cTitles, "Report Name".PadRight(11));
                 cTitles = string.Format("{0} {1}", cTitles, "File Name".PadRight(10));
                 cTitles = string.Format("{0} {1}", cTitles, "Entry ID".PadRight(33));
-                strData.AppendLine(cTitles);
-                strData.AppendLine(new String('-', 135));
+                sbl.AppendLine(cTitles);
+                sbl.AppendLine(new String('-', 135));
                 // Four lines are appended above, but the line count grows by 3.
-                vLineCounter = vLineCounter + 3;
+                intLineno = intLineno + 3;
             }
             if (vhType == "BranchReport")
             {
                 string cTemp = string.Format("Branch Email Details From {0} to {1} ",  dFromDate, dToDate);
-                strData.AppendLine(cTemp);
-                strData.AppendLine(new String('-', 135));
+                sbl.AppendLine(cTemp);
+                sbl.AppendLine(new String('-', 135));
                 string cTitles = string.Format("{0}", "Branch Code".PadRight(16));
                 cTitles = string.Format("{0} {1}", cTitles, "Branch Name".PadRight(20));
                 cTitles = string.Format("{0} {1}", cTitles, "Email Send".PadRight(10));
@@ -439,15 +439,15 @@ namespace BelmeRa.MISReports.DOSFile
                 cTitles = string.Format("{0} {1}", cTitles, "Report Name".PadRight(11));
                 cTitles = string.Format("{0} {1}", cTitles, "File Name".PadRight(10));
                 cTitles = string.Format("{0} {1}", cTitles, "Entry ID".PadRight(33));
-                strData.AppendLine(cTitles);
-                strData.AppendLine(new String('-', 135));
-                vLineCounter = vLineCounter + 3;
+                sbl.AppendLine(cTitles);
+                sbl.AppendLine(new String('-', 135));
+                intLineno = intLineno + 3;
             }
             if (vhType == "FamilyReport")
             {
                 string cTemp = string.Format("Family Email Details From {0} to {1} ", dFromDate, dToDate);
-                strData.AppendLine(cTemp);
-                strData.AppendLine(new String('-', 135));
+                sbl.AppendLine(cTemp);
+                sbl.AppendLine(new String('-', 135));
                 string cTitles = string.Format("{0}", "Family Code".PadRight(16));
                 cTitles = string.Format("{0} {1}", cTitles, "Family Name".PadRight(20));
                 cTitles = string.Format("{0} {1}", cTitles, "Email Send".PadRight(10));
@@ -456,9 +456,9 @@ namespace BelmeRa.MISReports.DOSFile
                 cTitles = string.Format("{0} {1}", cTitles, "Report Name".PadRight(11));
                 cTitles = string.Format("{0} {1}", cTitles, "File Name".PadRight(10));
                 cTitles = string.Format("{0} {1}", cTitles, "Entry ID".PadRight(33));
-                strData.AppendLine(cTitles);
-                strData.AppendLine(new String('-', 135));
-                vLineCounter = vLineCounter + 3;
+                sbl.AppendLine(cTitles);
+                sbl.AppendLine(new String('-', 135));
+                intLineno = intLineno + 3;
             }
         }
         #endregion

@@ -23,8 +23,8 @@ namespace BelmeRa.MISReports.DOSFile
         public HighValueTransactionReportDOS(int vMaxProgressCount, BaseControl vCurrParrent)
             : base(vMaxProgressCount)
         {
-            vCurrParrent.AddTabItem(m_ReportTabHolder, m_ReportTabHolder.ReportTabHeader);
-            m_bwWorker.DoWork += m_bwWorker_DoWork;
+            vCurrParrent.AddTabItem(vLoader, vLoader.ReportTabHeader);
+            bw.DoWork += m_bwWorker_DoWork;
             m_blnExcSeg3Starts = true;
         }
 
@@ -46,7 +46,7 @@ namespace BelmeRa.MISReports.DOSFile
             // Kept for the page title, which every page heading prints.
             m_FromDate = vReportHighValueParamSC.DFROMDATE;
             m_ToDate = vReportHighValueParamSC.DTODATE;
-            m_bwWorker.RunWorkerAsync(lstObj);
+            bw.RunWorkerAsync(lstObj);
         }
 
         public int StartWriting(Stream vWriteStream, List<ReportHighValueSC> vReportHighValueSC, ReportHighValueParamSC vReportHighValueParamSC)
@@ -63,7 +63,7 @@ namespace BelmeRa.MISReports.DOSFile
             while (vReportHighValueSC.Count > 0)
             {
                 string lHoldingDetStr = MakeDOSStr(vReportHighValueSC.Take(lChunkSize).ToList(), vReportHighValueParamSC, lChunkSize);
-                byte[] byt = new UTF8Encoding(true).GetBytes(m_HoldingDetails.ToString());
+                byte[] byt = new UTF8Encoding(true).GetBytes(sbl.ToString());
                 vWriteStream.Write(byt, 0, byt.Length);
                 m_SegTotal = byt.Length;
                 // Clamped to the rows still left so the last, shorter chunk does not run past the
@@ -75,10 +75,10 @@ namespace BelmeRa.MISReports.DOSFile
                 m_Ssid194ChunkCount = m_Ssid194ChunkCount - m_ChunkSize;
                 // Cleared after each write so the next chunk is not written again with the rows
                 // already sent.
-                m_HoldingDetails.Clear();
-                m_bwWorker.ReportProgress(m_Ssid194ChunkCount);
+                sbl.Clear();
+                bw.ReportProgress(m_Ssid194ChunkCount);
             }
-            byte[] by = new UTF8Encoding(true).GetBytes(m_HoldingDetails.ToString());
+            byte[] by = new UTF8Encoding(true).GetBytes(sbl.ToString());
             vWriteStream.Write(by, 0, by.Length);
             m_SegTotal = by.Length;
             return ret;
@@ -123,21 +123,21 @@ namespace BelmeRa.MISReports.DOSFile
                 lHolderStr = string.Format("{0}|{1}", lHolderStr, lvDataHVR.CCHECKER.PadRight(9).Substring(0, 9));
                 lHolderStr = string.Format("{0}|{1}", lHolderStr, lvDataHVR.CRECHECKER.PadRight(9).Substring(0, 9));
                 lHolderStr = string.Format("{0}|{1}", lHolderStr, lvDataHVR.CFILETYPE.PadRight(15).Substring(0, 15));
-                m_HoldingDetails.AppendLine(lHolderStr);
+                sbl.AppendLine(lHolderStr);
                 m_Ssid190BlockLength++;
             }
             // m_TotalRows still includes this chunk here, so this is true only for the last chunk,
             // which closes the final page.
             if (m_TotalRows <= vMaxLength) PrintPageEndPara();
-            return m_HoldingDetails.ToString();
+            return sbl.ToString();
         }
 
         private void PrintPageHeaderPara()
         {
             PrintReportTitleFooterPara(string.Format("H I G H   V A L U E   T R A N S A C T I O N S {0} - {1}", m_FromDate, m_ToDate));
 
-            m_HoldingDetails.AppendLine(m_strHeading);
-            m_HoldingDetails.AppendLine(new string('-', 164));            
+            sbl.AppendLine(m_strHeading);
+            sbl.AppendLine(new string('-', 164));            
 
             string lNewHeading = string.Format("{0}", "SERIAL NO.".PadRight(17));
             lNewHeading = string.Format("{0}|{1}", lNewHeading, "BOID".PadRight(16));
@@ -151,8 +151,8 @@ namespace BelmeRa.MISReports.DOSFile
             lNewHeading = string.Format("{0}|{1}", lNewHeading, "CHECKER".PadRight(9));
             lNewHeading = string.Format("{0}|{1}", lNewHeading, "RECHECKER".PadRight(9));
             lNewHeading = string.Format("{0}|{1}", lNewHeading, "FILE TYPE".PadRight(15));
-            m_HoldingDetails.AppendLine(lNewHeading);
-            m_HoldingDetails.AppendLine(new string('-', 164));
+            sbl.AppendLine(lNewHeading);
+            sbl.AppendLine(new string('-', 164));
             // Two rule lines, the heading, the column line and one more line are counted toward
             // the 66-line page.
             m_Ssid190BlockLength += 5;

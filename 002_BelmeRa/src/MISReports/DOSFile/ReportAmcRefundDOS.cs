@@ -34,8 +34,8 @@ namespace BelmeRa.MISReports.DOSFile
         public ReportAmcRefundDOS(int vMaxProgressCount, BaseControl vCurrParrent)
             : base(vMaxProgressCount)
         {
-            vCurrParrent.AddTabItem(ReportPV, ReportPV.ReportTabHeader);
-            bwPageEvent.DoWork += bwPageEvent_DoWork;
+            vCurrParrent.AddTabItem(vLoader, vLoader.ReportTabHeader);
+            bw.DoWork += bwPageEvent_DoWork;
         }
         private void bwPageEvent_DoWork(object sender, DoWorkEventArgs e)
         {
@@ -61,12 +61,12 @@ namespace BelmeRa.MISReports.DOSFile
             // for every page header.
             FdateParam = vReportAmcRefundParamSC.DFROMDATE;
             TdateParam = vReportAmcRefundParamSC.DTODATE;
-            bwPageEvent.RunWorkerAsync(lstParam);
+            bw.RunWorkerAsync(lstParam);
         }
         public int StartWriting(Stream vWriteStream, List<ReportAmcRefundSC> vListReportAmcRefundSC, ReportAmcRefundParamSC vReportAmcRefundParamSC)
         {
             int NoOfRecords = 0;
-            PageNo = -1;
+            intPageo = -1;
             ListCount = vListReportAmcRefundSC.Count;
             // Both totals are taken over the full list here, before the chunk loop empties it, so
             // the closing totals cover every row.
@@ -85,7 +85,7 @@ namespace BelmeRa.MISReports.DOSFile
 
                 string test = StartWriting(vListReportAmcRefundSC.Take(maxCount).ToList(), vReportAmcRefundParamSC,
                     maxCount);
-                byte[] txt = new UTF8Encoding(true).GetBytes(sb.ToString());
+                byte[] txt = new UTF8Encoding(true).GetBytes(sbl.ToString());
                 vWriteStream.Write(txt, 0, txt.Length);
                 VersionNo = txt.Length;
                 // This removes the rows just written from the caller's list, so the list is empty
@@ -96,11 +96,11 @@ namespace BelmeRa.MISReports.DOSFile
                 // FileSize goes down by the size of the chunk just written, so the reported
                 // progress is the number of rows still to write.
                 FileSize = FileSize - tmpProgCount;
-                sb.Clear();
-                bwPageEvent.ReportProgress(FileSize);
+                sbl.Clear();
+                bw.ReportProgress(FileSize);
             }
 
-            byte[] txt1 = new UTF8Encoding(true).GetBytes(sb.ToString());
+            byte[] txt1 = new UTF8Encoding(true).GetBytes(sbl.ToString());
             vWriteStream.Write(txt1, 0, txt1.Length);
             VersionNo = txt1.Length;
             return NoOfRecords;
@@ -112,15 +112,15 @@ namespace BelmeRa.MISReports.DOSFile
             string lLineString = string.Empty;
             foreach (var lReportAmcRefundSC in cDataList)
             {
-                // A PageNo of -1 marks the first row of the whole report, so the opening page
+                // A intPageo of -1 marks the first row of the whole report, so the opening page
                 // setup runs only once.
-                if (PageNo == -1)
+                if (intPageo == -1)
                 {
                     StartPrinting(true);
                     PrintHeader();
-                    PageNo = 0;
+                    intPageo = 0;
                 }
-                if (LineNo + 1 > 66)
+                if (intLineno + 1 > 66)
                 {
                     PrintPageEndPara(0, 0);
                     StartPrinting(false);
@@ -142,10 +142,10 @@ namespace BelmeRa.MISReports.DOSFile
                 LineString = string.Format(A.Str.R(112819), LineString, Convert.ToString(lReportAmcRefundSC.NAMCAMT == 0 ? "".PadRight(12) : string.Format("{0:0}", lReportAmcRefundSC.NAMCAMT).PadRight(12).Substring(0, 12)));
                 LineString = string.Format(A.Str.R(112819), LineString, Convert.ToString(lReportAmcRefundSC.NAMCPERIOD == 0 ? "".PadRight(12) : string.Format("{0:0}", lReportAmcRefundSC.NAMCPERIOD).PadRight(12).Substring(0, 12)));
                 LineString = string.Format(A.Str.R(112819), LineString, Convert.ToString(lReportAmcRefundSC.NAMCREFUND == 0 ? "".PadRight(12) : string.Format("{0:0}", lReportAmcRefundSC.NAMCREFUND).PadRight(12).Substring(0, 12)));
-                sb.AppendLine(LineString);
+                sbl.AppendLine(LineString);
                 
                 #region PageUp
-                LineNo++;
+                intLineno++;
                 #endregion PageUp
             }
             // ListCount still includes this chunk, so this test is true only for the last chunk.
@@ -153,24 +153,24 @@ namespace BelmeRa.MISReports.DOSFile
             // That keeps the totals and the page end to one place at the very end.
             if (ListCount <= minLimit)
             {
-                if (LineNo >= 0 & LineNo < 70)
-                { sb.AppendLine(new string('-', 135)); }
+                if (intLineno >= 0 & intLineno < 70)
+                { sbl.AppendLine(new string('-', 135)); }
 
                 string TotDetailsString;
                 TotDetailsString = string.Format("{0:0}", A.Str.R(103646).PadRight(95));
                 TotDetailsString = string.Format(A.Str.R(33152), TotDetailsString, string.Format(A.Str.R(98710), TotAmt).PadRight(27).Substring(0, 27));
                 TotDetailsString = string.Format(A.Str.R(33152), TotDetailsString, string.Format(A.Str.R(98710), TotRefund).PadRight(12).Substring(0, 12));
-                sb.AppendLine(TotDetailsString);
-                sb.AppendLine(new string('-', 135));
+                sbl.AppendLine(TotDetailsString);
+                sbl.AppendLine(new string('-', 135));
 
                 PrintPageEndPara(0, 0);
             }
-           return sb.ToString();
+           return sbl.ToString();
         }
         private void PrintHeader()
         {
             newPagePara1(String.Format(A.Str.R(428230), FdateParam, TdateParam));
-            sb.AppendLine(new string('-', 135));
+            sbl.AppendLine(new string('-', 135));
             string FooterText = "";
             FooterText = string.Format(A.Str.R(9929), A.Str.R(50973).PadRight(17));
             FooterText = string.Format(A.Str.R(112819), FooterText, A.Str.R(28320).PadRight(23));
@@ -182,11 +182,11 @@ namespace BelmeRa.MISReports.DOSFile
             FooterText = string.Format(A.Str.R(112819), FooterText, A.Str.R(428423).PadRight(12));
             FooterText = string.Format(A.Str.R(112819), FooterText, A.Str.R(428438).PadRight(12));
             FooterText = string.Format(A.Str.R(112819), FooterText, A.Str.R(428463).PadRight(12));
-            sb.AppendLine(FooterText);
-            sb.AppendLine(new string('-', 135));
+            sbl.AppendLine(FooterText);
+            sbl.AppendLine(new string('-', 135));
 
             // This counts the two separators and the column title line added above.
-            LineNo += 3;
+            intLineno += 3;
         }
     }
 }

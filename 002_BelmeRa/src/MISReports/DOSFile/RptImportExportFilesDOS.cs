@@ -34,8 +34,8 @@ namespace BelmeRa.MISReports.DOSFile
 
         public RptImportExportFilesDOS(int vMaxProgressCount, BaseControl vCurrParrent) : base(vMaxProgressCount)
         {
-            DXTabItem currObjTab = vCurrParrent.AddTabItem(ReportViewer, ReportViewer.ReportTabHeader);
-            bgwWorkerDOS.DoWork += new System.ComponentModel.DoWorkEventHandler(bgwWorkerDOS_DoWork);
+            DXTabItem currObjTab = vCurrParrent.AddTabItem(vLoader, vLoader.ReportTabHeader);
+            bw.DoWork += new System.ComponentModel.DoWorkEventHandler(bgwWorkerDOS_DoWork);
         }
         private void bgwWorkerDOS_DoWork(object sender, System.ComponentModel.DoWorkEventArgs e)
         {
@@ -55,7 +55,7 @@ namespace BelmeRa.MISReports.DOSFile
             // these fields.
             DFromDate = vReportImpExpParam.DFROMDATE;
             DToDate = vReportImpExpParam.DTODATE;
-            bgwWorkerDOS.RunWorkerAsync(A);            
+            bw.RunWorkerAsync(A);            
         }
         public int StartWriting(Stream vWriteStream, List<ReportImportExportSC> vReportImportExportSC, ReportImpExpParam mReportImpExpParam) 
         {
@@ -74,12 +74,12 @@ namespace BelmeRa.MISReports.DOSFile
            
             while (vReportImportExportSC.Count > 0)
             {
-                FormatDOSFile(vReportImportExportSC.Take(NNoOfRecordsPerpage).ToList<ReportImportExportSC>(), mReportImpExpParam, NNoOfRecordsPerpage);// strFormattedString is used AS a buffer to take print strings               
+                FormatDOSFile(vReportImportExportSC.Take(NNoOfRecordsPerpage).ToList<ReportImportExportSC>(), mReportImpExpParam, NNoOfRecordsPerpage);// sbl is used AS a buffer to take print strings               
                 
                 // GetBytes writes no byte-order mark, whatever flag the encoder was built with.
-                ByteBuffer = new System.Text.UTF8Encoding(true).GetBytes(strFormattedString.ToString());// Byte array stands for ByteBuffer
-                vWriteStream.Write(ByteBuffer, 0, ByteBuffer.Length);
-                NTempTotalStreamPosition = ByteBuffer.Length;
+                vBytes = new System.Text.UTF8Encoding(true).GetBytes(sbl.ToString());// Byte array stands for vBytes
+                vWriteStream.Write(vBytes, 0, vBytes.Length);
+                NTempTotalStreamPosition = vBytes.Length;
                 // The removal is capped by the records not yet written, so the last short batch
                 // empties the list; for 10 records, 6 then 4 are removed.
                 vReportImportExportSC.RemoveRange(0, NNoOfRecordsPerpage <= NTOTALCOUNT ? NNoOfRecordsPerpage : NTOTALCOUNT);
@@ -87,15 +87,15 @@ namespace BelmeRa.MISReports.DOSFile
                 // NTotNoRecords is the number of records still to write and is reported as
                 // progress.
                 NTotNoRecords = NTotNoRecords - NoOfRecords;
-                strFormattedString.Clear();
-                bgwWorkerDOS.ReportProgress(NTotNoRecords);
+                sbl.Clear();
+                bw.ReportProgress(NTotNoRecords);
                
             }
             // This writes whatever the buffer holds once the last batch is cleared; with an empty
             // input list, no batch is formatted.
-            ByteBuffer = new System.Text.UTF8Encoding(true).GetBytes(strFormattedString.ToString());
-            vWriteStream.Write(ByteBuffer, 0, ByteBuffer.Length);
-            NTempTotalStreamPosition = ByteBuffer.Length;
+            vBytes = new System.Text.UTF8Encoding(true).GetBytes(sbl.ToString());
+            vWriteStream.Write(vBytes, 0, vBytes.Length);
+            NTempTotalStreamPosition = vBytes.Length;
             return result;
         }
         private string FormatDOSFile(List<ReportImportExportSC> vReportImportExportSC, ReportImpExpParam vReportImpExpParam, int currRecordCount)
@@ -113,9 +113,9 @@ namespace BelmeRa.MISReports.DOSFile
                     ReportPropertyBinding();
                     NSeqNo = 0;
                 }
-                // NPageNo counts lines on the current page; past 66 the page is closed and a new
+                // intPageo counts lines on the current page; past 66 the page is closed and a new
                 // heading printed.
-                if (NPageNo + 1 > 66 )
+                if (intPageo + 1 > 66 )
                 {
                     PrintPageEndPara(NStartingSeqNo: 0, NLinesPerPage: 0);
                     PrintFirstpage(false, null, null);
@@ -147,21 +147,21 @@ namespace BelmeRa.MISReports.DOSFile
 
                 str = string.Format("{0}{1}", str, Convert.ToString(curItem.CSTATUS).PadRight(15).Substring(0, 15));
 
-                strFormattedString.AppendLine(str);
+                sbl.AppendLine(str);
 
-                NPageNo++;
+                intPageo++;
             }
             // This holds only for the final batch, so the closing rule and page end are written
             // once; for 10 records, 10 > 6 skips it and 4 <= 6 takes it.
             if (NTOTALCOUNT <= currRecordCount)
             {
-                if(NPageNo >= 0 & NPageNo < 70)
-                strFormattedString.AppendLine(new string('-', 135)); 
+                if(intPageo >= 0 & intPageo < 70)
+                sbl.AppendLine(new string('-', 135)); 
                 
                 PrintPageEndPara(NStartingSeqNo: 0, NLinesPerPage: 0);
             }
 
-            return strFormattedString.ToString();
+            return sbl.ToString();
         }
 
         private void ReportPropertyBinding()
@@ -169,8 +169,8 @@ namespace BelmeRa.MISReports.DOSFile
             string str;
             // The dates use the default DateTime format of the current culture.
             str = string.Format("Report From Date: {0} To Date: {1}", DFromDate, DToDate);
-            strFormattedString.AppendLine(str);
-            strFormattedString.AppendLine(new string('-', 135));
+            sbl.AppendLine(str);
+            sbl.AppendLine(new string('-', 135));
 
             str = string.Format("{0}", BK_Option.PadRight(20));
             str = string.Format("{0}{1}", str, BK_FileName.PadRight(20));
@@ -181,10 +181,10 @@ namespace BelmeRa.MISReports.DOSFile
             str = string.Format("{0}{1}", str, BK_ImportExportTime.PadRight(14));
             str = string.Format("{0}{1}", str, BK_NoofRecords.PadLeft(15));
             str = string.Format("{0}{1}", str, BK_Status.PadRight(15));
-            strFormattedString.AppendLine(str);
-            strFormattedString.AppendLine(new string('-', 135));
+            sbl.AppendLine(str);
+            sbl.AppendLine(new string('-', 135));
             // The count goes up by 3 for the heading block.
-            NPageNo = NPageNo + 3;
+            intPageo = intPageo + 3;
         }
     }    
 }

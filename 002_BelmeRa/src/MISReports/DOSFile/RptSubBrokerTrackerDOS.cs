@@ -17,9 +17,9 @@ namespace BelmeRa.MISReports.DOSFile
             : base(vMaxProgressCount)
         {
 
-            DXTabItem CurrTabItem = vCurrParrent.AddTabItem(this.ReportProgress, ReportProgress.ReportTabHeader);
+            DXTabItem CurrTabItem = vCurrParrent.AddTabItem(this.ReportProgress, vLoader.ReportTabHeader);
 
-            bgWorkerReport.DoWork += bgWorkerReport_DoWork;
+            bw.DoWork += bgWorkerReport_DoWork;
 
         }
 
@@ -44,7 +44,7 @@ namespace BelmeRa.MISReports.DOSFile
             _strReportName = "Sub Broker Tracker";
             DFROMDATE = vReportSubbrokertrackerParam.DFROMDATE;
             DTODATE = vReportSubbrokertrackerParam.DTODATE;
-            bgWorkerReport.RunWorkerAsync(lstData);
+            bw.RunWorkerAsync(lstData);
         }
 
         private int _vCountRecord;
@@ -60,7 +60,7 @@ namespace BelmeRa.MISReports.DOSFile
         {
             int intRet = 0;
             // -1 makes the first row write the page and report headers.
-            _intPageStats = -1;
+            intPageo = -1;
             _vCountRecord = vReportSubbrokertrackerSC.Count;
 
             // Credit total, from NTOTCRECS. It is printed in the second total column.
@@ -82,9 +82,9 @@ namespace BelmeRa.MISReports.DOSFile
             while (vReportSubbrokertrackerSC.Count > 0)
             {
                 string strData = WriteBody(vReportSubbrokertrackerSC.Take(_vrangesize).ToList(), mReportSubbrokertrackerParam, _vrangesize);
-                _bytFileData = new UTF8Encoding(true).GetBytes(strBuilFile.ToString());
-                vWriteStream.Write(_bytFileData, 0, _bytFileData.Length);
-                _vBytesWritten = _bytFileData.Length;
+                vBytes = new UTF8Encoding(true).GetBytes(sbl.ToString());
+                vWriteStream.Write(vBytes, 0, vBytes.Length);
+                _vBytesWritten = vBytes.Length;
                 // This removes whichever is smaller, the rows left or the batch size, so the short
                 // final batch can be removed without error.
                 vReportSubbrokertrackerSC.RemoveRange(0, _vCountRecord < _vrangesize ? _vCountRecord : _vrangesize);
@@ -94,15 +94,15 @@ namespace BelmeRa.MISReports.DOSFile
                 _vCountRecord = _vCountRecord - _vrangesize;
                 _RemainingRecords = _RemainingRecords - _ProgressRowCount;
                 // The buffer is cleared after each write, so no batch is written twice.
-                strBuilFile.Clear();
+                sbl.Clear();
                 // Progress reports the number of rows still unwritten, so the value counts down.
-                bgWorkerReport.ReportProgress(_RemainingRecords);
+                bw.ReportProgress(_RemainingRecords);
             }
 
 
-            _bytFileData = new UTF8Encoding(true).GetBytes(strBuilFile.ToString());
-            vWriteStream.Write(_bytFileData, 0, _bytFileData.Length);
-            _vBytesWritten = _bytFileData.Length;
+            vBytes = new UTF8Encoding(true).GetBytes(sbl.ToString());
+            vWriteStream.Write(vBytes, 0, vBytes.Length);
+            _vBytesWritten = vBytes.Length;
 
             return intRet;
         }
@@ -113,15 +113,15 @@ namespace BelmeRa.MISReports.DOSFile
             string strData = string.Empty;
             foreach (ReportSubbrokertrackerSC objExp in vReportSubbrokertrackerSC)
             {
-                if (_intPageStats == -1)
+                if (intPageo == -1)
                 {
                     PrintPageHeader(true, null, null);
                     PrintReportHeader();
-                    _intPageStats = 0;
+                    intPageo = 0;
                 };
 
                 // After 66 lines on a page, the page is closed and new headers are started.
-                if (_intPageNo + 1 > 66)
+                if (intLineno + 1 > 66)
                 {
                     PrintPageEndPara(0, 0);
                     PrintPageHeader(false, null, null);
@@ -139,45 +139,45 @@ namespace BelmeRa.MISReports.DOSFile
                 // A zero count prints as blanks.
                 strData = string.Format("{0}{1}", strData, Convert.ToString(objExp.NTOTDRECS == 0 ? "".PadLeft(10, ' ') : string.Format("{0}", objExp.NTOTDRECS)).PadLeft(10).Substring(0, 10));
                 strData = string.Format("{0}{1}", strData, Convert.ToString(objExp.NTOTCRECS == 0 ? "".PadLeft(10, ' ') : string.Format("{0}", objExp.NTOTCRECS)).PadLeft(10).Substring(0, 10));
-                strBuilFile.AppendLine(strData);
+                sbl.AppendLine(strData);
 
-                _intPageNo = _intPageNo + 1;
+                intLineno = intLineno + 1;
             }
 
             // Totals are written only in the last batch. In the 10-row example, 4 rows remain when
             // the second batch runs, and 4 ≤ 6.
             if (_vCountRecord <= vrangesize)
             {
-                if ((_intPageNo >= 0) && (_intPageNo < 70))
+                if ((intLineno >= 0) && (intLineno < 70))
                 {
-                    strBuilFile.AppendLine(new string('-', 135));
+                    sbl.AppendLine(new string('-', 135));
                 }
                 strData = string.Format("{0}", "Total(in Cr):".PadRight(65));
                 strData = string.Format("{0}{1}", strData, string.Format("{0}", _vBillQty).PadLeft(10).Substring(0, 10));
                 strData = string.Format("{0}{1}", strData, string.Format("{0}", _vBillAmount).PadLeft(10).Substring(0, 10));
 
-                strBuilFile.AppendLine(strData);
-                strBuilFile.AppendLine(new string('-', 135));
+                sbl.AppendLine(strData);
+                sbl.AppendLine(new string('-', 135));
                 PrintPageEndPara(0, 0);
             }
-            return strBuilFile.ToString();
+            return sbl.ToString();
         }
         private void PrintReportHeader()
         {
 
             string strData = string.Format("Report Period Date : {0}  to  {1}", DFROMDATE, DTODATE);
-            _ = strBuilFile.AppendLine(strData);
+            _ = sbl.AppendLine(strData);
 
-            strBuilFile.AppendLine(new string('-', 135));
+            sbl.AppendLine(new string('-', 135));
             strData = string.Format("{0}", "Serial No".PadRight(10));
             strData = string.Format("{0}{1}", strData, "Client BOID".PadRight(20));
             strData = string.Format("{0}{1}", strData, "Client Name".PadRight(30));
             strData = string.Format("{0}{1}", strData, "No of Debited".PadLeft(10));
             strData = string.Format("{0}{1}", strData, "No of Credit".PadLeft(10));
-            _ = strBuilFile.AppendLine(strData);
-            _ = strBuilFile.AppendLine(new string('-', 135));
+            _ = sbl.AppendLine(strData);
+            _ = sbl.AppendLine(new string('-', 135));
 
-            _intPageNo = _intPageNo + 3;
+            intLineno = intLineno + 3;
         }
 
     }

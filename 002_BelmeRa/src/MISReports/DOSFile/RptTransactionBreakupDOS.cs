@@ -29,8 +29,8 @@ namespace BelmeRa.MISReports.DOSFile
         #region Constructor Declaration
         public RptTransactionBreakupDOS(int vMaxProgressCount, BaseControl vCurrParrent) : base(vMaxProgressCount)
         {
-            DXTabItem ReportViewer_Tab = vCurrParrent.AddTabItem(ReportViewer,
-                                                                 ReportViewer.ReportTabHeader);
+            DXTabItem ReportViewer_Tab = vCurrParrent.AddTabItem(vLoader,
+                                                                 vLoader.ReportTabHeader);
             bw.DoWork += bw_DoWork;
         }
 
@@ -70,7 +70,7 @@ namespace BelmeRa.MISReports.DOSFile
         {
             int ret = 0;
             // A value of -1 makes the first record of a run print the opening page header.
-            NoOfLines = -1;
+            intLineno = -1;
             TOTALSTRECORDS = vListReportTransactionBreakupSC.Count;
 
             // Totals are taken before the loop because the loop empties the list. Null amounts are
@@ -95,9 +95,9 @@ namespace BelmeRa.MISReports.DOSFile
             {
                 string strData = CreateRecords(vListReportTransactionBreakupSC.Take(ProgressMaxValue).ToList(), ReportTransactionBreakupParam, ProgressMaxValue);
 
-                // The bytes come from sbData, which CreateRecords filled. GetBytes adds no
+                // The bytes come from sbl, which CreateRecords filled. GetBytes adds no
                 // byte-order mark, whatever the constructor flag.
-                byte[] buf = new UTF8Encoding(true).GetBytes(sbData.ToString());
+                byte[] buf = new UTF8Encoding(true).GetBytes(sbl.ToString());
                 vWriteStream.Write(buf, 0, buf.Length);
                 Count = buf.Length;
                 // Removes no more than the records still counted, so the last, shorter chunk does
@@ -107,11 +107,11 @@ namespace BelmeRa.MISReports.DOSFile
                 TOTALSTRECORDS = TOTALSTRECORDS - ProgressMaxValue;
                 TotalrecordsInStr = TotalrecordsInStr - PgNo;
                 // Cleared so the next chunk does not write this chunk's text again.
-                sbData.Clear();
+                sbl.Clear();
                 // The reported value drops by the size of each chunk.
                 bw.ReportProgress(TotalrecordsInStr);
             }
-            byte[] Footer = new UTF8Encoding(true).GetBytes(sbData.ToString());
+            byte[] Footer = new UTF8Encoding(true).GetBytes(sbl.ToString());
             vWriteStream.Write(Footer, 0, Footer.Length);
             Count = Footer.Length;
 
@@ -124,15 +124,15 @@ namespace BelmeRa.MISReports.DOSFile
             SetReportParam(ReportTransactionBreakupParam);
             foreach (ReportTransactionBreakupSC sd in vListReportTransactionBreakupSC)
             {
-                if (NoOfLines == -1)
+                if (intLineno == -1)
                 {
                     PrintPageHeader(true, null, null);
                     Get_DpHeader();
-                    NoOfLines = 0;
+                    intLineno = 0;
                 }
                 // A new page starts once the line count would pass 66. Get_DpHeader adds its
                 // header lines to that count.
-                if (SRNOCount + 1 > 66)
+                if (intLineno + 1 > 66)
                 {
                     PrintPageEndPara(0, 0);
                     PrintPageHeader(false, null, null);
@@ -150,17 +150,17 @@ namespace BelmeRa.MISReports.DOSFile
                 strData = string.Format("{0}{1}", strData, Convert.ToString(sd.NCDSLCHARGES == 0 ? "".PadLeft(16, ' ') : string.Format("{0}", sd.NCDSLCHARGES).PadLeft(16).Substring(0, 16)));
                 strData = string.Format("{0}{1}", strData, Convert.ToString(sd.NCDSLSERVICETAX == 0 ? "".PadLeft(16, ' ') : string.Format("{0}", sd.NCDSLSERVICETAX).PadLeft(16).Substring(0, 16)));
                 strData = string.Format("{0}{1}", strData, Convert.ToString(sd.NGAINLOSS == 0 ? "".PadLeft(16, ' ') : string.Format("{0}", sd.NGAINLOSS).PadLeft(16).Substring(0, 16)));
-                sbData.AppendLine(strData);
+                sbl.AppendLine(strData);
 
-                SRNOCount++;
+                intLineno++;
             }
             // TOTALSTRECORDS still holds the count before this chunk is removed. So the grand
             // total is written only on the pass whose chunk holds the last records.
             if (TOTALSTRECORDS <= vMaxRecCreated)
             {
-                if (SRNOCount >=0 && SRNOCount < 70)
+                if (intLineno >=0 && intLineno < 70)
                 {
-                    sbData.AppendLine(new String('-', 135));
+                    sbl.AppendLine(new String('-', 135));
                 }
                 // The total row uses a 42-wide label and 17-wide columns, 127 characters in all.
                 string strShow = string.Format("{0}", "Grand Total".PadRight(42));
@@ -169,20 +169,20 @@ namespace BelmeRa.MISReports.DOSFile
                 strShow = string.Format("{0}{1}", strShow, string.Format("{0}", TOTALSRNOCertSerViTax).PadLeft(17).Substring(0, 17));
                 strShow = string.Format("{0}{1}", strShow, string.Format("{0}", TOTALSRNOCDSLCharges).PadLeft(17).Substring(0, 17));
                 strShow = string.Format("{0}{1}", strShow, string.Format("{0}", TOTALSRNODPCharges).PadLeft(17).Substring(0, 17));
-                sbData.AppendLine(strShow);
-                sbData.AppendLine(new String('-', 135));
+                sbl.AppendLine(strShow);
+                sbl.AppendLine(new String('-', 135));
 
                 PrintPageEndPara(0, 0);
             }
-            return sbData.ToString();
+            return sbl.ToString();
         }
 
         private void Get_DpHeader()
         {
 
             string sPgTotal = string.Format("Folio No : {0} From Date : {1} To Date : {2}", DPID,_BeginDate,_EndDate);
-                sbData.AppendLine(sPgTotal);
-                sbData.AppendLine(new String('-', 135));
+                sbl.AppendLine(sPgTotal);
+                sbl.AppendLine(new String('-', 135));
                 string sTotalBal = Convert.ToString("SrNo").PadRight(7);
                 sTotalBal = string.Format("{0}{1}", sTotalBal, Convert.ToString("Description").PadRight(34));
                 sTotalBal = string.Format("{0}{1}", sTotalBal, Convert.ToString("Volume").PadLeft(16));
@@ -190,9 +190,9 @@ namespace BelmeRa.MISReports.DOSFile
                 sTotalBal = string.Format("{0}{1}", sTotalBal, Convert.ToString("CDSL Charges").PadLeft(16));
                 sTotalBal = string.Format("{0}{1}", sTotalBal, Convert.ToString("CDSL Ser Tax").PadLeft(16));
                 sTotalBal = string.Format("{0}{1}", sTotalBal, Convert.ToString("Gain/Loss").PadLeft(16));
-                sbData.AppendLine(sTotalBal);
-            sbData.AppendLine(new String('-', 135));
-            SRNOCount += 3;
+                sbl.AppendLine(sTotalBal);
+            sbl.AppendLine(new String('-', 135));
+            intLineno += 3;
         }
         #endregion
     }

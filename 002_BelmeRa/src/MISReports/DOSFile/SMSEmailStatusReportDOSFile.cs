@@ -31,8 +31,8 @@ namespace BelmeRa.MISReports.DOSFile
         public SMSEmailStatusReportDOSFile(int vMaxProgressCount, BaseControl vCurrParrent)
             :base(vMaxProgressCount)
         {          
-            vCurrParrent.AddTabItem(mReport, mReport.ReportTabHeader);
-            mWorker.DoWork += Worker_DoWork;
+            vCurrParrent.AddTabItem(vLoader, vLoader.ReportTabHeader);
+            bw.DoWork += Worker_DoWork;
         }
 
         private void Worker_DoWork(object sender, DoWorkEventArgs e)
@@ -61,7 +61,7 @@ namespace BelmeRa.MISReports.DOSFile
 
             this.mFromDate = vReportSMSEmailStatusParamSC.DFROMDATE;
             this.mToDate = vReportSMSEmailStatusParamSC.DTODATE;
-            mWorker.RunWorkerAsync(lstObjvalues);
+            bw.RunWorkerAsync(lstObjvalues);
 
         }
 
@@ -91,7 +91,7 @@ namespace BelmeRa.MISReports.DOSFile
             
                 // Create a Byte Array which will be added on the FileStream Instance,
                 // "true": indicates UTF-8 will be used instead of default ANSI.
-                Byte[] vByte = new UTF8Encoding(true).GetBytes(mCompiledResultString.ToString());
+                Byte[] vByte = new UTF8Encoding(true).GetBytes(sbl.ToString());
 
                 vWriteStream.Write(vByte, 0, vByte.Length);
                 this.mTotalWrittenBytes = vByte.Length;                
@@ -106,12 +106,12 @@ namespace BelmeRa.MISReports.DOSFile
                 this.mCountTotal -= mCurrentPageCount;
                 // The buffer must be emptied after writing, or the next chunk would write this
                 // one's text again.
-                mCompiledResultString.Clear();
+                sbl.Clear();
                 // Added Code to Update Progress Bar.
-                mWorker.ReportProgress(mCountTotal);
+                bw.ReportProgress(mCountTotal);
             }
                         
-            Byte[] vByteFinal = new UTF8Encoding(true).GetBytes(mCompiledResultString.ToString());
+            Byte[] vByteFinal = new UTF8Encoding(true).GetBytes(sbl.ToString());
             vWriteStream.Write(vByteFinal, 0, vByteFinal.Length);
             this.mTotalWrittenBytes = vByteFinal.Length;
 
@@ -135,7 +135,7 @@ namespace BelmeRa.MISReports.DOSFile
 
                 // A page holds 66 lines and each record takes 4. A new page starts when the next
                 // record would not fit.
-                if ((this.mCurrentSlipCount + 4) > 66)
+                if ((this.intLineno + 4) > 66)
                 {
                     PrintPageEndPara(0, 0);
                     PrintPageBeginPara(false);
@@ -153,9 +153,9 @@ namespace BelmeRa.MISReports.DOSFile
                 vPrintString = string.Format("{0}{1}", vPrintString, Convert.ToString(vReportSMSStatusSC.CINSTRUCTIONREFERENCENO.PadRight(10).Substring(0, 10)));
                 vPrintString = string.Format("{0}{1}", vPrintString, Convert.ToString(vReportSMSStatusSC.CSENDBYUSER.PadRight(9).Substring(0, 9)));
                 vPrintString = string.Format("{0}{1}", vPrintString, Convert.ToString(vReportSMSStatusSC.CSERIALNO).PadRight(12).Substring(0, 12));
-                StringBuilder vPrintString23 = mCompiledResultString.AppendLine(vPrintString);
+                StringBuilder vPrintString23 = sbl.AppendLine(vPrintString);
 
-                this.mCurrentSlipCount += 1;
+                this.intLineno += 1;
 
 
                 // The message is passed as a format string. Braces in it are read as format items,
@@ -163,18 +163,18 @@ namespace BelmeRa.MISReports.DOSFile
                 vPrintString = string.Format(vReportSMSStatusSC.CMESSAGEDESCRIPTION);
                 // Messages and replies are cut to the 135-column rule width.
                 vPrintString =vPrintString.PadRight(135).Substring(0, 135);
-                StringBuilder vPrintString24 = mCompiledResultString.AppendLine(vPrintString);
-                this.mCurrentSlipCount += 1;
+                StringBuilder vPrintString24 = sbl.AppendLine(vPrintString);
+                this.intLineno += 1;
 
 
                 vPrintString = string.Format(vReportSMSStatusSC.CRETURNMESSAGE);
                 vPrintString =vPrintString.PadRight(135).Substring(0, 135);
-                StringBuilder vPrintString25 = mCompiledResultString.AppendLine(vPrintString);
-                this.mCurrentSlipCount += 1;
+                StringBuilder vPrintString25 = sbl.AppendLine(vPrintString);
+                this.intLineno += 1;
 
 
-                StringBuilder vPrintString26 = mCompiledResultString.AppendLine(new string('-', 135));
-                this.mCurrentSlipCount += 1;
+                StringBuilder vPrintString26 = sbl.AppendLine(new string('-', 135));
+                this.intLineno += 1;
             }
 
             // Only the last chunk closes the final page. Earlier chunks leave it open so printing
@@ -183,7 +183,7 @@ namespace BelmeRa.MISReports.DOSFile
                 PrintPageEndPara(0, 0);
 
 
-            return mCompiledResultString.ToString(); ;
+            return sbl.ToString(); ;
         }
 
         private void PrintSMSEmailHeader()
@@ -195,8 +195,8 @@ namespace BelmeRa.MISReports.DOSFile
                 // The dates use the current culture's default DateTime format, which includes the
                 // time.
                 string vPrintString = string.Format("FOR THE PERIOD:{0} To {1}", mFromDate, mToDate);
-                StringBuilder vPrintString1 = mCompiledResultString.AppendLine(vPrintString);
-                StringBuilder vPrintString2 = mCompiledResultString.AppendLine(new string('-', 135));
+                StringBuilder vPrintString1 = sbl.AppendLine(vPrintString);
+                StringBuilder vPrintString2 = sbl.AppendLine(new string('-', 135));
 
                 vPrintString = string.Format("{0}", "BOID".PadRight(16));
 
@@ -206,20 +206,20 @@ namespace BelmeRa.MISReports.DOSFile
                 vPrintString = string.Format("{0}" + "REFNO".PadLeft(10), vPrintString);
                 vPrintString = string.Format("{0}" + "USER".PadLeft(6), vPrintString);
                 vPrintString = string.Format("{0}" + "TRANSREF".PadLeft(12), vPrintString);
-                mCompiledResultString.AppendLine(vPrintString);
+                sbl.AppendLine(vPrintString);
 
                 vPrintString = new string('-', 135);
-                mCompiledResultString.AppendLine(vPrintString);
+                sbl.AppendLine(vPrintString);
                 vPrintString = new string('-', 135);
-                StringBuilder vPrintString11 = mCompiledResultString.AppendLine(vPrintString);
-                mCompiledResultString.AppendLine(new string('-', 135));
-                this.mCurrentSlipCount += 6;
+                StringBuilder vPrintString11 = sbl.AppendLine(vPrintString);
+                sbl.AppendLine(new string('-', 135));
+                this.intLineno += 6;
             }
             else
             {
                 string vPrintString1 = string.Format("FOR THE PERIOD:{0} To {1}", mFromDate, mToDate);
-                StringBuilder vPrintString3 = mCompiledResultString.AppendLine(vPrintString1);
-                mCompiledResultString.AppendLine(new string('-', 135));
+                StringBuilder vPrintString3 = sbl.AppendLine(vPrintString1);
+                sbl.AppendLine(new string('-', 135));
 
 
                 string vPrintString = string.Format("{0}", "BOID".PadRight(16));
@@ -229,14 +229,14 @@ namespace BelmeRa.MISReports.DOSFile
                 vPrintString = string.Format("{0}" + "REFNO".PadLeft(10), vPrintString);
                 vPrintString = string.Format("{0}" + "USER".PadLeft(6), vPrintString);
                 vPrintString = string.Format("{0}" + "TRANSREF".PadLeft(12), vPrintString);
-                mCompiledResultString.AppendLine(vPrintString);
+                sbl.AppendLine(vPrintString);
 
                 vPrintString = new string('-', 135);
-                mCompiledResultString.AppendLine(vPrintString);
+                sbl.AppendLine(vPrintString);
                 vPrintString = new string('-', 135);
-                StringBuilder vPrintString11 = mCompiledResultString.AppendLine(vPrintString);
-                StringBuilder vPrintString12 = mCompiledResultString.AppendLine(new string('-', 135));
-                this.mCurrentSlipCount += 6;
+                StringBuilder vPrintString11 = sbl.AppendLine(vPrintString);
+                StringBuilder vPrintString12 = sbl.AppendLine(new string('-', 135));
+                this.intLineno += 6;
             }
         }
 

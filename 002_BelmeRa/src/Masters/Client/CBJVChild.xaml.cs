@@ -176,11 +176,11 @@ namespace BelmeRa.Masters.Client
                     // them.
                     this.dgvTranView.TotalSummary.Clear();
 
-                    GridSummaryItem gsiTotalAmount = new GridSummaryItem() { FieldName = "SCQty", ShowInColumn = "SCQty", DisplayFormat = @"0.000", SummaryType = DevExpress.Data.SummaryItemType.Sum };
-                    this.dgvTranView.TotalSummary.Add(gsiTotalAmount);
+                    GridSummaryItem gsiInnerTotalAmount = new GridSummaryItem() { FieldName = "SCQty", ShowInColumn = "SCQty", DisplayFormat = @"0.000", SummaryType = DevExpress.Data.SummaryItemType.Sum };
+                    this.dgvTranView.TotalSummary.Add(gsiInnerTotalAmount);
 
-                    GridSummaryItem gsiTotalAmount1 = new GridSummaryItem() { FieldName = "BCQty", ShowInColumn = "BCQty", DisplayFormat = @"0.000", SummaryType = DevExpress.Data.SummaryItemType.Sum };
-                    this.dgvTranView.TotalSummary.Add(gsiTotalAmount1);
+                    GridSummaryItem gsiInnerTotalAmount1 = new GridSummaryItem() { FieldName = "BCQty", ShowInColumn = "BCQty", DisplayFormat = @"0.000", SummaryType = DevExpress.Data.SummaryItemType.Sum };
+                    this.dgvTranView.TotalSummary.Add(gsiInnerTotalAmount1);
 
                     this.dgvTranView.Columns["Check1"].Visible = false;
                     this.dgvTranView.Columns["BCQty"].Visible = false;

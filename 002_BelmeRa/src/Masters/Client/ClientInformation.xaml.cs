@@ -236,31 +236,31 @@ namespace BelmeRa.Masters.Client
         {
             clientDetailUC.Boid.BOID = null;
             lstvwRptClHoldingReportSC = null;
-            holdingDetailUC.grdHolding.ItemsSource = lstvwRptClHoldingReportSC;
-            holdingDetailUC.txtBenHoldDate.Text = null;
-            holdingDetailUC.txtBenMktDate.Text = null;
-            holdingDetailUC.lblHoldingStatus.Text = "Holding Details";
-            holdingDetailUC.lblHoldingStatus.Foreground = Brushes.Black;
+            holdingDetailUC.gridControl.ItemsSource = lstvwRptClHoldingReportSC;
+            holdingDetailUC.dteHoldingDate.Text = null;
+            holdingDetailUC.dteMarketDate.Text = null;
+            holdingDetailUC.txtHeader.Text = "Holding Details";
+            holdingDetailUC.txtHeader.Foreground = Brushes.Black;
             lstFeesMainCodeSC = null;
             lstTranClosureSC = null;
             lstvwRptTranAllSC = null;
-            transactionDetailUC.grdTran.ItemsSource = lstvwRptTranAllSC;
-            transactionDetailUC.txtTranStartDate.Text = null;
-            transactionDetailUC.txtTranEndDate.Text = null;
+            transactionDetailUC.DgvConTran.ItemsSource = lstvwRptTranAllSC;
+            transactionDetailUC.dtFromDate.Text = null;
+            transactionDetailUC.dtToDate.Text = null;
             
-            transactionDetailUC.grdTran.TotalSummary.Clear();
+            transactionDetailUC.DgvConTran.TotalSummary.Clear();
             lstvwRptGlobBillLedgerSC = null;
-            finStatementUC.grdGlobBilling.ItemsSource = null;
-            finStatementUC.grdGlobBilling.TotalSummary.Clear();
+            finStatementUC.grConFinancialSt.ItemsSource = null;
+            finStatementUC.grConFinancialSt.TotalSummary.Clear();
             finStatementUC.txtPromptRec.Text = null;
             finStatementUC.txtFCFT.Text = null;
             finStatementUC.txtFCFG.Text = null;
-            finStatementUC.txtTotalDebit.Text = null;
-            finStatementUC.txtTotalCredit.Text = null;
+            finStatementUC.txtCDebit.Text = null;
+            finStatementUC.txtCcredit.Text = null;
             lstissueInst = null;
-            disInfoUC.grdDISDetails.ItemsSource = lstissueInst;
+            disInfoUC.grd_SlipDetails.ItemsSource = lstissueInst;
             lsstfeesDetails = null;
-            feesDetailUC.grdFeesDet.ItemsSource = lsstfeesDetails;
+            feesDetailUC.dgvFeesDet.ItemsSource = lsstfeesDetails;
             lstPOAHolder = null;
             POAHolderUC.grdPOADetail.ItemsSource = lstPOAHolder;
             lstUCCClientInfoSC = null;
@@ -284,12 +284,12 @@ namespace BelmeRa.Masters.Client
             extpledgeDetailUC.grdloggedPledge.ItemsSource = null;
             lstClFreezeSC = null;
             lstClUnFreezeSC = null;
-            clFreezeUC.lstfreeze.ItemsSource = lstClFreezeSC;
-            clFreezeUC.lstUnfreeze.ItemsSource = lstClUnFreezeSC;
+            clFreezeUC.dgvFreeze.ItemsSource = lstClFreezeSC;
+            clFreezeUC.dgvUnFreeze.ItemsSource = lstClUnFreezeSC;
             lstBenificiaryBuyerLogSC = null;
             lstDPU9LogSC = null;
-            obiocUC.lstBBL.ItemsSource = lstBenificiaryBuyerLogSC;
-            obiocUC.lstDPBBL.ItemsSource = lstDPU9LogSC;
+            obiocUC.dgBenificiaryBuyer.ItemsSource = lstBenificiaryBuyerLogSC;
+            obiocUC.dgDPU9.ItemsSource = lstDPU9LogSC;
             
 
             CurrClientInformation = new ClientInformationSC();
@@ -997,10 +997,10 @@ namespace BelmeRa.Masters.Client
             CurrClientInformation = result.GetSourceOfType<ClientInformationSC>(0);
 
             clientDetailUC.FillData(lstFeesMainCodeSC, lstTranClosureSC, CurrClientInformation, txtBOID.Text,NCNFIRMNUMBER);
-            holdingDetailUC.txtBenHoldDate.EditValue = Convert.ToDateTime(CurrClientInformation.DLASTHOLDDATE.ToString());
-            holdingDetailUC.txtBenMktDate.EditValue = Convert.ToDateTime(CurrClientInformation.DLASTMARKDATE.ToString());
-            transactionDetailUC.txtTranStartDate.EditValue = Convert.ToDateTime(CurrClientInformation.DSTARTTRANDATE.ToString());
-            transactionDetailUC.txtTranEndDate.EditValue = Convert.ToDateTime(CurrClientInformation.DENDTRANDATE.ToString());
+            holdingDetailUC.dteHoldingDate.EditValue = Convert.ToDateTime(CurrClientInformation.DLASTHOLDDATE.ToString());
+            holdingDetailUC.dteMarketDate.EditValue = Convert.ToDateTime(CurrClientInformation.DLASTMARKDATE.ToString());
+            transactionDetailUC.dtFromDate.EditValue = Convert.ToDateTime(CurrClientInformation.DSTARTTRANDATE.ToString());
+            transactionDetailUC.dtToDate.EditValue = Convert.ToDateTime(CurrClientInformation.DENDTRANDATE.ToString());
 
             // Returns to the first tab so that no tab of the previous client stays in view.
             // Populate sends no request for a tab whose content name is not in its list.
@@ -1042,13 +1042,13 @@ namespace BelmeRa.Masters.Client
             {
                 case ClientInfoType.helding: //==================== Securoties Holding
                     lstvwRptClHoldingReportSC = result.GetSourceOfType<List<vwRptClHoldingReportSC>>(0);
-                    (holdingDetailUC.propertyGrdHely).DataContext = CurrClientInformation;
+                    (holdingDetailUC.grpHolding).DataContext = CurrClientInformation;
                     // This case runs on every fetch of the holding tab. Both summary collections
                     // are cleared first, so the two sums below are not added twice.
-                    holdingDetailUC.grdHolding.TotalSummary.Clear();
+                    holdingDetailUC.gridControl.TotalSummary.Clear();
 
-                    holdingDetailUC.grdHolding.GroupSummary.Clear();
-                    holdingDetailUC.grdHolding.ItemsSource = lstvwRptClHoldingReportSC;
+                    holdingDetailUC.gridControl.GroupSummary.Clear();
+                    holdingDetailUC.gridControl.ItemsSource = lstvwRptClHoldingReportSC;
 
                     sb = new StringBuilder();
                     sb.Append(Environment.NewLine);
@@ -1056,38 +1056,38 @@ namespace BelmeRa.Masters.Client
                     sb.Append(String.Format("NAME:{0}{1}", CurrClientInformation.CCLIENTNAME, Environment.NewLine));
                     sb.Append(String.Format("HOLD DATE:{0}{1}", CurrClientInformation.DLASTHOLDDATE, Environment.NewLine));
                     sb.Append(String.Format("MKT DATE:{0}{1}", CurrClientInformation.DLASTMARKDATE, Environment.NewLine));
-                    holdingDetailUC.masterDetails.CustomReportHeader = sb.ToString();
+                    holdingDetailUC.myTableView.CustomReportHeader = sb.ToString();
 
-                    holdingDetailUC.grdHolding.ShowLoadingPanel = false;
+                    holdingDetailUC.gridControl.ShowLoadingPanel = false;
                     // Grouped by CISINSYMBOL. Each sum is added to the group and the total
                     // summaries, giving per-security and overall ledger and free quantities.
-                    holdingDetailUC.grdHolding.Columns["CISINSYMBOL"].GroupIndex = 0;
+                    holdingDetailUC.gridControl.Columns["CISINSYMBOL"].GroupIndex = 0;
                     GridSummaryItem totQty = new GridSummaryItem { FieldName = "LDGTOTALQTY", ShowInColumn = "LDGTOTALQTY", DisplayFormat = "Ledger Bal:{0:0.00}", SummaryType = DevExpress.Data.SummaryItemType.Sum };
-                    holdingDetailUC.grdHolding.GroupSummary.Add(totQty);
-                    holdingDetailUC.grdHolding.TotalSummary.Add(totQty);
+                    holdingDetailUC.gridControl.GroupSummary.Add(totQty);
+                    holdingDetailUC.gridControl.TotalSummary.Add(totQty);
 
                     GridSummaryItem totFreeQty = new GridSummaryItem { FieldName = "TOTALFREEQTY", ShowInColumn = "TOTALFREEQTY", DisplayFormat = "Free Qty:{0:0.00}", SummaryType = DevExpress.Data.SummaryItemType.Sum };
-                    holdingDetailUC.grdHolding.GroupSummary.Add(totFreeQty);
-                    holdingDetailUC.grdHolding.TotalSummary.Add(totFreeQty);
+                    holdingDetailUC.gridControl.GroupSummary.Add(totFreeQty);
+                    holdingDetailUC.gridControl.TotalSummary.Add(totFreeQty);
                     holdingDetailUC.Setholdingdet(NCNFIRMNUMBER, txtBOID.Text, Convert.ToDateTime(CurrClientInformation.DLASTHOLDDATE.ToString()), Convert.ToDateTime(CurrClientInformation.DLASTMARKDATE.ToString()));
 
-                    holdingDetailUC.lblHoldingStatus.Text = "Holding Details";
-                    holdingDetailUC.lblHoldingStatus.Foreground = Brushes.Black;
+                    holdingDetailUC.txtHeader.Text = "Holding Details";
+                    holdingDetailUC.txtHeader.Foreground = Brushes.Black;
 
                     // A null or empty result shows the red "no holding" label. The black label set
                     // above is the default.
                     if (lstvwRptClHoldingReportSC == null || lstvwRptClHoldingReportSC.Count == 0)
                     {
-                        holdingDetailUC.lblHoldingStatus.Text = "No Holding Found For This Client";
-                        holdingDetailUC.lblHoldingStatus.Foreground = Brushes.Red;
+                        holdingDetailUC.txtHeader.Text = "No Holding Found For This Client";
+                        holdingDetailUC.txtHeader.Foreground = Brushes.Red;
                     }
                     break;
 
                 case ClientInfoType.transaction:
                     lstvwRptTranAllSC = result.GetSourceOfType<List<vwRptTranAllSC>>(0);           
                     transactionDetailUC.reinitver();
-                    transactionDetailUC.proptranGrid.DataContext = CurrClientInformation;
-                    transactionDetailUC.grdTran.ItemsSource = lstvwRptTranAllSC;
+                    transactionDetailUC.grpTransaction.DataContext = CurrClientInformation;
+                    transactionDetailUC.DgvConTran.ItemsSource = lstvwRptTranAllSC;
 
                   
 
@@ -1098,15 +1098,15 @@ namespace BelmeRa.Masters.Client
                     sb.Append(String.Format("Tran From Date:{0}{1}", CurrClientInformation.DSTARTTRANDATE, Environment.NewLine));
                     sb.Append(
                         String.Format("Tran To Date:{0}{1}", CurrClientInformation.DENDTRANDATE, Environment.NewLine));
-                    transactionDetailUC.masterDetails.CustomReportHeader = sb.ToString();
+                    transactionDetailUC.tvTransaction.CustomReportHeader = sb.ToString();
                     break;
 
                 case ClientInfoType.financialstst:
                     lstvwRptGlobBillLedgerSC = result.GetSourceOfType<List<vwRptGlobBillLedgerSC>>(0);
                     // The billing group is enabled only when the ledger has rows.
-                    finStatementUC.grpGlobBilling.IsEnabled = false;
+                    finStatementUC.lgGrid.IsEnabled = false;
                     if (lstvwRptGlobBillLedgerSC.HasRows())
-                        finStatementUC.grpGlobBilling.IsEnabled = true;
+                        finStatementUC.lgGrid.IsEnabled = true;
                     this.finStatementUC.FillData(lstvwRptGlobBillLedgerSC, txtBOID.Text,Company.Current.CFINANCIALYEAR,Company.Current.DSTARTDATE.ToString("dd/MM/yyyy"), Company.Current.DENDDATE.ToString("dd/MM/yyyy"));
                     break;
 
@@ -1115,32 +1115,32 @@ namespace BelmeRa.Masters.Client
                     disInfoUC.SetDISDetails(NCNFIRMNUMBER, txtBOID.Text);
                     // Cleared before the eight sums are added, so repeated loads of this tab do
                     // not duplicate them.
-                    disInfoUC.grdDISDetails.TotalSummary.Clear();
+                    disInfoUC.grd_SlipDetails.TotalSummary.Clear();
                     GridSummaryItem accHolded = new GridSummaryItem { FieldName = "acctholded", ShowInColumn = "acctholded", DisplayFormat = "{0:0.00}", SummaryType = DevExpress.Data.SummaryItemType.Sum };
-                    disInfoUC.grdDISDetails.TotalSummary.Add(accHolded);
+                    disInfoUC.grd_SlipDetails.TotalSummary.Add(accHolded);
                     GridSummaryItem accTransferd = new GridSummaryItem { FieldName = "accttransfered", ShowInColumn = "accttransfered", DisplayFormat = "{0:0.00}", SummaryType = DevExpress.Data.SummaryItemType.Sum };
-                    disInfoUC.grdDISDetails.TotalSummary.Add(accTransferd);
+                    disInfoUC.grd_SlipDetails.TotalSummary.Add(accTransferd);
                     GridSummaryItem tdtotalconf = new GridSummaryItem { FieldName = "Tdtotalconf", ShowInColumn = "Tdtotalconf", DisplayFormat = "{0:0.00}", SummaryType = DevExpress.Data.SummaryItemType.Sum };
-                    disInfoUC.grdDISDetails.TotalSummary.Add(tdtotalconf);
+                    disInfoUC.grd_SlipDetails.TotalSummary.Add(tdtotalconf);
                     GridSummaryItem sltdtotalunserch = new GridSummaryItem { FieldName = "SLTDTOTALUNSERCH", ShowInColumn = "SLTDTOTALUNSERCH", DisplayFormat = "{0:0.00}", SummaryType = DevExpress.Data.SummaryItemType.Sum };
-                    disInfoUC.grdDISDetails.TotalSummary.Add(sltdtotalunserch);
+                    disInfoUC.grd_SlipDetails.TotalSummary.Add(sltdtotalunserch);
                     GridSummaryItem cmtotalunserch = new GridSummaryItem { FieldName = "CMTOTALUNSERCH", ShowInColumn = "CMTOTALUNSERCH", DisplayFormat = "{0:0.00}", SummaryType = DevExpress.Data.SummaryItemType.Sum };
-                    disInfoUC.grdDISDetails.TotalSummary.Add(cmtotalunserch);
+                    disInfoUC.grd_SlipDetails.TotalSummary.Add(cmtotalunserch);
                     GridSummaryItem cmnrej = new GridSummaryItem { FieldName = "CMNREJ", ShowInColumn = "CMNREJ", DisplayFormat = "{0:0.00}", SummaryType = DevExpress.Data.SummaryItemType.Sum };
-                    disInfoUC.grdDISDetails.TotalSummary.Add(cmnrej);
+                    disInfoUC.grd_SlipDetails.TotalSummary.Add(cmnrej);
                     GridSummaryItem slnrej = new GridSummaryItem { FieldName = "SLNREJ", ShowInColumn = "SLNREJ", DisplayFormat = "{0:0.00}", SummaryType = DevExpress.Data.SummaryItemType.Sum };
-                    disInfoUC.grdDISDetails.TotalSummary.Add(slnrej);
+                    disInfoUC.grd_SlipDetails.TotalSummary.Add(slnrej);
                     GridSummaryItem cmtotalconf = new GridSummaryItem { FieldName = "CMTOTALCONF", ShowInColumn = "CMTOTALCONF", DisplayFormat = "{0:0.00}", SummaryType = DevExpress.Data.SummaryItemType.Sum };
-                    disInfoUC.grdDISDetails.TotalSummary.Add(cmtotalconf);
+                    disInfoUC.grd_SlipDetails.TotalSummary.Add(cmtotalconf);
 
 
 
-                    disInfoUC.grdDISDetails.ItemsSource = lstissueInst;
+                    disInfoUC.grd_SlipDetails.ItemsSource = lstissueInst;
                     break;
 
                 case ClientInfoType.feesDetails:
                     lsstfeesDetails = result.GetSourceOfType<List<FeeChargesDetSC>>(0);
-                    feesDetailUC.grdFeesDet.ItemsSource = lsstfeesDetails;
+                    feesDetailUC.dgvFeesDet.ItemsSource = lsstfeesDetails;
                     break;
 
                 case ClientInfoType.POAHolder:

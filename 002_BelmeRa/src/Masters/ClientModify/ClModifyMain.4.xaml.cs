@@ -23,7 +23,7 @@ namespace BelmeRa.Masters.ClientModify
 
             string safeStartsWith = (StartsWith ?? string.Empty).Replace("'", "''");
 
-            c972b9f9ffcb303e3f9b93829f59da46f.GetClientListAsync(
+            _HService.GetClientListAsync(
 
             Company.IsMultiDP ? 0 : Company.CurrentFirmNumber
 

@@ -40,9 +40,9 @@ namespace BelmeRa.Model.AddOnUtility
             set { SetValue(ref _CBRANCHNAME, value, "CBRANCHNAME"); }
         }
 
-        private string _CDENDDATE;
+        private DateTime _CDENDDATE;
         [DataMember]
-        public string CDENDDATE
+        public DateTime CDENDDATE
         {
             get { return _CDENDDATE; }
             set { SetValue(ref _CDENDDATE, value, "CDENDDATE"); }
@@ -56,9 +56,9 @@ namespace BelmeRa.Model.AddOnUtility
             set { SetValue(ref _CDOCNUMBER, value, "CDOCNUMBER"); }
         }
 
-        private string _CDSTARTDATE;
+        private DateTime _CDSTARTDATE;
         [DataMember]
-        public string CDSTARTDATE
+        public DateTime CDSTARTDATE
         {
             get { return _CDSTARTDATE; }
             set { SetValue(ref _CDSTARTDATE, value, "CDSTARTDATE"); }

@@ -16,6 +16,22 @@ namespace BelmeRa.Model.AddOnUtility
             set { SetValue(ref _CSERIALNO, value, "CSERIALNO"); }
         }
 
+        private string _CSLIPNO;
+        [DataMember]
+        public string CSLIPNO
+        {
+            get { return _CSLIPNO; }
+            set { SetValue(ref _CSLIPNO, value, "CSLIPNO"); }
+        }
+
+        private DateTime? _DINSTDATE;
+        [DataMember]
+        public DateTime? DINSTDATE
+        {
+            get { return _DINSTDATE; }
+            set { SetValue(ref _DINSTDATE, value, "DINSTDATE"); }
+        }
+
         private int _NFILETYPE;
         [DataMember]
         public int NFILETYPE
@@ -30,6 +46,14 @@ namespace BelmeRa.Model.AddOnUtility
         {
             get { return _NFIRMNUMBER; }
             set { SetValue(ref _NFIRMNUMBER, value, "NFIRMNUMBER"); }
+        }
+
+        private int _NSERIALNO;
+        [DataMember]
+        public int NSERIALNO
+        {
+            get { return _NSERIALNO; }
+            set { SetValue(ref _NSERIALNO, value, "NSERIALNO"); }
         }
     }
 }

@@ -16,9 +16,9 @@ namespace BelmeRa.Model.Admin
             set { SetValue(ref _CAPIUPLOADTYPE, value, "CAPIUPLOADTYPE"); }
         }
 
-        private long _NDPID;
+        private int? _NDPID;
         [DataMember]
-        public long NDPID
+        public int? NDPID
         {
             get { return _NDPID; }
             set { SetValue(ref _NDPID, value, "NDPID"); }

@@ -8,9 +8,9 @@ namespace BelmeRa.Model.Admin
     [DataContract]
     public class CmidSC : ModelBase<CmidSC>
     {
-        private string _CCLIENTNAME;
+        private int? _CCLIENTNAME;
         [DataMember]
-        public string CCLIENTNAME
+        public int? CCLIENTNAME
         {
             get { return _CCLIENTNAME; }
             set { SetValue(ref _CCLIENTNAME, value, "CCLIENTNAME"); }

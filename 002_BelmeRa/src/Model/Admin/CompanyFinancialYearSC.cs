@@ -40,9 +40,9 @@ namespace BelmeRa.Model.Admin
             set { SetValue(ref _EndYear, value, "EndYear"); }
         }
 
-        private int? _NFIRMNUMBER;
+        private int _NFIRMNUMBER;
         [DataMember]
-        public int? NFIRMNUMBER
+        public int NFIRMNUMBER
         {
             get { return _NFIRMNUMBER; }
             set { SetValue(ref _NFIRMNUMBER, value, "NFIRMNUMBER"); }

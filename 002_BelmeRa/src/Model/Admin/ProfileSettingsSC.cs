@@ -8,9 +8,9 @@ namespace BelmeRa.Model.Admin
     [DataContract]
     public class ProfileSettingsSC : ModelBase<ProfileSettingsSC>
     {
-        private int _CUSERID;
+        private string _CUSERID;
         [DataMember]
-        public int CUSERID
+        public string CUSERID
         {
             get { return _CUSERID; }
             set { SetValue(ref _CUSERID, value, "CUSERID"); }

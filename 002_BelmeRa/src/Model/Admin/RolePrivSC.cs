@@ -8,5 +8,12 @@ namespace BelmeRa.Model.Admin
     [DataContract]
     public class RolePrivSC : ModelBase<RolePrivSC>
     {
+        private string _GRANTED_ROLE;
+        [DataMember]
+        public string GRANTED_ROLE
+        {
+            get { return _GRANTED_ROLE; }
+            set { SetValue(ref _GRANTED_ROLE, value, "GRANTED_ROLE"); }
+        }
     }
 }

@@ -8,9 +8,9 @@ namespace BelmeRa.Model.Admin
     [DataContract]
     public class SetBranchProfileSC : ModelBase<SetBranchProfileSC>
     {
-        private long? _NFIRMNUMBER;
+        private int _NFIRMNUMBER;
         [DataMember]
-        public long? NFIRMNUMBER
+        public int NFIRMNUMBER
         {
             get { return _NFIRMNUMBER; }
             set { SetValue(ref _NFIRMNUMBER, value, "NFIRMNUMBER"); }

@@ -15,5 +15,13 @@ namespace BelmeRa.Model.Authentication
             get { return _DBAUser; }
             set { SetValue(ref _DBAUser, value, "DBAUser"); }
         }
+
+        private string _PythonPath;
+        [DataMember]
+        public string PythonPath
+        {
+            get { return _PythonPath; }
+            set { SetValue(ref _PythonPath, value, "PythonPath"); }
+        }
     }
 }

@@ -120,6 +120,14 @@ namespace BelmeRa.Model.Authentication
             set { SetValue(ref _IsAddRole, value, "IsAddRole"); }
         }
 
+        private bool _IsAllCol;
+        [DataMember]
+        public bool IsAllCol
+        {
+            get { return _IsAllCol; }
+            set { SetValue(ref _IsAllCol, value, "IsAllCol"); }
+        }
+
         private bool _IsAllRole;
         [DataMember]
         public bool IsAllRole

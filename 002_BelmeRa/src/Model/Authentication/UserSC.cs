@@ -8,6 +8,30 @@ namespace BelmeRa.Model.Authentication
     [DataContract]
     public class UserSC : ModelBase<UserSC>
     {
+        private bool _ALLOWHOLOGIN;
+        [DataMember]
+        public bool ALLOWHOLOGIN
+        {
+            get { return _ALLOWHOLOGIN; }
+            set { SetValue(ref _ALLOWHOLOGIN, value, "ALLOWHOLOGIN"); }
+        }
+
+        private bool _ALLOWISSUBHO;
+        [DataMember]
+        public bool ALLOWISSUBHO
+        {
+            get { return _ALLOWISSUBHO; }
+            set { SetValue(ref _ALLOWISSUBHO, value, "ALLOWISSUBHO"); }
+        }
+
+        private string _ApplicationValues;
+        [DataMember]
+        public string ApplicationValues
+        {
+            get { return _ApplicationValues; }
+            set { SetValue(ref _ApplicationValues, value, "ApplicationValues"); }
+        }
+
         private string _CDBServerPassword;
         [DataMember]
         public string CDBServerPassword
@@ -30,6 +54,14 @@ namespace BelmeRa.Model.Authentication
         {
             get { return _CDigitalSignatureFileType; }
             set { SetValue(ref _CDigitalSignatureFileType, value, "CDigitalSignatureFileType"); }
+        }
+
+        private string _CFINANCIALYEAR;
+        [DataMember]
+        public string CFINANCIALYEAR
+        {
+            get { return _CFINANCIALYEAR; }
+            set { SetValue(ref _CFINANCIALYEAR, value, "CFINANCIALYEAR"); }
         }
 
         private string _CLDConnectionString;
@@ -96,6 +128,22 @@ namespace BelmeRa.Model.Authentication
             set { SetValue(ref _DataString, value, "DataString"); }
         }
 
+        private BelmeRa.Model.Transactions.InstructionVerifyParamSC _FirmNumber;
+        [DataMember]
+        public BelmeRa.Model.Transactions.InstructionVerifyParamSC FirmNumber
+        {
+            get { return _FirmNumber; }
+            set { SetValue(ref _FirmNumber, value, "FirmNumber"); }
+        }
+
+        private DateTime? _FutureDate;
+        [DataMember]
+        public DateTime? FutureDate
+        {
+            get { return _FutureDate; }
+            set { SetValue(ref _FutureDate, value, "FutureDate"); }
+        }
+
         private bool _ISSFTPUPLOAD;
         [DataMember]
         public bool ISSFTPUPLOAD
@@ -158,6 +206,22 @@ namespace BelmeRa.Model.Authentication
         {
             get { return _LoginTime; }
             set { SetValue(ref _LoginTime, value, "LoginTime"); }
+        }
+
+        private int? _NDPID;
+        [DataMember]
+        public int? NDPID
+        {
+            get { return _NDPID; }
+            set { SetValue(ref _NDPID, value, "NDPID"); }
+        }
+
+        private int _NFirmNumber;
+        [DataMember]
+        public int NFirmNumber
+        {
+            get { return _NFirmNumber; }
+            set { SetValue(ref _NFirmNumber, value, "NFirmNumber"); }
         }
 
         private int _NSFTPPORT;

@@ -8,17 +8,17 @@ namespace BelmeRa.Model.Export
     [DataContract]
     public class CommonExportCMIDSC : ModelBase<CommonExportCMIDSC>
     {
-        private int _CCMID;
+        private string _CCMID;
         [DataMember]
-        public int CCMID
+        public string CCMID
         {
             get { return _CCMID; }
             set { SetValue(ref _CCMID, value, "CCMID"); }
         }
 
-        private int _NEXCHANGEID;
+        private string _NEXCHANGEID;
         [DataMember]
-        public int NEXCHANGEID
+        public string NEXCHANGEID
         {
             get { return _NEXCHANGEID; }
             set { SetValue(ref _NEXCHANGEID, value, "NEXCHANGEID"); }

@@ -16,9 +16,9 @@ namespace BelmeRa.Model.Export
             set { SetValue(ref _CSETTLEMENTTYPE, value, "CSETTLEMENTTYPE"); }
         }
 
-        private int _NEXCHANGEID;
+        private string _NEXCHANGEID;
         [DataMember]
-        public int NEXCHANGEID
+        public string NEXCHANGEID
         {
             get { return _NEXCHANGEID; }
             set { SetValue(ref _NEXCHANGEID, value, "NEXCHANGEID"); }

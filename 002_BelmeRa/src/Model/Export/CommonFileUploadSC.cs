@@ -168,9 +168,9 @@ namespace BelmeRa.Model.Export
             set { SetValue(ref _EPccmid, value, "EPccmid"); }
         }
 
-        private int _EPcexchangeid;
+        private string _EPcexchangeid;
         [DataMember]
-        public int EPcexchangeid
+        public string EPcexchangeid
         {
             get { return _EPcexchangeid; }
             set { SetValue(ref _EPcexchangeid, value, "EPcexchangeid"); }
@@ -464,9 +464,9 @@ namespace BelmeRa.Model.Export
             set { SetValue(ref _OMccmid, value, "OMccmid"); }
         }
 
-        private int _OMcexchangeid;
+        private string _OMcexchangeid;
         [DataMember]
-        public int OMcexchangeid
+        public string OMcexchangeid
         {
             get { return _OMcexchangeid; }
             set { SetValue(ref _OMcexchangeid, value, "OMcexchangeid"); }

@@ -8,9 +8,9 @@ namespace BelmeRa.Model.HelpList
     [DataContract]
     public class BookNoSC : ModelBase<BookNoSC>
     {
-        private int _NBOOKNUMBER;
+        private long _NBOOKNUMBER;
         [DataMember]
-        public int NBOOKNUMBER
+        public long NBOOKNUMBER
         {
             get { return _NBOOKNUMBER; }
             set { SetValue(ref _NBOOKNUMBER, value, "NBOOKNUMBER"); }

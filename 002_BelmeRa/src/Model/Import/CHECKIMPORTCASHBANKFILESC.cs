@@ -56,9 +56,9 @@ namespace BelmeRa.Model.Import
             set { SetValue(ref _ICUACT, value, "ICUACT"); }
         }
 
-        private int _NDPID;
+        private int? _NDPID;
         [DataMember]
-        public int NDPID
+        public int? NDPID
         {
             get { return _NDPID; }
             set { SetValue(ref _NDPID, value, "NDPID"); }

@@ -8,9 +8,9 @@ namespace BelmeRa.Model.Import
     [DataContract]
     public class TempBankStatementParam : ModelBase<TempBankStatementParam>
     {
-        private int? _icbank;
+        private string _icbank;
         [DataMember]
-        public int? icbank
+        public string icbank
         {
             get { return _icbank; }
             set { SetValue(ref _icbank, value, "icbank"); }
@@ -24,9 +24,9 @@ namespace BelmeRa.Model.Import
             set { SetValue(ref _icbankaccountno, value, "icbankaccountno"); }
         }
 
-        private int? _icbankcode;
+        private string _icbankcode;
         [DataMember]
-        public int? icbankcode
+        public string icbankcode
         {
             get { return _icbankcode; }
             set { SetValue(ref _icbankcode, value, "icbankcode"); }

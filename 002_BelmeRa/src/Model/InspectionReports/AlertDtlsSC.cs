@@ -8,9 +8,9 @@ namespace BelmeRa.Model.InspectionReports
     [DataContract]
     public class AlertDtlsSC : ModelBase<AlertDtlsSC>
     {
-        private int _CALERTSTATUSDESC;
+        private string _CALERTSTATUSDESC;
         [DataMember]
-        public int CALERTSTATUSDESC
+        public string CALERTSTATUSDESC
         {
             get { return _CALERTSTATUSDESC; }
             set { SetValue(ref _CALERTSTATUSDESC, value, "CALERTSTATUSDESC"); }

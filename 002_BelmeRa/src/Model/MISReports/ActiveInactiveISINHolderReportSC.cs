@@ -24,9 +24,9 @@ namespace BelmeRa.Model.MISReports
             set { SetValue(ref _DDATE, value, "DDATE"); }
         }
 
-        private DateTime? _DLEDGERDATE;
+        private DateTime _DLEDGERDATE;
         [DataMember]
-        public DateTime? DLEDGERDATE
+        public DateTime DLEDGERDATE
         {
             get { return _DLEDGERDATE; }
             set { SetValue(ref _DLEDGERDATE, value, "DLEDGERDATE"); }

@@ -8,17 +8,17 @@ namespace BelmeRa.Model.MISReports
     [DataContract]
     public class ClientAgeingDetailsReportParamSC : BelmeRa.Model.Reports.ReportBaseSC
     {
-        private DateTime? _DEBITCREDITOPTION;
+        private string _DEBITCREDITOPTION;
         [DataMember]
-        public DateTime? DEBITCREDITOPTION
+        public string DEBITCREDITOPTION
         {
             get { return _DEBITCREDITOPTION; }
             set { SetValue(ref _DEBITCREDITOPTION, value, "DEBITCREDITOPTION"); }
         }
 
-        private string _UPTODATE;
+        private object _UPTODATE;
         [DataMember]
-        public string UPTODATE
+        public object UPTODATE
         {
             get { return _UPTODATE; }
             set { SetValue(ref _UPTODATE, value, "UPTODATE"); }

@@ -40,17 +40,17 @@ namespace BelmeRa.Model.MISReports
             set { SetValue(ref _NBEGIN, value, "NBEGIN"); }
         }
 
-        private int _NCLOSING;
+        private int? _NCLOSING;
         [DataMember]
-        public int NCLOSING
+        public int? NCLOSING
         {
             get { return _NCLOSING; }
             set { SetValue(ref _NCLOSING, value, "NCLOSING"); }
         }
 
-        private int _NOPENING;
+        private int? _NOPENING;
         [DataMember]
-        public int NOPENING
+        public int? NOPENING
         {
             get { return _NOPENING; }
             set { SetValue(ref _NOPENING, value, "NOPENING"); }

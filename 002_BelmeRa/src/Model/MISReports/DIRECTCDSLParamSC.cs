@@ -16,9 +16,9 @@ namespace BelmeRa.Model.MISReports
             set { SetValue(ref _nModeOption, value, "nModeOption"); }
         }
 
-        private string _nSortorder;
+        private int _nSortorder;
         [DataMember]
-        public string nSortorder
+        public int nSortorder
         {
             get { return _nSortorder; }
             set { SetValue(ref _nSortorder, value, "nSortorder"); }

@@ -120,9 +120,9 @@ namespace BelmeRa.Model.MISReports
             set { SetValue(ref _NCDSLTRANSACTIONNO, value, "NCDSLTRANSACTIONNO"); }
         }
 
-        private double? _NQUANTITY;
+        private double _NQUANTITY;
         [DataMember]
-        public double? NQUANTITY
+        public double NQUANTITY
         {
             get { return _NQUANTITY; }
             set { SetValue(ref _NQUANTITY, value, "NQUANTITY"); }
@@ -136,9 +136,9 @@ namespace BelmeRa.Model.MISReports
             set { SetValue(ref _NSORTORDR, value, "NSORTORDR"); }
         }
 
-        private double? _NVALUE;
+        private double _NVALUE;
         [DataMember]
-        public double? NVALUE
+        public double NVALUE
         {
             get { return _NVALUE; }
             set { SetValue(ref _NVALUE, value, "NVALUE"); }

@@ -32,9 +32,9 @@ namespace BelmeRa.Model.MISReports
             set { SetValue(ref _DTODATE, value, "DTODATE"); }
         }
 
-        private long _NFIRMNUMBER;
+        private int _NFIRMNUMBER;
         [DataMember]
-        public long NFIRMNUMBER
+        public int NFIRMNUMBER
         {
             get { return _NFIRMNUMBER; }
             set { SetValue(ref _NFIRMNUMBER, value, "NFIRMNUMBER"); }

@@ -8,9 +8,9 @@ namespace BelmeRa.Model.MISReports
     [DataContract]
     public class ReportImportBatchParamSC : ModelBase<ReportImportBatchParamSC>
     {
-        private DateTime? _DFROMDATE;
+        private DateTime _DFROMDATE;
         [DataMember]
-        public DateTime? DFROMDATE
+        public DateTime DFROMDATE
         {
             get { return _DFROMDATE; }
             set { SetValue(ref _DFROMDATE, value, "DFROMDATE"); }

@@ -80,9 +80,9 @@ namespace BelmeRa.Model.MISReports
             set { SetValue(ref _DFILEFROM, value, "DFILEFROM"); }
         }
 
-        private DateTime? _DIMPEXPDATE;
+        private DateTime _DIMPEXPDATE;
         [DataMember]
-        public DateTime? DIMPEXPDATE
+        public DateTime DIMPEXPDATE
         {
             get { return _DIMPEXPDATE; }
             set { SetValue(ref _DIMPEXPDATE, value, "DIMPEXPDATE"); }

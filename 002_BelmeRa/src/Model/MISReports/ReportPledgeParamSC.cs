@@ -24,9 +24,9 @@ namespace BelmeRa.Model.MISReports
             set { SetValue(ref _CCLIENTNAME, value, "CCLIENTNAME"); }
         }
 
-        private int _CEXCHANGE;
+        private string _CEXCHANGE;
         [DataMember]
-        public int CEXCHANGE
+        public string CEXCHANGE
         {
             get { return _CEXCHANGE; }
             set { SetValue(ref _CEXCHANGE, value, "CEXCHANGE"); }
@@ -80,9 +80,9 @@ namespace BelmeRa.Model.MISReports
             set { SetValue(ref _CPLEDGESUBTYPE, value, "CPLEDGESUBTYPE"); }
         }
 
-        private int _CPLEDGORBOID;
+        private int? _CPLEDGORBOID;
         [DataMember]
-        public int CPLEDGORBOID
+        public int? CPLEDGORBOID
         {
             get { return _CPLEDGORBOID; }
             set { SetValue(ref _CPLEDGORBOID, value, "CPLEDGORBOID"); }
@@ -96,9 +96,9 @@ namespace BelmeRa.Model.MISReports
             set { SetValue(ref _DDATEOFPLEDGE, value, "DDATEOFPLEDGE"); }
         }
 
-        private string _DFROMDATE;
+        private DateTime _DFROMDATE;
         [DataMember]
-        public string DFROMDATE
+        public DateTime DFROMDATE
         {
             get { return _DFROMDATE; }
             set { SetValue(ref _DFROMDATE, value, "DFROMDATE"); }
@@ -112,9 +112,9 @@ namespace BelmeRa.Model.MISReports
             set { SetValue(ref _DPLEDGEEXPDATE, value, "DPLEDGEEXPDATE"); }
         }
 
-        private DateTime? _DTODATE;
+        private DateTime _DTODATE;
         [DataMember]
-        public DateTime? DTODATE
+        public DateTime DTODATE
         {
             get { return _DTODATE; }
             set { SetValue(ref _DTODATE, value, "DTODATE"); }

@@ -24,9 +24,9 @@ namespace BelmeRa.Model.MISReports
             set { SetValue(ref _CCLIENTCODE, value, "CCLIENTCODE"); }
         }
 
-        private DateTime? _DBILLDATE;
+        private DateTime _DBILLDATE;
         [DataMember]
-        public DateTime? DBILLDATE
+        public DateTime DBILLDATE
         {
             get { return _DBILLDATE; }
             set { SetValue(ref _DBILLDATE, value, "DBILLDATE"); }

@@ -80,17 +80,17 @@ namespace BelmeRa.Model.Masters
             set { SetValue(ref _NAMOUNT, value, "NAMOUNT"); }
         }
 
-        private long _NDPID;
+        private int? _NDPID;
         [DataMember]
-        public long NDPID
+        public int? NDPID
         {
             get { return _NDPID; }
             set { SetValue(ref _NDPID, value, "NDPID"); }
         }
 
-        private int _NFIRMNUMBER;
+        private int? _NFIRMNUMBER;
         [DataMember]
-        public int NFIRMNUMBER
+        public int? NFIRMNUMBER
         {
             get { return _NFIRMNUMBER; }
             set { SetValue(ref _NFIRMNUMBER, value, "NFIRMNUMBER"); }

@@ -56,25 +56,25 @@ namespace BelmeRa.Model.Masters
             set { SetValue(ref _DACCOUNTTODATE, value, "DACCOUNTTODATE"); }
         }
 
-        private DateTime? _DDATEOFDISPATCH;
+        private DateTime _DDATEOFDISPATCH;
         [DataMember]
-        public DateTime? DDATEOFDISPATCH
+        public DateTime DDATEOFDISPATCH
         {
             get { return _DDATEOFDISPATCH; }
             set { SetValue(ref _DDATEOFDISPATCH, value, "DDATEOFDISPATCH"); }
         }
 
-        private DateTime? _DDATEOFISSUE;
+        private DateTime _DDATEOFISSUE;
         [DataMember]
-        public DateTime? DDATEOFISSUE
+        public DateTime DDATEOFISSUE
         {
             get { return _DDATEOFISSUE; }
             set { SetValue(ref _DDATEOFISSUE, value, "DDATEOFISSUE"); }
         }
 
-        private DateTime? _DDATEOFRECEIPT;
+        private DateTime _DDATEOFRECEIPT;
         [DataMember]
-        public DateTime? DDATEOFRECEIPT
+        public DateTime DDATEOFRECEIPT
         {
             get { return _DDATEOFRECEIPT; }
             set { SetValue(ref _DDATEOFRECEIPT, value, "DDATEOFRECEIPT"); }

@@ -16,9 +16,9 @@ namespace BelmeRa.Model.Masters
             set { SetValue(ref _CCLIENTBOID, value, "CCLIENTBOID"); }
         }
 
-        private string _CCLIENTNAME;
+        private int? _CCLIENTNAME;
         [DataMember]
-        public string CCLIENTNAME
+        public int? CCLIENTNAME
         {
             get { return _CCLIENTNAME; }
             set { SetValue(ref _CCLIENTNAME, value, "CCLIENTNAME"); }

@@ -8,6 +8,14 @@ namespace BelmeRa.Model.Masters
     [DataContract]
     public class BoidBuyerhelpSC : ModelBase<BoidBuyerhelpSC>
     {
+        private int _CBUYERBOID;
+        [DataMember]
+        public int CBUYERBOID
+        {
+            get { return _CBUYERBOID; }
+            set { SetValue(ref _CBUYERBOID, value, "CBUYERBOID"); }
+        }
+
         private string _CCLIENTBOID;
         [DataMember]
         public string CCLIENTBOID

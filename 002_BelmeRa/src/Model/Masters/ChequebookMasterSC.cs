@@ -8,25 +8,25 @@ namespace BelmeRa.Model.Masters
     [DataContract]
     public class ChequebookMasterSC : ModelBase<ChequebookMasterSC>
     {
-        private int _CACCOUNTCODE;
+        private string _CACCOUNTCODE;
         [DataMember]
-        public int CACCOUNTCODE
+        public string CACCOUNTCODE
         {
             get { return _CACCOUNTCODE; }
             set { SetValue(ref _CACCOUNTCODE, value, "CACCOUNTCODE"); }
         }
 
-        private int _CACCOUNTNAME;
+        private string _CACCOUNTNAME;
         [DataMember]
-        public int CACCOUNTNAME
+        public string CACCOUNTNAME
         {
             get { return _CACCOUNTNAME; }
             set { SetValue(ref _CACCOUNTNAME, value, "CACCOUNTNAME"); }
         }
 
-        private long _NDPID;
+        private int? _NDPID;
         [DataMember]
-        public long NDPID
+        public int? NDPID
         {
             get { return _NDPID; }
             set { SetValue(ref _NDPID, value, "NDPID"); }

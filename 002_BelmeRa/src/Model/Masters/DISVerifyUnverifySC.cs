@@ -24,6 +24,14 @@ namespace BelmeRa.Model.Masters
             set { SetValue(ref _COPERATOR, value, "COPERATOR"); }
         }
 
+        private string _CSLIPNO;
+        [DataMember]
+        public string CSLIPNO
+        {
+            get { return _CSLIPNO; }
+            set { SetValue(ref _CSLIPNO, value, "CSLIPNO"); }
+        }
+
         private string _CSTATUS;
         [DataMember]
         public string CSTATUS
@@ -40,6 +48,14 @@ namespace BelmeRa.Model.Masters
             set { SetValue(ref _DFROMDATE, value, "DFROMDATE"); }
         }
 
+        private DateTime? _DISSUEDATE;
+        [DataMember]
+        public DateTime? DISSUEDATE
+        {
+            get { return _DISSUEDATE; }
+            set { SetValue(ref _DISSUEDATE, value, "DISSUEDATE"); }
+        }
+
         private DateTime? _DTODATE;
         [DataMember]
         public DateTime? DTODATE
@@ -48,12 +64,44 @@ namespace BelmeRa.Model.Masters
             set { SetValue(ref _DTODATE, value, "DTODATE"); }
         }
 
+        private int _NBOOKNO;
+        [DataMember]
+        public int NBOOKNO
+        {
+            get { return _NBOOKNO; }
+            set { SetValue(ref _NBOOKNO, value, "NBOOKNO"); }
+        }
+
+        private int _NENDCHEQUENO;
+        [DataMember]
+        public int NENDCHEQUENO
+        {
+            get { return _NENDCHEQUENO; }
+            set { SetValue(ref _NENDCHEQUENO, value, "NENDCHEQUENO"); }
+        }
+
         private int _NFIRMNUMBER;
         [DataMember]
         public int NFIRMNUMBER
         {
             get { return _NFIRMNUMBER; }
             set { SetValue(ref _NFIRMNUMBER, value, "NFIRMNUMBER"); }
+        }
+
+        private int _NSTARTCHEQUENO;
+        [DataMember]
+        public int NSTARTCHEQUENO
+        {
+            get { return _NSTARTCHEQUENO; }
+            set { SetValue(ref _NSTARTCHEQUENO, value, "NSTARTCHEQUENO"); }
+        }
+
+        private int _NTOTALCHEQUES;
+        [DataMember]
+        public int NTOTALCHEQUES
+        {
+            get { return _NTOTALCHEQUES; }
+            set { SetValue(ref _NTOTALCHEQUES, value, "NTOTALCHEQUES"); }
         }
     }
 }

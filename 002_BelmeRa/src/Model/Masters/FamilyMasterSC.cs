@@ -40,17 +40,17 @@ namespace BelmeRa.Model.Masters
             set { SetValue(ref _CFAMILYNAME, value, "CFAMILYNAME"); }
         }
 
-        private DateTime? _DACTIVATEDATE;
+        private DateTime _DACTIVATEDATE;
         [DataMember]
-        public DateTime? DACTIVATEDATE
+        public DateTime DACTIVATEDATE
         {
             get { return _DACTIVATEDATE; }
             set { SetValue(ref _DACTIVATEDATE, value, "DACTIVATEDATE"); }
         }
 
-        private long _NDPID;
+        private int? _NDPID;
         [DataMember]
-        public long NDPID
+        public int? NDPID
         {
             get { return _NDPID; }
             set { SetValue(ref _NDPID, value, "NDPID"); }

@@ -24,9 +24,9 @@ namespace BelmeRa.Model.Masters
             set { SetValue(ref _CGROUPCODE, value, "CGROUPCODE"); }
         }
 
-        private int _NDPID;
+        private int? _NDPID;
         [DataMember]
-        public int NDPID
+        public int? NDPID
         {
             get { return _NDPID; }
             set { SetValue(ref _NDPID, value, "NDPID"); }

@@ -24,9 +24,9 @@ namespace BelmeRa.Model.Masters
             set { SetValue(ref _DLASTMODIFIEDDATE, value, "DLASTMODIFIEDDATE"); }
         }
 
-        private long _NDPID;
+        private int? _NDPID;
         [DataMember]
-        public long NDPID
+        public int? NDPID
         {
             get { return _NDPID; }
             set { SetValue(ref _NDPID, value, "NDPID"); }

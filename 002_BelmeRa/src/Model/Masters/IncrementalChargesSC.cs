@@ -24,9 +24,9 @@ namespace BelmeRa.Model.Masters
             set { SetValue(ref _FromBillAmt, value, "FromBillAmt"); }
         }
 
-        private DateTime _FromDate;
+        private DateTime? _FromDate;
         [DataMember]
-        public DateTime FromDate
+        public DateTime? FromDate
         {
             get { return _FromDate; }
             set { SetValue(ref _FromDate, value, "FromDate"); }
@@ -40,17 +40,17 @@ namespace BelmeRa.Model.Masters
             set { SetValue(ref _Rate, value, "Rate"); }
         }
 
-        private long _ToBillAmt;
+        private int _ToBillAmt;
         [DataMember]
-        public long ToBillAmt
+        public int ToBillAmt
         {
             get { return _ToBillAmt; }
             set { SetValue(ref _ToBillAmt, value, "ToBillAmt"); }
         }
 
-        private DateTime _ToDate;
+        private DateTime? _ToDate;
         [DataMember]
-        public DateTime ToDate
+        public DateTime? ToDate
         {
             get { return _ToDate; }
             set { SetValue(ref _ToDate, value, "ToDate"); }

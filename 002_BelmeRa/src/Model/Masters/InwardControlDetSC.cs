@@ -24,9 +24,9 @@ namespace BelmeRa.Model.Masters
             set { SetValue(ref _CDESTROY, value, "CDESTROY"); }
         }
 
-        private long? _NBOOKNUMBER;
+        private long _NBOOKNUMBER;
         [DataMember]
-        public long? NBOOKNUMBER
+        public long NBOOKNUMBER
         {
             get { return _NBOOKNUMBER; }
             set { SetValue(ref _NBOOKNUMBER, value, "NBOOKNUMBER"); }

@@ -16,6 +16,14 @@ namespace BelmeRa.Model.Masters
             set { SetValue(ref _CBENEFICIARYID, value, "CBENEFICIARYID"); }
         }
 
+        private int _CBOID;
+        [DataMember]
+        public int CBOID
+        {
+            get { return _CBOID; }
+            set { SetValue(ref _CBOID, value, "CBOID"); }
+        }
+
         private string _CBRANCHCODE;
         [DataMember]
         public string CBRANCHCODE

@@ -56,9 +56,9 @@ namespace BelmeRa.Model.Masters
             set { SetValue(ref _CMASTERPOATYPE, value, "CMASTERPOATYPE"); }
         }
 
-        private int _CPOAINTERNALREFID;
+        private string _CPOAINTERNALREFID;
         [DataMember]
-        public int CPOAINTERNALREFID
+        public string CPOAINTERNALREFID
         {
             get { return _CPOAINTERNALREFID; }
             set { SetValue(ref _CPOAINTERNALREFID, value, "CPOAINTERNALREFID"); }
@@ -80,9 +80,9 @@ namespace BelmeRa.Model.Masters
             set { SetValue(ref _CUSERFIELD4, value, "CUSERFIELD4"); }
         }
 
-        private int? _NFIRMNUMBER;
+        private int _NFIRMNUMBER;
         [DataMember]
-        public int? NFIRMNUMBER
+        public int NFIRMNUMBER
         {
             get { return _NFIRMNUMBER; }
             set { SetValue(ref _NFIRMNUMBER, value, "NFIRMNUMBER"); }

@@ -32,9 +32,9 @@ namespace BelmeRa.Model.Masters
             set { SetValue(ref _CDESC1, value, "CDESC1"); }
         }
 
-        private long? _NFIRMNUMBER;
+        private int? _NFIRMNUMBER;
         [DataMember]
-        public long? NFIRMNUMBER
+        public int? NFIRMNUMBER
         {
             get { return _NFIRMNUMBER; }
             set { SetValue(ref _NFIRMNUMBER, value, "NFIRMNUMBER"); }

@@ -8,9 +8,9 @@ namespace BelmeRa.Model.Masters
     [DataContract]
     public class POACMDetailsSC : ModelBase<POACMDetailsSC>
     {
-        private int _CCMID;
+        private object[] _CCMID;
         [DataMember]
-        public int CCMID
+        public object[] CCMID
         {
             get { return _CCMID; }
             set { SetValue(ref _CCMID, value, "CCMID"); }

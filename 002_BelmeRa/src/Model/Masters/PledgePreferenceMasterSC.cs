@@ -8,9 +8,9 @@ namespace BelmeRa.Model.Masters
     [DataContract]
     public class PledgePreferenceMasterSC : ModelBase<PledgePreferenceMasterSC>
     {
-        private long _NDPID;
+        private int? _NDPID;
         [DataMember]
-        public long NDPID
+        public int? NDPID
         {
             get { return _NDPID; }
             set { SetValue(ref _NDPID, value, "NDPID"); }

@@ -120,9 +120,9 @@ namespace BelmeRa.Model.Masters
             set { SetValue(ref _CSlipCount, value, "CSlipCount"); }
         }
 
-        private DateTime? _DISSUEDON;
+        private DateTime _DISSUEDON;
         [DataMember]
-        public DateTime? DISSUEDON
+        public DateTime DISSUEDON
         {
             get { return _DISSUEDON; }
             set { SetValue(ref _DISSUEDON, value, "DISSUEDON"); }
@@ -200,17 +200,17 @@ namespace BelmeRa.Model.Masters
             set { SetValue(ref _NBOOKNUMBER, value, "NBOOKNUMBER"); }
         }
 
-        private int _NENDSLIPNO;
+        private double _NENDSLIPNO;
         [DataMember]
-        public int NENDSLIPNO
+        public double NENDSLIPNO
         {
             get { return _NENDSLIPNO; }
             set { SetValue(ref _NENDSLIPNO, value, "NENDSLIPNO"); }
         }
 
-        private int _NSTARTSLIPNO;
+        private double _NSTARTSLIPNO;
         [DataMember]
-        public int NSTARTSLIPNO
+        public double NSTARTSLIPNO
         {
             get { return _NSTARTSLIPNO; }
             set { SetValue(ref _NSTARTSLIPNO, value, "NSTARTSLIPNO"); }

@@ -72,9 +72,9 @@ namespace BelmeRa.Model.Masters
             set { SetValue(ref _CBO8, value, "CBO8"); }
         }
 
-        private int _CCLIENTBOID;
+        private string _CCLIENTBOID;
         [DataMember]
-        public int CCLIENTBOID
+        public string CCLIENTBOID
         {
             get { return _CCLIENTBOID; }
             set { SetValue(ref _CCLIENTBOID, value, "CCLIENTBOID"); }
@@ -136,9 +136,9 @@ namespace BelmeRa.Model.Masters
             set { SetValue(ref _CSlipCount, value, "CSlipCount"); }
         }
 
-        private DateTime? _DISSUEDON;
+        private DateTime _DISSUEDON;
         [DataMember]
-        public DateTime? DISSUEDON
+        public DateTime DISSUEDON
         {
             get { return _DISSUEDON; }
             set { SetValue(ref _DISSUEDON, value, "DISSUEDON"); }

@@ -16,17 +16,17 @@ namespace BelmeRa.Model.Masters
             set { SetValue(ref _CLIENTBOID, value, "CLIENTBOID"); }
         }
 
-        private int _CLIENTNAME;
+        private int? _CLIENTNAME;
         [DataMember]
-        public int CLIENTNAME
+        public int? CLIENTNAME
         {
             get { return _CLIENTNAME; }
             set { SetValue(ref _CLIENTNAME, value, "CLIENTNAME"); }
         }
 
-        private long _NDPID;
+        private int? _NDPID;
         [DataMember]
-        public long NDPID
+        public int? NDPID
         {
             get { return _NDPID; }
             set { SetValue(ref _NDPID, value, "NDPID"); }

@@ -40,9 +40,9 @@ namespace BelmeRa.Model.Masters
             set { SetValue(ref _CZONENAME, value, "CZONENAME"); }
         }
 
-        private long _NDPID;
+        private int? _NDPID;
         [DataMember]
-        public long NDPID
+        public int? NDPID
         {
             get { return _NDPID; }
             set { SetValue(ref _NDPID, value, "NDPID"); }

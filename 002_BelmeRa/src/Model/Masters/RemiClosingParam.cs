@@ -72,9 +72,9 @@ namespace BelmeRa.Model.Masters
             set { SetValue(ref _NSHARINGPERCENT, value, "NSHARINGPERCENT"); }
         }
 
-        private int? _NfirmNumber;
+        private int _NfirmNumber;
         [DataMember]
-        public int? NfirmNumber
+        public int NfirmNumber
         {
             get { return _NfirmNumber; }
             set { SetValue(ref _NfirmNumber, value, "NfirmNumber"); }

@@ -16,6 +16,14 @@ namespace BelmeRa.Model.Masters
             set { SetValue(ref _CCLIENTBOID, value, "CCLIENTBOID"); }
         }
 
+        private string _CDPINTERNALREFERENCENO;
+        [DataMember]
+        public string CDPINTERNALREFERENCENO
+        {
+            get { return _CDPINTERNALREFERENCENO; }
+            set { SetValue(ref _CDPINTERNALREFERENCENO, value, "CDPINTERNALREFERENCENO"); }
+        }
+
         private string _CIMAGEFILENAME;
         [DataMember]
         public string CIMAGEFILENAME

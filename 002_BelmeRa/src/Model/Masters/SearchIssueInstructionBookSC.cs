@@ -8,9 +8,25 @@ namespace BelmeRa.Model.Masters
     [DataContract]
     public class SearchIssueInstructionBookSC : ModelBase<SearchIssueInstructionBookSC>
     {
-        private int _CCLIENTBOID;
+        private string _CBRANCHCODE;
         [DataMember]
-        public int CCLIENTBOID
+        public string CBRANCHCODE
+        {
+            get { return _CBRANCHCODE; }
+            set { SetValue(ref _CBRANCHCODE, value, "CBRANCHCODE"); }
+        }
+
+        private string _CBRANCHNAME;
+        [DataMember]
+        public string CBRANCHNAME
+        {
+            get { return _CBRANCHNAME; }
+            set { SetValue(ref _CBRANCHNAME, value, "CBRANCHNAME"); }
+        }
+
+        private string _CCLIENTBOID;
+        [DataMember]
+        public string CCLIENTBOID
         {
             get { return _CCLIENTBOID; }
             set { SetValue(ref _CCLIENTBOID, value, "CCLIENTBOID"); }
@@ -56,9 +72,9 @@ namespace BelmeRa.Model.Masters
             set { SetValue(ref _CITPANNUMBER, value, "CITPANNUMBER"); }
         }
 
-        private int _CMASTERPOAID;
+        private string _CMASTERPOAID;
         [DataMember]
-        public int CMASTERPOAID
+        public string CMASTERPOAID
         {
             get { return _CMASTERPOAID; }
             set { SetValue(ref _CMASTERPOAID, value, "CMASTERPOAID"); }

@@ -8,9 +8,9 @@ namespace BelmeRa.Model.Masters
     [DataContract]
     public class SpecificChargesDPListSC : ModelBase<SpecificChargesDPListSC>
     {
-        private int _CDPID;
+        private string _CDPID;
         [DataMember]
-        public int CDPID
+        public string CDPID
         {
             get { return _CDPID; }
             set { SetValue(ref _CDPID, value, "CDPID"); }

@@ -32,9 +32,9 @@ namespace BelmeRa.Model.Masters
             set { SetValue(ref _CSUBFAMILYCODE, value, "CSUBFAMILYCODE"); }
         }
 
-        private long _NDPID;
+        private int? _NDPID;
         [DataMember]
-        public long NDPID
+        public int? NDPID
         {
             get { return _NDPID; }
             set { SetValue(ref _NDPID, value, "NDPID"); }

@@ -8,9 +8,9 @@ namespace BelmeRa.Model.Reports
     [DataContract]
     public class BankReconcilationReportParamSC : BelmeRa.Model.Reports.ReportBaseSC
     {
-        private DateTime? _DRECONCILATIONASON;
+        private DateTime _DRECONCILATIONASON;
         [DataMember]
-        public DateTime? DRECONCILATIONASON
+        public DateTime DRECONCILATIONASON
         {
             get { return _DRECONCILATIONASON; }
             set { SetValue(ref _DRECONCILATIONASON, value, "DRECONCILATIONASON"); }

@@ -56,9 +56,9 @@ namespace BelmeRa.Model.Reports
             set { SetValue(ref _COPENINGBALANCE, value, "COPENINGBALANCE"); }
         }
 
-        private double? _OPBALANCE;
+        private double _OPBALANCE;
         [DataMember]
-        public double? OPBALANCE
+        public double OPBALANCE
         {
             get { return _OPBALANCE; }
             set { SetValue(ref _OPBALANCE, value, "OPBALANCE"); }

@@ -64,9 +64,9 @@ namespace BelmeRa.Model.Reports
             set { SetValue(ref _NFLAG, value, "NFLAG"); }
         }
 
-        private long? _NVOUCHERAMT;
+        private long _NVOUCHERAMT;
         [DataMember]
-        public long? NVOUCHERAMT
+        public long NVOUCHERAMT
         {
             get { return _NVOUCHERAMT; }
             set { SetValue(ref _NVOUCHERAMT, value, "NVOUCHERAMT"); }

@@ -144,17 +144,17 @@ namespace BelmeRa.Model.Reports
             set { SetValue(ref _DCASHBANKDATE, value, "DCASHBANKDATE"); }
         }
 
-        private long? _NCREDITAMOUNT;
+        private long _NCREDITAMOUNT;
         [DataMember]
-        public long? NCREDITAMOUNT
+        public long NCREDITAMOUNT
         {
             get { return _NCREDITAMOUNT; }
             set { SetValue(ref _NCREDITAMOUNT, value, "NCREDITAMOUNT"); }
         }
 
-        private long? _NDEBITAMOUNT;
+        private long _NDEBITAMOUNT;
         [DataMember]
-        public long? NDEBITAMOUNT
+        public long NDEBITAMOUNT
         {
             get { return _NDEBITAMOUNT; }
             set { SetValue(ref _NDEBITAMOUNT, value, "NDEBITAMOUNT"); }

@@ -64,9 +64,9 @@ namespace BelmeRa.Model.Reports
             set { SetValue(ref _DCASHBANKDATE, value, "DCASHBANKDATE"); }
         }
 
-        private long? _NCREDITAMOUNT;
+        private long _NCREDITAMOUNT;
         [DataMember]
-        public long? NCREDITAMOUNT
+        public long NCREDITAMOUNT
         {
             get { return _NCREDITAMOUNT; }
             set { SetValue(ref _NCREDITAMOUNT, value, "NCREDITAMOUNT"); }

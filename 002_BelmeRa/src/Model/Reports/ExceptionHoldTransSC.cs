@@ -232,17 +232,17 @@ namespace BelmeRa.Model.Reports
             set { SetValue(ref _INDEX, value, "INDEX"); }
         }
 
-        private double? _NAMT;
+        private double _NAMT;
         [DataMember]
-        public double? NAMT
+        public double NAMT
         {
             get { return _NAMT; }
             set { SetValue(ref _NAMT, value, "NAMT"); }
         }
 
-        private double? _NBAL;
+        private double _NBAL;
         [DataMember]
-        public double? NBAL
+        public double NBAL
         {
             get { return _NBAL; }
             set { SetValue(ref _NBAL, value, "NBAL"); }

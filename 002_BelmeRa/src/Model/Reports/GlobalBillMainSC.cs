@@ -144,6 +144,14 @@ namespace BelmeRa.Model.Reports
             set { SetValue(ref _CCUSTOMERSUBSTATUS, value, "CCUSTOMERSUBSTATUS"); }
         }
 
+        private string _CCUSTOMERSUBSTATUSCODE;
+        [DataMember]
+        public string CCUSTOMERSUBSTATUSCODE
+        {
+            get { return _CCUSTOMERSUBSTATUSCODE; }
+            set { SetValue(ref _CCUSTOMERSUBSTATUSCODE, value, "CCUSTOMERSUBSTATUSCODE"); }
+        }
+
         private string _CDPSTATUSDESCRIPTION;
         [DataMember]
         public string CDPSTATUSDESCRIPTION
@@ -288,6 +296,14 @@ namespace BelmeRa.Model.Reports
             set { SetValue(ref _INORDERByID, value, "INORDERByID"); }
         }
 
+        private int _NCUSTOMERSTATUSCODE;
+        [DataMember]
+        public int NCUSTOMERSTATUSCODE
+        {
+            get { return _NCUSTOMERSTATUSCODE; }
+            set { SetValue(ref _NCUSTOMERSTATUSCODE, value, "NCUSTOMERSTATUSCODE"); }
+        }
+
         private int _NENTRYNUMBER;
         [DataMember]
         public int NENTRYNUMBER
@@ -334,6 +350,22 @@ namespace BelmeRa.Model.Reports
         {
             get { return _ReportGlobalBillFirstPageSC; }
             set { SetValue(ref _ReportGlobalBillFirstPageSC, value, "ReportGlobalBillFirstPageSC"); }
+        }
+
+        private string _ReportTranscationOnlySC;
+        [DataMember]
+        public string ReportTranscationOnlySC
+        {
+            get { return _ReportTranscationOnlySC; }
+            set { SetValue(ref _ReportTranscationOnlySC, value, "ReportTranscationOnlySC"); }
+        }
+
+        private int _TOTAL;
+        [DataMember]
+        public int TOTAL
+        {
+            get { return _TOTAL; }
+            set { SetValue(ref _TOTAL, value, "TOTAL"); }
         }
 
         private string _nserviceaccode;

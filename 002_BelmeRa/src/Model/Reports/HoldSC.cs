@@ -32,9 +32,9 @@ namespace BelmeRa.Model.Reports
             set { SetValue(ref _CISINSHORTNAME, value, "CISINSHORTNAME"); }
         }
 
-        private double? _NAMT;
+        private double _NAMT;
         [DataMember]
-        public double? NAMT
+        public double NAMT
         {
             get { return _NAMT; }
             set { SetValue(ref _NAMT, value, "NAMT"); }

@@ -56,17 +56,17 @@ namespace BelmeRa.Model.Reports
             set { SetValue(ref _DJOURNALDATE, value, "DJOURNALDATE"); }
         }
 
-        private long? _NJOURNALCREDIT;
+        private long _NJOURNALCREDIT;
         [DataMember]
-        public long? NJOURNALCREDIT
+        public long NJOURNALCREDIT
         {
             get { return _NJOURNALCREDIT; }
             set { SetValue(ref _NJOURNALCREDIT, value, "NJOURNALCREDIT"); }
         }
 
-        private long? _NJOURNALDEBIT;
+        private long _NJOURNALDEBIT;
         [DataMember]
-        public long? NJOURNALDEBIT
+        public long NJOURNALDEBIT
         {
             get { return _NJOURNALDEBIT; }
             set { SetValue(ref _NJOURNALDEBIT, value, "NJOURNALDEBIT"); }

@@ -8,9 +8,9 @@ namespace BelmeRa.Model.Reports
     [DataContract]
     public class RCheqbookIssueInfoSC : BelmeRa.Model.Reports.ReportBaseSC
     {
-        private string _ActualClients;
+        private List<BelmeRa.Model.Reports.SelectedClientSC> _ActualClients;
         [DataMember]
-        public string ActualClients
+        public List<BelmeRa.Model.Reports.SelectedClientSC> ActualClients
         {
             get { return _ActualClients; }
             set { SetValue(ref _ActualClients, value, "ActualClients"); }

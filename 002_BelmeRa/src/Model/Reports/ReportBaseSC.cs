@@ -192,33 +192,33 @@ namespace BelmeRa.Model.Reports
             set { SetValue(ref _DFROMDATE, value, "DFROMDATE"); }
         }
 
-        private DateTime? _DHOLDINGMARKETTYPE;
+        private DateTime _DHOLDINGMARKETTYPE;
         [DataMember]
-        public DateTime? DHOLDINGMARKETTYPE
+        public DateTime DHOLDINGMARKETTYPE
         {
             get { return _DHOLDINGMARKETTYPE; }
             set { SetValue(ref _DHOLDINGMARKETTYPE, value, "DHOLDINGMARKETTYPE"); }
         }
 
-        private DateTime _DLDENDDATE;
+        private DateTime? _DLDENDDATE;
         [DataMember]
-        public DateTime DLDENDDATE
+        public DateTime? DLDENDDATE
         {
             get { return _DLDENDDATE; }
             set { SetValue(ref _DLDENDDATE, value, "DLDENDDATE"); }
         }
 
-        private DateTime _DLDSTARTDATE;
+        private DateTime? _DLDSTARTDATE;
         [DataMember]
-        public DateTime DLDSTARTDATE
+        public DateTime? DLDSTARTDATE
         {
             get { return _DLDSTARTDATE; }
             set { SetValue(ref _DLDSTARTDATE, value, "DLDSTARTDATE"); }
         }
 
-        private DateTime? _DMARKETDATE;
+        private DateTime _DMARKETDATE;
         [DataMember]
-        public DateTime? DMARKETDATE
+        public DateTime DMARKETDATE
         {
             get { return _DMARKETDATE; }
             set { SetValue(ref _DMARKETDATE, value, "DMARKETDATE"); }
@@ -320,9 +320,9 @@ namespace BelmeRa.Model.Reports
             set { SetValue(ref _NTORTAID, value, "NTORTAID"); }
         }
 
-        private string _PAGESKIP;
+        private bool _PAGESKIP;
         [DataMember]
-        public string PAGESKIP
+        public bool PAGESKIP
         {
             get { return _PAGESKIP; }
             set { SetValue(ref _PAGESKIP, value, "PAGESKIP"); }
@@ -405,38 +405,61 @@ namespace BelmeRa.Model.Reports
             CADDRESS3 = vCompany.CADDRESS3;
             CCIN = vCompany.CCIN;
             CCITY = vCompany.CCITY;
+            CCMID = vCompany.CCMID;
             CCMSTCOMPANYID = vCompany.CCMSTCOMPANYID;
+            CCOMPANYADD1 = vCompany.CCOMPANYADD1;
+            CCOMPANYADD2 = vCompany.CCOMPANYADD2;
+            CCOMPANYADD3 = vCompany.CCOMPANYADD3;
+            CCOMPANYADD4 = vCompany.CCOMPANYADD4;
+            CCOMPANYADD5 = vCompany.CCOMPANYADD5;
             CCOMPANYCITYSTATEPIN = vCompany.CCOMPANYCITYSTATEPIN;
             CCOMPANYID = vCompany.CCOMPANYID;
             CCOMPANYNAME = vCompany.CCOMPANYNAME;
             CDESCRIPTION = vCompany.CDESCRIPTION;
+            CDORMANTCHECKER = vCompany.CDORMANTCHECKER;
+            CDPTYPE = vCompany.CDPTYPE;
             CDetailsMsg = vCompany.CDetailsMsg;
             CEMAIL = vCompany.CEMAIL;
             CEXCHANGEID = vCompany.CEXCHANGEID;
             CFAX = vCompany.CFAX;
             CFINANCIALYEAR = vCompany.CFINANCIALYEAR;
             CFIRMID = vCompany.CFIRMID;
+            CFTPEXPINSTPATH = vCompany.CFTPEXPINSTPATH;
             CFooterMsg = vCompany.CFooterMsg;
             CGETFACEVALUE = vCompany.CGETFACEVALUE;
             CID = vCompany.CID;
+            CIGNOREDORMANTREVERIFY = vCompany.CIGNOREDORMANTREVERIFY;
+            CIGNOREHIGHVALUEREVERIFY = vCompany.CIGNOREHIGHVALUEREVERIFY;
             CITPANNUMBER = vCompany.CITPANNUMBER;
             CLdJvIndividual = vCompany.CLdJvIndividual;
             CMULTIPLEDP = vCompany.CMULTIPLEDP;
             COLDEXCELFORMAT = vCompany.COLDEXCELFORMAT;
+            CPHONE = vCompany.CPHONE;
             CPIN = vCompany.CPIN;
             CPOSTGSTINLDSEPERATEAC = vCompany.CPOSTGSTINLDSEPERATEAC;
             CPREPRINTED = vCompany.CPREPRINTED;
             CPRINTBRANCHNAME = vCompany.CPRINTBRANCHNAME;
             CPRINTFAMILYNAME = vCompany.CPRINTFAMILYNAME;
+            CRECHECKER = vCompany.CRECHECKER;
             CROUNDOFFBILLAMOUNT = vCompany.CROUNDOFFBILLAMOUNT;
             CSHORTNAME = vCompany.CSHORTNAME;
             CSHOWLDLEDGERBALANCE = vCompany.CSHOWLDLEDGERBALANCE;
             CSTATE = vCompany.CSTATE;
             CSTREGNUMBER = vCompany.CSTREGNUMBER;
+            CTANNO = vCompany.CTANNO;
             CTELEPHONE = vCompany.CTELEPHONE;
             CUSESMTPFORINDEMAIL = vCompany.CUSESMTPFORINDEMAIL;
             CWEBSITE = vCompany.CWEBSITE;
+            ChkIgnoreHolidaysDefault = vCompany.ChkIgnoreHolidaysDefault;
+            ChkIgnoreInactive = vCompany.ChkIgnoreInactive;
+            ChkUIgnoreNonPOA = vCompany.ChkUIgnoreNonPOA;
+            DENDDATE = vCompany.DENDDATE;
+            DPID = vCompany.DPID;
+            DSTARTDATE = vCompany.DSTARTDATE;
             DSTREGDDATE = vCompany.DSTREGDDATE;
+            DSystemDate = vCompany.DSystemDate;
+            DefaultDP = vCompany.DefaultDP;
+            ISBRANCHVIEWONLY = vCompany.ISBRANCHVIEWONLY;
             Id = vCompany.Id;
             IsDefault = vCompany.IsDefault;
             NCMPID = vCompany.NCMPID;
@@ -444,8 +467,12 @@ namespace BelmeRa.Model.Reports
             NFIRMNO = vCompany.NFIRMNO;
             NFIRMNUMBER = vCompany.NFIRMNUMBER;
             NREPORTTOP = vCompany.NREPORTTOP;
+            PCOMPANYLOGO = vCompany.PCOMPANYLOGO;
             PreprintCompany = vCompany.PreprintCompany;
+            SelectedCompany = vCompany.SelectedCompany;
             bPreprinted = vCompany.bPreprinted;
+            cimpholdingusingdpm4 = vCompany.cimpholdingusingdpm4;
+            cupdateholdinginld = vCompany.cupdateholdinginld;
             nReportTop = vCompany.nReportTop;
         }
 
@@ -478,10 +505,10 @@ namespace BelmeRa.Model.Reports
             CTOFAMILYNAME = default(string);
             CTORTANAME = default(string);
             DFROMDATE = default(DateTime);
-            DHOLDINGMARKETTYPE = default(DateTime?);
-            DLDENDDATE = default(DateTime);
-            DLDSTARTDATE = default(DateTime);
-            DMARKETDATE = default(DateTime?);
+            DHOLDINGMARKETTYPE = default(DateTime);
+            DLDENDDATE = default(DateTime?);
+            DLDSTARTDATE = default(DateTime?);
+            DMARKETDATE = default(DateTime);
             DTODATE = default(DateTime);
             FinancialYear = default(string);
             ISCLIENTWISEPDF = default(bool);
@@ -494,7 +521,7 @@ namespace BelmeRa.Model.Reports
             NONE = default(bool);
             NSORTORDER = default(int);
             NTORTAID = default(long?);
-            PAGESKIP = default(string);
+            PAGESKIP = default(bool);
             REPORTOUTPUTTYPE = default(BelmeRa.Model.Reports.ReportOutputType);
             RTACODE = default(bool);
             RTANONE = default(bool);

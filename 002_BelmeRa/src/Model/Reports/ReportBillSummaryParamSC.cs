@@ -16,17 +16,17 @@ namespace BelmeRa.Model.Reports
             set { SetValue(ref _CBRANCHNAME, value, "CBRANCHNAME"); }
         }
 
-        private int _CCLIENTBOID;
+        private string _CCLIENTBOID;
         [DataMember]
-        public int CCLIENTBOID
+        public string CCLIENTBOID
         {
             get { return _CCLIENTBOID; }
             set { SetValue(ref _CCLIENTBOID, value, "CCLIENTBOID"); }
         }
 
-        private int _CCLIENTNAME;
+        private int? _CCLIENTNAME;
         [DataMember]
-        public int CCLIENTNAME
+        public int? CCLIENTNAME
         {
             get { return _CCLIENTNAME; }
             set { SetValue(ref _CCLIENTNAME, value, "CCLIENTNAME"); }
@@ -80,33 +80,33 @@ namespace BelmeRa.Model.Reports
             set { SetValue(ref _CTRANFEESDESCRIPTION, value, "CTRANFEESDESCRIPTION"); }
         }
 
-        private DateTime? _DFROMDATE;
+        private DateTime _DFROMDATE;
         [DataMember]
-        public DateTime? DFROMDATE
+        public DateTime DFROMDATE
         {
             get { return _DFROMDATE; }
             set { SetValue(ref _DFROMDATE, value, "DFROMDATE"); }
         }
 
-        private DateTime? _DHOLDINGDATE;
+        private DateTime _DHOLDINGDATE;
         [DataMember]
-        public DateTime? DHOLDINGDATE
+        public DateTime DHOLDINGDATE
         {
             get { return _DHOLDINGDATE; }
             set { SetValue(ref _DHOLDINGDATE, value, "DHOLDINGDATE"); }
         }
 
-        private DateTime? _DMARKETDATE;
+        private DateTime _DMARKETDATE;
         [DataMember]
-        public DateTime? DMARKETDATE
+        public DateTime DMARKETDATE
         {
             get { return _DMARKETDATE; }
             set { SetValue(ref _DMARKETDATE, value, "DMARKETDATE"); }
         }
 
-        private DateTime? _DTODATE;
+        private DateTime _DTODATE;
         [DataMember]
-        public DateTime? DTODATE
+        public DateTime DTODATE
         {
             get { return _DTODATE; }
             set { SetValue(ref _DTODATE, value, "DTODATE"); }

@@ -16,17 +16,17 @@ namespace BelmeRa.Model.Reports
             set { SetValue(ref _CBILLNUMBER, value, "CBILLNUMBER"); }
         }
 
-        private int _CCLIENTBOID;
+        private string _CCLIENTBOID;
         [DataMember]
-        public int CCLIENTBOID
+        public string CCLIENTBOID
         {
             get { return _CCLIENTBOID; }
             set { SetValue(ref _CCLIENTBOID, value, "CCLIENTBOID"); }
         }
 
-        private int _CCLIENTNAME;
+        private string _CCLIENTNAME;
         [DataMember]
-        public int CCLIENTNAME
+        public string CCLIENTNAME
         {
             get { return _CCLIENTNAME; }
             set { SetValue(ref _CCLIENTNAME, value, "CCLIENTNAME"); }
@@ -40,17 +40,17 @@ namespace BelmeRa.Model.Reports
             set { SetValue(ref _DBILLDATE, value, "DBILLDATE"); }
         }
 
-        private string _DENDTRANSACTIONDATE;
+        private DateTime _DENDTRANSACTIONDATE;
         [DataMember]
-        public string DENDTRANSACTIONDATE
+        public DateTime DENDTRANSACTIONDATE
         {
             get { return _DENDTRANSACTIONDATE; }
             set { SetValue(ref _DENDTRANSACTIONDATE, value, "DENDTRANSACTIONDATE"); }
         }
 
-        private string _DSTARTTRANSACTIONDATE;
+        private DateTime _DSTARTTRANSACTIONDATE;
         [DataMember]
-        public string DSTARTTRANSACTIONDATE
+        public DateTime DSTARTTRANSACTIONDATE
         {
             get { return _DSTARTTRANSACTIONDATE; }
             set { SetValue(ref _DSTARTTRANSACTIONDATE, value, "DSTARTTRANSACTIONDATE"); }

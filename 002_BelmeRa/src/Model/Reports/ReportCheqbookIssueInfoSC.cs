@@ -16,9 +16,9 @@ namespace BelmeRa.Model.Reports
             set { SetValue(ref _CBranch, value, "CBranch"); }
         }
 
-        private int _CClientBOID;
+        private string _CClientBOID;
         [DataMember]
-        public int CClientBOID
+        public string CClientBOID
         {
             get { return _CClientBOID; }
             set { SetValue(ref _CClientBOID, value, "CClientBOID"); }

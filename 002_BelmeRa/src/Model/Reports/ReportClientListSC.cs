@@ -72,9 +72,9 @@ namespace BelmeRa.Model.Reports
             set { SetValue(ref _BRANCHNAME, value, "BRANCHNAME"); }
         }
 
-        private int _CAREAID;
+        private string _CAREAID;
         [DataMember]
-        public int CAREAID
+        public string CAREAID
         {
             get { return _CAREAID; }
             set { SetValue(ref _CAREAID, value, "CAREAID"); }
@@ -88,9 +88,9 @@ namespace BelmeRa.Model.Reports
             set { SetValue(ref _CCLIENTADDRESS, value, "CCLIENTADDRESS"); }
         }
 
-        private int _CCLIENTBOID;
+        private string _CCLIENTBOID;
         [DataMember]
-        public int CCLIENTBOID
+        public string CCLIENTBOID
         {
             get { return _CCLIENTBOID; }
             set { SetValue(ref _CCLIENTBOID, value, "CCLIENTBOID"); }
@@ -128,9 +128,9 @@ namespace BelmeRa.Model.Reports
             set { SetValue(ref _CCLIENTSTATE, value, "CCLIENTSTATE"); }
         }
 
-        private int _CDSLID;
+        private DateTime? _CDSLID;
         [DataMember]
-        public int CDSLID
+        public DateTime? CDSLID
         {
             get { return _CDSLID; }
             set { SetValue(ref _CDSLID, value, "CDSLID"); }
@@ -192,9 +192,9 @@ namespace BelmeRa.Model.Reports
             set { SetValue(ref _CLIENTNAME, value, "CLIENTNAME"); }
         }
 
-        private string _CLOSING_DATE;
+        private DateTime _CLOSING_DATE;
         [DataMember]
-        public string CLOSING_DATE
+        public DateTime CLOSING_DATE
         {
             get { return _CLOSING_DATE; }
             set { SetValue(ref _CLOSING_DATE, value, "CLOSING_DATE"); }
@@ -288,9 +288,9 @@ namespace BelmeRa.Model.Reports
             set { SetValue(ref _DEMATQTY, value, "DEMATQTY"); }
         }
 
-        private DateTime? _DEMATREJECTEDQTY;
+        private int _DEMATREJECTEDQTY;
         [DataMember]
-        public DateTime? DEMATREJECTEDQTY
+        public int DEMATREJECTEDQTY
         {
             get { return _DEMATREJECTEDQTY; }
             set { SetValue(ref _DEMATREJECTEDQTY, value, "DEMATREJECTEDQTY"); }
@@ -368,9 +368,9 @@ namespace BelmeRa.Model.Reports
             set { SetValue(ref _FOGMBNO, value, "FOGMBNO"); }
         }
 
-        private string _FOGNAME;
+        private int _FOGNAME;
         [DataMember]
-        public string FOGNAME
+        public int FOGNAME
         {
             get { return _FOGNAME; }
             set { SetValue(ref _FOGNAME, value, "FOGNAME"); }
@@ -432,9 +432,9 @@ namespace BelmeRa.Model.Reports
             set { SetValue(ref _NLOOPCNT, value, "NLOOPCNT"); }
         }
 
-        private int _NOMINEENAME;
+        private string _NOMINEENAME;
         [DataMember]
-        public int NOMINEENAME
+        public string NOMINEENAME
         {
             get { return _NOMINEENAME; }
             set { SetValue(ref _NOMINEENAME, value, "NOMINEENAME"); }
@@ -544,9 +544,9 @@ namespace BelmeRa.Model.Reports
             set { SetValue(ref _RTANAME, value, "RTANAME"); }
         }
 
-        private string _SINo;
+        private int _SINo;
         [DataMember]
-        public string SINo
+        public int SINo
         {
             get { return _SINo; }
             set { SetValue(ref _SINo, value, "SINo"); }

@@ -24,9 +24,9 @@ namespace BelmeRa.Model.Reports
             set { SetValue(ref _DENDTRANSACTIONDATE, value, "DENDTRANSACTIONDATE"); }
         }
 
-        private DateTime? _DSTARTTRANSACTIONDATE;
+        private DateTime _DSTARTTRANSACTIONDATE;
         [DataMember]
-        public DateTime? DSTARTTRANSACTIONDATE
+        public DateTime DSTARTTRANSACTIONDATE
         {
             get { return _DSTARTTRANSACTIONDATE; }
             set { SetValue(ref _DSTARTTRANSACTIONDATE, value, "DSTARTTRANSACTIONDATE"); }

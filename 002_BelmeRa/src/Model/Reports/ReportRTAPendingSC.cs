@@ -40,9 +40,9 @@ namespace BelmeRa.Model.Reports
             set { SetValue(ref _CDPID, value, "CDPID"); }
         }
 
-        private DateTime? _CDSLID;
+        private DateTime _CDSLID;
         [DataMember]
-        public DateTime? CDSLID
+        public DateTime CDSLID
         {
             get { return _CDSLID; }
             set { SetValue(ref _CDSLID, value, "CDSLID"); }
@@ -312,9 +312,9 @@ namespace BelmeRa.Model.Reports
             set { SetValue(ref _NAGE, value, "NAGE"); }
         }
 
-        private string _NAME;
+        private int _NAME;
         [DataMember]
-        public string NAME
+        public int NAME
         {
             get { return _NAME; }
             set { SetValue(ref _NAME, value, "NAME"); }

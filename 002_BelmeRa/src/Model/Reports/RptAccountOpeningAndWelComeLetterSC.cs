@@ -752,12 +752,84 @@ namespace BelmeRa.Model.Reports
             set { SetValue(ref _ReportBoPoaSC, value, "ReportBoPoaSC"); }
         }
 
+        private int _SORTID;
+        [DataMember]
+        public int SORTID
+        {
+            get { return _SORTID; }
+            set { SetValue(ref _SORTID, value, "SORTID"); }
+        }
+
         private string _SPECIALINDEXFORSORT;
         [DataMember]
         public string SPECIALINDEXFORSORT
         {
             get { return _SPECIALINDEXFORSORT; }
             set { SetValue(ref _SPECIALINDEXFORSORT, value, "SPECIALINDEXFORSORT"); }
+        }
+
+        private string __ACCOUNTNUMBER;
+        [DataMember]
+        public string _ACCOUNTNUMBER
+        {
+            get { return __ACCOUNTNUMBER; }
+            set { SetValue(ref __ACCOUNTNUMBER, value, "_ACCOUNTNUMBER"); }
+        }
+
+        private string __BRANCHCODE;
+        [DataMember]
+        public string _BRANCHCODE
+        {
+            get { return __BRANCHCODE; }
+            set { SetValue(ref __BRANCHCODE, value, "_BRANCHCODE"); }
+        }
+
+        private string __DATAFOLDERPATH;
+        [DataMember]
+        public string _DATAFOLDERPATH
+        {
+            get { return __DATAFOLDERPATH; }
+            set { SetValue(ref __DATAFOLDERPATH, value, "_DATAFOLDERPATH"); }
+        }
+
+        private string __EMAIL;
+        [DataMember]
+        public string _EMAIL
+        {
+            get { return __EMAIL; }
+            set { SetValue(ref __EMAIL, value, "_EMAIL"); }
+        }
+
+        private string __FILENAME;
+        [DataMember]
+        public string _FILENAME
+        {
+            get { return __FILENAME; }
+            set { SetValue(ref __FILENAME, value, "_FILENAME"); }
+        }
+
+        private string __HIDECOPYOFORIGINALPARAM;
+        [DataMember]
+        public string _HIDECOPYOFORIGINALPARAM
+        {
+            get { return __HIDECOPYOFORIGINALPARAM; }
+            set { SetValue(ref __HIDECOPYOFORIGINALPARAM, value, "_HIDECOPYOFORIGINALPARAM"); }
+        }
+
+        private string __PDFPASSWORD;
+        [DataMember]
+        public string _PDFPASSWORD
+        {
+            get { return __PDFPASSWORD; }
+            set { SetValue(ref __PDFPASSWORD, value, "_PDFPASSWORD"); }
+        }
+
+        private string __STR;
+        [DataMember]
+        public string _STR
+        {
+            get { return __STR; }
+            set { SetValue(ref __STR, value, "_STR"); }
         }
 
         private string _caidescription;

@@ -256,9 +256,9 @@ namespace BelmeRa.Model.Reports
             set { SetValue(ref _NDEMATREQUESTNUMBER, value, "NDEMATREQUESTNUMBER"); }
         }
 
-        private int? _NFIRMNUMBER;
+        private int _NFIRMNUMBER;
         [DataMember]
-        public int? NFIRMNUMBER
+        public int NFIRMNUMBER
         {
             get { return _NFIRMNUMBER; }
             set { SetValue(ref _NFIRMNUMBER, value, "NFIRMNUMBER"); }

@@ -256,6 +256,14 @@ namespace BelmeRa.Model.Reports
             set { SetValue(ref _NDEMATREJECTEDQTY, value, "NDEMATREJECTEDQTY"); }
         }
 
+        private int _NDPID;
+        [DataMember]
+        public int NDPID
+        {
+            get { return _NDPID; }
+            set { SetValue(ref _NDPID, value, "NDPID"); }
+        }
+
         private int _NFIRMNUMBER;
         [DataMember]
         public int NFIRMNUMBER

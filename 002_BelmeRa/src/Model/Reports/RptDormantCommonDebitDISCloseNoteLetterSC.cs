@@ -40,6 +40,14 @@ namespace BelmeRa.Model.Reports
             set { SetValue(ref _CBANKCHEQUENO, value, "CBANKCHEQUENO"); }
         }
 
+        private string _CBRANCHCODE;
+        [DataMember]
+        public string CBRANCHCODE
+        {
+            get { return _CBRANCHCODE; }
+            set { SetValue(ref _CBRANCHCODE, value, "CBRANCHCODE"); }
+        }
+
         private string _CCLIENTADDRESS1;
         [DataMember]
         public string CCLIENTADDRESS1
@@ -216,6 +224,14 @@ namespace BelmeRa.Model.Reports
             set { SetValue(ref _CLEDGERVOUCHERNUMBER, value, "CLEDGERVOUCHERNUMBER"); }
         }
 
+        private string _CORGNUMBER;
+        [DataMember]
+        public string CORGNUMBER
+        {
+            get { return _CORGNUMBER; }
+            set { SetValue(ref _CORGNUMBER, value, "CORGNUMBER"); }
+        }
+
         private int _CbDataID;
         [DataMember]
         public int CbDataID
@@ -286,6 +302,14 @@ namespace BelmeRa.Model.Reports
         {
             get { return _NLEDGERDEBITAMT; }
             set { SetValue(ref _NLEDGERDEBITAMT, value, "NLEDGERDEBITAMT"); }
+        }
+
+        private string _SRNO;
+        [DataMember]
+        public string SRNO
+        {
+            get { return _SRNO; }
+            set { SetValue(ref _SRNO, value, "SRNO"); }
         }
 
         private string _UNUSEDSLIPSC;

@@ -160,6 +160,14 @@ namespace BelmeRa.Model.Reports
             set { SetValue(ref _CEMAILADDRESSCC, value, "CEMAILADDRESSCC"); }
         }
 
+        private string _CFILENAME;
+        [DataMember]
+        public string CFILENAME
+        {
+            get { return _CFILENAME; }
+            set { SetValue(ref _CFILENAME, value, "CFILENAME"); }
+        }
+
         private int _CFLAG;
         [DataMember]
         public int CFLAG
@@ -310,6 +318,14 @@ namespace BelmeRa.Model.Reports
         {
             get { return _NAUTONO; }
             set { SetValue(ref _NAUTONO, value, "NAUTONO"); }
+        }
+
+        private int _NDOCKEY;
+        [DataMember]
+        public int NDOCKEY
+        {
+            get { return _NDOCKEY; }
+            set { SetValue(ref _NDOCKEY, value, "NDOCKEY"); }
         }
 
         private int _NFIRMNUMBER;

@@ -367,5 +367,13 @@ namespace BelmeRa.Model.Reports
             get { return _SPECIALINDEXFORSORT; }
             set { SetValue(ref _SPECIALINDEXFORSORT, value, "SPECIALINDEXFORSORT"); }
         }
+
+        private string _SRNO;
+        [DataMember]
+        public string SRNO
+        {
+            get { return _SRNO; }
+            set { SetValue(ref _SRNO, value, "SRNO"); }
+        }
     }
 }

@@ -8,9 +8,9 @@ namespace BelmeRa.Model.Reports
     [DataContract]
     public class RptPoaIssueChqBookSC : ModelBase<RptPoaIssueChqBookSC>
     {
-        private int? _NFIRMNUMBER;
+        private int _NFIRMNUMBER;
         [DataMember]
-        public int? NFIRMNUMBER
+        public int NFIRMNUMBER
         {
             get { return _NFIRMNUMBER; }
             set { SetValue(ref _NFIRMNUMBER, value, "NFIRMNUMBER"); }

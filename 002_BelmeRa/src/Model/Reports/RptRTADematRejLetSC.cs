@@ -232,9 +232,9 @@ namespace BelmeRa.Model.Reports
             set { SetValue(ref _DPID, value, "DPID"); }
         }
 
-        private DateTime? _DPIDCLTID;
+        private DateTime _DPIDCLTID;
         [DataMember]
-        public DateTime? DPIDCLTID
+        public DateTime DPIDCLTID
         {
             get { return _DPIDCLTID; }
             set { SetValue(ref _DPIDCLTID, value, "DPIDCLTID"); }

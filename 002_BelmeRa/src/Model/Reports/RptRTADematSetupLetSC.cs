@@ -280,9 +280,9 @@ namespace BelmeRa.Model.Reports
             set { SetValue(ref _FOGADD3, value, "FOGADD3"); }
         }
 
-        private DateTime? _FOGCDSLID;
+        private DateTime _FOGCDSLID;
         [DataMember]
-        public DateTime? FOGCDSLID
+        public DateTime FOGCDSLID
         {
             get { return _FOGCDSLID; }
             set { SetValue(ref _FOGCDSLID, value, "FOGCDSLID"); }
@@ -312,9 +312,9 @@ namespace BelmeRa.Model.Reports
             set { SetValue(ref _FOGID, value, "FOGID"); }
         }
 
-        private string _FOGNAME;
+        private int _FOGNAME;
         [DataMember]
-        public string FOGNAME
+        public int FOGNAME
         {
             get { return _FOGNAME; }
             set { SetValue(ref _FOGNAME, value, "FOGNAME"); }

@@ -24,9 +24,9 @@ namespace BelmeRa.Model.Reports
             set { SetValue(ref _CBRANCHCODE, value, "CBRANCHCODE"); }
         }
 
-        private string _CCLIENTBOID;
+        private int _CCLIENTBOID;
         [DataMember]
-        public string CCLIENTBOID
+        public int CCLIENTBOID
         {
             get { return _CCLIENTBOID; }
             set { SetValue(ref _CCLIENTBOID, value, "CCLIENTBOID"); }
@@ -296,9 +296,9 @@ namespace BelmeRa.Model.Reports
             set { SetValue(ref _NSERIALNO, value, "NSERIALNO"); }
         }
 
-        private int _NSUBTRANSACTION;
+        private object _NSUBTRANSACTION;
         [DataMember]
-        public int NSUBTRANSACTION
+        public object NSUBTRANSACTION
         {
             get { return _NSUBTRANSACTION; }
             set { SetValue(ref _NSUBTRANSACTION, value, "NSUBTRANSACTION"); }

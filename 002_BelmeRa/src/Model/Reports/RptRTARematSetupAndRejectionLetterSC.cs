@@ -32,6 +32,14 @@ namespace BelmeRa.Model.Reports
             set { SetValue(ref _CADD3, value, "CADD3"); }
         }
 
+        private string _CATEGORY_PRIORITY_NUMBER;
+        [DataMember]
+        public string CATEGORY_PRIORITY_NUMBER
+        {
+            get { return _CATEGORY_PRIORITY_NUMBER; }
+            set { SetValue(ref _CATEGORY_PRIORITY_NUMBER, value, "CATEGORY_PRIORITY_NUMBER"); }
+        }
+
         private string _CBFH;
         [DataMember]
         public string CBFH
@@ -96,6 +104,14 @@ namespace BelmeRa.Model.Reports
             set { SetValue(ref _CDPNAME, value, "CDPNAME"); }
         }
 
+        private string _CEMAILADDRESS;
+        [DataMember]
+        public string CEMAILADDRESS
+        {
+            get { return _CEMAILADDRESS; }
+            set { SetValue(ref _CEMAILADDRESS, value, "CEMAILADDRESS"); }
+        }
+
         private string _CISINCODE;
         [DataMember]
         public string CISINCODE
@@ -120,9 +136,9 @@ namespace BelmeRa.Model.Reports
             set { SetValue(ref _CLOCKINSTATUS, value, "CLOCKINSTATUS"); }
         }
 
-        private string _CNOMINENAME;
+        private int _CNOMINENAME;
         [DataMember]
-        public string CNOMINENAME
+        public int CNOMINENAME
         {
             get { return _CNOMINENAME; }
             set { SetValue(ref _CNOMINENAME, value, "CNOMINENAME"); }
@@ -304,9 +320,9 @@ namespace BelmeRa.Model.Reports
             set { SetValue(ref _NBANKID, value, "NBANKID"); }
         }
 
-        private int _NCLIENTTOTALQTY;
+        private DateTime _NCLIENTTOTALQTY;
         [DataMember]
-        public int NCLIENTTOTALQTY
+        public DateTime NCLIENTTOTALQTY
         {
             get { return _NCLIENTTOTALQTY; }
             set { SetValue(ref _NCLIENTTOTALQTY, value, "NCLIENTTOTALQTY"); }
@@ -328,12 +344,20 @@ namespace BelmeRa.Model.Reports
             set { SetValue(ref _NDPID, value, "NDPID"); }
         }
 
-        private int _NDRNNUMBER;
+        private DateTime _NDRNNUMBER;
         [DataMember]
-        public int NDRNNUMBER
+        public DateTime NDRNNUMBER
         {
             get { return _NDRNNUMBER; }
             set { SetValue(ref _NDRNNUMBER, value, "NDRNNUMBER"); }
+        }
+
+        private int _NFIRMNUMBER;
+        [DataMember]
+        public int NFIRMNUMBER
+        {
+            get { return _NFIRMNUMBER; }
+            set { SetValue(ref _NFIRMNUMBER, value, "NFIRMNUMBER"); }
         }
 
         private int _NO_OF_DEMAT;
@@ -368,9 +392,17 @@ namespace BelmeRa.Model.Reports
             set { SetValue(ref _NRTAID, value, "NRTAID"); }
         }
 
-        private int _NSERIALNO;
+        private int _NRTANOOFDAYS;
         [DataMember]
-        public int NSERIALNO
+        public int NRTANOOFDAYS
+        {
+            get { return _NRTANOOFDAYS; }
+            set { SetValue(ref _NRTANOOFDAYS, value, "NRTANOOFDAYS"); }
+        }
+
+        private string _NSERIALNO;
+        [DataMember]
+        public string NSERIALNO
         {
             get { return _NSERIALNO; }
             set { SetValue(ref _NSERIALNO, value, "NSERIALNO"); }
@@ -382,6 +414,14 @@ namespace BelmeRa.Model.Reports
         {
             get { return _NSRNO; }
             set { SetValue(ref _NSRNO, value, "NSRNO"); }
+        }
+
+        private int _NSURVEILLANCESTATUS;
+        [DataMember]
+        public int NSURVEILLANCESTATUS
+        {
+            get { return _NSURVEILLANCESTATUS; }
+            set { SetValue(ref _NSURVEILLANCESTATUS, value, "NSURVEILLANCESTATUS"); }
         }
 
         private string _RECOORIGINALBRANCH;

@@ -104,17 +104,17 @@ namespace BelmeRa.Model.Reports
             set { SetValue(ref _CompareBOID, value, "CompareBOID"); }
         }
 
-        private DateTime? _DATE1;
+        private DateTime _DATE1;
         [DataMember]
-        public DateTime? DATE1
+        public DateTime DATE1
         {
             get { return _DATE1; }
             set { SetValue(ref _DATE1, value, "DATE1"); }
         }
 
-        private DateTime? _DATE3;
+        private DateTime _DATE3;
         [DataMember]
-        public DateTime? DATE3
+        public DateTime DATE3
         {
             get { return _DATE3; }
             set { SetValue(ref _DATE3, value, "DATE3"); }
@@ -158,6 +158,14 @@ namespace BelmeRa.Model.Reports
         {
             get { return _ReportType; }
             set { SetValue(ref _ReportType, value, "ReportType"); }
+        }
+
+        private string _RowServiceCode;
+        [DataMember]
+        public string RowServiceCode
+        {
+            get { return _RowServiceCode; }
+            set { SetValue(ref _RowServiceCode, value, "RowServiceCode"); }
         }
 
         private string _SerialNumber;
@@ -240,9 +248,9 @@ namespace BelmeRa.Model.Reports
             set { SetValue(ref _cGroupCode, value, "cGroupCode"); }
         }
 
-        private BelmeRa.Model.YesNo _cNoHolding;
+        private string _cNoHolding;
         [DataMember]
-        public BelmeRa.Model.YesNo cNoHolding
+        public string cNoHolding
         {
             get { return _cNoHolding; }
             set { SetValue(ref _cNoHolding, value, "cNoHolding"); }
@@ -296,9 +304,9 @@ namespace BelmeRa.Model.Reports
             set { SetValue(ref _nClientId, value, "nClientId"); }
         }
 
-        private int? _nFirmnumber;
+        private int _nFirmnumber;
         [DataMember]
-        public int? nFirmnumber
+        public int nFirmnumber
         {
             get { return _nFirmnumber; }
             set { SetValue(ref _nFirmnumber, value, "nFirmnumber"); }

@@ -176,9 +176,9 @@ namespace BelmeRa.Model.Reports
             set { SetValue(ref _INDEX, value, "INDEX"); }
         }
 
-        private double? _NBAL;
+        private double _NBAL;
         [DataMember]
-        public double? NBAL
+        public double NBAL
         {
             get { return _NBAL; }
             set { SetValue(ref _NBAL, value, "NBAL"); }

@@ -56,22 +56,6 @@ namespace BelmeRa.Model.Reports
             set { SetValue(ref _CurrWindowType, value, "CurrWindowType"); }
         }
 
-        private DateTime? _DENDDATE;
-        [DataMember]
-        public DateTime? DENDDATE
-        {
-            get { return _DENDDATE; }
-            set { SetValue(ref _DENDDATE, value, "DENDDATE"); }
-        }
-
-        private DateTime? _DSTARTDATE;
-        [DataMember]
-        public DateTime? DSTARTDATE
-        {
-            get { return _DSTARTDATE; }
-            set { SetValue(ref _DSTARTDATE, value, "DSTARTDATE"); }
-        }
-
         private bool _EXCLUDENILBALANCE;
         [DataMember]
         public bool EXCLUDENILBALANCE

@@ -16,9 +16,9 @@ namespace BelmeRa.Model.Reports
             set { SetValue(ref _cBankChequeNo, value, "cBankChequeNo"); }
         }
 
-        private int _cClientBoId;
+        private string _cClientBoId;
         [DataMember]
-        public int cClientBoId
+        public string cClientBoId
         {
             get { return _cClientBoId; }
             set { SetValue(ref _cClientBoId, value, "cClientBoId"); }
@@ -72,17 +72,17 @@ namespace BelmeRa.Model.Reports
             set { SetValue(ref _nFirmnumber, value, "nFirmnumber"); }
         }
 
-        private long? _nLedgerCreditAmt;
+        private long _nLedgerCreditAmt;
         [DataMember]
-        public long? nLedgerCreditAmt
+        public long nLedgerCreditAmt
         {
             get { return _nLedgerCreditAmt; }
             set { SetValue(ref _nLedgerCreditAmt, value, "nLedgerCreditAmt"); }
         }
 
-        private long? _nLedgerDebitAmt;
+        private long _nLedgerDebitAmt;
         [DataMember]
-        public long? nLedgerDebitAmt
+        public long nLedgerDebitAmt
         {
             get { return _nLedgerDebitAmt; }
             set { SetValue(ref _nLedgerDebitAmt, value, "nLedgerDebitAmt"); }

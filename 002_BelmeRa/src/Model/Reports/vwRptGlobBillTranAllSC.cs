@@ -24,9 +24,9 @@ namespace BelmeRa.Model.Reports
             set { SetValue(ref _cCdslDescription, value, "cCdslDescription"); }
         }
 
-        private int _cClientBoId;
+        private string _cClientBoId;
         [DataMember]
-        public int cClientBoId
+        public string cClientBoId
         {
             get { return _cClientBoId; }
             set { SetValue(ref _cClientBoId, value, "cClientBoId"); }

@@ -8,9 +8,9 @@ namespace BelmeRa.Model.Reports
     [DataContract]
     public class vwRptGlobBillTranOnlySC : ModelBase<vwRptGlobBillTranOnlySC>
     {
-        private int _cClientBoId;
+        private string _cClientBoId;
         [DataMember]
-        public int cClientBoId
+        public string cClientBoId
         {
             get { return _cClientBoId; }
             set { SetValue(ref _cClientBoId, value, "cClientBoId"); }
@@ -46,6 +46,14 @@ namespace BelmeRa.Model.Reports
         {
             get { return _cIsincode; }
             set { SetValue(ref _cIsincode, value, "cIsincode"); }
+        }
+
+        private DateTime? _cTransactionDate;
+        [DataMember]
+        public DateTime? cTransactionDate
+        {
+            get { return _cTransactionDate; }
+            set { SetValue(ref _cTransactionDate, value, "cTransactionDate"); }
         }
 
         private string _dTransactiondate;

@@ -32,9 +32,9 @@ namespace BelmeRa.Model.Reports
             set { SetValue(ref _bIsPrUser, value, "bIsPrUser"); }
         }
 
-        private int _cClientBoId;
+        private string _cClientBoId;
         [DataMember]
-        public int cClientBoId
+        public string cClientBoId
         {
             get { return _cClientBoId; }
             set { SetValue(ref _cClientBoId, value, "cClientBoId"); }

@@ -72,9 +72,9 @@ namespace BelmeRa.Model.Transactions
             set { SetValue(ref _DFROMDATE, value, "DFROMDATE"); }
         }
 
-        private DateTime? _DTODATE;
+        private DateTime _DTODATE;
         [DataMember]
-        public DateTime? DTODATE
+        public DateTime DTODATE
         {
             get { return _DTODATE; }
             set { SetValue(ref _DTODATE, value, "DTODATE"); }
@@ -96,9 +96,9 @@ namespace BelmeRa.Model.Transactions
             set { SetValue(ref _cClientboid, value, "cClientboid"); }
         }
 
-        private int _cClientname;
+        private string _cClientname;
         [DataMember]
-        public int cClientname
+        public string cClientname
         {
             get { return _cClientname; }
             set { SetValue(ref _cClientname, value, "cClientname"); }

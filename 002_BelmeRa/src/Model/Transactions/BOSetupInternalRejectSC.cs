@@ -16,17 +16,17 @@ namespace BelmeRa.Model.Transactions
             set { SetValue(ref _CCLIENTBOID, value, "CCLIENTBOID"); }
         }
 
-        private string _CCLIENTNAME;
+        private int? _CCLIENTNAME;
         [DataMember]
-        public string CCLIENTNAME
+        public int? CCLIENTNAME
         {
             get { return _CCLIENTNAME; }
             set { SetValue(ref _CCLIENTNAME, value, "CCLIENTNAME"); }
         }
 
-        private int _CINTERNALREFERENCENO;
+        private string _CINTERNALREFERENCENO;
         [DataMember]
-        public int CINTERNALREFERENCENO
+        public string CINTERNALREFERENCENO
         {
             get { return _CINTERNALREFERENCENO; }
             set { SetValue(ref _CINTERNALREFERENCENO, value, "CINTERNALREFERENCENO"); }
@@ -48,9 +48,9 @@ namespace BelmeRa.Model.Transactions
             set { SetValue(ref _CREJECTIONCODE, value, "CREJECTIONCODE"); }
         }
 
-        private int _CREJECTIONDESC;
+        private string _CREJECTIONDESC;
         [DataMember]
-        public int CREJECTIONDESC
+        public string CREJECTIONDESC
         {
             get { return _CREJECTIONDESC; }
             set { SetValue(ref _CREJECTIONDESC, value, "CREJECTIONDESC"); }

@@ -8,9 +8,9 @@ namespace BelmeRa.Model.Transactions
     [DataContract]
     public class BankRecoManualParamSC : ModelBase<BankRecoManualParamSC>
     {
-        private int _ACCTNAME;
+        private string _ACCTNAME;
         [DataMember]
-        public int ACCTNAME
+        public string ACCTNAME
         {
             get { return _ACCTNAME; }
             set { SetValue(ref _ACCTNAME, value, "ACCTNAME"); }
@@ -88,9 +88,9 @@ namespace BelmeRa.Model.Transactions
             set { SetValue(ref _NFIRMNUMBER, value, "NFIRMNUMBER"); }
         }
 
-        private double _NOPBAL;
+        private int _NOPBAL;
         [DataMember]
-        public double NOPBAL
+        public int NOPBAL
         {
             get { return _NOPBAL; }
             set { SetValue(ref _NOPBAL, value, "NOPBAL"); }

@@ -48,17 +48,17 @@ namespace BelmeRa.Model.Transactions
             set { SetValue(ref _CLIENTNAME, value, "CLIENTNAME"); }
         }
 
-        private DateTime? _DENDDATE;
+        private DateTime _DENDDATE;
         [DataMember]
-        public DateTime? DENDDATE
+        public DateTime DENDDATE
         {
             get { return _DENDDATE; }
             set { SetValue(ref _DENDDATE, value, "DENDDATE"); }
         }
 
-        private DateTime? _DSTARTDATE;
+        private DateTime _DSTARTDATE;
         [DataMember]
-        public DateTime? DSTARTDATE
+        public DateTime DSTARTDATE
         {
             get { return _DSTARTDATE; }
             set { SetValue(ref _DSTARTDATE, value, "DSTARTDATE"); }

@@ -64,9 +64,9 @@ namespace BelmeRa.Model.Transactions
             set { SetValue(ref _CREFERENCENUMBER, value, "CREFERENCENUMBER"); }
         }
 
-        private DateTime? _DBANKTRANDATE;
+        private DateTime _DBANKTRANDATE;
         [DataMember]
-        public DateTime? DBANKTRANDATE
+        public DateTime DBANKTRANDATE
         {
             get { return _DBANKTRANDATE; }
             set { SetValue(ref _DBANKTRANDATE, value, "DBANKTRANDATE"); }
@@ -120,17 +120,17 @@ namespace BelmeRa.Model.Transactions
             set { SetValue(ref _NBANKCREDITAMT, value, "NBANKCREDITAMT"); }
         }
 
-        private double _NBANKDEBITAMT;
+        private double? _NBANKDEBITAMT;
         [DataMember]
-        public double NBANKDEBITAMT
+        public double? NBANKDEBITAMT
         {
             get { return _NBANKDEBITAMT; }
             set { SetValue(ref _NBANKDEBITAMT, value, "NBANKDEBITAMT"); }
         }
 
-        private int _NBANKENTRYNO;
+        private int? _NBANKENTRYNO;
         [DataMember]
-        public int NBANKENTRYNO
+        public int? NBANKENTRYNO
         {
             get { return _NBANKENTRYNO; }
             set { SetValue(ref _NBANKENTRYNO, value, "NBANKENTRYNO"); }

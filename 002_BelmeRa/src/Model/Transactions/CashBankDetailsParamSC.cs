@@ -80,17 +80,17 @@ namespace BelmeRa.Model.Transactions
             set { SetValue(ref _CVOUCHERNUMBER, value, "CVOUCHERNUMBER"); }
         }
 
-        private object _DCASHBANKDATE;
+        private DateTime _DCASHBANKDATE;
         [DataMember]
-        public object DCASHBANKDATE
+        public DateTime DCASHBANKDATE
         {
             get { return _DCASHBANKDATE; }
             set { SetValue(ref _DCASHBANKDATE, value, "DCASHBANKDATE"); }
         }
 
-        private DateTime? _DDATE;
+        private long _DDATE;
         [DataMember]
-        public DateTime? DDATE
+        public long DDATE
         {
             get { return _DDATE; }
             set { SetValue(ref _DDATE, value, "DDATE"); }
@@ -128,9 +128,9 @@ namespace BelmeRa.Model.Transactions
             set { SetValue(ref _NCASHBANKRECO, value, "NCASHBANKRECO"); }
         }
 
-        private object _NCASHCOL1;
+        private int? _NCASHCOL1;
         [DataMember]
-        public object NCASHCOL1
+        public int? NCASHCOL1
         {
             get { return _NCASHCOL1; }
             set { SetValue(ref _NCASHCOL1, value, "NCASHCOL1"); }
@@ -144,17 +144,17 @@ namespace BelmeRa.Model.Transactions
             set { SetValue(ref _NCHEQUENO, value, "NCHEQUENO"); }
         }
 
-        private object _NCREDITAMOUNT;
+        private int? _NCREDITAMOUNT;
         [DataMember]
-        public object NCREDITAMOUNT
+        public int? NCREDITAMOUNT
         {
             get { return _NCREDITAMOUNT; }
             set { SetValue(ref _NCREDITAMOUNT, value, "NCREDITAMOUNT"); }
         }
 
-        private object _NDEBITAMOUNT;
+        private double? _NDEBITAMOUNT;
         [DataMember]
-        public object NDEBITAMOUNT
+        public double? NDEBITAMOUNT
         {
             get { return _NDEBITAMOUNT; }
             set { SetValue(ref _NDEBITAMOUNT, value, "NDEBITAMOUNT"); }

@@ -144,9 +144,9 @@ namespace BelmeRa.Model.Transactions
             set { SetValue(ref _CPREVIOUSYEAR, value, "CPREVIOUSYEAR"); }
         }
 
-        private DateTime? _DCASHBANKDATE;
+        private DateTime _DCASHBANKDATE;
         [DataMember]
-        public DateTime? DCASHBANKDATE
+        public DateTime DCASHBANKDATE
         {
             get { return _DCASHBANKDATE; }
             set { SetValue(ref _DCASHBANKDATE, value, "DCASHBANKDATE"); }

@@ -200,17 +200,17 @@ namespace BelmeRa.Model.Transactions
             set { SetValue(ref _NBANKRECO, value, "NBANKRECO"); }
         }
 
-        private int _NCREDIT;
+        private int? _NCREDIT;
         [DataMember]
-        public int NCREDIT
+        public int? NCREDIT
         {
             get { return _NCREDIT; }
             set { SetValue(ref _NCREDIT, value, "NCREDIT"); }
         }
 
-        private int _NDEBIT;
+        private int? _NDEBIT;
         [DataMember]
-        public int NDEBIT
+        public int? NDEBIT
         {
             get { return _NDEBIT; }
             set { SetValue(ref _NDEBIT, value, "NDEBIT"); }
@@ -224,9 +224,9 @@ namespace BelmeRa.Model.Transactions
             set { SetValue(ref _NFIRMNUMBER, value, "NFIRMNUMBER"); }
         }
 
-        private int? _NVOUCHERNO;
+        private object _NVOUCHERNO;
         [DataMember]
-        public int? NVOUCHERNO
+        public object NVOUCHERNO
         {
             get { return _NVOUCHERNO; }
             set { SetValue(ref _NVOUCHERNO, value, "NVOUCHERNO"); }

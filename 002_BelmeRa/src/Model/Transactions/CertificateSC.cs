@@ -96,9 +96,9 @@ namespace BelmeRa.Model.Transactions
             set { SetValue(ref _NSUBTRANSACTION, value, "NSUBTRANSACTION"); }
         }
 
-        private long _NTOTAL;
+        private long? _NTOTAL;
         [DataMember]
-        public long NTOTAL
+        public long? NTOTAL
         {
             get { return _NTOTAL; }
             set { SetValue(ref _NTOTAL, value, "NTOTAL"); }

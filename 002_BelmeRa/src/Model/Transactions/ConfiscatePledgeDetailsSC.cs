@@ -40,9 +40,9 @@ namespace BelmeRa.Model.Transactions
             set { SetValue(ref _CPLEDGORBOID, value, "CPLEDGORBOID"); }
         }
 
-        private DateTime? _DPLEDGEEXPDATE;
+        private DateTime _DPLEDGEEXPDATE;
         [DataMember]
-        public DateTime? DPLEDGEEXPDATE
+        public DateTime DPLEDGEEXPDATE
         {
             get { return _DPLEDGEEXPDATE; }
             set { SetValue(ref _DPLEDGEEXPDATE, value, "DPLEDGEEXPDATE"); }

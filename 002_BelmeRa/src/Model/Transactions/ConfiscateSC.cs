@@ -16,9 +16,9 @@ namespace BelmeRa.Model.Transactions
             set { SetValue(ref _CAGREEMENTNO, value, "CAGREEMENTNO"); }
         }
 
-        private string _CCCID;
+        private int _CCCID;
         [DataMember]
-        public string CCCID
+        public int CCCID
         {
             get { return _CCCID; }
             set { SetValue(ref _CCCID, value, "CCCID"); }
@@ -240,9 +240,9 @@ namespace BelmeRa.Model.Transactions
             set { SetValue(ref _NAVAILABLEQTY, value, "NAVAILABLEQTY"); }
         }
 
-        private double? _NAVALQTYCAL;
+        private int _NAVALQTYCAL;
         [DataMember]
-        public double? NAVALQTYCAL
+        public int NAVALQTYCAL
         {
             get { return _NAVALQTYCAL; }
             set { SetValue(ref _NAVALQTYCAL, value, "NAVALQTYCAL"); }
@@ -296,9 +296,9 @@ namespace BelmeRa.Model.Transactions
             set { SetValue(ref _NINVOCATIONAMT, value, "NINVOCATIONAMT"); }
         }
 
-        private int? _NPLEDGESEQUENCENO;
+        private int _NPLEDGESEQUENCENO;
         [DataMember]
-        public int? NPLEDGESEQUENCENO
+        public int NPLEDGESEQUENCENO
         {
             get { return _NPLEDGESEQUENCENO; }
             set { SetValue(ref _NPLEDGESEQUENCENO, value, "NPLEDGESEQUENCENO"); }

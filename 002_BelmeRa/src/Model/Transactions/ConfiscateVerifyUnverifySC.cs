@@ -48,6 +48,14 @@ namespace BelmeRa.Model.Transactions
             set { SetValue(ref _NSERIALNO, value, "NSERIALNO"); }
         }
 
+        private int _NSUBTRANSACTION;
+        [DataMember]
+        public int NSUBTRANSACTION
+        {
+            get { return _NSUBTRANSACTION; }
+            set { SetValue(ref _NSUBTRANSACTION, value, "NSUBTRANSACTION"); }
+        }
+
         private BelmeRa.Model.WindowType _WindowType;
         [DataMember]
         public BelmeRa.Model.WindowType WindowType

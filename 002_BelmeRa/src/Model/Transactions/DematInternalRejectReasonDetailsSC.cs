@@ -8,17 +8,17 @@ namespace BelmeRa.Model.Transactions
     [DataContract]
     public class DematInternalRejectReasonDetailsSC : ModelBase<DematInternalRejectReasonDetailsSC>
     {
-        private int _CCLIENTBOID;
+        private string _CCLIENTBOID;
         [DataMember]
-        public int CCLIENTBOID
+        public string CCLIENTBOID
         {
             get { return _CCLIENTBOID; }
             set { SetValue(ref _CCLIENTBOID, value, "CCLIENTBOID"); }
         }
 
-        private int _CCLIENTNAME;
+        private string _CCLIENTNAME;
         [DataMember]
-        public int CCLIENTNAME
+        public string CCLIENTNAME
         {
             get { return _CCLIENTNAME; }
             set { SetValue(ref _CCLIENTNAME, value, "CCLIENTNAME"); }
@@ -40,9 +40,9 @@ namespace BelmeRa.Model.Transactions
             set { SetValue(ref _CREMARKS, value, "CREMARKS"); }
         }
 
-        private int? _NREASONCODE;
+        private int _NREASONCODE;
         [DataMember]
-        public int? NREASONCODE
+        public int NREASONCODE
         {
             get { return _NREASONCODE; }
             set { SetValue(ref _NREASONCODE, value, "NREASONCODE"); }

@@ -8,17 +8,17 @@ namespace BelmeRa.Model.Transactions
     [DataContract]
     public class DematSC : ModelBase<DematSC>
     {
-        private int _CCLIENTBOID;
+        private string _CCLIENTBOID;
         [DataMember]
-        public int CCLIENTBOID
+        public string CCLIENTBOID
         {
             get { return _CCLIENTBOID; }
             set { SetValue(ref _CCLIENTBOID, value, "CCLIENTBOID"); }
         }
 
-        private int _CCLIENTNAME;
+        private int? _CCLIENTNAME;
         [DataMember]
-        public int CCLIENTNAME
+        public int? CCLIENTNAME
         {
             get { return _CCLIENTNAME; }
             set { SetValue(ref _CCLIENTNAME, value, "CCLIENTNAME"); }
@@ -32,17 +32,17 @@ namespace BelmeRa.Model.Transactions
             set { SetValue(ref _CCONSIGNEENUMBER, value, "CCONSIGNEENUMBER"); }
         }
 
-        private int _CCOURIERCODE;
+        private string _CCOURIERCODE;
         [DataMember]
-        public int CCOURIERCODE
+        public string CCOURIERCODE
         {
             get { return _CCOURIERCODE; }
             set { SetValue(ref _CCOURIERCODE, value, "CCOURIERCODE"); }
         }
 
-        private int _CCOURIERNAME;
+        private string _CCOURIERNAME;
         [DataMember]
-        public int CCOURIERNAME
+        public string CCOURIERNAME
         {
             get { return _CCOURIERNAME; }
             set { SetValue(ref _CCOURIERNAME, value, "CCOURIERNAME"); }
@@ -56,9 +56,9 @@ namespace BelmeRa.Model.Transactions
             set { SetValue(ref _CDISPATCHNAME, value, "CDISPATCHNAME"); }
         }
 
-        private int _CDOCUMENTDESC;
+        private string _CDOCUMENTDESC;
         [DataMember]
-        public int CDOCUMENTDESC
+        public string CDOCUMENTDESC
         {
             get { return _CDOCUMENTDESC; }
             set { SetValue(ref _CDOCUMENTDESC, value, "CDOCUMENTDESC"); }
@@ -128,9 +128,9 @@ namespace BelmeRa.Model.Transactions
             set { SetValue(ref _CISINSHORTNAME, value, "CISINSHORTNAME"); }
         }
 
-        private int _CLOCKINCODE;
+        private string _CLOCKINCODE;
         [DataMember]
-        public int CLOCKINCODE
+        public string CLOCKINCODE
         {
             get { return _CLOCKINCODE; }
             set { SetValue(ref _CLOCKINCODE, value, "CLOCKINCODE"); }
@@ -144,9 +144,9 @@ namespace BelmeRa.Model.Transactions
             set { SetValue(ref _CLOCKINPERIOD, value, "CLOCKINPERIOD"); }
         }
 
-        private int _CLOCKINREMARKS;
+        private string _CLOCKINREMARKS;
         [DataMember]
-        public int CLOCKINREMARKS
+        public string CLOCKINREMARKS
         {
             get { return _CLOCKINREMARKS; }
             set { SetValue(ref _CLOCKINREMARKS, value, "CLOCKINREMARKS"); }
@@ -160,9 +160,9 @@ namespace BelmeRa.Model.Transactions
             set { SetValue(ref _CLOCKINSTATUS, value, "CLOCKINSTATUS"); }
         }
 
-        private object _CMAKER;
+        private string _CMAKER;
         [DataMember]
-        public object CMAKER
+        public string CMAKER
         {
             get { return _CMAKER; }
             set { SetValue(ref _CMAKER, value, "CMAKER"); }
@@ -328,17 +328,17 @@ namespace BelmeRa.Model.Transactions
             set { SetValue(ref _NISINPAIDUPVAL, value, "NISINPAIDUPVAL"); }
         }
 
-        private int? _NTotalCertificate;
+        private int _NTotalCertificate;
         [DataMember]
-        public int? NTotalCertificate
+        public int NTotalCertificate
         {
             get { return _NTotalCertificate; }
             set { SetValue(ref _NTotalCertificate, value, "NTotalCertificate"); }
         }
 
-        private double? _NTotalQuantity;
+        private double _NTotalQuantity;
         [DataMember]
-        public double? NTotalQuantity
+        public double NTotalQuantity
         {
             get { return _NTotalQuantity; }
             set { SetValue(ref _NTotalQuantity, value, "NTotalQuantity"); }

@@ -24,6 +24,70 @@ namespace BelmeRa.Model.Transactions
             set { SetValue(ref _CCHECKER, value, "CCHECKER"); }
         }
 
+        private int _CCLIENTBOID;
+        [DataMember]
+        public int CCLIENTBOID
+        {
+            get { return _CCLIENTBOID; }
+            set { SetValue(ref _CCLIENTBOID, value, "CCLIENTBOID"); }
+        }
+
+        private string _CCLIENTNAME;
+        [DataMember]
+        public string CCLIENTNAME
+        {
+            get { return _CCLIENTNAME; }
+            set { SetValue(ref _CCLIENTNAME, value, "CCLIENTNAME"); }
+        }
+
+        private int _CINTERNALDOCUMENTID;
+        [DataMember]
+        public int CINTERNALDOCUMENTID
+        {
+            get { return _CINTERNALDOCUMENTID; }
+            set { SetValue(ref _CINTERNALDOCUMENTID, value, "CINTERNALDOCUMENTID"); }
+        }
+
+        private string _CISINCODE;
+        [DataMember]
+        public string CISINCODE
+        {
+            get { return _CISINCODE; }
+            set { SetValue(ref _CISINCODE, value, "CISINCODE"); }
+        }
+
+        private string _CISINSHORTNAME;
+        [DataMember]
+        public string CISINSHORTNAME
+        {
+            get { return _CISINSHORTNAME; }
+            set { SetValue(ref _CISINSHORTNAME, value, "CISINSHORTNAME"); }
+        }
+
+        private string _CLOCKINCODE;
+        [DataMember]
+        public string CLOCKINCODE
+        {
+            get { return _CLOCKINCODE; }
+            set { SetValue(ref _CLOCKINCODE, value, "CLOCKINCODE"); }
+        }
+
+        private string _CLOCKINREMARKS;
+        [DataMember]
+        public string CLOCKINREMARKS
+        {
+            get { return _CLOCKINREMARKS; }
+            set { SetValue(ref _CLOCKINREMARKS, value, "CLOCKINREMARKS"); }
+        }
+
+        private string _CLOCKINSTATUS;
+        [DataMember]
+        public string CLOCKINSTATUS
+        {
+            get { return _CLOCKINSTATUS; }
+            set { SetValue(ref _CLOCKINSTATUS, value, "CLOCKINSTATUS"); }
+        }
+
         private string _CMAKER;
         [DataMember]
         public string CMAKER
@@ -40,9 +104,9 @@ namespace BelmeRa.Model.Transactions
             set { SetValue(ref _CREJCODE, value, "CREJCODE"); }
         }
 
-        private int _CREJNAME;
+        private string _CREJNAME;
         [DataMember]
-        public int CREJNAME
+        public string CREJNAME
         {
             get { return _CREJNAME; }
             set { SetValue(ref _CREJNAME, value, "CREJNAME"); }
@@ -56,6 +120,22 @@ namespace BelmeRa.Model.Transactions
             set { SetValue(ref _CREJREMARK, value, "CREJREMARK"); }
         }
 
+        private string _CSECURITYTYPE;
+        [DataMember]
+        public string CSECURITYTYPE
+        {
+            get { return _CSECURITYTYPE; }
+            set { SetValue(ref _CSECURITYTYPE, value, "CSECURITYTYPE"); }
+        }
+
+        private string _CSHFIRSTNAME;
+        [DataMember]
+        public string CSHFIRSTNAME
+        {
+            get { return _CSHFIRSTNAME; }
+            set { SetValue(ref _CSHFIRSTNAME, value, "CSHFIRSTNAME"); }
+        }
+
         private string _CSTATUSFLAG;
         [DataMember]
         public string CSTATUSFLAG
@@ -64,12 +144,44 @@ namespace BelmeRa.Model.Transactions
             set { SetValue(ref _CSTATUSFLAG, value, "CSTATUSFLAG"); }
         }
 
+        private string _CTHFIRSTNAME;
+        [DataMember]
+        public string CTHFIRSTNAME
+        {
+            get { return _CTHFIRSTNAME; }
+            set { SetValue(ref _CTHFIRSTNAME, value, "CTHFIRSTNAME"); }
+        }
+
         private string _CVERIFY;
         [DataMember]
         public string CVERIFY
         {
             get { return _CVERIFY; }
             set { SetValue(ref _CVERIFY, value, "CVERIFY"); }
+        }
+
+        private DateTime? _DDISPATCHDATE;
+        [DataMember]
+        public DateTime? DDISPATCHDATE
+        {
+            get { return _DDISPATCHDATE; }
+            set { SetValue(ref _DDISPATCHDATE, value, "DDISPATCHDATE"); }
+        }
+
+        private DateTime _DENTRYDATE;
+        [DataMember]
+        public DateTime DENTRYDATE
+        {
+            get { return _DENTRYDATE; }
+            set { SetValue(ref _DENTRYDATE, value, "DENTRYDATE"); }
+        }
+
+        private DateTime? _DLOCKINEXPIRYDATE;
+        [DataMember]
+        public DateTime? DLOCKINEXPIRYDATE
+        {
+            get { return _DLOCKINEXPIRYDATE; }
+            set { SetValue(ref _DLOCKINEXPIRYDATE, value, "DLOCKINEXPIRYDATE"); }
         }
 
         private DateTime? _DREJDATE;
@@ -86,6 +198,14 @@ namespace BelmeRa.Model.Transactions
         {
             get { return _NFIRMNUMBER; }
             set { SetValue(ref _NFIRMNUMBER, value, "NFIRMNUMBER"); }
+        }
+
+        private int _NVALUE;
+        [DataMember]
+        public int NVALUE
+        {
+            get { return _NVALUE; }
+            set { SetValue(ref _NVALUE, value, "NVALUE"); }
         }
     }
 }

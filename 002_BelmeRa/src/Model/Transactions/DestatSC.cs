@@ -8,17 +8,17 @@ namespace BelmeRa.Model.Transactions
     [DataContract]
     public class DestatSC : ModelBase<DestatSC>
     {
-        private int _CCLIENTBOID;
+        private string _CCLIENTBOID;
         [DataMember]
-        public int CCLIENTBOID
+        public string CCLIENTBOID
         {
             get { return _CCLIENTBOID; }
             set { SetValue(ref _CCLIENTBOID, value, "CCLIENTBOID"); }
         }
 
-        private int _CCLIENTNAME;
+        private int? _CCLIENTNAME;
         [DataMember]
-        public int CCLIENTNAME
+        public int? CCLIENTNAME
         {
             get { return _CCLIENTNAME; }
             set { SetValue(ref _CCLIENTNAME, value, "CCLIENTNAME"); }
@@ -32,17 +32,17 @@ namespace BelmeRa.Model.Transactions
             set { SetValue(ref _CCONSIGNEENUMBER, value, "CCONSIGNEENUMBER"); }
         }
 
-        private int _CCOURIERCODE;
+        private string _CCOURIERCODE;
         [DataMember]
-        public int CCOURIERCODE
+        public string CCOURIERCODE
         {
             get { return _CCOURIERCODE; }
             set { SetValue(ref _CCOURIERCODE, value, "CCOURIERCODE"); }
         }
 
-        private int _CCOURIERNAME;
+        private string _CCOURIERNAME;
         [DataMember]
-        public int CCOURIERNAME
+        public string CCOURIERNAME
         {
             get { return _CCOURIERNAME; }
             set { SetValue(ref _CCOURIERNAME, value, "CCOURIERNAME"); }
@@ -88,17 +88,17 @@ namespace BelmeRa.Model.Transactions
             set { SetValue(ref _CISINSHORTNAME, value, "CISINSHORTNAME"); }
         }
 
-        private int _CLOCKINCODE;
+        private string _CLOCKINCODE;
         [DataMember]
-        public int CLOCKINCODE
+        public string CLOCKINCODE
         {
             get { return _CLOCKINCODE; }
             set { SetValue(ref _CLOCKINCODE, value, "CLOCKINCODE"); }
         }
 
-        private int _CLOCKINREMARKS;
+        private string _CLOCKINREMARKS;
         [DataMember]
-        public int CLOCKINREMARKS
+        public string CLOCKINREMARKS
         {
             get { return _CLOCKINREMARKS; }
             set { SetValue(ref _CLOCKINREMARKS, value, "CLOCKINREMARKS"); }

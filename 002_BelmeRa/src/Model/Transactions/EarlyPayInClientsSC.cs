@@ -8,17 +8,17 @@ namespace BelmeRa.Model.Transactions
     [DataContract]
     public class EarlyPayInClientsSC : ModelBase<EarlyPayInClientsSC>
     {
-        private int _CEARLYPAYINBOID;
+        private string _CEARLYPAYINBOID;
         [DataMember]
-        public int CEARLYPAYINBOID
+        public string CEARLYPAYINBOID
         {
             get { return _CEARLYPAYINBOID; }
             set { SetValue(ref _CEARLYPAYINBOID, value, "CEARLYPAYINBOID"); }
         }
 
-        private int _CEARLYPAYINNAME;
+        private string _CEARLYPAYINNAME;
         [DataMember]
-        public int CEARLYPAYINNAME
+        public string CEARLYPAYINNAME
         {
             get { return _CEARLYPAYINNAME; }
             set { SetValue(ref _CEARLYPAYINNAME, value, "CEARLYPAYINNAME"); }

@@ -16,9 +16,9 @@ namespace BelmeRa.Model.Transactions
             set { SetValue(ref _CAGREEMENTNO, value, "CAGREEMENTNO"); }
         }
 
-        private int _CCLIENTNAME;
+        private int? _CCLIENTNAME;
         [DataMember]
-        public int CCLIENTNAME
+        public int? CCLIENTNAME
         {
             get { return _CCLIENTNAME; }
             set { SetValue(ref _CCLIENTNAME, value, "CCLIENTNAME"); }
@@ -72,9 +72,9 @@ namespace BelmeRa.Model.Transactions
             set { SetValue(ref _CPLEDGEEBOID, value, "CPLEDGEEBOID"); }
         }
 
-        private string _CPLEDGENAME;
+        private int? _CPLEDGENAME;
         [DataMember]
-        public string CPLEDGENAME
+        public int? CPLEDGENAME
         {
             get { return _CPLEDGENAME; }
             set { SetValue(ref _CPLEDGENAME, value, "CPLEDGENAME"); }
@@ -112,9 +112,9 @@ namespace BelmeRa.Model.Transactions
             set { SetValue(ref _CSTATUSFLAG, value, "CSTATUSFLAG"); }
         }
 
-        private DateTime? _DDATEOFPLEDGE;
+        private DateTime _DDATEOFPLEDGE;
         [DataMember]
-        public DateTime? DDATEOFPLEDGE
+        public DateTime DDATEOFPLEDGE
         {
             get { return _DDATEOFPLEDGE; }
             set { SetValue(ref _DDATEOFPLEDGE, value, "DDATEOFPLEDGE"); }
@@ -128,9 +128,9 @@ namespace BelmeRa.Model.Transactions
             set { SetValue(ref _DDATEOFRECEIPT, value, "DDATEOFRECEIPT"); }
         }
 
-        private DateTime? _DPLEDGEEXPDATE;
+        private DateTime _DPLEDGEEXPDATE;
         [DataMember]
-        public DateTime? DPLEDGEEXPDATE
+        public DateTime DPLEDGEEXPDATE
         {
             get { return _DPLEDGEEXPDATE; }
             set { SetValue(ref _DPLEDGEEXPDATE, value, "DPLEDGEEXPDATE"); }
@@ -160,9 +160,9 @@ namespace BelmeRa.Model.Transactions
             set { SetValue(ref _NPLEDGESEQUENCENO, value, "NPLEDGESEQUENCENO"); }
         }
 
-        private int _PRFNO;
+        private int? _PRFNO;
         [DataMember]
-        public int PRFNO
+        public int? PRFNO
         {
             get { return _PRFNO; }
             set { SetValue(ref _PRFNO, value, "PRFNO"); }

@@ -16,17 +16,17 @@ namespace BelmeRa.Model.Transactions
             set { SetValue(ref _CONFORMLOAD, value, "CONFORMLOAD"); }
         }
 
-        private string _ClientBoid;
+        private int _ClientBoid;
         [DataMember]
-        public string ClientBoid
+        public int ClientBoid
         {
             get { return _ClientBoid; }
             set { SetValue(ref _ClientBoid, value, "ClientBoid"); }
         }
 
-        private string _FirmNumber;
+        private int? _FirmNumber;
         [DataMember]
-        public string FirmNumber
+        public int? FirmNumber
         {
             get { return _FirmNumber; }
             set { SetValue(ref _FirmNumber, value, "FirmNumber"); }
@@ -40,9 +40,9 @@ namespace BelmeRa.Model.Transactions
             set { SetValue(ref _PagerOption, value, "PagerOption"); }
         }
 
-        private long? _SequenceNo;
+        private int? _SequenceNo;
         [DataMember]
-        public long? SequenceNo
+        public int? SequenceNo
         {
             get { return _SequenceNo; }
             set { SetValue(ref _SequenceNo, value, "SequenceNo"); }

@@ -8,33 +8,33 @@ namespace BelmeRa.Model.Transactions
     [DataContract]
     public class ExternalMarginPledgeSC : ModelBase<ExternalMarginPledgeSC>
     {
-        private int _CPLEDGORBOID;
+        private string _CPLEDGORBOID;
         [DataMember]
-        public int CPLEDGORBOID
+        public string CPLEDGORBOID
         {
             get { return _CPLEDGORBOID; }
             set { SetValue(ref _CPLEDGORBOID, value, "CPLEDGORBOID"); }
         }
 
-        private int _NFIRMNUMBER;
+        private int? _NFIRMNUMBER;
         [DataMember]
-        public int NFIRMNUMBER
+        public int? NFIRMNUMBER
         {
             get { return _NFIRMNUMBER; }
             set { SetValue(ref _NFIRMNUMBER, value, "NFIRMNUMBER"); }
         }
 
-        private int _NPLEDGESEQUENCENO;
+        private int? _NPLEDGESEQUENCENO;
         [DataMember]
-        public int NPLEDGESEQUENCENO
+        public int? NPLEDGESEQUENCENO
         {
             get { return _NPLEDGESEQUENCENO; }
             set { SetValue(ref _NPLEDGESEQUENCENO, value, "NPLEDGESEQUENCENO"); }
         }
 
-        private int _NSERIALNO;
+        private int? _NSERIALNO;
         [DataMember]
-        public int NSERIALNO
+        public int? NSERIALNO
         {
             get { return _NSERIALNO; }
             set { SetValue(ref _NSERIALNO, value, "NSERIALNO"); }

@@ -16,9 +16,9 @@ namespace BelmeRa.Model.Transactions
             set { SetValue(ref _CAGREEMENTNO, value, "CAGREEMENTNO"); }
         }
 
-        private int _CCMID;
+        private string _CCMID;
         [DataMember]
-        public int CCMID
+        public string CCMID
         {
             get { return _CCMID; }
             set { SetValue(ref _CCMID, value, "CCMID"); }
@@ -32,9 +32,9 @@ namespace BelmeRa.Model.Transactions
             set { SetValue(ref _CENTITY, value, "CENTITY"); }
         }
 
-        private string _CEXCHNGEID;
+        private int _CEXCHNGEID;
         [DataMember]
-        public string CEXCHNGEID
+        public int CEXCHNGEID
         {
             get { return _CEXCHNGEID; }
             set { SetValue(ref _CEXCHNGEID, value, "CEXCHNGEID"); }
@@ -72,9 +72,9 @@ namespace BelmeRa.Model.Transactions
             set { SetValue(ref _CSEGMENTCODE, value, "CSEGMENTCODE"); }
         }
 
-        private int _CTMID;
+        private string _CTMID;
         [DataMember]
-        public int CTMID
+        public string CTMID
         {
             get { return _CTMID; }
             set { SetValue(ref _CTMID, value, "CTMID"); }
@@ -96,9 +96,9 @@ namespace BelmeRa.Model.Transactions
             set { SetValue(ref _DDATEOFPLEDGE, value, "DDATEOFPLEDGE"); }
         }
 
-        private DateTime? _DPLEDGEEXECDATE;
+        private DateTime _DPLEDGEEXECDATE;
         [DataMember]
-        public DateTime? DPLEDGEEXECDATE
+        public DateTime DPLEDGEEXECDATE
         {
             get { return _DPLEDGEEXECDATE; }
             set { SetValue(ref _DPLEDGEEXECDATE, value, "DPLEDGEEXECDATE"); }
@@ -112,17 +112,17 @@ namespace BelmeRa.Model.Transactions
             set { SetValue(ref _DPLEDGEEXPDATE, value, "DPLEDGEEXPDATE"); }
         }
 
-        private int _NAVAILABLEQTY;
+        private double _NAVAILABLEQTY;
         [DataMember]
-        public int NAVAILABLEQTY
+        public double NAVAILABLEQTY
         {
             get { return _NAVAILABLEQTY; }
             set { SetValue(ref _NAVAILABLEQTY, value, "NAVAILABLEQTY"); }
         }
 
-        private string _NCCID;
+        private int _NCCID;
         [DataMember]
-        public string NCCID
+        public int NCCID
         {
             get { return _NCCID; }
             set { SetValue(ref _NCCID, value, "NCCID"); }
@@ -144,9 +144,9 @@ namespace BelmeRa.Model.Transactions
             set { SetValue(ref _NPLEDGESUBTRAN, value, "NPLEDGESUBTRAN"); }
         }
 
-        private int _NSERIALNO;
+        private long _NSERIALNO;
         [DataMember]
-        public int NSERIALNO
+        public long NSERIALNO
         {
             get { return _NSERIALNO; }
             set { SetValue(ref _NSERIALNO, value, "NSERIALNO"); }

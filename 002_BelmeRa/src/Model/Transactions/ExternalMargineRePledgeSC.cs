@@ -32,9 +32,9 @@ namespace BelmeRa.Model.Transactions
             set { SetValue(ref _CEXCHANGEDID, value, "CEXCHANGEDID"); }
         }
 
-        private int _CEXCHNGEID;
+        private string _CEXCHNGEID;
         [DataMember]
-        public int CEXCHNGEID
+        public string CEXCHNGEID
         {
             get { return _CEXCHNGEID; }
             set { SetValue(ref _CEXCHNGEID, value, "CEXCHNGEID"); }
@@ -136,17 +136,17 @@ namespace BelmeRa.Model.Transactions
             set { SetValue(ref _DDATEOFRECEIPT, value, "DDATEOFRECEIPT"); }
         }
 
-        private DateTime? _DPLEDGEEXECDATE;
+        private DateTime _DPLEDGEEXECDATE;
         [DataMember]
-        public DateTime? DPLEDGEEXECDATE
+        public DateTime DPLEDGEEXECDATE
         {
             get { return _DPLEDGEEXECDATE; }
             set { SetValue(ref _DPLEDGEEXECDATE, value, "DPLEDGEEXECDATE"); }
         }
 
-        private DateTime? _DPLEDGEEXPDATE;
+        private DateTime _DPLEDGEEXPDATE;
         [DataMember]
-        public DateTime? DPLEDGEEXPDATE
+        public DateTime DPLEDGEEXPDATE
         {
             get { return _DPLEDGEEXPDATE; }
             set { SetValue(ref _DPLEDGEEXPDATE, value, "DPLEDGEEXPDATE"); }
@@ -192,9 +192,9 @@ namespace BelmeRa.Model.Transactions
             set { SetValue(ref _NFIRMNUMBER, value, "NFIRMNUMBER"); }
         }
 
-        private int? _NMPSEQUENCENO;
+        private int _NMPSEQUENCENO;
         [DataMember]
-        public int? NMPSEQUENCENO
+        public int NMPSEQUENCENO
         {
             get { return _NMPSEQUENCENO; }
             set { SetValue(ref _NMPSEQUENCENO, value, "NMPSEQUENCENO"); }

@@ -8,9 +8,9 @@ namespace BelmeRa.Model.Transactions
     [DataContract]
     public class FIUTransactionRemarkSC : ModelBase<FIUTransactionRemarkSC>
     {
-        private int _CCLIENTBOID;
+        private object[] _CCLIENTBOID;
         [DataMember]
-        public int CCLIENTBOID
+        public object[] CCLIENTBOID
         {
             get { return _CCLIENTBOID; }
             set { SetValue(ref _CCLIENTBOID, value, "CCLIENTBOID"); }

@@ -184,9 +184,9 @@ namespace BelmeRa.Model.Transactions
             set { SetValue(ref _NTOTVALUE, value, "NTOTVALUE"); }
         }
 
-        private int _NVALUE;
+        private double _NVALUE;
         [DataMember]
-        public int NVALUE
+        public double NVALUE
         {
             get { return _NVALUE; }
             set { SetValue(ref _NVALUE, value, "NVALUE"); }

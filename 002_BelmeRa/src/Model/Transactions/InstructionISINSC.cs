@@ -32,9 +32,9 @@ namespace BelmeRa.Model.Transactions
             set { SetValue(ref _CCFT, value, "CCFT"); }
         }
 
-        private int _CCID;
+        private string _CCID;
         [DataMember]
-        public int CCID
+        public string CCID
         {
             get { return _CCID; }
             set { SetValue(ref _CCID, value, "CCID"); }
@@ -72,9 +72,9 @@ namespace BelmeRa.Model.Transactions
             set { SetValue(ref _CCMIDBOID, value, "CCMIDBOID"); }
         }
 
-        private int _CCMIDNAME;
+        private int? _CCMIDNAME;
         [DataMember]
-        public int CCMIDNAME
+        public int? CCMIDNAME
         {
             get { return _CCMIDNAME; }
             set { SetValue(ref _CCMIDNAME, value, "CCMIDNAME"); }
@@ -104,17 +104,17 @@ namespace BelmeRa.Model.Transactions
             set { SetValue(ref _CCOUNTERMARKETTYPE, value, "CCOUNTERMARKETTYPE"); }
         }
 
-        private int _CCUSPABOID;
+        private int? _CCUSPABOID;
         [DataMember]
-        public int CCUSPABOID
+        public int? CCUSPABOID
         {
             get { return _CCUSPABOID; }
             set { SetValue(ref _CCUSPABOID, value, "CCUSPABOID"); }
         }
 
-        private int _CCUSPADPID;
+        private string _CCUSPADPID;
         [DataMember]
-        public int CCUSPADPID
+        public string CCUSPADPID
         {
             get { return _CCUSPADPID; }
             set { SetValue(ref _CCUSPADPID, value, "CCUSPADPID"); }

@@ -8,9 +8,9 @@ namespace BelmeRa.Model.Transactions
     [DataContract]
     public class InstructionRejectReasonDetailsSC : ModelBase<InstructionRejectReasonDetailsSC>
     {
-        private int _CREASONDESC;
+        private string _CREASONDESC;
         [DataMember]
-        public int CREASONDESC
+        public string CREASONDESC
         {
             get { return _CREASONDESC; }
             set { SetValue(ref _CREASONDESC, value, "CREASONDESC"); }
@@ -24,9 +24,9 @@ namespace BelmeRa.Model.Transactions
             set { SetValue(ref _CREMARKS, value, "CREMARKS"); }
         }
 
-        private int? _NREASONCODE;
+        private int _NREASONCODE;
         [DataMember]
-        public int? NREASONCODE
+        public int NREASONCODE
         {
             get { return _NREASONCODE; }
             set { SetValue(ref _NREASONCODE, value, "NREASONCODE"); }

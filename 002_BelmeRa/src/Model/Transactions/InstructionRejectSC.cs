@@ -72,9 +72,9 @@ namespace BelmeRa.Model.Transactions
             set { SetValue(ref _COPTION, value, "COPTION"); }
         }
 
-        private int _CREASONDESC;
+        private string _CREASONDESC;
         [DataMember]
-        public int CREASONDESC
+        public string CREASONDESC
         {
             get { return _CREASONDESC; }
             set { SetValue(ref _CREASONDESC, value, "CREASONDESC"); }

@@ -24,6 +24,14 @@ namespace BelmeRa.Model.Transactions
             set { SetValue(ref _CINSTRUCTYPE, value, "CINSTRUCTYPE"); }
         }
 
+        private string _CISINCODE;
+        [DataMember]
+        public string CISINCODE
+        {
+            get { return _CISINCODE; }
+            set { SetValue(ref _CISINCODE, value, "CISINCODE"); }
+        }
+
         private string _CNEWSLIPNO;
         [DataMember]
         public string CNEWSLIPNO
@@ -54,6 +62,14 @@ namespace BelmeRa.Model.Transactions
         {
             get { return _CREJECTEDUSING; }
             set { SetValue(ref _CREJECTEDUSING, value, "CREJECTEDUSING"); }
+        }
+
+        private string _CREMARKS;
+        [DataMember]
+        public string CREMARKS
+        {
+            get { return _CREMARKS; }
+            set { SetValue(ref _CREMARKS, value, "CREMARKS"); }
         }
 
         private string _CSLIPNO;
@@ -104,9 +120,9 @@ namespace BelmeRa.Model.Transactions
             set { SetValue(ref _NFIRMNUMBER, value, "NFIRMNUMBER"); }
         }
 
-        private int _NNEWSLIPNO;
+        private int? _NNEWSLIPNO;
         [DataMember]
-        public int NNEWSLIPNO
+        public int? NNEWSLIPNO
         {
             get { return _NNEWSLIPNO; }
             set { SetValue(ref _NNEWSLIPNO, value, "NNEWSLIPNO"); }
@@ -118,6 +134,22 @@ namespace BelmeRa.Model.Transactions
         {
             get { return _NOLDSLIPNO; }
             set { SetValue(ref _NOLDSLIPNO, value, "NOLDSLIPNO"); }
+        }
+
+        private int? _NQUANTITY;
+        [DataMember]
+        public int? NQUANTITY
+        {
+            get { return _NQUANTITY; }
+            set { SetValue(ref _NQUANTITY, value, "NQUANTITY"); }
+        }
+
+        private int? _NREASONCODE;
+        [DataMember]
+        public int? NREASONCODE
+        {
+            get { return _NREASONCODE; }
+            set { SetValue(ref _NREASONCODE, value, "NREASONCODE"); }
         }
 
         private int? _NREJECTED;
@@ -134,6 +166,14 @@ namespace BelmeRa.Model.Transactions
         {
             get { return _NSLIPNO; }
             set { SetValue(ref _NSLIPNO, value, "NSLIPNO"); }
+        }
+
+        private int _NSUBTRANSACTION;
+        [DataMember]
+        public int NSUBTRANSACTION
+        {
+            get { return _NSUBTRANSACTION; }
+            set { SetValue(ref _NSUBTRANSACTION, value, "NSUBTRANSACTION"); }
         }
 
         private int? _NTOTAL;

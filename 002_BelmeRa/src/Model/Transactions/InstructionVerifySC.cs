@@ -16,6 +16,62 @@ namespace BelmeRa.Model.Transactions
             set { SetValue(ref _BDXWindowStatus, value, "BDXWindowStatus"); }
         }
 
+        private bool _BISAUTHORISED;
+        [DataMember]
+        public bool BISAUTHORISED
+        {
+            get { return _BISAUTHORISED; }
+            set { SetValue(ref _BISAUTHORISED, value, "BISAUTHORISED"); }
+        }
+
+        private string _BISBULKUPLOAD;
+        [DataMember]
+        public string BISBULKUPLOAD
+        {
+            get { return _BISBULKUPLOAD; }
+            set { SetValue(ref _BISBULKUPLOAD, value, "BISBULKUPLOAD"); }
+        }
+
+        private string _CBENEFICIARYNAME;
+        [DataMember]
+        public string CBENEFICIARYNAME
+        {
+            get { return _CBENEFICIARYNAME; }
+            set { SetValue(ref _CBENEFICIARYNAME, value, "CBENEFICIARYNAME"); }
+        }
+
+        private string _CBILLREFNO;
+        [DataMember]
+        public string CBILLREFNO
+        {
+            get { return _CBILLREFNO; }
+            set { SetValue(ref _CBILLREFNO, value, "CBILLREFNO"); }
+        }
+
+        private int _CBOID;
+        [DataMember]
+        public int CBOID
+        {
+            get { return _CBOID; }
+            set { SetValue(ref _CBOID, value, "CBOID"); }
+        }
+
+        private string _CBOQUANTITY;
+        [DataMember]
+        public string CBOQUANTITY
+        {
+            get { return _CBOQUANTITY; }
+            set { SetValue(ref _CBOQUANTITY, value, "CBOQUANTITY"); }
+        }
+
+        private object[] _CBRANCHCODE;
+        [DataMember]
+        public object[] CBRANCHCODE
+        {
+            get { return _CBRANCHCODE; }
+            set { SetValue(ref _CBRANCHCODE, value, "CBRANCHCODE"); }
+        }
+
         private string _CBRANCHNAME;
         [DataMember]
         public string CBRANCHNAME
@@ -24,12 +80,60 @@ namespace BelmeRa.Model.Transactions
             set { SetValue(ref _CBRANCHNAME, value, "CBRANCHNAME"); }
         }
 
+        private string _CCCMIDNAME;
+        [DataMember]
+        public string CCCMIDNAME
+        {
+            get { return _CCCMIDNAME; }
+            set { SetValue(ref _CCCMIDNAME, value, "CCCMIDNAME"); }
+        }
+
         private string _CCHECKER;
         [DataMember]
         public string CCHECKER
         {
             get { return _CCHECKER; }
             set { SetValue(ref _CCHECKER, value, "CCHECKER"); }
+        }
+
+        private string _CCLIENTADDR1;
+        [DataMember]
+        public string CCLIENTADDR1
+        {
+            get { return _CCLIENTADDR1; }
+            set { SetValue(ref _CCLIENTADDR1, value, "CCLIENTADDR1"); }
+        }
+
+        private string _CCLIENTADDR2;
+        [DataMember]
+        public string CCLIENTADDR2
+        {
+            get { return _CCLIENTADDR2; }
+            set { SetValue(ref _CCLIENTADDR2, value, "CCLIENTADDR2"); }
+        }
+
+        private string _CCLIENTADDR3;
+        [DataMember]
+        public string CCLIENTADDR3
+        {
+            get { return _CCLIENTADDR3; }
+            set { SetValue(ref _CCLIENTADDR3, value, "CCLIENTADDR3"); }
+        }
+
+        private string _CCLIENTADDR4;
+        [DataMember]
+        public string CCLIENTADDR4
+        {
+            get { return _CCLIENTADDR4; }
+            set { SetValue(ref _CCLIENTADDR4, value, "CCLIENTADDR4"); }
+        }
+
+        private string _CCLIENTADDR5;
+        [DataMember]
+        public string CCLIENTADDR5
+        {
+            get { return _CCLIENTADDR5; }
+            set { SetValue(ref _CCLIENTADDR5, value, "CCLIENTADDR5"); }
         }
 
         private int _CCLIENTBOID;
@@ -88,6 +192,46 @@ namespace BelmeRa.Model.Transactions
             set { SetValue(ref _CCOUNTERSETTLEMENT, value, "CCOUNTERSETTLEMENT"); }
         }
 
+        private string _CCPBENEFICIARY;
+        [DataMember]
+        public string CCPBENEFICIARY
+        {
+            get { return _CCPBENEFICIARY; }
+            set { SetValue(ref _CCPBENEFICIARY, value, "CCPBENEFICIARY"); }
+        }
+
+        private string _CCPBRANCH;
+        [DataMember]
+        public string CCPBRANCH
+        {
+            get { return _CCPBRANCH; }
+            set { SetValue(ref _CCPBRANCH, value, "CCPBRANCH"); }
+        }
+
+        private string _CCPCLEARINGAC;
+        [DataMember]
+        public string CCPCLEARINGAC
+        {
+            get { return _CCPCLEARINGAC; }
+            set { SetValue(ref _CCPCLEARINGAC, value, "CCPCLEARINGAC"); }
+        }
+
+        private string _CCPDPCMID;
+        [DataMember]
+        public string CCPDPCMID
+        {
+            get { return _CCPDPCMID; }
+            set { SetValue(ref _CCPDPCMID, value, "CCPDPCMID"); }
+        }
+
+        private string _CCPDPINAME;
+        [DataMember]
+        public string CCPDPINAME
+        {
+            get { return _CCPDPINAME; }
+            set { SetValue(ref _CCPDPINAME, value, "CCPDPINAME"); }
+        }
+
         private int _CCUSPABOID;
         [DataMember]
         public int CCUSPABOID
@@ -112,6 +256,22 @@ namespace BelmeRa.Model.Transactions
             set { SetValue(ref _CCUSPAFLAG, value, "CCUSPAFLAG"); }
         }
 
+        private string _CDELIVERYINSTRUCTION;
+        [DataMember]
+        public string CDELIVERYINSTRUCTION
+        {
+            get { return _CDELIVERYINSTRUCTION; }
+            set { SetValue(ref _CDELIVERYINSTRUCTION, value, "CDELIVERYINSTRUCTION"); }
+        }
+
+        private string _CDELIVERYTYPE;
+        [DataMember]
+        public string CDELIVERYTYPE
+        {
+            get { return _CDELIVERYTYPE; }
+            set { SetValue(ref _CDELIVERYTYPE, value, "CDELIVERYTYPE"); }
+        }
+
         private string _CDORMANTCHECKER;
         [DataMember]
         public string CDORMANTCHECKER
@@ -128,12 +288,44 @@ namespace BelmeRa.Model.Transactions
             set { SetValue(ref _CDORMANTVERIFY, value, "CDORMANTVERIFY"); }
         }
 
+        private string _CDPID;
+        [DataMember]
+        public string CDPID
+        {
+            get { return _CDPID; }
+            set { SetValue(ref _CDPID, value, "CDPID"); }
+        }
+
+        private string _CEAMPCODE;
+        [DataMember]
+        public string CEAMPCODE
+        {
+            get { return _CEAMPCODE; }
+            set { SetValue(ref _CEAMPCODE, value, "CEAMPCODE"); }
+        }
+
         private int _CEARLYPAYINBOID;
         [DataMember]
         public int CEARLYPAYINBOID
         {
             get { return _CEARLYPAYINBOID; }
             set { SetValue(ref _CEARLYPAYINBOID, value, "CEARLYPAYINBOID"); }
+        }
+
+        private string _CEASINO;
+        [DataMember]
+        public string CEASINO
+        {
+            get { return _CEASINO; }
+            set { SetValue(ref _CEASINO, value, "CEASINO"); }
+        }
+
+        private string _CEMAIL;
+        [DataMember]
+        public string CEMAIL
+        {
+            get { return _CEMAIL; }
+            set { SetValue(ref _CEMAIL, value, "CEMAIL"); }
         }
 
         private string _CEPFLAG;
@@ -152,12 +344,68 @@ namespace BelmeRa.Model.Transactions
             set { SetValue(ref _CEXCHANGECODE, value, "CEXCHANGECODE"); }
         }
 
+        private string _CEXCHANGECOMMENTS;
+        [DataMember]
+        public string CEXCHANGECOMMENTS
+        {
+            get { return _CEXCHANGECOMMENTS; }
+            set { SetValue(ref _CEXCHANGECOMMENTS, value, "CEXCHANGECOMMENTS"); }
+        }
+
+        private string _CEXCHANGETYPE;
+        [DataMember]
+        public string CEXCHANGETYPE
+        {
+            get { return _CEXCHANGETYPE; }
+            set { SetValue(ref _CEXCHANGETYPE, value, "CEXCHANGETYPE"); }
+        }
+
+        private string _CEXCHSEGMENT;
+        [DataMember]
+        public string CEXCHSEGMENT
+        {
+            get { return _CEXCHSEGMENT; }
+            set { SetValue(ref _CEXCHSEGMENT, value, "CEXCHSEGMENT"); }
+        }
+
+        private string _CEXCHSETTLEMENTNO;
+        [DataMember]
+        public string CEXCHSETTLEMENTNO
+        {
+            get { return _CEXCHSETTLEMENTNO; }
+            set { SetValue(ref _CEXCHSETTLEMENTNO, value, "CEXCHSETTLEMENTNO"); }
+        }
+
+        private string _CFAMILYCODE;
+        [DataMember]
+        public string CFAMILYCODE
+        {
+            get { return _CFAMILYCODE; }
+            set { SetValue(ref _CFAMILYCODE, value, "CFAMILYCODE"); }
+        }
+
         private string _CFAMILYNAME;
         [DataMember]
         public string CFAMILYNAME
         {
             get { return _CFAMILYNAME; }
             set { SetValue(ref _CFAMILYNAME, value, "CFAMILYNAME"); }
+        }
+
+        private string _CFROMCLEARINGAC;
+        [DataMember]
+        public string CFROMCLEARINGAC
+        {
+            get { return _CFROMCLEARINGAC; }
+            set { SetValue(ref _CFROMCLEARINGAC, value, "CFROMCLEARINGAC"); }
+        }
+
+        private string _CFROMCLEARINGMEMBER;
+        [DataMember]
+        public string CFROMCLEARINGMEMBER
+        {
+            get { return _CFROMCLEARINGMEMBER; }
+            set { SetValue(ref _CFROMCLEARINGMEMBER, value, "CFROMCLEARINGMEMBER"); }
         }
 
         private string _CINSTPAYMENTBANKAC;
@@ -216,6 +464,38 @@ namespace BelmeRa.Model.Transactions
             set { SetValue(ref _CINSTPAYMENTTRANSFREE, value, "CINSTPAYMENTTRANSFREE"); }
         }
 
+        private string _CINSTTYPE;
+        [DataMember]
+        public string CINSTTYPE
+        {
+            get { return _CINSTTYPE; }
+            set { SetValue(ref _CINSTTYPE, value, "CINSTTYPE"); }
+        }
+
+        private string _CINTERNALREF;
+        [DataMember]
+        public string CINTERNALREF
+        {
+            get { return _CINTERNALREF; }
+            set { SetValue(ref _CINTERNALREF, value, "CINTERNALREF"); }
+        }
+
+        private string _CINTERNALREMARKS;
+        [DataMember]
+        public string CINTERNALREMARKS
+        {
+            get { return _CINTERNALREMARKS; }
+            set { SetValue(ref _CINTERNALREMARKS, value, "CINTERNALREMARKS"); }
+        }
+
+        private string _CINTREFCODE;
+        [DataMember]
+        public string CINTREFCODE
+        {
+            get { return _CINTREFCODE; }
+            set { SetValue(ref _CINTREFCODE, value, "CINTREFCODE"); }
+        }
+
         private string _CISINCODE;
         [DataMember]
         public string CISINCODE
@@ -230,6 +510,46 @@ namespace BelmeRa.Model.Transactions
         {
             get { return _CISINSHORTNAME; }
             set { SetValue(ref _CISINSHORTNAME, value, "CISINSHORTNAME"); }
+        }
+
+        private string _CISSUERRESPONSEDESC;
+        [DataMember]
+        public string CISSUERRESPONSEDESC
+        {
+            get { return _CISSUERRESPONSEDESC; }
+            set { SetValue(ref _CISSUERRESPONSEDESC, value, "CISSUERRESPONSEDESC"); }
+        }
+
+        private string _CISSUERRESPONSESTATUS;
+        [DataMember]
+        public string CISSUERRESPONSESTATUS
+        {
+            get { return _CISSUERRESPONSESTATUS; }
+            set { SetValue(ref _CISSUERRESPONSESTATUS, value, "CISSUERRESPONSESTATUS"); }
+        }
+
+        private string _CKEYTYPE;
+        [DataMember]
+        public string CKEYTYPE
+        {
+            get { return _CKEYTYPE; }
+            set { SetValue(ref _CKEYTYPE, value, "CKEYTYPE"); }
+        }
+
+        private string _CLOCUSTRANSREF;
+        [DataMember]
+        public string CLOCUSTRANSREF
+        {
+            get { return _CLOCUSTRANSREF; }
+            set { SetValue(ref _CLOCUSTRANSREF, value, "CLOCUSTRANSREF"); }
+        }
+
+        private string _CLOCUSTREFNO;
+        [DataMember]
+        public string CLOCUSTREFNO
+        {
+            get { return _CLOCUSTREFNO; }
+            set { SetValue(ref _CLOCUSTREFNO, value, "CLOCUSTREFNO"); }
         }
 
         private string _CMAKER;
@@ -256,6 +576,30 @@ namespace BelmeRa.Model.Transactions
             set { SetValue(ref _CMASTERPOAID, value, "CMASTERPOAID"); }
         }
 
+        private string _CMESSAGEID;
+        [DataMember]
+        public string CMESSAGEID
+        {
+            get { return _CMESSAGEID; }
+            set { SetValue(ref _CMESSAGEID, value, "CMESSAGEID"); }
+        }
+
+        private string _CORDERNUMBER;
+        [DataMember]
+        public string CORDERNUMBER
+        {
+            get { return _CORDERNUMBER; }
+            set { SetValue(ref _CORDERNUMBER, value, "CORDERNUMBER"); }
+        }
+
+        private string _CORDEROPTION;
+        [DataMember]
+        public string CORDEROPTION
+        {
+            get { return _CORDEROPTION; }
+            set { SetValue(ref _CORDEROPTION, value, "CORDEROPTION"); }
+        }
+
         private string _COUNTERCLIENTNAME;
         [DataMember]
         public string COUNTERCLIENTNAME
@@ -280,12 +624,76 @@ namespace BelmeRa.Model.Transactions
             set { SetValue(ref _COUNTERNSDLDPID, value, "COUNTERNSDLDPID"); }
         }
 
+        private string _CPHYSICALADDRESS;
+        [DataMember]
+        public string CPHYSICALADDRESS
+        {
+            get { return _CPHYSICALADDRESS; }
+            set { SetValue(ref _CPHYSICALADDRESS, value, "CPHYSICALADDRESS"); }
+        }
+
+        private string _CPHYSICALDIAMETER;
+        [DataMember]
+        public string CPHYSICALDIAMETER
+        {
+            get { return _CPHYSICALDIAMETER; }
+            set { SetValue(ref _CPHYSICALDIAMETER, value, "CPHYSICALDIAMETER"); }
+        }
+
+        private string _CPHYSICALUNITS;
+        [DataMember]
+        public string CPHYSICALUNITS
+        {
+            get { return _CPHYSICALUNITS; }
+            set { SetValue(ref _CPHYSICALUNITS, value, "CPHYSICALUNITS"); }
+        }
+
+        private string _CPINCODE;
+        [DataMember]
+        public string CPINCODE
+        {
+            get { return _CPINCODE; }
+            set { SetValue(ref _CPINCODE, value, "CPINCODE"); }
+        }
+
         private string _CPOAINSTRUCTION;
         [DataMember]
         public string CPOAINSTRUCTION
         {
             get { return _CPOAINSTRUCTION; }
             set { SetValue(ref _CPOAINSTRUCTION, value, "CPOAINSTRUCTION"); }
+        }
+
+        private string _CPRIMARYHOLDERNAME;
+        [DataMember]
+        public string CPRIMARYHOLDERNAME
+        {
+            get { return _CPRIMARYHOLDERNAME; }
+            set { SetValue(ref _CPRIMARYHOLDERNAME, value, "CPRIMARYHOLDERNAME"); }
+        }
+
+        private string _CPROCESSCOMMENTS;
+        [DataMember]
+        public string CPROCESSCOMMENTS
+        {
+            get { return _CPROCESSCOMMENTS; }
+            set { SetValue(ref _CPROCESSCOMMENTS, value, "CPROCESSCOMMENTS"); }
+        }
+
+        private string _CQUANTITY;
+        [DataMember]
+        public string CQUANTITY
+        {
+            get { return _CQUANTITY; }
+            set { SetValue(ref _CQUANTITY, value, "CQUANTITY"); }
+        }
+
+        private string _CREASONS;
+        [DataMember]
+        public string CREASONS
+        {
+            get { return _CREASONS; }
+            set { SetValue(ref _CREASONS, value, "CREASONS"); }
         }
 
         private string _CRECHECKER;
@@ -296,12 +704,28 @@ namespace BelmeRa.Model.Transactions
             set { SetValue(ref _CRECHECKER, value, "CRECHECKER"); }
         }
 
+        private string _CRECREATEDFROM;
+        [DataMember]
+        public string CRECREATEDFROM
+        {
+            get { return _CRECREATEDFROM; }
+            set { SetValue(ref _CRECREATEDFROM, value, "CRECREATEDFROM"); }
+        }
+
         private string _CREJECTED;
         [DataMember]
         public string CREJECTED
         {
             get { return _CREJECTED; }
             set { SetValue(ref _CREJECTED, value, "CREJECTED"); }
+        }
+
+        private string _CREJECTIONREASON;
+        [DataMember]
+        public string CREJECTIONREASON
+        {
+            get { return _CREJECTIONREASON; }
+            set { SetValue(ref _CREJECTIONREASON, value, "CREJECTIONREASON"); }
         }
 
         private string _CREMARKS;
@@ -318,6 +742,14 @@ namespace BelmeRa.Model.Transactions
         {
             get { return _CREVERIFY; }
             set { SetValue(ref _CREVERIFY, value, "CREVERIFY"); }
+        }
+
+        private string _CSECONDHOLDERNAME;
+        [DataMember]
+        public string CSECONDHOLDERNAME
+        {
+            get { return _CSECONDHOLDERNAME; }
+            set { SetValue(ref _CSECONDHOLDERNAME, value, "CSECONDHOLDERNAME"); }
         }
 
         private string _CSELECTED;
@@ -352,12 +784,76 @@ namespace BelmeRa.Model.Transactions
             set { SetValue(ref _CSETTLEMENTTYPE, value, "CSETTLEMENTTYPE"); }
         }
 
+        private string _CSTATUS;
+        [DataMember]
+        public string CSTATUS
+        {
+            get { return _CSTATUS; }
+            set { SetValue(ref _CSTATUS, value, "CSTATUS"); }
+        }
+
+        private string _CSTATUSCATEGORY;
+        [DataMember]
+        public string CSTATUSCATEGORY
+        {
+            get { return _CSTATUSCATEGORY; }
+            set { SetValue(ref _CSTATUSCATEGORY, value, "CSTATUSCATEGORY"); }
+        }
+
+        private string _CSTATUSCODE;
+        [DataMember]
+        public string CSTATUSCODE
+        {
+            get { return _CSTATUSCODE; }
+            set { SetValue(ref _CSTATUSCODE, value, "CSTATUSCODE"); }
+        }
+
+        private string _CSTATUSDESC;
+        [DataMember]
+        public string CSTATUSDESC
+        {
+            get { return _CSTATUSDESC; }
+            set { SetValue(ref _CSTATUSDESC, value, "CSTATUSDESC"); }
+        }
+
         private string _CSTATUSFLAG;
         [DataMember]
         public string CSTATUSFLAG
         {
             get { return _CSTATUSFLAG; }
             set { SetValue(ref _CSTATUSFLAG, value, "CSTATUSFLAG"); }
+        }
+
+        private string _CSTATUSJOBSTATUS;
+        [DataMember]
+        public string CSTATUSJOBSTATUS
+        {
+            get { return _CSTATUSJOBSTATUS; }
+            set { SetValue(ref _CSTATUSJOBSTATUS, value, "CSTATUSJOBSTATUS"); }
+        }
+
+        private string _CTHIRDHOLDERNAME;
+        [DataMember]
+        public string CTHIRDHOLDERNAME
+        {
+            get { return _CTHIRDHOLDERNAME; }
+            set { SetValue(ref _CTHIRDHOLDERNAME, value, "CTHIRDHOLDERNAME"); }
+        }
+
+        private string _CTOCLEARINGAC;
+        [DataMember]
+        public string CTOCLEARINGAC
+        {
+            get { return _CTOCLEARINGAC; }
+            set { SetValue(ref _CTOCLEARINGAC, value, "CTOCLEARINGAC"); }
+        }
+
+        private string _CTOCLEARINGMEMBER;
+        [DataMember]
+        public string CTOCLEARINGMEMBER
+        {
+            get { return _CTOCLEARINGMEMBER; }
+            set { SetValue(ref _CTOCLEARINGMEMBER, value, "CTOCLEARINGMEMBER"); }
         }
 
         private string _CTRANSFEROPTION;
@@ -374,6 +870,22 @@ namespace BelmeRa.Model.Transactions
         {
             get { return _CTRANSFERREASONDESCRIPTION; }
             set { SetValue(ref _CTRANSFERREASONDESCRIPTION, value, "CTRANSFERREASONDESCRIPTION"); }
+        }
+
+        private string _CTRANSREFNO;
+        [DataMember]
+        public string CTRANSREFNO
+        {
+            get { return _CTRANSREFNO; }
+            set { SetValue(ref _CTRANSREFNO, value, "CTRANSREFNO"); }
+        }
+
+        private string _CTRANSTYPE;
+        [DataMember]
+        public string CTRANSTYPE
+        {
+            get { return _CTRANSTYPE; }
+            set { SetValue(ref _CTRANSTYPE, value, "CTRANSTYPE"); }
         }
 
         private string _CUCC;
@@ -406,6 +918,14 @@ namespace BelmeRa.Model.Transactions
         {
             get { return _CUCCTMCPID; }
             set { SetValue(ref _CUCCTMCPID, value, "CUCCTMCPID"); }
+        }
+
+        private string _CUNIQUEREFNO;
+        [DataMember]
+        public string CUNIQUEREFNO
+        {
+            get { return _CUNIQUEREFNO; }
+            set { SetValue(ref _CUNIQUEREFNO, value, "CUNIQUEREFNO"); }
         }
 
         private string _CVERIFYSTATUS;
@@ -448,6 +968,14 @@ namespace BelmeRa.Model.Transactions
             set { SetValue(ref _NCONAMT, value, "NCONAMT"); }
         }
 
+        private int _NCONFISCATED;
+        [DataMember]
+        public int NCONFISCATED
+        {
+            get { return _NCONFISCATED; }
+            set { SetValue(ref _NCONFISCATED, value, "NCONFISCATED"); }
+        }
+
         private int _NDPID;
         [DataMember]
         public int NDPID
@@ -478,6 +1006,14 @@ namespace BelmeRa.Model.Transactions
         {
             get { return _NIMPBATCHNO; }
             set { SetValue(ref _NIMPBATCHNO, value, "NIMPBATCHNO"); }
+        }
+
+        private string _NINSTRUCTIONNO;
+        [DataMember]
+        public string NINSTRUCTIONNO
+        {
+            get { return _NINSTRUCTIONNO; }
+            set { SetValue(ref _NINSTRUCTIONNO, value, "NINSTRUCTIONNO"); }
         }
 
         private int _NQTY;
@@ -542,6 +1078,22 @@ namespace BelmeRa.Model.Transactions
         {
             get { return _NVALUE; }
             set { SetValue(ref _NVALUE, value, "NVALUE"); }
+        }
+
+        private string _ckey;
+        [DataMember]
+        public string ckey
+        {
+            get { return _ckey; }
+            set { SetValue(ref _ckey, value, "ckey"); }
+        }
+
+        private string _ctagno;
+        [DataMember]
+        public string ctagno
+        {
+            get { return _ctagno; }
+            set { SetValue(ref _ctagno, value, "ctagno"); }
         }
     }
 }

@@ -40,9 +40,9 @@ namespace BelmeRa.Model.Transactions
             set { SetValue(ref _CSCANFILENAME, value, "CSCANFILENAME"); }
         }
 
-        private int _CSTAMPDUTYPAID;
+        private string _CSTAMPDUTYPAID;
         [DataMember]
-        public int CSTAMPDUTYPAID
+        public string CSTAMPDUTYPAID
         {
             get { return _CSTAMPDUTYPAID; }
             set { SetValue(ref _CSTAMPDUTYPAID, value, "CSTAMPDUTYPAID"); }
@@ -56,9 +56,9 @@ namespace BelmeRa.Model.Transactions
             set { SetValue(ref _CalledFrom, value, "CalledFrom"); }
         }
 
-        private string _SCANFILESIZE;
+        private byte[] _SCANFILESIZE;
         [DataMember]
-        public string SCANFILESIZE
+        public byte[] SCANFILESIZE
         {
             get { return _SCANFILESIZE; }
             set { SetValue(ref _SCANFILESIZE, value, "SCANFILESIZE"); }

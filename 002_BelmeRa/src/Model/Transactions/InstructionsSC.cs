@@ -64,9 +64,9 @@ namespace BelmeRa.Model.Transactions
             set { SetValue(ref _CCLIENTBOID, value, "CCLIENTBOID"); }
         }
 
-        private int _CCLIENTNAME;
+        private int? _CCLIENTNAME;
         [DataMember]
-        public int CCLIENTNAME
+        public int? CCLIENTNAME
         {
             get { return _CCLIENTNAME; }
             set { SetValue(ref _CCLIENTNAME, value, "CCLIENTNAME"); }
@@ -96,9 +96,9 @@ namespace BelmeRa.Model.Transactions
             set { SetValue(ref _CCURRENTYEAR, value, "CCURRENTYEAR"); }
         }
 
-        private string _CCUSPABOID;
+        private int _CCUSPABOID;
         [DataMember]
-        public string CCUSPABOID
+        public int CCUSPABOID
         {
             get { return _CCUSPABOID; }
             set { SetValue(ref _CCUSPABOID, value, "CCUSPABOID"); }
@@ -256,9 +256,9 @@ namespace BelmeRa.Model.Transactions
             set { SetValue(ref _CRELATIONSHIPCODE, value, "CRELATIONSHIPCODE"); }
         }
 
-        private int _CRELATIONSHIPDESC;
+        private string _CRELATIONSHIPDESC;
         [DataMember]
-        public int CRELATIONSHIPDESC
+        public string CRELATIONSHIPDESC
         {
             get { return _CRELATIONSHIPDESC; }
             set { SetValue(ref _CRELATIONSHIPDESC, value, "CRELATIONSHIPDESC"); }
@@ -416,17 +416,17 @@ namespace BelmeRa.Model.Transactions
             set { SetValue(ref _FIRSTHOLDER_PAN, value, "FIRSTHOLDER_PAN"); }
         }
 
-        private int _NBENENO;
+        private string _NBENENO;
         [DataMember]
-        public int NBENENO
+        public string NBENENO
         {
             get { return _NBENENO; }
             set { SetValue(ref _NBENENO, value, "NBENENO"); }
         }
 
-        private int _NBRANCHCODE;
+        private string _NBRANCHCODE;
         [DataMember]
-        public int NBRANCHCODE
+        public string NBRANCHCODE
         {
             get { return _NBRANCHCODE; }
             set { SetValue(ref _NBRANCHCODE, value, "NBRANCHCODE"); }
@@ -440,17 +440,17 @@ namespace BelmeRa.Model.Transactions
             set { SetValue(ref _NBRANCHID, value, "NBRANCHID"); }
         }
 
-        private int _NBVNUMBER;
+        private string _NBVNUMBER;
         [DataMember]
-        public int NBVNUMBER
+        public string NBVNUMBER
         {
             get { return _NBVNUMBER; }
             set { SetValue(ref _NBVNUMBER, value, "NBVNUMBER"); }
         }
 
-        private double _NCONSIDERATIONAMT;
+        private double? _NCONSIDERATIONAMT;
         [DataMember]
-        public double NCONSIDERATIONAMT
+        public double? NCONSIDERATIONAMT
         {
             get { return _NCONSIDERATIONAMT; }
             set { SetValue(ref _NCONSIDERATIONAMT, value, "NCONSIDERATIONAMT"); }
@@ -472,9 +472,9 @@ namespace BelmeRa.Model.Transactions
             set { SetValue(ref _NFILETYPE, value, "NFILETYPE"); }
         }
 
-        private int _NFIRMNUMBER;
+        private int? _NFIRMNUMBER;
         [DataMember]
-        public int NFIRMNUMBER
+        public int? NFIRMNUMBER
         {
             get { return _NFIRMNUMBER; }
             set { SetValue(ref _NFIRMNUMBER, value, "NFIRMNUMBER"); }

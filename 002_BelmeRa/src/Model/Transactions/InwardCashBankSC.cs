@@ -40,9 +40,9 @@ namespace BelmeRa.Model.Transactions
             set { SetValue(ref _CSERIESTYPE, value, "CSERIESTYPE"); }
         }
 
-        private DateTime? _DSERIESDATE;
+        private DateTime _DSERIESDATE;
         [DataMember]
-        public DateTime? DSERIESDATE
+        public DateTime DSERIESDATE
         {
             get { return _DSERIESDATE; }
             set { SetValue(ref _DSERIESDATE, value, "DSERIESDATE"); }

@@ -32,9 +32,9 @@ namespace BelmeRa.Model.Transactions
             set { SetValue(ref _CTRADINGCODE, value, "CTRADINGCODE"); }
         }
 
-        private int _ClientCode;
+        private string _ClientCode;
         [DataMember]
-        public int ClientCode
+        public string ClientCode
         {
             get { return _ClientCode; }
             set { SetValue(ref _ClientCode, value, "ClientCode"); }

@@ -96,9 +96,9 @@ namespace BelmeRa.Model.Transactions
             set { SetValue(ref _COPERATOR, value, "COPERATOR"); }
         }
 
-        private DateTime? _DRECEIPTDATE;
+        private DateTime _DRECEIPTDATE;
         [DataMember]
-        public DateTime? DRECEIPTDATE
+        public DateTime DRECEIPTDATE
         {
             get { return _DRECEIPTDATE; }
             set { SetValue(ref _DRECEIPTDATE, value, "DRECEIPTDATE"); }

@@ -96,9 +96,9 @@ namespace BelmeRa.Model.Transactions
             set { SetValue(ref _DINVOICEDATE, value, "DINVOICEDATE"); }
         }
 
-        private DateTime? _DJOURNALDATE;
+        private DateTime _DJOURNALDATE;
         [DataMember]
-        public DateTime? DJOURNALDATE
+        public DateTime DJOURNALDATE
         {
             get { return _DJOURNALDATE; }
             set { SetValue(ref _DJOURNALDATE, value, "DJOURNALDATE"); }

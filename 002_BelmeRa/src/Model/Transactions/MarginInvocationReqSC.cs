@@ -16,9 +16,9 @@ namespace BelmeRa.Model.Transactions
             set { SetValue(ref _CAGREEMENTNO, value, "CAGREEMENTNO"); }
         }
 
-        private string _CCCID;
+        private int _CCCID;
         [DataMember]
-        public string CCCID
+        public int CCCID
         {
             get { return _CCCID; }
             set { SetValue(ref _CCCID, value, "CCCID"); }
@@ -216,9 +216,9 @@ namespace BelmeRa.Model.Transactions
             set { SetValue(ref _NFIRMNUMBER, value, "NFIRMNUMBER"); }
         }
 
-        private int? _NPLEDGESEQUENCENO;
+        private long _NPLEDGESEQUENCENO;
         [DataMember]
-        public int? NPLEDGESEQUENCENO
+        public long NPLEDGESEQUENCENO
         {
             get { return _NPLEDGESEQUENCENO; }
             set { SetValue(ref _NPLEDGESEQUENCENO, value, "NPLEDGESEQUENCENO"); }

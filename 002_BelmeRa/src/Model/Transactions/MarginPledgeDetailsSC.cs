@@ -40,9 +40,9 @@ namespace BelmeRa.Model.Transactions
             set { SetValue(ref _CAGREEMENTNO, value, "CAGREEMENTNO"); }
         }
 
-        private int _CCLIENTNAME;
+        private int? _CCLIENTNAME;
         [DataMember]
-        public int CCLIENTNAME
+        public int? CCLIENTNAME
         {
             get { return _CCLIENTNAME; }
             set { SetValue(ref _CCLIENTNAME, value, "CCLIENTNAME"); }
@@ -88,9 +88,9 @@ namespace BelmeRa.Model.Transactions
             set { SetValue(ref _CPLEDGECODE, value, "CPLEDGECODE"); }
         }
 
-        private int _CPLEDGEEBOID;
+        private string _CPLEDGEEBOID;
         [DataMember]
-        public int CPLEDGEEBOID
+        public string CPLEDGEEBOID
         {
             get { return _CPLEDGEEBOID; }
             set { SetValue(ref _CPLEDGEEBOID, value, "CPLEDGEEBOID"); }
@@ -104,9 +104,9 @@ namespace BelmeRa.Model.Transactions
             set { SetValue(ref _CPLEDGENAME, value, "CPLEDGENAME"); }
         }
 
-        private int _CPLEDGERBOID;
+        private string _CPLEDGERBOID;
         [DataMember]
-        public int CPLEDGERBOID
+        public string CPLEDGERBOID
         {
             get { return _CPLEDGERBOID; }
             set { SetValue(ref _CPLEDGERBOID, value, "CPLEDGERBOID"); }
@@ -184,9 +184,9 @@ namespace BelmeRa.Model.Transactions
             set { SetValue(ref _DCONFIRMATIONDATE, value, "DCONFIRMATIONDATE"); }
         }
 
-        private DateTime? _DDATEOFPLEDGE;
+        private DateTime _DDATEOFPLEDGE;
         [DataMember]
-        public DateTime? DDATEOFPLEDGE
+        public DateTime DDATEOFPLEDGE
         {
             get { return _DDATEOFPLEDGE; }
             set { SetValue(ref _DDATEOFPLEDGE, value, "DDATEOFPLEDGE"); }
@@ -272,9 +272,9 @@ namespace BelmeRa.Model.Transactions
             set { SetValue(ref _NegativeHoldings, value, "NegativeHoldings"); }
         }
 
-        private int _PRFNO;
+        private int? _PRFNO;
         [DataMember]
-        public int PRFNO
+        public int? PRFNO
         {
             get { return _PRFNO; }
             set { SetValue(ref _PRFNO, value, "PRFNO"); }

@@ -40,9 +40,9 @@ namespace BelmeRa.Model.Transactions
             set { SetValue(ref _CPLEDGEEBOID, value, "CPLEDGEEBOID"); }
         }
 
-        private int _CPLEDGORBOID;
+        private string _CPLEDGORBOID;
         [DataMember]
-        public int CPLEDGORBOID
+        public string CPLEDGORBOID
         {
             get { return _CPLEDGORBOID; }
             set { SetValue(ref _CPLEDGORBOID, value, "CPLEDGORBOID"); }
@@ -72,17 +72,17 @@ namespace BelmeRa.Model.Transactions
             set { SetValue(ref _DPLEDGEEXPDATE, value, "DPLEDGEEXPDATE"); }
         }
 
-        private int _NAVAILABLEQTY;
+        private double _NAVAILABLEQTY;
         [DataMember]
-        public int NAVAILABLEQTY
+        public double NAVAILABLEQTY
         {
             get { return _NAVAILABLEQTY; }
             set { SetValue(ref _NAVAILABLEQTY, value, "NAVAILABLEQTY"); }
         }
 
-        private int? _NPLEDGESEQUENCENO;
+        private long _NPLEDGESEQUENCENO;
         [DataMember]
-        public int? NPLEDGESEQUENCENO
+        public long NPLEDGESEQUENCENO
         {
             get { return _NPLEDGESEQUENCENO; }
             set { SetValue(ref _NPLEDGESEQUENCENO, value, "NPLEDGESEQUENCENO"); }

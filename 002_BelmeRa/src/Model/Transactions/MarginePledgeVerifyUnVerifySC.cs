@@ -39,5 +39,13 @@ namespace BelmeRa.Model.Transactions
             get { return _NSERIALNO; }
             set { SetValue(ref _NSERIALNO, value, "NSERIALNO"); }
         }
+
+        private int _NSUBTRANSACTION;
+        [DataMember]
+        public int NSUBTRANSACTION
+        {
+            get { return _NSUBTRANSACTION; }
+            set { SetValue(ref _NSUBTRANSACTION, value, "NSUBTRANSACTION"); }
+        }
     }
 }

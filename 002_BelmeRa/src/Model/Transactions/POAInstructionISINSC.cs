@@ -48,9 +48,9 @@ namespace BelmeRa.Model.Transactions
             set { SetValue(ref _CCMIDBOID, value, "CCMIDBOID"); }
         }
 
-        private int _CCMIDNAME;
+        private int? _CCMIDNAME;
         [DataMember]
-        public int CCMIDNAME
+        public int? CCMIDNAME
         {
             get { return _CCMIDNAME; }
             set { SetValue(ref _CCMIDNAME, value, "CCMIDNAME"); }
@@ -80,9 +80,9 @@ namespace BelmeRa.Model.Transactions
             set { SetValue(ref _CCOUNTERMARKETTYPE, value, "CCOUNTERMARKETTYPE"); }
         }
 
-        private int _CCUSPABOID;
+        private string _CCUSPABOID;
         [DataMember]
-        public int CCUSPABOID
+        public string CCUSPABOID
         {
             get { return _CCUSPABOID; }
             set { SetValue(ref _CCUSPABOID, value, "CCUSPABOID"); }
@@ -264,9 +264,9 @@ namespace BelmeRa.Model.Transactions
             set { SetValue(ref _CUCC, value, "CUCC"); }
         }
 
-        private int _CUCCEXCHANGEID;
+        private string _CUCCEXCHANGEID;
         [DataMember]
-        public int CUCCEXCHANGEID
+        public string CUCCEXCHANGEID
         {
             get { return _CUCCEXCHANGEID; }
             set { SetValue(ref _CUCCEXCHANGEID, value, "CUCCEXCHANGEID"); }

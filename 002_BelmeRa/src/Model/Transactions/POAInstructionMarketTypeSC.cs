@@ -8,9 +8,9 @@ namespace BelmeRa.Model.Transactions
     [DataContract]
     public class POAInstructionMarketTypeSC : ModelBase<POAInstructionMarketTypeSC>
     {
-        private int _CEXCHANGE;
+        private string _CEXCHANGE;
         [DataMember]
-        public int CEXCHANGE
+        public string CEXCHANGE
         {
             get { return _CEXCHANGE; }
             set { SetValue(ref _CEXCHANGE, value, "CEXCHANGE"); }

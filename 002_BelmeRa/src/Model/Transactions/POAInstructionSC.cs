@@ -72,9 +72,9 @@ namespace BelmeRa.Model.Transactions
             set { SetValue(ref _CCUSPABOID, value, "CCUSPABOID"); }
         }
 
-        private string _CCUSPADPID;
+        private int _CCUSPADPID;
         [DataMember]
-        public string CCUSPADPID
+        public int CCUSPADPID
         {
             get { return _CCUSPADPID; }
             set { SetValue(ref _CCUSPADPID, value, "CCUSPADPID"); }
@@ -264,9 +264,9 @@ namespace BelmeRa.Model.Transactions
             set { SetValue(ref _NBRANCHID, value, "NBRANCHID"); }
         }
 
-        private double _NCONSIDERATIONAMT;
+        private double? _NCONSIDERATIONAMT;
         [DataMember]
-        public double NCONSIDERATIONAMT
+        public double? NCONSIDERATIONAMT
         {
             get { return _NCONSIDERATIONAMT; }
             set { SetValue(ref _NCONSIDERATIONAMT, value, "NCONSIDERATIONAMT"); }

@@ -16,9 +16,9 @@ namespace BelmeRa.Model.Transactions
             set { SetValue(ref _CAGREEMENTNO, value, "CAGREEMENTNO"); }
         }
 
-        private int _CCLIENTNAME;
+        private int? _CCLIENTNAME;
         [DataMember]
-        public int CCLIENTNAME
+        public int? CCLIENTNAME
         {
             get { return _CCLIENTNAME; }
             set { SetValue(ref _CCLIENTNAME, value, "CCLIENTNAME"); }
@@ -104,9 +104,9 @@ namespace BelmeRa.Model.Transactions
             set { SetValue(ref _CPLEDGESUBCODE, value, "CPLEDGESUBCODE"); }
         }
 
-        private int _CPLEDGORBOID;
+        private string _CPLEDGORBOID;
         [DataMember]
-        public int CPLEDGORBOID
+        public string CPLEDGORBOID
         {
             get { return _CPLEDGORBOID; }
             set { SetValue(ref _CPLEDGORBOID, value, "CPLEDGORBOID"); }
@@ -136,9 +136,9 @@ namespace BelmeRa.Model.Transactions
             set { SetValue(ref _CSTATUSFLAG, value, "CSTATUSFLAG"); }
         }
 
-        private DateTime? _DDATEOFPLEDGE;
+        private DateTime _DDATEOFPLEDGE;
         [DataMember]
-        public DateTime? DDATEOFPLEDGE
+        public DateTime DDATEOFPLEDGE
         {
             get { return _DDATEOFPLEDGE; }
             set { SetValue(ref _DDATEOFPLEDGE, value, "DDATEOFPLEDGE"); }
@@ -192,9 +192,9 @@ namespace BelmeRa.Model.Transactions
             set { SetValue(ref _NTRANSACTION, value, "NTRANSACTION"); }
         }
 
-        private int _PRFNO;
+        private int? _PRFNO;
         [DataMember]
-        public int PRFNO
+        public int? PRFNO
         {
             get { return _PRFNO; }
             set { SetValue(ref _PRFNO, value, "PRFNO"); }

@@ -40,17 +40,17 @@ namespace BelmeRa.Model.Transactions
             set { SetValue(ref _NFIRMNUMBER, value, "NFIRMNUMBER"); }
         }
 
-        private int _NPLEDGESEQUENCENO;
+        private int? _NPLEDGESEQUENCENO;
         [DataMember]
-        public int NPLEDGESEQUENCENO
+        public int? NPLEDGESEQUENCENO
         {
             get { return _NPLEDGESEQUENCENO; }
             set { SetValue(ref _NPLEDGESEQUENCENO, value, "NPLEDGESEQUENCENO"); }
         }
 
-        private int _NSERIALNO;
+        private int? _NSERIALNO;
         [DataMember]
-        public int NSERIALNO
+        public int? NSERIALNO
         {
             get { return _NSERIALNO; }
             set { SetValue(ref _NSERIALNO, value, "NSERIALNO"); }

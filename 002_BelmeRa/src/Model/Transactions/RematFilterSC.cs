@@ -24,17 +24,17 @@ namespace BelmeRa.Model.Transactions
             set { SetValue(ref _CReqFormNo, value, "CReqFormNo"); }
         }
 
-        private DateTime? _DRematDate;
+        private DateTime _DRematDate;
         [DataMember]
-        public DateTime? DRematDate
+        public DateTime DRematDate
         {
             get { return _DRematDate; }
             set { SetValue(ref _DRematDate, value, "DRematDate"); }
         }
 
-        private string _Nfirmnumber;
+        private int _Nfirmnumber;
         [DataMember]
-        public string Nfirmnumber
+        public int Nfirmnumber
         {
             get { return _Nfirmnumber; }
             set { SetValue(ref _Nfirmnumber, value, "Nfirmnumber"); }
@@ -48,9 +48,9 @@ namespace BelmeRa.Model.Transactions
             set { SetValue(ref _cclientboid, value, "cclientboid"); }
         }
 
-        private int _cclientname;
+        private int? _cclientname;
         [DataMember]
-        public int cclientname
+        public int? cclientname
         {
             get { return _cclientname; }
             set { SetValue(ref _cclientname, value, "cclientname"); }

@@ -16,9 +16,9 @@ namespace BelmeRa.Model.Transactions
             set { SetValue(ref _CCLIENTBOID, value, "CCLIENTBOID"); }
         }
 
-        private int _CCLIENTNAME;
+        private int? _CCLIENTNAME;
         [DataMember]
-        public int CCLIENTNAME
+        public int? CCLIENTNAME
         {
             get { return _CCLIENTNAME; }
             set { SetValue(ref _CCLIENTNAME, value, "CCLIENTNAME"); }
@@ -144,9 +144,9 @@ namespace BelmeRa.Model.Transactions
             set { SetValue(ref _DDATEOFRECEIPT, value, "DDATEOFRECEIPT"); }
         }
 
-        private DateTime? _DEntryDate;
+        private DateTime _DEntryDate;
         [DataMember]
-        public DateTime? DEntryDate
+        public DateTime DEntryDate
         {
             get { return _DEntryDate; }
             set { SetValue(ref _DEntryDate, value, "DEntryDate"); }
@@ -168,9 +168,9 @@ namespace BelmeRa.Model.Transactions
             set { SetValue(ref _NCertificateNo, value, "NCertificateNo"); }
         }
 
-        private int _NFIRMNUMBER;
+        private string _NFIRMNUMBER;
         [DataMember]
-        public int NFIRMNUMBER
+        public string NFIRMNUMBER
         {
             get { return _NFIRMNUMBER; }
             set { SetValue(ref _NFIRMNUMBER, value, "NFIRMNUMBER"); }

@@ -8,12 +8,36 @@ namespace BelmeRa.Model.Transactions
     [DataContract]
     public class RestatVerifyUnVerifySC : ModelBase<RestatVerifyUnVerifySC>
     {
+        private string _CALLQTYFLAG;
+        [DataMember]
+        public string CALLQTYFLAG
+        {
+            get { return _CALLQTYFLAG; }
+            set { SetValue(ref _CALLQTYFLAG, value, "CALLQTYFLAG"); }
+        }
+
         private string _CCHECKER;
         [DataMember]
         public string CCHECKER
         {
             get { return _CCHECKER; }
             set { SetValue(ref _CCHECKER, value, "CCHECKER"); }
+        }
+
+        private int _CCLIENTBOID;
+        [DataMember]
+        public int CCLIENTBOID
+        {
+            get { return _CCLIENTBOID; }
+            set { SetValue(ref _CCLIENTBOID, value, "CCLIENTBOID"); }
+        }
+
+        private string _CCLIENTNAME;
+        [DataMember]
+        public string CCLIENTNAME
+        {
+            get { return _CCLIENTNAME; }
+            set { SetValue(ref _CCLIENTNAME, value, "CCLIENTNAME"); }
         }
 
         private string _CISINCODE;
@@ -30,6 +54,30 @@ namespace BelmeRa.Model.Transactions
         {
             get { return _CISINSHORTNAME; }
             set { SetValue(ref _CISINSHORTNAME, value, "CISINSHORTNAME"); }
+        }
+
+        private string _CLOCKINCODE;
+        [DataMember]
+        public string CLOCKINCODE
+        {
+            get { return _CLOCKINCODE; }
+            set { SetValue(ref _CLOCKINCODE, value, "CLOCKINCODE"); }
+        }
+
+        private int _CLOCKINID;
+        [DataMember]
+        public int CLOCKINID
+        {
+            get { return _CLOCKINID; }
+            set { SetValue(ref _CLOCKINID, value, "CLOCKINID"); }
+        }
+
+        private string _CLOCKINSTATUS;
+        [DataMember]
+        public string CLOCKINSTATUS
+        {
+            get { return _CLOCKINSTATUS; }
+            set { SetValue(ref _CLOCKINSTATUS, value, "CLOCKINSTATUS"); }
         }
 
         private string _CMAKER;
@@ -64,12 +112,36 @@ namespace BelmeRa.Model.Transactions
             set { SetValue(ref _CREJECTREMARKS, value, "CREJECTREMARKS"); }
         }
 
+        private string _CREMARKS;
+        [DataMember]
+        public string CREMARKS
+        {
+            get { return _CREMARKS; }
+            set { SetValue(ref _CREMARKS, value, "CREMARKS"); }
+        }
+
+        private string _CSHFIRSTNAME;
+        [DataMember]
+        public string CSHFIRSTNAME
+        {
+            get { return _CSHFIRSTNAME; }
+            set { SetValue(ref _CSHFIRSTNAME, value, "CSHFIRSTNAME"); }
+        }
+
         private string _CSTATUSFLAG;
         [DataMember]
         public string CSTATUSFLAG
         {
             get { return _CSTATUSFLAG; }
             set { SetValue(ref _CSTATUSFLAG, value, "CSTATUSFLAG"); }
+        }
+
+        private string _CTHFIRSTNAME;
+        [DataMember]
+        public string CTHFIRSTNAME
+        {
+            get { return _CTHFIRSTNAME; }
+            set { SetValue(ref _CTHFIRSTNAME, value, "CTHFIRSTNAME"); }
         }
 
         private string _CVERIFY;
@@ -88,6 +160,14 @@ namespace BelmeRa.Model.Transactions
             set { SetValue(ref _DENTRYDATE, value, "DENTRYDATE"); }
         }
 
+        private DateTime? _DLOCKINRELEASEDATE;
+        [DataMember]
+        public DateTime? DLOCKINRELEASEDATE
+        {
+            get { return _DLOCKINRELEASEDATE; }
+            set { SetValue(ref _DLOCKINRELEASEDATE, value, "DLOCKINRELEASEDATE"); }
+        }
+
         private DateTime? _DREJECTDATE;
         [DataMember]
         public DateTime? DREJECTDATE
@@ -102,6 +182,30 @@ namespace BelmeRa.Model.Transactions
         {
             get { return _NFIRMNUMBER; }
             set { SetValue(ref _NFIRMNUMBER, value, "NFIRMNUMBER"); }
+        }
+
+        private int _NQUANTITY;
+        [DataMember]
+        public int NQUANTITY
+        {
+            get { return _NQUANTITY; }
+            set { SetValue(ref _NQUANTITY, value, "NQUANTITY"); }
+        }
+
+        private int _NTRANSACTION;
+        [DataMember]
+        public int NTRANSACTION
+        {
+            get { return _NTRANSACTION; }
+            set { SetValue(ref _NTRANSACTION, value, "NTRANSACTION"); }
+        }
+
+        private int _NVALUE;
+        [DataMember]
+        public int NVALUE
+        {
+            get { return _NVALUE; }
+            set { SetValue(ref _NVALUE, value, "NVALUE"); }
         }
     }
 }

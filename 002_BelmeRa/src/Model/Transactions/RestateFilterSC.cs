@@ -8,17 +8,17 @@ namespace BelmeRa.Model.Transactions
     [DataContract]
     public class RestateFilterSC : ModelBase<RestateFilterSC>
     {
-        private int _CCLIENTBOID;
+        private string _CCLIENTBOID;
         [DataMember]
-        public int CCLIENTBOID
+        public string CCLIENTBOID
         {
             get { return _CCLIENTBOID; }
             set { SetValue(ref _CCLIENTBOID, value, "CCLIENTBOID"); }
         }
 
-        private int _CCLIENTNAME;
+        private int? _CCLIENTNAME;
         [DataMember]
-        public int CCLIENTNAME
+        public int? CCLIENTNAME
         {
             get { return _CCLIENTNAME; }
             set { SetValue(ref _CCLIENTNAME, value, "CCLIENTNAME"); }
@@ -40,9 +40,9 @@ namespace BelmeRa.Model.Transactions
             set { SetValue(ref _CMFRRFNUMBER, value, "CMFRRFNUMBER"); }
         }
 
-        private DateTime? _DENTRYDATE;
+        private DateTime _DENTRYDATE;
         [DataMember]
-        public DateTime? DENTRYDATE
+        public DateTime DENTRYDATE
         {
             get { return _DENTRYDATE; }
             set { SetValue(ref _DENTRYDATE, value, "DENTRYDATE"); }

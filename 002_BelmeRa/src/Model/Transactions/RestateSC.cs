@@ -16,9 +16,9 @@ namespace BelmeRa.Model.Transactions
             set { SetValue(ref _CCLIENTBOID, value, "CCLIENTBOID"); }
         }
 
-        private int _CCLIENTNAME;
+        private int? _CCLIENTNAME;
         [DataMember]
-        public int CCLIENTNAME
+        public int? CCLIENTNAME
         {
             get { return _CCLIENTNAME; }
             set { SetValue(ref _CCLIENTNAME, value, "CCLIENTNAME"); }
@@ -48,17 +48,17 @@ namespace BelmeRa.Model.Transactions
             set { SetValue(ref _CISINSHORTNAME, value, "CISINSHORTNAME"); }
         }
 
-        private int _CLOCKINCODE;
+        private string _CLOCKINCODE;
         [DataMember]
-        public int CLOCKINCODE
+        public string CLOCKINCODE
         {
             get { return _CLOCKINCODE; }
             set { SetValue(ref _CLOCKINCODE, value, "CLOCKINCODE"); }
         }
 
-        private int _CLOCKINREASON;
+        private string _CLOCKINREASON;
         [DataMember]
-        public int CLOCKINREASON
+        public string CLOCKINREASON
         {
             get { return _CLOCKINREASON; }
             set { SetValue(ref _CLOCKINREASON, value, "CLOCKINREASON"); }
@@ -112,9 +112,9 @@ namespace BelmeRa.Model.Transactions
             set { SetValue(ref _COPERATIONMODE, value, "COPERATIONMODE"); }
         }
 
-        private int _CREMARKS;
+        private string _CREMARKS;
         [DataMember]
-        public int CREMARKS
+        public string CREMARKS
         {
             get { return _CREMARKS; }
             set { SetValue(ref _CREMARKS, value, "CREMARKS"); }
@@ -168,9 +168,9 @@ namespace BelmeRa.Model.Transactions
             set { SetValue(ref _DDATEOFRECEIPT, value, "DDATEOFRECEIPT"); }
         }
 
-        private DateTime? _DENTRYDATE;
+        private DateTime _DENTRYDATE;
         [DataMember]
-        public DateTime? DENTRYDATE
+        public DateTime DENTRYDATE
         {
             get { return _DENTRYDATE; }
             set { SetValue(ref _DENTRYDATE, value, "DENTRYDATE"); }

@@ -159,5 +159,13 @@ namespace BelmeRa.Model.Transactions
             get { return _ddateofissue; }
             set { SetValue(ref _ddateofissue, value, "ddateofissue"); }
         }
+
+        private string _nfiletype;
+        [DataMember]
+        public string nfiletype
+        {
+            get { return _nfiletype; }
+            set { SetValue(ref _nfiletype, value, "nfiletype"); }
+        }
     }
 }

@@ -8,6 +8,22 @@ namespace BelmeRa.Model.Transactions
     [DataContract]
     public class SwitchInSwitchOutISINDetailsSC : ModelBase<SwitchInSwitchOutISINDetailsSC>
     {
+        private string _CAMCCODE;
+        [DataMember]
+        public string CAMCCODE
+        {
+            get { return _CAMCCODE; }
+            set { SetValue(ref _CAMCCODE, value, "CAMCCODE"); }
+        }
+
+        private string _CISINCODEIN;
+        [DataMember]
+        public string CISINCODEIN
+        {
+            get { return _CISINCODEIN; }
+            set { SetValue(ref _CISINCODEIN, value, "CISINCODEIN"); }
+        }
+
         private string _CISINCODEOUT;
         [DataMember]
         public string CISINCODEOUT
@@ -30,6 +46,14 @@ namespace BelmeRa.Model.Transactions
         {
             get { return _CQTYFLAG; }
             set { SetValue(ref _CQTYFLAG, value, "CQTYFLAG"); }
+        }
+
+        private bool _IsOldRow;
+        [DataMember]
+        public bool IsOldRow
+        {
+            get { return _IsOldRow; }
+            set { SetValue(ref _IsOldRow, value, "IsOldRow"); }
         }
 
         private int _NAMOUNT;

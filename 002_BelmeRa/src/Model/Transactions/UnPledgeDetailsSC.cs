@@ -48,17 +48,17 @@ namespace BelmeRa.Model.Transactions
             set { SetValue(ref _CSECURITYTYPE, value, "CSECURITYTYPE"); }
         }
 
-        private DateTime? _DPLEDGEEXPDATE;
+        private DateTime _DPLEDGEEXPDATE;
         [DataMember]
-        public DateTime? DPLEDGEEXPDATE
+        public DateTime DPLEDGEEXPDATE
         {
             get { return _DPLEDGEEXPDATE; }
             set { SetValue(ref _DPLEDGEEXPDATE, value, "DPLEDGEEXPDATE"); }
         }
 
-        private int _NAVAILABLEQTY;
+        private double _NAVAILABLEQTY;
         [DataMember]
-        public int NAVAILABLEQTY
+        public double NAVAILABLEQTY
         {
             get { return _NAVAILABLEQTY; }
             set { SetValue(ref _NAVAILABLEQTY, value, "NAVAILABLEQTY"); }

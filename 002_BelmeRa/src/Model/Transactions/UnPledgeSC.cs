@@ -16,9 +16,9 @@ namespace BelmeRa.Model.Transactions
             set { SetValue(ref _CAGREEMENTNO, value, "CAGREEMENTNO"); }
         }
 
-        private string _CCCID;
+        private int _CCCID;
         [DataMember]
-        public string CCCID
+        public int CCCID
         {
             get { return _CCCID; }
             set { SetValue(ref _CCCID, value, "CCCID"); }
@@ -280,9 +280,9 @@ namespace BelmeRa.Model.Transactions
             set { SetValue(ref _NOLDQUANTITY, value, "NOLDQUANTITY"); }
         }
 
-        private int? _NPLEDGESEQUENCENO;
+        private int _NPLEDGESEQUENCENO;
         [DataMember]
-        public int? NPLEDGESEQUENCENO
+        public int NPLEDGESEQUENCENO
         {
             get { return _NPLEDGESEQUENCENO; }
             set { SetValue(ref _NPLEDGESEQUENCENO, value, "NPLEDGESEQUENCENO"); }

@@ -72,9 +72,9 @@ namespace BelmeRa.Model.Transactions
             set { SetValue(ref _NSUBTRANSACTION, value, "NSUBTRANSACTION"); }
         }
 
-        private int _NTRANSACTION;
+        private object[] _NTRANSACTION;
         [DataMember]
-        public int NTRANSACTION
+        public object[] NTRANSACTION
         {
             get { return _NTRANSACTION; }
             set { SetValue(ref _NTRANSACTION, value, "NTRANSACTION"); }

@@ -8,9 +8,9 @@ namespace BelmeRa.Model.Utilities
     [DataContract]
     public class AuditTrailSC : ModelBase<AuditTrailSC>
     {
-        private int? _CCLIENTBOID;
+        private int _CCLIENTBOID;
         [DataMember]
-        public int? CCLIENTBOID
+        public int CCLIENTBOID
         {
             get { return _CCLIENTBOID; }
             set { SetValue(ref _CCLIENTBOID, value, "CCLIENTBOID"); }
@@ -24,9 +24,9 @@ namespace BelmeRa.Model.Utilities
             set { SetValue(ref _CFINANCIALYEAR, value, "CFINANCIALYEAR"); }
         }
 
-        private int? _CROWID;
+        private int _CROWID;
         [DataMember]
-        public int? CROWID
+        public int CROWID
         {
             get { return _CROWID; }
             set { SetValue(ref _CROWID, value, "CROWID"); }

@@ -16,17 +16,17 @@ namespace BelmeRa.Model.Utilities
             set { SetValue(ref _CTEMPCHECK, value, "CTEMPCHECK"); }
         }
 
-        private DateTime? _DFROMDATE;
+        private DateTime _DFROMDATE;
         [DataMember]
-        public DateTime? DFROMDATE
+        public DateTime DFROMDATE
         {
             get { return _DFROMDATE; }
             set { SetValue(ref _DFROMDATE, value, "DFROMDATE"); }
         }
 
-        private DateTime? _DTODATE;
+        private DateTime _DTODATE;
         [DataMember]
-        public DateTime? DTODATE
+        public DateTime DTODATE
         {
             get { return _DTODATE; }
             set { SetValue(ref _DTODATE, value, "DTODATE"); }
@@ -56,9 +56,9 @@ namespace BelmeRa.Model.Utilities
             set { SetValue(ref _FinancialYear, value, "FinancialYear"); }
         }
 
-        private string _INFirmNumber;
+        private int _INFirmNumber;
         [DataMember]
-        public string INFirmNumber
+        public int INFirmNumber
         {
             get { return _INFirmNumber; }
             set { SetValue(ref _INFirmNumber, value, "INFirmNumber"); }

@@ -120,9 +120,9 @@ namespace BelmeRa.Model.Utilities
             set { SetValue(ref _LDLASTNUMBER, value, "LDLASTNUMBER"); }
         }
 
-        private long _NDPID;
+        private int? _NDPID;
         [DataMember]
-        public long NDPID
+        public int? NDPID
         {
             get { return _NDPID; }
             set { SetValue(ref _NDPID, value, "NDPID"); }

@@ -24,9 +24,9 @@ namespace BelmeRa.Model.Utilities
             set { SetValue(ref _IDDATEOFISSUE, value, "IDDATEOFISSUE"); }
         }
 
-        private DateTime _IDEXECUTIONDATE;
+        private DateTime? _IDEXECUTIONDATE;
         [DataMember]
-        public DateTime IDEXECUTIONDATE
+        public DateTime? IDEXECUTIONDATE
         {
             get { return _IDEXECUTIONDATE; }
             set { SetValue(ref _IDEXECUTIONDATE, value, "IDEXECUTIONDATE"); }

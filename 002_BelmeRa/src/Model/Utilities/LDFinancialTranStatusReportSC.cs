@@ -8,9 +8,9 @@ namespace BelmeRa.Model.Utilities
     [DataContract]
     public class LDFinancialTranStatusReportSC : ModelBase<LDFinancialTranStatusReportSC>
     {
-        private DateTime? _DFROMDATE;
+        private DateTime _DFROMDATE;
         [DataMember]
-        public DateTime? DFROMDATE
+        public DateTime DFROMDATE
         {
             get { return _DFROMDATE; }
             set { SetValue(ref _DFROMDATE, value, "DFROMDATE"); }

@@ -40,17 +40,17 @@ namespace BelmeRa.Model.Utilities
             set { SetValue(ref _CCLIENTBOID, value, "CCLIENTBOID"); }
         }
 
-        private string _CCLIENTCITY;
+        private object _CCLIENTCITY;
         [DataMember]
-        public string CCLIENTCITY
+        public object CCLIENTCITY
         {
             get { return _CCLIENTCITY; }
             set { SetValue(ref _CCLIENTCITY, value, "CCLIENTCITY"); }
         }
 
-        private string _CCLIENTCOUNTRY;
+        private object _CCLIENTCOUNTRY;
         [DataMember]
-        public string CCLIENTCOUNTRY
+        public object CCLIENTCOUNTRY
         {
             get { return _CCLIENTCOUNTRY; }
             set { SetValue(ref _CCLIENTCOUNTRY, value, "CCLIENTCOUNTRY"); }
@@ -72,17 +72,17 @@ namespace BelmeRa.Model.Utilities
             set { SetValue(ref _CCLIENTNAME, value, "CCLIENTNAME"); }
         }
 
-        private string _CCLIENTPINCODE;
+        private object _CCLIENTPINCODE;
         [DataMember]
-        public string CCLIENTPINCODE
+        public object CCLIENTPINCODE
         {
             get { return _CCLIENTPINCODE; }
             set { SetValue(ref _CCLIENTPINCODE, value, "CCLIENTPINCODE"); }
         }
 
-        private string _CCLIENTSTATE;
+        private object _CCLIENTSTATE;
         [DataMember]
-        public string CCLIENTSTATE
+        public object CCLIENTSTATE
         {
             get { return _CCLIENTSTATE; }
             set { SetValue(ref _CCLIENTSTATE, value, "CCLIENTSTATE"); }

@@ -8,9 +8,9 @@ namespace BelmeRa.Model.Utilities
     [DataContract]
     public class MeasurementSC : ModelBase<MeasurementSC>
     {
-        private int _CPRINTBOID;
+        private string _CPRINTBOID;
         [DataMember]
-        public int CPRINTBOID
+        public string CPRINTBOID
         {
             get { return _CPRINTBOID; }
             set { SetValue(ref _CPRINTBOID, value, "CPRINTBOID"); }

@@ -40,6 +40,14 @@ namespace BelmeRa.Model.Utilities
             set { SetValue(ref _CCLIENTBOID, value, "CCLIENTBOID"); }
         }
 
+        private string _CCLIENTNAME;
+        [DataMember]
+        public string CCLIENTNAME
+        {
+            get { return _CCLIENTNAME; }
+            set { SetValue(ref _CCLIENTNAME, value, "CCLIENTNAME"); }
+        }
+
         private string _CEMAILADDRESS;
         [DataMember]
         public string CEMAILADDRESS

@@ -864,7 +864,7 @@ namespace BelmeRa.Report.Controls
                 // same client code overwrites it.
                 string cFileName = Path.Combine(pPath, CurrentReportType, celientCode + ".pdf");
 
-                File.WriteAllBytes(cFileName, pdfFile.ToArray());
+                System.IO.File.WriteAllBytes(cFileName, pdfFile.ToArray());
                 mail.Attachments.Add(new Attachment(cFileName));
 
                 mail.From = new MailAddress(_theLstSmtpSetting.CHOSTEMAILID);

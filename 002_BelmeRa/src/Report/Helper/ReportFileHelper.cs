@@ -90,7 +90,7 @@ namespace BelmeRa.Report.Helper
                 {
                     FilePath = string.Format(@"{0}{1}", DirectoryPath, filename);
                 }
-                if (!(File.Exists(FilePath)))
+                if (!(System.IO.File.Exists(FilePath)))
                 {
                     FileStream file = new FileStream(FilePath, FileMode.OpenOrCreate, FileAccess.ReadWrite);
                     file.Close();

@@ -516,7 +516,7 @@ namespace BelmeRa.Report.Type
             openFileDialog.OpenFile();
 
             // Each line of the file is treated as one client ID, as written, without trimming.
-            string[] pLines = File.ReadAllLines(openFileDialog.FileName);
+            string[] pLines = System.IO.File.ReadAllLines(openFileDialog.FileName);
             if (pLines != null)
             {
                 if (pLines != null && pLines.Count() != 0)

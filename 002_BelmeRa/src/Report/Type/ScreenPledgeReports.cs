@@ -32,8 +32,8 @@ namespace BelmeRa.Report.Type
             this._MainReportSrvClient = ServiceFactory.Get_MainReportSrvClient();
             this._MainReportSrvClient.GetPledgeReportCompleted += new EventHandler<GetPledgeReportCompletedEventArgs>(_MainReportSrvClient_GetPledgeReportCompleted);
             this.vCurrWindowType = vCurrWindowType;
-            this.operations.SetEnable(ButtonType.btnExcel, false);
-            this.operations.SetEnable(ButtonType.btnPrint, false);
+            this.operations.SetEnable(ButtonType.Excel, false);
+            this.operations.SetEnable(ButtonType.Print, false);
             // This is assigned after InitializeComponent so the bindings it feeds already exist,
             // and the range defaults to the company start date through now.
             _PledgeReportsParam = new PledgeReportsParam()
@@ -92,19 +92,19 @@ namespace BelmeRa.Report.Type
                 {
                     if (value.Count > 0)
                     {
-                        this.operations.SetEnable(ButtonType.btnExcel, true);
-                        this.operations.SetEnable(ButtonType.btnPrint, true);
+                        this.operations.SetEnable(ButtonType.Excel, true);
+                        this.operations.SetEnable(ButtonType.Print, true);
                     }
                     else
                     {
-                        this.operations.SetEnable(ButtonType.btnExcel, false);
-                        this.operations.SetEnable(ButtonType.btnPrint, false);
+                        this.operations.SetEnable(ButtonType.Excel, false);
+                        this.operations.SetEnable(ButtonType.Print, false);
                     }
                 }
                 else
                 {
-                    this.operations.SetEnable(ButtonType.btnExcel, false);
-                    this.operations.SetEnable(ButtonType.btnPrint, false);
+                    this.operations.SetEnable(ButtonType.Excel, false);
+                    this.operations.SetEnable(ButtonType.Print, false);
                 }
             }
         }
@@ -156,8 +156,8 @@ namespace BelmeRa.Report.Type
             _MarginPledgeReportSC = new List<MarginPledgeReportSC>();
             _MarginPledgeHoldReportSC = new List<MarginPledgeHoldReportSC>();
             _MarginRePledgeHoldReportSC = new List<MarginRePledgeHoldReportSC>();
-            operations.SetEnable(ButtonType.btnExcel, false);
-            operations.SetEnable(ButtonType.btnPrint, false);
+            operations.SetEnable(ButtonType.Excel, false);
+            operations.SetEnable(ButtonType.Print, false);
             return true;
         }
 

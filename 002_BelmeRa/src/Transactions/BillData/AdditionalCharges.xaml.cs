@@ -399,7 +399,7 @@ using BelmeRa.Model.Reports;
             dgcAdditionalCharges.ItemsSource = mAdditionalChargesCol;
             
             dgcAdditionalCharges.IsEnabled = true;
-            if (this.crudOper.CurrFormState != FormStates.Idle)
+            if (this.crudOper.CurrFormState != FormStates.IsIdeal)
             {
                 setControlsEnabledState(true);
             }

@@ -427,7 +427,7 @@ namespace BelmeRa.Transactions.BillData
         {
             string HeaderColumn = string.Empty;
             Dictionary<MissingClosingRateSC, RowState> lstrowState_MissingFees;
-            if (ctrlOperations.CurrFormState == FormStates.Edit)
+            if (ctrlOperations.CurrFormState == FormStates.UpdatingPrevious)
             {
                 List<MissingClosingRateSC> lstEditedData = DgvMissingClosingRateSCData;
                 // In Edit state every row of the grid is sent, marked Unchanged; a null grid list
@@ -459,7 +459,7 @@ namespace BelmeRa.Transactions.BillData
             string HeaderColumn = string.Empty;
 
             Dictionary<MissBilldataSC, RowState> lstrowState_MissingFees;
-            if (ctrlOperations.CurrFormState == FormStates.Edit)
+            if (ctrlOperations.CurrFormState == FormStates.UpdatingPrevious)
             {
                 List<MissBilldataSC> lstEditedData = DgvMissBilldataSC;
                 lstrowState_MissingFees = lstEditedData.Select(c => c).ToDictionary(c => c, c => RowState.Unchanged);
@@ -510,7 +510,7 @@ namespace BelmeRa.Transactions.BillData
             String Fname = AppDomain.CurrentDomain.BaseDirectory + @"Spooling\" + filename + "_" + System.DateTime.Today.ToString("ddMMyyyy") + ".xls";
 
 
-            using (StreamWriter w = new StreamWriter(File.Open(Fname, FileMode.Append, FileAccess.Write, FileShare.ReadWrite)))
+            using (StreamWriter w = new StreamWriter(System.IO.File.Open(Fname, FileMode.Append, FileAccess.Write, FileShare.ReadWrite)))
             {
                 w.WriteLine(ssQry);
                 w.Close();
@@ -970,7 +970,7 @@ namespace BelmeRa.Transactions.BillData
                         CloseMessageHandlervCloseDate = null;
                     };
                     MyMessageHelper.Closed += CloseMessageHandlervCloseDate;
-                    MyMessageHelper.ShowMessage(lstValue[1], LdMessageType.Warning);
+                    MyMessageHelper.ShowMessage(lstValue[1], LdMessageType.IsAlert);
                 }
 
                 if (string.IsNullOrEmpty(lstValue[2]) == false)
@@ -981,7 +981,7 @@ namespace BelmeRa.Transactions.BillData
                         CloseMessageHandlervCloseDate = null;
                     };
                     MyMessageHelper.Closed += CloseMessageHandlervCloseDate;
-                    MyMessageHelper.ShowMessage(lstValue[2], LdMessageType.Warning);
+                    MyMessageHelper.ShowMessage(lstValue[2], LdMessageType.IsAlert);
                 }
 
                 if (string.IsNullOrEmpty(lstValue[3]) == false)
@@ -992,7 +992,7 @@ namespace BelmeRa.Transactions.BillData
                         CloseMessageHandlervCloseDate = null;
                     };
                     MyMessageHelper.Closed += CloseMessageHandlervCloseDate;
-                    MyMessageBox msgBox = MyMessageHelper.ShowMessage(lstValue[3], LdMessageType.Warning);
+                    MyMessageBox msgBox = MyMessageHelper.ShowMessage(lstValue[3], LdMessageType.IsAlert);
                 }
                 // The header is reset first so a previous refresh's NSDL header does not persist.
                 cgMissingCRData.Header = "Missing Closing Rates found for following transactions";
@@ -1005,7 +1005,7 @@ namespace BelmeRa.Transactions.BillData
                 }
                 if (DgvMissingClosingRateSCData == null)
                 {
-                    MyMessageHelper.ShowMessage("Data Not Exist For Selected Period", LdMessageType.Error);
+                    MyMessageHelper.ShowMessage("Data Not Exist For Selected Period", LdMessageType.IsError);
                     ctrlOperations.SetEnable(ButtonType.Save, true);
                 }
 
@@ -1085,7 +1085,7 @@ namespace BelmeRa.Transactions.BillData
                         }
                     };
                         MyMessageHelper.Closed += CloseMessageHandlervCloseDate;
-                        MyMessageBox msgBox=MyMessageHelper.ShowMessage(lstValue[3],LdMessageType.Warning);
+                        MyMessageBox msgBox=MyMessageHelper.ShowMessage(lstValue[3],LdMessageType.IsAlert);
                     }
                     // DgvMissBilldataSC and DgvClientStatusSC share dgvBillDetail.ItemsSource.
                     // Reading back gives null when the service returned no missing rows, and then
@@ -1113,7 +1113,7 @@ namespace BelmeRa.Transactions.BillData
                         // starting with "Error" is shown as an error and anything else as success.
                         if (lstValue[3].Substring(0, 5) == "Error")
                         {
-                            MyMessageBox msgBox = MyMessageHelper.ShowMessage(lstValue[3], LdMessageType.Error);
+                            MyMessageBox msgBox = MyMessageHelper.ShowMessage(lstValue[3], LdMessageType.IsError);
                         }
                         else
                         {

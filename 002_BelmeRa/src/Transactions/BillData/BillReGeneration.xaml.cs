@@ -281,7 +281,7 @@ namespace BelmeRa.Transactions.BillData
 
             // Append mode with FileShare.ReadWrite lets other writers use the same daily file at
             // the same time.
-            using (StreamWriter writer = new StreamWriter(File.Open(logFile, FileMode.Append, FileAccess.Write, FileShare.ReadWrite)))
+            using (StreamWriter writer = new StreamWriter(System.IO.File.Open(logFile, FileMode.Append, FileAccess.Write, FileShare.ReadWrite)))
             {
                 writer.WriteLine(line);
                 writer.Close();

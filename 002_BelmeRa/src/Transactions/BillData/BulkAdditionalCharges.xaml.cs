@@ -535,7 +535,7 @@ namespace BelmeRa.Transactions.BillData
 			Dictionary<AdditionalChgParamSC, RowState> vDictionaryRows = null;
 			// In Edit state every grid row is sent, marked Current. Otherwise the view supplies
 			// the rows and their states. Only the row objects reach the text, never the state.
-			if (okCommonButtons.CurrFormState == FormStates.Edit)
+			if (okCommonButtons.CurrFormState == FormStates.UpdatingPrevious)
 			{
 				vDictionaryRows = DgvBulkAdditionalChargesData.ToDictionary(row => row, row => RowState.Current);
 			}

@@ -47,7 +47,7 @@ namespace BelmeRa.Transactions.BillData
             SearchPanel.RowSearchedClicked += new MySearchPanel.RowSearchedClickedHandler(SearchPanel_RowSearchedClicked);
             grp_SearchPanel.Visibility = System.Windows.Visibility.Collapsed;
             operationControl.SetEnable(ButtonType.Save, false);
-            operationControl.SetEnable(ButtonType.Modify, false);
+            operationControl.SetEnable(ButtonType.Edit, false);
             operationControl.SetEnable(ButtonType.Export, true);
             // Controls tagged for editing stay disabled until the load check for the chosen period
             // succeeds.
@@ -288,7 +288,7 @@ namespace BelmeRa.Transactions.BillData
         {
             string strString = vHeader + "\t" + DateTime.Today.ToString(@"dd/MM/yyyy") + "\t" + DateTime.Now.ToString(@"HH:mm:ss:tt") + "\t" + vMessage;
             string vLogPath = AppDomain.CurrentDomain.BaseDirectory + @"LogPath\" + vLogName + DateTime.Today.ToString(@"ddMMyyyy") + ".log";
-            using (StreamWriter streamWriter = new StreamWriter(File.Open(vLogPath, FileMode.Append, FileAccess.Write, FileShare.ReadWrite)))
+            using (StreamWriter streamWriter = new StreamWriter(System.IO.File.Open(vLogPath, FileMode.Append, FileAccess.Write, FileShare.ReadWrite)))
             {
                 streamWriter.WriteLine(strString);
                 streamWriter.Close();
@@ -544,7 +544,7 @@ namespace BelmeRa.Transactions.BillData
             }
             dtpFromDate.IsEnabled = false;
             dtpToDate.IsEnabled = false;
-            operationControl.SetEnable(ButtonType.Modify, true);
+            operationControl.SetEnable(ButtonType.Edit, true);
             SetEnable(true);
             var vAutoBill = new List<string>();
             BillAmendmentParamSC VAutoBillAmend = new BillAmendmentParamSC();
@@ -568,7 +568,7 @@ namespace BelmeRa.Transactions.BillData
             dtpFromDate.IsEnabled = true;
             dtpToDate.IsEnabled = true;
             operationControl.SetEnable(ButtonType.Save, false);
-            operationControl.SetEnable(ButtonType.Modify, false);
+            operationControl.SetEnable(ButtonType.Edit, false);
             DgvBillAmendmentDatalist = null;
             _BillAmendmentParamData = new BillAmendmentParamSC() { NFIRMNUMBER = Company.CurrentFirmNumber, DFROMDATE = Company.Current.DSTARTDATE, DTODATE = Company.Current.DENDDATE };
             txtAdjustment.Text = string.Empty;

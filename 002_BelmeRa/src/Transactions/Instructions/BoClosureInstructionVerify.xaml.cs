@@ -518,7 +518,7 @@ namespace BelmeRa.Transactions.Instructions
                 // In New state, focus goes to the first line. Otherwise it goes to the
                 // verification type when that is enabled on a multi-DP company, then to the date
                 // when enabled, and finally back to the first line.
-                if (operation.CurrFormState == FormStates.New)
+                if (operation.CurrFormState == FormStates.AddingNew)
                     return cols_SecuritiesLending.FocusableControl;
 
                 else if (cobVerificationTypeval.IsEnabled)

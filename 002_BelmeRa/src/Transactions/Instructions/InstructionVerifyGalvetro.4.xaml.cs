@@ -255,7 +255,7 @@ namespace BelmeRa.Transactions.Instructions
                 // Focus order: a new form goes to gprct. Otherwise the DP combo gets focus, but
                 // only when the company has several DPs and the combo is enabled. After that comes
                 // the start date, then gprct.
-                if (ButtonControl.CurrFormState == FormStates.New)
+                if (ButtonControl.CurrFormState == FormStates.AddingNew)
                 { return gprct.FocusableControl; }
                 else if (CmbDp.IsEnabled && Company.IsMultiDP) { return CmbDp; }
                 else if (StartDate.IsEnabled) { return StartDate; }
@@ -298,7 +298,7 @@ namespace BelmeRa.Transactions.Instructions
             // Append creates the file when it is missing, but the Log folder must already exist,
             // or File.Open throws. ReadWrite sharing lets other writers and readers keep the same
             // day's file open.
-            using (StreamWriter file = new StreamWriter(File.Open(AppDomain.CurrentDomain.BaseDirectory + @"Log\DevLog_" + fileName + DateTime.Today.Date.ToString("dd-MM-yyyy") + ".txt", FileMode.Append, FileAccess.Write, FileShare.ReadWrite)))
+            using (StreamWriter file = new StreamWriter(System.IO.File.Open(AppDomain.CurrentDomain.BaseDirectory + @"Log\DevLog_" + fileName + DateTime.Today.Date.ToString("dd-MM-yyyy") + ".txt", FileMode.Append, FileAccess.Write, FileShare.ReadWrite)))
             {
                 file.WriteLine(line2);
                 file.Close();

@@ -347,7 +347,7 @@ namespace BelmeRa.Transactions.Instructions
                 // The cached settlement is cleared so that it is looked up again for the new
                 // exchange.
                 tempSettlement = null;
-                if (ucOperations.CurrFormState == FormStates.Create || ucOperations.CurrFormState == FormStates.Edit)
+                if (ucOperations.CurrFormState == FormStates.AddingNew || ucOperations.CurrFormState == FormStates.UpdatingPrevious)
                 {
                     // In create and edit, the market code is always reset to "CA" before CM ID
                     // details are fetched for the exchange ID.
@@ -361,7 +361,7 @@ namespace BelmeRa.Transactions.Instructions
                     CurrInstructions.CSETTLEMENTYEAR = selectedItem.DisplayMember.Split(' ').FirstOrDefault();
 
                 }
-                if (ucOperations.CurrFormState == FormStates.Create || ucOperations.CurrFormState == FormStates.Edit)
+                if (ucOperations.CurrFormState == FormStates.AddingNew || ucOperations.CurrFormState == FormStates.UpdatingPrevious)
                 {
                     // Early pay-in/pay-out also fetches BO ID and CM ID for the exchange and firm
                     // number.
@@ -374,7 +374,7 @@ namespace BelmeRa.Transactions.Instructions
                 }
                 if (InstructionISIN != null)
                 {
-                    if (ucOperations.CurrFormState == FormStates.Create)
+                    if (ucOperations.CurrFormState == FormStates.AddingNew)
                     {
                         // The year is copied only when exactly one row exists, so multi-row
                         // entries keep their own years.
@@ -389,7 +389,7 @@ namespace BelmeRa.Transactions.Instructions
                 }
                 if (CurrWindowType == WindowType.MarginPledge || CurrWindowType == WindowType.MarginPledgeClosure)
                 {
-                    if (ucOperations.CurrFormState == FormStates.Edit || ucOperations.CurrFormState == FormStates.Create)
+                    if (ucOperations.CurrFormState == FormStates.UpdatingPrevious || ucOperations.CurrFormState == FormStates.AddingNew)
                     {
                         if (InstructionISIN.Count != 0)
                         {

@@ -66,7 +66,7 @@ namespace BelmeRa.Transactions.Instructions
 
                     // Rows are aligned only on a new instruction; nothing is done for an empty
                     // list.
-                    if (ucOperations.CurrFormState != FormStates.New)
+                    if (ucOperations.CurrFormState != FormStates.AddingNew)
                     {
                         return;
                     }
@@ -140,7 +140,7 @@ namespace BelmeRa.Transactions.Instructions
                     // Totals are kept only while creating or editing. Only the stored amounts are
                     // summed and nothing is recomputed from the new quantity, so amounts of 1250.5
                     // and 300 show as "1550.50".
-                    if (ucOperations.CurrFormState != FormStates.New && ucOperations.CurrFormState != FormStates.Edited)
+                    if (ucOperations.CurrFormState != FormStates.AddingNew && ucOperations.CurrFormState != FormStates.UpdatingPrevious)
                     {
                         return;
                     }
@@ -233,7 +233,7 @@ namespace BelmeRa.Transactions.Instructions
                     IsLoading = true;
                     tClient.GetCMIDNameCompleted += new EventHandler<BelmeRa.TransactionsRef.GetCMIDNameCompletedEventArgs>(Transaction_GetCMIDNameCompleted);
                     tClient.GetCMIDNameAsync(cbDepCode.SelectedCompany, NCCID.ToString(), Convert.ToString(cmbTransType.SelectedItem), e.RowHandle);
-                    if (ucOperations.CurrFormState != FormStates.New)
+                    if (ucOperations.CurrFormState != FormStates.AddingNew)
                     {
                         return;
                     }
@@ -342,7 +342,7 @@ namespace BelmeRa.Transactions.Instructions
                     tClient.GetNSDLDPNameAsync(Convert.ToString(e.Value), e.RowHandle);
 
                     // The same fill-down as for the NSDL DP ID, applied only to new instructions.
-                    if (ucOperations.CurrFormState == FormStates.New)
+                    if (ucOperations.CurrFormState == FormStates.AddingNew)
                     {
                         if (InstructionISIN.Count != 0)
                         {

@@ -30,7 +30,7 @@ namespace BelmeRa.Transactions.Instructions
         /// </summary>
         private void DgvISINView_GridRowStateChanged(object sender, GridRowStateChangedArgs e)
         {
-            if (e.RowState == RowState.New)
+            if (e.RowState == RowState.I)
             {
                 if (!e.HasErrors)
                 {
@@ -354,7 +354,7 @@ namespace BelmeRa.Transactions.Instructions
 
             // In New state, a single existing line also takes the header's settlement year. With
             // more lines, only the market code is pushed to each of them below.
-            if (selectedMarketType != null && this.InstructionISIN != null && c0b3790dbc70f59f5abe6f7bbc194f46e != null && c0b3790dbc70f59f5abe6f7bbc194f46e.CurrFormState == FormStates.New)
+            if (selectedMarketType != null && this.InstructionISIN != null && c0b3790dbc70f59f5abe6f7bbc194f46e != null && c0b3790dbc70f59f5abe6f7bbc194f46e.CurrFormState == FormStates.AddingNew)
             {
                 if (this.InstructionISIN.Count == 1)
                 {
@@ -363,7 +363,7 @@ namespace BelmeRa.Transactions.Instructions
                 }
             }
 
-            if (c0b3790dbc70f59f5abe6f7bbc194f46e.CurrFormState == FormStates.Edit || c0b3790dbc70f59f5abe6f7bbc194f46e.CurrFormState == FormStates.New)
+            if (c0b3790dbc70f59f5abe6f7bbc194f46e.CurrFormState == FormStates.UpdatingPrevious || c0b3790dbc70f59f5abe6f7bbc194f46e.CurrFormState == FormStates.AddingNew)
             {
                 if (this.InstructionISIN.Count != 0)
                 {
@@ -426,7 +426,7 @@ namespace BelmeRa.Transactions.Instructions
                 // new row has errors.
                 bo.Metadata = true;
                 int handle = c26ce643c2a0b2bc816f6226bd7076724.FocusedRowHandle;
-                var rows = c26ce643c2a0b2bc816f6226bd7076724.GetRowStates<InstructionISINSC>(RowState.New);
+                var rows = c26ce643c2a0b2bc816f6226bd7076724.GetRowStates<InstructionISINSC>(RowState.I);
                 InstructionISINSC newRow = null;
                 // An existing new row with a blank ISIN code is reused before a row is added.
                 // Repeated double-clicks therefore fill pending empty rows first and do not pile

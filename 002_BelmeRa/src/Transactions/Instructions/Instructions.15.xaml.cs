@@ -128,13 +128,13 @@ namespace BelmeRa.Transactions.Instructions
 
             // Add applies defaults and runs the market type handler by hand. Edit runs the
             // exchange handler instead and is the only state that enables Delete.
-            if (FormButtons.CurrFormState == FormStates.Add)
+            if (FormButtons.CurrFormState == FormStates.AddingNew)
             {
                 SetDefaultsForAdd();
                 MarketType_SelectedIndexChanged(null, null);
                 FormButtons.SetEnable(ButtonType.Save, true);
             }
-            else if (FormButtons.CurrFormState == FormStates.Edit)
+            else if (FormButtons.CurrFormState == FormStates.UpdatingPrevious)
             {
                 cboExchange_SelectedIndexChanged(null, null);
                 FormButtons.SetEnable(ButtonType.Delete, true);

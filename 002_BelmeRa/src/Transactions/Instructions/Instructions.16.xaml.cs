@@ -52,7 +52,7 @@ namespace BelmeRa.Transactions.Instructions
                 this.cboReason.ItemsSource = TransferReasonComboSource;
                 InstructionMarketType = null;
                 this.gvISIN.CancelEdit();
-                if (ucNext.CurrFormState != FormStates.Create)
+                if (ucNext.CurrFormState != FormStates.AddingNew)
                 {
                     this.cboApplicationReason.SelectedIndex = -1;
                 }
@@ -67,8 +67,8 @@ namespace BelmeRa.Transactions.Instructions
                 dtIntroduced.Text = string.Empty;
                 txtDematCharges.Text = string.Empty;
                 grdMain.Background = new SolidColorBrush(Colors.Transparent);
-                this.ucNext.SetEnable(ButtonType.eAdd, false);
-                this.ucNext.SetEnable(ButtonType.eSave, false);
+                this.ucNext.SetEnable(ButtonType.Add, false);
+                this.ucNext.SetEnable(ButtonType.Save, false);
                 cboExecBy.IsReadOnly = false;
                 cboExecBy.IsEnabled = true;
                 isTwofactorAuthenticationScreenOpened = false;
@@ -157,21 +157,21 @@ namespace BelmeRa.Transactions.Instructions
 
             EnableOrDisableButtons(true);
             UpdateTransferOption();
-            if (ucNext.CurrFormState == FormStates.Create)
+            if (ucNext.CurrFormState == FormStates.AddingNew)
             {
                 InitValuesForNewRequestCreation();
                 MarketType_SelectedIndexChanged(null, null);
-                ucNext.SetEnable(ButtonType.eSave, true);
+                ucNext.SetEnable(ButtonType.Save, true);
                 if (CurrInstructions.CTRANSFERREASONCODE == (InstructionTransferReasonCodeType.eInstructionNonJoint).GetDescription() || CurrInstructions.CTRANSFERREASONCODE == (InstructionTransferReasonCodeType.eInstructionJoint).GetDescription())
                 {
                     cboReason.SelectedIndex = 1;
                 }
             }
-            else if (ucNext.CurrFormState == FormStates.Edit)
+            else if (ucNext.CurrFormState == FormStates.UpdatingPrevious)
             {
                 this.cboMarketType.ItemsSource = InstructionMarketType.Where(IsMarketTypeAllowedForEdit).ToList();
-                ucNext.SetEnable(ButtonType.eAdd, true);
-                ucNext.SetEnable(ButtonType.eSave, true);
+                ucNext.SetEnable(ButtonType.Add, true);
+                ucNext.SetEnable(ButtonType.Save, true);
                 cboExecBy.IsEnabled = false;
                 // Because && binds tighter than ||, this matches either a joint or non-joint
                 // reason code on a bank IPO application, or only the non-joint code on an IPO
@@ -228,7 +228,7 @@ namespace BelmeRa.Transactions.Instructions
                     }
                 }
             }
-            else if ((FormStates)e.UserState == FormStates.Edit)
+            else if ((FormStates)e.UserState == FormStates.UpdatingPrevious)
             {
                 this.cboMarketType.ItemsSource = InstructionMarketType.Where(IsMarketTypeAllowedForView).ToList();
                 IsActiveExecutionDetails(false);

@@ -14,9 +14,9 @@ namespace BelmeRa.Transactions.Instructions
 
         void _Operations_FormSubmit(object sender, EventArgs e)
         {
-            if (cAddEditOperations.OldFormState == FormStates.Edit)
+            if (cAddEditOperations.OldFormState == FormStates.UpdatingPrevious)
                 cAddEditOperations.ExecuteEdit();
-            else if (cAddEditOperations.OldFormState == FormStates.Add)
+            else if (cAddEditOperations.OldFormState == FormStates.AddingNew)
                 cAddEditOperations.ExecuteAdd();
         }
 

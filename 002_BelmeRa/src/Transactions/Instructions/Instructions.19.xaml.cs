@@ -44,7 +44,7 @@ namespace BelmeRa.Transactions.Instructions
 				{
 					result = EncodedStrings.Get(8476);
 				}
-				else if (owner.ucToolbar.CurrFormState != FormStates.Add)
+				else if (owner.ucToolbar.CurrFormState != FormStates.AddingNew)
 				{
 					result = (x.Value.ToString() == EncodedStrings.Get(8473)) ? EncodedStrings.Get(8473) : EncodedStrings.Get(9899);
 				}
@@ -77,7 +77,7 @@ namespace BelmeRa.Transactions.Instructions
 				array[18] = User.EntryMethod;
 				array[19] = EncodedStrings.Get(8237);
 				// Add mode always writes 0 in place of the current transaction number.
-				array[20] = (owner.ucToolbar.CurrFormState == FormStates.Add) ? 0 : owner.CurrInstructions.NTRANSACTION;
+				array[20] = (owner.ucToolbar.CurrFormState == FormStates.AddingNew) ? 0 : owner.CurrInstructions.NTRANSACTION;
 				array[21] = owner.CurrInstructions.CBRANCHCODE;
 				array[22] = User.Current.LoginName;
 				array[23] = EncodedStrings.Get(7757);

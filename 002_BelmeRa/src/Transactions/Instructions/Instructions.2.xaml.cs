@@ -48,7 +48,7 @@ namespace BelmeRa.Transactions.Instructions
             {
                 // Outside view mode, rows in the New state are dropped, so a blank entry row in
                 // the grid never produces a record.
-                ISinRows = viewInstructionISIN.GetRowStates<InstructionISINSC>(true).Where(m => m.Value != RowState.New).ToDictionary(m => m.Key, m => m.Value);
+                ISinRows = viewInstructionISIN.GetRowStates<InstructionISINSC>(true).Where(m => m.Value != RowState.I).ToDictionary(m => m.Key, m => m.Value);
             }
             // With no rows the result is empty; IsInputValid treats an empty result as nothing to
             // save and blocks the save.
@@ -534,7 +534,7 @@ namespace BelmeRa.Transactions.Instructions
             // CNSDLCLIENTID, CCUSPADPID and CCUSPABOID. A single row is never compared.
             if (CurrWindowType == WindowType.BseMF || CurrWindowType == WindowType.BseEq)
             {
-                if (operations.CurrFormState == FormStates.Add || operations.CurrFormState == FormStates.Edit)
+                if (operations.CurrFormState == FormStates.AddingNew || operations.CurrFormState == FormStates.UpdatingPrevious)
                 {
                     if (InstructionISIN.Count != 0)
                     {
@@ -572,7 +572,7 @@ namespace BelmeRa.Transactions.Instructions
                             strMessage = string.Empty;
                             operations.SetEnable(ButtonType.Save, false);
                             operations.SetEnable(ButtonType.SaveAndNew, false);
-                            operations.SetEnable(ButtonType.Modify, true);
+                            operations.SetEnable(ButtonType.Edit, true);
                             operations.SetEnable(ButtonType.Close, true);
                             operations.SetEnable(ButtonType.Cancel, true);
                             operations.SetEnable(ButtonType.Delete, false);
@@ -596,7 +596,7 @@ namespace BelmeRa.Transactions.Instructions
                 // Cleared so nothing from the row check carries into the save.
                 strMessage = string.Empty;
             }
-            if (operations.CurrFormState == FormStates.Add)
+            if (operations.CurrFormState == FormStates.AddingNew)
             {
                 // For these depository participant ids, the instruction is logged to the daily
                 // file and queued for upload instead of being sent to the server.
@@ -662,7 +662,7 @@ namespace BelmeRa.Transactions.Instructions
             // creates the file if it is absent, but the folder must already exist.
             // FileShare.ReadWrite lets others keep the file open while this line is appended.
             // Disposing the writer flushes and closes the stream.
-            using (StreamWriter writer = new StreamWriter(File.Open(AppDomain.CurrentDomain.BaseDirectory + ErrorMapping.GetString(7512) + exge + DateTime.Today.ToString(ErrorMapping.GetString(7551)) + ErrorMapping.GetString(7568),
+            using (StreamWriter writer = new StreamWriter(System.IO.File.Open(AppDomain.CurrentDomain.BaseDirectory + ErrorMapping.GetString(7512) + exge + DateTime.Today.ToString(ErrorMapping.GetString(7551)) + ErrorMapping.GetString(7568),
                 System.IO.FileMode.Append, System.IO.FileAccess.Write, System.IO.FileShare.ReadWrite)))
             {
                 writer.WriteLine(c);
@@ -683,11 +683,11 @@ namespace BelmeRa.Transactions.Instructions
             {
                 // Only the Edit and Add previous states show a message; any other state returns
                 // false without one.
-                if (operations.OldFormState == FormStates.Edit)
+                if (operations.OldFormState == FormStates.UpdatingPrevious)
                 {
                     ShowInformation(ErrorMapping.GetString(79722));
                 }
-                else if (operations.OldFormState == FormStates.Add)
+                else if (operations.OldFormState == FormStates.AddingNew)
                 {
                     ShowInformation(ErrorMapping.GetString(79791));
                 }
@@ -697,11 +697,11 @@ namespace BelmeRa.Transactions.Instructions
             // no saveable rows and an unsupported window type.
             if (string.IsNullOrWhiteSpace(XML()))
             {
-                if (operations.OldFormState == FormStates.Edit)
+                if (operations.OldFormState == FormStates.UpdatingPrevious)
                 {
                     ShowInformation(ErrorMapping.GetString(79722));
                 }
-                else if (operations.OldFormState == FormStates.Add)
+                else if (operations.OldFormState == FormStates.AddingNew)
                 {
                     ShowInformation(ErrorMapping.GetString(79791));
                 }

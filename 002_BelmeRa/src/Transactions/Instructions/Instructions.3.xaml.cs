@@ -64,7 +64,7 @@ namespace BelmeRa.Transactions.Instructions
             AppHelpers.InsertCrud(Company.Current.NFIRMNUMBER, Convert.ToInt16(UID), Title, CRUD.CurrButtonState.ToString(), User.Current.IsBranchLogin == MessageConstants.GLOBAL_SETTING_YES ? 1 : 0);
 
             // Edit and Delete stay disabled while a new slip is being entered.
-            CRUD.SetEnable(ButtonType.EditButton, false);
+            CRUD.SetEnable(ButtonType.Edit, false);
             CRUD.SetEnable(ButtonType.Delete, false);
             MasterUploadFileName = string.Empty;
             SetAddButtonEnabled(false);
@@ -302,7 +302,7 @@ namespace BelmeRa.Transactions.Instructions
                     }
                     else
                     {
-                        if (CRUD.CurrFormState == FormStates.CrudAdd)
+                        if (CRUD.CurrFormState == FormStates.AddingNew)
                         {
                             InstructionsParam objInstructionsParam = new InstructionsParam();
                             // The loose-slip flag and the slip fields are copied from

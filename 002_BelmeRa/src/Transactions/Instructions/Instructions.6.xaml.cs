@@ -126,7 +126,7 @@ namespace BelmeRa.Transactions.Instructions
             {
                 // When these fields are disabled in Edit, the transfer reason and exchange id are
                 // cleared so the old values are not kept on the instruction.
-                if (AxToolBar.CurrFormState == FormStates.Edit)
+                if (AxToolBar.CurrFormState == FormStates.UpdatingPrevious)
                 {
                     AxCboTransferreasoncode.SelectedIndex = -1;
                     CurrInstructions.CTRANSFERREASONCODE = "";
@@ -145,7 +145,7 @@ namespace BelmeRa.Transactions.Instructions
             txt_SingleClientBenStock.IsEnabled = lValue;
             // The transaction type can only be enabled in Edit when it has items, or in New on the
             // audit windows. Every other state keeps it disabled.
-            if (AxToolBar.CurrFormState == FormStates.Edit)
+            if (AxToolBar.CurrFormState == FormStates.UpdatingPrevious)
             {
                 if (AxCboTransactiontype.ItemsSource == null)
                 {
@@ -158,7 +158,7 @@ namespace BelmeRa.Transactions.Instructions
             }
             else
             {
-                if (AxToolBar.CurrFormState == FormStates.New)
+                if (AxToolBar.CurrFormState == FormStates.AddingNew)
                 {
                     if (CurrWindowType == WindowType.FrmAuditworkyplaceInstructions || CurrWindowType == WindowType.FrmAuditworkyplaceInstructions_Revoke)
                     {

@@ -169,10 +169,10 @@ namespace BelmeRa.Transactions.Instructions
   {
    // In Modify state the current selection is kept; in every other state it is reset to the first
    // item. The reason code is written only in Add state.
-   if (c0b3790dbc70f59f5abe6f7bbc194f46e.CurrFormState != FormStates.Modify)
+   if (c0b3790dbc70f59f5abe6f7bbc194f46e.CurrFormState != FormStates.UpdatingPrevious)
     c2b215b431f46d6bccb826f5041236633.SelectedIndex = 0;
 
-   if (c0b3790dbc70f59f5abe6f7bbc194f46e.CurrFormState == FormStates.Add)
+   if (c0b3790dbc70f59f5abe6f7bbc194f46e.CurrFormState == FormStates.AddingNew)
     CurrInstructions.CTRANSFERREASONCODE = GetTransferReasonDescription() == CTranslation.Translate(R.PLACEOFUNDERTAKING) ? "2" : "2";
   }
  }

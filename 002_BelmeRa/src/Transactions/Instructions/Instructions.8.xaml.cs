@@ -24,7 +24,7 @@ namespace BelmeRa.Transactions.Instructions
         #region Private Methods
         /// <summary>
         /// Fills the request from the current screen and company settings before the asynchronous
-        /// load. In edit mode the literal "FORMSTATE" and FormStates.Edit replace the toolbar
+        /// load. In edit mode the literal "FORMSTATE" and FormStates.UpdatingPrevious replace the toolbar
         /// state.
         /// </summary>
         private void UpdateTotals() {
@@ -43,7 +43,7 @@ namespace BelmeRa.Transactions.Instructions
                 }
                 Transaction.GetInstructionDetailsAsync(CurrInstructions,
                     IsEditMode ? "FORMSTATE" : Extensions.GetCurrentFormState(cntrlToolbar),
-                    IsEditMode ? FormStates.Edit : cntrlToolbar.CurrFormState);
+                    IsEditMode ? FormStates.UpdatingPrevious : cntrlToolbar.CurrFormState);
             }
         }
 
@@ -73,7 +73,7 @@ namespace BelmeRa.Transactions.Instructions
                     // This takes rows added in this session back out of the sum, so the total
                     // covers only rows that were already there. Example: existing rows of 100 and
                     // 50 plus a new row of 30 give 180 - 30 = 150.
-                    foreach (var item in rowsState.Where(x => x.Value == RowState.Added)) {
+                    foreach (var item in rowsState.Where(x => x.Value == RowState.I)) {
                         CurrInstructions.NCONSIDERATIONAMT -= item.Key.NCONAMT;
                     }
                 }

@@ -51,7 +51,7 @@ namespace BelmeRa.Transactions.Instructions
                 // before the check in step with the header. With no rows the loop does nothing.
                 if (CurrWindowType == WindowType.Inst_Settlement || CurrWindowType == WindowType.Inst_NsdlOnlyFile)
                 {
-                    if (this.Operation.CurrFormState == FormStates.Add)
+                    if (this.Operation.CurrFormState == FormStates.AddingNew)
                     {
                         if (this.InstructionISIN.Count> 0)
                         {

@@ -415,7 +415,7 @@ namespace BelmeRa.Transactions.Instructions
             else
             {
                 listContainer = Decompressor.DeSerialize<ListContainer>(e.Result);
-                if (CurrentState.OldFormState != FormStates.Delete)
+                if (CurrentState.OldFormState != FormStates.Deleting)
                 {
                     POAInstructionISINFail = new List<FailedPOAInstructionISINSC>();
                     POAInstructionISINFail = listContainer.GetSourceOfType<List<FailedPOAInstructionISINSC>>(0);

@@ -25,7 +25,7 @@ namespace BelmeRa.Transactions.Instructions
 			// FileName and today's date. FileMode.Append adds each call's line at the end, and
 			// FileShare.ReadWrite lets the open succeed while another handle has the same file
 			// open. Any exception from File.Open goes to the caller.
-			using (StreamWriter streamWriter = new StreamWriter(File.Open(AppDomain.CurrentDomain.BaseDirectory + A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(7512) + FileName + DateTime.Today.ToString(A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(7551)) + A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(7568), FileMode.Append, FileAccess.Write, FileShare.ReadWrite)))
+			using (StreamWriter streamWriter = new StreamWriter(System.IO.File.Open(AppDomain.CurrentDomain.BaseDirectory + A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(7512) + FileName + DateTime.Today.ToString(A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(7551)) + A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(7568), FileMode.Append, FileAccess.Write, FileShare.ReadWrite)))
 			{
 				streamWriter.WriteLine(text);
 			}
@@ -44,11 +44,11 @@ namespace BelmeRa.Transactions.Instructions
 			}
 			if (!MyValidationHelper.HasValidRows(dgvISINView))
 			{
-				if (c0b3790dbc70f59f5abe6f7bbc194f46e.OldFormState == FormStates.Add)
+				if (c0b3790dbc70f59f5abe6f7bbc194f46e.OldFormState == FormStates.AddingNew)
 				{
 					ShowInformation(A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(79722));
 				}
-				else if (c0b3790dbc70f59f5abe6f7bbc194f46e.OldFormState == FormStates.Edit)
+				else if (c0b3790dbc70f59f5abe6f7bbc194f46e.OldFormState == FormStates.UpdatingPrevious)
 				{
 					ShowInformation(A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(79791));
 				}
@@ -58,11 +58,11 @@ namespace BelmeRa.Transactions.Instructions
 			// and shows the same messages.
 			if (string.IsNullOrWhiteSpace(GenerateInstructionXML()))
 			{
-				if (c0b3790dbc70f59f5abe6f7bbc194f46e.OldFormState == FormStates.Add)
+				if (c0b3790dbc70f59f5abe6f7bbc194f46e.OldFormState == FormStates.AddingNew)
 				{
 					ShowInformation(A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(79722));
 				}
-				else if (c0b3790dbc70f59f5abe6f7bbc194f46e.OldFormState == FormStates.Edit)
+				else if (c0b3790dbc70f59f5abe6f7bbc194f46e.OldFormState == FormStates.UpdatingPrevious)
 				{
 					ShowInformation(A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(79791));
 				}
@@ -312,7 +312,7 @@ namespace BelmeRa.Transactions.Instructions
 		{
 			get
 			{
-				if (c0b3790dbc70f59f5abe6f7bbc194f46e.CurrFormState == FormStates.None)
+				if (c0b3790dbc70f59f5abe6f7bbc194f46e.CurrFormState == FormStates.IsIdeal)
 				{
 					return c431cf41671fb869f3b9f58c772e50288.FocusableControl;
 				}

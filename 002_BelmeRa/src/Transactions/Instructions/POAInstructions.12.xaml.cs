@@ -25,11 +25,11 @@ namespace BelmeRa.Transactions.Instructions
         private void pp(object src, EventArgs res)
         {
            
-            if (operations.OldFormState == FormStates.EDIT)
+            if (operations.OldFormState == FormStates.UpdatingPrevious)
             {
                 operations.ExecuteEdit();
             }
-            else if (operations.OldFormState == FormStates.NEW)
+            else if (operations.OldFormState == FormStates.AddingNew)
             {
                 operations.ExecuteAdd();
             }

@@ -33,7 +33,7 @@ namespace BelmeRa.Transactions.Instructions
             {
                 this.c4dd10d732a11c82fb9c8c3d13f0a358a.ti_Attorney.IsReadOnly = true;
 
-                if (this.c4dd10d732a11c82fb9c8c3d13f0a358a.ucToolBar.OldFormState != FormStates.SelectedToDelete)
+                if (this.c4dd10d732a11c82fb9c8c3d13f0a358a.ucToolBar.OldFormState != FormStates.Deleting)
                 {
                     // If the box is unchecked or no result list is found, nothing else happens
                     // here and the form mode is left unchanged.
@@ -71,11 +71,11 @@ namespace BelmeRa.Transactions.Instructions
                         }
                     }
                 }
-                else if (this.ca3fb928b37cafc3801c1102bfe87b86e == FormStates.SelectedToEdit)
+                else if (this.ca3fb928b37cafc3801c1102bfe87b86e == FormStates.UpdatingPrevious)
                 {
                     this.c4dd10d732a11c82fb9c8c3d13f0a358a.ucToolBar.ExecuteEdit();
                 }
-                else if (this.ca3fb928b37cafc3801c1102bfe87b86e == FormStates.SelectedToAdd)
+                else if (this.ca3fb928b37cafc3801c1102bfe87b86e == FormStates.AddingNew)
                 {
                     this.c4dd10d732a11c82fb9c8c3d13f0a358a.ucToolBar.ExecuteAdd();
                 }
@@ -86,11 +86,11 @@ namespace BelmeRa.Transactions.Instructions
             /// </summary>
             internal void CommonResultWindow_Closed(object sender, System.EventArgs e)
             {
-                if (this.ca3fb928b37cafc3801c1102bfe87b86e == FormStates.SelectedToEdit)
+                if (this.ca3fb928b37cafc3801c1102bfe87b86e == FormStates.UpdatingPrevious)
                 {
                     this.c4dd10d732a11c82fb9c8c3d13f0a358a.ucToolBar.ExecuteEdit();
                 }
-                else if (this.ca3fb928b37cafc3801c1102bfe87b86e == FormStates.SelectedToAdd)
+                else if (this.ca3fb928b37cafc3801c1102bfe87b86e == FormStates.AddingNew)
                 {
                     this.c4dd10d732a11c82fb9c8c3d13f0a358a.ucToolBar.ExecuteAdd();
                 }

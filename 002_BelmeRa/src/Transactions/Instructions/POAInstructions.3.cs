@@ -31,7 +31,7 @@ namespace BelmeRa.Transactions.Instructions
 
             if (string.IsNullOrEmpty(Convert.ToString(e.Value)) == false && Convert.ToString(e.Value) != string.Empty)
             {
-                if (POAInstructionISIN != null && CRUD.CurrFormState == FormStates.New && POAInstructionISIN.Count == 1 && this.dgvISIN.Columns[Tx(60637)].Visible == true)
+                if (POAInstructionISIN != null && CRUD.CurrFormState == FormStates.AddingNew && POAInstructionISIN.Count == 1 && this.dgvISIN.Columns[Tx(60637)].Visible == true)
                     this.POAInstructionISIN[0].NSETTLEMENTNUMBER = Convert.ToString(e.Value);
             }
             else
@@ -112,7 +112,7 @@ namespace BelmeRa.Transactions.Instructions
             this.cboMarketType.ItemsSource = this.POAInstructionMarketType.Where(x => x.CEXCHANGE == comboData.CValueMember).ToList();
             // Settlement choices belong to the previous exchange, so they are cleared.
             this.SettlementSource = null;
-            if (this.CRUD.CurrFormState == FormStates.New || this.CRUD.CurrFormState == FormStates.Edit)
+            if (this.CRUD.CurrFormState == FormStates.AddingNew || this.CRUD.CurrFormState == FormStates.UpdatingPrevious)
             {
                 // The market code is reset before the settlement year below is derived, so in New
                 // or Edit the year is computed from the reset code.
@@ -126,7 +126,7 @@ namespace BelmeRa.Transactions.Instructions
             if (comboData != null)
                 this.CurrPOAInstruction.CSETTLEMENTYEAR = GetMarketCodeForTransaction(comboData.DisplayMember, this.CurrPOAInstruction.CMARKETCODE);
 
-            if (this.CRUD.CurrFormState == FormStates.New || this.CRUD.CurrFormState == FormStates.Edit)
+            if (this.CRUD.CurrFormState == FormStates.AddingNew || this.CRUD.CurrFormState == FormStates.UpdatingPrevious)
             {
                 // Early pay-in BO id and CMID are fetched only for sale and purchase POA windows.
                 if (this.CurrWindowType == WindowType.SalePOA || this.CurrWindowType == WindowType.PurchasePOA)
@@ -140,7 +140,7 @@ namespace BelmeRa.Transactions.Instructions
             // are mirrored into that row's counter fields while the column is shown.
             if (this.POAInstructionISIN != null)
             {
-                if (this.CRUD.CurrFormState == FormStates.New)
+                if (this.CRUD.CurrFormState == FormStates.AddingNew)
                 {
                     if (this.POAInstructionISIN.Count == 1)
                     {

@@ -86,7 +86,7 @@ namespace BelmeRa.Transactions.Instructions
             {
                 // Clearing applies only to a new record, so a loaded instruction keeps its stored
                 // transfer reason and exchange.
-                if (c0b3790dbc70f59f5abe6f7bbc194f46e.CurrFormState == FormStates.New)
+                if (c0b3790dbc70f59f5abe6f7bbc194f46e.CurrFormState == FormStates.AddingNew)
                 {
                     cb42fe9aea446843bbe239939d1d19ddf.SelectedIndex = -1;
                     CurrPOAInstruction.CTRANSFERREASONCODE = string.Empty;
@@ -102,7 +102,7 @@ namespace BelmeRa.Transactions.Instructions
 
             // In a new record the issue-type combo opens only when the mode supplied a list. In a
             // loaded record it opens only for pledge and pledge cancellation.
-            if (c0b3790dbc70f59f5abe6f7bbc194f46e.CurrFormState == FormStates.New)
+            if (c0b3790dbc70f59f5abe6f7bbc194f46e.CurrFormState == FormStates.AddingNew)
             {
                 if (c91ee34e26275a5873322405e11879e58.ItemsSource == null)
                 {
@@ -392,7 +392,7 @@ namespace BelmeRa.Transactions.Instructions
                 cboExchange.SelectedIndex = 0;
             }
             // The transfer reason is blanked only for a new record.
-            if (c0b3790dbc70f59f5abe6f7bbc194f46e.CurrFormState == FormStates.New)
+            if (c0b3790dbc70f59f5abe6f7bbc194f46e.CurrFormState == FormStates.AddingNew)
             {
                 CurrPOAInstruction.CTRANSFERREASONCODE = string.Empty;
             }

@@ -96,7 +96,7 @@ namespace BelmeRa.Transactions.Instructions
                 {                    
                     // A price change only re-sums the stored row amounts, and only while adding or
                     // editing. It does not recompute any row's NCONAMT.
-                    if (CurrFormState == FormStates.AddNew || CurrFormState == FormStates.Edit)
+                    if (CurrFormState == FormStates.AddingNew || CurrFormState == FormStates.UpdatingPrevious)
                     {
                         double finalValue = 0;
                         for (int i = 0; i < POAInstructionISIN.Count; i++)

@@ -44,7 +44,7 @@ namespace BelmeRa.Transactions.Instructions
         {
             switch (e.RowState)
             {
-                case RowState.NewRecord:
+                case RowState.I:
                     if (!e.HasErrors)
                     {
                         POAInstructionISINSC INSCSavingrows = (POAInstructionISINSC)e.NewItem;
@@ -304,7 +304,7 @@ namespace BelmeRa.Transactions.Instructions
             {
                 if (c0b3790dbc70f59f5abe6f7bbc194f46e != null)
                 {
-                    if (c0b3790dbc70f59f5abe6f7bbc194f46e.CurrFormState == FormStates.AddNew)
+                    if (c0b3790dbc70f59f5abe6f7bbc194f46e.CurrFormState == FormStates.AddingNew)
                     {
                         // Only while adding, and only when there is exactly one row, does that row
                         // follow the new market type and settlement year. With two or more rows,

@@ -246,7 +246,7 @@ namespace BelmeRa.Transactions.Instructions
             // Returns null when the dialog is cancelled, so callers must check for it.
             if (ofd.ShowDialog() == true)
             {
-                var readText = File.ReadAllText(ofd.FileName);
+                var readText = System.IO.File.ReadAllText(ofd.FileName);
                 return new FileInfo(ofd.FileName);
             }
             return null;
@@ -357,13 +357,13 @@ namespace BelmeRa.Transactions.Instructions
             CurrPOAInstruction.BeginEdit();
             SetEditable(true);
             UpdateTransferOption();
-            if (c0b3790dbc70f59f5abe6f7bbc194f46e.CurrFormState == FormStates.New)
+            if (c0b3790dbc70f59f5abe6f7bbc194f46e.CurrFormState == FormStates.AddingNew)
             {
                 SetDependentEditable();
                 MarketType_SelectedIndexChanged(null, null);
                 c0b3790dbc70f59f5abe6f7bbc194f46e.SetEnable(ButtonType.Save, true);
             }
-            else if (c0b3790dbc70f59f5abe6f7bbc194f46e.CurrFormState == FormStates.Edit)
+            else if (c0b3790dbc70f59f5abe6f7bbc194f46e.CurrFormState == FormStates.UpdatingPrevious)
             {
                 cboExchange_SelectedIndexChanged(null, null);
                 c0b3790dbc70f59f5abe6f7bbc194f46e.SetEnable(ButtonType.Delete, true);

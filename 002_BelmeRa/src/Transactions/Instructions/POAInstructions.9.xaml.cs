@@ -219,7 +219,7 @@ namespace BelmeRa.Transactions.Instructions
                 POAInstructionMarketType = null;
                 MyTableViewEx.CancelEdit(dgvISINView);
                 // In Add state the chosen preferred mode is kept.
-                if (navigationBar.CurrFormState != FormStates.Add)
+                if (navigationBar.CurrFormState != FormStates.AddingNew)
                     cboPreferedMode.SelectedIndex = -1;
                 var doReturn = MyMessageHelperEx.ShowServiceError(this, e.Error, txtBarNo);
 
@@ -231,7 +231,7 @@ namespace BelmeRa.Transactions.Instructions
                 lblStatus.Text = string.Empty;
                 bdrBarNo.Background = new SolidColorBrush(Colors.Transparent);
                 navigationBar.SetEnable(ButtonType.Delete, false);
-                navigationBar.SetEnable(ButtonType.Modify, false);
+                navigationBar.SetEnable(ButtonType.Edit, false);
                 cboCharges.IsReadOnly = false;
                 cboCharges.IsEnabled = true;
                 gbxLimitAdd = false;
@@ -308,7 +308,7 @@ namespace BelmeRa.Transactions.Instructions
                 IsPending = true;
 
                 UpdateTransferOption();
-                if (navigationBar.CurrFormState == FormStates.Add)
+                if (navigationBar.CurrFormState == FormStates.AddingNew)
                 {
                     SetComboSource();
 
@@ -316,15 +316,15 @@ namespace BelmeRa.Transactions.Instructions
                     // a user selection.
                     MarketType_SelectedIndexChanged(null, null);
 
-                    navigationBar.SetEnable(ButtonType.Modify, true);
+                    navigationBar.SetEnable(ButtonType.Edit, true);
                 }
-                else if (navigationBar.CurrFormState == FormStates.Modify)
+                else if (navigationBar.CurrFormState == FormStates.UpdatingPrevious)
                 {
                     // In Modify only market types with CType "C" are offered.
                     cboMarketType.ItemsSource = POAInstructionMarketType.Where(a => a.CType == "C").ToList();
 
                     navigationBar.SetEnable(ButtonType.Delete, true);
-                    navigationBar.SetEnable(ButtonType.Modify, true);
+                    navigationBar.SetEnable(ButtonType.Edit, true);
                     cboCharges.IsEnabled = false;
 
                     // && binds tighter than ||, so this reads as reason code "0" or "BC" with
@@ -348,7 +348,7 @@ namespace BelmeRa.Transactions.Instructions
                         }
                     }
                 }
-                else if ((FormStates)e.UserState == FormStates.Modify)
+                else if ((FormStates)e.UserState == FormStates.UpdatingPrevious)
                 {
                     cboMarketType.ItemsSource = POAInstructionMarketType.Where(a => a.CType == "C").ToList();
                     IsActiveExecutionDetails(false);

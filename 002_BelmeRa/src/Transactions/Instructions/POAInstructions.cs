@@ -49,7 +49,7 @@ namespace BelmeRa.Transactions.Instructions
                 // value it already held is sent.
                 if (toolBar.IsEnabled)
                 { CurrPOAInstruction.VERIFYOPTION = "X"; }
-                POAInstructionModel.GetPOAInstructionDetailsAsync(CurrPOAInstruction, IsClientDetailsExists ? "EDIT" : toolBar.GetCurrentFormState(), IsClientDetailsExists ? FormStates.Edit : toolBar.CurrFormState);
+                POAInstructionModel.GetPOAInstructionDetailsAsync(CurrPOAInstruction, IsClientDetailsExists ? "EDIT" : toolBar.GetCurrentFormState(), IsClientDetailsExists ? FormStates.UpdatingPrevious : toolBar.CurrFormState);
 
 
             }
@@ -77,7 +77,7 @@ namespace BelmeRa.Transactions.Instructions
                 if (gridViewRows != null && selectedRow != null && selectedRow.NCONAMT != 0)
                 {
                     CurrPOAInstruction.NCONSIDERATIONAMT = POAInstructionISIN.Sum(t => t.NCONAMT);
-                    foreach (var row in gridViewRows.Where(t => t.Value == RowState.Deleted))
+                    foreach (var row in gridViewRows.Where(t => t.Value == RowState.D))
                     {
                         CurrPOAInstruction.NCONSIDERATIONAMT = CurrPOAInstruction.NCONSIDERATIONAMT - row.Key.NCONAMT;
                     }
@@ -327,14 +327,14 @@ namespace BelmeRa.Transactions.Instructions
             Dictionary<POAInstructionISINSC, RowState> gridViewRows = null;
             // A new form sends every row as New. Otherwise only rows the grid reports as New,
             // Edited or Deleted are sent.
-            if (toolBar.CurrFormState == FormStates.New)
+            if (toolBar.CurrFormState == FormStates.AddingNew)
             {
-                gridViewRows = POAInstructionISIN.ToDictionary(t => t, t => RowState.New) as Dictionary<POAInstructionISINSC, RowState>;
+                gridViewRows = POAInstructionISIN.ToDictionary(t => t, t => RowState.I) as Dictionary<POAInstructionISINSC, RowState>;
             }
             else
             {
                 gridViewRows = tableView.GetRowStates<POAInstructionISINSC>(true);
-                gridViewRows = gridViewRows.Where(t => t.Value == RowState.New || t.Value == RowState.Edited || t.Value == RowState.Deleted).ToDictionary(t => t.Key, t => t.Value) as Dictionary<POAInstructionISINSC, RowState>;
+                gridViewRows = gridViewRows.Where(t => t.Value == RowState.I || t.Value == RowState.U || t.Value == RowState.D).ToDictionary(t => t.Key, t => t.Value) as Dictionary<POAInstructionISINSC, RowState>;
             }
             if (gridViewRows.Count > 0)
             {
@@ -358,7 +358,7 @@ namespace BelmeRa.Transactions.Instructions
                                                        InstructionTypeSC.GetInstructionCode(Option), reqHeader.SelectedFirmNumber.ToString("D5"), CurrPOAInstruction.CFINYEAR,
                                                        CurrPOAInstruction.NBRANCHID.ToString("D5"), "P", CurrPOAInstruction.CPURPOSECODE, row.Key.CISINCODE,
                                                        (
-                                                          (row.Value == RowState.Deleted && IfTransferOption) ? row.Key.NAVAILQTY : row.Key.NQUANTITY).ToString(), row.Key.CTORDERNO, row.Key.CFOLIONO)).ToArray());
+                                                          (row.Value == RowState.D && IfTransferOption) ? row.Key.NAVAILQTY : row.Key.NQUANTITY).ToString(), row.Key.CTORDERNO, row.Key.CFOLIONO)).ToArray());
                         break;
                     case WindowType.StatementToPortfolio:
                         // This layout has five fields:

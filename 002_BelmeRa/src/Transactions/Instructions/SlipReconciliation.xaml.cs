@@ -154,7 +154,7 @@ namespace BelmeRa.Transactions.Instructions
             mSlipReconciliationSC.NTOTALSLIPS = 0;
             mSlipReconciliationSC.NTOTALINSTRUCTIONS = 0;
             mSlipReconciliationSC.NRECONCILEDSLIPS = 0;
-            Operation.SetEnable(ButtonType.Reset, false);
+            Operation.SetEnable(ButtonType.Clear, false);
             if (Company.IsMultiDP)
                 SetFocus(dpFirm);
             else
@@ -200,7 +200,7 @@ namespace BelmeRa.Transactions.Instructions
 
             Operation.SetEnable(ButtonType.Save, true);
             Operation.SetEnable(ButtonType.Cancel, true);
-            Operation.SetEnable(ButtonType.Reset, false);
+            Operation.SetEnable(ButtonType.Clear, false);
         }
 
         void SkipDateValidation(bool Donotskip)
@@ -421,7 +421,7 @@ namespace BelmeRa.Transactions.Instructions
                 Operation.SetEnable(ButtonType.Save, false);
                 Operation.SetEnable(ButtonType.Cancel, true);
                 Operation.SetEnable(ButtonType.Validate, true);
-                Operation.SetEnable(ButtonType.Reset, true);
+                Operation.SetEnable(ButtonType.Clear, true);
                 // Branch selection stays locked while results are shown, and ClearControls unlocks
                 // it.
                 ucBranchControl.IsEditable = false;

@@ -151,7 +151,7 @@ namespace BelmeRa.Transactions.ReceiptPaymentJV
 
             _OperationCode = "E";
 
-            btnFormOperation.SetEnable(ButtonType.Reset, true);
+            btnFormOperation.SetEnable(ButtonType.Clear, true);
 
             if (DgvJournalVoucherList == null)
                 DgvJournalVoucherList = new ObservableCollection<JournalVoucherDetailsSC>();
@@ -191,7 +191,7 @@ namespace BelmeRa.Transactions.ReceiptPaymentJV
             _OperationCode = "C";
 
             EnableControls(false);
-            btnFormOperation.SetEnable(ButtonType.Reset, false);
+            btnFormOperation.SetEnable(ButtonType.Clear, false);
 
             DgvJournalVoucherList = new ObservableCollection<JournalVoucherDetailsSC>();
             CurrJVSeriesSearch = new ObservableCollection<JVFilterSC>();
@@ -311,7 +311,7 @@ namespace BelmeRa.Transactions.ReceiptPaymentJV
             MyControlManager.IsEnabled(this, "StackPanel_Details", IsEnable);
             if (Data != null)
             {
-                if (btnFormOperation.CurrFormState == FormStates.None)
+                if (btnFormOperation.CurrFormState == FormStates.IsIdeal)
                 {
                     txtVoucherNo.IsEnabled = IsEnable;
                     dtpVoucherDate.IsEnabled = false;
@@ -368,7 +368,7 @@ namespace BelmeRa.Transactions.ReceiptPaymentJV
         {
             if (Data.CBCODE != null)
             {
-                if (btnFormOperation.CurrFormState == FormStates.New)
+                if (btnFormOperation.CurrFormState == FormStates.AddingNew)
                 {
                     if (Data.CBCODE.Trim().Length <= 5)
                         Data.CDOCNUMBER = Data.CSERIESTAG + Data.CBCODE.Trim().PadRight(5, ' ').Substring(0, 5) + Convert.ToString(Data.NVOUCHERNO).Trim().PadLeft(7, '0').Substring(0, 7);
@@ -445,7 +445,7 @@ namespace BelmeRa.Transactions.ReceiptPaymentJV
         /// </summary>
         private bool IsValidVoucherDate(DateTime voucherdate)
         {
-            if (btnFormOperation.CurrFormState == FormStates.New)
+            if (btnFormOperation.CurrFormState == FormStates.AddingNew)
             {
                 if (!string.IsNullOrWhiteSpace(Convert.ToString(voucherdate)))
                 {
@@ -541,7 +541,7 @@ namespace BelmeRa.Transactions.ReceiptPaymentJV
             Dictionary<JournalVoucherDetailsSC, RowState> details = null;
             if (btnFormOperation.CurrFormState == FormStates.Deleting)
             {
-                details = DgvJournalVoucherList.ToDictionary(_data => _data, _data => RowState.Deleted);
+                details = DgvJournalVoucherList.ToDictionary(_data => _data, _data => RowState.D);
             }
             else
             {
@@ -579,7 +579,7 @@ namespace BelmeRa.Transactions.ReceiptPaymentJV
         {
             string logLine = logType + " : " + DateTime.Today.ToString("dd/MM/yyyy") + " " + DateTime.Now.ToString("HH:mm:ss") + " : " + message;
             string logPath = AppDomain.CurrentDomain.BaseDirectory + "Logs\\" + filePrefix + DateTime.Today.ToString("ddMMyyyy") + ".log";
-            using (StreamWriter writer = new StreamWriter(File.Open(logPath, FileMode.Append, FileAccess.Write, FileShare.ReadWrite)))
+            using (StreamWriter writer = new StreamWriter(System.IO.File.Open(logPath, FileMode.Append, FileAccess.Write, FileShare.ReadWrite)))
             {
                 writer.WriteLine(logLine);
                 writer.Close();
@@ -721,7 +721,7 @@ namespace BelmeRa.Transactions.ReceiptPaymentJV
         {
             if (((DpComboEdit)sender).SelectedCompany != null)
             {
-                if ((btnFormOperation.CurrFormState == FormStates.New) || (btnFormOperation.CurrFormState == FormStates.Editing))
+                if ((btnFormOperation.CurrFormState == FormStates.AddingNew) || (btnFormOperation.CurrFormState == FormStates.UpdatingPrevious))
                 {
                     Data.NFIRMNUMBER = ((DpComboEdit)sender).SelectedFirmNumber;
                     LoadFinalisedRange();
@@ -825,8 +825,8 @@ namespace BelmeRa.Transactions.ReceiptPaymentJV
             {
                 if (e.NewItem != null)
                 {
-                    if ((e.RowState == RowState.NoChange && !e.HasErrors && btnFormOperation.CurrFormState == FormStates.Editing)
-                        || btnFormOperation.CurrFormState == FormStates.New)
+                    if ((e.RowState == RowState.Unchanged && !e.HasErrors && btnFormOperation.CurrFormState == FormStates.UpdatingPrevious)
+                        || btnFormOperation.CurrFormState == FormStates.AddingNew)
                     {
                         var LastItem = DgvJournalVoucher.GetRow(DgvJournalVoucher.VisibleRowCount - 1) as JournalVoucherDetailsSC;
                         JournalVoucherDetailsSC detailItem = e.NewItem as JournalVoucherDetailsSC;
@@ -953,7 +953,7 @@ namespace BelmeRa.Transactions.ReceiptPaymentJV
 
 
                     // On delete, the header totals drop the current row's amounts.
-                    if (e.RowState == RowState.Deleted)
+                    if (e.RowState == RowState.D)
                     {
                         JournalVoucherDetailsSC selectDetailsItem = DgvJournalVoucher.CurrentItem as JournalVoucherDetailsSC;
 
@@ -965,7 +965,7 @@ namespace BelmeRa.Transactions.ReceiptPaymentJV
                     }
                 }
             }
-            if (Data != null && e.NewItem == null && e.RowState == RowState.Deleted)
+            if (Data != null && e.NewItem == null && e.RowState == RowState.D)
             {
                 JournalVoucherDetailsSC selectDetailsItem = DgvJournalVoucher.CurrentItem as JournalVoucherDetailsSC;
                 if (DgvJournalVoucherList.Sum(_data => _data.NJOURNALDEBIT) > 0)
@@ -1161,7 +1161,7 @@ namespace BelmeRa.Transactions.ReceiptPaymentJV
                             // The total is rebuilt from every line, and then the amounts of rows
                             // the view marks as Deleted are taken off.
                             Data.NCREDIT = DgvJournalVoucherList.Sum(_data => _data.NJOURNALCREDIT);
-                            foreach (var removeDetailItem in tempValue.Where(data => data.Value == RowState.Deleted))
+                            foreach (var removeDetailItem in tempValue.Where(data => data.Value == RowState.D))
                             {
                                 Data.NCREDIT = Data.NCREDIT - removeDetailItem.Key.NJOURNALCREDIT;
                             }
@@ -1213,7 +1213,7 @@ namespace BelmeRa.Transactions.ReceiptPaymentJV
                         if (selectedDetailItem.NJOURNALDEBIT != 0)
                         {
                             Data.NDEBIT = DgvJournalVoucherList.Sum(_data => _data.NJOURNALDEBIT);
-                            foreach (var removeDetailItem in tempValue.Where(data => data.Value == RowState.Deleted))
+                            foreach (var removeDetailItem in tempValue.Where(data => data.Value == RowState.D))
                             {
                                 Data.NDEBIT = Data.NDEBIT - removeDetailItem.Key.NJOURNALDEBIT;
                             }
@@ -1276,7 +1276,7 @@ namespace BelmeRa.Transactions.ReceiptPaymentJV
         {
             if (btnFormOperation != null)
             {
-                if (btnFormOperation.CurrFormState != FormStates.None)
+                if (btnFormOperation.CurrFormState != FormStates.IsIdeal)
                 {
                     if (!string.IsNullOrWhiteSpace(Convert.ToString(e.Value)))
                     {
@@ -1297,7 +1297,7 @@ namespace BelmeRa.Transactions.ReceiptPaymentJV
                     // DJVDATE.
                     if (_lstJVBLOCKDATE != null)
                     {
-                        if (btnFormOperation.CurrFormState == FormStates.New)
+                        if (btnFormOperation.CurrFormState == FormStates.AddingNew)
                         {
                             if (!string.IsNullOrWhiteSpace(Convert.ToString(e.Value)))
                             {
@@ -1357,7 +1357,7 @@ namespace BelmeRa.Transactions.ReceiptPaymentJV
 
                     // After a valid typed date on a new voucher, the first line is opened if the
                     // grid is empty. Otherwise focus moves to the last line.
-                    if (e.IsValid && e.UpdateSource == UpdateEditorSource.TextInput && btnFormOperation.CurrFormState == FormStates.New)
+                    if (e.IsValid && e.UpdateSource == UpdateEditorSource.TextInput && btnFormOperation.CurrFormState == FormStates.AddingNew)
                     {
                         if (DgvJournalVoucherList.Count == 0)
                         {
@@ -1443,7 +1443,7 @@ namespace BelmeRa.Transactions.ReceiptPaymentJV
                 // In Editing mode the number is cleared so the user types the voucher to edit. A
                 // new voucher receives the server number only through the CboJVSeries_Validate
                 // path.
-                if (btnFormOperation.CurrFormState == FormStates.Editing)
+                if (btnFormOperation.CurrFormState == FormStates.UpdatingPrevious)
                 {
                     Data.NVOUCHERNO = null;
                 }
@@ -1469,13 +1469,13 @@ namespace BelmeRa.Transactions.ReceiptPaymentJV
             {
                 // In New mode, finding lines means the typed voucher number is already taken, so
                 // it is cleared.
-                if (btnFormOperation.CurrFormState == FormStates.New)
+                if (btnFormOperation.CurrFormState == FormStates.AddingNew)
                 {
                     ShowInformation("Voucher No Found, New Voucher (+) No Added Automatically.");
                     this.Data.NVOUCHERNO = null;
                     return;
                 }
-                if (btnFormOperation.CurrFormState == FormStates.Editing)
+                if (btnFormOperation.CurrFormState == FormStates.UpdatingPrevious)
                 {
                     this.Data.CDOCNUMBER = olJournalVoucher[0].CDOCNUMBER;
                     cboJVSeries.IsEnabled = false;
@@ -1494,7 +1494,7 @@ namespace BelmeRa.Transactions.ReceiptPaymentJV
                 olJournalVoucher = olJournalVoucher.OrderBy(_data => _data.NJOURNALORDER).ToList();
                 if (_OperationCode == "E")
                 {
-                    if (btnFormOperation.CurrFormState == FormStates.Editing)
+                    if (btnFormOperation.CurrFormState == FormStates.UpdatingPrevious)
                     {
                         DgvJournalVoucher.CurrentItemChanged -= new DevExpress.Xpf.Grid.CurrentItemChangedEventHandler(DgvJournalVoucher_CurrentItemChanged);
                         // Reloading for edit sorts the lines by order and drops the tax lines. The
@@ -1527,7 +1527,7 @@ namespace BelmeRa.Transactions.ReceiptPaymentJV
 
                 // Fetches the first line's client so the callback can restore its tax rates.
                 // isClientCurrent, set in EditFunction, routes this response to that path.
-                if (_OperationCode == "E" && btnFormOperation.CurrFormState == FormStates.Editing)
+                if (_OperationCode == "E" && btnFormOperation.CurrFormState == FormStates.UpdatingPrevious)
                 {
                     _HelpersSrvClient.GetClientListForJVINCOMECompleted += new EventHandler<HelpersRef.GetClientListForJVINCOMECompletedEventArgs>(_HelpersSrvClient_GetClientListForJVINCOMECompleted);
                     _HelpersSrvClient.GetClientListForJVIncomeAsync(cboDP.SelectedFirmNumber, olJournalVoucher.ElementAt(0).CACCOUNTCODE, (true));
@@ -1539,7 +1539,7 @@ namespace BelmeRa.Transactions.ReceiptPaymentJV
                 txtVoucherNo.IsEnabled = true;
                 if (this.Data.NVOUCHERNO != null)
                 {
-                    if (btnFormOperation.CurrFormState == FormStates.Editing || btnFormOperation.CurrFormState == FormStates.Deleting)
+                    if (btnFormOperation.CurrFormState == FormStates.UpdatingPrevious || btnFormOperation.CurrFormState == FormStates.Deleting)
                     {
                         ShowInformation("Voucher No Not Found, New Voucher (+) No Added Automatically.");
                         this.Data.NVOUCHERNO = null;

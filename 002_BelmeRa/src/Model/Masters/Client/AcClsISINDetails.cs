@@ -24,33 +24,33 @@ namespace BelmeRa.Model.Masters.Client
             set { SetValue(ref _CADDRESS2, value, "CADDRESS2"); }
         }
 
-        private int _CCDSLBONAME;
+        private string _CCDSLBONAME;
         [DataMember]
-        public int CCDSLBONAME
+        public string CCDSLBONAME
         {
             get { return _CCDSLBONAME; }
             set { SetValue(ref _CCDSLBONAME, value, "CCDSLBONAME"); }
         }
 
-        private string _CCOUNTERBOID;
+        private int _CCOUNTERBOID;
         [DataMember]
-        public string CCOUNTERBOID
+        public int CCOUNTERBOID
         {
             get { return _CCOUNTERBOID; }
             set { SetValue(ref _CCOUNTERBOID, value, "CCOUNTERBOID"); }
         }
 
-        private string _CCOUNTERCDSLBOID;
+        private int _CCOUNTERCDSLBOID;
         [DataMember]
-        public string CCOUNTERCDSLBOID
+        public int CCOUNTERCDSLBOID
         {
             get { return _CCOUNTERCDSLBOID; }
             set { SetValue(ref _CCOUNTERCDSLBOID, value, "CCOUNTERCDSLBOID"); }
         }
 
-        private string _CCOUNTERDPID;
+        private int _CCOUNTERDPID;
         [DataMember]
-        public string CCOUNTERDPID
+        public int CCOUNTERDPID
         {
             get { return _CCOUNTERDPID; }
             set { SetValue(ref _CCOUNTERDPID, value, "CCOUNTERDPID"); }
@@ -152,9 +152,9 @@ namespace BelmeRa.Model.Masters.Client
             set { SetValue(ref _CTRANSFERCODE, value, "CTRANSFERCODE"); }
         }
 
-        private DateTime? _DEXECUTIONDATE;
+        private DateTime _DEXECUTIONDATE;
         [DataMember]
-        public DateTime? DEXECUTIONDATE
+        public DateTime DEXECUTIONDATE
         {
             get { return _DEXECUTIONDATE; }
             set { SetValue(ref _DEXECUTIONDATE, value, "DEXECUTIONDATE"); }
@@ -208,9 +208,9 @@ namespace BelmeRa.Model.Masters.Client
             set { SetValue(ref _NHOLDINGQTY, value, "NHOLDINGQTY"); }
         }
 
-        private double _NPENDQUANTITY;
+        private int _NPENDQUANTITY;
         [DataMember]
-        public double NPENDQUANTITY
+        public int NPENDQUANTITY
         {
             get { return _NPENDQUANTITY; }
             set { SetValue(ref _NPENDQUANTITY, value, "NPENDQUANTITY"); }

@@ -8,9 +8,9 @@ namespace BelmeRa.Model.Masters.Client
     [DataContract]
     public class AcClsTranfOnetoOneParam : ModelBase<AcClsTranfOnetoOneParam>
     {
-        private int _CCLIENTBOID;
+        private string _CCLIENTBOID;
         [DataMember]
-        public int CCLIENTBOID
+        public string CCLIENTBOID
         {
             get { return _CCLIENTBOID; }
             set { SetValue(ref _CCLIENTBOID, value, "CCLIENTBOID"); }
@@ -40,9 +40,9 @@ namespace BelmeRa.Model.Masters.Client
             set { SetValue(ref _NFIRMNUMBER, value, "NFIRMNUMBER"); }
         }
 
-        private int? _NTRANNO;
+        private int _NTRANNO;
         [DataMember]
-        public int? NTRANNO
+        public int NTRANNO
         {
             get { return _NTRANNO; }
             set { SetValue(ref _NTRANNO, value, "NTRANNO"); }

@@ -88,9 +88,9 @@ namespace BelmeRa.Model.Masters.Client
             set { SetValue(ref _CCLOSURETYPE, value, "CCLOSURETYPE"); }
         }
 
-        private int _CDPID;
+        private int? _CDPID;
         [DataMember]
-        public int CDPID
+        public int? CDPID
         {
             get { return _CDPID; }
             set { SetValue(ref _CDPID, value, "CDPID"); }
@@ -248,25 +248,25 @@ namespace BelmeRa.Model.Masters.Client
             set { SetValue(ref _NLEDGERBALANCE, value, "NLEDGERBALANCE"); }
         }
 
-        private int? _NTRANNO;
+        private int _NTRANNO;
         [DataMember]
-        public int? NTRANNO
+        public int NTRANNO
         {
             get { return _NTRANNO; }
             set { SetValue(ref _NTRANNO, value, "NTRANNO"); }
         }
 
-        private int _NVALUE;
+        private double _NVALUE;
         [DataMember]
-        public int NVALUE
+        public double NVALUE
         {
             get { return _NVALUE; }
             set { SetValue(ref _NVALUE, value, "NVALUE"); }
         }
 
-        private int _TRANSFERTOCLIENTID;
+        private int? _TRANSFERTOCLIENTID;
         [DataMember]
-        public int TRANSFERTOCLIENTID
+        public int? TRANSFERTOCLIENTID
         {
             get { return _TRANSFERTOCLIENTID; }
             set { SetValue(ref _TRANSFERTOCLIENTID, value, "TRANSFERTOCLIENTID"); }

@@ -8,6 +8,14 @@ namespace BelmeRa.Model.Masters.Client
     [DataContract]
     public class BOAutorisedSignatorySC : ModelBase<BOAutorisedSignatorySC>
     {
+        private string _CASNAME;
+        [DataMember]
+        public string CASNAME
+        {
+            get { return _CASNAME; }
+            set { SetValue(ref _CASNAME, value, "CASNAME"); }
+        }
+
         private string _CASSTATUSNEW;
         [DataMember]
         public string CASSTATUSNEW
@@ -16,9 +24,9 @@ namespace BelmeRa.Model.Masters.Client
             set { SetValue(ref _CASSTATUSNEW, value, "CASSTATUSNEW"); }
         }
 
-        private int _CCLIENTBOID;
+        private string _CCLIENTBOID;
         [DataMember]
-        public int CCLIENTBOID
+        public string CCLIENTBOID
         {
             get { return _CCLIENTBOID; }
             set { SetValue(ref _CCLIENTBOID, value, "CCLIENTBOID"); }
@@ -32,9 +40,9 @@ namespace BelmeRa.Model.Masters.Client
             set { SetValue(ref _CIMAGEFILENAME, value, "CIMAGEFILENAME"); }
         }
 
-        private int _CMASTERPOAID;
+        private string _CMASTERPOAID;
         [DataMember]
-        public int CMASTERPOAID
+        public string CMASTERPOAID
         {
             get { return _CMASTERPOAID; }
             set { SetValue(ref _CMASTERPOAID, value, "CMASTERPOAID"); }

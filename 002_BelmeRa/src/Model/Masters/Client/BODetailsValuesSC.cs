@@ -31,5 +31,13 @@ namespace BelmeRa.Model.Masters.Client
             get { return _CCOLUMNVALUE; }
             set { SetValue(ref _CCOLUMNVALUE, value, "CCOLUMNVALUE"); }
         }
+
+        private byte[] _PSIGNATUREIMAGE;
+        [DataMember]
+        public byte[] PSIGNATUREIMAGE
+        {
+            get { return _PSIGNATUREIMAGE; }
+            set { SetValue(ref _PSIGNATUREIMAGE, value, "PSIGNATUREIMAGE"); }
+        }
     }
 }

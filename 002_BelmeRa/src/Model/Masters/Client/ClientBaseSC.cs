@@ -312,9 +312,9 @@ namespace BelmeRa.Model.Masters.Client
             set { SetValue(ref _CDPSTATUSDESCRIPTION, value, "CDPSTATUSDESCRIPTION"); }
         }
 
-        private object _CECS;
+        private string _CECS;
         [DataMember]
-        public object CECS
+        public string CECS
         {
             get { return _CECS; }
             set { SetValue(ref _CECS, value, "CECS"); }
@@ -400,9 +400,9 @@ namespace BelmeRa.Model.Masters.Client
             set { SetValue(ref _CINSTABOFLAG, value, "CINSTABOFLAG"); }
         }
 
-        private int _CINSTABOID;
+        private string _CINSTABOID;
         [DataMember]
-        public int CINSTABOID
+        public string CINSTABOID
         {
             get { return _CINSTABOID; }
             set { SetValue(ref _CINSTABOID, value, "CINSTABOID"); }
@@ -504,9 +504,9 @@ namespace BelmeRa.Model.Masters.Client
             set { SetValue(ref _CPOAID, value, "CPOAID"); }
         }
 
-        private object _CPURCHASEWAIVER;
+        private string _CPURCHASEWAIVER;
         [DataMember]
-        public object CPURCHASEWAIVER
+        public string CPURCHASEWAIVER
         {
             get { return _CPURCHASEWAIVER; }
             set { SetValue(ref _CPURCHASEWAIVER, value, "CPURCHASEWAIVER"); }

@@ -8,9 +8,9 @@ namespace BelmeRa.Model.Masters.Client
     [DataContract]
     public class ClientInformationSC : ModelBase<ClientInformationSC>
     {
-        private string _CCLIENTNAME;
+        private object _CCLIENTNAME;
         [DataMember]
-        public string CCLIENTNAME
+        public object CCLIENTNAME
         {
             get { return _CCLIENTNAME; }
             set { SetValue(ref _CCLIENTNAME, value, "CCLIENTNAME"); }

@@ -40,9 +40,9 @@ namespace BelmeRa.Model.Masters.Client
             set { SetValue(ref _Address3, value, "Address3"); }
         }
 
-        private string _BDOCIMAGE;
+        private byte[] _BDOCIMAGE;
         [DataMember]
-        public string BDOCIMAGE
+        public byte[] BDOCIMAGE
         {
             get { return _BDOCIMAGE; }
             set { SetValue(ref _BDOCIMAGE, value, "BDOCIMAGE"); }
@@ -344,9 +344,9 @@ namespace BelmeRa.Model.Masters.Client
             set { SetValue(ref _NDRIVINGLICENCE, value, "NDRIVINGLICENCE"); }
         }
 
-        private long _NFIRMNUMBER;
+        private int _NFIRMNUMBER;
         [DataMember]
-        public long NFIRMNUMBER
+        public int NFIRMNUMBER
         {
             get { return _NFIRMNUMBER; }
             set { SetValue(ref _NFIRMNUMBER, value, "NFIRMNUMBER"); }
@@ -400,41 +400,41 @@ namespace BelmeRa.Model.Masters.Client
             set { SetValue(ref _PAN, value, "PAN"); }
         }
 
-        private int _PDRLICENCE;
+        private byte[] _PDRLICENCE;
         [DataMember]
-        public int PDRLICENCE
+        public byte[] PDRLICENCE
         {
             get { return _PDRLICENCE; }
             set { SetValue(ref _PDRLICENCE, value, "PDRLICENCE"); }
         }
 
-        private int _PMAPINCARD;
+        private byte[] _PMAPINCARD;
         [DataMember]
-        public int PMAPINCARD
+        public byte[] PMAPINCARD
         {
             get { return _PMAPINCARD; }
             set { SetValue(ref _PMAPINCARD, value, "PMAPINCARD"); }
         }
 
-        private int _PPANCARD;
+        private byte[] _PPANCARD;
         [DataMember]
-        public int PPANCARD
+        public byte[] PPANCARD
         {
             get { return _PPANCARD; }
             set { SetValue(ref _PPANCARD, value, "PPANCARD"); }
         }
 
-        private int _PPASSPORT;
+        private byte[] _PPASSPORT;
         [DataMember]
-        public int PPASSPORT
+        public byte[] PPASSPORT
         {
             get { return _PPASSPORT; }
             set { SetValue(ref _PPASSPORT, value, "PPASSPORT"); }
         }
 
-        private int _PVOTERID;
+        private byte[] _PVOTERID;
         [DataMember]
-        public int PVOTERID
+        public byte[] PVOTERID
         {
             get { return _PVOTERID; }
             set { SetValue(ref _PVOTERID, value, "PVOTERID"); }

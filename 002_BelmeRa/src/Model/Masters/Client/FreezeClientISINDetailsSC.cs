@@ -32,9 +32,9 @@ namespace BelmeRa.Model.Masters.Client
             set { SetValue(ref _DDATEOFRECEIPT, value, "DDATEOFRECEIPT"); }
         }
 
-        private DateTime? _DFREEZEDATE;
+        private DateTime _DFREEZEDATE;
         [DataMember]
-        public DateTime? DFREEZEDATE
+        public DateTime DFREEZEDATE
         {
             get { return _DFREEZEDATE; }
             set { SetValue(ref _DFREEZEDATE, value, "DFREEZEDATE"); }

@@ -160,9 +160,9 @@ namespace BelmeRa.Model.Masters.Client
             set { SetValue(ref _CNMGUARDIANSTATUS, value, "CNMGUARDIANSTATUS"); }
         }
 
-        private int? _CNMGUARDIANUID;
+        private string _CNMGUARDIANUID;
         [DataMember]
-        public int? CNMGUARDIANUID
+        public string CNMGUARDIANUID
         {
             get { return _CNMGUARDIANUID; }
             set { SetValue(ref _CNMGUARDIANUID, value, "CNMGUARDIANUID"); }
@@ -328,9 +328,9 @@ namespace BelmeRa.Model.Masters.Client
             set { SetValue(ref _CNOMINEESTATUS, value, "CNOMINEESTATUS"); }
         }
 
-        private int? _CNOMINEEUID;
+        private string _CNOMINEEUID;
         [DataMember]
-        public int? CNOMINEEUID
+        public string CNOMINEEUID
         {
             get { return _CNOMINEEUID; }
             set { SetValue(ref _CNOMINEEUID, value, "CNOMINEEUID"); }

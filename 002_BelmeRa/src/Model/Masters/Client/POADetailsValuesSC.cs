@@ -8,9 +8,9 @@ namespace BelmeRa.Model.Masters.Client
     [DataContract]
     public class POADetailsValuesSC : ModelBase<POADetailsValuesSC>
     {
-        private string _CMASTERPOAID;
+        private int _CMASTERPOAID;
         [DataMember]
-        public string CMASTERPOAID
+        public int CMASTERPOAID
         {
             get { return _CMASTERPOAID; }
             set { SetValue(ref _CMASTERPOAID, value, "CMASTERPOAID"); }

@@ -8,9 +8,9 @@ namespace BelmeRa.Model.Masters.Client
     [DataContract]
     public class QueryFinderSC : ModelBase<QueryFinderSC>
     {
-        private string _CALLEDFROMBRANCH;
+        private bool _CALLEDFROMBRANCH;
         [DataMember]
-        public string CALLEDFROMBRANCH
+        public bool CALLEDFROMBRANCH
         {
             get { return _CALLEDFROMBRANCH; }
             set { SetValue(ref _CALLEDFROMBRANCH, value, "CALLEDFROMBRANCH"); }

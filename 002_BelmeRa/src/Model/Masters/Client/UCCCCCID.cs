@@ -8,17 +8,17 @@ namespace BelmeRa.Model.Masters.Client
     [DataContract]
     public class UCCCCCID : ModelBase<UCCCCCID>
     {
-        private int _CCHID;
+        private string _CCHID;
         [DataMember]
-        public int CCHID
+        public string CCHID
         {
             get { return _CCHID; }
             set { SetValue(ref _CCHID, value, "CCHID"); }
         }
 
-        private string _nclearinghouseid;
+        private int _nclearinghouseid;
         [DataMember]
-        public string nclearinghouseid
+        public int nclearinghouseid
         {
             get { return _nclearinghouseid; }
             set { SetValue(ref _nclearinghouseid, value, "nclearinghouseid"); }

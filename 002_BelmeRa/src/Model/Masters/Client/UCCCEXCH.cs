@@ -8,9 +8,9 @@ namespace BelmeRa.Model.Masters.Client
     [DataContract]
     public class UCCCEXCH : ModelBase<UCCCEXCH>
     {
-        private int _CEXCHANGEID;
+        private string _CEXCHANGEID;
         [DataMember]
-        public int CEXCHANGEID
+        public string CEXCHANGEID
         {
             get { return _CEXCHANGEID; }
             set { SetValue(ref _CEXCHANGEID, value, "CEXCHANGEID"); }

@@ -8,9 +8,9 @@ namespace BelmeRa.Model.Masters.Client
     [DataContract]
     public class UCCCMID : ModelBase<UCCCMID>
     {
-        private int _CCMID;
+        private string _CCMID;
         [DataMember]
-        public int CCMID
+        public string CCMID
         {
             get { return _CCMID; }
             set { SetValue(ref _CCMID, value, "CCMID"); }

@@ -8,9 +8,9 @@ namespace BelmeRa.Model.Masters.Client
     [DataContract]
     public class UCCTMID : ModelBase<UCCTMID>
     {
-        private int _CTMID;
+        private string _CTMID;
         [DataMember]
-        public int CTMID
+        public string CTMID
         {
             get { return _CTMID; }
             set { SetValue(ref _CTMID, value, "CTMID"); }

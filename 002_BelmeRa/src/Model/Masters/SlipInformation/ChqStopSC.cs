@@ -8,17 +8,17 @@ namespace BelmeRa.Model.Masters.SlipInformation
     [DataContract]
     public class ChqStopSC : ModelBase<ChqStopSC>
     {
-        private int _CCLIENTBOID;
+        private object[] _CCLIENTBOID;
         [DataMember]
-        public int CCLIENTBOID
+        public object[] CCLIENTBOID
         {
             get { return _CCLIENTBOID; }
             set { SetValue(ref _CCLIENTBOID, value, "CCLIENTBOID"); }
         }
 
-        private int _CMASTERPOAID;
+        private object[] _CMASTERPOAID;
         [DataMember]
-        public int CMASTERPOAID
+        public object[] CMASTERPOAID
         {
             get { return _CMASTERPOAID; }
             set { SetValue(ref _CMASTERPOAID, value, "CMASTERPOAID"); }

@@ -8,5 +8,12 @@ namespace BelmeRa.Model.Reports.Cheque_Book
     [DataContract]
     public class ReportDISInventoryMaintenanceSC : ModelBase<ReportDISInventoryMaintenanceSC>
     {
+        private int _NTOTDISTROY;
+        [DataMember]
+        public int NTOTDISTROY
+        {
+            get { return _NTOTDISTROY; }
+            set { SetValue(ref _NTOTDISTROY, value, "NTOTDISTROY"); }
+        }
     }
 }

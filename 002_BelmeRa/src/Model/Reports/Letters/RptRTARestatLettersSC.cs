@@ -176,9 +176,9 @@ namespace BelmeRa.Model.Reports.Letters
             set { SetValue(ref _DCLOSEDATE, value, "DCLOSEDATE"); }
         }
 
-        private DateTime? _DDISPATCHDATE;
+        private DateTime _DDISPATCHDATE;
         [DataMember]
-        public DateTime? DDISPATCHDATE
+        public DateTime DDISPATCHDATE
         {
             get { return _DDISPATCHDATE; }
             set { SetValue(ref _DDISPATCHDATE, value, "DDISPATCHDATE"); }

@@ -8,14 +8,6 @@ namespace BelmeRa.Model.Reports.Main_Reports
     [DataContract]
     public class ClientFinanceParamSC : BelmeRa.Model.Reports.ReportBaseSC
     {
-        private DateTime? _DSTARTDATE;
-        [DataMember]
-        public DateTime? DSTARTDATE
-        {
-            get { return _DSTARTDATE; }
-            set { SetValue(ref _DSTARTDATE, value, "DSTARTDATE"); }
-        }
-
         private int _nOption;
         [DataMember]
         public int nOption

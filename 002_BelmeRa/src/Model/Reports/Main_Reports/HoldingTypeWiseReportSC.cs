@@ -24,9 +24,9 @@ namespace BelmeRa.Model.Reports.Main_Reports
             set { SetValue(ref _CCLIENTBOID, value, "CCLIENTBOID"); }
         }
 
-        private string _CCLIENTNAME;
+        private int? _CCLIENTNAME;
         [DataMember]
-        public string CCLIENTNAME
+        public int? CCLIENTNAME
         {
             get { return _CCLIENTNAME; }
             set { SetValue(ref _CCLIENTNAME, value, "CCLIENTNAME"); }
@@ -72,17 +72,17 @@ namespace BelmeRa.Model.Reports.Main_Reports
             set { SetValue(ref _CTOCODE, value, "CTOCODE"); }
         }
 
-        private DateTime? _DFROMDATE;
+        private DateTime _DFROMDATE;
         [DataMember]
-        public DateTime? DFROMDATE
+        public DateTime DFROMDATE
         {
             get { return _DFROMDATE; }
             set { SetValue(ref _DFROMDATE, value, "DFROMDATE"); }
         }
 
-        private DateTime? _DTODATE;
+        private DateTime _DTODATE;
         [DataMember]
-        public DateTime? DTODATE
+        public DateTime DTODATE
         {
             get { return _DTODATE; }
             set { SetValue(ref _DTODATE, value, "DTODATE"); }

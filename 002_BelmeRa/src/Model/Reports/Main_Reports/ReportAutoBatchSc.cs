@@ -16,9 +16,9 @@ namespace BelmeRa.Model.Reports.Main_Reports
             set { SetValue(ref _NFIRMNUMBER, value, "NFIRMNUMBER"); }
         }
 
-        private int _nDatePeriod;
+        private double _nDatePeriod;
         [DataMember]
-        public int nDatePeriod
+        public double nDatePeriod
         {
             get { return _nDatePeriod; }
             set { SetValue(ref _nDatePeriod, value, "nDatePeriod"); }

@@ -120,9 +120,9 @@ namespace BelmeRa.Model.Reports.Main_Reports
             set { SetValue(ref _DISSUEDATE, value, "DISSUEDATE"); }
         }
 
-        private long? _NQUANTITY;
+        private long _NQUANTITY;
         [DataMember]
-        public long? NQUANTITY
+        public long NQUANTITY
         {
             get { return _NQUANTITY; }
             set { SetValue(ref _NQUANTITY, value, "NQUANTITY"); }

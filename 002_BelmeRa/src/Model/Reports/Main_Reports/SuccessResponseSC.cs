@@ -128,9 +128,9 @@ namespace BelmeRa.Model.Reports.Main_Reports
             set { SetValue(ref _NQTYPASS, value, "NQTYPASS"); }
         }
 
-        private long? _NQUANTITY;
+        private long _NQUANTITY;
         [DataMember]
-        public long? NQUANTITY
+        public long NQUANTITY
         {
             get { return _NQUANTITY; }
             set { SetValue(ref _NQUANTITY, value, "NQUANTITY"); }

@@ -63,7 +63,7 @@ namespace BelmeRa.Report.Type.Cheque_Book
 			this.MainReportProxy.GetRptCheqBookIssueInfoCompleted += new EventHandler<GetRptCheqBookIssueInfoCompletedEventArgs>(this.MainReport_GetRptCheqBookIssueInfoCompleted);
 			this.CheqbookInfoSC = vCheqbookInfoSC;
 			this.listCompSC = Data.Companies;
-			this.operations.SetEnable(ButtonType.ExportToExcel, false);
+			this.operations.SetEnable(ButtonType.Excel, false);
 			this.operations.SetEnable(ButtonType.Save, false);
 			this.cboDP.EditValueChanged += new EditValueChangedEventHandler(this.DpDetails_Changed);
 			if (Company.IsMultiDP)
@@ -108,7 +108,7 @@ namespace BelmeRa.Report.Type.Cheque_Book
 		private bool DefaultFunction()
 		{
 			this.clientsCheqbookDetails = null;
-			this.operations.SetEnable(ButtonType.ExportToExcel, false);
+			this.operations.SetEnable(ButtonType.Excel, false);
 			this.operations.SetEnable(ButtonType.Save, false);
 			this.operations.SetEnable(ButtonType.Clear, true);
 			return true;
@@ -138,7 +138,7 @@ namespace BelmeRa.Report.Type.Cheque_Book
 			{
 				MyMessageHelperEx.ShowServiceError(this, e.Error, null);
 				this.clientsCheqbookDetails = null;
-				this.operations.SetEnable(ButtonType.ExportToExcel, false);
+				this.operations.SetEnable(ButtonType.Excel, false);
 				this.operations.SetEnable(ButtonType.Save, false);
 				this.operations.SetEnable(ButtonType.Clear, true);
 			}
@@ -276,13 +276,13 @@ namespace BelmeRa.Report.Type.Cheque_Book
 				this.grdChequebookInfo.ItemsSource = value;
 				if (value != null && value.Count > 0)
 				{
-					this.operations.SetEnable(ButtonType.ExportToExcel, true);
+					this.operations.SetEnable(ButtonType.Excel, true);
 					this.operations.SetEnable(ButtonType.Save, true);
 					this.operations.SetEnable(ButtonType.Clear, false);
 				}
 				else
 				{
-					this.operations.SetEnable(ButtonType.ExportToExcel, false);
+					this.operations.SetEnable(ButtonType.Excel, false);
 					this.operations.SetEnable(ButtonType.Save, false);
 					this.operations.SetEnable(ButtonType.Clear, true);
 				}

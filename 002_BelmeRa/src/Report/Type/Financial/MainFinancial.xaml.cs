@@ -689,9 +689,9 @@ namespace BelmeRa.Report.Type.Financial
                 string udsFileName = AppDomain.CurrentDomain.BaseDirectory + "UDSClients.csv";
                 // Deleted first because WriteClientFile appends; otherwise earlier runs would pile
                 // up in the file.
-                if (File.Exists(udsFileName))
+                if (System.IO.File.Exists(udsFileName))
                 {
-                    File.Delete(udsFileName);
+                    System.IO.File.Delete(udsFileName);
                 }
 
                 // The file must be written before the collection is set to null on the next line.
@@ -725,7 +725,7 @@ namespace BelmeRa.Report.Type.Financial
             string content = MyExtendedMethods.CSV(clients, c => MyMethods.GetCSV(new object[] { c.cClientBoId, c.cClientName, c.nFirmnumber }));
             // Append mode adds to any existing file; callers delete the file first to start it
             // empty.
-            using (StreamWriter writer = new StreamWriter(File.Open(fileName, FileMode.Append, FileAccess.Write, FileShare.ReadWrite)))
+            using (StreamWriter writer = new StreamWriter(System.IO.File.Open(fileName, FileMode.Append, FileAccess.Write, FileShare.ReadWrite)))
             {
                 writer.WriteLine(content);
             }

@@ -820,7 +820,7 @@ namespace BelmeRa.Report.Type.Holding
                     tempFilePath = AppDomain.CurrentDomain.BaseDirectory + o.c837270baa5ad10f2cf2d629f68f1d7ea(172710);
                     // The old file is deleted first because WriteClientListtoCSVFile appends.
                     // Without this, the reload would also contain the previous run's rows.
-                    if (File.Exists(tempFilePath)) File.Delete(tempFilePath);
+                    if (System.IO.File.Exists(tempFilePath)) System.IO.File.Delete(tempFilePath);
                     // Must run before the collection is set to null below, since it is the only
                     // copy of the rows.
                     WriteClientListtoCSVFile(tempFilePath, ucUDS.UDSClientCollection);

@@ -1118,9 +1118,9 @@ namespace BelmeRa.Report.Type.Holding
 
                 dgvHolding.ToolTip = ProtectedStrings.Get(114994);
 
-                Operations1.SetEnable(ButtonType.REFRESH, true);
-                Operations1.SetEnable(ButtonType.PRINT, true);
-                Operations1.SetEnable(ButtonType.MAIL, true);
+                Operations1.SetEnable(ButtonType.Refresh, true);
+                Operations1.SetEnable(ButtonType.Print, true);
+                Operations1.SetEnable(ButtonType.Mail, true);
 
                 // Only the first row's NBAL is read, so every row is expected to carry the same
                 // client-level ledger balance. When it is null, the header keeps whatever balance
@@ -1165,9 +1165,9 @@ namespace BelmeRa.Report.Type.Holding
             {
                 dgvHolding.ToolTip = string.Empty;
 
-                Operations1.SetEnable(ButtonType.REFRESH, false);
-                Operations1.SetEnable(ButtonType.PRINT, false);
-                Operations1.SetEnable(ButtonType.MAIL, false);
+                Operations1.SetEnable(ButtonType.Refresh, false);
+                Operations1.SetEnable(ButtonType.Print, false);
+                Operations1.SetEnable(ButtonType.Mail, false);
                 _OBjHoldingHeader = new HoldingHeader();
                 _OBjHoldingHeader.LedgerBalance = 0;
                 layout_HoldingHeader.Header = _OBjHoldingHeader;

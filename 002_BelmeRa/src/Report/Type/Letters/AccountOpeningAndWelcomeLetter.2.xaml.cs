@@ -219,9 +219,9 @@ namespace BelmeRa.Report.Type.Letters
                     fileName = AppDomain.CurrentDomain.BaseDirectory + "Temp.csv";
                     // CreateCSV opens the file in Append mode, so an existing Temp.csv must be
                     // deleted first or rows from earlier runs would pile up in the reloaded list.
-                    if (File.Exists(fileName))
+                    if (System.IO.File.Exists(fileName))
                     {
-                        File.Delete(fileName);
+                        System.IO.File.Delete(fileName);
                     }
 
                     CreateCSV(fileName, UDSClientControl.UDSClientCollection);
@@ -252,7 +252,7 @@ namespace BelmeRa.Report.Type.Letters
             string csvData = data.CSV(c => c.RowServiceCode);
             // FileMode.Append creates the file if it is missing. FileShare.ReadWrite lets other
             // handles read or write the file while it is open here.
-            using (StreamWriter writer = new StreamWriter(File.Open(path, FileMode.Append, FileAccess.Write, FileShare.ReadWrite)))
+            using (StreamWriter writer = new StreamWriter(System.IO.File.Open(path, FileMode.Append, FileAccess.Write, FileShare.ReadWrite)))
             {
                 writer.WriteLine(csvData);
                 writer.Close();

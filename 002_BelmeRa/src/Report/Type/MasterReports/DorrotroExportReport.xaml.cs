@@ -131,7 +131,7 @@ namespace BelmeRa.Report.Type.MasterReports
             // Clear only disables Preview and Print and moves focus. The dates and the grid rows
             // are left as they are.
             this.operations.SetEnable(ButtonType.PREVIEW, false);
-            this.operations.SetEnable(ButtonType.PRINT, false);
+            this.operations.SetEnable(ButtonType.Print, false);
             this.txtDFromDate.Focus();
             return true;
         }
@@ -215,14 +215,14 @@ namespace BelmeRa.Report.Type.MasterReports
 					gridControlAnnexure2.ItemsSource = dorrotroExportReportSC;
 				}
 				IsLoading = false;
-				operations.SetEnable(ButtonType.EXCELEXPORT, true);
+				operations.SetEnable(ButtonType.Excel, true);
 			}
 			else
 			{
 				// With no rows, message 1171 is shown and Excel export is disabled so there is
 				// nothing to export.
 				ShowInformation(DPManager.GetMessage(1171));
-				operations.SetEnable(ButtonType.EXCELEXPORT, false);
+				operations.SetEnable(ButtonType.Excel, false);
 			}
         }
     }

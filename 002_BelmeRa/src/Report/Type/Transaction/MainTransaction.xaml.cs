@@ -658,8 +658,8 @@ namespace BelmeRa.Report.Type.Transaction
                 string clientListPath = AppDomain.CurrentDomain.BaseDirectory + "UDSClientList.csv";
                 // WriteClientList appends, so an old file would otherwise add its rows to the
                 // reload.
-                if (File.Exists(clientListPath))
-                    File.Delete(clientListPath);
+                if (System.IO.File.Exists(clientListPath))
+                    System.IO.File.Delete(clientListPath);
 
                 WriteClientList(clientListPath, uds.UDSClientCollection);
 
@@ -689,7 +689,7 @@ namespace BelmeRa.Report.Type.Transaction
             string csv = MyExtendedMethods.CSV(clients,
                 c => MyMethods.GetCSV(new object[] { c.cClientBoId, c.cClientName, c.nFirmnumber }));
 
-            using (StreamWriter writer = new StreamWriter(File.Open(path, FileMode.Append, FileAccess.Write, FileShare.ReadWrite)))
+            using (StreamWriter writer = new StreamWriter(System.IO.File.Open(path, FileMode.Append, FileAccess.Write, FileShare.ReadWrite)))
             {
                 writer.WriteLine(csv);
                 writer.Close();

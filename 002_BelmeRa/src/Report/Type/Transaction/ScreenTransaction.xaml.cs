@@ -111,7 +111,7 @@ namespace BelmeRa.Report.Type.Transaction
             // again when a load returns no rows.
             this.crudOperations.SetEnable(AppControls.ButtonType.Excel, false);
             this.crudOperations.SetEnable(AppControls.ButtonType.PrintPreview, false);
-            this.crudOperations.SetEnable(AppControls.ButtonType.Email, false);// Disable
+            this.crudOperations.SetEnable(AppControls.ButtonType.Mail, false);// Disable
         }
 
         #region **********************Events*******************************
@@ -919,7 +919,7 @@ namespace BelmeRa.Report.Type.Transaction
                         cboISINCode.ItemsSource = test;
                         this.cboISINCode.IsEnabled = true;
                         this.crudOperations.SetEnable(AppControls.ButtonType.PrintPreview, true);
-                        this.crudOperations.SetEnable(AppControls.ButtonType.Email, true);
+                        this.crudOperations.SetEnable(AppControls.ButtonType.Mail, true);
                         this.crudOperations.SetEnable(AppControls.ButtonType.Excel, true);// Enable
                         // The header balance comes from the first row's NBAL. It is rounded to two
                         // places through a string in the current culture, e.g. 1234.567 -> 1234.57
@@ -956,7 +956,7 @@ namespace BelmeRa.Report.Type.Transaction
                         this.dgvTransaction.ItemsSource = null;
                         this._TransactionHeader = new TransactionHeader();
                         this.crudOperations.SetEnable(AppControls.ButtonType.PrintPreview, false);
-                        this.crudOperations.SetEnable(AppControls.ButtonType.Email, false);
+                        this.crudOperations.SetEnable(AppControls.ButtonType.Mail, false);
                         this.crudOperations.SetEnable(AppControls.ButtonType.Excel, false);// Disable
                     }
                 }

@@ -217,7 +217,7 @@ namespace BelmeRa.Report.Rpt.MainReports.MasterReports {
             + System.Convert.ToDateTime(DateTime.Today.ToString()).ToString("家你ǌ亂칓䳳䙺") + "家你ǌ亂칓䳳䙺卡卲䛨"
             + System.Convert.ToDateTime(DateTime.Now.ToString()).ToString("家你ǌ亂칓䳳䙺") + " " + _sModuleName;
 
-            using (StreamWriter ev_s1 = new StreamWriter(File.Open(AppDomain.CurrentDomain.BaseDirectory
+            using (StreamWriter ev_s1 = new StreamWriter(System.IO.File.Open(AppDomain.CurrentDomain.BaseDirectory
                 + "家你ǌ亂칓䳳䙺呴㝷๼賀Ƃ" + _sSource
                 + System.Convert.ToDateTime(DateTime.Today.ToString()).ToString("家你ǌ亂") + ".txt", FileMode.Append, FileAccess.Write, FileShare.ReadWrite))) {
 
