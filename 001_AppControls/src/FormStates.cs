@@ -27,6 +27,21 @@ namespace AppControls
         Display,
         Details,
         Retrieval,
-        Authorization
+        Authorization,
+        Save,
+        Saved,
+        Open,
+        Omega,
+        Read,
+        Load,
+        Undefined,
+        UnKnown,
+        OnTextChange,
+        OnNavigationMove,
+        Disable,
+        Current,
+        CRUD_VIEW,
+        All_Forms_Close,
+        LookupEdit
     }
 }

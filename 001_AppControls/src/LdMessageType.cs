@@ -1,7 +1,8 @@
 namespace AppControls
 {
     /// <summary>
-    /// The kind of message MyMessageBox shows; it picks the header and the buttons.
+    /// The kind of message MyMessageBox shows; it picks the header and the buttons. The members
+    /// after IsHelp are named by the program's screens.
     /// </summary>
     public enum LdMessageType
     {
@@ -10,6 +11,8 @@ namespace AppControls
         IsConfirmation,
         IsAlert,
         IsValidation,
-        IsHelp
+        IsHelp,
+        WarningYesNo,
+        PIM
     }
 }

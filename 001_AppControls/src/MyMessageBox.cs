@@ -71,6 +71,27 @@ namespace AppControls
             if (Closed != null) { Closed(_MyMessageBox, EventArgs.Empty); Clear(); }
             return _MyMessageBox;
         }
+        /// <summary>
+        /// A confirmation whose answer vClosed reads from DialogResult once the box has closed;
+        /// raised and cleared like ShowConfirmation.
+        /// </summary>
+        public static MyMessageBox Confirm(string vMsgHeader, Control vDefaultFocusControl, EventHandler vClosed)
+        {
+            Closed += vClosed;
+            MyMessageBox vMyMessageBox = new MyMessageBox(vMsgHeader, LdMessageType.IsConfirmation, vDefaultFocusControl);
+            _MyMessageBox = vMyMessageBox;
+            if (Closed != null) { Closed(_MyMessageBox, EventArgs.Empty); Clear(); }
+            return vMyMessageBox;
+        }
+        /// <summary>
+        /// A question (any choice but OK) or a message (OK), whose answer vClosed reads from
+        /// DialogResult once the box has closed.
+        /// </summary>
+        public static MyMessageBox ShowMessage(string vMsgHeader, EventHandler vClosed, MessageBoxButton vButtons)
+        {
+            Closed += vClosed;
+            return ShowMessage(vMsgHeader, vButtons == MessageBoxButton.OK ? LdMessageType.IsInformation : LdMessageType.IsConfirmation);
+        }
         public static MyMessageBox ShowAlertMessage(string vMsgHeader, Control vDefaultFocusControl = null)
         {
             return new MyMessageBox(vMsgHeader, LdMessageType.IsAlert, vDefaultFocusControl);

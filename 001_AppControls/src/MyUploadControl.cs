@@ -18,6 +18,10 @@ namespace AppControls
     public class MyUploadControl : UploadControl
     {
         string _Handler = string.Empty;
+        /// <summary>
+        /// Set by the views (ShowAllFilesIsActive="False"); nothing in the control reads it.
+        /// </summary>
+        public bool ShowAllFilesIsActive { get; set; }
         public MyUploadControl()
         {
             Loaded += this.UploadControl_Loaded;

@@ -15,6 +15,10 @@ namespace AppControls
         Read,
         CanEdit,
         DataInvalid,
-        Resigned
+        Resigned,
+        InEditMode,
+        Undefined,
+        DeleteCommited,
+        Current
     }
 }

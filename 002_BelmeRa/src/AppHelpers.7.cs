@@ -212,7 +212,7 @@ namespace BelmeRa
                     }
                     catch (Exception exception)
                     {
-                        MyMessageHelper.ShowMessage(CommonMessages.ExportFileDownloadError, exception);
+                        MyMessageHelper.ShowError(CommonMessages.ExportFileDownloadError, exception);
                         return;
                     }
 
@@ -255,7 +255,7 @@ namespace BelmeRa
                 catch (Exception e)
                 {
                     // Copy errors are shown here and not rethrown.
-                    MyMessageHelper.ShowMessage(CommonMessages.ExportFileDownloadError, e);
+                    MyMessageHelper.ShowError(CommonMessages.ExportFileDownloadError, e);
                 }
             }
 

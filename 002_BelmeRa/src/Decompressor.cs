@@ -28,7 +28,7 @@ namespace BelmeRa
             return new ServiceRequest { Data = Compress(vObject) };
         }
 
-        public static ListContainer DeSerialize(ServiceResponse vResponse)
+        public static ListContainer DeSerialize(this ServiceResponse vResponse)
         {
             return DeSerialize<ListContainer>(vResponse);
         }

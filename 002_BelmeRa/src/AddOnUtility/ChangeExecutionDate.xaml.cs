@@ -159,7 +159,7 @@ namespace BelmeRa.AddOnUtility
 
         #endregion
 
-        public override void Dispose()
+        public void Dispose()
         {
             if (this.vAddOnUtilitySrvClient != null)
             {
@@ -188,7 +188,7 @@ namespace BelmeRa.AddOnUtility
             this.operations1 = null;
         }
 
-        public override string GetTitle()
+        public string GetTitle()
         {
             return Dictionary.Resource.CHANGE_EXECUTION_DATE;
         }

@@ -246,7 +246,7 @@ namespace BelmeRa.AddOnUtility
         void ApplyControlEnabled(bool value)
         {
             // The firm and name fields are not toggled here.
-            this.IsEnabled("groupboxReportInfo", value);
+            MyControlManager.IsEnabled(this, "groupboxReportInfo", value);
             dgViewReportOption.IsEnabled = value;
             buttonBrowse.IsEnabled = value;
             scanButton.IsEnabled = value;

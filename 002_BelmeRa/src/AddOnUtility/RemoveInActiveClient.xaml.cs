@@ -310,7 +310,7 @@ namespace BelmeRa.AddOnUtility
             {
                 client.SaveRemoveInactiveClientCompleted += new EventHandler<SaveRemoveInactiveClientCompletedEventArgs>(
                     _AddOnUtilitySrvClient_SaveRemoveInactiveClientCompleted);
-                client.SaveRemoveInactiveClientAsync(Serialization.Client.Serialize(strFilterCriteria), "<\"$twsq$,x$~n{{ {!&r$uq\",,$n{"
+                client.SaveRemoveInactiveClientAsync(Decompressor.Serialize(strFilterCriteria), "<\"$twsq$,x$~n{{ {!&r$uq\",,$n{"
                     , mRemoveInactiveClientSCP, null);
                 // The upload control is shown only while an upload is pending.
                 this.UploadControl.Visibility = Visibility.Collapsed;
@@ -367,7 +367,7 @@ namespace BelmeRa.AddOnUtility
             // One line per removable client: its CDPINTERNALREFERENCENO followed by a fixed
             // suffix. An empty list gives an empty string.
             _strRemove = string.Join(Environment.NewLine, mlistRemoveInactiveClient.Select(x => x.CDPINTERNALREFERENCENO + "(\"u|"));
-            return Serialization.Client.Serialize(this._strRemove);
+            return Decompressor.Serialize(this._strRemove);
         }
 
     }

@@ -83,7 +83,7 @@ namespace BelmeRa.AddOnUtility
 
         #region override
 
-        public override Control DefaultFocusableControl
+        public Control DefaultFocusableControl
         {
             get
             {

@@ -15,7 +15,6 @@ using DevExpress.Xpf.Grid;
 
 using BelmeRa;
 using BelmeRa.AdminRef;
-using BelmeRa.AppResources;
 using BelmeRa.Model;
 using BelmeRa.Model.Admin;
 using BelmeRa.Model.Authentication;
@@ -459,7 +458,7 @@ namespace BelmeRa.Admin
             uploadpath = string.Join(result, filter.Select(p => p.cclientboid));
 
            
-            return Serialization.Client.Serialize(uploadpath);
+            return Decompressor.Serialize(uploadpath);
 
         }
 

@@ -13,7 +13,6 @@ using DevExpress.Xpf.Editors.Validation;
 using System.Windows.Media;
 using DevExpress.Xpf.Editors.Validation.Native;
 using System.Globalization;
-using BelmeRa.Admin.LBL.resources;
 #endregion
 
 namespace BelmeRa.Admin

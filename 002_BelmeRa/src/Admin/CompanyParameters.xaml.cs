@@ -18,8 +18,6 @@ namespace BelmeRa.Admin
     using System.ServiceModel;
     using DevExpress.Xpf.LayoutControl;
     using System.IO;
-    using BelmeRa.Model.BLL.Custodian;
-    using BelmeRa.Model.BLL.Admin;
     using BelmeRa.Model.Admin;
     using BelmeRa.Model;
 

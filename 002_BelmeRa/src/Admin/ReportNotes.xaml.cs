@@ -106,7 +106,7 @@ namespace BelmeRa.Admin
 		#region Enable/Disable Controls
 		private void SetFormState(bool state)
 		{
-			this.IsEnabled(grpMain.Name, state);
+			MyControlManager.IsEnabled(this, grpMain.Name, state);
 		}
 
 		#endregion

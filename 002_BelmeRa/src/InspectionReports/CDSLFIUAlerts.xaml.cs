@@ -8,7 +8,6 @@ using BelmeRa.Model;
 using DevExpress.Xpf.Grid;
 using BelmeRa.DataControls;
 using BelmeRa.Model.InspectionReports;
-using BelmeRa.UtilityLibrary;
 
 namespace BelmeRa.InspectionReports
 {

@@ -8,7 +8,6 @@ using DevExpress.Xpf.Editors.Settings;
 using DevExpress.Xpf.Grid;
 using BelmeRa.Model;
 using BelmeRa.TransactionsRef;
-using BelmeRa.Enums;
 using System.Windows;
 using BelmeRa.InspectionReportsRef;
 using System.Collections.ObjectModel;
@@ -295,7 +294,7 @@ namespace BelmeRa.InspectionReports
             if (CurrReportAlertFrequencyDetails.Count > 0)
             {
                 // Edit mode and saving are enabled only when there are rows to edit.
-                MyTableViewEx.BeginEdit(tblDetails);
+                tblDetails.BeginEditExtended();
                 Operations.AllowSaving = true;
             }
             else

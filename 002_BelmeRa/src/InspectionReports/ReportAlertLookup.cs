@@ -206,7 +206,7 @@ namespace BelmeRa.InspectionReports
         {
             // StatusMyTableView is the view of ReportAlertThemeListView, so this exports the theme
             // grid, not the status grid.
-            StatusMyTableView.ExportToExcel(OpenAfter: true); ;
+            StatusMyTableView.ExportToExcel(true); ;
             return true;
         }
         #region IBaseControl Members

@@ -10,7 +10,6 @@ using DevExpress.Data.Filtering;
 using DevExpress.Xpf.Editors;
 using DevExpress.Xpf.Grid;
 using BelmeRa.Model.InspectionReports;
-using BelmeRa.Model.OperationPlan;
 using BelmeRa.InspectionReportsRef;
 
 namespace BelmeRa.InspectionReports

@@ -11,14 +11,11 @@ using DevExpress.Xpf.Editors;
 using DevExpress.Xpf.Editors.Validation;
 using BelmeRa.Model;
 using BelmeRa.Model.Masters;
-using BelmeRa.Model.Report;
 using System.ServiceModel;
 using System.ServiceModel.Channels;
 using Newtonsoft.Json;
 using BelmeRa.InspectionReportsRef;
-using BelmeRa.Model.Reports.Finacle;
 using DevExpress.Xpf.Grid.TreeList;
-using BelmeRa.SearchHelp.ViewModel;
 
 namespace BelmeRa.InspectionReports
 {

@@ -9,7 +9,6 @@ using BelmeRa.Model.InspectionReports;
 using BelmeRa.InspectionReportsRef;
 using BelmeRa.Model.Masters;
 using DevExpress.Xpf.Grid;
-using BelmeRa.Model.BranchDetails;
 using Newtonsoft.Json;
 
 namespace BelmeRa.InspectionReports

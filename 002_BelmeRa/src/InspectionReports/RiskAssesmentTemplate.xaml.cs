@@ -4,7 +4,6 @@ using AppControls;
 
 using BelmeRa.InspectionReportsRef;
 using BelmeRa.Model;
-using BelmeRa.Model.Finance;
 using BelmeRa.Model.InspectionReports;
 
 using System.Collections.Generic;

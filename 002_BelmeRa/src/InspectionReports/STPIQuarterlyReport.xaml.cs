@@ -2,7 +2,6 @@ using AppControls;
 using BelmeRa.DataControls;
 using BelmeRa.InspectionReportsRef;
 using BelmeRa.Model;
-using BelmeRa.Model.Finance;
 using BelmeRa.Model.InspectionReports;
 using BelmeRa.Model.Reports;
 using System;

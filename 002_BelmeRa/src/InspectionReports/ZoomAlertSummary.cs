@@ -3,7 +3,6 @@ using DevExpress.Xpf.Editors.Settings;
 using DevExpress.Xpf.Grid;
 using DevExpress.Xpf.LayoutControl;
 using BelmeRa.InspectionReportsRef;
-using Serialization;
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -191,7 +190,7 @@ namespace BelmeRa.InspectionReports
             // DALERTDATE is shorter than 10 characters.
             _ZoomAlertData = string.Join(Environment.NewLine, _DgvZoomAlertList.Where(alert => !string.IsNullOrEmpty(alert.CSTATUS)).Select(
                  item => string.Format("{0}|+|{1}|+|{2}|+|{3}|+|{4}|+|{5}", this._AlertNumber, item.NALERTTRANNO, item.CCLIENTBOID, item.DALERTDATE.Substring(0, 10), item.CSTATUS, item.CREMARKS)));
-            return Client.Serialize(_ZoomAlertData);
+            return Decompressor.Serialize(_ZoomAlertData);
         }
 
         private void SetGridColumns(int tnAlertNumber, string tcAlertDesc)
@@ -327,7 +326,7 @@ namespace BelmeRa.InspectionReports
             // The save service receives only the serialized upload file name here, while the
             // direct path sends the serialized records themselves. It reads _UploadFileName, so
             // that field must still hold the name given to AddItem when the upload finishes.
-            _InspectionReportsSrvClient.SaveZoomAlertSummaryAsync(Client.Serialize(_UploadFileName), Company.CurrentFirmNumber);
+            _InspectionReportsSrvClient.SaveZoomAlertSummaryAsync(Decompressor.Serialize(_UploadFileName), Company.CurrentFirmNumber);
             this.ucUpload.Visibility = Visibility.Collapsed;
         }
     }

@@ -8,7 +8,6 @@ using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Input;
 using System.Windows.Markup;
-using MyMessageHelperEx = AppControls.MessageHelper;
 
 namespace BelmeRa.MISReports
 {

@@ -9,7 +9,6 @@ using System.Text;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Markup;
-using MyMessageHelperEx = AppControls.MessageHelper;
 
 namespace BelmeRa.MISReports
 {

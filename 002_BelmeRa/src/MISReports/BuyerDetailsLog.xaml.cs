@@ -3,7 +3,6 @@
 using AppControls;
 using BelmeRa.Model.MISReports;
 using BelmeRa.Model.Masters.Client;
-using BelmeRa.Model.Reports.Preview;
 using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
@@ -171,8 +170,8 @@ namespace BelmeRa.MISReports
         {
             SetParamEditable(false);
             _Operation.AllowDeleting = false;
-            MyTableViewEx.CancelEdit(_tableDpu9Log);
-            MyTableViewEx.CancelEdit(_gridControlBuyDet);
+            _tableDpu9Log.CancelEditExtended();
+            _gridControlBuyDet.CancelEditExtended();
             
             return true;
         }

@@ -22,7 +22,6 @@ using System.Windows.Markup;
 using BelmeRa.Model;
 using BelmeRa.Model.MISReports;
 using BelmeRa.MISReportRef;
-using BelmeRa.BLL.MISReports;
 
 namespace BelmeRa.MISReports
 {

@@ -14,7 +14,6 @@ namespace BelmeRa.MISReports
     using DevExpress.Xpf.Grid;
     using DevExpress.Xpf.Editors;
     using DevExpress.Xpf.Editors.Validation;
-    using Model.TRANSACTIONS;
     using AppControls;
 
     /// <summary>

@@ -5,7 +5,6 @@ using AppControls;
 using BelmeRa.MISReportRef;
 using BelmeRa.MISReports.DOSFile;
 using BelmeRa.Model;
-using BelmeRa.Model.MemberMaster;
 using BelmeRa.Model.MISReports;
 using BelmeRa.Model.Reports;
 using BelmeRa.Report.Controls;

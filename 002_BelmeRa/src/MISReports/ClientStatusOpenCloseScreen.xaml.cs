@@ -1,5 +1,4 @@
 using AppControls;
-using Common;
 using DevExpress.Xpf.Editors;
 using DevExpress.Xpf.Editors.ColorPickers;
 using DevExpress.Xpf.Editors.Settings;

@@ -401,7 +401,7 @@ namespace BelmeRa.MISReports
                 ReportData.NONE = true;
                 ReportData.CODE = false;
                 ReportData.ALPHA = false;
-                MyTableViewEx.CancelEdit(ucUDSNormalOrAdvanced.tableView);
+                ucUDSNormalOrAdvanced.dgvUDSSearchView.CancelEditExtended();
                 ucUDSNormalOrAdvanced.ClearAllDatainTagCollections();
                 Storyboard s = base.Resources["Minimize_UDSControl"] as Storyboard;
                 s.Begin();
@@ -415,7 +415,7 @@ namespace BelmeRa.MISReports
                 // A fresh empty collection ensures UDSCount sees only categories picked after this
                 // switch.
                 ucUDSNormalOrAdvanced.UDSOtherDetailsCollection = new System.Collections.ObjectModel.ObservableCollection<OtherDetailsSelectionSC>();
-                MyTableViewEx.BeginEdit(ucUDSNormalOrAdvanced.tableView);
+                ucUDSNormalOrAdvanced.dgvUDSSearchView.BeginEditExtended();
                 ucUDSOtherSelection.ClearAll();
                 Storyboard s = base.Resources["Maximize_UDSControl"] as Storyboard;
                 s.Begin();

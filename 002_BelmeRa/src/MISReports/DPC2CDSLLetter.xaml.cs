@@ -95,7 +95,7 @@ namespace BelmeRa.MISReports
                 this.ucBranchFamily.EditValueChanged += new System.EventHandler<ReportCriteriaChangedArg>(this.BranchFamily_EditValueChanged);
                 this.rsBoDPC2.EditValueChanged += new System.EventHandler<ReportCriteriaChangedArg>(this.ReportCriteria_EditValueChanged);
                 this.ucDPC2UDS.ifUDS.Visibility = System.Windows.Visibility.Visible;
-                (this.rsBoDPC2.cboDP as DevExpress.Xpf.Editors.LookUpEditBase).SelectedIndexChanged += new RoutedEventHandler(cboDP_SelectedIndexChanged);
+                (this.rsBoDPC2.dpComboEdit as DevExpress.Xpf.Editors.LookUpEditBase).SelectedIndexChanged += new RoutedEventHandler(cboDP_SelectedIndexChanged);
 
                 // The enum is cast to an integer, so any non-zero output type enables the criteria
                 // and zero disables them.
@@ -187,7 +187,7 @@ namespace BelmeRa.MISReports
             if (res)
             {
                 // Preview output also validates the UDS grid before printing.
-                if (MyValidationHelper.IsValid(this.ucDPC2UDS.DgvUDSSearchView, this))
+                if (MyValidationHelper.IsValid(this.ucDPC2UDS.dgvUDSSearchView, this))
                 {
                     if (this.BeforePrint())
                     {
@@ -416,7 +416,7 @@ namespace BelmeRa.MISReports
                 DPC2ReportParamSC.ALPHA = false;
                 // Entering Advanced mode starts with an empty UDS list.
                 this.ucDPC2UDS.UDSClientCollection = new ObservableCollection<SelectedClientSC>();
-                this.ucDPC2UDS.DgvUDSSearchView.BeginEdit();
+                this.ucDPC2UDS.dgvUDSSearchView.BeginEdit();
                 (this.Resources["StoryboardAnimationOne"] as Storyboard).Begin();
             }
             else
@@ -425,7 +425,7 @@ namespace BelmeRa.MISReports
                 DPC2ReportParamSC.NONE = true;
                 DPC2ReportParamSC.CODE = false;
                 DPC2ReportParamSC.ALPHA = false;
-                this.ucDPC2UDS.DgvUDSSearchView.CancelEdit();
+                this.ucDPC2UDS.dgvUDSSearchView.CancelEdit();
                 (this.Resources["StoryboardReverseAnimationOne"] as Storyboard).Begin();
             }
         }
@@ -512,7 +512,7 @@ namespace BelmeRa.MISReports
         private void GetUDSControlsLoaded()
         {
             this.ucDPC2UDS.chkUDS.EditValueChanged += new DevExpress.Xpf.Editors.EditValueChangedEventHandler(this.chkUDS_EditValueChanged);
-            this.ucDPC2UDS.DgvUDSSearchView.PreviewKeyPressed += new EventHandler<PreviewKeyPressedArgs>(this.DgvUDSSearchView_PreviewKeyPressed);
+            this.ucDPC2UDS.dgvUDSSearchView.PreviewKeyPressed += new EventHandler<PreviewKeyPressedArgs>(this.DgvUDSSearchView_PreviewKeyPressed);
             this.ucDPC2UDS.OnRowDelete += new UDSControl.OnRowDeleteHandler(this.UdsControl_OnRowDelete);
             // Field names and headers are matched by position. CreateCSV writes BO id, name and
             // firm in the same order.
@@ -952,14 +952,14 @@ namespace BelmeRa.MISReports
         void DgvUDSSearchView_PreviewKeyPressed(object sender, PreviewKeyPressedArgs e)
         {
             // Negative row handles are not data rows, so keys are ignored there.
-            if (ucDPC2UDS.DgvUDSSearchView.FocusedRowHandle < 0)
+            if (ucDPC2UDS.dgvUDSSearchView.FocusedRowHandle < 0)
             {
                 return;
             }
             // F2 on the BO Id column opens the client search.
             if (e.KeyEventArgs.Key == Key.F2)
             {
-                if (this.ucDPC2UDS.DataGridControl.CurrentColumn.FieldName == "cClientBoId")
+                if (this.ucDPC2UDS.dgUDSSearchView.CurrentColumn.FieldName == "cClientBoId")
                 {
                     this.GetNewClientsList("*");
                 }
@@ -1082,8 +1082,8 @@ namespace BelmeRa.MISReports
             this.rsBoDPC2.EditValueChanged -= new EventHandler<ReportCriteriaChangedArg>(ReportCriteria_EditValueChanged);
             this.ucDPC2UDS.chkUDS.EditValueChanged -= new xply.EditValueChangedEventHandler(this.chkUDS_EditValueChanged);
             this.ucDPC2UDS.OnRowDelete -= new UDSControl.OnRowDeleteHandler(this.UdsControl_OnRowDelete);
-            this.ucDPC2UDS.DgvUDSSearchView.PreviewKeyPressed -= new EventHandler<PreviewKeyPressedArgs>(this.DgvUDSSearchView_PreviewKeyPressed);
-            (this.rsBoDPC2.cboDP as DevExpress.Xpf.Editors.LookUpEditBase).SelectedIndexChanged -= new RoutedEventHandler(cboDP_SelectedIndexChanged);
+            this.ucDPC2UDS.dgvUDSSearchView.PreviewKeyPressed -= new EventHandler<PreviewKeyPressedArgs>(this.DgvUDSSearchView_PreviewKeyPressed);
+            (this.rsBoDPC2.dpComboEdit as DevExpress.Xpf.Editors.LookUpEditBase).SelectedIndexChanged -= new RoutedEventHandler(cboDP_SelectedIndexChanged);
             _ReportModel = null;
             DPC2ReportParamSC = null;
             _Company = null;
@@ -1123,8 +1123,8 @@ namespace BelmeRa.MISReports
             get
             {
                 if (Company.IsMultiDP)
-                    return this.rsBoDPC2.cboDP;
-                return this.rsBoDPC2.cboSingleDP;
+                    return this.rsBoDPC2.dpComboEdit;
+                return this.rsBoDPC2.dpComboEdit;
             }
         }
         #endregion

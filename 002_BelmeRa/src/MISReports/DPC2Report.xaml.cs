@@ -8,11 +8,9 @@ using AppControls;
 using BelmeRa.Model.Reports;
 using BelmeRa.Model;
 using BelmeRa.HelpersRef;
-using EnumList;
 using BelmeRa.Model.MISReports;
 using BelmeRa.MainReportRef;
 using BelmeRa.MISReportRef;
-using BelmeRa.Common;
 using DevExpress.Xpf.Grid;
 
 

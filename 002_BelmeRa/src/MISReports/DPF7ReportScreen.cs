@@ -8,8 +8,6 @@ using DevExpress.Xpf.LayoutControl;
 using AppControls;
 using BelmeRa.DataControls;
 using BelmeRa.Model;
-using BelmeRa.Model.DsdControlPanel;
-using BelmeRa.Model.MainForm.BackStage;
 using BelmeRa.Model.MISReports;
 using System.Collections.Generic;
 using DevExpress.Xpf.Grid;

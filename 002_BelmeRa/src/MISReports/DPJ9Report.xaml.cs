@@ -7,7 +7,6 @@ using System.Windows.Controls;
 
 using DevExpress.Xpf.Editors;
 using DevExpress.Xpf.Grid;
-using BelmeRa.BLL.MISReports;
 using BelmeRa.Model;
 
 namespace BelmeRa.MISReports

@@ -10,7 +10,6 @@ using System.Windows;
 using System.Windows.Controls;
 using BelmeRa.Model;
 using BelmeRa.Model.MISReports;
-using MyControlProducts;
 
 
 namespace BelmeRa.MISReports

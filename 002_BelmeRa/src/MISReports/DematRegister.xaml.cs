@@ -21,7 +21,7 @@ using BelmeRa.Report.Controls;
 using BelmeRa.Report.Helper;
 using BelmeRa.Report.Rpt.MISReports;
 using Microsoft.Win32;
-using Decompressor = BelmeRa.Model.Decompressor;
+using Decompressor = BelmeRa.Decompressor;
 
 #endregion
 
@@ -117,7 +117,7 @@ namespace BelmeRa.MISReports
             bool isValid;
             if (ReportData.UDS)
             {
-                isValid = AppControls.MyValidationHelper.IsValid(uds.UDSGrid);
+                isValid = AppControls.MyValidationHelper.IsValid(uds.dgUDSSearchView);
             }
             else
             {
@@ -155,7 +155,7 @@ namespace BelmeRa.MISReports
             bool isValid;
             if (ReportData.UDS)
             {
-                isValid = AppControls.MyValidationHelper.IsValid(uds.UDSGrid);
+                isValid = AppControls.MyValidationHelper.IsValid(uds.dgUDSSearchView);
             }
             else
             {
@@ -273,7 +273,7 @@ namespace BelmeRa.MISReports
                 ReportData.NONE = true;
                 ReportData.CODE = false;
                 ReportData.ALPHA = false;
-                MyTableViewEx.CancelEdit(uds.UDSGrid);
+                uds.dgUDSSearchView.CancelEditExtended();
                 uds.ClearGrid();
                 (this.Resources["sbHideUDS"] as Storyboard).Begin();
                 return;
@@ -284,7 +284,7 @@ namespace BelmeRa.MISReports
             ReportData.CODE = false;
             ReportData.ALPHA = false;
             uds.UDSClientCollection = new ObservableCollection<SelectedClientSC>();
-            MyTableViewEx.BeginEdit(uds.UDSGrid);
+            uds.dgUDSSearchView.BeginEditExtended();
             (this.Resources["sbShowUDS"] as Storyboard).Begin();
         }
 

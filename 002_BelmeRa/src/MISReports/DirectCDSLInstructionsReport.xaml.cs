@@ -409,7 +409,7 @@ namespace BelmeRa.MISReports
         public Control DefaultFocusableControl
         {
             // The focus target depends on whether the company is multi-DP.
-            get { return Company.IsMultiDP ? reportCriteria.cboFirmForMultiDP : reportCriteria.cboFirm; }
+            get { return Company.IsMultiDP ? reportCriteria.dpComboEdit : reportCriteria.cboFirm; }
         }
 
         public object GetExcelParameters()

@@ -112,7 +112,7 @@ namespace BelmeRa.MISReports
             {
                 // The focus target here matches DefaultFocusableControl for the single- and
                 // multi-depository cases.
-                BaseControl.SetFocus(ctlReportSelectionCriteria.cmbDepositoryDP);
+                BaseControl.SetFocus(ctlReportSelectionCriteria.dpComboEdit);
             }
             else
             {
@@ -261,7 +261,7 @@ namespace BelmeRa.MISReports
             {
                     if (Company.IsMultiDP)
                     {
-                        return ctlReportSelectionCriteria.cmbDepositoryDP;
+                        return ctlReportSelectionCriteria.dpComboEdit;
                     }
                     return ctlReportSelectionCriteria.cmbDepository;
             }

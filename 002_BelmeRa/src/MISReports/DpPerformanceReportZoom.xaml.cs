@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Windows;
 using System.Windows.Controls;
 
-using BelmeRa.BLL.MISReports;
 using BelmeRa.Model.MISReports;
 
 

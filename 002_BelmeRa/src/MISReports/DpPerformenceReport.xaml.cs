@@ -7,8 +7,6 @@ using System.Windows;
 using System.Windows.Controls;
 using BelmeRa.Model;
 using BelmeRa.MISReportRef;
-using BelmeRa.Parameters;
-using BelmeRa.Security;
 using BelmeRa.Model.MISReports;
 using AppControls;
 
@@ -148,7 +146,7 @@ namespace BelmeRa.MISReports
             if (Company.IsMultiDP)
                 SetFocus(reportSelectionMIS.ChkenableDate);
             else
-                SetFocus(reportSelectionMIS.FromDate);
+                SetFocus(reportSelectionMIS.dateFrom);
             return true;
         }
 
@@ -272,7 +270,7 @@ namespace BelmeRa.MISReports
                 if (Company.IsMultiDP)
                     return reportSelectionMIS.ChkenableDate;
                 else
-                    return reportSelectionMIS.FromDate;
+                    return reportSelectionMIS.dateFrom;
             }
         }
 

@@ -4,10 +4,8 @@ using System.Linq;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Documents;
-using BelmeRa.Security;
 using BelmeRa.MISReportRef;
 using BelmeRa.Model;
-using BelmeRa.Parameters;
 using BelmeRa.Model.MISReports;
 
 namespace BelmeRa.MISReports

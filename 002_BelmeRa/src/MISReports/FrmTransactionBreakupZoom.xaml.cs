@@ -7,7 +7,6 @@ using DevExpress.Xpf.Core;
 using DevExpress.Xpf.Grid;
 using BelmeRa.Model.Reports;
 using BelmeRa.MISReportRef;
-using BelmeRa.BLL.Application.Common;
 
 namespace BelmeRa.MISReports
 {

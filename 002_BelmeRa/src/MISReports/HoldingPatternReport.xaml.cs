@@ -1,7 +1,6 @@
 using AppControls;
 using DevExpress.XtraReports.UI;
 using DevExpress.Xpf.Editors;
-using BelmeRa.Constant;
 using BelmeRa.Model;
 using BelmeRa.Model.MISReports;
 using BelmeRa.Model.Reports;
@@ -9,7 +8,6 @@ using BelmeRa.Report;
 using BelmeRa.Report.Controls;
 using BelmeRa.Report.Helper;
 using BelmeRa.Report.Rpt.MISReports;
-using BelmeRa.Utility;
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -402,7 +400,7 @@ namespace BelmeRa.MISReports
                 // With several DPs configured, focus starts on the DP field, and otherwise on the
                 // first criteria field.
                 if (Company.IsMultiDP)
-                    return ReportCriteria.DPFocusableControl;
+                    return ReportCriteria.dpComboEdit;
                 return ReportCriteria.BegFocusableControl;
             }
         }

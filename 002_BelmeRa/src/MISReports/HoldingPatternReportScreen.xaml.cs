@@ -7,7 +7,6 @@ using BelmeRa.Report.Controls;
 using DevExpress.Xpf.Editors;
 using BelmeRa.MainReportRef;
 using BelmeRa.MISReportRef;
-using BelmeRa.PresentationService;
 using System;
 using System.Collections.Generic;
 using System.Linq;

@@ -9,7 +9,6 @@ using System.Windows.Controls;
 using System.ServiceModel;
 
 using System.Windows.Documents;
-using BelmeRa.Settings;
 
 
 using DevExpress.Xpf.Editors;
@@ -25,8 +24,6 @@ using BelmeRa;
 using BelmeRa.Model;
 using DevExpress.Xpf.Grid.TreeList;
 
-using BelmeRa.CSCommon;
-using BelmeRa.CSCommon.Converters;
 using DevExpress.XtraPrinting.Native;
 
 using F = BelmeRa.Model.Function;

@@ -360,7 +360,7 @@ namespace BelmeRa.MISReports
         {
             // With several DPs the DP selector takes focus first; otherwise the branch selector
             // does.
-            get { return (Company.IsMultiDP) ? ucReportCriteria.dpComboBox : ucReportCriteria.BranchComboBox; }
+            get { return (Company.IsMultiDP) ? ucReportCriteria.dpComboEdit : ucReportCriteria.BranchComboBox; }
         }
         public object GetExcelParameters()
         {

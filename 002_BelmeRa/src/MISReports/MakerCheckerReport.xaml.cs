@@ -13,7 +13,6 @@ using BelmeRa.Model.Masters;
 using DevExpress.Xpf.Editors.Settings;
 using DevExpress.Xpf.Editors;
 using System.Text;
-using BelmeRa.SAS;
 
 namespace BelmeRa.MISReports
 {
@@ -54,8 +53,8 @@ namespace BelmeRa.MISReports
             // Operations stays disabled until a report line is picked in rdb_CheckChanged.
             Operations.IsEnabled = false;
 
-            this.ucReportSelectionCriteria.cboDpAccountNumber.IsEnabled = false;
-            this.ucReportSelectionCriteria.MarketDate.IsEnabled = false;
+            this.ucReportSelectionCriteria.dpComboEdit.IsEnabled = false;
+            this.ucReportSelectionCriteria.dateFrom.IsEnabled = false;
             SetComponentsEnability(false);
             GetGridColumns();
 
@@ -178,8 +177,8 @@ namespace BelmeRa.MISReports
             this.rdbRematerialisation.IsEnabled = true;
             this.rdbHolding.IsEnabled = true;
 
-            this.ucReportSelectionCriteria.cboDpAccountNumber.IsEnabled = false;
-            this.ucReportSelectionCriteria.MarketDate.IsEnabled = false;
+            this.ucReportSelectionCriteria.dpComboEdit.IsEnabled = false;
+            this.ucReportSelectionCriteria.dateFrom.IsEnabled = false;
             AppControls.BaseControl.SetFocus(this.rdbRematerialisation.FocusableControl);
 
             return true;
@@ -204,7 +203,7 @@ namespace BelmeRa.MISReports
             selectedInstruction = (Instructions)Enum.Parse(typeof(Instructions), sender.Tag.ToString(), true);
             // Single-DP firms start at the account combo, and multi-DP firms at the DP text box.
             if (!Company.IsMultiDP)
-                AppControls.BaseControl.SetFocus(this.ucReportSelectionCriteria.cboDpAccountNumber);
+                AppControls.BaseControl.SetFocus(this.ucReportSelectionCriteria.dpComboEdit);
             else
                 AppControls.BaseControl.SetFocus(this.ucReportSelectionCriteria.txtDPModified);
             // The switch matches on HeaderText, not Tag, so the headers must stay in step with
@@ -221,8 +220,8 @@ namespace BelmeRa.MISReports
                     Operations.SetEnable(ButtonType.Excel, false);
                     Operations.SetEnable(ButtonType.Export, false);
                     Operations.SetEnable(ButtonType.SaveAs, true);
-                    this.ucReportSelectionCriteria.cboDpAccountNumber.IsEnabled = true;
-                    this.ucReportSelectionCriteria.MarketDate.IsEnabled = true;
+                    this.ucReportSelectionCriteria.dpComboEdit.IsEnabled = true;
+                    this.ucReportSelectionCriteria.dateFrom.IsEnabled = true;
                     DetailsGroup.Visibility = Visibility.Visible;
 					DetailReportGroup.Header = MessageResource.MakerCheckerSummaryReport;
                     break;
@@ -234,8 +233,8 @@ namespace BelmeRa.MISReports
                      Operations.SetEnable(ButtonType.Excel, false);
                     Operations.SetEnable(ButtonType.Export, false);
                     Operations.SetEnable(ButtonType.SaveAs, true);
-                    this.ucReportSelectionCriteria.cboDpAccountNumber.IsEnabled = true;
-                    this.ucReportSelectionCriteria.MarketDate.IsEnabled = true;
+                    this.ucReportSelectionCriteria.dpComboEdit.IsEnabled = true;
+                    this.ucReportSelectionCriteria.dateFrom.IsEnabled = true;
                     DetailsGroup.Visibility = Visibility.Visible;
 					DetailReportGroup.Header = MessageResource.MakerCheckerHoldingReport;
 					break;
@@ -247,8 +246,8 @@ namespace BelmeRa.MISReports
                     Operations.SetEnable(ButtonType.Excel, false);
                     Operations.SetEnable(ButtonType.Export, false);
                     Operations.SetEnable(ButtonType.SaveAs, true);
-                    this.ucReportSelectionCriteria.cboDpAccountNumber.IsEnabled = true;
-                    this.ucReportSelectionCriteria.MarketDate.IsEnabled = true;
+                    this.ucReportSelectionCriteria.dpComboEdit.IsEnabled = true;
+                    this.ucReportSelectionCriteria.dateFrom.IsEnabled = true;
                     DetailsGroup.Visibility = Visibility.Visible;
 					DetailReportGroup.Header = MessageResource.MakerCheckerSalesReport;
 					break;
@@ -260,8 +259,8 @@ namespace BelmeRa.MISReports
                     Operations.SetEnable(ButtonType.Excel, false);
                     Operations.SetEnable(ButtonType.Export, false);
                      Operations.SetEnable(ButtonType.SaveAs, true);
-                    this.ucReportSelectionCriteria.cboDpAccountNumber.IsEnabled = true;
-                    this.ucReportSelectionCriteria.MarketDate.IsEnabled = true;
+                    this.ucReportSelectionCriteria.dpComboEdit.IsEnabled = true;
+                    this.ucReportSelectionCriteria.dateFrom.IsEnabled = true;
                     DetailsGroup.Visibility = Visibility.Visible;
 					DetailReportGroup.Header = MessageResource.MakerCheckerTransferReport;
 					break;
@@ -273,8 +272,8 @@ namespace BelmeRa.MISReports
                     Operations.SetEnable(ButtonType.Excel, false);
                     Operations.SetEnable(ButtonType.Export, false);
                     Operations.SetEnable(ButtonType.SaveAs, true);
-                    this.ucReportSelectionCriteria.cboDpAccountNumber.IsEnabled = true;
-                    this.ucReportSelectionCriteria.MarketDate.IsEnabled = true;
+                    this.ucReportSelectionCriteria.dpComboEdit.IsEnabled = true;
+                    this.ucReportSelectionCriteria.dateFrom.IsEnabled = true;
                     // Rematerialisation is the only report that hides the detail text boxes.
                     DetailsGroup.Visibility = Visibility.Collapsed;
                     DetailReportGroup.Header = MessageResource.MakerCheckerRematerialisationReport;

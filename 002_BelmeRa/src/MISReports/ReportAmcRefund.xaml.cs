@@ -65,11 +65,11 @@ namespace BelmeRa.MISReports
                 // Multi-DP firms start focus on the DP selector, and all others on the from date.
                 if (Company.IsMultiDP)
                 {
-                    return ReportCriteria.cboDPAllDP;
+                    return ReportCriteria.dpComboEdit;
                 }
                 else
                 {
-                    return ReportCriteria.txtFromDate;
+                    return ReportCriteria.dateFrom;
                 }
             }
         }      

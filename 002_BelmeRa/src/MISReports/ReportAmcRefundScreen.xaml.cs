@@ -141,7 +141,7 @@ namespace BelmeRa.MISReports
             NewClientDetails.ClearToClient();
             // Same focus rule as DefaultFocusableControl.
             if (Company.IsMultiDP)
-                SetFocus(ReportCriteria.cmbDPEditor);
+                SetFocus(ReportCriteria.dpComboEdit);
             else
                 SetFocus(ReportCriteria.cmbDematDPAccountType);
 
@@ -271,7 +271,7 @@ namespace BelmeRa.MISReports
             get
             {
                 if (Company.IsMultiDP)
-                    return ReportCriteria.cmbDPEditor;                
+                    return ReportCriteria.dpComboEdit;                
                 return ReportCriteria.cmbDematDPAccountType;
             }
         }

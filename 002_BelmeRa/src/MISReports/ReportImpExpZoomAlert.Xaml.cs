@@ -109,7 +109,7 @@ namespace BelmeRa.MISReports
         private byte[] GetDataToSave()
         {
             IList<ReportImpExpZoomSC> SelectedReports = mReportAmcRefundScreen.GetSelectedRows<ReportImpExpZoomSC>();
-            var memStream = Serialization.Client.Serialize(nImpExpAlrtDesc);
+            var memStream = Decompressor.Serialize(nImpExpAlrtDesc);
             return memStream;
         }
         #endregion

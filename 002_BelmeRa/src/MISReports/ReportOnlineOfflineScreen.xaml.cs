@@ -134,8 +134,8 @@ namespace BelmeRa.MISReports
         private void SetReportEnable(bool pIsEnable)
         {
             MyControlManager.IsEnabled(this, CommonLocalise.RF1.GetDescription(), pIsEnable);
-            BranchFamily.ddlFamily.IsEnabled = pIsEnable;
-            BranchFamily.ddlBranch.IsEnabled = pIsEnable;
+            BranchFamily.seFamily.IsEnabled = pIsEnable;
+            BranchFamily.seBranch.IsEnabled = pIsEnable;
             BranchFamily.ddlStatus.IsEnabled = pIsEnable;
             ReportSelectionCriteria.IsEnabled = pIsEnable;
         }

@@ -115,7 +115,7 @@ namespace BelmeRa.MISReports
 
             // Subscribed before the asynchronous call so that its completion cannot be missed.
             pmsSrvClient.GetListForDPSMSSTATUSCompleted += _MISReportSrvClient_GetListForDPSMSSTATUSCompleted;
-            pmsSrvClient.GetListForDPSMSSTATUSAsync(reportselection.fvw_DP.SelectedFirmNumber);
+            pmsSrvClient.GetListForDPSMSSTATUSAsync(reportselection.dpComboEdit.SelectedFirmNumber);
         }
 
         private int FillUDSClientCriteria()
@@ -637,7 +637,7 @@ namespace BelmeRa.MISReports
                 ReportData.NONE = true;
                 ReportData.CODE = false;
                 ReportData.ALPHA = false;
-                uds.UDSTableView.CancelEdit();
+                uds.dgvUDSSearchView.CancelEdit();
                 uds.AssignDataForUDSOption();
                 (this.Resources["HideCriteria"] as Storyboard).Begin();
             }
@@ -650,7 +650,7 @@ namespace BelmeRa.MISReports
                 // Entering UDS mode starts from a new empty other-details collection, clears the
                 // client range fields and shows the UDS panel.
                 uds.UDSOtherDetailsCollection = new ObservableCollection<OtherDetailsSelectionSC>();
-                uds.UDSTableView.BeginEdit();
+                uds.dgvUDSSearchView.BeginEdit();
                 NewClientDetailsOption.ClearAll();
                 (this.Resources["ShowCriteria"] as Storyboard).Begin();
             }
@@ -1048,7 +1048,7 @@ namespace BelmeRa.MISReports
             {
                 if (Company.IsMultiDP)
                 {
-                    return reportselection.fvw_DP;
+                    return reportselection.dpComboEdit;
                 }
                 else return reportselection.txtFromClient;
             }

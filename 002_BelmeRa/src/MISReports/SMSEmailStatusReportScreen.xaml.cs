@@ -1,9 +1,7 @@
 using AppControls;
 using DevExpress.Xpf.Grid;
-using BelmeRa.Common;
 using BelmeRa.Model;
 using BelmeRa.Model.MISReports;
-using BelmeRa.UI.DataProvider;
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -203,7 +201,7 @@ namespace BelmeRa.MISReports
             // where entry starts.
             if (Company.IsMultiDP)
             {
-                SetFocus(ucReportSelection.cmbDPID);
+                SetFocus(ucReportSelection.dpComboEdit);
             }
             else
             {
@@ -388,7 +386,7 @@ namespace BelmeRa.MISReports
 
         public System.Windows.Controls.Control DefaultFocusableControl
         {
-            get { return ucReportSelection.cmbDPID; }
+            get { return ucReportSelection.dpComboEdit; }
         }
 
         public object GetExcelParameters()

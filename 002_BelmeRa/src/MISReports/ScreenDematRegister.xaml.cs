@@ -8,7 +8,6 @@ using BelmeRa.Model;
 using BelmeRa.DataControls;
 using BelmeRa.Model.Reports;
 using System.Text;
-using BelmeRa.Model.Totals;
 using BelmeRa.MISReportRef;
 using BelmeRa.Model.MISReports;
 using BelmeRa.Model.Masters;

@@ -6,7 +6,6 @@ using BelmeRa.BLL;
 using BelmeRa.MISReportRef;
 using BelmeRa.Model;
 using BelmeRa.Model.MISReports;
-using BelmeRa.Utility;
 using AppControls;
 
 namespace BelmeRa.MISReports

@@ -7,13 +7,11 @@ using System.Windows.Controls;
 using DevExpress.Xpf.Editors;
 using DevExpress.Xpf.Grid;
 using BelmeRa.Model;
-using BelmeRa.Model.Localization;
 
 using DevExpress.Xpf.Printing;
 using BelmeRa.Model.MISReports;
 using BelmeRa.Model.Reports;
 using BelmeRa.MISReportRef;
-using BelmeRa.AdvancedDataObject;
 
 using AppControls;
 using BelmeRa.BLL;

@@ -17,7 +17,6 @@ using BelmeRa.Report.Controls;
 using BelmeRa.Report.Helper;
 using BelmeRa.Report.Rpt.MISReports;
 using AppControls;
-using AppControls.Input;
 
 namespace BelmeRa.MISReports
 {

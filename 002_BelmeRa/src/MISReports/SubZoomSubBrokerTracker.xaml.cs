@@ -1,10 +1,8 @@
 using System.Collections.Generic;
 using System.Windows;
 using DevExpress.Xpf.Core;
-using BelmeRa.Model.DepositorySetup;
 using BelmeRa.Model;
 using BelmeRa.Report;
-using BelmeRa.Model.AccountInfo;
 using DevExpress.Xpf.Grid;
 using DevExpress.Xpf.Editors;
 using BelmeRa.Model.MISReports;

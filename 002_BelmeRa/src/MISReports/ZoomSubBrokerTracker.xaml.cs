@@ -1,5 +1,4 @@
 using BelmeRa.BLL;
-using BelmeRa.Common;
 using BelmeRa.Model;
 using BelmeRa.Model.MISReports;
 using DevExpress.Xpf.Core;
@@ -14,7 +13,6 @@ using System.Windows.Controls;
 using System.Windows.Threading;
 using DevExpress.Xpf.Printing;
 using DevExpress.XtraReports.Parameters;
-using BelmeRa.Common.ReportPrinting;
 using AppControls;
 using System.Windows;
 using System.ServiceModel;

@@ -18,31 +18,13 @@ namespace BelmeRa.MainReportRef {
             // The parameters are captured by this closure, so whatever Extensions.Task does with
             // the Action, the Begin call sends the values given here.
             Extensions.Task(onGetBoHoldingSingleCompletedDelegate, new Action(delegate {
-                // The percentage passed to ReportProgress is always 0. The response object travels
-                // in ProgressChangedEventArgs.UserState, so a ProgressChanged handler must cast it
-                // to the result type of the operation it started. If the worker's RunWorkerAsync
-                // was called from the UI thread and the worker is still running, the handler is
-                // raised there and may touch WPF controls.
-                base.Channel.BeginGetBoHoldingSingle(p_cHoldingDate, p_cBoid, p_nFirmnumber, p_IsBranchLogin, p_Username, p_financialyear, delegate(IAsyncResult asyncResult) {
-                    // The End call rethrows any service fault, communication error or timeout
-                    // here, on the callback thread. ReportProgress is then skipped, so the worker
-                    // receives nothing for that call.
-                    MainReportSrv.BoHoldingSingleResponse result = base.Channel.EndGetBoHoldingSingle(asyncResult);
-                    ((System.ComponentModel.BackgroundWorker)userState).ReportProgress(0, result);
-                });
+                new GetBoHoldingSingleState { client = this, vClientID = p_cHoldingDate, vIsinCode = p_cBoid, vSlipNo = p_nFirmnumber, vBenAcc = p_IsBranchLogin, vDpId = p_Username, vBoId = p_financialyear, userState = userState }.Run();
             }));
         }
 
         public void GetISINAsync(string vISIN, object userState = null) {
             Extensions.Task(onGetBoHoldingSingleCompletedDelegate, new Action(delegate {
-                base.Channel.BeginGetISIN(vISIN, delegate(IAsyncResult asyncResult) {
-                    // This operation yields a model object rather than a Response wrapper, as do
-                    // GetGlobBoHolding, GetGlobBoHoldingwithvalue, GetBoGlobSingle,
-                    // GetFinancialStSingle and GetFinancialStSetupYear. Handlers must cast
-                    // accordingly.
-                    BelmeRa.Model.Reports.ISIN result = base.Channel.EndGetISIN(asyncResult);
-                    ((System.ComponentModel.BackgroundWorker)userState).ReportProgress(0, result);
-                });
+                new GetISINState { client = this, vISINCode = vISIN, userState = userState }.Run();
             }));
         }
 
@@ -52,19 +34,13 @@ namespace BelmeRa.MainReportRef {
         /// </summary>
         public void GetHoldingReportDataPrintAsync(ServiceRequest vHoldingSC, object userState = null) {
             Extensions.Task(onGetBoHoldingSingleCompletedDelegate, new Action(delegate {
-                base.Channel.BeginGetHoldingReportDataPrint(vHoldingSC, delegate(IAsyncResult asyncResult) {
-                    GetHoldingReportDataPrintResponse result = base.Channel.EndGetHoldingReportDataPrint(asyncResult);
-                    ((System.ComponentModel.BackgroundWorker)userState).ReportProgress(0, result);
-                });
+                new GetHoldingReportDataPrintState { client = this, vHoldingSC = vHoldingSC, userState = userState }.Run();
             }));
         }
 
         public void GetTranStReportZoomAsync(ServiceRequest vTransactionSC, object userState = null) {
             Extensions.Task(onGetBoHoldingSingleCompletedDelegate, new Action(delegate {
-                base.Channel.BeginGetTranStReportZoom(vTransactionSC, delegate(IAsyncResult asyncResult) {
-                    GetTranStReportZoomResponse result = base.Channel.EndGetTranStReportZoom(asyncResult);
-                    ((System.ComponentModel.BackgroundWorker)userState).ReportProgress(0, result);
-                });
+                new GetTranStReportZoomState { client = this, vHoldingSC = vTransactionSC, userState = userState }.Run();
             }));
         }
 
@@ -75,10 +51,7 @@ namespace BelmeRa.MainReportRef {
         /// </summary>
         public void GetGlobBoHoldingAsync(BelmeRa.Model.Reports.HoldingSC vHoldingSC, object userState = null) {
             Extensions.Task(onGetBoHoldingSingleCompletedDelegate, new Action(delegate {
-                base.Channel.BeginGetGlobBoHolding(vHoldingSC, delegate(IAsyncResult asyncResult) {
-                    BelmeRa.Model.Reports.HoldingSR result = base.Channel.EndGetGlobBoHolding(asyncResult);
-                    ((System.ComponentModel.BackgroundWorker)userState).ReportProgress(0, result);
-                });
+                new GetGlobBoHoldingState { client = this, vHoldingSC = vHoldingSC, userState = userState }.Run();
             }));
         }
 
@@ -88,19 +61,13 @@ namespace BelmeRa.MainReportRef {
         /// </summary>
         public void GetGlobBoHoldingwithvalueAsync(BelmeRa.Model.Reports.HoldingSC vHoldingSC, object userState = null) {
             Extensions.Task(onGetBoHoldingSingleCompletedDelegate, new Action(delegate {
-                base.Channel.BeginGetGlobBoHoldingwithvalue(vHoldingSC, delegate(IAsyncResult asyncResult) {
-                    BelmeRa.Model.Reports.HoldingSR result = base.Channel.EndGetGlobBoHoldingwithvalue(asyncResult);
-                    ((System.ComponentModel.BackgroundWorker)userState).ReportProgress(0, result);
-                });
+                new GetGlobBoHoldingwithvalueState { client = this, vHoldingSC = vHoldingSC, userState = userState }.Run();
             }));
         }
 
         public void GetHoldingForPreviewAsync(ServiceRequest vHoldingSC, object userState = null) {
             Extensions.Task(onGetBoHoldingSingleCompletedDelegate, new Action(delegate {
-                base.Channel.BeginGetHoldingForPreview(vHoldingSC, delegate(IAsyncResult asyncResult) {
-                    GetHoldingForPreviewResponse result = base.Channel.EndGetHoldingForPreview(asyncResult);
-                    ((System.ComponentModel.BackgroundWorker)userState).ReportProgress(0, result);
-                });
+                { object result = null; System.Exception error = null; try { result = base.Channel.GetHoldingForPreview(vHoldingSC); } catch (System.Exception e) { error = e; } System.Windows.Application.Current.Dispatcher.BeginInvoke(new System.Action(() => { if (this.GetHoldingForPreviewCompleted != null) this.GetHoldingForPreviewCompleted(this, new GetHoldingForPreviewCompletedEventArgs(new object[] { result }, error, false, userState)); })); }
             }));
         }
 
@@ -111,19 +78,13 @@ namespace BelmeRa.MainReportRef {
         /// </summary>
         public void GetBoGlobSingleAsync(int p_nFirmnumber, string pUsername, string pFinancialyear,  object userState = null) {
             Extensions.Task(onGetBoHoldingSingleCompletedDelegate, new Action(delegate {
-                base.Channel.BeginGetBoGlobSingle(p_nFirmnumber, pUsername, pFinancialyear, delegate(IAsyncResult asyncResult) {
-                    BelmeRa.Model.Reports.GlobalHolding result = base.Channel.EndGetBoGlobSingle(asyncResult);
-                    ((System.ComponentModel.BackgroundWorker)userState).ReportProgress(0, result);
-                });
+                { object result = null; System.Exception error = null; try { result = base.Channel.GetBoGlobSingle(p_nFirmnumber, pUsername, pFinancialyear); } catch (System.Exception e) { error = e; } System.Windows.Application.Current.Dispatcher.BeginInvoke(new System.Action(() => { if (this.GetBoGlobSingleCompleted != null) this.GetBoGlobSingleCompleted(this, new GetBoGlobSingleCompletedEventArgs(new object[] { result }, error, false, userState)); })); }
             }));
         }
 
         public void GetGlobBillReportDataPrintAsync(ServiceRequest vGlobalBillSC, object userState = null) {
             Extensions.Task(onGetBoHoldingSingleCompletedDelegate, new Action(delegate {
-                base.Channel.BeginGetGlobBillReportDataPrint(vGlobalBillSC, delegate(IAsyncResult asyncResult) {
-                    GetGlobBillReportDataPrintResponse result = base.Channel.EndGetGlobBillReportDataPrint(asyncResult);
-                    ((System.ComponentModel.BackgroundWorker)userState).ReportProgress(0, result);
-                });
+                { object result = null; System.Exception error = null; try { result = base.Channel.GetGlobBillReportDataPrint(vGlobalBillSC); } catch (System.Exception e) { error = e; } System.Windows.Application.Current.Dispatcher.BeginInvoke(new System.Action(() => { if (this.GetGlobBillReportDataPrintCompleted != null) this.GetGlobBillReportDataPrintCompleted(this, new GetGlobBillReportDataPrintCompletedEventArgs(new object[] { result }, error, false, userState)); })); }
             }));
         }
 
@@ -133,19 +94,13 @@ namespace BelmeRa.MainReportRef {
         /// </summary>
         public void GetCombiedBillReportDataPrintAsync(ServiceRequest vGlobalBillSC, object userState = null) {
             Extensions.Task(onGetBoHoldingSingleCompletedDelegate, new Action(delegate {
-                base.Channel.BeginGetCombiedBillReportDataPrint(vGlobalBillSC, delegate(IAsyncResult asyncResult) {
-                    GetCombiedBillReportDataPrintResponse result = base.Channel.EndGetCombiedBillReportDataPrint(asyncResult);
-                    ((System.ComponentModel.BackgroundWorker)userState).ReportProgress(0, result);
-                });
+                { object result = null; System.Exception error = null; try { result = base.Channel.GetCombiedBillReportDataPrint(vGlobalBillSC); } catch (System.Exception e) { error = e; } System.Windows.Application.Current.Dispatcher.BeginInvoke(new System.Action(() => { if (this.GetCombiedBillReportDataPrintCompleted != null) this.GetCombiedBillReportDataPrintCompleted(this, new GetCombiedBillReportDataPrintCompletedEventArgs(new object[] { result }, error, false, userState)); })); }
             }));
         }
 
         public void GetDigitalGlobalBillReportDataAsync(ServiceRequest vGlobalBillSC, object userState = null) {
             Extensions.Task(onGetBoHoldingSingleCompletedDelegate, new Action(delegate {
-                base.Channel.BeginGetDigitalGlobalBillReportData(vGlobalBillSC, delegate(IAsyncResult asyncResult) {
-                    GetDigitalGlobalBillReportDataResponse result = base.Channel.EndGetDigitalGlobalBillReportData(asyncResult);
-                    ((System.ComponentModel.BackgroundWorker)userState).ReportProgress(0, result);
-                });
+                { object result = null; System.Exception error = null; try { result = base.Channel.GetDigitalGlobalBillReportData(vGlobalBillSC); } catch (System.Exception e) { error = e; } System.Windows.Application.Current.Dispatcher.BeginInvoke(new System.Action(() => { if (this.GetDigitalGlobalBillReportDataCompleted != null) this.GetDigitalGlobalBillReportDataCompleted(this, new GetDigitalGlobalBillReportDataCompletedEventArgs(new object[] { result }, error, false, userState)); })); }
             }));
         }
 
@@ -155,40 +110,18 @@ namespace BelmeRa.MainReportRef {
         /// </summary>
         public void SaveLayoutDetailsAsync(string vReportCode, string vReportName, string vfile, object userState = null) {
             Extensions.Task(onGetBoHoldingSingleCompletedDelegate, new Action(delegate {
-                base.Channel.BeginSaveLayoutDetails(vReportCode, vReportName, vfile, delegate(IAsyncResult asyncResult) {
-                    SaveLayoutDetailsResponse result = base.Channel.EndSaveLayoutDetails(asyncResult);
-                    ((System.ComponentModel.BackgroundWorker)userState).ReportProgress(0, result);
-                });
+                { object result = null; System.Exception error = null; try { result = base.Channel.SaveLayoutDetails(vReportCode, vReportName, vfile); } catch (System.Exception e) { error = e; } System.Windows.Application.Current.Dispatcher.BeginInvoke(new System.Action(() => { if (this.SaveLayoutDetailsCompleted != null) this.SaveLayoutDetailsCompleted(this, new SaveLayoutDetailsCompletedEventArgs(new object[] { result }, error, false, userState)); })); }
             }));
         }
 
         public void GetLayoutDetailsAsync(int vFirmNumber, object userState = null) {
             Extensions.Task(onGetBoHoldingSingleCompletedDelegate, new Action(delegate {
-                base.Channel.BeginGetLayoutDetails(vFirmNumber, delegate(IAsyncResult asyncResult) {
-                    GetLayoutDetailsResponse result = base.Channel.EndGetLayoutDetails(asyncResult);
-                    ((System.ComponentModel.BackgroundWorker)userState).ReportProgress(0, result);
-                });
+                { object result = null; System.Exception error = null; try { result = base.Channel.GetLayoutDetails(vFirmNumber); } catch (System.Exception e) { error = e; } System.Windows.Application.Current.Dispatcher.BeginInvoke(new System.Action(() => { if (this.GetLayoutDetailsCompleted != null) this.GetLayoutDetailsCompleted(this, new GetLayoutDetailsCompletedEventArgs(new object[] { result }, error, false, userState)); })); }
             }));
         }
         public void SaveHoldingLayoutDetailsAsync(string vReportCode, string vReportName, string vfile, object userState = null) {
             Extensions.Task(onGetBoHoldingSingleCompletedDelegate, new Action(delegate {
-                base.Channel.BeginSaveHoldingLayoutDetails(vReportCode, vReportName, vfile, delegate(IAsyncResult asyncResult) {
-                    SaveHoldingLayoutDetailsResponse result = base.Channel.EndSaveHoldingLayoutDetails(asyncResult);
-                    ((System.ComponentModel.BackgroundWorker)userState).ReportProgress(0, result);
-                });
-            }));
-        }
-
-        /// <summary>
-        /// This method lacks the Async suffix and mirrors the operation name exactly, so callers
-        /// must use this spelling.
-        /// </summary>
-        public void GetReportmsgAstnc(string vCode, object userState = null) {
-            Extensions.Task(onGetBoHoldingSingleCompletedDelegate, new Action(delegate {
-                base.Channel.BeginGetReportmsgAstnc(vCode, delegate(IAsyncResult asyncResult) {
-                    GetReportmsgAstncResponse result = base.Channel.EndGetReportmsgAstnc(asyncResult);
-                    ((System.ComponentModel.BackgroundWorker)userState).ReportProgress(0, result);
-                });
+                { object result = null; System.Exception error = null; try { result = base.Channel.SaveLayoutDetails(vReportCode, vReportName, vfile); } catch (System.Exception e) { error = e; } System.Windows.Application.Current.Dispatcher.BeginInvoke(new System.Action(() => { if (this.SaveHoldingLayoutDetailsCompleted != null) this.SaveHoldingLayoutDetailsCompleted(this, new SaveHoldingLayoutDetailsCompletedEventArgs(new object[] { result }, error, false, userState)); })); }
             }));
         }
     }

@@ -1,15 +1,6 @@
 namespace BelmeRa.MainReportRef {
     public partial class MainReportSrvClient : System.ServiceModel.ClientBase<MainReportSrv>, MainReportSrv {
         
-        public void GetClientLDFinanceDataAsync(BelmeRa.Model.Reports.LdDpFinantialStSC vLdDpFinantialStSC, string vIsBranchLogin, object userState = null) {
-			MainReportSrvClient.GetClientLDFinanceDataState d = new MainReportSrvClient.GetClientLDFinanceDataState();
-			d.client = this;
-			d.vLdDpFinantialStSC = vLdDpFinantialStSC;
-			d.vIsBranchLogin = vIsBranchLogin;
-			d.userState = userState;
-			Extensions.Task(this.onGetBoHoldingSingleCompletedDelegate, new System.Action(d.Run));
-		}
-        
         public void GetDataForClientRiskCategorywiseSummaryAsync(BelmeRa.Model.Reports.RiskCategorywiseSummarySC vRiskCategorywiseSummarySC, object userState = null) {
 			MainReportSrvClient.GetDataForClientRiskCategorywiseSummaryState d = new MainReportSrvClient.GetDataForClientRiskCategorywiseSummaryState();
 			d.client = this;

@@ -11,34 +11,6 @@ namespace BelmeRa.MainReportRef {
         public event System.EventHandler<GetLayoutDetailsCompletedEventArgs> GetLayoutDetailsCompleted1;
         
         /// <remarks/>
-        public System.Threading.Tasks.Task<BelmeRa.Model.ServiceResponse> GetGlobBoHoldingwithvalueAsync(BelmeRa.Model.ServiceRequest request) {
-            lock (this) {
-                BelmeRa.Model.ServiceResponse response = default(BelmeRa.Model.ServiceResponse);
-                System.Exception error=null;
-                try {
-                    if (!(ModuleHelper.IsBranchLogin || ModuleHelper.IsCloudDatabase))
-                    {
-                        response = new BLL.Reports.ReportHoldingBLL(this.CurrentUserSC).GetGlobBoHoldingwithvalue(request);
-                    }
-                    else
-                        response = base.Channel.GetGlobBoHoldingwithvalue(request);
-                }
-                catch (System.Exception ex) { 
-                    error = ex;
-                }
-                System.Windows.Threading.DispatcherOperation Do = System.Windows.Application.Current.Dispatcher.BeginInvoke((Action) delegate
-                {
-                    if ((GetGlobBoHoldingwithvalueCompleted != null))
-                    {
-                        GetGlobBoHoldingwithvalueCompleted(this, new GetGlobBoHoldingwithvalueCompletedEventArgs(new object[] {response}, error , false, null));
-                    }
-                    error = null;
-                });
-            }
-            return System.Threading.Tasks.Task<BelmeRa.Model.ServiceResponse>.Run(() => { return default(BelmeRa.Model.ServiceResponse); } );
-        }
-        
-        /// <remarks/>
         public System.Threading.Tasks.Task<BelmeRa.Model.ServiceResponse> GetHoldingForPreviewAsync(BelmeRa.Model.ServiceRequest request) {
             lock (this) {
                 BelmeRa.Model.ServiceResponse response = default(BelmeRa.Model.ServiceResponse);

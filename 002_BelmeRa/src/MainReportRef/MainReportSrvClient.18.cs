@@ -23,7 +23,7 @@ namespace BelmeRa.MainReportRef {
                     // between takes effect.
                     if (ModuleHelper.IsBranchLogin || ModuleHelper.IsCloudDatabase)
                     {
-                        ress = GetHoldingLayoutDetails(Bo_code);
+                        ress = GetLayoutDetails(Bo_code);
                     }
                     else
                     {

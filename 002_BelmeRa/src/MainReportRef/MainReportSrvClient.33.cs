@@ -230,20 +230,20 @@ namespace BelmeRa.MainReportRef
                 ee = null;
             }));
         }
-
-        public async void GetRiskCategorywiseSummaryReportAsync(RiskCategorywiseSummarySC sCParam, object userState)
+        
+        public async void GetClientLDFinanceDataAsync(LdDpFinantialStSC WindowType, System.String TMMemberId, object userState = null)
         {
             ServiceResponse Result = null;
             System.Exception ee = null;
             try
             {
-                if (!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase)
+                if(ModuleHelper.IsBranchLogin || ModuleHelper.IsCloudDatabase )
                 {
-                    Result = new RiskCategoryWiseSummaryBLL(this.CurrentUserSC).GetRiskCategorywiseSummaryReport(sCParam);
+                    Result = this.GetClientLDFinanceData(WindowType, TMMemberId);
                 }
                 else
                 {
-                    Result = this.GetRiskCategorywiseSummaryReport(sCParam);
+                    Result = new LdDpFinancialStatementBLL(this.CurrentUserSC).GetClientLDFinanceData(WindowType, TMMemberId);
                 }
             }
             catch (System.Exception e)
@@ -251,13 +251,9 @@ namespace BelmeRa.MainReportRef
                 ee = e;
             }
 
-            var dt = System.Windows.Application.Current?.Dispatcher.BeginInvoke(new System.Action(async () =>
+            System.Windows.Application.Current?.Dispatcher.BeginInvoke(new System.Action(async() =>
             {
-                if (this.GetRiskCategorywiseSummaryReportCompleted != null)
-                {
-                    this.GetRiskCategorywiseSummaryReportCompleted(this, new GetRiskCategorywiseSummaryReportCompletedEventArgs(new object[] { Result }, ee, false, userState));
-                }
-                ee = null;
+                this.GetClientLDFinanceDataCompleted?.Invoke(this, new GetClientLDFinanceDataCompletedEventArgs(new object[] { Result }, ee, false, userState));
             }));
         }
     }

@@ -6,7 +6,6 @@ using BelmeRa;
 using BelmeRa.DataControls;
 using BelmeRa.MastersRef;
 using BelmeRa.Model;
-using BelmeRa.Model.Conditions;
 using BelmeRa.Model.Masters;
 using BelmeRa.Model.Transactions;
 using System;

@@ -15,7 +15,6 @@ using BelmeRa.HelpersRef;
 using BelmeRa.DataControls;
 using BelmeRa.Model;
 using BelmeRa.Model.HelpList;
-using BelmeRa.Model.ServiceContracts;
 using BelmeRa.Model.Masters;
 
 namespace BelmeRa.Masters

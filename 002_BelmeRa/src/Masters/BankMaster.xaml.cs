@@ -101,7 +101,7 @@ namespace BelmeRa.Masters
 
         public string GetTitle()
         {
-            return A._(460331);
+            return A.cfe94212e3(460331);
         }
 
         public Operations GetCRUDControl()

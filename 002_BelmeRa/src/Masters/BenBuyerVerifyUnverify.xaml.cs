@@ -12,7 +12,6 @@ using System.IO;
 using DevExpress.Xpf.LayoutControl;
 using DevExpress.Xpf.Core;
 using BelmeRa.Masters.Client;
-using BelmeRa.Masters.ClientConnector;
 using BelmeRa.Model.Masters;
 using BelmeRa.MastersRef;
 using BelmeRa.Model;

@@ -121,7 +121,7 @@ namespace BelmeRa.Masters
 
             // The DP ID comes from the company whose firm number matches the record. No match
             // leaves the default value, and two matches make SingleOrDefault throw.
-            this.BranchMasterSC.NDPID = Company.Data.Companies.Where(r => r.NFIRMNUMBER == this.BranchMasterSC.NFIRMNUMBER).Select(d => d.NDPID).SingleOrDefault();
+            this.BranchMasterSC.NDPID = BelmeRa.Data.Companies.Where(r => r.NFIRMNUMBER == this.BranchMasterSC.NFIRMNUMBER).Select(d => d.NDPID).SingleOrDefault();
 
             this.IsLoading = true;
             // A handler is added on every save or delete, and the completion handler removes it

@@ -4,7 +4,6 @@ using System.Windows.Controls;
 using DevExpress.Charts.Model;
 using AppControls;
 using BelmeRa.BLL;
-using ApplicationAssembly;
 using BelmeRa.Model.Masters;
 using DevExpress.Xpf.Grid;
 using System.Windows.Markup;
@@ -14,11 +13,7 @@ using DevExpress.Xpf.Bars;
 using BelmeRa.Reports;
 using DevExpress.XtraReports.UI;
 using DevExpress.Xpf.Grid.Native;
-using ApplicationAssembly.Masters.Client;
 using System.ComponentModel.DataAnnotations;
-using ApplicationAssembly.Masters.System;
-using BelmeRa.View.Masters.System.Admin;
-using ApplicationAssembly.Masters;
 
 #endregion Using namespaces.
 

@@ -10,7 +10,6 @@ using BelmeRa.Model.Masters;
 
 using BelmeRa.Reports;
 
-using ReportManager;
 
 using System;
 

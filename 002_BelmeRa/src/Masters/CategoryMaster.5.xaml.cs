@@ -7,7 +7,6 @@ using System.ServiceModel;
 using System.Windows;
 using BelmeRa.MastersRef;
 using AppControls;
-using BelmeRa.Model.Broker;
 using System.Windows.Controls;
 
 namespace BelmeRa.Masters

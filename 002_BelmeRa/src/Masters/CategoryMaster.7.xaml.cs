@@ -34,7 +34,6 @@ using System.ComponentModel;
 
 using System.Runtime.Serialization.Json;
 
-using CPWrapper;
 
 using Newtonsoft.Json;
 

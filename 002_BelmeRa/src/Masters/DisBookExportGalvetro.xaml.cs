@@ -1,5 +1,4 @@
 using DevExpress.Xpf.Grid;
-using BelmeRa.CommonServices.Model;
 using BelmeRa.Model;
 using BelmeRa.Model.Masters;
 using System;

@@ -12,16 +12,10 @@ using System.Windows.Documents;
 using System.Windows.Media.Animation;
 using System.Xml.Linq;
 using System.ServiceModel.Dispatcher;
-using BelmeRa.Model.Error;
-using BelmeRa.ErrorHandler.Extension;
 using BelmeRa.Model;
 using DevExpress.Xpf.Grid;
 using MastersRef = BelmeRa.MastersRef;
-using BelmeRa.Trans;
 using AppControls;
-using AppControls.Grid;
-using BelmeRa.Model.Contracts;
-using BelmeRa.ClientReferences;
 using DevExpress.Xpf.Editors;
 using DevExpress.Xpf.Editors.Validation;
 

@@ -4,7 +4,6 @@ using DevExpress.Xpf.Grid;
 using BelmeRa.Model;
 using BelmeRa.Model.Masters;
 using BelmeRa.MastersRef;
-using BelmeRa.Properties;
 using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;

@@ -2,6 +2,7 @@
 
 using AppControls;
 using DevExpress.Xpf.Grid;
+using BelmeRa.Helpers;
 using BelmeRa.HelpersRef;
 using BelmeRa.Model;
 using BelmeRa.Model.HelpList;

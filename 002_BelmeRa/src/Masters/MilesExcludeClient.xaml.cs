@@ -472,7 +472,7 @@ namespace BelmeRa.Masters
 
             // One line per output row, in the form "boid,transaction type,Y or N,CA type", joined
             // with the platform newline.
-            return Serialization.Client.Serialize(string.Join(Environment.NewLine, lstExcludeClientcopy.Select(c => c.cclientboid + "," + c.CTRANSACTIONTYPEDATA + "," + c.CTRANTYPEYorN + "," + c.ccatype)));
+            return Decompressor.Serialize(string.Join(Environment.NewLine, lstExcludeClientcopy.Select(c => c.cclientboid + "," + c.CTRANSACTIONTYPEDATA + "," + c.CTRANTYPEYorN + "," + c.ccatype)));
         }
 
         /// <summary>

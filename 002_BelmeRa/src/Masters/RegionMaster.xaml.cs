@@ -132,7 +132,7 @@ namespace BelmeRa.Masters
             currState = this.Data.GetCurrentFormState();
             // SingleOrDefault gives the default NDPID when no company has this firm number, and
             // throws when more than one does.
-            RegionMasterSC.NDPID = Data.Companies.Where(c => c.NFIRMNUMBER == RegionMasterSC.NFIRMNUMBER).Select(c => c.NDPID).SingleOrDefault();
+            RegionMasterSC.NDPID = BelmeRa.Data.Companies.Where(c => c.NFIRMNUMBER == RegionMasterSC.NFIRMNUMBER).Select(c => c.NDPID).SingleOrDefault();
 
             this.IsLoading = true;
             objSrvMaster.SaveRegionDetailsCompleted += new EventHandler<SaveRegionDetailsCompletedEventArgs>(Master_SaveRegionDetailsCompleted);

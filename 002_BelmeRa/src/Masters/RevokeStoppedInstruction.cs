@@ -39,7 +39,7 @@ namespace BelmeRa.Masters
             InitializeComponent();
             mProxy = ServiceFactory.GetMastersSrvClient();
             this.WindowType = vCurrWindowType;
-            cmbClient.ItemsSource = Data.Companies;
+            cmbClient.ItemsSource = BelmeRa.Data.Companies;
             cmbClient.EditValue = Company.Current.NFIRMNUMBER;
             // The grid loads at once for the firm that is current when the screen opens.
             OnRefresh();

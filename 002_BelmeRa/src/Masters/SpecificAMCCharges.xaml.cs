@@ -14,7 +14,6 @@ using BelmeRa.MastersRef;
 using BelmeRa.HelpersRef;
 using System.Linq;
 using System.IO;
-using AppControls.MyClasses;
 
 namespace BelmeRa.Masters
 {

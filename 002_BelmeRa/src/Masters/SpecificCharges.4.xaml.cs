@@ -6,6 +6,7 @@ using BelmeRa.Model;
 using BelmeRa.Model.Masters;
 using AppControls;
 using Client = BelmeRa.BLL.Masters.Client;
+using BelmeRa.BLL.Common;
 using System.Data;
 
 namespace BelmeRa.Masters

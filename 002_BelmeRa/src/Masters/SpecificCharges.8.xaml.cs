@@ -7,7 +7,6 @@ using BelmeRa.Model;
 using BelmeRa.Model.Helpers;
 using BelmeRa.Model.Masters;
 using BelmeRa.MastersRef;
-using BelmeRa.Properties;
 using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;

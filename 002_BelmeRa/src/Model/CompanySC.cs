@@ -8,25 +8,25 @@ namespace BelmeRa.Model
     [DataContract]
     public class CompanySC : ModelBase<CompanySC>
     {
-        private string _CADDRESS1;
+        private object _CADDRESS1;
         [DataMember]
-        public string CADDRESS1
+        public object CADDRESS1
         {
             get { return _CADDRESS1; }
             set { SetValue(ref _CADDRESS1, value, "CADDRESS1"); }
         }
 
-        private string _CADDRESS2;
+        private object _CADDRESS2;
         [DataMember]
-        public string CADDRESS2
+        public object CADDRESS2
         {
             get { return _CADDRESS2; }
             set { SetValue(ref _CADDRESS2, value, "CADDRESS2"); }
         }
 
-        private string _CADDRESS3;
+        private object _CADDRESS3;
         [DataMember]
-        public string CADDRESS3
+        public object CADDRESS3
         {
             get { return _CADDRESS3; }
             set { SetValue(ref _CADDRESS3, value, "CADDRESS3"); }
@@ -104,9 +104,9 @@ namespace BelmeRa.Model
             set { SetValue(ref _CCOMPANYADD5, value, "CCOMPANYADD5"); }
         }
 
-        private string _CCOMPANYCITYSTATEPIN;
+        private object _CCOMPANYCITYSTATEPIN;
         [DataMember]
-        public string CCOMPANYCITYSTATEPIN
+        public object CCOMPANYCITYSTATEPIN
         {
             get { return _CCOMPANYCITYSTATEPIN; }
             set { SetValue(ref _CCOMPANYCITYSTATEPIN, value, "CCOMPANYCITYSTATEPIN"); }

@@ -28,9 +28,9 @@ namespace BelmeRa.Report
         public CourierMasterDOSFile(int vMaxProgressCount, AppControls.BaseControl vCurrParrent) : base(vMaxProgressCount)
         {
             // Tab header contrent create
-            DXTabItem lcDXTabItem = vCurrParrent.AddTabItem(ucReportViewer, ucReportViewer.ReportTabHeader);
+            DXTabItem lcDXTabItem = vCurrParrent.AddTabItem(vLoader, vLoader.ReportTabHeader);
             // Attached here so the handler is in place before PrintDOSFile starts the worker.
-            bwImportXML.DoWork += new DoWorkEventHandler(bwImportXML_DoWork);
+            bw.DoWork += new DoWorkEventHandler(bwImportXML_DoWork);
         }
 
         void bwImportXML_DoWork(object sender, System.ComponentModel.DoWorkEventArgs e)
@@ -60,7 +60,7 @@ namespace BelmeRa.Report
 
             // BackgroundWorker throws if still busy, so a new print must wait for the previous
             // run.
-            bwImportXML.RunWorkerAsync(lcArguments);
+            bw.RunWorkerAsync(lcArguments);
         }
 
         int cCountValueLen;
@@ -101,11 +101,11 @@ namespace BelmeRa.Report
             {
                 PrintRecords(vReportCourierMasterSC.Take(lcPerSizeSplit).ToList(), vReportCourierMasterParamSC, lcPerSizeSplit);
 
-                wBytes = new UTF8Encoding(true).GetBytes(sbAllContent.ToString());
+                vBytes = new UTF8Encoding(true).GetBytes(sbl.ToString());
 
-                vWriteStream.Write(wBytes, 0, wBytes.Length);
+                vWriteStream.Write(vBytes, 0, vBytes.Length);
 
-                cWrittenByetes = wBytes.Length;
+                cWrittenByetes = vBytes.Length;
 
                 // Consumes the caller's list; the smaller count keeps the short last batch in
                 // range.
@@ -116,18 +116,18 @@ namespace BelmeRa.Report
                 cRowsProcessedInLastRun -= cCountValueLen;
 
                 // Cleared so no batch's text is written twice.
-                sbAllContent.Clear();
+                sbl.Clear();
 
                 //Report change done to reset the value of progressbar
-                bwImportXML.ReportProgress(cRowsProcessedInLastRun);
+                bw.ReportProgress(cRowsProcessedInLastRun);
             }
 
             // GetBytes never emits the byte-order mark, even with the encoding built with true.
-            wBytes = new UTF8Encoding(true).GetBytes(sbAllContent.ToString());
+            vBytes = new UTF8Encoding(true).GetBytes(sbl.ToString());
 
-            vWriteStream.Write(wBytes, 0, wBytes.Length);
+            vWriteStream.Write(vBytes, 0, vBytes.Length);
 
-            cWrittenByetes = wBytes.Length;
+            cWrittenByetes = vBytes.Length;
         }
 
         /// <summary>
@@ -149,19 +149,19 @@ namespace BelmeRa.Report
             {
                 if (cCurrPageNo == -1)
                 {
-                    PrintPageHeaderPara(true, null, null);
+                    PrintReportHeader(true, null, null);
                     PrintColumnHeader();
                     cCurrPageNo = 0;
                 }
 
                 // Once 66 lines are counted, the next row first closes the page and starts a new
                 // one with headers.
-                if (cCurrLineNo + 1 > 66)
+                if (intLineno + 1 > 66)
                 {
                     //Page end para
                     PrintPageEndPara(0, 0);
 
-                    PrintPageHeaderPara(false, null, null);
+                    PrintReportHeader(false, null, null);
                     PrintColumnHeader();
                 }
 
@@ -176,25 +176,25 @@ namespace BelmeRa.Report
                 lcPrintLine = string.Format("{0} {1}", lcPrintLine, Convert.ToString(lcReportCourierMasterSC.CCOURIERCITYPIN).PadRight(33).Substring(0, 33));
                 lcPrintLine = string.Format("{0} {1}", lcPrintLine, Convert.ToString(lcReportCourierMasterSC.CCOURIERPHONEFAX).PadRight(30).Substring(0, 30));
 
-                StringBuilder lcPrintLineSB = sbAllContent.AppendLine(lcPrintLine);
+                StringBuilder lcPrintLineSB = sbl.AppendLine(lcPrintLine);
 
-                cCurrLineNo += 1;
+                intLineno += 1;
             }
 
             // True only in the last batch, when the rows left fit in one batch, so the closing
             // footer prints once.
-            if ((cTotalRowsToBeProcessed <= vTop) && (cCurrLineNo >= 0 && cCurrLineNo < 70))
+            if ((cTotalRowsToBeProcessed <= vTop) && (intLineno >= 0 && intLineno < 70))
             {
                 //Page end para
                 PrintPageEndPara(0, 0);
             }
 
-            return sbAllContent.ToString();
+            return sbl.ToString();
         }
 
         void PrintColumnHeader()
         {
-            StringBuilder lcPrintLineSB = sbAllContent.AppendLine(new string('-', 135));
+            StringBuilder lcPrintLineSB = sbl.AppendLine(new string('-', 135));
 
             string lcPrintLine = string.Empty;
 
@@ -204,11 +204,11 @@ namespace BelmeRa.Report
             lcPrintLine = string.Format("{0} {1}", lcPrintLine, "CITY/PIN".PadRight(36));
             lcPrintLine = string.Format("{0} {1}", lcPrintLine, "PHONE/FAX".PadRight(33));
 
-            lcPrintLineSB = sbAllContent.AppendLine(lcPrintLine);
+            lcPrintLineSB = sbl.AppendLine(lcPrintLine);
 
-            lcPrintLineSB = sbAllContent.AppendLine(new string('-', 135));
+            lcPrintLineSB = sbl.AppendLine(new string('-', 135));
 
-            cCurrLineNo += 3;
+            intLineno += 3;
         }
     }
 }

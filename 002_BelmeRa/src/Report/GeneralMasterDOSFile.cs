@@ -29,8 +29,8 @@ namespace BelmeRa.Report
         public GeneralMasterDOSFile(int vMaxProgressCount, AppControls.BaseControl vCurrParrent) : base(vMaxProgressCount)
         {
             // Tab header contrent create
-            vCurrParrent.AddTabItem(ucReportViewer, ucReportViewer.ReportTabHeader);
-            bwImportXML.DoWork += new DoWorkEventHandler(bwImportXML_DoWork);
+            vCurrParrent.AddTabItem(vLoader, vLoader.ReportTabHeader);
+            bw.DoWork += new DoWorkEventHandler(bwImportXML_DoWork);
         }
 
         void bwImportXML_DoWork(object sender, System.ComponentModel.DoWorkEventArgs e)
@@ -61,7 +61,7 @@ namespace BelmeRa.Report
 
             // BackgroundWorker throws if still busy, so a new print must wait for the previous
             // run.
-            bwImportXML.RunWorkerAsync(lcArguments);
+            bw.RunWorkerAsync(lcArguments);
         }
 
         int cCountValueLen;
@@ -106,11 +106,11 @@ namespace BelmeRa.Report
             {
                 PrintRecords(vReportGeneralMasterSC.Take(lcPerSizeSplit).ToList(), vReportGeneralMasterParamSC, lcPerSizeSplit);
 
-                wBytes = new UTF8Encoding(true).GetBytes(sbAllContent.ToString());
+                vBytes = new UTF8Encoding(true).GetBytes(sbl.ToString());
 
-                vWriteStream.Write(wBytes, 0, wBytes.Length);
+                vWriteStream.Write(vBytes, 0, vBytes.Length);
 
-                cWrittenByetes = wBytes.Length;
+                cWrittenByetes = vBytes.Length;
 
                 // Removes printed rows from the caller's list, which is empty at the end; the
                 // smaller count keeps the last batch in range.
@@ -121,18 +121,18 @@ namespace BelmeRa.Report
                 cRowsProcessedInLastRun -= cCountValueLen;
 
                 // Cleared so each batch's text is written once.
-                sbAllContent.Clear();
+                sbl.Clear();
 
                 //Report change done to reset the value of progressbar
-                bwImportXML.ReportProgress(cRowsProcessedInLastRun);
+                bw.ReportProgress(cRowsProcessedInLastRun);
             }
 
             // GetBytes never emits the byte-order mark, even with the encoding built with true.
-            wBytes = new UTF8Encoding(true).GetBytes(sbAllContent.ToString());
+            vBytes = new UTF8Encoding(true).GetBytes(sbl.ToString());
 
-            vWriteStream.Write(wBytes, 0, wBytes.Length);
+            vWriteStream.Write(vBytes, 0, vBytes.Length);
 
-            cWrittenByetes = wBytes.Length;
+            cWrittenByetes = vBytes.Length;
 
             return lcRetVal;
         }
@@ -166,7 +166,7 @@ namespace BelmeRa.Report
             {
                 if (cCurrPageNo == -1)
                 {
-                    PrintPageHeaderPara(true, null, null);
+                    PrintReportHeader(true, null, null);
 
                     PrintColumnHeader();
 
@@ -175,12 +175,12 @@ namespace BelmeRa.Report
 
                 // Once 66 lines are counted, the next row first closes the page and reprints both
                 // headers.
-                if (cCurrLineNo + 1 > 66)
+                if (intLineno + 1 > 66)
                 {
                     //Page end para
                     PrintPageEndPara(0, 0);
 
-                    PrintPageHeaderPara(false, null, null);
+                    PrintReportHeader(false, null, null);
 
                     PrintColumnHeader();
                 }
@@ -195,20 +195,20 @@ namespace BelmeRa.Report
                 lcPrintLine = string.Format("{0} {1}", lcPrintLine, Convert.ToString(lcReportGeneralMasterSC.CGROUPTYPE).PadRight(29).Substring(0, 29));
                 lcPrintLine = string.Format("{0} {1}", lcPrintLine, Convert.ToString(lcReportGeneralMasterSC.CBRANCHNAME).PadRight(29).Substring(0, 29));
 
-                StringBuilder lcPrintLineSB = sbAllContent.AppendLine(lcPrintLine);
+                StringBuilder lcPrintLineSB = sbl.AppendLine(lcPrintLine);
 
-                cCurrLineNo += 1;
+                intLineno += 1;
             }
 
             // True only in the last batch, when the rows left fit in one batch, so the closing
             // footer prints once.
-            if ((cTotalRowsToBeProcessed <= vTop) && (cCurrLineNo >= 0 && cCurrLineNo < 70))
+            if ((cTotalRowsToBeProcessed <= vTop) && (intLineno >= 0 && intLineno < 70))
             {
                 //Page end para
                 PrintPageEndPara(0, 0);
             }
 
-            return sbAllContent.ToString();
+            return sbl.ToString();
         }
 
         /// <summary>
@@ -216,7 +216,7 @@ namespace BelmeRa.Report
         /// </summary>
         void PrintColumnHeader()
         {
-            StringBuilder lcPrintLineSB = sbAllContent.AppendLine(new string('-', 135));
+            StringBuilder lcPrintLineSB = sbl.AppendLine(new string('-', 135));
 
             string lcPrintLine = string.Empty;
 
@@ -226,11 +226,11 @@ namespace BelmeRa.Report
             lcPrintLine = string.Format("{0} {1}", lcPrintLine, "Group Type".PadRight(29));
             lcPrintLine = string.Format("{0} {1}", lcPrintLine, "Branch".PadRight(29));
 
-            lcPrintLineSB = sbAllContent.AppendLine(lcPrintLine);
+            lcPrintLineSB = sbl.AppendLine(lcPrintLine);
 
-            lcPrintLineSB = sbAllContent.AppendLine(new string('-', 135));
+            lcPrintLineSB = sbl.AppendLine(new string('-', 135));
 
-            cCurrLineNo += 3;
+            intLineno += 3;
         }
     }
 }

@@ -28,7 +28,7 @@ namespace BelmeRa.Report
         public OpeningBalanceMasterDOSFile(int vMaxProgressCount, BaseControl vCurrParrent) : base(vMaxProgressCount)
         {
             vCurrParrent.AddTabItem(this, ReportTabHeader);
-            bgWorker.DoWork += new DoWorkEventHandler(bgWorker_DoWork);
+            bw.DoWork += new DoWorkEventHandler(bgWorker_DoWork);
         }
 
         private void bgWorker_DoWork(object sender, DoWorkEventArgs e)
@@ -53,7 +53,7 @@ namespace BelmeRa.Report
 
             // BackgroundWorker throws InvalidOperationException if this runs again while the
             // previous run is still busy.
-            bgWorker.RunWorkerAsync(objArr);
+            bw.RunWorkerAsync(objArr);
         }
 
         public int StartWriting(Stream vWriteStream,
@@ -62,7 +62,7 @@ namespace BelmeRa.Report
         {
             Int32 iRetval = 0;
             // -1 makes the first record of the whole report print the report header once.
-            iLinesPerPage = -1;
+            intPageo = -1;
 
             iRecordsCount = vListReportOpeningBalanceMasterSC.Count;
 
@@ -84,11 +84,11 @@ namespace BelmeRa.Report
             {
                 string strResult = CreateStringFromList(vListReportOpeningBalanceMasterSC.Take(pageSize).ToList(), vReportOpeningBalanceMasterParamSC, pageSize);
 
-                // CreateStringFromList appends into strReport, so the bytes come from that buffer.
+                // CreateStringFromList appends into sbl, so the bytes come from that buffer.
                 // GetBytes emits no byte order mark; the true flag only affects GetPreamble.
-                bArrResult = new UTF8Encoding(true).GetBytes(strReport.ToString());
-                vWriteStream.Write(bArrResult, 0, bArrResult.Length);
-                this.iCurrentPrintStatusByte = bArrResult.Length;
+                vBytes = new UTF8Encoding(true).GetBytes(sbl.ToString());
+                vWriteStream.Write(vBytes, 0, vBytes.Length);
+                this.iCurrentPrintStatusByte = vBytes.Length;
 
                 // The last chunk can be shorter than pageSize, so at most the remaining count is
                 // removed.
@@ -101,15 +101,15 @@ namespace BelmeRa.Report
                 this.iRecordsSum -= iRecordsVoucherCount;
 
                 // Emptied so the next chunk does not write this text again.
-                strReport.Clear();
+                sbl.Clear();
 
-                bgWorker.ReportProgress(this.iRecordsSum);
+                bw.ReportProgress(this.iRecordsSum);
 
             }
 
-            bArrResult = new UTF8Encoding(true).GetBytes(strReport.ToString());
-            vWriteStream.Write(bArrResult, 0, bArrResult.Length);
-            this.iCurrentPrintStatusByte = bArrResult.Length;
+            vBytes = new UTF8Encoding(true).GetBytes(sbl.ToString());
+            vWriteStream.Write(vBytes, 0, vBytes.Length);
+            this.iCurrentPrintStatusByte = vBytes.Length;
 
             return iRetval;
         }
@@ -118,21 +118,21 @@ namespace BelmeRa.Report
         {
             // StartWriting uses this chunk size to lower the progress count.
             iRecordsVoucherCount = vListReportOpeningBalanceMasterSC.Count;
-            PrintPageHeaderPara(vReportOpeningBalanceMasterParamSC);
+            PrintHeader(vReportOpeningBalanceMasterParamSC);
 
 
             foreach (ReportOpeningBalanceMasterSC objReportOpeningBalanceMasterSC in vListReportOpeningBalanceMasterSC)
             {
-                if (iLinesPerPage == -1)
+                if (intPageo == -1)
                 {
                     PrintReportHeader(true, null, null);
                     FillTableHeader();
-                    iLinesPerPage = 0;
+                    intPageo = 0;
                 }
 
                 // A page holds at most 66 lines, so the next record starts a new page with its
                 // headers.
-                if ((iCurrentLine + 1) > 66)
+                if ((intLineno + 1) > 66)
                 {
                     PrintPageEndPara(0, 0);
                     PrintReportHeader(false, null, null);
@@ -153,10 +153,10 @@ namespace BelmeRa.Report
                 strLine1 = string.Format(Resources.ReportWidth, strLine1, Convert.ToString(objReportOpeningBalanceMasterSC.NCREDIT == 0 ? "".PadLeft(16, ' ') : string.Format(Resources.NumFormat, objReportOpeningBalanceMasterSC.NCREDIT)).PadLeft(16).Substring(0, 16));
 
 
-                strReport.AppendLine(strLine1);
+                sbl.AppendLine(strLine1);
 
 
-                iCurrentLine++;
+                intLineno++;
             }
 
             // iRecordsCount still holds the count before this chunk, so this is true only on the
@@ -164,8 +164,8 @@ namespace BelmeRa.Report
             // print once.
             if (iRecordsCount <= vLinesPerPage)
             {
-                if (iCurrentLine >= 0 & iCurrentLine < 70)
-                    strReport.AppendLine(new string('-', 135));
+                if (intLineno >= 0 & intLineno < 70)
+                    sbl.AppendLine(new string('-', 135));
 
                 string strResult = string.Format(Resources.ReportLineStart,
                                                                   Resources.TotalTran.PadRight(97));
@@ -174,18 +174,18 @@ namespace BelmeRa.Report
                 strResult = string.Format(Resources.ReportWidth, strResult, string.Format(Resources.NumFormat, dTotalCreditAmt).PadLeft(16).Substring(0, 16));
 
 
-                strReport.AppendLine(strResult);
-                strReport.AppendLine(new string('-', 135));
+                sbl.AppendLine(strResult);
+                sbl.AppendLine(new string('-', 135));
 
                 PrintPageEndPara(0, 0);
             }
 
-            return strReport.ToString();
+            return sbl.ToString();
         }
 
         private void FillTableHeader()
         {
-            strReport.AppendLine(new string('-', 135));
+            sbl.AppendLine(new string('-', 135));
 
             string strResult = string.Format(Resources.ReportLineStart,
                                                               Convert.ToString(Resources.ACCOUNTCODE).PadRight(17));
@@ -194,10 +194,10 @@ namespace BelmeRa.Report
             strResult = string.Format(Resources.ReportWidth, strResult, Convert.ToString(Resources.Branch_Name).PadRight(36));
             strResult = string.Format(Resources.ReportWidth, strResult, Convert.ToString(Resources.Debit).PadRight(15));
             strResult = string.Format(Resources.ReportWidth, strResult, Convert.ToString(Resources.Credit).PadRight(11));
-            strReport.AppendLine(strResult);
-            strReport.AppendLine(new string('-', 135));
+            sbl.AppendLine(strResult);
+            sbl.AppendLine(new string('-', 135));
             // Two rule lines and the caption line.
-            iCurrentLine += 3;
+            intLineno += 3;
         }
     }
 }

@@ -55,7 +55,7 @@ namespace BelmeRa.Report
             : base(vMaxProgressCount)
         {
             DXTabItem ReportTabItem = vCurrParrent.AddTabItem(this, this.ReportTabHeader);
-            this.bgWork.DoWork += bgWorkAutoDISPrint_DoWork;
+            this.bw.DoWork += bgWorkAutoDISPrint_DoWork;
         }
         /// <summary>
         /// Runs on the worker thread. Cancellation is checked once, before any output; once writing
@@ -148,7 +148,7 @@ namespace BelmeRa.Report
             vParametersAutoDisPrint.PrintAutoDISClientDetailsSC = vResult;
             vParametersAutoDisPrint.mPrintAutoDISClientParamSC = vPrintAutoDISClientParamSC;
             vParametersAutoDisPrint.Stream = vStream;
-            bgWork.RunWorkerAsync(vParametersAutoDisPrint);
+            bw.RunWorkerAsync(vParametersAutoDisPrint);
             return null;
         }
         /// <summary>
@@ -184,9 +184,9 @@ namespace BelmeRa.Report
                 // UTF8Encoding(true) only offers a byte-order mark through GetPreamble; GetBytes
                 // never adds one, so every chunk written here is plain UTF-8 with no mark between
                 // chunks.
-                bytes = new UTF8Encoding(true).GetBytes(sb.ToString());
-                vWriteStream.Write(bytes, 0, bytes.Length);
-                allLength = bytes.Length;
+                vBytes = new UTF8Encoding(true).GetBytes(sb.ToString());
+                vWriteStream.Write(vBytes, 0, vBytes.Length);
+                allLength = vBytes.Length;
                 // The count is clamped because the final chunk can be shorter than setrow;
                 // totrecno tracks the list length until then. With 7 and 4, this removes 4, then
                 // min(3, 4) = 3.
@@ -197,11 +197,11 @@ namespace BelmeRa.Report
                 // count, not a percentage.
                 remrecno = remrecno - progresscount;
                 sb = sb.Clear();
-                this.bgWork.ReportProgress(remrecno);
+                this.bw.ReportProgress(remrecno);
             }
-            bytes = new UTF8Encoding(true).GetBytes(sb.ToString());
-            vWriteStream.Write(bytes, 0, bytes.Length);
-            allLength = bytes.Length;
+            vBytes = new UTF8Encoding(true).GetBytes(sb.ToString());
+            vWriteStream.Write(vBytes, 0, vBytes.Length);
+            allLength = vBytes.Length;
             return result;
         }
         /// <summary>
@@ -497,7 +497,7 @@ namespace BelmeRa.Report
             vParametersBoSetupMaster.ReportBoSetupMaster = vResult[0] as List<ReportBoSetupMasterSC>;
             vParametersBoSetupMaster.mBoSetupMasterSC = vRBoSetupMasterSC;
             vParametersBoSetupMaster.Stream = vStream;
-            bgWork.RunWorkerAsync(vParametersBoSetupMaster);
+            bw.RunWorkerAsync(vParametersBoSetupMaster);
             return null;
         }
         public int StartBoSetupMasterWriting(Stream vWriteStream, List<ReportBoSetupMasterSC> vListReportBoSetupMasterSC, RBoSetupMasterSC vBoSetupMasterSC)
@@ -526,18 +526,18 @@ namespace BelmeRa.Report
             {
                 BOSetupConstruct(vListReportBoSetupMasterSC.Take(setrow).ToList(), vBoSetupMasterSC, setrow);
                 //Write to Binary
-                this.bytes = new UTF8Encoding(true).GetBytes(this.sb.ToString());
-                vWriteStream.Write(this.bytes, 0, this.bytes.Length);
-                this.allLength = this.bytes.Length;
+                this.vBytes = new UTF8Encoding(true).GetBytes(this.sb.ToString());
+                vWriteStream.Write(this.vBytes, 0, this.vBytes.Length);
+                this.allLength = this.vBytes.Length;
                 vListReportBoSetupMasterSC.RemoveRange(0, this.totrecno < setrow ? this.totrecno : setrow);
                 this.totrecno = this.totrecno - setrow;
                 remrecno = remrecno - progresscount;
                 this.sb = this.sb.Clear();
-                this.bgWork.ReportProgress(remrecno);
+                this.bw.ReportProgress(remrecno);
             }
-            this.bytes = new UTF8Encoding(true).GetBytes(this.sb.ToString());
-            vWriteStream.Write(this.bytes, 0, this.bytes.Length);
-            this.allLength = this.bytes.Length;
+            this.vBytes = new UTF8Encoding(true).GetBytes(this.sb.ToString());
+            vWriteStream.Write(this.vBytes, 0, this.vBytes.Length);
+            this.allLength = this.vBytes.Length;
             return result;
         }
         /// <summary>
@@ -648,7 +648,7 @@ namespace BelmeRa.Report
             vParametersBranchMaster.ReportBranchMaster = vResult[0] as List<ReportBranchMasterSC>;
             vParametersBranchMaster.mBranchMasterSC = vRBranchMasterSC;
             vParametersBranchMaster.Stream = vStream;
-            bgWork.RunWorkerAsync(vParametersBranchMaster);
+            bw.RunWorkerAsync(vParametersBranchMaster);
             return null;
         }
         public int StartBranchMasterWriting(Stream vWriteStream, List<ReportBranchMasterSC> vListReportBranchMasterSC, RBranchMasterSC vBranchMasterSC)
@@ -663,18 +663,18 @@ namespace BelmeRa.Report
             {
                 res = BranchMasterConstruct(vListReportBranchMasterSC.Take(setrow).ToList(), vBranchMasterSC, setrow);
                 //Write to Binary
-                this.bytes = new UTF8Encoding(true).GetBytes(this.sb.ToString());
-                vWriteStream.Write(this.bytes, 0, this.bytes.Length);
-                this.allLength = this.bytes.Length;
+                this.vBytes = new UTF8Encoding(true).GetBytes(this.sb.ToString());
+                vWriteStream.Write(this.vBytes, 0, this.vBytes.Length);
+                this.allLength = this.vBytes.Length;
                 vListReportBranchMasterSC.RemoveRange(0, this.totrecno < setrow ? this.totrecno : setrow);
                 this.totrecno = this.totrecno - setrow;
                 remrecno = remrecno - progresscount;
                 this.sb = this.sb.Clear();
-                this.bgWork.ReportProgress(remrecno);
+                this.bw.ReportProgress(remrecno);
             }
-            this.bytes = new UTF8Encoding(true).GetBytes(this.sb.ToString());
-            vWriteStream.Write(this.bytes, 0, this.bytes.Length);
-            this.allLength = this.bytes.Length;
+            this.vBytes = new UTF8Encoding(true).GetBytes(this.sb.ToString());
+            vWriteStream.Write(this.vBytes, 0, this.vBytes.Length);
+            this.allLength = this.vBytes.Length;
             return result;
         }
         /// <summary>
@@ -811,7 +811,7 @@ namespace BelmeRa.Report
             vParametersVoucherSeries.mVoucherSeriesSC = vRVoucherSeriesSC;
             this.reportIndex = vReportIndex;
             vParametersVoucherSeries.Stream = vStream;
-            bgWork.RunWorkerAsync(vParametersVoucherSeries);
+            bw.RunWorkerAsync(vParametersVoucherSeries);
         }
 
         public void StartVoucherSeriesWriting(Stream vWriteStream, List<ReportVoucherSeriesSC> vListReportVoucherSeriesSC, RVoucherSeriesSC vVoucherSeriesSC)
@@ -836,18 +836,18 @@ namespace BelmeRa.Report
             {
                 VoucherSeriesConstruct(vListReportVoucherSeriesSC.Take(setrow).ToList(), vVoucherSeriesSC, setrow);
                 //Write to Binary
-                bytes = new UTF8Encoding(true).GetBytes(sb.ToString());
-                vWriteStream.Write(bytes, 0, bytes.Length);
-                allLength = bytes.Length;
+                vBytes = new UTF8Encoding(true).GetBytes(sb.ToString());
+                vWriteStream.Write(vBytes, 0, vBytes.Length);
+                allLength = vBytes.Length;
                 vListReportVoucherSeriesSC.RemoveRange(0, this.totrecno < setrow ? this.totrecno : setrow);
                 this.totrecno = this.totrecno - setrow;
                 remrecno = remrecno - progresscount;
                 sb = sb.Clear();
-                this.bgWork.ReportProgress(remrecno);
+                this.bw.ReportProgress(remrecno);
             }
-            bytes = new UTF8Encoding(true).GetBytes(sb.ToString());
-            vWriteStream.Write(bytes, 0, bytes.Length);
-            allLength = bytes.Length;
+            vBytes = new UTF8Encoding(true).GetBytes(sb.ToString());
+            vWriteStream.Write(vBytes, 0, vBytes.Length);
+            allLength = vBytes.Length;
         }
 
         /// <summary>
@@ -935,7 +935,7 @@ namespace BelmeRa.Report
             this.reportIndex = vReportIndex;
             this.isPrintWriting = 1;
             this.currlineno = 0;
-            bgWork.RunWorkerAsync(vParametersPOAAndNomineeRegister);
+            bw.RunWorkerAsync(vParametersPOAAndNomineeRegister);
         }
 
         private void PrintPOAAndNomineeWriting(Stream vWriteStream, List<ReportPOARegSC> vReportDataCollection, PoaAndNomineeRegisterParamSC vPoaAndNomineeRegisterParamSCData)
@@ -966,18 +966,18 @@ namespace BelmeRa.Report
                 PrintPOAAndNomineeConstruct(mylist, vPoaAndNomineeRegisterParamSCData);
 
                 //Write to Binary
-                bytes = new UTF8Encoding(true).GetBytes(sb.ToString());
-                vWriteStream.Write(bytes, 0, bytes.Length);
-                allLength = bytes.Length;
+                vBytes = new UTF8Encoding(true).GetBytes(sb.ToString());
+                vWriteStream.Write(vBytes, 0, vBytes.Length);
+                allLength = vBytes.Length;
                 vReportDataCollection.RemoveRange(0, this.totrecno < 1000 ? this.totrecno : 1000);
                 this.totrecno = this.totrecno - 1000;
                 remrecno = remrecno - progresscount;
                 sb = sb.Clear();
-                this.bgWork.ReportProgress(remrecno);
+                this.bw.ReportProgress(remrecno);
             }
-            bytes = new UTF8Encoding(true).GetBytes(sb.ToString());
-            vWriteStream.Write(bytes, 0, bytes.Length);
-            allLength = bytes.Length;
+            vBytes = new UTF8Encoding(true).GetBytes(sb.ToString());
+            vWriteStream.Write(vBytes, 0, vBytes.Length);
+            allLength = vBytes.Length;
         }
 
         private void PrintNomineeRegWriting(Stream vWriteStream, List<ReportNomineeRegSC> vReportDataCollection, PoaAndNomineeRegisterParamSC vPoaAndNomineeRegisterParamSCData)
@@ -1005,18 +1005,18 @@ namespace BelmeRa.Report
                 PrintNomineeRegConstruct(mylist, vPoaAndNomineeRegisterParamSCData);
 
                 //Write to Binary
-                bytes = new UTF8Encoding(true).GetBytes(sb.ToString());
-                vWriteStream.Write(bytes, 0, bytes.Length);
-                allLength = bytes.Length;
+                vBytes = new UTF8Encoding(true).GetBytes(sb.ToString());
+                vWriteStream.Write(vBytes, 0, vBytes.Length);
+                allLength = vBytes.Length;
                 vReportDataCollection.RemoveRange(0, this.totrecno < 1000 ? this.totrecno : 1000);
                 this.totrecno = this.totrecno - 1000;
                 remrecno = remrecno - progresscount;
                 sb = sb.Clear();
-                this.bgWork.ReportProgress(remrecno);
+                this.bw.ReportProgress(remrecno);
             }
-            bytes = new UTF8Encoding(true).GetBytes(sb.ToString());
-            vWriteStream.Write(bytes, 0, bytes.Length);
-            allLength = bytes.Length;
+            vBytes = new UTF8Encoding(true).GetBytes(sb.ToString());
+            vWriteStream.Write(vBytes, 0, vBytes.Length);
+            allLength = vBytes.Length;
 
         }
         private void PrintPOAAndNomineeConstruct(List<ReportPOARegSC> vPrintMasterSCCollection, PoaAndNomineeRegisterParamSC vPoaAndNomineeRegisterParamSCData)
@@ -1165,7 +1165,7 @@ namespace BelmeRa.Report
             this.isPrintWriting = 1;
             this.currlineno = 0;
             vParametersFamilyMaster.Stream = vStream;
-            bgWork.RunWorkerAsync(vParametersFamilyMaster);
+            bw.RunWorkerAsync(vParametersFamilyMaster);
             return null;
         }
         public int StartFamilyMasterWriting(Stream vWriteStream, List<ReportFamilyMasterSC> vListReportFamilyMasterSC, RFamilyMasterSC vFamilyMasterSC)
@@ -1193,30 +1193,30 @@ namespace BelmeRa.Report
             {
                 res = FamilyMasterConstruct(vListReportFamilyMasterSC.Take(setrow).ToList(), vFamilyMasterSC, setrow);
                 //Write to Binary
-                this.bytes = new UTF8Encoding(true).GetBytes(this.sb.ToString());
-                vWriteStream.Write(this.bytes, 0, this.bytes.Length);
-                this.allLength = this.bytes.Length;
+                this.vBytes = new UTF8Encoding(true).GetBytes(this.sb.ToString());
+                vWriteStream.Write(this.vBytes, 0, this.vBytes.Length);
+                this.allLength = this.vBytes.Length;
                 vListReportFamilyMasterSC.RemoveRange(0, this.totrecno < setrow ? this.totrecno : setrow);
                 // A single record reports progress both before and after the count is decremented.
                 if (this.totrecno == 1)
                 {
-                    this.bgWork.ReportProgress(remrecno);
+                    this.bw.ReportProgress(remrecno);
                     this.totrecno = this.totrecno - setrow;
                     this.remrecno = this.remrecno - progresscount;
                     this.sb.Clear();
-                    this.bgWork.ReportProgress(remrecno);
+                    this.bw.ReportProgress(remrecno);
                 }
                 else
                 {
                     this.totrecno = this.totrecno - setrow;
                     this.remrecno = this.remrecno - progresscount;
                     this.sb.Clear();
-                    this.bgWork.ReportProgress(remrecno);
+                    this.bw.ReportProgress(remrecno);
                 }
             }
-            this.bytes = new UTF8Encoding(true).GetBytes(this.sb.ToString());
-            vWriteStream.Write(this.bytes, 0, this.bytes.Length);
-            this.allLength = this.bytes.Length;
+            this.vBytes = new UTF8Encoding(true).GetBytes(this.sb.ToString());
+            vWriteStream.Write(this.vBytes, 0, this.vBytes.Length);
+            this.allLength = this.vBytes.Length;
             return result;
         }
         /// <summary>
@@ -1354,7 +1354,7 @@ namespace BelmeRa.Report
             this.isPrintWriting = 1;
             this.currlineno = 0;
             vParametersCharge.Stream = vStream;
-            bgWork.RunWorkerAsync(vParametersCharge);
+            bw.RunWorkerAsync(vParametersCharge);
         }
         public void StartChargeMasterWriting(Stream vWriteStream, List<ReportChargeMasterSC> vListReportChargeMasterSC, RChargeMasterSC vChargeMasterSC)
         {
@@ -1379,18 +1379,18 @@ namespace BelmeRa.Report
                 ChargeMasterConstruct(vListReportChargeMasterSC.Take(setrow).ToList(), vChargeMasterSC, setrow);
 
                 //Write to Binary
-                bytes = new UTF8Encoding(true).GetBytes(sb.ToString());
-                vWriteStream.Write(bytes, 0, bytes.Length);
-                allLength = bytes.Length;
+                vBytes = new UTF8Encoding(true).GetBytes(sb.ToString());
+                vWriteStream.Write(vBytes, 0, vBytes.Length);
+                allLength = vBytes.Length;
                 vListReportChargeMasterSC.RemoveRange(0, this.totrecno < setrow ? this.totrecno : setrow);
                 this.totrecno = this.totrecno - setrow;
                 remrecno = remrecno - progresscount;
                 sb = sb.Clear();
-                this.bgWork.ReportProgress(remrecno);
+                this.bw.ReportProgress(remrecno);
             }
-            bytes = new UTF8Encoding(true).GetBytes(sb.ToString());
-            vWriteStream.Write(bytes, 0, bytes.Length);
-            allLength = bytes.Length;
+            vBytes = new UTF8Encoding(true).GetBytes(sb.ToString());
+            vWriteStream.Write(vBytes, 0, vBytes.Length);
+            allLength = vBytes.Length;
         }
         private void ChargeMasterConstruct(List<ReportChargeMasterSC> vListReportChargeMasterSC, RChargeMasterSC vRChargeMasterSC, int vProgressCount)
         {

@@ -4,17 +4,7 @@ using DevExpress.Xpf.DocumentViewer;
 using DevExpress.Xpf.Grid;
 using DevExpress.XtraReports.UI;
 using BelmeRa.BLL;
-using BelmeRa.BusinessNeed;
-using BelmeRa.Common.Constants;
-using BelmeRa.Config;
-using BelmeRa.Linq;
 using BelmeRa.Model;
-using BelmeRa.ViewModel;
-using BelmeRa.Win10.Desktop.Control;
-using BelmeRa.Win10.Desktop.Control.DoSControl;
-using BelmeRa.Win10.Desktop.Control.MessageControl;
-using BelmeRa.Win10.Desktop.ViewModels;
-using BelmeRa.Win10.Desktop.ViewModels.Authorize;
 using System;
 using System.Windows;
 

@@ -3,8 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using BelmeRa;
 using BelmeRa.BLL;
-using BelmeRa.BLL.UpdateManager;
-using BelmeRa.Converter;
 using BelmeRa.Model;
 using BelmeRa.Model.Reports;
 

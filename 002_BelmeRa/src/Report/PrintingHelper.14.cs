@@ -1,6 +1,5 @@
 using DevExpress.Charts.Native;
 using BelmeRa.BLL;
-using BelmeRa.Model.Master;
 using BelmeRa.Model.Reports;
 using System;
 using System.CodeDom;

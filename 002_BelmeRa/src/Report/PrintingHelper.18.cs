@@ -6,7 +6,6 @@ using DevExpress.XtraPrinting.Export;
 using DevExpress.XtraReports.Parameters;
 using DevExpress.XtraReports.UI;
 using DevExpress.XtraSpreadsheet;
-using StockAccounting.Report;
 using System;
 using System.Collections.Generic;
 using System.IO.Compression;

@@ -2,7 +2,6 @@ using System;
 using System.Text;
 using BelmeRa.BLL;
 using BelmeRa.Model;
-using Util.Extensions;
 
 namespace BelmeRa.Report
 {

@@ -1,12 +1,9 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using BelmeRa.BLL.Reports;
 using BelmeRa.Model;
-using BelmeRa.Model.Accounts;
 using BelmeRa.Model.Reports;
 using BelmeRa.BLL;
-using BelmeRa.Model.Maintenance;
 
 namespace BelmeRa.Report
 {

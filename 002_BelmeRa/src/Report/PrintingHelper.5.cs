@@ -2,10 +2,8 @@
 #pragma warning disable IDE0060 // Remove unused parameter
 
 using BelmeRa.BLL;
-using BelmeRa.Display;
 using BelmeRa.Model;
 using BelmeRa.Model.Reports;
-using BelmeRa.Utility;
 using System;
 using System.Collections.Generic;
 using System.IO;

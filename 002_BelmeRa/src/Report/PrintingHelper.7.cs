@@ -1,8 +1,6 @@
 using AppControls;
 using DevExpress.XtraPrinting;
 using Ionic.Zip;
-using BelmeRa.Common;
-using BelmeRa.Common.Helper;
 using BelmeRa.Model;
 using BelmeRa.Model.Reports;
 using System;

@@ -16,14 +16,8 @@ using Ionic.Zip;
 using Ionic.BZip2;
 
 using BelmeRa.Model;
-using BelmeRa.Model.Master;
-using BelmeRa.Model.BackOffice;
-using BelmeRa.Model.DPStatic;
-using BelmeRa.Model.Bills;
 using BelmeRa.Model.Reports;
-using BelmeRa.Model.VelmeRa;
 
-using Access.Common.Service;
 using DevExpress.Xpf.Printing;
 
 #endregion

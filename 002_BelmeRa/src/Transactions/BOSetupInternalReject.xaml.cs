@@ -22,7 +22,6 @@ using DevExpress.XtraPrinting.BarCode;
 using BelmeRa.HelpersRef;
 using BelmeRa.TransactionsRef;
 using System.ServiceModel;
-using BelmeRa.Helpers.BLL;
 using System.ComponentModel.DataAnnotations;
 using MessageBoxButton = DevExpress.Xpf.Core.MessageBoxButton;
 

@@ -1,4 +1,3 @@
-using AppBLL;
 using AppControls;
 using BelmeRa;
 using BelmeRa.DataControls;

@@ -1,9 +1,7 @@
 using AppControls;
 using DevExpress.Xpf.Editors;
 using DevExpress.Xpf.Grid;
-using BelmeRa.BLL.Transactions;
 using BelmeRa.Model;
-using BelmeRa.Model.FileManipulator;
 using BelmeRa.Model.Transactions;
 using System;
 using System.Linq;

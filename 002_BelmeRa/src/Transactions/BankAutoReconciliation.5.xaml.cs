@@ -1,10 +1,8 @@
 using AppControls;
 using DevExpress.Utils;
 using DevExpress.XtraRichEdit.Layout;
-using BelmeRa.CommonOperationsRef;
 using BelmeRa.DataControls;
 using BelmeRa.Model;
-using BelmeRa.Model.Consts;
 using BelmeRa.Model.Transactions;
 using BelmeRa.TransactionsRef;
 using Newtonsoft.Json;

@@ -6,7 +6,6 @@ using DevExpress.XtraPrinting;
 using DevExpress.XtraReports.UI;
 using BelmeRa.BLL;
 using BelmeRa.Model;
-using BelmeRa.Model.Report;
 using BelmeRa.Model.Transactions;
 using System;
 using System.Collections.ObjectModel;

@@ -3,17 +3,10 @@ using System.Linq;
 using System.Windows;
 using System.Windows.Controls;
 using BelmeRa.Model;
-using BelmeRa.Model.BcConnection;
-using BelmeRa.Model.Common;
 using BelmeRa.Model.Masters;
-using BelmeRa.Model.Masters.CompanyMaster;
-using BelmeRa.Model.Masters.TransactionMaster;
-using BelmeRa.Model.Properties;
-using BelmeRa.Model.SystemSetup;
 using BelmeRa.Model.Transactions;
 using System.Data.SqlTypes;
 using DevExpress.Xpf.Charts;
-using AppProperties;
 
 namespace BelmeRa.Transactions
 {

@@ -2,12 +2,9 @@ using System;
 using System.Windows;
 using System.Windows.Controls;
 using AppControls;
-using BelmeRa.BLL.Commands;
 using BelmeRa.Model;
 using DevExpress.Xpf.Grid;
-using BelmeRa.Model.Payroll;
 using BelmeRa.Model.Transactions;
-using BelmeRa.BLL.Queries;
 
 
 

@@ -4,8 +4,6 @@ using System.Windows.Controls;
 using System.Windows.Forms;
 using BelmeRa.Model.Masters;
 using BelmeRa.Model.Transactions;
-using BelmeRa.Model.TransactionParam;
-using BelmeRa.Model.MasterParam;
 using AppControls;
 using BelmeRa.Model;
 using DevExpress.Spreadsheet;
@@ -14,19 +12,14 @@ using DevExpress.Xpf.RichEdit;
 using DevExpress.Xpf.Printing;
 using Newtonsoft.Json;
 using DevExpress.Xpf.Bars;
-using BelmeRa.Model.Warehouse;
-using BelmeRa.Model.Accounts;
 using DevExpress.Data.Filtering;
 using DevExpress.Xpf.Ribbon;
-using BelmeRa.Model.User;
 using DevExpress.Xpf.Docking;
-using BelmeRa.Model.Global;
 using DevExpress.XtraRichEdit.Layout;
 using DevExpress.XtraPrinting;
 using DevExpress.Data.Linq;
 
 using System.ServiceModel;
-using BelmeRa.Model.Production;
 
 namespace BelmeRa.Transactions
 {

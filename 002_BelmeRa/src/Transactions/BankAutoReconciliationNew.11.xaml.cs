@@ -4,12 +4,7 @@ namespace BelmeRa.Transactions
     using DevExpress.Xpf.Core;
     using DevExpress.Xpf.DXBinding;
     using DevExpress.Xpf.Grid;
-    using BelmeRa.BLL.Payroll;
-    using BelmeRa.BLL.Payroll.Advance;
-    using BelmeRa.Model.Payroll.Payroll;
     using BelmeRa.Model.Transactions;
-    using BelmeRa.Model.Universal;
-    using BelmeRa.Windows;
     using Microsoft.CSharp.RuntimeBinder;
     using System.Windows;
     using System.Windows.Controls;

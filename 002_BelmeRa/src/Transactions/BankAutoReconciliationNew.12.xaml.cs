@@ -1,6 +1,3 @@
-using AppBase.Model;
-using AppBase.Model.ClientControl;
-using AppBase.ViewModel;
 using AppControls;
 using DevExpress.Xpf.Core;
 using DevExpress.Xpf.Grid;

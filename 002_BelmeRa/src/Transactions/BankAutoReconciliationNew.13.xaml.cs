@@ -1,11 +1,8 @@
 using AppControls;
 using DevExpress.Xpf.Charts;
 using DevExpress.Xpf.Grid;
-using BelmeRa.BLL.Masters;
-using BelmeRa.BLL.Transactions;
 using BelmeRa.Model;
 using BelmeRa.Model.Masters;
-using BelmeRa.Model.Masters.MasterParams;
 using BelmeRa.Model.Transactions;
 using System.Collections.Generic;
 using System.Linq;

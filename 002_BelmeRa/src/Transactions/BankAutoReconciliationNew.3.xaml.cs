@@ -5,8 +5,6 @@ using System.Windows.Controls;
 using DevExpress.Xpf.Grid;
 using AppControls;
 using BelmeRa.Model.Transactions;
-using BelmeRa.BLL.Transactions.Select;
-using BelmeRa.BLL.Tables;
 
 namespace BelmeRa.Transactions
 {

@@ -10,9 +10,7 @@ using BelmeRa.BLL;
 using BelmeRa.DataControls;
 using BelmeRa.Model;
 using BelmeRa.Model.Transactions;
-using BelmeRa.OLE;
 using BelmeRa.TransactionsRef;
-using BelmeRa.Utility;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations;
@@ -23,9 +21,7 @@ using System.Windows.Controls;
 using System.IO;
 using Font = System.Drawing.Font;
 using DevExpress.XtraPrinting;
-using BelmeRa.Model.Calc;
 using File = System.IO.File;
-using BelmeRa.DefaultParams;
 
 #pragma warning disable CS1591
 

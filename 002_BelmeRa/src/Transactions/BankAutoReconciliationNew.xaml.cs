@@ -11,7 +11,6 @@ using AppControls;
 using BelmeRa.Model;
 using System.Windows.Forms;
 using DevExpress.XtraSpreadsheet.Model;
-using ServiceManagement;
 using System.Collections.ObjectModel;
 using BelmeRa.DataControls;
 using DevExpress.Xpf.LayoutControl;

@@ -394,7 +394,7 @@ namespace BelmeRa.Transactions
                     if (DgvCashBankList.Count == 0)
                     {
                         // The grid view is put into edit mode before the first row is added.
-                        MyTableViewEx.BeginEdit(DgvCashBankListView);
+                        DgvCashBankListView.BeginEditExtended();
 
                         DgvCashBankListView.AddNewEmptyRow(null);
 

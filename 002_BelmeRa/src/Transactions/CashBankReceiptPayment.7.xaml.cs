@@ -1,6 +1,5 @@
 using System.Windows;
 using System.Windows.Controls;
-using BelmeRa.BLL.UtilityClasses;
 using BelmeRa.Model;
 using BelmeRa.Model.Transactions;
 using DevExpress.Xpf.Core;

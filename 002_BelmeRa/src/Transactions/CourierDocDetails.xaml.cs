@@ -68,9 +68,9 @@ namespace BelmeRa.Transactions
 
             InitializeFields();
             InitCombobox();
-            MyControlManager.SetIsRequired(FromControl.FromCode, true);
+            MyControlManager.SetIsRequired(FromControl.TxtFromCODE, true);
             this.txtFilterCode.Validate += new DevExpress.Xpf.Editors.Validation.ValidateEventHandler(txtFilterCode_Validate);
-            FromControl.FromCode.Validate += new DevExpress.Xpf.Editors.Validation.ValidateEventHandler(TxtFromCODE_Validate);
+            FromControl.TxtFromCODE.Validate += new DevExpress.Xpf.Editors.Validation.ValidateEventHandler(TxtFromCODE_Validate);
             dgvCourierData.IsEnabled = false;
             Crud.SetEnable(ButtonType.Cancellation, false); 
         }
@@ -217,18 +217,18 @@ namespace BelmeRa.Transactions
             dgvCourierView.BeginEdit();
 
             EnableFromRadioButtons(false);
-            FromControl.FromCode.IsEnabled = true;
+            FromControl.TxtFromCODE.IsEnabled = true;
 
-            MyControlManager.SetIsRequired(FromControl.FromCode, true);
+            MyControlManager.SetIsRequired(FromControl.TxtFromCODE, true);
             MyControlManager.SetIsRequired(txtFilterCode, false);
 
             if (cboCourierType.SelectedIndex == 0)
             {
-                FromControl.FromCode.IsEnabled = false;
+                FromControl.TxtFromCODE.IsEnabled = false;
             }
             else
             {
-                FromControl.FromCode.IsEnabled = true;
+                FromControl.TxtFromCODE.IsEnabled = true;
             }
 
             // A fresh empty collection has to be bound before AddNewEmptyRow, so the new row is
@@ -255,9 +255,9 @@ namespace BelmeRa.Transactions
             cbDate.Visibility = System.Windows.Visibility.Visible;
             LayerSeparator1.Visibility = System.Windows.Visibility.Visible;
 
-            MyControlManager.SetIsRequired(FromControl.FromCode, false);
+            MyControlManager.SetIsRequired(FromControl.TxtFromCODE, false);
 
-            FromControl.FromCode.IsEnabled = false;
+            FromControl.TxtFromCODE.IsEnabled = false;
             cboCourierType.IsEnabled = false;
 
             // Enabled explicitly here because no grid data is assigned on this path.
@@ -642,13 +642,13 @@ namespace BelmeRa.Transactions
             // Index 0 is "Single". For it the From code and name editors are disabled.
             if (cboCourierType.SelectedIndex == 0)
             {
-                FromControl.FromCode.IsEnabled = false;
-                FromControl.FromName.IsEnabled = false;
+                FromControl.TxtFromCODE.IsEnabled = false;
+                FromControl.txtFromDesc.IsEnabled = false;
             }
             else
             {
-                FromControl.FromCode.IsEnabled = true;
-                FromControl.FromName.IsEnabled = true;
+                FromControl.TxtFromCODE.IsEnabled = true;
+                FromControl.txtFromDesc.IsEnabled = true;
             }
         }
         void _TransactionsSrvClient_GetDataCourierDetailsCompleted(object sender, GetDataCourierDetailsCompletedEventArgs e)
@@ -831,7 +831,7 @@ namespace BelmeRa.Transactions
                 if (Company.IsMultiDP )
                     return cboDPType;
                 else
-                    return FromControl.FromCode; 
+                    return FromControl.TxtFromCODE; 
             }
         }
 

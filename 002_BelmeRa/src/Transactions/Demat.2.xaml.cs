@@ -12,7 +12,6 @@ using BelmeRa.Model;
 using BelmeRa.Model.Transactions;
 using BelmeRa.TransactionsRef;
 using BelmeRa.HelpersRef;
-using BelmeRa.Model.Master;
 
 namespace BelmeRa.Transactions
 {

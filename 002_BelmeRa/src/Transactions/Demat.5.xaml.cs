@@ -3,7 +3,6 @@ using DevExpress.Xpf.Core;
 using DevExpress.Xpf.Editors;
 using DevExpress.Xpf.Grid;
 using DevExpress.Xpf.LayoutControl;
-using BelmeRa.ClientRef;
 using BelmeRa.DataControls;
 using BelmeRa.HelpersRef;
 using BelmeRa.Masters;

@@ -7,16 +7,11 @@ using System.Collections.Generic;
 using DevExpress.Xpf.Grid;
 using BelmeRa.Model;
 using BelmeRa.Model.Transactions;
-using BelmeRa.BLL.Transactions;
 using AppControls;
 using System.Linq;
-using BelmeRa.AppResources;
-using BelmeRa.Logic;
 using DevExpress.Xpf.Core;
-using BelmeRa.Global;
 using BelmeRa.HelpersRef;
 using BelmeRa.TransactionsRef;
-using BelmeRa.Logic.Extensions;
 using CT = BelmeRa.Model.Transactions.CertificateStatusTypeSC;
 namespace BelmeRa.Transactions
 {

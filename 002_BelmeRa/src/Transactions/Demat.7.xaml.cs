@@ -5,13 +5,11 @@ namespace BelmeRa.Transactions
     using System.Windows.Controls;
     using AppControls;
     using DevExpress.Xpf.LayoutControl;
-    using BelmeRa.Common;
     using BelmeRa.Model;
     using BelmeRa.Model.Transactions;
     using BelmeRa.TransactionsRef;
     using DevExpress.Xpf.Editors;
     using DevExpress.Xpf.Grid;
-    using BelmeRa.BLL.VerificationRef;
     
     /// <summary>
     /// Defines the <see cref="Demat" />

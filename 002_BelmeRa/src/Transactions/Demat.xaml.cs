@@ -175,7 +175,7 @@ namespace BelmeRa.Transactions
 
             // The grid is put into edit mode with one empty row, so the first certificate range
             // can be typed straight away.
-            MyTableViewEx.BeginEdit(this.tvView);
+            this.tvView.BeginEditExtended();
             tvView.AddNewEmptyRow(null);
             cmbTempFolio.SelectedIndex = 0;
             // With summary on, only DistNumFrom and DistNumTo are editable. With summary off,
@@ -314,7 +314,7 @@ namespace BelmeRa.Transactions
 		{
             // The pending edit is rolled back before the object is dropped. After Cancel, the form
             // holds an empty DematSC and the grid has no items.
-            DematData.CancelEdit(); MyTableViewEx.CancelEdit(tvView); DematData = null; DematData = new DematSC();
+            DematData.CancelEdit(); tvView.CancelEditExtended(); DematData = null; DematData = new DematSC();
             gfReqForm.Header = Translater.GetMessage(40965); gridControl.ItemsSource = null;
             cmbTransType.SelectedIndex = 0; EnableControls(false); PanTextBox.IsEnabled = false; NRINot.IsEnabled = false; GroupNumber.IsEnabled = false; GroupForm.IsEnabled = false; gfDetails.IsEnabled = false;
             SelectScript.IsEnabled = false;

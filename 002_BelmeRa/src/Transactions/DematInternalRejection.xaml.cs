@@ -151,7 +151,7 @@ namespace BelmeRa.Transactions
         bool AddData()
         {
             ClearAllFields(true);
-            MyTableViewEx.BeginEdit(dgvISINDetailsView);
+            dgvISINDetailsView.BeginEditExtended();
             dgvISINDetailsView.AddNewEmptyRow();
             return true;
         }
@@ -167,7 +167,7 @@ namespace BelmeRa.Transactions
         bool EditData()
         {
             ClearAllFields(true);
-            MyTableViewEx.BeginEdit(dgvISINDetailsView);
+            dgvISINDetailsView.BeginEditExtended();
             if (!string.IsNullOrWhiteSpace(DematInternalRejectData.CREFNO))
             {
                 if (!string.IsNullOrWhiteSpace(DematInternalRejectData.CCLIENTBOID))
@@ -360,7 +360,7 @@ namespace BelmeRa.Transactions
         bool RevertData()
         {
             ClearAllFields(false);
-            MyTableViewEx.CancelEdit(dgvISINDetailsView);
+            dgvISINDetailsView.CancelEditExtended();
             return true;
         }
         #endregion
@@ -464,7 +464,7 @@ namespace BelmeRa.Transactions
                 // Omega discards the record and all three grids. Pending grid edits are cancelled
                 // first, and editing stays available while deleting is off.
                 DematInternalRejectData = new DematInternalRejectSC();
-                MyTableViewEx.CancelEdit(dgvISINDetailsView);
+                dgvISINDetailsView.CancelEditExtended();
                 CurrISINDetails = new ObservableCollection<DematInternalRejectISINDetailsSC>();
                 CurrBOHolding = new ObservableCollection<DematInternalRejectSC>();
                 CurrDematInternalRejectRevokeDetails = new ObservableCollection<DematInternalRejectRevokeDetailsSC>();

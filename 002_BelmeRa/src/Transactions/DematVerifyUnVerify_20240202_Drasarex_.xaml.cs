@@ -3,7 +3,6 @@ using DevExpress.Xpf.Grid;
 using DevExpress.Xpf.Layout.Core;
 using BelmeRa.DataControls;
 using BelmeRa.Model;
-using BelmeRa.Model.ReportParameters;
 using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
@@ -14,8 +13,6 @@ using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Input;
 using BelmeRa.TransactionsRef;
-using BelmeRa.DphierarchyRef;
-using BelmeRa.Model.RevalidationModels;
 using BelmeRa.Model.Transactions;
 
 namespace BelmeRa.Transactions

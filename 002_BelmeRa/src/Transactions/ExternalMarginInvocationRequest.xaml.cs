@@ -183,7 +183,7 @@ namespace BelmeRa.Transactions
         {
             Showevent(true);
             cboFirm.IsEnabled = false;
-            MyTableViewEx.BeginEdit(dgvInfoView);
+            dgvInfoView.BeginEditExtended();
             string Februarycount = Data.CPLEDGORBOID;
             string sesisincode = Data.CISINCODE;
             // Keeps the stored quantity so the quantity check can allow available plus this amount

@@ -3,7 +3,6 @@ using DevExpress.Charts.Native;
 using DevExpress.Data.ExpressionEditor;
 using DevExpress.XtraPrinting.Shape.Native;
 using BelmeRa.HelpersRef;
-using BelmeRa.Migration.Obsolete;
 using BelmeRa.Model;
 using BelmeRa.Model.Masters.Client;
 using BelmeRa.Model.Reports;

@@ -10,9 +10,7 @@ using BelmeRa.DataControls;
 using BelmeRa.HelpersRef;
 using BelmeRa.Model;
 using BelmeRa.Model.Masters.Client;
-using BelmeRa.Model.ReportView;
 using BelmeRa.Model.Transactions;
-using BelmeRa.Model.Validations;
 using BelmeRa.TransactionsRef;
 
 namespace BelmeRa.Transactions

@@ -16,7 +16,6 @@ using BelmeRa.HelpersRef;
 using BelmeRa.TransactionsRef;
 using DevExpress.Xpf.Docking;
 using BelmeRa.Model.Masters;
-using BelmeRa.Common;
 using DevExpress.Xpf.Grid;
 using DevExpress.Xpf.Editors;
 using DevExpress.Xpf.Editors.Validation.Native;

@@ -5,7 +5,6 @@ namespace BelmeRa.Transactions
     using DevExpress.Xpf.Editors.Validation;
     using BelmeRa.HelpersRef;
     using BelmeRa.Model;
-    using BelmeRa.Model.Adjustments;
     using BelmeRa.Model.Masters;
     using BelmeRa.Model.Masters.Client;
     using BelmeRa.Model.Transactions;

@@ -1,6 +1,5 @@
 using BelmeRa.DataControls;
 using BelmeRa.Model;
-using BelmeRa.Model.Common;
 using BelmeRa.Model.Enums;
 using BelmeRa.Model.Transactions;
 using System.Windows;

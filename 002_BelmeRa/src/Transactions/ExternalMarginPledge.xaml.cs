@@ -159,7 +159,7 @@ namespace BelmeRa.Transactions
             // New entries start with the logged-in user as maker and fixed default security type
             // and pledge codes.
             PledgeData = new ExternalMarginPledgeDetailsSC() { CMAKER = User.Current.LoginName, CSECURITYTYPE = "P", CPLEDGECODE = "05", CPLEDGESUBCODE = "55" };
-            MyTableViewEx.BeginEdit(tvIsinDetails);
+            tvIsinDetails.BeginEditExtended();
             DgvISINData = new ObservableCollection<ExternalMarginPledgeISINSC>();
             // An empty row is added so the first ISIN can be typed straight away.
             tvIsinDetails.AddNewEmptyRow(null);
@@ -172,7 +172,7 @@ namespace BelmeRa.Transactions
         public override bool EditData()
         {
             ShowSummary(false, false);
-            MyTableViewEx.BeginEdit(tvIsinDetails);
+            tvIsinDetails.BeginEditExtended();
             // The CMRapId field is editable only during an edit. CancelAdd turns it off again.
             txtCMRapId.IsEnabled = true;
             return true;
@@ -230,7 +230,7 @@ namespace BelmeRa.Transactions
             if (PledgeData.PRFNO != null && PledgeData.PRFNO != 0)
             {
                 PledgeData.CancelEdit();
-                MyTableViewEx.CancelEdit(tvIsinDetails);
+                tvIsinDetails.CancelEditExtended();
             }
             ShowSummary(false, false);
             txtCMRapId.IsEnabled = false;

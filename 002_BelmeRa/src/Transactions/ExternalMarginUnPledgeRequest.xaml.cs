@@ -161,7 +161,7 @@ namespace BelmeRa.Transactions
         {
             SetControlsState(true);
             cboDPId.IsEnabled =false;
-            MyTableViewEx.BeginEdit(tvMargineUNPledge);
+            tvMargineUNPledge.BeginEditExtended();
             // Holding the row's current quantity lets the quantity check allow available plus this
             // amount during the edit.
             nQtyValueDiff = this.Data.NQUANTITY;

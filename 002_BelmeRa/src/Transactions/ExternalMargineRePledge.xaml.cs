@@ -274,7 +274,7 @@ namespace BelmeRa.Transactions
             this.Data.CPLEDGESTATUS = "I";
             
 
-            MyTableViewEx.BeginEdit(tvMargineRePledge);
+            tvMargineRePledge.BeginEditExtended();
             #region SET CONTROLS FOCUS ABILITIES
             SetDataControlState(true);
             // Focus is queued on the dispatcher so it runs after this method returns and the
@@ -305,7 +305,7 @@ namespace BelmeRa.Transactions
 
             SetDataControlState(true);
             cboDpName.IsEnabled = false;
-            MyTableViewEx.BeginEdit(tvMargineRePledge);
+            tvMargineRePledge.BeginEditExtended();
             // Keeps the row's quantity from before the edit. txtMRePledgeQty_Validate adds it back
             // to the limit and falls back to it on rejection.
             _lQtyTOTCNFRMQty = Data.NUNPLEDGEQUANTITY;

@@ -112,7 +112,7 @@ namespace BelmeRa.Transactions
                 // mode.
                 if (CurrDematRejectDetails.Count > 0)
                 {
-                    MyTableViewEx.BeginEdit(DgvDematRejectDetailsView);
+                    DgvDematRejectDetailsView.BeginEditExtended();
                     this.crudOperations.AllowSaving = true;
                 }
             }

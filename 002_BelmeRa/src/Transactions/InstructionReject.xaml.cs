@@ -122,7 +122,7 @@ namespace BelmeRa.Transactions
         private bool AddData()
         {
             MakeReadOnly(true);
-            MyTableViewEx.BeginEdit(dgvISINDetailsView);
+            dgvISINDetailsView.BeginEditExtended();
             dgvISINDetailsView.AddNewEmptyRow(null);
             return true;
         }
@@ -134,7 +134,7 @@ namespace BelmeRa.Transactions
         private bool EditData()
         {
             MakeReadOnly(true);
-            MyTableViewEx.BeginEdit(dgvISINDetailsView);
+            dgvISINDetailsView.BeginEditExtended();
             if (!string.IsNullOrWhiteSpace(Convert.ToString(InstructionRejectData.NSLIPNO)))
             {
                 if (!string.IsNullOrWhiteSpace(InstructionRejectData.CCLIENTBOID))
@@ -206,7 +206,7 @@ namespace BelmeRa.Transactions
             rbtWEB.IsChecked = false;
             rbtBackendEntry.IsChecked = false;
             MakeReadOnly(false);
-            MyTableViewEx.CancelEdit(dgvISINDetailsView);
+            dgvISINDetailsView.CancelEditExtended();
             return true;
         }
 
@@ -314,7 +314,7 @@ namespace BelmeRa.Transactions
             if (superOperations.CurrFormState == FormStates.UnKnown)
             {
                 InstructionRejectData = new InstructionRejectSC();
-                MyTableViewEx.CancelEdit(dgvISINDetailsView);
+                dgvISINDetailsView.CancelEditExtended();
                 CurrBOHolding = new ObservableCollection<InstructionRejectSC>();
                 CurrISINDetails = new ObservableCollection<InstructionRejectISINDetailsSC>();
                 CurrInstructionRevokeDetails = new ObservableCollection<InstructionRejectRevokeDetailsSC>();
@@ -985,7 +985,7 @@ namespace BelmeRa.Transactions
                     // row is not doubled.
                     if (dgvISINDetails.VisibleRowCount == 0)
                     {
-                        MyTableViewEx.BeginEdit(dgvISINDetailsView);
+                        dgvISINDetailsView.BeginEditExtended();
                         dgvISINDetailsView.AddNewEmptyRow(null);
                     }
                     txtInstructionDate.Focus();

@@ -123,7 +123,7 @@ namespace BelmeRa.Transactions
             
             // Resets the three-attempt limit on out-of-year dates for the new voucher.
             ValidateCount = 0;            
-            MyTableViewEx.BeginEdit(DgvJournalVoucherView);    
+            DgvJournalVoucherView.BeginEditExtended();    
 
             // Validate Date 
             bool isValidate = dtpVoucherDate.DoValidate();
@@ -160,7 +160,7 @@ namespace BelmeRa.Transactions
             ControlEnable(true);
             txtVoucherNo.IsEnabled = true;
 
-            MyTableViewEx.BeginEdit(DgvJournalVoucherView);
+            DgvJournalVoucherView.BeginEditExtended();
 
             txtVoucherNo.IsEnabled = true;
 
@@ -200,7 +200,7 @@ namespace BelmeRa.Transactions
             AllJVFilterSeriesData = null;
 
             cboSeriesType.ItemsSource = null;
-            MyTableViewEx.CancelEdit(DgvJournalVoucherView);
+            DgvJournalVoucherView.CancelEditExtended();
 
             ucDetails.DataContext = null;
             DataContext = new JournalVoucherSC { CSERIESTAG = Conversions.ToString(EnumsN.VOUCHERTYPE.MannualEntry), CFINANCIALYEAR = Company.Current.CFINANCIALYEAR };
@@ -1143,7 +1143,7 @@ namespace BelmeRa.Transactions
                                 // the last row.
                                 if (DgvJournalVoucherList.Count == 0)
                                 {
-                                    MyTableViewEx.BeginEdit(DgvJournalVoucherView);
+                                    DgvJournalVoucherView.BeginEditExtended();
                                     DgvJournalVoucherList = new ObservableCollection<JournalVoucherDetailsSC>();
 
                                     DgvJournalVoucherView.AddNewEmptyRow(null);
@@ -1399,7 +1399,7 @@ namespace BelmeRa.Transactions
                     DataContext = new JournalVoucherSC { CSERIESTAG = Conversions.ToString(EnumsN.VOUCHERTYPE.MannualEntry), CFINANCIALYEAR = Company.Current.CFINANCIALYEAR };
 
                     DgvJournalVoucherList = new ObservableCollection<JournalVoucherDetailsSC>();
-                    MyTableViewEx.CancelEdit(DgvJournalVoucherView);
+                    DgvJournalVoucherView.CancelEditExtended();
 
                     ucDetails.DataContext = null;
                 }

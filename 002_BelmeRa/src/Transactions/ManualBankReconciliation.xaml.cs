@@ -4,7 +4,6 @@ using BelmeRa.Model.Reports;
 using BelmeRa.Model.Transactions;
 using BelmeRa.TransactionsRef;
 using System;
-using BelmeRa.Approval;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Input;

@@ -359,7 +359,7 @@ namespace BelmeRa.Transactions
         {
             EnableControls(true);
             dpcmbFirmNo.IsEnabled = false;
-            MyTableViewEx.BeginEdit(MyTableView);
+            MyTableView.BeginEditExtended();
             string lstrPledgorBoid = Data.CPLEDGORBOID;
             
             string lstrCISINCode = Data.CISINCODE;

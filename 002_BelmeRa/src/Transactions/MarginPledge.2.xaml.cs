@@ -11,10 +11,7 @@ using DevExpress.Xpf.Grid;
 using BelmeRa.HelpersRef;
 using BelmeRa.Model;
 using BelmeRa.Model.Transactions;
-using BelmeRa.Resources.Dialogs;
-using BelmeRa.Resources.Dialogs.MarginPledgeDialogs;
 using Ionic.Zip;
-using BelmeRa.Dialogs.DigitalSignatureDialog;
 using DevExpress.Xpf.Spreadsheet;
 using DevExpress.XtraRichEdit;
 using DevExpress.XtraRichEdit.Export;
@@ -154,7 +151,7 @@ namespace BelmeRa.Transactions
                 if (PledgeData.PRFNO != 0)
                 {
                     PledgeData.CancelEdit();
-                    MyTableViewEx.CancelEdit(MyTableView);
+                    MyTableView.CancelEditExtended();
                 }
 
             SetControlStatus(false);

@@ -9,20 +9,11 @@ using System.Windows;
 using System.Windows.Controls;
 using AppControls;
 using DevExpress.XtraPrinting;
-using BelmeRa.CommonData;
-using BelmeRa.ExceptMgmtRef;
 using BelmeRa.Model;
-using BelmeRa.Model.CommonData;
 using DevExpress.XtraReports.UI;
 using BelmeRa.Model.Transactions;
-using BelmeRa.Model.Risk;
-using BelmeRa.Model.Collection;
 using BelmeRa.Model.Masters;
 using BelmeRa.Model.Masters.Client;
-using App.Admin.Masters.Client;
-using BelmeRa.Model.LightModels;
-using AppControls.Utilities;
-using BelmeRa.Model.Response;
 
 namespace BelmeRa.Transactions
 {

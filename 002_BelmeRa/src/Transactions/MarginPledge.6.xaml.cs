@@ -6,7 +6,6 @@ using DevExpress.Xpf.Grid;
 using BelmeRa.DataControls;
 using BelmeRa.HelpersRef;
 using BelmeRa.Model;
-using BelmeRa.Model.HelperEnums;
 using BelmeRa.Model.Transactions;
 using BelmeRa.TransactionsRef;
 using System;

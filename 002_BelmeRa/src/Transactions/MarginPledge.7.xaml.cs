@@ -1,15 +1,11 @@
 using AppControls;
 using DevExpress.Xpf.Docking.Base;
 using DevExpress.Xpf.Grid;
-using BelmeRa.Base;
 using BelmeRa.BLL;
-using BelmeRa.Common;
 using BelmeRa.DataControls;
 using BelmeRa.Model;
 using BelmeRa.Model.Masters;
-using BelmeRa.Model.ServiceClient;
 using BelmeRa.Model.Transactions;
-using BelmeRa.Setups;
 using System;
 using System.Collections.Generic;
 using System.Linq;

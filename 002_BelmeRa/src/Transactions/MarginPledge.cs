@@ -12,7 +12,6 @@ namespace BelmeRa.Transactions
     using BelmeRa.Model.Masters.Client;
     using BelmeRa.Model.Transactions;
     using BelmeRa.TransactionsRef;
-    using LdMetaDataCDSL;
     using System;
     using System.Collections.Generic;
     using System.Linq;

@@ -207,7 +207,7 @@ namespace BelmeRa.Transactions
       };
       // Edit mode is entered before the fresh collection is bound, and an empty row is then added
       // so the first security can be typed straight away.
-      MyTableViewEx.BeginEdit(this.tvMPledge);
+      this.tvMPledge.BeginEditExtended();
       this.DgvISINData = new ObservableCollection<MarginPledgeISINSC>();
       this.tvMPledge.AddNewEmptyRow((object) null);
       this.DgvHoldingData = new ObservableCollection<MarginPledgeHoldingSC>();
@@ -221,7 +221,7 @@ namespace BelmeRa.Transactions
     {
       // Cancel reloads the screen in its non-edit state and re-enables the DP id field.
       this.LoadData(false, false);
-      MyTableViewEx.BeginEdit(this.tvMPledge);
+      this.tvMPledge.BeginEditExtended();
       this.meDpSBIDNo.IsEnabled = true;
       return true;
     }

@@ -9,7 +9,6 @@ using BelmeRa.Model;
 using BelmeRa.TransactionsRef;
 using BelmeRa.Model.Transactions;
 using BelmeRa.Model.Masters;
-using BelmeRa.Model.Reporting;
 using System.Windows.Threading;
 
 namespace BelmeRa.Transactions

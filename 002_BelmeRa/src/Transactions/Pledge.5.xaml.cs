@@ -5,7 +5,6 @@ using DevExpress.Xpf.Editors.Validation;
 using AppControls;
 using BelmeRa.Model;
 using System.Linq;
-using BelmeRa.BLL.Transactions;
 using System;
 using BelmeRa.HelpersRef;
 using BelmeRa.TransactionsRef;

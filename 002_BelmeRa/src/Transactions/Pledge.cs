@@ -1,13 +1,9 @@
 using AppControls;
 using DevExpress.Xpf.Grid;
 using DevExpress.Xpf.Grid.TreeList;
-using BelmeRa.Enums;
 using BelmeRa.HelpersRef;
-using BelmeRa.Lib;
 using BelmeRa.Model.Masters.Client;
 using BelmeRa.Model.Transactions;
-using BelmeRa.Reporting;
-using BelmeRa.Reporting.Reports;
 using BelmeRa.TransactionsRef;
 using System;
 using System.Collections.Generic;

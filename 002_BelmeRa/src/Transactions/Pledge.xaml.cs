@@ -1,6 +1,5 @@
 #region "NameSpaces"
 
-using AC;
 using AppControls;
 using DevExpress.Printing.Preview.Native;
 using DevExpress.Xpf.Docking;
@@ -227,7 +226,7 @@ namespace BelmeRa.Transactions
             // codes.
             PledgeData = new PledgeDetailsSC { CMAKER = User.Current.LoginName, CSECURITYTYPE = "0", CPLEDGECODE = "1", CPLEDGESUBCODE = "3" };
 
-            MyTableViewEx.BeginEdit(BOTable);
+            BOTable.BeginEditExtended();
 
             DgvISINData = new ObservableCollection<PledgeISINSC>();
 
@@ -263,7 +262,7 @@ namespace BelmeRa.Transactions
 
                 CRUD.SetEnable(ButtonType.PrintPreview, curWindowType != WindowType.Cancel);
                 SetControlAccess(true, curWindowType != WindowType.AddModify);
-                MyTableViewEx.BeginEdit(BOTable);
+                BOTable.BeginEditExtended();
                 this.txtClientCode.IsEnabled = false;
 
                 // For Approve and Cancel, the receipt date is reset to the default date, not kept
@@ -284,7 +283,7 @@ namespace BelmeRa.Transactions
             else
             {
 
-                MyTableViewEx.BeginEdit(BOTable);
+                BOTable.BeginEditExtended();
                 this.txtClientCode.IsEnabled = true;
             }
 
@@ -345,7 +344,7 @@ namespace BelmeRa.Transactions
             if (PledgeData.PRFNO.HasValue && PledgeData.PRFNO != 0)
             {
                 PledgeData.CancelEdit();
-                MyTableViewEx.CancelEdit(BOTable);
+                BOTable.CancelEditExtended();
             }
 
             // In Approve mode the kept search result is dropped, so the next Find starts a fresh

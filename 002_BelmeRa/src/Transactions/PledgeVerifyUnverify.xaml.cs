@@ -447,7 +447,7 @@ namespace BelmeRa.Transactions
             else
             {
                 // This local Data shadows the field of the same name.
-                var sourceData = BelmeRa.Model.Decompressor.DeSerialize<BelmeRa.Model.ListContainer>(e.Result).GetSourceOfType<List<PledgeVerifyUnVerifySC>>(0);                
+                var sourceData = Decompressor.DeSerialize<BelmeRa.Model.ListContainer>(e.Result).GetSourceOfType<List<PledgeVerifyUnVerifySC>>(0);                
                 string Data = string.Empty;
                 if (e.UserState != null)
                 {

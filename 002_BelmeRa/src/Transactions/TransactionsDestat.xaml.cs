@@ -20,7 +20,6 @@ using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Input;
 using FileMode = System.IO.FileMode;
-using BelmeRa.Model.Master;
 
 namespace BelmeRa.Transactions
 {

@@ -272,7 +272,7 @@ namespace BelmeRa.Transactions
             Data.NTOTUNPLEDGEQUANTITY = _UnPledgeDetailsSC.NTOTUNPLEDGEQTY;
             Data.NTOTCONFISCATEQUANTITY = _UnPledgeDetailsSC.NTOTCONFISCATEQUANTITY;
             Data.CPLEDGESTATUS = "NEW";
-            MyTableViewEx.BeginEdit(dgvUnPledge);
+            dgvUnPledge.BeginEditExtended();
 
             DoHandle(true);
 
@@ -298,7 +298,7 @@ namespace BelmeRa.Transactions
             DoHandle(true);
             //Added the condition to not to edit 
             cboDPSC.IsEnabled = false;
-            MyTableViewEx.BeginEdit(dgvUnPledge);
+            dgvUnPledge.BeginEditExtended();
 
             _oldQty = Data.NUNPLEDGEQUANTITY;
             

@@ -13,7 +13,6 @@ using BelmeRa.HelpersRef;
 using BelmeRa.TransactionsRef;
 using BelmeRa.Model.Transactions;
 using AppControls;
-using BelmeRa.Model.AdminMaster;
 using DevExpress.Xpf.Printing;
 using BelmeRa.BLL;
 using BelmeRa.DataControls;
@@ -354,7 +353,7 @@ namespace BelmeRa.Transactions
                 // loaded. Cancel re-enables only the sequence box; the firm is re-enabled once a
                 // save completes.
                 txtSequenceNo.IsEnabled = false;
-                MyTableViewEx.BeginEdit(tvUnPledgeAccRjct);
+                tvUnPledgeAccRjct.BeginEditExtended();
                 dpcFirmId.IsEnabled = false;
                 // Edit always overwrites these two fields on the current row.
                 Data.CPLEDGETYPE="DP Transfer";
@@ -393,7 +392,7 @@ namespace BelmeRa.Transactions
             {
                 SetEditingMode(false);
                 txtSequenceNo.IsEnabled = true;
-                MyTableViewEx.CancelEdit(tvUnPledgeAccRjct);
+                tvUnPledgeAccRjct.CancelEditExtended();
                 return true;
             };
 

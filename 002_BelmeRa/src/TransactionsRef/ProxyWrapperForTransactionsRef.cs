@@ -102,57 +102,6 @@ namespace BelmeRa.TransactionsRef {
             }
         }
     }
-    public class GetMarginPledgeDetailsCompletedEventArgs : global::System.ComponentModel.AsyncCompletedEventArgs {
-        private object[] results;
-        public GetMarginPledgeDetailsCompletedEventArgs(object[] results, global::System.Exception error, bool cancelled, object userState) : base(error, cancelled, userState) {
-            this.results = results;
-        }
-        public global::BelmeRa.Model.ServiceResponse Result {
-            get {
-                return ((global::BelmeRa.Model.ServiceResponse)(this.results[0]));
-            }
-        }
-    }
-    public class SaveMarginPledgeDetailsCompletedEventArgs : global::System.ComponentModel.AsyncCompletedEventArgs {
-        private object[] results;
-        public SaveMarginPledgeDetailsCompletedEventArgs(object[] results, global::System.Exception error, bool cancelled, object userState) : base(error, cancelled, userState) {
-            this.results = results;
-        }
-        public string Result {
-            get {
-                return ((string)(this.results[0]));
-            }
-        }
-    }
-    /// <summary>
-    /// Result is a ServiceResponse here, while the pledgee-name lookup below returns a bare string,
-    /// so the two are read differently.
-    /// </summary>
-    public class MPGetBONameCompletedEventArgs : global::System.ComponentModel.AsyncCompletedEventArgs {
-        private object[] results;
-        public MPGetBONameCompletedEventArgs(object[] results, global::System.Exception error, bool cancelled, object userState) : base(error, cancelled, userState) {
-            this.results = results;
-        }
-        public global::BelmeRa.Model.ServiceResponse Result {
-            get {
-                return ((global::BelmeRa.Model.ServiceResponse)(this.results[0]));
-            }
-        }
-    }
-    /// <summary>
-    /// The name arrives as a plain string, and a null element comes back as null.
-    /// </summary>
-    public class MPGetPledgeeNameCompletedEventArgs : global::System.ComponentModel.AsyncCompletedEventArgs {
-        private object[] results;
-        public MPGetPledgeeNameCompletedEventArgs(object[] results, global::System.Exception error, bool cancelled, object userState) : base(error, cancelled, userState) {
-            this.results = results;
-        }
-        public string Result {
-            get {
-                return ((string)(this.results[0]));
-            }
-        }
-    }
     public class GetMarginInvocationReqDetailsCompletedEventArgs : global::System.ComponentModel.AsyncCompletedEventArgs {
         private object[] results;
         public GetMarginInvocationReqDetailsCompletedEventArgs(object[] results, global::System.Exception error, bool cancelled, object userState) : base(error, cancelled, userState) {

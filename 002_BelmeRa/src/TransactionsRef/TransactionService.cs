@@ -774,115 +774,10 @@ namespace BelmeRa.TransactionsRef
         }
     }
 
-    /// <summary>
-    /// Completion of the instruction verify save. Result is a string from index 0.
-    /// </summary>
-    public class SaveInstructionVerifyCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs
-    {
-        private object[] results;
 
-        public SaveInstructionVerifyCompletedEventArgs(object[] results, System.Exception error, bool cancelled, object userState) :
-                base(error, cancelled, userState)
-        {
-            this.results = results;
-        }
 
-        public string Result
-        {
-            get
-            {
-                return ((string)(this.results[0]));
-            }
-        }
-    }
 
-    /// <summary>
-    /// Completion of the verify holding details fetch. Result is a ServiceResponse from index 0.
-    /// </summary>
-    public class GetVerifyHoldingDetailsCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs
-    {
-        private object[] results;
 
-        public GetVerifyHoldingDetailsCompletedEventArgs(object[] results, System.Exception error, bool cancelled, object userState) :
-                base(error, cancelled, userState)
-        {
-            this.results = results;
-        }
-
-        public BelmeRa.Model.ServiceResponse Result
-        {
-            get
-            {
-                return ((BelmeRa.Model.ServiceResponse)(this.results[0]));
-            }
-        }
-    }
-
-    /// <summary>
-    /// Completion of the pledge details fetch. Result is a ServiceResponse from index 0.
-    /// </summary>
-    public class GetPledgeDetailsCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs
-    {
-        private object[] results;
-
-        public GetPledgeDetailsCompletedEventArgs(object[] results, System.Exception error, bool cancelled, object userState) :
-                base(error, cancelled, userState)
-        {
-            this.results = results;
-        }
-
-        public BelmeRa.Model.ServiceResponse Result
-        {
-            get
-            {
-                return ((BelmeRa.Model.ServiceResponse)(this.results[0]));
-            }
-        }
-    }
-
-    /// <summary>
-    /// Completion of the pledge details save. Result is a string from index 0.
-    /// </summary>
-    public class SavePledgeDetailsCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs
-    {
-        private object[] results;
-
-        public SavePledgeDetailsCompletedEventArgs(object[] results, System.Exception error, bool cancelled, object userState) :
-                base(error, cancelled, userState)
-        {
-            this.results = results;
-        }
-
-        public string Result
-        {
-            get
-            {
-                return ((string)(this.results[0]));
-            }
-        }
-    }
-
-    /// <summary>
-    /// Completion of the holding details fetch. Result is a ServiceResponse from index 0.
-    /// </summary>
-    public class GetHoldingDetailsCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs
-    {
-        private object[] results;
-
-        public GetHoldingDetailsCompletedEventArgs(object[] results, System.Exception error, bool cancelled, object userState) :
-                base(error, cancelled, userState)
-        {
-            this.results = results;
-        }
-
-        public BelmeRa.Model.ServiceResponse Result
-        {
-            get
-            {
-                return ((BelmeRa.Model.ServiceResponse)(this.results[0]));
-            }
-        }
-    }
 
     /// <summary>
     /// Completion of the PRF number check. Result is a bool unboxed from index 0.
@@ -932,87 +827,9 @@ namespace BelmeRa.TransactionsRef
         }
     }
 
-    /// <summary>
-    /// Completion of the BO name lookup. Result is a string from index 0 and may be null.
-    /// </summary>
-    public class GetBONameCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs
-    {
-        private object[] results;
 
-        public GetBONameCompletedEventArgs(object[] results, System.Exception error, bool cancelled, object userState) :
-                base(error, cancelled, userState)
-        {
-            this.results = results;
-        }
 
-        public string Result
-        {
-            get
-            {
-                return ((string)(this.results[0]));
-            }
-        }
-    }
 
-    /// <summary>
-    /// This one has no Result property, so handlers of this completion get only Error, Cancelled
-    /// and UserState.
-    /// </summary>
-    public class LogDataCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs
-    {
-        private object[] results;
-
-        public LogDataCompletedEventArgs(object[] results, System.Exception error, bool cancelled, object userState) :
-                base(error, cancelled, userState)
-        {
-            this.results = results;
-        }
-    }
-
-    /// <summary>
-    /// Completion of the pledge verify/unverify fetch. Result is a ServiceResponse from index 0.
-    /// </summary>
-    public class GetPledgeVerifyUnverifyDetailsCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs
-    {
-        private object[] results;
-
-        public GetPledgeVerifyUnverifyDetailsCompletedEventArgs(object[] results, System.Exception error, bool cancelled, object userState) :
-                base(error, cancelled, userState)
-        {
-            this.results = results;
-        }
-
-        public BelmeRa.Model.ServiceResponse Result
-        {
-            get
-            {
-                return ((BelmeRa.Model.ServiceResponse)(this.results[0]));
-            }
-        }
-    }
-
-    /// <summary>
-    /// Completion of the margin pledge verify/unverify fetch. Result is a ServiceResponse from
-    /// index 0.
-    /// </summary>
-    public class GetMarginePledgeVerifyUnverifyDetailsCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs
-    {
-        private object[] results;
-
-        public GetMarginePledgeVerifyUnverifyDetailsCompletedEventArgs(object[] results, System.Exception error, bool cancelled, object userState) :
-                base(error, cancelled, userState)
-        {
-            this.results = results;
-        }
-
-        public BelmeRa.Model.ServiceResponse Result
-        {
-            get
-            {
-                return ((BelmeRa.Model.ServiceResponse)(this.results[0]));
-            }
-        }
-    }
 
     /// <summary>
     /// Completion of the margin pledge verify/unverify save. Result is a string from index 0.
@@ -1125,69 +942,6 @@ namespace BelmeRa.TransactionsRef
         }
     }
 
-    /// <summary>
-    /// Completion of the margin unpledge details fetch. Result is a ServiceResponse from index 0.
-    /// </summary>
-    public class GetMargineUnPledgeDetailsCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs
-    {
-        private object[] results;
 
-        public GetMargineUnPledgeDetailsCompletedEventArgs(object[] results, System.Exception error, bool cancelled, object userState) :
-                base(error, cancelled, userState)
-        {
-            this.results = results;
-        }
 
-        public BelmeRa.Model.ServiceResponse Result
-        {
-            get
-            {
-                return ((BelmeRa.Model.ServiceResponse)(this.results[0]));
-            }
-        }
-    }
-
-    /// <summary>
-    /// Completion of the margin help fetch. Result is a ServiceResponse from index 0.
-    /// </summary>
-    public class GetMarginHelpCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs
-    {
-        private object[] results;
-
-        public GetMarginHelpCompletedEventArgs(object[] results, System.Exception error, bool cancelled, object userState) :
-                base(error, cancelled, userState)
-        {
-            this.results = results;
-        }
-
-        public BelmeRa.Model.ServiceResponse Result
-        {
-            get
-            {
-                return ((BelmeRa.Model.ServiceResponse)(this.results[0]));
-            }
-        }
-    }
-
-    /// <summary>
-    /// Completion of the margin unpledge details save. Result is a string from index 0.
-    /// </summary>
-    public class SaveMargineUnPledgeDetailsCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs
-    {
-        private object[] results;
-
-        public SaveMargineUnPledgeDetailsCompletedEventArgs(object[] results, System.Exception error, bool cancelled, object userState) :
-                base(error, cancelled, userState)
-        {
-            this.results = results;
-        }
-
-        public string Result
-        {
-            get
-            {
-                return ((string)(this.results[0]));
-            }
-        }
-    }
 }

@@ -19,7 +19,7 @@ namespace BelmeRa.TransactionsRef {
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ServiceModel.ServiceContractAttribute(ConfigurationName="TransactionsRef.TransactionsSrv")]
-    public interface TransactionsSrv {
+    public partial interface TransactionsSrv {
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/TransactionsSrv/ValidateSlipNo", ReplyAction="http://tempuri.org/TransactionsSrv/ValidateSlipNoResponse")]
         int ValidateSlipNo(int CompanyID, long matCMRH_ID, string McmrSNo);
@@ -82,25 +82,7 @@ namespace BelmeRa.TransactionsRef {
     
     public partial class TransactionsSrvClient : System.ServiceModel.ClientBase<TransactionsRef.TransactionsSrv>, TransactionsRef.TransactionsSrv {
         
-        public event System.EventHandler<BelmeRa.TransactionsRef.CheckInternalRefNoCompletedEventArgs> CheckInternalRefNoCompleted;
-        
-        public event System.EventHandler<BelmeRa.TransactionsRef.GetBOInternalRevokeDataCompletedEventArgs> GetBOInternalRevokeDataCompleted;
-        
-        public event System.EventHandler<BelmeRa.TransactionsRef.GetInstructionRejectDetailsCompletedEventArgs> GetInstructionRejectDetailsCompleted;
-        
-        public event System.EventHandler<BelmeRa.TransactionsRef.GetEditInstructionRejectDetailsCompletedEventArgs> GetEditInstructionRejectDetailsCompleted;
-        
-        public event System.EventHandler<BelmeRa.TransactionsRef.GetInstructionRevokeDetailsCompletedEventArgs> GetInstructionRevokeDetailsCompleted;
-        
-        public event System.EventHandler<BelmeRa.TransactionsRef.GetTotalSlipDetailsCompletedEventArgs> GetTotalSlipDetailsCompleted;
-        
-        public event System.EventHandler<BelmeRa.TransactionsRef.SaveBOInternalRevokeCompletedEventArgs> SaveBOInternalRevokeCompleted;
-
-        public event System.EventHandler<BelmeRa.TransactionsRef.SaveInstructionRejectCompletedEventArgs> SaveInstructionRejectCompleted;
-        
-        public event System.EventHandler<BelmeRa.TransactionsRef.ValidateSlipNoCompletedEventArgs> ValidateSlipNoCompleted;
-        
-        public void ValidateSlipNoAsync(int CompanyID, long matCMRH_ID, string McmrSNo, object userState) {
+        public void ValidateSlipNoAsync(int CompanyID, long matCMRH_ID, string McmrSNo, object userState = null) {
             System.Threading.Tasks.Task.Run(() => {
                 int retVal = default(int);
                 Exception ex = null;
@@ -137,7 +119,7 @@ namespace BelmeRa.TransactionsRef {
             });
         }
         
-        public void GetTotalSlipDetailsAsync(int CID, long CMHID, string McmrSNo, int LogBranchID, object userState) {
+        public void GetTotalSlipDetailsAsync(int CID, long CMHID, string McmrSNo, int LogBranchID, object userState = null) {
             System.Threading.Tasks.Task.Run(() => {
                 BelmeRa.Model.ServiceResponse retVal = default(BelmeRa.Model.ServiceResponse);
                 Exception ex = null;
@@ -174,7 +156,7 @@ namespace BelmeRa.TransactionsRef {
             });
         }
         
-        public void GetInstructionRevokeDetailsAsync(int CompanyID, int LogBranchID, object userState) {
+        public void GetInstructionRevokeDetailsAsync(int CompanyID, int LogBranchID, object userState = null) {
             System.Threading.Tasks.Task.Run(() => {
                 BelmeRa.Model.ServiceResponse retVal = default(BelmeRa.Model.ServiceResponse);
                 Exception ex = null;
@@ -211,7 +193,7 @@ namespace BelmeRa.TransactionsRef {
             });
         }
         
-        public void SaveInstructionRejectAsync(string BroID, BelmeRa.Model.Transactions.InstructionRejectSC objInstructionRevoke, string UpdatedBy, object userState) {
+        public void SaveInstructionRejectAsync(string BroID, BelmeRa.Model.Transactions.InstructionRejectSC objInstructionRevoke, string UpdatedBy, object userState = null) {
             System.Threading.Tasks.Task.Run(() => {
                 string retVal = default(string);
                 Exception ex = null;
@@ -248,7 +230,7 @@ namespace BelmeRa.TransactionsRef {
             });
         }
 
-        public void GetInstructionRejectDetailsAsync(Model.Transactions.InstructionRejectSC objReJect, string CompanyID, object userState) {
+        public void GetInstructionRejectDetailsAsync(Model.Transactions.InstructionRejectSC objReJect, string CompanyID, object userState = null) {
             System.Threading.Tasks.Task.Run(() => {
                 BelmeRa.Model.ServiceResponse retVal = default(BelmeRa.Model.ServiceResponse);
                 Exception ex = null;
@@ -286,7 +268,7 @@ namespace BelmeRa.TransactionsRef {
             });
         }
 
-        public void GetEditInstructionRejectDetailsAsync(string CompanyID, BelmeRa.Model.Transactions.InstructionRejectSC objReject, object userState) {
+        public void GetEditInstructionRejectDetailsAsync(string CompanyID, BelmeRa.Model.Transactions.InstructionRejectSC objReject, object userState = null) {
             System.Threading.Tasks.Task.Run(() => {
                 BelmeRa.Model.ServiceResponse retVal = default(BelmeRa.Model.ServiceResponse);
                 Exception ex = null;
@@ -323,7 +305,7 @@ namespace BelmeRa.TransactionsRef {
             });
         }
 
-        public void CheckInternalRefNoAsync(string sInternalRefNo, int BOBrID, object userState) {
+        public void CheckInternalRefNoAsync(string sInternalRefNo, int BOBrID, object userState = null) {
             System.Threading.Tasks.Task.Run(() => {
                 int retVal = default(int);
                 Exception ex = null;
@@ -353,7 +335,7 @@ namespace BelmeRa.TransactionsRef {
             });
         }
 
-        public void SaveBOInternalRevokeAsync(int BrokerID, string InterRefId, string UserName, string IPAddress, object userState) {
+        public void SaveBOInternalRevokeAsync(int BrokerID, string InterRefId, string UserName, string IPAddress, object userState = null) {
             System.Threading.Tasks.Task.Run(() => {
                 string retVal = default(string);
                 Exception ex = null;
@@ -390,7 +372,7 @@ namespace BelmeRa.TransactionsRef {
             });
         }
 
-        public void GetBOInternalRevokeDataAsync(int CompanyID, object userState) {
+        public void GetBOInternalRevokeDataAsync(int CompanyID, object userState = null) {
             System.Threading.Tasks.Task.Run(() => {
                 BelmeRa.Model.ServiceResponse retVal = default(BelmeRa.Model.ServiceResponse);
                 Exception ex = null;

@@ -3,8 +3,6 @@ namespace BelmeRa.TransactionsRef {
     using System.Diagnostics;
 
 
-    [DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public partial class TransactionsSrvClient : System.ServiceModel.ClientBase<BelmeRa.TransactionsRef.TransactionsSrv>, BelmeRa.TransactionsRef.TransactionsSrv {
         
         private BeginOperationDelegate onBeginMPGetPledgeeNameDelegate;
@@ -66,32 +64,12 @@ namespace BelmeRa.TransactionsRef {
         private EndOperationDelegate onEndGetMarginePledgeVerifyUnverifyDetailsDelegate;
         
         private System.Threading.SendOrPostCallback onGetMarginePledgeVerifyUnverifyDetailsCompletedDelegate;
-        
-        public event System.EventHandler<MPGetPledgeeNameCompletedEventArgs> MPGetPledgeeNameCompleted;
-
-        public event System.EventHandler<GetPledgeDetailsCompletedEventArgs> GetPledgeDetailsCompleted;
-
-        public event System.EventHandler<SavePledgeDetailsCompletedEventArgs> SavePledgeDetailsCompleted;
-
-        public event System.EventHandler<GetHoldingDetailsCompletedEventArgs> GetHoldingDetailsCompleted;
-
-        public event System.EventHandler<CheckPRFNoCompletedEventArgs> CheckPRFNoCompleted;
-
-        public event System.EventHandler<CheckPRFNoForMarginCompletedEventArgs> CheckPRFNoForMarginCompleted;
-
-        public event System.EventHandler<GetBONameCompletedEventArgs> GetBONameCompleted;
-
-        public event System.EventHandler<LogDataCompletedEventArgs> LogDataCompleted;
-
-        public event System.EventHandler<GetPledgeVerifyUnverifyDetailsCompletedEventArgs> GetPledgeVerifyUnverifyDetailsCompleted;
-
-        public event System.EventHandler<GetMarginePledgeVerifyUnverifyDetailsCompletedEventArgs> GetMarginePledgeVerifyUnverifyDetailsCompleted;
 
         public void MPGetPledgeeNameAsync(int AccountID, string clientBOId) {
             this.MPGetPledgeeNameAsync(AccountID, clientBOId, null);
         }
         
-        public void MPGetPledgeeNameAsync(int AccountID, string clientBOId, object userState) {
+        public void MPGetPledgeeNameAsync(int AccountID, string clientBOId, object userState = null) {
             if ((this.onBeginMPGetPledgeeNameDelegate == null)) {
                 this.onBeginMPGetPledgeeNameDelegate = new BeginOperationDelegate(this.OnBeginMPGetPledgeeName);
             }
@@ -159,7 +137,7 @@ namespace BelmeRa.TransactionsRef {
             this.GetPledgeDetailsAsync(objPledgeParam, null);
         }
         
-        public void GetPledgeDetailsAsync(BelmeRa.Model.Transactions.PledgeParam objPledgeParam, object userState) {
+        public void GetPledgeDetailsAsync(BelmeRa.Model.Transactions.PledgeParam objPledgeParam, object userState = null) {
             if ((this.onBeginGetPledgeDetailsDelegate == null)) {
                 this.onBeginGetPledgeDetailsDelegate = new BeginOperationDelegate(this.OnBeginGetPledgeDetails);
             }
@@ -226,7 +204,7 @@ namespace BelmeRa.TransactionsRef {
             this.SavePledgeDetailsAsync(objPledgeParam, DPID, null);
         }
         
-        public void SavePledgeDetailsAsync(BelmeRa.Model.Transactions.PledgeParam objPledgeParam, string DPID, object userState) {
+        public void SavePledgeDetailsAsync(BelmeRa.Model.Transactions.PledgeParam objPledgeParam, string DPID, object userState = null) {
             if ((this.onBeginSavePledgeDetailsDelegate == null)) {
                 this.onBeginSavePledgeDetailsDelegate = new BeginOperationDelegate(this.OnBeginSavePledgeDetails);
             }
@@ -294,7 +272,7 @@ namespace BelmeRa.TransactionsRef {
             this.GetHoldingDetailsAsync(AccountID, ClientBOId, ISIN, searchDate, null);
         }
         
-        public void GetHoldingDetailsAsync(int AccountID, string ClientBOId, string ISIN, System.DateTime searchDate, object userState) {
+        public void GetHoldingDetailsAsync(int AccountID, string ClientBOId, string ISIN, System.DateTime searchDate, object userState = null) {
             if ((this.onBeginGetHoldingDetailsDelegate == null)) {
                 this.onBeginGetHoldingDetailsDelegate = new BeginOperationDelegate(this.OnBeginGetHoldingDetails);
             }
@@ -364,7 +342,7 @@ namespace BelmeRa.TransactionsRef {
             this.CheckPRFNoAsync(AccountID, PRFNo, null);
         }
         
-        public void CheckPRFNoAsync(int AccountID, int PRFNo, object userState) {
+        public void CheckPRFNoAsync(int AccountID, int PRFNo, object userState = null) {
             if ((this.onBeginCheckPRFNoDelegate == null)) {
                 this.onBeginCheckPRFNoDelegate = new BeginOperationDelegate(this.OnBeginCheckPRFNo);
             }
@@ -432,7 +410,7 @@ namespace BelmeRa.TransactionsRef {
             this.CheckPRFNoForMarginAsync(AccountID, PRFNo, null);
         }
         
-        public void CheckPRFNoForMarginAsync(int AccountID, int PRFNo, object userState) {
+        public void CheckPRFNoForMarginAsync(int AccountID, int PRFNo, object userState = null) {
             if ((this.onBeginCheckPRFNoForMarginDelegate == null)) {
                 this.onBeginCheckPRFNoForMarginDelegate = new BeginOperationDelegate(this.OnBeginCheckPRFNoForMargin);
             }
@@ -504,7 +482,7 @@ namespace BelmeRa.TransactionsRef {
             this.GetBONameAsync(AccountID, BOID, null);
         }
         
-        public void GetBONameAsync(int AccountID, string BOID, object userState) {
+        public void GetBONameAsync(int AccountID, string BOID, object userState = null) {
             if ((this.onBeginGetBONameDelegate == null)) {
                 this.onBeginGetBONameDelegate = new BeginOperationDelegate(this.OnBeginGetBOName);
             }
@@ -576,7 +554,7 @@ namespace BelmeRa.TransactionsRef {
             this.LogDataAsync(ErrorData, null);
         }
         
-        public void LogDataAsync(string ErrorData, object userState) {
+        public void LogDataAsync(string ErrorData, object userState = null) {
             if ((this.onBeginLogDataDelegate == null)) {
                 this.onBeginLogDataDelegate = new BeginOperationDelegate(this.OnBeginLogData);
             }
@@ -639,7 +617,7 @@ namespace BelmeRa.TransactionsRef {
             this.GetPledgeVerifyUnverifyDetailsAsync(objPledgeVerifyParam, null);
         }
         
-        public void GetPledgeVerifyUnverifyDetailsAsync(BelmeRa.Model.Transactions.PledgeVerifyUnVerifyParam objPledgeVerifyParam, object userState) {
+        public void GetPledgeVerifyUnverifyDetailsAsync(BelmeRa.Model.Transactions.PledgeVerifyUnVerifyParam objPledgeVerifyParam, object userState = null) {
             if ((this.onBeginGetPledgeVerifyUnverifyDetailsDelegate == null)) {
                 this.onBeginGetPledgeVerifyUnverifyDetailsDelegate = new BeginOperationDelegate(this.OnBeginGetPledgeVerifyUnverifyDetails);
             }
@@ -710,7 +688,7 @@ namespace BelmeRa.TransactionsRef {
             this.GetMarginePledgeVerifyUnverifyDetailsAsync(objMarginePledgeVerifyParam, null);
         }
         
-        public void GetMarginePledgeVerifyUnverifyDetailsAsync(BelmeRa.Model.Transactions.MarginePledgeVerifyUnVerifyParam objMarginePledgeVerifyParam, object userState) {
+        public void GetMarginePledgeVerifyUnverifyDetailsAsync(BelmeRa.Model.Transactions.MarginePledgeVerifyUnVerifyParam objMarginePledgeVerifyParam, object userState = null) {
             if ((this.onBeginGetMarginePledgeVerifyUnverifyDetailsDelegate == null)) {
                 this.onBeginGetMarginePledgeVerifyUnverifyDetailsDelegate = new BeginOperationDelegate(this.OnBeginGetMarginePledgeVerifyUnverifyDetails);
             }
@@ -867,43 +845,7 @@ namespace BelmeRa.TransactionsRef {
         }
     }
     
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    public partial class CheckPRFNoCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
-        
-        private object[] results;
-        
-        internal CheckPRFNoCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(exception, cancelled, userState) {
-            this.results = results;
-        }
-        
-        public bool Result {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((bool)(this.results[0]));
-            }
-        }
-    }
     
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    public partial class CheckPRFNoForMarginCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
-        
-        private object[] results;
-        
-        internal CheckPRFNoForMarginCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(exception, cancelled, userState) {
-            this.results = results;
-        }
-        
-        public bool Result {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((bool)(this.results[0]));
-            }
-        }
-    }
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]

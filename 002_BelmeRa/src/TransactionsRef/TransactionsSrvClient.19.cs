@@ -171,44 +171,12 @@ namespace BelmeRa.TransactionsRef {
             });
         }
         
-        public void SaveJournalVoucherDetailsForGSTNIncomeAsync(BelmeRa.Model.Transactions.JournalVoucherParam vJournalVoucherParam, object userState = null) {
-            Extensions.Task(this.onControlTranslationMessageReceivedOperationCompleted, () => this.SaveJournalVoucherDetailsForGSTNIncomeWork(vJournalVoucherParam, userState));
-        }
-
-        /// <summary>
-        /// The PRF number and firm number are forwarded as given, with no range check at this
-        /// level.
-        /// </summary>
-        public void CheckPRFNoForExternalMarginAsync(int vPRFNo, int vFirmNumber, object userState = null) {
-            Extensions.Task(this.onControlTranslationMessageReceivedOperationCompleted, () => this.CheckPRFNoForExternalMarginWork(vPRFNo, vFirmNumber, userState));
-        }
-        
-        public void GetExternalMarginPledgeDetailsAsync(BelmeRa.Model.Transactions.ExternalMarginPledgeParam vMarginPledgeParam, object userState = null) {
-            Extensions.Task(this.onControlTranslationMessageReceivedOperationCompleted, () => this.GetExternalMarginPledgeDetailsWork(vMarginPledgeParam, userState));
-        }
-        
-        public void SaveExternalMarginPledgeDetailsAsync(BelmeRa.Model.Transactions.ExternalMarginPledgeParam vMarginPledgeParam, object userState = null) {
-            Extensions.Task(this.onControlTranslationMessageReceivedOperationCompleted, () => this.SaveExternalMarginPledgeDetailsWork(vMarginPledgeParam, userState));
-        }
-        
-        public void ExternalMPGetBONameAsync(int vNFirmnumber, string vClientBoid, object userState = null) {
-            Extensions.Task(this.onControlTranslationMessageReceivedOperationCompleted, () => this.ExternalMPGetBONameWork(vNFirmnumber, vClientBoid, userState));
-        }
-        
-        public void ExternalMPGetPledgeeNameAsync(int vNFirmnumber, string vClientBoid, object userState = null) {
-            Extensions.Task(this.onControlTranslationMessageReceivedOperationCompleted, () => this.ExternalMPGetPledgeeNameWork(vNFirmnumber, vClientBoid, userState));
-        }
-        
         public void GetExtMargineUnPledgeDetailsAsync(BelmeRa.Model.Transactions.MargineUnPledgeParam vMargineUnPledgeParam, object userState = null) {
             Extensions.Task(this.onControlTranslationMessageReceivedOperationCompleted, () => this.GetExtMargineUnPledgeDetailsWork(vMargineUnPledgeParam, userState));
         }
         
         public void SaveExtMargineUnPledgeAsync(BelmeRa.Model.Transactions.MargineUnPledgeParam vMargineUnPledgeParam, string vUact, object userState = null) {
             Extensions.Task(this.onControlTranslationMessageReceivedOperationCompleted, () => this.SaveExtMargineUnPledgeWork(vMargineUnPledgeParam, vUact, userState));
-        }
-        
-        public void GetExternalMarginInvocationReqDetailsAsync(BelmeRa.Model.Transactions.MarginInvocationReqParam vExternalMarginInvocationReqParam, object userState = null) {
-            Extensions.Task(this.onControlTranslationMessageReceivedOperationCompleted, () => this.GetExternalMarginInvocationReqDetailsWork(vExternalMarginInvocationReqParam, userState));
         }
         
         public void SaveExternalMarginInvocationReqDetailsAsync(BelmeRa.Model.Transactions.MarginInvocationReqParam vExternalMarginInvocationReqParam, string vUact, object userState = null) {

@@ -17,7 +17,7 @@ namespace BelmeRa.TransactionsRef {
         /// SaveJournalVoucherDetailsForGSTNIncomeCompletedEventArgs. userState is passed through
         /// untouched so the caller can match the event to this call.
         /// </summary>
-        public void SaveJournalVoucherDetailsForGSTNIncomeAsync(BelmeRa.Model.Transactions.JournalVoucherParam param, object userState) {
+        public void SaveJournalVoucherDetailsForGSTNIncomeAsync(BelmeRa.Model.Transactions.JournalVoucherParam param, object userState = null) {
             // Both the service call and the local BLL call run inside this queued action on the UI
             // dispatcher thread, not on a worker thread. This method returns before either call is
             // made.
@@ -65,7 +65,7 @@ namespace BelmeRa.TransactionsRef {
 		/// Checks PRFNo for BranchCode. The bool result arrives on
 		/// CheckPRFNoForExternalMarginCompleted.
 		/// </summary>
-		public void CheckPRFNoForExternalMarginAsync(int PRFNo, int BranchCode, object userState)
+		public void CheckPRFNoForExternalMarginAsync(int PRFNo, int BranchCode, object userState = null)
 		{
             Application.Current.Dispatcher.BeginInvoke(new Action(() => {
                 Exception error = null;
@@ -98,7 +98,7 @@ namespace BelmeRa.TransactionsRef {
             this.GetExternalMarginPledgeDetailsAsync(Param, null);
         }
 
-        public void GetExternalMarginPledgeDetailsAsync(BelmeRa.Model.Transactions.ExternalMarginPledgeParam Param, object userState)
+        public void GetExternalMarginPledgeDetailsAsync(BelmeRa.Model.Transactions.ExternalMarginPledgeParam Param, object userState = null)
         {
             Application.Current.Dispatcher.BeginInvoke(new Action(() => {
                 Exception error = null;
@@ -135,7 +135,7 @@ namespace BelmeRa.TransactionsRef {
         /// <summary>
         /// Saves a margin pledge. The string returned by the save is delivered as the event result.
         /// </summary>
-        public void SaveExternalMarginPledgeDetailsAsync(BelmeRa.Model.Transactions.ExternalMarginPledgeParam Param, object userState)
+        public void SaveExternalMarginPledgeDetailsAsync(BelmeRa.Model.Transactions.ExternalMarginPledgeParam Param, object userState = null)
         {
             Application.Current.Dispatcher.BeginInvoke(new Action(() => {
                 Exception error = null;
@@ -171,7 +171,7 @@ namespace BelmeRa.TransactionsRef {
         /// Looks up the BO name for TMCode and dpid. A ServiceResponse, or null on failure, is
         /// delivered.
         /// </summary>
-        public void ExternalMPGetBONameAsync(int TMCode, string dpid, object userState)
+        public void ExternalMPGetBONameAsync(int TMCode, string dpid, object userState = null)
         {
             Application.Current.Dispatcher.BeginInvoke(new Action(() => {
                 Exception error = null;
@@ -204,7 +204,7 @@ namespace BelmeRa.TransactionsRef {
             this.ExternalMPGetPledgeeNameAsync(TMCode, dpid, null);
         }
 
-        public void ExternalMPGetPledgeeNameAsync(int TMCode, string dpid, object userState)
+        public void ExternalMPGetPledgeeNameAsync(int TMCode, string dpid, object userState = null)
         {
             Application.Current.Dispatcher.BeginInvoke(new Action(() => {
                 Exception error = null;
@@ -236,37 +236,6 @@ namespace BelmeRa.TransactionsRef {
         public void GetMargineUnPledgeDetailsAsync(BelmeRa.Model.Transactions.MargineUnPledgeParam Param)		
         {
             this.GetMargineUnPledgeDetailsAsync(Param, null);
-        }
-
-        public void GetMargineUnPledgeDetailsAsync(BelmeRa.Model.Transactions.MargineUnPledgeParam Param, object userState)
-        {
-            Application.Current.Dispatcher.BeginInvoke(new Action(() => {
-                Exception error = null;
-                BelmeRa.Model.ServiceResponse serviceResponse = null;
-                try
-                {
-                    if (ModuleHelper.IsBranchLogin == true || ModuleHelper.IsCloudDatabase == true)
-                        serviceResponse = GetMargineUnPledgeDetails(Param);
-                    else
-                    {
-                        var serviceResponseBLL = new BelmeRa.BLL.Transactions.ExternalMarginUnPledgeRequestBLL(CurrentDbConnectionInfo);
-                        // The local path calls GetExternalMarginUnPledgeDetails, while the remote
-                        // path calls GetMargineUnPledgeDetails. Both receive the same Param.
-                        serviceResponse = serviceResponseBLL.GetExternalMarginUnPledgeDetails(Param);
-                    }
-                }
-                catch (Exception ex)
-                {
-                    error = ex;
-                }
-                Application.Current.Dispatcher.BeginInvoke(new Action(() => {
-                    // The result arrives on GetExtMargineUnPledgeDetailsCompleted, not on an event
-                    // named after this method. Subscribe to that event.
-                    if (GetExtMargineUnPledgeDetailsCompleted != null)
-                        GetExtMargineUnPledgeDetailsCompleted(this, new GetExtMargineUnPledgeDetailsCompletedEventArgs(new object[] { serviceResponse }, error, false, userState));
-                }));
-            }
-             ));
         }
 
 
@@ -314,7 +283,7 @@ namespace BelmeRa.TransactionsRef {
         /// <summary>
         /// Loads invocation request details. The ServiceResponse is null when the call fails.
         /// </summary>
-        public void GetExternalMarginInvocationReqDetailsAsync(BelmeRa.Model.Transactions.MarginInvocationReqParam Param, object userState)
+        public void GetExternalMarginInvocationReqDetailsAsync(BelmeRa.Model.Transactions.MarginInvocationReqParam Param, object userState = null)
         {
             Application.Current.Dispatcher.BeginInvoke(new Action(() => {
                 Exception error = null;

@@ -5,7 +5,7 @@ namespace BelmeRa.TransactionsRef {
     public partial class TransactionsSrvClient : System.ServiceModel.ClientBase<TransactionsSrv>, TransactionsSrv {
         
         /// <remarks/>
-        public void CheckDRFNoAsync(string drfNo, int processId, object userState) {
+        public void CheckDRFNoAsync(string drfNo, int processId, object userState = null) {
             // Runs the call on a thread pool thread so the UI stays responsive. The result never
             // comes back as a return value; it arrives only through the CheckDRFNoCompleted event.
             // Every method below follows the same pattern.
@@ -61,7 +61,7 @@ namespace BelmeRa.TransactionsRef {
         }
         
         /// <remarks/>
-        public void CheckPanStatusAsync(int ddpiPointId, string ddpiPointCode, string ddpiBranchCode, object userState) {
+        public void CheckPanStatusAsync(int ddpiPointId, string ddpiPointCode, string ddpiBranchCode, object userState = null) {
             // Same routing, error capture and UI-thread completion as CheckDRFNoAsync.
             System.Threading.Tasks.Task.Run(() =>
             {
@@ -100,7 +100,7 @@ namespace BelmeRa.TransactionsRef {
         }
         
         /// <remarks/>
-        public void GetDrStatusDetailsAsync(BelmeRa.Model.Transactions.StatusFormSC oStatusFormSC, object userState) {
+        public void GetDrStatusDetailsAsync(BelmeRa.Model.Transactions.StatusFormSC oStatusFormSC, object userState = null) {
             System.Threading.Tasks.Task.Run(() =>
             {
                 // Stays null if the call throws, so handlers must check the error before reading
@@ -140,7 +140,7 @@ namespace BelmeRa.TransactionsRef {
         }
         
         /// <remarks/>
-        public void GetDematVerifyUnverifyAsync(int processId, BelmeRa.Model.WindowType oWindowType, object userState) {
+        public void GetDematVerifyUnverifyAsync(int processId, BelmeRa.Model.WindowType oWindowType, object userState = null) {
             System.Threading.Tasks.Task.Run(() =>
             {
                 BelmeRa.Model.ServiceResponse ret = null;
@@ -178,7 +178,7 @@ namespace BelmeRa.TransactionsRef {
         }
         
         /// <remarks/>
-        public void SaveDematVerifyUnverifyAsync(int processId, BelmeRa.Model.Transactions.DematVerifyUnVerifyParamSC oDVParamSC, BelmeRa.Model.WindowType oWindowType, object userState) {
+        public void SaveDematVerifyUnverifyAsync(int processId, BelmeRa.Model.Transactions.DematVerifyUnVerifyParamSC oDVParamSC, BelmeRa.Model.WindowType oWindowType, object userState = null) {
             System.Threading.Tasks.Task.Run(() =>
             {
                 // Stays null if the save throws. A null result together with a set error means the
@@ -217,7 +217,7 @@ namespace BelmeRa.TransactionsRef {
         }
         
         /// <remarks/>
-        public void SaveDematVerifyRejectionAsync(int processId, string drfNo, BelmeRa.Model.Transactions.DematVerifyUnverifySC oDVParamSC, object userState) {
+        public void SaveDematVerifyRejectionAsync(int processId, string drfNo, BelmeRa.Model.Transactions.DematVerifyUnverifySC oDVParamSC, object userState = null) {
             System.Threading.Tasks.Task.Run(() =>
             {
                 // Stays null if the rejection save throws.
@@ -254,7 +254,7 @@ namespace BelmeRa.TransactionsRef {
         }
         
         /// <remarks/>
-        public void SaveDematRejectRemarkDetailsAsync(int processId, string strDMATRejRemark1, string strDMATRejRemark2, object userState) {
+        public void SaveDematRejectRemarkDetailsAsync(int processId, string strDMATRejRemark1, string strDMATRejRemark2, object userState = null) {
             System.Threading.Tasks.Task.Run(() =>
             {
                 // Stays null if saving the remarks throws. Both remark strings are passed through
@@ -292,7 +292,7 @@ namespace BelmeRa.TransactionsRef {
         }
         
         /// <remarks/>
-        public void GetDematRejectRemarkDetailsAsync(int processId, BelmeRa.Model.Transactions.DematRejectRemarkSC oDematSC, string strCity, object userState) {
+        public void GetDematRejectRemarkDetailsAsync(int processId, BelmeRa.Model.Transactions.DematRejectRemarkSC oDematSC, string strCity, object userState = null) {
             System.Threading.Tasks.Task.Run(() =>
             {
                 // Stays null if the lookup throws. strCity is passed through unchanged on every
@@ -330,7 +330,7 @@ namespace BelmeRa.TransactionsRef {
         }
         
         /// <remarks/>
-        public void GetRematDetailsAsync(BelmeRa.Model.Transactions.RematParamSC oRematParamSC, object userState) {
+        public void GetRematDetailsAsync(BelmeRa.Model.Transactions.RematParamSC oRematParamSC, object userState = null) {
             System.Threading.Tasks.Task.Run(() =>
             {
                 // Stays null if the lookup throws.

@@ -7,7 +7,7 @@ namespace BelmeRa.TransactionsRef {
         /// <summary>
         /// SaveRemat
         /// </summary>
-        public void SaveRematAsync(BelmeRa.Model.Transactions.RematParamSC RematParam, BelmeRa.Model.Transactions.RematSC Remat, object userState) {
+        public void SaveRematAsync(BelmeRa.Model.Transactions.RematParamSC RematParam, BelmeRa.Model.Transactions.RematSC Remat, object userState = null) {
             // This runs on a pool thread, so the UI stays responsive during a database or service
             // round trip. Each call builds a fresh business-layer object, and nothing is shared
             // between calls.
@@ -47,7 +47,7 @@ namespace BelmeRa.TransactionsRef {
         /// The result is null when Error is set. The same holds for every method here that returns
         /// a ServiceResponse.
         /// </summary>
-        public void GetDestatAsync(int ParamBranchID, string ParamDRFNo, object userState) {
+        public void GetDestatAsync(int ParamBranchID, string ParamDRFNo, object userState = null) {
             System.Threading.Tasks.Task.Run(() => {
                 BelmeRa.Model.ServiceResponse result = null;
                 Exception error = null;
@@ -71,7 +71,7 @@ namespace BelmeRa.TransactionsRef {
         /// The DRF number comes before the branch ID here, the reverse of GetDestatAsync.
         /// Positional callers must keep this order.
         /// </summary>
-        public void CheckDestatDRFNoAsync(string ParamDRFNo, int ParamBranchID, object userState) {
+        public void CheckDestatDRFNoAsync(string ParamDRFNo, int ParamBranchID, object userState = null) {
             System.Threading.Tasks.Task.Run(() => {
                 // If the check fails, this default reaches the handler alongside Error, so
                 // handlers should read Error before trusting a false result.
@@ -97,7 +97,7 @@ namespace BelmeRa.TransactionsRef {
         /// Destat and DestatDetails are passed on as strings without being parsed or checked on
         /// this side.
         /// </summary>
-        public void SaveDestatAsync(string Destat, string DestatDetails, object userState) {
+        public void SaveDestatAsync(string Destat, string DestatDetails, object userState = null) {
             System.Threading.Tasks.Task.Run(() => {
                 string result = null;
                 Exception error = null;
@@ -117,7 +117,7 @@ namespace BelmeRa.TransactionsRef {
             });
         }
         
-        public void GetDestatVerifyUnverifyAsync(int ParamCompanyID, BelmeRa.Model.WindowType ParamWindowType, object userState) {
+        public void GetDestatVerifyUnverifyAsync(int ParamCompanyID, BelmeRa.Model.WindowType ParamWindowType, object userState = null) {
             System.Threading.Tasks.Task.Run(() => {
                 BelmeRa.Model.ServiceResponse result = null;
                 Exception error = null;
@@ -141,7 +141,7 @@ namespace BelmeRa.TransactionsRef {
         /// The verify parameter comes last here, while SaveRematVerifyUnverifyAsync takes it before
         /// the window type. The two signatures are not interchangeable.
         /// </summary>
-        public void SaveDestatVerifyUnverifyAsync(int ParamCompanyID, BelmeRa.Model.WindowType ParamWindowType, BelmeRa.Model.Transactions.DematVerifyUnVerifyParamSC DestatVerifyUnverifyParam, object userState) {
+        public void SaveDestatVerifyUnverifyAsync(int ParamCompanyID, BelmeRa.Model.WindowType ParamWindowType, BelmeRa.Model.Transactions.DematVerifyUnVerifyParamSC DestatVerifyUnverifyParam, object userState = null) {
             System.Threading.Tasks.Task.Run(() => {
                 string result = null;
                 Exception error = null;
@@ -161,7 +161,7 @@ namespace BelmeRa.TransactionsRef {
             });
         }
         
-        public void GetRematVerifyUnverifyAsync(int ParamCompanyID, BelmeRa.Model.WindowType ParamWindowType, object userState) {
+        public void GetRematVerifyUnverifyAsync(int ParamCompanyID, BelmeRa.Model.WindowType ParamWindowType, object userState = null) {
             System.Threading.Tasks.Task.Run(() => {
                 BelmeRa.Model.ServiceResponse result = null;
                 Exception error = null;
@@ -185,7 +185,7 @@ namespace BelmeRa.TransactionsRef {
         /// The parameter order here is company, parameter, then window type, and it is forwarded in
         /// the same order to both the local and remote calls.
         /// </summary>
-        public void SaveRematVerifyUnverifyAsync(int ParamCompanyID, BelmeRa.Model.Transactions.RematVerifyUnverifyParamSC RematVerifyUnverifyParam, BelmeRa.Model.WindowType ParamWindowType, object userState) {
+        public void SaveRematVerifyUnverifyAsync(int ParamCompanyID, BelmeRa.Model.Transactions.RematVerifyUnverifyParamSC RematVerifyUnverifyParam, BelmeRa.Model.WindowType ParamWindowType, object userState = null) {
             System.Threading.Tasks.Task.Run(() => {
                 string result = null;
                 Exception error = null;
@@ -209,7 +209,7 @@ namespace BelmeRa.TransactionsRef {
         /// Both the restat value and the DRF number are passed as given, and an empty or null value
         /// reaches the lookup as is.
         /// </summary>
-        public void GetRestatDetailsAsync(int ParamBranchID, string ParamRestat, string ParamDRFNo, object userState) {
+        public void GetRestatDetailsAsync(int ParamBranchID, string ParamRestat, string ParamDRFNo, object userState = null) {
             System.Threading.Tasks.Task.Run(() => {
                 BelmeRa.Model.ServiceResponse result = null;
                 Exception error = null;

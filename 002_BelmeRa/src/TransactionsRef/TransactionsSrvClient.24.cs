@@ -1,8 +1,6 @@
 namespace BelmeRa.TransactionsRef {
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public partial class TransactionsSrvClient : System.ServiceModel.ClientBase<BelmeRa.TransactionsRef.TransactionsSrv>, BelmeRa.TransactionsRef.TransactionsSrv {
-        public void SaveRestatAsync(BelmeRa.Model.Transactions.RestateParamSC restateParamSC, BelmeRa.Model.Transactions.RestateSC restatSC, object userState) {
+        public void SaveRestatAsync(BelmeRa.Model.Transactions.RestateParamSC restateParamSC, BelmeRa.Model.Transactions.RestateSC restatSC, object userState = null) {
             TransactionsSrvClient client = this;
             System.Threading.Tasks.Task task = new System.Threading.Tasks.Task(delegate {
                 string result = null;
@@ -29,7 +27,7 @@ namespace BelmeRa.TransactionsRef {
             });
             task.Start();
         }
-        public void GetRestatVerifyUnverifyAsync(int poaId, BelmeRa.Model.WindowType frmMode, object userState) {
+        public void GetRestatVerifyUnverifyAsync(int poaId, BelmeRa.Model.WindowType frmMode, object userState = null) {
             TransactionsSrvClient client = this;
             System.Threading.Tasks.Task task = new System.Threading.Tasks.Task(delegate {
                 BelmeRa.Model.ServiceResponse result = default;
@@ -56,7 +54,7 @@ namespace BelmeRa.TransactionsRef {
             });
             task.Start();
         }
-        public void SaveRestatVerifyUnverifyAsync(int poaId, BelmeRa.Model.Transactions.RestatVerifyUnverifyParamSC restatVerifyUnverifyParamSC, BelmeRa.Model.WindowType frmMode, object userState) {
+        public void SaveRestatVerifyUnverifyAsync(int poaId, BelmeRa.Model.Transactions.RestatVerifyUnverifyParamSC restatVerifyUnverifyParamSC, BelmeRa.Model.WindowType frmMode, object userState = null) {
             TransactionsSrvClient client = this;
             System.Threading.Tasks.Task task = new System.Threading.Tasks.Task(delegate {
                 string error = null; System.Exception result = null;
@@ -82,7 +80,7 @@ namespace BelmeRa.TransactionsRef {
             });
             task.Start();
         }
-        public void CheckInstructionEntryDateAsync(int version, System.DateTime datePOA, string cols, int lnkConservCentreToBenfBranchId, object userState) {
+        public void CheckInstructionEntryDateAsync(int version, System.DateTime datePOA, string cols, int lnkConservCentreToBenfBranchId, object userState = null) {
             TransactionsSrvClient client = this;
             System.Threading.Tasks.Task task = new System.Threading.Tasks.Task(delegate {
                 System.Tuple<string, System.DateTime> result = default;                System.Exception error = null;
@@ -118,7 +116,7 @@ namespace BelmeRa.TransactionsRef {
             });
             task.Start();
         }
-        public void SaveInstructionAsync(BelmeRa.Model.Transactions.InstructionsParam instructionsParam, string deleteIDs, byte[] encryptedDataClientMachines, object userState) {
+        public void SaveInstructionAsync(BelmeRa.Model.Transactions.InstructionsParam instructionsParam, string deleteIDs, byte[] encryptedDataClientMachines, object userState = null) {
             TransactionsSrvClient client = this;
             System.Threading.Tasks.Task task = new System.Threading.Tasks.Task(delegate {
                 BelmeRa.Model.ServiceResponse result = default;                System.Exception error = null;
@@ -145,7 +143,7 @@ namespace BelmeRa.TransactionsRef {
             });
             task.Start();
         }
-        public void GetInstructionDetailsAsync(BelmeRa.Model.Transactions.InstructionsSC instructionsSC, string encryptedDataClientMachines, object userState) {
+        public void GetInstructionDetailsAsync(BelmeRa.Model.Transactions.InstructionsSC instructionsSC, string encryptedDataClientMachines, object userState = null) {
             TransactionsSrvClient client = this;
             System.Threading.Tasks.Task task = new System.Threading.Tasks.Task(delegate {
                 BelmeRa.Model.ServiceResponse result = default;
@@ -172,7 +170,7 @@ namespace BelmeRa.TransactionsRef {
             });
             task.Start();
         }
-        public void GetPOAInstructionDetailsAsync(BelmeRa.Model.Transactions.POAInstructionSC POAInstructionSC, string encryptedDataClientMachines, object userState) {
+        public void GetPOAInstructionDetailsAsync(BelmeRa.Model.Transactions.POAInstructionSC POAInstructionSC, string encryptedDataClientMachines, object userState = null) {
             TransactionsSrvClient client = this;
             System.Threading.Tasks.Task task = new System.Threading.Tasks.Task(delegate {
                 BelmeRa.Model.ServiceResponse result = default;
@@ -199,7 +197,7 @@ namespace BelmeRa.TransactionsRef {
             });
             task.Start();
         }
-        public void GetImportPOAInstCSVAsync(BelmeRa.Model.Transactions.POAInstructionSC POAInstructionSC, string encryptedDataClientMachines, object userState) {
+        public void GetImportPOAInstCSVAsync(BelmeRa.Model.Transactions.POAInstructionSC POAInstructionSC, string encryptedDataClientMachines, object userState = null) {
             TransactionsSrvClient client = this;
             System.Threading.Tasks.Task task = new System.Threading.Tasks.Task(delegate {
                 BelmeRa.Model.ServiceResponse result = default;
@@ -226,7 +224,7 @@ namespace BelmeRa.TransactionsRef {
             });
             task.Start();
         }
-        public void GetImportNormalInstCSVAsync(BelmeRa.Model.Transactions.InstructionsSC instructionsSC, string encryptedDataClientMachines, object userState) {
+        public void GetImportNormalInstCSVAsync(BelmeRa.Model.Transactions.InstructionsSC instructionsSC, string encryptedDataClientMachines, object userState = null) {
             TransactionsSrvClient client = this;
             System.Threading.Tasks.Task task = new System.Threading.Tasks.Task(delegate {
                 BelmeRa.Model.ServiceResponse result = default;

@@ -14,7 +14,7 @@ namespace BelmeRa.TransactionsRef {
         /// the result, any exception, cancelled set to false, and the caller's userState passed
         /// back unchanged so that overlapping calls can be told apart.
         /// </summary>
-        public void GetNSDLDPNameAsync(string DPtype, object userState) {
+        public void GetNSDLDPNameAsync(string DPtype, object userState = null) {
             System.Threading.Tasks.Task.Run(() => {
                 string result = null;
                 System.Exception error = null;
@@ -51,7 +51,7 @@ namespace BelmeRa.TransactionsRef {
             });
         }
         
-        public void GetCMIDNameAsync(BelmeRa.Model.CompanySC loginObj, string CMIDNo, string companyName, object userState) {
+        public void GetCMIDNameAsync(BelmeRa.Model.CompanySC loginObj, string CMIDNo, string companyName, object userState = null) {
             System.Threading.Tasks.Task.Run(() => {
                 string result = null;
                 System.Exception error = null;
@@ -74,7 +74,7 @@ namespace BelmeRa.TransactionsRef {
             });
         }
         
-        public void GetEarlyPayInBOIDAndCMIDAsync(string earlyPayInNo, int branchID, object userState) {
+        public void GetEarlyPayInBOIDAndCMIDAsync(string earlyPayInNo, int branchID, object userState = null) {
             System.Threading.Tasks.Task.Run(() => {
                 System.Collections.Generic.List<string> result = null;
                 System.Exception error = null;
@@ -99,7 +99,7 @@ namespace BelmeRa.TransactionsRef {
             });
         }
         
-        public void CheckCMIDDetailsAsync(string CMIDNo, string BOID, object userState) {
+        public void CheckCMIDDetailsAsync(string CMIDNo, string BOID, object userState = null) {
             System.Threading.Tasks.Task.Run(() => {
                 string result = null;
                 System.Exception error = null;
@@ -122,7 +122,7 @@ namespace BelmeRa.TransactionsRef {
             });
         }
         
-        public void CheckSettlementDetailsAsync(string settlementRefNo, object userState) {
+        public void CheckSettlementDetailsAsync(string settlementRefNo, object userState = null) {
             System.Threading.Tasks.Task.Run(() => {
                 string result = null;
                 System.Exception error = null;
@@ -145,7 +145,7 @@ namespace BelmeRa.TransactionsRef {
             });
         }
         
-        public void CheckISINDetailsAsync(string ISIN, object userState) {
+        public void CheckISINDetailsAsync(string ISIN, object userState = null) {
             System.Threading.Tasks.Task.Run(() => {
                 // As with the other calls, a failed lookup leaves this list null rather than
                 // empty.
@@ -170,7 +170,7 @@ namespace BelmeRa.TransactionsRef {
             });
         }
         
-        public void GetSlipReconciliationAsync(BelmeRa.Model.Transactions.SlipReconciliationSC loginObjAndParam, object userState) {
+        public void GetSlipReconciliationAsync(BelmeRa.Model.Transactions.SlipReconciliationSC loginObjAndParam, object userState = null) {
             System.Threading.Tasks.Task.Run(() => {
                 BelmeRa.Model.ServiceResponse result = null;
                 System.Exception error = null;
@@ -200,7 +200,7 @@ namespace BelmeRa.TransactionsRef {
             });
         }
         
-        public void GetSlipGridDetailsAsync(BelmeRa.Model.Transactions.SlipDetailsSC loginObjAndParam, object userState) {
+        public void GetSlipGridDetailsAsync(BelmeRa.Model.Transactions.SlipDetailsSC loginObjAndParam, object userState = null) {
             System.Threading.Tasks.Task.Run(() => {
                 BelmeRa.Model.ServiceResponse result = null;
                 System.Exception error = null;
@@ -223,7 +223,7 @@ namespace BelmeRa.TransactionsRef {
             });
         }
         
-        public void SaveSlipRecoAsync(string SlipRecoDemat, string SlipRecoDput, string SlipRecoLifting, object userState) {
+        public void SaveSlipRecoAsync(string SlipRecoDemat, string SlipRecoDput, string SlipRecoLifting, object userState = null) {
             System.Threading.Tasks.Task.Run(() => {
                 string result = null;
                 System.Exception error = null;

@@ -3,7 +3,7 @@ namespace BelmeRa.TransactionsRef {
 
     public partial class TransactionsSrvClient {
 
-        public void SaveInstructionVerifyAsync(BelmeRa.Model.ServiceRequest request, string userName, object userState) {
+        public void SaveInstructionVerifyAsync(BelmeRa.Model.ServiceRequest request, string userName, object userState = null) {
             // The work runs on a pool thread so the interface stays responsive. Calls are not
             // queued, so two calls in flight may complete in either order. A handler tells them
             // apart by userState.
@@ -45,7 +45,7 @@ namespace BelmeRa.TransactionsRef {
             });
         }
 
-        public void GetVerifyHoldingDetailsAsync(string accountNo, string isinCode, int mode, object userState) {
+        public void GetVerifyHoldingDetailsAsync(string accountNo, string isinCode, int mode, object userState = null) {
             System.Threading.Tasks.Task.Run(() => {
                 Exception error = null;
                 BelmeRa.Model.ServiceResponse result = null;
@@ -72,7 +72,7 @@ namespace BelmeRa.TransactionsRef {
         /// The help lookup takes the same parameter type as the unpledge operations and goes
         /// through the same business class on the local path.
         /// </summary>
-        public void GetMarginHelpAsync(BelmeRa.Model.Transactions.MargineUnPledgeParam param, object userState) {
+        public void GetMarginHelpAsync(BelmeRa.Model.Transactions.MargineUnPledgeParam param, object userState = null) {
             System.Threading.Tasks.Task.Run(() => {
                 Exception error = null;
                 BelmeRa.Model.ServiceResponse result = null;
@@ -94,7 +94,7 @@ namespace BelmeRa.TransactionsRef {
             });
         }
 
-        public void GetMargineUnPledgeDetailsAsync(BelmeRa.Model.Transactions.MargineUnPledgeParam param, object userState) {
+        public void GetMargineUnPledgeDetailsAsync(BelmeRa.Model.Transactions.MargineUnPledgeParam param, object userState = null) {
             System.Threading.Tasks.Task.Run(() => {
                 Exception error = null;
                 BelmeRa.Model.ServiceResponse result = null;
@@ -121,7 +121,7 @@ namespace BelmeRa.TransactionsRef {
         /// which completed event they raise. A handler hears only about calls made through the
         /// method matching its event.
         /// </summary>
-        public void SaveMargineUnPledgeAsync(BelmeRa.Model.Transactions.MargineUnPledgeParam param, string userName, object userState) {
+        public void SaveMargineUnPledgeAsync(BelmeRa.Model.Transactions.MargineUnPledgeParam param, string userName, object userState = null) {
             System.Threading.Tasks.Task.Run(() => {
                 string result = null;
                 Exception error = null;
@@ -141,7 +141,7 @@ namespace BelmeRa.TransactionsRef {
             });
         }
 
-        public void SaveMargineUnPledgeDetailsAsync(BelmeRa.Model.Transactions.MargineUnPledgeParam param, string userName, object userState) {
+        public void SaveMargineUnPledgeDetailsAsync(BelmeRa.Model.Transactions.MargineUnPledgeParam param, string userName, object userState = null) {
             System.Threading.Tasks.Task.Run(() => {
                 Exception error = null;
                 string result = null;
@@ -161,7 +161,7 @@ namespace BelmeRa.TransactionsRef {
             });
         }
 
-        public void GetMarginPledgeDetailsAsync(BelmeRa.Model.Transactions.MarginPledgeParam param, object userState) {
+        public void GetMarginPledgeDetailsAsync(BelmeRa.Model.Transactions.MarginPledgeParam param, object userState = null) {
             System.Threading.Tasks.Task.Run(() => {
                 Exception error = null;
                 BelmeRa.Model.ServiceResponse result = null;
@@ -187,7 +187,7 @@ namespace BelmeRa.TransactionsRef {
         /// Unlike the other save operations, this one takes no user name and passes none to either
         /// path.
         /// </summary>
-        public void SaveMarginPledgeDetailsAsync(BelmeRa.Model.Transactions.MarginPledgeParam param, object userState) {
+        public void SaveMarginPledgeDetailsAsync(BelmeRa.Model.Transactions.MarginPledgeParam param, object userState = null) {
             System.Threading.Tasks.Task.Run(() => {
                 Exception error = null;
                 string result = null;
@@ -207,7 +207,7 @@ namespace BelmeRa.TransactionsRef {
             });
         }
 
-        public void MPGetBONameAsync(int companyId, string boId, object userState) {
+        public void MPGetBONameAsync(int companyId, string boId, object userState = null) {
             System.Threading.Tasks.Task.Run(() => {
                 Exception error = null;
                 BelmeRa.Model.ServiceResponse result = null;

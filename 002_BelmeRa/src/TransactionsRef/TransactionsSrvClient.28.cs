@@ -11,7 +11,7 @@ namespace BelmeRa.TransactionsRef {
         /// returned, never from inside it. Every method in this class follows the same pattern.
         /// </summary>
         [System.Diagnostics.DebuggerStepThroughAttribute()]
-        public void SaveUnPledgeVerifyUnVerifyDetailsAsync(BelmeRa.Model.Transactions.UnPledgeVerifyUnVerifyParam unPledgeVerifyUnVerifyParam, string dbName, object userState) {
+        public void SaveUnPledgeVerifyUnVerifyDetailsAsync(BelmeRa.Model.Transactions.UnPledgeVerifyUnVerifyParam unPledgeVerifyUnVerifyParam, string dbName, object userState = null) {
             // Only a login that is neither a branch login nor a cloud database uses the local
             // business layer. Every other mode calls the synchronous service method on this
             // client. Both flags are read on each call, so a change of login mode takes effect on
@@ -66,7 +66,7 @@ namespace BelmeRa.TransactionsRef {
         /// or null with the error set when the call throws.
         /// </summary>
         [System.Diagnostics.DebuggerStepThroughAttribute()]
-        public void GetUnPledgeAcceptRejectDetailsAsync(BelmeRa.Model.Transactions.UnPledgeParam unPledgeParam, object userState) {
+        public void GetUnPledgeAcceptRejectDetailsAsync(BelmeRa.Model.Transactions.UnPledgeParam unPledgeParam, object userState = null) {
             if ((ModuleHelper.IsBranchLogin == false && ModuleHelper.IsCloudDatabase == false)) {
                 BLL.Transactions.UnPledgeAcceptRejectBLL _unpledgeacceptrejectBll_ = new BLL.Transactions.UnPledgeAcceptRejectBLL(this.AppCont);
                 System.Exception exception_1 = null;
@@ -101,7 +101,7 @@ namespace BelmeRa.TransactionsRef {
         /// deferred event as the verify save above.
         /// </summary>
         [System.Diagnostics.DebuggerStepThroughAttribute()]
-        public void SaveUnPledgeAcceptRejectDetailsAsync(BelmeRa.Model.Transactions.UnPledgeParam unPledgeParam, string dbName, object userState) {
+        public void SaveUnPledgeAcceptRejectDetailsAsync(BelmeRa.Model.Transactions.UnPledgeParam unPledgeParam, string dbName, object userState = null) {
             if ((ModuleHelper.IsBranchLogin == false && ModuleHelper.IsCloudDatabase == false)) {
                 BLL.Transactions.UnPledgeAcceptRejectBLL _unpledgeacceptrejectBll_ = new BLL.Transactions.UnPledgeAcceptRejectBLL(this.AppCont);
                 System.Exception exception_1 = null;
@@ -136,7 +136,7 @@ namespace BelmeRa.TransactionsRef {
         /// paths by the same login rule as the other methods.
         /// </summary>
         [System.Diagnostics.DebuggerStepThroughAttribute()]
-        public void GetCashBankDetailsAsync(BelmeRa.Model.Transactions.CashBankReceiptPaymentSC reportParam, object userState) {
+        public void GetCashBankDetailsAsync(BelmeRa.Model.Transactions.CashBankReceiptPaymentSC reportParam, object userState = null) {
             if ((ModuleHelper.IsBranchLogin == false && ModuleHelper.IsCloudDatabase == false)) {
                 BLL.Transactions.CashBankReceiptPaymentBLL _cashbankreceiptpaymentBll_ = new BLL.Transactions.CashBankReceiptPaymentBLL(this.AppCont);
                 System.Exception exception_1 = null;
@@ -171,7 +171,7 @@ namespace BelmeRa.TransactionsRef {
         /// operation is not stored here, which makes no difference to when the event runs.
         /// </summary>
         [System.Diagnostics.DebuggerStepThroughAttribute()]
-        public void GetCashBankDataAsync(BelmeRa.Model.Transactions.CashBankReceiptPaymentSC cashBankData, object userState) {
+        public void GetCashBankDataAsync(BelmeRa.Model.Transactions.CashBankReceiptPaymentSC cashBankData, object userState = null) {
             if ((ModuleHelper.IsBranchLogin == false && ModuleHelper.IsCloudDatabase == false)) {
                 BLL.Transactions.CashBankReceiptPaymentBLL _cashbankreceiptpaymentBll_ = new BLL.Transactions.CashBankReceiptPaymentBLL(this.AppCont);
                 System.Exception exception_1 = null;
@@ -206,7 +206,7 @@ namespace BelmeRa.TransactionsRef {
         /// CashBankReceiptPaymentAccDetailsSC. The list is null whenever the error is set.
         /// </summary>
         [System.Diagnostics.DebuggerStepThroughAttribute()]
-        public void GetCashBankOtherDetailsAsync(BelmeRa.Model.Transactions.CashBankReceiptPaymentSC reportParam, object userState) {
+        public void GetCashBankOtherDetailsAsync(BelmeRa.Model.Transactions.CashBankReceiptPaymentSC reportParam, object userState = null) {
             if ((ModuleHelper.IsBranchLogin == false && ModuleHelper.IsCloudDatabase == false)) {
                 BLL.Transactions.CashBankReceiptPaymentBLL _cashbankreceiptpaymentBll_ = new BLL.Transactions.CashBankReceiptPaymentBLL(this.AppCont);
                 System.Exception exception_1 = null;
@@ -243,7 +243,7 @@ namespace BelmeRa.TransactionsRef {
         /// string in Results[0], or as null with the error set when the call throws.
         /// </summary>
         [System.Diagnostics.DebuggerStepThroughAttribute()]
-        public void GetLedgerBalanceAsync(int voucherTypeID, string context, string tranID, object userState) {
+        public void GetLedgerBalanceAsync(int voucherTypeID, string context, string tranID, object userState = null) {
             if ((ModuleHelper.IsBranchLogin == false && ModuleHelper.IsCloudDatabase == false)) {
                 BLL.Transactions.CashBankReceiptPaymentBLL _cashbankreceiptpaymentBll_ = new BLL.Transactions.CashBankReceiptPaymentBLL(this.AppCont);
                 System.Exception exception_1 = null;
@@ -278,7 +278,7 @@ namespace BelmeRa.TransactionsRef {
         /// and null-result rule as the other loaders.
         /// </summary>
         [System.Diagnostics.DebuggerStepThroughAttribute()]
-        public void GetCBSeriesSearchFilterAsync(BelmeRa.Model.Transactions.CashBankReceiptPaymentSC CBParam, object userState) {
+        public void GetCBSeriesSearchFilterAsync(BelmeRa.Model.Transactions.CashBankReceiptPaymentSC CBParam, object userState = null) {
             if ((ModuleHelper.IsBranchLogin == false && ModuleHelper.IsCloudDatabase == false)) {
                 BLL.Transactions.CashBankReceiptPaymentBLL _cashbankreceiptpaymentBll_ = new BLL.Transactions.CashBankReceiptPaymentBLL(this.AppCont);
                 System.Exception exception_1 = null;
@@ -314,7 +314,7 @@ namespace BelmeRa.TransactionsRef {
         /// already finished on the calling thread.
         /// </summary>
         [System.Diagnostics.DebuggerStepThroughAttribute()]
-        public void SaveCashBankReceiptPaymentAsync(BelmeRa.Model.Transactions.CashBankReceiptParam CBParam, object userState) {
+        public void SaveCashBankReceiptPaymentAsync(BelmeRa.Model.Transactions.CashBankReceiptParam CBParam, object userState = null) {
             if ((ModuleHelper.IsBranchLogin == false && ModuleHelper.IsCloudDatabase == false)) {
                 BLL.Transactions.CashBankReceiptPaymentBLL _cashbankreceiptpaymentBll_ = new BLL.Transactions.CashBankReceiptPaymentBLL(this.AppCont);
                 System.Exception exception_1 = null;

@@ -2,10 +2,8 @@ using System;
 using System.Collections.Generic;
 
 namespace BelmeRa.TransactionsRef {
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
     public partial class TransactionsSrvClient : System.ServiceModel.ClientBase<BelmeRa.TransactionsRef.TransactionsSrv>, BelmeRa.TransactionsRef.TransactionsSrv {
-        public void GetCashBankBOIDAsync(int pGlMasterId, string pBOID, object userState) {
+        public void GetCashBankBOIDAsync(int pGlMasterId, string pBOID, object userState = null) {
             System.Windows.Threading.DispatcherOperation Do = System.Windows.Application.Current.Dispatcher.BeginInvoke(new Action(() => {
                 Exception exp = null; List<BelmeRa.Model.Transactions.AccountListSC> __result = null;
                 try {
@@ -21,7 +19,7 @@ namespace BelmeRa.TransactionsRef {
             }));
         }
 
-        public void GetJournalVoucherDetailsAsync(BelmeRa.Model.Transactions.JournalVoucherSC ModelObj, object userState) {
+        public void GetJournalVoucherDetailsAsync(BelmeRa.Model.Transactions.JournalVoucherSC ModelObj, object userState = null) {
             System.Windows.Application.Current.Dispatcher.BeginInvoke(new Action(() => {
                 Exception exp = null;
                 BelmeRa.Model.ServiceResponse __result = null;
@@ -38,7 +36,7 @@ namespace BelmeRa.TransactionsRef {
             }));
         }
 
-        public void GetJVInvoiceCreationDetailsAsync(BelmeRa.Model.Transactions.JVInvoiceNoCreationSC ModelObj, object userState) {
+        public void GetJVInvoiceCreationDetailsAsync(BelmeRa.Model.Transactions.JVInvoiceNoCreationSC ModelObj, object userState = null) {
             System.Windows.Threading.DispatcherOperation Do = System.Windows.Application.Current.Dispatcher.BeginInvoke(new Action(() => {
                 Exception exp = null;
                 BelmeRa.Model.ServiceResponse __result = null;
@@ -55,7 +53,7 @@ namespace BelmeRa.TransactionsRef {
             }));
         }
 
-        public void GetJournalVoucherDataAsync(BelmeRa.Model.Transactions.JournalVoucherSC ModelObj, object userState) {
+        public void GetJournalVoucherDataAsync(BelmeRa.Model.Transactions.JournalVoucherSC ModelObj, object userState = null) {
             System.Windows.Threading.DispatcherOperation Do = System.Windows.Application.Current.Dispatcher.BeginInvoke(new Action(() => {
                 Exception exp = null;
                 BelmeRa.Model.Transactions.JournalVoucherSC __result = null;
@@ -74,7 +72,7 @@ namespace BelmeRa.TransactionsRef {
             }));
         }
 
-        public void GetJournalVoucherOtherDetailsAsync(BelmeRa.Model.Transactions.JournalVoucherSC ModelObj, object userState) {
+        public void GetJournalVoucherOtherDetailsAsync(BelmeRa.Model.Transactions.JournalVoucherSC ModelObj, object userState = null) {
             System.Windows.Threading.DispatcherOperation Do = System.Windows.Application.Current.Dispatcher.BeginInvoke(new Action(() => {
                 Exception exp = null; List<BelmeRa.Model.Transactions.JournalVoucherDetailsSC> __result = null;
                 try {
@@ -90,7 +88,7 @@ namespace BelmeRa.TransactionsRef {
             }));
         }
 
-        public void GetJVSeriesSearchFilterAsync(BelmeRa.Model.Transactions.JournalVoucherSC ModelObj, object userState) {
+        public void GetJVSeriesSearchFilterAsync(BelmeRa.Model.Transactions.JournalVoucherSC ModelObj, object userState = null) {
             System.Windows.Application.Current.Dispatcher.BeginInvoke(new Action(() => {
                 Exception exp = null; BelmeRa.Model.ServiceResponse __result = null;
                 try {
@@ -106,7 +104,7 @@ namespace BelmeRa.TransactionsRef {
             }));
         }
 
-        public void SaveInvoiceAsync(BelmeRa.Model.Transactions.JVInvoiceNoCreationSC Values, object userState) {
+        public void SaveInvoiceAsync(BelmeRa.Model.Transactions.JVInvoiceNoCreationSC Values, object userState = null) {
             System.Windows.Application.Current.Dispatcher.BeginInvoke(new Action(() => {
                 Exception exp = null; string __result = null;
                 try {
@@ -122,7 +120,7 @@ namespace BelmeRa.TransactionsRef {
             }));
         }
 
-        public void SaveJournalVoucherDetailsAsync(BelmeRa.Model.Transactions.JournalVoucherParam ModelObj, object userState) {
+        public void SaveJournalVoucherDetailsAsync(BelmeRa.Model.Transactions.JournalVoucherParam ModelObj, object userState = null) {
             System.Windows.Application.Current.Dispatcher.BeginInvoke(new Action(() => {
                 Exception exp = null; string __result = null;
                 try {
@@ -138,7 +136,7 @@ namespace BelmeRa.TransactionsRef {
             }));
         }
 
-        public void GetStateDetailsAsync(BelmeRa.Model.Transactions.JVInvoiceNoCreationSC ModelObj, object userState) {
+        public void GetStateDetailsAsync(BelmeRa.Model.Transactions.JVInvoiceNoCreationSC ModelObj, object userState = null) {
             System.Windows.Threading.DispatcherOperation Do = System.Windows.Application.Current.Dispatcher.BeginInvoke(new Action(() => {
                 Exception exp = null; BelmeRa.Model.ServiceResponse __result = null;
                 try {

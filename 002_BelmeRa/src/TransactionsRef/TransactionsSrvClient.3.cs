@@ -2,8 +2,6 @@ namespace BelmeRa.TransactionsRef {
     using System;
     
     
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public partial class TransactionsSrvClient : System.ServiceModel.ClientBase<BelmeRa.TransactionsRef.TransactionsSrv>, BelmeRa.TransactionsRef.TransactionsSrv {
         public string UpdateScanInstructionZip(BelmeRa.Model.ServiceRequest vServiceRequest) {
             return base.Channel.UpdateScanInstructionZip(vServiceRequest);
@@ -329,60 +327,6 @@ namespace BelmeRa.TransactionsRef {
         
         public string SaveDematInternalRevoke(int vFirmnumber, string vICUACT, string vFileName) {
             return base.Channel.SaveDematInternalRevoke(vFirmnumber, vICUACT, vFileName);
-        }
-
-        public event System.EventHandler<GetDematCompletedEventArgs> GetDematCompleted {
-            add {
-                this.c5464efda728527cd7017bdc74d5c2195 += value;
-            }
-            remove {
-                this.c5464efda728527cd7017bdc74d5c2195 -= value;
-            }
-        }
-        
-        public event System.EventHandler<SaveDematCompletedEventArgs> SaveDematCompleted {
-            add {
-                this.ce2de4944ad0a0b1713079258b3a2e480 += value;
-            }
-            remove {
-                this.ce2de4944ad0a0b1713079258b3a2e480 -= value;
-            }
-        }
-        
-        public event System.EventHandler<CheckDematDetailsCompletedEventArgs> CheckDematDetailsCompleted {
-            add {
-                this.c1029336d782e0063d702f6777b764c90 += value;
-            }
-            remove {
-                this.c1029336d782e0063d702f6777b764c90 -= value;
-            }
-        }
-        
-        public event System.EventHandler<CheckDRFNoCompletedEventArgs> CheckDRFNoCompleted {
-            add {
-                this.c49e5986cc7ac6670715dbb57e38637ef += value;
-            }
-            remove {
-                this.c49e5986cc7ac6670715dbb57e38637ef -= value;
-            }
-        }
-        
-        public event System.EventHandler<CheckPanStatusCompletedEventArgs> CheckPanStatusCompleted {
-            add {
-                this.c6326d05911bcdc07123f2c24f28f0482 += value;
-            }
-            remove {
-                this.c6326d05911bcdc07123f2c24f28f0482 -= value;
-            }
-        }
-        
-        public event System.EventHandler<GetDrStatusDetailsCompletedEventArgs> GetDrStatusDetailsCompleted {
-            add {
-                this.c9e01b367720f4c86093d56ea2ccd3709 += value;
-            }
-            remove {
-                this.c9e01b367720f4c86093d56ea2ccd3709 -= value;
-            }
         }
     }
 }

@@ -12,7 +12,7 @@ namespace BelmeRa.TransactionsRef {
         /// completion to its request. Completions come in the order the calls finish, not the order
         /// they started.
         /// </summary>
-        public void GetPledgeInternalRevokeDataAsync(int BORef, BelmeRa.Model.WindowType WindowName, object userState) {
+        public void GetPledgeInternalRevokeDataAsync(int BORef, BelmeRa.Model.WindowType WindowName, object userState = null) {
             System.Threading.Tasks.Task.Run(() =>
             {
                 // Stays null when the call throws. A handler should check Error before it reads
@@ -57,7 +57,7 @@ namespace BelmeRa.TransactionsRef {
         /// This follows the same routing and completion steps as GetPledgeInternalRevokeDataAsync.
         /// Here the result is the string returned by the save, not a ServiceResponse.
         /// </summary>
-        public void SavePledgeInternalRevokeAsync(int BORef, string ExecutedBy, string Remarks, object userState) {
+        public void SavePledgeInternalRevokeAsync(int BORef, string ExecutedBy, string Remarks, object userState = null) {
             System.Threading.Tasks.Task.Run(() =>
             {
                 string result = null;
@@ -88,7 +88,7 @@ namespace BelmeRa.TransactionsRef {
         /// The reject calls use DematInternalRejectBLL and are keyed by a string TransId. The
         /// revoke calls use DematInternalRevokeBLL and are keyed by an int BORef.
         /// </summary>
-        public void GetRematInternalRejectDetailsAsync(string TransId, BelmeRa.Model.Transactions.DematInternalRejectSC RematInternalRejectSC, object userState) {
+        public void GetRematInternalRejectDetailsAsync(string TransId, BelmeRa.Model.Transactions.DematInternalRejectSC RematInternalRejectSC, object userState = null) {
             System.Threading.Tasks.Task.Run(() =>
             {
                 BelmeRa.Model.ServiceResponse result = null;
@@ -119,7 +119,7 @@ namespace BelmeRa.TransactionsRef {
         /// ClientMessage is passed as given to either the local save or the remote save. It is not
         /// checked or altered here.
         /// </summary>
-        public void SaveRematInternalRejectAsync(string TransId, BelmeRa.Model.Transactions.DematInternalRejectSC RematInternalRejectSC, string ClientMessage, object userState) {
+        public void SaveRematInternalRejectAsync(string TransId, BelmeRa.Model.Transactions.DematInternalRejectSC RematInternalRejectSC, string ClientMessage, object userState = null) {
             System.Threading.Tasks.Task.Run(() =>
             {
                 string result = null;
@@ -150,7 +150,7 @@ namespace BelmeRa.TransactionsRef {
         /// Rematerialisation revoke lookup. It uses the same login-mode routing and UI-thread
         /// completion as the pledge version.
         /// </summary>
-        public void GetRematInternalRevokeDataAsync(int BORef, BelmeRa.Model.WindowType WindowName, object userState) {
+        public void GetRematInternalRevokeDataAsync(int BORef, BelmeRa.Model.WindowType WindowName, object userState = null) {
             System.Threading.Tasks.Task.Run(() =>
             {
                 BelmeRa.Model.ServiceResponse result = null;
@@ -180,7 +180,7 @@ namespace BelmeRa.TransactionsRef {
         /// <summary>
         /// Rematerialisation revoke save. The string result is null whenever Error is set.
         /// </summary>
-        public void SaveRematInternalRevokeAsync(int BORef, string ExecutedBy, string Remarks, object userState) {
+        public void SaveRematInternalRevokeAsync(int BORef, string ExecutedBy, string Remarks, object userState = null) {
             System.Threading.Tasks.Task.Run(() =>
             {
                 string result = null;
@@ -211,7 +211,7 @@ namespace BelmeRa.TransactionsRef {
         /// Destatement reject lookup. It takes the same DematInternalRejectSC criteria type as the
         /// rematerialisation reject calls.
         /// </summary>
-        public void GetDestatInternalRejectDetailsAsync(string TransId, BelmeRa.Model.Transactions.DematInternalRejectSC RematInternalRejectSC, object userState) {
+        public void GetDestatInternalRejectDetailsAsync(string TransId, BelmeRa.Model.Transactions.DematInternalRejectSC RematInternalRejectSC, object userState = null) {
             System.Threading.Tasks.Task.Run(() =>
             {
                 BelmeRa.Model.ServiceResponse result = null;
@@ -242,7 +242,7 @@ namespace BelmeRa.TransactionsRef {
         /// Destatement reject save. It follows the same pattern as SaveRematInternalRejectAsync but
         /// calls the destatement methods.
         /// </summary>
-        public void SaveDestatInternalRejectAsync(string TransId, BelmeRa.Model.Transactions.DematInternalRejectSC RematInternalRejectSC, string ClientMessage, object userState) {
+        public void SaveDestatInternalRejectAsync(string TransId, BelmeRa.Model.Transactions.DematInternalRejectSC RematInternalRejectSC, string ClientMessage, object userState = null) {
             System.Threading.Tasks.Task.Run(() =>
             {
                 string result = null;
@@ -273,7 +273,7 @@ namespace BelmeRa.TransactionsRef {
         /// Destatement revoke lookup. It is keyed by BORef and WindowName, like the other revoke
         /// lookups.
         /// </summary>
-        public void GetDestatInternalRevokeDataAsync(int BORef, BelmeRa.Model.WindowType WindowName, object userState) {
+        public void GetDestatInternalRevokeDataAsync(int BORef, BelmeRa.Model.WindowType WindowName, object userState = null) {
             System.Threading.Tasks.Task.Run(() =>
             {
                 BelmeRa.Model.ServiceResponse result = null;

@@ -75,7 +75,7 @@ namespace BelmeRa.TransactionsRef
 		/// unchanged into the event arguments, so a handler shared by several outstanding calls can
 		/// tell which call completed.
 		/// </summary>
-		public void SaveDestatInternalRevokeAsync(int Untransid, string Remark, string RefLogin, object userState)
+		public void SaveDestatInternalRevokeAsync(int Untransid, string Remark, string RefLogin, object userState = null)
 		{
 			if (!(ModuleHelper.IsBranchLogin))
 			{
@@ -179,7 +179,7 @@ namespace BelmeRa.TransactionsRef
 		/// The token is forwarded unchanged to the event arguments. The routing and error handling
 		/// are the same as in the overload without userState.
 		/// </summary>
-		public void GetRestatInternalRejectDetailsAsync(string RefLogin, BelmeRa.Model.Transactions.DematInternalRejectSC DematInternalReject, object userState)
+		public void GetRestatInternalRejectDetailsAsync(string RefLogin, BelmeRa.Model.Transactions.DematInternalRejectSC DematInternalReject, object userState = null)
 		{
 			if (!(ModuleHelper.IsBranchLogin))
 			{
@@ -277,7 +277,7 @@ namespace BelmeRa.TransactionsRef
 		/// The token goes unchanged into the event arguments. The three routing paths are the same
 		/// as in the overload without userState.
 		/// </summary>
-		public void SaveRestatInternalRejectAsync(string RefLogin, BelmeRa.Model.Transactions.DematInternalRejectSC DematInternalReject, string Remark, object userState)
+		public void SaveRestatInternalRejectAsync(string RefLogin, BelmeRa.Model.Transactions.DematInternalRejectSC DematInternalReject, string Remark, object userState = null)
 		{
 			if (!(ModuleHelper.IsBranchLogin))
 			{
@@ -373,7 +373,7 @@ namespace BelmeRa.TransactionsRef
 		/// The token goes unchanged into the event arguments. The routing matches the overload
 		/// without userState.
 		/// </summary>
-		public void GetRestatInternalRevokeDataAsync(int Untransid, BelmeRa.Model.WindowType WindowType, object userState)
+		public void GetRestatInternalRevokeDataAsync(int Untransid, BelmeRa.Model.WindowType WindowType, object userState = null)
 		{
 			if (!(ModuleHelper.IsBranchLogin))
 			{
@@ -470,7 +470,7 @@ namespace BelmeRa.TransactionsRef
 		/// The token goes unchanged into the event arguments. The routing matches the overload
 		/// without userState.
 		/// </summary>
-		public void SaveRestatInternalRevokeAsync(int Untransid, string Remark, string RefLogin, object userState)
+		public void SaveRestatInternalRevokeAsync(int Untransid, string Remark, string RefLogin, object userState = null)
 		{
 			if (!(ModuleHelper.IsBranchLogin))
 			{
@@ -566,7 +566,7 @@ namespace BelmeRa.TransactionsRef
 		/// The token goes unchanged into the event arguments. The routing matches the overload
 		/// without userState.
 		/// </summary>
-		public void GetInwardTransactionProcessingDetailsAsync(BelmeRa.Model.Transactions.InwardTransactionProcessingSC InwardTransactionProcessing, object userState)
+		public void GetInwardTransactionProcessingDetailsAsync(BelmeRa.Model.Transactions.InwardTransactionProcessingSC InwardTransactionProcessing, object userState = null)
 		{
 			if (!(ModuleHelper.IsBranchLogin))
 			{
@@ -650,7 +650,7 @@ namespace BelmeRa.TransactionsRef
 			}
 		}
 
-		public void GetDataForInwardOutwardAsync(long DPAMId, System.DateTime EntryDate, object userState)
+		public void GetDataForInwardOutwardAsync(long DPAMId, System.DateTime EntryDate, object userState = null)
 		{
 			if (!(ModuleHelper.IsBranchLogin))
 			{
@@ -744,7 +744,7 @@ namespace BelmeRa.TransactionsRef
 		/// The token goes unchanged into the event arguments. The routing matches the overload
 		/// without userState.
 		/// </summary>
-		public void SaveInwardOutwardRegisterAsync(BelmeRa.Model.Transactions.InwardOutwardRegisterSC InwardOutwardRegister, string RefLogin, object userState)
+		public void SaveInwardOutwardRegisterAsync(BelmeRa.Model.Transactions.InwardOutwardRegisterSC InwardOutwardRegister, string RefLogin, object userState = null)
 		{
 			if (!(ModuleHelper.IsBranchLogin))
 			{
@@ -840,7 +840,7 @@ namespace BelmeRa.TransactionsRef
 		/// The token goes unchanged into the event arguments. The routing matches the overload
 		/// without userState.
 		/// </summary>
-		public void SaveInwardTransactionProcessingDetailsAsync(BelmeRa.Model.Transactions.InwardTransactionProcessingSC InwardTransactionProcessing, string RefLogin, object userState)
+		public void SaveInwardTransactionProcessingDetailsAsync(BelmeRa.Model.Transactions.InwardTransactionProcessingSC InwardTransactionProcessing, string RefLogin, object userState = null)
 		{
 			if (!(ModuleHelper.IsBranchLogin))
 			{

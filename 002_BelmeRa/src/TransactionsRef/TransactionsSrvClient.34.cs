@@ -9,7 +9,7 @@ namespace BelmeRa.TransactionsRef {
         /// This starts the voucher series lookup in the background and reports through
         /// GetCBAndJVSeriesDetailsCompleted on the UI thread. It returns before the call has run.
         /// </summary>
-        public void GetCBAndJVSeriesDetailsAsync(BelmeRa.Model.Transactions.InwardTransactionProcessingSC oInwardTransactionProcessingSC, object userState) {
+        public void GetCBAndJVSeriesDetailsAsync(BelmeRa.Model.Transactions.InwardTransactionProcessingSC oInwardTransactionProcessingSC, object userState = null) {
             // UnsafeQueueUserWorkItem does not carry the caller's execution context onto the pool
             // thread, so the work runs without the caller's logical call context or impersonation.
             System.Threading.ThreadPool.UnsafeQueueUserWorkItem(delegate {
@@ -60,7 +60,7 @@ namespace BelmeRa.TransactionsRef {
         /// This uses the same background pattern for inward client details. The local path uses the
         /// client account opening business class, not the inward processing one.
         /// </summary>
-        public void GetInwardClientDetailsAsync(BelmeRa.Model.Transactions.InwardTransactionProcessingSC oInwardTransactionProcessingSC, object userState) {
+        public void GetInwardClientDetailsAsync(BelmeRa.Model.Transactions.InwardTransactionProcessingSC oInwardTransactionProcessingSC, object userState = null) {
             System.Threading.ThreadPool.UnsafeQueueUserWorkItem(delegate {
                             BelmeRa.Model.ServiceResponse GetInwardClientDetails;
                             Exception error = null;
@@ -89,7 +89,7 @@ namespace BelmeRa.TransactionsRef {
         /// A failed save reports a null string together with the error, so a null result on its own
         /// does not mean success.
         /// </summary>
-        public void SaveInwardClientDetailsAsync(BelmeRa.Model.Transactions.InwardTransactionProcessingSC oInwardTransactionProcessingSC, string ClientXML, object userState) {
+        public void SaveInwardClientDetailsAsync(BelmeRa.Model.Transactions.InwardTransactionProcessingSC oInwardTransactionProcessingSC, string ClientXML, object userState = null) {
             System.Threading.ThreadPool.UnsafeQueueUserWorkItem(delegate {
                             string SaveInwardClientDetails;
                             Exception error = null;
@@ -117,7 +117,7 @@ namespace BelmeRa.TransactionsRef {
         /// <summary>
         /// This fetches the automatic reconciliation list with the same local or remote routing.
         /// </summary>
-        public void GetListForBankRecoAsync(BelmeRa.Model.Transactions.BankRecoParamSC oBankRecoParamSC, object userState) {
+        public void GetListForBankRecoAsync(BelmeRa.Model.Transactions.BankRecoParamSC oBankRecoParamSC, object userState = null) {
             System.Threading.ThreadPool.UnsafeQueueUserWorkItem(delegate {
                             BelmeRa.Model.ServiceResponse GetListForBankReco;
                             Exception error = null;
@@ -146,7 +146,7 @@ namespace BelmeRa.TransactionsRef {
         /// This fetches the data for automatic reconciliation, using the same parameter object as
         /// the list call.
         /// </summary>
-        public void GetDataForAutoBankRecoAsync(BelmeRa.Model.Transactions.BankRecoParamSC oBankRecoParamSC, object userState) {
+        public void GetDataForAutoBankRecoAsync(BelmeRa.Model.Transactions.BankRecoParamSC oBankRecoParamSC, object userState = null) {
             System.Threading.ThreadPool.UnsafeQueueUserWorkItem(delegate {
                             BelmeRa.Model.ServiceResponse GetDataForAutoBankReco;
                             Exception error = null;
@@ -174,7 +174,7 @@ namespace BelmeRa.TransactionsRef {
         /// <summary>
         /// All five XML payloads are forwarded unchanged to whichever side handles the call.
         /// </summary>
-        public void SaveBankAutoRecoAsync(int ProductID, string RecoXML, string TVoucherEntryXML, string PDCReceivableXML, string PDCPayableXML, string ClearReverseXML, object userState) {
+        public void SaveBankAutoRecoAsync(int ProductID, string RecoXML, string TVoucherEntryXML, string PDCReceivableXML, string PDCPayableXML, string ClearReverseXML, object userState = null) {
             System.Threading.ThreadPool.UnsafeQueueUserWorkItem(delegate {
                             string SaveBankAutoReco;
                             Exception error = null;
@@ -199,7 +199,7 @@ namespace BelmeRa.TransactionsRef {
             });
         }
         
-        public void GetListForManualBankRecoAsync(BelmeRa.Model.Transactions.BankRecoManualParamSC oBankRecoManualParamSC, object userState) {
+        public void GetListForManualBankRecoAsync(BelmeRa.Model.Transactions.BankRecoManualParamSC oBankRecoManualParamSC, object userState = null) {
             System.Threading.ThreadPool.UnsafeQueueUserWorkItem(delegate {
                             BelmeRa.Model.ServiceResponse GetListForManualBankReco;
                             Exception error = null;
@@ -223,7 +223,7 @@ namespace BelmeRa.TransactionsRef {
             });
         }
         
-        public void GetDataForManualBankRecoAsync(BelmeRa.Model.Transactions.BankRecoManualParamSC oBankRecoManualParamSC, object userState) {
+        public void GetDataForManualBankRecoAsync(BelmeRa.Model.Transactions.BankRecoManualParamSC oBankRecoManualParamSC, object userState = null) {
             System.Threading.ThreadPool.UnsafeQueueUserWorkItem(delegate {
                             BelmeRa.Model.ServiceResponse GetDataForManualBankReco;
                             // These stay at 0 if the call throws, so handlers get zero amounts
@@ -265,7 +265,7 @@ namespace BelmeRa.TransactionsRef {
         /// This saves a manual reconciliation. A null string with an error means the save failed on
         /// the local or the remote side.
         /// </summary>
-        public void SaveManualRecoAsync(int ProductID, string SaveXML, string AutoSaveXML, string TVoucherEntryXML, object userState) {
+        public void SaveManualRecoAsync(int ProductID, string SaveXML, string AutoSaveXML, string TVoucherEntryXML, object userState = null) {
             System.Threading.ThreadPool.UnsafeQueueUserWorkItem(delegate {
                             string SaveManualReco;
                             Exception error = null;

@@ -1,30 +1,9 @@
 namespace BelmeRa.TransactionsRef {
     
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
     public partial class TransactionsSrvClient : System.ServiceModel.ClientBase<BelmeRa.TransactionsRef.TransactionsSrv>, BelmeRa.TransactionsRef.TransactionsSrv {
-        public event System.EventHandler<GetListForDoucumentIdPodStatusCompletedEventArgs> GetListForDoucumentIdPodStatusCompleted;
 
-        public event System.EventHandler<GetBillFrequencyDataCompletedEventArgs> GetBillFrequencyDataCompleted;
-
-        public event System.EventHandler<GetdataforadditionalchargesCompletedEventArgs> GetdataforadditionalchargesCompleted;
-
-        public event System.EventHandler<SavedataforadditionalchargesCompletedEventArgs> SavedataforadditionalchargesCompleted;
-
-        public event System.EventHandler<GetdataforBulkadditionalchargesCompletedEventArgs> GetdataforBulkadditionalchargesCompleted;
-
-        public event System.EventHandler<SavedataforBulkadditionalchargesCompletedEventArgs> SavedataforBulkadditionalchargesCompleted;
-
-        public event System.EventHandler<GetDataCourierDetailsCompletedEventArgs> GetDataCourierDetailsCompleted;
-
-        public event System.EventHandler<SavecourierDocdetailsCompletedEventArgs> SavecourierDocdetailsCompleted;
-
-        public event System.EventHandler<GetBillDataCompletedEventArgs> GetBillDataCompleted;
-
-        public event System.EventHandler<GetBillRefreshCheckforMissDataCompletedEventArgs> GetBillRefreshCheckforMissDataCompleted;
-
-        public void GetListForDoucumentIdPodStatusAsync(int DocId, object userState) {
+        public void GetListForDoucumentIdPodStatusAsync(int DocId, object userState = null) {
             var request = System.Windows.Application.Current.Dispatcher.BeginInvoke((System.Action)delegate() {
                 BelmeRa.Model.ServiceResponse publicResponse = null;
                 System.Exception error = null;
@@ -47,7 +26,7 @@ namespace BelmeRa.TransactionsRef {
             });
         }
 
-        public void GetBillFrequencyDataAsync(int CntrcId, object userState) {
+        public void GetBillFrequencyDataAsync(int CntrcId, object userState = null) {
             var request = System.Windows.Application.Current.Dispatcher.BeginInvoke((System.Action)delegate() {
                 BelmeRa.Model.ServiceResponse publicResponse = null;
                 System.Exception error = null;
@@ -70,7 +49,7 @@ namespace BelmeRa.TransactionsRef {
             });
         }
 
-        public void GetdataforadditionalchargesAsync(BelmeRa.Model.Transactions.AdditionalChgParamSC cs, object userState) {
+        public void GetdataforadditionalchargesAsync(BelmeRa.Model.Transactions.AdditionalChgParamSC cs, object userState = null) {
             var request = System.Windows.Application.Current.Dispatcher.BeginInvoke((System.Action)delegate() {
                 BelmeRa.Model.ServiceResponse publicResponse = null;
                 System.Exception error = null;
@@ -93,7 +72,7 @@ namespace BelmeRa.TransactionsRef {
             });
         }
 
-        public void SavedataforadditionalchargesAsync(BelmeRa.Model.Transactions.AdditionalChgParamSC cs, object userState) {
+        public void SavedataforadditionalchargesAsync(BelmeRa.Model.Transactions.AdditionalChgParamSC cs, object userState = null) {
             var request = System.Windows.Application.Current.Dispatcher.BeginInvoke((System.Action)delegate() {
                 BelmeRa.Model.ServiceResponse publicResponse = null;
                 System.Exception error = null;
@@ -116,7 +95,7 @@ namespace BelmeRa.TransactionsRef {
             });
         }
 
-        public void GetdataforBulkadditionalchargesAsync(BelmeRa.Model.Transactions.AdditionalChgParamSC cs, object userState) {
+        public void GetdataforBulkadditionalchargesAsync(BelmeRa.Model.Transactions.AdditionalChgParamSC cs, object userState = null) {
             var request = System.Windows.Application.Current.Dispatcher.BeginInvoke((System.Action)delegate() {
                 BelmeRa.Model.ServiceResponse publicResponse = null;
                 System.Exception error = null;
@@ -139,7 +118,7 @@ namespace BelmeRa.TransactionsRef {
             });
         }
 
-        public void SavedataforBulkadditionalchargesAsync(BelmeRa.Model.Transactions.AdditionalChgParamSC cs, object userState) {
+        public void SavedataforBulkadditionalchargesAsync(BelmeRa.Model.Transactions.AdditionalChgParamSC cs, object userState = null) {
             var request = System.Windows.Application.Current.Dispatcher.BeginInvoke((System.Action)delegate() {
                 string publicResponse = null;
                 System.Exception error = null;
@@ -162,7 +141,7 @@ namespace BelmeRa.TransactionsRef {
             });
         }
 
-        public void GetDataCourierDetailsAsync(BelmeRa.Model.Transactions.CourierDocDetailsParamSC response, object userState) {
+        public void GetDataCourierDetailsAsync(BelmeRa.Model.Transactions.CourierDocDetailsParamSC response, object userState = null) {
             var request = System.Windows.Application.Current.Dispatcher.BeginInvoke((System.Action)delegate() {
                 BelmeRa.Model.ServiceResponse publicResponse = null;
                 System.Exception error = null;
@@ -185,7 +164,7 @@ namespace BelmeRa.TransactionsRef {
             });
         }
 
-        public void SavecourierDocdetailsAsync(BelmeRa.Model.Transactions.CourierDocDetailsParamSC response, string Uname, object userState) {
+        public void SavecourierDocdetailsAsync(BelmeRa.Model.Transactions.CourierDocDetailsParamSC response, string Uname, object userState = null) {
             var request = System.Windows.Application.Current.Dispatcher.BeginInvoke((System.Action)delegate() {
                 string publicResponse = null;
                 System.Exception error = null;
@@ -208,7 +187,7 @@ namespace BelmeRa.TransactionsRef {
             });
         }
 
-        public void GetBillDataAsync(object userState) {
+        public void GetBillDataAsync(object userState = null) {
             var request = System.Windows.Application.Current.Dispatcher.BeginInvoke((System.Action)delegate() {
                 BelmeRa.Model.ServiceResponse publicResponse = null;
                 System.Exception error = null;
@@ -231,7 +210,7 @@ namespace BelmeRa.TransactionsRef {
             });
         }
 
-        public void GetBillRefreshCheckforMissDataAsync(BelmeRa.Model.Transactions.BillGenerationParamSC cs, object userState) {
+        public void GetBillRefreshCheckforMissDataAsync(BelmeRa.Model.Transactions.BillGenerationParamSC cs, object userState = null) {
             var request = System.Windows.Application.Current.Dispatcher.BeginInvoke((System.Action)delegate() {
                 BelmeRa.Model.ServiceResponse publicResponse = null;
                 System.Exception error = null;

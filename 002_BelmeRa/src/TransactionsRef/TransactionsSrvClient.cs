@@ -5,159 +5,159 @@ namespace BelmeRa.TransactionsRef {
         
         private System.ComponentModel.BackgroundWorker onBeginOpenDelegate;
         
-        private System.EventHandler<GetDematCompletedEventArgs> GetDematCompleted;
+        public event System.EventHandler<GetDematCompletedEventArgs> GetDematCompleted;
         
-        private System.EventHandler<SaveDematCompletedEventArgs> SaveDematCompleted;
+        public event System.EventHandler<SaveDematCompletedEventArgs> SaveDematCompleted;
         
-        private System.EventHandler<CheckDematDetailsCompletedEventArgs> CheckDematDetailsCompleted;
+        public event System.EventHandler<CheckDematDetailsCompletedEventArgs> CheckDematDetailsCompleted;
         
-        private System.EventHandler<CheckDRFNoCompletedEventArgs> CheckDRFNoCompleted;
+        public event System.EventHandler<CheckDRFNoCompletedEventArgs> CheckDRFNoCompleted;
         
-        private System.EventHandler<CheckPanStatusCompletedEventArgs> CheckPanStatusCompleted;
+        public event System.EventHandler<CheckPanStatusCompletedEventArgs> CheckPanStatusCompleted;
         
-        private System.EventHandler<GetDrStatusDetailsCompletedEventArgs> GetDrStatusDetailsCompleted;
+        public event System.EventHandler<GetDrStatusDetailsCompletedEventArgs> GetDrStatusDetailsCompleted;
         
-        private System.EventHandler<GetDematVerifyUnverifyCompletedEventArgs> GetDematVerifyUnverifyCompleted;
+        public event System.EventHandler<GetDematVerifyUnverifyCompletedEventArgs> GetDematVerifyUnverifyCompleted;
         
-        private System.EventHandler<SaveDematVerifyUnverifyCompletedEventArgs> SaveDematVerifyUnverifyCompleted;
+        public event System.EventHandler<SaveDematVerifyUnverifyCompletedEventArgs> SaveDematVerifyUnverifyCompleted;
         
-        private System.EventHandler<SaveDematVerifyRejectionCompletedEventArgs> SaveDematVerifyRejectionCompleted;
+        public event System.EventHandler<SaveDematVerifyRejectionCompletedEventArgs> SaveDematVerifyRejectionCompleted;
         
-        private System.EventHandler<GetDematRejectRemarkDetailsCompletedEventArgs> GetDematRejectRemarkDetailsCompleted;
+        public event System.EventHandler<GetDematRejectRemarkDetailsCompletedEventArgs> GetDematRejectRemarkDetailsCompleted;
         
-        private System.EventHandler<SaveDematRejectRemarkDetailsCompletedEventArgs> SaveDematRejectRemarkDetailsCompleted;
+        public event System.EventHandler<SaveDematRejectRemarkDetailsCompletedEventArgs> SaveDematRejectRemarkDetailsCompleted;
         
-        private System.EventHandler<GetRematDetailsCompletedEventArgs> GetRematDetailsCompleted;
+        public event System.EventHandler<GetRematDetailsCompletedEventArgs> GetRematDetailsCompleted;
         
-        private System.EventHandler<SaveRematCompletedEventArgs> SaveRematCompleted;
+        public event System.EventHandler<SaveRematCompletedEventArgs> SaveRematCompleted;
         
-        private System.EventHandler<GetRematVerifyUnverifyCompletedEventArgs> GetRematVerifyUnverifyCompleted;
+        public event System.EventHandler<GetRematVerifyUnverifyCompletedEventArgs> GetRematVerifyUnverifyCompleted;
         
-        private System.EventHandler<SaveRematVerifyUnverifyCompletedEventArgs> SaveRematVerifyUnverifyCompleted;
+        public event System.EventHandler<SaveRematVerifyUnverifyCompletedEventArgs> SaveRematVerifyUnverifyCompleted;
         
-        private System.EventHandler<GetDestatCompletedEventArgs> GetDestatCompleted;
+        public event System.EventHandler<GetDestatCompletedEventArgs> GetDestatCompleted;
         
-        private System.EventHandler<CheckDestatDRFNoCompletedEventArgs> CheckDestatDRFNoCompleted;
+        public event System.EventHandler<CheckDestatDRFNoCompletedEventArgs> CheckDestatDRFNoCompleted;
         
-        private System.EventHandler<SaveDestatCompletedEventArgs> SaveDestatCompleted;
+        public event System.EventHandler<SaveDestatCompletedEventArgs> SaveDestatCompleted;
         
-        private System.EventHandler<GetDestatVerifyUnverifyCompletedEventArgs> GetDestatVerifyUnverifyCompleted;
+        public event System.EventHandler<GetDestatVerifyUnverifyCompletedEventArgs> GetDestatVerifyUnverifyCompleted;
         
-        private System.EventHandler<SaveDestatVerifyUnverifyCompletedEventArgs> SaveDestatVerifyUnverifyCompleted;
+        public event System.EventHandler<SaveDestatVerifyUnverifyCompletedEventArgs> SaveDestatVerifyUnverifyCompleted;
         
-        private System.EventHandler<GetRestatDetailsCompletedEventArgs> GetRestatDetailsCompleted;
+        public event System.EventHandler<GetRestatDetailsCompletedEventArgs> GetRestatDetailsCompleted;
         
-        private System.EventHandler<SaveRestatCompletedEventArgs> SaveRestatCompleted;
+        public event System.EventHandler<SaveRestatCompletedEventArgs> SaveRestatCompleted;
         
-        private System.EventHandler<GetRestatVerifyUnverifyCompletedEventArgs> GetRestatVerifyUnverifyCompleted;
+        public event System.EventHandler<GetRestatVerifyUnverifyCompletedEventArgs> GetRestatVerifyUnverifyCompleted;
         
-        private System.EventHandler<SaveRestatVerifyUnverifyCompletedEventArgs> SaveRestatVerifyUnverifyCompleted;
+        public event System.EventHandler<SaveRestatVerifyUnverifyCompletedEventArgs> SaveRestatVerifyUnverifyCompleted;
         
-        private System.EventHandler<CheckInstructionEntryDateCompletedEventArgs> CheckInstructionEntryDateCompleted;
+        public event System.EventHandler<CheckInstructionEntryDateCompletedEventArgs> CheckInstructionEntryDateCompleted;
         
-        private System.EventHandler<SaveInstructionCompletedEventArgs> SaveInstructionCompleted;
+        public event System.EventHandler<SaveInstructionCompletedEventArgs> SaveInstructionCompleted;
         
-        private System.EventHandler<GetInstructionDetailsCompletedEventArgs> GetInstructionDetailsCompleted;
+        public event System.EventHandler<GetInstructionDetailsCompletedEventArgs> GetInstructionDetailsCompleted;
         
-        private System.EventHandler<GetPOAInstructionDetailsCompletedEventArgs> GetPOAInstructionDetailsCompleted;
+        public event System.EventHandler<GetPOAInstructionDetailsCompletedEventArgs> GetPOAInstructionDetailsCompleted;
         
-        private System.EventHandler<GetImportPOAInstCSVCompletedEventArgs> GetImportPOAInstCSVCompleted;
+        public event System.EventHandler<GetImportPOAInstCSVCompletedEventArgs> GetImportPOAInstCSVCompleted;
         
-        private System.EventHandler<GetImportNormalInstCSVCompletedEventArgs> GetImportNormalInstCSVCompleted;
+        public event System.EventHandler<GetImportNormalInstCSVCompletedEventArgs> GetImportNormalInstCSVCompleted;
         
-        private System.EventHandler<GetNSDLDPNameCompletedEventArgs> GetNSDLDPNameCompleted;
+        public event System.EventHandler<GetNSDLDPNameCompletedEventArgs> GetNSDLDPNameCompleted;
         
-        private System.EventHandler<GetCMIDNameCompletedEventArgs> GetCMIDNameCompleted;
+        public event System.EventHandler<GetCMIDNameCompletedEventArgs> GetCMIDNameCompleted;
         
-        private System.EventHandler<GetEarlyPayInBOIDAndCMIDCompletedEventArgs> GetEarlyPayInBOIDAndCMIDCompleted;
+        public event System.EventHandler<GetEarlyPayInBOIDAndCMIDCompletedEventArgs> GetEarlyPayInBOIDAndCMIDCompleted;
         
-        private System.EventHandler<CheckCMIDDetailsCompletedEventArgs> CheckCMIDDetailsCompleted;
+        public event System.EventHandler<CheckCMIDDetailsCompletedEventArgs> CheckCMIDDetailsCompleted;
         
-        private System.EventHandler<CheckSettlementDetailsCompletedEventArgs> CheckSettlementDetailsCompleted;
+        public event System.EventHandler<CheckSettlementDetailsCompletedEventArgs> CheckSettlementDetailsCompleted;
         
-        private System.EventHandler<CheckISINDetailsCompletedEventArgs> CheckISINDetailsCompleted;
+        public event System.EventHandler<CheckISINDetailsCompletedEventArgs> CheckISINDetailsCompleted;
         
-        private System.EventHandler<GetSlipReconciliationCompletedEventArgs> GetSlipReconciliationCompleted;
+        public event System.EventHandler<GetSlipReconciliationCompletedEventArgs> GetSlipReconciliationCompleted;
         
-        private System.EventHandler<GetSlipGridDetailsCompletedEventArgs> GetSlipGridDetailsCompleted;
+        public event System.EventHandler<GetSlipGridDetailsCompletedEventArgs> GetSlipGridDetailsCompleted;
         
-        private System.EventHandler<SaveSlipRecoCompletedEventArgs> SaveSlipRecoCompleted;
+        public event System.EventHandler<SaveSlipRecoCompletedEventArgs> SaveSlipRecoCompleted;
         
-        private System.EventHandler<GetInstructionsStatusDetailsCompletedEventArgs> GetInstructionsStatusDetailsCompleted;
+        public event System.EventHandler<GetInstructionsStatusDetailsCompletedEventArgs> GetInstructionsStatusDetailsCompleted;
         
-        private System.EventHandler<GetInstructionStatusGridCompletedEventArgs> GetInstructionStatusGridCompleted;
+        public event System.EventHandler<GetInstructionStatusGridCompletedEventArgs> GetInstructionStatusGridCompleted;
         
-        private System.EventHandler<GetBOHoldingDetailsForLooseSlipCompletedEventArgs> GetBOHoldingDetailsForLooseSlipCompleted;
+        public event System.EventHandler<GetBOHoldingDetailsForLooseSlipCompletedEventArgs> GetBOHoldingDetailsForLooseSlipCompleted;
         
-        private System.EventHandler<CheckSlipNoForLooseSlipCompletedEventArgs> CheckSlipNoForLooseSlipCompleted;
+        public event System.EventHandler<CheckSlipNoForLooseSlipCompletedEventArgs> CheckSlipNoForLooseSlipCompleted;
         
-        private System.EventHandler<GetScanInstructionDetailsCompletedEventArgs> GetScanInstructionDetailsCompleted;
+        public event System.EventHandler<GetScanInstructionDetailsCompletedEventArgs> GetScanInstructionDetailsCompleted;
         
-        private System.EventHandler<SaveScanInstructionDetailsCompletedEventArgs> SaveScanInstructionDetailsCompleted;
+        public event System.EventHandler<SaveScanInstructionDetailsCompletedEventArgs> SaveScanInstructionDetailsCompleted;
         
-        private System.EventHandler<GetInstructionVerifyCompletedEventArgs> GetInstructionVerifyCompleted;
+        public event System.EventHandler<GetInstructionVerifyCompletedEventArgs> GetInstructionVerifyCompleted;
         
-        private System.EventHandler<GetSettlementDetailsCompletedEventArgs> GetSettlementDetailsCompleted;
+        public event System.EventHandler<GetSettlementDetailsCompletedEventArgs> GetSettlementDetailsCompleted;
         
-        private System.EventHandler<GetInstructionCMIDDetailsCompletedEventArgs> GetInstructionCMIDDetailsCompleted;
+        public event System.EventHandler<GetInstructionCMIDDetailsCompletedEventArgs> GetInstructionCMIDDetailsCompleted;
         
-        private System.EventHandler<SaveInstructionVerifyCompletedEventArgs> SaveInstructionVerifyCompleted;
+        public event System.EventHandler<SaveInstructionVerifyCompletedEventArgs> SaveInstructionVerifyCompleted;
         
-        private System.EventHandler<GetVerifyHoldingDetailsCompletedEventArgs> GetVerifyHoldingDetailsCompleted;
+        public event System.EventHandler<GetVerifyHoldingDetailsCompletedEventArgs> GetVerifyHoldingDetailsCompleted;
         
-        private System.EventHandler<GetPledgeDetailsCompletedEventArgs> GetPledgeDetailsCompleted;
+        public event System.EventHandler<GetPledgeDetailsCompletedEventArgs> GetPledgeDetailsCompleted;
         
-        private System.EventHandler<SavePledgeDetailsCompletedEventArgs> SavePledgeDetailsCompleted;
+        public event System.EventHandler<SavePledgeDetailsCompletedEventArgs> SavePledgeDetailsCompleted;
         
-        private System.EventHandler<GetHoldingDetailsCompletedEventArgs> GetHoldingDetailsCompleted;
+        public event System.EventHandler<GetHoldingDetailsCompletedEventArgs> GetHoldingDetailsCompleted;
         
-        private System.EventHandler<CheckPRFNoCompletedEventArgs> CheckPRFNoCompleted;
+        public event System.EventHandler<CheckPRFNoCompletedEventArgs> CheckPRFNoCompleted;
         
-        private System.EventHandler<CheckPRFNoForMarginCompletedEventArgs> CheckPRFNoForMarginCompleted;
+        public event System.EventHandler<CheckPRFNoForMarginCompletedEventArgs> CheckPRFNoForMarginCompleted;
         
-        private System.EventHandler<GetBONameCompletedEventArgs> GetBONameCompleted;
+        public event System.EventHandler<GetBONameCompletedEventArgs> GetBONameCompleted;
         
-        private System.EventHandler<LogDataCompletedEventArgs> LogDataCompleted;
+        public event System.EventHandler<LogDataCompletedEventArgs> LogDataCompleted;
         
-        private System.EventHandler<GetPledgeVerifyUnverifyDetailsCompletedEventArgs> GetPledgeVerifyUnverifyDetailsCompleted;
+        public event System.EventHandler<GetPledgeVerifyUnverifyDetailsCompletedEventArgs> GetPledgeVerifyUnverifyDetailsCompleted;
         
-        private System.EventHandler<GetMarginePledgeVerifyUnverifyDetailsCompletedEventArgs> GetMarginePledgeVerifyUnverifyDetailsCompleted;
+        public event System.EventHandler<GetMarginePledgeVerifyUnverifyDetailsCompletedEventArgs> GetMarginePledgeVerifyUnverifyDetailsCompleted;
         
-        private System.EventHandler<SaveMarginePledgeVerifyUnverifyDetailsCompletedEventArgs> SaveMarginePledgeVerifyUnverifyDetailsCompleted;
+        public event System.EventHandler<SaveMarginePledgeVerifyUnverifyDetailsCompletedEventArgs> SaveMarginePledgeVerifyUnverifyDetailsCompleted;
         
-        private System.EventHandler<SavePledgeVerifyUnverifyDetailsCompletedEventArgs> SavePledgeVerifyUnverifyDetailsCompleted;
+        public event System.EventHandler<SavePledgeVerifyUnverifyDetailsCompletedEventArgs> SavePledgeVerifyUnverifyDetailsCompleted;
         
-        private System.EventHandler<GetUnPledgeDetailsCompletedEventArgs> GetUnPledgeDetailsCompleted;
+        public event System.EventHandler<GetUnPledgeDetailsCompletedEventArgs> GetUnPledgeDetailsCompleted;
         
-        private System.EventHandler<SaveUnPledgeDetailsCompletedEventArgs> SaveUnPledgeDetailsCompleted;
+        public event System.EventHandler<SaveUnPledgeDetailsCompletedEventArgs> SaveUnPledgeDetailsCompleted;
         
-        private System.EventHandler<GetMargineRePledgeDetailsCompletedEventArgs> GetMargineRePledgeDetailsCompleted;
+        public event System.EventHandler<GetMargineRePledgeDetailsCompletedEventArgs> GetMargineRePledgeDetailsCompleted;
         
-        private System.EventHandler<SaveMargineRePledgeDetailsCompletedEventArgs> SaveMargineRePledgeDetailsCompleted;
+        public event System.EventHandler<SaveMargineRePledgeDetailsCompletedEventArgs> SaveMargineRePledgeDetailsCompleted;
         
-        private System.EventHandler<GetMargineUnPledgeDetailsCompletedEventArgs> GetMargineUnPledgeDetailsCompleted;
+        public event System.EventHandler<GetMargineUnPledgeDetailsCompletedEventArgs> GetMargineUnPledgeDetailsCompleted;
         
-        private System.EventHandler<SaveMargineUnPledgeDetailsCompletedEventArgs> SaveMargineUnPledgeDetailsCompleted;
+        public event System.EventHandler<SaveMargineUnPledgeDetailsCompletedEventArgs> SaveMargineUnPledgeDetailsCompleted;
         
-        private System.EventHandler<SaveMargineUnPledgeCompletedEventArgs> SaveMargineUnPledgeCompleted;
+        public event System.EventHandler<SaveMargineUnPledgeCompletedEventArgs> SaveMargineUnPledgeCompleted;
         
-        private System.EventHandler<GetMarginHelpCompletedEventArgs> GetMarginHelpCompleted;
+        public event System.EventHandler<GetMarginHelpCompletedEventArgs> GetMarginHelpCompleted;
         
-        private System.EventHandler<GetUnPledgeEditDetailsCompletedEventArgs> GetUnPledgeEditDetailsCompleted;
+        public event System.EventHandler<GetUnPledgeEditDetailsCompletedEventArgs> GetUnPledgeEditDetailsCompleted;
         
-        private System.EventHandler<SaveUnPledgeEditDetailsCompletedEventArgs> SaveUnPledgeEditDetailsCompleted;
+        public event System.EventHandler<SaveUnPledgeEditDetailsCompletedEventArgs> SaveUnPledgeEditDetailsCompleted;
         
-        private System.EventHandler<GetUnPledgeVerifyUnVerifyDetailsCompletedEventArgs> GetUnPledgeVerifyUnVerifyDetailsCompleted;
+        public event System.EventHandler<GetUnPledgeVerifyUnVerifyDetailsCompletedEventArgs> GetUnPledgeVerifyUnVerifyDetailsCompleted;
         
-        private System.EventHandler<SaveUnPledgeVerifyUnVerifyDetailsCompletedEventArgs> SaveUnPledgeVerifyUnVerifyDetailsCompleted;
+        public event System.EventHandler<SaveUnPledgeVerifyUnVerifyDetailsCompletedEventArgs> SaveUnPledgeVerifyUnVerifyDetailsCompleted;
         
-        private System.EventHandler<GetUnPledgeAcceptRejectDetailsCompletedEventArgs> GetUnPledgeAcceptRejectDetailsCompleted;
+        public event System.EventHandler<GetUnPledgeAcceptRejectDetailsCompletedEventArgs> GetUnPledgeAcceptRejectDetailsCompleted;
         
-        private System.EventHandler<SaveUnPledgeAcceptRejectDetailsCompletedEventArgs> SaveUnPledgeAcceptRejectDetailsCompleted;
+        public event System.EventHandler<SaveUnPledgeAcceptRejectDetailsCompletedEventArgs> SaveUnPledgeAcceptRejectDetailsCompleted;
         
-        private System.EventHandler<GetCashBankDetailsCompletedEventArgs> GetCashBankDetailsCompleted;
+        public event System.EventHandler<GetCashBankDetailsCompletedEventArgs> GetCashBankDetailsCompleted;
         
-        private System.EventHandler<GetCashBankDataCompletedEventArgs> GetCashBankDataCompleted;
+        public event System.EventHandler<GetCashBankDataCompletedEventArgs> GetCashBankDataCompleted;
         
         private System.EventHandler<GetCashBankOtherDetailsCompletedEventArgs> GetCashBankOtherDetailsCompleted;
         
@@ -193,221 +193,221 @@ namespace BelmeRa.TransactionsRef {
         
         private System.EventHandler<GetConfiscateVerifyUnverifyDetailsCompletedEventArgs> GetConfiscateVerifyUnverifyDetailsCompleted;
         
-        private System.EventHandler<SaveConfiscateVerifyUnVerifyDetailsCompletedEventArgs> SaveConfiscateVerifyUnVerifyDetailsCompleted;
+        public event System.EventHandler<SaveConfiscateVerifyUnVerifyDetailsCompletedEventArgs> SaveConfiscateVerifyUnVerifyDetailsCompleted;
         
-        private System.EventHandler<GetExternalUnPledgorAcceptRejectDetailsCompletedEventArgs> GetExternalUnPledgorAcceptRejectDetailsCompleted;
+        public event System.EventHandler<GetExternalUnPledgorAcceptRejectDetailsCompletedEventArgs> GetExternalUnPledgorAcceptRejectDetailsCompleted;
         
-        private System.EventHandler<SaveExternalUnPledgorAcceptRejectDetailsCompletedEventArgs> SaveExternalUnPledgorAcceptRejectDetailsCompleted;
+        public event System.EventHandler<SaveExternalUnPledgorAcceptRejectDetailsCompletedEventArgs> SaveExternalUnPledgorAcceptRejectDetailsCompleted;
         
-        private System.EventHandler<GetBOInternalRejectDataCompletedEventArgs> GetBOInternalRejectDataCompleted;
+        public event System.EventHandler<GetBOInternalRejectDataCompletedEventArgs> GetBOInternalRejectDataCompleted;
         
-        private System.EventHandler<SaveBOInternalRejectCompletedEventArgs> SaveBOInternalRejectCompleted;
+        public event System.EventHandler<SaveBOInternalRejectCompletedEventArgs> SaveBOInternalRejectCompleted;
         
-        private System.EventHandler<CheckInternalRefNoCompletedEventArgs> CheckInternalRefNoCompleted;
+        public event System.EventHandler<CheckInternalRefNoCompletedEventArgs> CheckInternalRefNoCompleted;
         
-        private System.EventHandler<GetBOInternalRevokeDataCompletedEventArgs> GetBOInternalRevokeDataCompleted;
+        public event System.EventHandler<GetBOInternalRevokeDataCompletedEventArgs> GetBOInternalRevokeDataCompleted;
         
-        private System.EventHandler<SaveBOInternalRevokeCompletedEventArgs> SaveBOInternalRevokeCompleted;
+        public event System.EventHandler<SaveBOInternalRevokeCompletedEventArgs> SaveBOInternalRevokeCompleted;
         
-        private System.EventHandler<GetInstructionRejectDetailsCompletedEventArgs> GetInstructionRejectDetailsCompleted;
+        public event System.EventHandler<GetInstructionRejectDetailsCompletedEventArgs> GetInstructionRejectDetailsCompleted;
         
-        private System.EventHandler<GetEditInstructionRejectDetailsCompletedEventArgs> GetEditInstructionRejectDetailsCompleted;
+        public event System.EventHandler<GetEditInstructionRejectDetailsCompletedEventArgs> GetEditInstructionRejectDetailsCompleted;
         
-        private System.EventHandler<SaveInstructionRejectCompletedEventArgs> SaveInstructionRejectCompleted;
+        public event System.EventHandler<SaveInstructionRejectCompletedEventArgs> SaveInstructionRejectCompleted;
         
-        private System.EventHandler<GetInstructionRevokeDetailsCompletedEventArgs> GetInstructionRevokeDetailsCompleted;
+        public event System.EventHandler<GetInstructionRevokeDetailsCompletedEventArgs> GetInstructionRevokeDetailsCompleted;
         
-        private System.EventHandler<GetTotalSlipDetailsCompletedEventArgs> GetTotalSlipDetailsCompleted;
+        public event System.EventHandler<GetTotalSlipDetailsCompletedEventArgs> GetTotalSlipDetailsCompleted;
         
-        private System.EventHandler<ValidateSlipNoCompletedEventArgs> ValidateSlipNoCompleted;
+        public event System.EventHandler<ValidateSlipNoCompletedEventArgs> ValidateSlipNoCompleted;
         
-        private System.EventHandler<SaveInstructionRevokeCompletedEventArgs> SaveInstructionRevokeCompleted;
+        public event System.EventHandler<SaveInstructionRevokeCompletedEventArgs> SaveInstructionRevokeCompleted;
         
-        private System.EventHandler<GetInternalRejectHelpDetailsCompletedEventArgs> GetInternalRejectHelpDetailsCompleted;
+        public event System.EventHandler<GetInternalRejectHelpDetailsCompletedEventArgs> GetInternalRejectHelpDetailsCompleted;
         
-        private System.EventHandler<GetInstructionRejectHelpDetailsCompletedEventArgs> GetInstructionRejectHelpDetailsCompleted;
+        public event System.EventHandler<GetInstructionRejectHelpDetailsCompletedEventArgs> GetInstructionRejectHelpDetailsCompleted;
         
-        private System.EventHandler<GetDematInternalRejectDetailsCompletedEventArgs> GetDematInternalRejectDetailsCompleted;
+        public event System.EventHandler<GetDematInternalRejectDetailsCompletedEventArgs> GetDematInternalRejectDetailsCompleted;
         
-        private System.EventHandler<SaveDematInternalRejectCompletedEventArgs> SaveDematInternalRejectCompleted;
+        public event System.EventHandler<SaveDematInternalRejectCompletedEventArgs> SaveDematInternalRejectCompleted;
         
-        private System.EventHandler<GetDematInternalRevokeDataCompletedEventArgs> GetDematInternalRevokeDataCompleted;
+        public event System.EventHandler<GetDematInternalRevokeDataCompletedEventArgs> GetDematInternalRevokeDataCompleted;
         
-        private System.EventHandler<SaveDematInternalRevokeCompletedEventArgs> SaveDematInternalRevokeCompleted;
+        public event System.EventHandler<SaveDematInternalRevokeCompletedEventArgs> SaveDematInternalRevokeCompleted;
         
-        private System.EventHandler<GetPledgeInternalRejectDetailsCompletedEventArgs> GetPledgeInternalRejectDetailsCompleted;
+        public event System.EventHandler<GetPledgeInternalRejectDetailsCompletedEventArgs> GetPledgeInternalRejectDetailsCompleted;
         
-        private System.EventHandler<SavePledgeInternalRejectCompletedEventArgs> SavePledgeInternalRejectCompleted;
+        public event System.EventHandler<SavePledgeInternalRejectCompletedEventArgs> SavePledgeInternalRejectCompleted;
         
-        private System.EventHandler<GetPledgeInternalRevokeDataCompletedEventArgs> GetPledgeInternalRevokeDataCompleted;
+        public event System.EventHandler<GetPledgeInternalRevokeDataCompletedEventArgs> GetPledgeInternalRevokeDataCompleted;
         
-        private System.EventHandler<SavePledgeInternalRevokeCompletedEventArgs> SavePledgeInternalRevokeCompleted;
+        public event System.EventHandler<SavePledgeInternalRevokeCompletedEventArgs> SavePledgeInternalRevokeCompleted;
         
-        private System.EventHandler<GetRematInternalRejectDetailsCompletedEventArgs> GetRematInternalRejectDetailsCompleted;
+        public event System.EventHandler<GetRematInternalRejectDetailsCompletedEventArgs> GetRematInternalRejectDetailsCompleted;
         
-        private System.EventHandler<SaveRematInternalRejectCompletedEventArgs> SaveRematInternalRejectCompleted;
+        public event System.EventHandler<SaveRematInternalRejectCompletedEventArgs> SaveRematInternalRejectCompleted;
         
-        private System.EventHandler<GetRematInternalRevokeDataCompletedEventArgs> GetRematInternalRevokeDataCompleted;
+        public event System.EventHandler<GetRematInternalRevokeDataCompletedEventArgs> GetRematInternalRevokeDataCompleted;
         
-        private System.EventHandler<SaveRematInternalRevokeCompletedEventArgs> SaveRematInternalRevokeCompleted;
+        public event System.EventHandler<SaveRematInternalRevokeCompletedEventArgs> SaveRematInternalRevokeCompleted;
         
-        private System.EventHandler<GetDestatInternalRejectDetailsCompletedEventArgs> GetDestatInternalRejectDetailsCompleted;
+        public event System.EventHandler<GetDestatInternalRejectDetailsCompletedEventArgs> GetDestatInternalRejectDetailsCompleted;
         
-        private System.EventHandler<SaveDestatInternalRejectCompletedEventArgs> SaveDestatInternalRejectCompleted;
+        public event System.EventHandler<SaveDestatInternalRejectCompletedEventArgs> SaveDestatInternalRejectCompleted;
         
-        private System.EventHandler<GetDestatInternalRevokeDataCompletedEventArgs> GetDestatInternalRevokeDataCompleted;
+        public event System.EventHandler<GetDestatInternalRevokeDataCompletedEventArgs> GetDestatInternalRevokeDataCompleted;
         
-        private System.EventHandler<SaveDestatInternalRevokeCompletedEventArgs> SaveDestatInternalRevokeCompleted;
+        public event System.EventHandler<SaveDestatInternalRevokeCompletedEventArgs> SaveDestatInternalRevokeCompleted;
         
-        private System.EventHandler<GetRestatInternalRejectDetailsCompletedEventArgs> GetRestatInternalRejectDetailsCompleted;
+        public event System.EventHandler<GetRestatInternalRejectDetailsCompletedEventArgs> GetRestatInternalRejectDetailsCompleted;
         
-        private System.EventHandler<SaveRestatInternalRejectCompletedEventArgs> SaveRestatInternalRejectCompleted;
+        public event System.EventHandler<SaveRestatInternalRejectCompletedEventArgs> SaveRestatInternalRejectCompleted;
         
-        private System.EventHandler<GetRestatInternalRevokeDataCompletedEventArgs> GetRestatInternalRevokeDataCompleted;
+        public event System.EventHandler<GetRestatInternalRevokeDataCompletedEventArgs> GetRestatInternalRevokeDataCompleted;
         
-        private System.EventHandler<SaveRestatInternalRevokeCompletedEventArgs> SaveRestatInternalRevokeCompleted;
+        public event System.EventHandler<SaveRestatInternalRevokeCompletedEventArgs> SaveRestatInternalRevokeCompleted;
         
-        private System.EventHandler<GetInwardTransactionProcessingDetailsCompletedEventArgs> GetInwardTransactionProcessingDetailsCompleted;
+        public event System.EventHandler<GetInwardTransactionProcessingDetailsCompletedEventArgs> GetInwardTransactionProcessingDetailsCompleted;
         
-        private System.EventHandler<GetDataForInwardOutwardCompletedEventArgs> GetDataForInwardOutwardCompleted;
+        public event System.EventHandler<GetDataForInwardOutwardCompletedEventArgs> GetDataForInwardOutwardCompleted;
         
-        private System.EventHandler<SaveInwardOutwardRegisterCompletedEventArgs> SaveInwardOutwardRegisterCompleted;
+        public event System.EventHandler<SaveInwardOutwardRegisterCompletedEventArgs> SaveInwardOutwardRegisterCompleted;
         
-        private System.EventHandler<SaveInwardTransactionProcessingDetailsCompletedEventArgs> SaveInwardTransactionProcessingDetailsCompleted;
+        public event System.EventHandler<SaveInwardTransactionProcessingDetailsCompletedEventArgs> SaveInwardTransactionProcessingDetailsCompleted;
         
-        private System.EventHandler<GetCBAndJVSeriesDetailsCompletedEventArgs> GetCBAndJVSeriesDetailsCompleted;
+        public event System.EventHandler<GetCBAndJVSeriesDetailsCompletedEventArgs> GetCBAndJVSeriesDetailsCompleted;
         
-        private System.EventHandler<GetInwardClientDetailsCompletedEventArgs> GetInwardClientDetailsCompleted;
+        public event System.EventHandler<GetInwardClientDetailsCompletedEventArgs> GetInwardClientDetailsCompleted;
         
-        private System.EventHandler<SaveInwardClientDetailsCompletedEventArgs> SaveInwardClientDetailsCompleted;
+        public event System.EventHandler<SaveInwardClientDetailsCompletedEventArgs> SaveInwardClientDetailsCompleted;
         
-        private System.EventHandler<GetListForBankRecoCompletedEventArgs> GetListForBankRecoCompleted;
+        public event System.EventHandler<GetListForBankRecoCompletedEventArgs> GetListForBankRecoCompleted;
         
-        private System.EventHandler<GetDataForAutoBankRecoCompletedEventArgs> GetDataForAutoBankRecoCompleted;
+        public event System.EventHandler<GetDataForAutoBankRecoCompletedEventArgs> GetDataForAutoBankRecoCompleted;
         
-        private System.EventHandler<SaveBankAutoRecoCompletedEventArgs> SaveBankAutoRecoCompleted;
+        public event System.EventHandler<SaveBankAutoRecoCompletedEventArgs> SaveBankAutoRecoCompleted;
         
-        private System.EventHandler<GetListForManualBankRecoCompletedEventArgs> GetListForManualBankRecoCompleted;
+        public event System.EventHandler<GetListForManualBankRecoCompletedEventArgs> GetListForManualBankRecoCompleted;
         
-        private System.EventHandler<GetDataForManualBankRecoCompletedEventArgs> GetDataForManualBankRecoCompleted;
+        public event System.EventHandler<GetDataForManualBankRecoCompletedEventArgs> GetDataForManualBankRecoCompleted;
         
-        private System.EventHandler<SaveManualRecoCompletedEventArgs> SaveManualRecoCompleted;
+        public event System.EventHandler<SaveManualRecoCompletedEventArgs> SaveManualRecoCompleted;
         
-        private System.EventHandler<GetListForDoucumentIdPodStatusCompletedEventArgs> GetListForDoucumentIdPodStatusCompleted;
+        public event System.EventHandler<GetListForDoucumentIdPodStatusCompletedEventArgs> GetListForDoucumentIdPodStatusCompleted;
         
-        private System.EventHandler<SavecourierDocdetailsCompletedEventArgs> SavecourierDocdetailsCompleted;
+        public event System.EventHandler<SavecourierDocdetailsCompletedEventArgs> SavecourierDocdetailsCompleted;
         
-        private System.EventHandler<GetDataCourierDetailsCompletedEventArgs> GetDataCourierDetailsCompleted;
+        public event System.EventHandler<GetDataCourierDetailsCompletedEventArgs> GetDataCourierDetailsCompleted;
         
-        private System.EventHandler<GetBillDataCompletedEventArgs> GetBillDataCompleted;
+        public event System.EventHandler<GetBillDataCompletedEventArgs> GetBillDataCompleted;
         
-        private System.EventHandler<GetdataforadditionalchargesCompletedEventArgs> GetdataforadditionalchargesCompleted;
+        public event System.EventHandler<GetdataforadditionalchargesCompletedEventArgs> GetdataforadditionalchargesCompleted;
         
-        private System.EventHandler<SavedataforadditionalchargesCompletedEventArgs> SavedataforadditionalchargesCompleted;
+        public event System.EventHandler<SavedataforadditionalchargesCompletedEventArgs> SavedataforadditionalchargesCompleted;
         
-        private System.EventHandler<GetdataforBulkadditionalchargesCompletedEventArgs> GetdataforBulkadditionalchargesCompleted;
+        public event System.EventHandler<GetdataforBulkadditionalchargesCompletedEventArgs> GetdataforBulkadditionalchargesCompleted;
         
-        private System.EventHandler<SavedataforBulkadditionalchargesCompletedEventArgs> SavedataforBulkadditionalchargesCompleted;
+        public event System.EventHandler<SavedataforBulkadditionalchargesCompletedEventArgs> SavedataforBulkadditionalchargesCompleted;
         
-        private System.EventHandler<GetBillFrequencyDataCompletedEventArgs> GetBillFrequencyDataCompleted;
+        public event System.EventHandler<GetBillFrequencyDataCompletedEventArgs> GetBillFrequencyDataCompleted;
         
-        private System.EventHandler<GetBillRefreshCheckforMissDataCompletedEventArgs> GetBillRefreshCheckforMissDataCompleted;
+        public event System.EventHandler<GetBillRefreshCheckforMissDataCompletedEventArgs> GetBillRefreshCheckforMissDataCompleted;
         
-        private System.EventHandler<SaveBillMissDataCompletedEventArgs> SaveBillMissDataCompleted;
+        public event System.EventHandler<SaveBillMissDataCompletedEventArgs> SaveBillMissDataCompleted;
         
-        private System.EventHandler<SaveBillMissRateCompletedEventArgs> SaveBillMissRateCompleted;
+        public event System.EventHandler<SaveBillMissRateCompletedEventArgs> SaveBillMissRateCompleted;
         
-        private System.EventHandler<SaveBillDataCompletedEventArgs> SaveBillDataCompleted;
+        public event System.EventHandler<SaveBillDataCompletedEventArgs> SaveBillDataCompleted;
         
-        private System.EventHandler<ObligetoryBillDataCompletedEventArgs> ObligetoryBillDataCompleted;
+        public event System.EventHandler<ObligetoryBillDataCompletedEventArgs> ObligetoryBillDataCompleted;
         
-        private System.EventHandler<GetBillRegenDatecheckCompletedEventArgs> GetBillRegenDatecheckCompleted;
+        public event System.EventHandler<GetBillRegenDatecheckCompletedEventArgs> GetBillRegenDatecheckCompleted;
         
-        private System.EventHandler<SaveBillRegenDataCompletedEventArgs> SaveBillRegenDataCompleted;
+        public event System.EventHandler<SaveBillRegenDataCompletedEventArgs> SaveBillRegenDataCompleted;
         
-        private System.EventHandler<GetListDataCompletedEventArgs> GetListDataCompleted;
+        public event System.EventHandler<GetListDataCompletedEventArgs> GetListDataCompleted;
         
-        private System.EventHandler<GetDataForBillAmendmentCompletedEventArgs> GetDataForBillAmendmentCompleted;
+        public event System.EventHandler<GetDataForBillAmendmentCompletedEventArgs> GetDataForBillAmendmentCompleted;
         
-        private System.EventHandler<SaveBillAmendDataCompletedEventArgs> SaveBillAmendDataCompleted;
+        public event System.EventHandler<SaveBillAmendDataCompletedEventArgs> SaveBillAmendDataCompleted;
         
-        private System.EventHandler<GetBillAmendLoadcheckCompletedEventArgs> GetBillAmendLoadcheckCompleted;
+        public event System.EventHandler<GetBillAmendLoadcheckCompletedEventArgs> GetBillAmendLoadcheckCompleted;
         
-        private System.EventHandler<GetBoClosureInstVerifyReVerifyDataCompletedEventArgs> GetBoClosureInstVerifyReVerifyDataCompleted;
+        public event System.EventHandler<GetBoClosureInstVerifyReVerifyDataCompletedEventArgs> GetBoClosureInstVerifyReVerifyDataCompleted;
         
-        private System.EventHandler<SaveBoClosureInstVerifyReVerifyDataCompletedEventArgs> SaveBoClosureInstVerifyReVerifyDataCompleted;
+        public event System.EventHandler<SaveBoClosureInstVerifyReVerifyDataCompletedEventArgs> SaveBoClosureInstVerifyReVerifyDataCompleted;
         
-        private System.EventHandler<ImportDataForBulkAdditionalChgCompletedEventArgs> ImportDataForBulkAdditionalChgCompleted;
+        public event System.EventHandler<ImportDataForBulkAdditionalChgCompletedEventArgs> ImportDataForBulkAdditionalChgCompleted;
         
-        private System.EventHandler<UpdateScanInstructionZipCompletedEventArgs> UpdateScanInstructionZipCompleted;
+        public event System.EventHandler<UpdateScanInstructionZipCompletedEventArgs> UpdateScanInstructionZipCompleted;
         
         private System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> onBeginOpenCompleted;
         
         private System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> onBeginCloseCompleted;
         
-        private System.EventHandler<CheckSwitchinOutRefNoCompletedEventArgs> CheckSwitchinOutRefNoCompleted;
+        public event System.EventHandler<CheckSwitchinOutRefNoCompletedEventArgs> CheckSwitchinOutRefNoCompleted;
         
-        private System.EventHandler<GetClientISINDetailsCompletedEventArgs> GetClientISINDetailsCompleted;
+        public event System.EventHandler<GetClientISINDetailsCompletedEventArgs> GetClientISINDetailsCompleted;
         
-        private System.EventHandler<SaveSwitchISINDetailsCompletedEventArgs> SaveSwitchISINDetailsCompleted;
+        public event System.EventHandler<SaveSwitchISINDetailsCompletedEventArgs> SaveSwitchISINDetailsCompleted;
         
-        private System.EventHandler<GetAllSwitchInISINDetailsCompletedEventArgs> GetAllSwitchInISINDetailsCompleted;
+        public event System.EventHandler<GetAllSwitchInISINDetailsCompletedEventArgs> GetAllSwitchInISINDetailsCompleted;
         
-        private System.EventHandler<GetSwitchInVerifyUnverfyDetailsCompletedEventArgs> GetSwitchInVerifyUnverfyDetailsCompleted;
+        public event System.EventHandler<GetSwitchInVerifyUnverfyDetailsCompletedEventArgs> GetSwitchInVerifyUnverfyDetailsCompleted;
         
-        private System.EventHandler<SaveSwitchInVerifyUnverfyDetailsCompletedEventArgs> SaveSwitchInVerifyUnverfyDetailsCompleted;
+        public event System.EventHandler<SaveSwitchInVerifyUnverfyDetailsCompletedEventArgs> SaveSwitchInVerifyUnverfyDetailsCompleted;
         
-        private System.EventHandler<GetMarginPledgeDetailsCompletedEventArgs> GetMarginPledgeDetailsCompleted;
+        public event System.EventHandler<GetMarginPledgeDetailsCompletedEventArgs> GetMarginPledgeDetailsCompleted;
         
-        private System.EventHandler<SaveMarginPledgeDetailsCompletedEventArgs> SaveMarginPledgeDetailsCompleted;
+        public event System.EventHandler<SaveMarginPledgeDetailsCompletedEventArgs> SaveMarginPledgeDetailsCompleted;
         
-        private System.EventHandler<MPGetBONameCompletedEventArgs> MPGetBONameCompleted;
+        public event System.EventHandler<MPGetBONameCompletedEventArgs> MPGetBONameCompleted;
         
-        private System.EventHandler<MPGetPledgeeNameCompletedEventArgs> MPGetPledgeeNameCompleted;
+        public event System.EventHandler<MPGetPledgeeNameCompletedEventArgs> MPGetPledgeeNameCompleted;
         
-        private System.EventHandler<GetMarginInvocationReqHelpCompletedEventArgs> GetMarginInvocationReqHelpCompleted;
+        public event System.EventHandler<GetMarginInvocationReqHelpCompletedEventArgs> GetMarginInvocationReqHelpCompleted;
         
-        private System.EventHandler<GetMarginInvocationReqDetailsCompletedEventArgs> GetMarginInvocationReqDetailsCompleted;
+        public event System.EventHandler<GetMarginInvocationReqDetailsCompletedEventArgs> GetMarginInvocationReqDetailsCompleted;
         
-        private System.EventHandler<SaveMarginInvocationReqDetailsCompletedEventArgs> SaveMarginInvocationReqDetailsCompleted;
+        public event System.EventHandler<SaveMarginInvocationReqDetailsCompletedEventArgs> SaveMarginInvocationReqDetailsCompleted;
         
-        private System.EventHandler<GetJournalVoucherDetailsForGSTNIncomeCompletedEventArgs> GetJournalVoucherDetailsForGSTNIncomeCompleted;
+        public event System.EventHandler<GetJournalVoucherDetailsForGSTNIncomeCompletedEventArgs> GetJournalVoucherDetailsForGSTNIncomeCompleted;
         
-        private System.EventHandler<GetJournalVoucherDataForGSTNIncomeCompletedEventArgs> GetJournalVoucherDataForGSTNIncomeCompleted;
+        public event System.EventHandler<GetJournalVoucherDataForGSTNIncomeCompletedEventArgs> GetJournalVoucherDataForGSTNIncomeCompleted;
         
-        private System.EventHandler<GetJournalVoucherOtherDetailsForGSTNIncomeCompletedEventArgs> GetJournalVoucherOtherDetailsForGSTNIncomeCompleted;
+        public event System.EventHandler<GetJournalVoucherOtherDetailsForGSTNIncomeCompletedEventArgs> GetJournalVoucherOtherDetailsForGSTNIncomeCompleted;
         
-        private System.EventHandler<GetJVSeriesSearchFilterForGSTNIncomeCompletedEventArgs> GetJVSeriesSearchFilterForGSTNIncomeCompleted;
+        public event System.EventHandler<GetJVSeriesSearchFilterForGSTNIncomeCompletedEventArgs> GetJVSeriesSearchFilterForGSTNIncomeCompleted;
         
-        private System.EventHandler<SaveJournalVoucherDetailsForGSTNIncomeCompletedEventArgs> SaveJournalVoucherDetailsForGSTNIncomeCompleted;
+        public event System.EventHandler<SaveJournalVoucherDetailsForGSTNIncomeCompletedEventArgs> SaveJournalVoucherDetailsForGSTNIncomeCompleted;
         
-        private System.EventHandler<GetExternalMarginPledgeDetailsCompletedEventArgs> GetExternalMarginPledgeDetailsCompleted;
+        public event System.EventHandler<GetExternalMarginPledgeDetailsCompletedEventArgs> GetExternalMarginPledgeDetailsCompleted;
         
-        private System.EventHandler<SaveExternalMarginPledgeDetailsCompletedEventArgs> SaveExternalMarginPledgeDetailsCompleted;
+        public event System.EventHandler<SaveExternalMarginPledgeDetailsCompletedEventArgs> SaveExternalMarginPledgeDetailsCompleted;
         
-        private System.EventHandler<ExternalMPGetBONameCompletedEventArgs> ExternalMPGetBONameCompleted;
+        public event System.EventHandler<ExternalMPGetBONameCompletedEventArgs> ExternalMPGetBONameCompleted;
         
-        private System.EventHandler<ExternalMPGetPledgeeNameCompletedEventArgs> ExternalMPGetPledgeeNameCompleted;
+        public event System.EventHandler<ExternalMPGetPledgeeNameCompletedEventArgs> ExternalMPGetPledgeeNameCompleted;
         
-        private System.EventHandler<CheckPRFNoForExternalMarginCompletedEventArgs> CheckPRFNoForExternalMarginCompleted;
+        public event System.EventHandler<CheckPRFNoForExternalMarginCompletedEventArgs> CheckPRFNoForExternalMarginCompleted;
         
-        private System.EventHandler<GetExtMargineUnPledgeDetailsCompletedEventArgs> GetExtMargineUnPledgeDetailsCompleted;
+        public event System.EventHandler<GetExtMargineUnPledgeDetailsCompletedEventArgs> GetExtMargineUnPledgeDetailsCompleted;
         
-        private System.EventHandler<SaveExtMargineUnPledgeCompletedEventArgs> SaveExtMargineUnPledgeCompleted;
+        public event System.EventHandler<SaveExtMargineUnPledgeCompletedEventArgs> SaveExtMargineUnPledgeCompleted;
         
-        private System.EventHandler<GetExternalMarginInvocationReqDetailsCompletedEventArgs> GetExternalMarginInvocationReqDetailsCompleted;
+        public event System.EventHandler<GetExternalMarginInvocationReqDetailsCompletedEventArgs> GetExternalMarginInvocationReqDetailsCompleted;
         
-        private System.EventHandler<SaveExternalMarginInvocationReqDetailsCompletedEventArgs> SaveExternalMarginInvocationReqDetailsCompleted;
+        public event System.EventHandler<SaveExternalMarginInvocationReqDetailsCompletedEventArgs> SaveExternalMarginInvocationReqDetailsCompleted;
         
-        private System.EventHandler<GetFIUTransactionRemarkDetailsCompletedEventArgs> GetFIUTransactionRemarkDetailsCompleted;
+        public event System.EventHandler<GetFIUTransactionRemarkDetailsCompletedEventArgs> GetFIUTransactionRemarkDetailsCompleted;
         
-        private System.EventHandler<SaveFIUTransactionRemarkDetailsCompletedEventArgs> SaveFIUTransactionRemarkDetailsCompleted;
+        public event System.EventHandler<SaveFIUTransactionRemarkDetailsCompletedEventArgs> SaveFIUTransactionRemarkDetailsCompleted;
         
-        private System.EventHandler<GetExternalMargineRePledgeDetailsCompletedEventArgs> GetExternalMargineRePledgeDetailsCompleted;
+        public event System.EventHandler<GetExternalMargineRePledgeDetailsCompletedEventArgs> GetExternalMargineRePledgeDetailsCompleted;
         
-        private System.EventHandler<SaveExternalMargineRePledgeDetailsCompletedEventArgs> SaveExternalMargineRePledgeDetailsCompleted;
+        public event System.EventHandler<SaveExternalMargineRePledgeDetailsCompletedEventArgs> SaveExternalMargineRePledgeDetailsCompleted;
         
-        private System.EventHandler<GetAdvcalstampdutyCompletedEventArgs> GetAdvcalstampdutyCompleted;
+        public event System.EventHandler<GetAdvcalstampdutyCompletedEventArgs> GetAdvcalstampdutyCompleted;
     }
 }
 #pragma warning restore 1591

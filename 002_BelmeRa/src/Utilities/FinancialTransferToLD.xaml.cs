@@ -11,17 +11,10 @@ using BelmeRa.Model;
 using System.Data;
 using BelmeRa.Model.Utilities;
 using BelmeRa.Model.Admin;
-using BelmeRa.Model.Admin.SearchGrid;
-using BelmeRa.Model.Admin.UserGrid;
-using BelmeRa.Model.Admin.FirmGrid;
-using BelmeRa.Model.Utilities.SearchGrid;
 
-using Common.UI;
 using Common;
 using AppControls;
-using BelmeRa.DataLayer;
 using BelmeRa.BLL;
-using BelmeRa.Model.Statements.SearchGrid;
 
 
 namespace BelmeRa.Utilities

@@ -4,7 +4,6 @@ using BelmeRa.Model;
 using BelmeRa.Model.Admin;
 using BelmeRa.Model.Utilities;
 using BelmeRa.UtilitiesRef;
-using BLL;
 using System;
 using System.Collections.Generic;
 using System.Windows;

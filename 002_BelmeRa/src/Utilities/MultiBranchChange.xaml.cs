@@ -1,7 +1,6 @@
 using AppControls;
 using BelmeRa.DataControls;
 using BelmeRa.Model;
-using BelmeRa.Model.JVDataControl;
 using BelmeRa.Model.Masters;
 using BelmeRa.Model.Utilities;
 using BelmeRa.UtilitiesRef;

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Windows;
 using System.Windows.Controls;
-using ZenmeTia.Source_Code;
 using BelmeRa.FileRef;
 using System.Windows.Forms;
 using AppControls;

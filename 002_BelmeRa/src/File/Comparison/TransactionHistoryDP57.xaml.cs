@@ -14,19 +14,12 @@ using Microsoft.Win32;
 using BelmeRa.Model;
 using BelmeRa.BLL;
 
-using BelmeRa.BLL.Common;
-using BelmeRa.Model.Setup;
-using BelmeRa.Model.CSDL;
 using BelmeRa.FileRef;
 using BelmeRa;
 using DevExpress.Utils;
 using BelmeRa.File;
-using BelmeRa.Model.Setup.CompanySetup;
-using BelmeRa.TaskSchedulerRef;
-using BelmeRa.Model.Schedulers;
 using BelmeRa.Model.Import;
 using AppControls;
-using E.Caching.CSDL;
 
 namespace BelmeRa.File.Comparison
 {

@@ -1,17 +1,9 @@
 using AppControls;
-using AppModel;
 using DevExpress.Xpf.Editors.Settings;
 using DevExpress.Xpf.LayoutControl;
 using Ionic.Zip;
 using BelmeRa.FileRef;
-using BelmeRa.Model.App;
-using BelmeRa.Model.ApprovalFlow;
 using BelmeRa.Model.Export;
-using BelmeRa.Model.POFinance;
-using BelmeRa.Model.WorkFlow;
-using BelmeRa.PDF;
-using BelmeRa.Print;
-using BelmeRa.Util;
 using System.IO;
 using System.Runtime.CompilerServices;
 using System.ServiceModel;

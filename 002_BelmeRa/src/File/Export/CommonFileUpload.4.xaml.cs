@@ -5,7 +5,6 @@ using DevExpress.Xpf.Grid;
 using DevExpress.Xpf.LayoutControl;
 using DevExpress.Xpf.Ribbon;
 using BelmeRa.BLL;
-using BelmeRa.HelperClass;
 using BelmeRa.Model;
 using BelmeRa.Model.Admin;
 using BelmeRa.Model.Export;

@@ -4,8 +4,6 @@ using DevExpress.Xpf.Editors;
 using DevExpress.Xpf.Editors.Settings;
 using DevExpress.Xpf.Grid;
 using DevExpress.Xpf.LayoutControl;
-using BelmeRa.Common;   
-using BelmeRa.BLL.Export;
 using BelmeRa.DataControls;
 using BelmeRa.FileRef;
 using BelmeRa.Model;

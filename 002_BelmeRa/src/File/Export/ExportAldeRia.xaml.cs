@@ -5,11 +5,9 @@ using System.Windows.Controls;
 using System.Windows.Documents;
 
 using AppControls;
-using BelmeRa.BLL.IAgents.AppAgents.HelpersRef;
 using BelmeRa.FileRef;
 using BelmeRa.HelpersRef;
 using BelmeRa.Model;
-using BelmeRa.Model.Broker;
 using BelmeRa.Model.Export;
 using BelmeRa.Model.Helpers;
 using BelmeRa.Model.Masters;

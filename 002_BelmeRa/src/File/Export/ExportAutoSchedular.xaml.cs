@@ -7,8 +7,6 @@ using BelmeRa.Model.Masters;
 using System.Net.Sockets;
 using System.Net.NetworkInformation;
 using BelmeRa.Model.Helpers;
-using BelmeRa.Model.Broker;
-using BelmeRa.BLL.IAgents.AppAgents.HelpersRef;
 using AppControls;
 
 namespace BelmeRa.File.Export

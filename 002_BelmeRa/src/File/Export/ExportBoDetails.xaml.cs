@@ -9,7 +9,6 @@ using DevExpress.Xpf.LayoutControl;
 using DevExpress.Xpf.Grid;
 using BelmeRa.Model.Masters.ClientModify;
 using System.Windows;
-using LdMsg.Properties;
 using DevExpress.Xpf.Editors;
 
 namespace BelmeRa.File.Export

@@ -472,7 +472,7 @@ namespace BelmeRa.File.Export
             // empty selection gives an empty string.
             clientBODetails = string.Join(Environment.NewLine
                              , selectedClientBODetails.Select(c => string.Format("{0};{1}[start]{2}[start]0[start]0[end]", c.CCLIENTBOID, c.CBSDA, "N")));
-            return Serialization.Client.Serialize(clientBODetails);
+            return Decompressor.Serialize(clientBODetails);
         }
 
         #region -MyUploadControl-
@@ -480,7 +480,7 @@ namespace BelmeRa.File.Export
         private void UploadControl_FileUploadCompleted(object sender, UploadItemEventArgs e)
         {
             client.InsertMultibsdaDetailsCompleted += _FileSrvClient_InsertMultibsdaDetailsCompleted;
-            client.InsertMultibsdaDetailsAsync(Serialization.Client.Serialize(_UploadFileName), cboDP.SelectedFirmNumber, FileName);
+            client.InsertMultibsdaDetailsAsync(Decompressor.Serialize(_UploadFileName), cboDP.SelectedFirmNumber, FileName);
             // Shown only while an upload is pending; the next export shows it again.
             uploadControl.Visibility = System.Windows.Visibility.Collapsed;
         }

@@ -51,8 +51,8 @@ namespace BelmeRa.File.Export
         /// </summary>
         private ObservableCollection<SelectedClientSC> UDSCollection
         {
-            get { return UDS.DgvUDSSearch.ItemsSource as ObservableCollection<SelectedClientSC>; }
-            set { UDS.DgvUDSSearch.ItemsSource = value; }
+            get { return UDS.dgUDSSearchView.ItemsSource as ObservableCollection<SelectedClientSC>; }
+            set { UDS.dgUDSSearchView.ItemsSource = value; }
         }
         #endregion
 
@@ -174,7 +174,7 @@ namespace BelmeRa.File.Export
                 _TempODINFileSC.inentirefamily = 1;
 
                 // Any pending edit in the UDS grid is dropped before the grid is hidden.
-                MyTableViewEx.CancelEdit(UDS.DgvUDSSearchView);
+                UDS.dgvUDSSearchView.CancelEditExtended();
 
                 ((Storyboard)Resources["SlideUDSGridOpenAnimation"]).Begin();
             }
@@ -189,16 +189,16 @@ namespace BelmeRa.File.Export
                 // Entering advanced mode always starts with an empty UDS list.
                 UDSCollection = new ObservableCollection<SelectedClientSC>();
 
-                UDS.DgvUDSSearchView.AllowEditing = false;
+                UDS.dgvUDSSearchView.AllowEditing = false;
                 ((Storyboard)Resources["SlideUDSGridAnimation"]).Begin();
             }
         }
 
         private void BindUDS()
         {
-            UDS.ChkUDS.EditValueChanged += chkUDS_EditValueChanged;
-            UDS.DgvUDSSearchView.CellValueChanged += DgvUDSSearchView_CellValueChanged;
-            UDS.DgvUDSSearchView.PreviewKeyPressed += DgvUDSSearchView_PreviewKeyPressed;
+            UDS.chkUDS.EditValueChanged += chkUDS_EditValueChanged;
+            UDS.dgvUDSSearchView.CellValueChanged += DgvUDSSearchView_CellValueChanged;
+            UDS.dgvUDSSearchView.PreviewKeyPressed += DgvUDSSearchView_PreviewKeyPressed;
             UDS.SetFieldNames("cClientBoId", "cClientName", "nFirmnumber");
             UDS.SetColumnHeaders("BOID", "Client Name", "Firm");
             UDS.ClmnCompany.AllowEditing = DefaultBoolean.True;
@@ -372,8 +372,8 @@ namespace BelmeRa.File.Export
 
                         break;
                     case "UDS":
-                        UDS.DgvUDSSearch.SetCellValue(_DgvUDSSearched_FocusedRowHandle, "cClientName", clientSC.cClientName);
-                        UDS.DgvUDSSearch.SetCellValue(_DgvUDSSearched_FocusedRowHandle, "nFirmnumber", clientSC.nFirmnumber);
+                        UDS.dgUDSSearchView.SetCellValue(_DgvUDSSearched_FocusedRowHandle, "cClientName", clientSC.cClientName);
+                        UDS.dgUDSSearchView.SetCellValue(_DgvUDSSearched_FocusedRowHandle, "nFirmnumber", clientSC.nFirmnumber);
                         IsLoading = false;
                         break;
 
@@ -387,8 +387,8 @@ namespace BelmeRa.File.Export
                     // the user can type again.
                     this.ShowInformation("Invalid BOID number", () =>
                     {
-                        UDS.DgvUDSSearchView.ShowEditor("cClientBoId");
-                        UDS.DgvUDSSearch.SetCellValue(_DgvUDSSearched_FocusedRowHandle, "cClientBoId", null);
+                        UDS.dgvUDSSearchView.ShowEditor("cClientBoId");
+                        UDS.dgUDSSearchView.SetCellValue(_DgvUDSSearched_FocusedRowHandle, "cClientBoId", null);
                     });
 
                 }
@@ -414,14 +414,14 @@ namespace BelmeRa.File.Export
                 UDSCollection.Add(client.Clone() as SelectedClientSC);
             }
             // Unchecking ChkUDS raises chkUDS_EditValueChanged, which turns Entire Client back on.
-            UDS.ChkUDS.IsChecked = false;
+            UDS.chkUDS.IsChecked = false;
         }
 
         private bool SameUDSValidation(string boid)
         {
             // The BOID has already been written into the grid at this point, so one match is the
             // row itself. Only a count above one means a second row holds the same client.
-            if (((ObservableCollection<SelectedClientSC>)UDS.DgvUDSSearch.ItemsSource).Count(c => c.cClientBoId == boid) > 1)
+            if (((ObservableCollection<SelectedClientSC>)UDS.dgUDSSearchView.ItemsSource).Count(c => c.cClientBoId == boid) > 1)
             {
                 this.ShowInformation("The selected client has already been selected");
                 return true;
@@ -561,8 +561,8 @@ namespace BelmeRa.File.Export
                 BranchFamily.ClearBranch();
                 BranchFamily.ClearGroup();
             }
-            BranchFamily.BranchControl.IsEnabled = !(bool)e.Value;
-            BranchFamily.GroupControl.IsEnabled = !(bool)e.Value;
+            BranchFamily.seBranch.IsEnabled = !(bool)e.Value;
+            BranchFamily.seGroup.IsEnabled = !(bool)e.Value;
         }
 
         /// <summary>
@@ -577,19 +577,19 @@ namespace BelmeRa.File.Export
                 BranchFamily.ClearFromFamily();
                 BranchFamily.ClearToFamily();
             }
-            BranchFamily.FromFamilyControl.IsEnabled = !(bool)e.Value;
-            BranchFamily.ToFamilyControl.IsEnabled = !(bool)e.Value;
+            BranchFamily.seFamily.IsEnabled = !(bool)e.Value;
+            BranchFamily.seFamilyTo.IsEnabled = !(bool)e.Value;
         }
 
         private void DgvUDSSearchView_PreviewKeyPressed(object sender, PreviewKeyPressedArgs e)
         {
-            if (UDS.DgvUDSSearchView.FocusedRowHandle < 0)
+            if (UDS.dgvUDSSearchView.FocusedRowHandle < 0)
                 return;
             // F2 on the BOID column opens the full client search for the focused row.
             if (e.KeyEventArgs.Key == Key.F2)
             {
 
-                if (UDS.DgvUDSSearch.CurrentColumn.FieldName == "cClientBoId")
+                if (UDS.dgUDSSearchView.CurrentColumn.FieldName == "cClientBoId")
 
                     GetClients(sender, new BOIDSearchedArg(null, null, SearchEditType.ShowAll));
             }
@@ -599,7 +599,7 @@ namespace BelmeRa.File.Export
         {
             // Only changes in a column other than the grid's current column go through the lookup
             // below.
-            if (e.Column == UDS.DgvUDSSearch.CurrentColumn)
+            if (e.Column == UDS.dgUDSSearchView.CurrentColumn)
                 return;
 
             if (e.Value != null)
@@ -611,7 +611,7 @@ namespace BelmeRa.File.Export
                         // The row handle is kept in a field because the async client lookup and
                         // GridRecordValidation later write name and firm back into this row.
                         _DgvUDSSearched_FocusedRowHandle = e.RowHandle;
-                        var boid = UDS.DgvUDSSearch.GetCellDisplayText(e.RowHandle, e.Column);
+                        var boid = UDS.dgUDSSearchView.GetCellDisplayText(e.RowHandle, e.Column);
                         // An empty result from ConvertToBOID2 counts as an invalid BOID and clears
                         // the row.
                         boid = AppHelpers.ConvertToBOID2(boid, DpSelector.SelectedCompany);
@@ -621,17 +621,17 @@ namespace BelmeRa.File.Export
                             // Writing the normalised BOID back into the cell would re-enter this
                             // handler, so it is detached for that single write and reattached
                             // straight after.
-                            UDS.DgvUDSSearchView.CellValueChanged -= DgvUDSSearchView_CellValueChanged;
-                            UDS.DgvUDSSearch.SetCellValue(_DgvUDSSearched_FocusedRowHandle, "cClientBoId", boid);
-                            UDS.DgvUDSSearchView.CellValueChanged += DgvUDSSearchView_CellValueChanged;
+                            UDS.dgvUDSSearchView.CellValueChanged -= DgvUDSSearchView_CellValueChanged;
+                            UDS.dgUDSSearchView.SetCellValue(_DgvUDSSearched_FocusedRowHandle, "cClientBoId", boid);
+                            UDS.dgvUDSSearchView.CellValueChanged += DgvUDSSearchView_CellValueChanged;
                             // A duplicate BOID stops here, with no lookup.
                             if (SameUDSValidation(boid)) return;
                             GetClients(sender, new BOIDSearchedArg(boid, null, SearchEditType.BOIDEdit));
                         }
                         else
                         {
-                            UDS.DgvUDSSearch.SetCellValue(_DgvUDSSearched_FocusedRowHandle, "nFirmnumber", null);
-                            UDS.DgvUDSSearch.SetCellValue(_DgvUDSSearched_FocusedRowHandle, "cClientBoId", null);
+                            UDS.dgUDSSearchView.SetCellValue(_DgvUDSSearched_FocusedRowHandle, "nFirmnumber", null);
+                            UDS.dgUDSSearchView.SetCellValue(_DgvUDSSearched_FocusedRowHandle, "cClientBoId", null);
                             this.ShowInformation("Invalid BOID number");
 
                         }
@@ -645,8 +645,8 @@ namespace BelmeRa.File.Export
                     // Clearing a BOID also clears the row's firm and name.
                     if (string.IsNullOrWhiteSpace(Convert.ToString(e.Value)))
                     {
-                        UDS.DgvUDSSearch.SetCellValue(_DgvUDSSearched_FocusedRowHandle, "nFirmnumber", null);
-                        UDS.DgvUDSSearch.SetCellValue(_DgvUDSSearched_FocusedRowHandle, "cClientName", null);
+                        UDS.dgUDSSearchView.SetCellValue(_DgvUDSSearched_FocusedRowHandle, "nFirmnumber", null);
+                        UDS.dgUDSSearchView.SetCellValue(_DgvUDSSearched_FocusedRowHandle, "cClientName", null);
                     }
                 }
 
@@ -720,9 +720,9 @@ namespace BelmeRa.File.Export
                         // A client that is already listed is not written into the row again.
                         if (!UDSCollection.Contains(record))
                         {
-                            UDS.DgvUDSSearch.SetCellValue(UDS.DgvUDSSearchView.FocusedRowHandle, "cClientBoId", record.cClientBoId);
-                            UDS.DgvUDSSearch.SetCellValue(UDS.DgvUDSSearchView.FocusedRowHandle, "cClientName", record.cClientName);
-                            UDS.DgvUDSSearch.SetCellValue(UDS.DgvUDSSearchView.FocusedRowHandle, "nFirmnumber", record.nFirmnumber);
+                            UDS.dgUDSSearchView.SetCellValue(UDS.dgvUDSSearchView.FocusedRowHandle, "cClientBoId", record.cClientBoId);
+                            UDS.dgUDSSearchView.SetCellValue(UDS.dgvUDSSearchView.FocusedRowHandle, "cClientName", record.cClientName);
+                            UDS.dgUDSSearchView.SetCellValue(UDS.dgvUDSSearchView.FocusedRowHandle, "nFirmnumber", record.nFirmnumber);
                         }
                     }
                     else
@@ -861,14 +861,14 @@ namespace BelmeRa.File.Export
             {
                 if (results != null)
                 {
-                    UDS.DgvUDSSearch.SetCellValue(_DgvUDSSearched_FocusedRowHandle, "cClientName", results[0].CCLIENTNAME);
-                    UDS.DgvUDSSearch.SetCellValue(_DgvUDSSearched_FocusedRowHandle, "nFirmnumber", results[0].NFIRMNUMBER);
+                    UDS.dgUDSSearchView.SetCellValue(_DgvUDSSearched_FocusedRowHandle, "cClientName", results[0].CCLIENTNAME);
+                    UDS.dgUDSSearchView.SetCellValue(_DgvUDSSearched_FocusedRowHandle, "nFirmnumber", results[0].NFIRMNUMBER);
                 }
                 else
                 {
-                    UDS.DgvUDSSearch.SetCellValue(_DgvUDSSearched_FocusedRowHandle, "cClientBoId", null);
-                    UDS.DgvUDSSearch.SetCellValue(_DgvUDSSearched_FocusedRowHandle, "cClientName", null);
-                    UDS.DgvUDSSearch.SetCellValue(_DgvUDSSearched_FocusedRowHandle, "nFirmnumber", null);
+                    UDS.dgUDSSearchView.SetCellValue(_DgvUDSSearched_FocusedRowHandle, "cClientBoId", null);
+                    UDS.dgUDSSearchView.SetCellValue(_DgvUDSSearched_FocusedRowHandle, "cClientName", null);
+                    UDS.dgUDSSearchView.SetCellValue(_DgvUDSSearched_FocusedRowHandle, "nFirmnumber", null);
                     this.ShowInformation("Invalid BOID number");
                 }
               
@@ -950,9 +950,9 @@ namespace BelmeRa.File.Export
             _ChkNormalAdvancedSlider.EditValueChanged -= _ChkNormalAdvancedSlider_EditValueChanged;
             ChkEntireBranch.Validate -= ChkEntireBranch_Validate;
             ChkEntireFamily.Validate -= ChkEntireFamily_Validate;
-            UDS.DgvUDSSearchView.PreviewKeyPressed -= DgvUDSSearchView_PreviewKeyPressed;
-            UDS.DgvUDSSearchView.CellValueChanged -= DgvUDSSearchView_CellValueChanged;
-            UDS.ChkUDS.EditValueChanged -= chkUDS_EditValueChanged;
+            UDS.dgvUDSSearchView.PreviewKeyPressed -= DgvUDSSearchView_PreviewKeyPressed;
+            UDS.dgvUDSSearchView.CellValueChanged -= DgvUDSSearchView_CellValueChanged;
+            UDS.chkUDS.EditValueChanged -= chkUDS_EditValueChanged;
             SearchPanel.RowSearchedClicked -= SearchPane_ClientRowClicked;
             SearchPanel.SearchPanelClosed -= SearchPanel_SearchPanelClosed;
             SearchPanel.SearchPanelOpened -= SearchPanel_SearchPanelOpened;

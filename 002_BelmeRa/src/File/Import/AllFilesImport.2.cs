@@ -1,16 +1,12 @@
-using AppCommon;
 using AppControls;
 using DevExpress.Data.Filtering;
 using DevExpress.Xpf.Grid;
 using DevExpress.XtraRichEdit;
 using DevExpress.XtraRichEdit.Services;
-using ExecutiveReports;
 using BelmeRa.BLL;
 using BelmeRa.File.Import;
 using BelmeRa.Model;
 using BelmeRa.Model.Import;
-using BelmeRa.ViewModel;
-using BelmeRa.ViewModel.Billing;
 using Microsoft.Win32;
 using Newtonsoft.Json;
 using System.Collections.Generic;

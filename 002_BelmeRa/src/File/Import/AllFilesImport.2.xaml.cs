@@ -11,11 +11,9 @@ using System.Windows.Controls;
 using Ionic.Zip;
 using System.Collections.Concurrent;
 using System.IO;
-using LanceurLdCs;
 using BelmeRa.Model.Import;
 using DevExpress.Xpf.Data;
 using BelmeRa.Model;
-using BelmeRa.View;
 
 namespace BelmeRa.File.Import
 {

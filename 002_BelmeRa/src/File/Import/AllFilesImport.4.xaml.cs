@@ -3,7 +3,6 @@ using DevExpress.Xpf.Bars;
 using DevExpress.Xpf.Grid;
 using Ionic.Zip;
 using BelmeRa.BLL;
-using BelmeRa.Model.Entity;
 using System.IO;
 using System.IO.Compression;
 using System.Linq;

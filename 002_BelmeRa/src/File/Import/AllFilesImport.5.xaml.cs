@@ -1,8 +1,6 @@
 using DevExpress.Xpf.Grid;
 using DevExpress.Xpf.LayoutControl;
 using DevExpress.Xpf.Printing;
-using BelmeRa.BLL.Report;
-using BelmeRa.Model.Report;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using System;
@@ -11,7 +9,6 @@ using System.Linq;
 using System.Collections.ObjectModel;
 using System.Windows;
 using System.Windows.Controls;
-using BelmeRa.BLL.Interface;
 using BelmeRa.Model;
 using System.IO;
 using Ionic.Zip;

@@ -7,7 +7,6 @@ using DevExpress.Xpf.Editors.Validation;
 using Ionic.Zip;
 using BelmeRa.BLL;
 using BelmeRa.FileRef;
-using BelmeRa.FTP;
 using BelmeRa.Model;
 using Newtonsoft.Json;
 using System;

@@ -6,7 +6,6 @@ using DevExpress.Xpf.Grid;
 using System.ServiceModel;
 using System.Linq;
 using BelmeRa.Model.Import;
-using BelmeRa.ViewModel;
 using System.Collections.Generic;
 using System.Windows.Controls;
 using System.Windows.Input;

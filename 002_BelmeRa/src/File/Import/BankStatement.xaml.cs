@@ -7,7 +7,6 @@ using AppControls;
 using DevExpress.Xpf.Editors;
 using DevExpress.Xpf.Grid;
 using BelmeRa.DataControls;
-using BelmeRa.DataControls.Controls;
 using BelmeRa.FileRef;
 using BelmeRa.HelpersRef;
 using BelmeRa.Model;

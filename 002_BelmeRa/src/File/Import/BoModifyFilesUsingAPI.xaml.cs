@@ -17,7 +17,6 @@ using AppControls;
 using System.ServiceModel;
 using System.ComponentModel;
 using DevExpress.Xpf.Grid;
-using BelmeRa.Helpers;
 using System.Net.NetworkInformation;
 using BelmeRa.DataControls;
 using DevExpress.Xpf.Editors;

@@ -17,7 +17,6 @@ using System.IO;
 using Ionic.Zip;
 using BelmeRa.FileRef;
 using BelmeRa.Model;
-using BelmeRa.Model.Data;
 using BelmeRa.Model.Import;
 
 namespace BelmeRa.File.Import
@@ -112,7 +111,7 @@ namespace BelmeRa.File.Import
                                                                SqlQuote(o.CCLIENTBOID), SqlQuote(o.DTRANSACTIONDATE), SqlQuote(o.CCASMODE), SqlQuote(o.CPERIOD), SqlQuote((Company.Current).DefaultDP)));                         
             };
 
-            return Serialization.Client.Serialize(strINSERTCOMMAND);
+            return Decompressor.Serialize(strINSERTCOMMAND);
         }
 
         private bool SaveFunctionCAM()
@@ -254,9 +253,9 @@ namespace BelmeRa.File.Import
             _FileSrvClient.SaveClCASModeChargesCompleted += new EventHandler<SaveClCASModeChargesCompletedEventArgs>(_FileSrvClient_SaveClCASModeChargesCompleted);
 
             if (_IsCASC)
-                _FileSrvClient.SaveClCASModeChargesAsync(Serialization.Client.Serialize(UploadControlItem), _Firmnumber, _CompanyString, "CASMODECHARGES", null);
+                _FileSrvClient.SaveClCASModeChargesAsync(Decompressor.Serialize(UploadControlItem), _Firmnumber, _CompanyString, "CASMODECHARGES", null);
             else
-                _FileSrvClient.SaveClCASModeChargesAsync(Serialization.Client.Serialize(UploadControlItem), _Firmnumber, _CompanyString, "CASMODECHARGES", null);
+                _FileSrvClient.SaveClCASModeChargesAsync(Decompressor.Serialize(UploadControlItem), _Firmnumber, _CompanyString, "CASMODECHARGES", null);
 
             UploadControl.Visibility = Visibility.Collapsed;
         }

@@ -2,7 +2,6 @@ using AppControls;
 using DevExpress.Xpf.LayoutControl;
 using BelmeRa.FileRef;
 using BelmeRa.Model;
-using BelmeRa.Model.FileModel;
 using BelmeRa.Model.Import;
 using Microsoft.Win32;
 using System;

@@ -9,14 +9,12 @@ using AppControls;
 using BelmeRa.FileRef;
 using BelmeRa.Model;
 using BelmeRa.Model.Import;
-using BelmeRa.Resx;
 using Microsoft.Office.Interop.Excel;
 using System.Data.OleDb;
 using System.Text;
 using System.IO;
 using DevExpress.Xpf.Grid;
 using DevExpress.Xpf.Editors;
-using BLL;
 using Ionic.Zip;
 namespace BelmeRa.File.Import
 {
@@ -347,7 +345,7 @@ namespace BelmeRa.File.Import
                      column23 = f[UiMessageResources.StrCol23].ToString()
                  }).ToList();
 
-            return Serialization.Client.Serialize(String.Join(Environment.NewLine, lstImportCashBankExcelSC1.Select(c => string.Format(UiMessageResources.StrINSERT_INTO_IMPORT_CLIENT_RECEIPT_DETAILS, EscapeSqlText(c.column1), EscapeSqlText(c.column2), EscapeSqlText(c.column3), EscapeSqlText(c.column4), EscapeSqlText(c.column5), EscapeSqlText(c.column6), EscapeSqlText(c.column7), EscapeSqlText(c.column8), EscapeSqlText(c.column9), EscapeSqlText(c.column10), EscapeSqlText(c.column11), EscapeSqlText(c.column12), EscapeSqlText(c.column13), EscapeSqlText(c.column14), EscapeSqlText(c.column15), EscapeSqlText(c.column16), EscapeSqlText(c.column17), EscapeSqlText(c.column18), EscapeSqlText(c.column19), EscapeSqlText(c.column20), EscapeSqlText(c.column21), EscapeSqlText(c.column22), EscapeSqlText(c.column23)))));
+            return Decompressor.Serialize(String.Join(Environment.NewLine, lstImportCashBankExcelSC1.Select(c => string.Format(UiMessageResources.StrINSERT_INTO_IMPORT_CLIENT_RECEIPT_DETAILS, EscapeSqlText(c.column1), EscapeSqlText(c.column2), EscapeSqlText(c.column3), EscapeSqlText(c.column4), EscapeSqlText(c.column5), EscapeSqlText(c.column6), EscapeSqlText(c.column7), EscapeSqlText(c.column8), EscapeSqlText(c.column9), EscapeSqlText(c.column10), EscapeSqlText(c.column11), EscapeSqlText(c.column12), EscapeSqlText(c.column13), EscapeSqlText(c.column14), EscapeSqlText(c.column15), EscapeSqlText(c.column16), EscapeSqlText(c.column17), EscapeSqlText(c.column18), EscapeSqlText(c.column19), EscapeSqlText(c.column20), EscapeSqlText(c.column21), EscapeSqlText(c.column22), EscapeSqlText(c.column23)))));
         }
 
         private static string EscapeSqlText(string value)

@@ -4,7 +4,6 @@ using DevExpress.Xpf.Grid;
 using BelmeRa.File.Controls;
 using BelmeRa.Model;
 using BelmeRa.Model.Import;
-using BelmeRa.Model.Security;
 using BelmeRa.Model.Transactions;
 using Microsoft.Win32;
 using System;

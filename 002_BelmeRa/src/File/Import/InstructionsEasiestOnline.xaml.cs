@@ -9,13 +9,10 @@ using System.Windows.Controls;
 using System.Windows.Input;
 using System.Windows.Media;
 
-using BelmeRa.Common.Instructions;
 using BelmeRa.File.Controls;
 using BelmeRa.FileRef;
 using BelmeRa.Model;
 using BelmeRa.Model.Import;
-using BelmeRa.Model.Items;
-using BelmeRa.Model.Services;
 using BelmeRa.Model.Transactions;
 using Microsoft.Win32;
 using AppControls;

@@ -118,7 +118,7 @@ namespace BelmeRa.MISReports.DOSFile
             // This count is subtracted from recordCount so progress reports the records still to
             // write.
             readRecord = vListClientStatusOpenCloseSC.Count;
-            totalAtPaymentPage(vClientStatusOpenCloseParam);
+            PrintHeader(vClientStatusOpenCloseParam);
 
             foreach (ClientStatusOpenCloseSC vClientStatusOpenCloseSC in vListClientStatusOpenCloseSC)
             {

@@ -1,4 +1,3 @@
-using BelmeRa.Dispatch.Utils;
 using BelmeRa.Model.MISReports;
 using BelmeRa.Report;
 using System;
@@ -105,7 +104,7 @@ namespace BelmeRa.MISReports.DOSFile
                     // prints once per report.
                     if (intPageo == -1)
                     {
-                        PrintPageBottomPara(true, null, null);
+                        PrintReportHeader(true, null, null);
                         PrintPageCourierName(intSNo);
                         intPageo = 0;
                     }
@@ -114,7 +113,7 @@ namespace BelmeRa.MISReports.DOSFile
                     if (intLineno + 1 > 66)
                     {
                         PrintPageEndPara(0, 0);
-                        PrintPageBottomPara(false, null, null);
+                        PrintReportHeader(false, null, null);
                         PrintColumnDetailString();
                     }
                     // Called for every row, but it prints the courier name line only when the
@@ -151,7 +150,7 @@ namespace BelmeRa.MISReports.DOSFile
                 if (intLineno + 1 > 66)
                 {
                     PrintPageEndPara(0, 0);
-                    PrintPageBottomPara(false, null, null);
+                    PrintReportHeader(false, null, null);
                     PrintColumnDetailString();
                 }
                 // The argument is not used; the line prints strCourierName as set for the current

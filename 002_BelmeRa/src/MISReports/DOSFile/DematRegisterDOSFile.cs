@@ -7,18 +7,10 @@ using System.Text;
 using System.Windows;
 using AppControls;
 using DevExpress.XtraPrinting;
-using BelmeRa.Components;
-using BelmeRa.Components.BrokerData;
-using BelmeRa.Components.DPData;
-using BelmeRa.Components.LedgerData;
-using BelmeRa.Components.NCDEFS_Data;
-using BelmeRa.Components.VoucherData;
 using BelmeRa.Model;
 using BelmeRa.Model.MISReports;
 using BelmeRa.Model.Reports;
 using BelmeRa.Report;
-using BelmeRa.ReportFactory;
-using BelmeRa.ReportFactory.Common;
 
 namespace BelmeRa.MISReports.DOSFile
 {
@@ -149,7 +141,7 @@ namespace BelmeRa.MISReports.DOSFile
                 // page, flagged true, is begun once per file rather than once per batch.
                 if (TotalPageCount == -1)
                 {
-                    PrintPageBegPara(true, null, null);
+                    PrintReportHeader(true, null, null);
                     PrintColumnHeader();
                     TotalPageCount = 0;
                 }
@@ -166,7 +158,7 @@ namespace BelmeRa.MISReports.DOSFile
                     {
                         PrintPageEndPara(0, 0);
 
-                        PrintPageBegPara(false, null, null);
+                        PrintReportHeader(false, null, null);
                         PrintColumnHeader();
                         lIsTitleType = true;
                     }
@@ -178,7 +170,7 @@ namespace BelmeRa.MISReports.DOSFile
                         if (intPageo + 3 > 66)
                         {
                             PrintPageEndPara(0, 0);
-                            PrintPageBegPara(false, null, null);
+                            PrintReportHeader(false, null, null);
                             PrintColumnHeader();
                         }
 
@@ -403,7 +395,7 @@ namespace BelmeRa.MISReports.DOSFile
             if (intPageo + 3 > 66)
             {
                 PrintPageEndPara(0, 0);
-                PrintPageBegPara(false, null, null);
+                PrintReportHeader(false, null, null);
                 PrintColumnHeader();
                 Print_ClientGroupingheader(lCClientBoid, lCClientname);
             }

@@ -1,10 +1,6 @@
 using AppControls;
 using DevExpress.Xpf.Core;
-using BelmeRa.BLL.Reports;
-using BelmeRa.Common;
-using BelmeRa.Common.ExtensionMethod;
 using BelmeRa.Model.MISReports;
-using BelmeRa.Model.services;
 using BelmeRa.Report;
 using System;
 using System.Collections.Generic;

@@ -175,8 +175,8 @@ namespace BelmeRa.MISReports.DOSFile
                 // IF DOSCONTROL.TXT IS NOT PRESENT
                 if (intPageo == -1)
                 {
-                    PrintPageVariablesWithoutDOSFile(true, null, null);
-                    PrintPageHeader("ClientReport");
+                    PrintReportHeader(true, null, null);
+                    PrintPageHeader1("ClientReport");
                     intPageo = 0;
                 }
                 // IF 66 LINES ARE ALREADY PRINTED
@@ -184,8 +184,8 @@ namespace BelmeRa.MISReports.DOSFile
                 {
                     PrintPageEndPara(0, 0);
                     // IF DOSCONTROL.TXT IS NOT PRESENT
-                    PrintPageVariablesWithoutDOSFile(false, null, null);
-                    PrintPageHeader("ClientReport");
+                    PrintReportHeader(false, null, null);
+                    PrintPageHeader1("ClientReport");
                 }
 
                 string cTemp = string.Empty;
@@ -272,8 +272,8 @@ namespace BelmeRa.MISReports.DOSFile
                 // IF DOSCONTROL.TXT IS NOT PRESENT
                 if (intPageo == -1)
                 {
-                    PrintPageVariablesWithoutDOSFile(true, null, null);
-                    PrintPageHeader("BranchReport");
+                    PrintReportHeader(true, null, null);
+                    PrintPageHeader1("BranchReport");
                     intPageo = 0;
                 }
                 // IF 66 LINES ARE ALREADY PRINTED
@@ -281,8 +281,8 @@ namespace BelmeRa.MISReports.DOSFile
                 {
                     PrintPageEndPara(0, 0);
                     // IF DOSCONTROL.TXT IS NOT PRESENT
-                    PrintPageVariablesWithoutDOSFile(false, null, null);
-                    PrintPageHeader("BranchReport");
+                    PrintReportHeader(false, null, null);
+                    PrintPageHeader1("BranchReport");
                 }
 
                 string cTemp = string.Empty;
@@ -360,8 +360,8 @@ namespace BelmeRa.MISReports.DOSFile
                 // IF DOSCONTROL.TXT IS NOT PRESENT
                 if (intPageo == -1)
                 {
-                    PrintPageVariablesWithoutDOSFile(true, null, null);
-                    PrintPageHeader("FamilyReport");
+                    PrintReportHeader(true, null, null);
+                    PrintPageHeader1("FamilyReport");
                     intPageo = 0;
                 }
                 // IF 66 LINES ARE ALREADY PRINTED
@@ -369,8 +369,8 @@ namespace BelmeRa.MISReports.DOSFile
                 {
                     PrintPageEndPara(0, 0);
                     // IF DOSCONTROL.TXT IS NOT PRESENT
-                    PrintPageVariablesWithoutDOSFile(false, null, null);
-                    PrintPageHeader("FamilyReport");
+                    PrintReportHeader(false, null, null);
+                    PrintPageHeader1("FamilyReport");
                 }
 
                 string cTemp = string.Empty;

@@ -108,7 +108,7 @@ namespace BelmeRa.MISReports.DOSFile
         private string StartWriting(List<ReportAmcRefundSC> cDataList, ReportAmcRefundParamSC cReportParameterLST, int minLimit)
         {
             tmpProgCount = cDataList.Count;
-            FinishPrinting(cReportParameterLST);
+            PrintHeader(cReportParameterLST);
             string lLineString = string.Empty;
             foreach (var lReportAmcRefundSC in cDataList)
             {
@@ -116,14 +116,14 @@ namespace BelmeRa.MISReports.DOSFile
                 // setup runs only once.
                 if (intPageo == -1)
                 {
-                    StartPrinting(true);
+                    PrintReportHeader(true);
                     PrintHeader();
                     intPageo = 0;
                 }
                 if (intLineno + 1 > 66)
                 {
                     PrintPageEndPara(0, 0);
-                    StartPrinting(false);
+                    PrintReportHeader(false);
                     PrintHeader();
                 }
 
@@ -169,7 +169,7 @@ namespace BelmeRa.MISReports.DOSFile
         }
         private void PrintHeader()
         {
-            newPagePara1(String.Format(A.Str.R(428230), FdateParam, TdateParam));
+            PrintPageHeader1(String.Format(A.Str.R(428230), FdateParam, TdateParam));
             sbl.AppendLine(new string('-', 135));
             string FooterText = "";
             FooterText = string.Format(A.Str.R(9929), A.Str.R(50973).PadRight(17));

@@ -6,7 +6,6 @@ using System.Windows;
 using System.Windows.Controls;
 using AppControls;
 using DevExpress.Xpf.Core;
-using BelmeRa.BLL.MISReports;
 using BelmeRa.Model.MISReports;
 using BelmeRa.Report;
 using BelmeRa.Model;

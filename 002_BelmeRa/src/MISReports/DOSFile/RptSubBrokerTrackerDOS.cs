@@ -115,7 +115,7 @@ namespace BelmeRa.MISReports.DOSFile
             {
                 if (intPageo == -1)
                 {
-                    PrintPageHeader(true, null, null);
+                    PrintReportHeader(true, null, null);
                     PrintReportHeader();
                     intPageo = 0;
                 };
@@ -124,7 +124,7 @@ namespace BelmeRa.MISReports.DOSFile
                 if (intLineno + 1 > 66)
                 {
                     PrintPageEndPara(0, 0);
-                    PrintPageHeader(false, null, null);
+                    PrintReportHeader(false, null, null);
                     PrintReportHeader();
                 }
 

@@ -126,7 +126,7 @@ namespace BelmeRa.MISReports.DOSFile
             {
                 if (intLineno == -1)
                 {
-                    PrintPageHeader(true, null, null);
+                    PrintReportHeader(true, null, null);
                     Get_DpHeader();
                     intLineno = 0;
                 }
@@ -135,7 +135,7 @@ namespace BelmeRa.MISReports.DOSFile
                 if (intLineno + 1 > 66)
                 {
                     PrintPageEndPara(0, 0);
-                    PrintPageHeader(false, null, null);
+                    PrintReportHeader(false, null, null);
                     Get_DpHeader();
                 }
 

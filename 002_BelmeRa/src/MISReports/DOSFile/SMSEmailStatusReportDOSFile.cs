@@ -1,9 +1,7 @@
 using AppControls;
-using BelmeRa.Model.Lcms;
 
 using BelmeRa.Model.MISReports;
 using BelmeRa.Model.Reports;
-using BelmeRa.UserLogin;
 using System;
 using System.Collections.Generic;
 using System.Linq;

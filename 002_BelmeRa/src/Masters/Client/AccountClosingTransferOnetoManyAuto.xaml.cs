@@ -13,7 +13,6 @@ using DevExpress.Xpf.Grid;
 using BelmeRa.Model.Transactions;
 using System.Windows.Threading;
 using Ionic.Zip;
-using BelmeRa.View.Masters.Client;
 
 namespace BelmeRa.Masters.Client
 {

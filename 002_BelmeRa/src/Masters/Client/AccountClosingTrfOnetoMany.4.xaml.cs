@@ -12,14 +12,9 @@ namespace BelmeRa.Masters.Client
     using DevExpress.Xpf.Printing;
     using DevExpress.XtraReports.UI;
     using BelmeRa.Excel_Reports.Transactions;
-    using BelmeRa.Masters.HelpForms;
     using BelmeRa.Model;
-    using BelmeRa.Model.Comman;
     using BelmeRa.Model.Masters.Client;
     using BelmeRa.Model.Transactions;
-    using BelmeRa.Model.Validations;
-    using BelmeRa.Reports.Client_Reports;
-    using BelmeRa.Reports.Exchange;
     using MastersRef;
     using Microsoft.Win32;
     using System.Collections.Generic;

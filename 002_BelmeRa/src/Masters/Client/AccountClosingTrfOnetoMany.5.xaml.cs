@@ -10,7 +10,6 @@ using BelmeRa.Model;
 using BelmeRa.Model.Masters.Client;
 using BelmeRa.Model.Transactions;
 using BelmeRa.Reports.Client.Common;
-using BelmeRa.Reports.Client.Systems;
 using BelmeRa.TransactionsRef;
 using AppControls;
 using DevExpress.Xpf.Core;

@@ -7,19 +7,14 @@ using AppControls;
 using DevExpress.Xpf.Editors;
 using DevExpress.Xpf.Grid;
 using DevExpress.Xpf.Grid.Printing;
-using BelmeRa.Controller;
 using BelmeRa.DataControls;
-using BelmeRa.Masters.Client.Printing;
 using BelmeRa.Model;
 using BelmeRa.Model.Masters.Client;
 using BelmeRa.Model.Transactions;
-using BelmeRa.MoneyTransferRef;
 using BelmeRa.MastersRef;
 using BelmeRa.HelpersRef;
 using TransactionsRef = BelmeRa.TransactionsRef;
 using OutwardsRef = BelmeRa.OutwardsRef;
-using BelmeRa.Controller.OfflineAccess;
-using BelmeRa.DrawingControls.SigPad;
 using System.ServiceModel;
 
 namespace BelmeRa.Masters.Client

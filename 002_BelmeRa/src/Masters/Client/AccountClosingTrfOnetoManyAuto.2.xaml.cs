@@ -23,7 +23,7 @@ namespace BelmeRa.Masters.Client
 	{
 		private bool CurrCRUDControl_ControlClickAdd()
 		{
-			this.currentFormCaption = Extensions.Text("01647949e1b68ec13ef7036f871e8199", 23388);
+			this.currentFormCaption = A.cfe94212e3(23388);
 			this.AccountData = new AccClsTransferOneToOneSC
 			{
 				CMAKER = User.Current.LoginName
@@ -70,7 +70,7 @@ namespace BelmeRa.Masters.Client
 		{
 			// Cancel replaces AccountData with a fresh object and clears both lists, then disables
 			// the holdings controls and grid.
-			this.currentFormCaption = Extensions.Text("01647949e1b68ec13ef7036f871e8199", 10600);
+			this.currentFormCaption = A.cfe94212e3(10600);
 			this.AccountData = new AccClsTransferOneToOneSC
 			{
 				CMAKER = User.Current.LoginName
@@ -91,7 +91,7 @@ namespace BelmeRa.Masters.Client
 
 		private bool CurrCRUDControl_ControlClickReview()
 		{
-			this.currentFormCaption = Extensions.Text("01647949e1b68ec13ef7036f871e8199", 8476);
+			this.currentFormCaption = A.cfe94212e3(8476);
 			this.SaveAccountData();
 			return true;
 		}
@@ -101,7 +101,7 @@ namespace BelmeRa.Masters.Client
 			isValidForm = true;
 			// These checks run only for form type 325 in the matching form state. For anything
 			// else the method returns true without checking.
-			if ((int)this.intFormType == 325 && this.formMode.GetCurrentFormState() == Extensions.Text("01647949e1b68ec13ef7036f871e8199", 8473))
+			if ((int)this.intFormType == 325 && this.formMode.GetCurrentFormState() == A.cfe94212e3(8473))
 			{
 				if (this.HoldingList != null && this.HoldingList.Count > 0 && this.InstructionISIN != null && this.InstructionISIN.Count > 0)
 				{
@@ -112,14 +112,14 @@ namespace BelmeRa.Masters.Client
 						AcClsISINDetails isinDetails = this.InstructionISIN.Where((AcClsISINDetails p) => p.CISINCODE == holding.CISINCODE).FirstOrDefault<AcClsISINDetails>();
 						if (isinDetails == null)
 						{
-							base.ShowInformation(Extensions.Text("01647949e1b68ec13ef7036f871e8199", 464714) + holding.CISINSHORTNAME);
+							base.ShowInformation(A.cfe94212e3(464714) + holding.CISINSHORTNAME);
 							return false;
 						}
 						// This compares the exact double sum with no rounding, unlike the save
 						// check, which rounds both sides first.
 						if (this.InstructionISIN.Where((AcClsISINDetails p) => p.CISINCODE == holding.CISINCODE).Sum((AcClsISINDetails p) => p.NHOLDINGQTY) != holding.NHOLDINGQTY)
 						{
-							base.ShowInformation(Extensions.Text("01647949e1b68ec13ef7036f871e8199", 464797) + holding.CISINSHORTNAME);
+							base.ShowInformation(A.cfe94212e3(464797) + holding.CISINSHORTNAME);
 							return false;
 						}
 					}
@@ -129,7 +129,7 @@ namespace BelmeRa.Masters.Client
 					{
 						if (this.InstructionISIN.Any((AcClsISINDetails p) => p.CACMAKER == ""))
 						{
-							base.ShowInformation(Extensions.Text("01647949e1b68ec13ef7036f871e8199", 464896));
+							base.ShowInformation(A.cfe94212e3(464896));
 							return false;
 						}
 					}
@@ -137,7 +137,7 @@ namespace BelmeRa.Masters.Client
 					{
 						if (this.InstructionISIN.Any((AcClsISINDetails p) => p.CACMAKER == ""))
 						{
-							base.ShowInformation(Extensions.Text("01647949e1b68ec13ef7036f871e8199", 464896));
+							base.ShowInformation(A.cfe94212e3(464896));
 							return false;
 						}
 					}
@@ -161,7 +161,7 @@ namespace BelmeRa.Masters.Client
 			if (!isValidForm && this.chkAll.IsChecked == false && this.chkDelAll.IsChecked == false)
 			{
 				MyMessageHelper.Closed += (sender, e) => this.SaveConfirmation_Closed(sender, e, formState);
-				MyMessageHelper.ShowConfirmation(Extensions.Text("01647949e1b68ec13ef7036f871e8199", 463068));
+				MyMessageHelper.ShowConfirmation(A.cfe94212e3(463068));
 				return true;
 			}
 			this.SaveAccountData();
@@ -178,16 +178,16 @@ namespace BelmeRa.Masters.Client
 			// below. Any other type is rejected.
 			if (this.HoldingList == null)
 			{
-				if (this.AccountData.CCLOSURETYPE != Extensions.Text("e8bfea5984f79fc5c6a71b91c2e312df", 10603))
+				if (this.AccountData.CCLOSURETYPE != A.cfe94212e3(10603))
 				{
-					if (this.AccountData.CCLOSURETYPE != Extensions.Text("01647949e1b68ec13ef7036f871e8199", 23388))
+					if (this.AccountData.CCLOSURETYPE != A.cfe94212e3(23388))
 					{
-						base.ShowInformation(Extensions.Text("01647949e1b68ec13ef7036f871e8199", 463269));
+						base.ShowInformation(A.cfe94212e3(463269));
 						return false;
 					}
 				}
 			}
-			if ((int)this.intFormType == 325 && this.formMode.GetCurrentFormState() == Extensions.Text("01647949e1b68ec13ef7036f871e8199", 8473))
+			if ((int)this.intFormType == 325 && this.formMode.GetCurrentFormState() == A.cfe94212e3(8473))
 			{
 				// Zero-quantity rows are dropped before the totals are checked. A security whose
 				// rows were all zero therefore has a total of 0 and gets the not-distributed
@@ -202,7 +202,7 @@ namespace BelmeRa.Masters.Client
 						{
 							base.ShowInformation(string.Concat(new string[]
 							{
-								Extensions.Text("01647949e1b68ec13ef7036f871e8199", 464714),
+								A.cfe94212e3(464714),
 								holding.CISINCODE,
 								"-",
 								holding.CISINSHORTNAME,
@@ -218,7 +218,7 @@ namespace BelmeRa.Masters.Client
 						{
 							base.ShowInformation(string.Concat(new string[]
 							{
-								Extensions.Text("01647949e1b68ec13ef7036f871e8199", 464797),
+								A.cfe94212e3(464797),
 								holding.CISINCODE,
 								"-",
 								holding.CISINSHORTNAME,
@@ -234,7 +234,7 @@ namespace BelmeRa.Masters.Client
 					{
 						if (this.InstructionISIN.Any((AcClsISINDetails p) => p.NHOLDINGQTY < 1.0))
 						{
-							base.ShowInformation(Extensions.Text("01647949e1b68ec13ef7036f871e8199", 464896));
+							base.ShowInformation(A.cfe94212e3(464896));
 							return false;
 						}
 					}
@@ -242,7 +242,7 @@ namespace BelmeRa.Masters.Client
 					{
 						if (this.InstructionISIN.Any((AcClsISINDetails p) => p.NHOLDINGQTY < 1.0))
 						{
-							base.ShowInformation(Extensions.Text("01647949e1b68ec13ef7036f871e8199", 464896));
+							base.ShowInformation(A.cfe94212e3(464896));
 							return false;
 						}
 					}
@@ -261,18 +261,18 @@ namespace BelmeRa.Masters.Client
 
 		private bool CurrCRUDControl_ControlClickEmail()
 		{
-			this.currentFormCaption = Extensions.Text("e8bfea5984f79fc5c6a71b91c2e312df", 10603);
+			this.currentFormCaption = A.cfe94212e3(10603);
 			if ((int)this.intFormType == 323)
 			{
 				// Cached BO details are reused when present. Add and Cancel set the cache to null,
 				// so the next call fetches them again from the service.
 				if (this.ucBoInformation != null && this.ucBoInformation.Count > 0)
 				{
-					this.ShowSearchControls(this.ucBoInformation, Extensions.Text("01647949e1b68ec13ef7036f871e8199", 408547));
+					this.ShowSearchControls(this.ucBoInformation, A.cfe94212e3(408547));
 					return true;
 				}
 				this.IsLoading = true;
-				this.iPhApiClient.GetBoDetailsAsync(this.cboFirm.SelectedFirmNumber, "", Extensions.Text("01647949e1b68ec13ef7036f871e8199", 463451), null);
+				this.iPhApiClient.GetBoDetailsAsync(this.cboFirm.SelectedFirmNumber, "", A.cfe94212e3(463451), null);
 			}
 			return true;
 		}
@@ -295,13 +295,13 @@ namespace BelmeRa.Masters.Client
 			this.IsLoading = true;
 			// The option sent for the default details depends on the form type: 323 sends one
 			// value, and every other type sends the other.
-			this.iPhApiClient.GetAccountClosingDefaultDetailsAsync(((int)this.intFormType == 323) ? Extensions.Text("01647949e1b68ec13ef7036f871e8199", 463548) : Extensions.Text("01647949e1b68ec13ef7036f871e8199", 463529), null);
+			this.iPhApiClient.GetAccountClosingDefaultDetailsAsync(((int)this.intFormType == 323) ? A.cfe94212e3(463548) : A.cfe94212e3(463529), null);
 		}
 
 		private void ChkAll_Change(bool isCheck)
 		{
 			// The named control group and the holdings grid are enabled or disabled together.
-			MyControlManager.IsEnabled(this, Extensions.Text("01647949e1b68ec13ef7036f871e8199", 22440), isCheck);
+			MyControlManager.IsEnabled(this, A.cfe94212e3(22440), isCheck);
 			this.gridControl1.IsEnabled = isCheck;
 		}
 
@@ -309,7 +309,7 @@ namespace BelmeRa.Masters.Client
 		{
 			return new AcClsTranfOnetoOneParam
 			{
-				ICOPTION = Extensions.Text("01647949e1b68ec13ef7036f871e8199", 463548),
+				ICOPTION = A.cfe94212e3(463548),
 				CCLIENTBOID = this.AccountData.CCLIENTBOID,
 				CFINANCIALYEAR = Company.Current.CFINANCIALYEAR,
 				NFIRMNUMBER = this.cboFirm.SelectedFirmNumber,
@@ -335,17 +335,17 @@ namespace BelmeRa.Masters.Client
 		private void ShowSearchControls(IList lstData, string Title)
 		{
 			SearchPanel.Initialize(lstData, Title);
-			bool flag = Title == Extensions.Text("01647949e1b68ec13ef7036f871e8199", 34951);
+			bool flag = Title == A.cfe94212e3(34951);
 			if (flag)
 			{
 				SearchPanel.SetColumnNames(new string[]
 				{
-					Extensions.Text("01647949e1b68ec13ef7036f871e8199", 408455),
-					Extensions.Text("01647949e1b68ec13ef7036f871e8199", 408508)
+					A.cfe94212e3(408455),
+					A.cfe94212e3(408508)
 				});
 			}
 			// The owner-list panel is widened to 500 and refreshed before it is shown.
-			bool flag2 = Title == Extensions.Text("01647949e1b68ec13ef7036f871e8199", 408547);
+			bool flag2 = Title == A.cfe94212e3(408547);
 			if (flag2)
 			{
 				SearchPanel.grid.Width = 500.0;

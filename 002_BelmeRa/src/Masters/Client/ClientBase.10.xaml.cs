@@ -16,6 +16,7 @@ using Newtonsoft.Json.Linq;
 using BelmeRa.Model.Masters.Client;
 using AppControls;
 using static AppControls.Facade;
+using static BelmeRa.Model.Constants;
 
 #endregion NameSpaces
 

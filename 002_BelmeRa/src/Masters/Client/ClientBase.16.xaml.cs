@@ -171,9 +171,9 @@ namespace BelmeRa.Masters.Client
                 liInstaBOID.Visibility = Visibility.Collapsed;
                 cboInstaBOID.Visibility = Visibility.Collapsed;
 
-                return A.Rs(21651);
+                return A.cfe94212e3(21651);
             }
-             return A.Rs(480305);
+             return A.cfe94212e3(480305);
         }
 
         public Operations GetCRUDControl()

@@ -1,5 +1,6 @@
 using AppControls;
 using BelmeRa.MastersRef;
+using BelmeRa.Model.Common;
 using BelmeRa.Model.Masters;
 using BelmeRa.Model.Masters.Client;
 using DevExpress.Xpf.Grid;
@@ -9,6 +10,7 @@ using System.Windows;
 using System.Windows.Controls;
 using System.Xml.Linq;
 using System.IO;
+using BelmeRa.Model.Accounts.Transactions;
 
 namespace BelmeRa.Masters.Client
 {
@@ -25,11 +27,11 @@ namespace BelmeRa.Masters.Client
             {
                 // The status code is adjusted only when it contains one of three markers. A null
                 // code skips the adjustment entirely.
-                if (BackOfficeII.Data.CUSERDEFINED5.Contains(A._(23172)) || BackOfficeII.Data.CUSERDEFINED5.Contains(A._(8237)) || BackOfficeII.Data.CUSERDEFINED5.Contains(A._(20568)))
+                if (BackOfficeII.Data.CUSERDEFINED5.Contains(A.cfe94212e3(23172)) || BackOfficeII.Data.CUSERDEFINED5.Contains(A.cfe94212e3(8237)) || BackOfficeII.Data.CUSERDEFINED5.Contains(A.cfe94212e3(20568)))
                 {
                     // Data.CUIDSTATUS must be non-null here because it is trimmed before
                     // formatting.
-                    string strIDStatus = string.Format(A._(9929), Data.CUIDSTATUS.Trim());
+                    string strIDStatus = string.Format(A.cfe94212e3(9929), Data.CUIDSTATUS.Trim());
                     // The adjustment is applied only when the formatted ID status is at most three
                     // characters long. Longer statuses leave the code unchanged.
                     if (strIDStatus.Length <= 3)
@@ -63,10 +65,10 @@ namespace BelmeRa.Masters.Client
             if (Company.Current.NDPID == 25100 || Company.Current.NDPID == 56600 || Company.Current.NDPID == 101500 || Company.Current.NDPID == 13300)
             {
                 oldFreeze = 0; iMode = false;
-                ShowUploadMessage(A._(3611), A._(3618), A._(40560));
+                ShowUploadMessage(A.cfe94212e3(3611), A.cfe94212e3(3618), A.cfe94212e3(40560));
                 // The upload address must be set before any file is added or the upload is
                 // started.
-                ucUploadControl1.WebHandlerUri = ServiceFactory.GetBaseAddress(A._(35693));
+                ucUploadControl1.WebHandlerUri = ServiceFactory.GetBaseAddress(A.cfe94212e3(35693));
                 ucUploadControl1.Visibility = Visibility.Visible;
                 strClientFileName = string.Empty; strClientFileName = Extensions.GenerateUploadFileName();
 
@@ -77,7 +79,7 @@ namespace BelmeRa.Masters.Client
                 if (!string.IsNullOrWhiteSpace(_clntData.iCImportFileName1))
                 {
                     strClientFileName = string.Empty; strClientFileName = Extensions.GenerateUploadFileName();
-                    _clntData.ImportFileName1 = A._(469420) + strClientFileName;
+                    _clntData.ImportFileName1 = A.cfe94212e3(469420) + strClientFileName;
                     Stream lcImgStream = _clntData.iCImportFileName1.ConvertToStream();
                     // AddFile only queues the stream. Nothing is sent until StartUpload runs
                     // below.
@@ -86,42 +88,42 @@ namespace BelmeRa.Masters.Client
                 if (!string.IsNullOrWhiteSpace(_clntData.iCImportFileName2))
                 {
                     strClientFileName = string.Empty; strClientFileName = Extensions.GenerateUploadFileName();
-                    _clntData.ImportFileName2 = A._(469433);
+                    _clntData.ImportFileName2 = A.cfe94212e3(469433);
                     Stream lcImgStream = _clntData.iCImportFileName2.ConvertToStream();
                     ucUploadControl1.AddFile(_clntData.ImportFileName2, lcImgStream);
                 }
                 if (!string.IsNullOrWhiteSpace(_clntData.iCImportFileName3))
                 {
                     strClientFileName = string.Empty; strClientFileName = Extensions.GenerateUploadFileName();
-                    _clntData.ImportFileName3 = A._(469464);
+                    _clntData.ImportFileName3 = A.cfe94212e3(469464);
                     Stream lcImgStream = _clntData.iCImportFileName3.ConvertToStream();
                     ucUploadControl1.AddFile(_clntData.ImportFileName3, lcImgStream);
                 }
                 if (!string.IsNullOrWhiteSpace(_clntData.iCImportFileName4))
                 {
                     strClientFileName = string.Empty; strClientFileName = Extensions.GenerateUploadFileName();
-                    _clntData.ImportFileName4 = A._(469495) + strClientFileName;
+                    _clntData.ImportFileName4 = A.cfe94212e3(469495) + strClientFileName;
                     Stream lcImgStream = _clntData.iCImportFileName4.ConvertToStream();
                     ucUploadControl1.AddFile(_clntData.ImportFileName4, lcImgStream);
                 }
                 if (!string.IsNullOrWhiteSpace(_clntData.iCImportFileName5))
                 {
                     strClientFileName = string.Empty; strClientFileName = Extensions.GenerateUploadFileName();
-                    _clntData.ImportFileName5 = A._(469508) + strClientFileName;
+                    _clntData.ImportFileName5 = A.cfe94212e3(469508) + strClientFileName;
                     Stream lcImgStream = _clntData.iCImportFileName5.ConvertToStream();
                     ucUploadControl1.AddFile(_clntData.ImportFileName5, lcImgStream);
                 }
                 if (!string.IsNullOrWhiteSpace(_clntData.iCImportFileName6))
                 {
                     strClientFileName = string.Empty; strClientFileName = Extensions.GenerateUploadFileName();
-                    _clntData.ImportFileName6 = A._(469521) + strClientFileName;
+                    _clntData.ImportFileName6 = A.cfe94212e3(469521) + strClientFileName;
                     Stream lcImgStream = _clntData.iCImportFileName6.ConvertToStream();
                     ucUploadControl1.AddFile(_clntData.ImportFileName6, lcImgStream);
                 }
                 if (!string.IsNullOrWhiteSpace(_clntData.iCImportFileName7))
                 {
                     strClientFileName = string.Empty; strClientFileName = Extensions.GenerateUploadFileName();
-                    _clntData.ImportFileName7 = A._(469534) + strClientFileName;
+                    _clntData.ImportFileName7 = A.cfe94212e3(469534) + strClientFileName;
                     Stream lcImgStream = _clntData.iCImportFileName7.ConvertToStream();
                     ucUploadControl1.AddFile(_clntData.ImportFileName7, lcImgStream);
                 }
@@ -130,62 +132,62 @@ namespace BelmeRa.Masters.Client
                 if (!string.IsNullOrWhiteSpace(_clntData.CNOMINEE2ANDNOMINEE3DETAILS))
                 {
                     strClientFileName = string.Empty; strClientFileName = Extensions.GenerateUploadFileName();
-                    _clntData.NOMINEE2ANDNOMINEE3 = A._(154571) + strClientFileName;
+                    _clntData.NOMINEE2ANDNOMINEE3 = A.cfe94212e3(154571) + strClientFileName;
                     Stream lcImgStream = _clntData.CNOMINEE2ANDNOMINEE3DETAILS.ConvertToStream();
                     ucUploadControl1.AddFile(_clntData.NOMINEE2ANDNOMINEE3, lcImgStream);
                 }
                 if (!string.IsNullOrWhiteSpace(_clntData.CNOMINEE2ANDNOMINEE3GUARDIANDETAILS))
                 {
                     strClientFileName = string.Empty; strClientFileName = Extensions.GenerateUploadFileName();
-                    _clntData.NOMINEE2ANDNOMINEE3GUARDIAN = A._(469547) + strClientFileName;
+                    _clntData.NOMINEE2ANDNOMINEE3GUARDIAN = A.cfe94212e3(469547) + strClientFileName;
                     Stream lcImgStream = _clntData.CNOMINEE2ANDNOMINEE3GUARDIANDETAILS.ConvertToStream();
                     ucUploadControl1.AddFile(_clntData.NOMINEE2ANDNOMINEE3GUARDIAN, lcImgStream);
                 }
                 if (!string.IsNullOrWhiteSpace(_clntData.iCImportFileName9))
                 {
                     strClientFileName = string.Empty; strClientFileName = Extensions.GenerateUploadFileName();
-                    _clntData.ImportFileName9 = A._(469578) + strClientFileName;
+                    _clntData.ImportFileName9 = A.cfe94212e3(469578) + strClientFileName;
                     Stream lcImgStream = _clntData.iCImportFileName9.ConvertToStream();
                     ucUploadControl1.AddFile(_clntData.ImportFileName9, lcImgStream);
                 }
                 if (!string.IsNullOrWhiteSpace(_clntData.iCImportFileName10))
                 {
                     strClientFileName = string.Empty; strClientFileName = Extensions.GenerateUploadFileName();
-                    _clntData.ImportFileName10 = A._(469595) + strClientFileName;
+                    _clntData.ImportFileName10 = A.cfe94212e3(469595) + strClientFileName;
                     Stream lcImgStream = _clntData.iCImportFileName10.ConvertToStream();
                     ucUploadControl1.AddFile(_clntData.ImportFileName10, lcImgStream);
                 }
                 if (!string.IsNullOrWhiteSpace(_clntData.iCImportFileName11))
                 {
                     strClientFileName = string.Empty; strClientFileName = Extensions.GenerateUploadFileName();
-                    _clntData.ImportFileName11 = A._(469606) + strClientFileName;
+                    _clntData.ImportFileName11 = A.cfe94212e3(469606) + strClientFileName;
                     Stream lcImgStream = _clntData.iCImportFileName11.ConvertToStream();
                     ucUploadControl1.AddFile(_clntData.ImportFileName11, lcImgStream);
                 }
                 if (!string.IsNullOrWhiteSpace(_clntData.iCImportFileName12))
                 {
                     strClientFileName = string.Empty; strClientFileName = Extensions.GenerateUploadFileName();
-                    _clntData.ImportFileName12 = A._(469625) + strClientFileName;
+                    _clntData.ImportFileName12 = A.cfe94212e3(469625) + strClientFileName;
                     Stream lcImgStream = _clntData.iCImportFileName12.ConvertToStream();
                     ucUploadControl1.AddFile(_clntData.ImportFileName12, lcImgStream);
                 }
                 if (!string.IsNullOrWhiteSpace(_clntData.iCImportFileName13))
                 {
                     strClientFileName = string.Empty; strClientFileName = Extensions.GenerateUploadFileName();
-                    _clntData.ImportFileName13 = A._(469640) + strClientFileName;
+                    _clntData.ImportFileName13 = A.cfe94212e3(469640) + strClientFileName;
                     Stream lcImgStream = _clntData.iCImportFileName13.ConvertToStream();
                     ucUploadControl1.AddFile(_clntData.ImportFileName13, lcImgStream);
                 }
                 if (!string.IsNullOrWhiteSpace(_clntData.iCImportFileName14))
                 {
                     strClientFileName = string.Empty; strClientFileName = Extensions.GenerateUploadFileName();
-                    _clntData.ImportFileName14 = A._(469673) + strClientFileName;
+                    _clntData.ImportFileName14 = A.cfe94212e3(469673) + strClientFileName;
                     Stream lcImgStream = _clntData.iCImportFileName14.ConvertToStream();
                     ucUploadControl1.AddFile(_clntData.ImportFileName14, lcImgStream);
                 }
                 // This must run after every file has been queued, or later slots would miss this
                 // upload.
-                ucUploadControl1.StartUpload(A._(7757));
+                ucUploadControl1.StartUpload(A.cfe94212e3(7757));
             }
             else
             {

@@ -1,4 +1,5 @@
 using DevExpress.Xpf.Grid;
+using BelmeRa.Common;
 using BelmeRa.HelpersRef;
 using BelmeRa.Model;
 using System;

@@ -1,4 +1,5 @@
 using AppControls;
+using BelmeRa.Common;
 using DevExpress.Xpf.Editors;
 using DevExpress.Xpf.Editors.Settings;
 using BelmeRa.Model.Masters.Client;

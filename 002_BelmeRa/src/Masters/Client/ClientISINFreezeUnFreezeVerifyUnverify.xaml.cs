@@ -9,11 +9,9 @@ using BelmeRa.Model.Masters;
 using BelmeRa.Model.Masters.Client;
 using BelmeRa.MastersRef;
 using BelmeRa.Model;
-using BelmeRa.Model.Masters.Setup;
 using DevExpress.Xpf.Grid;
 using BelmeRa.HelpersRef;
 using System.IO;
-using BelmeRa.Model.BackOffice;
 using AppControls;
 using A = AppControls.FileNamesConstants;
 

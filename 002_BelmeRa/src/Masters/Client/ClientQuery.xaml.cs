@@ -1,5 +1,4 @@
 using BelmeRa.MainReportRef;
-using BelmeRa.Masters.Miscellaneous;
 using BelmeRa.MastersRef;
 using BelmeRa.Model;
 using BelmeRa.Model.Masters;

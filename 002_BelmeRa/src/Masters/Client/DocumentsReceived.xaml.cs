@@ -8,7 +8,6 @@ using System.Windows.Input;
 using BelmeRa.Model;
 using BelmeRa.Model.Masters.Client;
 using AppControls;
-using BelmeRa.BLL.Masters.Client;
 using DevExpress.Xpf.Editors;
 using DevExpress.Xpf.Editors.Validation.Native;
 using BelmeRa.HelpersRef;

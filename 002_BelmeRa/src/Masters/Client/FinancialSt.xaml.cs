@@ -3,14 +3,9 @@ using DevExpress.Xpf.Core.Native;
 using DevExpress.Xpf.Grid;
 using BelmeRa.MainReportRef;
 using BelmeRa.Model;
-using BelmeRa.Model.Bill;
 using BelmeRa.Model.Masters;
 using BelmeRa.Model.Reports;
 using BelmeRa.Report.Type.Financial;
-using BelmeRa.Report.Type.Purchase;
-using BelmeRa.Report.Type.Sales;
-using BelmeRa.Service;
-using BelmeRa.ServiceConfig;
 using AppControls;
 
 using System;

@@ -19,7 +19,6 @@ using BelmeRa.MastersRef;
 using Linq = System.Linq.Enumerable;
 using AppControls;
 using ValidationEventArgs = DevExpress.Xpf.Editors.ValidationEventArgs;
-using BelmeRa.BLL.Utilities;
 
 namespace BelmeRa.Masters.Client
 {

@@ -2,7 +2,6 @@ using AppControls;
 using DevExpress.Printing.Utils;
 using DevExpress.Xpf.Printing.Native;
 using BelmeRa.BLL;
-using BelmeRa.Masters.Client.Form_Masters;
 using BelmeRa.Model;
 using System;
 using System.Collections.Generic;
@@ -239,7 +238,7 @@ namespace BelmeRa.Masters.Client
                 }
             };
             // The message text comes from a resource key. Each nominee slot uses its own key.
-            MyMessageBox ff = MyMessageHelper.ShowConfirmation(A.IMAD("498824"));
+            MyMessageBox ff = MyMessageHelper.ShowConfirmation(A.cfe94212e3(498824));
         }
 
         private void DeleteNominee2_MouseLeftButtonDown(object sender, MouseButtonEventArgs e)
@@ -265,7 +264,7 @@ namespace BelmeRa.Masters.Client
                     }
                 }
             };
-            MyMessageBox ff = MyMessageHelper.ShowConfirmation(A.IMAD("498899"));
+            MyMessageBox ff = MyMessageHelper.ShowConfirmation(A.cfe94212e3(498899));
         }
 
         private void DeleteNominee3_MouseLeftButtonDown(object sender, MouseButtonEventArgs e)
@@ -293,7 +292,7 @@ namespace BelmeRa.Masters.Client
                     }
                 }
             };
-            MyMessageBox ff = MyMessageHelper.ShowConfirmation(A.IMAD("498974"));
+            MyMessageBox ff = MyMessageHelper.ShowConfirmation(A.cfe94212e3(498974));
         }
 
         private void DeleteNominee4_MouseLeftButtonDown(object sender, MouseButtonEventArgs e)
@@ -319,7 +318,7 @@ namespace BelmeRa.Masters.Client
                     }
                 }
             };
-            MyMessageBox ff = MyMessageHelper.ShowConfirmation(A.IMAD("499049"));
+            MyMessageBox ff = MyMessageHelper.ShowConfirmation(A.cfe94212e3(499049));
         }
 
         private void DeleteNominee5_MouseLeftButtonDown(object sender, MouseButtonEventArgs e)
@@ -345,7 +344,7 @@ namespace BelmeRa.Masters.Client
                     }
                 }
             };
-            MyMessageBox ff = MyMessageHelper.ShowConfirmation(A.IMAD("499124"));
+            MyMessageBox ff = MyMessageHelper.ShowConfirmation(A.cfe94212e3(499124));
         }
 
         private void DeleteNominee6_MouseLeftButtonDown(object sender, MouseButtonEventArgs e)
@@ -371,7 +370,7 @@ namespace BelmeRa.Masters.Client
                     }
                 }
             };
-            MyMessageBox ff = MyMessageHelper.ShowConfirmation(A.IMAD("499199"));
+            MyMessageBox ff = MyMessageHelper.ShowConfirmation(A.cfe94212e3(499199));
         }
 
         private void DeleteNominee7_MouseLeftButtonDown(object sender, MouseButtonEventArgs e)
@@ -397,7 +396,7 @@ namespace BelmeRa.Masters.Client
                     }
                 }
             };
-            MyMessageBox ff = MyMessageHelper.ShowConfirmation(A.IMAD("499274"));
+            MyMessageBox ff = MyMessageHelper.ShowConfirmation(A.cfe94212e3(499274));
         }
 
         private void DeleteNominee8_MouseLeftButtonDown(object sender, MouseButtonEventArgs e)
@@ -423,7 +422,7 @@ namespace BelmeRa.Masters.Client
                     }
                 }
             };
-            MyMessageBox ff = MyMessageHelper.ShowConfirmation(A.IMAD("499349"));
+            MyMessageBox ff = MyMessageHelper.ShowConfirmation(A.cfe94212e3(499349));
         }
 
         private void DeleteNominee9_MouseLeftButtonDown(object sender, MouseButtonEventArgs e)
@@ -449,7 +448,7 @@ namespace BelmeRa.Masters.Client
                     }
                 }
             };
-            MyMessageBox ff = MyMessageHelper.ShowConfirmation(A.IMAD("499424"));
+            MyMessageBox ff = MyMessageHelper.ShowConfirmation(A.cfe94212e3(499424));
         }
 
         private void DeleteNominee10_MouseLeftButtonDown(object sender, MouseButtonEventArgs e)
@@ -477,7 +476,7 @@ namespace BelmeRa.Masters.Client
 
                 }
             };
-            MyMessageBox ff = MyMessageHelper.ShowConfirmation(A.IMAD("499499"));
+            MyMessageBox ff = MyMessageHelper.ShowConfirmation(A.cfe94212e3(499499));
         }
 
         private void TxtNomineePhone_Validate(object sender, DevExpress.Xpf.Editors.ValidationEventArgs e)
@@ -575,7 +574,7 @@ namespace BelmeRa.Masters.Client
                             // ErrorContent, until the value is corrected.
                             e.IsValid = false;
 
-                            e.ErrorContent = A.IMAD("499576");
+                            e.ErrorContent = A.cfe94212e3(499576);
                         }
                     }
                 }
@@ -604,7 +603,7 @@ namespace BelmeRa.Masters.Client
                         {
                             e.IsValid = false;
 
-                            e.ErrorContent = A.IMAD("499675");
+                            e.ErrorContent = A.cfe94212e3(499675);
                         }
                     }
                 }
@@ -630,7 +629,7 @@ namespace BelmeRa.Masters.Client
                         {
                             e.IsValid = false;
 
-                            e.ErrorContent = A.IMAD("499774");
+                            e.ErrorContent = A.cfe94212e3(499774);
                         }
                     }
                 }
@@ -655,7 +654,7 @@ namespace BelmeRa.Masters.Client
                         if (Convert.ToString(e.Value).Length != 12)
                         {
                             e.IsValid = false;
-                            e.ErrorContent = A.IMAD("499873");
+                            e.ErrorContent = A.cfe94212e3(499873);
                         }
                     }
                 }
@@ -681,7 +680,7 @@ namespace BelmeRa.Masters.Client
                         {
                             e.IsValid = false;
 
-                            e.ErrorContent = A.IMAD("499972");
+                            e.ErrorContent = A.cfe94212e3(499972);
                         }
                     }
                 }
@@ -706,7 +705,7 @@ namespace BelmeRa.Masters.Client
                         if (Convert.ToString(e.Value).Length != 12)
                         {
                             e.IsValid = false;
-                            e.ErrorContent = A.IMAD("500071");
+                            e.ErrorContent = A.cfe94212e3(500071);
                         }
                     }
                 }
@@ -731,7 +730,7 @@ namespace BelmeRa.Masters.Client
                         if (Convert.ToString(e.Value).Length != 12)
                         {
                             e.IsValid = false;
-                            e.ErrorContent = A.IMAD("500170");
+                            e.ErrorContent = A.cfe94212e3(500170);
                         }
                     }
                 }
@@ -756,7 +755,7 @@ namespace BelmeRa.Masters.Client
                         if (Convert.ToString(e.Value).Length != 12)
                         {
                             e.IsValid = false;
-                            e.ErrorContent = A.IMAD("500269");
+                            e.ErrorContent = A.cfe94212e3(500269);
                         }
                     }
                 }
@@ -781,7 +780,7 @@ namespace BelmeRa.Masters.Client
                         if (Convert.ToString(e.Value).Length != 12)
                         {
                             e.IsValid = false;
-                            e.ErrorContent = A.IMAD("500368");
+                            e.ErrorContent = A.cfe94212e3(500368);
                         }
                     }
                 }
@@ -807,7 +806,7 @@ namespace BelmeRa.Masters.Client
                         {
                             e.IsValid = false;
 
-                            e.ErrorContent = A.IMAD("500467");
+                            e.ErrorContent = A.cfe94212e3(500467);
                         }
                     }
                 }

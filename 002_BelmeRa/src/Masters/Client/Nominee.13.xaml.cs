@@ -7,6 +7,7 @@ using System.Windows.Documents;
 using BelmeRa.Model;
 using BelmeRa.Model.HelpList;
 using DevExpress.Xpf.Grid;
+using BelmeRa.BLL.Helper;
 using BelmeRa.Model.Masters;
 using DevExpress.Xpf.Editors;
 using BelmeRa.HelpersRef;

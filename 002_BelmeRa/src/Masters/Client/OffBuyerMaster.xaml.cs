@@ -3,7 +3,6 @@ using DevExpress.Xpf.Grid;
 using DevExpress.Xpf.LayoutControl;
 using BelmeRa.Model.HelpList;
 using BelmeRa.Model.Masters;
-using BelmeRa.Model.MastersConnect;
 using System.Collections.Generic;
 using System.Windows;
 using System.Windows.Controls;

@@ -5,7 +5,6 @@ using BelmeRa.DataControls;using BelmeRa.Service_References;
 using BelmeRa.MastersRef;
 using Newtonsoft.Json;
 
-using BelmeRa.Service_Callers;
 using DevExpress.Xpf.Editors.Validation;
 using DevExpress.Xpf.Editors.Validation.Native;
 using BelmeRa.Model;

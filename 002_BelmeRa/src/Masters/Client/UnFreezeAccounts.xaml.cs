@@ -14,7 +14,6 @@ using System.IO;
 using BelmeRa.Model.Masters.Client;
 using BelmeRa.HelpersRef;
 using BelmeRa.Model.Helpers;
-using BelmeRa.BLL.Enums;
 using static BelmeRa.Model.Library.Enumerators;
 
 namespace BelmeRa.Masters.Client

@@ -415,23 +415,23 @@ namespace BelmeRa.Masters.Client
             // hidden fields never block validation.
             if (dckLFreezeDet.Visibility == System.Windows.Visibility.Collapsed)
             {
-                cTxtBoSearch.SetIsRequired(false);
-                txtClientName.SetIsRequired(false);
+                MyControlManager.SetIsRequired(cTxtBoSearch, false);
+                MyControlManager.SetIsRequired(txtClientName, false);
             }
             else
             {
-                cTxtBoSearch.SetIsRequired(true);
-                txtClientName.SetIsRequired(true);
+                MyControlManager.SetIsRequired(cTxtBoSearch, true);
+                MyControlManager.SetIsRequired(txtClientName, true);
             }
             if (dckzdFreeze.Visibility == System.Windows.Visibility.Collapsed)
             {
-                txtFrom.SetIsRequired(false);
-                txtFrom1.SetIsRequired(false);
+                MyControlManager.SetIsRequired(txtFrom, false);
+                MyControlManager.SetIsRequired(txtFrom1, false);
             }
             else
             {
-                txtFrom.SetIsRequired(true);
-                txtFrom1.SetIsRequired(true);
+                MyControlManager.SetIsRequired(txtFrom, true);
+                MyControlManager.SetIsRequired(txtFrom1, true);
             }
             if (!MyValidationHelper.IsValid(dgvUnFreezeISINListView, this))
             { return false; }
@@ -556,10 +556,10 @@ namespace BelmeRa.Masters.Client
                 // After a successful save, the layout group and both columns are locked again and
                 // the required flags are restored.
                 SetEditableProperties(false);
-                cTxtBoSearch.SetIsRequired(true);
-                txtClientName.SetIsRequired(true);
-                txtFrom.SetIsRequired(true);
-                txtFrom1.SetIsRequired(true);
+                MyControlManager.SetIsRequired(cTxtBoSearch, true);
+                MyControlManager.SetIsRequired(txtClientName, true);
+                MyControlManager.SetIsRequired(txtFrom, true);
+                MyControlManager.SetIsRequired(txtFrom1, true);
                 dgCoulmnFrQty.AllowEditing = DefaultBoolean.False;
                 dgCoulmnFISIN.AllowEditing = DefaultBoolean.False;
             }

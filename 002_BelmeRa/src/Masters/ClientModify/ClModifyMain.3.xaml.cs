@@ -1,12 +1,6 @@
 using AppControls;
 using DevExpress.Xpf.Editors;
-using BelmeRa.BLL.Masters.Client;
-using BelmeRa.BLL.Menu;
-using BelmeRa.BLL.POAUpload;
-using BelmeRa.BLL.WebComm;
-using BelmeRa.Enums;
 using BelmeRa.Model;
-using BelmeRa.Model.File;
 using BelmeRa.Model.Masters.Client;
 using System;
 using System.Collections.Generic;

@@ -7,6 +7,7 @@ namespace BelmeRa.Masters.ClientModify
     using BelmeRa.Model.Masters.Client;
     using BelmeRa.Model.Masters.ClientModify;
     using Ionic.Zip;
+    using BelmeRa.Reports;
     using System;
     using System.Collections.Generic;
     using AppControls;

@@ -13,7 +13,6 @@ using System.Linq;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Input;
-using static BelmeRa.Model.MyEnums;
 
 namespace BelmeRa.Masters.ClientModify
 {

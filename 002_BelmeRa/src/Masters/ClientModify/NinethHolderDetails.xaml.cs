@@ -591,10 +591,10 @@ namespace BelmeRa.Masters.ClientModify
                 {
                     // The state is recorded before the async call, so the completion handler knows
                     // which set of details it received.
-                    _CurrentFormState = BaseControl.FORMSTATE_REVERT;
+                    _CurrentFormState = ModelConstant.REVERT_MODE;
                     MyControlManager.IsEnabled(this, CONTAINER_BASECONTROL, false);
                     IsLoading = true;
-                    this._MastersClient.GetRevertDetailsAsync(CurrParent.Data.NFIRMNUMBER, CurrParent.Data.CCLIENTBOID, BaseFormType.CLIENTMODIFY, BaseControl.FORMSTATE_REVERT);
+                    this._MastersClient.GetRevertDetailsAsync(CurrParent.Data.NFIRMNUMBER, CurrParent.Data.CCLIENTBOID, BaseFormType.CLIENTMODIFY, ModelConstant.REVERT_MODE);
                     return;
                 }
             }
@@ -604,9 +604,9 @@ namespace BelmeRa.Masters.ClientModify
                 {
                     if (!string.IsNullOrWhiteSpace(CurrParent.CurCrudform.GetCurrentFormState()))
                     {
-                        _CurrentFormState = BaseControl.FORMSTATE_ACTIVE;
+                        _CurrentFormState = ModelConstant.VIEW_EDIT_MODE;
                         MyControlManager.IsEnabled(this, CONTAINER_BASECONTROL, true);
-                        this._MastersClient.GetRevertDetailsAsync(CurrParent.Data.NFIRMNUMBER, CurrParent.Data.CCLIENTBOID, BaseFormType.CLIENTMODIFY, BaseControl.FORMSTATE_ACTIVE);
+                        this._MastersClient.GetRevertDetailsAsync(CurrParent.Data.NFIRMNUMBER, CurrParent.Data.CCLIENTBOID, BaseFormType.CLIENTMODIFY, ModelConstant.VIEW_EDIT_MODE);
                     }
                 }
             }
@@ -624,10 +624,10 @@ namespace BelmeRa.Masters.ClientModify
             {
                 // A service error is shown only when the data is in revert state. The status then
                 // returns to active so the screen is not left in revert.
-                if (this.Data.CNINETHHolderRevertStatus == BaseControl.FORMSTATE_REVERT)
+                if (this.Data.CNINETHHolderRevertStatus == ModelConstant.REVERT_MODE)
                 {
                     MyMessageHelperEx.ShowServiceError(this, e.Error);
-                    this.Data.CNINETHHolderRevertStatus = BaseControl.FORMSTATE_ACTIVE;
+                    this.Data.CNINETHHolderRevertStatus = ModelConstant.VIEW_EDIT_MODE;
                 }
             }
             else
@@ -636,7 +636,7 @@ namespace BelmeRa.Masters.ClientModify
                 EighthNinethHolderSC rEighthNinthHolder = Decompressor.DeSerialize(e.Result).GetSourceOfType<EighthNinethHolderSC>();
                 if (rEighthNinthHolder != null)
                 {
-                    if (_CurrentFormState == BaseControl.FORMSTATE_REVERT)
+                    if (_CurrentFormState == ModelConstant.REVERT_MODE)
                     {
                         this.Data.CNINETHHOLDERTITLE = rEighthNinthHolder.CNINETHHOLDERTITLE;
                         this.Data.CNINETHHOLDERSUFFIX = rEighthNinthHolder.CNINETHHOLDERSUFFIX;
@@ -659,7 +659,7 @@ namespace BelmeRa.Masters.ClientModify
                         this.Data.CNINETHHOLDERISDCODE = rEighthNinthHolder.CNINETHHOLDERISDCODE;
                         this.Data.CNINETHHOLDEREMAIL = rEighthNinthHolder.CNINETHHOLDEREMAIL;
                     }
-                    else if (_CurrentFormState == BaseControl.FORMSTATE_ACTIVE)
+                    else if (_CurrentFormState == ModelConstant.VIEW_EDIT_MODE)
                     {
                         this.Data.CNINETHHOLDERTITLE = rEighthNinthHolder.CNINETHHOLDERTITLE;
                         this.Data.CNINETHHOLDERSUFFIX = rEighthNinthHolder.CNINETHHOLDERSUFFIX;

@@ -1,6 +1,7 @@
 using DevExpress.Xpf.Editors;
 using DevExpress.Mvvm.Native;
 using System.Windows;
+using BelmeRa.Model.Common;
 using DevExpress.Xpf.LayoutControl;
 using System.Windows.Controls;
 using BelmeRa.Model.Masters.Client;

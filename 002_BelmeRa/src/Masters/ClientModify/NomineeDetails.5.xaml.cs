@@ -4,7 +4,6 @@ using DevExpress.Xpf.Editors;
 using DevExpress.Xpf.Grid;
 using BelmeRa.BLL;
 using BelmeRa.Model;
-using BelmeRa.Model.GridLayouts;
 using BelmeRa.Model.Masters.Client;
 using System;
 using System.ComponentModel;

@@ -1,5 +1,7 @@
 using System;
 using AppControls;
+using Common;
+using BelmeRa.Helper;
 using BelmeRa.Model;
 using BelmeRa.BLL;
 using System.Windows;
@@ -11,6 +13,7 @@ using DevExpress.Xpf.Editors;
 using DevExpress.Xpf.Charts;
 using System.Windows.Markup;
 using System.Web;
+using BelmeRa.Masters.ClientModify.ViewModel;
 using static BelmeRa.BLL.ClientMasterFactory;
 namespace BelmeRa.Masters.ClientModify
 {

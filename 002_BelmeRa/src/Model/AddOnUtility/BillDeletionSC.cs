@@ -8,17 +8,17 @@ namespace BelmeRa.Model.AddOnUtility
     [DataContract]
     public class BillDeletionSC : ModelBase<BillDeletionSC>
     {
-        private DateTime? _DBILLDATE;
+        private DateTime _DBILLDATE;
         [DataMember]
-        public DateTime? DBILLDATE
+        public DateTime DBILLDATE
         {
             get { return _DBILLDATE; }
             set { SetValue(ref _DBILLDATE, value, "DBILLDATE"); }
         }
 
-        private DateTime? _DENDTRANSACTIONDATE;
+        private DateTime _DENDTRANSACTIONDATE;
         [DataMember]
-        public DateTime? DENDTRANSACTIONDATE
+        public DateTime DENDTRANSACTIONDATE
         {
             get { return _DENDTRANSACTIONDATE; }
             set { SetValue(ref _DENDTRANSACTIONDATE, value, "DENDTRANSACTIONDATE"); }

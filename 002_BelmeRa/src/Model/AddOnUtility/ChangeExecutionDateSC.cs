@@ -24,9 +24,9 @@ namespace BelmeRa.Model.AddOnUtility
             set { SetValue(ref _ICALLDP, value, "ICALLDP"); }
         }
 
-        private string _ICEXECUTEDATE;
+        private DateTime _ICEXECUTEDATE;
         [DataMember]
-        public string ICEXECUTEDATE
+        public DateTime ICEXECUTEDATE
         {
             get { return _ICEXECUTEDATE; }
             set { SetValue(ref _ICEXECUTEDATE, value, "ICEXECUTEDATE"); }

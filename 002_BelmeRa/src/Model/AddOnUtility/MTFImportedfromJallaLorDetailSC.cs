@@ -24,9 +24,9 @@ namespace BelmeRa.Model.AddOnUtility
             set { SetValue(ref _CFILENAME, value, "CFILENAME"); }
         }
 
-        private DateTime? _DDATE;
+        private DateTime _DDATE;
         [DataMember]
-        public DateTime? DDATE
+        public DateTime DDATE
         {
             get { return _DDATE; }
             set { SetValue(ref _DDATE, value, "DDATE"); }

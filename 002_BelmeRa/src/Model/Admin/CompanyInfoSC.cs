@@ -40,6 +40,14 @@ namespace BelmeRa.Model.Admin
             set { SetValue(ref _DSTREGDDATE, value, "DSTREGDDATE"); }
         }
 
+        private string _EndYear;
+        [DataMember]
+        public string EndYear
+        {
+            get { return _EndYear; }
+            set { SetValue(ref _EndYear, value, "EndYear"); }
+        }
+
         private string _LOGOFILENAME;
         [DataMember]
         public string LOGOFILENAME
@@ -70,6 +78,14 @@ namespace BelmeRa.Model.Admin
         {
             get { return _PCOMPANYLOGO; }
             set { SetValue(ref _PCOMPANYLOGO, value, "PCOMPANYLOGO"); }
+        }
+
+        private string _StartYear;
+        [DataMember]
+        public string StartYear
+        {
+            get { return _StartYear; }
+            set { SetValue(ref _StartYear, value, "StartYear"); }
         }
     }
 }

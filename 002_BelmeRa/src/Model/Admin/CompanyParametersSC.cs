@@ -48,9 +48,9 @@ namespace BelmeRa.Model.Admin
             set { SetValue(ref _CCCMCDSLDataMerged, value, "CCCMCDSLDataMerged"); }
         }
 
-        private string _CDIGITALSIGNMSG;
+        private object _CDIGITALSIGNMSG;
         [DataMember]
-        public string CDIGITALSIGNMSG
+        public object CDIGITALSIGNMSG
         {
             get { return _CDIGITALSIGNMSG; }
             set { SetValue(ref _CDIGITALSIGNMSG, value, "CDIGITALSIGNMSG"); }
@@ -216,9 +216,9 @@ namespace BelmeRa.Model.Admin
             set { SetValue(ref _CPrintFamilyName, value, "CPrintFamilyName"); }
         }
 
-        private string _CPrintPasswordInLetter;
+        private object _CPrintPasswordInLetter;
         [DataMember]
-        public string CPrintPasswordInLetter
+        public object CPrintPasswordInLetter
         {
             get { return _CPrintPasswordInLetter; }
             set { SetValue(ref _CPrintPasswordInLetter, value, "CPrintPasswordInLetter"); }
@@ -296,9 +296,9 @@ namespace BelmeRa.Model.Admin
             set { SetValue(ref _NFirmNumber, value, "NFirmNumber"); }
         }
 
-        private int _NHTMLPASSWORD;
+        private object _NHTMLPASSWORD;
         [DataMember]
-        public int NHTMLPASSWORD
+        public object NHTMLPASSWORD
         {
             get { return _NHTMLPASSWORD; }
             set { SetValue(ref _NHTMLPASSWORD, value, "NHTMLPASSWORD"); }
@@ -320,9 +320,9 @@ namespace BelmeRa.Model.Admin
             set { SetValue(ref _NPaymentDueDays, value, "NPaymentDueDays"); }
         }
 
-        private int _NReportTop;
+        private object _NReportTop;
         [DataMember]
-        public int NReportTop
+        public object NReportTop
         {
             get { return _NReportTop; }
             set { SetValue(ref _NReportTop, value, "NReportTop"); }

@@ -208,6 +208,14 @@ namespace BelmeRa.Model.Authentication
             set { SetValue(ref _LoginTime, value, "LoginTime"); }
         }
 
+        private string _MainLogo;
+        [DataMember]
+        public string MainLogo
+        {
+            get { return _MainLogo; }
+            set { SetValue(ref _MainLogo, value, "MainLogo"); }
+        }
+
         private int? _NDPID;
         [DataMember]
         public int? NDPID

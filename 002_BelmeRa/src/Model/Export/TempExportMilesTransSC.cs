@@ -32,25 +32,25 @@ namespace BelmeRa.Model.Export
             set { SetValue(ref _COPTION, value, "COPTION"); }
         }
 
-        private DateTime? _DFROMDATE;
+        private DateTime _DFROMDATE;
         [DataMember]
-        public DateTime? DFROMDATE
+        public DateTime DFROMDATE
         {
             get { return _DFROMDATE; }
             set { SetValue(ref _DFROMDATE, value, "DFROMDATE"); }
         }
 
-        private DateTime? _DHOLDINGDATE;
+        private DateTime _DHOLDINGDATE;
         [DataMember]
-        public DateTime? DHOLDINGDATE
+        public DateTime DHOLDINGDATE
         {
             get { return _DHOLDINGDATE; }
             set { SetValue(ref _DHOLDINGDATE, value, "DHOLDINGDATE"); }
         }
 
-        private DateTime? _DTODATE;
+        private DateTime _DTODATE;
         [DataMember]
-        public DateTime? DTODATE
+        public DateTime DTODATE
         {
             get { return _DTODATE; }
             set { SetValue(ref _DTODATE, value, "DTODATE"); }

@@ -144,6 +144,22 @@ namespace BelmeRa.Model.MISReports
             set { SetValue(ref _EnableCols, value, "EnableCols"); }
         }
 
+        private DateTime? _HoldFromDate;
+        [DataMember]
+        public DateTime? HoldFromDate
+        {
+            get { return _HoldFromDate; }
+            set { SetValue(ref _HoldFromDate, value, "HoldFromDate"); }
+        }
+
+        private DateTime? _HoldToDate;
+        [DataMember]
+        public DateTime? HoldToDate
+        {
+            get { return _HoldToDate; }
+            set { SetValue(ref _HoldToDate, value, "HoldToDate"); }
+        }
+
         private bool _IsHoldValue;
         [DataMember]
         public bool IsHoldValue

@@ -48,9 +48,9 @@ namespace BelmeRa.Model.MISReports
             set { SetValue(ref _coption, value, "coption"); }
         }
 
-        private string _dAcopendate;
+        private DateTime _dAcopendate;
         [DataMember]
-        public string dAcopendate
+        public DateTime dAcopendate
         {
             get { return _dAcopendate; }
             set { SetValue(ref _dAcopendate, value, "dAcopendate"); }

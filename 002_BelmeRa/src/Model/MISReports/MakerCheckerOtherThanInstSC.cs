@@ -16,9 +16,9 @@ namespace BelmeRa.Model.MISReports
             set { SetValue(ref _DFROMDATE, value, "DFROMDATE"); }
         }
 
-        private DateTime? _DMARKETDATE;
+        private DateTime _DMARKETDATE;
         [DataMember]
-        public DateTime? DMARKETDATE
+        public DateTime DMARKETDATE
         {
             get { return _DMARKETDATE; }
             set { SetValue(ref _DMARKETDATE, value, "DMARKETDATE"); }

@@ -120,6 +120,14 @@ namespace BelmeRa.Model.MISReports
             set { SetValue(ref _DTODATE, value, "DTODATE"); }
         }
 
+        private bool _IsMultiDP;
+        [DataMember]
+        public bool IsMultiDP
+        {
+            get { return _IsMultiDP; }
+            set { SetValue(ref _IsMultiDP, value, "IsMultiDP"); }
+        }
+
         private int _NFIRMNUMBER;
         [DataMember]
         public int NFIRMNUMBER

@@ -24,9 +24,9 @@ namespace BelmeRa.Model.Masters
             set { SetValue(ref _CSENDMAIL, value, "CSENDMAIL"); }
         }
 
-        private DateTime? _DSTARTDATE;
+        private DateTime _DSTARTDATE;
         [DataMember]
-        public DateTime? DSTARTDATE
+        public DateTime DSTARTDATE
         {
             get { return _DSTARTDATE; }
             set { SetValue(ref _DSTARTDATE, value, "DSTARTDATE"); }

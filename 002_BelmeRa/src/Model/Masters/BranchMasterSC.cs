@@ -40,9 +40,9 @@ namespace BelmeRa.Model.Masters
             set { SetValue(ref _CREGIONNAME, value, "CREGIONNAME"); }
         }
 
-        private DateTime? _DACTIVATEDATE;
+        private DateTime _DACTIVATEDATE;
         [DataMember]
-        public DateTime? DACTIVATEDATE
+        public DateTime DACTIVATEDATE
         {
             get { return _DACTIVATEDATE; }
             set { SetValue(ref _DACTIVATEDATE, value, "DACTIVATEDATE"); }
@@ -64,9 +64,9 @@ namespace BelmeRa.Model.Masters
             set { SetValue(ref _DDEACTIVATEDATEAC, value, "DDEACTIVATEDATEAC"); }
         }
 
-        private int _NDPID;
+        private int? _NDPID;
         [DataMember]
-        public int NDPID
+        public int? NDPID
         {
             get { return _NDPID; }
             set { SetValue(ref _NDPID, value, "NDPID"); }

@@ -39,5 +39,21 @@ namespace BelmeRa.Model.Masters
             get { return _NPODSTATUS; }
             set { SetValue(ref _NPODSTATUS, value, "NPODSTATUS"); }
         }
+
+        private string _SDOCUMENTTYPE;
+        [DataMember]
+        public string SDOCUMENTTYPE
+        {
+            get { return _SDOCUMENTTYPE; }
+            set { SetValue(ref _SDOCUMENTTYPE, value, "SDOCUMENTTYPE"); }
+        }
+
+        private string _SPODSTATUS;
+        [DataMember]
+        public string SPODSTATUS
+        {
+            get { return _SPODSTATUS; }
+            set { SetValue(ref _SPODSTATUS, value, "SPODSTATUS"); }
+        }
     }
 }

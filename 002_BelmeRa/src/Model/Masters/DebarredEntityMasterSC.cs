@@ -8,17 +8,17 @@ namespace BelmeRa.Model.Masters
     [DataContract]
     public class DebarredEntityMasterSC : ModelBase<DebarredEntityMasterSC>
     {
-        private DateTime? _DENDDATE;
+        private DateTime _DENDDATE;
         [DataMember]
-        public DateTime? DENDDATE
+        public DateTime DENDDATE
         {
             get { return _DENDDATE; }
             set { SetValue(ref _DENDDATE, value, "DENDDATE"); }
         }
 
-        private DateTime? _DSTARTDATE;
+        private DateTime _DSTARTDATE;
         [DataMember]
-        public DateTime? DSTARTDATE
+        public DateTime DSTARTDATE
         {
             get { return _DSTARTDATE; }
             set { SetValue(ref _DSTARTDATE, value, "DSTARTDATE"); }

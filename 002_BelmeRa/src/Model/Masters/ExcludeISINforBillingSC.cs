@@ -24,6 +24,22 @@ namespace BelmeRa.Model.Masters
             set { SetValue(ref _CISINSHORTNAME, value, "CISINSHORTNAME"); }
         }
 
+        private DateTime? _DFROMDATE;
+        [DataMember]
+        public DateTime? DFROMDATE
+        {
+            get { return _DFROMDATE; }
+            set { SetValue(ref _DFROMDATE, value, "DFROMDATE"); }
+        }
+
+        private DateTime? _DTODATE;
+        [DataMember]
+        public DateTime? DTODATE
+        {
+            get { return _DTODATE; }
+            set { SetValue(ref _DTODATE, value, "DTODATE"); }
+        }
+
         private int _NFIRMNUMBER;
         [DataMember]
         public int NFIRMNUMBER

@@ -8,12 +8,28 @@ namespace BelmeRa.Model.Masters
     [DataContract]
     public class HolidayMasterSC : ModelBase<HolidayMasterSC>
     {
+        private string _CHOLIDAYNAME;
+        [DataMember]
+        public string CHOLIDAYNAME
+        {
+            get { return _CHOLIDAYNAME; }
+            set { SetValue(ref _CHOLIDAYNAME, value, "CHOLIDAYNAME"); }
+        }
+
         private string _COPERATOR;
         [DataMember]
         public string COPERATOR
         {
             get { return _COPERATOR; }
             set { SetValue(ref _COPERATOR, value, "COPERATOR"); }
+        }
+
+        private DateTime? _DHOLIDAYDATE;
+        [DataMember]
+        public DateTime? DHOLIDAYDATE
+        {
+            get { return _DHOLIDAYDATE; }
+            set { SetValue(ref _DHOLIDAYDATE, value, "DHOLIDAYDATE"); }
         }
 
         private DateTime _DLASTMODIFIEDDATE;

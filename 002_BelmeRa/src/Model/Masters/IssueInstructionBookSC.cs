@@ -56,17 +56,17 @@ namespace BelmeRa.Model.Masters
             set { SetValue(ref _CSTARTSLIPNUMBER, value, "CSTARTSLIPNUMBER"); }
         }
 
-        private DateTime? _DDISPATCHDATE;
+        private DateTime _DDISPATCHDATE;
         [DataMember]
-        public DateTime? DDISPATCHDATE
+        public DateTime DDISPATCHDATE
         {
             get { return _DDISPATCHDATE; }
             set { SetValue(ref _DDISPATCHDATE, value, "DDISPATCHDATE"); }
         }
 
-        private DateTime? _DISSUEDON;
+        private DateTime _DISSUEDON;
         [DataMember]
-        public DateTime? DISSUEDON
+        public DateTime DISSUEDON
         {
             get { return _DISSUEDON; }
             set { SetValue(ref _DISSUEDON, value, "DISSUEDON"); }

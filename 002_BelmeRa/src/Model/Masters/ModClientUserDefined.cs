@@ -16,9 +16,9 @@ namespace BelmeRa.Model.Masters
             set { SetValue(ref _CDATATYPE, value, "CDATATYPE"); }
         }
 
-        private string _CLABELIDENTIFIER;
+        private object _CLABELIDENTIFIER;
         [DataMember]
-        public string CLABELIDENTIFIER
+        public object CLABELIDENTIFIER
         {
             get { return _CLABELIDENTIFIER; }
             set { SetValue(ref _CLABELIDENTIFIER, value, "CLABELIDENTIFIER"); }

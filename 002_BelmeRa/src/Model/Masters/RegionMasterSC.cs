@@ -8,6 +8,14 @@ namespace BelmeRa.Model.Masters
     [DataContract]
     public class RegionMasterSC : ModelBase<RegionMasterSC>
     {
+        private string _CENAME;
+        [DataMember]
+        public string CENAME
+        {
+            get { return _CENAME; }
+            set { SetValue(ref _CENAME, value, "CENAME"); }
+        }
+
         private string _CREGIONCODE;
         [DataMember]
         public string CREGIONCODE
@@ -22,6 +30,14 @@ namespace BelmeRa.Model.Masters
         {
             get { return _CREGIONNAME; }
             set { SetValue(ref _CREGIONNAME, value, "CREGIONNAME"); }
+        }
+
+        private string _CUDFCODE;
+        [DataMember]
+        public string CUDFCODE
+        {
+            get { return _CUDFCODE; }
+            set { SetValue(ref _CUDFCODE, value, "CUDFCODE"); }
         }
 
         private string _CZONECODE;

@@ -15,5 +15,13 @@ namespace BelmeRa.Model.Masters
             get { return _CSUBGROUPCODE; }
             set { SetValue(ref _CSUBGROUPCODE, value, "CSUBGROUPCODE"); }
         }
+
+        private string _CSUBGROUPNAME;
+        [DataMember]
+        public string CSUBGROUPNAME
+        {
+            get { return _CSUBGROUPNAME; }
+            set { SetValue(ref _CSUBGROUPNAME, value, "CSUBGROUPNAME"); }
+        }
     }
 }

@@ -8,6 +8,22 @@ namespace BelmeRa.Model.Reports
     [DataContract]
     public class BankReconcilationReportParamSC : BelmeRa.Model.Reports.ReportBaseSC
     {
+        private string _CCLOSINGBALANCE;
+        [DataMember]
+        public string CCLOSINGBALANCE
+        {
+            get { return _CCLOSINGBALANCE; }
+            set { SetValue(ref _CCLOSINGBALANCE, value, "CCLOSINGBALANCE"); }
+        }
+
+        private string _COPENINGBALANCE;
+        [DataMember]
+        public string COPENINGBALANCE
+        {
+            get { return _COPENINGBALANCE; }
+            set { SetValue(ref _COPENINGBALANCE, value, "COPENINGBALANCE"); }
+        }
+
         private DateTime _DRECONCILATIONASON;
         [DataMember]
         public DateTime DRECONCILATIONASON

@@ -48,6 +48,30 @@ namespace BelmeRa.Model.Reports
             set { SetValue(ref _CallingFrom, value, "CallingFrom"); }
         }
 
+        private string _CrDr;
+        [DataMember]
+        public string CrDr
+        {
+            get { return _CrDr; }
+            set { SetValue(ref _CrDr, value, "CrDr"); }
+        }
+
+        private string _CreditTotal;
+        [DataMember]
+        public string CreditTotal
+        {
+            get { return _CreditTotal; }
+            set { SetValue(ref _CreditTotal, value, "CreditTotal"); }
+        }
+
+        private string _DebitTotal;
+        [DataMember]
+        public string DebitTotal
+        {
+            get { return _DebitTotal; }
+            set { SetValue(ref _DebitTotal, value, "DebitTotal"); }
+        }
+
         private bool _ExcludeDigital;
         [DataMember]
         public bool ExcludeDigital
@@ -70,6 +94,14 @@ namespace BelmeRa.Model.Reports
         {
             get { return _FinalBalance; }
             set { SetValue(ref _FinalBalance, value, "FinalBalance"); }
+        }
+
+        private string _FinalTotal;
+        [DataMember]
+        public string FinalTotal
+        {
+            get { return _FinalTotal; }
+            set { SetValue(ref _FinalTotal, value, "FinalTotal"); }
         }
 
         private bool _IncludeDigital;
@@ -120,9 +152,9 @@ namespace BelmeRa.Model.Reports
             set { SetValue(ref _IsOnlyDpAcc, value, "IsOnlyDpAcc"); }
         }
 
-        private bool _IsUPC;
+        private object _IsUPC;
         [DataMember]
-        public bool IsUPC
+        public object IsUPC
         {
             get { return _IsUPC; }
             set { SetValue(ref _IsUPC, value, "IsUPC"); }
@@ -142,6 +174,14 @@ namespace BelmeRa.Model.Reports
         {
             get { return _cClientName; }
             set { SetValue(ref _cClientName, value, "cClientName"); }
+        }
+
+        private string _cOpBal;
+        [DataMember]
+        public string cOpBal
+        {
+            get { return _cOpBal; }
+            set { SetValue(ref _cOpBal, value, "cOpBal"); }
         }
 
         private string _cprintolddosformat;

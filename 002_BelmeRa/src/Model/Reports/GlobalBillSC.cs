@@ -32,12 +32,116 @@ namespace BelmeRa.Model.Reports
             set { SetValue(ref _AllTranst, value, "AllTranst"); }
         }
 
+        private bool _CALLNOTBILLEDCLIENT;
+        [DataMember]
+        public bool CALLNOTBILLEDCLIENT
+        {
+            get { return _CALLNOTBILLEDCLIENT; }
+            set { SetValue(ref _CALLNOTBILLEDCLIENT, value, "CALLNOTBILLEDCLIENT"); }
+        }
+
+        private bool _CBALANCENEGATIVE;
+        [DataMember]
+        public bool CBALANCENEGATIVE
+        {
+            get { return _CBALANCENEGATIVE; }
+            set { SetValue(ref _CBALANCENEGATIVE, value, "CBALANCENEGATIVE"); }
+        }
+
+        private bool _CCHARGEAPPDORMANTDP;
+        [DataMember]
+        public bool CCHARGEAPPDORMANTDP
+        {
+            get { return _CCHARGEAPPDORMANTDP; }
+            set { SetValue(ref _CCHARGEAPPDORMANTDP, value, "CCHARGEAPPDORMANTDP"); }
+        }
+
+        private string _CCRAPDPASTRANS;
+        [DataMember]
+        public string CCRAPDPASTRANS
+        {
+            get { return _CCRAPDPASTRANS; }
+            set { SetValue(ref _CCRAPDPASTRANS, value, "CCRAPDPASTRANS"); }
+        }
+
+        private string _CDESIGN1;
+        [DataMember]
+        public string CDESIGN1
+        {
+            get { return _CDESIGN1; }
+            set { SetValue(ref _CDESIGN1, value, "CDESIGN1"); }
+        }
+
+        private bool _CDESIGNOLD;
+        [DataMember]
+        public bool CDESIGNOLD
+        {
+            get { return _CDESIGNOLD; }
+            set { SetValue(ref _CDESIGNOLD, value, "CDESIGNOLD"); }
+        }
+
         private string _CFinancialFootNote;
         [DataMember]
         public string CFinancialFootNote
         {
             get { return _CFinancialFootNote; }
             set { SetValue(ref _CFinancialFootNote, value, "CFinancialFootNote"); }
+        }
+
+        private string _CHARGESABOVE;
+        [DataMember]
+        public string CHARGESABOVE
+        {
+            get { return _CHARGESABOVE; }
+            set { SetValue(ref _CHARGESABOVE, value, "CHARGESABOVE"); }
+        }
+
+        private string _CHARGESBELOW;
+        [DataMember]
+        public string CHARGESBELOW
+        {
+            get { return _CHARGESBELOW; }
+            set { SetValue(ref _CHARGESBELOW, value, "CHARGESBELOW"); }
+        }
+
+        private bool _CINCLUDECLIENTOPENDATE;
+        [DataMember]
+        public bool CINCLUDECLIENTOPENDATE
+        {
+            get { return _CINCLUDECLIENTOPENDATE; }
+            set { SetValue(ref _CINCLUDECLIENTOPENDATE, value, "CINCLUDECLIENTOPENDATE"); }
+        }
+
+        private bool _CINCSHAREPLEDGEE;
+        [DataMember]
+        public bool CINCSHAREPLEDGEE
+        {
+            get { return _CINCSHAREPLEDGEE; }
+            set { SetValue(ref _CINCSHAREPLEDGEE, value, "CINCSHAREPLEDGEE"); }
+        }
+
+        private bool _CISFINANCIALFOOTER;
+        [DataMember]
+        public bool CISFINANCIALFOOTER
+        {
+            get { return _CISFINANCIALFOOTER; }
+            set { SetValue(ref _CISFINANCIALFOOTER, value, "CISFINANCIALFOOTER"); }
+        }
+
+        private bool _CISOFDD;
+        [DataMember]
+        public bool CISOFDD
+        {
+            get { return _CISOFDD; }
+            set { SetValue(ref _CISOFDD, value, "CISOFDD"); }
+        }
+
+        private string _CPRINTOLDDOSFORMAT;
+        [DataMember]
+        public string CPRINTOLDDOSFORMAT
+        {
+            get { return _CPRINTOLDDOSFORMAT; }
+            set { SetValue(ref _CPRINTOLDDOSFORMAT, value, "CPRINTOLDDOSFORMAT"); }
         }
 
         private string _CPRINTTRNNOINBILL;
@@ -64,12 +168,44 @@ namespace BelmeRa.Model.Reports
             set { SetValue(ref _CurrWindowType, value, "CurrWindowType"); }
         }
 
+        private DateTime? _DRBILL;
+        [DataMember]
+        public DateTime? DRBILL
+        {
+            get { return _DRBILL; }
+            set { SetValue(ref _DRBILL, value, "DRBILL"); }
+        }
+
+        private bool _ENMETHOD;
+        [DataMember]
+        public bool ENMETHOD
+        {
+            get { return _ENMETHOD; }
+            set { SetValue(ref _ENMETHOD, value, "ENMETHOD"); }
+        }
+
         private bool _EasiestHolding;
         [DataMember]
         public bool EasiestHolding
         {
             get { return _EasiestHolding; }
             set { SetValue(ref _EasiestHolding, value, "EasiestHolding"); }
+        }
+
+        private bool _FilterByChargesAbove;
+        [DataMember]
+        public bool FilterByChargesAbove
+        {
+            get { return _FilterByChargesAbove; }
+            set { SetValue(ref _FilterByChargesAbove, value, "FilterByChargesAbove"); }
+        }
+
+        private bool _FilterByChargesBelow;
+        [DataMember]
+        public bool FilterByChargesBelow
+        {
+            get { return _FilterByChargesBelow; }
+            set { SetValue(ref _FilterByChargesBelow, value, "FilterByChargesBelow"); }
         }
 
         private string _Formnm;
@@ -104,12 +240,132 @@ namespace BelmeRa.Model.Reports
             set { SetValue(ref _IPMODE, value, "IPMODE"); }
         }
 
+        private bool _ISBALANCEZERO;
+        [DataMember]
+        public bool ISBALANCEZERO
+        {
+            get { return _ISBALANCEZERO; }
+            set { SetValue(ref _ISBALANCEZERO, value, "ISBALANCEZERO"); }
+        }
+
+        private bool _ISDBBUNDLECLIENTS;
+        [DataMember]
+        public bool ISDBBUNDLECLIENTS
+        {
+            get { return _ISDBBUNDLECLIENTS; }
+            set { SetValue(ref _ISDBBUNDLECLIENTS, value, "ISDBBUNDLECLIENTS"); }
+        }
+
+        private bool _ISDELCLIENT;
+        [DataMember]
+        public bool ISDELCLIENT
+        {
+            get { return _ISDELCLIENT; }
+            set { SetValue(ref _ISDELCLIENT, value, "ISDELCLIENT"); }
+        }
+
+        private bool _ISDISPLAYBILLNO;
+        [DataMember]
+        public bool ISDISPLAYBILLNO
+        {
+            get { return _ISDISPLAYBILLNO; }
+            set { SetValue(ref _ISDISPLAYBILLNO, value, "ISDISPLAYBILLNO"); }
+        }
+
+        private bool _ISDORMANTCLIENT;
+        [DataMember]
+        public bool ISDORMANTCLIENT
+        {
+            get { return _ISDORMANTCLIENT; }
+            set { SetValue(ref _ISDORMANTCLIENT, value, "ISDORMANTCLIENT"); }
+        }
+
+        private bool _ISDORMANTFULLQUART;
+        [DataMember]
+        public bool ISDORMANTFULLQUART
+        {
+            get { return _ISDORMANTFULLQUART; }
+            set { SetValue(ref _ISDORMANTFULLQUART, value, "ISDORMANTFULLQUART"); }
+        }
+
+        private bool _ISDORMCLIENT;
+        [DataMember]
+        public bool ISDORMCLIENT
+        {
+            get { return _ISDORMCLIENT; }
+            set { SetValue(ref _ISDORMCLIENT, value, "ISDORMCLIENT"); }
+        }
+
+        private bool _ISFILTERBYIISNONI;
+        [DataMember]
+        public bool ISFILTERBYIISNONI
+        {
+            get { return _ISFILTERBYIISNONI; }
+            set { SetValue(ref _ISFILTERBYIISNONI, value, "ISFILTERBYIISNONI"); }
+        }
+
+        private bool _ISINCLUDENSDLRECONCILEDPCCODE;
+        [DataMember]
+        public bool ISINCLUDENSDLRECONCILEDPCCODE
+        {
+            get { return _ISINCLUDENSDLRECONCILEDPCCODE; }
+            set { SetValue(ref _ISINCLUDENSDLRECONCILEDPCCODE, value, "ISINCLUDENSDLRECONCILEDPCCODE"); }
+        }
+
+        private bool _ISMONTHLYBILL;
+        [DataMember]
+        public bool ISMONTHLYBILL
+        {
+            get { return _ISMONTHLYBILL; }
+            set { SetValue(ref _ISMONTHLYBILL, value, "ISMONTHLYBILL"); }
+        }
+
+        private bool _ISNEWCLIENT;
+        [DataMember]
+        public bool ISNEWCLIENT
+        {
+            get { return _ISNEWCLIENT; }
+            set { SetValue(ref _ISNEWCLIENT, value, "ISNEWCLIENT"); }
+        }
+
         private bool _ISNEWRATE;
         [DataMember]
         public bool ISNEWRATE
         {
             get { return _ISNEWRATE; }
             set { SetValue(ref _ISNEWRATE, value, "ISNEWRATE"); }
+        }
+
+        private bool _ISNORMCLIENT;
+        [DataMember]
+        public bool ISNORMCLIENT
+        {
+            get { return _ISNORMCLIENT; }
+            set { SetValue(ref _ISNORMCLIENT, value, "ISNORMCLIENT"); }
+        }
+
+        private bool _ISOLDDOCNO;
+        [DataMember]
+        public bool ISOLDDOCNO
+        {
+            get { return _ISOLDDOCNO; }
+            set { SetValue(ref _ISOLDDOCNO, value, "ISOLDDOCNO"); }
+        }
+
+        private bool _ISPRINTIN;
+        [DataMember]
+        public bool ISPRINTIN
+        {
+            get { return _ISPRINTIN; }
+            set { SetValue(ref _ISPRINTIN, value, "ISPRINTIN"); }
+        }
+
+        private bool _ISSHOWCHARGESSLAB;
+        [DataMember]
+        public bool ISSHOWCHARGESSLAB
+        {
+            get { return _ISSHOWCHARGESSLAB; }
+            set { SetValue(ref _ISSHOWCHARGESSLAB, value, "ISSHOWCHARGESSLAB"); }
         }
 
         private bool _IncludeDigital;
@@ -128,12 +384,28 @@ namespace BelmeRa.Model.Reports
             set { SetValue(ref _IsBillSummary, value, "IsBillSummary"); }
         }
 
+        private bool _IsBoservicefees;
+        [DataMember]
+        public bool IsBoservicefees
+        {
+            get { return _IsBoservicefees; }
+            set { SetValue(ref _IsBoservicefees, value, "IsBoservicefees"); }
+        }
+
         private bool _IsBounceDigiMail;
         [DataMember]
         public bool IsBounceDigiMail
         {
             get { return _IsBounceDigiMail; }
             set { SetValue(ref _IsBounceDigiMail, value, "IsBounceDigiMail"); }
+        }
+
+        private bool _IsBundleDBClientsForDBAdvanceCharges;
+        [DataMember]
+        public bool IsBundleDBClientsForDBAdvanceCharges
+        {
+            get { return _IsBundleDBClientsForDBAdvanceCharges; }
+            set { SetValue(ref _IsBundleDBClientsForDBAdvanceCharges, value, "IsBundleDBClientsForDBAdvanceCharges"); }
         }
 
         private bool _IsClientList;
@@ -158,6 +430,14 @@ namespace BelmeRa.Model.Reports
         {
             get { return _IsDisplayBillNo; }
             set { SetValue(ref _IsDisplayBillNo, value, "IsDisplayBillNo"); }
+        }
+
+        private bool _IsDisplayCACode;
+        [DataMember]
+        public bool IsDisplayCACode
+        {
+            get { return _IsDisplayCACode; }
+            set { SetValue(ref _IsDisplayCACode, value, "IsDisplayCACode"); }
         }
 
         private bool _IsDosPrint;
@@ -200,12 +480,28 @@ namespace BelmeRa.Model.Reports
             set { SetValue(ref _IsFinanceTranStatement, value, "IsFinanceTranStatement"); }
         }
 
+        private bool _IsFreeTxnsDetailedNarration;
+        [DataMember]
+        public bool IsFreeTxnsDetailedNarration
+        {
+            get { return _IsFreeTxnsDetailedNarration; }
+            set { SetValue(ref _IsFreeTxnsDetailedNarration, value, "IsFreeTxnsDetailedNarration"); }
+        }
+
         private bool _IsGst;
         [DataMember]
         public bool IsGst
         {
             get { return _IsGst; }
             set { SetValue(ref _IsGst, value, "IsGst"); }
+        }
+
+        private bool _IsIssueSCF;
+        [DataMember]
+        public bool IsIssueSCF
+        {
+            get { return _IsIssueSCF; }
+            set { SetValue(ref _IsIssueSCF, value, "IsIssueSCF"); }
         }
 
         private bool _IsMonthlyBill;
@@ -224,6 +520,14 @@ namespace BelmeRa.Model.Reports
             set { SetValue(ref _IsMultipleDigital, value, "IsMultipleDigital"); }
         }
 
+        private bool _IsNonOMCClients;
+        [DataMember]
+        public bool IsNonOMCClients
+        {
+            get { return _IsNonOMCClients; }
+            set { SetValue(ref _IsNonOMCClients, value, "IsNonOMCClients"); }
+        }
+
         private bool _IsPRIDERA;
         [DataMember]
         public bool IsPRIDERA
@@ -240,12 +544,28 @@ namespace BelmeRa.Model.Reports
             set { SetValue(ref _IsPermAddr, value, "IsPermAddr"); }
         }
 
+        private bool _IsPrintBill;
+        [DataMember]
+        public bool IsPrintBill
+        {
+            get { return _IsPrintBill; }
+            set { SetValue(ref _IsPrintBill, value, "IsPrintBill"); }
+        }
+
         private bool _IsRichTextPlain;
         [DataMember]
         public bool IsRichTextPlain
         {
             get { return _IsRichTextPlain; }
             set { SetValue(ref _IsRichTextPlain, value, "IsRichTextPlain"); }
+        }
+
+        private bool _IsShowJuridictionBranch;
+        [DataMember]
+        public bool IsShowJuridictionBranch
+        {
+            get { return _IsShowJuridictionBranch; }
+            set { SetValue(ref _IsShowJuridictionBranch, value, "IsShowJuridictionBranch"); }
         }
 
         private bool _IsStReg;
@@ -264,9 +584,17 @@ namespace BelmeRa.Model.Reports
             set { SetValue(ref _IsStampduty, value, "IsStampduty"); }
         }
 
-        private int _NDualPrinting;
+        private bool _IsTaxInvoice;
         [DataMember]
-        public int NDualPrinting
+        public bool IsTaxInvoice
+        {
+            get { return _IsTaxInvoice; }
+            set { SetValue(ref _IsTaxInvoice, value, "IsTaxInvoice"); }
+        }
+
+        private object _NDualPrinting;
+        [DataMember]
+        public object NDualPrinting
         {
             get { return _NDualPrinting; }
             set { SetValue(ref _NDualPrinting, value, "NDualPrinting"); }
@@ -328,6 +656,14 @@ namespace BelmeRa.Model.Reports
             set { SetValue(ref _PrintZeroBill, value, "PrintZeroBill"); }
         }
 
+        private bool _ShowPrint;
+        [DataMember]
+        public bool ShowPrint
+        {
+            get { return _ShowPrint; }
+            set { SetValue(ref _ShowPrint, value, "ShowPrint"); }
+        }
+
         private string _UserName;
         [DataMember]
         public string UserName
@@ -382,6 +718,30 @@ namespace BelmeRa.Model.Reports
         {
             get { return _dFromFinDate; }
             set { SetValue(ref _dFromFinDate, value, "dFromFinDate"); }
+        }
+
+        private bool _idprchargesforfullquarterregardlessofdormancy;
+        [DataMember]
+        public bool idprchargesforfullquarterregardlessofdormancy
+        {
+            get { return _idprchargesforfullquarterregardlessofdormancy; }
+            set { SetValue(ref _idprchargesforfullquarterregardlessofdormancy, value, "idprchargesforfullquarterregardlessofdormancy"); }
+        }
+
+        private string _p_bCondMuhrat;
+        [DataMember]
+        public string p_bCondMuhrat
+        {
+            get { return _p_bCondMuhrat; }
+            set { SetValue(ref _p_bCondMuhrat, value, "p_bCondMuhrat"); }
+        }
+
+        private string _p_bShowDiffDays;
+        [DataMember]
+        public string p_bShowDiffDays
+        {
+            get { return _p_bShowDiffDays; }
+            set { SetValue(ref _p_bShowDiffDays, value, "p_bShowDiffDays"); }
         }
 
         private bool _p_bShowPledgeeHolding;

@@ -184,9 +184,9 @@ namespace BelmeRa.Model.Reports
             set { SetValue(ref _NClientList, value, "NClientList"); }
         }
 
-        private int _NDualPrinting;
+        private object _NDualPrinting;
         [DataMember]
-        public int NDualPrinting
+        public object NDualPrinting
         {
             get { return _NDualPrinting; }
             set { SetValue(ref _NDualPrinting, value, "NDualPrinting"); }

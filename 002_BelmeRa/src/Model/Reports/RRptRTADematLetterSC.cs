@@ -168,9 +168,9 @@ namespace BelmeRa.Model.Reports
             set { SetValue(ref _dSetupdatePeriod, value, "dSetupdatePeriod"); }
         }
 
-        private string _dSetupdateTo;
+        private object _dSetupdateTo;
         [DataMember]
-        public string dSetupdateTo
+        public object dSetupdateTo
         {
             get { return _dSetupdateTo; }
             set { SetValue(ref _dSetupdateTo, value, "dSetupdateTo"); }

@@ -8,17 +8,17 @@ namespace BelmeRa.Model.Reports
     [DataContract]
     public class ReportAuthoriseSignNameSC : ModelBase<ReportAuthoriseSignNameSC>
     {
-        private string _CAUTHORISEDSIGNATORY;
+        private object _CAUTHORISEDSIGNATORY;
         [DataMember]
-        public string CAUTHORISEDSIGNATORY
+        public object CAUTHORISEDSIGNATORY
         {
             get { return _CAUTHORISEDSIGNATORY; }
             set { SetValue(ref _CAUTHORISEDSIGNATORY, value, "CAUTHORISEDSIGNATORY"); }
         }
 
-        private string _CPRINTSIGNATURE;
+        private object _CPRINTSIGNATURE;
         [DataMember]
-        public string CPRINTSIGNATURE
+        public object CPRINTSIGNATURE
         {
             get { return _CPRINTSIGNATURE; }
             set { SetValue(ref _CPRINTSIGNATURE, value, "CPRINTSIGNATURE"); }

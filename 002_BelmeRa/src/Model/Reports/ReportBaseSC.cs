@@ -120,6 +120,14 @@ namespace BelmeRa.Model.Reports
             set { SetValue(ref _CGROUPNAME, value, "CGROUPNAME"); }
         }
 
+        private bool _CHKBLLNUMBER;
+        [DataMember]
+        public bool CHKBLLNUMBER
+        {
+            get { return _CHKBLLNUMBER; }
+            set { SetValue(ref _CHKBLLNUMBER, value, "CHKBLLNUMBER"); }
+        }
+
         private bool _CODE;
         [DataMember]
         public bool CODE
@@ -496,6 +504,7 @@ namespace BelmeRa.Model.Reports
             CFROMRTANAME = default(string);
             CGROUPCODE = default(string);
             CGROUPNAME = default(string);
+            CHKBLLNUMBER = default(bool);
             CODE = default(bool);
             CTOCLIENTID = default(string);
             CTOCLIENTNAME = default(string);

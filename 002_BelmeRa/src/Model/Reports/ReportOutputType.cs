@@ -207,6 +207,7 @@ namespace BelmeRa.Model.Reports
         FileOutput,
         PFAnsGMail,
         WINDOW,
-        print
+        print,
+        ZIP
     }
 }

@@ -24,9 +24,9 @@ namespace BelmeRa.Model.Reports
             set { SetValue(ref _CRTAISINADDRESS, value, "CRTAISINADDRESS"); }
         }
 
-        private string _CSpecialNote;
+        private object _CSpecialNote;
         [DataMember]
-        public string CSpecialNote
+        public object CSpecialNote
         {
             get { return _CSpecialNote; }
             set { SetValue(ref _CSpecialNote, value, "CSpecialNote"); }
@@ -64,9 +64,9 @@ namespace BelmeRa.Model.Reports
             set { SetValue(ref _IsClientList, value, "IsClientList"); }
         }
 
-        private bool _IsUnusedSlip;
+        private object _IsUnusedSlip;
         [DataMember]
-        public bool IsUnusedSlip
+        public object IsUnusedSlip
         {
             get { return _IsUnusedSlip; }
             set { SetValue(ref _IsUnusedSlip, value, "IsUnusedSlip"); }
@@ -80,9 +80,9 @@ namespace BelmeRa.Model.Reports
             set { SetValue(ref _ListSelectedClientsSC, value, "ListSelectedClientsSC"); }
         }
 
-        private int _NReportPDFPassword;
+        private object _NReportPDFPassword;
         [DataMember]
-        public int NReportPDFPassword
+        public object NReportPDFPassword
         {
             get { return _NReportPDFPassword; }
             set { SetValue(ref _NReportPDFPassword, value, "NReportPDFPassword"); }

@@ -112,17 +112,17 @@ namespace BelmeRa.Model.Reports
             set { SetValue(ref _IsMultipleDigital, value, "IsMultipleDigital"); }
         }
 
-        private bool _IsNoHoldTran;
+        private object _IsNoHoldTran;
         [DataMember]
-        public bool IsNoHoldTran
+        public object IsNoHoldTran
         {
             get { return _IsNoHoldTran; }
             set { SetValue(ref _IsNoHoldTran, value, "IsNoHoldTran"); }
         }
 
-        private bool _IsNoHolding;
+        private object _IsNoHolding;
         [DataMember]
-        public bool IsNoHolding
+        public object IsNoHolding
         {
             get { return _IsNoHolding; }
             set { SetValue(ref _IsNoHolding, value, "IsNoHolding"); }
@@ -152,9 +152,9 @@ namespace BelmeRa.Model.Reports
             set { SetValue(ref _NAnnuturestatus, value, "NAnnuturestatus"); }
         }
 
-        private int _NDualPrinting;
+        private object _NDualPrinting;
         [DataMember]
-        public int NDualPrinting
+        public object NDualPrinting
         {
             get { return _NDualPrinting; }
             set { SetValue(ref _NDualPrinting, value, "NDualPrinting"); }
@@ -192,9 +192,9 @@ namespace BelmeRa.Model.Reports
             set { SetValue(ref _cOption, value, "cOption"); }
         }
 
-        private string _cSecialMsg;
+        private object _cSecialMsg;
         [DataMember]
-        public string cSecialMsg
+        public object cSecialMsg
         {
             get { return _cSecialMsg; }
             set { SetValue(ref _cSecialMsg, value, "cSecialMsg"); }

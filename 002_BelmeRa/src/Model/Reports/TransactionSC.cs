@@ -40,12 +40,20 @@ namespace BelmeRa.Model.Reports
             set { SetValue(ref _CEASYSELECT, value, "CEASYSELECT"); }
         }
 
-        private string _CPRINTZERO;
+        private object _CPRINTZERO;
         [DataMember]
-        public string CPRINTZERO
+        public object CPRINTZERO
         {
             get { return _CPRINTZERO; }
             set { SetValue(ref _CPRINTZERO, value, "CPRINTZERO"); }
+        }
+
+        private bool _DpWiseBalance;
+        [DataMember]
+        public bool DpWiseBalance
+        {
+            get { return _DpWiseBalance; }
+            set { SetValue(ref _DpWiseBalance, value, "DpWiseBalance"); }
         }
 
         private bool _EntireIsin;
@@ -70,6 +78,14 @@ namespace BelmeRa.Model.Reports
         {
             get { return _ExcludeEasy; }
             set { SetValue(ref _ExcludeEasy, value, "ExcludeEasy"); }
+        }
+
+        private bool _ExcludeFooterNavigation;
+        [DataMember]
+        public bool ExcludeFooterNavigation
+        {
+            get { return _ExcludeFooterNavigation; }
+            set { SetValue(ref _ExcludeFooterNavigation, value, "ExcludeFooterNavigation"); }
         }
 
         private string _FilterBOID;
@@ -120,6 +136,22 @@ namespace BelmeRa.Model.Reports
             set { SetValue(ref _IsClientList, value, "IsClientList"); }
         }
 
+        private bool _IsCombinationDebitCredit;
+        [DataMember]
+        public bool IsCombinationDebitCredit
+        {
+            get { return _IsCombinationDebitCredit; }
+            set { SetValue(ref _IsCombinationDebitCredit, value, "IsCombinationDebitCredit"); }
+        }
+
+        private bool _IsDepository;
+        [DataMember]
+        public bool IsDepository
+        {
+            get { return _IsDepository; }
+            set { SetValue(ref _IsDepository, value, "IsDepository"); }
+        }
+
         private bool _IsDigitalBounceMail;
         [DataMember]
         public bool IsDigitalBounceMail
@@ -136,6 +168,14 @@ namespace BelmeRa.Model.Reports
             set { SetValue(ref _IsDosPrint, value, "IsDosPrint"); }
         }
 
+        private bool _IsLetters;
+        [DataMember]
+        public bool IsLetters
+        {
+            get { return _IsLetters; }
+            set { SetValue(ref _IsLetters, value, "IsLetters"); }
+        }
+
         private bool _IsMultipleDigital;
         [DataMember]
         public bool IsMultipleDigital
@@ -144,17 +184,41 @@ namespace BelmeRa.Model.Reports
             set { SetValue(ref _IsMultipleDigital, value, "IsMultipleDigital"); }
         }
 
-        private bool _IsUPC;
+        private bool _IsNillBalance;
         [DataMember]
-        public bool IsUPC
+        public bool IsNillBalance
+        {
+            get { return _IsNillBalance; }
+            set { SetValue(ref _IsNillBalance, value, "IsNillBalance"); }
+        }
+
+        private bool _IsPhysical;
+        [DataMember]
+        public bool IsPhysical
+        {
+            get { return _IsPhysical; }
+            set { SetValue(ref _IsPhysical, value, "IsPhysical"); }
+        }
+
+        private bool _IsSubTotalNotReq;
+        [DataMember]
+        public bool IsSubTotalNotReq
+        {
+            get { return _IsSubTotalNotReq; }
+            set { SetValue(ref _IsSubTotalNotReq, value, "IsSubTotalNotReq"); }
+        }
+
+        private object _IsUPC;
+        [DataMember]
+        public object IsUPC
         {
             get { return _IsUPC; }
             set { SetValue(ref _IsUPC, value, "IsUPC"); }
         }
 
-        private int _NClientList;
+        private object _NClientList;
         [DataMember]
-        public int NClientList
+        public object NClientList
         {
             get { return _NClientList; }
             set { SetValue(ref _NClientList, value, "NClientList"); }
@@ -166,6 +230,22 @@ namespace BelmeRa.Model.Reports
         {
             get { return _NLedgerBalance; }
             set { SetValue(ref _NLedgerBalance, value, "NLedgerBalance"); }
+        }
+
+        private bool _NoNillTransactions;
+        [DataMember]
+        public bool NoNillTransactions
+        {
+            get { return _NoNillTransactions; }
+            set { SetValue(ref _NoNillTransactions, value, "NoNillTransactions"); }
+        }
+
+        private bool _NoTransDetails;
+        [DataMember]
+        public bool NoTransDetails
+        {
+            get { return _NoTransDetails; }
+            set { SetValue(ref _NoTransDetails, value, "NoTransDetails"); }
         }
 
         private string _ScreenClientName;

@@ -16,9 +16,9 @@ namespace BelmeRa.Model.Reports
             set { SetValue(ref _cBankChequeNo, value, "cBankChequeNo"); }
         }
 
-        private string _cClientBoId;
+        private int _cClientBoId;
         [DataMember]
-        public string cClientBoId
+        public int cClientBoId
         {
             get { return _cClientBoId; }
             set { SetValue(ref _cClientBoId, value, "cClientBoId"); }

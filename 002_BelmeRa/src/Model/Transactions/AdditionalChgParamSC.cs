@@ -112,12 +112,36 @@ namespace BelmeRa.Model.Transactions
             set { SetValue(ref _cDescription, value, "cDescription"); }
         }
 
+        private string _cFeesCode;
+        [DataMember]
+        public string cFeesCode
+        {
+            get { return _cFeesCode; }
+            set { SetValue(ref _cFeesCode, value, "cFeesCode"); }
+        }
+
         private string _cFeesDesc;
         [DataMember]
         public string cFeesDesc
         {
             get { return _cFeesDesc; }
             set { SetValue(ref _cFeesDesc, value, "cFeesDesc"); }
+        }
+
+        private string _cRefBillNo;
+        [DataMember]
+        public string cRefBillNo
+        {
+            get { return _cRefBillNo; }
+            set { SetValue(ref _cRefBillNo, value, "cRefBillNo"); }
+        }
+
+        private string _cRemarks;
+        [DataMember]
+        public string cRemarks
+        {
+            get { return _cRemarks; }
+            set { SetValue(ref _cRemarks, value, "cRemarks"); }
         }
 
         private string _cUact;
@@ -150,6 +174,14 @@ namespace BelmeRa.Model.Transactions
         {
             get { return _nCdslcharge; }
             set { SetValue(ref _nCdslcharge, value, "nCdslcharge"); }
+        }
+
+        private string _nDebitAmt;
+        [DataMember]
+        public string nDebitAmt
+        {
+            get { return _nDebitAmt; }
+            set { SetValue(ref _nDebitAmt, value, "nDebitAmt"); }
         }
 
         private string _nFeescode;

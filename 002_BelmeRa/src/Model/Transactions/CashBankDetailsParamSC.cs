@@ -160,9 +160,9 @@ namespace BelmeRa.Model.Transactions
             set { SetValue(ref _NDEBITAMOUNT, value, "NDEBITAMOUNT"); }
         }
 
-        private object _NENTRYNUMBER;
+        private int? _NENTRYNUMBER;
         [DataMember]
-        public object NENTRYNUMBER
+        public int? NENTRYNUMBER
         {
             get { return _NENTRYNUMBER; }
             set { SetValue(ref _NENTRYNUMBER, value, "NENTRYNUMBER"); }

@@ -16,9 +16,9 @@ namespace BelmeRa.Model.Transactions
             set { SetValue(ref _CAGREEMENTNO, value, "CAGREEMENTNO"); }
         }
 
-        private int _CCCID;
+        private string _CCCID;
         [DataMember]
-        public int CCCID
+        public string CCCID
         {
             get { return _CCCID; }
             set { SetValue(ref _CCCID, value, "CCCID"); }
@@ -326,6 +326,14 @@ namespace BelmeRa.Model.Transactions
         {
             get { return _NTOTCONFISCATEQTY; }
             set { SetValue(ref _NTOTCONFISCATEQTY, value, "NTOTCONFISCATEQTY"); }
+        }
+
+        private int? _NTOTCONFISCATEQUANTITY;
+        [DataMember]
+        public int? NTOTCONFISCATEQUANTITY
+        {
+            get { return _NTOTCONFISCATEQUANTITY; }
+            set { SetValue(ref _NTOTCONFISCATEQUANTITY, value, "NTOTCONFISCATEQUANTITY"); }
         }
 
         private int _NTOTUNPLEDGEQTY;

@@ -72,9 +72,9 @@ namespace BelmeRa.Model.Transactions
             set { SetValue(ref _CPLEDGEEBOID, value, "CPLEDGEEBOID"); }
         }
 
-        private int? _CPLEDGENAME;
+        private string _CPLEDGENAME;
         [DataMember]
-        public int? CPLEDGENAME
+        public string CPLEDGENAME
         {
             get { return _CPLEDGENAME; }
             set { SetValue(ref _CPLEDGENAME, value, "CPLEDGENAME"); }

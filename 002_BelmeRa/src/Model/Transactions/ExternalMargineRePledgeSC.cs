@@ -24,6 +24,14 @@ namespace BelmeRa.Model.Transactions
             set { SetValue(ref _CCMID, value, "CCMID"); }
         }
 
+        private string _CENTITY;
+        [DataMember]
+        public string CENTITY
+        {
+            get { return _CENTITY; }
+            set { SetValue(ref _CENTITY, value, "CENTITY"); }
+        }
+
         private string _CEXCHANGEDID;
         [DataMember]
         public string CEXCHANGEDID
@@ -46,6 +54,14 @@ namespace BelmeRa.Model.Transactions
         {
             get { return _CINTERNALSLIPNO; }
             set { SetValue(ref _CINTERNALSLIPNO, value, "CINTERNALSLIPNO"); }
+        }
+
+        private string _CISINCODE;
+        [DataMember]
+        public string CISINCODE
+        {
+            get { return _CISINCODE; }
+            set { SetValue(ref _CISINCODE, value, "CISINCODE"); }
         }
 
         private string _CPLEDGECODE;
@@ -126,6 +142,14 @@ namespace BelmeRa.Model.Transactions
         {
             get { return _CUCC; }
             set { SetValue(ref _CUCC, value, "CUCC"); }
+        }
+
+        private DateTime? _DDATEOFPLEDGE;
+        [DataMember]
+        public DateTime? DDATEOFPLEDGE
+        {
+            get { return _DDATEOFPLEDGE; }
+            set { SetValue(ref _DDATEOFPLEDGE, value, "DDATEOFPLEDGE"); }
         }
 
         private DateTime _DDATEOFRECEIPT;
@@ -224,6 +248,14 @@ namespace BelmeRa.Model.Transactions
             set { SetValue(ref _NTOTCONFISCATEQUANTITY, value, "NTOTCONFISCATEQUANTITY"); }
         }
 
+        private int? _NTOTUNPLEDGEQTY;
+        [DataMember]
+        public int? NTOTUNPLEDGEQTY
+        {
+            get { return _NTOTUNPLEDGEQTY; }
+            set { SetValue(ref _NTOTUNPLEDGEQTY, value, "NTOTUNPLEDGEQTY"); }
+        }
+
         private double _NTOTUNPLEDGEQUANTITY;
         [DataMember]
         public double NTOTUNPLEDGEQUANTITY
@@ -270,6 +302,14 @@ namespace BelmeRa.Model.Transactions
         {
             get { return _cpledgeename; }
             set { SetValue(ref _cpledgeename, value, "cpledgeename"); }
+        }
+
+        private string _nclosingrate;
+        [DataMember]
+        public string nclosingrate
+        {
+            get { return _nclosingrate; }
+            set { SetValue(ref _nclosingrate, value, "nclosingrate"); }
         }
     }
 }

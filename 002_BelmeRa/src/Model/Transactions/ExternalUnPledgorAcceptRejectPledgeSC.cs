@@ -8,6 +8,14 @@ namespace BelmeRa.Model.Transactions
     [DataContract]
     public class ExternalUnPledgorAcceptRejectPledgeSC : ModelBase<ExternalUnPledgorAcceptRejectPledgeSC>
     {
+        private string _CDEMATADDRESS;
+        [DataMember]
+        public string CDEMATADDRESS
+        {
+            get { return _CDEMATADDRESS; }
+            set { SetValue(ref _CDEMATADDRESS, value, "CDEMATADDRESS"); }
+        }
+
         private string _CISINCODE;
         [DataMember]
         public string CISINCODE
@@ -32,12 +40,36 @@ namespace BelmeRa.Model.Transactions
             set { SetValue(ref _CPLEDGEEBOID, value, "CPLEDGEEBOID"); }
         }
 
+        private string _CPLEDGEENAME;
+        [DataMember]
+        public string CPLEDGEENAME
+        {
+            get { return _CPLEDGEENAME; }
+            set { SetValue(ref _CPLEDGEENAME, value, "CPLEDGEENAME"); }
+        }
+
+        private string _CPLEDGEREASON;
+        [DataMember]
+        public string CPLEDGEREASON
+        {
+            get { return _CPLEDGEREASON; }
+            set { SetValue(ref _CPLEDGEREASON, value, "CPLEDGEREASON"); }
+        }
+
         private int _CPLEDGORBOID;
         [DataMember]
         public int CPLEDGORBOID
         {
             get { return _CPLEDGORBOID; }
             set { SetValue(ref _CPLEDGORBOID, value, "CPLEDGORBOID"); }
+        }
+
+        private string _CPLEDGORNAME;
+        [DataMember]
+        public string CPLEDGORNAME
+        {
+            get { return _CPLEDGORNAME; }
+            set { SetValue(ref _CPLEDGORNAME, value, "CPLEDGORNAME"); }
         }
 
         private string _CSTATUSFLAG;

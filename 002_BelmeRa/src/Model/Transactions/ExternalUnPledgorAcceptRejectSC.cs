@@ -16,6 +16,14 @@ namespace BelmeRa.Model.Transactions
             set { SetValue(ref _CAGREEMENTNO, value, "CAGREEMENTNO"); }
         }
 
+        private string _CDEMATADDRESS;
+        [DataMember]
+        public string CDEMATADDRESS
+        {
+            get { return _CDEMATADDRESS; }
+            set { SetValue(ref _CDEMATADDRESS, value, "CDEMATADDRESS"); }
+        }
+
         private string _CINTERNALSLIPNO;
         [DataMember]
         public string CINTERNALSLIPNO
@@ -62,6 +70,22 @@ namespace BelmeRa.Model.Transactions
         {
             get { return _CPLEDGEEBOID; }
             set { SetValue(ref _CPLEDGEEBOID, value, "CPLEDGEEBOID"); }
+        }
+
+        private string _CPLEDGEENAME;
+        [DataMember]
+        public string CPLEDGEENAME
+        {
+            get { return _CPLEDGEENAME; }
+            set { SetValue(ref _CPLEDGEENAME, value, "CPLEDGEENAME"); }
+        }
+
+        private string _CPLEDGEREASON;
+        [DataMember]
+        public string CPLEDGEREASON
+        {
+            get { return _CPLEDGEREASON; }
+            set { SetValue(ref _CPLEDGEREASON, value, "CPLEDGEREASON"); }
         }
 
         private string _CPLEDGESTATUS;
@@ -120,6 +144,14 @@ namespace BelmeRa.Model.Transactions
             set { SetValue(ref _CSTATUSFLAG, value, "CSTATUSFLAG"); }
         }
 
+        private DateTime? _DDATEOFPLEDGE;
+        [DataMember]
+        public DateTime? DDATEOFPLEDGE
+        {
+            get { return _DDATEOFPLEDGE; }
+            set { SetValue(ref _DDATEOFPLEDGE, value, "DDATEOFPLEDGE"); }
+        }
+
         private DateTime _DDATEOFRECEIPT;
         [DataMember]
         public DateTime DDATEOFRECEIPT
@@ -134,6 +166,22 @@ namespace BelmeRa.Model.Transactions
         {
             get { return _DDATEOFUNPLEDGE; }
             set { SetValue(ref _DDATEOFUNPLEDGE, value, "DDATEOFUNPLEDGE"); }
+        }
+
+        private DateTime? _DPLEDGEEXPDATE;
+        [DataMember]
+        public DateTime? DPLEDGEEXPDATE
+        {
+            get { return _DPLEDGEEXPDATE; }
+            set { SetValue(ref _DPLEDGEEXPDATE, value, "DPLEDGEEXPDATE"); }
+        }
+
+        private DateTime? _DTRANSACTIONDATE;
+        [DataMember]
+        public DateTime? DTRANSACTIONDATE
+        {
+            get { return _DTRANSACTIONDATE; }
+            set { SetValue(ref _DTRANSACTIONDATE, value, "DTRANSACTIONDATE"); }
         }
 
         private double _NAVLQUANTITY;
@@ -174,6 +222,14 @@ namespace BelmeRa.Model.Transactions
         {
             get { return _NINVOCATIONAMT; }
             set { SetValue(ref _NINVOCATIONAMT, value, "NINVOCATIONAMT"); }
+        }
+
+        private int? _NPLEDGEQUANTITY;
+        [DataMember]
+        public int? NPLEDGEQUANTITY
+        {
+            get { return _NPLEDGEQUANTITY; }
+            set { SetValue(ref _NPLEDGEQUANTITY, value, "NPLEDGEQUANTITY"); }
         }
 
         private int _NPLEDGESEQUENCENO;

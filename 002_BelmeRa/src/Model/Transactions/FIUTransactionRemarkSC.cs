@@ -16,6 +16,14 @@ namespace BelmeRa.Model.Transactions
             set { SetValue(ref _CCLIENTBOID, value, "CCLIENTBOID"); }
         }
 
+        private string _CDISREFNO;
+        [DataMember]
+        public string CDISREFNO
+        {
+            get { return _CDISREFNO; }
+            set { SetValue(ref _CDISREFNO, value, "CDISREFNO"); }
+        }
+
         private string _CEDITSTATUS;
         [DataMember]
         public string CEDITSTATUS

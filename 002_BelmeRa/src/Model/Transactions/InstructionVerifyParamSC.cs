@@ -120,9 +120,9 @@ namespace BelmeRa.Model.Transactions
             set { SetValue(ref _CSETTLEMENTTYPE, value, "CSETTLEMENTTYPE"); }
         }
 
-        private DateTime? _DDATEOFISSUE;
+        private DateTime _DDATEOFISSUE;
         [DataMember]
-        public DateTime? DDATEOFISSUE
+        public DateTime DDATEOFISSUE
         {
             get { return _DDATEOFISSUE; }
             set { SetValue(ref _DDATEOFISSUE, value, "DDATEOFISSUE"); }

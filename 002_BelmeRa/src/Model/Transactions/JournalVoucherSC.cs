@@ -16,6 +16,14 @@ namespace BelmeRa.Model.Transactions
             set { SetValue(ref _CACCOUNTNAME, value, "CACCOUNTNAME"); }
         }
 
+        private string _CBALANCEAMOUNT;
+        [DataMember]
+        public string CBALANCEAMOUNT
+        {
+            get { return _CBALANCEAMOUNT; }
+            set { SetValue(ref _CBALANCEAMOUNT, value, "CBALANCEAMOUNT"); }
+        }
+
         private string _CBCODE;
         [DataMember]
         public string CBCODE
@@ -62,6 +70,14 @@ namespace BelmeRa.Model.Transactions
         {
             get { return _CFINANCIALYEAR; }
             set { SetValue(ref _CFINANCIALYEAR, value, "CFINANCIALYEAR"); }
+        }
+
+        private string _CJOURNALDESCRIPTION;
+        [DataMember]
+        public string CJOURNALDESCRIPTION
+        {
+            get { return _CJOURNALDESCRIPTION; }
+            set { SetValue(ref _CJOURNALDESCRIPTION, value, "CJOURNALDESCRIPTION"); }
         }
 
         private string _CSERIESMONTH;

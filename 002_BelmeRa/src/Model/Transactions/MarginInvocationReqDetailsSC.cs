@@ -8,12 +8,60 @@ namespace BelmeRa.Model.Transactions
     [DataContract]
     public class MarginInvocationReqDetailsSC : ModelBase<MarginInvocationReqDetailsSC>
     {
+        private string _CAGREEMENTNO;
+        [DataMember]
+        public string CAGREEMENTNO
+        {
+            get { return _CAGREEMENTNO; }
+            set { SetValue(ref _CAGREEMENTNO, value, "CAGREEMENTNO"); }
+        }
+
+        private string _CCCID;
+        [DataMember]
+        public string CCCID
+        {
+            get { return _CCCID; }
+            set { SetValue(ref _CCCID, value, "CCCID"); }
+        }
+
         private string _CCLIENTNAME;
         [DataMember]
         public string CCLIENTNAME
         {
             get { return _CCLIENTNAME; }
             set { SetValue(ref _CCLIENTNAME, value, "CCLIENTNAME"); }
+        }
+
+        private string _CCMID;
+        [DataMember]
+        public string CCMID
+        {
+            get { return _CCMID; }
+            set { SetValue(ref _CCMID, value, "CCMID"); }
+        }
+
+        private string _CEARLYPAYINACCOUNT;
+        [DataMember]
+        public string CEARLYPAYINACCOUNT
+        {
+            get { return _CEARLYPAYINACCOUNT; }
+            set { SetValue(ref _CEARLYPAYINACCOUNT, value, "CEARLYPAYINACCOUNT"); }
+        }
+
+        private string _CEXCHANGEID;
+        [DataMember]
+        public string CEXCHANGEID
+        {
+            get { return _CEXCHANGEID; }
+            set { SetValue(ref _CEXCHANGEID, value, "CEXCHANGEID"); }
+        }
+
+        private string _CINTERNALSLIPNO;
+        [DataMember]
+        public string CINTERNALSLIPNO
+        {
+            get { return _CINTERNALSLIPNO; }
+            set { SetValue(ref _CINTERNALSLIPNO, value, "CINTERNALSLIPNO"); }
         }
 
         private string _CISINCODE;
@@ -32,6 +80,22 @@ namespace BelmeRa.Model.Transactions
             set { SetValue(ref _CISINSHORTNAME, value, "CISINSHORTNAME"); }
         }
 
+        private string _CNSDLCMBPIDCDSLDPID;
+        [DataMember]
+        public string CNSDLCMBPIDCDSLDPID
+        {
+            get { return _CNSDLCMBPIDCDSLDPID; }
+            set { SetValue(ref _CNSDLCMBPIDCDSLDPID, value, "CNSDLCMBPIDCDSLDPID"); }
+        }
+
+        private string _COTHRDPSTRYFLG;
+        [DataMember]
+        public string COTHRDPSTRYFLG
+        {
+            get { return _COTHRDPSTRYFLG; }
+            set { SetValue(ref _COTHRDPSTRYFLG, value, "COTHRDPSTRYFLG"); }
+        }
+
         private int _CPLEDGEEBOID;
         [DataMember]
         public int CPLEDGEEBOID
@@ -48,6 +112,14 @@ namespace BelmeRa.Model.Transactions
             set { SetValue(ref _CPLEDGORBOID, value, "CPLEDGORBOID"); }
         }
 
+        private string _CREMARKS;
+        [DataMember]
+        public string CREMARKS
+        {
+            get { return _CREMARKS; }
+            set { SetValue(ref _CREMARKS, value, "CREMARKS"); }
+        }
+
         private string _CSECURITYTYPE;
         [DataMember]
         public string CSECURITYTYPE
@@ -56,12 +128,60 @@ namespace BelmeRa.Model.Transactions
             set { SetValue(ref _CSECURITYTYPE, value, "CSECURITYTYPE"); }
         }
 
+        private string _CSEGMENTCODE;
+        [DataMember]
+        public string CSEGMENTCODE
+        {
+            get { return _CSEGMENTCODE; }
+            set { SetValue(ref _CSEGMENTCODE, value, "CSEGMENTCODE"); }
+        }
+
+        private string _CSETTLEMENTID;
+        [DataMember]
+        public string CSETTLEMENTID
+        {
+            get { return _CSETTLEMENTID; }
+            set { SetValue(ref _CSETTLEMENTID, value, "CSETTLEMENTID"); }
+        }
+
+        private string _CTMID;
+        [DataMember]
+        public string CTMID
+        {
+            get { return _CTMID; }
+            set { SetValue(ref _CTMID, value, "CTMID"); }
+        }
+
+        private string _CUCC;
+        [DataMember]
+        public string CUCC
+        {
+            get { return _CUCC; }
+            set { SetValue(ref _CUCC, value, "CUCC"); }
+        }
+
+        private DateTime? _DCONFISCATESETUPDATE;
+        [DataMember]
+        public DateTime? DCONFISCATESETUPDATE
+        {
+            get { return _DCONFISCATESETUPDATE; }
+            set { SetValue(ref _DCONFISCATESETUPDATE, value, "DCONFISCATESETUPDATE"); }
+        }
+
         private DateTime? _DDATEOFPLEDGE;
         [DataMember]
         public DateTime? DDATEOFPLEDGE
         {
             get { return _DDATEOFPLEDGE; }
             set { SetValue(ref _DDATEOFPLEDGE, value, "DDATEOFPLEDGE"); }
+        }
+
+        private DateTime? _DDATEOFRECEIPT;
+        [DataMember]
+        public DateTime? DDATEOFRECEIPT
+        {
+            get { return _DDATEOFRECEIPT; }
+            set { SetValue(ref _DDATEOFRECEIPT, value, "DDATEOFRECEIPT"); }
         }
 
         private DateTime? _DPLEDGEEXPDATE;
@@ -86,6 +206,22 @@ namespace BelmeRa.Model.Transactions
         {
             get { return _NPLEDGESEQUENCENO; }
             set { SetValue(ref _NPLEDGESEQUENCENO, value, "NPLEDGESEQUENCENO"); }
+        }
+
+        private int? _NPLEDGEVALUE;
+        [DataMember]
+        public int? NPLEDGEVALUE
+        {
+            get { return _NPLEDGEVALUE; }
+            set { SetValue(ref _NPLEDGEVALUE, value, "NPLEDGEVALUE"); }
+        }
+
+        private int? _NQUANTITY;
+        [DataMember]
+        public int? NQUANTITY
+        {
+            get { return _NQUANTITY; }
+            set { SetValue(ref _NQUANTITY, value, "NQUANTITY"); }
         }
 
         private int _NSERIALNO;

@@ -32,9 +32,9 @@ namespace BelmeRa.Model.Transactions
             set { SetValue(ref _CSERIALNO, value, "CSERIALNO"); }
         }
 
-        private string _CSLIPNO;
+        private object[] _CSLIPNO;
         [DataMember]
-        public string CSLIPNO
+        public object[] CSLIPNO
         {
             get { return _CSLIPNO; }
             set { SetValue(ref _CSLIPNO, value, "CSLIPNO"); }

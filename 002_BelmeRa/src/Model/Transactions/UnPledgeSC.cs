@@ -16,9 +16,9 @@ namespace BelmeRa.Model.Transactions
             set { SetValue(ref _CAGREEMENTNO, value, "CAGREEMENTNO"); }
         }
 
-        private int _CCCID;
+        private string _CCCID;
         [DataMember]
-        public int CCCID
+        public string CCCID
         {
             get { return _CCCID; }
             set { SetValue(ref _CCCID, value, "CCCID"); }
@@ -296,6 +296,14 @@ namespace BelmeRa.Model.Transactions
             set { SetValue(ref _NPLEDGESUBTRAN, value, "NPLEDGESUBTRAN"); }
         }
 
+        private int? _NSEQUENCENO;
+        [DataMember]
+        public int? NSEQUENCENO
+        {
+            get { return _NSEQUENCENO; }
+            set { SetValue(ref _NSEQUENCENO, value, "NSEQUENCENO"); }
+        }
+
         private int _NSERIALNO;
         [DataMember]
         public int NSERIALNO
@@ -310,6 +318,14 @@ namespace BelmeRa.Model.Transactions
         {
             get { return _NTOTCONFISCATEQUANTITY; }
             set { SetValue(ref _NTOTCONFISCATEQUANTITY, value, "NTOTCONFISCATEQUANTITY"); }
+        }
+
+        private int? _NTOTUNPLEDGEQTY;
+        [DataMember]
+        public int? NTOTUNPLEDGEQTY
+        {
+            get { return _NTOTUNPLEDGEQTY; }
+            set { SetValue(ref _NTOTUNPLEDGEQTY, value, "NTOTUNPLEDGEQTY"); }
         }
 
         private double _NTOTUNPLEDGEQUANTITY;

@@ -64,17 +64,17 @@ namespace BelmeRa.Model.Transactions
             set { SetValue(ref _CRRFNUMBER, value, "CRRFNUMBER"); }
         }
 
-        private DateTime? _DENTRYDATE;
+        private DateTime _DENTRYDATE;
         [DataMember]
-        public DateTime? DENTRYDATE
+        public DateTime DENTRYDATE
         {
             get { return _DENTRYDATE; }
             set { SetValue(ref _DENTRYDATE, value, "DENTRYDATE"); }
         }
 
-        private DateTime? _DREJECTDATE;
+        private DateTime _DREJECTDATE;
         [DataMember]
-        public DateTime? DREJECTDATE
+        public DateTime DREJECTDATE
         {
             get { return _DREJECTDATE; }
             set { SetValue(ref _DREJECTDATE, value, "DREJECTDATE"); }

@@ -39,5 +39,13 @@ namespace BelmeRa.Model.Utilities
             get { return _FINANCIALYEAR; }
             set { SetValue(ref _FINANCIALYEAR, value, "FINANCIALYEAR"); }
         }
+
+        private string _HeaderTitle;
+        [DataMember]
+        public string HeaderTitle
+        {
+            get { return _HeaderTitle; }
+            set { SetValue(ref _HeaderTitle, value, "HeaderTitle"); }
+        }
     }
 }

@@ -14,7 +14,7 @@ using System.Windows.Markup;
 using Data = BelmeRa.Model.Helpers.Data;
 using AppHelpers = BelmeRa.Model.Helpers.ModelApplicationHelper;
 using DevExpress.Xpf.Editors;
-using Decompressor = BelmeRa.Model.Helpers.Decompressor;
+using Decompressor = BelmeRa.Decompressor;
 
 namespace BelmeRa.Report.Controls
 {

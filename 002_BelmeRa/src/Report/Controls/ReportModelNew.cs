@@ -6,7 +6,6 @@ using DevExpress.XtraReports.UI;
 using BelmeRa.BLL;
 using BelmeRa.Model;
 using BelmeRa.Model.Reports;
-using BelmeRa.Model.Reports.ReportParameters;
 using BelmeRa.Report.Rpt.CommonRpt;
 using System;
 using System.Collections.Generic;

@@ -4,7 +4,6 @@ using System.Collections.ObjectModel;
 using System.Linq;
 using System.Windows;
 using AppControls;
-using AppMessages;
 using DevExpress.Xpf.Editors;
 using DevExpress.Xpf.Editors.Native;
 using DevExpress.Xpf.Editors.Validation.Native;

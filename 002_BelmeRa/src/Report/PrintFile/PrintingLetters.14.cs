@@ -6,14 +6,8 @@ using System.Text;
 using System.ComponentModel;
 using System.Windows.Forms;
 using Ionic.Zip;
-using BuildingBlocks;
-using BelmeRa.UI;
 using BelmeRa.Model;
 using BelmeRa.Model.Reports;
-using BelmeRa.BLL.ReportBLL.PrintsListingBLL;
-using BelmeRa.BLL.UpdateTrasactinBLL.CopyFiles;
-using BelmeRa.Mixed;
-using BelmeRa.DAL.ReportDAL;
 
 namespace BelmeRa.Report.PrintFile
 {

@@ -2,24 +2,15 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using BelmeRa.Model.Reports;
-using BelmeRa.BLL.Processors;
 using BelmeRa.Model;
-using BelmeRa.Enums;
 using System.Data;
 using DevExpress.Xpf.Printing;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraReports.UI;
-using BelmeRa.BLL.ClientSetupManager;
 using System.Windows;
 using System.Data.SqlClient;
 using System.Security.AccessControl;
 using System.Runtime.InteropServices;
-using BelmeRa.Model.Clients;
-using BelmeRa.Entity.Processors.CDSLEntityTableAdapters;
-using BelmeRa.Entity;
-using BelmeRa.BLL.DependantDetailsManager;
-using BelmeRa.BLL.Report.PrintFile;
-using BelmeRa.BLL.CorporateManager.CreditNoteManager;
 namespace BelmeRa.Report.PrintFile
 {
     public partial class PrintingLetters

@@ -6,7 +6,6 @@ using System.Linq;
 using System.Text;
 using BelmeRa.Model;
 using BelmeRa.Model.Reports;
-using BelmeRa.Model.Reports.Common;
 using BelmeRa.Model.Reports.Letters;
 
 namespace BelmeRa.Report.PrintFile

@@ -1,5 +1,4 @@
 using DevExpress.XtraReports.UI;
-using BelmeRa.BusinessRules;
 using BelmeRa.Model;
 using BelmeRa.Model.Reports;
 using BelmeRa.Model.Reports.Letters;

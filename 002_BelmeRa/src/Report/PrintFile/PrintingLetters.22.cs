@@ -5,7 +5,6 @@ using System.IO;
 using BelmeRa.Model;
 using BelmeRa.Model.Reports;
 using System.Windows.Forms;
-using BelmeRa.Model.SupportClass;
 using Brush = System.Windows.Media.Brush;
 using Brushes = System.Windows.Media.Brushes;
 using SolidColorBrush = System.Windows.Media.SolidColorBrush;

@@ -1,15 +1,7 @@
 using DevExpress.XtraRichEdit;
 using BelmeRa;
-using BelmeRa.Businesslogic.CDSL;
 using BelmeRa.BLL;
-using BelmeRa.BLL.Billing;
-using BelmeRa.BLL.CDSL_TO;
-using BelmeRa.BLL.CSt;
-using BelmeRa.BLL.ImportExport;
 using BelmeRa.Model;
-using BelmeRa.Model.Billing;
-using BelmeRa.Model.CDSL;
-using BelmeRa.Model.CSt;
 using BelmeRa.Model.Reports;
 using BelmeRa.Report.PrintFile;
 using System;

@@ -9,7 +9,6 @@ using System.Drawing.Printing;
 using System.ComponentModel;
 using System.Windows.Forms;
 using BelmeRa.BLL;
-using BelmeRa.BLL.DataAccess;
 using BelmeRa.Model;
 using BelmeRa.Model.Reports;
 

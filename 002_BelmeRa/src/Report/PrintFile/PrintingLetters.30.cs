@@ -1,4 +1,3 @@
-using BelmeRa.Common.Util;
 using BelmeRa.Model;
 using System;
 

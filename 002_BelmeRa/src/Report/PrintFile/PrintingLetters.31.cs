@@ -4,7 +4,6 @@ using System.Data;
 using System.Linq;
 using BelmeRa.Model;
 using BelmeRa.Model.Reports;
-using BelmeRa.BLL.Report;
 using System.IO;
 using System.Text;
 using System.Windows;

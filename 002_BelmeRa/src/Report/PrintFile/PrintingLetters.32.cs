@@ -5,7 +5,6 @@ using System.Drawing.Printing;
 using System.Windows;
 using System.Windows.Forms;
 using BelmeRa.Model;
-using BelmeRa.BLL.Business;
 
 namespace BelmeRa.Report.PrintFile
 {

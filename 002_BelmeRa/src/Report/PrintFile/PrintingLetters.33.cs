@@ -15,8 +15,6 @@ using DevExpress.Data.Linq;
 using System.ComponentModel.DataAnnotations;
 using BelmeRa.Model;
 using BelmeRa.BLL;
-using BelmeRa.UserSettings;
-using BelmeRa.BLL.SuspenseDetails;
 using BelmeRa.Report.PrintFile;
 using BelmeRa.Model.Reports.Letters;
 

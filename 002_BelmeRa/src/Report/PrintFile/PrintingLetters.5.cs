@@ -6,12 +6,10 @@ using DevExpress.XtraPrinting;
 using BelmeRa.Model.Reports;
 using BelmeRa.BLL;
 using System.Windows.Documents;
-using BelmeRa.MenuMasterMaintance;
 using System.Windows.Controls;
 using System.Windows;
 using System.Windows.Media.Animation;
 using System.Windows.Media.TextFormatting;
-using BelmeRa.BLL.ServiceContractsData;
 using DevExpress.XtraReports;
 using DevExpress.Utils.Extensions;
 

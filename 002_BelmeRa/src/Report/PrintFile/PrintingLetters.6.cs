@@ -1,6 +1,5 @@
 #region
 
-using C0611_CC00073_BelmeRa_Model;
 using DevExpress.Xpf.Core;
 using BelmeRa.Model;
 using BelmeRa.Model.Reports;

@@ -1,12 +1,7 @@
 using DevExpress.Xpf.Ribbon;
 using DevExpress.XtraPrinting;
-using BelmeRa.BLL.EMsgDocument;
-using BelmeRa.BLL.Reports;
 using BelmeRa.Model;
-using BelmeRa.Model.EMsgDocuments;
 using BelmeRa.Model.Reports;
-using BelmeRa.UI.Control;
-using BelmeRa.UI.Control.Shared;
 using Newtonsoft.Json.Linq;
 using System.Collections.Generic;
 using System.IO;

@@ -17,7 +17,6 @@ using System.Drawing.Printing;
 
 using System.Windows.Forms;
 
-using BelmeRa.Model.Constants;
 
 using BelmeRa.Model.Reports;
 

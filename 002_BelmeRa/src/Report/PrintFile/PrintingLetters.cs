@@ -8,8 +8,6 @@ using System.Xml.Serialization;
 using Ionic.Zip;
 using BelmeRa.Model;
 using BelmeRa.Model.Reports;
-using BelmeRa.Common.BLL;
-using WelbeTec;
 using System.ComponentModel;
 
 

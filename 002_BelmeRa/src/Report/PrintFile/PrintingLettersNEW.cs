@@ -6,8 +6,6 @@ using BelmeRa.Model;
 using System.Windows;
 using System.IO;
 using BelmeRa.Model.Reports;
-using DpuGenerationModule.BLL;
-using DpuGenerationModule;
 
 namespace BelmeRa.Report.PrintFile
 {

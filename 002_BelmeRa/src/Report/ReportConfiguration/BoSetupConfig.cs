@@ -6,8 +6,6 @@ using BelmeRa.Report.Helper;
 using BelmeRa.Model.Reports;
 using BelmeRa.Model;
 using System.ServiceModel;
-using BelmeRa.BLL.ReportBLL;
-using BelmeRa.BLL.Commons;
 
 namespace BelmeRa.Report.ReportConfiguration
 {

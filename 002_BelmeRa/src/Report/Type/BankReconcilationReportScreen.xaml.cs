@@ -13,11 +13,9 @@ using DevExpress.Xpf.Printing;
 using AppControls;
 using BelmeRa.BLL;
 using BelmeRa.DataControls;
-using BelmeRa.DataControls.Interface;
 using BelmeRa.MainReportRef;
 using BelmeRa.Model;
 using BelmeRa.Report.Controls;
-using BelmeRa.Utils;
 
 namespace BelmeRa.Report.Type
 {

@@ -558,7 +558,7 @@ namespace BelmeRa.Report.Type
                     // not carried into the new one.
                     UDS1.UDSOtherDetailsCollection = new ObservableCollection<OtherDetailsSelectionSC>();
 
-                    MyTableViewEx.BeginEdit(UDS1.Details);
+                    UDS1.Details.BeginEditExtended();
                     // The keys must match the resource keys in the XAML. The as cast gives null
                     // for a missing key, and Begin would then throw.
                     Storyboard folderAnimation = this.Resources["UDSAdvanced"] as Storyboard;
@@ -570,7 +570,7 @@ namespace BelmeRa.Report.Type
                     _ReportData.NONE = true;
                     _ReportData.CODE = false;
                     _ReportData.ALPHA = false;
-                    MyTableViewEx.CancelEdit(UDS1.Details);
+                    UDS1.Details.CancelEditExtended();
                     Storyboard folderAnimation = this.Resources["UDSNormal"] as Storyboard;
                     folderAnimation.Begin();
                 }
@@ -875,7 +875,7 @@ namespace BelmeRa.Report.Type
             {
                 // Focus goes to the DP selector in a multi-DP setup, otherwise to the from-client
                 // field.
-                return Company.IsMultiDP ? ReportSelectionCriteria.cmbDp : ReportSelectionCriteria.cmbFromClientId;
+                return Company.IsMultiDP ? ReportSelectionCriteria.dpComboEdit : ReportSelectionCriteria.cmbFromClientId;
             }
         }
 

@@ -448,7 +448,7 @@ namespace BelmeRa.Report.Type
                 // On multi-DP companies focus starts on the from-date; otherwise it starts on the
                 // refresh button.
                 if (Company.IsMultiDP)
-                    return _ReportCriteria.dtpFromDate;
+                    return _ReportCriteria.dateFrom;
                 return _ReportCriteria.RefreshButton;
             }
         }

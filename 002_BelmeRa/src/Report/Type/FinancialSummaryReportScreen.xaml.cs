@@ -453,7 +453,7 @@ namespace BelmeRa.Report.Type
                 // company selector.
                 if (Company.IsMultiDP)
                 {
-                    return dpSelectionCriteria.cboDPID;
+                    return dpSelectionCriteria.dpComboEdit;
                 }
                 return dpSelectionCriteria.cboCompany;
             }

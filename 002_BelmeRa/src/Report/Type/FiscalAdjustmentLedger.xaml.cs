@@ -391,7 +391,7 @@ this.SetBranchEditable(true);
                 // default criteria editor.
                 if (Company.IsMultiDP)
                 {
-                    return this.reportSelectionCriteria.DPComboBox;
+                    return this.reportSelectionCriteria.dpComboEdit;
                 }
                 return this.reportSelectionCriteria.DefaultEdit;
             }

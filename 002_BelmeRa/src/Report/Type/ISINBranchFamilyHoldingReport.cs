@@ -587,7 +587,7 @@ namespace BelmeRa.Report.Type
                 _ReportData.ALPHA = false;
                 // The resources must hold Storyboards keyed Group0 and Group1, or the cast yields
                 // null and Begin throws.
-                MyTableViewEx.CancelEdit(UDSOtherDetails.EntryTable);
+                UDSOtherDetails.EntryTable.CancelEditExtended();
                 (this.Resources["Group0"] as Storyboard).Begin();
             }
             else
@@ -599,7 +599,7 @@ namespace BelmeRa.Report.Type
                 // Turning UDS on always starts with a new empty collection, so entries from an
                 // earlier UDS selection are not kept.
                 UDSOtherDetails.UDSOtherDetailsCollection = new System.Collections.ObjectModel.ObservableCollection<OtherDetailsSelectionSC>();
-                MyTableViewEx.BeginEdit(UDSOtherDetails.EntryTable);
+                UDSOtherDetails.EntryTable.BeginEditExtended();
                 (this.Resources["Group1"] as Storyboard).Begin();
             }
         }
@@ -999,7 +999,7 @@ namespace BelmeRa.Report.Type
                 // does.
                 if (Company.IsMultiDP)
                 {
-                    return this.ReportCriteria.SearchComboDP;
+                    return this.ReportCriteria.dpComboEdit;
                 }
                 else
                 {

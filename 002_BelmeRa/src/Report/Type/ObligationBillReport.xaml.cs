@@ -8,7 +8,6 @@ using BelmeRa.Model.Reports;
 using BelmeRa.Model.Reports.Main_Reports;
 using BelmeRa.Report.Controls;
 using BelmeRa.Report.Rpt.MainReports.ClientWiseDetails;
-using BelmeRa.ClsLoginConnection;
 using System;
 using System.Collections.Generic;
 using System.Linq;

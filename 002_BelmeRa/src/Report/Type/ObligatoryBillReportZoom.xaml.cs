@@ -6,8 +6,6 @@ using DevExpress.XtraReports;
 
 using AppControls;
 using BelmeRa.Model;
-using BelmeRa.Model.Helper.Helpers;
-using BelmeRa.Model.Report_Models;
 using BelmeRa.MainReportRef;
 using BelmeRa.Model.Reports.Main_Reports;
 using System.Windows.Controls;

@@ -75,7 +75,7 @@ namespace BelmeRa.Report.Type
                 // control on the screen is.
                 if ((ReportData as ReportBaseSC).UDS)
                 {
-                    if (!MyValidationHelper.IsValid(_UDSControl._UDSTableEdit))
+                    if (!MyValidationHelper.IsValid(_UDSControl.dgvUDSSearchView))
                     {
                         ShowValidationError();
                         return false;
@@ -117,7 +117,7 @@ namespace BelmeRa.Report.Type
             {
                 if ((ReportData as ReportBaseSC).UDS)
                 {
-                    if (!MyValidationHelper.IsValid(_UDSControl._UDSTableEdit))
+                    if (!MyValidationHelper.IsValid(_UDSControl.dgvUDSSearchView))
                     {
                         ShowValidationError();
                         return false;
@@ -190,8 +190,8 @@ namespace BelmeRa.Report.Type
         {
             // ReportData is null after Dispose.
             if (ReportData != null) (ReportData as ReportBaseSC).Clear();
-            MyControlManager.SetIsRequired(_ClientCntrols._TxtFromClientId, false);
-            MyControlManager.SetIsRequired(_ClientCntrols._TxtToClientId, false);
+            MyControlManager.SetIsRequired(_ClientCntrols.TxtFromCODE, false);
+            MyControlManager.SetIsRequired(_ClientCntrols.TxtToCODE, false);
         }
 
         private void SetReportControlsVisibility(bool isVisible)
@@ -356,7 +356,7 @@ namespace BelmeRa.Report.Type
                 // Every switch to upload mode starts from an empty list, with the grid in edit
                 // mode.
                 _UDSControl.UDSClientCollection = new ObservableCollection<SelectedClientSC>();
-                MyTableViewEx.BeginEdit(_UDSControl._UDSTableEdit);
+                _UDSControl.dgvUDSSearchView.BeginEditExtended();
                 _ClientCntrols.ResetClient();
                 ((Storyboard)Resources["UDSDisableAnimation"]).Begin();
             }
@@ -366,7 +366,7 @@ namespace BelmeRa.Report.Type
                 (ReportData as ReportBaseSC).NONE = true;
                 (ReportData as ReportBaseSC).CODE = false;
                 (ReportData as ReportBaseSC).ALPHA = false;
-                MyTableViewEx.CancelEdit(_UDSControl._UDSTableEdit);
+                _UDSControl.dgvUDSSearchView.CancelEditExtended();
                 _UDSControl.GetCounts();
                 ((Storyboard)Resources["UDSOffAnimation"]).Begin();
             }

@@ -1,4 +1,3 @@
-using app;
 
 using AppControls;
 
@@ -7,7 +6,6 @@ using DevExpress.XtraPrinting;
 
 using BelmeRa.Model;
 using BelmeRa.Model.Reports.Main_Reports;
-using BelmeRa.ViewModel;
 
 using System;
 using System.Collections;
@@ -60,7 +58,7 @@ namespace BelmeRa.Report.Type
             crudControl.SetEnable(ButtonType.Search, false);
             // Entering a client code is what triggers the service call; there is no separate
             // search action.
-            FromToCode.TxtFromCode.Validate += TxtFromCODE_Validate;
+            FromToCode.TxtFromCODE.Validate += TxtFromCODE_Validate;
             FromToCode.ClearFromData();
         }
 
@@ -88,7 +86,7 @@ namespace BelmeRa.Report.Type
             _ReportDataScreen = null;
             //Dispose Events
             ExcludeHoldingWithNoTransaction.EditValueChanged -= new EditValueChangedEventHandler(chkValuation_EditValueChanged);
-            FromToCode.TxtFromCode.Validate -= TxtFromCODE_Validate;
+            FromToCode.TxtFromCODE.Validate -= TxtFromCODE_Validate;
             myFromToFamily = null;
             cmbDPPM = null;
             cboData = null;

@@ -9,7 +9,6 @@ using System.Linq;
 using System.Text;
 using DevExpress.Xpf.Grid;
 using DevExpress.Xpf.Editors.Settings;
-using BelmeRa.Model.Books.Received;
 using DevExpress.Xpf.Core.Native;
 using System.Windows;
 using BelmeRa.Masters.Client;

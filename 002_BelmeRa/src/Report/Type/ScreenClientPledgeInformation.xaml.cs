@@ -211,9 +211,9 @@ namespace BelmeRa.Report.Type
                 // from-date.
                 if (Program.Company.IsMultiDP)
                 {
-                    return this.ReportCriteria.CmbDP;
+                    return this.ReportCriteria.dpComboEdit;
                 }
-                return this.ReportCriteria.DtpFromDate;
+                return this.ReportCriteria.dateFrom;
             }
         }
 

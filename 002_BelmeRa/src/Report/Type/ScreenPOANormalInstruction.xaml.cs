@@ -13,7 +13,6 @@ using BelmeRa.Report;
 using DevExpress.Xpf.Grid;
 using DevExpress.Xpf.Editors;
 using BelmeRa.DataControls;
-using BelmeRa.Checks;
 using BelmeRa.MainReportRef;
 using DevExpress.XtraPrinting;
 

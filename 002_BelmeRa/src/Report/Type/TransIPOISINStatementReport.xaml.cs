@@ -12,7 +12,6 @@ using DevExpress.Xpf.LayoutControl;
 using BelmeRa.Model;
 using BelmeRa.Model.Reports;
 using BelmeRa.Model.Reports.Main_Reports;
-using BelmeRa.Model.Validation;
 using BelmeRa.Report.Controls;
 using BelmeRa.Report.Rpt.MainReports;
 using Microsoft.Win32;
@@ -287,7 +286,7 @@ namespace BelmeRa.Report.Type
                 // selection carries over.
                 _UDSControl.UDSOtherDetailsCollection = new System.Collections.ObjectModel.ObservableCollection<OtherDetailsSelectionSC>();
 
-                MyTableViewEx.BeginEdit(_UDSControl.tableView);
+                _UDSControl.dgvUDSSearchView.BeginEditExtended();
                 _OtherListControl.List();
 
                 // ShowStoryboard1 makes the UDS group visible and ShowStoryboard2 collapses it.
@@ -301,7 +300,7 @@ namespace BelmeRa.Report.Type
                 _ReportData.CODE = false;
                 _ReportData.ALPHA = false;
 
-                MyTableViewEx.CancelEdit(_UDSControl.tableView);
+                _UDSControl.dgvUDSSearchView.CancelEditExtended();
                 _UDSControl.SetDefaultSelection();
 
                 Storyboard sb = this.Resources["ShowStoryboard2"] as Storyboard;

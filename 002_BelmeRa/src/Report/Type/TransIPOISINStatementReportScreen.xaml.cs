@@ -65,7 +65,7 @@ namespace BelmeRa.Report.Type
             LoadOtherUIParam();
             _CRUD.SetEnable(ButtonType.Excel, false);
             _CRUD.SetEnable(ButtonType.ProductionCallLetter, false);
-            MyControlManager.SetIsRequired(_ReportType.txtFromCode, true);
+            MyControlManager.SetIsRequired(_ReportType.TxtFromCODE, true);
         }
 
         public IList _TransIPOISINStatementDataList
@@ -528,7 +528,7 @@ namespace BelmeRa.Report.Type
                 _MainReportSrvClient.GetDataForIsinTransactionCompleted -= new EventHandler<MainReportRef.GetDataForIsinTransactionCompletedEventArgs>(_MainReportSrvClient_GetDataForIsinTransactionCompleted);
                 _MainReportSrvClient = null;
             }
-            _ReportType.txtFromCode.Validate -= new ValidateEventHandler(TxtFromCODE_Validate);
+            _ReportType.TxtFromCODE.Validate -= new ValidateEventHandler(TxtFromCODE_Validate);
             _ReportType.KeyDown -= new KeyEventHandler(OtherListControl_KeyDown);
             dgvTransIPOISINStatement.CustomSummary -= new CustomSummaryEventHandler(DgvTransIPOISINStatement_CustomSummary);
             tblvTransIPOISINStatement.ShowGridMenu -= new GridMenuEventHandler(DgvTransIPOISINStatementView_ShowGridMenu);

@@ -299,7 +299,7 @@ namespace BelmeRa.Report.Type
                     ReportData.NONE = true;
                     ReportData.CODE = false;
                     ReportData.ALPHA = false;
-                    grdOtherList.tableView.CancelEdit();
+                    grdOtherList.dgvUDSSearchView.CancelEdit();
                     (Resources["NormalizeSlider"] as System.Windows.Media.Animation.Storyboard).Begin();
 
                 }
@@ -312,7 +312,7 @@ namespace BelmeRa.Report.Type
                     // A new collection replaces the old one, not just clearing it, so the grid
                     // starts empty every time UDS is turned on.
                     grdOtherList.UDSOtherDetailsCollection = new ObservableCollection<OtherDetailsSelectionSC>();
-                    grdOtherList.tableView.BeginEdit();
+                    grdOtherList.dgvUDSSearchView.BeginEdit();
                     (Resources["NormalizeSliderReverse"] as System.Windows.Media.Animation.Storyboard).Begin();
 
                 }

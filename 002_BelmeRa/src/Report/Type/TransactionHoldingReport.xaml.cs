@@ -373,7 +373,7 @@ namespace BelmeRa.Report.Type
                     ClientDetails.Visibility = Visibility.Collapsed;
                     grpClientSelection.Visibility = Visibility.Collapsed;
                     reportSelectionCriteria.IsFromDateVisible = Visibility.Collapsed;
-                    reportSelectionCriteria.ToDateEdit.Visibility = Visibility.Collapsed;
+                    reportSelectionCriteria.dateTo.Visibility = Visibility.Collapsed;
                     chkNoHoldingClientRequired.Visibility = Visibility.Collapsed;
                     grpOptions.Visibility = Visibility.Collapsed;
                     grpClientStatus.Visibility = Visibility.Collapsed;
@@ -424,8 +424,8 @@ namespace BelmeRa.Report.Type
                     chkShowFreeDematClient.Visibility = Visibility.Collapsed;
                     grpClosingLetter.Visibility = Visibility.Collapsed;
                     grpLetterMessages.Visibility = Visibility.Collapsed;
-                    reportSelectionCriteria.ToDateEdit.Visibility = Visibility.Collapsed;
-                    reportSelectionCriteria.FromDateEdit.Visibility = Visibility.Collapsed;
+                    reportSelectionCriteria.dateTo.Visibility = Visibility.Collapsed;
+                    reportSelectionCriteria.dateFrom.Visibility = Visibility.Collapsed;
                     grpPanOption.Visibility = Visibility.Collapsed;
                     UCPanNoControl.Visibility = Visibility.Collapsed;
                     GetCmbClientStatusItemSource();
@@ -445,8 +445,8 @@ namespace BelmeRa.Report.Type
                     ClientDetails.ReportType = ReportNames.CLOSING_LETTER;
                     currentSubject = AppControls.AppMessages.LETTER_MSG_CLOSING_LETTER;
                     ClientTypeLayout.VerticalAlignment = System.Windows.VerticalAlignment.Top;
-                    reportSelectionCriteria.FromDateEdit.Label = "TRADE DATE";
-                    reportSelectionCriteria.ToDateEdit.Label = "TRADE DATE(TO)";
+                    reportSelectionCriteria.dateFrom.Label = "TRADE DATE";
+                    reportSelectionCriteria.dateTo.Label = "TRADE DATE(TO)";
                     grpClosingLetter.Visibility = Visibility.Visible;
                     grpLetterMessages.Visibility = Visibility.Visible;
                     chkShowDpMessages.Visibility = Visibility.Collapsed;
@@ -505,7 +505,7 @@ namespace BelmeRa.Report.Type
                     chkLedger.HorizontalAlignment = System.Windows.HorizontalAlignment.Center;
                     lyiLedgerDate.HorizontalAlignment = System.Windows.HorizontalAlignment.Center;
                     ddpLedgerDate.HorizontalAlignment = System.Windows.HorizontalAlignment.Center;
-                    reportSelectionCriteria.FromDateEdit.Label = AppMessages.LABEL_TRANS_FROM_DATE;
+                    reportSelectionCriteria.dateFrom.Label = AppMessages.LABEL_TRANS_FROM_DATE;
                     break;
 
                 case WindowType.ALL_TRANSACTION_HOLDING_REPORT:
@@ -538,7 +538,7 @@ namespace BelmeRa.Report.Type
                     grpLetterMessages.Visibility = Visibility.Collapsed;
                     grpPanOption.Visibility = Visibility.Collapsed;
                     UCPanNoControl.Visibility = Visibility.Collapsed;
-                    reportSelectionCriteria.FromDateEdit.Label = AppMessages.LABEL_TRANS_FROM_DATE;
+                    reportSelectionCriteria.dateFrom.Label = AppMessages.LABEL_TRANS_FROM_DATE;
                     break;
 
             }
@@ -1166,7 +1166,7 @@ namespace BelmeRa.Report.Type
                 _ReportData.NONE = true;
                 _ReportData.CODE = false;
                 _ReportData.ALPHA = false;
-                MyTableViewEx.CancelEdit(UDSClientSelection.BandedView);
+                UDSClientSelection.BandedView.CancelEditExtended();
                 (Resources["HideUDS"] as Storyboard).Begin();
                 return;
             }
@@ -1175,7 +1175,7 @@ namespace BelmeRa.Report.Type
             _ReportData.CODE = false;
             _ReportData.ALPHA = false;
             UDSClientSelection.UDSClientCollection = new ObservableCollection<SelectedClientSC>();
-            MyTableViewEx.BeginEdit(UDSClientSelection.BandedView);
+            UDSClientSelection.BandedView.BeginEditExtended();
             (Resources["ShowUDS"] as Storyboard).Begin();
         }
 
@@ -1305,7 +1305,7 @@ namespace BelmeRa.Report.Type
             get
             {
                 if (Company.IsMultiDP)
-                    return reportSelectionCriteria.cboOutputMode;
+                    return reportSelectionCriteria.cmbDestination;
                 else
                     return reportSelectionCriteria.rbAll;
             }

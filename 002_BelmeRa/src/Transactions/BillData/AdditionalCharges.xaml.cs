@@ -21,16 +21,13 @@ using DevExpress.Xpf.Docking;
 using DevExpress.Xpf.Grid;
 using DevExpress.Xpf.Editors;
 
-using BelmeRa.ClientRef;
 using BelmeRa.Model.Transactions;
 using BelmeRa.TransactionsRef;
-using BelmeRa.ErrorLogRef;
 using BelmeRa.Transactions.BillData;
 using System.Data.OleDb;
 using System.Data.Common;
 using BelmeRa.Model;
 using BelmeRa.DataControls;
-using BelmeRa.CommonServiceRef;
 using BelmeRa.Model.Reports;
 #endregion
 

@@ -536,7 +536,7 @@ namespace BelmeRa.Transactions.BillData
                 // them.
                 lgParameters.IsEnabled = false;
                 ClearControl();
-                MyTableViewEx.BeginEdit(tlvMissingCloseRate);
+                tlvMissingCloseRate.BeginEditExtended();
                 // The handler is attached for each call and detached in the completion handler, so
                 // repeated refreshes do not stack subscriptions. Removing with a new delegate
                 // works because delegates compare by target and method.

@@ -2,7 +2,6 @@ using AppControls;
 using BelmeRa.File;
 using BelmeRa.Model;
 using BelmeRa.Model.Reports;
-using BelmeRa.Model.Security;
 using BelmeRa.Model.Transactions;
 using BelmeRa.Report.Controls;
 using BelmeRa.TransactionsRef;

@@ -4,7 +4,6 @@ using DevExpress.Xpf.Editors;
 using DevExpress.Xpf.Grid;
 using DevExpress.XtraPrinting;
 using BelmeRa.Model;
-using BelmeRa.Model.BackOffice;
 using BelmeRa.Model.Transactions;
 using BelmeRa.TransactionsRef;
 using System;
@@ -526,7 +525,7 @@ namespace BelmeRa.Transactions.BillData
             VLstBillAmendData = Container.GetSourceOfType<List<BillAmendmentDataSC>>(0);
             DgvBillAmendmentDatalist = VLstBillAmendData;
             grp_BillAmendmentData.Header = string.Format("History of Bills Amended             {0}", string.Empty.PadRight(160));
-            MyTableViewEx.BeginEdit(dgvBillAmendmentDataView);
+            dgvBillAmendmentDataView.BeginEditExtended();
         }
 
         /// <summary>

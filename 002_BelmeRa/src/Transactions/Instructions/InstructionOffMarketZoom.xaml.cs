@@ -1,8 +1,5 @@
 using DevExpress.Data.Async.Helpers;
-using BelmeRa.BLL.Transactions;
-using BelmeRa.Model.Report;
 using BelmeRa.Model.Transactions;
-using BelmeRa.Util;
 using System.Collections.Generic;
 using System.Windows;
 

@@ -1,5 +1,4 @@
 using DevExpress.Xpf.Grid;
-using BelmeRa.ModelRef;
 using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
@@ -10,7 +9,6 @@ using System.ServiceModel;
 using DevExpress.Xpf.Printing;
 using System.ServiceModel.Description;
 using System.Windows.Controls;
-using BelmeRa.UserControls;
 using System.Windows.Markup;
 using DevExpress.Xpf.Editors.Validation.Native;
 using DevExpress.Mvvm.UI;
@@ -18,15 +16,10 @@ using BelmeRa.DataControls;
 using BelmeRa.BLL;
 using DevExpress.Data;
 using AppControls;
-using BelmeRa.BLL.TransactionsRef;
-using BelmeRa.Styles;
 using BelmeRa.Model;
 using BelmeRa.Model.Masters;
 using BelmeRa.Model.Transactions;
 using DevExpress.Xpf.Editors;
-using BelmeRa.UserControls.Controls.Searches;
-using BelmeRa.Utility;
-using BelmeRa.UserControls.Controls.Classification;
 using DevExpress.Xpf.Grid.Native;
 
 namespace BelmeRa.Transactions.Instructions

@@ -1,20 +1,13 @@
 using System.Windows;
 using System.Windows.Controls;
 using DevExpress.Xpf.Editors.Validation;
-using BelmeRa.Model.Instructions.Verify;
 using AppControls;
-using BelmeRa.BLL.BoInstructions;
-using BelmeRa.DataControls.CaptureDeviceSelection;
 using BelmeRa.BLL;
 using System.ServiceModel;
 using BelmeRa.Model.Masters;
-using BelmeRa.Model.Instructions;
-using BelmeRa.Model.Transactions.Instructions;
 using BelmeRa.Model;
 using BelmeRa.DataControls;
 using DevExpress.Xpf.Grid;
-using BelmeRa.Model.Enum;
-using BelmeRa.Model.Files;
 
 namespace BelmeRa.Transactions.Instructions
 {

@@ -7,7 +7,6 @@ using System.Windows;
 using System.Windows.Controls;
 using DevExpress.Xpf.Grid;
 using BelmeRa.Model;
-using BelmeRa.Model.CdslApi;
 using BelmeRa.Model.Masters;
 using BelmeRa.Model.Transactions;
 using BelmeRa.TransactionsRef;

@@ -11,7 +11,6 @@ using BelmeRa.Model.Masters;
 using BelmeRa.Model.Transactions;
 using DevExpress.Xpf.Editors;
 using DevExpress.Data;
-using BelmeRa.Model.Masters.Settlement;
 using DevExpress.Data.Filtering;
 using AppControls;
 
@@ -121,7 +120,7 @@ namespace BelmeRa.Transactions.Instructions
 
             FormButtons.AllowSaving = true;
             IsLoading = false;
-            MyTableViewEx.BeginEdit(tableView);
+            tableView.BeginEditExtended();
             CurrInstructions.BeginEdit();
             DisableControls(true);
             UpdateTransferOption();

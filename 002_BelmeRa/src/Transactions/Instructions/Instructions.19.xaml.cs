@@ -1,8 +1,6 @@
 using AppControls;
 using BelmeRa.Model;
 using BelmeRa.Model.Reports;
-using BelmeRa.Model.Tables;
-using BelmeRa.Model.Tables.BelmeraLive;
 using BelmeRa.Model.Transactions;
 using Microsoft.Win32;
 using System;

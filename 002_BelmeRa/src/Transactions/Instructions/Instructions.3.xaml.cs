@@ -1,8 +1,6 @@
 using AppControls;
 using DevExpress.Xpf.Editors;
 using DevExpress.Xpf.Grid;
-using BelmeRa.DPM.HelperClasses;
-using BelmeRa.DPM.Report.ReportFactory;
 using BelmeRa.Model;
 using BelmeRa.Model.Helpers;
 using BelmeRa.Model.Transactions;
@@ -10,10 +8,7 @@ using System;
 using System.Collections.ObjectModel;
 using System.IO;
 using System.Windows.Controls;
-using BelmeRa.HelperMessages;
-using AppControls.ReportSetter;
 using static BelmeRa.BusinessFactory.ReadDerivativeTransactionData;
-using BelmeRa.BusinessFactory;
 namespace BelmeRa.Transactions.Instructions
 {
     /// <summary>
@@ -73,7 +68,7 @@ namespace BelmeRa.Transactions.Instructions
             // cannot run until a slip is set up again.
             CurrInstructions = null;
             InstructionMarketType = null;
-            MyTableViewEx.CancelEdit(dgvItemISIN);
+            dgvItemISIN.CancelEditExtended();
             InstructionISIN = new ObservableCollection<InstructionISINSC>();
             InstructionBOHoldings = new ObservableCollection<InstructionBOHoldingSC>();
             ((LookUpEditBase)cmbOrderStatus).SelectedIndex = -1;

@@ -3,7 +3,6 @@ using DevExpress.Xpf.Editors;
 using DevExpress.Xpf.Editors.Settings;
 using DevExpress.Xpf.Grid;
 using BelmeRa.Model;
-using BelmeRa.Model.Setup.ParameterMaintenance;
 using BelmeRa.Model.Transactions;
 using System;
 using System.Collections.Generic;

@@ -1,7 +1,6 @@
 using AppControls;
 using DevExpress.Xpf.Grid;
 using BelmeRa.BLL;
-using BelmeRa.BusyClasses;
 using System;
 using System.Collections.Generic;
 using System.Linq;

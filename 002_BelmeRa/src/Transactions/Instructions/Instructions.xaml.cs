@@ -3,17 +3,12 @@ using DevExpress.Office.History;
 using DevExpress.Utils;
 using DevExpress.Xpf.Bars;
 using DevExpress.Xpf.Grid;
-using BelmeRa.BLL.Masters;
-using BelmeRa.BLL.Transactions;
 using BelmeRa.FileRef;
 using BelmeRa.HelpersRef;
 using BelmeRa.MastersRef;
 using BelmeRa.Model;
-using BelmeRa.Model.Common;
 using BelmeRa.Model.Masters;
 using BelmeRa.Model.Masters.Client;
-using BelmeRa.Model.Message;
-using BelmeRa.Model.Reporting.Annexure;
 using BelmeRa.Model.Transactions;
 using BelmeRa.TransactionsRef;
 using System;
@@ -39,12 +34,10 @@ using Control = System.Windows.Controls.Control;
 using DataGrid = DevExpress.Xpf.Grid.DataControlBase;
 using Exception = System.Exception;
 using MenuItem = System.Windows.Controls.MenuItem;
-using MessageBox = AppControls.MessageBox;
+using MessageBox = AppControls.MyMessageBox;
 using System.Collections.ObjectModel;
 using DevExpress.Xpf.Bars.Native;
 using System.Windows.Threading;
-using BelmeRa.Model.Compliance;
-using BelmeRa.Model.Transactions.BackOffice;
 namespace BelmeRa.Transactions.Instructions
 {
     /// <summary>

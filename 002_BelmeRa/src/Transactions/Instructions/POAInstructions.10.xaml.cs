@@ -7,18 +7,12 @@ using DevExpress.Xpf.Core;
 using System.Windows;
 using BelmeRa.Model;
 using BelmeRa.Model.Transactions;
-using BelmeRa.Search;
-using BelmeRa.Exports;
 using BelmeRa.Model.Masters;
 using BelmeRa.BLL;
 using System.Windows.Markup;
-using BelmeRa.Imports;
 using System.ServiceModel;
-using BelmeRa.Module.Sys.Enums;
 using BelmeRa.Model.Masters.Client;
-using BelmeRa.LedgerAccountsRef;
 using BelmeRa.TransactionsRef;
-using BelmeRa.EMAILSERVICE;
 using BelmeRa.HelpersRef;
 
 namespace BelmeRa.Transactions.Instructions

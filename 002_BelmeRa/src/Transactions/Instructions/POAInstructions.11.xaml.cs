@@ -10,7 +10,6 @@ using BelmeRa.HelpersRef;
 using BelmeRa.Model;
 using BelmeRa.Model.Transactions;
 using BelmeRa.TransactionsRef;
-using BelmeRa.UserControls;
 
 namespace BelmeRa.Transactions.Instructions
 {

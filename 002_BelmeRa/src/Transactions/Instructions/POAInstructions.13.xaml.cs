@@ -1,4 +1,3 @@
-using App.Base;
 using AppControls;
 using DevExpress.Xpf.Grid;
 using BelmeRa.Model;

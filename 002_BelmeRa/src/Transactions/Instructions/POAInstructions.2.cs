@@ -5,8 +5,6 @@ using AppControls;
 using DevExpress.Xpf.Editors;
 using DevExpress.Xpf.Editors.Validation.Native;
 using DevExpress.Xpf.Grid;
-using BelmeRa.BLL.ValidationRules.Transactions;
-using BelmeRa.Helpers;
 using BelmeRa.HelpersRef;
 using BelmeRa.Model;
 using BelmeRa.Model.Masters;

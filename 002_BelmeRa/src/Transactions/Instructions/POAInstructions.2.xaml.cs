@@ -15,14 +15,10 @@ using BelmeRa;
 using Newtonsoft.Json;
 using AppControls;
 using BelmeRa.BLL;
-using BelmeRa.BLL.CDSLWS;
-using BelmeRa.HelperClasses;
 using DevExpress.Xpf.Grid;
 using DevExpress.Xpf.Editors;
 using BelmeRa.DataControls;
 using BelmeRa.Model.Masters;
-using BelmeRa.BLL.Implementation.Masters;
-using BelmeRa.BLL.Implementation.Transactions;
 using BelmeRa.Model;
 using BelmeRa.Model.Transactions;
 

@@ -12,11 +12,9 @@ using DevExpress.Xpf.LayoutControl;
 using DevExpress.Xpf.Grid;
 using AppControls;
 using Newtonsoft.Json;
-using BelmeRa.Model.Inventory;
 using BelmeRa.Model;
 using BelmeRa.Model.Transactions;
 using BelmeRa.Model.Masters;
-using BelmeRa.Helpers;
 using BelmeRa.Model.Reports;
 
 namespace BelmeRa.Transactions.Instructions

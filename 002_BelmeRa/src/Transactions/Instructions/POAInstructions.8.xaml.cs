@@ -353,7 +353,7 @@ namespace BelmeRa.Transactions.Instructions
             IsLoading = false;
             // Edit sessions on the grid and the instruction begin before the screen is made
             // editable and dependent fields are refreshed.
-            MyTableViewEx.BeginEdit(dgvISINView);
+            dgvISINView.BeginEditExtended();
             CurrPOAInstruction.BeginEdit();
             SetEditable(true);
             UpdateTransferOption();

@@ -23,9 +23,6 @@ using DevExpress.Xpf.Grid;
 using DevExpress.Office;
 using BelmeRa.TransactionsRef;
 using BelmeRa.HelpersRef;
-using BelmeRa.ReportsRef;
-using BelmeRa.ParametersRef;
-using BelmeRa.ReportWritersRef;
 using System.Windows.Forms;
 
 namespace BelmeRa.Transactions.Instructions
@@ -217,7 +214,7 @@ namespace BelmeRa.Transactions.Instructions
                 PaymentModelist = new List<POAInstructionPaymentModeSC>();
                 cboPaymentMode.ItemsSource = PaymentModelist;
                 POAInstructionMarketType = null;
-                MyTableViewEx.CancelEdit(dgvISINView);
+                dgvISINView.CancelEditExtended();
                 // In Add state the chosen preferred mode is kept.
                 if (navigationBar.CurrFormState != FormStates.AddingNew)
                     cboPreferedMode.SelectedIndex = -1;
@@ -302,7 +299,7 @@ namespace BelmeRa.Transactions.Instructions
 
                 // The grid and the instruction enter edit mode before IsPending marks the record
                 // as open.
-                MyTableViewEx.BeginEdit(dgvISINView);
+                dgvISINView.BeginEditExtended();
 
                 CurrPOAInstruction.BeginEdit();
                 IsPending = true;

@@ -1,7 +1,6 @@
 using AppControls;
 using DevExpress.Xpf.Editors.Settings;
 using DevExpress.Xpf.Grid;
-using BelmeRa.Helpers;
 using BelmeRa.Model;
 using BelmeRa.Model.Masters;
 using BelmeRa.Model.Masters.Client;

@@ -1,6 +1,4 @@
 using AppControls;
-using BelmeRa.BLL.Masters;
-using BelmeRa.BLL.Transactions;
 using BelmeRa.Model;
 using BelmeRa.Model.Masters;
 using BelmeRa.Model.Transactions;

@@ -3,7 +3,6 @@ using DevExpress.Xpf.Editors;
 using DevExpress.Xpf.Editors.Validation;
 using BelmeRa.BLL;
 using BelmeRa.Model;
-using BelmeRa.Model.Master;
 using BelmeRa.Model.Transactions;
 using BelmeRa.TransactionsRef;
 using System;

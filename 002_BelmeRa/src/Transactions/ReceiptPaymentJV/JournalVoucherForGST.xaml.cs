@@ -125,7 +125,7 @@ namespace BelmeRa.Transactions.ReceiptPaymentJV
             DgvJournalVoucherList = new ObservableCollection<JournalVoucherDetailsSC>();
             CurrJVSeriesSearch = new ObservableCollection<JVFilterSC>();
 
-            MyTableViewEx.BeginEdit(DgvJournalVoucherView);
+            DgvJournalVoucherView.BeginEditExtended();
             dtpVoucherDate.DoValidate();
             LoadFinalisedRange();
 
@@ -164,7 +164,7 @@ namespace BelmeRa.Transactions.ReceiptPaymentJV
                 }
             }
 
-            MyTableViewEx.BeginEdit(DgvJournalVoucherView);
+            DgvJournalVoucherView.BeginEditExtended();
             EnableControls(true);
             LoadFinalisedRange();
 
@@ -196,7 +196,7 @@ namespace BelmeRa.Transactions.ReceiptPaymentJV
             DgvJournalVoucherList = new ObservableCollection<JournalVoucherDetailsSC>();
             CurrJVSeriesSearch = new ObservableCollection<JVFilterSC>();
 
-            MyTableViewEx.CancelEdit(DgvJournalVoucherView);
+            DgvJournalVoucherView.CancelEditExtended();
 
             lvNarrationDetails.DataContext = null;
 
@@ -1361,7 +1361,7 @@ namespace BelmeRa.Transactions.ReceiptPaymentJV
                     {
                         if (DgvJournalVoucherList.Count == 0)
                         {
-                            MyTableViewEx.BeginEdit(DgvJournalVoucherView);
+                            DgvJournalVoucherView.BeginEditExtended();
                             DgvJournalVoucherList = new ObservableCollection<JournalVoucherDetailsSC>();
                             DgvJournalVoucherView.AddNewEmptyRow(null);
                             DgvJournalVoucherView.ShowEditor("CACCOUNTCODE");
@@ -1615,7 +1615,7 @@ namespace BelmeRa.Transactions.ReceiptPaymentJV
             {
                 this.Data = new JournalVoucherSC() { CSERIESTAG = "JV", CFINANCIALYEAR = Company.Current.CFINANCIALYEAR };
                 DgvJournalVoucherList = new ObservableCollection<JournalVoucherDetailsSC>();
-                MyTableViewEx.CancelEdit(DgvJournalVoucherView);
+                DgvJournalVoucherView.CancelEditExtended();
                 lvNarrationDetails.DataContext = null;
             }
             else

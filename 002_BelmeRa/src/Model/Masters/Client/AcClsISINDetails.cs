@@ -24,9 +24,9 @@ namespace BelmeRa.Model.Masters.Client
             set { SetValue(ref _CADDRESS2, value, "CADDRESS2"); }
         }
 
-        private string _CCDSLBONAME;
+        private int _CCDSLBONAME;
         [DataMember]
-        public string CCDSLBONAME
+        public int CCDSLBONAME
         {
             get { return _CCDSLBONAME; }
             set { SetValue(ref _CCDSLBONAME, value, "CCDSLBONAME"); }
@@ -208,9 +208,9 @@ namespace BelmeRa.Model.Masters.Client
             set { SetValue(ref _NHOLDINGQTY, value, "NHOLDINGQTY"); }
         }
 
-        private int _NPENDQUANTITY;
+        private double _NPENDQUANTITY;
         [DataMember]
-        public int NPENDQUANTITY
+        public double NPENDQUANTITY
         {
             get { return _NPENDQUANTITY; }
             set { SetValue(ref _NPENDQUANTITY, value, "NPENDQUANTITY"); }

@@ -8,9 +8,9 @@ namespace BelmeRa.Model.Masters.Client
     [DataContract]
     public class AcTranferToBOName : ModelBase<AcTranferToBOName>
     {
-        private string _CCLIENTNAME;
+        private int _CCLIENTNAME;
         [DataMember]
-        public string CCLIENTNAME
+        public int CCLIENTNAME
         {
             get { return _CCLIENTNAME; }
             set { SetValue(ref _CCLIENTNAME, value, "CCLIENTNAME"); }

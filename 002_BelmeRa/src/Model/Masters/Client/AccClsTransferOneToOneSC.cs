@@ -272,9 +272,9 @@ namespace BelmeRa.Model.Masters.Client
             set { SetValue(ref _TRANSFERTOCLIENTID, value, "TRANSFERTOCLIENTID"); }
         }
 
-        private string _TRANSFERTOCLIENTNAME;
+        private int? _TRANSFERTOCLIENTNAME;
         [DataMember]
-        public string TRANSFERTOCLIENTNAME
+        public int? TRANSFERTOCLIENTNAME
         {
             get { return _TRANSFERTOCLIENTNAME; }
             set { SetValue(ref _TRANSFERTOCLIENTNAME, value, "TRANSFERTOCLIENTNAME"); }

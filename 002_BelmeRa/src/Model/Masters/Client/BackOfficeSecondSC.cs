@@ -104,6 +104,38 @@ namespace BelmeRa.Model.Masters.Client
             set { SetValue(ref _CRGESS, value, "CRGESS"); }
         }
 
+        private string _CUSERDEFINED1;
+        [DataMember]
+        public string CUSERDEFINED1
+        {
+            get { return _CUSERDEFINED1; }
+            set { SetValue(ref _CUSERDEFINED1, value, "CUSERDEFINED1"); }
+        }
+
+        private string _CUSERDEFINED2;
+        [DataMember]
+        public string CUSERDEFINED2
+        {
+            get { return _CUSERDEFINED2; }
+            set { SetValue(ref _CUSERDEFINED2, value, "CUSERDEFINED2"); }
+        }
+
+        private string _CUSERDEFINED3;
+        [DataMember]
+        public string CUSERDEFINED3
+        {
+            get { return _CUSERDEFINED3; }
+            set { SetValue(ref _CUSERDEFINED3, value, "CUSERDEFINED3"); }
+        }
+
+        private string _CUSERDEFINED4;
+        [DataMember]
+        public string CUSERDEFINED4
+        {
+            get { return _CUSERDEFINED4; }
+            set { SetValue(ref _CUSERDEFINED4, value, "CUSERDEFINED4"); }
+        }
+
         private string _CUSERDEFINED5;
         [DataMember]
         public string CUSERDEFINED5

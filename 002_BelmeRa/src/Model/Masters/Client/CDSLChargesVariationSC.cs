@@ -32,9 +32,9 @@ namespace BelmeRa.Model.Masters.Client
             set { SetValue(ref _NEWCDSLCHRGCODE, value, "NEWCDSLCHRGCODE"); }
         }
 
-        private string _OLDEXPDATE;
+        private DateTime _OLDEXPDATE;
         [DataMember]
-        public string OLDEXPDATE
+        public DateTime OLDEXPDATE
         {
             get { return _OLDEXPDATE; }
             set { SetValue(ref _OLDEXPDATE, value, "OLDEXPDATE"); }

@@ -8,6 +8,38 @@ namespace BelmeRa.Model.Masters.Client
     [DataContract]
     public class ClientBaseSC : ModelBase<ClientBaseSC>
     {
+        private string _AccClass;
+        [DataMember]
+        public string AccClass
+        {
+            get { return _AccClass; }
+            set { SetValue(ref _AccClass, value, "AccClass"); }
+        }
+
+        private string _AdditionalKyc;
+        [DataMember]
+        public string AdditionalKyc
+        {
+            get { return _AdditionalKyc; }
+            set { SetValue(ref _AdditionalKyc, value, "AdditionalKyc"); }
+        }
+
+        private DateTime? _BankMandate;
+        [DataMember]
+        public DateTime? BankMandate
+        {
+            get { return _BankMandate; }
+            set { SetValue(ref _BankMandate, value, "BankMandate"); }
+        }
+
+        private string _BankMandate2;
+        [DataMember]
+        public string BankMandate2
+        {
+            get { return _BankMandate2; }
+            set { SetValue(ref _BankMandate2, value, "BankMandate2"); }
+        }
+
         private string _CACOPENSOURCE;
         [DataMember]
         public string CACOPENSOURCE
@@ -22,6 +54,30 @@ namespace BelmeRa.Model.Masters.Client
         {
             get { return _CAICODE; }
             set { SetValue(ref _CAICODE, value, "CAICODE"); }
+        }
+
+        private bool _CAccClass;
+        [DataMember]
+        public bool CAccClass
+        {
+            get { return _CAccClass; }
+            set { SetValue(ref _CAccClass, value, "CAccClass"); }
+        }
+
+        private bool _CAdd1;
+        [DataMember]
+        public bool CAdd1
+        {
+            get { return _CAdd1; }
+            set { SetValue(ref _CAdd1, value, "CAdd1"); }
+        }
+
+        private bool _CAdd2;
+        [DataMember]
+        public bool CAdd2
+        {
+            get { return _CAdd2; }
+            set { SetValue(ref _CAdd2, value, "CAdd2"); }
         }
 
         private string _CAuthorisedSignRevertStatus;
@@ -192,6 +248,14 @@ namespace BelmeRa.Model.Masters.Client
             set { SetValue(ref _CCLIENTTELEPHONENO2, value, "CCLIENTTELEPHONENO2"); }
         }
 
+        private bool _CCMPIden;
+        [DataMember]
+        public bool CCMPIden
+        {
+            get { return _CCMPIden; }
+            set { SetValue(ref _CCMPIden, value, "CCMPIden"); }
+        }
+
         private string _CCUSTOMERCATEGORYCODE;
         [DataMember]
         public string CCUSTOMERCATEGORYCODE
@@ -246,6 +310,62 @@ namespace BelmeRa.Model.Masters.Client
         {
             get { return _CCUSTOMERSUBSTATUSCODE; }
             set { SetValue(ref _CCUSTOMERSUBSTATUSCODE, value, "CCUSTOMERSUBSTATUSCODE"); }
+        }
+
+        private bool _CCity;
+        [DataMember]
+        public bool CCity
+        {
+            get { return _CCity; }
+            set { SetValue(ref _CCity, value, "CCity"); }
+        }
+
+        private bool _CClientDdp;
+        [DataMember]
+        public bool CClientDdp
+        {
+            get { return _CClientDdp; }
+            set { SetValue(ref _CClientDdp, value, "CClientDdp"); }
+        }
+
+        private bool _CClientDdpdt;
+        [DataMember]
+        public bool CClientDdpdt
+        {
+            get { return _CClientDdpdt; }
+            set { SetValue(ref _CClientDdpdt, value, "CClientDdpdt"); }
+        }
+
+        private bool _CClientDdpno;
+        [DataMember]
+        public bool CClientDdpno
+        {
+            get { return _CClientDdpno; }
+            set { SetValue(ref _CClientDdpno, value, "CClientDdpno"); }
+        }
+
+        private bool _CClientFlag;
+        [DataMember]
+        public bool CClientFlag
+        {
+            get { return _CClientFlag; }
+            set { SetValue(ref _CClientFlag, value, "CClientFlag"); }
+        }
+
+        private bool _CClientName;
+        [DataMember]
+        public bool CClientName
+        {
+            get { return _CClientName; }
+            set { SetValue(ref _CClientName, value, "CClientName"); }
+        }
+
+        private bool _CCountry;
+        [DataMember]
+        public bool CCountry
+        {
+            get { return _CCountry; }
+            set { SetValue(ref _CCountry, value, "CCountry"); }
         }
 
         private string _CDIVBANKNAME;
@@ -448,6 +568,14 @@ namespace BelmeRa.Model.Masters.Client
             set { SetValue(ref _CITPANNUMBERFORMASK, value, "CITPANNUMBERFORMASK"); }
         }
 
+        private bool _CMA;
+        [DataMember]
+        public bool CMA
+        {
+            get { return _CMA; }
+            set { SetValue(ref _CMA, value, "CMA"); }
+        }
+
         private string _CMAKER;
         [DataMember]
         public string CMAKER
@@ -486,6 +614,14 @@ namespace BelmeRa.Model.Masters.Client
         {
             get { return _COtherDetailsRevertStatus; }
             set { SetValue(ref _COtherDetailsRevertStatus, value, "COtherDetailsRevertStatus"); }
+        }
+
+        private bool _CPANIden;
+        [DataMember]
+        public bool CPANIden
+        {
+            get { return _CPANIden; }
+            set { SetValue(ref _CPANIden, value, "CPANIden"); }
         }
 
         private string _CPANVERIFYFLAG;
@@ -584,6 +720,14 @@ namespace BelmeRa.Model.Masters.Client
             set { SetValue(ref _CSUFFIX, value, "CSUFFIX"); }
         }
 
+        private bool _CState;
+        [DataMember]
+        public bool CState
+        {
+            get { return _CState; }
+            set { SetValue(ref _CState, value, "CState"); }
+        }
+
         private string _CTAXDEDUCTIONSTATUS;
         [DataMember]
         public string CTAXDEDUCTIONSTATUS
@@ -600,6 +744,14 @@ namespace BelmeRa.Model.Masters.Client
             set { SetValue(ref _CTITLE, value, "CTITLE"); }
         }
 
+        private bool _CTrdFlag2;
+        [DataMember]
+        public bool CTrdFlag2
+        {
+            get { return _CTrdFlag2; }
+            set { SetValue(ref _CTrdFlag2, value, "CTrdFlag2"); }
+        }
+
         private int? _CUID;
         [DataMember]
         public int? CUID
@@ -614,6 +766,174 @@ namespace BelmeRa.Model.Masters.Client
         {
             get { return _CUIDSTATUS; }
             set { SetValue(ref _CUIDSTATUS, value, "CUIDSTATUS"); }
+        }
+
+        private bool _CdslFhAddress;
+        [DataMember]
+        public bool CdslFhAddress
+        {
+            get { return _CdslFhAddress; }
+            set { SetValue(ref _CdslFhAddress, value, "CdslFhAddress"); }
+        }
+
+        private bool _CdslFhAddress1;
+        [DataMember]
+        public bool CdslFhAddress1
+        {
+            get { return _CdslFhAddress1; }
+            set { SetValue(ref _CdslFhAddress1, value, "CdslFhAddress1"); }
+        }
+
+        private string _CheckerInputRemark;
+        [DataMember]
+        public string CheckerInputRemark
+        {
+            get { return _CheckerInputRemark; }
+            set { SetValue(ref _CheckerInputRemark, value, "CheckerInputRemark"); }
+        }
+
+        private bool _CithCsdlFlag;
+        [DataMember]
+        public bool CithCsdlFlag
+        {
+            get { return _CithCsdlFlag; }
+            set { SetValue(ref _CithCsdlFlag, value, "CithCsdlFlag"); }
+        }
+
+        private bool _CithDpFlag;
+        [DataMember]
+        public bool CithDpFlag
+        {
+            get { return _CithDpFlag; }
+            set { SetValue(ref _CithDpFlag, value, "CithDpFlag"); }
+        }
+
+        private string _Cith_DpFlag2_Display;
+        [DataMember]
+        public string Cith_DpFlag2_Display
+        {
+            get { return _Cith_DpFlag2_Display; }
+            set { SetValue(ref _Cith_DpFlag2_Display, value, "Cith_DpFlag2_Display"); }
+        }
+
+        private string _Cith_DpFlag_Display;
+        [DataMember]
+        public string Cith_DpFlag_Display
+        {
+            get { return _Cith_DpFlag_Display; }
+            set { SetValue(ref _Cith_DpFlag_Display, value, "Cith_DpFlag_Display"); }
+        }
+
+        private string _ClientAmcId;
+        [DataMember]
+        public string ClientAmcId
+        {
+            get { return _ClientAmcId; }
+            set { SetValue(ref _ClientAmcId, value, "ClientAmcId"); }
+        }
+
+        private string _ClientDdp;
+        [DataMember]
+        public string ClientDdp
+        {
+            get { return _ClientDdp; }
+            set { SetValue(ref _ClientDdp, value, "ClientDdp"); }
+        }
+
+        private string _ClientDdpdt;
+        [DataMember]
+        public string ClientDdpdt
+        {
+            get { return _ClientDdpdt; }
+            set { SetValue(ref _ClientDdpdt, value, "ClientDdpdt"); }
+        }
+
+        private string _ClientDdpno;
+        [DataMember]
+        public string ClientDdpno
+        {
+            get { return _ClientDdpno; }
+            set { SetValue(ref _ClientDdpno, value, "ClientDdpno"); }
+        }
+
+        private bool _CsdlCmp;
+        [DataMember]
+        public bool CsdlCmp
+        {
+            get { return _CsdlCmp; }
+            set { SetValue(ref _CsdlCmp, value, "CsdlCmp"); }
+        }
+
+        private string _CsdlFhCorAddress;
+        [DataMember]
+        public string CsdlFhCorAddress
+        {
+            get { return _CsdlFhCorAddress; }
+            set { SetValue(ref _CsdlFhCorAddress, value, "CsdlFhCorAddress"); }
+        }
+
+        private string _CsdlFhCorAddress2;
+        [DataMember]
+        public string CsdlFhCorAddress2
+        {
+            get { return _CsdlFhCorAddress2; }
+            set { SetValue(ref _CsdlFhCorAddress2, value, "CsdlFhCorAddress2"); }
+        }
+
+        private string _CsdlId1;
+        [DataMember]
+        public string CsdlId1
+        {
+            get { return _CsdlId1; }
+            set { SetValue(ref _CsdlId1, value, "CsdlId1"); }
+        }
+
+        private string _CsdlId2;
+        [DataMember]
+        public string CsdlId2
+        {
+            get { return _CsdlId2; }
+            set { SetValue(ref _CsdlId2, value, "CsdlId2"); }
+        }
+
+        private bool _CthAdd1;
+        [DataMember]
+        public bool CthAdd1
+        {
+            get { return _CthAdd1; }
+            set { SetValue(ref _CthAdd1, value, "CthAdd1"); }
+        }
+
+        private bool _CthAdd2;
+        [DataMember]
+        public bool CthAdd2
+        {
+            get { return _CthAdd2; }
+            set { SetValue(ref _CthAdd2, value, "CthAdd2"); }
+        }
+
+        private bool _CthCity;
+        [DataMember]
+        public bool CthCity
+        {
+            get { return _CthCity; }
+            set { SetValue(ref _CthCity, value, "CthCity"); }
+        }
+
+        private bool _CthCountry;
+        [DataMember]
+        public bool CthCountry
+        {
+            get { return _CthCountry; }
+            set { SetValue(ref _CthCountry, value, "CthCountry"); }
+        }
+
+        private bool _CthState;
+        [DataMember]
+        public bool CthState
+        {
+            get { return _CthState; }
+            set { SetValue(ref _CthState, value, "CthState"); }
         }
 
         private DateTime _DACCOUNTOPENINGDATE;
@@ -640,12 +960,92 @@ namespace BelmeRa.Model.Masters.Client
             set { SetValue(ref _DMINORDATEOFBIRTH, value, "DMINORDATEOFBIRTH"); }
         }
 
-        private DateTime? _DRECEIPTDATE;
+        private DateTime _DRECEIPTDATE;
         [DataMember]
-        public DateTime? DRECEIPTDATE
+        public DateTime DRECEIPTDATE
         {
             get { return _DRECEIPTDATE; }
             set { SetValue(ref _DRECEIPTDATE, value, "DRECEIPTDATE"); }
+        }
+
+        private bool _EmailFlag;
+        [DataMember]
+        public bool EmailFlag
+        {
+            get { return _EmailFlag; }
+            set { SetValue(ref _EmailFlag, value, "EmailFlag"); }
+        }
+
+        private string _Escode;
+        [DataMember]
+        public string Escode
+        {
+            get { return _Escode; }
+            set { SetValue(ref _Escode, value, "Escode"); }
+        }
+
+        private string _FHBOID1;
+        [DataMember]
+        public string FHBOID1
+        {
+            get { return _FHBOID1; }
+            set { SetValue(ref _FHBOID1, value, "FHBOID1"); }
+        }
+
+        private string _FHBOID2;
+        [DataMember]
+        public string FHBOID2
+        {
+            get { return _FHBOID2; }
+            set { SetValue(ref _FHBOID2, value, "FHBOID2"); }
+        }
+
+        private string _FhClientcmp;
+        [DataMember]
+        public string FhClientcmp
+        {
+            get { return _FhClientcmp; }
+            set { SetValue(ref _FhClientcmp, value, "FhClientcmp"); }
+        }
+
+        private string _FhPan;
+        [DataMember]
+        public string FhPan
+        {
+            get { return _FhPan; }
+            set { SetValue(ref _FhPan, value, "FhPan"); }
+        }
+
+        private bool _InVesterType_Cbt;
+        [DataMember]
+        public bool InVesterType_Cbt
+        {
+            get { return _InVesterType_Cbt; }
+            set { SetValue(ref _InVesterType_Cbt, value, "InVesterType_Cbt"); }
+        }
+
+        private bool _InVesterType_NCBT;
+        [DataMember]
+        public bool InVesterType_NCBT
+        {
+            get { return _InVesterType_NCBT; }
+            set { SetValue(ref _InVesterType_NCBT, value, "InVesterType_NCBT"); }
+        }
+
+        private string _MakerInputRemark;
+        [DataMember]
+        public string MakerInputRemark
+        {
+            get { return _MakerInputRemark; }
+            set { SetValue(ref _MakerInputRemark, value, "MakerInputRemark"); }
+        }
+
+        private string _Misc;
+        [DataMember]
+        public string Misc
+        {
+            get { return _Misc; }
+            set { SetValue(ref _Misc, value, "Misc"); }
         }
 
         private int _NBATCHNO;
@@ -702,6 +1102,154 @@ namespace BelmeRa.Model.Masters.Client
         {
             get { return _NLANGUAGECODE; }
             set { SetValue(ref _NLANGUAGECODE, value, "NLANGUAGECODE"); }
+        }
+
+        private string _Nominee;
+        [DataMember]
+        public string Nominee
+        {
+            get { return _Nominee; }
+            set { SetValue(ref _Nominee, value, "Nominee"); }
+        }
+
+        private string _NomineeDetail;
+        [DataMember]
+        public string NomineeDetail
+        {
+            get { return _NomineeDetail; }
+            set { SetValue(ref _NomineeDetail, value, "NomineeDetail"); }
+        }
+
+        private string _PANKYC1;
+        [DataMember]
+        public string PANKYC1
+        {
+            get { return _PANKYC1; }
+            set { SetValue(ref _PANKYC1, value, "PANKYC1"); }
+        }
+
+        private string _PANKYC2;
+        [DataMember]
+        public string PANKYC2
+        {
+            get { return _PANKYC2; }
+            set { SetValue(ref _PANKYC2, value, "PANKYC2"); }
+        }
+
+        private bool _Personheld;
+        [DataMember]
+        public bool Personheld
+        {
+            get { return _Personheld; }
+            set { SetValue(ref _Personheld, value, "Personheld"); }
+        }
+
+        private bool _PhContEmail;
+        [DataMember]
+        public bool PhContEmail
+        {
+            get { return _PhContEmail; }
+            set { SetValue(ref _PhContEmail, value, "PhContEmail"); }
+        }
+
+        private bool _PhResidence;
+        [DataMember]
+        public bool PhResidence
+        {
+            get { return _PhResidence; }
+            set { SetValue(ref _PhResidence, value, "PhResidence"); }
+        }
+
+        private string _Poa;
+        [DataMember]
+        public string Poa
+        {
+            get { return _Poa; }
+            set { SetValue(ref _Poa, value, "Poa"); }
+        }
+
+        private string _Remarks;
+        [DataMember]
+        public string Remarks
+        {
+            get { return _Remarks; }
+            set { SetValue(ref _Remarks, value, "Remarks"); }
+        }
+
+        private string _SecondHolder;
+        [DataMember]
+        public string SecondHolder
+        {
+            get { return _SecondHolder; }
+            set { SetValue(ref _SecondHolder, value, "SecondHolder"); }
+        }
+
+        private bool _SpChemFlg;
+        [DataMember]
+        public bool SpChemFlg
+        {
+            get { return _SpChemFlg; }
+            set { SetValue(ref _SpChemFlg, value, "SpChemFlg"); }
+        }
+
+        private string _Status;
+        [DataMember]
+        public string Status
+        {
+            get { return _Status; }
+            set { SetValue(ref _Status, value, "Status"); }
+        }
+
+        private string _TempFlag;
+        [DataMember]
+        public string TempFlag
+        {
+            get { return _TempFlag; }
+            set { SetValue(ref _TempFlag, value, "TempFlag"); }
+        }
+
+        private string _ThirsHolder;
+        [DataMember]
+        public string ThirsHolder
+        {
+            get { return _ThirsHolder; }
+            set { SetValue(ref _ThirsHolder, value, "ThirsHolder"); }
+        }
+
+        private bool _Zebc_BeyondForm15Flag;
+        [DataMember]
+        public bool Zebc_BeyondForm15Flag
+        {
+            get { return _Zebc_BeyondForm15Flag; }
+            set { SetValue(ref _Zebc_BeyondForm15Flag, value, "Zebc_BeyondForm15Flag"); }
+        }
+
+        private string _Zebc_BeyondForm15Flagdc;
+        [DataMember]
+        public string Zebc_BeyondForm15Flagdc
+        {
+            get { return _Zebc_BeyondForm15Flagdc; }
+            set { SetValue(ref _Zebc_BeyondForm15Flagdc, value, "Zebc_BeyondForm15Flagdc"); }
+        }
+
+        private string _msg;
+        [DataMember]
+        public string msg
+        {
+            get { return _msg; }
+            set { SetValue(ref _msg, value, "msg"); }
+        }
+
+        public enum StatusType
+        {
+            Success,
+            Warning,
+            Error
+        }
+
+        public enum RevertLog
+        {
+            AUTHRIZED
         }
     }
 }

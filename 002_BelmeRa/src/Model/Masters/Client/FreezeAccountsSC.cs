@@ -144,17 +144,17 @@ namespace BelmeRa.Model.Masters.Client
             set { SetValue(ref _CUNFREEZESTATUSFLAG, value, "CUNFREEZESTATUSFLAG"); }
         }
 
-        private DateTime? _DDATEOFRECEIPT;
+        private DateTime _DDATEOFRECEIPT;
         [DataMember]
-        public DateTime? DDATEOFRECEIPT
+        public DateTime DDATEOFRECEIPT
         {
             get { return _DDATEOFRECEIPT; }
             set { SetValue(ref _DDATEOFRECEIPT, value, "DDATEOFRECEIPT"); }
         }
 
-        private DateTime? _DFREEZEACTDATE;
+        private DateTime _DFREEZEACTDATE;
         [DataMember]
-        public DateTime? DFREEZEACTDATE
+        public DateTime DFREEZEACTDATE
         {
             get { return _DFREEZEACTDATE; }
             set { SetValue(ref _DFREEZEACTDATE, value, "DFREEZEACTDATE"); }

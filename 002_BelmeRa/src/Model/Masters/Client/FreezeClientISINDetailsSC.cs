@@ -24,9 +24,9 @@ namespace BelmeRa.Model.Masters.Client
             set { SetValue(ref _CISINSHORTNAME, value, "CISINSHORTNAME"); }
         }
 
-        private DateTime? _DDATEOFRECEIPT;
+        private DateTime _DDATEOFRECEIPT;
         [DataMember]
-        public DateTime? DDATEOFRECEIPT
+        public DateTime DDATEOFRECEIPT
         {
             get { return _DDATEOFRECEIPT; }
             set { SetValue(ref _DDATEOFRECEIPT, value, "DDATEOFRECEIPT"); }

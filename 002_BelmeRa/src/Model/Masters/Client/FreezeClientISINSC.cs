@@ -112,9 +112,9 @@ namespace BelmeRa.Model.Masters.Client
             set { SetValue(ref _CSTATUSFLAG, value, "CSTATUSFLAG"); }
         }
 
-        private DateTime? _DDATEOFRECEIPT;
+        private DateTime _DDATEOFRECEIPT;
         [DataMember]
-        public DateTime? DDATEOFRECEIPT
+        public DateTime DDATEOFRECEIPT
         {
             get { return _DDATEOFRECEIPT; }
             set { SetValue(ref _DDATEOFRECEIPT, value, "DDATEOFRECEIPT"); }

@@ -152,6 +152,14 @@ namespace BelmeRa.Model.Masters.Client
             set { SetValue(ref _CTENTHHOLDERREASONDESCRIPTION, value, "CTENTHHOLDERREASONDESCRIPTION"); }
         }
 
+        private string _CTENTHHOLDERSEX;
+        [DataMember]
+        public string CTENTHHOLDERSEX
+        {
+            get { return _CTENTHHOLDERSEX; }
+            set { SetValue(ref _CTENTHHOLDERSEX, value, "CTENTHHOLDERSEX"); }
+        }
+
         private string _CTENTHHOLDERSTATE;
         [DataMember]
         public string CTENTHHOLDERSTATE

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using Ionic.Zip;
 using BelmeRa.Report.Helper;
-using BelmeRa.Model.Entities;
 using BelmeRa.Model.Reports;
 using BelmeRa.Model;
 using DevExpress.Data.Helpers;

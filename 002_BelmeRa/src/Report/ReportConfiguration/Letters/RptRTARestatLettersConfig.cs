@@ -1,5 +1,4 @@
 using BelmeRa.Model;
-using BelmeRa.Model.Entities;
 using BelmeRa.Model.Reports;
 using BelmeRa.Model.Reports.Letters;
 using BelmeRa.Report.Helper;

@@ -2,7 +2,6 @@ namespace BelmeRa.Report.Rpt.MISReports
 {
     using BelmeRa.Model;
     using BelmeRa.Model.Authentication;
-    using BelmeRa.Model.CommonReports;
     using BelmeRa.Model.MISReports;
     using BelmeRa.Model.Reports;
     using System;

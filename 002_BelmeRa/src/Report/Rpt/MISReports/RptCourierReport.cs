@@ -7,8 +7,6 @@ using DevExpress.XtraReports.UI;
 using System.Collections.Generic;
 using DevExpress.XtraPrinting;
 using System.Windows.Forms;
-using BelmeRa.Layers.BLL;
-using BelmeRa.Layers.BLL.MISReports;
 using BelmeRa.Model.MISReports;
 using BelmeRa.Model;
 using BelmeRa.Model.Masters;

@@ -7,7 +7,6 @@ using BelmeRa.Model;
 using BelmeRa.Model.Authentication;
 using System.Security;
 using System.Security.Permissions;
-using BelmeRa.Model.CompanyInfo;
 using System.ServiceModel;
 
 namespace BelmeRa.Report.Rpt.MISReports

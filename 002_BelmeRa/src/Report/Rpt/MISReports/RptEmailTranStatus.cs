@@ -7,7 +7,6 @@ using DevExpress.Drawing;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraReports.UI;
 using BelmeRa.Model;
-using BelmeRa.Model.DPInstruction;
 using BelmeRa.Model.MISReports;
 using BelmeRa.Model.Reports;
 

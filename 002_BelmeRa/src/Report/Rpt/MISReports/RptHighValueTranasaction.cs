@@ -13,7 +13,6 @@ using DevExpress.XtraReports.Serialization;
 using DevExpress.XtraReports.UI;
 using BelmeRa.Model;
 using BelmeRa.Model.Authentication;
-using BelmeRa.Model.InternalReports;
 using BelmeRa.Model.MISReports;
 using BelmeRa.Model.Reports;
 

@@ -13,9 +13,7 @@ using DevExpress.XtraPrinting.BarCode;
 using DevExpress.XtraReports;
 using DevExpress.XtraReports.UI;
 using BelmeRa.Model;
-using BelmeRa.BLL.MISReportsBLL;
 using BelmeRa.Model.Authentication;
-using BelmeRa.BLL.Utility;
 
 namespace BelmeRa.Report.Rpt.MISReports
 {

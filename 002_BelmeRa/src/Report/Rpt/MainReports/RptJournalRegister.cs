@@ -6,7 +6,6 @@ using DevExpress.XtraPrinting;
 using System.Collections.Generic;
 using BelmeRa.Model.Reports;
 using BelmeRa.Model.Authentication;
-using BelmeRa.Model.ExceptionHandling;
 namespace BelmeRa.Report.Rpt.MainReports {
     /// <summary>
     /// A journal register listing vouchers with their account lines, debit and credit columns,

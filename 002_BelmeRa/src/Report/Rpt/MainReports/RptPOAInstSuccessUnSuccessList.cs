@@ -5,11 +5,9 @@ namespace BelmeRa.Report.Rpt.MainReports {
     using DevExpress.XtraReports;
     using DevExpress.XtraReports.UI;
 
-    using BelmeRa.Util;
     using BelmeRa.Model;
     using BelmeRa.Model.Reports;
     using BelmeRa.Model.Reports.Main_Reports;
-    using BelmeRa.BLL.ReportService.Main_Reports;
 
 	public partial class RptPOAInstSuccessUnSuccessList : DevExpress.XtraReports.UI.XtraReport
 	{

@@ -1,14 +1,9 @@
 namespace BelmeRa.Report.Rpt.MainReports
 {
-    using BLL.SecurityBLL;
     using DevExpress.XtraPrinting;
     using DevExpress.XtraReports.UI;
     using Model;
-    using ModelContext;
     using Model.Reports;
-    using CommonCS;
-    using MasterTables;
-    using MasterTables.ACPositionMasters;
     using Model.Reports.Main_Reports;
     using Newtonsoft.Json;
     using System;

@@ -1,21 +1,10 @@
 // The designer part of RptStatusofTransactions (its InitializeComponent, which lays out the bands and controls) is not in
 // the source. This is the plainest InitializeComponent that the constructor can call: it builds nothing.
-using BLL.SecurityBLL;
-using BelmeRa.BLL.Authentication;
-using BelmeRa.BLL.Reports.Main_Reports;
 using BelmeRa.Model.Authentication;
-using BelmeRa.Model.DB;
 using BelmeRa.Model.Reports.Main_Reports;
-using CommonCS;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraReports.Parameters;
 using DevExpress.XtraReports.UI;
-using MasterTables.ACPositionMasters;
-using MasterTables;
-using Model.Reports.Main_Reports;
-using Model.Reports;
-using Model;
-using ModelContext;
 using Newtonsoft.Json;
 using System.Collections.Generic;
 using System.ComponentModel;

@@ -3,10 +3,7 @@ using System.ComponentModel;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraReports.Parameters;
 using DevExpress.XtraReports.UI;
-using BelmeRa.BLL.Authentication;
-using BelmeRa.BLL.Reports.Main_Reports;
 using BelmeRa.Model.Authentication;
-using BelmeRa.Model.DB;
 using BelmeRa.Model.Reports.Main_Reports;
 
 namespace BelmeRa.Report.Rpt.MainReports {

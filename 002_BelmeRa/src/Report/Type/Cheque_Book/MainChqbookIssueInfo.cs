@@ -86,8 +86,8 @@ namespace BelmeRa.Report.Type.Cheque_Book
 
         private ObservableCollection<SelectedClientSC> UDSCollection
         {
-            get { return UDSControl.DgvUDSSearch.ItemsSource as ObservableCollection<SelectedClientSC>; }
-            set { UDSControl.DgvUDSSearch.ItemsSource = value; }
+            get { return UDSControl.dgUDSSearchView.ItemsSource as ObservableCollection<SelectedClientSC>; }
+            set { UDSControl.dgUDSSearchView.ItemsSource = value; }
         }
 
         #endregion Properties
@@ -199,7 +199,7 @@ namespace BelmeRa.Report.Type.Cheque_Book
 
             // NSORTORDER is 1 only for one specific sort text; any other text, including empty,
             // gives 0.
-            if (ReportCriteriaControl.txtSortBy.Text == A.X.ToString(145652))
+            if (ReportCriteriaControl.cmbSortOrder.Text == A.X.ToString(145652))
             {
                 RCheqbookIssueInfoSC.NSORTORDER = 1;
             }
@@ -266,7 +266,7 @@ namespace BelmeRa.Report.Type.Cheque_Book
                 RCheqbookIssueInfoSC.NONE = true;
                 RCheqbookIssueInfoSC.ALPHA = false;
                 RCheqbookIssueInfoSC.CODE = false;
-                MyTableViewEx.CancelEdit(UDSControl.DgvUDSSearchView);
+                UDSControl.dgvUDSSearchView.CancelEditExtended();
                 (Resources[A.X.ToString(28343)] as Storyboard).Begin();
                 return;
             }
@@ -277,7 +277,7 @@ namespace BelmeRa.Report.Type.Cheque_Book
             RCheqbookIssueInfoSC.CODE = false;
             // Turning UDS on always starts from an empty grid.
             UDSCollection = new ObservableCollection<SelectedClientSC>();
-            MyTableViewEx.BeginEdit(UDSControl.DgvUDSSearchView);
+            UDSControl.dgvUDSSearchView.BeginEditExtended();
             (Resources[A.X.ToString(28368)] as Storyboard).Begin();
         }
 
@@ -304,8 +304,8 @@ namespace BelmeRa.Report.Type.Cheque_Book
         private void InitializeUDSControl()
         {
             UDSControl.chkUDS.EditValueChanged += chkUDS_EditValueChanged;
-            UDSControl.DgvUDSSearchView.CellValueChanged += DgvUDSSearchView_CellValueChanged;
-            UDSControl.DgvUDSSearchView.PreviewKeyPressed += DgvUDSSearchView_PreviewKeyPressed;
+            UDSControl.dgvUDSSearchView.CellValueChanged += DgvUDSSearchView_CellValueChanged;
+            UDSControl.dgvUDSSearchView.PreviewKeyPressed += DgvUDSSearchView_PreviewKeyPressed;
             UDSControl.SetFieldNames(new string[] { A.X.ToString(28228), A.X.ToString(28251) });
             UDSControl.SetColumnHeaders(new string[] { A.X.ToString(28297), A.X.ToString(28320) });
         }
@@ -482,7 +482,7 @@ namespace BelmeRa.Report.Type.Cheque_Book
                 {
                     // Writes the name into the row saved when the BO id cell changed, not the row
                     // that has focus now.
-                    UDSControl.DgvUDSSearch.SetCellValue(m_FocusedRowHandle, A.X.ToString(28251), boidClient.cClientName);
+                    UDSControl.dgUDSSearchView.SetCellValue(m_FocusedRowHandle, A.X.ToString(28251), boidClient.cClientName);
 
                     IsLoading = false;
                 }
@@ -514,7 +514,7 @@ namespace BelmeRa.Report.Type.Cheque_Book
                     else
                     {
                         helpersServiceClient.GetClientListAsync(
-                            ReportCriteriaControl.ddlDp.SelectedFirmNumber, e.BOID,false, boidedit);
+                            ReportCriteriaControl.dpComboEdit.SelectedFirmNumber, e.BOID,false, boidedit);
                     }
                 }
                 else
@@ -890,10 +890,10 @@ namespace BelmeRa.Report.Type.Cheque_Book
                     SelectedClientSC selectedClient = (SelectedClientSC)e.GridSelectedItem;
                     if (!UDSCollection.Contains(selectedClient))
                     {
-                        UDSControl.DgvUDSSearch.SetCellValue(
-                            UDSControl.DgvUDSSearchView.FocusedRowHandle, A.X.ToString(28228), selectedClient.cClientBoId);
-                        UDSControl.DgvUDSSearch.SetCellValue(
-                            UDSControl.DgvUDSSearchView.FocusedRowHandle, A.X.ToString(28251), selectedClient.cClientName);
+                        UDSControl.dgUDSSearchView.SetCellValue(
+                            UDSControl.dgvUDSSearchView.FocusedRowHandle, A.X.ToString(28228), selectedClient.cClientBoId);
+                        UDSControl.dgUDSSearchView.SetCellValue(
+                            UDSControl.dgvUDSSearchView.FocusedRowHandle, A.X.ToString(28251), selectedClient.cClientName);
                     }
                 }
                 else
@@ -941,7 +941,7 @@ namespace BelmeRa.Report.Type.Cheque_Book
         {
             // A change in the grid's current column is ignored here. Only values set into another
             // column go further.
-            if (e.Column == UDSControl.DgvUDSSearch.CurrentColumn)
+            if (e.Column == UDSControl.dgUDSSearchView.CurrentColumn)
             {
                 return;
             }
@@ -954,21 +954,21 @@ namespace BelmeRa.Report.Type.Cheque_Book
                         // The handler is detached while it writes back into the grid, so the
                         // SetCellValue calls below cannot re-enter it. Every exit path from this
                         // branch must reattach it, or later edits in the UDS grid go unhandled.
-                        UDSControl.DgvUDSSearchView.CellValueChanged -= DgvUDSSearchView_CellValueChanged;
+                        UDSControl.dgvUDSSearchView.CellValueChanged -= DgvUDSSearchView_CellValueChanged;
                         m_FocusedRowHandle = e.RowHandle;
-                        string value = UDSControl.DgvUDSSearch.GetCellDisplayText(e.RowHandle, e.Column);
-                        value = AppHelpers.ConvertToBOID(value, ReportCriteriaControl.ddlDp.SelectedCompany);
+                        string value = UDSControl.dgUDSSearchView.GetCellDisplayText(e.RowHandle, e.Column);
+                        value = AppHelpers.ConvertToBOID(value, ReportCriteriaControl.dpComboEdit.SelectedCompany);
                         if (!string.IsNullOrWhiteSpace(value))
                         {
                             IsLoading = true;
-                            UDSControl.DgvUDSSearch.SetCellValue(m_FocusedRowHandle, A.X.ToString(28228), value);
+                            UDSControl.dgUDSSearchView.SetCellValue(m_FocusedRowHandle, A.X.ToString(28228), value);
                             // The converted value has already been written to the row, so it is
                             // counted once. A count above one means another row holds the same BO
                             // id. The handler is reattached before leaving.
                             if (CheckUDS(value))
                             {
                                 IsLoading = false;
-                                UDSControl.DgvUDSSearchView.CellValueChanged += DgvUDSSearchView_CellValueChanged;
+                                UDSControl.dgvUDSSearchView.CellValueChanged += DgvUDSSearchView_CellValueChanged;
                                 return;
                             }
 
@@ -976,13 +976,13 @@ namespace BelmeRa.Report.Type.Cheque_Book
                                 new BOIDSearchedArg(value, null, SearchEditType.Search));
                         }
 
-                        UDSControl.DgvUDSSearchView.CellValueChanged += DgvUDSSearchView_CellValueChanged;
+                        UDSControl.dgvUDSSearchView.CellValueChanged += DgvUDSSearchView_CellValueChanged;
                         return;
                     }
                 }
                 // Any other non-null change clears the name cell of the last saved row, so a stale
                 // name is not left next to a changed id.
-                UDSControl.DgvUDSSearch.SetCellValue(m_FocusedRowHandle, A.X.ToString(28251), null);
+                UDSControl.dgUDSSearchView.SetCellValue(m_FocusedRowHandle, A.X.ToString(28251), null);
             }
         }
 
@@ -990,14 +990,14 @@ namespace BelmeRa.Report.Type.Cheque_Book
         {
             // A negative handle is not a data row, for example when no row is focused, so F2 does
             // nothing.
-            if (UDSControl.DgvUDSSearchView.FocusedRowHandle < 0)
+            if (UDSControl.dgvUDSSearchView.FocusedRowHandle < 0)
             {
                 return;
             }
             if (e.KeyEventArgs.Key == Key.F2)
             {
                 // F2 opens the client list only from the BO id column.
-                if (UDSControl.DgvUDSSearch.CurrentColumn.FieldName == A.X.ToString(28228))
+                if (UDSControl.dgUDSSearchView.CurrentColumn.FieldName == A.X.ToString(28228))
                     GetClients(sender,
                         new BOIDSearchedArg(null, null, SearchEditType.Validate));
             }
@@ -1135,12 +1135,12 @@ namespace BelmeRa.Report.Type.Cheque_Book
                 {
                     // Only the first match's name is used for a UDS row, even when the service
                     // returns several.
-                    UDSControl.DgvUDSSearch.SetCellValue(m_FocusedRowHandle, A.X.ToString(28251), result[0].CCLIENTNAME);
+                    UDSControl.dgUDSSearchView.SetCellValue(m_FocusedRowHandle, A.X.ToString(28251), result[0].CCLIENTNAME);
                 }
                 else
                 {
-                    UDSControl.DgvUDSSearch.SetCellValue(m_FocusedRowHandle, A.X.ToString(28228), null);
-                    UDSControl.DgvUDSSearch.SetCellValue(m_FocusedRowHandle, A.X.ToString(28251), null);
+                    UDSControl.dgUDSSearchView.SetCellValue(m_FocusedRowHandle, A.X.ToString(28228), null);
+                    UDSControl.dgUDSSearchView.SetCellValue(m_FocusedRowHandle, A.X.ToString(28251), null);
                     ShowInformation(A.X.ToString(22779));
                 }
             }
@@ -1250,8 +1250,8 @@ namespace BelmeRa.Report.Type.Cheque_Book
             ClientDetails.FromClient.Unchecked -= SelectionUnchecked;
             ClientDetails.ToClient.Unchecked -= SelectionUnchecked;
             UDSControl.chkUDS.EditValueChanged -= chkUDS_EditValueChanged;
-            UDSControl.DgvUDSSearchView.CellValueChanged -= DgvUDSSearchView_CellValueChanged;
-            UDSControl.DgvUDSSearchView.PreviewKeyPressed -= DgvUDSSearchView_PreviewKeyPressed;
+            UDSControl.dgvUDSSearchView.CellValueChanged -= DgvUDSSearchView_CellValueChanged;
+            UDSControl.dgvUDSSearchView.PreviewKeyPressed -= DgvUDSSearchView_PreviewKeyPressed;
             ChkNormalAdvanced.EditValueChanged -= _ChkNormalAdvancedSlider_EditValueChanged;
             ChkNormalAdvanced.Loaded -= chkSlider_Loaded;
             ClientDetails.SearchClicked -= ClientDetails_SearchClicked;
@@ -1266,12 +1266,12 @@ namespace BelmeRa.Report.Type.Cheque_Book
             RCheqbookIssueInfoSC = null;
             UDSCollection = null;
             UDSControl = null;
-            ReportCriteriaControl.ddlDp = null;
+            ReportCriteriaControl.dpComboEdit = null;
             ReportCriteriaControl.FilterClientsByDp = null;
             ReportCriteriaControl.TxtDpId = null;
-            ReportCriteriaControl.txtSortBy = null;
+            ReportCriteriaControl.cmbSortOrder = null;
             ReportCriteriaControl.cddrDataFormat = null;
-            ReportCriteriaControl.ddlOutput = null;
+            ReportCriteriaControl.cmbDestination = null;
             ClientDetails.dpShowRestrictedClients = null;
             ClientDetails.FromClient = null;
             ClientDetails.ToClient = null;
@@ -1312,7 +1312,7 @@ namespace BelmeRa.Report.Type.Cheque_Book
             {
                 // With several DPs the DP dropdown takes focus; otherwise the DP id box does.
                 if (Company.IsMultiDP)
-                    return ReportCriteriaControl.ddlDp;
+                    return ReportCriteriaControl.dpComboEdit;
 
                 return ReportCriteriaControl.TxtDpId;
             }

@@ -4,8 +4,6 @@ using System.ComponentModel;
 using System.IO;
 using System.Linq;
 using System.Text;
-using AppMessage;
-using BelmeRa.BLL.Reports;
 // ReSharper disable IdentifierTypo
 // ReSharper disable InconsistentNaming
 
@@ -36,8 +34,8 @@ namespace BelmeRa.Report.Type.DOSFile
 
         public BankReconcilationDOS(int vMaxProgressCount, AppControls.BaseControl vCurrParrent) : base(vMaxProgressCount)
         {
-            vCurrParrent.AddTabItem(ReportDocument, ReportDocument.ReportTabHeader);
-            bWorker.DoWork += bWorker_DoWork;
+            vCurrParrent.AddTabItem(vLoader, vLoader.ReportTabHeader);
+            bw.DoWork += bWorker_DoWork;
         }
 
 
@@ -66,7 +64,7 @@ namespace BelmeRa.Report.Type.DOSFile
             input.Add(vStream);
             // RunWorkerAsync throws while the worker is still busy, so an instance builds one file
             // at a time.
-            bWorker.RunWorkerAsync(input);
+            bw.RunWorkerAsync(input);
         }
 
         #endregion
@@ -130,9 +128,9 @@ namespace BelmeRa.Report.Type.DOSFile
                 _ = UPobjMATTER(mFILE.Take(nLCounter).ToList(), FilterCriteria, nLCounter);
                 // GetBytes never emits the byte-order mark, so batches are appended to the stream
                 // with no marks between them.
-                PbFDATA = new UTF8Encoding(true).GetBytes(PcFDATA.ToString());
-                MyStream.Write(PbFDATA, 0, PbFDATA.Length);
-                _nCounter = PbFDATA.Length;
+                vBytes = new UTF8Encoding(true).GetBytes(sbl.ToString());
+                MyStream.Write(vBytes, 0, vBytes.Length);
+                _nCounter = vBytes.Length;
                 // The final batch may hold fewer than nLCounter vouchers, and capping the count
                 // keeps RemoveRange inside the list.
                 mFILE.RemoveRange(0, (_totalVouchers < nLCounter ? _totalVouchers : nLCounter));
@@ -140,13 +138,13 @@ namespace BelmeRa.Report.Type.DOSFile
                 // _nCheckCr is the number of vouchers just printed, so the reported progress
                 // counts down the vouchers still to print.
                 _pFileSize80x86 = _pFileSize80x86 - _nCheckCr;
-                PcFDATA.Clear();
-                bWorker.ReportProgress(_pFileSize80x86);
+                sbl.Clear();
+                bw.ReportProgress(_pFileSize80x86);
             }
 
-            PbFDATA = new UTF8Encoding(true).GetBytes(PcFDATA.ToString());
-            MyStream.Write(PbFDATA, 0, PbFDATA.Length);
-            _nCounter = PbFDATA.Length;
+            vBytes = new UTF8Encoding(true).GetBytes(sbl.ToString());
+            MyStream.Write(vBytes, 0, vBytes.Length);
+            _nCounter = vBytes.Length;
 
             return nFileCounter;
         }
@@ -179,17 +177,17 @@ namespace BelmeRa.Report.Type.DOSFile
                 // and the opening-balance header are printed once per file, by the first voucher.
                 if (_nFileSizePrio8086 == -1)
                 {
-                    PrintStartDetails(true, cHeading, null);
+                    PrintReportHeader(true, cHeading, null);
                     MarkAsPrinted(item.NFLAG);
                     _nFileSizePrio8086 = 0;
                 }
                 // Print a page break if you have reached the end of page.
-                if (nLineCounter + 1 > 66)
+                if (intLineno + 1 > 66)
                 {
                     // Print the page end and also update the report flags.
                     PrintPageEndPara(0, 0);
                     // Print the page start and also update the report flags.
-                    PrintStartDetails(false, cHeading, null);
+                    PrintReportHeader(false, cHeading, null);
                     // Print the new page header.
                     PrintPageHeader();
                 }
@@ -206,15 +204,15 @@ namespace BelmeRa.Report.Type.DOSFile
                 CSTDATA = string.Format("{0} {1}", CSTDATA, item.CNARRATION.PadRight(23).Substring(0, 23));
                 // Amounts are right-aligned in 16 characters with four decimals.
                 CSTDATA = string.Format("{0} {1}", CSTDATA, string.Format("{0:0.0000}", item.NVOUCHERAMT).PadLeft(16).Substring(0, 16));
-                var PrintCSTDATA = PcFDATA.AppendLine(CSTDATA);
-                nLineCounter++;
+                var PrintCSTDATA = sbl.AppendLine(CSTDATA);
+                intLineno++;
             }
 
             // _totalVouchers still holds the count from before this batch is subtracted, so this
             // is true only for the final batch, and only that batch gets the grand total.
-            if (_totalVouchers <= nBreakLine && nLineCounter >= 0 & nLineCounter < 70)
+            if (_totalVouchers <= nBreakLine && intLineno >= 0 & intLineno < 70)
             {
-                var acHorizontalLine = PcFDATA.AppendLine(new string('-', 135));
+                var acHorizontalLine = sbl.AppendLine(new string('-', 135));
                 fnPrintDetails(nValue);
                 var acResult1 = LanguageEnUs.ResourceValues.LanguageSelection.LngMsgGrandTotal.PadRight(121);
 
@@ -224,13 +222,13 @@ namespace BelmeRa.Report.Type.DOSFile
                 acResult1 = string.Format("{0} {1}", acResult1, string.Format("{0:0.0000}", (((nOPBALANCE == null ? 0.0 : nOPBALANCE) + (nRecPayAmt == null ? 0.0 : nRecPayAmt)) - (nRecAmt == null ? 0.0 : nRecAmt) + (nCrAmt == null ? 0.0 : nCrAmt) - (nDrAmt == null ? 0.0 : nDrAmt))).PadLeft(15));
                 if (!string.IsNullOrWhiteSpace(acResult1))
                 {
-                    var PrintCSTDATA = PcFDATA.AppendLine(acResult1);
-                    nLineCounter++;
+                    var PrintCSTDATA = sbl.AppendLine(acResult1);
+                    intLineno++;
                 }
                 PrintPageEndPara(0, 0);
             }
 
-            return PcFDATA.ToString();
+            return sbl.ToString();
             #endregion
 
         }
@@ -243,12 +241,12 @@ namespace BelmeRa.Report.Type.DOSFile
             if (nValue != nVal)
             {
                 // Print a page break if you have reached the end of page.
-                if (nLineCounter + 3 > 66)
+                if (intLineno + 3 > 66)
                 {
                     // Print the page end and also update the report flags.
                     PrintPageEndPara(0, 0);
                     // Print the page start and also update the report flags.
-                    PrintStartDetails(false, cHeading, null);
+                    PrintReportHeader(false, cHeading, null);
                     // Print the new page header.
                     PrintPageHeader();
                 }
@@ -308,7 +306,7 @@ namespace BelmeRa.Report.Type.DOSFile
         // FORMAT PAGE COLUMN HEADER PRINT
         private void PrintPageHeader()
         {
-            var segment = PcFDATA.AppendLine(new string('-', 135));
+            var segment = sbl.AppendLine(new string('-', 135));
             var result = string.Format("{0}", LanguageEnUs.ResourceValues.LanguageSelection.LngMsgSubTotalWON.PadRight(10));
             result = string.Format("{0} {1}", result, LanguageEnUs.ResourceValues.LanguageSelection.LngMsgWON.PadRight(14));
             result = string.Format("{0} {1}", result, LanguageEnUs.ResourceValues.LanguageSelection.LngMsgWON.PadRight(16));
@@ -317,16 +315,16 @@ namespace BelmeRa.Report.Type.DOSFile
             result = string.Format("{0} {1}", result, LanguageEnUs.ResourceValues.LanguageSelection.LngMsgWON.PadRight(23));
             result = string.Format("{0} {1}", result, LanguageEnUs.ResourceValues.LanguageSelection.LngMsgWON.PadLeft(16));
             result = string.Format("{0} {1}", result, LanguageEnUs.ResourceValues.LanguageSelection.LngMsgWON.PadLeft(16));
-            var PrintTotDs = PcFDATA.AppendLine(result);
+            var PrintTotDs = sbl.AppendLine(result);
 
-            var PrintBul = PcFDATA.AppendLine(new string('-', 135));
+            var PrintBul = sbl.AppendLine(new string('-', 135));
             // The header takes three lines: a rule, the column titles and another rule.
-            nLineCounter = nLineCounter + 3;
+            intLineno = intLineno + 3;
             if (_lEndFlag)
             {
                 _lEndFlag = false;
-                var CSTDATA1 = PcFDATA.AppendLine(LanguageEnUs.ResourceValues.LanguageSelection.LngMsgOPBALANCE.PadRight(126) + string.Format("{0:0.0000}", System.Convert.ToDouble(nOPBALANCE)));
-                nLineCounter++;
+                var CSTDATA1 = sbl.AppendLine(LanguageEnUs.ResourceValues.LanguageSelection.LngMsgOPBALANCE.PadRight(126) + string.Format("{0:0.0000}", System.Convert.ToDouble(nOPBALANCE)));
+                intLineno++;
             }
         }
 
@@ -355,8 +353,8 @@ namespace BelmeRa.Report.Type.DOSFile
                 cText = LanguageEnUs.ResourceValues.LanguageSelection.LngMsgDebitNote;
             }
 
-            var oTitle = PcFDATA.AppendLine(cText);
-            nLineCounter++;
+            var oTitle = sbl.AppendLine(cText);
+            intLineno++;
         }
 
         #endregion
@@ -399,10 +397,10 @@ namespace BelmeRa.Report.Type.DOSFile
                 cText = string.Format("{0}", LanguageEnUs.ResourceValues.LanguageSelection.LngMsgBFOBALANCE.PadRight(121));
                 cText = string.Format("{0} {1}", cText, string.Format("{0:0.0000}", (nOPBALANCE == null ? 0.0 : nOPBALANCE) + (nRecPayAmt == null ? 0.0 : nRecPayAmt) - (nRecAmt == null ? 0.0 : nRecAmt) + (nCrAmt == null ? 0.0 : nCrAmt) - (nDrAmt == null ? 0.0 : nDrAmt)).PadLeft(15));
             }
-            var PrintTotD = PcFDATA.AppendLine(Print1);
-            nLineCounter++;
-            var PrintCSTDATA = PcFDATA.AppendLine(cText);
-            nLineCounter++;
+            var PrintTotD = sbl.AppendLine(Print1);
+            intLineno++;
+            var PrintCSTDATA = sbl.AppendLine(cText);
+            intLineno++;
         }
 
         #endregion

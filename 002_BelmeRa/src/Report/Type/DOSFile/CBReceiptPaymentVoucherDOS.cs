@@ -1,5 +1,4 @@
 using AppControls;
-using BelmeRa.Common.Constants;
 using BelmeRa.Model;
 using BelmeRa.Model.Reports;
 using Newtonsoft.Json;
@@ -41,9 +40,9 @@ namespace BelmeRa.Report.Type.DOSFile
         /// </summary>
         public CBReceiptPaymentVoucherDOS(int vMaxProgressCount, BaseControl vCurrParrent) : base(vMaxProgressCount)
         {
-            vCurrParrent.AddTabItem(DOSFRmtPreview, DOSFRmtPreview.ReportTabHeader);
+            vCurrParrent.AddTabItem(vLoader, vLoader.ReportTabHeader);
 
-            worker.DoWork += worker_DoWork;
+            bw.DoWork += worker_DoWork;
         }
 
         #endregion constructor
@@ -65,22 +64,22 @@ namespace BelmeRa.Report.Type.DOSFile
                 PrintHeadings(CLastVoucharHead, CLastVoucherNumber, CashbankDate, CLastReceiptPaymentDateHead, CLastCBCode, CLastaccountname, BankBranch);
             }
 
-            sb.AppendLine(new string('-', 135));
+            sbl.AppendLine(new string('-', 135));
             string vMessageCommon = string.Format("{0}", Constant.Total.PadRight(105));
             // The credit total comes before the debit total. PadLeft then Substring keeps each
             // field exactly 10 characters wide.
             vMessageCommon = string.Format("{0}{1}", vMessageCommon, String.Format("{0:#,0.00}", varArrItem.Sum(i => i.NCREDITAMOUNT)).PadLeft(10).Substring(0, 10) + Constant.Credit);
             vMessageCommon = string.Format("{0}{1}", vMessageCommon, String.Format("{0:#,0.00}", varArrItem.Sum(i => i.NDEBITAMOUNT)).PadLeft(10).Substring(0, 10));
 
-            sb.AppendLine(vMessageCommon);
+            sbl.AppendLine(vMessageCommon);
 
 
             // The amount and its words come from the first row only, so every row of a voucher is
             // expected to carry the same voucher amount.
-            sb.AppendLine(string.Format(Constant.AmtInWord, String.Format("{0:#,0.00}", varArrItem.Select(i => i.NVOUCHERAMOUNT).FirstOrDefault()).PadLeft(10).Substring(0, 10)) + " " + "  Rupees " +
+            sbl.AppendLine(string.Format(Constant.AmtInWord, String.Format("{0:#,0.00}", varArrItem.Select(i => i.NVOUCHERAMOUNT).FirstOrDefault()).PadLeft(10).Substring(0, 10)) + " " + "  Rupees " +
                                                                           Constant.Words + varArrItem.Select(i => i.BalnanceInWord).FirstOrDefault());
 
-            sb.AppendLine(new string('-', 135));
+            sbl.AppendLine(new string('-', 135));
             // The 4 rows are the two rules, the totals and the amount in words.
             CurrentDosRow = CurrentDosRow + 4;
             var vDosLines = string.Empty;
@@ -91,10 +90,10 @@ namespace BelmeRa.Report.Type.DOSFile
             vNames.AppendLine(Constant.Company + Company.Current.CCOMPANYNAME);
             vNames.AppendLine();
             vNames.AppendLine(Constant.Signatory);
-            sb.AppendLine(vNames.ToString());
+            sbl.AppendLine(vNames.ToString());
 
             // The signature block is 7 rows: the six lines in vNames plus the extra line break
-            // that sb.AppendLine adds after them.
+            // that sbl.AppendLine adds after them.
             CurrentDosRow = CurrentDosRow + 7;
             // Padding the first voucher down to row 34 makes the second one start at mid-page. A
             // voucher that ends past row 34 sets the counter to 2, which closes the page instead.
@@ -103,7 +102,7 @@ namespace BelmeRa.Report.Type.DOSFile
                 for (var j = CurrentDosRow; j < 34; j++)
                 {
                     vDosLines = VC.NewLine;
-                    var vEx1 = sb.AppendLine(vDosLines);
+                    var vEx1 = sbl.AppendLine(vDosLines);
                     CurrentDosRow++;
                 }
             }
@@ -126,11 +125,11 @@ namespace BelmeRa.Report.Type.DOSFile
         {
             StringBuilder vStrPrint = new StringBuilder();
 
-            sb.AppendLine();
+            sbl.AppendLine();
             vStrPrint.AppendLine(string.Format("{0}{1}", ReceiptPaymentVoucherHead.PadRight(15).Substring(0, 15), CVOUCHERNUMBER.PadRight(40)));
             vStrPrint.AppendLine(string.Format("{0}{1}{2}", vRECEIPTPAYMENTDATE.PadRight(14).Substring(0, 14), DCASHBANKDATE.ToString("dd-MMM-yyyy").PadRight(40).Substring(0, 40), CBRANCHNAME.PadRight(40).Substring(0, 40)));
             vStrPrint.AppendLine(string.Format("{0}{1}", CCBCODE.PadRight(40).Substring(0, 40), CBANKACCOUNTNAME.PadRight(20)));
-            sb.AppendLine(vStrPrint.ToString());
+            sbl.AppendLine(vStrPrint.ToString());
             CurrentDosRow = CurrentDosRow + 5;
             Ispageheader = false;
         }
@@ -157,14 +156,14 @@ namespace BelmeRa.Report.Type.DOSFile
             varList.Add(vStream);
             MSG = "Report Printing Started. Please Wait ";
             // BackgroundWorker throws if this is called again while a run is still in progress.
-            worker.RunWorkerAsync(varList);
+            bw.RunWorkerAsync(varList);
         }
 
         private void PrintData(List<CBVoucharPrintSC> partList, CBJVVoucherPrintParamSC vCBJVVoucherPrintParamSC, Stream stream)
         {
 
             // -1 means no voucher has started yet; the first voucher sets it to 0.
-            this.PageStatus = -1;
+            this.intPageo = -1;
 
 
 
@@ -179,9 +178,9 @@ namespace BelmeRa.Report.Type.DOSFile
             {
                 var vData = PrintSeries(vCBVoucharPrintSC.Take(vTake).ToList(), partList, vCBJVVoucherPrintParamSC, vTake);
                 // GetBytes never emits a byte-order mark, even with UTF8Encoding(true).
-                btFile = new UTF8Encoding(true).GetBytes(sb.ToString());
-                stream.Write(btFile, 0, btFile.Length);
-                offset = btFile.Length;
+                vBytes = new UTF8Encoding(true).GetBytes(sbl.ToString());
+                stream.Write(vBytes, 0, vBytes.Length);
+                offset = vBytes.Length;
 
                 // ProgressMax tracks how many vouchers are left. For 5 vouchers the batches remove
                 // 2, 2 and then 1.
@@ -191,19 +190,19 @@ namespace BelmeRa.Report.Type.DOSFile
                 // counts down the vouchers still to print.
                 CurrentCount = CurrentCount - Progressstatus;
 
-                sb.Clear();
-                worker.ReportProgress(CurrentCount);
+                sbl.Clear();
+                bw.ReportProgress(CurrentCount);
             }
 
-            btFile = new UTF8Encoding(true).GetBytes(sb.ToString());
-            stream.Write(btFile, 0, btFile.Length);
-            offset = btFile.Length;
+            vBytes = new UTF8Encoding(true).GetBytes(sbl.ToString());
+            stream.Write(vBytes, 0, vBytes.Length);
+            offset = vBytes.Length;
 
         }
         private string PrintSeries(List<CBVoucharPrintSC> vCBVoucharPrintSC, List<CBVoucharPrintSC> vCBVoucharPrintSCPart, CBJVVoucherPrintParamSC vCBJVVoucherPrintParamSC, int vTake)
         {
             Progressstatus = vCBVoucharPrintSC.Count;
-            PrintPageStartPartAll(vCBJVVoucherPrintParamSC);
+            PrintHeader(vCBJVVoucherPrintParamSC);
 
             List<CBVoucharPrintSC> vCBVoucharPrintSCPartPrint = null;
             string vData = string.Empty;
@@ -215,9 +214,9 @@ namespace BelmeRa.Report.Type.DOSFile
                 Ispageheader = true;
                 PrintPageStartPara(true, vData);
 
-                if (this.PageStatus == -1)
+                if (this.intPageo == -1)
                 {
-                    this.PageStatus = 0;
+                    this.intPageo = 0;
                 }
 
                 vCBVoucharPrintSCPartPrint = vCBVoucharPrintSCPart.Where(i => i.CVOUCHERNUMBER == vItem.CVOUCHERNUMBER).ToList();
@@ -235,7 +234,7 @@ namespace BelmeRa.Report.Type.DOSFile
                     }
                     if (Ispageheader == true)
                     {
-                        if (this.PageStatus > 0)
+                        if (this.intPageo > 0)
                         {
                             PrintPageStartPara(true);
                         }
@@ -276,7 +275,7 @@ namespace BelmeRa.Report.Type.DOSFile
                     vDosLines = string.Format("{0}{1}", vDosLines, String.Format("{0:#,0.00}", vItem1.NDEBITAMOUNT).PadLeft(15).Substring(0, 15));
                     vDosLines = string.Format("{0}{1}", vDosLines, String.Format("{0:#,0.00}", vItem1.NCREDITAMOUNT).PadLeft(15).Substring(0, 15));
 
-                    var vEx2 = sb.AppendLine(vDosLines);
+                    var vEx2 = sbl.AppendLine(vDosLines);
                     CurrentDosRow = CurrentDosRow + 1;
                     if (vItem1.CENTRYDESCRIPTION.Trim().Length > 0)
                     {
@@ -299,7 +298,7 @@ namespace BelmeRa.Report.Type.DOSFile
                                     PrintPageStartPara();
                                     PrintSeriesStartPara();
                                 }
-                                sb.AppendLine(VC.NewLine.PadLeft(24) + vVal.Trim());
+                                sbl.AppendLine(VC.NewLine.PadLeft(24) + vVal.Trim());
                                 CurrentDosRow = CurrentDosRow + 1;
                             }
                         }
@@ -311,7 +310,7 @@ namespace BelmeRa.Report.Type.DOSFile
                 // caller's list is emptied as vouchers print.
                 var vCount = vCBVoucharPrintSCPart.RemoveAll(x => x.CVOUCHERNUMBER == vItem.CVOUCHERNUMBER);
             }
-            return sb.ToString();
+            return sbl.ToString();
         }
 
         /// <summary>
@@ -414,7 +413,7 @@ namespace BelmeRa.Report.Type.DOSFile
         /// </summary>
         private void PrintSeriesStartPara()
         {
-            sb.AppendLine(new string('-', 135));
+            sbl.AppendLine(new string('-', 135));
             string vMessageCommon = string.Format("{0}", Constant.Code.PadRight(6));
             vMessageCommon = string.Format("{0}{1}", vMessageCommon, Constant.AccountCode.PadRight(16));
             vMessageCommon = string.Format("{0}{1}", vMessageCommon, Constant.AccountName.PadRight(64));
@@ -422,8 +421,8 @@ namespace BelmeRa.Report.Type.DOSFile
             vMessageCommon = string.Format("{0}{1}", vMessageCommon, Constant.Debit.PadLeft(15));
             vMessageCommon = string.Format("{0}{1}", vMessageCommon, Constant.Credit.PadLeft(15));
 
-            sb.AppendLine(vMessageCommon);
-            sb.AppendLine(new string('-', 135));
+            sbl.AppendLine(vMessageCommon);
+            sbl.AppendLine(new string('-', 135));
             CurrentDosRow = CurrentDosRow + 3;
 
         }

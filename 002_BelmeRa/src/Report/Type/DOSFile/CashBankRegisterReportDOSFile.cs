@@ -10,7 +10,6 @@ using DevExpress.Xpf.Core;
 using DevExpress.Xpf.Printing;
 using BelmeRa.Model;
 using BelmeRa.Model.Reports;
-using BelmeRa.BLL.Report;
 //For generating the CashBankRegister Report
 namespace BelmeRa.Report.Type.DOSFile
 {
@@ -30,7 +29,7 @@ namespace BelmeRa.Report.Type.DOSFile
             : base(vMaxProgressCount)
         {
             DXTabItem currentTabItem = vCurrParrent.AddTabItem(this, ReportTabHeader);
-            backgroundWorker.DoWork += backgroundWorker_DoWork;
+            bw.DoWork += backgroundWorker_DoWork;
         }       
 
         void backgroundWorker_DoWork(object sender, DoWorkEventArgs e)
@@ -50,7 +49,7 @@ namespace BelmeRa.Report.Type.DOSFile
             paramList.Add(vCashBankAndJVRegisterReportParam);
             paramList.Add(vStream);
             // RunWorkerAsync throws if the worker is still busy with an earlier print.
-            backgroundWorker.RunWorkerAsync(paramList);
+            bw.RunWorkerAsync(paramList);
         }
 
 
@@ -77,9 +76,9 @@ namespace BelmeRa.Report.Type.DOSFile
                                                       select item).Take(vReportRecordPerPage);
                 var reportVaribales = reportCashBankRegisterReportSC.ToList();
                 string vHeaderData = GetHeaderData(reportVaribales, vCashBankAndJVRegisterReportParam, vReportRecordPerPage);
-                buffer = new UTF8Encoding(true).GetBytes(outString.ToString());
-                vStream.Write(buffer, 0, buffer.Length);
-                mTotalCount = buffer.Length;
+                vBytes = new UTF8Encoding(true).GetBytes(sbl.ToString());
+                vStream.Write(vBytes, 0, vBytes.Length);
+                mTotalCount = vBytes.Length;
                 // The count removed is capped at the rows still left, so the last, shorter batch
                 // does not overrun the list. mReportDataCount holds the rows left before this
                 // batch and can go below zero afterwards.
@@ -89,12 +88,12 @@ namespace BelmeRa.Report.Type.DOSFile
                 // records report 4 and then 0.
                 mPrintingRecordCount = mPrintingRecordCount - mTotalOutputCount;
                 // Cleared so the next batch does not write these lines again.
-                outString.Clear();
-                backgroundWorker.ReportProgress(mPrintingRecordCount);
+                sbl.Clear();
+                bw.ReportProgress(mPrintingRecordCount);
             }
-            buffer = new UTF8Encoding(true).GetBytes(outString.ToString());
-            vStream.Write(buffer, 0, buffer.Length);
-            mTotalCount = buffer.Length;       
+            vBytes = new UTF8Encoding(true).GetBytes(sbl.ToString());
+            vStream.Write(vBytes, 0, vBytes.Length);
+            mTotalCount = vBytes.Length;       
             return vResult;
         }
        
@@ -124,14 +123,14 @@ namespace BelmeRa.Report.Type.DOSFile
                 // header once, with the first-page flag set.
                 if (mCurrentPageNo == -1)
                 {
-                    PrintPageHeaderPara(true, vDateDetails, null);
+                    PrintReportHeader(true, vDateDetails, null);
                     PrintPageHeaderParaWithCompany();
                     mCurrentPageNo = 0;
                 }
-                if (outLineCounter + 1 > 66)
+                if (intLineno + 1 > 66)
                 {
                     PrintPageEndPara(CurrentPageNo: 0, crpageno: 0);
-                    PrintPageHeaderPara(false, vDateDetails, null);
+                    PrintReportHeader(false, vDateDetails, null);
                     PrintPageHeaderParaWithCompany();
                 }
                 string vOutString = string.Empty;
@@ -151,21 +150,21 @@ namespace BelmeRa.Report.Type.DOSFile
                 vOutString = string.Format("{0}{1}", vOutString, Convert.ToString(item.NDEBITAMOUNT == 0 ? "".PadLeft(11, ' ') : string.Format("{0:n2}", item.NDEBITAMOUNT).PadLeft(11).Substring(0, 11)));
                 vOutString = string.Format("{0}{1}", vOutString, string.Format("{0:n2}", item.CVOUCHERAMOUNT).PadLeft(11).Substring(0, 11));
                 vOutString = string.Format("{0}{1}", vOutString, string.Format("{0:n2}", item.CBALANCE).PadLeft(11).Substring(0, 11));                
-                outString.AppendLine(vOutString);
-                outLineCounter++;
+                sbl.AppendLine(vOutString);
+                intLineno++;
             }
             // The page footer is written only when this batch holds the last rows, which is when
             // the count left is no more than the batch size.
-            if (mReportDataCount <= vFetchCount && outLineCounter >= 0 && outLineCounter < 70)
+            if (mReportDataCount <= vFetchCount && intLineno >= 0 && intLineno < 70)
             {
                 PrintPageEndPara(CurrentPageNo: 0, crpageno: 0);
             }
-            return outString.ToString();
+            return sbl.ToString();
         }
 
         private void PrintPageHeaderParaWithCompany()
         {          
-            outString.AppendLine(new string('-', 135));
+            sbl.AppendLine(new string('-', 135));
             var vOutString = string.Format("{0}", "VER.NO".PadRight(6));
             vOutString = string.Format("{0}{1}", vOutString, "DATE".PadRight(10));
             vOutString = string.Format("{0}{1}", vOutString, " VOUCHER NO.".PadRight(14));
@@ -177,10 +176,10 @@ namespace BelmeRa.Report.Type.DOSFile
             vOutString = string.Format("{0}{1}", vOutString, "PAYMENTS".PadLeft(11));
             vOutString = string.Format("{0}{1}", vOutString, "VOUCHER AMT.".PadLeft(11));
             vOutString = string.Format("{0}{1}", vOutString, "BALANCE".PadLeft(11));
-            outString.AppendLine(vOutString);
-            outString.AppendLine(new string('-', 135));
+            sbl.AppendLine(vOutString);
+            sbl.AppendLine(new string('-', 135));
             // Counts the two rules and the heading line so the page-break check stays in step.
-            outLineCounter += 3;                                                 
+            intLineno += 3;                                                 
         }        
     }
 }

@@ -5,7 +5,6 @@ using System.Linq;
 using System.Text;
 using System.Runtime.CompilerServices;
 using AppControls;
-using BelmeRa.BLL.Report.Reports.CBReports;
 using BelmeRa.Model.Reports;
 using System.Windows.Controls;
 using System.Windows;
@@ -27,8 +26,8 @@ namespace BelmeRa.Report.Type.DOSFile
 
         public ChequeDepositlistReportDOSFile(int vMaxProgressCount, BaseControl vCurrParrent) : base(vMaxProgressCount)
         {
-            var TabItem = vCurrParrent.AddTabItem(ReportControl, ReportControl.ReportTabHeader);
-            bwPrinting.DoWork += bwPrinting_DoWork;
+            var TabItem = vCurrParrent.AddTabItem(vLoader, vLoader.ReportTabHeader);
+            bw.DoWork += bwPrinting_DoWork;
         }
 
         private void bwPrinting_DoWork(object sender, DoWorkEventArgs e)
@@ -44,21 +43,21 @@ namespace BelmeRa.Report.Type.DOSFile
         {
             // The total block needs three lines; if it would not fit on the 66-line page, it moves
             // to a new page that repeats both headers.
-            if (iLinenumPage + 3 > 66)
+            if (intLineno + 3 > 66)
             {
                 PrintPageEndPara(0, 0);
-                PrintPageBreak(false, null, null);
+                PrintReportHeader(false, null, null);
                 PrintHeader();
                 PrintProtocolHeader(cfromDate, ctoCode, ctoName);
             }
-            sbReport.AppendLine(new string('-', 135));
+            sbl.AppendLine(new string('-', 135));
             // The sum is rounded to whole units and padded to 10 characters; only the first 10
             // characters are kept.
             var line = $"{Properties.Resources.Total.PadRight(94)}   {string.Format("{0:0}", tList.Sum(i => i.NCREDITAMOUNT)).PadLeft(10)
                 .Substring(0, 10)}";
-            var Total = sbReport.AppendLine(line);
-            sbReport.AppendLine(new string('-', 135));
-            iLinenumPage += 3;
+            var Total = sbl.AppendLine(line);
+            sbl.AppendLine(new string('-', 135));
+            intLineno += 3;
             var sbEnd = new StringBuilder();
             var a = sbEnd.AppendLine();
             var eotValue = $" {Properties.Resources.EOTJV.PadRight(40)}";
@@ -67,8 +66,8 @@ namespace BelmeRa.Report.Type.DOSFile
             var cs5 = sbEnd.AppendLine(eotValue);
             var cs55 = sbEnd.AppendLine();
             var eotCout = sbEnd.AppendLine($" Total No. of Voucher :{tList.Count.ToString()}");
-            var cc = sbReport.AppendLine(sbEnd.ToString());
-            iLinenumPage = iLinenumPage + 6;
+            var cc = sbl.AppendLine(sbEnd.ToString());
+            intLineno = intLineno + 6;
             hasprotocol = true;
         }
 
@@ -81,9 +80,9 @@ namespace BelmeRa.Report.Type.DOSFile
             headvalue = $"{headvalue}{ctoCode.PadRight(20).Substring(0, 20)}";
             headvalue = $"{headvalue}{Properties.Resources.To.PadRight(12)}";
             headvalue = $"{headvalue}{ctoName.PadRight(20).Substring(0, 20)}";
-            sbReport.AppendLine(headvalue);
-            sbReport.AppendLine();
-            iLinenumPage += 2;
+            sbl.AppendLine(headvalue);
+            sbl.AppendLine();
+            intLineno += 2;
             hasprotocol = false;
         }
 
@@ -99,7 +98,7 @@ namespace BelmeRa.Report.Type.DOSFile
             lstBatch.Add(vCBJVVoucherPrintParamSC);
             lstBatch.Add(vStream);
             cFileName = Properties.Resources.ChequeDepositList;
-            bwPrinting.RunWorkerAsync(lstBatch);
+            bw.RunWorkerAsync(lstBatch);
         }
 
         private void Print(Stream vS, List<ChequeDepositListSC> vChequeDepositListSC, CBJVVoucherPrintParamSC vCBJVVoucherPrintParamSC)
@@ -123,7 +122,7 @@ namespace BelmeRa.Report.Type.DOSFile
 
                 // GetBytes emits no byte-order mark; the constructor flag only affects
                 // GetPreamble.
-                data = new UTF8Encoding(true).GetBytes(sbReport.ToString());
+                data = new UTF8Encoding(true).GetBytes(sbl.ToString());
                 vS.Write(data, 0, data.Length);
                 cWrittenLength = data.Length;
                 // The count is capped by the remaining records so the last, shorter batch never
@@ -136,13 +135,13 @@ namespace BelmeRa.Report.Type.DOSFile
                 cChequeDepositListSCCount -= temPrintingIndex;
                 // Each batch's text is written once and then dropped, so the builder holds only
                 // one batch at a time.
-                sbReport.Clear();
-                bwPrinting.ReportProgress(cChequeDepositListSCCount);
+                sbl.Clear();
+                bw.ReportProgress(cChequeDepositListSCCount);
             }
 
             // With an empty list the loop never runs, and only what the builder already holds is
             // written.
-            data = new UTF8Encoding(true).GetBytes(sbReport.ToString());
+            data = new UTF8Encoding(true).GetBytes(sbl.ToString());
             vS.Write(data, 0, data.Length);
             cWrittenLength = data.Length;
         }
@@ -151,7 +150,7 @@ namespace BelmeRa.Report.Type.DOSFile
         {
             temPrintingIndex = vChequeDepositListSC.Count;
 
-            PrintProcessInfo(vCBJVVoucherPrintParamSC);
+            PrintHeader(vCBJVVoucherPrintParamSC);
 
             string HeaderText = string.Empty;
             foreach (var lChequeDepositListSC in vChequeDepositListSC)
@@ -160,16 +159,16 @@ namespace BelmeRa.Report.Type.DOSFile
                 // run opens with the first-page break and column header.
                 if (pageNumber == -1)
                 {
-                    PrintPageBreak(true, null, null);
+                    PrintReportHeader(true, null, null);
                     PrintHeader();
                     pageNumber = 0;
                 }
                 // Pages hold 66 lines; a full page is closed and a new one starts with the column
                 // header repeated.
-                if (iLinenumPage + 1 > 66)
+                if (intLineno + 1 > 66)
                 {
                     PrintPageEndPara(0, 0);
-                    PrintPageBreak(false, null, null);
+                    PrintReportHeader(false, null, null);
                     PrintHeader();
                 }
                 HeaderText = lChequeDepositListSC.DCASHBANKDATE.ToString(Constants.DATE_FORMAT_DDMMMYY).PadRight(11);
@@ -182,22 +181,22 @@ namespace BelmeRa.Report.Type.DOSFile
                 HeaderText = $"{HeaderText}{string.Format("{0:0.00}", lChequeDepositListSC.NVOUCHERAMOUNT).PadRight(10).Substring(0, 10)}";
                 HeaderText = $"{HeaderText}{Convert.ToString(lChequeDepositListSC.CENTRYDESCRIPTION).PadRight(29).Substring(0, 29)}";
 
-                var line = sbReport.AppendLine(HeaderText);
-                iLinenumPage++;
+                var line = sbl.AppendLine(HeaderText);
+                intLineno++;
             }
 
             // The page-end paragraph is added only in the last batch, when the records still
             // remaining fit within this batch.
-            if (cRemainingCount <= maxpagecount && (iLinenumPage >= 0 && iLinenumPage < 70))
+            if (cRemainingCount <= maxpagecount && (intLineno >= 0 && intLineno < 70))
             {
                 PrintPageEndPara(0, 0);
             }
-            return sbReport.ToString();
+            return sbl.ToString();
         }
 
         private void PrintHeader()
         {
-            sbReport.AppendLine(new string('-', 135));
+            sbl.AppendLine(new string('-', 135));
             var HeaderName = $"{Properties.Resources.Date.PadRight(11)}";
             HeaderName = $"{HeaderName}{Properties.Resources.DocumentNo.PadRight(15)}";
             HeaderName = $"{HeaderName}{Properties.Resources.Code.PadRight(9)}";
@@ -208,9 +207,9 @@ namespace BelmeRa.Report.Type.DOSFile
             HeaderName = $"{HeaderName}{Properties.Resources.VAmt.PadRight(9)}";
             HeaderName = $"{HeaderName}{Properties.Resources.Naration.PadRight(29)}";
 
-            sbReport.AppendLine(HeaderName);
-            sbReport.AppendLine(new string('-', 135));
-            iLinenumPage += 3;
+            sbl.AppendLine(HeaderName);
+            sbl.AppendLine(new string('-', 135));
+            intLineno += 3;
         }
     }
 }

@@ -23,8 +23,8 @@ namespace BelmeRa.Report.Type.DOSFile
 
         public ClientPledgeInformationDOSFile(int vMaxProgressCount, BaseControl vCurrParrent) : base(vMaxProgressCount)
         {
-            var lItem = vCurrParrent.AddTabItem(mViewer, mViewer.ReportTabHeader);
-            ProcessWorker.DoWork += ProcessWorker_DoWork;
+            var lItem = vCurrParrent.AddTabItem(vLoader, vLoader.ReportTabHeader);
+            bw.DoWork += ProcessWorker_DoWork;
             AutoPrint = true;
         }
 
@@ -42,7 +42,7 @@ namespace BelmeRa.Report.Type.DOSFile
 
             mFromDate = vRptClientPledgeInformationParam.DFROMDATE;
             mTodate = vRptClientPledgeInformationParam.DTODATE;
-            ProcessWorker.RunWorkerAsync(lParamList);
+            bw.RunWorkerAsync(lParamList);
         }
 
         private void GenerateDosLines(List<RptClientPledgeInformationSC> vRptClientPledgeInformationSC, RptClientPledgeInformationParam vRptClientPledgeInformationParam, Stream vStream)
@@ -59,7 +59,7 @@ namespace BelmeRa.Report.Type.DOSFile
             {
                 var str = GeneratePerDosData(lSummaryDataTable.Take(2).ToList(), vRptClientPledgeInformationSC, vRptClientPledgeInformationParam, 2);
                 // GetBytes never emits a preamble, so no byte order mark is written by this call.
-                Buffer = (new UTF8Encoding(true)).GetBytes(mBuilder.ToString());
+                Buffer = (new UTF8Encoding(true)).GetBytes(sbl.ToString());
                 vStream.Write(Buffer, 0, Buffer.Length);
                 mBufferLength = Buffer.Length;
                 // Only the last chunk can be shorter than 2, and mPageRecCount never drops below 2
@@ -70,12 +70,12 @@ namespace BelmeRa.Report.Type.DOSFile
                 // mProgressString holds the size of the chunk just printed, so the progress value
                 // is the number of groups still left. For 5 groups it reports 3, 1, 0.
                 mRecCount = mRecCount - mProgressString;
-                mBuilder.Clear();
-                ProcessWorker.ReportProgress(mRecCount);
+                sbl.Clear();
+                bw.ReportProgress(mRecCount);
             }
             // When the input list is empty the loop never runs and no header is produced. Only the
             // builder's current content is written.
-            Buffer = (new UTF8Encoding(true)).GetBytes(mBuilder.ToString());
+            Buffer = (new UTF8Encoding(true)).GetBytes(sbl.ToString());
             vStream.Write(Buffer, 0, Buffer.Length);
             mBufferLength = Buffer.Length;
         }
@@ -91,7 +91,7 @@ namespace BelmeRa.Report.Type.DOSFile
                 // GenerateDosLines), so the first page header is emitted exactly once.
                 if (mProgressCount == -1)
                 {
-                    StartPageContent(true, null, null);
+                    PrintReportHeader(true, null, null);
                     GenerateTableHeader();
                     mProgressCount = 0;
                 }
@@ -103,19 +103,19 @@ namespace BelmeRa.Report.Type.DOSFile
             }
             // The page-end paragraph is written only for the final chunk (2 or fewer groups left)
             // and only while the line counter is between 0 and 69.
-            if ((mPageRecCount <= vPageBreak && mITempLine >= 0 && mITempLine < 70))
+            if ((mPageRecCount <= vPageBreak && intLineno >= 0 && intLineno < 70))
             {
                 PrintPageEndPara(0, 0);
             }
-            return mBuilder.ToString();
+            return sbl.ToString();
         }
 
         private void GenerateTableHeader()
         {
             string lPlgDate = String.Format(stringResource.PledgeDate, mFromDate, mTodate);
-            mBuilder.AppendLine(lPlgDate);
-            mBuilder.AppendLine(LeftLine);
-            mBuilder.AppendLine(new string('-', 135));
+            sbl.AppendLine(lPlgDate);
+            sbl.AppendLine(LeftLine);
+            sbl.AppendLine(new string('-', 135));
             var lStrFormat = string.Format(stringResource.PadRight, stringResource.BillDateFill.PadRight(10));
             lStrFormat = string.Format(stringResource.HeaderStrFillFormat, lStrFormat, stringResource.SeqNoFill.PadRight(10));
             lStrFormat = string.Format(stringResource.HeaderStrFillFormat, lStrFormat, stringResource.IsinCodeFill.PadRight(13));
@@ -125,11 +125,11 @@ namespace BelmeRa.Report.Type.DOSFile
             lStrFormat = string.Format(stringResource.HeaderStrFillFormat, lStrFormat, stringResource.PldgRefNoFill.PadRight(17));
             lStrFormat = string.Format(stringResource.HeaderStrFillFormat, lStrFormat, stringResource.ExpDtFill.PadRight(12));
             lStrFormat = string.Format(stringResource.HeaderStrFillFormat, lStrFormat, stringResource.SubTypeFill.PadRight(8));
-            mBuilder.AppendLine(lStrFormat);
-            var LeftLinel = mBuilder.AppendLine(new string('-', 135));
+            sbl.AppendLine(lStrFormat);
+            var LeftLinel = sbl.AppendLine(new string('-', 135));
             // Counts the 5 lines appended above. The pagination checks depend on these counts
             // matching exactly.
-            mITempLine += 5;
+            intLineno += 5;
         }
 
         private void GenerateDosBodyTotalLine(List<RptClientPledgeInformationSC> vRptClientPledgeInformationSC)
@@ -137,23 +137,23 @@ namespace BelmeRa.Report.Type.DOSFile
             // The total block is 3 lines against a 66-line page. If it does not fit, the page is
             // broken and the table header and client heading are repeated from the stored name and
             // branch, so totals never start a page without context.
-            if (mITempLine + 3 > 66)
+            if (intLineno + 3 > 66)
             {
                 PrintPageEndPara(0, 0);
-                StartPageContent(false, null, null);
+                PrintReportHeader(false, null, null);
                 GenerateTableHeader();
                 GenerateDosInvestorDetailsRow(mClientName, mBranchCode);
             }
-            var LeftLine = mBuilder.AppendLine(new string('-', 135));
+            var LeftLine = sbl.AppendLine(new string('-', 135));
             var lStrFormat = string.Format(stringResource.PadRight, stringResource.Total.PadRight(62));
             lStrFormat = string.Format(stringResource.HeaderStrFillFormat, lStrFormat,
                                        string.Format(stringResource.QuantityFormat, vRptClientPledgeInformationSC.Sum(vItem => vItem.NQUANTITY)).PadLeft(15).Substring(0, 15));
             lStrFormat = string.Format(stringResource.HeaderStrFillFormat, lStrFormat,
                          string.Format(stringResource.AmountCur, vRptClientPledgeInformationSC.Sum(vItem => vItem.NPLEDGEVALUE)).PadLeft(15).Substring(0, 15));
-            var lEndTotLine = mBuilder.AppendLine(lStrFormat);
-            var LeftLinel = mBuilder.AppendLine(new string('-', 135));
+            var lEndTotLine = sbl.AppendLine(lStrFormat);
+            var LeftLinel = sbl.AppendLine(new string('-', 135));
             // The two rules plus the total line.
-            mITempLine += 3;
+            intLineno += 3;
             mIsFirstDate = true;
         }
 
@@ -165,10 +165,10 @@ namespace BelmeRa.Report.Type.DOSFile
             lStrFormat = string.Format(stringResource.HeaderStrFillFormat, lStrFormat, vClientName.PadRight(48).Substring(0, 48));
             lStrFormat = string.Format(stringResource.PadRight, lStrFormat, stringResource.BranchFill.PadRight(14));
             lStrFormat = string.Format(stringResource.PadRight, lStrFormat, vBranchCode.PadRight(48).Substring(0, 48));
-            var lClientName = mBuilder.AppendLine(lStrFormat);
-            var lspace = mBuilder.AppendLine();
+            var lClientName = sbl.AppendLine(lStrFormat);
+            var lspace = sbl.AppendLine();
             // The heading line plus the blank line that follows it.
-            mITempLine += 2;
+            intLineno += 2;
             mIsFirstDate = false;
         }
 
@@ -183,10 +183,10 @@ namespace BelmeRa.Report.Type.DOSFile
         {
             // A detail row takes one line. After a page break the client heading is forced again
             // on the new page.
-            if (mITempLine + 1 > 66)
+            if (intLineno + 1 > 66)
             {
                 PrintPageEndPara(0, 0);
-                StartPageContent(false, null, null);
+                PrintReportHeader(false, null, null);
                 GenerateTableHeader();
                 mIsFirstDate = true;
             }
@@ -195,10 +195,10 @@ namespace BelmeRa.Report.Type.DOSFile
             // across pages.
             if (mIsFirstDate)
             {
-                if (mITempLine + 2 > 66)
+                if (intLineno + 2 > 66)
                 {
                     PrintPageEndPara(0, 0);
-                    StartPageContent(false, null, null);
+                    PrintReportHeader(false, null, null);
                     GenerateTableHeader();
                 }
                 GenerateDosInvestorDetailsRow(vRptClientPledgeInformationSC.CCLIENTNAME, vRptClientPledgeInformationSC.CBRANCHCODE);
@@ -219,8 +219,8 @@ namespace BelmeRa.Report.Type.DOSFile
                                        vRptClientPledgeInformationSC.CPLEDGEEBOID.PadRight(17).Substring(0, 17));
             lstrFormat = string.Format(stringResource.HeaderStrFillFormat, lstrFormat, vRptClientPledgeInformationSC.DPLEDGEEXPDATE.ToString(Msg.DateFormat).PadRight(12).Substring(0, 12));
             lstrFormat = string.Format(stringResource.HeaderStrFillFormat, lstrFormat, vRptClientPledgeInformationSC.CPLEDGESUBTYPE.PadRight(8).Substring(0, 8));
-            var lStrLine = mBuilder.AppendLine(lstrFormat);
-            mITempLine++;
+            var lStrLine = sbl.AppendLine(lstrFormat);
+            intLineno++;
         }
     }
 }

@@ -7,7 +7,6 @@ using System.Linq;
 using System.Text;
 using System.Windows;
 using BelmeRa.Model;
-using BelmeRa.Model.Master;
 using BelmeRa.Model.Reports;
 
 namespace BelmeRa.Report.Type.DOSFile
@@ -30,8 +29,8 @@ namespace BelmeRa.Report.Type.DOSFile
         string _CurrBranchName = string.Empty;
         public ClientWiseReceiptPaymentDOS(int vMaxProgressCount, BaseControl vCurrParrent) :base(vMaxProgressCount)
         {
-            vCurrParrent.AddTabItem((FrameworkElement)ReportPreview, ReportPreview.ReportTabHeader);
-            PrintDosFileBgWkr.DoWork += new DoWorkEventHandler(printPreviewBackgroundWorker_DoWork);
+            vCurrParrent.AddTabItem((FrameworkElement)vLoader, vLoader.ReportTabHeader);
+            bw.DoWork += new DoWorkEventHandler(printPreviewBackgroundWorker_DoWork);
 
         }
 
@@ -44,17 +43,17 @@ namespace BelmeRa.Report.Type.DOSFile
             // If the three total lines do not fit on the 66-line page, a new page starts and
             // repeats the headings and the saved address block of the current voucher. This is why
             // the _sHeader fields are kept.
-            if (NLinesInPage + 3 > 66)
+            if (intLineno + 3 > 66)
             {
                 PrintPageEndPara(0, 0);
-                PrintFileHeader(false, null, null);
+                PrintReportHeader(false, null, null);
                 CreditDebitHeader(_sVoucherNo);
                 PrintHeaderData(_sVoucherNo, _dtHeaderDate, _sHeaderAccountCode, _sHeaderClientAdddress1, _sHeaderClientAdddress2, _sHeaderClientAdddress3,
                     _sHeaderClientCity, _CurrBranchName);
                 
             }
 
-            _stbDosFile.AppendLine(new String('-', 135));
+            sbl.AppendLine(new String('-', 135));
             string _TotalAmt = string.Empty;
             // Substring(0, 2) needs a voucher number of at least two characters. A "CR" prefix
             // selects the credit columns; anything else selects the debit ones.
@@ -70,9 +69,9 @@ namespace BelmeRa.Report.Type.DOSFile
                 _TotalAmt = string.Format("{0}", "Total On ".PadRight(124));
                 _TotalAmt = string.Format("{0}{1}", _TotalAmt, string.Format("{0:0.00}", _CBVoucharPrintSC.Sum(x => x.NDEBITAMOUNT)).PadLeft(10).Substring(0, 10));
             }
-            _stbDosFile.AppendLine(_TotalAmt);
-            _stbDosFile.AppendLine(new String('-', 135));
-            NLinesInPage = NLinesInPage + 3;
+            sbl.AppendLine(_TotalAmt);
+            sbl.AppendLine(new String('-', 135));
+            intLineno = intLineno + 3;
             StringBuilder _stbHeader = new StringBuilder();
             StringBuilder HeaderUser = _stbHeader.AppendLine();
             StringBuilder HeaderUser1 = _stbHeader.AppendLine(string.Format("{0}{1}{2}",string.Empty.PadRight(40).Substring(0, 40),
@@ -81,16 +80,16 @@ namespace BelmeRa.Report.Type.DOSFile
             StringBuilder HeaderUser3 = _stbHeader.AppendLine("Our Bank : " + Company.Current.CCOMPANYNAME);
             StringBuilder HeaderUser4 = _stbHeader.AppendLine();
             StringBuilder _Header2 = _stbHeader.AppendLine("ParticularsComin                           BR       Chq No.          Amount         Date");
-            StringBuilder AppendLn = _stbDosFile.AppendLine(_stbHeader.ToString());
-            NLinesInPage = NLinesInPage + 8;
+            StringBuilder AppendLn = sbl.AppendLine(_stbHeader.ToString());
+            intLineno = intLineno + 8;
 
-            if (NLinesInPage < 34)
+            if (intLineno < 34)
             {
-                for (int i = NLinesInPage; i < 34; i++)
+                for (int i = intLineno; i < 34; i++)
                 {
                     string a = " ";
-                    _stbDosFile.AppendLine(a);
-                    NLinesInPage += 1;
+                    sbl.AppendLine(a);
+                    intLineno += 1;
                 }
             }
             else
@@ -124,12 +123,12 @@ namespace BelmeRa.Report.Type.DOSFile
             
             // AppendLine on text that already ends in a newline adds a blank line. With the two
             // lines below, that makes the eight lines counted.
-            StringBuilder AppendLn = _stbDosFile.AppendLine(sb.ToString());
-            StringBuilder MyClearStrCash  = _stbDosFile.AppendLine();
+            StringBuilder AppendLn = sbl.AppendLine(sb.ToString());
+            StringBuilder MyClearStrCash  = sbl.AppendLine();
             
-            StringBuilder MyClearStrBank = _stbDosFile.AppendLine();
+            StringBuilder MyClearStrBank = sbl.AppendLine();
             
-            NLinesInPage = NLinesInPage + 8;
+            intLineno = intLineno + 8;
             CreditDebitHeader(_Current_sHeaderVoucherNo);
             FirstTimePrinting = false;
 
@@ -154,14 +153,14 @@ namespace BelmeRa.Report.Type.DOSFile
             _MessageDosFileNotation =  "Please Wait, using Background worker to CreatedosFile";
             // RunWorkerAsync throws InvalidOperationException while the worker is busy, so a
             // second call must wait for the first to finish.
-            PrintDosFileBgWkr.RunWorkerAsync(objList);
+            bw.RunWorkerAsync(objList);
         }
 
         private void CreateDosFile(Stream PrintFileSteam, List<CBVoucharPrintSC> vCBVoucharPrintSC, CBJVVoucherPrintParamSC vCBJVVoucherPrintParamSC)
         {
             // -1 marks that no voucher has been printed yet in this file; the loop sets it to 0 at
             // the first voucher.
-            i_NPageCount = -1;
+            intPageo = -1;
             // One row per client, account and voucher. This list drives the loop and the progress
             // count, while the entries come from the full list.
             List<CBVoucharPrintSC> _CBVoucharPrintSC_ItemSource1 = vCBVoucharPrintSC.GroupBy(x => new { x.CCLIENTNAME, x.CACCOUNTCODE, x.CVOUCHERNUMBER })
@@ -185,7 +184,7 @@ namespace BelmeRa.Report.Type.DOSFile
 
                 // GetBytes writes no byte order mark even with true, so the batches join into one
                 // continuous text.
-                byte[] writeOutString = new UTF8Encoding(true).GetBytes(_stbDosFile.ToString());
+                byte[] writeOutString = new UTF8Encoding(true).GetBytes(sbl.ToString());
                 PrintFileSteam.Write(writeOutString, 0, writeOutString.Length);
                 _iStreamLength = writeOutString.Length;
                 // Capping at _iRowCount keeps the last, shorter batch from removing past the end.
@@ -197,14 +196,14 @@ namespace BelmeRa.Report.Type.DOSFile
                 _iMaxRowCount -= _iCurRowCount;
 
                 // Cleared so the next batch does not write this text again.
-                _stbDosFile.Clear();
-                PrintDosFileBgWkr.ReportProgress(_iMaxRowCount);
+                sbl.Clear();
+                bw.ReportProgress(_iMaxRowCount);
             }
             //Write the Left Content of the string description into the Printing file
 
-            if (_stbDosFile.Length > 0)
+            if (sbl.Length > 0)
             {
-                byte[] writeOutString = new UTF8Encoding(true).GetBytes(_stbDosFile.ToString());
+                byte[] writeOutString = new UTF8Encoding(true).GetBytes(sbl.ToString());
                 PrintFileSteam.Write(writeOutString, 0, writeOutString.Length);
                 _iStreamLength = writeOutString.Length;
             }
@@ -221,11 +220,11 @@ namespace BelmeRa.Report.Type.DOSFile
             StringBuilder SB = new StringBuilder();
             foreach (CBVoucharPrintSC _CBVoucharPrintSC in _CBVoucharPrintSC_ItemSource1)
             {
-                PrintFileHeader(true, Particular, null);
+                PrintReportHeader(true, Particular, null);
                 
-                if (i_NPageCount == -1)
+                if (intPageo == -1)
                 {
-                    i_NPageCount = 0;
+                    intPageo = 0;
                 }
                 // Entries are matched on voucher number only, then ordered by entry number within
                 // the voucher.
@@ -237,10 +236,10 @@ namespace BelmeRa.Report.Type.DOSFile
                     chkProcessedUCC = vCBVoucharPrintSC1.CVOUCHERNUMBER;
                     // A page break before an entry sets FirstTimePrinting so the address block is
                     // repeated on the new page.
-                    if(NLinesInPage + 1 > 66)
+                    if(intLineno + 1 > 66)
                     {
                         PrintPageEndPara(0, 0);
-                        PrintFileHeader(false, Particular, null);
+                        PrintReportHeader(false, Particular, null);
                         FirstTimePrinting = true;
                     }
 
@@ -251,10 +250,10 @@ namespace BelmeRa.Report.Type.DOSFile
                     {
 
 
-                        if (NLinesInPage + 2 > 66)
+                        if (intLineno + 2 > 66)
                         {
                             PrintPageEndPara(0, 0);
-                            PrintFileHeader(false, null, null);
+                            PrintReportHeader(false, null, null);
 
                         }
                         PrintHeaderData(vCBVoucharPrintSC1.CVOUCHERNUMBER, vCBVoucharPrintSC1.DCASHBANKDATE, vCBVoucharPrintSC1.CACCOUNTCODE, vCBVoucharPrintSC1.CCLIENTADDRESS1
@@ -286,8 +285,8 @@ namespace BelmeRa.Report.Type.DOSFile
                         _Particulars = string.Format("{0}{1}", _Particulars, string.Format("{0:0.00}", vCBVoucharPrintSC1.NDEBITAMOUNT).PadLeft(21).Substring(0, 21));
                     }
 
-                    StringBuilder _sb4 = _stbDosFile.AppendLine(_Particulars);
-                    NLinesInPage += 1;
+                    StringBuilder _sb4 = sbl.AppendLine(_Particulars);
+                    intLineno += 1;
 
                     // Descriptions over 90 characters are wrapped into further lines with a
                     // one-space indent, each checked against the page end.
@@ -302,14 +301,14 @@ namespace BelmeRa.Report.Type.DOSFile
                         {
                             if (s.Trim().Length > 0)
                             {
-                                if (NLinesInPage + 1 > 66)
+                                if (intLineno + 1 > 66)
                                 {
                                     PrintPageEndPara(0, 0);
 
-                                    PrintFileHeader(false, null, null);
+                                    PrintReportHeader(false, null, null);
                                 }
-                                StringBuilder _sb8 = _stbDosFile.AppendLine((" ").PadLeft(1) + s.Trim());
-                                NLinesInPage += 1;
+                                StringBuilder _sb8 = sbl.AppendLine((" ").PadLeft(1) + s.Trim());
+                                intLineno += 1;
                             }
                         }
                     }
@@ -323,12 +322,12 @@ namespace BelmeRa.Report.Type.DOSFile
                 // caller's list shrinks as vouchers print and later lookups scan fewer rows.
                 int chkcnt = vCBVoucharPrintSC.RemoveAll(c => c.CVOUCHERNUMBER == _CBVoucharPrintSC.CVOUCHERNUMBER);
             }
-            return _stbDosFile.ToString();
+            return sbl.ToString();
         }
 
         private void CreditDebitHeader(string _sVoucherNo)
         {
-            StringBuilder _stb1 = _stbDosFile.AppendLine(new String('-', 135));
+            StringBuilder _stb1 = sbl.AppendLine(new String('-', 135));
             string _Header = string.Format("{0}", "Entry Description ".PadRight(90));
             if (_sVoucherNo.Substring(0, 2) == "CR")
             {
@@ -340,10 +339,10 @@ namespace BelmeRa.Report.Type.DOSFile
                 _Header = string.Format("{0}{1}", _Header, ("Cheque no.").PadRight(21));
                 _Header = string.Format("{0}{1}", _Header, ("Dr-Amount").PadLeft(21));
             }
-            StringBuilder _Header1 = _stbDosFile.AppendLine(_Header);
-            StringBuilder _Header2 = _stbDosFile.AppendLine(new string('-', 135));
+            StringBuilder _Header1 = sbl.AppendLine(_Header);
+            StringBuilder _Header2 = sbl.AppendLine(new string('-', 135));
 
-            NLinesInPage = NLinesInPage + 3;
+            intLineno = intLineno + 3;
 
         }
 

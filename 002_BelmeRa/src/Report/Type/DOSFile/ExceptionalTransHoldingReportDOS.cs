@@ -9,8 +9,6 @@ using DevExpress.Xpf.Core;
 using DevExpress.Xpf.LayoutControl;
 using BelmeRa.Model.Reports;
 using BelmeRa.Model;
-using BelmeRa.Model.DummyParameter;
-using BelmeRa.View;
 using BelmeRa.BLL;
 using AppControls;
 
@@ -91,8 +89,8 @@ namespace BelmeRa.Report.Type.DOSFile
         public ExceptionalTransHoldingReportDOS(int vMaxProgressCount, BaseControl vCurrParrent)
             : base(vMaxProgressCount)
         {
-            DXTabItem tbi = vCurrParrent.AddTabItem(ReportView, ReportView.ReportTabHeader);
-            _worker.DoWork += _Worker_DoWork;
+            DXTabItem tbi = vCurrParrent.AddTabItem(vLoader, vLoader.ReportTabHeader);
+            bw.DoWork += _Worker_DoWork;
         }
         #endregion
 
@@ -139,7 +137,7 @@ namespace BelmeRa.Report.Type.DOSFile
             argument.Add(vTransactionHoldExcHoldParamSC);
             argument.Add(vStream);
 
-            _worker.RunWorkerAsync(argument);
+            bw.RunWorkerAsync(argument);
             _nfirmnumber = vTransactionHoldExcHoldParamSC.NFIRMNUMBER;
         }
 
@@ -219,18 +217,18 @@ namespace BelmeRa.Report.Type.DOSFile
                 // UTF8Encoding(true) only affects GetPreamble; GetBytes emits no byte order mark.
                 // Each client is written and the buffer cleared, so only one client's text is held
                 // at a time.
-                _pbyte = new UTF8Encoding(true).GetBytes(_uppername.ToString());
-                vStream.Write(_pbyte, 0, _pbyte.Length);
+                vBytes = new UTF8Encoding(true).GetBytes(sbl.ToString());
+                vStream.Write(vBytes, 0, vBytes.Length);
                 // Holds the size of the latest chunk only.
-                _generatedBytes = _pbyte.Length;
+                _generatedBytes = vBytes.Length;
                 _remainingcount -= ncounnt;
                 // InitClientHeaderAdvance has set _currForeachclient to this client's row count.
                 _currCount -= _currForeachclient;
-                _uppername.Clear();
+                sbl.Clear();
 
                 // _currCount counts down the rows not yet printed and is passed as is, not as a
                 // percentage.
-                _worker.ReportProgress(_currCount);
+                bw.ReportProgress(_currCount);
             }
 
             if (vTransactionHoldExcHoldParamSC.IsClientList == true)
@@ -239,16 +237,16 @@ namespace BelmeRa.Report.Type.DOSFile
             }
             // Writes the client list if one was built. Otherwise the buffer is empty after the
             // loop and no bytes are written.
-            _pbyte = new UTF8Encoding(true).GetBytes(_uppername.ToString());
-            vStream.Write(_pbyte, 0, _pbyte.Length);
-            _generatedBytes = _pbyte.Length;
+            vBytes = new UTF8Encoding(true).GetBytes(sbl.ToString());
+            vStream.Write(vBytes, 0, vBytes.Length);
+            _generatedBytes = vBytes.Length;
             return flag;
         }
 
         /// <summary>
         /// Loads company and client fields from the first row of vClientBoid, prints that client's
         /// holdings and note, then removes the client's rows from vlstReportBase. Output goes to
-        /// _uppername; the return value is always null.
+        /// sbl; the return value is always null.
         /// </summary>
         private string InitClientHeaderAdvance(string vClientBoid, List<ExceptionHoldTransSC> vlstReportBase, TransactionHoldExcHoldParamSC vTransactionHoldExcHoldParamSC, int vCount)
         {
@@ -358,7 +356,7 @@ namespace BelmeRa.Report.Type.DOSFile
                             InitSmallPage(_clearWork, true, vTransactionHoldExcHoldParamSC, ReportConstValue.OpeningBalance);
                         }
 
-                        _uppername.AppendLine(new string('_', 135));
+                        sbl.AppendLine(new string('_', 135));
                         _currcounnt++;
 
                         _BalAsOnDate = string.Empty; _BalAsOnDate = String.Format(string.Concat(ReportConstValue.Space25, "{0}"), " ".PadRight(17));
@@ -373,9 +371,9 @@ namespace BelmeRa.Report.Type.DOSFile
                             _BalAsOnDate = String.Format("{0}" + "{1}", _BalAsOnDate, " ".PadLeft(14, ' '));
                             _BalAsOnDate = String.Format("{0}" + "{1}", _BalAsOnDate, Convert.ToString(_Val == 0 ? "".PadLeft(14, ' ') : (string.Format(ReportConstValue.NumberFormatWithDecPlaces5, _Val)).PadLeft(14).Substring(0, 14)));
                         }
-                        _uppername.AppendLine(_BalAsOnDate);
+                        sbl.AppendLine(_BalAsOnDate);
                         _currcounnt++;
-                        _uppername.AppendLine(new string('_', 135));
+                        sbl.AppendLine(new string('_', 135));
                         _currcounnt++;
                     }
 
@@ -389,7 +387,7 @@ namespace BelmeRa.Report.Type.DOSFile
                     _BalAsOnDate = String.Format("{0}" + "{1}", _BalAsOnDate, "".PadLeft(14, ' '));
                     _BalAsOnDate = String.Format("{0}" + "{1}", _BalAsOnDate, "".PadLeft(14, ' '));
                     _BalAsOnDate = String.Format("{0}" + "{1}", _BalAsOnDate, "".PadLeft(14, ' '));
-                    _uppername.AppendLine(_BalAsOnDate);
+                    sbl.AppendLine(_BalAsOnDate);
                     _currcounnt++;
 
                     _BenfGroup = eHoldSC.CHOLDINGTYPEDESCRIPTION;
@@ -419,7 +417,7 @@ namespace BelmeRa.Report.Type.DOSFile
                 _totalql = _totalql + eHoldSC.NHOLDINGQTY;
                 _totalval = _totalval + Convert.ToDouble(eHoldSC.NAMT);
 
-                _uppername.AppendLine(_BalAsOnDate);
+                sbl.AppendLine(_BalAsOnDate);
                 _currcounnt++;
 
                 _Qty = _Qty + eHoldSC.NHOLDINGQTY;
@@ -435,7 +433,7 @@ namespace BelmeRa.Report.Type.DOSFile
                     InitSmallPage(_clearWork, true, vTransactionHoldExcHoldParamSC, ReportConstValue.OpeningBalance);
                 }
 
-                _uppername.AppendLine(new string('_', 135));
+                sbl.AppendLine(new string('_', 135));
                 _currcounnt++;
 
                 _BalAsOnDate = string.Empty; _BalAsOnDate = String.Format(string.Concat(ReportConstValue.Space25, "{0}"), " ".PadRight(17));
@@ -447,9 +445,9 @@ namespace BelmeRa.Report.Type.DOSFile
                     _BalAsOnDate = String.Format("{0}" + "{1}", _BalAsOnDate, " ".PadLeft(14, ' '));
                     _BalAsOnDate = String.Format("{0}" + "{1}", _BalAsOnDate, Convert.ToString(_Val == 0 ? "".PadLeft(14, ' ') : (string.Format(ReportConstValue.NumberFormatWithDecPlaces5, _Val)).PadLeft(14).Substring(0, 14)));
                 }
-                _uppername.AppendLine(_BalAsOnDate);
+                sbl.AppendLine(_BalAsOnDate);
                 _currcounnt++;
-                _uppername.AppendLine(new string('_', 135));
+                sbl.AppendLine(new string('_', 135));
                 _currcounnt++;
             }
 
@@ -460,7 +458,7 @@ namespace BelmeRa.Report.Type.DOSFile
                 InitSmallPage(_clearWork, true, vTransactionHoldExcHoldParamSC, ReportConstValue.OpeningBalance);
             }
 
-            _uppername.AppendLine(new string('_', 135));
+            sbl.AppendLine(new string('_', 135));
             // 'Total' fills 64 columns and the quantity takes 14 after it. The value takes 29
             // more, so it ends at column 107.
             string totalLine = String.Format("{0}", "Total".PadRight(64));
@@ -470,8 +468,8 @@ namespace BelmeRa.Report.Type.DOSFile
                 totalLine = String.Format("{0}" + "{1}", totalLine, (string.Format(ReportConstValue.NumberFormatWithDecPlaces5, _totalval)).PadLeft(29));
             }
 
-            _uppername.AppendLine(totalLine);
-            _uppername.AppendLine(new string('_', 135));
+            sbl.AppendLine(totalLine);
+            sbl.AppendLine(new string('_', 135));
             _currcounnt += 3;
 
             // Every window except HOLDINGBALANCE prints the ledger balance after the holdings
@@ -487,9 +485,9 @@ namespace BelmeRa.Report.Type.DOSFile
                         StringBuilder sb = new StringBuilder();
                         sb = sb.Append(String.Format("{0}", _ledgerBalance));
                         totalLine = sb.ToString();
-                        _uppername.AppendLine(totalLine);
+                        sbl.AppendLine(totalLine);
                         totalLine = "_".PadRight(136, '_');
-                        _uppername.AppendLine(totalLine);
+                        sbl.AppendLine(totalLine);
                         _currcounnt += 2;
                     }
                 }
@@ -501,12 +499,12 @@ namespace BelmeRa.Report.Type.DOSFile
                 {
                     // The joined text is used as a format string, so it must contain no braces.
                     string period = String.Format(ReportConstValue.TransactionPeriod + vTransactionHoldExcHoldParamSC.DTRANSFROMDATE.ToString("yyyy/MM/dd") + " to " + vTransactionHoldExcHoldParamSC.DTRANSTODATE.ToString("yyyy/MM/dd"));
-                    _uppername.AppendLine(period);
+                    sbl.AppendLine(period);
                     _currcounnt++;
                 }
             }
 
-            return _uppername.ToString();
+            return sbl.ToString();
         }
         #endregion
 
@@ -580,14 +578,14 @@ namespace BelmeRa.Report.Type.DOSFile
             {
                 string inituppername = InitClientHeaderAdvanceTran(eTranMainSC.Key.CCLIENTBOID, vlstReportBase, vTransactionHoldExcHoldParamSC, ncounnt);
 
-                _pbyte = new UTF8Encoding(true).GetBytes(_uppername.ToString());
-                vStream.Write(_pbyte, 0, _pbyte.Length);
-                _generatedBytes = _pbyte.Length;
+                vBytes = new UTF8Encoding(true).GetBytes(sbl.ToString());
+                vStream.Write(vBytes, 0, vBytes.Length);
+                _generatedBytes = vBytes.Length;
                 _remainingcount -= ncounnt;
                 _currCount -= _currForeachclient;
-                _uppername.Clear();
+                sbl.Clear();
 
-                _worker.ReportProgress(_currCount);
+                bw.ReportProgress(_currCount);
             }
 
             if (vTransactionHoldExcHoldParamSC.IsClientList == true)
@@ -595,9 +593,9 @@ namespace BelmeRa.Report.Type.DOSFile
                 ClientListPrint(lstClienttList, "Exceptional Report Of Uncleared Transaction", "");
             }
 
-            _pbyte = new UTF8Encoding(true).GetBytes(_uppername.ToString());
-            vStream.Write(_pbyte, 0, _pbyte.Length);
-            _generatedBytes = _pbyte.Length;
+            vBytes = new UTF8Encoding(true).GetBytes(sbl.ToString());
+            vStream.Write(vBytes, 0, vBytes.Length);
+            _generatedBytes = vBytes.Length;
 
             return flag;
         }
@@ -736,7 +734,7 @@ namespace BelmeRa.Report.Type.DOSFile
                 }
 
                 _BalAsOnDate = string.Concat(Constants.BOLD, Constants.CONDENSEDON, "ISIN Code:", InCode, " ", InName, Constants.CONDENSEDOFF, InitSmallPageHeader);
-                _uppername.AppendLine(_BalAsOnDate);
+                sbl.AppendLine(_BalAsOnDate);
 
                 _currcounnt++;
 
@@ -747,7 +745,7 @@ namespace BelmeRa.Report.Type.DOSFile
                 }
 
                 _BalAsOnDate = string.Concat(Constants.BOLD, Constants.CONDENSEDON, transtype, Constants.CONDENSEDOFF, InitSmallPageHeader);
-                _uppername.AppendLine(_BalAsOnDate);
+                sbl.AppendLine(_BalAsOnDate);
                 _currcounnt++;
 
                 dbldebit = 0;
@@ -825,7 +823,7 @@ namespace BelmeRa.Report.Type.DOSFile
 
                         _upslectname6 = String.Format("{0}" + "{1}", _upslectname6, NTotBal == 0.0 ? (vTransactionHoldExcHoldParamSC.CPRINTZERO == "Y" ? "".PadLeft(15) : ("-").PadLeft(15)) : (string.Format(ReportConstValue.NumberFormatWithDecPlaces2, NTotBal)).PadLeft(15));
 
-                        _uppername.AppendLine(_upslectname6);
+                        sbl.AppendLine(_upslectname6);
 
                         _currcounnt++;
                         // Wraps the rest of the description below the row. The row shows
@@ -854,7 +852,7 @@ namespace BelmeRa.Report.Type.DOSFile
                                 InitSmallPage(_clearWork, false, vTransactionHoldExcHoldParamSC, ReportConstValue.ISINWiseStatementofAccounts);
                             }
                             _BalAsOnDate = String.Concat(" ".PadLeft(36, ' '), subs.Trim());
-                            _uppername.AppendLine(_BalAsOnDate);
+                            sbl.AppendLine(_BalAsOnDate);
                             _currcounnt++;
 
                             i = i + 50;
@@ -873,7 +871,7 @@ namespace BelmeRa.Report.Type.DOSFile
                     InitSmallPage(_clearWork, false, vTransactionHoldExcHoldParamSC, ReportConstValue.ISINWiseStatementofAccounts);
                 }
 
-                _uppername.AppendLine(new string('_', 135));
+                sbl.AppendLine(new string('_', 135));
                 _currcounnt++;
 
                 string totalLine = String.Format("{0}", string.Empty.PadRight(35));
@@ -888,7 +886,7 @@ namespace BelmeRa.Report.Type.DOSFile
 
                     totalLine = String.Format("{0}" + "{1}", totalLine, NTotBal == 0 ? ("-").PadLeft(15) : (string.Format(ReportConstValue.NumberFormatWithDecPlaces2, NTotBal)).PadLeft(15));
                 }
-                _uppername.AppendLine(totalLine);
+                sbl.AppendLine(totalLine);
                 _currcounnt++;
 
                 // Debit and credit totals restart for each ISIN group, so the running balance
@@ -901,7 +899,7 @@ namespace BelmeRa.Report.Type.DOSFile
 
                 dblcredit = 0;
 
-                _uppername.AppendLine(new string('_', 135));
+                sbl.AppendLine(new string('_', 135));
                 _currcounnt++;
 
                 // ClientLedStatement holds CISINGRBAL of the group's last row and prints after the
@@ -916,10 +914,10 @@ namespace BelmeRa.Report.Type.DOSFile
 
                     _BalAsOnDate = String.Concat(Constants.BOLD, Constants.CONDENSEDON, ClientLedStatement, Constants.CONDENSEDOFF, InitSmallPageHeader);
 
-                    _uppername.AppendLine(_BalAsOnDate);
+                    sbl.AppendLine(_BalAsOnDate);
                     _currcounnt++;
 
-                    _uppername.AppendLine(string.Empty);
+                    sbl.AppendLine(string.Empty);
                     _currcounnt++;
                 }
             }
@@ -929,12 +927,12 @@ namespace BelmeRa.Report.Type.DOSFile
                 StringBuilder sb = new StringBuilder();
                 sb = sb.Append(String.Format("{0}", _ledgerBalance));
                 string formattedText = sb.ToString();
-                _uppername.AppendLine(formattedText);
+                sbl.AppendLine(formattedText);
                 formattedText = "_".PadRight(136, '_');
-                _uppername.AppendLine(formattedText);
+                sbl.AppendLine(formattedText);
                 _currcounnt += 2;
             }
-            return _uppername.ToString();
+            return sbl.ToString();
         }
 
         /// <summary>
@@ -968,7 +966,7 @@ namespace BelmeRa.Report.Type.DOSFile
                             InitSmallPage(_clearWork, true, vTransactionHoldExcHoldParamSC, ReportConstValue.OpeningBalance);
                         }
 
-                        _uppername.AppendLine(new string('_', 135));
+                        sbl.AppendLine(new string('_', 135));
                         _currcounnt++;
 
                         _BalAsOnDate = string.Empty; _BalAsOnDate = String.Format(string.Concat(ReportConstValue.Space25, "{0}"), " ".PadRight(17));
@@ -980,9 +978,9 @@ namespace BelmeRa.Report.Type.DOSFile
                             _BalAsOnDate = String.Format("{0}" + "{1}", _BalAsOnDate, " ".PadLeft(14, ' '));
                             _BalAsOnDate = String.Format("{0}" + "{1}", _BalAsOnDate, Convert.ToString(_Val == 0 ? "".PadLeft(14, ' ') : (string.Format(ReportConstValue.NumberFormatWithDecPlaces5, _Val)).PadLeft(14).Substring(0, 14)));
                         }
-                        _uppername.AppendLine(_BalAsOnDate);
+                        sbl.AppendLine(_BalAsOnDate);
                         _currcounnt++;
-                        _uppername.AppendLine(new string('_', 135));
+                        sbl.AppendLine(new string('_', 135));
                         _currcounnt++;
 
                     }
@@ -997,7 +995,7 @@ namespace BelmeRa.Report.Type.DOSFile
                     _BalAsOnDate = String.Format("{0}" + "{1}", _BalAsOnDate, " ".PadLeft(14, ' '));
                     _BalAsOnDate = String.Format("{0}" + "{1}", _BalAsOnDate, " ".PadLeft(14, ' '));
                     _BalAsOnDate = String.Format("{0}" + "{1}", _BalAsOnDate, " ".PadLeft(14, ' '));
-                    _uppername.AppendLine(_BalAsOnDate);
+                    sbl.AppendLine(_BalAsOnDate);
                     _currcounnt++;
 
                     _BenfGroup = eHoldSC.CHOLDINGTYPEDESCRIPTION;
@@ -1028,7 +1026,7 @@ namespace BelmeRa.Report.Type.DOSFile
                     _totalval = _totalval + Convert.ToDouble(eHoldSC.NAMT);
                 }
 
-                _uppername.AppendLine(_BalAsOnDate);
+                sbl.AppendLine(_BalAsOnDate);
                 _currcounnt++;
 
                 _Qty = _Qty + eHoldSC.NHOLDINGQTY;
@@ -1042,7 +1040,7 @@ namespace BelmeRa.Report.Type.DOSFile
                     InitSmallPage(_clearWork, true, vTransactionHoldExcHoldParamSC, ReportConstValue.OpeningBalance);
                 }
 
-                _uppername.AppendLine(new string('_', 135));
+                sbl.AppendLine(new string('_', 135));
                 _currcounnt++;
 
                 _BalAsOnDate = string.Empty; _BalAsOnDate = String.Format(string.Concat(ReportConstValue.Space25, "{0}"), " ".PadRight(17));
@@ -1054,9 +1052,9 @@ namespace BelmeRa.Report.Type.DOSFile
                     _BalAsOnDate = String.Format("{0}" + "{1}", _BalAsOnDate, " ".PadLeft(14, ' '));
                     _BalAsOnDate = String.Format("{0}" + "{1}", _BalAsOnDate, Convert.ToString(_Val == 0 ? "".PadLeft(14, ' ') : (string.Format(ReportConstValue.NumberFormatWithDecPlaces5, _Val)).PadLeft(14).Substring(0, 14)));
                 }
-                _uppername.AppendLine(_BalAsOnDate);
+                sbl.AppendLine(_BalAsOnDate);
                 _currcounnt++;
-                _uppername.AppendLine(new string('_', 135));
+                sbl.AppendLine(new string('_', 135));
                 _currcounnt++;
             }
 
@@ -1066,7 +1064,7 @@ namespace BelmeRa.Report.Type.DOSFile
                 InitSmallPage(_clearWork, true, vTransactionHoldExcHoldParamSC, ReportConstValue.OpeningBalance);
             }
 
-            _uppername.AppendLine(new string('_', 135));
+            sbl.AppendLine(new string('_', 135));
             string totalLine = String.Format("{0}", "Total".PadRight(64));
             totalLine = String.Format("{0}" + "{1}", totalLine, (string.Format(ReportConstValue.NumberFormatWithDecPlaces5, _totalql)).PadLeft(14));
             if (vTransactionHoldExcHoldParamSC.SHOWVALUATION)
@@ -1074,8 +1072,8 @@ namespace BelmeRa.Report.Type.DOSFile
                 totalLine = String.Format("{0}" + "{1}", totalLine, (string.Format(ReportConstValue.NumberFormatWithDecPlaces5, _totalval)).PadLeft(29));
             }
 
-            _uppername.AppendLine(totalLine);
-            _uppername.AppendLine(new string('_', 135));
+            sbl.AppendLine(totalLine);
+            sbl.AppendLine(new string('_', 135));
             _currcounnt += 3;
 
             if (_windowType != WindowType.HOLDINGBALANCE)
@@ -1087,9 +1085,9 @@ namespace BelmeRa.Report.Type.DOSFile
                         StringBuilder sb = new StringBuilder();
                         sb = sb.Append(String.Format("{0}", _ledgerBalance));
                         string formattedText = sb.ToString();
-                        _uppername.AppendLine(formattedText);
+                        sbl.AppendLine(formattedText);
                         formattedText = "_".PadRight(136, '_');
-                        _uppername.AppendLine(formattedText);
+                        sbl.AppendLine(formattedText);
                         _currcounnt += 2;
                     }
                 }
@@ -1101,12 +1099,12 @@ namespace BelmeRa.Report.Type.DOSFile
                 if (vTransactionHoldExcHoldParamSC.cOption == ReportConstValue.UnConfirmedExceptional || vTransactionHoldExcHoldParamSC.cOption == ReportConstValue.UnTradedExceptional)
                 {
                     string hold = String.Format(ReportConstValue.TransactionPeriod + vTransactionHoldExcHoldParamSC.DTRANSFROMDATE.ToString("yyyy/MM/dd") + " to " + vTransactionHoldExcHoldParamSC.DTRANSTODATE.ToString("yyyy/MM/dd"));
-                    _uppername.AppendLine(hold);
+                    sbl.AppendLine(hold);
                     _currcounnt++;
                 }
 
             }
-            return _uppername.ToString();
+            return sbl.ToString();
         }
         #endregion Transaction reports
 
@@ -1126,7 +1124,7 @@ namespace BelmeRa.Report.Type.DOSFile
                 _currcounnt = 0;
                 str1 = ReportConstValue.PreprintedFormFeed + Constants.BOLD;
 
-                _uppername.AppendLine(str1);
+                sbl.AppendLine(str1);
                 _currcounnt++;
                 _CURRENTPAGE = 0;
             }
@@ -1138,7 +1136,7 @@ namespace BelmeRa.Report.Type.DOSFile
                 for (int i = 1; i < _nprinttop; i++) // for pre printedstationaries Top margin can be varied.
                 {
                     str1 = string.Empty;
-                    _uppername.AppendLine(str1);
+                    sbl.AppendLine(str1);
                     _currcounnt++;
                 }
             }
@@ -1147,19 +1145,19 @@ namespace BelmeRa.Report.Type.DOSFile
                 // Full header: name, two address lines and phone, plus PAN and registration when
                 // either is non-blank; four or five lines in all.
                 str1 = String.Concat(Constants.BOLD, Constants.CONDENSEDON, Company.Current.CCOMPANYNAME, Constants.CONDENSEDOFF, InitSmallPageHeader);
-                _uppername.AppendLine(str1);
+                sbl.AppendLine(str1);
                 str1 = _companyAddress1 + (_companyAddress1.Trim().Length > 0 ? " " : string.Empty) + _companyAddress2;
-                _uppername.AppendLine(str1);
+                sbl.AppendLine(str1);
                 str1 = _companyAddress3 + (_companyAddress3.Trim().Length > 0 ? " " : string.Empty) + _companyCityLine;
-                _uppername.AppendLine(str1);
+                sbl.AppendLine(str1);
                 str1 = _companyPhoneLine;
-                _uppername.AppendLine(str1);
+                sbl.AppendLine(str1);
                 _currcounnt += 4;
 
                 if ((_companyPanLine.Trim() + _companyRegnLine.Trim()) != string.Empty)
                 {
                     str1 = _companyPanLine.Trim() + _companyRegnLine.Trim();
-                    _uppername.AppendLine(str1);
+                    sbl.AppendLine(str1);
                     _currcounnt++;
                 }
             }
@@ -1168,20 +1166,20 @@ namespace BelmeRa.Report.Type.DOSFile
                 // Continuation pages get only the company name and a spacer.
                 str1 = string.Empty;
                 str1 = String.Concat(Constants.BOLD, Constants.CONDENSEDON, Company.Current.CCOMPANYNAME, Constants.CONDENSEDOFF, InitSmallPageHeader);
-                _uppername.AppendLine(str1);
+                sbl.AppendLine(str1);
                 _currcounnt++;
                 str1 = ReportConstValue.Space2;
-                _uppername.AppendLine(str1);
+                sbl.AppendLine(str1);
                 _currcounnt++;
             }
 
             str1 = ReportConstValue.Space2;
-            _uppername.AppendLine(str1);
+            sbl.AppendLine(str1);
             _currcounnt++;
 
             // The client name fills 50 columns after its label and the BOID fills 16.
             str1 = String.Concat(Constants.BOLD, Constants.CONDENSEDON, "Client Name : ", _clientName.PadRight(50, ' '), "Client BO ID :", _clientBoid.PadRight(16, ' '), Constants.CONDENSEDOFF, InitSmallPageHeader);
-            _uppername.AppendLine(str1);
+            sbl.AppendLine(str1);
             _currcounnt++;
 
             // False on transaction continuation pages, which then skip the address block.
@@ -1191,21 +1189,21 @@ namespace BelmeRa.Report.Type.DOSFile
                 {
                     // Address text sits in a 74-column field: padded to 76, then cut to 74.
                     str1 = Constants.BOLD + _clientAddress1.PadRight(76, ' ').Substring(0, 74) + "   " + (_customerStatus.Trim().Length > 0 ? " Account No :" + _customerStatus.PadRight(30, ' ') : ReportConstValue.Space2);
-                    _uppername.AppendLine(str1);
+                    sbl.AppendLine(str1);
                     _currcounnt++;
                 }
 
                 if (_clientAddress2.Trim().Length > 0 || _customerSubStatus.Trim().Length > 0)
                 {
                     str1 = ReportConstValue.Space2.PadRight(14, ' ') + _clientAddress2.PadRight(76, ' ').Substring(0, 74) + "   " + (_customerSubStatus.Trim().Length > 0 ? " Account No :" + _customerSubStatus.PadRight(30, ' ') : ReportConstValue.Space2);
-                    _uppername.AppendLine(str1);
+                    sbl.AppendLine(str1);
                     _currcounnt++;
                 }
 
                 if (_clientAddress3.Trim().Length > 0 || _dpStatusDescription.Trim().Length > 0)
                 {
                     str1 = ReportConstValue.Space2.PadRight(14, ' ') + _clientAddress3.PadRight(76, ' ').Substring(0, 74) + "   " + (_dpStatusDescription.Trim().Length > 0 ? " Relation: " + _dpStatusDescription.PadRight(30, ' ') : ReportConstValue.Space2);
-                    _uppername.AppendLine(str1);
+                    sbl.AppendLine(str1);
                     _currcounnt++;
                 }
 
@@ -1214,13 +1212,13 @@ namespace BelmeRa.Report.Type.DOSFile
                     str1 = ReportConstValue.Space2.PadRight(14, ' ') + (_clientCityPin.Trim() + (_clientStateCountry.Trim().Length > 0 ? ", " : string.Empty) + _clientStateCountry.Trim()).PadRight(76, ' ').Substring(0, 74) + "   " + (_customerCategory.Trim().Length > 0 ? " Category: " + _customerCategory.PadRight(30, ' ') : ReportConstValue.Space2);
                 }
 
-                _uppername.AppendLine(str1);
+                sbl.AppendLine(str1);
                 _currcounnt++;
 
                 if (_clientPhoneFax.Trim() != string.Empty || _clientEmail.Trim() != string.Empty || _ixreVanCode.Trim() != string.Empty)
                 {
                     str1 = ReportConstValue.Space2.PadRight(14, ' ') + (_clientPhoneFax + _clientEmail).PadRight(76, ' ').Substring(0, 74) + "   " + (_ixreVanCode.Trim().Length > 0 ? "LD Client Code :" + _ixreVanCode.PadRight(30, ' ') : ReportConstValue.Space2);
-                    _uppername.AppendLine(str1);
+                    sbl.AppendLine(str1);
                     _currcounnt++;
                 }
 
@@ -1243,19 +1241,19 @@ namespace BelmeRa.Report.Type.DOSFile
                 if (divcli != string.Empty)
                 {
                     str1 = divcli;
-                    _uppername.AppendLine(str1);
+                    sbl.AppendLine(str1);
                     _currcounnt++;
                 }
 
                 if (!string.IsNullOrEmpty(_jointHolderNames))
                 {
                     str1 = "Name of Client: " + _jointHolderNames;
-                    _uppername.AppendLine(str1);
+                    sbl.AppendLine(str1);
                     _currcounnt++;
                 }
 
                 str1 = ReportConstValue.Space2;
-                _uppername.AppendLine(str1);
+                sbl.AppendLine(str1);
                 _currcounnt++;
             }
             InitSmallPageEx(vTransactionHoldExcHoldParamSC, vTitle);
@@ -1269,14 +1267,14 @@ namespace BelmeRa.Report.Type.DOSFile
             if (vTitle == ReportConstValue.OpeningBalance)
             {
                 str1 = InitSmallPageHeader + "Balance as on" + _CommonBenfGroup;
-                _uppername.AppendLine(str1);
+                sbl.AppendLine(str1);
                 _currcounnt++;
 
                 // The two heading layouts exclude each other. Valuation adds Rate, MKT Value and
                 // Total Value columns.
                 if (!vTransactionHoldExcHoldParamSC.SHOWVALUATION)
                 {
-                    _uppername.AppendLine(new string('_', 135));
+                    sbl.AppendLine(new string('_', 135));
                     _currcounnt++;
                     str1 = string.Empty;
 
@@ -1287,15 +1285,15 @@ namespace BelmeRa.Report.Type.DOSFile
                     str1 = String.Format("{0}" + "{1}", str1, string.Concat("Quantity".PadRight(18, ' '), ReportConstValue.Quantity));
 
                     str1 = String.Format("{0}" + "{1}", str1, string.Concat("".PadLeft(21, ' '), ReportConstValue.Space2));
-                    _uppername.AppendLine(str1);
+                    sbl.AppendLine(str1);
                     _currcounnt++;
-                    _uppername.AppendLine(new string('_', 135));
+                    sbl.AppendLine(new string('_', 135));
                     _currcounnt++;
                 }
 
                 if (vTransactionHoldExcHoldParamSC.SHOWVALUATION)
                 {
-                    _uppername.AppendLine(new string('_', 135));
+                    sbl.AppendLine(new string('_', 135));
                     _currcounnt++;
                     str1 = string.Empty;
 
@@ -1310,9 +1308,9 @@ namespace BelmeRa.Report.Type.DOSFile
                     str1 = String.Format("{0}" + "{1}", str1, string.Concat("  ", "MKT Value".PadLeft(17, ' ')));
 
                     str1 = String.Format("{0}" + "{1}", str1, string.Concat(ReportConstValue.Space2, "Total Value".PadLeft(16, ' ')));
-                    _uppername.AppendLine(str1);
+                    sbl.AppendLine(str1);
                     _currcounnt++;
-                    _uppername.AppendLine(new string('_', 135));
+                    sbl.AppendLine(new string('_', 135));
                     _currcounnt++;
                 }
             }
@@ -1320,12 +1318,12 @@ namespace BelmeRa.Report.Type.DOSFile
             if (vTitle == ReportConstValue.ISINWiseStatementofAccounts)
             {
                 str1 = ReportConstValue.Space2;
-                _uppername.AppendLine(str1);
+                sbl.AppendLine(str1);
                 _currcounnt++;
                 str1 = String.Concat(Constants.BOLD, Constants.CONDENSEDON, "Transactions From :", _Fromdate, " To :", _Todate, Constants.CONDENSEDOFF, InitSmallPageHeader);
-                _uppername.AppendLine(str1);
+                sbl.AppendLine(str1);
                 _currcounnt++;
-                _uppername.AppendLine(new string('_', 135));
+                sbl.AppendLine(new string('_', 135));
                 _currcounnt++;
 
                 str1 = String.Format("{0}", "Trans".PadRight(10));
@@ -1335,9 +1333,9 @@ namespace BelmeRa.Report.Type.DOSFile
                 str1 = String.Format("{0}" + "{1}", str1, "Debit".PadLeft(15));
                 str1 = String.Format("{0}" + "{1}", str1, "Credit".PadLeft(15));
                 str1 = String.Format("{0}" + "{1}", str1, "Net Balance".PadLeft(15));
-                _uppername.AppendLine(str1);
+                sbl.AppendLine(str1);
                 _currcounnt++;
-                _uppername.AppendLine(new string('_', 135));
+                sbl.AppendLine(new string('_', 135));
                 _currcounnt++;
             }
         }
@@ -1353,7 +1351,7 @@ namespace BelmeRa.Report.Type.DOSFile
                 InitSmallPage(_clearWork, true, vTransactionHoldExcHoldParamSC, ReportConstValue.ISINWiseStatementofAccounts);
             }
             str1 = ReportConstValue.Space2;
-            _uppername.AppendLine(str1);
+            sbl.AppendLine(str1);
             _currcounnt++;
 
             // Blank note lines are dropped, and room is checked before each printed line.
@@ -1367,7 +1365,7 @@ namespace BelmeRa.Report.Type.DOSFile
                         InitSmallPage(_clearWork, true, vTransactionHoldExcHoldParamSC, ReportConstValue.ISINWiseStatementofAccounts);
                     }
                     str1 = c;
-                    _uppername.AppendLine(str1);
+                    sbl.AppendLine(str1);
                     _currcounnt++;
                 }
             }
@@ -1383,16 +1381,16 @@ namespace BelmeRa.Report.Type.DOSFile
                 InitSmallPage(_clearWork, true, vTransactionHoldExcHoldParamSC, ReportConstValue.OpeningBalance);
             }
             str1 = ReportConstValue.Space2;
-            _uppername.AppendLine(str1);
+            sbl.AppendLine(str1);
             _currcounnt++;
 
             // The trading date line always comes before the hold note.
             str1 = ReportConstValue.Space22 + "Tr : " + _tradingdate + ReportConstValue.Space2;
-            _uppername.AppendLine(str1);
+            sbl.AppendLine(str1);
             _currcounnt++;
 
             str1 = ReportConstValue.Space2;
-            _uppername.AppendLine(str1);
+            sbl.AppendLine(str1);
             _currcounnt++;
 
             foreach (string c in _RepNote.ToString().Split('\n'))
@@ -1405,7 +1403,7 @@ namespace BelmeRa.Report.Type.DOSFile
                         InitSmallPage(_clearWork, true, vTransactionHoldExcHoldParamSC, ReportConstValue.OpeningBalance);
                     }
                     str1 = c;
-                    _uppername.AppendLine(str1);
+                    sbl.AppendLine(str1);
                     _currcounnt++;
                 }
             }
@@ -1422,9 +1420,9 @@ namespace BelmeRa.Report.Type.DOSFile
             // Forces a page break so the list does not share a page with the last statement. The
             // counter restarts at 0 after the break text.
             ClientList = PageBreakHeader;
-            _uppername.AppendLine(ClientList);
+            sbl.AppendLine(ClientList);
             _currcounnt++;
-            _uppername.AppendLine(ReportConstValue.Space2);
+            sbl.AppendLine(ReportConstValue.Space2);
             _currcounnt = 0;
 
             ClientListPrintHeader(vTitle, vAsOnDate);
@@ -1436,8 +1434,8 @@ namespace BelmeRa.Report.Type.DOSFile
                 {
                     PrintPageEndPara();
                     ClientList = PageBreakHeader;
-                    _uppername.AppendLine(ClientList);
-                    _uppername.AppendLine(ReportConstValue.Space2);
+                    sbl.AppendLine(ClientList);
+                    sbl.AppendLine(ReportConstValue.Space2);
                     _currcounnt = 0;
 
                     ClientListPrintHeader(vTitle, string.Empty);
@@ -1451,14 +1449,14 @@ namespace BelmeRa.Report.Type.DOSFile
                 clcount += 1;
 
                 ClientList = ReportConstValue.Space2 + Convert.ToString(clcount).PadRight(8, ' ') + c.BOID.PadLeft(16, ' ') + ReportConstValue.Space2 + c.CLIENTNAME.PadRight(26, ' ').Substring(0, 25) + ReportConstValue.Space2 + c.BRANCHCODE.PadRight(10, ' ').Substring(0, 9) + "  " + c.PRINTADDRESS1;
-                _uppername.AppendLine(ClientList);
+                sbl.AppendLine(ClientList);
                 _currcounnt++;
 
                 if (!string.IsNullOrEmpty(c.PRINTADDRESS2.Trim()))
                 {
                     // The overflow column is 37 wide.
                     ClientList = ReportConstValue.Space2.PadRight(26, ' ') + _clientname.PadRight(49, ' ').Substring(0, 37) + c.PRINTADDRESS2.PadRight(40, ' ');
-                    _uppername.AppendLine(ClientList);
+                    sbl.AppendLine(ClientList);
                     _currcounnt++;
                     // Only the first address line after the main line carries the name overflow.
                     _clientname = ReportConstValue.Space2.PadLeft(25, ' ');
@@ -1467,7 +1465,7 @@ namespace BelmeRa.Report.Type.DOSFile
                 if (!string.IsNullOrEmpty(c.PRINTADDRESS3.Trim()))
                 {
                     ClientList = ReportConstValue.Space2.PadRight(26, ' ') + _clientname.PadRight(49, ' ').Substring(0, 37) + c.PRINTADDRESS3.PadRight(40, ' ');
-                    _uppername.AppendLine(ClientList);
+                    sbl.AppendLine(ClientList);
                     _currcounnt++;
                     _clientname = ReportConstValue.Space2.PadLeft(25, ' ');
                 }
@@ -1475,7 +1473,7 @@ namespace BelmeRa.Report.Type.DOSFile
                 if (!string.IsNullOrEmpty(c.PRINTADDRESS4.Trim()))
                 {
                     ClientList = ReportConstValue.Space2.PadRight(26, ' ') + _clientname.PadRight(49, ' ').Substring(0, 37) + c.PRINTADDRESS4.PadRight(40, ' ');
-                    _uppername.AppendLine(ClientList);
+                    sbl.AppendLine(ClientList);
                     _currcounnt++;
                     _clientname = ReportConstValue.Space2.PadLeft(25, ' ');
                 }
@@ -1483,7 +1481,7 @@ namespace BelmeRa.Report.Type.DOSFile
                 if (!string.IsNullOrEmpty(c.PRINTADDRESS5.Trim()))
                 {
                     ClientList = ReportConstValue.Space2.PadRight(26, ' ') + _clientname.PadRight(49, ' ').Substring(0, 37) + c.PRINTADDRESS5.PadRight(40, ' ');
-                    _uppername.AppendLine(ClientList);
+                    sbl.AppendLine(ClientList);
                     _currcounnt++;
                     _clientname = ReportConstValue.Space2.PadLeft(25, ' ');
                 }
@@ -1493,15 +1491,15 @@ namespace BelmeRa.Report.Type.DOSFile
             if (_currcounnt + 1 > MaxRowCount)
             {
                 ClientList = PageBreakHeader;
-                _uppername.AppendLine(ClientList);
-                _uppername.AppendLine(ReportConstValue.Space2);
+                sbl.AppendLine(ClientList);
+                sbl.AppendLine(ReportConstValue.Space2);
                 _currcounnt = 0;
 
                 ClientListPrintHeader(vTitle, string.Empty);
             }
 
             ClientList = ReportConstValue.Space2.PadRight(140, '-');
-            _uppername.AppendLine(ClientList);
+            sbl.AppendLine(ClientList);
             _currcounnt++;
         }
 
@@ -1515,13 +1513,13 @@ namespace BelmeRa.Report.Type.DOSFile
             PrintClientListPageHeader(companyDetail, " ", false, true);
 
             ClientList = " List as on :";
-            _uppername.AppendLine(ClientList);
+            sbl.AppendLine(ClientList);
             ClientList = ReportConstValue.Space2.PadRight(140, '-');
-            _uppername.AppendLine(ClientList);
+            sbl.AppendLine(ClientList);
             ClientList = "    Sr No" + ReportConstValue.Space2.PadRight(2, ' ') + "BOID" + ReportConstValue.Space2.PadRight(8, ' ') + "Client Name" + ReportConstValue.Space2.PadRight(15, ' ') + "Branch code" + ReportConstValue.Space2.PadRight(5, ' ') + "Client Address";
-            _uppername.AppendLine(ClientList);
+            sbl.AppendLine(ClientList);
             ClientList = ReportConstValue.Space2.PadRight(140, '-');
-            _uppername.AppendLine(ClientList);
+            sbl.AppendLine(ClientList);
             // Counts the four lines above; the page header counted its own.
             _currcounnt += 4;
         }
@@ -1541,31 +1539,31 @@ namespace BelmeRa.Report.Type.DOSFile
                 for (int i = 0; i <= _nprinttop; i++)
                 {
                     str1 = " ";
-                    _uppername.AppendLine(str1);
+                    sbl.AppendLine(str1);
                     _currcounnt++;
                 }
             }
             else
             {
                 str1 = Constants.BOLD + Constants.CONDENSEDON + Company.Current.CCOMPANYNAME + Constants.CONDENSEDOFF + InitSmallPageHeader;
-                _uppername.AppendLine(str1);
+                sbl.AppendLine(str1);
                 _currcounnt++;
             }
 
             if (vOption == "YY" || vOption == "NY")
             {
                 str1 = " ";
-                _uppername.AppendLine(str1);
+                sbl.AppendLine(str1);
                 str1 = ReportTitleLine;
-                _uppername.AppendLine(str1);
+                sbl.AppendLine(str1);
                 _currcounnt += 2;
             }
             else if (vOption == "YN" || vOption == "NN")
             {
                 str1 = " ";
-                _uppername.AppendLine(str1);
+                sbl.AppendLine(str1);
                 str1 = ReportSubTitleLine;
-                _uppername.AppendLine(str1);
+                sbl.AppendLine(str1);
                 _currcounnt += 2;
             }
 
@@ -1576,19 +1574,19 @@ namespace BelmeRa.Report.Type.DOSFile
                 if (!string.IsNullOrEmpty(vCompanyDetail))
                 {
                     str1 = _companyAddress1 + (_companyAddress1.Trim().Length > 0 ? " " : string.Empty) + _companyAddress2;
-                    _uppername.AppendLine(str1);
+                    sbl.AppendLine(str1);
                     _currcounnt++;
                     str1 = _companyAddress3 + (_companyAddress3.Trim().Length > 0 ? " " : string.Empty) + _companyCityLine;
-                    _uppername.AppendLine(str1);
+                    sbl.AppendLine(str1);
                     _currcounnt++;
                     if (_companyPanLine.Trim() + _companyRegnLine.Trim() != string.Empty)
                     {
                         str1 = _companyPanLine.Trim() + "  " + _companyRegnLine.Trim();
-                        _uppername.AppendLine(str1);
+                        sbl.AppendLine(str1);
                         _currcounnt++;
                     }
                     str1 = _companyPhoneLine;
-                    _uppername.AppendLine(str1);
+                    sbl.AppendLine(str1);
                     _currcounnt++;
                 }
             }

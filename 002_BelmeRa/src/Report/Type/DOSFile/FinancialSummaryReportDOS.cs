@@ -1,11 +1,8 @@
 using AppControls;
 using DevExpress.Xpf.Core;
-using BelmeRa.BLL.Reports.TypeBLL.MainReport;
-using BelmeRa.BLL.Reports.TypeBLL.MainReport.DOSFile;
 using BelmeRa.Model;
 using BelmeRa.Model.Reports;
 using BelmeRa.Model.Reports.Main_Reports;
-using NSE_Reports_Import.Utility;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -45,8 +42,8 @@ namespace BelmeRa.Report.Type.DOSFile
         public FinancialSummaryReportDOS(int vMaxProgressCount, BaseControl vCurrParrent)
             : base(vMaxProgressCount)
         {
-            _ = vCurrParrent.AddTabItem((FrameworkElement)ReportPage, ReportPage.ReportTabHeader);
-            worker.DoWork += Worker_DoWork;
+            _ = vCurrParrent.AddTabItem((FrameworkElement)vLoader, vLoader.ReportTabHeader);
+            bw.DoWork += Worker_DoWork;
         }
 
         #endregion Constructor
@@ -68,7 +65,7 @@ namespace BelmeRa.Report.Type.DOSFile
         #region Print Content
 
         /// <summary>
-        /// Writes run on the background worker, so the stream is written on the worker thread. The
+        /// Writes run on the background bw, so the stream is written on the bw thread. The
         /// row list is emptied as it is printed.
         /// </summary>
         public void PrintDOSFile(List<ClientFinanceSC> mClientFinanceSC, Stream vStream, ClientFinanceParamSC clientFinanceParamSC)
@@ -78,14 +75,14 @@ namespace BelmeRa.Report.Type.DOSFile
             vSendParam.Add(clientFinanceParamSC);
             vSendParam.Add(vStream);
             ReportTabHeader = ResourceData.ReportTabHeader_NormalAndFutureTransactonReport;
-            worker.RunWorkerAsync(vSendParam);
+            bw.RunWorkerAsync(vSendParam);
         }
 
         public int StartWriting(Stream vWriteStream, List<ClientFinanceSC> vClientFinanceSC, ClientFinanceParamSC vClientFinanceParamSC)
         {
             int counter = 0;
             // -1 makes the first row of the first batch print the report and column headers once.
-            PageNumber = -1;
+            intPageo = -1;
             mClientFinanceSC = vClientFinanceSC.Count;
             totalTransactionWillPrint = vClientFinanceSC.Count;
             // Totals are taken before the loop because the loop removes rows from this same list,
@@ -110,9 +107,9 @@ namespace BelmeRa.Report.Type.DOSFile
                 string result = GetPageData(vClientFinanceSC.Take(findResult).ToList(), vClientFinanceParamSC, findResult);
                 // GetBytes never emits a byte-order mark, whatever flag the encoding is built
                 // with.
-                encodedText = new UTF8Encoding(true).GetBytes(stringbuilder.ToString());
-                vWriteStream.Write(encodedText, 0, encodedText.Length);
-                totalTransactionGetResult = encodedText.Length;
+                vBytes = new UTF8Encoding(true).GetBytes(stringbuilder.ToString());
+                vWriteStream.Write(vBytes, 0, vBytes.Length);
+                totalTransactionGetResult = vBytes.Length;
                 // The count is capped at the remaining rows because RemoveRange throws when asked
                 // to remove more than the list holds. mClientFinanceSC goes negative after the
                 // last batch, but the loop ends on the list count.
@@ -123,13 +120,13 @@ namespace BelmeRa.Report.Type.DOSFile
                 // text.
                 _ = stringbuilder.Clear();
                 // Progress is reported as the number of rows still to print.
-                worker.ReportProgress(totalTransactionWillPrint);
+                bw.ReportProgress(totalTransactionWillPrint);
             }
 
             //writing file
-            encodedText = new UTF8Encoding(true).GetBytes(stringbuilder.ToString());
-            vWriteStream.Write(encodedText, 0, encodedText.Length);
-            totalTransactionGetResult = encodedText.Length;
+            vBytes = new UTF8Encoding(true).GetBytes(stringbuilder.ToString());
+            vWriteStream.Write(vBytes, 0, vBytes.Length);
+            totalTransactionGetResult = vBytes.Length;
             return counter;
 
         }
@@ -155,14 +152,14 @@ namespace BelmeRa.Report.Type.DOSFile
 
             foreach (ClientFinanceSC mFinancialClientSummary in vFinancialClientList)
             {
-                if (PageNumber == -1)
+                if (intPageo == -1)
                 {
                     CommonColumnHeaders(true, mReportSubHeader, null);
                     PrintPageHeader();
-                    PageNumber = 0;
+                    intPageo = 0;
                 }
 
-                if (mPageNumber + 1 > 66)
+                if (intLineno + 1 > 66)
                 {
                     PrintPageEndPara(0, 0);
                     CommonColumnHeaders(false, mReportSubHeader, null);
@@ -184,7 +181,7 @@ namespace BelmeRa.Report.Type.DOSFile
                 Row = string.Format(format: ResourceData.Text_TableRowColumnFormat, Row, Convert.ToString(mFinancialClientSummary.NNETCRAMT == 0 ? "".PadLeft(15) : string.Format(format: ResourceData.Text_Amount_ToString, mFinancialClientSummary.NNETCRAMT).PadLeft(15).Substring(0, 15)));
                 StringBuilder stringbuilder = this.stringbuilder.AppendLine(Row);
 
-                mPageNumber++;
+                intLineno++;
             }
 
 
@@ -192,7 +189,7 @@ namespace BelmeRa.Report.Type.DOSFile
             // mClientFinanceSC still counts this batch at this point, so with 10 rows and batches
             // of 6 the first call sees 10 > 6 and skips it, and the second sees 4 <= 6 and prints
             // it.
-            if (mClientFinanceSC <= _MaxPageSize && mPageNumber >= 0 & mPageNumber < 70)
+            if (mClientFinanceSC <= _MaxPageSize && intLineno >= 0 & intLineno < 70)
             {
                 StringBuilder stringbuilder = this.stringbuilder.AppendLine(new string('-', 135));
 
@@ -238,7 +235,7 @@ namespace BelmeRa.Report.Type.DOSFile
             StringBuilder stringbuilder2 = this.stringbuilder.AppendLine(new string('-', 135));
 
             // The header adds three lines to the page line count: a rule, the titles and a rule.
-            mPageNumber += 3;
+            intLineno += 3;
         }
 
         #endregion Column Header

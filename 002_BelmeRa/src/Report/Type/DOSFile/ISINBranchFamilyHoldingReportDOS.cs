@@ -41,8 +41,8 @@ namespace BelmeRa.Report.Type.DOSFile
 
         public ISINBranchFamilyHoldingReportDOS(int vMaxProgressCount, BaseControl vCurrParrent):base(vMaxProgressCount)
         {
-            var vDXTabItem = vCurrParrent.AddTabItem(ReportView, ReportView.ReportTabHeader);
-            bgWorker.DoWork += BgWorker_DoWork;            
+            var vDXTabItem = vCurrParrent.AddTabItem(vLoader, vLoader.ReportTabHeader);
+            bw.DoWork += BgWorker_DoWork;            
         }
 
         private void BgWorker_DoWork(object sender, DoWorkEventArgs e)
@@ -70,7 +70,7 @@ namespace BelmeRa.Report.Type.DOSFile
             else if (windowtype == WindowType.ISINBranchFAM_SendDOSFile)
                 this.ReportTabHeader = ReportAlis.C_ISINBranchFAMHoldDOSFile;
 
-            bgWorker.RunWorkerAsync(paramList);
+            bw.RunWorkerAsync(paramList);
             companyID = vIsinBranchFamilyHoldParamSC.NFIRMNUMBER;
         }
 
@@ -97,22 +97,22 @@ namespace BelmeRa.Report.Type.DOSFile
                 PrintAFIIsinHoldRow(holdCodeItem.Key.CBRFAMISINCODE, vBranchFAMISINHoldRep, vUGIIsinBranchFamilyHoldPrm, iChunkCount);
                 // GetBytes never includes the preamble, so no byte order mark is written even
                 // though the encoder is built with one.
-                dpFileListdata = new UTF8Encoding(true).GetBytes(resultExpression.ToString());
-                vPrintStream.Write(dpFileListdata, 0, dpFileListdata.Length);
-                iSaveChars = dpFileListdata.Length;
+                vBytes = new UTF8Encoding(true).GetBytes(sbl.ToString());
+                vPrintStream.Write(vBytes, 0, vBytes.Length);
+                iSaveChars = vBytes.Length;
                 parimtiveTotal -= iChunkCount;
                 tmpTotal -= tmpCounterBy;
                 // The buffer is cleared after each group is written, so no text is written twice.
-                resultExpression.Clear();
+                sbl.Clear();
                 // Progress is the number of rows still to print, counting down from the total row
                 // count toward zero.
-                bgWorker.ReportProgress(tmpTotal);
+                bw.ReportProgress(tmpTotal);
             }
             // Writes whatever is left in the buffer. On an empty list the loop never runs and only
             // this write happens.
-            dpFileListdata = new UTF8Encoding(true).GetBytes(resultExpression.ToString());
-            vPrintStream.Write(dpFileListdata, 0, dpFileListdata.Length);
-            iSaveChars = dpFileListdata.Length;
+            vBytes = new UTF8Encoding(true).GetBytes(sbl.ToString());
+            vPrintStream.Write(vBytes, 0, vBytes.Length);
+            iSaveChars = vBytes.Length;
             return iRes;
         }
 
@@ -178,7 +178,7 @@ namespace BelmeRa.Report.Type.DOSFile
                 // page break.
                 if (oixreVanBoid == -1)
                 {
-                    PrintAFIIsinHoldHeader(true, strfromDate, strToDate);
+                    PrintReportHeader(true, strfromDate, strToDate);
                     PrintAFIIsinBranchHeader(windowtype, vUGIIsinBranchFamilyHoldPrm, true);
                     oixreVanBoid = 0;
                 }
@@ -204,11 +204,11 @@ namespace BelmeRa.Report.Type.DOSFile
                             // repeated without the first-page flag and the branch header without
                             // the address.
                             PrintPageEndPara(0, 0);
-                            PrintAFIIsinHoldHeader(false, strfromDate, strToDate);
+                            PrintReportHeader(false, strfromDate, strToDate);
                             PrintAFIIsinBranchHeader(windowtype, vUGIIsinBranchFamilyHoldPrm);
                         }
 
-                        resultExpression.AppendLine(new string('-', 135));
+                        sbl.AppendLine(new string('-', 135));
                         iRowCount++;
                         strFilevalue = string.Empty;
                         strFilevalue = string.Format(ConstantMessages.C_TotalMsg, ConstantMessages.C_TotalIsinMsg.PadRight(17));
@@ -230,9 +230,9 @@ namespace BelmeRa.Report.Type.DOSFile
                             strFilevalue = string.Format(ConstantMessages.C_clientName, strFilevalue, ConstantMessages.C_BlankSpace.PadLeft(14, ' '));
                             strFilevalue = string.Format(ConstantMessages.C_clientName, strFilevalue, Convert.ToString((tmpAmount == 0 ? "".PadLeft(14, ' ') : string.Format("{0:F}", tmpAmount)).PadLeft(14).Substring(0, 14)));
                         }
-                        resultExpression.AppendLine(strFilevalue);
+                        sbl.AppendLine(strFilevalue);
                         iRowCount++;
-                        resultExpression.AppendLine(new string('-', 135));
+                        sbl.AppendLine(new string('-', 135));
                         iRowCount++;
                     }
 
@@ -243,7 +243,7 @@ namespace BelmeRa.Report.Type.DOSFile
                         if (iRowCount + 1 > 66)
                         {
                             PrintPageEndPara(0, 0);
-                            PrintAFIIsinHoldHeader(false, strfromDate, strToDate);
+                            PrintReportHeader(false, strfromDate, strToDate);
                             PrintAFIIsinBranchHeader(windowtype, vUGIIsinBranchFamilyHoldPrm);
                         }
                         strFilevalue = string.Empty;
@@ -252,14 +252,14 @@ namespace BelmeRa.Report.Type.DOSFile
                         strFilevalue = string.Format(ConstantMessages.C_clientName, strFilevalue, ConstantMessages.C_BlankSpace.PadLeft(14, ' '));
                         strFilevalue = string.Format(ConstantMessages.C_clientName, strFilevalue, ConstantMessages.C_BlankSpace.PadLeft(14, ' '));
                         strFilevalue = string.Format(ConstantMessages.C_clientName, strFilevalue, ConstantMessages.C_BlankSpace.PadLeft(14, ' '));
-                        resultExpression.AppendLine(strFilevalue);
+                        sbl.AppendLine(strFilevalue);
                         iRowCount++;
                     }
 
                     if (iRowCount + 1 > 66)
                     {
                         PrintPageEndPara(0, 0);
-                        PrintAFIIsinHoldHeader(false, strfromDate, strToDate);
+                        PrintReportHeader(false, strfromDate, strToDate);
                         PrintAFIIsinBranchHeader(windowtype, vUGIIsinBranchFamilyHoldPrm);
                     }
 
@@ -269,7 +269,7 @@ namespace BelmeRa.Report.Type.DOSFile
                     strFilevalue = string.Format(ConstantMessages.C_clientName, strFilevalue, ConstantMessages.C_BlankSpace.PadLeft(14, ' '));
                     strFilevalue = string.Format(ConstantMessages.C_clientName, strFilevalue, ConstantMessages.C_BlankSpace.PadLeft(14, ' '));
                     strFilevalue = string.Format(ConstantMessages.C_clientName, strFilevalue, ConstantMessages.C_BlankSpace.PadLeft(14, ' '));
-                    resultExpression.AppendLine(strFilevalue);
+                    sbl.AppendLine(strFilevalue);
                     iRowCount++;
 
                     sceHoldingType = valueItem.CHOLDINGTYPEDESCRIPTION;
@@ -285,7 +285,7 @@ namespace BelmeRa.Report.Type.DOSFile
                 if (iRowCount + 1 > 66)
                 {
                     PrintPageEndPara(0, 0);
-                    PrintAFIIsinHoldHeader(false, strfromDate, strToDate);
+                    PrintReportHeader(false, strfromDate, strToDate);
                     PrintAFIIsinBranchHeader(windowtype, vUGIIsinBranchFamilyHoldPrm);
                 }
 
@@ -310,7 +310,7 @@ namespace BelmeRa.Report.Type.DOSFile
                     strFilevalue = string.Format(ConstantMessages.C_clientName, strFilevalue, Convert.ToString((valueItem.NRATE == 0 ? "".PadLeft(14, ' ') : string.Format("{0:F}", valueItem.NRATE)).PadLeft(14).Substring(0, 14)));
                     strFilevalue = string.Format(ConstantMessages.C_clientName, strFilevalue, Convert.ToString((valueItem.NAMT == 0 ? "".PadLeft(14, ' ') : string.Format("{0:F}", valueItem.NAMT)).PadLeft(14).Substring(0, 14)));
                 }
-                resultExpression.AppendLine(strFilevalue);
+                sbl.AppendLine(strFilevalue);
                 iRowCount++;
                 tmpHoldingQty = tmpHoldingQty + valueItem.NHOLDINGQTY;
                 tmpAmount = tmpAmount + valueItem.NAMT;
@@ -323,11 +323,11 @@ namespace BelmeRa.Report.Type.DOSFile
                 if (iRowCount + 3 > 66)
                 {
                     PrintPageEndPara(0, 0);
-                    PrintAFIIsinHoldHeader(false, strfromDate, strToDate);
+                    PrintReportHeader(false, strfromDate, strToDate);
                     PrintAFIIsinBranchHeader(windowtype, vUGIIsinBranchFamilyHoldPrm);
                 }
 
-                resultExpression.AppendLine(new string('-', 135));
+                sbl.AppendLine(new string('-', 135));
                 iRowCount++;
                 strFilevalue = string.Empty;
                 strFilevalue = string.Format(ConstantMessages.C_TotalMsg, ConstantMessages.C_TotalIsinMsg.PadRight(17));
@@ -341,28 +341,28 @@ namespace BelmeRa.Report.Type.DOSFile
                     strFilevalue = string.Format(ConstantMessages.C_clientName, strFilevalue, ConstantMessages.C_BlankSpace.PadLeft(14, ' '));
                     strFilevalue = string.Format(ConstantMessages.C_clientName, strFilevalue, Convert.ToString((tmpAmount == 0 ? "".PadLeft(14, ' ') : string.Format("{0:F}", tmpAmount)).PadLeft(14).Substring(0, 14)));
                 }
-                resultExpression.AppendLine(strFilevalue);
+                sbl.AppendLine(strFilevalue);
                 iRowCount++;
-                resultExpression.AppendLine(new string('-', 135));
+                sbl.AppendLine(new string('-', 135));
                 iRowCount++;
             }
 
             if (iRowCount + 3 > 66)
             {
                 PrintPageEndPara(0, 0);
-                PrintAFIIsinHoldHeader(false, strfromDate, strToDate);
+                PrintReportHeader(false, strfromDate, strToDate);
                 PrintAFIIsinBranchHeader(windowtype, vUGIIsinBranchFamilyHoldPrm);
             }
 
-            resultExpression.AppendLine(new string('-', 135));
+            sbl.AppendLine(new string('-', 135));
             // The label field spans the code and name columns, so the grand quantity lines up
             // under the quantity column.
             var valueExpression4 = string.Format(ConstantMessages.C_TotalMsg, ConstantMessages.C_GrandTotalMsg.PadRight(64));
             valueExpression4 = string.Format(ConstantMessages.C_clientName, valueExpression4, string.Format("{0:F}", dHoldingQty).PadLeft(14));
             if (vUGIIsinBranchFamilyHoldPrm.SHOWVALUATION)
                 valueExpression4 = string.Format(ConstantMessages.C_clientName, valueExpression4, string.Format("{0:F}", dAmount).PadLeft(29));
-            resultExpression.AppendLine(valueExpression4);
-            resultExpression.AppendLine(new string('-', 135));
+            sbl.AppendLine(valueExpression4);
+            sbl.AppendLine(new string('-', 135));
 
             // Removes this group's rows from the caller's list, so later groups filter fewer rows
             // and the list is left empty once the report finishes.
@@ -370,7 +370,7 @@ namespace BelmeRa.Report.Type.DOSFile
             if (parimtiveTotal <= tmpTotal && (iRowCount >= 0 && iRowCount < 70))
                 PrintPageEndPara(0, 0);
 
-            return resultExpression.ToString();
+            return sbl.ToString();
         }
 
         private void PrintAFIIsinBranchHeader(WindowType vWindowType, IsinBranchFamilyHoldParamSC vUGIIsinBranchFamilyHoldPrm, bool pIsFirstPageHdr = false)
@@ -380,12 +380,12 @@ namespace BelmeRa.Report.Type.DOSFile
             if (windowtype == WindowType.ISINBranchFAM_ShowReport)
             {
                 sTmpStr = string.Format(ConstantMessages.C_BranchFAMReportHeader, strBrfCode, ConstantMessages.C_BlankSpace.PadRight(5), strBrfName);
-                resultExpression.AppendLine(sTmpStr);
+                sbl.AppendLine(sTmpStr);
             }
             else if (windowtype == WindowType.ISINBranchFAM_SendDOSFile)
             {
                 sTmpStr = string.Format(ConstantMessages.C_BranchFAMDOSFileHeader, strBrfCode, ConstantMessages.C_BlankSpace.PadRight(5), strBrfName);
-                resultExpression.AppendLine(sTmpStr);
+                sbl.AppendLine(sTmpStr);
             }
             iRowCount++;
 
@@ -396,24 +396,24 @@ namespace BelmeRa.Report.Type.DOSFile
                 if (!string.IsNullOrWhiteSpace(strBrfaddress1))
                 {
                     sTmpStr = ConstantMessages.C_BlankSpace.PadRight(12) + strBrfaddress1;
-                    resultExpression.AppendLine(sTmpStr);
+                    sbl.AppendLine(sTmpStr);
                     iRowCount++;
                 }
                 if (!string.IsNullOrWhiteSpace(strBrfaddress2))
                 {
                     sTmpStr = ConstantMessages.C_BlankSpace.PadRight(12) + strBrfaddress2;
-                    resultExpression.AppendLine(sTmpStr);
+                    sbl.AppendLine(sTmpStr);
                     iRowCount++;
                 }
                 if (!string.IsNullOrWhiteSpace(strBrfaddress3))
                 {
                     sTmpStr = ConstantMessages.C_BlankSpace.PadRight(12) + strBrfaddress3;
-                    resultExpression.AppendLine(sTmpStr);
+                    sbl.AppendLine(sTmpStr);
                     iRowCount++;
                 }
             }
 
-            resultExpression.AppendLine(new string('-', 135));
+            sbl.AppendLine(new string('-', 135));
             if (vUGIIsinBranchFamilyHoldPrm.IsDetails)
             {
                 sTmpStr = string.Format(ConstantMessages.C_TotalMsg, ConstantMessages.C_ClientBOID.PadRight(17));
@@ -430,8 +430,8 @@ namespace BelmeRa.Report.Type.DOSFile
                 sTmpStr = string.Format(ConstantMessages.C_clientName, sTmpStr, ConstantMessages.C_CRATE.PadLeft(14));
                 sTmpStr = string.Format(ConstantMessages.C_clientName, sTmpStr, ConstantMessages.C_CAMT.PadLeft(14));
             }
-            resultExpression.AppendLine(sTmpStr);
-            resultExpression.AppendLine(new string('-', 135));
+            sbl.AppendLine(sTmpStr);
+            sbl.AppendLine(new string('-', 135));
             // Counts the dash line, the column titles and the closing dash written just above.
             iRowCount += 3;
         }

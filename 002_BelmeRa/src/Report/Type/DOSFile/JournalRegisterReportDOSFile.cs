@@ -28,8 +28,8 @@ namespace BelmeRa.Report.Type.DOSFile
         public JournalRegisterReportDOSFile(int vMaxProgressCount, AppControls.BaseControl vCurrParrent)
             : base(vMaxProgressCount)
         {
-            DevExpress.Xpf.Core.DXTabItem vScreenTabItem = vCurrParrent.AddTabItem(this.ReportScreen, this.ReportScreen.ReportTabHeader);
-            this.BackgroundWorkerReport.DoWork += new DoWorkEventHandler(BackgroundWork_DoWork);
+            DevExpress.Xpf.Core.DXTabItem vScreenTabItem = vCurrParrent.AddTabItem(this.vLoader, this.vLoader.ReportTabHeader);
+            this.bw.DoWork += new DoWorkEventHandler(BackgroundWork_DoWork);
         }
 
         private void BackgroundWork_DoWork(object sender, DoWorkEventArgs e)
@@ -48,7 +48,7 @@ namespace BelmeRa.Report.Type.DOSFile
             argObject.Add(vJournalRegisterReportSC);
             argObject.Add(vCashBankAndJVRegisterReportParam);
             argObject.Add(vStream);
-            this.BackgroundWorkerReport.RunWorkerAsync(argObject);
+            this.bw.RunWorkerAsync(argObject);
         }
 
         #region DOSFile
@@ -72,7 +72,7 @@ namespace BelmeRa.Report.Type.DOSFile
                 string vContents = PrintDosPage(vList.Take(vRowCount).ToList(), vCashBankAndJVRegisterReportParam, vRowCount);
                 // GetBytes never emits a byte order mark; the constructor flag only affects
                 // GetPreamble.
-                vBytes = new System.Text.UTF8Encoding(true).GetBytes(sbReport.ToString());
+                vBytes = new System.Text.UTF8Encoding(true).GetBytes(sbl.ToString());
                 vStream.Write(vBytes, 0, vBytes.Length);
                 _nDosFileSize = vBytes.Length;
                 // The count is capped at the rows still left, so the last, shorter batch removes
@@ -85,10 +85,10 @@ namespace BelmeRa.Report.Type.DOSFile
                 _nTot = _nTot - _nPageCount;
                 // Each batch's text goes to the stream once, so the builder is emptied before the
                 // next batch appends to it.
-                sbReport.Clear();
-                this.BackgroundWorkerReport.ReportProgress(_nTot);
+                sbl.Clear();
+                this.bw.ReportProgress(_nTot);
             }
-            vBytes = new System.Text.UTF8Encoding(true).GetBytes(sbReport.ToString());
+            vBytes = new System.Text.UTF8Encoding(true).GetBytes(sbl.ToString());
             vStream.Write(vBytes, 0, vBytes.Length);
             _nDosFileSize = vBytes.Length;
             return vDosFileCount;
@@ -144,27 +144,27 @@ namespace BelmeRa.Report.Type.DOSFile
                 vString = $"{vString}  {Convert.ToString((item.NJOURNALCREDIT == 0) ? ("").PadLeft(13, ' ') : String.Format("{0:0,0.00}", item.NJOURNALCREDIT).PadLeft(13).Substring(0, 13))}";
                 vString = $"{vString}  {Convert.ToString((item.NJOURNALDEBIT == 0) ? ("").PadLeft(13, ' ') : String.Format("{0:0,0.00}", item.NJOURNALDEBIT).PadLeft(13).Substring(0, 13))}";
                 vString = $"{vString}  {item.CJOURNALDESCRIPTION.PadRight(31).Substring(0, 31)}";
-                sbReport.AppendLine(vString);
+                sbl.AppendLine(vString);
                 nTrnCount++;
             }
             // Totals print only with the final batch, when the remaining rows fit within one
             // batch. For example, 4 remaining is at most 6.
             if (_nTemp <= vGridRowCount && nTrnCount >= 0 && nTrnCount < 70)
             {
-                sbReport.AppendLine(new string('-', 135));
+                sbl.AppendLine(new string('-', 135));
                 string vTotalSales = String.Format("{0}", "T o t a l  ......".PadRight(66));
                 vTotalSales = $"{vTotalSales}  {string.Format("{0:0,0.00}", nTotalCredit).PadLeft(16)}";
                 vTotalSales = $"{vTotalSales}  {string.Format("{0:0,0.00}", nTotalDebit).PadLeft(16)}";
-                sbReport.AppendLine(vTotalSales);
-                sbReport.AppendLine(new string('-', 135));
+                sbl.AppendLine(vTotalSales);
+                sbl.AppendLine(new string('-', 135));
                 PrintPageEndPara(0, 0);
             }
-            return sbReport.ToString();
+            return sbl.ToString();
         }
 
         private void PrintPageHeader1()
         {
-            sbReport.AppendLine(new string('-', 135));
+            sbl.AppendLine(new string('-', 135));
             string vString = String.Format("{0}", "V.Id".PadRight(6));
             vString = $"{vString}  {"Date".PadRight(10)}";
             vString = $"{vString}  {"Voucher No".PadRight(14).Substring(0, 14)}";
@@ -173,8 +173,8 @@ namespace BelmeRa.Report.Type.DOSFile
             vString = $"{vString}  {"     Debit".PadLeft(13)}";
             vString = $"{vString}  {"    Credit".PadLeft(13)}";
             vString = $"{vString}  {"Narration".PadRight(31)}";
-            sbReport.AppendLine(vString);
-            sbReport.AppendLine(new string('-', 135));
+            sbl.AppendLine(vString);
+            sbl.AppendLine(new string('-', 135));
             // This counts the three lines written above (rule, headings, rule) toward the page
             // line limit.
             nTrnCount = nTrnCount + 3;

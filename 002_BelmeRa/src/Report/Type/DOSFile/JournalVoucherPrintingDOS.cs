@@ -7,9 +7,7 @@ namespace BelmeRa.Report.Type.DOSFile
     using DevExpress.XtraReports.Native.TotalCalculations;
     using DevExpress.XtraReports.Parameters;
     using DevExpress.Xpf.Grid.Native;
-    using BelmeRa.Model.DataModel;
     using BelmeRa.Model.Reports;
-    using BelmeRa.Model.SP_Fetch_Dataset;
     using System;
     using System.Collections.Generic;
     using System.ComponentModel;
@@ -38,13 +36,13 @@ namespace BelmeRa.Report.Type.DOSFile
         public JournalVoucherPrintingDOS(int vMaxProgressCount, BaseControl vCurrParrent)
             : base(vMaxProgressCount)
         {
-            vCurrParrent.AddTabItem(Rpt_JVVoucherDOS, Rpt_JVVoucherDOS.ReportTabHeader);
-            BGWFile.DoWork += new DoWorkEventHandler(BGWFile_DoWork);
+            vCurrParrent.AddTabItem(vLoader, vLoader.ReportTabHeader);
+            bw.DoWork += new DoWorkEventHandler(BGWFile_DoWork);
         }
 
         private void LapserVoucherHeader(List<JVVoucharPrintSC> pPrintSC)
         {
-            if (this.vFromOfsetLineNo + 3 + 6 > 66)
+            if (this.intLineno + 3 + 6 > 66)
             {
                 #region Report Footer text
                 this.PrintPageEndPara(0, 0);
@@ -55,13 +53,13 @@ namespace BelmeRa.Report.Type.DOSFile
                 this.PrintVoucherHeader(this.vCurrVoucherNo, this.vCurrDate, this.vCurrBranchName);
             }
 
-            StringBuilder vprint = this.sbStream.AppendLine(new string('-', 135));
+            StringBuilder vprint = this.sbl.AppendLine(new string('-', 135));
             string voucherPrint = string.Format("{0}", "TOTAL".PadRight(101));
             voucherPrint = string.Format("{0} {1}", voucherPrint, string.Format("{0:N2}", pPrintSC.Sum(k => k.NJOURNALDEBIT)).PadLeft(13).Substring(0, 13));
             voucherPrint = string.Format("{0} {1}", voucherPrint, string.Format("{0:N2}", pPrintSC.Sum(k => k.NJOURNALCREDIT)).PadLeft(13).Substring(0, 13));
-            StringBuilder vprint1 = this.sbStream.AppendLine(voucherPrint);
-            StringBuilder vprint2 = this.sbStream.AppendLine(new string('-', 135));
-            this.vFromOfsetLineNo = this.vFromOfsetLineNo + 3;
+            StringBuilder vprint1 = this.sbl.AppendLine(voucherPrint);
+            StringBuilder vprint2 = this.sbl.AppendLine(new string('-', 135));
+            this.intLineno = this.intLineno + 3;
 
             /////////company seal and signature ////////////
             StringBuilder strFooder = new StringBuilder();
@@ -72,9 +70,9 @@ namespace BelmeRa.Report.Type.DOSFile
             StringBuilder aes8 = strFooder.AppendLine($"Printed On: {Company.Current.CCOMPANYNAME}");
             /////////company seal and signature //////////// 
 
-            StringBuilder endVoucher = this.sbStream.AppendLine(strFooder.ToString());
+            StringBuilder endVoucher = this.sbl.AppendLine(strFooder.ToString());
             // The counter advances by 6 to match the space reserved by the check at the top.
-            this.vFromOfsetLineNo = this.vFromOfsetLineNo + 6;
+            this.intLineno = this.intLineno + 6;
             this.PrintPageEndPara(0, 0);
             // Each voucher ends its own page. The raised flag makes the next voucher's first entry
             // print its header.
@@ -89,9 +87,9 @@ namespace BelmeRa.Report.Type.DOSFile
             voucherPrint = string.Format("{0} {1} {2}", voucherPrint, "Date     :".PadRight(7), pVoucherDate.ToString("yyyy-MM-dd").PadRight(10).Substring(0, 10));
             voucherPrint = string.Format("{0} {1} {2}", voucherPrint, "Branch     :".PadRight(14), pBranchName.PadRight(30).Substring(0, 30));
 
-            StringBuilder vprint = this.sbStream.AppendLine(voucherPrint);
-            StringBuilder vprint2 = this.sbStream.AppendLine();
-            this.vFromOfsetLineNo = this.vFromOfsetLineNo + 2;
+            StringBuilder vprint = this.sbl.AppendLine(voucherPrint);
+            StringBuilder vprint2 = this.sbl.AppendLine();
+            this.intLineno = this.intLineno + 2;
             // Lowering the flag means the voucher header prints once per voucher. It prints again
             // only after a page break.
             this.gIsLapserPanelPrint = false;
@@ -120,14 +118,14 @@ namespace BelmeRa.Report.Type.DOSFile
             _LstParam.Add(vStream);
 
             this.BGW_Status = "Processing Data...";
-            this.BGWFile.RunWorkerAsync(_LstParam);
+            this.bw.RunWorkerAsync(_LstParam);
         }
 
         private void PrintLapserVoucher(Stream pStream, List<JVVoucharPrintSC> pCBJVVoucherSC, CBJVVoucherPrintParamSC pCBJVVoucherPrintParamSC)
         {
             // A value of -1 means no page has been started yet. The first voucher sets it to 0
             // after its header prints.
-            this.PageNumber = -1; // Page Number Start from 0
+            this.intPageo = -1; // Page Number Start from 0
             List<JVVoucharPrintSC> pCBJVVoucherSCs = pCBJVVoucherSC;
             // This keeps one row per voucher number, the first one in list order. It is used to
             // drive the batches and the per-voucher pass.
@@ -152,7 +150,7 @@ namespace BelmeRa.Report.Type.DOSFile
                 string vPrintStream = this.CreateLapserVoucher(voucherHeadSCs.Take(maxRecCount).ToList(), pCBJVVoucherSC, pCBJVVoucherPrintParamSC, maxRecCount);
                 // GetBytes never writes a byte-order mark, so each batch appended to the stream is
                 // plain UTF-8 text.
-                data = new UTF8Encoding(true).GetBytes(this.sbStream.ToString());
+                data = new UTF8Encoding(true).GetBytes(this.sbl.ToString());
                 pStream.Write(data, 0, data.Length);
                 this.vStreamlen = data.Length;
 
@@ -164,14 +162,14 @@ namespace BelmeRa.Report.Type.DOSFile
                 this.vNoOfRecords = this.vNoOfRecords - this.vNoOfRecordsPrinted;
                 // The buffer is cleared after each batch so that text already written is not
                 // written again.
-                var vLapserVoucherPrint = this.sbStream.Clear();
+                var vLapserVoucherPrint = this.sbl.Clear();
                 // The progress value is the number of vouchers still to print.
-                this.BGWFile.ReportProgress(this.vNoOfRecords);
+                this.bw.ReportProgress(this.vNoOfRecords);
             }
 
             // This writes whatever is left in the buffer. When any batch ran, the buffer was
             // cleared at the end of that batch.
-            data = new UTF8Encoding(true).GetBytes(this.sbStream.ToString());
+            data = new UTF8Encoding(true).GetBytes(this.sbl.ToString());
             pStream.Write(data, 0, data.Length);
             this.vStreamlen = data.Length;
         }
@@ -191,9 +189,9 @@ namespace BelmeRa.Report.Type.DOSFile
                 this.PrintHeaderPara(true, vprime, null);
                 this.LapserVoucherPanelHeader();
 
-                if (this.PageNumber == -1)
+                if (this.intPageo == -1)
                 {
-                    this.PageNumber = 0;
+                    this.intPageo = 0;
                 }
 
                 // This gathers every entry row of the voucher, matched by voucher number.
@@ -202,7 +200,7 @@ namespace BelmeRa.Report.Type.DOSFile
                 rBills.ForEach(rBill =>
                 {
                     // Header Print Condition
-                    if (this.vFromOfsetLineNo + 1 > 66)
+                    if (this.intLineno + 1 > 66)
                     {
                         this.PrintPageEndPara(0, 0);
                         this.PrintHeaderPara(false, vprime, null);
@@ -216,7 +214,7 @@ namespace BelmeRa.Report.Type.DOSFile
                     if (this.gIsLapserPanelPrint)
                     {
                         // The voucher header needs 2 lines, its text and a blank line.
-                        if (this.vFromOfsetLineNo + 2 > 66)
+                        if (this.intLineno + 2 > 66)
                         {
                             this.PrintPageEndPara(0, 0);
                             this.PrintHeaderPara(false, null, null);
@@ -239,8 +237,8 @@ namespace BelmeRa.Report.Type.DOSFile
                     // the debit and credit columns.
                     vPremiumNo = string.Format("{0} {1}", vPremiumNo, string.Format("{0:N2}", rBill.NJOURNALDEBIT).PadLeft(13).Substring(0, 13));
                     vPremiumNo = string.Format("{0} {1}", vPremiumNo, string.Format("{0:N2}", rBill.NJOURNALCREDIT).PadLeft(13).Substring(0, 13));
-                    StringBuilder vprint = this.sbStream.AppendLine(vPremiumNo);
-                    this.vFromOfsetLineNo = this.vFromOfsetLineNo + 1;
+                    StringBuilder vprint = this.sbl.AppendLine(vPremiumNo);
+                    this.intLineno = this.intLineno + 1;
 
                     // Narration longer than its 51-character column continues on extra rows. Each
                     // extra row is checked against the 66-line limit.
@@ -255,15 +253,15 @@ namespace BelmeRa.Report.Type.DOSFile
                             // piece, and that piece is skipped.
                             if (rRow.Trim().Length > 0)
                             {
-                                if (this.vFromOfsetLineNo + 1 > 66)
+                                if (this.intLineno + 1 > 66)
                                 {
                                     this.PrintPageEndPara(0, 0);
                                     this.PrintHeaderPara(false, null, null);
                                     this.LapserVoucherPanelHeader();
                                 }
 
-                                StringBuilder voucherDesc = this.sbStream.AppendLine(rRow);
-                                this.vFromOfsetLineNo = this.vFromOfsetLineNo + 1;
+                                StringBuilder voucherDesc = this.sbl.AppendLine(rRow);
+                                this.intLineno = this.intLineno + 1;
                             }
                         }
                     }
@@ -274,24 +272,24 @@ namespace BelmeRa.Report.Type.DOSFile
 
             // This runs only in the batch that holds the last vouchers. It closes the final page
             // while the line counter is still within range.
-            if (this.vCurrentRecCount <= pPageCount && (this.vFromOfsetLineNo >= 0 & this.vFromOfsetLineNo < 70))
+            if (this.vCurrentRecCount <= pPageCount && (this.intLineno >= 0 & this.intLineno < 70))
             {
-                this.vFromOfsetLineNo++;
+                this.intLineno++;
                 this.PrintPageEndPara(0, 0);
             }
 
-            return this.sbStream.ToString();
+            return this.sbl.ToString();
         }
 
         private void LapserVoucherPanelHeader()
         {
-            StringBuilder vprint = this.sbStream.AppendLine(new string('-', 135));
+            StringBuilder vprint = this.sbl.AppendLine(new string('-', 135));
             string vprime = string.Format("{0} {1} {2} {3} {4} {5}", "SR".PadRight(5), "Account Code".PadRight(16), "Account Name".PadRight(25), "Narration".PadRight(51), "Debit".PadLeft(13), "Credit".PadLeft(13));
-            StringBuilder vprima = this.sbStream.AppendLine(vprime);
+            StringBuilder vprima = this.sbl.AppendLine(vprime);
 
-            StringBuilder vprinte = this.sbStream.AppendLine(new string('-', 135));
+            StringBuilder vprinte = this.sbl.AppendLine(new string('-', 135));
             // The column title block is always 3 lines: a rule, the titles and a rule.
-            this.vFromOfsetLineNo = this.vFromOfsetLineNo + 3;
+            this.intLineno = this.intLineno + 3;
         }
 
         private void WrapText(string text, int maxWidth, int pRowLen, StringBuilder pStringBuilder)

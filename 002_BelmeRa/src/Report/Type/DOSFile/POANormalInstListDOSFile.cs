@@ -34,8 +34,8 @@ namespace BelmeRa.Report.Type.DOSFile
         {
             // The preview tab is added to the parent when the object is built, before any file is
             // written.
-            vCurrParrent.AddTabItem(this.ReportPreview, this.ReportPreview.ReportTabHeader);
-            bwDOSFileWork.DoWork += bwDOSFileWork_DoWork;
+            vCurrParrent.AddTabItem(this.vLoader, this.vLoader.ReportTabHeader);
+            bw.DoWork += bwDOSFileWork_DoWork;
         }
         public void PrintDOSFile(List<ReportPOANormalInstListSC> vReportPOANormalInstListSC, Stream vStream, RPOANormalInstListSC vRPOANormalInstListSC)
         {
@@ -56,7 +56,7 @@ namespace BelmeRa.Report.Type.DOSFile
             passData.Add(vRPOANormalInstListSC);
             passData.Add(vStream);
             _ReportTitle = (vRPOANormalInstListSC.CurrWindowType == EPage.PhysicalWithoutHolding ? "<report title 1>" : "<report title 2>");
-            bwDOSFileWork.RunWorkerAsync(passData);
+            bw.RunWorkerAsync(passData);
         }
 
         /// <summary>
@@ -68,7 +68,7 @@ namespace BelmeRa.Report.Type.DOSFile
 
             // The value -1 marks that no page has started yet, so the first row prints the opening
             // header and column headings.
-            _CurrentPageNumber = -1;
+            intPageo = -1;
             _MaxRecordCount = vReportPOANormalInstListSC.Count;
 
             // GroupBy keeps keys in order of first appearance and does not sort. Rows with the
@@ -89,9 +89,9 @@ namespace BelmeRa.Report.Type.DOSFile
                     // Encoding.GetBytes never emits the byte order mark, so the true flag has no
                     // effect here. Each group is written as bare UTF-8 bytes and the buffer is
                     // then cleared, so only one group's text is held at a time.
-                    _DByteSize = new UTF8Encoding(true).GetBytes(Report.ToString());
-                    vWriteStream.Write(_DByteSize, 0, _DByteSize.Length);
-                    _PreviousQuantity = _DByteSize.Length;
+                    vBytes = new UTF8Encoding(true).GetBytes(sbl.ToString());
+                    vWriteStream.Write(vBytes, 0, vBytes.Length);
+                    _PreviousQuantity = vBytes.Length;
 
                     // This counts down the groups still to write. GetPOANormalDataRows reads it to
                     // spot the last group, so the decrement must stay after that call.
@@ -101,18 +101,18 @@ namespace BelmeRa.Report.Type.DOSFile
                     // 4 and 6 report 6, then 0.
                     _MaxRecordCount -= _CurrentRecordCount;
 
-                    Report.Clear();
-                    bwDOSFileWork.ReportProgress(_MaxRecordCount);
+                    sbl.Clear();
+                    bw.ReportProgress(_MaxRecordCount);
                     _PrintNewLine = false;
                     _CurrentRecordCount = 0;
                 }
 
             }
-            // Report was cleared after the last group, so this normally writes nothing. With an
+            // sbl was cleared after the last group, so this normally writes nothing. With an
             // empty list no group runs, and the file gets no header either.
-            _DByteSize = new UTF8Encoding(true).GetBytes(Report.ToString());
-            vWriteStream.Write(_DByteSize, 0, _DByteSize.Length);
-            _PreviousQuantity = _DByteSize.Length;
+            vBytes = new UTF8Encoding(true).GetBytes(sbl.ToString());
+            vWriteStream.Write(vBytes, 0, vBytes.Length);
+            _PreviousQuantity = vBytes.Length;
             return rValue;
         }
 
@@ -120,7 +120,7 @@ namespace BelmeRa.Report.Type.DOSFile
         {
             int rValue = 0;
 
-            _CurrentPageNumber = -1;
+            intPageo = -1;
             _MaxRecordCount = vSuccessResponseSC.Count;
 
             var GroupList = vSuccessResponseSC
@@ -136,23 +136,23 @@ namespace BelmeRa.Report.Type.DOSFile
                 _PrintNewLine = true;
                 if (_PrintNewLine)
                 {
-                    _DByteSize = new UTF8Encoding(true).GetBytes(Report.ToString());
-                    vWriteStream.Write(_DByteSize, 0, _DByteSize.Length);
-                    _PreviousQuantity = _DByteSize.Length;
+                    vBytes = new UTF8Encoding(true).GetBytes(sbl.ToString());
+                    vWriteStream.Write(vBytes, 0, vBytes.Length);
+                    _PreviousQuantity = vBytes.Length;
 
                     _CurrentRecordProCount -= loopCount;
                     _MaxRecordCount -= _CurrentRecordCount;
 
-                    Report.Clear();
-                    bwDOSFileWork.ReportProgress(_MaxRecordCount);
+                    sbl.Clear();
+                    bw.ReportProgress(_MaxRecordCount);
                     _PrintNewLine = false;
                     _CurrentRecordCount = 0;
                 }
 
             }
-            _DByteSize = new UTF8Encoding(true).GetBytes(Report.ToString());
-            vWriteStream.Write(_DByteSize, 0, _DByteSize.Length);
-            _PreviousQuantity = _DByteSize.Length;
+            vBytes = new UTF8Encoding(true).GetBytes(sbl.ToString());
+            vWriteStream.Write(vBytes, 0, vBytes.Length);
+            _PreviousQuantity = vBytes.Length;
             return rValue;
         }
         string GetPOANormalDataRows(DateTime vFromDate, string vCSERIALNO, List<SuccessResponseSC> vSuccessResponseSC, RPOANormalInstListSC vRPOANormalInstListSC, int vDataRowsPageCopy)
@@ -165,7 +165,7 @@ namespace BelmeRa.Report.Type.DOSFile
 
             // StartWriting resets this to 0 after each group is flushed.
             _CurrentRecordCount += filterData.Count;
-            PrintHO_InTheMiddle(vRPOANormalInstListSC);
+            PrintHeader(vRPOANormalInstListSC);
 
             string rsStmt = string.Empty;
             string sIsDate = string.Empty;
@@ -190,16 +190,16 @@ namespace BelmeRa.Report.Type.DOSFile
                 scmtype = drHeader.CMARKETTYPE;
                 sset = drHeader.CSETTLEMENTTYPE;
 
-                if (_CurrentPageNumber == -1)
+                if (intPageo == -1)
                 {
-                    PrintPageHeader(true);
+                    PrintReportHeader(true);
                     this.PrintChargeWith100Percent(_ReportHeader);
-                    _CurrentPageNumber = 0;
+                    intPageo = 0;
                 }
 
                 // A page holds 66 lines. When the next data row would not fit, the page is closed
                 // and the header and column headings are repeated before the row.
-                if ((_CurrentPageCount + 1) > 66)
+                if ((intLineno + 1) > 66)
                 {
                     PrintPageEndPara(0, 0);
                     PrintPageHeader();
@@ -216,7 +216,7 @@ namespace BelmeRa.Report.Type.DOSFile
                     || scmid != _ISIN || scmtype != _CMARKETTYPE || sset != _CSETTLEMENTTYPE)
                 {
                     // The section line and its blank line take two lines, hence the +2 check.
-                    if ((_CurrentPageCount + 2) > 66)
+                    if ((intLineno + 2) > 66)
                     {
                         PrintPageEndPara(0, 0);
                         PrintPageHeader();
@@ -242,10 +242,10 @@ namespace BelmeRa.Report.Type.DOSFile
                         rsStmt = rsStmt + " Set No - " + drHeader.CSETTLEMENTTYPE;
                     }
 
-                    Report.AppendLine(rsStmt);
+                    sbl.AppendLine(rsStmt);
 
-                    Report.AppendLine();
-                    _CurrentPageCount = _CurrentPageCount + 2;
+                    sbl.AppendLine();
+                    intLineno = intLineno + 2;
                 }
 
                 // Each field is padded and then cut to its width, so longer values are truncated
@@ -262,8 +262,8 @@ namespace BelmeRa.Report.Type.DOSFile
                 rsStmt = string.Format("{0}{1}", rsStmt, string.Format("{0}", drHeader.NQTYPASS).PadLeft(11).Substring(0, 11));
                 rsStmt = string.Format("{0}{1}", rsStmt, string.Format("{0}", drHeader.NQTYDIFF).PadLeft(9).Substring(0, 9));
                 rsStmt = string.Format("{0}{1}", rsStmt, drHeader.CINSTREFNO.PadRight(12).Substring(0, 12));
-                Report.AppendLine(rsStmt);
-                _CurrentPageCount++;
+                sbl.AppendLine(rsStmt);
+                intLineno++;
 
             }
 
@@ -273,22 +273,22 @@ namespace BelmeRa.Report.Type.DOSFile
             string prnLine = string.Empty;
             // The trailer is a rule, the totals line and a second rule. These three lines are
             // moved whole to a new page rather than split.
-            if ((_CurrentPageCount + 3) > 66)
+            if ((intLineno + 3) > 66)
             {
                 PrintPageEndPara(0, 0);
                 PrintPageHeader();
             }
-            Report.AppendLine(new string('-', 140));
+            sbl.AppendLine(new string('-', 140));
             // The label is padded to 57 characters, so the quantity total starts at character 58.
             // Example: four rows of 100 give the padded label followed by "400".
             prnLine = string.Format("Scrip Wise No Of Instructions : {0}", filterData.Count).PadRight(57);
             prnLine = string.Format("{0}{1}", prnLine, string.Format("{0}", filterData.Sum(x => x.NQUANTITY)));
-            Report.AppendLine(prnLine);
-            Report.AppendLine(new string('-', 140));
-            _CurrentPageCount += 3;
+            sbl.AppendLine(prnLine);
+            sbl.AppendLine(new string('-', 140));
+            intLineno += 3;
             #endregion
 
-            if ((_CurrentPageCount + 3) > 66)
+            if ((intLineno + 3) > 66)
             {
                 PrintPageEndPara(0, 0);
                 _PrintNewLine = true;
@@ -304,12 +304,12 @@ namespace BelmeRa.Report.Type.DOSFile
             if (_CurrentRecordProCount <= vDataRowsPageCopy)
             {
                 _PrintNewLine = true;
-                if (_CurrentPageCount >= 0 && _CurrentPageCount < 70)
+                if (intLineno >= 0 && intLineno < 70)
                 {
                     PrintPageEndPara(0, 0);
                 }
             }
-            return Report.ToString();
+            return sbl.ToString();
         }
 
 
@@ -321,7 +321,7 @@ namespace BelmeRa.Report.Type.DOSFile
             _NTransNature = vRPOANormalInstListSC.NTRANSNATURE;
             List<ReportPOANormalInstListSC> filterData = vSuccessResponseSC.Where(x => x.DISSUEDATE == vFromDate && x.CSERIALNO == vCSERIALNO).ToList();
             _CurrentRecordCount += filterData.Count;
-            PrintHO_InTheMiddle(vRPOANormalInstListSC);
+            PrintHeader(vRPOANormalInstListSC);
 
             string rsStmt = string.Empty;
             string sIsDate = string.Empty;
@@ -340,14 +340,14 @@ namespace BelmeRa.Report.Type.DOSFile
                 scmtype = drHeader.CMARKETTYPE;
                 sset = drHeader.CSETTLEMENTTYPE;
 
-                if (_CurrentPageNumber == -1)
+                if (intPageo == -1)
                 {
-                    PrintPageHeader(true);
+                    PrintReportHeader(true);
                     this.PrintPOANormalHeaderRow(_BVALUATION, _CFileType, _NTransNature);
-                    _CurrentPageNumber = 0;
+                    intPageo = 0;
                 }
 
-                if ((_CurrentPageCount + 1) > 66)
+                if ((intLineno + 1) > 66)
                 {
                     PrintPageEndPara(0, 0);
                     PrintPageHeader();
@@ -359,7 +359,7 @@ namespace BelmeRa.Report.Type.DOSFile
                 if (sIsDate != _ScripCode || sdate != _EDate || sCExchangeId != _SecurityName
                     || scmid != _ISIN || scmtype != _CMARKETTYPE || sset != _CSETTLEMENTTYPE)
                 {
-                    if ((_CurrentPageCount + 2) > 66)
+                    if ((intLineno + 2) > 66)
                     {
                         PrintPageEndPara(0, 0);
                         PrintPageHeader();
@@ -384,9 +384,9 @@ namespace BelmeRa.Report.Type.DOSFile
                         rsStmt = rsStmt + " Set No - " + drHeader.CSETTLEMENTTYPE;
                     }
 
-                    Report.AppendLine(rsStmt);
-                    Report.AppendLine();
-                    _CurrentPageCount = _CurrentPageCount + 2;
+                    sbl.AppendLine(rsStmt);
+                    sbl.AppendLine();
+                    intLineno = intLineno + 2;
                 }
 
 
@@ -409,19 +409,19 @@ namespace BelmeRa.Report.Type.DOSFile
                     rsStmt = string.Format("{0}{1}", rsStmt, sValue.PadRight(8).Substring(0, 8));
                 }
 
-                Report.AppendLine(rsStmt);
-                _CurrentPageCount++;
+                sbl.AppendLine(rsStmt);
+                intLineno++;
             }
 
             rsStmt = string.Empty;
             #region Print Trailer
-            if ((_CurrentPageCount + 3) > 66)
+            if ((intLineno + 3) > 66)
             {
                 PrintPageEndPara(0, 0);
                 PrintPageHeader();
             }
 
-            Report.AppendLine(new string('-', 140));
+            sbl.AppendLine(new string('-', 140));
             rsStmt = string.Format("Scrip Wise No Of Instructions : {0}", filterData.Count).PadRight(57);
             rsStmt = string.Format("{0}{1}", rsStmt, string.Format("{0}", filterData.Sum(x => x.NQUANTITY)));
             if (vRPOANormalInstListSC.BVALUATION)
@@ -430,12 +430,12 @@ namespace BelmeRa.Report.Type.DOSFile
                 // between them.
                 rsStmt = string.Format("{0}{1}", rsStmt, filterData.Sum(x => x.NVALUE));
             }
-            Report.AppendLine(rsStmt);
-            Report.AppendLine(new string('-', 140));
-            _CurrentPageCount += 3;
+            sbl.AppendLine(rsStmt);
+            sbl.AppendLine(new string('-', 140));
+            intLineno += 3;
             #endregion
 
-            if ((_CurrentPageCount + 3) > 66)
+            if ((intLineno + 3) > 66)
             {
                 PrintPageEndPara(0, 0);
                 _PrintNewLine = true;
@@ -445,12 +445,12 @@ namespace BelmeRa.Report.Type.DOSFile
             if (_CurrentRecordProCount <= vDataRowsPageCopy)
             {
                 _PrintNewLine = true;
-                if (_CurrentPageCount >= 0 && _CurrentPageCount < 70)
+                if (intLineno >= 0 && intLineno < 70)
                 {
                     PrintPageEndPara(0, 0);
                 }
             }
-            return Report.ToString();
+            return sbl.ToString();
         }
 
         /// <summary>
@@ -494,8 +494,8 @@ namespace BelmeRa.Report.Type.DOSFile
                 rsStmt = rsStmt + " ( CANCELLATION )";
             }
 
-            Report.AppendLine(rsStmt);
-            Report.AppendLine(new string('-', 140));
+            sbl.AppendLine(rsStmt);
+            sbl.AppendLine(new string('-', 140));
             rsStmt = string.Format("{0}", "INSTR S.No.".PadRight(16));
             //CSERIALNO
             rsStmt = string.Format("{0}{1}", rsStmt, "BNF A/c".PadRight(16));
@@ -527,15 +527,15 @@ namespace BelmeRa.Report.Type.DOSFile
             {
                 rsStmt = string.Format("{0}{1}", rsStmt, "Value".PadRight(8)); //NVALUE
             }
-            Report.AppendLine(rsStmt);
-            Report.AppendLine(new string('_', 140));
+            sbl.AppendLine(rsStmt);
+            sbl.AppendLine(new string('_', 140));
             // Four lines: the title, the dash rule, the headings and the underline.
-            _CurrentPageCount += 4;
+            intLineno += 4;
         }
         void PrintChargeWith100Percent(string vReportHeader)
         {
-            Report.AppendLine(vReportHeader);
-            Report.AppendLine(new string('-', 140));
+            sbl.AppendLine(vReportHeader);
+            sbl.AppendLine(new string('-', 140));
             string rsStmt = string.Format("{0}", "INSTR S.No.".PadRight(16));
             //CSERIALNO
             rsStmt = string.Format("{0}{1}", rsStmt, "BNF A/c".PadRight(16));
@@ -555,10 +555,10 @@ namespace BelmeRa.Report.Type.DOSFile
             //NQTYDIFF
             rsStmt = string.Format("{0}{1}", rsStmt, "Int Ref No.".PadRight(12));
             //INREFNO
-            Report.AppendLine(rsStmt);
-            Report.AppendLine(new string('_', 140));
+            sbl.AppendLine(rsStmt);
+            sbl.AppendLine(new string('_', 140));
             // Four lines: the report header, the dash rule, the headings and the underline.
-            _CurrentPageCount += 4;
+            intLineno += 4;
         }
 
         void bwDOSFileWork_DoWork(object sender, DoWorkEventArgs e)

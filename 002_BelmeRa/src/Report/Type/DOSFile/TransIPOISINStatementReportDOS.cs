@@ -1,9 +1,7 @@
 using AppControls;
-using BelmeRa.Common;
 using BelmeRa.Model;
 using BelmeRa.Model.Masters;
 using BelmeRa.Model.Reports.Main_Reports;
-using BelmeRa.Model.Reports.Report_Filters;
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -44,8 +42,8 @@ namespace BelmeRa.Report.Type.DOSFile
         public TransIPOISINStatementReportDOS(int vMaxProgressCount, BaseControl vCurrParrent) : base(vMaxProgressCount)
         {
             // creating new tab
-            var tabItem = vCurrParrent.AddTabItem(ReportView, ReportView.ReportTabHeader);
-            xBgWorkerPrint.DoWork += XBgWorkerPrintDoWork;
+            var tabItem = vCurrParrent.AddTabItem(vLoader, vLoader.ReportTabHeader);
+            bw.DoWork += XBgWorkerPrintDoWork;
 
         }
 
@@ -64,7 +62,7 @@ namespace BelmeRa.Report.Type.DOSFile
             xlObjList.Add(vStream);
 
             // BackgroundWorker throws if this is called again while a run is still busy.
-            xBgWorkerPrint.RunWorkerAsync(xlObjList);
+            bw.RunWorkerAsync(xlObjList);
         }
         /// <summary>
         /// creat file
@@ -91,21 +89,21 @@ namespace BelmeRa.Report.Type.DOSFile
                 string grIndex = IsinWiseData(xItem.Key.CISINCODE, vTransIPOISINStatementReportSC, vTransIPOISINStatementReportSCParam, i);
                 // UTF8Encoding.GetBytes never emits a byte order mark. The buffer is written and
                 // cleared per security, so it holds only one security at a time.
-                DataToBePrint = new System.Text.UTF8Encoding(true).GetBytes(xlFileStr.ToString());
-                wStream.Write(DataToBePrint, 0, DataToBePrint.Length);
-                TotalLength = DataToBePrint.Length;
+                vBytes = new System.Text.UTF8Encoding(true).GetBytes(sbl.ToString());
+                wStream.Write(vBytes, 0, vBytes.Length);
+                TotalLength = vBytes.Length;
 
                 // i stays 1, so this counts down one per group.
                 NoRecHolder = NoRecHolder - i;
                 // NoOfIdSec starts at the total entry count and drops by each finished security's
                 // entries, so progress reports the entries still to print.
                 NoOfIdSec = NoOfIdSec - TotalRecords;
-                xlFileStr.Clear();
-                xBgWorkerPrint.ReportProgress(NoOfIdSec);
+                sbl.Clear();
+                bw.ReportProgress(NoOfIdSec);
             }
-            DataToBePrint = new System.Text.UTF8Encoding(true).GetBytes(xlFileStr.ToString());
-            wStream.Write(DataToBePrint, 0, DataToBePrint.Length);
-            TotalLength = DataToBePrint.Length;
+            vBytes = new System.Text.UTF8Encoding(true).GetBytes(sbl.ToString());
+            wStream.Write(vBytes, 0, vBytes.Length);
+            TotalLength = vBytes.Length;
             return Return;
         }
 
@@ -118,10 +116,10 @@ namespace BelmeRa.Report.Type.DOSFile
             // first header of each file.
             if (nOpenRowCounter == -1)
             {
-                _lineNo = 0;
+                intLineno = 0;
                 strLine = InitDPOpenMode + InitDPCloseMode;
-                xlFileStr.AppendLine(strLine);
-                _lineNo++;
+                sbl.AppendLine(strLine);
+                intLineno++;
                 nOpenRowCounter = 0;
             }
             if (DPMastReportFlag == true)
@@ -130,45 +128,45 @@ namespace BelmeRa.Report.Type.DOSFile
                 for (int i = 1; i < lngDPBalance_Report_ntb; i++)
                 {
                     strLine = string.Empty;
-                    xlFileStr.AppendLine(strLine);
-                    _lineNo++;
+                    sbl.AppendLine(strLine);
+                    intLineno++;
                 }
             }
             else if (bIsFirstRecord == true)
             {
                 strLine = InitDPCloseMode + WPinter + Company.Current.CCOMPANYNAME + WOff + InitSmallPageHeader;
-                xlFileStr.AppendLine(strLine);
+                sbl.AppendLine(strLine);
                 // The comma goes in only when the first part has non-blank text.
                 strLine = strAddress1 + ((strAddress1.Trim().Length > 0) ? ", " : string.Empty) + strAddress2;
-                xlFileStr.AppendLine(strLine);
+                sbl.AppendLine(strLine);
                 strLine = strAddress3 + ((strAddress3.Trim().Length > 0) ? ", " : string.Empty) + strAddress4;
-                xlFileStr.AppendLine(strLine);
+                sbl.AppendLine(strLine);
                 strLine = strTelephone;
-                xlFileStr.AppendLine(strLine);
-                _lineNo += 4;
+                sbl.AppendLine(strLine);
+                intLineno += 4;
                 if (strPANNo.Trim() + strRegNo.Trim() != string.Empty)
                 {
                     strLine = strPANNo.Trim() + strRegNo.Trim();
-                    xlFileStr.AppendLine(strLine);
-                    _lineNo++;
+                    sbl.AppendLine(strLine);
+                    intLineno++;
                 }
             }
             else
             {
                 strLine = string.Empty;
                 strLine = InitDPCloseMode + WPinter + Company.Current.CCOMPANYNAME + WOff + InitSmallPageHeader;
-                xlFileStr.AppendLine(strLine);
-                _lineNo++;
+                sbl.AppendLine(strLine);
+                intLineno++;
                 strLine = string.Empty;
-                xlFileStr.AppendLine(strLine);
-                _lineNo++;
+                sbl.AppendLine(strLine);
+                intLineno++;
             }
             strLine = string.Empty;
-            xlFileStr.AppendLine(strLine);
-            _lineNo++;
+            sbl.AppendLine(strLine);
+            intLineno++;
             strLine = InitDPCloseMode + WPinter + "ISIN Name : " + sCISINSHORTNAME.PadRight(50, ' ') + " ISIN : " + sCISINCODE.PadRight(16, ' ') + WOff + InitSmallPageHeader;
-            xlFileStr.AppendLine(strLine);
-            _lineNo++;
+            sbl.AppendLine(strLine);
+            intLineno++;
             PrintColumnHeader();
         }
         /// <summary>
@@ -230,19 +228,19 @@ namespace BelmeRa.Report.Type.DOSFile
                     PrintDPHeaderhere(bIsFirstRecord, true, vTransIPOISINStatementReportSCParam, sCISINSHORTNAME);
                 }
                 bIsFirstRecord = false;
-                // Pages hold 66 lines with five kept free, so a new page starts once _lineNo
+                // Pages hold 66 lines with five kept free, so a new page starts once intLineno
                 // passes 61.
-                if (_lineNo + 5 > 66)
+                if (intLineno + 5 > 66)
                 {
                     PrintPageEndPara(0, 0);
                     PrintDPHeaderhere(bIsFirstRecord, false, vTransIPOISINStatementReportSCParam, sCISINSHORTNAME);
                 }
                 scCLIENTBOID = InitDPCloseMode + WPinter + "BOID/Client Code : " + item.Key.CCLIENTBOID + " Name : " + item.Key.CCLIENTNAME + WOff + InitSmallPageHeader;
-                xlFileStr.AppendLine(scCLIENTBOID);
-                _lineNo++;
+                sbl.AppendLine(scCLIENTBOID);
+                intLineno++;
                 // Checked again so the transaction type line does not fall into the reserved
                 // footer lines.
-                if (_lineNo + 5 > 66)
+                if (intLineno + 5 > 66)
                 {
                     PrintPageEndPara(0, 0);
                     PrintDPHeaderhere(bIsFirstRecord, false, vTransIPOISINStatementReportSCParam, sCISINSHORTNAME);
@@ -250,8 +248,8 @@ namespace BelmeRa.Report.Type.DOSFile
                 sCCLIENTBOID = item.Key.CCLIENTBOID;
                 sCCLIENTNAME = item.Key.CCLIENTNAME;
                 scCLIENTBOID = InitDPCloseMode + WPinter + strTransactionType + WOff + InitSmallPageHeader;
-                xlFileStr.AppendLine(scCLIENTBOID);
-                _lineNo++;
+                sbl.AppendLine(scCLIENTBOID);
+                intLineno++;
                 strTransactionType = item.Key.CTRANSACTIONTYPE;
                 dnRQty = 0;
                 drRQty = 0;
@@ -296,7 +294,7 @@ namespace BelmeRa.Report.Type.DOSFile
                         // value makes Convert.ToInt64 throw.
                         strTransactionNumber = (string.IsNullOrWhiteSpace
                             (itemOp.NCDSLTRANSACTIONNO.ToString())) ? string.Empty.PadLeft(8) : String.Format("{0:00000000}", Convert.ToInt64(itemOp.NCDSLTRANSACTIONNO)).PadRight(8, ' ');
-                        if (_lineNo + 5 > 66)
+                        if (intLineno + 5 > 66)
                         {
                             PrintPageEndPara(0, 0);
                             PrintDPHeaderhere(bIsFirstRecord, false, vTransIPOISINStatementReportSCParam, sCISINCODE);
@@ -313,8 +311,8 @@ namespace BelmeRa.Report.Type.DOSFile
                         strLine = string.Format("{0}{1}", strLine, (dnRQty == 0) ? ((vTransIPOISINStatementReportSCParam.CPRINTZERO == "N") ? "".PadLeft(15) : "0".PadLeft(15)) : String.
                             Format("{0:###,###,###}", dnRQty).PadLeft(15)); strLine = string.Format("{0}{1}", strLine, (drRQty == 0) ? ((vTransIPOISINStatementReportSCParam.CPRINTZERO == "N") ? "".PadLeft(15) : "0".PadLeft(15)) : String.Format("{0:###,###,###}", drRQty).PadLeft(15));
                         strLine = string.Format("{0}{1}", strLine, (dTotRQty == 0) ? ((vTransIPOISINStatementReportSCParam.CPRINTZERO == "N") ? "".PadLeft(15) : "0".PadLeft(15)) : String.Format("{0:###,###,###}", dTotRQty).PadLeft(15));
-                        xlFileStr.AppendLine(strLine);
-                        _lineNo++;
+                        sbl.AppendLine(strLine);
+                        intLineno++;
                         // Descriptions longer than 49 characters continue on further lines,
                         // indented 36 spaces, 50 characters each. A 120-character name prints
                         // characters 0-48 on the entry line, then 49-98, then 99-119.
@@ -329,14 +327,14 @@ namespace BelmeRa.Report.Type.DOSFile
                             strName1 = strName.Substring(ni + 1, ((nameLength - ni) > 50) ? 50 : ((nameLength - ni) - 1));
                             if (strName1.Trim() == string.Empty)
                                 break;
-                            if (_lineNo + 5 > 66)
+                            if (intLineno + 5 > 66)
                             {
                                 PrintPageEndPara(0, 0);
                                 PrintDPHeaderhere(bIsFirstRecord, false, vTransIPOISINStatementReportSCParam, sCISINCODE);
                             }
                             strLine = string.Concat(string.Empty.PadLeft(36, ' '), strName1.Trim());
-                            xlFileStr.AppendLine(strLine);
-                            _lineNo++;
+                            sbl.AppendLine(strLine);
+                            intLineno++;
                             ni = ni + 50;
                             startIndex = ni;
                         }
@@ -344,13 +342,13 @@ namespace BelmeRa.Report.Type.DOSFile
                 }
                 // Four more lines are held back so the rule and totals lines start on the same
                 // page.
-                if (_lineNo + 4 + 5 > 66)
+                if (intLineno + 4 + 5 > 66)
                 {
                     PrintPageEndPara(0, 0);
                     PrintDPHeaderhere(bIsFirstRecord, false, vTransIPOISINStatementReportSCParam, sCISINCODE);
                 }
-                xlFileStr.AppendLine("".PadRight(135, '-'));
-                _lineNo++;
+                sbl.AppendLine("".PadRight(135, '-'));
+                intLineno++;
                 string strTotals = String.Format("{0}", string.Empty.PadRight(35));
                 strTotals = string.Format("{0}{1}", strTotals, "TOTALS :".PadRight(51));
                 strTotals = string.Format("{0}{1}", strTotals, (dTotnRQty == 0) ? "".PadLeft(15) : string.Format("{0:###,###,###}", dTotnRQty).PadLeft(15));
@@ -359,14 +357,14 @@ namespace BelmeRa.Report.Type.DOSFile
                 // not.
                 if (vTransIPOISINStatementReportSCParam.CPRINTZERO == "Y")
                     strTotals = string.Format("{0}{1}", strTotals, (dTotRQty == 0) ? "0".PadLeft(15) : string.Format("{0:###,###,###}", dTotRQty).PadLeft(15));
-                xlFileStr.AppendLine(strTotals);
-                _lineNo++;
+                sbl.AppendLine(strTotals);
+                intLineno++;
                 dTotnRQty = 0;
                 dTotrRQty = 0;
                 dnRQty = 0;
                 drRQty = 0;
-                xlFileStr.AppendLine("".PadRight(135, '-'));
-                _lineNo++;
+                sbl.AppendLine("".PadRight(135, '-'));
+                intLineno++;
             }
             PrintPageEndPara(0, 0);
             int ctr = 0;
@@ -375,25 +373,25 @@ namespace BelmeRa.Report.Type.DOSFile
             // loop is unaffected. A later group with the same ISIN under another CGrIndex finds no
             // entries and writes nothing.
             ctr = vTransIPOISINStatementReportSC.RemoveAll(x => x.CISINCODE == strIsinCode);
-            return xlFileStr.ToString();
+            return sbl.ToString();
         }
         void PrintColumnHeader()
         {
-            xlFileStr.AppendLine(new string('-', 135));
+            sbl.AppendLine(new string('-', 135));
             string strTotals = String.Format("{0}", "Total...".PadRight(10));
             strTotals = string.Format("{0}{1}", strTotals, "OPENING".PadRight(14));
             strTotals = string.Format("{0}{1}", strTotals, "".PadRight(60));
             strTotals = string.Format("{0}{1}", strTotals, "DEBIT".PadLeft(15));
             strTotals = string.Format("{0}{1}", strTotals, "CREDIT".PadLeft(15));
             strTotals = string.Format("{0}{1}", strTotals, "BALANCE".PadLeft(15));
-            xlFileStr.AppendLine(strTotals);
-            xlFileStr.AppendLine(new string('-', 135));
-            _lineNo += 3;
+            sbl.AppendLine(strTotals);
+            sbl.AppendLine(new string('-', 135));
+            intLineno += 3;
             if (sCCLIENTBOID != string.Empty)
             {
                 scCLIENTBOID = InitDPCloseMode + WPinter + "BOID/Client Code : " + sCCLIENTBOID + " Name : " + sCCLIENTNAME + WOff + InitSmallPageHeader;
-                xlFileStr.AppendLine(scCLIENTBOID);
-                _lineNo++;
+                sbl.AppendLine(scCLIENTBOID);
+                intLineno++;
             }
         }
 

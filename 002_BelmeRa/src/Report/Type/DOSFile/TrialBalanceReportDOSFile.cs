@@ -11,7 +11,6 @@ using System.Linq;
 using System.Text;
 
 using AppControls;
-using BelmeRa.ConfigBL;
 using DevExpress.Xpf.Core;
 
 namespace BelmeRa.Report.Type.DOSFile 
@@ -39,7 +38,7 @@ namespace BelmeRa.Report.Type.DOSFile
             var vNewTabItem = vCurrParrent.AddTabItem
                                 (new UCReportViewer(), BelmeRa.Common.Variables.ReportTabHeader);
 
-            BGtDownloadReport.DoWork += (vSender, vDoWorkEventArgs) =>
+            bw.DoWork += (vSender, vDoWorkEventArgs) =>
             {
                 // The order must match PrintDOSFile: rows, parameters, stream.
                 List<object> vList = (List<object>)vDoWorkEventArgs.Argument;
@@ -60,7 +59,7 @@ namespace BelmeRa.Report.Type.DOSFile
             vList.Add(vTrialBalanceReportSC);
             vList.Add(vTrialBalanceReportParamSC);
             vList.Add(vStream);
-            BGtDownloadReport.RunWorkerAsync(vList);
+            bw.RunWorkerAsync(vList);
         }
 
         public int StartWriting(Stream vWriteStream, List<TrialBalanceReportSC> vTrialBalanceReportSC, TrialBalanceReportParamSC vTrialBalanceReportParamSC)
@@ -110,14 +109,14 @@ namespace BelmeRa.Report.Type.DOSFile
                 RowsCounter -= LineRead;
                 // PrepareHeader returns the whole shared buffer, so it must be emptied after each
                 // write or the next batch would repeat earlier text.
-                sbTxt.Clear();
+                sbl.Clear();
                 // Progress counts down the rows still to be written.
-                BGtDownloadReport.ReportProgress(RowsCounter);
+                bw.ReportProgress(RowsCounter);
             }
 
             // With an empty list the loop never runs, so no header, rows or grand total are
             // produced; this writes only what the buffer holds.
-            Byte[] pageWiseFooter = new UTF8Encoding(true).GetBytes(sbTxt.ToString());
+            Byte[] pageWiseFooter = new UTF8Encoding(true).GetBytes(sbl.ToString());
             vWriteStream.Write(pageWiseFooter, 0, pageWiseFooter.Length);
             Offset = pageWiseFooter.Length;
 
@@ -185,14 +184,14 @@ namespace BelmeRa.Report.Type.DOSFile
                 vTempData = String.Format("{0}{1}", vTempData, Convert.ToString(vRow.NNETDRAMT == 0.00 ? "".PadLeft(14, ' ') : String.Format("{0:0,0.00}", vRow.NNETDRAMT).PadLeft(14)).Substring(0, 14));
                 vTempData = String.Format("{0}{1}", vTempData, Convert.ToString(vRow.NNETCRAMT == 0.00 ? "".PadLeft(14, ' ') : String.Format("{0:0,0.00}", vRow.NNETCRAMT).PadLeft(14)).Substring(0, 14));
 
-                sbTxt.AppendLine(vTempData);
+                sbl.AppendLine(vTempData);
                 LineNo++;
             }
             // The grand total goes after the last batch only, once the remaining rows fit in one
             // batch. With 10 rows, 10 > 6 skips it, then 4 <= 6 prints it.
             if (RowsCounter <= vMaximumRecPerPage && LineNo >= 0 & LineNo < 70)
             {
-                sbTxt.AppendLine(new string('-', 135));
+                sbl.AppendLine(new string('-', 135));
                 string voveralltotal = string.Format("{0}", (("Grand Total").PadRight(46)));
                 voveralltotal = string.Format("{0}{1}", voveralltotal, string.Format("{0:0,0.00}", CreditTotal).PadLeft(14));
                 voveralltotal = string.Format("{0}{1}", voveralltotal, string.Format("{0:0,0.00}", DebitTotal).PadLeft(14));
@@ -201,18 +200,18 @@ namespace BelmeRa.Report.Type.DOSFile
                 voveralltotal = string.Format("{0}{1}", voveralltotal, string.Format("{0:0,0.00}", NetDebitTotal).PadLeft(14));
                 voveralltotal = string.Format("{0}{1}", voveralltotal, string.Format("{0:0,0.00}", NetCreditTotal).PadLeft(14));
 
-                sbTxt.AppendLine(voveralltotal);
-                sbTxt.AppendLine(new string('-', 135));
+                sbl.AppendLine(voveralltotal);
+                sbl.AppendLine(new string('-', 135));
                 PrintPageEndPara(0, 0);
             }
 
-            return sbTxt.ToString();
+            return sbl.ToString();
         }
 
        
         private void PrintReportTitle(WindowType vWindowType)
         {
-            sbTxt.AppendLine(new string('-', 135));
+            sbl.AppendLine(new string('-', 135));
             string vColumHeadings = string.Format("{0}", (("A/CCode").PadRight(6)));
             vColumHeadings = string.Format("{0}{1}", vColumHeadings, (vWindowType == WindowType.TRIALDOS ? ("Master A/C Name").PadRight(16) : ("Ledger Name").PadRight(16)));
             vColumHeadings = string.Format("{0}{1}", vColumHeadings, (vWindowType == WindowType.TRIALDOS ? ("Description").PadRight(22) : ("Description").PadRight(22)));
@@ -223,8 +222,8 @@ namespace BelmeRa.Report.Type.DOSFile
             vColumHeadings = string.Format("{0}{1}", vColumHeadings, ("Tot Oppen Credit").PadLeft(14));
             vColumHeadings = string.Format("{0}{1}", vColumHeadings, ("Net Trial Debit").PadLeft(14));
             vColumHeadings = string.Format("{0}{1}", vColumHeadings, ("Net Trial Credit").PadLeft(14));
-            sbTxt.AppendLine(vColumHeadings);
-            sbTxt.AppendLine(new string('-', 135));
+            sbl.AppendLine(vColumHeadings);
+            sbl.AppendLine(new string('-', 135));
             // The title adds three lines: two rules and the headings.
             LineNo += 3;
         }

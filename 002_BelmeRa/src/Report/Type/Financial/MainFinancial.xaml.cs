@@ -16,7 +16,6 @@ using BelmeRa.Report.Helper;
 using BelmeRa.Report.Rpt.MainReports;
 using DevExpress.Xpf.Editors;
 using AppControls;
-using BelmeRa.Model.CommonMethods;
 using Microsoft.Win32;
 
 namespace BelmeRa.Report.Type.Financial
@@ -71,7 +70,7 @@ namespace BelmeRa.Report.Type.Financial
             this.rptCriteria.EditValueChanged += this.ReportCriteria_EditValueChanged;
             // The UDS grid is visible inside its group; the group itself stays collapsed until UDS
             // is checked.
-            this.UDSControl.dgcUDS.Visibility = Visibility.Visible;
+            this.UDSControl.dgUDSSearchView.Visibility = Visibility.Visible;
             // chkUDS is still null here, so only the branch/family and client controls are toggled
             // at construction.
             this.ToggleIndividualGroup(this.FinancialSC.REPORTOUTPUTTYPE != ReportOutputType.Screen);
@@ -322,7 +321,7 @@ namespace BelmeRa.Report.Type.Financial
         {
 
             // A negative handle means no data row is focused, so the key is ignored.
-            if (this.UDSControl.tvUDS.FocusedRowHandle < 0)
+            if (this.UDSControl.dgvUDSSearchView.FocusedRowHandle < 0)
             {
                 return;
             }
@@ -795,7 +794,7 @@ namespace BelmeRa.Report.Type.Financial
                 this.FinancialSC.NONE = true;
                 this.FinancialSC.CODE = false;
                 this.FinancialSC.ALPHA = false;
-                MyTableViewEx.CancelEdit(this.UDSControl.tvUDS);
+                this.UDSControl.dgvUDSSearchView.CancelEditExtended();
                 (this.Resources["HideUDS"] as Storyboard).Begin();
                 return;
             }
@@ -806,7 +805,7 @@ namespace BelmeRa.Report.Type.Financial
             this.FinancialSC.ALPHA = false;
             // Entering UDS starts with an empty collection, so no earlier rows carry over.
             this.UDSControl.UDSClientCollection = new ObservableCollection<SelectedClientSC>();
-            MyTableViewEx.BeginEdit(this.UDSControl.tvUDS);
+            this.UDSControl.dgvUDSSearchView.BeginEditExtended();
             (this.Resources["ShowUDS"] as Storyboard).Begin();
         }
 
@@ -825,7 +824,7 @@ namespace BelmeRa.Report.Type.Financial
         {
             this.UDSControl.UDSReportType = ReportListType.Financial;
             this.UDSControl.chkAllClients.EditValueChanged += this.chkUDS_EditValueChanged;
-            this.UDSControl.tvUDS.PreviewKeyPressed += this.DgvUDSSearchView_PreviewKeyPressed;
+            this.UDSControl.dgvUDSSearchView.PreviewKeyPressed += this.DgvUDSSearchView_PreviewKeyPressed;
             this.UDSControl.OnRowDelete += this.UDSControl_OnRowDelete;
             // Field names and column headers pair by position, so both arrays must keep the same
             // order and length.
@@ -1108,7 +1107,7 @@ namespace BelmeRa.Report.Type.Financial
             this.chkUDS.EditValueChanged -= this._ChkNormalAdvancedSlider_EditValueChanged;
             this.rptCriteria.EditValueChanged -= this.ReportCriteria_EditValueChanged;
             this.UDSControl.chkAllClients.EditValueChanged -= this.chkUDS_EditValueChanged;
-            this.UDSControl.tvUDS.PreviewKeyPressed -= this.DgvUDSSearchView_PreviewKeyPressed;
+            this.UDSControl.dgvUDSSearchView.PreviewKeyPressed -= this.DgvUDSSearchView_PreviewKeyPressed;
             ((DevExpress.Xpf.Editors.LookUpEditBase)this.rptCriteria.cboBranch).SelectedIndexChanged -= new System.Windows.RoutedEventHandler(this.cboDP_SelectedIndexChanged);
             this.UDSControl.OnRowDelete -= this.UDSControl_OnRowDelete;
             this.FinancialSC = null;

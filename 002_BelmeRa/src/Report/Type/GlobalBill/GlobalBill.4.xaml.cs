@@ -1,5 +1,4 @@
 using AppControls;
-using BLL;
 using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;

@@ -13,19 +13,12 @@ using System.Windows.Controls;
 using BelmeRa.Model;
 using BelmeRa.Model.Reports;
 using BelmeRa.Report.Controls;
-using CommonUITypes;
 using DevExpress.Xpf.Printing;
-using HostingView;
 using System.Windows.Threading;
 using BelmeRa.Report.ProgressBar;
-using BelmeRa.Classes;
 using DevExpress.Data.DataProcessing;
-using BelmeRa.Model.Common;
-using AppControls.Host;
 using Newtonsoft.Json;
-using BelmeRa.Model.Properties;
 using System.Windows.Controls.Primitives;
-using BelmeRa.Classes.ReportProcess;
 
 namespace BelmeRa.Report.Type.GlobalBill
 {

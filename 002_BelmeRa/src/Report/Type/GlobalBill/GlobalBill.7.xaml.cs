@@ -5,9 +5,7 @@ using System.Windows.Controls;
 using Microsoft.Win32;
 using BelmeRa.Report.Controls;
 using BelmeRa.Model;
-using BelmeRa.Model.UserAdmin;
 using AppControls;
-using BelmeRa.Model.Core;
 
 namespace BelmeRa.Report.Type.GlobalBill
 {

@@ -56,7 +56,7 @@ namespace BelmeRa.Report.Type.GlobalBill
 
             BranchFamily.EditValueChanged += new EventHandler<ReportCriteriaChangedArg>(BranchFamily_EditValueChanged);
             ReportCriteria.EditValueChanged += new EventHandler<ReportCriteriaChangedArg>(ReportCriteria_EditValueChanged);
-            ReportCriteria.cboDP.SelectedIndexChanged += new RoutedEventHandler(cboDP_SelectedIndexChanged);
+            ReportCriteria.dpComboEdit.SelectedIndexChanged += new RoutedEventHandler(cboDP_SelectedIndexChanged);
             uDSControl1.OnRowDelete += new UDSControl.OnRowDeleteHandler(UDSControl_OnRowDelete);
 
             // Due date = now + NPaymentDueDays, time of day kept. For example, 15 days from 1

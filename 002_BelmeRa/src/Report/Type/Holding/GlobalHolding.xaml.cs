@@ -1,6 +1,5 @@
 using AppControls;
 using DevExpress.Xpf.Editors.Validation;
-using BelmeRa.Components;
 using BelmeRa.DataControls;
 using BelmeRa.MainReportRef;
 using BelmeRa.Model;

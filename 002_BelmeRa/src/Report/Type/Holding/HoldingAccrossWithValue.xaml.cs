@@ -14,7 +14,6 @@ using DevExpress.Xpf.Editors;
 using BelmeRa.Model.Masters;
 using BelmeRa.Model;
 using BelmeRa.Model.Reports;
-using BelmeRa.Model.ZalraNia;
 using System.Data.Common;
 using DevExpress.Xpf.Editors.Validation;
 using DevExpress.Xpf.Editors.Validation.Native;

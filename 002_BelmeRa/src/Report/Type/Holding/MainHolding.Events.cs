@@ -175,7 +175,7 @@ namespace BelmeRa.Report.Type.Holding
         /// </summary>
         private void DgvUDSSearchView_PreviewKeyPressed(object sender, PreviewKeyPressedArgs e)
         {
-            if (ucUDS.ucUDSSearchView.FocusedRowHandle < 0)
+            if (ucUDS.dgvUDSSearchView.FocusedRowHandle < 0)
             {
                 return;
             }

@@ -96,7 +96,7 @@ namespace BelmeRa.Report.Type.Holding
                 // An output type with a zero underlying value leaves the branch/family and client
                 // controls disabled.
                 ChangeActiveComponents(System.Convert.ToInt32(HoldingSC.REPORTOUTPUTTYPE) != 0);
-                ucRptSelection.cboDP.SelectedIndexChanged += cboDP_SelectedIndexChanged;
+                ucRptSelection.dpComboEdit.SelectedIndexChanged += cboDP_SelectedIndexChanged;
                 SetUDScontrol();
 
                 _Reprintfilename = o.c837270baa5ad10f2cf2d629f68f1d7ea(173201);
@@ -285,7 +285,7 @@ namespace BelmeRa.Report.Type.Holding
             bool flag = MyValidationHelper.IsValid(this);
             if (flag)
             {
-                if (MyValidationHelper.IsValid(ucUDS.ucUDSSearchView, this))
+                if (MyValidationHelper.IsValid(ucUDS.dgvUDSSearchView, this))
                 {
                     if (validation())
                     {
@@ -526,7 +526,7 @@ namespace BelmeRa.Report.Type.Holding
                 HoldingSC.CODE = false;
                 HoldingSC.ALPHA = false;
                 ucUDS.UDSClientCollection = new ObservableCollection<SelectedClientSC>();
-                MyTableViewEx.BeginEdit(ucUDS.ucUDSSearchView);
+                ucUDS.dgvUDSSearchView.BeginEditExtended();
                 (Resources[o.c837270baa5ad10f2cf2d629f68f1d7ea(28368)] as Storyboard).Begin();
                 return;
             }
@@ -535,7 +535,7 @@ namespace BelmeRa.Report.Type.Holding
             HoldingSC.NONE = true;
             HoldingSC.CODE = false;
             HoldingSC.ALPHA = false;
-            MyTableViewEx.CancelEdit(ucUDS.ucUDSSearchView);
+            ucUDS.dgvUDSSearchView.CancelEditExtended();
             (Resources[o.c837270baa5ad10f2cf2d629f68f1d7ea(28343)] as Storyboard).Begin();
         }
 
@@ -599,7 +599,7 @@ namespace BelmeRa.Report.Type.Holding
 
             ucUDS.UDSReportType = ReportListType.HoldingList;
             ucUDS.CheckBoxChooseClient.EditValueChanged += chkUDS_EditValueChanged;
-            ucUDS.ucUDSSearchView.PreviewKeyPressed += DgvUDSSearchView_PreviewKeyPressed;
+            ucUDS.dgvUDSSearchView.PreviewKeyPressed += DgvUDSSearchView_PreviewKeyPressed;
             ucUDS.OnRowDelete += UDSControl_OnRowDelete;
             ucUDS.SetFieldNames(new string[] { o.c837270baa5ad10f2cf2d629f68f1d7ea(28228), o.c837270baa5ad10f2cf2d629f68f1d7ea(28251), o.c837270baa5ad10f2cf2d629f68f1d7ea(28274) });
             ucUDS.SetColumnHeaders(new string[] { o.c837270baa5ad10f2cf2d629f68f1d7ea(28297), o.c837270baa5ad10f2cf2d629f68f1d7ea(28320), o.c837270baa5ad10f2cf2d629f68f1d7ea(135459) });
@@ -976,8 +976,8 @@ namespace BelmeRa.Report.Type.Holding
             ucBranchFamilyControl.EditValueChanged -= BranchFamily_EditValueChanged;
             ucRptSelection.EditValueChanged -= ReportCriteria_EditValueChanged;
             ucUDS.CheckBoxChooseClient.EditValueChanged -= chkUDS_EditValueChanged;
-            ucUDS.ucUDSSearchView.PreviewKeyPressed -= DgvUDSSearchView_PreviewKeyPressed;
-            ucRptSelection.cboDP.SelectedIndexChanged -= cboDP_SelectedIndexChanged;
+            ucUDS.dgvUDSSearchView.PreviewKeyPressed -= DgvUDSSearchView_PreviewKeyPressed;
+            ucRptSelection.dpComboEdit.SelectedIndexChanged -= cboDP_SelectedIndexChanged;
             ucUDS.OnRowDelete -= UDSControl_OnRowDelete;
             HoldingSC = null;
             _CompanySpecificSC = null;
@@ -1064,9 +1064,9 @@ namespace BelmeRa.Report.Type.Holding
             {
                 if (Company.IsMultiDP)
                 {
-                    return ucRptSelection.cboDP;
+                    return ucRptSelection.dpComboEdit;
                 }
-                return ucRptSelection.cboOutput;
+                return ucRptSelection.cmbDestination;
             }
         }
     }

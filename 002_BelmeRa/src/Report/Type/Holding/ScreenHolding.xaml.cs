@@ -1,5 +1,4 @@
 using AppControls;
-using BLL;
 using DevExpress.Xpf.Core.Native;
 using DevExpress.Xpf.Editors;
 using DevExpress.Xpf.Editors.Validation.Native;

@@ -17,7 +17,6 @@ using DevExpress.XtraReports.Parameters;
 using BelmeRa.Model;
 using BelmeRa.Model.Masters;
 using BelmeRa.Model.Reports;
-using BelmeRa.Model.Transaction;
 using BelmeRa.Report.Controls;
 using BelmeRa.Report.Helper;
 using BelmeRa.Report.PrintFile;

@@ -1,9 +1,6 @@
-using BelmeRa.BLL.FrontOfficeSC;
-using BelmeRa.BLL.Utility;
 using BelmeRa.Model;
 using BelmeRa.Model.Masters;
 using BelmeRa.Model.Reports;
-using BelmeRa.Model.Utility;
 using DevExpress.Xpf.Printing;
 using DevExpress.XtraPrinting;
 using System;
@@ -16,8 +13,6 @@ using Utility = BelmeRa.BLL.Utility.Utility;
 using System.Windows.Markup;
 using BelmeRa.MainReportRef;
 using AppControls;
-using BelmeRa.ReportRefSC;
-using BelmeRa.Settings;
 
 namespace BelmeRa.Report.Type.Letters
 {

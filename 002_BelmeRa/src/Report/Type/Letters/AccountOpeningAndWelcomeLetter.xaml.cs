@@ -14,7 +14,6 @@ using BelmeRa.Model;
 using DevExpress.Xpf.Grid;
 using DevExpress.Xpf.Editors;
 using BelmeRa.Model.Masters;
-using BelmeRa.UI;
 #endregion
 
 namespace BelmeRa.Report.Type.Letters
@@ -329,7 +328,7 @@ namespace BelmeRa.Report.Type.Letters
                 RptAccountOpeningAndWelComeLetterParamSC.NONE = true;
                 RptAccountOpeningAndWelComeLetterParamSC.CODE = false;
                 RptAccountOpeningAndWelComeLetterParamSC.ALPHA = false;
-                MyTableViewEx.CancelEdit(grdUDSClientList.dgvUDSSearchView);
+                grdUDSClientList.dgvUDSSearchView.CancelEditExtended();
                 (Resources["UDSDisable"] as Storyboard).Begin();
                 return;
             }
@@ -341,7 +340,7 @@ namespace BelmeRa.Report.Type.Letters
             // A fresh collection discards any codes entered earlier, so re-checking always starts
             // with an empty list.
             grdUDSClientList.UDSClientCollection = new System.Collections.ObjectModel.ObservableCollection<SelectedClientSC>();
-            MyTableViewEx.BeginEdit(grdUDSClientList.dgvUDSSearchView);
+            grdUDSClientList.dgvUDSSearchView.BeginEditExtended();
             (Resources["UDSEnable"] as Storyboard).Begin();
         }
 

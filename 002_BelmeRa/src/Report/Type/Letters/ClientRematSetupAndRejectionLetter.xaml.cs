@@ -190,7 +190,7 @@ namespace BelmeRa.Report.Type.Letters
         {
             if (!MyValidationHelper.IsValid(this)
                                             |
-                !MyValidationHelper.IsValid(_UDSControl.DgvUDSSearchView, this))
+                !MyValidationHelper.IsValid(_UDSControl.dgvUDSSearchView, this))
             {
                 return false;
             }
@@ -337,8 +337,8 @@ namespace BelmeRa.Report.Type.Letters
 
         private void DisableDate(Boolean bValue)
         {
-            this.ReportCriteria.FromDatePicker.IsEnabled = bValue;
-            this.ReportCriteria.ToDatePicker.IsEnabled = bValue;
+            this.ReportCriteria.dateFrom.IsEnabled = bValue;
+            this.ReportCriteria.dateTo.IsEnabled = bValue;
             this.ReportCriteria.cmbDateFilter.IsEnabled = bValue;
             this.ReportCriteria.chkPreviousSelectAction.IsEnabled = bValue;
             this.ReportCriteria.DmatDetailsControl.IsEnabled = bValue;
@@ -515,7 +515,7 @@ namespace BelmeRa.Report.Type.Letters
         private void Loaded_WorkFlow()
         {
             _UDSControl.chkUDS.EditValueChanged += new EditValueChangedEventHandler(chkUDS_EditValueChanged);
-            _UDSControl.DgvUDSSearchView.PreviewKeyPressed += new EventHandler<PreviewKeyPressedArgs>(DgvUDSSearchView_PreviewKeyPressed);
+            _UDSControl.dgvUDSSearchView.PreviewKeyPressed += new EventHandler<PreviewKeyPressedArgs>(DgvUDSSearchView_PreviewKeyPressed);
             _UDSControl.OnRowDelete += new UDSControl.OnRowDeleteHandler(UDSControl_OnRowDelete);
             _UDSControl.SetFieldNames(new string[] { "cClientBoId", "cClientName", "Metadata" });
             _UDSControl.SetColumnHeaders(new string[] { "Client Id", "Client Name", "Check All" });
@@ -670,7 +670,7 @@ namespace BelmeRa.Report.Type.Letters
                 _RptClientRematSetupAndRejectionParamSC.CODE = false;
                 _RptClientRematSetupAndRejectionParamSC.ALPHA = false;
 
-                MyTableViewEx.CancelEdit(_UDSControl.DgvUDSSearchView);
+                _UDSControl.dgvUDSSearchView.CancelEditExtended();
 
                 Storyboard toogleAnimation = (Storyboard)Resources["ToggleFadeOut"];
                 toogleAnimation.Begin();
@@ -684,7 +684,7 @@ namespace BelmeRa.Report.Type.Letters
 
 
                 _UDSControl.UDSClientCollection = new ObservableCollection<SelectedClientSC>();
-                MyTableViewEx.BeginEdit(_UDSControl.DgvUDSSearchView);
+                _UDSControl.dgvUDSSearchView.BeginEditExtended();
                 Storyboard toogleAnimation = (Storyboard)Resources["ToggleFadeIn"];
                 toogleAnimation.Begin();
             }
@@ -778,13 +778,13 @@ namespace BelmeRa.Report.Type.Letters
 
         private void DgvUDSSearchView_PreviewKeyPressed(object sender, PreviewKeyPressedArgs e)
         {
-            if (_UDSControl.DgvUDSSearchView.FocusedRowHandle < 0)
+            if (_UDSControl.dgvUDSSearchView.FocusedRowHandle < 0)
             {
                 return;
             }
             if (e.KeyEventArgs.Key == System.Windows.Input.Key.F2)
             {
-                if (_UDSControl.DgvUDSSearch.CurrentColumn.FieldName == "cClientBoId")
+                if (_UDSControl.dgUDSSearchView.CurrentColumn.FieldName == "cClientBoId")
                 {
                     ReloadClients("_ReloadForCriteriaUDSClientData");
                 }
@@ -1117,7 +1117,7 @@ namespace BelmeRa.Report.Type.Letters
             _ChkNormalAdvancedSlider.EditValueChanged -= new EditValueChangedEventHandler(_ChkNormalAdvancedSlider_EditValueChanged);
             _UDSControl.chkUDS.EditValueChanged -= new EditValueChangedEventHandler(chkUDS_EditValueChanged);
             this.ReportCriteria.EditValueChanged -= new EventHandler<ReportCriteriaChangedArg>(ReportCriteria_EditValueChanged);
-            _UDSControl.DgvUDSSearchView.PreviewKeyPressed -= DgvUDSSearchView_PreviewKeyPressed;
+            _UDSControl.dgvUDSSearchView.PreviewKeyPressed -= DgvUDSSearchView_PreviewKeyPressed;
 
             _ChkNormalAdvancedSlider = null;
 
@@ -1173,7 +1173,7 @@ namespace BelmeRa.Report.Type.Letters
                 {
                     return this.ReportCriteria.DmatDetailsControl;
                 }
-                return this.ReportCriteria.SearchDpId;
+                return this.ReportCriteria.dpComboEdit;
             }
         }
 

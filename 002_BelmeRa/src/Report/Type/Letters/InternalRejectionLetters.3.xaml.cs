@@ -12,14 +12,10 @@ using System.Collections.ObjectModel;
 using System.Linq;
 using AppControls;
 using BelmeRa.DataControls;
-using BelmeRa.Miscellaneous;
 using BelmeRa.MainReportRef;
 using BelmeRa.Model;
 using BelmeRa.Model.Reports;
-using BelmeRa.Printing.Common;
 using BelmeRa.Report.Controls;
-using BelmeRa.Classes;
-using BelmeRa.Main.Classes;
 using DevExpress.Xpf.Editors.Validation.Native;
 
 namespace BelmeRa.Report.Type.Letters

@@ -3,8 +3,6 @@ using DevExpress.Xpf.Editors;
 using BelmeRa.Model;
 using BelmeRa.Model.Masters;
 using BelmeRa.Model.Reports;
-using BelmeRa.Model.Reports.Helper;
-using BelmeRa.Model.Utility;
 using BelmeRa.Report.Controls;
 using BelmeRa.Report.Helper;
 using System;
@@ -171,7 +169,7 @@ namespace BelmeRa.Report.Type.Letters
         private void UdsRemarkGroup_CollapsedChanged()
         {
             udsControl.chkUDS.EditValueChanged += new DevExpress.Xpf.Editors.EditValueChangedEventHandler(chkUDS_EditValueChanged);
-            udsControl.DgvUDSSearchView.PreviewKeyPressed += DgvUDSSearchView_PreviewKeyPressed;
+            udsControl.dgvUDSSearchView.PreviewKeyPressed += DgvUDSSearchView_PreviewKeyPressed;
             udsControl.OnRowDelete += UDSControl_OnRowDelete;
             udsControl.SetFieldNames(new string[] { "cclientcode", "cclientname", "lastmodified" });
             udsControl.SetColumnHeaders(new string[] { "Client Code", "Client Name", "Modified Date" });

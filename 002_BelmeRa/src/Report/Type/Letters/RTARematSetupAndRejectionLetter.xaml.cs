@@ -126,7 +126,7 @@ namespace BelmeRa.Report.Type.Letters
 
             _ChkNormalAdvancedSlider.EditValueChanged -= new EditValueChangedEventHandler(_ChkNormalAdvancedSlider_EditValueChanged);
 			UDSControl.chkUDS.EditValueChanged -= new EditValueChangedEventHandler(chkUDS_EditValueChanged);
-			UDSControl.DgvUDSSearchView.PreviewKeyPressed -= new EventHandler<PreviewKeyPressedArgs>(DgvUDSSearchView_PreviewKeyPressed);
+			UDSControl.dgvUDSSearchView.PreviewKeyPressed -= new EventHandler<PreviewKeyPressedArgs>(DgvUDSSearchView_PreviewKeyPressed);
 			_ChkNormalAdvancedSlider = null;
 			_CompanySC = null;
 			_RTAs = null;
@@ -160,9 +160,9 @@ namespace BelmeRa.Report.Type.Letters
 				// In multi-DP setups focus starts on the DP selector, because the DP is chosen
 				// before the dates.
 				if (Company.IsMultiDP)
-					return ReportCriteria.cmbDP;
+					return ReportCriteria.dpComboEdit;
 				else
-					return ReportCriteria._CtrlCalenderFromDate;
+					return ReportCriteria.dateFrom;
 			}
 		}
 		public object GetExcelParameters() { return false; }
@@ -188,7 +188,7 @@ namespace BelmeRa.Report.Type.Letters
 			// The non-short-circuit | runs both checks every time, so the UDS grid is validated
 			// and marked even when the form check has already failed.
 			if (!MyValidationHelper.IsValid(this) |
-				!MyValidationHelper.IsValid(UDSControl.DgvUDSSearchView, this)
+				!MyValidationHelper.IsValid(UDSControl.dgvUDSSearchView, this)
 				)
 				return false;
 			bool isSuccess = MyValidationHelper.IsValid(this);
@@ -383,7 +383,7 @@ namespace BelmeRa.Report.Type.Letters
 				// The call returns before any data arrives. Output is produced in the GetData
 				// completed handler, so a true from the Reshow methods means only that the request
 				// was sent.
-				_MainReportSrvClient.GetDataForRTARematSetupAndRejectionLetterAsync(BelmeRa.Report.Controls.Decompressor.Serialize(_RptRTARematSetupAndRejectionLetterParamSC), _PrintCommand);
+				_MainReportSrvClient.GetDataForRTARematSetupAndRejectionLetterAsync(Decompressor.Serialize(_RptRTARematSetupAndRejectionLetterParamSC), _PrintCommand);
 			}
 			catch (Exception ex)
 			{
@@ -478,7 +478,7 @@ namespace BelmeRa.Report.Type.Letters
 			()
 		{
 			this.UDSControl.chkUDS.EditValueChanged += chkUDS_EditValueChanged;
-			this.UDSControl.DgvUDSSearchView.PreviewKeyPressed += new EventHandler<PreviewKeyPressedArgs>(DgvUDSSearchView_PreviewKeyPressed);
+			this.UDSControl.dgvUDSSearchView.PreviewKeyPressed += new EventHandler<PreviewKeyPressedArgs>(DgvUDSSearchView_PreviewKeyPressed);
 			this.UDSControl.SetFieldNames(new string[] { "RTANAME", "RTACODE" });
 			this.UDSControl.SetColumnHeaders(new string[] { "RTANAME", "RTACODE" });
 		}
@@ -568,7 +568,7 @@ namespace BelmeRa.Report.Type.Letters
 				_RptRTARematSetupAndRejectionLetterParamSC.RTANONE = true;
 				_RptRTARematSetupAndRejectionLetterParamSC.RTACODE = false;
 				_RptRTARematSetupAndRejectionLetterParamSC.RTAALPHA = false;
-				MyTableViewEx.CancelEdit(UDSControl.DgvUDSSearchView);
+				UDSControl.dgvUDSSearchView.CancelEditExtended();
 				((Storyboard)Resources["UnCheckAllStoryboard"]).Begin();
 				return;
 			}
@@ -579,7 +579,7 @@ namespace BelmeRa.Report.Type.Letters
 			_RptRTARematSetupAndRejectionLetterParamSC.RTACODE = false;
 			_RptRTARematSetupAndRejectionLetterParamSC.RTAALPHA = false;
 			UDSControl.UDSRTACollection = new System.Collections.ObjectModel.ObservableCollection<SelectedRTASC>();
-			MyTableViewEx.BeginEdit(UDSControl.DgvUDSSearchView);
+			UDSControl.dgvUDSSearchView.BeginEditExtended();
 			((Storyboard)Resources["chechedChangedStoryboard"]).Begin();
 		}
 		private void SearchRRN(System.Collections.IList rrnList, string identity)
@@ -698,9 +698,9 @@ namespace BelmeRa.Report.Type.Letters
 		{
             // Key presses are ignored unless a data row is focused. F2 in the RTANAME column loads
             // the RTA list for the UDS grid.
-            if (UDSControl.DgvUDSSearchView.FocusedRowHandle < 0) return;
+            if (UDSControl.dgvUDSSearchView.FocusedRowHandle < 0) return;
             if (e.KeyEventArgs.Key == System.Windows.Input.Key.F2)
-				if (UDSControl.DgvUDSSearch.CurrentColumn.FieldName == "RTANAME")
+				if (UDSControl.dgUDSSearchView.CurrentColumn.FieldName == "RTANAME")
 				{
 					LoadRTAs("UDS");
 				}
@@ -868,7 +868,7 @@ namespace BelmeRa.Report.Type.Letters
 				MyMessageHelperEx.ShowServiceError(this, e.Error);
 			else
 			{
-				var _ListContainer = BelmeRa.Report.Controls.Decompressor.DeSerialize<ListContainer>(e.Result);
+				var _ListContainer = Decompressor.DeSerialize<ListContainer>(e.Result);
 				List<RptRTARematSetupAndRejectionLetterSC> _RptRTARematSetupAndRejectionLetterSC = null;
 				if (_ListContainer != null)
 				{
@@ -958,7 +958,7 @@ namespace BelmeRa.Report.Type.Letters
 			{
 				// This is the fromWhere that LoadRTAs passed as the call's user state.
 				string fromWhere = e.UserState as string;
-				new_rta_1.ActualRTAs = BelmeRa.Report.Controls.Decompressor.DeSerialize<List<SelectedRTASC>>(e.Result);
+				new_rta_1.ActualRTAs = Decompressor.DeSerialize<List<SelectedRTASC>>(e.Result);
 				// For this ref argument to compile, ActualRTAs must stay a field, not a property.
 				UDSControl.SetRTAtList(ref new_rta_1.ActualRTAs);
 				if (new_rta_1.ActualRTAs != null)
@@ -979,7 +979,7 @@ namespace BelmeRa.Report.Type.Letters
 			}
 			else
 			{
-				var items = BelmeRa.Report.Controls.Decompressor.DeSerialize<ListContainer>(e.Result);
+				var items = Decompressor.DeSerialize<ListContainer>(e.Result);
 				List<RptRRNSingleSC> _RptRRNListSC = items.GetSourceOfType<List<RptRRNSingleSC>>(0);
 				Tuple<string, bool> assignRRNRes1 = (Tuple<string, bool>)e.UserState;
 				assignRRNRes(_RptRRNListSC, assignRRNRes1);

@@ -207,10 +207,10 @@ namespace BelmeRa.Report.Type.Letters
         /// </summary>
         private void ShowDate(bool xx)
         {
-            ReportCriteria.dtFromDate.IsEnabled = xx;
-            ReportCriteria.dtToDate.IsEnabled = xx;
+            ReportCriteria.dateFrom.IsEnabled = xx;
+            ReportCriteria.dateTo.IsEnabled = xx;
             ReportCriteria.rdbFromDate.IsEnabled = xx;
-            ReportCriteria.cboMultiDp.IsEnabled = xx;
+            ReportCriteria.dpComboEdit.IsEnabled = xx;
             ReportCriteria.rdbToDate.IsEnabled = xx;
             layoutItem3.IsEnabled = xx;
             ClientDetails.DisableClients(xx);
@@ -295,7 +295,7 @@ namespace BelmeRa.Report.Type.Letters
 
         private bool ControlRegisted_Click()
         {
-            if (!MyValidationHelper.IsValid(this) || (!MyValidationHelper.IsValid(UDSClient.DgvUDSSearchView, this)))
+            if (!MyValidationHelper.IsValid(this) || (!MyValidationHelper.IsValid(UDSClient.dgvUDSSearchView, this)))
             {
                 return false;
             }
@@ -621,13 +621,13 @@ namespace BelmeRa.Report.Type.Letters
         /// </summary>
         private void DgvUDSSearchView_PreviewKeyPressed(object sender, PreviewKeyPressedArgs e)
         {
-            if (UDSClient.DgvUDSSearchView.FocusedRowHandle < 0)
+            if (UDSClient.dgvUDSSearchView.FocusedRowHandle < 0)
             {
                 return;
             }
             if (e.KeyEventArgs.Key == Key.F2)
             {
-                if (UDSClient.DgvSearchGUDS.CurrentColumn.FieldName == "cClientBoId")
+                if (UDSClient.dgUDSSearchView.CurrentColumn.FieldName == "cClientBoId")
                 {
                     GetBoSingleFromRejectionDetail(A.D(A.Y.AlPHABETIC));
                 }
@@ -717,7 +717,7 @@ namespace BelmeRa.Report.Type.Letters
         private void InitUDSControl()
         {
             UDSClient.chkUDS.EditValueChanged += new DevExpress.Xpf.Editors.EditValueChangedEventHandler(chkUDS_EditValueChanged);
-            UDSClient.DgvUDSSearchView.PreviewKeyPressed += new EventHandler<PreviewKeyPressedArgs>(DgvUDSSearchView_PreviewKeyPressed);
+            UDSClient.dgvUDSSearchView.PreviewKeyPressed += new EventHandler<PreviewKeyPressedArgs>(DgvUDSSearchView_PreviewKeyPressed);
             UDSClient.OnRowDelete += new UDSControl.OnRowDeleteHandler(UDSControl_OnRowDelete);
             UDSClient.SetFieldNames(new string[] { "cClientBoId", A.D(A.Y.UDS_FIELD_NAME_2), A.D(A.Y.UDS_FIELD_NAME_3) });
             UDSClient.SetColumnHeaders(new string[] { A.D(A.Y.UDS_COLUMN_HEADER_1), A.D(A.Y.UDS_COLUMN_HEADER_2), A.D(A.Y.UDS_COLUMN_HEADER_3) });
@@ -738,7 +738,7 @@ namespace BelmeRa.Report.Type.Letters
                 RptClientDematLetterParamSC.NONE = true;
                 RptClientDematLetterParamSC.CODE = false;
                 RptClientDematLetterParamSC.ALPHA = false;
-                MyTableViewEx.CancelEdit(UDSClient.DgvUDSSearchView);
+                UDSClient.dgvUDSSearchView.CancelEditExtended();
                 (base.Resources["NormalSelection"] as Storyboard).Begin();
             }
             else
@@ -750,7 +750,7 @@ namespace BelmeRa.Report.Type.Letters
                 // Turning advanced mode on replaces the grid collection with an empty one, so
                 // clients picked in an earlier advanced session do not carry over.
                 UDSClient.UDSClientCollection = new ObservableCollection<SelectedClientSC>();
-                MyTableViewEx.BeginEdit(UDSClient.DgvUDSSearchView);
+                UDSClient.dgvUDSSearchView.BeginEditExtended();
                 (base.Resources["AdvancedSelection"] as Storyboard).Begin();
             }
         }
@@ -1669,7 +1669,7 @@ namespace BelmeRa.Report.Type.Letters
                 portalClient = null;
             }
 
-            UDSClient.DgvUDSSearchView.PreviewKeyPressed -= new EventHandler<PreviewKeyPressedArgs>(DgvUDSSearchView_PreviewKeyPressed);
+            UDSClient.dgvUDSSearchView.PreviewKeyPressed -= new EventHandler<PreviewKeyPressedArgs>(DgvUDSSearchView_PreviewKeyPressed);
             UDSClient.chkUDS.EditValueChanged -= new DevExpress.Xpf.Editors.EditValueChangedEventHandler(chkUDS_EditValueChanged);
             ReportCriteria.EditValueChanged -= new EventHandler<ReportCriteriaChangedArg>(ReportCriteria_EditValueChanged);
 
@@ -1732,7 +1732,7 @@ namespace BelmeRa.Report.Type.Letters
             {
                 // Focus starts on the multi-depository or single-depository picker, depending on
                 // the company setting.
-                return Company.IsMultiDP ? ReportCriteria.cboMultiDp : ReportCriteria.cboSingleDp;
+                return Company.IsMultiDP ? ReportCriteria.dpComboEdit : ReportCriteria.dpComboEdit;
             }
         }
 

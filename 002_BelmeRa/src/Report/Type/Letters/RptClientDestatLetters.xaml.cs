@@ -1,13 +1,11 @@
 namespace BelmeRa.Report.Type.Letters;
 
 using AppControls;
-using DataControls;
 using DevExpress.Xpf.Core;
 using DevExpress.Xpf.Editors;
 using DevExpress.Xpf.Editors.Validation.Native;
 using BelmeRa.BLL;
 using BelmeRa.DataControls;
-using BelmeRa.DataObject;
 using BelmeRa.MainReportRef;
 using BelmeRa.Model;
 using BelmeRa.Model.Reports;
@@ -138,7 +136,7 @@ public partial class RptClientDestatLetters : IBaseControl
         // The single | runs both checks every time, so errors on the form and in the UDS grid are
         // flagged in one pass. With || the grid would go unchecked whenever the form had already
         // failed.
-        if (!MyValidationHelper.IsValid(this) | !MyValidationHelper.IsValid(_UDSControl._cUDSSearchView, this))
+        if (!MyValidationHelper.IsValid(this) | !MyValidationHelper.IsValid(_UDSControl.dgvUDSSearchView, this))
         {
             return false;
         }
@@ -180,7 +178,7 @@ public partial class RptClientDestatLetters : IBaseControl
     private void InitializeNControls()
     {
         _UDSControl._chkName.EditValueChanged += new EditValueChangedEventHandler(chkUDS_EditValueChanged);
-        _UDSControl._cUDSSearchView.PreviewKeyPressed += DgvUDSSearchView_PreviewKeyPressed;
+        _UDSControl.dgvUDSSearchView.PreviewKeyPressed += DgvUDSSearchView_PreviewKeyPressed;
         _UDSControl.OnRowDelete += new UDSControl.OnRowDeleteHandler(UDSControl_OnRowDelete);
         // Field names and headers pair up by position. "cBoidClientname" is also the column the F2
         // handler checks.
@@ -305,7 +303,7 @@ public partial class RptClientDestatLetters : IBaseControl
                 _RptClientDestatLettersParamSC.NONE = true;
                 _RptClientDestatLettersParamSC.CODE = false;
                 _RptClientDestatLettersParamSC.ALPHA = false;
-                _UDSControl._cUDSSearchView.CancelEdit();
+                _UDSControl.dgvUDSSearchView.CancelEdit();
                 (Resources["Hide"] as Storyboard).Begin();
             }
             else
@@ -317,7 +315,7 @@ public partial class RptClientDestatLetters : IBaseControl
                 // Turning UDS on starts from an empty client collection, so earlier picks do not
                 // carry over.
                 _UDSControl.UDSClientCollection = new System.Collections.ObjectModel.ObservableCollection<SelectedClientSC>();
-                _UDSControl._cUDSSearchView.BeginEdit();
+                _UDSControl.dgvUDSSearchView.BeginEdit();
                 (Resources["show"] as Storyboard).Begin();
             }
         }
@@ -984,14 +982,14 @@ public partial class RptClientDestatLetters : IBaseControl
     private void DgvUDSSearchView_PreviewKeyPressed(object sender, PreviewKeyPressedArgs e)
     {
         // Negative row handles are not data rows, so keys there are ignored.
-        if (_UDSControl._cUDSSearchView.FocusedRowHandle < 0)
+        if (_UDSControl.dgvUDSSearchView.FocusedRowHandle < 0)
         {
             return;
         }
         // F2 on the client-name column loads clients for the UDS grid.
         if (e.KeyEventArgs.Key == Key.F2)
         {
-            if (_UDSControl._cUDSGrid.CurrentColumn.FieldName == "cBoidClientname")
+            if (_UDSControl.dgUDSSearchView.CurrentColumn.FieldName == "cBoidClientname")
                 GetSelectedClients(Constants.CHK_UDS);
         }
     }
@@ -1300,7 +1298,7 @@ public partial class RptClientDestatLetters : IBaseControl
         }
         _UDSControl._chkName.EditValueChanged -= new EditValueChangedEventHandler(chkUDS_EditValueChanged);
         _UDSControl.OnRowDelete -= new UDSControl.OnRowDeleteHandler(UDSControl_OnRowDelete);
-        _UDSControl._cUDSSearchView.PreviewKeyPressed -= DgvUDSSearchView_PreviewKeyPressed;
+        _UDSControl.dgvUDSSearchView.PreviewKeyPressed -= DgvUDSSearchView_PreviewKeyPressed;
         _chkUDS.EditValueChanged -= _ChkNormalAdvancedSlider_EditValueChanged;
         _NewClientDetails.SearchClicked -= new NewClientDetails.SearchClickHandler(ClientDetails_SearchClicked);
         _UDSControl.ClientSearchClicked -= new UDSControl.SearchClickedHandler(UDSControl_ClientSearchClicked);
@@ -1356,9 +1354,9 @@ public partial class RptClientDestatLetters : IBaseControl
             // client and DRN lists.
             if (Company.IsMultiDP)
             {
-                return _ReportSelectionCriteria._cmbDP;
+                return _ReportSelectionCriteria.dpComboEdit;
             }
-            return _ReportSelectionCriteria._dtFromDate;
+            return _ReportSelectionCriteria.dateFrom;
         }
     }
 

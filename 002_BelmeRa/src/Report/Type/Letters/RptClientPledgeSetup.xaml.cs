@@ -7,7 +7,6 @@ using BelmeRa.Report.Helper;
 using BelmeRa.Report.PrintFile;
 using BelmeRa.Report.Rpt.MainReports.Letters;
 using BelmeRa.Report.ReportConfiguration.Letters;
-using BelmeRa.SIO;
 using Ionic.Zip;
 using Microsoft.Win32;
 using System;
@@ -142,7 +141,7 @@ namespace BelmeRa.Report.Type.Letters
         {
             UdsControl.chkUDS.EditValueChanged += new DevExpress.Xpf.Editors.EditValueChangedEventHandler(chkUDS_EditValueChanged);
 
-            UdsControl.DgvUDSSearchView.PreviewKeyPressed += DgvUDSSearchView_PreviewKeyPressed;
+            UdsControl.dgvUDSSearchView.PreviewKeyPressed += DgvUDSSearchView_PreviewKeyPressed;
             UdsControl.OnRowDelete += new UDSControl.OnRowDeleteHandler(UDSControl_OnRowDelete);
             // These field names pair by position with the headers below.
             // DgvUDSSearchView_PreviewKeyPressed tests for "CBOID1", so renaming it here disables
@@ -238,7 +237,7 @@ namespace BelmeRa.Report.Type.Letters
                 _RptPledgeLettersParamSC.CODE = false;
                 _RptPledgeLettersParamSC.ALPHA = false;
 
-                UdsControl.DgvUDSSearchView.CancelEdit();
+                UdsControl.dgvUDSSearchView.CancelEdit();
 
                 ((Storyboard)this.Resources["UDSFadeOut2"]).Begin();
             }
@@ -252,7 +251,7 @@ namespace BelmeRa.Report.Type.Letters
                 // kept.
                 UdsControl.UDSClientCollection = new ObservableCollection<SelectedClientSC>();
 
-                UdsControl.DgvUDSSearchView.BeginEdit();
+                UdsControl.dgvUDSSearchView.BeginEdit();
 
                 ((Storyboard)this.Resources["UDSFadeIn2"]).Begin();
             }
@@ -813,7 +812,7 @@ namespace BelmeRa.Report.Type.Letters
             // The non-short-circuit | runs both validations even when the first fails, so errors
             // on the form and in the UDS grid are all marked in one pass. With || the grid would
             // go unchecked whenever the form is already invalid.
-            if (!MyValidationHelper.IsValid(this) | !MyValidationHelper.IsValid(UdsControl.DgvUDSSearchView, this))
+            if (!MyValidationHelper.IsValid(this) | !MyValidationHelper.IsValid(UdsControl.dgvUDSSearchView, this))
             {
                 return false;
             }
@@ -901,14 +900,14 @@ namespace BelmeRa.Report.Type.Letters
         private void DgvUDSSearchView_PreviewKeyPressed(object sender, PreviewKeyPressedArgs e)
         {
             // A negative handle means no regular data row is focused, so keys are ignored.
-            if (UdsControl.DgvUDSSearchView.FocusedRowHandle < 0)
+            if (UdsControl.dgvUDSSearchView.FocusedRowHandle < 0)
                 return;
 
             // F2 in the first BOID column opens the client lookup; other columns and keys pass
             // through.
             if (e.KeyEventArgs.Key == Key.F2)
             {
-                if (UdsControl.DgvUDSSearch.CurrentColumn.FieldName == "CBOID1")
+                if (UdsControl.dgUDSSearchView.CurrentColumn.FieldName == "CBOID1")
                 {
                     ClientFetch(ParentSwitch);
                 }
@@ -1554,7 +1553,7 @@ namespace BelmeRa.Report.Type.Letters
             this.UdsControl.chkUDS.EditValueChanged -= new DevExpress.Xpf.Editors.EditValueChangedEventHandler(this.chkUDS_EditValueChanged);
             this.UdsControl.OnRowDelete -= new UDSControl.OnRowDeleteHandler(this.UDSControl_OnRowDelete);
 
-            this.UdsControl.DgvUDSSearchView.PreviewKeyPressed -= DgvUDSSearchView_PreviewKeyPressed;
+            this.UdsControl.dgvUDSSearchView.PreviewKeyPressed -= DgvUDSSearchView_PreviewKeyPressed;
             this.chkSlider.EditValueChanged -= _ChkNormalAdvancedSlider_EditValueChanged;
 
             myRptSelectionCriteria.EditValueChanged -= ReportCriteria_EditValueChanged;
@@ -1615,9 +1614,9 @@ namespace BelmeRa.Report.Type.Letters
             {
                 // Focus starts on the DP selector that matches the company's DP mode.
                 if (Company.IsMultiDP)
-                    return this.myRptSelectionCriteria._fromDP;
+                    return this.myRptSelectionCriteria.dpComboEdit;
                 else
-                    return this.myRptSelectionCriteria._Dpid;
+                    return this.myRptSelectionCriteria.dpComboEdit;
             }
         }
 

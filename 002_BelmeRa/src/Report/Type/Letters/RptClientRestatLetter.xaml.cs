@@ -246,7 +246,7 @@ namespace BelmeRa.Report.Type.Letters
                 // An empty filter result shows a message and leaves the grid as it was.
                 if (FilteredClients.Count == 0)
                 {
-                    ShowInformation(AppMessage.MSG0008);
+                    ShowInformation(AppMessages.MSG0008);
                     return;
                 }
             }
@@ -291,7 +291,7 @@ namespace BelmeRa.Report.Type.Letters
                     _RptClientRestatLettersParamSC.CODE = false;
                     _RptClientRestatLettersParamSC.ALPHA = false;
 
-                    MyTableViewEx.CancelEdit(udsControl.CurrentView);
+                    udsControl.CurrentView.CancelEditExtended();
                     (this.Resources["HideUnselectedrow"] as Storyboard).Begin();
                 }
                 else
@@ -304,7 +304,7 @@ namespace BelmeRa.Report.Type.Letters
                     // Checking the box always starts with an empty UDS collection, so rows picked
                     // earlier are discarded.
                     udsControl.UDSClientCollection = new ObservableCollection<SelectedClientSC>();
-                    MyTableViewEx.BeginEdit(udsControl.CurrentView);
+                    udsControl.CurrentView.BeginEditExtended();
                     (this.Resources["ShowUnselectedrow"] as Storyboard).Begin();
                 }
             }
@@ -326,7 +326,7 @@ namespace BelmeRa.Report.Type.Letters
             {
                 if (GetUDSCount() <= 0)
                 {
-                    ShowInformation(AppMessage.MSG0240);
+                    ShowInformation(AppMessages.MSG0240);
                     return false;
                 }
             }
@@ -345,11 +345,11 @@ namespace BelmeRa.Report.Type.Letters
             {
                 if (string.IsNullOrWhiteSpace(_RptClientRestatLettersParamSC.cDrnNoFrom))
                 {
-                    ShowInformation(AppMessage.MSG0309);
+                    ShowInformation(AppMessages.MSG0309);
                 }
                 else
                 {
-                    ShowInformation(AppMessage.MSG0330);
+                    ShowInformation(AppMessages.MSG0330);
                 }
                 return false;
             }
@@ -363,7 +363,7 @@ namespace BelmeRa.Report.Type.Letters
                     // FormatException here.
                     if (Convert.ToInt64(_RptClientRestatLettersParamSC.cDrnNoTo) < Convert.ToInt64(_RptClientRestatLettersParamSC.cDrnNoFrom))
                     {
-                        ShowInformation(AppMessage.MSG0331);
+                        ShowInformation(AppMessages.MSG0331);
                         return false;
                     }
                 }
@@ -373,13 +373,13 @@ namespace BelmeRa.Report.Type.Letters
             // name bounds is filled. The same applies to the ID bounds below.
             if (!string.IsNullOrWhiteSpace(_RptClientRestatLettersParamSC.CFROMCLIENTNAME) && string.IsNullOrWhiteSpace(_RptClientRestatLettersParamSC.CTOCLIENTNAME) || (!string.IsNullOrWhiteSpace(_RptClientRestatLettersParamSC.CTOCLIENTNAME) && string.IsNullOrWhiteSpace(_RptClientRestatLettersParamSC.CFROMCLIENTNAME)))
             {
-                ShowInformation(AppMessage.MSG0142);
+                ShowInformation(AppMessages.MSG0142);
                 return false;
             }
 
             if (!string.IsNullOrWhiteSpace(_RptClientRestatLettersParamSC.CFROMCLIENTID) && string.IsNullOrWhiteSpace(_RptClientRestatLettersParamSC.CTOCLIENTID) || (!string.IsNullOrWhiteSpace(_RptClientRestatLettersParamSC.CTOCLIENTID) && string.IsNullOrWhiteSpace(_RptClientRestatLettersParamSC.CFROMCLIENTID)))
             {
-                ShowInformation(AppMessage.MSG0049);
+                ShowInformation(AppMessages.MSG0049);
                 return false;
             }
             #endregion
@@ -436,7 +436,7 @@ namespace BelmeRa.Report.Type.Letters
         {
             if (data == null || data.Count == 0)
             {
-                ShowInformation(AppMessage.MSG0002);
+                ShowInformation(AppMessages.MSG0002);
                 return;
             }
             MailMergeViewer tabContent;
@@ -682,7 +682,7 @@ namespace BelmeRa.Report.Type.Letters
                     else if (data == null || data.Count == 0)
                     {
                         SetFromDRN(null);
-                        ShowInformation(AppMessage.MSG0002, () => { BaseControl.SetFocus(txtDRNNoFrom); });
+                        ShowInformation(AppMessages.MSG0002, () => { BaseControl.SetFocus(txtDRNNoFrom); });
                     }
                     else
                     {
@@ -699,7 +699,7 @@ namespace BelmeRa.Report.Type.Letters
                     else if (data == null || data.Count == 0)
                     {
 
-                        ShowInformation(AppMessage.MSG0002);
+                        ShowInformation(AppMessages.MSG0002);
                         SetToDRN(null);
 
                     }
@@ -970,7 +970,7 @@ namespace BelmeRa.Report.Type.Letters
                             SetFromDRN(RptDRNSingleSCData);
                             if (null == RptDRNSingleSCData)
                             {
-                                ShowInformation(AppMessage.MSG0309);
+                                ShowInformation(AppMessages.MSG0309);
                             }
                         }
                         else if (((MySimpleSearchEdit)sender).Name == Message.RptClientRestatDRNNoToName)
@@ -978,7 +978,7 @@ namespace BelmeRa.Report.Type.Letters
                             SetToDRN(RptDRNSingleSCData);
                             if (null == RptDRNSingleSCData)
                             {
-                                ShowInformation(AppMessage.MSG0009);
+                                ShowInformation(AppMessages.MSG0009);
                             }
                         }
                     }
@@ -1071,7 +1071,7 @@ namespace BelmeRa.Report.Type.Letters
                 }
                 else
                 {
-                    ShowInformation(AppMessage.MSG0002);
+                    ShowInformation(AppMessages.MSG0002);
                 }
             }
             // Loading is cleared on error, on an empty reply and on success alike.
@@ -1158,7 +1158,7 @@ namespace BelmeRa.Report.Type.Letters
                         };
 
                         MyMessageHelper.Closed += _HandlerAfterClearAll;
-                        MyMessageHelper.ShowConfirmation(AppMessage.MSG0227 + (windowType == WindowType.ClientRematSetupLetter ? Message.ClientRematPrintFileType : Environment.NewLine + @"Excel Sheet." + Environment.NewLine) + AppMessage.MSG0091);
+                        MyMessageHelper.ShowConfirmation(AppMessages.MSG0227 + (windowType == WindowType.ClientRematSetupLetter ? Message.ClientRematPrintFileType : Environment.NewLine + @"Excel Sheet." + Environment.NewLine) + AppMessages.MSG0091);
                         return;
                     }
 

@@ -5,8 +5,6 @@ using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Documents;
 using DevExpress.Data;
-using BelmeRa.BLL.Operation.CompanyOps;
-using BelmeRa.BLL.Operation.ReportsOps;
 using BelmeRa.Model;
 using BelmeRa.Model.Reports;
 using BelmeRa.Report.Rpt.MainReports.Letters;
@@ -15,8 +13,6 @@ using BelmeRa.Report.Controls;
 using DevExpress.Xpf.Core;
 using DevExpress.Xpf.Grid;
 using BelmeRa.BLL;
-using BelmeRa.BLL.Operation.ControlsOps;
-using BelmeRa.Model.FrqSettingsSC;
 using DevExpress.Xpf.LayoutControl;
 
 namespace BelmeRa.Report.Type.Letters

@@ -99,7 +99,7 @@ namespace BelmeRa.Report.Type.Letters
                 _RptDormantCommonDebitDISCloseNoteLetterParamSC.NONE = true;
                 _RptDormantCommonDebitDISCloseNoteLetterParamSC.CODE = false;
                 _RptDormantCommonDebitDISCloseNoteLetterParamSC.ALPHA = false;
-                MyTableViewEx.CancelEdit(ucUDS.UDSTableView);
+                ucUDS.dgvUDSSearchView.CancelEditExtended();
                 (Resources["SLUDSHide"] as Storyboard).Begin();
             }
             else
@@ -111,7 +111,7 @@ namespace BelmeRa.Report.Type.Letters
                 // A fresh empty collection drops any clients chosen the last time the filter was
                 // on.
                 ucUDS.UDSClientCollection = new ObservableCollection<SelectedClientSC>();
-                MyTableViewEx.BeginEdit(ucUDS.UDSTableView);
+                ucUDS.dgvUDSSearchView.BeginEditExtended();
                 (Resources["SLUDSShow"] as Storyboard).Begin();
             }
         }

@@ -12,8 +12,6 @@ using BelmeRa.BLL;
 using BelmeRa.Model;
 using BelmeRa.Model.Masters;
 using BelmeRa.Model.Reports;
-using BelmeRa.Model.Tables;
-using BelmeRa.ServiceAdaptor;
 
 namespace BelmeRa.Report.Type.Letters
 {
@@ -219,7 +217,7 @@ namespace BelmeRa.Report.Type.Letters
         private void SetEventHandlers()
         {
             udsControl.chkUDS.EditValueChanged += new DevExpress.Xpf.Editors.EditValueChangedEventHandler(chkUDS_EditValueChanged);
-            udsControl.DgvUDSSearchView.PreviewKeyPressed += DgvUDSSearchView_PreviewKeyPressed;
+            udsControl.dgvUDSSearchView.PreviewKeyPressed += DgvUDSSearchView_PreviewKeyPressed;
             udsControl.OnRowDelete += UDSControl_OnRowDelete;
             // Field names and column headers pair up by position, so both arrays must keep the
             // same length and order. For example, NCLIENTUDSID is shown under "UDS ID" and CVALUE

@@ -273,7 +273,7 @@ namespace BelmeRa.Report.Type.Letters
         private void DgvUDSSearchView_PreviewKeyPressed(object sender, PreviewKeyPressedArgs e)
         {
             // Keys are ignored when no data row has focus.
-            if (udsControl.GridControlUDSSearch.FocusedRowHandle < 0) { return; }
+            if (udsControl.dgUDSSearchView.FocusedRowHandle < 0) { return; }
 
             // F2 starts a client search only on the CLIENTID column.
             if (e.KeyEventArgs.Key == Key.F2)

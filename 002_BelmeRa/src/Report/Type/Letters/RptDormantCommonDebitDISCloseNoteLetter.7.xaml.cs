@@ -1,9 +1,6 @@
 using AppControls;
 using DevExpress.Xpf.Charts;
-using BelmeRa.BLL.Authorization;
-using BelmeRa.BLL.Master;
 using BelmeRa.Model;
-using BelmeRa.Model.Authorization;
 using BelmeRa.Model.Reports;
 using BelmeRa.Report.Controls;
 using BelmeRa.Report.PrintFile;

@@ -1,10 +1,8 @@
-using BelmeRa.BLL.Masters.Reports;
 using AppControls;
 using BelmeRa.Model;
 using BelmeRa.Model.Masters;
 using BelmeRa.Model.Reports;
 using BelmeRa.MainReportRef;
-using BelmeRa.Model.Types;
 using BelmeRa.Report.Controls;
 using BelmeRa.Report.Helper;
 using Microsoft.Win32;

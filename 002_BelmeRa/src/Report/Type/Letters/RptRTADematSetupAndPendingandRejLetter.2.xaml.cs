@@ -5,7 +5,6 @@ using DevExpress.XtraReports.Parameters;
 using DevExpress.XtraReports.UI;
 using BelmeRa.Model;
 using BelmeRa.Model.Reports;
-using BelmeRa.Model.Type;
 using BelmeRa.Report.Controls;
 using BelmeRa.Report.Rpt.MainReports.Letters;
 using System;

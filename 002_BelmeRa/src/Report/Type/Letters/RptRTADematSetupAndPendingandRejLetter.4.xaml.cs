@@ -2,7 +2,6 @@ using AppControls;
 using DevExpress.Xpf.Core;
 using DevExpress.XtraReports.Parameters;
 using DevExpress.XtraReports.UI;
-using BelmeRa.BLL.Advice.Print;
 using BelmeRa.Model;
 using BelmeRa.Model.Reports;
 using BelmeRa.Report.Controls;

@@ -10,12 +10,10 @@ using DevExpress.Xpf.Editors.Validation;
 
 using AppControls;
 
-using BelmeRa.Commons;
 using BelmeRa.Model;
 using BelmeRa.Model.Reports;
 using BelmeRa.Report.Controls;
 using BelmeRa.Report.ReportConfiguration.Letters;
-using BelmeRa.ReportRef;
 using BelmeRa.Report.PrintFile;
 
 using Microsoft.Win32;

@@ -1,5 +1,4 @@
 using AppControls;
-using BelmeRa.BLL.Reports;
 using BelmeRa.Model;
 using BelmeRa.Model.Reports;
 using BelmeRa.Report.Controls;

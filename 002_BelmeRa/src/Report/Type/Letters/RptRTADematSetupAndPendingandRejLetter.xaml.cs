@@ -348,7 +348,7 @@ namespace BelmeRa.Report.Type.Letters
 				RRptRTADematLetterSC.NONE = true;
 				RRptRTADematLetterSC.CODE = false;
 				RRptRTADematLetterSC.ALPHA = false;
-				MyTableViewEx.CancelEdit(udsControl.UDSTableView);
+				udsControl.UDSTableView.CancelEditExtended();
 				(base.Resources["slideClose"] as Storyboard).Begin();
 			}
 			else
@@ -360,7 +360,7 @@ namespace BelmeRa.Report.Type.Letters
 				// Ticking always starts from an empty collection, so registrars picked earlier are
 				// dropped.
 				udsControl.UDSRTACollection = new ObservableCollection<SelectedRTASC>();
-				MyTableViewEx.BeginEdit(udsControl.UDSTableView);
+				udsControl.UDSTableView.BeginEditExtended();
 				(base.Resources["slideOpen"] as Storyboard).Begin();
 			}
 		}

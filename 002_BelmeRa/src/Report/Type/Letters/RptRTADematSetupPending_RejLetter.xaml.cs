@@ -7,7 +7,6 @@ using BelmeRa.Model;
 using BelmeRa.Model.Masters;
 using BelmeRa.Model.Reports;
 using BelmeRa.Report.Controls;
-using BelmeRa.ServiceRef;
 using System;
 using System.Collections.ObjectModel;
 using System.Data;

@@ -12,7 +12,6 @@ using BelmeRa.Report.PrintFile;
 using BelmeRa.Report.ReportConfiguration.Letters;
 using BelmeRa.Report.Rpt.MainReports.Letters;
 using Microsoft.Win32;
-using PropertyNames;
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -286,7 +285,7 @@ namespace BelmeRa.Report.Type.Letters
                 uDSControl1.UDSRTACollection = new ObservableCollection<SelectedRTASC>();
                 // The storyboards are looked up by key in the XAML resources. Renaming either key
                 // makes the as-cast return null.
-                MyTableViewEx.BeginEdit(uDSControl1.dgvUDSSearchView);
+                uDSControl1.dgvUDSSearchView.BeginEditExtended();
                 (Resources["UDSRTA"] as Storyboard).Begin();
             }
             else
@@ -296,7 +295,7 @@ namespace BelmeRa.Report.Type.Letters
                 _RptRTADestatLettersParamSC.CODE = false;
                 _RptRTADestatLettersParamSC.ALPHA = false;
 
-                MyTableViewEx.CancelEdit(uDSControl1.dgvUDSSearchView);
+                uDSControl1.dgvUDSSearchView.CancelEditExtended();
                 (Resources["NormalRTA"] as Storyboard).Begin();
             }
         }
@@ -916,7 +915,7 @@ namespace BelmeRa.Report.Type.Letters
         /// </summary>
         public Control DefaultFocusableControl
         {
-            get { return Company.IsMultiDP ? _ReportCriteria.cboDP : _ReportCriteria.DPControl; }
+            get { return Company.IsMultiDP ? _ReportCriteria.dpComboEdit : _ReportCriteria.dpComboEdit; }
         }
 
         public object GetExcelParameters()

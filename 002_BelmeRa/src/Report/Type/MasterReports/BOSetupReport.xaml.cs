@@ -575,7 +575,7 @@ namespace BelmeRa.Report.Type.MasterReports
                 RBoSetupMasterSC.NONE = true;
                 RBoSetupMasterSC.CODE = false;
                 RBoSetupMasterSC.ALPHA = false;
-                MyTableViewEx.CancelEdit(ucUDSControl.DgvUDSSearchView);
+                ucUDSControl.dgvUDSSearchView.CancelEditExtended();
                 (Resources["MainBack"] as System.Windows.Media.Animation.Storyboard).Begin();
             }
             else
@@ -587,7 +587,7 @@ namespace BelmeRa.Report.Type.MasterReports
                 // Turning UDS on starts with a new empty collection. Any IDs typed before the last
                 // switch are discarded.
                 ucUDSControl.UDSClientCollection = new System.Collections.ObjectModel.ObservableCollection<SelectedClientSC>();
-                MyTableViewEx.BeginEdit(ucUDSControl.DgvUDSSearchView);
+                ucUDSControl.dgvUDSSearchView.BeginEditExtended();
                 (Resources["MainNext"] as System.Windows.Media.Animation.Storyboard).Begin();
             }
 
@@ -627,7 +627,7 @@ namespace BelmeRa.Report.Type.MasterReports
         private void InitializeUDSControl()
         {
             ucUDSControl.chkUDS.EditValueChanged += chkUDS_EditValueChanged;
-            this.ucUDSControl.DgvUDSSearchView.PreviewKeyPressed += DgvUDSSearchView_PreviewKeyPressed;
+            this.ucUDSControl.dgvUDSSearchView.PreviewKeyPressed += DgvUDSSearchView_PreviewKeyPressed;
             this.ucUDSControl.SetFieldNames(new string[] { Constants.FIEIXREVANBOID, Constants.FIEIXREVANNAME, Constants.FIELDFULLFORM });
             this.ucUDSControl.SetColumnHeaders(new string[] { "Bo ID", "Client Name", Constants.FIELDFULLFORM });
         }
@@ -639,7 +639,7 @@ namespace BelmeRa.Report.Type.MasterReports
             // The value just entered is already in the grid source, so one match is the row
             // itself. Only a count above 1 is a duplicate. ItemsSource must be an
             // ObservableCollection of SelectedClientSC, or the cast throws.
-            if (((System.Collections.ObjectModel.ObservableCollection<SelectedClientSC>)ucUDSControl.DgvUDSSearch.ItemsSource).Count(c => c.cClientBoId == cClientBoID) > 1)
+            if (((System.Collections.ObjectModel.ObservableCollection<SelectedClientSC>)ucUDSControl.dgUDSSearchView.ItemsSource).Count(c => c.cClientBoId == cClientBoID) > 1)
             {
                 this.ShowInformation(156);//Bovalue Already Exists
                 return true;
@@ -748,10 +748,10 @@ namespace BelmeRa.Report.Type.MasterReports
         {
             // Negative row handles are not data rows, so F2 opens the search only on a focused
             // data row in the BO ID column.
-            if (this.ucUDSControl.DgvUDSSearchView.FocusedRowHandle < 0) return;
+            if (this.ucUDSControl.dgvUDSSearchView.FocusedRowHandle < 0) return;
             if (e.KeyEventArgs.Key == System.Windows.Input.Key.F2)
             {
-                if (ucUDSControl.DgvUDSSearch.CurrentColumn.FieldName == Constants.FIEIXREVANBOID)
+                if (ucUDSControl.dgUDSSearchView.CurrentColumn.FieldName == Constants.FIEIXREVANBOID)
                 {
                     ClientSearch("tabItemMain");
                 }
@@ -983,7 +983,7 @@ namespace BelmeRa.Report.Type.MasterReports
             this.clientDetails.Rad_Select_OPTIONS.Unchecked -= new RoutedEventHandler(SelectionUnchecked);
             this.clientDetails.Rad_Select_CLIENTDOB.Unchecked -= new RoutedEventHandler(SelectionUnchecked);
             ucUDSControl.chkUDS.EditValueChanged -= chkUDS_EditValueChanged;
-            this.ucUDSControl.DgvUDSSearchView.PreviewKeyPressed -= DgvUDSSearchView_PreviewKeyPressed;
+            this.ucUDSControl.dgvUDSSearchView.PreviewKeyPressed -= DgvUDSSearchView_PreviewKeyPressed;
             this._Chk1.EditValueChanged -= new EditValueChangedEventHandler(_ChkNormalAdvancedSlider_EditValueChanged);
             this._Chk1.Loaded -= new System.Windows.RoutedEventHandler(chkSlider_Loaded);
             this.clientDetails.SearchClicked -= new Controls.NewClientDetails.SearchClickHandler(ClientDetails_SearchClicked);
@@ -994,11 +994,11 @@ namespace BelmeRa.Report.Type.MasterReports
             _BOSetupClients = null;
             RBoSetupMasterSC = null;
             ucUDSControl = null;
-            reportCriteria.lookupDP = null;
+            reportCriteria.dpComboEdit = null;
             reportCriteria.FCLOSERANGE = null;
             reportCriteria.cmbBranch = null;
             reportCriteria.AlphaBetical = null;
-            reportCriteria.ReportOutput = null;
+            reportCriteria.cmbDestination = null;
             reportCriteria.cmbCurrentHolding = null;
             clientDetails.dgvSlider = null;
             clientDetails.Rad_Select_OPTIONS = null;
@@ -1047,7 +1047,7 @@ namespace BelmeRa.Report.Type.MasterReports
             {
                 // With several DPs the DP lookup takes focus first. Otherwise the branch combo
                 // does.
-                return (Company.IsMultiDP) ? reportCriteria.lookupDP : reportCriteria.cmbBranch;
+                return (Company.IsMultiDP) ? reportCriteria.dpComboEdit : reportCriteria.cmbBranch;
             }
         }
         #endregion

@@ -8,7 +8,6 @@ using AppControls;
 using DevExpress.Xpf.Editors;
 using DevExpress.Xpf.Editors.Validation.Native;
 using BelmeRa.Model;
-using BelmeRa.Model.Helper;
 using BelmeRa.Model.Masters;
 using BelmeRa.Model.Reports;
 using BelmeRa.MainReportRef;
@@ -207,7 +206,7 @@ namespace BelmeRa.Report.Type.MasterReports
 
 			ReportData.CCOMPANYNAME = Company.Current.CCOMPANYNAME;
 			ReportData.FinancialYear = Company.Current.CFINANCIALYEAR;
-			ReportData.CSORT = ReportCriteria.SortControl.Text;
+			ReportData.CSORT = ReportCriteria.cmbSortOrder.Text;
 
 			// Only an exact "Y" turns the run date and time on.
 			ReportData.bRunDateRunTime = Company.Parameters.CPrintRunDate == "Y" ? true : false;
@@ -311,7 +310,7 @@ namespace BelmeRa.Report.Type.MasterReports
 
 		private bool TxtBranchFromvalidationcheck(string cBranchCode)
 		{
-			var matchingBranchCount = ((ObservableCollection<BranchMasterSC>)UdsReportsControl.UDSGrid.ItemsSource)
+			var matchingBranchCount = ((ObservableCollection<BranchMasterSC>)UdsReportsControl.dgUDSSearchView.ItemsSource)
 										.Count(c => c.CBRANCHCODE == cBranchCode);
 
 			// Shows a message and returns true only when the code appears more than once in the
@@ -814,7 +813,7 @@ namespace BelmeRa.Report.Type.MasterReports
 			ReportCriteria.btnSendBack = null;
 			ReportCriteria.chkDP = null;
 			ReportCriteria.chkInvestors = null;
-			ReportCriteria.SortControl = null;
+			ReportCriteria.cmbSortOrder = null;
 			rbNone = null;
 			rbAlpha = null;
 			rbCode = null;

@@ -47,11 +47,11 @@ namespace BelmeRa.Report.Type.MasterReports
         {
             get
             {
-                return UDSCollectionControl.DgvUDS.ItemsSource as ObservableCollection<SingleChargeMasterSC>;
+                return UDSCollectionControl.dgUDSSearchView.ItemsSource as ObservableCollection<SingleChargeMasterSC>;
             }
             set
             {
-                UDSCollectionControl.DgvUDS.ItemsSource = value;
+                UDSCollectionControl.dgUDSSearchView.ItemsSource = value;
             }
         }
 
@@ -125,7 +125,7 @@ namespace BelmeRa.Report.Type.MasterReports
             {
                 // In user defined mode only the grid view is validated, because the range edits
                 // are hidden and may still be marked required.
-                validity = MyValidationHelper.IsValid(this.UDSCollectionControl.DgvUDSSearchView);
+                validity = MyValidationHelper.IsValid(this.UDSCollectionControl.dgvUDSSearchView);
             }
             else
             {
@@ -164,7 +164,7 @@ namespace BelmeRa.Report.Type.MasterReports
             bool validity;
             if (RChargeMasterSC.UDS)
             {
-                validity = MyValidationHelper.IsValid(this.UDSCollectionControl.DgvUDSSearchView);
+                validity = MyValidationHelper.IsValid(this.UDSCollectionControl.dgvUDSSearchView);
             }
             else
             {
@@ -256,11 +256,11 @@ namespace BelmeRa.Report.Type.MasterReports
                 // single-firm control.
                 if (Company.IsMultiDP)
                 {
-                    return ReportCriteria.DPMultiControl;
+                    return ReportCriteria.dpComboEdit;
                 }
                 else
                 {
-                    return ReportCriteria.DPSingleControl;
+                    return ReportCriteria.dpComboEdit;
                 }
             }
         }
@@ -371,7 +371,7 @@ namespace BelmeRa.Report.Type.MasterReports
                 RChargeMasterSC.BNONE = true;
                 RChargeMasterSC.BCODE = false;
                 RChargeMasterSC.BALPHA = false;
-                MyTableViewEx.CancelEdit(UDSCollectionControl.DgvUDSSearchView);
+                UDSCollectionControl.dgvUDSSearchView.CancelEditExtended();
                 ((Storyboard)Resources[Data.StringSC[28343].ToString()]).Begin();
             }
             else
@@ -383,7 +383,7 @@ namespace BelmeRa.Report.Type.MasterReports
                 // A new empty collection is bound to the grid each time the user defined mode
                 // starts. Rows from an earlier session are not reused.
                 this.UDSCollection = new ObservableCollection<SingleChargeMasterSC>();
-                MyTableViewEx.BeginEdit(UDSCollectionControl.DgvUDSSearchView);
+                UDSCollectionControl.dgvUDSSearchView.BeginEditExtended();
                 ((Storyboard)this.Resources[Data.StringSC[28368].ToString()]).Begin();
             }
         }
@@ -391,8 +391,8 @@ namespace BelmeRa.Report.Type.MasterReports
         private void Intialize()
         {
             UDSCollectionControl.chkUDSList.EditValueChanged += new EditValueChangedEventHandler(this.chkUDS_EditValueChanged);
-            this.UDSCollectionControl.DgvUDSSearchView.CellValueChanged += new CellValueChangedEventHandler(this.DgvUDSSearchView_CellValueChanged);
-            this.UDSCollectionControl.DgvUDSSearchView.PreviewKeyPressed += new EventHandler<PreviewKeyPressedArgs>(DgvUDSSearchView_PreviewKeyPressed);
+            this.UDSCollectionControl.dgvUDSSearchView.CellValueChanged += new CellValueChangedEventHandler(this.DgvUDSSearchView_CellValueChanged);
+            this.UDSCollectionControl.dgvUDSSearchView.PreviewKeyPressed += new EventHandler<PreviewKeyPressedArgs>(DgvUDSSearchView_PreviewKeyPressed);
             UDSCollectionControl.SetFieldNames(Data.StringSC[148348].ToString(), Data.StringSC[148201].ToString());
             UDSCollectionControl.SetColumnHeaders(Data.StringSC[148051].ToString(), Data.StringSC[112154].ToString());
         }
@@ -429,7 +429,7 @@ namespace BelmeRa.Report.Type.MasterReports
             RChargeMasterSC.SetCompany(this.companySC);
             this.RChargeMasterSC.CCOMPANYNAME = Company.Current.CCOMPANYNAME;
             this.RChargeMasterSC.FinancialYear = Company.Current.CFINANCIALYEAR;
-            this.RChargeMasterSC.CSORT = ReportCriteria.txtSort.Text;
+            this.RChargeMasterSC.CSORT = ReportCriteria.cmbSortOrder.Text;
             this.RChargeMasterSC.bRunDateRunTime = (Company.Parameters.CPrintRunDate == Data.StringSC[4407].ToString()) ? true : false;
         }
 
@@ -682,7 +682,7 @@ namespace BelmeRa.Report.Type.MasterReports
                         }
                         break;
                     case string name when name == Data.StringSC[135434].ToString():
-                        UDSCollectionControl.DgvUDS.SetCellValue(this._CurrentRowHandle, Data.StringSC[148201].ToString(), masterSc.CCHARGENAME);
+                        UDSCollectionControl.dgUDSSearchView.SetCellValue(this._CurrentRowHandle, Data.StringSC[148201].ToString(), masterSc.CCHARGENAME);
                         IsLoading = false;
                         break;
                 }
@@ -693,7 +693,7 @@ namespace BelmeRa.Report.Type.MasterReports
                 {
                     // For a user defined row, an unknown code is reported first. Then the callback
                     // refocuses the code cell and empties it.
-                    base.ShowInformation(Data.StringSC[22779].ToString(), () => { UDSCollectionControl.DgvUDSSearchView.ShowEditor(Data.StringSC[148348].ToString()); UDSCollectionControl.DgvUDS.SetCellValue(this._CurrentRowHandle, Data.StringSC[148348].ToString(), null); });
+                    base.ShowInformation(Data.StringSC[22779].ToString(), () => { UDSCollectionControl.dgvUDSSearchView.ShowEditor(Data.StringSC[148348].ToString()); UDSCollectionControl.dgUDSSearchView.SetCellValue(this._CurrentRowHandle, Data.StringSC[148348].ToString(), null); });
                     return;
                 }
                 e.ErrorContent = Data.StringSC[148224].ToString();
@@ -840,13 +840,13 @@ namespace BelmeRa.Report.Type.MasterReports
                     // duplicate here depends on that type.
                     if (!UDSCollection.Contains(masterSc))
                     {
-                        UDSCollectionControl.DgvUDS.SetCellValue(UDSCollectionControl.DgvUDSSearchView.FocusedRowHandle, Data.StringSC[148348].ToString(), masterSc.CCHARGECODE);
-                        UDSCollectionControl.DgvUDS.SetCellValue(UDSCollectionControl.DgvUDSSearchView.FocusedRowHandle, Data.StringSC[148201].ToString(), masterSc.CCHARGENAME);
+                        UDSCollectionControl.dgUDSSearchView.SetCellValue(UDSCollectionControl.dgvUDSSearchView.FocusedRowHandle, Data.StringSC[148348].ToString(), masterSc.CCHARGECODE);
+                        UDSCollectionControl.dgUDSSearchView.SetCellValue(UDSCollectionControl.dgvUDSSearchView.FocusedRowHandle, Data.StringSC[148201].ToString(), masterSc.CCHARGENAME);
                     }
                     else
                     {
                         base.ShowInformation(Data.StringSC[148453].ToString());
-                        UDSCollectionControl.DgvUDS.SetCellValue(UDSCollectionControl.DgvUDSSearchView.FocusedRowHandle, Data.StringSC[148348].ToString(), null);
+                        UDSCollectionControl.dgUDSSearchView.SetCellValue(UDSCollectionControl.dgvUDSSearchView.FocusedRowHandle, Data.StringSC[148348].ToString(), null);
                     }
                 }
                 else
@@ -875,7 +875,7 @@ namespace BelmeRa.Report.Type.MasterReports
                 {
                     // The list offered is limited to accounts of the firm selected in the
                     // multi-firm control.
-                    GetGridList(AccountList.Where(C => C.NFIRMNUMBER == ReportCriteria.DPMultiControl.SelectedFirmNumber).ToList(), Data.StringSC[148371].ToString());
+                    GetGridList(AccountList.Where(C => C.NFIRMNUMBER == ReportCriteria.dpComboEdit.SelectedFirmNumber).ToList(), Data.StringSC[148371].ToString());
                 }
                 else
                 {
@@ -888,7 +888,7 @@ namespace BelmeRa.Report.Type.MasterReports
         {
             // Changes in the grid's current column return here, so the lookup below runs only for
             // values that land in another column.
-            if (e.Column == UDSCollectionControl.DgvUDS.CurrentColumn)
+            if (e.Column == UDSCollectionControl.dgUDSSearchView.CurrentColumn)
             {
                 return;
             }
@@ -899,14 +899,14 @@ namespace BelmeRa.Report.Type.MasterReports
                     // The handler detaches itself while it writes cells through SetCellValue, so
                     // its own writes do not re-enter this method. It is reattached at the end of
                     // the block.
-                    UDSCollectionControl.DgvUDSSearchView.CellValueChanged -= new CellValueChangedEventHandler(this.DgvUDSSearchView_CellValueChanged);
+                    UDSCollectionControl.dgvUDSSearchView.CellValueChanged -= new CellValueChangedEventHandler(this.DgvUDSSearchView_CellValueChanged);
 
                     this._CurrentRowHandle = e.RowHandle;
-                    string account = UDSCollectionControl.DgvUDS.GetCellDisplayText(e.RowHandle, e.Column);
+                    string account = UDSCollectionControl.dgUDSSearchView.GetCellDisplayText(e.RowHandle, e.Column);
                     if (!string.IsNullOrWhiteSpace(account))
                     {
-                        UDSCollectionControl.DgvUDS.SetCellValue(this._CurrentRowHandle, Data.StringSC[148348].ToString(), account);
-                        var dataItem = AccountList.Where(C => C.CCHARGECODE == account && C.NFIRMNUMBER == ReportCriteria.DPMultiControl.SelectedFirmNumber).ToList();
+                        UDSCollectionControl.dgUDSSearchView.SetCellValue(this._CurrentRowHandle, Data.StringSC[148348].ToString(), account);
+                        var dataItem = AccountList.Where(C => C.CCHARGECODE == account && C.NFIRMNUMBER == ReportCriteria.dpComboEdit.SelectedFirmNumber).ToList();
                         // A code can match several rows for the selected firm. Then the search
                         // panel opens to let the user pick one. Exactly one match writes the code
                         // unless another row already has it. No match clears both cells of the
@@ -921,22 +921,22 @@ namespace BelmeRa.Report.Type.MasterReports
                             // defined list, not against AccountList.
                             if (!UDSCollection.Any(C => C.CCHARGECODE == dataItem[0].CCHARGECODE))
                             {
-                                UDSCollectionControl.DgvUDS.SetCellValue(this._CurrentRowHandle, Data.StringSC[148348].ToString(), dataItem[0].CCHARGECODE);
+                                UDSCollectionControl.dgUDSSearchView.SetCellValue(this._CurrentRowHandle, Data.StringSC[148348].ToString(), dataItem[0].CCHARGECODE);
                             }
                             else
                             {
                                 base.ShowInformation(Data.StringSC[148453].ToString());
-                                UDSCollectionControl.DgvUDS.SetCellValue(UDSCollectionControl.DgvUDSSearchView.FocusedRowHandle, Data.StringSC[148348].ToString(), null);
+                                UDSCollectionControl.dgUDSSearchView.SetCellValue(UDSCollectionControl.dgvUDSSearchView.FocusedRowHandle, Data.StringSC[148348].ToString(), null);
                             }
                         }
                         else
                         {
-                            UDSCollectionControl.DgvUDS.SetCellValue(this._CurrentRowHandle, Data.StringSC[148348].ToString(), null);
-                            UDSCollectionControl.DgvUDS.SetCellValue(this._CurrentRowHandle, Data.StringSC[148201].ToString(), null);
+                            UDSCollectionControl.dgUDSSearchView.SetCellValue(this._CurrentRowHandle, Data.StringSC[148348].ToString(), null);
+                            UDSCollectionControl.dgUDSSearchView.SetCellValue(this._CurrentRowHandle, Data.StringSC[148201].ToString(), null);
                             base.ShowInformation(Data.StringSC[148502].ToString());
                         }
                     }
-                    UDSCollectionControl.DgvUDSSearchView.CellValueChanged += new CellValueChangedEventHandler(this.DgvUDSSearchView_CellValueChanged);
+                    UDSCollectionControl.dgvUDSSearchView.CellValueChanged += new CellValueChangedEventHandler(this.DgvUDSSearchView_CellValueChanged);
                 }
             }
         }
@@ -945,15 +945,15 @@ namespace BelmeRa.Report.Type.MasterReports
         {
             // Negative row handles are not data rows in the DevExpress grid, so F2 there is
             // ignored.
-            if (UDSCollectionControl.DgvUDSSearchView.FocusedRowHandle < 0)
+            if (UDSCollectionControl.dgvUDSSearchView.FocusedRowHandle < 0)
             {
                 return;
             }
             if (e.KeyEventArgs.Key == System.Windows.Input.Key.F2)
             {
-                if (UDSCollectionControl.DgvUDS.CurrentColumn.FieldName == Data.StringSC[148348].ToString())
+                if (UDSCollectionControl.dgUDSSearchView.CurrentColumn.FieldName == Data.StringSC[148348].ToString())
                 {
-                    GetGridList(AccountList.Where(C => C.NFIRMNUMBER == ReportCriteria.DPMultiControl.SelectedFirmNumber).ToList(), Data.StringSC[148371].ToString());
+                    GetGridList(AccountList.Where(C => C.NFIRMNUMBER == ReportCriteria.dpComboEdit.SelectedFirmNumber).ToList(), Data.StringSC[148371].ToString());
                 }
             }
         }

@@ -7,7 +7,6 @@ using System.Windows.Controls;
 using System.Windows.Documents;
 using AppControls;
 using DevExpress.Xpf.Editors;
-using BelmeRa.BLL.Proxy;
 using BelmeRa.Model.Reports;
 using BelmeRa.Report.Controls;
 using BelmeRa.MainReportRef;

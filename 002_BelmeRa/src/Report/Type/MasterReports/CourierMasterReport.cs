@@ -17,7 +17,6 @@ using DevExpress.Xpf.Editors;
 using DevExpress.XtraReports.UI;
 using BelmeRa.MainReportRef;
 using BelmeRa.Model;
-using BelmeRa.Model.Master;
 using BelmeRa.Model.Reports;
 using BelmeRa.Report.Controls;
 using BelmeRa.Report.Helper;
@@ -243,7 +242,7 @@ namespace BelmeRa.Report.Type.MasterReports
                 ReportData.CODE = false;
                 ReportData.ALPHA = false;
 
-                MyTableViewEx.CancelEdit(_UDSControl._gridOtherDetails);
+                _UDSControl._gridOtherDetails.CancelEditExtended();
 
                 _UDSControl.ClearSelection();
 
@@ -258,7 +257,7 @@ namespace BelmeRa.Report.Type.MasterReports
 
                 _UDSControl.UDSOtherDetailsCollection = new ObservableCollection<OtherDetailsSelectionSC>();
 
-                MyTableViewEx.BeginEdit(_UDSControl._gridOtherDetails);
+                _UDSControl._gridOtherDetails.BeginEditExtended();
 
                 _listOtherDetails.InitialysSelection();
 
@@ -454,7 +453,7 @@ namespace BelmeRa.Report.Type.MasterReports
             _cmpAdvancedSlider = null;
             this.ReportData = null;
             _UDSControl = null;
-            reportSelectionCriteria._cmb_DP = null;
+            reportSelectionCriteria.dpComboEdit = null;
             reportSelectionCriteria._cmb_Dates = null;
             reportSelectionCriteria._cmb_From = null;
             reportSelectionCriteria._cmb_To = null;
@@ -484,7 +483,7 @@ namespace BelmeRa.Report.Type.MasterReports
             get
             {
                 if (Company.IsMultiDP)
-                    return reportSelectionCriteria._cmb_DP;
+                    return reportSelectionCriteria.dpComboEdit;
                 else
                     return reportSelectionCriteria._cmb_From;
             }

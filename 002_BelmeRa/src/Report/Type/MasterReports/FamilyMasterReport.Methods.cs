@@ -89,7 +89,7 @@ namespace BelmeRa.Report.Type.MasterReports
             {
                 if (Company.IsMultiDP)
                 {
-                    return this.ReportSelectionCriteria.cbFromDP;
+                    return this.ReportSelectionCriteria.dpComboEdit;
                 }
                 else
                 {
@@ -142,7 +142,7 @@ namespace BelmeRa.Report.Type.MasterReports
         bool IsValid(string str)
         {
 
-            bool isValidFamilyCode = _tempFamilyCollection.Any(item => item.CFAMILYCODE == str && item.NFIRMNUMBER == ReportSelectionCriteria.cbFromDP.SelectedFirmNumber);
+            bool isValidFamilyCode = _tempFamilyCollection.Any(item => item.CFAMILYCODE == str && item.NFIRMNUMBER == ReportSelectionCriteria.dpComboEdit.SelectedFirmNumber);
 
             return isValidFamilyCode;
         }
@@ -152,7 +152,7 @@ namespace BelmeRa.Report.Type.MasterReports
             // The cast needs ItemsSource to be an ObservableCollection<FamilyMasterSC>, and any
             // other type throws. A count above one means a duplicate, because the code being
             // checked is already in the collection.
-            ObservableCollection<FamilyMasterSC> udsFamilies = (ObservableCollection<FamilyMasterSC>)UDSReportBasedOnUDS.UDSGridControl.ItemsSource;
+            ObservableCollection<FamilyMasterSC> udsFamilies = (ObservableCollection<FamilyMasterSC>)UDSReportBasedOnUDS.dgUDSSearchView.ItemsSource;
             if (udsFamilies.Count(item => item.CFAMILYCODE == familyCode && item.CBRANCHCODE == item.CBRANCHCODE) > 1)
             {
                 ShowInformation("FAMILY CODE ALREADY SELECTED");

@@ -68,7 +68,7 @@ namespace BelmeRa.Report.Type.MasterReports
                 // hidden in that mode.
                 if (ReportData.UDS)
                 {
-                    blnRetValue = MyValidationHelper.IsValid(UDSReportBasedOnUDS.GridControl);
+                    blnRetValue = MyValidationHelper.IsValid(UDSReportBasedOnUDS.dgUDSSearchView);
                 }
                 else
                 {
@@ -112,7 +112,7 @@ namespace BelmeRa.Report.Type.MasterReports
                 bool blnRetValue;
                 if (ReportData.UDS)
                 {
-                    blnRetValue = MyValidationHelper.IsValid(UDSReportBasedOnUDS.GridControl);
+                    blnRetValue = MyValidationHelper.IsValid(UDSReportBasedOnUDS.dgUDSSearchView);
                 }
                 else
                 {
@@ -235,7 +235,7 @@ namespace BelmeRa.Report.Type.MasterReports
                 if (e.UpdateSource == DevExpress.Xpf.Editors.Validation.Native.UpdateEditorSource.EditCore)
                 {
                     string strFamilycode = Convert.ToString(e.Value);
-                    bool isValidFamilyCode = _tempFamilyCollection.Any(item => item.CFAMILYCODE == strFamilycode && item.NFIRMNUMBER == ReportSelectionCriteria.cbFromDP.SelectedFirmNumber);
+                    bool isValidFamilyCode = _tempFamilyCollection.Any(item => item.CFAMILYCODE == strFamilycode && item.NFIRMNUMBER == ReportSelectionCriteria.dpComboEdit.SelectedFirmNumber);
 
                     if (!isValidFamilyCode)
                     {
@@ -246,7 +246,7 @@ namespace BelmeRa.Report.Type.MasterReports
                         return;
                     }
 
-                    List<FamilyMasterSC> lstFamilySc = _tempFamilyCollection.Where(item => item.CFAMILYCODE == strFamilycode && item.NFIRMNUMBER == ReportSelectionCriteria.cbFromDP.SelectedFirmNumber).ToList();
+                    List<FamilyMasterSC> lstFamilySc = _tempFamilyCollection.Where(item => item.CFAMILYCODE == strFamilycode && item.NFIRMNUMBER == ReportSelectionCriteria.dpComboEdit.SelectedFirmNumber).ToList();
                     // When several families share the code within the firm, the search panel opens
                     // with identity "3" so the user picks one. Otherwise exactly one match exists,
                     // as the Any check above proves.
@@ -290,7 +290,7 @@ namespace BelmeRa.Report.Type.MasterReports
                 if (e.UpdateSource == DevExpress.Xpf.Editors.Validation.Native.UpdateEditorSource.EditCore)
                 {
                     string strFamilycode = Convert.ToString(e.Value);
-                    bool isValidFamilyCode = _tempFamilyCollection.Any(item => item.CFAMILYCODE == strFamilycode && item.NFIRMNUMBER == ReportSelectionCriteria.cbFromDP.SelectedFirmNumber);
+                    bool isValidFamilyCode = _tempFamilyCollection.Any(item => item.CFAMILYCODE == strFamilycode && item.NFIRMNUMBER == ReportSelectionCriteria.dpComboEdit.SelectedFirmNumber);
 
                     if (!isValidFamilyCode)
                     {
@@ -300,7 +300,7 @@ namespace BelmeRa.Report.Type.MasterReports
                         BaseControl.SetFocus(txtFamilyFromDesc);
                         return;
                     }
-                    List<FamilyMasterSC> lstFamilySc = _tempFamilyCollection.Where(item => item.CFAMILYCODE == strFamilycode && item.NFIRMNUMBER == ReportSelectionCriteria.cbFromDP.SelectedFirmNumber).ToList();
+                    List<FamilyMasterSC> lstFamilySc = _tempFamilyCollection.Where(item => item.CFAMILYCODE == strFamilycode && item.NFIRMNUMBER == ReportSelectionCriteria.dpComboEdit.SelectedFirmNumber).ToList();
                     if (lstFamilySc.Count > 1) SearchFamily(lstFamilySc, "4");
                     else ReportData.CFROMFAMILYNAME = lstFamilySc[0].CFAMILYNAME;
                     e.IsValid = true;
@@ -317,12 +317,12 @@ namespace BelmeRa.Report.Type.MasterReports
 
         private void FamilyFrom_SearchClicked(object sender, SimpleSearchEditArgs e)
         {
-            SearchFamily(_tempFamilyCollection.Where(c => c.NFIRMNUMBER == ReportSelectionCriteria.cbFromDP.SelectedFirmNumber).ToList(), "4");
+            SearchFamily(_tempFamilyCollection.Where(c => c.NFIRMNUMBER == ReportSelectionCriteria.dpComboEdit.SelectedFirmNumber).ToList(), "4");
         }
 
         private void FamilyTo_SearchClicked(object sender, SimpleSearchEditArgs e)
         {
-            SearchFamily(_tempFamilyCollection.Where(c => c.NFIRMNUMBER == ReportSelectionCriteria.cbFromDP.SelectedFirmNumber).ToList(), "3");
+            SearchFamily(_tempFamilyCollection.Where(c => c.NFIRMNUMBER == ReportSelectionCriteria.dpComboEdit.SelectedFirmNumber).ToList(), "3");
         }
 
         public string GetTitle()
@@ -370,7 +370,7 @@ namespace BelmeRa.Report.Type.MasterReports
             {
                 // On leaving UDS, any pending grid edit is cancelled before the grid is hidden,
                 // and the mode returns to All families.
-                MyTableViewEx.CancelEdit(UDSReportBasedOnUDS.GridControl);
+                UDSReportBasedOnUDS.dgUDSSearchView.CancelEditExtended();
                 Storyboard storyBoard = this.Resources["ClassicSelectionSetting"] as Storyboard;
                 storyBoard.Begin();
 
@@ -386,7 +386,7 @@ namespace BelmeRa.Report.Type.MasterReports
                 // Entering UDS always starts from an empty selection list. NONE is set true in
                 // both modes.
                 UDSReportBasedOnUDS.UDSOtherDetailsCollection = new System.Collections.ObjectModel.ObservableCollection<OtherDetailsSelectionSC>();
-                MyTableViewEx.BeginEdit(UDSReportBasedOnUDS.GridControl);
+                UDSReportBasedOnUDS.dgUDSSearchView.BeginEditExtended();
 
                 ReportData.UDS = true;
                 ReportData.NONE = true;

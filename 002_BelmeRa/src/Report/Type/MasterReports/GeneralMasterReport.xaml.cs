@@ -42,7 +42,7 @@ namespace BelmeRa.Report.Type.MasterReports
                 bool isValid;
                 if (this.ReportData.UDS)
                 {
-                    isValid = MyValidationHelper.IsValid(UDSSelectionControl.UDSTableView);
+                    isValid = MyValidationHelper.IsValid(UDSSelectionControl.dgvUDSSearchView);
                 }
                 else
                 {
@@ -78,7 +78,7 @@ namespace BelmeRa.Report.Type.MasterReports
                 bool isValid;
                 if (this.ReportData.UDS)
                 {
-                    isValid = MyValidationHelper.IsValid(UDSSelectionControl.UDSTableView);
+                    isValid = MyValidationHelper.IsValid(UDSSelectionControl.dgvUDSSearchView);
                 }
                 else
                 {
@@ -254,7 +254,7 @@ namespace BelmeRa.Report.Type.MasterReports
                 this.ReportData.NONE = true;
                 this.ReportData.CODE = false;
                 this.ReportData.ALPHA = false;
-                MyTableViewEx.CancelEdit(UDSSelectionControl.UDSTableView);
+                UDSSelectionControl.dgvUDSSearchView.CancelEditExtended();
                 UDSSelectionControl.ClearUDSGM();
                 (Resources["NormalStory"] as Storyboard).Begin();
             }
@@ -265,7 +265,7 @@ namespace BelmeRa.Report.Type.MasterReports
                 this.ReportData.CODE = false;
                 this.ReportData.ALPHA = false;
                 UDSSelectionControl.UDSOtherDetailsCollection = new ObservableCollection<OtherDetailsSelectionSC>();
-                MyTableViewEx.BeginEdit(UDSSelectionControl.UDSTableView);
+                UDSSelectionControl.dgvUDSSearchView.BeginEditExtended();
                 ReportCommonControl.ClearGrid();
                 (Resources["AdvanceStory"] as Storyboard).Begin();
             }
@@ -376,8 +376,8 @@ namespace BelmeRa.Report.Type.MasterReports
         private void ClearGrid()
         {
             if (this.ReportData != null) { this.ReportData.Clear(); }
-            MyControlManager.SetIsRequired(ReportCommonControl._UCTxtFrom, false);
-            MyControlManager.SetIsRequired(ReportCommonControl._UCTxtTo, false);
+            MyControlManager.SetIsRequired(ReportCommonControl.TxtFromCODE, false);
+            MyControlManager.SetIsRequired(ReportCommonControl.TxtToCODE, false);
         }
         #endregion
 
@@ -402,7 +402,7 @@ namespace BelmeRa.Report.Type.MasterReports
             ChkNormalAdvancedSlider = null;
             this.ReportData = null;
             UDSSelectionControl = null;
-            ReportSelectionCriteria.odp = null;
+            ReportSelectionCriteria.dpComboEdit = null;
             ReportSelectionCriteria.cMonth = null;
             ReportSelectionCriteria.odat = null;
             ReportSelectionCriteria.oda = null;
@@ -431,7 +431,7 @@ namespace BelmeRa.Report.Type.MasterReports
             {
                 if (Company.IsMultiDP)
                 {
-                    return ReportSelectionCriteria.odp;
+                    return ReportSelectionCriteria.dpComboEdit;
                 }
                 else
                 {

@@ -73,7 +73,7 @@ namespace BelmeRa.Report.Type.MasterReports
         {
             // In list mode only the UDS grid is validated; otherwise the whole control is
             // validated.
-            if ((ReportData.UDS ? MyValidationHelper.IsValid(this.UDSControl1.UDSGridControl) : MyValidationHelper.IsValid(this)))
+            if ((ReportData.UDS ? MyValidationHelper.IsValid(this.UDSControl1.dgUDSSearchView) : MyValidationHelper.IsValid(this)))
             {
                 if (ReportData.UDS)
                 {
@@ -103,7 +103,7 @@ namespace BelmeRa.Report.Type.MasterReports
 
         private bool OnPrint()
         {
-            if ((ReportData.UDS ? MyValidationHelper.IsValid(this.UDSControl1.UDSGridControl) : MyValidationHelper.IsValid(this)))
+            if ((ReportData.UDS ? MyValidationHelper.IsValid(this.UDSControl1.dgUDSSearchView) : MyValidationHelper.IsValid(this)))
             {
                 if (ReportData.UDS)
                 {
@@ -236,8 +236,8 @@ namespace BelmeRa.Report.Type.MasterReports
         private void ClearOtherSelection()
         {
             if ((ReportData != null)) { ReportData.Clear(); }
-            AppControls.MyControlManager.SetIsRequired(this.OtherSelection.ccmbFromOthers, false);
-            AppControls.MyControlManager.SetIsRequired(this.OtherSelection.ccmbToOthers, false);
+            AppControls.MyControlManager.SetIsRequired(this.OtherSelection.TxtFromCODE, false);
+            AppControls.MyControlManager.SetIsRequired(this.OtherSelection.TxtToCODE, false);
         }
         #endregion
 
@@ -267,7 +267,7 @@ namespace BelmeRa.Report.Type.MasterReports
                     // NONE is set true in both modes, with CODE and ALPHA false. The unchecked
                     // state shows the range panel and hides the list.
                     ReportData.UDS = false; ReportData.NONE = true; ReportData.CODE = false; ReportData.ALPHA = false;
-                    MyTableViewEx.CancelEdit(this.UDSControl1.UDSGridControl);
+                    this.UDSControl1.dgUDSSearchView.CancelEditExtended();
                     this.UDSControl1.ClearUDSDetails();
                     (this.Resources["myFastSliderStoryBoard"] as Storyboard).Begin();
                 }
@@ -277,7 +277,7 @@ namespace BelmeRa.Report.Type.MasterReports
                     // panel.
                     ReportData.UDS = true; ReportData.NONE = true; ReportData.CODE = false; ReportData.ALPHA = false;
                     this.UDSControl1.UDSOtherDetailsCollection = new ObservableCollection<OtherDetailsSelectionSC>();
-                    MyTableViewEx.BeginEdit(this.UDSControl1.UDSGridControl);
+                    this.UDSControl1.dgUDSSearchView.BeginEditExtended();
                     this.OtherSelection.UpdateOtherDetails();
                     (this.Resources["myFastSliderStoryBoardReverse"] as Storyboard).Begin();
                 }
@@ -521,10 +521,10 @@ namespace BelmeRa.Report.Type.MasterReports
             ConvertionChk = null;
             ReportData = null;
             this.UDSControl1 = null;
-            this.ReportSelectionCriteria1.UcFromDate = null;
-            this.ReportSelectionCriteria1.UcToDate = null;
+            this.ReportSelectionCriteria1.dateFrom = null;
+            this.ReportSelectionCriteria1.dateTo = null;
             this.ReportSelectionCriteria1.ccmbEntityType = null;
-            this.ReportSelectionCriteria1.cmbDP = null;
+            this.ReportSelectionCriteria1.dpComboEdit = null;
             this.ReportControlEx = null;
             autoResizing = null;
             labelScroller = null;
@@ -558,7 +558,7 @@ namespace BelmeRa.Report.Type.MasterReports
                 // In a multi-depository setup, focus starts on the depository choice.
                 if (Company.IsMultiDP)
                 {
-                    return this.ReportSelectionCriteria1.cmbDP;
+                    return this.ReportSelectionCriteria1.dpComboEdit;
                 }
                 return this.ReportSelectionCriteria1.ccmbEntityType;
             }

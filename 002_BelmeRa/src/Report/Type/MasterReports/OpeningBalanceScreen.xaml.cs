@@ -261,7 +261,7 @@ namespace BelmeRa.Report.Type.MasterReports
         {
             get
             {
-                return this.BranchFamily.uxFromBranch;
+                return this.BranchFamily.seBranch;
             }
         }
 

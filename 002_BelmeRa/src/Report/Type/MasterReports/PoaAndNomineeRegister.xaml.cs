@@ -73,7 +73,7 @@ namespace BelmeRa.Report.Type.MasterReports
                 _ReportSelectionCriteria_Image.Preview = null;
             }
 
-            _ReportSelectionCriteria.cboDP.SelectedIndexChanged += cboDP_SelectedIndexChanged;
+            _ReportSelectionCriteria.dpComboEdit.SelectedIndexChanged += cboDP_SelectedIndexChanged;
             _UDSControl.OnRowDelete += UDSControl_OnRowDelete;
             // This must run after the DataContext is set above, because SetNFIRMNUMBERVisibility
             // reads REPORTOUTPUTTYPE from it.
@@ -178,7 +178,7 @@ namespace BelmeRa.Report.Type.MasterReports
             if (isValidade == true)
             {
                 // Preview also validates the UDS grid rows, which Print does not.
-                if (MyValidationHelper.IsValid(_UDSControl.DgvUDSSearchView, this))
+                if (MyValidationHelper.IsValid(_UDSControl.dgvUDSSearchView, this))
                 {
                     bool result = ValidateFamilyCode();
                     if (result == true)
@@ -251,7 +251,7 @@ namespace BelmeRa.Report.Type.MasterReports
         private void ChangeUIComponent()
         {
             _UDSControl.chkUDS.EditValueChanged += chkUDS_EditValueChanged;
-            _UDSControl.DgvUDSSearchView.PreviewKeyPressed += DgvUDSSearchView_PreviewKeyPressed;
+            _UDSControl.dgvUDSSearchView.PreviewKeyPressed += DgvUDSSearchView_PreviewKeyPressed;
             _UDSControl.SetFieldNames(new string[] { "cClientBoid", "cClientName", "Metadata" });
             _UDSControl.SetColumnHeaders(new string[] { "Client BOID", "Client Name", "Metadata" });
         }
@@ -587,11 +587,11 @@ namespace BelmeRa.Report.Type.MasterReports
         private void DgvUDSSearchView_PreviewKeyPressed(object sender, PreviewKeyPressedArgs e)
         {
             // A negative handle is not a data row, so F2 only acts on a focused client row.
-            if (_UDSControl.DgvUDSSearchView.FocusedRowHandle < 0)
+            if (_UDSControl.dgvUDSSearchView.FocusedRowHandle < 0)
                 return;
             if (e.KeyEventArgs.Key == Key.F2)
             {
-                if (_UDSControl.DgvUDSSearch.CurrentColumn.FieldName == "cClientBoid")
+                if (_UDSControl.dgUDSSearchView.CurrentColumn.FieldName == "cClientBoid")
                 {
                     ShowClientSearch("uds");
                 }
@@ -763,7 +763,7 @@ namespace BelmeRa.Report.Type.MasterReports
                 _PoaAndNomineeRegisterParamSC.NONE = true;
                 _PoaAndNomineeRegisterParamSC.CODE = false;
                 _PoaAndNomineeRegisterParamSC.ALPHA = false;
-                MyTableViewEx.CancelEdit(_UDSControl.DgvUDSSearchView);
+                _UDSControl.dgvUDSSearchView.CancelEditExtended();
                 ((Storyboard)Resources["StartDetailsCotractionForN"]).Begin();
             }
             else
@@ -777,7 +777,7 @@ namespace BelmeRa.Report.Type.MasterReports
 
                 // Advanced mode always starts with an empty UDS list.
                 _UDSControl.UDSClientCollection = new ObservableCollection<SelectedClientSC>();
-                MyTableViewEx.BeginEdit(_UDSControl.DgvUDSSearchView);
+                _UDSControl.dgvUDSSearchView.BeginEditExtended();
                 ((Storyboard)Resources["ExpandDetailsForY"]).Begin();
             }
         }
@@ -980,9 +980,9 @@ namespace BelmeRa.Report.Type.MasterReports
             _NewClientDetails.SearchClicked -= ClientDetails_SearchClicked;
             _UDSControl.ClientSearchClicked -= UDSControl_ClientSearchClicked;
             _UDSControl.OnRowDelete -= UDSControl_OnRowDelete;
-            _ReportSelectionCriteria.cboDP.SelectedIndexChanged -= cboDP_SelectedIndexChanged;
+            _ReportSelectionCriteria.dpComboEdit.SelectedIndexChanged -= cboDP_SelectedIndexChanged;
             _BranchFamily.EditValueChanged -= BranchFamily_EditValueChanged;
-            _UDSControl.DgvUDSSearchView.PreviewKeyPressed -= DgvUDSSearchView_PreviewKeyPressed;
+            _UDSControl.dgvUDSSearchView.PreviewKeyPressed -= DgvUDSSearchView_PreviewKeyPressed;
             _UDSControl.chkUDS.EditValueChanged -= chkUDS_EditValueChanged;
             _PoaAndNomineeFromDateOptionRadioButton.Checked -= OptDate_Checked;
             _PoaAndNomineeTransactionDateOptionRadioButton.Checked -= OptDate_Checked;
@@ -1059,7 +1059,7 @@ namespace BelmeRa.Report.Type.MasterReports
                 // With several DPs, focus starts on the DP combo; otherwise it starts on the
                 // primary DP check box.
                 if (Company.IsMultiDP)
-                    return this._ReportSelectionCriteria.cboDP;
+                    return this._ReportSelectionCriteria.dpComboEdit;
                 else
                     return this._ReportSelectionCriteria.chkPrimaryDP;
             }

@@ -5,12 +5,9 @@
     using DevExpress.Xpf.Editors;
     using DevExpress.Xpf.LayoutControl;
     using Ionic.Zip;
-    using BelmeRa.BLL.Entity;
     using BelmeRa.MainReportRef;
     using BelmeRa.Model;
-    using BelmeRa.Model.DownloadBO;
     using BelmeRa.Model.Masters;
-    using BelmeRa.Model.ReportModels;
     using BelmeRa.Model.Reports;
     using BelmeRa.Model.Reports.Cheque_Book;
     using BelmeRa.Report.Controls;
@@ -495,7 +492,7 @@ namespace BelmeRa.Report.Type.MasterReports
                     _ReportCheckBookMasterParam.ALPHA = false;
                     // Turning UDS on starts from a new, empty collection.
                     UDSControl1.UDSOtherDetailsCollection = new ObservableCollection<OtherDetailsSelectionSC>();
-                    UDSControl1.grdControlUDSClients.BeginEdit();
+                    UDSControl1.dgUDSSearchView.BeginEdit();
                     (Resources["UDSStoryboard"] as Storyboard).Begin();
                 }
                 else
@@ -505,7 +502,7 @@ namespace BelmeRa.Report.Type.MasterReports
                     _ReportCheckBookMasterParam.CODE = false;
                     _ReportCheckBookMasterParam.ALPHA = false;
                     // Turning UDS off cancels any open edit in the UDS grid.
-                    UDSControl1.grdControlUDSClients.CancelEdit();
+                    UDSControl1.dgUDSSearchView.CancelEdit();
                     (Resources["NonUDSStoryboard"] as Storyboard).Begin();
                 }
             }

@@ -87,7 +87,7 @@ namespace BelmeRa.Report.Type.MasterReports
         {
             if (this.ReportData.UDS == true)
             {
-                if (!MyValidationHelper.IsValid(UDSControl.UDSTableView))
+                if (!MyValidationHelper.IsValid(UDSControl.dgvUDSSearchView))
                 {
                     ShowValidationError();
                     return false;
@@ -133,7 +133,7 @@ namespace BelmeRa.Report.Type.MasterReports
         {
             if (this.ReportData.UDS == true)
             {
-                if (!MyValidationHelper.IsValid(UDSControl.UDSTableView))
+                if (!MyValidationHelper.IsValid(UDSControl.dgvUDSSearchView))
                 {
                     ShowValidationError();
                     return false;
@@ -219,8 +219,8 @@ namespace BelmeRa.Report.Type.MasterReports
             {
                 this.ReportData.Clear();
             }
-            MyControlManager.SetIsRequired(ucOtherListControl.txtFrom, false);
-            MyControlManager.SetIsRequired(ucOtherListControl.txtTo, false);
+            MyControlManager.SetIsRequired(ucOtherListControl.TxtFromCODE, false);
+            MyControlManager.SetIsRequired(ucOtherListControl.TxtToCODE, false);
         }
 
         private int UpdateOtherFilter()
@@ -258,7 +258,7 @@ namespace BelmeRa.Report.Type.MasterReports
                 this.ReportData.NONE = true;
                 this.ReportData.CODE = false;
                 this.ReportData.ALPHA = false;
-                MyTableViewEx.CancelEdit(UDSControl.UDSTableView);
+                UDSControl.dgvUDSSearchView.CancelEditExtended();
                 UDSControl.ClearProperties();
                 ((Storyboard)this.Resources["Hide"]).Begin();
             }
@@ -270,7 +270,7 @@ namespace BelmeRa.Report.Type.MasterReports
                 this.ReportData.ALPHA = false;
                 UDSControl.UDSOtherDetailsCollection = new System.Collections.ObjectModel.ObservableCollection<OtherDetailsSelectionSC>();
 
-                MyTableViewEx.BeginEdit(UDSControl.UDSTableView);
+                UDSControl.dgvUDSSearchView.BeginEditExtended();
                 ucOtherListControl.BindOtherGrid();
                 ((Storyboard)this.Resources["Show"]).Begin();
             }

@@ -1,9 +1,6 @@
 using DevExpress.Xpf.Grid;
 using DevExpress.Xpf.Printing;
-using BelmeRa.BLL.Type;
 using BelmeRa.Model;
-using BelmeRa.Model.GeneralReport;
-using BelmeRa.Model.Transaction;
 using System;
 using System.Windows;
 using System.Windows.Controls;

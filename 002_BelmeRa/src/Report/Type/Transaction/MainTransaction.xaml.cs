@@ -90,7 +90,7 @@ namespace BelmeRa.Report.Type.Transaction
 
                 uds.rwChkUDS.Visibility = System.Windows.Visibility.Visible;
 
-                ((DevExpress.Xpf.Editors.LookUpEditBase)reportSelectionCriteria.cboDP)
+                ((DevExpress.Xpf.Editors.LookUpEditBase)reportSelectionCriteria.dpComboEdit)
                  .SelectedIndexChanged += new RoutedEventHandler(cboDP_SelectedIndexChanged);
 
                 //Handling the REPORT OUTPUT CHECKBOX EVENTS
@@ -180,7 +180,7 @@ namespace BelmeRa.Report.Type.Transaction
 
             if (isvalid)
             {
-                if (MyValidationHelper.IsValid(uds.GridView, this))
+                if (MyValidationHelper.IsValid(uds.dgvUDSSearchView, this))
                 {
                     if (_checkList())
                     {
@@ -331,7 +331,7 @@ namespace BelmeRa.Report.Type.Transaction
                 TransactionSC.CODE = false;
                 TransactionSC.ALPHA = false;
                 uds.UDSClientCollection = new ObservableCollection<SelectedClientSC>();
-                MyTableViewEx.BeginEdit(uds.GridView);
+                uds.dgvUDSSearchView.BeginEditExtended();
                 (Resources["showpanel"] as Storyboard).Begin();
                 return;
             }
@@ -340,7 +340,7 @@ namespace BelmeRa.Report.Type.Transaction
             TransactionSC.NONE = true;
             TransactionSC.CODE = false;
             TransactionSC.ALPHA = false;
-            MyTableViewEx.CancelEdit(uds.GridView);
+            uds.dgvUDSSearchView.CancelEditExtended();
             (Resources["hideColumn"] as Storyboard).Begin();
         }
 
@@ -403,7 +403,7 @@ namespace BelmeRa.Report.Type.Transaction
         private void InitializeUDS()
         {
             uds.chkUDS.EditValueChanged += new DevExpress.Xpf.Editors.EditValueChangedEventHandler(chkUDS_EditValueChanged);
-            uds.GridView.PreviewKeyPressed += DgvUDSSearchView_PreviewKeyPressed;
+            uds.dgvUDSSearchView.PreviewKeyPressed += DgvUDSSearchView_PreviewKeyPressed;
             uds.OnRowDelete += UDSControl_OnRowDelete;
             uds.UDSReportType = ReportListType.ScreenBasedReports;
             uds.SetFieldNames(new string[] { "cClientBoId", "cClientName", "nFirmnumber" });
@@ -998,7 +998,7 @@ namespace BelmeRa.Report.Type.Transaction
         /// </summary>
         private void DgvUDSSearchView_PreviewKeyPressed(object sender, PreviewKeyPressedArgs e)
         {
-            if (uds.GridView.FocusedRowHandle < 0)
+            if (uds.dgvUDSSearchView.FocusedRowHandle < 0)
                 return;
 
             if (e.KeyEventArgs.Key == Key.F2)
@@ -1336,8 +1336,8 @@ namespace BelmeRa.Report.Type.Transaction
             reportSelectionCriteria.EditValueChanged -= ReportCriteria_EditValueChanged;
             uds.chkUDS.EditValueChanged -= chkUDS_EditValueChanged;
             uds.OnRowDelete -= UDSControl_OnRowDelete;
-            uds.GridView.PreviewKeyPressed -= DgvUDSSearchView_PreviewKeyPressed;
-            ((DevExpress.Xpf.Editors.LookUpEditBase)reportSelectionCriteria.cboDP)
+            uds.dgvUDSSearchView.PreviewKeyPressed -= DgvUDSSearchView_PreviewKeyPressed;
+            ((DevExpress.Xpf.Editors.LookUpEditBase)reportSelectionCriteria.dpComboEdit)
                     .SelectedIndexChanged -= new RoutedEventHandler(cboDP_SelectedIndexChanged);
 
             _ReportModel = null;
@@ -1405,7 +1405,7 @@ namespace BelmeRa.Report.Type.Transaction
             get
             {
                 if (Company.IsMultiDP)
-                return  reportSelectionCriteria.cboDP;
+                return  reportSelectionCriteria.dpComboEdit;
                  return reportSelectionCriteria.txtDP;
             }
         }

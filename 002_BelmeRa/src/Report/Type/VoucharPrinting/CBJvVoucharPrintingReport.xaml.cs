@@ -16,7 +16,6 @@ using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Media.Animation;
 using AppControls;
-using BelmeRa.Model.Helper;
 using DevExpress.Xpf.Core;
 using DevExpress.Xpf.Editors;
 using Microsoft.Win32;
@@ -144,7 +143,7 @@ namespace BelmeRa.Report.Type.VoucharPrinting
                 _ReportData.NONE = true;
                 _ReportData.CODE = false;
                 _ReportData.ALPHA = false;
-                _UDSControl.GridView.CancelEdit();
+                _UDSControl.dgvUDSSearchView.CancelEdit();
                 _UDSControl.AddNewRecord();
                 (TryFindResource(CBJvVoucharPrintingReport_Resources.UDSExpandStoryboard) as Storyboard).Begin();
             }
@@ -157,7 +156,7 @@ namespace BelmeRa.Report.Type.VoucharPrinting
                 // A new collection replaces the old one instead of clearing it, so no UDS rows
                 // carry over from an earlier selection.
                 _UDSControl.UDSOtherDetailsCollection = new System.Collections.ObjectModel.ObservableCollection<OtherDetailsSelectionSC>();
-                _UDSControl.GridView.BeginEdit();
+                _UDSControl.dgvUDSSearchView.BeginEdit();
                 _OtherListControl.ClearData();
                 (TryFindResource(CBJvVoucharPrintingReport_Resources.UDSCollapseStoryboard) as Storyboard).Begin();
             }

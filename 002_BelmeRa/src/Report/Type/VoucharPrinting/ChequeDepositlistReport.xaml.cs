@@ -20,10 +20,7 @@ using System.Linq;
 using BelmeRa.Report.Rpt.MainReports;
 using BelmeRa.Report.Rpt.MainReports.VoucherPrint;
 using BelmeRa.Report.Controls;
-using BelmeRa.Model.BaseTypes;
 using BelmeRa.Model.Reports;
-using AppControls.Resources;
-using CommonOperation;
 using System.Windows.Controls.Primitives;
 
 

@@ -1,8 +1,6 @@
 // The designer part of NewCombinedBill (its InitializeComponent, which lays out the bands and controls) is not in
 // the source. This is the plainest InitializeComponent that the constructor can call: it builds nothing.
-using BelmeRa.BLL.NoticeTrans;
 using BelmeRa.BLL;
-using BelmeRa.Model.NoticeTrans;
 using BelmeRa.Model.Reports;
 using BelmeRa.Model;
 using BelmeRa.Report.Helper;

@@ -8,7 +8,6 @@ using DevExpress.Xpf.Printing;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraReports.Parameters;
 using DevExpress.XtraReports.UI;
-using BelmeRa.Common;
 using BelmeRa.Model;
 using BelmeRa.Model.Reports;
 using BelmeRa.Report.Helper;

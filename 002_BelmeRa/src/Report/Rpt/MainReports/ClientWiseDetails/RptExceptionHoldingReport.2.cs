@@ -1,12 +1,7 @@
 using DevExpress.XtraReports.UI;
 using BelmeRa.BLL;
 using BelmeRa.Model;
-using BelmeRa.Model.BulkPanelUpload;
-using BelmeRa.Model.DataLoadSC;
-using BelmeRa.Model.InventoryTransactions;
 using BelmeRa.Model.Reports;
-using BelmeRa.Model.ValuationSC;
-using BelmeRa.Printing.Help;
 using BelmeRa.Report.Helper;
 using System;
 using System.Collections.Generic;

@@ -1,19 +1,9 @@
 // The designer part of RptExceptionHoldingReport (its InitializeComponent, which lays out the bands and controls) is not in
 // the source. This is the plainest InitializeComponent that the constructor can call: it builds nothing.
-using BelmeRa.BLL.BO;
-using BelmeRa.BLL.Helper;
 using BelmeRa.BLL;
 using BelmeRa.Model.Authentication;
-using BelmeRa.Model.BulkPanelUpload;
-using BelmeRa.Model.Common;
-using BelmeRa.Model.DataLoadSC;
-using BelmeRa.Model.Entity;
-using BelmeRa.Model.GeneralLedger;
-using BelmeRa.Model.InventoryTransactions;
 using BelmeRa.Model.Reports;
-using BelmeRa.Model.ValuationSC;
 using BelmeRa.Model;
-using BelmeRa.Printing.Help;
 using BelmeRa.Report.Helper;
 using DevExpress.DataAccess.Sql;
 using DevExpress.Utils;

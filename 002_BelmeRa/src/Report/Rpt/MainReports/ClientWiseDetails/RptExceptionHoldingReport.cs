@@ -4,12 +4,9 @@ using BelmeRa.Model.Reports;
 using System.Windows;
 using DevExpress.Xpf.Core;
 using BelmeRa.Model;
-using BelmeRa.BLL.BO;
 using BelmeRa.BLL;
 using DevExpress.XtraReports.UI.PivotGrid;
-using BelmeRa.Model.GeneralLedger;
 using DevExpress.DataAccess.Sql;
-using BelmeRa.BLL.Helper;
 using BelmeRa.Model.Authentication;
 
 namespace BelmeRa.Report.Rpt.MainReports.ClientWiseDetails

@@ -10,7 +10,6 @@ using DevExpress.XtraPrinting;
 using System.IO;
 using System.Windows.Forms;
 using BelmeRa.Report.Helper;
-using BelmeRa.BLL.Transaction;
 using BelmeRa.Model;
 
 namespace BelmeRa.Report.Rpt.MainReports.ClientWiseDetails

@@ -1,9 +1,5 @@
 using DevExpress.XtraReports.Parameters;
 using BelmeRa.BLL;
-using BelmeRa.BLL.Common;
-using BelmeRa.BLL.Information;
-using BelmeRa.BLL.ServiceCaller;
-using BelmeRa.Helper;
 using BelmeRa.Model;
 using BelmeRa.Model.Reports;
 using System;

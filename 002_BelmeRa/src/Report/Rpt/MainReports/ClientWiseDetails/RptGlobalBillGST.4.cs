@@ -1,6 +1,5 @@
 using DevExpress.XtraPrinting;
 using DevExpress.XtraReports.UI;
-using BelmeRa.Model.ORS;
 using System;
 using System.Collections.Generic;
 using System.Linq;

@@ -5,8 +5,6 @@ using Ionic.Zip;
 using BelmeRa.Model;
 using BelmeRa.Model.Authentication;
 using BelmeRa.Model.Reports;
-using BelmeRa.Model.Report.BLL;
-using BelmeRa.Model.Report.RequestResponse;
 using BelmeRa.Report.Helper;
 using Newtonsoft.Json;
 using System;

@@ -7,7 +7,6 @@ namespace BelmeRa.Report.Rpt.MainReports.ClientWiseDetails
     using BelmeRa.Model.Reports;
     using System.Collections.Generic;
     using DevExpress.XtraReports.UI;
-    using BelmeRa.Model.Common.Helper;
 
     /// <summary>
     // RptTransactionHoldAccountClosed --RptTransactionHoldAccountClosed class inherit <see cref="T:DevExpress.XtraReports.UI.XtraReport" />

@@ -1,7 +1,5 @@
 // The designer part of ACOpenLet (its InitializeComponent, which lays out the bands and controls) is not in
 // the source. This is the plainest InitializeComponent that the constructor can call: it builds nothing.
-using BelmeRa.Entity.ClientDTO.NSDL;
-using BelmeRa.Entity.Inventory.NSDL;
 using BelmeRa.Model.Authentication;
 using BelmeRa.Model.Reports;
 using CurrentModel = BelmeRa.Model;

@@ -1,7 +1,5 @@
 using DevExpress.Xpf.Printing;
 using DevExpress.XtraPrinting;
-using BelmeRa.Entity.ClientDTO.NSDL;
-using BelmeRa.Entity.Inventory.NSDL;
 using BelmeRa.Model.Authentication;
 
 

@@ -8,7 +8,6 @@ using System.Linq;
 using System.Collections.Generic;
 using System.ServiceModel;
 using System.Data;
-using BelmeRa.RelationalMapping.Ldc;
 using BelmeRa.Report.Rpt.MainReports.Letters;
 using System.Windows.Forms;
 

@@ -1,7 +1,6 @@
 namespace BelmeRa.Report.Rpt.MainReports.Letters {
     using BelmeRa.Model;
     using BelmeRa.Model.Reports;
-    using BelmeRa.ServiceAccess;
     using System;
     using System.Collections.Generic;
     using System.ComponentModel;

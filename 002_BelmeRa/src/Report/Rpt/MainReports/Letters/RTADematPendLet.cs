@@ -10,11 +10,9 @@ using DevExpress.XtraReports.Parameters;
 using DevExpress.XtraReports.UI;
 
 using BelmeRa.Model;
-using BelmeRa.Model.Filters;
 using BelmeRa.Model.Reports;
 using BelmeRa.Model.Authentication;
 using BelmeRa.Report.Helper;
-using BelmeRa.BLL.Helper;
 #endregion
 
 namespace BelmeRa.Report.Rpt.MainReports.Letters

@@ -7,20 +7,14 @@ using System.Collections.Generic;
 using System.Linq;
 using System.ServiceModel;
 using System.Windows.Forms;
-using BelmeRa.BLL.ServicesToUI;
 using BelmeRa.Model;
 using BelmeRa.BLL;
 using BelmeRa.Model.Authentication;
 using BelmeRa.Model.Reports;
-using BelmeRa.Model.Client;
-using BelmeRa.Utility.Helper;
 using BelmeRa.Report.Helper;
-using BelmeRa.Utility.Reporting.Online.Formatter;
-using BelmeRa.Utility;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraReports.Parameters;
 using DevExpress.XtraReports.Parameters.Native;
-using BelmeRa.Model.TransactionManagement;
 
 namespace BelmeRa.Report.Rpt.MainReports.Letters
 {

@@ -1,5 +1,3 @@
-using BelmeRa.BLL.LoggerService;
-using BelmeRa.BLL.Report;
 using BelmeRa.BLL;
 using DevExpress.XtraReports.UI;
 using BelmeRa.Model.Authentication;

@@ -5,7 +5,6 @@ using System.Linq;
 using System.ServiceModel;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraReports.UI;
-using BelmeRa.Dal.Helper;
 using BelmeRa.Model;
 using BelmeRa.Model.Reports;
 using BelmeRa.Report.Helper;

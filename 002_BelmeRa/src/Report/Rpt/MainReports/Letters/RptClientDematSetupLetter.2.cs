@@ -3,7 +3,6 @@ using System.Drawing;
 using System.Collections.Generic;
 using DevExpress.XtraReports.UI;
 using BelmeRa.Model;
-using BelmeRa.Model.Error;
 using System.Linq;
 using System.ServiceModel;
 using BelmeRa.Model.Reports;

@@ -9,21 +9,11 @@ using DevExpress.XtraReports.Parameters;
 using DevExpress.XtraReports.UI;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraPrinting.BarCode;
-using BelmeRa.ApplicationLogic.Resources;
-using BelmeRa.Model.Constants;
-using BelmeRa.BLL.Auth;
-using BelmeRa.BLL.Printing;
 using BelmeRa.Model.Reports;
 using BelmeRa.Model.Authentication;
 using BLLCore = BelmeRa.BLL.CommonServices.CoreBLL;
 using AppControls;
 using System.Windows.Forms;
-using BelmeRa.Model.ClientMasters;
-using BelmeRa.BLL.Masters.CommonBLL;
-using BelmeRa.BLL.Services;
-using BelmeRa.BLL.Addressing;
-using LDCUTIL;
-using BelmeRa.Model.MainTrfCore;
 namespace BelmeRa.Report.Rpt.MainReports.Letters {
 	/// <summary>
 	/// Summary description for RptClientDestatConfirmation.

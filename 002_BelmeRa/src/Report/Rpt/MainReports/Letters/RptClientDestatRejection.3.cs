@@ -6,7 +6,6 @@ using System.Linq;
 using DevExpress.XtraReports.UI;
 
 using BelmeRa.Model.Reports;
-using BelmeRa.Model.Common;
 using DevExpress.XtraPrinting;
 
 #endregion

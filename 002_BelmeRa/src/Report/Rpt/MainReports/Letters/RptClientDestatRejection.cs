@@ -12,13 +12,9 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters {
     using System.Windows;
     using BelmeRa.Model;
     using BelmeRa.Model.Authentication;
-    using BelmeRa.Model.MasCommon;
-    using BelmeRa.Model.Result;
-    using BelmeRa.Model.VoucherDiscipline;
     using BelmeRa.BLL;
     using BelmeRa.Report.Helper;
     using BelmeRa.Model.Reports;
-    using BelmeRa.Bll.Reports;
     
     public partial class RptClientDestatRejection : DevExpress.XtraReports.UI.XtraReport {
         private List<RptClientDestatLettersSC> _objRptList = null;

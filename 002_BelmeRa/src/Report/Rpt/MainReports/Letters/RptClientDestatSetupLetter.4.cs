@@ -6,16 +6,9 @@ using System.Linq;
 using DevExpress.XtraReports.UI;
 using System.Security.Principal;
 
-using BelmeRa.Providers;
-using BelmeRa.Model.Common;
-using BelmeRa.BLL.Reports;
 using BelmeRa.Model.Masters;
-using BelmeRa.Model.Masters.Settings;
-using BelmeRa.Providers.Common.Session;
 using BelmeRa.Model.Reports;
 using System.Data.SqlClient;
-using BelmeRa.BLL.Master;
-using CDSL.Common;
 
 namespace BelmeRa.Report.Rpt.MainReports.Letters
 {

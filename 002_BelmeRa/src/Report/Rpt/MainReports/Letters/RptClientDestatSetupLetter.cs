@@ -15,12 +15,10 @@ using BelmeRa.Model;
 using System.ServiceModel;
 using System.Windows.Forms;
 using Newtonsoft.Json;
-using BelmeRa.Model.Settings;
 using DevExpress.XtraPrinting;
 using DevExpress.Xpf.Docking;
 using Control = System.Windows.Controls.Control;
 using Application = System.Windows.Application;
-using BelmeRa.ESR.Reports.ReportComponent;
 using BelmeRa.Report.Helper;
 
 

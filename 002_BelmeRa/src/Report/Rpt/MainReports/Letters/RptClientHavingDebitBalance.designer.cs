@@ -7,7 +7,6 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters {
     using System.IO;
     using System.Xml.Serialization;
     using BelmeRa.Model.Reports;
-    using BelmeRa.BLL.ReportsBLL;
     using BelmeRa.Report.Helper;
     using System.Linq;
     using System.Windows;

@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using BelmeRa.BLL.Cache;
 using Newtonsoft.Json;
 
 namespace BelmeRa.Report.Rpt.MainReports.Letters {

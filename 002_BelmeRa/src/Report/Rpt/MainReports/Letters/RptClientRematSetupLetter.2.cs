@@ -11,7 +11,6 @@ using DevExpress.XtraPrinting;
 using DevExpress.XtraReports.UI;
 
 using BelmeRa.BLL;
-using BelmeRa.BLL.Helper;
 using BelmeRa.Model;
 using BelmeRa.Model.Reports;
 using BelmeRa.Report.Helper;

@@ -1,11 +1,7 @@
 // The designer part of RptClientRematSetupLetter (its InitializeComponent, which lays out the bands and controls) is not in
 // the source. This is the plainest InitializeComponent that the constructor can call: it builds nothing.
-using BelmeRa.BLL.Dependency;
-using BelmeRa.BLL.Helper;
-using BelmeRa.BLL.iNt;
 using BelmeRa.BLL;
 using BelmeRa.Model.Authentication;
-using BelmeRa.Model.Enum;
 using BelmeRa.Model.Reports;
 using BelmeRa.Model;
 using BelmeRa.Report.Helper;

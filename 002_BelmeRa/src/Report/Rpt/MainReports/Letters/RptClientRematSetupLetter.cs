@@ -3,9 +3,6 @@ using System.ComponentModel;
 using DevExpress.XtraReports.UI;
 using BelmeRa.Model.Authentication;
 using BelmeRa.Model.Reports;
-using BelmeRa.BLL.iNt;
-using BelmeRa.BLL.Dependency;
-using BelmeRa.Model.Enum;
 using BelmeRa.BLL;
 
 namespace BelmeRa.Report.Rpt.MainReports.Letters {

@@ -10,7 +10,6 @@ using DevExpress.XtraPrinting;
 using DevExpress.XtraPrinting.BarCode;
 using DevExpress.XtraReports.UI;
 using BelmeRa.Model;
-using BelmeRa.Model.Helper;
 using BelmeRa.Model.Reports.Letters;
 using BelmeRa.Report.Helper;
 #endregion

@@ -11,7 +11,6 @@ using DevExpress.XtraPrinting;
 using DevExpress.XtraReports.UI;
 using BelmeRa.Model;
 using BelmeRa.Model.Authentication;
-using BelmeRa.Model.DocumentGenerationServices;
 using BelmeRa.Model.Reports;
 using BelmeRa.Report.Helper;
 namespace BelmeRa.Report.Rpt.MainReports.Letters

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraReports.UI;
-using BelmeRa.Common;
 using BelmeRa.Model.Reports;
 using BelmeRa.Report.Helper;
 

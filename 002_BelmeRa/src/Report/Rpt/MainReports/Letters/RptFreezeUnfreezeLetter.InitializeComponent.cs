@@ -1,7 +1,5 @@
 // The designer part of RptFreezeUnfreezeLetter (its InitializeComponent, which lays out the bands and controls) is not in
 // the source. This is the plainest InitializeComponent that the constructor can call: it builds nothing.
-using BelmeRa.Common;
-using BelmeRa.Model.DPKyc;
 using BelmeRa.Model.Reports;
 using BelmeRa.Report.Helper;
 using DevExpress.Utils;

@@ -11,7 +11,6 @@ using System.Drawing.Printing;
 using System.ServiceModel;
 using BelmeRa.Model.Reports;
 using BelmeRa.Report.Helper;
-using BelmeRa.Model.DPKyc;
 
 namespace BelmeRa.Report.Rpt.MainReports.Letters
 {

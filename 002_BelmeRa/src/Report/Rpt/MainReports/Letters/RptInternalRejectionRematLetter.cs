@@ -6,7 +6,6 @@ using System.ServiceModel;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraReports.UI;
 using BelmeRa.Model;
-using BelmeRa.Model.API;
 using BelmeRa.Model.Authentication;
 using BelmeRa.Model.Reports;
 using BelmeRa.Report.Helper;

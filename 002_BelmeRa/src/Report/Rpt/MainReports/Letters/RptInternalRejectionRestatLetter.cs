@@ -13,13 +13,11 @@ using DevExpress.XtraReports.UI;
 using DevExpress.XtraReports.Parameters;
 using System.ServiceModel;
 using BelmeRa.Model;
-using BelmeRa.Model.General;
 using BelmeRa.Model.Authentication;
 using BelmeRa.Model.Transactions;
 using BelmeRa.Model.Reports;
 using BelmeRa.Report.Helper;
 using System.Data;
-using BelmeRa.BLL.ReportBLL;
 using BelmeRa.Report.Rpt.MainReports;
 using Newtonsoft.Json;
 

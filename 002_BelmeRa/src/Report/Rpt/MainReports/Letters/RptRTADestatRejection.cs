@@ -7,7 +7,6 @@ using System.Linq;
 using BelmeRa.Model;
 using BelmeRa.Model.Reports;
 using BelmeRa.Model.Authentication;
-using BelmeRa.ServiceContract.Shared;
 
 namespace BelmeRa.Report.Rpt.MainReports.Letters
 {

@@ -13,7 +13,6 @@ using DevExpress.XtraPrinting;
 using BelmeRa.Model;
 using BelmeRa.Model.Reports;
 using BelmeRa.Model.Authentication;
-using BelmeRa.Model.Helper;
 using BelmeRa.Report.Helper;
 
 namespace BelmeRa.Report.Rpt.MainReports.Letters

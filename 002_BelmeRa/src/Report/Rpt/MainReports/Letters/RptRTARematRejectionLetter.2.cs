@@ -1,5 +1,4 @@
 using DevExpress.XtraReports.UI;
-using BelmeRa.BLL.Master_Set_Up;
 using BelmeRa.Model.Reports;
 using BelmeRa.Report.Helper;
 using System;

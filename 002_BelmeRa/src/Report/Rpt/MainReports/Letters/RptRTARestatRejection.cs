@@ -8,10 +8,7 @@ using System.Linq;
 using System.Text;
 using System.ServiceModel;
 using DevExpress.XtraPrinting;
-using BelmeRa.Model.Enumurations;
-using BelmeRa.Infrastructure;
 using BelmeRa.Report.Helper;
-using BelmeRa.Model.GlobalConstants;
 using BelmeRa.Model.Reports;
 using DevExpress.XtraReports.Parameters;
 

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using DevExpress.XtraReports.UI;
 using DevExpress.XtraPrinting;
-using BelmeRa.BLL.Reports;
 using BelmeRa.Model;
 using DevExpress.XtraPrinting.Drawing;
 using System.Drawing;

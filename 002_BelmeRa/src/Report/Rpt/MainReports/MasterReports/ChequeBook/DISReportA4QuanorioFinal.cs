@@ -1,7 +1,6 @@
 namespace BelmeRa.Report.Rpt.MainReports.MasterReports.ChequeBook
 {
     using DevExpress.XtraReports.UI;
-    using BelmeRa.BLL.BAL.homeBAL;
     using System.ComponentModel;
     using System.Windows.Forms;
 

@@ -1,7 +1,6 @@
 using System;
 using BelmeRa.Model.Reports;
 using BelmeRa.BLL;
-using BelmeRa.Model.Model;
 
 using BelmeRa.Report.Rpt;
 

@@ -1,0 +1,15 @@
+namespace AppControls
+{
+    /// <summary>
+    /// Fixed values the program's screens name on AppControls: the add-state code
+    /// (MyStaticVariables.cAddNew, what GetCurrentFormState returns), the date format, and names
+    /// that stand for themselves (the button panel's element name, the text-file suffix key).
+    /// </summary>
+    public static class MyConstants
+    {
+        public const string CONST_FORMOPERATION_ADD = MyStaticVariables.cAddNew;
+        public const string DateFormatString = MyStaticVariables.StringDateFormat;
+        public const string CONST_FORM_BUTTON_PANEL_ID = nameof(CONST_FORM_BUTTON_PANEL_ID);
+        public const string TextFileExtension = nameof(TextFileExtension);
+    }
+}

@@ -1,0 +1,18 @@
+using AppControls;
+
+namespace BelmeRa
+{
+    /// <summary>
+    /// The form-state codes that Extensions.GetCurrentFormState returns, under the names the
+    /// screens compare them with.
+    /// </summary>
+    public static class FormState
+    {
+        public const string Add = MyStaticVariables.cAddNew;
+        public const string New = MyStaticVariables.cAddNew;
+        public const string NEW = MyStaticVariables.cAddNew;
+        public const string Edit = MyStaticVariables.cUpdate;
+        public const string Delete = MyStaticVariables.cDelete;
+        public const string DELETE = MyStaticVariables.cDelete;
+    }
+}

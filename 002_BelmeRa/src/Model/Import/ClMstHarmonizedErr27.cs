@@ -1,0 +1,12 @@
+using System;
+using System.Collections.Generic;
+using System.Collections.ObjectModel;
+using System.Runtime.Serialization;
+
+namespace BelmeRa.Model.Import
+{
+    [DataContract]
+    public class ClMstHarmonizedErr27 : ModelBase<ClMstHarmonizedErr27>
+    {
+    }
+}
