@@ -23,7 +23,7 @@ namespace BelmeRa
             TypeNameHandling = TypeNameHandling.All
         };
 
-        public static ServiceRequest Serialize(object vObject)
+        public static ServiceRequest Serialize(this object vObject)
         {
             return new ServiceRequest { Data = Compress(vObject) };
         }

@@ -70,13 +70,13 @@ namespace BelmeRa.Admin
             // change their own password.
             if (User.IsDBAUser)
             {
-                mCheckOperator = A.cfe94212e3(4407);
+                mCheckOperator = global::A.cfe94212e3(4407);
                 IsLoading = true;
                 mService.GetUserMenuRolesAsync(mMenuSC.NFIRMNUMBER, BelmeRa.Model.DefaultValue.CurrentUser, mCheckOperator);
             }
             else
             {
-                mCheckOperator = A.cfe94212e3(10297);
+                mCheckOperator = global::A.cfe94212e3(10297);
                 mMenuSC.Username = BelmeRa.Model.DefaultValue.CurrentUser;
                 chkResetPass.IsEnabled = true;
                 TxtPass.IsEnabled = true;
@@ -84,7 +84,7 @@ namespace BelmeRa.Admin
                 GetMenuRoles();
             }
 
-            mMenuSC.IsHeaderTitle = mHead = A.cfe94212e3(589552);
+            mMenuSC.IsHeaderTitle = mHead = global::A.cfe94212e3(589552);
             // Rights stay read-only until Add or Edit enables the grid.
             dgvMenus.IsEnabled = false;
         }
@@ -103,7 +103,7 @@ namespace BelmeRa.Admin
                     MyTabButton mTbt = new MyTabButton();
                     MyTabSeperator mTs = new MyTabSeperator();
 
-                    mTbi.Template = Resources[A.cfe94212e3(587376)] as ControlTemplate;
+                    mTbi.Template = Resources[global::A.cfe94212e3(587376)] as ControlTemplate;
                     mTbi.ContentTemplate = Resources[item.Key] as DataTemplate;
                     mTbi.Content = item.Key;
                     bckStage.Items.Add(mTbi);
@@ -485,7 +485,7 @@ namespace BelmeRa.Admin
 
         private void FnctionalRoleSettingsEnabled(bool IsEnable)
         {
-            MyControlManager.IsEnabled(this, A.cfe94212e3(22440), IsEnable);
+            MyControlManager.IsEnabled(this, global::A.cfe94212e3(22440), IsEnable);
         }
 
         /// <summary>
@@ -495,7 +495,7 @@ namespace BelmeRa.Admin
         {
             SearchPanel.Initialize(mUserList, controlName);
             SearchPanel.grid.Width = 300;
-            SearchPanel.SetColumnVisiblity(A.cfe94212e3(582111), A.cfe94212e3(582128));
+            SearchPanel.SetColumnVisiblity(global::A.cfe94212e3(582111), global::A.cfe94212e3(582128));
             SearchPanel.ShowSearchPanel();
         }
 
@@ -522,7 +522,7 @@ namespace BelmeRa.Admin
                         if (!exist)
                         {
                             e.IsValid = false;
-                            e.ErrorContent = string.Format(A.cfe94212e3(582143));
+                            e.ErrorContent = string.Format(global::A.cfe94212e3(582143));
                         }
                         else
                         {
@@ -541,7 +541,7 @@ namespace BelmeRa.Admin
                         else
                         {
                             e.IsValid = false;
-                            e.ErrorContent = string.Format(A.cfe94212e3(588988));
+                            e.ErrorContent = string.Format(global::A.cfe94212e3(588988));
                         }
                     }
                     if (crudOperations.CurrButtonState != ButtonType.Save)
@@ -551,12 +551,12 @@ namespace BelmeRa.Admin
                             if (!exist)
                             {
                                 e.IsValid = false;
-                                e.ErrorContent = string.Format(A.cfe94212e3(582143));
+                                e.ErrorContent = string.Format(global::A.cfe94212e3(582143));
                             }
                             else
                             {
                                 e.IsValid = true;
-                                _activeCRUD = A.cfe94212e3(582096);
+                                _activeCRUD = global::A.cfe94212e3(582096);
 
                                 // Edit is enabled only on focus loss or explicit validation, not
                                 // on each keystroke.
@@ -597,13 +597,13 @@ namespace BelmeRa.Admin
                 if (!mUserList.Any(sc => sc.Username == Convert.ToString(e.Value)))
                 {
                     e.IsValid = false;
-                    e.ErrorContent = string.Format(A.cfe94212e3(582143));
+                    e.ErrorContent = string.Format(global::A.cfe94212e3(582143));
                     crudOperations.SetEnable(ButtonType.Update, false);
 
                     if (!string.IsNullOrWhiteSpace(Convert.ToString(e.Value)))
                         if (e.UpdateSource == DevExpress.Xpf.Editors.Validation.Native.UpdateEditorSource.LostFocus || e.UpdateSource == DevExpress.Xpf.Editors.Validation.Native.UpdateEditorSource.DoValidate)
                         {
-                            ShowInformation(A.cfe94212e3(589027));
+                            ShowInformation(global::A.cfe94212e3(589027));
                         }
                 }
                 else
@@ -616,7 +616,7 @@ namespace BelmeRa.Admin
                         if (!string.IsNullOrWhiteSpace(Convert.ToString(e.Value)))
                             if (e.UpdateSource == DevExpress.Xpf.Editors.Validation.Native.UpdateEditorSource.LostFocus || e.UpdateSource == DevExpress.Xpf.Editors.Validation.Native.UpdateEditorSource.DoValidate)
                             {
-                                respath = A.cfe94212e3(589165);
+                                respath = global::A.cfe94212e3(589165);
                                 IsLoading = true;
                                 crudOperations.SetEnable(ButtonType.Update, true);
                                 mService.GetUserMenuRolesAsync(mMenuSC.NFIRMNUMBER, mMenuSC.AsOperatorName, mCheckOperator);
@@ -644,11 +644,11 @@ namespace BelmeRa.Admin
                 if (!mUserList.Any(sc => sc.Username == Convert.ToString(e.Value)))
                 {
                     e.IsValid = false;
-                    e.ErrorContent = string.Format(A.cfe94212e3(582143));
+                    e.ErrorContent = string.Format(global::A.cfe94212e3(582143));
                     if (!string.IsNullOrWhiteSpace(Convert.ToString(e.Value)))
                         if (e.UpdateSource == DevExpress.Xpf.Editors.Validation.Native.UpdateEditorSource.LostFocus || e.UpdateSource == DevExpress.Xpf.Editors.Validation.Native.UpdateEditorSource.DoValidate)
                         {
-                            ShowInformation(A.cfe94212e3(589186));
+                            ShowInformation(global::A.cfe94212e3(589186));
                         }
                 }
                 else
@@ -659,7 +659,7 @@ namespace BelmeRa.Admin
                         if (!string.IsNullOrWhiteSpace(Convert.ToString(e.Value)))
                             if (e.UpdateSource == DevExpress.Xpf.Editors.Validation.Native.UpdateEditorSource.LostFocus || e.UpdateSource == DevExpress.Xpf.Editors.Validation.Native.UpdateEditorSource.DoValidate)
                             {
-                                respath = A.cfe94212e3(589328);
+                                respath = global::A.cfe94212e3(589328);
                                 IsLoading = true;
                                 mService.GetUserMenuRolesAsync(mMenuSC.NFIRMNUMBER, mMenuSC.UserProfileName, mCheckOperator);
                             }
@@ -682,7 +682,7 @@ namespace BelmeRa.Admin
         private void SearchPanel_RowSearchedClicked(object sender, RowSearchedArgs e)
         {
             IsSearch = true;
-            if (e.Identity.ToString() == A.cfe94212e3(582096))
+            if (e.Identity.ToString() == global::A.cfe94212e3(582096))
             {
                 // The picked row becomes the data context, so every bound box shows that user's
                 // details.
@@ -690,18 +690,18 @@ namespace BelmeRa.Admin
                 _activeCRUD = e.Identity.ToString();
                 SetFocus(txtUser);
             }
-            else if (e.Identity.ToString() == A.cfe94212e3(589353))
+            else if (e.Identity.ToString() == global::A.cfe94212e3(589353))
             {
-                respath = A.cfe94212e3(589165);
+                respath = global::A.cfe94212e3(589165);
                 IsLoading = true;
                 // The request reads AsOperatorName, which is bound to this box's EditValue.
                 txtOperatorAs.Text = ((MenuSC)e.GridSelectedItem).Username;
                 mService.GetUserMenuRolesAsync(mMenuSC.NFIRMNUMBER, mMenuSC.AsOperatorName, mCheckOperator);
                 SetFocus(txtOperatorAs);
             }
-            else if (e.Identity.ToString() == A.cfe94212e3(589380))
+            else if (e.Identity.ToString() == global::A.cfe94212e3(589380))
             {
-                respath = A.cfe94212e3(589328);
+                respath = global::A.cfe94212e3(589328);
                 IsLoading = true;
                 txtRolesProfile.Text = ((MenuSC)e.GridSelectedItem).Username;
                 mService.GetUserMenuRolesAsync(mMenuSC.NFIRMNUMBER, mMenuSC.UserProfileName, mCheckOperator);
@@ -740,7 +740,7 @@ namespace BelmeRa.Admin
                         if ((string)e.Value != mMenuSC.ConfirmPassword)
                         {
                             e.IsValid = false;
-                            e.ErrorContent = A.cfe94212e3(585132);
+                            e.ErrorContent = global::A.cfe94212e3(585132);
                             return;
                         }
                     }
@@ -769,7 +769,7 @@ namespace BelmeRa.Admin
                         if (mMenuSC.NewPassword != e.Value as string)
                         {
                             e.IsValid = false;
-                            e.ErrorContent = A.cfe94212e3(585282);
+                            e.ErrorContent = global::A.cfe94212e3(585282);
                             return;
                         }
                     }
@@ -842,7 +842,7 @@ namespace BelmeRa.Admin
             {
                 if (chkAccountLocked.IsChecked.Value)
                 {
-                    chkPassExpired.EditValue = A.cfe94212e3(10297);
+                    chkPassExpired.EditValue = global::A.cfe94212e3(10297);
                 }
             }
         }
@@ -853,7 +853,7 @@ namespace BelmeRa.Admin
             {
                 if (chkPassExpired.IsChecked.Value)
                 {
-                    chkAccountLocked.EditValue = A.cfe94212e3(10297);
+                    chkAccountLocked.EditValue = global::A.cfe94212e3(10297);
                 }
             }
         }
@@ -1107,7 +1107,7 @@ namespace BelmeRa.Admin
                 // A roles-profile lookup copies only the rights and keeps each menu's current
                 // authorization and the selected tab. Every other lookup replaces authorization
                 // too and goes back to the first tab.
-                if (respath == A.cfe94212e3(589328))
+                if (respath == global::A.cfe94212e3(589328))
                 {
                     foreach (var item in bckStage.Tabs)
                     {
@@ -1131,17 +1131,17 @@ namespace BelmeRa.Admin
                 // Each user-level check box is driven by the first row only. It is compared with
                 // the same text the save CSV writes for a set flag.
                 string frstr = mcas.Select(mc => mc.lcdbauser).FirstOrDefault();
-                if (frstr == A.cfe94212e3(4407))
+                if (frstr == global::A.cfe94212e3(4407))
                 {
                     chkAdminRoles.EditValue = true;
                 }
 
-                if (mcas.Select(mc => mc.CISDISABLEMASK).FirstOrDefault() == A.cfe94212e3(4407))
+                if (mcas.Select(mc => mc.CISDISABLEMASK).FirstOrDefault() == global::A.cfe94212e3(4407))
                 {
                     chkAccountDisabled.EditValue = true;
                 }
 
-                if (mcas.Select(mc => mc.FunctionalRole).FirstOrDefault() == A.cfe94212e3(4407))
+                if (mcas.Select(mc => mc.FunctionalRole).FirstOrDefault() == global::A.cfe94212e3(4407))
                 {
                     chkFunctionalRole.EditValue = true;
                 }
@@ -1150,7 +1150,7 @@ namespace BelmeRa.Admin
                     chkFunctionalRole.EditValue = false;
                 }
 
-                if (mcas.Select(mc => mc.CSHOWCDSLCHGSINBILL).FirstOrDefault() == A.cfe94212e3(4407))
+                if (mcas.Select(mc => mc.CSHOWCDSLCHGSINBILL).FirstOrDefault() == global::A.cfe94212e3(4407))
                 {
                     chkBillRole.EditValue = true;
                 }
@@ -1163,7 +1163,7 @@ namespace BelmeRa.Admin
 
                 // _activeCRUD is set once a known user has been chosen in the user box or the
                 // search panel. In that case Add is offered and Edit withdrawn.
-                if (_activeCRUD == A.cfe94212e3(582096))
+                if (_activeCRUD == global::A.cfe94212e3(582096))
                 {
                     crudOperations.SetEnable(ButtonType.Add, true);
                     crudOperations.SetEnable(ButtonType.Edit, false);
@@ -1191,7 +1191,7 @@ namespace BelmeRa.Admin
 
             ShowSavedSuccessfully(e.Result);
 
-            if (crudOperations.CurrButtonState.ToString() == A.cfe94212e3(435065))
+            if (crudOperations.CurrButtonState.ToString() == global::A.cfe94212e3(435065))
             {
                 // In this state the user leaves the list and the form is emptied, so a later name
                 // check no longer finds them.
@@ -1203,17 +1203,17 @@ namespace BelmeRa.Admin
                 mMenuSC.Username = null;
                 mMenuSC.AsOperatorName = null;
                 mMenuSC.UserProfileName = null;
-                mMenuSC.ResetPassword = A.cfe94212e3(10297);
+                mMenuSC.ResetPassword = global::A.cfe94212e3(10297);
                 mMenuSC.NewPassword = null;
                 mMenuSC.ConfirmPassword = null;
-                chkAccountLocked.EditValue = A.cfe94212e3(10297);
-                chkPassExpired.EditValue = A.cfe94212e3(10297);
-                chkAdminRoles.EditValue = A.cfe94212e3(10297);
+                chkAccountLocked.EditValue = global::A.cfe94212e3(10297);
+                chkPassExpired.EditValue = global::A.cfe94212e3(10297);
+                chkAdminRoles.EditValue = global::A.cfe94212e3(10297);
 
                 ClearAllMenusRoles();
             }
 
-            if (crudOperations.CurrButtonState.ToString() == A.cfe94212e3(94677))
+            if (crudOperations.CurrButtonState.ToString() == global::A.cfe94212e3(94677))
             {
                 crudOperations.SetEnable(ButtonType.Refresh, true);
                 dgvMenus.IsEnabled = false;
@@ -1298,7 +1298,7 @@ namespace BelmeRa.Admin
             respath = null;
         }
 
-        public string GetTitle() => A.cfe94212e3(589411);
+        public string GetTitle() => global::A.cfe94212e3(589411);
 
 
         public Operations GetCRUDControl()
@@ -1353,7 +1353,7 @@ namespace BelmeRa.Admin
             mobsMenuSC.Add(mMenuSC);
             cboUserGroup.SelectedIndex = 0;
             SetFocus(txtUser);
-            ffstr = A.cfe94212e3(588822);
+            ffstr = global::A.cfe94212e3(588822);
             chkBillRole.IsChecked = true;
             
             return true;
@@ -1375,7 +1375,7 @@ namespace BelmeRa.Admin
                 this.colIsAuthorized.AllowEditing = DefaultBoolean.True;
                 crudOperations.SetEnable(ButtonType.Refresh, true);
                 mMenuSC.IsHeaderTitle = mHead;
-                ffstr = A.cfe94212e3(588841);
+                ffstr = global::A.cfe94212e3(588841);
             }
 
             return true;
@@ -1388,12 +1388,12 @@ namespace BelmeRa.Admin
             string csv = string.Empty;
             // Ten fields per menu. Unlike Save, the flags after the username are the menu's …Col
             // availability flags, not the granted …Role rights.
-            csv = GetSelectedMenus().CSV(mq => MyMethods.GetCSV(new object[] { mq.NFIRMNUMBER, mq.ID, mMenuSC.Username, mq.IsAuthorized ? A.cfe94212e3(4407) : A.cfe94212e3(10297), mq.IsAllCol ? A.cfe94212e3(4407) : A.cfe94212e3(10297), mq.IsAddCol ? A.cfe94212e3(4407) : A.cfe94212e3(10297), mq.IsEditCol ? A.cfe94212e3(4407) : A.cfe94212e3(10297), mq.IsDeleteCol ? A.cfe94212e3(4407) : A.cfe94212e3(10297), mq.IsImportCol ? A.cfe94212e3(4407) : A.cfe94212e3(10297), mq.IsExportCol ? A.cfe94212e3(4407) : A.cfe94212e3(10297) }));
+            csv = GetSelectedMenus().CSV(mq => MyMethods.GetCSV(new object[] { mq.NFIRMNUMBER, mq.ID, mMenuSC.Username, mq.IsAuthorized ? global::A.cfe94212e3(4407) : global::A.cfe94212e3(10297), mq.IsAllCol ? global::A.cfe94212e3(4407) : global::A.cfe94212e3(10297), mq.IsAddCol ? global::A.cfe94212e3(4407) : global::A.cfe94212e3(10297), mq.IsEditCol ? global::A.cfe94212e3(4407) : global::A.cfe94212e3(10297), mq.IsDeleteCol ? global::A.cfe94212e3(4407) : global::A.cfe94212e3(10297), mq.IsImportCol ? global::A.cfe94212e3(4407) : global::A.cfe94212e3(10297), mq.IsExportCol ? global::A.cfe94212e3(4407) : global::A.cfe94212e3(10297) }));
             IsLoading = true;
             if (Company.Current.NDPID == 25100 || Company.Current.NDPID == 56600 || Company.Current.NDPID == 101500 || Company.Current.NDPID == 13300)
             {
-                aduseract(A.cfe94212e3(3611), A.cfe94212e3(3618), A.cfe94212e3(588874));
-                fileimport.WebHandlerUri = ServiceFactory.EFUSUploader(A.cfe94212e3(35693));
+                aduseract(global::A.cfe94212e3(3611), global::A.cfe94212e3(3618), global::A.cfe94212e3(588874));
+                fileimport.WebHandlerUri = ServiceFactory.EFUSUploader(global::A.cfe94212e3(35693));
                 fileimport.Visibility = Visibility.Visible;
                 respoo = string.Empty;
                 respoo = ActionRsp();
@@ -1414,14 +1414,14 @@ namespace BelmeRa.Admin
             // edit, delete, import, export, verify, unverify and other. Each flag is written as
             // one of two fixed texts.
             string csv = string.Empty;
-            csv = GetSelectedMenus().CSV(mq => MyMethods.GetCSV(new object[] { mq.NFIRMNUMBER, mq.ID, mMenuSC.Username, mq.IsAuthorized ? A.cfe94212e3(4407) : A.cfe94212e3(10297), mq.IsAllRole ? A.cfe94212e3(4407) : A.cfe94212e3(10297), mq.IsAddRole ? A.cfe94212e3(4407) : A.cfe94212e3(10297), mq.IsEditRole ? A.cfe94212e3(4407) : A.cfe94212e3(10297), mq.IsDeleteRole ? A.cfe94212e3(4407) : A.cfe94212e3(10297), mq.IsImportRole ? A.cfe94212e3(4407) : A.cfe94212e3(10297), mq.IsExportRole ? A.cfe94212e3(4407) : A.cfe94212e3(10297), mq.IsVerifyRole ? A.cfe94212e3(4407) : A.cfe94212e3(10297), mq.IsUnVerifyRole ? A.cfe94212e3(4407) : A.cfe94212e3(10297), mq.IsOtherRole ? A.cfe94212e3(4407) : A.cfe94212e3(10297) }));
+            csv = GetSelectedMenus().CSV(mq => MyMethods.GetCSV(new object[] { mq.NFIRMNUMBER, mq.ID, mMenuSC.Username, mq.IsAuthorized ? global::A.cfe94212e3(4407) : global::A.cfe94212e3(10297), mq.IsAllRole ? global::A.cfe94212e3(4407) : global::A.cfe94212e3(10297), mq.IsAddRole ? global::A.cfe94212e3(4407) : global::A.cfe94212e3(10297), mq.IsEditRole ? global::A.cfe94212e3(4407) : global::A.cfe94212e3(10297), mq.IsDeleteRole ? global::A.cfe94212e3(4407) : global::A.cfe94212e3(10297), mq.IsImportRole ? global::A.cfe94212e3(4407) : global::A.cfe94212e3(10297), mq.IsExportRole ? global::A.cfe94212e3(4407) : global::A.cfe94212e3(10297), mq.IsVerifyRole ? global::A.cfe94212e3(4407) : global::A.cfe94212e3(10297), mq.IsUnVerifyRole ? global::A.cfe94212e3(4407) : global::A.cfe94212e3(10297), mq.IsOtherRole ? global::A.cfe94212e3(4407) : global::A.cfe94212e3(10297) }));
             // For these four participant IDs the CSV is not sent inline. It is uploaded as a file
             // named by ActionRsp, and the service call is made in
             // UploadControl_FileUploadCompleted with that file name in place of the CSV text.
             if (Company.Current.NDPID == 25100 || Company.Current.NDPID == 56600 || Company.Current.NDPID == 101500 || Company.Current.NDPID == 13300)
             {
-                aduseract(A.cfe94212e3(3611), A.cfe94212e3(3618), A.cfe94212e3(49488));
-                fileimport.WebHandlerUri = ServiceFactory.EFUSUploader(A.cfe94212e3(35693));
+                aduseract(global::A.cfe94212e3(3611), global::A.cfe94212e3(3618), global::A.cfe94212e3(49488));
+                fileimport.WebHandlerUri = ServiceFactory.EFUSUploader(global::A.cfe94212e3(35693));
                 fileimport.Visibility = Visibility.Visible;
                 respoo = string.Empty;
                 respoo = ActionRsp();
@@ -1461,7 +1461,7 @@ namespace BelmeRa.Admin
             }
             else
             {
-                ShowInformation(A.cfe94212e3(588931));
+                ShowInformation(global::A.cfe94212e3(588931));
             }
 
             return true;
@@ -1486,7 +1486,7 @@ namespace BelmeRa.Admin
         /// </summary>
         private string ActionRsp()
         {
-            rspstr = String.Format(A.cfe94212e3(9936), DateTime.Now, Guid.NewGuid().ToString() + A.cfe94212e3(9997));
+            rspstr = String.Format(global::A.cfe94212e3(9936), DateTime.Now, Guid.NewGuid().ToString() + global::A.cfe94212e3(9997));
             return rspstr;
         }
 
@@ -1500,10 +1500,10 @@ namespace BelmeRa.Admin
         /// </summary>
         private void aduseract(string logPrefix, string logName, string logMessage)
         {
-            StreamWriter wr = new StreamWriter(File.Open(AppDomain.CurrentDomain.BaseDirectory + A.cfe94212e3(7512) + logName + Convert.ToDateTime(DateTime.Today.ToString()).ToString(A.cfe94212e3(7551)) + A.cfe94212e3(7568), FileMode.Append, FileAccess.Write, FileShare.ReadWrite));
+            StreamWriter wr = new StreamWriter(File.Open(AppDomain.CurrentDomain.BaseDirectory + global::A.cfe94212e3(7512) + logName + Convert.ToDateTime(DateTime.Today.ToString()).ToString(global::A.cfe94212e3(7551)) + global::A.cfe94212e3(7568), FileMode.Append, FileAccess.Write, FileShare.ReadWrite));
             using (wr)
             {
-                wr.WriteLine(logPrefix + A.cfe94212e3(7419) + Convert.ToDateTime(DateTime.Today.ToString()).ToString(A.cfe94212e3(7434)) + A.cfe94212e3(7455) + Convert.ToDateTime(DateTime.Now.ToString()).ToString(A.cfe94212e3(7472)) + A.cfe94212e3(7489) + logMessage);
+                wr.WriteLine(logPrefix + global::A.cfe94212e3(7419) + Convert.ToDateTime(DateTime.Today.ToString()).ToString(global::A.cfe94212e3(7434)) + global::A.cfe94212e3(7455) + Convert.ToDateTime(DateTime.Now.ToString()).ToString(global::A.cfe94212e3(7472)) + global::A.cfe94212e3(7489) + logMessage);
                 wr.Close();
             }
         }
@@ -1528,7 +1528,7 @@ namespace BelmeRa.Admin
 
                     foreach (FrameworkElement item in bckStage.Tabs)
                     {
-                        if (((BackstageItem)bckStage.Tabs[I]).Content.ToString() == A.cfe94212e3(589450))
+                        if (((BackstageItem)bckStage.Tabs[I]).Content.ToString() == global::A.cfe94212e3(589450))
                         {
                             Tab = (List<MenuSC>)item.Tag;
                             Tab = Tab.Select(ui =>
@@ -1621,7 +1621,7 @@ namespace BelmeRa.Admin
 
         private void UploadControl_FileUploadCompleted(object sender, UploadItemEventArgs e)
         {
-            if (crudOperations.GetCurrentFormState() == A.cfe94212e3(8476))
+            if (crudOperations.GetCurrentFormState() == global::A.cfe94212e3(8476))
             {
                 // respoo must still hold the name given to the uploaded file. Passing it in the
                 // CSV argument tells the service to read the rights from the upload.

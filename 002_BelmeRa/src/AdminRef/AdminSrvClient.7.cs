@@ -215,7 +215,7 @@ namespace BelmeRa.AdminRef {
                         }
                         else
                         {
-                            AdminSrvClient adminClient = ServiceFactory.GetAdminClient();
+                            AdminSrvClient adminClient = ServiceFactory.GetAdminSrvClient();
                             rcvdResponse = adminClient.SaveCDSLAPISettings(aPISettingsSC, vLoginUserName);
                         }
                     }

@@ -231,7 +231,7 @@ namespace BelmeRa.MISReportRef
                         // Unlike the other reports, the remote call here goes through a client
                         // obtained from ServiceFactory, not the owning instance. The completed
                         // event is still raised on the owning instance.
-                        MISReportSrvClient client = ServiceFactory.cbf5dbe31e5395128f3ba3e049602a593();
+                        MISReportSrvClient client = ServiceFactory.GetMISReportSrvClient();
                         c.Response = client.GetDataForDPG1(this.c253e6dbbe71bacb3c39ed3477349ef64);
                     }
                 }

@@ -162,11 +162,11 @@ namespace BelmeRa.MISReportRef {
                             // Unlike most methods here, the remote path calls through the client
                             // from ServiceFactory.CreateIBOMISReportSrvClient rather than this
                             // proxy.
-                            result = (ServiceFactory.CreateIBOMISReportSrvClient().GetDataForDPJ9(oData));
+                            result = (ServiceFactory.GetMISReportSrvClient().GetDataForDPJ9(oData));
                         }
                     }
                     else {
-                        result = (ServiceFactory.CreateIBOMISReportSrvClient().GetDataForDPJ9(oData));
+                        result = (ServiceFactory.GetMISReportSrvClient().GetDataForDPJ9(oData));
                     }
                 }
                 catch (System.Exception ex) {
@@ -225,11 +225,11 @@ namespace BelmeRa.MISReportRef {
                             // The remote path goes through
                             // ServiceFactory.CreateIBOMISReportSrvClient, not this proxy, as in
                             // GetDataForDPJ9Async.
-                            result = (ServiceFactory.CreateIBOMISReportSrvClient().GetDataForAUMReport(oData));
+                            result = (ServiceFactory.GetMISReportSrvClient().GetDataForAUMReport(oData));
                         }
                     }
                     else {
-                        result = (ServiceFactory.CreateIBOMISReportSrvClient().GetDataForAUMReport(oData));
+                        result = (ServiceFactory.GetMISReportSrvClient().GetDataForAUMReport(oData));
                     }
                 }
                 catch (System.Exception ex) {
@@ -288,11 +288,11 @@ namespace BelmeRa.MISReportRef {
                         }
                         else {
                             // The remote path uses the ServiceFactory client, not this proxy.
-                            result = (ServiceFactory.CreateIBOMISReportSrvClient().GetOffmktBuyersRegData(iPartyCategoryCode, sClientName));
+                            result = (ServiceFactory.GetMISReportSrvClient().GetOffmktBuyersRegData(iPartyCategoryCode, sClientName));
                         }
                     }
                     else {
-                        result = (ServiceFactory.CreateIBOMISReportSrvClient().GetOffmktBuyersRegData(iPartyCategoryCode, sClientName));
+                        result = (ServiceFactory.GetMISReportSrvClient().GetOffmktBuyersRegData(iPartyCategoryCode, sClientName));
                     }
                 }
                 catch (System.Exception ex) {

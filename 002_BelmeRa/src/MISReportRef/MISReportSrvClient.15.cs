@@ -26,7 +26,7 @@ namespace BelmeRa.MISReportRef {
                         result.Response = new BLL.MISReports.BuyerDetailsLogBLL(this.c4dd10d732a11c82fb9c8c3d13f0a358a.connectionInfo).GetDPU9Data(this.c8684d409c65fa5db26dc851e234b5de0, this.cf467d1cb46b2b95276c001e8027a026a, this.c3843df4cc3a2dc301834692fa7cd522d, this.cf943fc5fb7daa1a5872607c28e407969);
                     }
                     else {
-                        MISReportSrvClient client = ServiceFactory.CreateMISReportClient();
+                        MISReportSrvClient client = ServiceFactory.GetMISReportSrvClient();
                         result.Response = client.GetDPU9Data(this.c8684d409c65fa5db26dc851e234b5de0, this.cf467d1cb46b2b95276c001e8027a026a, this.c3843df4cc3a2dc301834692fa7cd522d, this.cf943fc5fb7daa1a5872607c28e407969);
                     }
                 }
@@ -92,7 +92,7 @@ namespace BelmeRa.MISReportRef {
                         result.Response = new BLL.MISReports.BuyerDetailsLogBLL(this.Client.connectionInfo).GetDupAndMissingIntRefNos(this.ClientCodeGroupId);
                     }
                     else {
-                        MISReportSrvClient client = ServiceFactory.CreateMISReportClient();
+                        MISReportSrvClient client = ServiceFactory.GetMISReportSrvClient();
                         result.Response = client.GetDupAndMissingIntRefNos(this.ClientCodeGroupId);
                     }
                 }

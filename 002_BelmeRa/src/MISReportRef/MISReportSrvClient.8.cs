@@ -1,15 +1,12 @@
 using BelmeRa.Model;
-using BelmeRa.Model.Common;
 using BelmeRa.Model.MISReports;
-using BelmeRa.Model.Miscellaneous;
-using BelmeRa.Model.ReportRequisition;
 using BelmeRa.Model.Reports;
 using System;
 using System.CodeDom.Compiler;
 using System.Diagnostics;
 using System.ServiceModel;
 using System.Windows;
-using BLL.MISReports;
+using BelmeRa.BLL.MISReports;
 
 namespace BelmeRa.MISReportRef
 {

@@ -3,9 +3,8 @@ using System;
 #region (Using Part)
 using BelmeRa.MISReportRef;
 using BelmeRa.Model;
-using BLL.MISReports;
+using BelmeRa.BLL.MISReports;
 using System.Windows;
-using static BLL.MISReports.MISReportsSrv;
 using BelmeRa.Model.MISReports;
 
 #endregion

@@ -3,14 +3,9 @@ using System.ServiceModel;
 using System.ServiceModel.Activation;
 using System.ComponentModel;
 using BelmeRa.Model;
-using BelmeRa.Model.Common;
-using BelmeRa.BLL.Interface;
-using BelmeRa.Model.Log;
 using BelmeRa.Model.MISReports;
 using BelmeRa.Model.Masters;
-using BelmeRa.Model.VO;
 using BelmeRa.Model.Reports;
-using BelmeRa.BLL.ReportBLL;
 
 
 namespace BelmeRa.MISReportRef {

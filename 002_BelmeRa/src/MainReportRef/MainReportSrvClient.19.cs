@@ -130,9 +130,9 @@ namespace BelmeRa.MainReportRef {
                         new BLL.Reports.ReportTranBLL(this.CurrentUserSC).ExportToExcelForTranState(username, conditionJson, branchId, lastUpdateTime, cultureInfoJson, printDateTime, logo);
                     }
                     else {
-                        // The remote branch goes through ServiceFactory.GetReportService() instead
+                        // The remote branch goes through ServiceFactory.GetMainReportSrvClient() instead
                         // of this client's own operation.
-                        ServiceFactory.GetReportService().ExportToExcelForTranState(username, conditionJson, branchId, lastUpdateTime, cultureInfoJson, printDateTime, logo);
+                        ServiceFactory.GetMainReportSrvClient().ExportToExcelForTranState(username, conditionJson, branchId, lastUpdateTime, cultureInfoJson, printDateTime, logo);
                     }
                 }
                 catch (System.Exception e) {

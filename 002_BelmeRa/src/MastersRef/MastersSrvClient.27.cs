@@ -36,7 +36,7 @@ namespace BelmeRa.MastersRef
                     }
                     else
                     {
-                        MastersSrvClient serviceClient = BelmeRa.Model.Masters.ServiceFactory.LdServiceClient();
+                        MastersSrvClient serviceClient = BelmeRa.Model.Masters.ServiceFactory.GetMastersSrvClient();
                     }
 
                 }
@@ -86,7 +86,7 @@ namespace BelmeRa.MastersRef
                     }
                     else
                     {
-                        MastersSrvClient serviceClient = BelmeRa.Model.Masters.ServiceFactory.LdServiceClient();
+                        MastersSrvClient serviceClient = BelmeRa.Model.Masters.ServiceFactory.GetMastersSrvClient();
                     }
 
                 }
@@ -131,7 +131,7 @@ namespace BelmeRa.MastersRef
                     }
                     else
                     {
-                        MastersSrvClient serviceClient = BelmeRa.Model.Masters.ServiceFactory.LdServiceClient();
+                        MastersSrvClient serviceClient = BelmeRa.Model.Masters.ServiceFactory.GetMastersSrvClient();
                         // The service client is obtained from ServiceFactory on every call. A
                         // failure while creating it or during the call is reported through Error,
                         // the same way as a local failure.
@@ -213,7 +213,7 @@ namespace BelmeRa.MastersRef
                     }
                     else
                     {
-                        MastersSrvClient serviceClient = BelmeRa.Model.Masters.ServiceFactory.LdServiceClient();
+                        MastersSrvClient serviceClient = BelmeRa.Model.Masters.ServiceFactory.GetMastersSrvClient();
                         result = serviceClient.GetNextBookNo(vfirmnumber, vDPLTransPrefix, vDPLTransFromNumber, loginID, frmactname);
                     }
 
@@ -250,7 +250,7 @@ namespace BelmeRa.MastersRef
                     }
                     else
                     {
-                        MastersSrvClient serviceClient = BelmeRa.Model.Masters.ServiceFactory.LdServiceClient();
+                        MastersSrvClient serviceClient = BelmeRa.Model.Masters.ServiceFactory.GetMastersSrvClient();
                         result = serviceClient.GetNextBookNoDetails(vfirmnumber, vDPLTransFromNumber, frmactname, loginID);
                     }
 
@@ -287,7 +287,7 @@ namespace BelmeRa.MastersRef
                     }
                     else
                     {
-                        MastersSrvClient serviceClient = BelmeRa.Model.Masters.ServiceFactory.LdServiceClient();
+                        MastersSrvClient serviceClient = BelmeRa.Model.Masters.ServiceFactory.GetMastersSrvClient();
                         result = serviceClient.GetClientFeeDetails(vfirmnumber, loginID);
                     }
 
@@ -324,7 +324,7 @@ namespace BelmeRa.MastersRef
                     }
                     else
                     {
-                        MastersSrvClient serviceClient = BelmeRa.Model.Masters.ServiceFactory.LdServiceClient();
+                        MastersSrvClient serviceClient = BelmeRa.Model.Masters.ServiceFactory.GetMastersSrvClient();
                         result = serviceClient.GetAllClientDet(vFirmnumber);
                     }
 

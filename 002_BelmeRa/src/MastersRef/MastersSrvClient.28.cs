@@ -26,7 +26,7 @@ namespace BelmeRa.MastersRef {
                     } else {
                         // The remote path gets its client from ServiceFactory rather than using
                         // this instance.
-                        MastersSrvClient service = ServiceFactory.GetMastersClient();
+                        MastersSrvClient service = ServiceFactory.GetMastersSrvClient();
                         completion.result = service.GetClientQueryColumns(c0644522edede8559891175b2eb37d0b0, cb4feee9609c3707f25dc10e35ea9d30c, c6de1477b3b699ec27bc30a3820adfcb8, cba01ec6907fc1604a48655de2cc0d226);
                     }
                 } catch (System.Exception ex) {
@@ -85,7 +85,7 @@ namespace BelmeRa.MastersRef {
                     if (!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase) {
                         completion.result = new BLL.Masters.ClientQueryBLL(client.connectionString).GetQueryClients(queryData, columns, flag);
                     } else {
-                        MastersSrvClient service = ServiceFactory.GetMastersClient();
+                        MastersSrvClient service = ServiceFactory.GetMastersSrvClient();
                         completion.result = service.GetQueryClients(queryData, columns, flag);
                     }
                 } catch (System.Exception ex) {
@@ -127,7 +127,7 @@ namespace BelmeRa.MastersRef {
                     if (!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase) {
                         completion.result = new BLL.Masters.ClientQueryBLL(client.connectionString).GetClientQueryHelp(number, text1, text2, text3);
                     } else {
-                        MastersSrvClient service = ServiceFactory.GetMastersClient();
+                        MastersSrvClient service = ServiceFactory.GetMastersSrvClient();
                         completion.result = service.GetClientQueryHelp(number, text1, text2, text3);
                     }
                 } catch (System.Exception ex) {
@@ -166,7 +166,7 @@ namespace BelmeRa.MastersRef {
                     if (!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase) {
                         completion.result = new BLL.Masters.ClientQueryBLL(client.connectionString).GetDetails(id, key);
                     } else {
-                        MastersSrvClient service = ServiceFactory.GetMastersClient();
+                        MastersSrvClient service = ServiceFactory.GetMastersSrvClient();
                         completion.result = service.GetDetails(id, key);
                     }
                 } catch (System.Exception ex) {
@@ -209,7 +209,7 @@ namespace BelmeRa.MastersRef {
                         BLL.Masters.FeeChargesBLL feeChargesBll = new BLL.Masters.FeeChargesBLL(client.connectionString);
                         completion.result = feeChargesBll.SaveClientFeeDetailsList(feeCharges, value1, value2);
                     } else {
-                        MastersSrvClient service = ServiceFactory.GetMastersClient();
+                        MastersSrvClient service = ServiceFactory.GetMastersSrvClient();
                         completion.result = service.SaveClientFeeDetailsList(feeCharges, value1, value2);
                     }
                 } catch (System.Exception ex) {

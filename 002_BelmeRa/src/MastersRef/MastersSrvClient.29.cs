@@ -24,7 +24,7 @@ namespace BelmeRa.MastersRef {
                     if (ModuleHelper.IsBranchLogin || ModuleHelper.IsCloudDatabase) {
                         // A fresh service client is created for each call rather than reusing the
                         // owning client.
-                        BelmeRa.MastersRef.MastersSrvClient gateClient = ServiceFactory.CreateMastersSrvClient();
+                        BelmeRa.MastersRef.MastersSrvClient gateClient = ServiceFactory.GetMastersSrvClient();
 
                         response = gateClient.GetInitialIncrementalChargeData(c0644522edede8559891175b2eb37d0b0);
                     } else {
@@ -96,7 +96,7 @@ namespace BelmeRa.MastersRef {
                 try {
 
                     if (ModuleHelper.IsBranchLogin || ModuleHelper.IsCloudDatabase) {
-                        BelmeRa.MastersRef.MastersSrvClient gateClient = ServiceFactory.CreateMastersSrvClient();
+                        BelmeRa.MastersRef.MastersSrvClient gateClient = ServiceFactory.GetMastersSrvClient();
 
                         response = gateClient.GetIncrementalChargeData(id, fromDate,
                                                                 toDate, option);
@@ -152,7 +152,7 @@ namespace BelmeRa.MastersRef {
 
                 try {
                     if (ModuleHelper.IsBranchLogin || ModuleHelper.IsCloudDatabase) {
-                        BelmeRa.MastersRef.MastersSrvClient gateClient = ServiceFactory.CreateMastersSrvClient();
+                        BelmeRa.MastersRef.MastersSrvClient gateClient = ServiceFactory.GetMastersSrvClient();
 
                         result = gateClient.SaveIncrementalChargeData(param1, param2
                             , fromDate, toDate, id);
@@ -217,7 +217,7 @@ namespace BelmeRa.MastersRef {
                     // The same routing rule as the other workers applies: branch login or cloud
                     // database means the remote service.
                     if (ModuleHelper.IsBranchLogin || ModuleHelper.IsCloudDatabase) {
-                        BelmeRa.MastersRef.MastersSrvClient gateClient = ServiceFactory.CreateMastersSrvClient();
+                        BelmeRa.MastersRef.MastersSrvClient gateClient = ServiceFactory.GetMastersSrvClient();
 
                         response = gateClient.GetClientInfo(id, param1,
                                                             param2, param3, param4
@@ -267,7 +267,7 @@ namespace BelmeRa.MastersRef {
                 BelmeRa.Model.ServiceResponse response = null;
                 try {
                     if (ModuleHelper.IsBranchLogin || ModuleHelper.IsCloudDatabase) {
-                        BelmeRa.MastersRef.MastersSrvClient gateClient = ServiceFactory.CreateMastersSrvClient();
+                        BelmeRa.MastersRef.MastersSrvClient gateClient = ServiceFactory.GetMastersSrvClient();
 
                         response = gateClient.GetClientCode(id, param1, param2);
                     } else {
@@ -330,7 +330,7 @@ namespace BelmeRa.MastersRef {
                 try {
 
                     if (ModuleHelper.IsBranchLogin || ModuleHelper.IsCloudDatabase) {
-                        BelmeRa.MastersRef.MastersSrvClient gateClient = ServiceFactory.CreateMastersSrvClient();
+                        BelmeRa.MastersRef.MastersSrvClient gateClient = ServiceFactory.GetMastersSrvClient();
 
                         response = gateClient.GetClientInfoType(infoType, id, param1,
                                                             param2, param3, param4
@@ -437,7 +437,7 @@ namespace BelmeRa.MastersRef {
                         response = bll.GetChqBookInwardDet(searchCriteria);
                     } else {
 
-                        BelmeRa.MastersRef.MastersSrvClient gateClient = ServiceFactory.CreateMastersSrvClient();
+                        BelmeRa.MastersRef.MastersSrvClient gateClient = ServiceFactory.GetMastersSrvClient();
 
                         response = gateClient.GetChqBookInwardDet(searchCriteria);
                     }

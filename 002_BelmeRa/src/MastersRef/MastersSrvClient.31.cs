@@ -29,7 +29,7 @@ namespace BelmeRa.MastersRef {
                  {
                  // A new proxy is made for each call, and its synchronous operation runs on the
                  // worker thread, which keeps the network call off the UI thread.
-                 MastersSrvClient client = BelmeRa.ServiceFactory.Create();
+                 MastersSrvClient client = BelmeRa.ServiceFactory.GetMastersSrvClient();
                  invokeRes = client.GetChqBookIssuedTo(branchId, refNo, clientRecId);
                  }
             }
@@ -82,7 +82,7 @@ namespace BelmeRa.MastersRef {
                  }
                  else
                  {
-                 MastersSrvClient client = BelmeRa.ServiceFactory.Create();
+                 MastersSrvClient client = BelmeRa.ServiceFactory.GetMastersSrvClient();
                  invokeRes = client.GetInstructionBookDetails(insBkPara, callingWindow);
                  }
             }
@@ -122,7 +122,7 @@ namespace BelmeRa.MastersRef {
                  }
                  else
                  {
-                 MastersSrvClient client = BelmeRa.ServiceFactory.Create();
+                 MastersSrvClient client = BelmeRa.ServiceFactory.GetMastersSrvClient();
                  invokeRes = client.GetUnusedSlip(branchId, seriescode, statuscode, totalSlips, slipType, callingWindow);
                  }
             }
@@ -162,7 +162,7 @@ namespace BelmeRa.MastersRef {
                  }
                  else
                  {
-                 MastersSrvClient client = BelmeRa.ServiceFactory.Create();
+                 MastersSrvClient client = BelmeRa.ServiceFactory.GetMastersSrvClient();
                  invokeRes = client.GetSlipInfoByNo(branchId, recId, slipNo, slipType, callingWindow);
                  }
             }
@@ -202,7 +202,7 @@ namespace BelmeRa.MastersRef {
                  }
                  else
                  {
-                 MastersSrvClient client = BelmeRa.ServiceFactory.Create();
+                 MastersSrvClient client = BelmeRa.ServiceFactory.GetMastersSrvClient();
                  invokeRes = client.GetClientRecord(insBkPara);
                  }
             }
@@ -242,7 +242,7 @@ namespace BelmeRa.MastersRef {
                  }
                  else
                  {
-                 MastersSrvClient client = BelmeRa.ServiceFactory.Create();
+                 MastersSrvClient client = BelmeRa.ServiceFactory.GetMastersSrvClient();
                  invokeRes = client.GetBranchRecord(insBkPara);
                  }
             }
@@ -282,7 +282,7 @@ namespace BelmeRa.MastersRef {
                  }
                  else
                  {
-                 MastersSrvClient client = BelmeRa.ServiceFactory.Create();
+                 MastersSrvClient client = BelmeRa.ServiceFactory.GetMastersSrvClient();
                  invokeRes = client.GetPOARecord(insBkPara);
                  }
             }
@@ -322,7 +322,7 @@ namespace BelmeRa.MastersRef {
                 }
                 else
                 {
-                MastersSrvClient client = BelmeRa.ServiceFactory.Create();
+                MastersSrvClient client = BelmeRa.ServiceFactory.GetMastersSrvClient();
                 invokeRes = client.GetBranchToClient(branchId, tempId);
                 }
             }
@@ -362,7 +362,7 @@ namespace BelmeRa.MastersRef {
                  }
                  else
                  {
-                 MastersSrvClient client = BelmeRa.ServiceFactory.Create();
+                 MastersSrvClient client = BelmeRa.ServiceFactory.GetMastersSrvClient();
                  invokeRes = client.CheckInternalRefNo(branchId, internalRefNo);
                  }
             }

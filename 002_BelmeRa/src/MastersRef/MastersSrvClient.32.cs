@@ -73,7 +73,7 @@ namespace BelmeRa.MastersRef {
                         completion.result = new BelmeRa.BLL.Masters.ClientBLL(client.localConnection).GetClientDetails(countryType, customerId, internalRefNo, regAddIssueId, regCityCode, regDistCode, regPincode, windowType);
                     }
                     else {
-                        MastersSrvClient remoteClient = BelmeRa.ServiceFactory.GetMastersClient();
+                        MastersSrvClient remoteClient = BelmeRa.ServiceFactory.GetMastersSrvClient();
                         completion.result = remoteClient.GetClientDetails(countryType, customerId, internalRefNo, regAddIssueId, regCityCode, regDistCode, regPincode, windowType);
                     }
                 }
@@ -133,7 +133,7 @@ namespace BelmeRa.MastersRef {
                         completion.result = new BelmeRa.BLL.Masters.ClientBLL(client.localConnection).GetMainNomineeDetails(conType, customerId);
                     }
                     else {
-                        BelmeRa.ServiceFactory.GetMastersClient();
+                        BelmeRa.ServiceFactory.GetMastersSrvClient();
                         completion.result = client.GetMainNomineeDetails(conType, customerId);
                     }
                 }
@@ -189,7 +189,7 @@ namespace BelmeRa.MastersRef {
                         completion.result = new BelmeRa.BLL.Masters.ClientBLL(client.localConnection).GetRevertDetails(conType, customerId, distinctiveFromNo, distinctiveToNo);
                     }
                     else {
-                        MastersSrvClient remoteClient = BelmeRa.ServiceFactory.GetMastersClient();
+                        MastersSrvClient remoteClient = BelmeRa.ServiceFactory.GetMastersSrvClient();
                         completion.result = remoteClient.GetRevertDetails(conType, customerId, distinctiveFromNo, distinctiveToNo);
                     }
                 }
@@ -234,7 +234,7 @@ namespace BelmeRa.MastersRef {
                         completion.result = new BelmeRa.BLL.Masters.ClientBLL(client.localConnection).GetBankDetails();
                     }
                     else {
-                        MastersSrvClient remoteClient = BelmeRa.ServiceFactory.GetMastersClient();
+                        MastersSrvClient remoteClient = BelmeRa.ServiceFactory.GetMastersSrvClient();
                         completion.result = remoteClient.GetBankDetails();
                     }
                 }
@@ -281,7 +281,7 @@ namespace BelmeRa.MastersRef {
                         completion.result = new BelmeRa.BLL.Masters.ClientBLL(client.localConnection).CheckBankDetails(sqlParam);
                     }
                     else {
-                        MastersSrvClient remoteClient = BelmeRa.ServiceFactory.GetMastersClient();
+                        MastersSrvClient remoteClient = BelmeRa.ServiceFactory.GetMastersSrvClient();
                         completion.result = remoteClient.CheckBankDetails(sqlParam);
                     }
                 }
@@ -328,7 +328,7 @@ namespace BelmeRa.MastersRef {
                         completion.result = new BelmeRa.BLL.Masters.ClientBLL(client.localConnection).GetDefaultOnAdd(conType);
                     }
                     else {
-                        MastersSrvClient remoteClient = BelmeRa.ServiceFactory.GetMastersClient();
+                        MastersSrvClient remoteClient = BelmeRa.ServiceFactory.GetMastersSrvClient();
                         completion.result = remoteClient.GetDefaultOnAdd(conType);
                     }
                 }
@@ -384,7 +384,7 @@ namespace BelmeRa.MastersRef {
                         completion.result = new BelmeRa.BLL.Masters.ClientBLL(client.localConnection).SaveClientDetails(clientParams, actionNo, customerId);
                     }
                     else {
-                        MastersSrvClient remoteClient = BelmeRa.ServiceFactory.GetMastersClient();
+                        MastersSrvClient remoteClient = BelmeRa.ServiceFactory.GetMastersSrvClient();
                         completion.result = remoteClient.SaveClientDetails(clientParams, actionNo, customerId);
                     }
                 }
@@ -440,7 +440,7 @@ namespace BelmeRa.MastersRef {
                         completion.result = new BelmeRa.BLL.Masters.ClientBLL(client.localConnection).IsValidPanCard(conType, panCard);
                     }
                     else {
-                        MastersSrvClient remoteClient = BelmeRa.ServiceFactory.GetMastersClient();
+                        MastersSrvClient remoteClient = BelmeRa.ServiceFactory.GetMastersSrvClient();
                         completion.result = remoteClient.IsValidPanCard(conType, panCard);
                     }
                 }

@@ -34,7 +34,7 @@ namespace BelmeRa.MastersRef {
                     }
                     else
                     {
-                        var proxy = ServiceFactory.c7017b47bc94cc3a2abe26bcbcb0cd30e();
+                        var proxy = ServiceFactory.GetMastersSrvClient();
                         state.Result = proxy.GetReasonCode();
                     }
                 }
@@ -117,7 +117,7 @@ namespace BelmeRa.MastersRef {
                     }
                     else
                     {
-                        var proxy = ServiceFactory.c7017b47bc94cc3a2abe26bcbcb0cd30e();
+                        var proxy = ServiceFactory.GetMastersSrvClient();
                         state.Result = proxy.CheckReasonCode(HolderDetail);
                     }
                 }
@@ -181,7 +181,7 @@ namespace BelmeRa.MastersRef {
                     }
                     else
                     {
-                        var proxy = ServiceFactory.c7017b47bc94cc3a2abe26bcbcb0cd30e();
+                        var proxy = ServiceFactory.GetMastersSrvClient();
                         proxy.ExportToExcelForClientMasterSetup(Argument1, Argument2, Argument3, Argument4);
                     }
                 }
@@ -250,7 +250,7 @@ namespace BelmeRa.MastersRef {
                     }
                     else
                     {
-                        var proxy = ServiceFactory.c7017b47bc94cc3a2abe26bcbcb0cd30e();
+                        var proxy = ServiceFactory.GetMastersSrvClient();
                         state.Result = proxy.CheckDuplicateMobileNoAndEmailID(Id, Argument1, Argument2, Argument3);
                     }
                 }
@@ -317,7 +317,7 @@ namespace BelmeRa.MastersRef {
                     }
                     else
                     {
-                        var proxy = ServiceFactory.c7017b47bc94cc3a2abe26bcbcb0cd30e();
+                        var proxy = ServiceFactory.GetMastersSrvClient();
                         state.Result = proxy.SaveClientModify(ClientParam, Id, Argument1, Argument2);
                     }
                 }
@@ -382,7 +382,7 @@ namespace BelmeRa.MastersRef {
                     }
                     else
                     {
-                        var proxy = ServiceFactory.c7017b47bc94cc3a2abe26bcbcb0cd30e();
+                        var proxy = ServiceFactory.GetMastersSrvClient();
                         state.Result = proxy.GetSubFamilyDetails(Id);
                     }
                 }
@@ -444,7 +444,7 @@ namespace BelmeRa.MastersRef {
                     }
                     else
                     {
-                        var proxy = ServiceFactory.c7017b47bc94cc3a2abe26bcbcb0cd30e();
+                        var proxy = ServiceFactory.GetMastersSrvClient();
                         state.Result = proxy.SaveSubFamilyMasterDetails(SubFamily, Argument);
                     }
                 }
@@ -508,7 +508,7 @@ namespace BelmeRa.MastersRef {
                     }
                     else
                     {
-                        var proxy = ServiceFactory.c7017b47bc94cc3a2abe26bcbcb0cd30e();
+                        var proxy = ServiceFactory.GetMastersSrvClient();
                         state.Result = proxy.GetCourierMasterDetails();
                     }
                 }
@@ -573,7 +573,7 @@ namespace BelmeRa.MastersRef {
                     }
                     else
                     {
-                        var proxy = ServiceFactory.c7017b47bc94cc3a2abe26bcbcb0cd30e();
+                        var proxy = ServiceFactory.GetMastersSrvClient();
                         state.Result = proxy.SaveCourierDetails(Courier, Argument);
                     }
                 }

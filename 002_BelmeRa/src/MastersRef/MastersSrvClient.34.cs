@@ -28,12 +28,12 @@ namespace BelmeRa.MastersRef {
                         }
                         else
                         {
-                            MastersSrvClient client = ServiceFactory.GetMasterClient();
+                            MastersSrvClient client = ServiceFactory.GetMastersSrvClient();
                             retValue = client.GetFamilyDetails(OrgId);
                         }
                     }
                     else {
-                    MastersSrvClient client = ServiceFactory.GetMasterClient();
+                    MastersSrvClient client = ServiceFactory.GetMastersSrvClient();
                     retValue = client.GetFamilyDetails(OrgId);
                     }
                 }
@@ -73,12 +73,12 @@ namespace BelmeRa.MastersRef {
                         }
                         else
                         {
-                            MastersSrvClient client = ServiceFactory.GetMasterClient();
+                            MastersSrvClient client = ServiceFactory.GetMastersSrvClient();
                             retValue = client.SaveFamilyMasterDetails(familyMasterSC, ClientDate);
                         }
                     }
                     else { 
-                    MastersSrvClient client = ServiceFactory.GetMasterClient();
+                    MastersSrvClient client = ServiceFactory.GetMastersSrvClient();
                     retValue = client.SaveFamilyMasterDetails(familyMasterSC, ClientDate);
                     }
                 }
@@ -115,12 +115,12 @@ namespace BelmeRa.MastersRef {
                         }
                         else
                         {
-                            MastersSrvClient client = ServiceFactory.GetMasterClient();
+                            MastersSrvClient client = ServiceFactory.GetMastersSrvClient();
                             retValue = client.GetZoneDetails(OrgId);
                         }
                     }
                     else {
-                    MastersSrvClient client = ServiceFactory.GetMasterClient();
+                    MastersSrvClient client = ServiceFactory.GetMastersSrvClient();
                     retValue = client.GetZoneDetails(OrgId);
                     }
                 }
@@ -158,12 +158,12 @@ namespace BelmeRa.MastersRef {
                         }
                         else
                         {
-                            MastersSrvClient client = ServiceFactory.GetMasterClient();
+                            MastersSrvClient client = ServiceFactory.GetMastersSrvClient();
                             retValue = client.SaveZoneDetails(zoneMasterSC, ClientDate);
                         }
                     }
                     else { 
-                    MastersSrvClient client = ServiceFactory.GetMasterClient();
+                    MastersSrvClient client = ServiceFactory.GetMastersSrvClient();
                     retValue = client.SaveZoneDetails(zoneMasterSC, ClientDate);
                     }
                 }
@@ -200,12 +200,12 @@ namespace BelmeRa.MastersRef {
                         }
                         else
                         {
-                            MastersSrvClient client = ServiceFactory.GetMasterClient();
+                            MastersSrvClient client = ServiceFactory.GetMastersSrvClient();
                             retValue = client.GetRegionDetails(OrgId);
                         }
                     }
                     else { 
-                    MastersSrvClient client = ServiceFactory.GetMasterClient();
+                    MastersSrvClient client = ServiceFactory.GetMastersSrvClient();
                     retValue = client.GetRegionDetails(OrgId);
                     }
                 }
@@ -243,12 +243,12 @@ namespace BelmeRa.MastersRef {
                         }
                         else
                         {
-                            MastersSrvClient client = ServiceFactory.GetMasterClient();
+                            MastersSrvClient client = ServiceFactory.GetMastersSrvClient();
                             retValue = client.SaveRegionDetails(regionMasterSC, ClientDate);
                         }
                     }
                     else { 
-                    MastersSrvClient client = ServiceFactory.GetMasterClient();
+                    MastersSrvClient client = ServiceFactory.GetMastersSrvClient();
                     retValue = client.SaveRegionDetails(regionMasterSC, ClientDate);
                     }
                 }
@@ -286,12 +286,12 @@ namespace BelmeRa.MastersRef {
                         }
                         else
                         {
-                            MastersSrvClient client = ServiceFactory.GetMasterClient();
+                            MastersSrvClient client = ServiceFactory.GetMastersSrvClient();
                             retValue = client.GetStopSlip(out csmrText, stopSlipParamSC);
                         }
                     }
                     else { 
-                    MastersSrvClient client = ServiceFactory.GetMasterClient();
+                    MastersSrvClient client = ServiceFactory.GetMastersSrvClient();
                     retValue = client.GetStopSlip(out csmrText, stopSlipParamSC);
                     }
                 }
@@ -330,12 +330,12 @@ namespace BelmeRa.MastersRef {
                         }
                         else
                         {
-                            MastersSrvClient client = ServiceFactory.GetMasterClient();
+                            MastersSrvClient client = ServiceFactory.GetMastersSrvClient();
                             retValue = client.GetAllStoppedSlip(OrgId, ApplicaitonType);
                         }
                     }
                     else { 
-                    MastersSrvClient client = ServiceFactory.GetMasterClient();
+                    MastersSrvClient client = ServiceFactory.GetMastersSrvClient();
                     retValue = client.GetAllStoppedSlip(OrgId, ApplicaitonType);
                     }
                 }
@@ -372,7 +372,7 @@ namespace BelmeRa.MastersRef {
                         Masters.StopDestroySlipBLL(this.PSCUR).GetAllInstructions(slipInfoSC, OrgId, Branch_ID, ApplicaitonType);
                     }
                     else { 
-                    MastersSrvClient client = ServiceFactory.GetMasterClient();
+                    MastersSrvClient client = ServiceFactory.GetMastersSrvClient();
                     retValue = client.GetAllInstruction(slipInfoSC, OrgId, Branch_ID, ApplicaitonType);
                     }
                 }

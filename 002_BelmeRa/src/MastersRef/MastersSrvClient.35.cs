@@ -78,7 +78,7 @@ namespace BelmeRa.MastersRef
                     {
                         // In remote mode a client comes from ServiceFactory on each run, and the
                         // call blocks this background thread until the service replies.
-                        MastersSrvClient masterClient = ServiceFactory.GetMastersClient();
+                        MastersSrvClient masterClient = ServiceFactory.GetMastersSrvClient();
                         result.Response = masterClient.StopCheck(Parameters, SlipNo, SlipCount, Reason);
                     }
                 }
@@ -143,7 +143,7 @@ namespace BelmeRa.MastersRef
                     }
                     else
                     {
-                        MastersSrvClient masterClient = ServiceFactory.GetMastersClient();
+                        MastersSrvClient masterClient = ServiceFactory.GetMastersSrvClient();
                         result.Response = masterClient.GetCancelComboList();
                     }
                 }
@@ -206,7 +206,7 @@ namespace BelmeRa.MastersRef
                     }
                     else
                     {
-                        MastersSrvClient masterClient = ServiceFactory.GetMastersClient();
+                        MastersSrvClient masterClient = ServiceFactory.GetMastersSrvClient();
                         result.Response = masterClient.GetStoppedSlipToRevoke(ClientId, WindowType);
                     }
                 }
@@ -272,7 +272,7 @@ namespace BelmeRa.MastersRef
                     }
                     else
                     {
-                        MastersSrvClient masterClient = ServiceFactory.GetMastersClient();
+                        MastersSrvClient masterClient = ServiceFactory.GetMastersSrvClient();
                         result.Response = masterClient.SaveClientSlipToRevoke(ClientId, SlipNo, Remarks, WindowType);
                     }
                 }
@@ -335,7 +335,7 @@ namespace BelmeRa.MastersRef
                     }
                     else
                     {
-                        MastersSrvClient masterClient = ServiceFactory.GetMastersClient();
+                        MastersSrvClient masterClient = ServiceFactory.GetMastersSrvClient();
                         result.Response = masterClient.GetVoucherDetails(Id, VoucherNo, VoucherType);
                     }
                 }
@@ -399,7 +399,7 @@ namespace BelmeRa.MastersRef
                     }
                     else
                     {
-                        MastersSrvClient masterClient = ServiceFactory.GetMastersClient();
+                        MastersSrvClient masterClient = ServiceFactory.GetMastersSrvClient();
                         result.Response = masterClient.SaveVoucherDetails(Voucher, Mode, VoucherType);
                     }
                 }
@@ -458,7 +458,7 @@ namespace BelmeRa.MastersRef
                     }
                     else
                     {
-                        MastersSrvClient masterClient = ServiceFactory.GetMastersClient();
+                        MastersSrvClient masterClient = ServiceFactory.GetMastersSrvClient();
                         result.Response = masterClient.GetGeneralAccounts(Id);
                     }
                 }
@@ -519,7 +519,7 @@ namespace BelmeRa.MastersRef
                     }
                     else
                     {
-                        MastersSrvClient masterClient = ServiceFactory.GetMastersClient();
+                        MastersSrvClient masterClient = ServiceFactory.GetMastersSrvClient();
                         result.Response = masterClient.SaveGeneralAccounts(Account, Mode);
                     }
                 }

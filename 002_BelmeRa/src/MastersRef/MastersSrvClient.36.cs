@@ -30,7 +30,7 @@ namespace BelmeRa.MastersRef {
                     } else {
                         // The remote call goes through the client returned by ServiceFactory, not
                         // through this instance.
-                        MastersSrvClient client = Service.ServiceFactory.GetMasters();
+                        MastersSrvClient client = Service.ServiceFactory.GetMastersSrvClient();
                         retValue = client.GetBoVerifyUnverify(branchId, pfxPass, windowType);
                     }
                 } catch (System.Exception exception) {
@@ -72,7 +72,7 @@ namespace BelmeRa.MastersRef {
                     if (!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase) {
                         retValue = new BelmeRa.BLL.Masters.BoVerifyUnverifyBLL(this.LoggedinUserDetail).SaveBoVerifyUnverify(branchId, windowType, BoData);
                     } else {
-                        MastersSrvClient client = Service.ServiceFactory.GetMasters();
+                        MastersSrvClient client = Service.ServiceFactory.GetMastersSrvClient();
                         retValue = client.SaveBoVerifyUnverify(branchId, windowType, BoData);
                     }
                 } catch (System.Exception exception) {
@@ -107,7 +107,7 @@ namespace BelmeRa.MastersRef {
                         // verification, with branchId, fileName and path passed on unchanged.
                         retValue = new BelmeRa.BLL.Masters.BoVerifyUnverifyBLL(this.LoggedinUserDetail).GetCDSLSign(branchId, fileName, path);
                     } else {
-                        MastersSrvClient client = Service.ServiceFactory.GetMasters();
+                        MastersSrvClient client = Service.ServiceFactory.GetMastersSrvClient();
                         retValue = client.GetCDSLSign(branchId, fileName, path);
                     }
                 } catch (System.Exception exception) {
@@ -145,7 +145,7 @@ namespace BelmeRa.MastersRef {
                         // calls.
                         retValue = new BelmeRa.BLL.Masters.HolidayMasterBLL(this.LoggedinUserDetail).GetHolidayDetails(Year, holidayName, Dates, ref msgString);
                     } else {
-                        MastersSrvClient client = Service.ServiceFactory.GetMasters();
+                        MastersSrvClient client = Service.ServiceFactory.GetMastersSrvClient();
                         retValue = client.GetHolidayDetails(out msgString, Year, holidayName, Dates);
                     }
                 }
@@ -183,7 +183,7 @@ namespace BelmeRa.MastersRef {
                     if (!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase) {
                         retValue = new BelmeRa.BLL.Masters.HolidayMasterBLL(this.LoggedinUserDetail).SaveHolidayDetails(actionMode, holidayMasterSC);
                     } else {
-                        MastersSrvClient client = Service.ServiceFactory.GetMasters();
+                        MastersSrvClient client = Service.ServiceFactory.GetMastersSrvClient();
                         retValue = client.saveHolidayDetails(actionMode, holidayMasterSC);
                     }
                 }
@@ -219,7 +219,7 @@ namespace BelmeRa.MastersRef {
                         // the paging and filtering.
                         retValue = new BelmeRa.BLL.Masters.RemissierMasterBLL(this.LoggedinUserDetail).GetRemissiers(offSet, filter);
                     } else {
-                        MastersSrvClient client = Service.ServiceFactory.GetMasters();
+                        MastersSrvClient client = Service.ServiceFactory.GetMastersSrvClient();
                         retValue = client.GetRemissiers(offSet, filter);
                     }
                 }
@@ -254,7 +254,7 @@ namespace BelmeRa.MastersRef {
                     if (!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase) {
                         retValue = new BelmeRa.BLL.Masters.RemissierMasterBLL(this.LoggedinUserDetail).SaveRemissiers(actionMode, remissierMasterSC);
                     } else {
-                        MastersSrvClient client = Service.ServiceFactory.GetMasters();
+                        MastersSrvClient client = Service.ServiceFactory.GetMastersSrvClient();
                         retValue = client.SaveRemissiers(actionMode, remissierMasterSC);
                     }
                 }
@@ -290,7 +290,7 @@ namespace BelmeRa.MastersRef {
                         // path.
                         retValue = new BelmeRa.BLL.Masters.ViewBLL(this.LoggedinUserDetail).GetViewDetails(viewType);
                     } else {
-                        BelmeRa.MastersRef.MastersSrvClient client = Service.ServiceFactory.GetMasters();
+                        BelmeRa.MastersRef.MastersSrvClient client = Service.ServiceFactory.GetMastersSrvClient();
                         retValue = client.GetViewDetails(viewType);
                     }
                 }
@@ -326,7 +326,7 @@ namespace BelmeRa.MastersRef {
                         // Both take the same rtaId.
                         retValue = new BelmeRa.BLL.Masters.RTABLL(this.LoggedinUserDetail).GetRTA(rtaId);
                     } else {
-                        MastersSrvClient client = Service.ServiceFactory.GetMasters();
+                        MastersSrvClient client = Service.ServiceFactory.GetMastersSrvClient();
                         retValue = client.GetRTADetails(rtaId);
                     }
                 }

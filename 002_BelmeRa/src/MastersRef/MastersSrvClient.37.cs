@@ -23,7 +23,7 @@ namespace BelmeRa.MastersRef {
                 ServiceResponse taskResult = null;
                 try
                 {
-                    MastersSrv cClient = ServiceFactory.GetService();
+                    MastersSrv cClient = ServiceFactory.GetMastersSrvClient();
                     taskResult = cClient.GetRTADetails(year);
                 }
                 catch (Exception ex)
@@ -73,7 +73,7 @@ namespace BelmeRa.MastersRef {
                     {
                         // A service channel is fetched on each request instead of being held on
                         // the client.
-                        MastersSrv cClient = ServiceFactory.GetService();
+                        MastersSrv cClient = ServiceFactory.GetMastersSrvClient();
                         taskResult = cClient.GetISINDetails(isin, year);
                     }
                 }
@@ -112,7 +112,7 @@ namespace BelmeRa.MastersRef {
                     }
                     else
                     {
-                        MastersSrv cClient = ServiceFactory.GetService();
+                        MastersSrv cClient = ServiceFactory.GetMastersSrvClient();
                         taskResult = cClient.GetClosingRates(idtFrom, idtTo, rType, workDate);
                     }
                 }
@@ -197,7 +197,7 @@ namespace BelmeRa.MastersRef {
                     {
                         // The remote path uses the same service operation as GetISINDetailsAsync,
                         // so both methods return the same shape of response from the service.
-                        MastersSrv cClient = ServiceFactory.GetService();
+                        MastersSrv cClient = ServiceFactory.GetMastersSrvClient();
                         taskResult = cClient.GetISINDetails(isin, year);
                     }
                 }
@@ -236,7 +236,7 @@ namespace BelmeRa.MastersRef {
                     }
                     else
                     {
-                        MastersSrv cClient = ServiceFactory.GetService();
+                        MastersSrv cClient = ServiceFactory.GetMastersSrvClient();
                         taskResult = cClient.GetClosingRatesNew(idtFrom, idtTo);
                     }
                 }
@@ -313,7 +313,7 @@ namespace BelmeRa.MastersRef {
                     }
                     else
                     {
-                        MastersSrv cClient = ServiceFactory.GetService();
+                        MastersSrv cClient = ServiceFactory.GetMastersSrvClient();
                         taskResult = cClient.GetRemissierCharges(year, bType);
                     }
                 }
@@ -356,7 +356,7 @@ namespace BelmeRa.MastersRef {
                     {
                         // This remote path takes its client from ServiceFactory, unlike the two
                         // closing-rate saves.
-                        MastersSrv service = ServiceFactory.GetService();
+                        MastersSrv service = ServiceFactory.GetMastersSrvClient();
                         taskResult = service.SaveRemissierCharges(closingRates, userLogin);
                     }
                 }

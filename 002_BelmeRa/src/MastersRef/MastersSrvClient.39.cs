@@ -24,7 +24,7 @@ namespace BelmeRa.MastersRef {
                     } else {
                         // A separate client from ServiceFactory makes the remote call. This
                         // instance only schedules the work and reports the outcome.
-                        MastersSrvClient client = ServiceFactory.CreateMastersSrvClient();
+                        MastersSrvClient client = ServiceFactory.GetMastersSrvClient();
                         result = client.GetGroupMaster(GroupId);
                     }
                 } catch (System.Exception ex) {
@@ -63,7 +63,7 @@ namespace BelmeRa.MastersRef {
                     if (!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase) {
                         result = new BLL.Masters.GroupMasterBLL(this.connectionString).SaveGroupMaster(groupMaster, userName);
                     } else {
-                        MastersSrvClient client = ServiceFactory.CreateMastersSrvClient();
+                        MastersSrvClient client = ServiceFactory.GetMastersSrvClient();
                         result = client.SaveGroupMaster(groupMaster, userName);
                     }
                 } catch (System.Exception ex) {
@@ -89,7 +89,7 @@ namespace BelmeRa.MastersRef {
                     if (!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase) {
                         result = new BLL.Masters.DebarredEntityMasterBLL(this.connectionString).GetDebarredEntityMaster(EntityMasterId);
                     } else {
-                        MastersSrvClient client = ServiceFactory.CreateMastersSrvClient();
+                        MastersSrvClient client = ServiceFactory.GetMastersSrvClient();
                         result = client.GetDebarredEntityMaster(EntityMasterId);
                     }
                 } catch (System.Exception ex) {
@@ -115,7 +115,7 @@ namespace BelmeRa.MastersRef {
                     if (!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase) {
                         result = new BLL.Masters.DebarredEntityMasterBLL(this.connectionString).SaveDebarredEntityMaster(debarredEntityMaster, userName);
                     } else {
-                        MastersSrvClient client = ServiceFactory.CreateMastersSrvClient();
+                        MastersSrvClient client = ServiceFactory.GetMastersSrvClient();
                         result = client.SaveDebarredEntityMaster(debarredEntityMaster, userName);
                     }
                 } catch (System.Exception ex) {
@@ -142,7 +142,7 @@ namespace BelmeRa.MastersRef {
                     if (!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase) {
                         result = new BLL.Masters.DebarredEntityMasterBLL(this.connectionString).ImportDebarred(debarredEntityMaster);
                     } else {
-                        MastersSrvClient client = ServiceFactory.CreateMastersSrvClient();
+                        MastersSrvClient client = ServiceFactory.GetMastersSrvClient();
                         result = client.ImportDebarred(debarredEntityMaster);
                     }
                 } catch (System.Exception ex) {
@@ -168,7 +168,7 @@ namespace BelmeRa.MastersRef {
                     if (!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase) {
                         result = new BLL.Masters.SMSMessageMasterBLL(this.connectionString).GetSMSMessageMaster();
                     } else {
-                        MastersSrvClient client = ServiceFactory.CreateMastersSrvClient();
+                        MastersSrvClient client = ServiceFactory.GetMastersSrvClient();
                         result = client.GetSMSMessageMaster();
                     }
                 } catch (System.Exception ex) {
@@ -195,7 +195,7 @@ namespace BelmeRa.MastersRef {
                     if (!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase) {
                         result = new BLL.Masters.SMSMessageMasterBLL(this.connectionString).SaveSMSMessageMaster(sMSMessageMaster, userName);
                     } else {
-                        MastersSrvClient client = ServiceFactory.CreateMastersSrvClient();
+                        MastersSrvClient client = ServiceFactory.GetMastersSrvClient();
                         result = client.SaveSMSMessageMaster(sMSMessageMaster, userName);
                     }
                 } catch (System.Exception ex) {
@@ -222,7 +222,7 @@ namespace BelmeRa.MastersRef {
                     if (!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase) {
                         result = new BLL.Masters.LetterReportMessageBLL(this.connectionString).GetReportMsgList(letterReportMessage);
                     } else {
-                        MastersSrvClient client = ServiceFactory.CreateMastersSrvClient();
+                        MastersSrvClient client = ServiceFactory.GetMastersSrvClient();
                         result = client.GetReportMsgList(letterReportMessage);
                     }
                 } catch (System.Exception ex) {
@@ -248,7 +248,7 @@ namespace BelmeRa.MastersRef {
                     if (!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase) {
                         result = new BLL.Masters.LetterReportMessageBLL(this.connectionString).SaveReportMsgList(letterReportMessage, userName);
                     } else {
-                        MastersSrvClient client = ServiceFactory.CreateMastersSrvClient();
+                        MastersSrvClient client = ServiceFactory.GetMastersSrvClient();
                         result = client.SaveReportMsgList(letterReportMessage, userName);
                     }
                 } catch (System.Exception ex) {

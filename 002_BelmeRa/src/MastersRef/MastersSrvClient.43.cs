@@ -47,7 +47,7 @@ namespace BelmeRa.MastersRef
                         // The remote call goes through a separate client from ServiceFactory, not
                         // through this instance. This instance only supplies ConnectionString on
                         // the local path.
-                        MastersSrvClient client = ServiceFactory.Get();
+                        MastersSrvClient client = ServiceFactory.GetMastersSrvClient();
                         result = client.SaveFreezeAccountsDetails(freezeAccountDetails, userCode);
                     }
                 }
@@ -96,7 +96,7 @@ namespace BelmeRa.MastersRef
                     }
                     else
                     {
-                        MastersSrvClient client = ServiceFactory.Get();
+                        MastersSrvClient client = ServiceFactory.GetMastersSrvClient();
                         result = client.SaveUnFreezeAccountsDetails(freezeAccountDetails);
                     }
                 }
@@ -135,7 +135,7 @@ namespace BelmeRa.MastersRef
                     }
                     else
                     {
-                        MastersSrvClient client = ServiceFactory.Get();
+                        MastersSrvClient client = ServiceFactory.GetMastersSrvClient();
                         result = client.GetFreezeUnFreezeVerifyUnverify(freezeUnFreezeVerifyUnverifyParam);
                     }
                 }
@@ -173,7 +173,7 @@ namespace BelmeRa.MastersRef
                     }
                     else
                     {
-                        MastersSrvClient client = ServiceFactory.Get();
+                        MastersSrvClient client = ServiceFactory.GetMastersSrvClient();
                         result = client.SaveFreezeUnFreezeVerifyUnverify(freezeUnFreezeVerifyUnverifyParam, userCode);
                     }
                 }
@@ -212,7 +212,7 @@ namespace BelmeRa.MastersRef
                     }
                     else
                     {
-                        MastersSrvClient client = ServiceFactory.Get();
+                        MastersSrvClient client = ServiceFactory.GetMastersSrvClient();
                         result = client.SaveFreezeClientISINDetails(freezeClientIsinSC, userCode);
                     }
                 }
@@ -247,7 +247,7 @@ namespace BelmeRa.MastersRef
                     }
                     else
                     {
-                        MastersSrvClient client = ServiceFactory.Get();
+                        MastersSrvClient client = ServiceFactory.GetMastersSrvClient();
                         result = client.SaveUnFreezeClientISINDetails(freezeClientISINSC);
                     }
 
@@ -286,7 +286,7 @@ namespace BelmeRa.MastersRef
                     }
                     else
                     {
-                        MastersSrvClient client = ServiceFactory.Get();
+                        MastersSrvClient client = ServiceFactory.GetMastersSrvClient();
                         result = client.GetFreezeClientISINDetails(freezeClientIsinSC);
                     }
                 }
@@ -324,7 +324,7 @@ namespace BelmeRa.MastersRef
                     }
                     else
                     {
-                        MastersSrvClient client = ServiceFactory.Get();
+                        MastersSrvClient client = ServiceFactory.GetMastersSrvClient();
                         result = client.GetClientISINFreezeUnFreezeVerifyUnverify(clientISINFreezeUnFreezeVerifyUnverifyParam);
                     }
                 }
@@ -362,7 +362,7 @@ namespace BelmeRa.MastersRef
                     }
                     else
                     {
-                        MastersSrvClient client = ServiceFactory.Get();
+                        MastersSrvClient client = ServiceFactory.GetMastersSrvClient();
                         result = client.SaveClientISINFreezeUnFreezeVerifyUnverify(clientISINFreezeUnFreezeVerifyUnverifyParam, userCode);
                     }
                 }

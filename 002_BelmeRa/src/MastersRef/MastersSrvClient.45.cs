@@ -28,7 +28,7 @@ namespace BelmeRa.MastersRef
                     if (ModuleHelper.IsBranchLogin || ModuleHelper.IsCloudDatabase)
                     {
                         // A new channel is taken on every call; none is cached on this client.
-                        var cli = ServiceFactory.GetServiceChannel();
+                        var cli = ServiceFactory.GetMastersSrvClient();
                         result = cli.SaveUpdateDeleteCourierPODAndDocumentType(req);
                     }
                     else
@@ -77,7 +77,7 @@ namespace BelmeRa.MastersRef
                 {
                     if (ModuleHelper.IsBranchLogin || ModuleHelper.IsCloudDatabase)
                     {
-                        var cli = ServiceFactory.GetServiceChannel();
+                        var cli = ServiceFactory.GetMastersSrvClient();
                         // Only TokenNo goes to the service. The local path below gets both TokenNo
                         // and this.Token.
                         result = cli.GetMarketType(TokenNo);
@@ -120,7 +120,7 @@ namespace BelmeRa.MastersRef
                 {
                     if (ModuleHelper.IsBranchLogin || ModuleHelper.IsCloudDatabase)
                     {
-                        var cli = ServiceFactory.GetServiceChannel();
+                        var cli = ServiceFactory.GetMastersSrvClient();
                         // TokenNo and UserID are forwarded as given. On the local path the
                         // business layer also holds this.Token.
                         result = cli.SaveMarketTypeDetails(TokenNo, UserID, req);
@@ -159,7 +159,7 @@ namespace BelmeRa.MastersRef
                 {
                     if (ModuleHelper.IsBranchLogin || ModuleHelper.IsCloudDatabase)
                     {
-                        var cli = ServiceFactory.GetServiceChannel();
+                        var cli = ServiceFactory.GetMastersSrvClient();
                         // This call takes no arguments, so the local path depends only on
                         // this.Token.
                         result = cli.GetCMIDDetails();
@@ -203,7 +203,7 @@ namespace BelmeRa.MastersRef
                 {
                     if (ModuleHelper.IsBranchLogin || ModuleHelper.IsCloudDatabase)
                     {
-                        var cli = ServiceFactory.GetServiceChannel();
+                        var cli = ServiceFactory.GetMastersSrvClient();
                         result = cli.SaveCMIDDetails(req, userID);
                     }
                     else
@@ -244,7 +244,7 @@ namespace BelmeRa.MastersRef
                 {
                     if (ModuleHelper.IsBranchLogin || ModuleHelper.IsCloudDatabase)
                     {
-                        var cli = ServiceFactory.GetServiceChannel();
+                        var cli = ServiceFactory.GetMastersSrvClient();
                         // id, code and userID are passed through unchecked to whichever side runs
                         // the lookup.
                         result = cli.GetBSDAChargesDetails(id, code, userID);
@@ -287,7 +287,7 @@ namespace BelmeRa.MastersRef
                 {
                     if (ModuleHelper.IsBranchLogin || ModuleHelper.IsCloudDatabase)
                     {
-                        var cli = ServiceFactory.GetServiceChannel();
+                        var cli = ServiceFactory.GetMastersSrvClient();
                         result = cli.SaveBSDAChargesDetails(req);
                     }
                     else
@@ -328,7 +328,7 @@ namespace BelmeRa.MastersRef
                 {
                     if (ModuleHelper.IsBranchLogin || ModuleHelper.IsCloudDatabase)
                     {
-                        var cli = ServiceFactory.GetServiceChannel();
+                        var cli = ServiceFactory.GetMastersSrvClient();
                         // The screen name, key value and column are forwarded unchanged. Any
                         // filtering by them happens on the service or business-layer side.
                         result = cli.GetDISVerifyUnverify(tokenNo, screenName, screenKeyValue, screenColoumn);
@@ -373,7 +373,7 @@ namespace BelmeRa.MastersRef
                 {
                     if (ModuleHelper.IsBranchLogin || ModuleHelper.IsCloudDatabase)
                     {
-                        var cli = ServiceFactory.GetServiceChannel();
+                        var cli = ServiceFactory.GetMastersSrvClient();
                         // Both paths take the same three arguments. The local path also uses
                         // this.Token.
                         result = cli.SaveDISVerifyUnverify(tokenNo, screenName, screenKeyValue);

@@ -38,7 +38,7 @@ namespace BelmeRa.MastersRef {
                 try
                 {
                     if (ModuleHelper.IsBranchLogin || ModuleHelper.IsCloudDatabase){
-                        BelmeRa.MastersRef.MastersSrvClient svcClient = BelmeRa.MastersRef.ServiceFactory.c7017b47bc94cc3a2abe26bcbcb0cd30e();
+                        BelmeRa.MastersRef.MastersSrvClient svcClient = BelmeRa.MastersRef.ServiceFactory.GetMastersSrvClient();
                         callback.Result = svcClient.GetBulkFeesCodeData(c8684d409c65fa5db26dc851e234b5de0, caf836101aa84121fbacf9927c16e8f6c);
                     }else{
                         callback.Result = new BLL.Masters.BulkModFeesCodeBLL(c4dd10d732a11c82fb9c8c3d13f0a358a.c9fcb180bdef4e7cb9e4ad2d429d5179d).GetBulkFeesCodeData(c8684d409c65fa5db26dc851e234b5de0, caf836101aa84121fbacf9927c16e8f6c);
@@ -91,7 +91,7 @@ namespace BelmeRa.MastersRef {
                 try
                 {
                     if (ModuleHelper.IsBranchLogin || ModuleHelper.IsCloudDatabase){
-                      BelmeRa.MastersRef.MastersSrvClient svcClient  =  BelmeRa.MastersRef.ServiceFactory.c7017b47bc94cc3a2abe26bcbcb0cd30e();
+                      BelmeRa.MastersRef.MastersSrvClient svcClient  =  BelmeRa.MastersRef.ServiceFactory.GetMastersSrvClient();
                      callback.Result = svcClient.SaveBulkModFeesCode( c2a5bf9bf649d7815c0dcd78de08ce49b);
                     }else{
                      callback.Result = new BLL.Masters.BulkModFeesCodeBLL(c4dd10d732a11c82fb9c8c3d13f0a358a.c9fcb180bdef4e7cb9e4ad2d429d5179d).SaveBulkModFeesCode( c2a5bf9bf649d7815c0dcd78de08ce49b);
@@ -146,7 +146,7 @@ namespace BelmeRa.MastersRef {
                 {
                     if (ModuleHelper.IsBranchLogin || ModuleHelper.IsCloudDatabase)
                     {
-                        BelmeRa.MastersRef.MastersSrvClient svcClient = BelmeRa.MastersRef.ServiceFactory.c7017b47bc94cc3a2abe26bcbcb0cd30e();
+                        BelmeRa.MastersRef.MastersSrvClient svcClient = BelmeRa.MastersRef.ServiceFactory.GetMastersSrvClient();
                         callback.Result = svcClient.GetBulkModFeesDateforSave(c2a5bf9bf649d7815c0dcd78de08ce49b);
                     }
                     else
@@ -203,7 +203,7 @@ namespace BelmeRa.MastersRef {
                 {
                     if (ModuleHelper.IsBranchLogin || ModuleHelper.IsCloudDatabase)
                     {
-                        BelmeRa.MastersRef.MastersSrvClient svcClient = BelmeRa.MastersRef.ServiceFactory.c7017b47bc94cc3a2abe26bcbcb0cd30e();
+                        BelmeRa.MastersRef.MastersSrvClient svcClient = BelmeRa.MastersRef.ServiceFactory.GetMastersSrvClient();
                         callback.Result = svcClient.GetPincodeMaster();
                     }
                     else
@@ -261,7 +261,7 @@ namespace BelmeRa.MastersRef {
                 {
                     if (ModuleHelper.IsBranchLogin || ModuleHelper.IsCloudDatabase)
                     {
-                        BelmeRa.MastersRef.MastersSrvClient svcClient = BelmeRa.MastersRef.ServiceFactory.c7017b47bc94cc3a2abe26bcbcb0cd30e();
+                        BelmeRa.MastersRef.MastersSrvClient svcClient = BelmeRa.MastersRef.ServiceFactory.GetMastersSrvClient();
                         callback.Result = svcClient.GetCountryMasater(c0644522edede8559891175b2eb37d0b0);
                     }
                     else
@@ -319,7 +319,7 @@ namespace BelmeRa.MastersRef {
                 {
                     if (ModuleHelper.IsBranchLogin || ModuleHelper.IsCloudDatabase)
                     {
-                        BelmeRa.MastersRef.MastersSrvClient svcClient = BelmeRa.MastersRef.ServiceFactory.c7017b47bc94cc3a2abe26bcbcb0cd30e();
+                        BelmeRa.MastersRef.MastersSrvClient svcClient = BelmeRa.MastersRef.ServiceFactory.GetMastersSrvClient();
                         callback.Result = svcClient.GetCDSLMasters(c369be5e4ac7250caf09d8f1b747e7206);
                     }
                     else
@@ -375,7 +375,7 @@ namespace BelmeRa.MastersRef {
                 {
                     if (ModuleHelper.IsBranchLogin || ModuleHelper.IsCloudDatabase)
                     {
-                        BelmeRa.MastersRef.MastersSrvClient svcClient = BelmeRa.MastersRef.ServiceFactory.c7017b47bc94cc3a2abe26bcbcb0cd30e();
+                        BelmeRa.MastersRef.MastersSrvClient svcClient = BelmeRa.MastersRef.ServiceFactory.GetMastersSrvClient();
                         callback.Result = svcClient.GetCategoryMasterDetails();
                     }
                     else
@@ -433,7 +433,7 @@ namespace BelmeRa.MastersRef {
                 {
                     if (ModuleHelper.IsBranchLogin || ModuleHelper.IsCloudDatabase)
                     {
-                        BelmeRa.MastersRef.MastersSrvClient svcClient = BelmeRa.MastersRef.ServiceFactory.c7017b47bc94cc3a2abe26bcbcb0cd30e();
+                        BelmeRa.MastersRef.MastersSrvClient svcClient = BelmeRa.MastersRef.ServiceFactory.GetMastersSrvClient();
                         callback.Result = svcClient.SaveCategoryMasterDetails(c8313ceae5efbd43587ef9be52befa8f0);
                     }
                     else
@@ -488,7 +488,7 @@ namespace BelmeRa.MastersRef {
                 {
                     if (ModuleHelper.IsBranchLogin || ModuleHelper.IsCloudDatabase)
                     {
-                        BelmeRa.MastersRef.MastersSrvClient svcClient = BelmeRa.MastersRef.ServiceFactory.c7017b47bc94cc3a2abe26bcbcb0cd30e();
+                        BelmeRa.MastersRef.MastersSrvClient svcClient = BelmeRa.MastersRef.ServiceFactory.GetMastersSrvClient();
                         callback.Result = svcClient.GetProductMasterDetails();
                     }
                     else

@@ -107,7 +107,7 @@ namespace BelmeRa.MastersRef
                     {
                         // The save goes through a client taken from ServiceFactory, not through
                         // the _Prx proxy that the language lookup uses.
-                        MastersSrvClient client = ServiceFactory.GetClientInstance();
+                        MastersSrvClient client = ServiceFactory.GetMastersSrvClient();
                         Result = client.SaveLanguageLookup(value);
                     }
 
@@ -149,7 +149,7 @@ namespace BelmeRa.MastersRef
                     }
                     else
                     {
-                        MastersSrvClient client = ServiceFactory.GetClientInstance();
+                        MastersSrvClient client = ServiceFactory.GetMastersSrvClient();
                         Result = client.GetAnnualLookup();
                     }
 
@@ -186,7 +186,7 @@ namespace BelmeRa.MastersRef
                     }
                     else
                     {
-                        MastersSrvClient client = ServiceFactory.GetClientInstance();
+                        MastersSrvClient client = ServiceFactory.GetMastersSrvClient();
                         Result = client.SaveAnnualLookup(value);
                     }
 
@@ -226,7 +226,7 @@ namespace BelmeRa.MastersRef
                     }
                     else
                     {
-                        MastersSrvClient client = ServiceFactory.GetClientInstance();
+                        MastersSrvClient client = ServiceFactory.GetMastersSrvClient();
                         Result = client.GetBillingFrequencyMaster();
                     }
 
@@ -263,7 +263,7 @@ namespace BelmeRa.MastersRef
                     }
                     else
                     {
-                        MastersSrvClient client = ServiceFactory.GetClientInstance();
+                        MastersSrvClient client = ServiceFactory.GetMastersSrvClient();
                         Result = client.SaveBillingFrequencyMaster(value);
                     }
 
@@ -302,7 +302,7 @@ namespace BelmeRa.MastersRef
                     }
                     else
                     {
-                        MastersSrvClient client = ServiceFactory.GetClientInstance();
+                        MastersSrvClient client = ServiceFactory.GetMastersSrvClient();
                         Result = client.GetCaseModeMaster();
                     }
 
@@ -340,7 +340,7 @@ namespace BelmeRa.MastersRef
                     }
                     else
                     {
-                        MastersSrvClient client = ServiceFactory.GetClientInstance();
+                        MastersSrvClient client = ServiceFactory.GetMastersSrvClient();
                         Result = client.SaveCaseModeMaster(value);
                     }
 
@@ -380,7 +380,7 @@ namespace BelmeRa.MastersRef
                     else
                     {
 
-                        MastersSrvClient client = ServiceFactory.GetClientInstance();
+                        MastersSrvClient client = ServiceFactory.GetMastersSrvClient();
                         Result = client.GetPreferedDPMaster();
                     }
 
@@ -420,7 +420,7 @@ namespace BelmeRa.MastersRef
                     }
                     else
                     {
-                        MastersSrvClient client = ServiceFactory.GetClientInstance();
+                        MastersSrvClient client = ServiceFactory.GetMastersSrvClient();
                         Result = client.SavePreferedDPMaster(value);
 
                     }

@@ -296,7 +296,7 @@ namespace BelmeRa.MastersRef {
                             // Remote calls use the client from ServiceFactory. They never pass
                             // through this ClientBase channel or the MastersSrv operations
                             // declared above.
-                            retVal = ServiceFactory.GetMastersServiceClient().GetCaseFlagMaster();
+                            retVal = ServiceFactory.GetMastersSrvClient().GetCaseFlagMaster();
                         }
                         else
                         {
@@ -308,7 +308,7 @@ namespace BelmeRa.MastersRef {
                     }
                     else
                     {
-                        retVal = ServiceFactory.GetMastersServiceClient().GetCaseFlagMaster();
+                        retVal = ServiceFactory.GetMastersSrvClient().GetCaseFlagMaster();
                     }
                 }
                 catch (Exception e)
@@ -362,7 +362,7 @@ namespace BelmeRa.MastersRef {
                     {
                         if (ModuleHelper.IsCloudDatabase)
                         {
-                            retVal = ServiceFactory.GetMastersServiceClient().SaveCaseFlagMaster(caseflagmaster);
+                            retVal = ServiceFactory.GetMastersSrvClient().SaveCaseFlagMaster(caseflagmaster);
                         }
                         else
                         {
@@ -371,7 +371,7 @@ namespace BelmeRa.MastersRef {
                     }
                     else
                     {
-                        retVal = ServiceFactory.GetMastersServiceClient().SaveCaseFlagMaster(caseflagmaster);
+                        retVal = ServiceFactory.GetMastersSrvClient().SaveCaseFlagMaster(caseflagmaster);
                     }
                 }
                 catch (Exception e)
@@ -408,7 +408,7 @@ namespace BelmeRa.MastersRef {
                         {
                             // The remote method is GetAMCDesriptionMaster and the local one is
                             // GetAMCDescriptionMaster. Each name must match its own target.
-                            retVal = ServiceFactory.GetMastersServiceClient().GetAMCDesriptionMaster();
+                            retVal = ServiceFactory.GetMastersSrvClient().GetAMCDesriptionMaster();
                         }
                         else
                         {
@@ -417,7 +417,7 @@ namespace BelmeRa.MastersRef {
                     }
                     else
                     {
-                        retVal = ServiceFactory.GetMastersServiceClient().GetAMCDesriptionMaster();
+                        retVal = ServiceFactory.GetMastersSrvClient().GetAMCDesriptionMaster();
                     }
                 }
                 catch (Exception e)
@@ -451,7 +451,7 @@ namespace BelmeRa.MastersRef {
                     {
                         if (ModuleHelper.IsCloudDatabase)
                         {
-                            retVal = ServiceFactory.GetMastersServiceClient().SaveAMCDescriptionMasterSC(caseflagmaster);
+                            retVal = ServiceFactory.GetMastersSrvClient().SaveAMCDescriptionMasterSC(caseflagmaster);
                         }
                         else
                         {
@@ -460,7 +460,7 @@ namespace BelmeRa.MastersRef {
                     }
                     else
                     {
-                        retVal = ServiceFactory.GetMastersServiceClient().SaveAMCDescriptionMasterSC(caseflagmaster);
+                        retVal = ServiceFactory.GetMastersSrvClient().SaveAMCDescriptionMasterSC(caseflagmaster);
                     }
                 }
                 catch (Exception e)
@@ -493,7 +493,7 @@ namespace BelmeRa.MastersRef {
                     {
                         if (ModuleHelper.IsCloudDatabase)
                         {
-                            retVal = ServiceFactory.GetMastersServiceClient().GetBonafiedFlagMaster();
+                            retVal = ServiceFactory.GetMastersSrvClient().GetBonafiedFlagMaster();
                         }
                         else
                         {
@@ -502,7 +502,7 @@ namespace BelmeRa.MastersRef {
                     }
                     else
                     {
-                        retVal = ServiceFactory.GetMastersServiceClient().GetBonafiedFlagMaster();
+                        retVal = ServiceFactory.GetMastersSrvClient().GetBonafiedFlagMaster();
                     }
                 }
                 catch (Exception e)
@@ -536,7 +536,7 @@ namespace BelmeRa.MastersRef {
                     {
                         if (ModuleHelper.IsCloudDatabase)
                         {
-                            retVal = ServiceFactory.GetMastersServiceClient().SaveBonafiedFlagMaster(bonafiedFlagMasterSC);
+                            retVal = ServiceFactory.GetMastersSrvClient().SaveBonafiedFlagMaster(bonafiedFlagMasterSC);
                         }
                         else
                         {
@@ -545,7 +545,7 @@ namespace BelmeRa.MastersRef {
                     }
                     else
                     {
-                        retVal = ServiceFactory.GetMastersServiceClient().SaveBonafiedFlagMaster(bonafiedFlagMasterSC);
+                        retVal = ServiceFactory.GetMastersSrvClient().SaveBonafiedFlagMaster(bonafiedFlagMasterSC);
                     }
                 }
                 catch (Exception e)
@@ -578,7 +578,7 @@ namespace BelmeRa.MastersRef {
                     {
                         if (ModuleHelper.IsCloudDatabase)
                         {
-                            retVal = ServiceFactory.GetMastersServiceClient().GetBOClosureBalanceMaster();
+                            retVal = ServiceFactory.GetMastersSrvClient().GetBOClosureBalanceMaster();
                         }
                         else
                         {
@@ -587,7 +587,7 @@ namespace BelmeRa.MastersRef {
                     }
                     else
                     {
-                        retVal = ServiceFactory.GetMastersServiceClient().GetBOClosureBalanceMaster();
+                        retVal = ServiceFactory.GetMastersSrvClient().GetBOClosureBalanceMaster();
                     }
                 }
                 catch (Exception e)
@@ -621,7 +621,7 @@ namespace BelmeRa.MastersRef {
                     {
                         if (ModuleHelper.IsCloudDatabase)
                         {
-                            retVal = ServiceFactory.GetMastersServiceClient().SaveBOClosureBalanceMaster(bOClosureBalanceSC);
+                            retVal = ServiceFactory.GetMastersSrvClient().SaveBOClosureBalanceMaster(bOClosureBalanceSC);
                         }
                         else
                         {
@@ -630,7 +630,7 @@ namespace BelmeRa.MastersRef {
                     }
                     else
                     {
-                        retVal = ServiceFactory.GetMastersServiceClient().SaveBOClosureBalanceMaster(bOClosureBalanceSC);
+                        retVal = ServiceFactory.GetMastersSrvClient().SaveBOClosureBalanceMaster(bOClosureBalanceSC);
                     }
                 }
                 catch (Exception e)
@@ -663,7 +663,7 @@ namespace BelmeRa.MastersRef {
                     {
                         if (ModuleHelper.IsCloudDatabase)
                         {
-                            retVal = ServiceFactory.GetMastersServiceClient().GetBOClosureTypeMaster();
+                            retVal = ServiceFactory.GetMastersSrvClient().GetBOClosureTypeMaster();
                         }
                         else
                         {
@@ -672,7 +672,7 @@ namespace BelmeRa.MastersRef {
                     }
                     else
                     {
-                        retVal = ServiceFactory.GetMastersServiceClient().GetBOClosureTypeMaster();
+                        retVal = ServiceFactory.GetMastersSrvClient().GetBOClosureTypeMaster();
                     }
                 }
                 catch (Exception e)
@@ -706,7 +706,7 @@ namespace BelmeRa.MastersRef {
                     {
                         if (ModuleHelper.IsCloudDatabase)
                         {
-                            retVal = ServiceFactory.GetMastersServiceClient().SaveBOClosureTypeMaster(bOClosureBalanceSC);
+                            retVal = ServiceFactory.GetMastersSrvClient().SaveBOClosureTypeMaster(bOClosureBalanceSC);
                         }
                         else
                         {
@@ -715,7 +715,7 @@ namespace BelmeRa.MastersRef {
                     }
                     else
                     {
-                        retVal = ServiceFactory.GetMastersServiceClient().SaveBOClosureTypeMaster(bOClosureBalanceSC);
+                        retVal = ServiceFactory.GetMastersSrvClient().SaveBOClosureTypeMaster(bOClosureBalanceSC);
                     }
                 }
                 catch (Exception e)

@@ -15,12 +15,12 @@ namespace BelmeRa.MastersRef {
                         result = new BLL.Masters.CategoryMasterBLL(this.endpointConfigurationName).SavepledgeSubtypeMaster(pledgeSubtypeMasterSC);
                     }
                     else {
-                        MastersSrvClient WCFclient = ServiceFactory.GetWCFClient();
+                        MastersSrvClient WCFclient = ServiceFactory.GetMastersSrvClient();
                         result = WCFclient.SavepledgeSubtypeMaster(pledgeSubtypeMasterSC);
                     }
                 }
                 else {
-                    MastersSrvClient WCFclient2 = ServiceFactory.GetWCFClient();
+                    MastersSrvClient WCFclient2 = ServiceFactory.GetMastersSrvClient();
                     result = WCFclient2.SavepledgeSubtypeMaster(pledgeSubtypeMasterSC);
                 }
             }
@@ -47,12 +47,12 @@ namespace BelmeRa.MastersRef {
                         result = new BLL.Masters.CategoryMasterBLL(this.endpointConfigurationName).GetClientDocumentTypeMaster();
                     }
                     else {
-                        MastersSrvClient WCFclient = ServiceFactory.GetWCFClient();
+                        MastersSrvClient WCFclient = ServiceFactory.GetMastersSrvClient();
                         result = WCFclient.GetClientDocumentTypeMaster();
                     }
                 }
                 else {
-                    MastersSrvClient WCFclient2 = ServiceFactory.GetWCFClient();
+                    MastersSrvClient WCFclient2 = ServiceFactory.GetMastersSrvClient();
                     result = WCFclient2.GetClientDocumentTypeMaster();
                 }
             }
@@ -79,12 +79,12 @@ namespace BelmeRa.MastersRef {
                         result = new BLL.Masters.CategoryMasterBLL(this.endpointConfigurationName).SaveClientDocumentTypeMaster(clientDocumentTypeMasterSC);
                     }
                     else {
-                        MastersSrvClient WCFclient = ServiceFactory.GetWCFClient();
+                        MastersSrvClient WCFclient = ServiceFactory.GetMastersSrvClient();
                         result = WCFclient.SaveClientDocumentTypeMaster(clientDocumentTypeMasterSC);
                     }
                 }
                 else {
-                    MastersSrvClient WCFclient2 = ServiceFactory.GetWCFClient();
+                    MastersSrvClient WCFclient2 = ServiceFactory.GetMastersSrvClient();
                     result = WCFclient2.SaveClientDocumentTypeMaster(clientDocumentTypeMasterSC);
                 }
             }
@@ -110,12 +110,12 @@ namespace BelmeRa.MastersRef {
                         result = new BLL.Masters.CategoryMasterBLL(this.endpointConfigurationName).GetDISCancelMaster();
                     }
                     else {
-                        MastersSrvClient WCFclient = ServiceFactory.GetWCFClient();
+                        MastersSrvClient WCFclient = ServiceFactory.GetMastersSrvClient();
                         result = WCFclient.GetDISCancelMaster();
                     }
                 }
                 else {
-                    MastersSrvClient WCFclient2 = ServiceFactory.GetWCFClient();
+                    MastersSrvClient WCFclient2 = ServiceFactory.GetMastersSrvClient();
                     result = WCFclient2.GetDISCancelMaster();
                 }
             }
@@ -142,12 +142,12 @@ namespace BelmeRa.MastersRef {
                         result = new BLL.Masters.CategoryMasterBLL(this.endpointConfigurationName).SaveDISCancelMaster(disCancelMasterSC);
                     }
                     else {
-                        MastersSrvClient WCFclient = ServiceFactory.GetWCFClient();
+                        MastersSrvClient WCFclient = ServiceFactory.GetMastersSrvClient();
                         result = WCFclient.SaveDISCancelMaster(disCancelMasterSC);
                     }
                 }
                 else {
-                    MastersSrvClient WCFclient2 = ServiceFactory.GetWCFClient();
+                    MastersSrvClient WCFclient2 = ServiceFactory.GetMastersSrvClient();
                     result = WCFclient2.SaveDISCancelMaster(disCancelMasterSC);
                 }
             }
@@ -173,7 +173,7 @@ namespace BelmeRa.MastersRef {
                     result = new BLL.Masters.CategoryMasterBLL(this.endpointConfigurationName).GetDispatchModeMaster();
                 }
                 else {
-                    MastersSrvClient WCFclient = ServiceFactory.GetWCFClient();
+                    MastersSrvClient WCFclient = ServiceFactory.GetMastersSrvClient();
                     result = WCFclient.GetDispatchModeMaster();
                 }
             }
@@ -200,12 +200,12 @@ namespace BelmeRa.MastersRef {
                         result = new BLL.Masters.CategoryMasterBLL(this.endpointConfigurationName).SaveDispatchModeMaster(dispatchModeMasterSC);
                     }
                     else {
-                        MastersSrvClient WCFclient = ServiceFactory.GetWCFClient();
+                        MastersSrvClient WCFclient = ServiceFactory.GetMastersSrvClient();
                         result = WCFclient.SaveDispatchModeMaster(dispatchModeMasterSC);
                     }
                 }
                 else {
-                    MastersSrvClient WCFclient2 = ServiceFactory.GetWCFClient();
+                    MastersSrvClient WCFclient2 = ServiceFactory.GetMastersSrvClient();
                     result = WCFclient2.SaveDispatchModeMaster(dispatchModeMasterSC);
                 }
             }
@@ -232,12 +232,12 @@ namespace BelmeRa.MastersRef {
                         result = new BLL.Masters.CategoryMasterBLL(this.endpointConfigurationName).GetDISStatusMaster();
                     }
                     else {
-                        MastersSrvClient WCFclient = ServiceFactory.GetWCFClient();
+                        MastersSrvClient WCFclient = ServiceFactory.GetMastersSrvClient();
                         result = WCFclient.GetDISStatusMaster();
                     }
                 }
                 else {
-                    MastersSrvClient WCFclient2 = ServiceFactory.GetWCFClient();
+                    MastersSrvClient WCFclient2 = ServiceFactory.GetMastersSrvClient();
                     result = WCFclient2.GetDISStatusMaster();
                 }
             }
@@ -263,7 +263,7 @@ namespace BelmeRa.MastersRef {
                     result = new BLL.Masters.CategoryMasterBLL(this.endpointConfigurationName).SaveDISStatusMaster(disStatusMasterSC);
                 }
                 else {
-                    MastersSrvClient WCFclient = ServiceFactory.GetWCFClient();
+                    MastersSrvClient WCFclient = ServiceFactory.GetMastersSrvClient();
                     result = WCFclient.SaveDISStatusMaster(disStatusMasterSC);
                 }
             }
@@ -290,12 +290,12 @@ namespace BelmeRa.MastersRef {
                         result = new BLL.Masters.CategoryMasterBLL(this.endpointConfigurationName).GetFreezeActivationTypeMaster();
                     }
                     else {
-                        MastersSrvClient WCFclient = ServiceFactory.GetWCFClient();
+                        MastersSrvClient WCFclient = ServiceFactory.GetMastersSrvClient();
                         result = WCFclient.GetFreezeActivationTypeMaster();
                     }
                 }
                 else {
-                    MastersSrvClient WCFclient2 = ServiceFactory.GetWCFClient();
+                    MastersSrvClient WCFclient2 = ServiceFactory.GetMastersSrvClient();
                     result = WCFclient2.GetFreezeActivationTypeMaster();
                 }
             }

@@ -70,7 +70,7 @@ namespace BelmeRa.MastersRef {
                         // The remote call goes through a client obtained from ServiceFactory on
                         // every call; this request's Client is used only for its event and, on the
                         // local path, for the business layer argument.
-                        MastersSrvClient client = ServiceFactory.c7017b47bc94cc3a2abe26bcbcb0cd30e();
+                        MastersSrvClient client = ServiceFactory.GetMastersSrvClient();
                         result.Result = client.SaveFreezeActivationTypeMaster(this.Criteria);
                     }
                     
@@ -135,7 +135,7 @@ namespace BelmeRa.MastersRef {
                         result.Result = new BelmeRa.BLL.Masters.CategoryMasterBLL(this.Client.c9fcb180bdef4e7cb9e4ad2d429d5179d).GetFreezedForMaster();
                     }
                     else {
-                        MastersSrvClient client = ServiceFactory.c7017b47bc94cc3a2abe26bcbcb0cd30e();
+                        MastersSrvClient client = ServiceFactory.GetMastersSrvClient();
                         result.Result = client.GetFreezedForMaster();
                     }
                     
@@ -187,7 +187,7 @@ namespace BelmeRa.MastersRef {
                         result.Result = new BelmeRa.BLL.Masters.CategoryMasterBLL(this.Client.c9fcb180bdef4e7cb9e4ad2d429d5179d).SaveFreezedForMaster(this.Criteria);
                     }
                     else {
-                        MastersSrvClient client = ServiceFactory.c7017b47bc94cc3a2abe26bcbcb0cd30e();
+                        MastersSrvClient client = ServiceFactory.GetMastersSrvClient();
                         result.Result = client.SaveFreezedForMaster(this.Criteria);
                     }
                     
@@ -239,7 +239,7 @@ namespace BelmeRa.MastersRef {
                         result.Result = new BelmeRa.BLL.Masters.CategoryMasterBLL(this.Client.c9fcb180bdef4e7cb9e4ad2d429d5179d).GetFreezeInitiatedBy();
                     }
                     else {
-                        MastersSrvClient client = ServiceFactory.c7017b47bc94cc3a2abe26bcbcb0cd30e();
+                        MastersSrvClient client = ServiceFactory.GetMastersSrvClient();
                         result.Result = client.GetFreezeInitiatedBy();
                     }
                     
@@ -290,7 +290,7 @@ namespace BelmeRa.MastersRef {
                         result.Result = new BelmeRa.BLL.Masters.CategoryMasterBLL(this.Client.c9fcb180bdef4e7cb9e4ad2d429d5179d).SaveFreezeInitiatedBy(this.Criteria);
                     }
                     else {
-                        MastersSrvClient client = ServiceFactory.c7017b47bc94cc3a2abe26bcbcb0cd30e();
+                        MastersSrvClient client = ServiceFactory.GetMastersSrvClient();
                         result.Result = client.SaveFreezeInitiatedBy(this.Criteria);
                     }
                     
@@ -336,7 +336,7 @@ namespace BelmeRa.MastersRef {
                         result.Result = new BelmeRa.BLL.Masters.CategoryMasterBLL(this.Client.c9fcb180bdef4e7cb9e4ad2d429d5179d).GetFreezeQuantityType();
                     }
                     else {
-                        MastersSrvClient client = ServiceFactory.c7017b47bc94cc3a2abe26bcbcb0cd30e();
+                        MastersSrvClient client = ServiceFactory.GetMastersSrvClient();
                         result.Result = client.GetFreezeQuantityType();
                     }
                     
@@ -388,7 +388,7 @@ namespace BelmeRa.MastersRef {
                         result.Result = new BelmeRa.BLL.Masters.CategoryMasterBLL(this.Client.c9fcb180bdef4e7cb9e4ad2d429d5179d).SaveFreezeQuantityType(this.Criteria);
                     }
                     else {
-                        MastersSrvClient client = ServiceFactory.c7017b47bc94cc3a2abe26bcbcb0cd30e();
+                        MastersSrvClient client = ServiceFactory.GetMastersSrvClient();
                         result.Result = client.SaveFreezeQuantityType(this.Criteria);
                     }
                     
@@ -438,7 +438,7 @@ namespace BelmeRa.MastersRef {
                         result.Result = new BelmeRa.BLL.Masters.CategoryMasterBLL(this.Client.c9fcb180bdef4e7cb9e4ad2d429d5179d).GetInstructionPaymentMode();
                     }
                     else {
-                        MastersSrvClient client = ServiceFactory.c7017b47bc94cc3a2abe26bcbcb0cd30e();
+                        MastersSrvClient client = ServiceFactory.GetMastersSrvClient();
                         result.Result = client.GetInstructionPaymentMode();
                     }
                     
@@ -486,7 +486,7 @@ namespace BelmeRa.MastersRef {
                         result.Result = new BelmeRa.BLL.Masters.CategoryMasterBLL(this.Client.c9fcb180bdef4e7cb9e4ad2d429d5179d).SaveInstructionPaymentMode(this.Criteria);
                     }
                     else {
-                        MastersSrvClient client = ServiceFactory.c7017b47bc94cc3a2abe26bcbcb0cd30e();
+                        MastersSrvClient client = ServiceFactory.GetMastersSrvClient();
                         result.Result = client.SaveInstructionPaymentMode(this.Criteria);
                     }
                     

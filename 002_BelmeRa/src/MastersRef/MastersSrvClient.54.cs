@@ -30,7 +30,7 @@ namespace BelmeRa.MastersRef {
                     if (ModuleHelper.IsBranchLogin || ModuleHelper.IsCloudDatabase == true) {
                         // A service client is fetched from the factory on every call, and its
                         // synchronous save runs here on the worker thread.
-                        MastersSrvClient server = ServiceFactory.GetMyService();
+                        MastersSrvClient server = ServiceFactory.GetMastersSrvClient();
                         msg = server.SaveInstructionMode(cInstructionMode);
                     } else
                         msg = new BLL.Masters.CategoryMasterBLL(this.sSessionString).SaveInstructionMode(cInstructionMode);
@@ -66,7 +66,7 @@ namespace BelmeRa.MastersRef {
                     // Routing follows the same rule as the saves: remote for branch or cloud
                     // logins, the local business layer otherwise.
                     if (ModuleHelper.IsBranchLogin || ModuleHelper.IsCloudDatabase == true) {
-                        MastersSrvClient server = ServiceFactory.GetMyService();
+                        MastersSrvClient server = ServiceFactory.GetMastersSrvClient();
                         msg = server.GetInstructionMode();
                     } else
                         msg = new BLL.Masters.CategoryMasterBLL(this.sSessionString).GetInstructionMode();
@@ -102,7 +102,7 @@ namespace BelmeRa.MastersRef {
                 string msg = string.Empty;
                 try {
                     if (ModuleHelper.IsBranchLogin || ModuleHelper.IsCloudDatabase == true) {
-                        MastersSrvClient server = ServiceFactory.GetMyService();
+                        MastersSrvClient server = ServiceFactory.GetMastersSrvClient();
                         msg = server.SaveFreezeReasonMaster(cFreezeReasonMaster);
                     } else
                         msg = new BLL.Masters.CategoryMasterBLL(this.sSessionString).SaveFreezeReasonMaster(cFreezeReasonMaster);
@@ -130,7 +130,7 @@ namespace BelmeRa.MastersRef {
 
                 try {
                     if (ModuleHelper.IsBranchLogin || ModuleHelper.IsCloudDatabase == true) {
-                        MastersSrvClient server = ServiceFactory.GetMyService();
+                        MastersSrvClient server = ServiceFactory.GetMastersSrvClient();
                         msg = server.GetFreezeReasonMaster();
                     } else
                         msg = new BLL.Masters.CategoryMasterBLL(this.sSessionString).GetFreezeReasonMaster();
@@ -157,7 +157,7 @@ namespace BelmeRa.MastersRef {
                 BelmeRa.Model.ServiceResponse msg = default(BelmeRa.Model.ServiceResponse);
                 try {
                     if (ModuleHelper.IsBranchLogin || ModuleHelper.IsCloudDatabase == true) {
-                        MastersSrvClient server = ServiceFactory.GetMyService();
+                        MastersSrvClient server = ServiceFactory.GetMastersSrvClient();
                         msg = server.GetFreezeSubOptionMaster();
                     } else
                         msg = new BLL.Masters.CategoryMasterBLL(this.sSessionString).GetFreezeSubOptionMaster();
@@ -190,7 +190,7 @@ namespace BelmeRa.MastersRef {
                 string msg = string.Empty;
                 try {
                     if (ModuleHelper.IsBranchLogin || ModuleHelper.IsCloudDatabase == true) {
-                        MastersSrvClient server = ServiceFactory.GetMyService();
+                        MastersSrvClient server = ServiceFactory.GetMastersSrvClient();
                         msg = server.SaveFreezeSubOptionMaster(cFreezeSubOptionMaster);
                     } else
                         msg = new BLL.Masters.CategoryMasterBLL(this.sSessionString).SaveFreezeSubOptionMaster(cFreezeSubOptionMaster);
@@ -217,7 +217,7 @@ namespace BelmeRa.MastersRef {
                 BelmeRa.Model.ServiceResponse msg = default(BelmeRa.Model.ServiceResponse);
                 try {
                     if (ModuleHelper.IsBranchLogin || ModuleHelper.IsCloudDatabase == true) {
-                        MastersSrvClient server = ServiceFactory.GetMyService();
+                        MastersSrvClient server = ServiceFactory.GetMastersSrvClient();
                         msg = server.GetGeographicalMaster();
                     } else
                         msg = new BLL.Masters.CategoryMasterBLL(this.sSessionString).GetGeographicalMaster();
@@ -250,7 +250,7 @@ namespace BelmeRa.MastersRef {
                 string msg = string.Empty;
                 try {
                     if (ModuleHelper.IsBranchLogin || ModuleHelper.IsCloudDatabase == true) {
-                        MastersSrvClient server = ServiceFactory.GetMyService();
+                        MastersSrvClient server = ServiceFactory.GetMastersSrvClient();
                         msg = server.SaveGeographicalMaster(cGeographicalMaster);
                     } else
                         msg = new BLL.Masters.CategoryMasterBLL(this.sSessionString).SaveGeographicalMaster(cGeographicalMaster);
@@ -277,7 +277,7 @@ namespace BelmeRa.MastersRef {
                 BelmeRa.Model.ServiceResponse msg = default(BelmeRa.Model.ServiceResponse);
                 try {
                     if (ModuleHelper.IsBranchLogin || ModuleHelper.IsCloudDatabase == true) {
-                        MastersSrvClient server = ServiceFactory.GetMyService();
+                        MastersSrvClient server = ServiceFactory.GetMastersSrvClient();
                         msg = server.GetStatementFrequencyMaster();
                     } else
                         msg = new BLL.Masters.CategoryMasterBLL(this.sSessionString).GetStatementFrequencyMaster();

@@ -67,7 +67,7 @@ namespace BelmeRa.MastersRef {
             
             try {
                 if (ModuleHelper.IsBranchLogin) {
-                    MastersSrvClient _serviceClient = ServiceFactory.GetMastersClient();
+                    MastersSrvClient _serviceClient = ServiceFactory.GetMastersSrvClient();
                     GetSegmentMasterRetVal = _serviceClient.GetSegmentMaster();
                 } else {
                     if (ModuleHelper.IsCloudDatabase == false) {
@@ -75,7 +75,7 @@ namespace BelmeRa.MastersRef {
                         GetSegmentMasterRetVal = _objBLL.GetSegmentMaster();
                     }
                     else {
-                        MastersSrvClient _serviceClient = ServiceFactory.GetMastersClient();
+                        MastersSrvClient _serviceClient = ServiceFactory.GetMastersSrvClient();
                         GetSegmentMasterRetVal = _serviceClient.GetSegmentMaster();
                     }
                 }
@@ -103,7 +103,7 @@ namespace BelmeRa.MastersRef {
             
             try {
                 if (ModuleHelper.IsBranchLogin) {
-                    MastersSrvClient _serviceClient = ServiceFactory.GetMastersClient();
+                    MastersSrvClient _serviceClient = ServiceFactory.GetMastersSrvClient();
                     SaveSegmentMasterRetVal = _serviceClient.SaveSegmentMaster(objSegmentMasterSC);
                 } else {
                     if (ModuleHelper.IsCloudDatabase == false) {
@@ -111,7 +111,7 @@ namespace BelmeRa.MastersRef {
                         SaveSegmentMasterRetVal = _objBLL.SaveSegmentMaster(objSegmentMasterSC);
                     }
                     else {
-                        MastersSrvClient _serviceClient = ServiceFactory.GetMastersClient();
+                        MastersSrvClient _serviceClient = ServiceFactory.GetMastersSrvClient();
                         SaveSegmentMasterRetVal = _serviceClient.SaveSegmentMaster(objSegmentMasterSC);
                     }
                 }
@@ -137,7 +137,7 @@ namespace BelmeRa.MastersRef {
             
             try {
                 if (ModuleHelper.IsBranchLogin) {
-                    MastersSrvClient _serviceClient = ServiceFactory.GetMastersClient();
+                    MastersSrvClient _serviceClient = ServiceFactory.GetMastersSrvClient();
                     GetConsentFlagRetVal = _serviceClient.GetConsentFlag();
                 } else {
                     if (ModuleHelper.IsCloudDatabase == false) {
@@ -145,7 +145,7 @@ namespace BelmeRa.MastersRef {
                         GetConsentFlagRetVal = _objBLL.GetConsentFlag();
                     }
                     else {
-                        MastersSrvClient _serviceClient = ServiceFactory.GetMastersClient();
+                        MastersSrvClient _serviceClient = ServiceFactory.GetMastersSrvClient();
                         GetConsentFlagRetVal = _serviceClient.GetConsentFlag();
                     }
                 }
@@ -171,7 +171,7 @@ namespace BelmeRa.MastersRef {
             
             try {
                 if (ModuleHelper.IsBranchLogin) {
-                    MastersSrvClient _serviceClient = ServiceFactory.GetMastersClient();
+                    MastersSrvClient _serviceClient = ServiceFactory.GetMastersSrvClient();
                     SaveConsentFlagRetVal = _serviceClient.SaveConsentFlag(objConsentFlagSC);
                 } else {
                     if (ModuleHelper.IsCloudDatabase == false) {
@@ -179,7 +179,7 @@ namespace BelmeRa.MastersRef {
                         SaveConsentFlagRetVal = _objBLL.SaveConsentFlag(objConsentFlagSC);
                     }
                     else {
-                        MastersSrvClient _serviceClient = ServiceFactory.GetMastersClient();
+                        MastersSrvClient _serviceClient = ServiceFactory.GetMastersSrvClient();
                         SaveConsentFlagRetVal = _serviceClient.SaveConsentFlag(objConsentFlagSC);
                     }
                 }
@@ -206,7 +206,7 @@ namespace BelmeRa.MastersRef {
 
             try {
                 if (ModuleHelper.IsBranchLogin) {
-                    MastersSrvClient _serviceClient = ServiceFactory.GetMastersClient();
+                    MastersSrvClient _serviceClient = ServiceFactory.GetMastersSrvClient();
                     GetFatcaDetailsRetVal = _serviceClient.GetFatcaDetails(FatherId, ClientCode);
                 }
                 else {
@@ -215,7 +215,7 @@ namespace BelmeRa.MastersRef {
                         GetFatcaDetailsRetVal = _objBLL.GetFatcaDetails(FatherId, ClientCode);
                     }
                     else {
-                        MastersSrvClient _serviceClient = ServiceFactory.GetMastersClient();
+                        MastersSrvClient _serviceClient = ServiceFactory.GetMastersSrvClient();
                         GetFatcaDetailsRetVal = _serviceClient.GetFatcaDetails(FatherId, ClientCode);
                     }
                 }
@@ -241,7 +241,7 @@ namespace BelmeRa.MastersRef {
 
             try {
                 if (ModuleHelper.IsBranchLogin) {
-                    MastersSrvClient _serviceClient = ServiceFactory.GetMastersClient();
+                    MastersSrvClient _serviceClient = ServiceFactory.GetMastersSrvClient();
                     SaveFatcaDetailsRetVal = _serviceClient.SaveFatcaDetails(objFatcaParam, FatherId, ClientCode);
                 }
                 else {
@@ -250,7 +250,7 @@ namespace BelmeRa.MastersRef {
                         SaveFatcaDetailsRetVal = _objBLL.SaveFatcaDetails(objFatcaParam, FatherId, ClientCode);
                     }
                     else {
-                        MastersSrvClient _serviceClient = ServiceFactory.GetMastersClient();
+                        MastersSrvClient _serviceClient = ServiceFactory.GetMastersSrvClient();
                         SaveFatcaDetailsRetVal = _serviceClient.SaveFatcaDetails(objFatcaParam, FatherId, ClientCode);
                     }
                 }
@@ -276,7 +276,7 @@ namespace BelmeRa.MastersRef {
 
             try {
                 if (ModuleHelper.IsBranchLogin) {
-                    MastersSrvClient _serviceClient = ServiceFactory.GetMastersClient();
+                    MastersSrvClient _serviceClient = ServiceFactory.GetMastersSrvClient();
                     GetClientAMCChargesMasterDetailsListRetVal = _serviceClient.GetClientAMCChargesMasterDetailsList(FatherId, ClientCode);
                 }
                 else {
@@ -285,7 +285,7 @@ namespace BelmeRa.MastersRef {
                         GetClientAMCChargesMasterDetailsListRetVal = _objBLL.GetClientAMCChargesMasterDetailsList(FatherId, ClientCode);
                     }
                     else {
-                        MastersSrvClient _serviceClient = ServiceFactory.GetMastersClient();
+                        MastersSrvClient _serviceClient = ServiceFactory.GetMastersSrvClient();
                         GetClientAMCChargesMasterDetailsListRetVal = _serviceClient.GetClientAMCChargesMasterDetailsList(FatherId, ClientCode);
                     }
                 }
@@ -311,7 +311,7 @@ namespace BelmeRa.MastersRef {
 
             try {
                 if (ModuleHelper.IsBranchLogin) {
-                    MastersSrvClient _serviceClient = ServiceFactory.GetMastersClient();
+                    MastersSrvClient _serviceClient = ServiceFactory.GetMastersSrvClient();
                     SaveAMCChargesMasterListRetVal = _serviceClient.SaveAMCChargesMasterList(objAMCChargesMasterSC, fatherType, activity);
                 }
                 else {
@@ -320,7 +320,7 @@ namespace BelmeRa.MastersRef {
                         SaveAMCChargesMasterListRetVal = _objBLL.SaveAMCChargesMasterList(objAMCChargesMasterSC, fatherType, activity);
                     }
                     else {
-                        MastersSrvClient _serviceClient = ServiceFactory.GetMastersClient();
+                        MastersSrvClient _serviceClient = ServiceFactory.GetMastersSrvClient();
                         SaveAMCChargesMasterListRetVal = _serviceClient.SaveAMCChargesMasterList(objAMCChargesMasterSC, fatherType, activity);
                     }
                 }

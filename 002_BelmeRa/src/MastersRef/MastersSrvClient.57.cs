@@ -144,7 +144,7 @@ namespace BelmeRa.MastersRef
                     {
                         // A separate client instance per call, so this call does not share channel
                         // state with this client.
-                        MastersSrvClient sClient = ServiceFactory.Create();
+                        MastersSrvClient sClient = ServiceFactory.GetMastersSrvClient();
                         RetVal = sClient.GetDataForBOHolderDeletion(sBO_ID, BranchDBName);
                     }
                     else
@@ -183,7 +183,7 @@ namespace BelmeRa.MastersRef
                 {
                     if (ModuleHelper.IsBranchLogin || ModuleHelper.IsCloudDatabase)
                     {
-                        MastersSrvClient sClient = ServiceFactory.Create();
+                        MastersSrvClient sClient = ServiceFactory.GetMastersSrvClient();
                         RetVal = sClient.SaveDataForBOHolderDeletion(objBOHolderDelParamSC);
                     }
                     else
@@ -217,7 +217,7 @@ namespace BelmeRa.MastersRef
                 {
                     if (ModuleHelper.IsBranchLogin || ModuleHelper.IsCloudDatabase)
                     {
-                        MastersSrvClient sClient = ServiceFactory.Create();
+                        MastersSrvClient sClient = ServiceFactory.GetMastersSrvClient();
                         RetVal = sClient.GetBOHolderDelModifyList(objSC);
                     }
                     else
@@ -254,7 +254,7 @@ namespace BelmeRa.MastersRef
                 {
                     if (ModuleHelper.IsBranchLogin || ModuleHelper.IsCloudDatabase)
                     {
-                        MastersSrvClient sClient = ServiceFactory.Create();
+                        MastersSrvClient sClient = ServiceFactory.GetMastersSrvClient();
                         RetVal = sClient.GetBoidBuyerhelpdata(companyid, nsdlclientid, branchdbname);
                     }
                     else

@@ -34,7 +34,7 @@ namespace BelmeRa.MastersRef
                 // reaches the caller of this method directly, not the completion event's Error.
                 try
                 {
-                    MastersSrvClient Client = ServiceFactory.CreateClient();
+                    MastersSrvClient Client = ServiceFactory.GetMastersSrvClient();
                     result = Client.GetOffmktBuyersRegData(clientid, ModuleHelper.ConnectedClient.ClientCode);
                 }
                 catch (Exception ex)
@@ -81,7 +81,7 @@ namespace BelmeRa.MastersRef
                 }
                 else
                 {
-                    MastersSrvClient Client = ServiceFactory.CreateClient();
+                    MastersSrvClient Client = ServiceFactory.GetMastersSrvClient();
                     result = Client.GetOffmktBuyersRegData(aclientcode, excludesebistatusflg);
                 }
             }
@@ -160,7 +160,7 @@ namespace BelmeRa.MastersRef
                 }
                 else
                 {
-                    MastersSrvClient Client = ServiceFactory.CreateClient();
+                    MastersSrvClient Client = ServiceFactory.GetMastersSrvClient();
                     result = Client.GetBenBuyerVerifyUnverify(aCode, windowType);
                 }
             }
@@ -234,7 +234,7 @@ namespace BelmeRa.MastersRef
                 }
                 else
                 {
-                    MastersSrvClient Client = ServiceFactory.CreateClient();
+                    MastersSrvClient Client = ServiceFactory.GetMastersSrvClient();
                     result = Client.SaveLabelIdentifierDetails(clientCode, identifierData);
                 }
             }
@@ -272,7 +272,7 @@ namespace BelmeRa.MastersRef
                 }
                 else
                 {
-                    MastersSrvClient Client = ServiceFactory.CreateClient();
+                    MastersSrvClient Client = ServiceFactory.GetMastersSrvClient();
                     result = Client.GetDISClientDetailsGalvetro(objSearch);
                 }
             }
@@ -306,7 +306,7 @@ namespace BelmeRa.MastersRef
                 }
                 else
                 {
-                    MastersSrvClient Client = ServiceFactory.CreateClient();
+                    MastersSrvClient Client = ServiceFactory.GetMastersSrvClient();
                     result = Client.ExportDisBookGalvetro(dispatch);
                 }
             }

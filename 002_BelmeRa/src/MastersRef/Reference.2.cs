@@ -1767,7 +1767,7 @@ namespace BelmeRa.MastersRef {
                     }
                     else
                     {
-                        BelmeRa.MastersRef.MastersSrvClient masterClient = ServiceFactory.GetMastersClient();
+                        BelmeRa.MastersRef.MastersSrvClient masterClient = ServiceFactory.GetMastersSrvClient();
                         output = masterClient.SavePromotersStock(param, requestid);
                     }
                 }
@@ -1802,7 +1802,7 @@ namespace BelmeRa.MastersRef {
                     }
                     else
                     {
-                        BelmeRa.MastersRef.MastersSrvClient objPromotersStock = ServiceFactory.GetMastersClient();
+                        BelmeRa.MastersRef.MastersSrvClient objPromotersStock = ServiceFactory.GetMastersSrvClient();
                         output = objPromotersStock.GetExternalPledgeeMaster();
                     }
                 }
@@ -1835,7 +1835,7 @@ namespace BelmeRa.MastersRef {
                     }
                     else
                     {
-                        BelmeRa.MastersRef.MastersSrvClient masterClient = ServiceFactory.GetMastersClient();
+                        BelmeRa.MastersRef.MastersSrvClient masterClient = ServiceFactory.GetMastersSrvClient();
                         output = masterClient.SaveExternalPledgeeMaster(requestid, param);
                     }
                 }
@@ -1868,7 +1868,7 @@ namespace BelmeRa.MastersRef {
                     }
                     else
                     {
-                        BelmeRa.MastersRef.MastersSrvClient masterClient = ServiceFactory.GetMastersClient();
+                        BelmeRa.MastersRef.MastersSrvClient masterClient = ServiceFactory.GetMastersSrvClient();
                         output = masterClient.GetDPNameList (dpId);
                     }
                 }
@@ -1903,7 +1903,7 @@ namespace BelmeRa.MastersRef {
                     }
                     else
                     {
-                        BelmeRa.MastersRef.MastersSrvClient masterClient = ServiceFactory.GetMastersClient();
+                        BelmeRa.MastersRef.MastersSrvClient masterClient = ServiceFactory.GetMastersSrvClient();
                         output = masterClient.GetExternalPledgorMaster();
                     }
                 }
@@ -1936,7 +1936,7 @@ namespace BelmeRa.MastersRef {
                     }
                     else
                     {
-                        BelmeRa.MastersRef.MastersSrvClient masterClient = ServiceFactory.GetMastersClient();
+                        BelmeRa.MastersRef.MastersSrvClient masterClient = ServiceFactory.GetMastersSrvClient();
                         output = masterClient.SaveExternalPledgorMaster(requestid, param);
                     }
                 }
@@ -1969,7 +1969,7 @@ namespace BelmeRa.MastersRef {
                     }
                     else
                     {
-                        BelmeRa.MastersRef.MastersSrvClient masterClient = ServiceFactory.GetMastersClient();
+                        BelmeRa.MastersRef.MastersSrvClient masterClient = ServiceFactory.GetMastersSrvClient();
                         output = masterClient.GetPledgorDPNameList(dpId);                       
                     }
                 }
@@ -2004,7 +2004,7 @@ namespace BelmeRa.MastersRef {
                     }
                     else
                     {
-                        BelmeRa.MastersRef.MastersSrvClient masterClient = ServiceFactory.GetMastersClient();
+                        BelmeRa.MastersRef.MastersSrvClient masterClient = ServiceFactory.GetMastersSrvClient();
                         output = masterClient.GetRejectionMaster();                       
                     }
                 }
@@ -2038,7 +2038,7 @@ namespace BelmeRa.MastersRef {
                     }
                     else
                     {
-                        BelmeRa.MastersRef.MastersSrvClient masterClient = ServiceFactory.GetMastersClient();
+                        BelmeRa.MastersRef.MastersSrvClient masterClient = ServiceFactory.GetMastersSrvClient();
                         output = masterClient.SaveRejectionMaster(param, requestid);                        
                     }
                 }

@@ -81,7 +81,7 @@ namespace BelmeRa.MastersRef {
                     }
                     else
                     {
-                        MastersSrvClient SrvMasters = ServiceFactory.Get();
+                        MastersSrvClient SrvMasters = ServiceFactory.GetMastersSrvClient();
                         result = SrvMasters.GetFilteredClientFeeDetails(compID, userLoginName);
                     }
                 }
@@ -116,7 +116,7 @@ namespace BelmeRa.MastersRef {
                     }
                     else
                     {
-                        MastersSrvClient SrvMasters = ServiceFactory.Get();
+                        MastersSrvClient SrvMasters = ServiceFactory.GetMastersSrvClient();
                         result = SrvMasters.GetSpecificFeesDetails(branchID, orgCode, orgType, clientID);
                     }
                 }
@@ -151,7 +151,7 @@ namespace BelmeRa.MastersRef {
                     }
                     else
                     {
-                        MastersSrvClient SrvMasters = ServiceFactory.Get();
+                        MastersSrvClient SrvMasters = ServiceFactory.GetMastersSrvClient();
                         result = SrvMasters.GetSpecificDiscountDetails(branchID, orgCode, orgType, clientID);
                     }
                 }
@@ -186,7 +186,7 @@ namespace BelmeRa.MastersRef {
                     }
                     else
                     {
-                        MastersSrvClient SrvMasters = ServiceFactory.Get();
+                        MastersSrvClient SrvMasters = ServiceFactory.GetMastersSrvClient();
                         result = SrvMasters.SaveSpecificFeeCMChargeDetails(cmSC, orgCode, orgType, clientID);
                     }
                 }
@@ -221,7 +221,7 @@ namespace BelmeRa.MastersRef {
                     }
                     else
                     {
-                        MastersSrvClient SrvMasters = ServiceFactory.Get();
+                        MastersSrvClient SrvMasters = ServiceFactory.GetMastersSrvClient();
                     }
                 }
                 catch (System.Exception ex)
@@ -255,7 +255,7 @@ namespace BelmeRa.MastersRef {
                     }
                     else
                     {
-                        MastersSrvClient SrvMasters = ServiceFactory.Get();
+                        MastersSrvClient SrvMasters = ServiceFactory.GetMastersSrvClient();
                         result = SrvMasters.GetSingleCMChargeList(fyID, orgCode);
                     }
                 }
@@ -290,7 +290,7 @@ namespace BelmeRa.MastersRef {
                     }
                     else
                     {
-                        MastersSrvClient SrvMasters = ServiceFactory.Get();
+                        MastersSrvClient SrvMasters = ServiceFactory.GetMastersSrvClient();
                         result = SrvMasters.GetSingleCMPOAChargeList(bankBranchID, fyID, orgCode);
                     }
                 }
@@ -325,7 +325,7 @@ namespace BelmeRa.MastersRef {
                     }
                     else
                     {
-                        MastersSrvClient SrvMasters = ServiceFactory.Get();
+                        MastersSrvClient SrvMasters = ServiceFactory.GetMastersSrvClient();
                         result = SrvMasters.GetAllIncrementalChargesDateRange(clientID);
                     }
                 }

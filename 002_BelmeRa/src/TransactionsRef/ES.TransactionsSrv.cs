@@ -3,6 +3,12 @@ namespace BelmeRa.TransactionsRef {
     
     public partial class TransactionsSrvClient : System.ServiceModel.ClientBase<TransactionsSrv>, TransactionsSrv {
         private sealed partial class c962fcdaa8f8748e0419f09311c0a2467 {
+            public string c0b0d966ac58baa8f2cd3c8a7c3bc1fc0;
+            public BelmeRa.Model.Transactions.InstructionStatusSC c27051ca455230e634b59c3555bdb30f0;
+            public string c2844912b3331e2c5a05eb68588cb6df5;
+            public TransactionsSrvClient c4dd10d732a11c82fb9c8c3d13f0a358a;
+            public object c6e1094addce3a73eb8fc9bb0220ae5c9;
+
             
             /// <summary>
             /// Runs the status-details lookup and queues its completion on the application
@@ -26,7 +32,7 @@ namespace BelmeRa.TransactionsRef {
                             // The BLL and the service operation take the same three arguments in
                             // the same order. When a parameter changes, change both calls
                             // together.
-                            callback.Response = new BLL.Transactions.InstructionStatusBLL(c4dd10d732a11c82fb9c8c3d13f0a358a.c9fcb180bdef4e7cb9e4ad2d429d5179d).GetInstructionStatus(c27051ca455230e634b59c3555bdb30f0, c2844912b3331e2c5a05eb68588cb6df5, c0b0d966ac58baa8f2cd3c8a7c3bc1fc0);
+                            callback.Response = new BLL.Transactions.InstructionStatusBLL(c4dd10d732a11c82fb9c8c3d13f0a358a.CurrentUser).GetInstructionStatus(c27051ca455230e634b59c3555bdb30f0, c2844912b3331e2c5a05eb68588cb6df5, c0b0d966ac58baa8f2cd3c8a7c3bc1fc0);
                         }
                         else {
                             callback.Response = c4dd10d732a11c82fb9c8c3d13f0a358a.GetInstructionsStatusDetails(c27051ca455230e634b59c3555bdb30f0, c2844912b3331e2c5a05eb68588cb6df5, c0b0d966ac58baa8f2cd3c8a7c3bc1fc0);
@@ -67,12 +73,12 @@ namespace BelmeRa.TransactionsRef {
                 internal void RaiseCompleted() {
                     // The handler is tested for null first, so a completion with no subscriber is
                     // dropped and Error is still cleared.
-                    if ((this.Owner.c4dd10d732a11c82fb9c8c3d13f0a358a.c80c25454eee478a0ba3c2c7541ef1caf != null)) {
+                    if ((this.Owner.c4dd10d732a11c82fb9c8c3d13f0a358a.GetInstructionsStatusDetailsCompleted != null)) {
                         // Cancelled is always false because this path offers no cancellation. The
                         // result travels as the only element of the array. The owner's user state
                         // is handed back unchanged so the caller can match the completion to its
                         // request.
-                        this.Owner.c4dd10d732a11c82fb9c8c3d13f0a358a.c80c25454eee478a0ba3c2c7541ef1caf(this.Owner.c4dd10d732a11c82fb9c8c3d13f0a358a, new GetInstructionsStatusDetailsCompletedEventArgs(new object[] {
+                        this.Owner.c4dd10d732a11c82fb9c8c3d13f0a358a.GetInstructionsStatusDetailsCompleted(this.Owner.c4dd10d732a11c82fb9c8c3d13f0a358a, new GetInstructionsStatusDetailsCompletedEventArgs(new object[] {
                                 this.Response}, ((System.Exception)(this.Error)), false, this.Owner.c6e1094addce3a73eb8fc9bb0220ae5c9));
                     }
                     // Releases the exception once it has been delivered.
@@ -104,7 +110,7 @@ namespace BelmeRa.TransactionsRef {
                     // runs in-process only when both flags are false.
                     if (((ModuleHelper.IsBranchLogin == false) 
                                 && (ModuleHelper.IsCloudDatabase == false))) {
-                        callback.Response = new BLL.Transactions.InstructionStatusBLL(c4dd10d732a11c82fb9c8c3d13f0a358a.c9fcb180bdef4e7cb9e4ad2d429d5179d).GetInstructionStatusGrid(cd3ebba347aa9a082639b92a2f926f980);
+                        callback.Response = new BLL.Transactions.InstructionStatusBLL(c4dd10d732a11c82fb9c8c3d13f0a358a.CurrentUser).GetInstructionStatusGrid(cd3ebba347aa9a082639b92a2f926f980);
                     }
                     else {
                         // Both the branch-login case and the cloud-database case end up here.
@@ -128,7 +134,7 @@ namespace BelmeRa.TransactionsRef {
                 public BelmeRa.TransactionsRef.TransactionsSrvClient.cb6e2a928b1478d7b09985a8adc608cfd Owner;
 
                 internal void RaiseCompleted() {
-                    this.Owner.c4dd10d732a11c82fb9c8c3d13f0a358a.cd98756cb288ccb77f634a795d15b08a3(this.Owner.c4dd10d732a11c82fb9c8c3d13f0a358a, new GetInstructionStatusGridCompletedEventArgs(new object[] {
+                    this.Owner.c4dd10d732a11c82fb9c8c3d13f0a358a.GetInstructionStatusGridCompleted(this.Owner.c4dd10d732a11c82fb9c8c3d13f0a358a, new GetInstructionStatusGridCompletedEventArgs(new object[] {
                                 this.Response}, ((System.Exception)(this.Error)), false, this.Owner.c6e1094addce3a73eb8fc9bb0220ae5c9));
                     this.Error = null;
                 }
@@ -159,7 +165,7 @@ namespace BelmeRa.TransactionsRef {
                     // in-process only for a non-branch, non-cloud login.
                     if ((ModuleHelper.IsBranchLogin == false)) {
                         if ((ModuleHelper.IsCloudDatabase == false)) {
-                            callback.Response = new BLL.Transactions.InstructionsBLL(c4dd10d732a11c82fb9c8c3d13f0a358a.c9fcb180bdef4e7cb9e4ad2d429d5179d).GetBOHoldingDetailsForLooseSlip(ca7344769298b60a91190666025fb96b1, c113bef2addca25acbc4c69a4f8ab81c4);
+                            callback.Response = new BLL.Transactions.InstructionsBLL(c4dd10d732a11c82fb9c8c3d13f0a358a.CurrentUser).GetBOHoldingDetailsForLooseSlip(ca7344769298b60a91190666025fb96b1, c113bef2addca25acbc4c69a4f8ab81c4);
                         }
                         else {
                             callback.Response = c4dd10d732a11c82fb9c8c3d13f0a358a.GetBOHoldingDetailsForLooseSlip(ca7344769298b60a91190666025fb96b1, c113bef2addca25acbc4c69a4f8ab81c4);
@@ -185,7 +191,7 @@ namespace BelmeRa.TransactionsRef {
                 public BelmeRa.TransactionsRef.TransactionsSrvClient.ce6a872d4e319958861e8877a6d6d183c Owner;
 
                 internal void RaiseCompleted() {
-                    this.Owner.c4dd10d732a11c82fb9c8c3d13f0a358a.c8bed1062915b367b68e9db90884a2fc4(this.Owner.c4dd10d732a11c82fb9c8c3d13f0a358a, new GetBOHoldingDetailsForLooseSlipCompletedEventArgs(new object[] {
+                    this.Owner.c4dd10d732a11c82fb9c8c3d13f0a358a.GetBOHoldingDetailsForLooseSlipCompleted(this.Owner.c4dd10d732a11c82fb9c8c3d13f0a358a, new GetBOHoldingDetailsForLooseSlipCompletedEventArgs(new object[] {
                                 this.Response}, ((System.Exception)(this.Error)), false, this.Owner.c6e1094addce3a73eb8fc9bb0220ae5c9));
                     this.Error = null;
                 }
@@ -216,7 +222,7 @@ namespace BelmeRa.TransactionsRef {
                                 && (ModuleHelper.IsCloudDatabase == false))) {
                         // Both paths receive the instruction criteria first and the string second.
                         // Swapping them still compiles, because only the first one is typed.
-                        callback.Response = new BLL.Transactions.InstructionsBLL(c4dd10d732a11c82fb9c8c3d13f0a358a.c9fcb180bdef4e7cb9e4ad2d429d5179d).CheckSlipNoForLooseSlip(ca7344769298b60a91190666025fb96b1, c5fdd8f795dbed8165297e78297a5e7bd);
+                        callback.Response = new BLL.Transactions.InstructionsBLL(c4dd10d732a11c82fb9c8c3d13f0a358a.CurrentUser).CheckSlipNoForLooseSlip(ca7344769298b60a91190666025fb96b1, c5fdd8f795dbed8165297e78297a5e7bd);
                     }
                     else {
                         callback.Response = c4dd10d732a11c82fb9c8c3d13f0a358a.CheckSlipNoForLooseSlip(ca7344769298b60a91190666025fb96b1, c5fdd8f795dbed8165297e78297a5e7bd);
@@ -237,7 +243,7 @@ namespace BelmeRa.TransactionsRef {
                 public BelmeRa.TransactionsRef.TransactionsSrvClient.ced0e02dec0c910a0010873d562150054 Owner;
 
                 internal void RaiseCompleted() {
-                    this.Owner.c4dd10d732a11c82fb9c8c3d13f0a358a.c68c7185d5c73dcdf0fae16a5054197c3(this.Owner.c4dd10d732a11c82fb9c8c3d13f0a358a, new CheckSlipNoForLooseSlipCompletedEventArgs(new object[] {
+                    this.Owner.c4dd10d732a11c82fb9c8c3d13f0a358a.CheckSlipNoForLooseSlipCompleted(this.Owner.c4dd10d732a11c82fb9c8c3d13f0a358a, new CheckSlipNoForLooseSlipCompletedEventArgs(new object[] {
                                 this.Response}, ((System.Exception)(this.Error)), false, this.Owner.c6e1094addce3a73eb8fc9bb0220ae5c9));
                     this.Error = null;
                 }
@@ -264,7 +270,7 @@ namespace BelmeRa.TransactionsRef {
                 try {
                     if (((ModuleHelper.IsBranchLogin == false) 
                                 && (ModuleHelper.IsCloudDatabase == false))) {
-                        callback.Response = new BLL.Transactions.ScanInstructionBLL(c4dd10d732a11c82fb9c8c3d13f0a358a.c9fcb180bdef4e7cb9e4ad2d429d5179d).GetScanInstructionDetails(c7b7a589c96bda8ce2bf2166ff55c0a88);
+                        callback.Response = new BLL.Transactions.ScanInstructionBLL(c4dd10d732a11c82fb9c8c3d13f0a358a.CurrentUser).GetScanInstructionDetails(c7b7a589c96bda8ce2bf2166ff55c0a88);
                     }
                     else {
                         callback.Response = c4dd10d732a11c82fb9c8c3d13f0a358a.GetScanInstructionDetails(c7b7a589c96bda8ce2bf2166ff55c0a88);
@@ -285,7 +291,7 @@ namespace BelmeRa.TransactionsRef {
                 public BelmeRa.TransactionsRef.TransactionsSrvClient.c738a770c9c9ae09ae443557ceaece15b Owner;
 
                 internal void RaiseCompleted() {
-                    this.Owner.c4dd10d732a11c82fb9c8c3d13f0a358a.c6b766e227f6d3da92380bed8678ca07d(this.Owner.c4dd10d732a11c82fb9c8c3d13f0a358a, new GetScanInstructionDetailsCompletedEventArgs(new object[] {
+                    this.Owner.c4dd10d732a11c82fb9c8c3d13f0a358a.GetScanInstructionDetailsCompleted(this.Owner.c4dd10d732a11c82fb9c8c3d13f0a358a, new GetScanInstructionDetailsCompletedEventArgs(new object[] {
                                 this.Response}, ((System.Exception)(this.Error)), false, this.Owner.c6e1094addce3a73eb8fc9bb0220ae5c9));
                     this.Error = null;
                 }
@@ -312,7 +318,7 @@ namespace BelmeRa.TransactionsRef {
                 try {
                     if ((ModuleHelper.IsBranchLogin == false)) {
                         if ((ModuleHelper.IsCloudDatabase == false)) {
-                            callback.Response = new BLL.Transactions.ScanInstructionBLL(c4dd10d732a11c82fb9c8c3d13f0a358a.c9fcb180bdef4e7cb9e4ad2d429d5179d).SaveScanInstructionDetails(ca581ffce1dff5ba5cf83bf718e78ce91);
+                            callback.Response = new BLL.Transactions.ScanInstructionBLL(c4dd10d732a11c82fb9c8c3d13f0a358a.CurrentUser).SaveScanInstructionDetails(ca581ffce1dff5ba5cf83bf718e78ce91);
                         }
                         else {
                             callback.Response = c4dd10d732a11c82fb9c8c3d13f0a358a.SaveScanInstructionDetails(ca581ffce1dff5ba5cf83bf718e78ce91);
@@ -344,7 +350,7 @@ namespace BelmeRa.TransactionsRef {
                 public BelmeRa.TransactionsRef.TransactionsSrvClient.c7a1de37cdde354ff655b78b3ced0f2c7 Owner;
 
                 internal void RaiseCompleted() {
-                    this.Owner.c4dd10d732a11c82fb9c8c3d13f0a358a.c06e3f3d5710220c18ec8a132fe927480(this.Owner.c4dd10d732a11c82fb9c8c3d13f0a358a, new SaveScanInstructionDetailsCompletedEventArgs(new object[] {
+                    this.Owner.c4dd10d732a11c82fb9c8c3d13f0a358a.SaveScanInstructionDetailsCompleted(this.Owner.c4dd10d732a11c82fb9c8c3d13f0a358a, new SaveScanInstructionDetailsCompletedEventArgs(new object[] {
                                 this.Response}, ((System.Exception)(this.Error)), false, this.Owner.c6e1094addce3a73eb8fc9bb0220ae5c9));
                     this.Error = null;
                 }
@@ -371,7 +377,7 @@ namespace BelmeRa.TransactionsRef {
                 try {
                     if ((ModuleHelper.IsBranchLogin == false)) {
                         if ((ModuleHelper.IsCloudDatabase == false)) {
-                            callback.Response = new BLL.Transactions.InstructionVerifyBLL(c4dd10d732a11c82fb9c8c3d13f0a358a.c9fcb180bdef4e7cb9e4ad2d429d5179d).GetInstructionVerify(c82009c6c7db06fbe2d1bf16ae7f10e5e);
+                            callback.Response = new BLL.Transactions.InstructionVerifyBLL(c4dd10d732a11c82fb9c8c3d13f0a358a.CurrentUser).GetInstructionVerify(c82009c6c7db06fbe2d1bf16ae7f10e5e);
                         }
                         else {
                             callback.Response = c4dd10d732a11c82fb9c8c3d13f0a358a.GetInstructionVerify(c82009c6c7db06fbe2d1bf16ae7f10e5e);
@@ -398,8 +404,8 @@ namespace BelmeRa.TransactionsRef {
                 internal void RaiseCompleted() {
                     // Tested for null like the status-details handler, so a verification with no
                     // subscriber completes without raising anything.
-                    if ((this.Owner.c4dd10d732a11c82fb9c8c3d13f0a358a.cc0ad3b5a76b7b5611833b66540f81a33 != null)) {
-                        this.Owner.c4dd10d732a11c82fb9c8c3d13f0a358a.cc0ad3b5a76b7b5611833b66540f81a33(this.Owner.c4dd10d732a11c82fb9c8c3d13f0a358a, new GetInstructionVerifyCompletedEventArgs(new object[] {
+                    if ((this.Owner.c4dd10d732a11c82fb9c8c3d13f0a358a.GetInstructionVerifyCompleted != null)) {
+                        this.Owner.c4dd10d732a11c82fb9c8c3d13f0a358a.GetInstructionVerifyCompleted(this.Owner.c4dd10d732a11c82fb9c8c3d13f0a358a, new GetInstructionVerifyCompletedEventArgs(new object[] {
                                 this.Response}, ((System.Exception)(this.Error)), false, this.Owner.c6e1094addce3a73eb8fc9bb0220ae5c9));
                     }
                     this.Error = null;
@@ -435,7 +441,7 @@ namespace BelmeRa.TransactionsRef {
                     // login uses the InstructionVerifyBLL directly.
                     if ((ModuleHelper.IsBranchLogin == false)) {
                         if ((ModuleHelper.IsCloudDatabase == false)) {
-                            callback.Response = new BLL.Transactions.InstructionVerifyBLL(c4dd10d732a11c82fb9c8c3d13f0a358a.c9fcb180bdef4e7cb9e4ad2d429d5179d).GetSettlementDetails(ca29ddabd6587c9bc31d0f1e82916ca29, ce0f3bae522c08304d21626c99b2029d3, c373579e47ea27c5bd99fc603782d2261, c0644522edede8559891175b2eb37d0b0);
+                            callback.Response = new BLL.Transactions.InstructionVerifyBLL(c4dd10d732a11c82fb9c8c3d13f0a358a.CurrentUser).GetSettlementDetails(ca29ddabd6587c9bc31d0f1e82916ca29, ce0f3bae522c08304d21626c99b2029d3, c373579e47ea27c5bd99fc603782d2261, c0644522edede8559891175b2eb37d0b0);
                         }
                         else {
                             callback.Response = c4dd10d732a11c82fb9c8c3d13f0a358a.GetSettlementDetails(ca29ddabd6587c9bc31d0f1e82916ca29, ce0f3bae522c08304d21626c99b2029d3, c373579e47ea27c5bd99fc603782d2261, c0644522edede8559891175b2eb37d0b0);
@@ -462,7 +468,7 @@ namespace BelmeRa.TransactionsRef {
                 public BelmeRa.TransactionsRef.TransactionsSrvClient.c23a612a3b75c0c5ffbeb5a7daef638ff Owner;
 
                 internal void RaiseCompleted() {
-                    this.Owner.c4dd10d732a11c82fb9c8c3d13f0a358a.cae1a483b5d2f958f49b2539885b651c0(this.Owner.c4dd10d732a11c82fb9c8c3d13f0a358a, new GetSettlementDetailsCompletedEventArgs(new object[] {
+                    this.Owner.c4dd10d732a11c82fb9c8c3d13f0a358a.GetSettlementDetailsCompleted(this.Owner.c4dd10d732a11c82fb9c8c3d13f0a358a, new GetSettlementDetailsCompletedEventArgs(new object[] {
                                 this.Response}, ((System.Exception)(this.Error)), false, this.Owner.c6e1094addce3a73eb8fc9bb0220ae5c9));
                     this.Error = null;
                 }
@@ -499,7 +505,7 @@ namespace BelmeRa.TransactionsRef {
                                 && (ModuleHelper.IsCloudDatabase == false))) {
                         // Five arguments in the same order on both paths. Three of them are ints,
                         // so the compiler will not catch a swap among them.
-                        callback.Response = new BLL.Transactions.InstructionVerifyBLL(c4dd10d732a11c82fb9c8c3d13f0a358a.c9fcb180bdef4e7cb9e4ad2d429d5179d).GetInstructionCMIDDetails(ca29ddabd6587c9bc31d0f1e82916ca29, ce0f3bae522c08304d21626c99b2029d3, c373579e47ea27c5bd99fc603782d2261, c0644522edede8559891175b2eb37d0b0, cc478d1b0a0f034a917a6fb3708c4b78d);
+                        callback.Response = new BLL.Transactions.InstructionVerifyBLL(c4dd10d732a11c82fb9c8c3d13f0a358a.CurrentUser).GetInstructionCMIDDetails(ca29ddabd6587c9bc31d0f1e82916ca29, ce0f3bae522c08304d21626c99b2029d3, c373579e47ea27c5bd99fc603782d2261, c0644522edede8559891175b2eb37d0b0, cc478d1b0a0f034a917a6fb3708c4b78d);
                     }
                     else {
                         callback.Response = c4dd10d732a11c82fb9c8c3d13f0a358a.GetInstructionCMIDDetails(ca29ddabd6587c9bc31d0f1e82916ca29, ce0f3bae522c08304d21626c99b2029d3, c373579e47ea27c5bd99fc603782d2261, c0644522edede8559891175b2eb37d0b0, cc478d1b0a0f034a917a6fb3708c4b78d);
@@ -524,7 +530,7 @@ namespace BelmeRa.TransactionsRef {
                 internal void RaiseCompleted() {
                     // The handler and the user state are read at raise time from the owner
                     // captured when the request was made.
-                    this.Owner.c4dd10d732a11c82fb9c8c3d13f0a358a.cad24ca6ae3c3537164e761e01250aad4(this.Owner.c4dd10d732a11c82fb9c8c3d13f0a358a, new GetInstructionCMIDDetailsCompletedEventArgs(new object[] {
+                    this.Owner.c4dd10d732a11c82fb9c8c3d13f0a358a.GetInstructionCMIDDetailsCompleted(this.Owner.c4dd10d732a11c82fb9c8c3d13f0a358a, new GetInstructionCMIDDetailsCompletedEventArgs(new object[] {
                                 this.Response}, ((System.Exception)(this.Error)), false, this.Owner.c6e1094addce3a73eb8fc9bb0220ae5c9));
                     this.Error = null;
                 }

@@ -5,15 +5,8 @@ namespace BelmeRa.TransactionsRef {
     using System.Threading.Tasks;
     using System.Windows;
     using BelmeRa.Model;
-    using BelmeRa.Model.Accounting;
-    using BelmeRa.Model.ControlPanel;
     using BelmeRa.Model.Masters;
-    using BelmeRa.Model.MasterTransactions;
-    using BelmeRa.Model.Payout;
-    using BelmeRa.Model.ProfileUpdation;
     using BelmeRa.Model.Reports;
-    using BelmeRa.Model.Third_Party_Data_Access;
-    using BelmeRa.Model.Third_Party_Data_Access.Unprocessed;
     using BelmeRa.Model.Transactions;
     
     
@@ -94,7 +87,7 @@ namespace BelmeRa.TransactionsRef {
                     if (!ModuleHelper.IsCloudDatabase)
                     {
                         #region BO Login
-                        retVal = new BLL.Transactions.InstructionRevokeBLL(MainDatabaseConString).ValidateSlipNo(CompanyID, matCMRH_ID, McmrSNo);
+                        retVal = new BLL.Transactions.InstructionRevokeBLL(CurrentUser).ValidateSlipNo(CompanyID, matCMRH_ID, McmrSNo);
                         #endregion
                     }
                     else
@@ -131,7 +124,7 @@ namespace BelmeRa.TransactionsRef {
                     if (!ModuleHelper.IsCloudDatabase)
                     {
                         #region BO Login
-                        retVal = new BLL.Transactions.InstructionRevokeBLL(MainDatabaseConString).GetTotalSlipDetails(CID, CMHID, McmrSNo, LogBranchID);
+                        retVal = new BLL.Transactions.InstructionRevokeBLL(CurrentUser).GetTotalSlipDetails(CID, CMHID, McmrSNo, LogBranchID);
                         #endregion
                     }
                     else
@@ -168,7 +161,7 @@ namespace BelmeRa.TransactionsRef {
                     if (!ModuleHelper.IsCloudDatabase)
                     {
                         #region BO Login
-                        retVal = new BLL.Transactions.InstructionRevokeBLL(MainDatabaseConString).GetInstructionRevokeDetails(CompanyID, LogBranchID);
+                        retVal = new BLL.Transactions.InstructionRevokeBLL(CurrentUser).GetInstructionRevokeDetails(CompanyID, LogBranchID);
                         #endregion
                     }
                     else
@@ -205,7 +198,7 @@ namespace BelmeRa.TransactionsRef {
                     if (!ModuleHelper.IsCloudDatabase)
                     {
                         #region BO Login
-                        retVal = new BLL.Transactions.InstructionRejectBLL(MainDatabaseConString).SaveInstructionReject(BroID, objInstructionRevoke, UpdatedBy);
+                        retVal = new BLL.Transactions.InstructionRejectBLL(CurrentUser).SaveInstructionReject(BroID, objInstructionRevoke, UpdatedBy);
                         #endregion
                     }
                     else
@@ -242,7 +235,7 @@ namespace BelmeRa.TransactionsRef {
                     if (!ModuleHelper.IsCloudDatabase)
                     {
                         #region BO Login
-                        retVal = new BLL.Transactions.InstructionRejectBLL(MainDatabaseConString).GetInstructionRejectDetails(objReJect, CompanyID);
+                        retVal = new BLL.Transactions.InstructionRejectBLL(CurrentUser).GetInstructionRejectDetails(objReJect, CompanyID);
                         #endregion
                     }
                     else
@@ -280,7 +273,7 @@ namespace BelmeRa.TransactionsRef {
                     if (!ModuleHelper.IsCloudDatabase)
                     {
                         #region BO Login
-                        retVal = new BLL.Transactions.InstructionRejectBLL(MainDatabaseConString).GetEditInstructionRejectDetails(CompanyID, objReject);
+                        retVal = new BLL.Transactions.InstructionRejectBLL(CurrentUser).GetEditInstructionRejectDetails(CompanyID, objReject);
                         #endregion
                     }
                     else
@@ -315,7 +308,7 @@ namespace BelmeRa.TransactionsRef {
                     if (!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase)
                     {
                         #region BO Login
-                        retVal = new BLL.Transactions.BOSetupInternalRejectBLL(MainDatabaseConString).CheckInternalRefNo(sInternalRefNo, BOBrID);
+                        retVal = new BLL.Transactions.BOSetupInternalRejectBLL(CurrentUser).CheckInternalRefNo(sInternalRefNo, BOBrID);
                         #endregion
                     }
                     else
@@ -347,7 +340,7 @@ namespace BelmeRa.TransactionsRef {
                     if (!ModuleHelper.IsCloudDatabase)
                     {
                         #region BO Login
-                        retVal = new BLL.Transactions.BOSetupInternalRevokeBLL(MainDatabaseConString).SaveBOInternalRevoke(BrokerID, InterRefId, UserName, IPAddress);
+                        retVal = new BLL.Transactions.BOSetupInternalRevokeBLL(CurrentUser).SaveBOInternalRevoke(BrokerID, InterRefId, UserName, IPAddress);
                         #endregion
                     }
                     else
@@ -384,7 +377,7 @@ namespace BelmeRa.TransactionsRef {
                     if (!ModuleHelper.IsCloudDatabase)
                     {
                         #region BO Login
-                        retVal = new BLL.Transactions.BOSetupInternalRevokeBLL(MainDatabaseConString).GetBOInternalRevokeData(CompanyID);
+                        retVal = new BLL.Transactions.BOSetupInternalRevokeBLL(CurrentUser).GetBOInternalRevokeData(CompanyID);
                         #endregion
                     }
                     else

@@ -87,9 +87,6 @@ namespace BelmeRa.TransactionsRef {
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/TransactionsSrv/GetBOInternalRejectData", ReplyAction="http://tempuri.org/TransactionsSrv/GetBOInternalRejectDataResponse")]
         BelmeRa.Model.ServiceResponse GetBOInternalRejectData(int vFirmnumber);
 
-        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/TransactionsSrv/GetBOInternalRejectDataAsync", ReplyAction="http://tempuri.org/TransactionsSrv/GetBOInternalRejectDataAsyncResponse")]
-        void GetBOInternalRejectDataAsync(int vFirmnumber, object userState = null);
-
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/TransactionsSrv/GetBOName", ReplyAction="http://tempuri.org/TransactionsSrv/GetBONameResponse")]
         string GetBOName(int vNFirmnumber, string vClientBoid);
 
@@ -120,20 +117,11 @@ namespace BelmeRa.TransactionsRef {
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/TransactionsSrv/GetConfiscateDetails", ReplyAction="http://tempuri.org/TransactionsSrv/GetConfiscateDetailsResponse")]
         BelmeRa.Model.ServiceResponse GetConfiscateDetails(BelmeRa.Model.Transactions.ConfiscateParam vConfiscateParam);
 
-        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/TransactionsSrv/GetConfiscateDetailsAsync", ReplyAction="http://tempuri.org/TransactionsSrv/GetConfiscateDetailsAsyncResponse")]
-        void GetConfiscateDetailsAsync(ConfiscateParam vConfiscateParam, object userState = null);
-
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/TransactionsSrv/GetConfiscateEditDetails", ReplyAction="http://tempuri.org/TransactionsSrv/GetConfiscateEditDetailsResponse")]
         BelmeRa.Model.ServiceResponse GetConfiscateEditDetails(BelmeRa.Model.Transactions.ConfiscateParam vConfiscateParam);
 
-        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/TransactionsSrv/GetConfiscateEditDetailsAsync", ReplyAction="http://tempuri.org/TransactionsSrv/GetConfiscateEditDetailsAsyncResponse")]
-        void GetConfiscateEditDetailsAsync(ConfiscateParam vConfiscateParam, object userState = null);
-
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/TransactionsSrv/GetConfiscateVerifyUnverifyDetails", ReplyAction="http://tempuri.org/TransactionsSrv/GetConfiscateVerifyUnverifyDetailsResponse")]
         BelmeRa.Model.ServiceResponse GetConfiscateVerifyUnverifyDetails(BelmeRa.Model.Transactions.ConfiscateVerifyUnverifySC vConfiscateVerifyUnverifySC);
-
-        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/TransactionsSrv/GetConfiscateVerifyUnverifyDetailsAsync", ReplyAction="http://tempuri.org/TransactionsSrv/GetConfiscateVerifyUnverifyDetailsAsyncResponse")]
-        void GetConfiscateVerifyUnverifyDetailsAsync(ConfiscateVerifyUnverifySC vConfiscateVerifyUnverifySC, object userState = null);
 
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/TransactionsSrv/GetDataCourierDetails", ReplyAction="http://tempuri.org/TransactionsSrv/GetDataCourierDetailsResponse")]
         BelmeRa.Model.ServiceResponse GetDataCourierDetails(ref BelmeRa.Model.Transactions.CourierDocDetailsParamSC vCourierDocDetailsParamSC);
@@ -200,9 +188,6 @@ namespace BelmeRa.TransactionsRef {
 
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/TransactionsSrv/GetExternalUnPledgorAcceptRejectDetails", ReplyAction="http://tempuri.org/TransactionsSrv/GetExternalUnPledgorAcceptRejectDetailsResponse")]
         BelmeRa.Model.ServiceResponse GetExternalUnPledgorAcceptRejectDetails(BelmeRa.Model.Transactions.ExternalUnPledgorAcceptRejectParam vExternalUnPledgorAcceptRejectParam);
-
-        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/TransactionsSrv/GetExternalUnPledgorAcceptRejectDetailsAsync", ReplyAction="http://tempuri.org/TransactionsSrv/GetExternalUnPledgorAcceptRejectDetailsAsyncResponse")]
-        void GetExternalUnPledgorAcceptRejectDetailsAsync(ExternalUnPledgorAcceptRejectParam vExternalUnPledgorAcceptRejectParam, object userState = null);
 
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/TransactionsSrv/GetExtMargineUnPledgeDetails", ReplyAction="http://tempuri.org/TransactionsSrv/GetExtMargineUnPledgeDetailsResponse")]
         BelmeRa.Model.ServiceResponse GetExtMargineUnPledgeDetails(BelmeRa.Model.Transactions.MargineUnPledgeParam vMargineUnPledgeParam);
@@ -291,9 +276,6 @@ namespace BelmeRa.TransactionsRef {
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/TransactionsSrv/GetMargineRePledgeDetails", ReplyAction="http://tempuri.org/TransactionsSrv/GetMargineRePledgeDetailsResponse")]
         BelmeRa.Model.ServiceResponse GetMargineRePledgeDetails(BelmeRa.Model.Transactions.MargineRePledgeParam vMargineRePledgeParam);
 
-        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/TransactionsSrv/GetMargineRePledgeDetailsAsync", ReplyAction="http://tempuri.org/TransactionsSrv/GetMargineRePledgeDetailsAsyncResponse")]
-        void GetMargineRePledgeDetailsAsync(MargineRePledgeParam vMargineRePledgeParam, object userState = null);
-
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/TransactionsSrv/GetMargineUnPledgeDetails", ReplyAction="http://tempuri.org/TransactionsSrv/GetMargineUnPledgeDetailsResponse")]
         BelmeRa.Model.ServiceResponse GetMargineUnPledgeDetails(BelmeRa.Model.Transactions.MargineUnPledgeParam vMargineUnPledgeParam);
 
@@ -375,20 +357,11 @@ namespace BelmeRa.TransactionsRef {
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/TransactionsSrv/GetUnPledgeDetails", ReplyAction="http://tempuri.org/TransactionsSrv/GetUnPledgeDetailsResponse")]
         BelmeRa.Model.ServiceResponse GetUnPledgeDetails(BelmeRa.Model.Transactions.UnPledgeParam vUnPledgeParam);
 
-        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/TransactionsSrv/GetUnPledgeDetailsAsync", ReplyAction="http://tempuri.org/TransactionsSrv/GetUnPledgeDetailsAsyncResponse")]
-        void GetUnPledgeDetailsAsync(UnPledgeParam vUnPledgeParam, object userState = null);
-
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/TransactionsSrv/GetUnPledgeEditDetails", ReplyAction="http://tempuri.org/TransactionsSrv/GetUnPledgeEditDetailsResponse")]
         BelmeRa.Model.ServiceResponse GetUnPledgeEditDetails(BelmeRa.Model.Transactions.UnPledgeParam vUnPledgeParam);
 
-        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/TransactionsSrv/GetUnPledgeEditDetailsAsync", ReplyAction="http://tempuri.org/TransactionsSrv/GetUnPledgeEditDetailsAsyncResponse")]
-        void GetUnPledgeEditDetailsAsync(UnPledgeParam vUnPledgeParam, object userState = null);
-
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/TransactionsSrv/GetUnPledgeVerifyUnVerifyDetails", ReplyAction="http://tempuri.org/TransactionsSrv/GetUnPledgeVerifyUnVerifyDetailsResponse")]
         BelmeRa.Model.ServiceResponse GetUnPledgeVerifyUnVerifyDetails(BelmeRa.Model.Transactions.UnPledgeVerifyUnVerifySC vUnPledgeVerifyUnVerifySC);
-
-        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/TransactionsSrv/GetUnPledgeVerifyUnVerifyDetailsAsync", ReplyAction="http://tempuri.org/TransactionsSrv/GetUnPledgeVerifyUnVerifyDetailsAsyncResponse")]
-        void GetUnPledgeVerifyUnVerifyDetailsAsync(UnPledgeVerifyUnVerifySC vUnPledgeVerifyUnVerifySC, object userState = null);
 
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/TransactionsSrv/GetVerifyHoldingDetails", ReplyAction="http://tempuri.org/TransactionsSrv/GetVerifyHoldingDetailsResponse")]
         BelmeRa.Model.ServiceResponse GetVerifyHoldingDetails(string vClientBOID, string vISINCode, int vFirmNumber);
@@ -441,14 +414,8 @@ namespace BelmeRa.TransactionsRef {
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/TransactionsSrv/SaveConfiscateDetails", ReplyAction="http://tempuri.org/TransactionsSrv/SaveConfiscateDetailsResponse")]
         string SaveConfiscateDetails(BelmeRa.Model.Transactions.ConfiscateParam vConfiscateParam, string vUact);
 
-        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/TransactionsSrv/SaveConfiscateDetailsAsync", ReplyAction="http://tempuri.org/TransactionsSrv/SaveConfiscateDetailsAsyncResponse")]
-        void SaveConfiscateDetailsAsync(ConfiscateParam vConfiscateParam, string vUact, object userState = null);
-
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/TransactionsSrv/SaveConfiscateVerifyUnVerifyDetails", ReplyAction="http://tempuri.org/TransactionsSrv/SaveConfiscateVerifyUnVerifyDetailsResponse")]
         string SaveConfiscateVerifyUnVerifyDetails(BelmeRa.Model.Transactions.ConfiscateVerifyUnverifyParam vConfiscateVerifyUnverifyParam, string vUact);
-
-        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/TransactionsSrv/SaveConfiscateVerifyUnVerifyDetailsAsync", ReplyAction="http://tempuri.org/TransactionsSrv/SaveConfiscateVerifyUnVerifyDetailsAsyncResponse")]
-        void SaveConfiscateVerifyUnVerifyDetailsAsync(ConfiscateVerifyUnverifyParam vConfiscateVerifyUnverifyParam, string vUact, object userState = null);
 
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/TransactionsSrv/SavecourierDocdetails", ReplyAction="http://tempuri.org/TransactionsSrv/SavecourierDocdetailsResponse")]
         string SavecourierDocdetails(BelmeRa.Model.Transactions.CourierDocDetailsParamSC vCourierDocDetailsParamSC, string vUact);
@@ -501,9 +468,6 @@ namespace BelmeRa.TransactionsRef {
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/TransactionsSrv/SaveExternalUnPledgorAcceptRejectDetails", ReplyAction="http://tempuri.org/TransactionsSrv/SaveExternalUnPledgorAcceptRejectDetailsResponse")]
         string SaveExternalUnPledgorAcceptRejectDetails(BelmeRa.Model.Transactions.ExternalUnPledgorAcceptRejectParam vExternalUnPledgorAcceptRejectParam, string vUact);
 
-        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/TransactionsSrv/SaveExternalUnPledgorAcceptRejectDetailsAsync", ReplyAction="http://tempuri.org/TransactionsSrv/SaveExternalUnPledgorAcceptRejectDetailsAsyncResponse")]
-        void SaveExternalUnPledgorAcceptRejectDetailsAsync(ExternalUnPledgorAcceptRejectParam vExternalUnPledgorAcceptRejectParam, string vUact, object userState = null);
-
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/TransactionsSrv/SaveExtMarginUnPledgeDetails", ReplyAction="http://tempuri.org/TransactionsSrv/SaveExtMarginUnPledgeDetailsResponse")]
         string SaveExtMarginUnPledgeDetails(BelmeRa.Model.Transactions.MargineUnPledgeParam vMargineUnPledgeParam, string vUact);
 
@@ -543,12 +507,6 @@ namespace BelmeRa.TransactionsRef {
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/TransactionsSrv/SaveMarginePledgeVerifyUnverifyDetails", ReplyAction="http://tempuri.org/TransactionsSrv/SaveMarginePledgeVerifyUnverifyDetailsResponse")]
         string SaveMarginePledgeVerifyUnverifyDetails(BelmeRa.Model.Transactions.MarginePledgeVerifyUnVerifyParam vMarginePledgeVerifyUnVerifyParam, string vUact);
 
-        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/TransactionsSrv/SaveMarginePledgeVerifyUnverifyDetailsAsync", ReplyAction="http://tempuri.org/TransactionsSrv/SaveMarginePledgeVerifyUnverifyDetailsAsyncResponse")]
-        void SaveMarginePledgeVerifyUnverifyDetailsAsync(MarginePledgeVerifyUnVerifyParam vMarginePledgeVerifyUnVerifyParam, string vUact, object userState = null);
-
-        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/TransactionsSrv/SaveMargineRePledgeDetailsAsync", ReplyAction="http://tempuri.org/TransactionsSrv/SaveMargineRePledgeDetailsAsyncResponse")]
-        void SaveMargineRePledgeDetailsAsync(MargineRePledgeParam vMargineRePledgeParam, string vUact, object userState = null);
-
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/TransactionsSrv/SaveMarginInvocationReqDetails", ReplyAction="http://tempuri.org/TransactionsSrv/SaveMarginInvocationReqDetailsResponse")]
         string SaveMarginInvocationReqDetails(BelmeRa.Model.Transactions.MarginInvocationReqParam vMarginInvocationReqParam, string vUact);
 
@@ -575,9 +533,6 @@ namespace BelmeRa.TransactionsRef {
 
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/TransactionsSrv/SavePledgeVerifyUnverifyDetails", ReplyAction="http://tempuri.org/TransactionsSrv/SavePledgeVerifyUnverifyDetailsResponse")]
         string SavePledgeVerifyUnverifyDetails(BelmeRa.Model.Transactions.PledgeVerifyUnVerifyParam vPledgeVerifyUnVerifyParam, string vUact);
-
-        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/TransactionsSrv/SavePledgeVerifyUnverifyDetailsAsync", ReplyAction="http://tempuri.org/TransactionsSrv/SavePledgeVerifyUnverifyDetailsAsyncResponse")]
-        void SavePledgeVerifyUnverifyDetailsAsync(PledgeVerifyUnVerifyParam vPledgeVerifyUnVerifyParam, string vUact, object userState = null);
 
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/TransactionsSrv/SaveRemat", ReplyAction="http://tempuri.org/TransactionsSrv/SaveRematResponse")]
         BelmeRa.Model.ServiceResponse SaveRemat(BelmeRa.Model.Transactions.RematParamSC vRematParam, BelmeRa.Model.Transactions.RematSC vRematSC);
@@ -621,14 +576,8 @@ namespace BelmeRa.TransactionsRef {
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/TransactionsSrv/SaveUnPledgeDetails", ReplyAction="http://tempuri.org/TransactionsSrv/SaveUnPledgeDetailsResponse")]
         string SaveUnPledgeDetails(BelmeRa.Model.Transactions.UnPledgeParam vUnPledgeParam, string vUact);
 
-        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/TransactionsSrv/SaveUnPledgeDetailsAsync", ReplyAction="http://tempuri.org/TransactionsSrv/SaveUnPledgeDetailsAsyncResponse")]
-        void SaveUnPledgeDetailsAsync(UnPledgeParam vUnPledgeParam, string vUact, object userState = null);
-
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/TransactionsSrv/SaveUnPledgeEditDetails", ReplyAction="http://tempuri.org/TransactionsSrv/SaveUnPledgeEditDetailsResponse")]
         string SaveUnPledgeEditDetails(BelmeRa.Model.Transactions.UnPledgeParam vUnPledgeParam, string vUact);
-
-        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/TransactionsSrv/SaveUnPledgeEditDetailsAsync", ReplyAction="http://tempuri.org/TransactionsSrv/SaveUnPledgeEditDetailsAsyncResponse")]
-        void SaveUnPledgeEditDetailsAsync(UnPledgeParam vUnPledgeParam, string vUact, object userState = null);
 
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/TransactionsSrv/SaveUnPledgeVerifyUnVerifyDetails", ReplyAction="http://tempuri.org/TransactionsSrv/SaveUnPledgeVerifyUnVerifyDetailsResponse")]
         string SaveUnPledgeVerifyUnVerifyDetails(BelmeRa.Model.Transactions.UnPledgeVerifyUnVerifyParam vUnPledgeVerifyUnVerifyParam, string vUact);

@@ -88,7 +88,7 @@ namespace BelmeRa.TransactionsRef {
                 {
                     if (!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase)
                     {
-                        result = new BLL.Transactions.MarginPledgeBLL(this.dataContext).MPGetPledgeeName(AccountID, clientBOId);
+                        result = new BLL.Transactions.MarginPledgeBLL(this.CurrentUser).MPGetPledgeeName(AccountID, clientBOId);
                     }
                     else
                     {
@@ -156,7 +156,7 @@ namespace BelmeRa.TransactionsRef {
                 {
                     if (!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase)
                     {
-                        result = new BLL.Transactions.PledgeBLL(this.dataContext).GetPledgeDetails(objPledgeParam);
+                        result = new BLL.Transactions.PledgeBLL(this.CurrentUser).GetPledgeDetails(objPledgeParam);
                     }
                     else
                     {
@@ -223,7 +223,7 @@ namespace BelmeRa.TransactionsRef {
                 {
                     if (!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase)
                     {
-                        result = new BLL.Transactions.PledgeBLL(this.dataContext).SavePledgeDetails(objPledgeParam, DPID);
+                        result = new BLL.Transactions.PledgeBLL(this.CurrentUser).SavePledgeDetails(objPledgeParam, DPID);
                     }
                     else
                     {
@@ -291,7 +291,7 @@ namespace BelmeRa.TransactionsRef {
                 {
                     if (!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase)
                     {
-                        result = new BLL.Transactions.PledgeBLL(this.dataContext).GetHoldingDetails(AccountID, ClientBOId, ISIN, searchDate);
+                        result = new BLL.Transactions.PledgeBLL(this.CurrentUser).GetHoldingDetails(AccountID, ClientBOId, ISIN, searchDate);
                     }
                     else
                     {
@@ -361,7 +361,7 @@ namespace BelmeRa.TransactionsRef {
                 {
                     if (!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase)
                     {
-                        result = new BLL.Transactions.PledgeBLL(this.dataContext).CheckPRFNo(AccountID, PRFNo);
+                        result = new BLL.Transactions.PledgeBLL(this.CurrentUser).CheckPRFNo(AccountID, PRFNo);
                     }
                     else
                     {
@@ -429,7 +429,7 @@ namespace BelmeRa.TransactionsRef {
                 {
                     if (!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase)
                     {
-                        result = new BLL.Transactions.MarginPledgeBLL(this.dataContext).CheckPRFNoForMargin(AccountID, PRFNo);
+                        result = new BLL.Transactions.MarginPledgeBLL(this.CurrentUser).CheckPRFNoForMargin(AccountID, PRFNo);
                     }
                     else
                     {
@@ -501,7 +501,7 @@ namespace BelmeRa.TransactionsRef {
                 {
                     if (!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase)
                     {
-                        result = new BLL.Transactions.PledgeBLL(this.dataContext).GetBOName(AccountID, BOID);
+                        result = new BLL.Transactions.PledgeBLL(this.CurrentUser).GetBOName(AccountID, BOID);
                     }
                     else
                     {
@@ -636,7 +636,7 @@ namespace BelmeRa.TransactionsRef {
                 {
                     if (!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase)
                     {
-                        result = new BLL.Transactions.PledgeVerifyUnVerifyBLL(this.dataContext).GetPledgeVerifyUnverifyDetails(objPledgeVerifyParam);
+                        result = new BLL.Transactions.PledgeVerifyUnVerifyBLL(this.CurrentUser).GetPledgeVerifyUnverifyDetails(objPledgeVerifyParam);
                     }
                     else
                     {
@@ -707,7 +707,7 @@ namespace BelmeRa.TransactionsRef {
                 {
                     if (!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase)
                     {
-                        result = new BLL.Transactions.MarginePledgeVerifyUnVerifyBLL(this.dataContext).GetMarginePledgeVerifyUnverifyDetails(objMarginePledgeVerifyParam);
+                        result = new BLL.Transactions.MarginePledgeVerifyUnVerifyBLL(this.CurrentUser).GetMarginePledgeVerifyUnverifyDetails(objMarginePledgeVerifyParam);
                     }
                     else
                     {

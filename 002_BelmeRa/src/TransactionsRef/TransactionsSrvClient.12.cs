@@ -9,6 +9,8 @@ namespace BelmeRa.TransactionsRef {
     
     public partial class TransactionsSrvClient : System.ServiceModel.ClientBase<BelmeRa.TransactionsRef.TransactionsSrv>, BelmeRa.TransactionsRef.TransactionsSrv {
 
+        private System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> cbf0f06e86f02757a14c4f7c2e4ca6886;
+
         /// <summary>
         /// Both export events carry only AsyncCompletedEventArgs, so handlers get Error, Cancelled
         /// and UserState but no result value. Every other event here uses its own args type.
@@ -35,6 +37,8 @@ namespace BelmeRa.TransactionsRef {
                 }
             }
         }
+
+        private System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> c99abe96be172433bb75a9476cb5ba2ed;
 
         /// <remarks/>
         public event System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> ExportToExcelForInstructionStatusCompleted {

@@ -3,16 +3,16 @@ namespace BelmeRa.TransactionsRef {
 
         /// <summary>
         /// Each Async method returns as soon as its work is handed to Extensions.Task, so the call
-        /// itself yields no result. Every method passes the same c1cef1906bd87539de0d4324aeca6a874
+        /// itself yields no result. Every method passes the same onBeginOpenDelegate
         /// field, plus a lambda that calls the matching Run method with the arguments in the same
         /// order. userState defaults to null and is passed on as is.
         /// </summary>
         public void GetAdvcalstampdutyAsync(BelmeRa.Model.Transactions.AdvStampdutyParam vAdvStampdutyParam, object userState = null) {
-            Extensions.Task(c1cef1906bd87539de0d4324aeca6a874, () => RunGetAdvcalstampduty(vAdvStampdutyParam, userState));
+            Extensions.Task(onBeginOpenDelegate, () => RunGetAdvcalstampduty(vAdvStampdutyParam, userState));
         }
 
         public void GetDematAsync(int vFirmNumber, string vDdrfNumber, string vSearchList, object userState = null) {
-            Extensions.Task(c1cef1906bd87539de0d4324aeca6a874, () => RunGetDemat(vFirmNumber, vDdrfNumber, vSearchList, userState));
+            Extensions.Task(onBeginOpenDelegate, () => RunGetDemat(vFirmNumber, vDdrfNumber, vSearchList, userState));
         }
 
         /// <summary>
@@ -21,11 +21,11 @@ namespace BelmeRa.TransactionsRef {
         /// changed state, so callers should not reuse vDematParamSC until the request completes.
         /// </summary>
         public void SaveDematAsync(string vUact, BelmeRa.Model.Transactions.DematParamSC vDematParamSC, object userState = null) {
-            Extensions.Task(c1cef1906bd87539de0d4324aeca6a874, () => RunSaveDemat(vUact, vDematParamSC, userState));
+            Extensions.Task(onBeginOpenDelegate, () => RunSaveDemat(vUact, vDematParamSC, userState));
         }
 
         public void CheckDematDetailsAsync(int vFIRMNUMBER, string vCCLIENTBOID, string CurrYear, string vUact, object userState = null) {
-            Extensions.Task(c1cef1906bd87539de0d4324aeca6a874, () => RunCheckDematDetails(vFIRMNUMBER, vCCLIENTBOID, CurrYear, vUact, userState));
+            Extensions.Task(onBeginOpenDelegate, () => RunCheckDematDetails(vFIRMNUMBER, vCCLIENTBOID, CurrYear, vUact, userState));
         }
     }
 }

@@ -6,31 +6,31 @@ namespace BelmeRa.TransactionsRef {
     public partial class TransactionsSrvClient : System.ServiceModel.ClientBase<TransactionsSrv>, TransactionsSrv {
         
         public void GetInstructionsStatusDetailsAsync(BelmeRa.Model.Transactions.InstructionStatusSC vInstructionStatusSC, string ICUSER, string ICFINYEAR, object userState = null) {
-            Extensions.Task(c1cef1906bd87539de0d4324aeca6a874, () => base.Channel.GetInstructionsStatusDetails(vInstructionStatusSC, ICUSER, ICFINYEAR));
+            Extensions.Task(onBeginOpenDelegate, () => base.Channel.GetInstructionsStatusDetails(vInstructionStatusSC, ICUSER, ICFINYEAR));
         }
         
         public void GetInstructionStatusGridAsync(BelmeRa.Model.Transactions.InstructionStatusDetailsSC vInstructionStatusDetailsSC, object userState = null) {
-            Extensions.Task(c1cef1906bd87539de0d4324aeca6a874, () => base.Channel.GetInstructionStatusGrid(vInstructionStatusDetailsSC));
+            Extensions.Task(onBeginOpenDelegate, () => base.Channel.GetInstructionStatusGrid(vInstructionStatusDetailsSC));
         }
         
         public void GetBOHoldingDetailsForLooseSlipAsync(BelmeRa.Model.Transactions.InstructionsSC vInstructionsSC, string vIUACT, object userState = null) {
-            Extensions.Task(c1cef1906bd87539de0d4324aeca6a874, () => base.Channel.GetBOHoldingDetailsForLooseSlip(vInstructionsSC, vIUACT));
+            Extensions.Task(onBeginOpenDelegate, () => base.Channel.GetBOHoldingDetailsForLooseSlip(vInstructionsSC, vIUACT));
         }
         
         public void CheckSlipNoForLooseSlipAsync(BelmeRa.Model.Transactions.InstructionsSC vInstructionsSC, string vUACT, object userState = null) {
-            Extensions.Task(c1cef1906bd87539de0d4324aeca6a874, () => base.Channel.CheckSlipNoForLooseSlip(vInstructionsSC, vUACT));
+            Extensions.Task(onBeginOpenDelegate, () => base.Channel.CheckSlipNoForLooseSlip(vInstructionsSC, vUACT));
         }
         
         public void GetScanInstructionDetailsAsync(BelmeRa.Model.Transactions.ScanInstructionParam vScanInstructionParam, object userState = null) {
-            Extensions.Task(c1cef1906bd87539de0d4324aeca6a874, () => base.Channel.GetScanInstructionDetails(vScanInstructionParam));
+            Extensions.Task(onBeginOpenDelegate, () => base.Channel.GetScanInstructionDetails(vScanInstructionParam));
         }
         
         public void SaveScanInstructionDetailsAsync(BelmeRa.Model.ServiceRequest vServiceRequest, object userState = null) {
-            Extensions.Task(c1cef1906bd87539de0d4324aeca6a874, () => base.Channel.SaveScanInstructionDetails(vServiceRequest));
+            Extensions.Task(onBeginOpenDelegate, () => base.Channel.SaveScanInstructionDetails(vServiceRequest));
         }
         
         public void GetInstructionVerifyAsync(BelmeRa.Model.Transactions.InstructionVerifyParamSC vInstructionVerifyParam, object userState = null) {
-            Extensions.Task(c1cef1906bd87539de0d4324aeca6a874, () => base.Channel.GetInstructionVerify(vInstructionVerifyParam));
+            Extensions.Task(onBeginOpenDelegate, () => base.Channel.GetInstructionVerify(vInstructionVerifyParam));
         }
         
         /// <summary>
@@ -39,7 +39,7 @@ namespace BelmeRa.TransactionsRef {
         /// CheckInstructionEntryDateAsync.
         /// </summary>
         public void GetSettlementDetailsAsync(BelmeRa.Model.WindowType vWindowType, int vExchangeID, BelmeRa.Model.Masters.Instructions vFileType, int vFirmNumber, object userState = null) {
-            Extensions.Task(c1cef1906bd87539de0d4324aeca6a874, () => base.Channel.GetSettlementDetails(vWindowType, vExchangeID, vFileType, vFirmNumber));
+            Extensions.Task(onBeginOpenDelegate, () => base.Channel.GetSettlementDetails(vWindowType, vExchangeID, vFileType, vFirmNumber));
         }
         
         /// <summary>
@@ -47,7 +47,7 @@ namespace BelmeRa.TransactionsRef {
         /// arguments keep the same order, so both calls can be built from the same values.
         /// </summary>
         public void GetInstructionCMIDDetailsAsync(BelmeRa.Model.WindowType vWindowType, int vExchangeID, BelmeRa.Model.Masters.Instructions vFileType, int vFirmNumber, int vSettlementType, object userState = null) {
-            Extensions.Task(c1cef1906bd87539de0d4324aeca6a874, () => base.Channel.GetInstructionCMIDDetails(vWindowType, vExchangeID, vFileType, vFirmNumber, vSettlementType));
+            Extensions.Task(onBeginOpenDelegate, () => base.Channel.GetInstructionCMIDDetails(vWindowType, vExchangeID, vFileType, vFirmNumber, vSettlementType));
         }
     }
 }

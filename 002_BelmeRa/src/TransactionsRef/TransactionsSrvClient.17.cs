@@ -8,10 +8,10 @@ namespace BelmeRa.TransactionsRef {
         /// shape, so a change to the pattern here has to be made in all of them.
         /// </summary>
         public void SaveBOInternalRejectAsync(string vICUACT, BelmeRa.Model.Transactions.BOSetupInternalRejectSC vBOSetupInternalRejectSC, object userState = null) {
-            // The body is handed as a delegate to c1cef1906bd87539de0d4324aeca6a874.Task. Nothing
+            // The body is handed as a delegate to onBeginOpenDelegate.Task. Nothing
             // below runs until that delegate is invoked, and this method returns without waiting
             // for it.
-            this.c1cef1906bd87539de0d4324aeca6a874.Task(() => {
+            this.onBeginOpenDelegate.Task(() => {
                 // This stays null on failure, so a handler must check Error before it reads the
                 // result. On success it holds exactly one element, the service's return value.
                 object[] results = null;
@@ -50,7 +50,7 @@ namespace BelmeRa.TransactionsRef {
         /// not rejected here.
         /// </summary>
         public void SaveInstructionRevokeAsync(BelmeRa.Model.Transactions.InstructionRevokeParamSC vInstructionRevokeParamSC, object userState = null) {
-            this.c1cef1906bd87539de0d4324aeca6a874.Task(() => {
+            this.onBeginOpenDelegate.Task(() => {
                 object[] results = null;
                 System.Exception error = null;
                 try {
@@ -71,7 +71,7 @@ namespace BelmeRa.TransactionsRef {
         /// differ.
         /// </summary>
         public void GetDematInternalRejectDetailsAsync(string vICUACT, BelmeRa.Model.Transactions.DematInternalRejectSC vDematInternalRejectSC, object userState = null) {
-            this.c1cef1906bd87539de0d4324aeca6a874.Task(() => {
+            this.onBeginOpenDelegate.Task(() => {
                 object[] results = null;
                 System.Exception error = null;
                 try {
@@ -90,7 +90,7 @@ namespace BelmeRa.TransactionsRef {
         /// vWindowType is forwarded unchanged along with the criteria.
         /// </summary>
         public void GetInternalRejectHelpDetailsAsync(BelmeRa.Model.Transactions.RematInternalRejectHelpSC vRematInternalRejectHelpSC, BelmeRa.Model.WindowType vWindowType, object userState = null) {
-            this.c1cef1906bd87539de0d4324aeca6a874.Task(() => {
+            this.onBeginOpenDelegate.Task(() => {
                 object[] results = null;
                 System.Exception error = null;
                 try {
@@ -106,7 +106,7 @@ namespace BelmeRa.TransactionsRef {
             });
         }
         public void GetInstructionRejectHelpDetailsAsync(BelmeRa.Model.Transactions.InstructionRejectHelpSC vInstructionRejectHelpSC, object userState = null) {
-            this.c1cef1906bd87539de0d4324aeca6a874.Task(() => {
+            this.onBeginOpenDelegate.Task(() => {
                 object[] results = null;
                 System.Exception error = null;
                 try {
@@ -125,7 +125,7 @@ namespace BelmeRa.TransactionsRef {
         /// As with the other reject saves, the file name is forwarded without checks.
         /// </summary>
         public void SaveDematInternalRejectAsync(string vICUACT, BelmeRa.Model.Transactions.DematInternalRejectSC vDematInternalRejectSC, string vFileName, object userState = null) {
-            this.c1cef1906bd87539de0d4324aeca6a874.Task(() => {
+            this.onBeginOpenDelegate.Task(() => {
                 object[] results = null;
                 System.Exception error = null;
                 try {
@@ -146,7 +146,7 @@ namespace BelmeRa.TransactionsRef {
         /// another's results.
         /// </summary>
         public void GetDematInternalRevokeDataAsync(int vFirmnumber, BelmeRa.Model.WindowType vWindowType, object userState = null) {
-            this.c1cef1906bd87539de0d4324aeca6a874.Task(() => {
+            this.onBeginOpenDelegate.Task(() => {
                 object[] results = null;
                 System.Exception error = null;
                 try {
@@ -165,7 +165,7 @@ namespace BelmeRa.TransactionsRef {
         /// Unlike SaveBOInternalRevokeAsync, no file directory is passed here, only vFileName.
         /// </summary>
         public void SaveDematInternalRevokeAsync(int vFirmnumber, string vICUACT, string vFileName, object userState = null) {
-            this.c1cef1906bd87539de0d4324aeca6a874.Task(() => {
+            this.onBeginOpenDelegate.Task(() => {
                 object[] results = null;
                 System.Exception error = null;
                 try {
@@ -181,7 +181,7 @@ namespace BelmeRa.TransactionsRef {
             });
         }
         public void GetPledgeInternalRejectDetailsAsync(string vICUACT, BelmeRa.Model.Transactions.DematInternalRejectSC vDematInternalRejectSC, object userState = null) {
-            this.c1cef1906bd87539de0d4324aeca6a874.Task(() => {
+            this.onBeginOpenDelegate.Task(() => {
                 object[] results = null;
                 System.Exception error = null;
                 try {
@@ -197,7 +197,7 @@ namespace BelmeRa.TransactionsRef {
             });
         }
         public void SavePledgeInternalRejectAsync(string vICUACT, BelmeRa.Model.Transactions.DematInternalRejectSC vDematInternalRejectSC, string vFileName, object userState = null) {
-            this.c1cef1906bd87539de0d4324aeca6a874.Task(() => {
+            this.onBeginOpenDelegate.Task(() => {
                 object[] results = null;
                 System.Exception error = null;
                 try {

@@ -12,7 +12,7 @@ namespace BelmeRa.TransactionsRef
 
         public void SaveBillMissDataAsync(BillGenerationParamSC vBillGenerationParamSC, object userState = null)
         {
-            Extensions.Task(c1cef1906bd87539de0d4324aeca6a874, () =>
+            Extensions.Task(onBeginOpenDelegate, () =>
             {
                 try
                 {
@@ -28,7 +28,7 @@ namespace BelmeRa.TransactionsRef
 
         public void SaveBillMissRateAsync(BillGenerationParamSC vBillGenerationParamSC, object userState = null)
         {
-            Extensions.Task(c1cef1906bd87539de0d4324aeca6a874, () =>
+            Extensions.Task(onBeginOpenDelegate, () =>
             {
                 try
                 {
@@ -44,7 +44,7 @@ namespace BelmeRa.TransactionsRef
 
         public void SaveBillDataAsync(BillGenerationParamSC vBillGenerationParamSC, object userState = null)
         {
-            Extensions.Task(c1cef1906bd87539de0d4324aeca6a874, () =>
+            Extensions.Task(onBeginOpenDelegate, () =>
             {
                 try
                 {
@@ -60,7 +60,7 @@ namespace BelmeRa.TransactionsRef
 
         public void ObligetoryBillDataAsync(BillGenerationParamSC vBillGenerationParamSC, object userState = null)
         {
-            Extensions.Task(c1cef1906bd87539de0d4324aeca6a874, () =>
+            Extensions.Task(onBeginOpenDelegate, () =>
             {
                 try
                 {
@@ -76,7 +76,7 @@ namespace BelmeRa.TransactionsRef
 
         public void GetBillRegenDatecheckAsync(BillGenerationParamSC vBillGenerationParamSC, object userState = null)
         {
-            Extensions.Task(c1cef1906bd87539de0d4324aeca6a874, () =>
+            Extensions.Task(onBeginOpenDelegate, () =>
             {
                 try
                 {
@@ -92,7 +92,7 @@ namespace BelmeRa.TransactionsRef
 
         public void SaveBillRegenDataAsync(BillGenerationParamSC vBillGenerationParamSC, object userState = null)
         {
-            Extensions.Task(c1cef1906bd87539de0d4324aeca6a874, () =>
+            Extensions.Task(onBeginOpenDelegate, () =>
             {
                 try
                 {
@@ -110,7 +110,7 @@ namespace BelmeRa.TransactionsRef
 
         public void GetListDataAsync(BillAmendmentParamSC vBillAmendmentParamSC, string vuserState, object userState = null)
         {
-            Extensions.Task(c1cef1906bd87539de0d4324aeca6a874, () =>
+            Extensions.Task(onBeginOpenDelegate, () =>
             {
                 try
                 {
@@ -128,7 +128,7 @@ namespace BelmeRa.TransactionsRef
         }
         public void GetDataForBillAmendmentAsync(BillAmendmentParamSC vBillAmendmentParamSC, object userState = null)
         {
-            Extensions.Task(c1cef1906bd87539de0d4324aeca6a874, () =>
+            Extensions.Task(onBeginOpenDelegate, () =>
             {
                 try
                 {
@@ -144,7 +144,7 @@ namespace BelmeRa.TransactionsRef
 
         public void SaveBillAmendDataAsync(BillAmendmentParamSC vBillAmendmentParamSC, object userState = null)
         {
-            Extensions.Task(c1cef1906bd87539de0d4324aeca6a874, () =>
+            Extensions.Task(onBeginOpenDelegate, () =>
             {
                 try
                 {
@@ -160,7 +160,7 @@ namespace BelmeRa.TransactionsRef
 
         public void GetBillAmendLoadcheckAsync(BillAmendmentParamSC vBillAmendmentParamSC, object userState = null)
         {
-            Extensions.Task(c1cef1906bd87539de0d4324aeca6a874, () =>
+            Extensions.Task(onBeginOpenDelegate, () =>
             {
                 try
                 {
@@ -175,7 +175,7 @@ namespace BelmeRa.TransactionsRef
         }
         public void GetBoClosureInstVerifyReVerifyDataAsync(BoClosureInstructionVerifySC vBoClosureInstructionVerifySC, object userState = null)
         {
-            Extensions.Task(c1cef1906bd87539de0d4324aeca6a874, () =>
+            Extensions.Task(onBeginOpenDelegate, () =>
             {
                 try
                 {
@@ -197,7 +197,7 @@ namespace BelmeRa.TransactionsRef
         /// </summary>
         public void SaveBoClosureInstVerifyReVerifyDataAsync(byte[] vData, object userState = null)
         {
-            Extensions.Task(c1cef1906bd87539de0d4324aeca6a874, () =>
+            Extensions.Task(onBeginOpenDelegate, () =>
             {
                 try
                 {
@@ -217,7 +217,7 @@ namespace BelmeRa.TransactionsRef
 
         public void ImportDataForBulkAdditionalChgAsync(AdditionalChgParamSC vAdditionalChgParamSC, object userState = null)
         {
-            Extensions.Task(c1cef1906bd87539de0d4324aeca6a874, () =>
+            Extensions.Task(onBeginOpenDelegate, () =>
             {
                 try
                 {
@@ -236,7 +236,7 @@ namespace BelmeRa.TransactionsRef
         /// </summary>
         public void UpdateScanInstructionZipAsync(ServiceRequest vData, object userState = null)
         {
-            Extensions.Task(c1cef1906bd87539de0d4324aeca6a874, () =>
+            Extensions.Task(onBeginOpenDelegate, () =>
             {
                 try
                 {
@@ -305,7 +305,7 @@ namespace BelmeRa.TransactionsRef
 
         public void ExportToExcelForSlipRecoAsync(SlipReconciliationSC vSlipReconciliationSC, string vFileName, object userState = null)
         {
-            Extensions.Task(c1cef1906bd87539de0d4324aeca6a874, () =>
+            Extensions.Task(onBeginOpenDelegate, () =>
             {
                 try
                 {
@@ -323,7 +323,7 @@ namespace BelmeRa.TransactionsRef
 
         public void ExportToExcelForInstructionStatusAsync(InstructionStatusSC vInstructionStatusSC, string vUserName, string vFinancialYear, string vCEXPORTFILENAME, object userState = null)
         {
-            Extensions.Task(c1cef1906bd87539de0d4324aeca6a874, () =>
+            Extensions.Task(onBeginOpenDelegate, () =>
             {
                 try
                 {
@@ -345,7 +345,7 @@ namespace BelmeRa.TransactionsRef
 
         public void CheckSwitchinOutRefNoAsync(int VNFIRMNUMBER, string VCSWITCHREFNO, string vCurrentFormState, object userState = null)
         {
-            Extensions.Task(c1cef1906bd87539de0d4324aeca6a874, () =>
+            Extensions.Task(onBeginOpenDelegate, () =>
             {
                 try
                 {
@@ -364,7 +364,7 @@ namespace BelmeRa.TransactionsRef
         }
         public void GetClientISINDetailsAsync(int VNFIRMNUMBER, string VCCLIENTID, object userState = null)
         {
-            Extensions.Task(c1cef1906bd87539de0d4324aeca6a874, () =>
+            Extensions.Task(onBeginOpenDelegate, () =>
             {
                 try
                 {
@@ -381,7 +381,7 @@ namespace BelmeRa.TransactionsRef
         }
         public void SaveSwitchISINDetailsAsync(SwitchInSwitchOutISINSC vSwitchInSwitchOutISINSC, object userState = null)
         {
-            Extensions.Task(c1cef1906bd87539de0d4324aeca6a874, () =>
+            Extensions.Task(onBeginOpenDelegate, () =>
             {
                 try
                 {
@@ -399,7 +399,7 @@ namespace BelmeRa.TransactionsRef
 
         public void GetAllSwitchInISINDetailsAsync(int vNFIRMNUMBER, object userState = null)
         {
-            Extensions.Task(c1cef1906bd87539de0d4324aeca6a874, () =>
+            Extensions.Task(onBeginOpenDelegate, () =>
             {
                 try
                 {
@@ -417,7 +417,7 @@ namespace BelmeRa.TransactionsRef
 
         public void GetSwitchInVerifyUnverfyDetailsAsync(int vnfirmnumber, DateTime vdsetupdate, string vcoption, string vswitchinrefno, object userState = null)
         {
-            Extensions.Task(c1cef1906bd87539de0d4324aeca6a874, () =>
+            Extensions.Task(onBeginOpenDelegate, () =>
             {
                 try
                 {

@@ -6,29 +6,29 @@ namespace BelmeRa.TransactionsRef {
         /// outcome has to reach the caller some other way than a return value.
         /// </summary>
         public void SaveSwitchInVerifyUnverfyDetailsAsync(BelmeRa.Model.Transactions.SwitchInSwitchOutISINVerifyUnverifyParam vSwitchInSwitchOutISINVerifyUnverifyParam, object userState = null) {
-            Extensions.Task(this.onControlTranslationMessageReceivedOperationCompleted, () => this.SaveSwitchInVerifyUnverfyDetailsWork(vSwitchInSwitchOutISINVerifyUnverifyParam, userState));
+            Extensions.Task(this.onBeginOpenDelegate, () => this.SaveSwitchInVerifyUnverfyDetailsWork(vSwitchInSwitchOutISINVerifyUnverifyParam, userState));
         }
 
         public void GetMarginInvocationReqHelpAsync(BelmeRa.Model.Transactions.MarginInvocationReqParam vMarginInvocationReqParam, object userState = null) {
-            Extensions.Task(this.onControlTranslationMessageReceivedOperationCompleted, () => this.GetMarginInvocationReqHelpWork(vMarginInvocationReqParam, userState));
+            Extensions.Task(this.onBeginOpenDelegate, () => this.GetMarginInvocationReqHelpWork(vMarginInvocationReqParam, userState));
         }
         
         public void GetMarginInvocationReqDetailsAsync(BelmeRa.Model.Transactions.MarginInvocationReqParam vMarginInvocationReqParam, object userState = null) {
-            Extensions.Task(this.onControlTranslationMessageReceivedOperationCompleted, () => this.GetMarginInvocationReqDetailsWork(vMarginInvocationReqParam, userState));
+            Extensions.Task(this.onBeginOpenDelegate, () => this.GetMarginInvocationReqDetailsWork(vMarginInvocationReqParam, userState));
         }
         
         /// <summary>
         /// vUact is passed to the work method unchanged; nothing here checks its value.
         /// </summary>
         public void SaveMarginInvocationReqDetailsAsync(BelmeRa.Model.Transactions.MarginInvocationReqParam vMarginInvocationReqParam, string vUact, object userState = null) {
-            Extensions.Task(this.onControlTranslationMessageReceivedOperationCompleted, () => this.SaveMarginInvocationReqDetailsWork(vMarginInvocationReqParam, vUact, userState));
+            Extensions.Task(this.onBeginOpenDelegate, () => this.SaveMarginInvocationReqDetailsWork(vMarginInvocationReqParam, vUact, userState));
         }
         
         public void GetJournalVoucherDetailsForGSTNIncomeAsync(BelmeRa.Model.Transactions.JournalVoucherSC vJournalVoucherSC, object userState = null) {
             // Journal voucher calls choose where the work runs. Branch logins and cloud databases
             // go through the service. Other logins run the business layer in this process, built
             // with _ioc. The screen gets the same completed event either way.
-            Extensions.Task(this.onControlTranslationMessageReceivedOperationCompleted, () =>
+            Extensions.Task(this.onBeginOpenDelegate, () =>
             {
                 System.Exception ex = null;
                 BelmeRa.Model.ServiceResponse vGetJournalVoucherDetailsForGSTNIncome_Result = null;
@@ -47,7 +47,7 @@ namespace BelmeRa.TransactionsRef {
                         if (ModuleHelper.IsCloudDatabase)
                             vGetJournalVoucherDetailsForGSTNIncome_Result = this.GetJournalVoucherDetailsForGSTNIncome((vJournalVoucherSC));
                         else
-                            vGetJournalVoucherDetailsForGSTNIncome_Result = new BLL.Transactions.JournalVoucherForGSTNINcomeBLL(_ioc).GetJournalVoucherDetailsForGSTNIncome(vJournalVoucherSC);
+                            vGetJournalVoucherDetailsForGSTNIncome_Result = new BLL.Transactions.JournalVoucherForGSTNINcomeBLL(CurrentUser).GetJournalVoucherDetailsForGSTNIncome(vJournalVoucherSC);
                     }
                 }
                 catch (System.Exception e)
@@ -72,7 +72,7 @@ namespace BelmeRa.TransactionsRef {
         }
         
         public void GetJournalVoucherDataForGSTNIncomeAsync(BelmeRa.Model.Transactions.JournalVoucherSC vJournalVoucherSC, object userState = null) {
-            Extensions.Task(this.onControlTranslationMessageReceivedOperationCompleted, () =>
+            Extensions.Task(this.onBeginOpenDelegate, () =>
             {
                 System.Exception ex = null;
                 BelmeRa.Model.Transactions.JournalVoucherSC vGetJournalVoucherDataForGSTNIncome_Result = null;
@@ -87,7 +87,7 @@ namespace BelmeRa.TransactionsRef {
                         if (ModuleHelper.IsCloudDatabase)
                             vGetJournalVoucherDataForGSTNIncome_Result = this.GetJournalVoucherDataForGSTNIncome((vJournalVoucherSC));
                         else
-                            vGetJournalVoucherDataForGSTNIncome_Result = new BLL.Transactions.JournalVoucherForGSTNINcomeBLL(_ioc).GetJournalVoucherDataForGSTNIncome(vJournalVoucherSC);
+                            vGetJournalVoucherDataForGSTNIncome_Result = new BLL.Transactions.JournalVoucherForGSTNINcomeBLL(CurrentUser).GetJournalVoucherDataForGSTNIncome(vJournalVoucherSC);
                     }
                 }
                 catch (System.Exception e)
@@ -103,7 +103,7 @@ namespace BelmeRa.TransactionsRef {
         }
         
         public void GetJournalVoucherOtherDetailsForGSTNIncomeAsync(BelmeRa.Model.Transactions.JournalVoucherSC vJournalVoucherSC, object userState = null) {
-            Extensions.Task(this.onControlTranslationMessageReceivedOperationCompleted, () =>
+            Extensions.Task(this.onBeginOpenDelegate, () =>
             {
                 System.Exception ex = null;
                 // This stays null when the call throws, so handlers should check the error before
@@ -119,7 +119,7 @@ namespace BelmeRa.TransactionsRef {
                         if (ModuleHelper.IsCloudDatabase)
                             vGetJournalVoucherOtherDetailsForGSTNIncome_Result = this.GetJournalVoucherOtherDetailsForGSTNIncome((vJournalVoucherSC));
                         else
-                            vGetJournalVoucherOtherDetailsForGSTNIncome_Result = new BLL.Transactions.JournalVoucherForGSTNINcomeBLL(_ioc).GetJournalVoucherOtherDetailsForGSTNIncome(vJournalVoucherSC);
+                            vGetJournalVoucherOtherDetailsForGSTNIncome_Result = new BLL.Transactions.JournalVoucherForGSTNINcomeBLL(CurrentUser).GetJournalVoucherOtherDetailsForGSTNIncome(vJournalVoucherSC);
                     }
                     else
                     {
@@ -139,7 +139,7 @@ namespace BelmeRa.TransactionsRef {
         }
         
         public void GetJVSeriesSearchFilterForGSTNIncomeAsync(BelmeRa.Model.Transactions.JournalVoucherSC vJournalVoucherSC, object userState = null) {
-            Extensions.Task(this.onControlTranslationMessageReceivedOperationCompleted, () =>
+            Extensions.Task(this.onBeginOpenDelegate, () =>
             {
                 System.Exception ex = null;
                 BelmeRa.Model.ServiceResponse vGetJVSeriesSearchFilterForGSTNIncome_Result = null;
@@ -152,7 +152,7 @@ namespace BelmeRa.TransactionsRef {
                         if (ModuleHelper.IsCloudDatabase)
                             vGetJVSeriesSearchFilterForGSTNIncome_Result = this.GetJVSeriesSearchFilterForGSTNIncome(vJournalVoucherSC);
                         else
-                            vGetJVSeriesSearchFilterForGSTNIncome_Result = new BLL.Transactions.JournalVoucherForGSTNINcomeBLL(_ioc).GetJVSeriesSearchFilterForGSTNIncome(vJournalVoucherSC);
+                            vGetJVSeriesSearchFilterForGSTNIncome_Result = new BLL.Transactions.JournalVoucherForGSTNINcomeBLL(CurrentUser).GetJVSeriesSearchFilterForGSTNIncome(vJournalVoucherSC);
                     }
                     else
                     {
@@ -172,15 +172,15 @@ namespace BelmeRa.TransactionsRef {
         }
         
         public void GetExtMargineUnPledgeDetailsAsync(BelmeRa.Model.Transactions.MargineUnPledgeParam vMargineUnPledgeParam, object userState = null) {
-            Extensions.Task(this.onControlTranslationMessageReceivedOperationCompleted, () => this.GetExtMargineUnPledgeDetailsWork(vMargineUnPledgeParam, userState));
+            Extensions.Task(this.onBeginOpenDelegate, () => this.GetExtMargineUnPledgeDetailsWork(vMargineUnPledgeParam, userState));
         }
         
         public void SaveExtMargineUnPledgeAsync(BelmeRa.Model.Transactions.MargineUnPledgeParam vMargineUnPledgeParam, string vUact, object userState = null) {
-            Extensions.Task(this.onControlTranslationMessageReceivedOperationCompleted, () => this.SaveExtMargineUnPledgeWork(vMargineUnPledgeParam, vUact, userState));
+            Extensions.Task(this.onBeginOpenDelegate, () => this.SaveExtMargineUnPledgeWork(vMargineUnPledgeParam, vUact, userState));
         }
         
         public void SaveExternalMarginInvocationReqDetailsAsync(BelmeRa.Model.Transactions.MarginInvocationReqParam vExternalMarginInvocationReqParam, string vUact, object userState = null) {
-            Extensions.Task(this.onControlTranslationMessageReceivedOperationCompleted, () => this.SaveExternalMarginInvocationReqDetailsWork(vExternalMarginInvocationReqParam, vUact, userState));
+            Extensions.Task(this.onBeginOpenDelegate, () => this.SaveExternalMarginInvocationReqDetailsWork(vExternalMarginInvocationReqParam, vUact, userState));
         }
 
         /// <summary>
@@ -188,19 +188,19 @@ namespace BelmeRa.TransactionsRef {
         /// whatever the work method expects.
         /// </summary>
         public void GetFIUTransactionRemarkDetailsAsync(int vFirmnumber, string cTransFromDt, string cTransToDt, object userState = null) {
-            Extensions.Task(this.onControlTranslationMessageReceivedOperationCompleted, () => this.GetFIUTransactionRemarkDetailsWork(vFirmnumber, cTransFromDt, cTransToDt, userState));
+            Extensions.Task(this.onBeginOpenDelegate, () => this.GetFIUTransactionRemarkDetailsWork(vFirmnumber, cTransFromDt, cTransToDt, userState));
         }
 
         public void SaveFIUTransactionRemarkDetailsAsync(int vFirmnumber, string vFileName, string vOption, object userState = null) {
-            Extensions.Task(this.onControlTranslationMessageReceivedOperationCompleted, () => this.SaveFIUTransactionRemarkDetailsWork(vFirmnumber, vFileName, userState));
+            Extensions.Task(this.onBeginOpenDelegate, () => this.SaveFIUTransactionRemarkDetailsWork(vFirmnumber, vFileName, userState));
         }
         
         public void GetExternalMargineRePledgeDetailsAsync(BelmeRa.Model.Transactions.ExternalMargineRePledgeParam vExternalMargineRePledgeParam, object userState = null) {
-            Extensions.Task(this.onControlTranslationMessageReceivedOperationCompleted, () => this.GetExternalMargineRePledgeDetailsWork(vExternalMargineRePledgeParam, userState));
+            Extensions.Task(this.onBeginOpenDelegate, () => this.GetExternalMargineRePledgeDetailsWork(vExternalMargineRePledgeParam, userState));
         }
         
         public void SaveExternalMargineRePledgeDetailsAsync(BelmeRa.Model.Transactions.ExternalMargineRePledgeParam vExternalMargineRePledgeParam, string vUact, object userState = null) {
-            Extensions.Task(this.onControlTranslationMessageReceivedOperationCompleted, () => this.SaveExternalMargineRePledgeDetailsWork(vExternalMargineRePledgeParam, vUact, userState));
+            Extensions.Task(this.onBeginOpenDelegate, () => this.SaveExternalMargineRePledgeDetailsWork(vExternalMargineRePledgeParam, vUact, userState));
         }
     }
 }

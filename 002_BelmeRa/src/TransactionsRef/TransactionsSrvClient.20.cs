@@ -35,7 +35,7 @@ namespace BelmeRa.TransactionsRef {
                     {
                         // A new BLL object is built on CurrentDbConnectionInfo for each call, so
                         // no BLL state carries over between calls.
-                        var serviceResponseBLL = new BelmeRa.BLL.Transactions.JournalVoucherForGSTNINcomeBLL(this.CurrentDbConnectionInfo);
+                        var serviceResponseBLL = new BelmeRa.BLL.Transactions.JournalVoucherForGSTNINcomeBLL(this.CurrentUser);
                         serviceResponse = serviceResponseBLL.SaveJournalVoucherDetailsForGSTNIncome(param);
                     }
                 }
@@ -78,7 +78,7 @@ namespace BelmeRa.TransactionsRef {
                         blnvalue = CheckPRFNoForExternalMargin(PRFNo, BranchCode);
                     else
                     {
-                        var serviceResponseBLL = new BelmeRa.BLL.Transactions.ExternalMarginPledgeBLL(CurrentDbConnectionInfo);
+                        var serviceResponseBLL = new BelmeRa.BLL.Transactions.ExternalMarginPledgeBLL(CurrentUser);
                         blnvalue = serviceResponseBLL.CheckPRFNoForExternalMargin(PRFNo, BranchCode);
                     }
                 }
@@ -109,7 +109,7 @@ namespace BelmeRa.TransactionsRef {
                         serviceResponse = GetExternalMarginPledgeDetails(Param);
                     else
                     {
-                        var serviceResponseBLL = new BelmeRa.BLL.Transactions.ExternalMarginPledgeBLL(CurrentDbConnectionInfo);
+                        var serviceResponseBLL = new BelmeRa.BLL.Transactions.ExternalMarginPledgeBLL(CurrentUser);
                         serviceResponse = serviceResponseBLL.GetExternalMarginPledgeDetails(Param);
                     }
                 }
@@ -146,7 +146,7 @@ namespace BelmeRa.TransactionsRef {
                         strETRefNo = SaveExternalMarginPledgeDetails(Param);
                     else
                     {
-                        var serviceResponseBLL = new BelmeRa.BLL.Transactions.ExternalMarginPledgeBLL(CurrentDbConnectionInfo);
+                        var serviceResponseBLL = new BelmeRa.BLL.Transactions.ExternalMarginPledgeBLL(CurrentUser);
                         strETRefNo = serviceResponseBLL.SaveExternalMarginPledgeDetails(Param);
                     }
                 }
@@ -182,7 +182,7 @@ namespace BelmeRa.TransactionsRef {
                         serviceResponse = ExternalMPGetBOName(TMCode, dpid);
                     else
                     {
-                        var serviceResponseBLL = new BelmeRa.BLL.Transactions.ExternalMarginPledgeBLL(CurrentDbConnectionInfo);
+                        var serviceResponseBLL = new BelmeRa.BLL.Transactions.ExternalMarginPledgeBLL(CurrentUser);
                         serviceResponse = serviceResponseBLL.ExternalMPGetBOName(TMCode, dpid);
                     }
                 }
@@ -217,7 +217,7 @@ namespace BelmeRa.TransactionsRef {
                         strValue = ExternalMPGetPledgeeName(TMCode, dpid);
                     else
                     {
-                        var serviceResponseBLL = new BelmeRa.BLL.Transactions.ExternalMarginPledgeBLL(CurrentDbConnectionInfo);
+                        var serviceResponseBLL = new BelmeRa.BLL.Transactions.ExternalMarginPledgeBLL(CurrentUser);
                         strValue = serviceResponseBLL.ExternalMPGetPledgeeName(TMCode, dpid);
                     }
                 }
@@ -259,7 +259,7 @@ namespace BelmeRa.TransactionsRef {
                         serviceResponse = SaveExtMarginUnPledgeDetails(Param, pBOChargeMode);
                     else
                     {
-                        var serviceResponseBLL = new BelmeRa.BLL.Transactions.ExternalMarginUnPledgeRequestBLL(CurrentDbConnectionInfo);
+                        var serviceResponseBLL = new BelmeRa.BLL.Transactions.ExternalMarginUnPledgeRequestBLL(CurrentUser);
                         serviceResponse = serviceResponseBLL.SaveExternalMargineUnPledgeDetails(Param, pBOChargeMode);
                     }
                 }
@@ -294,7 +294,7 @@ namespace BelmeRa.TransactionsRef {
                         serviceResponse = GetExternalMarginInvocationReqDetails(Param);
                     else
                     {
-                        var serviceResponseBLL = new BelmeRa.BLL.Transactions.ExternalMarginInvocationReqBLL(CurrentDbConnectionInfo);
+                        var serviceResponseBLL = new BelmeRa.BLL.Transactions.ExternalMarginInvocationReqBLL(CurrentUser);
                         serviceResponse = serviceResponseBLL.GetExternalMarginInvocationReqDetails(Param);
                     }
                 }

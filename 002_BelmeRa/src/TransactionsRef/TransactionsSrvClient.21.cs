@@ -2,6 +2,11 @@ namespace BelmeRa.TransactionsRef {
     public partial class TransactionsSrvClient : System.ServiceModel.ClientBase<BelmeRa.TransactionsRef.TransactionsSrv>, BelmeRa.TransactionsRef.TransactionsSrv {
         
         private sealed partial class c3d565339e55ff7cf4b850b96ffa811e2 {
+            public string c10ee0c4e2fdced03afccf11211a86b54;
+            public BelmeRa.Model.Transactions.MarginInvocationReqParam c393a276c5cdd68ae52c20420b6cebd7e;
+            public TransactionsSrvClient c4dd10d732a11c82fb9c8c3d13f0a358a;
+            public object c6e1094addce3a73eb8fc9bb0220ae5c9;
+
             /// <summary>
             /// Runs the save either through the local business layer or through the service. Any
             /// exception is captured, and the outcome always goes to the UI dispatcher, so the
@@ -22,9 +27,9 @@ namespace BelmeRa.TransactionsRef {
                     if ((!ModuleHelper.IsBranchLogin
                                 && !ModuleHelper.IsCloudDatabase)) {
                         // The business-layer object is built fresh from the client's
-                        // c9fcb180bdef4e7cb9e4ad2d429d5179d value on each call, so no instance is
+                        // CurrentUser value on each call, so no instance is
                         // reused between calls.
-                        d.result = new BLL.Transactions.ExternalMarginInvocationReqBLL(this.c4dd10d732a11c82fb9c8c3d13f0a358a.c9fcb180bdef4e7cb9e4ad2d429d5179d).SaveExternalMarginInvocationReqDetails(this.c393a276c5cdd68ae52c20420b6cebd7e, this.c10ee0c4e2fdced03afccf11211a86b54);
+                        d.result = new BLL.Transactions.ExternalMarginInvocationReqBLL(this.c4dd10d732a11c82fb9c8c3d13f0a358a.CurrentUser).SaveExternalMarginInvocationReqDetails(this.c393a276c5cdd68ae52c20420b6cebd7e, this.c10ee0c4e2fdced03afccf11211a86b54);
                     }
                     else {
                         d.result = this.c4dd10d732a11c82fb9c8c3d13f0a358a.SaveExternalMarginInvocationReqDetails(this.c393a276c5cdd68ae52c20420b6cebd7e, this.c10ee0c4e2fdced03afccf11211a86b54);
@@ -60,7 +65,7 @@ namespace BelmeRa.TransactionsRef {
                 // Cancelled is always false because no path here cancels a call. The request's
                 // user state goes back unchanged so the caller can match this reply to its own
                 // call.
-                this.request.c4dd10d732a11c82fb9c8c3d13f0a358a.c5ae0dbb60ccdf611719766373c24a372(this.request.c4dd10d732a11c82fb9c8c3d13f0a358a, new BelmeRa.TransactionsRef.SaveExternalMarginInvocationReqDetailsCompletedEventArgs(new object[] {
+                this.request.c4dd10d732a11c82fb9c8c3d13f0a358a.SaveExternalMarginInvocationReqDetailsCompleted(this.request.c4dd10d732a11c82fb9c8c3d13f0a358a, new BelmeRa.TransactionsRef.SaveExternalMarginInvocationReqDetailsCompletedEventArgs(new object[] {
                                 this.result}, this.error, false, this.request.c6e1094addce3a73eb8fc9bb0220ae5c9));
                 // The event args already hold their own reference to the error, so clearing it
                 // afterwards does not change what handlers saw.
@@ -89,7 +94,7 @@ namespace BelmeRa.TransactionsRef {
                     // place would send this call down a different path from its siblings.
                     if ((!ModuleHelper.IsBranchLogin
                                 && !ModuleHelper.IsCloudDatabase)) {
-                        d.result = new BLL.Transactions.FIUTransactionRemarkBLL(this.client.c9fcb180bdef4e7cb9e4ad2d429d5179d).GetFIUTransactionRemarkDetails(this.fiuTransactionDetailsID, this.tradeFlag, this.identityNumber);
+                        d.result = new BLL.Transactions.FIUTransactionRemarkBLL(this.client.CurrentUser).GetFIUTransactionRemarkDetails(this.fiuTransactionDetailsID, this.tradeFlag, this.identityNumber);
                     }
                     else {
                         d.result = this.client.GetFIUTransactionRemarkDetails(this.fiuTransactionDetailsID, this.tradeFlag, this.identityNumber);
@@ -114,7 +119,7 @@ namespace BelmeRa.TransactionsRef {
             }
             
             internal void RaiseCompleted() {
-                this.request.client.c68a284fd1b3b7a2e619a8529062e185b(this.request.client, new BelmeRa.TransactionsRef.GetFIUTransactionRemarkDetailsCompletedEventArgs(new object[] {
+                this.request.client.GetFIUTransactionRemarkDetailsCompleted(this.request.client, new BelmeRa.TransactionsRef.GetFIUTransactionRemarkDetailsCompletedEventArgs(new object[] {
                                 this.result}, this.error, false, this.request.userState));
                 this.error = null;
             }
@@ -134,7 +139,7 @@ namespace BelmeRa.TransactionsRef {
                 try {
                     if ((!ModuleHelper.IsBranchLogin
                                 && !ModuleHelper.IsCloudDatabase)) {
-                        d.result = new BLL.Transactions.FIUTransactionRemarkBLL(this.client.c9fcb180bdef4e7cb9e4ad2d429d5179d).SaveFIUTransactionRemarkDetails(this.fiuTransactionDetailsID, this.remarkDetails);
+                        d.result = new BLL.Transactions.FIUTransactionRemarkBLL(this.client.CurrentUser).SaveFIUTransactionRemarkDetails(this.fiuTransactionDetailsID, this.remarkDetails);
                     }
                     else {
                         d.result = this.client.SaveFIUTransactionRemarkDetails(this.fiuTransactionDetailsID, this.remarkDetails);
@@ -159,7 +164,7 @@ namespace BelmeRa.TransactionsRef {
             }
             
             internal void RaiseCompleted() {
-                this.request.client.cb831bf158f616a4f1880ac7f6d0e0760(this.request.client, new BelmeRa.TransactionsRef.SaveFIUTransactionRemarkDetailsCompletedEventArgs(new object[] {
+                this.request.client.SaveFIUTransactionRemarkDetailsCompleted(this.request.client, new BelmeRa.TransactionsRef.SaveFIUTransactionRemarkDetailsCompletedEventArgs(new object[] {
                                 this.result}, this.error, false, this.request.userState));
                 this.error = null;
             }
@@ -182,7 +187,7 @@ namespace BelmeRa.TransactionsRef {
                 try {
                     if ((!ModuleHelper.IsBranchLogin
                                 && !ModuleHelper.IsCloudDatabase)) {
-                        d.result = new BLL.Transactions.ExternalMargineRePledgeBLL(this.client.c9fcb180bdef4e7cb9e4ad2d429d5179d).GetExternalMargineRePledgeDetails(this.param);
+                        d.result = new BLL.Transactions.ExternalMargineRePledgeBLL(this.client.CurrentUser).GetExternalMargineRePledgeDetails(this.param);
                     }
                     else {
                         d.result = this.client.GetExternalMargineRePledgeDetails(this.param);
@@ -209,8 +214,8 @@ namespace BelmeRa.TransactionsRef {
             internal void RaiseCompleted() {
                 // Only this completion checks for a subscriber. With no handler attached, the
                 // result and any error are dropped without a raise.
-                if ((this.request.client.c59a52a9bdf54522703ab8ad22471316a != null)) {
-                    this.request.client.c59a52a9bdf54522703ab8ad22471316a(this.request.client, new BelmeRa.TransactionsRef.GetExternalMargineRePledgeDetailsCompletedEventArgs(new object[] {
+                if ((this.request.client.GetExternalMargineRePledgeDetailsCompleted != null)) {
+                    this.request.client.GetExternalMargineRePledgeDetailsCompleted(this.request.client, new BelmeRa.TransactionsRef.GetExternalMargineRePledgeDetailsCompletedEventArgs(new object[] {
                                         this.result}, this.error, false, this.request.userState));
                 }
                 this.error = null;
@@ -235,7 +240,7 @@ namespace BelmeRa.TransactionsRef {
                 try {
                     if ((!ModuleHelper.IsBranchLogin
                                 && !ModuleHelper.IsCloudDatabase)) {
-                        d.result = new BLL.Transactions.ExternalMargineRePledgeBLL(this.client.c9fcb180bdef4e7cb9e4ad2d429d5179d).SaveExternalMarginRePledgeDetails(this.param, this.exchangeSegment);
+                        d.result = new BLL.Transactions.ExternalMargineRePledgeBLL(this.client.CurrentUser).SaveExternalMarginRePledgeDetails(this.param, this.exchangeSegment);
                     }
                     else {
                         d.result = this.client.SaveExternalMarginRePledgeDetails(this.param, this.exchangeSegment);
@@ -260,7 +265,7 @@ namespace BelmeRa.TransactionsRef {
             }
             
             internal void RaiseCompleted() {
-                this.request.client.c223c2b6542d2e061e407e235a0cd7ce5(this.request.client, new BelmeRa.TransactionsRef.SaveExternalMargineRePledgeDetailsCompletedEventArgs(new object[] {
+                this.request.client.SaveExternalMargineRePledgeDetailsCompleted(this.request.client, new BelmeRa.TransactionsRef.SaveExternalMargineRePledgeDetailsCompletedEventArgs(new object[] {
                                 this.result}, this.error, false, this.request.userState));
                 this.error = null;
             }
@@ -283,7 +288,7 @@ namespace BelmeRa.TransactionsRef {
                 try {
                     if ((!ModuleHelper.IsBranchLogin
                                 && !ModuleHelper.IsCloudDatabase)) {
-                        d.result = new BLL.Transactions.AdvStampDutyCheckBLL(this.client.c9fcb180bdef4e7cb9e4ad2d429d5179d).GetAdvcalstampduty(this.advStampParam);
+                        d.result = new BLL.Transactions.AdvStampDutyCheckBLL(this.client.CurrentUser).GetAdvcalstampduty(this.advStampParam);
                     }
                     else {
                         d.result = this.client.GetAdvcalstampduty(this.advStampParam);
@@ -308,7 +313,7 @@ namespace BelmeRa.TransactionsRef {
             }
             
             internal void RaiseCompleted() {
-                this.request.client.cd1195a770b299b18c0b89434bc2327e3(this.request.client, new BelmeRa.TransactionsRef.GetAdvcalstampdutyCompletedEventArgs(new object[] {
+                this.request.client.GetAdvcalstampdutyCompleted(this.request.client, new BelmeRa.TransactionsRef.GetAdvcalstampdutyCompletedEventArgs(new object[] {
                                 this.result}, this.error, false, this.request.userState));
                 this.error = null;
             }
@@ -329,7 +334,7 @@ namespace BelmeRa.TransactionsRef {
                 try {
                     if ((!ModuleHelper.IsBranchLogin
                                 && !ModuleHelper.IsCloudDatabase)) {
-                        d.result = new BLL.Transactions.DematBLL(this.client.c9fcb180bdef4e7cb9e4ad2d429d5179d).GetDemat(this.fiuTransactionDetailsID, this.transactionType, this.systemFlag);
+                        d.result = new BLL.Transactions.DematBLL(this.client.CurrentUser).GetDemat(this.fiuTransactionDetailsID, this.transactionType, this.systemFlag);
                     }
                     else {
                         d.result = this.client.GetDemat(this.fiuTransactionDetailsID, this.transactionType, this.systemFlag);
@@ -354,7 +359,7 @@ namespace BelmeRa.TransactionsRef {
             }
             
             internal void RaiseCompleted() {
-                this.request.client.c5464efda728527cd7017bdc74d5c2195(this.request.client, new BelmeRa.TransactionsRef.GetDematCompletedEventArgs(new object[] {
+                this.request.client.GetDematCompleted(this.request.client, new BelmeRa.TransactionsRef.GetDematCompletedEventArgs(new object[] {
                                 this.result}, this.error, false, this.request.userState));
                 this.error = null;
             }
@@ -378,7 +383,7 @@ namespace BelmeRa.TransactionsRef {
                 try {
                     if ((!ModuleHelper.IsBranchLogin
                                 && !ModuleHelper.IsCloudDatabase)) {
-                        d.result = new BLL.Transactions.DematBLL(this.client.c9fcb180bdef4e7cb9e4ad2d429d5179d).SaveDemat(this.exchangeSegment, this.dematDetails);
+                        d.result = new BLL.Transactions.DematBLL(this.client.CurrentUser).SaveDemat(this.exchangeSegment, this.dematDetails);
                     }
                     else {
                         d.result = this.client.SaveDemat(this.exchangeSegment, this.dematDetails);
@@ -403,7 +408,7 @@ namespace BelmeRa.TransactionsRef {
             }
             
             internal void RaiseCompleted() {
-                this.request.client.ce2de4944ad0a0b1713079258b3a2e480(this.request.client, new BelmeRa.TransactionsRef.SaveDematCompletedEventArgs(new object[] {
+                this.request.client.SaveDematCompleted(this.request.client, new BelmeRa.TransactionsRef.SaveDematCompletedEventArgs(new object[] {
                                 this.result}, this.error, false, this.request.userState));
                 this.error = null;
             }
@@ -434,13 +439,13 @@ namespace BelmeRa.TransactionsRef {
                                 && !ModuleHelper.IsCloudDatabase)) {
                         // The business layer writes its messages through ref straight into the
                         // completion, so no copy is needed on this path.
-                        d.result = new BLL.Transactions.DematBLL(this.client.c9fcb180bdef4e7cb9e4ad2d429d5179d).CheckDematDetails(this.fanNo, this.fromDate, this.toDate, this.exchangeSegment, ref d.errors);
+                        d.result = new BLL.Transactions.DematBLL(this.client.CurrentUser).CheckDematDetails(this.fanNo, this.fromDate, this.toDate, this.exchangeSegment, ref d.errors);
                     }
                     else {
                         // The remote path makes this call on a client obtained from
                         // ServiceFactory, not on this.client. That client is still the sender of
                         // the completed event.
-                        TransactionsSrvClient serviceClient = ServiceFactory.c433fae8ea55f6c8976232fc0482adb9e();
+                        TransactionsSrvClient serviceClient = ServiceFactory.GetTransactionsSrvClient();
                         System.Collections.Generic.List<string> errors = null;
                         // The service returns its messages as an out parameter. CheckDematDetails
                         // takes the out argument before the inputs, unlike the business-layer call
@@ -478,7 +483,7 @@ namespace BelmeRa.TransactionsRef {
             internal void RaiseCompleted() {
                 // The results array holds the result first and the errors second. The event args
                 // receive them in that order, so swapping them would change what handlers read.
-                this.request.client.c1029336d782e0063d702f6777b764c90(this.request.client, new BelmeRa.TransactionsRef.CheckDematDetailsCompletedEventArgs(new object[] {
+                this.request.client.CheckDematDetailsCompleted(this.request.client, new BelmeRa.TransactionsRef.CheckDematDetailsCompletedEventArgs(new object[] {
                                 this.result,
                                 this.errors}, this.error, false, this.request.userState));
                 this.error = null;

@@ -31,7 +31,7 @@ namespace BelmeRa.TransactionsRef {
                         {
                             // A new business layer object is built for each call, and it runs on
                             // the background thread rather than the UI thread.
-                            ret = (new BelmeRa.BLL.Transactions.DematBLL(DBContext).CheckDRFNo(drfNo, processId));
+                            ret = (new BelmeRa.BLL.Transactions.DematBLL(CurrentUser).CheckDRFNo(drfNo, processId));
                         }
                     }
                     else
@@ -80,7 +80,7 @@ namespace BelmeRa.TransactionsRef {
                         }
                         else
                         {
-                            ret = (new BelmeRa.BLL.Transactions.DematBLL(DBContext).CheckPanStatus(ddpiPointId, ddpiPointCode, ddpiBranchCode));
+                            ret = (new BelmeRa.BLL.Transactions.DematBLL(CurrentUser).CheckPanStatus(ddpiPointId, ddpiPointCode, ddpiBranchCode));
                         }
                     }
                     else
@@ -120,7 +120,7 @@ namespace BelmeRa.TransactionsRef {
                         {
                             // On the local path the status lookup goes through StatusFormBLL, not
                             // DematBLL.
-                            ret = (new BelmeRa.BLL.Transactions.StatusFormBLL(DBContext).GetDrStatusDetails(oStatusFormSC));
+                            ret = (new BelmeRa.BLL.Transactions.StatusFormBLL(CurrentUser).GetDrStatusDetails(oStatusFormSC));
                         }
                     }
                     else
@@ -158,7 +158,7 @@ namespace BelmeRa.TransactionsRef {
                         {
                             // Loading and saving verifications both use DematVerifyUnverifyBLL,
                             // and the window type is passed through unchanged on every path.
-                            ret = (new BelmeRa.BLL.Transactions.DematVerifyUnverifyBLL(DBContext).GetDematVerifyUnverify(processId, oWindowType));
+                            ret = (new BelmeRa.BLL.Transactions.DematVerifyUnverifyBLL(CurrentUser).GetDematVerifyUnverify(processId, oWindowType));
                         }
                     }
                     else
@@ -197,7 +197,7 @@ namespace BelmeRa.TransactionsRef {
                         }
                         else
                         {
-                            ret = (new BelmeRa.BLL.Transactions.DematVerifyUnverifyBLL(DBContext).SaveDematVerifyUnverify(processId, oDVParamSC, oWindowType));
+                            ret = (new BelmeRa.BLL.Transactions.DematVerifyUnverifyBLL(CurrentUser).SaveDematVerifyUnverify(processId, oDVParamSC, oWindowType));
                         }
                     }
                     else
@@ -234,7 +234,7 @@ namespace BelmeRa.TransactionsRef {
                         }
                         else
                         {
-                            ret = (new BelmeRa.BLL.Transactions.DematVerifyUnverifyBLL(DBContext).SaveDematVerifyRejection(processId, drfNo, oDVParamSC));
+                            ret = (new BelmeRa.BLL.Transactions.DematVerifyUnverifyBLL(CurrentUser).SaveDematVerifyRejection(processId, drfNo, oDVParamSC));
                         }
                     }
                     else
@@ -272,7 +272,7 @@ namespace BelmeRa.TransactionsRef {
                         }
                         else
                         {
-                            ret = (new BelmeRa.BLL.Transactions.DematRejectRemarkBLL(DBContext).SaveDematRejectRemarkDetails(processId, strDMATRejRemark1, strDMATRejRemark2));
+                            ret = (new BelmeRa.BLL.Transactions.DematRejectRemarkBLL(CurrentUser).SaveDematRejectRemarkDetails(processId, strDMATRejRemark1, strDMATRejRemark2));
                         }
                     }
                     else
@@ -310,7 +310,7 @@ namespace BelmeRa.TransactionsRef {
                         }
                         else
                         {
-                            ret = (new BelmeRa.BLL.Transactions.DematRejectRemarkBLL(DBContext).GetDematRejectRemarkDetails(processId, oDematSC, strCity));
+                            ret = (new BelmeRa.BLL.Transactions.DematRejectRemarkBLL(CurrentUser).GetDematRejectRemarkDetails(processId, oDematSC, strCity));
                         }
                     }
                     else
@@ -347,7 +347,7 @@ namespace BelmeRa.TransactionsRef {
                         }
                         else
                         {
-                            ret = (new BelmeRa.BLL.Transactions.RematBLL(DBContext).GetRematDetails(oRematParamSC));
+                            ret = (new BelmeRa.BLL.Transactions.RematBLL(CurrentUser).GetRematDetails(oRematParamSC));
                         }
                     }
                     else

@@ -20,7 +20,7 @@ namespace BelmeRa.TransactionsRef {
                     // case goes to the remote service through the synchronous proxy call, which
                     // blocks this background thread rather than the UI.
                     if (!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase) {
-                        result = new BLL.Transactions.RematBLL(this.connectionString).SaveRemat(RematParam, Remat);
+                        result = new BLL.Transactions.RematBLL(this.CurrentUser).SaveRemat(RematParam, Remat);
                     } else {
                         result = this.SaveRemat(RematParam, Remat);
                     }
@@ -53,7 +53,7 @@ namespace BelmeRa.TransactionsRef {
                 Exception error = null;
                 try {
                     if (!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase) {
-                        result = new BLL.Transactions.DestatBLL(this.connectionString).GetDestat(ParamBranchID, ParamDRFNo);
+                        result = new BLL.Transactions.DestatBLL(this.CurrentUser).GetDestat(ParamBranchID, ParamDRFNo);
                     } else {
                         result = this.GetDestat(ParamBranchID, ParamDRFNo);
                     }
@@ -79,7 +79,7 @@ namespace BelmeRa.TransactionsRef {
                 Exception error = null;
                 try {
                     if (!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase) {
-                        result = new BLL.Transactions.DestatBLL(this.connectionString).CheckDestatDRFNo(ParamDRFNo, ParamBranchID);
+                        result = new BLL.Transactions.DestatBLL(this.CurrentUser).CheckDestatDRFNo(ParamDRFNo, ParamBranchID);
                     } else {
                         result = this.CheckDestatDRFNo(ParamDRFNo, ParamBranchID);
                     }
@@ -103,7 +103,7 @@ namespace BelmeRa.TransactionsRef {
                 Exception error = null;
                 try {
                     if (!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase) {
-                        result = new BLL.Transactions.DestatBLL(this.connectionString).SaveDestat(Destat, DestatDetails);
+                        result = new BLL.Transactions.DestatBLL(this.CurrentUser).SaveDestat(Destat, DestatDetails);
                     } else {
                         result = this.SaveDestat(Destat, DestatDetails);
                     }
@@ -123,7 +123,7 @@ namespace BelmeRa.TransactionsRef {
                 Exception error = null;
                 try {
                     if (!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase) {
-                        result = new BLL.Transactions.DestatVerifyUnverifyBLL(this.connectionString).GetDestatVerifyUnverify(ParamCompanyID, ParamWindowType);
+                        result = new BLL.Transactions.DestatVerifyUnverifyBLL(this.CurrentUser).GetDestatVerifyUnverify(ParamCompanyID, ParamWindowType);
                     } else {
                         result = this.GetDestatVerifyUnverify(ParamCompanyID, ParamWindowType);
                     }
@@ -147,7 +147,7 @@ namespace BelmeRa.TransactionsRef {
                 Exception error = null;
                 try {
                     if (!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase) {
-                        result = new BLL.Transactions.DestatVerifyUnverifyBLL(this.connectionString).SaveDestatVerifyUnverify(ParamCompanyID, ParamWindowType, DestatVerifyUnverifyParam);
+                        result = new BLL.Transactions.DestatVerifyUnverifyBLL(this.CurrentUser).SaveDestatVerifyUnverify(ParamCompanyID, ParamWindowType, DestatVerifyUnverifyParam);
                     } else {
                         result = this.SaveDestatVerifyUnverify(ParamCompanyID, ParamWindowType, DestatVerifyUnverifyParam);
                     }
@@ -167,7 +167,7 @@ namespace BelmeRa.TransactionsRef {
                 Exception error = null;
                 try {
                     if (!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase) {
-                        result = new BLL.Transactions.RematVerifyUnverifyBLL(this.connectionString).GetRematVerifyUnverify(ParamCompanyID, ParamWindowType);
+                        result = new BLL.Transactions.RematVerifyUnverifyBLL(this.CurrentUser).GetRematVerifyUnverify(ParamCompanyID, ParamWindowType);
                     } else {
                         result = this.GetRematVerifyUnverify(ParamCompanyID, ParamWindowType);
                     }
@@ -191,7 +191,7 @@ namespace BelmeRa.TransactionsRef {
                 Exception error = null;
                 try {
                     if (!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase) {
-                        result = new BLL.Transactions.RematVerifyUnverifyBLL(this.connectionString).SaveRematVerifyUnverify(ParamCompanyID, RematVerifyUnverifyParam, ParamWindowType);
+                        result = new BLL.Transactions.RematVerifyUnverifyBLL(this.CurrentUser).SaveRematVerifyUnverify(ParamCompanyID, RematVerifyUnverifyParam, ParamWindowType);
                     } else {
                         result = this.SaveRematVerifyUnverify(ParamCompanyID, RematVerifyUnverifyParam, ParamWindowType);
                     }
@@ -215,7 +215,7 @@ namespace BelmeRa.TransactionsRef {
                 Exception error = null;
                 try {
                     if (!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase) {
-                        result = new BLL.Transactions.RestateBLL(this.connectionString).GetRestatDetails(ParamBranchID, ParamRestat, ParamDRFNo);
+                        result = new BLL.Transactions.RestateBLL(this.CurrentUser).GetRestatDetails(ParamBranchID, ParamRestat, ParamDRFNo);
                     } else {
                         result = this.GetRestatDetails(ParamBranchID, ParamRestat, ParamDRFNo);
                     }

@@ -9,7 +9,7 @@ namespace BelmeRa.TransactionsRef {
                 try {
                     if (!ModuleHelper.IsBranchLogin) {
                         if (ModuleHelper.IsCloudDatabase == false) {
-                            result = new BLL.Transactions.RestateBLL(client.dbConnect).SaveRestat(restateParamSC, restatSC);
+                            result = new BLL.Transactions.RestateBLL(client.CurrentUser).SaveRestat(restateParamSC, restatSC);
                         } else {
                             result = this.SaveRestat(restateParamSC, restatSC);
                         }
@@ -36,7 +36,7 @@ namespace BelmeRa.TransactionsRef {
                 try {
                     if (!ModuleHelper.IsBranchLogin) {
                         if (ModuleHelper.IsCloudDatabase == false) {
-                            result = new BLL.Transactions.RestatVerifyUnverifyBLL(client.dbConnect).GetRestatVerifyUnverify(poaId, frmMode);
+                            result = new BLL.Transactions.RestatVerifyUnverifyBLL(client.CurrentUser).GetRestatVerifyUnverify(poaId, frmMode);
                         } else {
                             result = this.GetRestatVerifyUnverify(poaId, frmMode);
                         }
@@ -62,7 +62,7 @@ namespace BelmeRa.TransactionsRef {
                 try {
                     if (!ModuleHelper.IsBranchLogin) {
                         if (ModuleHelper.IsCloudDatabase == false) {
-                            error = new BLL.Transactions.RestatVerifyUnverifyBLL(client.dbConnect).SaveRestatVerifyUnverify(poaId, restatVerifyUnverifyParamSC, frmMode);
+                            error = new BLL.Transactions.RestatVerifyUnverifyBLL(client.CurrentUser).SaveRestatVerifyUnverify(poaId, restatVerifyUnverifyParamSC, frmMode);
                         } else {
                             error = this.SaveRestatVerifyUnverify(poaId, restatVerifyUnverifyParamSC, frmMode);
                         }
@@ -88,7 +88,7 @@ namespace BelmeRa.TransactionsRef {
                 try {
                     if (!ModuleHelper.IsBranchLogin) {
                         if (ModuleHelper.IsCloudDatabase == false) {
-                            result = new BLL.Transactions.InstructionsBLL(client.dbConnect).CheckInstructionEntryDate(client.dbConnect, version, datePOA, cols, lnkConservCentreToBenfBranchId);
+                            result = new BLL.Transactions.InstructionsBLL(client.CurrentUser).CheckInstructionEntryDate(client.CurrentUser, version, datePOA, cols, lnkConservCentreToBenfBranchId);
                         } else {
                             var val = this.CheckInstructionEntryDate(version, datePOA, cols, lnkConservCentreToBenfBranchId);
                             if (val != null) {
@@ -125,7 +125,7 @@ namespace BelmeRa.TransactionsRef {
                 try {
                     if (!ModuleHelper.IsBranchLogin) {
                         if (ModuleHelper.IsCloudDatabase == false) {
-                            result = new BLL.Transactions.InstructionsBLL(client.dbConnect).SaveInstruction(instructionsParam, deleteIDs, clientMachines);
+                            result = new BLL.Transactions.InstructionsBLL(client.CurrentUser).SaveInstruction(instructionsParam, deleteIDs, clientMachines);
                         } else {
                             result = this.SaveInstruction(instructionsParam, deleteIDs, encryptedDataClientMachines);
                         }
@@ -152,7 +152,7 @@ namespace BelmeRa.TransactionsRef {
                 try {
                     if (!ModuleHelper.IsBranchLogin) {
                         if (ModuleHelper.IsCloudDatabase == false) {
-                            result = new BLL.Transactions.InstructionsBLL(client.dbConnect).GetInstructionDetails(instructionsSC, encryptedDataClientMachines);
+                            result = new BLL.Transactions.InstructionsBLL(client.CurrentUser).GetInstructionDetails(instructionsSC, encryptedDataClientMachines);
                         } else {
                             result = this.GetInstructionDetails(instructionsSC, encryptedDataClientMachines);
                         }
@@ -179,7 +179,7 @@ namespace BelmeRa.TransactionsRef {
                 try {
                     if (!ModuleHelper.IsBranchLogin) {
                         if (ModuleHelper.IsCloudDatabase == false) {
-                            result = new BLL.Transactions.POAInstructionBLL(client.dbConnect).GetPOAInstructionDetails(POAInstructionSC, encryptedDataClientMachines);
+                            result = new BLL.Transactions.POAInstructionBLL(client.CurrentUser).GetPOAInstructionDetails(POAInstructionSC, encryptedDataClientMachines);
                         } else {
                             result = this.GetPOAInstructionDetails(POAInstructionSC, encryptedDataClientMachines);
                         }
@@ -206,7 +206,7 @@ namespace BelmeRa.TransactionsRef {
                 try {
                     if (!ModuleHelper.IsBranchLogin) {
                         if (ModuleHelper.IsCloudDatabase == false) {
-                            result = new BLL.Transactions.POAInstructionBLL(client.dbConnect).GetImportPOAInstCSV(POAInstructionSC, encryptedDataClientMachines);
+                            result = new BLL.Transactions.POAInstructionBLL(client.CurrentUser).GetImportPOAInstCSV(POAInstructionSC, encryptedDataClientMachines);
                         } else {
                             result = this.GetImportPOAInstCSV(POAInstructionSC, encryptedDataClientMachines);
                         }
@@ -233,7 +233,7 @@ namespace BelmeRa.TransactionsRef {
                 try {
                     if (!ModuleHelper.IsBranchLogin) {
                         if (ModuleHelper.IsCloudDatabase == false) {
-                            result = new BLL.Transactions.InstructionsBLL(client.dbConnect).GetImportNormalInstCSV(instructionsSC, encryptedDataClientMachines);
+                            result = new BLL.Transactions.InstructionsBLL(client.CurrentUser).GetImportNormalInstCSV(instructionsSC, encryptedDataClientMachines);
                         } else {
                             result = this.GetImportNormalInstCSV(instructionsSC, encryptedDataClientMachines);
                         }

@@ -3,7 +3,6 @@ namespace BelmeRa.TransactionsRef {
     using System.Collections.Generic;
     using BelmeRa.Model;
     using BelmeRa.Model.Transactions;
-    using BelmeRa.Model.Master;
     
     
     public partial class TransactionsSrvClient : System.ServiceModel.ClientBase<BelmeRa.TransactionsRef.TransactionsSrv>, BelmeRa.TransactionsRef.TransactionsSrv {
@@ -27,7 +26,7 @@ namespace BelmeRa.TransactionsRef {
                                 && (ModuleHelper.IsCloudDatabase == false))) {
                         // A new InstructionsBLL is built for every call, scoped by this client's
                         // ProgramCode, so no business-layer state carries over between calls.
-                        result = new BelmeRa.BLL.Transactions.InstructionsBLL(this.ProgramCode).GetNSDLDPName(DPtype);
+                        result = new BelmeRa.BLL.Transactions.InstructionsBLL(this.CurrentUser).GetNSDLDPName(DPtype);
                     }
                     else {
                         // This is the synchronous service operation, called from the worker thread
@@ -58,7 +57,7 @@ namespace BelmeRa.TransactionsRef {
                 try {
                     if (((ModuleHelper.IsBranchLogin == false) 
                                 && (ModuleHelper.IsCloudDatabase == false))) {
-                        result = new BelmeRa.BLL.Transactions.InstructionsBLL(this.ProgramCode).GetCMIDName(loginObj, CMIDNo, companyName);
+                        result = new BelmeRa.BLL.Transactions.InstructionsBLL(this.CurrentUser).GetCMIDName(loginObj, CMIDNo, companyName);
                     }
                     else {
                         result = this.GetCMIDName(loginObj, CMIDNo, companyName);
@@ -83,7 +82,7 @@ namespace BelmeRa.TransactionsRef {
                                 && (ModuleHelper.IsCloudDatabase == false))) {
                         // On failure the list is null rather than empty, because the exception
                         // path skips this assignment.
-                        result = new BelmeRa.BLL.Transactions.InstructionsBLL(this.ProgramCode).GetEarlyPayInBOIDAndCMID(earlyPayInNo, branchID);
+                        result = new BelmeRa.BLL.Transactions.InstructionsBLL(this.CurrentUser).GetEarlyPayInBOIDAndCMID(earlyPayInNo, branchID);
                     }
                     else {
                         result = this.GetEarlyPayInBOIDAndCMID(earlyPayInNo, branchID);
@@ -106,7 +105,7 @@ namespace BelmeRa.TransactionsRef {
                 try {
                     if (((ModuleHelper.IsBranchLogin == false) 
                                 && (ModuleHelper.IsCloudDatabase == false))) {
-                        result = new BelmeRa.BLL.Transactions.InstructionsBLL(this.ProgramCode).CheckCMIDDetails(CMIDNo, BOID);
+                        result = new BelmeRa.BLL.Transactions.InstructionsBLL(this.CurrentUser).CheckCMIDDetails(CMIDNo, BOID);
                     }
                     else {
                         result = this.CheckCMIDDetails(CMIDNo, BOID);
@@ -129,7 +128,7 @@ namespace BelmeRa.TransactionsRef {
                 try {
                     if (((ModuleHelper.IsBranchLogin == false) 
                                 && (ModuleHelper.IsCloudDatabase == false))) {
-                        result = new BelmeRa.BLL.Transactions.InstructionsBLL(this.ProgramCode).CheckSettlementDetails(settlementRefNo);
+                        result = new BelmeRa.BLL.Transactions.InstructionsBLL(this.CurrentUser).CheckSettlementDetails(settlementRefNo);
                     }
                     else {
                         result = this.CheckSettlementDetails(settlementRefNo);
@@ -154,7 +153,7 @@ namespace BelmeRa.TransactionsRef {
                 try {
                     if (((ModuleHelper.IsBranchLogin == false) 
                                 && (ModuleHelper.IsCloudDatabase == false))) {
-                        result = new BelmeRa.BLL.Transactions.InstructionsBLL(this.ProgramCode).CheckISINDetails(ISIN);
+                        result = new BelmeRa.BLL.Transactions.InstructionsBLL(this.CurrentUser).CheckISINDetails(ISIN);
                     }
                     else {
                         result = this.CheckISINDetails(ISIN);
@@ -180,7 +179,7 @@ namespace BelmeRa.TransactionsRef {
                         // Slip reconciliation goes through SlipReconciliationBLL rather than
                         // InstructionsBLL, but it uses the same ProgramCode and the same routing
                         // rule.
-                        result = new BelmeRa.BLL.Transactions.SlipReconciliationBLL(this.ProgramCode).GetSlipReconciliation(loginObjAndParam);
+                        result = new BelmeRa.BLL.Transactions.SlipReconciliationBLL(this.CurrentUser).GetSlipReconciliation(loginObjAndParam);
                     }
                     else {
                         result = this.GetSlipReconciliation(loginObjAndParam);
@@ -207,7 +206,7 @@ namespace BelmeRa.TransactionsRef {
                 try {
                     if (((ModuleHelper.IsBranchLogin == false) 
                                 && (ModuleHelper.IsCloudDatabase == false))) {
-                        result = new BelmeRa.BLL.Transactions.SlipReconciliationBLL(this.ProgramCode).GetSlipGridDetails(loginObjAndParam);
+                        result = new BelmeRa.BLL.Transactions.SlipReconciliationBLL(this.CurrentUser).GetSlipGridDetails(loginObjAndParam);
                     }
                     else {
                         result = this.GetSlipGridDetails(loginObjAndParam);
@@ -232,7 +231,7 @@ namespace BelmeRa.TransactionsRef {
                                 && (ModuleHelper.IsCloudDatabase == false))) {
                         // The three slip strings are handed to the business layer unchanged and in
                         // the order given, and the outcome comes back as a single string.
-                        result = new BelmeRa.BLL.Transactions.SlipReconciliationBLL(this.ProgramCode).SaveSlipReco(SlipRecoDemat, SlipRecoDput, SlipRecoLifting);
+                        result = new BelmeRa.BLL.Transactions.SlipReconciliationBLL(this.CurrentUser).SaveSlipReco(SlipRecoDemat, SlipRecoDput, SlipRecoLifting);
                     }
                     else {
                         result = this.SaveSlipReco(SlipRecoDemat, SlipRecoDput, SlipRecoLifting);

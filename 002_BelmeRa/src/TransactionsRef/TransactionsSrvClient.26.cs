@@ -20,7 +20,7 @@ namespace BelmeRa.TransactionsRef {
                     // through the service instead. Every operation in this class uses the same
                     // rule.
                     if (!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase) {
-                        result = new BLL.Transactions.InstructionVerifyBLL(this.connectionInfo).SaveInstructionVerify(param, userName);
+                        result = new BLL.Transactions.InstructionVerifyBLL(this.CurrentUser).SaveInstructionVerify(param, userName);
                     } else {
                         result = this.SaveInstructionVerify(request, userName);
                     }
@@ -51,7 +51,7 @@ namespace BelmeRa.TransactionsRef {
                 BelmeRa.Model.ServiceResponse result = null;
                 try {
                     if (!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase) {
-                        result = new BLL.Transactions.InstructionVerifyBLL(this.connectionInfo).GetVerifyHoldingDetails(accountNo, isinCode, mode);
+                        result = new BLL.Transactions.InstructionVerifyBLL(this.CurrentUser).GetVerifyHoldingDetails(accountNo, isinCode, mode);
                     } else {
                         result = this.GetVerifyHoldingDetails(accountNo, isinCode, mode);
                     }
@@ -78,7 +78,7 @@ namespace BelmeRa.TransactionsRef {
                 BelmeRa.Model.ServiceResponse result = null;
                 try {
                     if (!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase) {
-                        result = new BLL.Transactions.MarginUnPledgeRequestBLL(this.connectionInfo).GetMarginHelp(param);
+                        result = new BLL.Transactions.MarginUnPledgeRequestBLL(this.CurrentUser).GetMarginHelp(param);
                     } else {
                         result = this.GetMarginHelp(param);
                     }
@@ -100,7 +100,7 @@ namespace BelmeRa.TransactionsRef {
                 BelmeRa.Model.ServiceResponse result = null;
                 try {
                     if (!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase) {
-                        result = new BLL.Transactions.MarginUnPledgeRequestBLL(this.connectionInfo).GetMargineUnPledgeDetails(param);
+                        result = new BLL.Transactions.MarginUnPledgeRequestBLL(this.CurrentUser).GetMargineUnPledgeDetails(param);
                     } else {
                         result = this.GetMargineUnPledgeDetails(param);
                     }
@@ -127,7 +127,7 @@ namespace BelmeRa.TransactionsRef {
                 Exception error = null;
                 try {
                     if (!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase) {
-                        result = new BLL.Transactions.MarginUnPledgeRequestBLL(this.connectionInfo).SaveMargineUnPledgeDetails(param, userName);
+                        result = new BLL.Transactions.MarginUnPledgeRequestBLL(this.CurrentUser).SaveMargineUnPledgeDetails(param, userName);
                     } else {
                         result = this.SaveMarginUnPledgeDetails(param, userName);
                     }
@@ -147,7 +147,7 @@ namespace BelmeRa.TransactionsRef {
                 string result = null;
                 try {
                     if (!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase) {
-                        result = new BLL.Transactions.MarginUnPledgeRequestBLL(this.connectionInfo).SaveMargineUnPledgeDetails(param, userName);
+                        result = new BLL.Transactions.MarginUnPledgeRequestBLL(this.CurrentUser).SaveMargineUnPledgeDetails(param, userName);
                     } else {
                         result = this.SaveMarginUnPledgeDetails(param, userName);
                     }
@@ -167,7 +167,7 @@ namespace BelmeRa.TransactionsRef {
                 BelmeRa.Model.ServiceResponse result = null;
                 try {
                     if (!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase) {
-                        result = new BLL.Transactions.MarginPledgeBLL(this.connectionInfo).GetMarginPledgeDetails(param);
+                        result = new BLL.Transactions.MarginPledgeBLL(this.CurrentUser).GetMarginPledgeDetails(param);
                     } else {
                         result = this.GetMarginPledgeDetails(param);
                     }
@@ -193,7 +193,7 @@ namespace BelmeRa.TransactionsRef {
                 string result = null;
                 try {
                     if (!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase) {
-                        result = new BLL.Transactions.MarginPledgeBLL(this.connectionInfo).SaveMarginPledgeDetails(param);
+                        result = new BLL.Transactions.MarginPledgeBLL(this.CurrentUser).SaveMarginPledgeDetails(param);
                     } else {
                         result = this.SaveMarginPledgeDetails(param);
                     }
@@ -213,7 +213,7 @@ namespace BelmeRa.TransactionsRef {
                 BelmeRa.Model.ServiceResponse result = null;
                 try {
                     if (!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase) {
-                        result = new BLL.Transactions.MarginPledgeBLL(this.connectionInfo).MPGetBOName(companyId, boId);
+                        result = new BLL.Transactions.MarginPledgeBLL(this.CurrentUser).MPGetBOName(companyId, boId);
                     } else {
                         result = this.MPGetBOName(companyId, boId);
                     }

@@ -4,16 +4,10 @@ using System.Windows;
 using System.Xml.Serialization;
 using System.ServiceModel;
 using BelmeRa.Model;
-using BelmeRa.METALS.BiometricsSrv;
-using BelmeRa.Model.SalesTrans;
 using BelmeRa.Model.Masters;
 using System.Windows.Threading;
-using BelmeRa.Model.Browse;
-using BelmeRa.Model.LoanTrans;
-using BelmeRa.Model.RepledgeTrans;
 using BelmeRa.Model.Reports;
 using BelmeRa.Model.Transactions;
-using BelmeRa.Model.AccountsTrans;
 namespace BelmeRa.TransactionsRef
 {
 	public partial class TransactionsSrvClient : ClientBase<TransactionsSrv>, TransactionsSrv
@@ -46,7 +40,7 @@ namespace BelmeRa.TransactionsRef
 				// the remote service through this client.
 				if (!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase)
 				{
-					ReturnValue = new BLL.Transactions.PledgeVerifyUnVerifyBLL(connectionString).SavePledgeVerifyUnverifySDetails(param, userId);
+					ReturnValue = new BLL.Transactions.PledgeVerifyUnVerifyBLL(CurrentUser).SavePledgeVerifyUnverifySDetails(param, userId);
 				}
 				else
 				{
@@ -84,7 +78,7 @@ namespace BelmeRa.TransactionsRef
 			{
 				if (!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase)
 				{
-					ReturnValue = new BLL.Transactions.MarginePledgeVerifyUnVerifyBLL(connectionString).SaveMarginePledgeVerifyUnverifySDetails(param, userId);
+					ReturnValue = new BLL.Transactions.MarginePledgeVerifyUnVerifyBLL(CurrentUser).SaveMarginePledgeVerifyUnverifySDetails(param, userId);
 				}
 				else
 				{
@@ -118,7 +112,7 @@ namespace BelmeRa.TransactionsRef
 			{
 				if (!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase)
 				{
-					ReturnValue = new BLL.Transactions.UnPledgeBLL(connectionString).GetUnPledgeDetails(param);
+					ReturnValue = new BLL.Transactions.UnPledgeBLL(CurrentUser).GetUnPledgeDetails(param);
 				}
 				else
 				{
@@ -155,7 +149,7 @@ namespace BelmeRa.TransactionsRef
 			{
 				if (!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase)
 				{
-					ReturnValue = new BLL.Transactions.UnPledgeBLL(connectionString).SaveUnPledgeDetails(param, userId);
+					ReturnValue = new BLL.Transactions.UnPledgeBLL(CurrentUser).SaveUnPledgeDetails(param, userId);
 				}
 				else
 				{
@@ -189,7 +183,7 @@ namespace BelmeRa.TransactionsRef
 			{
 				if (!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase)
 				{
-					ReturnValue = new BLL.Transactions.MargineRePledgeBLL(connectionString).GetMargineRePledgeDetails(param);
+					ReturnValue = new BLL.Transactions.MargineRePledgeBLL(CurrentUser).GetMargineRePledgeDetails(param);
 				}
 				else
 				{
@@ -226,7 +220,7 @@ namespace BelmeRa.TransactionsRef
 			{
 				if (!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase)
 				{
-					ReturnValue = new BLL.Transactions.MargineRePledgeBLL(connectionString).SaveMarginRePledgeDetails(param, userId);
+					ReturnValue = new BLL.Transactions.MargineRePledgeBLL(CurrentUser).SaveMarginRePledgeDetails(param, userId);
 				}
 				else
 				{
@@ -260,7 +254,7 @@ namespace BelmeRa.TransactionsRef
 			{
 				if (!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase)
 				{
-					ReturnValue = new BLL.Transactions.UnPledgeEditBLL(connectionString).GetUnPledgeEditDetails(param);
+					ReturnValue = new BLL.Transactions.UnPledgeEditBLL(CurrentUser).GetUnPledgeEditDetails(param);
 				}
 				else
 				{
@@ -293,7 +287,7 @@ namespace BelmeRa.TransactionsRef
 			{
 				if (!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase)
 				{
-					ReturnValue = new BLL.Transactions.UnPledgeEditBLL(connectionString).SaveUnPledgeEditDetails(param, userId);
+					ReturnValue = new BLL.Transactions.UnPledgeEditBLL(CurrentUser).SaveUnPledgeEditDetails(param, userId);
 				}
 				else
 				{
@@ -327,7 +321,7 @@ namespace BelmeRa.TransactionsRef
 			{
 				if (!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase)
 				{
-					ReturnValue = new BLL.Transactions.UnPledgeVerifyUnVerifyBLL(connectionString).GetUnPledgeVerifyUnVerifyDetails(searchCriteria);
+					ReturnValue = new BLL.Transactions.UnPledgeVerifyUnVerifyBLL(CurrentUser).GetUnPledgeVerifyUnVerifyDetails(searchCriteria);
 				}
 				else
 				{

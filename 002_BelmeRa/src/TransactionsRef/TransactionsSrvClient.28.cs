@@ -19,7 +19,7 @@ namespace BelmeRa.TransactionsRef {
             if ((ModuleHelper.IsBranchLogin == false && ModuleHelper.IsCloudDatabase == false)) {
                 // A new business-layer object is built from this client's AppCont on each call, so
                 // nothing is kept between calls.
-                BLL.Transactions.UnPledgeVerifyUnVerifyBLL _unpledgeverifyunverifyBll_ = new BLL.Transactions.UnPledgeVerifyUnVerifyBLL(this.AppCont);
+                BLL.Transactions.UnPledgeVerifyUnVerifyBLL _unpledgeverifyunverifyBll_ = new BLL.Transactions.UnPledgeVerifyUnVerifyBLL(this.CurrentUser);
                 System.Exception exception_1 = null;
                 string result = null;
                 // Any exception is caught and handed to the event args as the error instead of
@@ -68,7 +68,7 @@ namespace BelmeRa.TransactionsRef {
         [System.Diagnostics.DebuggerStepThroughAttribute()]
         public void GetUnPledgeAcceptRejectDetailsAsync(BelmeRa.Model.Transactions.UnPledgeParam unPledgeParam, object userState = null) {
             if ((ModuleHelper.IsBranchLogin == false && ModuleHelper.IsCloudDatabase == false)) {
-                BLL.Transactions.UnPledgeAcceptRejectBLL _unpledgeacceptrejectBll_ = new BLL.Transactions.UnPledgeAcceptRejectBLL(this.AppCont);
+                BLL.Transactions.UnPledgeAcceptRejectBLL _unpledgeacceptrejectBll_ = new BLL.Transactions.UnPledgeAcceptRejectBLL(this.CurrentUser);
                 System.Exception exception_1 = null;
                 BelmeRa.Model.ServiceResponse result = null;
                 try {
@@ -103,7 +103,7 @@ namespace BelmeRa.TransactionsRef {
         [System.Diagnostics.DebuggerStepThroughAttribute()]
         public void SaveUnPledgeAcceptRejectDetailsAsync(BelmeRa.Model.Transactions.UnPledgeParam unPledgeParam, string dbName, object userState = null) {
             if ((ModuleHelper.IsBranchLogin == false && ModuleHelper.IsCloudDatabase == false)) {
-                BLL.Transactions.UnPledgeAcceptRejectBLL _unpledgeacceptrejectBll_ = new BLL.Transactions.UnPledgeAcceptRejectBLL(this.AppCont);
+                BLL.Transactions.UnPledgeAcceptRejectBLL _unpledgeacceptrejectBll_ = new BLL.Transactions.UnPledgeAcceptRejectBLL(this.CurrentUser);
                 System.Exception exception_1 = null;
                 string result = null;
                 try {
@@ -138,7 +138,7 @@ namespace BelmeRa.TransactionsRef {
         [System.Diagnostics.DebuggerStepThroughAttribute()]
         public void GetCashBankDetailsAsync(BelmeRa.Model.Transactions.CashBankReceiptPaymentSC reportParam, object userState = null) {
             if ((ModuleHelper.IsBranchLogin == false && ModuleHelper.IsCloudDatabase == false)) {
-                BLL.Transactions.CashBankReceiptPaymentBLL _cashbankreceiptpaymentBll_ = new BLL.Transactions.CashBankReceiptPaymentBLL(this.AppCont);
+                BLL.Transactions.CashBankReceiptPaymentBLL _cashbankreceiptpaymentBll_ = new BLL.Transactions.CashBankReceiptPaymentBLL(this.CurrentUser);
                 System.Exception exception_1 = null;
                 BelmeRa.Model.ServiceResponse result = null;
                 try {
@@ -173,7 +173,7 @@ namespace BelmeRa.TransactionsRef {
         [System.Diagnostics.DebuggerStepThroughAttribute()]
         public void GetCashBankDataAsync(BelmeRa.Model.Transactions.CashBankReceiptPaymentSC cashBankData, object userState = null) {
             if ((ModuleHelper.IsBranchLogin == false && ModuleHelper.IsCloudDatabase == false)) {
-                BLL.Transactions.CashBankReceiptPaymentBLL _cashbankreceiptpaymentBll_ = new BLL.Transactions.CashBankReceiptPaymentBLL(this.AppCont);
+                BLL.Transactions.CashBankReceiptPaymentBLL _cashbankreceiptpaymentBll_ = new BLL.Transactions.CashBankReceiptPaymentBLL(this.CurrentUser);
                 System.Exception exception_1 = null;
                 BelmeRa.Model.Transactions.CashBankReceiptPaymentSC result = null;
                 try {
@@ -208,7 +208,7 @@ namespace BelmeRa.TransactionsRef {
         [System.Diagnostics.DebuggerStepThroughAttribute()]
         public void GetCashBankOtherDetailsAsync(BelmeRa.Model.Transactions.CashBankReceiptPaymentSC reportParam, object userState = null) {
             if ((ModuleHelper.IsBranchLogin == false && ModuleHelper.IsCloudDatabase == false)) {
-                BLL.Transactions.CashBankReceiptPaymentBLL _cashbankreceiptpaymentBll_ = new BLL.Transactions.CashBankReceiptPaymentBLL(this.AppCont);
+                BLL.Transactions.CashBankReceiptPaymentBLL _cashbankreceiptpaymentBll_ = new BLL.Transactions.CashBankReceiptPaymentBLL(this.CurrentUser);
                 System.Exception exception_1 = null;
                 System.Collections.Generic.List<BelmeRa.Model.Transactions.CashBankReceiptPaymentAccDetailsSC> result = null;
                 try {
@@ -245,7 +245,7 @@ namespace BelmeRa.TransactionsRef {
         [System.Diagnostics.DebuggerStepThroughAttribute()]
         public void GetLedgerBalanceAsync(int voucherTypeID, string context, string tranID, object userState = null) {
             if ((ModuleHelper.IsBranchLogin == false && ModuleHelper.IsCloudDatabase == false)) {
-                BLL.Transactions.CashBankReceiptPaymentBLL _cashbankreceiptpaymentBll_ = new BLL.Transactions.CashBankReceiptPaymentBLL(this.AppCont);
+                BLL.Transactions.CashBankReceiptPaymentBLL _cashbankreceiptpaymentBll_ = new BLL.Transactions.CashBankReceiptPaymentBLL(this.CurrentUser);
                 System.Exception exception_1 = null;
                 string result = null;
                 try {
@@ -280,7 +280,7 @@ namespace BelmeRa.TransactionsRef {
         [System.Diagnostics.DebuggerStepThroughAttribute()]
         public void GetCBSeriesSearchFilterAsync(BelmeRa.Model.Transactions.CashBankReceiptPaymentSC CBParam, object userState = null) {
             if ((ModuleHelper.IsBranchLogin == false && ModuleHelper.IsCloudDatabase == false)) {
-                BLL.Transactions.CashBankReceiptPaymentBLL _cashbankreceiptpaymentBll_ = new BLL.Transactions.CashBankReceiptPaymentBLL(this.AppCont);
+                BLL.Transactions.CashBankReceiptPaymentBLL _cashbankreceiptpaymentBll_ = new BLL.Transactions.CashBankReceiptPaymentBLL(this.CurrentUser);
                 System.Exception exception_1 = null;
                 BelmeRa.Model.ServiceResponse result = null;
                 try {
@@ -316,7 +316,7 @@ namespace BelmeRa.TransactionsRef {
         [System.Diagnostics.DebuggerStepThroughAttribute()]
         public void SaveCashBankReceiptPaymentAsync(BelmeRa.Model.Transactions.CashBankReceiptParam CBParam, object userState = null) {
             if ((ModuleHelper.IsBranchLogin == false && ModuleHelper.IsCloudDatabase == false)) {
-                BLL.Transactions.CashBankReceiptPaymentBLL _cashbankreceiptpaymentBll_ = new BLL.Transactions.CashBankReceiptPaymentBLL(this.AppCont);
+                BLL.Transactions.CashBankReceiptPaymentBLL _cashbankreceiptpaymentBll_ = new BLL.Transactions.CashBankReceiptPaymentBLL(this.CurrentUser);
                 System.Exception exception_1 = null;
                 string result = null;
                 try {

@@ -8,7 +8,7 @@ namespace BelmeRa.TransactionsRef {
                 Exception exp = null; List<BelmeRa.Model.Transactions.AccountListSC> __result = null;
                 try {
                     if (((ModuleHelper.IsBranchLogin == false) && (ModuleHelper.IsCloudDatabase == false)))
-                        __result = new BLL.Transactions.CashBankReceiptPaymentBLL(this._connectionString).GetCashBankBOID(pGlMasterId, pBOID);
+                        __result = new BLL.Transactions.CashBankReceiptPaymentBLL(this.CurrentUser).GetCashBankBOID(pGlMasterId, pBOID);
                     else __result = this.GetCashBankBOID(pGlMasterId, pBOID);
                 } catch (Exception ex) { exp = ex; }
                 System.Windows.Threading.DispatcherOperation Do1 = System.Windows.Application.Current.Dispatcher.BeginInvoke(new Action(() => {
@@ -25,7 +25,7 @@ namespace BelmeRa.TransactionsRef {
                 BelmeRa.Model.ServiceResponse __result = null;
                 try {
                     if (((ModuleHelper.IsBranchLogin == false) && (ModuleHelper.IsCloudDatabase == false)))
-                        __result = new BLL.Transactions.JournalVoucherBLL(this._connectionString).GetJournalVoucherDetails(ModelObj);
+                        __result = new BLL.Transactions.JournalVoucherBLL(this.CurrentUser).GetJournalVoucherDetails(ModelObj);
                     else __result = this.GetJournalVoucherDetails(ModelObj);
                 } catch (Exception ex) { exp = ex; }
                 System.Windows.Application.Current.Dispatcher.BeginInvoke(new Action(() => {
@@ -42,7 +42,7 @@ namespace BelmeRa.TransactionsRef {
                 BelmeRa.Model.ServiceResponse __result = null;
                 try {
                     if (((ModuleHelper.IsBranchLogin == false) && (ModuleHelper.IsCloudDatabase == false)))
-                        __result = new BLL.Transactions.JVInvoiceCreationBLL(this._connectionString).GetJVInvoiceCreationDetails(ModelObj);
+                        __result = new BLL.Transactions.JVInvoiceCreationBLL(this.CurrentUser).GetJVInvoiceCreationDetails(ModelObj);
                     else __result = this.GetJVInvoiceCreationDetails(ModelObj);
                 } catch (Exception ex) { exp = ex; }
                 System.Windows.Application.Current.Dispatcher.BeginInvoke(new Action(() => {
@@ -60,7 +60,7 @@ namespace BelmeRa.TransactionsRef {
                 try
                 {
                     if (((ModuleHelper.IsBranchLogin == false) && (ModuleHelper.IsCloudDatabase == false)))
-                        __result = new BLL.Transactions.JournalVoucherBLL(this._connectionString).GetJournalVoucherData(ModelObj);
+                        __result = new BLL.Transactions.JournalVoucherBLL(this.CurrentUser).GetJournalVoucherData(ModelObj);
                     else __result = this.GetJournalVoucherData(ModelObj);
                 }
                 catch (Exception ex) { exp = ex; }
@@ -77,7 +77,7 @@ namespace BelmeRa.TransactionsRef {
                 Exception exp = null; List<BelmeRa.Model.Transactions.JournalVoucherDetailsSC> __result = null;
                 try {
                     if (((ModuleHelper.IsBranchLogin == false) && (ModuleHelper.IsCloudDatabase == false)))
-                        __result = new BLL.Transactions.JournalVoucherBLL(this._connectionString).GetJournalVoucherOtherDetails(ModelObj);
+                        __result = new BLL.Transactions.JournalVoucherBLL(this.CurrentUser).GetJournalVoucherOtherDetails(ModelObj);
                     else __result = this.GetJournalVoucherOtherDetails(ModelObj);
                 } catch (Exception ex) { exp = ex; }
                 System.Windows.Threading.DispatcherOperation Do1 = System.Windows.Application.Current.Dispatcher.BeginInvoke(new Action(() => {
@@ -93,7 +93,7 @@ namespace BelmeRa.TransactionsRef {
                 Exception exp = null; BelmeRa.Model.ServiceResponse __result = null;
                 try {
                     if (((ModuleHelper.IsBranchLogin == false) && (ModuleHelper.IsCloudDatabase == false)))
-                        __result = new BLL.Transactions.JournalVoucherBLL(this._connectionString).GetJVSeriesSearchFilter(ModelObj);
+                        __result = new BLL.Transactions.JournalVoucherBLL(this.CurrentUser).GetJVSeriesSearchFilter(ModelObj);
                     else __result = this.GetJVSeriesSearchFilter(ModelObj);
                 } catch (Exception ex) { exp = ex; }
                 System.Windows.Threading.DispatcherOperation Do = System.Windows.Application.Current.Dispatcher.BeginInvoke(new Action(() => {
@@ -109,7 +109,7 @@ namespace BelmeRa.TransactionsRef {
                 Exception exp = null; string __result = null;
                 try {
                     if (((ModuleHelper.IsBranchLogin == false) && (ModuleHelper.IsCloudDatabase == false)))
-                        __result = new BLL.Transactions.JVInvoiceCreationBLL(this._connectionString).SaveInvoice(Values);
+                        __result = new BLL.Transactions.JVInvoiceCreationBLL(this.CurrentUser).SaveInvoice(Values);
                     else __result = this.SaveInvoice(Values);
                 } catch (Exception ex) { exp = ex; }
                 System.Windows.Application.Current.Dispatcher.BeginInvoke(new Action(() => {
@@ -125,7 +125,7 @@ namespace BelmeRa.TransactionsRef {
                 Exception exp = null; string __result = null;
                 try {
                     if (((ModuleHelper.IsBranchLogin == false) && (ModuleHelper.IsCloudDatabase == false)))
-                        __result = new BLL.Transactions.JournalVoucherBLL(this._connectionString).SaveJournalVoucherDetails(ModelObj);
+                        __result = new BLL.Transactions.JournalVoucherBLL(this.CurrentUser).SaveJournalVoucherDetails(ModelObj);
                     else __result = this.SaveJournalVoucherDetails(ModelObj);
                 } catch (Exception ex) { exp = ex; }
                 System.Windows.Application.Current.Dispatcher.BeginInvoke(new Action(() => {
@@ -141,7 +141,7 @@ namespace BelmeRa.TransactionsRef {
                 Exception exp = null; BelmeRa.Model.ServiceResponse __result = null;
                 try {
                     if (((ModuleHelper.IsBranchLogin == false) && (ModuleHelper.IsCloudDatabase == false)))
-                        __result = new BLL.Transactions.JVInvoiceCreationBLL(this._connectionString).GetStateDetails(ModelObj);
+                        __result = new BLL.Transactions.JVInvoiceCreationBLL(this.CurrentUser).GetStateDetails(ModelObj);
                     else __result = this.GetStateDetails(ModelObj);
                 } catch (Exception ex) { exp = ex; }
                 System.Windows.Threading.DispatcherOperation Do1 = System.Windows.Application.Current.Dispatcher.BeginInvoke(new Action(() => {

@@ -1,6 +1,5 @@
 namespace BelmeRa.TransactionsRef {
     using System;
-    using System.Web.Services.Protocols;
     using System.Xml.Serialization;
     using System.ComponentModel;
     using System.Windows;
@@ -30,7 +29,7 @@ namespace BelmeRa.TransactionsRef {
                 // business layer in-process. A branch login or a cloud database, alone or
                 // together, goes through the remote service.
                 if (!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase) {
-                    lResponse = new ConfiscateBLL(dataSource).GetConfiscateDetails(_confiscateParam);
+                    lResponse = new ConfiscateBLL(CurrentUser).GetConfiscateDetails(_confiscateParam);
 
                 } else {
                     // This is the blocking service call, so the thread running this handler waits
@@ -71,7 +70,7 @@ namespace BelmeRa.TransactionsRef {
                 if (!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase) {
                     // Edit details use the same business class and routing rule as the plain fetch
                     // above. Only the method called differs.
-                    lResponse = new ConfiscateBLL(dataSource).GetConfiscateEditDetails(_confiscateParam);
+                    lResponse = new ConfiscateBLL(CurrentUser).GetConfiscateEditDetails(_confiscateParam);
 
                 } else {
                     lResponse = this.GetConfiscateEditDetails(_confiscateParam);
@@ -101,7 +100,7 @@ namespace BelmeRa.TransactionsRef {
                 if (!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase) {
                     // Save calls return a string rather than a ServiceResponse, and _type is
                     // passed through unchanged on both paths.
-                    lResponse = new ConfiscateBLL(dataSource).SaveConfiscateDetails(_confiscateParam, _type);
+                    lResponse = new ConfiscateBLL(CurrentUser).SaveConfiscateDetails(_confiscateParam, _type);
 
                 } else {
                     lResponse = this.SaveConfiscateDetails(_confiscateParam, _type);
@@ -131,7 +130,7 @@ namespace BelmeRa.TransactionsRef {
                 if (!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase) {
                     // Verification details use the separate verify/unverify business class but
                     // keep the same routing rule.
-                    lResponse = new ConfiscateVerifyUnVerifyBLL(dataSource).GetConfiscateVerifyUnverifyDetails(_confiscateVerifyUnverifyDetails);
+                    lResponse = new ConfiscateVerifyUnVerifyBLL(CurrentUser).GetConfiscateVerifyUnverifyDetails(_confiscateVerifyUnverifyDetails);
 
                 } else {
                     lResponse = this.GetConfiscateVerifyUnverifyDetails(_confiscateVerifyUnverifyDetails);
@@ -160,7 +159,7 @@ namespace BelmeRa.TransactionsRef {
                 if (!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase) {
                     // The verify/unverify save takes a ConfiscateVerifyUnverifyParam, not the
                     // ConfiscateVerifyUnverifySC used by the fetch above.
-                    lResponse = new ConfiscateVerifyUnVerifyBLL(dataSource).SaveConfiscateVerifyUnVerifyDetails(_confiscateVerifyUnverifyDetails, _type);
+                    lResponse = new ConfiscateVerifyUnVerifyBLL(CurrentUser).SaveConfiscateVerifyUnVerifyDetails(_confiscateVerifyUnverifyDetails, _type);
 
                 } else {
                     lResponse = this.SaveConfiscateVerifyUnVerifyDetails(_confiscateVerifyUnverifyDetails, _type);
@@ -190,7 +189,7 @@ namespace BelmeRa.TransactionsRef {
                 if (!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase) {
                     // The external unpledge accept/reject fetch has its own business class but the
                     // same local-or-remote split.
-                    lResponse = new ExternalUnPledgorAcceptRejectBLL(dataSource).GetExternalUnPledgorAcceptRejectDetails(_confiscateParam);
+                    lResponse = new ExternalUnPledgorAcceptRejectBLL(CurrentUser).GetExternalUnPledgorAcceptRejectDetails(_confiscateParam);
 
                 } else {
                     lResponse = this.GetExternalUnPledgorAcceptRejectDetails(_confiscateParam);
@@ -219,7 +218,7 @@ namespace BelmeRa.TransactionsRef {
 
             try {
                 if (!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase) {
-                    lResponse = new ExternalUnPledgorAcceptRejectBLL(dataSource).SaveExternalUnPledgorAcceptRejectDetails(_confiscateParam, _type);
+                    lResponse = new ExternalUnPledgorAcceptRejectBLL(CurrentUser).SaveExternalUnPledgorAcceptRejectDetails(_confiscateParam, _type);
 
                 } else {
                     lResponse = this.SaveExternalUnPledgorAcceptRejectDetails(_confiscateParam, _type);
@@ -249,7 +248,7 @@ namespace BelmeRa.TransactionsRef {
             try {
                 if (!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase) {
                     // entityId reaches both paths unchanged, and no range check is made here.
-                    lResponse = new BOSetupInternalRejectBLL(dataSource).GetBOInternalRejectData(entityId);
+                    lResponse = new BOSetupInternalRejectBLL(CurrentUser).GetBOInternalRejectData(entityId);
 
                 } else {
                     lResponse = this.GetBOInternalRejectData(entityId);
@@ -280,7 +279,7 @@ namespace BelmeRa.TransactionsRef {
                 if (!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase) {
                     // This business call and the matching service call take _type first and the
                     // setup object second. That is the reverse of the other save methods.
-                    lResponse = new BOSetupInternalRejectBLL(dataSource).SaveBOInternalReject(_type, _confiscateParam);
+                    lResponse = new BOSetupInternalRejectBLL(CurrentUser).SaveBOInternalReject(_type, _confiscateParam);
 
                 } else {
                     lResponse = this.SaveBOInternalReject(_type, _confiscateParam);

@@ -2,6 +2,10 @@ namespace BelmeRa.TransactionsRef {
     using System;
     public partial class TransactionsSrvClient : System.ServiceModel.ClientBase<TransactionsSrv>, TransactionsSrv {
         private sealed partial class SaveInstructionRevokeCall {
+            public TransactionsSrvClient c4dd10d732a11c82fb9c8c3d13f0a358a;
+            public object c6e1094addce3a73eb8fc9bb0220ae5c9;
+            public BelmeRa.Model.Transactions.InstructionRevokeParamSC c825515a19c60a431754f59474cc130d2;
+
             internal void Run() {
                 // Both outcome fields start at null, so a throw before the assignment leaves no
                 // partial result.
@@ -16,7 +20,7 @@ namespace BelmeRa.TransactionsRef {
                     if (!ModuleHelper.IsBranchLogin) {
                         bool isCloud = ModuleHelper.IsCloudDatabase;
                         if (!isCloud) {
-                            outcome.result = new BLL.Transactions.InstructionRevokeBLL(this.c4dd10d732a11c82fb9c8c3d13f0a358a.c9fcb180bdef4e7cb9e4ad2d429d5179d).SaveInstructionRevoke(this.c825515a19c60a431754f59474cc130d2);
+                            outcome.result = new BLL.Transactions.InstructionRevokeBLL(this.c4dd10d732a11c82fb9c8c3d13f0a358a.CurrentUser).SaveInstructionRevoke(this.c825515a19c60a431754f59474cc130d2);
                         } else {
                             outcome.result = this.c4dd10d732a11c82fb9c8c3d13f0a358a.SaveInstructionRevoke(this.c825515a19c60a431754f59474cc130d2);
                         }
@@ -48,7 +52,7 @@ namespace BelmeRa.TransactionsRef {
                 // The result travels as the single element of the results array, and Cancelled is
                 // always false. The user state goes back unchanged so a caller can tell concurrent
                 // requests apart.
-                call.c4dd10d732a11c82fb9c8c3d13f0a358a.c3e11c298fa69111d492a8bf530ecff0e(call.c4dd10d732a11c82fb9c8c3d13f0a358a, new SaveInstructionRevokeCompletedEventArgs(new object[] {
+                call.c4dd10d732a11c82fb9c8c3d13f0a358a.SaveInstructionRevokeCompleted(call.c4dd10d732a11c82fb9c8c3d13f0a358a, new SaveInstructionRevokeCompletedEventArgs(new object[] {
                             result}, error, false, call.c6e1094addce3a73eb8fc9bb0220ae5c9));
                 // Once the handlers have returned, the exception can no longer be reached through
                 // this object. Handlers must take it from the event args while they run.
@@ -77,7 +81,7 @@ namespace BelmeRa.TransactionsRef {
                         if (!isCloud) {
                             // A new BLL instance is created for every call, so no BLL state
                             // carries over from one request to the next.
-                            outcome.result = new BLL.Transactions.DematInternalRejectBLL(this.client.c9fcb180bdef4e7cb9e4ad2d429d5179d).GetDematInternalRejectDetails(this.key, this.criteria);
+                            outcome.result = new BLL.Transactions.DematInternalRejectBLL(this.client.CurrentUser).GetDematInternalRejectDetails(this.key, this.criteria);
                         } else {
                             outcome.result = this.client.GetDematInternalRejectDetails(this.key, this.criteria);
                         }
@@ -103,7 +107,7 @@ namespace BelmeRa.TransactionsRef {
             public GetDematInternalRejectDetailsResult() {
             }
             internal void RaiseCompleted() {
-                call.client.c14225b970038caa3eeed9bd6bebd1501(call.client, new GetDematInternalRejectDetailsCompletedEventArgs(new object[] {
+                call.client.GetDematInternalRejectDetailsCompleted(call.client, new GetDematInternalRejectDetailsCompletedEventArgs(new object[] {
                             result}, error, false, call.userState));
                 error = null;
             }
@@ -128,7 +132,7 @@ namespace BelmeRa.TransactionsRef {
                     if (!ModuleHelper.IsBranchLogin) {
                         bool isCloud = ModuleHelper.IsCloudDatabase;
                         if (!isCloud) {
-                            outcome.result = new BLL.Transactions.DematInternalRejectBLL(this.client.c9fcb180bdef4e7cb9e4ad2d429d5179d).GetInternalRejectHelpDetails(this.helpCriteria, this.windowType);
+                            outcome.result = new BLL.Transactions.DematInternalRejectBLL(this.client.CurrentUser).GetInternalRejectHelpDetails(this.helpCriteria, this.windowType);
                         } else {
                             outcome.result = this.client.GetInternalRejectHelpDetails(this.helpCriteria, this.windowType);
                         }
@@ -150,7 +154,7 @@ namespace BelmeRa.TransactionsRef {
             internal void RaiseCompleted() {
                 // The help result is handed over as received. An empty or null response reaches
                 // the handler unchanged.
-                call.client.cd2cc72c99f64bf99d83e2157c87fc8e8(call.client, new GetInternalRejectHelpDetailsCompletedEventArgs(new object[] {
+                call.client.GetInternalRejectHelpDetailsCompleted(call.client, new GetInternalRejectHelpDetailsCompletedEventArgs(new object[] {
                             result}, error, false, call.userState));
                 error = null;
             }
@@ -174,7 +178,7 @@ namespace BelmeRa.TransactionsRef {
                     if (!ModuleHelper.IsBranchLogin) {
                         bool isCloud = ModuleHelper.IsCloudDatabase;
                         if (!isCloud) {
-                            outcome.result = new BLL.Transactions.InstructionRejectBLL(this.client.c9fcb180bdef4e7cb9e4ad2d429d5179d).GetInstructionRejectHelpDetails(this.helpCriteria);
+                            outcome.result = new BLL.Transactions.InstructionRejectBLL(this.client.CurrentUser).GetInstructionRejectHelpDetails(this.helpCriteria);
                         } else {
                             outcome.result = this.client.GetInstructionRejectHelpDetails(this.helpCriteria);
                         }
@@ -194,7 +198,7 @@ namespace BelmeRa.TransactionsRef {
             public GetInstructionRejectHelpDetailsResult() {
             }
             internal void RaiseCompleted() {
-                call.client.c08112130062fe25b0dfadc1a22ce8967(call.client, new GetInstructionRejectHelpDetailsCompletedEventArgs(new object[] {
+                call.client.GetInstructionRejectHelpDetailsCompleted(call.client, new GetInstructionRejectHelpDetailsCompletedEventArgs(new object[] {
                             result}, error, false, call.userState));
                 error = null;
             }
@@ -221,7 +225,7 @@ namespace BelmeRa.TransactionsRef {
                     // BLL runs only when the login is not a branch login and the database is not a
                     // cloud database.
                     if (!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase) {
-                        outcome.result = new BLL.Transactions.DematInternalRejectBLL(this.client.c9fcb180bdef4e7cb9e4ad2d429d5179d).SaveDematInternalReject(this.key, this.criteria, this.note);
+                        outcome.result = new BLL.Transactions.DematInternalRejectBLL(this.client.CurrentUser).SaveDematInternalReject(this.key, this.criteria, this.note);
                     } else {
                         outcome.result = this.client.SaveDematInternalReject(this.key, this.criteria, this.note);
                     }
@@ -240,7 +244,7 @@ namespace BelmeRa.TransactionsRef {
             internal void RaiseCompleted() {
                 // The save result string is passed through unchanged. A null string with a null
                 // error means the call returned null rather than failed.
-                call.client.c322943471923c29a2ca8f186d17dc14d(call.client, new SaveDematInternalRejectCompletedEventArgs(new object[] {
+                call.client.SaveDematInternalRejectCompleted(call.client, new SaveDematInternalRejectCompletedEventArgs(new object[] {
                             result}, error, false, call.userState));
                 error = null;
             }
@@ -264,7 +268,7 @@ namespace BelmeRa.TransactionsRef {
                     // The local path runs only for a non-branch login on a non-cloud database.
                     // Every other combination uses the service proxy.
                     if (!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase) {
-                        outcome.result = new BLL.Transactions.DematInternalRevokeBLL(this.client.c9fcb180bdef4e7cb9e4ad2d429d5179d).GetDematInternalRevokeData(this.id, this.windowType);
+                        outcome.result = new BLL.Transactions.DematInternalRevokeBLL(this.client.CurrentUser).GetDematInternalRevokeData(this.id, this.windowType);
                     } else {
                         outcome.result = this.client.GetDematInternalRevokeData(this.id, this.windowType);
                     }
@@ -283,7 +287,7 @@ namespace BelmeRa.TransactionsRef {
             internal void RaiseCompleted() {
                 // The revoke data reaches the handler on the UI thread with the originating user
                 // state.
-                call.client.c6b1d04569597a53a31cc589f08b52cb8(call.client, new GetDematInternalRevokeDataCompletedEventArgs(new object[] {
+                call.client.GetDematInternalRevokeDataCompleted(call.client, new GetDematInternalRevokeDataCompletedEventArgs(new object[] {
                             result}, error, false, call.userState));
                 error = null;
             }
@@ -295,7 +299,7 @@ namespace BelmeRa.TransactionsRef {
             public SaveDematInternalRevokeResult() {
             }
             internal void RaiseCompleted() {
-                call.client.c194a2f862f735f239fa59fe420313993(call.client, new SaveDematInternalRevokeCompletedEventArgs(new object[] {
+                call.client.SaveDematInternalRevokeCompleted(call.client, new SaveDematInternalRevokeCompletedEventArgs(new object[] {
                             result}, error, false, call.userState));
                 error = null;
             }
@@ -325,7 +329,7 @@ namespace BelmeRa.TransactionsRef {
                     if (!ModuleHelper.IsBranchLogin) {
                         bool isCloud = ModuleHelper.IsCloudDatabase;
                         if (!isCloud) {
-                            outcome.result = new BLL.Transactions.DematInternalRevokeBLL(this.client.c9fcb180bdef4e7cb9e4ad2d429d5179d).SaveDematInternalRevoke(this.id, this.key, this.note);
+                            outcome.result = new BLL.Transactions.DematInternalRevokeBLL(this.client.CurrentUser).SaveDematInternalRevoke(this.id, this.key, this.note);
                         } else {
                             outcome.result = this.client.SaveDematInternalRevoke(this.id, this.key, this.note);
                         }
@@ -358,7 +362,7 @@ namespace BelmeRa.TransactionsRef {
                     if (!ModuleHelper.IsBranchLogin) {
                         bool isCloud = ModuleHelper.IsCloudDatabase;
                         if (!isCloud) {
-                            outcome.result = new BLL.Transactions.DematInternalRejectBLL(this.client.c9fcb180bdef4e7cb9e4ad2d429d5179d).GetPledgeInternalRejectDetails(this.key, this.criteria);
+                            outcome.result = new BLL.Transactions.DematInternalRejectBLL(this.client.CurrentUser).GetPledgeInternalRejectDetails(this.key, this.criteria);
                         } else {
                             outcome.result = this.client.GetPledgeInternalRejectDetails(this.key, this.criteria);
                         }
@@ -380,7 +384,7 @@ namespace BelmeRa.TransactionsRef {
             public GetPledgeInternalRejectDetailsResult() {
             }
             internal void RaiseCompleted() {
-                call.client.c7ea5369fcd27ff52605379b59bac37c9(call.client, new GetPledgeInternalRejectDetailsCompletedEventArgs(new object[] {
+                call.client.GetPledgeInternalRejectDetailsCompleted(call.client, new GetPledgeInternalRejectDetailsCompletedEventArgs(new object[] {
                             result}, error, false, call.userState));
                 error = null;
             }
@@ -408,7 +412,7 @@ namespace BelmeRa.TransactionsRef {
                         if (!isCloud) {
                             // In-process path for a head-office login on a local database. An
                             // exception from the BLL is caught below like a service fault.
-                            outcome.result = new BLL.Transactions.DematInternalRejectBLL(this.client.c9fcb180bdef4e7cb9e4ad2d429d5179d).SavePledgeInternalReject(this.key, this.criteria, this.note);
+                            outcome.result = new BLL.Transactions.DematInternalRejectBLL(this.client.CurrentUser).SavePledgeInternalReject(this.key, this.criteria, this.note);
                         } else {
                             outcome.result = this.client.SavePledgeInternalReject(this.key, this.criteria, this.note);
                         }
@@ -428,7 +432,7 @@ namespace BelmeRa.TransactionsRef {
             public SavePledgeInternalRejectResult() {
             }
             internal void RaiseCompleted() {
-                call.client.cb18e3834f8b078568d9dfcff80bcc39c(call.client, new SavePledgeInternalRejectCompletedEventArgs(new object[] {
+                call.client.SavePledgeInternalRejectCompleted(call.client, new SavePledgeInternalRejectCompletedEventArgs(new object[] {
                             result}, error, false, call.userState));
                 error = null;
             }

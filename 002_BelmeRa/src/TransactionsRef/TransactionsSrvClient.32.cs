@@ -27,7 +27,7 @@ namespace BelmeRa.TransactionsRef {
                     {
                         // A fresh BLL object is built for each call from this client's
                         // ServiceBinding, so no BLL state carries over between requests.
-                        result = new BLL.Transactions.DematInternalRevokeBLL(this.ServiceBinding)
+                        result = new BLL.Transactions.DematInternalRevokeBLL(this.CurrentUser)
                                                                 .GetPledgeInternalRevokeData(BORef, WindowName);
                     }
                     else
@@ -65,7 +65,7 @@ namespace BelmeRa.TransactionsRef {
                 try {
                     if (!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase)
                     {
-                        result = new BLL.Transactions.DematInternalRevokeBLL(this.ServiceBinding)
+                        result = new BLL.Transactions.DematInternalRevokeBLL(this.CurrentUser)
                                                                 .SavePlegdeInternalRevoke(BORef, ExecutedBy, Remarks);
                     }
                     else
@@ -96,7 +96,7 @@ namespace BelmeRa.TransactionsRef {
                 try {
                     if (!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase)
                     {
-                        result = new BLL.Transactions.DematInternalRejectBLL(this.ServiceBinding)
+                        result = new BLL.Transactions.DematInternalRejectBLL(this.CurrentUser)
                                                                 .GetRematInternalRejectDetails(TransId, RematInternalRejectSC);
                     }
                     else
@@ -127,7 +127,7 @@ namespace BelmeRa.TransactionsRef {
                 try {
                     if (!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase)
                     {
-                        result = new BLL.Transactions.DematInternalRejectBLL(this.ServiceBinding)
+                        result = new BLL.Transactions.DematInternalRejectBLL(this.CurrentUser)
                                                         .SaveRematInternalReject(TransId, RematInternalRejectSC, ClientMessage);
                     }
                     else
@@ -158,7 +158,7 @@ namespace BelmeRa.TransactionsRef {
                 try {
                     if (!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase)
                     {
-                        result = new BLL.Transactions.DematInternalRevokeBLL(this.ServiceBinding)
+                        result = new BLL.Transactions.DematInternalRevokeBLL(this.CurrentUser)
                                                                 .GetRematInternalRevokeData(BORef, WindowName);
                     }
                     else
@@ -188,7 +188,7 @@ namespace BelmeRa.TransactionsRef {
                 try {
                     if (!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase)
                     {
-                        result = new BLL.Transactions.DematInternalRevokeBLL(this.ServiceBinding)
+                        result = new BLL.Transactions.DematInternalRevokeBLL(this.CurrentUser)
                                                             .SaveRematInternalRevoke(BORef, ExecutedBy, Remarks);
                     }
                     else
@@ -219,7 +219,7 @@ namespace BelmeRa.TransactionsRef {
                 try {
                     if (!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase)
                     {
-                        result = new BLL.Transactions.DematInternalRejectBLL(this.ServiceBinding)
+                        result = new BLL.Transactions.DematInternalRejectBLL(this.CurrentUser)
                                                                 .GetDestatInternalRejectDetails(TransId, RematInternalRejectSC);
                     }
                     else
@@ -250,7 +250,7 @@ namespace BelmeRa.TransactionsRef {
                 try {
                     if (!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase)
                     {
-                        result = new BLL.Transactions.DematInternalRejectBLL(this.ServiceBinding)
+                        result = new BLL.Transactions.DematInternalRejectBLL(this.CurrentUser)
                                                          .SaveDestatInternalReject(TransId, RematInternalRejectSC, ClientMessage);
                     }
                     else
@@ -281,7 +281,7 @@ namespace BelmeRa.TransactionsRef {
                 try {
                     if (!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase)
                     {
-                        result = new BLL.Transactions.DematInternalRevokeBLL(this.ServiceBinding)
+                        result = new BLL.Transactions.DematInternalRevokeBLL(this.CurrentUser)
                                                                 .GetDestatInternalRevokeData(BORef, WindowName);
                     }
                     else

@@ -47,7 +47,7 @@ namespace BelmeRa.TransactionsRef
 					// A new business object is created for each call and given the client's
 					// OperationTimeout. Its construction is inside the try, so a failure to build
 					// it also reaches the handler through Error.
-					try { Response = new BLL.Transactions.DematInternalRevokeBLL(this.OperationTimeout).SaveDestatInternalRevoke(Untransid, Remark, RefLogin); }
+					try { Response = new BLL.Transactions.DematInternalRevokeBLL(this.CurrentUser).SaveDestatInternalRevoke(Untransid, Remark, RefLogin); }
 					catch (System.Exception exc) { Error = exc; Response = default(string); }
 					System.Windows.Threading.DispatcherOperation dt = System.Windows.Application.Current.Dispatcher.BeginInvoke((System.Action)(() =>
 					{
@@ -101,7 +101,7 @@ namespace BelmeRa.TransactionsRef
 					// Like the overload without userState, this uses
 					// DematInternalRevokeBLL.SaveDestatInternalRevoke locally. Keep it matched to
 					// the proxy method called on the other two paths.
-					try { Response = new BLL.Transactions.DematInternalRevokeBLL(this.OperationTimeout).SaveDestatInternalRevoke(Untransid, Remark, RefLogin); }
+					try { Response = new BLL.Transactions.DematInternalRevokeBLL(this.CurrentUser).SaveDestatInternalRevoke(Untransid, Remark, RefLogin); }
 					catch (System.Exception exc) { Error = exc; Response = default(string); }
 					System.Windows.Application.Current.Dispatcher.BeginInvoke((System.Action)(() =>
 					{
@@ -152,7 +152,7 @@ namespace BelmeRa.TransactionsRef
 					System.Exception Error = null;
 					// Only this local path uses DematInternalRejectBLL. The remote paths rely on
 					// the service to apply the same logic.
-					try { Response = new BLL.Transactions.DematInternalRejectBLL(this.OperationTimeout).GetRestatInternalRejectDetails(RefLogin, DematInternalReject); }
+					try { Response = new BLL.Transactions.DematInternalRejectBLL(this.CurrentUser).GetRestatInternalRejectDetails(RefLogin, DematInternalReject); }
 					catch (System.Exception exc) { Error = exc; Response = default(BelmeRa.Model.ServiceResponse); }
 					System.Windows.Threading.DispatcherOperation ds = System.Windows.Application.Current.Dispatcher.BeginInvoke((System.Action)(() =>
 					{
@@ -199,7 +199,7 @@ namespace BelmeRa.TransactionsRef
 				{
 					BelmeRa.Model.ServiceResponse Response;
 					System.Exception Error = null;
-					try { Response = new BLL.Transactions.DematInternalRejectBLL(this.OperationTimeout).GetRestatInternalRejectDetails(RefLogin, DematInternalReject); }
+					try { Response = new BLL.Transactions.DematInternalRejectBLL(this.CurrentUser).GetRestatInternalRejectDetails(RefLogin, DematInternalReject); }
 					catch (System.Exception exc) { Error = exc; Response = default(BelmeRa.Model.ServiceResponse); }
 					System.Windows.Application.Current.Dispatcher.BeginInvoke((System.Action)(() =>
 					{
@@ -250,7 +250,7 @@ namespace BelmeRa.TransactionsRef
 					System.Exception Error = null;
 					// The save uses the same business class as GetRestatInternalRejectDetails. A
 					// failure here is reported only through the event, never thrown.
-					try { Response = new BLL.Transactions.DematInternalRejectBLL(this.OperationTimeout).SaveRestatInternalReject(RefLogin, DematInternalReject, Remark); }
+					try { Response = new BLL.Transactions.DematInternalRejectBLL(this.CurrentUser).SaveRestatInternalReject(RefLogin, DematInternalReject, Remark); }
 					catch (System.Exception exc) { Error = exc; Response = default(string); }
 					System.Windows.Threading.DispatcherOperation dt = System.Windows.Application.Current.Dispatcher.BeginInvoke((System.Action)(() =>
 					{
@@ -297,7 +297,7 @@ namespace BelmeRa.TransactionsRef
 				{
 					string Response;
 					System.Exception Error = null;
-					try { Response = new BLL.Transactions.DematInternalRejectBLL(this.OperationTimeout).SaveRestatInternalReject(RefLogin, DematInternalReject, Remark); }
+					try { Response = new BLL.Transactions.DematInternalRejectBLL(this.CurrentUser).SaveRestatInternalReject(RefLogin, DematInternalReject, Remark); }
 					catch (System.Exception exc) { Error = exc; Response = default(string); }
 					System.Windows.Application.Current.Dispatcher.BeginInvoke((System.Action)(() =>
 					{
@@ -346,7 +346,7 @@ namespace BelmeRa.TransactionsRef
 					System.Exception Error = null;
 					// The local path uses DematInternalRevokeBLL, the same class behind both
 					// revoke saves.
-					try { Response = new BLL.Transactions.DematInternalRevokeBLL(this.OperationTimeout).GetRestatInternalRevokeData(Untransid, WindowType); }
+					try { Response = new BLL.Transactions.DematInternalRevokeBLL(this.CurrentUser).GetRestatInternalRevokeData(Untransid, WindowType); }
 					catch (System.Exception exc) { Error = exc; Response = default(BelmeRa.Model.ServiceResponse); }
 					System.Windows.Threading.DispatcherOperation dt = System.Windows.Application.Current.Dispatcher.BeginInvoke((System.Action)(() =>
 					{
@@ -393,7 +393,7 @@ namespace BelmeRa.TransactionsRef
 				{
 					BelmeRa.Model.ServiceResponse Response;
 					System.Exception Error = null;
-					try { Response = new BLL.Transactions.DematInternalRevokeBLL(this.OperationTimeout).GetRestatInternalRevokeData(Untransid, WindowType); }
+					try { Response = new BLL.Transactions.DematInternalRevokeBLL(this.CurrentUser).GetRestatInternalRevokeData(Untransid, WindowType); }
 					catch (System.Exception exc) { Error = exc; Response = default(BelmeRa.Model.ServiceResponse); }
 					System.Windows.Application.Current.Dispatcher.BeginInvoke((System.Action)(() =>
 					{
@@ -443,7 +443,7 @@ namespace BelmeRa.TransactionsRef
 					System.Exception Error = null;
 					// Remark comes before RefLogin here. Both are strings, so swapping them would
 					// still compile.
-					try { Response = new BLL.Transactions.DematInternalRevokeBLL(this.OperationTimeout).SaveRestatInternalRevoke(Untransid, Remark, RefLogin); }
+					try { Response = new BLL.Transactions.DematInternalRevokeBLL(this.CurrentUser).SaveRestatInternalRevoke(Untransid, Remark, RefLogin); }
 					catch (System.Exception exc) { Error = exc; Response = default(string); }
 					System.Windows.Application.Current.Dispatcher.BeginInvoke((System.Action)(() =>
 					{
@@ -490,7 +490,7 @@ namespace BelmeRa.TransactionsRef
 				{
 					string Response;
 					System.Exception Error = null;
-					try { Response = new BLL.Transactions.DematInternalRevokeBLL(this.OperationTimeout).SaveRestatInternalRevoke(Untransid, Remark, RefLogin); }
+					try { Response = new BLL.Transactions.DematInternalRevokeBLL(this.CurrentUser).SaveRestatInternalRevoke(Untransid, Remark, RefLogin); }
 					catch (System.Exception exc) { Error = exc; Response = default(string); }
 					System.Windows.Application.Current.Dispatcher.BeginInvoke((System.Action)(() =>
 					{
@@ -539,7 +539,7 @@ namespace BelmeRa.TransactionsRef
 					System.Exception Error = null;
 					// The local path uses InwardTransactionProcessingBLL, the same class as
 					// SaveInwardTransactionProcessingDetails.
-					try { Response = new BLL.Transactions.InwardTransactionProcessingBLL(this.OperationTimeout).GetInwardTransactionProcessingDetails(InwardTransactionProcessing); }
+					try { Response = new BLL.Transactions.InwardTransactionProcessingBLL(this.CurrentUser).GetInwardTransactionProcessingDetails(InwardTransactionProcessing); }
 					catch (System.Exception exc) { Error = exc; Response = default(BelmeRa.Model.ServiceResponse); }
 					System.Windows.Threading.DispatcherOperation by = System.Windows.Application.Current.Dispatcher.BeginInvoke((System.Action)(() =>
 					{
@@ -586,7 +586,7 @@ namespace BelmeRa.TransactionsRef
 				{
 					BelmeRa.Model.ServiceResponse Response;
 					System.Exception Error = null;
-					try { Response = new BLL.Transactions.InwardTransactionProcessingBLL(this.OperationTimeout).GetInwardTransactionProcessingDetails(InwardTransactionProcessing); }
+					try { Response = new BLL.Transactions.InwardTransactionProcessingBLL(this.CurrentUser).GetInwardTransactionProcessingDetails(InwardTransactionProcessing); }
 					catch (System.Exception exc) { Error = exc; Response = default(BelmeRa.Model.ServiceResponse); }
 					System.Windows.Application.Current.Dispatcher.BeginInvoke((System.Action)(() =>
 					{
@@ -629,7 +629,7 @@ namespace BelmeRa.TransactionsRef
 					System.Exception Error = null;
 					// DPAMId and EntryDate are passed as given. EntryDate is not normalised here,
 					// so any time-of-day component reaches the business object unchanged.
-					try { Response = new BLL.Transactions.InwardOutwardRegisterBLL(this.OperationTimeout).GetDataForInwardOutward(DPAMId, EntryDate); }
+					try { Response = new BLL.Transactions.InwardOutwardRegisterBLL(this.CurrentUser).GetDataForInwardOutward(DPAMId, EntryDate); }
 					catch (System.Exception exc) { Error = exc; Response = default(BelmeRa.Model.ServiceResponse); }
 					System.Windows.Threading.DispatcherOperation @do = System.Windows.Application.Current.Dispatcher.BeginInvoke((System.Action)(() =>
 					{
@@ -670,7 +670,7 @@ namespace BelmeRa.TransactionsRef
 					System.Exception Error = null;
 					// The local path uses InwardOutwardRegisterBLL, the same class as
 					// SaveInwardOutwardRegister.
-					try { Response = new BLL.Transactions.InwardOutwardRegisterBLL(this.OperationTimeout).GetDataForInwardOutward(DPAMId, EntryDate); }
+					try { Response = new BLL.Transactions.InwardOutwardRegisterBLL(this.CurrentUser).GetDataForInwardOutward(DPAMId, EntryDate); }
 					catch (System.Exception exc) { Error = exc; Response = default(BelmeRa.Model.ServiceResponse); }
 					System.Windows.Application.Current.Dispatcher.BeginInvoke((System.Action)(() =>
 					{
@@ -717,7 +717,7 @@ namespace BelmeRa.TransactionsRef
 					System.Exception Error = null;
 					// A new InwardOutwardRegisterBLL is created for each call with the client's
 					// OperationTimeout. Nothing is reused between saves.
-					try { Response = new BLL.Transactions.InwardOutwardRegisterBLL(this.OperationTimeout).SaveInwardOutwardRegister(InwardOutwardRegister, RefLogin); }
+					try { Response = new BLL.Transactions.InwardOutwardRegisterBLL(this.CurrentUser).SaveInwardOutwardRegister(InwardOutwardRegister, RefLogin); }
 					catch (System.Exception exc) { Error = exc; Response = default(string); }
 					System.Windows.Threading.DispatcherOperation dt = System.Windows.Application.Current.Dispatcher.BeginInvoke((System.Action)(() =>
 					{
@@ -764,7 +764,7 @@ namespace BelmeRa.TransactionsRef
 				{
 					string Response;
 					System.Exception Error = null;
-					try { Response = new BLL.Transactions.InwardOutwardRegisterBLL(this.OperationTimeout).SaveInwardOutwardRegister(InwardOutwardRegister, RefLogin); }
+					try { Response = new BLL.Transactions.InwardOutwardRegisterBLL(this.CurrentUser).SaveInwardOutwardRegister(InwardOutwardRegister, RefLogin); }
 					catch (System.Exception exc) { Error = exc; Response = default(string); }
 					System.Windows.Application.Current.Dispatcher.BeginInvoke((System.Action)(() =>
 					{
@@ -813,7 +813,7 @@ namespace BelmeRa.TransactionsRef
 					System.Exception Error = null;
 					// This shares InwardTransactionProcessingBLL with the details fetch.
 					// Construction and save failures are both caught and reported through Error.
-					try { Response = new BLL.Transactions.InwardTransactionProcessingBLL(this.OperationTimeout).SaveInwardTransactionProcessingDetails(InwardTransactionProcessing, RefLogin); }
+					try { Response = new BLL.Transactions.InwardTransactionProcessingBLL(this.CurrentUser).SaveInwardTransactionProcessingDetails(InwardTransactionProcessing, RefLogin); }
 					catch (System.Exception exc) { Error = exc; Response = default(string); }
 					System.Windows.Threading.DispatcherOperation @do = System.Windows.Application.Current.Dispatcher.BeginInvoke((System.Action)(() =>
 					{
@@ -860,7 +860,7 @@ namespace BelmeRa.TransactionsRef
 				{
 					string Response;
 					System.Exception Error = null;
-					try { Response = new BLL.Transactions.InwardTransactionProcessingBLL(this.OperationTimeout).SaveInwardTransactionProcessingDetails(InwardTransactionProcessing, RefLogin); }
+					try { Response = new BLL.Transactions.InwardTransactionProcessingBLL(this.CurrentUser).SaveInwardTransactionProcessingDetails(InwardTransactionProcessing, RefLogin); }
 					catch (System.Exception exc) { Error = exc; Response = default(string); }
 					System.Windows.Application.Current.Dispatcher.BeginInvoke((System.Action)(() =>
 					{

@@ -23,7 +23,7 @@ namespace BelmeRa.TransactionsRef {
                                 // manual reconciliation methods.
                                 if(ModuleHelper.IsBranchLogin==false)
                                 if(ModuleHelper.IsCloudDatabase==false)
-                                GetCBAndJVSeriesDetails = new BLL.Transactions.InwardTransactionProcessingBLL(_dataSource).GetCBAndJVSeriesDetails(oInwardTransactionProcessingSC);
+                                GetCBAndJVSeriesDetails = new BLL.Transactions.InwardTransactionProcessingBLL(CurrentUser).GetCBAndJVSeriesDetails(oInwardTransactionProcessingSC);
                                 else
                                 GetCBAndJVSeriesDetails = base.Channel.GetCBAndJVSeriesDetails(oInwardTransactionProcessingSC);
                                 else
@@ -67,7 +67,7 @@ namespace BelmeRa.TransactionsRef {
                             try {
                                 if(ModuleHelper.IsBranchLogin==false)
                                 if(ModuleHelper.IsCloudDatabase==false)
-                                GetInwardClientDetails = new BLL.Transactions.ClientAccountOpeningInwardBLL(_dataSource).GetInwardClientDetails(oInwardTransactionProcessingSC);
+                                GetInwardClientDetails = new BLL.Transactions.ClientAccountOpeningInwardBLL(CurrentUser).GetInwardClientDetails(oInwardTransactionProcessingSC);
                                 else
                                 GetInwardClientDetails = base.Channel.GetInwardClientDetails(oInwardTransactionProcessingSC);
                                 else
@@ -96,7 +96,7 @@ namespace BelmeRa.TransactionsRef {
                             try {
                                 if(ModuleHelper.IsBranchLogin==false)
                                 if(ModuleHelper.IsCloudDatabase==false)
-                                SaveInwardClientDetails = new BLL.Transactions.ClientAccountOpeningInwardBLL(_dataSource).SaveInwardClientDetails(oInwardTransactionProcessingSC, ClientXML);
+                                SaveInwardClientDetails = new BLL.Transactions.ClientAccountOpeningInwardBLL(CurrentUser).SaveInwardClientDetails(oInwardTransactionProcessingSC, ClientXML);
                                 else
                                 SaveInwardClientDetails = base.Channel.SaveInwardClientDetails(oInwardTransactionProcessingSC, ClientXML);
                                 else
@@ -124,7 +124,7 @@ namespace BelmeRa.TransactionsRef {
                             try {
                                 if(ModuleHelper.IsBranchLogin==false)
                                 if(ModuleHelper.IsCloudDatabase==false)
-                                GetListForBankReco = new BLL.Transactions.BankAutoReconciliationBLL(_dataSource).GetListForBankReco(oBankRecoParamSC);
+                                GetListForBankReco = new BLL.Transactions.BankAutoReconciliationBLL(CurrentUser).GetListForBankReco(oBankRecoParamSC);
                                 else
                                 GetListForBankReco = base.Channel.GetListForBankReco(oBankRecoParamSC);
                                 else
@@ -153,7 +153,7 @@ namespace BelmeRa.TransactionsRef {
                             try {
                                 if(ModuleHelper.IsBranchLogin==false)
                                 if(ModuleHelper.IsCloudDatabase==false)
-                                GetDataForAutoBankReco = new BLL.Transactions.BankAutoReconciliationBLL(_dataSource).GetDataForAutoBankReco(oBankRecoParamSC);
+                                GetDataForAutoBankReco = new BLL.Transactions.BankAutoReconciliationBLL(CurrentUser).GetDataForAutoBankReco(oBankRecoParamSC);
                                 else
                                 GetDataForAutoBankReco = base.Channel.GetDataForAutoBankReco(oBankRecoParamSC);
                                 else
@@ -181,7 +181,7 @@ namespace BelmeRa.TransactionsRef {
                             try {
                                 if(ModuleHelper.IsBranchLogin==false)
                                 if(ModuleHelper.IsCloudDatabase==false)
-                                SaveBankAutoReco = new BLL.Transactions.BankAutoReconciliationBLL(_dataSource).SaveBankAutoReco(ProductID, RecoXML, TVoucherEntryXML, PDCReceivableXML, PDCPayableXML, ClearReverseXML);
+                                SaveBankAutoReco = new BLL.Transactions.BankAutoReconciliationBLL(CurrentUser).SaveBankAutoReco(ProductID, RecoXML, TVoucherEntryXML, PDCReceivableXML, PDCPayableXML, ClearReverseXML);
                                 else
                                 SaveBankAutoReco = base.Channel.SaveBankAutoReco(ProductID, RecoXML, TVoucherEntryXML, PDCReceivableXML, PDCPayableXML, ClearReverseXML);
                                 else
@@ -207,7 +207,7 @@ namespace BelmeRa.TransactionsRef {
                                 // This is the same routing as the nested form used elsewhere:
                                 // local only when both flags are false.
                                 if(ModuleHelper.IsBranchLogin==false && ModuleHelper.IsCloudDatabase==false)
-                                GetListForManualBankReco = new BLL.Transactions.BankRecoManualBLL(_dataSource).GetListForManualBankReco(oBankRecoManualParamSC);
+                                GetListForManualBankReco = new BLL.Transactions.BankRecoManualBLL(CurrentUser).GetListForManualBankReco(oBankRecoManualParamSC);
                                 else
                                 GetListForManualBankReco = base.Channel.GetListForManualBankReco(oBankRecoManualParamSC);
                             }
@@ -238,7 +238,7 @@ namespace BelmeRa.TransactionsRef {
                                 // parameters placed before it.
                                 if(ModuleHelper.IsBranchLogin==false)
                                 if(ModuleHelper.IsCloudDatabase==false)
-                                GetDataForManualBankReco = new BLL.Transactions.BankRecoManualBLL(_dataSource).GetDataForManualBankReco(oBankRecoManualParamSC, ref DrAmount, ref CrAmount, ref RecoAmount);
+                                GetDataForManualBankReco = new BLL.Transactions.BankRecoManualBLL(CurrentUser).GetDataForManualBankReco(oBankRecoManualParamSC, ref DrAmount, ref CrAmount, ref RecoAmount);
                                 else
                                 GetDataForManualBankReco = base.Channel.GetDataForManualBankReco(out DrAmount, out CrAmount, out RecoAmount, oBankRecoManualParamSC);
                                 else
@@ -271,7 +271,7 @@ namespace BelmeRa.TransactionsRef {
                             Exception error = null;
                             try {
                                 if(ModuleHelper.IsBranchLogin==false && ModuleHelper.IsCloudDatabase==false)
-                                SaveManualReco = new BLL.Transactions.BankRecoManualBLL(_dataSource).SaveManualReco(ProductID, SaveXML, AutoSaveXML, TVoucherEntryXML);
+                                SaveManualReco = new BLL.Transactions.BankRecoManualBLL(CurrentUser).SaveManualReco(ProductID, SaveXML, AutoSaveXML, TVoucherEntryXML);
                                 else
                                 SaveManualReco = base.Channel.SaveManualReco(ProductID, SaveXML, AutoSaveXML, TVoucherEntryXML);
                             }

@@ -10,7 +10,7 @@ namespace BelmeRa.TransactionsRef {
                 try {
                     if (!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase) {
 
-                        publicResponse = new BLL.Transactions.CourierDocDetailsBLL(dal).GetListForDoucumentIdPodStatus(DocId);
+                        publicResponse = new BLL.Transactions.CourierDocDetailsBLL(CurrentUser).GetListForDoucumentIdPodStatus(DocId);
 
                     } else {
                         publicResponse = this.GetListForDoucumentIdPodStatus(DocId);
@@ -33,7 +33,7 @@ namespace BelmeRa.TransactionsRef {
                 try {
                     if (!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase) {
 
-                        publicResponse = new BLL.Transactions.BillDataBLL(dal).GetBillFrequencyData(CntrcId);
+                        publicResponse = new BLL.Transactions.BillDataBLL(CurrentUser).GetBillFrequencyData(CntrcId);
 
                     } else {
                         publicResponse = this.GetBillFrequencyData(CntrcId);
@@ -56,7 +56,7 @@ namespace BelmeRa.TransactionsRef {
                 try {
                     if (!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase) {
 
-                        publicResponse = new BLL.Transactions.BillDataBLL(dal).Getdataforadditionalcharges(cs);
+                        publicResponse = new BLL.Transactions.BillDataBLL(CurrentUser).Getdataforadditionalcharges(cs);
 
                     } else {
                         publicResponse = this.Getdataforadditionalcharges(cs);
@@ -79,7 +79,7 @@ namespace BelmeRa.TransactionsRef {
                 try {
                     if (!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase) {
 
-                        publicResponse = new BLL.Transactions.BillDataBLL(dal).Savedataforadditionalcharges(cs);
+                        publicResponse = new BLL.Transactions.BillDataBLL(CurrentUser).Savedataforadditionalcharges(cs);
 
                     } else {
                         publicResponse = this.Savedataforadditionalcharges(cs);
@@ -102,7 +102,7 @@ namespace BelmeRa.TransactionsRef {
                 try {
                     if (!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase) {
 
-                        publicResponse = new BLL.Transactions.BillDataBLL(dal).GetdataforBulkadditionalcharges(cs);
+                        publicResponse = new BLL.Transactions.BillDataBLL(CurrentUser).GetdataforBulkadditionalcharges(cs);
 
                     } else {
                         publicResponse = this.GetdataforBulkadditionalcharges(cs);
@@ -125,7 +125,7 @@ namespace BelmeRa.TransactionsRef {
                 try {
                     if (!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase) {
 
-                        publicResponse = new BLL.Transactions.BillDataBLL(dal).SavedataforBulkadditionalcharges(cs);
+                        publicResponse = new BLL.Transactions.BillDataBLL(CurrentUser).SavedataforBulkadditionalcharges(cs);
 
                     } else {
                         publicResponse = this.SavedataforBulkadditionalcharges(cs);
@@ -148,7 +148,7 @@ namespace BelmeRa.TransactionsRef {
                 try {
                     if (!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase) {
 
-                        publicResponse = new BLL.Transactions.CourierDocDetailsBLL(dal).GetDataCourierDetails(ref response);
+                        publicResponse = new BLL.Transactions.CourierDocDetailsBLL(CurrentUser).GetDataCourierDetails(ref response);
 
                     } else {
                         publicResponse = this.GetDataCourierDetails(ref response);
@@ -171,7 +171,7 @@ namespace BelmeRa.TransactionsRef {
                 try {
                     if (!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase) {
 
-                        publicResponse = new BLL.Transactions.CourierDocDetailsBLL(dal).SavecourierDocdetails(response, Uname);
+                        publicResponse = new BLL.Transactions.CourierDocDetailsBLL(CurrentUser).SavecourierDocdetails(response, Uname);
 
                     } else {
                         publicResponse = this.SavecourierDocdetails(response, Uname);
@@ -194,7 +194,7 @@ namespace BelmeRa.TransactionsRef {
                 try {
                     if (!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase) {
 
-                        publicResponse = new BLL.Transactions.BillDataBLL(dal).GetBillData();
+                        publicResponse = new BLL.Transactions.BillDataBLL(CurrentUser).GetBillData();
 
                     } else {
                         publicResponse = this.GetBillData();
@@ -217,7 +217,7 @@ namespace BelmeRa.TransactionsRef {
                 try {
                     if (!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase) {
 
-                        publicResponse = new BLL.Transactions.BillDataBLL(dal).GetBillRefreshCheckforMissData(cs);
+                        publicResponse = new BLL.Transactions.BillDataBLL(CurrentUser).GetBillRefreshCheckforMissData(cs);
 
                     } else {
                         publicResponse = this.GetBillRefreshCheckforMissData(cs);

@@ -12,7 +12,7 @@ namespace BelmeRa.UtilitiesRef
     public partial class UtilitiesSrvClient : System.ServiceModel.ClientBase<UtilitiesRef.UtilitiesSrv>, UtilitiesRef.UtilitiesSrv
     {
         /// <summary>
-        /// The outcome reaches the caller only through Async_SaveExportOpeningBalance. An exception
+        /// The outcome reaches the caller only through SaveExportOpeningBalanceCompleted. An exception
         /// from the call is caught and handed over in the event args rather than thrown to the
         /// caller.
         /// </summary>
@@ -39,8 +39,8 @@ namespace BelmeRa.UtilitiesRef
                     SaveExportOpeningBalanceCompletedEventArgs e = new SaveExportOpeningBalanceCompletedEventArgs(new Object[] { exportOpeningBalanceResult }, exception, false, userState);
                     // With no subscriber, the response and any caught exception are dropped
                     // without notice.
-                    if (Async_SaveExportOpeningBalance != null)
-                        Async_SaveExportOpeningBalance(this, e);
+                    if (SaveExportOpeningBalanceCompleted != null)
+                        SaveExportOpeningBalanceCompleted(this, e);
                 });
             });
         }
@@ -61,8 +61,8 @@ namespace BelmeRa.UtilitiesRef
                 WorkerCaller.DoOnMainThread(delegate
                 {
                     GetClientDataCompletedEventArgs e = new GetClientDataCompletedEventArgs(new Object[] { decryptStringResult }, exception, false, userState);
-                    if (Async_GetClientData != null)
-                        Async_GetClientData(this, e);
+                    if (GetClientDataCompleted != null)
+                        GetClientDataCompleted(this, e);
                 });
             });
         }
@@ -83,8 +83,8 @@ namespace BelmeRa.UtilitiesRef
                 WorkerCaller.DoOnMainThread(delegate
                 {
                     GetSmsDetailsCompletedEventArgs e = new GetSmsDetailsCompletedEventArgs(new Object[] { exportCollectionResult }, exception, false, userState);
-                    if (Async_GetSmsDetails != null)
-                        Async_GetSmsDetails(this, e);
+                    if (GetSmsDetailsCompleted != null)
+                        GetSmsDetailsCompleted(this, e);
                 });
             });
         }
@@ -103,8 +103,8 @@ namespace BelmeRa.UtilitiesRef
                 WorkerCaller.DoOnMainThread(delegate
                 {
                     GetDataCompletedEventArgs e = new GetDataCompletedEventArgs(new Object[] { exportCollectionResult }, exception, false, userState);
-                    if (Async_GetData != null)
-                        Async_GetData(this, e);
+                    if (GetDataCompleted != null)
+                        GetDataCompleted(this, e);
                 });
             });
         }
@@ -123,8 +123,8 @@ namespace BelmeRa.UtilitiesRef
                 WorkerCaller.DoOnMainThread(delegate
                 {
                     GetSMSSendingResponseCompletedEventArgs e = new GetSMSSendingResponseCompletedEventArgs(new Object[] { exportCollectionResult }, exception, false, userState);
-                    if (Async_GetSMSSendingResponse != null)
-                        Async_GetSMSSendingResponse(this, e);
+                    if (GetSMSSendingResponseCompleted != null)
+                        GetSMSSendingResponseCompleted(this, e);
                 });
             });
         }

@@ -57,7 +57,7 @@ namespace BelmeRa.UtilitiesRef {
             {
                 // This catches only failures to start the task. Errors inside the work never reach
                 // here.
-                MessageHelper.Error("GetEmailSendingResponseAsync", "UtilitiesSrvClient", ex.Message);
+                ModuleHelper.Log("GetEmailSendingResponseAsync", "UtilitiesSrvClient", ex.Message);
             }
             // Exit is logged as soon as the task is queued, before the work finishes.
             ModuleHelper.Log("GetEmailSendingResponseAsync", "UtilitiesSrvClient", "Exit");
@@ -106,7 +106,7 @@ namespace BelmeRa.UtilitiesRef {
             }
             catch (System.Exception ex)
             {
-                MessageHelper.Error("SaveTranEmailBodyDetailsAsync", "UtilitiesSrvClient", ex.Message);
+                ModuleHelper.Log("SaveTranEmailBodyDetailsAsync", "UtilitiesSrvClient", ex.Message);
             }
             ModuleHelper.Log("SaveTranEmailBodyDetailsAsync", "UtilitiesSrvClient", "Exit");
 
@@ -152,7 +152,7 @@ namespace BelmeRa.UtilitiesRef {
             }
             catch (System.Exception ex)
             {
-                MessageHelper.Error("GetDailyHitsDetailsAsync", "UtilitiesSrvClient", ex.Message);
+                ModuleHelper.Log("GetDailyHitsDetailsAsync", "UtilitiesSrvClient", ex.Message);
             }
 
 

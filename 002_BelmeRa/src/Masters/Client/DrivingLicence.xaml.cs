@@ -19,7 +19,7 @@ namespace BelmeRa.Masters.Client
             InitializeComponent();
 
             // This must follow InitializeComponent, which creates TxtState.
-            this.TxtState.ItemsSource = Data.States;
+            this.TxtState.ItemsSource = BelmeRa.Data.States;
         }
 
         public DocumentsReceivedSC _Data

@@ -55,7 +55,7 @@ namespace BelmeRa.Masters.Client
         {
             InitializeComponent();
             // The state list is attached once here; Clear detaches it.
-            cboState.ItemsSource = Data.States;
+            cboState.ItemsSource = BelmeRa.Data.States;
         }
 
         /// <summary>

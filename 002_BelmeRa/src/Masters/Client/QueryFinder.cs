@@ -448,7 +448,7 @@ namespace BelmeRa.Masters.Client
         }
 
 		//To initialize CRUD Based functions
-		public override void IntializeCRUD()
+		public void IntializeCRUD()
 		{
 			// The View action runs ValidateControl, which is what sends the query. Clear resets
 			// the form and Excel exports the grid.
@@ -462,7 +462,7 @@ namespace BelmeRa.Masters.Client
         /// <summary>
         /// To dispose loaded controls
         /// </summary>
-        public override void Dispose()
+        public void Dispose()
         {
             // Abort closes the channel at once without waiting for a query that is still running.
             // The handler is then removed so the client no longer holds a reference to this

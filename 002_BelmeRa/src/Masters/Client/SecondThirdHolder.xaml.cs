@@ -179,7 +179,7 @@ namespace BelmeRa.Masters.Client
          #region Set Holder Enable Disable
          /// <summary>
          /// Second-holder inputs are enabled only in INSERT or EDIT, when the client status equals
-         /// A.U._N_469706 and a second title is set. In that case first name, mobile and PAN also
+         /// global::A.cfe94212e3(469706) and a second title is set. In that case first name, mobile and PAN also
          /// become required. FIND and every other case disable the inputs and drop the required
          /// flags. The second title combo is not touched.
          /// </summary>
@@ -201,7 +201,7 @@ namespace BelmeRa.Masters.Client
              {
                  if (CurrParent.CurrCRUDControl.CurrFormState == FormStates.AddingNew || CurrParent.CurrCRUDControl.CurrFormState == FormStates.UpdatingPrevious)
                  {
-                     if (CurrParent.Data.CCLIENTSTATUS == A.U._N_469706)
+                     if (CurrParent.Data.CCLIENTSTATUS == global::A.cfe94212e3(469706))
                      {
                          if (!string.IsNullOrWhiteSpace(Data.CSHTITLE))
                          {
@@ -266,7 +266,7 @@ namespace BelmeRa.Masters.Client
              {
                  if (CurrParent.CurrCRUDControl.CurrFormState == FormStates.UpdatingPrevious)
                  {
-                     if (CurrParent.Data.CCLIENTSTATUS == A.U._N_469706)
+                     if (CurrParent.Data.CCLIENTSTATUS == global::A.cfe94212e3(469706))
                      {
                          if (!string.IsNullOrWhiteSpace(Data.CTHTITLE))
                          {
@@ -282,7 +282,7 @@ namespace BelmeRa.Masters.Client
              {
                  if (CurrParent.CurrCRUDControl.CurrFormState == FormStates.UpdatingPrevious)
                  {
-                     if (CurrParent.Data.CCLIENTSTATUS == A.U._N_469706)
+                     if (CurrParent.Data.CCLIENTSTATUS == global::A.cfe94212e3(469706))
                      {
                          if (!string.IsNullOrWhiteSpace(Data.CSHTITLE))
                          {
@@ -339,7 +339,7 @@ namespace BelmeRa.Masters.Client
              }
              else
              {
-                 CurrParent.SearchPanel.Initialize( CountryListData, A.U._C_490968);
+                 CurrParent.SearchPanel.Initialize( CountryListData, global::A.cfe94212e3(490968));
                  CurrParent.SearchPanel.ShowSearchPanel();
              }
          }
@@ -358,7 +358,7 @@ namespace BelmeRa.Masters.Client
              }
              else
              {
-                 CurrParent.SearchPanel.Initialize(PinListData, A.U._C_490995);
+                 CurrParent.SearchPanel.Initialize(PinListData, global::A.cfe94212e3(490995));
                  CurrParent.SearchPanel.ShowSearchPanel();
              }
          }  
@@ -564,7 +564,7 @@ namespace BelmeRa.Masters.Client
                              if (!CurrParent.Client4Data.Pan3Verified)
                              {
                                  e.IsValid = false;
-                                 e.ErrorContent = A.U._C_491073;
+                                 e.ErrorContent = global::A.cfe94212e3(491073);
                                  mNotVerified = true;
                              }
                          }
@@ -596,13 +596,13 @@ namespace BelmeRa.Masters.Client
              if (Data.CSHITPANNUMBER == txtValue && !mFromValidatePANVerified)
              {
                  e.IsValid = false;
-                 e.ErrorContent = A.U._C_491164;
+                 e.ErrorContent = global::A.cfe94212e3(491164);
                  e.Handled = true;
              }
              else if (CurrParent.Client2.Data.CITPANNUMBER == txtValue && !mFromValidatePANVerified)
              {
                  e.IsValid = false;
-                 e.ErrorContent = A.U._C_491257;
+                 e.ErrorContent = global::A.cfe94212e3(491257);
                  e.Handled = true;
              }
              #endregion
@@ -673,7 +673,7 @@ namespace BelmeRa.Masters.Client
                              if (!CurrParent.Client4Data.Pan2Verified)
                              {
                                  e.IsValid = false;
-                                 e.ErrorContent = A.U._C_491348;
+                                 e.ErrorContent = global::A.cfe94212e3(491348);
                                  mNotVerified = true;
                              }
                          }
@@ -691,13 +691,13 @@ namespace BelmeRa.Masters.Client
                  if (Data.CTHITPANNUMBER == txtValue && !mFromValidatePANVerified)
                  {
                      e.IsValid = false;
-                     e.ErrorContent = A.U._C_491441;
+                     e.ErrorContent = global::A.cfe94212e3(491441);
                      e.Handled = true;
                  }
                  else if (CurrParent.Client2.Data.CITPANNUMBER == txtValue && !mFromValidatePANVerified)
                  {
                      e.IsValid = false;
-                     e.ErrorContent = A.U._C_491257;
+                     e.ErrorContent = global::A.cfe94212e3(491257);
                      e.Handled = true;
                  }
              }
@@ -1023,7 +1023,7 @@ namespace BelmeRa.Masters.Client
                                      if (Convert.ToString(e.Value).Length != 12)
                                      {
                                          e.IsValid = false;
-                                         e.ErrorContent = A.U._C_491532;
+                                         e.ErrorContent = global::A.cfe94212e3(491532);
                                      }
                                  }
                              }
@@ -1053,7 +1053,7 @@ namespace BelmeRa.Masters.Client
                                      if (Convert.ToString(e.Value).Length != 12)
                                      {
                                          e.IsValid = false;
-                                         e.ErrorContent = A.U._C_491633;
+                                         e.ErrorContent = global::A.cfe94212e3(491633);
                                      }
                                  }
                              }
@@ -1072,17 +1072,17 @@ namespace BelmeRa.Masters.Client
          /// </summary>
          void SearchPanel_RowSearchedClicked(object sender, RowSearchedArgs e)
          {
-             if (Convert.ToString(e.Identity) == A.U._C_490968)
+             if (Convert.ToString(e.Identity) == global::A.cfe94212e3(490968))
              {
                  #region Country search clicked
                  if (e.GridSelectedItem != null)
                  {
                      CountrySC objSearched = (CountrySC)e.GridSelectedItem;
-                         if (mCountryPinOption.Name == A.U._C_507392)
+                         if (mCountryPinOption.Name == global::A.cfe94212e3(507392))
                                 {
                                 Data.CSECONDHOLDERCOUNTRY = objSearched.CCOUNTRYNAME;
                                 }
-                         else if (mCountryPinOption.Name == A.U._C_507415)
+                         else if (mCountryPinOption.Name == global::A.cfe94212e3(507415))
                                 {
                                 Data.CTHIRDHOLDERCOUNTRY = objSearched.CCOUNTRYNAME;
                                 }
@@ -1090,7 +1090,7 @@ namespace BelmeRa.Masters.Client
                  }
                  #endregion
              }
-             if (Convert.ToString(e.Identity) ==  A.U._C_490995)
+             if (Convert.ToString(e.Identity) ==  global::A.cfe94212e3(490995))
              {
                  #region pin search clicked
                  if (e.GridSelectedItem != null)
@@ -1098,13 +1098,13 @@ namespace BelmeRa.Masters.Client
                      PinCodeSC objSearched = (PinCodeSC)e.GridSelectedItem;
 
                           // A pin pick also fills state and city from the row.
-                          if (mCountryPinOption.Name == A.U._C_507438)
+                          if (mCountryPinOption.Name == global::A.cfe94212e3(507438))
                                   {
                                         Data.CSECONDHOLDERPIN = objSearched.CPINCODE;
                                         Data.CSECONDHOLDERSTATE = objSearched.CSTATENAMEINBO;
                                         Data.CSECONDHOLDERCITY = objSearched.CDISTRICTNAME;
                                   }
-                          else if (mCountryPinOption.Name == A.U._C_507461)
+                          else if (mCountryPinOption.Name == global::A.cfe94212e3(507461))
                                   {
                                         Data.CTHIRDHOLDERPIN = objSearched.CPINCODE;
                                         Data.CTHIRDHOLDERSTATE = objSearched.CSTATENAMEINBO;
@@ -1118,21 +1118,21 @@ namespace BelmeRa.Masters.Client
 
          /// <summary>
          /// The pin search opens only when that holder's country, trimmed and upper-cased, equals
-         /// A.U._C_467132. For any other country the click does nothing.
+         /// global::A.cfe94212e3(467132). For any other country the click does nothing.
          /// </summary>
          private void txtSPincode_SearchClicked(object sender, SimpleSearchEditArgs e)
          {
              mCountryPinOption = sender as Control;
-             if (mCountryPinOption.Name == A.U._C_507438)
+             if (mCountryPinOption.Name == global::A.cfe94212e3(507438))
              {
-                 if (Data.CSECONDHOLDERCOUNTRY != null && Data.CSECONDHOLDERCOUNTRY.Trim().ToUpper() == A.U._C_467132)
+                 if (Data.CSECONDHOLDERCOUNTRY != null && Data.CSECONDHOLDERCOUNTRY.Trim().ToUpper() == global::A.cfe94212e3(467132))
                  {
                      LoadPinList();
                  }
              }
-             else if (mCountryPinOption.Name == A.U._C_507461)
+             else if (mCountryPinOption.Name == global::A.cfe94212e3(507461))
              {
-                 if (Data.CTHIRDHOLDERCOUNTRY != null && Data.CTHIRDHOLDERCOUNTRY.Trim().ToUpper() == A.U._C_467132)
+                 if (Data.CTHIRDHOLDERCOUNTRY != null && Data.CTHIRDHOLDERCOUNTRY.Trim().ToUpper() == global::A.cfe94212e3(467132))
                  {
                      LoadPinList();
                  }
@@ -1160,20 +1160,20 @@ namespace BelmeRa.Masters.Client
                      string txtPinValueEntered = string.Empty;
                      string txtCountryCodeEntered = string.Empty;
                      txtPinValueEntered = e.Value.ToString();
-                     if (mCountryPinOption.Name == A.U._C_507438)
+                     if (mCountryPinOption.Name == global::A.cfe94212e3(507438))
                      {
                          // The holder's country must be non-null here, because it is trimmed
                          // without a check.
                          txtCountryCodeEntered =Data.CSECONDHOLDERCOUNTRY.Trim().ToUpper();
                      }
-                     else if (mCountryPinOption.Name == A.U._C_507461)
+                     else if (mCountryPinOption.Name == global::A.cfe94212e3(507461))
                      {
                          txtCountryCodeEntered = Data.CTHIRDHOLDERCOUNTRY.Trim().ToUpper();
                      }
-                     // The pin check applies only to the country in A.U._C_467132. For other
+                     // The pin check applies only to the country in global::A.cfe94212e3(467132). For other
                      // countries, Enter is accepted with no lookup.
-                     if (txtCountryCodeEntered == A.U._C_467132 && mCountryPinOption.Name == A.U._C_507438 ||
-                         txtCountryCodeEntered == A.U._C_467132 && mCountryPinOption.Name == A.U._C_507461)
+                     if (txtCountryCodeEntered == global::A.cfe94212e3(467132) && mCountryPinOption.Name == global::A.cfe94212e3(507438) ||
+                         txtCountryCodeEntered == global::A.cfe94212e3(467132) && mCountryPinOption.Name == global::A.cfe94212e3(507461))
                      {
                          if (PinListData != null)
                          {
@@ -1183,33 +1183,33 @@ namespace BelmeRa.Masters.Client
                              if (getResult == null)
                              {
                                  e.IsValid = false;
-                                 e.ErrorContent = A.U._C_467588;
+                                 e.ErrorContent = global::A.cfe94212e3(467588);
                              }
                              if (getResult.Count() == 0)
                              {
                                  e.IsValid = false;
-                                 e.ErrorContent = A.U._C_467588;
+                                 e.ErrorContent = global::A.cfe94212e3(467588);
                              }
                              else if (getResult.Count() > 1)
                              {
                                  e.IsValid = true;
                                  e.ErrorContent = null;
-                                 CurrParent.ShowInformation(A.U._C_467633); 
+                                 CurrParent.ShowInformation(global::A.cfe94212e3(467633)); 
                              }
                              else if (string.IsNullOrWhiteSpace(getResult.FirstOrDefault().CSTATECODEINBO))
                              {
-                                 e.ErrorContent = A.U._C_467328 + getResult.FirstOrDefault().CSTATENAMEINBO.Trim() + A.U._C_467405; 
+                                 e.ErrorContent = global::A.cfe94212e3(467328) + getResult.FirstOrDefault().CSTATENAMEINBO.Trim() + global::A.cfe94212e3(467405); 
                                  e.IsValid = false;
                              }
                              else
                              {
-                                 if (mCountryPinOption.Name == A.U._C_507438)
+                                 if (mCountryPinOption.Name == global::A.cfe94212e3(507438))
                                  {
                                      Data.CSECONDHOLDERPIN = getResult.FirstOrDefault().CPINCODE;
                                      Data.CSECONDHOLDERSTATE = getResult.FirstOrDefault().CSTATENAMEINBO;
                                      Data.CSECONDHOLDERCITY = getResult.FirstOrDefault().CDISTRICTNAME;
                                  }
-                                 else if (mCountryPinOption.Name == A.U._C_507461)
+                                 else if (mCountryPinOption.Name == global::A.cfe94212e3(507461))
                                  {
                                      Data.CTHIRDHOLDERPIN = getResult.FirstOrDefault().CPINCODE;
                                      Data.CTHIRDHOLDERSTATE = getResult.FirstOrDefault().CSTATENAMEINBO;
@@ -1247,13 +1247,13 @@ namespace BelmeRa.Masters.Client
                                             {
                                                 e.IsValid = true;
                                                 e.ErrorContent = null;
-                                                if (mCountryPinOption.Name == A.U._C_507392)
+                                                if (mCountryPinOption.Name == global::A.cfe94212e3(507392))
                                                 {
                                                     // These branches read the stored country, not
                                                     // e.Value. FirstOrDefault() is dereferenced
                                                     // directly, so the stored name must be present in
                                                     // CountryListData.
-                                                    if (Data.CSECONDHOLDERCOUNTRY.Trim().ToUpper() != A.U._C_467132)
+                                                    if (Data.CSECONDHOLDERCOUNTRY.Trim().ToUpper() != global::A.cfe94212e3(467132))
                                                     {
                                                         Data.CSECONDHOLDERISDCODE = CountryListData.Where(c => c.CCOUNTRYNAME.Trim().ToUpper() == Data.CSECONDHOLDERCOUNTRY.Trim().ToUpper()).FirstOrDefault().CISDCODE;
                                                         txtSState.IsEnabled = true;
@@ -1268,9 +1268,9 @@ namespace BelmeRa.Masters.Client
                                                         txtSCity.IsEnabled = false;
                                                     }
                                                     // Pincode is required only for the country in
-                                                    // A.U._C_467132, the only country whose pin lookup
+                                                    // global::A.cfe94212e3(467132), the only country whose pin lookup
                                                     // fills state and city.
-                                                    if (Data.CSECONDHOLDERCOUNTRY.Trim().ToUpper() == A.U._C_467132)
+                                                    if (Data.CSECONDHOLDERCOUNTRY.Trim().ToUpper() == global::A.cfe94212e3(467132))
                                                     {
                                                         MyControlManager.SetIsRequired(txtSPincode, true);
                                                     }
@@ -1279,9 +1279,9 @@ namespace BelmeRa.Masters.Client
                                                         MyControlManager.SetIsRequired(txtSPincode, false);
                                                     }
                                                 }
-                                                else if (mCountryPinOption.Name == A.U._C_507415)
+                                                else if (mCountryPinOption.Name == global::A.cfe94212e3(507415))
                                                 {
-                                                    if (Data.CTHIRDHOLDERCOUNTRY.Trim().ToUpper() != A.U._C_467132)
+                                                    if (Data.CTHIRDHOLDERCOUNTRY.Trim().ToUpper() != global::A.cfe94212e3(467132))
                                                     {
                                                         Data.CTHIRDHOLDERISDCODE = CountryListData.Where(c => c.CCOUNTRYNAME.Trim().ToUpper() == Data.CTHIRDHOLDERCOUNTRY.Trim().ToUpper()).FirstOrDefault().CISDCODE;
                                                         txtTState.IsEnabled = true;
@@ -1295,7 +1295,7 @@ namespace BelmeRa.Masters.Client
                                                         txtTState.IsEnabled = false;
                                                         txtTCity.IsEnabled = false;
                                                     }
-                                                    if (Data.CTHIRDHOLDERCOUNTRY.Trim().ToUpper() == A.U._C_467132)
+                                                    if (Data.CTHIRDHOLDERCOUNTRY.Trim().ToUpper() == global::A.cfe94212e3(467132))
                                                     {
                                                         MyControlManager.SetIsRequired(txtTPincode, true);
                                                     }
@@ -1308,7 +1308,7 @@ namespace BelmeRa.Masters.Client
                                             else
                                             {
                                                 e.IsValid = false;
-                                                e.ErrorContent = A.U._C_467535;
+                                                e.ErrorContent = global::A.cfe94212e3(467535);
                                             }
                                      }
                                      else
@@ -1343,12 +1343,12 @@ namespace BelmeRa.Masters.Client
              string mFailure = string.Empty;
              string mPincode = string.Empty;
              string mCountryName = string.Empty;
-             if (mCountryPinOption.Name == A.U._C_507438)
+             if (mCountryPinOption.Name == global::A.cfe94212e3(507438))
              {
                  mPincode = Data.CSECONDHOLDERPIN;
                  mCountryName = Data.CSECONDHOLDERCOUNTRY;
              }
-             else if (mCountryPinOption.Name == A.U._C_507461)
+             else if (mCountryPinOption.Name == global::A.cfe94212e3(507461))
              {
                  mPincode = Data.CTHIRDHOLDERPIN;
                  mCountryName = Data.CTHIRDHOLDERCOUNTRY;
@@ -1364,8 +1364,8 @@ namespace BelmeRa.Masters.Client
                  string StateCode = string.Empty;
                  if (objpin == null)
                  {
-                     CurrParent.ShowInformation(A.U._C_467186);
-                     mFailure = A.U._C_476004;
+                     CurrParent.ShowInformation(global::A.cfe94212e3(467186));
+                     mFailure = global::A.cfe94212e3(476004);
                  }
                  else
                  {
@@ -1374,19 +1374,19 @@ namespace BelmeRa.Masters.Client
                      // as the pin.
                      if (objpin.Count() > 1)
                      {
-                         CurrParent.ShowInformation(A.U._C_467231);
-                         mFailure = A.U._C_476004;
+                         CurrParent.ShowInformation(global::A.cfe94212e3(467231));
+                         mFailure = global::A.cfe94212e3(476004);
                      }
                      if (objpin.Count() == 1)
                      {
-                         mFailure = A.U._C_476010;
+                         mFailure = global::A.cfe94212e3(476010);
                          // A single row with a blank state code is rejected only when the holder's
-                         // country equals A.U._C_467132. Outside that country it is accepted.
+                         // country equals global::A.cfe94212e3(467132). Outside that country it is accepted.
                          if (string.IsNullOrWhiteSpace(objpin.FirstOrDefault().CSTATECODEINBO))
                          {
-                             if (mCountryName.Trim().ToUpper() == A.U._C_467132)
+                             if (mCountryName.Trim().ToUpper() == global::A.cfe94212e3(467132))
                              {
-                                 mFailure = A.U._C_467231;
+                                 mFailure = global::A.cfe94212e3(467231);
                                  // StateCode carries the state name only in this case. Otherwise
                                  // the message below is built without it.
                                  StateCode = objpin.FirstOrDefault().CSTATENAMEINBO.Trim();
@@ -1396,9 +1396,9 @@ namespace BelmeRa.Masters.Client
                      }
 
                  }
-                 if (mCountryPinOption.Name == A.U._C_507438)
+                 if (mCountryPinOption.Name == global::A.cfe94212e3(507438))
                  {
-                     if (mFailure == A.U._C_476010)
+                     if (mFailure == global::A.cfe94212e3(476010))
                      {
                          Data.CSECONDHOLDERPIN = objpin.FirstOrDefault().CPINCODE;
                          Data.CSECONDHOLDERSTATE = objpin.FirstOrDefault().CSTATENAMEINBO;
@@ -1407,16 +1407,16 @@ namespace BelmeRa.Masters.Client
                      }
                      else
                      {
-                         CurrParent.ShowInformation(A.U._C_467328 + StateCode + A.U._C_467405);
+                         CurrParent.ShowInformation(global::A.cfe94212e3(467328) + StateCode + global::A.cfe94212e3(467405));
                          // A failure stores "-" instead of null, so the rejected pin does not stay
                          // in the field.
                          Data.CSECONDHOLDERPIN = "-";
                          return;
                      }
                  }
-                 else if (mCountryPinOption.Name == A.U._C_507461)
+                 else if (mCountryPinOption.Name == global::A.cfe94212e3(507461))
                  {
-                     if (mFailure == A.U._C_476010)
+                     if (mFailure == global::A.cfe94212e3(476010))
                      {
                          Data.CTHIRDHOLDERPIN = objpin.FirstOrDefault().CPINCODE;
                          Data.CTHIRDHOLDERSTATE = objpin.FirstOrDefault().CSTATENAMEINBO;
@@ -1425,7 +1425,7 @@ namespace BelmeRa.Masters.Client
                      }
                      else
                      {
-                         CurrParent.ShowInformation(A.U._C_467328 + StateCode + A.U._C_467405);
+                         CurrParent.ShowInformation(global::A.cfe94212e3(467328) + StateCode + global::A.cfe94212e3(467405));
                          Data.CTHIRDHOLDERPIN = "-";
                          return;
                      }
@@ -1438,10 +1438,10 @@ namespace BelmeRa.Masters.Client
              PinListData = Decompressor.DeSerialize<List<PinCodeSC>>(e.Result);   
              if (PinListData == null)
              {
-                 CurrParent.ShowInformation(A.U._C_467500);
+                 CurrParent.ShowInformation(global::A.cfe94212e3(467500));
                  return;
              }
-             CurrParent.SearchPanel.Initialize(PinListData, A.U._C_490995);
+             CurrParent.SearchPanel.Initialize(PinListData, global::A.cfe94212e3(490995));
              CurrParent.SearchPanel.ShowSearchPanel();
          }
          void Helpers_GetCountryListCompleted(object sender, GetCountryListCompletedEventArgs e)
@@ -1455,11 +1455,11 @@ namespace BelmeRa.Masters.Client
              }
              string mFailure = string.Empty;
              string mCountryName = string.Empty;
-             if (mCountryPinOption.Name == A.U._C_507392)
+             if (mCountryPinOption.Name == global::A.cfe94212e3(507392))
              {
                  mCountryName = Data.CSECONDHOLDERCOUNTRY;
              }
-             else if (mCountryPinOption.Name == A.U._C_507415)
+             else if (mCountryPinOption.Name == global::A.cfe94212e3(507415))
              {
                  mCountryName = Data.CTHIRDHOLDERCOUNTRY;
              }
@@ -1472,8 +1472,8 @@ namespace BelmeRa.Masters.Client
                  objCoun = Decompressor.DeSerialize<List<CountrySC>>(e.Result);
                  if (objCoun == null)
                  {
-                     CurrParent.ShowInformation(A.U._C_466974);
-                     mFailure = A.U._C_476004;
+                     CurrParent.ShowInformation(global::A.cfe94212e3(466974));
+                     mFailure = global::A.cfe94212e3(476004);
                  }
                  else
                  {
@@ -1481,25 +1481,25 @@ namespace BelmeRa.Masters.Client
                      // any message. A null reply or several matches show a message first.
                      if (objCoun.Count() > 1)
                      {
-                         CurrParent.ShowInformation(A.U._C_467027);
-                         mFailure = A.U._C_476004;
+                         CurrParent.ShowInformation(global::A.cfe94212e3(467027));
+                         mFailure = global::A.cfe94212e3(476004);
                      }
                      if (objCoun.Count() == 1)
                      {
-                         mFailure = A.U._C_476010;
+                         mFailure = global::A.cfe94212e3(476010);
                      }
                  }
-                 if (mCountryPinOption.Name == A.U._C_507392)
+                 if (mCountryPinOption.Name == global::A.cfe94212e3(507392))
                  {
-                     if (mFailure == A.U._C_476010)
+                     if (mFailure == global::A.cfe94212e3(476010))
                      {
                          // The country name is taken as the service returns it, replacing the
                          // typed spelling.
                          Data.CSECONDHOLDERCOUNTRY = objCoun.FirstOrDefault().CCOUNTRYNAME;
-                         if (Data.CSECONDHOLDERCOUNTRY.Trim().ToUpper() != A.U._C_467132)
+                         if (Data.CSECONDHOLDERCOUNTRY.Trim().ToUpper() != global::A.cfe94212e3(467132))
                          {
                              Data.CSECONDHOLDERISDCODE = objCoun.Where(c => c.CCOUNTRYNAME.Trim().ToUpper() == Data.CSECONDHOLDERCOUNTRY.Trim().ToUpper()).FirstOrDefault().CISDCODE;
-                             // Outside the country in A.U._C_467132, state and city are typed by
+                             // Outside the country in global::A.cfe94212e3(467132), state and city are typed by
                              // hand, so they are enabled and preset to "-". Inside it they come
                              // from the pincode lookup and are locked.
                              txtSState.IsEnabled = true;
@@ -1520,12 +1520,12 @@ namespace BelmeRa.Masters.Client
                          Data.CSECONDHOLDERCOUNTRY = "-";
                      }
                  }
-                 else if (mCountryPinOption.Name == A.U._C_507415)
+                 else if (mCountryPinOption.Name == global::A.cfe94212e3(507415))
                  {
-                     if (mFailure == A.U._C_476010)
+                     if (mFailure == global::A.cfe94212e3(476010))
                      {
                          Data.CTHIRDHOLDERCOUNTRY = objCoun.FirstOrDefault().CCOUNTRYNAME;
-                         if (Data.CTHIRDHOLDERCOUNTRY.Trim().ToUpper() != A.U._C_467132)
+                         if (Data.CTHIRDHOLDERCOUNTRY.Trim().ToUpper() != global::A.cfe94212e3(467132))
                          {
                              Data.CTHIRDHOLDERISDCODE = objCoun.Where(c => c.CCOUNTRYNAME.Trim().ToUpper() == Data.CTHIRDHOLDERCOUNTRY.Trim().ToUpper()).FirstOrDefault().CISDCODE;
                              txtTState.IsEnabled = true;
@@ -1553,10 +1553,10 @@ namespace BelmeRa.Masters.Client
              CountryListData = Decompressor.DeSerialize<List<CountrySC>>(e.Result);
              if (CountryListData == null)
              {
-                 CurrParent.ShowInformation(A.U._C_467143);
+                 CurrParent.ShowInformation(global::A.cfe94212e3(467143));
                  return;
              }
-             CurrParent.SearchPanel.Initialize( CountryListData, A.U._C_490968);
+             CurrParent.SearchPanel.Initialize( CountryListData, global::A.cfe94212e3(490968));
              CurrParent.SearchPanel.ShowSearchPanel();
          }
 

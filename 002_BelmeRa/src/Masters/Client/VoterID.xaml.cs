@@ -18,7 +18,7 @@ namespace BelmeRa.Masters.Client
         public VoterID()
         {
             InitializeComponent();
-            cbState.ItemsSource = Data.States;
+            cbState.ItemsSource = BelmeRa.Data.States;
         }
 
         public DocumentsReceivedSC _Data

@@ -8,9 +8,9 @@ namespace BelmeRa.Model.MISReports
     [DataContract]
     public class ClientModifyReportParam : ModelBase<ClientModifyReportParam>
     {
-        private int _CCLIENTBOID;
+        private string _CCLIENTBOID;
         [DataMember]
-        public int CCLIENTBOID
+        public string CCLIENTBOID
         {
             get { return _CCLIENTBOID; }
             set { SetValue(ref _CCLIENTBOID, value, "CCLIENTBOID"); }
@@ -32,17 +32,17 @@ namespace BelmeRa.Model.MISReports
             set { SetValue(ref _CFINANCIALYEAR, value, "CFINANCIALYEAR"); }
         }
 
-        private string _CFROMCLIENTID;
+        private int _CFROMCLIENTID;
         [DataMember]
-        public string CFROMCLIENTID
+        public int CFROMCLIENTID
         {
             get { return _CFROMCLIENTID; }
             set { SetValue(ref _CFROMCLIENTID, value, "CFROMCLIENTID"); }
         }
 
-        private string _CTOCLIENTID;
+        private int _CTOCLIENTID;
         [DataMember]
-        public string CTOCLIENTID
+        public int CTOCLIENTID
         {
             get { return _CTOCLIENTID; }
             set { SetValue(ref _CTOCLIENTID, value, "CTOCLIENTID"); }

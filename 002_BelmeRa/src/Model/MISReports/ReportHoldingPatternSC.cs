@@ -56,9 +56,9 @@ namespace BelmeRa.Model.MISReports
             set { SetValue(ref _CFAMILYNAME, value, "CFAMILYNAME"); }
         }
 
-        private string _CISINCODE;
+        private int _CISINCODE;
         [DataMember]
-        public string CISINCODE
+        public int CISINCODE
         {
             get { return _CISINCODE; }
             set { SetValue(ref _CISINCODE, value, "CISINCODE"); }
@@ -80,9 +80,9 @@ namespace BelmeRa.Model.MISReports
             set { SetValue(ref _NFREEBAL, value, "NFREEBAL"); }
         }
 
-        private int _NHOLDINGTYPE;
+        private string _NHOLDINGTYPE;
         [DataMember]
-        public int NHOLDINGTYPE
+        public string NHOLDINGTYPE
         {
             get { return _NHOLDINGTYPE; }
             set { SetValue(ref _NHOLDINGTYPE, value, "NHOLDINGTYPE"); }

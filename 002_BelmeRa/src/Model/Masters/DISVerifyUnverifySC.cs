@@ -40,9 +40,9 @@ namespace BelmeRa.Model.Masters
             set { SetValue(ref _CSTATUS, value, "CSTATUS"); }
         }
 
-        private DateTime? _DFROMDATE;
+        private DateTime _DFROMDATE;
         [DataMember]
-        public DateTime? DFROMDATE
+        public DateTime DFROMDATE
         {
             get { return _DFROMDATE; }
             set { SetValue(ref _DFROMDATE, value, "DFROMDATE"); }
@@ -56,9 +56,9 @@ namespace BelmeRa.Model.Masters
             set { SetValue(ref _DISSUEDATE, value, "DISSUEDATE"); }
         }
 
-        private DateTime? _DTODATE;
+        private DateTime _DTODATE;
         [DataMember]
-        public DateTime? DTODATE
+        public DateTime DTODATE
         {
             get { return _DTODATE; }
             set { SetValue(ref _DTODATE, value, "DTODATE"); }

@@ -48,9 +48,9 @@ namespace BelmeRa.Model.Masters
             set { SetValue(ref _infiletype, value, "infiletype"); }
         }
 
-        private int _infirmnumber;
+        private string _infirmnumber;
         [DataMember]
-        public int infirmnumber
+        public string infirmnumber
         {
             get { return _infirmnumber; }
             set { SetValue(ref _infirmnumber, value, "infirmnumber"); }

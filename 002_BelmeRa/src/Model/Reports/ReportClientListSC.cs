@@ -72,9 +72,9 @@ namespace BelmeRa.Model.Reports
             set { SetValue(ref _BRANCHNAME, value, "BRANCHNAME"); }
         }
 
-        private int _CAREAID;
+        private string _CAREAID;
         [DataMember]
-        public int CAREAID
+        public string CAREAID
         {
             get { return _CAREAID; }
             set { SetValue(ref _CAREAID, value, "CAREAID"); }
@@ -432,9 +432,9 @@ namespace BelmeRa.Model.Reports
             set { SetValue(ref _NLOOPCNT, value, "NLOOPCNT"); }
         }
 
-        private int _NOMINEENAME;
+        private string _NOMINEENAME;
         [DataMember]
-        public int NOMINEENAME
+        public string NOMINEENAME
         {
             get { return _NOMINEENAME; }
             set { SetValue(ref _NOMINEENAME, value, "NOMINEENAME"); }
@@ -544,9 +544,9 @@ namespace BelmeRa.Model.Reports
             set { SetValue(ref _RTANAME, value, "RTANAME"); }
         }
 
-        private string _SINo;
+        private int _SINo;
         [DataMember]
-        public string SINo
+        public int SINo
         {
             get { return _SINo; }
             set { SetValue(ref _SINo, value, "SINo"); }

@@ -136,9 +136,9 @@ namespace BelmeRa.Model.Reports
             set { SetValue(ref _CLOCKINSTATUS, value, "CLOCKINSTATUS"); }
         }
 
-        private string _CNOMINENAME;
+        private int _CNOMINENAME;
         [DataMember]
-        public string CNOMINENAME
+        public int CNOMINENAME
         {
             get { return _CNOMINENAME; }
             set { SetValue(ref _CNOMINENAME, value, "CNOMINENAME"); }
@@ -400,9 +400,9 @@ namespace BelmeRa.Model.Reports
             set { SetValue(ref _NRTANOOFDAYS, value, "NRTANOOFDAYS"); }
         }
 
-        private int _NSERIALNO;
+        private string _NSERIALNO;
         [DataMember]
-        public int NSERIALNO
+        public string NSERIALNO
         {
             get { return _NSERIALNO; }
             set { SetValue(ref _NSERIALNO, value, "NSERIALNO"); }

@@ -16,9 +16,9 @@ namespace BelmeRa.Model.Reports
             set { SetValue(ref _cBankChequeNo, value, "cBankChequeNo"); }
         }
 
-        private int _cClientBoId;
+        private string _cClientBoId;
         [DataMember]
-        public int cClientBoId
+        public string cClientBoId
         {
             get { return _cClientBoId; }
             set { SetValue(ref _cClientBoId, value, "cClientBoId"); }

@@ -16,9 +16,9 @@ namespace BelmeRa.Model.Transactions
             set { SetValue(ref _CONFORMLOAD, value, "CONFORMLOAD"); }
         }
 
-        private string _ClientBoid;
+        private int _ClientBoid;
         [DataMember]
-        public string ClientBoid
+        public int ClientBoid
         {
             get { return _ClientBoid; }
             set { SetValue(ref _ClientBoid, value, "ClientBoid"); }

@@ -72,9 +72,9 @@ namespace BelmeRa.Model.Transactions
             set { SetValue(ref _CIdentifier, value, "CIdentifier"); }
         }
 
-        private string _CLRATE;
+        private int _CLRATE;
         [DataMember]
-        public string CLRATE
+        public int CLRATE
         {
             get { return _CLRATE; }
             set { SetValue(ref _CLRATE, value, "CLRATE"); }

@@ -16,9 +16,9 @@ namespace BelmeRa.Model.Transactions
             set { SetValue(ref _CDEFQTY, value, "CDEFQTY"); }
         }
 
-        private string _CPLEDGORBOID;
+        private int _CPLEDGORBOID;
         [DataMember]
-        public string CPLEDGORBOID
+        public int CPLEDGORBOID
         {
             get { return _CPLEDGORBOID; }
             set { SetValue(ref _CPLEDGORBOID, value, "CPLEDGORBOID"); }

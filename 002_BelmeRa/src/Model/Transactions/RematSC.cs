@@ -168,9 +168,9 @@ namespace BelmeRa.Model.Transactions
             set { SetValue(ref _NCertificateNo, value, "NCertificateNo"); }
         }
 
-        private int _NFIRMNUMBER;
+        private string _NFIRMNUMBER;
         [DataMember]
-        public int NFIRMNUMBER
+        public string NFIRMNUMBER
         {
             get { return _NFIRMNUMBER; }
             set { SetValue(ref _NFIRMNUMBER, value, "NFIRMNUMBER"); }

@@ -56,9 +56,9 @@ namespace BelmeRa.Model.Reports.Letters
             set { SetValue(ref _CCLIENTBOID, value, "CCLIENTBOID"); }
         }
 
-        private string _CCLIENTCATEGORYNAME;
+        private int _CCLIENTCATEGORYNAME;
         [DataMember]
-        public string CCLIENTCATEGORYNAME
+        public int CCLIENTCATEGORYNAME
         {
             get { return _CCLIENTCATEGORYNAME; }
             set { SetValue(ref _CCLIENTCATEGORYNAME, value, "CCLIENTCATEGORYNAME"); }

@@ -1,4 +1,4 @@
-using DevExpress.XtraReports.UI;using Ionic.Zip;using BelmeRa.Utility.Helper.Servie;using System;using System.ComponentModel;using System.Data;using System.Drawing;using System.Drawing.Printing;using System.IO;using System.Text;using System.Windows.Forms;using DevExpress.Drawing;using DevExpress.XtraPrinting;using BelmeRa.Model.Reports;
+using DevExpress.XtraReports.UI;using Ionic.Zip;using System;using System.ComponentModel;using System.Data;using System.Drawing;using System.Drawing.Printing;using System.IO;using System.Text;using System.Windows.Forms;using DevExpress.Drawing;using DevExpress.XtraPrinting;using BelmeRa.Model.Reports;
 using System.Collections.Generic;
 using DevExpress.XtraReports.Parameters;
 using DevExpress.Utils;
