@@ -61,6 +61,7 @@ namespace AppControls
         Grouping,
         SaveAndNew,
         Verify,
-        Authorise
+        Authorise,
+        Separator
     }
 }

@@ -38,5 +38,10 @@ namespace AppControls
         public const string TrtransReasoncode_ConversionfromCollateralisedstatus = nameof(TrtransReasoncode_ConversionfromCollateralisedstatus);
         public const string TrtransReasoncode_ConversionfromNonCollateralised = nameof(TrtransReasoncode_ConversionfromNonCollateralised);
         public const string UploadError = nameof(UploadError);
+        public const string BLOCKSEPARATOR = nameof(BLOCKSEPARATOR);
+        public const string DP_INFO_PAGE_HEADER = nameof(DP_INFO_PAGE_HEADER);
+        public const string RTALABELPATTERN = nameof(RTALABELPATTERN);
+        public const string FormatHeader_RTASETUPLETTERS = nameof(FormatHeader_RTASETUPLETTERS);
+        public const string FormatHeader_RTALISTING = nameof(FormatHeader_RTALISTING);
     }
 }

@@ -26,7 +26,7 @@ namespace BelmeRa
         public ServiceFactory() { }
 
         /// <summary>
-        /// Returns null unless IsBranchLogin or IsCloudDatabase equals false, so callers must
+        /// Returns null unless IsBranchLogin is not "Y" or IsCloudDatabase equals false, so callers must
         /// handle a null Uri. The setting and reportType are joined with no separator: a setting
         /// ending in "/Reports/" plus "Daily" gives ".../Reports/Daily". If the setting is missing,
         /// only reportType remains, and the Uri constructor throws UriFormatException unless
@@ -34,12 +34,21 @@ namespace BelmeRa
         /// </summary>
         internal static Uri GetReportUriBuilder(string reportType)
         {
-            if (User.Current.IsBranchLogin == false || User.Current.IsCloudDatabase == false)
+            if (User.Current.IsBranchLogin != "Y" || User.Current.IsCloudDatabase == false)
             {
                 return new Uri(ApplicationSettings.AppSettings["ReportUri"]?.ToString() + reportType);
             }
 
             return null;
+        }
+
+        /// <summary>
+        /// The address of an upload/download handler (for example "FileUploadHandler.ashx") on the
+        /// service host: the handler name follows the data string after a "/", as the service paths do.
+        /// </summary>
+        internal static Uri GetWebHandlerUri(string handler)
+        {
+            return new Uri($"{User.Current.DataString}/{handler}");
         }
 
         internal static AuthenticationRef.AuthenticationSrvClient GetAuthenticationSrvClient()
@@ -48,7 +57,7 @@ namespace BelmeRa
             // Every factory here follows the same rule. An explicit binding and address are used
             // when either flag equals false. Otherwise the client falls back to the parameterless
             // constructor.
-            if (User.Current.IsBranchLogin == false || User.Current.IsCloudDatabase == false)
+            if (User.Current.IsBranchLogin != "Y" || User.Current.IsCloudDatabase == false)
             {
                 // The service path is appended verbatim to DataString, so DataString must be an
                 // absolute address; otherwise the Uri constructor throws UriFormatException.
@@ -70,7 +79,7 @@ namespace BelmeRa
 
         internal static AdminRef.AdminSrvClient GetAdminSrvClient()
         {
-            if (User.Current.IsBranchLogin == false || User.Current.IsCloudDatabase == false)
+            if (User.Current.IsBranchLogin != "Y" || User.Current.IsCloudDatabase == false)
             {
                 var binding = BindingHelper.CreateBasicHttpBinding();
                 EndpointAddress ea = new EndpointAddress(new Uri($"{User.Current.DataString}/AdminSrv.svc"));
@@ -86,7 +95,7 @@ namespace BelmeRa
 
         internal static UploadRef.UploadSrvClient GetUploadSrvClient()
         {
-            if (User.Current.IsBranchLogin == false || User.Current.IsCloudDatabase == false)
+            if (User.Current.IsBranchLogin != "Y" || User.Current.IsCloudDatabase == false)
             {
                 var binding = BindingHelper.CreateBasicHttpBinding();
                 EndpointAddress ea = new EndpointAddress(new Uri($"{User.Current.DataString}/UploadSrv.svc"));
@@ -102,7 +111,7 @@ namespace BelmeRa
 
         internal static FileRef.FileSrvClient GetFileSrvClient()
         {
-            if (User.Current.IsBranchLogin == false || User.Current.IsCloudDatabase == false)
+            if (User.Current.IsBranchLogin != "Y" || User.Current.IsCloudDatabase == false)
             {
                 var binding = BindingHelper.CreateBasicHttpBinding();
                 EndpointAddress ea = new EndpointAddress(new Uri($"{User.Current.DataString}/FileSrv.svc"));
@@ -118,7 +127,7 @@ namespace BelmeRa
 
         internal static UtilitiesRef.UtilitiesSrvClient GetUtilitiesSrvClient()
         {
-            if (User.Current.IsBranchLogin == false || User.Current.IsCloudDatabase == false)
+            if (User.Current.IsBranchLogin != "Y" || User.Current.IsCloudDatabase == false)
             {
                 var binding = BindingHelper.CreateBasicHttpBinding();
                 EndpointAddress ea = new EndpointAddress(new Uri($"{User.Current.DataString}/UtilitiesSrv.svc"));
@@ -134,7 +143,7 @@ namespace BelmeRa
 
         internal static TransactionsRef.TransactionsSrvClient GetTransactionsSrvClient()
         {
-            if (User.Current.IsBranchLogin == false || User.Current.IsCloudDatabase == false)
+            if (User.Current.IsBranchLogin != "Y" || User.Current.IsCloudDatabase == false)
             {
                 var binding = BindingHelper.CreateBasicHttpBinding();
                 EndpointAddress ea = new EndpointAddress(new Uri($"{User.Current.DataString}/TransactionsSrv.svc"));
@@ -150,7 +159,7 @@ namespace BelmeRa
 
         internal static MastersRef.MastersSrvClient GetMastersSrvClient()
         {
-            if (User.Current.IsBranchLogin == false || User.Current.IsCloudDatabase == false)
+            if (User.Current.IsBranchLogin != "Y" || User.Current.IsCloudDatabase == false)
             {
                 var binding = BindingHelper.CreateBasicHttpBinding();
                 EndpointAddress ea = new EndpointAddress(new Uri($"{User.Current.DataString}/MastersSrv.svc"));
@@ -166,7 +175,7 @@ namespace BelmeRa
 
         internal static MainReportRef.MainReportSrvClient GetMainReportSrvClient()
         {
-            if (User.Current.IsBranchLogin == false || User.Current.IsCloudDatabase == false)
+            if (User.Current.IsBranchLogin != "Y" || User.Current.IsCloudDatabase == false)
             {
                 var binding = BindingHelper.CreateBasicHttpBinding();
                 EndpointAddress ea = new EndpointAddress(new Uri($"{User.Current.DataString}/MainReportSrv.svc"));
@@ -182,7 +191,7 @@ namespace BelmeRa
 
         internal static HelpersRef.HelpersSrvClient GetHelpersSrvClient()
         {
-            if (User.Current.IsBranchLogin == false || User.Current.IsCloudDatabase == false)
+            if (User.Current.IsBranchLogin != "Y" || User.Current.IsCloudDatabase == false)
             {
                 var binding = BindingHelper.CreateBasicHttpBinding();
                 EndpointAddress ea = new EndpointAddress(new Uri($"{User.Current.DataString}/HelpersSrv.svc"));
@@ -198,7 +207,7 @@ namespace BelmeRa
 
         internal static AddOnUtilityRef.AddOnUtilitySrvClient GetAddOnUtilitySrvClient()
         {
-            if (User.Current.IsBranchLogin == false || User.Current.IsCloudDatabase == false)
+            if (User.Current.IsBranchLogin != "Y" || User.Current.IsCloudDatabase == false)
             {
                 var binding = BindingHelper.CreateBasicHttpBinding();
                 EndpointAddress ea = new EndpointAddress(new Uri($"{User.Current.DataString}/AddOnUtilitySrv.svc"));
@@ -214,7 +223,7 @@ namespace BelmeRa
 
         internal static ReportConfigurationRef.ReportConfigurationClient GetReportConfigurationClient()
         {
-            if (User.Current.IsBranchLogin == false || User.Current.IsCloudDatabase == false)
+            if (User.Current.IsBranchLogin != "Y" || User.Current.IsCloudDatabase == false)
             {
                 var binding = BindingHelper.CreateBasicHttpBinding();
                 // Unlike the other services, the suffix comes from Global.ReportUri and no "/" is
@@ -232,7 +241,7 @@ namespace BelmeRa
 
         internal static MISReportRef.MISReportSrvClient GetMISReportSrvClient()
         {
-            if (User.Current.IsBranchLogin == false || User.Current.IsCloudDatabase == false)
+            if (User.Current.IsBranchLogin != "Y" || User.Current.IsCloudDatabase == false)
             {
                 var binding = BindingHelper.CreateBasicHttpBinding();
                 EndpointAddress ea = new EndpointAddress(new Uri($"{User.Current.DataString}/MISReportSrv.svc"));
@@ -248,7 +257,7 @@ namespace BelmeRa
 
         internal static InspectionReportsRef.InspectionReportsSrvClient GetInspectionReportsSrvClient()
         {
-            if (User.Current.IsBranchLogin == false || User.Current.IsCloudDatabase == false)
+            if (User.Current.IsBranchLogin != "Y" || User.Current.IsCloudDatabase == false)
             {
                 var binding = BindingHelper.CreateBasicHttpBinding();
                 EndpointAddress ea = new EndpointAddress(new Uri($"{User.Current.DataString}/InspectionReportsSrv.svc"));

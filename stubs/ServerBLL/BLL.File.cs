@@ -120,6 +120,8 @@ namespace BelmeRa.BLL.File
 
         public BelmeRa.Model.ServiceResponse RecentImports<T>(System.Enum a0, string a1) { throw new System.NotSupportedException("The head-office business layer runs on the server and is not in this repository."); }
 
+        public string SaveClCASModeCharges(byte[] a0, int a1, string a2, string a3) { throw new System.NotSupportedException("The head-office business layer runs on the server and is not in this repository."); }
+
     }
 
     public class ImportCashBankExcelBLL

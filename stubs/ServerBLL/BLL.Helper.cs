@@ -36,18 +36,6 @@ namespace BelmeRa.BLL.Helper
 
     }
 
-    public class ObligationBillReportBLL
-    {
-        public ObligationBillReportBLL(BelmeRa.Model.Authentication.UserSC a0) { }
-
-        public BelmeRa.Model.ServiceResponse GetObligationBillPrintReport(BelmeRa.Model.Reports.Main_Reports.ObligationBillParamSC a0) { throw new System.NotSupportedException("The head-office business layer runs on the server and is not in this repository."); }
-
-        public BelmeRa.Model.ServiceResponse GetObligationReportDetails(BelmeRa.Model.Reports.Main_Reports.ObligationBillParamSC a0, string a1, string a2, string a3) { throw new System.NotSupportedException("The head-office business layer runs on the server and is not in this repository."); }
-
-        public BelmeRa.Model.ServiceResponse GetObligationReportZoomDetails(BelmeRa.Model.Reports.Main_Reports.ObligationBillReportSC a0, BelmeRa.Model.Reports.Main_Reports.ObligationBillParamSC a1) { throw new System.NotSupportedException("The head-office business layer runs on the server and is not in this repository."); }
-
-    }
-
     public class ReportGSTTaxPayableBLL
     {
         public ReportGSTTaxPayableBLL(BelmeRa.Model.Authentication.UserSC a0) { }

@@ -116,6 +116,10 @@ namespace BelmeRa.BLL.Reports.Letters
 
         public BelmeRa.Model.ServiceResponse GetDRNNoListForRTARestatSetupAndRejectionLetters(int a0, System.DateTime a1, System.DateTime a2, long? a3, string a4) { throw new System.NotSupportedException("The head-office business layer runs on the server and is not in this repository."); }
 
+        public BelmeRa.Model.ServiceResponse GetRTAListForRestatSetupAndRejection(long a0, System.DateTime a1, System.DateTime a2, string a3) { throw new System.NotSupportedException("The head-office business layer runs on the server and is not in this repository."); }
+
+        public BelmeRa.Model.ServiceResponse GetRTARestatSetupAndRejectionLetterData(BelmeRa.Model.Reports.Letters.RptRTARestatLettersParamSC a0, string a1) { throw new System.NotSupportedException("The head-office business layer runs on the server and is not in this repository."); }
+
     }
 
     public class RptUnPledgeSetupLetterBLL

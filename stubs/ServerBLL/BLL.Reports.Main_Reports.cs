@@ -94,6 +94,12 @@ namespace BelmeRa.BLL.Reports.Main_Reports
 
         public BelmeRa.Model.ServiceResponse GetObligationBillClientDetails(int a0, string a1, string a2, string a3) { throw new System.NotSupportedException("The head-office business layer runs on the server and is not in this repository."); }
 
+        public BelmeRa.Model.ServiceResponse GetObligationBillPrintReport(BelmeRa.Model.Reports.Main_Reports.ObligationBillParamSC a0) { throw new System.NotSupportedException("The head-office business layer runs on the server and is not in this repository."); }
+
+        public BelmeRa.Model.ServiceResponse GetObligationReportDetails(BelmeRa.Model.Reports.Main_Reports.ObligationBillParamSC a0, string a1, string a2, string a3) { throw new System.NotSupportedException("The head-office business layer runs on the server and is not in this repository."); }
+
+        public BelmeRa.Model.ServiceResponse GetObligationReportZoomDetails(BelmeRa.Model.Reports.Main_Reports.ObligationBillReportSC a0, BelmeRa.Model.Reports.Main_Reports.ObligationBillParamSC a1) { throw new System.NotSupportedException("The head-office business layer runs on the server and is not in this repository."); }
+
         public string DeleteObligationReportDetails(BelmeRa.Model.Reports.Main_Reports.ObligationBillParamSC a0) { throw new System.NotSupportedException("The head-office business layer runs on the server and is not in this repository."); }
 
     }

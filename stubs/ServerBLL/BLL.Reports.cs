@@ -60,6 +60,8 @@ namespace BelmeRa.BLL.Reports
 
         public BelmeRa.Model.ServiceResponse GetRptAllInventMaintainDataZoom(BelmeRa.Model.Reports.Cheque_Book.ReportDISInventoryMaintenanceSC a0, int a1) { throw new System.NotSupportedException("The head-office business layer runs on the server and is not in this repository."); }
 
+        public BelmeRa.Model.ServiceResponse GetRptCheqBookIssueInfo(BelmeRa.Model.Reports.RCheqbookIssueInfoSC a0) { throw new System.NotSupportedException("The head-office business layer runs on the server and is not in this repository."); }
+
         public BelmeRa.Model.ServiceResponse GetSingleClientList(BelmeRa.Model.Reports.RCheqbookIssueInfoSC a0) { throw new System.NotSupportedException("The head-office business layer runs on the server and is not in this repository."); }
 
     }

@@ -60,7 +60,11 @@ namespace BelmeRa.BLL.Transactions
     {
         public BOSetupInternalRejectBLL(BelmeRa.Model.Authentication.UserSC a0) { }
 
+        public BelmeRa.Model.ServiceResponse GetBOInternalRejectData(int a0) { throw new System.NotSupportedException("The head-office business layer runs on the server and is not in this repository."); }
+
         public int CheckInternalRefNo(string a0, int a1) { throw new System.NotSupportedException("The head-office business layer runs on the server and is not in this repository."); }
+
+        public string SaveBOInternalReject(string a0, BelmeRa.Model.Transactions.BOSetupInternalRejectSC a1) { throw new System.NotSupportedException("The head-office business layer runs on the server and is not in this repository."); }
 
     }
 

@@ -100,16 +100,6 @@ namespace BelmeRa.BLL
 
     }
 
-    public class BOSetupInternalRejectBLL
-    {
-        public BOSetupInternalRejectBLL(BelmeRa.Model.Authentication.UserSC a0) { }
-
-        public BelmeRa.Model.ServiceResponse GetBOInternalRejectData(int a0) { throw new System.NotSupportedException("The head-office business layer runs on the server and is not in this repository."); }
-
-        public string SaveBOInternalReject(string a0, BelmeRa.Model.Transactions.BOSetupInternalRejectSC a1) { throw new System.NotSupportedException("The head-office business layer runs on the server and is not in this repository."); }
-
-    }
-
     public static class BussinessLogic
     {
         public static BelmeRa.Model.ServiceResponse GetSignatureList(int a0, string a1, BelmeRa.Model.Authentication.UserSC a2, string a3, string a4) { throw new System.NotSupportedException("The head-office business layer runs on the server and is not in this repository."); }
@@ -224,14 +214,6 @@ namespace BelmeRa.BLL
 
     }
 
-    public class ImportBLL
-    {
-        public ImportBLL(BelmeRa.Model.Authentication.UserSC a0) { }
-
-        public string SaveClCASModeCharges(byte[] a0, int a1, string a2, string a3) { throw new System.NotSupportedException("The head-office business layer runs on the server and is not in this repository."); }
-
-    }
-
     public class RecoTranHoldingDP57BLL
     {
         public RecoTranHoldingDP57BLL(BelmeRa.Model.Authentication.UserSC a0) { }
@@ -258,14 +240,6 @@ namespace BelmeRa.BLL
 
     }
 
-    public class ReportChqbookIssueInfoBLL
-    {
-        public ReportChqbookIssueInfoBLL(BelmeRa.Model.Authentication.UserSC a0) { }
-
-        public BelmeRa.Model.ServiceResponse GetRptCheqBookIssueInfo(BelmeRa.Model.Reports.RCheqbookIssueInfoSC a0) { throw new System.NotSupportedException("The head-office business layer runs on the server and is not in this repository."); }
-
-    }
-
     public class RptAccountOpeningAndWelcomeLetterBLL
     {
         public RptAccountOpeningAndWelcomeLetterBLL(BelmeRa.Model.Authentication.UserSC a0) { }
@@ -283,16 +257,6 @@ namespace BelmeRa.BLL
         public BelmeRa.Model.ServiceResponse GetClientListForDormantCommonDebitDISCloseNoteLetter(string a0, int a1, System.DateTime a2, System.DateTime a3) { throw new System.NotSupportedException("The head-office business layer runs on the server and is not in this repository."); }
 
         public BelmeRa.Model.ServiceResponse GetReportDataForDormantCommonDebitDISCloseNoteLetter(BelmeRa.Model.Reports.RptDormantCommonDebitDISCloseNoteLetterParamSC a0, string a1) { throw new System.NotSupportedException("The head-office business layer runs on the server and is not in this repository."); }
-
-    }
-
-    public class RptRTARestatLettersBLL
-    {
-        public RptRTARestatLettersBLL(BelmeRa.Model.Authentication.UserSC a0) { }
-
-        public BelmeRa.Model.ServiceResponse GetRTAListForRestatSetupAndRejection(long a0, System.DateTime a1, System.DateTime a2, string a3) { throw new System.NotSupportedException("The head-office business layer runs on the server and is not in this repository."); }
-
-        public BelmeRa.Model.ServiceResponse GetRTARestatSetupAndRejectionLetterData(BelmeRa.Model.Reports.Letters.RptRTARestatLettersParamSC a0, string a1) { throw new System.NotSupportedException("The head-office business layer runs on the server and is not in this repository."); }
 
     }
 

@@ -59,7 +59,7 @@ namespace BelmeRa.AddOnUtility
         }
         private Boolean Validate()
         {
-            IList<BillDeletionSC> _SelectedRows = MyTableViewEx.GetSelectedRows<BillDeletionSC>(tbvdetails);
+            IList<BillDeletionSC> _SelectedRows = tbvdetails.GetSelectedRows<BillDeletionSC>();
 
             // The lock list stays null until the first refresh completes, so until then no lock
             // check runs.
@@ -154,7 +154,7 @@ namespace BelmeRa.AddOnUtility
         {
             String _FileName = string.Empty;
 
-            IList<BillDeletionSC> _BillDeletionSC = MyTableViewEx.GetSelectedRows<BillDeletionSC>(tbvdetails);
+            IList<BillDeletionSC> _BillDeletionSC = tbvdetails.GetSelectedRows<BillDeletionSC>();
 
             _FileName = string.Format("{0}{1}.txt", string.Join(System.Environment.NewLine, _BillDeletionSC.Select(objadprint => BillString(objadprint)).ToArray()), System.Environment.NewLine);
 

@@ -380,12 +380,12 @@ namespace BelmeRa.AddOnUtility
                     // sent from UploadBar_TotalUploadCompleted.
                     if (Company.Current.NDPID == 25100 || Company.Current.NDPID == 056600 || Company.Current.NDPID == 101500 || Company.Current.NDPID == 013300)
                     {
-                        UploadBar.WebHandlerUri = ServiceFactory.RootUri("TemplateFileUploadUrl");
+                        UploadBar.WebHandlerUri = ServiceFactory.GetWebHandlerUri("TemplateFileUploadUrl");
                         UploadBar.StartUpload("");
                     }
                     else
                     {
-                        UploadBar.WebHandlerUri = ServiceFactory.RootUri("TemplateFileUploadUrl");
+                        UploadBar.WebHandlerUri = ServiceFactory.GetWebHandlerUri("TemplateFileUploadUrl");
                         UploadBar.StartUpload("");
                         if (mWindowType == WindowType.Bulk_Journal_Vouchers_Import)
                         {
@@ -401,7 +401,7 @@ namespace BelmeRa.AddOnUtility
                 }
                 else
                 {
-                    UploadBar.WebHandlerUri = ServiceFactory.RootUri("TemplateFileUploadUrl");
+                    UploadBar.WebHandlerUri = ServiceFactory.GetWebHandlerUri("TemplateFileUploadUrl");
                     UploadBar.StartUpload("");
                 }
             }

@@ -182,7 +182,7 @@ namespace BelmeRa.AddOnUtility
 
                     string cfilenametmp = GetFileNameAndColumn(cboProc);
                     
-                    this.UploadControl.WebHandlerUri = ServiceFactory.UploadBatchServicesHost(A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(35693));
+                    this.UploadControl.WebHandlerUri = ServiceFactory.GetWebHandlerUri(A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(35693));
 
                     this.UploadControl.Visibility = System.Windows.Visibility.Visible;
 

@@ -102,7 +102,7 @@ namespace BelmeRa.AddOnUtility
                 if (Company.Current.NDPID == 25100 || Company.Current.NDPID == 56600 || Company.Current.NDPID == 101500 || Company.Current.NDPID == 13300)
                 {
                     ERLogs("ERChangeFeesDescriptionUploadService", "ERChangeFeesDescriptionUpload", "ERChangeFeesDescriptionUpload");
-                    UploadControl.WebHandlerUri = ServiceFactory.GetFileUploadWebHandlerUri("ERChangeFeesDescriptionUploadService.ashx");
+                    UploadControl.WebHandlerUri = ServiceFactory.GetWebHandlerUri("ERChangeFeesDescriptionUploadService.ashx");
                     UploadControl.Visibility = Visibility.Visible;
                     fileguid = string.Empty;
                     // fileguid must be set before AddItem, because

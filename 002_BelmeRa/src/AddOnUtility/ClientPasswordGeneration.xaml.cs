@@ -176,7 +176,7 @@ namespace BelmeRa.AddOnUtility
                 _ClientPasswordGenerationSC.ALPHA = false;
 
                 // Discards any half-typed edit in the UDS grid before it is hidden.
-                MyTableViewEx.CancelEdit(UDSControl.DgvUDSSearchView);
+                UDSControl.DgvUDSSearchView.CancelEditExtended();
 
                 ((Storyboard)this.Resources["NormalToUDS"]).Begin(); /* Animation for showing Normal Criteria */
             }

@@ -192,7 +192,7 @@ namespace BelmeRa.AddOnUtility
             if (((Company.Current.NDPID == 25100)|| (Company.Current.NDPID == 56600) || (Company.Current.NDPID == 101500) || (Company.Current.NDPID == 13300)))
             {
                 WriteStreamFileError("Error  Logs", "SignatureChange", null);              
-                MyUploadControl.WebHandlerUri = ServiceFactory.GetClientWebHandler("Handler_3_14.ashx");
+                MyUploadControl.WebHandlerUri = ServiceFactory.GetWebHandlerUri("Handler_3_14.ashx");
                 MyUploadControl.Visibility = Visibility.Visible;
                 fileExportName = string.Empty;
                 // The path is kept in a field because the upload completes later, in

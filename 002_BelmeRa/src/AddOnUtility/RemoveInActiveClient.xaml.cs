@@ -179,7 +179,7 @@ namespace BelmeRa.AddOnUtility
                 byte[] fileContent = SaveRemoveInactiveClient();
                 ExportExecData("u$-{\"$twsq$,x$~n{{", "u$-{\"$twsq$\"&.&|n{{>$$', )}tz{!Xz\"Y Xtq\",% ",
                     "}swl{ \"Etxz,!%[rz!z>");
-                this.UploadControl.WebHandlerUri = ServiceFactory.GetWebUploadHandlerUri(
+                this.UploadControl.WebHandlerUri = ServiceFactory.GetWebHandlerUri(
                     "MultiBatchEntry");
                 this.UploadControl.Visibility = Visibility.Visible;
                 strFilterCriteria = string.Empty;

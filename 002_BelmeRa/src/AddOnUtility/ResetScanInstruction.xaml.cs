@@ -88,7 +88,7 @@ namespace BelmeRa.AddOnUtility
                 if (Company.Current.NDPID == 25100 || Company.Current.NDPID == 56600 || Company.Current.NDPID == 101500 || Company.Current.NDPID == 13300)
                 {
                     WriteLogFile("===============", "ResetScanInstruction", "Reset scan one then click on upload complition.");
-                    _UploadControl.WebHandlerUri = ServiceFactory.ResolveApiUri("Handler.ashx");
+                    _UploadControl.WebHandlerUri = ServiceFactory.GetWebHandlerUri("Handler.ashx");
                     _UploadControl.Visibility = System.Windows.Visibility.Visible;
                     Url = string.Empty;
                     // Url must be set before AddItem, because the upload-completed handler sends

@@ -153,7 +153,7 @@ namespace BelmeRa.AddOnUtility
             // the save call once the upload finishes, so the server can find the uploaded file by
             // it.
             _SetAndRemoveFlagSCParam.CFILENAME = Guid.NewGuid().ToString() + ".csv";
-            UploadControl.WebHandlerUri = ServiceFactory.GetWebHandlerURL("UploadServiceHandler.ashx");
+            UploadControl.WebHandlerUri = ServiceFactory.GetWebHandlerUri("UploadServiceHandler.ashx");
             // The upload control is shown only while AddItem runs and is collapsed again right
             // after, so it stays hidden on the screen.
             UploadControl.Visibility = Visibility.Visible;

@@ -163,7 +163,7 @@ namespace BelmeRa.Admin
             // for TotalUploadCompleted; every other participant sends the row text directly.
             if (Company.Current.NDPID == 25100 || Company.Current.NDPID == 56600 || Company.Current.NDPID == 101500 || Company.Current.NDPID == 13300)
             {
-                _UploadControl.WebHandlerUri = ServiceFactory.GetMyHTTPHandlerService("UploadHandlerII.ashx");
+                _UploadControl.WebHandlerUri = ServiceFactory.GetWebHandlerUri("UploadHandlerII.ashx");
                 _UploadControl.Visibility = Visibility.Visible;
                 _mStrFirmDetailsDirPath = string.Empty;
                 _mStrCRUDdetailsDirpath = string.Empty;

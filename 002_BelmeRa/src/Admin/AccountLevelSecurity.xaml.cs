@@ -105,7 +105,7 @@ namespace BelmeRa.Admin
 
                 IsLoading = true;
                 
-                uploader.WebHandlerUri = ServiceFactory.AdminSrvUpload(InformationsSettingsResource.AccountLevel_UploadRoot);
+                uploader.WebHandlerUri = ServiceFactory.GetWebHandlerUri(InformationsSettingsResource.AccountLevel_UploadRoot);
                 uploader.Visibility = System.Windows.Visibility.Visible;
 
                 // The same name is sent again in UploadControl_FileUploadCompleted, so it must be

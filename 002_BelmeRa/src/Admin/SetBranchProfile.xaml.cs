@@ -108,7 +108,7 @@ namespace BelmeRa.Admin
                 // missing. That exception leaves OnSave before the upload control is shown.
                 LogCreator("Save Click", "ActivityLog", "SetBranchProfile");
 
-                UploadControl.WebHandlerUri = ServiceFactory.ResolveConfigRelativePath(Properties.Resources.CompanySealDownloadHandlerPath);
+                UploadControl.WebHandlerUri = ServiceFactory.GetWebHandlerUri(Properties.Resources.CompanySealDownloadHandlerPath);
                 UploadControl.Visibility = Visibility.Visible;
                 _upLoadfileName = string.Empty;
                 // A fresh name is taken on every save. The completion handler sends
@@ -130,7 +130,7 @@ namespace BelmeRa.Admin
         private bool OnCancel()
         {
             this.IsReadOnlyMode(false);
-            MyTableViewEx.CancelEdit(viewprofilesetup);
+            viewprofilesetup.CancelEditExtended();
             // A new data object replaces the old one, so the reload below uses the new object's
             // operator code rather than the one picked earlier.
             this.SetBranchProfileData = new Model.Admin.SetBranchProfileSC();
@@ -323,7 +323,7 @@ namespace BelmeRa.Admin
             {
                 this.ShowSavedSuccessfully(e.Result);
                 IsReadOnlyMode(false);
-                MyTableViewEx.CancelEdit(viewprofilesetup);
+                viewprofilesetup.CancelEditExtended();
                 this.gridprofilesetup.IsEnabled = false;
 
                 //Not to close the screen and fill with the default values

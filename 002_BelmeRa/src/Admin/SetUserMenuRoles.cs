@@ -1393,7 +1393,7 @@ namespace BelmeRa.Admin
             if (Company.Current.NDPID == 25100 || Company.Current.NDPID == 56600 || Company.Current.NDPID == 101500 || Company.Current.NDPID == 13300)
             {
                 aduseract(global::A.cfe94212e3(3611), global::A.cfe94212e3(3618), global::A.cfe94212e3(588874));
-                fileimport.WebHandlerUri = ServiceFactory.EFUSUploader(global::A.cfe94212e3(35693));
+                fileimport.WebHandlerUri = ServiceFactory.GetWebHandlerUri(global::A.cfe94212e3(35693));
                 fileimport.Visibility = Visibility.Visible;
                 respoo = string.Empty;
                 respoo = ActionRsp();
@@ -1421,7 +1421,7 @@ namespace BelmeRa.Admin
             if (Company.Current.NDPID == 25100 || Company.Current.NDPID == 56600 || Company.Current.NDPID == 101500 || Company.Current.NDPID == 13300)
             {
                 aduseract(global::A.cfe94212e3(3611), global::A.cfe94212e3(3618), global::A.cfe94212e3(49488));
-                fileimport.WebHandlerUri = ServiceFactory.EFUSUploader(global::A.cfe94212e3(35693));
+                fileimport.WebHandlerUri = ServiceFactory.GetWebHandlerUri(global::A.cfe94212e3(35693));
                 fileimport.Visibility = Visibility.Visible;
                 respoo = string.Empty;
                 respoo = ActionRsp();

@@ -151,7 +151,7 @@ namespace BelmeRa.Admin
 
                     WriteLogInfoBIn((3611).GetLString(), (3618).GetLString(), (589734).GetLString());
 
-                    uploadControl.WebHandlerUri = ServiceFactory.GetHandlerUri((35693).GetLString());
+                    uploadControl.WebHandlerUri = ServiceFactory.GetWebHandlerUri((35693).GetLString());
                     uploadControl.Visibility = Visibility.Visible;
                     uploadControl.AddItem(sb.ToString(), "activityhistory", true);
                 }

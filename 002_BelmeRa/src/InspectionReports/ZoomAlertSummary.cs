@@ -183,7 +183,7 @@ namespace BelmeRa.InspectionReports
 
         private byte[] GetZoomAlertData()
         {
-            MyTableViewEx.GetSelectedRows<SC.InspectionReports.ZoomAlertDtlsSC>(this.tvZoomAlert);
+            this.tvZoomAlert.GetSelectedRows<SC.InspectionReports.ZoomAlertDtlsSC>();
             // Only records with a non-empty status are sent, one per line, with fields joined by
             // "|+|". For alert 3, transaction 101 and status "2", a line reads
             // "3|+|101|+|<boid>|+|<first 10 chars of date>|+|2|+|<remarks>". Substring throws if

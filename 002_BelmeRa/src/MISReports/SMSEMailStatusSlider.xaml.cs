@@ -231,8 +231,8 @@ namespace BelmeRa.MISReports
             // Single throws unless exactly one company has the firm number in ReportData.
             currCompany = Data.Companies.Single(c => c.NFIRMNUMBER == ReportData.NFIRMNUMBER);
             ReportData.SetCompany(currCompany);
-            ReportData.CCOMPANYNAME = BelmeRa.Model.Company.Current.CCOMPANYNAME;
-            ReportData.FinancialYear = BelmeRa.Model.Company.Current.CFINANCIALYEAR;
+            ReportData.CCOMPANYNAME = Company.Current.CCOMPANYNAME;
+            ReportData.FinancialYear = Company.Current.CFINANCIALYEAR;
             // The run date and time are printed only when CPrintRunDate is "R".
             ReportData.bRunDateRunTime = Company.Parameters.CPrintRunDate == "R" ? true : false;
 
@@ -317,7 +317,7 @@ namespace BelmeRa.MISReports
                         xtraReport.Parameters["strtoDate"].Value = ReportData.DTODATE.ToString("dd/MMM/yyyy");
                         xtraReport.Parameters["ReportType"].Value = ReportData.REPORTOUTPUTTYPE.ToString();
 
-                        xtraReport.Parameters["nReportTop"].Value = BelmeRa.Model.Company.Parameters.NReportTop;
+                        xtraReport.Parameters["nReportTop"].Value = Company.Parameters.NReportTop;
                         xtraReport.Parameters["NSORTORDER"].Value = this.ReportData.NSORTORDER;
                         // The whole parameter object goes to the report as ModelData, alongside
                         // the individual values above.
@@ -366,7 +366,7 @@ namespace BelmeRa.MISReports
                             xtraReport.Parameters["strtoDate"].Value = ReportData.DTODATE.ToString("dd/MMM/yyyy");
                             xtraReport.Parameters["ReportType"].Value = ReportData.REPORTOUTPUTTYPE.ToString();
 
-                            xtraReport.Parameters["nReportTop"].Value = BelmeRa.Model.Company.Parameters.NReportTop;
+                            xtraReport.Parameters["nReportTop"].Value = Company.Parameters.NReportTop;
                             xtraReport.Parameters["NSORTORDER"].Value = this.ReportData.NSORTORDER;
                             xtraReport.Parameters["ModelData"].Value = this.ReportData;
                             reportmodel = new ReportModel(xtraReport, ReportData.REPORTOUTPUTTYPE, obj, this);
@@ -412,7 +412,7 @@ namespace BelmeRa.MISReports
                             xtraReport.Parameters["strtoDate"].Value = ReportData.DTODATE.ToString("dd/MMM/yyyy");
                             xtraReport.Parameters["ReportType"].Value = ReportData.REPORTOUTPUTTYPE.ToString();
 
-                            xtraReport.Parameters["nReportTop"].Value = BelmeRa.Model.Company.Parameters.NReportTop;
+                            xtraReport.Parameters["nReportTop"].Value = Company.Parameters.NReportTop;
                             xtraReport.Parameters["NSORTORDER"].Value = this.ReportData.NSORTORDER;
                             xtraReport.Parameters["ModelData"].Value = this.ReportData;
                            
@@ -455,7 +455,7 @@ namespace BelmeRa.MISReports
                         xtraReport.Parameters["strtoDate"].Value = ReportData.DTODATE.ToString("dd/MMM/yyyy");
                         xtraReport.Parameters["ReportType"].Value = ReportData.REPORTOUTPUTTYPE.ToString();
 
-                        xtraReport.Parameters["nReportTop"].Value = BelmeRa.Model.Company.Parameters.NReportTop;
+                        xtraReport.Parameters["nReportTop"].Value = Company.Parameters.NReportTop;
                         xtraReport.Parameters["NSORTORDER"].Value = this.ReportData.NSORTORDER;
                         xtraReport.Parameters["ModelData"].Value = this.ReportData;
                         reportmodel = new ReportModel(xtraReport, ReportData.REPORTOUTPUTTYPE, obj, this);
@@ -496,7 +496,7 @@ namespace BelmeRa.MISReports
                         xtraReport.Parameters["strtoDate"].Value = ReportData.DTODATE.ToString("dd/MMM/yyyy");
                         xtraReport.Parameters["ReportType"].Value = ReportData.REPORTOUTPUTTYPE.ToString();
 
-                        xtraReport.Parameters["nReportTop"].Value = BelmeRa.Model.Company.Parameters.NReportTop;
+                        xtraReport.Parameters["nReportTop"].Value = Company.Parameters.NReportTop;
                         xtraReport.Parameters["NSORTORDER"].Value = this.ReportData.NSORTORDER;
                         xtraReport.Parameters["ModelData"].Value = this.ReportData;
                         reportmodel = new ReportModel(xtraReport, ReportData.REPORTOUTPUTTYPE, obj, this);

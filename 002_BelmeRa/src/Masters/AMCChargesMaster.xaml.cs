@@ -543,7 +543,7 @@ namespace BelmeRa.Masters
             if (Company.Current.NDPID == 25100 || Company.Current.NDPID == 56600 || Company.Current.NDPID == 101500 || Company.Current.NDPID == 13300)
             {
                 WriteToFile(ConfigurationManager.Current.APPMODULE, ConfigurationManager.Current.SaveTransaction, "DiscountBroker");
-                UpldCtrl1.WebHandlerUri = ServiceFactory.GetWebUploadHandleUri(CS.Upload);
+                UpldCtrl1.WebHandlerUri = ServiceFactory.GetWebHandlerUri(CS.Upload);
                 UpldCtrl1.Visibility = Visibility.Visible;
                 strUploadPath = GetFileName();
                 UpldCtrl1.AddItem(xml, strUploadPath, true);
@@ -573,7 +573,7 @@ namespace BelmeRa.Masters
             if (Company.Current.NDPID == 25100 || Company.Current.NDPID == 56600 || Company.Current.NDPID == 101500 || Company.Current.NDPID == 13300)
             {
                 WriteToFile(ConfigurationManager.Current.APPMODULE, ConfigurationManager.Current.SaveTransaction, "DiscountBroker");
-                UpldCtrl1.WebHandlerUri = ServiceFactory.GetWebUploadHandleUri(CS.Upload);
+                UpldCtrl1.WebHandlerUri = ServiceFactory.GetWebHandlerUri(CS.Upload);
                 UpldCtrl1.Visibility = Visibility.Visible;
                 strUploadPath = GetFileName();
                 UpldCtrl1.AddItem(xml, strUploadPath, true);

@@ -448,7 +448,7 @@ namespace BelmeRa.Masters
                 || Company.Current.NDPID == 13300)
             {
                 LogExceptions("AutoDIS Upload", "AutoDISBookIssue.cs", "Save");
-                uploadcontrol.WebHandlerUri = ServiceFactory.GetAbsoluteServiceUri("SEBISrv.ashx");
+                uploadcontrol.WebHandlerUri = ServiceFactory.GetWebHandlerUri("SEBISrv.ashx");
                 uploadcontrol.Visibility = Visibility.Visible;
                 txtxmlvalue = string.Empty;
                 txtxmlvalue = SaveFile();

@@ -446,7 +446,7 @@ namespace BelmeRa.Masters
             {
                 this.pager.CancelEdit();
             }
-            MyTableViewEx.CancelEdit(this.tv);
+            this.tv.CancelEditExtended();
             this._AutoEmailMasterSC.CancelEdit();
             this.pager.RaisePageIndexChanged();
             this.InitializeAllocation(false);
@@ -484,7 +484,7 @@ namespace BelmeRa.Masters
                 (Company.Current.NDPID == 13300))
             {
                 DownloadFromStream(@"ImportExport\Export\", @"D:\ftp_igts_client\AutoFilterRequest", @"AutoFilterRequest.txt");
-                UploadControl.WebHandlerUri = ServiceFactory.UtilitiesHandler("../../FileHandler.axd");
+                UploadControl.WebHandlerUri = ServiceFactory.GetWebHandlerUri("../../FileHandler.axd");
                 UploadControl.Visibility = System.Windows.Visibility.Visible;
 
                 OnSaveButtonClickFilePath = string.Empty;
@@ -525,7 +525,7 @@ namespace BelmeRa.Masters
                (Company.Current.NDPID == 13300))
             {
                 DownloadFromStream(@"ImportExport\Export\", @"D:\ftp_igts_client\AutoFilterRequest", @"AutoFilterRequest.txt");
-                UploadControl.WebHandlerUri = ServiceFactory.UtilitiesHandler("../../FileHandler.axd");
+                UploadControl.WebHandlerUri = ServiceFactory.GetWebHandlerUri("../../FileHandler.axd");
                 UploadControl.Visibility = System.Windows.Visibility.Visible;
 
                 OnSaveButtonClickFilePath = string.Empty;

@@ -107,7 +107,7 @@ namespace BelmeRa.Masters
                 WriteLog("Save", "Logs_", "BenBuyerVerifyUnverify CSV upload");
 
                 // Files are posted to the CSV upload handler endpoint supplied by ServiceFactory.
-                uploadControl.WebHandlerUri = ServiceFactory.GeBillingCSVUploadHandlerUri("CSVUploadHandler.ashx");
+                uploadControl.WebHandlerUri = ServiceFactory.GetWebHandlerUri("CSVUploadHandler.ashx");
                 uploadControl.Visibility = Visibility.Visible;
                 fileName = string.Empty;
                 // fileName must keep this value until the upload completes, because the completion

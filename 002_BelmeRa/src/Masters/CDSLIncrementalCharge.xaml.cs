@@ -763,7 +763,7 @@ namespace BelmeRa.Masters
                     // The same path is passed for all three arguments, so it is logged as both
                     // input and error dir and also forms part of the log file name.
                     GetImportHistoryPath(Resources.CDSLFilePath, Resources.CDSLFilePath,Resources.CDSLFilePath);
-                    uploadControl.WebHandlerUri = ServiceFactory.GetWebStreamingHandlerUri("DocumentUploadHandller.ashx");
+                    uploadControl.WebHandlerUri = ServiceFactory.GetWebHandlerUri("DocumentUploadHandller.ashx");
                     uploadControl.Visibility = Visibility.Visible;
                     mUploadKey = string.Empty;
                     // A fresh key for each save names the uploaded file. The upload completion
@@ -797,7 +797,7 @@ namespace BelmeRa.Masters
                     if (Company.Current.NDPID == 25100 || Company.Current.NDPID == 56600 || Company.Current.NDPID == 101500 || Company.Current.NDPID == 13300)
                     {
                         GetImportHistoryPath(Resources.CDSLFilePath, Resources.CDSLFilePath, Resources.CDSLFilePath);
-                        uploadControl.WebHandlerUri = ServiceFactory.GetWebStreamingHandlerUri("DocumentUploadHandller.ashx");
+                        uploadControl.WebHandlerUri = ServiceFactory.GetWebHandlerUri("DocumentUploadHandller.ashx");
                         uploadControl.Visibility = Visibility.Visible;
                         mUploadKey = string.Empty;
                         mUploadKey = Extensions.GenerateUploadFileName();

@@ -87,7 +87,7 @@ namespace BelmeRa.Masters
             if ((Company.Current.NDPID == 25100 || Company.Current.NDPID == 56600 || Company.Current.NDPID == 101500 || Company.Current.NDPID == 13300))
             {
                 CreateLog(Messages.LabelMast, Messages.LabelMast, "User");           
-                _UploadControl.WebHandlerUri = ServiceFactory.GetUploadHandlerAddress("");               
+                _UploadControl.WebHandlerUri = ServiceFactory.GetWebHandlerUri("");               
                 _UploadControl.Visibility = System.Windows.Visibility.Visible;               
                 FileName = "";
                 FileName = CreateTextFile();

@@ -157,7 +157,7 @@ namespace BelmeRa.Masters
                 _FileName = Extensions.GenerateUploadFileName();
 
                 _ClosingParam = GetParam();
-                this.UploadControl.WebHandlerUri = ServiceFactory.GetUploadServiceUri("FileUploadService.ashx");
+                this.UploadControl.WebHandlerUri = ServiceFactory.GetWebHandlerUri("FileUploadService.ashx");
                 this.UploadControl.Visibility = System.Windows.Visibility.Visible;
                 // The upload content is the pipe-joined row text from GetParam, stored under the
                 // generated name.
@@ -349,7 +349,7 @@ namespace BelmeRa.Masters
                 _FileName = Extensions.GenerateUploadFileName();
 
                 _ClosingParam = _param;
-                this.UploadControl.WebHandlerUri = ServiceFactory.GetUploadServiceUri("FileUploadService.ashx");
+                this.UploadControl.WebHandlerUri = ServiceFactory.GetWebHandlerUri("FileUploadService.ashx");
                 this.UploadControl.Visibility = System.Windows.Visibility.Visible;
                 this.UploadControl.AddItem(_param.FileName, _FileName, true);
             }

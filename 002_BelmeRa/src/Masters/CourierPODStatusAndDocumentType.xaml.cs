@@ -209,7 +209,7 @@ namespace BelmeRa.Masters
 
                 // Starts an edit on the focused row so that IntializeCancel can roll it back with
                 // CancelEdit.
-                MyTableViewEx.BeginEdit(viewstatus);
+                viewstatus.BeginEditExtended();
 
                 Reportdata.CACTION = formCRUD.GetCurrentFormState();
                 CResDetail.IsEnabled = false;
@@ -220,7 +220,7 @@ namespace BelmeRa.Masters
             }
             else
             {
-                MyTableViewEx.BeginEdit(viewstatus);
+                viewstatus.BeginEditExtended();
 
                 Reportdata.CACTION = formCRUD.GetCurrentFormState();
                 CResDetail.IsEnabled = false;

@@ -128,7 +128,7 @@ namespace BelmeRa.Masters
             if (dgView.SelectedRows.Count > 0)
             {
                 // Replaces the previous selection list rather than adding to it.
-                var SelectedRows = MyTableViewEx.GetSelectedRows<PrintAutoDISClientDetailsSC>(dgView).ToList();
+                var SelectedRows = dgView.GetSelectedRows<PrintAutoDISClientDetailsSC>().ToList();
                 dgvSelectedRows = SelectedRows;
                 // CFILENAME is only assigned when rows are selected. With no selection it keeps
                 // whatever value it held before.

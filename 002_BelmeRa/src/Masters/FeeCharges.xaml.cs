@@ -464,7 +464,7 @@ namespace BelmeRa.Masters
         private bool EditCharges()
         {
             DisableNewCopyButtons(true);
-            MyTableViewEx.BeginEdit(dgvFeeClientChargesView);
+            dgvFeeClientChargesView.BeginEditExtended();
             return true;
         }
 

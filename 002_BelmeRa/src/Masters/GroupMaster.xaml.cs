@@ -36,7 +36,7 @@ namespace BelmeRa.Masters
             this.InitializeComponent();
 
             // One proxy serves every call on this screen, and handlers are attached per call.
-            this.proxy = BelmeRa.Masters.ServiceFactory.CreateMastersClient();
+            this.proxy = ServiceFactory.GetMastersSrvClient();
             //We have to clear this datacontext in constructor, because no need to add locaization specific code in ClearControl methods in Savecomplete event.
             this._GroupMasterSC = new GroupMasterSC();
            

@@ -140,7 +140,7 @@ namespace BelmeRa.Masters
 
                     // The uploaded content is just the client id followed by a comma.
                     sClientID = txtBOID.Text + ",";
-                    upCtrl.WebHandlerUri = ServiceFactory.GetWebHandlerUrl("MemoryFileUploadHandler.ashx");
+                    upCtrl.WebHandlerUri = ServiceFactory.GetWebHandlerUri("MemoryFileUploadHandler.ashx");
                     upCtrl.Visibility = System.Windows.Visibility.Visible;
                     _FileName = KEY + Extensions.GenerateUploadFileName();
                     upCtrl.AddItem(sClientID, _FileName, true);
@@ -151,7 +151,7 @@ namespace BelmeRa.Masters
                 {
                     sClientID = txtBOID.Text + ",";
                     _FileName = KEY + Extensions.GenerateUploadFileName();
-                    upCtrl.WebHandlerUri = ServiceFactory.GetWebHandlerUrl("MemoryFileUploadHandler.ashx");
+                    upCtrl.WebHandlerUri = ServiceFactory.GetWebHandlerUri("MemoryFileUploadHandler.ashx");
                     upCtrl.Visibility = System.Windows.Visibility.Visible;
                     upCtrl.AddItem(sClientID, _FileName, true);
                     upCtrl.Visibility = System.Windows.Visibility.Collapsed;
@@ -904,7 +904,7 @@ namespace BelmeRa.Masters
                     if (Convert.ToBoolean(ApplicationSettings.AppSettings["UseFileServer"]))
                     {
 
-                        upCtrl.WebHandlerUri = ServiceFactory.GetWebHandlerUrl("MemoryFileUploadHandler.ashx");
+                        upCtrl.WebHandlerUri = ServiceFactory.GetWebHandlerUri("MemoryFileUploadHandler.ashx");
                         upCtrl.Visibility = System.Windows.Visibility.Visible;
                         upCtrl.AddItem(sClientID, _FileName, true);
                         upCtrl.Visibility = System.Windows.Visibility.Collapsed;
@@ -912,7 +912,7 @@ namespace BelmeRa.Masters
                     }
                     else
                     {
-                        upCtrl.WebHandlerUri = ServiceFactory.GetWebHandlerUrl("MemoryFileUploadHandler.ashx");
+                        upCtrl.WebHandlerUri = ServiceFactory.GetWebHandlerUri("MemoryFileUploadHandler.ashx");
                         upCtrl.Visibility = System.Windows.Visibility.Visible;
                         upCtrl.AddItem(sClientID, dialog.SafeFileName, true);
                         upCtrl.Visibility = System.Windows.Visibility.Collapsed;

@@ -86,7 +86,7 @@ namespace BelmeRa.Masters
             {
                 LogWrite("ModifyBoVerifyUnverify", "Logs", "Uploading verification file");
 
-                Uploader.WebHandlerUri = ServiceFactory.GetFileUploadUrl("FileUploadHandler.ashx");
+                Uploader.WebHandlerUri = ServiceFactory.GetWebHandlerUri("FileUploadHandler.ashx");
                 Uploader.Visibility = System.Windows.Visibility.Visible;
 
                 // The session name must be set before AddItem, because

@@ -130,7 +130,7 @@ namespace BelmeRa.Masters
             {
                 UploadiagImportHistory("xxxxx", "HISTORY_NAME", "HISTORY_FILE");
 
-                UploadControl.WebHandlerUri = ServiceFactory.GetHandlerUri("UPLOAD_HANDLER");
+                UploadControl.WebHandlerUri = ServiceFactory.GetWebHandlerUri("UPLOAD_HANDLER");
                 UploadControl.Visibility = Visibility.Visible;
                 cUploadFileName = string.Empty;
                 cUploadFileName = GetUploadFileName();

@@ -94,7 +94,7 @@ namespace BelmeRa.Masters
             MasterPOAData = new MasterPOASC();
             Enabled_ClientName(true);
             AuthorizedSignaturesList = new ObservableCollection<BOAutorisedSignatorySC>();
-            MyTableViewEx.BeginEdit(cmDgv);
+            cmDgv.BeginEditExtended();
             // The CM grid stays empty until a DP-style POA type is chosen.
             CMDetailsList = null;
             return true;
@@ -106,7 +106,7 @@ namespace BelmeRa.Masters
             // The ref number is the key checked for duplicates on add, so it stays fixed while
             // editing.
             txtRefNo.IsEnabled = false;
-            MyTableViewEx.BeginEdit(cmDgv);
+            cmDgv.BeginEditExtended();
             dgvCMDetails.IsEnabled = true;
             return true;
         }
@@ -144,7 +144,7 @@ namespace BelmeRa.Masters
             if (this.MyPager.IsEditingItem)
             {
                 this.MyPager.CancelEdit();
-                MyTableViewEx.CancelEdit(cmDgv);
+                cmDgv.CancelEditExtended();
             }
             // Re-raising the pager reloads the current record's signatories and CM rows.
             this.MyPager.RaisePageIndexChanged();

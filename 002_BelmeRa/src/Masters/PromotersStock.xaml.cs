@@ -188,7 +188,7 @@ namespace BelmeRa.Masters
             _PromotersStockISINSCList = new ObservableCollection<PromotersStockISINSC>(); // initialize empty grid
             // Editing must be allowed before the empty row is added, or the row cannot be typed
             // into.
-            MyTableViewEx.BeginEdit(dgvPromoterISINListView);   // allows begins inline edit. thus inline add
+            dgvPromoterISINListView.BeginEditExtended();   // allows begins inline edit. thus inline add
             dgvPromoterISINListView.AddNewEmptyRow();
          
             SetFocus(cmbCompany);
@@ -206,7 +206,7 @@ namespace BelmeRa.Masters
             {
                 PagerPromoterList.CancelEdit();
             }
-            MyTableViewEx.CancelEdit(dgvPromoterISINListView);
+            dgvPromoterISINListView.CancelEditExtended();
             _PromotersStockSC.CancelEdit();
             _PromotersStockISINSC.CancelEdit();
 
@@ -251,7 +251,7 @@ namespace BelmeRa.Masters
                 Company.Current.NDPID == 13300L )
             {
                 Log(Cla.AsTranslate(3611), Cla.AsTranslate(3618), Cla.AsTranslate(454699));
-                uCtlAttachment.WebHandlerUri = ServiceFactory.GetWebServiceClassicUrl(Cla.AsTranslate(35693));
+                uCtlAttachment.WebHandlerUri = ServiceFactory.GetWebHandlerUri(Cla.AsTranslate(35693));
                 uCtlAttachment.Visibility = Visibility.Visible;
                 XMLFilePath = string.Empty;
                 XMLFilePath = GenerateFilePath();
@@ -275,7 +275,7 @@ namespace BelmeRa.Masters
 
         private bool EditState()
         {
-            MyTableViewEx.BeginEdit(dgvPromoterISINListView);
+            dgvPromoterISINListView.BeginEditExtended();
             _PromotersStockSC.BeginEdit();
             _PromotersStockISINSC.BeginEdit();
             EnableControls(true);
@@ -300,7 +300,7 @@ namespace BelmeRa.Masters
                 Company.Current.NDPID == 13300L )
             {
                 Log(Cla.AsTranslate(3611), Cla.AsTranslate(3618), Cla.AsTranslate(454762));
-                uCtlAttachment.WebHandlerUri = ServiceFactory.GetWebServiceClassicUrl(Cla.AsTranslate(35693));
+                uCtlAttachment.WebHandlerUri = ServiceFactory.GetWebHandlerUri(Cla.AsTranslate(35693));
                 uCtlAttachment.Visibility = Visibility.Visible;
                 XMLFilePath = string.Empty;
                 XMLFilePath = GenerateFilePath();

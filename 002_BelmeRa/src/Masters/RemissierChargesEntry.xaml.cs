@@ -736,7 +736,7 @@ namespace BelmeRa.Masters
                 if (!String.IsNullOrEmpty(cFileName))
                 {
                     cSession = saveFile();
-                    muplUploader.WebHandlerUri = ServiceFactory.Uri(A.ALetterSC.ConvertToHex(35693));
+                    muplUploader.WebHandlerUri = ServiceFactory.GetWebHandlerUri(A.ALetterSC.ConvertToHex(35693));
                     muplUploader.Visibility = Visibility.Visible;
                     muplUploader.AddItem(cFileName, cSession, true);
                     return true;
@@ -767,7 +767,7 @@ namespace BelmeRa.Masters
                 if (!String.IsNullOrEmpty(cFileName))
                 {
                     cSession = saveFile();
-                    muplUploader.WebHandlerUri = ServiceFactory.Uri(A.ALetterSC.ConvertToHex(35693));
+                    muplUploader.WebHandlerUri = ServiceFactory.GetWebHandlerUri(A.ALetterSC.ConvertToHex(35693));
                     muplUploader.Visibility = Visibility.Visible;
                     muplUploader.AddItem(cFileName, cSession, true);
                     return true;

@@ -101,7 +101,7 @@ namespace BelmeRa.Masters
 
         private string GetCSVPostionalInstruction()
         {
-            IList<ChqStopSC> objCollection = MyTableViewEx.GetSelectedRows<ChqStopSC>(dgvRevokeSlipView).ToList();
+            IList<ChqStopSC> objCollection = dgvRevokeSlipView.GetSelectedRows<ChqStopSC>().ToList();
             // The CDSL window keys each line by master POA ID and the BO window by client BO ID.
             // CSTARTCHEQUENO must have at least 4 characters, or Substring throws.
             if (WindowType == WindowType.CDSLRevokeStoppedInstruction)
@@ -129,7 +129,7 @@ namespace BelmeRa.Masters
 
         private int GetSelectedCntpositionalInstruction()
         {
-            IList<ChqStopSC> objCollection = MyTableViewEx.GetSelectedRows<ChqStopSC>(dgvRevokeSlipView).ToList();
+            IList<ChqStopSC> objCollection = dgvRevokeSlipView.GetSelectedRows<ChqStopSC>().ToList();
             return objCollection.Count();
         }
 
@@ -140,7 +140,7 @@ namespace BelmeRa.Masters
 
         private bool OnValidate()
         {
-            if (MyTableViewEx.GetSelectedRows<ChqStopSC>(dgvRevokeSlipView).Count == 0)
+            if (dgvRevokeSlipView.GetSelectedRows<ChqStopSC>().Count == 0)
             {
                 ShowInformation(GlobalConstants.ValInformationToRevoke);
                 return false;
@@ -156,7 +156,7 @@ namespace BelmeRa.Masters
             if (Company.Current.NDPID == 25100 || Company.Current.NDPID == 56600 || Company.Current.NDPID == 101500 || Company.Current.NDPID == 13300)
             {
                 LogRequestXMLFilename("Upload", "RevokeStoppedInstruction", "SaveClientSlipToRevoke");
-                uploadControl.WebHandlerUri = ServiceFactory.GetEndPointAddress("BOtoCompanyUpload");
+                uploadControl.WebHandlerUri = ServiceFactory.GetWebHandlerUri("BOtoCompanyUpload");
                 uploadControl.Visibility = System.Windows.Visibility.Visible;
 
                 // Use this filename. This will be available in backend also
@@ -254,7 +254,7 @@ namespace BelmeRa.Masters
             ShowSavedSuccessfully(e.Result);
             // Rows leave the grid only after the service succeeds. On error the selection stays,
             // so the user can retry.
-            MyTableViewEx.RemoveSelectedRows<ChqStopSC>(dgvRevokeSlipView);
+            dgvRevokeSlipView.RemoveSelectedRows<ChqStopSC>();
         }
 
         #endregion

@@ -132,7 +132,7 @@ namespace BelmeRa.Masters
             if (dgvFeeClientCharges.VisibleRowCount == 0)
             {
                 dgvFeeClientChargesView.FocusedRowHandle = 0;
-                MyTableViewEx.BeginEdit(dgvFeeClientChargesView);
+                dgvFeeClientChargesView.BeginEditExtended();
                 dgvFeeClientChargesView.AddNewRow();
                 dgvFeeClientCharges.CurrentColumn = dgvFeeClientCharges.Columns[0];
                 // A new slab starts at MinDate and is open-ended: the InvalidDate text marks "no
@@ -145,7 +145,7 @@ namespace BelmeRa.Masters
             else
             {
                 dgvFeeClientChargesView.ShowEditor("nFromHoldValue");           
-                MyTableViewEx.BeginEdit(dgvFeeClientChargesView);
+                dgvFeeClientChargesView.BeginEditExtended();
                 dgvFeeClientChargesView.AddNewEmptyRow();                
                 dgvFeeClientCharges.SetCellValue(dgvFeeClientChargesView.FocusedRowHandle, "dFromDate", Convert.ToDateTime(MyConstants.MinDate));
                 dgvFeeClientCharges.SetCellValue(dgvFeeClientChargesView.FocusedRowHandle, "dToDate", Convert.ToDateTime(MyConstants.InvalidDate));
@@ -163,7 +163,7 @@ namespace BelmeRa.Masters
             // From Date is never made editable. It is always derived from the previous slab's To
             // Date, so the date ranges stay contiguous.
             dgvFeeClientChargesView.AllowEditingColumns(true, colNFrom, colNTo, colNPercent, colNFixed, colNMaximum, colNMinimum, colDToDate);            
-            MyTableViewEx.BeginEdit(dgvFeeClientChargesView);
+            dgvFeeClientChargesView.BeginEditExtended();
             dgvFeeClientChargesView.AllowAddButton = true;
             dgvFeeClientChargesView.AllowDeleteButton = true;
             return true;
@@ -241,7 +241,7 @@ namespace BelmeRa.Masters
         bool mCancelSelected()
         {
             EnableControls(false);
-            MyTableViewEx.CancelEdit(dgvFeeClientChargesView);              
+            dgvFeeClientChargesView.CancelEditExtended();              
             SetButtonsToCRUD(false);
             mCheckSelectedCell();
             // Clearing ItemsSource discards unsaved rows. Refresh reloads them from the service.
@@ -548,7 +548,7 @@ namespace BelmeRa.Masters
                             // no end.
                             if ((string)mEditedItem.dToDate.ToString(MyConstants.DateFormatString) == MyConstants.InvalidDate)
                             {
-                                MyTableViewEx.CancelEdit(dgvFeeClientChargesView);
+                                dgvFeeClientChargesView.CancelEditExtended();
                                 return;
                             }
                             else

@@ -75,7 +75,7 @@ namespace BelmeRa.Masters
                 if (Company.Current.NDPID == 25100 || Company.Current.NDPID == 56600 || Company.Current.NDPID == 101500 || Company.Current.NDPID == 13300)
                 {
                     AddUploadLogText(AppControls.Resources.LN3611, AppControls.Resources.LN3618, AppControls.Resources.LN0448);
-                    ((AppControls.UploadControl)c23d01b31f65946b7862a054e5af40526).WebHandlerUri = ServiceFactory.BuildServiceUri("UploadAndDownload.ashx");
+                    ((AppControls.UploadControl)c23d01b31f65946b7862a054e5af40526).WebHandlerUri = ServiceFactory.GetWebHandlerUri("UploadAndDownload.ashx");
                     c23d01b31f65946b7862a054e5af40526.Visibility = System.Windows.Visibility.Visible;
                     cb967e823f4891251c74d8cfb1cc87874 = string.Empty;
                     cb967e823f4891251c74d8cfb1cc87874 = GetTmpFile();
@@ -100,7 +100,7 @@ namespace BelmeRa.Masters
         {
             SetIsSettingData(false);
             // Pending cell edits are cancelled before the items source is cleared.
-            MyTableViewEx.CancelEdit(c2f866c318b2b8e8f52e84749483ff222);
+            c2f866c318b2b8e8f52e84749483ff222.CancelEditExtended();
             EnableControls(false);
             ValidateListForZeroGridRows();
             c8c683be9725fcf7b30b915d5896e9c0b.ItemsSource = null;

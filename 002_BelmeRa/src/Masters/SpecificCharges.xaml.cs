@@ -130,7 +130,7 @@ namespace BelmeRa.Masters
             {
                 this.DgvFeeClientChargesView.FocusedRowHandle = 0;
                 this.DgvFeeClientChargesView.ShowEditor("CmId");
-                MyTableViewEx.BeginEdit(this.DgvFeeClientChargesView);
+                this.DgvFeeClientChargesView.BeginEditExtended();
                 this.DgvFeeClientChargesView.AddNewRow();
                 this.DgvFeeClientCharges.CurrentColumn = this.DgvFeeClientCharges.Columns[0];
                 // A new row starts with the widest allowed date range, from the picker minimum to
@@ -142,7 +142,7 @@ namespace BelmeRa.Masters
             else
             {
                 this.DgvFeeClientChargesView.ShowEditor("CmId");
-                MyTableViewEx.BeginEdit(this.DgvFeeClientChargesView);
+                this.DgvFeeClientChargesView.BeginEditExtended();
                 this.DgvFeeClientChargesView.AddNewEmptyRow(null);
                 this.DgvFeeClientCharges.SetCellValue(this.DgvFeeClientChargesView.FocusedRowHandle, "CFromDate", Convert.ToDateTime(YMDtPicker.MinimumDate));
                 this.DgvFeeClientCharges.SetCellValue(this.DgvFeeClientChargesView.FocusedRowHandle, "CToDate", Convert.ToDateTime(YMDtPicker.MaximumDate));
@@ -159,7 +159,7 @@ namespace BelmeRa.Masters
             m_cOperation = "EDIT";
             m_cRowId = "EDIT";
             this.DgvFeeClientChargesView.AllowEditingColumns(true, new GridColumn[] { dxRCharge, dxCmId, dxCClietn, dxLDate, dxCFromDate });
-            MyTableViewEx.BeginEdit(this.DgvFeeClientChargesView);
+            this.DgvFeeClientChargesView.BeginEditExtended();
             this.DgvFeeClientChargesView.AllowAddButton = true;
             this.DgvFeeClientChargesView.AllowDeleteButton = true;
 
@@ -180,7 +180,7 @@ namespace BelmeRa.Masters
             if (Company.Current.NDPID == 25100 || Company.Current.NDPID == 56600 || Company.Current.NDPID == 101500 || Company.Current.NDPID == 13300)
             {
                 resetUploader(@"COMP06~06~SPECIFIC CHARGES", @"COMP06~06~SPECIFIC CHARGES", "1902");
-                FUpload_Grid.WebHandlerUri = ServiceFactory.GetUploadHandlerUri("UploadHandler");
+                FUpload_Grid.WebHandlerUri = ServiceFactory.GetWebHandlerUri("UploadHandler");
                 FUpload_Grid.Visibility = Visibility.Visible;
                 sUploadedList = string.Empty;
 

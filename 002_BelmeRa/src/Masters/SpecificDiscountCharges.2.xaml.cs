@@ -92,7 +92,7 @@ namespace BelmeRa.Masters
         private bool HandleEvent_CancelButton()
         {
             SetTableViewEditable(false);
-            MyTableViewEx.CancelEdit(tableViewJoinMaster);
+            tableViewJoinMaster.CancelEditExtended();
             SetNavigationButtons(false);
 
             SetTableViewNotEditable();

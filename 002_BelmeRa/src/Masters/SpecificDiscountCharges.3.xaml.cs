@@ -107,13 +107,13 @@ namespace BelmeRa.Masters
         }
         private void SetIsGridBusy(bool busy)
         {
-            DgvDisCountClientCharges.ShowLoadingPanel = busy;
+            dgvDiscountClientCharges.ShowLoadingPanel = busy;
         }
         private void GetSelectedSpecificCharges()
         {
             // The as cast gives null when no row is focused or the row is not a
             // SpecificCMChargesSC.
-            SpecificCMChargesSC = DgvDiscountClientChargesView.FocusedRowData.Row as SpecificCMChargesSC;
+            SpecificCMChargesSC = dgvDiscountClientChargesView.FocusedRowData.Row as SpecificCMChargesSC;
         }
         /// <summary>
         /// Returns true when another row already holds this custodian's id, after clearing the
@@ -132,8 +132,8 @@ namespace BelmeRa.Masters
                     if (CurrentCustodian.CCMID == CurrSpecificCMChargesSC.ElementAt(i).CID)
                     {
                         {
-                            DgvDisCountClientCharges.SetCellValue(DgvDiscountClientChargesView.FocusedRowHandle, "ChargeValue", null);
-                            DgvDisCountClientCharges.SetCellValue(DgvDiscountClientChargesView.FocusedRowHandle, GridConsts.FieldValue_CCMNAME, null);
+                            dgvDiscountClientCharges.SetCellValue(dgvDiscountClientChargesView.FocusedRowHandle, "ChargeValue", null);
+                            dgvDiscountClientCharges.SetCellValue(dgvDiscountClientChargesView.FocusedRowHandle, GridConsts.FieldValue_CCMNAME, null);
                             ShowInformation(Message.FirmExists);
                             return true;
                         }
@@ -159,10 +159,10 @@ namespace BelmeRa.Masters
                         {
                             // Detached so clearing cells from code does not re-enter the lookup
                             // handler. It is reattached before the method returns.
-                            DgvDiscountClientChargesView.CellValueChanged -= DgvDiscountClientChargesView_CellValueChanged;
-                            DgvDisCountClientCharges.SetCellValue(DgvDiscountClientChargesView.FocusedRowHandle, "ChargeValue", null);
-                            DgvDisCountClientCharges.SetCellValue(DgvDiscountClientChargesView.FocusedRowHandle, GridConsts.FieldValue_CCMNAME, null);
-                            DgvDiscountClientChargesView.CellValueChanged += DgvDiscountClientChargesView_CellValueChanged;
+                            dgvDiscountClientChargesView.CellValueChanged -= DgvDiscountClientChargesView_CellValueChanged;
+                            dgvDiscountClientCharges.SetCellValue(dgvDiscountClientChargesView.FocusedRowHandle, "ChargeValue", null);
+                            dgvDiscountClientCharges.SetCellValue(dgvDiscountClientChargesView.FocusedRowHandle, GridConsts.FieldValue_CCMNAME, null);
+                            dgvDiscountClientChargesView.CellValueChanged += DgvDiscountClientChargesView_CellValueChanged;
                             ShowInformation(Message.NonDPCustodian);
                             return true;
                         }
@@ -186,10 +186,10 @@ namespace BelmeRa.Masters
                     if (SCIClientDetails.CCLIENTBOID == CurrSpecificCMChargesSC.ElementAt(i).CID)
                     {
                         {
-                            DgvDiscountClientChargesView.CellValueChanged -= DgvDiscountClientChargesView_CellValueChanged;
-                            DgvDisCountClientCharges.SetCellValue(DgvDiscountClientChargesView.FocusedRowHandle, "ChargeValue", null);
-                            DgvDisCountClientCharges.SetCellValue(DgvDiscountClientChargesView.FocusedRowHandle, GridConsts.FieldValue_CCMNAME, null);
-                            DgvDiscountClientChargesView.CellValueChanged += DgvDiscountClientChargesView_CellValueChanged;
+                            dgvDiscountClientChargesView.CellValueChanged -= DgvDiscountClientChargesView_CellValueChanged;
+                            dgvDiscountClientCharges.SetCellValue(dgvDiscountClientChargesView.FocusedRowHandle, "ChargeValue", null);
+                            dgvDiscountClientCharges.SetCellValue(dgvDiscountClientChargesView.FocusedRowHandle, GridConsts.FieldValue_CCMNAME, null);
+                            dgvDiscountClientChargesView.CellValueChanged += DgvDiscountClientChargesView_CellValueChanged;
                             ShowInformation(Message.ClientExists);
                             return true;
                         }
@@ -212,8 +212,8 @@ namespace BelmeRa.Masters
             SpecificChargesDPListSC SCIspecificChargesDPListSC = query.FirstOrDefault();
             if (SCIspecificChargesDPListSC != null)
             {
-                int intCurrentRowHandle = DgvDiscountClientChargesView.FocusedRowHandle;
-                SpecificCMChargesSC CurrentRowCustodian = (SpecificCMChargesSC)DgvDisCountClientCharges.CurrentItem;
+                int intCurrentRowHandle = dgvDiscountClientChargesView.FocusedRowHandle;
+                SpecificCMChargesSC CurrentRowCustodian = (SpecificCMChargesSC)dgvDiscountClientCharges.CurrentItem;
                 DateTime dFromDate = Convert.ToDateTime(PlantDetails.SpecificCMChargesVar.dFromDate);
                 if (ValidateDPCodeDuplicateSpecificDiscountCharge(intCurrentRowHandle, SCIspecificChargesDPListSC))
                 {
@@ -222,11 +222,11 @@ namespace BelmeRa.Masters
                 {
                     // The handler is detached while the name is written back, so the write does
                     // not trigger another lookup.
-                    DgvDiscountClientChargesView.CellValueChanged -= DgvDiscountClientChargesView_CellValueChanged;
-                    DgvDisCountClientCharges.SetCellValue(DgvDiscountClientChargesView.FocusedRowHandle, GridConsts.FieldValue_CCMNAME, SCIspecificChargesDPListSC.CDPNAME);
-                    DgvDiscountClientChargesView.CellValueChanged += DgvDiscountClientChargesView_CellValueChanged;
+                    dgvDiscountClientChargesView.CellValueChanged -= DgvDiscountClientChargesView_CellValueChanged;
+                    dgvDiscountClientCharges.SetCellValue(dgvDiscountClientChargesView.FocusedRowHandle, GridConsts.FieldValue_CCMNAME, SCIspecificChargesDPListSC.CDPNAME);
+                    dgvDiscountClientChargesView.CellValueChanged += DgvDiscountClientChargesView_CellValueChanged;
                     // Moves the user straight to the charge value once the firm is accepted.
-                    DgvDiscountClientChargesView.ShowEditor(GridConsts.FieldValue_CChargeValue);
+                    dgvDiscountClientChargesView.ShowEditor(GridConsts.FieldValue_CChargeValue);
                 }
             }
             else
@@ -234,9 +234,9 @@ namespace BelmeRa.Masters
                 // For an unknown firm, the charge and name are cleared with the handler still
                 // attached, and the charge editor is reopened.
                 ShowInformation(Message.InvalidFirm);
-                DgvDisCountClientCharges.SetCellValue(DgvDiscountClientChargesView.FocusedRowHandle, "ChargeValue", null);
-                DgvDisCountClientCharges.SetCellValue(DgvDiscountClientChargesView.FocusedRowHandle, GridConsts.FieldValue_CCMNAME, null);
-                DgvDiscountClientChargesView.ShowEditor("ChargeValue");
+                dgvDiscountClientCharges.SetCellValue(dgvDiscountClientChargesView.FocusedRowHandle, "ChargeValue", null);
+                dgvDiscountClientCharges.SetCellValue(dgvDiscountClientChargesView.FocusedRowHandle, GridConsts.FieldValue_CCMNAME, null);
+                dgvDiscountClientChargesView.ShowEditor("ChargeValue");
             }
         }
 
@@ -249,8 +249,8 @@ namespace BelmeRa.Masters
             if (SCIspecificChargesCMListSC != null)
             {
                 //validate duplicate
-                int intCurrentRowHandle = DgvDiscountClientChargesView.FocusedRowHandle;
-                SpecificCMChargesSC CurrentRowCustodian = (SpecificCMChargesSC)DgvDisCountClientCharges.CurrentItem;
+                int intCurrentRowHandle = dgvDiscountClientChargesView.FocusedRowHandle;
+                SpecificCMChargesSC CurrentRowCustodian = (SpecificCMChargesSC)dgvDiscountClientCharges.CurrentItem;
                 DateTime dFromDate = Convert.ToDateTime(PlantDetails.SpecificCMChargesVar.dFromDate);
 
                 if (ValidateCMCodeDuplicateSpecificDiscountCharge(intCurrentRowHandle, SCIspecificChargesCMListSC))
@@ -260,19 +260,19 @@ namespace BelmeRa.Masters
                 {
                     // Caps ChargeValue input at PlantConsts.NumFive characters. This is set on the
                     // column only on the custodian path and stays in effect for later rows.
-                    MyControlManager.SetStringLength(DgvDisCountClientCharges.Columns["ChargeValue"], PlantConsts.NumFive);
-                    DgvDiscountClientChargesView.CellValueChanged -= DgvDiscountClientChargesView_CellValueChanged;
-                    DgvDisCountClientCharges.SetCellValue(DgvDiscountClientChargesView.FocusedRowHandle, GridConsts.FieldValue_CCMNAME, SCIspecificChargesCMListSC.CCMNAME);
-                    DgvDiscountClientChargesView.CellValueChanged += DgvDiscountClientChargesView_CellValueChanged;
-                    DgvDiscountClientChargesView.ShowEditor(GridConsts.FieldValue_CChargeValue);
+                    MyControlManager.SetStringLength(dgvDiscountClientCharges.Columns["ChargeValue"], PlantConsts.NumFive);
+                    dgvDiscountClientChargesView.CellValueChanged -= DgvDiscountClientChargesView_CellValueChanged;
+                    dgvDiscountClientCharges.SetCellValue(dgvDiscountClientChargesView.FocusedRowHandle, GridConsts.FieldValue_CCMNAME, SCIspecificChargesCMListSC.CCMNAME);
+                    dgvDiscountClientChargesView.CellValueChanged += DgvDiscountClientChargesView_CellValueChanged;
+                    dgvDiscountClientChargesView.ShowEditor(GridConsts.FieldValue_CChargeValue);
                 }
             }
             else
             {
                 ShowInformation(Message.InvalidCustodian);
-                DgvDisCountClientCharges.SetCellValue(DgvDiscountClientChargesView.FocusedRowHandle, "ChargeValue", null);
-                DgvDisCountClientCharges.SetCellValue(DgvDiscountClientChargesView.FocusedRowHandle, GridConsts.FieldValue_CCMNAME, null);
-                DgvDiscountClientChargesView.ShowEditor("ChargeValue");
+                dgvDiscountClientCharges.SetCellValue(dgvDiscountClientChargesView.FocusedRowHandle, "ChargeValue", null);
+                dgvDiscountClientCharges.SetCellValue(dgvDiscountClientChargesView.FocusedRowHandle, GridConsts.FieldValue_CCMNAME, null);
+                dgvDiscountClientChargesView.ShowEditor("ChargeValue");
             }
         }
 
@@ -290,8 +290,8 @@ namespace BelmeRa.Masters
             if (SCIClientDetails != null)
             {
                 //validate duplicate
-                int intCurrentRowHandle = DgvDiscountClientChargesView.FocusedRowHandle;
-                object CurrentRowClient = DgvDisCountClientCharges.CurrentItem;
+                int intCurrentRowHandle = dgvDiscountClientChargesView.FocusedRowHandle;
+                object CurrentRowClient = dgvDiscountClientCharges.CurrentItem;
                 DateTime dFromDate = Convert.ToDateTime(PlantDetails.SpecificCMChargesVar.dFromDate);
 
                 if (ValidateClientCodeDuplicateSpecificDiscountCharge(intCurrentRowHandle, SCIClientDetails))
@@ -299,17 +299,17 @@ namespace BelmeRa.Masters
                     return;
                 }
                 {
-                    DgvDiscountClientChargesView.CellValueChanged -= DgvDiscountClientChargesView_CellValueChanged;
-                    DgvDisCountClientCharges.SetCellValue(DgvDiscountClientChargesView.FocusedRowHandle, GridConsts.FieldValue_CCMNAME, SCIClientDetails.CCLIENTNAME);
-                    DgvDiscountClientChargesView.CellValueChanged += DgvDiscountClientChargesView_CellValueChanged;
-                    DgvDiscountClientChargesView.ShowEditor(GridConsts.FieldValue_CChargeValue);
+                    dgvDiscountClientChargesView.CellValueChanged -= DgvDiscountClientChargesView_CellValueChanged;
+                    dgvDiscountClientCharges.SetCellValue(dgvDiscountClientChargesView.FocusedRowHandle, GridConsts.FieldValue_CCMNAME, SCIClientDetails.CCLIENTNAME);
+                    dgvDiscountClientChargesView.CellValueChanged += DgvDiscountClientChargesView_CellValueChanged;
+                    dgvDiscountClientChargesView.ShowEditor(GridConsts.FieldValue_CChargeValue);
                 }
             }
             else
             {
                 ShowInformation(Message.InvalidClientBOID);
-                DgvDisCountClientCharges.SetCellValue(DgvDiscountClientChargesView.FocusedRowHandle, "ChargeValue", null);
-                DgvDisCountClientCharges.SetCellValue(DgvDiscountClientChargesView.FocusedRowHandle, GridConsts.FieldValue_CCMNAME, null);
+                dgvDiscountClientCharges.SetCellValue(dgvDiscountClientChargesView.FocusedRowHandle, "ChargeValue", null);
+                dgvDiscountClientCharges.SetCellValue(dgvDiscountClientChargesView.FocusedRowHandle, GridConsts.FieldValue_CCMNAME, null);
             }
         }
         #endregion

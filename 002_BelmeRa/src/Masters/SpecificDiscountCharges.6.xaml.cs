@@ -19,7 +19,7 @@ namespace BelmeRa.Masters
     {
         private void DgvDiscountClientChargesView_PreviewKeyPressed(object sender, PreviewKeyPressedArgs e)
         {
-            SpecificCMChargesSC sCC = (SpecificCMChargesSC)cb5ae03526dbe7f997658b290b0033a5b.CurrentItem;
+            SpecificCMChargesSC sCC = (SpecificCMChargesSC)dgvDiscountClientCharges.CurrentItem;
             if (sCC != null)
             {
                 if (e.KeyEventArgs.Key == Key.F2)
@@ -28,9 +28,9 @@ namespace BelmeRa.Masters
                     {
                         // The client list is cached by the completion handler, so only the first
                         // F2 calls the service.
-                        if (c9d5b31a208528f98ad39edc788653e72 != null)
+                        if (cClientDetailsSC != null)
                         {
-                            SearchPanel.Initialize(c9d5b31a208528f98ad39edc788653e72, "String_177365");
+                            SearchPanel.Initialize(cClientDetailsSC, "String_177365");
                             SearchPanel.ShowSearchPanel();
                             return;
                         }
@@ -42,9 +42,9 @@ namespace BelmeRa.Masters
 
                     if (sCC.CTYPE == "String_457721")
                     {
-                        if (c3e21bccab78820a99ea45a6df5d7e5bd != null)
+                        if (mSpecificChargesCMListSC != null)
                         {
-                            SearchPanel.Initialize(c3e21bccab78820a99ea45a6df5d7e5bd, "String_37825");
+                            SearchPanel.Initialize(mSpecificChargesCMListSC, "String_37825");
                             SearchPanel.ShowSearchPanel();
                             return;
                         }
@@ -58,9 +58,9 @@ namespace BelmeRa.Masters
                     {
                         // Unlike the other two cached lists, an empty list here also triggers a
                         // new request, not only null.
-                        if (c7c3bd0ffeddf2edc8420346e39aac0f1 != null && c7c3bd0ffeddf2edc8420346e39aac0f1.Count != 0)
+                        if (mSpecificChargesDPListSC != null && mSpecificChargesDPListSC.Count != 0)
                         {
-                            SearchPanel.Initialize(c7c3bd0ffeddf2edc8420346e39aac0f1, "String_297627");
+                            SearchPanel.Initialize(mSpecificChargesDPListSC, "String_297627");
                             SearchPanel.ShowSearchPanel();
                             return;
                         }
@@ -74,23 +74,23 @@ namespace BelmeRa.Masters
                     {
                         // This type only limits the column's text length and opens no search
                         // panel.
-                        MyControlManager.SetStringLength(cb5ae03526dbe7f997658b290b0033a5b.Columns["String_452791"], "String_92277");
+                        MyControlManager.SetStringLength(dgvDiscountClientCharges.Columns["String_452791"], "String_92277");
                     }
                 }
-                else if (e.KeyEventArgs.Key == Key.Return && cb5ae03526dbe7f997658b290b0033a5b.CurrentColumn.FieldName == "String_452270")
+                else if (e.KeyEventArgs.Key == Key.Return && dgvDiscountClientCharges.CurrentColumn.FieldName == "String_452270")
                 {
-                    cdbf7e07f7a082e2116a09a0bb0e1b992.ShowEditor("String_452251");
-                    cdbf7e07f7a082e2116a09a0bb0e1b992.ShowEditor("String_452270");
+                    dgvDiscountClientChargesView.ShowEditor("String_452251");
+                    dgvDiscountClientChargesView.ShowEditor("String_452270");
                     // Return in the "String_452270" column splits the period. A copy of the
                     // focused row is inserted right after it, starting one day after the entered
                     // date and ending on the "String_446790" date. For example, an entered 31
                     // March gives a new row starting 1 April.
-                    SpecificCMChargesSC specificCMChargesSC = (cdbf7e07f7a082e2116a09a0bb0e1b992.FocusedRowData.Row as SpecificCMChargesSC).CreateCopy();
+                    SpecificCMChargesSC specificCMChargesSC = (dgvDiscountClientChargesView.FocusedRowData.Row as SpecificCMChargesSC).CreateCopy();
                     // Insertion goes into the source collection, so the row handle is turned into
                     // a list index first. Handles and list indices differ when the grid is sorted
                     // or grouped.
-                    int mRowListIndex = cb5ae03526dbe7f997658b290b0033a5b.GetListIndexByRowHandle(cdbf7e07f7a082e2116a09a0bb0e1b992.FocusedRowHandle);
-                    DateTime dateTime = Convert.ToDateTime(cb5ae03526dbe7f997658b290b0033a5b.CurrentCellValue);
+                    int mRowListIndex = dgvDiscountClientCharges.GetListIndexByRowHandle(dgvDiscountClientChargesView.FocusedRowHandle);
+                    DateTime dateTime = Convert.ToDateTime(dgvDiscountClientCharges.CurrentCellValue);
                     specificCMChargesSC.dFromDate = dateTime.AddDays(1d);
                     specificCMChargesSC.dToDate = Convert.ToDateTime("String_446790");
                     CurrSpecificCMChargesSC.Insert(mRowListIndex + 1, specificCMChargesSC);
@@ -139,28 +139,28 @@ namespace BelmeRa.Masters
         {
             // Detached while dependent cells are cleared, so the SetCellValue calls below do not
             // reach the changed handler.
-            cdbf7e07f7a082e2116a09a0bb0e1b992.CellValueChanged -= DgvDiscountClientChargesView_CellValueChanged;
+            dgvDiscountClientChargesView.CellValueChanged -= DgvDiscountClientChargesView_CellValueChanged;
             // Cascading clears: a change to "String_39937" empties "String_452791" and
             // "String_458075", and a change to "String_452791" empties only "String_458075".
             if (e.Column.FieldName == "String_39937")
             {
-                cb5ae03526dbe7f997658b290b0033a5b.SetCellValue(cdbf7e07f7a082e2116a09a0bb0e1b992.FocusedRowHandle, "String_452791", null);
-                cb5ae03526dbe7f997658b290b0033a5b.SetCellValue(cdbf7e07f7a082e2116a09a0bb0e1b992.FocusedRowHandle, "String_458075", null);
+                dgvDiscountClientCharges.SetCellValue(dgvDiscountClientChargesView.FocusedRowHandle, "String_452791", null);
+                dgvDiscountClientCharges.SetCellValue(dgvDiscountClientChargesView.FocusedRowHandle, "String_458075", null);
             }
             else if (e.Column.FieldName == "String_452791")
             {
-                cb5ae03526dbe7f997658b290b0033a5b.SetCellValue(cdbf7e07f7a082e2116a09a0bb0e1b992.FocusedRowHandle, "String_458075", null);
+                dgvDiscountClientCharges.SetCellValue(dgvDiscountClientChargesView.FocusedRowHandle, "String_458075", null);
             }
 
-            cdbf7e07f7a082e2116a09a0bb0e1b992.CellValueChanged += DgvDiscountClientChargesView_CellValueChanged;
+            dgvDiscountClientChargesView.CellValueChanged += DgvDiscountClientChargesView_CellValueChanged;
         }
 
         private void DgvDiscountClientChargesView_ValidateRow(object sender, GridRowValidationEventArgs e)
         {
             if (e.Value != null)
             {
-                DateTime d = Convert.ToDateTime(cb5ae03526dbe7f997658b290b0033a5b.GetCellValue(e.RowHandle, "String_452251"));
-                if (DateTime.Compare(Convert.ToDateTime(cb5ae03526dbe7f997658b290b0033a5b.GetCellValue(e.RowHandle, "String_452270")), d) < 0)
+                DateTime d = Convert.ToDateTime(dgvDiscountClientCharges.GetCellValue(e.RowHandle, "String_452251"));
+                if (DateTime.Compare(Convert.ToDateTime(dgvDiscountClientCharges.GetCellValue(e.RowHandle, "String_452270")), d) < 0)
                 {
                     // Read by ShowingEditor so the invalid row can still be edited.
                     cea00ff9211f3b77df5a9195233ad3c4d = true;
@@ -168,8 +168,8 @@ namespace BelmeRa.Masters
                     e.ErrorContent = "String_151566";
                     // Focus is moved to the first visible column and an editor is opened, so the
                     // user corrects the row in place.
-                    cb5ae03526dbe7f997658b290b0033a5b.CurrentColumn = (ColumnBase)cdbf7e07f7a082e2116a09a0bb0e1b992.VisibleColumns[0];
-                    cdbf7e07f7a082e2116a09a0bb0e1b992.ShowEditor();
+                    dgvDiscountClientCharges.CurrentColumn = (ColumnBase)dgvDiscountClientChargesView.VisibleColumns[0];
+                    dgvDiscountClientChargesView.ShowEditor();
                 }
                 else
                 {
@@ -203,12 +203,12 @@ namespace BelmeRa.Masters
         /// </summary>
         private void DgvDiscountClientCharges_GridRowDeleted(object sender, GridRowDeletedArgs e)
         {
-            int focusedRowHandle = cdbf7e07f7a082e2116a09a0bb0e1b992.FocusedRowHandle;
+            int focusedRowHandle = dgvDiscountClientChargesView.FocusedRowHandle;
             // With one row or none there is no neighbour to adjust, so only the state is set.
             if (CurrSpecificCMChargesSC.Count > 1)
             {
-                string previousRowState = Convert.ToString(cb5ae03526dbe7f997658b290b0033a5b.GetCellDisplayTextByListIndex(focusedRowHandle - c2ec9af76ed9b2d072fd70a3bd3db5b87, "String_452285"));
-                string nextRowState = Convert.ToString(cb5ae03526dbe7f997658b290b0033a5b.GetCellDisplayTextByListIndex(focusedRowHandle + c8f457676b98f4a913cd9865166ec41e7, "String_452285"));
+                string previousRowState = Convert.ToString(dgvDiscountClientCharges.GetCellDisplayTextByListIndex(focusedRowHandle - c2ec9af76ed9b2d072fd70a3bd3db5b87, "String_452285"));
+                string nextRowState = Convert.ToString(dgvDiscountClientCharges.GetCellDisplayTextByListIndex(focusedRowHandle + c8f457676b98f4a913cd9865166ec41e7, "String_452285"));
                 if (previousRowState == Convert.ToString(RowState.I))
                 {
                     c2ec9af76ed9b2d072fd70a3bd3db5b87++;
@@ -219,61 +219,61 @@ namespace BelmeRa.Masters
                     c8f457676b98f4a913cd9865166ec41e7++;
                 }
 
-                string currentCharge = Convert.ToString(cb5ae03526dbe7f997658b290b0033a5b.GetCellValue(focusedRowHandle, "String_452791"));
-                string previousCharge = Convert.ToString(cb5ae03526dbe7f997658b290b0033a5b.GetCellValue(focusedRowHandle - c2ec9af76ed9b2d072fd70a3bd3db5b87, "String_452791"));
-                string nextCharge = Convert.ToString(cb5ae03526dbe7f997658b290b0033a5b.GetCellValue(focusedRowHandle + c8f457676b98f4a913cd9865166ec41e7, "String_452791"));
+                string currentCharge = Convert.ToString(dgvDiscountClientCharges.GetCellValue(focusedRowHandle, "String_452791"));
+                string previousCharge = Convert.ToString(dgvDiscountClientCharges.GetCellValue(focusedRowHandle - c2ec9af76ed9b2d072fd70a3bd3db5b87, "String_452791"));
+                string nextCharge = Convert.ToString(dgvDiscountClientCharges.GetCellValue(focusedRowHandle + c8f457676b98f4a913cd9865166ec41e7, "String_452791"));
                 // The previous row is checked first, so when both neighbours carry the same charge
                 // only the previous one absorbs the deleted period.
                 if (currentCharge == previousCharge)
                 {
-                    DateTime dateTime = Convert.ToDateTime(cb5ae03526dbe7f997658b290b0033a5b.GetCellValueByListIndex(focusedRowHandle, "String_452270"));
+                    DateTime dateTime = Convert.ToDateTime(dgvDiscountClientCharges.GetCellValueByListIndex(focusedRowHandle, "String_452270"));
                     // Detached while neighbour cells are rewritten, so these writes do not run the
                     // changed handler. It is attached again before leaving the branch.
-                    cdbf7e07f7a082e2116a09a0bb0e1b992.CellValueChanged -= DgvDiscountClientChargesView_CellValueChanged;
+                    dgvDiscountClientChargesView.CellValueChanged -= DgvDiscountClientChargesView_CellValueChanged;
                     // When the deleted row ended on the "String_446790" date, the previous row
                     // takes over that end date. The deleted row is marked "String_8476" and the
                     // previous one "String_9899".
                     if (dateTime == Convert.ToDateTime("String_446790"))
                     {
-                        cb5ae03526dbe7f997658b290b0033a5b.SetCellValue(focusedRowHandle - c2ec9af76ed9b2d072fd70a3bd3db5b87, "String_452270", dateTime);
-                        cb5ae03526dbe7f997658b290b0033a5b.SetCellValue(cdbf7e07f7a082e2116a09a0bb0e1b992.FocusedRowHandle, "String_452285", "String_8476");
-                        cb5ae03526dbe7f997658b290b0033a5b.SetCellValue(focusedRowHandle - c2ec9af76ed9b2d072fd70a3bd3db5b87, "String_452285", "String_9899");
+                        dgvDiscountClientCharges.SetCellValue(focusedRowHandle - c2ec9af76ed9b2d072fd70a3bd3db5b87, "String_452270", dateTime);
+                        dgvDiscountClientCharges.SetCellValue(dgvDiscountClientChargesView.FocusedRowHandle, "String_452285", "String_8476");
+                        dgvDiscountClientCharges.SetCellValue(focusedRowHandle - c2ec9af76ed9b2d072fd70a3bd3db5b87, "String_452285", "String_9899");
                     }
                     else
                     {
-                        DateTime dateTime2 = Convert.ToDateTime(cb5ae03526dbe7f997658b290b0033a5b.GetCellValueByListIndex(focusedRowHandle - c2ec9af76ed9b2d072fd70a3bd3db5b87, "String_452270"));
+                        DateTime dateTime2 = Convert.ToDateTime(dgvDiscountClientCharges.GetCellValueByListIndex(focusedRowHandle - c2ec9af76ed9b2d072fd70a3bd3db5b87, "String_452270"));
                         DateTime dateTime3 = dateTime2.AddDays(1d);
-                        cb5ae03526dbe7f997658b290b0033a5b.SetCellValue(focusedRowHandle + c2ec9af76ed9b2d072fd70a3bd3db5b87, "String_452251", dateTime3);
-                        cb5ae03526dbe7f997658b290b0033a5b.SetCellValue(cdbf7e07f7a082e2116a09a0bb0e1b992.FocusedRowHandle, "String_452285", "String_8476");
-                        cb5ae03526dbe7f997658b290b0033a5b.SetCellValue(focusedRowHandle + c2ec9af76ed9b2d072fd70a3bd3db5b87, "String_452285", "String_9899");
+                        dgvDiscountClientCharges.SetCellValue(focusedRowHandle + c2ec9af76ed9b2d072fd70a3bd3db5b87, "String_452251", dateTime3);
+                        dgvDiscountClientCharges.SetCellValue(dgvDiscountClientChargesView.FocusedRowHandle, "String_452285", "String_8476");
+                        dgvDiscountClientCharges.SetCellValue(focusedRowHandle + c2ec9af76ed9b2d072fd70a3bd3db5b87, "String_452285", "String_9899");
                     }
 
-                    cdbf7e07f7a082e2116a09a0bb0e1b992.CellValueChanged += DgvDiscountClientChargesView_CellValueChanged;
+                    dgvDiscountClientChargesView.CellValueChanged += DgvDiscountClientChargesView_CellValueChanged;
                 }
                 else if (currentCharge == nextCharge)
                 {
-                    DateTime dateTime4 = Convert.ToDateTime(cb5ae03526dbe7f997658b290b0033a5b.GetCellValueByListIndex(focusedRowHandle, "String_452251"));
+                    DateTime dateTime4 = Convert.ToDateTime(dgvDiscountClientCharges.GetCellValueByListIndex(focusedRowHandle, "String_452251"));
                     // The next row only inherits the deleted row's start when that start equals
                     // the "String_29827" date. Otherwise nothing is adjusted.
                     if (dateTime4 == Convert.ToDateTime("String_29827"))
                     {
-                        cdbf7e07f7a082e2116a09a0bb0e1b992.CellValueChanged -= DgvDiscountClientChargesView_CellValueChanged;
-                        cb5ae03526dbe7f997658b290b0033a5b.SetCellValue(focusedRowHandle + c8f457676b98f4a913cd9865166ec41e7, "String_452251", dateTime4);
-                        cb5ae03526dbe7f997658b290b0033a5b.SetCellValue(cdbf7e07f7a082e2116a09a0bb0e1b992.FocusedRowHandle, "String_452285", "String_8476");
-                        cb5ae03526dbe7f997658b290b0033a5b.SetCellValue(focusedRowHandle + c8f457676b98f4a913cd9865166ec41e7, "String_452285", "String_9899");
-                        cdbf7e07f7a082e2116a09a0bb0e1b992.CellValueChanged += DgvDiscountClientChargesView_CellValueChanged;
+                        dgvDiscountClientChargesView.CellValueChanged -= DgvDiscountClientChargesView_CellValueChanged;
+                        dgvDiscountClientCharges.SetCellValue(focusedRowHandle + c8f457676b98f4a913cd9865166ec41e7, "String_452251", dateTime4);
+                        dgvDiscountClientCharges.SetCellValue(dgvDiscountClientChargesView.FocusedRowHandle, "String_452285", "String_8476");
+                        dgvDiscountClientCharges.SetCellValue(focusedRowHandle + c8f457676b98f4a913cd9865166ec41e7, "String_452285", "String_9899");
+                        dgvDiscountClientChargesView.CellValueChanged += DgvDiscountClientChargesView_CellValueChanged;
                     }
                 }
                 else
                 {
                     // The charge differs from both neighbours, so the row is only marked
                     // "String_8476" and no dates move.
-                    cb5ae03526dbe7f997658b290b0033a5b.SetCellValue(focusedRowHandle, "String_452285", "String_8476");
+                    dgvDiscountClientCharges.SetCellValue(focusedRowHandle, "String_452285", "String_8476");
                 }
             }
             else
             {
-                cb5ae03526dbe7f997658b290b0033a5b.SetCellValue(focusedRowHandle, "String_452285", "String_8476");
+                dgvDiscountClientCharges.SetCellValue(focusedRowHandle, "String_452285", "String_8476");
             }
         }
 
@@ -291,15 +291,15 @@ namespace BelmeRa.Masters
                 return;
             }
 
-            cb5ae03526dbe7f997658b290b0033a5b.ShowLoadingPanel = false;
-            cb5ae03526dbe7f997658b290b0033a5b.IsEnabled = true;
+            dgvDiscountClientCharges.ShowLoadingPanel = false;
+            dgvDiscountClientCharges.IsEnabled = true;
             mSpecificCMCharges = Decompressor.DeSerialize<List<SpecificCMChargesSC>>(e.Result);
             // Null and empty results are treated alike: an empty grid, Save enabled and an
             // information message.
             if (mSpecificCMCharges == null || mSpecificCMCharges.Count == 0)
             {
                 StopProcess(false);
-                c0b3790dbc70f59f5abe6f7bbc194f46e.SetEnable(ButtonType.Save, true);
+                PageBaseLayer.SetEnable(ButtonType.Save, true);
                 CurrSpecificCMChargesSC = new ObservableCollection<SpecificCMChargesSC>();
                 ShowInformation("String_22228");
                 return;
@@ -321,11 +321,11 @@ namespace BelmeRa.Masters
 
             // Reached only after a successful result. On error the method returns before this,
             // leaving the transaction uncommitted.
-            c0b3790dbc70f59f5abe6f7bbc194f46e.CommitTransaction();
+            PageBaseLayer.CommitTransaction();
             if (c113bef2addca25acbc4c69a4f8ab81c4 == "String_8473")
             {
                 CurrSpecificCMChargesSC.Add(SpecificCMChargesSC);
-                CurrSpecificCMChargesSC.RemoveAt(cb5ae03526dbe7f997658b290b0033a5b.VisibleRowCount - 1);
+                CurrSpecificCMChargesSC.RemoveAt(dgvDiscountClientCharges.VisibleRowCount - 1);
             }
             else if (c113bef2addca25acbc4c69a4f8ab81c4 == "String_9899")
             {
@@ -338,10 +338,10 @@ namespace BelmeRa.Masters
 
             SetHaveChanges(false);
             // After any successful save the grid is unbound and disabled, whatever the mode.
-            cb5ae03526dbe7f997658b290b0033a5b.ItemsSource = null;
+            dgvDiscountClientCharges.ItemsSource = null;
             ShowSavedSuccessfully(e.Result);
             StopProcess(false);
-            cb5ae03526dbe7f997658b290b0033a5b.IsEnabled = false;
+            dgvDiscountClientCharges.IsEnabled = false;
         }
 
         private void _HelpersSrvClient_GetClientListCompleted(object sender, GetClientListCompletedEventArgs e)
@@ -354,18 +354,18 @@ namespace BelmeRa.Masters
             }
 
             // Stored so later F2 presses reuse this list.
-            c9d5b31a208528f98ad39edc788653e72 = Decompressor.DeSerialize<List<ClientDetailsSC>>(e.Result);
+            cClientDetailsSC = Decompressor.DeSerialize<List<ClientDetailsSC>>(e.Result);
             // A missing UserState is treated as "String_7757".
             string userState = e.UserState == null ? "String_7757" : Convert.ToString(e.UserState);
-            if (c9d5b31a208528f98ad39edc788653e72 != null)
+            if (cClientDetailsSC != null)
             {
-                if (c9d5b31a208528f98ad39edc788653e72.Count > 0)
+                if (cClientDetailsSC.Count > 0)
                 {
                     // Only requests tagged "String_51292" open the search panel. Other callers get
                     // the list applied to the current rows.
                     if (userState == "String_51292")
                     {
-                        SearchPanel.Initialize(c9d5b31a208528f98ad39edc788653e72, "String_177365");
+                        SearchPanel.Initialize(cClientDetailsSC, "String_177365");
                         SearchPanel.SetColumnVisiblity(new string[]
                         {
                             "String_30457",

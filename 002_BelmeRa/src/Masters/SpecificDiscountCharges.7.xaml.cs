@@ -26,10 +26,10 @@ namespace BelmeRa.Masters
             var userState = e.UserState == null ? string.Empty : Convert.ToString(e.UserState);
             if (userState.Contains(TransactionType.Charges_Discount_CM.ToString()))
             {
-                c3e21bccab78820a99ea45a6df5d7e5bd = Decompressor.DeSerialize<List<SpecificChargesCMListSC>>(e.Result);
+                mSpecificChargesCMListSC = Decompressor.DeSerialize<List<SpecificChargesCMListSC>>(e.Result);
                 if (userState.Contains(MethodTypeEnum.GetAllList.ToString()))
                 {
-                    SearchPanel.Initialize(c3e21bccab78820a99ea45a6df5d7e5bd, SP_CmClientCode);
+                    SearchPanel.Initialize(mSpecificChargesCMListSC, SP_CmClientCode);
                     SearchPanel.SetColumnVisiblity(new string[] { SP_CmClientCode, SP_ClientCName });
                     SearchPanel.SetColumnWidth(new int[] { 100, 250 });
                     SearchPanel.ShowSearchPanel();
@@ -41,10 +41,10 @@ namespace BelmeRa.Masters
             }
             else if (userState.Contains(TransactionType.Charges_Discount_DIS.ToString()))
             {
-                c7c3bd0ffeddf2edc8420346e39aac0f1 = Decompressor.DeSerialize<List<SpecificChargesDPListSC>>(e.Result);
+                mSpecificChargesDPListSC = Decompressor.DeSerialize<List<SpecificChargesDPListSC>>(e.Result);
                 if (userState.Contains(MethodTypeEnum.GetAllList.ToString()))
                 {
-                    SearchPanel.Initialize(c7c3bd0ffeddf2edc8420346e39aac0f1, SPDP_Bo_Id);
+                    SearchPanel.Initialize(mSpecificChargesDPListSC, SPDP_Bo_Id);
                     SearchPanel.SetColumnVisiblity(new string[] { SPDP_Bo_Id, SPDP_Client_Name });
                     SearchPanel.SetColumnWidth(new int[] { 100, 250 });
                     SearchPanel.ShowSearchPanel();
@@ -69,29 +69,29 @@ namespace BelmeRa.Masters
             this.msthelpers.GetClientListCompleted -= new EventHandler<BelmeRa.HelpersRef.GetClientListCompletedEventArgs>(_HelpersSrvClient_GetClientListCompleted);
             this.mstmaster.GetSingleCMChargeListCompleted -= new EventHandler<BelmeRa.MastersRef.GetSingleCMChargeListCompletedEventArgs>(_MasterServiceClient_GetSingleCMChargeListCompleted);
 
-            this.cdbf7e07f7a082e2116a09a0bb0e1b992.CellValueChanged -= DgvDiscountClientChargesView_CellValueChanged;
+            this.dgvDiscountClientChargesView.CellValueChanged -= DgvDiscountClientChargesView_CellValueChanged;
             this.SearchPanel.RowSearchedClicked -= SearchPanel_RowSearchedClicked;
-            this.cdbf7e07f7a082e2116a09a0bb0e1b992.PreviewKeyPressed -= DgvDiscountClientChargesView_PreviewKeyPressed;
-            this.cb5ae03526dbe7f997658b290b0033a5b.CurrentItemChanged -= DgvDisCountClientCharges_CurrentItemChanged;
-            this.cdbf7e07f7a082e2116a09a0bb0e1b992.GridRowStateChanged -= DgvDiscountClientChargesViewView_GridRowStateChanged;
-            this.cdbf7e07f7a082e2116a09a0bb0e1b992.FocusedRowChanged -= DgvDiscountClientChargesView_FocusedRowChanged;
-            this.cdbf7e07f7a082e2116a09a0bb0e1b992.ShowingEditor -= DgvDiscountClientCharges_ShowingEditor;
-            this.cdbf7e07f7a082e2116a09a0bb0e1b992.CellValueChanging -= DgvDiscountClientChargesView_CellValueChanging;
-            this.cdbf7e07f7a082e2116a09a0bb0e1b992.ValidateRow -= DgvDiscountClientChargesView_ValidateRow;
-            this.cdbf7e07f7a082e2116a09a0bb0e1b992.GridRowDeleted -= new EventHandler<GridRowDeletedArgs>(DgvDiscountClientCharges_GridRowDeleted);
+            this.dgvDiscountClientChargesView.PreviewKeyPressed -= DgvDiscountClientChargesView_PreviewKeyPressed;
+            this.dgvDiscountClientCharges.CurrentItemChanged -= DgvDisCountClientCharges_CurrentItemChanged;
+            this.dgvDiscountClientChargesView.GridRowStateChanged -= DgvDiscountClientChargesViewView_GridRowStateChanged;
+            this.dgvDiscountClientChargesView.FocusedRowChanged -= DgvDiscountClientChargesView_FocusedRowChanged;
+            this.dgvDiscountClientChargesView.ShowingEditor -= DgvDiscountClientCharges_ShowingEditor;
+            this.dgvDiscountClientChargesView.CellValueChanging -= DgvDiscountClientChargesView_CellValueChanging;
+            this.dgvDiscountClientChargesView.ValidateRow -= DgvDiscountClientChargesView_ValidateRow;
+            this.dgvDiscountClientChargesView.GridRowDeleted -= new EventHandler<GridRowDeletedArgs>(DgvDiscountClientCharges_GridRowDeleted);
 
             c945dcc5cf879be384a974d351c935958 = null;
             c7c8659aa34201d47fb75f9eacba12a00 = null;
             c4674a38222e29a337b88085a5670831c = null;
             cf4047360e4565ada5de89a33053d44f9 = null;
             c9349c325a5dbe3c6b3a6b84978643e14 = null;
-            c9d5b31a208528f98ad39edc788653e72 = null;
+            cClientDetailsSC = null;
             curCmCharges = null;
             mSpecificCMCharges = null;
             SpecificCMChargesSC = null;
             CurrSpecificCMChargesSC = null;
-            c3e21bccab78820a99ea45a6df5d7e5bd = null;
-            c7c3bd0ffeddf2edc8420346e39aac0f1 = null;
+            mSpecificChargesCMListSC = null;
+            mSpecificChargesDPListSC = null;
             caa8751042ff7b5ee5387ef310f64a105 = null;
             c2e24ff338c5633058e128aef77ab1d51 = null;
             c113bef2addca25acbc4c69a4f8ab81c4 = null;
@@ -103,7 +103,7 @@ namespace BelmeRa.Masters
         }
         public Operations GetCRUDControl()
         {
-            return c0b3790dbc70f59f5abe6f7bbc194f46e;
+            return PageBaseLayer;
         }
         public MyBackStage GetBackStageControl()
         {
@@ -111,17 +111,17 @@ namespace BelmeRa.Masters
         }
         public void IntializeCRUD()
         {
-            c0b3790dbc70f59f5abe6f7bbc194f46e.AddFunc = AddFunc;
-            c0b3790dbc70f59f5abe6f7bbc194f46e.EditFunc = EditFunc;
-            c0b3790dbc70f59f5abe6f7bbc194f46e.SaveFunc = SaveFunc;
-            c0b3790dbc70f59f5abe6f7bbc194f46e.DeleteFunc = DeleteFunc;
-            c0b3790dbc70f59f5abe6f7bbc194f46e.CancelFunc = CancelFunc;
-            c0b3790dbc70f59f5abe6f7bbc194f46e.ValidateFunc = ValidateFunc;
-            c0b3790dbc70f59f5abe6f7bbc194f46e.RefreshFunc = RefreshFunc;
+            PageBaseLayer.AddFunc = AddFunc;
+            PageBaseLayer.EditFunc = EditFunc;
+            PageBaseLayer.SaveFunc = SaveFunc;
+            PageBaseLayer.DeleteFunc = DeleteFunc;
+            PageBaseLayer.CancelFunc = CancelFunc;
+            PageBaseLayer.ValidateFunc = ValidateFunc;
+            PageBaseLayer.RefreshFunc = RefreshFunc;
         }
         public System.Windows.Controls.Control DefaultFocusableControl
         {
-            get { return cb5ae03526dbe7f997658b290b0033a5b; }
+            get { return dgvDiscountClientCharges; }
         }
         public object GetExcelParameters()
         {

@@ -60,9 +60,9 @@ namespace BelmeRa.Masters
             mstmaster.GetSingleCMChargeListCompleted += new EventHandler<BelmeRa.MastersRef.GetSingleCMChargeListCompletedEventArgs>(_MasterServiceClient_GetSingleCMChargeListCompleted);
             SearchPanel.RowSearchedClicked += new AppControls.MySearchPanel.RowSearchedClickedHandler(SearchPanel_RowSearchedClicked);
             // The grid and its add/delete buttons stay off until an add or edit turns them on.
-            MstTableViewDetails.AllowAddButton = false;
-            MstTableViewDetails.AllowDeleteButton = false;
-            grdViewTranche.IsEnabled = false;
+            dgvDiscountClientChargesView.AllowAddButton = false;
+            dgvDiscountClientChargesView.AllowDeleteButton = false;
+            dgvDiscountClientCharges.IsEnabled = false;
             GetSpecificDiscountCharges(CmCode);
         }
         private List<SpecificCMChargesSC> curCmCharges
@@ -104,11 +104,11 @@ namespace BelmeRa.Masters
             {
                 // ItemsSource must be an ObservableCollection<SpecificCMChargesSC>, or this cast
                 // throws.
-                return (ObservableCollection<SpecificCMChargesSC>)grdViewTranche.ItemsSource;
+                return (ObservableCollection<SpecificCMChargesSC>)dgvDiscountClientCharges.ItemsSource;
             }
             set
             {
-                grdViewTranche.ItemsSource = value;
+                dgvDiscountClientCharges.ItemsSource = value;
             }
         }
         private List<SpecificCMChargesSC> mSpecificCMCharges { get; set; }
@@ -118,36 +118,36 @@ namespace BelmeRa.Masters
             // The handler is detached while the new row is seeded with defaults, so the
             // SetCellValue calls below do not run the cell-change logic. It is re-attached once
             // the row is filled.
-            this.MstTableViewDetails.CellValueChanged -= new CellValueChangedEventHandler(DgvDiscountClientChargesView_CellValueChanged);
-            MstTableViewDetails.AllowAddButton = true;
+            this.dgvDiscountClientChargesView.CellValueChanged -= new CellValueChangedEventHandler(DgvDiscountClientChargesView_CellValueChanged);
+            dgvDiscountClientChargesView.AllowAddButton = true;
             ExecQuery(true);
             Rights = EntryScreenMessages.EntryScreenMessageProperty(960);
             // On an empty grid the focus and current column are set before adding the row.
             // Otherwise the new row takes the focus that AddNewRow gives it.
-            if (grdViewTranche.VisibleRowCount == 0)
+            if (dgvDiscountClientCharges.VisibleRowCount == 0)
             {
-                MstTableViewDetails.FocusedRowHandle = 0;
-                MstTableViewDetails.BeginEdit();
-                MstTableViewDetails.AddNewRow();
-                grdViewTranche.CurrentColumn = grdViewTranche.Columns[0];
+                dgvDiscountClientChargesView.FocusedRowHandle = 0;
+                dgvDiscountClientChargesView.BeginEdit();
+                dgvDiscountClientChargesView.AddNewRow();
+                dgvDiscountClientCharges.CurrentColumn = dgvDiscountClientCharges.Columns[0];
                 // A new row starts with FromDate as the current local time, ToDate as
                 // StrConstants.defDate and CMCode as Rights.
-                grdViewTranche.SetCellValue(MstTableViewDetails.FocusedRowHandle, "FromDate", Convert.ToDateTime(GetBrowserDateTime.ToLocalTime()));
-                grdViewTranche.SetCellValue(MstTableViewDetails.FocusedRowHandle, "ToDate", Convert.ToDateTime(StrConstants.defDate));
-                grdViewTranche.SetCellValue(MstTableViewDetails.FocusedRowHandle, "CMCode", Rights);
-                MstTableViewDetails.ShowEditor("FromDate");
+                dgvDiscountClientCharges.SetCellValue(dgvDiscountClientChargesView.FocusedRowHandle, "FromDate", Convert.ToDateTime(GetBrowserDateTime.ToLocalTime()));
+                dgvDiscountClientCharges.SetCellValue(dgvDiscountClientChargesView.FocusedRowHandle, "ToDate", Convert.ToDateTime(StrConstants.defDate));
+                dgvDiscountClientCharges.SetCellValue(dgvDiscountClientChargesView.FocusedRowHandle, "CMCode", Rights);
+                dgvDiscountClientChargesView.ShowEditor("FromDate");
             }
             else
             {
-                MstTableViewDetails.BeginEdit();
-                MstTableViewDetails.AddNewRow();
-                grdViewTranche.SetCellValue(MstTableViewDetails.FocusedRowHandle, "FromDate", Convert.ToDateTime(GetBrowserDateTime.ToLocalTime()));
-                grdViewTranche.SetCellValue(MstTableViewDetails.FocusedRowHandle, "ToDate", Convert.ToDateTime(StrConstants.defDate));
-                grdViewTranche.SetCellValue(MstTableViewDetails.FocusedRowHandle, "CMCode", Rights);
-                MstTableViewDetails.ShowEditor("FromDate");
+                dgvDiscountClientChargesView.BeginEdit();
+                dgvDiscountClientChargesView.AddNewRow();
+                dgvDiscountClientCharges.SetCellValue(dgvDiscountClientChargesView.FocusedRowHandle, "FromDate", Convert.ToDateTime(GetBrowserDateTime.ToLocalTime()));
+                dgvDiscountClientCharges.SetCellValue(dgvDiscountClientChargesView.FocusedRowHandle, "ToDate", Convert.ToDateTime(StrConstants.defDate));
+                dgvDiscountClientCharges.SetCellValue(dgvDiscountClientChargesView.FocusedRowHandle, "CMCode", Rights);
+                dgvDiscountClientChargesView.ShowEditor("FromDate");
             }
             // Re-attached only after defaults are set, so only later user edits reach the handler.
-            MstTableViewDetails.CellValueChanged += new CellValueChangedEventHandler(DgvDiscountClientChargesView_CellValueChanged);
+            dgvDiscountClientChargesView.CellValueChanged += new CellValueChangedEventHandler(DgvDiscountClientChargesView_CellValueChanged);
             return true;
         }
 
@@ -156,11 +156,11 @@ namespace BelmeRa.Masters
             Rights = EntryScreenMessages.EntryScreenMessageProperty(973);
             EditMode = EntryScreenMessages.EntryScreenMessageProperty(973);
             // Only these four columns are made editable. Other columns stay as loaded.
-            MstTableViewDetails.AllowEditingColumns(true, NoDelete, FromSlab_,
+            dgvDiscountClientChargesView.AllowEditingColumns(true, NoDelete, FromSlab_,
                 ToSlab_, FeesAmount);
-            MstTableViewDetails.BeginEdit();
-            MstTableViewDetails.AllowAddButton = true;
-            MstTableViewDetails.AllowDeleteButton = true;
+            dgvDiscountClientChargesView.BeginEdit();
+            dgvDiscountClientChargesView.AllowAddButton = true;
+            dgvDiscountClientChargesView.AllowDeleteButton = true;
             return true;
         }
 
@@ -176,8 +176,8 @@ namespace BelmeRa.Masters
             mstmaster.SaveSpecificDiscountCMChargeDetailsAsync(SpecificCMChargesSC, rights, Rights, FirmNo, null);
             // Add and delete are turned off as soon as the save is issued, without waiting for the
             // save to complete.
-            MstTableViewDetails.AllowAddButton = false;
-            MstTableViewDetails.AllowDeleteButton = false;
+            dgvDiscountClientChargesView.AllowAddButton = false;
+            dgvDiscountClientChargesView.AllowDeleteButton = false;
             return true;
         }
     }

@@ -1,8 +1,6 @@
 namespace BelmeRa.MastersRef {
     using System;
 
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public partial class MastersSrvClient : System.ServiceModel.ClientBase<MastersSrv>, MastersSrv {
         
         public event System.EventHandler<SaveClientISINFreezeUnFreezeVerifyUnverifyCompletedEventArgs> SaveClientISINFreezeUnFreezeVerifyUnverifyCompleted;

@@ -5,25 +5,6 @@ namespace BelmeRa.MastersRef {
     
     public partial class MastersSrvClient : System.ServiceModel.ClientBase<BelmeRa.MastersRef.MastersSrv>, BelmeRa.MastersRef.MastersSrv {
         
-        public MastersSrvClient() {
-        }
-        
-        public MastersSrvClient(string endpointConfigurationName) : 
-                base(endpointConfigurationName) {
-        }
-        
-        public MastersSrvClient(string endpointConfigurationName, string remoteAddress) : 
-                base(endpointConfigurationName, remoteAddress) {
-        }
-        
-        public MastersSrvClient(string endpointConfigurationName, System.ServiceModel.EndpointAddress remoteAddress) : 
-                base(endpointConfigurationName, remoteAddress) {
-        }
-        
-        public MastersSrvClient(System.ServiceModel.Channels.Binding binding, System.ServiceModel.EndpointAddress remoteAddress) : 
-                base(binding, remoteAddress) {
-        }
-        
         public string SaveInstructionPaymentMode(BelmeRa.Model.Masters.InstructionPaymentModeSC vInstructionPaymentModeSC) {
             return base.Channel.SaveInstructionPaymentMode(vInstructionPaymentModeSC);
         }

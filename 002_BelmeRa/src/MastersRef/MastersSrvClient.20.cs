@@ -8,51 +8,6 @@ namespace BelmeRa.MastersRef {
     public partial class MastersSrvClient : System.ServiceModel.ClientBase<BelmeRa.MastersRef.MastersSrv>, BelmeRa.MastersRef.MastersSrv {
         
         /// <summary>
-        /// Every method here follows one pattern. It hands a lambda to
-        /// c1cef1906bd87539de0d4324aeca6a874.Task and returns void, so the caller gets no value
-        /// back and has to read the result from the completion event named in that lambda. When
-        /// adding a method, copy the pattern whole: the channel call first, then the event with its
-        /// own name string.
-        /// </summary>
-        public void GetNextBookNoAsync(int vFirmNumber, string vGetOnlot, string vFileType, string vLot, BelmeRa.Model.WindowType vWindowType, object userState = null) {
-			c1cef1906bd87539de0d4324aeca6a874.Task(()=> { 
-				// The event is raised only after this channel call returns. If the call throws,
-				// the lambda stops here and the line below is not reached.
-				var results = Channel.GetNextBookNo(vFirmNumber, vGetOnlot, vFileType, vLot, vWindowType);
-				// Error is always null and Cancelled always false in these args. userState comes
-				// back as the UserState of the args, so a caller with several calls of the same
-				// kind in flight can tell the results apart. The event name is a string literal,
-				// so the compiler does not check it when the event is renamed.
-				InvokeAsyncCompletedEvent(new System.ComponentModel.AsyncCompletedEventArgs(null, false, userState), "GetNextBookNoCompleted", results);
-            });
-        }
-
-        /// <summary>
-        /// vFileType is an int here but a string in GetNextBookNoAsync above. Each value is passed
-        /// to the channel as given, with no conversion on this side.
-        /// </summary>
-        public void GetNextBookNoDetailsAsync(int vFirmNumber, long vFrombookNo, int vFileType, string vIssueType, object userState = null) {
-			c1cef1906bd87539de0d4324aeca6a874.Task(()=> { 
-				var results = Channel.GetNextBookNoDetails(vFirmNumber, vFrombookNo, vFileType, vIssueType);
-				InvokeAsyncCompletedEvent(new System.ComponentModel.AsyncCompletedEventArgs(null, false, userState), "GetNextBookNoDetailsCompleted", results);
-            });
-        }
-
-        public void GetClientFeeDetailsAsync(int vFirmNumber, string vFeeCode, object userState = null) {
-			c1cef1906bd87539de0d4324aeca6a874.Task(()=> { 
-				var results = Channel.GetClientFeeDetails(vFirmNumber, vFeeCode);
-				InvokeAsyncCompletedEvent(new System.ComponentModel.AsyncCompletedEventArgs(null, false, userState), "GetClientFeeDetailsCompleted", results);
-            });
-        }
-
-        public void GetAllClientDetAsync(int pnFirmnumber, object userState = null) {
-			c1cef1906bd87539de0d4324aeca6a874.Task(()=> { 
-				var results = Channel.GetAllClientDet(pnFirmnumber);
-				InvokeAsyncCompletedEvent(new System.ComponentModel.AsyncCompletedEventArgs(null, false, userState), "GetAllClientDetCompleted", results);
-            });
-        }
-        
-        /// <summary>
         /// Both query strings go to the service unchanged. Nothing here checks them for null or
         /// empty.
         /// </summary>

@@ -97,12 +97,6 @@ namespace BelmeRa.MastersRef {
             });
         }
         
-        public void SaveUpdateDeleteCourierPODAndDocumentTypeAsync(BelmeRa.Model.Masters.CourierPODStatusAndDocumentTypeSC vCourierPODStatusAndDocumentTypeSC, object userState = null) {
-            Extensions.Task(c1cef1906bd87539de0d4324aeca6a874, () => {
-                base.Channel.SaveUpdateDeleteCourierPODAndDocumentType(vCourierPODStatusAndDocumentTypeSC);
-            });
-        }
-        
         /// <summary>
         /// Both dates are strings and are sent as given. Nothing here parses them or checks that
         /// dFromDate is not after dToDate.
@@ -135,31 +129,9 @@ namespace BelmeRa.MastersRef {
             });
         }
         
-        /// <summary>
-        /// This takes no firm number, unlike GetMarketTypeAsync and GetCountryMasaterAsync. The
-        /// request carries nothing that scopes it to a firm.
-        /// </summary>
-        public void GetCMIDDetailsAsync(object userState = null) {
-            Extensions.Task(c1cef1906bd87539de0d4324aeca6a874, () => {
-                base.Channel.GetCMIDDetails();
-            });
-        }
-        
-        public void SaveCMIDDetailsAsync(BelmeRa.Model.Masters.CMAccountMasterSC vCMAccountMasterSC, string vIUACT, object userState = null) {
-            Extensions.Task(c1cef1906bd87539de0d4324aeca6a874, () => {
-                base.Channel.SaveCMIDDetails(vCMAccountMasterSC, vIUACT);
-            });
-        }
-        
         public void GetBSDAChargesDetailsAsync(int vNFIRMNUMBER, string vFeesCode, string vIUACT, object userState = null) {
             Extensions.Task(c1cef1906bd87539de0d4324aeca6a874, () => {
                 base.Channel.GetBSDAChargesDetails(vNFIRMNUMBER, vFeesCode, vIUACT);
-            });
-        }
-        
-        public void SaveBSDAChargesDetailsAsync(BelmeRa.Model.Masters.BSDAChargesSC vBSDAChargesSC, object userState = null) {
-            Extensions.Task(c1cef1906bd87539de0d4324aeca6a874, () => {
-                base.Channel.SaveBSDAChargesDetails(vBSDAChargesSC);
             });
         }
         
@@ -288,24 +260,6 @@ namespace BelmeRa.MastersRef {
         public void GetProductMasterDetailsAsync(object userState = null) {
             Extensions.Task(c1cef1906bd87539de0d4324aeca6a874, () => {
                 base.Channel.GetProductMasterDetails();
-            });
-        }
-        
-        public void SaveProductMasterDetailsAsync(BelmeRa.Model.Masters.ProductMasterSC vProductMasterSC, object userState = null) {
-            Extensions.Task(c1cef1906bd87539de0d4324aeca6a874, () => {
-                base.Channel.SaveProductMasterDetails(vProductMasterSC);
-            });
-        }
-        
-        public void GetStatusMasterDetailsAsync(object userState = null) {
-            Extensions.Task(c1cef1906bd87539de0d4324aeca6a874, () => {
-                base.Channel.GetStatusMasterDetails();
-            });
-        }
-        
-        public void SaveStatusMasterDetailsAsync(BelmeRa.Model.Masters.StatusMasterSC vStatusMasterSC, object userState = null) {
-            Extensions.Task(c1cef1906bd87539de0d4324aeca6a874, () => {
-                base.Channel.SaveStatusMasterDetails(vStatusMasterSC);
             });
         }
     }

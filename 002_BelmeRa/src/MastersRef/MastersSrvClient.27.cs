@@ -14,7 +14,7 @@ namespace BelmeRa.MastersRef
         /// the caller returns at once. The outcome comes back only through the matching
         /// ...Completed event, never as a return value or a thrown exception.
         /// </summary>
-        public void GetAccountSubGroupAsync(object userState)
+        public void GetAccountSubGroupAsync(object userState = null)
         {
             System.Threading.Tasks.Task.Run(() =>
             {
@@ -71,7 +71,7 @@ namespace BelmeRa.MastersRef
             });
         }
 
-        public void SaveAccountSubGroupAsync(BelmeRa.Model.Masters.SubGroupSC AcBatchMap, string LoginID, object userState)
+        public void SaveAccountSubGroupAsync(BelmeRa.Model.Masters.SubGroupSC AcBatchMap, string LoginID, object userState = null)
         {
             System.Threading.Tasks.Task.Run(() =>
             {
@@ -107,14 +107,7 @@ namespace BelmeRa.MastersRef
             });
         }
 
-        public void SaveLabelIdentifierDetailsAsync(int vFirmnumber, string vICIMPORTFILENAME, object userState = null)
-        {
-            // The work is handed to RunSaveLabelIdentifierDetails through Extensions.Task.
-            // userState defaults to null, so callers may omit it.
-            Extensions.Task(c1cef1906bd87539de0d4324aeca6a874, () => RunSaveLabelIdentifierDetails(vFirmnumber, vICIMPORTFILENAME, userState));
-        }
-
-        public void GetIssueSlipDetailsAsync(int vFirmnumber, long vDPLTransPrefix, long vDPLTransFromNumber, string vSTACERTUSERID, object userState)
+        public void GetIssueSlipDetailsAsync(int vFirmnumber, long vDPLTransPrefix, long vDPLTransFromNumber, string vSTACERTUSERID, object userState = null)
         {
             System.Threading.Tasks.Task.Run(() =>
             {
@@ -156,12 +149,7 @@ namespace BelmeRa.MastersRef
             });
         }
 
-        public void GetDISClientDetailsGalvetroAsync(BelmeRa.Model.Masters.PrintAutoDISClientParamSC mPrintAutoDISClientParamSC, object userState = null)
-        {
-            Extensions.Task(c1cef1906bd87539de0d4324aeca6a874, () => RunGetDISClientDetailsGalvetro(mPrintAutoDISClientParamSC, userState));
-        }
-
-        public void GetDistintClientInstructionBookAsync(BelmeRa.Model.Masters.IssueInstructionBookParam mIssueInstructionBookParam, object userState)
+        public void GetDistintClientInstructionBookAsync(BelmeRa.Model.Masters.IssueInstructionBookParam mIssueInstructionBookParam, object userState = null)
         {
             System.Threading.Tasks.Task.Run(() =>
             {
@@ -191,12 +179,7 @@ namespace BelmeRa.MastersRef
             });
         }
 
-        public void ExportDisBookGalvetroAsync(BelmeRa.Model.Masters.PrintAutoDISClientParamSC vPrintAutoDISClientParamSC, object userState = null)
-        {
-            Extensions.Task(c1cef1906bd87539de0d4324aeca6a874, () => RunExportDisBookGalvetro(vPrintAutoDISClientParamSC, userState));
-        }
-
-        public void GetNextBookNoAsync(int vfirmnumber, string vDPLTransPrefix, string vDPLTransFromNumber, string loginID, BelmeRa.Model.WindowType frmactname, object userState)
+        public void GetNextBookNoAsync(int vfirmnumber, string vDPLTransPrefix, string vDPLTransFromNumber, string loginID, BelmeRa.Model.WindowType frmactname, object userState = null)
         {
             System.Threading.Tasks.Task.Run(() =>
             {
@@ -235,7 +218,7 @@ namespace BelmeRa.MastersRef
             });
         }
 
-        public void GetNextBookNoDetailsAsync(int vfirmnumber, long vDPLTransFromNumber, int frmactname, string loginID, object userState)
+        public void GetNextBookNoDetailsAsync(int vfirmnumber, long vDPLTransFromNumber, int frmactname, string loginID, object userState = null)
         {
             System.Threading.Tasks.Task.Run(() =>
             {
@@ -272,7 +255,7 @@ namespace BelmeRa.MastersRef
             });
         }
 
-        public void GetClientFeeDetailsAsync(int vfirmnumber, string loginID, object userState)
+        public void GetClientFeeDetailsAsync(int vfirmnumber, string loginID, object userState = null)
         {
             System.Threading.Tasks.Task.Run(() =>
             {
@@ -309,7 +292,7 @@ namespace BelmeRa.MastersRef
             });
         }
 
-        public void GetAllClientDetAsync(int vFirmnumber, object userState)
+        public void GetAllClientDetAsync(int vFirmnumber, object userState = null)
         {
             System.Threading.Tasks.Task.Run(() =>
             {

@@ -4,7 +4,7 @@ namespace BelmeRa.MastersRef {
         /// Fetches cheque-book issue details for a branch. refNo and clientRecId may be null and go
         /// unchanged to whichever backend is chosen.
         /// </summary>
-        public void GetChqBookIssuedToAsync(int branchId, System.Nullable<long> refNo, System.Nullable<long> clientRecId, object userState) {
+        public void GetChqBookIssuedToAsync(int branchId, System.Nullable<long> refNo, System.Nullable<long> clientRecId, object userState = null) {
             // The callback is created on first use and kept for later calls.
             if ((this.GetChqBookIssuedToOperationCompleted == null))
             {
@@ -65,7 +65,7 @@ namespace BelmeRa.MastersRef {
         /// directly and other logins call the remote service. The outcome is raised on the UI
         /// thread through GetInstructionBookDetailsCompleted.
         /// </summary>
-        public void GetInstructionBookDetailsAsync(BelmeRa.Model.Masters.IssueInstructionBookParam insBkPara, BelmeRa.Model.WindowType callingWindow, object userState) {
+        public void GetInstructionBookDetailsAsync(BelmeRa.Model.Masters.IssueInstructionBookParam insBkPara, BelmeRa.Model.WindowType callingWindow, object userState = null) {
             if ((this.GetInstructionBookDetailsOperationCompleted == null))
             {
                 this.GetInstructionBookDetailsOperationCompleted = new System.Threading.SendOrPostCallback(this.OnGetInstructionBookDetailsOperationCompleted);
@@ -105,7 +105,7 @@ namespace BelmeRa.MastersRef {
         /// Same pattern. totalSlips, slipType and the calling window go unchanged to either
         /// backend, and the response comes through GetUnusedSlipCompleted.
         /// </summary>
-        public void GetUnusedSlipAsync(int branchId, long seriescode, long statuscode, int totalSlips, string slipType, BelmeRa.Model.WindowType callingWindow, object userState) {
+        public void GetUnusedSlipAsync(int branchId, long seriescode, long statuscode, int totalSlips, string slipType, BelmeRa.Model.WindowType callingWindow, object userState = null) {
             if ((this.GetUnusedSlipOperationCompleted == null))
             {
                 this.GetUnusedSlipOperationCompleted = new System.Threading.SendOrPostCallback(this.OnGetUnusedSlipOperationCompleted);
@@ -145,7 +145,7 @@ namespace BelmeRa.MastersRef {
         /// Same pattern, using SlipInfoBLL. Unlike the other slip calls, callingWindow is a string
         /// here and is passed on as it is.
         /// </summary>
-        public void GetSlipInfoByNoAsync(int branchId, long recId, string slipNo, string slipType, string callingWindow, object userState) {
+        public void GetSlipInfoByNoAsync(int branchId, long recId, string slipNo, string slipType, string callingWindow, object userState = null) {
             if ((this.GetSlipInfoByNoOperationCompleted == null))
             {
                 this.GetSlipInfoByNoOperationCompleted = new System.Threading.SendOrPostCallback(this.OnGetSlipInfoByNoOperationCompleted);
@@ -185,7 +185,7 @@ namespace BelmeRa.MastersRef {
         /// Same pattern, using IssueInstructionBookBLL. The outcome is raised through
         /// GetClientRecordCompleted.
         /// </summary>
-        public void GetClientRecordAsync(BelmeRa.Model.Masters.IssueInstructionBookParam insBkPara, object userState) {
+        public void GetClientRecordAsync(BelmeRa.Model.Masters.IssueInstructionBookParam insBkPara, object userState = null) {
             if ((this.GetClientRecordOperationCompleted == null))
             {
                 this.GetClientRecordOperationCompleted = new System.Threading.SendOrPostCallback(this.OnGetClientRecordOperationCompleted);
@@ -225,7 +225,7 @@ namespace BelmeRa.MastersRef {
         /// Same pattern and the same parameter object as GetClientRecordAsync. Only the business
         /// call differs, and the outcome comes through GetBranchRecordCompleted.
         /// </summary>
-        public void GetBranchRecordAsync(BelmeRa.Model.Masters.IssueInstructionBookParam insBkPara, object userState) {
+        public void GetBranchRecordAsync(BelmeRa.Model.Masters.IssueInstructionBookParam insBkPara, object userState = null) {
             if ((this.GetBranchRecordOperationCompleted == null))
             {
                 this.GetBranchRecordOperationCompleted = new System.Threading.SendOrPostCallback(this.OnGetBranchRecordOperationCompleted);
@@ -265,7 +265,7 @@ namespace BelmeRa.MastersRef {
         /// Same pattern and the same parameter object as GetClientRecordAsync. The outcome comes
         /// through GetPOARecordCompleted.
         /// </summary>
-        public void GetPOARecordAsync(BelmeRa.Model.Masters.IssueInstructionBookParam insBkPara, object userState) {
+        public void GetPOARecordAsync(BelmeRa.Model.Masters.IssueInstructionBookParam insBkPara, object userState = null) {
             if ((this.GetPOARecordOperationCompleted == null))
             {
                 this.GetPOARecordOperationCompleted = new System.Threading.SendOrPostCallback(this.OnGetPOARecordOperationCompleted);
@@ -305,7 +305,7 @@ namespace BelmeRa.MastersRef {
         /// Same pattern. branchId and tempId go unchanged to either backend, and the outcome comes
         /// through GetBranchToClientCompleted.
         /// </summary>
-        public void GetBranchToClientAsync(int branchId, string tempId, object userState) {
+        public void GetBranchToClientAsync(int branchId, string tempId, object userState = null) {
             if ((this.GetBranchToClientOperationCompleted == null))
             {
                 this.GetBranchToClientOperationCompleted = new System.Threading.SendOrPostCallback(this.OnGetBranchToClientOperationCompleted);
@@ -345,7 +345,7 @@ namespace BelmeRa.MastersRef {
         /// Same pattern, using ClientBLL. The outcome is raised through
         /// CheckInternalRefNoCompleted.
         /// </summary>
-        public void CheckInternalRefNoAsync(int branchId, string internalRefNo, object userState) {
+        public void CheckInternalRefNoAsync(int branchId, string internalRefNo, object userState = null) {
             if ((this.CheckInternalRefNoOperationCompleted == null))
             {
                 this.CheckInternalRefNoOperationCompleted = new System.Threading.SendOrPostCallback(this.OnCheckInternalRefNoOperationCompleted);

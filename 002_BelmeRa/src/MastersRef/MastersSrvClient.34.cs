@@ -6,12 +6,10 @@ namespace BelmeRa.MastersRef {
     using BelmeRa.UserConfig.BLL;
     
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [DebuggerStepThroughAttribute()]
     public partial class MastersSrvClient : System.ServiceModel.ClientBase<BelmeRa.MastersRef.MastersSrv>, BelmeRa.MastersRef.MastersSrv {
         public void GetFamilyDetailsAsync(
                     int OrgId, 
-                    object userState) {
+                    object userState = null) {
             new System.Threading.Tasks.TaskFactory().StartNew(() =>
             {
                 BelmeRa.Model.ServiceResponse retValue = null;
@@ -56,7 +54,7 @@ namespace BelmeRa.MastersRef {
         public void SaveFamilyMasterDetailsAsync(
                     BelmeRa.Model.Masters.FamilyMasterSC familyMasterSC, 
                     string ClientDate, 
-                    object userState) {
+                    object userState = null) {
             new System.Threading.Tasks.TaskFactory().StartNew(() =>
             {
                 string retValue = null;
@@ -98,7 +96,7 @@ namespace BelmeRa.MastersRef {
 
         public void GetZoneDetailsAsync(
             int OrgId, 
-            object userState) {
+            object userState = null) {
             new System.Threading.Tasks.TaskFactory().StartNew(() =>
             {
                 BelmeRa.Model.ServiceResponse retValue = null;
@@ -141,7 +139,7 @@ namespace BelmeRa.MastersRef {
         public void SaveZoneDetailsAsync(
                     BelmeRa.Model.Masters.ZoneMasterSC zoneMasterSC, 
                     string ClientDate, 
-                    object userState) {
+                    object userState = null) {
             new System.Threading.Tasks.TaskFactory().StartNew(() =>
             {
                 string retValue = null;
@@ -183,7 +181,7 @@ namespace BelmeRa.MastersRef {
 
         public void GetRegionDetailsAsync(
                     int OrgId, 
-                    object userState) {
+                    object userState = null) {
             new System.Threading.Tasks.TaskFactory().StartNew(() =>
             {
                 BelmeRa.Model.ServiceResponse retValue = null;
@@ -226,7 +224,7 @@ namespace BelmeRa.MastersRef {
         public void SaveRegionDetailsAsync(
                     BelmeRa.Model.Masters.RegionMasterSC regionMasterSC, 
                     string ClientDate, 
-                    object userState) {
+                    object userState = null) {
             new System.Threading.Tasks.TaskFactory().StartNew(() =>
             {
                 string retValue = null;
@@ -268,7 +266,7 @@ namespace BelmeRa.MastersRef {
 
         public void GetStopSlipAsync(
                     BelmeRa.Model.Masters.StopSlipParamSC stopSlipParamSC, 
-                    object userState) {
+                    object userState = null) {
             new System.Threading.Tasks.TaskFactory().StartNew(() =>
             {
                 BelmeRa.Model.ServiceResponse retValue = null;
@@ -313,7 +311,7 @@ namespace BelmeRa.MastersRef {
         public void GetAllStoppedSlipAsync(
                     int OrgId, 
                     BelmeRa.Model.WindowType ApplicaitonType, 
-                    object userState) {
+                    object userState = null) {
             new System.Threading.Tasks.TaskFactory().StartNew(() =>
             {
                 BelmeRa.Model.ServiceResponse retValue = null;
@@ -358,7 +356,7 @@ namespace BelmeRa.MastersRef {
                     int OrgId, 
                     int Branch_ID, 
                     BelmeRa.Model.WindowType ApplicaitonType, 
-                    object userState) {
+                    object userState = null) {
             new System.Threading.Tasks.TaskFactory().StartNew(() =>
             {
                 BelmeRa.Model.ServiceResponse retValue = null;

@@ -9,7 +9,7 @@ namespace BelmeRa.MastersRef {
         }
 
         /// <remarks/>
-        public void GetBoVerifyUnverifyAsync(int branchId, string pfxPass, BelmeRa.Model.WindowType windowType, object userState) {
+        public void GetBoVerifyUnverifyAsync(int branchId, string pfxPass, BelmeRa.Model.WindowType windowType, object userState = null) {
             // The request count is raised here, on the calling thread and before any work is
             // queued, so the call is counted even when the lookup later throws.
             Session.SessionManager.IncrementReqCount();
@@ -60,7 +60,7 @@ namespace BelmeRa.MastersRef {
         }
 
         /// <remarks/>
-        public void SaveBoVerifyUnverifyAsync(int branchId, BelmeRa.Model.WindowType windowType, string BoData, object userState) {
+        public void SaveBoVerifyUnverifyAsync(int branchId, BelmeRa.Model.WindowType windowType, string BoData, object userState = null) {
             Session.SessionManager.IncrementReqCount();
             System.Threading.Tasks.Task.Run(new System.Action(delegate () {
                 // This starts as null, so a failed save reports a null result. The holiday and
@@ -95,7 +95,7 @@ namespace BelmeRa.MastersRef {
         }
 
         /// <remarks/>
-        public void GetCDSLSignAsync(int branchId, string fileName, string path, object userState) {
+        public void GetCDSLSignAsync(int branchId, string fileName, string path, object userState = null) {
             Session.SessionManager.IncrementReqCount();
             System.Threading.Tasks.Task.Run(new System.Action(delegate () {
                 BelmeRa.Model.ServiceResponse retValue = null;
@@ -130,7 +130,7 @@ namespace BelmeRa.MastersRef {
         }
 
         /// <remarks/>
-        public void GetHolidayDetailsAsync(int Year, string holidayName, string Dates, object userState) {
+        public void GetHolidayDetailsAsync(int Year, string holidayName, string Dates, object userState = null) {
             Session.SessionManager.IncrementReqCount();
             System.Threading.Tasks.Task.Run(new System.Action(delegate () {
                 BelmeRa.Model.ServiceResponse retValue = null;
@@ -172,7 +172,7 @@ namespace BelmeRa.MastersRef {
         }
 
         /// <remarks/>
-        public void saveHolidayDetailsAsync(string actionMode, BelmeRa.Model.Masters.HolidayMasterSC holidayMasterSC, object userState) {
+        public void saveHolidayDetailsAsync(string actionMode, BelmeRa.Model.Masters.HolidayMasterSC holidayMasterSC, object userState = null) {
             Session.SessionManager.IncrementReqCount();
             System.Threading.Tasks.Task.Run(new System.Action(delegate () {
                 // This starts empty, so a failed save reports an empty string rather than null.
@@ -207,7 +207,7 @@ namespace BelmeRa.MastersRef {
         }
 
         /// <remarks/>
-        public void GetRemissiersAsync(int offSet, string filter, object userState) {
+        public void GetRemissiersAsync(int offSet, string filter, object userState = null) {
             Session.SessionManager.IncrementReqCount();
             System.Threading.Tasks.Task.Run(new System.Action(delegate () {
                 BelmeRa.Model.ServiceResponse retValue = null;
@@ -243,7 +243,7 @@ namespace BelmeRa.MastersRef {
         }
 
         /// <remarks/>
-        public void SaveRemissiersAsync(string actionMode, BelmeRa.Model.Masters.RemissierMasterSC remissierMasterSC, object userState) {
+        public void SaveRemissiersAsync(string actionMode, BelmeRa.Model.Masters.RemissierMasterSC remissierMasterSC, object userState = null) {
             Session.SessionManager.IncrementReqCount();
             System.Threading.Tasks.Task.Run(new System.Action(delegate () {
                 // This starts empty, so a failed save reports an empty string rather than null.
@@ -278,7 +278,7 @@ namespace BelmeRa.MastersRef {
         }
 
         /// <remarks/>
-        public void GetViewDetailsAsync(BelmeRa.Model.ViewType viewType, object userState) {
+        public void GetViewDetailsAsync(BelmeRa.Model.ViewType viewType, object userState = null) {
             Session.SessionManager.IncrementReqCount();
             System.Threading.Tasks.Task.Run(new System.Action(delegate () {
                 BelmeRa.Model.ServiceResponse retValue = null;

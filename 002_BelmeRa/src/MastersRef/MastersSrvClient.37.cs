@@ -14,7 +14,7 @@ namespace BelmeRa.MastersRef {
         /// any order, so callers tell them apart by userState. This method always uses the remote
         /// service, even for a local login.
         /// </summary>
-        public void GetRTADetailsAsync(int year, object userState) {
+        public void GetRTADetailsAsync(int year, object userState = null) {
             Task.Run(() =>
             {
                 // An exception is not rethrown. It reaches the caller only as the error argument
@@ -52,7 +52,7 @@ namespace BelmeRa.MastersRef {
             });
         }
 
-        public void GetISINDetailsAsync(string isin, int year, object userState)
+        public void GetISINDetailsAsync(string isin, int year, object userState = null)
         {
             Task.Run(() =>
             {
@@ -97,7 +97,7 @@ namespace BelmeRa.MastersRef {
             });
         }
 
-        public void GetClosingRatesAsync(string idtFrom, string idtTo, string rType, int workDate, object userState)
+        public void GetClosingRatesAsync(string idtFrom, string idtTo, string rType, int workDate, object userState = null)
         {
             Task.Run(() =>
             {
@@ -137,7 +137,7 @@ namespace BelmeRa.MastersRef {
         }
 
 
-        public void SaveClosingRatesAsync(BelmeRa.Model.Masters.View.ClosingParam clParams, string userLogin, BelmeRa.Model.Masters.View.ClosingRatesSC closingRates, object userState)
+        public void SaveClosingRatesAsync(BelmeRa.Model.Masters.View.ClosingParam clParams, string userLogin, BelmeRa.Model.Masters.View.ClosingRatesSC closingRates, object userState = null)
         {
             Task.Run(() =>
             {
@@ -178,7 +178,7 @@ namespace BelmeRa.MastersRef {
 
 
 
-        public void GetMasterISINDetailsAsync(int year, string isin, object userState)
+        public void GetMasterISINDetailsAsync(int year, string isin, object userState = null)
         {
             Task.Run(() =>
             {
@@ -221,7 +221,7 @@ namespace BelmeRa.MastersRef {
             });
         }
 
-        public void GetClosingRatesNewAsync(string idtFrom, string idtTo, object userState)
+        public void GetClosingRatesNewAsync(string idtFrom, string idtTo, object userState = null)
         {
             Task.Run(() =>
             {
@@ -260,7 +260,7 @@ namespace BelmeRa.MastersRef {
             });
         }
 
-        public void SaveClosingRatesNewAsync(BelmeRa.Model.Masters.View.ClosingParam clParams, string userLogin, BelmeRa.Model.Masters.View.ClosingRatesSC closingRates, object userState)
+        public void SaveClosingRatesNewAsync(BelmeRa.Model.Masters.View.ClosingParam clParams, string userLogin, BelmeRa.Model.Masters.View.ClosingRatesSC closingRates, object userState = null)
         {
             Task.Run(() =>
             {
@@ -298,7 +298,7 @@ namespace BelmeRa.MastersRef {
             });
         }
 
-        public void GetRemissierChargesAsync(int year, string bType, object userState)
+        public void GetRemissierChargesAsync(int year, string bType, object userState = null)
         {
             Task.Run(() =>
             {
@@ -337,7 +337,7 @@ namespace BelmeRa.MastersRef {
             });
         }
 
-        public void SaveRemissierChargesAsync(BelmeRa.Model.Masters.RemiClosingParam closingRates, string userLogin, object userState)
+        public void SaveRemissierChargesAsync(BelmeRa.Model.Masters.RemiClosingParam closingRates, string userLogin, object userState = null)
         {
             Task.Run(() =>
             {

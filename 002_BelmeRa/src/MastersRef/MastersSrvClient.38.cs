@@ -9,7 +9,7 @@ namespace BelmeRa.MastersRef {
         /// foreground thread by default, so a pending call keeps the process alive until it
         /// returns.
         /// </summary>
-        public void GetNSDLDPMasterAsync(object userState) {
+        public void GetNSDLDPMasterAsync(object userState = null) {
             
             #region System.Threading.ThreadStart
             new System.Threading.Thread(delegate() {
@@ -61,7 +61,7 @@ namespace BelmeRa.MastersRef {
         /// <summary>
         /// Same flow as GetNSDLDPMasterAsync. Here both paths take credential before toBeSaved.
         /// </summary>
-        public void SaveNSDLDPMasterAsync(string credential, BelmeRa.Model.Masters.NSDLDPMasterSC toBeSaved, object userState) {
+        public void SaveNSDLDPMasterAsync(string credential, BelmeRa.Model.Masters.NSDLDPMasterSC toBeSaved, object userState = null) {
             
             #region System.Threading.ThreadStart
             new System.Threading.Thread(delegate() {
@@ -103,7 +103,7 @@ namespace BelmeRa.MastersRef {
         /// <summary>
         /// Same flow as GetNSDLDPMasterAsync, with id passed unchanged to both paths.
         /// </summary>
-        public void GetChequebookMasterAsync(int id, object userState) {
+        public void GetChequebookMasterAsync(int id, object userState = null) {
             
             #region System.Threading.ThreadStart
             new System.Threading.Thread(delegate() {
@@ -187,7 +187,7 @@ namespace BelmeRa.MastersRef {
         /// <summary>
         /// Same flow as GetNSDLDPMasterAsync, with id passed unchanged to both paths.
         /// </summary>
-        public void GetPledgePreferenceMasterAsync(int id, object userState) {
+        public void GetPledgePreferenceMasterAsync(int id, object userState = null) {
             
             #region System.Threading.ThreadStart
             new System.Threading.Thread(delegate() {
@@ -271,7 +271,7 @@ namespace BelmeRa.MastersRef {
         /// <summary>
         /// Same flow as GetNSDLDPMasterAsync, with id passed unchanged to both paths.
         /// </summary>
-        public void GetExcludeISINBillingAsync(int id, object userState) {
+        public void GetExcludeISINBillingAsync(int id, object userState = null) {
             
             #region System.Threading.ThreadStart
             new System.Threading.Thread(delegate() {
@@ -356,7 +356,7 @@ namespace BelmeRa.MastersRef {
         /// Same flow as GetNSDLDPMasterAsync. Both id and productCode go unchanged to whichever
         /// path runs, in the same order on each.
         /// </summary>
-        public void GetPromotersStockAsync(int id, string productCode, object userState) {
+        public void GetPromotersStockAsync(int id, string productCode, object userState = null) {
             
             #region System.Threading.ThreadStart
             new System.Threading.Thread(delegate() {

@@ -9,7 +9,7 @@ namespace BelmeRa.MastersRef {
         /// GetGroupMasterCompleted, raised on the WPF UI thread. userState is handed back untouched
         /// so a caller can match replies to requests.
         /// </summary>
-        public void GetGroupMasterAsync(int GroupId, object userState) {
+        public void GetGroupMasterAsync(int GroupId, object userState = null) {
             // The work runs on a thread-pool thread. When several calls are in flight, their
             // completions arrive in the order they finish, not the order they were made.
             System.Threading.Tasks.Task.Run(() => {
@@ -53,7 +53,7 @@ namespace BelmeRa.MastersRef {
         /// <summary>
         /// Same flow as GetGroupMasterAsync. The outcome arrives through SaveGroupMasterCompleted.
         /// </summary>
-        public void SaveGroupMasterAsync(BelmeRa.Model.Masters.GroupMasterSC groupMaster, string userName, object userState) {
+        public void SaveGroupMasterAsync(BelmeRa.Model.Masters.GroupMasterSC groupMaster, string userName, object userState = null) {
             System.Threading.Tasks.Task.Run(() => {
                 System.Exception error = null;
                 // Starts empty so a failed save reports string.Empty alongside the error, never
@@ -81,7 +81,7 @@ namespace BelmeRa.MastersRef {
         /// <summary>
         /// Same flow as GetGroupMasterAsync, for one debarred entity by id.
         /// </summary>
-        public void GetDebarredEntityMasterAsync(int EntityMasterId, object userState) {
+        public void GetDebarredEntityMasterAsync(int EntityMasterId, object userState = null) {
             System.Threading.Tasks.Task.Run(() => {
                 System.Exception error = null;
                 BelmeRa.Model.ServiceResponse result = null;
@@ -107,7 +107,7 @@ namespace BelmeRa.MastersRef {
         /// <summary>
         /// Same flow as SaveGroupMasterAsync, for a debarred entity.
         /// </summary>
-        public void SaveDebarredEntityMasterAsync(BelmeRa.Model.Masters.DebarredEntityMasterSC debarredEntityMaster, string userName, object userState) {
+        public void SaveDebarredEntityMasterAsync(BelmeRa.Model.Masters.DebarredEntityMasterSC debarredEntityMaster, string userName, object userState = null) {
             System.Threading.Tasks.Task.Run(() => {
                 System.Exception error = null;
                 string result = string.Empty;
@@ -134,7 +134,7 @@ namespace BelmeRa.MastersRef {
         /// Same routing and error handling as the other calls. On failure the import result is null
         /// and only the error carries detail.
         /// </summary>
-        public void ImportDebarredAsync(BelmeRa.Model.Masters.DebarredEntityMasterSC debarredEntityMaster, object userState) {
+        public void ImportDebarredAsync(BelmeRa.Model.Masters.DebarredEntityMasterSC debarredEntityMaster, object userState = null) {
             System.Threading.Tasks.Task.Run(() => {
                 System.Exception error = null;
                 BelmeRa.Model.ServiceResponse result = null;
@@ -160,7 +160,7 @@ namespace BelmeRa.MastersRef {
         /// <summary>
         /// Takes no key and loads the SMS message master in the same background flow.
         /// </summary>
-        public void GetSMSMessageMasterAsync(object userState) {
+        public void GetSMSMessageMasterAsync(object userState = null) {
             System.Threading.Tasks.Task.Run(() => {
                 System.Exception error = null;
                 BelmeRa.Model.ServiceResponse result = null;
@@ -187,7 +187,7 @@ namespace BelmeRa.MastersRef {
         /// Same flow as SaveGroupMasterAsync, for the SMS message master. A failed save reports
         /// string.Empty.
         /// </summary>
-        public void SaveSMSMessageMasterAsync(BelmeRa.Model.Masters.SMSMessageMasterSC sMSMessageMaster, string userName, object userState) {
+        public void SaveSMSMessageMasterAsync(BelmeRa.Model.Masters.SMSMessageMasterSC sMSMessageMaster, string userName, object userState = null) {
             System.Threading.Tasks.Task.Run(() => {
                 System.Exception error = null;
                 string result = string.Empty;

@@ -8,7 +8,7 @@ namespace BelmeRa.MastersRef {
         /// Returns at once, and the result arrives only through GetAutoEmailMasterCompleted.
         /// userState is passed through unchanged so the caller can match the event to its request.
         /// </summary>
-        public void GetAutoEmailMasterAsync(int CompanyRID, string CampCode, object userState) {
+        public void GetAutoEmailMasterAsync(int CompanyRID, string CampCode, object userState = null) {
             System.Threading.Tasks.Task.Run(() => {
                 System.Exception exp = null;
                 BelmeRa.Model.ServiceResponse retVal = null;
@@ -54,7 +54,7 @@ namespace BelmeRa.MastersRef {
         /// Returns at once, and the outcome arrives through SaveAutoEmailMasterCompleted. On
         /// failure the event carries string.Empty as the result together with the error.
         /// </summary>
-        public void SaveAutoEmailMasterAsync(BelmeRa.Model.Masters.AutoEmailMasterSC AutoEmailMasterDS, string LogInsert, object userState) {
+        public void SaveAutoEmailMasterAsync(BelmeRa.Model.Masters.AutoEmailMasterSC AutoEmailMasterDS, string LogInsert, object userState = null) {
             System.Threading.Tasks.Task.Run(() => {
                 System.Exception exp = null;
                 string retVal = string.Empty;
@@ -84,7 +84,7 @@ namespace BelmeRa.MastersRef {
         /// Returns at once, and the date arrives through GetOpeningBalanceDateCompleted as a
         /// string.
         /// </summary>
-        public void GetOpeningBalanceDateAsync(int CompanyRID, string YearSuffix, object userState) {
+        public void GetOpeningBalanceDateAsync(int CompanyRID, string YearSuffix, object userState = null) {
             System.Threading.Tasks.Task.Run(() => {
                 System.Exception exp = null;
                 string retVal = string.Empty;
@@ -121,7 +121,7 @@ namespace BelmeRa.MastersRef {
         /// Loads the opening balances for one company, year suffix and currency code. The response
         /// arrives through GetOpeningBalanceMasterCompleted, or null with the error on failure.
         /// </summary>
-        public void GetOpeningBalanceMasterAsync(int CompanyRID, string YearSuffix, string CurrencyCode, object userState) {
+        public void GetOpeningBalanceMasterAsync(int CompanyRID, string YearSuffix, string CurrencyCode, object userState = null) {
             System.Threading.Tasks.Task.Run(() => {
                 System.Exception exp = null;
                 BelmeRa.Model.ServiceResponse retVal = null;
@@ -155,7 +155,7 @@ namespace BelmeRa.MastersRef {
         /// Saves opening balances. The string result arrives through
         /// SaveOpeningBalanceMasterCompleted, or string.Empty with the error on failure.
         /// </summary>
-        public void SaveOpeningBalanceMasterAsync(BelmeRa.Model.Masters.OpeningBalMstrSCParam OpeningBalanceDS, object userState) {
+        public void SaveOpeningBalanceMasterAsync(BelmeRa.Model.Masters.OpeningBalMstrSCParam OpeningBalanceDS, object userState = null) {
             System.Threading.Tasks.Task.Run(() => {
                 System.Exception exp = null;
                 string retVal = string.Empty;
@@ -189,7 +189,7 @@ namespace BelmeRa.MastersRef {
         /// Imports opening balances. The response arrives through
         /// ImportOpeningBalanceMasterCompleted, or null with the error on failure.
         /// </summary>
-        public void ImportOpeningBalanceMasterAsync(BelmeRa.Model.Masters.OpeningBalMstrSCParam OpeningBalanceDS, object userState) {
+        public void ImportOpeningBalanceMasterAsync(BelmeRa.Model.Masters.OpeningBalMstrSCParam OpeningBalanceDS, object userState = null) {
             System.Threading.Tasks.Task.Run(() => {
                 System.Exception exp = null;
                 BelmeRa.Model.ServiceResponse retVal = null;
@@ -224,7 +224,7 @@ namespace BelmeRa.MastersRef {
         /// Fetches the data used to import opening balance transactions for one company. The
         /// response arrives through GetDataForImportOpBalTransCompleted.
         /// </summary>
-        public void GetDataForImportOpBalTransAsync(int CompanyRID, object userState) {
+        public void GetDataForImportOpBalTransAsync(int CompanyRID, object userState = null) {
             System.Threading.Tasks.Task.Run(() => {
                 BelmeRa.Model.ServiceResponse retVal = null;
                 System.Exception exp = null;
@@ -259,7 +259,7 @@ namespace BelmeRa.MastersRef {
         /// Loads one issuer by IssuerRID. The response arrives through GetIssuerDetailsCompleted,
         /// or null with the error on failure.
         /// </summary>
-        public void GetIssuerDetailsAsync(long IssuerRID, object userState) {
+        public void GetIssuerDetailsAsync(long IssuerRID, object userState = null) {
             System.Threading.Tasks.Task.Run(() => {
                 System.Exception exp = null;
                 BelmeRa.Model.ServiceResponse retVal = null;
@@ -292,7 +292,7 @@ namespace BelmeRa.MastersRef {
         /// Loads all narrations, since no filter is taken. The response arrives through
         /// GetNarrationMasterDetailsCompleted.
         /// </summary>
-        public void GetNarrationMasterDetailsAsync(object userState) {
+        public void GetNarrationMasterDetailsAsync(object userState = null) {
             System.Threading.Tasks.Task.Run(() => {
                 System.Exception exp = null;
                 BelmeRa.Model.ServiceResponse retVal = null;

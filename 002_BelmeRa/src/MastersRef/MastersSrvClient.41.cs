@@ -15,23 +15,8 @@ using System.Threading;
 
 namespace BelmeRa.MastersRef
 {
-    [DebuggerStepThroughAttribute()]
-    [GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public partial class MastersSrvClient : System.ServiceModel.ClientBase<MastersSrv>, MastersSrv
     {
-        public event EventHandler<SaveNarrationMasterDetailsCompletedEventArgs> SaveNarrationMasterDetailsCompleted;
-
-        public event EventHandler<GetAccountClosingTransferDetailsCompletedEventArgs> GetAccountClosingTransferDetailsCompleted;
-
-        public event EventHandler<GetAccountClosingDefaultDetailsCompletedEventArgs> GetAccountClosingDefaultDetailsCompleted;
-
-        public event EventHandler<SaveAcClosingTrnsfOneToOneCompletedEventArgs> SaveAcClosingTrnsfOneToOneCompleted;
-
-        public event EventHandler<GettransfertoBoNameCompletedEventArgs> GettransfertoBoNameCompleted;
-
-        public event EventHandler<GetBoDetailsCompletedEventArgs> GetBoDetailsCompleted;
-
-        public event EventHandler<GetBOFreezeLederBalCompletedEventArgs> GetBOFreezeLederBalCompleted;
 
         public event EventHandler<GetAccountClosingTransferDetailsAutoCompletedEventArgs> GetAccountClosingTransferDetailsAutoCompleted;
 
@@ -61,7 +46,7 @@ namespace BelmeRa.MastersRef
         {
         }
 
-        public void SaveNarrationMasterDetailsAsync(NarrationMasterSC reqData, string connectionString, object userState)
+        public void SaveNarrationMasterDetailsAsync(NarrationMasterSC reqData, string connectionString, object userState = null)
         {
             Thread m_thread = new Thread(delegate (object key)
             {
@@ -105,7 +90,7 @@ namespace BelmeRa.MastersRef
             m_thread.Start(userState);
         }
 
-        public void GetAccountClosingTransferDetailsAsync(AcClsTranfOnetoOneParam clsTranfOnetoOneParam, object userState)
+        public void GetAccountClosingTransferDetailsAsync(AcClsTranfOnetoOneParam clsTranfOnetoOneParam, object userState = null)
         {
             Thread m_thread = new Thread(delegate (object key)
             {
@@ -191,7 +176,7 @@ namespace BelmeRa.MastersRef
             m_thread.Start(userState);
         }
 
-        public void SaveAcClosingTrnsfOneToOneAsync(AccClsTransferOneToOneSC clsTransferOneSC, string entId, object userState)
+        public void SaveAcClosingTrnsfOneToOneAsync(AccClsTransferOneToOneSC clsTransferOneSC, string entId, object userState = null)
         {
             Thread m_thread = new Thread(delegate (object key)
             {
@@ -234,7 +219,7 @@ namespace BelmeRa.MastersRef
             m_thread.Start(userState);
         }
 
-        public void GettransfertoBoNameAsync(int entId, string reqData, object userState)
+        public void GettransfertoBoNameAsync(int entId, string reqData, object userState = null)
         {
             Thread m_thread = new Thread(delegate (object key)
             {
@@ -277,7 +262,7 @@ namespace BelmeRa.MastersRef
             m_thread.Start(userState);
         }
 
-        public void GetBoDetailsAsync(int entityId, string boId, string dpmId, object userState)
+        public void GetBoDetailsAsync(int entityId, string boId, string dpmId, object userState = null)
         {
             Thread m_thread = new Thread(delegate (object key)
             {
@@ -320,7 +305,7 @@ namespace BelmeRa.MastersRef
             m_thread.Start(userState);
         }
 
-        public void GetBOFreezeLederBalAsync(int entityId, string paytype, string boId, string dpmId, object userState)
+        public void GetBOFreezeLederBalAsync(int entityId, string paytype, string boId, string dpmId, object userState = null)
         {
             Thread m_thread = new Thread(delegate (object key)
             {
@@ -363,7 +348,7 @@ namespace BelmeRa.MastersRef
             m_thread.Start(userState);
         }
 
-        public void GetAccountClosingTransferDetailsAutoAsync(AcClsTranfOnetoOneParam clsTranfOnetoOneParam, object userState)
+        public void GetAccountClosingTransferDetailsAutoAsync(AcClsTranfOnetoOneParam clsTranfOnetoOneParam, object userState = null)
         {
             Thread m_thread = new Thread(delegate (object key)
             {
@@ -406,7 +391,7 @@ namespace BelmeRa.MastersRef
             m_thread.Start(userState);
         }
 
-        public void GetACCLSISINDETAsync(AccloseOnetoManyNommineeGridDetailsSC reqData, object userState)
+        public void GetACCLSISINDETAsync(AccloseOnetoManyNommineeGridDetailsSC reqData, object userState = null)
         {
             Thread m_thread = new Thread(delegate (object key)
             {

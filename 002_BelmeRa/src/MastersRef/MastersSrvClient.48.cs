@@ -5,7 +5,7 @@ namespace BelmeRa.MastersRef {
     public partial class MastersSrvClient : System.ServiceModel.ClientBase<BelmeRa.MastersRef.MastersSrv>, BelmeRa.MastersRef.MastersSrv {
         
         /// <remarks/>
-        public void SaveProductMasterDetailsAsync(BelmeRa.Model.Masters.ProductMasterSC _ProductMasterSC, object userState) {
+        public void SaveProductMasterDetailsAsync(BelmeRa.Model.Masters.ProductMasterSC _ProductMasterSC, object userState = null) {
             // The whole call runs on a thread-pool thread, so the caller returns at once. The only
             // way the outcome is reported is the Completed event, which is raised later.
             System.Threading.Tasks.Task.Run(() => {
@@ -51,7 +51,7 @@ namespace BelmeRa.MastersRef {
         }
         
         /// <remarks/>
-        public void GetStatusMasterDetailsAsync(object userState) {
+        public void GetStatusMasterDetailsAsync(object userState = null) {
             // This follows the same pattern as the save calls, but the result is a ServiceResponse
             // rather than a string.
             System.Threading.Tasks.Task.Run(() => {
@@ -80,7 +80,7 @@ namespace BelmeRa.MastersRef {
         }
         
         /// <remarks/>
-        public void SaveStatusMasterDetailsAsync(BelmeRa.Model.Masters.StatusMasterSC _spFilter, object userState) {
+        public void SaveStatusMasterDetailsAsync(BelmeRa.Model.Masters.StatusMasterSC _spFilter, object userState = null) {
             // Same routing, error capture and UI-thread completion as the product save; only the
             // record type and the event differ.
             System.Threading.Tasks.Task.Run(() => {
@@ -105,7 +105,7 @@ namespace BelmeRa.MastersRef {
         }
         
         /// <remarks/>
-        public void GetSubStatusMasterDetailsAsync(object userState) {
+        public void GetSubStatusMasterDetailsAsync(object userState = null) {
             // Same pattern as the status lookup, with a different business-layer method and event.
             System.Threading.Tasks.Task.Run(() => {
                 BelmeRa.Model.ServiceResponse result = null;
@@ -132,7 +132,7 @@ namespace BelmeRa.MastersRef {
         }
         
         /// <remarks/>
-        public void SaveSubStatusMasterDetailsAsync(BelmeRa.Model.Masters.SubStatusMasterSC _SubStatusMasterSC, object userState) {
+        public void SaveSubStatusMasterDetailsAsync(BelmeRa.Model.Masters.SubStatusMasterSC _SubStatusMasterSC, object userState = null) {
             System.Threading.Tasks.Task.Run(() => {
                 string result = null;
                 System.Exception error = null;
@@ -155,7 +155,7 @@ namespace BelmeRa.MastersRef {
         }
         
         /// <remarks/>
-        public void GetEducationMasterDetailsAsync(object userState) {
+        public void GetEducationMasterDetailsAsync(object userState = null) {
             System.Threading.Tasks.Task.Run(() => {
                 BelmeRa.Model.ServiceResponse result = null;
                 System.Exception error = null;
@@ -181,7 +181,7 @@ namespace BelmeRa.MastersRef {
         }
         
         /// <remarks/>
-        public void SaveEducationMasterDetailsAsync(BelmeRa.Model.Masters.EducationMasterSC _EducationMasterSC, object userState) {
+        public void SaveEducationMasterDetailsAsync(BelmeRa.Model.Masters.EducationMasterSC _EducationMasterSC, object userState = null) {
             System.Threading.Tasks.Task.Run(() => {
                 string result = null;
                 System.Exception error = null;
@@ -204,7 +204,7 @@ namespace BelmeRa.MastersRef {
         }
         
         /// <remarks/>
-        public void GetNationalityMasterDetailsAsync(object userState) {
+        public void GetNationalityMasterDetailsAsync(object userState = null) {
             System.Threading.Tasks.Task.Run(() => {
                 BelmeRa.Model.ServiceResponse result = null;
                 System.Exception error = null;
@@ -230,7 +230,7 @@ namespace BelmeRa.MastersRef {
         }
         
         /// <remarks/>
-        public void SaveNationalityMasterDetailsAsync(BelmeRa.Model.Masters.NationalityMasterSC _NationalityMasterSC, object userState) {
+        public void SaveNationalityMasterDetailsAsync(BelmeRa.Model.Masters.NationalityMasterSC _NationalityMasterSC, object userState = null) {
             System.Threading.Tasks.Task.Run(() => {
                 string result = null;
                 System.Exception error = null;
@@ -253,7 +253,7 @@ namespace BelmeRa.MastersRef {
         }
         
         /// <remarks/>
-        public void GetLanguageLookupAsync(object userState) {
+        public void GetLanguageLookupAsync(object userState = null) {
             // Like the other lookups, this takes no filter argument. Only userState travels with
             // the call, and it is returned through the completion event.
             System.Threading.Tasks.Task.Run(() => {

@@ -11,81 +11,12 @@ namespace BelmeRa.MastersRef
 {
     public partial class MastersSrvClient : ClientBase<MastersSrv>, MastersSrv
     {
-        /// <summary>
-        /// Returns at once, and the result arrives later through GetLanguageLookupCompleted on the
-        /// interface thread. Each call runs on its own task, so concurrent calls can complete in
-        /// any order, and callers match results to requests by userState.
-        /// </summary>
-        public void GetLanguageLookupAsync(object userState)
-        {
-
-            Task.Factory.StartNew(() =>
-            {
-
-                // Result stays null when either source throws, so handlers must check the error
-                // before reading the result.
-                ServiceResponse Result = null;
-                Exception error = null;
-
-                // Exceptions from the local database or the service are caught here and passed to
-                // the completed event as its error rather than thrown to the caller.
-                try
-                {
-                    // Language lookup is routed differently from the other lists. Here a
-                    // non-branch login reads the local database, while the other methods send
-                    // non-branch logins to the service. Within a branch login, a cloud database
-                    // always goes through _Prx. Otherwise an open online connection reads the
-                    // local database, and without one the call also goes through _Prx.
-                    if (ModuleHelper.IsBranchLogin)
-                    {
-                        if (ModuleHelper.IsCloudDatabase)
-                        {
-                            Result = _Prx.GetLanguageLookup();
-                        }
-                        else if (ModuleHelper.IsOnlineConnectionOpen)
-                        {
-
-                            Result = new CategoryMasterBLL(DBTransPool.DBTransactionObject).GetLanguageLookup();
-
-                        }
-                        else
-                        {
-
-                            Result = _Prx.GetLanguageLookup();
-                        }
-                    }
-                    else
-                    {
-                        Result = new CategoryMasterBLL(DBTransPool.DBTransactionObject).GetLanguageLookup();
-                    }
-
-                }
-                catch (Exception ex)
-                {
-                    error = ex;
-                }
-
-                // Invoke blocks this worker task until the handler has finished on the interface
-                // thread. The other methods use BeginInvoke, which queues the handler and returns.
-                // Application.Current must exist when this line runs.
-                Application.Current.Dispatcher.Invoke(() =>
-                {
-                    // The subscriber check runs on the interface thread at dispatch time. A
-                    // handler attached after the call started still receives the result, and with
-                    // no handler attached the result is dropped.
-                    if (GetLanguageLookupCompleted != null)
-                        GetLanguageLookupCompleted(this, new GetLanguageLookupCompletedEventArgs(new object[] { Result }, error, false, userState));
-                    error = null;
-                });
-
-            });
-        }
 
         /// <summary>
         /// Saves report a string instead of a ServiceResponse, with the same threading and
         /// completion rules as the loads.
         /// </summary>
-        public void SaveLanguageLookupAsync(LanguageLookupSC value, object userState)
+        public void SaveLanguageLookupAsync(LanguageLookupSC value, object userState = null)
         {
             Task.Factory.StartNew(() =>
             {
@@ -130,7 +61,7 @@ namespace BelmeRa.MastersRef
             });
         }
 
-        public void GetAnnualLookupAsync(object userState)
+        public void GetAnnualLookupAsync(object userState = null)
         {
 
             Task.Factory.StartNew(() =>
@@ -169,7 +100,7 @@ namespace BelmeRa.MastersRef
             });
         }
 
-        public void SaveAnnualLookupAsync(AnnualLookupSC value, object userState)
+        public void SaveAnnualLookupAsync(AnnualLookupSC value, object userState = null)
         {
             Task.Factory.StartNew(() =>
             {
@@ -205,7 +136,7 @@ namespace BelmeRa.MastersRef
             });
         }
 
-        public void GetBillingFrequencyMasterAsync(object userState)
+        public void GetBillingFrequencyMasterAsync(object userState = null)
         {
 
             Task.Factory.StartNew(() =>
@@ -246,7 +177,7 @@ namespace BelmeRa.MastersRef
             });
         }
 
-        public void SaveBillingFrequencyMasterAsync(BillingFrequencyMasterSC value, object userState)
+        public void SaveBillingFrequencyMasterAsync(BillingFrequencyMasterSC value, object userState = null)
         {
             Task.Factory.StartNew(() =>
             {
@@ -282,7 +213,7 @@ namespace BelmeRa.MastersRef
             });
         }
 
-        public void GetCaseModeMasterAsync(object userState)
+        public void GetCaseModeMasterAsync(object userState = null)
         {
 
             Task.Factory.StartNew(() =>
@@ -322,7 +253,7 @@ namespace BelmeRa.MastersRef
             });
         }
 
-        public void SaveCaseModeMasterAsync(CaseModeMasterSC value, object userState)
+        public void SaveCaseModeMasterAsync(CaseModeMasterSC value, object userState = null)
 
         {
             Task.Factory.StartNew(() =>
@@ -359,7 +290,7 @@ namespace BelmeRa.MastersRef
             });
         }
 
-        public void GetPreferedDPMasterAsync(object userState)
+        public void GetPreferedDPMasterAsync(object userState = null)
         {
 
             Task.Factory.StartNew(() =>
@@ -402,7 +333,7 @@ namespace BelmeRa.MastersRef
             });
         }
 
-        public void SavePreferedDPMasterAsync(PreferedDPMasterSC value, object userState)
+        public void SavePreferedDPMasterAsync(PreferedDPMasterSC value, object userState = null)
 
         {
             Task.Factory.StartNew(() =>

@@ -16,7 +16,7 @@ namespace BelmeRa.MastersRef {
     [global::System.Xml.Serialization.XmlIncludeAttribute(typeof(BonafiedFlagMasterSC))]
     [global::System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
     [global::System.ServiceModel.ServiceContractAttribute(ConfigurationName="MastersRef.MastersSrv")]
-    public interface MastersSrv {
+    public partial interface MastersSrv {
 
         // CODEGEN: Generating message contract since the wrapper name (saveCaseFlagMasterRequest) of message saveCaseFlagMasterRequest does not match the default value (saveCaseFlagMaster)
         [global::System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/MastersSrv/saveCaseFlagMaster", ReplyAction="http://tempuri.org/MastersSrv/saveCaseFlagMasterResponse")]
@@ -241,33 +241,7 @@ namespace BelmeRa.MastersRef {
         }
     }
     
-    [global::System.Diagnostics.DebuggerStepThroughAttribute()]
-    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public partial class MastersSrvClient : System.ServiceModel.ClientBase<MastersSrv>, MastersSrv {
-        
-        /// <summary>
-        /// Every completion event below is raised on the UI thread, once per async call, except
-        /// when the dispatcher check skips the call entirely.
-        /// </summary>
-        public event System.EventHandler<GetCaseFlagMasterCompletedEventArgs> GetCaseFlagMasterCompleted;
-
-        public event System.EventHandler<SaveCaseFlagMasterCompletedEventArgs> SaveCaseFlagMasterCompleted;
-
-        public event System.EventHandler<GetAMCDescriptionMasterCompletedEventArgs> GetAMCDescriptionMasterCompleted;
-        
-        public event System.EventHandler<SaveAMCDescriptionMasterCompletedEventArgs> SaveAMCDescriptionMasterCompleted;
-        
-        public event System.EventHandler<GetBonafiedFlagMasterCompletedEventArgs> GetBonafiedFlagMasterCompleted;
-        
-        public event System.EventHandler<SaveBonafiedFlagMasterCompletedEventArgs> SaveBonafiedFlagMasterCompleted;
-        
-        public event System.EventHandler<GetBOClosureBalanceMasterCompletedEventArgs> GetBOClosureBalanceMasterCompleted;
-        
-        public event System.EventHandler<SaveBOClosureBalanceMasterCompletedEventArgs> SaveBOClosureBalanceMasterCompleted;
-        
-        public event System.EventHandler<GetBOClosureTypeMasterCompletedEventArgs> GetBOClosureTypeMasterCompleted;
-        
-        public event System.EventHandler<SaveBOClosureTypeMasterCompletedEventArgs> SaveBOClosureTypeMasterCompleted;
         
         /// <summary>
         /// Delegates to the overload below with a null userState, so handlers receive null there.
@@ -276,7 +250,7 @@ namespace BelmeRa.MastersRef {
             this.GetCaseFlagMasterAsync(null);
         }
 
-        public void GetCaseFlagMasterAsync(object userState) {
+        public void GetCaseFlagMasterAsync(object userState = null) {
             // Work is queued only while the application has a dispatcher. When it is null nothing
             // runs and no Completed event is ever raised, so a caller waiting on the event would
             // wait indefinitely. Otherwise the call returns at once and the fetch runs on a
@@ -353,7 +327,7 @@ namespace BelmeRa.MastersRef {
         /// The SC object is captured by reference and read later on the worker thread, not copied
         /// here. Changes the caller makes to it before the work runs end up in what is saved.
         /// </summary>
-        public void SaveCaseFlagMasterAsync(BelmeRa.Model.Masters.CaseFlagMasterSC caseflagmaster, object userState) {
+        public void SaveCaseFlagMasterAsync(BelmeRa.Model.Masters.CaseFlagMasterSC caseflagmaster, object userState = null) {
             if (Application.Current.Dispatcher != null) ThreadPool.QueueUserWorkItem(new WaitCallback(delegate(object state) {
                 BelmeRa.Model.ServiceResponse retVal = null;
                 Exception exc = null;
@@ -395,7 +369,7 @@ namespace BelmeRa.MastersRef {
             this.GetAMCDescriptionMasterAsync(null);
         }
 
-        public void GetAMCDescriptionMasterAsync(object userState) {
+        public void GetAMCDescriptionMasterAsync(object userState = null) {
             // Same dispatcher rule and routing as GetCaseFlagMasterAsync: branch or cloud sessions
             // use the remote service, and all other sessions use the local business layer.
             if (Application.Current.Dispatcher != null) ThreadPool.QueueUserWorkItem(new WaitCallback(delegate(object state) {
@@ -440,7 +414,7 @@ namespace BelmeRa.MastersRef {
             this.SaveAMCDescriptionMasterAsync(caseflagmaster, null);
         }
 
-        public void SaveAMCDescriptionMasterAsync(BelmeRa.Model.Masters.AMCDescriptionMasterSC caseflagmaster, object userState) {
+        public void SaveAMCDescriptionMasterAsync(BelmeRa.Model.Masters.AMCDescriptionMasterSC caseflagmaster, object userState = null) {
             // The AMC description object is read on the worker thread when the save runs, so the
             // caller should not change it until the completion event arrives.
             if (Application.Current.Dispatcher != null) ThreadPool.QueueUserWorkItem(new WaitCallback(delegate(object state) {
@@ -482,7 +456,7 @@ namespace BelmeRa.MastersRef {
             this.GetBonafiedFlagMasterAsync(null);
         }
 
-        public void GetBonafiedFlagMasterAsync(object userState) {
+        public void GetBonafiedFlagMasterAsync(object userState = null) {
             // Same routing as the other fetches. Only non-branch, non-cloud sessions use
             // CategoryMasterBLL.
             if (Application.Current.Dispatcher != null) ThreadPool.QueueUserWorkItem(new WaitCallback(delegate(object state) {
@@ -525,7 +499,7 @@ namespace BelmeRa.MastersRef {
             this.SaveBonafiedFlagMasterAsync(bonafiedFlagMasterSC, null);
         }
 
-        public void SaveBonafiedFlagMasterAsync(BelmeRa.Model.Masters.BonafiedFlagMasterSC bonafiedFlagMasterSC, object userState) {
+        public void SaveBonafiedFlagMasterAsync(BelmeRa.Model.Masters.BonafiedFlagMasterSC bonafiedFlagMasterSC, object userState = null) {
             // The bona fide flag object is read later on the worker thread, not at the call. A
             // null dispatcher means nothing is saved and no event is raised.
             if (Application.Current.Dispatcher != null) ThreadPool.QueueUserWorkItem(new WaitCallback(delegate(object state) {
@@ -567,7 +541,7 @@ namespace BelmeRa.MastersRef {
             this.GetBOClosureBalanceMasterAsync(null);
         }
 
-        public void GetBOClosureBalanceMasterAsync(object userState) {
+        public void GetBOClosureBalanceMasterAsync(object userState = null) {
             // Same pattern: background fetch, failure captured into the event args, completion
             // raised on the UI thread.
             if (Application.Current.Dispatcher != null) ThreadPool.QueueUserWorkItem(new WaitCallback(delegate(object state) {
@@ -610,7 +584,7 @@ namespace BelmeRa.MastersRef {
             this.SaveBOClosureBalanceMasterAsync(bOClosureBalanceSC, null);
         }
 
-        public void SaveBOClosureBalanceMasterAsync(BelmeRa.Model.Masters.BOClosureBalanceMasterSC bOClosureBalanceSC, object userState) {
+        public void SaveBOClosureBalanceMasterAsync(BelmeRa.Model.Masters.BOClosureBalanceMasterSC bOClosureBalanceSC, object userState = null) {
             // The closure balance object is read on the worker thread when the save runs. Routing
             // follows the branch and cloud flags as in the other methods.
             if (Application.Current.Dispatcher != null) ThreadPool.QueueUserWorkItem(new WaitCallback(delegate(object state) {
@@ -652,7 +626,7 @@ namespace BelmeRa.MastersRef {
             this.GetBOClosureTypeMasterAsync(null);
         }
 
-        public void GetBOClosureTypeMasterAsync(object userState) {
+        public void GetBOClosureTypeMasterAsync(object userState = null) {
             // Same pattern as the other fetches. With no subscriber at completion time, the
             // fetched list is dropped.
             if (Application.Current.Dispatcher != null) ThreadPool.QueueUserWorkItem(new WaitCallback(delegate(object state) {
@@ -695,7 +669,7 @@ namespace BelmeRa.MastersRef {
             this.SaveBOClosureTypeMasterAsync(bOClosureBalanceSC, null);
         }
 
-        public void SaveBOClosureTypeMasterAsync(BelmeRa.Model.Masters.BOClosureTypeMasterSC bOClosureBalanceSC, object userState) {
+        public void SaveBOClosureTypeMasterAsync(BelmeRa.Model.Masters.BOClosureTypeMasterSC bOClosureBalanceSC, object userState = null) {
             // Same routing and capture rules as the other saves. Calls made back to back run
             // independently, so their completions may arrive in either order.
             if (Application.Current.Dispatcher != null) ThreadPool.QueueUserWorkItem(new WaitCallback(delegate(object state) {

@@ -2,8 +2,6 @@
 
 namespace BelmeRa.MastersRef {
     /// <remarks/>
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public partial class MastersSrvClient : System.ServiceModel.ClientBase<BelmeRa.MastersRef.MastersSrv>, BelmeRa.MastersRef.MastersSrv {
 
         private void onSaveBOClosureTypeMasterCompleted(BelmeRa.Model.ServiceResponse result, System.Exception error, object asyncState) {

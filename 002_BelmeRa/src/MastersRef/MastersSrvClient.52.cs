@@ -2,11 +2,9 @@ namespace BelmeRa.MastersRef {
     using System;
     
     
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public partial class MastersSrvClient : System.ServiceModel.ClientBase<BelmeRa.MastersRef.MastersSrv>, BelmeRa.MastersRef.MastersSrv {
 
-        public void SavepledgeSubtypeMasterAsync(BelmeRa.Model.Masters.pledgeSubtypeMasterSC pledgeSubtypeMasterSC, object userState) {
+        public void SavepledgeSubtypeMasterAsync(BelmeRa.Model.Masters.pledgeSubtypeMasterSC pledgeSubtypeMasterSC, object userState = null) {
             Exception state = null;
             string result = string.Empty;
             try {
@@ -38,7 +36,7 @@ namespace BelmeRa.MastersRef {
             }), new object[0]);
         }
 
-        public void GetClientDocumentTypeMasterAsync(object userState) {
+        public void GetClientDocumentTypeMasterAsync(object userState = null) {
             Exception state = null;
             BelmeRa.Model.ServiceResponse result = null;
             try {
@@ -70,7 +68,7 @@ namespace BelmeRa.MastersRef {
             }), new object[0]);
         }
 
-        public void SaveClientDocumentTypeMasterAsync(BelmeRa.Model.Masters.ClientDocumentTypeMasterSC clientDocumentTypeMasterSC, object userState) {
+        public void SaveClientDocumentTypeMasterAsync(BelmeRa.Model.Masters.ClientDocumentTypeMasterSC clientDocumentTypeMasterSC, object userState = null) {
             Exception state = null;
             string result = null;
             try {
@@ -101,7 +99,7 @@ namespace BelmeRa.MastersRef {
             }), new object[0]);
         }
 
-        public void GetDISCancelMasterAsync(object userState) {
+        public void GetDISCancelMasterAsync(object userState = null) {
             Exception state = null;
             BelmeRa.Model.ServiceResponse result = null;
             try {
@@ -133,7 +131,7 @@ namespace BelmeRa.MastersRef {
             }), new object[0]);
         }
 
-        public void SaveDISCancelMasterAsync(BelmeRa.Model.Masters.DISCancelMasterSC disCancelMasterSC, object userState) {
+        public void SaveDISCancelMasterAsync(BelmeRa.Model.Masters.DISCancelMasterSC disCancelMasterSC, object userState = null) {
             Exception state = null;
             string result = string.Empty;
             try {
@@ -165,7 +163,7 @@ namespace BelmeRa.MastersRef {
             }), new object[0]);
         }
 
-        public void GetDispatchModeMasterAsync(object userState) {
+        public void GetDispatchModeMasterAsync(object userState = null) {
             Exception state = null;
             BelmeRa.Model.ServiceResponse result = null;
             try {
@@ -191,7 +189,7 @@ namespace BelmeRa.MastersRef {
             }), new object[0]);
         }
 
-        public void SaveDispatchModeMasterAsync(BelmeRa.Model.Masters.DispatchModeMasterSC dispatchModeMasterSC, object userState) {
+        public void SaveDispatchModeMasterAsync(BelmeRa.Model.Masters.DispatchModeMasterSC dispatchModeMasterSC, object userState = null) {
             Exception state = null;
             string result = string.Empty;
             try {
@@ -223,7 +221,7 @@ namespace BelmeRa.MastersRef {
             }), new object[0]);
         }
 
-        public void GetDISStatusMasterAsync(object userState) {
+        public void GetDISStatusMasterAsync(object userState = null) {
             Exception state = null;
             BelmeRa.Model.ServiceResponse result = null;
             try {
@@ -255,7 +253,7 @@ namespace BelmeRa.MastersRef {
             }), new object[0]);
         }
 
-        public void SaveDISStatusMasterAsync(BelmeRa.Model.Masters.DISStatusMasterSC disStatusMasterSC, object userState) {
+        public void SaveDISStatusMasterAsync(BelmeRa.Model.Masters.DISStatusMasterSC disStatusMasterSC, object userState = null) {
             Exception state = null;
             string result = string.Empty;
             try {
@@ -281,7 +279,7 @@ namespace BelmeRa.MastersRef {
             }), new object[0]);
         }
 
-        public void GetFreezeActivationTypeMasterAsync(object userState) {
+        public void GetFreezeActivationTypeMasterAsync(object userState = null) {
             Exception state = null;
             BelmeRa.Model.ServiceResponse result = null;
             try {

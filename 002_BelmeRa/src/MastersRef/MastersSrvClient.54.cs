@@ -8,11 +8,6 @@ namespace BelmeRa.MastersRef {
         }
         
         /// <remarks/>
-        public void SaveInstructionModeAsync(BelmeRa.Model.Masters.InstructionModeSC cInstructionMode, object userState) {
-            this.SaveInstructionModeAsync(cInstructionMode, null, userState);
-        }
-        
-        /// <remarks/>
         public void SaveInstructionModeAsync(BelmeRa.Model.Masters.InstructionModeSC cInstructionMode, System.Threading.SendOrPostCallback callback, object userState) {
             // The work runs on a thread-pool thread, so the caller returns at once. When several
             // calls are in flight, their completed events can arrive in any order, so tell results
@@ -52,11 +47,6 @@ namespace BelmeRa.MastersRef {
         }
         
         /// <remarks/>
-        public void GetInstructionModeAsync(object userState) {
-            this.GetInstructionModeAsync(null, userState);
-        }
-        
-        /// <remarks/>
         public void GetInstructionModeAsync(System.Threading.SendOrPostCallback callback, object userState) {
             System.Threading.Tasks.Task.Run(() => {
                 System.Exception exception = default(System.Exception);
@@ -89,11 +79,6 @@ namespace BelmeRa.MastersRef {
         }
         
         /// <remarks/>
-        public void SaveFreezeReasonMasterAsync(BelmeRa.Model.Masters.FreezeReasonMasterSC cFreezeReasonMaster, object userState) {
-            this.SaveFreezeReasonMasterAsync(cFreezeReasonMaster, null, userState);
-        }
-        
-        /// <remarks/>
         public void SaveFreezeReasonMasterAsync(BelmeRa.Model.Masters.FreezeReasonMasterSC cFreezeReasonMaster, System.Threading.SendOrPostCallback callback, object userState) {
             System.Threading.Tasks.Task.Run(() => {
                 System.Exception exception = default(System.Exception);
@@ -117,11 +102,6 @@ namespace BelmeRa.MastersRef {
         }
         
         /// <remarks/>
-        public void GetFreezeReasonMasterAsync(object userState) {
-            this.GetFreezeReasonMasterAsync(null, userState);
-        }
-        
-        /// <remarks/>
         public void GetFreezeReasonMasterAsync(System.Threading.SendOrPostCallback callback, object userState) {
             System.Threading.Tasks.Task.Run(() => {
                 System.Exception exception = default(System.Exception);
@@ -142,11 +122,6 @@ namespace BelmeRa.MastersRef {
                     if (exception != null) exception = null;
                 });
             });
-        }
-        
-        /// <remarks/>
-        public void GetFreezeSubOptionMasterAsync(object userState) {
-            this.GetFreezeSubOptionMasterAsync(null, userState);
         }
         
         /// <remarks/>
@@ -178,11 +153,6 @@ namespace BelmeRa.MastersRef {
         }
         
         /// <remarks/>
-        public void SaveFreezeSubOptionMasterAsync(BelmeRa.Model.Masters.FreezeSubOptionMasterSC cFreezeSubOptionMaster, object userState) {
-            this.SaveFreezeSubOptionMasterAsync(cFreezeSubOptionMaster, null, userState);
-        }
-        
-        /// <remarks/>
         public void SaveFreezeSubOptionMasterAsync(BelmeRa.Model.Masters.FreezeSubOptionMasterSC cFreezeSubOptionMaster, System.Threading.SendOrPostCallback callback, object userState) {
             System.Threading.Tasks.Task.Run(() => {
                 System.Exception exception = default(System.Exception);
@@ -202,11 +172,6 @@ namespace BelmeRa.MastersRef {
                     if (exception != null) exception = null;
                 });
             });
-        }
-        
-        /// <remarks/>
-        public void GetGeographicalMasterAsync(object userState) {
-            this.GetGeographicalMasterAsync(null, userState);
         }
         
         /// <remarks/>
@@ -238,11 +203,6 @@ namespace BelmeRa.MastersRef {
         }
         
         /// <remarks/>
-        public void SaveGeographicalMasterAsync(BelmeRa.Model.Masters.GeographicalMasterSC cGeographicalMaster, object userState) {
-            this.SaveGeographicalMasterAsync(cGeographicalMaster, null, userState);
-        }
-        
-        /// <remarks/>
         public void SaveGeographicalMasterAsync(BelmeRa.Model.Masters.GeographicalMasterSC cGeographicalMaster, System.Threading.SendOrPostCallback callback, object userState) {
             System.Threading.Tasks.Task.Run(() => {
                 System.Exception exception = default(System.Exception);
@@ -262,11 +222,6 @@ namespace BelmeRa.MastersRef {
                     if (exception != null) exception = null;
                 });
             });
-        }
-        
-        /// <remarks/>
-        public void GetStatementFrequencyMasterAsync(object userState) {
-            this.GetStatementFrequencyMasterAsync(null, userState);
         }
         
         /// <remarks/>

@@ -2,7 +2,7 @@ namespace BelmeRa.MastersRef {
     public partial class MastersSrvClient : System.ServiceModel.ClientBase<BelmeRa.MastersRef.MastersSrv>, BelmeRa.MastersRef.MastersSrv {
 
         /// <remarks/>
-        public void SaveStatementFrequencyMasterAsync(BelmeRa.Model.Masters.StatementFrequencyMasterSC modelSC, object userState) {
+        public void SaveStatementFrequencyMasterAsync(BelmeRa.Model.Masters.StatementFrequencyMasterSC modelSC, object userState = null) {
             // Runs on a thread-pool task, so the method returns at once and nothing is thrown to
             // the caller. Back-to-back calls can complete in any order, so userState is passed
             // through unchanged for matching results to requests.
@@ -50,10 +50,7 @@ namespace BelmeRa.MastersRef {
         }
 
         /// <remarks/>
-        public event SaveStatementFrequencyMasterCompletedEventHandler SaveStatementFrequencyMasterCompleted;
-
-        /// <remarks/>
-        public void GetAccountTypeMasterAsync(object userState) {
+        public void GetAccountTypeMasterAsync(object userState = null) {
             // Same routing, error capture and UI-thread delivery as
             // SaveStatementFrequencyMasterAsync, reported through GetAccountTypeMasterCompleted.
             System.Threading.Tasks.Task.Run(() => {
@@ -83,10 +80,7 @@ namespace BelmeRa.MastersRef {
         }
 
         /// <remarks/>
-        public event GetAccountTypeMasterCompletedEventHandler GetAccountTypeMasterCompleted;
-
-        /// <remarks/>
-        public void SaveAccountTypeMasterAsync(BelmeRa.Model.Masters.AccountTypeMasterSC modelSC, object userState) {
+        public void SaveAccountTypeMasterAsync(BelmeRa.Model.Masters.AccountTypeMasterSC modelSC, object userState = null) {
             // Same flow as the other saves. The outcome arrives only through
             // SaveAccountTypeMasterCompleted.
             System.Threading.Tasks.Task.Run(() => {
@@ -116,10 +110,7 @@ namespace BelmeRa.MastersRef {
         }
 
         /// <remarks/>
-        public event SaveAccountTypeMasterCompletedEventHandler SaveAccountTypeMasterCompleted;
-
-        /// <remarks/>
-        public void GetInstructionTransferAsync(object userState) {
+        public void GetInstructionTransferAsync(object userState = null) {
             // Same flow as the other reads. The outcome arrives only through
             // GetInstructionTransferCompleted.
             System.Threading.Tasks.Task.Run(() => {
@@ -149,10 +140,7 @@ namespace BelmeRa.MastersRef {
         }
 
         /// <remarks/>
-        public event GetInstructionTransferCompletedEventHandler GetInstructionTransferCompleted;
-
-        /// <remarks/>
-        public void SaveInstructionTransferAsync(BelmeRa.Model.Masters.InstructionTransferSC modelSC, object userState) {
+        public void SaveInstructionTransferAsync(BelmeRa.Model.Masters.InstructionTransferSC modelSC, object userState = null) {
             // Same flow as the other saves. The outcome arrives only through
             // SaveInstructionTransferCompleted.
             System.Threading.Tasks.Task.Run(() => {
@@ -185,7 +173,7 @@ namespace BelmeRa.MastersRef {
         public event SaveInstructionTransferCompletedEventHandler SaveInstructionTransferCompleted;
 
         /// <remarks/>
-        public void GetCdslPledgeTypeAsync(object userState) {
+        public void GetCdslPledgeTypeAsync(object userState = null) {
             // Same flow as the other reads. The outcome arrives only through
             // GetCdslPledgeTypeCompleted.
             System.Threading.Tasks.Task.Run(() => {
@@ -218,7 +206,7 @@ namespace BelmeRa.MastersRef {
         public event GetCdslPledgeTypeCompletedEventHandler GetCdslPledgeTypeCompleted;
 
         /// <remarks/>
-        public void SaveCdslPledgeTypeAsync(BelmeRa.Model.Masters.CdslPledgeTypeSC modelSC, object userState) {
+        public void SaveCdslPledgeTypeAsync(BelmeRa.Model.Masters.CdslPledgeTypeSC modelSC, object userState = null) {
             // Same flow as the other saves. The outcome arrives only through
             // SaveCdslPledgeTypeCompleted.
             System.Threading.Tasks.Task.Run(() => {
@@ -251,7 +239,7 @@ namespace BelmeRa.MastersRef {
         public event SaveCdslPledgeTypeCompletedEventHandler SaveCdslPledgeTypeCompleted;
 
         /// <remarks/>
-        public void GetCdslPledgeSubTypeAsync(object userState) {
+        public void GetCdslPledgeSubTypeAsync(object userState = null) {
             // Same flow as the other reads. The outcome arrives only through
             // GetCdslPledgeSubTypeCompleted.
             System.Threading.Tasks.Task.Run(() => {
@@ -284,7 +272,7 @@ namespace BelmeRa.MastersRef {
         public event GetCdslPledgeSubTypeCompletedEventHandler GetCdslPledgeSubTypeCompleted;
 
         /// <remarks/>
-        public void SaveCdslPledgeSubTypeAsync(BelmeRa.Model.Masters.CdslPledgeSubTypeSC modelSC, object userState) {
+        public void SaveCdslPledgeSubTypeAsync(BelmeRa.Model.Masters.CdslPledgeSubTypeSC modelSC, object userState = null) {
             // Same flow as the other saves. The outcome arrives only through
             // SaveCdslPledgeSubTypeCompleted.
             System.Threading.Tasks.Task.Run(() => {

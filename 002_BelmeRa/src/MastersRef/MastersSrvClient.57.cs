@@ -12,7 +12,7 @@ namespace BelmeRa.MastersRef
     {
         
         /// <remarks/>
-        public void SaveexcludecllistAsync(byte[] filedata, string filename, BelmeRa.Model.Masters.MilesExcludeClientSC objMilesExcludeClientSC, string BranchDBName, object userState)
+        public void SaveexcludecllistAsync(byte[] filedata, string filename, BelmeRa.Model.Masters.MilesExcludeClientSC objMilesExcludeClientSC, string BranchDBName, object userState = null)
         {
             // Runs on a thread-pool thread so the caller returns at once. Every outcome, success
             // or failure, is reported only through SaveexcludecllistCompleted on the UI thread.
@@ -63,7 +63,7 @@ namespace BelmeRa.MastersRef
         }
         
         /// <remarks/>
-        public void GetBOHolderDeletelistAsync(BOHolderRevertDeleteSC objBOHolderRevertDeleteSC, object userState)
+        public void GetBOHolderDeletelistAsync(BOHolderRevertDeleteSC objBOHolderRevertDeleteSC, object userState = null)
         {
             // Same background, dispatch-back pattern as SaveexcludecllistAsync. A failure yields a
             // null ServiceResponse with Error set.
@@ -97,7 +97,7 @@ namespace BelmeRa.MastersRef
         }
         
         /// <remarks/>
-        public void SaveBOHolderRevertlistAsync(BOHolderRevertDeleteSC objBOHolderRevertDeleteSC, object userState)
+        public void SaveBOHolderRevertlistAsync(BOHolderRevertDeleteSC objBOHolderRevertDeleteSC, object userState = null)
         {
             // Same pattern. The revert result string is null when the call throws.
             System.Threading.ThreadPool.QueueUserWorkItem((o) => {
@@ -130,7 +130,7 @@ namespace BelmeRa.MastersRef
         }
         
         /// <remarks/>
-        public void GetDataForBOHolderDeletionAsync(int sBO_ID, string BranchDBName, object userState)
+        public void GetDataForBOHolderDeletionAsync(int sBO_ID, string BranchDBName, object userState = null)
         {
             // Same pattern, but the remote branch uses its own client from ServiceFactory instead
             // of this instance.
@@ -207,7 +207,7 @@ namespace BelmeRa.MastersRef
         }
 
         /// <remarks/>
-        public void GetBOHolderDelModifyListAsync(BOHolderDelModifySC objSC, object userState)
+        public void GetBOHolderDelModifyListAsync(BOHolderDelModifySC objSC, object userState = null)
         {
             // Same pattern. The remote path uses a ServiceFactory client.
             System.Threading.ThreadPool.QueueUserWorkItem((o) => {
@@ -243,7 +243,7 @@ namespace BelmeRa.MastersRef
         }
         
         /// <remarks/>
-        public void GetBoidBuyerhelpdataAsync(int companyid, string nsdlclientid, string branchdbname, object userState)
+        public void GetBoidBuyerhelpdataAsync(int companyid, string nsdlclientid, string branchdbname, object userState = null)
         {
             // Same pattern for buyer lookup data. companyid, nsdlclientid and branchdbname are
             // forwarded unchanged to either path.
@@ -278,7 +278,7 @@ namespace BelmeRa.MastersRef
         }
 
         /// <remarks/>
-        public void SaveBeneficiaryBuyersDtlsAsync(int benSrNO, string nsdlclientid, object userState)
+        public void SaveBeneficiaryBuyersDtlsAsync(int benSrNO, string nsdlclientid, object userState = null)
         {
 
             // Same pattern. Unlike the buyer lookup, no branch database name is sent, so both
@@ -309,42 +309,6 @@ namespace BelmeRa.MastersRef
                          this.SaveBeneficiaryBuyersDtlsCompleted(this, new SaveBeneficiaryBuyersDtlsCompletedEventArgs(new object[] { RetVal }, error, false, userState));
                      }
                      error = null;
-                }));
-            });
-        }
-        
-        /// <remarks/>
-        public void GetbuyersdataforentryAsync(int benSrNO, object userState)
-        {
-            // Same pattern. The remote path calls this client synchronously on the worker thread.
-            System.Threading.ThreadPool.QueueUserWorkItem((o) =>
-            {
-                
-                System.Exception error = null;
-                BelmeRa.Model.ServiceResponse RetVal = null;
-                try
-                {
-                    if (ModuleHelper.IsBranchLogin || ModuleHelper.IsCloudDatabase)
-                    {
-                        RetVal = this.Getbuyersdataforentry(benSrNO);
-                    }
-                    else
-                    {
-                        RetVal = new BenificiaryBuyerDetailsBLL(AssemblyFactory).Getbuyersdataforentry(benSrNO);
-                    }
-                }
-                catch (Exception ex)
-                {
-                    error = ex;
-                }
-                // Access the UI thread and update it.
-                Application.Current.Dispatcher.BeginInvoke((Action)(() =>
-                {
-                    if (this.GetbuyersdataforentryCompleted != null)
-                    {
-                        this.GetbuyersdataforentryCompleted(this, new GetbuyersdataforentryCompletedEventArgs(new object[] { RetVal }, error, false, userState));
-                    }
-                    error = null;
                 }));
             });
         }

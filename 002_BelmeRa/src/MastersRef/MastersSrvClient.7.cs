@@ -1,8 +1,6 @@
 #pragma warning disable 1591
 
 namespace BelmeRa.MastersRef {
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
     public partial class MastersSrvClient : System.ServiceModel.ClientBase<BelmeRa.MastersRef.MastersSrv>, BelmeRa.MastersRef.MastersSrv {
         public event System.EventHandler<GetRevertDetailsCompletedEventArgs> GetRevertDetailsCompleted;
         public event System.EventHandler<GetBankDetailsCompletedEventArgs> GetBankDetailsCompleted;

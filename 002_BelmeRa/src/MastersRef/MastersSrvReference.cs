@@ -12,7 +12,7 @@ namespace BelmeRa.MastersRef
         /// GetbuyersdataforentryCompleted is deferred to the UI dispatcher, so the event always
         /// fires after this method has returned.
         /// </summary>
-        public void GetbuyersdataforentryAsync(int clientid, object userState)
+        public void GetbuyersdataforentryAsync(int clientid, object userState = null)
         {
             if ((this.GetbuyersdataforentryOperationCompleted == null))
             {
@@ -64,7 +64,7 @@ namespace BelmeRa.MastersRef
         /// Here both the local and the remote paths sit inside the try. A failure on either side is
         /// delivered as the event's Error, with a null Result.
         /// </summary>
-        public void GetOffmktBuyersRegDataAsync(int aclientcode, string excludesebistatusflg, object userState)
+        public void GetOffmktBuyersRegDataAsync(int aclientcode, string excludesebistatusflg, object userState = null)
         {
             if ((this.GetOffmktBuyersRegDataOperationCompleted == null))
             {
@@ -102,7 +102,7 @@ namespace BelmeRa.MastersRef
             })
         );
         }
-        public void SaveClosingRatesForBillsAsync(BelmeRa.Model.Masters.View.ClosingParam _params, object userState)
+        public void SaveClosingRatesForBillsAsync(BelmeRa.Model.Masters.View.ClosingParam _params, object userState = null)
         {
             if ((this.SaveClosingRatesForBillsOperationCompleted == null))
             {
@@ -143,7 +143,7 @@ namespace BelmeRa.MastersRef
             })
         );
         }
-        public void GetBenBuyerVerifyUnverifyAsync(int aCode, BelmeRa.Model.WindowType windowType, object userState)
+        public void GetBenBuyerVerifyUnverifyAsync(int aCode, BelmeRa.Model.WindowType windowType, object userState = null)
         {
             if ((this.GetBenBuyerVerifyUnverifyOperationCompleted == null))
             {
@@ -181,7 +181,7 @@ namespace BelmeRa.MastersRef
             })
         );
         }
-        public void GetLabelIdentifierDetailsAsync(int clientCode, object userState)
+        public void GetLabelIdentifierDetailsAsync(int clientCode, object userState = null)
         {
             if ((this.GetLabelIdentifierDetailsOperationCompleted == null))
             {
@@ -216,7 +216,7 @@ namespace BelmeRa.MastersRef
             })
         );
         }
-        public void SaveLabelIdentifierDetailsAsync(int clientCode, string identifierData, object userState)
+        public void SaveLabelIdentifierDetailsAsync(int clientCode, string identifierData, object userState = null)
         {
             if ((this.SaveLabelIdentifierDetailsOperationCompleted == null))
             {
@@ -255,7 +255,7 @@ namespace BelmeRa.MastersRef
             })
         );
         }
-        public void GetDISClientDetailsGalvetroAsync(BelmeRa.Model.Masters.PrintAutoDISClientParamSC objSearch, object userState)
+        public void GetDISClientDetailsGalvetroAsync(BelmeRa.Model.Masters.PrintAutoDISClientParamSC objSearch, object userState = null)
         {
             if ((this.GetDISClientDetailsGalvetroOperationCompleted == null))
             {
@@ -289,7 +289,7 @@ namespace BelmeRa.MastersRef
             })
         );
         }
-        public void ExportDisBookGalvetroAsync(BelmeRa.Model.Masters.PrintAutoDISClientParamSC dispatch, object userState)
+        public void ExportDisBookGalvetroAsync(BelmeRa.Model.Masters.PrintAutoDISClientParamSC dispatch, object userState = null)
         {
             if ((this.ExportDisBookGalvetroOperationCompleted == null))
             {

@@ -1422,7 +1422,7 @@ namespace BelmeRa.MastersRef {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
     [System.ServiceModel.ServiceContractAttribute(ConfigurationName="MastersRef.MastersSrv", CallbackContract=typeof(BelmeRa.MastersRef.MastersSrvCallback))]
-    public interface MastersSrv {
+    public partial interface MastersSrv {
         
         [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
         [System.ServiceModel.OperationContractAttribute(Action="http://RenmeVex/Services/Masters/MastersSrv/SavePromotersStock", ReplyAction="http://RenmeVex/Services/Masters/MastersSrv/SavePromotersStockResponse")]
@@ -1685,45 +1685,7 @@ namespace BelmeRa.MastersRef {
     public interface MastersSrvChannel3 : BelmeRa.MastersRef.MastersSrv3, System.ServiceModel.IClientChannel {
     }
     
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    public partial class GetRejectionMasterCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
-        
-        private object[] results;
-        
-        internal GetRejectionMasterCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(exception, cancelled, userState) {
-            this.results = results;
-        }
-        
-        /// <remarks/>
-        public BelmeRa.Model.ServiceResponse Result {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((BelmeRa.Model.ServiceResponse)(this.results[0]));
-            }
-        }
-    }
     
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    public partial class SaveRejectionMasterCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
-        
-        private object[] results;
-        
-        internal SaveRejectionMasterCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(exception, cancelled, userState) {
-            this.results = results;
-        }
-        
-        /// <remarks/>
-        public string Result {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((string)(this.results[0]));
-            }
-        }
-    }
 }
 
 namespace BelmeRa.MastersRef {

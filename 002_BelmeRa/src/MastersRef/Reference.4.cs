@@ -878,114 +878,11 @@ namespace BelmeRa.MastersRef {
         }
     }
 
-    /// <summary>
-    /// Promoters' stock save: status text at index 0.
-    /// </summary>
-    public class SavePromotersStockCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
-        private object[] results;
-        
-        public SavePromotersStockCompletedEventArgs(object[] results, System.Exception error, bool cancelled, object userState) : 
-                base(error, cancelled, userState) {
-            this.results = results;
-        }
-        
-        public string Result {
-            get {
-                return ((string)(this.results[0]));
-            }
-        }
-    }
 
-    /// <summary>
-    /// External pledgee lookup: a ServiceResponse at index 0.
-    /// </summary>
-    public class GetExternalPledgeeMasterCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
-        private object[] results;
-        
-        public GetExternalPledgeeMasterCompletedEventArgs(object[] results, System.Exception error, bool cancelled, object userState) : 
-                base(error, cancelled, userState) {
-            this.results = results;
-        }
-        
-        public BelmeRa.Model.ServiceResponse Result {
-            get {
-                return ((BelmeRa.Model.ServiceResponse)(this.results[0]));
-            }
-        }
-    }
 
-    /// <summary>
-    /// External pledgee save: status text at index 0.
-    /// </summary>
-    public class SaveExternalPledgeeMasterCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
-        private object[] results;
-        
-        public SaveExternalPledgeeMasterCompletedEventArgs(object[] results, System.Exception error, bool cancelled, object userState) : 
-                base(error, cancelled, userState) {
-            this.results = results;
-        }
-        
-        public string Result {
-            get {
-                return ((string)(this.results[0]));
-            }
-        }
-    }
 
-    /// <summary>
-    /// The DP name list arrives as a single string, not a ServiceResponse. Any list structure lies
-    /// inside that one value and is left to the caller.
-    /// </summary>
-    public class GetDPNameListCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
-        private object[] results;
-        
-        public GetDPNameListCompletedEventArgs(object[] results, System.Exception error, bool cancelled, object userState) : 
-                base(error, cancelled, userState) {
-            this.results = results;
-        }
-        
-        public string Result {
-            get {
-                return ((string)(this.results[0]));
-            }
-        }
-    }
 
-    /// <summary>
-    /// External pledgor lookup: a ServiceResponse at index 0.
-    /// </summary>
-    public class GetExternalPledgorMasterCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
-        private object[] results;
-        
-        public GetExternalPledgorMasterCompletedEventArgs(object[] results, System.Exception error, bool cancelled, object userState) : 
-                base(error, cancelled, userState) {
-            this.results = results;
-        }
-        
-        public BelmeRa.Model.ServiceResponse Result {
-            get {
-                return ((BelmeRa.Model.ServiceResponse)(this.results[0]));
-            }
-        }
-    }
 
-    /// <summary>
-    /// External pledgor save: status text at index 0.
-    /// </summary>
-    public class SaveExternalPledgorMasterCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
-        private object[] results;
-        
-        public SaveExternalPledgorMasterCompletedEventArgs(object[] results, System.Exception error, bool cancelled, object userState) : 
-                base(error, cancelled, userState) {
-            this.results = results;
-        }
-        
-        public string Result {
-            get {
-                return ((string)(this.results[0]));
-            }
-        }
-    }
 
     /// <summary>
     /// The pledgor DP name list returns one string, the same as GetDPNameList, and is not wrapped

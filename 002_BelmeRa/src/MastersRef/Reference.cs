@@ -5,7 +5,7 @@ namespace BelmeRa.MastersRef {
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ServiceModel.ServiceContractAttribute(ConfigurationName="MastersRef.MastersSrv")]
-    public interface MastersSrv {
+    public partial interface MastersSrv {
         [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/MastersSrv/GetFilteredClientFeeDetails", ReplyAction="http://tempuri.org/MastersSrv/GetFilteredClientFeeDetailsResponse")]
         System.IAsyncResult BeginGetFilteredClientFeeDetails(int compID, string userLoginName, System.AsyncCallback callback, object asyncState);
         
@@ -47,25 +47,7 @@ namespace BelmeRa.MastersRef {
         BelmeRa.Model.ServiceResponse EndGetAllIncrementalChargesDateRange(System.IAsyncResult result);
     }
 
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public partial class MastersSrvClient : System.ServiceModel.ClientBase<BelmeRa.MastersRef.MastersSrv>, BelmeRa.MastersRef.MastersSrv {
-
-        public event GetFilteredClientFeeDetailsCompletedEventHandler GetFilteredClientFeeDetailsCompleted;
-        
-        public event GetSpecificFeesDetailsCompletedEventHandler GetSpecificFeesDetailsCompleted;
-        
-        public event GetSpecificDiscountDetailsCompletedEventHandler GetSpecificDiscountDetailsCompleted;
-        
-        public event SaveSpecificFeeCMChargeDetailsCompletedEventHandler SaveSpecificFeeCMChargeDetailsCompleted;
-        
-        public event SaveSpecificDiscountCMChargeDetailsCompletedEventHandler SaveSpecificDiscountCMChargeDetailsCompleted;
-        
-        public event GetSingleCMChargeListCompletedEventHandler GetSingleCMChargeListCompleted;
-        
-        public event GetSingleCMPOAChargeListCompletedEventHandler GetSingleCMPOAChargeListCompleted;
-        
-        public event GetAllIncrementalChargesDateRangeCompletedEventHandler GetAllIncrementalChargesDateRangeCompleted;
 
         public System.IAsyncResult BeginGetFilteredClientFeeDetails(int compID, string userLoginName, System.AsyncCallback callback, object asyncState) {
             Task sendTask = Task.Run(() => new TaskFactory().StartNew(delegate

@@ -177,7 +177,7 @@ namespace BelmeRa.Report
 
             if (IsDetails)
             {
-                sbt = vc07 + vc08 + BelmeRa.Model.Company.Current.CCOMPANYNAME + vc09;
+                sbt = vc07 + vc08 + Company.Current.CCOMPANYNAME + vc09;
 
                 sbl.AppendLine(sbt);
                 // vc10 is inserted only when the first address part is not blank, so a blank first
@@ -213,7 +213,7 @@ namespace BelmeRa.Report
             else
             {
                 sbt = string.Empty;
-                sbt = vc07 + vc08 + BelmeRa.Model.Company.Current.CCOMPANYNAME + vc09;
+                sbt = vc07 + vc08 + Company.Current.CCOMPANYNAME + vc09;
 
                 sbl.AppendLine(sbt);
                 intPageo++;

@@ -62,7 +62,7 @@ namespace BelmeRa.Transactions
 
             // The payload holds the grid's selected rows. Validate separately requires at least
             // one row whose CVERIFY is "Y".
-            IList<DematInternalRevokeSC> objSelectedRows = MyTableViewEx.GetSelectedRows<DematInternalRevokeSC>(TableView1);
+            IList<DematInternalRevokeSC> objSelectedRows = TableView1.GetSelectedRows<DematInternalRevokeSC>();
             // The field order is positional and the same for all five window types, so do not
             // reorder or drop fields. A null date falls back to DateTime.MinValue and becomes
             // "01-Jan-0001". A null number is sent as 0. Five empty fields come before the fixed
@@ -365,7 +365,7 @@ namespace BelmeRa.Transactions
                 this.ShowSavedSuccessfully(e.Result);
                 // On success, the saved rows are removed locally instead of reloading from the
                 // service.
-                MyTableViewEx.RemoveSelectedRows<DematInternalRevokeSC>(this.TableView1);
+                this.TableView1.RemoveSelectedRows<DematInternalRevokeSC>();
                 GridControl1.RefreshData();
             }
             IsLoading = false;
@@ -397,7 +397,7 @@ namespace BelmeRa.Transactions
             else
             {
                 this.ShowSavedSuccessfully(e.Result);
-                MyTableViewEx.RemoveSelectedRows<DematInternalRevokeSC>(this.TableView1);
+                this.TableView1.RemoveSelectedRows<DematInternalRevokeSC>();
                 GridControl1.RefreshData();
             }
             IsLoading = false;
@@ -429,7 +429,7 @@ namespace BelmeRa.Transactions
             else
             {
                 this.ShowSavedSuccessfully(e.Result);
-                MyTableViewEx.RemoveSelectedRows<DematInternalRevokeSC>(this.TableView1);
+                this.TableView1.RemoveSelectedRows<DematInternalRevokeSC>();
                 GridControl1.RefreshData();
             }
             IsLoading = false;
@@ -461,7 +461,7 @@ namespace BelmeRa.Transactions
             else
             {
                 this.ShowSavedSuccessfully(e.Result);
-                MyTableViewEx.RemoveSelectedRows<DematInternalRevokeSC>(this.TableView1);
+                this.TableView1.RemoveSelectedRows<DematInternalRevokeSC>();
                 GridControl1.RefreshData();
             }
             IsLoading = false;
@@ -493,7 +493,7 @@ namespace BelmeRa.Transactions
             else
             {
                 this.ShowSavedSuccessfully(e.Result);
-                MyTableViewEx.RemoveSelectedRows<DematInternalRevokeSC>(this.TableView1);
+                this.TableView1.RemoveSelectedRows<DematInternalRevokeSC>();
                 GridControl1.RefreshData();
             }
             IsLoading = false;

@@ -153,7 +153,7 @@ namespace BelmeRa.Transactions
                 mParam.FileType = 21;
             }
 
-            IList<DematVerifyUnverifySC> lstUpdate = MyTableViewEx.GetSelectedRows<DematVerifyUnverifySC>(dgvDematVerifyView);
+            IList<DematVerifyUnverifySC> lstUpdate = dgvDematVerifyView.GetSelectedRows<DematVerifyUnverifySC>();
 
             // Every rejected row (CSTATUSFLAG "Y") is added whether or not it is selected, so
             // rejections are sent even when the checker only ticked other rows.

@@ -91,7 +91,7 @@ namespace BelmeRa.Transactions
 
 
 
-            IList<Model.Transactions.RestatVerifyUnVerifySC> lrestaSC = MyTableViewEx.GetSelectedRows<Model.Transactions.RestatVerifyUnVerifySC>(tvReStatVerify);
+            IList<Model.Transactions.RestatVerifyUnVerifySC> lrestaSC = tvReStatVerify.GetSelectedRows<Model.Transactions.RestatVerifyUnVerifySC>();
 
             // Rejected rows (status INACTIVE after F8) are gathered whether or not the user
             // selected them, so a rejection made in the grid reaches the save without extra

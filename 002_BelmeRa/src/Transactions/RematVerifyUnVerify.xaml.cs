@@ -110,7 +110,7 @@ namespace BelmeRa.Transactions
             // Rejected rows (CSTATUSFLAG "Y") are added even when they are not selected, so every
             // rejection made on screen is sent. The filter below then keeps only verified or
             // rejected rows.
-            SelectedRows = MyTableViewEx.GetSelectedRows<RematVerifyUnverifySC>(dgvRematVerifyView);
+            SelectedRows = dgvRematVerifyView.GetSelectedRows<RematVerifyUnverifySC>();
 
             foreach (RematVerifyUnverifySC item in CurrRematVerifyUnverifySC)
             {
@@ -507,7 +507,7 @@ namespace BelmeRa.Transactions
             {
                 ShowSavedSuccessfully(e.Result);
                 // Selected rows are removed locally before the list is reloaded from the service.
-                MyTableViewEx.RemoveSelectedRows<RematVerifyUnverifySC>(dgvRematVerifyView);
+                dgvRematVerifyView.RemoveSelectedRows<RematVerifyUnverifySC>();
                 dgvRematVerify.RefreshData();
                 GetRematVerifyUnverifySC();
                 txtCountCancel.Content = System.Convert.ToString(TotalVerifyCount);

@@ -119,7 +119,7 @@ namespace BelmeRa.Transactions
             // again.
             this.DgvSwitchInOutDetailsView.CellValueChanged -= this.DgvSwitchInOutDetailsView_CellValueChanged;
 
-            IList<Model.Transactions.SwitchInSwitchOutISINDetailsSC> d = MyTableViewEx.GetSelectedRows<Model.Transactions.SwitchInSwitchOutISINDetailsSC>(this.DgvSwitchInOutDetailsView);
+            IList<Model.Transactions.SwitchInSwitchOutISINDetailsSC> d = this.DgvSwitchInOutDetailsView.GetSelectedRows<Model.Transactions.SwitchInSwitchOutISINDetailsSC>();
             // Formatting the data into string which will be written on the file
             int index = 0;
             // Builds the switch file body from the ticked rows only, one CSV record each: action,
@@ -553,7 +553,7 @@ namespace BelmeRa.Transactions
             bool isvalid = MyValidationHelper.IsValid(this);
             isvalid = MyValidationHelper.IsValid(DgvSwitchInOutDetailsView, this);
 
-            IList<Model.Transactions.SwitchInSwitchOutISINDetailsSC> d = MyTableViewEx.GetSelectedRows<Model.Transactions.SwitchInSwitchOutISINDetailsSC>(this.DgvSwitchInOutDetailsView);
+            IList<Model.Transactions.SwitchInSwitchOutISINDetailsSC> d = this.DgvSwitchInOutDetailsView.GetSelectedRows<Model.Transactions.SwitchInSwitchOutISINDetailsSC>();
             if (d == null || d.Count == 0)
             {
                 this.ShowInformation("Please select at least one record to save");

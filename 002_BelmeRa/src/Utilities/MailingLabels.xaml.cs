@@ -270,7 +270,7 @@ namespace BelmeRa.Utilities
                 ((ReportBaseSC)ReportData).NONE = true;
                 ((ReportBaseSC)ReportData).CODE = false;
                 ((ReportBaseSC)ReportData).ALPHA = false;
-                MyTableViewEx.CancelEdit(NewClient.DGridClientSelection);
+                NewClient.DGridClientSelection.CancelEditExtended();
                 NewClient.GetSelectedList();
                 ((Storyboard)TryFindResource("CloseUDS")).Begin();
             }
@@ -282,7 +282,7 @@ namespace BelmeRa.Utilities
                 ((ReportBaseSC)ReportData).ALPHA = false;
                 // A new collection drops any clients left from an earlier UDS session.
                 NewClient.UDSClientCollection = new System.Collections.ObjectModel.ObservableCollection<SelectedClientSC>();
-                MyTableViewEx.BeginEdit(NewClient.DGridClientSelection);
+                NewClient.DGridClientSelection.BeginEditExtended();
                 ucNewClientDetails.ClearAll();
                 ((Storyboard)TryFindResource("OpenUDS")).Begin();
             }

@@ -222,7 +222,7 @@ namespace BelmeRa.Utilities
         /// <returns></returns>
         string CollectBranchBRFMWise(out Dictionary<string, string> vBranchEmailData, out Dictionary<string, string> vBRFMEmailData)
             {
-            IList<SendEmailClientSC> _Data = MyTableViewEx.GetSelectedRows<SendEmailClientSC>(BasicContainer.dgvBranchesView);
+            IList<SendEmailClientSC> _Data = BasicContainer.dgvBranchesView.GetSelectedRows<SendEmailClientSC>();
             // Sorting by BRFM code keeps each manager's clients together in the CSV.
             _Data = _Data.OrderBy(x => x.CBRFMCODE).ToList();
 
@@ -260,7 +260,7 @@ namespace BelmeRa.Utilities
             {
             vSelBRFMData = new Dictionary<string, string>();
             string _BRFMData = string.Empty;
-            IList<SendEmailClientSC> _Data = MyTableViewEx.GetSelectedRows<SendEmailClientSC>(BasicContainer.dgvBranchesView);
+            IList<SendEmailClientSC> _Data = BasicContainer.dgvBranchesView.GetSelectedRows<SendEmailClientSC>();
             _BRFMData = MyExtendedMethods.CSV<SendEmailClientSC>
             (_Data,
             x => MyMethods.GetCSV(x.CCLIENTBOID, x.CCLIENTNAME, string.Empty, x.CBRANCHCODE, x.CFAMILYCODE));
@@ -279,7 +279,7 @@ namespace BelmeRa.Utilities
         {
             // Each report row has four fields: code, name and two empty fields.
             return MyExtendedMethods.CSV<SendMailRptTypeSC>
-                (MyTableViewEx.GetSelectedRows<SendMailRptTypeSC>(dgvAvailReportView), x => MyMethods.GetCSV(x.NREPORTCODE, x.CREPORTNAME, string.Empty, string.Empty));
+                (dgvAvailReportView.GetSelectedRows<SendMailRptTypeSC>(), x => MyMethods.GetCSV(x.NREPORTCODE, x.CREPORTNAME, string.Empty, string.Empty));
             }
 
         /// <summary>

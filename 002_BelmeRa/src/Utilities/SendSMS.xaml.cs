@@ -285,7 +285,7 @@ namespace BelmeRa.Utilities
 
             // These are the rows the user ticked in the recipient grid. Only those rows are
             // serialized and sent, not the whole loaded list.
-            List<BelmeRa.Model.Utilities.SendSMSDetailsSC> lSendSMSDetailsSCList = MyTableViewEx.GetSelectedRows<BelmeRa.Model.Utilities.SendSMSDetailsSC>(cboEditGrid) as List<BelmeRa.Model.Utilities.SendSMSDetailsSC>;
+            List<BelmeRa.Model.Utilities.SendSMSDetailsSC> lSendSMSDetailsSCList = cboEditGrid.GetSelectedRows<BelmeRa.Model.Utilities.SendSMSDetailsSC>() as List<BelmeRa.Model.Utilities.SendSMSDetailsSC>;
             if (mWindowType == WindowType.SMSOption)
             {
                 var ReqData = Decompressor.Serialize(lSendSMSDetailsSCList);

@@ -64,6 +64,8 @@ namespace DevExpress.Xpf.Bars
     }
     public class BarItemLinkBase : FrameworkContentElement
     {
+        public static readonly DependencyProperty IsVisibleProperty = DependencyProperty.Register("IsVisible", typeof(bool), typeof(BarItemLinkBase), new PropertyMetadata(true));
+        public bool IsVisible { get { return (bool)GetValue(IsVisibleProperty); } set { SetValue(IsVisibleProperty, value); } }
     }
     public class BarItemLink : BarItemLinkBase
     {

@@ -11,6 +11,7 @@ namespace DevExpress.Xpf.Charts
     {
         public static readonly DependencyProperty DiagramProperty = DependencyProperty.Register("Diagram", typeof(Diagram), typeof(ChartControl));
         public Diagram Diagram { get { return (Diagram)GetValue(DiagramProperty); } set { SetValue(DiagramProperty, value); } }
+        public void Animate() { }
     }
     public class Diagram : FrameworkContentElement
     {

@@ -68,6 +68,26 @@ namespace DevExpress.Xpf.Docking
         public LayoutGroup LayoutRoot { get { return (LayoutGroup)GetValue(LayoutRootProperty); } set { SetValue(LayoutRootProperty, value); } }
         public event DockItemActivatedEventHandler DockItemActivated;
         public event DockItemCancelEventHandler DockItemClosing;
+        public event DockItemClosedEventHandler DockItemClosed;
+        public static readonly DependencyProperty ActiveMDIItemProperty = DependencyProperty.Register("ActiveMDIItem", typeof(BaseLayoutItem), typeof(DockLayoutManager));
+        public BaseLayoutItem ActiveMDIItem { get { return (BaseLayoutItem)GetValue(ActiveMDIItemProperty); } set { SetValue(ActiveMDIItemProperty, value); } }
+        /// <summary>The item of that name in the layout, or null.</summary>
+        public BaseLayoutItem GetItem(string name) { foreach (BaseLayoutItem item in GetItems()) if (item.Name == name) return item; return null; }
+        /// <summary>Every item in the layout, groups and their items, depth first.</summary>
+        public BaseLayoutItem[] GetItems() { var items = new System.Collections.Generic.List<BaseLayoutItem>(); Collect(LayoutRoot, items); return items.ToArray(); }
+        private static void Collect(BaseLayoutItem item, System.Collections.Generic.List<BaseLayoutItem> items) { if (item == null) return; items.Add(item); var group = item as LayoutGroup; if (group != null) foreach (BaseLayoutItem child in group.Items) Collect(child, items); }
+    }
+    public static class DockControllerCommand
+    {
+        public static readonly System.Windows.Input.RoutedCommand Close = new System.Windows.Input.RoutedCommand("Close", typeof(DockControllerCommand));
+    }
+    public static class MDIControllerCommand
+    {
+        public static readonly System.Windows.Input.RoutedCommand ChangeMDIStyle = new System.Windows.Input.RoutedCommand("ChangeMDIStyle", typeof(MDIControllerCommand));
+        public static readonly System.Windows.Input.RoutedCommand Cascade = new System.Windows.Input.RoutedCommand("Cascade", typeof(MDIControllerCommand));
+        public static readonly System.Windows.Input.RoutedCommand TileHorizontal = new System.Windows.Input.RoutedCommand("TileHorizontal", typeof(MDIControllerCommand));
+        public static readonly System.Windows.Input.RoutedCommand TileVertical = new System.Windows.Input.RoutedCommand("TileVertical", typeof(MDIControllerCommand));
+        public static readonly System.Windows.Input.RoutedCommand ArrangeIcons = new System.Windows.Input.RoutedCommand("ArrangeIcons", typeof(MDIControllerCommand));
     }
 }
 
@@ -95,4 +115,5 @@ namespace DevExpress.Xpf.Docking.Base
     {
         public DockItemClosedEventArgs(DevExpress.Xpf.Docking.BaseLayoutItem item) : base(item) { }
     }
+    public delegate void DockItemClosedEventHandler(object sender, DockItemClosedEventArgs e);
 }

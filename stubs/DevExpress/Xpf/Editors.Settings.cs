@@ -45,6 +45,8 @@ namespace DevExpress.Xpf.Editors.Settings
     }
     public class LookUpEditSettingsBase : PopupBaseEditSettings
     {
+        public static readonly DependencyProperty IncrementalFilteringProperty = DependencyProperty.Register("IncrementalFiltering", typeof(bool?), typeof(LookUpEditSettingsBase));
+        public bool? IncrementalFiltering { get { return (bool?)GetValue(IncrementalFilteringProperty); } set { SetValue(IncrementalFilteringProperty, value); } }
         public static readonly DependencyProperty ItemsSourceProperty = DependencyProperty.Register("ItemsSource", typeof(IEnumerable), typeof(LookUpEditSettingsBase));
         public IEnumerable ItemsSource { get { return (IEnumerable)GetValue(ItemsSourceProperty); } set { SetValue(ItemsSourceProperty, value); } }
         public static readonly DependencyProperty DisplayMemberProperty = DependencyProperty.Register("DisplayMember", typeof(string), typeof(LookUpEditSettingsBase));

@@ -40,6 +40,11 @@ namespace DevExpress.Xpf.Editors
         public bool HasValidationError { get { return (bool)GetValue(HasValidationErrorProperty); } set { SetValue(HasValidationErrorProperty, value); } }
         public static readonly DependencyProperty ColumnsProperty = DependencyProperty.Register("Columns", typeof(int), typeof(BaseEdit));
         public int Columns { get { return (int)GetValue(ColumnsProperty); } set { SetValue(ColumnsProperty, value); } }
+        public static readonly DependencyProperty ShowErrorProperty = DependencyProperty.Register("ShowError", typeof(bool), typeof(BaseEdit));
+        public bool ShowError { get { return (bool)GetValue(ShowErrorProperty); } set { SetValue(ShowErrorProperty, value); } }
+        public static readonly DependencyProperty ShowErrorToolTipProperty = DependencyProperty.Register("ShowErrorToolTip", typeof(bool), typeof(BaseEdit));
+        public bool ShowErrorToolTip { get { return (bool)GetValue(ShowErrorToolTipProperty); } set { SetValue(ShowErrorToolTipProperty, value); } }
+        public void Clear() { EditValue = null; }
         public static readonly DependencyProperty ValidationErrorProperty = DependencyProperty.Register("ValidationError", typeof(BaseValidationError), typeof(BaseEdit));
         public BaseValidationError ValidationError { get { return (BaseValidationError)GetValue(ValidationErrorProperty); } set { SetValue(ValidationErrorProperty, value); } }
         public static readonly DependencyProperty ValidateOnEnterKeyPressedProperty = DependencyProperty.Register("ValidateOnEnterKeyPressed", typeof(bool), typeof(BaseEdit), new PropertyMetadata(true));
@@ -109,6 +114,7 @@ namespace DevExpress.Xpf.Editors
         public int SelectionLength { get; set; }
         public int SelectionStart { get; set; }
         public int CaretIndex { get; set; }
+        public string SelectedText { get; set; }
         public void SelectAll() { SelectionStart = 0; SelectionLength = Text == null ? 0 : Text.Length; }
     }
     [ContentProperty("Buttons")]
@@ -157,6 +163,7 @@ namespace DevExpress.Xpf.Editors
         public bool SetTextOnLostFocus { get { return (bool)GetValue(SetTextOnLostFocusProperty); } set { SetValue(SetTextOnLostFocusProperty, value); } }
         public static readonly DependencyProperty AllowItemHighlightingProperty = DependencyProperty.Register("AllowItemHighlighting", typeof(bool), typeof(LookUpEditBase), new PropertyMetadata(true));
         public bool AllowItemHighlighting { get { return (bool)GetValue(AllowItemHighlightingProperty); } set { SetValue(AllowItemHighlightingProperty, value); } }
+        public ObservableCollection<object> SelectedItems { get; } = new ObservableCollection<object>();
         public ObservableCollection<object> Items { get; } = new ObservableCollection<object>();
         public event RoutedEventHandler SelectedIndexChanged;
         /// <summary>Fills the editor's items with the values of enum T.</summary>

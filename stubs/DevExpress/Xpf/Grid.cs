@@ -65,6 +65,8 @@ namespace DevExpress.Xpf.Grid
         public int GetRowVisibleIndexByHandle(int rowHandle) { return rowHandle; }
         public int GetListIndexByRowHandle(int rowHandle) { return rowHandle; }
         public int GetRowLevelByVisibleIndex(int visibleIndex) { return 0; }
+        /// <summary>The value of a row's field, read from the row object's property of that name.</summary>
+        public object GetCellValue(int rowHandle, string fieldName) { object row = GetRow(rowHandle); if (row == null || string.IsNullOrEmpty(fieldName)) return null; var property = TypeDescriptor.GetProperties(row)[fieldName]; return property == null ? null : property.GetValue(row); }
         public bool IsGrouped { get { return false; } }
         public void ExpandAllGroups() { }
     }
@@ -80,12 +82,33 @@ namespace DevExpress.Xpf.Grid
         public event RowFilterEventHandler CustomRowFilter;
         public event CustomSummaryEventHandler CustomSummary;
         public event GridColumnDataEventHandler CustomUnboundColumnData;
-        /// <summary>The value of a row's field, read from the row object's property of the column's field name.</summary>
-        public object GetCellValue(int rowHandle, string fieldName) { object row = GetRow(rowHandle); if (row == null || string.IsNullOrEmpty(fieldName)) return null; var property = TypeDescriptor.GetProperties(row)[fieldName]; return property == null ? null : property.GetValue(row); }
         public object GetCellValue(int rowHandle, GridColumn column) { return column == null ? null : GetCellValue(rowHandle, column.FieldName); }
         public void SetCellValue(int rowHandle, string fieldName, object value) { object row = GetRow(rowHandle); var property = row == null ? null : TypeDescriptor.GetProperties(row)[fieldName]; if (property != null) property.SetValue(row, value); }
         public void SetFocusedRowCellValue(string fieldName, object value) { TableView view = View as TableView; SetCellValue(view == null ? 0 : view.FocusedRowHandle, fieldName, value); }
         public object GetGroupSummaryValue(int rowHandle, GridSummaryItem item) { return null; }
+        public static readonly DependencyProperty AutoExpandAllGroupsProperty = DependencyProperty.Register("AutoExpandAllGroups", typeof(bool), typeof(GridControl));
+        public bool AutoExpandAllGroups { get { return (bool)GetValue(AutoExpandAllGroupsProperty); } set { SetValue(AutoExpandAllGroupsProperty, value); } }
+        public static readonly DependencyProperty CurrentCellValueProperty = DependencyProperty.Register("CurrentCellValue", typeof(object), typeof(GridControl));
+        public object CurrentCellValue { get { return (object)GetValue(CurrentCellValueProperty); } set { SetValue(CurrentCellValueProperty, value); } }
+        public static readonly DependencyProperty GroupCountProperty = DependencyProperty.Register("GroupCount", typeof(int), typeof(GridControl));
+        public int GroupCount { get { return (int)GetValue(GroupCountProperty); } set { SetValue(GroupCountProperty, value); } }
+        public System.Collections.ObjectModel.ObservableCollection<GridSortInfo> SortInfo { get; } = new System.Collections.ObjectModel.ObservableCollection<GridSortInfo>();
+        public object GetCellValueByListIndex(int listSourceRowIndex, string fieldName) { return GetCellValue(listSourceRowIndex, fieldName); }
+        public string GetCellDisplayText(int rowHandle, string fieldName) { return Convert.ToString(GetCellValue(rowHandle, fieldName)); }
+        public string GetCellDisplayText(int rowHandle, GridColumn column) { return Convert.ToString(GetCellValue(rowHandle, column)); }
+        public string GetCellDisplayTextByListIndex(int listSourceRowIndex, string fieldName) { return GetCellDisplayText(listSourceRowIndex, fieldName); }
+        private int FocusedHandle { get { DataViewBase view = View; return view == null ? 0 : view.FocusedRowHandle; } }
+        public object GetFocusedRow() { return GetRow(FocusedHandle); }
+        public object GetFocusedRowCellValue(string fieldName) { return GetCellValue(FocusedHandle, fieldName); }
+        public object GetFocusedRowCellValue(GridColumn column) { return GetCellValue(FocusedHandle, column); }
+        public string GetFocusedRowCellDisplayText(string fieldName) { return GetCellDisplayText(FocusedHandle, fieldName); }
+        public string GetFocusedRowCellDisplayText(GridColumn column) { return GetCellDisplayText(FocusedHandle, column); }
+        public object GetFocusedValue() { return CurrentColumn is GridColumn ? GetFocusedRowCellValue((GridColumn)CurrentColumn) : null; }
+        public object GetTotalSummaryValue(GridSummaryItem item) { return null; }
+        public void RefreshRow(int rowHandle) { }
+        public void SelectItem(int rowHandle) { object row = GetRow(rowHandle); if (row != null && !SelectedItems.Contains(row)) SelectedItems.Add(row); }
+        public void UnselectAll() { SelectedItems.Clear(); }
+        public void SortBy(GridColumn column, DevExpress.Data.ColumnSortOrder sortOrder) { if (column != null) column.SortOrder = sortOrder; }
         public void SetCellValue(int rowHandle, GridColumn column, object value) { if (column != null) SetCellValue(rowHandle, column.FieldName, value); }
         public bool IsValidRowHandle(int rowHandle) { return rowHandle >= 0 && rowHandle < VisibleRowCount; }
         public void ClearColumnFilter(ColumnBase column) { if (column is GridColumn) ((GridColumn)column).AutoFilterValue = null; }
@@ -145,6 +168,12 @@ namespace DevExpress.Xpf.Grid
         public DevExpress.Xpf.Core.BestFitMode BestFitMode { get { return (DevExpress.Xpf.Core.BestFitMode)GetValue(BestFitModeProperty); } set { SetValue(BestFitModeProperty, value); } }
         public static readonly DependencyProperty TotalSummaryTextProperty = DependencyProperty.Register("TotalSummaryText", typeof(string), typeof(ColumnBase));
         public string TotalSummaryText { get { return (string)GetValue(TotalSummaryTextProperty); } set { SetValue(TotalSummaryTextProperty, value); } }
+        public static readonly DependencyProperty ShowInColumnChooserProperty = DependencyProperty.Register("ShowInColumnChooser", typeof(bool), typeof(ColumnBase), new PropertyMetadata(true));
+        public bool ShowInColumnChooser { get { return (bool)GetValue(ShowInColumnChooserProperty); } set { SetValue(ShowInColumnChooserProperty, value); } }
+        public static readonly DependencyProperty SortOrderProperty = DependencyProperty.Register("SortOrder", typeof(DevExpress.Data.ColumnSortOrder), typeof(ColumnBase));
+        public DevExpress.Data.ColumnSortOrder SortOrder { get { return (DevExpress.Data.ColumnSortOrder)GetValue(SortOrderProperty); } set { SetValue(SortOrderProperty, value); } }
+        public static readonly DependencyProperty SortIndexProperty = DependencyProperty.Register("SortIndex", typeof(int), typeof(ColumnBase), new PropertyMetadata(-1));
+        public int SortIndex { get { return (int)GetValue(SortIndexProperty); } set { SetValue(SortIndexProperty, value); } }
         public DataViewBase View { get; set; }
         public double ActualDataWidth { get; set; }
         public static readonly DependencyProperty TotalSummaryContentStyleProperty = DependencyProperty.Register("TotalSummaryContentStyle", typeof(Style), typeof(ColumnBase));
@@ -183,6 +212,7 @@ namespace DevExpress.Xpf.Grid
     }
     public class GridColumnCollection : ObservableCollection<GridColumn>
     {
+        public GridColumn GetColumnByName(string name) { foreach (GridColumn column in this) if (column.Name == name) return column; return null; }
         public GridColumn this[string fieldName] { get { foreach (GridColumn column in this) if (column.FieldName == fieldName) return column; return null; } }
     }
     public class SummaryItemBase : DependencyObject
@@ -211,18 +241,29 @@ namespace DevExpress.Xpf.Grid
         public virtual void ShowUnboundExpressionEditor(ColumnBase column) { }
         public static readonly DependencyProperty FocusedRowHandleProperty = DependencyProperty.Register("FocusedRowHandle", typeof(int), typeof(DataViewBase));
         public int FocusedRowHandle { get { return (int)GetValue(FocusedRowHandleProperty); } set { SetValue(FocusedRowHandleProperty, value); } }
+        public static readonly DependencyProperty FocusedRowProperty = DependencyProperty.Register("FocusedRow", typeof(object), typeof(DataViewBase));
+        public object FocusedRow { get { return (object)GetValue(FocusedRowProperty); } set { SetValue(FocusedRowProperty, value); } }
+        public static readonly DependencyProperty EditorShowModeProperty = DependencyProperty.Register("EditorShowMode", typeof(EditorShowMode), typeof(DataViewBase));
+        public EditorShowMode EditorShowMode { get { return (EditorShowMode)GetValue(EditorShowModeProperty); } set { SetValue(EditorShowModeProperty, value); } }
+        public static readonly DependencyProperty IsSynchronizedWithCurrentItemProperty = DependencyProperty.Register("IsSynchronizedWithCurrentItem", typeof(bool), typeof(DataViewBase), new PropertyMetadata(true));
+        public bool IsSynchronizedWithCurrentItem { get { return (bool)GetValue(IsSynchronizedWithCurrentItemProperty); } set { SetValue(IsSynchronizedWithCurrentItemProperty, value); } }
         public static readonly DependencyProperty AllowEditingProperty = DependencyProperty.Register("AllowEditing", typeof(bool), typeof(DataViewBase), new PropertyMetadata(true));
         public bool AllowEditing { get { return (bool)GetValue(AllowEditingProperty); } set { SetValue(AllowEditingProperty, value); } }
         public static readonly DependencyProperty NavigationStyleProperty = DependencyProperty.Register("NavigationStyle", typeof(GridViewNavigationStyle), typeof(DataViewBase));
         public GridViewNavigationStyle NavigationStyle { get { return (GridViewNavigationStyle)GetValue(NavigationStyleProperty); } set { SetValue(NavigationStyleProperty, value); } }
         public event CustomFilterDisplayTextEventHandler CustomFilterDisplayText;
         public event ShowingEditorEventHandler ShowingEditor;
+        public event GridMenuEventHandler ShowGridMenu;
+        public event RowEventHandler RowUpdated;
+        public IList SelectedRows { get { return DataControl == null ? new System.Collections.Generic.List<object>() : DataControl.SelectedItems; } }
         public event FocusedRowChangedEventHandler FocusedRowChanged;
         public event FocusedColumnChangedEventHandler FocusedColumnChanged;
         public event GridCellValidationEventHandler ValidateCell;
         public RowData FocusedRowData { get; set; }
         /// <summary>The selected rows of type T.</summary>
-        public System.Collections.Generic.IEnumerable<T> GetSelectedRows<T>() { return DataControl == null ? System.Linq.Enumerable.Empty<T>() : System.Linq.Enumerable.OfType<T>(DataControl.SelectedItems); }
+        public System.Collections.Generic.List<T> GetSelectedRows<T>() { return DataControl == null ? new System.Collections.Generic.List<T>() : System.Linq.Enumerable.ToList(System.Linq.Enumerable.OfType<T>(DataControl.SelectedItems)); }
+        /// <summary>Removes the selected rows of type T from the grid's source list and from the selection.</summary>
+        public void RemoveSelectedRows<T>() { if (DataControl == null) return; IList rows = DataControl.ItemsSource as IList; foreach (T row in GetSelectedRows<T>()) { if (rows != null) rows.Remove(row); DataControl.SelectedItems.Remove(row); } }
         public static readonly DependencyProperty SearchStringProperty = DependencyProperty.Register("SearchString", typeof(string), typeof(DataViewBase));
         public string SearchString { get { return (string)GetValue(SearchStringProperty); } set { SetValue(SearchStringProperty, value); } }
         public static readonly DependencyProperty PrintCellStyleProperty = DependencyProperty.Register("PrintCellStyle", typeof(Style), typeof(DataViewBase));
@@ -289,7 +330,6 @@ namespace DevExpress.Xpf.Grid
         public DataTemplate RowIndicatorContentTemplate { get { return (DataTemplate)GetValue(RowIndicatorContentTemplateProperty); } set { SetValue(RowIndicatorContentTemplateProperty, value); } }
         public static readonly DependencyProperty UseLightweightTemplatesProperty = DependencyProperty.Register("UseLightweightTemplates", typeof(UseLightweightTemplates), typeof(GridViewBase));
         public UseLightweightTemplates UseLightweightTemplates { get { return (UseLightweightTemplates)GetValue(UseLightweightTemplatesProperty); } set { SetValue(UseLightweightTemplatesProperty, value); } }
-        public event GridMenuEventHandler ShowGridMenu;
         public event GridRowValidationEventHandler ValidateRow;
         public void RaiseValidateRow(GridRowValidationEventArgs e) { var handler = ValidateRow; if (handler != null) handler(this, e); }
         public static readonly DependencyProperty ShowGroupPanelProperty = DependencyProperty.Register("ShowGroupPanel", typeof(bool), typeof(GridViewBase), new PropertyMetadata(true));
@@ -297,6 +337,46 @@ namespace DevExpress.Xpf.Grid
     }
     public class TableView : GridViewBase
     {
+        public static readonly DependencyProperty AutoWidthProperty = DependencyProperty.Register("AutoWidth", typeof(bool), typeof(TableView));
+        public bool AutoWidth { get { return (bool)GetValue(AutoWidthProperty); } set { SetValue(AutoWidthProperty, value); } }
+        public static readonly DependencyProperty AllowBestFitProperty = DependencyProperty.Register("AllowBestFit", typeof(bool), typeof(TableView));
+        public bool AllowBestFit { get { return (bool)GetValue(AllowBestFitProperty); } set { SetValue(AllowBestFitProperty, value); } }
+        public static readonly DependencyProperty AllowColumnMovingProperty = DependencyProperty.Register("AllowColumnMoving", typeof(bool), typeof(TableView), new PropertyMetadata(true));
+        public bool AllowColumnMoving { get { return (bool)GetValue(AllowColumnMovingProperty); } set { SetValue(AllowColumnMovingProperty, value); } }
+        public static readonly DependencyProperty BestFitMaxRowCountProperty = DependencyProperty.Register("BestFitMaxRowCount", typeof(int), typeof(TableView), new PropertyMetadata(-1));
+        public int BestFitMaxRowCount { get { return (int)GetValue(BestFitMaxRowCountProperty); } set { SetValue(BestFitMaxRowCountProperty, value); } }
+        public static readonly DependencyProperty EnableImmediatePostingProperty = DependencyProperty.Register("EnableImmediatePosting", typeof(bool), typeof(TableView));
+        public bool EnableImmediatePosting { get { return (bool)GetValue(EnableImmediatePostingProperty); } set { SetValue(EnableImmediatePostingProperty, value); } }
+        public static readonly DependencyProperty ShowGroupFootersProperty = DependencyProperty.Register("ShowGroupFooters", typeof(bool), typeof(TableView));
+        public bool ShowGroupFooters { get { return (bool)GetValue(ShowGroupFootersProperty); } set { SetValue(ShowGroupFootersProperty, value); } }
+        public static readonly DependencyProperty AllowPerPixelScrollingProperty = DependencyProperty.Register("AllowPerPixelScrolling", typeof(bool), typeof(TableView));
+        public bool AllowPerPixelScrolling { get { return (bool)GetValue(AllowPerPixelScrollingProperty); } set { SetValue(AllowPerPixelScrollingProperty, value); } }
+        public static readonly DependencyProperty HorizontalScrollbarVisibilityProperty = DependencyProperty.Register("HorizontalScrollbarVisibility", typeof(ScrollBarVisibility), typeof(TableView));
+        public ScrollBarVisibility HorizontalScrollbarVisibility { get { return (ScrollBarVisibility)GetValue(HorizontalScrollbarVisibilityProperty); } set { SetValue(HorizontalScrollbarVisibilityProperty, value); } }
+        public static readonly DependencyProperty VerticalScrollbarVisibilityProperty = DependencyProperty.Register("VerticalScrollbarVisibility", typeof(ScrollBarVisibility), typeof(TableView));
+        public ScrollBarVisibility VerticalScrollbarVisibility { get { return (ScrollBarVisibility)GetValue(VerticalScrollbarVisibilityProperty); } set { SetValue(VerticalScrollbarVisibilityProperty, value); } }
+        public static readonly DependencyProperty MultiSelectModeProperty = DependencyProperty.Register("MultiSelectMode", typeof(TableViewSelectMode), typeof(TableView));
+        public TableViewSelectMode MultiSelectMode { get { return (TableViewSelectMode)GetValue(MultiSelectModeProperty); } set { SetValue(MultiSelectModeProperty, value); } }
+        public static readonly DependencyProperty ShowGroupedColumnsProperty = DependencyProperty.Register("ShowGroupedColumns", typeof(bool), typeof(TableView));
+        public bool ShowGroupedColumns { get { return (bool)GetValue(ShowGroupedColumnsProperty); } set { SetValue(ShowGroupedColumnsProperty, value); } }
+        public static readonly DependencyProperty ShowSearchPanelFindButtonProperty = DependencyProperty.Register("ShowSearchPanelFindButton", typeof(bool), typeof(TableView));
+        public bool ShowSearchPanelFindButton { get { return (bool)GetValue(ShowSearchPanelFindButtonProperty); } set { SetValue(ShowSearchPanelFindButtonProperty, value); } }
+        public static readonly DependencyProperty ShowFixedTotalSummaryProperty = DependencyProperty.Register("ShowFixedTotalSummary", typeof(bool), typeof(TableView));
+        public bool ShowFixedTotalSummary { get { return (bool)GetValue(ShowFixedTotalSummaryProperty); } set { SetValue(ShowFixedTotalSummaryProperty, value); } }
+        public static readonly DependencyProperty ShowDataNavigatorProperty = DependencyProperty.Register("ShowDataNavigator", typeof(bool), typeof(TableView));
+        public bool ShowDataNavigator { get { return (bool)GetValue(ShowDataNavigatorProperty); } set { SetValue(ShowDataNavigatorProperty, value); } }
+        public static readonly DependencyProperty ShowCriteriaInAutoFilterRowProperty = DependencyProperty.Register("ShowCriteriaInAutoFilterRow", typeof(bool), typeof(TableView));
+        public bool ShowCriteriaInAutoFilterRow { get { return (bool)GetValue(ShowCriteriaInAutoFilterRowProperty); } set { SetValue(ShowCriteriaInAutoFilterRowProperty, value); } }
+        public static readonly DependencyProperty ShowFilterPanelModeProperty = DependencyProperty.Register("ShowFilterPanelMode", typeof(ShowFilterPanelMode), typeof(TableView));
+        public ShowFilterPanelMode ShowFilterPanelMode { get { return (ShowFilterPanelMode)GetValue(ShowFilterPanelModeProperty); } set { SetValue(ShowFilterPanelModeProperty, value); } }
+        public static readonly DependencyProperty ScrollingModeProperty = DependencyProperty.Register("ScrollingMode", typeof(ScrollingMode), typeof(TableView));
+        public ScrollingMode ScrollingMode { get { return (ScrollingMode)GetValue(ScrollingModeProperty); } set { SetValue(ScrollingModeProperty, value); } }
+        public static readonly DependencyProperty NewItemRowPositionProperty = DependencyProperty.Register("NewItemRowPosition", typeof(NewItemRowPosition), typeof(TableView));
+        public NewItemRowPosition NewItemRowPosition { get { return (NewItemRowPosition)GetValue(NewItemRowPositionProperty); } set { SetValue(NewItemRowPositionProperty, value); } }
+        public static readonly DependencyProperty TotalSummaryHAlignProperty = DependencyProperty.Register("TotalSummaryHAlign", typeof(HorizontalAlignment), typeof(TableView));
+        public HorizontalAlignment TotalSummaryHAlign { get { return (HorizontalAlignment)GetValue(TotalSummaryHAlignProperty); } set { SetValue(TotalSummaryHAlignProperty, value); } }
+        public GridSummaryItemCollection FixedTotalSummary { get; } = new GridSummaryItemCollection();
+        public event FocusedRowHandleChangedEventHandler FocusedRowHandleChanged;
         public static readonly DependencyProperty DataRowTemplateProperty = DependencyProperty.Register("DataRowTemplate", typeof(DataTemplate), typeof(TableView));
         public DataTemplate DataRowTemplate { get { return (DataTemplate)GetValue(DataRowTemplateProperty); } set { SetValue(DataRowTemplateProperty, value); } }
         public static readonly DependencyProperty FocusedColumnProperty = DependencyProperty.Register("FocusedColumn", typeof(GridColumn), typeof(TableView));
@@ -310,6 +390,12 @@ namespace DevExpress.Xpf.Grid
     }
     public class TreeListView : DataViewBase
     {
+        public new event DevExpress.Xpf.Grid.TreeList.TreeListCellValueChangedEventHandler CellValueChanging;
+        public new event DevExpress.Xpf.Grid.TreeList.TreeListCellValueChangedEventHandler CellValueChanged;
+        public static readonly DependencyProperty KeyFieldNameProperty = DependencyProperty.Register("KeyFieldName", typeof(string), typeof(TreeListView));
+        public string KeyFieldName { get { return (string)GetValue(KeyFieldNameProperty); } set { SetValue(KeyFieldNameProperty, value); } }
+        public static readonly DependencyProperty ParentFieldNameProperty = DependencyProperty.Register("ParentFieldName", typeof(string), typeof(TreeListView));
+        public string ParentFieldName { get { return (string)GetValue(ParentFieldNameProperty); } set { SetValue(ParentFieldNameProperty, value); } }
     }
     public class FormatConditionCollection : ObservableCollection<FormatConditionBase>
     {
@@ -533,6 +619,7 @@ namespace DevExpress.Xpf.Grid.TreeList
         public DevExpress.Xpf.Grid.TreeListNode Node { get; set; }
         public object Row { get; set; }
     }
+    public delegate void TreeListCellValueChangedEventHandler(object sender, TreeListCellValueChangedEventArgs e);
     public abstract class TreeListNodeImageSelector
     {
         public abstract System.Windows.Media.ImageSource Select(TreeListRowData rowData);
@@ -572,4 +659,25 @@ namespace DevExpress.Xpf.Grid
     public enum AutoGenerateColumnsMode { None, AddNew, KeepOld, RemoveOld }
     public enum GridViewNavigationStyle { None, Row, Cell }
     public enum FilterPopupMode { Default, List, CheckedList, Custom, Date, DateAlt, DateSmart, DateCompact, Excel, Disabled }
+}
+
+namespace DevExpress.Xpf.Grid
+{
+    public class GridSortInfo : DependencyObject
+    {
+        public static readonly DependencyProperty FieldNameProperty = DependencyProperty.Register("FieldName", typeof(string), typeof(GridSortInfo));
+        public string FieldName { get { return (string)GetValue(FieldNameProperty); } set { SetValue(FieldNameProperty, value); } }
+        public static readonly DependencyProperty SortOrderProperty = DependencyProperty.Register("SortOrder", typeof(DevExpress.Data.ColumnSortOrder), typeof(GridSortInfo));
+        public DevExpress.Data.ColumnSortOrder SortOrder { get { return (DevExpress.Data.ColumnSortOrder)GetValue(SortOrderProperty); } set { SetValue(SortOrderProperty, value); } }
+    }
+}
+
+namespace DevExpress.Xpf.Grid
+{
+    public delegate void FocusedRowHandleChangedEventHandler(object sender, FocusedRowHandleChangedEventArgs e);
+    public enum TableViewSelectMode { None, Row, Cell }
+    public enum EditorShowMode { Default, MouseDown, MouseUp, MouseUpFocused }
+    public enum ShowFilterPanelMode { Default, ShowAlways, Never }
+    public enum ScrollingMode { Normal, PerLogicalLine }
+    public enum NewItemRowPosition { None, Top, Bottom }
 }

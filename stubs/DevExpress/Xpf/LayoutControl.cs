@@ -23,6 +23,8 @@ namespace DevExpress.Xpf.LayoutControl
     }
     public class LayoutGroup : LayoutControlBase, ILayoutGroupModel
     {
+        /// <summary>The outermost layout group that holds this one (itself when it has none).</summary>
+        public LayoutGroup Root { get { LayoutGroup root = this; for (var parent = Parent as LayoutGroup; parent != null; parent = parent.Parent as LayoutGroup) root = parent; return root; } }
         /// <summary>The group\'s children; with recursive, the children of nested groups too.</summary>
         public IEnumerable<FrameworkElement> GetChildren(bool recursive) { var list = new List<FrameworkElement>(); foreach (UIElement child in Children) { var element = child as FrameworkElement; if (element == null) continue; list.Add(element); if (recursive && element is LayoutGroup) list.AddRange(((LayoutGroup)element).GetChildren(true)); } return list; }
         public static readonly DependencyProperty HeaderProperty = DependencyProperty.Register("Header", typeof(object), typeof(LayoutGroup));

@@ -36,6 +36,8 @@ namespace DevExpress.Xpf.Printing
     }
     public class DocumentPreviewControl : Control
     {
+        public static readonly DependencyProperty ShowPageMarginsProperty = DependencyProperty.Register("ShowPageMargins", typeof(bool), typeof(DocumentPreviewControl), new PropertyMetadata(true));
+        public bool ShowPageMargins { get { return (bool)GetValue(ShowPageMarginsProperty); } set { SetValue(ShowPageMarginsProperty, value); } }
         public static readonly DependencyProperty DocumentSourceProperty = DependencyProperty.Register("DocumentSource", typeof(object), typeof(DocumentPreviewControl));
         public object DocumentSource { get { return (object)GetValue(DocumentSourceProperty); } set { SetValue(DocumentSourceProperty, value); } }
         public static readonly DependencyProperty CommandBarStyleProperty = DependencyProperty.Register("CommandBarStyle", typeof(DevExpress.Xpf.DocumentViewer.CommandBarStyle), typeof(DocumentPreviewControl));

@@ -10,7 +10,7 @@ using DevExpress.Xpf.Bars;
 
 namespace DevExpress.Xpf.Ribbon
 {
-    public class BackstageItemBase : ContentControl
+    public class BackstageItemBase : HeaderedContentControl
     {
     }
     public class BackstageButtonItem : BackstageItemBase
@@ -21,8 +21,8 @@ namespace DevExpress.Xpf.Ribbon
     }
     public class BackstageTabItem : BackstageItemBase
     {
-        public static readonly DependencyProperty ControlPaneProperty = DependencyProperty.Register("ControlPane", typeof(UIElement), typeof(BackstageTabItem));
-        public UIElement ControlPane { get { return (UIElement)GetValue(ControlPaneProperty); } set { SetValue(ControlPaneProperty, value); } }
+        public static readonly DependencyProperty ControlPaneProperty = DependencyProperty.Register("ControlPane", typeof(object), typeof(BackstageTabItem));
+        public object ControlPane { get { return (object)GetValue(ControlPaneProperty); } set { SetValue(ControlPaneProperty, value); } }
         public static readonly DependencyProperty IsSelectedProperty = DependencyProperty.Register("IsSelected", typeof(bool), typeof(BackstageTabItem));
         public bool IsSelected { get { return (bool)GetValue(IsSelectedProperty); } set { SetValue(IsSelectedProperty, value); } }
         public BackstageViewControl Backstage { get; set; }
@@ -39,10 +39,15 @@ namespace DevExpress.Xpf.Ribbon
         public int SelectedTabIndex { get { return (int)GetValue(SelectedTabIndexProperty); } set { SetValue(SelectedTabIndexProperty, value); } }
         public static readonly DependencyProperty IsFullScreenProperty = DependencyProperty.Register("IsFullScreen", typeof(bool), typeof(BackstageViewControl));
         public bool IsFullScreen { get { return (bool)GetValue(IsFullScreenProperty); } set { SetValue(IsFullScreenProperty, value); } }
+        public static readonly DependencyProperty TabsHeaderWidthProperty = DependencyProperty.Register("TabsHeaderWidth", typeof(double), typeof(BackstageViewControl));
+        public double TabsHeaderWidth { get { return (double)GetValue(TabsHeaderWidthProperty); } set { SetValue(TabsHeaderWidthProperty, value); } }
         public int GetTabIndex(BackstageTabItem tab) { int index = 0; foreach (BackstageTabItem item in Tabs) { if (item == tab) return index; index++; } return -1; }
         public event RibbonPropertyChangedEventHandler SelectedTabChanged;
         protected virtual void OnSelectedTabChanged(BackstageTabItem oldValue) { }
         protected virtual void OnTabKeyDown() { }
+        public static readonly DependencyProperty IsOpenProperty = DependencyProperty.Register("IsOpen", typeof(bool), typeof(BackstageViewControl));
+        public bool IsOpen { get { return (bool)GetValue(IsOpenProperty); } set { SetValue(IsOpenProperty, value); } }
+        public void Close() { IsOpen = false; }
     }
     public class RibbonPropertyChangedEventArgs : RoutedEventArgs
     {
@@ -83,6 +88,10 @@ namespace DevExpress.Xpf.Ribbon
         public RibbonPage() { Groups = new RibbonPageGroupCollection(this); }
         public static readonly DependencyProperty CaptionProperty = DependencyProperty.Register("Caption", typeof(object), typeof(RibbonPage));
         public object Caption { get { return (object)GetValue(CaptionProperty); } set { SetValue(CaptionProperty, value); } }
+        public static readonly DependencyProperty IsSelectedProperty = DependencyProperty.Register("IsSelected", typeof(bool), typeof(RibbonPage));
+        public bool IsSelected { get { return (bool)GetValue(IsSelectedProperty); } set { SetValue(IsSelectedProperty, value); } }
+        public static readonly DependencyProperty IsVisibleProperty = DependencyProperty.Register("IsVisible", typeof(bool), typeof(RibbonPage), new PropertyMetadata(true));
+        public bool IsVisible { get { return (bool)GetValue(IsVisibleProperty); } set { SetValue(IsVisibleProperty, value); } }
         public RibbonPageGroupCollection Groups { get; }
         public RibbonPageCategoryBase PageCategory { get; set; }
     }

@@ -30,7 +30,7 @@ namespace BelmeRa.Tests.Support
 
             Assert.StartsWith("activityhistory", name);
             Assert.EndsWith(".csv", name);
-            Assert.Equal("a,b\r\n1,2", File.ReadAllText(Path.Combine(_UploadFolder, name)));
+            Assert.Equal("a,b\r\n1,2", System.IO.File.ReadAllText(Path.Combine(_UploadFolder, name)));
         }
 
         [Fact]
@@ -38,8 +38,8 @@ namespace BelmeRa.Tests.Support
         {
             string folder = Path.Combine(_UploadFolder, "BOEXP1");
             Directory.CreateDirectory(folder);
-            File.WriteAllText(Path.Combine(folder, "one.txt"), "1");
-            File.WriteAllText(Path.Combine(folder, "two.txt"), "2");
+            System.IO.File.WriteAllText(Path.Combine(folder, "one.txt"), "1");
+            System.IO.File.WriteAllText(Path.Combine(folder, "two.txt"), "2");
 
             string[] files = UploadFileBLL.GetFilesForBoExport("BOEXP1", null);
 

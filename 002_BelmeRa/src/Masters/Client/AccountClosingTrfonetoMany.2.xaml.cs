@@ -186,7 +186,7 @@ namespace BelmeRa.Masters.Client
                 {
                     AccountData.CFILENAME = ValidateContract();
                     fnDigitalProcessRecord("MA", "AccClsTrfOneToMany", "AccountClosingTransferOneToMany");
-                    c23d01b31f65946b7862a054e5af40526.WebHandlerUri = ServiceFactory.GetPartUri("/Handler/ClientMasterOpeningHandler.ashx");
+                    c23d01b31f65946b7862a054e5af40526.WebHandlerUri = ServiceFactory.GetWebHandlerUri("/Handler/ClientMasterOpeningHandler.ashx");
                     c23d01b31f65946b7862a054e5af40526.Visibility = Visibility.Visible;
                     // A fresh name is built on every save, so repeated uploads get distinct file
                     // names.

@@ -209,7 +209,7 @@ namespace BelmeRa.Masters.Client
             {
                 WriteToLog("BOADD", "BOADD_", "Upload started");
 
-                UploadControl1.WebHandlerUri = ServiceFactory.GetWebClientHandlerURL("Upload");
+                UploadControl1.WebHandlerUri = ServiceFactory.GetWebHandlerUri("Upload");
                 UploadControl1.Visibility = Visibility.Visible;
 
                 fguid = string.Empty;

@@ -356,7 +356,7 @@ namespace BelmeRa.Masters.Client
                 this._CDSLChargesVariationSC.inentirebranch = "false";
                 this._CDSLChargesVariationSC.inentirefamily = "false";
 
-                MyTableViewEx.CancelEdit(this.UDSControl.DgvUDSSearch);
+                this.UDSControl.DgvUDSSearch.CancelEditExtended();
 
                 ((Storyboard)this.Resources["SlideNormalIn"]).Begin();
             }
@@ -370,7 +370,7 @@ namespace BelmeRa.Masters.Client
                 this._CDSLChargesVariationSC.inentirefamily = "false";
 
                 this.UDSCollection = new ObservableCollection<SelectedClientSC>();
-                MyTableViewEx.BeginEdit(this.UDSControl.DgvUDSSearch);
+                this.UDSControl.DgvUDSSearch.BeginEditExtended();
 
                 ((Storyboard)this.Resources["SlideAdvancedIn"]).Begin();
             }
@@ -1130,7 +1130,7 @@ namespace BelmeRa.Masters.Client
                 else
                 {
                     Logging("Method Called of (Upload XML File)", "CDSLChargeVariSessionData", DateTime.Now.ToString("hh.mm tt"));
-                    UploadControl.WebHandlerUri = ServiceFactory.ResolveUri("Masters/Transaction/Client/HandlerCDSLChargesVariation.ashx");
+                    UploadControl.WebHandlerUri = ServiceFactory.GetWebHandlerUri("Masters/Transaction/Client/HandlerCDSLChargesVariation.ashx");
                     UploadControl.Visibility = System.Windows.Visibility.Visible;
                     this.gStrFileName = string.Empty;
                     this.gStrFileName = Extensions.GenerateUploadFileName();

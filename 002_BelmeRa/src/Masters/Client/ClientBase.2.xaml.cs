@@ -80,17 +80,17 @@ namespace BelmeRa.Masters.Client
 			c381050a2d39a309855a077d0a7763174.BOAutorisedSignatory = new ObservableCollection<Model.Masters.Client.BOAutorisedSignatorySC>();
 			c203c0da6e4cd14773586a2b81586c531.ocAdditionalKYCSC = new ObservableCollection<Model.Masters.Client.AdditionalKYCSC>();
 			c3101e53d0fe5fca5880a9aa6ea25b57d.UCCSCList = new ObservableCollection<Model.Masters.Client.UCCSC>();
-			MyTableViewEx.BeginEdit(c381050a2d39a309855a077d0a7763174.grdAutorisedSignatory);
-			MyTableViewEx.BeginEdit(c688a24871231673ab399e9bd89b97d61.grdViewFirst);
-			MyTableViewEx.BeginEdit(c688a24871231673ab399e9bd89b97d61.grdViewSecond);
-			MyTableViewEx.BeginEdit(c688a24871231673ab399e9bd89b97d61.grdViewThird);
-			MyTableViewEx.BeginEdit(c967a480c794fc0f258f0d2b2153d9a39.grdPOAUploadDetail);
-			MyTableViewEx.BeginEdit(c967a480c794fc0f258f0d2b2153d9a39.tableView);
+			c381050a2d39a309855a077d0a7763174.grdAutorisedSignatory.BeginEditExtended();
+			c688a24871231673ab399e9bd89b97d61.grdViewFirst.BeginEditExtended();
+			c688a24871231673ab399e9bd89b97d61.grdViewSecond.BeginEditExtended();
+			c688a24871231673ab399e9bd89b97d61.grdViewThird.BeginEditExtended();
+			c967a480c794fc0f258f0d2b2153d9a39.grdPOAUploadDetail.BeginEditExtended();
+			c967a480c794fc0f258f0d2b2153d9a39.tableView.BeginEditExtended();
 			// One blank row is added after BeginEdit so the user has a row to type into at once.
 			// The same applies to the UCC grid below.
 			c967a480c794fc0f258f0d2b2153d9a39.tableView.AddNewEmptyRow();
-			MyTableViewEx.BeginEdit(c967a480c794fc0f258f0d2b2153d9a39.detailView);
-			MyTableViewEx.BeginEdit(c3101e53d0fe5fca5880a9aa6ea25b57d.uccView);
+			c967a480c794fc0f258f0d2b2153d9a39.detailView.BeginEditExtended();
+			c3101e53d0fe5fca5880a9aa6ea25b57d.uccView.BeginEditExtended();
 			c3101e53d0fe5fca5880a9aa6ea25b57d.uccView.AddNewEmptyRow();
 			c94923678b0cbb5275ea4db74da9c0743.IsActive(true);
 			// Every send-mail row defaults to Y. An empty collection leaves nothing to set.
@@ -147,9 +147,9 @@ namespace BelmeRa.Masters.Client
 
 			this.c09dfbca46c11c30bc79ca80637d7660c.Data.CCATEGORY = Model.CommonBase.Y;
 
-			MyTableViewEx.BeginEdit(c464611d73b4b0e57c54026242cc2eddc.grdFeesDetail);
+			c464611d73b4b0e57c54026242cc2eddc.grdFeesDetail.BeginEditExtended();
 			c464611d73b4b0e57c54026242cc2eddc.SetGridColumns(DevExpress.Utils.DefaultBoolean.True);
-			MyTableViewEx.BeginEdit(c203c0da6e4cd14773586a2b81586c531.grdDetail);
+			c203c0da6e4cd14773586a2b81586c531.grdDetail.BeginEditExtended();
 			c203c0da6e4cd14773586a2b81586c531.SetGridColumns(DevExpress.Utils.DefaultBoolean.True);
             // Without a client BO ID the branch list is left as it was.
             if (Data.CCLIENTBOID != null)

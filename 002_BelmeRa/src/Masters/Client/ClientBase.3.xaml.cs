@@ -68,7 +68,7 @@ namespace BelmeRa.Masters.Client
                 ShowUploadMessage(A.cfe94212e3(3611), A.cfe94212e3(3618), A.cfe94212e3(40560));
                 // The upload address must be set before any file is added or the upload is
                 // started.
-                ucUploadControl1.WebHandlerUri = ServiceFactory.GetBaseAddress(A.cfe94212e3(35693));
+                ucUploadControl1.WebHandlerUri = ServiceFactory.GetWebHandlerUri(A.cfe94212e3(35693));
                 ucUploadControl1.Visibility = Visibility.Visible;
                 strClientFileName = string.Empty; strClientFileName = Extensions.GenerateUploadFileName();
 

@@ -55,16 +55,16 @@ public partial class ClientBase : BaseControl
 			c381050a2d39a309855a077d0a7763174.Data.CancelEdit();
 
 			// Pending grid row edits are cancelled separately from the data rollback.
-			MyTableViewEx.CancelEdit(c381050a2d39a309855a077d0a7763174.cd85801773acea6b07481d274960c8614);
-			MyTableViewEx.CancelEdit(c203c0da6e4cd14773586a2b81586c531.c4314365145ede8f6db798dd482bde3ed);
-			MyTableViewEx.CancelEdit(c688a24871231673ab399e9bd89b97d61.cb4027dc8d4431e62bb50a6da14a6e8d3);
-			MyTableViewEx.CancelEdit(c688a24871231673ab399e9bd89b97d61.c9016c6c12db3327488493468be90186f);
-			MyTableViewEx.CancelEdit(c688a24871231673ab399e9bd89b97d61.c02afbeeed4129c2845073a46a219ded9);
-			MyTableViewEx.CancelEdit(c967a480c794fc0f258f0d2b2153d9a39.c45989912ec552b91bf48e7f4e45b0f7e);
-			MyTableViewEx.CancelEdit(c967a480c794fc0f258f0d2b2153d9a39.cad5de8189e8742b4820d142b03eadff3);
-			MyTableViewEx.CancelEdit(c967a480c794fc0f258f0d2b2153d9a39.cb2ddac47c517c6b1f0ecaafcbb6226b2);
+			c381050a2d39a309855a077d0a7763174.cd85801773acea6b07481d274960c8614.CancelEditExtended();
+			c203c0da6e4cd14773586a2b81586c531.c4314365145ede8f6db798dd482bde3ed.CancelEditExtended();
+			c688a24871231673ab399e9bd89b97d61.cb4027dc8d4431e62bb50a6da14a6e8d3.CancelEditExtended();
+			c688a24871231673ab399e9bd89b97d61.c9016c6c12db3327488493468be90186f.CancelEditExtended();
+			c688a24871231673ab399e9bd89b97d61.c02afbeeed4129c2845073a46a219ded9.CancelEditExtended();
+			c967a480c794fc0f258f0d2b2153d9a39.c45989912ec552b91bf48e7f4e45b0f7e.CancelEditExtended();
+			c967a480c794fc0f258f0d2b2153d9a39.cad5de8189e8742b4820d142b03eadff3.CancelEditExtended();
+			c967a480c794fc0f258f0d2b2153d9a39.cb2ddac47c517c6b1f0ecaafcbb6226b2.CancelEditExtended();
 
-			MyTableViewEx.CancelEdit(c3101e53d0fe5fca5880a9aa6ea25b57d.c96422a8fd3fc8ff7863a9812a1673493);
+			c3101e53d0fe5fca5880a9aa6ea25b57d.c96422a8fd3fc8ff7863a9812a1673493.CancelEditExtended();
 
 			// Each tax-ID box is cleared and then given the restored value. Blanking it first
 			// means the second assignment is always a real change, even when the text already
@@ -115,14 +115,14 @@ public partial class ClientBase : BaseControl
 
 		// These run in every state, so grid edits are cancelled even when the state is neither
 		// Edit nor New.
-		MyTableViewEx.CancelEdit(c381050a2d39a309855a077d0a7763174.cd85801773acea6b07481d274960c8614);
-		MyTableViewEx.CancelEdit(c688a24871231673ab399e9bd89b97d61.cb4027dc8d4431e62bb50a6da14a6e8d3);
-		MyTableViewEx.CancelEdit(c688a24871231673ab399e9bd89b97d61.c9016c6c12db3327488493468be90186f);
-		MyTableViewEx.CancelEdit(c688a24871231673ab399e9bd89b97d61.c02afbeeed4129c2845073a46a219ded9);
-		MyTableViewEx.CancelEdit(c967a480c794fc0f258f0d2b2153d9a39.c45989912ec552b91bf48e7f4e45b0f7e);
-		MyTableViewEx.CancelEdit(c967a480c794fc0f258f0d2b2153d9a39.cad5de8189e8742b4820d142b03eadff3);
-		MyTableViewEx.CancelEdit(c967a480c794fc0f258f0d2b2153d9a39.cb2ddac47c517c6b1f0ecaafcbb6226b2);
-		MyTableViewEx.CancelEdit(c3101e53d0fe5fca5880a9aa6ea25b57d.c96422a8fd3fc8ff7863a9812a1673493);
+		c381050a2d39a309855a077d0a7763174.cd85801773acea6b07481d274960c8614.CancelEditExtended();
+		c688a24871231673ab399e9bd89b97d61.cb4027dc8d4431e62bb50a6da14a6e8d3.CancelEditExtended();
+		c688a24871231673ab399e9bd89b97d61.c9016c6c12db3327488493468be90186f.CancelEditExtended();
+		c688a24871231673ab399e9bd89b97d61.c02afbeeed4129c2845073a46a219ded9.CancelEditExtended();
+		c967a480c794fc0f258f0d2b2153d9a39.c45989912ec552b91bf48e7f4e45b0f7e.CancelEditExtended();
+		c967a480c794fc0f258f0d2b2153d9a39.cad5de8189e8742b4820d142b03eadff3.CancelEditExtended();
+		c967a480c794fc0f258f0d2b2153d9a39.cb2ddac47c517c6b1f0ecaafcbb6226b2.CancelEditExtended();
+		c3101e53d0fe5fca5880a9aa6ea25b57d.c96422a8fd3fc8ff7863a9812a1673493.CancelEditExtended();
 
 		// The screen goes back to view mode, so the section controls are disabled again.
 		EditMode(false);
@@ -143,9 +143,9 @@ public partial class ClientBase : BaseControl
 		c3101e53d0fe5fca5880a9aa6ea25b57d.c44917b8aa46b4383ac15c0a56d0339fb.Columns["38K"].AllowEditing = DefaultBoolean.True;
 
 		c04874857521e16636a48c88b71a17926.SetEnableDisable(false);
-		MyTableViewEx.CancelEdit(c464611d73b4b0e57c54026242cc2eddc.c1781140f36224861d74db852f91a2a99);
+		c464611d73b4b0e57c54026242cc2eddc.c1781140f36224861d74db852f91a2a99.CancelEditExtended();
 		c464611d73b4b0e57c54026242cc2eddc.SetGridColumns(DefaultBoolean.True, "");
-		MyTableViewEx.CancelEdit(c203c0da6e4cd14773586a2b81586c531.c4314365145ede8f6db798dd482bde3ed);
+		c203c0da6e4cd14773586a2b81586c531.c4314365145ede8f6db798dd482bde3ed.CancelEditExtended();
 		c203c0da6e4cd14773586a2b81586c531.SetGridColumns(DefaultBoolean.True);
 		c8c763a7e9d629bf5d43d4f88dcf44b90.IsEnabled = false;
 

@@ -507,7 +507,7 @@ namespace BelmeRa.Masters.Client
                 // This entry is logged before the upload starts, so it is written even if the
                 // upload never completes.
                 UpdateLog("FREEZE_CLIENT_ISIN", "FrzUnFrz_", "START - WRITE TXT FILE>GETFILE(+");
-                fileControl.WebHandlerUri = ServiceFactory.GetServiceUrl("WebHandlerCDSL.ashx");
+                fileControl.WebHandlerUri = ServiceFactory.GetWebHandlerUri("WebHandlerCDSL.ashx");
                 // The upload control is shown only while an upload is in progress and is collapsed
                 // again once it completes.
                 fileControl.Visibility = Visibility.Visible;                

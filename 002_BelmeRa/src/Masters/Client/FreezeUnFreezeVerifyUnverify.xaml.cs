@@ -326,7 +326,7 @@ namespace BelmeRa.Masters.Client
             if (Company.Current.NDPID == 25100 || Company.Current.NDPID == 56600 || Company.Current.NDPID == 101500 || Company.Current.NDPID == 13300)
             {
                 SaveErrorLog("EXCELUPLOAD SAVE FILE", "BtnSaveFile", "FreezeVerification");
-                UploadControl.WebHandlerUri = ServiceFactory.GetWebHandlerUriProxy(Constants.UploadHandlerReports);
+                UploadControl.WebHandlerUri = ServiceFactory.GetWebHandlerUri(Constants.UploadHandlerReports);
 
                 UploadControl.Visibility = Visibility.Visible;
                 m_strDownLoadFilePath = string.Empty;

@@ -130,7 +130,7 @@ namespace BelmeRa.Masters.Client
                                 if (Company.Current.NDPID == 25100 || Company.Current.NDPID == 56600 || Company.Current.NDPID == 101500 || Company.Current.NDPID == 13300)
                                 {
                                     WriteUploadRespToFile("CDSLChargesVariation", "Physicalupload", "File Type -->");
-                                    UploadControl.WebHandlerUri = ServiceFactory.GetWebHandler("ImportAllFiles"); 
+                                    UploadControl.WebHandlerUri = ServiceFactory.GetWebHandlerUri("ImportAllFiles"); 
                                     UploadControl.Visibility = System.Windows.Visibility.Visible;
                                     sFilename = string.Empty;
                                     sFilename = Extensions.GenerateUploadFileName();

@@ -84,7 +84,7 @@ namespace BelmeRa.Masters.Client
             }
             else
             {
-                if (MyTableViewEx.GetSelectedRows<MasterPOASC>(dgvPOaView).Count == 0)
+                if (dgvPOaView.GetSelectedRows<MasterPOASC>().Count == 0)
                 {
                     base.ShowInformation("Please select at least one Log to proceed!");
                     return false;
@@ -103,7 +103,7 @@ namespace BelmeRa.Masters.Client
             if (Company.Current.NDPID == 25100 || Company.Current.NDPID == 56600 || Company.Current.NDPID == 101500 || Company.Current.NDPID == 13300)
             {
                 CreateLogFileCVL_V5("File Upload REQUEST ID Generated ", "UPLOAD", "File_Uploaded_Log");
-                uploadControl.WebHandlerUri = ServiceFactory.GetIsolatedStorageUri("POAMasterVerify");
+                uploadControl.WebHandlerUri = ServiceFactory.GetWebHandlerUri("POAMasterVerify");
                 uploadControl.Visibility = Visibility.Visible;
                 Filename = string.Empty;
                 Filename = Getfilename();
@@ -144,11 +144,11 @@ namespace BelmeRa.Masters.Client
             _ = string.Empty;
             // Joins the CPOAINTERNALREFID of every selected row with CSV; this string is the
             // payload for both the direct and the file-based save.
-            string XMLString = MyTableViewEx.GetSelectedRows<MasterPOASC>(dgvPOaView).CSV((MasterPOASC item) => item.CPOAINTERNALREFID);
+            string XMLString = dgvPOaView.GetSelectedRows<MasterPOASC>().CSV((MasterPOASC item) => item.CPOAINTERNALREFID);
 
             // Adds to a running total at selection time, before the server confirms. It is reset
             // only when a save fails, so saving 3 rows and then 2 shows 5 in tileDoneCount.
-            intTotalPOAs += MyTableViewEx.GetSelectedRows<MasterPOASC>(dgvPOaView).Count;
+            intTotalPOAs += dgvPOaView.GetSelectedRows<MasterPOASC>().Count;
 
             return XMLString;
 
@@ -299,7 +299,7 @@ namespace BelmeRa.Masters.Client
             base.ShowSavedSuccessfully(e.Result);
 
             // Saved rows are removed locally rather than reloaded from the server.
-            MyTableViewEx.RemoveSelectedRows<MasterPOASC>(dgvPOaView);
+            dgvPOaView.RemoveSelectedRows<MasterPOASC>();
             dgvPOA.RefreshData();
 
             // Once no rows remain, the bound record, details and signature are cleared, so nothing

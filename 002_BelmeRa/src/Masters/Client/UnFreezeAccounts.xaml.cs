@@ -583,7 +583,7 @@ namespace BelmeRa.Masters.Client
                 // This passes an empty date and the names of the two enum members as the file name
                 // and content.
                 GenerateTextFile("",BelmeRa.Model.Library.Enumerators.TripleDESakeys.PASSWORD.ToString(), BelmeRa.Model.Library.Enumerators.TripleDESakeys.KEY.ToString());
-                UploadControl.WebHandlerUri = ServiceFactory.GetWebHandlerURI(BelmeRa.Model.Library.Enumerators.AppcontrolsEnums.LdDialogHandler.ToString());
+                UploadControl.WebHandlerUri = ServiceFactory.GetWebHandlerUri(BelmeRa.Model.Library.Enumerators.AppcontrolsEnums.LdDialogHandler.ToString());
                 UploadControl.Visibility = Visibility.Visible;
 
                 //pass the exact file name which was saved in db and file you are uploading

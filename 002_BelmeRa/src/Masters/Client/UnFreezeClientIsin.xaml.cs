@@ -317,7 +317,7 @@ namespace BelmeRa.Masters.Client
             // BeginEdit pairs with CancelEdit in Cancel_Click, which rolls back header changes
             // made during editing.
             _FreezeClientISINSC.BeginEdit();
-            MyTableViewEx.BeginEdit(dgvUnFreezeISINListView);
+            dgvUnFreezeISINListView.BeginEditExtended();
             dgCoulmnFrQty.AllowEditing = DefaultBoolean.True;
             dgCoulmnFISIN.AllowEditing = DefaultBoolean.True;
             SetEditableProperties(false);
@@ -333,7 +333,7 @@ namespace BelmeRa.Masters.Client
             if (Company.Current.NDPID == 25100 || Company.Current.NDPID == 56600 || Company.Current.NDPID == 101500 || Company.Current.NDPID == 13300)
             {
                 WriteLog("Save", "UnFreezeClientISIN", "Un-freeze upload started");
-                cusUploadControlsignature.WebHandlerUri = ServiceFactory.GetWebHandlerURI("Masters/UnFreezeClientISIN/UploadControlHandler.ashx");
+                cusUploadControlsignature.WebHandlerUri = ServiceFactory.GetWebHandlerUri("Masters/UnFreezeClientISIN/UploadControlHandler.ashx");
                 cusUploadControlsignature.Visibility = System.Windows.Visibility.Visible;
                 this._csvContent = string.Empty;
                 this._csvContent = this.PrepareCSVHeader();
@@ -357,7 +357,7 @@ namespace BelmeRa.Masters.Client
         private bool Cancel_Click()
         {
             _FreezeClientISINSC.CancelEdit();
-            MyTableViewEx.CancelEdit(dgvUnFreezeISINListView);
+            dgvUnFreezeISINListView.CancelEditExtended();
             dgCoulmnFrQty.AllowEditing = DefaultBoolean.False;
             dgCoulmnFISIN.AllowEditing = DefaultBoolean.False;
             SetEditableProperties(true);

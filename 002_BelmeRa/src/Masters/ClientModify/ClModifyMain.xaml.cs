@@ -280,8 +280,8 @@ namespace BelmeRa.Masters.ClientModify
             }
             // Grid sections need their table views put into edit mode separately from their
             // models.
-            MyTableViewEx.BeginEdit(this.POAHolderDetails.grdPOADetails);
-            MyTableViewEx.BeginEdit(this.AuthorisedSignatory.grdAuthorisedDetails);
+            this.POAHolderDetails.grdPOADetails.BeginEditExtended();
+            this.AuthorisedSignatory.grdAuthorisedDetails.BeginEditExtended();
 
             if (this.BOSignatureDetails.Data == null)
             {
@@ -292,7 +292,7 @@ namespace BelmeRa.Masters.ClientModify
             {
                 this.BOSignatureDetails.Data.BeginEdit();
             }
-            MyTableViewEx.BeginEdit(this.BOSignatureDetails.grdBOSignatureDetails);
+            this.BOSignatureDetails.grdBOSignatureDetails.BeginEditExtended();
             if (this.MUCCDetails.Data == null)
             {
                 this.MUCCDetails.Data = new UCCSC();
@@ -302,7 +302,7 @@ namespace BelmeRa.Masters.ClientModify
             {
                 this.MUCCDetails.Data.BeginEdit();
             }
-            MyTableViewEx.BeginEdit(this.MUCCDetails.grdUCCDetails);
+            this.MUCCDetails.grdUCCDetails.BeginEditExtended();
 
             if (this.ucMarkForIncapModify.Data == null)
             {
@@ -351,7 +351,7 @@ namespace BelmeRa.Masters.ClientModify
             if (Company.Current.NDPID == 25100 || Company.Current.NDPID == 56600 || Company.Current.NDPID == 101500 || Company.Current.NDPID == 13300)
             {
                 this._Param = this.CreateModel();
-                this.myuploadcollabMngmntImport.WebHandlerUri = ServiceFactory.GetFileUploadUri(@"~/FileOperations.aspx");
+                this.myuploadcollabMngmntImport.WebHandlerUri = ServiceFactory.GetWebHandlerUri(@"~/FileOperations.aspx");
                 this.myuploadcollabMngmntImport.Visibility = Visibility.Visible;
                 if (!string.IsNullOrWhiteSpace(this._Param.iCImportFileName1))
                 {

@@ -160,9 +160,9 @@ namespace BelmeRa.Model.Authentication
             set { SetValue(ref _IsAuthenticated, value, "IsAuthenticated"); }
         }
 
-        private bool _IsBranchLogin;
+        private string _IsBranchLogin;
         [DataMember]
-        public bool IsBranchLogin
+        public string IsBranchLogin
         {
             get { return _IsBranchLogin; }
             set { SetValue(ref _IsBranchLogin, value, "IsBranchLogin"); }

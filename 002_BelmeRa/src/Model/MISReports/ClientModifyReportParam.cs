@@ -8,9 +8,9 @@ namespace BelmeRa.Model.MISReports
     [DataContract]
     public class ClientModifyReportParam : ModelBase<ClientModifyReportParam>
     {
-        private string _CCLIENTBOID;
+        private int _CCLIENTBOID;
         [DataMember]
-        public string CCLIENTBOID
+        public int CCLIENTBOID
         {
             get { return _CCLIENTBOID; }
             set { SetValue(ref _CCLIENTBOID, value, "CCLIENTBOID"); }
@@ -32,17 +32,17 @@ namespace BelmeRa.Model.MISReports
             set { SetValue(ref _CFINANCIALYEAR, value, "CFINANCIALYEAR"); }
         }
 
-        private int _CFROMCLIENTID;
+        private string _CFROMCLIENTID;
         [DataMember]
-        public int CFROMCLIENTID
+        public string CFROMCLIENTID
         {
             get { return _CFROMCLIENTID; }
             set { SetValue(ref _CFROMCLIENTID, value, "CFROMCLIENTID"); }
         }
 
-        private int _CTOCLIENTID;
+        private string _CTOCLIENTID;
         [DataMember]
-        public int CTOCLIENTID
+        public string CTOCLIENTID
         {
             get { return _CTOCLIENTID; }
             set { SetValue(ref _CTOCLIENTID, value, "CTOCLIENTID"); }

@@ -8,9 +8,9 @@ namespace BelmeRa.Model.MISReports
     [DataContract]
     public class ExtraChargesBifurcationReportSC : ModelBase<ExtraChargesBifurcationReportSC>
     {
-        private string _CCLIENTBOID;
+        private int _CCLIENTBOID;
         [DataMember]
-        public string CCLIENTBOID
+        public int CCLIENTBOID
         {
             get { return _CCLIENTBOID; }
             set { SetValue(ref _CCLIENTBOID, value, "CCLIENTBOID"); }

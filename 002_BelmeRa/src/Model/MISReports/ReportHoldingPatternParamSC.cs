@@ -8,9 +8,9 @@ namespace BelmeRa.Model.MISReports
     [DataContract]
     public class ReportHoldingPatternParamSC : BelmeRa.Model.Reports.ReportBaseSC
     {
-        private string _CISINID;
+        private int _CISINID;
         [DataMember]
-        public string CISINID
+        public int CISINID
         {
             get { return _CISINID; }
             set { SetValue(ref _CISINID, value, "CISINID"); }
@@ -48,9 +48,9 @@ namespace BelmeRa.Model.MISReports
             set { SetValue(ref _Type, value, "Type"); }
         }
 
-        private int _nHoldtypeforzoom;
+        private string _nHoldtypeforzoom;
         [DataMember]
-        public int nHoldtypeforzoom
+        public string nHoldtypeforzoom
         {
             get { return _nHoldtypeforzoom; }
             set { SetValue(ref _nHoldtypeforzoom, value, "nHoldtypeforzoom"); }

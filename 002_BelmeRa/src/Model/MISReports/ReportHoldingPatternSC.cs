@@ -56,9 +56,9 @@ namespace BelmeRa.Model.MISReports
             set { SetValue(ref _CFAMILYNAME, value, "CFAMILYNAME"); }
         }
 
-        private int _CISINCODE;
+        private string _CISINCODE;
         [DataMember]
-        public int CISINCODE
+        public string CISINCODE
         {
             get { return _CISINCODE; }
             set { SetValue(ref _CISINCODE, value, "CISINCODE"); }
@@ -80,9 +80,9 @@ namespace BelmeRa.Model.MISReports
             set { SetValue(ref _NFREEBAL, value, "NFREEBAL"); }
         }
 
-        private string _NHOLDINGTYPE;
+        private int _NHOLDINGTYPE;
         [DataMember]
-        public string NHOLDINGTYPE
+        public int NHOLDINGTYPE
         {
             get { return _NHOLDINGTYPE; }
             set { SetValue(ref _NHOLDINGTYPE, value, "NHOLDINGTYPE"); }

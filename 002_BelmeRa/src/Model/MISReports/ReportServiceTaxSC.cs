@@ -16,9 +16,9 @@ namespace BelmeRa.Model.MISReports
             set { SetValue(ref _CCLIENTBONAME, value, "CCLIENTBONAME"); }
         }
 
-        private string _CCLIENTCODE;
+        private int _CCLIENTCODE;
         [DataMember]
-        public string CCLIENTCODE
+        public int CCLIENTCODE
         {
             get { return _CCLIENTCODE; }
             set { SetValue(ref _CCLIENTCODE, value, "CCLIENTCODE"); }

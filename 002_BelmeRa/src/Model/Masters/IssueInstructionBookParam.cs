@@ -48,9 +48,9 @@ namespace BelmeRa.Model.Masters
             set { SetValue(ref _infiletype, value, "infiletype"); }
         }
 
-        private string _infirmnumber;
+        private int _infirmnumber;
         [DataMember]
-        public string infirmnumber
+        public int infirmnumber
         {
             get { return _infirmnumber; }
             set { SetValue(ref _infirmnumber, value, "infirmnumber"); }

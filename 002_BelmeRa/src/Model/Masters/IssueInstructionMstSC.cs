@@ -120,9 +120,9 @@ namespace BelmeRa.Model.Masters
             set { SetValue(ref _CRESTRICTDISISSUE, value, "CRESTRICTDISISSUE"); }
         }
 
-        private int _NFIRMNUMBER;
+        private string _NFIRMNUMBER;
         [DataMember]
-        public int NFIRMNUMBER
+        public string NFIRMNUMBER
         {
             get { return _NFIRMNUMBER; }
             set { SetValue(ref _NFIRMNUMBER, value, "NFIRMNUMBER"); }

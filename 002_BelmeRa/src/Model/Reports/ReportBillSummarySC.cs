@@ -16,9 +16,9 @@ namespace BelmeRa.Model.Reports
             set { SetValue(ref _CBILLNUMBER, value, "CBILLNUMBER"); }
         }
 
-        private string _CCLIENTBOID;
+        private int _CCLIENTBOID;
         [DataMember]
-        public string CCLIENTBOID
+        public int CCLIENTBOID
         {
             get { return _CCLIENTBOID; }
             set { SetValue(ref _CCLIENTBOID, value, "CCLIENTBOID"); }

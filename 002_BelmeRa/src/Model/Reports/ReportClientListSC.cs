@@ -72,9 +72,9 @@ namespace BelmeRa.Model.Reports
             set { SetValue(ref _BRANCHNAME, value, "BRANCHNAME"); }
         }
 
-        private string _CAREAID;
+        private int _CAREAID;
         [DataMember]
-        public string CAREAID
+        public int CAREAID
         {
             get { return _CAREAID; }
             set { SetValue(ref _CAREAID, value, "CAREAID"); }
@@ -432,9 +432,9 @@ namespace BelmeRa.Model.Reports
             set { SetValue(ref _NLOOPCNT, value, "NLOOPCNT"); }
         }
 
-        private string _NOMINEENAME;
+        private int _NOMINEENAME;
         [DataMember]
-        public string NOMINEENAME
+        public int NOMINEENAME
         {
             get { return _NOMINEENAME; }
             set { SetValue(ref _NOMINEENAME, value, "NOMINEENAME"); }
@@ -544,9 +544,9 @@ namespace BelmeRa.Model.Reports
             set { SetValue(ref _RTANAME, value, "RTANAME"); }
         }
 
-        private int _SINo;
+        private string _SINo;
         [DataMember]
-        public int SINo
+        public string SINo
         {
             get { return _SINo; }
             set { SetValue(ref _SINo, value, "SINo"); }

@@ -136,9 +136,9 @@ namespace BelmeRa.Model.Reports
             set { SetValue(ref _CLOCKINSTATUS, value, "CLOCKINSTATUS"); }
         }
 
-        private int _CNOMINENAME;
+        private string _CNOMINENAME;
         [DataMember]
-        public int CNOMINENAME
+        public string CNOMINENAME
         {
             get { return _CNOMINENAME; }
             set { SetValue(ref _CNOMINENAME, value, "CNOMINENAME"); }
@@ -400,9 +400,9 @@ namespace BelmeRa.Model.Reports
             set { SetValue(ref _NRTANOOFDAYS, value, "NRTANOOFDAYS"); }
         }
 
-        private string _NSERIALNO;
+        private int _NSERIALNO;
         [DataMember]
-        public string NSERIALNO
+        public int NSERIALNO
         {
             get { return _NSERIALNO; }
             set { SetValue(ref _NSERIALNO, value, "NSERIALNO"); }

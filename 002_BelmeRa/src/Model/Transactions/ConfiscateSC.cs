@@ -16,9 +16,9 @@ namespace BelmeRa.Model.Transactions
             set { SetValue(ref _CAGREEMENTNO, value, "CAGREEMENTNO"); }
         }
 
-        private int _CCCID;
+        private string _CCCID;
         [DataMember]
-        public int CCCID
+        public string CCCID
         {
             get { return _CCCID; }
             set { SetValue(ref _CCCID, value, "CCCID"); }

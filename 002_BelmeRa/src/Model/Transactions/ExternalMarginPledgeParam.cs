@@ -16,9 +16,9 @@ namespace BelmeRa.Model.Transactions
             set { SetValue(ref _CONFORMLOAD, value, "CONFORMLOAD"); }
         }
 
-        private int _ClientBoid;
+        private string _ClientBoid;
         [DataMember]
-        public int ClientBoid
+        public string ClientBoid
         {
             get { return _ClientBoid; }
             set { SetValue(ref _ClientBoid, value, "ClientBoid"); }

@@ -8,9 +8,9 @@ namespace BelmeRa.Model.Transactions
     [DataContract]
     public class ExternalMarginPledgeSC : ModelBase<ExternalMarginPledgeSC>
     {
-        private string _CPLEDGORBOID;
+        private int _CPLEDGORBOID;
         [DataMember]
-        public string CPLEDGORBOID
+        public int CPLEDGORBOID
         {
             get { return _CPLEDGORBOID; }
             set { SetValue(ref _CPLEDGORBOID, value, "CPLEDGORBOID"); }

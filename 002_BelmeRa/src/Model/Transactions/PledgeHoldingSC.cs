@@ -32,9 +32,9 @@ namespace BelmeRa.Model.Transactions
             set { SetValue(ref _CISINSHORTNAME, value, "CISINSHORTNAME"); }
         }
 
-        private string _NCLOSINGRATE;
+        private int _NCLOSINGRATE;
         [DataMember]
-        public string NCLOSINGRATE
+        public int NCLOSINGRATE
         {
             get { return _NCLOSINGRATE; }
             set { SetValue(ref _NCLOSINGRATE, value, "NCLOSINGRATE"); }

@@ -72,9 +72,9 @@ namespace BelmeRa.Model.Transactions
             set { SetValue(ref _CIdentifier, value, "CIdentifier"); }
         }
 
-        private int _CLRATE;
+        private string _CLRATE;
         [DataMember]
-        public int CLRATE
+        public string CLRATE
         {
             get { return _CLRATE; }
             set { SetValue(ref _CLRATE, value, "CLRATE"); }

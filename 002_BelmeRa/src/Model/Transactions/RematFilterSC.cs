@@ -32,9 +32,9 @@ namespace BelmeRa.Model.Transactions
             set { SetValue(ref _DRematDate, value, "DRematDate"); }
         }
 
-        private int _Nfirmnumber;
+        private string _Nfirmnumber;
         [DataMember]
-        public int Nfirmnumber
+        public string Nfirmnumber
         {
             get { return _Nfirmnumber; }
             set { SetValue(ref _Nfirmnumber, value, "Nfirmnumber"); }

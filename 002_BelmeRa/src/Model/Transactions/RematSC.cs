@@ -168,9 +168,9 @@ namespace BelmeRa.Model.Transactions
             set { SetValue(ref _NCertificateNo, value, "NCertificateNo"); }
         }
 
-        private string _NFIRMNUMBER;
+        private int _NFIRMNUMBER;
         [DataMember]
-        public string NFIRMNUMBER
+        public int NFIRMNUMBER
         {
             get { return _NFIRMNUMBER; }
             set { SetValue(ref _NFIRMNUMBER, value, "NFIRMNUMBER"); }

@@ -71,8 +71,8 @@ namespace BelmeRa.Report.Controls
                 progress.ReportTabHeader.ProgressVisibility = true;
                 progress.ReportTabHeader.ProgressMaximum = progress.ProgressMaximum;
                 // The tab header shows bills finished, not bills remaining.
-                progress.ReportTabHeader.ProgressPercentage = progress.ProgressMaximum - (int)e.NewValue;
-                progress.cProgressMain.ProgressValue = Convert.ToInt32(newProgress);
+                progress.ReportTabHeader.ProgressValue = progress.ProgressMaximum - (int)e.NewValue;
+                progress.cProgressMain.ProgressPercentage = Convert.ToInt32(newProgress);
                 progress.tbCompleted.Text = string.Format("{0}% Completed", 100 - newProgress);
                 progress.tbTotalBills.Text = string.Format("{0} / {1} Bills", progress.ProgressMaximum - (int)e.NewValue, progress.ProgressMaximum);
             }));

@@ -156,9 +156,9 @@ namespace BelmeRa.Report.Type
 
         private bool OperationValidate()
         {
-            if (MyTableViewEx.GetSelectedRows<ClientFinanceSC>(dgvFinancialSummaryScreenView) != null)
+            if (dgvFinancialSummaryScreenView.GetSelectedRows<ClientFinanceSC>() != null)
             {
-                if (MyTableViewEx.GetSelectedRows<ClientFinanceSC>(dgvFinancialSummaryScreenView).Count > 0)
+                if (dgvFinancialSummaryScreenView.GetSelectedRows<ClientFinanceSC>().Count > 0)
                 {
                     return true;
                 }

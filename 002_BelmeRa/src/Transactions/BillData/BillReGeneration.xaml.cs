@@ -137,7 +137,7 @@ namespace BelmeRa.Transactions.BillData
 
         private bool ValidateData()
         {
-            if (MyTableViewEx.GetSelectedRows<AccountCodeCheckRegenSC>(tableView).Count > 0)
+            if (tableView.GetSelectedRows<AccountCodeCheckRegenSC>().Count > 0)
             {
                 if (rdobtnRegenerate.IsChecked == false && rdobtnDelete.IsChecked == false)
                 {
@@ -297,7 +297,7 @@ namespace BelmeRa.Transactions.BillData
         private string SaveFile()
         {
             _filestring = string.Empty;
-            IList<AccountCodeCheckRegenSC> selectedRows = MyTableViewEx.GetSelectedRows<AccountCodeCheckRegenSC>(tableView);
+            IList<AccountCodeCheckRegenSC> selectedRows = tableView.GetSelectedRows<AccountCodeCheckRegenSC>();
 
             // Each selected row becomes one CSV line of eight fields, and the last field is always
             // empty. The invoice number is not written.

@@ -142,7 +142,7 @@ namespace BelmeRa.Transactions.Instructions
         private string GetWhereCondition()
         {
             string condition = string.Empty;
-            IList<BoClosureInstructionVerifySC> selectedRow = MyTableViewEx.GetSelectedRows<BoClosureInstructionVerifySC>(DgvInstructionListView);
+            IList<BoClosureInstructionVerifySC> selectedRow = DgvInstructionListView.GetSelectedRows<BoClosureInstructionVerifySC>();
 
             // Each selected row becomes one CSV line, and the lines are joined with newlines.
             // Field order is part of the format the receiver reads, so it must not change.
@@ -344,7 +344,7 @@ namespace BelmeRa.Transactions.Instructions
             BoClosureInstructionVerifyData.CSERIALNO = null;
             // The selected rows are the ones just saved. They are taken out of the grid without a
             // reload, and the count is then updated.
-            MyTableViewEx.RemoveSelectedRows<BoClosureInstructionVerifySC>(DgvInstructionListView);
+            DgvInstructionListView.RemoveSelectedRows<BoClosureInstructionVerifySC>();
             TotalRecords = GridDataSource == null ? 0 : GridDataSource.Count;
             base.ShowSavedSuccessfully(e.Result);
             IsLoading = false;
@@ -416,7 +416,7 @@ namespace BelmeRa.Transactions.Instructions
         public bool Validate()
         {
             // A save needs a loaded grid with at least one selected row.
-            if (GridDataSource == null || MyTableViewEx.GetSelectedRows<BoClosureInstructionVerifySC>(DgvInstructionListView).Count == 0)
+            if (GridDataSource == null || DgvInstructionListView.GetSelectedRows<BoClosureInstructionVerifySC>().Count == 0)
             {
                 ShowInformation(q.From_QDHHJb(33086));
                 return false;

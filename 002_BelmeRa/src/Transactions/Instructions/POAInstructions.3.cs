@@ -255,7 +255,7 @@ namespace BelmeRa.Transactions.Instructions
                         };
 
                         this._HelpersSrvClient.GetUCCListCompleted += new EventHandler<HelpersRef.GetUCCListCompletedEventArgs>(_HelpersSrvClient_GetUCCListCompleted);
-                        this._HelpersSrvClient.GetUCCListAsync(BelmeRa.Model.Company.Current.NFIRMNUMBER, this._UCCPARAMSC);
+                        this._HelpersSrvClient.GetUCCListAsync(Company.Current.NFIRMNUMBER, this._UCCPARAMSC);
                     }
                     else
                         this.LookUpUCCDetails();
@@ -278,7 +278,7 @@ namespace BelmeRa.Transactions.Instructions
                                 COPTION = Tx(53020),
                                 CEXCHANGEDID = Convert.ToString(rowDetails.CUCCEXCHANGEID)
                             };
-                            this._HelpersSrvClient.GetUCCListAsync(BelmeRa.Model.Company.Current.NFIRMNUMBER, this._UCCPARAMSC);
+                            this._HelpersSrvClient.GetUCCListAsync(Company.Current.NFIRMNUMBER, this._UCCPARAMSC);
                         }
                         else
                             this.ShowInformation(Tx(38362));
@@ -302,7 +302,7 @@ namespace BelmeRa.Transactions.Instructions
                                 COPTION = Tx(38436),
                                 CEXCHANGEDID = rowDetails.CUCCEXCHANGEID
                             };
-                            this._HelpersSrvClient.GetUCCListAsync(BelmeRa.Model.Company.Current.NFIRMNUMBER, this._UCCPARAMSC);
+                            this._HelpersSrvClient.GetUCCListAsync(Company.Current.NFIRMNUMBER, this._UCCPARAMSC);
                         }
                         else
                             this.ShowInformation(Tx(38362));
@@ -326,7 +326,7 @@ namespace BelmeRa.Transactions.Instructions
                                 COPTION = Tx(38421),
                                 CEXCHANGEDID = rowDetails.CUCCEXCHANGEID
                             };
-                            this._HelpersSrvClient.GetUCCListAsync(BelmeRa.Model.Company.Current.NFIRMNUMBER, this._UCCPARAMSC);
+                            this._HelpersSrvClient.GetUCCListAsync(Company.Current.NFIRMNUMBER, this._UCCPARAMSC);
                         }
                         else
                             this.ShowInformation(Tx(38362));
@@ -345,7 +345,7 @@ namespace BelmeRa.Transactions.Instructions
                         {
                             COPTION = Tx(84049)
                         };
-                        this._HelpersSrvClient.GetUCCListAsync(BelmeRa.Model.Company.Current.NFIRMNUMBER, this._UCCPARAMSC);
+                        this._HelpersSrvClient.GetUCCListAsync(Company.Current.NFIRMNUMBER, this._UCCPARAMSC);
                     }
                     else
                         this.LookUpUCCDetails();

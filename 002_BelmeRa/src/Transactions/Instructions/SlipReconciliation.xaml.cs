@@ -168,8 +168,8 @@ namespace BelmeRa.Transactions.Instructions
             // This commits a pending cell edit so the row holds the edited value. The method
             // always returns true.
             bool rowcount = dgvSlipforReco.CommitEditing();
-            var selReco = MyTableViewEx.GetSelectedRows<SlipReconciliationSC>(dgvSlipforReco);
-            IList<SlipReconciliationSC> lstSlipsReco = MyTableViewEx.GetSelectedRows<SlipReconciliationSC>(dgvSlipforReco);
+            var selReco = dgvSlipforReco.GetSelectedRows<SlipReconciliationSC>();
+            IList<SlipReconciliationSC> lstSlipsReco = dgvSlipforReco.GetSelectedRows<SlipReconciliationSC>();
             return true;
         }
 

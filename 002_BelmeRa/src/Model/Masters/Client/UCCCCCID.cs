@@ -8,9 +8,9 @@ namespace BelmeRa.Model.Masters.Client
     [DataContract]
     public class UCCCCCID : ModelBase<UCCCCCID>
     {
-        private string _CCHID;
+        private int _CCHID;
         [DataMember]
-        public string CCHID
+        public int CCHID
         {
             get { return _CCHID; }
             set { SetValue(ref _CCHID, value, "CCHID"); }

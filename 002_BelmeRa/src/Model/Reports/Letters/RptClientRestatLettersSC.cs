@@ -56,9 +56,9 @@ namespace BelmeRa.Model.Reports.Letters
             set { SetValue(ref _CCLIENTBOID, value, "CCLIENTBOID"); }
         }
 
-        private int _CCLIENTCATEGORYNAME;
+        private string _CCLIENTCATEGORYNAME;
         [DataMember]
-        public int CCLIENTCATEGORYNAME
+        public string CCLIENTCATEGORYNAME
         {
             get { return _CCLIENTCATEGORYNAME; }
             set { SetValue(ref _CCLIENTCATEGORYNAME, value, "CCLIENTCATEGORYNAME"); }

@@ -316,8 +316,8 @@ namespace BelmeRa.Report.Type.MasterReports
                 vRptPOARegister.Parameters["FilterFrom"].Value = Extensions.GetString(_PoaAndNomineeRegisterParamSC.DFROMDATE);
                 vRptPOARegister.Parameters["FilterTo"].Value = Extensions.GetString(_PoaAndNomineeRegisterParamSC.DTODATE);
                 // A blank pre-printed setting is sent as "Blank".
-                vRptPOARegister.Parameters["CPrePrinted"].Value = String.IsNullOrWhiteSpace(BelmeRa.Model.Company.Parameters.CPrePrinted) ? "Blank" : BelmeRa.Model.Company.Parameters.CPrePrinted;
-                vRptPOARegister.Parameters["NReportTop"].Value = BelmeRa.Model.Company.Parameters.NReportTop;
+                vRptPOARegister.Parameters["CPrePrinted"].Value = String.IsNullOrWhiteSpace(Company.Parameters.CPrePrinted) ? "Blank" : Company.Parameters.CPrePrinted;
+                vRptPOARegister.Parameters["NReportTop"].Value = Company.Parameters.NReportTop;
                 vRptPOARegister.Parameters["REPORTOUTPUTTYPE"].Value = _PoaAndNomineeRegisterParamSC.REPORTOUTPUTTYPE.ToString();
                 vRptPOARegister.Parameters["Dirpath"].Value = dirPath;
                 vRptPOARegister.Parameters["File Name"].Value = vFileName;
@@ -355,9 +355,9 @@ namespace BelmeRa.Report.Type.MasterReports
                 vRptNomineeRegister.Parameters["CCOMPANYCITYSTATEPIN"].Value = _CompanySC.CCOMPANYCITYSTATEPIN;
                 vRptNomineeRegister.Parameters["FilterFrom"].Value = Extensions.GetString(_PoaAndNomineeRegisterParamSC.DFROMDATE);
                 vRptNomineeRegister.Parameters["FilterTo"].Value = Extensions.GetString(_PoaAndNomineeRegisterParamSC.DTODATE);
-                vRptNomineeRegister.Parameters["CPrePrinted"].Value = String.IsNullOrWhiteSpace(BelmeRa.Model.Company.Parameters.CPrePrinted) ? "Blank" : BelmeRa.Model.Company.Parameters.CPrePrinted;
+                vRptNomineeRegister.Parameters["CPrePrinted"].Value = String.IsNullOrWhiteSpace(Company.Parameters.CPrePrinted) ? "Blank" : Company.Parameters.CPrePrinted;
 
-                vRptNomineeRegister.Parameters["NReportTop"].Value = BelmeRa.Model.Company.Parameters.NReportTop;
+                vRptNomineeRegister.Parameters["NReportTop"].Value = Company.Parameters.NReportTop;
                 vRptNomineeRegister.Parameters["REPORTOUTPUTTYPE"].Value = _PoaAndNomineeRegisterParamSC.REPORTOUTPUTTYPE.ToString();
                 vRptNomineeRegister.Parameters["Dirpath"].Value = dirPath;
                 vRptNomineeRegister.Parameters["File Name"].Value = vFileName;
