@@ -40,7 +40,7 @@ namespace BelmeRa
                         string[] sFileNames;
                         // If either flag is "N", files come through the server services. They are
                         // handled locally only when neither flag is "N".
-                        if (User.Current.IsBranchLogin == false || User.Current.IsCloudDatabase == false)
+                        if (User.Current.IsBranchLogin == "N" || User.Current.IsCloudDatabase == false)
                         {
                             UploadSrvClient upload = ServiceFactory.GetUploadSrvClient();
                             if (User.Current.ISSFTPUPLOAD)
@@ -190,7 +190,7 @@ namespace BelmeRa
                     string selectedFileName = file.FileName;
                     SelectedSafeFileName = file.SafeFileName;
                     SelectedFileName = file.FileName;
-                    if (User.Current.IsBranchLogin == false || User.Current.IsCloudDatabase == false)
+                    if (User.Current.IsBranchLogin == "N" || User.Current.IsCloudDatabase == false)
                     {
                         if (User.Current.ISSFTPUPLOAD)
                         {

@@ -32,7 +32,7 @@ namespace BelmeRa
 						c4dd10d732a11c82fb9c8c3d13f0a358a.vtempFilePath = saveFileDialog.FileName;
 						// Either flag being "N" selects the client-side export paths. Only a
 						// branch login on a cloud database takes the else-if chain.
-						if (User.Current.IsBranchLogin == false || User.Current.IsCloudDatabase == false)
+						if (User.Current.IsBranchLogin == "N" || User.Current.IsCloudDatabase == false)
 						{
 							if (User.Current.ISSFTPUPLOAD)
 							{
@@ -114,7 +114,7 @@ namespace BelmeRa
 						string selectedPath = saveFileDialog.FileName;
 						int num;
 						string selectedDir;
-						if (User.Current.IsBranchLogin == false || User.Current.IsCloudDatabase == false)
+						if (User.Current.IsBranchLogin == "N" || User.Current.IsCloudDatabase == false)
 						{
 							if (User.Current.ISSFTPUPLOAD)
 							{

@@ -12,7 +12,7 @@ namespace BelmeRa.MastersRef {
             add {
                 // One read of the backing field serves as the first snapshot. Later passes of the
                 // loop use the value CompareExchange returned rather than reading the field again.
-                System.EventHandler<SaveBSDAChargesDetailsCompletedEventArgs> current = this.c405819b71e69c938f43ce709ec66e461;
+                System.EventHandler<SaveBSDAChargesDetailsCompletedEventArgs> current = this.saveBSDAChargesDetailsCompletedHandler;
                 System.EventHandler<SaveBSDAChargesDetailsCompletedEventArgs> original;
                 // The loop repeats until CompareExchange reports that the field still held the
                 // snapshot the new list was built from. Worked case: threads A and B both read a
@@ -28,7 +28,7 @@ namespace BelmeRa.MastersRef {
                     // The field is written only if it still refers to original. Either way the
                     // return value is what the field held at that moment, and comparing it by
                     // reference with original decides whether the loop ends.
-                    current = System.Threading.Interlocked.CompareExchange(ref this.c405819b71e69c938f43ce709ec66e461, updated, original);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.saveBSDAChargesDetailsCompletedHandler, updated, original);
                 } while ((object.ReferenceEquals(current, original) != true));
             }
             // Unsubscribing uses the same lock-free pattern as add. It must name the same backing
@@ -36,7 +36,7 @@ namespace BelmeRa.MastersRef {
             remove {
                 // This snapshot may already be stale when Remove runs. The swap below catches that
                 // case and sends the loop round again.
-                System.EventHandler<SaveBSDAChargesDetailsCompletedEventArgs> current = this.c405819b71e69c938f43ce709ec66e461;
+                System.EventHandler<SaveBSDAChargesDetailsCompletedEventArgs> current = this.saveBSDAChargesDetailsCompletedHandler;
                 System.EventHandler<SaveBSDAChargesDetailsCompletedEventArgs> original;
                 do {
                     original = current;
@@ -47,7 +47,7 @@ namespace BelmeRa.MastersRef {
                     System.EventHandler<SaveBSDAChargesDetailsCompletedEventArgs> updated = ((System.EventHandler<SaveBSDAChargesDetailsCompletedEventArgs>)(System.Delegate.Remove(original, value)));
                     // A failed swap means another subscriber changed the list meanwhile. The loop
                     // then removes again from that newer list, so neither change is lost.
-                    current = System.Threading.Interlocked.CompareExchange(ref this.c405819b71e69c938f43ce709ec66e461, updated, original);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.saveBSDAChargesDetailsCompletedHandler, updated, original);
                 } while ((object.ReferenceEquals(current, original) != true));
             }
         }
@@ -57,23 +57,23 @@ namespace BelmeRa.MastersRef {
             // SaveBSDAChargesDetailsCompleted, on its own backing field. Only this add and the
             // remove below touch that field.
             add {
-                System.EventHandler<GetPOADISVerifyUnverifyCompletedEventArgs> current = this.c64de68c2a3bca6c686de9af0ee73c037;
+                System.EventHandler<GetPOADISVerifyUnverifyCompletedEventArgs> current = this.getPOADISVerifyUnverifyCompletedHandler;
                 System.EventHandler<GetPOADISVerifyUnverifyCompletedEventArgs> original;
                 do {
                     original = current;
                     System.EventHandler<GetPOADISVerifyUnverifyCompletedEventArgs> updated = ((System.EventHandler<GetPOADISVerifyUnverifyCompletedEventArgs>)(System.Delegate.Combine(original, value)));
-                    current = System.Threading.Interlocked.CompareExchange(ref this.c64de68c2a3bca6c686de9af0ee73c037, updated, original);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.getPOADISVerifyUnverifyCompletedHandler, updated, original);
                 } while ((object.ReferenceEquals(current, original) != true));
             }
             // This must name the same field as the add above. Removing a handler that was never
             // added leaves the list as it was.
             remove {
-                System.EventHandler<GetPOADISVerifyUnverifyCompletedEventArgs> current = this.c64de68c2a3bca6c686de9af0ee73c037;
+                System.EventHandler<GetPOADISVerifyUnverifyCompletedEventArgs> current = this.getPOADISVerifyUnverifyCompletedHandler;
                 System.EventHandler<GetPOADISVerifyUnverifyCompletedEventArgs> original;
                 do {
                     original = current;
                     System.EventHandler<GetPOADISVerifyUnverifyCompletedEventArgs> updated = ((System.EventHandler<GetPOADISVerifyUnverifyCompletedEventArgs>)(System.Delegate.Remove(original, value)));
-                    current = System.Threading.Interlocked.CompareExchange(ref this.c64de68c2a3bca6c686de9af0ee73c037, updated, original);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.getPOADISVerifyUnverifyCompletedHandler, updated, original);
                 } while ((object.ReferenceEquals(current, original) != true));
             }
         }
@@ -82,23 +82,23 @@ namespace BelmeRa.MastersRef {
             // This add and the remove below share one backing field that no other event uses. A
             // handler attached here is invoked only for this event.
             add {
-                System.EventHandler<SavePOADISVerifyUnverifyCompletedEventArgs> current = this.caf7320dceb9121672f19aff0b1469416;
+                System.EventHandler<SavePOADISVerifyUnverifyCompletedEventArgs> current = this.savePOADISVerifyUnverifyCompletedHandler;
                 System.EventHandler<SavePOADISVerifyUnverifyCompletedEventArgs> original;
                 do {
                     original = current;
                     System.EventHandler<SavePOADISVerifyUnverifyCompletedEventArgs> updated = ((System.EventHandler<SavePOADISVerifyUnverifyCompletedEventArgs>)(System.Delegate.Combine(original, value)));
-                    current = System.Threading.Interlocked.CompareExchange(ref this.caf7320dceb9121672f19aff0b1469416, updated, original);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.savePOADISVerifyUnverifyCompletedHandler, updated, original);
                 } while ((object.ReferenceEquals(current, original) != true));
             }
             // Only the last matching occurrence is removed, so a duplicate subscription needs a
             // matching number of removals.
             remove {
-                System.EventHandler<SavePOADISVerifyUnverifyCompletedEventArgs> current = this.caf7320dceb9121672f19aff0b1469416;
+                System.EventHandler<SavePOADISVerifyUnverifyCompletedEventArgs> current = this.savePOADISVerifyUnverifyCompletedHandler;
                 System.EventHandler<SavePOADISVerifyUnverifyCompletedEventArgs> original;
                 do {
                     original = current;
                     System.EventHandler<SavePOADISVerifyUnverifyCompletedEventArgs> updated = ((System.EventHandler<SavePOADISVerifyUnverifyCompletedEventArgs>)(System.Delegate.Remove(original, value)));
-                    current = System.Threading.Interlocked.CompareExchange(ref this.caf7320dceb9121672f19aff0b1469416, updated, original);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.savePOADISVerifyUnverifyCompletedHandler, updated, original);
                 } while ((object.ReferenceEquals(current, original) != true));
             }
         }
@@ -107,23 +107,23 @@ namespace BelmeRa.MastersRef {
             // This uses the same retry-until-unchanged subscription. On a lost race, the combine
             // is redone on the list the other thread stored.
             add {
-                System.EventHandler<GetStateMasterDetailsCompletedEventArgs> current = this.cd30938f37f5e0e7abcaea6748e16a9a7;
+                System.EventHandler<GetStateMasterDetailsCompletedEventArgs> current = this.getStateMasterDetailsCompletedHandler;
                 System.EventHandler<GetStateMasterDetailsCompletedEventArgs> original;
                 do {
                     original = current;
                     System.EventHandler<GetStateMasterDetailsCompletedEventArgs> updated = ((System.EventHandler<GetStateMasterDetailsCompletedEventArgs>)(System.Delegate.Combine(original, value)));
-                    current = System.Threading.Interlocked.CompareExchange(ref this.cd30938f37f5e0e7abcaea6748e16a9a7, updated, original);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.getStateMasterDetailsCompletedHandler, updated, original);
                 } while ((object.ReferenceEquals(current, original) != true));
             }
             // If this leaves no handlers, the field goes back to null, the same state it has
             // before any subscription.
             remove {
-                System.EventHandler<GetStateMasterDetailsCompletedEventArgs> current = this.cd30938f37f5e0e7abcaea6748e16a9a7;
+                System.EventHandler<GetStateMasterDetailsCompletedEventArgs> current = this.getStateMasterDetailsCompletedHandler;
                 System.EventHandler<GetStateMasterDetailsCompletedEventArgs> original;
                 do {
                     original = current;
                     System.EventHandler<GetStateMasterDetailsCompletedEventArgs> updated = ((System.EventHandler<GetStateMasterDetailsCompletedEventArgs>)(System.Delegate.Remove(original, value)));
-                    current = System.Threading.Interlocked.CompareExchange(ref this.cd30938f37f5e0e7abcaea6748e16a9a7, updated, original);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.getStateMasterDetailsCompletedHandler, updated, original);
                 } while ((object.ReferenceEquals(current, original) != true));
             }
         }
@@ -132,23 +132,23 @@ namespace BelmeRa.MastersRef {
             // This add and the remove below must keep referring to the same field. When a block
             // like this is copied for a new event, both accessors need the new field.
             add {
-                System.EventHandler<GetStampDutyDetailsCompletedEventArgs> current = this.c66f28077234a94c9fae9728cbee89c23;
+                System.EventHandler<GetStampDutyDetailsCompletedEventArgs> current = this.getStampDutyDetailsCompletedHandler;
                 System.EventHandler<GetStampDutyDetailsCompletedEventArgs> original;
                 do {
                     original = current;
                     System.EventHandler<GetStampDutyDetailsCompletedEventArgs> updated = ((System.EventHandler<GetStampDutyDetailsCompletedEventArgs>)(System.Delegate.Combine(original, value)));
-                    current = System.Threading.Interlocked.CompareExchange(ref this.c66f28077234a94c9fae9728cbee89c23, updated, original);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.getStampDutyDetailsCompletedHandler, updated, original);
                 } while ((object.ReferenceEquals(current, original) != true));
             }
             // Each failed swap restarts from the value CompareExchange returned, not from a fresh
             // read of the field.
             remove {
-                System.EventHandler<GetStampDutyDetailsCompletedEventArgs> current = this.c66f28077234a94c9fae9728cbee89c23;
+                System.EventHandler<GetStampDutyDetailsCompletedEventArgs> current = this.getStampDutyDetailsCompletedHandler;
                 System.EventHandler<GetStampDutyDetailsCompletedEventArgs> original;
                 do {
                     original = current;
                     System.EventHandler<GetStampDutyDetailsCompletedEventArgs> updated = ((System.EventHandler<GetStampDutyDetailsCompletedEventArgs>)(System.Delegate.Remove(original, value)));
-                    current = System.Threading.Interlocked.CompareExchange(ref this.c66f28077234a94c9fae9728cbee89c23, updated, original);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.getStampDutyDetailsCompletedHandler, updated, original);
                 } while ((object.ReferenceEquals(current, original) != true));
             }
         }
@@ -157,23 +157,23 @@ namespace BelmeRa.MastersRef {
             // Combine builds a new delegate and never alters the one stored in the field. So a
             // list already read elsewhere keeps its old contents while this add runs.
             add {
-                System.EventHandler<SaveStampDutyDetailsCompletedEventArgs> current = this.c220558a08841d9d8bf1c087cf950a549;
+                System.EventHandler<SaveStampDutyDetailsCompletedEventArgs> current = this.saveStampDutyDetailsCompletedHandler;
                 System.EventHandler<SaveStampDutyDetailsCompletedEventArgs> original;
                 do {
                     original = current;
                     System.EventHandler<SaveStampDutyDetailsCompletedEventArgs> updated = ((System.EventHandler<SaveStampDutyDetailsCompletedEventArgs>)(System.Delegate.Combine(original, value)));
-                    current = System.Threading.Interlocked.CompareExchange(ref this.c220558a08841d9d8bf1c087cf950a549, updated, original);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.saveStampDutyDetailsCompletedHandler, updated, original);
                 } while ((object.ReferenceEquals(current, original) != true));
             }
             // The reverse of the add above, on the same field. The loop ends only once the stored
             // list is exactly the one the removal was computed from.
             remove {
-                System.EventHandler<SaveStampDutyDetailsCompletedEventArgs> current = this.c220558a08841d9d8bf1c087cf950a549;
+                System.EventHandler<SaveStampDutyDetailsCompletedEventArgs> current = this.saveStampDutyDetailsCompletedHandler;
                 System.EventHandler<SaveStampDutyDetailsCompletedEventArgs> original;
                 do {
                     original = current;
                     System.EventHandler<SaveStampDutyDetailsCompletedEventArgs> updated = ((System.EventHandler<SaveStampDutyDetailsCompletedEventArgs>)(System.Delegate.Remove(original, value)));
-                    current = System.Threading.Interlocked.CompareExchange(ref this.c220558a08841d9d8bf1c087cf950a549, updated, original);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.saveStampDutyDetailsCompletedHandler, updated, original);
                 } while ((object.ReferenceEquals(current, original) != true));
             }
         }
@@ -182,23 +182,23 @@ namespace BelmeRa.MastersRef {
             // This follows the same lock-free add as the other events. The handler list is swapped
             // in whole, never edited in place.
             add {
-                System.EventHandler<SaveStateMasterDetailsCompletedEventArgs> current = this.c7d559c9584de7b21659278d6269353b6;
+                System.EventHandler<SaveStateMasterDetailsCompletedEventArgs> current = this.saveStateMasterDetailsCompletedHandler;
                 System.EventHandler<SaveStateMasterDetailsCompletedEventArgs> original;
                 do {
                     original = current;
                     System.EventHandler<SaveStateMasterDetailsCompletedEventArgs> updated = ((System.EventHandler<SaveStateMasterDetailsCompletedEventArgs>)(System.Delegate.Combine(original, value)));
-                    current = System.Threading.Interlocked.CompareExchange(ref this.c7d559c9584de7b21659278d6269353b6, updated, original);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.saveStateMasterDetailsCompletedHandler, updated, original);
                 } while ((object.ReferenceEquals(current, original) != true));
             }
             // Removal does not throw when the handler is absent. The unchanged list is simply
             // written back.
             remove {
-                System.EventHandler<SaveStateMasterDetailsCompletedEventArgs> current = this.c7d559c9584de7b21659278d6269353b6;
+                System.EventHandler<SaveStateMasterDetailsCompletedEventArgs> current = this.saveStateMasterDetailsCompletedHandler;
                 System.EventHandler<SaveStateMasterDetailsCompletedEventArgs> original;
                 do {
                     original = current;
                     System.EventHandler<SaveStateMasterDetailsCompletedEventArgs> updated = ((System.EventHandler<SaveStateMasterDetailsCompletedEventArgs>)(System.Delegate.Remove(original, value)));
-                    current = System.Threading.Interlocked.CompareExchange(ref this.c7d559c9584de7b21659278d6269353b6, updated, original);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.saveStateMasterDetailsCompletedHandler, updated, original);
                 } while ((object.ReferenceEquals(current, original) != true));
             }
         }
@@ -206,22 +206,22 @@ namespace BelmeRa.MastersRef {
         public event System.EventHandler<GetAutoDISClientDetailsCompletedEventArgs> GetAutoDISClientDetailsCompleted {
             // This add and the remove below share a backing field used by no other event.
             add {
-                System.EventHandler<GetAutoDISClientDetailsCompletedEventArgs> current = this.c39c9c51bc273101b60d938ba76d35986;
+                System.EventHandler<GetAutoDISClientDetailsCompletedEventArgs> current = this.getAutoDISClientDetailsCompletedHandler;
                 System.EventHandler<GetAutoDISClientDetailsCompletedEventArgs> original;
                 do {
                     original = current;
                     System.EventHandler<GetAutoDISClientDetailsCompletedEventArgs> updated = ((System.EventHandler<GetAutoDISClientDetailsCompletedEventArgs>)(System.Delegate.Combine(original, value)));
-                    current = System.Threading.Interlocked.CompareExchange(ref this.c39c9c51bc273101b60d938ba76d35986, updated, original);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.getAutoDISClientDetailsCompletedHandler, updated, original);
                 } while ((object.ReferenceEquals(current, original) != true));
             }
             // Only one occurrence is removed per call, the most recently added match.
             remove {
-                System.EventHandler<GetAutoDISClientDetailsCompletedEventArgs> current = this.c39c9c51bc273101b60d938ba76d35986;
+                System.EventHandler<GetAutoDISClientDetailsCompletedEventArgs> current = this.getAutoDISClientDetailsCompletedHandler;
                 System.EventHandler<GetAutoDISClientDetailsCompletedEventArgs> original;
                 do {
                     original = current;
                     System.EventHandler<GetAutoDISClientDetailsCompletedEventArgs> updated = ((System.EventHandler<GetAutoDISClientDetailsCompletedEventArgs>)(System.Delegate.Remove(original, value)));
-                    current = System.Threading.Interlocked.CompareExchange(ref this.c39c9c51bc273101b60d938ba76d35986, updated, original);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.getAutoDISClientDetailsCompletedHandler, updated, original);
                 } while ((object.ReferenceEquals(current, original) != true));
             }
         }
@@ -230,22 +230,22 @@ namespace BelmeRa.MastersRef {
             // This uses the same compare-and-swap subscription. Subscribing the same handler again
             // makes it run once more per completion.
             add {
-                System.EventHandler<SaveAutoDISClientDetailsCompletedEventArgs> current = this.c322cf56a5c7ed737118b90cd77441e2b;
+                System.EventHandler<SaveAutoDISClientDetailsCompletedEventArgs> current = this.saveAutoDISClientDetailsCompletedHandler;
                 System.EventHandler<SaveAutoDISClientDetailsCompletedEventArgs> original;
                 do {
                     original = current;
                     System.EventHandler<SaveAutoDISClientDetailsCompletedEventArgs> updated = ((System.EventHandler<SaveAutoDISClientDetailsCompletedEventArgs>)(System.Delegate.Combine(original, value)));
-                    current = System.Threading.Interlocked.CompareExchange(ref this.c322cf56a5c7ed737118b90cd77441e2b, updated, original);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.saveAutoDISClientDetailsCompletedHandler, updated, original);
                 } while ((object.ReferenceEquals(current, original) != true));
             }
             // This must name the same backing field as the add above.
             remove {
-                System.EventHandler<SaveAutoDISClientDetailsCompletedEventArgs> current = this.c322cf56a5c7ed737118b90cd77441e2b;
+                System.EventHandler<SaveAutoDISClientDetailsCompletedEventArgs> current = this.saveAutoDISClientDetailsCompletedHandler;
                 System.EventHandler<SaveAutoDISClientDetailsCompletedEventArgs> original;
                 do {
                     original = current;
                     System.EventHandler<SaveAutoDISClientDetailsCompletedEventArgs> updated = ((System.EventHandler<SaveAutoDISClientDetailsCompletedEventArgs>)(System.Delegate.Remove(original, value)));
-                    current = System.Threading.Interlocked.CompareExchange(ref this.c322cf56a5c7ed737118b90cd77441e2b, updated, original);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.saveAutoDISClientDetailsCompletedHandler, updated, original);
                 } while ((object.ReferenceEquals(current, original) != true));
             }
         }
@@ -254,23 +254,23 @@ namespace BelmeRa.MastersRef {
             // Handlers for this event take PrintAutoDISClientCompletedEventArgs, a type name that
             // does not follow the event name. Subscribers must use that type.
             add {
-                System.EventHandler<PrintAutoDISClientCompletedEventArgs> current = this.ccaa5b45fa072fc0c3d567ad3f6f1de9e;
+                System.EventHandler<PrintAutoDISClientCompletedEventArgs> current = this.printAutoDISClientCompletedHandler;
                 System.EventHandler<PrintAutoDISClientCompletedEventArgs> original;
                 do {
                     original = current;
                     System.EventHandler<PrintAutoDISClientCompletedEventArgs> updated = ((System.EventHandler<PrintAutoDISClientCompletedEventArgs>)(System.Delegate.Combine(original, value)));
-                    current = System.Threading.Interlocked.CompareExchange(ref this.ccaa5b45fa072fc0c3d567ad3f6f1de9e, updated, original);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.printAutoDISClientCompletedHandler, updated, original);
                 } while ((object.ReferenceEquals(current, original) != true));
             }
             // This removes from the same field as the add above, with the same retry when another
             // thread has changed the list.
             remove {
-                System.EventHandler<PrintAutoDISClientCompletedEventArgs> current = this.ccaa5b45fa072fc0c3d567ad3f6f1de9e;
+                System.EventHandler<PrintAutoDISClientCompletedEventArgs> current = this.printAutoDISClientCompletedHandler;
                 System.EventHandler<PrintAutoDISClientCompletedEventArgs> original;
                 do {
                     original = current;
                     System.EventHandler<PrintAutoDISClientCompletedEventArgs> updated = ((System.EventHandler<PrintAutoDISClientCompletedEventArgs>)(System.Delegate.Remove(original, value)));
-                    current = System.Threading.Interlocked.CompareExchange(ref this.ccaa5b45fa072fc0c3d567ad3f6f1de9e, updated, original);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.printAutoDISClientCompletedHandler, updated, original);
                 } while ((object.ReferenceEquals(current, original) != true));
             }
         }
@@ -278,22 +278,22 @@ namespace BelmeRa.MastersRef {
         public event System.EventHandler<GetBulkFeesCodeDataCompletedEventArgs> GetBulkFeesCodeDataCompleted {
             // This is the same lock-free subscription on this event's own backing field.
             add {
-                System.EventHandler<GetBulkFeesCodeDataCompletedEventArgs> current = this.cbbebd3251dd148b492dab5285bdfbf01;
+                System.EventHandler<GetBulkFeesCodeDataCompletedEventArgs> current = this.getBulkFeesCodeDataCompletedHandler;
                 System.EventHandler<GetBulkFeesCodeDataCompletedEventArgs> original;
                 do {
                     original = current;
                     System.EventHandler<GetBulkFeesCodeDataCompletedEventArgs> updated = ((System.EventHandler<GetBulkFeesCodeDataCompletedEventArgs>)(System.Delegate.Combine(original, value)));
-                    current = System.Threading.Interlocked.CompareExchange(ref this.cbbebd3251dd148b492dab5285bdfbf01, updated, original);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.getBulkFeesCodeDataCompletedHandler, updated, original);
                 } while ((object.ReferenceEquals(current, original) != true));
             }
             // Removing the last handler sets the field back to null.
             remove {
-                System.EventHandler<GetBulkFeesCodeDataCompletedEventArgs> current = this.cbbebd3251dd148b492dab5285bdfbf01;
+                System.EventHandler<GetBulkFeesCodeDataCompletedEventArgs> current = this.getBulkFeesCodeDataCompletedHandler;
                 System.EventHandler<GetBulkFeesCodeDataCompletedEventArgs> original;
                 do {
                     original = current;
                     System.EventHandler<GetBulkFeesCodeDataCompletedEventArgs> updated = ((System.EventHandler<GetBulkFeesCodeDataCompletedEventArgs>)(System.Delegate.Remove(original, value)));
-                    current = System.Threading.Interlocked.CompareExchange(ref this.cbbebd3251dd148b492dab5285bdfbf01, updated, original);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.getBulkFeesCodeDataCompletedHandler, updated, original);
                 } while ((object.ReferenceEquals(current, original) != true));
             }
         }
@@ -302,22 +302,22 @@ namespace BelmeRa.MastersRef {
             // On a lost race, the combine is recomputed from the list that was actually stored, so
             // concurrent subscriptions all survive.
             add {
-                System.EventHandler<SaveBulkModFeesCodeCompletedEventArgs> current = this.c220b3a5425df6b89f1c898edd50e883f;
+                System.EventHandler<SaveBulkModFeesCodeCompletedEventArgs> current = this.saveBulkModFeesCodeCompletedHandler;
                 System.EventHandler<SaveBulkModFeesCodeCompletedEventArgs> original;
                 do {
                     original = current;
                     System.EventHandler<SaveBulkModFeesCodeCompletedEventArgs> updated = ((System.EventHandler<SaveBulkModFeesCodeCompletedEventArgs>)(System.Delegate.Combine(original, value)));
-                    current = System.Threading.Interlocked.CompareExchange(ref this.c220b3a5425df6b89f1c898edd50e883f, updated, original);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.saveBulkModFeesCodeCompletedHandler, updated, original);
                 } while ((object.ReferenceEquals(current, original) != true));
             }
             // This must stay paired with the add above on the same field.
             remove {
-                System.EventHandler<SaveBulkModFeesCodeCompletedEventArgs> current = this.c220b3a5425df6b89f1c898edd50e883f;
+                System.EventHandler<SaveBulkModFeesCodeCompletedEventArgs> current = this.saveBulkModFeesCodeCompletedHandler;
                 System.EventHandler<SaveBulkModFeesCodeCompletedEventArgs> original;
                 do {
                     original = current;
                     System.EventHandler<SaveBulkModFeesCodeCompletedEventArgs> updated = ((System.EventHandler<SaveBulkModFeesCodeCompletedEventArgs>)(System.Delegate.Remove(original, value)));
-                    current = System.Threading.Interlocked.CompareExchange(ref this.c220b3a5425df6b89f1c898edd50e883f, updated, original);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.saveBulkModFeesCodeCompletedHandler, updated, original);
                 } while ((object.ReferenceEquals(current, original) != true));
             }
         }
@@ -325,22 +325,22 @@ namespace BelmeRa.MastersRef {
         public event System.EventHandler<GetBulkModFeesDateforSaveCompletedEventArgs> GetBulkModFeesDateforSaveCompleted {
             // This add and the remove below touch only this event's backing field.
             add {
-                System.EventHandler<GetBulkModFeesDateforSaveCompletedEventArgs> current = this.cd0dddbace10f4ef451d5b159c9091124;
+                System.EventHandler<GetBulkModFeesDateforSaveCompletedEventArgs> current = this.getBulkModFeesDateforSaveCompletedHandler;
                 System.EventHandler<GetBulkModFeesDateforSaveCompletedEventArgs> original;
                 do {
                     original = current;
                     System.EventHandler<GetBulkModFeesDateforSaveCompletedEventArgs> updated = ((System.EventHandler<GetBulkModFeesDateforSaveCompletedEventArgs>)(System.Delegate.Combine(original, value)));
-                    current = System.Threading.Interlocked.CompareExchange(ref this.cd0dddbace10f4ef451d5b159c9091124, updated, original);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.getBulkModFeesDateforSaveCompletedHandler, updated, original);
                 } while ((object.ReferenceEquals(current, original) != true));
             }
             // A handler added twice stays subscribed once after a single removal.
             remove {
-                System.EventHandler<GetBulkModFeesDateforSaveCompletedEventArgs> current = this.cd0dddbace10f4ef451d5b159c9091124;
+                System.EventHandler<GetBulkModFeesDateforSaveCompletedEventArgs> current = this.getBulkModFeesDateforSaveCompletedHandler;
                 System.EventHandler<GetBulkModFeesDateforSaveCompletedEventArgs> original;
                 do {
                     original = current;
                     System.EventHandler<GetBulkModFeesDateforSaveCompletedEventArgs> updated = ((System.EventHandler<GetBulkModFeesDateforSaveCompletedEventArgs>)(System.Delegate.Remove(original, value)));
-                    current = System.Threading.Interlocked.CompareExchange(ref this.cd0dddbace10f4ef451d5b159c9091124, updated, original);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.getBulkModFeesDateforSaveCompletedHandler, updated, original);
                 } while ((object.ReferenceEquals(current, original) != true));
             }
         }
@@ -349,22 +349,22 @@ namespace BelmeRa.MastersRef {
             // This is the same compare-and-swap subscription. The new list is visible to readers
             // only after a successful swap.
             add {
-                System.EventHandler<GetPincodeMasterCompletedEventArgs> current = this.c1e7a11f7a0fec237dbaeebe18aff0962;
+                System.EventHandler<GetPincodeMasterCompletedEventArgs> current = this.getPincodeMasterCompletedHandler;
                 System.EventHandler<GetPincodeMasterCompletedEventArgs> original;
                 do {
                     original = current;
                     System.EventHandler<GetPincodeMasterCompletedEventArgs> updated = ((System.EventHandler<GetPincodeMasterCompletedEventArgs>)(System.Delegate.Combine(original, value)));
-                    current = System.Threading.Interlocked.CompareExchange(ref this.c1e7a11f7a0fec237dbaeebe18aff0962, updated, original);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.getPincodeMasterCompletedHandler, updated, original);
                 } while ((object.ReferenceEquals(current, original) != true));
             }
             // This is the same field as the add above. Removing an absent handler changes nothing.
             remove {
-                System.EventHandler<GetPincodeMasterCompletedEventArgs> current = this.c1e7a11f7a0fec237dbaeebe18aff0962;
+                System.EventHandler<GetPincodeMasterCompletedEventArgs> current = this.getPincodeMasterCompletedHandler;
                 System.EventHandler<GetPincodeMasterCompletedEventArgs> original;
                 do {
                     original = current;
                     System.EventHandler<GetPincodeMasterCompletedEventArgs> updated = ((System.EventHandler<GetPincodeMasterCompletedEventArgs>)(System.Delegate.Remove(original, value)));
-                    current = System.Threading.Interlocked.CompareExchange(ref this.c1e7a11f7a0fec237dbaeebe18aff0962, updated, original);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.getPincodeMasterCompletedHandler, updated, original);
                 } while ((object.ReferenceEquals(current, original) != true));
             }
         }
@@ -373,23 +373,23 @@ namespace BelmeRa.MastersRef {
             // Handlers for this event take GetCountryMasaterCompletedEventArgs, with the name
             // spelt as it stands. Subscribers must match it exactly.
             add {
-                System.EventHandler<GetCountryMasaterCompletedEventArgs> current = this.c3687a0094c5d7e9b90241ab247d27e25;
+                System.EventHandler<GetCountryMasaterCompletedEventArgs> current = this.getCountryMasaterCompletedHandler;
                 System.EventHandler<GetCountryMasaterCompletedEventArgs> original;
                 do {
                     original = current;
                     System.EventHandler<GetCountryMasaterCompletedEventArgs> updated = ((System.EventHandler<GetCountryMasaterCompletedEventArgs>)(System.Delegate.Combine(original, value)));
-                    current = System.Threading.Interlocked.CompareExchange(ref this.c3687a0094c5d7e9b90241ab247d27e25, updated, original);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.getCountryMasaterCompletedHandler, updated, original);
                 } while ((object.ReferenceEquals(current, original) != true));
             }
             // This removes from the same field as the add above and retries if the list changed
             // meanwhile.
             remove {
-                System.EventHandler<GetCountryMasaterCompletedEventArgs> current = this.c3687a0094c5d7e9b90241ab247d27e25;
+                System.EventHandler<GetCountryMasaterCompletedEventArgs> current = this.getCountryMasaterCompletedHandler;
                 System.EventHandler<GetCountryMasaterCompletedEventArgs> original;
                 do {
                     original = current;
                     System.EventHandler<GetCountryMasaterCompletedEventArgs> updated = ((System.EventHandler<GetCountryMasaterCompletedEventArgs>)(System.Delegate.Remove(original, value)));
-                    current = System.Threading.Interlocked.CompareExchange(ref this.c3687a0094c5d7e9b90241ab247d27e25, updated, original);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.getCountryMasaterCompletedHandler, updated, original);
                 } while ((object.ReferenceEquals(current, original) != true));
             }
         }
@@ -397,22 +397,22 @@ namespace BelmeRa.MastersRef {
         public event System.EventHandler<GetCDSLMastersCompletedEventArgs> GetCDSLMastersCompleted {
             // This add and the remove below share this event's own backing field.
             add {
-                System.EventHandler<GetCDSLMastersCompletedEventArgs> current = this.ce06ddc3afefa8354835572794618d090;
+                System.EventHandler<GetCDSLMastersCompletedEventArgs> current = this.getCDSLMastersCompletedHandler;
                 System.EventHandler<GetCDSLMastersCompletedEventArgs> original;
                 do {
                     original = current;
                     System.EventHandler<GetCDSLMastersCompletedEventArgs> updated = ((System.EventHandler<GetCDSLMastersCompletedEventArgs>)(System.Delegate.Combine(original, value)));
-                    current = System.Threading.Interlocked.CompareExchange(ref this.ce06ddc3afefa8354835572794618d090, updated, original);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.getCDSLMastersCompletedHandler, updated, original);
                 } while ((object.ReferenceEquals(current, original) != true));
             }
             // Only the last matching occurrence is removed on each call.
             remove {
-                System.EventHandler<GetCDSLMastersCompletedEventArgs> current = this.ce06ddc3afefa8354835572794618d090;
+                System.EventHandler<GetCDSLMastersCompletedEventArgs> current = this.getCDSLMastersCompletedHandler;
                 System.EventHandler<GetCDSLMastersCompletedEventArgs> original;
                 do {
                     original = current;
                     System.EventHandler<GetCDSLMastersCompletedEventArgs> updated = ((System.EventHandler<GetCDSLMastersCompletedEventArgs>)(System.Delegate.Remove(original, value)));
-                    current = System.Threading.Interlocked.CompareExchange(ref this.ce06ddc3afefa8354835572794618d090, updated, original);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.getCDSLMastersCompletedHandler, updated, original);
                 } while ((object.ReferenceEquals(current, original) != true));
             }
         }
@@ -421,22 +421,22 @@ namespace BelmeRa.MastersRef {
             // This uses the same lock-free subscription. Handlers run in the order they were
             // added.
             add {
-                System.EventHandler<SaveCategoryMasterDetailsCompletedEventArgs> current = this.c778415f946183056428f86607f1fd0fe;
+                System.EventHandler<SaveCategoryMasterDetailsCompletedEventArgs> current = this.saveCategoryMasterDetailsCompletedHandler;
                 System.EventHandler<SaveCategoryMasterDetailsCompletedEventArgs> original;
                 do {
                     original = current;
                     System.EventHandler<SaveCategoryMasterDetailsCompletedEventArgs> updated = ((System.EventHandler<SaveCategoryMasterDetailsCompletedEventArgs>)(System.Delegate.Combine(original, value)));
-                    current = System.Threading.Interlocked.CompareExchange(ref this.c778415f946183056428f86607f1fd0fe, updated, original);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.saveCategoryMasterDetailsCompletedHandler, updated, original);
                 } while ((object.ReferenceEquals(current, original) != true));
             }
             // This must name the same field as the add above.
             remove {
-                System.EventHandler<SaveCategoryMasterDetailsCompletedEventArgs> current = this.c778415f946183056428f86607f1fd0fe;
+                System.EventHandler<SaveCategoryMasterDetailsCompletedEventArgs> current = this.saveCategoryMasterDetailsCompletedHandler;
                 System.EventHandler<SaveCategoryMasterDetailsCompletedEventArgs> original;
                 do {
                     original = current;
                     System.EventHandler<SaveCategoryMasterDetailsCompletedEventArgs> updated = ((System.EventHandler<SaveCategoryMasterDetailsCompletedEventArgs>)(System.Delegate.Remove(original, value)));
-                    current = System.Threading.Interlocked.CompareExchange(ref this.c778415f946183056428f86607f1fd0fe, updated, original);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.saveCategoryMasterDetailsCompletedHandler, updated, original);
                 } while ((object.ReferenceEquals(current, original) != true));
             }
         }
@@ -445,23 +445,23 @@ namespace BelmeRa.MastersRef {
             // This is the last event in the class, with the same compare-and-swap subscription on
             // its own field.
             add {
-                System.EventHandler<GetCategoryMasterDetailsCompletedEventArgs> current = this.cfea08d60210be587d7cc0383b32be956;
+                System.EventHandler<GetCategoryMasterDetailsCompletedEventArgs> current = this.getCategoryMasterDetailsCompletedHandler;
                 System.EventHandler<GetCategoryMasterDetailsCompletedEventArgs> original;
                 do {
                     original = current;
                     System.EventHandler<GetCategoryMasterDetailsCompletedEventArgs> updated = ((System.EventHandler<GetCategoryMasterDetailsCompletedEventArgs>)(System.Delegate.Combine(original, value)));
-                    current = System.Threading.Interlocked.CompareExchange(ref this.cfea08d60210be587d7cc0383b32be956, updated, original);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.getCategoryMasterDetailsCompletedHandler, updated, original);
                 } while ((object.ReferenceEquals(current, original) != true));
             }
             // Removing the only handler leaves null, and removing an absent one leaves the list
             // unchanged.
             remove {
-                System.EventHandler<GetCategoryMasterDetailsCompletedEventArgs> current = this.cfea08d60210be587d7cc0383b32be956;
+                System.EventHandler<GetCategoryMasterDetailsCompletedEventArgs> current = this.getCategoryMasterDetailsCompletedHandler;
                 System.EventHandler<GetCategoryMasterDetailsCompletedEventArgs> original;
                 do {
                     original = current;
                     System.EventHandler<GetCategoryMasterDetailsCompletedEventArgs> updated = ((System.EventHandler<GetCategoryMasterDetailsCompletedEventArgs>)(System.Delegate.Remove(original, value)));
-                    current = System.Threading.Interlocked.CompareExchange(ref this.cfea08d60210be587d7cc0383b32be956, updated, original);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.getCategoryMasterDetailsCompletedHandler, updated, original);
                 } while ((object.ReferenceEquals(current, original) != true));
             }
         }

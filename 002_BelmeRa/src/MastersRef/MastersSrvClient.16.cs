@@ -13,7 +13,7 @@ namespace BelmeRa.MastersRef {
                 System.EventHandler<GetPreferedDPMasterCompletedEventArgs> current;
                 // The field is read only once here. Each retry reuses the value CompareExchange
                 // hands back rather than reading the field again.
-                current = this.c39aa2782d3b57e2a6687ca3b7929b751;
+                current = this.getPreferedDPMasterCompletedHandler;
                 System.EventHandler<GetPreferedDPMasterCompletedEventArgs> previous;
                 do {
                     previous = current;
@@ -27,7 +27,7 @@ namespace BelmeRa.MastersRef {
                     // again against that newer list. Example: with [A] stored, two threads adding
                     // B and C both snapshot [A]. One stores [A, B]; the other gets [A, B] back,
                     // retries, and stores [A, B, C], so no subscription is lost.
-                    current = System.Threading.Interlocked.CompareExchange(ref this.c39aa2782d3b57e2a6687ca3b7929b751, combined, previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.getPreferedDPMasterCompletedHandler, combined, previous);
                 } while ((current != previous));
             }
             // Removes a handler with the same snapshot-and-swap loop as add, so a concurrent add
@@ -35,7 +35,7 @@ namespace BelmeRa.MastersRef {
             // handler could never be taken off again.
             remove {
                 System.EventHandler<GetPreferedDPMasterCompletedEventArgs> current;
-                current = this.c39aa2782d3b57e2a6687ca3b7929b751;
+                current = this.getPreferedDPMasterCompletedHandler;
                 System.EventHandler<GetPreferedDPMasterCompletedEventArgs> previous;
                 do {
                     previous = current;
@@ -47,7 +47,7 @@ namespace BelmeRa.MastersRef {
                     System.EventHandler<GetPreferedDPMasterCompletedEventArgs> combined = ((System.EventHandler<GetPreferedDPMasterCompletedEventArgs>)(System.Delegate.Remove(previous, value)));
                     // Same retry rule as in add: the field is written only if it still holds the
                     // snapshot taken for this pass.
-                    current = System.Threading.Interlocked.CompareExchange(ref this.c39aa2782d3b57e2a6687ca3b7929b751, combined, previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.getPreferedDPMasterCompletedHandler, combined, previous);
                 } while ((current != previous));
             }
         }
@@ -55,426 +55,426 @@ namespace BelmeRa.MastersRef {
         /// <remarks/>
         public event System.EventHandler<SavePreferedDPMasterCompletedEventArgs> SavePreferedDPMasterCompleted {
             // Same add loop as GetPreferedDPMasterCompleted, but on its own field
-            // c01d8387ddc3c89cb296d82b435b19d5d, so subscribing to the save notice never touches
+            // savePreferedDPMasterCompletedHandler, so subscribing to the save notice never touches
             // the read notice.
             add {
                 System.EventHandler<SavePreferedDPMasterCompletedEventArgs> current;
-                current = this.c01d8387ddc3c89cb296d82b435b19d5d;
+                current = this.savePreferedDPMasterCompletedHandler;
                 System.EventHandler<SavePreferedDPMasterCompletedEventArgs> previous;
                 do {
                     previous = current;
                     System.EventHandler<SavePreferedDPMasterCompletedEventArgs> combined = ((System.EventHandler<SavePreferedDPMasterCompletedEventArgs>)(System.Delegate.Combine(previous, value)));
-                    current = System.Threading.Interlocked.CompareExchange(ref this.c01d8387ddc3c89cb296d82b435b19d5d, combined, previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.savePreferedDPMasterCompletedHandler, combined, previous);
                 } while ((current != previous));
             }
-            // Must use the same field as add above, c01d8387ddc3c89cb296d82b435b19d5d. Removing an
+            // Must use the same field as add above, savePreferedDPMasterCompletedHandler. Removing an
             // absent handler leaves the list as it was.
             remove {
                 System.EventHandler<SavePreferedDPMasterCompletedEventArgs> current;
-                current = this.c01d8387ddc3c89cb296d82b435b19d5d;
+                current = this.savePreferedDPMasterCompletedHandler;
                 System.EventHandler<SavePreferedDPMasterCompletedEventArgs> previous;
                 do {
                     previous = current;
                     System.EventHandler<SavePreferedDPMasterCompletedEventArgs> combined = ((System.EventHandler<SavePreferedDPMasterCompletedEventArgs>)(System.Delegate.Remove(previous, value)));
-                    current = System.Threading.Interlocked.CompareExchange(ref this.c01d8387ddc3c89cb296d82b435b19d5d, combined, previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.savePreferedDPMasterCompletedHandler, combined, previous);
                 } while ((current != previous));
             }
         }
         
         /// <remarks/>
         public event System.EventHandler<GetCaseFlagMasterCompletedEventArgs> GetCaseFlagMasterCompleted {
-            // Handlers for the case-flag read notice live in c204feff15c8f8c7fff0fb1a91894d34e.
+            // Handlers for the case-flag read notice live in getCaseFlagMasterCompletedHandler.
             // The loop rules are those of GetPreferedDPMasterCompleted.
             add {
                 System.EventHandler<GetCaseFlagMasterCompletedEventArgs> current;
-                current = this.c204feff15c8f8c7fff0fb1a91894d34e;
+                current = this.getCaseFlagMasterCompletedHandler;
                 System.EventHandler<GetCaseFlagMasterCompletedEventArgs> previous;
                 do {
                     previous = current;
                     System.EventHandler<GetCaseFlagMasterCompletedEventArgs> combined = ((System.EventHandler<GetCaseFlagMasterCompletedEventArgs>)(System.Delegate.Combine(previous, value)));
-                    current = System.Threading.Interlocked.CompareExchange(ref this.c204feff15c8f8c7fff0fb1a91894d34e, combined, previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.getCaseFlagMasterCompletedHandler, combined, previous);
                 } while ((current != previous));
             }
-            // Pairs with the add above on c204feff15c8f8c7fff0fb1a91894d34e. The last remaining
+            // Pairs with the add above on getCaseFlagMasterCompletedHandler. The last remaining
             // handler removed leaves that field null.
             remove {
                 System.EventHandler<GetCaseFlagMasterCompletedEventArgs> current;
-                current = this.c204feff15c8f8c7fff0fb1a91894d34e;
+                current = this.getCaseFlagMasterCompletedHandler;
                 System.EventHandler<GetCaseFlagMasterCompletedEventArgs> previous;
                 do {
                     previous = current;
                     System.EventHandler<GetCaseFlagMasterCompletedEventArgs> combined = ((System.EventHandler<GetCaseFlagMasterCompletedEventArgs>)(System.Delegate.Remove(previous, value)));
-                    current = System.Threading.Interlocked.CompareExchange(ref this.c204feff15c8f8c7fff0fb1a91894d34e, combined, previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.getCaseFlagMasterCompletedHandler, combined, previous);
                 } while ((current != previous));
             }
         }
         
         /// <remarks/>
         public event System.EventHandler<SaveCaseFlagMasterCompletedEventArgs> SaveCaseFlagMasterCompleted {
-            // Case-flag save notices use a separate field, c016b670c1c3ea82574d5560e50349524, so
+            // Case-flag save notices use a separate field, saveCaseFlagMasterCompletedHandler, so
             // read and save subscribers stay independent.
             add {
                 System.EventHandler<SaveCaseFlagMasterCompletedEventArgs> current;
-                current = this.c016b670c1c3ea82574d5560e50349524;
+                current = this.saveCaseFlagMasterCompletedHandler;
                 System.EventHandler<SaveCaseFlagMasterCompletedEventArgs> previous;
                 do {
                     previous = current;
                     System.EventHandler<SaveCaseFlagMasterCompletedEventArgs> combined = ((System.EventHandler<SaveCaseFlagMasterCompletedEventArgs>)(System.Delegate.Combine(previous, value)));
-                    current = System.Threading.Interlocked.CompareExchange(ref this.c016b670c1c3ea82574d5560e50349524, combined, previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.saveCaseFlagMasterCompletedHandler, combined, previous);
                 } while ((current != previous));
             }
             // Same field as the add above. A handler subscribed twice needs two removals before it
             // stops running.
             remove {
                 System.EventHandler<SaveCaseFlagMasterCompletedEventArgs> current;
-                current = this.c016b670c1c3ea82574d5560e50349524;
+                current = this.saveCaseFlagMasterCompletedHandler;
                 System.EventHandler<SaveCaseFlagMasterCompletedEventArgs> previous;
                 do {
                     previous = current;
                     System.EventHandler<SaveCaseFlagMasterCompletedEventArgs> combined = ((System.EventHandler<SaveCaseFlagMasterCompletedEventArgs>)(System.Delegate.Remove(previous, value)));
-                    current = System.Threading.Interlocked.CompareExchange(ref this.c016b670c1c3ea82574d5560e50349524, combined, previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.saveCaseFlagMasterCompletedHandler, combined, previous);
                 } while ((current != previous));
             }
         }
         
         /// <remarks/>
         public event System.EventHandler<GetAMCDescriptionMasterCompletedEventArgs> GetAMCDescriptionMasterCompleted {
-            // Fee-description read handlers are kept in c01baee17816a19bf3db11a65f7d485d0 and
+            // Fee-description read handlers are kept in getAMCDescriptionMasterCompletedHandler and
             // updated with the compare-and-retry loop.
             add {
                 System.EventHandler<GetAMCDescriptionMasterCompletedEventArgs> current;
-                current = this.c01baee17816a19bf3db11a65f7d485d0;
+                current = this.getAMCDescriptionMasterCompletedHandler;
                 System.EventHandler<GetAMCDescriptionMasterCompletedEventArgs> previous;
                 do {
                     previous = current;
                     System.EventHandler<GetAMCDescriptionMasterCompletedEventArgs> combined = ((System.EventHandler<GetAMCDescriptionMasterCompletedEventArgs>)(System.Delegate.Combine(previous, value)));
-                    current = System.Threading.Interlocked.CompareExchange(ref this.c01baee17816a19bf3db11a65f7d485d0, combined, previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.getAMCDescriptionMasterCompletedHandler, combined, previous);
                 } while ((current != previous));
             }
-            // Removes from c01baee17816a19bf3db11a65f7d485d0 only. Other events keep their
+            // Removes from getAMCDescriptionMasterCompletedHandler only. Other events keep their
             // handlers.
             remove {
                 System.EventHandler<GetAMCDescriptionMasterCompletedEventArgs> current;
-                current = this.c01baee17816a19bf3db11a65f7d485d0;
+                current = this.getAMCDescriptionMasterCompletedHandler;
                 System.EventHandler<GetAMCDescriptionMasterCompletedEventArgs> previous;
                 do {
                     previous = current;
                     System.EventHandler<GetAMCDescriptionMasterCompletedEventArgs> combined = ((System.EventHandler<GetAMCDescriptionMasterCompletedEventArgs>)(System.Delegate.Remove(previous, value)));
-                    current = System.Threading.Interlocked.CompareExchange(ref this.c01baee17816a19bf3db11a65f7d485d0, combined, previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.getAMCDescriptionMasterCompletedHandler, combined, previous);
                 } while ((current != previous));
             }
         }
         
         /// <remarks/>
         public event System.EventHandler<SaveAMCDescriptionMasterCompletedEventArgs> SaveAMCDescriptionMasterCompleted {
-            // Fee-description save handlers are kept in cb5e68b2d9603f06cbcfdff8cc0b6e501.
+            // Fee-description save handlers are kept in saveAMCDescriptionMasterCompletedHandler.
             // Concurrent adds are merged by retrying, not overwritten.
             add {
                 System.EventHandler<SaveAMCDescriptionMasterCompletedEventArgs> current;
-                current = this.cb5e68b2d9603f06cbcfdff8cc0b6e501;
+                current = this.saveAMCDescriptionMasterCompletedHandler;
                 System.EventHandler<SaveAMCDescriptionMasterCompletedEventArgs> previous;
                 do {
                     previous = current;
                     System.EventHandler<SaveAMCDescriptionMasterCompletedEventArgs> combined = ((System.EventHandler<SaveAMCDescriptionMasterCompletedEventArgs>)(System.Delegate.Combine(previous, value)));
-                    current = System.Threading.Interlocked.CompareExchange(ref this.cb5e68b2d9603f06cbcfdff8cc0b6e501, combined, previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.saveAMCDescriptionMasterCompletedHandler, combined, previous);
                 } while ((current != previous));
             }
-            // Removal on cb5e68b2d9603f06cbcfdff8cc0b6e501, matching the add above.
+            // Removal on saveAMCDescriptionMasterCompletedHandler, matching the add above.
             remove {
                 System.EventHandler<SaveAMCDescriptionMasterCompletedEventArgs> current;
-                current = this.cb5e68b2d9603f06cbcfdff8cc0b6e501;
+                current = this.saveAMCDescriptionMasterCompletedHandler;
                 System.EventHandler<SaveAMCDescriptionMasterCompletedEventArgs> previous;
                 do {
                     previous = current;
                     System.EventHandler<SaveAMCDescriptionMasterCompletedEventArgs> combined = ((System.EventHandler<SaveAMCDescriptionMasterCompletedEventArgs>)(System.Delegate.Remove(previous, value)));
-                    current = System.Threading.Interlocked.CompareExchange(ref this.cb5e68b2d9603f06cbcfdff8cc0b6e501, combined, previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.saveAMCDescriptionMasterCompletedHandler, combined, previous);
                 } while ((current != previous));
             }
         }
         
         /// <remarks/>
         public event System.EventHandler<GetBonafiedFlagMasterCompletedEventArgs> GetBonafiedFlagMasterCompleted {
-            // Bona fide flag read handlers are kept in c55894664c47afad1a696040556920606.
+            // Bona fide flag read handlers are kept in getBonafiedFlagMasterCompletedHandler.
             add {
                 System.EventHandler<GetBonafiedFlagMasterCompletedEventArgs> current;
-                current = this.c55894664c47afad1a696040556920606;
+                current = this.getBonafiedFlagMasterCompletedHandler;
                 System.EventHandler<GetBonafiedFlagMasterCompletedEventArgs> previous;
                 do {
                     previous = current;
                     System.EventHandler<GetBonafiedFlagMasterCompletedEventArgs> combined = ((System.EventHandler<GetBonafiedFlagMasterCompletedEventArgs>)(System.Delegate.Combine(previous, value)));
-                    current = System.Threading.Interlocked.CompareExchange(ref this.c55894664c47afad1a696040556920606, combined, previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.getBonafiedFlagMasterCompletedHandler, combined, previous);
                 } while ((current != previous));
             }
             // Same field as the add above. A null value changes nothing.
             remove {
                 System.EventHandler<GetBonafiedFlagMasterCompletedEventArgs> current;
-                current = this.c55894664c47afad1a696040556920606;
+                current = this.getBonafiedFlagMasterCompletedHandler;
                 System.EventHandler<GetBonafiedFlagMasterCompletedEventArgs> previous;
                 do {
                     previous = current;
                     System.EventHandler<GetBonafiedFlagMasterCompletedEventArgs> combined = ((System.EventHandler<GetBonafiedFlagMasterCompletedEventArgs>)(System.Delegate.Remove(previous, value)));
-                    current = System.Threading.Interlocked.CompareExchange(ref this.c55894664c47afad1a696040556920606, combined, previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.getBonafiedFlagMasterCompletedHandler, combined, previous);
                 } while ((current != previous));
             }
         }
         
         /// <remarks/>
         public event System.EventHandler<SaveBonafiedFlagMasterCompletedEventArgs> SaveBonafiedFlagMasterCompleted {
-            // Bona fide flag save handlers are kept in c9fb9ae2fd67146172715f7c6b7d05d54.
+            // Bona fide flag save handlers are kept in saveBonafiedFlagMasterCompletedHandler.
             add {
                 System.EventHandler<SaveBonafiedFlagMasterCompletedEventArgs> current;
-                current = this.c9fb9ae2fd67146172715f7c6b7d05d54;
+                current = this.saveBonafiedFlagMasterCompletedHandler;
                 System.EventHandler<SaveBonafiedFlagMasterCompletedEventArgs> previous;
                 do {
                     previous = current;
                     System.EventHandler<SaveBonafiedFlagMasterCompletedEventArgs> combined = ((System.EventHandler<SaveBonafiedFlagMasterCompletedEventArgs>)(System.Delegate.Combine(previous, value)));
-                    current = System.Threading.Interlocked.CompareExchange(ref this.c9fb9ae2fd67146172715f7c6b7d05d54, combined, previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.saveBonafiedFlagMasterCompletedHandler, combined, previous);
                 } while ((current != previous));
             }
             // Same field as the add above. Removing the sole handler leaves it null.
             remove {
                 System.EventHandler<SaveBonafiedFlagMasterCompletedEventArgs> current;
-                current = this.c9fb9ae2fd67146172715f7c6b7d05d54;
+                current = this.saveBonafiedFlagMasterCompletedHandler;
                 System.EventHandler<SaveBonafiedFlagMasterCompletedEventArgs> previous;
                 do {
                     previous = current;
                     System.EventHandler<SaveBonafiedFlagMasterCompletedEventArgs> combined = ((System.EventHandler<SaveBonafiedFlagMasterCompletedEventArgs>)(System.Delegate.Remove(previous, value)));
-                    current = System.Threading.Interlocked.CompareExchange(ref this.c9fb9ae2fd67146172715f7c6b7d05d54, combined, previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.saveBonafiedFlagMasterCompletedHandler, combined, previous);
                 } while ((current != previous));
             }
         }
         
         /// <remarks/>
         public event System.EventHandler<GetBOClosureBalanceMasterCompletedEventArgs> GetBOClosureBalanceMasterCompleted {
-            // Account-closure balance read handlers are kept in c30126a3b43195a4cf1a2a50508c5dbac.
+            // Account-closure balance read handlers are kept in getBOClosureBalanceMasterCompletedHandler.
             add {
                 System.EventHandler<GetBOClosureBalanceMasterCompletedEventArgs> current;
-                current = this.c30126a3b43195a4cf1a2a50508c5dbac;
+                current = this.getBOClosureBalanceMasterCompletedHandler;
                 System.EventHandler<GetBOClosureBalanceMasterCompletedEventArgs> previous;
                 do {
                     previous = current;
                     System.EventHandler<GetBOClosureBalanceMasterCompletedEventArgs> combined = ((System.EventHandler<GetBOClosureBalanceMasterCompletedEventArgs>)(System.Delegate.Combine(previous, value)));
-                    current = System.Threading.Interlocked.CompareExchange(ref this.c30126a3b43195a4cf1a2a50508c5dbac, combined, previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.getBOClosureBalanceMasterCompletedHandler, combined, previous);
                 } while ((current != previous));
             }
-            // Matches the add above on c30126a3b43195a4cf1a2a50508c5dbac.
+            // Matches the add above on getBOClosureBalanceMasterCompletedHandler.
             remove {
                 System.EventHandler<GetBOClosureBalanceMasterCompletedEventArgs> current;
-                current = this.c30126a3b43195a4cf1a2a50508c5dbac;
+                current = this.getBOClosureBalanceMasterCompletedHandler;
                 System.EventHandler<GetBOClosureBalanceMasterCompletedEventArgs> previous;
                 do {
                     previous = current;
                     System.EventHandler<GetBOClosureBalanceMasterCompletedEventArgs> combined = ((System.EventHandler<GetBOClosureBalanceMasterCompletedEventArgs>)(System.Delegate.Remove(previous, value)));
-                    current = System.Threading.Interlocked.CompareExchange(ref this.c30126a3b43195a4cf1a2a50508c5dbac, combined, previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.getBOClosureBalanceMasterCompletedHandler, combined, previous);
                 } while ((current != previous));
             }
         }
         
         /// <remarks/>
         public event System.EventHandler<SaveBOClosureBalanceMasterCompletedEventArgs> SaveBOClosureBalanceMasterCompleted {
-            // Account-closure balance save handlers are kept in c84a8e9c74db21c970dffa7dcaa391a47.
+            // Account-closure balance save handlers are kept in saveBOClosureBalanceMasterCompletedHandler.
             add {
                 System.EventHandler<SaveBOClosureBalanceMasterCompletedEventArgs> current;
-                current = this.c84a8e9c74db21c970dffa7dcaa391a47;
+                current = this.saveBOClosureBalanceMasterCompletedHandler;
                 System.EventHandler<SaveBOClosureBalanceMasterCompletedEventArgs> previous;
                 do {
                     previous = current;
                     System.EventHandler<SaveBOClosureBalanceMasterCompletedEventArgs> combined = ((System.EventHandler<SaveBOClosureBalanceMasterCompletedEventArgs>)(System.Delegate.Combine(previous, value)));
-                    current = System.Threading.Interlocked.CompareExchange(ref this.c84a8e9c74db21c970dffa7dcaa391a47, combined, previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.saveBOClosureBalanceMasterCompletedHandler, combined, previous);
                 } while ((current != previous));
             }
-            // Matches the add above on c84a8e9c74db21c970dffa7dcaa391a47.
+            // Matches the add above on saveBOClosureBalanceMasterCompletedHandler.
             remove {
                 System.EventHandler<SaveBOClosureBalanceMasterCompletedEventArgs> current;
-                current = this.c84a8e9c74db21c970dffa7dcaa391a47;
+                current = this.saveBOClosureBalanceMasterCompletedHandler;
                 System.EventHandler<SaveBOClosureBalanceMasterCompletedEventArgs> previous;
                 do {
                     previous = current;
                     System.EventHandler<SaveBOClosureBalanceMasterCompletedEventArgs> combined = ((System.EventHandler<SaveBOClosureBalanceMasterCompletedEventArgs>)(System.Delegate.Remove(previous, value)));
-                    current = System.Threading.Interlocked.CompareExchange(ref this.c84a8e9c74db21c970dffa7dcaa391a47, combined, previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.saveBOClosureBalanceMasterCompletedHandler, combined, previous);
                 } while ((current != previous));
             }
         }
         
         /// <remarks/>
         public event System.EventHandler<GetBOClosureTypeMasterCompletedEventArgs> GetBOClosureTypeMasterCompleted {
-            // Closure type read handlers are kept in c238c59094383bdd6438ca5794f5bac10.
+            // Closure type read handlers are kept in getBOClosureTypeMasterCompletedHandler.
             add {
                 System.EventHandler<GetBOClosureTypeMasterCompletedEventArgs> current;
-                current = this.c238c59094383bdd6438ca5794f5bac10;
+                current = this.getBOClosureTypeMasterCompletedHandler;
                 System.EventHandler<GetBOClosureTypeMasterCompletedEventArgs> previous;
                 do {
                     previous = current;
                     System.EventHandler<GetBOClosureTypeMasterCompletedEventArgs> combined = ((System.EventHandler<GetBOClosureTypeMasterCompletedEventArgs>)(System.Delegate.Combine(previous, value)));
-                    current = System.Threading.Interlocked.CompareExchange(ref this.c238c59094383bdd6438ca5794f5bac10, combined, previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.getBOClosureTypeMasterCompletedHandler, combined, previous);
                 } while ((current != previous));
             }
-            // Matches the add above on c238c59094383bdd6438ca5794f5bac10.
+            // Matches the add above on getBOClosureTypeMasterCompletedHandler.
             remove {
                 System.EventHandler<GetBOClosureTypeMasterCompletedEventArgs> current;
-                current = this.c238c59094383bdd6438ca5794f5bac10;
+                current = this.getBOClosureTypeMasterCompletedHandler;
                 System.EventHandler<GetBOClosureTypeMasterCompletedEventArgs> previous;
                 do {
                     previous = current;
                     System.EventHandler<GetBOClosureTypeMasterCompletedEventArgs> combined = ((System.EventHandler<GetBOClosureTypeMasterCompletedEventArgs>)(System.Delegate.Remove(previous, value)));
-                    current = System.Threading.Interlocked.CompareExchange(ref this.c238c59094383bdd6438ca5794f5bac10, combined, previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.getBOClosureTypeMasterCompletedHandler, combined, previous);
                 } while ((current != previous));
             }
         }
         
         /// <remarks/>
         public event System.EventHandler<SaveBOClosureTypeMasterCompletedEventArgs> SaveBOClosureTypeMasterCompleted {
-            // Closure type save handlers are kept in c4141023b3b12ce14538c67831de209a5.
+            // Closure type save handlers are kept in saveBOClosureTypeMasterCompletedHandler.
             add {
                 System.EventHandler<SaveBOClosureTypeMasterCompletedEventArgs> current;
-                current = this.c4141023b3b12ce14538c67831de209a5;
+                current = this.saveBOClosureTypeMasterCompletedHandler;
                 System.EventHandler<SaveBOClosureTypeMasterCompletedEventArgs> previous;
                 do {
                     previous = current;
                     System.EventHandler<SaveBOClosureTypeMasterCompletedEventArgs> combined = ((System.EventHandler<SaveBOClosureTypeMasterCompletedEventArgs>)(System.Delegate.Combine(previous, value)));
-                    current = System.Threading.Interlocked.CompareExchange(ref this.c4141023b3b12ce14538c67831de209a5, combined, previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.saveBOClosureTypeMasterCompletedHandler, combined, previous);
                 } while ((current != previous));
             }
-            // Matches the add above on c4141023b3b12ce14538c67831de209a5.
+            // Matches the add above on saveBOClosureTypeMasterCompletedHandler.
             remove {
                 System.EventHandler<SaveBOClosureTypeMasterCompletedEventArgs> current;
-                current = this.c4141023b3b12ce14538c67831de209a5;
+                current = this.saveBOClosureTypeMasterCompletedHandler;
                 System.EventHandler<SaveBOClosureTypeMasterCompletedEventArgs> previous;
                 do {
                     previous = current;
                     System.EventHandler<SaveBOClosureTypeMasterCompletedEventArgs> combined = ((System.EventHandler<SaveBOClosureTypeMasterCompletedEventArgs>)(System.Delegate.Remove(previous, value)));
-                    current = System.Threading.Interlocked.CompareExchange(ref this.c4141023b3b12ce14538c67831de209a5, combined, previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.saveBOClosureTypeMasterCompletedHandler, combined, previous);
                 } while ((current != previous));
             }
         }
         
         /// <remarks/>
         public event System.EventHandler<GetBOClosureReasonMasterCompletedEventArgs> GetBOClosureReasonMasterCompleted {
-            // Closure reason read handlers are kept in c42e812cf669c5e043ceb2041044c3347.
+            // Closure reason read handlers are kept in getBOClosureReasonMasterCompletedHandler.
             add {
                 System.EventHandler<GetBOClosureReasonMasterCompletedEventArgs> current;
-                current = this.c42e812cf669c5e043ceb2041044c3347;
+                current = this.getBOClosureReasonMasterCompletedHandler;
                 System.EventHandler<GetBOClosureReasonMasterCompletedEventArgs> previous;
                 do {
                     previous = current;
                     System.EventHandler<GetBOClosureReasonMasterCompletedEventArgs> combined = ((System.EventHandler<GetBOClosureReasonMasterCompletedEventArgs>)(System.Delegate.Combine(previous, value)));
-                    current = System.Threading.Interlocked.CompareExchange(ref this.c42e812cf669c5e043ceb2041044c3347, combined, previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.getBOClosureReasonMasterCompletedHandler, combined, previous);
                 } while ((current != previous));
             }
-            // Matches the add above on c42e812cf669c5e043ceb2041044c3347.
+            // Matches the add above on getBOClosureReasonMasterCompletedHandler.
             remove {
                 System.EventHandler<GetBOClosureReasonMasterCompletedEventArgs> current;
-                current = this.c42e812cf669c5e043ceb2041044c3347;
+                current = this.getBOClosureReasonMasterCompletedHandler;
                 System.EventHandler<GetBOClosureReasonMasterCompletedEventArgs> previous;
                 do {
                     previous = current;
                     System.EventHandler<GetBOClosureReasonMasterCompletedEventArgs> combined = ((System.EventHandler<GetBOClosureReasonMasterCompletedEventArgs>)(System.Delegate.Remove(previous, value)));
-                    current = System.Threading.Interlocked.CompareExchange(ref this.c42e812cf669c5e043ceb2041044c3347, combined, previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.getBOClosureReasonMasterCompletedHandler, combined, previous);
                 } while ((current != previous));
             }
         }
         
         /// <remarks/>
         public event System.EventHandler<SaveBOClosureReasonMasterCompletedEventArgs> SaveBOClosureReasonMasterCompleted {
-            // Closure reason save handlers are kept in cfab5365075a5222449da8fd07504e900.
+            // Closure reason save handlers are kept in saveBOClosureReasonMasterCompletedHandler.
             add {
                 System.EventHandler<SaveBOClosureReasonMasterCompletedEventArgs> current;
-                current = this.cfab5365075a5222449da8fd07504e900;
+                current = this.saveBOClosureReasonMasterCompletedHandler;
                 System.EventHandler<SaveBOClosureReasonMasterCompletedEventArgs> previous;
                 do {
                     previous = current;
                     System.EventHandler<SaveBOClosureReasonMasterCompletedEventArgs> combined = ((System.EventHandler<SaveBOClosureReasonMasterCompletedEventArgs>)(System.Delegate.Combine(previous, value)));
-                    current = System.Threading.Interlocked.CompareExchange(ref this.cfab5365075a5222449da8fd07504e900, combined, previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.saveBOClosureReasonMasterCompletedHandler, combined, previous);
                 } while ((current != previous));
             }
-            // Matches the add above on cfab5365075a5222449da8fd07504e900.
+            // Matches the add above on saveBOClosureReasonMasterCompletedHandler.
             remove {
                 System.EventHandler<SaveBOClosureReasonMasterCompletedEventArgs> current;
-                current = this.cfab5365075a5222449da8fd07504e900;
+                current = this.saveBOClosureReasonMasterCompletedHandler;
                 System.EventHandler<SaveBOClosureReasonMasterCompletedEventArgs> previous;
                 do {
                     previous = current;
                     System.EventHandler<SaveBOClosureReasonMasterCompletedEventArgs> combined = ((System.EventHandler<SaveBOClosureReasonMasterCompletedEventArgs>)(System.Delegate.Remove(previous, value)));
-                    current = System.Threading.Interlocked.CompareExchange(ref this.cfab5365075a5222449da8fd07504e900, combined, previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.saveBOClosureReasonMasterCompletedHandler, combined, previous);
                 } while ((current != previous));
             }
         }
         
         /// <remarks/>
         public event System.EventHandler<GetChangeNameReasonMasterCompletedEventArgs> GetChangeNameReasonMasterCompleted {
-            // Name-change reason read handlers are kept in c7b04ac6f561f2c1d16f8ac40429824e1.
+            // Name-change reason read handlers are kept in getChangeNameReasonMasterCompletedHandler.
             add {
                 System.EventHandler<GetChangeNameReasonMasterCompletedEventArgs> current;
-                current = this.c7b04ac6f561f2c1d16f8ac40429824e1;
+                current = this.getChangeNameReasonMasterCompletedHandler;
                 System.EventHandler<GetChangeNameReasonMasterCompletedEventArgs> previous;
                 do {
                     previous = current;
                     System.EventHandler<GetChangeNameReasonMasterCompletedEventArgs> combined = ((System.EventHandler<GetChangeNameReasonMasterCompletedEventArgs>)(System.Delegate.Combine(previous, value)));
-                    current = System.Threading.Interlocked.CompareExchange(ref this.c7b04ac6f561f2c1d16f8ac40429824e1, combined, previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.getChangeNameReasonMasterCompletedHandler, combined, previous);
                 } while ((current != previous));
             }
-            // Matches the add above on c7b04ac6f561f2c1d16f8ac40429824e1.
+            // Matches the add above on getChangeNameReasonMasterCompletedHandler.
             remove {
                 System.EventHandler<GetChangeNameReasonMasterCompletedEventArgs> current;
-                current = this.c7b04ac6f561f2c1d16f8ac40429824e1;
+                current = this.getChangeNameReasonMasterCompletedHandler;
                 System.EventHandler<GetChangeNameReasonMasterCompletedEventArgs> previous;
                 do {
                     previous = current;
                     System.EventHandler<GetChangeNameReasonMasterCompletedEventArgs> combined = ((System.EventHandler<GetChangeNameReasonMasterCompletedEventArgs>)(System.Delegate.Remove(previous, value)));
-                    current = System.Threading.Interlocked.CompareExchange(ref this.c7b04ac6f561f2c1d16f8ac40429824e1, combined, previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.getChangeNameReasonMasterCompletedHandler, combined, previous);
                 } while ((current != previous));
             }
         }
         
         /// <remarks/>
         public event System.EventHandler<SaveChangeNameReasonMasterCompletedEventArgs> SaveChangeNameReasonMasterCompleted {
-            // Name-change reason save handlers are kept in cd19c5ebec6feb60885b70ecd24245ec3.
+            // Name-change reason save handlers are kept in saveChangeNameReasonMasterCompletedHandler.
             add {
                 System.EventHandler<SaveChangeNameReasonMasterCompletedEventArgs> current;
-                current = this.cd19c5ebec6feb60885b70ecd24245ec3;
+                current = this.saveChangeNameReasonMasterCompletedHandler;
                 System.EventHandler<SaveChangeNameReasonMasterCompletedEventArgs> previous;
                 do {
                     previous = current;
                     System.EventHandler<SaveChangeNameReasonMasterCompletedEventArgs> combined = ((System.EventHandler<SaveChangeNameReasonMasterCompletedEventArgs>)(System.Delegate.Combine(previous, value)));
-                    current = System.Threading.Interlocked.CompareExchange(ref this.cd19c5ebec6feb60885b70ecd24245ec3, combined, previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.saveChangeNameReasonMasterCompletedHandler, combined, previous);
                 } while ((current != previous));
             }
-            // Matches the add above on cd19c5ebec6feb60885b70ecd24245ec3.
+            // Matches the add above on saveChangeNameReasonMasterCompletedHandler.
             remove {
                 System.EventHandler<SaveChangeNameReasonMasterCompletedEventArgs> current;
-                current = this.cd19c5ebec6feb60885b70ecd24245ec3;
+                current = this.saveChangeNameReasonMasterCompletedHandler;
                 System.EventHandler<SaveChangeNameReasonMasterCompletedEventArgs> previous;
                 do {
                     previous = current;
                     System.EventHandler<SaveChangeNameReasonMasterCompletedEventArgs> combined = ((System.EventHandler<SaveChangeNameReasonMasterCompletedEventArgs>)(System.Delegate.Remove(previous, value)));
-                    current = System.Threading.Interlocked.CompareExchange(ref this.cd19c5ebec6feb60885b70ecd24245ec3, combined, previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.saveChangeNameReasonMasterCompletedHandler, combined, previous);
                 } while ((current != previous));
             }
         }
         
         /// <remarks/>
         public event System.EventHandler<GetDocumentTypeMasterCompletedEventArgs> GetDocumentTypeMasterCompleted {
-            // Document type read handlers are kept in c047bcf4fd69628747fc7bb88e25e1fe5. This
+            // Document type read handlers are kept in getDocumentTypeMasterCompletedHandler. This
             // event has no save counterpart in this class.
             add {
                 System.EventHandler<GetDocumentTypeMasterCompletedEventArgs> current;
-                current = this.c047bcf4fd69628747fc7bb88e25e1fe5;
+                current = this.getDocumentTypeMasterCompletedHandler;
                 System.EventHandler<GetDocumentTypeMasterCompletedEventArgs> previous;
                 do {
                     previous = current;
                     System.EventHandler<GetDocumentTypeMasterCompletedEventArgs> combined = ((System.EventHandler<GetDocumentTypeMasterCompletedEventArgs>)(System.Delegate.Combine(previous, value)));
-                    current = System.Threading.Interlocked.CompareExchange(ref this.c047bcf4fd69628747fc7bb88e25e1fe5, combined, previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.getDocumentTypeMasterCompletedHandler, combined, previous);
                 } while ((current != previous));
             }
-            // Matches the add above on c047bcf4fd69628747fc7bb88e25e1fe5.
+            // Matches the add above on getDocumentTypeMasterCompletedHandler.
             remove {
                 System.EventHandler<GetDocumentTypeMasterCompletedEventArgs> current;
-                current = this.c047bcf4fd69628747fc7bb88e25e1fe5;
+                current = this.getDocumentTypeMasterCompletedHandler;
                 System.EventHandler<GetDocumentTypeMasterCompletedEventArgs> previous;
                 do {
                     previous = current;
                     System.EventHandler<GetDocumentTypeMasterCompletedEventArgs> combined = ((System.EventHandler<GetDocumentTypeMasterCompletedEventArgs>)(System.Delegate.Remove(previous, value)));
-                    current = System.Threading.Interlocked.CompareExchange(ref this.c047bcf4fd69628747fc7bb88e25e1fe5, combined, previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.getDocumentTypeMasterCompletedHandler, combined, previous);
                 } while ((current != previous));
             }
         }

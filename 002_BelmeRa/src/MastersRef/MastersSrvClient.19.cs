@@ -20,7 +20,7 @@ namespace BelmeRa.MastersRef
             {
                 // Snapshot of the current invocation list. Delegates are immutable, so this
                 // snapshot cannot change while the new list is built from it.
-                System.EventHandler<ExportDisBookGalvetroCompletedEventArgs> inValue = c984a45842b11e6bf558b090f7fd0e4ce;
+                System.EventHandler<ExportDisBookGalvetroCompletedEventArgs> inValue = exportDisBookGalvetroCompletedHandler;
                 System.EventHandler<ExportDisBookGalvetroCompletedEventArgs> eventHandler;
                 // The loop condition casts to object so it tests reference identity, not delegate
                 // equality. The loop ends only when the field held exactly this snapshot, which
@@ -38,14 +38,14 @@ namespace BelmeRa.MastersRef
                     // and builds h1+h3, but another thread has meanwhile stored h1+h2. The call
                     // then returns h1+h2, the loop runs again and stores h1+h2+h3, so neither
                     // handler is lost.
-                    inValue = System.Threading.Interlocked.CompareExchange(ref c984a45842b11e6bf558b090f7fd0e4ce, value2, eventHandler);
+                    inValue = System.Threading.Interlocked.CompareExchange(ref exportDisBookGalvetroCompletedHandler, value2, eventHandler);
                 }
                 while ((object)inValue != eventHandler);
             }
             // Same retry loop as add, with Delegate.Remove in place of Combine.
             remove
             {
-                System.EventHandler<ExportDisBookGalvetroCompletedEventArgs> inValue = c984a45842b11e6bf558b090f7fd0e4ce;
+                System.EventHandler<ExportDisBookGalvetroCompletedEventArgs> inValue = exportDisBookGalvetroCompletedHandler;
                 System.EventHandler<ExportDisBookGalvetroCompletedEventArgs> eventHandler;
                 do
                 {
@@ -55,7 +55,7 @@ namespace BelmeRa.MastersRef
                     // unchanged. Removing the only handler leaves the field null, so whatever
                     // raises the event must test for null first.
                     System.EventHandler<ExportDisBookGalvetroCompletedEventArgs> value2 = (System.EventHandler<ExportDisBookGalvetroCompletedEventArgs>)System.Delegate.Remove(eventHandler, value);
-                    inValue = System.Threading.Interlocked.CompareExchange(ref c984a45842b11e6bf558b090f7fd0e4ce, value2, eventHandler);
+                    inValue = System.Threading.Interlocked.CompareExchange(ref exportDisBookGalvetroCompletedHandler, value2, eventHandler);
                 }
                 while ((object)inValue != eventHandler);
             }
@@ -69,25 +69,25 @@ namespace BelmeRa.MastersRef
         {
             add
             {
-                System.EventHandler<GetDISClientDetailsGalvetroCompletedEventArgs> inValue = cef2a0cdfe0032385ed56a2bcca8bf871;
+                System.EventHandler<GetDISClientDetailsGalvetroCompletedEventArgs> inValue = getDISClientDetailsGalvetroCompletedHandler;
                 System.EventHandler<GetDISClientDetailsGalvetroCompletedEventArgs> eventHandler;
                 do
                 {
                     eventHandler = inValue;
                     System.EventHandler<GetDISClientDetailsGalvetroCompletedEventArgs> value2 = (System.EventHandler<GetDISClientDetailsGalvetroCompletedEventArgs>)System.Delegate.Combine(eventHandler, value);
-                    inValue = System.Threading.Interlocked.CompareExchange(ref cef2a0cdfe0032385ed56a2bcca8bf871, value2, eventHandler);
+                    inValue = System.Threading.Interlocked.CompareExchange(ref getDISClientDetailsGalvetroCompletedHandler, value2, eventHandler);
                 }
                 while ((object)inValue != eventHandler);
             }
             remove
             {
-                System.EventHandler<GetDISClientDetailsGalvetroCompletedEventArgs> inValue = cef2a0cdfe0032385ed56a2bcca8bf871;
+                System.EventHandler<GetDISClientDetailsGalvetroCompletedEventArgs> inValue = getDISClientDetailsGalvetroCompletedHandler;
                 System.EventHandler<GetDISClientDetailsGalvetroCompletedEventArgs> eventHandler;
                 do
                 {
                     eventHandler = inValue;
                     System.EventHandler<GetDISClientDetailsGalvetroCompletedEventArgs> value2 = (System.EventHandler<GetDISClientDetailsGalvetroCompletedEventArgs>)System.Delegate.Remove(eventHandler, value);
-                    inValue = System.Threading.Interlocked.CompareExchange(ref cef2a0cdfe0032385ed56a2bcca8bf871, value2, eventHandler);
+                    inValue = System.Threading.Interlocked.CompareExchange(ref getDISClientDetailsGalvetroCompletedHandler, value2, eventHandler);
                 }
                 while ((object)inValue != eventHandler);
             }
@@ -101,25 +101,25 @@ namespace BelmeRa.MastersRef
         {
             add
             {
-                System.EventHandler<GetClientAMCChargesMasterDetailsListCompletedEventArgs> inValue = c9e49147e6954d1d15f7bfad56cb4c385;
+                System.EventHandler<GetClientAMCChargesMasterDetailsListCompletedEventArgs> inValue = getClientAMCChargesMasterDetailsListCompletedHandler;
                 System.EventHandler<GetClientAMCChargesMasterDetailsListCompletedEventArgs> eventHandler;
                 do
                 {
                     eventHandler = inValue;
                     System.EventHandler<GetClientAMCChargesMasterDetailsListCompletedEventArgs> value2 = (System.EventHandler<GetClientAMCChargesMasterDetailsListCompletedEventArgs>)System.Delegate.Combine(eventHandler, value);
-                    inValue = System.Threading.Interlocked.CompareExchange(ref c9e49147e6954d1d15f7bfad56cb4c385, value2, eventHandler);
+                    inValue = System.Threading.Interlocked.CompareExchange(ref getClientAMCChargesMasterDetailsListCompletedHandler, value2, eventHandler);
                 }
                 while ((object)inValue != eventHandler);
             }
             remove
             {
-                System.EventHandler<GetClientAMCChargesMasterDetailsListCompletedEventArgs> inValue = c9e49147e6954d1d15f7bfad56cb4c385;
+                System.EventHandler<GetClientAMCChargesMasterDetailsListCompletedEventArgs> inValue = getClientAMCChargesMasterDetailsListCompletedHandler;
                 System.EventHandler<GetClientAMCChargesMasterDetailsListCompletedEventArgs> eventHandler;
                 do
                 {
                     eventHandler = inValue;
                     System.EventHandler<GetClientAMCChargesMasterDetailsListCompletedEventArgs> value2 = (System.EventHandler<GetClientAMCChargesMasterDetailsListCompletedEventArgs>)System.Delegate.Remove(eventHandler, value);
-                    inValue = System.Threading.Interlocked.CompareExchange(ref c9e49147e6954d1d15f7bfad56cb4c385, value2, eventHandler);
+                    inValue = System.Threading.Interlocked.CompareExchange(ref getClientAMCChargesMasterDetailsListCompletedHandler, value2, eventHandler);
                 }
                 while ((object)inValue != eventHandler);
             }
@@ -132,25 +132,25 @@ namespace BelmeRa.MastersRef
         {
             add
             {
-                System.EventHandler<SaveAMCChargesMasterListCompletedEventArgs> inValue = c96fca35206385c35c425f5670df8777e;
+                System.EventHandler<SaveAMCChargesMasterListCompletedEventArgs> inValue = saveAMCChargesMasterListCompletedHandler;
                 System.EventHandler<SaveAMCChargesMasterListCompletedEventArgs> eventHandler;
                 do
                 {
                     eventHandler = inValue;
                     System.EventHandler<SaveAMCChargesMasterListCompletedEventArgs> value2 = (System.EventHandler<SaveAMCChargesMasterListCompletedEventArgs>)System.Delegate.Combine(eventHandler, value);
-                    inValue = System.Threading.Interlocked.CompareExchange(ref c96fca35206385c35c425f5670df8777e, value2, eventHandler);
+                    inValue = System.Threading.Interlocked.CompareExchange(ref saveAMCChargesMasterListCompletedHandler, value2, eventHandler);
                 }
                 while ((object)inValue != eventHandler);
             }
             remove
             {
-                System.EventHandler<SaveAMCChargesMasterListCompletedEventArgs> inValue = c96fca35206385c35c425f5670df8777e;
+                System.EventHandler<SaveAMCChargesMasterListCompletedEventArgs> inValue = saveAMCChargesMasterListCompletedHandler;
                 System.EventHandler<SaveAMCChargesMasterListCompletedEventArgs> eventHandler;
                 do
                 {
                     eventHandler = inValue;
                     System.EventHandler<SaveAMCChargesMasterListCompletedEventArgs> value2 = (System.EventHandler<SaveAMCChargesMasterListCompletedEventArgs>)System.Delegate.Remove(eventHandler, value);
-                    inValue = System.Threading.Interlocked.CompareExchange(ref c96fca35206385c35c425f5670df8777e, value2, eventHandler);
+                    inValue = System.Threading.Interlocked.CompareExchange(ref saveAMCChargesMasterListCompletedHandler, value2, eventHandler);
                 }
                 while ((object)inValue != eventHandler);
             }
@@ -163,25 +163,25 @@ namespace BelmeRa.MastersRef
         {
             add
             {
-                System.EventHandler<GetexpclientlistCompletedEventArgs> inValue = c40ccd18ae490c53672c8cea827bfa570;
+                System.EventHandler<GetexpclientlistCompletedEventArgs> inValue = getexpclientlistCompletedHandler;
                 System.EventHandler<GetexpclientlistCompletedEventArgs> eventHandler;
                 do
                 {
                     eventHandler = inValue;
                     System.EventHandler<GetexpclientlistCompletedEventArgs> value2 = (System.EventHandler<GetexpclientlistCompletedEventArgs>)System.Delegate.Combine(eventHandler, value);
-                    inValue = System.Threading.Interlocked.CompareExchange(ref c40ccd18ae490c53672c8cea827bfa570, value2, eventHandler);
+                    inValue = System.Threading.Interlocked.CompareExchange(ref getexpclientlistCompletedHandler, value2, eventHandler);
                 }
                 while ((object)inValue != eventHandler);
             }
             remove
             {
-                System.EventHandler<GetexpclientlistCompletedEventArgs> inValue = c40ccd18ae490c53672c8cea827bfa570;
+                System.EventHandler<GetexpclientlistCompletedEventArgs> inValue = getexpclientlistCompletedHandler;
                 System.EventHandler<GetexpclientlistCompletedEventArgs> eventHandler;
                 do
                 {
                     eventHandler = inValue;
                     System.EventHandler<GetexpclientlistCompletedEventArgs> value2 = (System.EventHandler<GetexpclientlistCompletedEventArgs>)System.Delegate.Remove(eventHandler, value);
-                    inValue = System.Threading.Interlocked.CompareExchange(ref c40ccd18ae490c53672c8cea827bfa570, value2, eventHandler);
+                    inValue = System.Threading.Interlocked.CompareExchange(ref getexpclientlistCompletedHandler, value2, eventHandler);
                 }
                 while ((object)inValue != eventHandler);
             }
@@ -194,25 +194,25 @@ namespace BelmeRa.MastersRef
         {
             add
             {
-                System.EventHandler<SaveexcludecllistCompletedEventArgs> inValue = ca068db46b647229d00a4e5b4401621bc;
+                System.EventHandler<SaveexcludecllistCompletedEventArgs> inValue = saveexcludecllistCompletedHandler;
                 System.EventHandler<SaveexcludecllistCompletedEventArgs> eventHandler;
                 do
                 {
                     eventHandler = inValue;
                     System.EventHandler<SaveexcludecllistCompletedEventArgs> value2 = (System.EventHandler<SaveexcludecllistCompletedEventArgs>)System.Delegate.Combine(eventHandler, value);
-                    inValue = System.Threading.Interlocked.CompareExchange(ref ca068db46b647229d00a4e5b4401621bc, value2, eventHandler);
+                    inValue = System.Threading.Interlocked.CompareExchange(ref saveexcludecllistCompletedHandler, value2, eventHandler);
                 }
                 while ((object)inValue != eventHandler);
             }
             remove
             {
-                System.EventHandler<SaveexcludecllistCompletedEventArgs> inValue = ca068db46b647229d00a4e5b4401621bc;
+                System.EventHandler<SaveexcludecllistCompletedEventArgs> inValue = saveexcludecllistCompletedHandler;
                 System.EventHandler<SaveexcludecllistCompletedEventArgs> eventHandler;
                 do
                 {
                     eventHandler = inValue;
                     System.EventHandler<SaveexcludecllistCompletedEventArgs> value2 = (System.EventHandler<SaveexcludecllistCompletedEventArgs>)System.Delegate.Remove(eventHandler, value);
-                    inValue = System.Threading.Interlocked.CompareExchange(ref ca068db46b647229d00a4e5b4401621bc, value2, eventHandler);
+                    inValue = System.Threading.Interlocked.CompareExchange(ref saveexcludecllistCompletedHandler, value2, eventHandler);
                 }
                 while ((object)inValue != eventHandler);
             }
@@ -225,25 +225,25 @@ namespace BelmeRa.MastersRef
         {
             add
             {
-                System.EventHandler<GetBOHolderDeletelistCompletedEventArgs> inValue = cd3b1083a7d8d33efed21502b8beee93b;
+                System.EventHandler<GetBOHolderDeletelistCompletedEventArgs> inValue = getBOHolderDeletelistCompletedHandler;
                 System.EventHandler<GetBOHolderDeletelistCompletedEventArgs> eventHandler;
                 do
                 {
                     eventHandler = inValue;
                     System.EventHandler<GetBOHolderDeletelistCompletedEventArgs> value2 = (System.EventHandler<GetBOHolderDeletelistCompletedEventArgs>)System.Delegate.Combine(eventHandler, value);
-                    inValue = System.Threading.Interlocked.CompareExchange(ref cd3b1083a7d8d33efed21502b8beee93b, value2, eventHandler);
+                    inValue = System.Threading.Interlocked.CompareExchange(ref getBOHolderDeletelistCompletedHandler, value2, eventHandler);
                 }
                 while ((object)inValue != eventHandler);
             }
             remove
             {
-                System.EventHandler<GetBOHolderDeletelistCompletedEventArgs> inValue = cd3b1083a7d8d33efed21502b8beee93b;
+                System.EventHandler<GetBOHolderDeletelistCompletedEventArgs> inValue = getBOHolderDeletelistCompletedHandler;
                 System.EventHandler<GetBOHolderDeletelistCompletedEventArgs> eventHandler;
                 do
                 {
                     eventHandler = inValue;
                     System.EventHandler<GetBOHolderDeletelistCompletedEventArgs> value2 = (System.EventHandler<GetBOHolderDeletelistCompletedEventArgs>)System.Delegate.Remove(eventHandler, value);
-                    inValue = System.Threading.Interlocked.CompareExchange(ref cd3b1083a7d8d33efed21502b8beee93b, value2, eventHandler);
+                    inValue = System.Threading.Interlocked.CompareExchange(ref getBOHolderDeletelistCompletedHandler, value2, eventHandler);
                 }
                 while ((object)inValue != eventHandler);
             }
@@ -256,25 +256,25 @@ namespace BelmeRa.MastersRef
         {
             add
             {
-                System.EventHandler<SaveBOHolderRevertlistCompletedEventArgs> inValue = ce13571f3609026f2331496799d5334fb;
+                System.EventHandler<SaveBOHolderRevertlistCompletedEventArgs> inValue = saveBOHolderRevertlistCompletedHandler;
                 System.EventHandler<SaveBOHolderRevertlistCompletedEventArgs> eventHandler;
                 do
                 {
                     eventHandler = inValue;
                     System.EventHandler<SaveBOHolderRevertlistCompletedEventArgs> value2 = (System.EventHandler<SaveBOHolderRevertlistCompletedEventArgs>)System.Delegate.Combine(eventHandler, value);
-                    inValue = System.Threading.Interlocked.CompareExchange(ref ce13571f3609026f2331496799d5334fb, value2, eventHandler);
+                    inValue = System.Threading.Interlocked.CompareExchange(ref saveBOHolderRevertlistCompletedHandler, value2, eventHandler);
                 }
                 while ((object)inValue != eventHandler);
             }
             remove
             {
-                System.EventHandler<SaveBOHolderRevertlistCompletedEventArgs> inValue = ce13571f3609026f2331496799d5334fb;
+                System.EventHandler<SaveBOHolderRevertlistCompletedEventArgs> inValue = saveBOHolderRevertlistCompletedHandler;
                 System.EventHandler<SaveBOHolderRevertlistCompletedEventArgs> eventHandler;
                 do
                 {
                     eventHandler = inValue;
                     System.EventHandler<SaveBOHolderRevertlistCompletedEventArgs> value2 = (System.EventHandler<SaveBOHolderRevertlistCompletedEventArgs>)System.Delegate.Remove(eventHandler, value);
-                    inValue = System.Threading.Interlocked.CompareExchange(ref ce13571f3609026f2331496799d5334fb, value2, eventHandler);
+                    inValue = System.Threading.Interlocked.CompareExchange(ref saveBOHolderRevertlistCompletedHandler, value2, eventHandler);
                 }
                 while ((object)inValue != eventHandler);
             }
@@ -287,25 +287,25 @@ namespace BelmeRa.MastersRef
         {
             add
             {
-                System.EventHandler<GetDataForBOHolderDeletionCompletedEventArgs> inValue = c1ab403e486eb37c51f28d55e30abc26f;
+                System.EventHandler<GetDataForBOHolderDeletionCompletedEventArgs> inValue = getDataForBOHolderDeletionCompletedHandler;
                 System.EventHandler<GetDataForBOHolderDeletionCompletedEventArgs> eventHandler;
                 do
                 {
                     eventHandler = inValue;
                     System.EventHandler<GetDataForBOHolderDeletionCompletedEventArgs> value2 = (System.EventHandler<GetDataForBOHolderDeletionCompletedEventArgs>)System.Delegate.Combine(eventHandler, value);
-                    inValue = System.Threading.Interlocked.CompareExchange(ref c1ab403e486eb37c51f28d55e30abc26f, value2, eventHandler);
+                    inValue = System.Threading.Interlocked.CompareExchange(ref getDataForBOHolderDeletionCompletedHandler, value2, eventHandler);
                 }
                 while ((object)inValue != eventHandler);
             }
             remove
             {
-                System.EventHandler<GetDataForBOHolderDeletionCompletedEventArgs> inValue = c1ab403e486eb37c51f28d55e30abc26f;
+                System.EventHandler<GetDataForBOHolderDeletionCompletedEventArgs> inValue = getDataForBOHolderDeletionCompletedHandler;
                 System.EventHandler<GetDataForBOHolderDeletionCompletedEventArgs> eventHandler;
                 do
                 {
                     eventHandler = inValue;
                     System.EventHandler<GetDataForBOHolderDeletionCompletedEventArgs> value2 = (System.EventHandler<GetDataForBOHolderDeletionCompletedEventArgs>)System.Delegate.Remove(eventHandler, value);
-                    inValue = System.Threading.Interlocked.CompareExchange(ref c1ab403e486eb37c51f28d55e30abc26f, value2, eventHandler);
+                    inValue = System.Threading.Interlocked.CompareExchange(ref getDataForBOHolderDeletionCompletedHandler, value2, eventHandler);
                 }
                 while ((object)inValue != eventHandler);
             }
@@ -318,25 +318,25 @@ namespace BelmeRa.MastersRef
         {
             add
             {
-                System.EventHandler<SaveBOHolderDeletionCompletedEventArgs> inValue = c70def0a274035775ca90383d8d75ff9f;
+                System.EventHandler<SaveBOHolderDeletionCompletedEventArgs> inValue = saveBOHolderDeletionCompletedHandler;
                 System.EventHandler<SaveBOHolderDeletionCompletedEventArgs> eventHandler;
                 do
                 {
                     eventHandler = inValue;
                     System.EventHandler<SaveBOHolderDeletionCompletedEventArgs> value2 = (System.EventHandler<SaveBOHolderDeletionCompletedEventArgs>)System.Delegate.Combine(eventHandler, value);
-                    inValue = System.Threading.Interlocked.CompareExchange(ref c70def0a274035775ca90383d8d75ff9f, value2, eventHandler);
+                    inValue = System.Threading.Interlocked.CompareExchange(ref saveBOHolderDeletionCompletedHandler, value2, eventHandler);
                 }
                 while ((object)inValue != eventHandler);
             }
             remove
             {
-                System.EventHandler<SaveBOHolderDeletionCompletedEventArgs> inValue = c70def0a274035775ca90383d8d75ff9f;
+                System.EventHandler<SaveBOHolderDeletionCompletedEventArgs> inValue = saveBOHolderDeletionCompletedHandler;
                 System.EventHandler<SaveBOHolderDeletionCompletedEventArgs> eventHandler;
                 do
                 {
                     eventHandler = inValue;
                     System.EventHandler<SaveBOHolderDeletionCompletedEventArgs> value2 = (System.EventHandler<SaveBOHolderDeletionCompletedEventArgs>)System.Delegate.Remove(eventHandler, value);
-                    inValue = System.Threading.Interlocked.CompareExchange(ref c70def0a274035775ca90383d8d75ff9f, value2, eventHandler);
+                    inValue = System.Threading.Interlocked.CompareExchange(ref saveBOHolderDeletionCompletedHandler, value2, eventHandler);
                 }
                 while ((object)inValue != eventHandler);
             }
@@ -349,25 +349,25 @@ namespace BelmeRa.MastersRef
         {
             add
             {
-                System.EventHandler<GetBOHolderDelModifyListCompletedEventArgs> inValue = c931823161b1427cbe67f3944fd1289ea;
+                System.EventHandler<GetBOHolderDelModifyListCompletedEventArgs> inValue = getBOHolderDelModifyListCompletedHandler;
                 System.EventHandler<GetBOHolderDelModifyListCompletedEventArgs> eventHandler;
                 do
                 {
                     eventHandler = inValue;
                     System.EventHandler<GetBOHolderDelModifyListCompletedEventArgs> value2 = (System.EventHandler<GetBOHolderDelModifyListCompletedEventArgs>)System.Delegate.Combine(eventHandler, value);
-                    inValue = System.Threading.Interlocked.CompareExchange(ref c931823161b1427cbe67f3944fd1289ea, value2, eventHandler);
+                    inValue = System.Threading.Interlocked.CompareExchange(ref getBOHolderDelModifyListCompletedHandler, value2, eventHandler);
                 }
                 while ((object)inValue != eventHandler);
             }
             remove
             {
-                System.EventHandler<GetBOHolderDelModifyListCompletedEventArgs> inValue = c931823161b1427cbe67f3944fd1289ea;
+                System.EventHandler<GetBOHolderDelModifyListCompletedEventArgs> inValue = getBOHolderDelModifyListCompletedHandler;
                 System.EventHandler<GetBOHolderDelModifyListCompletedEventArgs> eventHandler;
                 do
                 {
                     eventHandler = inValue;
                     System.EventHandler<GetBOHolderDelModifyListCompletedEventArgs> value2 = (System.EventHandler<GetBOHolderDelModifyListCompletedEventArgs>)System.Delegate.Remove(eventHandler, value);
-                    inValue = System.Threading.Interlocked.CompareExchange(ref c931823161b1427cbe67f3944fd1289ea, value2, eventHandler);
+                    inValue = System.Threading.Interlocked.CompareExchange(ref getBOHolderDelModifyListCompletedHandler, value2, eventHandler);
                 }
                 while ((object)inValue != eventHandler);
             }
@@ -380,25 +380,25 @@ namespace BelmeRa.MastersRef
         {
             add
             {
-                System.EventHandler<GetBoidBuyerhelpdataCompletedEventArgs> inValue = c2acfaeebe43440b43e1c306c0e158bb9;
+                System.EventHandler<GetBoidBuyerhelpdataCompletedEventArgs> inValue = getBoidBuyerhelpdataCompletedHandler;
                 System.EventHandler<GetBoidBuyerhelpdataCompletedEventArgs> eventHandler;
                 do
                 {
                     eventHandler = inValue;
                     System.EventHandler<GetBoidBuyerhelpdataCompletedEventArgs> value2 = (System.EventHandler<GetBoidBuyerhelpdataCompletedEventArgs>)System.Delegate.Combine(eventHandler, value);
-                    inValue = System.Threading.Interlocked.CompareExchange(ref c2acfaeebe43440b43e1c306c0e158bb9, value2, eventHandler);
+                    inValue = System.Threading.Interlocked.CompareExchange(ref getBoidBuyerhelpdataCompletedHandler, value2, eventHandler);
                 }
                 while ((object)inValue != eventHandler);
             }
             remove
             {
-                System.EventHandler<GetBoidBuyerhelpdataCompletedEventArgs> inValue = c2acfaeebe43440b43e1c306c0e158bb9;
+                System.EventHandler<GetBoidBuyerhelpdataCompletedEventArgs> inValue = getBoidBuyerhelpdataCompletedHandler;
                 System.EventHandler<GetBoidBuyerhelpdataCompletedEventArgs> eventHandler;
                 do
                 {
                     eventHandler = inValue;
                     System.EventHandler<GetBoidBuyerhelpdataCompletedEventArgs> value2 = (System.EventHandler<GetBoidBuyerhelpdataCompletedEventArgs>)System.Delegate.Remove(eventHandler, value);
-                    inValue = System.Threading.Interlocked.CompareExchange(ref c2acfaeebe43440b43e1c306c0e158bb9, value2, eventHandler);
+                    inValue = System.Threading.Interlocked.CompareExchange(ref getBoidBuyerhelpdataCompletedHandler, value2, eventHandler);
                 }
                 while ((object)inValue != eventHandler);
             }
@@ -411,25 +411,25 @@ namespace BelmeRa.MastersRef
         {
             add
             {
-                System.EventHandler<SaveBeneficiaryBuyersDtlsCompletedEventArgs> inValue = c38736d335f44cd96421caf9b5ba62b24;
+                System.EventHandler<SaveBeneficiaryBuyersDtlsCompletedEventArgs> inValue = saveBeneficiaryBuyersDtlsCompletedHandler;
                 System.EventHandler<SaveBeneficiaryBuyersDtlsCompletedEventArgs> eventHandler;
                 do
                 {
                     eventHandler = inValue;
                     System.EventHandler<SaveBeneficiaryBuyersDtlsCompletedEventArgs> value2 = (System.EventHandler<SaveBeneficiaryBuyersDtlsCompletedEventArgs>)System.Delegate.Combine(eventHandler, value);
-                    inValue = System.Threading.Interlocked.CompareExchange(ref c38736d335f44cd96421caf9b5ba62b24, value2, eventHandler);
+                    inValue = System.Threading.Interlocked.CompareExchange(ref saveBeneficiaryBuyersDtlsCompletedHandler, value2, eventHandler);
                 }
                 while ((object)inValue != eventHandler);
             }
             remove
             {
-                System.EventHandler<SaveBeneficiaryBuyersDtlsCompletedEventArgs> inValue = c38736d335f44cd96421caf9b5ba62b24;
+                System.EventHandler<SaveBeneficiaryBuyersDtlsCompletedEventArgs> inValue = saveBeneficiaryBuyersDtlsCompletedHandler;
                 System.EventHandler<SaveBeneficiaryBuyersDtlsCompletedEventArgs> eventHandler;
                 do
                 {
                     eventHandler = inValue;
                     System.EventHandler<SaveBeneficiaryBuyersDtlsCompletedEventArgs> value2 = (System.EventHandler<SaveBeneficiaryBuyersDtlsCompletedEventArgs>)System.Delegate.Remove(eventHandler, value);
-                    inValue = System.Threading.Interlocked.CompareExchange(ref c38736d335f44cd96421caf9b5ba62b24, value2, eventHandler);
+                    inValue = System.Threading.Interlocked.CompareExchange(ref saveBeneficiaryBuyersDtlsCompletedHandler, value2, eventHandler);
                 }
                 while ((object)inValue != eventHandler);
             }
@@ -442,25 +442,25 @@ namespace BelmeRa.MastersRef
         {
             add
             {
-                System.EventHandler<GetbuyersdataforentryCompletedEventArgs> inValue = c80473765c72adbae7276ba1a0f59e0a8;
+                System.EventHandler<GetbuyersdataforentryCompletedEventArgs> inValue = getbuyersdataforentryCompletedHandler;
                 System.EventHandler<GetbuyersdataforentryCompletedEventArgs> eventHandler;
                 do
                 {
                     eventHandler = inValue;
                     System.EventHandler<GetbuyersdataforentryCompletedEventArgs> value2 = (System.EventHandler<GetbuyersdataforentryCompletedEventArgs>)System.Delegate.Combine(eventHandler, value);
-                    inValue = System.Threading.Interlocked.CompareExchange(ref c80473765c72adbae7276ba1a0f59e0a8, value2, eventHandler);
+                    inValue = System.Threading.Interlocked.CompareExchange(ref getbuyersdataforentryCompletedHandler, value2, eventHandler);
                 }
                 while ((object)inValue != eventHandler);
             }
             remove
             {
-                System.EventHandler<GetbuyersdataforentryCompletedEventArgs> inValue = c80473765c72adbae7276ba1a0f59e0a8;
+                System.EventHandler<GetbuyersdataforentryCompletedEventArgs> inValue = getbuyersdataforentryCompletedHandler;
                 System.EventHandler<GetbuyersdataforentryCompletedEventArgs> eventHandler;
                 do
                 {
                     eventHandler = inValue;
                     System.EventHandler<GetbuyersdataforentryCompletedEventArgs> value2 = (System.EventHandler<GetbuyersdataforentryCompletedEventArgs>)System.Delegate.Remove(eventHandler, value);
-                    inValue = System.Threading.Interlocked.CompareExchange(ref c80473765c72adbae7276ba1a0f59e0a8, value2, eventHandler);
+                    inValue = System.Threading.Interlocked.CompareExchange(ref getbuyersdataforentryCompletedHandler, value2, eventHandler);
                 }
                 while ((object)inValue != eventHandler);
             }
@@ -473,25 +473,25 @@ namespace BelmeRa.MastersRef
         {
             add
             {
-                System.EventHandler<GetOffmktBuyersRegDataCompletedEventArgs> inValue = c9d1057e92d239cd2c26382b7fab506d3;
+                System.EventHandler<GetOffmktBuyersRegDataCompletedEventArgs> inValue = getOffmktBuyersRegDataCompletedHandler;
                 System.EventHandler<GetOffmktBuyersRegDataCompletedEventArgs> eventHandler;
                 do
                 {
                     eventHandler = inValue;
                     System.EventHandler<GetOffmktBuyersRegDataCompletedEventArgs> value2 = (System.EventHandler<GetOffmktBuyersRegDataCompletedEventArgs>)System.Delegate.Combine(eventHandler, value);
-                    inValue = System.Threading.Interlocked.CompareExchange(ref c9d1057e92d239cd2c26382b7fab506d3, value2, eventHandler);
+                    inValue = System.Threading.Interlocked.CompareExchange(ref getOffmktBuyersRegDataCompletedHandler, value2, eventHandler);
                 }
                 while ((object)inValue != eventHandler);
             }
             remove
             {
-                System.EventHandler<GetOffmktBuyersRegDataCompletedEventArgs> inValue = c9d1057e92d239cd2c26382b7fab506d3;
+                System.EventHandler<GetOffmktBuyersRegDataCompletedEventArgs> inValue = getOffmktBuyersRegDataCompletedHandler;
                 System.EventHandler<GetOffmktBuyersRegDataCompletedEventArgs> eventHandler;
                 do
                 {
                     eventHandler = inValue;
                     System.EventHandler<GetOffmktBuyersRegDataCompletedEventArgs> value2 = (System.EventHandler<GetOffmktBuyersRegDataCompletedEventArgs>)System.Delegate.Remove(eventHandler, value);
-                    inValue = System.Threading.Interlocked.CompareExchange(ref c9d1057e92d239cd2c26382b7fab506d3, value2, eventHandler);
+                    inValue = System.Threading.Interlocked.CompareExchange(ref getOffmktBuyersRegDataCompletedHandler, value2, eventHandler);
                 }
                 while ((object)inValue != eventHandler);
             }
@@ -504,25 +504,25 @@ namespace BelmeRa.MastersRef
         {
             add
             {
-                System.EventHandler<GetBenBuyerVerifyUnverifyCompletedEventArgs> inValue = c04ce20083ed087e7a0d3ed76773b6807;
+                System.EventHandler<GetBenBuyerVerifyUnverifyCompletedEventArgs> inValue = getBenBuyerVerifyUnverifyCompletedHandler;
                 System.EventHandler<GetBenBuyerVerifyUnverifyCompletedEventArgs> eventHandler;
                 do
                 {
                     eventHandler = inValue;
                     System.EventHandler<GetBenBuyerVerifyUnverifyCompletedEventArgs> value2 = (System.EventHandler<GetBenBuyerVerifyUnverifyCompletedEventArgs>)System.Delegate.Combine(eventHandler, value);
-                    inValue = System.Threading.Interlocked.CompareExchange(ref c04ce20083ed087e7a0d3ed76773b6807, value2, eventHandler);
+                    inValue = System.Threading.Interlocked.CompareExchange(ref getBenBuyerVerifyUnverifyCompletedHandler, value2, eventHandler);
                 }
                 while ((object)inValue != eventHandler);
             }
             remove
             {
-                System.EventHandler<GetBenBuyerVerifyUnverifyCompletedEventArgs> inValue = c04ce20083ed087e7a0d3ed76773b6807;
+                System.EventHandler<GetBenBuyerVerifyUnverifyCompletedEventArgs> inValue = getBenBuyerVerifyUnverifyCompletedHandler;
                 System.EventHandler<GetBenBuyerVerifyUnverifyCompletedEventArgs> eventHandler;
                 do
                 {
                     eventHandler = inValue;
                     System.EventHandler<GetBenBuyerVerifyUnverifyCompletedEventArgs> value2 = (System.EventHandler<GetBenBuyerVerifyUnverifyCompletedEventArgs>)System.Delegate.Remove(eventHandler, value);
-                    inValue = System.Threading.Interlocked.CompareExchange(ref c04ce20083ed087e7a0d3ed76773b6807, value2, eventHandler);
+                    inValue = System.Threading.Interlocked.CompareExchange(ref getBenBuyerVerifyUnverifyCompletedHandler, value2, eventHandler);
                 }
                 while ((object)inValue != eventHandler);
             }

@@ -12,7 +12,7 @@ namespace BelmeRa.MastersRef {
         /// empty.
         /// </summary>
         public void GetClientQueryColumnsAsync(int vFirmNumber, string vQuery1, string vCalledFrom, string vQuery2, object userState = null) {
-			c1cef1906bd87539de0d4324aeca6a874.Task(()=> { 
+			backgroundWorker.Task(()=> { 
 				var results = Channel.GetClientQueryColumns(vFirmNumber, vQuery1, vCalledFrom, vQuery2);
 				InvokeAsyncCompletedEvent(new System.ComponentModel.AsyncCompletedEventArgs(null, false, userState), "GetClientQueryColumnsCompleted", results);
             });
@@ -23,7 +23,7 @@ namespace BelmeRa.MastersRef {
 					System.Collections.Generic.List<BelmeRa.Model.Masters.Client.ClientQueryColumnsSC> vClientQueryColumnsSC, 
 					bool vdtegrpBoxValue, 
 					object userState = null) {
-            c1cef1906bd87539de0d4324aeca6a874.Task(()=> { 
+            backgroundWorker.Task(()=> { 
 				var results = Channel.GetQueryClients(mClientQueryDataSC, vClientQueryColumnsSC, vdtegrpBoxValue);
 				InvokeAsyncCompletedEvent(new System.ComponentModel.AsyncCompletedEventArgs(null, false, userState), "GetQueryClientsCompleted", results);
             });
@@ -33,14 +33,14 @@ namespace BelmeRa.MastersRef {
         /// vICSQLQuery is forwarded as given, alongside the help option and help string.
         /// </summary>
         public void GetClientQueryHelpAsync(int vNFirmNumber, string vICHelpOption, string vICHelpString, string vICSQLQuery, object userState = null) {
-            c1cef1906bd87539de0d4324aeca6a874.Task(()=> { 
+            backgroundWorker.Task(()=> { 
 				var results = Channel.GetClientQueryHelp(vNFirmNumber, vICHelpOption, vICHelpString, vICSQLQuery);
 				InvokeAsyncCompletedEvent(new System.ComponentModel.AsyncCompletedEventArgs(null, false, userState), "GetClientQueryHelpCompleted", results);
             });
         }
         
         public void GetDetailsAsync(int vFirmNumber, string vClientBOID, object userState = null) {
-			c1cef1906bd87539de0d4324aeca6a874.Task(()=> { 
+			backgroundWorker.Task(()=> { 
 				var results = Channel.GetDetails(vFirmNumber, vClientBOID);
 				InvokeAsyncCompletedEvent(new System.ComponentModel.AsyncCompletedEventArgs(null, false, userState), "GetDetailsCompleted", results);
             });
@@ -52,21 +52,21 @@ namespace BelmeRa.MastersRef {
         /// service as they are, and whatever the service returns is handed to the completion event.
         /// </summary>
         public void SaveClientFeeDetailsListAsync(BelmeRa.Model.Masters.FeeChargesMstSC vClientFeeSC, string vICIMPORTFILENAME, string vUact, object userState = null) {
-			c1cef1906bd87539de0d4324aeca6a874.Task(()=> { 
+			backgroundWorker.Task(()=> { 
 				var results = Channel.SaveClientFeeDetailsList(vClientFeeSC, vICIMPORTFILENAME, vUact);
 				InvokeAsyncCompletedEvent(new System.ComponentModel.AsyncCompletedEventArgs(null, false, userState), "SaveClientFeeDetailsListCompleted", results);
             });
         }
 
         public void ViewSpecificFeeDataAsync(int vFirmNumber, object userState = null) {
-			c1cef1906bd87539de0d4324aeca6a874.Task(()=> { 
+			backgroundWorker.Task(()=> { 
 				var results = Channel.ViewSpecificFeeData(vFirmNumber);
 				InvokeAsyncCompletedEvent(new System.ComponentModel.AsyncCompletedEventArgs(null, false, userState), "ViewSpecificFeeDataCompleted", results);
             });
         }
 
         public void GetSpecificAMCFeesDetailsAsync(int vFirmNumber, string vFeesMainCode, int lnFeesCode, object userState = null) {
-			c1cef1906bd87539de0d4324aeca6a874.Task(()=> { 
+			backgroundWorker.Task(()=> { 
 				var results = Channel.GetSpecificAMCFeesDetails(vFirmNumber, vFeesMainCode, lnFeesCode);
 				InvokeAsyncCompletedEvent(new System.ComponentModel.AsyncCompletedEventArgs(null, false, userState), "GetSpecificAMCFeesDetailsCompleted", results);
             });
@@ -77,14 +77,14 @@ namespace BelmeRa.MastersRef {
         /// and vUact go to the service.
         /// </summary>
         public void SaveSpecificFeeAMCChargeDetailsAsync(int vFirmnumber, string vICIMPORTFILENAME, string vUact, object userState = null) {
-			c1cef1906bd87539de0d4324aeca6a874.Task(()=> { 
+			backgroundWorker.Task(()=> { 
 				var results = Channel.SaveSpecificFeeAMCChargeDetails(vFirmnumber, vICIMPORTFILENAME, vUact);
 				InvokeAsyncCompletedEvent(new System.ComponentModel.AsyncCompletedEventArgs(null, false, userState), "SaveSpecificFeeAMCChargeDetailsCompleted", results);
             });
         }
 
         public void GetFilteredClientFeeDetailsAsync(int vFirmNumber, string vFeesMainCode, object userState = null) {
-			c1cef1906bd87539de0d4324aeca6a874.Task(()=> { 
+			backgroundWorker.Task(()=> { 
 				var results = Channel.GetFilteredClientFeeDetails(vFirmNumber, vFeesMainCode);
 				InvokeAsyncCompletedEvent(new System.ComponentModel.AsyncCompletedEventArgs(null, false, userState), "GetFilteredClientFeeDetailsCompleted", results);
             });
@@ -95,14 +95,14 @@ namespace BelmeRa.MastersRef {
         /// channel method and the event name differ.
         /// </summary>
         public void GetSpecificFeesDetailsAsync(int vFirmNumber, string vFeesMainCode, string lcOption, int lnFeesCode, object userState = null) {
-			c1cef1906bd87539de0d4324aeca6a874.Task(()=> { 
+			backgroundWorker.Task(()=> { 
 				var results = Channel.GetSpecificFeesDetails(vFirmNumber, vFeesMainCode, lcOption, lnFeesCode);
 				InvokeAsyncCompletedEvent(new System.ComponentModel.AsyncCompletedEventArgs(null, false, userState), "GetSpecificFeesDetailsCompleted", results);
             });
         }
 
         public void GetSpecificDiscountDetailsAsync(int vFirmNumber, string vFeesMainCode, string lcOption, int lnFeesCode, object userState = null) {
-			c1cef1906bd87539de0d4324aeca6a874.Task(()=> { 
+			backgroundWorker.Task(()=> { 
 				var results = Channel.GetSpecificDiscountDetails(vFirmNumber, vFeesMainCode, lcOption, lnFeesCode);
 				InvokeAsyncCompletedEvent(new System.ComponentModel.AsyncCompletedEventArgs(null, false, userState), "GetSpecificDiscountDetailsCompleted", results);
             });
@@ -113,14 +113,14 @@ namespace BelmeRa.MastersRef {
         /// discount save below uses the same order.
         /// </summary>
         public void SaveSpecificFeeCMChargeDetailsAsync(BelmeRa.Model.Masters.SpecificCMChargesSC vSpecificChargeSC, string vICIMPORTFILENAME, string vUact, int vNFirmNumber, object userState = null) {
-			c1cef1906bd87539de0d4324aeca6a874.Task(()=> { 
+			backgroundWorker.Task(()=> { 
 				var results = Channel.SaveSpecificFeeCMChargeDetails(vSpecificChargeSC, vICIMPORTFILENAME, vUact, vNFirmNumber);
 				InvokeAsyncCompletedEvent(new System.ComponentModel.AsyncCompletedEventArgs(null, false, userState), "SaveSpecificFeeCMChargeDetailsCompleted", results);
             });
         }
 
         public void SaveSpecificDiscountCMChargeDetailsAsync(BelmeRa.Model.Masters.SpecificCMChargesSC vSpecificChargeSC, string vICIMPORTFILENAME, string vUact, int vNFirmNumber, object userState = null) {
-			c1cef1906bd87539de0d4324aeca6a874.Task(()=> { 
+			backgroundWorker.Task(()=> { 
 				var results = Channel.SaveSpecificDiscountCMChargeDetails(vSpecificChargeSC, vICIMPORTFILENAME, vUact, vNFirmNumber);
 				InvokeAsyncCompletedEvent(new System.ComponentModel.AsyncCompletedEventArgs(null, false, userState), "SaveSpecificDiscountCMChargeDetailsCompleted", results);
             });
@@ -131,14 +131,14 @@ namespace BelmeRa.MastersRef {
         /// first.
         /// </summary>
         public void GetSingleCMChargeListAsync(int vFeeCode, string vOptionType, object userState = null) {
-			c1cef1906bd87539de0d4324aeca6a874.Task(()=> { 
+			backgroundWorker.Task(()=> { 
 				var results = Channel.GetSingleCMChargeList(vFeeCode, vOptionType);
 				InvokeAsyncCompletedEvent(new System.ComponentModel.AsyncCompletedEventArgs(null, false, userState), "GetSingleCMChargeListCompleted", results);
             });
         }
 
         public void GetSingleCMPOAChargeListAsync(int vFirmNumber, int vFeeCode, string vOptionType, object userState = null) {
-			c1cef1906bd87539de0d4324aeca6a874.Task(()=> { 
+			backgroundWorker.Task(()=> { 
 				var results = Channel.GetSingleCMPOAChargeList(vFirmNumber, vFeeCode, vOptionType);
 				InvokeAsyncCompletedEvent(new System.ComponentModel.AsyncCompletedEventArgs(null, false, userState), "GetSingleCMPOAChargeListCompleted", results);
             });
@@ -151,14 +151,14 @@ namespace BelmeRa.MastersRef {
         /// a fee code.
         /// </summary>
         public void GetAllIncrementalChargesDateRangeAsync(int vFirmNumber, object userState = null) {
-			c1cef1906bd87539de0d4324aeca6a874.Task(()=> { 
+			backgroundWorker.Task(()=> { 
 				var results = Channel.GetAllIncrementalChargesDateRange(vFirmNumber);
 				InvokeAsyncCompletedEvent(new System.ComponentModel.AsyncCompletedEventArgs(null, false, userState), "GetAllIncrementalChargesDateRangeCompleted", results);
             });
         }
 
         public void GetInitialIncrementalChargeDataAsync(int vFirmNumber, object userState = null) {
-			c1cef1906bd87539de0d4324aeca6a874.Task(()=> { 
+			backgroundWorker.Task(()=> { 
 				var results = Channel.GetInitialIncrementalChargeData(vFirmNumber);
 				InvokeAsyncCompletedEvent(new System.ComponentModel.AsyncCompletedEventArgs(null, false, userState), "GetInitialIncrementalChargeDataCompleted", results);
             });
@@ -169,7 +169,7 @@ namespace BelmeRa.MastersRef {
         /// vDateTo still goes to the service.
         /// </summary>
         public void GetIncrementalChargeDataAsync(int vFirmNumber, System.DateTime vDateFrom, System.DateTime vDateTo, int vFeesCode, object userState = null) {
-			c1cef1906bd87539de0d4324aeca6a874.Task(()=> { 
+			backgroundWorker.Task(()=> { 
 				var results = Channel.GetIncrementalChargeData(vFirmNumber, vDateFrom, vDateTo, vFeesCode);
 				InvokeAsyncCompletedEvent(new System.ComponentModel.AsyncCompletedEventArgs(null, false, userState), "GetIncrementalChargeDataCompleted", results);
             });
@@ -180,7 +180,7 @@ namespace BelmeRa.MastersRef {
         /// This order differs from the fetch above, where the firm number leads.
         /// </summary>
         public void SaveIncrementalChargeDataAsync(string vICFILENAME, string vICUACT, System.DateTime vFromDate, System.DateTime vToDate, int vFirmNumber, object userState = null) {
-			c1cef1906bd87539de0d4324aeca6a874.Task(()=> { 
+			backgroundWorker.Task(()=> { 
 				var results = Channel.SaveIncrementalChargeData(vICFILENAME, vICUACT, vFromDate, vToDate, vFirmNumber);
 				InvokeAsyncCompletedEvent(new System.ComponentModel.AsyncCompletedEventArgs(null, false, userState), "SaveIncrementalChargeDataCompleted", results);
             });
@@ -194,14 +194,14 @@ namespace BelmeRa.MastersRef {
         /// unparsed, so their format is set by the caller.
         /// </summary>
         public void GetClientInfoAsync(int pnFirmnumber, string pcClientboid, string pcFinancialyear, string pcStartdate, string pcEnddate, string pcShowLdLedgerBal, string vGETFACEVALUE, string vcUserId, object userState = null) {
-			c1cef1906bd87539de0d4324aeca6a874.Task(()=> { 
+			backgroundWorker.Task(()=> { 
 				var results = Channel.GetClientInfo(pnFirmnumber, pcClientboid, pcFinancialyear, pcStartdate, pcEnddate, pcShowLdLedgerBal, vGETFACEVALUE, vcUserId);
 				InvokeAsyncCompletedEvent(new System.ComponentModel.AsyncCompletedEventArgs(null, false, userState), "GetClientInfoCompleted", results);
             });
         }
 
         public void GetClientCodeAsync(int pnFirmnumber, string pcClientboid, string pcOption, object userState = null) {
-			c1cef1906bd87539de0d4324aeca6a874.Task(()=> { 
+			backgroundWorker.Task(()=> { 
 				var results = Channel.GetClientCode(pnFirmnumber, pcClientboid, pcOption);
 				InvokeAsyncCompletedEvent(new System.ComponentModel.AsyncCompletedEventArgs(null, false, userState), "GetClientCodeCompleted", results);
             });
@@ -214,7 +214,7 @@ namespace BelmeRa.MastersRef {
         /// </summary>
         public void GetClientInfoTypeAsync
 			(BelmeRa.Model.Masters.ClientInfoType vClientInfoType, int vFirmnumber, string vClientBoid, string vFinancialyear, string vTranStDate, string vTranEnDate, string vFinanceStDate, string vFinanceEnDate, string vLastHoldDate, string vLastMarketDate, object userState = null) {
-			c1cef1906bd87539de0d4324aeca6a874.Task(()=> { 
+			backgroundWorker.Task(()=> { 
 				var results = Channel.GetClientInfoType(vClientInfoType, vFirmnumber, vClientBoid, vFinancialyear, vTranStDate, vTranEnDate, vFinanceStDate, vFinanceEnDate, vLastHoldDate, vLastMarketDate);
 				InvokeAsyncCompletedEvent(new System.ComponentModel.AsyncCompletedEventArgs(null, false, userState), "GetClientInfoTypeCompleted", results);
             });
@@ -225,14 +225,14 @@ namespace BelmeRa.MastersRef {
         /// object type is the first argument to the instruction book saves below.
         /// </summary>
         public void GetClientInfoDISZoomAsync(int vFirmNumber, string vClientCode, BelmeRa.Model.Masters.IssueInstructionBookSC vIssueInstructionBookSC, string vOption, object userState = null) {
-			c1cef1906bd87539de0d4324aeca6a874.Task(()=> { 
+			backgroundWorker.Task(()=> { 
 				var results = Channel.GetClientInfoDISZoom(vFirmNumber, vClientCode, vIssueInstructionBookSC, vOption);
 				InvokeAsyncCompletedEvent(new System.ComponentModel.AsyncCompletedEventArgs(null, false, userState), "GetClientInfoDISZoomCompleted", results);
             });
         }
 
         public void GetChqBookInwardDetAsync(BelmeRa.Model.Masters.InwardControlMstSC vInwardControlMstSC, object userState = null) {
-			c1cef1906bd87539de0d4324aeca6a874.Task(()=> { 
+			backgroundWorker.Task(()=> { 
 				var results = Channel.GetChqBookInwardDet(vInwardControlMstSC);
 				InvokeAsyncCompletedEvent(new System.ComponentModel.AsyncCompletedEventArgs(null, false, userState), "GetChqBookInwardDetCompleted", results);
             });
@@ -243,7 +243,7 @@ namespace BelmeRa.MastersRef {
         /// the inward object alone.
         /// </summary>
         public void SaveChqBookInwardAsync(BelmeRa.Model.Masters.InwardControlMstSC vInwardControlMstSC, string vUact, string vImportDestroyFileName, object userState = null) {
-			c1cef1906bd87539de0d4324aeca6a874.Task(()=> { 
+			backgroundWorker.Task(()=> { 
 				var results = Channel.SaveChqBookInward(vInwardControlMstSC, vUact, vImportDestroyFileName);
 				InvokeAsyncCompletedEvent(new System.ComponentModel.AsyncCompletedEventArgs(null, false, userState), "SaveChqBookInwardCompleted", results);
             });
@@ -254,14 +254,14 @@ namespace BelmeRa.MastersRef {
         /// The POA save takes the same arguments, and the branch save takes neither number.
         /// </summary>
         public void SaveClientInstructionBookAsync(BelmeRa.Model.Masters.IssueInstructionBookSC vIssueInstructionBookSC, BelmeRa.Model.Masters.IssueInstructionMstSC vClientSC, long vOldSlipNo, long vOldBookNo, string vUact, object userState = null) {
-			c1cef1906bd87539de0d4324aeca6a874.Task(()=> { 
+			backgroundWorker.Task(()=> { 
 				var results = Channel.SaveClientInstructionBook(vIssueInstructionBookSC, vClientSC, vOldSlipNo, vOldBookNo, vUact);
 				InvokeAsyncCompletedEvent(new System.ComponentModel.AsyncCompletedEventArgs(null, false, userState), "SaveClientInstructionBookCompleted", results);
             });
         }
 
         public void SavePOAInstructionBookAsync(BelmeRa.Model.Masters.IssueInstructionBookSC vIssueInstructionBookSC, BelmeRa.Model.Masters.IssueInstructionMstSC vClientSC, long vOldSlipNo, long vOldBookNo, string vUact, object userState = null) {
-			c1cef1906bd87539de0d4324aeca6a874.Task(()=> { 
+			backgroundWorker.Task(()=> { 
 				var results = Channel.SavePOAInstructionBook(vIssueInstructionBookSC, vClientSC, vOldSlipNo, vOldBookNo, vUact);
 				InvokeAsyncCompletedEvent(new System.ComponentModel.AsyncCompletedEventArgs(null, false, userState), "SavePOAInstructionBookCompleted", results);
             });
@@ -271,14 +271,14 @@ namespace BelmeRa.MastersRef {
         /// No old slip or book numbers are sent here, unlike the client and POA saves above.
         /// </summary>
         public void SaveBranchInstructionBookAsync(BelmeRa.Model.Masters.IssueInstructionBookSC vIssueInstructionBookSC, BelmeRa.Model.Masters.IssueInstructionMstSC vClientSC, string vUact, object userState = null) {
-			c1cef1906bd87539de0d4324aeca6a874.Task(()=> { 
+			backgroundWorker.Task(()=> { 
 				var results = Channel.SaveBranchInstructionBook(vIssueInstructionBookSC, vClientSC, vUact);
 				InvokeAsyncCompletedEvent(new System.ComponentModel.AsyncCompletedEventArgs(null, false, userState), "SaveBranchInstructionBookCompleted", results);
             });
         }
 
         public void GetChqBookInwardMstAsync(int vFirmNumber, object userState = null) {
-			c1cef1906bd87539de0d4324aeca6a874.Task(()=> { 
+			backgroundWorker.Task(()=> { 
 				var results = Channel.GetChqBookInwardMst(vFirmNumber);
 				InvokeAsyncCompletedEvent(new System.ComponentModel.AsyncCompletedEventArgs(null, false, userState), "GetChqBookInwardMstCompleted", results);
             });
@@ -288,7 +288,7 @@ namespace BelmeRa.MastersRef {
         /// This call takes no firm number. userState is its only argument.
         /// </summary>
         public void GetExchangeMasterAsync(object userState = null) {
-			c1cef1906bd87539de0d4324aeca6a874.Task(()=> { 
+			backgroundWorker.Task(()=> { 
 				var results = Channel.GetExchangeMaster();
 				InvokeAsyncCompletedEvent(new System.ComponentModel.AsyncCompletedEventArgs(null, false, userState), "GetExchangeMasterCompleted", results);
             });

@@ -13,7 +13,7 @@ namespace BelmeRa.MastersRef {
             // The method returns once the delegate is handed to Extensions.Task and does not wait
             // for the service. The caller must get the result from the Completed event, not from
             // anything that runs after this call.
-            Extensions.Task(c1cef1906bd87539de0d4324aeca6a874, new System.Action(delegate {
+            Extensions.Task(backgroundWorker, new System.Action(delegate {
                 try {
                     // The result is typed as object here, unlike the other calls, so handlers of
                     // this event have to cast it themselves.
@@ -40,7 +40,7 @@ namespace BelmeRa.MastersRef {
         /// call.
         /// </summary>
         public void saveBranchDetailsAsync(BelmeRa.Model.Masters.BranchMasterSC loBranchMasterSc, string lcUserAct, object userState = null) {
-            Extensions.Task(c1cef1906bd87539de0d4324aeca6a874, new System.Action(delegate {
+            Extensions.Task(backgroundWorker, new System.Action(delegate {
                 try {
                     object retVal = this.saveBranchDetails(loBranchMasterSc, lcUserAct);
                     this.OnsaveBranchDetailsCompleted(new saveBranchDetailsCompletedEventArgs(new object[] {
@@ -58,7 +58,7 @@ namespace BelmeRa.MastersRef {
         /// identical to the GetClientDetails signature.
         /// </summary>
         public void GetClientDetailsAsync(int vFirmNumber, string vClientBOID, string vPagerOption, string vCalledToZoom, string vModifyForCDSL, string vCONFORMLOAD, string vCSEARCHONINSTREF, BelmeRa.Model.WindowType vWindowType, object userState = null) {
-            Extensions.Task(c1cef1906bd87539de0d4324aeca6a874, new System.Action(delegate {
+            Extensions.Task(backgroundWorker, new System.Action(delegate {
                 try {
                     BelmeRa.Model.Masters.MasterDetail retVal = this.GetClientDetails(vFirmNumber, vClientBOID, vPagerOption, vCalledToZoom, vModifyForCDSL, vCONFORMLOAD, vCSEARCHONINSTREF, vWindowType);
                     this.OnGetClientDetailsCompleted(new GetClientDetailsCompletedEventArgs(new object[] {
@@ -75,7 +75,7 @@ namespace BelmeRa.MastersRef {
         /// the client does not copy or filter it.
         /// </summary>
         public void GetMainNomineeDetailsAsync(int vFirmNumber, string vClientBOID, object userState = null) {
-            Extensions.Task(c1cef1906bd87539de0d4324aeca6a874, new System.Action(delegate {
+            Extensions.Task(backgroundWorker, new System.Action(delegate {
                 try {
                     System.Collections.Generic.IList<BelmeRa.Model.Masters.Nominee.NomineeSC> retVal = this.GetMainNomineeDetails(vFirmNumber, vClientBOID);
                     this.OnGetMainNomineeDetailsCompleted(new GetMainNomineeDetailsCompletedEventArgs(new object[] {
@@ -92,7 +92,7 @@ namespace BelmeRa.MastersRef {
         /// so check the order against the service contract when editing.
         /// </summary>
         public void GetRevertDetailsAsync(int vFirmNumber, string vClientBOID, string vOption, string vRevertStatus, object userState = null) {
-            Extensions.Task(c1cef1906bd87539de0d4324aeca6a874, new System.Action(delegate {
+            Extensions.Task(backgroundWorker, new System.Action(delegate {
                 try {
                     BelmeRa.Model.Masters.RevertSC retVal = this.GetRevertDetails(vFirmNumber, vClientBOID, vOption, vRevertStatus);
                     this.OnGetRevertDetailsCompleted(new GetRevertDetailsCompletedEventArgs(new object[] {
@@ -109,7 +109,7 @@ namespace BelmeRa.MastersRef {
         /// the same time.
         /// </summary>
         public void GetBankDetailsAsync(object userState = null) {
-            Extensions.Task(c1cef1906bd87539de0d4324aeca6a874, new System.Action(delegate {
+            Extensions.Task(backgroundWorker, new System.Action(delegate {
                 try {
                     BelmeRa.Model.Masters.BankDetailsSC retVal = this.GetBankDetails();
                     this.OnGetBankDetailsCompleted(new GetBankDetailsCompletedEventArgs(new object[] {
@@ -127,7 +127,7 @@ namespace BelmeRa.MastersRef {
         /// the argument changed in place.
         /// </summary>
         public void CheckBankDetailsAsync(BelmeRa.Model.Masters.BankMasterSC vBankMasterSC, object userState = null) {
-            Extensions.Task(c1cef1906bd87539de0d4324aeca6a874, new System.Action(delegate {
+            Extensions.Task(backgroundWorker, new System.Action(delegate {
                 try {
                     BelmeRa.Model.Masters.BankMasterSC retVal = this.CheckBankDetails(vBankMasterSC);
                     this.OnCheckBankDetailsCompleted(new CheckBankDetailsCompletedEventArgs(new object[] {
@@ -143,7 +143,7 @@ namespace BelmeRa.MastersRef {
         /// This returns a ClientSC for the given firm number and wraps it like the other results.
         /// </summary>
         public void GetDefaultOnAddAsync(int vFirmNumber, object userState = null) {
-            Extensions.Task(c1cef1906bd87539de0d4324aeca6a874, new System.Action(delegate {
+            Extensions.Task(backgroundWorker, new System.Action(delegate {
                 try {
                     BelmeRa.Model.Masters.Client.ClientSC retVal = this.GetDefaultOnAdd(vFirmNumber);
                     this.OnGetDefaultOnAddCompleted(new GetDefaultOnAddCompletedEventArgs(new object[] {
@@ -160,7 +160,7 @@ namespace BelmeRa.MastersRef {
         /// some other save methods take no firm number. Match each call to its own signature.
         /// </summary>
         public void SaveClientDetailsAsync(BelmeRa.Model.Masters.Client.ClientParamSC vClientParamSC, int vFirmNumber, string vUact, object userState = null) {
-            Extensions.Task(c1cef1906bd87539de0d4324aeca6a874, new System.Action(delegate {
+            Extensions.Task(backgroundWorker, new System.Action(delegate {
                 try {
                     string retVal = this.SaveClientDetails(vClientParamSC, vFirmNumber, vUact);
                     this.OnSaveClientDetailsCompleted(new SaveClientDetailsCompletedEventArgs(new object[] {
@@ -177,7 +177,7 @@ namespace BelmeRa.MastersRef {
         /// string result comes back from the service unchanged.
         /// </summary>
         public void IsValidPanCardAsync(int vFirmNumber, string vPanCardNumber, object userState = null) {
-            Extensions.Task(c1cef1906bd87539de0d4324aeca6a874, new System.Action(delegate {
+            Extensions.Task(backgroundWorker, new System.Action(delegate {
                 try {
                     string retVal = this.IsValidPanCard(vFirmNumber, vPanCardNumber);
                     this.OnIsValidPanCardCompleted(new IsValidPanCardCompletedEventArgs(new object[] {
@@ -194,7 +194,7 @@ namespace BelmeRa.MastersRef {
         /// GetCourierMasterDetailsAsync.
         /// </summary>
         public void GetReasonCodeAsync(object userState = null) {
-            Extensions.Task(c1cef1906bd87539de0d4324aeca6a874, new System.Action(delegate {
+            Extensions.Task(backgroundWorker, new System.Action(delegate {
                 try {
                     BelmeRa.Model.Masters.ReasonCodeSC retVal = this.GetReasonCode();
                     this.OnGetReasonCodeCompleted(new GetReasonCodeCompletedEventArgs(new object[] {
@@ -210,7 +210,7 @@ namespace BelmeRa.MastersRef {
         /// The int result reaches handlers without client-side mapping.
         /// </summary>
         public void CheckReasonCodeAsync(BelmeRa.Model.Masters.HolderDetailSC vHolderDetailSC, object userState = null) {
-            Extensions.Task(c1cef1906bd87539de0d4324aeca6a874, new System.Action(delegate {
+            Extensions.Task(backgroundWorker, new System.Action(delegate {
                 try {
                     int retVal = this.CheckReasonCode(vHolderDetailSC);
                     this.OnCheckReasonCodeCompleted(new CheckReasonCodeCompletedEventArgs(new object[] {
@@ -228,7 +228,7 @@ namespace BelmeRa.MastersRef {
         /// compiles.
         /// </summary>
         public void ExportToExcelForClientMasterSetupAsync(string vCOPTION, string vCEXPORTFILENAME, int vNFIRMNUMBER, string vMAINOPTION, object userState = null) {
-            Extensions.Task(c1cef1906bd87539de0d4324aeca6a874, new System.Action(delegate {
+            Extensions.Task(backgroundWorker, new System.Action(delegate {
                 try {
                     // The export file name is forwarded as given, and the client does not touch
                     // the file system in this method.
@@ -247,7 +247,7 @@ namespace BelmeRa.MastersRef {
         /// position. Keep their order aligned with the service signature.
         /// </summary>
         public void CheckDuplicateMobileNoAndEmailIDAsync(int vFirmnumber, string vHELPOPTION, string vEmailOrMoBileNo, string vInternalReferenceNo, object userState = null) {
-            Extensions.Task(c1cef1906bd87539de0d4324aeca6a874, new System.Action(delegate {
+            Extensions.Task(backgroundWorker, new System.Action(delegate {
                 try {
                     // The int returned by the service reaches the event without a client-side
                     // check.
@@ -266,7 +266,7 @@ namespace BelmeRa.MastersRef {
         /// service operations. vOptionSelected is extra here and is forwarded unchanged.
         /// </summary>
         public void SaveClientModifyAsync(BelmeRa.Model.Masters.Client.ClientParamSC vClientParamSC, int vFirmnumber, string vUAct, string vOptionSelected, object userState = null) {
-            Extensions.Task(c1cef1906bd87539de0d4324aeca6a874, new System.Action(delegate {
+            Extensions.Task(backgroundWorker, new System.Action(delegate {
                 try {
                     string retVal = this.SaveClientModify(vClientParamSC, vFirmnumber, vUAct, vOptionSelected);
                     this.OnSaveClientModifyCompleted(new SaveClientModifyCompletedEventArgs(new object[] {
@@ -283,7 +283,7 @@ namespace BelmeRa.MastersRef {
         /// SaveSubFamilyMasterDetailsAsync, takes the whole SubFamilyMasterSC.
         /// </summary>
         public void GetSubFamilyDetailsAsync(int vFirmNumber, object userState = null) {
-            Extensions.Task(c1cef1906bd87539de0d4324aeca6a874, new System.Action(delegate {
+            Extensions.Task(backgroundWorker, new System.Action(delegate {
                 try {
                     BelmeRa.Model.Masters.SubFamilyMasterSC retVal = this.GetSubFamilyDetails(vFirmNumber);
                     this.OnGetSubFamilyDetailsCompleted(new GetSubFamilyDetailsCompletedEventArgs(new object[] {
@@ -300,7 +300,7 @@ namespace BelmeRa.MastersRef {
         /// family, zone and region saves.
         /// </summary>
         public void SaveSubFamilyMasterDetailsAsync(BelmeRa.Model.Masters.SubFamilyMasterSC mSubFamilyMasterSC, string vIUACT, object userState = null) {
-            Extensions.Task(c1cef1906bd87539de0d4324aeca6a874, new System.Action(delegate {
+            Extensions.Task(backgroundWorker, new System.Action(delegate {
                 try {
                     string retVal = this.SaveSubFamilyMasterDetails(mSubFamilyMasterSC, vIUACT);
                     this.OnSaveSubFamilyMasterDetailsCompleted(new SaveSubFamilyMasterDetailsCompletedEventArgs(new object[] {
@@ -317,7 +317,7 @@ namespace BelmeRa.MastersRef {
         /// region lookups.
         /// </summary>
         public void GetCourierMasterDetailsAsync(object userState = null) {
-            Extensions.Task(c1cef1906bd87539de0d4324aeca6a874, new System.Action(delegate {
+            Extensions.Task(backgroundWorker, new System.Action(delegate {
                 try {
                     BelmeRa.Model.Masters.CourierMasterSC retVal = this.GetCourierMasterDetails();
                     this.OnGetCourierMasterDetailsCompleted(new GetCourierMasterDetailsCompletedEventArgs(new object[] {
@@ -334,7 +334,7 @@ namespace BelmeRa.MastersRef {
         /// as they are.
         /// </summary>
         public void SaveCourierDetailsAsync(BelmeRa.Model.Masters.CourierMasterSC mCourierMasterSC, string vIUACT, object userState = null) {
-            Extensions.Task(c1cef1906bd87539de0d4324aeca6a874, new System.Action(delegate {
+            Extensions.Task(backgroundWorker, new System.Action(delegate {
                 try {
                     string retVal = this.SaveCourierDetails(mCourierMasterSC, vIUACT);
                     this.OnSaveCourierDetailsCompleted(new SaveCourierDetailsCompletedEventArgs(new object[] {
@@ -351,7 +351,7 @@ namespace BelmeRa.MastersRef {
         /// can be passed here.
         /// </summary>
         public void StopCheckAsync(BelmeRa.Model.Masters.StopSlipParamSC vStopSlip, string vUact, int vSlipNo, string vOperator, object userState = null) {
-            Extensions.Task(c1cef1906bd87539de0d4324aeca6a874, new System.Action(delegate {
+            Extensions.Task(backgroundWorker, new System.Action(delegate {
                 try {
                     // vUact and vOperator are adjacent strings forwarded by position.
                     int retVal = this.StopCheck(vStopSlip, vUact, vSlipNo, vOperator);
@@ -369,7 +369,7 @@ namespace BelmeRa.MastersRef {
         /// copying.
         /// </summary>
         public void GetCancelComboListAsync(object userState = null) {
-            Extensions.Task(c1cef1906bd87539de0d4324aeca6a874, new System.Action(delegate {
+            Extensions.Task(backgroundWorker, new System.Action(delegate {
                 try {
                     System.Collections.Generic.IList<BelmeRa.Model.Masters.CancelInstruction.CancelComboSC> retVal = this.GetCancelComboList();
                     this.OnGetCancelComboListCompleted(new GetCancelComboListCompletedEventArgs(new object[] {

@@ -11,7 +11,7 @@ namespace BelmeRa.MastersRef {
         /// assume they are on the caller's thread.
         /// </summary>
         public void GetStoppedSlipToRevokeAsync(int vFirmNumber, BelmeRa.Model.WindowType vWindowType, object userState = null) {
-            Extensions.Task(this.c1cef1906bd87539de0d4324aeca6a874, () => {
+            Extensions.Task(this.backgroundWorker, () => {
                 // A new result object per call means overlapping requests never share or overwrite
                 // each other's result.
                 GetStoppedSlipToRevokeAsyncResult vResult = new GetStoppedSlipToRevokeAsyncResult();
@@ -37,7 +37,7 @@ namespace BelmeRa.MastersRef {
         /// pair still compiles and reaches the service unnoticed.
         /// </summary>
         public void SaveClientSlipToRevokeAsync(int vFirmNumber, string vUact, string vImportFileName, BelmeRa.Model.WindowType vWindowType, object userState = null) {
-            Extensions.Task(this.c1cef1906bd87539de0d4324aeca6a874, () => {
+            Extensions.Task(this.backgroundWorker, () => {
                 SaveClientSlipToRevokeAsyncResult vResult = new SaveClientSlipToRevokeAsyncResult();
                 vResult.vResult = base.Channel.SaveClientSlipToRevoke(vFirmNumber, vUact, vImportFileName, vWindowType);
                 vResult.vUserState = userState;
@@ -50,7 +50,7 @@ namespace BelmeRa.MastersRef {
         /// cannot catch them being swapped by a caller.
         /// </summary>
         public void GetVoucherDetailsAsync(int vNFirmnumber, string vIsMultiDP, string vFinancialYear, object userState = null) {
-            Extensions.Task(this.c1cef1906bd87539de0d4324aeca6a874, () => {
+            Extensions.Task(this.backgroundWorker, () => {
                 GetVoucherDetailsAsyncResult vResult = new GetVoucherDetailsAsyncResult();
                 vResult.vResult = base.Channel.GetVoucherDetails(vNFirmnumber, vIsMultiDP, vFinancialYear);
                 vResult.vUserState = userState;
@@ -59,7 +59,7 @@ namespace BelmeRa.MastersRef {
         }
 
         public void SaveVoucherDetailsAsync(BelmeRa.Model.Masters.VoucherMasterSC mVoucherMasterSC, string vIUACT, string vFinancialYear, object userState = null) {
-            Extensions.Task(this.c1cef1906bd87539de0d4324aeca6a874, () => {
+            Extensions.Task(this.backgroundWorker, () => {
                 SaveVoucherDetailsAsyncResult vResult = new SaveVoucherDetailsAsyncResult();
                 // The delegate captures mVoucherMasterSC by reference and reads it only when it
                 // runs. Any change the caller makes to the object before then is what the service
@@ -72,7 +72,7 @@ namespace BelmeRa.MastersRef {
         }
 
         public void GetGeneralAccountsAsync(int vNFirmnumber, object userState = null) {
-            Extensions.Task(this.c1cef1906bd87539de0d4324aeca6a874, () => {
+            Extensions.Task(this.backgroundWorker, () => {
                 GetGeneralAccountsAsyncResult vResult = new GetGeneralAccountsAsyncResult();
                 vResult.vResult = base.Channel.GetGeneralAccounts(vNFirmnumber);
                 vResult.vUserState = userState;
@@ -81,7 +81,7 @@ namespace BelmeRa.MastersRef {
         }
 
         public void SaveGeneralAccountsAsync(BelmeRa.Model.Masters.GeneralAccountsSC mGeneralAccountsSC, string vIUACT, object userState = null) {
-            Extensions.Task(this.c1cef1906bd87539de0d4324aeca6a874, () => {
+            Extensions.Task(this.backgroundWorker, () => {
                 SaveGeneralAccountsAsyncResult vResult = new SaveGeneralAccountsAsyncResult();
                 vResult.vResult = base.Channel.SaveGeneralAccounts(mGeneralAccountsSC, vIUACT);
                 vResult.vUserState = userState;
@@ -90,7 +90,7 @@ namespace BelmeRa.MastersRef {
         }
 
         public void SaveChequebookMasterAsync(string vUact, BelmeRa.Model.Masters.ChequebookMasterSC vChequebookMasterSC, object userState = null) {
-            Extensions.Task(this.c1cef1906bd87539de0d4324aeca6a874, () => {
+            Extensions.Task(this.backgroundWorker, () => {
                 SaveChequebookMasterAsyncResult vResult = new SaveChequebookMasterAsyncResult();
                 vResult.vResult = base.Channel.SaveChequebookMaster(vUact, vChequebookMasterSC);
                 vResult.vUserState = userState;
@@ -99,7 +99,7 @@ namespace BelmeRa.MastersRef {
         }
 
         public void SavePledgePreferenceMasterAsync(string vUact, BelmeRa.Model.Masters.PledgePreferenceMasterSC vPledgePreferenceMasterSC, object userState = null) {
-            Extensions.Task(this.c1cef1906bd87539de0d4324aeca6a874, () => {
+            Extensions.Task(this.backgroundWorker, () => {
                 SavePledgePreferenceMasterAsyncResult vResult = new SavePledgePreferenceMasterAsyncResult();
                 vResult.vResult = base.Channel.SavePledgePreferenceMaster(vUact, vPledgePreferenceMasterSC);
                 vResult.vUserState = userState;
@@ -108,7 +108,7 @@ namespace BelmeRa.MastersRef {
         }
 
         public void SaveExcludeISINBillingAsync(string vUact, BelmeRa.Model.Masters.ExcludeISINforBillingSC vExcludeISINforBillingSC, object userState = null) {
-            Extensions.Task(this.c1cef1906bd87539de0d4324aeca6a874, () => {
+            Extensions.Task(this.backgroundWorker, () => {
                 SaveExcludeISINBillingAsyncResult vResult = new SaveExcludeISINBillingAsyncResult();
                 vResult.vResult = base.Channel.SaveExcludeISINBilling(vUact, vExcludeISINforBillingSC);
                 vResult.vUserState = userState;
@@ -117,7 +117,7 @@ namespace BelmeRa.MastersRef {
         }
 
         public void SavePromotersStockAsync(BelmeRa.Model.Masters.PromotersStockParam vPromotersStockParam, string vUact, object userState = null) {
-            Extensions.Task(this.c1cef1906bd87539de0d4324aeca6a874, () => {
+            Extensions.Task(this.backgroundWorker, () => {
                 SavePromotersStockAsyncResult vResult = new SavePromotersStockAsyncResult();
                 vResult.vResult = base.Channel.SavePromotersStock(vPromotersStockParam, vUact);
                 vResult.vUserState = userState;
@@ -126,7 +126,7 @@ namespace BelmeRa.MastersRef {
         }
 
         public void GetExternalPledgeeMasterAsync(object userState = null) {
-            Extensions.Task(this.c1cef1906bd87539de0d4324aeca6a874, () => {
+            Extensions.Task(this.backgroundWorker, () => {
                 GetExternalPledgeeMasterAsyncResult vResult = new GetExternalPledgeeMasterAsyncResult();
                 vResult.vResult = base.Channel.GetExternalPledgeeMaster();
                 vResult.vUserState = userState;
@@ -135,7 +135,7 @@ namespace BelmeRa.MastersRef {
         }
 
         public void SaveExternalPledgeeMasterAsync(string vUact, BelmeRa.Model.Masters.ExternalPledgeeMasterSC vExternalPledgeeMasterSC, object userState = null) {
-            Extensions.Task(this.c1cef1906bd87539de0d4324aeca6a874, () => {
+            Extensions.Task(this.backgroundWorker, () => {
                 SaveExternalPledgeeMasterAsyncResult vResult = new SaveExternalPledgeeMasterAsyncResult();
                 vResult.vResult = base.Channel.SaveExternalPledgeeMaster(vUact, vExternalPledgeeMasterSC);
                 vResult.vUserState = userState;
@@ -144,7 +144,7 @@ namespace BelmeRa.MastersRef {
         }
 
         public void GetDPNameListAsync(string vDpID, object userState = null) {
-            Extensions.Task(this.c1cef1906bd87539de0d4324aeca6a874, () => {
+            Extensions.Task(this.backgroundWorker, () => {
                 GetDPNameListAsyncResult vResult = new GetDPNameListAsyncResult();
                 vResult.vResult = base.Channel.GetDPNameList(vDpID);
                 vResult.vUserState = userState;
@@ -153,7 +153,7 @@ namespace BelmeRa.MastersRef {
         }
 
         public void GetExternalPledgorMasterAsync(object userState = null) {
-            Extensions.Task(this.c1cef1906bd87539de0d4324aeca6a874, () => {
+            Extensions.Task(this.backgroundWorker, () => {
                 GetExternalPledgorMasterAsyncResult vResult = new GetExternalPledgorMasterAsyncResult();
                 vResult.vResult = base.Channel.GetExternalPledgorMaster();
                 vResult.vUserState = userState;
@@ -162,7 +162,7 @@ namespace BelmeRa.MastersRef {
         }
 
         public void SaveExternalPledgorMasterAsync(string vUact, BelmeRa.Model.Masters.ExternalPledgorMasterSC vExternalPledgorMasterSC, object userState = null) {
-            Extensions.Task(this.c1cef1906bd87539de0d4324aeca6a874, () => {
+            Extensions.Task(this.backgroundWorker, () => {
                 SaveExternalPledgorMasterAsyncResult vResult = new SaveExternalPledgorMasterAsyncResult();
                 vResult.vResult = base.Channel.SaveExternalPledgorMaster(vUact, vExternalPledgorMasterSC);
                 vResult.vUserState = userState;
@@ -176,7 +176,7 @@ namespace BelmeRa.MastersRef {
         /// events.
         /// </summary>
         public void GetPledgorDPNameListAsync(string vDpID, object userState = null) {
-            Extensions.Task(this.c1cef1906bd87539de0d4324aeca6a874, () => {
+            Extensions.Task(this.backgroundWorker, () => {
                 GetPledgorDPNameListAsyncResult vResult = new GetPledgorDPNameListAsyncResult();
                 vResult.vResult = base.Channel.GetPledgorDPNameList(vDpID);
                 vResult.vUserState = userState;
@@ -185,7 +185,7 @@ namespace BelmeRa.MastersRef {
         }
 
         public void GetRejectionMasterAsync(object userState = null) {
-            Extensions.Task(this.c1cef1906bd87539de0d4324aeca6a874, () => {
+            Extensions.Task(this.backgroundWorker, () => {
                 GetRejectionMasterAsyncResult vResult = new GetRejectionMasterAsyncResult();
                 vResult.vResult = base.Channel.GetRejectionMaster();
                 vResult.vUserState = userState;
@@ -199,7 +199,7 @@ namespace BelmeRa.MastersRef {
         /// rather than sending wrong data.
         /// </summary>
         public void SaveRejectionMasterAsync(BelmeRa.Model.Masters.RejectionMasterSC vRejectionMasterSC, string vUact, object userState = null) {
-            Extensions.Task(this.c1cef1906bd87539de0d4324aeca6a874, () => {
+            Extensions.Task(this.backgroundWorker, () => {
                 SaveRejectionMasterAsyncResult vResult = new SaveRejectionMasterAsyncResult();
                 vResult.vResult = base.Channel.SaveRejectionMaster(vRejectionMasterSC, vUact);
                 vResult.vUserState = userState;

@@ -13,7 +13,7 @@ namespace BelmeRa.MastersRef
         
         public void GetReportMsgListAstnc(BelmeRa.Model.Masters.LetterReportMessageSC vLetterReportMessageSC, object userState = null)
 	  {
-		Extensions.Task(c1cef1906bd87539de0d4324aeca6a874,
+		Extensions.Task(backgroundWorker,
 			delegate
 			{
 				GetReportMsgList(vLetterReportMessageSC, userState);
@@ -23,7 +23,7 @@ namespace BelmeRa.MastersRef
         
         public void SaveReportMsgListAstnc(BelmeRa.Model.Masters.LetterReportMessageSC vLetterReportMessageSC, string vUact, object userState = null)
 	  {
-		Extensions.Task(c1cef1906bd87539de0d4324aeca6a874,
+		Extensions.Task(backgroundWorker,
 			delegate
 			{
 				SaveReportMsgList(vLetterReportMessageSC, vUact, userState);
@@ -31,19 +31,10 @@ namespace BelmeRa.MastersRef
 	  }
         
         
-        public void GetAccountClosingDefaultDetailsAsync(string vFormOption, object userState = null)
-	  {
-		Extensions.Task(c1cef1906bd87539de0d4324aeca6a874,
-			delegate
-			{
-				GetAccountClosingDefaultDetails(vFormOption, userState);
-			});
-	  }
-        
         
         public void GetDocumentReceivedDetailsAsync(BelmeRa.Model.Masters.Client.DocumentsReceivedSC vDocumentsReceivedSC, object userState = null)
 	  {
-		Extensions.Task(c1cef1906bd87539de0d4324aeca6a874,
+		Extensions.Task(backgroundWorker,
 			delegate
 			{
 				GetDocumentReceivedDetails(vDocumentsReceivedSC, userState);
@@ -53,7 +44,7 @@ namespace BelmeRa.MastersRef
         
         public void SaveDocumentReceivedDetailsAsync(BelmeRa.Model.Masters.Client.DocumentsReceivedSC vDocumentsReceivedSC, string vIUACT, object userState = null)
 	  {
-		Extensions.Task(c1cef1906bd87539de0d4324aeca6a874,
+		Extensions.Task(backgroundWorker,
 			delegate
 			{
 				SaveDocumentReceivedDetails(vDocumentsReceivedSC, vIUACT, userState);
@@ -63,7 +54,7 @@ namespace BelmeRa.MastersRef
         
         public void GetPOAMasterDetailsAsync(int vFirmNumber, string vCMASTERPOAID, object userState = null)
 	  {
-		Extensions.Task(c1cef1906bd87539de0d4324aeca6a874,
+		Extensions.Task(backgroundWorker,
 			delegate
 			{
 				GetPOAMasterDetails(vFirmNumber, vCMASTERPOAID, userState);
@@ -76,7 +67,7 @@ namespace BelmeRa.MastersRef
         /// </summary>
         public void GetPOAVerifyUnverifyDetailsAsync(int vFirmNumber, string vClientID, BelmeRa.Model.WindowType vWindowType, object userState = null)
 	  {
-		Extensions.Task(c1cef1906bd87539de0d4324aeca6a874,
+		Extensions.Task(backgroundWorker,
 			delegate
 			{
 				GetPOAVerifyUnverifyDetails(vFirmNumber, vClientID, vWindowType, userState);
@@ -89,7 +80,7 @@ namespace BelmeRa.MastersRef
         /// </summary>
         public void SavePOAVerifyUnverifyAsync(int vFirmNumber, BelmeRa.Model.WindowType vWindowType, string vFileName, object userState = null)
 	  {
-		Extensions.Task(c1cef1906bd87539de0d4324aeca6a874,
+		Extensions.Task(backgroundWorker,
 			delegate
 			{
 				SavePOAVerifyUnverify(vFirmNumber, vWindowType, vFileName, userState);
@@ -99,7 +90,7 @@ namespace BelmeRa.MastersRef
         
         public void SavePOAMasterDetailsAsync(BelmeRa.Model.Masters.MasterPOASC vMasterPOASC, string vUact, object userState = null)
 	  {
-		Extensions.Task(c1cef1906bd87539de0d4324aeca6a874,
+		Extensions.Task(backgroundWorker,
 			delegate
 			{
 				SavePOAMasterDetails(vMasterPOASC, vUact, userState);
@@ -109,7 +100,7 @@ namespace BelmeRa.MastersRef
         
         public void CheckRefNoAsync(int vFirnumber, string vPOAinternalRefNo, object userState = null)
 	  {
-		Extensions.Task(c1cef1906bd87539de0d4324aeca6a874,
+		Extensions.Task(backgroundWorker,
 			delegate
 			{
 				CheckRefNo(vFirnumber, vPOAinternalRefNo, userState);
@@ -119,7 +110,7 @@ namespace BelmeRa.MastersRef
         
         public void GetFreezeAccountsDetailsAsync(BelmeRa.Model.Masters.Client.FreezeAccountsSC vFreezeAccountsSC, object userState = null)
 	  {
-		Extensions.Task(c1cef1906bd87539de0d4324aeca6a874,
+		Extensions.Task(backgroundWorker,
 			delegate
 			{
 				GetFreezeAccountsDetails(vFreezeAccountsSC, userState);
@@ -132,7 +123,7 @@ namespace BelmeRa.MastersRef
         /// </summary>
         public void SaveFreezeAccountsDetailsAsync(BelmeRa.Model.Masters.Client.FreezeAccountsSC vFreezeAccounts, string vIUACT, object userState = null)
 	  {
-		Extensions.Task(c1cef1906bd87539de0d4324aeca6a874,
+		Extensions.Task(backgroundWorker,
 			delegate
 			{
 				SaveFreezeAccountsDetails(vFreezeAccounts, vIUACT, userState);
@@ -145,7 +136,7 @@ namespace BelmeRa.MastersRef
         /// </summary>
         public void SaveUnFreezeAccountsDetailsAsync(BelmeRa.Model.Masters.Client.FreezeAccountsSC vFreezeAccounts, object userState = null)
 	  {
-		Extensions.Task(c1cef1906bd87539de0d4324aeca6a874,
+		Extensions.Task(backgroundWorker,
 			delegate
 			{
 				SaveUnFreezeAccountsDetails(vFreezeAccounts, userState);
@@ -155,7 +146,7 @@ namespace BelmeRa.MastersRef
         
         public void GetFreezeUnFreezeVerifyUnverifyAsync(BelmeRa.Model.Masters.Client.FreezeUnFreezeVerifyUnverifyParam vFreezeUnFreezeVerifyUnverifyParam, object userState = null)
 	  {
-		Extensions.Task(c1cef1906bd87539de0d4324aeca6a874,
+		Extensions.Task(backgroundWorker,
 			delegate
 			{
 				GetFreezeUnFreezeVerifyUnverify(vFreezeUnFreezeVerifyUnverifyParam, userState);
@@ -169,7 +160,7 @@ namespace BelmeRa.MastersRef
         /// </summary>
         public void SaveFreezeUnFreezeVerifyUnverifyAsync(BelmeRa.Model.Masters.Client.FreezeUnFreezeVerifyUnverifyParam vFreezeUnFreezeVerifyUnverifyParam, string vIUACT, object userState = null)
 	  {
-		Extensions.Task(c1cef1906bd87539de0d4324aeca6a874,
+		Extensions.Task(backgroundWorker,
 			delegate
 			{
 				SaveFreezeUnFreezeVerifyUnverify(vFreezeUnFreezeVerifyUnverifyParam, vIUACT, userState);
@@ -179,7 +170,7 @@ namespace BelmeRa.MastersRef
         
         public void GetFreezeClientISINDetailsAsync(BelmeRa.Model.Masters.Client.FreezeClientISINSC vFreezeClientISINSC, object userState = null)
 	  {
-		Extensions.Task(c1cef1906bd87539de0d4324aeca6a874,
+		Extensions.Task(backgroundWorker,
 			delegate
 			{
 				GetFreezeClientISINDetails(vFreezeClientISINSC, userState);
@@ -192,7 +183,7 @@ namespace BelmeRa.MastersRef
         /// </summary>
         public void SaveFreezeClientISINDetailsAsync(BelmeRa.Model.Masters.Client.FreezeClientISINSC vFreezeClientISINSC, string vIUACT, object userState = null)
 	  {
-		Extensions.Task(c1cef1906bd87539de0d4324aeca6a874,
+		Extensions.Task(backgroundWorker,
 			delegate
 			{
 				SaveFreezeClientISINDetails(vFreezeClientISINSC, vIUACT, userState);

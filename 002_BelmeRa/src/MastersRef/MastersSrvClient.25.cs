@@ -5,12 +5,12 @@ namespace BelmeRa.MastersRef {
         /// Loads the BO closure reason table.
         /// </summary>
         public void GetBOClosureReasonMasterAsync(object userState = null) {
-            Extensions.Task(this.c1cef1906bd87539de0d4324aeca6a874, new global::System.Action(async () => {
+            Extensions.Task(this.backgroundWorker, new global::System.Action(async () => {
                 try {
-                    await base.Channel.GetBOClosureReasonMasterAsync();
+                    this.onBeginGetBOClosureReasonMaster(userState);
                 }
                 catch (global::System.Exception e) {
-                    this.OnGetBOClosureReasonMasterAsyncCompleted(new GetBOClosureReasonMasterAsyncCompletedEventArgs(null, e, false, userState));
+                    this.getBOClosureReasonMasterCompletedHandler?.Invoke(this, new GetBOClosureReasonMasterCompletedEventArgs(null, e, false, userState));
                 }
             }));
         }
@@ -19,12 +19,12 @@ namespace BelmeRa.MastersRef {
         /// Saves a BO closure reason record.
         /// </summary>
         public void SaveBOClosureReasonMasterAsync(BelmeRa.Model.Masters.BOClosureReasonMasterSC vBOClosureReasonMasterSC, object userState = null) {
-            Extensions.Task(this.c1cef1906bd87539de0d4324aeca6a874, new global::System.Action(async () => {
+            Extensions.Task(this.backgroundWorker, new global::System.Action(async () => {
                 try {
-                    await base.Channel.SaveBOClosureReasonMasterAsync(vBOClosureReasonMasterSC);
+                    this.onBeginSaveBOClosureReasonMaster(vBOClosureReasonMasterSC, userState);
                 }
                 catch (global::System.Exception e) {
-                    this.OnSaveBOClosureReasonMasterAsyncCompleted(new SaveBOClosureReasonMasterAsyncCompletedEventArgs(null, e, false, userState));
+                    this.saveBOClosureReasonMasterCompletedHandler?.Invoke(this, new SaveBOClosureReasonMasterCompletedEventArgs(null, e, false, userState));
                 }
             }));
         }
@@ -33,12 +33,12 @@ namespace BelmeRa.MastersRef {
         /// Loads the change-of-name reason table.
         /// </summary>
         public void GetChangeNameReasonMasterAsync(object userState = null) {
-            Extensions.Task(this.c1cef1906bd87539de0d4324aeca6a874, new global::System.Action(async () => {
+            Extensions.Task(this.backgroundWorker, new global::System.Action(async () => {
                 try {
-                    await base.Channel.GetChangeNameReasonMasterAsync();
+                    this.onBeginGetChangeNameReasonMaster(userState);
                 }
                 catch (global::System.Exception e) {
-                    this.OnGetChangeNameReasonMasterAsyncCompleted(new GetChangeNameReasonMasterAsyncCompletedEventArgs(null, e, false, userState));
+                    this.getChangeNameReasonMasterCompletedHandler?.Invoke(this, new GetChangeNameReasonMasterCompletedEventArgs(null, e, false, userState));
                 }
             }));
         }
@@ -47,12 +47,12 @@ namespace BelmeRa.MastersRef {
         /// Saves a change-of-name reason record.
         /// </summary>
         public void SaveChangeNameReasonMasterAsync(BelmeRa.Model.Masters.ChangeNameReasonMasterSC vChangeNameReasonMasterSC, object userState = null) {
-            Extensions.Task(this.c1cef1906bd87539de0d4324aeca6a874, new global::System.Action(async () => {
+            Extensions.Task(this.backgroundWorker, new global::System.Action(async () => {
                 try {
-                    await base.Channel.SaveChangeNameReasonMasterAsync(vChangeNameReasonMasterSC);
+                    this.onBeginSaveChangeNameReasonMaster(vChangeNameReasonMasterSC, userState);
                 }
                 catch (global::System.Exception e) {
-                    this.OnSaveChangeNameReasonMasterAsyncCompleted(new SaveChangeNameReasonMasterAsyncCompletedEventArgs(null, e, false, userState));
+                    this.saveChangeNameReasonMasterCompletedHandler?.Invoke(this, new SaveChangeNameReasonMasterCompletedEventArgs(null, e, false, userState));
                 }
             }));
         }
@@ -62,12 +62,12 @@ namespace BelmeRa.MastersRef {
         /// further down.
         /// </summary>
         public void GetDocumentTypeMasterAsync(object userState = null) {
-            Extensions.Task(this.c1cef1906bd87539de0d4324aeca6a874, new global::System.Action(async () => {
+            Extensions.Task(this.backgroundWorker, new global::System.Action(async () => {
                 try {
-                    await base.Channel.GetDocumentTypeMasterAsync();
+                    this.onBeginGetDocumentTypeMaster(userState);
                 }
                 catch (global::System.Exception e) {
-                    this.OnGetDocumentTypeMasterAsyncCompleted(new GetDocumentTypeMasterAsyncCompletedEventArgs(null, e, false, userState));
+                    this.getDocumentTypeMasterCompletedHandler?.Invoke(this, new GetDocumentTypeMasterCompletedEventArgs(null, e, false, userState));
                 }
             }));
         }
@@ -76,12 +76,12 @@ namespace BelmeRa.MastersRef {
         /// Saves a document type record.
         /// </summary>
         public void SaveDocumentTypeMasterAsync(BelmeRa.Model.Masters.DocumentTypeMasterSC vDocumentTypeMasterSC, object userState = null) {
-            Extensions.Task(this.c1cef1906bd87539de0d4324aeca6a874, new global::System.Action(async () => {
+            Extensions.Task(this.backgroundWorker, new global::System.Action(async () => {
                 try {
-                    await base.Channel.SaveDocumentTypeMasterAsync(vDocumentTypeMasterSC);
+                    this.onBeginSaveDocumentTypeMaster(vDocumentTypeMasterSC, userState);
                 }
                 catch (global::System.Exception e) {
-                    this.OnSaveDocumentTypeMasterAsyncCompleted(new SaveDocumentTypeMasterAsyncCompletedEventArgs(null, e, false, userState));
+                    this.saveDocumentTypeMasterCompletedHandler?.Invoke(this, new SaveDocumentTypeMasterCompletedEventArgs(null, e, false, userState));
                 }
             }));
         }
@@ -91,12 +91,12 @@ namespace BelmeRa.MastersRef {
         /// event, so it must not be recased on one side only.
         /// </summary>
         public void GetpledgetypeMasterAsync(object userState = null) {
-            Extensions.Task(this.c1cef1906bd87539de0d4324aeca6a874, new global::System.Action(async () => {
+            Extensions.Task(this.backgroundWorker, new global::System.Action(async () => {
                 try {
-                    await base.Channel.GetpledgetypeMasterAsync();
+                    this.onBeginGetpledgetypeMaster(userState);
                 }
                 catch (global::System.Exception e) {
-                    this.OnGetpledgetypeMasterAsyncCompleted(new GetpledgetypeMasterAsyncCompletedEventArgs(null, e, false, userState));
+                    this.getpledgetypeMasterCompletedHandler?.Invoke(this, new GetpledgetypeMasterCompletedEventArgs(null, e, false, userState));
                 }
             }));
         }
@@ -105,12 +105,12 @@ namespace BelmeRa.MastersRef {
         /// Saves a pledge type record.
         /// </summary>
         public void SavepledgetypeMasterAsync(BelmeRa.Model.Masters.pledgetypeMasterSC vpledgetypeMasterSC, object userState = null) {
-            Extensions.Task(this.c1cef1906bd87539de0d4324aeca6a874, new global::System.Action(async () => {
+            Extensions.Task(this.backgroundWorker, new global::System.Action(async () => {
                 try {
-                    await base.Channel.SavepledgetypeMasterAsync(vpledgetypeMasterSC);
+                    this.onBeginSavepledgetypeMaster(vpledgetypeMasterSC, userState);
                 }
                 catch (global::System.Exception e) {
-                    this.OnSavepledgetypeMasterAsyncCompleted(new SavepledgetypeMasterAsyncCompletedEventArgs(null, e, false, userState));
+                    this.savepledgetypeMasterCompletedHandler?.Invoke(this, new SavepledgetypeMasterCompletedEventArgs(null, e, false, userState));
                 }
             }));
         }
@@ -120,12 +120,12 @@ namespace BelmeRa.MastersRef {
         /// two can finish in either order.
         /// </summary>
         public void GetpledgeSubtypeMasterAsync(object userState = null) {
-            Extensions.Task(this.c1cef1906bd87539de0d4324aeca6a874, new global::System.Action(async () => {
+            Extensions.Task(this.backgroundWorker, new global::System.Action(async () => {
                 try {
-                    await base.Channel.GetpledgeSubtypeMasterAsync();
+                    this.onBeginGetpledgeSubtypeMaster(userState);
                 }
                 catch (global::System.Exception e) {
-                    this.OnGetpledgeSubtypeMasterAsyncCompleted(new GetpledgeSubtypeMasterAsyncCompletedEventArgs(null, e, false, userState));
+                    this.getpledgeSubtypeMasterCompletedHandler?.Invoke(this, new GetpledgeSubtypeMasterCompletedEventArgs(null, e, false, userState));
                 }
             }));
         }
@@ -135,12 +135,12 @@ namespace BelmeRa.MastersRef {
         /// ...MasterSC like the others, so it must be matched to the contract by that name.
         /// </summary>
         public void SaveFreezeActivationTypeMasterAsync(BelmeRa.Model.Masters.FreezeActivationTypesSC vFreezeActivationTypesSC, object userState = null) {
-            Extensions.Task(this.c1cef1906bd87539de0d4324aeca6a874, new global::System.Action(async () => {
+            Extensions.Task(this.backgroundWorker, new global::System.Action(async () => {
                 try {
-                    await base.Channel.SaveFreezeActivationTypeMasterAsync(vFreezeActivationTypesSC);
+                    new SaveFreezeActivationTypeMasterRequest { Client = this, Criteria = vFreezeActivationTypesSC, UserState = userState }.Execute();
                 }
                 catch (global::System.Exception e) {
-                    this.OnSaveFreezeActivationTypeMasterAsyncCompleted(new SaveFreezeActivationTypeMasterAsyncCompletedEventArgs(null, e, false, userState));
+                    this.saveFreezeActivationTypeMasterCompletedHandler?.Invoke(this, new SaveFreezeActivationTypeMasterCompletedEventArgs(null, e, false, userState));
                 }
             }));
         }
@@ -149,12 +149,12 @@ namespace BelmeRa.MastersRef {
         /// Loads the FreezedFor table.
         /// </summary>
         public void GetFreezedForMasterAsync(object userState = null) {
-            Extensions.Task(this.c1cef1906bd87539de0d4324aeca6a874, new global::System.Action(async () => {
+            Extensions.Task(this.backgroundWorker, new global::System.Action(async () => {
                 try {
-                    await base.Channel.GetFreezedForMasterAsync();
+                    new GetFreezedForMasterRequest { Client = this, UserState = userState }.Execute();
                 }
                 catch (global::System.Exception e) {
-                    this.OnGetFreezedForMasterAsyncCompleted(new GetFreezedForMasterAsyncCompletedEventArgs(null, e, false, userState));
+                    this.getFreezedForMasterCompletedHandler?.Invoke(this, new GetFreezedForMasterCompletedEventArgs(null, e, false, userState));
                 }
             }));
         }
@@ -163,12 +163,12 @@ namespace BelmeRa.MastersRef {
         /// Saves a FreezedFor record.
         /// </summary>
         public void SaveFreezedForMasterAsync(BelmeRa.Model.Masters.FreezedForMasterSC vFreezedForMasterSC, object userState = null) {
-            Extensions.Task(this.c1cef1906bd87539de0d4324aeca6a874, new global::System.Action(async () => {
+            Extensions.Task(this.backgroundWorker, new global::System.Action(async () => {
                 try {
-                    await base.Channel.SaveFreezedForMasterAsync(vFreezedForMasterSC);
+                    new SaveFreezedForMasterRequest { Client = this, Criteria = vFreezedForMasterSC, UserState = userState }.Execute();
                 }
                 catch (global::System.Exception e) {
-                    this.OnSaveFreezedForMasterAsyncCompleted(new SaveFreezedForMasterAsyncCompletedEventArgs(null, e, false, userState));
+                    this.saveFreezedForMasterCompletedHandler?.Invoke(this, new SaveFreezedForMasterCompletedEventArgs(null, e, false, userState));
                 }
             }));
         }
@@ -178,12 +178,12 @@ namespace BelmeRa.MastersRef {
         /// result, the exception, not cancelled, and the caller's userState.
         /// </summary>
         public void GetFreezeInitiatedByAsync(object userState = null) {
-            Extensions.Task(this.c1cef1906bd87539de0d4324aeca6a874, new global::System.Action(async () => {
+            Extensions.Task(this.backgroundWorker, new global::System.Action(async () => {
                 try {
-                    await base.Channel.GetFreezeInitiatedByAsync();
+                    new GetFreezeInitiatedByRequest { Client = this, UserState = userState }.Execute();
                 }
                 catch (global::System.Exception e) {
-                    this.OnGetFreezeInitiatedByAsyncCompleted(new GetFreezeInitiatedByAsyncCompletedEventArgs(null, e, false, userState));
+                    this.getFreezeInitiatedByCompletedHandler?.Invoke(this, new GetFreezeInitiatedByCompletedEventArgs(null, e, false, userState));
                 }
             }));
         }

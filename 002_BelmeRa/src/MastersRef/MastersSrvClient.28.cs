@@ -83,7 +83,7 @@ namespace BelmeRa.MastersRef {
                 completion.result = null;
                 try {
                     if (!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase) {
-                        completion.result = new BLL.Masters.ClientQueryBLL(client.connectionString).GetQueryClients(queryData, columns, flag);
+                        completion.result = new BLL.Masters.ClientQueryBLL(client.UserSC).GetQueryClients(queryData, columns, flag);
                     } else {
                         MastersSrvClient service = ServiceFactory.GetMastersSrvClient();
                         completion.result = service.GetQueryClients(queryData, columns, flag);
@@ -125,7 +125,7 @@ namespace BelmeRa.MastersRef {
                 completion.result = null;
                 try {
                     if (!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase) {
-                        completion.result = new BLL.Masters.ClientQueryBLL(client.connectionString).GetClientQueryHelp(number, text1, text2, text3);
+                        completion.result = new BLL.Masters.ClientQueryBLL(client.UserSC).GetClientQueryHelp(number, text1, text2, text3);
                     } else {
                         MastersSrvClient service = ServiceFactory.GetMastersSrvClient();
                         completion.result = service.GetClientQueryHelp(number, text1, text2, text3);
@@ -164,7 +164,7 @@ namespace BelmeRa.MastersRef {
                 completion.result = null;
                 try {
                     if (!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase) {
-                        completion.result = new BLL.Masters.ClientQueryBLL(client.connectionString).GetDetails(id, key);
+                        completion.result = new BLL.Masters.ClientQueryBLL(client.UserSC).GetDetails(id, key);
                     } else {
                         MastersSrvClient service = ServiceFactory.GetMastersSrvClient();
                         completion.result = service.GetDetails(id, key);
@@ -206,7 +206,7 @@ namespace BelmeRa.MastersRef {
                 completion.result = string.Empty;
                 try {
                     if (!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase) {
-                        BLL.Masters.FeeChargesBLL feeChargesBll = new BLL.Masters.FeeChargesBLL(client.connectionString);
+                        BLL.Masters.FeeChargesBLL feeChargesBll = new BLL.Masters.FeeChargesBLL(client.UserSC);
                         completion.result = feeChargesBll.SaveClientFeeDetailsList(feeCharges, value1, value2);
                     } else {
                         MastersSrvClient service = ServiceFactory.GetMastersSrvClient();
@@ -248,7 +248,7 @@ namespace BelmeRa.MastersRef {
                 completion.error = null;
                 try {
                     if (!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase) {
-                        completion.result = new BLL.Masters.SpecificFeesBLL(client.connectionString).ViewSpecificFeeData(id);
+                        completion.result = new BLL.Masters.SpecificFeesBLL(client.UserSC).ViewSpecificFeeData(id);
                     } else {
                         // The remote path calls through this same client instance instead of
                         // obtaining one from ServiceFactory. The same holds for the two
@@ -290,7 +290,7 @@ namespace BelmeRa.MastersRef {
                 completion.error = null;
                 try {
                     if (!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase) {
-                        completion.result = new BLL.Masters.SpecificAMCBLL(client.connectionString).GetSpecificAMCFeesDetails(id, code, mode);
+                        completion.result = new BLL.Masters.SpecificAMCBLL(client.UserSC).GetSpecificAMCFeesDetails(id, code, mode);
                     } else {
                         completion.result = client.GetSpecificAMCFeesDetails(id, code, mode);
                     }
@@ -332,7 +332,7 @@ namespace BelmeRa.MastersRef {
                         // The local path calls SaveSpecificAMCFeesDetails, whereas the remote path
                         // calls the service operation SaveSpecificFeeAMCChargeDetails. The two
                         // paths reach differently named operations for the same request.
-                        completion.result = new BLL.Masters.SpecificAMCBLL(client.connectionString).SaveSpecificAMCFeesDetails(feeId, value1, value2);
+                        completion.result = new BLL.Masters.SpecificAMCBLL(client.UserSC).SaveSpecificAMCFeesDetails(feeId, value1, value2);
                     } else {
                         completion.result = client.SaveSpecificFeeAMCChargeDetails(feeId, value1, value2);
                     }

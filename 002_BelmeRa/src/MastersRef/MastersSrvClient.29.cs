@@ -19,7 +19,7 @@ namespace BelmeRa.MastersRef {
                 try {
 
                     // Branch logins and cloud databases go through the remote service. Otherwise
-                    // the business layer runs in-process, using c9fcb180bdef4e7cb9e4ad2d429d5179d
+                    // the business layer runs in-process, using UserSC
                     // of the owning client.
                     if (ModuleHelper.IsBranchLogin || ModuleHelper.IsCloudDatabase) {
                         // A fresh service client is created for each call rather than reusing the
@@ -31,7 +31,7 @@ namespace BelmeRa.MastersRef {
 
                         // The local path builds a new business-layer object for each call, so no
                         // state carries over between requests.
-                        response = new BLL.Masters.IncrementalChargesBLL(c4dd10d732a11c82fb9c8c3d13f0a358a.c9fcb180bdef4e7cb9e4ad2d429d5179d)
+                        response = new BLL.Masters.IncrementalChargesBLL(c4dd10d732a11c82fb9c8c3d13f0a358a.UserSC)
                             .GetIncrementalChargesInitialData(c0644522edede8559891175b2eb37d0b0);
                     }
 
@@ -102,7 +102,7 @@ namespace BelmeRa.MastersRef {
                                                                 toDate, option);
 
                     } else {
-                        response = new BLL.Masters.IncrementalChargesBLL(client.c9fcb180bdef4e7cb9e4ad2d429d5179d)
+                        response = new BLL.Masters.IncrementalChargesBLL(client.UserSC)
                                                                  .GetIncrementalChargeData(id, fromDate,
                                                                                 toDate, option);
                     }
@@ -158,9 +158,9 @@ namespace BelmeRa.MastersRef {
                             , fromDate, toDate, id);
                     } else {
 
-                        // Built with the owning client's c9fcb180bdef4e7cb9e4ad2d429d5179d, like
+                        // Built with the owning client's UserSC, like
                         // every local path in this file.
-                        BLL.Masters.IncrementalChargesBLL bll = new BLL.Masters.IncrementalChargesBLL(client.c9fcb180bdef4e7cb9e4ad2d429d5179d);
+                        BLL.Masters.IncrementalChargesBLL bll = new BLL.Masters.IncrementalChargesBLL(client.UserSC);
                         result = bll.SaveIncrementalChargeData(param1, param2
                         , fromDate, toDate, id);
                     }
@@ -223,7 +223,7 @@ namespace BelmeRa.MastersRef {
                                                             param2, param3, param4
                             , param5, param6, param7);
                     } else {
-                        BLL.Masters.ClientInfoBLL bll = new BLL.Masters.ClientInfoBLL(client.c9fcb180bdef4e7cb9e4ad2d429d5179d);
+                        BLL.Masters.ClientInfoBLL bll = new BLL.Masters.ClientInfoBLL(client.UserSC);
                         response = bll.GetClientInfo(id, param1,
                                                             param2, param3, param4
                                                             , param5, param6, param7);
@@ -272,7 +272,7 @@ namespace BelmeRa.MastersRef {
                         response = gateClient.GetClientCode(id, param1, param2);
                     } else {
 
-                        BLL.Masters.ClientInfoBLL bll = new BLL.Masters.ClientInfoBLL(client.c9fcb180bdef4e7cb9e4ad2d429d5179d);
+                        BLL.Masters.ClientInfoBLL bll = new BLL.Masters.ClientInfoBLL(client.UserSC);
                         response = bll.GetClientCode(id, param1, param2);
                     }
 
@@ -338,7 +338,7 @@ namespace BelmeRa.MastersRef {
                                                             param8);
                     } else {
 
-                        BLL.Masters.ClientInfoBLL bll = new BLL.Masters.ClientInfoBLL(client.c9fcb180bdef4e7cb9e4ad2d429d5179d);
+                        BLL.Masters.ClientInfoBLL bll = new BLL.Masters.ClientInfoBLL(client.UserSC);
                         response = bll.GetClientInfoType(infoType, id, param1,
                                                             param2, param3, param4
                                                             , param5, param6, param7,
@@ -393,7 +393,7 @@ namespace BelmeRa.MastersRef {
                                                                    param1, searchCriteria, param2);
                     } else {
 
-                        BLL.Masters.ClientInfoBLL bll = new BLL.Masters.ClientInfoBLL(client.c9fcb180bdef4e7cb9e4ad2d429d5179d);
+                        BLL.Masters.ClientInfoBLL bll = new BLL.Masters.ClientInfoBLL(client.UserSC);
                         response = bll.GetClientInfoDISZoom(id,
                                                                     param1, searchCriteria, param2);
                     }
@@ -433,7 +433,7 @@ namespace BelmeRa.MastersRef {
                     // routing is the same: the local business layer runs only when neither branch
                     // login nor cloud database applies.
                     if ((ModuleHelper.IsBranchLogin == false) && (ModuleHelper.IsCloudDatabase == false)) {
-                        BLL.Masters.InwardControlBLL bll = new BLL.Masters.InwardControlBLL(client.c9fcb180bdef4e7cb9e4ad2d429d5179d);
+                        BLL.Masters.InwardControlBLL bll = new BLL.Masters.InwardControlBLL(client.UserSC);
                         response = bll.GetChqBookInwardDet(searchCriteria);
                     } else {
 

@@ -54,7 +54,7 @@ namespace BelmeRa.MastersRef {
                     // nor a cloud database. Every other login goes through the remote service.
                     // Both paths fill the same reply fields.
                     if ((!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase)) {
-                        BelmeRa.BLL.Masters.InwardControlBLL bll = new BelmeRa.BLL.Masters.InwardControlBLL(this.client.connection);
+                        BelmeRa.BLL.Masters.InwardControlBLL bll = new BelmeRa.BLL.Masters.InwardControlBLL(this.client.UserSC);
                         // Error is passed by reference, so any message the business layer writes
                         // lands directly in the reply.
                         reply.result = bll.SaveChqBookInward(this.entity, this.LeafNos, this.groupName, ref reply.error);
@@ -134,7 +134,7 @@ namespace BelmeRa.MastersRef {
                     if ((!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase)) {
                         // A new business-layer object is built on each call over the client's
                         // connection.
-                        reply.result = new BelmeRa.BLL.Masters.IssueInstructionBookBLL(this.client.connection).SaveClientInstructionBook(this.objEntity, this.mst, this.regNoFrom, this.regNoTo, this.strRptPath);
+                        reply.result = new BelmeRa.BLL.Masters.IssueInstructionBookBLL(this.client.UserSC).SaveClientInstructionBook(this.objEntity, this.mst, this.regNoFrom, this.regNoTo, this.strRptPath);
                     }
                     else {
                         MastersSrvClient service = ServiceFactory.GetMastersSrvClient();
@@ -192,7 +192,7 @@ namespace BelmeRa.MastersRef {
                 reply.result = string.Empty;
                 try {
                     if ((!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase)) {
-                        reply.result = new BelmeRa.BLL.Masters.IssueInstructionBookBLL(this.client.connection).SavePOAInstructionBook(this.objEntity, this.mst, this.regNoFrom, this.regNoTo, this.strRptPath);
+                        reply.result = new BelmeRa.BLL.Masters.IssueInstructionBookBLL(this.client.UserSC).SavePOAInstructionBook(this.objEntity, this.mst, this.regNoFrom, this.regNoTo, this.strRptPath);
                     }
                     else {
                         MastersSrvClient service = ServiceFactory.GetMastersSrvClient();
@@ -246,7 +246,7 @@ namespace BelmeRa.MastersRef {
                 reply.result = string.Empty;
                 try {
                     if ((!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase)) {
-                        reply.result = new BelmeRa.BLL.Masters.IssueInstructionBookBLL(this.client.connection).SaveBranchInstructionBook(this.objEntity, this.mst, this.strRptPath);
+                        reply.result = new BelmeRa.BLL.Masters.IssueInstructionBookBLL(this.client.UserSC).SaveBranchInstructionBook(this.objEntity, this.mst, this.strRptPath);
                     }
                     else {
                         MastersSrvClient service = ServiceFactory.GetMastersSrvClient();
@@ -298,7 +298,7 @@ namespace BelmeRa.MastersRef {
                 reply.result = null;
                 try {
                     if ((!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase)) {
-                        reply.result = new BelmeRa.BLL.Masters.InwardControlBLL(this.client.connection).GetChqBookInwardMst(this.intBrID);
+                        reply.result = new BelmeRa.BLL.Masters.InwardControlBLL(this.client.UserSC).GetChqBookInwardMst(this.intBrID);
                     }
                     else {
                         MastersSrvClient service = ServiceFactory.GetMastersSrvClient();
@@ -345,7 +345,7 @@ namespace BelmeRa.MastersRef {
                 reply.result = null;
                 try {
                     if ((!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase)) {
-                        reply.result = new BelmeRa.BLL.Masters.ExchangeMasterBLL(this.client.connection).GetExchangeMaster();
+                        reply.result = new BelmeRa.BLL.Masters.ExchangeMasterBLL(this.client.UserSC).GetExchangeMaster();
                     }
                     else {
                         MastersSrvClient service = ServiceFactory.GetMastersSrvClient();
@@ -396,7 +396,7 @@ namespace BelmeRa.MastersRef {
                     if ((!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase)) {
                         // The local method is named getBranchDetails, while the remote operation
                         // is GetBranchDetails. Each name must match its own API.
-                        reply.result = new BelmeRa.BLL.Masters.BranchMasterBLL(this.client.connection).getBranchDetails(this.intBrID);
+                        reply.result = new BelmeRa.BLL.Masters.BranchMasterBLL(this.client.UserSC).getBranchDetails(this.intBrID);
                     }
                     else {
                         MastersSrvClient service = ServiceFactory.GetMastersSrvClient();
@@ -448,7 +448,7 @@ namespace BelmeRa.MastersRef {
                 reply.result = string.Empty;
                 try {
                     if ((!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase)) {
-                        reply.result = new BelmeRa.BLL.Masters.BranchMasterBLL(this.client.connection).SaveBranchDetails(this.objEntity, this.strRptPath);
+                        reply.result = new BelmeRa.BLL.Masters.BranchMasterBLL(this.client.UserSC).SaveBranchDetails(this.objEntity, this.strRptPath);
                     }
                     else {
                         MastersSrvClient service = ServiceFactory.GetMastersSrvClient();

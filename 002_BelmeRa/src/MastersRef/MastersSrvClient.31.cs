@@ -22,7 +22,7 @@ namespace BelmeRa.MastersRef {
                  // service. The flags are read when the task runs, not when the method was called.
                  if(!BelmeRa.ModuleHelper.IsBranchLogin && !BelmeRa.ModuleHelper.IsCloudDatabase)
                  {
-                 BLL.Masters.InwardControlBLL bllObj = new BLL.Masters.InwardControlBLL(this.centralDB);
+                 BLL.Masters.InwardControlBLL bllObj = new BLL.Masters.InwardControlBLL(this.UserSC);
                  invokeRes = bllObj.GetChqBookIssuedTo(branchId, refNo, clientRecId);
                  }
                  else
@@ -77,7 +77,7 @@ namespace BelmeRa.MastersRef {
             {
                  if(!BelmeRa.ModuleHelper.IsBranchLogin && !BelmeRa.ModuleHelper.IsCloudDatabase)
                  {
-                 BLL.Masters.IssueInstructionBookBLL bllObj = new BLL.Masters.IssueInstructionBookBLL(this.centralDB);
+                 BLL.Masters.IssueInstructionBookBLL bllObj = new BLL.Masters.IssueInstructionBookBLL(this.UserSC);
                  invokeRes = bllObj.GetInstructionBookDetails(insBkPara, callingWindow);
                  }
                  else
@@ -117,7 +117,7 @@ namespace BelmeRa.MastersRef {
             {
                  if(!BelmeRa.ModuleHelper.IsBranchLogin && !BelmeRa.ModuleHelper.IsCloudDatabase)
                  {
-                 BLL.Masters.IssueInstructionBookBLL bllObj = new BLL.Masters.IssueInstructionBookBLL(this.centralDB);
+                 BLL.Masters.IssueInstructionBookBLL bllObj = new BLL.Masters.IssueInstructionBookBLL(this.UserSC);
                  invokeRes = bllObj.GetUnusedSlip(branchId, seriescode, statuscode, totalSlips, slipType, callingWindow);
                  }
                  else
@@ -157,7 +157,7 @@ namespace BelmeRa.MastersRef {
             {
                  if(!BelmeRa.ModuleHelper.IsBranchLogin && !BelmeRa.ModuleHelper.IsCloudDatabase)
                  {
-                 BLL.Masters.SlipInfoBLL bllObj = new BLL.Masters.SlipInfoBLL(this.centralDB);
+                 BLL.Masters.SlipInfoBLL bllObj = new BLL.Masters.SlipInfoBLL(this.UserSC);
                  invokeRes = bllObj.GetSlipInfoByNo(branchId, recId, slipNo, slipType, callingWindow);
                  }
                  else
@@ -197,7 +197,7 @@ namespace BelmeRa.MastersRef {
             {
                  if(!BelmeRa.ModuleHelper.IsBranchLogin && !BelmeRa.ModuleHelper.IsCloudDatabase)
                  {
-                 BLL.Masters.IssueInstructionBookBLL bllObj = new BLL.Masters.IssueInstructionBookBLL(this.centralDB);
+                 BLL.Masters.IssueInstructionBookBLL bllObj = new BLL.Masters.IssueInstructionBookBLL(this.UserSC);
                  invokeRes = bllObj.GetClientRecord(insBkPara);
                  }
                  else
@@ -237,7 +237,7 @@ namespace BelmeRa.MastersRef {
             {
                  if(!BelmeRa.ModuleHelper.IsBranchLogin && !BelmeRa.ModuleHelper.IsCloudDatabase)
                  {
-                 BLL.Masters.IssueInstructionBookBLL bllObj = new BLL.Masters.IssueInstructionBookBLL(this.centralDB);
+                 BLL.Masters.IssueInstructionBookBLL bllObj = new BLL.Masters.IssueInstructionBookBLL(this.UserSC);
                  invokeRes = bllObj.GetBranchRecord(insBkPara);
                  }
                  else
@@ -277,7 +277,7 @@ namespace BelmeRa.MastersRef {
             {
                  if(!BelmeRa.ModuleHelper.IsBranchLogin && !BelmeRa.ModuleHelper.IsCloudDatabase)
                  {
-                 BLL.Masters.IssueInstructionBookBLL bllObj = new BLL.Masters.IssueInstructionBookBLL(this.centralDB);
+                 BLL.Masters.IssueInstructionBookBLL bllObj = new BLL.Masters.IssueInstructionBookBLL(this.UserSC);
                  invokeRes = bllObj.GetPOARecord(insBkPara);
                  }
                  else
@@ -317,7 +317,7 @@ namespace BelmeRa.MastersRef {
             {
                 if(!BelmeRa.ModuleHelper.IsBranchLogin && !BelmeRa.ModuleHelper.IsCloudDatabase)
                 {
-                BLL.Masters.IssueInstructionBookBLL bllObj = new BLL.Masters.IssueInstructionBookBLL(this.centralDB);
+                BLL.Masters.IssueInstructionBookBLL bllObj = new BLL.Masters.IssueInstructionBookBLL(this.UserSC);
                 invokeRes = bllObj.GetBranchToClient(branchId, tempId);
                 }
                 else
@@ -357,7 +357,7 @@ namespace BelmeRa.MastersRef {
             {
                  if(!BelmeRa.ModuleHelper.IsBranchLogin && !BelmeRa.ModuleHelper.IsCloudDatabase)
                  {
-                 BLL.Masters.ClientBLL bllObj = new BLL.Masters.ClientBLL(this.centralDB);
+                 BLL.Masters.ClientBLL bllObj = new BLL.Masters.ClientBLL(this.UserSC);
                  invokeRes = bllObj.CheckInternalRefNo(branchId, internalRefNo);
                  }
                  else

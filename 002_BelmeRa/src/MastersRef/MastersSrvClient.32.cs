@@ -4,32 +4,6 @@ namespace BelmeRa.MastersRef {
     public partial class MastersSrvClient : System.ServiceModel.ClientBase<BelmeRa.MastersRef.MastersSrv>, BelmeRa.MastersRef.MastersSrv {
 
         /// <summary>
-        /// Carries the outcome of a CheckInternalRefNo call to the UI thread, together with the
-        /// call state that holds the client and the caller's userState.
-        /// </summary>
-        private sealed class CheckInternalRefNoCompletion {
-            public BelmeRa.Model.ServiceResponse result;
-            
-            public System.Exception error;
-            
-            public MastersSrvClient.CheckInternalRefNoState call;
-            
-            internal void RaiseCompleted() {
-                // With no handler subscribed, the result and any captured exception are dropped
-                // without notice.
-                if ((this.call.client.CheckInternalRefNoCompleted != null)) {
-                    // Cancelled is always false here, and the single result is wrapped in a
-                    // one-element array that the event args read back.
-                    this.call.client.CheckInternalRefNoCompleted(this.call.client, new CheckInternalRefNoCompletedEventArgs(new object[] {
-                                        this.result}, this.error, false, this.call.userState));
-                }
-                // The error is cleared only after the handlers have returned; the event args
-                // already hold their own reference to it.
-                this.error = null;
-            }
-        }
-
-        /// <summary>
         /// Holds every argument of a GetClientDetails request so that Run can pass the same values
         /// to either the local business layer or the remote service.
         /// </summary>
@@ -70,7 +44,7 @@ namespace BelmeRa.MastersRef {
                     if ((BelmeRa.ModuleHelper.IsBranchLogin == false) && (BelmeRa.ModuleHelper.IsCloudDatabase == false)) {
                         // The eight arguments must stay in the same order as in the remote call
                         // below, because both signatures take them positionally.
-                        completion.result = new BelmeRa.BLL.Masters.ClientBLL(client.localConnection).GetClientDetails(countryType, customerId, internalRefNo, regAddIssueId, regCityCode, regDistCode, regPincode, windowType);
+                        completion.result = new BelmeRa.BLL.Masters.ClientBLL(client.UserSC).GetClientDetails(countryType, customerId, internalRefNo, regAddIssueId, regCityCode, regDistCode, regPincode, windowType);
                     }
                     else {
                         MastersSrvClient remoteClient = BelmeRa.ServiceFactory.GetMastersSrvClient();
@@ -130,7 +104,7 @@ namespace BelmeRa.MastersRef {
                 completion.error = null;
                 try {
                     if ((BelmeRa.ModuleHelper.IsBranchLogin == false) && (BelmeRa.ModuleHelper.IsCloudDatabase == false)) {
-                        completion.result = new BelmeRa.BLL.Masters.ClientBLL(client.localConnection).GetMainNomineeDetails(conType, customerId);
+                        completion.result = new BelmeRa.BLL.Masters.ClientBLL(client.UserSC).GetMainNomineeDetails(conType, customerId);
                     }
                     else {
                         BelmeRa.ServiceFactory.GetMastersSrvClient();
@@ -186,7 +160,7 @@ namespace BelmeRa.MastersRef {
                     if ((BelmeRa.ModuleHelper.IsBranchLogin == false) && (BelmeRa.ModuleHelper.IsCloudDatabase == false)) {
                         // The from and to numbers keep their order here and in the remote call
                         // below.
-                        completion.result = new BelmeRa.BLL.Masters.ClientBLL(client.localConnection).GetRevertDetails(conType, customerId, distinctiveFromNo, distinctiveToNo);
+                        completion.result = new BelmeRa.BLL.Masters.ClientBLL(client.UserSC).GetRevertDetails(conType, customerId, distinctiveFromNo, distinctiveToNo);
                     }
                     else {
                         MastersSrvClient remoteClient = BelmeRa.ServiceFactory.GetMastersSrvClient();
@@ -231,7 +205,7 @@ namespace BelmeRa.MastersRef {
                 completion.result = null;
                 try {
                     if ((BelmeRa.ModuleHelper.IsBranchLogin == false) && (BelmeRa.ModuleHelper.IsCloudDatabase == false)) {
-                        completion.result = new BelmeRa.BLL.Masters.ClientBLL(client.localConnection).GetBankDetails();
+                        completion.result = new BelmeRa.BLL.Masters.ClientBLL(client.UserSC).GetBankDetails();
                     }
                     else {
                         MastersSrvClient remoteClient = BelmeRa.ServiceFactory.GetMastersSrvClient();
@@ -278,7 +252,7 @@ namespace BelmeRa.MastersRef {
                 completion.result = null;
                 try {
                     if ((BelmeRa.ModuleHelper.IsBranchLogin == false) && (BelmeRa.ModuleHelper.IsCloudDatabase == false)) {
-                        completion.result = new BelmeRa.BLL.Masters.ClientBLL(client.localConnection).CheckBankDetails(sqlParam);
+                        completion.result = new BelmeRa.BLL.Masters.ClientBLL(client.UserSC).CheckBankDetails(sqlParam);
                     }
                     else {
                         MastersSrvClient remoteClient = BelmeRa.ServiceFactory.GetMastersSrvClient();
@@ -325,7 +299,7 @@ namespace BelmeRa.MastersRef {
                 completion.result = null;
                 try {
                     if ((BelmeRa.ModuleHelper.IsBranchLogin == false) && (BelmeRa.ModuleHelper.IsCloudDatabase == false)) {
-                        completion.result = new BelmeRa.BLL.Masters.ClientBLL(client.localConnection).GetDefaultOnAdd(conType);
+                        completion.result = new BelmeRa.BLL.Masters.ClientBLL(client.UserSC).GetDefaultOnAdd(conType);
                     }
                     else {
                         MastersSrvClient remoteClient = BelmeRa.ServiceFactory.GetMastersSrvClient();
@@ -381,7 +355,7 @@ namespace BelmeRa.MastersRef {
                     if ((BelmeRa.ModuleHelper.IsBranchLogin == false) && (BelmeRa.ModuleHelper.IsCloudDatabase == false)) {
                         // The local and remote saves take the same three arguments in the same
                         // order.
-                        completion.result = new BelmeRa.BLL.Masters.ClientBLL(client.localConnection).SaveClientDetails(clientParams, actionNo, customerId);
+                        completion.result = new BelmeRa.BLL.Masters.ClientBLL(client.UserSC).SaveClientDetails(clientParams, actionNo, customerId);
                     }
                     else {
                         MastersSrvClient remoteClient = BelmeRa.ServiceFactory.GetMastersSrvClient();
@@ -437,7 +411,7 @@ namespace BelmeRa.MastersRef {
                     if ((BelmeRa.ModuleHelper.IsBranchLogin == false) && (BelmeRa.ModuleHelper.IsCloudDatabase == false)) {
                         // The check runs through the same local-or-remote switch as the other
                         // requests, so the answer depends on the same two ModuleHelper flags.
-                        completion.result = new BelmeRa.BLL.Masters.ClientBLL(client.localConnection).IsValidPanCard(conType, panCard);
+                        completion.result = new BelmeRa.BLL.Masters.ClientBLL(client.UserSC).IsValidPanCard(conType, panCard);
                     }
                     else {
                         MastersSrvClient remoteClient = BelmeRa.ServiceFactory.GetMastersSrvClient();

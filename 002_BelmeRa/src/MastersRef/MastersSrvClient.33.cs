@@ -29,7 +29,7 @@ namespace BelmeRa.MastersRef {
                     // cannot tell which one ran.
                     if (!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase)
                     {
-                        BLL.Masters.ClientBLL bll = new BLL.Masters.ClientBLL(c4dd10d732a11c82fb9c8c3d13f0a358a.c9fcb180bdef4e7cb9e4ad2d429d5179d);
+                        BLL.Masters.ClientBLL bll = new BLL.Masters.ClientBLL(c4dd10d732a11c82fb9c8c3d13f0a358a.UserSC);
                         state.Result = bll.GetResonCode();
                     }
                     else
@@ -112,7 +112,7 @@ namespace BelmeRa.MastersRef {
                 {
                     if (!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase)
                     {
-                        BLL.Masters.ClientBLL bll = new BLL.Masters.ClientBLL(Client.c9fcb180bdef4e7cb9e4ad2d429d5179d);
+                        BLL.Masters.ClientBLL bll = new BLL.Masters.ClientBLL(Client.UserSC);
                         state.Result = bll.CheckReasonCode(HolderDetail);
                     }
                     else
@@ -176,7 +176,7 @@ namespace BelmeRa.MastersRef {
                 {
                     if (!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase)
                     {
-                        BLL.Masters.ClientBLL bll = new BLL.Masters.ClientBLL(Client.c9fcb180bdef4e7cb9e4ad2d429d5179d);
+                        BLL.Masters.ClientBLL bll = new BLL.Masters.ClientBLL(Client.UserSC);
                         bll.ExportToExcelForClientMasterSetup(Argument1, Argument2, Argument3, Argument4);
                     }
                     else
@@ -245,7 +245,7 @@ namespace BelmeRa.MastersRef {
                 {
                     if (!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase)
                     {
-                        BLL.Masters.ClientBLL bll = new BLL.Masters.ClientBLL(Client.c9fcb180bdef4e7cb9e4ad2d429d5179d);
+                        BLL.Masters.ClientBLL bll = new BLL.Masters.ClientBLL(Client.UserSC);
                         state.Result = bll.CheckDuplicateMobileNoAndEmailID(Id, Argument1, Argument2, Argument3);
                     }
                     else
@@ -312,7 +312,7 @@ namespace BelmeRa.MastersRef {
                 {
                     if (!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase)
                     {
-                        BLL.Masters.ClientModifyBLL bll = new BLL.Masters.ClientModifyBLL(Client.c9fcb180bdef4e7cb9e4ad2d429d5179d);
+                        BLL.Masters.ClientModifyBLL bll = new BLL.Masters.ClientModifyBLL(Client.UserSC);
                         state.Result = bll.SaveClientModify(ClientParam, Id, Argument1, Argument2);
                     }
                     else
@@ -377,7 +377,7 @@ namespace BelmeRa.MastersRef {
                 {
                     if (!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase)
                     {
-                        BLL.Masters.SubFamilyMasterBLL bll = new BLL.Masters.SubFamilyMasterBLL(Client.c9fcb180bdef4e7cb9e4ad2d429d5179d);
+                        BLL.Masters.SubFamilyMasterBLL bll = new BLL.Masters.SubFamilyMasterBLL(Client.UserSC);
                         state.Result = bll.GetSubFamilyDetails(Id);
                     }
                     else
@@ -439,7 +439,7 @@ namespace BelmeRa.MastersRef {
                 {
                     if (!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase)
                     {
-                        BLL.Masters.SubFamilyMasterBLL bll = new BLL.Masters.SubFamilyMasterBLL(Client.c9fcb180bdef4e7cb9e4ad2d429d5179d);
+                        BLL.Masters.SubFamilyMasterBLL bll = new BLL.Masters.SubFamilyMasterBLL(Client.UserSC);
                         state.Result = bll.SaveSubFamilyDetails(SubFamily, Argument);
                     }
                     else
@@ -503,7 +503,7 @@ namespace BelmeRa.MastersRef {
                 {
                     if (!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase)
                     {
-                        BLL.Masters.CourierMasterBLL bll = new BLL.Masters.CourierMasterBLL(Client.c9fcb180bdef4e7cb9e4ad2d429d5179d);
+                        BLL.Masters.CourierMasterBLL bll = new BLL.Masters.CourierMasterBLL(Client.UserSC);
                         state.Result = bll.GetSubFamilyDetails();
                     }
                     else
@@ -568,7 +568,7 @@ namespace BelmeRa.MastersRef {
                 {
                     if (!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase)
                     {
-                        BLL.Masters.CourierMasterBLL bll = new BLL.Masters.CourierMasterBLL(Client.c9fcb180bdef4e7cb9e4ad2d429d5179d);
+                        BLL.Masters.CourierMasterBLL bll = new BLL.Masters.CourierMasterBLL(Client.UserSC);
                         state.Result = bll.SaveCourierDetails(Courier, Argument);
                     }
                     else

@@ -2,8 +2,6 @@ namespace BelmeRa.MastersRef {
     using System;
     using System.Diagnostics;
     using System.ServiceModel;
-    using BelmeRa.UserConfig.Model;
-    using BelmeRa.UserConfig.BLL;
     
     
     public partial class MastersSrvClient : System.ServiceModel.ClientBase<BelmeRa.MastersRef.MastersSrv>, BelmeRa.MastersRef.MastersSrv {
@@ -22,7 +20,7 @@ namespace BelmeRa.MastersRef {
                         if (!ModuleHelper.IsCloudDatabase)
                         {
                             retValue = new BelmeRa.BLL.
-                            Masters.FamilyMasterBLL(this.PSCUR).GetFamilyDetails(OrgId);
+                            Masters.FamilyMasterBLL(this.UserSC).GetFamilyDetails(OrgId);
                         }
                         else
                         {
@@ -67,7 +65,7 @@ namespace BelmeRa.MastersRef {
                         if (!ModuleHelper.IsCloudDatabase)
                         {
                             retValue = new BelmeRa.BLL.
-                            Masters.FamilyMasterBLL(this.PSCUR).SaveFamilyDetails(familyMasterSC,ClientDate);
+                            Masters.FamilyMasterBLL(this.UserSC).SaveFamilyDetails(familyMasterSC,ClientDate);
                         }
                         else
                         {
@@ -109,7 +107,7 @@ namespace BelmeRa.MastersRef {
                         if (!ModuleHelper.IsCloudDatabase)
                         {
                             retValue = new BelmeRa.BLL.
-                            Masters.ZoneMasterBLL(this.PSCUR).GetZoneDetails(OrgId);
+                            Masters.ZoneMasterBLL(this.UserSC).GetZoneDetails(OrgId);
                         }
                         else
                         {
@@ -152,7 +150,7 @@ namespace BelmeRa.MastersRef {
                         if (!ModuleHelper.IsCloudDatabase)
                         {
                             retValue = new BelmeRa.BLL.
-                            Masters.ZoneMasterBLL(this.PSCUR).SaveZoneDetails(zoneMasterSC, ClientDate);
+                            Masters.ZoneMasterBLL(this.UserSC).SaveZoneDetails(zoneMasterSC, ClientDate);
                         }
                         else
                         {
@@ -194,7 +192,7 @@ namespace BelmeRa.MastersRef {
                         if (!ModuleHelper.IsCloudDatabase)
                         {
                             retValue = new BelmeRa.BLL.
-                            Masters.RegionMasterBLL(this.PSCUR).GetRegionDetails(OrgId);
+                            Masters.RegionMasterBLL(this.UserSC).GetRegionDetails(OrgId);
                         }
                         else
                         {
@@ -237,7 +235,7 @@ namespace BelmeRa.MastersRef {
                         if (!ModuleHelper.IsCloudDatabase)
                         {
                             retValue = new BelmeRa.BLL.
-                            Masters.RegionMasterBLL(this.PSCUR).SaveRegionDetails(regionMasterSC, ClientDate);
+                            Masters.RegionMasterBLL(this.UserSC).SaveRegionDetails(regionMasterSC, ClientDate);
                         }
                         else
                         {
@@ -280,7 +278,7 @@ namespace BelmeRa.MastersRef {
                         if (!ModuleHelper.IsCloudDatabase)
                         {
                             retValue = new BelmeRa.BLL.
-                            Masters.StopDestroySlipBLL(this.PSCUR).GetStopSlip(stopSlipParamSC, ref csmrText);
+                            Masters.StopDestroySlipBLL(this.UserSC).GetStopSlip(stopSlipParamSC, ref csmrText);
                         }
                         else
                         {
@@ -324,7 +322,7 @@ namespace BelmeRa.MastersRef {
                         if (!ModuleHelper.IsCloudDatabase)
                         {
                             retValue = new BelmeRa.BLL.
-                            Masters.StopDestroySlipBLL(this.PSCUR).GetAllStoppedSlip(OrgId, ApplicaitonType);
+                            Masters.StopDestroySlipBLL(this.UserSC).GetAllStoppedSlip(OrgId, ApplicaitonType);
                         }
                         else
                         {
@@ -367,7 +365,7 @@ namespace BelmeRa.MastersRef {
                     if (!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase)
                     {
                         retValue = new BelmeRa.BLL.
-                        Masters.StopDestroySlipBLL(this.PSCUR).GetAllInstructions(slipInfoSC, OrgId, Branch_ID, ApplicaitonType);
+                        Masters.StopDestroySlipBLL(this.UserSC).GetAllInstructions(slipInfoSC, OrgId, Branch_ID, ApplicaitonType);
                     }
                     else { 
                     MastersSrvClient client = ServiceFactory.GetMastersSrvClient();

@@ -7,34 +7,6 @@ namespace BelmeRa.MastersRef
 {
     public partial class MastersSrvClient : ClientBase<MastersSrv>, MastersSrv
     {
-        /// <summary>
-        /// Holds the outcome of GetAllInstruction until it is raised on the UI thread; it follows
-        /// the same rules as the other result holders.
-        /// </summary>
-        private sealed class GetAllInstructionResult
-        {
-            public ServiceResponse Response;
-
-            public Exception Error;
-
-            public GetAllInstructionState State;
-
-            internal void RaiseCompleted()
-            {
-                // With no handler attached, the result is discarded; nothing is queued for a later
-                // subscriber.
-                if (State.Client.GetAllInstructionCompleted != null)
-                {
-                    // The response is passed as a one-element result array, and this path never
-                    // reports cancellation. UserState is handed back unchanged so the caller can
-                    // match the completion to its request.
-                    State.Client.GetAllInstructionCompleted(State.Client, new GetAllInstructionCompletedEventArgs(new object[] { Response }, Error, false, State.UserState));
-                }
-                // Error is cleared only after all handlers have returned, so they still see it.
-                // With no subscriber, the error is dropped without any report.
-                Error = null;
-            }
-        }
 
         /// <summary>
         /// Captures the StopCheck arguments so they can be used off the calling thread. UserState
@@ -72,7 +44,7 @@ namespace BelmeRa.MastersRef
                     // call.
                     if (!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase)
                     {
-                        result.Response = new BLL.Masters.StopDestroySlipBLL(Client.dbConnection).StopCheck(Parameters, SlipNo, SlipCount, Reason);
+                        result.Response = new BLL.Masters.StopDestroySlipBLL(Client.UserSC).StopCheck(Parameters, SlipNo, SlipCount, Reason);
                     }
                     else
                     {
@@ -139,7 +111,7 @@ namespace BelmeRa.MastersRef
                 {
                     if (!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase)
                     {
-                        result.Response = new BLL.Masters.StopDestroySlipBLL(Client.dbConnection).GetCancelComboList();
+                        result.Response = new BLL.Masters.StopDestroySlipBLL(Client.UserSC).GetCancelComboList();
                     }
                     else
                     {
@@ -202,7 +174,7 @@ namespace BelmeRa.MastersRef
                 {
                     if (!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase)
                     {
-                        result.Response = new BLL.Masters.RevokeSlipBLL(Client.dbConnection).GetStoppedSlipToRevoke(ClientId, WindowType);
+                        result.Response = new BLL.Masters.RevokeSlipBLL(Client.UserSC).GetStoppedSlipToRevoke(ClientId, WindowType);
                     }
                     else
                     {
@@ -268,7 +240,7 @@ namespace BelmeRa.MastersRef
                 {
                     if (!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase)
                     {
-                        result.Response = new BLL.Masters.RevokeSlipBLL(Client.dbConnection).SaveClientSlipToRevoke(ClientId, SlipNo, Remarks, WindowType);
+                        result.Response = new BLL.Masters.RevokeSlipBLL(Client.UserSC).SaveClientSlipToRevoke(ClientId, SlipNo, Remarks, WindowType);
                     }
                     else
                     {
@@ -331,7 +303,7 @@ namespace BelmeRa.MastersRef
                 {
                     if (!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase)
                     {
-                        result.Response = new BLL.Masters.VoucherMasterBLL(Client.dbConnection).GetVoucherDetails(Id, VoucherNo, VoucherType);
+                        result.Response = new BLL.Masters.VoucherMasterBLL(Client.UserSC).GetVoucherDetails(Id, VoucherNo, VoucherType);
                     }
                     else
                     {
@@ -395,7 +367,7 @@ namespace BelmeRa.MastersRef
                 {
                     if (!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase)
                     {
-                        result.Response = new BLL.Masters.VoucherMasterBLL(Client.dbConnection).SaveVoucherDetails(Voucher, Mode, VoucherType);
+                        result.Response = new BLL.Masters.VoucherMasterBLL(Client.UserSC).SaveVoucherDetails(Voucher, Mode, VoucherType);
                     }
                     else
                     {
@@ -454,7 +426,7 @@ namespace BelmeRa.MastersRef
                 {
                     if (!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase)
                     {
-                        result.Response = new BLL.Masters.GeneralAccountsBLL(Client.dbConnection).GetGeneralAccounts(Id);
+                        result.Response = new BLL.Masters.GeneralAccountsBLL(Client.UserSC).GetGeneralAccounts(Id);
                     }
                     else
                     {
@@ -515,7 +487,7 @@ namespace BelmeRa.MastersRef
                 {
                     if (!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase)
                     {
-                        result.Response = new BLL.Masters.GeneralAccountsBLL(Client.dbConnection).SaveGeneralAccounts(Account, Mode);
+                        result.Response = new BLL.Masters.GeneralAccountsBLL(Client.UserSC).SaveGeneralAccounts(Account, Mode);
                     }
                     else
                     {

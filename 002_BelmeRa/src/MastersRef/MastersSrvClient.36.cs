@@ -26,11 +26,11 @@ namespace BelmeRa.MastersRef {
                     if (!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase) {
                         // LoggedinUserDetail is read on the background thread when the task runs,
                         // not at the moment the caller made the request.
-                        retValue = new BelmeRa.BLL.Masters.BoVerifyUnverifyBLL(this.LoggedinUserDetail).GetBoVerifyUnverify(branchId, pfxPass, windowType);
+                        retValue = new BelmeRa.BLL.Masters.BoVerifyUnverifyBLL(this.UserSC).GetBoVerifyUnverify(branchId, pfxPass, windowType);
                     } else {
                         // The remote call goes through the client returned by ServiceFactory, not
                         // through this instance.
-                        MastersSrvClient client = Service.ServiceFactory.GetMastersSrvClient();
+                        MastersSrvClient client = ServiceFactory.GetMastersSrvClient();
                         retValue = client.GetBoVerifyUnverify(branchId, pfxPass, windowType);
                     }
                 } catch (System.Exception exception) {
@@ -70,9 +70,9 @@ namespace BelmeRa.MastersRef {
 
                 try {
                     if (!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase) {
-                        retValue = new BelmeRa.BLL.Masters.BoVerifyUnverifyBLL(this.LoggedinUserDetail).SaveBoVerifyUnverify(branchId, windowType, BoData);
+                        retValue = new BelmeRa.BLL.Masters.BoVerifyUnverifyBLL(this.UserSC).SaveBoVerifyUnverify(branchId, windowType, BoData);
                     } else {
-                        MastersSrvClient client = Service.ServiceFactory.GetMastersSrvClient();
+                        MastersSrvClient client = ServiceFactory.GetMastersSrvClient();
                         retValue = client.SaveBoVerifyUnverify(branchId, windowType, BoData);
                     }
                 } catch (System.Exception exception) {
@@ -105,9 +105,9 @@ namespace BelmeRa.MastersRef {
                     if (!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase) {
                         // The signature lookup goes through the same BoVerifyUnverifyBLL as
                         // verification, with branchId, fileName and path passed on unchanged.
-                        retValue = new BelmeRa.BLL.Masters.BoVerifyUnverifyBLL(this.LoggedinUserDetail).GetCDSLSign(branchId, fileName, path);
+                        retValue = new BelmeRa.BLL.Masters.BoVerifyUnverifyBLL(this.UserSC).GetCDSLSign(branchId, fileName, path);
                     } else {
-                        MastersSrvClient client = Service.ServiceFactory.GetMastersSrvClient();
+                        MastersSrvClient client = ServiceFactory.GetMastersSrvClient();
                         retValue = client.GetCDSLSign(branchId, fileName, path);
                     }
                 } catch (System.Exception exception) {
@@ -143,9 +143,9 @@ namespace BelmeRa.MastersRef {
                         // The local layer fills msgString by ref. The remote proxy returns it as
                         // its first, out, parameter. The argument order differs between the two
                         // calls.
-                        retValue = new BelmeRa.BLL.Masters.HolidayMasterBLL(this.LoggedinUserDetail).GetHolidayDetails(Year, holidayName, Dates, ref msgString);
+                        retValue = new BelmeRa.BLL.Masters.HolidayMasterBLL(this.UserSC).GetHolidayDetails(Year, holidayName, Dates, ref msgString);
                     } else {
-                        MastersSrvClient client = Service.ServiceFactory.GetMastersSrvClient();
+                        MastersSrvClient client = ServiceFactory.GetMastersSrvClient();
                         retValue = client.GetHolidayDetails(out msgString, Year, holidayName, Dates);
                     }
                 }
@@ -181,9 +181,9 @@ namespace BelmeRa.MastersRef {
 
                 try {
                     if (!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase) {
-                        retValue = new BelmeRa.BLL.Masters.HolidayMasterBLL(this.LoggedinUserDetail).SaveHolidayDetails(actionMode, holidayMasterSC);
+                        retValue = new BelmeRa.BLL.Masters.HolidayMasterBLL(this.UserSC).SaveHolidayDetails(actionMode, holidayMasterSC);
                     } else {
-                        MastersSrvClient client = Service.ServiceFactory.GetMastersSrvClient();
+                        MastersSrvClient client = ServiceFactory.GetMastersSrvClient();
                         retValue = client.saveHolidayDetails(actionMode, holidayMasterSC);
                     }
                 }
@@ -217,9 +217,9 @@ namespace BelmeRa.MastersRef {
                     if (!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase) {
                         // offSet and filter are forwarded unchanged to either path, which decides
                         // the paging and filtering.
-                        retValue = new BelmeRa.BLL.Masters.RemissierMasterBLL(this.LoggedinUserDetail).GetRemissiers(offSet, filter);
+                        retValue = new BelmeRa.BLL.Masters.RemissierMasterBLL(this.UserSC).GetRemissiers(offSet, filter);
                     } else {
-                        MastersSrvClient client = Service.ServiceFactory.GetMastersSrvClient();
+                        MastersSrvClient client = ServiceFactory.GetMastersSrvClient();
                         retValue = client.GetRemissiers(offSet, filter);
                     }
                 }
@@ -252,9 +252,9 @@ namespace BelmeRa.MastersRef {
 
                 try {
                     if (!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase) {
-                        retValue = new BelmeRa.BLL.Masters.RemissierMasterBLL(this.LoggedinUserDetail).SaveRemissiers(actionMode, remissierMasterSC);
+                        retValue = new BelmeRa.BLL.Masters.RemissierMasterBLL(this.UserSC).SaveRemissiers(actionMode, remissierMasterSC);
                     } else {
-                        MastersSrvClient client = Service.ServiceFactory.GetMastersSrvClient();
+                        MastersSrvClient client = ServiceFactory.GetMastersSrvClient();
                         retValue = client.SaveRemissiers(actionMode, remissierMasterSC);
                     }
                 }
@@ -288,9 +288,9 @@ namespace BelmeRa.MastersRef {
                     if (!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase) {
                         // viewType alone picks the view, and it is passed unchanged to either
                         // path.
-                        retValue = new BelmeRa.BLL.Masters.ViewBLL(this.LoggedinUserDetail).GetViewDetails(viewType);
+                        retValue = new BelmeRa.BLL.Masters.ViewBLL(this.UserSC).GetViewDetails(viewType);
                     } else {
-                        BelmeRa.MastersRef.MastersSrvClient client = Service.ServiceFactory.GetMastersSrvClient();
+                        BelmeRa.MastersRef.MastersSrvClient client = ServiceFactory.GetMastersSrvClient();
                         retValue = client.GetViewDetails(viewType);
                     }
                 }
@@ -324,9 +324,9 @@ namespace BelmeRa.MastersRef {
                     if (!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase) {
                         // The local method is GetRTA while the remote operation is GetRTADetails.
                         // Both take the same rtaId.
-                        retValue = new BelmeRa.BLL.Masters.RTABLL(this.LoggedinUserDetail).GetRTA(rtaId);
+                        retValue = new BelmeRa.BLL.Masters.RTABLL(this.UserSC).GetRTA(rtaId);
                     } else {
-                        MastersSrvClient client = Service.ServiceFactory.GetMastersSrvClient();
+                        MastersSrvClient client = ServiceFactory.GetMastersSrvClient();
                         retValue = client.GetRTADetails(rtaId);
                     }
                 }

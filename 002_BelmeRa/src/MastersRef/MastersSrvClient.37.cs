@@ -66,7 +66,7 @@ namespace BelmeRa.MastersRef {
                     {
                         // A new BLL object is built for each request from this client's connection
                         // string, so nothing is shared between overlapping calls.
-                        BLL.Masters.ISINMasterBLL cClient = new BLL.Masters.ISINMasterBLL(_strConnectionString);
+                        BLL.Masters.ISINMasterBLL cClient = new BLL.Masters.ISINMasterBLL(UserSC);
                         taskResult = cClient.GetISINDetails(isin, year);
                     }
                     else
@@ -107,7 +107,7 @@ namespace BelmeRa.MastersRef {
                 {
                     if (ModuleHelper.IsBranchLogin == false && ModuleHelper.IsCloudDatabase == false)
                     {
-                        BLL.Masters.ClosingRatesBLL cClient = new BLL.Masters.ClosingRatesBLL(_strConnectionString);
+                        BLL.Masters.ClosingRatesBLL cClient = new BLL.Masters.ClosingRatesBLL(UserSC);
                         taskResult = cClient.GetClosingRates(idtFrom, idtTo, rType, workDate);
                     }
                     else
@@ -147,7 +147,7 @@ namespace BelmeRa.MastersRef {
                 {
                     if (ModuleHelper.IsBranchLogin == false && ModuleHelper.IsCloudDatabase == false)
                     {
-                        BLL.Masters.ClosingRatesBLL cClient = new BLL.Masters.ClosingRatesBLL(_strConnectionString);
+                        BLL.Masters.ClosingRatesBLL cClient = new BLL.Masters.ClosingRatesBLL(UserSC);
                         taskResult = cClient.SaveClosingRates(clParams, userLogin, closingRates);
                     }
                     else
@@ -191,7 +191,7 @@ namespace BelmeRa.MastersRef {
                         // The local path calls a static method with year before isin. The remote
                         // path sends the same values to the service in the opposite order, isin
                         // then year.
-                        taskResult = BLL.Masters.ClosingRatesBLL.GetISINDetails(year, isin, _strConnectionString);
+                        taskResult = BLL.Masters.ClosingRatesBLL.GetISINDetails(year, isin, UserSC);
                     }
                     else
                     {
@@ -231,7 +231,7 @@ namespace BelmeRa.MastersRef {
                 {
                     if (ModuleHelper.IsBranchLogin == false && ModuleHelper.IsCloudDatabase == false)
                     {
-                        BLL.Masters.ClosingRatesNewBLL cClient = new BLL.Masters.ClosingRatesNewBLL(_strConnectionString);
+                        BLL.Masters.ClosingRatesNewBLL cClient = new BLL.Masters.ClosingRatesNewBLL(UserSC);
                         taskResult = cClient.GetClosingRatesNew(idtFrom, idtTo);
                     }
                     else
@@ -270,7 +270,7 @@ namespace BelmeRa.MastersRef {
                 {
                     if (ModuleHelper.IsBranchLogin == false && ModuleHelper.IsCloudDatabase == false)
                     {
-                        BLL.Masters.ClosingRatesNewBLL cClient = new BLL.Masters.ClosingRatesNewBLL(_strConnectionString);
+                        BLL.Masters.ClosingRatesNewBLL cClient = new BLL.Masters.ClosingRatesNewBLL(UserSC);
                         taskResult = cClient.SaveClosingRatesNew(clParams, userLogin, closingRates);
                     }
                     else
@@ -308,7 +308,7 @@ namespace BelmeRa.MastersRef {
                 {
                     if (ModuleHelper.IsBranchLogin == false && ModuleHelper.IsCloudDatabase == false)
                     {
-                        BLL.Masters.RemissierChargesBLL cClient = new BLL.Masters.RemissierChargesBLL(_strConnectionString);
+                        BLL.Masters.RemissierChargesBLL cClient = new BLL.Masters.RemissierChargesBLL(UserSC);
                         taskResult = cClient.GetRemissierCharges(year, bType);
                     }
                     else
@@ -349,7 +349,7 @@ namespace BelmeRa.MastersRef {
                 {
                     if (ModuleHelper.IsBranchLogin == false && ModuleHelper.IsCloudDatabase == false)
                     {
-                        BLL.Masters.RemissierChargesBLL cClient = new BLL.Masters.RemissierChargesBLL(_strConnectionString);
+                        BLL.Masters.RemissierChargesBLL cClient = new BLL.Masters.RemissierChargesBLL(UserSC);
                         taskResult = cClient.SaveRemissierCharges(closingRates, userLogin);
                     }
                     else

@@ -24,7 +24,7 @@ namespace BelmeRa.MastersRef {
                     if ((ModuleHelper.IsBranchLogin == false) &&
                             (ModuleHelper.IsCloudDatabase == false)) {
                         #pragma warning disable 612,618
-                        result = new BLL.Masters.NSDLDPMasterBLL(this._connectionString).GetNSDLDPMaster();
+                        result = new BLL.Masters.NSDLDPMasterBLL(this.UserSC).GetNSDLDPMaster();
                         #pragma warning restore 612,618
                     }
                     else {
@@ -74,7 +74,7 @@ namespace BelmeRa.MastersRef {
                     if ((ModuleHelper.IsBranchLogin == false) &&
                             (ModuleHelper.IsCloudDatabase == false)) {
                         #pragma warning disable 612,618
-                        result = new BLL.Masters.NSDLDPMasterBLL(this._connectionString).SaveNSDLDPMaster(credential, toBeSaved);
+                        result = new BLL.Masters.NSDLDPMasterBLL(this.UserSC).SaveNSDLDPMaster(credential, toBeSaved);
                         #pragma warning restore 612,618
                     }
                     else {
@@ -114,7 +114,7 @@ namespace BelmeRa.MastersRef {
                     if ((ModuleHelper.IsBranchLogin == false) &&
                             (ModuleHelper.IsCloudDatabase == false)) {
                         #pragma warning disable 612,618
-                        result = new BLL.Masters.ChequebookMasterBLL(this._connectionString).GetChequebookMaster(id);
+                        result = new BLL.Masters.ChequebookMasterBLL(this.UserSC).GetChequebookMaster(id);
                         #pragma warning restore 612,618
                     }
                     else {
@@ -156,7 +156,7 @@ namespace BelmeRa.MastersRef {
                             (ModuleHelper.IsCloudDatabase == false)) {
                         #pragma warning disable 612,618
                         // The local business logic takes toBeSaved first and credential second.
-                        result = new BLL.Masters.ChequebookMasterBLL(this._connectionString).SaveChequebookMaster(toBeSaved, credential);
+                        result = new BLL.Masters.ChequebookMasterBLL(this.UserSC).SaveChequebookMaster(toBeSaved, credential);
                         #pragma warning restore 612,618
                     }
                     else {
@@ -198,7 +198,7 @@ namespace BelmeRa.MastersRef {
                     if ((ModuleHelper.IsBranchLogin == false) &&
                             (ModuleHelper.IsCloudDatabase == false)) {
                         #pragma warning disable 612,618
-                        result = new BLL.Masters.PledgePreferenceMasterBLL(this._connectionString).GetPledgePreferenceMaster(id);
+                        result = new BLL.Masters.PledgePreferenceMasterBLL(this.UserSC).GetPledgePreferenceMaster(id);
                         #pragma warning restore 612,618
                     }
                     else {
@@ -240,7 +240,7 @@ namespace BelmeRa.MastersRef {
                             (ModuleHelper.IsCloudDatabase == false)) {
                         #pragma warning disable 612,618
                         // The local business logic takes toBeSaved first and credential second.
-                        result = new BLL.Masters.PledgePreferenceMasterBLL(this._connectionString).SavePledgePreferenceMaster(toBeSaved, credential);
+                        result = new BLL.Masters.PledgePreferenceMasterBLL(this.UserSC).SavePledgePreferenceMaster(toBeSaved, credential);
                         #pragma warning restore 612,618
                     }
                     else {
@@ -282,7 +282,7 @@ namespace BelmeRa.MastersRef {
                     if ((ModuleHelper.IsBranchLogin == false) &&
                             (ModuleHelper.IsCloudDatabase == false)) {
                         #pragma warning disable 612,618
-                        result = new BLL.Masters.ExcludeISINforBillingBLL(this._connectionString).GetExcludeISINBilling(id);
+                        result = new BLL.Masters.ExcludeISINforBillingBLL(this.UserSC).GetExcludeISINBilling(id);
                         #pragma warning restore 612,618
                     }
                     else {
@@ -324,7 +324,7 @@ namespace BelmeRa.MastersRef {
                             (ModuleHelper.IsCloudDatabase == false)) {
                         #pragma warning disable 612,618
                         // The local business logic takes toBeSaved first and credential second.
-                        result = new BLL.Masters.ExcludeISINforBillingBLL(this._connectionString).SaveExcludeISINBilling(toBeSaved, credential);
+                        result = new BLL.Masters.ExcludeISINforBillingBLL(this.UserSC).SaveExcludeISINBilling(toBeSaved, credential);
                         #pragma warning restore 612,618
                     }
                     else {
@@ -367,7 +367,7 @@ namespace BelmeRa.MastersRef {
                     if ((ModuleHelper.IsBranchLogin == false) &&
                             (ModuleHelper.IsCloudDatabase == false)) {
                         #pragma warning disable 612,618
-                        result = new BLL.Masters.PromotersStockBLL(this._connectionString).GetPromotersStock(id, productCode);
+                        result = new BLL.Masters.PromotersStockBLL(this.UserSC).GetPromotersStock(id, productCode);
                         #pragma warning restore 612,618
                     }
                     else {

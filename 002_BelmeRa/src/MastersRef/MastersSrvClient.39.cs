@@ -20,7 +20,7 @@ namespace BelmeRa.MastersRef {
                     // when the login is not a branch login and the database is not the cloud one.
                     // Either flag sends the call to the remote service instead.
                     if (!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase) {
-                        result = new BLL.Masters.GroupMasterBLL(this.connectionString).GetGroupMaster(GroupId);
+                        result = new BLL.Masters.GroupMasterBLL(this.UserSC).GetGroupMaster(GroupId);
                     } else {
                         // A separate client from ServiceFactory makes the remote call. This
                         // instance only schedules the work and reports the outcome.
@@ -61,7 +61,7 @@ namespace BelmeRa.MastersRef {
                 string result = string.Empty;
                 try {
                     if (!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase) {
-                        result = new BLL.Masters.GroupMasterBLL(this.connectionString).SaveGroupMaster(groupMaster, userName);
+                        result = new BLL.Masters.GroupMasterBLL(this.UserSC).SaveGroupMaster(groupMaster, userName);
                     } else {
                         MastersSrvClient client = ServiceFactory.GetMastersSrvClient();
                         result = client.SaveGroupMaster(groupMaster, userName);
@@ -87,7 +87,7 @@ namespace BelmeRa.MastersRef {
                 BelmeRa.Model.ServiceResponse result = null;
                 try {
                     if (!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase) {
-                        result = new BLL.Masters.DebarredEntityMasterBLL(this.connectionString).GetDebarredEntityMaster(EntityMasterId);
+                        result = new BLL.Masters.DebarredEntityMasterBLL(this.UserSC).GetDebarredEntityMaster(EntityMasterId);
                     } else {
                         MastersSrvClient client = ServiceFactory.GetMastersSrvClient();
                         result = client.GetDebarredEntityMaster(EntityMasterId);
@@ -113,7 +113,7 @@ namespace BelmeRa.MastersRef {
                 string result = string.Empty;
                 try {
                     if (!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase) {
-                        result = new BLL.Masters.DebarredEntityMasterBLL(this.connectionString).SaveDebarredEntityMaster(debarredEntityMaster, userName);
+                        result = new BLL.Masters.DebarredEntityMasterBLL(this.UserSC).SaveDebarredEntityMaster(debarredEntityMaster, userName);
                     } else {
                         MastersSrvClient client = ServiceFactory.GetMastersSrvClient();
                         result = client.SaveDebarredEntityMaster(debarredEntityMaster, userName);
@@ -140,7 +140,7 @@ namespace BelmeRa.MastersRef {
                 BelmeRa.Model.ServiceResponse result = null;
                 try {
                     if (!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase) {
-                        result = new BLL.Masters.DebarredEntityMasterBLL(this.connectionString).ImportDebarred(debarredEntityMaster);
+                        result = new BLL.Masters.DebarredEntityMasterBLL(this.UserSC).ImportDebarred(debarredEntityMaster);
                     } else {
                         MastersSrvClient client = ServiceFactory.GetMastersSrvClient();
                         result = client.ImportDebarred(debarredEntityMaster);
@@ -166,7 +166,7 @@ namespace BelmeRa.MastersRef {
                 BelmeRa.Model.ServiceResponse result = null;
                 try {
                     if (!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase) {
-                        result = new BLL.Masters.SMSMessageMasterBLL(this.connectionString).GetSMSMessageMaster();
+                        result = new BLL.Masters.SMSMessageMasterBLL(this.UserSC).GetSMSMessageMaster();
                     } else {
                         MastersSrvClient client = ServiceFactory.GetMastersSrvClient();
                         result = client.GetSMSMessageMaster();
@@ -193,7 +193,7 @@ namespace BelmeRa.MastersRef {
                 string result = string.Empty;
                 try {
                     if (!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase) {
-                        result = new BLL.Masters.SMSMessageMasterBLL(this.connectionString).SaveSMSMessageMaster(sMSMessageMaster, userName);
+                        result = new BLL.Masters.SMSMessageMasterBLL(this.UserSC).SaveSMSMessageMaster(sMSMessageMaster, userName);
                     } else {
                         MastersSrvClient client = ServiceFactory.GetMastersSrvClient();
                         result = client.SaveSMSMessageMaster(sMSMessageMaster, userName);
@@ -220,7 +220,7 @@ namespace BelmeRa.MastersRef {
                 BelmeRa.Model.ServiceResponse result = null;
                 try {
                     if (!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase) {
-                        result = new BLL.Masters.LetterReportMessageBLL(this.connectionString).GetReportMsgList(letterReportMessage);
+                        result = new BLL.Masters.LetterReportMessageBLL(this.UserSC).GetReportMsgList(letterReportMessage);
                     } else {
                         MastersSrvClient client = ServiceFactory.GetMastersSrvClient();
                         result = client.GetReportMsgList(letterReportMessage);
@@ -246,7 +246,7 @@ namespace BelmeRa.MastersRef {
                 string result = string.Empty;
                 try {
                     if (!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase) {
-                        result = new BLL.Masters.LetterReportMessageBLL(this.connectionString).SaveReportMsgList(letterReportMessage, userName);
+                        result = new BLL.Masters.LetterReportMessageBLL(this.UserSC).SaveReportMsgList(letterReportMessage, userName);
                     } else {
                         MastersSrvClient client = ServiceFactory.GetMastersSrvClient();
                         result = client.SaveReportMsgList(letterReportMessage, userName);

@@ -16,7 +16,7 @@ namespace BelmeRa.MastersRef {
                     // The local BLL runs only when the user is neither on a branch login nor on a
                     // cloud database. Either flag sends the call to the remote service.
                     if (!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase) {
-                        retVal = new BLL.Masters.AutoEmailMasterBLL(this.databaseFileName).GetAutoEmailMaster(CompanyRID, CampCode);
+                        retVal = new BLL.Masters.AutoEmailMasterBLL(this.UserSC).GetAutoEmailMaster(CompanyRID, CampCode);
                     }
                     else {
                         // Each remote call takes a client from ServiceFactory and calls it
@@ -60,7 +60,7 @@ namespace BelmeRa.MastersRef {
                 string retVal = string.Empty;
                 try {
                     if (!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase) {
-                        retVal = new BLL.Masters.AutoEmailMasterBLL(this.databaseFileName).SaveAutoEmailMaster(AutoEmailMasterDS, LogInsert);
+                        retVal = new BLL.Masters.AutoEmailMasterBLL(this.UserSC).SaveAutoEmailMaster(AutoEmailMasterDS, LogInsert);
                     }
                     else {
                         MastersSrvClient client = ServiceFactory.GetMastersSrvClient();
@@ -92,7 +92,7 @@ namespace BelmeRa.MastersRef {
                     if (!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase)
                     {
                         BLL.Masters.OpeningBalanceMasterBLL openingBalanceMasterBLL = new BLL.Masters.OpeningBalanceMasterBLL(this.
-                            databaseFileName);
+                            UserSC);
                         // The date comes back through the ref argument. retVal starts as
                         // string.Empty, and that is what the event carries if the lookup leaves it
                         // unchanged.
@@ -129,7 +129,7 @@ namespace BelmeRa.MastersRef {
                     if (!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase)
                     {
                         BLL.Masters.OpeningBalanceMasterBLL openingBalanceMasterBLL = new BLL.Masters.OpeningBalanceMasterBLL(this.
-                            databaseFileName);
+                            UserSC);
                         retVal = openingBalanceMasterBLL.GetOpeningBalanceMaster(CompanyRID, YearSuffix, CurrencyCode);
                     }
                     else
@@ -163,7 +163,7 @@ namespace BelmeRa.MastersRef {
                     if (!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase)
                     {
                         BLL.Masters.OpeningBalanceMasterBLL openingBalanceMasterBLL = new BLL.Masters.OpeningBalanceMasterBLL(this.
-                            databaseFileName);
+                            UserSC);
                         retVal = openingBalanceMasterBLL.SaveOpeningBalanceMaster(OpeningBalanceDS);
                     }
                     else
@@ -197,7 +197,7 @@ namespace BelmeRa.MastersRef {
                     if (!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase)
                     {
                         BLL.Masters.OpeningBalanceMasterBLL openingBalanceMasterBLL = new BLL.Masters.OpeningBalanceMasterBLL(this.
-                            databaseFileName);
+                            UserSC);
                         retVal = openingBalanceMasterBLL.ImportOpeningBalanceMaster(OpeningBalanceDS);
 
                     }
@@ -232,7 +232,7 @@ namespace BelmeRa.MastersRef {
                     if (!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase)
                     {
                         BLL.Masters.OpeningBalanceMasterBLL openingBalanceMasterBLL = new BLL.Masters.OpeningBalanceMasterBLL(this.
-                            databaseFileName);
+                            UserSC);
                         retVal = openingBalanceMasterBLL.GetDataForImportOpBalTrans(CompanyRID);
                     }
                     else
@@ -266,7 +266,7 @@ namespace BelmeRa.MastersRef {
                 try {
                     if (!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase)
                     {
-                        BLL.Masters.IssuerMasterBLL issuerMasterBLL = new BLL.Masters.IssuerMasterBLL(this.databaseFileName);
+                        BLL.Masters.IssuerMasterBLL issuerMasterBLL = new BLL.Masters.IssuerMasterBLL(this.UserSC);
                         retVal = issuerMasterBLL.GetIssuerDetails(IssuerRID);
                     }
                     else
@@ -299,7 +299,7 @@ namespace BelmeRa.MastersRef {
                 try {
                     if (!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase)
                     {
-                        retVal = new BLL.Masters.NarrationMasterBLL(this.databaseFileName).GetNarrationMasterDetails();
+                        retVal = new BLL.Masters.NarrationMasterBLL(this.UserSC).GetNarrationMasterDetails();
                     }
                     else
                     {
@@ -336,7 +336,7 @@ namespace BelmeRa.MastersRef {
                     {
                         if(!ModuleHelper.IsCloudDatabase)
                         {
-                            retVal = new BLL.Masters.NarrationMasterBLL(this.databaseFileName).SaveNarrationMaster(narrationMasterSC, LogInsert);
+                            retVal = new BLL.Masters.NarrationMasterBLL(this.UserSC).SaveNarrationMaster(narrationMasterSC, LogInsert);
                         }
                         else
                         {

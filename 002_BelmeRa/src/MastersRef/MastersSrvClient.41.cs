@@ -1,10 +1,7 @@
 using Ionic.Zip;
-using BelmeRa.Extranet.ViewModel;
 using BelmeRa.Model;
 using BelmeRa.Model.Masters;
 using BelmeRa.Model.Masters.Client;
-using BelmeRa.Model.Masters.Validation;
-using LdCDSLWCFServices.Helper;
 using System;
 using System.Collections.Concurrent;
 using System.Collections.Generic;
@@ -63,7 +60,7 @@ namespace BelmeRa.MastersRef
                         }
                         else
                         {
-                            BLL.Masters.NarrationMasterBLL bll = new BLL.Masters.NarrationMasterBLL(usercontext);
+                            BLL.Masters.NarrationMasterBLL bll = new BLL.Masters.NarrationMasterBLL(UserSC);
                             returnValue = bll.SaveNarrationMasterDetails(reqData, connectionString);
                         }
                     }
@@ -107,7 +104,7 @@ namespace BelmeRa.MastersRef
                         }
                         else
                         {
-                            BLL.Masters.AccountClosingTransferBLL bll = new BLL.Masters.AccountClosingTransferBLL(usercontext);
+                            BLL.Masters.AccountClosingTransferBLL bll = new BLL.Masters.AccountClosingTransferBLL(UserSC);
                             returnValue = bll.GetAccountClosingTransferDetails(clsTranfOnetoOneParam);
                         }
                     }
@@ -133,7 +130,7 @@ namespace BelmeRa.MastersRef
             m_thread.Start(userState);
         }
 
-        public void GetAccountClosingDefaultDetailsAsync(String loggedInDpmID, object userState)
+        public void GetAccountClosingDefaultDetailsAsync(String loggedInDpmID, object userState = null)
         {
             Thread m_thread = new Thread(delegate (object key)
             {
@@ -150,7 +147,7 @@ namespace BelmeRa.MastersRef
                         }
                         else
                         {
-                            BLL.Masters.AccountClosingTransferBLL bll = new BLL.Masters.AccountClosingTransferBLL(usercontext);
+                            BLL.Masters.AccountClosingTransferBLL bll = new BLL.Masters.AccountClosingTransferBLL(UserSC);
                             returnValue = bll.GetAccountClosingDefaultDetails(loggedInDpmID);
                         }
                     }
@@ -193,7 +190,7 @@ namespace BelmeRa.MastersRef
                         }
                         else
                         {
-                            BLL.Masters.AccountClosingTransferBLL bll = new BLL.Masters.AccountClosingTransferBLL(usercontext);
+                            BLL.Masters.AccountClosingTransferBLL bll = new BLL.Masters.AccountClosingTransferBLL(UserSC);
                             returnValue = bll.SaveAcClosingTrnsfOneToOne(clsTransferOneSC, entId);
                         }
                     }
@@ -236,7 +233,7 @@ namespace BelmeRa.MastersRef
                         }
                         else
                         {
-                            BLL.Masters.AccountClosingTransferBLL bll = new BLL.Masters.AccountClosingTransferBLL(usercontext);
+                            BLL.Masters.AccountClosingTransferBLL bll = new BLL.Masters.AccountClosingTransferBLL(UserSC);
                             returnValue = bll.GettransfertoBoName(entId, reqData);
                         }
                     }
@@ -279,7 +276,7 @@ namespace BelmeRa.MastersRef
                         }
                         else
                         {
-                            BLL.Masters.AccountClosingTransferBLL bll = new BLL.Masters.AccountClosingTransferBLL(usercontext);
+                            BLL.Masters.AccountClosingTransferBLL bll = new BLL.Masters.AccountClosingTransferBLL(UserSC);
                             returnValue = bll.GetBoDetails(entityId, boId, dpmId);
                         }
                     }
@@ -322,7 +319,7 @@ namespace BelmeRa.MastersRef
                         }
                         else
                         {
-                            BLL.Masters.AccountClosingTransferBLL bll = new BLL.Masters.AccountClosingTransferBLL(usercontext);
+                            BLL.Masters.AccountClosingTransferBLL bll = new BLL.Masters.AccountClosingTransferBLL(UserSC);
                             returnValue = bll.GetBOFreezeLederBal(entityId, paytype, boId, dpmId);
                         }
                     }
@@ -338,8 +335,8 @@ namespace BelmeRa.MastersRef
                 }
                 System.Windows.Application.Current.Dispatcher.BeginInvoke(new Action(() =>
                 {
-                    if (this.GetBOFreezeLederBalCompleted != null)
-                        this.GetBOFreezeLederBalCompleted(this, new GetBOFreezeLederBalCompletedEventArgs(new object[] { returnValue }, error, false, userState));
+                    if (this.getBOFreezeLederBalCompletedHandler != null)
+                        this.getBOFreezeLederBalCompletedHandler(this, new GetBOFreezeLederBalCompletedEventArgs(new object[] { returnValue }, error, false, userState));
                     error = null;
                 }));
             });
@@ -365,7 +362,7 @@ namespace BelmeRa.MastersRef
                         }
                         else
                         {
-                            BLL.Masters.AccountClosingTransferAutoBLL bll = new BLL.Masters.AccountClosingTransferAutoBLL(usercontext);
+                            BLL.Masters.AccountClosingTransferAutoBLL bll = new BLL.Masters.AccountClosingTransferAutoBLL(UserSC);
                             returnValue = bll.GetAccountClosingTransferDetailsAuto(clsTranfOnetoOneParam);
                         }
                     }
@@ -408,7 +405,7 @@ namespace BelmeRa.MastersRef
                         }
                         else
                         {
-                            BLL.Masters.AccountClosingTransferAutoBLL bll = new BLL.Masters.AccountClosingTransferAutoBLL(usercontext);
+                            BLL.Masters.AccountClosingTransferAutoBLL bll = new BLL.Masters.AccountClosingTransferAutoBLL(UserSC);
                             returnValue = bll.GetACCLSISINDET(reqData);
                         }
                     }

@@ -19,7 +19,7 @@ namespace BelmeRa.MastersRef {
                             // call through the remote masters service instead.
                             if ((ModuleHelper.IsBranchLogin == false)) {
                                 if ((ModuleHelper.IsCloudDatabase == false)) {
-                                    ServResponse = new BLL.Masters.DocumentsReceivedBLL(DBConnectionString).GetACCLSISINDET(searchCriteria);
+                                    ServResponse = new BLL.Masters.DocumentsReceivedBLL(UserSC).GetACCLSISINDET(searchCriteria);
                                 }
                                 else {
                                     MastersSrvClient client = ServiceFactory.GetMastersSrvClient();
@@ -70,7 +70,7 @@ namespace BelmeRa.MastersRef {
                             // otherwise.
                             if (((ModuleHelper.IsBranchLogin == false) 
                                         && (ModuleHelper.IsCloudDatabase == false))) {
-                                SaveResult = new BLL.Masters.DocumentsReceivedBLL(DBConnectionString).SaveDocumentReceivedDetails(searchCriteria, _UserName);
+                                SaveResult = new BLL.Masters.DocumentsReceivedBLL(UserSC).SaveDocumentReceivedDetails(searchCriteria, _UserName);
                             }
                             else {
                                 MastersSrvClient client = ServiceFactory.GetMastersSrvClient();
@@ -81,8 +81,8 @@ namespace BelmeRa.MastersRef {
                             exception = ex;
                         }
                         System.Windows.Application.Current.Dispatcher.BeginInvoke(new System.Action(() => {
-                                    if ((this.SaveDocumentReceivedDetailsCompleted != null)) {
-                                        this.SaveDocumentReceivedDetailsCompleted(this, new SaveDocumentReceivedDetailsCompletedEventArgs(new object[1] {
+                                    if ((this.saveDocumentReceivedDetailsCompletedHandler != null)) {
+                                        this.saveDocumentReceivedDetailsCompletedHandler(this, new SaveDocumentReceivedDetailsCompletedEventArgs(new object[1] {
                                                         SaveResult}, exception, false, asyncState));
                                     }
                                     exception = null;
@@ -104,7 +104,7 @@ namespace BelmeRa.MastersRef {
                         try {
                             if ((ModuleHelper.IsBranchLogin == false)) {
                                 if ((ModuleHelper.IsCloudDatabase == false)) {
-                                    ServResponse = new BLL.Masters.DocumentsReceivedBLL(DBConnectionString).GetDocumentReceivedDetails(searchCriteria);
+                                    ServResponse = new BLL.Masters.DocumentsReceivedBLL(UserSC).GetDocumentReceivedDetails(searchCriteria);
                                 }
                                 else {
                                     MastersSrvClient client = ServiceFactory.GetMastersSrvClient();
@@ -120,8 +120,8 @@ namespace BelmeRa.MastersRef {
                             exception = ex;
                         }
                         System.Windows.Application.Current.Dispatcher.BeginInvoke(new System.Action(() => {
-                                    if ((this.GetDocumentReceivedDetailsCompleted != null)) {
-                                        this.GetDocumentReceivedDetailsCompleted(this, new GetDocumentReceivedDetailsCompletedEventArgs(new object[1] {
+                                    if ((this.getDocumentReceivedDetailsCompletedHandler != null)) {
+                                        this.getDocumentReceivedDetailsCompletedHandler(this, new GetDocumentReceivedDetailsCompletedEventArgs(new object[1] {
                                                         ServResponse}, exception, false, asyncState));
                                     }
                                     exception = null;
@@ -141,7 +141,7 @@ namespace BelmeRa.MastersRef {
                         try {
                             if ((ModuleHelper.IsBranchLogin == false)) {
                                 if ((ModuleHelper.IsCloudDatabase == false)) {
-                                    ServResponse = new BLL.Masters.FreezeAccountsBLL(DBConnectionString).GetFreezeAccountsDetails(searchCriteria);
+                                    ServResponse = new BLL.Masters.FreezeAccountsBLL(UserSC).GetFreezeAccountsDetails(searchCriteria);
                                 }
                                 else {
                                     MastersSrvClient client = ServiceFactory.GetMastersSrvClient();
@@ -157,8 +157,8 @@ namespace BelmeRa.MastersRef {
                             exception = ex;
                         }
                         System.Windows.Application.Current.Dispatcher.BeginInvoke(new System.Action(() => {
-                                    if ((this.GetFreezeAccountsDetailsCompleted != null)) {
-                                        this.GetFreezeAccountsDetailsCompleted(this, new GetFreezeAccountsDetailsCompletedEventArgs(new object[1] {
+                                    if ((this.getFreezeAccountsDetailsCompletedHandler != null)) {
+                                        this.getFreezeAccountsDetailsCompletedHandler(this, new GetFreezeAccountsDetailsCompletedEventArgs(new object[1] {
                                                         ServResponse}, exception, false, asyncState));
                                     }
                                     exception = null;
@@ -179,7 +179,7 @@ namespace BelmeRa.MastersRef {
                         try {
                             if (((ModuleHelper.IsBranchLogin == false) 
                                         && (ModuleHelper.IsCloudDatabase == false))) {
-                                SaveResult = new BLL.Masters.FreezeAccountsBLL(DBConnectionString).SaveFreezeAccountsDetails(searchCriteria, _UserName);
+                                SaveResult = new BLL.Masters.FreezeAccountsBLL(UserSC).SaveFreezeAccountsDetails(searchCriteria, _UserName);
                             }
                             else {
                                 MastersSrvClient client = ServiceFactory.GetMastersSrvClient();
@@ -190,8 +190,8 @@ namespace BelmeRa.MastersRef {
                             exception = ex;
                         }
                         System.Windows.Application.Current.Dispatcher.BeginInvoke(new System.Action(() => {
-                                    if ((this.SaveFreezeAccountsDetailsCompleted != null)) {
-                                        this.SaveFreezeAccountsDetailsCompleted(this, new SaveFreezeAccountsDetailsCompletedEventArgs(new object[1] {
+                                    if ((this.saveFreezeAccountsDetailsCompletedHandler != null)) {
+                                        this.saveFreezeAccountsDetailsCompletedHandler(this, new SaveFreezeAccountsDetailsCompletedEventArgs(new object[1] {
                                                         SaveResult}, exception, false, asyncState));
                                     }
                                     exception = null;
@@ -213,7 +213,7 @@ namespace BelmeRa.MastersRef {
                         try {
                             if ((ModuleHelper.IsBranchLogin == false)) {
                                 if ((ModuleHelper.IsCloudDatabase == false)) {
-                                    var bll = new BLL.Masters.POAMasterBLL(DBConnectionString);
+                                    var bll = new BLL.Masters.POAMasterBLL(UserSC);
                                     count = bll.CheckRefNo(deptId, control);
                                 }
                                 else {
@@ -233,8 +233,8 @@ namespace BelmeRa.MastersRef {
                                     // The handler list is read when the completion item runs. A
                                     // subscriber attached after this call but before completion is
                                     // still notified.
-                                    if ((this.CheckRefNoCompleted != null)) {
-                                        this.CheckRefNoCompleted(this, new CheckRefNoCompletedEventArgs(new object[1] {
+                                    if ((this.checkRefNoCompletedHandler != null)) {
+                                        this.checkRefNoCompletedHandler(this, new CheckRefNoCompletedEventArgs(new object[1] {
                                                         count}, exception, false, asyncState));
                                     }
                                     exception = null;
@@ -256,7 +256,7 @@ namespace BelmeRa.MastersRef {
                         try {
                             if ((ModuleHelper.IsBranchLogin == false)) {
                                 if ((ModuleHelper.IsCloudDatabase == false)) {
-                                    ServiceResponse = new BLL.Masters.POAMasterBLL(DBConnectionString).GetPOAMasterDetails(deptId, fromFunction);
+                                    ServiceResponse = new BLL.Masters.POAMasterBLL(UserSC).GetPOAMasterDetails(deptId, fromFunction);
                                 }
                                 else {
                                     ServiceResponse = ServiceFactory.GetMastersSrvClient().GetPOAMasterDetails(deptId, fromFunction);
@@ -270,8 +270,8 @@ namespace BelmeRa.MastersRef {
                             exception = ex;
                         }
                         System.Windows.Application.Current.Dispatcher.BeginInvoke(new System.Action(() => {
-                                    if ((this.GetPOAMasterDetailsCompleted != null)) {
-                                        this.GetPOAMasterDetailsCompleted(this, new GetPOAMasterDetailsCompletedEventArgs(new object[1] {
+                                    if ((this.getPOAMasterDetailsCompletedHandler != null)) {
+                                        this.getPOAMasterDetailsCompletedHandler(this, new GetPOAMasterDetailsCompletedEventArgs(new object[1] {
                                                         ServiceResponse}, exception, false, asyncState));
                                     }
                                     exception = null;
@@ -293,7 +293,7 @@ namespace BelmeRa.MastersRef {
                         try {
                             if ((ModuleHelper.IsBranchLogin == false)) {
                                 if ((ModuleHelper.IsCloudDatabase == false)) {
-                                    SaveReuslt = new BLL.Masters.POAMasterBLL(DBConnectionString).SavePOAMasterDetails(poaMasterSC, userName);
+                                    SaveReuslt = new BLL.Masters.POAMasterBLL(UserSC).SavePOAMasterDetails(poaMasterSC, userName);
                                 }
                                 else {
                                     SaveReuslt = ServiceFactory.GetMastersSrvClient().SavePOAMasterDetails(poaMasterSC, userName);
@@ -307,8 +307,8 @@ namespace BelmeRa.MastersRef {
                             exception = ex;
                         }
                         System.Windows.Application.Current.Dispatcher.BeginInvoke(new System.Action(() => {
-                                    if ((this.SavePOAMasterDetailsCompleted != null)) {
-                                        this.SavePOAMasterDetailsCompleted(this, new SavePOAMasterDetailsCompletedEventArgs(new object[1] {
+                                    if ((this.savePOAMasterDetailsCompletedHandler != null)) {
+                                        this.savePOAMasterDetailsCompletedHandler(this, new SavePOAMasterDetailsCompletedEventArgs(new object[1] {
                                                         SaveReuslt}, exception, false, asyncState));
                                     }
                                     exception = null;
@@ -330,7 +330,7 @@ namespace BelmeRa.MastersRef {
                             // local business layer only for non-branch, non-cloud logins.
                             if (((ModuleHelper.IsBranchLogin == false) 
                                         && (ModuleHelper.IsCloudDatabase == false))) {
-                                ServResponse = new BLL.Masters.POAMasterVerifyUnverifyBLL(DBConnectionString).GetPOAVerifyUnverifyDetails(deptId, control, windowType);
+                                ServResponse = new BLL.Masters.POAMasterVerifyUnverifyBLL(UserSC).GetPOAVerifyUnverifyDetails(deptId, control, windowType);
                             }
                             else {
                                 MastersSrvClient client = ServiceFactory.GetMastersSrvClient();
@@ -341,8 +341,8 @@ namespace BelmeRa.MastersRef {
                             exception = ex;
                         }
                         System.Windows.Application.Current.Dispatcher.BeginInvoke(new System.Action(() => {
-                                    if ((this.GetPOAVerifyUnverifyDetailsCompleted != null)) {
-                                        this.GetPOAVerifyUnverifyDetailsCompleted(this, new GetPOAVerifyUnverifyDetailsCompletedEventArgs(new object[1] {
+                                    if ((this.getPOAVerifyUnverifyDetailsCompletedHandler != null)) {
+                                        this.getPOAVerifyUnverifyDetailsCompletedHandler(this, new GetPOAVerifyUnverifyDetailsCompletedEventArgs(new object[1] {
                                                         ServResponse}, exception, false, asyncState));
                                     }
                                     exception = null;
@@ -364,7 +364,7 @@ namespace BelmeRa.MastersRef {
                         try {
                             if ((ModuleHelper.IsBranchLogin == false)) {
                                 if ((ModuleHelper.IsCloudDatabase == false)) {
-                                    SaveResult = new BLL.Masters.POAMasterVerifyUnverifyBLL(DBConnectionString).SavePOAVerifyUnverify(DeptId, window, _UserName);
+                                    SaveResult = new BLL.Masters.POAMasterVerifyUnverifyBLL(UserSC).SavePOAVerifyUnverify(DeptId, window, _UserName);
                                 }
                                 else {
                                     SaveResult = ServiceFactory.GetMastersSrvClient().SavePOAVerifyUnverify(DeptId, window, _UserName);
@@ -378,8 +378,8 @@ namespace BelmeRa.MastersRef {
                             exception = ex;
                         }
                         System.Windows.Application.Current.Dispatcher.BeginInvoke(new System.Action(() => {
-                                    if ((this.SavePOAVerifyUnverifyCompleted != null)) {
-                                        this.SavePOAVerifyUnverifyCompleted(this, new SavePOAVerifyUnverifyCompletedEventArgs(new object[1] {
+                                    if ((this.savePOAVerifyUnverifyCompletedHandler != null)) {
+                                        this.savePOAVerifyUnverifyCompletedHandler(this, new SavePOAVerifyUnverifyCompletedEventArgs(new object[1] {
                                                         SaveResult}, exception, false, asyncState));
                                     }
                                     exception = null;

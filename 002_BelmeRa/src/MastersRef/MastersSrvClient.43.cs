@@ -2,7 +2,6 @@ using BelmeRa.BLL;
 using BelmeRa.BLL.Masters;
 using BelmeRa.Model;
 using BelmeRa.Model.Masters.Client;
-using BelmeRa.Model.Masters.Server;
 using System;
 using System.CodeDom.Compiler;
 using System.Diagnostics.CodeAnalysis;
@@ -39,7 +38,7 @@ namespace BelmeRa.MastersRef
                     {
                         // The business object is created per call with this client's connection
                         // string. Nothing is shared between concurrent calls.
-                        BLL.Masters.FreezeAccountsBLL bll = new BLL.Masters.FreezeAccountsBLL(this.ConnectionString);
+                        BLL.Masters.FreezeAccountsBLL bll = new BLL.Masters.FreezeAccountsBLL(this.UserSC);
                         result = bll.SaveFreezeAccountsDetails(freezeAccountDetails, userCode);
                     }
                     else
@@ -66,12 +65,12 @@ namespace BelmeRa.MastersRef
                 {
                     // With no subscriber, the result and any captured exception are dropped
                     // without a trace.
-                    if (this.SaveFreezeAccountsDetailsCompleted != null)
+                    if (this.saveFreezeAccountsDetailsCompletedHandler != null)
                     {
                         // Cancelled is always false because the background work cannot be
                         // cancelled. userData comes back unchanged so a caller can match this
                         // completion to its request.
-                        this.SaveFreezeAccountsDetailsCompleted(this, new SaveFreezeAccountsDetailsCompletedEventArgs(new object[] { result }, valEx, false, userData));
+                        this.saveFreezeAccountsDetailsCompletedHandler(this, new SaveFreezeAccountsDetailsCompletedEventArgs(new object[] { result }, valEx, false, userData));
                     }
                     valEx = null;
                 }));
@@ -91,7 +90,7 @@ namespace BelmeRa.MastersRef
                 {
                     if (!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase)
                     {
-                        BLL.Masters.FreezeAccountsBLL bll = new BLL.Masters.FreezeAccountsBLL(this.ConnectionString);
+                        BLL.Masters.FreezeAccountsBLL bll = new BLL.Masters.FreezeAccountsBLL(this.UserSC);
                         result = bll.SaveUnFreezeAccountsDetails(freezeAccountDetails);
                     }
                     else
@@ -107,9 +106,9 @@ namespace BelmeRa.MastersRef
 
                 System.Windows.Application.Current.Dispatcher.BeginInvoke(new Action(() =>
                 {
-                    if (this.SaveUnFreezeAccountsDetailsCompleted != null)
+                    if (this.saveUnFreezeAccountsDetailsCompletedHandler != null)
                     {
-                        this.SaveUnFreezeAccountsDetailsCompleted(this, new SaveUnFreezeAccountsDetailsCompletedEventArgs(new object[] { result }, valEx, false, userData));
+                        this.saveUnFreezeAccountsDetailsCompletedHandler(this, new SaveUnFreezeAccountsDetailsCompletedEventArgs(new object[] { result }, valEx, false, userData));
                     }
                     valEx = null;
                 }));
@@ -130,7 +129,7 @@ namespace BelmeRa.MastersRef
                 {
                     if (!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase)
                     {
-                        BLL.Masters.FreezeUnFreezeVerifyUnverifyBLL bll = new BLL.Masters.FreezeUnFreezeVerifyUnverifyBLL(this.ConnectionString);
+                        BLL.Masters.FreezeUnFreezeVerifyUnverifyBLL bll = new BLL.Masters.FreezeUnFreezeVerifyUnverifyBLL(this.UserSC);
                         result = bll.GetFreezeUnFreezeVerifyUnverify(freezeUnFreezeVerifyUnverifyParam);
                     }
                     else
@@ -145,9 +144,9 @@ namespace BelmeRa.MastersRef
                 }
                 System.Windows.Application.Current.Dispatcher.BeginInvoke(new Action(() =>
                 {
-                    if (this.GetFreezeUnFreezeVerifyUnverifyCompleted != null)
+                    if (this.getFreezeUnFreezeVerifyUnverifyCompletedHandler != null)
                     {
-                        this.GetFreezeUnFreezeVerifyUnverifyCompleted(this, new GetFreezeUnFreezeVerifyUnverifyCompletedEventArgs(new object[] { result }, valEx, false, userData));
+                        this.getFreezeUnFreezeVerifyUnverifyCompletedHandler(this, new GetFreezeUnFreezeVerifyUnverifyCompletedEventArgs(new object[] { result }, valEx, false, userData));
                     }
                     valEx = null;
                 }));
@@ -168,7 +167,7 @@ namespace BelmeRa.MastersRef
                 {
                     if (!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase)
                     {
-                        BLL.Masters.FreezeUnFreezeVerifyUnverifyBLL bll = new BLL.Masters.FreezeUnFreezeVerifyUnverifyBLL(this.ConnectionString);
+                        BLL.Masters.FreezeUnFreezeVerifyUnverifyBLL bll = new BLL.Masters.FreezeUnFreezeVerifyUnverifyBLL(this.UserSC);
                         result = bll.SaveFreezeUnFreezeVerifyUnverify(freezeUnFreezeVerifyUnverifyParam, userCode);
                     }
                     else
@@ -184,9 +183,9 @@ namespace BelmeRa.MastersRef
 
                 System.Windows.Application.Current.Dispatcher.BeginInvoke(new Action(() =>
                 {
-                    if (this.SaveFreezeUnFreezeVerifyUnverifyCompleted != null)
+                    if (this.saveFreezeUnFreezeVerifyUnverifyCompletedHandler != null)
                     {
-                        this.SaveFreezeUnFreezeVerifyUnverifyCompleted(this, new SaveFreezeUnFreezeVerifyUnverifyCompletedEventArgs(new object[] { result }, valEx, false, userData));
+                        this.saveFreezeUnFreezeVerifyUnverifyCompletedHandler(this, new SaveFreezeUnFreezeVerifyUnverifyCompletedEventArgs(new object[] { result }, valEx, false, userData));
                     }
                     valEx = null;
                 }));
@@ -207,7 +206,7 @@ namespace BelmeRa.MastersRef
                 {
                     if (!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase)
                     {
-                        BLL.Masters.FreezeClientISINBLL bll = new BLL.Masters.FreezeClientISINBLL(this.ConnectionString);
+                        BLL.Masters.FreezeClientISINBLL bll = new BLL.Masters.FreezeClientISINBLL(this.UserSC);
                         result = bll.SaveFreezeClientISINDetails(freezeClientIsinSC, userCode);
                     }
                     else
@@ -223,9 +222,9 @@ namespace BelmeRa.MastersRef
 
                 System.Windows.Application.Current.Dispatcher.BeginInvoke(new Action(() =>
                 {
-                    if (this.SaveFreezeClientISINDetailsCompleted != null)
+                    if (this.saveFreezeClientISINDetailsCompletedHandler != null)
                     {
-                        this.SaveFreezeClientISINDetailsCompleted(this, new SaveFreezeClientISINDetailsCompletedEventArgs(new object[] { result }, valEx, false, userData));
+                        this.saveFreezeClientISINDetailsCompletedHandler(this, new SaveFreezeClientISINDetailsCompletedEventArgs(new object[] { result }, valEx, false, userData));
                     }
                     valEx = null;
                 }));
@@ -242,7 +241,7 @@ namespace BelmeRa.MastersRef
                 {
                     if (!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase)
                     {
-                        BLL.Masters.FreezeClientISINBLL bll = new BLL.Masters.FreezeClientISINBLL(this.ConnectionString);
+                        BLL.Masters.FreezeClientISINBLL bll = new BLL.Masters.FreezeClientISINBLL(this.UserSC);
                         result = bll.SaveUnFreezeClientISINDetails(freezeClientISINSC);
                     }
                     else
@@ -258,9 +257,9 @@ namespace BelmeRa.MastersRef
                 }
                 System.Windows.Application.Current.Dispatcher.BeginInvoke(new Action(() =>
                 {
-                    if (this.SaveUnFreezeClientISINDetailsCompleted != null)
+                    if (this.saveUnFreezeClientISINDetailsCompletedHandler != null)
                     {
-                        this.SaveUnFreezeClientISINDetailsCompleted(this, new SaveUnFreezeClientISINDetailsCompletedEventArgs(new object[] { result }, valEx, false, userData));
+                        this.saveUnFreezeClientISINDetailsCompletedHandler(this, new SaveUnFreezeClientISINDetailsCompletedEventArgs(new object[] { result }, valEx, false, userData));
                     }
                     valEx = null;
                 }));
@@ -281,7 +280,7 @@ namespace BelmeRa.MastersRef
                 {
                     if (!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase)
                     {
-                        BLL.Masters.FreezeClientISINBLL bll = new BLL.Masters.FreezeClientISINBLL(this.ConnectionString);
+                        BLL.Masters.FreezeClientISINBLL bll = new BLL.Masters.FreezeClientISINBLL(this.UserSC);
                         result = bll.GetFreezeClientISINDetails(freezeClientIsinSC);
                     }
                     else
@@ -296,9 +295,9 @@ namespace BelmeRa.MastersRef
                 }
                 System.Windows.Application.Current.Dispatcher.BeginInvoke(new Action(() =>
                 {
-                    if (this.GetFreezeClientISINDetailsCompleted != null)
+                    if (this.getFreezeClientISINDetailsCompletedHandler != null)
                     {
-                        this.GetFreezeClientISINDetailsCompleted(this, new GetFreezeClientISINDetailsCompletedEventArgs(new object[] { result }, valEx, false, userData));
+                        this.getFreezeClientISINDetailsCompletedHandler(this, new GetFreezeClientISINDetailsCompletedEventArgs(new object[] { result }, valEx, false, userData));
                     }
                     valEx = null;
                 }));
@@ -319,7 +318,7 @@ namespace BelmeRa.MastersRef
                 {
                     if (!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase)
                     {
-                        BLL.Masters.ClientISINFreezeUnFreezeVerifyUnverifyBLL bll = new BLL.Masters.ClientISINFreezeUnFreezeVerifyUnverifyBLL(this.ConnectionString);
+                        BLL.Masters.ClientISINFreezeUnFreezeVerifyUnverifyBLL bll = new BLL.Masters.ClientISINFreezeUnFreezeVerifyUnverifyBLL(this.UserSC);
                         result = bll.GetClientISINFreezeUnFreezeVerifyUnverify(clientISINFreezeUnFreezeVerifyUnverifyParam);
                     }
                     else
@@ -334,9 +333,9 @@ namespace BelmeRa.MastersRef
                 }
                 System.Windows.Application.Current.Dispatcher.BeginInvoke(new Action(() =>
                 {
-                    if (this.GetClientISINFreezeUnFreezeVerifyUnverifyCompleted != null)
+                    if (this.getClientISINFreezeUnFreezeVerifyUnverifyCompletedHandler != null)
                     {
-                        this.GetClientISINFreezeUnFreezeVerifyUnverifyCompleted(this, new GetClientISINFreezeUnFreezeVerifyUnverifyCompletedEventArgs(new object[] { result }, valEx, false, userData));
+                        this.getClientISINFreezeUnFreezeVerifyUnverifyCompletedHandler(this, new GetClientISINFreezeUnFreezeVerifyUnverifyCompletedEventArgs(new object[] { result }, valEx, false, userData));
                     }
                     valEx = null;
                 }));
@@ -357,7 +356,7 @@ namespace BelmeRa.MastersRef
                 {
                     if (!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase)
                     {
-                        BLL.Masters.ClientISINFreezeUnFreezeVerifyUnverifyBLL bll = new BLL.Masters.ClientISINFreezeUnFreezeVerifyUnverifyBLL(this.ConnectionString);
+                        BLL.Masters.ClientISINFreezeUnFreezeVerifyUnverifyBLL bll = new BLL.Masters.ClientISINFreezeUnFreezeVerifyUnverifyBLL(this.UserSC);
                         result = bll.SaveClientISINFreezeUnFreezeVerifyUnverify(clientISINFreezeUnFreezeVerifyUnverifyParam, userCode);
                     }
                     else

@@ -53,7 +53,7 @@ namespace BelmeRa.MastersRef {
                     // the session is neither a branch login nor on a cloud database. In every
                     // other case the call goes to the remote service.
                     if ((!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase)) {
-                        result.Result = new BLL.Masters.ScanBOCorporateHUFBLL(this.Client.connectionString).GetScanDetails(this.BranchCode, this.DpNo);
+                        result.Result = new BLL.Masters.ScanBOCorporateHUFBLL(this.Client.UserSC).GetScanDetails(this.BranchCode, this.DpNo);
                     }
                     else {
                         // This is a new service client obtained for this call, separate from
@@ -128,7 +128,7 @@ namespace BelmeRa.MastersRef {
                 result.Result = string.Empty;
                 try {
                     if ((!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase)) {
-                        result.Result = new BLL.Masters.ScanBOCorporateHUFBLL(this.Client.connectionString).SaveBOScanDetails(this.BranchCode, this.Data, this.DocumentList, this.Mode);
+                        result.Result = new BLL.Masters.ScanBOCorporateHUFBLL(this.Client.UserSC).SaveBOScanDetails(this.BranchCode, this.Data, this.DocumentList, this.Mode);
                     }
                     else {
                         MastersSrvClient client = ServiceFactory.GetMastersSrvClient();
@@ -179,7 +179,7 @@ namespace BelmeRa.MastersRef {
                 result.Result = string.Empty;
                 try {
                     if ((!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase)) {
-                        result.Result = new BLL.Masters.CDSLChargesVariationBLL(this.Client.connectionString).SaveCDSLChargesVariationDetails(this.ChargesVariationSC, this.Action);
+                        result.Result = new BLL.Masters.CDSLChargesVariationBLL(this.Client.UserSC).SaveCDSLChargesVariationDetails(this.ChargesVariationSC, this.Action);
                     }
                     else {
                         MastersSrvClient client = ServiceFactory.GetMastersSrvClient();
@@ -230,7 +230,7 @@ namespace BelmeRa.MastersRef {
                 result.Result = null;
                 try {
                     if ((!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase)) {
-                        result.Result = new BLL.Masters.ImportCDSLChargesVariationBLL(this.Client.connectionString).ImportCDSLChargesVariationFile(this.WindowType, this.ChargesVariationSC);
+                        result.Result = new BLL.Masters.ImportCDSLChargesVariationBLL(this.Client.UserSC).ImportCDSLChargesVariationFile(this.WindowType, this.ChargesVariationSC);
                     }
                     else {
                         MastersSrvClient client = ServiceFactory.GetMastersSrvClient();
@@ -275,7 +275,7 @@ namespace BelmeRa.MastersRef {
                 result.Result = null;
                 try {
                     if ((!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase)) {
-                        result.Result = new BLL.Masters.QueryFinderBLL(this.Client.connectionString).GetQueryFinderData(this.QueryFinderSC);
+                        result.Result = new BLL.Masters.QueryFinderBLL(this.Client.UserSC).GetQueryFinderData(this.QueryFinderSC);
                     }
                     else {
                         MastersSrvClient client = ServiceFactory.GetMastersSrvClient();
@@ -332,7 +332,7 @@ namespace BelmeRa.MastersRef {
                 result.Result = null;
                 try {
                     if ((!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase)) {
-                        result.Result = new BLL.Masters.ClientDataImportBycsvBLL(this.Client.connectionString).GetDataForClientImport(this.BranchCode, this.LlName, this.Userid, this.Password, this.IsFreezeREMISIN);
+                        result.Result = new BLL.Masters.ClientDataImportBycsvBLL(this.Client.UserSC).GetDataForClientImport(this.BranchCode, this.LlName, this.Userid, this.Password, this.IsFreezeREMISIN);
                     }
                     else {
                         MastersSrvClient client = ServiceFactory.GetMastersSrvClient();
@@ -380,7 +380,7 @@ namespace BelmeRa.MastersRef {
                 result.Result = 0;
                 try {
                     if ((!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase)) {
-                        result.Result = new BLL.Masters.CourierPODStatusAndDocumentTypeBLL(this.Client.connectionString).GetDetailForPODStatusAndCorierCode(this.SearchCriteria);
+                        result.Result = new BLL.Masters.CourierPODStatusAndDocumentTypeBLL(this.Client.UserSC).GetDetailForPODStatusAndCorierCode(this.SearchCriteria);
                     }
                     else {
                         MastersSrvClient client = ServiceFactory.GetMastersSrvClient();
@@ -433,7 +433,7 @@ namespace BelmeRa.MastersRef {
                 result.Result = null;
                 try {
                     if ((!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase)) {
-                        result.Result = new BLL.Masters.CourierPODStatusAndDocumentTypeBLL(this.Client.connectionString).GetCourierAndDocumentTypeDetail(this.SearchCriteria);
+                        result.Result = new BLL.Masters.CourierPODStatusAndDocumentTypeBLL(this.Client.UserSC).GetCourierAndDocumentTypeDetail(this.SearchCriteria);
                     }
                     else {
                         MastersSrvClient client = ServiceFactory.GetMastersSrvClient();

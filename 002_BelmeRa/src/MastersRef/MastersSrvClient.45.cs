@@ -33,7 +33,7 @@ namespace BelmeRa.MastersRef
                     }
                     else
                     {
-                        result = new BLL.Masters.CourierPODStatusAndDocumentTypeBLL(this.Token).saveUpdateDeleteCourierAndDocumentTypeDetail(req);
+                        result = new BLL.Masters.CourierPODStatusAndDocumentTypeBLL(this.UserSC).saveUpdateDeleteCourierAndDocumentTypeDetail(req);
                     }
                 }
                 catch (Exception ex)
@@ -84,7 +84,7 @@ namespace BelmeRa.MastersRef
                     }
                     else
                     {
-                        result = new BLL.Masters.MarketTypeBLL(this.Token).GetMarketType(TokenNo);
+                        result = new BLL.Masters.MarketTypeBLL(this.UserSC).GetMarketType(TokenNo);
                     }
                 }
                 catch (Exception ex)
@@ -127,7 +127,7 @@ namespace BelmeRa.MastersRef
                     }
                     else
                     {
-                        result = new BLL.Masters.MarketTypeBLL(this.Token).SaveMarketTypeDetails(TokenNo, UserID, req);
+                        result = new BLL.Masters.MarketTypeBLL(this.UserSC).SaveMarketTypeDetails(TokenNo, UserID, req);
                     }
                 }
                 catch (Exception ex)
@@ -166,7 +166,7 @@ namespace BelmeRa.MastersRef
                     }
                     else
                     {
-                        result = new BLL.Masters.CMAccountMasterBLL(this.Token).GetCMIDDetails();
+                        result = new BLL.Masters.CMAccountMasterBLL(this.UserSC).GetCMIDDetails();
                     }
 
                 }
@@ -208,7 +208,7 @@ namespace BelmeRa.MastersRef
                     }
                     else
                     {
-                        result = new BLL.Masters.CMAccountMasterBLL(this.Token).SaveCMIDDetails(req, userID);
+                        result = new BLL.Masters.CMAccountMasterBLL(this.UserSC).SaveCMIDDetails(req, userID);
                     }
 
                 }
@@ -251,7 +251,7 @@ namespace BelmeRa.MastersRef
                     }
                     else
                     {
-                        result = new BLL.Masters.BSDAChargesBLL(this.Token).GetBSDAChargesDetails(id, code, userID);
+                        result = new BLL.Masters.BSDAChargesBLL(this.UserSC).GetBSDAChargesDetails(id, code, userID);
                     }
 
                 }
@@ -292,7 +292,7 @@ namespace BelmeRa.MastersRef
                     }
                     else
                     {
-                        result = new BLL.Masters.BSDAChargesBLL(this.Token).SaveBSDAChargesDetails(req);
+                        result = new BLL.Masters.BSDAChargesBLL(this.UserSC).SaveBSDAChargesDetails(req);
                     }
                 }
                 catch (Exception ex)
@@ -301,9 +301,9 @@ namespace BelmeRa.MastersRef
                 }
                 Application.Current.Dispatcher.BeginInvoke(new Action(() =>
                 {
-                    if (SaveBSDAChargesDetailsCompleted != null)
+                    if (saveBSDAChargesDetailsCompletedHandler != null)
                     {
-                        SaveBSDAChargesDetailsCompleted(this, new SaveBSDAChargesDetailsCompletedEventArgs(new object[] { result }, serviceException, false, userState));
+                        saveBSDAChargesDetailsCompletedHandler(this, new SaveBSDAChargesDetailsCompletedEventArgs(new object[] { result }, serviceException, false, userState));
                     }
                     serviceException = null;
                 }), null);
@@ -335,7 +335,7 @@ namespace BelmeRa.MastersRef
                     }
                     else
                     {
-                        result = new BLL.Masters.DISVerifyUnverifyBLL(this.Token).GetDISVerifyUnverify(tokenNo, screenName, screenKeyValue, screenColoumn);
+                        result = new BLL.Masters.DISVerifyUnverifyBLL(this.UserSC).GetDISVerifyUnverify(tokenNo, screenName, screenKeyValue, screenColoumn);
                     }
                 }
                 catch (Exception ex)
@@ -380,7 +380,7 @@ namespace BelmeRa.MastersRef
                     }
                     else
                     {
-                        result = new BLL.Masters.DISVerifyUnverifyBLL(this.Token).SaveDISVerifyUnverify(tokenNo, screenName, screenKeyValue);
+                        result = new BLL.Masters.DISVerifyUnverifyBLL(this.UserSC).SaveDISVerifyUnverify(tokenNo, screenName, screenKeyValue);
                     }
                 }
                 catch (Exception ex)

@@ -48,8 +48,8 @@ namespace BelmeRa.MastersRef {
                     if (!ModuleHelper.IsBranchLogin) {
                         if (!ModuleHelper.IsCloudDatabase) {
                             // A new business-layer object is built for every request, and
-                            // c9fcb180bdef4e7cb9e4ad2d429d5179d is handed to it unchanged.
-                            callResult.result = new BLL.Masters.DISVerifyUnverifyBLL(this.client.c9fcb180bdef4e7cb9e4ad2d429d5179d).SavePOADISVerifyUnverify(this.branchCode, this.autoDISBookSerialNo, this.countOfNOs);
+                            // UserSC is handed to it unchanged.
+                            callResult.result = new BLL.Masters.DISVerifyUnverifyBLL(this.client.UserSC).SavePOADISVerifyUnverify(this.branchCode, this.autoDISBookSerialNo, this.countOfNOs);
                         }
                         else {
                             // This is a blocking call on the proxy itself. Because it runs on the
@@ -86,10 +86,10 @@ namespace BelmeRa.MastersRef {
             
             internal void RaiseCompleted() {
                 // With no subscriber, both the result and the error are discarded without notice.
-                if ((this.call.client.SavePOADISVerifyUnverifyCompleted != null)) {
+                if ((this.call.client.savePOADISVerifyUnverifyCompletedHandler != null)) {
                     // Cancelled is always false because these calls have no cancel path. The
                     // result is wrapped as the single element of the results array.
-                    this.call.client.SavePOADISVerifyUnverifyCompleted(this.call.client, new SavePOADISVerifyUnverifyCompletedEventArgs(new object[] {
+                    this.call.client.savePOADISVerifyUnverifyCompletedHandler(this.call.client, new SavePOADISVerifyUnverifyCompletedEventArgs(new object[] {
                                 this.result}, this.error, false, this.call.userState));
                 }
                 // Clearing the error after raising drops this holder's reference to the exception
@@ -118,7 +118,7 @@ namespace BelmeRa.MastersRef {
                     // a non-branch, non-cloud login, otherwise the service.
                     if (!ModuleHelper.IsBranchLogin) {
                         if (!ModuleHelper.IsCloudDatabase) {
-                            callResult.result = new BLL.Masters.DISVerifyUnverifyBLL(this.client.c9fcb180bdef4e7cb9e4ad2d429d5179d).GetPOADISVerifyUnverify(this.branchCode, this.autoDISBookSerialNo, this.receivedDate, this.transactionType);
+                            callResult.result = new BLL.Masters.DISVerifyUnverifyBLL(this.client.UserSC).GetPOADISVerifyUnverify(this.branchCode, this.autoDISBookSerialNo, this.receivedDate, this.transactionType);
                         }
                         else {
                             callResult.result = this.client.GetPOADISVerifyUnverify(this.branchCode, this.autoDISBookSerialNo, this.receivedDate, this.transactionType);
@@ -141,8 +141,8 @@ namespace BelmeRa.MastersRef {
             public GetPOADISVerifyUnverifyCall call;
             
             internal void RaiseCompleted() {
-                if ((this.call.client.GetPOADISVerifyUnverifyCompleted != null)) {
-                    this.call.client.GetPOADISVerifyUnverifyCompleted(this.call.client, new GetPOADISVerifyUnverifyCompletedEventArgs(new object[] {
+                if ((this.call.client.getPOADISVerifyUnverifyCompletedHandler != null)) {
+                    this.call.client.getPOADISVerifyUnverifyCompletedHandler(this.call.client, new GetPOADISVerifyUnverifyCompletedEventArgs(new object[] {
                                 this.result}, this.error, false, this.call.userState));
                 }
                 this.error = null;
@@ -164,7 +164,7 @@ namespace BelmeRa.MastersRef {
                 try {
                     if (!ModuleHelper.IsBranchLogin) {
                         if (!ModuleHelper.IsCloudDatabase) {
-                            callResult.result = new BLL.Masters.StateMasterBLL(this.client.c9fcb180bdef4e7cb9e4ad2d429d5179d).GetStateMasterDetails();
+                            callResult.result = new BLL.Masters.StateMasterBLL(this.client.UserSC).GetStateMasterDetails();
                         }
                         else {
                             callResult.result = this.client.GetStateMasterDetails();
@@ -189,8 +189,8 @@ namespace BelmeRa.MastersRef {
             internal void RaiseCompleted() {
                 // Unlike the holders that clear their error, this one keeps the exception
                 // referenced after raising.
-                if ((this.call.client.GetStateMasterDetailsCompleted != null)) {
-                    this.call.client.GetStateMasterDetailsCompleted(this.call.client, new GetStateMasterDetailsCompletedEventArgs(new object[] {
+                if ((this.call.client.getStateMasterDetailsCompletedHandler != null)) {
+                    this.call.client.getStateMasterDetailsCompletedHandler(this.call.client, new GetStateMasterDetailsCompletedEventArgs(new object[] {
                                 this.result}, this.error, false, this.call.userState));
                 }
             }
@@ -214,7 +214,7 @@ namespace BelmeRa.MastersRef {
                 try {
                     if (!ModuleHelper.IsBranchLogin) {
                         if (!ModuleHelper.IsCloudDatabase) {
-                            callResult.result = new BLL.Masters.StateMasterBLL(this.client.c9fcb180bdef4e7cb9e4ad2d429d5179d).SaveStateMasterDetails(this.scStateMaster, this.strXml);
+                            callResult.result = new BLL.Masters.StateMasterBLL(this.client.UserSC).SaveStateMasterDetails(this.scStateMaster, this.strXml);
                         }
                         else {
                             callResult.result = this.client.SaveStateMasterDetails(this.scStateMaster, this.strXml);
@@ -237,8 +237,8 @@ namespace BelmeRa.MastersRef {
             public SaveStateMasterDetailsCall call;
             
             internal void RaiseCompleted() {
-                if ((this.call.client.SaveStateMasterDetailsCompleted != null)) {
-                    this.call.client.SaveStateMasterDetailsCompleted(this.call.client, new SaveStateMasterDetailsCompletedEventArgs(new object[] {
+                if ((this.call.client.saveStateMasterDetailsCompletedHandler != null)) {
+                    this.call.client.saveStateMasterDetailsCompletedHandler(this.call.client, new SaveStateMasterDetailsCompletedEventArgs(new object[] {
                                 this.result}, this.error, false, this.call.userState));
                 }
             }
@@ -256,7 +256,7 @@ namespace BelmeRa.MastersRef {
                 try {
                     if (!ModuleHelper.IsBranchLogin) {
                         if (!ModuleHelper.IsCloudDatabase) {
-                            callResult.result = new BLL.Masters.StampDutyMasterBLL(this.client.c9fcb180bdef4e7cb9e4ad2d429d5179d).GetStampDutyDetails();
+                            callResult.result = new BLL.Masters.StampDutyMasterBLL(this.client.UserSC).GetStampDutyDetails();
                         }
                         else {
                             callResult.result = this.client.GetStampDutyDetails();
@@ -279,8 +279,8 @@ namespace BelmeRa.MastersRef {
             public GetStampDutyDetailsCall call;
             
             internal void RaiseCompleted() {
-                if ((this.call.client.GetStampDutyDetailsCompleted != null)) {
-                    this.call.client.GetStampDutyDetailsCompleted(this.call.client, new GetStampDutyDetailsCompletedEventArgs(new object[] {
+                if ((this.call.client.getStampDutyDetailsCompletedHandler != null)) {
+                    this.call.client.getStampDutyDetailsCompletedHandler(this.call.client, new GetStampDutyDetailsCompletedEventArgs(new object[] {
                                 this.result}, this.error, false, this.call.userState));
                 }
             }
@@ -304,7 +304,7 @@ namespace BelmeRa.MastersRef {
                     BelmeRa.MastersRef.MastersSrv stampDutySrvClient;
                     if (!ModuleHelper.IsBranchLogin) {
                         if (!ModuleHelper.IsCloudDatabase) {
-                            stampDutyMasterBLL = new BLL.Masters.StampDutyMasterBLL(this.client.c9fcb180bdef4e7cb9e4ad2d429d5179d);
+                            stampDutyMasterBLL = new BLL.Masters.StampDutyMasterBLL(this.client.UserSC);
                             callResult.result = stampDutyMasterBLL.SaveStampDutyDetails(this.stampDutyMasterSC, this.strXmlGSTGroupDetails);
                         }
                         else {
@@ -334,8 +334,8 @@ namespace BelmeRa.MastersRef {
             public SaveStampDutyDetailsCall call;
             
             internal void RaiseCompleted() {
-                if ((this.call.client.SaveStampDutyDetailsCompleted != null)) {
-                    this.call.client.SaveStampDutyDetailsCompleted(this.call.client, new SaveStampDutyDetailsCompletedEventArgs(new object[] {
+                if ((this.call.client.saveStampDutyDetailsCompletedHandler != null)) {
+                    this.call.client.saveStampDutyDetailsCompletedHandler(this.call.client, new SaveStampDutyDetailsCompletedEventArgs(new object[] {
                                 this.result}, this.error, false, this.call.userState));
                 }
                 this.error = null;
@@ -362,7 +362,7 @@ namespace BelmeRa.MastersRef {
                 try {
                     if (!ModuleHelper.IsBranchLogin) {
                         if (!ModuleHelper.IsCloudDatabase) {
-                            callResult.result = new BLL.Masters.AutoDISBookIssueBLL(this.client.c9fcb180bdef4e7cb9e4ad2d429d5179d).GetAutoDISClientDetails(this.branchCode, this.autoDISBookSerialNo, this.fromDate, this.toDate);
+                            callResult.result = new BLL.Masters.AutoDISBookIssueBLL(this.client.UserSC).GetAutoDISClientDetails(this.branchCode, this.autoDISBookSerialNo, this.fromDate, this.toDate);
                         }
                         else {
                             // Like the stamp-duty save, the remote path calls through a client
@@ -389,8 +389,8 @@ namespace BelmeRa.MastersRef {
             public GetAutoDISClientDetailsCall call;
             
             internal void RaiseCompleted() {
-                if ((this.call.client.GetAutoDISClientDetailsCompleted != null)) {
-                    this.call.client.GetAutoDISClientDetailsCompleted(this.call.client, new GetAutoDISClientDetailsCompletedEventArgs(new object[] {
+                if ((this.call.client.getAutoDISClientDetailsCompletedHandler != null)) {
+                    this.call.client.getAutoDISClientDetailsCompletedHandler(this.call.client, new GetAutoDISClientDetailsCompletedEventArgs(new object[] {
                                 this.result}, this.error, false, this.call.userState));
                 }
             }
@@ -413,7 +413,7 @@ namespace BelmeRa.MastersRef {
                 try {
                     if (!ModuleHelper.IsBranchLogin) {
                         if (!ModuleHelper.IsCloudDatabase) {
-                            callResult.result = new BLL.Masters.AutoDISBookIssueBLL(this.client.c9fcb180bdef4e7cb9e4ad2d429d5179d).SaveAutoDISClientDetails(this.autoDISBookIssueSC);
+                            callResult.result = new BLL.Masters.AutoDISBookIssueBLL(this.client.UserSC).SaveAutoDISClientDetails(this.autoDISBookIssueSC);
                         }
                         else {
                             BelmeRa.MastersRef.MastersSrv masterClient = ServiceFactory.GetMastersSrvClient();
@@ -438,8 +438,8 @@ namespace BelmeRa.MastersRef {
             public SaveAutoDISClientDetailsCall call;
             
             internal void RaiseCompleted() {
-                if ((this.call.client.SaveAutoDISClientDetailsCompleted != null)) {
-                    this.call.client.SaveAutoDISClientDetailsCompleted(this.call.client, new SaveAutoDISClientDetailsCompletedEventArgs(new object[] {
+                if ((this.call.client.saveAutoDISClientDetailsCompletedHandler != null)) {
+                    this.call.client.saveAutoDISClientDetailsCompletedHandler(this.call.client, new SaveAutoDISClientDetailsCompletedEventArgs(new object[] {
                                 this.result}, this.error, false, this.call.userState));
                 }
             }
@@ -462,7 +462,7 @@ namespace BelmeRa.MastersRef {
                 try {
                     if (!ModuleHelper.IsBranchLogin) {
                         if (!ModuleHelper.IsCloudDatabase) {
-                            callResult.c7fe1f50503af2f6be875a4b2239caa84 = new BLL.Masters.AutoManualDisBookPrintBLL(this.client.c9fcb180bdef4e7cb9e4ad2d429d5179d).PrintAutoDISClientDetails(this.printAutoDisClientParamSC);
+                            callResult.c7fe1f50503af2f6be875a4b2239caa84 = new BLL.Masters.AutoManualDisBookPrintBLL(this.client.UserSC).PrintAutoDISClientDetails(this.printAutoDisClientParamSC);
                         }
                         else {
                             BelmeRa.MastersRef.MastersSrv masterClient = ServiceFactory.GetMastersSrvClient();

@@ -39,7 +39,7 @@ namespace BelmeRa.MastersRef {
                         BelmeRa.MastersRef.MastersSrvClient svcClient = BelmeRa.MastersRef.ServiceFactory.GetMastersSrvClient();
                         callback.Result = svcClient.GetBulkFeesCodeData(c8684d409c65fa5db26dc851e234b5de0, caf836101aa84121fbacf9927c16e8f6c);
                     }else{
-                        callback.Result = new BLL.Masters.BulkModFeesCodeBLL(c4dd10d732a11c82fb9c8c3d13f0a358a.c9fcb180bdef4e7cb9e4ad2d429d5179d).GetBulkFeesCodeData(c8684d409c65fa5db26dc851e234b5de0, caf836101aa84121fbacf9927c16e8f6c);
+                        callback.Result = new BLL.Masters.BulkModFeesCodeBLL(c4dd10d732a11c82fb9c8c3d13f0a358a.UserSC).GetBulkFeesCodeData(c8684d409c65fa5db26dc851e234b5de0, caf836101aa84121fbacf9927c16e8f6c);
                     }
                 }
                 catch(System.Exception ex)
@@ -62,9 +62,9 @@ namespace BelmeRa.MastersRef {
 
             public void RaiseCompleted()
             {
-                if ((this.Owner.c4dd10d732a11c82fb9c8c3d13f0a358a.GetBulkFeesCodeDataCompleted != null))
+                if ((this.Owner.c4dd10d732a11c82fb9c8c3d13f0a358a.getBulkFeesCodeDataCompletedHandler != null))
                 {
-                    this.Owner.c4dd10d732a11c82fb9c8c3d13f0a358a.GetBulkFeesCodeDataCompleted.Invoke(( object)(this.Owner.c4dd10d732a11c82fb9c8c3d13f0a358a),  new GetBulkFeesCodeDataCompletedEventArgs(new object[] {
+                    this.Owner.c4dd10d732a11c82fb9c8c3d13f0a358a.getBulkFeesCodeDataCompletedHandler.Invoke(( object)(this.Owner.c4dd10d732a11c82fb9c8c3d13f0a358a),  new GetBulkFeesCodeDataCompletedEventArgs(new object[] {
                                     this.Result
                                 }, this.Error, false, this.Owner.c6e1094addce3a73eb8fc9bb0220ae5c9));
                 }
@@ -92,7 +92,7 @@ namespace BelmeRa.MastersRef {
                       BelmeRa.MastersRef.MastersSrvClient svcClient  =  BelmeRa.MastersRef.ServiceFactory.GetMastersSrvClient();
                      callback.Result = svcClient.SaveBulkModFeesCode( c2a5bf9bf649d7815c0dcd78de08ce49b);
                     }else{
-                     callback.Result = new BLL.Masters.BulkModFeesCodeBLL(c4dd10d732a11c82fb9c8c3d13f0a358a.c9fcb180bdef4e7cb9e4ad2d429d5179d).SaveBulkModFeesCode( c2a5bf9bf649d7815c0dcd78de08ce49b);
+                     callback.Result = new BLL.Masters.BulkModFeesCodeBLL(c4dd10d732a11c82fb9c8c3d13f0a358a.UserSC).SaveBulkModFeesCode( c2a5bf9bf649d7815c0dcd78de08ce49b);
                 }
                 }
                 catch(System.Exception ex)
@@ -115,9 +115,9 @@ namespace BelmeRa.MastersRef {
 
             public void RaiseCompleted()
             {
-                if ((this.Owner.c4dd10d732a11c82fb9c8c3d13f0a358a.SaveBulkModFeesCodeCompleted != null))
+                if ((this.Owner.c4dd10d732a11c82fb9c8c3d13f0a358a.saveBulkModFeesCodeCompletedHandler != null))
                 {
-                    this.Owner.c4dd10d732a11c82fb9c8c3d13f0a358a.SaveBulkModFeesCodeCompleted( ( object)(this.Owner.c4dd10d732a11c82fb9c8c3d13f0a358a),  new SaveBulkModFeesCodeCompletedEventArgs(new object[] {
+                    this.Owner.c4dd10d732a11c82fb9c8c3d13f0a358a.saveBulkModFeesCodeCompletedHandler( ( object)(this.Owner.c4dd10d732a11c82fb9c8c3d13f0a358a),  new SaveBulkModFeesCodeCompletedEventArgs(new object[] {
                                     this.Result
                                 }, this.Error, false, this.Owner.c6e1094addce3a73eb8fc9bb0220ae5c9));
                 }
@@ -150,7 +150,7 @@ namespace BelmeRa.MastersRef {
                     else
                     {
                         callback.Result = new BLL.Masters.BulkModFeesCodeBLL(
-                       c4dd10d732a11c82fb9c8c3d13f0a358a.c9fcb180bdef4e7cb9e4ad2d429d5179d)
+                       c4dd10d732a11c82fb9c8c3d13f0a358a.UserSC)
                        .GetBulkModFeesDateforSave(c2a5bf9bf649d7815c0dcd78de08ce49b);
                     }
                 }
@@ -174,9 +174,9 @@ namespace BelmeRa.MastersRef {
 
             public void RaiseCompleted()
             {
-                if ((this.Owner.c4dd10d732a11c82fb9c8c3d13f0a358a.GetBulkModFeesDateforSaveCompleted != null))
+                if ((this.Owner.c4dd10d732a11c82fb9c8c3d13f0a358a.getBulkModFeesDateforSaveCompletedHandler != null))
                 {
-                    this.Owner.c4dd10d732a11c82fb9c8c3d13f0a358a.GetBulkModFeesDateforSaveCompleted( ( object)(this.Owner.c4dd10d732a11c82fb9c8c3d13f0a358a),  new GetBulkModFeesDateforSaveCompletedEventArgs(new object[] {
+                    this.Owner.c4dd10d732a11c82fb9c8c3d13f0a358a.getBulkModFeesDateforSaveCompletedHandler( ( object)(this.Owner.c4dd10d732a11c82fb9c8c3d13f0a358a),  new GetBulkModFeesDateforSaveCompletedEventArgs(new object[] {
                                     this.Result
                                 }, this.Error, false, this.Owner.c6e1094addce3a73eb8fc9bb0220ae5c9));
                 }
@@ -207,7 +207,7 @@ namespace BelmeRa.MastersRef {
                     else
                     {
                         callback.Result =  new BelmeRa.BLL.Masters.PincodeMasterBLL(
-                            c4dd10d732a11c82fb9c8c3d13f0a358a.c9fcb180bdef4e7cb9e4ad2d429d5179d).GetPincodeMaster();
+                            c4dd10d732a11c82fb9c8c3d13f0a358a.UserSC).GetPincodeMaster();
                     }
                 }
                 catch(System.Exception ex)
@@ -230,9 +230,9 @@ namespace BelmeRa.MastersRef {
 
             public void RaiseCompleted()
             {
-                if ((this.Owner.c4dd10d732a11c82fb9c8c3d13f0a358a.GetPincodeMasterCompleted != null))
+                if ((this.Owner.c4dd10d732a11c82fb9c8c3d13f0a358a.getPincodeMasterCompletedHandler != null))
                 {
-                    this.Owner.c4dd10d732a11c82fb9c8c3d13f0a358a.GetPincodeMasterCompleted( ( object)(this.Owner.c4dd10d732a11c82fb9c8c3d13f0a358a),  new GetPincodeMasterCompletedEventArgs(new object[] {
+                    this.Owner.c4dd10d732a11c82fb9c8c3d13f0a358a.getPincodeMasterCompletedHandler( ( object)(this.Owner.c4dd10d732a11c82fb9c8c3d13f0a358a),  new GetPincodeMasterCompletedEventArgs(new object[] {
                                     this.Result
                                 }, this.Error, false, this.Owner.c6e1094addce3a73eb8fc9bb0220ae5c9));
                 }
@@ -265,7 +265,7 @@ namespace BelmeRa.MastersRef {
                     else
                     {
                         callback.Result =  new BelmeRa.BLL.Masters.CountryMasterBLL(
-                            c4dd10d732a11c82fb9c8c3d13f0a358a.c9fcb180bdef4e7cb9e4ad2d429d5179d).GetCountryMasater( c0644522edede8559891175b2eb37d0b0, c4dd10d732a11c82fb9c8c3d13f0a358a.c9fcb180bdef4e7cb9e4ad2d429d5179d);
+                            c4dd10d732a11c82fb9c8c3d13f0a358a.UserSC).GetCountryMasater( c0644522edede8559891175b2eb37d0b0, c4dd10d732a11c82fb9c8c3d13f0a358a.UserSC);
                     }
                 }
                 catch(System.Exception ex)
@@ -288,9 +288,9 @@ namespace BelmeRa.MastersRef {
 
             public void RaiseCompleted()
             {
-                if ((this.Owner.c4dd10d732a11c82fb9c8c3d13f0a358a.GetCountryMasaterCompleted != null))
+                if ((this.Owner.c4dd10d732a11c82fb9c8c3d13f0a358a.getCountryMasaterCompletedHandler != null))
                 {
-                    this.Owner.c4dd10d732a11c82fb9c8c3d13f0a358a.GetCountryMasaterCompleted( ( object)(this.Owner.c4dd10d732a11c82fb9c8c3d13f0a358a),  new GetCountryMasaterCompletedEventArgs(new object[] {
+                    this.Owner.c4dd10d732a11c82fb9c8c3d13f0a358a.getCountryMasaterCompletedHandler( ( object)(this.Owner.c4dd10d732a11c82fb9c8c3d13f0a358a),  new GetCountryMasaterCompletedEventArgs(new object[] {
                                     this.Result
                                 }, this.Error, false, this.Owner.c6e1094addce3a73eb8fc9bb0220ae5c9));
                 }
@@ -323,7 +323,7 @@ namespace BelmeRa.MastersRef {
                     else
                     {
                         callback.Result =  new BelmeRa.BLL.Masters.CDSLLookUpMasterBLL(
-                            c4dd10d732a11c82fb9c8c3d13f0a358a.c9fcb180bdef4e7cb9e4ad2d429d5179d).GetCDSLMasters(c369be5e4ac7250caf09d8f1b747e7206);
+                            c4dd10d732a11c82fb9c8c3d13f0a358a.UserSC).GetCDSLMasters(c369be5e4ac7250caf09d8f1b747e7206);
                     }
                 }
                 catch(System.Exception ex)
@@ -346,9 +346,9 @@ namespace BelmeRa.MastersRef {
 
             public void RaiseCompleted()
             {
-                if ((this.Owner.c4dd10d732a11c82fb9c8c3d13f0a358a.GetCDSLMastersCompleted != null))
+                if ((this.Owner.c4dd10d732a11c82fb9c8c3d13f0a358a.getCDSLMastersCompletedHandler != null))
                 {
-                    this.Owner.c4dd10d732a11c82fb9c8c3d13f0a358a.GetCDSLMastersCompleted( ( object)(this.Owner.c4dd10d732a11c82fb9c8c3d13f0a358a),  new GetCDSLMastersCompletedEventArgs(new object[] {
+                    this.Owner.c4dd10d732a11c82fb9c8c3d13f0a358a.getCDSLMastersCompletedHandler( ( object)(this.Owner.c4dd10d732a11c82fb9c8c3d13f0a358a),  new GetCDSLMastersCompletedEventArgs(new object[] {
                                     this.Result
                                 }, this.Error, false, this.Owner.c6e1094addce3a73eb8fc9bb0220ae5c9));
                 }
@@ -379,7 +379,7 @@ namespace BelmeRa.MastersRef {
                     else
                     {
                         callback.Result= new BelmeRa.BLL.Masters.CategoryMasterBLL(
-                        c4dd10d732a11c82fb9c8c3d13f0a358a.c9fcb180bdef4e7cb9e4ad2d429d5179d).GetCategoryMasterDetails();
+                        c4dd10d732a11c82fb9c8c3d13f0a358a.UserSC).GetCategoryMasterDetails();
                     }
                 }
                 catch(System.Exception ex)
@@ -402,9 +402,9 @@ namespace BelmeRa.MastersRef {
 
             public void RaiseCompleted()
             {
-                if ((this.Owner.c4dd10d732a11c82fb9c8c3d13f0a358a.GetCategoryMasterDetailsCompleted != null))
+                if ((this.Owner.c4dd10d732a11c82fb9c8c3d13f0a358a.getCategoryMasterDetailsCompletedHandler != null))
                 {
-                    this.Owner.c4dd10d732a11c82fb9c8c3d13f0a358a.GetCategoryMasterDetailsCompleted( ( object)(this.Owner.c4dd10d732a11c82fb9c8c3d13f0a358a), new GetCategoryMasterDetailsCompletedEventArgs(new object[] {
+                    this.Owner.c4dd10d732a11c82fb9c8c3d13f0a358a.getCategoryMasterDetailsCompletedHandler( ( object)(this.Owner.c4dd10d732a11c82fb9c8c3d13f0a358a), new GetCategoryMasterDetailsCompletedEventArgs(new object[] {
                                 this.Result
                             }, this.Error, false, this.Owner.c6e1094addce3a73eb8fc9bb0220ae5c9));
                 }
@@ -437,7 +437,7 @@ namespace BelmeRa.MastersRef {
                     else
                     {
                         callback.Result =  new BelmeRa.BLL.Masters.CategoryMasterBLL(
-                        c4dd10d732a11c82fb9c8c3d13f0a358a.c9fcb180bdef4e7cb9e4ad2d429d5179d).SaveCategoryMasterDetails(c8313ceae5efbd43587ef9be52befa8f0);
+                        c4dd10d732a11c82fb9c8c3d13f0a358a.UserSC).SaveCategoryMasterDetails(c8313ceae5efbd43587ef9be52befa8f0);
                     }
                 }
                 catch(System.Exception ex)
@@ -460,9 +460,9 @@ namespace BelmeRa.MastersRef {
 
             public void RaiseCompleted()
             {
-                if ((this.Owner.c4dd10d732a11c82fb9c8c3d13f0a358a.SaveCategoryMasterDetailsCompleted != null))
+                if ((this.Owner.c4dd10d732a11c82fb9c8c3d13f0a358a.saveCategoryMasterDetailsCompletedHandler != null))
                 {
-                    this.Owner.c4dd10d732a11c82fb9c8c3d13f0a358a.SaveCategoryMasterDetailsCompleted.Invoke(( object)(this.Owner.c4dd10d732a11c82fb9c8c3d13f0a358a),  new SaveCategoryMasterDetailsCompletedEventArgs(new object[] {
+                    this.Owner.c4dd10d732a11c82fb9c8c3d13f0a358a.saveCategoryMasterDetailsCompletedHandler.Invoke(( object)(this.Owner.c4dd10d732a11c82fb9c8c3d13f0a358a),  new SaveCategoryMasterDetailsCompletedEventArgs(new object[] {
                                     this.Result
                                 }, this.Error, false, this.Owner.c6e1094addce3a73eb8fc9bb0220ae5c9));
                 }
@@ -492,7 +492,7 @@ namespace BelmeRa.MastersRef {
                     else
                     {
                         callback.Result =  new BelmeRa.BLL.Masters.CategoryMasterBLL(
-                            c4dd10d732a11c82fb9c8c3d13f0a358a.c9fcb180bdef4e7cb9e4ad2d429d5179d).GetProductMasterDetails();
+                            c4dd10d732a11c82fb9c8c3d13f0a358a.UserSC).GetProductMasterDetails();
                     }
                 }
                 catch(System.Exception ex)

@@ -21,7 +21,7 @@ namespace BelmeRa.MastersRef {
                         // A new business-layer object is built for each call with this client's
                         // connection string, so no business-layer state carries over between
                         // calls.
-                        result = new BLL.Masters.CategoryMasterBLL(this.connectionString).SaveProductMasterDetails(_ProductMasterSC);
+                        result = new BLL.Masters.CategoryMasterBLL(this.UserSC).SaveProductMasterDetails(_ProductMasterSC);
                     }
                     else {
                         // On the remote path the call goes through the client returned by
@@ -59,7 +59,7 @@ namespace BelmeRa.MastersRef {
                 System.Exception error = null;
                 try {
                     if (!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase) {
-                        result = new BLL.Masters.CategoryMasterBLL(this.connectionString).GetStatusMasterDetails();
+                        result = new BLL.Masters.CategoryMasterBLL(this.UserSC).GetStatusMasterDetails();
                     }
                     else {
                         MastersSrvClient client = ServiceFactory.GetMastersSrvClient();
@@ -88,7 +88,7 @@ namespace BelmeRa.MastersRef {
                 System.Exception error = null;
                 try {
                     if (!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase) {
-                        result = new BLL.Masters.CategoryMasterBLL(this.connectionString).SaveStatusMasterDetails(_spFilter);
+                        result = new BLL.Masters.CategoryMasterBLL(this.UserSC).SaveStatusMasterDetails(_spFilter);
                     }
                     else {
                         MastersSrvClient client = ServiceFactory.GetMastersSrvClient();
@@ -112,7 +112,7 @@ namespace BelmeRa.MastersRef {
                 System.Exception error = null;
                 try {
                     if (!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase) {
-                        result = new BLL.Masters.CategoryMasterBLL(this.connectionString).GetSubStatusMasterDetails();
+                        result = new BLL.Masters.CategoryMasterBLL(this.UserSC).GetSubStatusMasterDetails();
                     }
                     else {
                         MastersSrvClient client = ServiceFactory.GetMastersSrvClient();
@@ -138,7 +138,7 @@ namespace BelmeRa.MastersRef {
                 System.Exception error = null;
                 try {
                     if (!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase) {
-                        result = new BLL.Masters.CategoryMasterBLL(this.connectionString).SaveSubStatusMasterDetails(_SubStatusMasterSC);
+                        result = new BLL.Masters.CategoryMasterBLL(this.UserSC).SaveSubStatusMasterDetails(_SubStatusMasterSC);
                     }
                     else {
                         MastersSrvClient client = ServiceFactory.GetMastersSrvClient();
@@ -161,7 +161,7 @@ namespace BelmeRa.MastersRef {
                 System.Exception error = null;
                 try {
                     if (!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase) {
-                        result = new BLL.Masters.CategoryMasterBLL(this.connectionString).GetEducationMasterDetails();
+                        result = new BLL.Masters.CategoryMasterBLL(this.UserSC).GetEducationMasterDetails();
                     }
                     else {
                         MastersSrvClient client = ServiceFactory.GetMastersSrvClient();
@@ -187,7 +187,7 @@ namespace BelmeRa.MastersRef {
                 System.Exception error = null;
                 try {
                     if (!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase) {
-                        result = new BLL.Masters.CategoryMasterBLL(this.connectionString).SaveEducationMasterDetails(_EducationMasterSC);
+                        result = new BLL.Masters.CategoryMasterBLL(this.UserSC).SaveEducationMasterDetails(_EducationMasterSC);
                     }
                     else {
                         MastersSrvClient client = ServiceFactory.GetMastersSrvClient();
@@ -210,7 +210,7 @@ namespace BelmeRa.MastersRef {
                 System.Exception error = null;
                 try {
                     if (!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase) {
-                        result = new BLL.Masters.CategoryMasterBLL(this.connectionString).GetNationalityMasterDetails();
+                        result = new BLL.Masters.CategoryMasterBLL(this.UserSC).GetNationalityMasterDetails();
                     }
                     else {
                         MastersSrvClient client = ServiceFactory.GetMastersSrvClient();
@@ -236,7 +236,7 @@ namespace BelmeRa.MastersRef {
                 System.Exception error = null;
                 try {
                     if (!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase) {
-                        result = new BLL.Masters.CategoryMasterBLL(this.connectionString).SaveNationalityMasterDetails(_NationalityMasterSC);
+                        result = new BLL.Masters.CategoryMasterBLL(this.UserSC).SaveNationalityMasterDetails(_NationalityMasterSC);
                     }
                     else {
                         MastersSrvClient client = ServiceFactory.GetMastersSrvClient();
@@ -261,7 +261,7 @@ namespace BelmeRa.MastersRef {
                 System.Exception error = null;
                 try {
                     if (!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase) {
-                        result = new BLL.Masters.CategoryMasterBLL(this.connectionString).GetLanguageLookup();
+                        result = new BLL.Masters.CategoryMasterBLL(this.UserSC).GetLanguageLookup();
                     }
                     else {
                         MastersSrvClient client = ServiceFactory.GetMastersSrvClient();

@@ -4,9 +4,7 @@ using System.Threading.Tasks;
 using System.Windows;
 using BelmeRa.Model;
 using BelmeRa.Model.Masters;
-using BelmeRa.DAL.Masters;
 using BelmeRa.BLL.Masters;
-using BelmeRa.DAL.Pool;
 namespace BelmeRa.MastersRef
 {
     public partial class MastersSrvClient : ClientBase<MastersSrv>, MastersSrv
@@ -32,7 +30,7 @@ namespace BelmeRa.MastersRef
                     // saves through the service, including any non-branch login.
                     if (ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase)
                     {
-                        Result = new CategoryMasterBLL(DBTransPool.DBTransactionObject).SaveLanguageLookup(value);
+                        Result = new CategoryMasterBLL(UserSC).SaveLanguageLookup(value);
                     }
                     else
                     {
@@ -76,7 +74,7 @@ namespace BelmeRa.MastersRef
                     // non-cloud database, and the service client otherwise.
                     if (ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase)
                     {
-                        Result = new CategoryMasterBLL(DBTransPool.DBTransactionObject).GetAnnualLookup();
+                        Result = new CategoryMasterBLL(UserSC).GetAnnualLookup();
                     }
                     else
                     {
@@ -113,7 +111,7 @@ namespace BelmeRa.MastersRef
 
                     if (ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase)
                     {
-                        Result = new CategoryMasterBLL(DBTransPool.DBTransactionObject).SaveAnnualLookup(value);
+                        Result = new CategoryMasterBLL(UserSC).SaveAnnualLookup(value);
                     }
                     else
                     {
@@ -153,7 +151,7 @@ namespace BelmeRa.MastersRef
                     // consulted.
                     if (ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase)
                     {
-                        Result = new CategoryMasterBLL(DBTransPool.DBTransactionObject).GetBillingFrequencyMaster();
+                        Result = new CategoryMasterBLL(UserSC).GetBillingFrequencyMaster();
                     }
                     else
                     {
@@ -190,7 +188,7 @@ namespace BelmeRa.MastersRef
 
                     if (ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase)
                     {
-                        Result = new CategoryMasterBLL(DBTransPool.DBTransactionObject).SaveBillingFrequencyMaster(value);
+                        Result = new CategoryMasterBLL(UserSC).SaveBillingFrequencyMaster(value);
                     }
                     else
                     {
@@ -229,7 +227,7 @@ namespace BelmeRa.MastersRef
                     // handler only through the event's error.
                     if (ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase)
                     {
-                        Result = new CategoryMasterBLL(DBTransPool.DBTransactionObject).GetCaseModeMaster();
+                        Result = new CategoryMasterBLL(UserSC).GetCaseModeMaster();
                     }
                     else
                     {
@@ -267,7 +265,7 @@ namespace BelmeRa.MastersRef
 
                     if (ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase)
                     {
-                        Result = new CategoryMasterBLL(DBTransPool.DBTransactionObject).SaveCaseModeMaster(value);
+                        Result = new CategoryMasterBLL(UserSC).SaveCaseModeMaster(value);
                     }
                     else
                     {
@@ -306,7 +304,7 @@ namespace BelmeRa.MastersRef
                     // asynchronously by BeginInvoke.
                     if (ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase)
                     {
-                        Result = new CategoryMasterBLL(DBTransPool.DBTransactionObject).GetPreferedDPMaster();
+                        Result = new CategoryMasterBLL(UserSC).GetPreferedDPMaster();
                     }
                     else
                     {
@@ -325,8 +323,8 @@ namespace BelmeRa.MastersRef
 
                 Application.Current.Dispatcher.BeginInvoke(new Action(() =>
                 {
-                    if (GetPreferedDPMasterCompleted != null)
-                        GetPreferedDPMasterCompleted(this, new GetPreferedDPMasterCompletedEventArgs(new object[] { Result }, error, false, userState));
+                    if (getPreferedDPMasterCompletedHandler != null)
+                        getPreferedDPMasterCompletedHandler(this, new GetPreferedDPMasterCompletedEventArgs(new object[] { Result }, error, false, userState));
                     error = null;
                 }));
 
@@ -347,7 +345,7 @@ namespace BelmeRa.MastersRef
 
                     if (ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase)
                     {
-                        Result = new CategoryMasterBLL(DBTransPool.DBTransactionObject).SavePreferedDPMaster(value);
+                        Result = new CategoryMasterBLL(UserSC).SavePreferedDPMaster(value);
                     }
                     else
                     {
@@ -365,8 +363,8 @@ namespace BelmeRa.MastersRef
 
                 Application.Current.Dispatcher.BeginInvoke(new Action(() =>
                 {
-                    if (SavePreferedDPMasterCompleted != null)
-                        SavePreferedDPMasterCompleted(this, new SavePreferedDPMasterCompletedEventArgs(new object[] { Result }, error, false, userState));
+                    if (savePreferedDPMasterCompletedHandler != null)
+                        savePreferedDPMasterCompletedHandler(this, new SavePreferedDPMasterCompletedEventArgs(new object[] { Result }, error, false, userState));
                 }));
 
             });

@@ -4,243 +4,6 @@ namespace BelmeRa.MastersRef {
     using System.Windows;
     
     
-    /// <summary>
-    /// These operations use XmlSerializerFormat, so XmlSerializer reads and writes the SC types
-    /// here, not the data contract serializer. It works from public members and ignores
-    /// DataContract and DataMember attributes. The XmlInclude entries make CaseFlagMasterSC and
-    /// BonafiedFlagMasterSC known to it.
-    /// </summary>
-    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.6.1055.0")]
-    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
-    [global::System.Xml.Serialization.XmlIncludeAttribute(typeof(CaseFlagMasterSC))]
-    [global::System.Xml.Serialization.XmlIncludeAttribute(typeof(BonafiedFlagMasterSC))]
-    [global::System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
-    [global::System.ServiceModel.ServiceContractAttribute(ConfigurationName="MastersRef.MastersSrv")]
-    public partial interface MastersSrv {
-
-        // CODEGEN: Generating message contract since the wrapper name (saveCaseFlagMasterRequest) of message saveCaseFlagMasterRequest does not match the default value (saveCaseFlagMaster)
-        [global::System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/MastersSrv/saveCaseFlagMaster", ReplyAction="http://tempuri.org/MastersSrv/saveCaseFlagMasterResponse")]
-        [global::System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
-        saveCaseFlagMasterResponse saveCaseFlagMaster(saveCaseFlagMasterRequest request);
-        
-        // CODEGEN: Generating message contract since the wrapper name (getCaseFlagMasterRequest) of message getCaseFlagMasterRequest does not match the default value (getCaseFlagMaster)
-        [global::System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/MastersSrv/getCaseFlagMaster", ReplyAction="http://tempuri.org/MastersSrv/getCaseFlagMasterResponse")]
-        [global::System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
-        getCaseFlagMasterResponse getCaseFlagMaster(getCaseFlagMasterRequest request);
-        
-        // CODEGEN: Generating message contract since the wrapper name (getAMCDescriptionMasterRequest) of message getAMCDescriptionMasterRequest does not match the default value (getAMCDesriptionMaster)
-        [global::System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/MastersSrv/getAMCDesriptionMaster", ReplyAction="http://tempuri.org/MastersSrv/getAMCDesriptionMasterResponse")]
-        [global::System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
-        getAMCDescriptionMasterResponse getAMCDesriptionMaster(getAMCDescriptionMasterRequest request);
-        
-        // CODEGEN: Generating message contract since the wrapper name (saveAMCDescriptionMasterRequest) of message saveAMCDescriptionMasterRequest does not match the default value (saveAMCDescriptionMasterSC)
-        [global::System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/MastersSrv/saveAMCDescriptionMasterSC", ReplyAction="http://tempuri.org/MastersSrv/saveAMCDescriptionMasterSCResponse")]
-        [global::System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
-        saveAMCDescriptionMasterResponse saveAMCDescriptionMasterSC(saveAMCDescriptionMasterRequest request);
-        
-        // CODEGEN: Generating message contract since the wrapper name (saveBonafiedFlagMasterRequest) of message saveBonafiedFlagMasterRequest does not match the default value (saveBonafiedFlagMaster)
-        [global::System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/MastersSrv/saveBonafiedFlagMaster", ReplyAction="http://tempuri.org/MastersSrv/saveBonafiedFlagMasterResponse")]
-        [global::System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
-        saveBonafiedFlagMasterResponse saveBonafiedFlagMaster(saveBonafiedFlagMasterRequest request);
-        
-        // CODEGEN: Generating message contract since the wrapper name (getBonafiedFlagMasterRequest) of message getBonafiedFlagMasterRequest does not match the default value (getBonafiedFlagMaster)
-        [global::System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/MastersSrv/getBonafiedFlagMaster", ReplyAction="http://tempuri.org/MastersSrv/getBonafiedFlagMasterResponse")]
-        [global::System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
-        getBonafiedFlagMasterResponse getBonafiedFlagMaster(getBonafiedFlagMasterRequest request);
-        
-        // CODEGEN: Generating message contract since the wrapper name (saveBOClosureBalanceMasterRequest) of message saveBOClosureBalanceMasterRequest does not match the default value (saveBOClosureBalanceMaster)
-        [global::System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/MastersSrv/saveBOClosureBalanceMaster", ReplyAction="http://tempuri.org/MastersSrv/saveBOClosureBalanceMasterResponse")]
-        [global::System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
-        saveBOClosureBalanceMasterResponse saveBOClosureBalanceMaster(saveBOClosureBalanceMasterRequest request);
-        
-        // CODEGEN: Generating message contract since the wrapper name (getBOClosureBalanceMasterRequest) of message getBOClosureBalanceMasterRequest does not match the default value (getBOClosureBalanceMaster)
-        [global::System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/MastersSrv/getBOClosureBalanceMaster", ReplyAction="http://tempuri.org/MastersSrv/getBOClosureBalanceMasterResponse")]
-        [global::System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
-        getBOClosureBalanceMasterResponse getBOClosureBalanceMaster(getBOClosureBalanceMasterRequest request);
-        
-        // CODEGEN: Generating message contract since the wrapper name (getBOClosureTypeMasterRequest) of message getBOClosureTypeMasterRequest does not match the default value (getBOClosureTypeMaster)
-        [global::System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/MastersSrv/getBOClosureTypeMaster", ReplyAction="http://tempuri.org/MastersSrv/getBOClosureTypeMasterResponse")]
-        [global::System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
-        getBOClosureTypeMasterResponse getBOClosureTypeMaster(getBOClosureTypeMasterRequest request);
-        
-        // CODEGEN: Generating message contract since the wrapper name (saveBOClosureTypeMasterRequest) of message saveBOClosureTypeMasterRequest does not match the default value (saveBOClosureTypeMaster)
-        [global::System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/MastersSrv/saveBOClosureTypeMaster", ReplyAction="http://tempuri.org/MastersSrv/saveBOClosureTypeMasterResponse")]
-        [global::System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
-        saveBOClosureTypeMasterResponse saveBOClosureTypeMaster(saveBOClosureTypeMasterRequest request);
-    }
-    
-    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.6.1055.0")]
-    [global::System.SerializableAttribute()]
-    [global::System.Diagnostics.DebuggerStepThroughAttribute()]
-    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
-    [global::System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
-    [global::System.ServiceModel.MessageContractAttribute(WrapperName="saveCaseFlagMaster", WrapperNamespace="http://tempuri.org/", IsWrapped=true)]
-    public partial class saveCaseFlagMasterRequest {
-        
-        /// <summary>
-        /// Form Unqualified writes this child element without a namespace, even though the wrapper
-        /// is in tempuri.org. The XmlElement attribute gives no name, so the element takes the
-        /// field name CaseFlagMaster, and renaming the field changes what goes on the wire.
-        /// </summary>
-        [global::System.ServiceModel.MessageBodyMemberAttribute(Name="saveCaseFlagMaster", Namespace="http://tempuri.org/", Order=0)]
-        [global::System.Xml.Serialization.XmlElementAttribute(Form=global::System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public BelmeRa.MastersRef.CaseFlagMasterSC CaseFlagMaster;
-        
-        /// <summary>
-        /// XmlSerializer needs a public parameterless constructor to create the message when
-        /// deserializing.
-        /// </summary>
-        public saveCaseFlagMasterRequest() {
-        }
-        
-        /// <summary>
-        /// When the argument is null, XmlSerializer leaves the element out of the body instead of
-        /// sending it as nil.
-        /// </summary>
-        public saveCaseFlagMasterRequest(BelmeRa.MastersRef.CaseFlagMasterSC CaseFlagMaster) {
-            this.CaseFlagMaster = CaseFlagMaster;
-        }
-    }
-    
-    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.6.1055.0")]
-    [global::System.SerializableAttribute()]
-    [global::System.Diagnostics.DebuggerStepThroughAttribute()]
-    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
-    [global::System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
-    [global::System.ServiceModel.MessageContractAttribute(WrapperName="saveCaseFlagMasterResponse", WrapperNamespace="http://tempuri.org/", IsWrapped=true)]
-    public partial class saveCaseFlagMasterResponse {
-        
-        /// <summary>
-        /// The result element name is fixed by the XmlElement attribute as
-        /// saveCaseFlagMasterResult. Renaming the field does not change the wire name, but changing
-        /// the string does.
-        /// </summary>
-        [global::System.ServiceModel.MessageBodyMemberAttribute(Name="saveCaseFlagMasterResponse", Namespace="http://tempuri.org/", Order=0)]
-        [global::System.Xml.Serialization.XmlElementAttribute("saveCaseFlagMasterResult", Form=global::System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public BelmeRa.MastersRef.ServiceResponse saveCaseFlagMasterResult;
-        
-        public saveCaseFlagMasterResponse() {
-        }
-        
-        public saveCaseFlagMasterResponse(BelmeRa.MastersRef.ServiceResponse saveCaseFlagMasterResult) {
-            this.saveCaseFlagMasterResult = saveCaseFlagMasterResult;
-        }
-    }
-    
-    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.6.1055.0")]
-    [global::System.SerializableAttribute()]
-    [global::System.Diagnostics.DebuggerStepThroughAttribute()]
-    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
-    [global::System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
-    [global::System.ServiceModel.MessageContractAttribute(WrapperName="getCaseFlagMaster", WrapperNamespace="http://tempuri.org/", IsWrapped=true)]
-    public partial class getCaseFlagMasterRequest {
-    }
-    
-    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.6.1055.0")]
-    [global::System.SerializableAttribute()]
-    [global::System.Diagnostics.DebuggerStepThroughAttribute()]
-    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
-    [global::System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
-    [global::System.ServiceModel.MessageContractAttribute(WrapperName="getCaseFlagMasterResponse", WrapperNamespace="http://tempuri.org/", IsWrapped=true)]
-    public partial class getCaseFlagMasterResponse {
-        
-        /// <summary>
-        /// The result element name is fixed by the attribute, and the element is unqualified, so it
-        /// must match the service's reply exactly.
-        /// </summary>
-        [global::System.ServiceModel.MessageBodyMemberAttribute(Name="getCaseFlagMasterResponse", Namespace="http://tempuri.org/", Order=0)]
-        [global::System.Xml.Serialization.XmlElementAttribute("getCaseFlagMasterResult", Form=global::System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public BelmeRa.MastersRef.ServiceResponse getCaseFlagMasterResult;
-        
-        public getCaseFlagMasterResponse() {
-        }
-        
-        public getCaseFlagMasterResponse(BelmeRa.MastersRef.ServiceResponse getCaseFlagMasterResult) {
-            this.getCaseFlagMasterResult = getCaseFlagMasterResult;
-        }
-    }
-    
-    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.6.1055.0")]
-    [global::System.SerializableAttribute()]
-    [global::System.Diagnostics.DebuggerStepThroughAttribute()]
-    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
-    [global::System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
-    [global::System.ServiceModel.MessageContractAttribute(WrapperName="getAMCDescriptionMaster", WrapperNamespace="http://tempuri.org/", IsWrapped=true)]
-    public partial class getAMCDescriptionMasterRequest {
-    }
-    
-    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.6.1055.0")]
-    [global::System.SerializableAttribute()]
-    [global::System.Diagnostics.DebuggerStepThroughAttribute()]
-    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
-    [global::System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
-    [global::System.ServiceModel.MessageContractAttribute(WrapperName="getAMCDescriptionMasterResponse", WrapperNamespace="http://tempuri.org/", IsWrapped=true)]
-    public partial class getAMCDescriptionMasterResponse {
-        
-        /// <summary>
-        /// XmlSerializer matches elements by exact name, so these names must stay spelled as they
-        /// stand, including "Desription", even though the wrapper name above is spelled
-        /// differently.
-        /// </summary>
-        [global::System.ServiceModel.MessageBodyMemberAttribute(Name="getAMCDesriptionMasterResponse", Namespace="http://tempuri.org/", Order=0)]
-        [global::System.Xml.Serialization.XmlElementAttribute("getAMCDesriptionMasterResult", Form=global::System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public BelmeRa.MastersRef.ServiceResponse getAMCDesriptionMasterResult;
-        
-        public getAMCDescriptionMasterResponse() {
-        }
-        
-        public getAMCDescriptionMasterResponse(BelmeRa.MastersRef.ServiceResponse getAMCDesriptionMasterResult) {
-            this.getAMCDesriptionMasterResult = getAMCDesriptionMasterResult;
-        }
-    }
-    
-    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.6.1055.0")]
-    [global::System.SerializableAttribute()]
-    [global::System.Diagnostics.DebuggerStepThroughAttribute()]
-    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
-    [global::System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
-    [global::System.ServiceModel.MessageContractAttribute(WrapperName="saveAMCDescriptionMasterSC", WrapperNamespace="http://tempuri.org/", IsWrapped=true)]
-    public partial class saveAMCDescriptionMasterRequest {
-        
-        /// <summary>
-        /// As with the case flag request, the element takes the field name AMCDescriptionMaster,
-        /// not the body member name. Renaming this field changes the wire format.
-        /// </summary>
-        [global::System.ServiceModel.MessageBodyMemberAttribute(Name="saveAMCDescriptionMasterSC", Namespace="http://tempuri.org/", Order=0)]
-        [global::System.Xml.Serialization.XmlElementAttribute(Form=global::System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public BelmeRa.MastersRef.AMCDescriptionMasterSC AMCDescriptionMaster;
-        
-        public saveAMCDescriptionMasterRequest() {
-        }
-        
-        public saveAMCDescriptionMasterRequest(BelmeRa.MastersRef.AMCDescriptionMasterSC AMCDescriptionMaster) {
-            this.AMCDescriptionMaster = AMCDescriptionMaster;
-        }
-    }
-    
-    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.6.1055.0")]
-    [global::System.SerializableAttribute()]
-    [global::System.Diagnostics.DebuggerStepThroughAttribute()]
-    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
-    [global::System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
-    [global::System.ServiceModel.MessageContractAttribute(WrapperName="saveAMCDescriptionMasterSCResponse", WrapperNamespace="http://tempuri.org/", IsWrapped=true)]
-    public partial class saveAMCDescriptionMasterResponse {
-        
-        /// <summary>
-        /// The result element is fixed as saveAMCDescriptionMasterSCResult and is unqualified.
-        /// </summary>
-        [global::System.ServiceModel.MessageBodyMemberAttribute(Name="saveAMCDescriptionMasterSCResponse", Namespace="http://tempuri.org/", Order=0)]
-        [global::System.Xml.Serialization.XmlElementAttribute("saveAMCDescriptionMasterSCResult", Form=global::System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public BelmeRa.MastersRef.ServiceResponse saveAMCDescriptionMasterSCResult;
-        
-        public saveAMCDescriptionMasterResponse() {
-        }
-        
-        public saveAMCDescriptionMasterResponse(BelmeRa.MastersRef.ServiceResponse saveAMCDescriptionMasterSCResult) {
-            this.saveAMCDescriptionMasterSCResult = saveAMCDescriptionMasterSCResult;
-        }
-    }
-    
     public partial class MastersSrvClient : System.ServiceModel.ClientBase<MastersSrv>, MastersSrv {
         
         /// <summary>
@@ -277,7 +40,7 @@ namespace BelmeRa.MastersRef {
                             // A new CategoryMasterBLL is built for each call, so no state carries
                             // over between calls. The login flags are read on the worker thread
                             // when the work runs, not when the call is made.
-                            retVal = new BLL.Masters.CategoryMasterBLL(this.connectionInfo).GetCaseFlagMaster();
+                            retVal = new BLL.Masters.CategoryMasterBLL(this.UserSC).GetCaseFlagMaster();
                         }
                     }
                     else
@@ -300,12 +63,12 @@ namespace BelmeRa.MastersRef {
                     // The subscriber check runs on the UI thread when the callback runs. A handler
                     // attached after the call but before completion still receives the result.
                     // With no handler, the result is dropped.
-                    if ((this.GetCaseFlagMasterCompleted != null))
+                    if ((this.getCaseFlagMasterCompletedHandler != null))
                     {
                         // retVal is passed as the only item of the results array. userState comes
                         // back unchanged, which lets a caller with several calls in flight tell
                         // them apart, since completions may arrive in any order.
-                        this.GetCaseFlagMasterCompleted(this, new GetCaseFlagMasterCompletedEventArgs(new object[] {
+                        this.getCaseFlagMasterCompletedHandler(this, new GetCaseFlagMasterCompletedEventArgs(new object[] {
                                 retVal}, exc, false, userState));
                     }
                     // This runs only after every handler has returned. The event args already hold
@@ -340,7 +103,7 @@ namespace BelmeRa.MastersRef {
                         }
                         else
                         {
-                            retVal = new BLL.Masters.CategoryMasterBLL(this.connectionInfo).SaveCaseFlagMaster(caseflagmaster);
+                            retVal = new BLL.Masters.CategoryMasterBLL(this.UserSC).SaveCaseFlagMaster(caseflagmaster);
                         }
                     }
                     else
@@ -356,9 +119,9 @@ namespace BelmeRa.MastersRef {
                 // Handlers must check the exception before using the result.
                 Application.Current.Dispatcher.BeginInvoke(new Action(delegate()
                 {
-                    if ((this.SaveCaseFlagMasterCompleted != null))
+                    if ((this.saveCaseFlagMasterCompletedHandler != null))
                     {
-                        this.SaveCaseFlagMasterCompleted(this, new SaveCaseFlagMasterCompletedEventArgs(new object[] {
+                        this.saveCaseFlagMasterCompletedHandler(this, new SaveCaseFlagMasterCompletedEventArgs(new object[] {
                                 retVal}, exc, false, userState));
                     }
                 }), new object[0]);
@@ -386,7 +149,7 @@ namespace BelmeRa.MastersRef {
                         }
                         else
                         {
-                            retVal = new BLL.Masters.CategoryMasterBLL(this.connectionInfo).GetAMCDescriptionMaster();
+                            retVal = new BLL.Masters.CategoryMasterBLL(this.UserSC).GetAMCDescriptionMaster();
                         }
                     }
                     else
@@ -400,9 +163,9 @@ namespace BelmeRa.MastersRef {
                 }
                 Application.Current.Dispatcher.BeginInvoke(new Action(delegate()
                 {
-                    if ((this.GetAMCDescriptionMasterCompleted != null))
+                    if ((this.getAMCDescriptionMasterCompletedHandler != null))
                     {
-                        this.GetAMCDescriptionMasterCompleted(this, new GetAMCDescriptionMasterCompletedEventArgs(new object[] {
+                        this.getAMCDescriptionMasterCompletedHandler(this, new GetAMCDescriptionMasterCompletedEventArgs(new object[] {
                                 retVal}, exc, false, userState));
                     }
                     exc = null;
@@ -429,7 +192,7 @@ namespace BelmeRa.MastersRef {
                         }
                         else
                         {
-                            retVal = new BLL.Masters.CategoryMasterBLL(this.connectionInfo).SaveAMCDescriptionMaster(caseflagmaster);
+                            retVal = new BLL.Masters.CategoryMasterBLL(this.UserSC).SaveAMCDescriptionMaster(caseflagmaster);
                         }
                     }
                     else
@@ -443,9 +206,9 @@ namespace BelmeRa.MastersRef {
                 }
                 Application.Current.Dispatcher.BeginInvoke(new Action(delegate()
                 {
-                    if ((this.SaveAMCDescriptionMasterCompleted != null))
+                    if ((this.saveAMCDescriptionMasterCompletedHandler != null))
                     {
-                        this.SaveAMCDescriptionMasterCompleted(this, new SaveAMCDescriptionMasterCompletedEventArgs(new object[] {
+                        this.saveAMCDescriptionMasterCompletedHandler(this, new SaveAMCDescriptionMasterCompletedEventArgs(new object[] {
                                 retVal}, exc, false, userState));
                     }
                 }), new object[0]);
@@ -471,7 +234,7 @@ namespace BelmeRa.MastersRef {
                         }
                         else
                         {
-                            retVal = new BLL.Masters.CategoryMasterBLL(this.connectionInfo).GetBonafiedFlagMaster();
+                            retVal = new BLL.Masters.CategoryMasterBLL(this.UserSC).GetBonafiedFlagMaster();
                         }
                     }
                     else
@@ -485,9 +248,9 @@ namespace BelmeRa.MastersRef {
                 }
                 Application.Current.Dispatcher.BeginInvoke(new Action(delegate()
                 {
-                    if ((this.GetBonafiedFlagMasterCompleted != null))
+                    if ((this.getBonafiedFlagMasterCompletedHandler != null))
                     {
-                        this.GetBonafiedFlagMasterCompleted(this, new GetBonafiedFlagMasterCompletedEventArgs(new object[] {
+                        this.getBonafiedFlagMasterCompletedHandler(this, new GetBonafiedFlagMasterCompletedEventArgs(new object[] {
                                 retVal}, exc, false, userState));
                     }
                     exc = null;
@@ -514,7 +277,7 @@ namespace BelmeRa.MastersRef {
                         }
                         else
                         {
-                            retVal = new BLL.Masters.CategoryMasterBLL(this.connectionInfo).SaveBonafiedFlagMaster(bonafiedFlagMasterSC);
+                            retVal = new BLL.Masters.CategoryMasterBLL(this.UserSC).SaveBonafiedFlagMaster(bonafiedFlagMasterSC);
                         }
                     }
                     else
@@ -528,9 +291,9 @@ namespace BelmeRa.MastersRef {
                 }
                 Application.Current.Dispatcher.BeginInvoke(new Action(delegate()
                 {
-                    if ((this.SaveBonafiedFlagMasterCompleted != null))
+                    if ((this.saveBonafiedFlagMasterCompletedHandler != null))
                     {
-                        this.SaveBonafiedFlagMasterCompleted(this, new SaveBonafiedFlagMasterCompletedEventArgs(new object[] {
+                        this.saveBonafiedFlagMasterCompletedHandler(this, new SaveBonafiedFlagMasterCompletedEventArgs(new object[] {
                                 retVal}, exc, false, userState));
                     }
                 }), new object[0]);
@@ -556,7 +319,7 @@ namespace BelmeRa.MastersRef {
                         }
                         else
                         {
-                            retVal = new BLL.Masters.CategoryMasterBLL(this.connectionInfo).GetBOClosureBalanceMaster();
+                            retVal = new BLL.Masters.CategoryMasterBLL(this.UserSC).GetBOClosureBalanceMaster();
                         }
                     }
                     else
@@ -570,9 +333,9 @@ namespace BelmeRa.MastersRef {
                 }
                 Application.Current.Dispatcher.BeginInvoke(new Action(delegate()
                 {
-                    if ((this.GetBOClosureBalanceMasterCompleted != null))
+                    if ((this.getBOClosureBalanceMasterCompletedHandler != null))
                     {
-                        this.GetBOClosureBalanceMasterCompleted(this, new GetBOClosureBalanceMasterCompletedEventArgs(new object[] {
+                        this.getBOClosureBalanceMasterCompletedHandler(this, new GetBOClosureBalanceMasterCompletedEventArgs(new object[] {
                                 retVal}, exc, false, userState));
                     }
                     exc = null;
@@ -599,7 +362,7 @@ namespace BelmeRa.MastersRef {
                         }
                         else
                         {
-                            retVal = new BLL.Masters.CategoryMasterBLL(this.connectionInfo).SaveBOClosureBalanceMaster(bOClosureBalanceSC);
+                            retVal = new BLL.Masters.CategoryMasterBLL(this.UserSC).SaveBOClosureBalanceMaster(bOClosureBalanceSC);
                         }
                     }
                     else
@@ -613,9 +376,9 @@ namespace BelmeRa.MastersRef {
                 }
                 Application.Current.Dispatcher.BeginInvoke(new Action(delegate()
                 {
-                    if ((this.SaveBOClosureBalanceMasterCompleted != null))
+                    if ((this.saveBOClosureBalanceMasterCompletedHandler != null))
                     {
-                        this.SaveBOClosureBalanceMasterCompleted(this, new SaveBOClosureBalanceMasterCompletedEventArgs(new object[] {
+                        this.saveBOClosureBalanceMasterCompletedHandler(this, new SaveBOClosureBalanceMasterCompletedEventArgs(new object[] {
                                 retVal}, exc, false, userState));
                     }
                 }), new object[0]);
@@ -641,7 +404,7 @@ namespace BelmeRa.MastersRef {
                         }
                         else
                         {
-                            retVal = new BLL.Masters.CategoryMasterBLL(this.connectionInfo).GetBOClosureTypeMaster();
+                            retVal = new BLL.Masters.CategoryMasterBLL(this.UserSC).GetBOClosureTypeMaster();
                         }
                     }
                     else
@@ -655,9 +418,9 @@ namespace BelmeRa.MastersRef {
                 }
                 Application.Current.Dispatcher.BeginInvoke(new Action(delegate()
                 {
-                    if ((this.GetBOClosureTypeMasterCompleted != null))
+                    if ((this.getBOClosureTypeMasterCompletedHandler != null))
                     {
-                        this.GetBOClosureTypeMasterCompleted(this, new GetBOClosureTypeMasterCompletedEventArgs(new object[] {
+                        this.getBOClosureTypeMasterCompletedHandler(this, new GetBOClosureTypeMasterCompletedEventArgs(new object[] {
                                 retVal}, exc, false, userState));
                     }
                     exc = null;
@@ -684,7 +447,7 @@ namespace BelmeRa.MastersRef {
                         }
                         else
                         {
-                            retVal = new BLL.Masters.CategoryMasterBLL(this.connectionInfo).SaveBOClosureTypeMaster(bOClosureBalanceSC);
+                            retVal = new BLL.Masters.CategoryMasterBLL(this.UserSC).SaveBOClosureTypeMaster(bOClosureBalanceSC);
                         }
                     }
                     else
@@ -698,9 +461,9 @@ namespace BelmeRa.MastersRef {
                 }
                 Application.Current.Dispatcher.BeginInvoke(new Action(delegate()
                 {
-                    if ((this.SaveBOClosureTypeMasterCompleted != null))
+                    if ((this.saveBOClosureTypeMasterCompletedHandler != null))
                     {
-                        this.SaveBOClosureTypeMasterCompleted(this, new SaveBOClosureTypeMasterCompletedEventArgs(new object[] {
+                        this.saveBOClosureTypeMasterCompletedHandler(this, new SaveBOClosureTypeMasterCompletedEventArgs(new object[] {
                                 retVal}, exc, false, userState));
                     }
                 }), new object[0]);

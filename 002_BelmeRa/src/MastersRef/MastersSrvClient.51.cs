@@ -5,8 +5,8 @@ namespace BelmeRa.MastersRef {
     public partial class MastersSrvClient : System.ServiceModel.ClientBase<BelmeRa.MastersRef.MastersSrv>, BelmeRa.MastersRef.MastersSrv {
 
         private void onSaveBOClosureTypeMasterCompleted(BelmeRa.Model.ServiceResponse result, System.Exception error, object asyncState) {
-            if ((this.SaveBOClosureTypeMasterCompleted != null)) {
-                this.SaveBOClosureTypeMasterCompleted(this, new SaveBOClosureTypeMasterCompletedEventArgs(new object[] {
+            if ((this.saveBOClosureTypeMasterCompletedHandler != null)) {
+                this.saveBOClosureTypeMasterCompletedHandler(this, new SaveBOClosureTypeMasterCompletedEventArgs(new object[] {
                                         result}, error, false, asyncState));
             }
         }
@@ -16,7 +16,7 @@ namespace BelmeRa.MastersRef {
             BelmeRa.Model.ServiceResponse result = default;
             try {
                 if (!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase) {
-                    result = new BelmeRa.BLL.Masters.CategoryMasterBLL(this.DbContext).GetBOClosureReasonMaster();
+                    result = new BelmeRa.BLL.Masters.CategoryMasterBLL(this.UserSC).GetBOClosureReasonMaster();
                 } else {
                     BelmeRa.MastersRef.MastersSrvClient serviceProxy = BelmeRa.ServiceFactory.GetMastersSrvClient();
                     result = serviceProxy.GetBOClosureReasonMaster();
@@ -29,8 +29,8 @@ namespace BelmeRa.MastersRef {
         }
 
         private void onGetBOClosureReasonMasterCompleted(BelmeRa.Model.ServiceResponse result, System.Exception error, object asyncState) {
-            if ((this.GetBOClosureReasonMasterCompleted != null)) {
-                this.GetBOClosureReasonMasterCompleted(this, new GetBOClosureReasonMasterCompletedEventArgs(new object[] {
+            if ((this.getBOClosureReasonMasterCompletedHandler != null)) {
+                this.getBOClosureReasonMasterCompletedHandler(this, new GetBOClosureReasonMasterCompletedEventArgs(new object[] {
                                         result}, error, false, asyncState));
             }
         }
@@ -40,7 +40,7 @@ namespace BelmeRa.MastersRef {
             string result = default;
             try {
                 if (!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase) {
-                    result = new BelmeRa.BLL.Masters.CategoryMasterBLL(this.DbContext).SaveBOClosureReasonMaster(bOClosureReasonMasterSC);
+                    result = new BelmeRa.BLL.Masters.CategoryMasterBLL(this.UserSC).SaveBOClosureReasonMaster(bOClosureReasonMasterSC);
                 } else {
                     BelmeRa.MastersRef.MastersSrvClient serviceProxy = BelmeRa.ServiceFactory.GetMastersSrvClient();
                     result = serviceProxy.SaveBOClosureReasonMaster(bOClosureReasonMasterSC);
@@ -52,8 +52,8 @@ namespace BelmeRa.MastersRef {
             System.Windows.Application.Current.Dispatcher.BeginInvoke(new System.Action(() => this.onSaveBOClosureReasonMasterCompleted(result, error, asyncState)));
         }
         private void onSaveBOClosureReasonMasterCompleted(string result, System.Exception error, object asyncState) {
-            if ((this.SaveBOClosureReasonMasterCompleted != null)) {
-                this.SaveBOClosureReasonMasterCompleted(this, new SaveBOClosureReasonMasterCompletedEventArgs(new object[] {
+            if ((this.saveBOClosureReasonMasterCompletedHandler != null)) {
+                this.saveBOClosureReasonMasterCompletedHandler(this, new SaveBOClosureReasonMasterCompletedEventArgs(new object[] {
                                         result}, error, false, asyncState));
             }
         }
@@ -63,7 +63,7 @@ namespace BelmeRa.MastersRef {
             BelmeRa.Model.ServiceResponse result = default;
             try {
                 if (!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase) {
-                    result = new BelmeRa.BLL.Masters.CategoryMasterBLL(this.DbContext).GetChangeNameReasonMaster();
+                    result = new BelmeRa.BLL.Masters.CategoryMasterBLL(this.UserSC).GetChangeNameReasonMaster();
                 } else {
                     BelmeRa.MastersRef.MastersSrvClient serviceProxy = BelmeRa.ServiceFactory.GetMastersSrvClient();
                     result = serviceProxy.GetChangeNameReasonMaster();
@@ -76,8 +76,8 @@ namespace BelmeRa.MastersRef {
         }
 
         private void onGetChangeNameReasonMasterCompleted(BelmeRa.Model.ServiceResponse result, System.Exception error, object asyncState) {
-            if ((this.GetChangeNameReasonMasterCompleted != null)) {
-                this.GetChangeNameReasonMasterCompleted(this, new GetChangeNameReasonMasterCompletedEventArgs(new object[] {
+            if ((this.getChangeNameReasonMasterCompletedHandler != null)) {
+                this.getChangeNameReasonMasterCompletedHandler(this, new GetChangeNameReasonMasterCompletedEventArgs(new object[] {
                                         result}, error, false, asyncState));
             }
         }
@@ -87,7 +87,7 @@ namespace BelmeRa.MastersRef {
             string result = default;
             try {
                 if (!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase) {
-                    result = new BelmeRa.BLL.Masters.CategoryMasterBLL(this.DbContext).SaveChangeNameReasonMaster(changeNameReasonMasterSC);
+                    result = new BelmeRa.BLL.Masters.CategoryMasterBLL(this.UserSC).SaveChangeNameReasonMaster(changeNameReasonMasterSC);
                 } else {
                     BelmeRa.MastersRef.MastersSrvClient serviceProxy = BelmeRa.ServiceFactory.GetMastersSrvClient();
                     result = serviceProxy.SaveChangeNameReasonMaster(changeNameReasonMasterSC);
@@ -99,8 +99,8 @@ namespace BelmeRa.MastersRef {
             System.Windows.Application.Current.Dispatcher.BeginInvoke(new System.Action(() => this.onSaveChangeNameReasonMasterCompleted(result, error, asyncState)));
         }
         private void onSaveChangeNameReasonMasterCompleted(string result, System.Exception error, object asyncState) {
-            if ((this.SaveChangeNameReasonMasterCompleted != null)) {
-                this.SaveChangeNameReasonMasterCompleted(this, new SaveChangeNameReasonMasterCompletedEventArgs(new object[] {
+            if ((this.saveChangeNameReasonMasterCompletedHandler != null)) {
+                this.saveChangeNameReasonMasterCompletedHandler(this, new SaveChangeNameReasonMasterCompletedEventArgs(new object[] {
                                         result}, error, false, asyncState));
             }
         }
@@ -110,7 +110,7 @@ namespace BelmeRa.MastersRef {
             BelmeRa.Model.ServiceResponse result = default;
             try {
                 if (!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase) {
-                    result = new BelmeRa.BLL.Masters.CategoryMasterBLL(this.DbContext).GetDocumentTypeMaster();
+                    result = new BelmeRa.BLL.Masters.CategoryMasterBLL(this.UserSC).GetDocumentTypeMaster();
                 } else {
                     BelmeRa.MastersRef.MastersSrvClient serviceProxy = BelmeRa.ServiceFactory.GetMastersSrvClient();
                     result = serviceProxy.GetDocumentTypeMaster();
@@ -123,8 +123,8 @@ namespace BelmeRa.MastersRef {
         }
 
         private void onGetDocumentTypeMasterCompleted(BelmeRa.Model.ServiceResponse result, System.Exception error, object asyncState) {
-            if ((this.GetDocumentTypeMasterCompleted != null)) {
-                this.GetDocumentTypeMasterCompleted(this, new GetDocumentTypeMasterCompletedEventArgs(new object[] {
+            if ((this.getDocumentTypeMasterCompletedHandler != null)) {
+                this.getDocumentTypeMasterCompletedHandler(this, new GetDocumentTypeMasterCompletedEventArgs(new object[] {
                                         result}, error, false, asyncState));
             }
         }
@@ -134,7 +134,7 @@ namespace BelmeRa.MastersRef {
             string result = default;
             try {
                 if (!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase) {
-                    result = new BelmeRa.BLL.Masters.CategoryMasterBLL(this.DbContext).SaveDocumentTypeMaster(documentTypeMasterSC);
+                    result = new BelmeRa.BLL.Masters.CategoryMasterBLL(this.UserSC).SaveDocumentTypeMaster(documentTypeMasterSC);
                 } else {
                     BelmeRa.MastersRef.MastersSrvClient serviceProxy = BelmeRa.ServiceFactory.GetMastersSrvClient();
                     result = serviceProxy.SaveDocumentTypeMaster(documentTypeMasterSC);
@@ -157,7 +157,7 @@ namespace BelmeRa.MastersRef {
             BelmeRa.Model.ServiceResponse result = default;
             try {
                 if (!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase) {
-                    result = new BelmeRa.BLL.Masters.CategoryMasterBLL(this.DbContext).GetpledgetypeMaster();
+                    result = new BelmeRa.BLL.Masters.CategoryMasterBLL(this.UserSC).GetpledgetypeMaster();
                 } else {
                     BelmeRa.MastersRef.MastersSrvClient serviceProxy = BelmeRa.ServiceFactory.GetMastersSrvClient();
                     result = serviceProxy.GetpledgetypeMaster();
@@ -181,7 +181,7 @@ namespace BelmeRa.MastersRef {
             string result = string.Empty;
             try {
                 if (!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase) {
-                    result = new BelmeRa.BLL.Masters.CategoryMasterBLL(this.DbContext).SavepledgetypeMaster(pledgetypeMasterSC);
+                    result = new BelmeRa.BLL.Masters.CategoryMasterBLL(this.UserSC).SavepledgetypeMaster(pledgetypeMasterSC);
                 } else {
                     BelmeRa.MastersRef.MastersSrvClient serviceProxy = BelmeRa.ServiceFactory.GetMastersSrvClient();
                     result = serviceProxy.SavepledgetypeMaster(pledgetypeMasterSC);
@@ -204,7 +204,7 @@ namespace BelmeRa.MastersRef {
             BelmeRa.Model.ServiceResponse result = default;
             try {
                 if (!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase) {
-                    result = new BelmeRa.BLL.Masters.CategoryMasterBLL(this.DbContext).GetpledgeSubtypeMaster();
+                    result = new BelmeRa.BLL.Masters.CategoryMasterBLL(this.UserSC).GetpledgeSubtypeMaster();
                 } else {
                     BelmeRa.MastersRef.MastersSrvClient serviceProxy = BelmeRa.ServiceFactory.GetMastersSrvClient();
                     result = serviceProxy.GetpledgeSubtypeMaster();

@@ -10,7 +10,7 @@ namespace BelmeRa.MastersRef {
             try {
                 if (!ModuleHelper.IsBranchLogin) {
                     if (!ModuleHelper.IsCloudDatabase) {
-                        result = new BLL.Masters.CategoryMasterBLL(this.endpointConfigurationName).SavepledgeSubtypeMaster(pledgeSubtypeMasterSC);
+                        result = new BLL.Masters.CategoryMasterBLL(this.UserSC).SavepledgeSubtypeMaster(pledgeSubtypeMasterSC);
                     }
                     else {
                         MastersSrvClient WCFclient = ServiceFactory.GetMastersSrvClient();
@@ -42,7 +42,7 @@ namespace BelmeRa.MastersRef {
             try {
                 if (!ModuleHelper.IsBranchLogin) {
                     if (!ModuleHelper.IsCloudDatabase) {
-                        result = new BLL.Masters.CategoryMasterBLL(this.endpointConfigurationName).GetClientDocumentTypeMaster();
+                        result = new BLL.Masters.CategoryMasterBLL(this.UserSC).GetClientDocumentTypeMaster();
                     }
                     else {
                         MastersSrvClient WCFclient = ServiceFactory.GetMastersSrvClient();
@@ -74,7 +74,7 @@ namespace BelmeRa.MastersRef {
             try {
                 if (!ModuleHelper.IsBranchLogin) {
                     if (!ModuleHelper.IsCloudDatabase) {
-                        result = new BLL.Masters.CategoryMasterBLL(this.endpointConfigurationName).SaveClientDocumentTypeMaster(clientDocumentTypeMasterSC);
+                        result = new BLL.Masters.CategoryMasterBLL(this.UserSC).SaveClientDocumentTypeMaster(clientDocumentTypeMasterSC);
                     }
                     else {
                         MastersSrvClient WCFclient = ServiceFactory.GetMastersSrvClient();
@@ -105,7 +105,7 @@ namespace BelmeRa.MastersRef {
             try {
                 if (!ModuleHelper.IsBranchLogin) {
                     if (!ModuleHelper.IsCloudDatabase) {
-                        result = new BLL.Masters.CategoryMasterBLL(this.endpointConfigurationName).GetDISCancelMaster();
+                        result = new BLL.Masters.CategoryMasterBLL(this.UserSC).GetDISCancelMaster();
                     }
                     else {
                         MastersSrvClient WCFclient = ServiceFactory.GetMastersSrvClient();
@@ -137,7 +137,7 @@ namespace BelmeRa.MastersRef {
             try {
                 if (!ModuleHelper.IsBranchLogin) {
                     if (!ModuleHelper.IsCloudDatabase) {
-                        result = new BLL.Masters.CategoryMasterBLL(this.endpointConfigurationName).SaveDISCancelMaster(disCancelMasterSC);
+                        result = new BLL.Masters.CategoryMasterBLL(this.UserSC).SaveDISCancelMaster(disCancelMasterSC);
                     }
                     else {
                         MastersSrvClient WCFclient = ServiceFactory.GetMastersSrvClient();
@@ -168,7 +168,7 @@ namespace BelmeRa.MastersRef {
             BelmeRa.Model.ServiceResponse result = null;
             try {
                 if (!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase) {
-                    result = new BLL.Masters.CategoryMasterBLL(this.endpointConfigurationName).GetDispatchModeMaster();
+                    result = new BLL.Masters.CategoryMasterBLL(this.UserSC).GetDispatchModeMaster();
                 }
                 else {
                     MastersSrvClient WCFclient = ServiceFactory.GetMastersSrvClient();
@@ -195,7 +195,7 @@ namespace BelmeRa.MastersRef {
             try {
                 if (!ModuleHelper.IsBranchLogin) {
                     if (!ModuleHelper.IsCloudDatabase) {
-                        result = new BLL.Masters.CategoryMasterBLL(this.endpointConfigurationName).SaveDispatchModeMaster(dispatchModeMasterSC);
+                        result = new BLL.Masters.CategoryMasterBLL(this.UserSC).SaveDispatchModeMaster(dispatchModeMasterSC);
                     }
                     else {
                         MastersSrvClient WCFclient = ServiceFactory.GetMastersSrvClient();
@@ -227,7 +227,7 @@ namespace BelmeRa.MastersRef {
             try {
                 if (!ModuleHelper.IsBranchLogin) {
                     if (!ModuleHelper.IsCloudDatabase) {
-                        result = new BLL.Masters.CategoryMasterBLL(this.endpointConfigurationName).GetDISStatusMaster();
+                        result = new BLL.Masters.CategoryMasterBLL(this.UserSC).GetDISStatusMaster();
                     }
                     else {
                         MastersSrvClient WCFclient = ServiceFactory.GetMastersSrvClient();
@@ -258,7 +258,7 @@ namespace BelmeRa.MastersRef {
             string result = string.Empty;
             try {
                 if (!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase) {
-                    result = new BLL.Masters.CategoryMasterBLL(this.endpointConfigurationName).SaveDISStatusMaster(disStatusMasterSC);
+                    result = new BLL.Masters.CategoryMasterBLL(this.UserSC).SaveDISStatusMaster(disStatusMasterSC);
                 }
                 else {
                     MastersSrvClient WCFclient = ServiceFactory.GetMastersSrvClient();
@@ -285,7 +285,7 @@ namespace BelmeRa.MastersRef {
             try {
                 if (!ModuleHelper.IsBranchLogin) {
                     if (!ModuleHelper.IsCloudDatabase) {
-                        result = new BLL.Masters.CategoryMasterBLL(this.endpointConfigurationName).GetFreezeActivationTypeMaster();
+                        result = new BLL.Masters.CategoryMasterBLL(this.UserSC).GetFreezeActivationTypeMaster();
                     }
                     else {
                         MastersSrvClient WCFclient = ServiceFactory.GetMastersSrvClient();

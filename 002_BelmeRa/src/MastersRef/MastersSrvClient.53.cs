@@ -2,37 +2,6 @@ namespace BelmeRa.MastersRef {
     
     
     public partial class MastersSrvClient : System.ServiceModel.ClientBase<MastersSrv>, MastersSrv {
-        /// <summary>
-        /// Completion data for the activation-type fetch. Unlike the other result classes, its
-        /// event and user state are read from fields of c7f337473cc4e6b8947f2b32bfdca954e rather
-        /// than through a Client field.
-        /// </summary>
-        private sealed class GetFreezeActivationTypeMasterResult {
-            
-            public BelmeRa.Model.ServiceResponse Result;
-            
-            public System.Exception Error;
-            
-            public MastersSrvClient.c7f337473cc4e6b8947f2b32bfdca954e Request;
-            
-            /// <summary>
-            /// Raises the completion event with the result wrapped as the single element of an
-            /// object array, the stored error, cancelled always false and the user state captured
-            /// with the request.
-            /// </summary>
-            internal void RaiseCompleted() {
-                // With no subscriber the result and any error are dropped; nothing else reports
-                // them.
-                if ((this.Request.c4dd10d732a11c82fb9c8c3d13f0a358a.cb5a9002c1677d17e05c5aff7813ce4d0 != null)) {
-                    this.Request.c4dd10d732a11c82fb9c8c3d13f0a358a.cb5a9002c1677d17e05c5aff7813ce4d0(this.Request.c4dd10d732a11c82fb9c8c3d13f0a358a, new GetFreezeActivationTypeMasterCompletedEventArgs(new object[] {
-                                    this.Result}, this.Error, false, this.Request.c6e1094addce3a73eb8fc9bb0220ae5c9));
-                }
-                // Error is cleared only after the event has been raised, so handlers see the
-                // failure, but reading Error on this object afterwards gives null even for a
-                // failed call.
-                this.Error = null;
-            }
-        }
         
         /// <summary>
         /// Holds the arguments of one save call. Execute builds a
@@ -62,9 +31,9 @@ namespace BelmeRa.MastersRef {
                     if ((!(ModuleHelper.IsBranchLogin 
                                 || ModuleHelper.IsCloudDatabase))) {
                         // The business layer is built fresh for each call and given
-                        // c9fcb180bdef4e7cb9e4ad2d429d5179d from the client that started the
+                        // UserSC from the client that started the
                         // request.
-                        result.Result = new BelmeRa.BLL.Masters.CategoryMasterBLL(this.Client.c9fcb180bdef4e7cb9e4ad2d429d5179d).SaveFreezeActivationTypeMaster(this.Criteria);
+                        result.Result = new BelmeRa.BLL.Masters.CategoryMasterBLL(this.Client.UserSC).SaveFreezeActivationTypeMaster(this.Criteria);
                     }
                     else {
                         // The remote call goes through a client obtained from ServiceFactory on
@@ -104,8 +73,8 @@ namespace BelmeRa.MastersRef {
             internal void RaiseCompleted() {
                 // The event is read from the client that started the request, so only handlers
                 // attached to that instance receive this completion.
-                if ((this.Request.Client.c6543341e1a593f48980bce368a12168f != null)) {
-                    this.Request.Client.c6543341e1a593f48980bce368a12168f(this.Request.Client, new SaveFreezeActivationTypeMasterCompletedEventArgs(new object[] {
+                if ((this.Request.Client.saveFreezeActivationTypeMasterCompletedHandler != null)) {
+                    this.Request.Client.saveFreezeActivationTypeMasterCompletedHandler(this.Request.Client, new SaveFreezeActivationTypeMasterCompletedEventArgs(new object[] {
                                     this.Result}, this.Error, false, this.Request.UserState));
                 }
                 this.Error = null;
@@ -132,7 +101,7 @@ namespace BelmeRa.MastersRef {
                 try {
                     if ((!(ModuleHelper.IsBranchLogin 
                                 || ModuleHelper.IsCloudDatabase))) {
-                        result.Result = new BelmeRa.BLL.Masters.CategoryMasterBLL(this.Client.c9fcb180bdef4e7cb9e4ad2d429d5179d).GetFreezedForMaster();
+                        result.Result = new BelmeRa.BLL.Masters.CategoryMasterBLL(this.Client.UserSC).GetFreezedForMaster();
                     }
                     else {
                         MastersSrvClient client = ServiceFactory.GetMastersSrvClient();
@@ -156,8 +125,8 @@ namespace BelmeRa.MastersRef {
             public MastersSrvClient.GetFreezedForMasterRequest Request;
             
             internal void RaiseCompleted() {
-                if ((this.Request.Client.cfd6db7d6ccdcbb68e51bf6046cf93e5f != null)) {
-                    this.Request.Client.cfd6db7d6ccdcbb68e51bf6046cf93e5f(this.Request.Client, new GetFreezedForMasterCompletedEventArgs(new object[] {
+                if ((this.Request.Client.getFreezedForMasterCompletedHandler != null)) {
+                    this.Request.Client.getFreezedForMasterCompletedHandler(this.Request.Client, new GetFreezedForMasterCompletedEventArgs(new object[] {
                                     this.Result}, this.Error, false, this.Request.UserState));
                 }
                 this.Error = null;
@@ -184,7 +153,7 @@ namespace BelmeRa.MastersRef {
                 try {
                     if ((!(ModuleHelper.IsBranchLogin 
                                 || ModuleHelper.IsCloudDatabase))) {
-                        result.Result = new BelmeRa.BLL.Masters.CategoryMasterBLL(this.Client.c9fcb180bdef4e7cb9e4ad2d429d5179d).SaveFreezedForMaster(this.Criteria);
+                        result.Result = new BelmeRa.BLL.Masters.CategoryMasterBLL(this.Client.UserSC).SaveFreezedForMaster(this.Criteria);
                     }
                     else {
                         MastersSrvClient client = ServiceFactory.GetMastersSrvClient();
@@ -210,8 +179,8 @@ namespace BelmeRa.MastersRef {
             public MastersSrvClient.SaveFreezedForMasterRequest Request;
             
             internal void RaiseCompleted() {
-                if ((this.Request.Client.cc3cc12c9baa92ab700866829b54f7f28 != null)) {
-                    this.Request.Client.cc3cc12c9baa92ab700866829b54f7f28(this.Request.Client, new SaveFreezedForMasterCompletedEventArgs(new object[] {
+                if ((this.Request.Client.saveFreezedForMasterCompletedHandler != null)) {
+                    this.Request.Client.saveFreezedForMasterCompletedHandler(this.Request.Client, new SaveFreezedForMasterCompletedEventArgs(new object[] {
                                     this.Result}, this.Error, false, this.Request.UserState));
                 }
                 this.Error = null;
@@ -236,7 +205,7 @@ namespace BelmeRa.MastersRef {
                 try {
                     if ((!(ModuleHelper.IsBranchLogin 
                                 || ModuleHelper.IsCloudDatabase))) {
-                        result.Result = new BelmeRa.BLL.Masters.CategoryMasterBLL(this.Client.c9fcb180bdef4e7cb9e4ad2d429d5179d).GetFreezeInitiatedBy();
+                        result.Result = new BelmeRa.BLL.Masters.CategoryMasterBLL(this.Client.UserSC).GetFreezeInitiatedBy();
                     }
                     else {
                         MastersSrvClient client = ServiceFactory.GetMastersSrvClient();
@@ -260,8 +229,8 @@ namespace BelmeRa.MastersRef {
             public MastersSrvClient.GetFreezeInitiatedByRequest Request;
             
             internal void RaiseCompleted() {
-                if ((this.Request.Client.c1c9625a715fb5b9df1fb4bda0b8650cf != null)) {
-                    this.Request.Client.c1c9625a715fb5b9df1fb4bda0b8650cf(this.Request.Client, new GetFreezeInitiatedByCompletedEventArgs(new object[] {
+                if ((this.Request.Client.getFreezeInitiatedByCompletedHandler != null)) {
+                    this.Request.Client.getFreezeInitiatedByCompletedHandler(this.Request.Client, new GetFreezeInitiatedByCompletedEventArgs(new object[] {
                                     this.Result}, this.Error, false, this.Request.UserState));
                 }
                 this.Error = null;
@@ -287,7 +256,7 @@ namespace BelmeRa.MastersRef {
                 try {
                     if ((!(ModuleHelper.IsBranchLogin 
                                 || ModuleHelper.IsCloudDatabase))) {
-                        result.Result = new BelmeRa.BLL.Masters.CategoryMasterBLL(this.Client.c9fcb180bdef4e7cb9e4ad2d429d5179d).SaveFreezeInitiatedBy(this.Criteria);
+                        result.Result = new BelmeRa.BLL.Masters.CategoryMasterBLL(this.Client.UserSC).SaveFreezeInitiatedBy(this.Criteria);
                     }
                     else {
                         MastersSrvClient client = ServiceFactory.GetMastersSrvClient();
@@ -311,8 +280,8 @@ namespace BelmeRa.MastersRef {
             public MastersSrvClient.SaveFreezeInitiatedByRequest Request;
             
             internal void RaiseCompleted() {
-                if ((this.Request.Client.c6f1b177cf1c48d36c8ccb089fa794bdb != null)) {
-                    this.Request.Client.c6f1b177cf1c48d36c8ccb089fa794bdb(this.Request.Client, new SaveFreezeInitiatedByCompletedEventArgs(new object[] {
+                if ((this.Request.Client.saveFreezeInitiatedByCompletedHandler != null)) {
+                    this.Request.Client.saveFreezeInitiatedByCompletedHandler(this.Request.Client, new SaveFreezeInitiatedByCompletedEventArgs(new object[] {
                                     this.Result}, this.Error, false, this.Request.UserState));
                 }
                 this.Error = null;
@@ -333,7 +302,7 @@ namespace BelmeRa.MastersRef {
                 try {
                     if ((!(ModuleHelper.IsBranchLogin 
                                 || ModuleHelper.IsCloudDatabase))) {
-                        result.Result = new BelmeRa.BLL.Masters.CategoryMasterBLL(this.Client.c9fcb180bdef4e7cb9e4ad2d429d5179d).GetFreezeQuantityType();
+                        result.Result = new BelmeRa.BLL.Masters.CategoryMasterBLL(this.Client.UserSC).GetFreezeQuantityType();
                     }
                     else {
                         MastersSrvClient client = ServiceFactory.GetMastersSrvClient();
@@ -357,8 +326,8 @@ namespace BelmeRa.MastersRef {
             public MastersSrvClient.GetFreezeQuantityTypeRequest Request;
             
             internal void RaiseCompleted() {
-                if ((this.Request.Client.cce38326bc040b832c5f76326e0de17da != null)) {
-                    this.Request.Client.cce38326bc040b832c5f76326e0de17da(this.Request.Client, new GetFreezeQuantityTypeCompletedEventArgs(new object[] {
+                if ((this.Request.Client.getFreezeQuantityTypeCompletedHandler != null)) {
+                    this.Request.Client.getFreezeQuantityTypeCompletedHandler(this.Request.Client, new GetFreezeQuantityTypeCompletedEventArgs(new object[] {
                                     this.Result}, this.Error, false, this.Request.UserState));
                 }
                 this.Error = null;
@@ -385,7 +354,7 @@ namespace BelmeRa.MastersRef {
                 try {
                     if ((!(ModuleHelper.IsBranchLogin 
                                 || ModuleHelper.IsCloudDatabase))) {
-                        result.Result = new BelmeRa.BLL.Masters.CategoryMasterBLL(this.Client.c9fcb180bdef4e7cb9e4ad2d429d5179d).SaveFreezeQuantityType(this.Criteria);
+                        result.Result = new BelmeRa.BLL.Masters.CategoryMasterBLL(this.Client.UserSC).SaveFreezeQuantityType(this.Criteria);
                     }
                     else {
                         MastersSrvClient client = ServiceFactory.GetMastersSrvClient();
@@ -409,8 +378,8 @@ namespace BelmeRa.MastersRef {
             public MastersSrvClient.SaveFreezeQuantityTypeRequest Request;
             
             internal void RaiseCompleted() {
-                if ((this.Request.Client.c9c4f04a3a4beb4feaaab632c3fad5fa1 != null)) {
-                    this.Request.Client.c9c4f04a3a4beb4feaaab632c3fad5fa1(this.Request.Client, new SaveFreezeQuantityTypeCompletedEventArgs(new object[] {
+                if ((this.Request.Client.saveFreezeQuantityTypeCompletedHandler != null)) {
+                    this.Request.Client.saveFreezeQuantityTypeCompletedHandler(this.Request.Client, new SaveFreezeQuantityTypeCompletedEventArgs(new object[] {
                                     this.Result}, this.Error, false, this.Request.UserState));
                 }
                 this.Error = null;
@@ -435,7 +404,7 @@ namespace BelmeRa.MastersRef {
                 try {
                     if ((!(ModuleHelper.IsBranchLogin 
                                 || ModuleHelper.IsCloudDatabase))) {
-                        result.Result = new BelmeRa.BLL.Masters.CategoryMasterBLL(this.Client.c9fcb180bdef4e7cb9e4ad2d429d5179d).GetInstructionPaymentMode();
+                        result.Result = new BelmeRa.BLL.Masters.CategoryMasterBLL(this.Client.UserSC).GetInstructionPaymentMode();
                     }
                     else {
                         MastersSrvClient client = ServiceFactory.GetMastersSrvClient();
@@ -459,8 +428,8 @@ namespace BelmeRa.MastersRef {
             public MastersSrvClient.GetInstructionPaymentModeRequest Request;
             
             internal void RaiseCompleted() {
-                if ((this.Request.Client.c48aa62c332b1e151e93dac7374faf74a != null)) {
-                    this.Request.Client.c48aa62c332b1e151e93dac7374faf74a(this.Request.Client, new GetInstructionPaymentModeCompletedEventArgs(new object[] {
+                if ((this.Request.Client.getInstructionPaymentModeCompletedHandler != null)) {
+                    this.Request.Client.getInstructionPaymentModeCompletedHandler(this.Request.Client, new GetInstructionPaymentModeCompletedEventArgs(new object[] {
                                     this.Result}, this.Error, false, this.Request.UserState));
                 }
                 this.Error = null;
@@ -483,7 +452,7 @@ namespace BelmeRa.MastersRef {
                 try {
                     if ((!(ModuleHelper.IsBranchLogin 
                                 || ModuleHelper.IsCloudDatabase))) {
-                        result.Result = new BelmeRa.BLL.Masters.CategoryMasterBLL(this.Client.c9fcb180bdef4e7cb9e4ad2d429d5179d).SaveInstructionPaymentMode(this.Criteria);
+                        result.Result = new BelmeRa.BLL.Masters.CategoryMasterBLL(this.Client.UserSC).SaveInstructionPaymentMode(this.Criteria);
                     }
                     else {
                         MastersSrvClient client = ServiceFactory.GetMastersSrvClient();

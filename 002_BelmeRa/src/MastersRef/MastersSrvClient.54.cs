@@ -28,7 +28,7 @@ namespace BelmeRa.MastersRef {
                         MastersSrvClient server = ServiceFactory.GetMastersSrvClient();
                         msg = server.SaveInstructionMode(cInstructionMode);
                     } else
-                        msg = new BLL.Masters.CategoryMasterBLL(this.sSessionString).SaveInstructionMode(cInstructionMode);
+                        msg = new BLL.Masters.CategoryMasterBLL(this.UserSC).SaveInstructionMode(cInstructionMode);
                 } catch (System.Exception e) { exception = e; }
                 // The event is raised through the WPF dispatcher so handlers run on the UI thread
                 // and may touch controls. This relies on Application.Current still being set when
@@ -59,7 +59,7 @@ namespace BelmeRa.MastersRef {
                         MastersSrvClient server = ServiceFactory.GetMastersSrvClient();
                         msg = server.GetInstructionMode();
                     } else
-                        msg = new BLL.Masters.CategoryMasterBLL(this.sSessionString).GetInstructionMode();
+                        msg = new BLL.Masters.CategoryMasterBLL(this.UserSC).GetInstructionMode();
                 } catch (System.Exception e) { exception = e; }
                 // Marshalled to the UI thread like the save path; a failed load reaches handlers
                 // with a null result and the caught exception.
@@ -90,7 +90,7 @@ namespace BelmeRa.MastersRef {
                         MastersSrvClient server = ServiceFactory.GetMastersSrvClient();
                         msg = server.SaveFreezeReasonMaster(cFreezeReasonMaster);
                     } else
-                        msg = new BLL.Masters.CategoryMasterBLL(this.sSessionString).SaveFreezeReasonMaster(cFreezeReasonMaster);
+                        msg = new BLL.Masters.CategoryMasterBLL(this.UserSC).SaveFreezeReasonMaster(cFreezeReasonMaster);
                 } catch (System.Exception e) { exception = e; }
                 System.Windows.Application.Current.Dispatcher.BeginInvoke((System.Action)delegate () {
                     if ((this.SaveFreezeReasonMasterCompleted != null))
@@ -113,7 +113,7 @@ namespace BelmeRa.MastersRef {
                         MastersSrvClient server = ServiceFactory.GetMastersSrvClient();
                         msg = server.GetFreezeReasonMaster();
                     } else
-                        msg = new BLL.Masters.CategoryMasterBLL(this.sSessionString).GetFreezeReasonMaster();
+                        msg = new BLL.Masters.CategoryMasterBLL(this.UserSC).GetFreezeReasonMaster();
                 } catch (System.Exception e) { exception = e; }
                 System.Windows.Application.Current.Dispatcher.BeginInvoke((System.Action)delegate () {
                     if ((this.GetFreezeReasonMasterCompleted != null))
@@ -135,7 +135,7 @@ namespace BelmeRa.MastersRef {
                         MastersSrvClient server = ServiceFactory.GetMastersSrvClient();
                         msg = server.GetFreezeSubOptionMaster();
                     } else
-                        msg = new BLL.Masters.CategoryMasterBLL(this.sSessionString).GetFreezeSubOptionMaster();
+                        msg = new BLL.Masters.CategoryMasterBLL(this.UserSC).GetFreezeSubOptionMaster();
                 } catch (System.Exception e) { exception = e; }
                 System.Windows.Application.Current.Dispatcher.BeginInvoke((System.Action)delegate () {
                     if ((this.GetFreezeSubOptionMasterCompleted != null))
@@ -163,7 +163,7 @@ namespace BelmeRa.MastersRef {
                         MastersSrvClient server = ServiceFactory.GetMastersSrvClient();
                         msg = server.SaveFreezeSubOptionMaster(cFreezeSubOptionMaster);
                     } else
-                        msg = new BLL.Masters.CategoryMasterBLL(this.sSessionString).SaveFreezeSubOptionMaster(cFreezeSubOptionMaster);
+                        msg = new BLL.Masters.CategoryMasterBLL(this.UserSC).SaveFreezeSubOptionMaster(cFreezeSubOptionMaster);
                 } catch (System.Exception e) { exception = e; }
                 System.Windows.Application.Current.Dispatcher.BeginInvoke((System.Action)delegate () {
                     if ((this.SaveFreezeSubOptionMasterCompleted != null))
@@ -185,7 +185,7 @@ namespace BelmeRa.MastersRef {
                         MastersSrvClient server = ServiceFactory.GetMastersSrvClient();
                         msg = server.GetGeographicalMaster();
                     } else
-                        msg = new BLL.Masters.CategoryMasterBLL(this.sSessionString).GetGeographicalMaster();
+                        msg = new BLL.Masters.CategoryMasterBLL(this.UserSC).GetGeographicalMaster();
                 } catch (System.Exception e) { exception = e; }
                 System.Windows.Application.Current.Dispatcher.BeginInvoke((System.Action)delegate () {
                     if ((this.GetGeographicalMasterCompleted != null))
@@ -213,7 +213,7 @@ namespace BelmeRa.MastersRef {
                         MastersSrvClient server = ServiceFactory.GetMastersSrvClient();
                         msg = server.SaveGeographicalMaster(cGeographicalMaster);
                     } else
-                        msg = new BLL.Masters.CategoryMasterBLL(this.sSessionString).SaveGeographicalMaster(cGeographicalMaster);
+                        msg = new BLL.Masters.CategoryMasterBLL(this.UserSC).SaveGeographicalMaster(cGeographicalMaster);
                 } catch (System.Exception e) { exception = e; }
                 System.Windows.Application.Current.Dispatcher.BeginInvoke((System.Action)delegate () {
                     if ((this.SaveGeographicalMasterCompleted != null))
@@ -235,7 +235,7 @@ namespace BelmeRa.MastersRef {
                         MastersSrvClient server = ServiceFactory.GetMastersSrvClient();
                         msg = server.GetStatementFrequencyMaster();
                     } else
-                        msg = new BLL.Masters.CategoryMasterBLL(this.sSessionString).GetStatementFrequencyMaster();
+                        msg = new BLL.Masters.CategoryMasterBLL(this.UserSC).GetStatementFrequencyMaster();
                 } catch (System.Exception e) { exception = e; }
                 // Raised on the UI thread; the event fires once per call, whether the load
                 // succeeded or failed.

@@ -18,7 +18,7 @@ namespace BelmeRa.MastersRef {
                     if ((!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase)) {
                         // A new CategoryMasterBLL is built for every call against this client's
                         // connectionString.
-                        result = new BelmeRa.BLL.Masters.CategoryMasterBLL(this.connectionString).SaveStatementFrequencyMaster(modelSC);
+                        result = new BelmeRa.BLL.Masters.CategoryMasterBLL(this.UserSC).SaveStatementFrequencyMaster(modelSC);
                     }
                     else {
                         // Every other mode goes through the remote service, using a client taken
@@ -59,7 +59,7 @@ namespace BelmeRa.MastersRef {
                 BelmeRa.Model.ServiceResponse result = null;
                 try {
                     if ((!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase)) {
-                        result = new BelmeRa.BLL.Masters.CategoryMasterBLL(this.connectionString).GetAccountTypeMaster();
+                        result = new BelmeRa.BLL.Masters.CategoryMasterBLL(this.UserSC).GetAccountTypeMaster();
                     }
                     else {
                         MastersSrvClient client = ServiceFactory.GetMastersSrvClient();
@@ -89,7 +89,7 @@ namespace BelmeRa.MastersRef {
                 string result = string.Empty;
                 try {
                     if ((!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase)) {
-                        result = new BelmeRa.BLL.Masters.CategoryMasterBLL(this.connectionString).SaveAccountTypeMaster(modelSC);
+                        result = new BelmeRa.BLL.Masters.CategoryMasterBLL(this.UserSC).SaveAccountTypeMaster(modelSC);
                     }
                     else {
                         MastersSrvClient client = ServiceFactory.GetMastersSrvClient();
@@ -119,7 +119,7 @@ namespace BelmeRa.MastersRef {
                 BelmeRa.Model.ServiceResponse result = null;
                 try {
                     if ((!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase)) {
-                        result = new BelmeRa.BLL.Masters.CategoryMasterBLL(this.connectionString).GetInstructionTransfer();
+                        result = new BelmeRa.BLL.Masters.CategoryMasterBLL(this.UserSC).GetInstructionTransfer();
                     }
                     else {
                         MastersSrvClient client = ServiceFactory.GetMastersSrvClient();
@@ -149,7 +149,7 @@ namespace BelmeRa.MastersRef {
                 string result = string.Empty;
                 try {
                     if ((!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase)) {
-                        result = new BelmeRa.BLL.Masters.CategoryMasterBLL(this.connectionString).SaveInstructionTransfer(modelSC);
+                        result = new BelmeRa.BLL.Masters.CategoryMasterBLL(this.UserSC).SaveInstructionTransfer(modelSC);
                     }
                     else {
                         MastersSrvClient client = ServiceFactory.GetMastersSrvClient();
@@ -170,7 +170,7 @@ namespace BelmeRa.MastersRef {
         }
 
         /// <remarks/>
-        public event SaveInstructionTransferCompletedEventHandler SaveInstructionTransferCompleted;
+        public event System.EventHandler<SaveInstructionTransferCompletedEventArgs> SaveInstructionTransferCompleted;
 
         /// <remarks/>
         public void GetCdslPledgeTypeAsync(object userState = null) {
@@ -182,7 +182,7 @@ namespace BelmeRa.MastersRef {
                 BelmeRa.Model.ServiceResponse result = null;
                 try {
                     if ((!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase)) {
-                        result = new BelmeRa.BLL.Masters.CategoryMasterBLL(this.connectionString).GetCdslPledgeType();
+                        result = new BelmeRa.BLL.Masters.CategoryMasterBLL(this.UserSC).GetCdslPledgeType();
                     }
                     else {
                         MastersSrvClient client = ServiceFactory.GetMastersSrvClient();
@@ -203,7 +203,7 @@ namespace BelmeRa.MastersRef {
         }
 
         /// <remarks/>
-        public event GetCdslPledgeTypeCompletedEventHandler GetCdslPledgeTypeCompleted;
+        public event System.EventHandler<GetCdslPledgeTypeCompletedEventArgs> GetCdslPledgeTypeCompleted;
 
         /// <remarks/>
         public void SaveCdslPledgeTypeAsync(BelmeRa.Model.Masters.CdslPledgeTypeSC modelSC, object userState = null) {
@@ -215,7 +215,7 @@ namespace BelmeRa.MastersRef {
                 string result = string.Empty;
                 try {
                     if ((!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase)) {
-                        result = new BelmeRa.BLL.Masters.CategoryMasterBLL(this.connectionString).SaveCdslPledgeType(modelSC);
+                        result = new BelmeRa.BLL.Masters.CategoryMasterBLL(this.UserSC).SaveCdslPledgeType(modelSC);
                     }
                     else {
                         MastersSrvClient client = ServiceFactory.GetMastersSrvClient();
@@ -236,7 +236,7 @@ namespace BelmeRa.MastersRef {
         }
 
         /// <remarks/>
-        public event SaveCdslPledgeTypeCompletedEventHandler SaveCdslPledgeTypeCompleted;
+        public event System.EventHandler<SaveCdslPledgeTypeCompletedEventArgs> SaveCdslPledgeTypeCompleted;
 
         /// <remarks/>
         public void GetCdslPledgeSubTypeAsync(object userState = null) {
@@ -248,7 +248,7 @@ namespace BelmeRa.MastersRef {
                 BelmeRa.Model.ServiceResponse result = null;
                 try {
                     if ((!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase)) {
-                        result = new BelmeRa.BLL.Masters.CategoryMasterBLL(this.connectionString).GetCdslPledgeSubType();
+                        result = new BelmeRa.BLL.Masters.CategoryMasterBLL(this.UserSC).GetCdslPledgeSubType();
                     }
                     else {
                         MastersSrvClient client = ServiceFactory.GetMastersSrvClient();
@@ -269,7 +269,7 @@ namespace BelmeRa.MastersRef {
         }
 
         /// <remarks/>
-        public event GetCdslPledgeSubTypeCompletedEventHandler GetCdslPledgeSubTypeCompleted;
+        public event System.EventHandler<GetCdslPledgeSubTypeCompletedEventArgs> GetCdslPledgeSubTypeCompleted;
 
         /// <remarks/>
         public void SaveCdslPledgeSubTypeAsync(BelmeRa.Model.Masters.CdslPledgeSubTypeSC modelSC, object userState = null) {
@@ -281,7 +281,7 @@ namespace BelmeRa.MastersRef {
                 string result = string.Empty;
                 try {
                     if ((!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase)) {
-                        result = new BelmeRa.BLL.Masters.CategoryMasterBLL(this.connectionString).SaveCdslPledgeSubType(modelSC);
+                        result = new BelmeRa.BLL.Masters.CategoryMasterBLL(this.UserSC).SaveCdslPledgeSubType(modelSC);
                     }
                     else {
                         MastersSrvClient client = ServiceFactory.GetMastersSrvClient();
@@ -302,6 +302,6 @@ namespace BelmeRa.MastersRef {
         }
 
         /// <remarks/>
-        public event SaveCdslPledgeSubTypeCompletedEventHandler SaveCdslPledgeSubTypeCompleted;
+        public event System.EventHandler<SaveCdslPledgeSubTypeCompletedEventArgs> SaveCdslPledgeSubTypeCompleted;
     }
 }

@@ -28,7 +28,7 @@ namespace BelmeRa.MastersRef {
                     if (ModuleHelper.IsCloudDatabase == false) {
                         // A new business object is built on the shared DatabaseConnection for
                         // every call. Nothing is kept between calls.
-                        BLL.Masters.MilesExcludeClientBLL _objBLL = new BLL.Masters.MilesExcludeClientBLL(DatabaseConnection);
+                        BLL.Masters.MilesExcludeClientBLL _objBLL = new BLL.Masters.MilesExcludeClientBLL(UserSC);
                         getexpclientlistRetVal = _objBLL.Getexpclientlist(objMilesExcludeClientSC, Type);
                     }
                     else
@@ -46,11 +46,11 @@ namespace BelmeRa.MastersRef {
                 // work finished. Handlers attached in between still get the result. With no
                 // handlers at that moment, both the result and any error are dropped without
                 // notice.
-                if ((this.GetexpclientlistCompleted != null)) {
+                if ((this.getexpclientlistCompletedHandler != null)) {
                     // The response travels as the only element of the results array. The false
                     // cancelled flag means this path never reports a cancellation. state is handed
                     // back unchanged so the caller can match the reply to its request.
-                    this.GetexpclientlistCompleted(this, new GetexpclientlistCompletedEventArgs(new object[] {
+                    this.getexpclientlistCompletedHandler(this, new GetexpclientlistCompletedEventArgs(new object[] {
                                     getexpclientlistRetVal}, getexpclientlistException, false, state));
                 }
                 getexpclientlistException = null;
@@ -71,7 +71,7 @@ namespace BelmeRa.MastersRef {
                     GetSegmentMasterRetVal = _serviceClient.GetSegmentMaster();
                 } else {
                     if (ModuleHelper.IsCloudDatabase == false) {
-                        BLL.Masters.CategoryMasterBLL _objBLL = new BLL.Masters.CategoryMasterBLL(DatabaseConnection);
+                        BLL.Masters.CategoryMasterBLL _objBLL = new BLL.Masters.CategoryMasterBLL(UserSC);
                         GetSegmentMasterRetVal = _objBLL.GetSegmentMaster();
                     }
                     else {
@@ -107,7 +107,7 @@ namespace BelmeRa.MastersRef {
                     SaveSegmentMasterRetVal = _serviceClient.SaveSegmentMaster(objSegmentMasterSC);
                 } else {
                     if (ModuleHelper.IsCloudDatabase == false) {
-                        BLL.Masters.CategoryMasterBLL _objBLL = new BLL.Masters.CategoryMasterBLL(DatabaseConnection);
+                        BLL.Masters.CategoryMasterBLL _objBLL = new BLL.Masters.CategoryMasterBLL(UserSC);
                         SaveSegmentMasterRetVal = _objBLL.SaveSegmentMaster(objSegmentMasterSC);
                     }
                     else {
@@ -141,7 +141,7 @@ namespace BelmeRa.MastersRef {
                     GetConsentFlagRetVal = _serviceClient.GetConsentFlag();
                 } else {
                     if (ModuleHelper.IsCloudDatabase == false) {
-                        BLL.Masters.CategoryMasterBLL _objBLL = new BLL.Masters.CategoryMasterBLL(DatabaseConnection);
+                        BLL.Masters.CategoryMasterBLL _objBLL = new BLL.Masters.CategoryMasterBLL(UserSC);
                         GetConsentFlagRetVal = _objBLL.GetConsentFlag();
                     }
                     else {
@@ -175,7 +175,7 @@ namespace BelmeRa.MastersRef {
                     SaveConsentFlagRetVal = _serviceClient.SaveConsentFlag(objConsentFlagSC);
                 } else {
                     if (ModuleHelper.IsCloudDatabase == false) {
-                        BLL.Masters.CategoryMasterBLL _objBLL = new BLL.Masters.CategoryMasterBLL(DatabaseConnection);
+                        BLL.Masters.CategoryMasterBLL _objBLL = new BLL.Masters.CategoryMasterBLL(UserSC);
                         SaveConsentFlagRetVal = _objBLL.SaveConsentFlag(objConsentFlagSC);
                     }
                     else {
@@ -211,7 +211,7 @@ namespace BelmeRa.MastersRef {
                 }
                 else {
                     if (ModuleHelper.IsCloudDatabase == false) {
-                        BLL.Masters.FatcaBLL _objBLL = new BLL.Masters.FatcaBLL(DatabaseConnection);
+                        BLL.Masters.FatcaBLL _objBLL = new BLL.Masters.FatcaBLL(UserSC);
                         GetFatcaDetailsRetVal = _objBLL.GetFatcaDetails(FatherId, ClientCode);
                     }
                     else {
@@ -246,7 +246,7 @@ namespace BelmeRa.MastersRef {
                 }
                 else {
                     if (ModuleHelper.IsCloudDatabase == false) {
-                        BLL.Masters.FatcaBLL _objBLL = new BLL.Masters.FatcaBLL(DatabaseConnection);
+                        BLL.Masters.FatcaBLL _objBLL = new BLL.Masters.FatcaBLL(UserSC);
                         SaveFatcaDetailsRetVal = _objBLL.SaveFatcaDetails(objFatcaParam, FatherId, ClientCode);
                     }
                     else {
@@ -281,7 +281,7 @@ namespace BelmeRa.MastersRef {
                 }
                 else {
                     if (ModuleHelper.IsCloudDatabase == false) {
-                        BLL.Masters.AMCChargesMasterBLL _objBLL = new BLL.Masters.AMCChargesMasterBLL(DatabaseConnection);
+                        BLL.Masters.AMCChargesMasterBLL _objBLL = new BLL.Masters.AMCChargesMasterBLL(UserSC);
                         GetClientAMCChargesMasterDetailsListRetVal = _objBLL.GetClientAMCChargesMasterDetailsList(FatherId, ClientCode);
                     }
                     else {
@@ -293,8 +293,8 @@ namespace BelmeRa.MastersRef {
             catch (Exception ex) { GetClientAMCChargesMasterDetailsListException = ex; }
 
             System.Windows.Application.Current.Dispatcher.BeginInvoke((Action)(() => {
-                if ((this.GetClientAMCChargesMasterDetailsListCompleted != null)) {
-                    this.GetClientAMCChargesMasterDetailsListCompleted(this, new GetClientAMCChargesMasterDetailsListCompletedEventArgs(new object[] {
+                if ((this.getClientAMCChargesMasterDetailsListCompletedHandler != null)) {
+                    this.getClientAMCChargesMasterDetailsListCompletedHandler(this, new GetClientAMCChargesMasterDetailsListCompletedEventArgs(new object[] {
                                     GetClientAMCChargesMasterDetailsListRetVal}, GetClientAMCChargesMasterDetailsListException, false, state));
                 }
                 GetClientAMCChargesMasterDetailsListException = null;
@@ -316,7 +316,7 @@ namespace BelmeRa.MastersRef {
                 }
                 else {
                     if (ModuleHelper.IsCloudDatabase == false) {
-                        BLL.Masters.AMCChargesMasterBLL _objBLL = new BLL.Masters.AMCChargesMasterBLL(DatabaseConnection);
+                        BLL.Masters.AMCChargesMasterBLL _objBLL = new BLL.Masters.AMCChargesMasterBLL(UserSC);
                         SaveAMCChargesMasterListRetVal = _objBLL.SaveAMCChargesMasterList(objAMCChargesMasterSC, fatherType, activity);
                     }
                     else {
@@ -328,8 +328,8 @@ namespace BelmeRa.MastersRef {
             catch (Exception ex) { SaveAMCChargesMasterListException = ex; }
 
             System.Windows.Application.Current.Dispatcher.BeginInvoke((Action)(() => {
-                if ((this.SaveAMCChargesMasterListCompleted != null)) {
-                    this.SaveAMCChargesMasterListCompleted(this, new SaveAMCChargesMasterListCompletedEventArgs(new object[] {
+                if ((this.saveAMCChargesMasterListCompletedHandler != null)) {
+                    this.saveAMCChargesMasterListCompletedHandler(this, new SaveAMCChargesMasterListCompletedEventArgs(new object[] {
                                     SaveAMCChargesMasterListRetVal}, SaveAMCChargesMasterListException, false, state));
                 }
                 SaveAMCChargesMasterListException = null;

@@ -31,7 +31,7 @@ namespace BelmeRa.MastersRef
                     }
                     else
                     {
-                        RetVal = new MilesExcludeClientBLL(AssemblyFactory).Saveexcludecllist(filedata, filename, objMilesExcludeClientSC, BranchDBName);
+                        RetVal = new MilesExcludeClientBLL(UserSC).Saveexcludecllist(filedata, filename, objMilesExcludeClientSC, BranchDBName);
                     }
                 }
                 catch (Exception ex)
@@ -47,13 +47,13 @@ namespace BelmeRa.MastersRef
                     // The subscriber check runs on the UI thread when the callback executes. A
                     // handler attached after this method returns, but before dispatch, still
                     // receives the result.
-                    if (this.SaveexcludecllistCompleted != null)
+                    if (this.saveexcludecllistCompletedHandler != null)
                     {
                         // The single-element array carries the result at index 0. Cancelled is
                         // always false because these calls offer no cancellation. userState is
                         // passed back unchanged so callers can match overlapping calls to their
                         // results.
-                        this.SaveexcludecllistCompleted(this, new SaveexcludecllistCompletedEventArgs(new object[] { RetVal }, error, false, userState));
+                        this.saveexcludecllistCompletedHandler(this, new SaveexcludecllistCompletedEventArgs(new object[] { RetVal }, error, false, userState));
                     }
                     // Runs after the handler has returned. The event args keep their own reference
                     // to the exception.
@@ -78,7 +78,7 @@ namespace BelmeRa.MastersRef
                     }
                     else
                     {
-                        RetVal = new BOHolderRevertDeleteBLL(AssemblyFactory).GetBOHolderDeletelist(objBOHolderRevertDeleteSC);
+                        RetVal = new BOHolderRevertDeleteBLL(UserSC).GetBOHolderDeletelist(objBOHolderRevertDeleteSC);
                     }
                 }
                 catch (Exception ex)
@@ -87,9 +87,9 @@ namespace BelmeRa.MastersRef
                 }
                 // Access the UI thread and update it.
                 System.Windows.Threading.DispatcherOperation dt = Application.Current.Dispatcher.BeginInvoke((Action)(() => {
-                    if (this.GetBOHolderDeletelistCompleted != null)
+                    if (this.getBOHolderDeletelistCompletedHandler != null)
                     {
-                        this.GetBOHolderDeletelistCompleted(this, new GetBOHolderDeletelistCompletedEventArgs(new object[] { RetVal }, error, false, userState));
+                        this.getBOHolderDeletelistCompletedHandler(this, new GetBOHolderDeletelistCompletedEventArgs(new object[] { RetVal }, error, false, userState));
                     }
                     error = null;
                 }));
@@ -111,7 +111,7 @@ namespace BelmeRa.MastersRef
                     }
                     else
                     {
-                        RetVal = new BOHolderRevertDeleteBLL(AssemblyFactory).SaveBOHolderRevertlist(objBOHolderRevertDeleteSC);
+                        RetVal = new BOHolderRevertDeleteBLL(UserSC).SaveBOHolderRevertlist(objBOHolderRevertDeleteSC);
                     }
                 }
                 catch (Exception ex)
@@ -120,9 +120,9 @@ namespace BelmeRa.MastersRef
                 }
                 // Access the UI thread and update it.
                 System.Windows.Threading.DispatcherOperation dt = Application.Current.Dispatcher.BeginInvoke((Action)(() => {
-                    if (this.SaveBOHolderRevertlistCompleted != null)
+                    if (this.saveBOHolderRevertlistCompletedHandler != null)
                     {
-                        this.SaveBOHolderRevertlistCompleted(this, new SaveBOHolderRevertlistCompletedEventArgs(new object[] { RetVal }, error, false, userState));
+                        this.saveBOHolderRevertlistCompletedHandler(this, new SaveBOHolderRevertlistCompletedEventArgs(new object[] { RetVal }, error, false, userState));
                     }
                     error = null;
                 }));
@@ -149,7 +149,7 @@ namespace BelmeRa.MastersRef
                     }
                     else
                     {
-                        RetVal = new BOHolderDeletionBLL(AssemblyFactory).GetDataForBOHolderDeletion(sBO_ID, BranchDBName);
+                        RetVal = new BOHolderDeletionBLL(UserSC).GetDataForBOHolderDeletion(sBO_ID, BranchDBName);
                     }
                 }
                 catch (Exception ex)
@@ -160,9 +160,9 @@ namespace BelmeRa.MastersRef
                 Application.Current.Dispatcher.BeginInvoke((Action)(() =>
                 {
 
-                    if (this.GetDataForBOHolderDeletionCompleted != null)
+                    if (this.getDataForBOHolderDeletionCompletedHandler != null)
                     {
-                        this.GetDataForBOHolderDeletionCompleted(this, new GetDataForBOHolderDeletionCompletedEventArgs(new object[] { RetVal }, error, false, userState));
+                        this.getDataForBOHolderDeletionCompletedHandler(this, new GetDataForBOHolderDeletionCompletedEventArgs(new object[] { RetVal }, error, false, userState));
                     }
                     error = null;
                 }));
@@ -188,7 +188,7 @@ namespace BelmeRa.MastersRef
                     }
                     else
                     {
-                        RetVal = new BOHolderDeletionBLL(AssemblyFactory).SaveDataForBOHolderDeletion(objBOHolderDelParamSC);
+                        RetVal = new BOHolderDeletionBLL(UserSC).SaveDataForBOHolderDeletion(objBOHolderDelParamSC);
                     }
                 }
                 catch (Exception ex)
@@ -197,9 +197,9 @@ namespace BelmeRa.MastersRef
                 }
                 // Access the UI thread and update it.
                 System.Windows.Threading.DispatcherOperation dt = Application.Current.Dispatcher.BeginInvoke((Action)(() => {
-                    if (this.SaveBOHolderDeletionCompleted != null)
+                    if (this.saveBOHolderDeletionCompletedHandler != null)
                     {
-                        this.SaveBOHolderDeletionCompleted(this, new SaveBOHolderDeletionCompletedEventArgs(new object[] { RetVal }, error, false, userState));
+                        this.saveBOHolderDeletionCompletedHandler(this, new SaveBOHolderDeletionCompletedEventArgs(new object[] { RetVal }, error, false, userState));
                     }
                     error = null;
                 }));
@@ -224,7 +224,7 @@ namespace BelmeRa.MastersRef
                     {
                         // The local business-layer method carries a different name from the remote
                         // operation, but it receives the same search criteria.
-                        RetVal = new BOHolderDelModifyBLL(AssemblyFactory).GetBOHolderDeletelist(objSC);
+                        RetVal = new BOHolderDelModifyBLL(UserSC).GetBOHolderDeletelist(objSC);
                     }
                 }
                 catch (Exception ex)
@@ -233,9 +233,9 @@ namespace BelmeRa.MastersRef
                 }
                 // Access the UI thread and update it.
                 System.Windows.Threading.DispatcherOperation dt = Application.Current.Dispatcher.BeginInvoke((Action)(() => {
-                    if (this.GetBOHolderDelModifyListCompleted != null)
+                    if (this.getBOHolderDelModifyListCompletedHandler != null)
                     {
-                        this.GetBOHolderDelModifyListCompleted(this, new GetBOHolderDelModifyListCompletedEventArgs(new object[] { RetVal }, error, false, userState));
+                        this.getBOHolderDelModifyListCompletedHandler(this, new GetBOHolderDelModifyListCompletedEventArgs(new object[] { RetVal }, error, false, userState));
                     }
                     error = null;
                 }));
@@ -259,7 +259,7 @@ namespace BelmeRa.MastersRef
                     }
                     else
                     {
-                        RetVal = new BenificiaryBuyerDetailsBLL(AssemblyFactory).GetBoidBuyerhelpdata(companyid, nsdlclientid, branchdbname);
+                        RetVal = new BenificiaryBuyerDetailsBLL(UserSC).GetBoidBuyerhelpdata(companyid, nsdlclientid, branchdbname);
                     }
                 }
                 catch (Exception ex)
@@ -268,9 +268,9 @@ namespace BelmeRa.MastersRef
                 }
                 // Access the UI thread and update it.
                 System.Windows.Threading.DispatcherOperation dt = Application.Current.Dispatcher.BeginInvoke((Action)(() => {
-                    if (this.GetBoidBuyerhelpdataCompleted != null)
+                    if (this.getBoidBuyerhelpdataCompletedHandler != null)
                     {
-                        this.GetBoidBuyerhelpdataCompleted(this, new GetBoidBuyerhelpdataCompletedEventArgs(new object[] { RetVal }, error, false, userState));
+                        this.getBoidBuyerhelpdataCompletedHandler(this, new GetBoidBuyerhelpdataCompletedEventArgs(new object[] { RetVal }, error, false, userState));
                     }
                     error = null;
                 }));
@@ -295,7 +295,7 @@ namespace BelmeRa.MastersRef
                     }
                     else
                     {
-                        RetVal = new BenificiaryBuyerDetailsBLL(AssemblyFactory).SaveBeneficiaryBuyersDtls(benSrNO, nsdlclientid);
+                        RetVal = new BenificiaryBuyerDetailsBLL(UserSC).SaveBeneficiaryBuyersDtls(benSrNO, nsdlclientid);
                     }
                 }
                 catch (Exception ex)
@@ -304,9 +304,9 @@ namespace BelmeRa.MastersRef
                 }
                 // Access the UI thread and update it.
                 System.Windows.Threading.DispatcherOperation dt = Application.Current.Dispatcher.BeginInvoke((Action)(() => {
-                     if (this.SaveBeneficiaryBuyersDtlsCompleted != null)
+                     if (this.saveBeneficiaryBuyersDtlsCompletedHandler != null)
                      {
-                         this.SaveBeneficiaryBuyersDtlsCompleted(this, new SaveBeneficiaryBuyersDtlsCompletedEventArgs(new object[] { RetVal }, error, false, userState));
+                         this.saveBeneficiaryBuyersDtlsCompletedHandler(this, new SaveBeneficiaryBuyersDtlsCompletedEventArgs(new object[] { RetVal }, error, false, userState));
                      }
                      error = null;
                 }));

@@ -49,9 +49,9 @@ namespace BelmeRa.MastersRef
             {
                 // The event is read inside the queued action, so a handler attached just after
                 // this method returns still receives this result.
-                if ((this.GetbuyersdataforentryCompleted != null))
+                if ((this.getbuyersdataforentryCompletedHandler != null))
                 {
-                    this.GetbuyersdataforentryCompleted(
+                    this.getbuyersdataforentryCompletedHandler(
                     this,
                     new GetbuyersdataforentryCompletedEventArgs(new object[] {
                                 result}, error, false, userState));
@@ -77,7 +77,7 @@ namespace BelmeRa.MastersRef
                 if (((ModuleHelper.IsBranchLogin == false)
                            && (ModuleHelper.IsCloudDatabase == false)))
                 {
-                    result = new BLL.Masters.BenificiaryBuyerDetailsLogBLL(this.BranchDBConnection).GetOffmktBuyersRegData(aclientcode, excludesebistatusflg);
+                    result = new BLL.Masters.BenificiaryBuyerDetailsLogBLL(this.UserSC).GetOffmktBuyersRegData(aclientcode, excludesebistatusflg);
                 }
                 else
                 {
@@ -91,9 +91,9 @@ namespace BelmeRa.MastersRef
             }
             Application.Current.Dispatcher.BeginInvoke(new Action(() =>
             {
-                if ((this.GetOffmktBuyersRegDataCompleted != null))
+                if ((this.getOffmktBuyersRegDataCompletedHandler != null))
                 {
-                    this.GetOffmktBuyersRegDataCompleted(
+                    this.getOffmktBuyersRegDataCompletedHandler(
                     this,
                     new GetOffmktBuyersRegDataCompletedEventArgs(new object[] {
                                 result}, error, false, userState));
@@ -117,7 +117,7 @@ namespace BelmeRa.MastersRef
                 if (((ModuleHelper.IsBranchLogin == false)
                            && (ModuleHelper.IsCloudDatabase == false)))
                 {
-                    result = new BLL.Masters.ClosingRatesBLL(this.BranchDBConnection).SaveClosingRatesForBills(_params);
+                    result = new BLL.Masters.ClosingRatesBLL(this.UserSC).SaveClosingRatesForBills(_params);
                 }
                 else
                 {
@@ -156,7 +156,7 @@ namespace BelmeRa.MastersRef
                 if (((ModuleHelper.IsBranchLogin == false)
                            && (ModuleHelper.IsCloudDatabase == false)))
                 {
-                    result = new BLL.Masters.BenificiaryBuyerDetailsBLL(this.BranchDBConnection).GetBenBuyerVerifyUnverify(aCode, windowType);
+                    result = new BLL.Masters.BenificiaryBuyerDetailsBLL(this.UserSC).GetBenBuyerVerifyUnverify(aCode, windowType);
                 }
                 else
                 {
@@ -170,9 +170,9 @@ namespace BelmeRa.MastersRef
             }
             Application.Current.Dispatcher.BeginInvoke(new Action(() =>
             {
-                if ((this.GetBenBuyerVerifyUnverifyCompleted != null))
+                if ((this.getBenBuyerVerifyUnverifyCompletedHandler != null))
                 {
-                    this.GetBenBuyerVerifyUnverifyCompleted(
+                    this.getBenBuyerVerifyUnverifyCompletedHandler(
                     this,
                     new GetBenBuyerVerifyUnverifyCompletedEventArgs(new object[] {
                                 result}, error, false, userState));
@@ -194,7 +194,7 @@ namespace BelmeRa.MastersRef
                 if (((ModuleHelper.IsBranchLogin == false)
                            && (ModuleHelper.IsCloudDatabase == false)))
                 {
-                    result = new BLL.Masters.ClientUserDefineMasterBLL(this.BranchDBConnection).GetLabelIdentifierDetails(clientCode);
+                    result = new BLL.Masters.ClientUserDefineMasterBLL(this.UserSC).GetLabelIdentifierDetails(clientCode);
                 }
                 else
                 {
@@ -229,7 +229,7 @@ namespace BelmeRa.MastersRef
                 if (((ModuleHelper.IsBranchLogin == false)
                            && (ModuleHelper.IsCloudDatabase == false)))
                 {
-                    BLL.Masters.ClientUserDefineMasterBLL ClientUserDefineMasterBLL = new BLL.Masters.ClientUserDefineMasterBLL(this.BranchDBConnection);
+                    BLL.Masters.ClientUserDefineMasterBLL ClientUserDefineMasterBLL = new BLL.Masters.ClientUserDefineMasterBLL(this.UserSC);
                     result = ClientUserDefineMasterBLL.SaveLabelIdentifierDetails(clientCode, identifierData);
                 }
                 else
@@ -268,7 +268,7 @@ namespace BelmeRa.MastersRef
                 if (((ModuleHelper.IsBranchLogin == false)
                            && (ModuleHelper.IsCloudDatabase == false)))
                 {
-                    result = new BLL.Masters.DisBookExportGalvetroBLL(this.BranchDBConnection).GetDISClientDetailsGalvetro(objSearch);
+                    result = new BLL.Masters.DisBookExportGalvetroBLL(this.UserSC).GetDISClientDetailsGalvetro(objSearch);
                 }
                 else
                 {
@@ -282,7 +282,7 @@ namespace BelmeRa.MastersRef
             }
             Application.Current.Dispatcher.BeginInvoke(new Action(() =>
             {
-                this.GetDISClientDetailsGalvetroCompleted(
+                this.getDISClientDetailsGalvetroCompletedHandler(
                 this,
                 new GetDISClientDetailsGalvetroCompletedEventArgs(new object[] {
                             result}, error, false, userState));
@@ -302,7 +302,7 @@ namespace BelmeRa.MastersRef
                 if (((ModuleHelper.IsBranchLogin == false)
                            && (ModuleHelper.IsCloudDatabase == false)))
                 {
-                    result = new BLL.Masters.DisBookExportGalvetroBLL(this.BranchDBConnection).ExportDisBookGalvetro(dispatch);
+                    result = new BLL.Masters.DisBookExportGalvetroBLL(this.UserSC).ExportDisBookGalvetro(dispatch);
                 }
                 else
                 {
@@ -316,9 +316,9 @@ namespace BelmeRa.MastersRef
             }
             Application.Current.Dispatcher.BeginInvoke(new Action(() =>
             {
-                if ((this.ExportDisBookGalvetroCompleted != null))
+                if ((this.exportDisBookGalvetroCompletedHandler != null))
                 {
-                    this.ExportDisBookGalvetroCompleted(
+                    this.exportDisBookGalvetroCompletedHandler(
                     this,
                     new ExportDisBookGalvetroCompletedEventArgs(new object[] {
                                 result}, error, false, userState));

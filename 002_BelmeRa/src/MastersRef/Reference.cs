@@ -58,7 +58,7 @@ namespace BelmeRa.MastersRef {
                 {
                     if (!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase)
                     {
-                        BelmeRa.BLL.Masters.FeeChargesBLL feesChrgBLL = new BelmeRa.BLL.Masters.FeeChargesBLL(settings);
+                        BelmeRa.BLL.Masters.FeeChargesBLL feesChrgBLL = new BelmeRa.BLL.Masters.FeeChargesBLL(UserSC);
                         result = feesChrgBLL.GetFilteredClientFeeDetails(compID, userLoginName);
                     }
                     else
@@ -93,7 +93,7 @@ namespace BelmeRa.MastersRef {
                 {
                     if (!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase)
                     {
-                        BelmeRa.BLL.Masters.SpecificFeesBLL feesChrgBLL = new BelmeRa.BLL.Masters.SpecificFeesBLL(settings);
+                        BelmeRa.BLL.Masters.SpecificFeesBLL feesChrgBLL = new BelmeRa.BLL.Masters.SpecificFeesBLL(UserSC);
                         result = feesChrgBLL.GetSpecificFeesDetails(branchID, orgCode, orgType, clientID);
                     }
                     else
@@ -128,7 +128,7 @@ namespace BelmeRa.MastersRef {
                 {
                     if (!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase)
                     {
-                        BelmeRa.BLL.Masters.SpecificDiscountChargesBLL discntChrgBLL = new BelmeRa.BLL.Masters.SpecificDiscountChargesBLL(settings);
+                        BelmeRa.BLL.Masters.SpecificDiscountChargesBLL discntChrgBLL = new BelmeRa.BLL.Masters.SpecificDiscountChargesBLL(UserSC);
                         result = discntChrgBLL.GetSpecificDiscountDetails(branchID, orgCode, orgType, clientID);
                     }
                     else
@@ -163,7 +163,7 @@ namespace BelmeRa.MastersRef {
                 {
                     if (!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase)
                     {
-                        BelmeRa.BLL.Masters.SpecificFeesBLL scfBLL = new BelmeRa.BLL.Masters.SpecificFeesBLL(settings);
+                        BelmeRa.BLL.Masters.SpecificFeesBLL scfBLL = new BelmeRa.BLL.Masters.SpecificFeesBLL(UserSC);
                         result = scfBLL.SaveSpecificFeeCMChargeDetails(cmSC, orgCode, orgType, clientID);
                     }
                     else
@@ -198,7 +198,7 @@ namespace BelmeRa.MastersRef {
                 {
                     if (!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase)
                     {
-                        BelmeRa.BLL.Masters.SpecificDiscountChargesBLL scfBLL = new BelmeRa.BLL.Masters.SpecificDiscountChargesBLL(settings); 
+                        BelmeRa.BLL.Masters.SpecificDiscountChargesBLL scfBLL = new BelmeRa.BLL.Masters.SpecificDiscountChargesBLL(UserSC); 
                         result = scfBLL.SaveSpecificDiscountCMChargeDetails(cmSC, orgCode, orgType, clientID);
                     }
                     else
@@ -232,7 +232,7 @@ namespace BelmeRa.MastersRef {
                 {
                     if (!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase)
                     {
-                        BelmeRa.BLL.Masters.SpecificFeesBLL indvFeeChrgBLL = new BelmeRa.BLL.Masters.SpecificFeesBLL(settings);
+                        BelmeRa.BLL.Masters.SpecificFeesBLL indvFeeChrgBLL = new BelmeRa.BLL.Masters.SpecificFeesBLL(UserSC);
                         result = indvFeeChrgBLL.GetSingleCMChargeList(fyID, orgCode);
                     }
                     else
@@ -267,7 +267,7 @@ namespace BelmeRa.MastersRef {
                 {
                     if (!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase)
                     {
-                        BelmeRa.BLL.Masters.SpecificFeesBLL cmPOAFeeChrgBLL = new BelmeRa.BLL.Masters.SpecificFeesBLL(settings);
+                        BelmeRa.BLL.Masters.SpecificFeesBLL cmPOAFeeChrgBLL = new BelmeRa.BLL.Masters.SpecificFeesBLL(UserSC);
                         result = cmPOAFeeChrgBLL.GetSingleCMPOAChargeList(bankBranchID, fyID, orgCode);
                     }
                     else
@@ -302,7 +302,7 @@ namespace BelmeRa.MastersRef {
                 {
                     if (!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase)
                     {
-                        BelmeRa.BLL.Masters.IncrementalChargesBLL incrChrgBLL = new BelmeRa.BLL.Masters.IncrementalChargesBLL(settings);
+                        BelmeRa.BLL.Masters.IncrementalChargesBLL incrChrgBLL = new BelmeRa.BLL.Masters.IncrementalChargesBLL(UserSC);
                         result = incrChrgBLL.GetAllIncrementalChargesDateRange(clientID);
                     }
                     else

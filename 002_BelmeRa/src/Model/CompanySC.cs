@@ -8,25 +8,25 @@ namespace BelmeRa.Model
     [DataContract]
     public class CompanySC : ModelBase<CompanySC>
     {
-        private object _CADDRESS1;
+        private string _CADDRESS1;
         [DataMember]
-        public object CADDRESS1
+        public string CADDRESS1
         {
             get { return _CADDRESS1; }
             set { SetValue(ref _CADDRESS1, value, "CADDRESS1"); }
         }
 
-        private object _CADDRESS2;
+        private string _CADDRESS2;
         [DataMember]
-        public object CADDRESS2
+        public string CADDRESS2
         {
             get { return _CADDRESS2; }
             set { SetValue(ref _CADDRESS2, value, "CADDRESS2"); }
         }
 
-        private object _CADDRESS3;
+        private string _CADDRESS3;
         [DataMember]
-        public object CADDRESS3
+        public string CADDRESS3
         {
             get { return _CADDRESS3; }
             set { SetValue(ref _CADDRESS3, value, "CADDRESS3"); }
@@ -104,9 +104,9 @@ namespace BelmeRa.Model
             set { SetValue(ref _CCOMPANYADD5, value, "CCOMPANYADD5"); }
         }
 
-        private object _CCOMPANYCITYSTATEPIN;
+        private string _CCOMPANYCITYSTATEPIN;
         [DataMember]
-        public object CCOMPANYCITYSTATEPIN
+        public string CCOMPANYCITYSTATEPIN
         {
             get { return _CCOMPANYCITYSTATEPIN; }
             set { SetValue(ref _CCOMPANYCITYSTATEPIN, value, "CCOMPANYCITYSTATEPIN"); }
@@ -464,17 +464,17 @@ namespace BelmeRa.Model
             set { SetValue(ref _DSTREGDDATE, value, "DSTREGDDATE"); }
         }
 
-        private object _DSystemDate;
+        private DateTime? _DSystemDate;
         [DataMember]
-        public object DSystemDate
+        public DateTime? DSystemDate
         {
             get { return _DSystemDate; }
             set { SetValue(ref _DSystemDate, value, "DSystemDate"); }
         }
 
-        private object _DefaultDP;
+        private string _DefaultDP;
         [DataMember]
-        public object DefaultDP
+        public string DefaultDP
         {
             get { return _DefaultDP; }
             set { SetValue(ref _DefaultDP, value, "DefaultDP"); }

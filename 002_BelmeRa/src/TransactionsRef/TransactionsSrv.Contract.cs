@@ -626,4 +626,61 @@ namespace BelmeRa.TransactionsRef {
             return base.Channel.GetBOInternalRevokeDataAsync(CompanyID);
         }
     }
+
+    // The Begin/End pairs TransactionsSrv.cs (the event-based wrappers' OnBegin/OnEnd) hands to this.Channel.
+    // Written from those callers: parameter types from their inValues casts, names and actions from the
+    // synchronous operation of the same name above (WCF pairs a sync and a Begin/End form with one action).
+    public partial interface TransactionsSrv {
+
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/TransactionsSrv/MPGetPledgeeName", ReplyAction="http://tempuri.org/TransactionsSrv/MPGetPledgeeNameResponse")]
+        System.IAsyncResult BeginMPGetPledgeeName(int vNFirmnumber, string vClientBoid, System.AsyncCallback callback, object asyncState);
+
+        string EndMPGetPledgeeName(System.IAsyncResult result);
+
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/TransactionsSrv/GetPledgeDetails", ReplyAction="http://tempuri.org/TransactionsSrv/GetPledgeDetailsResponse")]
+        System.IAsyncResult BeginGetPledgeDetails(BelmeRa.Model.Transactions.PledgeParam vPledgeParam, System.AsyncCallback callback, object asyncState);
+
+        BelmeRa.Model.ServiceResponse EndGetPledgeDetails(System.IAsyncResult result);
+
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/TransactionsSrv/SavePledgeDetails", ReplyAction="http://tempuri.org/TransactionsSrv/SavePledgeDetailsResponse")]
+        System.IAsyncResult BeginSavePledgeDetails(BelmeRa.Model.Transactions.PledgeParam vPledgeParam, string vUact, System.AsyncCallback callback, object asyncState);
+
+        string EndSavePledgeDetails(System.IAsyncResult result);
+
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/TransactionsSrv/GetHoldingDetails", ReplyAction="http://tempuri.org/TransactionsSrv/GetHoldingDetailsResponse")]
+        System.IAsyncResult BeginGetHoldingDetails(int vNFirmnumber, string vClientBoid, string vcurrentyear, System.DateTime vHoldingDate, System.AsyncCallback callback, object asyncState);
+
+        BelmeRa.Model.ServiceResponse EndGetHoldingDetails(System.IAsyncResult result);
+
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/TransactionsSrv/CheckPRFNo", ReplyAction="http://tempuri.org/TransactionsSrv/CheckPRFNoResponse")]
+        System.IAsyncResult BeginCheckPRFNo(int vPRFNo, int vFirmNumber, System.AsyncCallback callback, object asyncState);
+
+        bool EndCheckPRFNo(System.IAsyncResult result);
+
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/TransactionsSrv/CheckPRFNoForMargin", ReplyAction="http://tempuri.org/TransactionsSrv/CheckPRFNoForMarginResponse")]
+        System.IAsyncResult BeginCheckPRFNoForMargin(int vPRFNo, int vFirmNumber, System.AsyncCallback callback, object asyncState);
+
+        bool EndCheckPRFNoForMargin(System.IAsyncResult result);
+
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/TransactionsSrv/GetBOName", ReplyAction="http://tempuri.org/TransactionsSrv/GetBONameResponse")]
+        System.IAsyncResult BeginGetBOName(int vNFirmnumber, string vClientBoid, System.AsyncCallback callback, object asyncState);
+
+        string EndGetBOName(System.IAsyncResult result);
+
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/TransactionsSrv/LogData", ReplyAction="http://tempuri.org/TransactionsSrv/LogDataResponse")]
+        System.IAsyncResult BeginLogData(string vData, System.AsyncCallback callback, object asyncState);
+
+        void EndLogData(System.IAsyncResult result);
+
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/TransactionsSrv/GetPledgeVerifyUnverifyDetails", ReplyAction="http://tempuri.org/TransactionsSrv/GetPledgeVerifyUnverifyDetailsResponse")]
+        System.IAsyncResult BeginGetPledgeVerifyUnverifyDetails(BelmeRa.Model.Transactions.PledgeVerifyUnVerifyParam vPledgeVerifyUnVerifyParam, System.AsyncCallback callback, object asyncState);
+
+        BelmeRa.Model.ServiceResponse EndGetPledgeVerifyUnverifyDetails(System.IAsyncResult result);
+
+        // No synchronous GetMarginePledgeVerifyUnverifyDetails in the contract: the action follows the operation name.
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/TransactionsSrv/GetMarginePledgeVerifyUnverifyDetails", ReplyAction="http://tempuri.org/TransactionsSrv/GetMarginePledgeVerifyUnverifyDetailsResponse")]
+        System.IAsyncResult BeginGetMarginePledgeVerifyUnverifyDetails(BelmeRa.Model.Transactions.MarginePledgeVerifyUnVerifyParam vMarginePledgeVerifyUnVerifyParam, System.AsyncCallback callback, object asyncState);
+
+        BelmeRa.Model.ServiceResponse EndGetMarginePledgeVerifyUnverifyDetails(System.IAsyncResult result);
+    }
 }

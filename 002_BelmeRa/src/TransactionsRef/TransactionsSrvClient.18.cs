@@ -201,16 +201,15 @@ namespace BelmeRa.TransactionsRef
             {
                 try
                 {
-                    Channel.SaveBoClosureInstVerifyReVerifyData(vData);
-                    // No result comes back from this call, so completion uses plain
-                    // AsyncCompletedEventArgs.
-                    SaveBoClosureInstVerifyReVerifyDataCompleted?.Invoke(this, new AsyncCompletedEventArgs(null, false, userState));
+                    // The save returns a string, which the event args carry as Result.
+                    var result = Channel.SaveBoClosureInstVerifyReVerifyData(vData);
+                    SaveBoClosureInstVerifyReVerifyDataCompleted?.Invoke(this, new SaveBoClosureInstVerifyReVerifyDataCompletedEventArgs(new object[] { result }, null, false, userState));
 
                 }
 
                 catch (Exception ex)
                 {
-                    SaveBoClosureInstVerifyReVerifyDataCompleted?.Invoke(this, new AsyncCompletedEventArgs(ex, false, userState));
+                    SaveBoClosureInstVerifyReVerifyDataCompleted?.Invoke(this, new SaveBoClosureInstVerifyReVerifyDataCompletedEventArgs(null, ex, false, userState));
                 }
             });
         }
@@ -240,10 +239,9 @@ namespace BelmeRa.TransactionsRef
             {
                 try
                 {
-                    // The service call returns nothing, so success is reported with plain
-                    // AsyncCompletedEventArgs and there is no result to read.
-                    Channel.UpdateScanInstructionZip(vData);
-                    UpdateScanInstructionZipCompleted?.Invoke(this, new AsyncCompletedEventArgs(null, false, userState));
+                    // The service call returns a string, which the event args carry as Result.
+                    var result = Channel.UpdateScanInstructionZip(vData);
+                    UpdateScanInstructionZipCompleted?.Invoke(this, new UpdateScanInstructionZipCompletedEventArgs(new object[] { result }, null, false, userState));
                 }
                 catch (Exception ex)
                 {
@@ -298,7 +296,7 @@ namespace BelmeRa.TransactionsRef
                     // This is reached only if nothing above threw. If ThrowBasedOnExceptionCode
                     // returns normally, error is still the original fault or SQL exception;
                     // otherwise it is the original exception or the message-only copy.
-                    UpdateScanInstructionZipCompleted?.Invoke(this, new AsyncCompletedEventArgs(error, false, userState));
+                    UpdateScanInstructionZipCompleted?.Invoke(this, new UpdateScanInstructionZipCompletedEventArgs(null, error, false, userState));
                 }
             });
         }
@@ -309,14 +307,16 @@ namespace BelmeRa.TransactionsRef
             {
                 try
                 {
-                    var result = Channel.ExportToExcelForSlipReco(vSlipReconciliationSC, vFileName);
-                    ExportToExcelForSlipRecoCompleted?.Invoke(this, new ExportToExcelForSlipRecoCompletedEventArgs(new object[] { result }, null, false, userState));
+                    // The export returns nothing; the event (TransactionsSrvClient.12.cs, over the field
+                    // cbf0f06e86f02757a14c4f7c2e4ca6886) carries plain AsyncCompletedEventArgs.
+                    Channel.ExportToExcelForSlipReco(vSlipReconciliationSC, vFileName);
+                    this.cbf0f06e86f02757a14c4f7c2e4ca6886?.Invoke(this, new AsyncCompletedEventArgs(null, false, userState));
 
                 }
 
                 catch (Exception ex)
                 {
-                    ExportToExcelForSlipRecoCompleted?.Invoke(this, new ExportToExcelForSlipRecoCompletedEventArgs(null, ex, false, userState));
+                    this.cbf0f06e86f02757a14c4f7c2e4ca6886?.Invoke(this, new AsyncCompletedEventArgs(ex, false, userState));
                 }
             });
         }
@@ -329,14 +329,16 @@ namespace BelmeRa.TransactionsRef
                 {
                     // All four values are taken from the caller as given; nothing here reads or
                     // checks them against other client state.
-                    var result = Channel.ExportToExcelForInstructionStatus(vInstructionStatusSC, vUserName, vFinancialYear, vCEXPORTFILENAME);
-                    ExportToExcelForInstructionStatusCompleted?.Invoke(this, new ExportToExcelForInstructionStatusCompletedEventArgs(new object[] { result }, null, false, userState));
+                    // The export returns nothing; the event (TransactionsSrvClient.12.cs, over the field
+                    // c99abe96be172433bb75a9476cb5ba2ed) carries plain AsyncCompletedEventArgs.
+                    Channel.ExportToExcelForInstructionStatus(vInstructionStatusSC, vUserName, vFinancialYear, vCEXPORTFILENAME);
+                    this.c99abe96be172433bb75a9476cb5ba2ed?.Invoke(this, new AsyncCompletedEventArgs(null, false, userState));
 
                 }
 
                 catch (Exception ex)
                 {
-                    ExportToExcelForInstructionStatusCompleted?.Invoke(this, new ExportToExcelForInstructionStatusCompletedEventArgs(null, ex, false, userState));
+                    this.c99abe96be172433bb75a9476cb5ba2ed?.Invoke(this, new AsyncCompletedEventArgs(ex, false, userState));
                 }
             });
         }

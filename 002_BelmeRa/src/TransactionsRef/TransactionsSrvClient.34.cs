@@ -53,7 +53,7 @@ namespace BelmeRa.TransactionsRef {
                                 // handlers received.
                                 error = null;
                             }));
-            });
+            }, null);
         }
         
         /// <summary>
@@ -82,7 +82,7 @@ namespace BelmeRa.TransactionsRef {
                                                 GetInwardClientDetails}, error, false, userState));
                                 error = null;
                             }));
-            });
+            }, null);
         }
         
         /// <summary>
@@ -111,7 +111,7 @@ namespace BelmeRa.TransactionsRef {
                                                 SaveInwardClientDetails}, error, false, userState));
                                 error = null;
                             }));
-            });
+            }, null);
         }
         
         /// <summary>
@@ -139,7 +139,7 @@ namespace BelmeRa.TransactionsRef {
                                                 GetListForBankReco}, error, false, userState));
                                 error = null;
                             }));
-            });
+            }, null);
         }
         
         /// <summary>
@@ -168,7 +168,7 @@ namespace BelmeRa.TransactionsRef {
                                                 GetDataForAutoBankReco}, error, false, userState));
                                 error = null;
                             }));
-            });
+            }, null);
         }
         
         /// <summary>
@@ -196,7 +196,7 @@ namespace BelmeRa.TransactionsRef {
                                                 SaveBankAutoReco}, error, false, userState));
                                 error = null;
                             }));
-            });
+            }, null);
         }
         
         public void GetListForManualBankRecoAsync(BelmeRa.Model.Transactions.BankRecoManualParamSC oBankRecoManualParamSC, object userState = null) {
@@ -220,7 +220,7 @@ namespace BelmeRa.TransactionsRef {
                                                 GetListForManualBankReco}, error, false, userState));
                                 error = null;
                             }));
-            });
+            }, null);
         }
         
         public void GetDataForManualBankRecoAsync(BelmeRa.Model.Transactions.BankRecoManualParamSC oBankRecoManualParamSC, object userState = null) {
@@ -258,7 +258,7 @@ namespace BelmeRa.TransactionsRef {
                                                 RecoAmount}, error, false, userState));
                                 error = null;
                             }));
-            });
+            }, null);
         }
         
         /// <summary>
@@ -284,7 +284,7 @@ namespace BelmeRa.TransactionsRef {
                                                 SaveManualReco}, error, false, userState));
                                 error = null;
                             }));
-            });
+            }, null);
         }
     }
 }

@@ -48,9 +48,9 @@ namespace BelmeRa.Model.Admin
             set { SetValue(ref _CCCMCDSLDataMerged, value, "CCCMCDSLDataMerged"); }
         }
 
-        private object _CDIGITALSIGNMSG;
+        private string _CDIGITALSIGNMSG;
         [DataMember]
-        public object CDIGITALSIGNMSG
+        public string CDIGITALSIGNMSG
         {
             get { return _CDIGITALSIGNMSG; }
             set { SetValue(ref _CDIGITALSIGNMSG, value, "CDIGITALSIGNMSG"); }
@@ -216,9 +216,9 @@ namespace BelmeRa.Model.Admin
             set { SetValue(ref _CPrintFamilyName, value, "CPrintFamilyName"); }
         }
 
-        private object _CPrintPasswordInLetter;
+        private string _CPrintPasswordInLetter;
         [DataMember]
-        public object CPrintPasswordInLetter
+        public string CPrintPasswordInLetter
         {
             get { return _CPrintPasswordInLetter; }
             set { SetValue(ref _CPrintPasswordInLetter, value, "CPrintPasswordInLetter"); }
@@ -296,9 +296,9 @@ namespace BelmeRa.Model.Admin
             set { SetValue(ref _NFirmNumber, value, "NFirmNumber"); }
         }
 
-        private object _NHTMLPASSWORD;
+        private int _NHTMLPASSWORD;
         [DataMember]
-        public object NHTMLPASSWORD
+        public int NHTMLPASSWORD
         {
             get { return _NHTMLPASSWORD; }
             set { SetValue(ref _NHTMLPASSWORD, value, "NHTMLPASSWORD"); }
@@ -320,9 +320,9 @@ namespace BelmeRa.Model.Admin
             set { SetValue(ref _NPaymentDueDays, value, "NPaymentDueDays"); }
         }
 
-        private object _NReportTop;
+        private int _NReportTop;
         [DataMember]
-        public object NReportTop
+        public int NReportTop
         {
             get { return _NReportTop; }
             set { SetValue(ref _NReportTop, value, "NReportTop"); }

@@ -8,9 +8,9 @@ namespace BelmeRa.Model.Admin
     [DataContract]
     public class ReportNotesSC : ModelBase<ReportNotesSC>
     {
-        private object _Statement;
+        private string _Statement;
         [DataMember]
-        public object Statement
+        public string Statement
         {
             get { return _Statement; }
             set { SetValue(ref _Statement, value, "Statement"); }

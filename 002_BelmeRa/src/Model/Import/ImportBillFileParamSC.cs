@@ -24,9 +24,9 @@ namespace BelmeRa.Model.Import
             set { SetValue(ref _FileDate, value, "FileDate"); }
         }
 
-        private object _FileName;
+        private string _FileName;
         [DataMember]
-        public object FileName
+        public string FileName
         {
             get { return _FileName; }
             set { SetValue(ref _FileName, value, "FileName"); }
@@ -48,9 +48,9 @@ namespace BelmeRa.Model.Import
             set { SetValue(ref _Message, value, "Message"); }
         }
 
-        private object _nDpid;
+        private string _nDpid;
         [DataMember]
-        public object nDpid
+        public string nDpid
         {
             get { return _nDpid; }
             set { SetValue(ref _nDpid, value, "nDpid"); }

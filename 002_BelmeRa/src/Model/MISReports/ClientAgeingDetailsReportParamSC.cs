@@ -16,9 +16,9 @@ namespace BelmeRa.Model.MISReports
             set { SetValue(ref _DEBITCREDITOPTION, value, "DEBITCREDITOPTION"); }
         }
 
-        private object _UPTODATE;
+        private string _UPTODATE;
         [DataMember]
-        public object UPTODATE
+        public string UPTODATE
         {
             get { return _UPTODATE; }
             set { SetValue(ref _UPTODATE, value, "UPTODATE"); }

@@ -8,9 +8,9 @@ namespace BelmeRa.Model.MISReports
     [DataContract]
     public class ReportBranchEmailStatusSC : ModelBase<ReportBranchEmailStatusSC>
     {
-        private object _CBRANCHCODE;
+        private string _CBRANCHCODE;
         [DataMember]
-        public object CBRANCHCODE
+        public string CBRANCHCODE
         {
             get { return _CBRANCHCODE; }
             set { SetValue(ref _CBRANCHCODE, value, "CBRANCHCODE"); }

@@ -8,9 +8,9 @@ namespace BelmeRa.Model.MISReports
     [DataContract]
     public class ReportClientEmailStatusSC : ModelBase<ReportClientEmailStatusSC>
     {
-        private object _CCLIENTBOID;
+        private int _CCLIENTBOID;
         [DataMember]
-        public object CCLIENTBOID
+        public int CCLIENTBOID
         {
             get { return _CCLIENTBOID; }
             set { SetValue(ref _CCLIENTBOID, value, "CCLIENTBOID"); }

@@ -16,9 +16,9 @@ namespace BelmeRa.Model.MISReports
             set { SetValue(ref _CENTRYID, value, "CENTRYID"); }
         }
 
-        private object _CFAMILYCODE;
+        private string _CFAMILYCODE;
         [DataMember]
-        public object CFAMILYCODE
+        public string CFAMILYCODE
         {
             get { return _CFAMILYCODE; }
             set { SetValue(ref _CFAMILYCODE, value, "CFAMILYCODE"); }

@@ -88,17 +88,17 @@ namespace BelmeRa.Model.MISReports
             set { SetValue(ref _DEXECUTIONDATE, value, "DEXECUTIONDATE"); }
         }
 
-        private object _NQUANTITY;
+        private int _NQUANTITY;
         [DataMember]
-        public object NQUANTITY
+        public int NQUANTITY
         {
             get { return _NQUANTITY; }
             set { SetValue(ref _NQUANTITY, value, "NQUANTITY"); }
         }
 
-        private object _NVALUE;
+        private int _NVALUE;
         [DataMember]
-        public object NVALUE
+        public int NVALUE
         {
             get { return _NVALUE; }
             set { SetValue(ref _NVALUE, value, "NVALUE"); }

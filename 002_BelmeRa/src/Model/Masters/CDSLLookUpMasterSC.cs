@@ -8,9 +8,9 @@ namespace BelmeRa.Model.Masters
     [DataContract]
     public class CDSLLookUpMasterSC : ModelBase<CDSLLookUpMasterSC>
     {
-        private object _CCDSLMASTER;
+        private string _CCDSLMASTER;
         [DataMember]
-        public object CCDSLMASTER
+        public string CCDSLMASTER
         {
             get { return _CCDSLMASTER; }
             set { SetValue(ref _CCDSLMASTER, value, "CCDSLMASTER"); }

@@ -16,17 +16,17 @@ namespace BelmeRa.Model.Masters
             set { SetValue(ref _CDATATYPE, value, "CDATATYPE"); }
         }
 
-        private object _CLABELIDENTIFIER;
+        private string _CLABELIDENTIFIER;
         [DataMember]
-        public object CLABELIDENTIFIER
+        public string CLABELIDENTIFIER
         {
             get { return _CLABELIDENTIFIER; }
             set { SetValue(ref _CLABELIDENTIFIER, value, "CLABELIDENTIFIER"); }
         }
 
-        private object _NLABELNUMBER;
+        private int _NLABELNUMBER;
         [DataMember]
-        public object NLABELNUMBER
+        public int NLABELNUMBER
         {
             get { return _NLABELNUMBER; }
             set { SetValue(ref _NLABELNUMBER, value, "NLABELNUMBER"); }

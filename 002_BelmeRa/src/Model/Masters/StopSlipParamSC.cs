@@ -56,9 +56,9 @@ namespace BelmeRa.Model.Masters
             set { SetValue(ref _NFIRMNUMBER, value, "NFIRMNUMBER"); }
         }
 
-        private object _NFROMSLIPNO;
+        private int _NFROMSLIPNO;
         [DataMember]
-        public object NFROMSLIPNO
+        public int NFROMSLIPNO
         {
             get { return _NFROMSLIPNO; }
             set { SetValue(ref _NFROMSLIPNO, value, "NFROMSLIPNO"); }

@@ -24,9 +24,9 @@ namespace BelmeRa.Model.Reports
             set { SetValue(ref _CACCOUNTNAME, value, "CACCOUNTNAME"); }
         }
 
-        private object _CBALANCE;
+        private string _CBALANCE;
         [DataMember]
-        public object CBALANCE
+        public string CBALANCE
         {
             get { return _CBALANCE; }
             set { SetValue(ref _CBALANCE, value, "CBALANCE"); }
@@ -56,9 +56,9 @@ namespace BelmeRa.Model.Reports
             set { SetValue(ref _COPBAL, value, "COPBAL"); }
         }
 
-        private object _CVOUCHERAMOUNT;
+        private string _CVOUCHERAMOUNT;
         [DataMember]
-        public object CVOUCHERAMOUNT
+        public string CVOUCHERAMOUNT
         {
             get { return _CVOUCHERAMOUNT; }
             set { SetValue(ref _CVOUCHERAMOUNT, value, "CVOUCHERAMOUNT"); }

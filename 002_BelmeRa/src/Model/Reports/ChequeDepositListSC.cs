@@ -72,9 +72,9 @@ namespace BelmeRa.Model.Reports
             set { SetValue(ref _NCREDITAMOUNT, value, "NCREDITAMOUNT"); }
         }
 
-        private object _NVOUCHERAMOUNT;
+        private int _NVOUCHERAMOUNT;
         [DataMember]
-        public object NVOUCHERAMOUNT
+        public int NVOUCHERAMOUNT
         {
             get { return _NVOUCHERAMOUNT; }
             set { SetValue(ref _NVOUCHERAMOUNT, value, "NVOUCHERAMOUNT"); }

@@ -16,9 +16,9 @@ namespace BelmeRa.Model.Reports
             set { SetValue(ref _CBRANCHCODE, value, "CBRANCHCODE"); }
         }
 
-        private object _CBRANCHNAME;
+        private string _CBRANCHNAME;
         [DataMember]
-        public object CBRANCHNAME
+        public string CBRANCHNAME
         {
             get { return _CBRANCHNAME; }
             set { SetValue(ref _CBRANCHNAME, value, "CBRANCHNAME"); }
@@ -32,9 +32,9 @@ namespace BelmeRa.Model.Reports
             set { SetValue(ref _CFROMCLIENTID, value, "CFROMCLIENTID"); }
         }
 
-        private object _CFROMCLIENTNAME;
+        private string _CFROMCLIENTNAME;
         [DataMember]
-        public object CFROMCLIENTNAME
+        public string CFROMCLIENTNAME
         {
             get { return _CFROMCLIENTNAME; }
             set { SetValue(ref _CFROMCLIENTNAME, value, "CFROMCLIENTNAME"); }
@@ -48,9 +48,9 @@ namespace BelmeRa.Model.Reports
             set { SetValue(ref _CFROMFAMILYCODE, value, "CFROMFAMILYCODE"); }
         }
 
-        private object _CFROMFAMILYNAME;
+        private string _CFROMFAMILYNAME;
         [DataMember]
-        public object CFROMFAMILYNAME
+        public string CFROMFAMILYNAME
         {
             get { return _CFROMFAMILYNAME; }
             set { SetValue(ref _CFROMFAMILYNAME, value, "CFROMFAMILYNAME"); }
@@ -64,9 +64,9 @@ namespace BelmeRa.Model.Reports
             set { SetValue(ref _CTOCLIENTID, value, "CTOCLIENTID"); }
         }
 
-        private object _CTOCLIENTNAME;
+        private string _CTOCLIENTNAME;
         [DataMember]
-        public object CTOCLIENTNAME
+        public string CTOCLIENTNAME
         {
             get { return _CTOCLIENTNAME; }
             set { SetValue(ref _CTOCLIENTNAME, value, "CTOCLIENTNAME"); }
@@ -80,25 +80,25 @@ namespace BelmeRa.Model.Reports
             set { SetValue(ref _CTOFAMILYCODE, value, "CTOFAMILYCODE"); }
         }
 
-        private object _CTOFAMILYNAME;
+        private string _CTOFAMILYNAME;
         [DataMember]
-        public object CTOFAMILYNAME
+        public string CTOFAMILYNAME
         {
             get { return _CTOFAMILYNAME; }
             set { SetValue(ref _CTOFAMILYNAME, value, "CTOFAMILYNAME"); }
         }
 
-        private object _DFROMDATE;
+        private DateTime? _DFROMDATE;
         [DataMember]
-        public object DFROMDATE
+        public DateTime? DFROMDATE
         {
             get { return _DFROMDATE; }
             set { SetValue(ref _DFROMDATE, value, "DFROMDATE"); }
         }
 
-        private object _DTODATE;
+        private DateTime? _DTODATE;
         [DataMember]
-        public object DTODATE
+        public DateTime? DTODATE
         {
             get { return _DTODATE; }
             set { SetValue(ref _DTODATE, value, "DTODATE"); }

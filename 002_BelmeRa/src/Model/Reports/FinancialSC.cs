@@ -152,9 +152,9 @@ namespace BelmeRa.Model.Reports
             set { SetValue(ref _IsOnlyDpAcc, value, "IsOnlyDpAcc"); }
         }
 
-        private object _IsUPC;
+        private bool _IsUPC;
         [DataMember]
-        public object IsUPC
+        public bool IsUPC
         {
             get { return _IsUPC; }
             set { SetValue(ref _IsUPC, value, "IsUPC"); }

@@ -40,9 +40,9 @@ namespace BelmeRa.Model.Reports
             set { SetValue(ref _CBRANCHNAME, value, "CBRANCHNAME"); }
         }
 
-        private object _CCLIENTADDRESS1;
+        private string _CCLIENTADDRESS1;
         [DataMember]
-        public object CCLIENTADDRESS1
+        public string CCLIENTADDRESS1
         {
             get { return _CCLIENTADDRESS1; }
             set { SetValue(ref _CCLIENTADDRESS1, value, "CCLIENTADDRESS1"); }
@@ -200,9 +200,9 @@ namespace BelmeRa.Model.Reports
             set { SetValue(ref _CFAMILYNAME, value, "CFAMILYNAME"); }
         }
 
-        private object _CFINANCIALYEAR;
+        private string _CFINANCIALYEAR;
         [DataMember]
-        public object CFINANCIALYEAR
+        public string CFINANCIALYEAR
         {
             get { return _CFINANCIALYEAR; }
             set { SetValue(ref _CFINANCIALYEAR, value, "CFINANCIALYEAR"); }

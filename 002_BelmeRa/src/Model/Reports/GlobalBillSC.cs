@@ -592,9 +592,9 @@ namespace BelmeRa.Model.Reports
             set { SetValue(ref _IsTaxInvoice, value, "IsTaxInvoice"); }
         }
 
-        private object _NDualPrinting;
+        private int _NDualPrinting;
         [DataMember]
-        public object NDualPrinting
+        public int NDualPrinting
         {
             get { return _NDualPrinting; }
             set { SetValue(ref _NDualPrinting, value, "NDualPrinting"); }

@@ -184,9 +184,9 @@ namespace BelmeRa.Model.Reports
             set { SetValue(ref _NClientList, value, "NClientList"); }
         }
 
-        private object _NDualPrinting;
+        private int _NDualPrinting;
         [DataMember]
-        public object NDualPrinting
+        public int NDualPrinting
         {
             get { return _NDualPrinting; }
             set { SetValue(ref _NDualPrinting, value, "NDualPrinting"); }

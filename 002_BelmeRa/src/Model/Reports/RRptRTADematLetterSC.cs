@@ -168,9 +168,9 @@ namespace BelmeRa.Model.Reports
             set { SetValue(ref _dSetupdatePeriod, value, "dSetupdatePeriod"); }
         }
 
-        private object _dSetupdateTo;
+        private string _dSetupdateTo;
         [DataMember]
-        public object dSetupdateTo
+        public string dSetupdateTo
         {
             get { return _dSetupdateTo; }
             set { SetValue(ref _dSetupdateTo, value, "dSetupdateTo"); }

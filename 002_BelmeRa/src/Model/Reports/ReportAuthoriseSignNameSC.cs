@@ -8,17 +8,17 @@ namespace BelmeRa.Model.Reports
     [DataContract]
     public class ReportAuthoriseSignNameSC : ModelBase<ReportAuthoriseSignNameSC>
     {
-        private object _CAUTHORISEDSIGNATORY;
+        private string _CAUTHORISEDSIGNATORY;
         [DataMember]
-        public object CAUTHORISEDSIGNATORY
+        public string CAUTHORISEDSIGNATORY
         {
             get { return _CAUTHORISEDSIGNATORY; }
             set { SetValue(ref _CAUTHORISEDSIGNATORY, value, "CAUTHORISEDSIGNATORY"); }
         }
 
-        private object _CPRINTSIGNATURE;
+        private string _CPRINTSIGNATURE;
         [DataMember]
-        public object CPRINTSIGNATURE
+        public string CPRINTSIGNATURE
         {
             get { return _CPRINTSIGNATURE; }
             set { SetValue(ref _CPRINTSIGNATURE, value, "CPRINTSIGNATURE"); }

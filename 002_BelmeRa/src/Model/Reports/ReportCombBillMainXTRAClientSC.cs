@@ -56,9 +56,9 @@ namespace BelmeRa.Model.Reports
             set { SetValue(ref _CEMAILADDRESSORIGINAL, value, "CEMAILADDRESSORIGINAL"); }
         }
 
-        private object _CFINANCIALYEAR;
+        private string _CFINANCIALYEAR;
         [DataMember]
-        public object CFINANCIALYEAR
+        public string CFINANCIALYEAR
         {
             get { return _CFINANCIALYEAR; }
             set { SetValue(ref _CFINANCIALYEAR, value, "CFINANCIALYEAR"); }

@@ -120,9 +120,9 @@ namespace BelmeRa.Model.Reports
             set { SetValue(ref _CFEESMAINCODE, value, "CFEESMAINCODE"); }
         }
 
-        private object _CFINANCIALYEAR;
+        private string _CFINANCIALYEAR;
         [DataMember]
-        public object CFINANCIALYEAR
+        public string CFINANCIALYEAR
         {
             get { return _CFINANCIALYEAR; }
             set { SetValue(ref _CFINANCIALYEAR, value, "CFINANCIALYEAR"); }

@@ -360,9 +360,9 @@ namespace BelmeRa.Model.Reports
             set { SetValue(ref _NID, value, "NID"); }
         }
 
-        private object _NRTAID;
+        private int _NRTAID;
         [DataMember]
-        public object NRTAID
+        public int NRTAID
         {
             get { return _NRTAID; }
             set { SetValue(ref _NRTAID, value, "NRTAID"); }

@@ -184,9 +184,9 @@ namespace BelmeRa.Model.Reports
             set { SetValue(ref _CCUSTOMERCATEGORY, value, "CCUSTOMERCATEGORY"); }
         }
 
-        private object _CCUSTOMERSTATUS;
+        private string _CCUSTOMERSTATUS;
         [DataMember]
-        public object CCUSTOMERSTATUS
+        public string CCUSTOMERSTATUS
         {
             get { return _CCUSTOMERSTATUS; }
             set { SetValue(ref _CCUSTOMERSTATUS, value, "CCUSTOMERSTATUS"); }
@@ -248,9 +248,9 @@ namespace BelmeRa.Model.Reports
             set { SetValue(ref _CDPBANKNAME, value, "CDPBANKNAME"); }
         }
 
-        private object _CDPID;
+        private int _CDPID;
         [DataMember]
-        public object CDPID
+        public int CDPID
         {
             get { return _CDPID; }
             set { SetValue(ref _CDPID, value, "CDPID"); }
@@ -264,9 +264,9 @@ namespace BelmeRa.Model.Reports
             set { SetValue(ref _CDPINTERNALREFERENCENO, value, "CDPINTERNALREFERENCENO"); }
         }
 
-        private object _CDPSTATUSDESCRIPTION;
+        private string _CDPSTATUSDESCRIPTION;
         [DataMember]
-        public object CDPSTATUSDESCRIPTION
+        public string CDPSTATUSDESCRIPTION
         {
             get { return _CDPSTATUSDESCRIPTION; }
             set { SetValue(ref _CDPSTATUSDESCRIPTION, value, "CDPSTATUSDESCRIPTION"); }
@@ -352,9 +352,9 @@ namespace BelmeRa.Model.Reports
             set { SetValue(ref _CITPANNUMBERORIGNAL, value, "CITPANNUMBERORIGNAL"); }
         }
 
-        private object _CLASTCLIENTBOID;
+        private int _CLASTCLIENTBOID;
         [DataMember]
-        public object CLASTCLIENTBOID
+        public int CLASTCLIENTBOID
         {
             get { return _CLASTCLIENTBOID; }
             set { SetValue(ref _CLASTCLIENTBOID, value, "CLASTCLIENTBOID"); }
@@ -368,9 +368,9 @@ namespace BelmeRa.Model.Reports
             set { SetValue(ref _CMASTERPOAID, value, "CMASTERPOAID"); }
         }
 
-        private object _CPASSWORD;
+        private string _CPASSWORD;
         [DataMember]
-        public object CPASSWORD
+        public string CPASSWORD
         {
             get { return _CPASSWORD; }
             set { SetValue(ref _CPASSWORD, value, "CPASSWORD"); }
@@ -496,9 +496,9 @@ namespace BelmeRa.Model.Reports
             set { SetValue(ref _CSMSREG, value, "CSMSREG"); }
         }
 
-        private object _CSUBSTATUS;
+        private string _CSUBSTATUS;
         [DataMember]
-        public object CSUBSTATUS
+        public string CSUBSTATUS
         {
             get { return _CSUBSTATUS; }
             set { SetValue(ref _CSUBSTATUS, value, "CSUBSTATUS"); }
@@ -904,9 +904,9 @@ namespace BelmeRa.Model.Reports
             set { SetValue(ref _cholder, value, "cholder"); }
         }
 
-        private object _cixrevancode;
+        private string _cixrevancode;
         [DataMember]
-        public object cixrevancode
+        public string cixrevancode
         {
             get { return _cixrevancode; }
             set { SetValue(ref _cixrevancode, value, "cixrevancode"); }

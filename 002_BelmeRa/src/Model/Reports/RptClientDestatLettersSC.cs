@@ -384,9 +384,9 @@ namespace BelmeRa.Model.Reports
             set { SetValue(ref _NDEMATREJECTEDQTY, value, "NDEMATREJECTEDQTY"); }
         }
 
-        private object _NDRNNUMBER;
+        private int _NDRNNUMBER;
         [DataMember]
-        public object NDRNNUMBER
+        public int NDRNNUMBER
         {
             get { return _NDRNNUMBER; }
             set { SetValue(ref _NDRNNUMBER, value, "NDRNNUMBER"); }
@@ -424,17 +424,17 @@ namespace BelmeRa.Model.Reports
             set { SetValue(ref _NQUANTITY, value, "NQUANTITY"); }
         }
 
-        private object _NSERIALNO;
+        private int _NSERIALNO;
         [DataMember]
-        public object NSERIALNO
+        public int NSERIALNO
         {
             get { return _NSERIALNO; }
             set { SetValue(ref _NSERIALNO, value, "NSERIALNO"); }
         }
 
-        private object _NSUBTRANSACTION;
+        private int _NSUBTRANSACTION;
         [DataMember]
-        public object NSUBTRANSACTION
+        public int NSUBTRANSACTION
         {
             get { return _NSUBTRANSACTION; }
             set { SetValue(ref _NSUBTRANSACTION, value, "NSUBTRANSACTION"); }

@@ -288,9 +288,9 @@ namespace BelmeRa.Model.Reports
             set { SetValue(ref _NQUANTITY, value, "NQUANTITY"); }
         }
 
-        private object _NRRNNUMBER;
+        private int _NRRNNUMBER;
         [DataMember]
-        public object NRRNNUMBER
+        public int NRRNNUMBER
         {
             get { return _NRRNNUMBER; }
             set { SetValue(ref _NRRNNUMBER, value, "NRRNNUMBER"); }

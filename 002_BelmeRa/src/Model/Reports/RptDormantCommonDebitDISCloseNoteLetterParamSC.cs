@@ -24,9 +24,9 @@ namespace BelmeRa.Model.Reports
             set { SetValue(ref _CRTAISINADDRESS, value, "CRTAISINADDRESS"); }
         }
 
-        private object _CSpecialNote;
+        private string _CSpecialNote;
         [DataMember]
-        public object CSpecialNote
+        public string CSpecialNote
         {
             get { return _CSpecialNote; }
             set { SetValue(ref _CSpecialNote, value, "CSpecialNote"); }
@@ -64,9 +64,9 @@ namespace BelmeRa.Model.Reports
             set { SetValue(ref _IsClientList, value, "IsClientList"); }
         }
 
-        private object _IsUnusedSlip;
+        private bool _IsUnusedSlip;
         [DataMember]
-        public object IsUnusedSlip
+        public bool IsUnusedSlip
         {
             get { return _IsUnusedSlip; }
             set { SetValue(ref _IsUnusedSlip, value, "IsUnusedSlip"); }

@@ -280,9 +280,9 @@ namespace BelmeRa.Model.Reports
             set { SetValue(ref _NDATE, value, "NDATE"); }
         }
 
-        private object _NFIRMNUMBER;
+        private int _NFIRMNUMBER;
         [DataMember]
-        public object NFIRMNUMBER
+        public int NFIRMNUMBER
         {
             get { return _NFIRMNUMBER; }
             set { SetValue(ref _NFIRMNUMBER, value, "NFIRMNUMBER"); }

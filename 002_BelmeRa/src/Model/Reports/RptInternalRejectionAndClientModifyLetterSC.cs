@@ -360,9 +360,9 @@ namespace BelmeRa.Model.Reports
             set { SetValue(ref _NRTAID, value, "NRTAID"); }
         }
 
-        private object _NSERIALNO;
+        private int _NSERIALNO;
         [DataMember]
-        public object NSERIALNO
+        public int NSERIALNO
         {
             get { return _NSERIALNO; }
             set { SetValue(ref _NSERIALNO, value, "NSERIALNO"); }

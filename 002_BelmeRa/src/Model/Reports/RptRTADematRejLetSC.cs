@@ -320,9 +320,9 @@ namespace BelmeRa.Model.Reports
             set { SetValue(ref _NDEMATREJECTEDQTY, value, "NDEMATREJECTEDQTY"); }
         }
 
-        private object _NDEMATREQUESTNUMBER;
+        private int _NDEMATREQUESTNUMBER;
         [DataMember]
-        public object NDEMATREQUESTNUMBER
+        public int NDEMATREQUESTNUMBER
         {
             get { return _NDEMATREQUESTNUMBER; }
             set { SetValue(ref _NDEMATREQUESTNUMBER, value, "NDEMATREQUESTNUMBER"); }

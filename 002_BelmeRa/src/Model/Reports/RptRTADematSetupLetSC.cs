@@ -40,9 +40,9 @@ namespace BelmeRa.Model.Reports
             set { SetValue(ref _CCLIENTADDRESS3, value, "CCLIENTADDRESS3"); }
         }
 
-        private object _CCLIENTBOID;
+        private string _CCLIENTBOID;
         [DataMember]
-        public object CCLIENTBOID
+        public string CCLIENTBOID
         {
             get { return _CCLIENTBOID; }
             set { SetValue(ref _CCLIENTBOID, value, "CCLIENTBOID"); }
@@ -352,9 +352,9 @@ namespace BelmeRa.Model.Reports
             set { SetValue(ref _NDEMATREQQTY, value, "NDEMATREQQTY"); }
         }
 
-        private object _NDRNNUMBER;
+        private int _NDRNNUMBER;
         [DataMember]
-        public object NDRNNUMBER
+        public int NDRNNUMBER
         {
             get { return _NDRNNUMBER; }
             set { SetValue(ref _NDRNNUMBER, value, "NDRNNUMBER"); }
@@ -400,25 +400,25 @@ namespace BelmeRa.Model.Reports
             set { SetValue(ref _NSPECIALINDEX, value, "NSPECIALINDEX"); }
         }
 
-        private object _NSRNO;
+        private int _NSRNO;
         [DataMember]
-        public object NSRNO
+        public int NSRNO
         {
             get { return _NSRNO; }
             set { SetValue(ref _NSRNO, value, "NSRNO"); }
         }
 
-        private object _NSUBTRANSACTION;
+        private int _NSUBTRANSACTION;
         [DataMember]
-        public object NSUBTRANSACTION
+        public int NSUBTRANSACTION
         {
             get { return _NSUBTRANSACTION; }
             set { SetValue(ref _NSUBTRANSACTION, value, "NSUBTRANSACTION"); }
         }
 
-        private object _NTRANSACTION;
+        private int _NTRANSACTION;
         [DataMember]
-        public object NTRANSACTION
+        public int NTRANSACTION
         {
             get { return _NTRANSACTION; }
             set { SetValue(ref _NTRANSACTION, value, "NTRANSACTION"); }

@@ -72,9 +72,9 @@ namespace BelmeRa.Model.Reports
             set { SetValue(ref _CDPMASTERID, value, "CDPMASTERID"); }
         }
 
-        private object _CDRFNUMBER;
+        private string _CDRFNUMBER;
         [DataMember]
-        public object CDRFNUMBER
+        public string CDRFNUMBER
         {
             get { return _CDRFNUMBER; }
             set { SetValue(ref _CDRFNUMBER, value, "CDRFNUMBER"); }
@@ -256,9 +256,9 @@ namespace BelmeRa.Model.Reports
             set { SetValue(ref _NDEMATREJECTEDQTY, value, "NDEMATREJECTEDQTY"); }
         }
 
-        private object _NDRNNUMBER;
+        private int _NDRNNUMBER;
         [DataMember]
-        public object NDRNNUMBER
+        public int NDRNNUMBER
         {
             get { return _NDRNNUMBER; }
             set { SetValue(ref _NDRNNUMBER, value, "NDRNNUMBER"); }
@@ -280,9 +280,9 @@ namespace BelmeRa.Model.Reports
             set { SetValue(ref _NQUANTITY, value, "NQUANTITY"); }
         }
 
-        private object _NRTAID;
+        private int _NRTAID;
         [DataMember]
-        public object NRTAID
+        public int NRTAID
         {
             get { return _NRTAID; }
             set { SetValue(ref _NRTAID, value, "NRTAID"); }
@@ -296,9 +296,9 @@ namespace BelmeRa.Model.Reports
             set { SetValue(ref _NSERIALNO, value, "NSERIALNO"); }
         }
 
-        private object _NSUBTRANSACTION;
+        private int _NSUBTRANSACTION;
         [DataMember]
-        public object NSUBTRANSACTION
+        public int NSUBTRANSACTION
         {
             get { return _NSUBTRANSACTION; }
             set { SetValue(ref _NSUBTRANSACTION, value, "NSUBTRANSACTION"); }

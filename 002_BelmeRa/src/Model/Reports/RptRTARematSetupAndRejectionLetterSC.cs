@@ -176,9 +176,9 @@ namespace BelmeRa.Model.Reports
             set { SetValue(ref _CREJECTIONREASON, value, "CREJECTIONREASON"); }
         }
 
-        private object _CRRFNUMBER;
+        private string _CRRFNUMBER;
         [DataMember]
-        public object CRRFNUMBER
+        public string CRRFNUMBER
         {
             get { return _CRRFNUMBER; }
             set { SetValue(ref _CRRFNUMBER, value, "CRRFNUMBER"); }
@@ -376,9 +376,9 @@ namespace BelmeRa.Model.Reports
             set { SetValue(ref _NQUANTITY, value, "NQUANTITY"); }
         }
 
-        private object _NRRNNUMBER;
+        private int _NRRNNUMBER;
         [DataMember]
-        public object NRRNNUMBER
+        public int NRRNNUMBER
         {
             get { return _NRRNNUMBER; }
             set { SetValue(ref _NRRNNUMBER, value, "NRRNNUMBER"); }
@@ -408,9 +408,9 @@ namespace BelmeRa.Model.Reports
             set { SetValue(ref _NSERIALNO, value, "NSERIALNO"); }
         }
 
-        private object _NSRNO;
+        private int _NSRNO;
         [DataMember]
-        public object NSRNO
+        public int NSRNO
         {
             get { return _NSRNO; }
             set { SetValue(ref _NSRNO, value, "NSRNO"); }

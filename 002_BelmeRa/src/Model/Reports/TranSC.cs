@@ -80,9 +80,9 @@ namespace BelmeRa.Model.Reports
             set { SetValue(ref _CTRANSACTIONTYPE, value, "CTRANSACTIONTYPE"); }
         }
 
-        private object _DTRANSACTIONDATE;
+        private DateTime? _DTRANSACTIONDATE;
         [DataMember]
-        public object DTRANSACTIONDATE
+        public DateTime? DTRANSACTIONDATE
         {
             get { return _DTRANSACTIONDATE; }
             set { SetValue(ref _DTRANSACTIONDATE, value, "DTRANSACTIONDATE"); }

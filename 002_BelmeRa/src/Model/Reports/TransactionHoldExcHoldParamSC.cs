@@ -112,17 +112,17 @@ namespace BelmeRa.Model.Reports
             set { SetValue(ref _IsMultipleDigital, value, "IsMultipleDigital"); }
         }
 
-        private object _IsNoHoldTran;
+        private bool _IsNoHoldTran;
         [DataMember]
-        public object IsNoHoldTran
+        public bool IsNoHoldTran
         {
             get { return _IsNoHoldTran; }
             set { SetValue(ref _IsNoHoldTran, value, "IsNoHoldTran"); }
         }
 
-        private object _IsNoHolding;
+        private bool _IsNoHolding;
         [DataMember]
-        public object IsNoHolding
+        public bool IsNoHolding
         {
             get { return _IsNoHolding; }
             set { SetValue(ref _IsNoHolding, value, "IsNoHolding"); }
@@ -152,9 +152,9 @@ namespace BelmeRa.Model.Reports
             set { SetValue(ref _NAnnuturestatus, value, "NAnnuturestatus"); }
         }
 
-        private object _NDualPrinting;
+        private int _NDualPrinting;
         [DataMember]
-        public object NDualPrinting
+        public int NDualPrinting
         {
             get { return _NDualPrinting; }
             set { SetValue(ref _NDualPrinting, value, "NDualPrinting"); }
@@ -192,9 +192,9 @@ namespace BelmeRa.Model.Reports
             set { SetValue(ref _cOption, value, "cOption"); }
         }
 
-        private object _cSecialMsg;
+        private string _cSecialMsg;
         [DataMember]
-        public object cSecialMsg
+        public string cSecialMsg
         {
             get { return _cSecialMsg; }
             set { SetValue(ref _cSecialMsg, value, "cSecialMsg"); }

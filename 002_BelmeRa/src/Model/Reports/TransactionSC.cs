@@ -40,9 +40,9 @@ namespace BelmeRa.Model.Reports
             set { SetValue(ref _CEASYSELECT, value, "CEASYSELECT"); }
         }
 
-        private object _CPRINTZERO;
+        private string _CPRINTZERO;
         [DataMember]
-        public object CPRINTZERO
+        public string CPRINTZERO
         {
             get { return _CPRINTZERO; }
             set { SetValue(ref _CPRINTZERO, value, "CPRINTZERO"); }
@@ -208,17 +208,17 @@ namespace BelmeRa.Model.Reports
             set { SetValue(ref _IsSubTotalNotReq, value, "IsSubTotalNotReq"); }
         }
 
-        private object _IsUPC;
+        private bool _IsUPC;
         [DataMember]
-        public object IsUPC
+        public bool IsUPC
         {
             get { return _IsUPC; }
             set { SetValue(ref _IsUPC, value, "IsUPC"); }
         }
 
-        private object _NClientList;
+        private int _NClientList;
         [DataMember]
-        public object NClientList
+        public int NClientList
         {
             get { return _NClientList; }
             set { SetValue(ref _NClientList, value, "NClientList"); }

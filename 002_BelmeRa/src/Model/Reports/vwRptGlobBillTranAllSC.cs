@@ -64,9 +64,9 @@ namespace BelmeRa.Model.Reports
             set { SetValue(ref _cTransactiontype, value, "cTransactiontype"); }
         }
 
-        private object _cdTransactiondate;
+        private string _cdTransactiondate;
         [DataMember]
-        public object cdTransactiondate
+        public string cdTransactiondate
         {
             get { return _cdTransactiondate; }
             set { SetValue(ref _cdTransactiondate, value, "cdTransactiondate"); }

@@ -24,9 +24,9 @@ namespace BelmeRa.Model.Transactions
             set { SetValue(ref _CCLIENTNAME, value, "CCLIENTNAME"); }
         }
 
-        private object _CCONSIGNEENUMBER;
+        private string _CCONSIGNEENUMBER;
         [DataMember]
-        public object CCONSIGNEENUMBER
+        public string CCONSIGNEENUMBER
         {
             get { return _CCONSIGNEENUMBER; }
             set { SetValue(ref _CCONSIGNEENUMBER, value, "CCONSIGNEENUMBER"); }
@@ -64,9 +64,9 @@ namespace BelmeRa.Model.Transactions
             set { SetValue(ref _CDOCUMENTDESC, value, "CDOCUMENTDESC"); }
         }
 
-        private object _CDOCUMENTTYPE;
+        private string _CDOCUMENTTYPE;
         [DataMember]
-        public object CDOCUMENTTYPE
+        public string CDOCUMENTTYPE
         {
             get { return _CDOCUMENTTYPE; }
             set { SetValue(ref _CDOCUMENTTYPE, value, "CDOCUMENTTYPE"); }
@@ -176,9 +176,9 @@ namespace BelmeRa.Model.Transactions
             set { SetValue(ref _COPERATIONMODE, value, "COPERATIONMODE"); }
         }
 
-        private object _CREMARKS;
+        private string _CREMARKS;
         [DataMember]
-        public object CREMARKS
+        public string CREMARKS
         {
             get { return _CREMARKS; }
             set { SetValue(ref _CREMARKS, value, "CREMARKS"); }
@@ -216,17 +216,17 @@ namespace BelmeRa.Model.Transactions
             set { SetValue(ref _CSHFULLNAME, value, "CSHFULLNAME"); }
         }
 
-        private object _CSHLASTNAME;
+        private string _CSHLASTNAME;
         [DataMember]
-        public object CSHLASTNAME
+        public string CSHLASTNAME
         {
             get { return _CSHLASTNAME; }
             set { SetValue(ref _CSHLASTNAME, value, "CSHLASTNAME"); }
         }
 
-        private object _CSHMIDDLENAME;
+        private string _CSHMIDDLENAME;
         [DataMember]
-        public object CSHMIDDLENAME
+        public string CSHMIDDLENAME
         {
             get { return _CSHMIDDLENAME; }
             set { SetValue(ref _CSHMIDDLENAME, value, "CSHMIDDLENAME"); }
@@ -248,17 +248,17 @@ namespace BelmeRa.Model.Transactions
             set { SetValue(ref _CTHFULLNAME, value, "CTHFULLNAME"); }
         }
 
-        private object _CTHLASTNAME;
+        private string _CTHLASTNAME;
         [DataMember]
-        public object CTHLASTNAME
+        public string CTHLASTNAME
         {
             get { return _CTHLASTNAME; }
             set { SetValue(ref _CTHLASTNAME, value, "CTHLASTNAME"); }
         }
 
-        private object _CTHMIDDLENAME;
+        private string _CTHMIDDLENAME;
         [DataMember]
-        public object CTHMIDDLENAME
+        public string CTHMIDDLENAME
         {
             get { return _CTHMIDDLENAME; }
             set { SetValue(ref _CTHMIDDLENAME, value, "CTHMIDDLENAME"); }

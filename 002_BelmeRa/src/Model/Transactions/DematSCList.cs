@@ -8,9 +8,9 @@ namespace BelmeRa.Model.Transactions
     [DataContract]
     public class DematSCList : ModelBase<DematSCList>
     {
-        private object _CDRFNUMBER;
+        private string _CDRFNUMBER;
         [DataMember]
-        public object CDRFNUMBER
+        public string CDRFNUMBER
         {
             get { return _CDRFNUMBER; }
             set { SetValue(ref _CDRFNUMBER, value, "CDRFNUMBER"); }

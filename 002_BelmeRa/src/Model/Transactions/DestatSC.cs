@@ -152,9 +152,9 @@ namespace BelmeRa.Model.Transactions
             set { SetValue(ref _CSECURITYTYPEDESCRIPTION, value, "CSECURITYTYPEDESCRIPTION"); }
         }
 
-        private object _CSHFIRSTNAME;
+        private string _CSHFIRSTNAME;
         [DataMember]
-        public object CSHFIRSTNAME
+        public string CSHFIRSTNAME
         {
             get { return _CSHFIRSTNAME; }
             set { SetValue(ref _CSHFIRSTNAME, value, "CSHFIRSTNAME"); }
@@ -168,17 +168,17 @@ namespace BelmeRa.Model.Transactions
             set { SetValue(ref _CSHFULLNAME, value, "CSHFULLNAME"); }
         }
 
-        private object _CSHLASTNAME;
+        private string _CSHLASTNAME;
         [DataMember]
-        public object CSHLASTNAME
+        public string CSHLASTNAME
         {
             get { return _CSHLASTNAME; }
             set { SetValue(ref _CSHLASTNAME, value, "CSHLASTNAME"); }
         }
 
-        private object _CSHMIDDLENAME;
+        private string _CSHMIDDLENAME;
         [DataMember]
-        public object CSHMIDDLENAME
+        public string CSHMIDDLENAME
         {
             get { return _CSHMIDDLENAME; }
             set { SetValue(ref _CSHMIDDLENAME, value, "CSHMIDDLENAME"); }
@@ -192,9 +192,9 @@ namespace BelmeRa.Model.Transactions
             set { SetValue(ref _CSTATUSFLAG, value, "CSTATUSFLAG"); }
         }
 
-        private object _CTHFIRSTNAME;
+        private string _CTHFIRSTNAME;
         [DataMember]
-        public object CTHFIRSTNAME
+        public string CTHFIRSTNAME
         {
             get { return _CTHFIRSTNAME; }
             set { SetValue(ref _CTHFIRSTNAME, value, "CTHFIRSTNAME"); }
@@ -208,17 +208,17 @@ namespace BelmeRa.Model.Transactions
             set { SetValue(ref _CTHFULLNAME, value, "CTHFULLNAME"); }
         }
 
-        private object _CTHLASTNAME;
+        private string _CTHLASTNAME;
         [DataMember]
-        public object CTHLASTNAME
+        public string CTHLASTNAME
         {
             get { return _CTHLASTNAME; }
             set { SetValue(ref _CTHLASTNAME, value, "CTHLASTNAME"); }
         }
 
-        private object _CTHMIDDLENAME;
+        private string _CTHMIDDLENAME;
         [DataMember]
-        public object CTHMIDDLENAME
+        public string CTHMIDDLENAME
         {
             get { return _CTHMIDDLENAME; }
             set { SetValue(ref _CTHMIDDLENAME, value, "CTHMIDDLENAME"); }

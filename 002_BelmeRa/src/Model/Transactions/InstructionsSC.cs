@@ -16,9 +16,9 @@ namespace BelmeRa.Model.Transactions
             set { SetValue(ref _CACCOUNTTYPE, value, "CACCOUNTTYPE"); }
         }
 
-        private object _CAPPLYLATEFEE;
+        private string _CAPPLYLATEFEE;
         [DataMember]
-        public object CAPPLYLATEFEE
+        public string CAPPLYLATEFEE
         {
             get { return _CAPPLYLATEFEE; }
             set { SetValue(ref _CAPPLYLATEFEE, value, "CAPPLYLATEFEE"); }
@@ -120,9 +120,9 @@ namespace BelmeRa.Model.Transactions
             set { SetValue(ref _CCUSPAFLAG, value, "CCUSPAFLAG"); }
         }
 
-        private object _CDELAYREASON;
+        private string _CDELAYREASON;
         [DataMember]
-        public object CDELAYREASON
+        public string CDELAYREASON
         {
             get { return _CDELAYREASON; }
             set { SetValue(ref _CDELAYREASON, value, "CDELAYREASON"); }
@@ -136,9 +136,9 @@ namespace BelmeRa.Model.Transactions
             set { SetValue(ref _CDESCRIPTION, value, "CDESCRIPTION"); }
         }
 
-        private object _CDORMANTVERIFY;
+        private string _CDORMANTVERIFY;
         [DataMember]
-        public object CDORMANTVERIFY
+        public string CDORMANTVERIFY
         {
             get { return _CDORMANTVERIFY; }
             set { SetValue(ref _CDORMANTVERIFY, value, "CDORMANTVERIFY"); }

@@ -184,9 +184,9 @@ namespace BelmeRa.Model.Transactions
             set { SetValue(ref _CUCC, value, "CUCC"); }
         }
 
-        private object _DCONFISCATESETUPDATE;
+        private DateTime? _DCONFISCATESETUPDATE;
         [DataMember]
-        public object DCONFISCATESETUPDATE
+        public DateTime? DCONFISCATESETUPDATE
         {
             get { return _DCONFISCATESETUPDATE; }
             set { SetValue(ref _DCONFISCATESETUPDATE, value, "DCONFISCATESETUPDATE"); }

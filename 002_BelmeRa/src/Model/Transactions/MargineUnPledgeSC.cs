@@ -184,9 +184,9 @@ namespace BelmeRa.Model.Transactions
             set { SetValue(ref _DDATEOFRECEIPT, value, "DDATEOFRECEIPT"); }
         }
 
-        private object _DUNPLEDGESETUPDATE;
+        private DateTime? _DUNPLEDGESETUPDATE;
         [DataMember]
-        public object DUNPLEDGESETUPDATE
+        public DateTime? DUNPLEDGESETUPDATE
         {
             get { return _DUNPLEDGESETUPDATE; }
             set { SetValue(ref _DUNPLEDGESETUPDATE, value, "DUNPLEDGESETUPDATE"); }

@@ -272,9 +272,9 @@ namespace BelmeRa.Model.Transactions
             set { SetValue(ref _CUCCEXCHANGEID, value, "CUCCEXCHANGEID"); }
         }
 
-        private object _DINSTPAYMENTDATE;
+        private DateTime? _DINSTPAYMENTDATE;
         [DataMember]
-        public object DINSTPAYMENTDATE
+        public DateTime? DINSTPAYMENTDATE
         {
             get { return _DINSTPAYMENTDATE; }
             set { SetValue(ref _DINSTPAYMENTDATE, value, "DINSTPAYMENTDATE"); }

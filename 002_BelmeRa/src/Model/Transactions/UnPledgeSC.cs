@@ -232,9 +232,9 @@ namespace BelmeRa.Model.Transactions
             set { SetValue(ref _DPLEDGEEXPDATE, value, "DPLEDGEEXPDATE"); }
         }
 
-        private object _DTRANSACTIONDATE;
+        private DateTime? _DTRANSACTIONDATE;
         [DataMember]
-        public object DTRANSACTIONDATE
+        public DateTime? DTRANSACTIONDATE
         {
             get { return _DTRANSACTIONDATE; }
             set { SetValue(ref _DTRANSACTIONDATE, value, "DTRANSACTIONDATE"); }

@@ -40,17 +40,17 @@ namespace BelmeRa.Model.Utilities
             set { SetValue(ref _CCLIENTBOID, value, "CCLIENTBOID"); }
         }
 
-        private object _CCLIENTCITY;
+        private string _CCLIENTCITY;
         [DataMember]
-        public object CCLIENTCITY
+        public string CCLIENTCITY
         {
             get { return _CCLIENTCITY; }
             set { SetValue(ref _CCLIENTCITY, value, "CCLIENTCITY"); }
         }
 
-        private object _CCLIENTCOUNTRY;
+        private string _CCLIENTCOUNTRY;
         [DataMember]
-        public object CCLIENTCOUNTRY
+        public string CCLIENTCOUNTRY
         {
             get { return _CCLIENTCOUNTRY; }
             set { SetValue(ref _CCLIENTCOUNTRY, value, "CCLIENTCOUNTRY"); }
@@ -72,17 +72,17 @@ namespace BelmeRa.Model.Utilities
             set { SetValue(ref _CCLIENTNAME, value, "CCLIENTNAME"); }
         }
 
-        private object _CCLIENTPINCODE;
+        private string _CCLIENTPINCODE;
         [DataMember]
-        public object CCLIENTPINCODE
+        public string CCLIENTPINCODE
         {
             get { return _CCLIENTPINCODE; }
             set { SetValue(ref _CCLIENTPINCODE, value, "CCLIENTPINCODE"); }
         }
 
-        private object _CCLIENTSTATE;
+        private string _CCLIENTSTATE;
         [DataMember]
-        public object CCLIENTSTATE
+        public string CCLIENTSTATE
         {
             get { return _CCLIENTSTATE; }
             set { SetValue(ref _CCLIENTSTATE, value, "CCLIENTSTATE"); }

@@ -64,33 +64,33 @@ namespace BelmeRa.Model.Masters.Client
             set { SetValue(ref _CLDDRCR, value, "CLDDRCR"); }
         }
 
-        private object _DENDTRANDATE;
+        private DateTime? _DENDTRANDATE;
         [DataMember]
-        public object DENDTRANDATE
+        public DateTime? DENDTRANDATE
         {
             get { return _DENDTRANDATE; }
             set { SetValue(ref _DENDTRANDATE, value, "DENDTRANDATE"); }
         }
 
-        private object _DLASTHOLDDATE;
+        private DateTime? _DLASTHOLDDATE;
         [DataMember]
-        public object DLASTHOLDDATE
+        public DateTime? DLASTHOLDDATE
         {
             get { return _DLASTHOLDDATE; }
             set { SetValue(ref _DLASTHOLDDATE, value, "DLASTHOLDDATE"); }
         }
 
-        private object _DLASTMARKDATE;
+        private DateTime? _DLASTMARKDATE;
         [DataMember]
-        public object DLASTMARKDATE
+        public DateTime? DLASTMARKDATE
         {
             get { return _DLASTMARKDATE; }
             set { SetValue(ref _DLASTMARKDATE, value, "DLASTMARKDATE"); }
         }
 
-        private object _DSTARTTRANDATE;
+        private DateTime? _DSTARTTRANDATE;
         [DataMember]
-        public object DSTARTTRANDATE
+        public DateTime? DSTARTTRANDATE
         {
             get { return _DSTARTTRANDATE; }
             set { SetValue(ref _DSTARTTRANDATE, value, "DSTARTTRANDATE"); }

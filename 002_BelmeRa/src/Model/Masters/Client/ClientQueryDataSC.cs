@@ -16,9 +16,9 @@ namespace BelmeRa.Model.Masters.Client
             set { SetValue(ref _CBRANCHCODE, value, "CBRANCHCODE"); }
         }
 
-        private object _CBRANCHNAME;
+        private string _CBRANCHNAME;
         [DataMember]
-        public object CBRANCHNAME
+        public string CBRANCHNAME
         {
             get { return _CBRANCHNAME; }
             set { SetValue(ref _CBRANCHNAME, value, "CBRANCHNAME"); }
@@ -32,9 +32,9 @@ namespace BelmeRa.Model.Masters.Client
             set { SetValue(ref _CFROMCLIENTID, value, "CFROMCLIENTID"); }
         }
 
-        private object _CFROMCLIENTNAME;
+        private string _CFROMCLIENTNAME;
         [DataMember]
-        public object CFROMCLIENTNAME
+        public string CFROMCLIENTNAME
         {
             get { return _CFROMCLIENTNAME; }
             set { SetValue(ref _CFROMCLIENTNAME, value, "CFROMCLIENTNAME"); }
@@ -48,9 +48,9 @@ namespace BelmeRa.Model.Masters.Client
             set { SetValue(ref _CFROMFAMILYCODE, value, "CFROMFAMILYCODE"); }
         }
 
-        private object _CFROMFAMILYNAME;
+        private string _CFROMFAMILYNAME;
         [DataMember]
-        public object CFROMFAMILYNAME
+        public string CFROMFAMILYNAME
         {
             get { return _CFROMFAMILYNAME; }
             set { SetValue(ref _CFROMFAMILYNAME, value, "CFROMFAMILYNAME"); }
@@ -72,9 +72,9 @@ namespace BelmeRa.Model.Masters.Client
             set { SetValue(ref _CTOFAMILYCODE, value, "CTOFAMILYCODE"); }
         }
 
-        private object _CTOFAMILYNAME;
+        private string _CTOFAMILYNAME;
         [DataMember]
-        public object CTOFAMILYNAME
+        public string CTOFAMILYNAME
         {
             get { return _CTOFAMILYNAME; }
             set { SetValue(ref _CTOFAMILYNAME, value, "CTOFAMILYNAME"); }

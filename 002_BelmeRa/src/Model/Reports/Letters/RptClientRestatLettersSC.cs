@@ -256,9 +256,9 @@ namespace BelmeRa.Model.Reports.Letters
             set { SetValue(ref _NDEMATREJECTEDQTY, value, "NDEMATREJECTEDQTY"); }
         }
 
-        private object _NDRNNUMBER;
+        private int _NDRNNUMBER;
         [DataMember]
-        public object NDRNNUMBER
+        public int NDRNNUMBER
         {
             get { return _NDRNNUMBER; }
             set { SetValue(ref _NDRNNUMBER, value, "NDRNNUMBER"); }
@@ -288,9 +288,9 @@ namespace BelmeRa.Model.Reports.Letters
             set { SetValue(ref _NREASONCODE, value, "NREASONCODE"); }
         }
 
-        private object _NSERIALNO;
+        private int _NSERIALNO;
         [DataMember]
-        public object NSERIALNO
+        public int NSERIALNO
         {
             get { return _NSERIALNO; }
             set { SetValue(ref _NSERIALNO, value, "NSERIALNO"); }

@@ -72,9 +72,9 @@ namespace BelmeRa.Model.Reports.Letters
             set { SetValue(ref _CFAX, value, "CFAX"); }
         }
 
-        private object _CFILENAME;
+        private string _CFILENAME;
         [DataMember]
-        public object CFILENAME
+        public string CFILENAME
         {
             get { return _CFILENAME; }
             set { SetValue(ref _CFILENAME, value, "CFILENAME"); }

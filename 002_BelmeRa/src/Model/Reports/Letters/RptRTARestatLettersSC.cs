@@ -40,9 +40,9 @@ namespace BelmeRa.Model.Reports.Letters
             set { SetValue(ref _CCLIENTTHNAME, value, "CCLIENTTHNAME"); }
         }
 
-        private object _CDRFNUMBER;
+        private string _CDRFNUMBER;
         [DataMember]
-        public object CDRFNUMBER
+        public string CDRFNUMBER
         {
             get { return _CDRFNUMBER; }
             set { SetValue(ref _CDRFNUMBER, value, "CDRFNUMBER"); }
@@ -208,9 +208,9 @@ namespace BelmeRa.Model.Reports.Letters
             set { SetValue(ref _NDEMATREJECTEDQTY, value, "NDEMATREJECTEDQTY"); }
         }
 
-        private object _NDRNNUMBER;
+        private int _NDRNNUMBER;
         [DataMember]
-        public object NDRNNUMBER
+        public int NDRNNUMBER
         {
             get { return _NDRNNUMBER; }
             set { SetValue(ref _NDRNNUMBER, value, "NDRNNUMBER"); }
@@ -240,17 +240,17 @@ namespace BelmeRa.Model.Reports.Letters
             set { SetValue(ref _NRTAID, value, "NRTAID"); }
         }
 
-        private object _NSERIALNO;
+        private int _NSERIALNO;
         [DataMember]
-        public object NSERIALNO
+        public int NSERIALNO
         {
             get { return _NSERIALNO; }
             set { SetValue(ref _NSERIALNO, value, "NSERIALNO"); }
         }
 
-        private object _NSUBTRANSACTION;
+        private int _NSUBTRANSACTION;
         [DataMember]
-        public object NSUBTRANSACTION
+        public int NSUBTRANSACTION
         {
             get { return _NSUBTRANSACTION; }
             set { SetValue(ref _NSUBTRANSACTION, value, "NSUBTRANSACTION"); }

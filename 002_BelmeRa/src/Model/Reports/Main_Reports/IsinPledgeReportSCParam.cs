@@ -24,9 +24,9 @@ namespace BelmeRa.Model.Reports.Main_Reports
             set { SetValue(ref _CFROMCODE, value, "CFROMCODE"); }
         }
 
-        private object _CFROMDESC;
+        private string _CFROMDESC;
         [DataMember]
-        public object CFROMDESC
+        public string CFROMDESC
         {
             get { return _CFROMDESC; }
             set { SetValue(ref _CFROMDESC, value, "CFROMDESC"); }

@@ -112,17 +112,17 @@ namespace BelmeRa.Model.Reports.Main_Reports
             set { SetValue(ref _DISSUEDATE, value, "DISSUEDATE"); }
         }
 
-        private object _NQTYDIFF;
+        private int _NQTYDIFF;
         [DataMember]
-        public object NQTYDIFF
+        public int NQTYDIFF
         {
             get { return _NQTYDIFF; }
             set { SetValue(ref _NQTYDIFF, value, "NQTYDIFF"); }
         }
 
-        private object _NQTYPASS;
+        private int _NQTYPASS;
         [DataMember]
-        public object NQTYPASS
+        public int NQTYPASS
         {
             get { return _NQTYPASS; }
             set { SetValue(ref _NQTYPASS, value, "NQTYPASS"); }

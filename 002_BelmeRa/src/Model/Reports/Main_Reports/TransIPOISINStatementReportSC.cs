@@ -88,9 +88,9 @@ namespace BelmeRa.Model.Reports.Main_Reports
             set { SetValue(ref _CTRANSACTIONTYPE, value, "CTRANSACTIONTYPE"); }
         }
 
-        private object _DTRANSACTIONDATE;
+        private DateTime? _DTRANSACTIONDATE;
         [DataMember]
-        public object DTRANSACTIONDATE
+        public DateTime? DTRANSACTIONDATE
         {
             get { return _DTRANSACTIONDATE; }
             set { SetValue(ref _DTRANSACTIONDATE, value, "DTRANSACTIONDATE"); }
