@@ -20,7 +20,6 @@ using DevExpress.Xpf.Editors.Validation.Native;
 using DevExpress.Xpf.RichEdit;
 using BelmeRa.Model;
 using BelmeRa.Model.Authentication;
-using BelmeRa.Model.Helper;
 
 
 namespace BelmeRa

@@ -12,7 +12,6 @@ namespace DevExpress.Data
         public object Item { get; set; }
         public object FieldValue { get; set; }
         public object TotalValue { get; set; }
-        public bool TotalValueReady { get; set; }
         public CustomSummaryProcess SummaryProcess { get; set; }
         public int GroupLevel { get; set; }
         public int GroupRowHandle { get; set; }

@@ -28,7 +28,6 @@ namespace DevExpress.Mvvm.UI.Interactivity
     public class Behavior : Freezable
     {
         protected override Freezable CreateInstanceCore() { return (Freezable)Activator.CreateInstance(GetType()); }
-        public DependencyObject AssociatedObject { get; set; }
     }
     public class BehaviorCollection : FreezableCollection<Behavior>
     {

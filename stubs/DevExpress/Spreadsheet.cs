@@ -163,10 +163,6 @@ namespace DevExpress.Spreadsheet
         private readonly object value;
         internal CellValue(object value) { this.value = value; }
         public static CellValue FromObject(object value) { return new CellValue(value); }
-        public bool IsEmpty { get { return value == null; } }
-        public string TextValue { get { return value as string; } }
-        public double NumericValue { get { return value == null || value is string ? 0 : Convert.ToDouble(value); } }
-        public DateTime DateTimeValue { get { return value is DateTime ? (DateTime)value : DateTime.MinValue; } }
         public override string ToString() { return Convert.ToString(value); }
     }
 

@@ -28,7 +28,7 @@ namespace BelmeRa.MISReportRef
                                     // A new business layer object is created for each call and
                                     // given the same client field that every other report method
                                     // here passes to its own business layer.
-                                    result = new BLL.MISReports.ReportPledgeBLL(this.c9fcb180bdef4e7cb9e4ad2d429d5179d).GetDataForPledge(paramPledgeReport);
+                                    result = new BLL.MISReports.ReportPledgeBLL(this.CurrentUserSC).GetDataForPledge(paramPledgeReport);
 
                                 }
                                 else
@@ -62,14 +62,14 @@ namespace BelmeRa.MISReportRef
                                 // The handler field is read on the UI thread when the callback
                                 // runs, not when the fetch starts. A subscriber added or removed
                                 // while the report is loading is therefore taken into account.
-                                if ((this.c6d5e94c73a0dc7e10401dd3b9fc5a6f1 != null))
+                                if ((this.GetDataForPledgeCompleted != null))
                                 {
                                     // The result goes in as a one-element array, the form the
                                     // completed-event args read their Result from. Cancelled is
                                     // always false because nothing here can cancel. When an
                                     // exception was caught, result is still null and error carries
                                     // the failure.
-                                    this.c6d5e94c73a0dc7e10401dd3b9fc5a6f1(this, new GetDataForPledgeCompletedEventArgs(new object[] {
+                                    this.GetDataForPledgeCompleted(this, new GetDataForPledgeCompletedEventArgs(new object[] {
                                                 result}, error, false, userState));
                                 }
                                 // This clears only the captured local after the event has been
@@ -104,7 +104,7 @@ namespace BelmeRa.MISReportRef
                             {
                                 if ((ModuleHelper.IsCloudDatabase != true))
                                 {
-                                    result = new BLL.MISReports.ReportPledgeBLL(this.c9fcb180bdef4e7cb9e4ad2d429d5179d).GetDataForPledgeZoom(paramPledgeReport);
+                                    result = new BLL.MISReports.ReportPledgeBLL(this.CurrentUserSC).GetDataForPledgeZoom(paramPledgeReport);
 
                                 }
                                 else
@@ -128,9 +128,9 @@ namespace BelmeRa.MISReportRef
                         var operation = System.Windows.Application.Current.Dispatcher.BeginInvoke(
                             (System.Action)delegate()
                             {
-                                if ((this.c3e26444a8c59ed409b1626b177d88602 != null))
+                                if ((this.GetDataForPledgeZoomCompleted != null))
                                 {
-                                    this.c3e26444a8c59ed409b1626b177d88602(this, new GetDataForPledgeZoomCompletedEventArgs(new object[] {
+                                    this.GetDataForPledgeZoomCompleted(this, new GetDataForPledgeZoomCompletedEventArgs(new object[] {
                                                 result}, error, false, userState));
                                 }
                                 error = null;
@@ -158,7 +158,7 @@ namespace BelmeRa.MISReportRef
                             {
                                 if ((ModuleHelper.IsCloudDatabase != true))
                                 {
-                                    result = new BLL.MISReports.ReportBillAnaysisReportBLL(this.c9fcb180bdef4e7cb9e4ad2d429d5179d).GetDataForBillAnalysisReport(paramBillAnalysisReport);
+                                    result = new BLL.MISReports.ReportBillAnaysisReportBLL(this.CurrentUserSC).GetDataForBillAnalysisReport(paramBillAnalysisReport);
 
                                 }
                                 else
@@ -184,9 +184,9 @@ namespace BelmeRa.MISReportRef
                         System.Windows.Application.Current.Dispatcher.BeginInvoke(
                             (System.Action)delegate()
                             {
-                                if ((this.c9f19d4ca97ec87002a2c4644b9a2e489 != null))
+                                if ((this.GetDataForBillAnalysisReportCompleted != null))
                                 {
-                                    this.c9f19d4ca97ec87002a2c4644b9a2e489(this, new GetDataForBillAnalysisReportCompletedEventArgs(new object[] {
+                                    this.GetDataForBillAnalysisReportCompleted(this, new GetDataForBillAnalysisReportCompletedEventArgs(new object[] {
                                                 result}, error, false, userState));
                                 }
                                 error = null;
@@ -214,7 +214,7 @@ namespace BelmeRa.MISReportRef
                             {
                                 if ((ModuleHelper.IsCloudDatabase != true))
                                 {
-                                    result = new BLL.MISReports.ReportBillAnaysisReportBLL(this.c9fcb180bdef4e7cb9e4ad2d429d5179d).GetDataForBillAnalysisReportZoom(paramBillAnalysisReport);
+                                    result = new BLL.MISReports.ReportBillAnaysisReportBLL(this.CurrentUserSC).GetDataForBillAnalysisReportZoom(paramBillAnalysisReport);
 
                                 }
                                 else
@@ -238,9 +238,9 @@ namespace BelmeRa.MISReportRef
                         var operation = System.Windows.Application.Current.Dispatcher.BeginInvoke(
                             (System.Action)delegate()
                             {
-                                if ((this.c4d2115443ac5fd41b7fa971fecc8f1ce != null))
+                                if ((this.GetDataForBillAnalysisReportZoomCompleted != null))
                                 {
-                                    this.c4d2115443ac5fd41b7fa971fecc8f1ce(this, new GetDataForBillAnalysisReportZoomCompletedEventArgs(new object[] {
+                                    this.GetDataForBillAnalysisReportZoomCompleted(this, new GetDataForBillAnalysisReportZoomCompletedEventArgs(new object[] {
                                                 result}, error, false, userState));
                                 }
                                 error = null;
@@ -268,7 +268,7 @@ namespace BelmeRa.MISReportRef
                             {
                                 if ((ModuleHelper.IsCloudDatabase != true))
                                 {
-                                    result = new BLL.MISReports.ReportSMSEmailStatusBLL(this.c9fcb180bdef4e7cb9e4ad2d429d5179d).GetDataForSMSEmailReport(paramSMSEmailReport);
+                                    result = new BLL.MISReports.ReportSMSEmailStatusBLL(this.CurrentUserSC).GetDataForSMSEmailReport(paramSMSEmailReport);
 
                                 }
                                 else
@@ -292,9 +292,9 @@ namespace BelmeRa.MISReportRef
                         var operation = System.Windows.Application.Current.Dispatcher.BeginInvoke(
                             (System.Action)delegate()
                             {
-                                if ((this.c23fe893f8f2bea11113e51e599802c68 != null))
+                                if ((this.GetDataForSMSEmailReportCompleted != null))
                                 {
-                                    this.c23fe893f8f2bea11113e51e599802c68(this, new GetDataForSMSEmailReportCompletedEventArgs(new object[] {
+                                    this.GetDataForSMSEmailReportCompleted(this, new GetDataForSMSEmailReportCompletedEventArgs(new object[] {
                                                 result}, error, false, userState));
                                 }
                                 error = null;
@@ -323,7 +323,7 @@ namespace BelmeRa.MISReportRef
                             {
                                 if ((ModuleHelper.IsCloudDatabase != true))
                                 {
-                                    result = new BLL.MISReports.ReportSMSEmailStatusBLL(this.c9fcb180bdef4e7cb9e4ad2d429d5179d).GetListForDPSMSSTATUS(FromAppMonths_DP_SMS_ST);
+                                    result = new BLL.MISReports.ReportSMSEmailStatusBLL(this.CurrentUserSC).GetListForDPSMSSTATUS(FromAppMonths_DP_SMS_ST);
 
                                 }
                                 else
@@ -347,9 +347,9 @@ namespace BelmeRa.MISReportRef
                         System.Windows.Application.Current.Dispatcher.BeginInvoke(
                             (System.Action)delegate()
                             {
-                                if ((this.c9aed97434b9ea0477acd6668afd96318 != null))
+                                if ((this.GetListForDPSMSSTATUSCompleted != null))
                                 {
-                                    this.c9aed97434b9ea0477acd6668afd96318(this, new GetListForDPSMSSTATUSCompletedEventArgs(new object[] {
+                                    this.GetListForDPSMSSTATUSCompleted(this, new GetListForDPSMSSTATUSCompletedEventArgs(new object[] {
                                                 result}, error, false, userState));
                                 }
                                 error = null;
@@ -377,7 +377,7 @@ namespace BelmeRa.MISReportRef
                             {
                                 if ((ModuleHelper.IsCloudDatabase != true))
                                 {
-                                    result = new BLL.MISReports.ReportHighValueTransactionBLL(this.c9fcb180bdef4e7cb9e4ad2d429d5179d).GetDataForHighValueTransactionReport(paramReportHighValue);
+                                    result = new BLL.MISReports.ReportHighValueTransactionBLL(this.CurrentUserSC).GetDataForHighValueTransactionReport(paramReportHighValue);
 
                                 }
                                 else
@@ -401,9 +401,9 @@ namespace BelmeRa.MISReportRef
                         var operation = System.Windows.Application.Current.Dispatcher.BeginInvoke(
                             (System.Action)delegate()
                             {
-                                if ((this.c84bad79a68aabbd3cba8ba997f0bd1be != null))
+                                if ((this.GetDataForHighValueTransactionReportCompleted != null))
                                 {
-                                    this.c84bad79a68aabbd3cba8ba997f0bd1be(this, new GetDataForHighValueTransactionReportCompletedEventArgs(new object[] {
+                                    this.GetDataForHighValueTransactionReportCompleted(this, new GetDataForHighValueTransactionReportCompletedEventArgs(new object[] {
                                                 result}, error, false, userState));
                                 }
                                 error = null;
@@ -431,7 +431,7 @@ namespace BelmeRa.MISReportRef
                             {
                                 if ((ModuleHelper.IsCloudDatabase != true))
                                 {
-                                    result = new BLL.MISReports.ReportAmcRefundBLL(this.c9fcb180bdef4e7cb9e4ad2d429d5179d).GetDataReportAmcRefund(paramReportAmcRefund);
+                                    result = new BLL.MISReports.ReportAmcRefundBLL(this.CurrentUserSC).GetDataReportAmcRefund(paramReportAmcRefund);
 
                                 }
                                 else
@@ -455,9 +455,9 @@ namespace BelmeRa.MISReportRef
                         var operation = System.Windows.Application.Current.Dispatcher.BeginInvoke(
                             (System.Action)delegate()
                             {
-                                if ((this.c3fb96724a28a84ef5832325eac07809f != null))
+                                if ((this.GetDataReportAmcRefundCompleted != null))
                                 {
-                                    this.c3fb96724a28a84ef5832325eac07809f(this, new GetDataReportAmcRefundCompletedEventArgs(new object[] {
+                                    this.GetDataReportAmcRefundCompleted(this, new GetDataReportAmcRefundCompletedEventArgs(new object[] {
                                                 result}, error, false, userState));
                                 }
                                 error = null;
@@ -485,7 +485,7 @@ namespace BelmeRa.MISReportRef
                             {
                                 if ((ModuleHelper.IsCloudDatabase != true))
                                 {
-                                    result = new BLL.MISReports.ReportImportBatchBLL(this.c9fcb180bdef4e7cb9e4ad2d429d5179d).GetDataForImportBatchReport(paramReportImportBatch);
+                                    result = new BLL.MISReports.ReportImportBatchBLL(this.CurrentUserSC).GetDataForImportBatchReport(paramReportImportBatch);
 
                                 }
                                 else
@@ -509,9 +509,9 @@ namespace BelmeRa.MISReportRef
                         var operation = System.Windows.Application.Current.Dispatcher.BeginInvoke(
                             (System.Action)delegate()
                             {
-                                if ((this.c1fdfe33c1cceb2951c17480f410fae01 != null))
+                                if ((this.GetDataForImportBatchReportCompleted != null))
                                 {
-                                    this.c1fdfe33c1cceb2951c17480f410fae01(this, new GetDataForImportBatchReportCompletedEventArgs(new object[] {
+                                    this.GetDataForImportBatchReportCompleted(this, new GetDataForImportBatchReportCompletedEventArgs(new object[] {
                                                 result}, error, false, userState));
                                 }
                                 error = null;

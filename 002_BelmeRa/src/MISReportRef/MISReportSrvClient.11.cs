@@ -40,7 +40,7 @@ namespace BelmeRa.MISReportRef
                     {
                         // The business object is built from a value held by the owning client. The
                         // same parameter object is passed unchanged to either path.
-                        c.Response = new BLL.MISReports.ReportDigitalStatusBLL(this.c4dd10d732a11c82fb9c8c3d13f0a358a.c9fcb180bdef4e7cb9e4ad2d429d5179d).GetDataForDigitalInstructionReport(this.cd5d0d62c13ae46c027a2436a2755d8e3);
+                        c.Response = new BLL.MISReports.ReportDigitalStatusBLL(this.c4dd10d732a11c82fb9c8c3d13f0a358a.CurrentUserSC).GetDataForDigitalInstructionReport(this.cd5d0d62c13ae46c027a2436a2755d8e3);
                     }
                     else
                     {
@@ -75,12 +75,12 @@ namespace BelmeRa.MISReportRef
             {
                 // With no handler attached, the completion is dropped, including any captured
                 // exception.
-                if (this.Request.c4dd10d732a11c82fb9c8c3d13f0a358a.c80bbd29251b4cfee3ade827f6b7d9591 != null)
+                if (this.Request.c4dd10d732a11c82fb9c8c3d13f0a358a.GetDataForDigitalInstructionReportCompleted != null)
                 {
                     // Cancelled is always false. The single-element result array carries the
                     // response. The user state given with the request is handed back unchanged, so
                     // callers can tell overlapping requests apart.
-                    this.Request.c4dd10d732a11c82fb9c8c3d13f0a358a.c80bbd29251b4cfee3ade827f6b7d9591(this.Request.c4dd10d732a11c82fb9c8c3d13f0a358a, new GetDataForDigitalInstructionReportCompletedEventArgs(new object[] { this.Response }, this.Error, false, this.Request.c6e1094addce3a73eb8fc9bb0220ae5c9));
+                    this.Request.c4dd10d732a11c82fb9c8c3d13f0a358a.GetDataForDigitalInstructionReportCompleted(this.Request.c4dd10d732a11c82fb9c8c3d13f0a358a, new GetDataForDigitalInstructionReportCompletedEventArgs(new object[] { this.Response }, this.Error, false, this.Request.c6e1094addce3a73eb8fc9bb0220ae5c9));
                 }
                 // Only Error is cleared after the handlers run; Response stays referenced by this
                 // callback.
@@ -110,7 +110,7 @@ namespace BelmeRa.MISReportRef
                 {
                     if (!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase)
                     {
-                        c.Response = new BLL.MISReports.ReportDPF7BLL(this.c4dd10d732a11c82fb9c8c3d13f0a358a.c9fcb180bdef4e7cb9e4ad2d429d5179d).GetDataForDPF7(this.c7fe76dc22d73cef8da9c25ed2d949275);
+                        c.Response = new BLL.MISReports.ReportDPF7BLL(this.c4dd10d732a11c82fb9c8c3d13f0a358a.CurrentUserSC).GetDataForDPF7(this.c7fe76dc22d73cef8da9c25ed2d949275);
                     }
                     else
                     {
@@ -138,9 +138,9 @@ namespace BelmeRa.MISReportRef
 
             internal void RaiseCompleted()
             {
-                if (this.Request.c4dd10d732a11c82fb9c8c3d13f0a358a.c36fb1f22d97aa19eae83f25a5c03bb91 != null)
+                if (this.Request.c4dd10d732a11c82fb9c8c3d13f0a358a.GetDataDPF7ReportCompleted != null)
                 {
-                    this.Request.c4dd10d732a11c82fb9c8c3d13f0a358a.c36fb1f22d97aa19eae83f25a5c03bb91(this.Request.c4dd10d732a11c82fb9c8c3d13f0a358a, new GetDataDPF7ReportCompletedEventArgs(new object[] { this.Response }, this.Error, false, this.Request.c6e1094addce3a73eb8fc9bb0220ae5c9));
+                    this.Request.c4dd10d732a11c82fb9c8c3d13f0a358a.GetDataDPF7ReportCompleted(this.Request.c4dd10d732a11c82fb9c8c3d13f0a358a, new GetDataDPF7ReportCompletedEventArgs(new object[] { this.Response }, this.Error, false, this.Request.c6e1094addce3a73eb8fc9bb0220ae5c9));
                 }
                 this.Error = null;
             }
@@ -170,7 +170,7 @@ namespace BelmeRa.MISReportRef
                         // Both paths take the same three arguments in the same order. Changing the
                         // order in one call but not the other changes which value each side
                         // receives.
-                        c.Response = new BLL.MISReports.BLNGReportBLL(this.c4dd10d732a11c82fb9c8c3d13f0a358a.c9fcb180bdef4e7cb9e4ad2d429d5179d).GetDataForBLNG(this.c0b8a17524673179c7927a3765a3491da, this.c9875c6cd61ec78952dc39971228441fd, this.c6d7184df1e0e9114f9c2253bf3879a16);
+                        c.Response = new BLL.MISReports.BLNGReportBLL(this.c4dd10d732a11c82fb9c8c3d13f0a358a.CurrentUserSC).GetDataForBLNG(this.c0b8a17524673179c7927a3765a3491da, this.c9875c6cd61ec78952dc39971228441fd, this.c6d7184df1e0e9114f9c2253bf3879a16);
                     }
                     else
                     {
@@ -196,9 +196,9 @@ namespace BelmeRa.MISReportRef
 
             internal void RaiseCompleted()
             {
-                if (this.Request.c4dd10d732a11c82fb9c8c3d13f0a358a.c7aa697114fb92b9ae3329c5b444fd64a != null)
+                if (this.Request.c4dd10d732a11c82fb9c8c3d13f0a358a.GetDataBLNGReportCompleted != null)
                 {
-                    this.Request.c4dd10d732a11c82fb9c8c3d13f0a358a.c7aa697114fb92b9ae3329c5b444fd64a(this.Request.c4dd10d732a11c82fb9c8c3d13f0a358a, new GetDataBLNGReportCompletedEventArgs(new object[] { this.Response }, this.Error, false, this.Request.c6e1094addce3a73eb8fc9bb0220ae5c9));
+                    this.Request.c4dd10d732a11c82fb9c8c3d13f0a358a.GetDataBLNGReportCompleted(this.Request.c4dd10d732a11c82fb9c8c3d13f0a358a, new GetDataBLNGReportCompletedEventArgs(new object[] { this.Response }, this.Error, false, this.Request.c6e1094addce3a73eb8fc9bb0220ae5c9));
                 }
                 this.Error = null;
             }
@@ -224,7 +224,7 @@ namespace BelmeRa.MISReportRef
                 {
                     if (!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase)
                     {
-                        c.Response = new BLL.MISReports.ReportDPG1BLL(this.c4dd10d732a11c82fb9c8c3d13f0a358a.c9fcb180bdef4e7cb9e4ad2d429d5179d).GetDataForDPG1Report(this.c253e6dbbe71bacb3c39ed3477349ef64);
+                        c.Response = new BLL.MISReports.ReportDPG1BLL(this.c4dd10d732a11c82fb9c8c3d13f0a358a.CurrentUserSC).GetDataForDPG1Report(this.c253e6dbbe71bacb3c39ed3477349ef64);
                     }
                     else
                     {
@@ -254,9 +254,9 @@ namespace BelmeRa.MISReportRef
 
             internal void RaiseCompleted()
             {
-                if (this.Request.c4dd10d732a11c82fb9c8c3d13f0a358a.c8efbafa41dd4ca40546e2a1dfea49a23 != null)
+                if (this.Request.c4dd10d732a11c82fb9c8c3d13f0a358a.GetDataForDPG1Completed != null)
                 {
-                    this.Request.c4dd10d732a11c82fb9c8c3d13f0a358a.c8efbafa41dd4ca40546e2a1dfea49a23(this.Request.c4dd10d732a11c82fb9c8c3d13f0a358a, new GetDataForDPG1CompletedEventArgs(new object[] { this.Response }, this.Error, false, this.Request.c6e1094addce3a73eb8fc9bb0220ae5c9));
+                    this.Request.c4dd10d732a11c82fb9c8c3d13f0a358a.GetDataForDPG1Completed(this.Request.c4dd10d732a11c82fb9c8c3d13f0a358a, new GetDataForDPG1CompletedEventArgs(new object[] { this.Response }, this.Error, false, this.Request.c6e1094addce3a73eb8fc9bb0220ae5c9));
                 }
                 this.Error = null;
             }
@@ -282,7 +282,7 @@ namespace BelmeRa.MISReportRef
                 {
                     if (!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase)
                     {
-                        c.Response = new BLL.MISReports.ReportNetworthBLL(this.c4dd10d732a11c82fb9c8c3d13f0a358a.c9fcb180bdef4e7cb9e4ad2d429d5179d).GetDataForNetworth(this.c104fc72fde0814ce4ad4380f8830c0d8);
+                        c.Response = new BLL.MISReports.ReportNetworthBLL(this.c4dd10d732a11c82fb9c8c3d13f0a358a.CurrentUserSC).GetDataForNetworth(this.c104fc72fde0814ce4ad4380f8830c0d8);
                     }
                     else
                     {
@@ -308,9 +308,9 @@ namespace BelmeRa.MISReportRef
 
             internal void RaiseCompleted()
             {
-                if (this.Request.c4dd10d732a11c82fb9c8c3d13f0a358a.cab344a17abbcd1c68bd2cc5a93840743 != null)
+                if (this.Request.c4dd10d732a11c82fb9c8c3d13f0a358a.GetDataForNetworthCompleted != null)
                 {
-                    this.Request.c4dd10d732a11c82fb9c8c3d13f0a358a.cab344a17abbcd1c68bd2cc5a93840743(this.Request.c4dd10d732a11c82fb9c8c3d13f0a358a, new GetDataForNetworthCompletedEventArgs(new object[] { this.Response }, this.Error, false, this.Request.c6e1094addce3a73eb8fc9bb0220ae5c9));
+                    this.Request.c4dd10d732a11c82fb9c8c3d13f0a358a.GetDataForNetworthCompleted(this.Request.c4dd10d732a11c82fb9c8c3d13f0a358a, new GetDataForNetworthCompletedEventArgs(new object[] { this.Response }, this.Error, false, this.Request.c6e1094addce3a73eb8fc9bb0220ae5c9));
                 }
                 this.Error = null;
             }
@@ -336,7 +336,7 @@ namespace BelmeRa.MISReportRef
                 {
                     if (!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase)
                     {
-                        c.Response = new BLL.MISReports.ReportCourierBLL(this.c4dd10d732a11c82fb9c8c3d13f0a358a.c9fcb180bdef4e7cb9e4ad2d429d5179d).GetDataForCourierReport(this.cbea9d16b5f9fb16771996e7cf64c07b9);
+                        c.Response = new BLL.MISReports.ReportCourierBLL(this.c4dd10d732a11c82fb9c8c3d13f0a358a.CurrentUserSC).GetDataForCourierReport(this.cbea9d16b5f9fb16771996e7cf64c07b9);
                     }
                     else
                     {
@@ -362,9 +362,9 @@ namespace BelmeRa.MISReportRef
 
             internal void RaiseCompleted()
             {
-                if (this.Request.c4dd10d732a11c82fb9c8c3d13f0a358a.cc0aa2dbb051d82cc2001de69b1d340c7 != null)
+                if (this.Request.c4dd10d732a11c82fb9c8c3d13f0a358a.GetDataForCourierReportCompleted != null)
                 {
-                    this.Request.c4dd10d732a11c82fb9c8c3d13f0a358a.cc0aa2dbb051d82cc2001de69b1d340c7(this.Request.c4dd10d732a11c82fb9c8c3d13f0a358a, new GetDataForCourierReportCompletedEventArgs(new object[] { this.Response }, this.Error, false, this.Request.c6e1094addce3a73eb8fc9bb0220ae5c9));
+                    this.Request.c4dd10d732a11c82fb9c8c3d13f0a358a.GetDataForCourierReportCompleted(this.Request.c4dd10d732a11c82fb9c8c3d13f0a358a, new GetDataForCourierReportCompletedEventArgs(new object[] { this.Response }, this.Error, false, this.Request.c6e1094addce3a73eb8fc9bb0220ae5c9));
                 }
                 this.Error = null;
             }
@@ -392,7 +392,7 @@ namespace BelmeRa.MISReportRef
                     {
                         // Locally the business method is GetDpIncomeReport. Remotely the operation
                         // is GetDataForDpIncomeReport.
-                        c.Response = new BLL.MISReports.DpIncomeReportBLL(this.c4dd10d732a11c82fb9c8c3d13f0a358a.c9fcb180bdef4e7cb9e4ad2d429d5179d).GetDpIncomeReport(this.cad7652e1aaf8dd23fcd02539f841a2e3);
+                        c.Response = new BLL.MISReports.DpIncomeReportBLL(this.c4dd10d732a11c82fb9c8c3d13f0a358a.CurrentUserSC).GetDpIncomeReport(this.cad7652e1aaf8dd23fcd02539f841a2e3);
                     }
                     else
                     {
@@ -418,9 +418,9 @@ namespace BelmeRa.MISReportRef
 
             internal void RaiseCompleted()
             {
-                if (this.Request.c4dd10d732a11c82fb9c8c3d13f0a358a.c5c8cd6f013dfcf7060338d4b352ab5ee != null)
+                if (this.Request.c4dd10d732a11c82fb9c8c3d13f0a358a.GetDataForDpIncomeReportCompleted != null)
                 {
-                    this.Request.c4dd10d732a11c82fb9c8c3d13f0a358a.c5c8cd6f013dfcf7060338d4b352ab5ee(this.Request.c4dd10d732a11c82fb9c8c3d13f0a358a, new GetDataForDpIncomeReportCompletedEventArgs(new object[] { this.Response }, this.Error, false, this.Request.c6e1094addce3a73eb8fc9bb0220ae5c9));
+                    this.Request.c4dd10d732a11c82fb9c8c3d13f0a358a.GetDataForDpIncomeReportCompleted(this.Request.c4dd10d732a11c82fb9c8c3d13f0a358a, new GetDataForDpIncomeReportCompletedEventArgs(new object[] { this.Response }, this.Error, false, this.Request.c6e1094addce3a73eb8fc9bb0220ae5c9));
                 }
                 this.Error = null;
             }
@@ -448,7 +448,7 @@ namespace BelmeRa.MISReportRef
                     {
                         // This is a different method on the courier business object, so courier
                         // and DRF list results stay separate.
-                        c.Response = new BLL.MISReports.ReportCourierBLL(this.c4dd10d732a11c82fb9c8c3d13f0a358a.c9fcb180bdef4e7cb9e4ad2d429d5179d).GetListForDrf(this.cbea9d16b5f9fb16771996e7cf64c07b9);
+                        c.Response = new BLL.MISReports.ReportCourierBLL(this.c4dd10d732a11c82fb9c8c3d13f0a358a.CurrentUserSC).GetListForDrf(this.cbea9d16b5f9fb16771996e7cf64c07b9);
                     }
                     else
                     {
@@ -475,9 +475,9 @@ namespace BelmeRa.MISReportRef
 
             internal void RaiseCompleted()
             {
-                if (this.Request.c4dd10d732a11c82fb9c8c3d13f0a358a.c187090347f979033541cd4e1ee05689d != null)
+                if (this.Request.c4dd10d732a11c82fb9c8c3d13f0a358a.GetListForDrfCompleted != null)
                 {
-                    this.Request.c4dd10d732a11c82fb9c8c3d13f0a358a.c187090347f979033541cd4e1ee05689d(this.Request.c4dd10d732a11c82fb9c8c3d13f0a358a, new GetListForDrfCompletedEventArgs(new object[] { this.Response }, this.Error, false, this.Request.c6e1094addce3a73eb8fc9bb0220ae5c9));
+                    this.Request.c4dd10d732a11c82fb9c8c3d13f0a358a.GetListForDrfCompleted(this.Request.c4dd10d732a11c82fb9c8c3d13f0a358a, new GetListForDrfCompletedEventArgs(new object[] { this.Response }, this.Error, false, this.Request.c6e1094addce3a73eb8fc9bb0220ae5c9));
                 }
                 this.Error = null;
             }
@@ -505,7 +505,7 @@ namespace BelmeRa.MISReportRef
                 {
                     if (!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase)
                     {
-                        c.c7fe1f50503af2f6be875a4b2239caa84 = new BLL.MISReports.ReportDpperformenceBLL(this.c4dd10d732a11c82fb9c8c3d13f0a358a.c9fcb180bdef4e7cb9e4ad2d429d5179d).GetDataForDpperformence(this.c518443799999bf619ef7dd47ad6734bc);
+                        c.c7fe1f50503af2f6be875a4b2239caa84 = new BLL.MISReports.ReportDpperformenceBLL(this.c4dd10d732a11c82fb9c8c3d13f0a358a.CurrentUserSC).GetDataForDpperformence(this.c518443799999bf619ef7dd47ad6734bc);
                     }
                     else
                     {

@@ -21,7 +21,7 @@ namespace BelmeRa.MISReportRef {
                     }
                     else
                     {
-                        m_lastResult = new BLL.MISReports.ReportDpperformenceBLL(this.BCPDB).GetDataForDpPerformanceZoom(reportDpperformenceParamSC);
+                        m_lastResult = new BLL.MISReports.ReportDpperformenceBLL(this.CurrentUserSC).GetDataForDpPerformanceZoom(reportDpperformenceParamSC);
                     }
                 }
                 catch (Exception ex)
@@ -58,7 +58,7 @@ namespace BelmeRa.MISReportRef {
                     }
                     else 
                     {
-                        m_lastResult = new BLL.MISReports.ReportOnLineOffLineBLL(this.BCPDB).GetDataForOnLineOffLine(reportDpperformenceParamSC);
+                        m_lastResult = new BLL.MISReports.ReportOnLineOffLineBLL(this.CurrentUserSC).GetDataForOnLineOffLine(reportDpperformenceParamSC);
                     } 
                 }
                 catch (Exception ex)
@@ -90,7 +90,7 @@ namespace BelmeRa.MISReportRef {
                 {
                     if (ModuleHelper.IsBranchLogin == false && ModuleHelper.IsCloudDatabase == false)
                     {
-                        m_lastResult = new BLL.MISReports.ReportDematAgeingBLL(this.BCPDB).GetDataForMainDematList(reportDematAgeingParamSC);
+                        m_lastResult = new BLL.MISReports.ReportDematAgeingBLL(this.CurrentUserSC).GetDataForMainDematList(reportDematAgeingParamSC);
                     }
                     else
                     {
@@ -126,7 +126,7 @@ namespace BelmeRa.MISReportRef {
                 {
                     if (ModuleHelper.IsBranchLogin == false && ModuleHelper.IsCloudDatabase == false)
                     {
-                        m_lastResult = new BLL.MISReports.ReportDematAgeingBLL(this.BCPDB).GetDataForDRFDematDetail(reportdetailParam);
+                        m_lastResult = new BLL.MISReports.ReportDematAgeingBLL(this.CurrentUserSC).GetDataForDRFDematDetail(reportdetailParam);
                     }
                     else 
                     {
@@ -166,7 +166,7 @@ namespace BelmeRa.MISReportRef {
                     }
                     else
                     {
-                        m_lastResult = new BLL.MISReports.ReportAgeingAnalysisBLL(this.BCPDB).GetDataForAgeingAnalysisList(reportAgeingAnalysisParamSC, windowModel);
+                        m_lastResult = new BLL.MISReports.ReportAgeingAnalysisBLL(this.CurrentUserSC).GetDataForAgeingAnalysisList(reportAgeingAnalysisParamSC, windowModel);
                     }
                 }
                 catch (Exception ex)
@@ -201,7 +201,7 @@ namespace BelmeRa.MISReportRef {
                     }
                     else 
                     {
-                        m_lastResult = new BLL.MISReports.ExtraChargesBifurcationReportBLL(this.BCPDB).GetDataForExtrachg(extraChargesBifurcationReportParamSC);
+                        m_lastResult = new BLL.MISReports.ExtraChargesBifurcationReportBLL(this.CurrentUserSC).GetDataForExtrachg(extraChargesBifurcationReportParamSC);
                     } 
                 }
                 catch (Exception ex)
@@ -237,7 +237,7 @@ namespace BelmeRa.MISReportRef {
                     }
                     else 
                     {
-                        m_lastResult = new BLL.MISReports.ReportServiceTaxRegisterBLL(this.BCPDB).GetDataForServiceTax(reportServiceTaxSC);
+                        m_lastResult = new BLL.MISReports.ReportServiceTaxRegisterBLL(this.CurrentUserSC).GetDataForServiceTax(reportServiceTaxSC);
                     }
                 }
                 catch (Exception ex)
@@ -273,7 +273,7 @@ namespace BelmeRa.MISReportRef {
                     }
                     else 
                     {
-                        m_lastResult = new BLL.MISReports.DirectCDSLBLL(this.BCPDB).GetDirectCDSLData(directCDSLParamSC);
+                        m_lastResult = new BLL.MISReports.DirectCDSLBLL(this.CurrentUserSC).GetDirectCDSLData(directCDSLParamSC);
                     } 
                 }
                 catch (Exception ex)
@@ -305,7 +305,7 @@ namespace BelmeRa.MISReportRef {
                 {
                     if (ModuleHelper.IsBranchLogin == false && ModuleHelper.IsCloudDatabase == false)
                     {
-                        m_lastResult = new BLL.MISReports.ExceptionReportBLL(this.BCPDB).GetDataForExceptionalreport(exceptionalParamSC);
+                        m_lastResult = new BLL.MISReports.ExceptionReportBLL(this.CurrentUserSC).GetDataForExceptionalreport(exceptionalParamSC);
                     }
                     else
                     {

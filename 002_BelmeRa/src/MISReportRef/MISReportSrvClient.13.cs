@@ -2,79 +2,6 @@
 
 namespace BelmeRa.MISReportRef {
     public partial class MISReportSrvClient : System.ServiceModel.ClientBase<BelmeRa.MISReportRef.MISReportSrv>, BelmeRa.MISReportRef.MISReportSrv {
-        /// <summary>
-        /// Despite the Async suffix, both paths run the report synchronously on the calling thread,
-        /// and the caller blocks until the business layer or the service returns. Only the
-        /// Completed event is marshalled to the UI dispatcher. Any exception is caught and handed
-        /// to the event instead of being thrown to the caller. Cancelled is always false. If
-        /// nothing is subscribed when the dispatcher runs, both the result and the error are
-        /// dropped.
-        /// </summary>
-        public void GetDataForExceptionalreportAsync(int companyId, System.DateTime fromDate, System.DateTime toDate, string userName, object userState) {
-            // A branch login always takes the remote path, whatever BusinessLocalLive says.
-            if ((false
-                        == ModuleHelper.IsBranchLogin)) {
-                // This report picks the local business layer by BusinessLocalLive, not by
-                // ModuleHelper.IsCloudDatabase as every other request in this class does, so
-                // changing the cloud flag alone does not reroute it.
-                if ((BusinessLocalLive == false)) {
-                    if ((this.GetDataForExceptionalreportOperationCompleted == null)) {
-                        this.GetDataForExceptionalreportOperationCompleted = new System.Threading.SendOrPostCallback(this.OnGetDataForExceptionalreportOperationCompleted);
-                    }
-                    
-                    System.Exception error = null;
-                    BelmeRa.Model.ServiceResponse result = null;
-                    // Constructing the BLL is inside the try too, so a failure there is reported
-                    // through the event like any other error.
-                    try {
-                        var blException = new BLL.MISReports.ExceptionReportBLL(className);
-                        result = blException.GetDataForExceptionalreportSingle(companyId, fromDate, toDate, userName);
-                    } catch (System.Exception ex) {
-                        error = ex;
-                    }
-                    
-                    // BeginInvoke only queues the delegate, so the event fires after this method
-                    // has returned, even when it is called on the UI thread. Application.Current
-                    // must be set, so this works only inside a running WPF application.
-                    System.Windows.Application.Current.Dispatcher.BeginInvoke(new System.Action(delegate () {
-                        // The subscriber is read when the dispatcher runs the delegate, not at
-                        // call time. A handler attached after this call but before the queued
-                        // delegate runs still receives the result.
-                        if ((this.GetDataForExceptionalreportCompleted != null)) {
-                            this.GetDataForExceptionalreportCompleted(this, new GetDataForExceptionalreportCompletedEventArgs(new object[] {
-                                                result}, error, false, userState));
-                        }
-                        // The event args already hold the exception, so clearing the captured
-                        // variable afterwards does not change what handlers saw.
-                        error = null;
-                    }));
-                    // Without this return the remote call below would also run, and one request
-                    // would raise the Completed event twice with two different results.
-                    return;
-                }
-            }
-            // Reached for branch logins or when BusinessLocalLive is true. Exactly one dispatch
-            // follows, the same as on the local path.
-            if ((this.GetDataForExceptionalreportOperationCompleted == null)) {
-                this.GetDataForExceptionalreportOperationCompleted = new System.Threading.SendOrPostCallback(this.OnGetDataForExceptionalreportOperationCompleted);
-            }
-            System.Exception ex1 = null;
-            BelmeRa.Model.ServiceResponse f = null;
-            try {
-                // This is the blocking service operation, so the caller waits for the full round
-                // trip before the event is queued.
-                f = this.GetDataForExceptionalreport(companyId, fromDate, toDate, userName);
-            } catch (System.Exception ex2) {
-                ex1 = ex2;
-            }
-
-            System.Windows.Application.Current.Dispatcher.BeginInvoke(new System.Action(delegate () {
-                if ((this.GetDataForExceptionalreportCompleted != null)) {
-                    this.GetDataForExceptionalreportCompleted(this, new GetDataForExceptionalreportCompletedEventArgs(new object[] { f }, ex1, false, userState));
-                }
-                ex1 = null;
-            }));
-        }
         
         /// <summary>
         /// Routing uses ModuleHelper.IsCloudDatabase. The local BLL call and the remote operation
@@ -93,7 +20,7 @@ namespace BelmeRa.MISReportRef {
                     BelmeRa.Model.ServiceResponse result = null;
                     try
                     {
-                        var blException = new BLL.MISReports.ExceptionReportBLL(className);
+                        var blException = new BLL.MISReports.ExceptionReportBLL(CurrentUserSC);
                         result = blException.GetDataForSuspendedIsinHoldreport(bOId, fromDate, userName);
                     }
                     catch (System.Exception ex)
@@ -161,7 +88,7 @@ namespace BelmeRa.MISReportRef {
                     BelmeRa.Model.ServiceResponse result = null;
                     try
                     {
-                        var blExceptionRpt = new BLL.MISReports.DebitorCreditorAgeingAnalysisBLL(className);
+                        var blExceptionRpt = new BLL.MISReports.DebitorCreditorAgeingAnalysisBLL(CurrentUserSC);
                         result = blExceptionRpt.GetDataForDebitCreditAging(dbCrAgingParam);
                     } 
                     catch (System.Exception ex)
@@ -224,7 +151,7 @@ namespace BelmeRa.MISReportRef {
                     string result = null;
                     try
                     {
-                        var blException = new BLL.MISReports.DebitorCreditorAgeingAnalysisBLL(className);
+                        var blException = new BLL.MISReports.DebitorCreditorAgeingAnalysisBLL(CurrentUserSC);
                         // This is a save, not a read. Because the method falls through to the
                         // remote path only when it does not return here, each call performs the
                         // save exactly once.
@@ -289,7 +216,7 @@ namespace BelmeRa.MISReportRef {
                     BelmeRa.Model.ServiceResponse result = null;
                     try
                     {
-                        var bltemp = new BLL.MISReports.ActiveInactiveISINHolderBLL(className);
+                        var bltemp = new BLL.MISReports.ActiveInactiveISINHolderBLL(CurrentUserSC);
                         result = bltemp.GetActiveInactiveISINData(aisinParam);
                     }
                     catch (System.Exception ex)
@@ -342,7 +269,7 @@ namespace BelmeRa.MISReportRef {
                     System.Exception error = null;
                     BelmeRa.Model.ServiceResponse result = null;
                     try {
-                        var blClMdRpt = new BLL.MISReports.ClientModifyReportBLL(className);
+                        var blClMdRpt = new BLL.MISReports.ClientModifyReportBLL(CurrentUserSC);
                         result = blClMdRpt.GetDataForModifyClient(clientModifyParam);
                     } catch (System.Exception ex) {
                         error = ex;
@@ -392,7 +319,7 @@ namespace BelmeRa.MISReportRef {
                     System.Exception error = null;
                     BelmeRa.Model.ServiceResponse result = null;
                     try {
-                        var blDpc2 = new BLL.MISReports.DPC2ReportBLL(className);
+                        var blDpc2 = new BLL.MISReports.DPC2ReportBLL(CurrentUserSC);
                         result = blDpc2.GetDataForDPC2(dpc2Param);
                     } catch (System.Exception ex) {
                         error = ex;
@@ -448,7 +375,7 @@ namespace BelmeRa.MISReportRef {
                         // request that does not deserialize fails here and reaches the handler as
                         // the event's error rather than being thrown from this method.
                         var dpc2param = BLL.BLLCompressor.DeSerialize<BelmeRa.Model.MISReports.DPC2ReportParamSC>(dpc2Param);
-                        var blDpc2 = new BLL.MISReports.DPC2ReportBLL(className);
+                        var blDpc2 = new BLL.MISReports.DPC2ReportBLL(CurrentUserSC);
                         result = blDpc2.GetDataForDPC2LetterReport(dpc2param);
                     } catch (System.Exception ex) {
                         error = ex;
@@ -501,7 +428,7 @@ namespace BelmeRa.MISReportRef {
                     BelmeRa.Model.ServiceResponse result = null;
                     try
                     {
-                        var bldpc2 = new BLL.MISReports.DPC2ReportBLL(className);
+                        var bldpc2 = new BLL.MISReports.DPC2ReportBLL(CurrentUserSC);
                         result = bldpc2.GetBoDPC2Single(duedate, boId);
                     }
                     catch (System.Exception ex)

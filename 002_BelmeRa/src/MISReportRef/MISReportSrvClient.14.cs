@@ -23,7 +23,7 @@ namespace BelmeRa.MISReportRef {
                         if (false == ModuleHelper.IsCloudDatabase) {
                             // A new business-layer object is built on every call with this
                             // client's ModuleHost.
-                            result = (new BelmeRa.BLL.MISReports.CustomerStatusDetailsReportBLL(this.ModuleHost).GetGetCutomerStatusData());
+                            result = (new BelmeRa.BLL.MISReports.CustomerStatusDetailsReportBLL(this.CurrentUserSC).GetGetCutomerStatusData());
                         }
                         else {
                             // This is a synchronous call on this proxy. It blocks the worker
@@ -66,7 +66,7 @@ namespace BelmeRa.MISReportRef {
 				try {
                     if (!ModuleHelper.IsBranchLogin){
                         if (false == ModuleHelper.IsCloudDatabase) {
-                            result = (new BelmeRa.BLL.MISReports.CourierDocDetailsReportBLL(this.ModuleHost).GetDataForCourier(oData));
+                            result = (new BelmeRa.BLL.MISReports.CourierDocDetailsReportBLL(this.CurrentUserSC).GetDataForCourier(oData));
                         }
                         else {
                             result = this.GetDataForCourier(oData);
@@ -96,7 +96,7 @@ namespace BelmeRa.MISReportRef {
 				try {
                     if (!ModuleHelper.IsBranchLogin){
                         if (false == ModuleHelper.IsCloudDatabase) {
-                            result = (new BelmeRa.BLL.MISReports.InstructionScanImageReportBLL(this.ModuleHost).GetDataForInstructScanImage(oData));
+                            result = (new BelmeRa.BLL.MISReports.InstructionScanImageReportBLL(this.CurrentUserSC).GetDataForInstructScanImage(oData));
                         }
                         else {
                             result = this.GetDataForInstructScanImage(oData);
@@ -126,7 +126,7 @@ namespace BelmeRa.MISReportRef {
 				try {
                     if (!ModuleHelper.IsBranchLogin){
                         if (false == ModuleHelper.IsCloudDatabase) {
-                            result = (new BelmeRa.BLL.MISReports.InstructionStatusReportBLL(this.ModuleHost).GetInstructionStatusReportList(oData));
+                            result = (new BelmeRa.BLL.MISReports.InstructionStatusReportBLL(this.CurrentUserSC).GetInstructionStatusReportList(oData));
                         }
                         else {
                             result = this.GetInstructionStatusReportList(oData);
@@ -156,7 +156,7 @@ namespace BelmeRa.MISReportRef {
 				try {
                     if (!ModuleHelper.IsBranchLogin){
                         if (false == ModuleHelper.IsCloudDatabase) {
-                            result = (new BelmeRa.BLL.MISReports.ReportDPJ9BLL(this.ModuleHost).GetDataForDPJ9(oData));
+                            result = (new BelmeRa.BLL.MISReports.ReportDPJ9BLL(this.CurrentUserSC).GetDataForDPJ9(oData));
                         }
                         else {
                             // Unlike most methods here, the remote path calls through the client
@@ -189,7 +189,7 @@ namespace BelmeRa.MISReportRef {
 				try {
                     if (!ModuleHelper.IsBranchLogin){
                         if (false == ModuleHelper.IsCloudDatabase) {
-                            result = (new BelmeRa.BLL.MISReports.ReportMakerCheckerOtherThanInstBLL(this.ModuleHost).GetDataForMakerCheckerOtherThanInst(oData));
+                            result = (new BelmeRa.BLL.MISReports.ReportMakerCheckerOtherThanInstBLL(this.CurrentUserSC).GetDataForMakerCheckerOtherThanInst(oData));
                         }
                         else {
                             result = this.GetDataForMakerCheckerOtherThanInst(oData);
@@ -219,7 +219,7 @@ namespace BelmeRa.MISReportRef {
 				try {
                     if (!ModuleHelper.IsBranchLogin){
                         if (false == ModuleHelper.IsCloudDatabase) {
-                            result = (new BelmeRa.BLL.MISReports.AMUReportBLL(this.ModuleHost).GetDataForAUMReport(oData));
+                            result = (new BelmeRa.BLL.MISReports.AMUReportBLL(this.CurrentUserSC).GetDataForAUMReport(oData));
                         }
                         else {
                             // The remote path goes through
@@ -252,7 +252,7 @@ namespace BelmeRa.MISReportRef {
 				try {
                     if (!ModuleHelper.IsBranchLogin){
                         if (false == ModuleHelper.IsCloudDatabase) {
-                            result = (new BelmeRa.BLL.MISReports.ClientAgeingDetailsReportBLL(this.ModuleHost).GetDataForDebitCreditAgingFOR3year(oData));
+                            result = (new BelmeRa.BLL.MISReports.ClientAgeingDetailsReportBLL(this.CurrentUserSC).GetDataForDebitCreditAgingFOR3year(oData));
                         }
                         else {
                             result = this.GetDataForDebitCreditAgingFOR3year(oData);
@@ -284,7 +284,7 @@ namespace BelmeRa.MISReportRef {
 				try {
                     if (!ModuleHelper.IsBranchLogin){
                         if (false == ModuleHelper.IsCloudDatabase) {
-                            result = (new BelmeRa.BLL.MISReports.BuyerDetailsLogBLL(this.ModuleHost).GetOffmktBuyersRegData(iPartyCategoryCode, sClientName));
+                            result = (new BelmeRa.BLL.MISReports.BuyerDetailsLogBLL(this.CurrentUserSC).GetOffmktBuyersRegData(iPartyCategoryCode, sClientName));
                         }
                         else {
                             // The remote path uses the ServiceFactory client, not this proxy.

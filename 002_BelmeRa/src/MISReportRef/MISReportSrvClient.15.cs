@@ -8,6 +8,13 @@ namespace BelmeRa.MISReportRef {
     public partial class MISReportSrvClient : System.ServiceModel.ClientBase<MISReportSrv>, MISReportSrv {
         
         private sealed partial class c9db57e7c02aa6b39fcd0c1ac4ed2da5c {
+            public System.DateTime c3843df4cc3a2dc301834692fa7cd522d;
+            public MISReportSrvClient c4dd10d732a11c82fb9c8c3d13f0a358a;
+            public object c6e1094addce3a73eb8fc9bb0220ae5c9;
+            public int c8684d409c65fa5db26dc851e234b5de0;
+            public System.DateTime cf467d1cb46b2b95276c001e8027a026a;
+            public string cf943fc5fb7daa1a5872607c28e407969;
+
             
             /// <summary>
             /// Always posts exactly one completion to the dispatcher, whether the call succeeded or
@@ -23,7 +30,7 @@ namespace BelmeRa.MISReportRef {
                     // non-cloud database. Either flag sends the call through the remote report
                     // service instead.
                     if ((!ModuleHelper.IsBranchLogin) && (!ModuleHelper.IsCloudDatabase)) {
-                        result.Response = new BLL.MISReports.BuyerDetailsLogBLL(this.c4dd10d732a11c82fb9c8c3d13f0a358a.connectionInfo).GetDPU9Data(this.c8684d409c65fa5db26dc851e234b5de0, this.cf467d1cb46b2b95276c001e8027a026a, this.c3843df4cc3a2dc301834692fa7cd522d, this.cf943fc5fb7daa1a5872607c28e407969);
+                        result.Response = new BLL.MISReports.BuyerDetailsLogBLL(this.c4dd10d732a11c82fb9c8c3d13f0a358a.CurrentUserSC).GetDPU9Data(this.c8684d409c65fa5db26dc851e234b5de0, this.cf467d1cb46b2b95276c001e8027a026a, this.c3843df4cc3a2dc301834692fa7cd522d, this.cf943fc5fb7daa1a5872607c28e407969);
                     }
                     else {
                         MISReportSrvClient client = ServiceFactory.GetMISReportSrvClient();
@@ -89,7 +96,7 @@ namespace BelmeRa.MISReportRef {
                 try {
                     // The same routing rule as the DPU9 load.
                     if ((!ModuleHelper.IsBranchLogin) && (!ModuleHelper.IsCloudDatabase)) {
-                        result.Response = new BLL.MISReports.BuyerDetailsLogBLL(this.Client.connectionInfo).GetDupAndMissingIntRefNos(this.ClientCodeGroupId);
+                        result.Response = new BLL.MISReports.BuyerDetailsLogBLL(this.Client.CurrentUserSC).GetDupAndMissingIntRefNos(this.ClientCodeGroupId);
                     }
                     else {
                         MISReportSrvClient client = ServiceFactory.GetMISReportSrvClient();

@@ -8,7 +8,7 @@ namespace BelmeRa.MISReportRef {
         /// nothing, and userState, null by default, is passed through unchanged with the request.
         /// </summary>
         public void GetClientOpenCloseAsync(BelmeRa.Model.MISReports.ClientStatusOpenCloseParam vClientStatusOpenCloseParam, object userState = null) {
-            Extensions.Task(c1cef1906bd87539de0d4324aeca6a874, () => base.Channel.GetClientOpenCloseAsync(vClientStatusOpenCloseParam, userState));
+            Extensions.Task(onInvokeMethodCompletedWorker, () => base.Channel.GetClientOpenCloseAsync(vClientStatusOpenCloseParam, userState));
         }
 
         /// <summary>
@@ -16,7 +16,7 @@ namespace BelmeRa.MISReportRef {
         /// goes to the service alongside the parameter object.
         /// </summary>
         public void GetBillingFrqSummaryAsync(BelmeRa.Model.MISReports.ClientBillingFrqParam vClientBillingFrqParam, BelmeRa.Model.WindowType vWindowType, object userState = null) {
-            Extensions.Task(c1cef1906bd87539de0d4324aeca6a874, () => base.Channel.GetBillingFrqSummaryAsync(vClientBillingFrqParam, vWindowType, userState));
+            Extensions.Task(onInvokeMethodCompletedWorker, () => base.Channel.GetBillingFrqSummaryAsync(vClientBillingFrqParam, vWindowType, userState));
         }
 
         /// <summary>
@@ -24,7 +24,7 @@ namespace BelmeRa.MISReportRef {
         /// GetBilllingfreqDetailsAsync, whose spelling must match the service contract member.
         /// </summary>
         public void GetBilllingfreqDetailsAsync(BelmeRa.Model.MISReports.ClientBillingFrqParam vClientBillingFrqParam, BelmeRa.Model.WindowType vWindowType, object userState = null) {
-            Extensions.Task(c1cef1906bd87539de0d4324aeca6a874, () => base.Channel.GetBilllingfreqDetailsAsync(vClientBillingFrqParam, vWindowType, userState));
+            Extensions.Task(onInvokeMethodCompletedWorker, () => base.Channel.GetBilllingfreqDetailsAsync(vClientBillingFrqParam, vWindowType, userState));
         }
     }
 }

@@ -4,15 +4,15 @@ namespace BelmeRa.MISReportRef {
     public partial class MISReportSrvClient : System.ServiceModel.ClientBase<MISReportSrv>, MISReportSrv {
         
         public void GetDataForDPC2ReportAsync(BelmeRa.Model.MISReports.DPC2ReportParamSC vDPC2ReportParamSC, object userState = null) {
-            this.c1cef1906bd87539de0d4324aeca6a874.Task(() => this.GetDataForDPC2Async(vDPC2ReportParamSC, userState));
+            this.onInvokeMethodCompletedWorker.Task(() => this.GetDataForDPC2Async(vDPC2ReportParamSC, userState));
         }
         
         public void GetDPU9DataAsync(int vFirmnumber, System.DateTime vFromdate, System.DateTime vTodate, string vClientboid, object userState = null) {
-            this.c1cef1906bd87539de0d4324aeca6a874.Task(() => new c9db57e7c02aa6b39fcd0c1ac4ed2da5c { c4dd10d732a11c82fb9c8c3d13f0a358a = this, c8684d409c65fa5db26dc851e234b5de0 = vFirmnumber, cf467d1cb46b2b95276c001e8027a026a = vFromdate, c3843df4cc3a2dc301834692fa7cd522d = vTodate, cf943fc5fb7daa1a5872607c28e407969 = vClientboid, c6e1094addce3a73eb8fc9bb0220ae5c9 = userState }.LoadDPU9Data());
+            this.onInvokeMethodCompletedWorker.Task(() => new c9db57e7c02aa6b39fcd0c1ac4ed2da5c { c4dd10d732a11c82fb9c8c3d13f0a358a = this, c8684d409c65fa5db26dc851e234b5de0 = vFirmnumber, cf467d1cb46b2b95276c001e8027a026a = vFromdate, c3843df4cc3a2dc301834692fa7cd522d = vTodate, cf943fc5fb7daa1a5872607c28e407969 = vClientboid, c6e1094addce3a73eb8fc9bb0220ae5c9 = userState }.LoadDPU9Data());
         }
         
         public void GetDupAndMissingIntRefNosAsync(int tnfirmnumber, object userState = null) {
-            this.c1cef1906bd87539de0d4324aeca6a874.Task(() => new DupAndMissingIntRefNosRequest { Client = this, ClientCodeGroupId = tnfirmnumber, UserState = userState }.LoadDupAndMissingIntRefNos());
+            this.onInvokeMethodCompletedWorker.Task(() => new DupAndMissingIntRefNosRequest { Client = this, ClientCodeGroupId = tnfirmnumber, UserState = userState }.LoadDupAndMissingIntRefNos());
         }
         
         /// <summary>
@@ -28,7 +28,7 @@ namespace BelmeRa.MISReportRef {
                 if ((!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase)) {
                     // A new BLL object is built for every request, so no BLL state carries over
                     // between requests made through this method.
-                    result = new BelmeRa.BLL.MISReports.ClientOpenCloseBLL(this.CDSLInstance).GetClientOpenClose(vClientStatusOpenCloseParam);
+                    result = new BelmeRa.BLL.MISReports.ClientOpenCloseBLL(this.CurrentUserSC).GetClientOpenClose(vClientStatusOpenCloseParam);
                 }
                 else {
                     // This is the synchronous service call on this client. It blocks the worker
@@ -68,7 +68,7 @@ namespace BelmeRa.MISReportRef {
             System.Exception toReturn = null;
             try {
                 if ((!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase)) {
-                    result = new BelmeRa.BLL.MISReports.BillingFrequencyDetailsBLL(this.CDSLInstance).GetBillingFrqSummary(vClientBillingFrqParam, vWindowType);
+                    result = new BelmeRa.BLL.MISReports.BillingFrequencyDetailsBLL(this.CurrentUserSC).GetBillingFrqSummary(vClientBillingFrqParam, vWindowType);
                 }
                 else {
                     result = this.GetBillingFrqSummary(vClientBillingFrqParam, vWindowType);
@@ -95,7 +95,7 @@ namespace BelmeRa.MISReportRef {
             System.Exception toReturn = null;
             try {
                 if ((!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase)) {
-                    result = new BelmeRa.BLL.MISReports.BillingFrequencyDetailsBLL(this.CDSLInstance).GetBillingFreqDetails(vClientBillingFrqParam, vWindowType);
+                    result = new BelmeRa.BLL.MISReports.BillingFrequencyDetailsBLL(this.CurrentUserSC).GetBillingFreqDetails(vClientBillingFrqParam, vWindowType);
                 }
                 else {
                     result = this.GetBillingFreDetails(vClientBillingFrqParam, vWindowType);
@@ -124,7 +124,7 @@ namespace BelmeRa.MISReportRef {
                 if ((!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase)) {
                     // Locally this calls GetClientOpen, while remotely it calls GetCLOpenClose.
                     // Both receive the same parameter object and window type.
-                    result = new BelmeRa.BLL.MISReports.ClientOpenCloseBLL(this.CDSLInstance).GetClientOpen(vClientStatusOpenCloseParam, vWindowType);
+                    result = new BelmeRa.BLL.MISReports.ClientOpenCloseBLL(this.CurrentUserSC).GetClientOpen(vClientStatusOpenCloseParam, vWindowType);
                 }
                 else {
                     result = this.GetCLOpenClose(vClientStatusOpenCloseParam, vWindowType);

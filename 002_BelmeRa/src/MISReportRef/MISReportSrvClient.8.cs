@@ -31,7 +31,7 @@ namespace BelmeRa.MISReportRef
                     }
                     else
                     {
-                        res = new ClientOpenCloseBLL(_callContext).GetClientOpenCloseZoom(oParam);
+                        res = new ClientOpenCloseBLL(this.CurrentUserSC).GetClientOpenCloseZoom(oParam);
                     }
                 }
                 catch (Exception e)
@@ -63,7 +63,7 @@ namespace BelmeRa.MISReportRef
                 {
                     if (!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase) // Branch End
                     {
-                        res = new AccountOpeningStatusBLL(_callContext).GetClientPanStatus(oParam);
+                        res = new AccountOpeningStatusBLL(this.CurrentUserSC).GetClientPanStatus(oParam);
                     }
                     else
                     {
@@ -102,7 +102,7 @@ namespace BelmeRa.MISReportRef
                     }
                     else
                     {
-                        res = new ClientOpenCloseBLL(_callContext).GetDormentClientList(oParam);
+                        res = new ClientOpenCloseBLL(this.CurrentUserSC).GetDormentClientList(oParam);
                     }
                 }
                 catch (Exception e)
@@ -134,7 +134,7 @@ namespace BelmeRa.MISReportRef
                 {
                     if (!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase) // Branch End
                     {
-                        res = new ReportTransactionBreakupBLL(_callContext).GetDataForTranBreakup(oParam);
+                        res = new ReportTransactionBreakupBLL(this.CurrentUserSC).GetDataForTranBreakup(oParam);
                     }
                     else
                     {
@@ -170,7 +170,7 @@ namespace BelmeRa.MISReportRef
                 {
                     if (!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase) // Branch End
                     {
-                        res = new ReportTransactionBreakupBLL(_callContext).GetDataForTranBreakupZoom(oParam);
+                        res = new ReportTransactionBreakupBLL(this.CurrentUserSC).GetDataForTranBreakupZoom(oParam);
                     }
                     else
                     {
@@ -206,7 +206,7 @@ namespace BelmeRa.MISReportRef
                 {
                     if (!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase) // Branch End
                     {
-                        res = new ReportTransactionBreakupBLL(_callContext).GetDataForTranBreakupSubZoom(oParam);
+                        res = new ReportTransactionBreakupBLL(this.CurrentUserSC).GetDataForTranBreakupSubZoom(oParam);
                     }
                     else
                     {
@@ -242,7 +242,7 @@ namespace BelmeRa.MISReportRef
                 {
                     if (!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase) // Branch End
                     {
-                        res = new DematRegisterBLL(_callContext).GetDataForDematReg(oParam);
+                        res = new DematRegisterBLL(this.CurrentUserSC).GetDataForDematReg(oParam);
                     }
                     else
                     {
@@ -279,7 +279,7 @@ namespace BelmeRa.MISReportRef
                     if (!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase) // Branch End
                     {
 
-                        res = new PledgeRegisterBLL(_callContext).GetDataForPledgeReg(oParam);
+                        res = new PledgeRegisterBLL(this.CurrentUserSC).GetDataForPledgeReg(oParam);
                     }
                     else
                     {
@@ -315,7 +315,7 @@ namespace BelmeRa.MISReportRef
                 {
                     if (!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase) // Branch End
                     {
-                        res = new ReportImpExpBLL(_callContext).GetListForImportExport(oParam);
+                        res = new ReportImpExpBLL(this.CurrentUserSC).GetListForImportExport(oParam);
                     }
                     else
                     {

@@ -38,7 +38,7 @@ namespace BelmeRa.MISReportRef
 
                         // A new business-layer object is created for each request and wired to the
                         // client's import/export error callback.
-                        var objReportImpExpBLL = new ReportImpExpBLL(this._showErrorMessageImportExport);
+                        var objReportImpExpBLL = new ReportImpExpBLL(this.CurrentUserSC);
                         response = objReportImpExpBLL.GetDataForImportExport(reportParam);
 
                     }
@@ -91,7 +91,7 @@ namespace BelmeRa.MISReportRef
                     if (!ModuleHelper.IsBranchLogin && ModuleHelper.IsCloudDatabase == false)
                     {
 
-                        var objReportImpExpBLL = new ReportImpExpBLL(this._showErrorMessageImportExport);
+                        var objReportImpExpBLL = new ReportImpExpBLL(this.CurrentUserSC);
                         response = objReportImpExpBLL.GetDataForImportExportZoom(reportParam);
 
                     }
@@ -135,7 +135,7 @@ namespace BelmeRa.MISReportRef
                     if (!ModuleHelper.IsBranchLogin && ModuleHelper.IsCloudDatabase == false)
                     {
 
-                        var objHoldingPatternReportBLL = new HoldingPatternReportBLL(this._showErrorMessageImportExport);
+                        var objHoldingPatternReportBLL = new HoldingPatternReportBLL(this.CurrentUserSC);
                         response = objHoldingPatternReportBLL.GetDataHoldingPatternReport(reportParam);
 
                     }
@@ -175,7 +175,7 @@ namespace BelmeRa.MISReportRef
                     if (!ModuleHelper.IsBranchLogin && ModuleHelper.IsCloudDatabase == false)
                     {
 
-                        var objHoldingPatternReportBLL = new HoldingPatternReportBLL(this._showErrorMessageImportExport);
+                        var objHoldingPatternReportBLL = new HoldingPatternReportBLL(this.CurrentUserSC);
                         response = objHoldingPatternReportBLL.GetDataForHoldingPatternZoomReport(reportParam);
 
                     }
@@ -217,7 +217,7 @@ namespace BelmeRa.MISReportRef
                     if (!ModuleHelper.IsBranchLogin && ModuleHelper.IsCloudDatabase == false)
                     {
 
-                        var objHoldingPatternReportBLL = new ReportSubBrokerTrackerBLL(this._showErrorMessageImportExport);
+                        var objHoldingPatternReportBLL = new ReportSubBrokerTrackerBLL(this.CurrentUserSC);
                         response = objHoldingPatternReportBLL.GetDataForSubbrokertracker(reportParam);
 
                     }
@@ -256,7 +256,7 @@ namespace BelmeRa.MISReportRef
                     if (!ModuleHelper.IsBranchLogin && ModuleHelper.IsCloudDatabase == false)
                     {
 
-                        var objHoldingPatternReportBLL = new ReportSubBrokerTrackerBLL(this._showErrorMessageImportExport);
+                        var objHoldingPatternReportBLL = new ReportSubBrokerTrackerBLL(this.CurrentUserSC);
                         response = objHoldingPatternReportBLL.GetDataForSubbrokertrackerZoom(reportParam);
 
                     }
@@ -295,7 +295,7 @@ namespace BelmeRa.MISReportRef
                     if (!ModuleHelper.IsBranchLogin && ModuleHelper.IsCloudDatabase == false)
                     {
 
-                        var objHoldingPatternReportBLL = new ReportSubBrokerTrackerBLL(this._showErrorMessageImportExport);
+                        var objHoldingPatternReportBLL = new ReportSubBrokerTrackerBLL(this.CurrentUserSC);
                         response = objHoldingPatternReportBLL.GetDataForSubbrokertrackerSubZoom(reportParam);
 
                     }
@@ -337,7 +337,7 @@ namespace BelmeRa.MISReportRef
                     if (!ModuleHelper.IsBranchLogin && ModuleHelper.IsCloudDatabase == false)
                     {
 
-                        var objReportMakerCheckerBLL = new ReportMakerCheckerBLL(this._showErrorMessageImportExport);
+                        var objReportMakerCheckerBLL = new ReportMakerCheckerBLL(this.CurrentUserSC);
                         response = objReportMakerCheckerBLL.GetDataMakerchecker(reportParam);
 
                     }
@@ -376,7 +376,7 @@ namespace BelmeRa.MISReportRef
                     if (!ModuleHelper.IsBranchLogin && ModuleHelper.IsCloudDatabase == false)
                     {
 
-                        var objHoldingPatternReportBLL = new ReportMakerCheckerBLL(this._showErrorMessageImportExport);
+                        var objHoldingPatternReportBLL = new ReportMakerCheckerBLL(this.CurrentUserSC);
                         response = objHoldingPatternReportBLL.GetDataMakercheckerSubZoom(reportParam);
 
                     }

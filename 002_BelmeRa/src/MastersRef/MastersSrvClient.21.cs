@@ -228,18 +228,7 @@ namespace BelmeRa.MastersRef {
         /// compiles.
         /// </summary>
         public void ExportToExcelForClientMasterSetupAsync(string vCOPTION, string vCEXPORTFILENAME, int vNFIRMNUMBER, string vMAINOPTION, object userState = null) {
-            Extensions.Task(backgroundWorker, new System.Action(delegate {
-                try {
-                    // The export file name is forwarded as given, and the client does not touch
-                    // the file system in this method.
-                    string retVal = this.ExportToExcelForClientMasterSetup(vCOPTION, vCEXPORTFILENAME, vNFIRMNUMBER, vMAINOPTION);
-                    this.OnExportToExcelForClientMasterSetupCompleted(new ExportToExcelForClientMasterSetupCompletedEventArgs(new object[] {
-                                retVal}, null, false, userState));
-                }
-                catch (System.Exception e) {
-                    this.OnExportToExcelForClientMasterSetupCompleted(new ExportToExcelForClientMasterSetupCompletedEventArgs(null, e, false, userState));
-                }
-            }));
+            Extensions.Task(backgroundWorker, () => new ExportToExcelForClientMasterSetupRequest { Client = this, Argument1 = vCOPTION, Argument2 = vCEXPORTFILENAME, Argument3 = vNFIRMNUMBER, Argument4 = vMAINOPTION, UserState = userState }.Execute());
         }
         
         /// <summary>

@@ -16,7 +16,7 @@ namespace BelmeRa.MastersRef
 		Extensions.Task(backgroundWorker,
 			delegate
 			{
-				GetReportMsgList(vLetterReportMessageSC, userState);
+				GetReportMsgListAsync(vLetterReportMessageSC, userState);
 			});
 	  }
         
@@ -26,109 +26,19 @@ namespace BelmeRa.MastersRef
 		Extensions.Task(backgroundWorker,
 			delegate
 			{
-				SaveReportMsgList(vLetterReportMessageSC, vUact, userState);
+				SaveReportMsgListAsync(vLetterReportMessageSC, vUact, userState);
 			});
 	  }
         
         
         
-        public void GetDocumentReceivedDetailsAsync(BelmeRa.Model.Masters.Client.DocumentsReceivedSC vDocumentsReceivedSC, object userState = null)
-	  {
-		Extensions.Task(backgroundWorker,
-			delegate
-			{
-				GetDocumentReceivedDetails(vDocumentsReceivedSC, userState);
-			});
-	  }
         
         
-        public void SaveDocumentReceivedDetailsAsync(BelmeRa.Model.Masters.Client.DocumentsReceivedSC vDocumentsReceivedSC, string vIUACT, object userState = null)
-	  {
-		Extensions.Task(backgroundWorker,
-			delegate
-			{
-				SaveDocumentReceivedDetails(vDocumentsReceivedSC, vIUACT, userState);
-			});
-	  }
         
         
-        public void GetPOAMasterDetailsAsync(int vFirmNumber, string vCMASTERPOAID, object userState = null)
-	  {
-		Extensions.Task(backgroundWorker,
-			delegate
-			{
-				GetPOAMasterDetails(vFirmNumber, vCMASTERPOAID, userState);
-			});
-	  }
         
         
-        /// <summary>
-        /// vWindowType is forwarded as the caller's enum value, with no conversion or range check.
-        /// </summary>
-        public void GetPOAVerifyUnverifyDetailsAsync(int vFirmNumber, string vClientID, BelmeRa.Model.WindowType vWindowType, object userState = null)
-	  {
-		Extensions.Task(backgroundWorker,
-			delegate
-			{
-				GetPOAVerifyUnverifyDetails(vFirmNumber, vClientID, vWindowType, userState);
-			});
-	  }
         
-        
-        /// <summary>
-        /// vFileName is passed on as a plain string. This method never opens or checks the file.
-        /// </summary>
-        public void SavePOAVerifyUnverifyAsync(int vFirmNumber, BelmeRa.Model.WindowType vWindowType, string vFileName, object userState = null)
-	  {
-		Extensions.Task(backgroundWorker,
-			delegate
-			{
-				SavePOAVerifyUnverify(vFirmNumber, vWindowType, vFileName, userState);
-			});
-	  }
-        
-        
-        public void SavePOAMasterDetailsAsync(BelmeRa.Model.Masters.MasterPOASC vMasterPOASC, string vUact, object userState = null)
-	  {
-		Extensions.Task(backgroundWorker,
-			delegate
-			{
-				SavePOAMasterDetails(vMasterPOASC, vUact, userState);
-			});
-	  }
-        
-        
-        public void CheckRefNoAsync(int vFirnumber, string vPOAinternalRefNo, object userState = null)
-	  {
-		Extensions.Task(backgroundWorker,
-			delegate
-			{
-				CheckRefNo(vFirnumber, vPOAinternalRefNo, userState);
-			});
-	  }
-        
-        
-        public void GetFreezeAccountsDetailsAsync(BelmeRa.Model.Masters.Client.FreezeAccountsSC vFreezeAccountsSC, object userState = null)
-	  {
-		Extensions.Task(backgroundWorker,
-			delegate
-			{
-				GetFreezeAccountsDetails(vFreezeAccountsSC, userState);
-			});
-	  }
-        
-        
-        /// <summary>
-        /// The freeze save forwards vIUACT with the FreezeAccountsSC object.
-        /// </summary>
-        public void SaveFreezeAccountsDetailsAsync(BelmeRa.Model.Masters.Client.FreezeAccountsSC vFreezeAccounts, string vIUACT, object userState = null)
-	  {
-		Extensions.Task(backgroundWorker,
-			delegate
-			{
-				SaveFreezeAccountsDetails(vFreezeAccounts, vIUACT, userState);
-			});
-	  }
         
         
         /// <summary>
@@ -139,7 +49,7 @@ namespace BelmeRa.MastersRef
 		Extensions.Task(backgroundWorker,
 			delegate
 			{
-				SaveUnFreezeAccountsDetails(vFreezeAccounts, userState);
+				InvokeAsyncCompletedEvent(new System.ComponentModel.AsyncCompletedEventArgs(null, false, userState), "SaveUnFreezeAccountsDetailsCompleted", SaveUnFreezeAccountsDetails(vFreezeAccounts));
 			});
 	  }
         
@@ -149,7 +59,7 @@ namespace BelmeRa.MastersRef
 		Extensions.Task(backgroundWorker,
 			delegate
 			{
-				GetFreezeUnFreezeVerifyUnverify(vFreezeUnFreezeVerifyUnverifyParam, userState);
+				InvokeAsyncCompletedEvent(new System.ComponentModel.AsyncCompletedEventArgs(null, false, userState), "GetFreezeUnFreezeVerifyUnverifyCompleted", GetFreezeUnFreezeVerifyUnverify(vFreezeUnFreezeVerifyUnverifyParam));
 			});
 	  }
         
@@ -163,7 +73,7 @@ namespace BelmeRa.MastersRef
 		Extensions.Task(backgroundWorker,
 			delegate
 			{
-				SaveFreezeUnFreezeVerifyUnverify(vFreezeUnFreezeVerifyUnverifyParam, vIUACT, userState);
+				InvokeAsyncCompletedEvent(new System.ComponentModel.AsyncCompletedEventArgs(null, false, userState), "SaveFreezeUnFreezeVerifyUnverifyCompleted", SaveFreezeUnFreezeVerifyUnverify(vFreezeUnFreezeVerifyUnverifyParam, vIUACT));
 			});
 	  }
         
@@ -173,7 +83,7 @@ namespace BelmeRa.MastersRef
 		Extensions.Task(backgroundWorker,
 			delegate
 			{
-				GetFreezeClientISINDetails(vFreezeClientISINSC, userState);
+				InvokeAsyncCompletedEvent(new System.ComponentModel.AsyncCompletedEventArgs(null, false, userState), "GetFreezeClientISINDetailsCompleted", GetFreezeClientISINDetails(vFreezeClientISINSC));
 			});
 	  }
         
@@ -186,7 +96,7 @@ namespace BelmeRa.MastersRef
 		Extensions.Task(backgroundWorker,
 			delegate
 			{
-				SaveFreezeClientISINDetails(vFreezeClientISINSC, vIUACT, userState);
+				InvokeAsyncCompletedEvent(new System.ComponentModel.AsyncCompletedEventArgs(null, false, userState), "SaveFreezeClientISINDetailsCompleted", SaveFreezeClientISINDetails(vFreezeClientISINSC, vIUACT));
 			});
 	  }
     }

@@ -32,11 +32,11 @@ namespace BelmeRa.MastersRef
                         // A new business-layer object is built for every call from the current
                         // custom scheme setting, so a change to that setting applies from the next
                         // call on.
-                        result = new BelmeRa.BLL.Masters.AccountSubGroupBLL(BelmeRa.Model.ModuleHelper.GetCustomSchemeSetting()).GetAccountSubGroup();
+                        result = new BelmeRa.BLL.Masters.AccountSubGroupBLL(BelmeRa.ModuleHelper.GetCustomSchemeSetting()).GetAccountSubGroup();
                     }
                     else
                     {
-                        MastersSrvClient serviceClient = BelmeRa.Model.Masters.ServiceFactory.GetMastersSrvClient();
+                        MastersSrvClient serviceClient = BelmeRa.ServiceFactory.GetMastersSrvClient();
                     }
 
                 }
@@ -82,11 +82,11 @@ namespace BelmeRa.MastersRef
                 {
                     if (!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase)
                     {
-                        result = new BelmeRa.BLL.Masters.AccountSubGroupBLL(BelmeRa.Model.ModuleHelper.GetCustomSchemeSetting()).SaveAccountSubGroup(AcBatchMap, LoginID);
+                        result = new BelmeRa.BLL.Masters.AccountSubGroupBLL(BelmeRa.ModuleHelper.GetCustomSchemeSetting()).SaveAccountSubGroup(AcBatchMap, LoginID);
                     }
                     else
                     {
-                        MastersSrvClient serviceClient = BelmeRa.Model.Masters.ServiceFactory.GetMastersSrvClient();
+                        MastersSrvClient serviceClient = BelmeRa.ServiceFactory.GetMastersSrvClient();
                     }
 
                 }
@@ -120,11 +120,11 @@ namespace BelmeRa.MastersRef
                 {
                     if (!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase)
                     {
-                        result = new BelmeRa.BLL.Masters.IssueInstructionBookBLL(BelmeRa.Model.ModuleHelper.GetCustomSchemeSetting()).GetIssueSlipDetails(vFirmnumber, vDPLTransPrefix, vDPLTransFromNumber, vSTACERTUSERID);
+                        result = new BelmeRa.BLL.Masters.IssueInstructionBookBLL(BelmeRa.ModuleHelper.GetCustomSchemeSetting()).GetIssueSlipDetails(vFirmnumber, vDPLTransPrefix, vDPLTransFromNumber, vSTACERTUSERID);
                     }
                     else
                     {
-                        MastersSrvClient serviceClient = BelmeRa.Model.Masters.ServiceFactory.GetMastersSrvClient();
+                        MastersSrvClient serviceClient = BelmeRa.ServiceFactory.GetMastersSrvClient();
                         // The service client is obtained from ServiceFactory on every call. A
                         // failure while creating it or during the call is reported through Error,
                         // the same way as a local failure.
@@ -160,7 +160,7 @@ namespace BelmeRa.MastersRef
                 {
                     // Unlike the other calls, this one always goes through the local business
                     // layer, whatever the branch-login or cloud-database flags say.
-                    result = new BelmeRa.BLL.Masters.IssueInstructionBookBLL(BelmeRa.Model.ModuleHelper.GetCustomSchemeSetting()).GetDistintClientInstructionBook(mIssueInstructionBookParam);
+                    result = new BelmeRa.BLL.Masters.IssueInstructionBookBLL(BelmeRa.ModuleHelper.GetCustomSchemeSetting()).GetDistintClientInstructionBook(mIssueInstructionBookParam);
                 }
                 catch (Exception ex)
                 {
@@ -192,11 +192,11 @@ namespace BelmeRa.MastersRef
                 {
                     if (!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase)
                     {
-                        result = new BelmeRa.BLL.Masters.IssueInstructionBookBLL(BelmeRa.Model.ModuleHelper.GetCustomSchemeSetting()).GetNextBookNo(vfirmnumber, vDPLTransPrefix, vDPLTransFromNumber, loginID, frmactname);
+                        result = new BelmeRa.BLL.Masters.IssueInstructionBookBLL(BelmeRa.ModuleHelper.GetCustomSchemeSetting()).GetNextBookNo(vfirmnumber, vDPLTransPrefix, vDPLTransFromNumber, loginID, frmactname);
                     }
                     else
                     {
-                        MastersSrvClient serviceClient = BelmeRa.Model.Masters.ServiceFactory.GetMastersSrvClient();
+                        MastersSrvClient serviceClient = BelmeRa.ServiceFactory.GetMastersSrvClient();
                         result = serviceClient.GetNextBookNo(vfirmnumber, vDPLTransPrefix, vDPLTransFromNumber, loginID, frmactname);
                     }
 
@@ -229,11 +229,11 @@ namespace BelmeRa.MastersRef
                 {
                     if (!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase)
                     {
-                        result = new BelmeRa.BLL.Masters.IssueInstructionBookBLL(BelmeRa.Model.ModuleHelper.GetCustomSchemeSetting()).GetNextBookNoDetails(vfirmnumber, vDPLTransFromNumber, frmactname, loginID);
+                        result = new BelmeRa.BLL.Masters.IssueInstructionBookBLL(BelmeRa.ModuleHelper.GetCustomSchemeSetting()).GetNextBookNoDetails(vfirmnumber, vDPLTransFromNumber, frmactname, loginID);
                     }
                     else
                     {
-                        MastersSrvClient serviceClient = BelmeRa.Model.Masters.ServiceFactory.GetMastersSrvClient();
+                        MastersSrvClient serviceClient = BelmeRa.ServiceFactory.GetMastersSrvClient();
                         result = serviceClient.GetNextBookNoDetails(vfirmnumber, vDPLTransFromNumber, frmactname, loginID);
                     }
 
@@ -266,11 +266,11 @@ namespace BelmeRa.MastersRef
                 {
                     if (!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase)
                     {
-                        result = new BelmeRa.BLL.Masters.FeeChargesBLL(BelmeRa.Model.ModuleHelper.GetCustomSchemeSetting()).GetClientFeeDetails(vfirmnumber, loginID);
+                        result = new BelmeRa.BLL.Masters.FeeChargesBLL(BelmeRa.ModuleHelper.GetCustomSchemeSetting()).GetClientFeeDetails(vfirmnumber, loginID);
                     }
                     else
                     {
-                        MastersSrvClient serviceClient = BelmeRa.Model.Masters.ServiceFactory.GetMastersSrvClient();
+                        MastersSrvClient serviceClient = BelmeRa.ServiceFactory.GetMastersSrvClient();
                         result = serviceClient.GetClientFeeDetails(vfirmnumber, loginID);
                     }
 
@@ -303,11 +303,11 @@ namespace BelmeRa.MastersRef
                 {
                     if (!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase)
                     {
-                        result = new BelmeRa.BLL.Masters.ClientInfoBLL(BelmeRa.Model.ModuleHelper.GetCustomSchemeSetting()).GetAllClientDet(vFirmnumber);
+                        result = new BelmeRa.BLL.Masters.ClientInfoBLL(BelmeRa.ModuleHelper.GetCustomSchemeSetting()).GetAllClientDet(vFirmnumber);
                     }
                     else
                     {
-                        MastersSrvClient serviceClient = BelmeRa.Model.Masters.ServiceFactory.GetMastersSrvClient();
+                        MastersSrvClient serviceClient = BelmeRa.ServiceFactory.GetMastersSrvClient();
                         result = serviceClient.GetAllClientDet(vFirmnumber);
                     }
 

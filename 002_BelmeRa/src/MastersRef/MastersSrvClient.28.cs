@@ -5,6 +5,13 @@ namespace BelmeRa.MastersRef {
     public partial class MastersSrvClient : System.ServiceModel.ClientBase<MastersSrv>, MastersSrv {
         
         private sealed partial class GetClientQueryColumnsRequest {
+            public MastersSrvClient c4dd10d732a11c82fb9c8c3d13f0a358a;
+            public int c0644522edede8559891175b2eb37d0b0;
+            public string cb4feee9609c3707f25dc10e35ea9d30c;
+            public string c6de1477b3b699ec27bc30a3820adfcb8;
+            public string cba01ec6907fc1604a48655de2cc0d226;
+            public object userState;
+            
             /// <summary>
             /// Runs one call and always schedules exactly one completion, because the call itself
             /// sits inside the try. A failure is reported through the event arguments and never
@@ -22,7 +29,7 @@ namespace BelmeRa.MastersRef {
                     if (!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase) {
                         // A new business-layer object is built per call from the owning client's
                         // connection string. No state is carried between calls.
-                        completion.result = new BLL.Masters.ClientQueryBLL(c4dd10d732a11c82fb9c8c3d13f0a358a.connectionString).GetClientQueryColumns(c0644522edede8559891175b2eb37d0b0, cb4feee9609c3707f25dc10e35ea9d30c, c6de1477b3b699ec27bc30a3820adfcb8, cba01ec6907fc1604a48655de2cc0d226);
+                        completion.result = new BLL.Masters.ClientQueryBLL(c4dd10d732a11c82fb9c8c3d13f0a358a.UserSC).GetClientQueryColumns(c0644522edede8559891175b2eb37d0b0, cb4feee9609c3707f25dc10e35ea9d30c, c6de1477b3b699ec27bc30a3820adfcb8, cba01ec6907fc1604a48655de2cc0d226);
                     } else {
                         // The remote path gets its client from ServiceFactory rather than using
                         // this instance.

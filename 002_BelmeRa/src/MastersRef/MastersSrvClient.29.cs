@@ -6,6 +6,10 @@ namespace BelmeRa.MastersRef {
     /// </summary>
     public partial class MastersSrvClient : System.ServiceModel.ClientBase<BelmeRa.MastersRef.MastersSrv>, BelmeRa.MastersRef.MastersSrv {
         private sealed partial class cb4a7a4fbadf97ab4db0396c0b0120b0d {
+            public MastersSrvClient c4dd10d732a11c82fb9c8c3d13f0a358a;
+            public int c0644522edede8559891175b2eb37d0b0;
+            public object c6e1094addce3a73eb8fc9bb0220ae5c9;
+            
             /// <summary>
             /// Fetches the initial incremental-charge data, then raises
             /// GetInitialIncrementalChargeDataCompleted on the UI thread with either the response

@@ -3,28 +3,6 @@ namespace BelmeRa.MastersRef {
     
     public partial class MastersSrvClient : System.ServiceModel.ClientBase<MastersSrv>, MastersSrv {
         
-        private sealed partial class cecafa27e07146fee99b7844c526c5127 {
-            
-            /// <summary>
-            /// Raises GetChqBookInwardDetCompleted for the request held in
-            /// c5608de518901ca3097883e6918249711. That object supplies both the client that raises
-            /// the event and the userState handed back to the handler.
-            /// </summary>
-            internal void RaiseCompleted() {
-                MastersSrvClient client = this.c5608de518901ca3097883e6918249711.c4dd10d732a11c82fb9c8c3d13f0a358a;
-                if ((client.GetChqBookInwardDetCompleted != null)) {
-                    // Cancelled is always false here. A failure shows up only through the
-                    // exception argument, and the single result slot still holds
-                    // c7fe1f50503af2f6be875a4b2239caa84.
-                    client.GetChqBookInwardDetCompleted(client, new GetChqBookInwardDetCompletedEventArgs(new object[] {
-                                this.c7fe1f50503af2f6be875a4b2239caa84}, this.c37c9a10616bfd6b0e032279db1274020, false, this.c5608de518901ca3097883e6918249711.c6e1094addce3a73eb8fc9bb0220ae5c9));
-                }
-                // The event args already hold the exception, so clearing this field after the
-                // handler returns does not change what the handler saw.
-                this.c37c9a10616bfd6b0e032279db1274020 = null;
-            }
-        }
-        
         /// <summary>
         /// Carries the arguments of one SaveChqBookInward request, the owning client and the
         /// caller's userState. Run does the work and hands the outcome to a SaveChqBookInwardReply.

@@ -10,6 +10,9 @@ namespace BelmeRa.MastersRef {
         
         private sealed partial class c69f3000e2d9a68b043a3312e79725d70
         {
+            public MastersSrvClient c4dd10d732a11c82fb9c8c3d13f0a358a;
+            public object c6e1094addce3a73eb8fc9bb0220ae5c9;
+
             /// <summary>
             /// This follows the same pattern as the other requests. It runs one call, records
             /// Result or Error, then posts completion to the UI thread. Handler and user state are

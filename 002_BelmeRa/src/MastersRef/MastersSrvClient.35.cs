@@ -85,7 +85,7 @@ namespace BelmeRa.MastersRef
             {
                 if (State.Client.StopCheckCompleted != null)
                 {
-                    State.Client.StopCheckCompleted(State.Client, new StopCheckCompletedEventArgs(new object[1] { Response }, Error, canceled: false, State.UserState));
+                    State.Client.StopCheckCompleted(State.Client, new StopCheckCompletedEventArgs(new object[1] { Response }, Error, cancelled: false, State.UserState));
                 }
                 Error = null;
             }
@@ -144,7 +144,7 @@ namespace BelmeRa.MastersRef
             {
                 if (State.Client.GetCancelComboListCompleted != null)
                 {
-                    State.Client.GetCancelComboListCompleted(State.Client, new GetCancelComboListCompletedEventArgs(new object[1] { Response }, Error, canceled: false, State.UserState));
+                    State.Client.GetCancelComboListCompleted(State.Client, new GetCancelComboListCompletedEventArgs(new object[1] { Response }, Error, cancelled: false, State.UserState));
                 }
                 Error = null;
             }
@@ -206,7 +206,7 @@ namespace BelmeRa.MastersRef
             {
                 if (State.Client.GetStoppedSlipToRevokeCompleted != null)
                 {
-                    State.Client.GetStoppedSlipToRevokeCompleted(State.Client, new GetStoppedSlipToRevokeCompletedEventArgs(new object[1] { Response }, Error, canceled: false, State.UserState));
+                    State.Client.GetStoppedSlipToRevokeCompleted(State.Client, new GetStoppedSlipToRevokeCompletedEventArgs(new object[1] { Response }, Error, cancelled: false, State.UserState));
                 }
                 Error = null;
             }
@@ -272,7 +272,7 @@ namespace BelmeRa.MastersRef
             {
                 if (State.Client.SaveClientSlipToRevokeCompleted != null)
                 {
-                    State.Client.SaveClientSlipToRevokeCompleted(State.Client, new SaveClientSlipToRevokeCompletedEventArgs(new object[1] { Response }, Error, canceled: false, State.UserState));
+                    State.Client.SaveClientSlipToRevokeCompleted(State.Client, new SaveClientSlipToRevokeCompletedEventArgs(new object[1] { Response }, Error, cancelled: false, State.UserState));
                 }
                 Error = null;
             }
@@ -335,7 +335,7 @@ namespace BelmeRa.MastersRef
             {
                 if (State.Client.GetVoucherDetailsCompleted != null)
                 {
-                    State.Client.GetVoucherDetailsCompleted(State.Client, new GetVoucherDetailsCompletedEventArgs(new object[1] { Response }, Error, canceled: false, State.UserState));
+                    State.Client.GetVoucherDetailsCompleted(State.Client, new GetVoucherDetailsCompletedEventArgs(new object[1] { Response }, Error, cancelled: false, State.UserState));
                 }
                 Error = null;
             }
@@ -399,7 +399,7 @@ namespace BelmeRa.MastersRef
             {
                 if (State.Client.SaveVoucherDetailsCompleted != null)
                 {
-                    State.Client.SaveVoucherDetailsCompleted(State.Client, new SaveVoucherDetailsCompletedEventArgs(new object[1] { Response }, Error, canceled: false, State.UserState));
+                    State.Client.SaveVoucherDetailsCompleted(State.Client, new SaveVoucherDetailsCompletedEventArgs(new object[1] { Response }, Error, cancelled: false, State.UserState));
                 }
                 Error = null;
             }
@@ -458,7 +458,7 @@ namespace BelmeRa.MastersRef
             {
                 if (State.Client.GetGeneralAccountsCompleted != null)
                 {
-                    State.Client.GetGeneralAccountsCompleted(State.Client, new GetGeneralAccountsCompletedEventArgs(new object[1] { Response }, Error, canceled: false, State.UserState));
+                    State.Client.GetGeneralAccountsCompleted(State.Client, new GetGeneralAccountsCompletedEventArgs(new object[1] { Response }, Error, cancelled: false, State.UserState));
                 }
                 Error = null;
             }
@@ -519,7 +519,7 @@ namespace BelmeRa.MastersRef
             {
                 if (State.Client.SaveGeneralAccountsCompleted != null)
                 {
-                    State.Client.SaveGeneralAccountsCompleted(State.Client, new SaveGeneralAccountsCompletedEventArgs(new object[1] { Response }, Error, canceled: false, State.UserState));
+                    State.Client.SaveGeneralAccountsCompleted(State.Client, new SaveGeneralAccountsCompletedEventArgs(new object[1] { Response }, Error, cancelled: false, State.UserState));
                 }
                 Error = null;
             }

@@ -308,43 +308,5 @@ namespace BelmeRa.MastersRef {
             }));
         }
 
-        /// <remarks/>
-        public void GetRTAAsync(int rtaId) {
-            this.GetRTAAsync(rtaId, null);
-        }
-
-        /// <remarks/>
-        public void GetRTAAsync(int rtaId, object userState) {
-            Session.SessionManager.IncrementReqCount();
-            System.Threading.Tasks.Task.Run(new System.Action(delegate () {
-                BelmeRa.Model.ServiceResponse retValue = null;
-                System.Exception error = null;
-
-                try {
-                    if (!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase) {
-                        // The local method is GetRTA while the remote operation is GetRTADetails.
-                        // Both take the same rtaId.
-                        retValue = new BelmeRa.BLL.Masters.RTABLL(this.UserSC).GetRTA(rtaId);
-                    } else {
-                        MastersSrvClient client = ServiceFactory.GetMastersSrvClient();
-                        retValue = client.GetRTADetails(rtaId);
-                    }
-                }
-                catch (System.Exception exception) {
-                    error = exception;
-                }
-
-                System.Windows.Application.Current.Dispatcher.BeginInvoke(new System.Action(delegate () {
-                    // The event for this method is GetRTAAsyncCompleted, not GetRTACompleted, so
-                    // subscribers must use that name.
-                    if ((this.GetRTAAsyncCompleted != null)) {
-                        this.GetRTAAsyncCompleted(this, new GetRTAAsyncCompletedEventArgs(new object[] {
-                                    retValue}, error, false, userState));
-                    }
-                    error = null;
-                }), new object[] {});
-            }));
-        }
-
     }
 }

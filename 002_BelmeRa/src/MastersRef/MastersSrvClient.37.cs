@@ -247,8 +247,8 @@ namespace BelmeRa.MastersRef {
 
                 Application.Current.Dispatcher.BeginInvoke(new Action(() =>
                 {
-                    if (GetClosingRatesNewCompleted != null)
-                        GetClosingRatesNewCompleted(this, new GetClosingRatesNewCompletedEventArgs(new object[]
+                    if (getClosingRatesNewCompletedHandler != null)
+                        getClosingRatesNewCompletedHandler(this, new GetClosingRatesNewCompletedEventArgs(new object[]
                             {
                         taskResult,
                             },
@@ -286,8 +286,8 @@ namespace BelmeRa.MastersRef {
                 }
                 Application.Current.Dispatcher.BeginInvoke(new Action(() =>
                 {
-                    if (SaveClosingRatesNewCompleted != null)
-                        SaveClosingRatesNewCompleted(this, new SaveClosingRatesNewCompletedEventArgs(new object[]
+                    if (saveClosingRatesNewCompletedHandler != null)
+                        saveClosingRatesNewCompletedHandler(this, new SaveClosingRatesNewCompletedEventArgs(new object[]
                             {
                         taskResult,
                             },

@@ -28,7 +28,7 @@ namespace BelmeRa.MastersRef {
                         #pragma warning restore 612,618
                     }
                     else {
-                        BelmeRa.MastersRef.MastersSrv service = BelmeRa.Model.ServiceFactory<BelmeRa.MastersRef.MastersSrv>.Instance;
+                        BelmeRa.MastersRef.MastersSrv service = BelmeRa.ServiceFactory.GetMastersSrvClient();
                         result = (service.GetNSDLDPMaster());
                     }
                 }
@@ -78,7 +78,7 @@ namespace BelmeRa.MastersRef {
                         #pragma warning restore 612,618
                     }
                     else {
-                        BelmeRa.MastersRef.MastersSrv service = BelmeRa.Model.ServiceFactory<BelmeRa.MastersRef.MastersSrv>.Instance;
+                        BelmeRa.MastersRef.MastersSrv service = BelmeRa.ServiceFactory.GetMastersSrvClient();
                         result = (service.SaveNSDLDPMaster(credential, toBeSaved));
                     }
                 }
@@ -118,7 +118,7 @@ namespace BelmeRa.MastersRef {
                         #pragma warning restore 612,618
                     }
                     else {
-                        BelmeRa.MastersRef.MastersSrv service = BelmeRa.Model.ServiceFactory<BelmeRa.MastersRef.MastersSrv>.Instance;
+                        BelmeRa.MastersRef.MastersSrv service = BelmeRa.ServiceFactory.GetMastersSrvClient();
                         result = (service.GetChequebookMaster(id));
                     }
                 }
@@ -160,7 +160,7 @@ namespace BelmeRa.MastersRef {
                         #pragma warning restore 612,618
                     }
                     else {
-                        BelmeRa.MastersRef.MastersSrv service = BelmeRa.Model.ServiceFactory<BelmeRa.MastersRef.MastersSrv>.Instance;
+                        BelmeRa.MastersRef.MastersSrv service = BelmeRa.ServiceFactory.GetMastersSrvClient();
                         // The service contract takes credential first. Keep this order separate
                         // from the local call above, or each argument lands in the wrong slot.
                         result = (service.SaveChequebookMaster(credential, toBeSaved));
@@ -202,7 +202,7 @@ namespace BelmeRa.MastersRef {
                         #pragma warning restore 612,618
                     }
                     else {
-                        BelmeRa.MastersRef.MastersSrv service = BelmeRa.Model.ServiceFactory<BelmeRa.MastersRef.MastersSrv>.Instance;
+                        BelmeRa.MastersRef.MastersSrv service = BelmeRa.ServiceFactory.GetMastersSrvClient();
                         result = (service.GetPledgePreferenceMaster(id));
                     }
                 }
@@ -244,7 +244,7 @@ namespace BelmeRa.MastersRef {
                         #pragma warning restore 612,618
                     }
                     else {
-                        BelmeRa.MastersRef.MastersSrv service = BelmeRa.Model.ServiceFactory<BelmeRa.MastersRef.MastersSrv>.Instance;
+                        BelmeRa.MastersRef.MastersSrv service = BelmeRa.ServiceFactory.GetMastersSrvClient();
                         // The service contract takes credential first, the reverse of the local
                         // call above.
                         result = (service.SavePledgePreferenceMaster(credential, toBeSaved));
@@ -286,7 +286,7 @@ namespace BelmeRa.MastersRef {
                         #pragma warning restore 612,618
                     }
                     else {
-                        BelmeRa.MastersRef.MastersSrv service = BelmeRa.Model.ServiceFactory<BelmeRa.MastersRef.MastersSrv>.Instance;
+                        BelmeRa.MastersRef.MastersSrv service = BelmeRa.ServiceFactory.GetMastersSrvClient();
                         result = (service.GetExcludeISINBilling(id));
                     }
                 }
@@ -328,7 +328,7 @@ namespace BelmeRa.MastersRef {
                         #pragma warning restore 612,618
                     }
                     else {
-                        BelmeRa.MastersRef.MastersSrv service = BelmeRa.Model.ServiceFactory<BelmeRa.MastersRef.MastersSrv>.Instance;
+                        BelmeRa.MastersRef.MastersSrv service = BelmeRa.ServiceFactory.GetMastersSrvClient();
                         // The service contract takes credential first, the reverse of the local
                         // call above.
                         result = (service.SaveExcludeISINBilling(credential, toBeSaved));
@@ -371,7 +371,7 @@ namespace BelmeRa.MastersRef {
                         #pragma warning restore 612,618
                     }
                     else {
-                        BelmeRa.MastersRef.MastersSrv service = BelmeRa.Model.ServiceFactory<BelmeRa.MastersRef.MastersSrv>.Instance;
+                        BelmeRa.MastersRef.MastersSrv service = BelmeRa.ServiceFactory.GetMastersSrvClient();
                         result = (service.GetPromotersStock(id, productCode));
                     }
                 }

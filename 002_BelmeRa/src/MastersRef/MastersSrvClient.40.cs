@@ -320,54 +320,5 @@ namespace BelmeRa.MastersRef {
             });
         }
 
-        /// <summary>
-        /// Saves a narration. Unlike the other methods, cloud mode is handled locally with a
-        /// connection string, and LogInsert is passed through to the BLL.
-        /// </summary>
-        public void SaveNarrationMasterAsync(BelmeRa.Model.Masters.NarrationMasterSC narrationMasterSC, string LogInsert, object userState)
-        {
-            System.Threading.Tasks.Task.Run(() =>
-            {
-                System.Exception exp = null;
-                string retVal = string.Empty;
-                try
-                {
-                    if(!ModuleHelper.IsBranchLogin)
-                    {
-                        if(!ModuleHelper.IsCloudDatabase)
-                        {
-                            retVal = new BLL.Masters.NarrationMasterBLL(this.UserSC).SaveNarrationMaster(narrationMasterSC, LogInsert);
-                        }
-                        else
-                        {
-                            // Cloud mode saves directly with a connection string built from
-                            // DatabaseFileName instead of going through the remote service.
-                            // BackupPath is set to the company database path before that
-                            // connection string is requested.
-                            BackupPath = CompanyDatabasePath;
-                            string databaseConnectionString = ConnectionHelper.GetConnectionString(DataBaseType.Cloud, dbTarget: DatabaseFileName);
-                            // A null or empty connection string ends the save here. The exception
-                            // reaches SaveNarrationMasterCompleted as its error, and the result
-                            // stays string.Empty.
-                            if(string.IsNullOrEmpty(databaseConnectionString))
-                                throw new Exception("Data Sources not configured.");
-                            retVal = new BLL.Masters.NarrationMasterBLL(databaseConnectionString).SaveNarrationMaster(narrationMasterSC, LogInsert);
-                        }
-                    }
-                }
-                catch (System.Exception ex)
-                {
-                    exp = ex;
-                }
-                System.Windows.Threading.DispatcherOperation dt = System.Windows.Application.Current.Dispatcher.BeginInvoke(new System.Action(() =>
-                {
-                    if ((this.SaveNarrationMasterCompleted != null)) {
-                        SaveNarrationMasterCompleted(this, new SaveNarrationMasterCompletedEventArgs(new object[] {
-                                            retVal}, exp, false, userState));
-                    }
-                    exp = null;
-                }));
-            });
-        }
     }
 }

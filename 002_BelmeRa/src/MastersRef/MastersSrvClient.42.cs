@@ -2,63 +2,11 @@ namespace BelmeRa.MastersRef {
     public partial class MastersSrvClient : System.ServiceModel.ClientBase<BelmeRa.MastersRef.MastersSrv>, BelmeRa.MastersRef.MastersSrv {
         
         /// <summary>
-        /// Loads ACCLSISINDET data for the given criteria and reports it only through
-        /// GetACCLSISINDETCompleted. The method returns before any lookup runs.
-        /// </summary>
-        public void GetACCLSISINDETAsync(BelmeRa.Model.Masters.Client.DocumentsReceivedSC searchCriteria) {
-            object asyncState = null;
-            // The work is queued on the application's UI dispatcher, not a worker thread. The
-            // lookup therefore runs later on the UI thread, after the caller's current dispatcher
-            // work has finished.
-            System.Windows.Application.Current.Dispatcher.BeginInvoke(new System.Action(() => {
-                        System.Exception exception = null;
-                        BelmeRa.Model.ServiceResponse ServResponse = null;
-                        try {
-                            // The local business layer is used only for a non-branch login on a
-                            // non-cloud database. A branch login or a cloud database sends the
-                            // call through the remote masters service instead.
-                            if ((ModuleHelper.IsBranchLogin == false)) {
-                                if ((ModuleHelper.IsCloudDatabase == false)) {
-                                    ServResponse = new BLL.Masters.DocumentsReceivedBLL(UserSC).GetACCLSISINDET(searchCriteria);
-                                }
-                                else {
-                                    MastersSrvClient client = ServiceFactory.GetMastersSrvClient();
-                                    ServResponse = client.GetACCLSISINDET(searchCriteria);
-                                }
-                            }
-                            else {
-                                MastersSrvClient client = ServiceFactory.GetMastersSrvClient();
-                                ServResponse = client.GetACCLSISINDET(searchCriteria);
-                            }
-                        }
-                        catch (System.Exception ex) {
-                            // Failures are caught and passed to the completion event rather than
-                            // thrown. The caller never sees an exception directly and must check
-                            // the event args' error.
-                            exception = ex;
-                        }
-                        // Completion is posted as a separate dispatcher item. Handlers never run
-                        // inside the lookup's own dispatcher item; they run after it returns.
-                        System.Windows.Application.Current.Dispatcher.BeginInvoke(new System.Action(() => {
-                                    if ((this.GetACCLSISINDETCompleted != null)) {
-                                        // The result goes in a single-element array. Cancellation
-                                        // is always reported as false and the user state is always
-                                        // null, so handlers cannot tell concurrent calls apart by
-                                        // state.
-                                        this.GetACCLSISINDETCompleted(this, new GetACCLSISINDETCompletedEventArgs(new object[1] {
-                                                        ServResponse}, exception, false, asyncState));
-                                    }
-                                    exception = null;
-                                }));
-                    }));
-        }
-        
-        /// <summary>
         /// Saves received-document details under the given user name and reports the outcome
         /// through SaveDocumentReceivedDetailsCompleted.
         /// </summary>
-        public void SaveDocumentReceivedDetailsAsync(BelmeRa.Model.Masters.Client.DocumentsReceivedSC searchCriteria, string _UserName) {
-            object asyncState = null;
+        public void SaveDocumentReceivedDetailsAsync(BelmeRa.Model.Masters.Client.DocumentsReceivedSC searchCriteria, string _UserName, object userState = null) {
+            object asyncState = userState;
             System.Windows.Application.Current.Dispatcher.BeginInvoke(new System.Action(() => {
                         System.Exception exception = null;
                         // The result starts as an empty string, not null. On failure, handlers
@@ -94,8 +42,8 @@ namespace BelmeRa.MastersRef {
         /// Fetches received-document details for the criteria. Routing, error capture and
         /// completion posting follow the same pattern as GetACCLSISINDETAsync.
         /// </summary>
-        public void GetDocumentReceivedDetailsAsync(BelmeRa.Model.Masters.Client.DocumentsReceivedSC searchCriteria) {
-            object asyncState = null;
+        public void GetDocumentReceivedDetailsAsync(BelmeRa.Model.Masters.Client.DocumentsReceivedSC searchCriteria, object userState = null) {
+            object asyncState = userState;
             System.Windows.Application.Current.Dispatcher.BeginInvoke(new System.Action(() => {
                         System.Exception exception = null;
                         // Stays null if the call throws, so handlers must check the error before
@@ -133,8 +81,8 @@ namespace BelmeRa.MastersRef {
         /// Fetches freeze-account details. The local path uses FreezeAccountsBLL; every other login
         /// goes to the remote service.
         /// </summary>
-        public void GetFreezeAccountsDetailsAsync(BelmeRa.Model.Masters.Client.FreezeAccountsSC searchCriteria) {
-            object asyncState = null;
+        public void GetFreezeAccountsDetailsAsync(BelmeRa.Model.Masters.Client.FreezeAccountsSC searchCriteria, object userState = null) {
+            object asyncState = userState;
             System.Windows.Application.Current.Dispatcher.BeginInvoke(new System.Action(() => {
                         System.Exception exception = null;
                         BelmeRa.Model.ServiceResponse ServResponse = null;
@@ -170,8 +118,8 @@ namespace BelmeRa.MastersRef {
         /// Saves freeze-account details. Unlike the received-document save, it yields a
         /// ServiceResponse rather than a string.
         /// </summary>
-        public void SaveFreezeAccountsDetailsAsync(BelmeRa.Model.Masters.Client.FreezeAccountsSC searchCriteria, string _UserName) {
-            object asyncState = null;
+        public void SaveFreezeAccountsDetailsAsync(BelmeRa.Model.Masters.Client.FreezeAccountsSC searchCriteria, string _UserName, object userState = null) {
+            object asyncState = userState;
             System.Windows.Application.Current.Dispatcher.BeginInvoke(new System.Action(() => {
                         System.Exception exception = null;
                         // Stays null on failure, so handlers should read the error first.
@@ -203,8 +151,8 @@ namespace BelmeRa.MastersRef {
         /// Asks how many entries match the reference number for the department and control. The
         /// count arrives through CheckRefNoCompleted.
         /// </summary>
-        public void CheckRefNoAsync(int deptId, string control) {
-            object asyncState = null;
+        public void CheckRefNoAsync(int deptId, string control, object userState = null) {
+            object asyncState = userState;
             System.Windows.Application.Current.Dispatcher.BeginInvoke(new System.Action(() => {
                         System.Exception exception = null;
                         // Stays 0 if the call throws. A zero count on its own cannot be told from
@@ -246,8 +194,8 @@ namespace BelmeRa.MastersRef {
         /// Fetches power-of-attorney master details for a department. The fromFunction value is
         /// passed through unchanged on both the local and remote paths.
         /// </summary>
-        public void GetPOAMasterDetailsAsync(int deptId, string fromFunction) {
-            object asyncState = null;
+        public void GetPOAMasterDetailsAsync(int deptId, string fromFunction, object userState = null) {
+            object asyncState = userState;
             System.Windows.Application.Current.Dispatcher.BeginInvoke(new System.Action(() => {
                         System.Exception exception = null;
                         // The local variable shares its name with the ServiceResponse type but
@@ -283,8 +231,8 @@ namespace BelmeRa.MastersRef {
         /// Saves power-of-attorney master details under the given user name and returns the save
         /// result as a string.
         /// </summary>
-        public void SavePOAMasterDetailsAsync(BelmeRa.Model.Masters.MasterPOASC poaMasterSC, string userName) {
-            object asyncState = null;
+        public void SavePOAMasterDetailsAsync(BelmeRa.Model.Masters.MasterPOASC poaMasterSC, string userName, object userState = null) {
+            object asyncState = userState;
             System.Windows.Application.Current.Dispatcher.BeginInvoke(new System.Action(() => {
                         System.Exception exception = null;
                         // Starts as null, so a failed save hands handlers a null result along with
@@ -320,8 +268,8 @@ namespace BelmeRa.MastersRef {
         /// Fetches power-of-attorney entries for verify or unverify. The window type is forwarded
         /// so the same call serves both screens.
         /// </summary>
-        public void GetPOAVerifyUnverifyDetailsAsync(int deptId, string control, BelmeRa.Model.WindowType windowType) {
-            object asyncState = null;
+        public void GetPOAVerifyUnverifyDetailsAsync(int deptId, string control, BelmeRa.Model.WindowType windowType, object userState = null) {
+            object asyncState = userState;
             System.Windows.Application.Current.Dispatcher.BeginInvoke(new System.Action(() => {
                         System.Exception exception = null;
                         BelmeRa.Model.ServiceResponse ServResponse = null;
@@ -354,8 +302,8 @@ namespace BelmeRa.MastersRef {
         /// Applies the verify or unverify action for the department and window type, recorded
         /// against the given user name.
         /// </summary>
-        public void SavePOAVerifyUnverifyAsync(int DeptId, BelmeRa.Model.WindowType window, string _UserName) {
-            object asyncState = null;
+        public void SavePOAVerifyUnverifyAsync(int DeptId, BelmeRa.Model.WindowType window, string _UserName, object userState = null) {
+            object asyncState = userState;
             System.Windows.Application.Current.Dispatcher.BeginInvoke(new System.Action(() => {
                         System.Exception exception = null;
                         // Starts as null, so on failure handlers receive null together with the

@@ -6,24 +6,6 @@ namespace BelmeRa.MastersRef {
     /// <remarks/>
     public partial class MastersSrvClient : System.ServiceModel.ClientBase<MastersSrv>, MastersSrv {
         
-        private sealed partial class c9fa61ed4bc20f78536e833ac52a6b4ad {
-            
-            /// <summary>
-            /// Raises SaveClientISINFreezeUnFreezeVerifyUnverifyCompleted on the object reached
-            /// through the first field, passing the stored value as the single result and the
-            /// stored exception as the error. If no handler is attached, the outcome is dropped
-            /// without notice.
-            /// </summary>
-            internal void RaiseCompleted() {
-                if ((this.c5608de518901ca3097883e6918249711.c4dd10d732a11c82fb9c8c3d13f0a358a.SaveClientISINFreezeUnFreezeVerifyUnverifyCompleted != null)) {
-                    this.c5608de518901ca3097883e6918249711.c4dd10d732a11c82fb9c8c3d13f0a358a.SaveClientISINFreezeUnFreezeVerifyUnverifyCompleted(this.c5608de518901ca3097883e6918249711.c4dd10d732a11c82fb9c8c3d13f0a358a, new SaveClientISINFreezeUnFreezeVerifyUnverifyCompletedEventArgs(new object[] { this.c7fe1f50503af2f6be875a4b2239caa84 }, this.c37c9a10616bfd6b0e032279db1274020, false, this.c5608de518901ca3097883e6918249711.c6e1094addce3a73eb8fc9bb0220ae5c9));
-                }
-                // The exception reference is cleared only after the handlers have run, so it is
-                // reported at most once from this object.
-                this.c37c9a10616bfd6b0e032279db1274020 = null;
-            }
-        }
-        
         /// <summary>
         /// Holds one call's arguments and the owning client. Execute reads these fields when it
         /// runs, not when the state is built, so they must not change in between.

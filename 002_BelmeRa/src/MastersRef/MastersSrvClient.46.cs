@@ -3,25 +3,6 @@ namespace BelmeRa.MastersRef {
 
     public partial class MastersSrvClient : System.ServiceModel.ClientBase<BelmeRa.MastersRef.MastersSrv>, BelmeRa.MastersRef.MastersSrv {
         
-        private sealed partial class ca17485408af1d9da47e1cb97a6258e15 {
-            
-            /// <summary>
-            /// Raises SaveBSDAChargesDetailsCompleted on the object reached through
-            /// c5608de518901ca3097883e6918249711.c4dd10d732a11c82fb9c8c3d13f0a358a.
-            /// c7fe1f50503af2f6be875a4b2239caa84 is the only result entry and
-            /// c37c9a10616bfd6b0e032279db1274020 is the error. Cancelled is always false. With no
-            /// subscriber nothing is raised and the outcome is dropped.
-            /// </summary>
-            internal void cea1df1235f3a246123a98805a2679855() {
-                if ((this.c5608de518901ca3097883e6918249711.c4dd10d732a11c82fb9c8c3d13f0a358a.SaveBSDAChargesDetailsCompleted != null)) {
-                    this.c5608de518901ca3097883e6918249711.c4dd10d732a11c82fb9c8c3d13f0a358a.SaveBSDAChargesDetailsCompleted(this.c5608de518901ca3097883e6918249711.c4dd10d732a11c82fb9c8c3d13f0a358a, new SaveBSDAChargesDetailsCompletedEventArgs(new object[] {
-                                this.c7fe1f50503af2f6be875a4b2239caa84}, this.c37c9a10616bfd6b0e032279db1274020, false, this.c5608de518901ca3097883e6918249711.c6e1094addce3a73eb8fc9bb0220ae5c9));
-                }
-                // The error is cleared after the handlers run, whether or not any were attached.
-                this.c37c9a10616bfd6b0e032279db1274020 = null;
-            }
-        }
-        
         /// <summary>
         /// Holds the arguments of one SavePOADISVerifyUnverify request so that Run can execute on a
         /// background thread and report back through SavePOADISVerifyUnverifyCompleted. userState

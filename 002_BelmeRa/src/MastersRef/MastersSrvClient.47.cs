@@ -7,11 +7,11 @@ namespace BelmeRa.MastersRef {
         {
             public void c89b1736f1e12acd465104be8d72dddf1()
             {
-                if ((this.c5608de518901ca3097883e6918249711.c4dd10d732a11c82fb9c8c3d13f0a358a.PrintAutoDISClientCompleted != null))
+                if ((this.c5608de518901ca3097883e6918249711.client.PrintAutoDISClientCompleted != null))
                 {
-                    this.c5608de518901ca3097883e6918249711.c4dd10d732a11c82fb9c8c3d13f0a358a.PrintAutoDISClientCompleted.Invoke(( object)(this.c5608de518901ca3097883e6918249711.c4dd10d732a11c82fb9c8c3d13f0a358a), new PrintAutoDISClientCompletedEventArgs(new object[] {
+                    this.c5608de518901ca3097883e6918249711.client.PrintAutoDISClientCompleted.Invoke(( object)(this.c5608de518901ca3097883e6918249711.client), new PrintAutoDISClientCompletedEventArgs(new object[] {
                                     this.c7fe1f50503af2f6be875a4b2239caa84
-                                }, this.c37c9a10616bfd6b0e032279db1274020, false, this.c5608de518901ca3097883e6918249711.c6e1094addce3a73eb8fc9bb0220ae5c9));
+                                }, this.c37c9a10616bfd6b0e032279db1274020, false, this.c5608de518901ca3097883e6918249711.userState));
                 }
             }
         }
@@ -36,7 +36,7 @@ namespace BelmeRa.MastersRef {
                 try
                 {
                     if (ModuleHelper.IsBranchLogin || ModuleHelper.IsCloudDatabase){
-                        BelmeRa.MastersRef.MastersSrvClient svcClient = BelmeRa.MastersRef.ServiceFactory.GetMastersSrvClient();
+                        BelmeRa.MastersRef.MastersSrvClient svcClient = BelmeRa.ServiceFactory.GetMastersSrvClient();
                         callback.Result = svcClient.GetBulkFeesCodeData(c8684d409c65fa5db26dc851e234b5de0, caf836101aa84121fbacf9927c16e8f6c);
                     }else{
                         callback.Result = new BLL.Masters.BulkModFeesCodeBLL(c4dd10d732a11c82fb9c8c3d13f0a358a.UserSC).GetBulkFeesCodeData(c8684d409c65fa5db26dc851e234b5de0, caf836101aa84121fbacf9927c16e8f6c);
@@ -89,7 +89,7 @@ namespace BelmeRa.MastersRef {
                 try
                 {
                     if (ModuleHelper.IsBranchLogin || ModuleHelper.IsCloudDatabase){
-                      BelmeRa.MastersRef.MastersSrvClient svcClient  =  BelmeRa.MastersRef.ServiceFactory.GetMastersSrvClient();
+                      BelmeRa.MastersRef.MastersSrvClient svcClient  =  BelmeRa.ServiceFactory.GetMastersSrvClient();
                      callback.Result = svcClient.SaveBulkModFeesCode( c2a5bf9bf649d7815c0dcd78de08ce49b);
                     }else{
                      callback.Result = new BLL.Masters.BulkModFeesCodeBLL(c4dd10d732a11c82fb9c8c3d13f0a358a.UserSC).SaveBulkModFeesCode( c2a5bf9bf649d7815c0dcd78de08ce49b);
@@ -144,7 +144,7 @@ namespace BelmeRa.MastersRef {
                 {
                     if (ModuleHelper.IsBranchLogin || ModuleHelper.IsCloudDatabase)
                     {
-                        BelmeRa.MastersRef.MastersSrvClient svcClient = BelmeRa.MastersRef.ServiceFactory.GetMastersSrvClient();
+                        BelmeRa.MastersRef.MastersSrvClient svcClient = BelmeRa.ServiceFactory.GetMastersSrvClient();
                         callback.Result = svcClient.GetBulkModFeesDateforSave(c2a5bf9bf649d7815c0dcd78de08ce49b);
                     }
                     else
@@ -201,7 +201,7 @@ namespace BelmeRa.MastersRef {
                 {
                     if (ModuleHelper.IsBranchLogin || ModuleHelper.IsCloudDatabase)
                     {
-                        BelmeRa.MastersRef.MastersSrvClient svcClient = BelmeRa.MastersRef.ServiceFactory.GetMastersSrvClient();
+                        BelmeRa.MastersRef.MastersSrvClient svcClient = BelmeRa.ServiceFactory.GetMastersSrvClient();
                         callback.Result = svcClient.GetPincodeMaster();
                     }
                     else
@@ -259,7 +259,7 @@ namespace BelmeRa.MastersRef {
                 {
                     if (ModuleHelper.IsBranchLogin || ModuleHelper.IsCloudDatabase)
                     {
-                        BelmeRa.MastersRef.MastersSrvClient svcClient = BelmeRa.MastersRef.ServiceFactory.GetMastersSrvClient();
+                        BelmeRa.MastersRef.MastersSrvClient svcClient = BelmeRa.ServiceFactory.GetMastersSrvClient();
                         callback.Result = svcClient.GetCountryMasater(c0644522edede8559891175b2eb37d0b0);
                     }
                     else
@@ -317,7 +317,7 @@ namespace BelmeRa.MastersRef {
                 {
                     if (ModuleHelper.IsBranchLogin || ModuleHelper.IsCloudDatabase)
                     {
-                        BelmeRa.MastersRef.MastersSrvClient svcClient = BelmeRa.MastersRef.ServiceFactory.GetMastersSrvClient();
+                        BelmeRa.MastersRef.MastersSrvClient svcClient = BelmeRa.ServiceFactory.GetMastersSrvClient();
                         callback.Result = svcClient.GetCDSLMasters(c369be5e4ac7250caf09d8f1b747e7206);
                     }
                     else
@@ -373,7 +373,7 @@ namespace BelmeRa.MastersRef {
                 {
                     if (ModuleHelper.IsBranchLogin || ModuleHelper.IsCloudDatabase)
                     {
-                        BelmeRa.MastersRef.MastersSrvClient svcClient = BelmeRa.MastersRef.ServiceFactory.GetMastersSrvClient();
+                        BelmeRa.MastersRef.MastersSrvClient svcClient = BelmeRa.ServiceFactory.GetMastersSrvClient();
                         callback.Result = svcClient.GetCategoryMasterDetails();
                     }
                     else
@@ -431,7 +431,7 @@ namespace BelmeRa.MastersRef {
                 {
                     if (ModuleHelper.IsBranchLogin || ModuleHelper.IsCloudDatabase)
                     {
-                        BelmeRa.MastersRef.MastersSrvClient svcClient = BelmeRa.MastersRef.ServiceFactory.GetMastersSrvClient();
+                        BelmeRa.MastersRef.MastersSrvClient svcClient = BelmeRa.ServiceFactory.GetMastersSrvClient();
                         callback.Result = svcClient.SaveCategoryMasterDetails(c8313ceae5efbd43587ef9be52befa8f0);
                     }
                     else
@@ -486,7 +486,7 @@ namespace BelmeRa.MastersRef {
                 {
                     if (ModuleHelper.IsBranchLogin || ModuleHelper.IsCloudDatabase)
                     {
-                        BelmeRa.MastersRef.MastersSrvClient svcClient = BelmeRa.MastersRef.ServiceFactory.GetMastersSrvClient();
+                        BelmeRa.MastersRef.MastersSrvClient svcClient = BelmeRa.ServiceFactory.GetMastersSrvClient();
                         callback.Result = svcClient.GetProductMasterDetails();
                     }
                     else

@@ -83,8 +83,8 @@ namespace BelmeRa.MastersRef {
             catch (Exception ex) { GetSegmentMasterException = ex; }
             
             System.Windows.Application.Current.Dispatcher.BeginInvoke((Action)(() => {
-                if ((this.GetSegmentMasterCompleted != null)) {
-                    this.GetSegmentMasterCompleted(this, new GetSegmentMasterCompletedEventArgs(new object[] {
+                if ((this.getSegmentMasterCompletedHandler != null)) {
+                    this.getSegmentMasterCompletedHandler(this, new GetSegmentMasterCompletedEventArgs(new object[] {
                                     GetSegmentMasterRetVal}, GetSegmentMasterException, false, state));
                 }
                 GetSegmentMasterException = null;
@@ -119,8 +119,8 @@ namespace BelmeRa.MastersRef {
             catch (Exception ex) { SaveSegmentMasterException = ex; }
             
             System.Windows.Application.Current.Dispatcher.BeginInvoke((Action)(() => {
-                if ((this.SaveSegmentMasterCompleted != null)) {
-                    this.SaveSegmentMasterCompleted(this, new SaveSegmentMasterCompletedEventArgs(new object[] {
+                if ((this.saveSegmentMasterCompletedHandler != null)) {
+                    this.saveSegmentMasterCompletedHandler(this, new SaveSegmentMasterCompletedEventArgs(new object[] {
                                     SaveSegmentMasterRetVal}, SaveSegmentMasterException, false, state));
                 }
                 SaveSegmentMasterException = null;
@@ -153,8 +153,8 @@ namespace BelmeRa.MastersRef {
             catch (Exception ex) { GetConsentFlagException = ex; }
             
             System.Windows.Application.Current.Dispatcher.BeginInvoke((Action)(() => {
-                if ((this.GetConsentFlagCompleted != null)) {
-                    this.GetConsentFlagCompleted(this, new GetConsentFlagCompletedEventArgs(new object[] {
+                if ((this.getConsentFlagCompletedHandler != null)) {
+                    this.getConsentFlagCompletedHandler(this, new GetConsentFlagCompletedEventArgs(new object[] {
                                     GetConsentFlagRetVal}, GetConsentFlagException, false, state));
                 }
                 GetConsentFlagException = null;
@@ -187,8 +187,8 @@ namespace BelmeRa.MastersRef {
             catch (Exception ex) { SaveConsentFlagException = ex; }
             
             System.Windows.Application.Current.Dispatcher.BeginInvoke((Action)(() => {
-                if ((this.SaveConsentFlagCompleted != null)) {
-                    this.SaveConsentFlagCompleted(this, new SaveConsentFlagCompletedEventArgs(new object[] {
+                if ((this.saveConsentFlagCompletedHandler != null)) {
+                    this.saveConsentFlagCompletedHandler(this, new SaveConsentFlagCompletedEventArgs(new object[] {
                                     SaveConsentFlagRetVal}, SaveConsentFlagException, false, state));
                 }
                 SaveConsentFlagException = null;
@@ -223,8 +223,8 @@ namespace BelmeRa.MastersRef {
             catch (Exception ex) { GetFatcaDetailsException = ex; }
 
             System.Windows.Application.Current.Dispatcher.BeginInvoke((Action)(() => {
-                if ((this.GetFatcaDetailsCompleted != null)) {
-                    this.GetFatcaDetailsCompleted(this, new GetFatcaDetailsCompletedEventArgs(new object[] {
+                if ((this.getFatcaDetailsCompletedHandler != null)) {
+                    this.getFatcaDetailsCompletedHandler(this, new GetFatcaDetailsCompletedEventArgs(new object[] {
                                     GetFatcaDetailsRetVal}, GetFatcaDetailsException, false, state));
                 }
                 GetFatcaDetailsException = null;
@@ -258,8 +258,8 @@ namespace BelmeRa.MastersRef {
             catch (Exception ex) { SaveFatcaDetailsException = ex; }
 
             System.Windows.Application.Current.Dispatcher.BeginInvoke((Action)(() => {
-                if ((this.SaveFatcaDetailsCompleted != null)) {
-                    this.SaveFatcaDetailsCompleted(this, new SaveFatcaDetailsCompletedEventArgs(new object[] {
+                if ((this.saveFatcaDetailsCompletedHandler != null)) {
+                    this.saveFatcaDetailsCompletedHandler(this, new SaveFatcaDetailsCompletedEventArgs(new object[] {
                                     SaveFatcaDetailsRetVal}, SaveFatcaDetailsException, false, state));
                 }
                 SaveFatcaDetailsException = null;

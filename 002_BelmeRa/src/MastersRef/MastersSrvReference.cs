@@ -132,9 +132,9 @@ namespace BelmeRa.MastersRef
             }
             Application.Current.Dispatcher.BeginInvoke(new Action(() =>
             {
-                if ((this.SaveClosingRatesForBillsCompleted != null))
+                if ((this.saveClosingRatesForBillsCompletedHandler != null))
                 {
-                    this.SaveClosingRatesForBillsCompleted(
+                    this.saveClosingRatesForBillsCompletedHandler(
                     this,
                     new SaveClosingRatesForBillsCompletedEventArgs(new object[] {
                                 result}, error, false, userState));
@@ -209,7 +209,7 @@ namespace BelmeRa.MastersRef
             }
             Application.Current.Dispatcher.BeginInvoke(new Action(() =>
             {
-                this.GetLabelIdentifierDetailsCompleted(
+                this.getLabelIdentifierDetailsCompletedHandler(
                 this,
                 new GetLabelIdentifierDetailsCompletedEventArgs(new object[] {
                             result}, error, false, userState));
@@ -244,9 +244,9 @@ namespace BelmeRa.MastersRef
             }
             Application.Current.Dispatcher.BeginInvoke(new Action(() =>
             {
-                if ((this.SaveLabelIdentifierDetailsCompleted != null))
+                if ((this.saveLabelIdentifierDetailsCompletedHandler != null))
                 {
-                    this.SaveLabelIdentifierDetailsCompleted(
+                    this.saveLabelIdentifierDetailsCompletedHandler(
                     this,
                     new SaveLabelIdentifierDetailsCompletedEventArgs(new object[] {
                                 result}, error, false, userState));

@@ -6,7 +6,6 @@ using DevExpress.Xpf.Editors;
 
 using BelmeRa.Model;
 using DevExpress.XtraReports.UI;
-using BelmeRa.Reports;
 using System.Windows.Media.Animation;
 using DevExpress.Xpf.Ribbon;
 using BelmeRa.BLL;

@@ -26,8 +26,6 @@ namespace DevExpress.Xpf.Bars
         public GlyphSize GlyphSize { get { return (GlyphSize)GetValue(GlyphSizeProperty); } set { SetValue(GlyphSizeProperty, value); } }
         public static readonly DependencyProperty IsVisibleProperty = DependencyProperty.Register("IsVisible", typeof(bool), typeof(BarItem), new PropertyMetadata(true));
         public bool IsVisible { get { return (bool)GetValue(IsVisibleProperty); } set { SetValue(IsVisibleProperty, value); } }
-        public static readonly DependencyProperty BarItemDisplayModeProperty = DependencyProperty.Register("BarItemDisplayMode", typeof(BarItemDisplayMode), typeof(BarItem));
-        public BarItemDisplayMode BarItemDisplayMode { get { return (BarItemDisplayMode)GetValue(BarItemDisplayModeProperty); } set { SetValue(BarItemDisplayModeProperty, value); } }
         public event ItemClickEventHandler ItemClick;
     }
     public class BarButtonItem : BarItem
@@ -152,7 +150,6 @@ namespace DevExpress.Xpf.Bars
     }
     public enum GlyphSize { Default, Small, Large, Custom }
     public enum BarContainerType { None, Top, Bottom, Left, Right, Floating, MainMenu, StatusBar }
-    public enum BarItemDisplayMode { Default, Content, ContentAndGlyph }
     public interface IControllerAction
     {
     }

@@ -66,11 +66,6 @@ namespace DevExpress.Xpf.Core.Native
             return FindElement(treeRoot, element => type.IsInstanceOfType(element));
         }
 
-        public static FrameworkElement FindElementByName(FrameworkElement treeRoot, string name)
-        {
-            return FindElement(treeRoot, element => element.Name == name);
-        }
-
         public static void ForEachElement(FrameworkElement treeRoot, Action<FrameworkElement> action)
         {
             if (treeRoot == null) return;

@@ -25,8 +25,6 @@ namespace DevExpress.Xpf.Core
         public int SelectedIndex { get { return (int)GetValue(SelectedIndexProperty); } set { SetValue(SelectedIndexProperty, value); } }
         public static readonly DependencyProperty SelectedItemProperty = DependencyProperty.Register("SelectedItem", typeof(object), typeof(DXTabControl));
         public object SelectedItem { get { return (object)GetValue(SelectedItemProperty); } set { SetValue(SelectedItemProperty, value); } }
-        public static readonly DependencyProperty SelectedContainerProperty = DependencyProperty.Register("SelectedContainer", typeof(object), typeof(DXTabControl));
-        public object SelectedContainer { get { return (object)GetValue(SelectedContainerProperty); } set { SetValue(SelectedContainerProperty, value); } }
         public event TabControlSelectionChangedEventHandler SelectionChanged;
         public event TabControlTabHidingEventHandler TabHiding;
         public static readonly DependencyProperty TabContentCacheModeProperty = DependencyProperty.Register("TabContentCacheMode", typeof(TabContentCacheMode), typeof(DXTabControl));
@@ -105,9 +103,8 @@ namespace DevExpress.Xpf.Core
     }
     public class BoolToVisibilityConverter : System.Windows.Data.IValueConverter
     {
-        public bool Invert { get; set; }
-        public object Convert(object value, Type targetType, object parameter, System.Globalization.CultureInfo culture) { bool visible = value is bool && (bool)value; return visible != Invert ? Visibility.Visible : Visibility.Collapsed; }
-        public object ConvertBack(object value, Type targetType, object parameter, System.Globalization.CultureInfo culture) { return (value is Visibility && (Visibility)value == Visibility.Visible) != Invert; }
+        public object Convert(object value, Type targetType, object parameter, System.Globalization.CultureInfo culture) { return value is bool && (bool)value ? Visibility.Visible : Visibility.Collapsed; }
+        public object ConvertBack(object value, Type targetType, object parameter, System.Globalization.CultureInfo culture) { return value is Visibility && (Visibility)value == Visibility.Visible; }
     }
     public static class Keyboard2
     {
@@ -126,7 +123,6 @@ namespace DevExpress.Xpf.Core
         public string Title { get; set; }
         public bool AllowSizing { get; set; }
         public bool CloseOnEscape { get; set; }
-        public bool ShowModal { get; set; }
     }
     public static class FloatingContainer
     {

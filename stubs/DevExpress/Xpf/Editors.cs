@@ -134,7 +134,6 @@ namespace DevExpress.Xpf.Editors
     {
         public static readonly DependencyProperty IsPopupOpenProperty = DependencyProperty.Register("IsPopupOpen", typeof(bool), typeof(PopupBaseEdit));
         public bool IsPopupOpen { get { return (bool)GetValue(IsPopupOpenProperty); } set { SetValue(IsPopupOpenProperty, value); } }
-        public void ShowPopup() { IsPopupOpen = true; }
         public void ClosePopup() { IsPopupOpen = false; }
     }
     public class LookUpEditBase : PopupBaseEdit

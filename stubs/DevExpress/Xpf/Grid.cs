@@ -51,8 +51,6 @@ namespace DevExpress.Xpf.Grid
         public event RowEventHandler MasterRowExpanded;
         public static readonly DependencyProperty FilterCriteriaProperty = DependencyProperty.Register("FilterCriteria", typeof(DevExpress.Data.Filtering.CriteriaOperator), typeof(DataControlBase));
         public DevExpress.Data.Filtering.CriteriaOperator FilterCriteria { get { return (DevExpress.Data.Filtering.CriteriaOperator)GetValue(FilterCriteriaProperty); } set { SetValue(FilterCriteriaProperty, value); } }
-        public static readonly DependencyProperty FilterStringProperty = DependencyProperty.Register("FilterString", typeof(string), typeof(DataControlBase));
-        public string FilterString { get { return (string)GetValue(FilterStringProperty); } set { SetValue(FilterStringProperty, value); } }
         private readonly System.Collections.Generic.Dictionary<int, DependencyObject> rowStates = new System.Collections.Generic.Dictionary<int, DependencyObject>();
         /// <summary>The object that carries attached values for a row; the same row handle gives the same object.</summary>
         public DependencyObject GetRowState(int rowHandle) { DependencyObject state; if (!rowStates.TryGetValue(rowHandle, out state)) rowStates[rowHandle] = state = new DependencyObject(); return state; }
@@ -62,7 +60,6 @@ namespace DevExpress.Xpf.Grid
         public object GetRowByListIndex(int listSourceRowIndex) { return GetRow(listSourceRowIndex); }
         public int GetRowHandleByListIndex(int listIndex) { return listIndex; }
         public int GetRowHandleByVisibleIndex(int visibleIndex) { return visibleIndex; }
-        public int GetRowVisibleIndexByHandle(int rowHandle) { return rowHandle; }
         public int GetListIndexByRowHandle(int rowHandle) { return rowHandle; }
         public int GetRowLevelByVisibleIndex(int visibleIndex) { return 0; }
         /// <summary>The value of a row's field, read from the row object's property of that name.</summary>
@@ -288,23 +285,16 @@ namespace DevExpress.Xpf.Grid
         public void ShowColumnChooser() { IsColumnChooserVisible = true; }
         public void HideColumnChooser() { IsColumnChooserVisible = false; }
         public void ShowEditor() { }
-        public void HideEditor() { }
         public void PostEditor() { }
         public bool CommitEditing() { return !HasValidationError; }
         public bool CommitEditing(bool forceCommit, bool focusEditor) { return CommitEditing(); }
         /// <summary>Removes the row from the grid's source list.</summary>
         public void DeleteRow(int rowHandle) { IList rows = DataControl == null ? null : DataControl.ItemsSource as IList; if (rows != null && rowHandle >= 0 && rowHandle < rows.Count) rows.RemoveAt(rowHandle); }
-        public void CancelRowEdit() { }
         public void ValidateEditor() { }
-        public void MoveNextRow() { FocusedRowHandle++; }
-        public void MovePrevRow() { if (FocusedRowHandle > 0) FocusedRowHandle--; }
-        public void MoveFirstRow() { FocusedRowHandle = 0; }
-        public void MoveLastRow() { if (DataControl != null) FocusedRowHandle = DataControl.VisibleRowCount - 1; }
         public void BestFitColumn(ColumnBase column) { }
         public void BestFitColumns() { }
         public void ExportToXlsx(System.IO.Stream stream) { }
         public void ExportToCsv(System.IO.Stream stream) { }
-        public void ExportToXls(System.IO.Stream stream) { }
         public void ExportToXlsx(string filePath) { }
         public void ExportToCsv(string filePath) { }
         public void ExportToPdf(string filePath) { }
@@ -453,7 +443,6 @@ namespace DevExpress.Xpf.Grid
         /// <summary>The value of a field of the row at ListSourceRowIndex, read from Row.</summary>
         public object GetListSourceFieldValue(string fieldName) { var property = Row == null ? null : TypeDescriptor.GetProperties(Row)[fieldName]; return property == null ? null : property.GetValue(Row); }
         public bool IsGetData { get; set; }
-        public bool IsSetData { get; set; }
         public object Value { get; set; }
     }
     public class RowDoubleClickEventArgs : RoutedEventArgs
@@ -547,10 +536,6 @@ namespace DevExpress.Xpf.Grid.LookUp
 {
     public class LookUpEdit : DevExpress.Xpf.Editors.LookUpEditBase
     {
-        public static readonly DependencyProperty AutoPopulateColumnsProperty = DependencyProperty.Register("AutoPopulateColumns", typeof(bool), typeof(LookUpEdit), new PropertyMetadata(true));
-        public bool AutoPopulateColumns { get { return (bool)GetValue(AutoPopulateColumnsProperty); } set { SetValue(AutoPopulateColumnsProperty, value); } }
-        public static readonly DependencyProperty IsPopupAutoWidthProperty = DependencyProperty.Register("IsPopupAutoWidth", typeof(bool), typeof(LookUpEdit), new PropertyMetadata(true));
-        public bool IsPopupAutoWidth { get { return (bool)GetValue(IsPopupAutoWidthProperty); } set { SetValue(IsPopupAutoWidthProperty, value); } }
     }
 }
 
@@ -589,7 +574,6 @@ namespace DevExpress.Xpf.Grid
     {
         public ColumnBase Column { get; set; }
         public int RowHandle { get; set; }
-        public int ListSourceIndex { get; set; }
         public object Value { get; set; }
         public string DisplayText { get; set; }
     }

@@ -12,6 +12,7 @@ namespace DevExpress.Xpf.LayoutControl
 {
     public class LayoutControlBase : Panel, ILayoutControl
     {
+        UIElement ILayoutControl.ContentControl { get { return null; } }
         /// <summary>The elements under this control, depth first.</summary>
         public IEnumerable<FrameworkElement> GetVisualChildren() { var list = new List<FrameworkElement>(); DevExpress.Xpf.Core.Native.LayoutHelper.ForEachElement(this, e => { if (e != this) list.Add(e); }); return list; }
         public static readonly DependencyProperty OrientationProperty = DependencyProperty.Register("Orientation", typeof(Orientation), typeof(LayoutControlBase));
@@ -53,8 +54,9 @@ namespace DevExpress.Xpf.LayoutControl
         public static readonly DependencyProperty AcceptsTabProperty = DependencyProperty.Register("AcceptsTab", typeof(bool), typeof(LayoutControl));
         public bool AcceptsTab { get { return (bool)GetValue(AcceptsTabProperty); } set { SetValue(AcceptsTabProperty, value); } }
     }
-    public class LayoutItem : ContentControl
+    public class LayoutItem : ContentControl, ILayoutControl
     {
+        UIElement ILayoutControl.ContentControl { get { return Content as UIElement; } }
         public static readonly DependencyProperty LabelProperty = DependencyProperty.Register("Label", typeof(object), typeof(LayoutItem));
         public object Label { get { return (object)GetValue(LabelProperty); } set { SetValue(LabelProperty, value); } }
         public static readonly DependencyProperty LabelPositionProperty = DependencyProperty.Register("LabelPosition", typeof(LayoutItemLabelPosition), typeof(LayoutItem));
@@ -110,6 +112,8 @@ namespace DevExpress.Xpf.LayoutControl
     }
     public interface ILayoutControl
     {
+        /// <summary>The control that a layout element holds (a layout item\'s content; none for a group).</summary>
+        UIElement ContentControl { get; }
     }
     public interface ILayoutGroupModel
     {

@@ -12,7 +12,6 @@ namespace DevExpress.Xpf.Printing
         public DataTemplate PageHeaderTemplate { get; set; }
         public object PageHeaderData { get; set; }
         public DataTemplate PageFooterTemplate { get; set; }
-        public object PageFooterData { get; set; }
         public DataTemplate ReportHeaderTemplate { get; set; }
         public object ReportHeaderData { get; set; }
         public void CreateDocument() { }

@@ -68,7 +68,6 @@ namespace DevExpress.XtraReports.UI
         public event BeforePrintEventHandler BeforePrint;
         public event EventHandler AfterPrint;
         public event PrintOnPageEventHandler PrintOnPage;
-        public event EventHandler<TextFormatEventArgs> TextFormat;
         public virtual void BeginInit() { }
         public virtual void EndInit() { }
     }
@@ -137,7 +136,6 @@ namespace DevExpress.XtraReports.UI
 
     public class XRLine : XRControl
     {
-        public LineDirection LineDirection { get; set; }
     }
 
     public class XRPictureBox : XRControl
@@ -156,15 +154,6 @@ namespace DevExpress.XtraReports.UI
     public class XRCheckBox : XRControl
     {
         public bool Checked { get; set; }
-        public System.Windows.Forms.CheckState CheckState { get; set; }
-        public CheckBoxState CheckBoxState { get; set; }
-        public GlyphOptions GlyphOptions { get; } = new GlyphOptions();
-    }
-
-    public class GlyphOptions
-    {
-        public GlyphAlignment Alignment { get; set; }
-        public SizeF Size { get; set; }
     }
 
     public class XRPanel : XRControl { }
@@ -179,7 +168,6 @@ namespace DevExpress.XtraReports.UI
     public class XRSubreport : XRControl
     {
         public XtraReport ReportSource { get; set; }
-        public string ReportSourceUrl { get; set; }
     }
     public class XRCrossBandBox : XRControl { }
 
@@ -197,7 +185,6 @@ namespace DevExpress.XtraReports.UI
         protected override void InsertItem(int index, Band item) { if (item != null) item.Parent = owner; base.InsertItem(index, item); }
         public Band this[string name] { get { return this.FirstOrDefault(b => b.Name == name); } }
         public Band this[BandKind kind] { get { return this.FirstOrDefault(b => BandKindOf(b) == kind); } }
-        public Band GetBandByType(Type type) { return this.FirstOrDefault(b => type.IsInstanceOfType(b)); }
         private static BandKind BandKindOf(Band band)
         {
             if (band is DetailReportBand) return BandKind.DetailReport;
@@ -237,15 +224,6 @@ namespace DevExpress.XtraReports.UI
     {
         public GroupFieldCollection GroupFields { get; } = new GroupFieldCollection();
         public GroupUnion GroupUnion { get; set; }
-        public SortingSummary SortingSummary { get; } = new SortingSummary();
-    }
-
-    public class SortingSummary
-    {
-        public bool Enabled { get; set; }
-        public string FieldName { get; set; }
-        public SortingSummaryFunction Function { get; set; }
-        public XRColumnSortOrder SortOrder { get; set; }
     }
 
     public class GroupFooterBand : GroupBand
@@ -438,7 +416,6 @@ namespace DevExpress.XtraReports.UI
         public string DataMember { get; set; }
         public FieldType FieldType { get; set; }
         public event GetValueEventHandler GetValue;
-        public object RaiseGetValue(object row, XtraReport report) { var e = new GetValueEventArgs(row, report); GetValue?.Invoke(this, e); return e.Value; }
     }
 
     public class GetValueEventArgs : EventArgs
@@ -447,7 +424,6 @@ namespace DevExpress.XtraReports.UI
         public object Row { get; }
         public XtraReport Report { get; }
         public object Value { get; set; }
-        public object GetColumnValue(string columnName) { var property = Row == null ? null : TypeDescriptor.GetProperties(Row)[columnName]; return property == null ? null : property.GetValue(Row); }
     }
 
     public class PrintOnPageEventArgs : EventArgs
@@ -479,12 +455,8 @@ namespace DevExpress.XtraReports.UI
     public enum PageBreak { None, BeforeBand, BeforeBandExceptFirstEntry, AfterBand, AfterBandExceptLastEntry }
     public enum GroupUnion { None, WholePage, WithFirstDetail }
     public enum GroupFooterUnion { None, WithLastDetail }
-    public enum LineDirection { Horizontal, Vertical, Slant, BackSlant }
     public enum MultiColumnMode { None, UseColumnCount, UseColumnWidth }
-    public enum SortingSummaryFunction { Sum, Avg, Count, Max, Min }
     public enum FieldType { None, String, DateTime, TimeSpan, Byte, Int16, Int32, Float, Double, Decimal, Boolean, Guid }
-    public enum CheckBoxState { Unchecked, Checked, Indeterminate }
-    public enum GlyphAlignment { Near, Center, Far }
 }
 
 namespace DevExpress.XtraReports

@@ -1,0 +1,115 @@
+namespace BelmeRa.MISReportRef {
+
+    // Completion callbacks that the client's pieces create (ClientBase's SendOrPostCallback pattern) and no file
+    // declares: each raises the operation's Completed event from the results ClientBase hands it.
+    public partial class MISReportSrvClient {
+        private System.Threading.SendOrPostCallback GetActiveInactiveISINDataOperationCompleted;
+
+        private System.Threading.SendOrPostCallback GetBoDPC2SingleOperationCompleted;
+
+        private System.Threading.SendOrPostCallback GetDataForClientModifyReportOperationCompleted;
+
+        private System.Threading.SendOrPostCallback GetDataForDPC2LetterReportOperationCompleted;
+
+        private System.Threading.SendOrPostCallback GetDataForDPC2OperationCompleted;
+
+        private System.Threading.SendOrPostCallback GetDataForDebitCreditAgingOperationCompleted;
+
+        private System.Threading.SendOrPostCallback GetDataForExpRptSuspendedISINHoldingOperationCompleted;
+
+        private System.Threading.SendOrPostCallback SaveDataForDebitCreditAgingOperationCompleted;
+
+        private void OnGetActiveInactiveISINDataOperationCompleted(object state) {
+            if ((this.GetActiveInactiveISINDataCompleted != null)) {
+                System.ServiceModel.ClientBase<MISReportSrv>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<MISReportSrv>.InvokeAsyncCompletedEventArgs)(state));
+                this.GetActiveInactiveISINDataCompleted(this, new GetActiveInactiveISINDataCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+            }
+        }
+
+        private void OnGetBoDPC2SingleOperationCompleted(object state) {
+            if ((this.GetBoDPC2SingleCompleted != null)) {
+                System.ServiceModel.ClientBase<MISReportSrv>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<MISReportSrv>.InvokeAsyncCompletedEventArgs)(state));
+                this.GetBoDPC2SingleCompleted(this, new GetBoDPC2SingleCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+            }
+        }
+
+        private void OnGetDataForClientModifyReportOperationCompleted(object state) {
+            if ((this.GetDataForClientModifyReportCompleted != null)) {
+                System.ServiceModel.ClientBase<MISReportSrv>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<MISReportSrv>.InvokeAsyncCompletedEventArgs)(state));
+                this.GetDataForClientModifyReportCompleted(this, new GetDataForClientModifyReportCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+            }
+        }
+
+        private void OnGetDataForDPC2LetterReportOperationCompleted(object state) {
+            if ((this.GetDataForDPC2LetterReportCompleted != null)) {
+                System.ServiceModel.ClientBase<MISReportSrv>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<MISReportSrv>.InvokeAsyncCompletedEventArgs)(state));
+                this.GetDataForDPC2LetterReportCompleted(this, new GetDataForDPC2LetterReportCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+            }
+        }
+
+        private void OnGetDataForDebitCreditAgingOperationCompleted(object state) {
+            if ((this.GetDataForDebitCreditAgingCompleted != null)) {
+                System.ServiceModel.ClientBase<MISReportSrv>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<MISReportSrv>.InvokeAsyncCompletedEventArgs)(state));
+                this.GetDataForDebitCreditAgingCompleted(this, new GetDataForDebitCreditAgingCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+            }
+        }
+
+        private void OnGetDataForExpRptSuspendedISINHoldingOperationCompleted(object state) {
+            if ((this.GetDataForExpRptSuspendedISINHoldingCompleted != null)) {
+                System.ServiceModel.ClientBase<MISReportSrv>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<MISReportSrv>.InvokeAsyncCompletedEventArgs)(state));
+                this.GetDataForExpRptSuspendedISINHoldingCompleted(this, new GetDataForExpRptSuspendedISINHoldingCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+            }
+        }
+
+        private void OnSaveDataForDebitCreditAgingOperationCompleted(object state) {
+            if ((this.SaveDataForDebitCreditAgingCompleted != null)) {
+                System.ServiceModel.ClientBase<MISReportSrv>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<MISReportSrv>.InvokeAsyncCompletedEventArgs)(state));
+                this.SaveDataForDebitCreditAgingCompleted(this, new SaveDataForDebitCreditAgingCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+            }
+        }
+    }
+
+    // Fields the pieces use and no file declares, under their hashed names: the unstarted tasks .10 keeps per
+    // operation, and the handler field of .2's explicit GetBillingFreqDetailsCompleted event.
+    public partial class MISReportSrvClient {
+        private System.Threading.Tasks.Task c044de07eee8633fe5713fcef97829f3d;
+
+        private System.Threading.Tasks.Task c2b88057e1471684bf6601bc87c5465bd;
+
+        private System.Threading.Tasks.Task c3eb6dcd3a4b31638af630218b1478ab5;
+
+        private System.Threading.Tasks.Task c60d3d5ecc9ff86f937483351f5b34468;
+
+        private System.Threading.Tasks.Task cddd7166e6d8398ea15b26f2b5f8ccf71;
+
+        private System.Threading.Tasks.Task cddf3e019cbd3989eea4d34d602b8d7df;
+
+        private System.Threading.Tasks.Task cea7f67d20716e2e1867bb31a5a3f5fdb;
+
+        private System.Threading.Tasks.Task cf1e48885c21236b8e7e1e8b95794dbce;
+
+        private System.Threading.Tasks.Task cf4fda6a71d2717acca69e2ee22164d67;
+
+        private System.EventHandler<GetBilllingfreqDetailsCompletedEventArgs> c70e07dc717c268eca039a942ff763b18;
+    }
+
+    // Raisers the pieces call and no file declares.
+    public partial class MISReportSrvClient {
+
+        // .7's RunGetCLOpenClose hands its outcome here on the UI thread.
+        private void OnGetCLOpenCloseCompleted(BelmeRa.Model.ServiceResponse result, System.Exception error, object userState) {
+            if ((this.GetCLOpenCloseCompleted != null)) {
+                this.GetCLOpenCloseCompleted(this, new GetCLOpenCloseCompletedEventArgs(new object[] {
+                                result}, error, false, userState));
+            }
+        }
+
+        // .13's GetDataForDPC2Async creates this callback; its event is GetDataForDPC2ReportCompleted.
+        private void OnGetDataForDPC2OperationCompleted(object state) {
+            if ((this.GetDataForDPC2ReportCompleted != null)) {
+                System.ServiceModel.ClientBase<MISReportSrv>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<MISReportSrv>.InvokeAsyncCompletedEventArgs)(state));
+                this.GetDataForDPC2ReportCompleted(this, new GetDataForDPC2ReportCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+            }
+        }
+    }
+}
