@@ -244,7 +244,7 @@ namespace BelmeRa.MastersRef {
         /// </summary>
         public void SaveChqBookInwardAsync(BelmeRa.Model.Masters.InwardControlMstSC vInwardControlMstSC, string vUact, string vImportDestroyFileName, object userState = null) {
 			backgroundWorker.Task(()=> { 
-				var results = Channel.SaveChqBookInward(vInwardControlMstSC, vUact, vImportDestroyFileName);
+				var results = Channel.SaveChqBookInward(out string vNTRANSACTIONNO, vInwardControlMstSC, vUact, vImportDestroyFileName);
 				InvokeAsyncCompletedEvent(new System.ComponentModel.AsyncCompletedEventArgs(null, false, userState), "SaveChqBookInwardCompleted", results);
             });
         }

@@ -13,25 +13,7 @@ namespace BelmeRa.MastersRef {
             // The method returns once the delegate is handed to Extensions.Task and does not wait
             // for the service. The caller must get the result from the Completed event, not from
             // anything that runs after this call.
-            Extensions.Task(backgroundWorker, new System.Action(delegate {
-                try {
-                    // The result is typed as object here, unlike the other calls, so handlers of
-                    // this event have to cast it themselves.
-                    object retVal = this.GetBranchDetails(lnFirmnumber);
-                    // The single-element array is the results slot the event arguments carry. The
-                    // error is null on this path, and cancelled is always false because none of
-                    // these methods offers a way to cancel. userState is passed back untouched so
-                    // a caller with several requests in flight can tell which one finished.
-                    this.OnGetBranchDetailsCompleted(new GetBranchDetailsCompletedEventArgs(new object[] {
-                                retVal}, null, false, userState));
-                }
-                catch (System.Exception e) {
-                    // Every exception type is caught, including communication and timeout faults
-                    // from the proxy. The results array is null on this path, so handlers must
-                    // check Error before using the result.
-                    this.OnGetBranchDetailsCompleted(new GetBranchDetailsCompletedEventArgs(null, e, false, userState));
-                }
-            }));
+            Extensions.Task(backgroundWorker, () => new GetBranchDetailsCall { client = this, intBrID = lnFirmnumber, userState = userState }.Run());
         }
         
         /// <summary>
@@ -40,16 +22,7 @@ namespace BelmeRa.MastersRef {
         /// call.
         /// </summary>
         public void saveBranchDetailsAsync(BelmeRa.Model.Masters.BranchMasterSC loBranchMasterSc, string lcUserAct, object userState = null) {
-            Extensions.Task(backgroundWorker, new System.Action(delegate {
-                try {
-                    object retVal = this.saveBranchDetails(loBranchMasterSc, lcUserAct);
-                    this.OnsaveBranchDetailsCompleted(new saveBranchDetailsCompletedEventArgs(new object[] {
-                                retVal}, null, false, userState));
-                }
-                catch (System.Exception e) {
-                    this.OnsaveBranchDetailsCompleted(new saveBranchDetailsCompletedEventArgs(null, e, false, userState));
-                }
-            }));
+            Extensions.Task(backgroundWorker, () => new saveBranchDetailsCall { client = this, objEntity = loBranchMasterSc, strRptPath = lcUserAct, userState = userState }.Run());
         }
         
         /// <summary>
@@ -58,16 +31,7 @@ namespace BelmeRa.MastersRef {
         /// identical to the GetClientDetails signature.
         /// </summary>
         public void GetClientDetailsAsync(int vFirmNumber, string vClientBOID, string vPagerOption, string vCalledToZoom, string vModifyForCDSL, string vCONFORMLOAD, string vCSEARCHONINSTREF, BelmeRa.Model.WindowType vWindowType, object userState = null) {
-            Extensions.Task(backgroundWorker, new System.Action(delegate {
-                try {
-                    BelmeRa.Model.Masters.MasterDetail retVal = this.GetClientDetails(vFirmNumber, vClientBOID, vPagerOption, vCalledToZoom, vModifyForCDSL, vCONFORMLOAD, vCSEARCHONINSTREF, vWindowType);
-                    this.OnGetClientDetailsCompleted(new GetClientDetailsCompletedEventArgs(new object[] {
-                                retVal}, null, false, userState));
-                }
-                catch (System.Exception e) {
-                    this.OnGetClientDetailsCompleted(new GetClientDetailsCompletedEventArgs(null, e, false, userState));
-                }
-            }));
+            Extensions.Task(backgroundWorker, () => new GetClientDetailsState { client = this, countryType = vFirmNumber, customerId = vClientBOID, internalRefNo = vPagerOption, regAddIssueId = vCalledToZoom, regCityCode = vModifyForCDSL, regDistCode = vCONFORMLOAD, regPincode = vCSEARCHONINSTREF, windowType = vWindowType, userState = userState }.Run());
         }
         
         /// <summary>
@@ -75,16 +39,7 @@ namespace BelmeRa.MastersRef {
         /// the client does not copy or filter it.
         /// </summary>
         public void GetMainNomineeDetailsAsync(int vFirmNumber, string vClientBOID, object userState = null) {
-            Extensions.Task(backgroundWorker, new System.Action(delegate {
-                try {
-                    System.Collections.Generic.IList<BelmeRa.Model.Masters.Nominee.NomineeSC> retVal = this.GetMainNomineeDetails(vFirmNumber, vClientBOID);
-                    this.OnGetMainNomineeDetailsCompleted(new GetMainNomineeDetailsCompletedEventArgs(new object[] {
-                                retVal}, null, false, userState));
-                }
-                catch (System.Exception e) {
-                    this.OnGetMainNomineeDetailsCompleted(new GetMainNomineeDetailsCompletedEventArgs(null, e, false, userState));
-                }
-            }));
+            Extensions.Task(backgroundWorker, () => new GetMainNomineeDetailsState { client = this, conType = vFirmNumber, customerId = vClientBOID, userState = userState }.Run());
         }
         
         /// <summary>
@@ -92,16 +47,7 @@ namespace BelmeRa.MastersRef {
         /// so check the order against the service contract when editing.
         /// </summary>
         public void GetRevertDetailsAsync(int vFirmNumber, string vClientBOID, string vOption, string vRevertStatus, object userState = null) {
-            Extensions.Task(backgroundWorker, new System.Action(delegate {
-                try {
-                    BelmeRa.Model.Masters.RevertSC retVal = this.GetRevertDetails(vFirmNumber, vClientBOID, vOption, vRevertStatus);
-                    this.OnGetRevertDetailsCompleted(new GetRevertDetailsCompletedEventArgs(new object[] {
-                                retVal}, null, false, userState));
-                }
-                catch (System.Exception e) {
-                    this.OnGetRevertDetailsCompleted(new GetRevertDetailsCompletedEventArgs(null, e, false, userState));
-                }
-            }));
+            Extensions.Task(backgroundWorker, () => new GetRevertDetailsState { client = this, conType = vFirmNumber, customerId = vClientBOID, distinctiveFromNo = vOption, distinctiveToNo = vRevertStatus, userState = userState }.Run());
         }
         
         /// <summary>
@@ -109,16 +55,7 @@ namespace BelmeRa.MastersRef {
         /// the same time.
         /// </summary>
         public void GetBankDetailsAsync(object userState = null) {
-            Extensions.Task(backgroundWorker, new System.Action(delegate {
-                try {
-                    BelmeRa.Model.Masters.BankDetailsSC retVal = this.GetBankDetails();
-                    this.OnGetBankDetailsCompleted(new GetBankDetailsCompletedEventArgs(new object[] {
-                                retVal}, null, false, userState));
-                }
-                catch (System.Exception e) {
-                    this.OnGetBankDetailsCompleted(new GetBankDetailsCompletedEventArgs(null, e, false, userState));
-                }
-            }));
+            Extensions.Task(backgroundWorker, () => new GetBankDetailsState { client = this, userState = userState }.Run());
         }
         
         /// <summary>
@@ -127,32 +64,14 @@ namespace BelmeRa.MastersRef {
         /// the argument changed in place.
         /// </summary>
         public void CheckBankDetailsAsync(BelmeRa.Model.Masters.BankMasterSC vBankMasterSC, object userState = null) {
-            Extensions.Task(backgroundWorker, new System.Action(delegate {
-                try {
-                    BelmeRa.Model.Masters.BankMasterSC retVal = this.CheckBankDetails(vBankMasterSC);
-                    this.OnCheckBankDetailsCompleted(new CheckBankDetailsCompletedEventArgs(new object[] {
-                                retVal}, null, false, userState));
-                }
-                catch (System.Exception e) {
-                    this.OnCheckBankDetailsCompleted(new CheckBankDetailsCompletedEventArgs(null, e, false, userState));
-                }
-            }));
+            Extensions.Task(backgroundWorker, () => new CheckBankDetailsState { client = this, sqlParam = vBankMasterSC, userState = userState }.Run());
         }
         
         /// <summary>
         /// This returns a ClientSC for the given firm number and wraps it like the other results.
         /// </summary>
         public void GetDefaultOnAddAsync(int vFirmNumber, object userState = null) {
-            Extensions.Task(backgroundWorker, new System.Action(delegate {
-                try {
-                    BelmeRa.Model.Masters.Client.ClientSC retVal = this.GetDefaultOnAdd(vFirmNumber);
-                    this.OnGetDefaultOnAddCompleted(new GetDefaultOnAddCompletedEventArgs(new object[] {
-                                retVal}, null, false, userState));
-                }
-                catch (System.Exception e) {
-                    this.OnGetDefaultOnAddCompleted(new GetDefaultOnAddCompletedEventArgs(null, e, false, userState));
-                }
-            }));
+            Extensions.Task(backgroundWorker, () => new GetDefaultOnAddState { client = this, conType = vFirmNumber, userState = userState }.Run());
         }
         
         /// <summary>
@@ -160,16 +79,7 @@ namespace BelmeRa.MastersRef {
         /// some other save methods take no firm number. Match each call to its own signature.
         /// </summary>
         public void SaveClientDetailsAsync(BelmeRa.Model.Masters.Client.ClientParamSC vClientParamSC, int vFirmNumber, string vUact, object userState = null) {
-            Extensions.Task(backgroundWorker, new System.Action(delegate {
-                try {
-                    string retVal = this.SaveClientDetails(vClientParamSC, vFirmNumber, vUact);
-                    this.OnSaveClientDetailsCompleted(new SaveClientDetailsCompletedEventArgs(new object[] {
-                                retVal}, null, false, userState));
-                }
-                catch (System.Exception e) {
-                    this.OnSaveClientDetailsCompleted(new SaveClientDetailsCompletedEventArgs(null, e, false, userState));
-                }
-            }));
+            Extensions.Task(backgroundWorker, () => new SaveClientDetailsState { client = this, clientParams = vClientParamSC, actionNo = vFirmNumber, customerId = vUact, userState = userState }.Run());
         }
         
         /// <summary>
@@ -177,16 +87,7 @@ namespace BelmeRa.MastersRef {
         /// string result comes back from the service unchanged.
         /// </summary>
         public void IsValidPanCardAsync(int vFirmNumber, string vPanCardNumber, object userState = null) {
-            Extensions.Task(backgroundWorker, new System.Action(delegate {
-                try {
-                    string retVal = this.IsValidPanCard(vFirmNumber, vPanCardNumber);
-                    this.OnIsValidPanCardCompleted(new IsValidPanCardCompletedEventArgs(new object[] {
-                                retVal}, null, false, userState));
-                }
-                catch (System.Exception e) {
-                    this.OnIsValidPanCardCompleted(new IsValidPanCardCompletedEventArgs(null, e, false, userState));
-                }
-            }));
+            Extensions.Task(backgroundWorker, () => new IsValidPanCardState { client = this, conType = vFirmNumber, panCard = vPanCardNumber, userState = userState }.Run());
         }
         
         /// <summary>
@@ -194,32 +95,14 @@ namespace BelmeRa.MastersRef {
         /// GetCourierMasterDetailsAsync.
         /// </summary>
         public void GetReasonCodeAsync(object userState = null) {
-            Extensions.Task(backgroundWorker, new System.Action(delegate {
-                try {
-                    BelmeRa.Model.Masters.ReasonCodeSC retVal = this.GetReasonCode();
-                    this.OnGetReasonCodeCompleted(new GetReasonCodeCompletedEventArgs(new object[] {
-                                retVal}, null, false, userState));
-                }
-                catch (System.Exception e) {
-                    this.OnGetReasonCodeCompleted(new GetReasonCodeCompletedEventArgs(null, e, false, userState));
-                }
-            }));
+            Extensions.Task(backgroundWorker, () => new c69f3000e2d9a68b043a3312e79725d70 { c4dd10d732a11c82fb9c8c3d13f0a358a = this, c6e1094addce3a73eb8fc9bb0220ae5c9 = userState }.Execute());
         }
         
         /// <summary>
         /// The int result reaches handlers without client-side mapping.
         /// </summary>
         public void CheckReasonCodeAsync(BelmeRa.Model.Masters.HolderDetailSC vHolderDetailSC, object userState = null) {
-            Extensions.Task(backgroundWorker, new System.Action(delegate {
-                try {
-                    int retVal = this.CheckReasonCode(vHolderDetailSC);
-                    this.OnCheckReasonCodeCompleted(new CheckReasonCodeCompletedEventArgs(new object[] {
-                                retVal}, null, false, userState));
-                }
-                catch (System.Exception e) {
-                    this.OnCheckReasonCodeCompleted(new CheckReasonCodeCompletedEventArgs(null, e, false, userState));
-                }
-            }));
+            Extensions.Task(backgroundWorker, () => new CheckReasonCodeRequest { Client = this, HolderDetail = vHolderDetailSC, UserState = userState }.Execute());
         }
         
         /// <summary>
@@ -236,18 +119,7 @@ namespace BelmeRa.MastersRef {
         /// position. Keep their order aligned with the service signature.
         /// </summary>
         public void CheckDuplicateMobileNoAndEmailIDAsync(int vFirmnumber, string vHELPOPTION, string vEmailOrMoBileNo, string vInternalReferenceNo, object userState = null) {
-            Extensions.Task(backgroundWorker, new System.Action(delegate {
-                try {
-                    // The int returned by the service reaches the event without a client-side
-                    // check.
-                    int retVal = this.CheckDuplicateMobileNoAndEmailID(vFirmnumber, vHELPOPTION, vEmailOrMoBileNo, vInternalReferenceNo);
-                    this.OnCheckDuplicateMobileNoAndEmailIDCompleted(new CheckDuplicateMobileNoAndEmailIDCompletedEventArgs(new object[] {
-                                retVal}, null, false, userState));
-                }
-                catch (System.Exception e) {
-                    this.OnCheckDuplicateMobileNoAndEmailIDCompleted(new CheckDuplicateMobileNoAndEmailIDCompletedEventArgs(null, e, false, userState));
-                }
-            }));
+            Extensions.Task(backgroundWorker, () => new CheckDuplicateMobileNoAndEmailIDRequest { Client = this, Id = vFirmnumber, Argument1 = vHELPOPTION, Argument2 = vEmailOrMoBileNo, Argument3 = vInternalReferenceNo, UserState = userState }.Execute());
         }
         
         /// <summary>
@@ -255,16 +127,7 @@ namespace BelmeRa.MastersRef {
         /// service operations. vOptionSelected is extra here and is forwarded unchanged.
         /// </summary>
         public void SaveClientModifyAsync(BelmeRa.Model.Masters.Client.ClientParamSC vClientParamSC, int vFirmnumber, string vUAct, string vOptionSelected, object userState = null) {
-            Extensions.Task(backgroundWorker, new System.Action(delegate {
-                try {
-                    string retVal = this.SaveClientModify(vClientParamSC, vFirmnumber, vUAct, vOptionSelected);
-                    this.OnSaveClientModifyCompleted(new SaveClientModifyCompletedEventArgs(new object[] {
-                                retVal}, null, false, userState));
-                }
-                catch (System.Exception e) {
-                    this.OnSaveClientModifyCompleted(new SaveClientModifyCompletedEventArgs(null, e, false, userState));
-                }
-            }));
+            Extensions.Task(backgroundWorker, () => new SaveClientModifyRequest { Client = this, ClientParam = vClientParamSC, Id = vFirmnumber, Argument1 = vUAct, Argument2 = vOptionSelected, UserState = userState }.Execute());
         }
         
         /// <summary>
@@ -272,16 +135,7 @@ namespace BelmeRa.MastersRef {
         /// SaveSubFamilyMasterDetailsAsync, takes the whole SubFamilyMasterSC.
         /// </summary>
         public void GetSubFamilyDetailsAsync(int vFirmNumber, object userState = null) {
-            Extensions.Task(backgroundWorker, new System.Action(delegate {
-                try {
-                    BelmeRa.Model.Masters.SubFamilyMasterSC retVal = this.GetSubFamilyDetails(vFirmNumber);
-                    this.OnGetSubFamilyDetailsCompleted(new GetSubFamilyDetailsCompletedEventArgs(new object[] {
-                                retVal}, null, false, userState));
-                }
-                catch (System.Exception e) {
-                    this.OnGetSubFamilyDetailsCompleted(new GetSubFamilyDetailsCompletedEventArgs(null, e, false, userState));
-                }
-            }));
+            Extensions.Task(backgroundWorker, () => new GetSubFamilyDetailsRequest { Client = this, Id = vFirmNumber, UserState = userState }.Execute());
         }
         
         /// <summary>
@@ -289,16 +143,7 @@ namespace BelmeRa.MastersRef {
         /// family, zone and region saves.
         /// </summary>
         public void SaveSubFamilyMasterDetailsAsync(BelmeRa.Model.Masters.SubFamilyMasterSC mSubFamilyMasterSC, string vIUACT, object userState = null) {
-            Extensions.Task(backgroundWorker, new System.Action(delegate {
-                try {
-                    string retVal = this.SaveSubFamilyMasterDetails(mSubFamilyMasterSC, vIUACT);
-                    this.OnSaveSubFamilyMasterDetailsCompleted(new SaveSubFamilyMasterDetailsCompletedEventArgs(new object[] {
-                                retVal}, null, false, userState));
-                }
-                catch (System.Exception e) {
-                    this.OnSaveSubFamilyMasterDetailsCompleted(new SaveSubFamilyMasterDetailsCompletedEventArgs(null, e, false, userState));
-                }
-            }));
+            Extensions.Task(backgroundWorker, () => new SaveSubFamilyMasterDetailsRequest { Client = this, SubFamily = mSubFamilyMasterSC, Argument = vIUACT, UserState = userState }.Execute());
         }
         
         /// <summary>
@@ -306,16 +151,7 @@ namespace BelmeRa.MastersRef {
         /// region lookups.
         /// </summary>
         public void GetCourierMasterDetailsAsync(object userState = null) {
-            Extensions.Task(backgroundWorker, new System.Action(delegate {
-                try {
-                    BelmeRa.Model.Masters.CourierMasterSC retVal = this.GetCourierMasterDetails();
-                    this.OnGetCourierMasterDetailsCompleted(new GetCourierMasterDetailsCompletedEventArgs(new object[] {
-                                retVal}, null, false, userState));
-                }
-                catch (System.Exception e) {
-                    this.OnGetCourierMasterDetailsCompleted(new GetCourierMasterDetailsCompletedEventArgs(null, e, false, userState));
-                }
-            }));
+            Extensions.Task(backgroundWorker, () => new GetCourierMasterDetailsRequest { Client = this, UserState = userState }.Execute());
         }
         
         /// <summary>
@@ -323,16 +159,7 @@ namespace BelmeRa.MastersRef {
         /// as they are.
         /// </summary>
         public void SaveCourierDetailsAsync(BelmeRa.Model.Masters.CourierMasterSC mCourierMasterSC, string vIUACT, object userState = null) {
-            Extensions.Task(backgroundWorker, new System.Action(delegate {
-                try {
-                    string retVal = this.SaveCourierDetails(mCourierMasterSC, vIUACT);
-                    this.OnSaveCourierDetailsCompleted(new SaveCourierDetailsCompletedEventArgs(new object[] {
-                                retVal}, null, false, userState));
-                }
-                catch (System.Exception e) {
-                    this.OnSaveCourierDetailsCompleted(new SaveCourierDetailsCompletedEventArgs(null, e, false, userState));
-                }
-            }));
+            Extensions.Task(backgroundWorker, () => new SaveCourierDetailsRequest { Client = this, Courier = mCourierMasterSC, Argument = vIUACT, UserState = userState }.Execute());
         }
         
         /// <summary>
@@ -340,17 +167,7 @@ namespace BelmeRa.MastersRef {
         /// can be passed here.
         /// </summary>
         public void StopCheckAsync(BelmeRa.Model.Masters.StopSlipParamSC vStopSlip, string vUact, int vSlipNo, string vOperator, object userState = null) {
-            Extensions.Task(backgroundWorker, new System.Action(delegate {
-                try {
-                    // vUact and vOperator are adjacent strings forwarded by position.
-                    int retVal = this.StopCheck(vStopSlip, vUact, vSlipNo, vOperator);
-                    this.OnStopCheckCompleted(new StopCheckCompletedEventArgs(new object[] {
-                                retVal}, null, false, userState));
-                }
-                catch (System.Exception e) {
-                    this.OnStopCheckCompleted(new StopCheckCompletedEventArgs(null, e, false, userState));
-                }
-            }));
+            Extensions.Task(backgroundWorker, () => new StopCheckState { Client = this, Parameters = vStopSlip, SlipNo = vUact, SlipCount = vSlipNo, Reason = vOperator, UserState = userState }.Run());
         }
         
         /// <summary>
@@ -358,16 +175,7 @@ namespace BelmeRa.MastersRef {
         /// copying.
         /// </summary>
         public void GetCancelComboListAsync(object userState = null) {
-            Extensions.Task(backgroundWorker, new System.Action(delegate {
-                try {
-                    System.Collections.Generic.IList<BelmeRa.Model.Masters.CancelInstruction.CancelComboSC> retVal = this.GetCancelComboList();
-                    this.OnGetCancelComboListCompleted(new GetCancelComboListCompletedEventArgs(new object[] {
-                                retVal}, null, false, userState));
-                }
-                catch (System.Exception e) {
-                    this.OnGetCancelComboListCompleted(new GetCancelComboListCompletedEventArgs(null, e, false, userState));
-                }
-            }));
+            Extensions.Task(backgroundWorker, () => new GetCancelComboListState { Client = this, UserState = userState }.Run());
         }
     }
 }

@@ -97,9 +97,7 @@ namespace BelmeRa.MastersRef {
         }
         
         public void SaveBOHolderDeletionAsync(BelmeRa.Model.Masters.Client.BOHolderDelParamSC vBOHolderDelParamSC, object userState = null) {
-            Extensions.Task(this.backgroundWorker, () => this.OnSaveBOHolderDeletionAsync(new object[] {
-                        vBOHolderDelParamSC,
-                        userState}));
+            Extensions.Task(this.backgroundWorker, () => this.SaveDataForBOHolderDeletionAsync(vBOHolderDelParamSC, userState));
         }
     }
 }

@@ -115,15 +115,15 @@ namespace BelmeRa.MastersRef {
         }
         
         /// <summary>
-        /// Saves freeze-account details. Unlike the received-document save, it yields a
-        /// ServiceResponse rather than a string.
+        /// Saves freeze-account details; the service returns a string, as for the
+        /// received-document save.
         /// </summary>
         public void SaveFreezeAccountsDetailsAsync(BelmeRa.Model.Masters.Client.FreezeAccountsSC searchCriteria, string _UserName, object userState = null) {
             object asyncState = userState;
             System.Windows.Application.Current.Dispatcher.BeginInvoke(new System.Action(() => {
                         System.Exception exception = null;
                         // Stays null on failure, so handlers should read the error first.
-                        BelmeRa.Model.ServiceResponse SaveResult = null;
+                        string SaveResult = null;
                         try {
                             if (((ModuleHelper.IsBranchLogin == false) 
                                         && (ModuleHelper.IsCloudDatabase == false))) {

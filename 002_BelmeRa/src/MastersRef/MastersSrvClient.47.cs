@@ -7,9 +7,9 @@ namespace BelmeRa.MastersRef {
         {
             public void c89b1736f1e12acd465104be8d72dddf1()
             {
-                if ((this.c5608de518901ca3097883e6918249711.client.PrintAutoDISClientCompleted != null))
+                if ((this.c5608de518901ca3097883e6918249711.client.printAutoDISClientCompletedHandler != null))
                 {
-                    this.c5608de518901ca3097883e6918249711.client.PrintAutoDISClientCompleted.Invoke(( object)(this.c5608de518901ca3097883e6918249711.client), new PrintAutoDISClientCompletedEventArgs(new object[] {
+                    this.c5608de518901ca3097883e6918249711.client.printAutoDISClientCompletedHandler.Invoke(( object)(this.c5608de518901ca3097883e6918249711.client), new PrintAutoDISClientCompletedEventArgs(new object[] {
                                     this.c7fe1f50503af2f6be875a4b2239caa84
                                 }, this.c37c9a10616bfd6b0e032279db1274020, false, this.c5608de518901ca3097883e6918249711.userState));
                 }

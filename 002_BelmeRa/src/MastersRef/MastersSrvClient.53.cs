@@ -474,6 +474,14 @@ namespace BelmeRa.MastersRef {
             public System.Exception Error;
             
             public MastersSrvClient.SaveInstructionPaymentModeRequest Request;
+            
+            internal void cf58fc8272c7c87b6c7fc10057e79db66() {
+                if ((this.Request.Client.saveInstructionPaymentModeCompletedHandler != null)) {
+                    this.Request.Client.saveInstructionPaymentModeCompletedHandler(this.Request.Client, new SaveInstructionPaymentModeCompletedEventArgs(new object[] {
+                                    this.Result}, this.Error, false, this.Request.UserState));
+                }
+                this.Error = null;
+            }
         }
     }
 }

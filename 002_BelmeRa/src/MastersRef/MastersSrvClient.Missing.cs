@@ -3,7 +3,7 @@ namespace BelmeRa.MastersRef {
 
     // Members the client's pieces use and no piece declares, in the pattern of their neighbours: the public
     // Completed events over the handler fields of MastersSrvClient.cs (the screens subscribe to them), the
-    // callback fields the starters assign, and the raise methods the workers call (on the UI thread).
+    // callback fields the starters assign with their raise methods, and the raiser that MastersSrvClient.20.cs names.
     public partial class MastersSrvClient {
         // MastersSrvClient.20.cs names the event to raise by its name: the handler field of MastersSrvClient.cs
         // (or the field-like event's own field) is looked up by that name and raised on the UI thread.
@@ -71,23 +71,11 @@ namespace BelmeRa.MastersRef {
 
         private System.Threading.SendOrPostCallback GetbuyersdataforentryOperationCompleted;
 
-        private void OnCheckBankDetailsCompleted(CheckBankDetailsCompletedEventArgs e) {
-            System.Windows.Application.Current.Dispatcher.BeginInvoke(new System.Action(() => this.checkBankDetailsCompletedHandler?.Invoke(this, e)));
-        }
-
-        private void OnCheckDuplicateMobileNoAndEmailIDCompleted(CheckDuplicateMobileNoAndEmailIDCompletedEventArgs e) {
-            System.Windows.Application.Current.Dispatcher.BeginInvoke(new System.Action(() => this.checkDuplicateMobileNoAndEmailIDCompletedHandler?.Invoke(this, e)));
-        }
-
         private void OnCheckInternalRefNoOperationCompleted(object state) {
             if ((this.checkInternalRefNoCompletedHandler != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
                 this.checkInternalRefNoCompletedHandler(this, new CheckInternalRefNoCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
-        }
-
-        private void OnCheckReasonCodeCompleted(CheckReasonCodeCompletedEventArgs e) {
-            System.Windows.Application.Current.Dispatcher.BeginInvoke(new System.Action(() => this.checkReasonCodeCompletedHandler?.Invoke(this, e)));
         }
 
         private void OnExportDisBookGalvetroOperationCompleted(object state) {
@@ -98,19 +86,11 @@ namespace BelmeRa.MastersRef {
         }
 
 
-        private void OnGetBankDetailsCompleted(GetBankDetailsCompletedEventArgs e) {
-            System.Windows.Application.Current.Dispatcher.BeginInvoke(new System.Action(() => this.getBankDetailsCompletedHandler?.Invoke(this, e)));
-        }
-
         private void OnGetBenBuyerVerifyUnverifyOperationCompleted(object state) {
             if ((this.getBenBuyerVerifyUnverifyCompletedHandler != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
                 this.getBenBuyerVerifyUnverifyCompletedHandler(this, new GetBenBuyerVerifyUnverifyCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
-        }
-
-        private void OnGetBranchDetailsCompleted(GetBranchDetailsCompletedEventArgs e) {
-            System.Windows.Application.Current.Dispatcher.BeginInvoke(new System.Action(() => this.getBranchDetailsCompletedHandler?.Invoke(this, e)));
         }
 
         private void OnGetBranchRecordOperationCompleted(object state) {
@@ -127,19 +107,11 @@ namespace BelmeRa.MastersRef {
             }
         }
 
-        private void OnGetCancelComboListCompleted(GetCancelComboListCompletedEventArgs e) {
-            System.Windows.Application.Current.Dispatcher.BeginInvoke(new System.Action(() => this.getCancelComboListCompletedHandler?.Invoke(this, e)));
-        }
-
         private void OnGetChqBookIssuedToOperationCompleted(object state) {
             if ((this.getChqBookIssuedToCompletedHandler != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
                 this.getChqBookIssuedToCompletedHandler(this, new GetChqBookIssuedToCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
-        }
-
-        private void OnGetClientDetailsCompleted(GetClientDetailsCompletedEventArgs e) {
-            System.Windows.Application.Current.Dispatcher.BeginInvoke(new System.Action(() => this.getClientDetailsCompletedHandler?.Invoke(this, e)));
         }
 
         private void OnGetClientRecordOperationCompleted(object state) {
@@ -149,19 +121,11 @@ namespace BelmeRa.MastersRef {
             }
         }
 
-        private void OnGetCourierMasterDetailsCompleted(GetCourierMasterDetailsCompletedEventArgs e) {
-            System.Windows.Application.Current.Dispatcher.BeginInvoke(new System.Action(() => this.getCourierMasterDetailsCompletedHandler?.Invoke(this, e)));
-        }
-
         private void OnGetDISClientDetailsGalvetroOperationCompleted(object state) {
             if ((this.getDISClientDetailsGalvetroCompletedHandler != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
                 this.getDISClientDetailsGalvetroCompletedHandler(this, new GetDISClientDetailsGalvetroCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
-        }
-
-        private void OnGetDefaultOnAddCompleted(GetDefaultOnAddCompletedEventArgs e) {
-            System.Windows.Application.Current.Dispatcher.BeginInvoke(new System.Action(() => this.getDefaultOnAddCompletedHandler?.Invoke(this, e)));
         }
 
         private void OnGetInstructionBookDetailsOperationCompleted(object state) {
@@ -178,10 +142,6 @@ namespace BelmeRa.MastersRef {
             }
         }
 
-        private void OnGetMainNomineeDetailsCompleted(GetMainNomineeDetailsCompletedEventArgs e) {
-            System.Windows.Application.Current.Dispatcher.BeginInvoke(new System.Action(() => this.getMainNomineeDetailsCompletedHandler?.Invoke(this, e)));
-        }
-
         private void OnGetOffmktBuyersRegDataOperationCompleted(object state) {
             if ((this.getOffmktBuyersRegDataCompletedHandler != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
@@ -196,23 +156,11 @@ namespace BelmeRa.MastersRef {
             }
         }
 
-        private void OnGetReasonCodeCompleted(GetReasonCodeCompletedEventArgs e) {
-            System.Windows.Application.Current.Dispatcher.BeginInvoke(new System.Action(() => this.getReasonCodeCompletedHandler?.Invoke(this, e)));
-        }
-
-        private void OnGetRevertDetailsCompleted(GetRevertDetailsCompletedEventArgs e) {
-            System.Windows.Application.Current.Dispatcher.BeginInvoke(new System.Action(() => this.getRevertDetailsCompletedHandler?.Invoke(this, e)));
-        }
-
         private void OnGetSlipInfoByNoOperationCompleted(object state) {
             if ((this.getSlipInfoByNoCompletedHandler != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
                 this.getSlipInfoByNoCompletedHandler(this, new GetSlipInfoByNoCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
-        }
-
-        private void OnGetSubFamilyDetailsCompleted(GetSubFamilyDetailsCompletedEventArgs e) {
-            System.Windows.Application.Current.Dispatcher.BeginInvoke(new System.Action(() => this.getSubFamilyDetailsCompletedHandler?.Invoke(this, e)));
         }
 
         private void OnGetUnusedSlipOperationCompleted(object state) {
@@ -229,18 +177,6 @@ namespace BelmeRa.MastersRef {
             }
         }
 
-        private void OnIsValidPanCardCompleted(IsValidPanCardCompletedEventArgs e) {
-            System.Windows.Application.Current.Dispatcher.BeginInvoke(new System.Action(() => this.isValidPanCardCompletedHandler?.Invoke(this, e)));
-        }
-
-        private void OnSaveClientDetailsCompleted(SaveClientDetailsCompletedEventArgs e) {
-            System.Windows.Application.Current.Dispatcher.BeginInvoke(new System.Action(() => this.saveClientDetailsCompletedHandler?.Invoke(this, e)));
-        }
-
-        private void OnSaveClientModifyCompleted(SaveClientModifyCompletedEventArgs e) {
-            System.Windows.Application.Current.Dispatcher.BeginInvoke(new System.Action(() => this.saveClientModifyCompletedHandler?.Invoke(this, e)));
-        }
-
         private void OnSaveClosingRatesForBillsOperationCompleted(object state) {
             if ((this.saveClosingRatesForBillsCompletedHandler != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
@@ -248,27 +184,11 @@ namespace BelmeRa.MastersRef {
             }
         }
 
-        private void OnSaveCourierDetailsCompleted(SaveCourierDetailsCompletedEventArgs e) {
-            System.Windows.Application.Current.Dispatcher.BeginInvoke(new System.Action(() => this.saveCourierDetailsCompletedHandler?.Invoke(this, e)));
-        }
-
         private void OnSaveLabelIdentifierDetailsOperationCompleted(object state) {
             if ((this.saveLabelIdentifierDetailsCompletedHandler != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
                 this.saveLabelIdentifierDetailsCompletedHandler(this, new SaveLabelIdentifierDetailsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
-        }
-
-        private void OnSaveSubFamilyMasterDetailsCompleted(SaveSubFamilyMasterDetailsCompletedEventArgs e) {
-            System.Windows.Application.Current.Dispatcher.BeginInvoke(new System.Action(() => this.saveSubFamilyMasterDetailsCompletedHandler?.Invoke(this, e)));
-        }
-
-        private void OnStopCheckCompleted(StopCheckCompletedEventArgs e) {
-            System.Windows.Application.Current.Dispatcher.BeginInvoke(new System.Action(() => this.stopCheckCompletedHandler?.Invoke(this, e)));
-        }
-
-        private void OnsaveBranchDetailsCompleted(saveBranchDetailsCompletedEventArgs e) {
-            System.Windows.Application.Current.Dispatcher.BeginInvoke(new System.Action(() => this.saveBranchDetailsCompletedHandler?.Invoke(this, e)));
         }
 
         public event System.EventHandler<SaveClosingRatesForBillsCompletedEventArgs> SaveClosingRatesForBillsCompleted {
