@@ -662,7 +662,7 @@ namespace BelmeRa.BLL.Masters
 
         public BelmeRa.Model.ServiceResponse GetFreezeAccountsDetails(BelmeRa.Model.Masters.Client.FreezeAccountsSC a0) { throw new System.NotSupportedException("The head-office business layer runs on the server and is not in this repository."); }
 
-        public BelmeRa.Model.ServiceResponse SaveFreezeAccountsDetails(BelmeRa.Model.Masters.Client.FreezeAccountsSC a0, string a1) { throw new System.NotSupportedException("The head-office business layer runs on the server and is not in this repository."); }
+        public string SaveFreezeAccountsDetails(BelmeRa.Model.Masters.Client.FreezeAccountsSC a0, string a1) { throw new System.NotSupportedException("The head-office business layer runs on the server and is not in this repository."); }
 
         public string SaveUnFreezeAccountsDetails(BelmeRa.Model.Masters.Client.FreezeAccountsSC a0) { throw new System.NotSupportedException("The head-office business layer runs on the server and is not in this repository."); }
 
@@ -1059,6 +1059,8 @@ namespace BelmeRa.BLL.Masters
         public StampDutyMasterBLL(object a0) { }
 
         public BelmeRa.Model.ServiceResponse GetStampDutyDetails() { throw new System.NotSupportedException("The head-office business layer runs on the server and is not in this repository."); }
+
+        public string SaveStampDutyDetails(BelmeRa.Model.Masters.StampDutyMasterSC a0, string a1) { throw new System.NotSupportedException("The head-office business layer runs on the server and is not in this repository."); }
 
     }
 

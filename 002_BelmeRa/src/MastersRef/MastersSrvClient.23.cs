@@ -49,7 +49,7 @@ namespace BelmeRa.MastersRef
 		Extensions.Task(backgroundWorker,
 			delegate
 			{
-				InvokeAsyncCompletedEvent(new System.ComponentModel.AsyncCompletedEventArgs(null, false, userState), "SaveUnFreezeAccountsDetailsCompleted", SaveUnFreezeAccountsDetails(vFreezeAccounts));
+				this.Save_UnFreezeAccountsDetailsAsync(vFreezeAccounts, userState);
 			});
 	  }
         
@@ -59,7 +59,7 @@ namespace BelmeRa.MastersRef
 		Extensions.Task(backgroundWorker,
 			delegate
 			{
-				InvokeAsyncCompletedEvent(new System.ComponentModel.AsyncCompletedEventArgs(null, false, userState), "GetFreezeUnFreezeVerifyUnverifyCompleted", GetFreezeUnFreezeVerifyUnverify(vFreezeUnFreezeVerifyUnverifyParam));
+				this.Get_FreezeUnFreezeVerifyUnverifyAsync(vFreezeUnFreezeVerifyUnverifyParam, userState);
 			});
 	  }
         
@@ -73,7 +73,7 @@ namespace BelmeRa.MastersRef
 		Extensions.Task(backgroundWorker,
 			delegate
 			{
-				InvokeAsyncCompletedEvent(new System.ComponentModel.AsyncCompletedEventArgs(null, false, userState), "SaveFreezeUnFreezeVerifyUnverifyCompleted", SaveFreezeUnFreezeVerifyUnverify(vFreezeUnFreezeVerifyUnverifyParam, vIUACT));
+				this.Save_FreezeUnFreezeVerifyUnverifyAsync(vFreezeUnFreezeVerifyUnverifyParam, vIUACT, userState);
 			});
 	  }
         
@@ -83,7 +83,7 @@ namespace BelmeRa.MastersRef
 		Extensions.Task(backgroundWorker,
 			delegate
 			{
-				InvokeAsyncCompletedEvent(new System.ComponentModel.AsyncCompletedEventArgs(null, false, userState), "GetFreezeClientISINDetailsCompleted", GetFreezeClientISINDetails(vFreezeClientISINSC));
+				this.Get_FreezeClientISINDetailsAsync(vFreezeClientISINSC, userState);
 			});
 	  }
         
@@ -96,7 +96,7 @@ namespace BelmeRa.MastersRef
 		Extensions.Task(backgroundWorker,
 			delegate
 			{
-				InvokeAsyncCompletedEvent(new System.ComponentModel.AsyncCompletedEventArgs(null, false, userState), "SaveFreezeClientISINDetailsCompleted", SaveFreezeClientISINDetails(vFreezeClientISINSC, vIUACT));
+				this.Save_FreezeClientISINDetailsAsync(vFreezeClientISINSC, vIUACT, userState);
 			});
 	  }
     }

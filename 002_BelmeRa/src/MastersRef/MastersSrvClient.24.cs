@@ -12,18 +12,11 @@ namespace BelmeRa.MastersRef {
         public void SaveUnFreezeClientISINDetailsAsync(BelmeRa.Model.Masters.Client.FreezeClientISINSC vFreezeClientISINSC, object userState = null) {
             // The lambda captures the parameters; it does not copy them. If the caller changes a
             // reference-type argument before the lambda runs, the changed state is what gets sent.
-            Extensions.Task(backgroundWorker, () => {
-                // base.Channel is read inside the lambda. The ClientBase channel is therefore
-                // obtained, and created on first use, when the lambda runs rather than when this
-                // method is entered.
-                base.Channel.SaveUnFreezeClientISINDetails(vFreezeClientISINSC);
-            });
+            Extensions.Task(backgroundWorker, () => this.Save_UnFreezeClientISINDetailsAsync(vFreezeClientISINSC, userState));
         }
         
         public void GetClientISINFreezeUnFreezeVerifyUnverifyAsync(BelmeRa.Model.Masters.Client.ClientISINFreezeUnFreezeVerifyUnverifyParam vClientISINFreezeUnFreezeVerifyUnverifyParam, object userState = null) {
-            Extensions.Task(backgroundWorker, () => {
-                base.Channel.GetClientISINFreezeUnFreezeVerifyUnverify(vClientISINFreezeUnFreezeVerifyUnverifyParam);
-            });
+            Extensions.Task(backgroundWorker, () => this.Get_ClientISINFreezeUnFreezeVerifyUnverifyAsync(vClientISINFreezeUnFreezeVerifyUnverifyParam, userState));
         }
         
         /// <summary>
@@ -31,15 +24,11 @@ namespace BelmeRa.MastersRef {
         /// a null or empty value is sent as it is.
         /// </summary>
         public void SaveClientISINFreezeUnFreezeVerifyUnverifyAsync(BelmeRa.Model.Masters.Client.ClientISINFreezeUnFreezeVerifyUnverifyParam vClientISINFreezeUnFreezeVerifyUnverifyParam, string vIUACT, object userState = null) {
-            Extensions.Task(backgroundWorker, () => {
-                base.Channel.SaveClientISINFreezeUnFreezeVerifyUnverify(vClientISINFreezeUnFreezeVerifyUnverifyParam, vIUACT);
-            });
+            Extensions.Task(backgroundWorker, () => this.Save_ClientISINFreezeUnFreezeVerifyUnverifyAsync(vClientISINFreezeUnFreezeVerifyUnverifyParam, vIUACT, userState));
         }
         
         public void GetScanDetailsAsync(int vFirmNumber, string vOption, object userState = null) {
-            Extensions.Task(backgroundWorker, () => {
-                base.Channel.GetScanDetails(vFirmNumber, vOption);
-            });
+            Extensions.Task(backgroundWorker, () => new GetScanDetailsState { Client = this, BranchCode = vFirmNumber, DpNo = vOption, UserState = userState }.Execute());
         }
         
         /// <summary>
@@ -48,15 +37,11 @@ namespace BelmeRa.MastersRef {
         /// operation.
         /// </summary>
         public void SaveBOScanDetailsAsync(int vFirmNumber, string vGridFileName, System.Collections.Generic.Dictionary<string, byte[]> ScanImages, string vWindowType, object userState = null) {
-            Extensions.Task(backgroundWorker, () => {
-                base.Channel.SaveBOScanDetails(vFirmNumber, vGridFileName, ScanImages, vWindowType);
-            });
+            Extensions.Task(backgroundWorker, () => new SaveBOScanDetailsState { Client = this, BranchCode = vFirmNumber, Data = vGridFileName, DocumentList = ScanImages, Mode = vWindowType, UserState = userState }.Execute());
         }
         
         public void SaveCDSLChargesVariationDetailsAsync(BelmeRa.Model.Masters.Client.CDSLChargesVariationSC vCDSLChargesVariationSC, string vIUACT, object userState = null) {
-            Extensions.Task(backgroundWorker, () => {
-                base.Channel.SaveCDSLChargesVariationDetails(vCDSLChargesVariationSC, vIUACT);
-            });
+            Extensions.Task(backgroundWorker, () => new SaveCDSLChargesVariationDetailsState { Client = this, ChargesVariationSC = vCDSLChargesVariationSC, Action = vIUACT, UserState = userState }.Execute());
         }
         
         /// <summary>
@@ -64,15 +49,11 @@ namespace BelmeRa.MastersRef {
         /// for the window type. A value from one cannot be passed to the other without conversion.
         /// </summary>
         public void ImportCDSLChargesVariationFileAsync(BelmeRa.Model.WindowType vWindowType, BelmeRa.Model.Masters.Client.CDSLChargesVariationSC vCDSLChargesVariationSC, object userState = null) {
-            Extensions.Task(backgroundWorker, () => {
-                base.Channel.ImportCDSLChargesVariationFile(vWindowType, vCDSLChargesVariationSC);
-            });
+            Extensions.Task(backgroundWorker, () => new ImportCDSLChargesVariationFileState { Client = this, WindowType = vWindowType, ChargesVariationSC = vCDSLChargesVariationSC, UserState = userState }.Execute());
         }
         
         public void GetQueryFinderDataAsync(BelmeRa.Model.Masters.Client.QueryFinderSC vQueryFinderSC, object userState = null) {
-            Extensions.Task(backgroundWorker, () => {
-                base.Channel.GetQueryFinderData(vQueryFinderSC);
-            });
+            Extensions.Task(backgroundWorker, () => new GetQueryFinderDataState { Client = this, QueryFinderSC = vQueryFinderSC, UserState = userState }.Execute());
         }
         
         /// <summary>
@@ -80,21 +61,15 @@ namespace BelmeRa.MastersRef {
         /// on this side.
         /// </summary>
         public void GetDataForClientImportAsync(int vFirmNumber, string vIUACT, string vICOpt, string vICFileName, string vICFileDir, object userState = null) {
-            Extensions.Task(backgroundWorker, () => {
-                base.Channel.GetDataForClientImport(vFirmNumber, vIUACT, vICOpt, vICFileName, vICFileDir);
-            });
+            Extensions.Task(backgroundWorker, () => new GetDataForClientImportState { Client = this, BranchCode = vFirmNumber, LlName = vIUACT, Userid = vICOpt, Password = vICFileName, IsFreezeREMISIN = vICFileDir, UserState = userState }.Execute());
         }
         
         public void GetDetailForPODStatusAndCorierCodeAsync(BelmeRa.Model.Masters.CourierPODStatusAndDocumentTypeSC vCourierPODStatusAndDocumentTypeSC, object userState = null) {
-            Extensions.Task(backgroundWorker, () => {
-                base.Channel.GetDetailForPODStatusAndCorierCode(vCourierPODStatusAndDocumentTypeSC);
-            });
+            Extensions.Task(backgroundWorker, () => new GetDetailForPODStatusAndCorierCodeState { Client = this, SearchCriteria = vCourierPODStatusAndDocumentTypeSC, UserState = userState }.Execute());
         }
         
         public void GetCourierAndDocumentTypeDetailAsync(BelmeRa.Model.Masters.CourierPODStatusAndDocumentTypeSC vCourierPODStatusAndDocumentTypeSC, object userState = null) {
-            Extensions.Task(backgroundWorker, () => {
-                base.Channel.GetCourierAndDocumentTypeDetail(vCourierPODStatusAndDocumentTypeSC);
-            });
+            Extensions.Task(backgroundWorker, () => new GetCourierAndDocumentTypeDetailState { Client = this, SearchCriteria = vCourierPODStatusAndDocumentTypeSC, UserState = userState }.Execute());
         }
         
         /// <summary>
@@ -102,9 +77,7 @@ namespace BelmeRa.MastersRef {
         /// operation. The compiler will not catch a swap between them.
         /// </summary>
         public void SavePOADISVerifyUnverifyAsync(int vFirmNumber, string vICFileName, string vWindowTypeString, object userState = null) {
-            Extensions.Task(backgroundWorker, () => {
-                base.Channel.SavePOADISVerifyUnverify(vFirmNumber, vICFileName, vWindowTypeString);
-            });
+            Extensions.Task(backgroundWorker, () => new SavePOADISVerifyUnverifyCall { client = this, branchCode = vFirmNumber, autoDISBookSerialNo = vICFileName, countOfNOs = vWindowTypeString, userState = userState }.Run());
         }
         
         /// <summary>
@@ -112,27 +85,19 @@ namespace BelmeRa.MastersRef {
         /// the service, not by this client.
         /// </summary>
         public void GetPOADISVerifyUnverifyAsync(int vFirmNumber, string coption, string dFromDate, string dToDate, object userState = null) {
-            Extensions.Task(backgroundWorker, () => {
-                base.Channel.GetPOADISVerifyUnverify(vFirmNumber, coption, dFromDate, dToDate);
-            });
+            Extensions.Task(backgroundWorker, () => new GetPOADISVerifyUnverifyCall { client = this, branchCode = vFirmNumber, autoDISBookSerialNo = coption, receivedDate = dFromDate, transactionType = dToDate, userState = userState }.Run());
         }
         
         public void GetStateMasterDetailsAsync(object userState = null) {
-            Extensions.Task(backgroundWorker, () => {
-                base.Channel.GetStateMasterDetails();
-            });
+            Extensions.Task(backgroundWorker, () => new GetStateMasterDetailsCall { client = this, userState = userState }.Run());
         }
         
         public void SaveStateMasterDetailsAsync(BelmeRa.Model.Masters.StateMasterSC vStateMasterDetails, string vIUAct, object userState = null) {
-            Extensions.Task(backgroundWorker, () => {
-                base.Channel.SaveStateMasterDetails(vStateMasterDetails, vIUAct);
-            });
+            Extensions.Task(backgroundWorker, () => new SaveStateMasterDetailsCall { client = this, scStateMaster = vStateMasterDetails, strXml = vIUAct, userState = userState }.Run());
         }
         
         public void GetStampDutyDetailsAsync(object userState = null) {
-            Extensions.Task(backgroundWorker, () => {
-                base.Channel.GetStampDutyDetails();
-            });
+            Extensions.Task(backgroundWorker, () => new GetStampDutyDetailsCall { client = this, userState = userState }.Run());
         }
         
         /// <summary>
@@ -140,9 +105,7 @@ namespace BelmeRa.MastersRef {
         /// describe the same import.
         /// </summary>
         public void SaveStampDutyDetailsAsync(BelmeRa.Model.Masters.StampDutyMasterSC vStampDutyMasterSC, string vICIMPORTFILENAME, object userState = null) {
-            Extensions.Task(backgroundWorker, () => {
-                base.Channel.SaveStampDutyDetails(vStampDutyMasterSC, vICIMPORTFILENAME);
-            });
+            Extensions.Task(backgroundWorker, () => new SaveStampDutyDetailsCall { client = this, stampDutyMasterSC = vStampDutyMasterSC, strXmlGSTGroupDetails = vICIMPORTFILENAME, userState = userState }.Run());
         }
         
         /// <summary>
@@ -150,33 +113,23 @@ namespace BelmeRa.MastersRef {
         /// rather than text. The range is still not checked for order here.
         /// </summary>
         public void GetAutoDISClientDetailsAsync(int vNFirmNumber, string vAccountType, System.DateTime vAccountFromDate, System.DateTime vAccountToDate, object userState = null) {
-            Extensions.Task(backgroundWorker, () => {
-                base.Channel.GetAutoDISClientDetails(vNFirmNumber, vAccountType, vAccountFromDate, vAccountToDate);
-            });
+            Extensions.Task(backgroundWorker, () => new GetAutoDISClientDetailsCall { client = this, branchCode = vNFirmNumber, autoDISBookSerialNo = vAccountType, fromDate = vAccountFromDate, toDate = vAccountToDate, userState = userState }.Run());
         }
         
         public void SaveAutoDISClientDetailsAsync(BelmeRa.Model.Masters.AutoDISBookIssueParam vAutoDISBookIssueParam, object userState = null) {
-            Extensions.Task(backgroundWorker, () => {
-                base.Channel.SaveAutoDISClientDetails(vAutoDISBookIssueParam);
-            });
+            Extensions.Task(backgroundWorker, () => new SaveAutoDISClientDetailsCall { client = this, autoDISBookIssueSC = vAutoDISBookIssueParam, userState = userState }.Run());
         }
         
         public void PrintAutoDISClientDetailsAsync(BelmeRa.Model.Masters.PrintAutoDISClientParamSC mPrintAutoDISClientParamSC, object userState = null) {
-            Extensions.Task(backgroundWorker, () => {
-                base.Channel.PrintAutoDISClientDetails(mPrintAutoDISClientParamSC);
-            });
+            Extensions.Task(backgroundWorker, () => new PrintAutoDISClientDetailsCall { client = this, printAutoDisClientParamSC = mPrintAutoDISClientParamSC, userState = userState }.Run());
         }
         
         public void GetBulkFeesCodeDataAsync(int vFirmnumber, string coption, object userState = null) {
-            Extensions.Task(backgroundWorker, () => {
-                base.Channel.GetBulkFeesCodeData(vFirmnumber, coption);
-            });
+            Extensions.Task(backgroundWorker, () => new c746478d087922788b2aaf7e4293f899a { c4dd10d732a11c82fb9c8c3d13f0a358a = this, c8684d409c65fa5db26dc851e234b5de0 = vFirmnumber, caf836101aa84121fbacf9927c16e8f6c = coption, c6e1094addce3a73eb8fc9bb0220ae5c9 = userState }.c543d46c82cbadfe055b5e2d69a9ab784());
         }
         
         public void SaveBulkModFeesCodeAsync(BelmeRa.Model.Masters.BulkModFeesCodeSC vBulkModFeesCodeSC, object userState = null) {
-            Extensions.Task(backgroundWorker, () => {
-                base.Channel.SaveBulkModFeesCode(vBulkModFeesCodeSC);
-            });
+            Extensions.Task(backgroundWorker, () => new c9a5f85ae5de09e717c120ff974b0ff0f { c4dd10d732a11c82fb9c8c3d13f0a358a = this, c2a5bf9bf649d7815c0dcd78de08ce49b = vBulkModFeesCodeSC, c6e1094addce3a73eb8fc9bb0220ae5c9 = userState }.c848ac55df4da62e2f7cd62c7d91d81d2());
         }
         
         /// <summary>
@@ -184,45 +137,31 @@ namespace BelmeRa.MastersRef {
         /// SaveBulkModFeesCodeAsync sends.
         /// </summary>
         public void GetBulkModFeesDateforSaveAsync(BelmeRa.Model.Masters.BulkModFeesCodeSC vBulkModFeesCodeSC, object userState = null) {
-            Extensions.Task(backgroundWorker, () => {
-                base.Channel.GetBulkModFeesDateforSave(vBulkModFeesCodeSC);
-            });
+            Extensions.Task(backgroundWorker, () => new cabd28ac26916c807ddcf51cf8f5c3e6b { c4dd10d732a11c82fb9c8c3d13f0a358a = this, c2a5bf9bf649d7815c0dcd78de08ce49b = vBulkModFeesCodeSC, c6e1094addce3a73eb8fc9bb0220ae5c9 = userState }.c41f6ee620ddd7f4396ef22ba942bfae4());
         }
         
         public void GetPincodeMasterAsync(object userState = null) {
-            Extensions.Task(backgroundWorker, () => {
-                base.Channel.GetPincodeMaster();
-            });
+            Extensions.Task(backgroundWorker, () => new c1f85ead9568914a7e7a559f2cb5f4e14 { c4dd10d732a11c82fb9c8c3d13f0a358a = this, c6e1094addce3a73eb8fc9bb0220ae5c9 = userState }.cb2b48af78cefe9a058fb164224444462());
         }
         
         public void GetCountryMasaterAsync(int vFirmNumber, object userState = null) {
-            Extensions.Task(backgroundWorker, () => {
-                base.Channel.GetCountryMasater(vFirmNumber);
-            });
+            Extensions.Task(backgroundWorker, () => new c429fe001969d7020d2dab3c245e8fb04 { c4dd10d732a11c82fb9c8c3d13f0a358a = this, c0644522edede8559891175b2eb37d0b0 = vFirmNumber, c6e1094addce3a73eb8fc9bb0220ae5c9 = userState }.ca73a9ad69ed5eea0ecf586bc42f4a85a());
         }
         
         public void GetCDSLMastersAsync(BelmeRa.Model.Masters.CDSLLookUpMasterSC vCDSLLookUpMasterSC, object userState = null) {
-            Extensions.Task(backgroundWorker, () => {
-                base.Channel.GetCDSLMasters(vCDSLLookUpMasterSC);
-            });
+            Extensions.Task(backgroundWorker, () => new c83d0261f7edef4bd23b2f8928ae711cf { c4dd10d732a11c82fb9c8c3d13f0a358a = this, c369be5e4ac7250caf09d8f1b747e7206 = vCDSLLookUpMasterSC, c6e1094addce3a73eb8fc9bb0220ae5c9 = userState }.c03da1831f7910ea7492a53cce0745023());
         }
         
         public void GetCategoryMasterDetailsAsync(object userState = null) {
-            Extensions.Task(backgroundWorker, () => {
-                base.Channel.GetCategoryMasterDetails();
-            });
+            Extensions.Task(backgroundWorker, () => new ceed5f72b38a1ee07c75d159d47cc20a7 { c4dd10d732a11c82fb9c8c3d13f0a358a = this, c6e1094addce3a73eb8fc9bb0220ae5c9 = userState }.cd1783a4c4d2892bab97cf602767a31d2());
         }
         
         public void SaveCategoryMasterDetailsAsync(BelmeRa.Model.Masters.CategoryMasterSC vCategoryMasterSC, object userState = null) {
-            Extensions.Task(backgroundWorker, () => {
-                base.Channel.SaveCategoryMasterDetails(vCategoryMasterSC);
-            });
+            Extensions.Task(backgroundWorker, () => new c66db948859938266e39251e781617498 { c4dd10d732a11c82fb9c8c3d13f0a358a = this, c8313ceae5efbd43587ef9be52befa8f0 = vCategoryMasterSC, c6e1094addce3a73eb8fc9bb0220ae5c9 = userState }.c24e95697ae59acb96622085fd9046b11());
         }
         
         public void GetProductMasterDetailsAsync(object userState = null) {
-            Extensions.Task(backgroundWorker, () => {
-                base.Channel.GetProductMasterDetails();
-            });
+            Extensions.Task(backgroundWorker, () => new c16ade67513b42a62739f386493c06668 { c4dd10d732a11c82fb9c8c3d13f0a358a = this, c6e1094addce3a73eb8fc9bb0220ae5c9 = userState }.c4643aed48bcdc2d00ed973c462a51841());
         }
     }
 }

@@ -23,7 +23,6 @@ using BelmeRa.HelpersRef;
 using BelmeRa.TransactionsRef;
 using System.ServiceModel;
 using System.ComponentModel.DataAnnotations;
-using MessageBoxButton = DevExpress.Xpf.Core.MessageBoxButton;
 
 
 namespace BelmeRa.Transactions

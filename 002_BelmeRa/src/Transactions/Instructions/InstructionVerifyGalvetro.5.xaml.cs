@@ -1,6 +1,7 @@
 using System.Windows;
 using System.Windows.Controls;
 using DevExpress.Xpf.Editors.Validation;
+using DevExpress.Xpf.Editors;
 using AppControls;
 using BelmeRa.BLL;
 using System.ServiceModel;

@@ -15,6 +15,7 @@ using BelmeRa.Report.Helper;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraReports.Parameters;
 using DevExpress.XtraReports.Parameters.Native;
+using DevExpress.Utils;
 
 namespace BelmeRa.Report.Rpt.MainReports.Letters
 {

@@ -123,7 +123,7 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters{
             this.Detail = new DevExpress.XtraReports.UI.DetailBand();
             this.pNo = new DevExpress.XtraReports.Parameters.Parameter();
             this.GroupHeader3 = new DevExpress.XtraReports.UI.GroupHeaderBand();
-            this.BottomMargin = new DevExpress.XtraReports.UI.PageFooterBand();
+            this.BottomMargin = new DevExpress.XtraReports.UI.BottomMarginBand();
             this.xrPageInfo1_4 = new DevExpress.XtraReports.UI.XRPageInfo();
             this.xrLabel4 = new DevExpress.XtraReports.UI.XRLabel();
             this.pTitle2_3 = new DevExpress.XtraReports.UI.XRControlStyle();
