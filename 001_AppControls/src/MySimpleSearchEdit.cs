@@ -22,6 +22,18 @@ namespace AppControls
             (src as MySimpleSearchEdit).ShowEditorButtons = Convert.ToBoolean(e.NewValue);
         }));
 
+        /// <summary>
+        /// A key that a view sets on the editor (ClassNameKey="ISLOCK"); nothing in the control
+        /// reads it.
+        /// </summary>
+        public static readonly DependencyProperty ClassNameKeyProperty = DependencyProperty.Register("ClassNameKey", typeof(string),
+                                                                            typeof(MySimpleSearchEdit), new PropertyMetadata(null));
+        public string ClassNameKey
+        {
+            get { return (string)GetValue(ClassNameKeyProperty); }
+            set { SetValue(ClassNameKeyProperty, value); }
+        }
+
         private ButtonInfo BtnSearch;
 
         public event EventHandler<SimpleSearchEditArgs> SearchClicked;

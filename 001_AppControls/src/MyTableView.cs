@@ -65,6 +65,26 @@ namespace AppControls
 
         public event GridReportGenerationHandler BeforeReportGeneration;
 
+        /// <summary>
+        /// For a view's handler (object view, string fieldName) that opens the screen's search
+        /// panel; nothing in the view raises it.
+        /// </summary>
+        public delegate void ShowSearchPanelHandler(object view, string fieldName);
+
+        public event ShowSearchPanelHandler ShowSearchPanel;
+
+        /// <summary>
+        /// Set by a view (ExportXlsxAsDecimalFormat="True"); nothing in the view reads it.
+        /// </summary>
+        public static readonly DependencyProperty ExportXlsxAsDecimalFormatProperty =
+            DependencyProperty.Register("ExportXlsxAsDecimalFormat", typeof(bool), typeof(MyTableView), new PropertyMetadata(false));
+
+        public bool ExportXlsxAsDecimalFormat
+        {
+            get { return (bool)GetValue(ExportXlsxAsDecimalFormatProperty); }
+            set { SetValue(ExportXlsxAsDecimalFormatProperty, value); }
+        }
+
         public delegate void GridSelectCheckBoxChangedEventHandler(object sender, GridSelectCheckBoxArgs e);
 
         GridColumn CurrSelectionGridColumn;

@@ -375,6 +375,45 @@ namespace BelmeRa
             MyMessageBox vmsg = MyMessageHelper.ShowConfirmation(AppMessages.CommMsg_MsgSaveExportFiles);
         }
 
+        // The answers to the other confirmations, each handled once: DownloadFile and
+        // DownloadExcelFiles save the file through CreateDownloadConfirmedHandler (the Excel file
+        // is opened afterwards), DownLoadFolder fetches into a folder (UploadClick), and the
+        // common-file-upload download runs DownloadCommonFileUpload.
+        private void HandleMessageBoxClosed(object sender, EventArgs e)
+        {
+            MyMessageHelper.Closed -= HandleMessageBoxClosed;
+            CreateDownloadConfirmedHandler(FileURL, false, ActionAfterExport)(sender, e);
+        }
+
+        private void HandleMessageBoxClosedForExcel(object sender, EventArgs e)
+        {
+            MyMessageHelper.Closed -= HandleMessageBoxClosedForExcel;
+            CreateDownloadConfirmedHandler(FileURL, true, null)(sender, e);
+        }
+
+        private void HandleMessageBoxClosedForFolder(object sender, EventArgs e)
+        {
+            MyMessageHelper.Closed -= HandleMessageBoxClosedForFolder;
+            UploadClick(vDownloadFileURL, vcwindowtype);
+        }
+
+        private void HandleMessageBoxClosedForCommonFileUpload(object sender, EventArgs e)
+        {
+            ((System.Windows.Window)vmsg).Closed -= MessageBoxClosedHandler;
+            DownloadCommonFileUpload(FileURL);
+            ActionAfterExport?.Invoke();
+        }
+
+        private void OnDBDownloadFileforCommonFileUploadCompleted(object sender, DBDownloadFileforCommonFileUploadCompletedEventArgs e)
+        {
+            if (e.Error != null)
+            {
+                MyMessageHelperEx.ShowServiceError(e.Error);
+                return;
+            }
+            fileStream.Write(e.Result, 0, e.Result.Length);
+        }
+
         // The answer to DBDownloadFiles' confirmation, handled once: CreateDownloadConfirmedHandler
         // takes the same three values (file, open it after saving, action afterwards).
         private void HandleMessageBoxClosedForDB(object sender, EventArgs e)

@@ -135,7 +135,7 @@ namespace BelmeRa
 
         public static void DownloadFileForWPF(Stream stream, string sourcefilenamewithpath, string filename, string destinationfilenamewithpath)
         {
-            if (User.Current.IsBranchLogin == true || User.Current.IsCloudDatabase == true)
+            if (User.Current.IsBranchLogin == "Y" || User.Current.IsCloudDatabase == true)
             {
                 // The caller's stream is disposed when the download ends.
                 using (stream)
@@ -215,7 +215,7 @@ namespace BelmeRa
             {
                 MenuHitSC objMenuHitSc = new MenuHitSC();
                 objMenuHitSc.NFIRMNUMBER = vnfirmnumber;
-                objMenuHitSc.AspUniqueId = vAspUniqueId;
+                objMenuHitSc.AspUniqueId = (short)vAspUniqueId;
                 objMenuHitSc.MenuLevelName = vmenulevel;
                 objMenuHitSc.MenuName = vmenuname;
                 objMenuHitSc.CAccessedFrom = vcallfrom;
@@ -266,6 +266,16 @@ namespace BelmeRa
                 }
             }
 
+        }
+
+        // The Excel output of a downloaded report file, as OnGenerateExcelCompleted makes it on
+        // the head-office path.
+        private static void GenerateExportExcel(string vFilePath, string vReportName)
+        {
+            using (FileStream stream = new FileStream(System.IO.Path.GetFullPath(vFilePath), System.IO.FileMode.Open, System.IO.FileAccess.Read))
+            {
+                MyExportHelper.GenerateExcel(stream, null, null, vReportName, false, true);
+            }
         }
 
         private static bool IsPathWithinFolder(string vFolder, string vPath)

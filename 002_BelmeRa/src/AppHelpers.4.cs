@@ -102,7 +102,7 @@ namespace BelmeRa
                         {
                             // Branch and cloud users upload through the file service
                             // asynchronously; everyone else uploads directly and synchronously.
-                            if (User.Current.IsBranchLogin == StringTable.Get(4407) || User.Current.IsCloudDatabase == StringTable.Get(4407))
+                            if (User.Current.IsBranchLogin == StringTable.Get(4407) || User.Current.IsCloudDatabase == (StringTable.Get(4407) == "Y"))
                             {
                                 WriteLog(StringTable.Get(3611), StringTable.Get(3618), StringTable.Get(599126));
                                 savePath = Convert.ToString(ApplicationSettings.AppSettings[StringTable.Get(7807)]);

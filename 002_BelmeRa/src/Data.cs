@@ -20,6 +20,12 @@ namespace BelmeRa
         // Another form of the string table's accessor (the table is not in the source; see Resources/A.cs).
         public static readonly StringTableIndex Message = new StringTableIndex();
 
+        // The window the user works in, whose type name AppHelpers' Galvetro downloads send along.
+        public static Window CurWindow
+        {
+            get { return Application.Current.MainWindow; }
+        }
+
         // The answer to the last MyMessageHelper box, as AppHelpers reads it.
         public static MessageBoxResult LdMessageBoxResult
         {

@@ -28,6 +28,8 @@ namespace BelmeRa.BLL
 
     public static class BLLHelpList
     {
+        public static bool CheckImportFileName(int a0, string a1, BelmeRa.Model.Authentication.UserSC a2) { throw new System.NotSupportedException("The head-office business layer runs on the server and is not in this repository."); }
+
         public static BelmeRa.Model.ComboBoxSource GetChangeNameReasonList(int a0, string a1, BelmeRa.Model.Authentication.UserSC a2) { throw new System.NotSupportedException("The head-office business layer runs on the server and is not in this repository."); }
 
         public static BelmeRa.Model.ServiceResponse CheckAndRetrieveISIN(string a0, BelmeRa.Model.Authentication.UserSC a1) { throw new System.NotSupportedException("The head-office business layer runs on the server and is not in this repository."); }

@@ -1,5 +1,4 @@
 using AppControls;
-using A = KeyDefinition;
 
 using DevExpress.Xpf.Grid;
 using BelmeRa.MISReportRef;
@@ -84,7 +83,7 @@ namespace BelmeRa.MISReports
                 // Both null and empty clear the tooltip.
                 if (value?.Count > 0)
                 {
-                    ToolTipService.SetToolTip(grdViewDebitCreditAgeingAnalysis, A.Y[114994]/*Right Click on the Data Table for detailed options !!!*/);
+                    ToolTipService.SetToolTip(grdViewDebitCreditAgeingAnalysis, A.cfe94212e3(114994)/*Right Click on the Data Table for detailed options !!!*/);
                 }
                 else
                 {
@@ -108,7 +107,7 @@ namespace BelmeRa.MISReports
             vMISReportSrvClient = ServiceFactory.GetMISReportSrvClient();
             vMISReportSrvClient.SaveDataForDebitCreditAgingCompleted += new EventHandler<SaveDataForDebitCreditAgingCompletedEventArgs>(vMISReportSrvClient_SaveDataForDebitCreditAgingCompleted);
             vMISReportSrvClient.GetDataForDebitCreditAgingCompleted += new EventHandler<GetDataForDebitCreditAgingCompletedEventArgs>(vMISReportSrvClient_GetDataForDebitCreditAgingCompleted);
-            mDebitCreditAgingAnalysisParamSC = new DebitCreditAgingAnalysisParamSC { NFIRMNUMBER = Company.CurrentFirmNumber, cDebitCreditOption = A.Y[401618]/*DEBIT*/, CFINANCIALYEAR = Company.Current.CFINANCIALYEAR, cCondition = A.Y[9801]/*ALL*/, IsHoldValue=false,IsPreviewsYear= true };
+            mDebitCreditAgingAnalysisParamSC = new DebitCreditAgingAnalysisParamSC { NFIRMNUMBER = Company.CurrentFirmNumber, cDebitCreditOption = A.cfe94212e3(401618)/*DEBIT*/, CFINANCIALYEAR = Company.Current.CFINANCIALYEAR, cCondition = A.cfe94212e3(9801)/*ALL*/, IsHoldValue=false,IsPreviewsYear= true };
             mDebitCreditAgingAnalysisSC = new DebitCreditAgingAnalysisSC();
 
             // Must run after the parameter object is created and after CurrWindowType is set,
@@ -132,20 +131,20 @@ namespace BelmeRa.MISReports
         private void FillCboDebitCreditOption()
         {
             ComboBoxSource vComboBoxSource = new ComboBoxSource();
-            vComboBoxSource.Add(new ComboBoxData { DisplayMember = A.Y[401618]/*DEBIT*/, CValueMember = A.Y[401618]/*DEBIT*/ });
-            vComboBoxSource.Add(new ComboBoxData { DisplayMember = A.Y[401635]/*CREDIT*/, CValueMember = A.Y[401635]/*CREDIT*/ });
-            vComboBoxSource.Add(new ComboBoxData { DisplayMember = A.Y[23030]/*NET*/, CValueMember = A.Y[23030]/*NET*/ });
+            vComboBoxSource.Add(new ComboBoxData { DisplayMember = A.cfe94212e3(401618)/*DEBIT*/, CValueMember = A.cfe94212e3(401618)/*DEBIT*/ });
+            vComboBoxSource.Add(new ComboBoxData { DisplayMember = A.cfe94212e3(401635)/*CREDIT*/, CValueMember = A.cfe94212e3(401635)/*CREDIT*/ });
+            vComboBoxSource.Add(new ComboBoxData { DisplayMember = A.cfe94212e3(23030)/*NET*/, CValueMember = A.cfe94212e3(23030)/*NET*/ });
             cboDebitCreditOption.ItemsSource = vComboBoxSource;
         }
 
         private void FillCboArrangedBy()
         {
             ComboBoxSource vComboBoxSource = new ComboBoxSource();
-            vComboBoxSource.Add(new ComboBoxData { DisplayMember = A.Y[9801]/*ALL*/, CValueMember = A.Y[9801]/*ALL*/ });
-            vComboBoxSource.Add(new ComboBoxData { DisplayMember = A.Y[404755]/*OVERDUES*/, CValueMember = A.Y[404755]/*OVERDUES*/ });
-            vComboBoxSource.Add(new ComboBoxData { DisplayMember = A.Y[404758]/*NORMAL*/, CValueMember = A.Y[404758]/*NORMAL*/ });
-            vComboBoxSource.Add(new ComboBoxData { DisplayMember = A.Y[404763]/*ADVANCE*/, CValueMember = A.Y[404763]/*ADVANCE*/ });
-            vComboBoxSource.Add(new ComboBoxData { DisplayMember = A.Y[404766]/*UNADJUSTED*/, CValueMember = A.Y[404766]/*UNADJUSTED*/ });
+            vComboBoxSource.Add(new ComboBoxData { DisplayMember = A.cfe94212e3(9801)/*ALL*/, CValueMember = A.cfe94212e3(9801)/*ALL*/ });
+            vComboBoxSource.Add(new ComboBoxData { DisplayMember = A.cfe94212e3(404755)/*OVERDUES*/, CValueMember = A.cfe94212e3(404755)/*OVERDUES*/ });
+            vComboBoxSource.Add(new ComboBoxData { DisplayMember = A.cfe94212e3(404758)/*NORMAL*/, CValueMember = A.cfe94212e3(404758)/*NORMAL*/ });
+            vComboBoxSource.Add(new ComboBoxData { DisplayMember = A.cfe94212e3(404763)/*ADVANCE*/, CValueMember = A.cfe94212e3(404763)/*ADVANCE*/ });
+            vComboBoxSource.Add(new ComboBoxData { DisplayMember = A.cfe94212e3(404766)/*UNADJUSTED*/, CValueMember = A.cfe94212e3(404766)/*UNADJUSTED*/ });
             cboArrangedBy.ItemsSource = vComboBoxSource;
             // Index 0 is ALL, which matches the default cCondition set in the constructor.
             cboArrangedBy.SelectedIndex = 0;
@@ -168,15 +167,15 @@ namespace BelmeRa.MISReports
                     branchFamily.IsFromFamilyVisible = Visibility.Collapsed;
                     // Columns are looked up by field name, so each key must match a FieldName
                     // declared in the XAML.
-                    grdViewDebitCreditAgeingAnalysis.Columns[A.Y[141871]/*CFAMILYNAME*/].Visible = false;
-                    grdViewDebitCreditAgeingAnalysis.Columns[A.Y[404771]/*CMANUALREFNO*/].Visible = false;
-                    grdViewDebitCreditAgeingAnalysis.Columns[A.Y[404786]/*DMANUALREFDATE*/].Visible = false;
+                    grdViewDebitCreditAgeingAnalysis.Columns[A.cfe94212e3(141871)/*CFAMILYNAME*/].Visible = false;
+                    grdViewDebitCreditAgeingAnalysis.Columns[A.cfe94212e3(404771)/*CMANUALREFNO*/].Visible = false;
+                    grdViewDebitCreditAgeingAnalysis.Columns[A.cfe94212e3(404786)/*DMANUALREFDATE*/].Visible = false;
                     break;
                 case WindowType.FAMILYBALANCEREPORT:
                     branchFamily.IsBranchVisible = Visibility.Collapsed;
-                    grdViewDebitCreditAgeingAnalysis.Columns[A.Y[69251]/*CBRANCHNAME*/].Visible = false;
-                    grdViewDebitCreditAgeingAnalysis.Columns[A.Y[404771]/*CMANUALREFNO*/].Visible = false;
-                    grdViewDebitCreditAgeingAnalysis.Columns[A.Y[404786]/*DMANUALREFDATE*/].Visible = false;
+                    grdViewDebitCreditAgeingAnalysis.Columns[A.cfe94212e3(69251)/*CBRANCHNAME*/].Visible = false;
+                    grdViewDebitCreditAgeingAnalysis.Columns[A.cfe94212e3(404771)/*CMANUALREFNO*/].Visible = false;
+                    grdViewDebitCreditAgeingAnalysis.Columns[A.cfe94212e3(404786)/*DMANUALREFDATE*/].Visible = false;
                     break;
 
             }
@@ -209,17 +208,17 @@ namespace BelmeRa.MISReports
                 // as dd/MM/yyyy and the branch or family text.
                 if (cbranchname == null)
                 {
-                    var vbranchname = A.Y[404803]/*ALL BRANCHES*/;
-                    stname.Append(string.Format(A.Y[404836], cbDivision.SelectedFirmNumber, Environment.NewLine))
-                    .Append(String.Format(A.Y[404873], mDebitCreditAgingAnalysisParamSC.UpToDate.ToString(A.Y[7434]/*dd/MM/yyyy*/), vbranchname));
+                    var vbranchname = A.cfe94212e3(404803)/*ALL BRANCHES*/;
+                    stname.Append(string.Format(A.cfe94212e3(404836), cbDivision.SelectedFirmNumber, Environment.NewLine))
+                    .Append(String.Format(A.cfe94212e3(404873), mDebitCreditAgingAnalysisParamSC.UpToDate.ToString(A.cfe94212e3(7434)/*dd/MM/yyyy*/), vbranchname));
 
                     tblBalance.CustomReportHeader = stname.ToString();
 
                 }
                 else
                 {
-                    stname.Append(string.Format(A.Y[404836], cbDivision.SelectedFirmNumber, Environment.NewLine))
-                    .Append(String.Format(A.Y[404873], mDebitCreditAgingAnalysisParamSC.UpToDate.ToString(A.Y[7434]/*dd/MM/yyyy*/), cbranchname));
+                    stname.Append(string.Format(A.cfe94212e3(404836), cbDivision.SelectedFirmNumber, Environment.NewLine))
+                    .Append(String.Format(A.cfe94212e3(404873), mDebitCreditAgingAnalysisParamSC.UpToDate.ToString(A.cfe94212e3(7434)/*dd/MM/yyyy*/), cbranchname));
 
                     tblBalance.CustomReportHeader = stname.ToString();
                 }
@@ -228,17 +227,17 @@ namespace BelmeRa.MISReports
             {
                 if (cfamilyname == null)
                 {
-                    var vbranchname = A.Y[404934]/*ALL FAMILIES*/;
-                    stname.Append(string.Format(A.Y[404836], cbDivision.SelectedFirmNumber, Environment.NewLine))
-                    .Append(String.Format(A.Y[404873],  mDebitCreditAgingAnalysisParamSC.UpToDate.ToString(A.Y[7434]/*dd/MM/yyyy*/), vbranchname));
+                    var vbranchname = A.cfe94212e3(404934)/*ALL FAMILIES*/;
+                    stname.Append(string.Format(A.cfe94212e3(404836), cbDivision.SelectedFirmNumber, Environment.NewLine))
+                    .Append(String.Format(A.cfe94212e3(404873),  mDebitCreditAgingAnalysisParamSC.UpToDate.ToString(A.cfe94212e3(7434)/*dd/MM/yyyy*/), vbranchname));
 
                     tblBalance.CustomReportHeader = stname.ToString();
 
                 }
                 else
                 {
-                    stname.Append(string.Format(A.Y[404836], cbDivision.SelectedFirmNumber, Environment.NewLine))
-                   .Append(String.Format(A.Y[404873], mDebitCreditAgingAnalysisParamSC.UpToDate.ToString(A.Y[7434]/*dd/MM/yyyy*/), cfamilyname));
+                    stname.Append(string.Format(A.cfe94212e3(404836), cbDivision.SelectedFirmNumber, Environment.NewLine))
+                   .Append(String.Format(A.cfe94212e3(404873), mDebitCreditAgingAnalysisParamSC.UpToDate.ToString(A.cfe94212e3(7434)/*dd/MM/yyyy*/), cfamilyname));
 
                     tblBalance.CustomReportHeader = stname.ToString();
                 }
@@ -253,15 +252,15 @@ namespace BelmeRa.MISReports
             // N, Freeze All sends Y, and anything else, including Unfreeze All, sends AL.
             if (Convert.ToBoolean(rdbNone.IsChecked))
             {
-                mDebitCreditAgingAnalysisParamSC.cSelection = A.Y[39979]/*N*/;
+                mDebitCreditAgingAnalysisParamSC.cSelection = A.cfe94212e3(39979)/*N*/;
             }
             else if (Convert.ToBoolean(rdbFreezeAll.IsChecked))
             {
-                mDebitCreditAgingAnalysisParamSC.cSelection = A.Y[404963]/*Y*/;
+                mDebitCreditAgingAnalysisParamSC.cSelection = A.cfe94212e3(404963)/*Y*/;
             }
             else
             {
-                mDebitCreditAgingAnalysisParamSC.cSelection = A.Y[404976]/*AL*/;
+                mDebitCreditAgingAnalysisParamSC.cSelection = A.cfe94212e3(404976)/*AL*/;
             }
 
             base.IsLoading = true;
@@ -287,9 +286,9 @@ namespace BelmeRa.MISReports
             // instead. IsLoading stays true across the upload until the save callback clears it.
             if (Company.Current.NDPID == 25100 || Company.Current.NDPID == 56600 || Company.Current.NDPID == 101500 || Company.Current.NDPID == 13300)
             {
-                WriteLog(A.Y[3611], A.Y[3618], A.Y[404993]);
+                WriteLog(A.cfe94212e3(3611), A.cfe94212e3(3618), A.cfe94212e3(404993));
                 cServerFilename = Extensions.GenerateUploadFileName();
-                slotExcelUpload.WebHandlerUri = ServiceFactory.GetWebHandlerUri(A.Y[35693]/*FileHandler.ashx*/);
+                slotExcelUpload.WebHandlerUri = ServiceFactory.GetWebHandlerUri(A.cfe94212e3(35693)/*FileHandler.ashx*/);
                 slotExcelUpload.Visibility = Visibility.Visible;
                 slotExcelUpload.AddItem(mDebitCreditAgingAnalysisParamSC.cFilename, cServerFilename, true);
             }
@@ -309,7 +308,7 @@ namespace BelmeRa.MISReports
             // Refresh.
             if (e.Error != null)
             {
-                this.ShowInformation(A.Y[22228]/*Unable to Get Data.*/);
+                this.ShowInformation(A.cfe94212e3(22228)/*Unable to Get Data.*/);
                 gridOperations.SetEnable(ButtonType.Refresh, true);
                 gridOperations.SetEnable(ButtonType.Save, false);
                 gridOperations.SetEnable(ButtonType.ExcelUpload, true);
@@ -350,7 +349,7 @@ namespace BelmeRa.MISReports
                 // Metadata mirrors the freeze flag as a bool. Only the Y value counts as frozen,
                 // so any other value, or null, shows as not frozen. The freeze handlers below keep
                 // both fields in step.
-                item.Metadata = item.CFREEZACCOUNT == A.Y[4407]/*Y*/;
+                item.Metadata = item.CFREEZACCOUNT == A.cfe94212e3(4407)/*Y*/;
             }
 
             // Totals are rounded to three decimals, and Math.Round without a mode sends midpoints
@@ -471,13 +470,13 @@ namespace BelmeRa.MISReports
             // Also sets TabHeader, so calling GetTitle changes the tab text.
             if (CurrWindowType == WindowType.ACCBALANCEREPORT)
             {
-                this.TabHeader = A.Y[405133]/*Account Balance*/;
-                return A.Y[405133]/*Account Balance*/;
+                this.TabHeader = A.cfe94212e3(405133)/*Account Balance*/;
+                return A.cfe94212e3(405133)/*Account Balance*/;
             }
             else
             {
-                this.TabHeader = A.Y[405224]/*Family Balance*/;
-                return A.Y[405224]/*Family Balance*/;
+                this.TabHeader = A.cfe94212e3(405224)/*Family Balance*/;
+                return A.cfe94212e3(405224)/*Family Balance*/;
             }
 
         }
@@ -547,17 +546,17 @@ namespace BelmeRa.MISReports
             // Buttons are matched by x:Name against key strings, so renaming a radio button in the
             // XAML silently stops it setting the flags. Balance sets cIsNewCheck only, Balance
             // Value sets cIsBalCheck only, and Pending clears both.
-            if (rdbtn.Name == A.Y[405070])/*rdbPending*/
+            if (rdbtn.Name == A.cfe94212e3(405070))/*rdbPending*/
             {
                 mDebitCreditAgingAnalysisParamSC.cIsNewCheck = false;
                 mDebitCreditAgingAnalysisParamSC.cIsBalCheck = false;
             }
-            else if (rdbtn.Name == A.Y[405089])/*rdbBalVal*/
+            else if (rdbtn.Name == A.cfe94212e3(405089))/*rdbBalVal*/
             {
                 mDebitCreditAgingAnalysisParamSC.cIsNewCheck = false;
                 mDebitCreditAgingAnalysisParamSC.cIsBalCheck = true;
             }
-            else if (rdbtn.Name == A.Y[405106])/*rdoBalVal*/
+            else if (rdbtn.Name == A.cfe94212e3(405106))/*rdoBalVal*/
             {
                 mDebitCreditAgingAnalysisParamSC.cIsNewCheck = true;
                 mDebitCreditAgingAnalysisParamSC.cIsBalCheck = false;
@@ -576,16 +575,16 @@ namespace BelmeRa.MISReports
                     mDebitCreditAgingAnalysisParamSC.IsHoldValue = true;
                     dteHoldFromDate.IsEnabled = true;
                     dteHoldToDate.IsEnabled = true;
-                    grdViewDebitCreditAgeingAnalysis.Columns[A.Y[404771]/*CMANUALREFNO*/].Visible = true;
-                    grdViewDebitCreditAgeingAnalysis.Columns[A.Y[404786]/*DMANUALREFDATE*/].Visible = true;
+                    grdViewDebitCreditAgeingAnalysis.Columns[A.cfe94212e3(404771)/*CMANUALREFNO*/].Visible = true;
+                    grdViewDebitCreditAgeingAnalysis.Columns[A.cfe94212e3(404786)/*DMANUALREFDATE*/].Visible = true;
                 }
                 else
                 {
                     mDebitCreditAgingAnalysisParamSC.IsHoldValue = false;
                     dteHoldFromDate.IsEnabled = false;
                     dteHoldToDate.IsEnabled = false;
-                    grdViewDebitCreditAgeingAnalysis.Columns[A.Y[404771]/*CMANUALREFNO*/].Visible = false;
-                    grdViewDebitCreditAgeingAnalysis.Columns[A.Y[404786]/*DMANUALREFDATE*/].Visible = false;
+                    grdViewDebitCreditAgeingAnalysis.Columns[A.cfe94212e3(404771)/*CMANUALREFNO*/].Visible = false;
+                    grdViewDebitCreditAgeingAnalysis.Columns[A.cfe94212e3(404786)/*DMANUALREFDATE*/].Visible = false;
                 }
             }
         }
@@ -598,7 +597,7 @@ namespace BelmeRa.MISReports
                 for (int x = 0; x < mObserCollDebitCredit.Count; x++)
                 {
                     mObserCollDebitCredit.ElementAt(x).Metadata = true;
-                    mObserCollDebitCredit.ElementAt(x).CFREEZACCOUNT = A.Y[4407]/*Y*/;
+                    mObserCollDebitCredit.ElementAt(x).CFREEZACCOUNT = A.cfe94212e3(4407)/*Y*/;
                 }
             }
         }
@@ -610,7 +609,7 @@ namespace BelmeRa.MISReports
                 for (int x = 0; x < mObserCollDebitCredit.Count; x++)
                 {
                     mObserCollDebitCredit.ElementAt(x).Metadata = false;
-                    mObserCollDebitCredit.ElementAt(x).CFREEZACCOUNT = A.Y[10297]/*N*/;
+                    mObserCollDebitCredit.ElementAt(x).CFREEZACCOUNT = A.cfe94212e3(10297)/*N*/;
                 }
             }
         }
@@ -630,7 +629,7 @@ namespace BelmeRa.MISReports
         {
             DebitCreditAgingAnalysisSC vDebitCreditAgingAnalysisSC = e.Row as DebitCreditAgingAnalysisSC;
 
-            if (e.Column.FieldName == A.Y[32711]/*CFREEZACCOUNT*/)
+            if (e.Column.FieldName == A.cfe94212e3(32711)/*CFREEZACCOUNT*/)
             {
                 foreach (DebitCreditAgingAnalysisSC item in mObserCollDebitCredit)
                 {
@@ -640,7 +639,7 @@ namespace BelmeRa.MISReports
                         // shown on several rows never ends up partly frozen. The casts require the
                         // edited value to be a non-null bool, while the stored field keeps the Y
                         // or N text.
-                        item.CFREEZACCOUNT = (bool)e.Value == true ? A.Y[4407]/*Y*/ : A.Y[10297]/*N*/;
+                        item.CFREEZACCOUNT = (bool)e.Value == true ? A.cfe94212e3(4407)/*Y*/ : A.cfe94212e3(10297)/*N*/;
                         item.Metadata = (bool)e.Value;
                     }
                 }
@@ -658,7 +657,7 @@ namespace BelmeRa.MISReports
                 if ((vdocdate.Date < Company.Current.DSTARTDATE) || (vdocdate.Date > Company.Current.DENDDATE))
                 {
                     e.IsValid = false;
-                    e.ErrorContent = string.Format(A.Y[401654]/*Date must be within {0} - {1} !!!*/, Company.Current.DSTARTDATE.ToString(A.Y[7434]/*dd/MM/yyyy*/), Company.Current.DENDDATE.ToString(A.Y[7434]/*dd/MM/yyyy*/));
+                    e.ErrorContent = string.Format(A.cfe94212e3(401654)/*Date must be within {0} - {1} !!!*/, Company.Current.DSTARTDATE.ToString(A.cfe94212e3(7434)/*dd/MM/yyyy*/), Company.Current.DENDDATE.ToString(A.cfe94212e3(7434)/*dd/MM/yyyy*/));
                 }
 
             }
@@ -672,7 +671,7 @@ namespace BelmeRa.MISReports
             if (vDebitCreditAgingAnalysisSC != null)
             {
                 var vScreenFinancial = new ScreenFinancial(Company.Current.NDPID, Company.Current.DSTARTDATE, Company.Current.DENDDATE, Company.CurrentFirmNumber, vDebitCreditAgingAnalysisSC.CACCOUNTCODE, vDebitCreditAgingAnalysisSC.CACCOUNTNAME, vDebitCreditAgingAnalysisSC.CBRANCHCODE, vDebitCreditAgingAnalysisSC.CFAMILYCODE, true, false);
-                var vDXTabItem = base.AddTabItem(vScreenFinancial, A.Y[121944]/*Account Ledger*/);
+                var vDXTabItem = base.AddTabItem(vScreenFinancial, A.cfe94212e3(121944)/*Account Ledger*/);
 
             }
         }
@@ -694,19 +693,19 @@ namespace BelmeRa.MISReports
         {
             string entry = string.Concat(
                 Ksqlconnectionstring,
-                A.Y[7419],
-                Convert.ToDateTime(DateTime.Today.ToString()).ToString(A.Y[7434]/*dd/MM/yyyy*/),
-                A.Y[7455],
-                Convert.ToDateTime(DateTime.Now.ToString()).ToString(A.Y[7472]),
-                A.Y[7489],
+                A.cfe94212e3(7419),
+                Convert.ToDateTime(DateTime.Today.ToString()).ToString(A.cfe94212e3(7434)/*dd/MM/yyyy*/),
+                A.cfe94212e3(7455),
+                Convert.ToDateTime(DateTime.Now.ToString()).ToString(A.cfe94212e3(7472)),
+                A.cfe94212e3(7489),
                 message);
 
             string logpathfilename = string.Concat(
                 AppDomain.CurrentDomain.BaseDirectory,
-                A.Y[7512],
+                A.cfe94212e3(7512),
                 cpath,
-                Convert.ToDateTime(DateTime.Today.ToString()).ToString(A.Y[7551]),
-                A.Y[7568]);
+                Convert.ToDateTime(DateTime.Today.ToString()).ToString(A.cfe94212e3(7551)),
+                A.cfe94212e3(7568));
 
             // FileShare.ReadWrite lets other processes keep the log open for reading or writing.
             // Append mode creates the file but not its folder, which must already exist. The name

@@ -26,7 +26,6 @@ using DevExpress.Xpf.Grid.TreeList;
 
 using DevExpress.XtraPrinting.Native;
 
-using F = BelmeRa.Model.Function;
 
 #endregion
 

@@ -8,7 +8,6 @@ using System.IO;
 using BelmeRa.Model.Masters;
 using BelmeRa.Model;
 using AppControls;
-using BelmeRa.Model.Enumerators;
 using DevExpress.Xpf.Grid;
 using DevExpress.Xpf.Editors;
 using DevExpress.Xpf.Editors.Validation;

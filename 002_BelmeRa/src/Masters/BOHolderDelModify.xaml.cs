@@ -7,7 +7,6 @@ using DevExpress.Xpf.Grid;
 using BelmeRa.Masters.Client;
 using BelmeRa.Model;
 using AppControls;
-using BelmeRa.Reports;
 using BelmeRa.Model.Masters;
 using BelmeRa.MastersRef;
 

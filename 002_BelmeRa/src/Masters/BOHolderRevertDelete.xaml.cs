@@ -8,7 +8,6 @@ using DevExpress.Xpf.Grid;
 using BelmeRa.Masters.Client;
 using BelmeRa.Model;
 using AppControls;
-using BelmeRa.Reports;
 using BelmeRa.Model.Masters;
 using BelmeRa.MastersRef;
 using BelmeRa.Model.Masters.Client;

@@ -15,7 +15,6 @@ using BelmeRa.Masters.Client;
 using BelmeRa.Model.Masters;
 using BelmeRa.MastersRef;
 using BelmeRa.Model;
-using BelmeRa.Masters.Client.Common;
 
 namespace BelmeRa.Masters
 {

@@ -10,7 +10,6 @@ using System.Windows.Markup;
 using BelmeRa.Model;
 using DevExpress.Xpf.LayoutControl;
 using DevExpress.Xpf.Bars;
-using BelmeRa.Reports;
 using DevExpress.XtraReports.UI;
 using DevExpress.Xpf.Grid.Native;
 using System.ComponentModel.DataAnnotations;

@@ -8,7 +8,6 @@ using BelmeRa.Model;
 
 using BelmeRa.Model.Masters;
 
-using BelmeRa.Reports;
 
 
 using System;

@@ -1,6 +1,5 @@
 using DevExpress.Xpf.Core.ServerMode;
 using BelmeRa.Masters;
-using BelmeRa.Model.Common;
 using BelmeRa.Model.Masters;
 using System;
 using System.Collections.Generic;

@@ -5,7 +5,6 @@ using DevExpress.Xpf.Core.ConditionalAppearance;
 using DevExpress.Xpf.Grid;
 using BelmeRa.BLL;
 using BelmeRa.Model;
-using BelmeRa.Model.Localization;
 using System.Windows;
 using System.Windows.Controls;
 

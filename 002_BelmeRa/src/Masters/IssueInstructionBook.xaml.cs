@@ -2,7 +2,6 @@
 
 using AppControls;
 using DevExpress.Xpf.Grid;
-using BelmeRa.Helpers;
 using BelmeRa.HelpersRef;
 using BelmeRa.Model;
 using BelmeRa.Model.HelpList;

@@ -18,7 +18,6 @@ namespace BelmeRa.Masters
     using System.Collections.Generic;
     using System.Collections.ObjectModel;
     using System.Data;
-    using BelmeRa.Reports;
     using System.IO;
 
 

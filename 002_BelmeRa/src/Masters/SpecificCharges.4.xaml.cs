@@ -6,7 +6,6 @@ using BelmeRa.Model;
 using BelmeRa.Model.Masters;
 using AppControls;
 using Client = BelmeRa.BLL.Masters.Client;
-using BelmeRa.BLL.Common;
 using System.Data;
 
 namespace BelmeRa.Masters

@@ -2,7 +2,6 @@ using AppControls;
 using DevExpress.Xpf.Grid;
 using BelmeRa.BLL;
 using BelmeRa.HelpersRef;
-using BelmeRa.Helper;
 using BelmeRa.Model;
 using BelmeRa.Model.Helpers;
 using BelmeRa.Model.Masters;

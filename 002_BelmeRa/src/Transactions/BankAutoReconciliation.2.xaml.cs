@@ -17,7 +17,7 @@ using DevExpress.Xpf.Grid;
 
 namespace BelmeRa.Transactions
 {
-	public partial class BankAutoReconciliation : BaseControl, IBaseControl, IComponentConnector
+	public partial class BankAutoReconciliation : BaseControl, IBaseControl
 	{
 		private void ResetEntryNumberOnMultipleSelection()
 		{

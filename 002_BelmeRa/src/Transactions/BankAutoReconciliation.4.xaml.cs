@@ -6,7 +6,6 @@ using BelmeRa.Model.Transactions;
 using System;
 using System.Linq;
 using System.Windows;
-using static Ionic.Zip.ZipErrorCondition;
 using static System.Net.Mime.MediaTypeNames;
 using static System.Windows.Forms.VisualStyles.VisualStyleElement.TrackBar;
 

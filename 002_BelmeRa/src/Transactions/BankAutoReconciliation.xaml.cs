@@ -14,7 +14,7 @@ using BelmeRa.TransactionsRef;
 
 namespace BelmeRa.Transactions;
 
-public partial class BankAutoReconciliation : BaseControl, IBaseControl, System.Windows.Markup.IComponentConnector
+public partial class BankAutoReconciliation : BaseControl, IBaseControl
 {
 	private TransactionsSrvClient? _transactionSrvClient;
 

@@ -9,7 +9,7 @@ namespace BelmeRa.Transactions {
     /// <summary>
     /// CashBankReceiptPayment
     /// </summary>
-    public partial class CashBankReceiptPayment : AppControls.BaseControl, AppControls.IBaseControl, System.Windows.Markup.IComponentConnector {
+    public partial class CashBankReceiptPayment : AppControls.BaseControl, AppControls.IBaseControl {
         
         /// <summary>
         /// TxtVoucherNo_Validate

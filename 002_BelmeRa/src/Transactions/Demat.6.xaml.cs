@@ -12,7 +12,6 @@ using System.Linq;
 using DevExpress.Xpf.Core;
 using BelmeRa.HelpersRef;
 using BelmeRa.TransactionsRef;
-using CT = BelmeRa.Model.Transactions.CertificateStatusTypeSC;
 namespace BelmeRa.Transactions
 {
 	public partial class Demat : BaseControl, IBaseControl

@@ -123,7 +123,7 @@ namespace BelmeRa.Transactions
 
         #region Form-Level Events
 
-        public override bool SaveData()
+        public bool SaveData()
         {
             this.IsLoading = true;
             // For these NDPID values the entry is sent as an uploaded file instead of through the
@@ -154,7 +154,7 @@ namespace BelmeRa.Transactions
             return true;
         }
 
-        public override bool AddNew()
+        public bool AddNew()
         {
             // New entries start with the logged-in user as maker and fixed default security type
             // and pledge codes.
@@ -169,7 +169,7 @@ namespace BelmeRa.Transactions
             return true;
         }
 
-        public override bool EditData()
+        public bool EditData()
         {
             ShowSummary(false, false);
             tvIsinDetails.BeginEditExtended();
@@ -178,7 +178,7 @@ namespace BelmeRa.Transactions
             return true;
         }
 
-        public override bool DeleteData()
+        public bool DeleteData()
         {
             this.IsLoading = true;
             // Delete sends the current model through the same save call and uses the same
@@ -193,7 +193,7 @@ namespace BelmeRa.Transactions
         /// Validates the form and the ISIN grid before saving
         /// </summary>
         /// <returns></returns>
-        public override bool ValidateData()
+        public bool ValidateData()
         {
             if (DgvISINData.Count == 1)
             {
@@ -223,7 +223,7 @@ namespace BelmeRa.Transactions
         /// Cancel Operation
         /// </summary>
         /// <returns></returns>
-        public override bool CancelAdd()
+        public bool CancelAdd()
         {
             // Edits are rolled back only for a record that already exists, meaning PRFNO is
             // neither null nor 0. A new entry is simply replaced below.
@@ -240,7 +240,7 @@ namespace BelmeRa.Transactions
             return true;
         }
 
-        public override bool RefreshData()
+        public bool RefreshData()
         {
             // When there is no pledge list, or it is empty, the summary falls back to the query
             // instead of the list.
@@ -251,7 +251,7 @@ namespace BelmeRa.Transactions
             return true;
         }
 
-        public override bool ClearData()
+        public bool ClearData()
         {
             DgvISINData = null;
             DgvHoldingData = new ObservableCollection<ExternalMarginPledgeHoldingSC>();

@@ -11,7 +11,6 @@ using BelmeRa.Model.Masters;
 using Model = BelmeRa.Model;
 using DevExpress.Xpf.Editors;
 using BelmeRa.Model.Masters.Client;
-using IMoreMasters = BelmeRa.Model.IMastersExtended;
 using BelmeRa.Model.Helpers;
 using BelmeRa.Model.Transactions;
 using BelmeRa.BLL;

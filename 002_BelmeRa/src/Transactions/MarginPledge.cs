@@ -17,7 +17,6 @@ namespace BelmeRa.Transactions
     using System.Linq;
     using System.Windows;
     using System.Windows.Controls;
-    using static BelmeRa.CDSLConstants;
 
     /// <summary>
     /// Interaction logic for MarginPledge.xaml

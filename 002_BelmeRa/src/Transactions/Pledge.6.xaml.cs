@@ -9,7 +9,6 @@ using DevExpress.Xpf.Editors;
 using DevExpress.Xpf.Editors.Validation;
 using System.Collections.Generic;
 using DevExpress.Xpf.Printing;
-using INotifier = MessageNotifier.INotifier;
 using System.Windows.Media.Animation;
 using System.Windows.Threading;
 using System.Windows.Controls.Primitives;

@@ -15,7 +15,6 @@ using System.ServiceModel;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Input;
-using Common = BelmeRa.Model.Masters.Client.Common;
 
 namespace BelmeRa.Transactions
 {

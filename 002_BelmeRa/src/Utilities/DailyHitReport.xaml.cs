@@ -10,8 +10,6 @@ using DevExpress.Xpf.Editors;
 using BelmeRa.Model.Utilities;
 using DevExpress.Xpf.Grid;
 using BelmeRa.UtilitiesRef;
-using BelmeRa.Constants;
-using BelmeRa.Enumerators;
 using BelmeRa.DataControls;
 
 

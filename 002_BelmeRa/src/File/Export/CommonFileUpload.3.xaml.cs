@@ -15,7 +15,7 @@ namespace BelmeRa.File.Export
     /// <summary>
     /// CommonFileUpload.xaml 的交互逻辑
     /// </summary>
-    public partial class CommonFileUpload : BaseControl, IComponentConnector, IStyleConnector
+    public partial class CommonFileUpload : BaseControl, IComponentConnector
     {
         private void CommonFileUpload_DataReceived(CommonFileUploadSC commonFileUploadSC)
         {

@@ -17,7 +17,6 @@ using BelmeRa.Model;
 using BelmeRa.Model.Reports;
 using BelmeRa.Report;
 using BelmeRa.Report.Controls;
-using Extensions = BelmeRa.Report.Extensions;
 using BelmeRa.Model.Export;
 using BelmeRa.FileRef;
 using BelmeRa.MainReportRef;

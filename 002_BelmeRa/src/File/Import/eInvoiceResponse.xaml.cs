@@ -30,7 +30,7 @@ namespace BelmeRa.File.Import
         private WindowType directImportType;
 
         private List<BelmeRa.Model.Import.eInvoiceResponseSCForcsv> CSVRows = new List<BelmeRa.Model.Import.eInvoiceResponseSCForcsv>();
-        private List<User> Users = new List<User>();
+        private List<BelmeRa.Model.Authentication.UserSC> Users = new List<BelmeRa.Model.Authentication.UserSC>();
         private string cDocumentType = string.Empty;
         #endregion
 

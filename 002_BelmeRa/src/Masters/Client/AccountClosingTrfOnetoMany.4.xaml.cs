@@ -11,7 +11,6 @@ namespace BelmeRa.Masters.Client
     using DevExpress.Xpf.Grid;
     using DevExpress.Xpf.Printing;
     using DevExpress.XtraReports.UI;
-    using BelmeRa.Excel_Reports.Transactions;
     using BelmeRa.Model;
     using BelmeRa.Model.Masters.Client;
     using BelmeRa.Model.Transactions;

@@ -14,7 +14,6 @@ using BelmeRa.MastersRef;
 using System.Windows.Controls;
 using BelmeRa.Model;
 using BelmeRa.Model.Transactions;
-using BelmeRa.Model.Transactions.Holding;
 using BelmeRa.Transactions;
 using BelmeRa.Model.Reports;
 using DevExpress.Xpf.Editors;

@@ -9,7 +9,6 @@ using System.Windows.Controls;
 using System.Windows.Media;
 using BelmeRa.HelpersRef;
 using BelmeRa.Model;
-using BelmeRa.Model.Helper;
 using BelmeRa.Model.Masters.Client;
 using BelmeRa.Model.Transactions;
 using BelmeRa.MastersRef;

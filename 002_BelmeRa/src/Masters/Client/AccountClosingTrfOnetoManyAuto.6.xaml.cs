@@ -7,7 +7,6 @@ using AppControls;
 using BelmeRa.Model.Masters.Client;
 using BelmeRa.MastersRef;
 using DevExpress.Xpf.Grid;
-using BelmeRa.Common;
 using System.Windows.Media;
 using BelmeRa.Model;
 using BelmeRa.Model.Transactions;

@@ -5,7 +5,6 @@ using DevExpress.Xpf.Grid;
 using BelmeRa.Model;
 using BelmeRa.Model.Masters.Client;
 using BelmeRa.Model.Transactions;
-using BelmeRa.Model.Products;
 using AppControls;
 
 namespace BelmeRa.Masters.Client

@@ -13,7 +13,6 @@ using System.Windows.Threading;
 using DevExpress.Xpf.Controls;
 using System.Security.Policy;
 using Ionic.Zip;
-using BelmeRa.Common;
 using Newtonsoft.Json;
 
 

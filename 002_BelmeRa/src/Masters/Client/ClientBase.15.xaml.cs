@@ -17,7 +17,6 @@ using DevExpress.XtraReports.UI;
 using DevExpress.XtraReports.Parameters;
 using System.Data;
 using DevExpress.Xpf.Docking;
-using BelmeRa.Reports;
 using BelmeRa.Masters.Client;
 using Newtonsoft.Json;
 using System.ServiceModel;

@@ -1,6 +1,5 @@
 using AppControls;
 using BelmeRa.MastersRef;
-using BelmeRa.Model.Common;
 using BelmeRa.Model.Masters;
 using BelmeRa.Model.Masters.Client;
 using DevExpress.Xpf.Grid;
@@ -10,7 +9,6 @@ using System.Windows;
 using System.Windows.Controls;
 using System.Xml.Linq;
 using System.IO;
-using BelmeRa.Model.Accounts.Transactions;
 
 namespace BelmeRa.Masters.Client
 {

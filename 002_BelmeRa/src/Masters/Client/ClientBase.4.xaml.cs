@@ -5,7 +5,6 @@ using DevExpress.Xpf.Editors;
 using DevExpress.Xpf.Editors.Validation.Native;
 using DevExpress.Xpf.Grid;
 using BelmeRa.Model;
-using BelmeRa.Model.Common;
 using BelmeRa.Model.Masters.Client;
 using System;
 using System.IO;

@@ -7,7 +7,6 @@ using DevExpress.Xpf.LayoutControl;
 using DevExpress.Xpf.Ribbon;
 using BelmeRa.DataControls;
 using BelmeRa.Model;
-using BelmeRa.Model.Common;
 using BelmeRa.Model.Masters.Client;
 using BelmeRa.MastersRef;
 using Newtonsoft.Json;

@@ -1,5 +1,4 @@
 using DevExpress.Xpf.Grid;
-using BelmeRa.Common;
 using BelmeRa.HelpersRef;
 using BelmeRa.Model;
 using System;

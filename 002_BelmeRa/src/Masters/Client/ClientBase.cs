@@ -1,5 +1,4 @@
 using AppControls;
-using BelmeRa.Common;
 using DevExpress.Xpf.Editors;
 using DevExpress.Xpf.Editors.Settings;
 using BelmeRa.Model.Masters.Client;

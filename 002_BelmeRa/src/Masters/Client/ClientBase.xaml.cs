@@ -8,7 +8,6 @@ using DevExpress.Xpf.LayoutControl;
 using DevExpress.Xpf.Printing;
 using DevExpress.XtraPrinting.Native;
 using BelmeRa.DataControls;
-using BelmeRa.Helpers.Common;
 using BelmeRa.HelpersRef;
 using BelmeRa.MastersRef;
 using BelmeRa.Model;

@@ -8,8 +8,6 @@ using System;
 using BelmeRa.Model.Masters.Client;
 using DevExpress.Xpf.Editors.Validation;
 using System.Windows;
-using BelmeRa.Common;
-using BelmeRa.Model.Masters.Common;
 
 #endregion
 

@@ -4,7 +4,6 @@ using DevExpress.Xpf.Core;
 using BelmeRa.Model.HelpList;
 using BelmeRa.Model.Masters;
 using BelmeRa.Model.Masters.Client;
-using BelmeRa.Reports;
 using Newtonsoft.Json;
 using System.Windows;
 using System.Windows.Controls;

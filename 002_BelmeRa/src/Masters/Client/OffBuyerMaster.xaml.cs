@@ -3,6 +3,7 @@ using DevExpress.Xpf.Grid;
 using DevExpress.Xpf.LayoutControl;
 using BelmeRa.Model.HelpList;
 using BelmeRa.Model.Masters;
+using BelmeRa.Model.Masters.Client;
 using System.Collections.Generic;
 using System.Windows;
 using System.Windows.Controls;

@@ -11,7 +11,6 @@ using BelmeRa.Model;
 using BelmeRa.HelpersRef;
 using BelmeRa.Model.HelpList;
 using System.ServiceModel;
-using BelmeRa.Client.Helpers;
 using System.ComponentModel;
 using Ionic.Zip;
 using System.Text.RegularExpressions;

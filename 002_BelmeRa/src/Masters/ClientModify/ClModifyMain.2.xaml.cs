@@ -4,7 +4,6 @@ using DevExpress.Xpf.Editors;
 
 using BelmeRa.Model;
 using BelmeRa.Model.Masters.Client;
-using BelmeRa.Model.Masters.Client.Parameter;
 using AppControls;
 
 namespace BelmeRa.Masters.ClientModify

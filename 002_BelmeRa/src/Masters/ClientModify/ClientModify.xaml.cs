@@ -10,11 +10,9 @@ using DevExpress.Xpf.Editors;
 using DevExpress.Xpf.Editors.Validation;
 using DevExpress.Xpf.Grid;
 using DevExpress.Xpf.LayoutControl;
-using BelmeRa.BLL.Txn.Reports;
 using BelmeRa.Model;
 using BelmeRa.Model.Masters.Client;
 using BelmeRa.Model.Masters.ClientModify;
-using BelmeRa.Model.Txn.Reports;
 
 namespace BelmeRa.Masters.ClientModify
 {

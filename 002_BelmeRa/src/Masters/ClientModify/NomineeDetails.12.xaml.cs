@@ -12,7 +12,6 @@ using BelmeRa;
 using DevExpress.XtraReports.UI;
 using BelmeRa.Model;
 using BelmeRa.Resources;
-using BelmeRa.Common;
 namespace BelmeRa.Masters.ClientModify
 {
     public partial class NomineeDetails : AppControls.BaseControl

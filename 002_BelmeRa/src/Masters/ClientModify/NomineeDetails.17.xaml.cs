@@ -11,7 +11,6 @@ using Ionic.Zip;
 using BelmeRa.BLL;
 using DevExpress.Xpf.Docking;
 using AppControls;
-using BelmeRa.Helpers;
 using DevExpress.Xpf.Spreadsheet;
 using DevExpress.XtraSpreadsheet.Model;
 using System.Security.Cryptography.X509Certificates;

@@ -1,7 +1,6 @@
 using DevExpress.Xpf.Editors;
 using DevExpress.Mvvm.Native;
 using System.Windows;
-using BelmeRa.Model.Common;
 using DevExpress.Xpf.LayoutControl;
 using System.Windows.Controls;
 using BelmeRa.Model.Masters.Client;

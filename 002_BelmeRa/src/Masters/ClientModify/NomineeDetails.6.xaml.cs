@@ -1,9 +1,7 @@
 using AppControls;
 using DevExpress.Xpf.Editors.Validation.Native;
-using BelmeRa.Masters.Company;
 using BelmeRa.Model.Masters;
 using BelmeRa.Model.Masters.ClientModify;
-using BelmeRa.Model.Masters.CompanyMaster;
 using System;
 using System.Linq;
 using System.Windows.Controls;

@@ -1,7 +1,6 @@
 using System;
 using AppControls;
 using Common;
-using BelmeRa.Helper;
 using BelmeRa.Model;
 using BelmeRa.BLL;
 using System.Windows;
@@ -13,7 +12,6 @@ using DevExpress.Xpf.Editors;
 using DevExpress.Xpf.Charts;
 using System.Windows.Markup;
 using System.Web;
-using BelmeRa.Masters.ClientModify.ViewModel;
 using static BelmeRa.BLL.ClientMasterFactory;
 namespace BelmeRa.Masters.ClientModify
 {

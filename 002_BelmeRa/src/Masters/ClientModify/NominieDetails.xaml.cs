@@ -5,7 +5,6 @@ using System.Windows;
 using System.Windows.Controls;
 using AppControls;
 using DevExpress.Xpf.Editors;
-using BelmeRa.Helpers;
 using BelmeRa.Model;
 using BelmeRa.Model.HelpList;
 using BelmeRa.HelpersRef;

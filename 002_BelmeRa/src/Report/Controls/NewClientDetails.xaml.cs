@@ -11,8 +11,8 @@ using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Markup;
 
-using Data = BelmeRa.Model.Helpers.Data;
-using AppHelpers = BelmeRa.Model.Helpers.ModelApplicationHelper;
+using Data = BelmeRa.Data;
+using AppHelpers = BelmeRa.AppHelpers;
 using DevExpress.Xpf.Editors;
 using Decompressor = BelmeRa.Decompressor;
 

@@ -1,5 +1,6 @@
 using DevExpress.Data.Async.Helpers;
 using BelmeRa.Model.Transactions;
+using BelmeRa.Model.Masters;
 using System.Collections.Generic;
 using System.Windows;
 

@@ -18,7 +18,7 @@ namespace BelmeRa.Transactions.Instructions
 	public partial class InstructionVerifyGalvetro : BaseControl
 	{
 
-		private bool IsTransferFormatValid(InstructionModel CurrentInstruction)
+		private bool IsTransferFormatValid(BelmeRa.Model.Transactions.InstructionVerifySC CurrentInstruction)
 		{
 			return true;
 		}

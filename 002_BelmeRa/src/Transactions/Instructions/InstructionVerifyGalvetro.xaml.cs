@@ -21,7 +21,7 @@ namespace BelmeRa.Transactions.Instructions
         private bool isRejectDialogOpen;
         private MenuViewModel mMenuViewModel;
         private WindowType mWindowType;
-        private Masters.Instructions mInstructionType;
+        private BelmeRa.Model.Masters.Instructions mInstructionType;
         private bool isBulkMode;
         private List<InstructionVerifySC> listReasons;
         private int mSelectedIndex;
@@ -43,7 +43,7 @@ namespace BelmeRa.Transactions.Instructions
             Transaction.GetInstructionVerifyCompleted += new EventHandler<GetInstructionVerifyCompletedEventArgs>(mClient_GetInstructionVerifyCompleted);
 
             CurrWindowType = vWindowType;
-            CurrInstructionType = Masters.Instructions.eKOTAKVERIFY;
+            CurrInstructionType = BelmeRa.Model.Masters.Instructions.eKOTAKVERIFY;
 
             SearchPanel.RowSearchedClicked += new MySearchPanel.RowSearchedClickedHandler(SearchPane_RowSearchedClicked);
 
@@ -97,7 +97,7 @@ namespace BelmeRa.Transactions.Instructions
             set { mWindowType = value; }
         }
 
-        Masters.Instructions CurrInstructionType
+        BelmeRa.Model.Masters.Instructions CurrInstructionType
         {
             get { return mInstructionType; }
             set { mInstructionType = value; }

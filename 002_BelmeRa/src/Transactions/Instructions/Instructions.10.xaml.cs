@@ -15,7 +15,6 @@ using HelpersRef = BelmeRa.HelpersRef;
 using EntHelper = AppControls.HelperFunctions;
 using AppControls;
 using BelmeRa.BLL;
-using static BelmeRa.BLL.BO;
 using BelmeRa.HelpersRef;
 #endregion
 

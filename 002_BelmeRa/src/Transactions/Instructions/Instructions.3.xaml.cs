@@ -8,7 +8,6 @@ using System;
 using System.Collections.ObjectModel;
 using System.IO;
 using System.Windows.Controls;
-using static BelmeRa.BusinessFactory.ReadDerivativeTransactionData;
 namespace BelmeRa.Transactions.Instructions
 {
     /// <summary>

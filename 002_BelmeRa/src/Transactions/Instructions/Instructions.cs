@@ -10,7 +10,7 @@ using AppControls;
 namespace BelmeRa.Transactions.Instructions
 {
     using System.Linq;
-    using A = BelmeRa.A;
+    using A = BelmeRa.Resources;
     using HelpersRef;
     using Model;
     using Model.Masters;

@@ -158,7 +158,7 @@ namespace BelmeRa.Transactions.Instructions
             get { return this.DataContext as BelmeRa.Model.Transactions.InstructionsSC; }
             set { this.DataContext = value; }
         }
-        public BelmeRa.Model.Transactions.InstructionPaymentModeSC mInstructionPaymentModeSC
+        public BelmeRa.Model.Masters.InstructionPaymentModeSC mInstructionPaymentModeSC
         {
             get { return this.DataContext as BelmeRa.Model.Transactions.InstructionPaymentModeSC; }
             set { this.DataContext = value; }

@@ -17,7 +17,7 @@ using BelmeRa.HelpersRef;
 
 namespace BelmeRa.Transactions.Instructions
 {
-    public partial class POAInstructions : BaseControl, IBaseControl, IComponentConnector, IStyleConnector
+    public partial class POAInstructions : BaseControl, IBaseControl, IComponentConnector
     {
         /// <summary>
         /// A blank result means no errors are recorded. The history panel is then hidden and
@@ -102,7 +102,7 @@ namespace BelmeRa.Transactions.Instructions
         /// UserState is a bool. True means a quiet check: when no settlement comes back, the number
         /// defaults to "0". False means the list is shown for picking.
         /// </summary>
-        private void Helpers_GetSettlementDetailsCompleted(object sender, GetSettlementDetailsCompletedEventArgs e)
+        private void Helpers_GetSettlementDetailsCompleted(object sender, HelpersRef.GetSettlementDetailsCompletedEventArgs e)
         {
             IsLoading = false;
             if (e.Error != null)

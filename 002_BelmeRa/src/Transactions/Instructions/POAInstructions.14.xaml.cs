@@ -16,7 +16,7 @@ using System.Windows.Input;
 using System.Windows.Markup;
 
 namespace BelmeRa.Transactions.Instructions
-{public partial class POAInstructions : BaseControl, IBaseControl, IComponentConnector, IStyleConnector
+{public partial class POAInstructions : BaseControl, IBaseControl, IComponentConnector
 {
       #region Private Mehods
 

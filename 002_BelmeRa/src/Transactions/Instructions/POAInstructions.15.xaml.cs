@@ -1,4 +1,3 @@
-using A = BelmeRa_Strings.Strings;
 using AppControls;
 using DevExpress.Xpf.Core;
 using DevExpress.Xpf.Editors;
@@ -38,20 +37,20 @@ namespace BelmeRa.Transactions.Instructions
                         if (oCommonResult != null)
                         {
                             this.c4dd10d732a11c82fb9c8c3d13f0a358a.oCommonResultWindow = new CommonResultWindow(CommonResultWindowType.CMAuto);
-                            this.c4dd10d732a11c82fb9c8c3d13f0a358a.oCommonResultWindow.lblCMAutoCaption.Label = A.Get_Confirmation_No(287012);
-                            this.c4dd10d732a11c82fb9c8c3d13f0a358a.oCommonResultWindow.lblCMAutoRefNo.Label = A.Get_Confirmation_No(111505);
+                            this.c4dd10d732a11c82fb9c8c3d13f0a358a.oCommonResultWindow.lblCMAutoCaption.Label = A.cfe94212e3(287012);
+                            this.c4dd10d732a11c82fb9c8c3d13f0a358a.oCommonResultWindow.lblCMAutoRefNo.Label = A.cfe94212e3(111505);
                             // UserState is cast with "as", so any other type gives a null source
                             // and the name and reference boxes stay empty.
                             this.c4dd10d732a11c82fb9c8c3d13f0a358a.oCommonResultWindow.DataContext = this.c5e7e0dc389d0385b2a25159a6f691e73.UserState as BelmeRa.Model.Transactions.POAInstructionSC;
                             this.c4dd10d732a11c82fb9c8c3d13f0a358a.oCommonResultWindow.tiCMAutoName.SetBinding(TextEditBase.TextProperty, new System.Windows.Data.Binding
                             {
                                 Source = this.c5e7e0dc389d0385b2a25159a6f691e73.UserState as BelmeRa.Model.Transactions.POAInstructionSC,
-                                Path = new PropertyPath(A.Get_Confirmation_No(286723))
+                                Path = new PropertyPath(A.cfe94212e3(286723))
                             });
                             this.c4dd10d732a11c82fb9c8c3d13f0a358a.oCommonResultWindow.tiCMAutoRefNo.SetBinding(TextEditBase.TextProperty, new System.Windows.Data.Binding
                             {
                                 Source = this.c5e7e0dc389d0385b2a25159a6f691e73.UserState as BelmeRa.Model.Transactions.POAInstructionSC,
-                                Path = new PropertyPath(A.Get_Confirmation_No(448753))
+                                Path = new PropertyPath(A.cfe94212e3(448753))
                             });
                             this.c4dd10d732a11c82fb9c8c3d13f0a358a.oCommonResultWindow.grdCMAutoResult.ItemsSource = null;
                             this.c4dd10d732a11c82fb9c8c3d13f0a358a.oCommonResultWindow.grdCMAutoResult.ItemsSource = oCommonResult;
@@ -105,7 +104,7 @@ namespace BelmeRa.Transactions.Instructions
             {
                 // The row is focused first, so the editor opens on that row.
                 this.Owner.grdAttorneys.FocusedRowHandle = this.RowHandle;
-                this.Owner.grdAttorneys.ShowEditor(A.Get_Confirmation_No(60467));
+                this.Owner.grdAttorneys.ShowEditor(A.cfe94212e3(60467));
             }
         }
     }

@@ -16,7 +16,7 @@ using ValidationEventHandler = DevExpress.Xpf.Editors.ValidationEventHandler;
 
 namespace BelmeRa.Transactions.Instructions
 {
-	public partial class POAInstructions : AppControls.BaseControl, AppControls.IBaseControl, System.Windows.Markup.IComponentConnector, System.Windows.Markup.IStyleConnector
+	public partial class POAInstructions : AppControls.BaseControl, AppControls.IBaseControl, System.Windows.Markup.IComponentConnector
 	{
 		private void RefreshCMIDLookup()
 		{

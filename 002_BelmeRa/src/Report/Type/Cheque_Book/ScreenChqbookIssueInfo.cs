@@ -56,7 +56,7 @@ namespace BelmeRa.Report.Type.Cheque_Book
 		internal MyTableView tblvwCheqbookInfo;
 		private bool _contentLoaded;
 
-		public ScreenChqbookIssueInfo(RCheqbookIssueInfoSC vCheqbookInfoSC, List<global::ReportDateSC> vreportDates, List<GeneralCategorySC> vSortCategories, ref string vFilename)
+		public ScreenChqbookIssueInfo(RCheqbookIssueInfoSC vCheqbookInfoSC, List<BelmeRa.Model.Reports.ReportDateSC> vreportDates, List<GeneralCategorySC> vSortCategories, ref string vFilename)
 		{
 			this.InitializeComponent();
 			this.MainReportProxy = ServiceFactory.GetMainReportServiceClient();

@@ -9,7 +9,6 @@ using System.Data;
 using System.Linq;
 using System.Windows;
 using System.Windows.Controls;
-using Utility = BelmeRa.BLL.Utility.Utility;
 using System.Windows.Markup;
 using BelmeRa.MainReportRef;
 using AppControls;

@@ -9,10 +9,7 @@ using BelmeRa.Model;
 using BelmeRa.Model.Masters;
 using BelmeRa.Model.Reports;
 using BelmeRa.Report.Helper;
-using MA = BelmeRa.MasterOperationRef;
-using MAH = BelmeRa.MasterOperationHelper;
 using MR = BelmeRa.Model.Masters;
-using MRH = BelmeRa.Model.MasterHelper;
 using MainRef = BelmeRa.MainReportRef;
 
 namespace BelmeRa.Report.Type.Letters
@@ -144,6 +141,10 @@ namespace BelmeRa.Report.Type.Letters
         public Operations GetCRUDControl()
         {
             return null;
+        }
+
+        public void IntializeCRUD()
+        {
         }
 
         public System.Windows.Controls.Control DefaultFocusableControl

@@ -14,7 +14,7 @@ using DevExpress.Xpf.Editors;
 
 namespace BelmeRa.Report.Type.Letters
 {
-    public partial class InternalRejectionLetters : ReportLogic, IBaseControl, IComponentConnector, IStyleConnector
+    public partial class InternalRejectionLetters : ReportLogic, IBaseControl, IComponentConnector
     {
         /// <summary>
         /// Sets up the screen for CurrWindowType. Each branch picks the header/footer template

@@ -5,7 +5,6 @@ namespace BelmeRa.Report.Type.Letters
 	using AppControls;
 	using System.Text;
     using DevExpress.XtraReports.UI;
-    using AppControls.FormGlobal;
     using DevExpress.Xpf.Core;
     using BelmeRa.Model;
     using BelmeRa.Model.Reports;

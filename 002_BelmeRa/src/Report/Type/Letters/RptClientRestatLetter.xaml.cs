@@ -25,7 +25,6 @@ using DevExpress.XtraReports.Parameters;
 using DevExpress.XtraReports.UI;
 using DevExpress.XtraReports.UserDesigner;
 using BelmeRa.DataControls;
-using MonthCalendar = BelmeRa.Report.Type.Common.MonthCalendar;
 
 namespace BelmeRa.Report.Type.Letters
 {

@@ -16,7 +16,7 @@ using System.Linq;
 
 namespace BelmeRa.Report.Type.Letters
 {
-    public partial class RptDormantCommonDebitDISCloseNoteLetter : BaseControl, IBaseControl, IComponentConnector, IStyleConnector
+    public partial class RptDormantCommonDebitDISCloseNoteLetter : BaseControl, IBaseControl, IComponentConnector
     {
         private void PrintReports(List<RptCommonLetterSC> _RptCommonLetterSC, string _RptDefaultPath = null, string _fileName = null)
         {

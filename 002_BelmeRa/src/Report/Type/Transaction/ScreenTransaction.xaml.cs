@@ -15,7 +15,7 @@ using BelmeRa.Model.Masters;
 using System.Windows.Forms;
 using BelmeRa.Model.Helpers;
 using BelmeRa.Model.Reports;
-using ReportDate = global::ReportDateSC;
+using ReportDate = BelmeRa.Model.Reports.ReportDateSC;
 
 namespace BelmeRa.Report.Type.Transaction
 {

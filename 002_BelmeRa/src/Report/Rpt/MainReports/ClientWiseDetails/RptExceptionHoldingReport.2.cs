@@ -9,7 +9,6 @@ using System.Data.SqlClient;
 using System.Drawing;
 using System.Linq;
 using System.ServiceModel;
-using System.Transactions;
 
 namespace BelmeRa.Report.Rpt.MainReports.ClientWiseDetails
 {

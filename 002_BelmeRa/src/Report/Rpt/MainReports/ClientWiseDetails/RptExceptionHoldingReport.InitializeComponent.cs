@@ -19,7 +19,6 @@ using System.Data.SqlClient;
 using System.Drawing;
 using System.Linq;
 using System.ServiceModel;
-using System.Transactions;
 using System.Windows.Controls;
 using System.Windows.Forms;
 using System.Windows;

@@ -8,7 +8,6 @@ using BelmeRa.Report.Helper;
 using DevExpress.XtraPrinting;
 using BelmeRa.Model;
 using System;
-using A = BelmeRa.Report.Anonymous;
 namespace BelmeRa.Report.Rpt.MainReports.Letters
 {
     public partial class RTADematSetupLetterForISIN : DevExpress.XtraReports.UI.XtraReport
@@ -23,7 +22,7 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
                 // Convert.ToString turns a null parameter into an empty string. The full letter
                 // layout is used only when the value matches. Otherwise the client fields are
                 // blanked, the bottom signature is hidden and the header logo is removed.
-                if (Convert.ToString(Parameters["numdownloadval"].Value) == A.GetString(10297))
+                if (Convert.ToString(Parameters["numdownloadval"].Value) == A.cfe94212e3(10297))
                 {
                     if (rpt.NDPID == 48800)
                     {
@@ -32,26 +31,26 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
                         picReportHeader.Sizing = DevExpress.XtraPrinting.ImageSizeMode.ZoomImage;
                     }
                     
-                    xrPictureBox2.ImageUrl = string.Format(A.GetString(290244), AppDomain.CurrentDomain.BaseDirectory);
+                    xrPictureBox2.ImageUrl = string.Format(A.cfe94212e3(290244), AppDomain.CurrentDomain.BaseDirectory);
                     picReportHeader.ImageUrl = MainMDI.GetCompanyLogoFullName;
                     // The RTA address blocks and their pictures are filled only when stexref
                     // matches. The first report level fills block 1 and picture 1; the second
                     // fills block 2 and picture 3. Any other level leaves both unchanged.
-                    if(string.IsNullOrWhiteSpace(Convert.ToString(Parameters["stexref"].Value)) || Convert.ToString(Parameters["stexref"].Value) != A.GetString(4407))
+                    if(string.IsNullOrWhiteSpace(Convert.ToString(Parameters["stexref"].Value)) || Convert.ToString(Parameters["stexref"].Value) != A.cfe94212e3(4407))
                     {
                         bisRTAAddress = false;
                         xrPictureBox3.ImageUrl = string.Empty;
                         xrPictureBox1.ImageUrl = string.Empty;
                     }
-                    else if (Convert.ToString(Parameters["reportLevel"].Value) == A.GetString(41992))
+                    else if (Convert.ToString(Parameters["reportLevel"].Value) == A.cfe94212e3(41992))
                     {
-                        xrRichTextCOMPADD1.Text = A.GetString(290336) + Convert.ToString(Parameters["nrtaid"].Value).Trim() + A.GetString(154495);
-                        xrPictureBox1.ImageUrl = string.Format(A.GetString(290285), AppDomain.CurrentDomain.BaseDirectory);
+                        xrRichTextCOMPADD1.Text = A.cfe94212e3(290336) + Convert.ToString(Parameters["nrtaid"].Value).Trim() + A.cfe94212e3(154495);
+                        xrPictureBox1.ImageUrl = string.Format(A.cfe94212e3(290285), AppDomain.CurrentDomain.BaseDirectory);
                     }
-                    else if (Convert.ToString(Parameters["reportLevel"].Value) == A.GetString(167932))
+                    else if (Convert.ToString(Parameters["reportLevel"].Value) == A.cfe94212e3(167932))
                     {
-                        xrRichTextCOMPADD2.Text = A.GetString(290336) + Convert.ToString(Parameters["nrtaid"].Value).Trim() + A.GetString(154495);
-                        xrPictureBox3.ImageUrl = string.Format(A.GetString(290285), AppDomain.CurrentDomain.BaseDirectory);
+                        xrRichTextCOMPADD2.Text = A.cfe94212e3(290336) + Convert.ToString(Parameters["nrtaid"].Value).Trim() + A.cfe94212e3(154495);
+                        xrPictureBox3.ImageUrl = string.Format(A.cfe94212e3(290285), AppDomain.CurrentDomain.BaseDirectory);
                     }
                 }
                 else
@@ -83,30 +82,30 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
                     xrlinepageblock.Visible = false;
                     xrpanelheaderblock.Visible = false;
                 }
-                if (Convert.ToString(Parameters["reportLevel"].Value) == A.GetString(41992))
+                if (Convert.ToString(Parameters["reportLevel"].Value) == A.cfe94212e3(41992))
                 {
                     // AddRange appends to the existing sort fields. Keys apply in array order, so
                     // the second key only orders rows that tie on the first.
                     DetailBand1.SortFields.AddRange(
-             new GroupField[] { new GroupField(A.GetString(30457), DevExpress.XtraReports.UI.XRColumnSortOrder.Ascending),
-                 new GroupField(A.GetString(46027), DevExpress.XtraReports.UI.XRColumnSortOrder.Ascending)
+             new GroupField[] { new GroupField(A.cfe94212e3(30457), DevExpress.XtraReports.UI.XRColumnSortOrder.Ascending),
+                 new GroupField(A.cfe94212e3(46027), DevExpress.XtraReports.UI.XRColumnSortOrder.Ascending)
              });
-                    lblStaticTextBOReferenceNumber.Text = A.GetString(329015);
+                    lblStaticTextBOReferenceNumber.Text = A.cfe94212e3(329015);
                     xrlbldpclientidcaption.Visible = false;
                 }
-                else if (Convert.ToString(Parameters["reportLevel"].Value) == A.GetString(167932))
+                else if (Convert.ToString(Parameters["reportLevel"].Value) == A.cfe94212e3(167932))
                 {
                     // This level sorts on three keys, with an extra middle key between the same
                     // first and last keys as the level above.
                     DetailBand1.SortFields.AddRange(
-             new GroupField[] { new GroupField( A.GetString(30457), DevExpress.XtraReports.UI.XRColumnSortOrder.Ascending),
-                 new GroupField(A.GetString(31573), DevExpress.XtraReports.UI.XRColumnSortOrder.Ascending),
-                 new GroupField(A.GetString(46027), DevExpress.XtraReports.UI.XRColumnSortOrder.Ascending)
+             new GroupField[] { new GroupField( A.cfe94212e3(30457), DevExpress.XtraReports.UI.XRColumnSortOrder.Ascending),
+                 new GroupField(A.cfe94212e3(31573), DevExpress.XtraReports.UI.XRColumnSortOrder.Ascending),
+                 new GroupField(A.cfe94212e3(46027), DevExpress.XtraReports.UI.XRColumnSortOrder.Ascending)
              });
-                    lblStaticTextBOReferenceNumber.Text = A.GetString(329116);
+                    lblStaticTextBOReferenceNumber.Text = A.cfe94212e3(329116);
                     xrlbldpclientidcaption.Visible = false;
                 }
-                else if (Convert.ToString(Parameters["reportLevel"].Value) == A.GetString(167917))
+                else if (Convert.ToString(Parameters["reportLevel"].Value) == A.cfe94212e3(167917))
                 {
                     // At this level the detail band and both footers are hidden, so only the
                     // header-level content prints.
@@ -114,13 +113,13 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
                     DetailBand1.Visible = false;
                     PageFooter.Visible = false;
                     ReportFooter.Visible = false;
-                    lblStaticTextBOReferenceNumber.Text = A.GetString(329116);
-                    if (Convert.ToString(Parameters["vdpid"].Value) == A.GetString(4407))
+                    lblStaticTextBOReferenceNumber.Text = A.cfe94212e3(329116);
+                    if (Convert.ToString(Parameters["vdpid"].Value) == A.cfe94212e3(4407))
                     {
                         xrlbldpid.ProcessNullValues = DevExpress.XtraReports.UI.ValueSuppressType.Leave;
-                        xrlbldpid.Text = A.GetString(329173);
+                        xrlbldpid.Text = A.cfe94212e3(329173);
                         xrlbldpclientid.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-                        new DevExpress.XtraReports.UI.XRBinding(A.GetString(3501), null, A.GetString(329212))});
+                        new DevExpress.XtraReports.UI.XRBinding(A.cfe94212e3(3501), null, A.cfe94212e3(329212))});
                     }
                     else
                     {
@@ -142,7 +141,7 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
                     {
                         // Without client-wise output, one PDF is exported, named from the DP id
                         // and DP client id parameters.
-                        string path = string.Format(A.GetString(188210), dpIdParameter.Value, dpClientIdParameter.Value);
+                        string path = string.Format(A.cfe94212e3(188210), dpIdParameter.Value, dpClientIdParameter.Value);
                         ExportToPdf(path);
                     }
                     else
@@ -164,9 +163,9 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
                                 if (reportDataSourceRow.Count > 0)
                                 {
                                     DataSource = reportDataSourceRow;
-                                    string savePath = string.Format(A.GetString(290339), digitalSignFileName, SourceReportRow.CCLIENTBOID);
+                                    string savePath = string.Format(A.cfe94212e3(290339), digitalSignFileName, SourceReportRow.CCLIENTBOID);
                                     ExportToPdf(savePath);
-                                    bool result = ReportFileHelper.WriteFileForDigital(savePath, filePathF, digitalSignFileName + A.GetString(4555), null);
+                                    bool result = ReportFileHelper.WriteFileForDigital(savePath, filePathF, digitalSignFileName + A.cfe94212e3(4555), null);
                                     // Clears the pages built for this client so that the next
                                     // client's export starts from an empty document.
                                     Pages.Clear();
@@ -191,7 +190,7 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
             catch (CustomException ex)
             {
                 // CustomException is reported with only its fault header.
-                throw new FaultException(A.GetString(188233) + ex.FaultDetail.Header);
+                throw new FaultException(A.cfe94212e3(188233) + ex.FaultDetail.Header);
             }
             catch (Exception ex)
             {
@@ -214,8 +213,8 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
 
                 // The header is stamped once with the current time and passed to every
                 // WriteFileForDigital call in this run.
-                var nstrheader = string.Format(A.GetString(219036), DateTime.Now);
-                llstxt.Add(nstrheader + A.GetString(15694));
+                var nstrheader = string.Format(A.cfe94212e3(219036), DateTime.Now);
+                llstxt.Add(nstrheader + A.cfe94212e3(15694));
                 foreach (var item1 in getresult)
                 {
                     List<RptRTADematSetupLetSC> SourceLstReportRows = reportDatasource.Where(x => x.NRTAID == item1.NRTAID).ToList();
@@ -224,10 +223,10 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
                         if (SourceLstReportRows.Count > 0)
                         {
                             var filepathfolder = string.Empty;
-                            filepathfolder = string.Format(A.GetString(9929), examsymbol);
-                            var savePath = string.Format(A.GetString(290364), examsymbol, item1.NRTAID.ToString().Trim(), Convert.ToString(ReportHelper.GetReportOutputType()).ToLowerInvariant());
-                            llstxt.Add(string.Format(A.GetString(290389), item1.NRTAID.ToString().Trim(), Convert.ToString(ReportHelper.GetReportOutputType()).ToLowerInvariant()));
-                            filepathfolder = string.Format(A.GetString(290364), filepathfolder, item1.NRTAID.ToString().Trim(), Convert.ToString(ReportHelper.GetReportOutputType()).ToLowerInvariant());
+                            filepathfolder = string.Format(A.cfe94212e3(9929), examsymbol);
+                            var savePath = string.Format(A.cfe94212e3(290364), examsymbol, item1.NRTAID.ToString().Trim(), Convert.ToString(ReportHelper.GetReportOutputType()).ToLowerInvariant());
+                            llstxt.Add(string.Format(A.cfe94212e3(290389), item1.NRTAID.ToString().Trim(), Convert.ToString(ReportHelper.GetReportOutputType()).ToLowerInvariant()));
+                            filepathfolder = string.Format(A.cfe94212e3(290364), filepathfolder, item1.NRTAID.ToString().Trim(), Convert.ToString(ReportHelper.GetReportOutputType()).ToLowerInvariant());
                             var exportOP = ExportOptions.Pdf;
                             string Reortpassword = string.Empty;
                             // PDFORTXT selects the output: 0 gives a PDF with no password, 1 uses
@@ -257,16 +256,16 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
                             }
                             ReportHelper.CreateDigitalSignature(this, savePath, exportOP, SourceLstReportRows);
                             var messageText = string.Empty;
-                            messageText = string.Format(A.GetString(218833), Convert.ToString(item1.NFIRMNUMBER).Trim(), Parameters["reportname"].Value, item1.NRTAID.ToString());
-                            string message = A.GetString(290406);
+                            messageText = string.Format(A.cfe94212e3(218833), Convert.ToString(item1.NFIRMNUMBER).Trim(), Parameters["reportname"].Value, item1.NRTAID.ToString());
+                            string message = A.cfe94212e3(290406);
                             // The message is built in stages, each format wrapping the text from
                             // the previous step.
-                            messageText = string.Format(message, messageText, item1.CRTAFIRSTNAME.Trim(), DateTime.Now.ToString(A.GetString(7434)), A.GetString(329239));
+                            messageText = string.Format(message, messageText, item1.CRTAFIRSTNAME.Trim(), DateTime.Now.ToString(A.cfe94212e3(7434)), A.cfe94212e3(329239));
                             // Trim throws on a null address. The catch below rethrows that as a
                             // plain exception.
-                            messageText = string.Format(A.GetString(219173), messageText, filepathfolder, "", item1.CEMAILADDRESSCC.Trim());
-                            messageText = string.Format(A.GetString(219224), messageText, item1.CEMAILADDRESSBCC.Trim(), item1.CEMAILADDRESSORIGNAL.Trim(), item1.CITPANNUMBERORIGNAL, A.GetString(7757));
-                            var result = ReportFileHelper.WriteFileForDigital(messageText, nstrheader, examsymbol + A.GetString(4555), null);
+                            messageText = string.Format(A.cfe94212e3(219173), messageText, filepathfolder, "", item1.CEMAILADDRESSCC.Trim());
+                            messageText = string.Format(A.cfe94212e3(219224), messageText, item1.CEMAILADDRESSBCC.Trim(), item1.CEMAILADDRESSORIGNAL.Trim(), item1.CITPANNUMBERORIGNAL, A.cfe94212e3(7757));
+                            var result = ReportFileHelper.WriteFileForDigital(messageText, nstrheader, examsymbol + A.cfe94212e3(4555), null);
                         }
                     }
                 }

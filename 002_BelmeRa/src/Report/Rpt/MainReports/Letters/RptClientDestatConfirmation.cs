@@ -11,7 +11,6 @@ using DevExpress.XtraPrinting;
 using DevExpress.XtraPrinting.BarCode;
 using BelmeRa.Model.Reports;
 using BelmeRa.Model.Authentication;
-using BLLCore = BelmeRa.BLL.CommonServices.CoreBLL;
 using AppControls;
 using System.Windows.Forms;
 namespace BelmeRa.Report.Rpt.MainReports.Letters {
