@@ -4,9 +4,7 @@ using BelmeRa.BLL;
 using DevExpress.Xpf.Docking;
 using BelmeRa.Model;
 using Ionic.Zip;
-using BelmeRa.Helper;
 using DevExpress.Xpf.Core.ConditionalFormatting;
-using BelmeRa.BLL.Transaction;
 using Newtonsoft.Json;
 
 namespace BelmeRa

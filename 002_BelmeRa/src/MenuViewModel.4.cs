@@ -3,7 +3,6 @@ using System.Windows;
 using System.Windows.Media.Animation;
 using DevExpress.Xpf.Bars;
 using System.Windows.Input;
-using BelmeRa.DAL;
 using System.Windows.Forms;
 
 namespace BelmeRa

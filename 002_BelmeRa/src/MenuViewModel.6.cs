@@ -1,5 +1,4 @@
 using BelmeRa.Controls;
-using BelmeRa.Core;
 using System.Windows;
 using System.Windows.Input;
 

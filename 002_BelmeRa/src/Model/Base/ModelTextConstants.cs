@@ -25,6 +25,44 @@ namespace BelmeRa.Model
         public const string Client_List = nameof(Client_List);
         public const string ExceptionHoldReport = nameof(ExceptionHoldReport);
         public const string Client_Demat_Processed_Documents = nameof(Client_Demat_Processed_Documents);
+        public const string APPROVALREADYLATER = nameof(APPROVALREADYLATER);
+        public const string BOSetupReport = nameof(BOSetupReport);
+        public const string BRD = nameof(BRD);
+        public const string BillLedger = nameof(BillLedger);
+        public const string BranchFamilyHoldingReport = nameof(BranchFamilyHoldingReport);
+        public const string ByteStream = nameof(ByteStream);
+        public const string CHEQUEBOOK_ISSUE_MAIN = nameof(CHEQUEBOOK_ISSUE_MAIN);
+        public const string CLIENT_LIST = nameof(CLIENT_LIST);
+        public const string COMBINED_BILL_WITH_CLIENT_LIST = nameof(COMBINED_BILL_WITH_CLIENT_LIST);
+        public const string Client = nameof(Client);
+        public const string ClientDetails = nameof(ClientDetails);
+        public const string ClientList = nameof(ClientList);
+        public const string ClientListPledgeSetupLetter = nameof(ClientListPledgeSetupLetter);
+        public const string ClientSearchReport = nameof(ClientSearchReport);
+        public const string DESTATSETUPANDREJECTIONLETTER = nameof(DESTATSETUPANDREJECTIONLETTER);
+        public const string Data = nameof(Data);
+        public const string Default = nameof(Default);
+        public const string DematConfirmReject = nameof(DematConfirmReject);
+        public const string DematPendingDefault = nameof(DematPendingDefault);
+        public const string DematPendingRTALIST = nameof(DematPendingRTALIST);
+        public const string Excel = nameof(Excel);
+        public const string First = nameof(First);
+        public const string Holding = nameof(Holding);
+        public const string MAINTABLE = nameof(MAINTABLE);
+        public const string MailContents = nameof(MailContents);
+        public const string RTADematSetupLetter = nameof(RTADematSetupLetter);
+        public const string RTALIST = nameof(RTALIST);
+        public const string RTAList = nameof(RTAList);
+        public const string RTARematSetupAndRejectionLetterLetter = nameof(RTARematSetupAndRejectionLetterLetter);
+        public const string RTAUPLOADLIST = nameof(RTAUPLOADLIST);
+        public const string ReportClientList = nameof(ReportClientList);
+        public const string ReportDetails = nameof(ReportDetails);
+        public const string Report_rtaDematRejFIle = nameof(Report_rtaDematRejFIle);
+        public const string RptClientList = nameof(RptClientList);
+        public const string RptPledgeSetupClientReport = nameof(RptPledgeSetupClientReport);
+        public const string RptPledgeSetupReport = nameof(RptPledgeSetupReport);
+        public const string Transaction = nameof(Transaction);
+        public const string TrnaactionHoldExc = nameof(TrnaactionHoldExc);
     }
 
     /// <summary>Column keys of instruction rows; see CommonBase for the values.</summary>
