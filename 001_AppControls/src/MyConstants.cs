@@ -11,5 +11,11 @@ namespace AppControls
         public const string DateFormatString = MyStaticVariables.StringDateFormat;
         public const string CONST_FORM_BUTTON_PANEL_ID = nameof(CONST_FORM_BUTTON_PANEL_ID);
         public const string TextFileExtension = nameof(TextFileExtension);
+
+        // The model's C-flags hold "Y"/"N".
+        public const string YESFLAG = "Y";
+        public const string NOFLAG = "N";
+        public const string MINOR = nameof(MINOR);
+        public const string MINORPAN = nameof(MINORPAN);
     }
 }

@@ -60,7 +60,7 @@ public partial class ClientStatusOpenClose : BaseControl, IBaseControl
 		_MyImportControl.Preview = () => OnPreviewClicked();
 		_MyImportControl.Print = () => OnPrintClicked();
 		_CurrWindowType = vCurrWindowType;
-		_ReportSelectionCriteria.DefaultFileName = LdLangConverter.Get(153);
+		_ReportSelectionCriteria.DefaultFileName = A.cfe94212e3(153);
 	}
 
 	private bool OnScreenClicked()
@@ -68,7 +68,7 @@ public partial class ClientStatusOpenClose : BaseControl, IBaseControl
 		// The screen tab gets a clone, so later edits to the criteria on this control do not
 		// change a tab that is already open.
 		ClientStatusOpenCloseScreen frm = new ClientStatusOpenCloseScreen(_ClientStatusOpenCloseParam.Clone() as ClientStatusOpenCloseParam, _CurrWindowType);
-		AddTabItem(frm, LdLangConverter.Get(17));
+		AddTabItem(frm, A.cfe94212e3(17));
 		return true;
 	}
 
@@ -149,12 +149,12 @@ public partial class ClientStatusOpenClose : BaseControl, IBaseControl
 		// the same message either way.
 		if (!string.IsNullOrWhiteSpace(_ClientStatusOpenCloseParam.CFROMCLIENTID) && string.IsNullOrWhiteSpace(_ClientStatusOpenCloseParam.CTOCLIENTID))
 		{
-			ShowInformation(LdLangConverter.Get(28048));
+			ShowInformation(A.cfe94212e3(28048));
 			return false;
 		}
 		if (!string.IsNullOrWhiteSpace(_ClientStatusOpenCloseParam.CTOCLIENTID) && string.IsNullOrWhiteSpace(_ClientStatusOpenCloseParam.CFROMCLIENTID))
 		{
-			ShowInformation(LdLangConverter.Get(28048));
+			ShowInformation(A.cfe94212e3(28048));
 			return false;
 		}
 		return true;
@@ -164,37 +164,37 @@ public partial class ClientStatusOpenClose : BaseControl, IBaseControl
 	{
 		ReportModel reportModel = null;
 		RptClientOpenClose report = new RptClientOpenClose();
-		report.Parameters[LdLangConverter.Get(28411)].Value = fileName;
-		report.Parameters[LdLangConverter.Get(28394)].Value = path;
-		report.Parameters[LdLangConverter.Get(114239)].Value = _ClientStatusOpenCloseParam.bRunDateRunTime;
-		report.Parameters[LdLangConverter.Get(114258)].Value = _CurrentCompanySC.CADDRESS1;
-		report.Parameters[LdLangConverter.Get(114287)].Value = _CurrentCompanySC.CADDRESS2;
-		report.Parameters[LdLangConverter.Get(114316)].Value = _CurrentCompanySC.CADDRESS3;
-		report.Parameters[LdLangConverter.Get(114345)].Value = _CurrentCompanySC.CCOMPANYCITYSTATEPIN;
-		report.Parameters[LdLangConverter.Get(114388)].Value = _CurrentCompanySC.CCOMPANYNAME.ToUpper();
-		report.Parameters[LdLangConverter.Get(119803)].Value = _CurrentCompanySC.CCOMPANYNAME;
+		report.Parameters[A.cfe94212e3(28411)].Value = fileName;
+		report.Parameters[A.cfe94212e3(28394)].Value = path;
+		report.Parameters[A.cfe94212e3(114239)].Value = _ClientStatusOpenCloseParam.bRunDateRunTime;
+		report.Parameters[A.cfe94212e3(114258)].Value = _CurrentCompanySC.CADDRESS1;
+		report.Parameters[A.cfe94212e3(114287)].Value = _CurrentCompanySC.CADDRESS2;
+		report.Parameters[A.cfe94212e3(114316)].Value = _CurrentCompanySC.CADDRESS3;
+		report.Parameters[A.cfe94212e3(114345)].Value = _CurrentCompanySC.CCOMPANYCITYSTATEPIN;
+		report.Parameters[A.cfe94212e3(114388)].Value = _CurrentCompanySC.CCOMPANYNAME.ToUpper();
+		report.Parameters[A.cfe94212e3(119803)].Value = _CurrentCompanySC.CCOMPANYNAME;
 		// Each contact part is included only when it is non-blank after trimming. The website
 		// comes last and has no trailing separator.
-		string telephone = (_CurrentCompanySC.CTELEPHONE.Trim() != "") ? (LdLangConverter.Get(114442) + _CurrentCompanySC.CTELEPHONE.Trim() + LdLangConverter.Get(114458)) : "";
-		string fax = (_CurrentCompanySC.CFAX.Trim() != "") ? (LdLangConverter.Get(114474) + _CurrentCompanySC.CFAX.Trim() + LdLangConverter.Get(114458)) : "";
-		string email = (_CurrentCompanySC.CEMAIL.Trim() != "") ? (LdLangConverter.Get(114485) + _CurrentCompanySC.CEMAIL.Trim() + LdLangConverter.Get(114458)) : "";
-		string website = (_CurrentCompanySC.CWEBSITE.Trim() != "") ? (LdLangConverter.Get(114528) + _CurrentCompanySC.CWEBSITE.Trim()) : "";
-		report.Parameters[LdLangConverter.Get(114415)].Value = telephone + fax + email + website;
-		report.Parameters[LdLangConverter.Get(114555)].Value = _ClientStatusOpenCloseParam.DFROMDATE.ToString(LdLangConverter.Get(7477));
+		string telephone = (_CurrentCompanySC.CTELEPHONE.Trim() != "") ? (A.cfe94212e3(114442) + _CurrentCompanySC.CTELEPHONE.Trim() + A.cfe94212e3(114458)) : "";
+		string fax = (_CurrentCompanySC.CFAX.Trim() != "") ? (A.cfe94212e3(114474) + _CurrentCompanySC.CFAX.Trim() + A.cfe94212e3(114458)) : "";
+		string email = (_CurrentCompanySC.CEMAIL.Trim() != "") ? (A.cfe94212e3(114485) + _CurrentCompanySC.CEMAIL.Trim() + A.cfe94212e3(114458)) : "";
+		string website = (_CurrentCompanySC.CWEBSITE.Trim() != "") ? (A.cfe94212e3(114528) + _CurrentCompanySC.CWEBSITE.Trim()) : "";
+		report.Parameters[A.cfe94212e3(114415)].Value = telephone + fax + email + website;
+		report.Parameters[A.cfe94212e3(114555)].Value = _ClientStatusOpenCloseParam.DFROMDATE.ToString(A.cfe94212e3(7477));
 		// A blank pre-printed setting falls back to the language default.
-		report.Parameters[LdLangConverter.Get(114576)].Value = (!string.IsNullOrWhiteSpace(Company.Parameters.CPrePrinted)) ? Company.Parameters.CPrePrinted : LdLangConverter.Get(10331);
-		report.Parameters[LdLangConverter.Get(114601)].Value = _ClientStatusOpenCloseParam.REPORTOUTPUTTYPE.ToString();
-		string panNumber = (_CurrentCompanySC.CITPANNUMBER.Trim() != "") ? (LdLangConverter.Get(114661) + _CurrentCompanySC.CITPANNUMBER.Trim() + LdLangConverter.Get(97339)) : "";
-		string cin = (_CurrentCompanySC.CCIN.Trim() != "") ? (LdLangConverter.Get(114693) + _CurrentCompanySC.CCIN.Trim()) : "";
-		report.Parameters[LdLangConverter.Get(118065)].Value = panNumber + cin;
+		report.Parameters[A.cfe94212e3(114576)].Value = (!string.IsNullOrWhiteSpace(Company.Parameters.CPrePrinted)) ? Company.Parameters.CPrePrinted : A.cfe94212e3(10331);
+		report.Parameters[A.cfe94212e3(114601)].Value = _ClientStatusOpenCloseParam.REPORTOUTPUTTYPE.ToString();
+		string panNumber = (_CurrentCompanySC.CITPANNUMBER.Trim() != "") ? (A.cfe94212e3(114661) + _CurrentCompanySC.CITPANNUMBER.Trim() + A.cfe94212e3(97339)) : "";
+		string cin = (_CurrentCompanySC.CCIN.Trim() != "") ? (A.cfe94212e3(114693) + _CurrentCompanySC.CCIN.Trim()) : "";
+		report.Parameters[A.cfe94212e3(118065)].Value = panNumber + cin;
 		string registrationDate = _CurrentCompanySC.DSTREGDDATE.Date.GetString().Trim();
 		// The registration line is left empty when the date text is blank or equals the
 		// placeholder string.
-		report.Parameters[LdLangConverter.Get(114629)].Value = (registrationDate != string.Empty && registrationDate != LdLangConverter.Get(97596)) ? (LdLangConverter.Get(110715) + registrationDate) : string.Empty;
-		report.Parameters[LdLangConverter.Get(114726)].Value = _ClientStatusOpenCloseParam.DTODATE.ToString(LdLangConverter.Get(7477));
-		report.Parameters[LdLangConverter.Get(114740)].Value = Company.Parameters.NReportTop;
-		report.Parameters[LdLangConverter.Get(114776)].Value = _ClientStatusOpenCloseParam.NSORTORDER;
-		report.Parameters[LdLangConverter.Get(114799)].Value = _ClientStatusOpenCloseParam;
+		report.Parameters[A.cfe94212e3(114629)].Value = (registrationDate != string.Empty && registrationDate != A.cfe94212e3(97596)) ? (A.cfe94212e3(110715) + registrationDate) : string.Empty;
+		report.Parameters[A.cfe94212e3(114726)].Value = _ClientStatusOpenCloseParam.DTODATE.ToString(A.cfe94212e3(7477));
+		report.Parameters[A.cfe94212e3(114740)].Value = Company.Parameters.NReportTop;
+		report.Parameters[A.cfe94212e3(114776)].Value = _ClientStatusOpenCloseParam.NSORTORDER;
+		report.Parameters[A.cfe94212e3(114799)].Value = _ClientStatusOpenCloseParam;
 		reportModel = new ReportModel(report, _ClientStatusOpenCloseParam.REPORTOUTPUTTYPE, output, this);
 		// Only screen output opens a tab here. Other output types are handled through the
 		// ReportModel.
@@ -202,7 +202,7 @@ public partial class ClientStatusOpenClose : BaseControl, IBaseControl
 		{
 			// The counter goes up before use, so the first tab is numbered 1 and later tabs never
 			// share a title.
-			AddTabItem(reportModel, LdLangConverter.Get(28553) + ++time);
+			AddTabItem(reportModel, A.cfe94212e3(28553) + ++time);
 			base.IsLoading = false;
 		}
 	}
@@ -215,7 +215,7 @@ public partial class ClientStatusOpenClose : BaseControl, IBaseControl
 		_ClientStatusOpenCloseParam.CCOMPANYNAME = Company.Current.CCOMPANYNAME;
 		_ClientStatusOpenCloseParam.FinancialYear = Company.Current.CFINANCIALYEAR;
 		// The run date and time print only when the company setting matches this exact string.
-		_ClientStatusOpenCloseParam.bRunDateRunTime = ((Company.Parameters.CPrintRunDate == LdLangConverter.Get(4371)) ? true : false);
+		_ClientStatusOpenCloseParam.bRunDateRunTime = ((Company.Parameters.CPrintRunDate == A.cfe94212e3(4371)) ? true : false);
 	}
 
 	private void _MISReportSrvClient_GetClientOpenCloseCompleted(object sender, GetClientOpenCloseCompletedEventArgs e)
@@ -249,11 +249,11 @@ public partial class ClientStatusOpenClose : BaseControl, IBaseControl
 					SaveFileDialog saveFileDialog2 = new SaveFileDialog
 					{
 						FileName = _ClientStatusOpenCloseParam.CFILENAME,
-						Filter = LdLangConverter.Get(28191)
+						Filter = A.cfe94212e3(28191)
 					};
 					if (saveFileDialog2.ShowDialog() == true)
 					{
-						saveFileDialog2.DefaultExt = LdLangConverter.Get(28238);
+						saveFileDialog2.DefaultExt = A.cfe94212e3(28238);
 						stream = saveFileDialog2.OpenFile();
 						// The row count and the chosen stream go to the DOS writer, which produces
 						// the printer-ready text file.
@@ -267,7 +267,7 @@ public partial class ClientStatusOpenClose : BaseControl, IBaseControl
 			MyMessageHelper.Closed += _MessageClosedHandler;
 			// The confirmation is shown after the handler is attached, so its close event is not
 			// missed.
-			MyMessageHelper.ShowConfirmation(LdLangConverter.Get(114831));
+			MyMessageHelper.ShowConfirmation(A.cfe94212e3(114831));
 			return;
 		}
 		string path = string.Empty;
@@ -318,8 +318,8 @@ public partial class ClientStatusOpenClose : BaseControl, IBaseControl
 
 	public string GetTitle()
 	{
-		base.TabHeader = LdLangConverter.Get(28301);
-		return LdLangConverter.Get(28301);
+		base.TabHeader = A.cfe94212e3(28301);
+		return A.cfe94212e3(28301);
 	}
 
 	public Operations GetCRUDControl()

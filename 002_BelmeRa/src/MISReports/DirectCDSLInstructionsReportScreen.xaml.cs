@@ -96,7 +96,7 @@ namespace BelmeRa.MISReports
             }
             else
             {
-                ShowInformation(Translation.GetMesg(407531));
+                ShowInformation(A.cfe94212e3(407531));
             }
             return true;
         }
@@ -127,23 +127,23 @@ namespace BelmeRa.MISReports
         {
             string sStatus = String.Empty;
             if (rdbAccepted.IsChecked.GetValueOrDefault())
-                sStatus = Translation.GetMesg(407786);
+                sStatus = A.cfe94212e3(407786);
             else if (rdbModified.IsChecked.GetValueOrDefault())
-                sStatus = Translation.GetMesg(407795);
+                sStatus = A.cfe94212e3(407795);
             else if (rdbDeleted.IsChecked.GetValueOrDefault())
-                sStatus = Translation.GetMesg(407812);
+                sStatus = A.cfe94212e3(407812);
 
             StringBuilder StrQueryConditions = new StringBuilder();
             // StringBuilder.Append returns the same builder, so StrTitle and StrQueryConditions
             // are one object. The header is built from three appended lines: dates, then
             // filter/status/count, then the depository id.
-            StringBuilder StrTitle = StrQueryConditions.Append(string.Format(Translation.GetMesg(407821), _ReportData.DFROMDATE.ToString(Translation.GetMesg(7434)), _ReportData.DTODATE.ToString(Translation.GetMesg(7434)), Environment.NewLine));
+            StringBuilder StrTitle = StrQueryConditions.Append(string.Format(A.cfe94212e3(407821), _ReportData.DFROMDATE.ToString(A.cfe94212e3(7434)), _ReportData.DTODATE.ToString(A.cfe94212e3(7434)), Environment.NewLine));
             // Excel is enabled only while the list is non-empty, so this count is at least one
             // here.
-            StrQueryConditions.Append(string.Format(Translation.GetMesg(407924), cmbOPtion.SelectedItem, sStatus, _DIRECTCDSLDataList.Count, System.Environment.NewLine));
+            StrQueryConditions.Append(string.Format(A.cfe94212e3(407924), cmbOPtion.SelectedItem, sStatus, _DIRECTCDSLDataList.Count, System.Environment.NewLine));
             // This expects Data.Companies to hold a company with the report's firm number.
             // FirstOrDefault gives null when none matches.
-            StrTitle = StrQueryConditions.Append(string.Format(Translation.GetMesg(115462), Data.Companies.Where(company => company.NFIRMNUMBER == _ReportData.NFIRMNUMBER).FirstOrDefault().NDPID));
+            StrTitle = StrQueryConditions.Append(string.Format(A.cfe94212e3(115462), Data.Companies.Where(company => company.NFIRMNUMBER == _ReportData.NFIRMNUMBER).FirstOrDefault().NDPID));
 
             // The header must be set on the view before ExportToExcel reads it.
             ctlTableview.CustomReportHeader = StrQueryConditions.ToString();
@@ -154,7 +154,7 @@ namespace BelmeRa.MISReports
 
         private void EnableControlSet(bool flag)
         {
-            MyControlManager.IsEnabled(this, Translation.GetMesg(22440), flag);
+            MyControlManager.IsEnabled(this, A.cfe94212e3(22440), flag);
             ctlReportSelectionCriteria.IsEnabled = flag;
         }
 
@@ -162,11 +162,11 @@ namespace BelmeRa.MISReports
         {
             ComboBoxSource vStatementButtonType = new ComboBoxSource();
 
-            vStatementButtonType.Add(new ComboBoxData() { DisplayMember = Translation.GetMesg(81736), CValueMember = Translation.GetMesg(23172) });
-            vStatementButtonType.Add(new ComboBoxData() { DisplayMember = Translation.GetMesg(78415), CValueMember = Translation.GetMesg(20568) });
-            vStatementButtonType.Add(new ComboBoxData() { DisplayMember = Translation.GetMesg(91244), CValueMember = Translation.GetMesg(41664) });
-            vStatementButtonType.Add(new ComboBoxData() { DisplayMember = Translation.GetMesg(85549), CValueMember = Translation.GetMesg(41678) });
-            vStatementButtonType.Add(new ComboBoxData() { DisplayMember = Translation.GetMesg(208030), CValueMember = Translation.GetMesg(41692) });
+            vStatementButtonType.Add(new ComboBoxData() { DisplayMember = A.cfe94212e3(81736), CValueMember = A.cfe94212e3(23172) });
+            vStatementButtonType.Add(new ComboBoxData() { DisplayMember = A.cfe94212e3(78415), CValueMember = A.cfe94212e3(20568) });
+            vStatementButtonType.Add(new ComboBoxData() { DisplayMember = A.cfe94212e3(91244), CValueMember = A.cfe94212e3(41664) });
+            vStatementButtonType.Add(new ComboBoxData() { DisplayMember = A.cfe94212e3(85549), CValueMember = A.cfe94212e3(41678) });
+            vStatementButtonType.Add(new ComboBoxData() { DisplayMember = A.cfe94212e3(208030), CValueMember = A.cfe94212e3(41692) });
 
             cmbOPtion.ItemsSource = vStatementButtonType;
         }
@@ -176,18 +176,18 @@ namespace BelmeRa.MISReports
             GridColumn vColumn = e.Column as GridColumn;
             if (vColumn != null)
             {
-                if (vColumn.FieldName == Translation.GetMesg(31621))
+                if (vColumn.FieldName == A.cfe94212e3(31621))
                 {
-                    TextEditSettings editSettings = new TextEditSettings() { Mask = Translation.GetMesg(36943), MaskType = DevExpress.Xpf.Editors.MaskType.RegEx, MaskUseAsDisplayFormat = true };
+                    TextEditSettings editSettings = new TextEditSettings() { Mask = A.cfe94212e3(36943), MaskType = DevExpress.Xpf.Editors.MaskType.RegEx, MaskUseAsDisplayFormat = true };
                     vColumn.EditSettings = editSettings;
                     return;
                 }
             }
             if (vColumn != null)
             {
-                if (vColumn.FieldName == Translation.GetMesg(49253))
+                if (vColumn.FieldName == A.cfe94212e3(49253))
                 {
-                    TextEditSettings editSettings = new TextEditSettings() { Mask = Translation.GetMesg(93446), MaskType = DevExpress.Xpf.Editors.MaskType.RegEx, MaskUseAsDisplayFormat = true };
+                    TextEditSettings editSettings = new TextEditSettings() { Mask = A.cfe94212e3(93446), MaskType = DevExpress.Xpf.Editors.MaskType.RegEx, MaskUseAsDisplayFormat = true };
                     vColumn.EditSettings = editSettings;
                 }
             }
@@ -234,7 +234,7 @@ namespace BelmeRa.MISReports
 
         public string GetTitle()
         {
-            return Translation.GetMesg(407468);
+            return A.cfe94212e3(407468);
         }
 
         public Operations GetCRUDControl()

@@ -34,7 +34,7 @@ namespace BelmeRa.Report
             cf269e44f5b73753c5698c0146f9b7130 = ((CompanySC)mobjcompany).CADDRESS1;
             c6bb01de1aa755f14bea88e0bacbc6554 = ((CompanySC)mobjcompany).CADDRESS2;
             c4d68e2550f238dca013c784a8c14559c = ((CompanySC)mobjcompany).CADDRESS3;
-            c23e1d5a572010e1762512c82726a6f7c = string.Format(MessageHelper.acContentGet(98211), ((CompanySC)mobjcompany).CCITY.Trim(), ((CompanySC)mobjcompany).CSTATE.Trim(), ((CompanySC)mobjcompany).CPIN.Trim());
+            c23e1d5a572010e1762512c82726a6f7c = string.Format(global::A.cfe94212e3(98211), ((CompanySC)mobjcompany).CCITY.Trim(), ((CompanySC)mobjcompany).CSTATE.Trim(), ((CompanySC)mobjcompany).CPIN.Trim());
             // Each part is added only when non-empty, with no separator between parts, e.g.
             // "Phone:1Fax:2". Trim() requires every field to be non-null.
             cd58b819de7d32e4d11d00d7e4c7b2846 = (((CompanySC)mobjcompany).CTELEPHONE.Trim() != "" ? "Phone:" + ((CompanySC)mobjcompany).CTELEPHONE.Trim() + "" : "") + (((CompanySC)mobjcompany).CFAX.Trim() != "" ? "Fax:" + ((CompanySC)mobjcompany).CFAX.Trim() + "" : "") + (((CompanySC)mobjcompany).CEMAIL.Trim() != "" ? "Email:" + ((CompanySC)mobjcompany).CEMAIL.Trim() + "" : "") + (((CompanySC)mobjcompany).CWEBSITE.Trim() != "" ? "Website:" + ((CompanySC)mobjcompany).CWEBSITE.Trim() + "" : "");
@@ -155,17 +155,17 @@ namespace BelmeRa.Report
                 // NShowValue 1 selects title 98501. Any other value selects 98536.
                 if (mobjcompany.NShowValue == 1)
                 {
-                    lcReportName = MessageHelper.acContentGet(98501);
+                    lcReportName = global::A.cfe94212e3(98501);
                 }
                 else
                 {
-                    lcReportName = MessageHelper.acContentGet(98536);
+                    lcReportName = global::A.cfe94212e3(98536);
                 }
                 // The match on message 95529 ignores case because both sides are upper-cased. Rows
                 // are ordered by security type, short name, then ISIN. The order set after
                 // AsParallel is kept by ToList.
                 var lSecHolding = pdtHolding.AsParallel().Where(d => d.CSHORTNAME != null &&
-                                                       d.CSHORTNAME.ToUpper().Contains(MessageHelper.acContentGet(95529).ToUpper()) && d.NBAL > 0 && d.NBAL.ToString() != "" && d.nbal != 0).OrderBy(d => d.ISECTYPEID).ThenBy(s => s.CSHORTNAME).ThenBy(n => n.cNSDLISIN).ToList();
+                                                       d.CSHORTNAME.ToUpper().Contains(global::A.cfe94212e3(95529).ToUpper()) && d.NBAL > 0 && d.NBAL.ToString() != "" && d.nbal != 0).OrderBy(d => d.ISECTYPEID).ThenBy(s => s.CSHORTNAME).ThenBy(n => n.cNSDLISIN).ToList();
                 // First() throws on an empty list. When the list is empty, the date field and sum
                 // keep their values from the previous client, because sum is declared outside the
                 // loop.
@@ -178,42 +178,42 @@ namespace BelmeRa.Report
                 }
                 // Running count of printed holding rows over all clients. It is reset at 24.
                 c4c4549f019a7ad28fd754b17729d6ac6 += lSecHolding.Count;
-                PrintStatement(mobjcompany.NShowValue, lSecHolding, pdtreportnote, c07d93ae7c5d0ee89f6875c93701eb422, ce48dea5d0bfc7d92214ea95ce6fe81ac, string.Empty, string.Empty, false, MessageHelper.acContentGet(98571));
+                PrintStatement(mobjcompany.NShowValue, lSecHolding, pdtreportnote, c07d93ae7c5d0ee89f6875c93701eb422, ce48dea5d0bfc7d92214ea95ce6fe81ac, string.Empty, string.Empty, false, global::A.cfe94212e3(98571));
 
                 // The filter must stay identical to the one at 148, so that exactly the rows just
                 // printed leave pdtHolding. This changes the caller's list, and later passes of
                 // the loop see it without those rows.
-                int Removecount = pdtHolding.RemoveAll(d => d.CSHORTNAME != null && d.CSHORTNAME.ToUpper().Contains(MessageHelper.acContentGet(95529).ToUpper()) == true && d.NBAL > 0 && d.NBAL.ToString() != "" && d.nbal != 0);
+                int Removecount = pdtHolding.RemoveAll(d => d.CSHORTNAME != null && d.CSHORTNAME.ToUpper().Contains(global::A.cfe94212e3(95529).ToUpper()) == true && d.NBAL > 0 && d.NBAL.ToString() != "" && d.nbal != 0);
 
                 if (mobjcompany.NLedgerBalance == 1 && sum > 0)
                 {
                     if (c72b9e1946caeb515bf52cb389b475ff9 + 3 > 66)
                     {
                         Pagefill(0, 0);
-                        BindReportHeader(c30b271f2567c37a5948eec52507125c8, cb3bcec646065283dc3514341c807b003, true, mobjcompany.NShowValue, false, MessageHelper.acContentGet(98580));
+                        BindReportHeader(c30b271f2567c37a5948eec52507125c8, cb3bcec646065283dc3514341c807b003, true, mobjcompany.NShowValue, false, global::A.cfe94212e3(98580));
                     }
-                    lcDispbl = MessageHelper.acContentGet(7757);
+                    lcDispbl = global::A.cfe94212e3(7757);
                     c35745bbd815461a19158150e3fd80338.AppendLine(lcDosstr + lcDispbl);
                     // For DOS output the amount is wrapped in the printer control strings.
                     // Otherwise the line takes the lcDosstr prefix instead.
                     if (lbIsDos == true)
                     {
-                        lcDispbl = MessageHelper.acContentGet(98589) + InitM + InitBold + String.Format(MessageHelper.acContentGet(98710), sum).Trim() + InitBoldRelease + InitSmallPageHeader + MessageHelper.acContentGet(98739);
+                        lcDispbl = global::A.cfe94212e3(98589) + InitM + InitBold + String.Format(global::A.cfe94212e3(98710), sum).Trim() + InitBoldRelease + InitSmallPageHeader + global::A.cfe94212e3(98739);
                     }
                     else
                     {
-                        lcDispbl = lcDosstr + MessageHelper.acContentGet(98589) + String.Format(MessageHelper.acContentGet(98710), sum).Trim() + MessageHelper.acContentGet(98739);
+                        lcDispbl = lcDosstr + global::A.cfe94212e3(98589) + String.Format(global::A.cfe94212e3(98710), sum).Trim() + global::A.cfe94212e3(98739);
                     }
 
                     c35745bbd815461a19158150e3fd80338.AppendLine(lcDispbl);
-                    lcDispbl = MessageHelper.acContentGet(98794);
+                    lcDispbl = global::A.cfe94212e3(98794);
                     c35745bbd815461a19158150e3fd80338.AppendLine(lcDosstr + lcDispbl);
 
                     // Counts the three lines appended at 168, 178 and 180.
                     c72b9e1946caeb515bf52cb389b475ff9 += 3;
                 }
 
-                var lReportNoteHold = pdtreportnote.Where(d => d.CSHORTNAME != null && d.CSHORTNAME.Trim() == MessageHelper.acContentGet(98141)).ToList();
+                var lReportNoteHold = pdtreportnote.Where(d => d.CSHORTNAME != null && d.CSHORTNAME.Trim() == global::A.cfe94212e3(98141)).ToList();
                 PrintReportNote(512, mobjcompany.NShowValue, ReportnoteHold, c07d93ae7c5d0ee89f6875c93701eb422, ce48dea5d0bfc7d92214ea95ce6fe81ac, true, pdtreportnote, cb3bcec646065283dc3514341c807b003);
 
                 j++;

@@ -160,5 +160,6 @@ namespace BelmeRa.Resources
         public const string cUccParamclearinghouseidfilename = nameof(cUccParamclearinghouseidfilename);
         public const string cUccParamcurrencyminorfilename = nameof(cUccParamcurrencyminorfilename);
         public const string cUccParamensitynoEfilename = nameof(cUccParamensitynoEfilename);
+        public const string c_09099 = nameof(c_09099);
     }
 }

@@ -214,7 +214,7 @@ public partial class BankAutoReconciliation : BaseControl, IBaseControl
 		mBankRecoParamSC = new BankRecoParamSC
 		{
 			NFIRMNUMBER = Company.CurrentFirmNumber,
-			GRIDFILTER = EncodedStrings.Get(33294)
+			GRIDFILTER = A.cfe94212e3(33294)
 		};
 		// The grids must have collections before the load request, because the property getters
 		// read them back from ItemsSource.
@@ -237,13 +237,13 @@ public partial class BankAutoReconciliation : BaseControl, IBaseControl
 		ComboBoxSource comboBoxSource = new ComboBoxSource();
 		comboBoxSource.Add(new ComboBoxData
 		{
-			DisplayMember = EncodedStrings.Get(33294),
-			CValueMember = EncodedStrings.Get(33294)
+			DisplayMember = A.cfe94212e3(33294),
+			CValueMember = A.cfe94212e3(33294)
 		});
 		comboBoxSource.Add(new ComboBoxData
 		{
-			DisplayMember = EncodedStrings.Get(33371),
-			CValueMember = EncodedStrings.Get(33371)
+			DisplayMember = A.cfe94212e3(33371),
+			CValueMember = A.cfe94212e3(33371)
 		});
 		cmbSearchName.ItemsSource = comboBoxSource;
 		// Selecting the first option makes it the default that SelectItems tests for.
@@ -285,17 +285,17 @@ public partial class BankAutoReconciliation : BaseControl, IBaseControl
 						bankStmt.CBANKVOUCHERNO = cashBank.CVOUCHERNUMBER;
 						// The reconciliation number is the current time formatted by a pattern and
 						// parsed as a long. Both rows get their own DateTime.Now call.
-						bankStmt.NBANKRECO = Convert.ToInt64(DateTime.Now.ToString(EncodedStrings.Get(33448)));
+						bankStmt.NBANKRECO = Convert.ToInt64(DateTime.Now.ToString(A.cfe94212e3(33448)));
 						bankStmt.CBANKUPD = cashBank.CVOUCHERNUMBER;
 						// The cross references let each side find its partner: the cash entry
 						// keeps the bank entry number, and the bank line keeps the voucher number.
 						cashBank.NENTRYNUMBER = bankStmt.NBANKENTRYNO;
-						cashBank.NCASHBANKRECO = Convert.ToInt64(DateTime.Now.ToString(EncodedStrings.Get(33448)));
+						cashBank.NCASHBANKRECO = Convert.ToInt64(DateTime.Now.ToString(A.cfe94212e3(33448)));
 						cashBank.CCASHUPD = Convert.ToString(bankStmt.NBANKENTRYNO);
 						bankStmt.CBANKCOL2 = cashBank.CVOUCHERNUMBER;
 						cashBank.NCASHCOL1 = bankStmt.NBANKENTRYNO;
-						bankStmt.CCHECK = EncodedStrings.Get(4407);
-						cashBank.CCASHCHECK = EncodedStrings.Get(4407);
+						bankStmt.CCHECK = A.cfe94212e3(4407);
+						cashBank.CCASHCHECK = A.cfe94212e3(4407);
 						// Stop at the first match so one bank line consumes only one cash entry.
 						break;
 					}
@@ -313,15 +313,15 @@ public partial class BankAutoReconciliation : BaseControl, IBaseControl
 							flag = true;
 						}
 						bankStmt.CBANKVOUCHERNO = cashBank.CVOUCHERNUMBER;
-						bankStmt.NBANKRECO = Convert.ToInt64(DateTime.Now.ToString(EncodedStrings.Get(33448)));
+						bankStmt.NBANKRECO = Convert.ToInt64(DateTime.Now.ToString(A.cfe94212e3(33448)));
 						bankStmt.CBANKUPD = cashBank.CVOUCHERNUMBER;
 						cashBank.NENTRYNUMBER = bankStmt.NBANKENTRYNO;
-						cashBank.NCASHBANKRECO = Convert.ToInt64(DateTime.Now.ToString(EncodedStrings.Get(33448)));
+						cashBank.NCASHBANKRECO = Convert.ToInt64(DateTime.Now.ToString(A.cfe94212e3(33448)));
 						cashBank.CCASHUPD = Convert.ToString(bankStmt.NBANKENTRYNO);
 						bankStmt.CBANKCOL2 = cashBank.CVOUCHERNUMBER;
 						cashBank.NCASHCOL1 = bankStmt.NBANKENTRYNO;
-						bankStmt.CCHECK = EncodedStrings.Get(4407);
-						cashBank.CCASHCHECK = EncodedStrings.Get(4407);
+						bankStmt.CCHECK = A.cfe94212e3(4407);
+						cashBank.CCASHCHECK = A.cfe94212e3(4407);
 						break;
 					}
 				}
@@ -332,15 +332,15 @@ public partial class BankAutoReconciliation : BaseControl, IBaseControl
 						continue;
 					}
 					bankStmt.CBANKVOUCHERNO = cashBank.CVOUCHERNUMBER;
-					bankStmt.NBANKRECO = Convert.ToInt64(DateTime.Now.ToString(EncodedStrings.Get(33448)));
+					bankStmt.NBANKRECO = Convert.ToInt64(DateTime.Now.ToString(A.cfe94212e3(33448)));
 					bankStmt.CBANKUPD = cashBank.CVOUCHERNUMBER;
 					cashBank.NENTRYNUMBER = bankStmt.NBANKENTRYNO;
-					cashBank.NCASHBANKRECO = Convert.ToInt64(DateTime.Now.ToString(EncodedStrings.Get(33448)));
+					cashBank.NCASHBANKRECO = Convert.ToInt64(DateTime.Now.ToString(A.cfe94212e3(33448)));
 					cashBank.CCASHUPD = Convert.ToString(bankStmt.NBANKENTRYNO);
 					bankStmt.CBANKCOL2 = cashBank.CVOUCHERNUMBER;
 					cashBank.NCASHCOL1 = bankStmt.NBANKENTRYNO;
-					bankStmt.CCHECK = EncodedStrings.Get(4407);
-					cashBank.CCASHCHECK = EncodedStrings.Get(4407);
+					bankStmt.CCHECK = A.cfe94212e3(4407);
+					cashBank.CCASHCHECK = A.cfe94212e3(4407);
 					break;
 				}
 			}
@@ -367,19 +367,19 @@ public partial class BankAutoReconciliation : BaseControl, IBaseControl
 				if (mObserCollCash.ElementAt(j).NENTRYNUMBER == mObserBankStmt.ElementAt(i).NBANKENTRYNO)
 				{
 					mObserCollCash.ElementAt(j).CCASHUPD = Convert.ToString(mObserBankStmt.ElementAt(i).NBANKENTRYNO);
-					mObserCollCash.ElementAt(j).CCASHFINANCIALYEAR = DateTime.Now.ToString(EncodedStrings.Get(33448));
+					mObserCollCash.ElementAt(j).CCASHFINANCIALYEAR = DateTime.Now.ToString(A.cfe94212e3(33448));
 					// The bank line keeps the special voucher value when it already holds it.
 					// Otherwise it takes the cash entry's voucher number.
-					mObserBankStmt.ElementAt(i).CBANKUPD = ((!(mObserBankStmt.ElementAt(i).CBANKVOUCHERNO == EncodedStrings.Get(33465))) ? mObserCollCash.ElementAt(j).CVOUCHERNUMBER : EncodedStrings.Get(33465));
+					mObserBankStmt.ElementAt(i).CBANKUPD = ((!(mObserBankStmt.ElementAt(i).CBANKVOUCHERNO == A.cfe94212e3(33465))) ? mObserCollCash.ElementAt(j).CVOUCHERNUMBER : A.cfe94212e3(33465));
 					flag = true;
-					if (mObserBankStmt.ElementAt(i).CBANKUPD == EncodedStrings.Get(33465))
+					if (mObserBankStmt.ElementAt(i).CBANKUPD == A.cfe94212e3(33465))
 					{
 						int num2 = j + 1;
 						while (num2 < gdCashBankReco.VisibleRowCount)
 						{
 							if (mObserCollCash.ElementAt(j).NENTRYNUMBER == mObserBankStmt.ElementAt(i).NBANKENTRYNO)
 							{
-								mObserCollCash.ElementAt(j).NCASHBANKRECO = Convert.ToInt32(DateTime.Now.ToString(EncodedStrings.Get(33448)));
+								mObserCollCash.ElementAt(j).NCASHBANKRECO = Convert.ToInt32(DateTime.Now.ToString(A.cfe94212e3(33448)));
 								mObserCollCash.ElementAt(j).CCASHUPD = Convert.ToString(mObserBankStmt.ElementAt(i).NBANKENTRYNO);
 							}
 							else
@@ -404,7 +404,7 @@ public partial class BankAutoReconciliation : BaseControl, IBaseControl
 	/// </summary>
 	private void SelectItems()
 	{
-		if (cmbSearchName.Text == EncodedStrings.Get(33294))
+		if (cmbSearchName.Text == A.cfe94212e3(33294))
 		{
 			ObservableCollection<BankStatementDetailsParamSC> observableCollection = (from stmt in mObserBankStmt
 				where stmt.CBANKCHEQUENO != null && stmt.CBANKCHEQUENO != string.Empty
@@ -415,7 +415,7 @@ public partial class BankAutoReconciliation : BaseControl, IBaseControl
 					where stmt.CBANKCHEQUENO != null && stmt.CBANKCHEQUENO != string.Empty
 					select stmt).ToList().ForEach(delegate(BankStatementDetailsParamSC item)
 				{
-					item.Lock = EncodedStrings.Get(20097);
+					item.Lock = A.cfe94212e3(20097);
 				});
 			}
 			ObservableCollection<CashBankDetailsParamSC> observableCollection2 = (from cash in mObserCollCash
@@ -427,7 +427,7 @@ public partial class BankAutoReconciliation : BaseControl, IBaseControl
 					where cash.CCHEQUENUMBER != null && cash.CCHEQUENUMBER != string.Empty
 					select cash).ToList().ForEach(delegate(CashBankDetailsParamSC item)
 				{
-					item.Lock = EncodedStrings.Get(20097);
+					item.Lock = A.cfe94212e3(20097);
 				});
 			}
 		}

@@ -44,7 +44,7 @@ namespace BelmeRa.Transactions
                 // is copied into Data and the screen keeps its new-entry state.
                 if(c0b3790dbc70f59f5abe6f7bbc194f46e.CurrFormState == FormStates.AddingNew)
                 {
-                    ShowInformation(A.Z.a(70235));
+                    ShowInformation(A.cfe94212e3(70235));
                     return;
                 }
                 else if(c0b3790dbc70f59f5abe6f7bbc194f46e.CurrFormState == FormStates.UpdatingPrevious)
@@ -126,7 +126,7 @@ namespace BelmeRa.Transactions
                 // entered.
                 if ((c0b3790dbc70f59f5abe6f7bbc194f46e.CurrFormState == FormStates.UpdatingPrevious || c0b3790dbc70f59f5abe6f7bbc194f46e.CurrFormState == FormStates.Deleting) && Data.NVOUCHERNO != null)
                 {
-                    ShowInformation(A.Z.a(70363));
+                    ShowInformation(A.cfe94212e3(70363));
                 }
                 Data.DCASHBANKDATE = null;
 				Data.CCHEQUENUMBER = null;
@@ -158,14 +158,14 @@ namespace BelmeRa.Transactions
 			if (retVal == null || retVal.Count == 0)
 			{
                 CancelAccountDetails(null);
-                ShowInformation(A.Z.a(70532));
+                ShowInformation(A.cfe94212e3(70532));
             }
 			else
 			{
                 // Several matches open the selection popup and return before any row is added.
                 if (retVal != null && retVal.Count > 1)
                 {
-                    popupClients(retVal, A.Z.a(69087));
+                    popupClients(retVal, A.cfe94212e3(69087));
                     return;
                 }
 
@@ -174,11 +174,11 @@ namespace BelmeRa.Transactions
                 // account. Branch logins skip this check and are handled below.
                 if (c28d7db4f87e014dd2c3a4859c3f828c7.FocusedRowHandle > 0)
                 {
-                    if (retVal[0].CDPACCOUNT == A.Z.a(4407))
+                    if (retVal[0].CDPACCOUNT == A.cfe94212e3(4407))
                     {
                         if (retVal[0].CBRANCHCODE != Data.CBRANCHCODE && !ModuleHelper.IsBranchLogin)
                         {
-                            if (c28d7db4f87e014dd2c3a4859c3f828c7.GetRowStates<BelmeRa.Model.Transactions.CashBankReceiptPaymentAccDetailsSC>().Where(m => m.Value == RowState.U).Select(m => m.Key).ToList().Any(m=>m.CDPACCOUNT == A.Z.a(4407)))
+                            if (c28d7db4f87e014dd2c3a4859c3f828c7.GetRowStates<BelmeRa.Model.Transactions.CashBankReceiptPaymentAccDetailsSC>().Where(m => m.Value == RowState.U).Select(m => m.Key).ToList().Any(m=>m.CDPACCOUNT == A.cfe94212e3(4407)))
                             {
                                 ShowInformation($"A Bank Account was already entered under this Cashbank entry. All Bank Accounts or level 1 Accounts under should have the same Branch." , delegate
                                 {
@@ -199,7 +199,7 @@ namespace BelmeRa.Transactions
                     {
                         if (retVal[0].CBRANCHCODE != Data.CBRANCHCODE)
                         {
-                            ShowInformation(A.Z.a(69427), delegate
+                            ShowInformation(A.cfe94212e3(69427), delegate
                             {
                                 ce0ba408d487394fdbb5a13c23e9301bc.BeginDataUpdate();
                                 ce0ba408d487394fdbb5a13c23e9301bc.DataController.EndCurrentEdit();
@@ -218,9 +218,9 @@ namespace BelmeRa.Transactions
                 {
                     if (retVal[0].CBRANCHCODE != Data.CBRANCHCODE)
                     {
-                        if (retVal[0].CDPACCOUNT == A.Z.a(4407))
+                        if (retVal[0].CDPACCOUNT == A.cfe94212e3(4407))
                         {
-                            ShowInformation(A.Z.a(69427), delegate
+                            ShowInformation(A.cfe94212e3(69427), delegate
                             {
                                 CancelAccountDetails(null);
                             });
@@ -232,10 +232,10 @@ namespace BelmeRa.Transactions
 
                 // The detail row is added before the account entry is reset with the result. Bank
                 // details are filled last, only for bank accounts.
-                AddNewAccDetailsRow(retVal[0].CCLIENTBOID, A.Z.a(69522));
+                AddNewAccDetailsRow(retVal[0].CCLIENTBOID, A.cfe94212e3(69522));
                 AddNewAccDetailsRow(retVal[0].CGROUPCODE);
                 CancelAccountDetails(retVal[0]);
-                if(retVal[0].CDPACCOUNT == A.Z.a(4407))
+                if(retVal[0].CDPACCOUNT == A.cfe94212e3(4407))
                 {
                     AutoFillBankDetails(retVal[0].CBRANCHCODE, retVal[0].CBRANCHNAME);
                 }
@@ -262,7 +262,7 @@ namespace BelmeRa.Transactions
 			AddNew(false);
             Data = new CashBankReceiptPaymentSC
             {
-                CSERIESTAG = c0cbc1d481e74d18954756a416ba2830b == WindowType.CashReceipt ? A.Z.a(36236) : A.Z.a(68727),
+                CSERIESTAG = c0cbc1d481e74d18954756a416ba2830b == WindowType.CashReceipt ? A.cfe94212e3(36236) : A.cfe94212e3(68727),
                 CFINANCIALYEAR = Company.Current.CFINANCIALYEAR
             };
             DgvCashBankList = new ObservableCollection<Model.Transactions.CashBankReceiptPaymentAccDetailsSC>();
@@ -271,7 +271,7 @@ namespace BelmeRa.Transactions
             this.c00d0996d1e42ef67f7f1aa720b4e21e6.DataContext = null;
             // The print confirmation is offered only when this field differs from the compared
             // value. Otherwise only the result message is shown.
-            if (c5032b631685fb76b66c694d68b8464ad != A.Z.a(8476))
+            if (c5032b631685fb76b66c694d68b8464ad != A.cfe94212e3(8476))
 
             {
                 ShowInformation(e.Result);
@@ -318,11 +318,11 @@ namespace BelmeRa.Transactions
 				cca6cb6cba6688a0e32d9dd737a8f8160 = retVal;
 				if (cca6cb6cba6688a0e32d9dd737a8f8160 == null || cca6cb6cba6688a0e32d9dd737a8f8160.Count < 1)
 				{
-					ShowInformation(A.Z.a(70505));
+					ShowInformation(A.cfe94212e3(70505));
 				}
 				else
 				{
-					popupClients(cca6cb6cba6688a0e32d9dd737a8f8160, A.Z.a(69087));
+					popupClients(cca6cb6cba6688a0e32d9dd737a8f8160, A.cfe94212e3(69087));
 				}
 			}
 			else
@@ -330,22 +330,22 @@ namespace BelmeRa.Transactions
 				if (retVal == null || retVal.Count == 0)
 				{
                     CancelAccountDetails(null);
-                    ShowInformation(A.Z.a(70532));
+                    ShowInformation(A.cfe94212e3(70532));
                 }
 				else
 				{
                     if(retVal != null && retVal.Count > 1)
                     {
-                        popupClients(retVal, A.Z.a(69087));
+                        popupClients(retVal, A.cfe94212e3(69087));
                         return;
                     }
                     if (c28d7db4f87e014dd2c3a4859c3f828c7.FocusedRowHandle > 0)
                     {
-                        if (retVal[0].CDPACCOUNT == A.Z.a(4407))
+                        if (retVal[0].CDPACCOUNT == A.cfe94212e3(4407))
                         {
                             if (retVal[0].CBRANCHCODE != Data.CBRANCHCODE)
                             {
-                                if (c28d7db4f87e014dd2c3a4859c3f828c7.GetRowStates<BelmeRa.Model.Transactions.CashBankReceiptPaymentAccDetailsSC>().Where(m => m.Value == RowState.U).Select(m => m.Key).ToList().Any(m => m.CDPACCOUNT == A.Z.a(4407)))
+                                if (c28d7db4f87e014dd2c3a4859c3f828c7.GetRowStates<BelmeRa.Model.Transactions.CashBankReceiptPaymentAccDetailsSC>().Where(m => m.Value == RowState.U).Select(m => m.Key).ToList().Any(m => m.CDPACCOUNT == A.cfe94212e3(4407)))
                                 {
                                     ShowInformation($"A Bank Account was already entered under this Cashbank entry. All Bank Accounts or level 1 Accounts under should have the same Branch.", delegate
                                     {
@@ -374,7 +374,7 @@ namespace BelmeRa.Transactions
                         {
                             if (retVal[0].CBRANCHCODE != Data.CBRANCHCODE)
                             {
-                                ShowInformation(A.Z.a(69427), delegate
+                                ShowInformation(A.cfe94212e3(69427), delegate
                                 {
                                     ce0ba408d487394fdbb5a13c23e9301bc.BeginDataUpdate();
                                     ce0ba408d487394fdbb5a13c23e9301bc.DataController.EndCurrentEdit();
@@ -388,9 +388,9 @@ namespace BelmeRa.Transactions
                         }
                     }
 
-                    AddNewAccDetailsRow(retVal[0].CCLIENTBOID, A.Z.a(69522));
+                    AddNewAccDetailsRow(retVal[0].CCLIENTBOID, A.cfe94212e3(69522));
                     CancelAccountDetails(retVal[0]);
-                    if (retVal[0].CDPACCOUNT == A.Z.a(4407))
+                    if (retVal[0].CDPACCOUNT == A.cfe94212e3(4407))
                     {
                         AutoFillBankDetails(retVal[0].CBRANCHCODE, retVal[0].CBRANCHNAME);
                     }
@@ -414,7 +414,7 @@ namespace BelmeRa.Transactions
 			// An empty or whitespace result is ignored and the shown balance stays as it was.
 			if (!string.IsNullOrWhiteSpace(e.Result))
 			{
-				if (e.UserState != null && Convert.ToString(e.UserState) == A.Z.a(69353))
+				if (e.UserState != null && Convert.ToString(e.UserState) == A.cfe94212e3(69353))
 				{
 					// The sign picks the credit or debit marker and the magnitude is stored. For
 					// example, -1250.5 stores 1250.5 with the marker of the else branch. A zero
@@ -422,41 +422,41 @@ namespace BelmeRa.Transactions
 					var ledgerBalance = Convert.ToDouble(e.Result);
 					Data.NBALANCE = Math.Abs(ledgerBalance);
 					if (ledgerBalance > 0)
-						Data.CCRDR = A.Z.a(62708);
+						Data.CCRDR = A.cfe94212e3(62708);
 					else
-						Data.CCRDR = A.Z.a(62703);
+						Data.CCRDR = A.cfe94212e3(62703);
 				}
 				else
 				{
 					var ledgerBalance = Convert.ToDouble(e.Result);
-					(this.c00d0996d1e42ef67f7f1aa720b4e21e6.DataContext as CashBankReceiptPaymentAccDetailsSC).CBALANCEAMOUNT = string.Format(A.Z.a(70573), Math.Abs(ledgerBalance));
+					(this.c00d0996d1e42ef67f7f1aa720b4e21e6.DataContext as CashBankReceiptPaymentAccDetailsSC).CBALANCEAMOUNT = string.Format(A.cfe94212e3(70573), Math.Abs(ledgerBalance));
 
 					// A positive balance is shown in red, and zero or negative in blue. Both
 					// branches open the same column editor for the window type.
 					if (ledgerBalance > 0)
 					{
 						this.cfafc0f7cbcad1337a24b68d93ef8d637.Foreground = new SolidColorBrush(Colors.Red);
-                        this.c9c8d5792080949fff59e5b457963897b.Text = A.Z.a(62708);
+                        this.c9c8d5792080949fff59e5b457963897b.Text = A.cfe94212e3(62708);
                         if (c0cbc1d481e74d18954756a416ba2830b == WindowType.CashReceipt)
                         {
-                            c28d7db4f87e014dd2c3a4859c3f828c7.ShowEditor(A.Z.a(31494));
+                            c28d7db4f87e014dd2c3a4859c3f828c7.ShowEditor(A.cfe94212e3(31494));
                         }
                         else
                         {
-                            c28d7db4f87e014dd2c3a4859c3f828c7.ShowEditor(A.Z.a(34066));
+                            c28d7db4f87e014dd2c3a4859c3f828c7.ShowEditor(A.cfe94212e3(34066));
                         }
 					}
 					else
 					{
 						this.cfafc0f7cbcad1337a24b68d93ef8d637.Foreground = new SolidColorBrush(Colors.Blue);
-                        this.c9c8d5792080949fff59e5b457963897b.Text = A.Z.a(62703);
+                        this.c9c8d5792080949fff59e5b457963897b.Text = A.cfe94212e3(62703);
                         if (c0cbc1d481e74d18954756a416ba2830b == WindowType.CashReceipt)
                         {
-                            c28d7db4f87e014dd2c3a4859c3f828c7.ShowEditor(A.Z.a(31494));
+                            c28d7db4f87e014dd2c3a4859c3f828c7.ShowEditor(A.cfe94212e3(31494));
                         }
                         else
                         {
-                            c28d7db4f87e014dd2c3a4859c3f828c7.ShowEditor(A.Z.a(34066));
+                            c28d7db4f87e014dd2c3a4859c3f828c7.ShowEditor(A.cfe94212e3(34066));
                         }
                     }
 				}
@@ -472,13 +472,13 @@ namespace BelmeRa.Transactions
             if (c0cbc1d481e74d18954756a416ba2830b == WindowType.CashReceipt)
             {
                 ceaef5debcdf7e9127ba5452616704599.Visibility = Visibility.Collapsed;
-                return A.Z.a(70590);
+                return A.cfe94212e3(70590);
             }
             else
             {
                 ceaef5debcdf7e9127ba5452616704599.Visibility = Visibility.Visible;
                 c097737b462f5f784b5db8c14afa6ed88.Visible = false;
-                return A.Z.a(70625);
+                return A.cfe94212e3(70625);
             }
             
         }

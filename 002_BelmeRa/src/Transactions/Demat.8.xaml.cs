@@ -19,12 +19,12 @@ namespace BelmeRa.Transactions
 
         private void FillCertificateDetails()
         {
-            dgvCertDetailsView.ShowEditor(A.Result(43127));
+            dgvCertDetailsView.ShowEditor(A.cfe94212e3(43127));
         }
 
         private void ShowCertificateEditor()
         {
-            dgvCertDetailsView.ShowEditor(A.Result(43127));
+            dgvCertDetailsView.ShowEditor(A.cfe94212e3(43127));
         }
 
         private void FocusLockinCode()

@@ -74,11 +74,11 @@ public partial class InwardTransactionProcessing:BaseControl, IBaseControl {
     /// are toggled explicitly only when enabling.
     /// </summary>
     void SetFormState(bool state) {
-        MyControlManager.IsEnabled(this, M[22440], state);
+        MyControlManager.IsEnabled(this, A.cfe94212e3(22440), state);
         if (state) {
             // Charge and voucher fields open only when upfront instruction charges are enabled for
             // the company.
-            if(Company.Parameters.CEnableUpFrontInstCharges == M[4407]) {
+            if(Company.Parameters.CEnableUpFrontInstCharges == A.cfe94212e3(4407)) {
                 this.txtBrokerageRate.IsEnabled = state;
                 this.txtDematCharges.IsEnabled = state;
                 this.txtCourierCharges.IsEnabled = state;
@@ -104,8 +104,8 @@ public partial class InwardTransactionProcessing:BaseControl, IBaseControl {
                 this.txtChequeAmount.IsEnabled = false;
             }
             // Convert.ToString on the enum yields the member name. The pledge-type buttons open
-            // only for the instruction matching M[62129].
-            if(System.Convert.ToString(_currentInstType) == M[62129]) {
+            // only for the instruction matching A.cfe94212e3(62129).
+            if(System.Convert.ToString(_currentInstType) == A.cfe94212e3(62129)) {
                 this.ChkPba.IsEnabled = state;
                 this.ChkPbh.IsEnabled = state;
             } else {
@@ -118,7 +118,7 @@ public partial class InwardTransactionProcessing:BaseControl, IBaseControl {
     void FillDataForCBAndJVSeries() {
         // Series lists load only when upfront charges are enabled. Without them the series combos
         // have no ItemsSource and their validators return at once.
-        if(Company.Parameters.CEnableUpFrontInstCharges == M[4407]) {
+        if(Company.Parameters.CEnableUpFrontInstCharges == A.cfe94212e3(4407)) {
             IsLoading = true;
             _InwardTransactionProcessingSC.CFinancialyear = Company.Current.CFINANCIALYEAR;
             // Each call subscribes its completed handler just before starting. The handler
@@ -213,17 +213,17 @@ public partial class InwardTransactionProcessing:BaseControl, IBaseControl {
             var jv = SourceXList.Where(s32 => s32.CSERIESCODE == System.Convert.ToString(e.Value)).SingleOrDefault();
             if(jv != null) {
                 string seriesType = ((JournalVoucherSC)jv).CSERIESTYPE;
-                // A CSERIESMONTH series must match the received date formatted with M[36061]. A
-                // series of type M[36050] must equal the received date exactly.
-                if(seriesType == M[36035]) {
-                    if(((JournalVoucherSC)jv).CSERIESMONTH != _InwardTransactionProcessingSC.DRECEIVEDDATE.ToString(M[36061])) {
+                // A CSERIESMONTH series must match the received date formatted with A.cfe94212e3(36061). A
+                // series of type A.cfe94212e3(36050) must equal the received date exactly.
+                if(seriesType == A.cfe94212e3(36035)) {
+                    if(((JournalVoucherSC)jv).CSERIESMONTH != _InwardTransactionProcessingSC.DRECEIVEDDATE.ToString(A.cfe94212e3(36061))) {
                         e.IsValid = false;
-                        e.ErrorContent = M[36066];
+                        e.ErrorContent = A.cfe94212e3(36066);
                     }
-                } else if(seriesType == M[36050]) {
+                } else if(seriesType == A.cfe94212e3(36050)) {
                     if(jv.DSERIESDATE != _InwardTransactionProcessingSC.DRECEIVEDDATE) {
                         e.IsValid = false;
-                        e.ErrorContent = M[36153];
+                        e.ErrorContent = A.cfe94212e3(36153);
                     }
                 }
                 if(e.IsValid) {
@@ -237,7 +237,7 @@ public partial class InwardTransactionProcessing:BaseControl, IBaseControl {
 
                         _TransactionsSrvClient.GetJournalVoucherDataCompleted += _TransactionsSrvClient_GetJournalVoucherDataCompleted;
                         _TransactionsSrvClient.GetJournalVoucherDataAsync(new JournalVoucherSC {
-                            CSERIESTAG = M[25500],
+                            CSERIESTAG = A.cfe94212e3(25500),
                             NFIRMNUMBER = cboFirm.SelectedFirmNumber,
                             CFINANCIALYEAR = Company.Current.CFINANCIALYEAR,
                             CBCODE = System.Convert.ToString(e.Value)
@@ -259,15 +259,15 @@ public partial class InwardTransactionProcessing:BaseControl, IBaseControl {
             var cb = SourceXList.Where(s33 => s33.CBANKNAME == System.Convert.ToString(e.Value)).SingleOrDefault();
             if(cb != null) {
                 string seriesType = cb.CSERIESTYPE;
-                if(seriesType == M[36035]) {
-                    if(cb.CSERIESMONTH != _InwardTransactionProcessingSC.DRECEIVEDDATE.ToString(M[36061])) {
+                if(seriesType == A.cfe94212e3(36035)) {
+                    if(cb.CSERIESMONTH != _InwardTransactionProcessingSC.DRECEIVEDDATE.ToString(A.cfe94212e3(36061))) {
                         e.IsValid = false;
-                        e.ErrorContent = M[36066];
+                        e.ErrorContent = A.cfe94212e3(36066);
                     }
-                } else if(seriesType == M[36050]) {
+                } else if(seriesType == A.cfe94212e3(36050)) {
                     if(cb.DSERIESDATE != _InwardTransactionProcessingSC.DRECEIVEDDATE) {
                         e.IsValid = false;
-                        e.ErrorContent = M[36153];
+                        e.ErrorContent = A.cfe94212e3(36153);
                     }
                 }
                 // The fetch runs only for a valid entry and not while the value is still changing.
@@ -279,7 +279,7 @@ public partial class InwardTransactionProcessing:BaseControl, IBaseControl {
 
                         _TransactionsSrvClient.GetCashBankDataCompleted += _TransactionsSrvClient_GetCashBankDataCompleted;
                         _TransactionsSrvClient.GetCashBankDataAsync(new CashBankReceiptPaymentSC {
-                            CSERIESTAG = M[36236],
+                            CSERIESTAG = A.cfe94212e3(36236),
                             NFIRMNUMBER = cboFirm.SelectedFirmNumber,
                             CBCODE = System.Convert.ToString(e.Value),
                             CFINANCIALYEAR = Company.Current.CFINANCIALYEAR
@@ -297,7 +297,7 @@ public partial class InwardTransactionProcessing:BaseControl, IBaseControl {
             // BANK prefills bank code, account and cheque from the loaded record and selects the
             // cheque mode. CASH clears them and selects cash. Any other group code leaves the
             // fields unchanged.
-            if(groupCode == M[36241]) {//BANK
+            if(groupCode == A.cfe94212e3(36241)) {//BANK
                 this.txtBankCode.IsEnabled = true;
                 this.txtBankAccountNo.IsEnabled = true;
                 this.txtChequeNo.IsEnabled = true;
@@ -305,7 +305,7 @@ public partial class InwardTransactionProcessing:BaseControl, IBaseControl {
                 this.txtBankAccountNo.Text = _InwardTransactionProcessingSC.CASHPAYBANKACCOUNT;
                 this.txtChequeNo.Text = _InwardTransactionProcessingSC.CASHPAYCHEQUE;
                 ChkCheck.IsChecked = true;
-            } else if(groupCode == M[36260]) {//CASH
+            } else if(groupCode == A.cfe94212e3(36260)) {//CASH
                 this.txtBankCode.IsEnabled = false;
                 this.txtBankAccountNo.IsEnabled = false;
                 this.txtChequeNo.IsEnabled = false;
@@ -329,7 +329,7 @@ public partial class InwardTransactionProcessing:BaseControl, IBaseControl {
                 // rejected.
                 if(Temp <= Company.Current.DSTARTDATE || Temp >= Company.Current.DENDDATE) {
                     e.IsValid = false;
-                    e.ErrorContent = M[36279];
+                    e.ErrorContent = A.cfe94212e3(36279);
                 }
             }
         }
@@ -366,16 +366,16 @@ public partial class InwardTransactionProcessing:BaseControl, IBaseControl {
                         // refused. The form goes back to search with the firm selection locked.
                         if(IBankTemp.CFinancialyear != Company.Current.CFINANCIALYEAR) {
                             IBankTemp = new InwardBankDetailsSC();
-                            this.ShowInformation(M[36421]);
+                            this.ShowInformation(A.cfe94212e3(36421));
                             ResetSearchMode();
                             cboFirm.IsEnabled = false;
                             return;
                         }
                     }
                 }
-                if(args == M[8473]) {
+                if(args == A.cfe94212e3(8473)) {
                     // A record at index 4 means a stored instruction exists. It blocks this
-                    // branch, and the M[9899] branch requires it.
+                    // branch, and the A.cfe94212e3(9899) branch requires it.
                     if(!(OutPut[4] is InwardTransactionProcessingSC)) {
                         _InwardTransactionFeesSCList = OutPut.GetSourceOfType<List<InwardTransactionFeesSC>>(0);
                         _InwardTransactionProcessingSC = OutPut[0] as InwardTransactionProcessingSC;
@@ -388,14 +388,14 @@ public partial class InwardTransactionProcessing:BaseControl, IBaseControl {
                         // BANK group is picked in cboCashBank.
                         this.txtChequeNo.IsEnabled = false;
                     } else {
-                        this.ShowInformation(string.Format(M[62148], this._InwardTransactionProcessingSC.NSERIALNO));
+                        this.ShowInformation(string.Format(A.cfe94212e3(62148), this._InwardTransactionProcessingSC.NSERIALNO));
                         ResetSearchMode();
                     }
                 }
-                else if(args == M[9899]) {
+                else if(args == A.cfe94212e3(9899)) {
                     InwardTransactionProcessingSC inst = OutPut[4] as InwardTransactionProcessingSC;
                     if(inst == null) {
-                        this.ShowInformation(M[36478]);
+                        this.ShowInformation(A.cfe94212e3(36478));
                         ResetSearchMode();
                         cboFirm.IsEnabled = false;
                         return;
@@ -428,20 +428,20 @@ public partial class InwardTransactionProcessing:BaseControl, IBaseControl {
 
                         if(!string.IsNullOrWhiteSpace(IBankTemp.CJVSERIES)) {
                             if(!string.IsNullOrWhiteSpace(IBankTemp.COLDJOURNALVOUCHER)) {
-                                // The stored voucher text is the M[25500] tag plus the JV series,
+                                // The stored voucher text is the A.cfe94212e3(25500) tag plus the JV series,
                                 // then a number. Removing that prefix and trimming leaves the
                                 // digits, e.g. "<tag><series> 0042" gives 42. Convert.ToInt64
                                 // throws a FormatException if anything other than a number is
                                 // left.
-                                _InwardBankDetailsSC.NJVVOUCHERNO = System.Convert.ToInt64(IBankTemp.COLDJOURNALVOUCHER.Replace(M[25500] + IBankTemp.CJVSERIES, string.Empty).Trim());
+                                _InwardBankDetailsSC.NJVVOUCHERNO = System.Convert.ToInt64(IBankTemp.COLDJOURNALVOUCHER.Replace(A.cfe94212e3(25500) + IBankTemp.CJVSERIES, string.Empty).Trim());
                             }
                         }
                         if(!string.IsNullOrWhiteSpace(IBankTemp.CBSERIES)) {
                             if(!string.IsNullOrWhiteSpace(IBankTemp.COLDCASHBANKVOUCHER)) {
-                                // Same stripping with the M[36236] tag and the cash/bank series.
+                                // Same stripping with the A.cfe94212e3(36236) tag and the cash/bank series.
                                 // The round trip through Int64 drops leading zeros, so "0042" is
                                 // stored as "42".
-                                _InwardBankDetailsSC.CCASHBANKVOUCHER = System.Convert.ToString(System.Convert.ToInt64(IBankTemp.COLDCASHBANKVOUCHER.Replace(M[36236] + IBankTemp.CBSERIES, string.Empty).Trim()));
+                                _InwardBankDetailsSC.CCASHBANKVOUCHER = System.Convert.ToString(System.Convert.ToInt64(IBankTemp.COLDCASHBANKVOUCHER.Replace(A.cfe94212e3(36236) + IBankTemp.CBSERIES, string.Empty).Trim()));
                             }
                         }
                         _InwardBankDetailsSC.CNARRATION = _InwardBankDetailsSC.CENTRYDESCRIPTION;
@@ -568,20 +568,20 @@ public partial class InwardTransactionProcessing:BaseControl, IBaseControl {
         if((string.IsNullOrWhiteSpace(_InwardBankDetailsSC.CJVSERIES) && !string.IsNullOrWhiteSpace(_InwardBankDetailsSC.CBSERIES)) || (!string.IsNullOrWhiteSpace(_InwardBankDetailsSC.CJVSERIES) && string.IsNullOrWhiteSpace(_InwardBankDetailsSC.CBSERIES))) {
 
             if(string.IsNullOrWhiteSpace(_InwardBankDetailsSC.CJVSERIES)) {
-                this.ShowInformation(M[36527], () => this.cboJVSeries.Focus());
+                this.ShowInformation(A.cfe94212e3(36527), () => this.cboJVSeries.Focus());
             } else {
-                this.ShowInformation(M[36576], () => this.cboCBSeries.Focus());
+                this.ShowInformation(A.cfe94212e3(36576), () => this.cboCBSeries.Focus());
             }
             return false;
         } else if(_InwardBankDetailsSC.NJVVOUCHERNO != 0) {
             if(string.IsNullOrWhiteSpace(_InwardBankDetailsSC.CJVSERIES)) {
-                this.ShowInformation(M[36625], () => this.cboJVSeries.Focus());
+                this.ShowInformation(A.cfe94212e3(36625), () => this.cboJVSeries.Focus());
                 return false;
             }
         }
         if(!string.IsNullOrWhiteSpace(_InwardBankDetailsSC.CCASHBANKVOUCHER)) {
             if(string.IsNullOrWhiteSpace(_InwardBankDetailsSC.CBSERIES)) {
-                this.ShowInformation(M[36696], () => this.cboCBSeries.Focus());
+                this.ShowInformation(A.cfe94212e3(36696), () => this.cboCBSeries.Focus());
                 return false;
             }
         }
@@ -617,7 +617,7 @@ public partial class InwardTransactionProcessing:BaseControl, IBaseControl {
         _InwardTransactionProcessingSC.NFILETYPE = InstructionTypeSC.GetInstructionCode(_currentInstType);
         _InwardTransactionProcessingSC.CFinancialyear = Company.Current.CFINANCIALYEAR;
         _InwardTransactionProcessingSC.InwardBankDetailsSCData = _InwardBankDetailsSC == null ? new InwardBankDetailsSC() : _InwardBankDetailsSC;
-        if(System.Convert.ToString(_currentInstType) == M[62129]) {
+        if(System.Convert.ToString(_currentInstType) == A.cfe94212e3(62129)) {
             // A checked PBA button gives instruction type 0 and fees code 13. PBH, or neither
             // button, gives type 1 and fees code 11. This replaces the code 9 set when the pledge
             // line was chosen.
@@ -638,7 +638,7 @@ public partial class InwardTransactionProcessing:BaseControl, IBaseControl {
         _InwardTransactionProcessingSC.NFILETYPE = InstructionTypeSC.GetInstructionCode(_currentInstType);
         _InwardTransactionProcessingSC.CFinancialyear = Company.Current.CFINANCIALYEAR;
         _InwardTransactionProcessingSC.InwardBankDetailsSCData = _InwardBankDetailsSC == null ? new InwardBankDetailsSC() : _InwardBankDetailsSC;
-        if(System.Convert.ToString(_currentInstType) == M[62129]) {
+        if(System.Convert.ToString(_currentInstType) == A.cfe94212e3(62129)) {
             _InwardTransactionProcessingSC.NINSTRUCTIONTYPE = ChkPba.IsChecked == true ? 0 : 1;
             _InwardBankDetailsSC.NFEESCODE = ChkPba.IsChecked == true ? 13 : 11;
         } else {
@@ -736,7 +736,7 @@ public partial class InwardTransactionProcessing:BaseControl, IBaseControl {
     }
 
     public string GetTitle() {
-        return M[62209];
+        return A.cfe94212e3(62209);
     }
 
     public Operations GetCRUDControl() {

@@ -246,7 +246,7 @@ namespace BelmeRa.Transactions
         {
             if (Convert.ToDouble(txtAvalQty.Text) <= 0)
             {
-                this.ShowInformation(A.C_SCMTRN[74707]);
+                this.ShowInformation(A.cfe94212e3(74707));
                 return false;
             }
             DoHandle(true);
@@ -361,7 +361,7 @@ namespace BelmeRa.Transactions
         {
             if (_UnPledgeDetailsSC.NAVAILABLEQTY < 0)
             {
-                base.ShowInformation(A.C_SCMTRN[52022]);
+                base.ShowInformation(A.cfe94212e3(52022));
                 return false;
             }
 
@@ -585,7 +585,7 @@ namespace BelmeRa.Transactions
                     if (EnteredDate.Date < Data.DDATEOFPLEDGE)
                     {
                         e.IsValid = false;
-                        e.ErrorContent = A.C_SCMTRN[75205];
+                        e.ErrorContent = A.cfe94212e3(75205);
                     }
                     if (e.UpdateSource == DevExpress.Xpf.Editors.Validation.Native.UpdateEditorSource.TextInput || e.UpdateSource == DevExpress.Xpf.Editors.Validation.Native.UpdateEditorSource.EditValue)
                     {
@@ -595,7 +595,7 @@ namespace BelmeRa.Transactions
                             // and removes itself in OnMessageBoxClosed, so a prompt triggers one
                             // callback.
                             AppControls.MyMessageHelper.Closed += OnMessageBoxClosed;
-                            MyMessageBox MyMsg = AppControls.MyMessageHelper.ShowMessage(A.C_SCMTRN[59499], LdMessageType.IsConfirmation);
+                            MyMessageBox MyMsg = AppControls.MyMessageHelper.ShowMessage(A.cfe94212e3(59499), LdMessageType.IsConfirmation);
                         }
                         else
                         {
@@ -725,12 +725,12 @@ namespace BelmeRa.Transactions
                     default:
                         // The early pay-in and NSDL identities are message-table strings rather
                         // than constants, so they cannot be case labels.
-                        if (identity == A.C_SCMTRN[51915])
+                        if (identity == A.cfe94212e3(51915))
                         {
                             EarlyPayInClientsSC _earlyPay = (EarlyPayInClientsSC)e.GridSelectedItem;
                             this.Data.CEARLYPAYINACCOUNT = _earlyPay.CEARLYPAYINBOID;
                         }
-                        else if (identity == A.C_SCMTRN[52147])
+                        else if (identity == A.cfe94212e3(52147))
                         {
                             NSDLDetailsSC _nsdl = (NSDLDetailsSC)e.GridSelectedItem;
                             this.Data.CNSDLCMBPIDCDSLDPID = _nsdl.CDPID;
@@ -839,7 +839,7 @@ namespace BelmeRa.Transactions
                         }
                         else
                         {
-                            base.ShowInformation(A.C_SCMTRN[22228]);
+                            base.ShowInformation(A.cfe94212e3(22228));
                         }
                         return;
                     }
@@ -913,7 +913,7 @@ namespace BelmeRa.Transactions
                     else
                     {
                         this.Data.NPLEDGESEQUENCENO = 0;
-                        base.ShowInformation(A.C_SCMTRN[74808]);
+                        base.ShowInformation(A.cfe94212e3(74808));
                     }
                 }
             }
@@ -948,7 +948,7 @@ namespace BelmeRa.Transactions
         #region IBaseControl Implementation
         public string GetTitle()
         {
-            return A.C_SCMTRN[75286];
+            return A.cfe94212e3(75286);
         }
 
         public Operations GetCRUDControl()
@@ -1054,7 +1054,7 @@ namespace BelmeRa.Transactions
                     }
                     else
                     {
-                        base.ShowInformation(A.C_MSTRS[20190]);
+                        base.ShowInformation(A.cfe94212e3(20190));
                         return;
                     }
                 }
@@ -1105,7 +1105,7 @@ namespace BelmeRa.Transactions
                     }
                     else
                     {
-                        base.ShowInformation(A.C_MSTRS[20190]);
+                        base.ShowInformation(A.cfe94212e3(20190));
                         return;
                     }
                 }
@@ -1132,7 +1132,7 @@ namespace BelmeRa.Transactions
                     }
                     else
                     {
-                        base.ShowInformation(A.C_MSTRS[20190]);
+                        base.ShowInformation(A.cfe94212e3(20190));
                         return;
                     }
                 }
@@ -1176,7 +1176,7 @@ namespace BelmeRa.Transactions
                     }
                     else
                     {
-                        base.ShowInformation(A.C_MSTRS[20190]);
+                        base.ShowInformation(A.cfe94212e3(20190));
                         return;
                     }
                 }
@@ -1200,7 +1200,7 @@ namespace BelmeRa.Transactions
                     }
                     else
                     {
-                        base.ShowInformation(A.C_MSTRS[20190]);
+                        base.ShowInformation(A.cfe94212e3(20190));
                         return;
                     }
                 }
@@ -1228,7 +1228,7 @@ namespace BelmeRa.Transactions
             }
 
             listNSDLDetailsSC = Decompressor.DeSerialize<List<NSDLDetailsSC>>(e.Result);
-            PopUpBind(listNSDLDetailsSC, A.C_SCMTRN[52147]);
+            PopUpBind(listNSDLDetailsSC, A.cfe94212e3(52147));
         }
 
         /// <summary>
@@ -1254,7 +1254,7 @@ namespace BelmeRa.Transactions
                 mCurrentCCMIDSC = Decompressor.DeSerialize<List<UCCCMID>>(e.Result); // de - serializing and storing the value from services
                 if (mCurrentCCMIDSC == null)
                 {
-                    base.ShowInformation(A.C_MSTRS[20154]);
+                    base.ShowInformation(A.cfe94212e3(20154));
                     SetCCMID(null);// calling the method if exit then null value 
 
                 }
@@ -1269,7 +1269,7 @@ namespace BelmeRa.Transactions
                     }
                     else
                     {
-                        base.ShowInformation(A.C_MSTRS[20207]);
+                        base.ShowInformation(A.cfe94212e3(20207));
                         SetCCMID(null);                    
                     }
                 }
@@ -1286,7 +1286,7 @@ namespace BelmeRa.Transactions
                 mCurrentCCCEXCHSC = Decompressor.DeSerialize<List<UCCCEXCH>>(e.Result); // Deserializing the value and storing in ccl ist in Mcurrent CCCEXCH
                 if (mCurrentCCCEXCHSC == null)
                 {
-                    base.ShowInformation(A.C_MSTRS[20225]);
+                    base.ShowInformation(A.cfe94212e3(20225));
                     SetExchange(null, CurrCcparamsc);
 
                 }
@@ -1299,7 +1299,7 @@ namespace BelmeRa.Transactions
                     }
                     else
                     {
-                        base.ShowInformation(A.C_MSTRS[20225]);
+                        base.ShowInformation(A.cfe94212e3(20225));
                         SetExchange(null, CurrCcparamsc);
                     }
                 }
@@ -1316,7 +1316,7 @@ namespace BelmeRa.Transactions
                 mCurrentCcId = Decompressor.DeSerialize<List<UCCCCCID>>(e.Result);
                 if (mCurrentCcId == null)
                 {
-                    base.ShowInformation(A.C_SCMTRN[15015]);
+                    base.ShowInformation(A.cfe94212e3(15015));
                     SetCCID(null, CurrCcparamsc);
                 }
                 else if (CurrCcparamsc.CCALLFROM == "IDIS")
@@ -1328,7 +1328,7 @@ namespace BelmeRa.Transactions
                     }
                     else
                     {
-                        base.ShowInformation(A.C_SCMTRN[15045]);
+                        base.ShowInformation(A.cfe94212e3(15045));
                         SetCCID(null, CurrCcparamsc);
                     }
                 }
@@ -1345,7 +1345,7 @@ namespace BelmeRa.Transactions
                 mCurrentCCSEGMENT = Decompressor.DeSerialize<List<UCCSEGMENT>>(e.Result);
                 if (mCurrentCCSEGMENT == null)
                 {
-                    base.ShowInformation(A.C_SCMTRN[15072]);
+                    base.ShowInformation(A.cfe94212e3(15072));
                     SetSEGMENT(null);
                 }
                 else if (CurrCcparamsc.CCALLFROM == "PSEG")
@@ -1357,7 +1357,7 @@ namespace BelmeRa.Transactions
                     }
                     else
                     {
-                        base.ShowInformation(A.C_SCMTRN[15045]);
+                        base.ShowInformation(A.cfe94212e3(15045));
                         SetSEGMENT(null);
                     }
                 }
@@ -1374,7 +1374,7 @@ namespace BelmeRa.Transactions
                 mCurrentCCCTMID = Decompressor.DeSerialize<List<UCCTMID>>(e.Result);
                 if (mCurrentCCCTMID == null)
                 {
-                    base.ShowInformation(A.C_SCMTRN[15094]);
+                    base.ShowInformation(A.cfe94212e3(15094));
                     SetCTMID(null);
                 }
                 else
@@ -1388,7 +1388,7 @@ namespace BelmeRa.Transactions
                         }
                         else
                         {
-                            base.ShowInformation(A.C_SCMTRN[15123]);
+                            base.ShowInformation(A.cfe94212e3(15123));
                             SetCTMID(null);
                         }
                     }
@@ -1425,11 +1425,11 @@ namespace BelmeRa.Transactions
                     listEarlyPay = Decompressor.DeSerialize<List<EarlyPayInClientsSC>>(e.Result);
                     if (listEarlyPay == null)
                     {
-                        base.ShowInformation(A.C_SCMTRN[57870]);
+                        base.ShowInformation(A.cfe94212e3(57870));
                     }
                     else
                     {
-                        SearchPanel.Initialize(this.listEarlyPay, A.C_SCMTRN[51915]);
+                        SearchPanel.Initialize(this.listEarlyPay, A.cfe94212e3(51915));
                         SearchPanel.ShowSearchPanel(); // Search Panel Intialization
                     }
                 }
@@ -1442,7 +1442,7 @@ namespace BelmeRa.Transactions
                     }
                     else if (listEarly.Count > 1)
                     {
-                        PopUpBind(listEarly, A.C_SCMTRN[51915]); // Search Panel - Initialize and Show Search Panel
+                        PopUpBind(listEarly, A.cfe94212e3(51915)); // Search Panel - Initialize and Show Search Panel
                     }
                     else
                     {
@@ -1611,7 +1611,7 @@ namespace BelmeRa.Transactions
                 DateTime result = Convert.ToDateTime(strTemp.Substring(strTemp.IndexOf(':') + 1, 11));
                 if (this.Data.DDATEOFRECEIPT.Date < result)
                 {
-                    MyMessageBox showAlertMessage = MyMessageHelper.ShowAlertMessage(A.C_SCMTRN[75827]);
+                    MyMessageBox showAlertMessage = MyMessageHelper.ShowAlertMessage(A.cfe94212e3(75827));
                 }
             }
         }

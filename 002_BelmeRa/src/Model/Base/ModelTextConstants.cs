@@ -63,6 +63,8 @@ namespace BelmeRa.Model
         public const string RptPledgeSetupReport = nameof(RptPledgeSetupReport);
         public const string Transaction = nameof(Transaction);
         public const string TrnaactionHoldExc = nameof(TrnaactionHoldExc);
+        public const string AccountStatement = nameof(AccountStatement);
+        public const string InstructionLetter = nameof(InstructionLetter);
     }
 
     /// <summary>Column keys of instruction rows; see CommonBase for the values.</summary>

@@ -41,7 +41,7 @@ namespace BelmeRa.Report.PrintFile
                     // strspl still holds the previous pledge's sort index here, or is empty on the
                     // first page. Moving the assignment above this block would change both the
                     // break trigger and the value passed to the footer.
-                    writeMemberFooter(Message.GetUserMessage(369750), strspl, "", "");
+                    writeMemberFooter(A.cfe94212e3(369750), strspl, "", "");
 
                 }
                 strs = LineDrawString();
@@ -53,75 +53,71 @@ namespace BelmeRa.Report.PrintFile
                 lists.AppendLine(strs);
                 nPageLinesCounter += 1;
 
-                strs = Message.GetUserMessage(369775) + pledge.NPLEDGESEQUENCENO;
+                strs = A.cfe94212e3(369775) + pledge.NPLEDGESEQUENCENO;
                 lists.AppendLine(strs);
                 nPageLinesCounter += 1;
 
-                strs = Message.GetUserMessage(369834) + pledge.NSERIALNO;
+                strs = A.cfe94212e3(369834) + pledge.NSERIALNO;
                 lists.AppendLine(strs);
                 nPageLinesCounter += 1;
 
-                strs = Message.GetUserMessage(369893) + pledge.CCLIENTNAME;
+                strs = A.cfe94212e3(369893) + pledge.CCLIENTNAME;
                 lists.AppendLine(strs);
                 nPageLinesCounter += 1;
 
-                strs = Message.GetUserMessage(369952) + pledge.CCLIENTSHNAME;
+                strs = A.cfe94212e3(369952) + pledge.CCLIENTSHNAME;
                 lists.AppendLine(strs);
                 nPageLinesCounter += 1;
 
-                strs = Message.GetUserMessage(370011) + pledge.CCLIENTTHNAME;
+                strs = A.cfe94212e3(370011) + pledge.CCLIENTTHNAME;
                 lists.AppendLine(strs);
                 nPageLinesCounter += 1;
 
-                strs = Message.GetUserMessage(370070) + pledge.CISINCODE;
+                strs = A.cfe94212e3(370070) + pledge.CISINCODE;
                 lists.AppendLine(strs);
                 nPageLinesCounter += 1;
 
-                strs = Message.GetUserMessage(370129) + pledge.CISINSHORTNAME;
+                strs = A.cfe94212e3(370129) + pledge.CISINSHORTNAME;
                 lists.AppendLine(strs);
                 nPageLinesCounter += 1;
 
-                strs = Message.GetUserMessage(370188) + pledge.CSECURITYTYPE;
+                strs = A.cfe94212e3(370188) + pledge.CSECURITYTYPE;
                 lists.AppendLine(strs);
                 nPageLinesCounter += 1;
 
-                strs = Message.GetUserMessage(370247) + pledge.NQUANTITY;
+                strs = A.cfe94212e3(370247) + pledge.NQUANTITY;
                 lists.AppendLine(strs);
                 nPageLinesCounter += 1;
 
-                strs = Message.GetUserMessage(370306) + pledge.NPLEDGEVALUE;
+                strs = A.cfe94212e3(370306) + pledge.NPLEDGEVALUE;
                 lists.AppendLine(strs);
                 nPageLinesCounter += 1;
 
-                strs = Message.GetUserMessage(370365) + pledge.CDPINTERNALREFERENCENO;
+                strs = A.cfe94212e3(370365) + pledge.CDPINTERNALREFERENCENO;
                 lists.AppendLine(strs);
                 nPageLinesCounter += 1;
 
-                strs = Message.GetUserMessage(370424) + pledge.CPLEDGEEDPID;
+                strs = A.cfe94212e3(370424) + pledge.CPLEDGEEDPID;
                 lists.AppendLine(strs);
                 nPageLinesCounter += 1;
 
-                strs = Message.GetUserMessage(370483) + pledge.CPLEDGEECLIENTID;
+                strs = A.cfe94212e3(370483) + pledge.CPLEDGEECLIENTID;
                 lists.AppendLine(strs);
                 nPageLinesCounter += 1;
 
-                strs = Message.GetUserMessage(370542) + pledge.CDPNAME;
+                strs = A.cfe94212e3(370542) + pledge.CDPNAME;
                 lists.AppendLine(strs);
                 nPageLinesCounter += 1;
                 // The month abbreviation in dd-MMM-yyyy follows the current thread culture.
-                strs = Message.GetUserMessage(370601) + pledge.DPLEDGEEXPDATE.ToString("dd-MMM-yyyy");
+                strs = A.cfe94212e3(370601) + pledge.DPLEDGEEXPDATE.ToString("dd-MMM-yyyy");
                 lists.AppendLine(strs);
                 nPageLinesCounter += 1;
 
-                strs = Message.GetUserMessage(370660) + pledge.CAGREEMENTNO;
+                strs = A.cfe94212e3(370660) + pledge.CAGREEMENTNO;
                 lists.AppendLine(strs);
                 nPageLinesCounter += 1;
 
-                strs = Message.GetUserMessage(370719) + pledge.DDATEOFPLEDGE.ToString("dd-MMM-yyyy");
-                lists.AppendLine(strs);
-                nPageLinesCounter += 1;
-
-                strs = LineDrawString();
+                strs = A.cfe94212e3(370719) + pledge.DDATEOFPLEDGE.ToString("dd-MMM-yyyy");
                 lists.AppendLine(strs);
                 nPageLinesCounter += 1;
 
@@ -129,11 +125,15 @@ namespace BelmeRa.Report.PrintFile
                 lists.AppendLine(strs);
                 nPageLinesCounter += 1;
 
-                strs = Message.GetUserMessage(370778);
+                strs = LineDrawString();
                 lists.AppendLine(strs);
                 nPageLinesCounter += 1;
 
-                strs = Message.GetUserMessage(371000);
+                strs = A.cfe94212e3(370778);
+                lists.AppendLine(strs);
+                nPageLinesCounter += 1;
+
+                strs = A.cfe94212e3(371000);
                 lists.AppendLine(strs);
                 nPageLinesCounter += 1;
             }
@@ -148,12 +148,12 @@ namespace BelmeRa.Report.PrintFile
                 if (nPageCounter > 0)
                     writepageheader(0, 0);
 
-                writeMemberFooter(Message.GetUserMessage(369750), strspl, "", "");
+                writeMemberFooter(A.cfe94212e3(369750), strspl, "", "");
             }
             // This left-pads with underscores to nc5PageParticulars + 28 characters. With
             // nc5PageParticulars at 40, a 10-character message gets 58 leading underscores. A
             // message longer than the width is left unchanged.
-            strs = Message.GetUserMessage(99608).PadLeft(nc5PageParticulars + 13 + 15, '_');
+            strs = A.cfe94212e3(99608).PadLeft(nc5PageParticulars + 13 + 15, '_');
             lists.AppendLine(strs);
             nPageLinesCounter += 1;
             strs = LineDrawString();
@@ -162,7 +162,7 @@ namespace BelmeRa.Report.PrintFile
             strs = LineDrawString();
             lists.AppendLine(strs);
             nPageLinesCounter += 1;
-            strs = Message.GetUserMessage(321587);
+            strs = A.cfe94212e3(321587);
             lists.AppendLine(strs);
             nPageLinesCounter += 1;
             strs = LineDrawString();
@@ -172,16 +172,16 @@ namespace BelmeRa.Report.PrintFile
             lists.AppendLine(strs);
             nPageLinesCounter += 1;
 
-            strs = Message.GetUserMessage(106198) + InitM + InitBold + Company.Current.CCOMPANYNAME + InitBoldRelease + InitSmallPageHeader;
+            strs = A.cfe94212e3(106198) + InitM + InitBold + Company.Current.CCOMPANYNAME + InitBoldRelease + InitSmallPageHeader;
             lists.AppendLine(strs);
             nPageLinesCounter += 1;
-            strs = Message.GetUserMessage(41249);
+            strs = A.cfe94212e3(41249);
             lists.AppendLine(strs);
             nPageLinesCounter += 1;
-            strs = Message.GetUserMessage(41249);
+            strs = A.cfe94212e3(41249);
             lists.AppendLine(strs);
             nPageLinesCounter += 1;
-            strs = Message.GetUserMessage(294174);
+            strs = A.cfe94212e3(294174);
             lists.AppendLine(strs);
             nPageLinesCounter += 1;
         }
@@ -205,7 +205,7 @@ namespace BelmeRa.Report.PrintFile
                     if ((nPageLinesCounter == 70) & (nPageCounter == -1))
                         nPageLinesCounter = 0;
 
-                    writeMemberFooter(Message.GetUserMessage(369750), strspl, "", "");
+                    writeMemberFooter(A.cfe94212e3(369750), strspl, "", "");
 
                 }
 
@@ -214,67 +214,63 @@ namespace BelmeRa.Report.PrintFile
                 lists.AppendLine(strs);
                 nPageLinesCounter += 1;
 
-                strs = Message.GetUserMessage(369775) + pledge.NPLEDGESEQUENCENO;
+                strs = A.cfe94212e3(369775) + pledge.NPLEDGESEQUENCENO;
                 lists.AppendLine(strs);
                 nPageLinesCounter += 1;
 
-                strs = Message.GetUserMessage(369893) + pledge.CCLIENTNAME;
+                strs = A.cfe94212e3(369893) + pledge.CCLIENTNAME;
                 lists.AppendLine(strs);
                 nPageLinesCounter += 1;
 
-                strs = Message.GetUserMessage(369952) + pledge.CCLIENTSHNAME;
+                strs = A.cfe94212e3(369952) + pledge.CCLIENTSHNAME;
                 lists.AppendLine(strs);
                 nPageLinesCounter += 1;
 
-                strs = Message.GetUserMessage(370011) + pledge.CCLIENTTHNAME;
+                strs = A.cfe94212e3(370011) + pledge.CCLIENTTHNAME;
                 lists.AppendLine(strs);
                 nPageLinesCounter += 1;
 
-                strs = Message.GetUserMessage(370070) + pledge.CISINCODE;
+                strs = A.cfe94212e3(370070) + pledge.CISINCODE;
                 lists.AppendLine(strs);
                 nPageLinesCounter += 1;
 
-                strs = Message.GetUserMessage(370129) + pledge.CISINSHORTNAME;
+                strs = A.cfe94212e3(370129) + pledge.CISINSHORTNAME;
                 lists.AppendLine(strs);
                 nPageLinesCounter += 1;
 
-                strs = Message.GetUserMessage(370188) + pledge.CSECURITYTYPE;
+                strs = A.cfe94212e3(370188) + pledge.CSECURITYTYPE;
                 lists.AppendLine(strs);
                 nPageLinesCounter += 1;
 
-                strs = Message.GetUserMessage(371069) + pledge.NQUANTITY;
+                strs = A.cfe94212e3(371069) + pledge.NQUANTITY;
                 lists.AppendLine(strs);
                 nPageLinesCounter += 1;
 
-                strs = Message.GetUserMessage(370306) + pledge.NPLEDGEVALUE;
+                strs = A.cfe94212e3(370306) + pledge.NPLEDGEVALUE;
                 lists.AppendLine(strs);
                 nPageLinesCounter += 1;
 
-                strs = Message.GetUserMessage(370365) + pledge.CDPINTERNALREFERENCENO;
+                strs = A.cfe94212e3(370365) + pledge.CDPINTERNALREFERENCENO;
                 lists.AppendLine(strs);
                 nPageLinesCounter += 1;
 
-                strs = Message.GetUserMessage(370424) + pledge.CPLEDGEEDPID;
+                strs = A.cfe94212e3(370424) + pledge.CPLEDGEEDPID;
                 lists.AppendLine(strs);
                 nPageLinesCounter += 1;
 
-                strs = Message.GetUserMessage(370483) + pledge.CPLEDGEECLIENTID;
+                strs = A.cfe94212e3(370483) + pledge.CPLEDGEECLIENTID;
                 lists.AppendLine(strs);
                 nPageLinesCounter += 1;
 
-                strs = Message.GetUserMessage(370542) + pledge.CDPNAME;
+                strs = A.cfe94212e3(370542) + pledge.CDPNAME;
                 lists.AppendLine(strs);
                 nPageLinesCounter += 1;
                 
-                strs = Message.GetUserMessage(370660) + pledge.CAGREEMENTNO;
+                strs = A.cfe94212e3(370660) + pledge.CAGREEMENTNO;
                 lists.AppendLine(strs);
                 nPageLinesCounter += 1;
 
-                strs = Message.GetUserMessage(371128) + pledge.DTRANSACTIONDATE.ToString("dd-MMM-yyyy");
-                lists.AppendLine(strs);
-                nPageLinesCounter += 1;
-
-                strs = LineDrawString();
+                strs = A.cfe94212e3(371128) + pledge.DTRANSACTIONDATE.ToString("dd-MMM-yyyy");
                 lists.AppendLine(strs);
                 nPageLinesCounter += 1;
 
@@ -282,7 +278,11 @@ namespace BelmeRa.Report.PrintFile
                 lists.AppendLine(strs);
                 nPageLinesCounter += 1;
 
-                strs = Message.GetUserMessage(317691);
+                strs = LineDrawString();
+                lists.AppendLine(strs);
+                nPageLinesCounter += 1;
+
+                strs = A.cfe94212e3(317691);
                 lists.AppendLine(strs);
                 nPageLinesCounter += 1;
 
@@ -297,9 +297,9 @@ namespace BelmeRa.Report.PrintFile
                 if (nPageCounter > 0)
                     writepageheader(0, 0);
 
-                writeMemberFooter(Message.GetUserMessage(369750), strspl, "", "");
+                writeMemberFooter(A.cfe94212e3(369750), strspl, "", "");
             }
-            strs = Message.GetUserMessage(99608).PadLeft(nc5PageParticulars + 13 + 15, '_');
+            strs = A.cfe94212e3(99608).PadLeft(nc5PageParticulars + 13 + 15, '_');
             lists.AppendLine(strs);
             nPageLinesCounter += 1;
             strs = LineDrawString();
@@ -308,7 +308,7 @@ namespace BelmeRa.Report.PrintFile
             strs = LineDrawString();
             lists.AppendLine(strs);
             nPageLinesCounter += 1;
-            strs = Message.GetUserMessage(321587);
+            strs = A.cfe94212e3(321587);
             lists.AppendLine(strs);
             nPageLinesCounter += 1;
             strs = LineDrawString();
@@ -318,16 +318,16 @@ namespace BelmeRa.Report.PrintFile
             lists.AppendLine(strs);
             nPageLinesCounter += 1;
 
-            strs = Message.GetUserMessage(106198) + InitM + InitBold + Company.Current.CCOMPANYNAME + InitBoldRelease + InitSmallPageHeader;
+            strs = A.cfe94212e3(106198) + InitM + InitBold + Company.Current.CCOMPANYNAME + InitBoldRelease + InitSmallPageHeader;
             lists.AppendLine(strs);
             nPageLinesCounter += 1;
-            strs = Message.GetUserMessage(41249);
+            strs = A.cfe94212e3(41249);
             lists.AppendLine(strs);
             nPageLinesCounter += 1;
-            strs = Message.GetUserMessage(41249);
+            strs = A.cfe94212e3(41249);
             lists.AppendLine(strs);
             nPageLinesCounter += 1;
-            strs = Message.GetUserMessage(294174);
+            strs = A.cfe94212e3(294174);
             lists.AppendLine(strs);
             nPageLinesCounter += 1;
         }

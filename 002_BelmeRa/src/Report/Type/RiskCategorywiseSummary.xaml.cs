@@ -98,8 +98,8 @@ namespace BelmeRa.Report.Type
         {
             // Also sets the tab header as a side effect, so callers see the same text on the tab
             // and in the return value.
-            this.TabHeader = ResourceStrings.Get(134147);
-            return ResourceStrings.Get(134147);
+            this.TabHeader = A.cfe94212e3(134147);
+            return A.cfe94212e3(134147);
         }
 
         /// <summary>
@@ -194,7 +194,7 @@ namespace BelmeRa.Report.Type
             else
             {
                 // A null or empty result shows a notice and disables Close.
-                ShowInformation(ResourceStrings.Get(22228));
+                ShowInformation(A.cfe94212e3(22228));
                 crudRiskCategorywiseSummary.SetEnable(ButtonType.Close, false);
             }
         }

@@ -27,8 +27,8 @@ namespace BelmeRa.Transactions.Instructions
             // The search option starts from the window type. PayinInstructionVerifyEx has its own
             // option, and verify and re-verify have theirs.
             BoClosureInstructionVerifyData = mOperationType == WindowType.PayinInstructionVerifyEx ?
-                                                             new BoClosureInstructionVerifySC() { NFIRMNUMBER = DefaultValue.FirmNumber, COPTION = q.From_QDHHJb(54300) } :
-                                                             new BoClosureInstructionVerifySC() { NFIRMNUMBER = DefaultValue.FirmNumber, COPTION = mOperationType == WindowType.ClosureInstructionVerify ? q.From_QDHHJb(22273) : q.From_QDHHJb(57219) };
+                                                             new BoClosureInstructionVerifySC() { NFIRMNUMBER = DefaultValue.FirmNumber, COPTION = A.cfe94212e3(54300) } :
+                                                             new BoClosureInstructionVerifySC() { NFIRMNUMBER = DefaultValue.FirmNumber, COPTION = mOperationType == WindowType.ClosureInstructionVerify ? A.cfe94212e3(22273) : A.cfe94212e3(57219) };
             TotalRecords = 0;
 
         }
@@ -49,7 +49,7 @@ namespace BelmeRa.Transactions.Instructions
         {
             set
             {
-                tileTotalRecordsVal.Content = string.Format(q.From_QDHHJb(23701), value);
+                tileTotalRecordsVal.Content = string.Format(A.cfe94212e3(23701), value);
 
             }
         }
@@ -90,11 +90,11 @@ namespace BelmeRa.Transactions.Instructions
         #region Save To File
         private void SaveToFile(string fileName, string FolderName, string data)
         {
-            String row = fileName + q.From_QDHHJb(52735) + DateTime.Today.ToString(q.From_QDHHJb(38445)) + q.From_QDHHJb(48800) + DateTime.Now.ToString(q.From_QDHHJb(38693)) + q.From_QDHHJb(55035) + data;
+            String row = fileName + A.cfe94212e3(52735) + DateTime.Today.ToString(A.cfe94212e3(38445)) + A.cfe94212e3(48800) + DateTime.Now.ToString(A.cfe94212e3(38693)) + A.cfe94212e3(55035) + data;
             // This appends to one file per day under the application folder. Append creates the
             // file if it is missing, but File.Open throws if the folder does not exist.
             // FileShare.ReadWrite lets other handles open the file at the same time.
-            using (System.IO.StreamWriter sw = new System.IO.StreamWriter(System.IO.File.Open(AppDomain.CurrentDomain.BaseDirectory + q.From_QDHHJb(48853) + FolderName + q.From_QDHHJb(55522) + DateTime.Today.ToString(q.From_QDHHJb(24036)) + q.From_QDHHJb(31509), System.IO.FileMode.Append, System.IO.FileAccess.Write, System.IO.FileShare.ReadWrite)))
+            using (System.IO.StreamWriter sw = new System.IO.StreamWriter(System.IO.File.Open(AppDomain.CurrentDomain.BaseDirectory + A.cfe94212e3(48853) + FolderName + A.cfe94212e3(55522) + DateTime.Today.ToString(A.cfe94212e3(24036)) + A.cfe94212e3(31509), System.IO.FileMode.Append, System.IO.FileAccess.Write, System.IO.FileShare.ReadWrite)))
             {
                 sw.WriteLine(row);
                 sw.Close();
@@ -108,7 +108,7 @@ namespace BelmeRa.Transactions.Instructions
 
             // The current time plus a new GUID keeps names from clashing between uploads. The
             // value is kept in UploadFileName for the completion handler.
-            UploadFileName = String.Format(q.From_QDHHJb(72201), DateTime.Now, Guid.NewGuid().ToString() + q.From_QDHHJb(34309));
+            UploadFileName = String.Format(A.cfe94212e3(72201), DateTime.Now, Guid.NewGuid().ToString() + A.cfe94212e3(34309));
             return UploadFileName;
 
         }
@@ -146,7 +146,7 @@ namespace BelmeRa.Transactions.Instructions
 
             // Each selected row becomes one CSV line, and the lines are joined with newlines.
             // Field order is part of the format the receiver reads, so it must not change.
-            condition = string.Join(Environment.NewLine, selectedRow.Select((i) => MyMethods.GetCSV(q.From_QDHHJb(48885), i.CCLIENTBOID, i.DEXECUTIONDATE.ToString(q.From_QDHHJb(38445)), i.CISINCODE, i.CISINSHORTNAME, i.NQUANTITY, i.CEXCHANGEID, i.CMARKETTYPEDESC, i.CSETTLEMENTTYPE, i.CCOUNTERDPID, i.CCOUNTERBOID, i.NCLOSINGRATE, i.NVALUE, i.CSTATUSFLAG, i.CMAKER, i.CPOAINSTRUCTION, i.NTRANSACTION, i.NSUBTRANSACTION, i.CREVERIFY, i.CCLIENTNAME, i.CCHECKER, i.NFIRMNUMBER, i.NENTRYMETHOD, i.NIMPBATCHNO, i.CSERIALNO, q.From_QDHHJb(45477))));
+            condition = string.Join(Environment.NewLine, selectedRow.Select((i) => MyMethods.GetCSV(A.cfe94212e3(48885), i.CCLIENTBOID, i.DEXECUTIONDATE.ToString(A.cfe94212e3(38445)), i.CISINCODE, i.CISINSHORTNAME, i.NQUANTITY, i.CEXCHANGEID, i.CMARKETTYPEDESC, i.CSETTLEMENTTYPE, i.CCOUNTERDPID, i.CCOUNTERBOID, i.NCLOSINGRATE, i.NVALUE, i.CSTATUSFLAG, i.CMAKER, i.CPOAINSTRUCTION, i.NTRANSACTION, i.NSUBTRANSACTION, i.CREVERIFY, i.CCLIENTNAME, i.CCHECKER, i.NFIRMNUMBER, i.NENTRYMETHOD, i.NIMPBATCHNO, i.CSERIALNO, A.cfe94212e3(45477))));
             return condition;
         }
         #endregion MyMethods
@@ -163,7 +163,7 @@ namespace BelmeRa.Transactions.Instructions
                 {
                     // CMAINOPTION follows the line the user checked, so Refresh asks for that
                     // instruction type. Unchecking changes nothing.
-                    BoClosureInstructionVerifyData.CMAINOPTION = mMandateType == BelmeRa.Model.Masters.Instructions.BuybackTenderClosure ? q.From_QDHHJb(39605) : q.From_QDHHJb(21527);
+                    BoClosureInstructionVerifyData.CMAINOPTION = mMandateType == BelmeRa.Model.Masters.Instructions.BuybackTenderClosure ? A.cfe94212e3(39605) : A.cfe94212e3(21527);
                 }
             }
         }
@@ -200,7 +200,7 @@ namespace BelmeRa.Transactions.Instructions
 
         private void DgvInstructionListView_CellValueChanged(object sender, CellValueChangedEventArgs e)
         {
-            if (e.Column.FieldName == q.From_QDHHJb(31071))
+            if (e.Column.FieldName == A.cfe94212e3(31071))
             {
                 BoClosureInstructionVerifySC rowData = e.Row as BoClosureInstructionVerifySC;
                 if (rowData == null)
@@ -280,17 +280,17 @@ namespace BelmeRa.Transactions.Instructions
         private void TileViewPending_Click(object sender, EventArgs e)
         {
             IsLoading = true;
-            BoClosureInstructionVerifySC paginCondition = new BoClosureInstructionVerifySC() { NFIRMNUMBER = DefaultValue.FirmNumber, COPTION = q.From_QDHHJb(23388) };
+            BoClosureInstructionVerifySC paginCondition = new BoClosureInstructionVerifySC() { NFIRMNUMBER = DefaultValue.FirmNumber, COPTION = A.cfe94212e3(23388) };
             // The pending query uses only the chosen type and the date in the header, not the
             // other filters.
-            paginCondition.CMAINOPTION = mMandateType == MastersInstructions.BuybackTenderClosure ? q.From_QDHHJb(39605) : q.From_QDHHJb(21527);
+            paginCondition.CMAINOPTION = mMandateType == MastersInstructions.BuybackTenderClosure ? A.cfe94212e3(39605) : A.cfe94212e3(21527);
 
             paginCondition.DDATEOFISSUE = BoClosureInstructionVerifyData.DDATEOFISSUE;
             BoClosureInstructionVerifySC request = paginCondition;
             // The handler is added just before each call and removes itself when it runs, so each
             // call is handled once.
             mTransactionsClient.GetBoClosureInstVerifyReVerifyDataCompleted += _TransactionsSrvClient_GetBoClosureInstVerifyReVerifyDataCompleted;
-            mTransactionsClient.GetBoClosureInstVerifyReVerifyDataAsync(request, q.From_QDHHJb(50780));
+            mTransactionsClient.GetBoClosureInstVerifyReVerifyDataAsync(request, A.cfe94212e3(50780));
         }
 
 
@@ -305,7 +305,7 @@ namespace BelmeRa.Transactions.Instructions
             ListContainer listCont = Decompressor.DeSerialize<ListContainer>(e.Result);
             // Completions are told apart by the user state passed with the call. The pending query
             // passes a tag, while Refresh passes none and so fills the grid.
-            if (Convert.ToString(e.UserState).Equals(q.From_QDHHJb(50780)))
+            if (Convert.ToString(e.UserState).Equals(A.cfe94212e3(50780)))
             {
                 IList pendingData = listCont.GetSourceOfType<List<BoClosureInstructionVerifySC>>(0);
 
@@ -314,7 +314,7 @@ namespace BelmeRa.Transactions.Instructions
                     InstructionPendingDialog dialog = new InstructionPendingDialog(pendingData);
                 }
                 else
-                    ShowInformation(q.From_QDHHJb(27160));
+                    ShowInformation(A.cfe94212e3(27160));
             }
             else
             {
@@ -378,15 +378,15 @@ namespace BelmeRa.Transactions.Instructions
                 {
                     NFIRMNUMBER = BoClosureInstructionVerifyData.NFIRMNUMBER,
                     NFILETYPE = mMandateType == MastersInstructions.BuybackTenderClosure ? 5 : 4,
-                    COPTION = mOperationType == WindowType.ClosureInstructionVerify ? q.From_QDHHJb(22273) : q.From_QDHHJb(57219),
+                    COPTION = mOperationType == WindowType.ClosureInstructionVerify ? A.cfe94212e3(22273) : A.cfe94212e3(57219),
                     CCHEKER = mOperationType == WindowType.ClosureInstructionVerify ? User.Current.LoginName.ToUpper() : "",
                     CRECHEKER = mOperationType == WindowType.ClosureInstructionVerifyReVerify ? User.Current.LoginName.ToUpper() : "",
                     CFILENAME = GetWhereCondition()
                 };
 
-                SaveToFile(q.From_QDHHJb(24825), q.From_QDHHJb(24831), q.From_QDHHJb(53996));
+                SaveToFile(A.cfe94212e3(24825), A.cfe94212e3(24831), A.cfe94212e3(53996));
 
-                UploaderControl.WebHandlerUri = ServiceFactory.GetHandlerUrl(q.From_QDHHJb(21098));
+                UploaderControl.WebHandlerUri = ServiceFactory.GetHandlerUrl(A.cfe94212e3(21098));
                 UploaderControl.Visibility = System.Windows.Visibility.Visible;
                 // UploadFileName must be set before AddItem starts the upload, because the
                 // completion handler reads it to name the file for the service.
@@ -400,7 +400,7 @@ namespace BelmeRa.Transactions.Instructions
                 {
                     NFIRMNUMBER = BoClosureInstructionVerifyData.NFIRMNUMBER,
                     NFILETYPE = mMandateType == MastersInstructions.BuybackTenderClosure ? 5 : 4,
-                    COPTION = mOperationType == WindowType.ClosureInstructionVerify ? q.From_QDHHJb(22273) : q.From_QDHHJb(57219),
+                    COPTION = mOperationType == WindowType.ClosureInstructionVerify ? A.cfe94212e3(22273) : A.cfe94212e3(57219),
                     CCHEKER = mOperationType == WindowType.ClosureInstructionVerify ? User.Current.LoginName.ToUpper() : "",
                     CRECHEKER = mOperationType == WindowType.ClosureInstructionVerifyReVerify ? User.Current.LoginName.ToUpper() : "",
                     CFILENAME = GetWhereCondition()
@@ -418,7 +418,7 @@ namespace BelmeRa.Transactions.Instructions
             // A save needs a loaded grid with at least one selected row.
             if (GridDataSource == null || DgvInstructionListView.GetSelectedRows<BoClosureInstructionVerifySC>().Count == 0)
             {
-                ShowInformation(q.From_QDHHJb(33086));
+                ShowInformation(A.cfe94212e3(33086));
                 return false;
             }
             return true;
@@ -430,7 +430,7 @@ namespace BelmeRa.Transactions.Instructions
             GridDataSource = new ObservableCollection<BoClosureInstructionVerifySC>();
             // This starts a new search object, so the line type already chosen must be checked
             // again to set CMAINOPTION.
-            BoClosureInstructionVerifyData = new BoClosureInstructionVerifySC() { NFIRMNUMBER = DefaultValue.FirmNumber, COPTION = mOperationType == WindowType.ClosureInstructionVerify ? q.From_QDHHJb(22273) : q.From_QDHHJb(57219) };
+            BoClosureInstructionVerifyData = new BoClosureInstructionVerifySC() { NFIRMNUMBER = DefaultValue.FirmNumber, COPTION = mOperationType == WindowType.ClosureInstructionVerify ? A.cfe94212e3(22273) : A.cfe94212e3(57219) };
             BoClosureInstructionVerify.SetFocus(DefaultFocusableControl);
             return true;
         }
@@ -484,16 +484,16 @@ namespace BelmeRa.Transactions.Instructions
                     // The title call also picks the row template. Re-verify and
                     // PayinInstructionVerifyEx share one template, and any other type keeps the
                     // current one.
-                    DgvInstructionListView.DataRowTemplate = Resources[q.From_QDHHJb(57245)] as System.Windows.DataTemplate;
-                    return q.From_QDHHJb(42955);
+                    DgvInstructionListView.DataRowTemplate = Resources[A.cfe94212e3(57245)] as System.Windows.DataTemplate;
+                    return A.cfe94212e3(42955);
                 case WindowType.ClosureInstructionVerifyReVerify:
-                    DgvInstructionListView.DataRowTemplate = Resources[q.From_QDHHJb(57362)] as System.Windows.DataTemplate;
-                    return q.From_QDHHJb(42919);
+                    DgvInstructionListView.DataRowTemplate = Resources[A.cfe94212e3(57362)] as System.Windows.DataTemplate;
+                    return A.cfe94212e3(42919);
                 case WindowType.PayinInstructionVerifyEx:
-                    DgvInstructionListView.DataRowTemplate = Resources[q.From_QDHHJb(57362)] as System.Windows.DataTemplate;
-                    return q.From_QDHHJb(57437);
+                    DgvInstructionListView.DataRowTemplate = Resources[A.cfe94212e3(57362)] as System.Windows.DataTemplate;
+                    return A.cfe94212e3(57437);
                 default:
-                    return q.From_QDHHJb(23832);
+                    return A.cfe94212e3(23832);
             }
         }
 
@@ -541,7 +541,7 @@ namespace BelmeRa.Transactions.Instructions
             {
                 NFIRMNUMBER = BoClosureInstructionVerifyData.NFIRMNUMBER,
                 NFILETYPE = mMandateType == MastersInstructions.BuybackTenderClosure ? 5 : 4,
-                COPTION = mOperationType == WindowType.ClosureInstructionVerify ? q.From_QDHHJb(22273) : q.From_QDHHJb(57219),
+                COPTION = mOperationType == WindowType.ClosureInstructionVerify ? A.cfe94212e3(22273) : A.cfe94212e3(57219),
                 CCHEKER = mOperationType == WindowType.ClosureInstructionVerify ? User.Current.LoginName.ToUpper() : "",
                 CRECHEKER = mOperationType == WindowType.ClosureInstructionVerifyReVerify ? User.Current.LoginName.ToUpper() : "",
                 CFILENAME = UploadFileName

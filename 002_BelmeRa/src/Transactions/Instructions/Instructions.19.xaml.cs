@@ -38,17 +38,17 @@ namespace BelmeRa.Transactions.Instructions
 				// A row already in the first state keeps it in every form state. In Add mode every
 				// other row gets the second state. Otherwise, rows not in the second state get the
 				// third code.
-				if (x.Value.ToString() == EncodedStrings.Get(8476))
+				if (x.Value.ToString() == A.cfe94212e3(8476))
 				{
-					result = EncodedStrings.Get(8476);
+					result = A.cfe94212e3(8476);
 				}
 				else if (owner.ucToolbar.CurrFormState != FormStates.AddingNew)
 				{
-					result = (x.Value.ToString() == EncodedStrings.Get(8473)) ? EncodedStrings.Get(8473) : EncodedStrings.Get(9899);
+					result = (x.Value.ToString() == A.cfe94212e3(8473)) ? A.cfe94212e3(8473) : A.cfe94212e3(9899);
 				}
 				else
 				{
-					result = EncodedStrings.Get(8473);
+					result = A.cfe94212e3(8473);
 				}
 				array[1] = result;
 				array[2] = owner.CurrInstructions.NSLIPNO;
@@ -60,8 +60,8 @@ namespace BelmeRa.Transactions.Instructions
 				array[7] = (owner.cboCOtherDetails.SelectedItem as ComboBoxData).COtherDetails;
 				array[8] = exportContext.marketType;
 				array[9] = exportContext.settlementNumber;
-				array[10] = EncodedStrings.Get(7757);
-				array[11] = EncodedStrings.Get(41692);
+				array[10] = A.cfe94212e3(7757);
+				array[11] = A.cfe94212e3(41692);
 				// A zero sub-transaction number means the row has none yet. A new one is derived
 				// from the largest number across all export rows, and the shared counter is passed
 				// by reference so its state carries across rows of the same export. Max throws if
@@ -71,22 +71,22 @@ namespace BelmeRa.Transactions.Instructions
 				array[14] = x.Key.NQUANTITY;
 				array[15] = x.Key.CCMIDBOID;
 				array[16] = owner.GetCurrentBOID();
-				array[17] = EncodedStrings.Get(8237);
+				array[17] = A.cfe94212e3(8237);
 				array[18] = User.EntryMethod;
-				array[19] = EncodedStrings.Get(8237);
+				array[19] = A.cfe94212e3(8237);
 				// Add mode always writes 0 in place of the current transaction number.
 				array[20] = (owner.ucToolbar.CurrFormState == FormStates.AddingNew) ? 0 : owner.CurrInstructions.NTRANSACTION;
 				array[21] = owner.CurrInstructions.CBRANCHCODE;
 				array[22] = User.Current.LoginName;
-				array[23] = EncodedStrings.Get(7757);
+				array[23] = A.cfe94212e3(7757);
 				array[24] = owner.CurrInstructions.NINSTMODE;
 				array[25] = owner.CurrInstructions.CTRANSFERREASONCODE;
 
 				string transferOption = owner.CurrInstructions.CTRANSFEROPTION;
 				// isOtherOption only matters outside the RBI branch, and isRbiSkipOption only
 				// inside it. Together they drive columns 26 to 28, 29, 55, 59 and 60.
-				bool isOtherOption = transferOption == EncodedStrings.Get(79187) || transferOption == EncodedStrings.Get(79204);
-				bool isRbiSkipOption = transferOption == EncodedStrings.Get(79240);
+				bool isOtherOption = transferOption == A.cfe94212e3(79187) || transferOption == A.cfe94212e3(79204);
+				bool isRbiSkipOption = transferOption == A.cfe94212e3(79240);
 
 				string result2;
 				// IsRBI is tested before IsOffMarket here and in the next two blocks, so an
@@ -101,14 +101,14 @@ namespace BelmeRa.Transactions.Instructions
 				}
 				else
 				{
-					result2 = isOtherOption ? EncodedStrings.Get(8237) : owner.ConvertExchange(Convert.ToString(x.Key.CCOUNTEREXCHANGEID)).ToString();
+					result2 = isOtherOption ? A.cfe94212e3(8237) : owner.ConvertExchange(Convert.ToString(x.Key.CCOUNTEREXCHANGEID)).ToString();
 				}
 				array[26] = result2;
 
 				string result3;
 				if (owner.IsRBI)
 				{
-					result3 = isRbiSkipOption ? EncodedStrings.Get(7757) : exportContext.marketType;
+					result3 = isRbiSkipOption ? A.cfe94212e3(7757) : exportContext.marketType;
 				}
 				else if (owner.IsOffMarket)
 				{
@@ -116,14 +116,14 @@ namespace BelmeRa.Transactions.Instructions
 				}
 				else
 				{
-					result3 = isOtherOption ? EncodedStrings.Get(7757) : Convert.ToString(x.Key.CCOUNTERMARKETTYPE).Trim();
+					result3 = isOtherOption ? A.cfe94212e3(7757) : Convert.ToString(x.Key.CCOUNTERMARKETTYPE).Trim();
 				}
 				array[27] = result3;
 
 				string result4;
 				if (owner.IsRBI)
 				{
-					result4 = isRbiSkipOption ? EncodedStrings.Get(7757) : exportContext.settlementNumber;
+					result4 = isRbiSkipOption ? A.cfe94212e3(7757) : exportContext.settlementNumber;
 				}
 				else if (owner.IsOffMarket)
 				{
@@ -133,7 +133,7 @@ namespace BelmeRa.Transactions.Instructions
 				{
 					// Year text and number are joined without a separator, so year Y with number
 					// 42 gives Y42.
-					result4 = isOtherOption ? EncodedStrings.Get(7757) : string.Concat(x.Key.CSETTLEMENTYEAR, x.Key.NSETTLEMENTNUMBER.ToString());
+					result4 = isOtherOption ? A.cfe94212e3(7757) : string.Concat(x.Key.CSETTLEMENTYEAR, x.Key.NSETTLEMENTNUMBER.ToString());
 				}
 				array[28] = result4;
 
@@ -141,36 +141,36 @@ namespace BelmeRa.Transactions.Instructions
 				// Under RBI with the skip option, isDisplayBOId is ignored.
 				if (owner.IsRBI && isRbiSkipOption)
 				{
-					result5 = EncodedStrings.Get(10297);
+					result5 = A.cfe94212e3(10297);
 				}
 				else
 				{
-					result5 = isDisplayBOId ? EncodedStrings.Get(4407) : EncodedStrings.Get(10297);
+					result5 = isDisplayBOId ? A.cfe94212e3(4407) : A.cfe94212e3(10297);
 				}
 				array[29] = result5;
-				array[30] = EncodedStrings.Get(7757);
+				array[30] = A.cfe94212e3(7757);
 				array[31] = owner.CurrInstructions.CDORMANTVERIFY;
 				array[32] = owner.CurrInstructions.CAPPLYLATEFEE;
 				array[33] = owner.CurrInstructions.CREMARKS;
-				array[34] = (owner.CurrInstructions.CCASHTRANSFER == EncodedStrings.Get(601785)) ? EncodedStrings.Get(77395) : owner.CurrInstructions.CCASHTRANSFER;
+				array[34] = (owner.CurrInstructions.CCASHTRANSFER == A.cfe94212e3(601785)) ? A.cfe94212e3(77395) : owner.CurrInstructions.CCASHTRANSFER;
 				// PadRight only widens to four characters; longer slip numbers pass through uncut.
 				array[35] = owner.CurrInstructions.CSLIPNO.PadRight(4);
-				array[36] = owner.IsRBI ? EncodedStrings.Get(4407) : EncodedStrings.Get(10297);
+				array[36] = owner.IsRBI ? A.cfe94212e3(4407) : A.cfe94212e3(10297);
 				array[37] = owner.CurrInstructions.NCONSIDERATIONAMT.GetValueOrDefault();
 				array[38] = x.Key.DINSTPAYMENTDATE;
 				array[39] = x.Key.CINSTPAYMENTMODE;
 				// The null-conditional keeps absent payment fields null rather than throwing.
-				array[40] = x.Key.CINSTPAYMENTBANKAC?.Replace(EncodedStrings.Get(9902), EncodedStrings.Get(7757));
-				array[41] = x.Key.CINSTPAYMENTBANKNAME?.Replace(EncodedStrings.Get(9902), EncodedStrings.Get(7757));
-				array[42] = x.Key.CINSTPAYMENTBANKBRANCH?.Replace(EncodedStrings.Get(9902), EncodedStrings.Get(7757));
-				array[43] = x.Key.CINSTPAYMENTTRANSFREE?.Replace(EncodedStrings.Get(9902), EncodedStrings.Get(7757));
-				array[44] = x.Key.CINSTPAYMENTCHEQUENUMBER?.Replace(EncodedStrings.Get(9902), EncodedStrings.Get(7757));
+				array[40] = x.Key.CINSTPAYMENTBANKAC?.Replace(A.cfe94212e3(9902), A.cfe94212e3(7757));
+				array[41] = x.Key.CINSTPAYMENTBANKNAME?.Replace(A.cfe94212e3(9902), A.cfe94212e3(7757));
+				array[42] = x.Key.CINSTPAYMENTBANKBRANCH?.Replace(A.cfe94212e3(9902), A.cfe94212e3(7757));
+				array[43] = x.Key.CINSTPAYMENTTRANSFREE?.Replace(A.cfe94212e3(9902), A.cfe94212e3(7757));
+				array[44] = x.Key.CINSTPAYMENTCHEQUENUMBER?.Replace(A.cfe94212e3(9902), A.cfe94212e3(7757));
 				array[45] = x.Key.NCONAMT;
 
 				string result6;
 				// The relationship code is sent only for these two transfer reasons and is blank
 				// otherwise.
-				if (owner.CurrInstructions.CTRANSFERREASONCODE == EncodedStrings.Get(79175) || owner.CurrInstructions.CTRANSFERREASONCODE == EncodedStrings.Get(79180))
+				if (owner.CurrInstructions.CTRANSFERREASONCODE == A.cfe94212e3(79175) || owner.CurrInstructions.CTRANSFERREASONCODE == A.cfe94212e3(79180))
 				{
 					result6 = owner.CurrInstructions.CRELATIONSHIPCODE;
 				}
@@ -198,10 +198,10 @@ namespace BelmeRa.Transactions.Instructions
 					result7 = isRbiSkipOption ? string.Empty : owner.GetSetteledStockExchangeCode(owner.CurrInstructions.CEXCHANGEID).ToString();
 				}
 				array[55] = result7;
-				array[56] = EncodedStrings.Get(7757);
+				array[56] = A.cfe94212e3(7757);
 				array[57] = (x.Key.CCUSPAFLAG == null) ? string.Empty : x.Key.CCUSPAFLAG;
 				array[58] = (x.Key.CCUSPABOID == null) ? string.Empty : x.Key.CCUSPABOID;
-				array[59] = isOtherOption ? EncodedStrings.Get(41249) : owner.GetStockExchangeCode(owner.CurrInstructions.CEXCHANGEID);
+				array[59] = isOtherOption ? A.cfe94212e3(41249) : owner.GetStockExchangeCode(owner.CurrInstructions.CEXCHANGEID);
 
 				string result9;
 				if (owner.IsOffMarket)
@@ -210,11 +210,11 @@ namespace BelmeRa.Transactions.Instructions
 				}
 				else
 				{
-					result9 = isOtherOption ? EncodedStrings.Get(7757) : owner.GetStockExchangeCode(x.Key.CCOUNTEREXCHANGEID);
+					result9 = isOtherOption ? A.cfe94212e3(7757) : owner.GetStockExchangeCode(x.Key.CCOUNTEREXCHANGEID);
 				}
 				array[60] = result9;
-				array[61] = (x.Key.CUCCEXCHANGEID == EncodedStrings.Get(8237)) ? string.Empty : x.Key.CUCCEXCHANGEID;
-				array[62] = owner.CurrInstructions.DDATEOFRECEIPT.ToString(EncodedStrings.Get(37761));
+				array[61] = (x.Key.CUCCEXCHANGEID == A.cfe94212e3(8237)) ? string.Empty : x.Key.CUCCEXCHANGEID;
+				array[62] = owner.CurrInstructions.DDATEOFRECEIPT.ToString(A.cfe94212e3(37761));
 				array[63] = owner.CurrInstructions.CDELAYREASON;
 				return MyMethods.GetCSV(array);
 			}

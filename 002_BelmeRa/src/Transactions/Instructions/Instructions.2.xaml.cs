@@ -27,7 +27,7 @@ namespace BelmeRa.Transactions.Instructions
             // relationship is copied into the instruction and the remarks box. IsInputValid and
             // Save both call XML(), so the saved relationship is whatever is selected at the last
             // call.
-            if (((CurrInstructions.CTRANSFERREASONCODE == ErrorMapping.GetString(79175) || CurrInstructions.CTRANSFERREASONCODE == ErrorMapping.GetString(79180)) && _ISPHY == Model.Masters.Instructions.PHYSICAL_DEMAT) || (CurrInstructions.CTRANSFERREASONCODE == ErrorMapping.GetString(79175) && _ISPHY == Model.Masters.Instructions.DEMAT_PHYSICAL))
+            if (((CurrInstructions.CTRANSFERREASONCODE == A.cfe94212e3(79175) || CurrInstructions.CTRANSFERREASONCODE == A.cfe94212e3(79180)) && _ISPHY == Model.Masters.Instructions.PHYSICAL_DEMAT) || (CurrInstructions.CTRANSFERREASONCODE == A.cfe94212e3(79175) && _ISPHY == Model.Masters.Instructions.DEMAT_PHYSICAL))
             {
                 if (cmbSetRelationship.SelectedItem != null)
                 {
@@ -78,10 +78,10 @@ namespace BelmeRa.Transactions.Instructions
                 // For the two mapped transfer options the exchange id is "0", and the market code
                 // and settlement number both take the same mapped default. Every other option uses
                 // the instruction's own exchange, market and settlement values.
-                strNseExchid = Convert.ToString(CurrInstructions.CTRANSFEROPTION == ErrorMapping.GetString(79187) || CurrInstructions.CTRANSFEROPTION == ErrorMapping.GetString(79204) ? 0 : MyMaking(CurrInstructions.CEXCHANGEID));
-                strMarketCode = CurrInstructions.CTRANSFEROPTION == ErrorMapping.GetString(79187) || CurrInstructions.CTRANSFEROPTION == ErrorMapping.GetString(79204) ? ErrorMapping.GetString(7757) : CurrInstructions.CMARKETCODE;
+                strNseExchid = Convert.ToString(CurrInstructions.CTRANSFEROPTION == A.cfe94212e3(79187) || CurrInstructions.CTRANSFEROPTION == A.cfe94212e3(79204) ? 0 : MyMaking(CurrInstructions.CEXCHANGEID));
+                strMarketCode = CurrInstructions.CTRANSFEROPTION == A.cfe94212e3(79187) || CurrInstructions.CTRANSFEROPTION == A.cfe94212e3(79204) ? A.cfe94212e3(7757) : CurrInstructions.CMARKETCODE;
                 // Year and number are joined with no separator, so "24" and 105 give "24105".
-                strSettlementNo = CurrInstructions.CTRANSFEROPTION == ErrorMapping.GetString(79187) || CurrInstructions.CTRANSFEROPTION == ErrorMapping.GetString(79204) ? ErrorMapping.GetString(7757) : CurrInstructions.CSETTLEMENTYEAR + Convert.ToString(CurrInstructions.NSETTLEMENTNUMBER);
+                strSettlementNo = CurrInstructions.CTRANSFEROPTION == A.cfe94212e3(79187) || CurrInstructions.CTRANSFEROPTION == A.cfe94212e3(79204) ? A.cfe94212e3(7757) : CurrInstructions.CSETTLEMENTYEAR + Convert.ToString(CurrInstructions.NSETTLEMENTNUMBER);
             }
             // Only NseCM, NseFOEM, BseEq and BseMF produce text. Any other window type falls to
             // default and returns an empty string, which IsInputValid rejects.
@@ -272,8 +272,8 @@ namespace BelmeRa.Transactions.Instructions
                     }
                 case WindowType.BseEq:
                     {
-                        bool isFirstOption = CurrInstructions.CTRANSFEROPTION == ErrorMapping.GetString(79257);
-                        bool isSecondOption = CurrInstructions.CTRANSFEROPTION == ErrorMapping.GetString(79310);
+                        bool isFirstOption = CurrInstructions.CTRANSFEROPTION == A.cfe94212e3(79257);
+                        bool isSecondOption = CurrInstructions.CTRANSFEROPTION == A.cfe94212e3(79310);
                         // Builds one line per row of positional ';'-separated fields with no keys.
                         // Each value's position is its meaning, so adding or removing a field
                         // moves everything after it. The last field is "NSE/", nSeq, "/", the
@@ -329,7 +329,7 @@ namespace BelmeRa.Transactions.Instructions
                     {
                         // isTransferMatch is true for the two mapped transfer options.
                         // Concatenated into the text it appears as "True" or "False".
-                        bool isTransferMatch = CurrInstructions.CTRANSFEROPTION == ErrorMapping.GetString(79223) || CurrInstructions.CTRANSFEROPTION == ErrorMapping.GetString(79240);
+                        bool isTransferMatch = CurrInstructions.CTRANSFEROPTION == A.cfe94212e3(79223) || CurrInstructions.CTRANSFEROPTION == A.cfe94212e3(79240);
                         // Builds one KEY=value line per row in a fixed order. DATERECEIVED and the
                         // NSE/ fields read the local clock when the text is built, so two calls
                         // either side of midnight give different text.
@@ -338,7 +338,7 @@ namespace BelmeRa.Transactions.Instructions
                             "EXCHANGECODE=" + strNseExchid +
                             "SEBISTATUS=" + "C" +
                             "Sequencenuber=" + CurrInstructions.NBVNUMBER +
-                            "RECORDTYPE=" + ErrorMapping.GetString(39413) +
+                            "RECORDTYPE=" + A.cfe94212e3(39413) +
                             "ISINCODE=" + m.Key.CISINCODE +
                             "ISINNAME=" + m.Key.CISINSHORTNAME +
                             "REFERENCE=" + CurrInstructions.CREFERENCENO +
@@ -462,7 +462,7 @@ namespace BelmeRa.Transactions.Instructions
                             "COL156=" + "" + CurrInstructions.CTRANSFEROPTION +
                             "COL157=" + "" + CurrInstructions.CMARKETTYPE +
                             "COL158=" + "" + CurrInstructions.CTRANSFEROPTION + "" + CurrInstructions.CREASONCODE +
-                            "COL159=" + "" + ErrorMapping.GetString(39439) +
+                            "COL159=" + "" + A.cfe94212e3(39439) +
                             "COL160=" + "" + strNseExchid +
                             "COL161=" + "" + strNseExchid +
                             "COL162=" + "" + strNseExchid +
@@ -525,7 +525,7 @@ namespace BelmeRa.Transactions.Instructions
             // The audit entry is written first, before any check, so it is recorded even when Save
             // returns false. The last argument is 1 for a branch login and 0 otherwise.
             // Convert.ToInt16 throws OverflowException for a UID outside -32768 to 32767.
-            AppHelpers.InsertCrud(Company.Current.NFIRMNUMBER, Convert.ToInt16(UID), Title, operations.CurrButtonState.ToString(), User.Current.IsBranchLogin == ErrorMapping.GetString(4407) ? 1 : 0);
+            AppHelpers.InsertCrud(Company.Current.NFIRMNUMBER, Convert.ToInt16(UID), Title, operations.CurrButtonState.ToString(), User.Current.IsBranchLogin == A.cfe94212e3(4407) ? 1 : 0);
 
             string strMessage = string.Empty;
             // For BSE windows in add or edit mode, each row is compared with the one before it.
@@ -544,30 +544,30 @@ namespace BelmeRa.Transactions.Instructions
                             {
                                 if (InstructionISIN[i].CCMIDBOID != InstructionISIN[i - 1].CCMIDBOID)
                                 {
-                                    strMessage = ErrorMapping.GetString(79359);
+                                    strMessage = A.cfe94212e3(79359);
                                 }
                             }
                             else if (this.CurrWindowType == WindowType.BseEq)
                             {
                                 if (InstructionISIN[i].CNSDLDPID != InstructionISIN[i - 1].CNSDLDPID)
                                 {
-                                    strMessage = ErrorMapping.GetString(79372);
+                                    strMessage = A.cfe94212e3(79372);
                                 }
                                 if (InstructionISIN[i].CNSDLCLIENTID != InstructionISIN[i - 1].CNSDLCLIENTID)
                                 {
-                                    strMessage = ErrorMapping.GetString(79372);
+                                    strMessage = A.cfe94212e3(79372);
                                 }
                                 if (InstructionISIN[i].CCUSPADPID != InstructionISIN[i - 1].CCUSPADPID)
                                 {
-                                    strMessage = ErrorMapping.GetString(79372);
+                                    strMessage = A.cfe94212e3(79372);
                                 }
                                 if (InstructionISIN[i].CCUSPABOID != InstructionISIN[i - 1].CCUSPABOID)
                                 {
-                                    strMessage = ErrorMapping.GetString(79372);
+                                    strMessage = A.cfe94212e3(79372);
                                 }
                             }
                         }
-                        if (strMessage == ErrorMapping.GetString(79383))
+                        if (strMessage == A.cfe94212e3(79383))
                         {
                             strMessage = string.Empty;
                             operations.SetEnable(ButtonType.Save, false);
@@ -578,17 +578,17 @@ namespace BelmeRa.Transactions.Instructions
                             operations.SetEnable(ButtonType.Delete, false);
                             return false;
                         }
-                        else if (strMessage == ErrorMapping.GetString(79359))
+                        else if (strMessage == A.cfe94212e3(79359))
                         {
                             // Only an alert is shown for this mismatch, and Save continues to the
                             // steps below.
-                            MyMessageBox msgBox = MyMessageHelper.ShowAlertMessage(string.Format(ErrorMapping.GetString(79408)), null);
+                            MyMessageBox msgBox = MyMessageHelper.ShowAlertMessage(string.Format(A.cfe94212e3(79408)), null);
                         }
                         else
                         {
-                            if (strMessage == ErrorMapping.GetString(79372))
+                            if (strMessage == A.cfe94212e3(79372))
                             {
-                                MyMessageBox msgBox = MyMessageHelper.ShowAlertMessage(string.Format(ErrorMapping.GetString(79499)), null);
+                                MyMessageBox msgBox = MyMessageHelper.ShowAlertMessage(string.Format(A.cfe94212e3(79499)), null);
                             }
                         }
                     }
@@ -604,9 +604,9 @@ namespace BelmeRa.Transactions.Instructions
                 {
                     // The log line is written before the upload is queued, so it exists even if
                     // the upload later fails.
-                    OffMktToFile(ErrorMapping.GetString(3611), ErrorMapping.GetString(3618), ErrorMapping.GetString(79633));
+                    OffMktToFile(A.cfe94212e3(3611), A.cfe94212e3(3618), A.cfe94212e3(79633));
                     // The handler address and visibility are set before AddItem queues the text.
-                    CustomeUpload.WebHandlerUri = ServiceFactory.GetURI(ErrorMapping.GetString(35693));
+                    CustomeUpload.WebHandlerUri = ServiceFactory.GetURI(A.cfe94212e3(35693));
                     CustomeUpload.Visibility = Visibility.Visible;
                     ProcessPath = System.String.Empty;
                     ProcessPath = GetUploadFileName();
@@ -618,15 +618,15 @@ namespace BelmeRa.Transactions.Instructions
                     InstructionsParam CurrParam = new InstructionsParam();
                     if (IsCompleteDetailsNoFormat)
                     {
-                        CurrParam.iclooseslip = ErrorMapping.GetString(4407);
+                        CurrParam.iclooseslip = A.cfe94212e3(4407);
                     }
                     else
                     {
-                        CurrParam.iclooseslip = ErrorMapping.GetString(10297);
+                        CurrParam.iclooseslip = A.cfe94212e3(10297);
                     }
                     CurrParam.CEDISSLIP = CurrInstructions.CEDISSLIP;
                     CurrParam.CSTAMPDUTYPAID = CurrInstructions.CSTAMPDUTYPAID;
-                    CurrParam.CalledFrom = ErrorMapping.GetString(79680);
+                    CurrParam.CalledFrom = A.cfe94212e3(79680);
                     CurrParam.CEPFLAG = CurrInstructions.CEPFLAG;
                     // IsLoading is raised before the call starts.
                     IsLoading = true;
@@ -646,7 +646,7 @@ namespace BelmeRa.Transactions.Instructions
                 // Any state other than Add asks for confirmation first, and the answer is handled
                 // in MessageHelper_Closed. The same += rule applies to this subscription.
                 MyMessageHelper.Closed += MessageHelper_Closed;
-                MyMessageHelper.ShowConfirmation(ErrorMapping.GetString(79689));
+                MyMessageHelper.ShowConfirmation(A.cfe94212e3(79689));
             }
             // True means the save was started or handed to confirmation, not that it finished.
             return true;
@@ -656,13 +656,13 @@ namespace BelmeRa.Transactions.Instructions
             // The log line is the window, today's date, the current time and the group name,
             // joined by mapped separators and formatted with mapped formats. Round-tripping
             // DateTime.Now through ToString drops fractions of a second.
-            var c = win + ErrorMapping.GetString(7419) + DateTime.Today.ToString(ErrorMapping.GetString(7434)) + ErrorMapping.GetString(7455) +
-            Convert.ToDateTime(DateTime.Now.ToString()).ToString(ErrorMapping.GetString(7472)) + ErrorMapping.GetString(7489) + GroupName;
+            var c = win + A.cfe94212e3(7419) + DateTime.Today.ToString(A.cfe94212e3(7434)) + A.cfe94212e3(7455) +
+            Convert.ToDateTime(DateTime.Now.ToString()).ToString(A.cfe94212e3(7472)) + A.cfe94212e3(7489) + GroupName;
             // Writes one file per exchange per day under the application folder. FileMode.Append
             // creates the file if it is absent, but the folder must already exist.
             // FileShare.ReadWrite lets others keep the file open while this line is appended.
             // Disposing the writer flushes and closes the stream.
-            using (StreamWriter writer = new StreamWriter(System.IO.File.Open(AppDomain.CurrentDomain.BaseDirectory + ErrorMapping.GetString(7512) + exge + DateTime.Today.ToString(ErrorMapping.GetString(7551)) + ErrorMapping.GetString(7568),
+            using (StreamWriter writer = new StreamWriter(System.IO.File.Open(AppDomain.CurrentDomain.BaseDirectory + A.cfe94212e3(7512) + exge + DateTime.Today.ToString(A.cfe94212e3(7551)) + A.cfe94212e3(7568),
                 System.IO.FileMode.Append, System.IO.FileAccess.Write, System.IO.FileShare.ReadWrite)))
             {
                 writer.WriteLine(c);
@@ -685,11 +685,11 @@ namespace BelmeRa.Transactions.Instructions
                 // false without one.
                 if (operations.OldFormState == FormStates.UpdatingPrevious)
                 {
-                    ShowInformation(ErrorMapping.GetString(79722));
+                    ShowInformation(A.cfe94212e3(79722));
                 }
                 else if (operations.OldFormState == FormStates.AddingNew)
                 {
-                    ShowInformation(ErrorMapping.GetString(79791));
+                    ShowInformation(A.cfe94212e3(79791));
                 }
                 return false;
             }
@@ -699,11 +699,11 @@ namespace BelmeRa.Transactions.Instructions
             {
                 if (operations.OldFormState == FormStates.UpdatingPrevious)
                 {
-                    ShowInformation(ErrorMapping.GetString(79722));
+                    ShowInformation(A.cfe94212e3(79722));
                 }
                 else if (operations.OldFormState == FormStates.AddingNew)
                 {
-                    ShowInformation(ErrorMapping.GetString(79791));
+                    ShowInformation(A.cfe94212e3(79791));
                 }
                 return false;
             }
@@ -713,7 +713,7 @@ namespace BelmeRa.Transactions.Instructions
             }
             if (IsBlank)
             {
-                var msgBox = MyMessageHelper.ShowConfirmation(string.Format(ErrorMapping.GetString(79846), Environment.NewLine));
+                var msgBox = MyMessageHelper.ShowConfirmation(string.Format(A.cfe94212e3(79846), Environment.NewLine));
                 // The answer is read from MyMessageHelper.DialogResult, not from the returned box.
                 if (MyMessageHelper.DialogResult == false)
                 {
@@ -744,34 +744,34 @@ namespace BelmeRa.Transactions.Instructions
                     if (string.IsNullOrWhiteSpace(row.CCMIDBOID))
                     {
                         // The message names the row by its ISIN short name.
-                        ShowInformation(ErrorMapping.GetString(79953) + row.CISINSHORTNAME);
+                        ShowInformation(A.cfe94212e3(79953) + row.CISINSHORTNAME);
                         return false;
                     }
                 }
                 // Columns are checked only while shown in the grid, so hiding a column drops its
                 // check.
-                if (gridInstructionISIN.Columns[ErrorMapping.GetString(31573)].Visible)
+                if (gridInstructionISIN.Columns[A.cfe94212e3(31573)].Visible)
                 {
                     // Only empty text fails; a quantity of 0 converts to "0" and passes.
                     if (string.IsNullOrWhiteSpace(Convert.ToString(row.NQUANTITY)))
                     {
-                        ShowInformation(ErrorMapping.GetString(64002));
+                        ShowInformation(A.cfe94212e3(64002));
                         return false;
                     }
                 }
-                if (gridInstructionISIN.Columns[ErrorMapping.GetString(31621)].Visible)
+                if (gridInstructionISIN.Columns[A.cfe94212e3(31621)].Visible)
                 {
                     if (string.IsNullOrWhiteSpace(Convert.ToString(row.NQUANTITY)))
                     {
-                        ShowInformation(ErrorMapping.GetString(55103));
+                        ShowInformation(A.cfe94212e3(55103));
                         return false;
                     }
                 }
-                if (gridInstructionISIN.Columns[ErrorMapping.GetString(52806)].Visible)
+                if (gridInstructionISIN.Columns[A.cfe94212e3(52806)].Visible)
                 {
                     if (string.IsNullOrWhiteSpace(Convert.ToString(row.NCCID)))
                     {
-                        ShowInformation(ErrorMapping.GetString(64163));
+                        ShowInformation(A.cfe94212e3(64163));
                         return false;
                     }
                 }

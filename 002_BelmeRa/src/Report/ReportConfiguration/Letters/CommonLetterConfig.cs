@@ -1,3 +1,4 @@
+using BelmeRa.Model;
 using BelmeRa.Model.Reports;
 using BelmeRa.Report.Helper;
 using System;

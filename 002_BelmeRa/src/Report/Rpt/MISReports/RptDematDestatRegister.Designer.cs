@@ -225,52 +225,52 @@ namespace BelmeRa.Report.Rpt.MISReports {
         
         public override void CreateDocument(bool buildPagesInBackground) {
             try {
-                ReportDematRegParamSC _ReportDematRegParamSC = this.Parameters[A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(121492)].Value as ReportDematRegParamSC;
+                ReportDematRegParamSC _ReportDematRegParamSC = this.Parameters[global::A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(121492)].Value as ReportDematRegParamSC;
                 this.report = this;
                 if ((_ReportDematRegParamSC.IsSetupDate == true)) {
-                    string _FilterType = System.Convert.ToString(this.Parameters[A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(193837)].Value.ToString()).ToUpper();
-                    if ((_FilterType == A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(47549))) {
-                        this.lblReportTitle.Text = A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(193858);
-                        this.cellHeader1.Text = A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(193937);
-                        this.cellHeader2.Text = A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(193950);
-                        this.cellHeader7.Text = A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(193963);
+                    string _FilterType = System.Convert.ToString(this.Parameters[global::A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(193837)].Value.ToString()).ToUpper();
+                    if ((_FilterType == global::A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(47549))) {
+                        this.lblReportTitle.Text = global::A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(193858);
+                        this.cellHeader1.Text = global::A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(193937);
+                        this.cellHeader2.Text = global::A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(193950);
+                        this.cellHeader7.Text = global::A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(193963);
                         this.cellDetail8.DataBindings.AddRange(new XRBinding[] {
-                                    new XRBinding(A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(3501), null, A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(120738), A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(185176))});
+                                    new XRBinding(global::A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(3501), null, global::A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(120738), global::A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(185176))});
                         this.cellDetail6.DataBindings.AddRange(new XRBinding[] {
-                                    new XRBinding(A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(3501), null, A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(73095), A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(185176))});
+                                    new XRBinding(global::A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(3501), null, global::A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(73095), global::A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(185176))});
                     }
                     else {
-                        if ((_FilterType == A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(50009))) {
-                            this.lblReportTitle.Text = A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(193982);
-                            this.cellHeader1.Text = A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(193937);
-                            this.cellHeader2.Text = A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(193950);
-                            this.cellHeader7.Text = A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(194063);
+                        if ((_FilterType == global::A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(50009))) {
+                            this.lblReportTitle.Text = global::A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(193982);
+                            this.cellHeader1.Text = global::A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(193937);
+                            this.cellHeader2.Text = global::A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(193950);
+                            this.cellHeader7.Text = global::A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(194063);
                             this.cellDetail8.DataBindings.AddRange(new XRBinding[] {
-                                    new XRBinding(A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(3501), null, A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(120738), A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(185176))});
+                                    new XRBinding(global::A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(3501), null, global::A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(120738), global::A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(185176))});
                             this.cellDetail6.DataBindings.AddRange(new XRBinding[] {
-                                    new XRBinding(A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(3501), null, A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(73095), A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(185176))});
+                                    new XRBinding(global::A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(3501), null, global::A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(73095), global::A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(185176))});
                         }
                         else {
-                            if ((_FilterType == A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(72281))) {
-                                this.lblReportTitle.Text = A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(194084);
-                                this.cellHeader1.Text = A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(194163);
-                                this.cellHeader2.Text = A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(194176);
-                                this.cellHeader7.Text = A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(194189);
+                            if ((_FilterType == global::A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(72281))) {
+                                this.lblReportTitle.Text = global::A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(194084);
+                                this.cellHeader1.Text = global::A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(194163);
+                                this.cellHeader2.Text = global::A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(194176);
+                                this.cellHeader7.Text = global::A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(194189);
                                 this.cellDetail8.DataBindings.AddRange(new XRBinding[] {
-                                    new XRBinding(A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(3501), null, A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(120738), A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(185176))});
+                                    new XRBinding(global::A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(3501), null, global::A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(120738), global::A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(185176))});
                                 this.cellDetail6.DataBindings.AddRange(new XRBinding[] {
-                                    new XRBinding(A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(3501), null, A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(73095), A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(185176))});
+                                    new XRBinding(global::A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(3501), null, global::A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(73095), global::A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(185176))});
                             }
                             else {
-                                if ((_FilterType == A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(72755))) {
+                                if ((_FilterType == global::A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(72755))) {
                                     this.tableDetail.Visible = false;
                                     this.GroupHeaderColumns.Visible = false;
-                                    this.lblReportTitle.Text = A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(194208);
-                                    this.cellHeader1.Text = A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(194163);
-                                    this.cellHeader2.Text = A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(194176);
-                                    this.cellHeader7.Text = A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(194289);
+                                    this.lblReportTitle.Text = global::A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(194208);
+                                    this.cellHeader1.Text = global::A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(194163);
+                                    this.cellHeader2.Text = global::A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(194176);
+                                    this.cellHeader7.Text = global::A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(194289);
                                     this.cellDetail8.DataBindings.AddRange(new XRBinding[] {
-                                    new XRBinding(A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(3501), null, A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(194310))});
+                                    new XRBinding(global::A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(3501), null, global::A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(194310))});
                                     this.cellDetail10.Visible = false;
                                     this.cellDetail10.DataBindings.Clear();
                                     this.cellHeader10.Text = "";
@@ -283,14 +283,14 @@ namespace BelmeRa.Report.Rpt.MISReports {
                     }
                 }
                 else {
-                    if ((System.Convert.ToString(this.Parameters[A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(193837)].Value) == A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(85574))) {
-                        this.lblReportTitle.Text = A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(194333);
+                    if ((System.Convert.ToString(this.Parameters[global::A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(193837)].Value) == global::A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(85574))) {
+                        this.lblReportTitle.Text = global::A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(194333);
                     }
                     else {
-                        this.lblReportTitle.Text = A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(194440);
+                        this.lblReportTitle.Text = global::A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(194440);
                     }
                 }
-                if ((System.Convert.ToString(this.Parameters[A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(114576)].Value) == A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(10297))) {
+                if ((System.Convert.ToString(this.Parameters[global::A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(114576)].Value) == global::A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(10297))) {
                     this.picLogo.ImageUrl = MainMDI.GetCompanyLogoFullName;
                 }
                 else {
@@ -303,18 +303,18 @@ namespace BelmeRa.Report.Rpt.MISReports {
                     this.paramCompanyInfo6.Value = string.Empty;
                     this.lineCompany.Visible = false;
                     this.picLogo.ImageUrl = null;
-                    if(System.Convert.ToInt32(this.Parameters[A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(114725)].Value) > 0) {
-                        this.TopMargin.HeightF = System.Convert.ToInt32(this.Parameters[A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(114725)].Value);
+                    if(System.Convert.ToInt32(this.Parameters[global::A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(114725)].Value) > 0) {
+                        this.TopMargin.HeightF = System.Convert.ToInt32(this.Parameters[global::A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(114725)].Value);
                     }
                 }
-                if ((System.Convert.ToBoolean(this.Parameters[A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(114216)].Value) == false)) {
+                if ((System.Convert.ToBoolean(this.Parameters[global::A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(114216)].Value) == false)) {
                     this.lblFooterCaption1.Text = string.Empty;
                     this.pageInfoFooter1.Visible = false;
                     this.lblFooterCaption2.Text = string.Empty;
                     this.pageInfoFooter2.Visible = false;
                 }
                 if ((_ReportDematRegParamSC.REPORTOUTPUTTYPE == BelmeRa.Model.Reports.ReportOutputType.PDF)) {
-                    string SaveFile = string.Format(A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(188210), this.paramExportFolder.Value, this.paramExportFile.Value);
+                    string SaveFile = string.Format(global::A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(188210), this.paramExportFolder.Value, this.paramExportFile.Value);
                     base.ExportToPdf(SaveFile);
                 }
                 if ((_ReportDematRegParamSC.REPORTOUTPUTTYPE == BelmeRa.Model.Reports.ReportOutputType.SCR)) {
@@ -452,28 +452,28 @@ namespace BelmeRa.Report.Rpt.MISReports {
             // cellDetail5
             // 
             this.cellDetail5.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-                        new DevExpress.XtraReports.UI.XRBinding(A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(3501), null, A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(31592))});
-            this.cellDetail5.Font = new System.Drawing.Font(A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(189037), 7F);
-            this.cellDetail5.Name = A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(192090);
+                        new DevExpress.XtraReports.UI.XRBinding(global::A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(3501), null, global::A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(31592))});
+            this.cellDetail5.Font = new System.Drawing.Font(global::A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(189037), 7F);
+            this.cellDetail5.Name = global::A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(192090);
             this.cellDetail5.StylePriority.UseFont = false;
             this.cellDetail5.Weight = 0.38902297210051134D;
             // 
             // styleTotal
             // 
             this.styleTotal.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(140)))), ((int)(((byte)(0)))));
-            this.styleTotal.Font = new System.Drawing.Font(A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(189037), 9F);
-            this.styleTotal.Name = A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(189728);
+            this.styleTotal.Font = new System.Drawing.Font(global::A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(189037), 9F);
+            this.styleTotal.Name = global::A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(189728);
             // 
             // cellCompanyInfo3
             // 
             this.cellCompanyInfo3.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-                        new DevExpress.XtraReports.UI.XRBinding(this.paramCompanyInfo3, A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(3501), "")});
-            this.cellCompanyInfo3.Name = A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(188499);
+                        new DevExpress.XtraReports.UI.XRBinding(this.paramCompanyInfo3, global::A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(3501), "")});
+            this.cellCompanyInfo3.Name = global::A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(188499);
             this.cellCompanyInfo3.Weight = 1D;
             // 
             // paramCompanyInfo3
             // 
-            this.paramCompanyInfo3.Name = A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(128193);
+            this.paramCompanyInfo3.Name = global::A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(128193);
             this.paramCompanyInfo3.Visible = false;
             // 
             // lineCompanyInfo
@@ -481,7 +481,7 @@ namespace BelmeRa.Report.Rpt.MISReports {
             this.lineCompanyInfo.BackColor = System.Drawing.Color.Transparent;
             this.lineCompanyInfo.ForeColor = System.Drawing.Color.Gray;
             this.lineCompanyInfo.LocationFloat = new DevExpress.Utils.PointFloat(8F, 111F);
-            this.lineCompanyInfo.Name = A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(189022);
+            this.lineCompanyInfo.Name = global::A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(189022);
             this.lineCompanyInfo.SizeF = new System.Drawing.SizeF(828.9999F, 10.00001F);
             this.lineCompanyInfo.StylePriority.UseBackColor = false;
             this.lineCompanyInfo.StylePriority.UseForeColor = false;
@@ -489,13 +489,13 @@ namespace BelmeRa.Report.Rpt.MISReports {
             // cellCompanyInfo1
             // 
             this.cellCompanyInfo1.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-                        new DevExpress.XtraReports.UI.XRBinding(this.paramCompanyInfo1, A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(3501), "")});
-            this.cellCompanyInfo1.Name = A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(188341);
+                        new DevExpress.XtraReports.UI.XRBinding(this.paramCompanyInfo1, global::A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(3501), "")});
+            this.cellCompanyInfo1.Name = global::A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(188341);
             this.cellCompanyInfo1.Weight = 1D;
             // 
             // paramCompanyInfo1
             // 
-            this.paramCompanyInfo1.Name = A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(128147);
+            this.paramCompanyInfo1.Name = global::A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(128147);
             this.paramCompanyInfo1.Visible = false;
             // 
             // Detail
@@ -503,18 +503,18 @@ namespace BelmeRa.Report.Rpt.MISReports {
             this.Detail.Controls.AddRange(new DevExpress.XtraReports.UI.XRControl[] {
                         this.tableDetail});
             this.Detail.HeightF = 25F;
-            this.Detail.Name = A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(188248);
+            this.Detail.Name = global::A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(188248);
             this.Detail.Padding = new DevExpress.XtraPrinting.PaddingInfo(0, 0, 0, 0, 100F);
             this.Detail.SortFields.AddRange(new DevExpress.XtraReports.UI.GroupField[] {
-                        new DevExpress.XtraReports.UI.GroupField(A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(31592), DevExpress.XtraReports.UI.XRColumnSortOrder.Ascending),
-                        new DevExpress.XtraReports.UI.GroupField(A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(194549), DevExpress.XtraReports.UI.XRColumnSortOrder.Ascending)});
+                        new DevExpress.XtraReports.UI.GroupField(global::A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(31592), DevExpress.XtraReports.UI.XRColumnSortOrder.Ascending),
+                        new DevExpress.XtraReports.UI.GroupField(global::A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(194549), DevExpress.XtraReports.UI.XRColumnSortOrder.Ascending)});
             this.Detail.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
             // 
             // tableDetail
             // 
-            this.tableDetail.Font = new System.Drawing.Font(A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(189037), 8F);
+            this.tableDetail.Font = new System.Drawing.Font(global::A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(189037), 8F);
             this.tableDetail.LocationFloat = new DevExpress.Utils.PointFloat(8F, 0F);
-            this.tableDetail.Name = A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(189989);
+            this.tableDetail.Name = global::A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(189989);
             this.tableDetail.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 0, 0, 0, 100F);
             this.tableDetail.Rows.AddRange(new DevExpress.XtraReports.UI.XRTableRow[] {
                         this.rowDetail});
@@ -538,24 +538,24 @@ namespace BelmeRa.Report.Rpt.MISReports {
                         this.cellDetail9,
                         this.cellDetail10,
                         this.cellDetail11});
-            this.rowDetail.Name = A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(190006);
+            this.rowDetail.Name = global::A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(190006);
             this.rowDetail.Weight = 1D;
             // 
             // cellDetail1
             // 
             this.cellDetail1.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-                        new DevExpress.XtraReports.UI.XRBinding(A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(3501), null, A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(46027))});
-            this.cellDetail1.Font = new System.Drawing.Font(A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(189037), 7F);
-            this.cellDetail1.Name = A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(192167);
+                        new DevExpress.XtraReports.UI.XRBinding(global::A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(3501), null, global::A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(46027))});
+            this.cellDetail1.Font = new System.Drawing.Font(global::A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(189037), 7F);
+            this.cellDetail1.Name = global::A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(192167);
             this.cellDetail1.StylePriority.UseFont = false;
             this.cellDetail1.Weight = 0.26055532059341363D;
             // 
             // cellDetail2
             // 
             this.cellDetail2.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-                        new DevExpress.XtraReports.UI.XRBinding(A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(3501), null, A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(72939))});
-            this.cellDetail2.Font = new System.Drawing.Font(A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(189037), 7F);
-            this.cellDetail2.Name = A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(194576);
+                        new DevExpress.XtraReports.UI.XRBinding(global::A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(3501), null, global::A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(72939))});
+            this.cellDetail2.Font = new System.Drawing.Font(global::A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(189037), 7F);
+            this.cellDetail2.Name = global::A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(194576);
             this.cellDetail2.StylePriority.UseFont = false;
             this.cellDetail2.StylePriority.UseTextAlignment = false;
             this.cellDetail2.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
@@ -564,27 +564,27 @@ namespace BelmeRa.Report.Rpt.MISReports {
             // cellDetail3
             // 
             this.cellDetail3.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-                        new DevExpress.XtraReports.UI.XRBinding(A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(3501), null, A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(194549), A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(103606))});
-            this.cellDetail3.Font = new System.Drawing.Font(A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(189037), 7F);
-            this.cellDetail3.Name = A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(194603);
+                        new DevExpress.XtraReports.UI.XRBinding(global::A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(3501), null, global::A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(194549), global::A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(103606))});
+            this.cellDetail3.Font = new System.Drawing.Font(global::A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(189037), 7F);
+            this.cellDetail3.Name = global::A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(194603);
             this.cellDetail3.StylePriority.UseFont = false;
             this.cellDetail3.Weight = 0.19903487231760036D;
             // 
             // cellDetail4
             // 
             this.cellDetail4.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-                        new DevExpress.XtraReports.UI.XRBinding(A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(3501), null, A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(31573))});
-            this.cellDetail4.Font = new System.Drawing.Font(A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(189037), 7F);
-            this.cellDetail4.Name = A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(194630);
+                        new DevExpress.XtraReports.UI.XRBinding(global::A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(3501), null, global::A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(31573))});
+            this.cellDetail4.Font = new System.Drawing.Font(global::A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(189037), 7F);
+            this.cellDetail4.Name = global::A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(194630);
             this.cellDetail4.StylePriority.UseFont = false;
             this.cellDetail4.Weight = 0.3166468372511411D;
             // 
             // cellDetail6
             // 
             this.cellDetail6.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-                        new DevExpress.XtraReports.UI.XRBinding(A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(3501), null, A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(73095), A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(185176))});
-            this.cellDetail6.Font = new System.Drawing.Font(A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(189037), 7F);
-            this.cellDetail6.Name = A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(194657);
+                        new DevExpress.XtraReports.UI.XRBinding(global::A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(3501), null, global::A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(73095), global::A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(185176))});
+            this.cellDetail6.Font = new System.Drawing.Font(global::A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(189037), 7F);
+            this.cellDetail6.Name = global::A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(194657);
             this.cellDetail6.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 1, 0, 0, 100F);
             this.cellDetail6.StylePriority.UseFont = false;
             this.cellDetail6.StylePriority.UsePadding = false;
@@ -595,9 +595,9 @@ namespace BelmeRa.Report.Rpt.MISReports {
             // cellDetail7
             // 
             this.cellDetail7.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-                        new DevExpress.XtraReports.UI.XRBinding(A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(3501), null, A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(73165), A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(185176))});
-            this.cellDetail7.Font = new System.Drawing.Font(A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(189037), 7F);
-            this.cellDetail7.Name = A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(192395);
+                        new DevExpress.XtraReports.UI.XRBinding(global::A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(3501), null, global::A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(73165), global::A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(185176))});
+            this.cellDetail7.Font = new System.Drawing.Font(global::A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(189037), 7F);
+            this.cellDetail7.Name = global::A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(192395);
             this.cellDetail7.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 1, 0, 0, 100F);
             this.cellDetail7.StylePriority.UseFont = false;
             this.cellDetail7.StylePriority.UsePadding = false;
@@ -608,9 +608,9 @@ namespace BelmeRa.Report.Rpt.MISReports {
             // cellDetail8
             // 
             this.cellDetail8.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-                        new DevExpress.XtraReports.UI.XRBinding(A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(3501), null, A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(120738), A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(185176))});
-            this.cellDetail8.Font = new System.Drawing.Font(A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(189037), 7F);
-            this.cellDetail8.Name = A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(194684);
+                        new DevExpress.XtraReports.UI.XRBinding(global::A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(3501), null, global::A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(120738), global::A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(185176))});
+            this.cellDetail8.Font = new System.Drawing.Font(global::A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(189037), 7F);
+            this.cellDetail8.Name = global::A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(194684);
             this.cellDetail8.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 1, 0, 0, 100F);
             this.cellDetail8.StylePriority.UseFont = false;
             this.cellDetail8.StylePriority.UsePadding = false;
@@ -621,9 +621,9 @@ namespace BelmeRa.Report.Rpt.MISReports {
             // cellDetail9
             // 
             this.cellDetail9.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-                        new DevExpress.XtraReports.UI.XRBinding(A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(3501), null, A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(73247), A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(185176))});
-            this.cellDetail9.Font = new System.Drawing.Font(A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(189037), 7F);
-            this.cellDetail9.Name = A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(192034);
+                        new DevExpress.XtraReports.UI.XRBinding(global::A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(3501), null, global::A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(73247), global::A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(185176))});
+            this.cellDetail9.Font = new System.Drawing.Font(global::A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(189037), 7F);
+            this.cellDetail9.Name = global::A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(192034);
             this.cellDetail9.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 1, 0, 0, 100F);
             this.cellDetail9.StylePriority.UseFont = false;
             this.cellDetail9.StylePriority.UsePadding = false;
@@ -634,9 +634,9 @@ namespace BelmeRa.Report.Rpt.MISReports {
             // cellDetail10
             // 
             this.cellDetail10.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-                        new DevExpress.XtraReports.UI.XRBinding(A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(3501), null, A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(194711), A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(103606))});
-            this.cellDetail10.Font = new System.Drawing.Font(A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(189037), 7F);
-            this.cellDetail10.Name = A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(194732);
+                        new DevExpress.XtraReports.UI.XRBinding(global::A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(3501), null, global::A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(194711), global::A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(103606))});
+            this.cellDetail10.Font = new System.Drawing.Font(global::A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(189037), 7F);
+            this.cellDetail10.Name = global::A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(194732);
             this.cellDetail10.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 1, 0, 0, 100F);
             this.cellDetail10.StylePriority.UseFont = false;
             this.cellDetail10.StylePriority.UsePadding = false;
@@ -645,9 +645,9 @@ namespace BelmeRa.Report.Rpt.MISReports {
             // cellDetail11
             // 
             this.cellDetail11.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-                        new DevExpress.XtraReports.UI.XRBinding(A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(3501), null, A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(194759))});
-            this.cellDetail11.Font = new System.Drawing.Font(A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(189037), 7F);
-            this.cellDetail11.Name = A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(191410);
+                        new DevExpress.XtraReports.UI.XRBinding(global::A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(3501), null, global::A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(194759))});
+            this.cellDetail11.Font = new System.Drawing.Font(global::A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(189037), 7F);
+            this.cellDetail11.Name = global::A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(191410);
             this.cellDetail11.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 1, 0, 0, 100F);
             this.cellDetail11.StylePriority.UseFont = false;
             this.cellDetail11.StylePriority.UsePadding = false;
@@ -655,9 +655,9 @@ namespace BelmeRa.Report.Rpt.MISReports {
             // 
             // pageInfoPageNumber
             // 
-            this.pageInfoPageNumber.Font = new System.Drawing.Font(A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(194792), 7.8F);
+            this.pageInfoPageNumber.Font = new System.Drawing.Font(global::A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(194792), 7.8F);
             this.pageInfoPageNumber.LocationFloat = new DevExpress.Utils.PointFloat(740.0466F, 0F);
-            this.pageInfoPageNumber.Name = A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(191583);
+            this.pageInfoPageNumber.Name = global::A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(191583);
             this.pageInfoPageNumber.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.pageInfoPageNumber.PageInfo = DevExpress.XtraPrinting.PageInfo.Number;
             this.pageInfoPageNumber.SizeF = new System.Drawing.SizeF(66.66656F, 13.33333F);
@@ -666,20 +666,20 @@ namespace BelmeRa.Report.Rpt.MISReports {
             // cellHeader3
             // 
             this.cellHeader3.Multiline = true;
-            this.cellHeader3.Name = A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(190602);
+            this.cellHeader3.Name = global::A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(190602);
             this.cellHeader3.Text = "DP";
             this.cellHeader3.Weight = 0.19903499280756892D;
             // 
             // cellCompanyInfo4
             // 
             this.cellCompanyInfo4.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-                        new DevExpress.XtraReports.UI.XRBinding(this.paramCompanyInfo4, A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(3501), "")});
-            this.cellCompanyInfo4.Name = A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(188578);
+                        new DevExpress.XtraReports.UI.XRBinding(this.paramCompanyInfo4, global::A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(3501), "")});
+            this.cellCompanyInfo4.Name = global::A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(188578);
             this.cellCompanyInfo4.Weight = 1D;
             // 
             // paramCompanyInfo4
             // 
-            this.paramCompanyInfo4.Name = A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(128216);
+            this.paramCompanyInfo4.Name = global::A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(128216);
             this.paramCompanyInfo4.Visible = false;
             // 
             // lineCompany
@@ -687,7 +687,7 @@ namespace BelmeRa.Report.Rpt.MISReports {
             this.lineCompany.BackColor = System.Drawing.Color.Transparent;
             this.lineCompany.ForeColor = System.Drawing.Color.Gray;
             this.lineCompany.LocationFloat = new DevExpress.Utils.PointFloat(8F, 50F);
-            this.lineCompany.Name = A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(189974);
+            this.lineCompany.Name = global::A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(189974);
             this.lineCompany.SizeF = new System.Drawing.SizeF(829F, 10F);
             this.lineCompany.StylePriority.UseBackColor = false;
             this.lineCompany.StylePriority.UseForeColor = false;
@@ -695,29 +695,29 @@ namespace BelmeRa.Report.Rpt.MISReports {
             // picLogo
             // 
             this.picLogo.LocationFloat = new DevExpress.Utils.PointFloat(767F, 0F);
-            this.picLogo.Name = A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(190880);
+            this.picLogo.Name = global::A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(190880);
             this.picLogo.SizeF = new System.Drawing.SizeF(70F, 50F);
             this.picLogo.Sizing = DevExpress.XtraPrinting.ImageSizeMode.StretchImage;
             // 
             // cellHeader1
             // 
-            this.cellHeader1.Name = A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(190629);
-            this.cellHeader1.Text = A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(46177);
+            this.cellHeader1.Name = global::A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(190629);
+            this.cellHeader1.Text = global::A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(46177);
             this.cellHeader1.Weight = 0.26055530109920727D;
             // 
             // rowCompanyInfo3
             // 
             this.rowCompanyInfo3.Cells.AddRange(new DevExpress.XtraReports.UI.XRTableCell[] {
                         this.cellCompanyInfo3});
-            this.rowCompanyInfo3.Name = A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(188445);
+            this.rowCompanyInfo3.Name = global::A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(188445);
             this.rowCompanyInfo3.Weight = 1D;
             // 
             // lblReportTitle
             // 
-            this.lblReportTitle.Font = new System.Drawing.Font(A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(189037), 11F, System.Drawing.FontStyle.Bold);
+            this.lblReportTitle.Font = new System.Drawing.Font(global::A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(189037), 11F, System.Drawing.FontStyle.Bold);
             this.lblReportTitle.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(85)))), ((int)(((byte)(101)))), ((int)(((byte)(138)))));
             this.lblReportTitle.LocationFloat = new DevExpress.Utils.PointFloat(8F, 0F);
-            this.lblReportTitle.Name = A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(194848);
+            this.lblReportTitle.Name = global::A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(194848);
             this.lblReportTitle.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.lblReportTitle.SizeF = new System.Drawing.SizeF(637F, 29.25002F);
             this.lblReportTitle.StylePriority.UseFont = false;
@@ -727,7 +727,7 @@ namespace BelmeRa.Report.Rpt.MISReports {
             // 
             // cellHeader9
             // 
-            this.cellHeader9.Name = A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(190735);
+            this.cellHeader9.Name = global::A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(190735);
             this.cellHeader9.Padding = new DevExpress.XtraPrinting.PaddingInfo(4, 1, 0, 0, 100F);
             this.cellHeader9.StylePriority.UsePadding = false;
             this.cellHeader9.StylePriority.UseTextAlignment = false;
@@ -737,7 +737,7 @@ namespace BelmeRa.Report.Rpt.MISReports {
             // 
             // cellHeader7
             // 
-            this.cellHeader7.Name = A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(190708);
+            this.cellHeader7.Name = global::A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(190708);
             this.cellHeader7.Padding = new DevExpress.XtraPrinting.PaddingInfo(4, 1, 0, 0, 100F);
             this.cellHeader7.StylePriority.UsePadding = false;
             this.cellHeader7.StylePriority.UseTextAlignment = false;
@@ -750,17 +750,17 @@ namespace BelmeRa.Report.Rpt.MISReports {
             this.GroupFooterTotal.Controls.AddRange(new DevExpress.XtraReports.UI.XRControl[] {
                         this.tableTotal});
             this.GroupFooterTotal.HeightF = 28.125F;
-            this.GroupFooterTotal.Name = A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(192570);
+            this.GroupFooterTotal.Name = global::A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(192570);
             // 
             // tableTotal
             // 
             this.tableTotal.LocationFloat = new DevExpress.Utils.PointFloat(8F, 0F);
-            this.tableTotal.Name = A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(190562);
+            this.tableTotal.Name = global::A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(190562);
             this.tableTotal.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 0, 0, 0, 100F);
             this.tableTotal.Rows.AddRange(new DevExpress.XtraReports.UI.XRTableRow[] {
                         this.rowTotal});
             this.tableTotal.SizeF = new System.Drawing.SizeF(828.9999F, 25F);
-            this.tableTotal.StyleName = A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(189728);
+            this.tableTotal.StyleName = global::A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(189728);
             this.tableTotal.StylePriority.UsePadding = false;
             this.tableTotal.StylePriority.UseTextAlignment = false;
             this.tableTotal.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
@@ -774,12 +774,12 @@ namespace BelmeRa.Report.Rpt.MISReports {
                         this.cellTotal3,
                         this.cellTotal4,
                         this.cellTotalFiller});
-            this.rowTotal.Name = A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(190432);
+            this.rowTotal.Name = global::A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(190432);
             this.rowTotal.Weight = 1D;
             // 
             // cellTotalLabel
             // 
-            this.cellTotalLabel.Name = A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(194896);
+            this.cellTotalLabel.Name = global::A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(194896);
             this.cellTotalLabel.Padding = new DevExpress.XtraPrinting.PaddingInfo(10, 0, 0, 0, 100F);
             this.cellTotalLabel.StylePriority.UsePadding = false;
             this.cellTotalLabel.Text = "Total";
@@ -788,14 +788,14 @@ namespace BelmeRa.Report.Rpt.MISReports {
             // cellTotal1
             // 
             this.cellTotal1.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-                        new DevExpress.XtraReports.UI.XRBinding(A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(3501), null, A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(73095))});
-            this.cellTotal1.Font = new System.Drawing.Font(A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(189037), 8F);
-            this.cellTotal1.Name = A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(194923);
+                        new DevExpress.XtraReports.UI.XRBinding(global::A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(3501), null, global::A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(73095))});
+            this.cellTotal1.Font = new System.Drawing.Font(global::A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(189037), 8F);
+            this.cellTotal1.Name = global::A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(194923);
             this.cellTotal1.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 1, 0, 0, 100F);
             this.cellTotal1.StylePriority.UseFont = false;
             this.cellTotal1.StylePriority.UsePadding = false;
             this.cellTotal1.StylePriority.UseTextAlignment = false;
-            _XRSummary.FormatString = A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(185176);
+            _XRSummary.FormatString = global::A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(185176);
             _XRSummary.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
             this.cellTotal1.Summary = _XRSummary;
             this.cellTotal1.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
@@ -804,14 +804,14 @@ namespace BelmeRa.Report.Rpt.MISReports {
             // cellTotal2
             // 
             this.cellTotal2.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-                        new DevExpress.XtraReports.UI.XRBinding(A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(3501), null, A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(73165))});
-            this.cellTotal2.Font = new System.Drawing.Font(A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(189037), 8F);
-            this.cellTotal2.Name = A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(194950);
+                        new DevExpress.XtraReports.UI.XRBinding(global::A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(3501), null, global::A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(73165))});
+            this.cellTotal2.Font = new System.Drawing.Font(global::A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(189037), 8F);
+            this.cellTotal2.Name = global::A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(194950);
             this.cellTotal2.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 1, 0, 0, 100F);
             this.cellTotal2.StylePriority.UseFont = false;
             this.cellTotal2.StylePriority.UsePadding = false;
             this.cellTotal2.StylePriority.UseTextAlignment = false;
-            _XRSummary2.FormatString = A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(34404);
+            _XRSummary2.FormatString = global::A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(34404);
             _XRSummary2.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
             this.cellTotal2.Summary = _XRSummary2;
             this.cellTotal2.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
@@ -820,14 +820,14 @@ namespace BelmeRa.Report.Rpt.MISReports {
             // cellTotal3
             // 
             this.cellTotal3.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-                        new DevExpress.XtraReports.UI.XRBinding(A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(3501), null, A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(120738))});
-            this.cellTotal3.Font = new System.Drawing.Font(A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(189037), 8F);
-            this.cellTotal3.Name = A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(194977);
+                        new DevExpress.XtraReports.UI.XRBinding(global::A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(3501), null, global::A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(120738))});
+            this.cellTotal3.Font = new System.Drawing.Font(global::A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(189037), 8F);
+            this.cellTotal3.Name = global::A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(194977);
             this.cellTotal3.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 1, 0, 0, 100F);
             this.cellTotal3.StylePriority.UseFont = false;
             this.cellTotal3.StylePriority.UsePadding = false;
             this.cellTotal3.StylePriority.UseTextAlignment = false;
-            _XRSummary3.FormatString = A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(185176);
+            _XRSummary3.FormatString = global::A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(185176);
             _XRSummary3.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
             this.cellTotal3.Summary = _XRSummary3;
             this.cellTotal3.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
@@ -836,14 +836,14 @@ namespace BelmeRa.Report.Rpt.MISReports {
             // cellTotal4
             // 
             this.cellTotal4.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-                        new DevExpress.XtraReports.UI.XRBinding(A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(3501), null, A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(73247))});
-            this.cellTotal4.Font = new System.Drawing.Font(A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(189037), 8F);
-            this.cellTotal4.Name = A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(195004);
+                        new DevExpress.XtraReports.UI.XRBinding(global::A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(3501), null, global::A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(73247))});
+            this.cellTotal4.Font = new System.Drawing.Font(global::A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(189037), 8F);
+            this.cellTotal4.Name = global::A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(195004);
             this.cellTotal4.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 1, 0, 0, 100F);
             this.cellTotal4.StylePriority.UseFont = false;
             this.cellTotal4.StylePriority.UsePadding = false;
             this.cellTotal4.StylePriority.UseTextAlignment = false;
-            _XRSummary4.FormatString = A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(185176);
+            _XRSummary4.FormatString = global::A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(185176);
             _XRSummary4.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
             this.cellTotal4.Summary = _XRSummary4;
             this.cellTotal4.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
@@ -851,15 +851,15 @@ namespace BelmeRa.Report.Rpt.MISReports {
             // 
             // cellTotalFiller
             // 
-            this.cellTotalFiller.Name = A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(195031);
+            this.cellTotalFiller.Name = global::A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(195031);
             this.cellTotalFiller.Weight = 0.6586237681977192D;
             // 
             // pageInfoFooter2
             // 
-            this.pageInfoFooter2.Font = new System.Drawing.Font(A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(194792), 7.8F);
-            this.pageInfoFooter2.Format = A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(189404);
+            this.pageInfoFooter2.Font = new System.Drawing.Font(global::A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(194792), 7.8F);
+            this.pageInfoFooter2.Format = global::A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(189404);
             this.pageInfoFooter2.LocationFloat = new DevExpress.Utils.PointFloat(385F, 0F);
-            this.pageInfoFooter2.Name = A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(191541);
+            this.pageInfoFooter2.Name = global::A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(191541);
             this.pageInfoFooter2.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.pageInfoFooter2.PageInfo = DevExpress.XtraPrinting.PageInfo.DateTime;
             this.pageInfoFooter2.SizeF = new System.Drawing.SizeF(57.5F, 13.33333F);
@@ -869,25 +869,25 @@ namespace BelmeRa.Report.Rpt.MISReports {
             // 
             this.rowCompanyInfo2.Cells.AddRange(new DevExpress.XtraReports.UI.XRTableCell[] {
                         this.cellCompanyInfo2});
-            this.rowCompanyInfo2.Name = A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(188366);
+            this.rowCompanyInfo2.Name = global::A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(188366);
             this.rowCompanyInfo2.Weight = 1D;
             // 
             // cellCompanyInfo2
             // 
             this.cellCompanyInfo2.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-                        new DevExpress.XtraReports.UI.XRBinding(this.paramCompanyInfo2, A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(3501), "")});
-            this.cellCompanyInfo2.Name = A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(188420);
+                        new DevExpress.XtraReports.UI.XRBinding(this.paramCompanyInfo2, global::A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(3501), "")});
+            this.cellCompanyInfo2.Name = global::A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(188420);
             this.cellCompanyInfo2.Weight = 1D;
             // 
             // paramCompanyInfo2
             // 
-            this.paramCompanyInfo2.Name = A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(128170);
+            this.paramCompanyInfo2.Name = global::A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(128170);
             this.paramCompanyInfo2.Visible = false;
             // 
             // BottomMargin
             // 
             this.BottomMargin.HeightF = 3F;
-            this.BottomMargin.Name = A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(188871);
+            this.BottomMargin.Name = global::A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(188871);
             this.BottomMargin.Padding = new DevExpress.XtraPrinting.PaddingInfo(0, 0, 0, 0, 100F);
             this.BottomMargin.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
             // 
@@ -898,21 +898,21 @@ namespace BelmeRa.Report.Rpt.MISReports {
             this.styleBorderedLight.BorderDashStyle = DevExpress.XtraPrinting.BorderDashStyle.Solid;
             this.styleBorderedLight.Borders = ((DevExpress.XtraPrinting.BorderSide)(((DevExpress.XtraPrinting.BorderSide.Right | DevExpress.XtraPrinting.BorderSide.Bottom))));
             this.styleBorderedLight.BorderWidth = 1F;
-            this.styleBorderedLight.Font = new System.Drawing.Font(A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(189037), 9F);
-            this.styleBorderedLight.Name = A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(189585);
+            this.styleBorderedLight.Font = new System.Drawing.Font(global::A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(189037), 9F);
+            this.styleBorderedLight.Name = global::A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(189585);
             this.styleBorderedLight.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
             // 
             // cellGroupValue2
             // 
             this.cellGroupValue2.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-                        new DevExpress.XtraReports.UI.XRBinding(A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(3501), null, A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(22134))});
-            this.cellGroupValue2.Name = A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(191880);
+                        new DevExpress.XtraReports.UI.XRBinding(global::A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(3501), null, global::A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(22134))});
+            this.cellGroupValue2.Name = global::A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(191880);
             this.cellGroupValue2.Weight = 2.479207788710443D;
             // 
             // tableCompanyInfo
             // 
             this.tableCompanyInfo.LocationFloat = new DevExpress.Utils.PointFloat(8F, 0F);
-            this.tableCompanyInfo.Name = A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(188278);
+            this.tableCompanyInfo.Name = global::A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(188278);
             this.tableCompanyInfo.Rows.AddRange(new DevExpress.XtraReports.UI.XRTableRow[] {
                         this.rowCompanyInfo1,
                         this.rowCompanyInfo2,
@@ -926,67 +926,67 @@ namespace BelmeRa.Report.Rpt.MISReports {
             // 
             this.rowCompanyInfo1.Cells.AddRange(new DevExpress.XtraReports.UI.XRTableCell[] {
                         this.cellCompanyInfo1});
-            this.rowCompanyInfo1.Name = A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(188295);
+            this.rowCompanyInfo1.Name = global::A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(188295);
             this.rowCompanyInfo1.Weight = 1D;
             // 
             // rowCompanyInfo4
             // 
             this.rowCompanyInfo4.Cells.AddRange(new DevExpress.XtraReports.UI.XRTableCell[] {
                         this.cellCompanyInfo4});
-            this.rowCompanyInfo4.Name = A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(188524);
+            this.rowCompanyInfo4.Name = global::A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(188524);
             this.rowCompanyInfo4.Weight = 1D;
             // 
             // rowCompanyInfo5
             // 
             this.rowCompanyInfo5.Cells.AddRange(new DevExpress.XtraReports.UI.XRTableCell[] {
                         this.cellCompanyInfo5});
-            this.rowCompanyInfo5.Name = A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(188603);
+            this.rowCompanyInfo5.Name = global::A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(188603);
             this.rowCompanyInfo5.Weight = 1D;
             // 
             // cellCompanyInfo5
             // 
             this.cellCompanyInfo5.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-                        new DevExpress.XtraReports.UI.XRBinding(this.paramCompanyInfo5, A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(3501), "")});
-            this.cellCompanyInfo5.Name = A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(188655);
+                        new DevExpress.XtraReports.UI.XRBinding(this.paramCompanyInfo5, global::A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(3501), "")});
+            this.cellCompanyInfo5.Name = global::A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(188655);
             this.cellCompanyInfo5.Weight = 1D;
             // 
             // paramCompanyInfo5
             // 
-            this.paramCompanyInfo5.Name = A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(128282);
+            this.paramCompanyInfo5.Name = global::A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(128282);
             this.paramCompanyInfo5.Visible = false;
             // 
             // rowCompanyInfo6
             // 
             this.rowCompanyInfo6.Cells.AddRange(new DevExpress.XtraReports.UI.XRTableCell[] {
                         this.cellCompanyInfo6});
-            this.rowCompanyInfo6.Name = A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(188680);
+            this.rowCompanyInfo6.Name = global::A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(188680);
             this.rowCompanyInfo6.Weight = 1D;
             // 
             // cellCompanyInfo6
             // 
             this.cellCompanyInfo6.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-                        new DevExpress.XtraReports.UI.XRBinding(this.paramCompanyInfo6, A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(3501), "")});
-            this.cellCompanyInfo6.Name = A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(188742);
+                        new DevExpress.XtraReports.UI.XRBinding(this.paramCompanyInfo6, global::A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(3501), "")});
+            this.cellCompanyInfo6.Name = global::A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(188742);
             this.cellCompanyInfo6.Weight = 1D;
             // 
             // paramCompanyInfo6
             // 
-            this.paramCompanyInfo6.Name = A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(128255);
+            this.paramCompanyInfo6.Name = global::A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(128255);
             this.paramCompanyInfo6.Visible = false;
             // 
             // paramPrintHeader
             // 
-            this.paramPrintHeader.Name = A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(114576);
+            this.paramPrintHeader.Name = global::A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(114576);
             this.paramPrintHeader.Visible = false;
             // 
             // tableGroup
             // 
             this.tableGroup.LocationFloat = new DevExpress.Utils.PointFloat(8F, 0F);
-            this.tableGroup.Name = A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(189751);
+            this.tableGroup.Name = global::A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(189751);
             this.tableGroup.Rows.AddRange(new DevExpress.XtraReports.UI.XRTableRow[] {
                         this.rowGroup});
             this.tableGroup.SizeF = new System.Drawing.SizeF(828.9999F, 25F);
-            this.tableGroup.StyleName = A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(190288);
+            this.tableGroup.StyleName = global::A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(190288);
             // 
             // rowGroup
             // 
@@ -995,44 +995,44 @@ namespace BelmeRa.Report.Rpt.MISReports {
                         this.cellGroupValue1,
                         this.cellGroupLabel2,
                         this.cellGroupValue2});
-            this.rowGroup.Name = A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(188917);
+            this.rowGroup.Name = global::A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(188917);
             this.rowGroup.Weight = 1D;
             // 
             // cellGroupLabel1
             // 
-            this.cellGroupLabel1.Name = A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(192497);
+            this.cellGroupLabel1.Name = global::A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(192497);
             this.cellGroupLabel1.Text = "DP ID";
             this.cellGroupLabel1.Weight = 0.4704463858469881D;
             // 
             // cellGroupValue1
             // 
             this.cellGroupValue1.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-                        new DevExpress.XtraReports.UI.XRBinding(A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(3501), null, A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(30457))});
-            this.cellGroupValue1.Name = A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(192265);
+                        new DevExpress.XtraReports.UI.XRBinding(global::A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(3501), null, global::A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(30457))});
+            this.cellGroupValue1.Name = global::A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(192265);
             this.cellGroupValue1.Weight = 0.9252118382844458D;
             // 
             // cellGroupLabel2
             // 
-            this.cellGroupLabel2.Name = A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(192445);
+            this.cellGroupLabel2.Name = global::A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(192445);
             this.cellGroupLabel2.Text = "Criteria";
             this.cellGroupLabel2.Weight = 0.45846732049145617D;
             // 
             // styleColumnHeader
             // 
             this.styleColumnHeader.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(85)))), ((int)(((byte)(101)))), ((int)(((byte)(138)))));
-            this.styleColumnHeader.Font = new System.Drawing.Font(A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(189037), 9F);
+            this.styleColumnHeader.Font = new System.Drawing.Font(global::A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(189037), 9F);
             this.styleColumnHeader.ForeColor = System.Drawing.Color.White;
-            this.styleColumnHeader.Name = A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(189919);
+            this.styleColumnHeader.Name = global::A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(189919);
             this.styleColumnHeader.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
             // 
             // styleNoPadding
             // 
-            this.styleNoPadding.Name = A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(191606);
+            this.styleNoPadding.Name = global::A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(191606);
             this.styleNoPadding.Padding = new DevExpress.XtraPrinting.PaddingInfo(0, 0, 0, 0, 100F);
             // 
             // cellHeader10
             // 
-            this.cellHeader10.Name = A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(195058);
+            this.cellHeader10.Name = global::A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(195058);
             this.cellHeader10.Padding = new DevExpress.XtraPrinting.PaddingInfo(4, 1, 0, 0, 100F);
             this.cellHeader10.StylePriority.UsePadding = false;
             this.cellHeader10.StylePriority.UseTextAlignment = false;
@@ -1043,12 +1043,12 @@ namespace BelmeRa.Report.Rpt.MISReports {
             // tableHeader
             // 
             this.tableHeader.LocationFloat = new DevExpress.Utils.PointFloat(8F, 0F);
-            this.tableHeader.Name = A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(195104);
+            this.tableHeader.Name = global::A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(195104);
             this.tableHeader.Padding = new DevExpress.XtraPrinting.PaddingInfo(4, 0, 0, 0, 100F);
             this.tableHeader.Rows.AddRange(new DevExpress.XtraReports.UI.XRTableRow[] {
                         this.rowHeader});
             this.tableHeader.SizeF = new System.Drawing.SizeF(829F, 25F);
-            this.tableHeader.StyleName = A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(189919);
+            this.tableHeader.StyleName = global::A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(189919);
             this.tableHeader.StylePriority.UsePadding = false;
             // 
             // rowHeader
@@ -1065,31 +1065,31 @@ namespace BelmeRa.Report.Rpt.MISReports {
                         this.cellHeader9,
                         this.cellHeader10,
                         this.cellHeader11});
-            this.rowHeader.Name = A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(195121);
+            this.rowHeader.Name = global::A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(195121);
             this.rowHeader.Weight = 1D;
             // 
             // cellHeader2
             // 
             this.cellHeader2.Multiline = true;
-            this.cellHeader2.Name = A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(192606);
+            this.cellHeader2.Name = global::A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(192606);
             this.cellHeader2.Text = "Settlement No";
             this.cellHeader2.Weight = 0.23522317666462927D;
             // 
             // cellHeader4
             // 
-            this.cellHeader4.Name = A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(195161);
+            this.cellHeader4.Name = global::A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(195161);
             this.cellHeader4.Text = "Client ID";
             this.cellHeader4.Weight = 0.3166466995421248D;
             // 
             // cellHeader5
             // 
-            this.cellHeader5.Name = A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(195188);
+            this.cellHeader5.Name = global::A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(195188);
             this.cellHeader5.Text = "Client Name";
             this.cellHeader5.Weight = 0.38902273842045204D;
             // 
             // cellHeader6
             // 
-            this.cellHeader6.Name = A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(195215);
+            this.cellHeader6.Name = global::A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(195215);
             this.cellHeader6.Padding = new DevExpress.XtraPrinting.PaddingInfo(4, 1, 0, 0, 100F);
             this.cellHeader6.StylePriority.UsePadding = false;
             this.cellHeader6.StylePriority.UseTextAlignment = false;
@@ -1099,7 +1099,7 @@ namespace BelmeRa.Report.Rpt.MISReports {
             // 
             // cellHeader8
             // 
-            this.cellHeader8.Name = A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(195261);
+            this.cellHeader8.Name = global::A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(195261);
             this.cellHeader8.StylePriority.UseTextAlignment = false;
             this.cellHeader8.Text = "UID";
             this.cellHeader8.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
@@ -1107,7 +1107,7 @@ namespace BelmeRa.Report.Rpt.MISReports {
             // 
             // cellHeader11
             // 
-            this.cellHeader11.Name = A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(195288);
+            this.cellHeader11.Name = global::A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(195288);
             this.cellHeader11.Padding = new DevExpress.XtraPrinting.PaddingInfo(4, 1, 0, 0, 100F);
             this.cellHeader11.StylePriority.UsePadding = false;
             this.cellHeader11.StylePriority.UseTextAlignment = false;
@@ -1120,35 +1120,35 @@ namespace BelmeRa.Report.Rpt.MISReports {
             this.GroupHeaderGroup.Controls.AddRange(new DevExpress.XtraReports.UI.XRControl[] {
                         this.tableGroup});
             this.GroupHeaderGroup.GroupFields.AddRange(new DevExpress.XtraReports.UI.GroupField[] {
-                        new DevExpress.XtraReports.UI.GroupField(A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(22134), DevExpress.XtraReports.UI.XRColumnSortOrder.Ascending),
-                        new DevExpress.XtraReports.UI.GroupField(A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(30457), DevExpress.XtraReports.UI.XRColumnSortOrder.Ascending)});
+                        new DevExpress.XtraReports.UI.GroupField(global::A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(22134), DevExpress.XtraReports.UI.XRColumnSortOrder.Ascending),
+                        new DevExpress.XtraReports.UI.GroupField(global::A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(30457), DevExpress.XtraReports.UI.XRColumnSortOrder.Ascending)});
             this.GroupHeaderGroup.HeightF = 25F;
-            this.GroupHeaderGroup.Name = A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(193254);
+            this.GroupHeaderGroup.Name = global::A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(193254);
             this.GroupHeaderGroup.RepeatEveryPage = true;
             // 
             // paramCompanyName
             // 
-            this.paramCompanyName.Description = A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(128124);
-            this.paramCompanyName.Name = A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(128124);
+            this.paramCompanyName.Description = global::A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(128124);
+            this.paramCompanyName.Name = global::A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(128124);
             this.paramCompanyName.Visible = false;
             // 
             // TopMargin
             // 
             this.TopMargin.HeightF = 10F;
-            this.TopMargin.Name = A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(188852);
+            this.TopMargin.Name = global::A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(188852);
             this.TopMargin.Padding = new DevExpress.XtraPrinting.PaddingInfo(0, 0, 0, 0, 100F);
             this.TopMargin.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
             // 
             // paramExportFile
             // 
-            this.paramExportFile.Name = A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(28406);
+            this.paramExportFile.Name = global::A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(28406);
             this.paramExportFile.Visible = false;
             // 
             // lblFooterCaption2
             // 
-            this.lblFooterCaption2.Font = new System.Drawing.Font(A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(194792), 7.8F);
+            this.lblFooterCaption2.Font = new System.Drawing.Font(global::A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(194792), 7.8F);
             this.lblFooterCaption2.LocationFloat = new DevExpress.Utils.PointFloat(325F, 0F);
-            this.lblFooterCaption2.Name = A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(189568);
+            this.lblFooterCaption2.Name = global::A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(189568);
             this.lblFooterCaption2.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.lblFooterCaption2.SizeF = new System.Drawing.SizeF(60F, 13.33333F);
             this.lblFooterCaption2.StylePriority.UseFont = false;
@@ -1156,9 +1156,9 @@ namespace BelmeRa.Report.Rpt.MISReports {
             // 
             // lblFooterCaption1
             // 
-            this.lblFooterCaption1.Font = new System.Drawing.Font(A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(194792), 7.8F);
+            this.lblFooterCaption1.Font = new System.Drawing.Font(global::A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(194792), 7.8F);
             this.lblFooterCaption1.LocationFloat = new DevExpress.Utils.PointFloat(15.71F, 0F);
-            this.lblFooterCaption1.Name = A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(191489);
+            this.lblFooterCaption1.Name = global::A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(191489);
             this.lblFooterCaption1.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.lblFooterCaption1.SizeF = new System.Drawing.SizeF(60F, 13.33333F);
             this.lblFooterCaption1.StylePriority.UseFont = false;
@@ -1166,41 +1166,41 @@ namespace BelmeRa.Report.Rpt.MISReports {
             // 
             // paramFilterType
             // 
-            this.paramFilterType.Description = A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(188896);
-            this.paramFilterType.Name = A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(193837);
+            this.paramFilterType.Description = global::A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(188896);
+            this.paramFilterType.Name = global::A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(193837);
             this.paramFilterType.Visible = false;
             // 
             // paramSubTitle
             // 
-            this.paramSubTitle.Name = A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(195338);
+            this.paramSubTitle.Name = global::A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(195338);
             this.paramSubTitle.Visible = false;
             // 
             // styleDefault
             // 
-            this.styleDefault.Font = new System.Drawing.Font(A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(189037), 9F);
-            this.styleDefault.Name = A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(191637);
+            this.styleDefault.Font = new System.Drawing.Font(global::A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(189037), 9F);
+            this.styleDefault.Name = global::A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(191637);
             this.styleDefault.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
             // 
             // styleGray
             // 
             this.styleGray.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(238)))), ((int)(((byte)(238)))), ((int)(((byte)(238)))));
-            this.styleGray.Font = new System.Drawing.Font(A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(194792), 7.2F);
-            this.styleGray.Name = A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(189622);
+            this.styleGray.Font = new System.Drawing.Font(global::A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(194792), 7.2F);
+            this.styleGray.Name = global::A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(189622);
             this.styleGray.Padding = new DevExpress.XtraPrinting.PaddingInfo(0, 0, 0, 0, 100F);
             this.styleGray.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
             // 
             // paramShowFooter
             // 
-            this.paramShowFooter.Name = A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(114216);
+            this.paramShowFooter.Name = global::A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(114216);
             this.paramShowFooter.Type = typeof(bool);
-            this.paramShowFooter.ValueInfo = A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(190323);
+            this.paramShowFooter.ValueInfo = global::A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(190323);
             this.paramShowFooter.Visible = false;
             // 
             // paramTopMarginHeight
             // 
-            this.paramTopMarginHeight.Name = A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(114725);
+            this.paramTopMarginHeight.Name = global::A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(114725);
             this.paramTopMarginHeight.Type = typeof(int);
-            this.paramTopMarginHeight.ValueInfo = A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(8237);
+            this.paramTopMarginHeight.ValueInfo = global::A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(8237);
             this.paramTopMarginHeight.Visible = false;
             // 
             // GroupHeaderTitle
@@ -1211,16 +1211,16 @@ namespace BelmeRa.Report.Rpt.MISReports {
                         this.lblReportTitle});
             this.GroupHeaderTitle.HeightF = 60.58337F;
             this.GroupHeaderTitle.Level = 2;
-            this.GroupHeaderTitle.Name = A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(189894);
+            this.GroupHeaderTitle.Name = global::A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(189894);
             this.GroupHeaderTitle.RepeatEveryPage = true;
             // 
             // lblNote
             // 
-            this.lblNote.Font = new System.Drawing.Font(A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(194792), 9F, System.Drawing.FontStyle.Bold);
+            this.lblNote.Font = new System.Drawing.Font(global::A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(194792), 9F, System.Drawing.FontStyle.Bold);
             this.lblNote.ForeColor = System.Drawing.Color.DarkRed;
             this.lblNote.LocationFloat = new DevExpress.Utils.PointFloat(654.6528F, 1.750024F);
             this.lblNote.Multiline = true;
-            this.lblNote.Name = A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(190396);
+            this.lblNote.Name = global::A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(190396);
             this.lblNote.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.lblNote.SizeF = new System.Drawing.SizeF(179.3472F, 27.49999F);
             this.lblNote.StylePriority.UseFont = false;
@@ -1232,11 +1232,11 @@ namespace BelmeRa.Report.Rpt.MISReports {
             // lblSubTitle
             // 
             this.lblSubTitle.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-                        new DevExpress.XtraReports.UI.XRBinding(this.paramSubTitle, A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(3501), "")});
-            this.lblSubTitle.Font = new System.Drawing.Font(A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(189037), 11.25F);
+                        new DevExpress.XtraReports.UI.XRBinding(this.paramSubTitle, global::A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(3501), "")});
+            this.lblSubTitle.Font = new System.Drawing.Font(global::A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(189037), 11.25F);
             this.lblSubTitle.ForeColor = System.Drawing.Color.Black;
             this.lblSubTitle.LocationFloat = new DevExpress.Utils.PointFloat(8F, 29.25002F);
-            this.lblSubTitle.Name = A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(190922);
+            this.lblSubTitle.Name = global::A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(190922);
             this.lblSubTitle.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.lblSubTitle.SizeF = new System.Drawing.SizeF(637F, 29.25002F);
             this.lblSubTitle.StylePriority.UseFont = false;
@@ -1246,16 +1246,16 @@ namespace BelmeRa.Report.Rpt.MISReports {
             // 
             // paramIntValue
             // 
-            this.paramIntValue.Description = A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(188896);
-            this.paramIntValue.Name = A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(117955);
+            this.paramIntValue.Description = global::A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(188896);
+            this.paramIntValue.Name = global::A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(117955);
             this.paramIntValue.Type = typeof(int);
-            this.paramIntValue.ValueInfo = A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(8237);
+            this.paramIntValue.ValueInfo = global::A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(8237);
             this.paramIntValue.Visible = false;
             // 
             // styleLightYellow
             // 
             this.styleLightYellow.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(192)))));
-            this.styleLightYellow.Name = A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(189537);
+            this.styleLightYellow.Name = global::A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(189537);
             // 
             // PageFooter
             // 
@@ -1267,13 +1267,13 @@ namespace BelmeRa.Report.Rpt.MISReports {
                         this.pageInfoFooter1,
                         this.lblFooterCaption1});
             this.PageFooter.HeightF = 18.75F;
-            this.PageFooter.Name = A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(189235);
+            this.PageFooter.Name = global::A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(189235);
             // 
             // lblPageCaption
             // 
-            this.lblPageCaption.Font = new System.Drawing.Font(A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(194792), 7.8F);
+            this.lblPageCaption.Font = new System.Drawing.Font(global::A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(194792), 7.8F);
             this.lblPageCaption.LocationFloat = new DevExpress.Utils.PointFloat(673.38F, 0F);
-            this.lblPageCaption.Name = A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(191564);
+            this.lblPageCaption.Name = global::A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(191564);
             this.lblPageCaption.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.lblPageCaption.SizeF = new System.Drawing.SizeF(66.66663F, 13.33333F);
             this.lblPageCaption.StylePriority.UseFont = false;
@@ -1281,10 +1281,10 @@ namespace BelmeRa.Report.Rpt.MISReports {
             // 
             // pageInfoFooter1
             // 
-            this.pageInfoFooter1.Font = new System.Drawing.Font(A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(194792), 7.8F);
-            this.pageInfoFooter1.Format = A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(103606);
+            this.pageInfoFooter1.Font = new System.Drawing.Font(global::A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(194792), 7.8F);
+            this.pageInfoFooter1.Format = global::A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(103606);
             this.pageInfoFooter1.LocationFloat = new DevExpress.Utils.PointFloat(75.71F, 0F);
-            this.pageInfoFooter1.Name = A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(191514);
+            this.pageInfoFooter1.Name = global::A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(191514);
             this.pageInfoFooter1.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.pageInfoFooter1.PageInfo = DevExpress.XtraPrinting.PageInfo.DateTime;
             this.pageInfoFooter1.SizeF = new System.Drawing.SizeF(71.66667F, 13.33333F);
@@ -1293,8 +1293,8 @@ namespace BelmeRa.Report.Rpt.MISReports {
             // styleLightOrange
             // 
             this.styleLightOrange.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(224)))), ((int)(((byte)(192)))));
-            this.styleLightOrange.Font = new System.Drawing.Font(A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(194792), 7.2F);
-            this.styleLightOrange.Name = A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(189768);
+            this.styleLightOrange.Font = new System.Drawing.Font(global::A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(194792), 7.2F);
+            this.styleLightOrange.Name = global::A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(189768);
             // 
             // GroupHeaderCompanyInfo
             // 
@@ -1304,29 +1304,29 @@ namespace BelmeRa.Report.Rpt.MISReports {
             this.GroupHeaderCompanyInfo.HeightF = 121F;
             this.GroupHeaderCompanyInfo.KeepTogether = true;
             this.GroupHeaderCompanyInfo.Level = 3;
-            this.GroupHeaderCompanyInfo.Name = A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(195420);
+            this.GroupHeaderCompanyInfo.Name = global::A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(195420);
             // 
             // styleSmallFont
             // 
-            this.styleSmallFont.Font = new System.Drawing.Font(A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(194792), 7.2F);
-            this.styleSmallFont.Name = A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(189942);
+            this.styleSmallFont.Font = new System.Drawing.Font(global::A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(194792), 7.2F);
+            this.styleSmallFont.Name = global::A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(189942);
             this.styleSmallFont.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
             // 
             // lblCompanyName
             // 
             this.lblCompanyName.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-                        new DevExpress.XtraReports.UI.XRBinding(this.paramCompanyName, A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(3501), "")});
-            this.lblCompanyName.Font = new System.Drawing.Font(A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(189037), 12F, System.Drawing.FontStyle.Bold);
+                        new DevExpress.XtraReports.UI.XRBinding(this.paramCompanyName, global::A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(3501), "")});
+            this.lblCompanyName.Font = new System.Drawing.Font(global::A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(189037), 12F, System.Drawing.FontStyle.Bold);
             this.lblCompanyName.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(85)))), ((int)(((byte)(101)))), ((int)(((byte)(138)))));
             this.lblCompanyName.LocationFloat = new DevExpress.Utils.PointFloat(8F, 10F);
-            this.lblCompanyName.Name = A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(190863);
+            this.lblCompanyName.Name = global::A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(190863);
             this.lblCompanyName.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.lblCompanyName.ProcessNullValues = DevExpress.XtraReports.UI.ValueSuppressType.SuppressAndShrink;
             this.lblCompanyName.SizeF = new System.Drawing.SizeF(701.2081F, 20.00002F);
             this.lblCompanyName.StylePriority.UseFont = false;
             this.lblCompanyName.StylePriority.UseForeColor = false;
             this.lblCompanyName.StylePriority.UseTextAlignment = false;
-            this.lblCompanyName.Text = A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(190863);
+            this.lblCompanyName.Text = global::A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(190863);
             this.lblCompanyName.TextAlignment = DevExpress.XtraPrinting.TextAlignment.BottomLeft;
             // 
             // GroupHeaderCompany
@@ -1337,7 +1337,7 @@ namespace BelmeRa.Report.Rpt.MISReports {
                         this.lblCompanyName});
             this.GroupHeaderCompany.HeightF = 60F;
             this.GroupHeaderCompany.Level = 4;
-            this.GroupHeaderCompany.Name = A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(195455);
+            this.GroupHeaderCompany.Name = global::A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(195455);
             this.GroupHeaderCompany.RepeatEveryPage = true;
             // 
             // styleGroupHeader
@@ -1347,19 +1347,19 @@ namespace BelmeRa.Report.Rpt.MISReports {
             this.styleGroupHeader.BorderDashStyle = DevExpress.XtraPrinting.BorderDashStyle.Solid;
             this.styleGroupHeader.Borders = ((DevExpress.XtraPrinting.BorderSide)(((DevExpress.XtraPrinting.BorderSide.Right | DevExpress.XtraPrinting.BorderSide.Bottom))));
             this.styleGroupHeader.BorderWidth = 1F;
-            this.styleGroupHeader.Font = new System.Drawing.Font(A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(189037), 9F, System.Drawing.FontStyle.Bold);
-            this.styleGroupHeader.Name = A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(190288);
+            this.styleGroupHeader.Font = new System.Drawing.Font(global::A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(189037), 9F, System.Drawing.FontStyle.Bold);
+            this.styleGroupHeader.Name = global::A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(190288);
             this.styleGroupHeader.Padding = new DevExpress.XtraPrinting.PaddingInfo(8, 0, 0, 0, 100F);
             this.styleGroupHeader.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
             // 
             // paramSearchCriteria
             // 
-            this.paramSearchCriteria.Name = A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(121492);
+            this.paramSearchCriteria.Name = global::A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(121492);
             this.paramSearchCriteria.Visible = false;
             // 
             // paramExportFolder
             // 
-            this.paramExportFolder.Name = A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(28389);
+            this.paramExportFolder.Name = global::A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(28389);
             this.paramExportFolder.Visible = false;
             // 
             // GroupHeaderColumns
@@ -1368,7 +1368,7 @@ namespace BelmeRa.Report.Rpt.MISReports {
                         this.tableHeader});
             this.GroupHeaderColumns.HeightF = 28.125F;
             this.GroupHeaderColumns.Level = 1;
-            this.GroupHeaderColumns.Name = A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(195484);
+            this.GroupHeaderColumns.Name = global::A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(195484);
             // 
             // RptDematDestatRegister
             // 
@@ -1412,7 +1412,7 @@ namespace BelmeRa.Report.Rpt.MISReports {
                         this.styleColumnHeader,
                         this.styleNoPadding,
                         this.styleDefault});
-            this.Version = A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(190334);
+            this.Version = global::A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(190334);
             ((System.ComponentModel.ISupportInitialize)(this.tableDetail)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.tableTotal)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.tableCompanyInfo)).EndInit();

@@ -56,7 +56,7 @@ namespace BelmeRa.Report.Type.Cheque_Book
                 NFIRMNUMBER = Company.CurrentFirmNumber
             };
 
-            fileNameNoData = A.X.ToString(146400);
+            fileNameNoData = A.cfe94212e3(146400);
 
             importControl.Screen = BtnCriteria_Screen;
             importControl.Preview = BtnCriteria_Preview;
@@ -111,7 +111,7 @@ namespace BelmeRa.Report.Type.Cheque_Book
                         // mode is on with nothing picked.
                         if (CheckUDSValidation() <= 0)
                         {
-                            ShowInformation(A.X.ToString(145550));
+                            ShowInformation(A.cfe94212e3(145550));
                             return false;
                         }
                     }
@@ -151,7 +151,7 @@ namespace BelmeRa.Report.Type.Cheque_Book
                 RCheqbookIssueInfoSC.Clone() as RCheqbookIssueInfoSC, this.ReportCriteriaControl.ReportDates,
                 sortCategories, ref m_TabHeader);
 
-            var tabChqIssueInfo = AddTabItem(screen, A.X.ToString(145591));
+            var tabChqIssueInfo = AddTabItem(screen, A.cfe94212e3(145591));
 
             return true;
         }
@@ -174,8 +174,8 @@ namespace BelmeRa.Report.Type.Cheque_Book
                 {
                     // UDSClients is rebuilt from every row's BO id each time, in grid order.
                     // Duplicates are already rejected when a cell changes.
-                    RCheqbookIssueInfoSC.UDSClients = string.Format(A.X.ToString(27967),
-                        string.Join(A.X.ToString(27982), UDSCollection.Select(s => s.cClientBoId).ToArray()));
+                    RCheqbookIssueInfoSC.UDSClients = string.Format(A.cfe94212e3(27967),
+                        string.Join(A.cfe94212e3(27982), UDSCollection.Select(s => s.cClientBoId).ToArray()));
                 }
 
                 return UDSCollection.Count;
@@ -199,7 +199,7 @@ namespace BelmeRa.Report.Type.Cheque_Book
 
             // NSORTORDER is 1 only for one specific sort text; any other text, including empty,
             // gives 0.
-            if (ReportCriteriaControl.cmbSortOrder.Text == A.X.ToString(145652))
+            if (ReportCriteriaControl.cmbSortOrder.Text == A.cfe94212e3(145652))
             {
                 RCheqbookIssueInfoSC.NSORTORDER = 1;
             }
@@ -210,7 +210,7 @@ namespace BelmeRa.Report.Type.Cheque_Book
 
             // True only when the parameter equals one exact string; any other value, null
             // included, gives false.
-            RCheqbookIssueInfoSC.bRunDateRunTime = (Company.Parameters.CPrintRunDate == A.X.ToString(4407)
+            RCheqbookIssueInfoSC.bRunDateRunTime = (Company.Parameters.CPrintRunDate == A.cfe94212e3(4407)
                 ? true
                 : false);
         }
@@ -236,9 +236,9 @@ namespace BelmeRa.Report.Type.Cheque_Book
                         directoryPath, reportServiceResponse.FileName, RCheqbookIssueInfoSC, selectedcompany,
                         this,
                         ReportServiceResponses, fileNameNoData,
-                        A.X.ToString(145669) + TabHeader.Trim() + A.X.ToString(7757) +
-                                      RCheqbookIssueInfoSC.DFROMDATE.ToString(A.X.ToString(7434)) + A.X.ToString(7757) +
-                                      RCheqbookIssueInfoSC.DTODATE.ToString(A.X.ToString(7434)));
+                        A.cfe94212e3(145669) + TabHeader.Trim() + A.cfe94212e3(7757) +
+                                      RCheqbookIssueInfoSC.DFROMDATE.ToString(A.cfe94212e3(7434)) + A.cfe94212e3(7757) +
+                                      RCheqbookIssueInfoSC.DTODATE.ToString(A.cfe94212e3(7434)));
                 }
                 else
                 {
@@ -267,7 +267,7 @@ namespace BelmeRa.Report.Type.Cheque_Book
                 RCheqbookIssueInfoSC.ALPHA = false;
                 RCheqbookIssueInfoSC.CODE = false;
                 UDSControl.dgvUDSSearchView.CancelEditExtended();
-                (Resources[A.X.ToString(28343)] as Storyboard).Begin();
+                (Resources[A.cfe94212e3(28343)] as Storyboard).Begin();
                 return;
             }
 
@@ -278,7 +278,7 @@ namespace BelmeRa.Report.Type.Cheque_Book
             // Turning UDS on always starts from an empty grid.
             UDSCollection = new ObservableCollection<SelectedClientSC>();
             UDSControl.dgvUDSSearchView.BeginEditExtended();
-            (Resources[A.X.ToString(28368)] as Storyboard).Begin();
+            (Resources[A.cfe94212e3(28368)] as Storyboard).Begin();
         }
 
         private void SetControlsStatus(bool isEnabled)
@@ -298,7 +298,7 @@ namespace BelmeRa.Report.Type.Cheque_Book
                 ClientDetails.DisableClients(true);
             }
 
-            MyControlManager.IsEnabled(this, A.X.ToString(22440), isEnabled);
+            MyControlManager.IsEnabled(this, A.cfe94212e3(22440), isEnabled);
         }
 
         private void InitializeUDSControl()
@@ -306,8 +306,8 @@ namespace BelmeRa.Report.Type.Cheque_Book
             UDSControl.chkUDS.EditValueChanged += chkUDS_EditValueChanged;
             UDSControl.dgvUDSSearchView.CellValueChanged += DgvUDSSearchView_CellValueChanged;
             UDSControl.dgvUDSSearchView.PreviewKeyPressed += DgvUDSSearchView_PreviewKeyPressed;
-            UDSControl.SetFieldNames(new string[] { A.X.ToString(28228), A.X.ToString(28251) });
-            UDSControl.SetColumnHeaders(new string[] { A.X.ToString(28297), A.X.ToString(28320) });
+            UDSControl.SetFieldNames(new string[] { A.cfe94212e3(28228), A.cfe94212e3(28251) });
+            UDSControl.SetColumnHeaders(new string[] { A.cfe94212e3(28297), A.cfe94212e3(28320) });
         }
 
         private void DisplayReport(
@@ -317,39 +317,39 @@ namespace BelmeRa.Report.Type.Cheque_Book
             // The index is reset on every call, so each tab header made here ends in 1.
             m_CurrentTabIndex = 0;
 
-            report.Parameters[A.X.ToString(121492)].Value = RCheqbookIssueInfoSC;
-            report.Parameters[A.X.ToString(128124)].Value = RCheqbookIssueInfoSC.CCOMPANYNAME;
-            report.Parameters[A.X.ToString(128147)].Value = RCheqbookIssueInfoSC.CADDRESS1;
-            report.Parameters[A.X.ToString(128170)].Value = RCheqbookIssueInfoSC.CADDRESS2;
-            report.Parameters[A.X.ToString(128193)].Value = RCheqbookIssueInfoSC.CADDRESS3;
-            report.Parameters[A.X.ToString(128216)].Value = RCheqbookIssueInfoSC.CCOMPANYCITYSTATEPIN;
+            report.Parameters[A.cfe94212e3(121492)].Value = RCheqbookIssueInfoSC;
+            report.Parameters[A.cfe94212e3(128124)].Value = RCheqbookIssueInfoSC.CCOMPANYNAME;
+            report.Parameters[A.cfe94212e3(128147)].Value = RCheqbookIssueInfoSC.CADDRESS1;
+            report.Parameters[A.cfe94212e3(128170)].Value = RCheqbookIssueInfoSC.CADDRESS2;
+            report.Parameters[A.cfe94212e3(128193)].Value = RCheqbookIssueInfoSC.CADDRESS3;
+            report.Parameters[A.cfe94212e3(128216)].Value = RCheqbookIssueInfoSC.CCOMPANYCITYSTATEPIN;
 
             // Only non-blank contact parts are included, each with its own prefix. For example,
             // phone "22", fax blank and email "x" give the phone prefix + "22", then the email
             // prefix + "x".
-            report.Parameters[A.X.ToString(128255)].Value =
+            report.Parameters[A.cfe94212e3(128255)].Value =
                 ((RCheqbookIssueInfoSC.CTELEPHONE.Trim() != "")
-                    ? A.X.ToString(97422) + RCheqbookIssueInfoSC.CTELEPHONE.Trim()
+                    ? A.cfe94212e3(97422) + RCheqbookIssueInfoSC.CTELEPHONE.Trim()
                     : "") +
-                ((RCheqbookIssueInfoSC.CFAX.Trim() != "") ? A.X.ToString(97449) + RCheqbookIssueInfoSC.CFAX.Trim() : "") +
+                ((RCheqbookIssueInfoSC.CFAX.Trim() != "") ? A.cfe94212e3(97449) + RCheqbookIssueInfoSC.CFAX.Trim() : "") +
                 ((RCheqbookIssueInfoSC.CEMAIL.Trim() != "")
-                    ? A.X.ToString(98361) + RCheqbookIssueInfoSC.CEMAIL.Trim()
+                    ? A.cfe94212e3(98361) + RCheqbookIssueInfoSC.CEMAIL.Trim()
                     : "");
 
-            report.Parameters[A.X.ToString(145700)].Value = string.Format(A.X.ToString(145721),
+            report.Parameters[A.cfe94212e3(145700)].Value = string.Format(A.cfe94212e3(145721),
                 RCheqbookIssueInfoSC.DFROMDATE, RCheqbookIssueInfoSC.DTODATE);
-            report.Parameters[A.X.ToString(28406)].Value = string.Format(A.X.ToString(145857), DateTime.Now);
-            report.Parameters[A.X.ToString(114576)].Value =
+            report.Parameters[A.cfe94212e3(28406)].Value = string.Format(A.cfe94212e3(145857), DateTime.Now);
+            report.Parameters[A.cfe94212e3(114576)].Value =
                 (string.IsNullOrWhiteSpace(Company.Parameters.CPrePrinted)
-                    ? A.X.ToString(10297)
+                    ? A.cfe94212e3(10297)
                     : Company.Parameters.CPrePrinted);
-            report.Parameters[A.X.ToString(114725)].Value = Company.Parameters.NReportTop;
+            report.Parameters[A.cfe94212e3(114725)].Value = Company.Parameters.NReportTop;
 
-            report.Parameters[A.X.ToString(114216)].Value = RCheqbookIssueInfoSC.bRunDateRunTime;
+            report.Parameters[A.cfe94212e3(114216)].Value = RCheqbookIssueInfoSC.bRunDateRunTime;
             // Uses the same parameter key as the timestamp set above, so the report receives the
             // file name, not the timestamp.
-            report.Parameters[A.X.ToString(28406)].Value = fileName;
-            report.Parameters[A.X.ToString(28389)].Value = directoryPath;
+            report.Parameters[A.cfe94212e3(28406)].Value = fileName;
+            report.Parameters[A.cfe94212e3(28389)].Value = directoryPath;
 
             var reportModel = new ReportModel(report, RCheqbookIssueInfoSC.REPORTOUTPUTTYPE,
                 reportCollection, this, ReportServiceResponses);
@@ -357,7 +357,7 @@ namespace BelmeRa.Report.Type.Cheque_Book
             // IsLoading is cleared here only for screen output.
             if (RCheqbookIssueInfoSC.REPORTOUTPUTTYPE == ReportOutputType.Screen)
             {
-                AddTabItem(reportModel, A.X.ToString(28589) + ++m_CurrentTabIndex);
+                AddTabItem(reportModel, A.cfe94212e3(28589) + ++m_CurrentTabIndex);
                 IsLoading = false;
             }
 
@@ -370,7 +370,7 @@ namespace BelmeRa.Report.Type.Cheque_Book
             // match is a duplicate.
             if (UDSCollection.Count(s => s.cClientBoId == ident) > 1)
             {
-                ShowInformation(A.X.ToString(143581));
+                ShowInformation(A.cfe94212e3(143581));
                 return true;
             }
             return false;
@@ -385,7 +385,7 @@ namespace BelmeRa.Report.Type.Cheque_Book
                 || (!string.IsNullOrWhiteSpace(RCheqbookIssueInfoSC.CTOCLIENTNAME) &&
                     string.IsNullOrWhiteSpace(RCheqbookIssueInfoSC.CFROMCLIENTNAME)))
             {
-                ShowInformation(A.X.ToString(143717));
+                ShowInformation(A.cfe94212e3(143717));
                 return false;
             }
             if (!string.IsNullOrWhiteSpace(RCheqbookIssueInfoSC.CFROMCLIENTID) &&
@@ -393,7 +393,7 @@ namespace BelmeRa.Report.Type.Cheque_Book
                 || (!string.IsNullOrWhiteSpace(RCheqbookIssueInfoSC.CTOCLIENTID) &&
                     string.IsNullOrWhiteSpace(RCheqbookIssueInfoSC.CFROMCLIENTID)))
             {
-                ShowInformation(A.X.ToString(28028));
+                ShowInformation(A.cfe94212e3(28028));
                 return false;
             }
             return true;
@@ -433,16 +433,16 @@ namespace BelmeRa.Report.Type.Cheque_Book
             {
                 // For the UDS identity IsValid is left untouched. Only the From and To editors are
                 // marked valid here.
-                if (ident != A.X.ToString(135434))
+                if (ident != A.cfe94212e3(135434))
                 {
                     e.IsValid = true;
                 }
                 SelectedClientSC boidClient = RCheqbookIssueInfoSC.FilteredClients.Where(s => s.cClientBoId == e.BOID.ToString()).FirstOrDefault();
-                if (ident == A.X.ToString(95950))
+                if (ident == A.cfe94212e3(95950))
                 {
                     ClientDetails.SetFromClient(boidClient);
                 }
-                else if (ident == A.X.ToString(96092))
+                else if (ident == A.cfe94212e3(96092))
                 {
                     ClientDetails.SetToClient(boidClient);
 
@@ -453,7 +453,7 @@ namespace BelmeRa.Report.Type.Cheque_Book
                         // and clears the To client.
                         if (string.CompareOrdinal(RCheqbookIssueInfoSC.CFROMCLIENTNAME, RCheqbookIssueInfoSC.CTOCLIENTNAME) > 0)
                         {
-                            ShowInformation(string.Format(A.X.ToString(145922), RCheqbookIssueInfoSC.CTOCLIENTID, RCheqbookIssueInfoSC.CFROMCLIENTID));
+                            ShowInformation(string.Format(A.cfe94212e3(145922), RCheqbookIssueInfoSC.CTOCLIENTID, RCheqbookIssueInfoSC.CFROMCLIENTID));
                             e.IsValid = false;
                             ClientDetails.ClearToClient();
                         }
@@ -468,7 +468,7 @@ namespace BelmeRa.Report.Type.Cheque_Book
                     {
                         if (string.CompareOrdinal(RCheqbookIssueInfoSC.CFROMCLIENTID, RCheqbookIssueInfoSC.CTOCLIENTID) > 0)
                         {
-                            ShowInformation(string.Format(A.X.ToString(145922), RCheqbookIssueInfoSC.CTOCLIENTID, RCheqbookIssueInfoSC.CFROMCLIENTID));
+                            ShowInformation(string.Format(A.cfe94212e3(145922), RCheqbookIssueInfoSC.CTOCLIENTID, RCheqbookIssueInfoSC.CFROMCLIENTID));
                             e.IsValid = false;
                             ClientDetails.ClearToClient();
                         }
@@ -478,18 +478,18 @@ namespace BelmeRa.Report.Type.Cheque_Book
                         }
                     }
                 }
-                else if (ident == A.X.ToString(135434))
+                else if (ident == A.cfe94212e3(135434))
                 {
                     // Writes the name into the row saved when the BO id cell changed, not the row
                     // that has focus now.
-                    UDSControl.dgUDSSearchView.SetCellValue(m_FocusedRowHandle, A.X.ToString(28251), boidClient.cClientName);
+                    UDSControl.dgUDSSearchView.SetCellValue(m_FocusedRowHandle, A.cfe94212e3(28251), boidClient.cClientName);
 
                     IsLoading = false;
                 }
             }
             else
             {
-                e.ErrorContent = A.X.ToString(146023);
+                e.ErrorContent = A.cfe94212e3(146023);
                 e.IsValid = false;
             }
         }
@@ -519,7 +519,7 @@ namespace BelmeRa.Report.Type.Cheque_Book
                 }
                 else
                 {
-                    if (boidedit.Name == A.X.ToString(95950))
+                    if (boidedit.Name == A.cfe94212e3(95950))
                     {
                         SetFromClientDetails(null);
                     }
@@ -564,7 +564,7 @@ namespace BelmeRa.Report.Type.Cheque_Book
             var name = sender is BOIDEdit ? (sender as BOIDEdit).Name : string.Empty;
             if (!(sender is BOIDEdit))
             {
-                name = A.X.ToString(135434);
+                name = A.cfe94212e3(135434);
             }
 
             if (e.SearchEditType == SearchEditType.Validate)
@@ -600,7 +600,7 @@ namespace BelmeRa.Report.Type.Cheque_Book
                     SearchPanel.DgvSearch.RefreshData();
                     SearchPanel.GridControl.View.AllowEditing = true;
                     SearchPanel.GridControl.View.NavigationStyle = GridViewNavigationStyle.Cell;
-                    SearchPanel.SetColumnNames(new string[] { A.X.ToString(28297), A.X.ToString(28320), A.X.ToString(40060), A.X.ToString(40073) });
+                    SearchPanel.SetColumnNames(new string[] { A.cfe94212e3(28297), A.cfe94212e3(28320), A.cfe94212e3(40060), A.cfe94212e3(40073) });
                     SearchPanel.SetColumnWidth(new int[] { 120, 200, 100, 100 });
                     // Only the first visible column, the selection column, can be edited. All data
                     // columns stay read-only.
@@ -629,7 +629,7 @@ namespace BelmeRa.Report.Type.Cheque_Book
                     }).ToList();
                     SearchPanel.DgvSearchView.SelectionBoxVisible = false;
                     SearchPanel.Initialize(RCheqbookIssueInfoSC.FilteredClients, name);
-                    SearchPanel.SetColumnNames(new string[] { A.X.ToString(28297), A.X.ToString(28320), A.X.ToString(40060), A.X.ToString(40073) });
+                    SearchPanel.SetColumnNames(new string[] { A.cfe94212e3(28297), A.cfe94212e3(28320), A.cfe94212e3(40060), A.cfe94212e3(40073) });
                     SearchPanel.SetColumnWidth(new int[] { 120, 200, 100, 100 });
                     SearchPanel.GridControl.View.AllowEditing = false;
                 }
@@ -782,7 +782,7 @@ namespace BelmeRa.Report.Type.Cheque_Book
                 // confirmation fire once.
                 m_MessageClosedHandler = ClearClientsConfirmation_Closed;
                 MyMessageHelper.Closed += m_MessageClosedHandler;
-                MyMessageHelper.ShowConfirmation(A.X.ToString(28604));
+                MyMessageHelper.ShowConfirmation(A.cfe94212e3(28604));
             }
             else if (m_UdsClients != null)
             {
@@ -790,7 +790,7 @@ namespace BelmeRa.Report.Type.Cheque_Book
                 {
                     m_MessageClosedHandler = ClearUDSConfirmation_Closed;
                     MyMessageHelper.Closed += m_MessageClosedHandler;
-                    MyMessageHelper.ShowConfirmation(A.X.ToString(28717));
+                    MyMessageHelper.ShowConfirmation(A.cfe94212e3(28717));
                 }
                 else
                 {
@@ -867,11 +867,11 @@ namespace BelmeRa.Report.Type.Cheque_Book
                         cClientName = SelectedClient.cClientName
                     };
                     string identity = (string)e.Identity;
-                    if (identity == A.X.ToString(95950))
+                    if (identity == A.cfe94212e3(95950))
                     {
                         ClientDetails.SetFromClient(cClient);
                     }
-                    else if (identity == A.X.ToString(96092))
+                    else if (identity == A.cfe94212e3(96092))
                     {
                         // After setting the To client, the pick is run through HandleBoidSearched
                         // so the From/To order check still applies to list picks.
@@ -891,9 +891,9 @@ namespace BelmeRa.Report.Type.Cheque_Book
                     if (!UDSCollection.Contains(selectedClient))
                     {
                         UDSControl.dgUDSSearchView.SetCellValue(
-                            UDSControl.dgvUDSSearchView.FocusedRowHandle, A.X.ToString(28228), selectedClient.cClientBoId);
+                            UDSControl.dgvUDSSearchView.FocusedRowHandle, A.cfe94212e3(28228), selectedClient.cClientBoId);
                         UDSControl.dgUDSSearchView.SetCellValue(
-                            UDSControl.dgvUDSSearchView.FocusedRowHandle, A.X.ToString(28251), selectedClient.cClientName);
+                            UDSControl.dgvUDSSearchView.FocusedRowHandle, A.cfe94212e3(28251), selectedClient.cClientName);
                     }
                 }
                 else
@@ -947,7 +947,7 @@ namespace BelmeRa.Report.Type.Cheque_Book
             }
             if (e.Value != null)
             {
-                if (e.Column.FieldName == A.X.ToString(28228))
+                if (e.Column.FieldName == A.cfe94212e3(28228))
                 {
                     if (!string.IsNullOrWhiteSpace(Convert.ToString(e.Value)))
                     {
@@ -961,7 +961,7 @@ namespace BelmeRa.Report.Type.Cheque_Book
                         if (!string.IsNullOrWhiteSpace(value))
                         {
                             IsLoading = true;
-                            UDSControl.dgUDSSearchView.SetCellValue(m_FocusedRowHandle, A.X.ToString(28228), value);
+                            UDSControl.dgUDSSearchView.SetCellValue(m_FocusedRowHandle, A.cfe94212e3(28228), value);
                             // The converted value has already been written to the row, so it is
                             // counted once. A count above one means another row holds the same BO
                             // id. The handler is reattached before leaving.
@@ -982,7 +982,7 @@ namespace BelmeRa.Report.Type.Cheque_Book
                 }
                 // Any other non-null change clears the name cell of the last saved row, so a stale
                 // name is not left next to a changed id.
-                UDSControl.dgUDSSearchView.SetCellValue(m_FocusedRowHandle, A.X.ToString(28251), null);
+                UDSControl.dgUDSSearchView.SetCellValue(m_FocusedRowHandle, A.cfe94212e3(28251), null);
             }
         }
 
@@ -997,7 +997,7 @@ namespace BelmeRa.Report.Type.Cheque_Book
             if (e.KeyEventArgs.Key == Key.F2)
             {
                 // F2 opens the client list only from the BO id column.
-                if (UDSControl.dgUDSSearchView.CurrentColumn.FieldName == A.X.ToString(28228))
+                if (UDSControl.dgUDSSearchView.CurrentColumn.FieldName == A.cfe94212e3(28228))
                     GetClients(sender,
                         new BOIDSearchedArg(null, null, SearchEditType.Validate));
             }
@@ -1022,18 +1022,18 @@ namespace BelmeRa.Report.Type.Cheque_Book
 
         private void SelectionChecked(object sender, RoutedEventArgs e)
         {
-            if (((RadioButton)sender).Name == A.X.ToString(146082))
+            if (((RadioButton)sender).Name == A.cfe94212e3(146082))
             {
                 // One radio button sets ALPHA and the other sets CODE. Either one disables the
                 // advanced checkbox found by name in the header template.
-                chkAdvanced = (CheckEdit)ChkNormalAdvanced.FindName(A.X.ToString(146103));
+                chkAdvanced = (CheckEdit)ChkNormalAdvanced.FindName(A.cfe94212e3(146103));
                 chkAdvanced.IsEnabled = false;
                 RCheqbookIssueInfoSC.ALPHA = true;
             }
 
-            if (((RadioButton)sender).Name == A.X.ToString(146122))
+            if (((RadioButton)sender).Name == A.cfe94212e3(146122))
             {
-                chkAdvanced = (CheckEdit)ChkNormalAdvanced.FindName(A.X.ToString(146103));
+                chkAdvanced = (CheckEdit)ChkNormalAdvanced.FindName(A.cfe94212e3(146103));
                 chkAdvanced.IsEnabled = false;
                 RCheqbookIssueInfoSC.CODE = true;
             }
@@ -1041,7 +1041,7 @@ namespace BelmeRa.Report.Type.Cheque_Book
 
         private void SelectionUnchecked(object sender, RoutedEventArgs e)
         {
-            if (((RadioButton)sender).Name == A.X.ToString(146082))
+            if (((RadioButton)sender).Name == A.cfe94212e3(146082))
             {
                 // chkAdvanced is the instance captured in SelectionChecked, so Checked must have
                 // fired before Unchecked.
@@ -1049,7 +1049,7 @@ namespace BelmeRa.Report.Type.Cheque_Book
                 RCheqbookIssueInfoSC.ALPHA = false;
             }
 
-            if (((RadioButton)sender).Name == A.X.ToString(146122))
+            if (((RadioButton)sender).Name == A.cfe94212e3(146122))
             {
                 chkAdvanced.IsEnabled = true;
                 RCheqbookIssueInfoSC.CODE = false;
@@ -1075,7 +1075,7 @@ namespace BelmeRa.Report.Type.Cheque_Book
 
             if (boidedit != null)
             {
-                if (boidedit.Name == A.X.ToString(95950))
+                if (boidedit.Name == A.cfe94212e3(95950))
                 {
                     if (result != null)
                     {
@@ -1083,7 +1083,7 @@ namespace BelmeRa.Report.Type.Cheque_Book
                         // fills the editor directly.
                         if (result.Count > 1)
                         {
-                            SearchPanel.Initialize(result, A.X.ToString(95950));
+                            SearchPanel.Initialize(result, A.cfe94212e3(95950));
 
                             SearchPanel.GridControl.View.NavigationStyle = GridViewNavigationStyle.Cell;
 
@@ -1100,16 +1100,16 @@ namespace BelmeRa.Report.Type.Cheque_Book
                     else
                     {
                         SetFromClientDetails(null);
-                        ShowInformation(A.X.ToString(22779));
+                        ShowInformation(A.cfe94212e3(22779));
                     }
                 }
-                else if (boidedit.Name == A.X.ToString(96092))
+                else if (boidedit.Name == A.cfe94212e3(96092))
                 {
                     if (result != null)
                     {
                         if (result.Count > 1)
                         {
-                            SearchPanel.Initialize(result, A.X.ToString(96092));
+                            SearchPanel.Initialize(result, A.cfe94212e3(96092));
                             SearchPanel.DgvSearchView.SelectionBoxVisible = false;
                             SearchPanel.GridControl.View.NavigationStyle = GridViewNavigationStyle.Cell;
 
@@ -1125,7 +1125,7 @@ namespace BelmeRa.Report.Type.Cheque_Book
                     else
                     {
                         SetToClientDetails(null);
-                        ShowInformation(A.X.ToString(22779));
+                        ShowInformation(A.cfe94212e3(22779));
                     }
                 }
             }
@@ -1135,13 +1135,13 @@ namespace BelmeRa.Report.Type.Cheque_Book
                 {
                     // Only the first match's name is used for a UDS row, even when the service
                     // returns several.
-                    UDSControl.dgUDSSearchView.SetCellValue(m_FocusedRowHandle, A.X.ToString(28251), result[0].CCLIENTNAME);
+                    UDSControl.dgUDSSearchView.SetCellValue(m_FocusedRowHandle, A.cfe94212e3(28251), result[0].CCLIENTNAME);
                 }
                 else
                 {
-                    UDSControl.dgUDSSearchView.SetCellValue(m_FocusedRowHandle, A.X.ToString(28228), null);
-                    UDSControl.dgUDSSearchView.SetCellValue(m_FocusedRowHandle, A.X.ToString(28251), null);
-                    ShowInformation(A.X.ToString(22779));
+                    UDSControl.dgUDSSearchView.SetCellValue(m_FocusedRowHandle, A.cfe94212e3(28228), null);
+                    UDSControl.dgUDSSearchView.SetCellValue(m_FocusedRowHandle, A.cfe94212e3(28251), null);
+                    ShowInformation(A.cfe94212e3(22779));
                 }
             }
         }
@@ -1192,7 +1192,7 @@ namespace BelmeRa.Report.Type.Cheque_Book
             if (RCheqbookIssueInfoSC.REPORTOUTPUTTYPE == ReportOutputType.Directory)
             {
                 string directoryPath = string.Empty;
-                string proposedDpName = string.Format(A.X.ToString(28824), RCheqbookIssueInfoSC.CFILENAME, DateTime.Now);
+                string proposedDpName = string.Format(A.cfe94212e3(28824), RCheqbookIssueInfoSC.CFILENAME, DateTime.Now);
                 SaveFileDialog folderBrowser = new SaveFileDialog();
                 folderBrowser.FileName = proposedDpName;
 
@@ -1289,7 +1289,7 @@ namespace BelmeRa.Report.Type.Cheque_Book
 
         public string GetTitle()
         {
-            return A.X.ToString(146141);
+            return A.cfe94212e3(146141);
         }
 
         public Operations GetCRUDControl()

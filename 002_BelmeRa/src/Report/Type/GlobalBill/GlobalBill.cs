@@ -114,6 +114,13 @@ namespace BelmeRa.Report.Type.GlobalBill
         {
             this.c2cf7fc07b903bbce8f1211e62a7c2251.cba06f59f84f815b929760464b21f46d1.IsChecked = new bool?(true);
         }
+        // GlobalBill.xaml hooks these Checked handlers; no piece holds a body for them (the boxes bind IsChecked TwoWay).
+        private void chkDormant_Checked(object sender, RoutedEventArgs e) { }
+        private void chkDormantClientStatement_Checked(object sender, RoutedEventArgs e) { }
+        private void chkBillDays_Checked(object sender, RoutedEventArgs e) { }
+        private void chkEnMethod_Checked(object sender, RoutedEventArgs e) { }
+        private void chkBalHoldingNegClients_Checked(object sender, RoutedEventArgs e) { }
+        private void chkIssueSCF_Checked(object sender, RoutedEventArgs e) { }
         private void chkData_Validate(object sender, ValidationEventArgs e)
         {
             this.c88e8b1136eb867ed83bd65b02d323003 = (CheckEdit)sender;

@@ -52,7 +52,7 @@ namespace BelmeRa.Report.Type.Holding
         private string _htmlLedger = string.Empty;
         private EmailSC _Email = new EmailSC();
         private List<vwRptClHoldingReportSC> _TemplatreHoldingList = new List<vwRptClHoldingReportSC>();
-        private SmtpSetting _SmtpSetting = ApplicationSettings.AppSettings[ProtectedStrings.Get(16927)] as SmtpSetting;
+        private SmtpSetting _SmtpSetting = ApplicationSettings.AppSettings[A.cfe94212e3(16927)] as SmtpSetting;
 
         private List<FamilyMasterSC> _Families
         {
@@ -117,13 +117,13 @@ namespace BelmeRa.Report.Type.Holding
                     ,
                     SHOWVALUATION = vHoldingSC.SHOWVALUATION
                     ,
-                    ShowPledgeHolding = Company.Parameters.CShowPledgeeHolding == ProtectedStrings.Get(4407) ? true : false
+                    ShowPledgeHolding = Company.Parameters.CShowPledgeeHolding == A.cfe94212e3(4407) ? true : false
                     ,
-                    CPOASELECT = ProtectedStrings.Get(171093)
+                    CPOASELECT = A.cfe94212e3(171093)
                     ,
-                    CEASYSELECT = ProtectedStrings.Get(144603)
+                    CEASYSELECT = A.cfe94212e3(144603)
                     ,
-                    CDIGITALSELECT = ProtectedStrings.Get(144674)
+                    CDIGITALSELECT = A.cfe94212e3(144674)
                     ,
                     IsNewClosingRate = vHoldingSC.IsNewClosingRate
                 };
@@ -162,23 +162,23 @@ namespace BelmeRa.Report.Type.Holding
         private void LoadSortOrderCombo()
         {
             var CboPOAItemSource = new ComboBoxSource();
-            (CboPOAItemSource as IList<ComboBoxData>).Add(new ComboBoxData() { DisplayMember = ProtectedStrings.Get(171093), CValueMember = ProtectedStrings.Get(171093) });
-            (CboPOAItemSource as IList<ComboBoxData>).Add(new ComboBoxData() { DisplayMember = ProtectedStrings.Get(171116), CValueMember = ProtectedStrings.Get(171116) });
-            (CboPOAItemSource as IList<ComboBoxData>).Add(new ComboBoxData() { DisplayMember = ProtectedStrings.Get(171133), CValueMember = ProtectedStrings.Get(171133) });
+            (CboPOAItemSource as IList<ComboBoxData>).Add(new ComboBoxData() { DisplayMember = A.cfe94212e3(171093), CValueMember = A.cfe94212e3(171093) });
+            (CboPOAItemSource as IList<ComboBoxData>).Add(new ComboBoxData() { DisplayMember = A.cfe94212e3(171116), CValueMember = A.cfe94212e3(171116) });
+            (CboPOAItemSource as IList<ComboBoxData>).Add(new ComboBoxData() { DisplayMember = A.cfe94212e3(171133), CValueMember = A.cfe94212e3(171133) });
             cboPOADetails.ItemsSource = CboPOAItemSource;
             cboPOADetails.SelectedIndex = 0;
 
             var CboEasyItemSource = new ComboBoxSource();
-            (CboEasyItemSource as IList<ComboBoxData>).Add(new ComboBoxData() { DisplayMember = ProtectedStrings.Get(144603), CValueMember = ProtectedStrings.Get(144603) });
-            (CboEasyItemSource as IList<ComboBoxData>).Add(new ComboBoxData() { DisplayMember = ProtectedStrings.Get(144630), CValueMember = ProtectedStrings.Get(144630) });
-            (CboEasyItemSource as IList<ComboBoxData>).Add(new ComboBoxData() { DisplayMember = ProtectedStrings.Get(144649), CValueMember = ProtectedStrings.Get(144649) });
+            (CboEasyItemSource as IList<ComboBoxData>).Add(new ComboBoxData() { DisplayMember = A.cfe94212e3(144603), CValueMember = A.cfe94212e3(144603) });
+            (CboEasyItemSource as IList<ComboBoxData>).Add(new ComboBoxData() { DisplayMember = A.cfe94212e3(144630), CValueMember = A.cfe94212e3(144630) });
+            (CboEasyItemSource as IList<ComboBoxData>).Add(new ComboBoxData() { DisplayMember = A.cfe94212e3(144649), CValueMember = A.cfe94212e3(144649) });
             cboEasyDetails.ItemsSource = CboEasyItemSource;
             cboEasyDetails.SelectedIndex = 0;
 
             var CboDigitalItemSource = new ComboBoxSource();
-            (CboDigitalItemSource as IList<ComboBoxData>).Add(new ComboBoxData() { DisplayMember = ProtectedStrings.Get(144674), CValueMember = ProtectedStrings.Get(144674) });
-            (CboDigitalItemSource as IList<ComboBoxData>).Add(new ComboBoxData() { DisplayMember = ProtectedStrings.Get(144713), CValueMember = ProtectedStrings.Get(144713) });
-            (CboDigitalItemSource as IList<ComboBoxData>).Add(new ComboBoxData() { DisplayMember = ProtectedStrings.Get(144649), CValueMember = ProtectedStrings.Get(144649) });
+            (CboDigitalItemSource as IList<ComboBoxData>).Add(new ComboBoxData() { DisplayMember = A.cfe94212e3(144674), CValueMember = A.cfe94212e3(144674) });
+            (CboDigitalItemSource as IList<ComboBoxData>).Add(new ComboBoxData() { DisplayMember = A.cfe94212e3(144713), CValueMember = A.cfe94212e3(144713) });
+            (CboDigitalItemSource as IList<ComboBoxData>).Add(new ComboBoxData() { DisplayMember = A.cfe94212e3(144649), CValueMember = A.cfe94212e3(144649) });
             cboDigitalDetails.ItemsSource = CboDigitalItemSource;
             cboDigitalDetails.SelectedIndex = 0;
         }
@@ -256,7 +256,7 @@ namespace BelmeRa.Report.Type.Holding
 
             SetCompanyDetails();
 
-            HoldingSC.cHoldnm = ProtectedStrings.Get(171738);
+            HoldingSC.cHoldnm = A.cfe94212e3(171738);
 
             HoldingSC.CFROMCLIENTID = HoldingSC.ScreenClientID;
             HoldingSC.CTOCLIENTID = HoldingSC.ScreenClientID;
@@ -276,13 +276,13 @@ namespace BelmeRa.Report.Type.Holding
         {
             if (dgvHolding.ItemsSource == null)
             {
-                ShowInformation(ProtectedStrings.Get(144528));
+                ShowInformation(A.cfe94212e3(144528));
                 return false;
             }
 
             SetCompanyDetails();
 
-            HoldingSC.cHoldnm = ProtectedStrings.Get(171738);
+            HoldingSC.cHoldnm = A.cfe94212e3(171738);
 
             HoldingSC.CFROMCLIENTID = HoldingSC.ScreenClientID;
             HoldingSC.CTOCLIENTID = HoldingSC.ScreenClientID;
@@ -313,14 +313,14 @@ namespace BelmeRa.Report.Type.Holding
 
             SetCompanyDetails();
 
-            HoldingSC.cHoldnm = ProtectedStrings.Get(171738);
+            HoldingSC.cHoldnm = A.cfe94212e3(171738);
 
             var cReportHeader = new StringBuilder();
             cReportHeader.Append(HoldingSC.CCOMPANYCITYSTATEPIN + Environment.NewLine);
             cReportHeader.Append(Environment.NewLine);
-            cReportHeader.Append(string.Format(ProtectedStrings.Get(173214), HoldingSC.ScreenClientID, Environment.NewLine));
-            cReportHeader.Append(string.Format(ProtectedStrings.Get(113830), HoldingSC.ScreenClientName, Environment.NewLine));
-            cReportHeader.Append(string.Format(ProtectedStrings.Get(173255), HoldingSC.DFROMDATE, Environment.NewLine));
+            cReportHeader.Append(string.Format(A.cfe94212e3(173214), HoldingSC.ScreenClientID, Environment.NewLine));
+            cReportHeader.Append(string.Format(A.cfe94212e3(113830), HoldingSC.ScreenClientName, Environment.NewLine));
+            cReportHeader.Append(string.Format(A.cfe94212e3(173255), HoldingSC.DFROMDATE, Environment.NewLine));
             tableViewMain.CustomReportHeader = cReportHeader.ToString();
 
             _OBjHoldingHeader.ClientBOID = vClient.cClientBoId;
@@ -407,17 +407,17 @@ namespace BelmeRa.Report.Type.Holding
             {
                 // Each include/exclude pair is driven by one combo, and its handler keeps at most
                 // one of the two flags true.
-                cLocalClients = HoldingSC.ExcludeDigital ? cLocalClients.Where(t => t.cDigitalStatus == ProtectedStrings.Get(10297)).ToList() : cLocalClients;
-                cLocalClients = HoldingSC.IncludeDigital ? cLocalClients.Where(t => t.cDigitalStatus == ProtectedStrings.Get(4407)).ToList() : cLocalClients;
+                cLocalClients = HoldingSC.ExcludeDigital ? cLocalClients.Where(t => t.cDigitalStatus == A.cfe94212e3(10297)).ToList() : cLocalClients;
+                cLocalClients = HoldingSC.IncludeDigital ? cLocalClients.Where(t => t.cDigitalStatus == A.cfe94212e3(4407)).ToList() : cLocalClients;
                 // Excluding Easi requires both the Easi flag and the omit-statement flag to hold
                 // the exclusion code. Including needs only one of them to hold the inclusion code.
-                cLocalClients = HoldingSC.ExcludeEasy ? cLocalClients.Where(t => t.cEasiFacility == ProtectedStrings.Get(10297) && t.cOmitBoHoldingStatement == ProtectedStrings.Get(10297)).ToList() : cLocalClients;
-                cLocalClients = HoldingSC.IncludeEasy ? cLocalClients.Where(t => t.cEasiFacility == ProtectedStrings.Get(4407) || t.cOmitBoHoldingStatement == ProtectedStrings.Get(4407)).ToList() : cLocalClients;
-                cLocalClients = HoldingSC.ExcludePoa ? cLocalClients.Where(t => t.cClientPOA == ProtectedStrings.Get(10297)).ToList() : cLocalClients;
-                cLocalClients = HoldingSC.IncludePoa ? cLocalClients.Where(t => t.cClientPOA == ProtectedStrings.Get(4407)).ToList() : cLocalClients;
+                cLocalClients = HoldingSC.ExcludeEasy ? cLocalClients.Where(t => t.cEasiFacility == A.cfe94212e3(10297) && t.cOmitBoHoldingStatement == A.cfe94212e3(10297)).ToList() : cLocalClients;
+                cLocalClients = HoldingSC.IncludeEasy ? cLocalClients.Where(t => t.cEasiFacility == A.cfe94212e3(4407) || t.cOmitBoHoldingStatement == A.cfe94212e3(4407)).ToList() : cLocalClients;
+                cLocalClients = HoldingSC.ExcludePoa ? cLocalClients.Where(t => t.cClientPOA == A.cfe94212e3(10297)).ToList() : cLocalClients;
+                cLocalClients = HoldingSC.IncludePoa ? cLocalClients.Where(t => t.cClientPOA == A.cfe94212e3(4407)).ToList() : cLocalClients;
                 // Unless "Include No Holding" is ticked, only clients whose no-holding flag holds
                 // the exclusion code are kept.
-                cLocalClients = HoldingSC.IsNoholding ? cLocalClients : cLocalClients.Where(t => t.cNoHolding == ProtectedStrings.Get(10297)).ToList();
+                cLocalClients = HoldingSC.IsNoholding ? cLocalClients : cLocalClients.Where(t => t.cNoHolding == A.cfe94212e3(10297)).ToList();
 
                 if (chkAddressFilter.IsChecked.GetValueOrDefault())
                 {
@@ -450,11 +450,11 @@ namespace BelmeRa.Report.Type.Holding
             HoldingSC.SetCompany(_SelectedCompany);
             HoldingSC.CODE = true;
             HoldingSC.NSORTORDER = 0;
-            HoldingSC.cHoldnm = ProtectedStrings.Get(171738);
+            HoldingSC.cHoldnm = A.cfe94212e3(171738);
             _IsFirstTime = true;
             HoldingSC.IsBranchLogin = ModuleHelper.IsBranchLogin;
             HoldingSC.UserName = User.Current.LoginName;
-            HoldingSC.bRunDateRunTime = Company.Parameters.CPrintRunDate == ProtectedStrings.Get(4407) ? true : false;
+            HoldingSC.bRunDateRunTime = Company.Parameters.CPrintRunDate == A.cfe94212e3(4407) ? true : false;
         }
 
         /// <summary>
@@ -465,8 +465,8 @@ namespace BelmeRa.Report.Type.Holding
         private void GenerateHoldingSummaryReportAsync(HoldingSC vHoldingSC, EmailSC vMailSC = null)
         {
             _Email.EmailAttachment = HoldingSC.CFROMCLIENTID;
-            _Email.EmailAddressTo = _htmlLedger == null ? ProtectedStrings.Get(7757) : _htmlLedger;
-            _Email.EmailSubject = ProtectedStrings.Get(173336);
+            _Email.EmailAddressTo = _htmlLedger == null ? A.cfe94212e3(7757) : _htmlLedger;
+            _Email.EmailSubject = A.cfe94212e3(173336);
 
             _MainReport.GetHoldingForPreviewAsync(Decompressor.Serialize(HoldingSC), null);
         }
@@ -474,53 +474,53 @@ namespace BelmeRa.Report.Type.Holding
         private void ProcessHoldingTemplates(List<ReportHoldingSC> vHoldingList, EmailSC vMailSC = null)
         {
             var rptClHolding = new RptClientHolding();
-            rptClHolding.Parameters[ProtectedStrings.Get(114781)].Value = HoldingSC;
-            rptClHolding.Parameters[ProtectedStrings.Get(136799)].Value = HoldingSC.DFROMDATE.GetString();
-            rptClHolding.Parameters[ProtectedStrings.Get(136826)].Value = HoldingSC.DMARKETDATE.GetString();
-            rptClHolding.Parameters[ProtectedStrings.Get(136851)].Value = HoldingSC.NLedgerBalance;
-            rptClHolding.Parameters[ProtectedStrings.Get(172560)].Value = HoldingSC.PAGESKIP;
-            rptClHolding.Parameters[ProtectedStrings.Get(136874)].Value = HoldingSC.NShowValue;
-            rptClHolding.Parameters[ProtectedStrings.Get(143829)].Value = HoldingSC.NClientList;
-            rptClHolding.Parameters[ProtectedStrings.Get(114365)].Value = _SelectedCompany.CCOMPANYNAME.ToUpper();
-            rptClHolding.Parameters[ProtectedStrings.Get(114235)].Value = _SelectedCompany.CADDRESS1.Trim();
-            rptClHolding.Parameters[ProtectedStrings.Get(114264)].Value = _SelectedCompany.CADDRESS2;
-            rptClHolding.Parameters[ProtectedStrings.Get(114293)].Value = _SelectedCompany.CADDRESS3;
-            rptClHolding.Parameters[ProtectedStrings.Get(114322)].Value = _SelectedCompany.CCOMPANYCITYSTATEPIN;
+            rptClHolding.Parameters[A.cfe94212e3(114781)].Value = HoldingSC;
+            rptClHolding.Parameters[A.cfe94212e3(136799)].Value = HoldingSC.DFROMDATE.GetString();
+            rptClHolding.Parameters[A.cfe94212e3(136826)].Value = HoldingSC.DMARKETDATE.GetString();
+            rptClHolding.Parameters[A.cfe94212e3(136851)].Value = HoldingSC.NLedgerBalance;
+            rptClHolding.Parameters[A.cfe94212e3(172560)].Value = HoldingSC.PAGESKIP;
+            rptClHolding.Parameters[A.cfe94212e3(136874)].Value = HoldingSC.NShowValue;
+            rptClHolding.Parameters[A.cfe94212e3(143829)].Value = HoldingSC.NClientList;
+            rptClHolding.Parameters[A.cfe94212e3(114365)].Value = _SelectedCompany.CCOMPANYNAME.ToUpper();
+            rptClHolding.Parameters[A.cfe94212e3(114235)].Value = _SelectedCompany.CADDRESS1.Trim();
+            rptClHolding.Parameters[A.cfe94212e3(114264)].Value = _SelectedCompany.CADDRESS2;
+            rptClHolding.Parameters[A.cfe94212e3(114293)].Value = _SelectedCompany.CADDRESS3;
+            rptClHolding.Parameters[A.cfe94212e3(114322)].Value = _SelectedCompany.CCOMPANYCITYSTATEPIN;
 
             // Each contact part is added with its prefix and suffix only when non-blank, so blank
             // fields leave no empty labels. Every field is trimmed first and must be non-null.
-            rptClHolding.Parameters[ProtectedStrings.Get(114392)].Value =
-                          (_SelectedCompany.CTELEPHONE.Trim() != "" ? ProtectedStrings.Get(97422) + _SelectedCompany.CTELEPHONE.Trim() + ProtectedStrings.Get(119803) : "") +
-                          (_SelectedCompany.CFAX.Trim() != "" ? ProtectedStrings.Get(97449) + _SelectedCompany.CFAX.Trim() + ProtectedStrings.Get(119803) : "") +
-                          (_SelectedCompany.CEMAIL.Trim() != "" ? ProtectedStrings.Get(98361) + _SelectedCompany.CEMAIL.Trim() + ProtectedStrings.Get(119803) : "") +
-                          (_SelectedCompany.CWEBSITE.Trim() != "" ? ProtectedStrings.Get(114528) + _SelectedCompany.CWEBSITE.Trim() + ProtectedStrings.Get(119803) : "");
+            rptClHolding.Parameters[A.cfe94212e3(114392)].Value =
+                          (_SelectedCompany.CTELEPHONE.Trim() != "" ? A.cfe94212e3(97422) + _SelectedCompany.CTELEPHONE.Trim() + A.cfe94212e3(119803) : "") +
+                          (_SelectedCompany.CFAX.Trim() != "" ? A.cfe94212e3(97449) + _SelectedCompany.CFAX.Trim() + A.cfe94212e3(119803) : "") +
+                          (_SelectedCompany.CEMAIL.Trim() != "" ? A.cfe94212e3(98361) + _SelectedCompany.CEMAIL.Trim() + A.cfe94212e3(119803) : "") +
+                          (_SelectedCompany.CWEBSITE.Trim() != "" ? A.cfe94212e3(114528) + _SelectedCompany.CWEBSITE.Trim() + A.cfe94212e3(119803) : "");
 
-            rptClHolding.Parameters[ProtectedStrings.Get(118024)].Value =
-                          (_SelectedCompany.CITPANNUMBER.Trim() != "" ? ProtectedStrings.Get(114661) + _SelectedCompany.CITPANNUMBER.Trim() + ProtectedStrings.Get(114684) : "") +
-                          (_SelectedCompany.CCIN.Trim() != "" ? ProtectedStrings.Get(114693) + _SelectedCompany.CCIN.Trim() + ProtectedStrings.Get(114684) : "");
+            rptClHolding.Parameters[A.cfe94212e3(118024)].Value =
+                          (_SelectedCompany.CITPANNUMBER.Trim() != "" ? A.cfe94212e3(114661) + _SelectedCompany.CITPANNUMBER.Trim() + A.cfe94212e3(114684) : "") +
+                          (_SelectedCompany.CCIN.Trim() != "" ? A.cfe94212e3(114693) + _SelectedCompany.CCIN.Trim() + A.cfe94212e3(114684) : "");
 
             // The registration date is left out when it renders empty or equals the fixed
             // placeholder text.
-            rptClHolding.Parameters[ProtectedStrings.Get(114638)].Value =
-                          _SelectedCompany.DSTREGDDATE.Date.GetString().Trim() != string.Empty && _SelectedCompany.DSTREGDDATE.Date.GetString().Trim() != ProtectedStrings.Get(97553) ?
-                          ProtectedStrings.Get(110710) + _SelectedCompany.DSTREGDDATE.Date.GetString().Trim() :
+            rptClHolding.Parameters[A.cfe94212e3(114638)].Value =
+                          _SelectedCompany.DSTREGDDATE.Date.GetString().Trim() != string.Empty && _SelectedCompany.DSTREGDDATE.Date.GetString().Trim() != A.cfe94212e3(97553) ?
+                          A.cfe94212e3(110710) + _SelectedCompany.DSTREGDDATE.Date.GetString().Trim() :
                           string.Empty;
 
-            rptClHolding.Parameters[ProtectedStrings.Get(114758)].Value = HoldingSC.NSORTORDER;
+            rptClHolding.Parameters[A.cfe94212e3(114758)].Value = HoldingSC.NSORTORDER;
             //LAYOUT SETTINGS OPTION
 
-            rptClHolding.Parameters[ProtectedStrings.Get(114576)].Value = string.IsNullOrWhiteSpace(Company.Parameters.CPrePrinted) ? ProtectedStrings.Get(10297) : Company.Parameters.CPrePrinted;
-            rptClHolding.Parameters[ProtectedStrings.Get(114725)].Value = Company.Parameters.NReportTop;
-            rptClHolding.Parameters[ProtectedStrings.Get(136895)].Value = Company.Parameters.CPrintBranchName == null ? ProtectedStrings.Get(10297) : Company.Parameters.CPrintBranchName;
-            rptClHolding.Parameters[ProtectedStrings.Get(136926)].Value = Company.Parameters.CPrintFamilyName == null ? ProtectedStrings.Get(10297) : Company.Parameters.CPrintFamilyName;
-            rptClHolding.Parameters[ProtectedStrings.Get(136642)].Value = HoldingSC.NDualPrinting;
-            rptClHolding.Parameters[ProtectedStrings.Get(139682)].Value = Company.Parameters.CPrintRunDate == ProtectedStrings.Get(4407) ? true : false;
-            rptClHolding.Parameters[ProtectedStrings.Get(136957)].Value = Company.Parameters.NHTMLPASSWORD;
+            rptClHolding.Parameters[A.cfe94212e3(114576)].Value = string.IsNullOrWhiteSpace(Company.Parameters.CPrePrinted) ? A.cfe94212e3(10297) : Company.Parameters.CPrePrinted;
+            rptClHolding.Parameters[A.cfe94212e3(114725)].Value = Company.Parameters.NReportTop;
+            rptClHolding.Parameters[A.cfe94212e3(136895)].Value = Company.Parameters.CPrintBranchName == null ? A.cfe94212e3(10297) : Company.Parameters.CPrintBranchName;
+            rptClHolding.Parameters[A.cfe94212e3(136926)].Value = Company.Parameters.CPrintFamilyName == null ? A.cfe94212e3(10297) : Company.Parameters.CPrintFamilyName;
+            rptClHolding.Parameters[A.cfe94212e3(136642)].Value = HoldingSC.NDualPrinting;
+            rptClHolding.Parameters[A.cfe94212e3(139682)].Value = Company.Parameters.CPrintRunDate == A.cfe94212e3(4407) ? true : false;
+            rptClHolding.Parameters[A.cfe94212e3(136957)].Value = Company.Parameters.NHTMLPASSWORD;
 
-            rptClHolding.Parameters[ProtectedStrings.Get(172583)].Value = ProtectedStrings.Get(172604) + HoldingSC.DFROMDATE.GetString();
-            rptClHolding.Parameters[ProtectedStrings.Get(118109)].Value = _htmlFilter;
+            rptClHolding.Parameters[A.cfe94212e3(172583)].Value = A.cfe94212e3(172604) + HoldingSC.DFROMDATE.GetString();
+            rptClHolding.Parameters[A.cfe94212e3(118109)].Value = _htmlFilter;
 
-            rptClHolding.Parameters[ProtectedStrings.Get(98019)].Value = _Email;
+            rptClHolding.Parameters[A.cfe94212e3(98019)].Value = _Email;
 
             // Filled once from the first company row and kept in Company.Parameters for later
             // calls.
@@ -532,9 +532,9 @@ namespace BelmeRa.Report.Type.Holding
             // With per-individual SMTP on, the statement is rendered to a PDF under the
             // application base directory and sent from here. Otherwise ReportModel handles the
             // output type.
-            if (HoldingSC.REPORTOUTPUTTYPE == ReportOutputType.EMAIL && Company.Parameters.ChkSMTPEmailForIndividual == ProtectedStrings.Get(4407))
+            if (HoldingSC.REPORTOUTPUTTYPE == ReportOutputType.EMAIL && Company.Parameters.ChkSMTPEmailForIndividual == A.cfe94212e3(4407))
             {
-                string cPdfPath = string.Format(ProtectedStrings.Get(145098) + _Email.EmailAttachment + ProtectedStrings.Get(145129), AppDomain.CurrentDomain.BaseDirectory);
+                string cPdfPath = string.Format(A.cfe94212e3(145098) + _Email.EmailAttachment + A.cfe94212e3(145129), AppDomain.CurrentDomain.BaseDirectory);
 
                 XtraReport cReport = rptClHolding;
                 cReport.DataSource = vHoldingList;
@@ -550,11 +550,11 @@ namespace BelmeRa.Report.Type.Holding
 
                 if (HoldingSC.REPORTOUTPUTTYPE == ReportOutputType.PREVIEW)
                 {
-                    BaseControl cParent = MyExtendedMethods.FindParent<BaseControl>(this, ProtectedStrings.Get(98145));
+                    BaseControl cParent = MyExtendedMethods.FindParent<BaseControl>(this, A.cfe94212e3(98145));
                     // The tab title carries the BOID, or a fixed text when none is set. An open
                     // tab with the same title is left in place, so previewing the same client
                     // again does not add a second tab.
-                    string cTabTitle = string.Format(ProtectedStrings.Get(98380), ProtectedStrings.Get(173379), string.IsNullOrWhiteSpace(HoldingSC.FilterBOID) ? ProtectedStrings.Get(173408) : HoldingSC.FilterBOID);
+                    string cTabTitle = string.Format(A.cfe94212e3(98380), A.cfe94212e3(173379), string.IsNullOrWhiteSpace(HoldingSC.FilterBOID) ? A.cfe94212e3(173408) : HoldingSC.FilterBOID);
                     if (!cParent.ContainsTab(cTabTitle))
                     {
                         cParent.AddTabItem(cReportModel, cTabTitle);
@@ -581,9 +581,9 @@ namespace BelmeRa.Report.Type.Holding
             if (_IsFirstTime)
             {
                 HoldingSC.CFROMCLIENTID = HoldingSC.ScreenClientID;
-                HoldingSC.CEXCHANGE = ProtectedStrings.Get(82156);
-                HoldingSC.CEXCHANGEID = ProtectedStrings.Get(55057);
-                HoldingSC.cHoldnm = ProtectedStrings.Get(171738);
+                HoldingSC.CEXCHANGE = A.cfe94212e3(82156);
+                HoldingSC.CEXCHANGEID = A.cfe94212e3(55057);
+                HoldingSC.cHoldnm = A.cfe94212e3(171738);
                 HoldingSC.CTOCLIENTID = HoldingSC.ScreenClientID;
                 HoldingSC.CODE = true;
 
@@ -618,7 +618,7 @@ namespace BelmeRa.Report.Type.Holding
             dgvHolding.ItemsSource = null;
             _OBjHoldingHeader.LedgerBalance = 0;
             layout_HoldingHeader.Header = _OBjHoldingHeader;
-            ShowInformation(ProtectedStrings.Get(173437));
+            ShowInformation(A.cfe94212e3(173437));
             e.IsValid = false;
         }
 
@@ -660,9 +660,9 @@ namespace BelmeRa.Report.Type.Holding
             {
                 // This panel's identity differs from the one SearchPane_ClientRowClicked handles,
                 // so row clicks here do not pass through that handler.
-                SearchPanel.Initialize(cClients, ProtectedStrings.Get(144795));
-                SearchPanel.OptionColName = ProtectedStrings.Get(144759);
-                SearchPanel.SetColumnNames(ProtectedStrings.Get(128082), ProtectedStrings.Get(28320), ProtectedStrings.Get(40060), ProtectedStrings.Get(40073), ProtectedStrings.Get(144784));
+                SearchPanel.Initialize(cClients, A.cfe94212e3(144795));
+                SearchPanel.OptionColName = A.cfe94212e3(144759);
+                SearchPanel.SetColumnNames(A.cfe94212e3(128082), A.cfe94212e3(28320), A.cfe94212e3(40060), A.cfe94212e3(40073), A.cfe94212e3(144784));
                 SearchPanel.SetColumnWidth(120, 140, 100, 100, 100);
                 SearchPanel.ShowSearchPanel();
                 return true;
@@ -704,7 +704,7 @@ namespace BelmeRa.Report.Type.Holding
             {
                 if (_ClientPopup)
                 {
-                    _MainReport.GetBoHoldingSingleAsync(HoldingSC.DFROMDATE.GetString(), ProtectedStrings.Get(7757), HoldingSC.NFIRMNUMBER, ModuleHelper.IsBranchLogin, User.Current.LoginName, Company.Current.CFINANCIALYEAR, vShowPopup);
+                    _MainReport.GetBoHoldingSingleAsync(HoldingSC.DFROMDATE.GetString(), A.cfe94212e3(7757), HoldingSC.NFIRMNUMBER, ModuleHelper.IsBranchLogin, User.Current.LoginName, Company.Current.CFINANCIALYEAR, vShowPopup);
                     return;
                 }
 
@@ -714,9 +714,9 @@ namespace BelmeRa.Report.Type.Holding
 
             List<SelectedClientSC> cLocalClients = ClientDetailsGet();
 
-            SearchPanel.Initialize(cLocalClients, ProtectedStrings.Get(144738));
-            SearchPanel.OptionColName = ProtectedStrings.Get(144759);
-            SearchPanel.SetColumnNames(ProtectedStrings.Get(128082), ProtectedStrings.Get(28320), ProtectedStrings.Get(40060), ProtectedStrings.Get(40073), ProtectedStrings.Get(144784));
+            SearchPanel.Initialize(cLocalClients, A.cfe94212e3(144738));
+            SearchPanel.OptionColName = A.cfe94212e3(144759);
+            SearchPanel.SetColumnNames(A.cfe94212e3(128082), A.cfe94212e3(28320), A.cfe94212e3(40060), A.cfe94212e3(40073), A.cfe94212e3(144784));
             SearchPanel.SetColumnWidth(120, 140, 100, 100, 100);
             SearchPanel.DgvSearchView.SelectionBoxVisible = false;
             SearchPanel.ShowSearchPanel();
@@ -750,17 +750,17 @@ namespace BelmeRa.Report.Type.Holding
         /// </summary>
         private void cboEasyDetails_SelectedIndexChanged(object sender, RoutedEventArgs e)
         {
-            if (cboEasyDetails.Text == ProtectedStrings.Get(144603))
+            if (cboEasyDetails.Text == A.cfe94212e3(144603))
             {
                 HoldingSC.IncludeEasy = false;
                 HoldingSC.ExcludeEasy = false;
             }
-            else if (cboEasyDetails.Text == ProtectedStrings.Get(144630))
+            else if (cboEasyDetails.Text == A.cfe94212e3(144630))
             {
                 HoldingSC.IncludeEasy = true;
                 HoldingSC.ExcludeEasy = false;
             }
-            else if (cboEasyDetails.Text == ProtectedStrings.Get(144649))
+            else if (cboEasyDetails.Text == A.cfe94212e3(144649))
             {
                 HoldingSC.ExcludeEasy = true;
                 HoldingSC.IncludeEasy = false;
@@ -769,17 +769,17 @@ namespace BelmeRa.Report.Type.Holding
 
         private void cboDigitalDetails_SelectedIndexChanged(object sender, RoutedEventArgs e)
         {
-            if (cboDigitalDetails.Text == ProtectedStrings.Get(144674))
+            if (cboDigitalDetails.Text == A.cfe94212e3(144674))
             {
                 HoldingSC.IncludeDigital = false;
                 HoldingSC.ExcludeDigital = false;
             }
-            else if (cboDigitalDetails.Text == ProtectedStrings.Get(144713))
+            else if (cboDigitalDetails.Text == A.cfe94212e3(144713))
             {
                 HoldingSC.IncludeDigital = true;
                 HoldingSC.ExcludeDigital = false;
             }
-            else if (cboDigitalDetails.Text == ProtectedStrings.Get(144649))
+            else if (cboDigitalDetails.Text == A.cfe94212e3(144649))
             {
                 HoldingSC.ExcludeDigital = true;
                 HoldingSC.IncludeDigital = false;
@@ -788,17 +788,17 @@ namespace BelmeRa.Report.Type.Holding
 
         private void cboPOADetails_SelectedIndexChanged(object sender, RoutedEventArgs e)
         {
-            if (cboPOADetails.Text == ProtectedStrings.Get(171093))
+            if (cboPOADetails.Text == A.cfe94212e3(171093))
             {
                 HoldingSC.IncludePoa = false;
                 HoldingSC.ExcludePoa = false;
             }
-            else if (cboPOADetails.Text == ProtectedStrings.Get(171116))
+            else if (cboPOADetails.Text == A.cfe94212e3(171116))
             {
                 HoldingSC.IncludePoa = true;
                 HoldingSC.ExcludePoa = false;
             }
-            else if (cboPOADetails.Text == ProtectedStrings.Get(171133))
+            else if (cboPOADetails.Text == A.cfe94212e3(171133))
             {
                 HoldingSC.ExcludePoa = true;
                 HoldingSC.IncludePoa = false;
@@ -814,7 +814,7 @@ namespace BelmeRa.Report.Type.Holding
 
             // Only rows from the panel opened with this identity are handled. Clicks from panels
             // with other identities are ignored.
-            if (e.Identity.ToString() == ProtectedStrings.Get(144738))
+            if (e.Identity.ToString() == A.cfe94212e3(144738))
             {
                 SelectedClientSC cRow = (SelectedClientSC)e.GridSelectedItem;
                 ClientDetailsSet(cRow);
@@ -838,7 +838,7 @@ namespace BelmeRa.Report.Type.Holding
                 NFIRMNUMBER = HoldingSC.NFIRMNUMBER,
                 FromIsin = selectedRow.cIsincode,
                 ToIsin = selectedRow.cIsincode,
-                DFROMDATE = Convert.ToDateTime(ProtectedStrings.Get(29827)),
+                DFROMDATE = Convert.ToDateTime(A.cfe94212e3(29827)),
                 DTODATE = HoldingSC.DFROMDATE,
                 CFROMCLIENTID = HoldingSC.ScreenClientID,
                 CTOCLIENTID = HoldingSC.ScreenClientID,
@@ -901,7 +901,7 @@ namespace BelmeRa.Report.Type.Holding
                     if (!ClientDetailsPopupSet(e.Value.ToString()))
                     {
                         e.IsValid = false;
-                        e.ErrorContent = ProtectedStrings.Get(22779);
+                        e.ErrorContent = A.cfe94212e3(22779);
                         ClientDetailsReset(null);
                     }
                 }
@@ -913,7 +913,7 @@ namespace BelmeRa.Report.Type.Holding
             }
             else if (e.UpdateSource == UpdateEditorSource.LostFocus)
             {
-                e.ErrorContent = ProtectedStrings.Get(22779);
+                e.ErrorContent = A.cfe94212e3(22779);
                 ClientDetailsReset(null);
             }
         }
@@ -1013,7 +1013,7 @@ namespace BelmeRa.Report.Type.Holding
             // header are all cleared, so the next search fetches again.
             if (_Clients == null)
             {
-                ShowInformation(ProtectedStrings.Get(138884));
+                ShowInformation(A.cfe94212e3(138884));
                 IsLoading = false;
                 _ClientPopup = false;
                 dgvHolding.ItemsSource = null;
@@ -1042,17 +1042,17 @@ namespace BelmeRa.Report.Type.Holding
 
                         HoldingSC.FilterBOID = HoldingSC.ScreenClientID;
 
-                        SearchPanel.Initialize(cLocalClients, ProtectedStrings.Get(144738));
-                        SearchPanel.OptionColName = ProtectedStrings.Get(144759);
-                        SearchPanel.SetColumnNames(ProtectedStrings.Get(128082), ProtectedStrings.Get(28320), ProtectedStrings.Get(40060),
-                                    ProtectedStrings.Get(40073), ProtectedStrings.Get(144784), ProtectedStrings.Get(173486));
+                        SearchPanel.Initialize(cLocalClients, A.cfe94212e3(144738));
+                        SearchPanel.OptionColName = A.cfe94212e3(144759);
+                        SearchPanel.SetColumnNames(A.cfe94212e3(128082), A.cfe94212e3(28320), A.cfe94212e3(40060),
+                                    A.cfe94212e3(40073), A.cfe94212e3(144784), A.cfe94212e3(173486));
                         SearchPanel.SetColumnWidth(120, 140, 100, 100, 100, 100);
                         SearchPanel.DgvSearchView.SelectionBoxVisible = false;
                         SearchPanel.ShowSearchPanel();
                     }
                     else
                     {
-                        ShowInformation(ProtectedStrings.Get(138884));
+                        ShowInformation(A.cfe94212e3(138884));
                     }
                 }
                 else
@@ -1069,7 +1069,7 @@ namespace BelmeRa.Report.Type.Holding
             }
             else
             {
-                ShowInformation(ProtectedStrings.Get(55494));
+                ShowInformation(A.cfe94212e3(55494));
             }
 
             IsLoading = false;
@@ -1115,7 +1115,7 @@ namespace BelmeRa.Report.Type.Holding
             {
                 dgvHolding.ItemsSource = rptClHoldingReportSCList;
 
-                dgvHolding.ToolTip = ProtectedStrings.Get(114994);
+                dgvHolding.ToolTip = A.cfe94212e3(114994);
 
                 Operations1.SetEnable(ButtonType.Refresh, true);
                 Operations1.SetEnable(ButtonType.Print, true);
@@ -1141,7 +1141,7 @@ namespace BelmeRa.Report.Type.Holding
                 // double. Only the rounding or truncation of that format survives the round trip.
                 // Parsing uses the current culture, so the format must produce text that culture
                 // can read back.
-                double cBalance = Convert.ToDouble(string.Format(ProtectedStrings.Get(70573), Convert.ToDouble(cNetBalance)));
+                double cBalance = Convert.ToDouble(string.Format(A.cfe94212e3(70573), Convert.ToDouble(cNetBalance)));
                 string vLegerString = string.Empty;
                 double cAmt = Math.Abs(cBalance);
 
@@ -1149,11 +1149,11 @@ namespace BelmeRa.Report.Type.Holding
                 // second. Zero never reaches this point because it returns above.
                 if (cBalance > 0)
                 {
-                    vLegerString = ProtectedStrings.Get(62708);
+                    vLegerString = A.cfe94212e3(62708);
                 }
                 else
                 {
-                    vLegerString = ProtectedStrings.Get(62703);
+                    vLegerString = A.cfe94212e3(62703);
                 }
 
                 _OBjHoldingHeader.LedgerBalance = cBalance;
@@ -1170,7 +1170,7 @@ namespace BelmeRa.Report.Type.Holding
                 _OBjHoldingHeader = new HoldingHeader();
                 _OBjHoldingHeader.LedgerBalance = 0;
                 layout_HoldingHeader.Header = _OBjHoldingHeader;
-                ShowInformation(ProtectedStrings.Get(145246));
+                ShowInformation(A.cfe94212e3(145246));
             }
         }
         #endregion
@@ -1272,7 +1272,7 @@ namespace BelmeRa.Report.Type.Holding
 
         public string GetTitle()
         {
-            return ProtectedStrings.Get(171759);
+            return A.cfe94212e3(171759);
         }
 
         public Operations GetCRUDControl()

@@ -70,33 +70,33 @@ namespace BelmeRa.Report.Type.Letters
         {
             if (Properties.Settings.Default.MenuID == (int)Menus.RptDormantCommonDebitDISCloseNoteLetter)
             {
-                TabHeader = Common.ReportCaptions.GetCaption(166416);
-                return Common.ReportCaptions.GetCaption(166416);
+                TabHeader = A.cfe94212e3(166416);
+                return A.cfe94212e3(166416);
             }
             else if (Properties.Settings.Default.MenuID == (int)Menus.RptDPPendingInstructionDetails)
             {
-                TabHeader = Common.ReportCaptions.GetCaption(164049);
-                return Common.ReportCaptions.GetCaption(164049);
+                TabHeader = A.cfe94212e3(164049);
+                return A.cfe94212e3(164049);
             }
             else if (Properties.Settings.Default.MenuID == (int)Menus.RptDormantAccountMarkLetter)
             {
-                TabHeader = Common.ReportCaptions.GetCaption(164465);
-                return Common.ReportCaptions.GetCaption(164465);
+                TabHeader = A.cfe94212e3(164465);
+                return A.cfe94212e3(164465);
             }
             else if (Properties.Settings.Default.MenuID == (int)Menus.RptTransferLetterToHO)
             {
-                TabHeader = Common.ReportCaptions.GetCaption(166445);
-                return Common.ReportCaptions.GetCaption(166472);
+                TabHeader = A.cfe94212e3(166445);
+                return A.cfe94212e3(166472);
             }
             else if (Properties.Settings.Default.MenuID == (int)Menus.RSASDetails)
             {
-                TabHeader = Common.ReportCaptions.GetCaption(166549);
-                return Common.ReportCaptions.GetCaption(166602);
+                TabHeader = A.cfe94212e3(166549);
+                return A.cfe94212e3(166602);
             }
             else if (Properties.Settings.Default.MenuID == (int)Menus.RSASSummaryDetails)
             {
-                TabHeader = Common.ReportCaptions.GetCaption(166657);
-                return Common.ReportCaptions.GetCaption(166690);
+                TabHeader = A.cfe94212e3(166657);
+                return A.cfe94212e3(166690);
             }
             return "";
         }

@@ -136,7 +136,7 @@ namespace BelmeRa.Report.Type.MasterReports
                 if (RChargeMasterSC.UDS)
                 {
                     if (CreateUDSGroup() <= 0)                    {
-                        base.ShowInformation(Data.StringSC[147922].ToString());
+                        base.ShowInformation(global::A.cfe94212e3(147922).ToString());
                         return false;
                     }
                 }
@@ -175,7 +175,7 @@ namespace BelmeRa.Report.Type.MasterReports
                 if (RChargeMasterSC.UDS)
                 {
                     if (CreateUDSGroup() <= 0)                    {
-                        base.ShowInformation(Data.StringSC[147922].ToString());
+                        base.ShowInformation(global::A.cfe94212e3(147922).ToString());
                         return false;
                     }
                 }
@@ -214,7 +214,7 @@ namespace BelmeRa.Report.Type.MasterReports
         /// <returns>string</returns>
         public string GetTitle()
         {
-            return Data.StringSC[148822].ToString();
+            return global::A.cfe94212e3(148822).ToString();
         }
 
         /// <summary>
@@ -349,7 +349,7 @@ namespace BelmeRa.Report.Type.MasterReports
         /// <param name="Value">if set to <c>true</c> [value].</param>
         public void IsActive(bool Value)
         {
-            MyControlManager.IsEnabled(this, Data.StringSC[22440].ToString(), Value);
+            MyControlManager.IsEnabled(this, global::A.cfe94212e3(22440).ToString(), Value);
         }
 
         ///<summary>
@@ -372,7 +372,7 @@ namespace BelmeRa.Report.Type.MasterReports
                 RChargeMasterSC.BCODE = false;
                 RChargeMasterSC.BALPHA = false;
                 UDSCollectionControl.dgvUDSSearchView.CancelEditExtended();
-                ((Storyboard)Resources[Data.StringSC[28343].ToString()]).Begin();
+                ((Storyboard)Resources[global::A.cfe94212e3(28343).ToString()]).Begin();
             }
             else
             {
@@ -384,7 +384,7 @@ namespace BelmeRa.Report.Type.MasterReports
                 // starts. Rows from an earlier session are not reused.
                 this.UDSCollection = new ObservableCollection<SingleChargeMasterSC>();
                 UDSCollectionControl.dgvUDSSearchView.BeginEditExtended();
-                ((Storyboard)this.Resources[Data.StringSC[28368].ToString()]).Begin();
+                ((Storyboard)this.Resources[global::A.cfe94212e3(28368).ToString()]).Begin();
             }
         }
 
@@ -393,8 +393,8 @@ namespace BelmeRa.Report.Type.MasterReports
             UDSCollectionControl.chkUDSList.EditValueChanged += new EditValueChangedEventHandler(this.chkUDS_EditValueChanged);
             this.UDSCollectionControl.dgvUDSSearchView.CellValueChanged += new CellValueChangedEventHandler(this.DgvUDSSearchView_CellValueChanged);
             this.UDSCollectionControl.dgvUDSSearchView.PreviewKeyPressed += new EventHandler<PreviewKeyPressedArgs>(DgvUDSSearchView_PreviewKeyPressed);
-            UDSCollectionControl.SetFieldNames(Data.StringSC[148348].ToString(), Data.StringSC[148201].ToString());
-            UDSCollectionControl.SetColumnHeaders(Data.StringSC[148051].ToString(), Data.StringSC[112154].ToString());
+            UDSCollectionControl.SetFieldNames(global::A.cfe94212e3(148348).ToString(), global::A.cfe94212e3(148201).ToString());
+            UDSCollectionControl.SetColumnHeaders(global::A.cfe94212e3(148051).ToString(), global::A.cfe94212e3(112154).ToString());
         }
 
         /// <summary>
@@ -409,8 +409,8 @@ namespace BelmeRa.Report.Type.MasterReports
                 {
                     // The codes are joined with a separator from the string table and wrapped by a
                     // format string into one criteria value for the service.
-                    string chargeCodes = string.Join(Data.StringSC[27982].ToString(), UDSCollection.Select(c => c.CCHARGECODE).ToArray());
-                    RChargeMasterSC.CUDSCHARGE = string.Format(Data.StringSC[27967].ToString(), chargeCodes);
+                    string chargeCodes = string.Join(global::A.cfe94212e3(27982).ToString(), UDSCollection.Select(c => c.CCHARGECODE).ToArray());
+                    RChargeMasterSC.CUDSCHARGE = string.Format(global::A.cfe94212e3(27967).ToString(), chargeCodes);
                 }
                 // The count is returned even when it is zero. Callers treat zero as nothing
                 // selected and stop with a message, and CUDSCHARGE keeps its earlier value.
@@ -430,7 +430,7 @@ namespace BelmeRa.Report.Type.MasterReports
             this.RChargeMasterSC.CCOMPANYNAME = Company.Current.CCOMPANYNAME;
             this.RChargeMasterSC.FinancialYear = Company.Current.CFINANCIALYEAR;
             this.RChargeMasterSC.CSORT = ReportCriteria.cmbSortOrder.Text;
-            this.RChargeMasterSC.bRunDateRunTime = (Company.Parameters.CPrintRunDate == Data.StringSC[4407].ToString()) ? true : false;
+            this.RChargeMasterSC.bRunDateRunTime = (Company.Parameters.CPrintRunDate == global::A.cfe94212e3(4407).ToString()) ? true : false;
         }
 
         private void UDSAccountExcessListView()
@@ -468,36 +468,36 @@ namespace BelmeRa.Report.Type.MasterReports
         private void ReportChargeMaster(List<ReportChargeMasterSC> reportChargeMasterSCS, string filepath = null, string fileName = null)
         {
             RptChargesMaster rptChargesMaster = new RptChargesMaster();
-            rptChargesMaster.Parameters[Data.StringSC[121492].ToString()].Value = this.RChargeMasterSC;
-            rptChargesMaster.Parameters[Data.StringSC[128124].ToString()].Value = this.RChargeMasterSC.CCOMPANYNAME;
-            rptChargesMaster.Parameters[Data.StringSC[128147].ToString()].Value = this.RChargeMasterSC.CADDRESS1;
-            rptChargesMaster.Parameters[Data.StringSC[128170].ToString()].Value = this.RChargeMasterSC.CADDRESS2;
-            rptChargesMaster.Parameters[Data.StringSC[128193].ToString()].Value = this.RChargeMasterSC.CADDRESS3;
-            rptChargesMaster.Parameters[Data.StringSC[128216].ToString()].Value = this.RChargeMasterSC.CCOMPANYCITYSTATEPIN;
+            rptChargesMaster.Parameters[global::A.cfe94212e3(121492).ToString()].Value = this.RChargeMasterSC;
+            rptChargesMaster.Parameters[global::A.cfe94212e3(128124).ToString()].Value = this.RChargeMasterSC.CCOMPANYNAME;
+            rptChargesMaster.Parameters[global::A.cfe94212e3(128147).ToString()].Value = this.RChargeMasterSC.CADDRESS1;
+            rptChargesMaster.Parameters[global::A.cfe94212e3(128170).ToString()].Value = this.RChargeMasterSC.CADDRESS2;
+            rptChargesMaster.Parameters[global::A.cfe94212e3(128193).ToString()].Value = this.RChargeMasterSC.CADDRESS3;
+            rptChargesMaster.Parameters[global::A.cfe94212e3(128216).ToString()].Value = this.RChargeMasterSC.CCOMPANYCITYSTATEPIN;
             // Only non-empty contact parts are printed, each followed by six spaces except the
             // website. For example, telephone "123" and website "x" give "Tel : 123      Web  :
             // x".
-            rptChargesMaster.Parameters[Data.StringSC[128255].ToString()].Value = 
+            rptChargesMaster.Parameters[global::A.cfe94212e3(128255).ToString()].Value = 
                               (companySC.CTELEPHONE.Trim() != "" ? "Tel : " + companySC.CTELEPHONE.Trim() + "      " : "") +
                               (companySC.CFAX.Trim() != "" ? "Fax : " + companySC.CFAX.Trim() + "      " : "") +
                               (companySC.CEMAIL.Trim() != "" ? "Email : " + companySC.CEMAIL.Trim() + "      " : "") +
                               (companySC.CWEBSITE.Trim() != "" ? "Web  : " + companySC.CWEBSITE.Trim() : "");
             // The tax numbers line follows the same rule: PAN with a trailing gap only when
             // present, then CIN.
-            rptChargesMaster.Parameters[Data.StringSC[128282].ToString()].Value = (companySC.CITPANNUMBER.Trim() != "" ? "PAN : " + companySC.CITPANNUMBER.Trim() + "      " : "")
+            rptChargesMaster.Parameters[global::A.cfe94212e3(128282).ToString()].Value = (companySC.CITPANNUMBER.Trim() != "" ? "PAN : " + companySC.CITPANNUMBER.Trim() + "      " : "")
                      + (companySC.CCIN.Trim() != "" ? "CIN : " + companySC.CCIN.Trim() : "");
-            rptChargesMaster.Parameters[Data.StringSC[28406].ToString()].Value = fileName;
+            rptChargesMaster.Parameters[global::A.cfe94212e3(28406).ToString()].Value = fileName;
             // A blank pre-printed setting falls back to a default taken from the string table.
-            rptChargesMaster.Parameters[Data.StringSC[114576].ToString()].Value = string.IsNullOrWhiteSpace(Company.Parameters.CPrePrinted) ? Data.StringSC[10297].ToString() : Company.Parameters.CPrePrinted;
-            rptChargesMaster.Parameters[Data.StringSC[114725].ToString()].Value = Company.Parameters.NReportTop;
-            rptChargesMaster.Parameters[Data.StringSC[114216].ToString()].Value = this.RChargeMasterSC.bRunDateRunTime;
-            rptChargesMaster.Parameters[Data.StringSC[28389].ToString()].Value = filepath;
+            rptChargesMaster.Parameters[global::A.cfe94212e3(114576).ToString()].Value = string.IsNullOrWhiteSpace(Company.Parameters.CPrePrinted) ? global::A.cfe94212e3(10297).ToString() : Company.Parameters.CPrePrinted;
+            rptChargesMaster.Parameters[global::A.cfe94212e3(114725).ToString()].Value = Company.Parameters.NReportTop;
+            rptChargesMaster.Parameters[global::A.cfe94212e3(114216).ToString()].Value = this.RChargeMasterSC.bRunDateRunTime;
+            rptChargesMaster.Parameters[global::A.cfe94212e3(28389).ToString()].Value = filepath;
             ReportModel reportCompiler = new ReportModel(rptChargesMaster, this.RChargeMasterSC.REPORTOUTPUTTYPE, reportChargeMasterSCS, this);
             if (this.RChargeMasterSC.REPORTOUTPUTTYPE == ReportOutputType.PREVIEW)
             {
                 // The counter only grows, so each preview tab gets a new title suffix. The third
                 // preview is numbered 3.
-                base.AddTabItem(reportCompiler, Data.StringSC[28589].ToString() + (++this._TabCounter).ToString());
+                base.AddTabItem(reportCompiler, global::A.cfe94212e3(28589).ToString() + (++this._TabCounter).ToString());
                 IsLoading = false;
             }
             reportChargeMasterSCS = null;
@@ -509,7 +509,7 @@ namespace BelmeRa.Report.Type.MasterReports
 
         private void GetChargeList(object sender, SimpleSearchEditArgs e)
         {
-            if (e.Value == Data.StringSC[147983].ToString())
+            if (e.Value == global::A.cfe94212e3(147983).ToString())
             {
                 // A cached list skips the service call. Otherwise the sender and arguments travel
                 // with the request and the lookup resumes in the completion handler.
@@ -517,7 +517,7 @@ namespace BelmeRa.Report.Type.MasterReports
                 {
                     IsLoading = true;
                     Tuple<object, SimpleSearchEditArgs> data = new Tuple<object, SimpleSearchEditArgs>(sender, e);
-                    CHANDLER = Data.StringSC[148014].ToString();
+                    CHANDLER = global::A.cfe94212e3(148014).ToString();
                     client.GetChargeMasterSingleAsync(RChargeMasterSC, data);
                     return;
                 }
@@ -540,9 +540,9 @@ namespace BelmeRa.Report.Type.MasterReports
             string senderName = sender is MySimpleSearchEdit ? (sender as MySimpleSearchEdit).Name : string.Empty;
             if (!(sender is MySimpleSearchEdit))
             {
-                senderName = Data.StringSC[135434].ToString();
+                senderName = global::A.cfe94212e3(135434).ToString();
             }
-            if (e.Value == Data.StringSC[147983].ToString())
+            if (e.Value == global::A.cfe94212e3(147983).ToString())
             {
                 if (RChargeMasterSC.UDS)
                 {
@@ -568,7 +568,7 @@ namespace BelmeRa.Report.Type.MasterReports
                     {
                         BackAccountList.Where(c => Convert.ToBoolean(c.Metadata)).ToList().ForEach(l => l.Metadata = false);
                     }
-                    GetGridList(BackAccountList, Data.StringSC[135434].ToString());
+                    GetGridList(BackAccountList, global::A.cfe94212e3(135434).ToString());
                 }
                 else
                 {
@@ -592,7 +592,7 @@ namespace BelmeRa.Report.Type.MasterReports
         private void GetGridList(List<SingleChargeMasterSC> accountList, string senderName)
         {
             SearchPanel.Initialize(accountList, senderName);
-            SearchPanel.SetColumnNames(Data.StringSC[148051].ToString(), Data.StringSC[112154].ToString());
+            SearchPanel.SetColumnNames(global::A.cfe94212e3(148051).ToString(), global::A.cfe94212e3(112154).ToString());
             SearchPanel.SetColumnWidth(100, 300);
             // The selection box is reset first so range mode never inherits it from an earlier
             // user defined session.
@@ -635,17 +635,17 @@ namespace BelmeRa.Report.Type.MasterReports
             {
                 // The user defined sender never sets IsValid to true here. Its result is written
                 // straight into the grid row instead.
-                if (senderName != Data.StringSC[135434].ToString())
+                if (senderName != global::A.cfe94212e3(135434).ToString())
                 {
                     e.IsValid = true;
                 }
                 SingleChargeMasterSC masterSc = FilteredFeesCodeList.Where(C => C.CCHARGECODE == e.BOID.ToString()).FirstOrDefault();
                 switch (senderName)
                 {
-                    case string name when name == Data.StringSC[148070].ToString():
+                    case string name when name == global::A.cfe94212e3(148070).ToString():
                         SetFromCharge(masterSc);
                         break;
-                    case string name when name == Data.StringSC[148087].ToString():
+                    case string name when name == global::A.cfe94212e3(148087).ToString():
                         SetToCharge(masterSc);
                         // SetToCharge runs before the order check so the comparison sees the new
                         // To value. If the range is reversed, the To value is cleared again and
@@ -658,7 +658,7 @@ namespace BelmeRa.Report.Type.MasterReports
                             // From always compares lower, so an unset From never rejects.
                             if (string.CompareOrdinal(this.RChargeMasterSC.CFROMCHARGENAME, this.RChargeMasterSC.CTOCHARGENAME) > 0)
                             {
-                                base.ShowInformation(string.Format(Data.StringSC[148100].ToString(), this.RChargeMasterSC.CTOCHARGECODE, this.RChargeMasterSC.CFROMCHARGECODE));
+                                base.ShowInformation(string.Format(global::A.cfe94212e3(148100).ToString(), this.RChargeMasterSC.CTOCHARGECODE, this.RChargeMasterSC.CFROMCHARGECODE));
                                 e.IsValid = false;
                                 ClearToCharge();
                             }
@@ -671,7 +671,7 @@ namespace BelmeRa.Report.Type.MasterReports
                         {
                             if (string.CompareOrdinal(this.RChargeMasterSC.CFROMCHARGECODE, this.RChargeMasterSC.CTOCHARGECODE) > 0)
                             {
-                                base.ShowInformation(string.Format(Data.StringSC[148100].ToString(), this.RChargeMasterSC.CTOCHARGECODE, this.RChargeMasterSC.CFROMCHARGECODE));
+                                base.ShowInformation(string.Format(global::A.cfe94212e3(148100).ToString(), this.RChargeMasterSC.CTOCHARGECODE, this.RChargeMasterSC.CFROMCHARGECODE));
                                 e.IsValid = false;
                                 ClearToCharge();
                             }
@@ -681,22 +681,22 @@ namespace BelmeRa.Report.Type.MasterReports
                             }
                         }
                         break;
-                    case string name when name == Data.StringSC[135434].ToString():
-                        UDSCollectionControl.dgUDSSearchView.SetCellValue(this._CurrentRowHandle, Data.StringSC[148201].ToString(), masterSc.CCHARGENAME);
+                    case string name when name == global::A.cfe94212e3(135434).ToString():
+                        UDSCollectionControl.dgUDSSearchView.SetCellValue(this._CurrentRowHandle, global::A.cfe94212e3(148201).ToString(), masterSc.CCHARGENAME);
                         IsLoading = false;
                         break;
                 }
             }
             else
             {
-                if (senderName == Data.StringSC[135434].ToString())
+                if (senderName == global::A.cfe94212e3(135434).ToString())
                 {
                     // For a user defined row, an unknown code is reported first. Then the callback
                     // refocuses the code cell and empties it.
-                    base.ShowInformation(Data.StringSC[22779].ToString(), () => { UDSCollectionControl.dgvUDSSearchView.ShowEditor(Data.StringSC[148348].ToString()); UDSCollectionControl.dgUDSSearchView.SetCellValue(this._CurrentRowHandle, Data.StringSC[148348].ToString(), null); });
+                    base.ShowInformation(global::A.cfe94212e3(22779).ToString(), () => { UDSCollectionControl.dgvUDSSearchView.ShowEditor(global::A.cfe94212e3(148348).ToString()); UDSCollectionControl.dgUDSSearchView.SetCellValue(this._CurrentRowHandle, global::A.cfe94212e3(148348).ToString(), null); });
                     return;
                 }
-                e.ErrorContent = Data.StringSC[148224].ToString();
+                e.ErrorContent = global::A.cfe94212e3(148224).ToString();
                 e.IsValid = false;
             }
         }
@@ -707,7 +707,7 @@ namespace BelmeRa.Report.Type.MasterReports
             // another row holds the same code. True means a duplicate was found.
             if ((UDSCollection.Count(C => C.CCHARGECODE == account)) > 1)
             {
-                base.ShowInformation(Data.StringSC[148283].ToString());
+                base.ShowInformation(global::A.cfe94212e3(148283).ToString());
                 return true;
             }
             return false;
@@ -774,11 +774,11 @@ namespace BelmeRa.Report.Type.MasterReports
             {
                 // The arguments carry the same string table value that GetChargeList and
                 // FillChargeList test for, so the list opens whichever path is taken.
-                GetChargeList(sender, new SimpleSearchEditArgs(null, Data.StringSC[147983].ToString()));
+                GetChargeList(sender, new SimpleSearchEditArgs(null, global::A.cfe94212e3(147983).ToString()));
             }
             else
             {
-                FillChargeList(sender, new SimpleSearchEditArgs(null, Data.StringSC[147983].ToString()));
+                FillChargeList(sender, new SimpleSearchEditArgs(null, global::A.cfe94212e3(147983).ToString()));
             }
         }
 
@@ -786,11 +786,11 @@ namespace BelmeRa.Report.Type.MasterReports
         {
             if (ActualFeesCodeList == null)
             {
-                GetChargeList(sender, new SimpleSearchEditArgs(null, Data.StringSC[147983].ToString()));
+                GetChargeList(sender, new SimpleSearchEditArgs(null, global::A.cfe94212e3(147983).ToString()));
             }
             else
             {
-                FillChargeList(sender, new SimpleSearchEditArgs(null, Data.StringSC[147983].ToString()));
+                FillChargeList(sender, new SimpleSearchEditArgs(null, global::A.cfe94212e3(147983).ToString()));
             }
         }
 
@@ -811,18 +811,18 @@ namespace BelmeRa.Report.Type.MasterReports
                     SingleChargeMasterSC objAccountSC = new SingleChargeMasterSC() { CCHARGECODE = objOrgAccSC.CCHARGECODE, CCHARGENAME = objOrgAccSC.CCHARGENAME };
                     switch ((string)e.Identity)
                     {
-                        case string a when a == Data.StringSC[148070].ToString():
+                        case string a when a == global::A.cfe94212e3(148070).ToString():
                             RChargeMasterSC.CFROMCHARGECODE = objAccountSC.CCHARGECODE;
                             RChargeMasterSC.CFROMCHARGENAME = objAccountSC.CCHARGENAME;
                             break;
-                        case string a when a == Data.StringSC[148087].ToString():
+                        case string a when a == global::A.cfe94212e3(148087).ToString():
                             RChargeMasterSC.CTOCHARGECODE = objAccountSC.CCHARGECODE;
                             RChargeMasterSC.CTOCHARGENAME = objAccountSC.CCHARGENAME;
                             break;
-                        case string a when a == Data.StringSC[148371].ToString():
+                        case string a when a == global::A.cfe94212e3(148371).ToString():
                             if (UDSCollection.Contains(objAccountSC))
                             {
-                                base.ShowInformation(Data.StringSC[148388].ToString());
+                                base.ShowInformation(global::A.cfe94212e3(148388).ToString());
                                 return;
                             }
                             break;
@@ -840,13 +840,13 @@ namespace BelmeRa.Report.Type.MasterReports
                     // duplicate here depends on that type.
                     if (!UDSCollection.Contains(masterSc))
                     {
-                        UDSCollectionControl.dgUDSSearchView.SetCellValue(UDSCollectionControl.dgvUDSSearchView.FocusedRowHandle, Data.StringSC[148348].ToString(), masterSc.CCHARGECODE);
-                        UDSCollectionControl.dgUDSSearchView.SetCellValue(UDSCollectionControl.dgvUDSSearchView.FocusedRowHandle, Data.StringSC[148201].ToString(), masterSc.CCHARGENAME);
+                        UDSCollectionControl.dgUDSSearchView.SetCellValue(UDSCollectionControl.dgvUDSSearchView.FocusedRowHandle, global::A.cfe94212e3(148348).ToString(), masterSc.CCHARGECODE);
+                        UDSCollectionControl.dgUDSSearchView.SetCellValue(UDSCollectionControl.dgvUDSSearchView.FocusedRowHandle, global::A.cfe94212e3(148201).ToString(), masterSc.CCHARGENAME);
                     }
                     else
                     {
-                        base.ShowInformation(Data.StringSC[148453].ToString());
-                        UDSCollectionControl.dgUDSSearchView.SetCellValue(UDSCollectionControl.dgvUDSSearchView.FocusedRowHandle, Data.StringSC[148348].ToString(), null);
+                        base.ShowInformation(global::A.cfe94212e3(148453).ToString());
+                        UDSCollectionControl.dgUDSSearchView.SetCellValue(UDSCollectionControl.dgvUDSSearchView.FocusedRowHandle, global::A.cfe94212e3(148348).ToString(), null);
                     }
                 }
                 else
@@ -875,7 +875,7 @@ namespace BelmeRa.Report.Type.MasterReports
                 {
                     // The list offered is limited to accounts of the firm selected in the
                     // multi-firm control.
-                    GetGridList(AccountList.Where(C => C.NFIRMNUMBER == ReportCriteria.dpComboEdit.SelectedFirmNumber).ToList(), Data.StringSC[148371].ToString());
+                    GetGridList(AccountList.Where(C => C.NFIRMNUMBER == ReportCriteria.dpComboEdit.SelectedFirmNumber).ToList(), global::A.cfe94212e3(148371).ToString());
                 }
                 else
                 {
@@ -892,7 +892,7 @@ namespace BelmeRa.Report.Type.MasterReports
             {
                 return;
             }
-            if (e.Column.Name == Data.StringSC[148348].ToString())
+            if (e.Column.Name == global::A.cfe94212e3(148348).ToString())
             {
                 if (!string.IsNullOrWhiteSpace(Convert.ToString(e.Value)))
                 {
@@ -905,7 +905,7 @@ namespace BelmeRa.Report.Type.MasterReports
                     string account = UDSCollectionControl.dgUDSSearchView.GetCellDisplayText(e.RowHandle, e.Column);
                     if (!string.IsNullOrWhiteSpace(account))
                     {
-                        UDSCollectionControl.dgUDSSearchView.SetCellValue(this._CurrentRowHandle, Data.StringSC[148348].ToString(), account);
+                        UDSCollectionControl.dgUDSSearchView.SetCellValue(this._CurrentRowHandle, global::A.cfe94212e3(148348).ToString(), account);
                         var dataItem = AccountList.Where(C => C.CCHARGECODE == account && C.NFIRMNUMBER == ReportCriteria.dpComboEdit.SelectedFirmNumber).ToList();
                         // A code can match several rows for the selected firm. Then the search
                         // panel opens to let the user pick one. Exactly one match writes the code
@@ -913,7 +913,7 @@ namespace BelmeRa.Report.Type.MasterReports
                         // row.
                         if (dataItem.Count > 1)
                         {
-                            GetGridList(dataItem, Data.StringSC[148371].ToString());
+                            GetGridList(dataItem, global::A.cfe94212e3(148371).ToString());
                         }
                         else if (dataItem.Count != 0)
                         {
@@ -921,19 +921,19 @@ namespace BelmeRa.Report.Type.MasterReports
                             // defined list, not against AccountList.
                             if (!UDSCollection.Any(C => C.CCHARGECODE == dataItem[0].CCHARGECODE))
                             {
-                                UDSCollectionControl.dgUDSSearchView.SetCellValue(this._CurrentRowHandle, Data.StringSC[148348].ToString(), dataItem[0].CCHARGECODE);
+                                UDSCollectionControl.dgUDSSearchView.SetCellValue(this._CurrentRowHandle, global::A.cfe94212e3(148348).ToString(), dataItem[0].CCHARGECODE);
                             }
                             else
                             {
-                                base.ShowInformation(Data.StringSC[148453].ToString());
-                                UDSCollectionControl.dgUDSSearchView.SetCellValue(UDSCollectionControl.dgvUDSSearchView.FocusedRowHandle, Data.StringSC[148348].ToString(), null);
+                                base.ShowInformation(global::A.cfe94212e3(148453).ToString());
+                                UDSCollectionControl.dgUDSSearchView.SetCellValue(UDSCollectionControl.dgvUDSSearchView.FocusedRowHandle, global::A.cfe94212e3(148348).ToString(), null);
                             }
                         }
                         else
                         {
-                            UDSCollectionControl.dgUDSSearchView.SetCellValue(this._CurrentRowHandle, Data.StringSC[148348].ToString(), null);
-                            UDSCollectionControl.dgUDSSearchView.SetCellValue(this._CurrentRowHandle, Data.StringSC[148201].ToString(), null);
-                            base.ShowInformation(Data.StringSC[148502].ToString());
+                            UDSCollectionControl.dgUDSSearchView.SetCellValue(this._CurrentRowHandle, global::A.cfe94212e3(148348).ToString(), null);
+                            UDSCollectionControl.dgUDSSearchView.SetCellValue(this._CurrentRowHandle, global::A.cfe94212e3(148201).ToString(), null);
+                            base.ShowInformation(global::A.cfe94212e3(148502).ToString());
                         }
                     }
                     UDSCollectionControl.dgvUDSSearchView.CellValueChanged += new CellValueChangedEventHandler(this.DgvUDSSearchView_CellValueChanged);
@@ -951,9 +951,9 @@ namespace BelmeRa.Report.Type.MasterReports
             }
             if (e.KeyEventArgs.Key == System.Windows.Input.Key.F2)
             {
-                if (UDSCollectionControl.dgUDSSearchView.CurrentColumn.FieldName == Data.StringSC[148348].ToString())
+                if (UDSCollectionControl.dgUDSSearchView.CurrentColumn.FieldName == global::A.cfe94212e3(148348).ToString())
                 {
-                    GetGridList(AccountList.Where(C => C.NFIRMNUMBER == ReportCriteria.dpComboEdit.SelectedFirmNumber).ToList(), Data.StringSC[148371].ToString());
+                    GetGridList(AccountList.Where(C => C.NFIRMNUMBER == ReportCriteria.dpComboEdit.SelectedFirmNumber).ToList(), global::A.cfe94212e3(148371).ToString());
                 }
             }
         }
@@ -970,7 +970,7 @@ namespace BelmeRa.Report.Type.MasterReports
             // the range and the cached charge list are dropped, so the next search reloads.
             if (!string.IsNullOrWhiteSpace(RChargeMasterSC.CTOCHARGECODE) || !string.IsNullOrWhiteSpace(RChargeMasterSC.CFROMCHARGECODE) || !string.IsNullOrWhiteSpace(RChargeMasterSC.CTOCHARGENAME) || !string.IsNullOrWhiteSpace(RChargeMasterSC.CFROMCHARGENAME))
             {
-                messageBoxControl = MyMessageHelper.ShowConfirmation(Data.StringSC[148537].ToString());
+                messageBoxControl = MyMessageHelper.ShowConfirmation(global::A.cfe94212e3(148537).ToString());
                 messageBoxControl.Closing += delegate
                 {
                     if (messageBoxControl.DialogResult.GetValueOrDefault())
@@ -1001,7 +1001,7 @@ namespace BelmeRa.Report.Type.MasterReports
                 {
                     if (UDSCollection.Count > 0)
                     {
-                        messageBoxControl = MyMessageHelper.ShowConfirmation(Data.StringSC[148656].ToString());
+                        messageBoxControl = MyMessageHelper.ShowConfirmation(global::A.cfe94212e3(148656).ToString());
                         messageBoxControl.Closing += delegate
                         {
                             if (messageBoxControl.DialogResult.GetValueOrDefault())
@@ -1054,7 +1054,7 @@ namespace BelmeRa.Report.Type.MasterReports
         {
             // This branch returns before touching chkSlider or chkUDS. It disables the range edits
             // and removes the required marks.
-            if (((RadioButton)sender).Name == Data.StringSC[147370].ToString())
+            if (((RadioButton)sender).Name == global::A.cfe94212e3(147370).ToString())
             {
                 RChargeMasterSC.BNONE = true;
                 FromChargeMaster.IsEnabled = !rdSelNone.IsChecked.GetValueOrDefault();
@@ -1063,18 +1063,18 @@ namespace BelmeRa.Report.Type.MasterReports
                 ClearAll();
                 return;
             }
-            if (((RadioButton)sender).Name == Data.StringSC[148769].ToString())
+            if (((RadioButton)sender).Name == global::A.cfe94212e3(148769).ToString())
             {
                 // chkUDS is also declared inside the header template, so it is looked up by name
                 // through chkSlider's name scope. This needs chkSlider to have loaded.
-                chkUDS = (CheckEdit) chkSlider.FindName(Data.StringSC[146103].ToString());
+                chkUDS = (CheckEdit) chkSlider.FindName(global::A.cfe94212e3(146103).ToString());
                 chkUDS.IsEnabled = false;
                 this.RChargeMasterSC.ALPHA = true;
                 ClearAll();
             }
-            if (((RadioButton)sender).Name == Data.StringSC[148786].ToString())
+            if (((RadioButton)sender).Name == global::A.cfe94212e3(148786).ToString())
             {
-                chkUDS = (CheckEdit) chkSlider.FindName(Data.StringSC[146103].ToString());
+                chkUDS = (CheckEdit) chkSlider.FindName(global::A.cfe94212e3(146103).ToString());
                 chkUDS.IsEnabled = false;
                 this.RChargeMasterSC.CODE = true;
                 ClearAll();
@@ -1091,12 +1091,12 @@ namespace BelmeRa.Report.Type.MasterReports
         {
             // Unchecked is wired in XAML only on rdSelAlpha and rdSelCode. A radio is unchecked
             // only after it was checked, and checking is where chkUDS gets assigned.
-            if (((RadioButton)sender).Name == Data.StringSC[148769].ToString())
+            if (((RadioButton)sender).Name == global::A.cfe94212e3(148769).ToString())
             {
                 chkUDS.IsEnabled = true;
                 this.RChargeMasterSC.ALPHA = false;
             }
-            if (((RadioButton)sender).Name == Data.StringSC[148786].ToString())
+            if (((RadioButton)sender).Name == global::A.cfe94212e3(148786).ToString())
             {
                 chkUDS.IsEnabled = true;
                 this.RChargeMasterSC.CODE = false;
@@ -1112,7 +1112,7 @@ namespace BelmeRa.Report.Type.MasterReports
         /// </summary>
         private void GetAccountList()
         {
-            CHANDLER = Data.StringSC[148801].ToString();
+            CHANDLER = global::A.cfe94212e3(148801).ToString();
             client.GetChargeMasterSingleAsync(RChargeMasterSC, null);
         }
 
@@ -1127,7 +1127,7 @@ namespace BelmeRa.Report.Type.MasterReports
             // Both lookups share this one completion event, so the value of CHANDLER when the
             // reply arrives decides whether the result fills AccountList or the cached search
             // list. The tag from the most recent request wins.
-            if (this.CHANDLER == Data.StringSC[148801].ToString())
+            if (this.CHANDLER == global::A.cfe94212e3(148801).ToString())
             {
                 if (e.Error != null)
                 {
@@ -1136,7 +1136,7 @@ namespace BelmeRa.Report.Type.MasterReports
                 }
                 AccountList = Decompressor.DeSerialize<List<SingleChargeMasterSC>>(e.Result);
             }
-            if (CHANDLER == Data.StringSC[148014].ToString())
+            if (CHANDLER == global::A.cfe94212e3(148014).ToString())
             {
                 // The tuple put into UserState by GetChargeList carries the search edit that asked
                 // and its arguments, so FillChargeList can resume for the same sender once the
@@ -1189,11 +1189,11 @@ namespace BelmeRa.Report.Type.MasterReports
                     {
                         Stream myStream = null;
                         var saveFileDialog = new Microsoft.Win32.SaveFileDialog { FileName = RChargeMasterSC.CFILENAME };
-                        saveFileDialog.Filter = Data.StringSC[28172].ToString();
+                        saveFileDialog.Filter = global::A.cfe94212e3(28172).ToString();
                         bool? dialogResult = saveFileDialog.ShowDialog();
                         if (dialogResult == true)
                         {
-                            saveFileDialog.DefaultExt = Data.StringSC[28219].ToString();
+                            saveFileDialog.DefaultExt = global::A.cfe94212e3(28219).ToString();
                             myStream = saveFileDialog.OpenFile();
                             // The row count of the first list in the container goes to
                             // PrintMaster. The opened stream is handed to ShowChargeSaveBox
@@ -1209,7 +1209,7 @@ namespace BelmeRa.Report.Type.MasterReports
                     }
                 };
                 MyMessageHelper.Closed += _Onclosedhandler;
-                MyMessageBox messageBoxControl = MyMessageHelper.ShowConfirmation(Data.StringSC[118768].ToString());
+                MyMessageBox messageBoxControl = MyMessageHelper.ShowConfirmation(global::A.cfe94212e3(118768).ToString());
                 return;
             }
             string filePath = string.Empty;
@@ -1219,7 +1219,7 @@ namespace BelmeRa.Report.Type.MasterReports
             {
                 // The suggested Excel file name combines CFILENAME with the current time through a
                 // format from the string table. The path and name reach the report as parameters.
-                fileName = string.Format(Data.StringSC[28824].ToString(), RChargeMasterSC.CFILENAME, DateTime.Now);
+                fileName = string.Format(global::A.cfe94212e3(28824).ToString(), RChargeMasterSC.CFILENAME, DateTime.Now);
                 Microsoft.Win32.SaveFileDialog saveFileDialog = new Microsoft.Win32.SaveFileDialog() { FileName = fileName };
                 if (saveFileDialog.ShowDialog().GetValueOrDefault())
                 {
