@@ -240,9 +240,9 @@ namespace BelmeRa.Model.Reports.Letters
             set { SetValue(ref _DLOCKINEXPIRYDATE, value, "DLOCKINEXPIRYDATE"); }
         }
 
-        private string _INDEX;
+        private int _INDEX;
         [DataMember]
-        public string INDEX
+        public int INDEX
         {
             get { return _INDEX; }
             set { SetValue(ref _INDEX, value, "INDEX"); }
