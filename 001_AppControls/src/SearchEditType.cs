@@ -16,6 +16,12 @@ namespace AppControls
         AGENT,
         CLOSURE,
         SUBBROKER,
-        SUBBROKERCATEGORY
+        SUBBROKERCATEGORY,
+        Search,
+        ShowAll,
+        BOIDEdit,
+        List,
+        Searchbox,
+        DropdownSearchbox
     }
 }
