@@ -34,6 +34,15 @@ namespace AppControls
             set { SetValue(ClassNameKeyProperty, value); }
         }
 
+        /// <summary>
+        /// Behaviors that a view lists inside the editor (MySimpleSearchEdit.Behaviors).
+        /// </summary>
+        private readonly DevExpress.Mvvm.UI.Interactivity.BehaviorCollection behaviors = new DevExpress.Mvvm.UI.Interactivity.BehaviorCollection();
+        public DevExpress.Mvvm.UI.Interactivity.BehaviorCollection Behaviors
+        {
+            get { return behaviors; }
+        }
+
         private ButtonInfo BtnSearch;
 
         public event EventHandler<SimpleSearchEditArgs> SearchClicked;

@@ -28,8 +28,8 @@ namespace BelmeRa
 
             // The rest of the export runs in this callback, after the user answers the Yes/No
             // prompt.
-            MyMessageHelper.ShowMessage(OperationQuestion.ExportFie, AfterSendMessageBack, possibleChoices);
             string file = pfile;
+            MyMessageHelper.ShowMessage(OperationQuestion.ExportFie, AfterSendMessageBack, possibleChoices);
             void AfterSendMessageBack(object x, EventArgs y)
             {
                 if (MyMessageHelper.DialogResult == true)
@@ -140,8 +140,8 @@ namespace BelmeRa
                 return;
             }
 
-            MyMessageHelper.ShowMessage(OperationQuestion.ExportFie, AfterSendMessageBack, possibleChoices);
             string file = "";
+            MyMessageHelper.ShowMessage(OperationQuestion.ExportFie, AfterSendMessageBack, possibleChoices);
             void AfterSendMessageBack(object x, EventArgs y)
             {
                 if (MyMessageHelper.DialogResult == true)

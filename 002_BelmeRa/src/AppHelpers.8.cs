@@ -40,7 +40,7 @@ namespace BelmeRa
 
 						// Either flag equal to "4407" selects the service or SFTP path; otherwise
 						// the SFTP flag alone or the shared drive decides.
-						if (User.Current.IsBranchLogin == "4407" || User.Current.IsCloudDatabase == "4407")
+						if (User.Current.IsBranchLogin == "4407" || User.Current.IsCloudDatabase == true)
 						{
 							UploadRef.UploadSrvClient UploadSrvClient = ServiceFactory.GetUploadSrvClient();
 							if (User.Current.ISSFTPUPLOAD)

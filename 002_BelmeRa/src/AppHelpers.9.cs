@@ -11,7 +11,6 @@ using System.Windows;
 using System.Windows.Controls;
 using AppControls;
 using BelmeRa.Model;
-using System.IO.Compression;
 using Ionic.Zip;
 using DevExpress.Spreadsheet;
 using Microsoft.Win32;
@@ -163,9 +162,9 @@ namespace BelmeRa
                                 string sftpusername = Convert.ToString(ApplicationSettings.AppSettings["SftpUserName"]);
                                 string sftppassword = Convert.ToString(ApplicationSettings.AppSettings["SftpPassword"]);
                                 filepath = filename4xls;
-                                DoWrite(Constants.LOCAL_PATH, Constants.SFTP_UPLOAD_PATH, Constants.REMOTE_PATH + sftphostname);
-                                DoWrite(Constants.LOCAL_PATH, Constants.SFTP_UPLOAD_PATH, Constants.REMOTE_PATH + sftpusername);
-                                DoWrite(Constants.LOCAL_PATH, Constants.SFTP_UPLOAD_PATH, Constants.REMOTE_PATH + filefullname);
+                                WriteLog(Constants.LOCAL_PATH, Constants.SFTP_UPLOAD_PATH, Constants.REMOTE_PATH + sftphostname);
+                                WriteLog(Constants.LOCAL_PATH, Constants.SFTP_UPLOAD_PATH, Constants.REMOTE_PATH + sftpusername);
+                                WriteLog(Constants.LOCAL_PATH, Constants.SFTP_UPLOAD_PATH, Constants.REMOTE_PATH + filefullname);
                                 string resulstsftp = BLL.UploadFileBLL.SFTPFORCOmmonExport(sftphostname, sftpportnumber, sftpusername, sftppassword, filepath, filefullname);
                                 if (postAction != null)
                                 {

@@ -254,7 +254,7 @@ namespace BelmeRa
                         // skipped.
                         if (e1.Error != null)
                         {
-                            AppDBLogHandler.AppDBLogHandler.Write(e1.Error);
+                            App.WriteLog(e1.Error);
                             MyMessageHelperEx.ShowServiceError(e1.Error);
                             return;
                         }
@@ -321,11 +321,11 @@ namespace BelmeRa
                     if (convertandsave)
                     {
                         FileSrvClient client = ServiceFactory.GetFileSrvClient();
-                        client.SFTPCOmmonExportGalvetroCompleted += Client_SFTPCOmmonExportGalvetroCompleted;
+                        client.SFTPFORCOmmonExportGalvetroCompleted += Client_SFTPCOmmonExportGalvetroCompleted;
                         WriteAppLogFile(LogConstants.LogFolderBO, LogData.LogOptions, "DownloadFolderBOExportForGalvetro SFTPCOmmonExportGalvetro call called ");
                         // On the convert-and-save path, the folder and target are joined by a
                         // space. The other path joins them with '|'.
-                        client.SFTPCOmmonExportGalvetroAsync(FolderName + " " + _TargetFileName, _Result, "", Data.CurWindow.GetType().Name, _SourceFileName);
+                        client.SFTPFORCOmmonExportGalvetroAsync(FolderName + " " + _TargetFileName, _Result, "", Data.CurWindow.GetType().Name, _SourceFileName);
                         WriteAppLogFile(LogConstants.LogFolderBO, LogData.LogOptions, "DownloadFolderBOExportForGalvetro SFTPCOmmonExportGalvetro call success ");
                     }
                     else
@@ -535,7 +535,7 @@ namespace BelmeRa
                                     oprocess.Close();
                                 }
                                 System.IO.File.WriteAllBytes(_Result, e1.Result);
-                                string vZipPath = System.IO.Path.Combine(_Result, "Instance_" + Data.Company.CompanyName);
+                                string vZipPath = System.IO.Path.Combine(_Result, "Instance_" + Company.Current.CCOMPANYNAME);
 
                                 if (GlobalSettings.CEncryptInstFiles == "Enable")
                                 {

@@ -7,5 +7,9 @@ namespace BelmeRa
     {
         // The image folder, as MainMDI's head-office branch names it ("Image\\" + file).
         public const string IMAGE = "Image";
+
+        // The company logo file in IMAGE: MainMDI writes the downloaded logo to Image\CompanyLogo.png
+        // (one file, whatever the firm), and the reports read it back through this name.
+        public const string COMPANY_LOGO = "CompanyLogo.png";
     }
 }

@@ -142,6 +142,9 @@ namespace BelmeRa.BLL
 
         public static object ErrorLogPath() { throw new System.NotSupportedException("The head-office business layer runs on the server and is not in this repository."); }
 
+        // Not a server call: App's error report names the method that threw.
+        public static string GetMethodName(System.Exception a0) { return a0.TargetSite == null ? string.Empty : a0.TargetSite.DeclaringType + "." + a0.TargetSite.Name; }
+
         public static void WriteErrorLog(object a0, string a1) { throw new System.NotSupportedException("The head-office business layer runs on the server and is not in this repository."); }
 
         public string DeleteErrorLog(string a0) { throw new System.NotSupportedException("The head-office business layer runs on the server and is not in this repository."); }

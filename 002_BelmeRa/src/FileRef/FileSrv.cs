@@ -5,7 +5,7 @@ namespace BelmeRa.FileRef {
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ServiceModel.ServiceContractAttribute(ConfigurationName="FileRef.FileSrv")]
-    public interface FileSrv {
+    public partial interface FileSrv {
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/FileSrv/ImportData", ReplyAction="http://tempuri.org/FileSrv/ImportDataResponse")]
         [System.ServiceModel.ServiceKnownTypeAttribute(typeof(BelmeRa.Model.CompanySC))]

@@ -34,9 +34,9 @@ namespace BelmeRa.Menu
             if (Company.Current.NDPID != 11300) this.btnOSKnockaut.IsVisible = false;
 
             // jika biaya umum tidak menggunakan biaya code maka button hari ini akan di disable dan semoga user tidak tahu
-            if (Company.Parameters.CAPPCHGFORMULTIPLEFEESCODE != (int)CApplicationCharge.TRUE) ((MyBarButtonItem)this.btnDayReminders).IsVisible = false;
+            if (Company.Parameters.CAPPCHGFORMULTIPLEFEESCODE != ((int)CApplicationCharge.TRUE).ToString()) ((MyBarButtonItem)this.btnDayReminders).IsVisible = false;
             // Same multiple-fees-code condition as the line above, so both buttons hide together.
-            if (Company.Parameters.CAPPCHGFORMULTIPLEFEESCODE != (int)CApplicationCharge.TRUE) ((MyBarButtonItem)this.btnSharedPaymentList).IsVisible = false;
+            if (Company.Parameters.CAPPCHGFORMULTIPLEFEESCODE != ((int)CApplicationCharge.TRUE).ToString()) ((MyBarButtonItem)this.btnSharedPaymentList).IsVisible = false;
 
             if (Company.Current.NDPID != 19800 && Company.Current.NDPID != 16000)
             {
@@ -58,7 +58,7 @@ namespace BelmeRa.Menu
             }
 
             // All six CCM buttons hide together when this parameter equals TRUE.
-            if (Company.Parameters.CUsingCcmSoftware == (int)CApplicationCharge.TRUE)
+            if (Company.Parameters.CUsingCcmSoftware == ((int)CApplicationCharge.TRUE).ToString())
             {
                 this.btnTransferOutDocCCM.IsVisible = false;
                 this.btnCCMReceivingCovering.IsVisible = false;

@@ -512,9 +512,9 @@ namespace BelmeRa.Model
             set { SetValue(ref _NCMPID, value, "NCMPID"); }
         }
 
-        private int? _NDPID;
+        private long _NDPID;
         [DataMember]
-        public int? NDPID
+        public long NDPID
         {
             get { return _NDPID; }
             set { SetValue(ref _NDPID, value, "NDPID"); }

@@ -8,9 +8,9 @@ namespace BelmeRa.Model.Admin
     [DataContract]
     public class EmailNotesSC : ModelBase<EmailNotesSC>
     {
-        private DateTime? _DPID;
+        private long? _DPID;
         [DataMember]
-        public DateTime? DPID
+        public long? DPID
         {
             get { return _DPID; }
             set { SetValue(ref _DPID, value, "DPID"); }

@@ -216,9 +216,9 @@ namespace BelmeRa.Model.Authentication
             set { SetValue(ref _MainLogo, value, "MainLogo"); }
         }
 
-        private int? _NDPID;
+        private long? _NDPID;
         [DataMember]
-        public int? NDPID
+        public long? NDPID
         {
             get { return _NDPID; }
             set { SetValue(ref _NDPID, value, "NDPID"); }
