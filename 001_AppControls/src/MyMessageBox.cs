@@ -19,6 +19,12 @@ namespace AppControls
         /// </summary>
         public static readonly MyMessageService DefaultMessageService = new MyMessageService();
         /// <summary>
+        /// Message keys that screens pass as texts; the table is not in the source, so each is its own name.
+        /// </summary>
+        public const string UnpledgeAcceptanceMessage = nameof(UnpledgeAcceptanceMessage);
+        public const string ExternalUnpledgeAcceptanceMessage = nameof(ExternalUnpledgeAcceptanceMessage);
+        public const string DateDifferenceMessage = nameof(DateDifferenceMessage);
+        /// <summary>
         /// Reads the box stored by ShowConfirmation or ShowMessage(string, LdMessageType). The
         /// other overloads never store one. Reading it while nothing is stored throws
         /// NullReferenceException.

@@ -14,6 +14,12 @@ namespace BelmeRa
 {
     public static class Extensions
     {
+        /// <summary>Runs vAction on vObject when it is there (a released client is null).</summary>
+        public static void Do<T>(this T vObject, Action<T> vAction) where T : class
+        {
+            if (vObject != null)
+                vAction(vObject);
+        }
         public static bool IsInDesignTool(this DependencyObject vFrameworkElement)
         {
             return DesignerProperties.GetIsInDesignMode(vFrameworkElement);

@@ -139,6 +139,8 @@ namespace DevExpress.Spreadsheet
         public double RowHeight { get; set; }
         public Alignment Alignment { get; } = new Alignment();
         internal void Move(int top) { BottomRowIndex += top - TopRowIndex; TopRowIndex = top; }
+        /// <summary>The cell at the given offsets from the range's top-left cell.</summary>
+        public Cell this[int rowOffset, int columnOffset] { get { return Worksheet.GetCell(TopRowIndex + rowOffset, LeftColumnIndex + columnOffset); } }
         public IEnumerator<Cell> GetEnumerator()
         {
             for (int r = TopRowIndex; r <= BottomRowIndex; r++)

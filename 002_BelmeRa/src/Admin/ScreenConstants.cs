@@ -68,4 +68,21 @@ namespace BelmeRa.Admin
     {
         public const string BtnDelete = nameof(BtnDelete);
     }
+
+    /// <summary>Setting keys of ctrlAppSettings; their values are not in the source.</summary>
+    public static class AppConstants
+    {
+        public const string CDBSERVERPASSWORD_SETTINGS_KEY = nameof(CDBSERVERPASSWORD_SETTINGS_KEY);
+        public const string CDBSERVERUSERNAME_SETTINGS_KEY = nameof(CDBSERVERUSERNAME_SETTINGS_KEY);
+        public const string CDSLAPI_SETTINGS_KEY = nameof(CDSLAPI_SETTINGS_KEY);
+        public const string CUPLOADPATHAUTHSIGNIMG_SETTINGS_KEY = nameof(CUPLOADPATHAUTHSIGNIMG_SETTINGS_KEY);
+        public const string CUPLOADPATHIMG_SETTINGS_KEY = nameof(CUPLOADPATHIMG_SETTINGS_KEY);
+        public const string CUPLOADPATHINSTRUCTION_SETTINGS_KEY = nameof(CUPLOADPATHINSTRUCTION_SETTINGS_KEY);
+        public const string CUPLOADPATHPOAIMG_SETTINGS_KEY = nameof(CUPLOADPATHPOAIMG_SETTINGS_KEY);
+        public const string CUPLOADPATH_SETTINGS_KEY = nameof(CUPLOADPATH_SETTINGS_KEY);
+        public const string DOMAINSETTING_SETTINGS_KEY = nameof(DOMAINSETTING_SETTINGS_KEY);
+        public const string M_FILEUPLOADWITH_SETTINGS_KEY = nameof(M_FILEUPLOADWITH_SETTINGS_KEY);
+        public const string SMTP_SETTINGS_KEY = nameof(SMTP_SETTINGS_KEY);
+        public const string UPDATEVERSION_SETTINGS_KEY = nameof(UPDATEVERSION_SETTINGS_KEY);
+    }
 }

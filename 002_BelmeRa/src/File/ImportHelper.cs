@@ -676,7 +676,7 @@ namespace BelmeRa.File
         {
             // The handler address is set before each start, so every upload goes to the service
             // URL resolved at that moment.
-            mImportStatus.mFileUploadControl.WebHandlerUri = ServiceFactory.GetDBServiceUrl(cdsHelperClass.GetResourceString("UploadDownloadFileWeb"));
+            mImportStatus.mFileUploadControl.WebHandlerUri = ServiceFactory.GetWebHandlerUri(cdsHelperClass.GetResourceString("UploadDownloadFileWeb"));
             mImportStatus.mFileUploadControl.UploadError += OnFileUploadUploadError;
             mImportStatus.mFileUploadControl.FileUploadCompleted += OnFileUploadCompleted;
             mImportStatus.mFileUploadControl.Visibility = Visibility.Visible;
@@ -705,7 +705,7 @@ namespace BelmeRa.File
         /// </summary>
         private void StartFileUpload(bool StartMultipleUpload = false)
         {
-            mImportStatus.mFileUploadControl.WebHandlerUri = ServiceFactory.GetDBServiceUrl(cdsHelperClass.GetResourceString("UploadDownloadFileWeb"));
+            mImportStatus.mFileUploadControl.WebHandlerUri = ServiceFactory.GetWebHandlerUri(cdsHelperClass.GetResourceString("UploadDownloadFileWeb"));
             mImportStatus.mFileUploadControl.UploadError += OnFileUploadUploadError;
             // A multi-file upload listens for the total event, and a single-file upload listens
             // for the per-file event. Only the matching handler is detached on completion.

@@ -21,7 +21,7 @@ namespace BelmeRa.InspectionReports
         {
             InitializeComponent();
             this.mAMCHistoryReportSC = new AMCHistoryReportSC { NFIRMNUMBER = Company.CurrentFirmNumber };
-            _vService = ServiceFactory.GetInspectionReportsService();
+            _vService = ServiceFactory.GetInspectionReportsSrvClient();
             cRPBillNo.Visible = false;
         }
 

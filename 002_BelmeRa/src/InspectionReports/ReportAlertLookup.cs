@@ -25,7 +25,7 @@ namespace BelmeRa.InspectionReports
             InitializeComponent();
             ReportAlertThemeListView.IsEnabled = false;
             _WindowType = vWindowType;
-            _InspectionReportsSrvClient = ServiceFactory.CreateInspectionReportsSrvClient();
+            _InspectionReportsSrvClient = ServiceFactory.GetInspectionReportsSrvClient();
             IsLoading = true;
 
             switch (_WindowType)

@@ -35,7 +35,7 @@ namespace BelmeRa.InspectionReports
         public ReportAlertTheme()
         {
             this.InitializeComponent();
-            mInspectionReportsSrvClient = ServiceFactory.GetInspectionReportsService();
+            mInspectionReportsSrvClient = ServiceFactory.GetInspectionReportsSrvClient();
             // A blank record is put in place first so that VoidModify's BeginEdit, called a few
             // lines later, has a target before any grid row exists.
             this.ReportAlertThemeSC = new ReportAlertThemeSC();

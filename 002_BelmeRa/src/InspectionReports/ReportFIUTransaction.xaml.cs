@@ -43,7 +43,7 @@ namespace BelmeRa.InspectionReports
         {
             InitializeComponent();
             mRptFIUTransactionSCP = new RptFIUTransactionSC();
-            mInspectionReportsSrvClient = ServiceFactory.GetInspectionReportsService();
+            mInspectionReportsSrvClient = ServiceFactory.GetInspectionReportsSrvClient();
             // The firm number is set on the object already assigned as DataContext, so bound
             // controls see it.
             mRptFIUTransactionSCP.NFIRMNUMBER = Company.CurrentFirmNumber;

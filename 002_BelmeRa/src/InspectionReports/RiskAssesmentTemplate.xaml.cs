@@ -30,7 +30,7 @@ namespace BelmeRa.InspectionReports
             InitializeComponent();
             // The grid stays disabled until the first Refresh enables it.
             DgRiskAssesmentTemplate.IsEnabled = false;
-            _InspectionReportsSrvClient = ServiceFactory.GetInspectionReportsService();
+            _InspectionReportsSrvClient = ServiceFactory.GetInspectionReportsSrvClient();
             // Setting this property assigns DataContext, so the XAML date bindings resolve against
             // this object. It must come before the two date lines because the getter reads
             // DataContext back.

@@ -41,7 +41,7 @@ namespace BelmeRa.InspectionReports
         public STPIQuarterlyReport()
         {
             InitializeComponent();
-            _InspectionReportsSrvClient = ServiceFactory.GetInspectionReportsService();
+            _InspectionReportsSrvClient = ServiceFactory.GetInspectionReportsSrvClient();
             // Assigning this property sets DataContext. It must come first because every following
             // line reads it back through the getter.
             _STPIQuarterlyReportSC = new STPIQuarterlyReportSC();

@@ -26,7 +26,7 @@ namespace BelmeRa.MISReports
         public AMUReport()
         {
             InitializeComponent();
-            _MISReportSrvClient = ServiceFactory.CreateMISReportSrvClient();
+            _MISReportSrvClient = ServiceFactory.GetMISReportSrvClient();
             AMUReportSCP = new AMUReportSC() { NFIRMNUMBER = Company.CurrentFirmNumber, dHoldingDate = DateTime.Today, dClosingDate = DateTime.Today };                   
             deFromDate.EditValue = DateTime.Now;
             deToDate.EditValue = DateTime.Now;

@@ -22,7 +22,7 @@ namespace BelmeRa.MISReports
         public AccountOpeningStatus()
         {
             InitializeComponent();
-            _cdslSvrClient = ServiceFactory.GetMISReportService();
+            _cdslSvrClient = ServiceFactory.GetMISReportSrvClient();
 
             _cdslSvrClient.GetClientPanStatusCompleted
                 += new EventHandler<global::BelmeRa.MISReportRef.GetClientPanStatusCompletedEventArgs>(_MISReportSrvClient_GetClientPanStatusCompleted);

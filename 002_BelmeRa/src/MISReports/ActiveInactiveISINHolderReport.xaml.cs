@@ -28,7 +28,7 @@ namespace BelmeRa.MISReports
         public ActiveInactiveISINHolderReport()
         {
             InitializeComponent();
-            mMISReportSrvClient = ServiceFactory.SrvMISReports();
+            mMISReportSrvClient = ServiceFactory.GetMISReportSrvClient();
             mMISReportSrvClient.GetActiveInactiveISINDataCompleted += new EventHandler<GetActiveInactiveISINDataCompletedEventArgs>(mMISReportSrvClient_GetActiveInactiveISINDataCompleted);
             // Both the report date and the ledger date start at the company end date. The ledger
             // date then sits inside the range that ddpLedgerDate_Validate accepts.

@@ -64,7 +64,7 @@ namespace BelmeRa.MISReports
         public BLNGReportScreen()
         {
             InitializeComponent();
-            MISReportService = ServiceFactory.GetMISReportService();
+            MISReportService = ServiceFactory.GetMISReportSrvClient();
             MISReportService.GetDataBLNGReportCompleted += new EventHandler<GetDataBLNGReportCompletedEventArgs>(_MISReportSrvClient_GetDataBLNGReportCompleted);
 
             mBLNGReportParam = new BLNGReportParam() { NFIRMNUMBER = Company.CurrentFirmNumber };

@@ -21,7 +21,7 @@ namespace BelmeRa.MISReports
         public BillAnalysisReport()
         {
             InitializeComponent();
-            _MISReportSrvClient = ServiceFactory.CreateMISReportSrvClient();
+            _MISReportSrvClient = ServiceFactory.GetMISReportSrvClient();
             // Unlike the AUM screen, this handler stays attached for the control's whole lifetime
             // and is removed only in Dispose.
             _MISReportSrvClient.GetDataForBillAnalysisReportCompleted += new EventHandler<BelmeRa.MISReportRef.GetDataForBillAnalysisReportCompletedEventArgs>(_MISReportSrvClient_GetDataForBillAnalysisReportCompleted);

@@ -67,7 +67,7 @@ namespace BelmeRa.MISReports
 
             this.dgvBillAnalysisView.ShowLoadingPanel = true;
 
-            MISReportService = ServiceFactory.GetMISReportService();
+            MISReportService = ServiceFactory.GetMISReportSrvClient();
             // Copies the band's limits from the chosen report row onto the caller's parameter
             // object, so the service returns only the bills inside that band.
             vReportBillAnalysisReportParamSC.cmaxlimit = vReportBillAnalysisReportSC.CMAXLIMIT;

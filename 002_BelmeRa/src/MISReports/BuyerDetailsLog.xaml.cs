@@ -35,7 +35,7 @@ namespace BelmeRa.MISReports
         public BuyerDetailsLog(WindowType vCurrWindowType)
         {
             InitializeComponent();
-            _MISReportSrvClient = ServiceFactory.MISReportSrvClient();
+            _MISReportSrvClient = ServiceFactory.GetMISReportSrvClient();
             _MISReportSrvClient.GetOffmktBuyersRegDataCompleted += new EventHandler<MastersRef.GetOffmktBuyersRegDataCompletedEventArgs>(_MISReportSrvClient_GetOffmktBuyersRegDataCompleted);
             _MISReportSrvClient.GetDPU9DataCompleted+=new EventHandler<MastersRef.GetDPU9DataCompletedEventArgs>
             (_MISReportSrvClient_GetDPU9DataCompleted);

@@ -55,7 +55,7 @@ namespace BelmeRa.MISReports
         public ClientAgeingDetailsReport()
         {
             InitializeComponent();
-            vMISReportSrvClient = ServiceFactory.GetNew<MISReportRef.MISReportSrvClient>();
+            vMISReportSrvClient = ServiceFactory.GetMISReportSrvClient();
             vMISReportSrvClient.GetDataForDebitCreditAgingFOR3yearCompleted += new EventHandler<MISReportRef.GetDataForDebitCreditAgingFOR3yearCompletedEventArgs>(vMISReportSrvClient_GetDataForDebitCreditAgingFOR3yearCompleted);
             SetComboOption();
             this.Loaded += ClientAgeingDetailsReport_Loaded;

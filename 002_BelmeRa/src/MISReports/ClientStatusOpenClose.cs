@@ -50,7 +50,7 @@ public partial class ClientStatusOpenClose : BaseControl, IBaseControl
 	public ClientStatusOpenClose(WindowType vCurrWindowType)
 	{
 		InitializeComponent();
-		_MISReportSrvClient = ServiceFactory.MISReportClient();
+		_MISReportSrvClient = ServiceFactory.GetMISReportSrvClient();
 		_MISReportSrvClient.GetClientOpenCloseCompleted += _MISReportSrvClient_GetClientOpenCloseCompleted;
 		_ClientStatusOpenCloseParam = new ClientStatusOpenCloseParam
 		{

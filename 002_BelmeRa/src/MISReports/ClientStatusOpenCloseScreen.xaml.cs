@@ -33,7 +33,7 @@ namespace BelmeRa.MISReports
             InitializeComponent();
             CurrWindowType = vCurrWindowType;
 
-            serviceClient = ServiceFactory.GetMISReportServiceInstance();
+            serviceClient = ServiceFactory.GetMISReportSrvClient();
             serviceClient.GetClientOpenCloseCompleted += new EventHandler<GetClientOpenCloseCompletedEventArgs>(_MISReportSrvClient_GetClientOpenCloseCompleted);
             serviceClient.GetCLOpenCloseCompleted += new EventHandler<GetCLOpenCloseCompletedEventArgs>(_MISReportSrvClient_GetCLOpenCloseCompleted);
 
@@ -60,7 +60,7 @@ namespace BelmeRa.MISReports
         {
             InitializeComponent();
 
-            serviceClient = ServiceFactory.GetMISReportServiceInstance();
+            serviceClient = ServiceFactory.GetMISReportSrvClient();
             serviceClient.GetClientOpenCloseCompleted += new EventHandler<GetClientOpenCloseCompletedEventArgs>(_MISReportSrvClient_GetClientOpenCloseCompleted);
             serviceClient.GetCLOpenCloseCompleted += new EventHandler<GetCLOpenCloseCompletedEventArgs>(_MISReportSrvClient_GetCLOpenCloseCompleted);
             CurrWindowType = vWindowType;

@@ -23,7 +23,7 @@ namespace BelmeRa.MISReports
             this.WindowStyle = System.Windows.WindowStyle.ToolWindow;
 
             DataContext = vClientStatusOpenCloseParam;
-            _MISReportSrvClient = ServiceFactory.CreateMISReportSrvClient();
+            _MISReportSrvClient = ServiceFactory.GetMISReportSrvClient();
             // The loading panel stays visible until the completion handler assigns the rows.
             gridClientStatus.ShowLoadingPanel = true;
             // Subscribe before starting the async call so the completion event cannot be missed.

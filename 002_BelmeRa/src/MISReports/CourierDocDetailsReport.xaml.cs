@@ -28,8 +28,8 @@ namespace BelmeRa.MISReports
         public CourierDocDetailsReport()
         {
             InitializeComponent();
-            _MainReportSrvClient = ServiceFactory.CreateMainReportSrvClient();
-            _MISReportSrvClient = ServiceFactory.CreateMISReportSrvClient();
+            _MainReportSrvClient = ServiceFactory.GetMainReportSrvClient();
+            _MISReportSrvClient = ServiceFactory.GetMISReportSrvClient();
 
             // This object is the DataContext, so the date bindings write into it and RefreshFunc
             // sends it as the request.

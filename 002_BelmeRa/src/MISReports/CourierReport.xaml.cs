@@ -57,7 +57,7 @@ namespace BelmeRa.MISReports
         public CourierReport()
         {
             this.InitializeComponent();
-            _client = ServiceFactory.MISReportSrvClient();
+            _client = ServiceFactory.GetMISReportSrvClient();
             _client.GetListForDrfCompleted += new EventHandler<GetListForDrfCompletedEventArgs>(_MISReportSrvClient_GetListForDrfCompleted);
             _client.GetDataForCourierReportCompleted += new EventHandler<GetDataForCourierReportCompletedEventArgs>(_MISReportSrvClient_GetDataForCourierReportCompleted);
             // Defaults to the current firm and to its financial year as the date range.

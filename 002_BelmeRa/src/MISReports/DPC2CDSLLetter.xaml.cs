@@ -72,7 +72,7 @@ namespace BelmeRa.MISReports
 
             if (!DesignerProperties.GetIsInDesignMode(this))
             {
-                this.MISReportProxy = ServiceFactory.MISReportSrvClient();
+                this.MISReportProxy = ServiceFactory.GetMISReportSrvClient();
                 this.MISReportProxy.GetBoDPC2SingleCompleted += new EventHandler<MISReportRef.GetBoDPC2SingleCompletedEventArgs>(_MISReportSrvClient_GetBoDPC2SingleCompleted);
                 this.MISReportProxy.GetDataForDPC2LetterReportCompleted += new EventHandler<MISReportRef.GetDataForDPC2LetterReportCompletedEventArgs>(_MISReportSrvClient_GetDataForDPC2LetterReportCompleted);
                 DPC2ReportParamSC = new DPC2ReportParamSC

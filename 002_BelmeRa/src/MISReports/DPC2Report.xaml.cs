@@ -28,9 +28,9 @@ namespace BelmeRa.MISReports
             DPC2ReportParamSC.DFROMDATE = Company.Current.DSTARTDATE;
             DPC2ReportParamSC.DTODATE = Convert.ToDateTime(DateTime.Today);
             DPC2ReportParamSC.NFIRMNUMBER = Company.CurrentFirmNumber;
-            propProxy = ServiceFactory.GetMastersProxy();
-            helpersProxy = ServiceFactory.GetHelpersProxy();
-            proxy = ServiceFactory.GetMISReportProxy();
+            propProxy = ServiceFactory.GetMastersSrvClient();
+            helpersProxy = ServiceFactory.GetHelpersSrvClient();
+            proxy = ServiceFactory.GetMISReportSrvClient();
             GetClientData();
             SearchPanel.RowSearchedClicked += new MySearchPanel.RowSearchedClickedHandler(SearchPanel_RowSearchedClicked);
             _MISReportSrvClient_GetCutomerStatusDataAsync();

@@ -32,7 +32,7 @@ namespace BelmeRa.MISReports
         public DPJ9Report()
         {
             InitializeComponent();
-            _MISReportSrvClient = ServiceFactory.MISReportSrvClient();
+            _MISReportSrvClient = ServiceFactory.GetMISReportSrvClient();
             _MISReportSrvClient.GetDataForDPJ9Completed += new EventHandler<BelmeRa.MISReportRef.GetDataForDPJ9CompletedEventArgs>(_MISReportSrvClient_GetDataForDPJ9Completed);
             // Both dates default to today, so a refresh with no edits asks for a single day.
             ReportDPJ9SCP = new ReportDPJ9SC { NFIRMNUMBER = Company.CurrentFirmNumber, DFROMDATE = DateTime.Today, DTODATE = DateTime.Today };

@@ -34,7 +34,7 @@ namespace BelmeRa.MISReports
             this._ReportData = new ReportDematAgeingParamSC { NFIRMNUMBER = Company.CurrentFirmNumber, cStatus = cDRfTypeStatus.cAllDrf };
             this.crudOperations.SetEnable(ButtonType.Save, false); 
             this.crudOperations.SetEnable(ButtonType.Print, false); 
-            this._MISReportSrvClient = ServiceFactory.cbf5dbe31e5395128f3ba3e049602a593();
+            this._MISReportSrvClient = ServiceFactory.GetMISReportSrvClient();
             this._MISReportSrvClient.GetDataForMainDematListCompleted += new EventHandler<GetDataForMainDematListCompletedEventArgs>(this._MISReportSrvClient_GetDataForMainDematListCompleted);
             this._MISReportSrvClient.GetDataForDRFDematDetailCompleted += new EventHandler<GetDataForDRFDematDetailCompletedEventArgs>(this._MISReportSrvClient_GetDataForDRFDematDetailCompleted);
             this.FillComboStatus();

@@ -47,7 +47,7 @@ namespace BelmeRa.MISReports
             InitializeComponent();
             this.currWindowType = vCurrWindowType;
             this.ReportData = new ReportDematRegParamSC() { NFIRMNUMBER = Company.CurrentFirmNumber };
-            repoClient = ServiceFactory.GetMISReportService();
+            repoClient = ServiceFactory.GetMISReportSrvClient();
             repoClient.GetDataForDematRegCompleted += new EventHandler<GetDataForDematRegCompletedEventArgs>(MISReportSrvClient_GetDataForDematRegCompleted);
 
             ReportCriteria.BranchFamilyRow.Height = 20;

@@ -21,7 +21,7 @@ namespace BelmeRa.MISReports
         {
             InitializeComponent();
             CurrWindowType = vWindowType;
-            _MISReportSrvClient = ServiceFactory.GetMISSrvProxy();
+            _MISReportSrvClient = ServiceFactory.GetMISReportSrvClient();
             _MISReportSrvClient.GetDataForAgeingAnalysisListCompleted += _MISReportSrvClient_GetDataForAgeingAnalysisListCompleted;
             // Pending is the default status and the firm is fixed to the current one. This object
             // is the DataContext, so the status and date bindings write straight into it.

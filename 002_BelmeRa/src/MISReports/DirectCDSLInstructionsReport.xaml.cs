@@ -44,7 +44,7 @@ namespace BelmeRa.MISReports
         {
             InitializeComponent();
             LoadReportModes();
-            _MISReportSrv = ServiceFactory.GetServiceInstance();
+            _MISReportSrv = ServiceFactory.GetMISReportSrvClient();
             _MISReportSrv.GetDirectCDSLDataCompleted +=  _MISReportSrvClient_GetDirectCDSLDataCompleted;
             // Initial criteria use the current firm and financial year, with mode option 0 and
             // NONE set.

@@ -33,7 +33,7 @@ namespace BelmeRa.MISReports
             vDIRECTCDSLParamSC.DTODATE = Company.Current.DENDDATE;
 
             _ReportData = new DIRECTCDSLParamSC() { nModeOption = 0 };
-            vClient = ServiceFactory.MISReportSrvClient();
+            vClient = ServiceFactory.GetMISReportSrvClient();
             vClient.GetDirectCDSLDataCompleted += new EventHandler<GetDirectCDSLDataCompletedEventArgs>(_MISReportSrvClient_GetDirectCDSLDataCompleted);
             ctlOperation.SetEnable(ButtonType.Grid, false);
             ctlOperation.SetEnable(ButtonType.Excel, false);

@@ -69,7 +69,7 @@ namespace BelmeRa.MISReports
         public DpIncomeReport()
         {
             InitializeComponent();
-            _MISReportSrvClient = ServiceFactory.MISReportSrvClient();
+            _MISReportSrvClient = ServiceFactory.GetMISReportSrvClient();
             // Starts with the current firm so the request always carries a firm number.
             mDpIncomeReportSC = new DpIncomeReportSC { NFIRMNUMBER=Company.CurrentFirmNumber};
         }

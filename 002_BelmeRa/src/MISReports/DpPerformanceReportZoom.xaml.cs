@@ -47,7 +47,7 @@ namespace BelmeRa.MISReports
                Title = "Dp Top 1000 Investor Income Zoom";
             }
             
-            _MISReportSrvClient = ServiceFactory.MISReportSrvClient();
+            _MISReportSrvClient = ServiceFactory.GetMISReportSrvClient();
             DataContext = vReportDpperformenceParamSC;
             dgv_DpPerformance.ShowLoadingPanel = true;
             _MISReportSrvClient.GetDataForDpPerformanceZoomCompleted += new EventHandler<BelmeRa.MISReportRef.GetDataForDpPerformanceZoomCompletedEventArgs>(_MISReportSrvClient_GetDataForDpPerformanceZoomCompleted);

@@ -37,7 +37,7 @@ namespace BelmeRa.MISReports
             // The criteria object becomes the DataContext, so the selection controls bind into it;
             // it starts on the current firm.
             _ReportData = new ReportDpperformenceParamSC() { NFIRMNUMBER = Company.CurrentFirmNumber };
-            _MISReportSrvClient = ServiceFactory.CreateMISReportSrvClient();
+            _MISReportSrvClient = ServiceFactory.GetMISReportSrvClient();
             _MISReportSrvClient.GetDataForDpperformenceCompleted += new EventHandler<GetDataForDpperformenceCompletedEventArgs>(_MISReportSrvClient_GetDataForDpperformenceCompleted);
             CRUDControl.SetEnable(ButtonType.Add, false);
             CRUDControl.SetEnable(ButtonType.Excel, false);

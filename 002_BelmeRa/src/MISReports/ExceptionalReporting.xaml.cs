@@ -35,7 +35,7 @@ namespace BelmeRa.MISReports
             WindowStartupLocation = WindowStartupLocation.CenterOwner;
             WindowStyle = WindowStyle.ToolWindow;
             DataContext = vExceptionalReportSC;
-            _MISReportSrvClient = ServiceFactory.CreateMISReportSrvClient();
+            _MISReportSrvClient = ServiceFactory.GetMISReportSrvClient();
             dgvSuspendedISINHoldingRpt.ShowLoadingPanel = true;
             _MISReportSrvClient.GetDataForExpRptSuspendedISINHoldingCompleted += new EventHandler<GetDataForExpRptSuspendedISINHoldingCompletedEventArgs>(_MISReportSrvClient_GetDataForExpRptSuspendedISINHoldingCompleted);
             _MISReportSrvClient.GetDataForExpRptISINHoldingAsync(vExceptionalReportParamSC.NFIRMNUMBER, vExceptionalReportParamSC.DFROMDATE,vExceptionalReportSC.CCLIENTBOID);

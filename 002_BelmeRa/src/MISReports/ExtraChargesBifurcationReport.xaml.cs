@@ -21,7 +21,7 @@ namespace BelmeRa.MISReports
         public ExtraChargesBifurcationReport()
         {
             InitializeComponent();
-            mMISReportSrvClient = ServiceFactory.GetMISReportSrv();
+            mMISReportSrvClient = ServiceFactory.GetMISReportSrvClient();
             mMISReportSrvClient.GetDataForExtrachgCompleted += new EventHandler<GetDataForExtrachgCompletedEventArgs>(_MISReportSrvClient_GetDataForExtrachgCompleted);
             // By default the report uses the current firm and shows the bill number columns.
             _ReportData = new ExtraChargesBifurcationReportParamSC

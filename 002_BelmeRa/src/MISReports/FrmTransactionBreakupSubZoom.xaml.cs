@@ -26,7 +26,7 @@ namespace BelmeRa.MISReports
             // The parameter is stored as the DataContext, and _ReportSubZoomData reads it back
             // from there.
             _ReportSubZoomData = vReportTransactionBreakupParam;
-            _MISReportSrvClient = ServiceFactory.GetMISReportServiceProxy();
+            _MISReportSrvClient = ServiceFactory.GetMISReportSrvClient();
             dgvTransactionBreakupSubZoom.ShowLoadingPanel = true;
             // Subscribe before starting the call so the completion cannot be missed. The generated
             // client raises it on the calling UI thread, so the handler may touch the grid.

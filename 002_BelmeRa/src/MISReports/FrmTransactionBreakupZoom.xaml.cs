@@ -26,7 +26,7 @@ namespace BelmeRa.MISReports
             WindowStyle = WindowStyle.ToolWindow;
 
             _ReportZoomData = vReportTransactionBreakupParam;
-            _MISReportSrvClient = ServiceFactory.GetMISReportServiceProxy();
+            _MISReportSrvClient = ServiceFactory.GetMISReportSrvClient();
             dgvTransactionBreakupZoom.ShowLoadingPanel = true;
             _MISReportSrvClient.GettransactionBreakupZoomListCompleted += new EventHandler<GettransactionBreakupZoomListCompletedEventArgs>(_MISReportSrvClient_GettransactionBreakupZoomListCompleted);
             _MISReportSrvClient.GettransactionBreakupZoomListAsync(vReportTransactionBreakupParam);

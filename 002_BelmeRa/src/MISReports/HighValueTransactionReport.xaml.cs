@@ -32,7 +32,7 @@ namespace BelmeRa.MISReports
         {
             InitializeComponent();
             SetOtherCriteria();
-            _MISReportSrvClient = ServiceFactory.GetMISReportServiceClient();
+            _MISReportSrvClient = ServiceFactory.GetMISReportSrvClient();
             _MISReportSrvClient.GetDataForHighValueTransactionReportCompleted += _MISReportSrvClient_GetDataForHighValueTransactionReportCompleted;
             ReportData = new ReportHighValueParamSC()
             {

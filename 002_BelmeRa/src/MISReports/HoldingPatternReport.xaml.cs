@@ -39,8 +39,8 @@ namespace BelmeRa.MISReports
         {
             this.InitializeComponent();
             mCurrWindowType = vCurrWindowType;
-            mMISReportSrvClient = ServiceFactory.GetMISReportService();
-            mMainReportSrvClient = ServiceFactory.GetMainReportService();
+            mMISReportSrvClient = ServiceFactory.GetMISReportSrvClient();
+            mMainReportSrvClient = ServiceFactory.GetMainReportSrvClient();
             // The report-data handler is attached once for the life of the control and removed in
             // Dispose.
             mMISReportSrvClient.GetDataHoldingPatternReportCompleted += new EventHandler<MISReportRef.GetDataHoldingPatternReportCompletedEventArgs>(_MISReportSrvClient_GetDataHoldingPatternReportCompleted);

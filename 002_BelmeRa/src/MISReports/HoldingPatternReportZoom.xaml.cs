@@ -30,7 +30,7 @@ namespace BelmeRa.MISReports
             WindowStyle = System.Windows.WindowStyle.ToolWindow;
             Closed += new EventHandler(HoldingPatternReportZoom_Closed);
 
-            _MISReportSrvClient = ServiceFactory.GetMISReportSrv();
+            _MISReportSrvClient = ServiceFactory.GetMISReportSrvClient();
 
             // Both branches bind the same fields and set up the same columns. What differs is the
             // field labels and which values are copied into the request parameters.

@@ -28,7 +28,7 @@ namespace BelmeRa.MISReports
             // Defaults are the current firm, the company start date and file type 0, which is the
             // first combo entry.
             ReportData = new Model.MISReports.ReportImportBatchParamSC { NFIRMNUMBER = Company.CurrentFirmNumber, DFROMDATE = Company.Current.DSTARTDATE, nFiletype = 0 };
-            _MISReportSrvClient = ServiceFactory.GetMISReportSrv();
+            _MISReportSrvClient = ServiceFactory.GetMISReportSrvClient();
             // The handler is attached once for the life of the screen and detached in Dispose.
             _MISReportSrvClient.GetDataForImportBatchReportCompleted += new EventHandler<MISReportRef.GetDataForImportBatchReportCompletedEventArgs>(_MISReportSrvClient_GetDataForImportBatchReportCompleted);
 

@@ -22,7 +22,7 @@ namespace BelmeRa.MISReports
             // The parameter object becomes the DataContext. The date editors bind to it two-way,
             // so edits land directly in the request sent on refresh.
             ReportData = new InstructionScanImageParamSC() { NFIRMNUMBER = Company.CurrentFirmNumber, DFROMDATE = Company.Current.DSTARTDATE, DTODATE = Company.Current.DENDDATE };
-            _MISReportSrvClient = ServiceFactory.CreateMISReportServiceClient();
+            _MISReportSrvClient = ServiceFactory.GetMISReportSrvClient();
             cmdCRUD.SetEnable(AppControls.ButtonType.Print, false);
             var list = new ComboBoxSource();
             // Display order differs from value order. ALL carries "2" and SCANNED carries "5".

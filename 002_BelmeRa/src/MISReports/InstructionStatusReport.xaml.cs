@@ -47,7 +47,7 @@ namespace BelmeRa.MISReports
             InitializeComponent();
             // The grid stays disabled until the first refresh enables it.
             dgvInstructionStatus.IsEnabled = false;
-            _MISReportSrvClient = ServiceFactory.CreateMisReportSrvClient();
+            _MISReportSrvClient = ServiceFactory.GetMISReportSrvClient();
             // The DataContext is the search criteria object, and the report date starts at today.
             this.InstructionStatusReportSCP = new InstructionStatusReportSC();
             this.InstructionStatusReportSCP.DFROMDATE = DateTime.Today;

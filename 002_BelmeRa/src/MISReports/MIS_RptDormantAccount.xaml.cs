@@ -27,7 +27,7 @@ namespace BelmeRa.MISReports
         public RptDormantAccount()
         {
             InitializeComponent();
-            MISReportSrv = ServiceFactory.GetMISReportsServiceClient();
+            MISReportSrv = ServiceFactory.GetMISReportSrvClient();
             MISReportSrv.GetDormentClientListCompleted += _MISReportSrvClient_GetDormentClientListCompleted;
 
             this.ClientDormantAccountParamData = new ClientDormantAccountParam()

@@ -40,7 +40,7 @@ namespace BelmeRa.MISReports
                 NCMBEXCHANGE = 11
 			};
 
-			_MISReportSrvClient = ServiceFactory.CreateMISReportSrvClient();
+			_MISReportSrvClient = ServiceFactory.GetMISReportSrvClient();
 			_MISReportSrvClient.GetDataMakercheckerCompleted += new EventHandler<BelmeRa.MISReportRef.GetDataMakercheckerCompletedEventArgs>(_MISReportSrvClient_GetDataMakercheckerCompleted);
 
 			FillComboboxes();

@@ -37,7 +37,7 @@ namespace BelmeRa.MISReports
 
             // This is the same parameter object the summary window holds, not a copy.
             DataContext = vReportMakerCheckerParamSC;
-            _MISReportSrvClient = ServiceFactory.GetMISReportClient();
+            _MISReportSrvClient = ServiceFactory.GetMISReportSrvClient();
             dgvMakerCheckerReportSubZoom.ShowLoadingPanel = true;
             // The handler is attached before the request starts, so the completion cannot arrive
             // unhandled.

@@ -36,7 +36,7 @@ namespace BelmeRa.MISReports
             WindowStyle = WindowStyle.ToolWindow;
             Title = vTitle;
 
-            _MISReportSrvClient = ServiceFactory.GetMISReportClient();
+            _MISReportSrvClient = ServiceFactory.GetMISReportSrvClient();
             // The parameters become the DataContext, and _ReportDataZoom reads them back from
             // there. The same object is later changed and passed to the detail window.
             _ReportDataZoom = vReportMakerCheckerParamSC;

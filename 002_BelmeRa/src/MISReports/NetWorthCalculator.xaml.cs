@@ -26,7 +26,7 @@ namespace BelmeRa.MISReports
         public NetWorthCalculator()
         {
             InitializeComponent();
-            _MISReportSrvClient = ServiceFactory.GetMISReportClient();
+            _MISReportSrvClient = ServiceFactory.GetMISReportSrvClient();
             _MISReportSrvClient.GetDataForNetworthCompleted += new EventHandler<GetDataForNetworthCompletedEventArgs>(_MISReportSrvClient_GetDataForNetworthCompleted);
             // The parameter object is tagged with the current firm and becomes the DataContext of
             // the main group, so the date and both figures bind into it.

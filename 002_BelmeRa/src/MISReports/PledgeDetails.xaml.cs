@@ -24,7 +24,7 @@ namespace BelmeRa.MISReports
         {
             InitializeComponent();
             CurrWindowType = vWindowType;
-            _srv = ServiceFactory.GetClient<MISReportSrvClient>();
+            _srv = ServiceFactory.GetMISReportSrvClient();
             _srv.GetDataForPledgeCompleted += new EventHandler<GetDataForPledgeCompletedEventArgs>(MISReportSrvClient_GetDataForPledgeCompleted);
             ReportData = new ReportPledgeParamSC()
             {

@@ -33,7 +33,7 @@ namespace BelmeRa.MISReports
             // fields below are filled, or the getter returns null.
             this.PledgeZoomData = new ReportPledgeSC();
 
-            vMISReportSvrClient = ServiceFactory.MISReportSvrClient();
+            vMISReportSvrClient = ServiceFactory.GetMISReportSrvClient();
 
             //Set values in filter section
             PledgeZoomData.CCLIENTBOID = vReportPledgeParamSC.CPLEDGORBOID;

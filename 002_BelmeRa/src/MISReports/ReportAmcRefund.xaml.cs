@@ -23,7 +23,7 @@ namespace BelmeRa.MISReports
         {
             InitializeComponent();
 
-            _MISReportSrvClient = ServiceFactory.GetMISReportClient();
+            _MISReportSrvClient = ServiceFactory.GetMISReportSrvClient();
             _MISReportSrvClient.GetDataReportAmcRefundCompleted += _MISReportSrvClient_GetDataReportAmcRefundCompleted;            
             // Seeds the firm number that GetCompanyData later looks up in Data.Companies.
             _ReportData = new ReportAmcRefundParamSC() { NFIRMNUMBER = Company.CurrentFirmNumber};

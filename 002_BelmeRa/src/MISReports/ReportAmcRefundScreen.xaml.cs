@@ -9,10 +9,10 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Text;
 using System.Windows;
-using A = AllStrings.D;
 
 namespace BelmeRa.MISReports
 {
+    using A = AllStrings.D;
     using BelmeRa.MISReportRef;
 
     #region ReportAmcRefundScreen Form Class ----------------<*>
@@ -35,7 +35,7 @@ namespace BelmeRa.MISReports
         {
             InitializeComponent();
 
-            _MISReportSrvClient = ServiceFactory.CreateMISReportSc();
+            _MISReportSrvClient = ServiceFactory.GetMISReportSrvClient();
             _MISReportSrvClient.GetDataReportAmcRefundCompleted +=_MISReportSrvClient_GetDataReportAmcRefundCompleted;
 
             // Stored as the DataContext so the criteria controls bind to this parameter object;

@@ -5,10 +5,10 @@ using BelmeRa.InspectionReportsRef;
 using BelmeRa.Model.MISReports;
 using System.Collections.Generic;
 using System.Windows;
-using A = AllStrings.D;
 
 namespace BelmeRa.MISReports
 {
+    using A = AllStrings.D;
     public partial class ReportImpExpZoom : DXWindow
     {
         #region ReportImpExpZoom variables --------------------------------------------------------
@@ -36,7 +36,7 @@ namespace BelmeRa.MISReports
             CRUD.ValidateFunc = Validate;
             CRUD.ExcelFunc = ExcelData;
 
-            _InspectionReportsSrvClient = ServiceFactory.CreateInspectionReportsServiceClient();
+            _InspectionReportsSrvClient = ServiceFactory.GetInspectionReportsSrvClient();
             _InspectionReportsSrvClient.SaveZoomAlertSummaryCompleted += _InspectionReportsSrvClient_SaveZoomAlertSummaryCompleted;
 
             // Save and Excel stay disabled until the list setter receives at least one row.

@@ -33,7 +33,7 @@ namespace BelmeRa.MISReports
         public ReportImportExportFiles()
         {
             InitializeComponent();
-            myClient = ServiceFactory.GetMISReportService();
+            myClient = ServiceFactory.GetMISReportSrvClient();
             myClient.GetListForImportExportCompleted += new EventHandler<GetListForImportExportCompletedEventArgs>(_MISReportSrvClient_GetListForImportExportCompleted);
             myClient.GetDataImportExportCompleted += new EventHandler<GetDataImportExportCompletedEventArgs>(_MISReportSrvClient_GetDataImportExportCompleted);
             this._ReportData = new ReportImpExpParam

@@ -41,7 +41,7 @@ namespace BelmeRa.MISReports
             InitializeComponent();
             FillCombo();
 
-            _MISReportSrvClient = ServiceFactory.GetMISReportService();
+            _MISReportSrvClient = ServiceFactory.GetMISReportSrvClient();
             _MISReportSrvClient.GetDataForOnLineOffLineCompleted += new EventHandler<BelmeRa.MISReportRef.GetDataForOnLineOffLineCompletedEventArgs>(_MISReportSrvClient_GetDataForOnLineOffLineCompleted);
 
             // The DataContext is set here, so bindings see these initial criteria.

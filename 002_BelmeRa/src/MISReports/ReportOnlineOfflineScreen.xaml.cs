@@ -66,7 +66,7 @@ namespace BelmeRa.MISReports
             pReportOnLineOffLineParamSC.DFROMDATE = Company.Current.DSTARTDATE;
             pReportOnLineOffLineParamSC.DTODATE = Company.Current.DENDDATE;
             ReportData = new ReportOnLineOffLineParamSC() { nFiletype = 1 };
-            _MISReportSrvClient = ServiceFactory.GetMISReportServiceRef();
+            _MISReportSrvClient = ServiceFactory.GetMISReportSrvClient();
             _MISReportSrvClient.GetDataForOnLineOffLineCompleted += new EventHandler<GetDataForOnLineOffLineCompletedEventArgs>(_MISReportSrvClient_GetDataForOnLineOffLineCompleted);
             CRUD.SetEnable(ButtonType.Excel, false);
             CRUD.SetEnable(ButtonType.Clear, false);

@@ -46,7 +46,7 @@ namespace BelmeRa.MISReports
             InitializeComponent();
             _CurrWindowType = vCurrWindowType;
 
-            pmsSrvClient = ServiceFactory.GetService<MISReportSrvClient>();
+            pmsSrvClient = ServiceFactory.GetMISReportSrvClient();
 
             pmsSrvClient.GetDataForSMSEmailReportCompleted += _MISReportSrvClient_GetDataForSMSEmailReportCompleted;
 

@@ -30,7 +30,7 @@ namespace BelmeRa.MISReports
             ReportData = pReportDematRegParamSC;
             setTitleOfGrid(pCurrWindowType);
             _CurrImportType = pCurrWindowType;
-            serviceClient = ServiceFactory.GetClient<MISReportSrvClient>();
+            serviceClient = ServiceFactory.GetMISReportSrvClient();
             serviceClient.GetDataForDematRegCompleted += _MISReportSrvClient_GetDataForDematRegCompleted;
 
             // Requires a company in Data.Companies with the same NFIRMNUMBER. Its NDPID is copied

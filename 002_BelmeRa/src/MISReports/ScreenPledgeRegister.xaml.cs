@@ -43,7 +43,7 @@ namespace BelmeRa.MISReports
 
             _CurrWindowType = vCurrWindowType;
 
-            _client = ServiceFactory.GetMasterSrv();
+            _client = ServiceFactory.GetMISReportSrvClient();
 
             _client.GetDataForPledgeRegCompleted += _MISReportSrvClient_GetDataForPledgeRegCompleted;
             // Requires Data.Companies to hold a company with the current firm number; its NDPID

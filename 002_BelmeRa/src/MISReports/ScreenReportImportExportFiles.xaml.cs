@@ -29,7 +29,7 @@ namespace BelmeRa.MISReports
         public ScreenReportImportExportFiles(ReportImpExpParam mReportImpExpParam)
         {
             InitializeComponent();
-            _MISReportSrvClient = ServiceFactory.CreateMISReportSrvClient();
+            _MISReportSrvClient = ServiceFactory.GetMISReportSrvClient();
             _ReportImpExpParam = mReportImpExpParam;
 
             // Cancel and Modify stay off until a result list arrives.

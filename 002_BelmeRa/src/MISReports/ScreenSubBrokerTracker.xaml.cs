@@ -22,7 +22,7 @@ namespace BelmeRa.MISReports
         public ScreenSubBrokerTracker(ReportSubbrokertrackerParam vReportSubbrokertrackerParam)
         {
             InitializeComponent();
-            _MISReportSrvClient = ServiceFactory.CreateMISReportSrvClient();
+            _MISReportSrvClient = ServiceFactory.GetMISReportSrvClient();
             _MISReportSrvClient.GetDataForSubbrokertrackerCompleted += _MISReportSrvClient_GetDataForSubbrokertrackerCompleted;
             // Save and print stay disabled until a refresh returns at least one row. The list
             // setter turns them back on.

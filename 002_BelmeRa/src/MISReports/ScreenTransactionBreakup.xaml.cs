@@ -26,7 +26,7 @@ namespace BelmeRa.MISReports
             // never targets another DP.
             _ReportTransactionBreakupParam.NDPID = Company.Current.NDPID;
 
-            _MISReportSrvClient = ServiceFactory.GetMISReport();
+            _MISReportSrvClient = ServiceFactory.GetMISReportSrvClient();
             _MISReportSrvClient.GettransactionBreakupListCompleted += new EventHandler<GettransactionBreakupListCompletedEventArgs>(_MISReportSrvClient_GettransactionBreakupListCompleted);
             _Operations.SetEnable(ButtonType.Excel, false);
             _Operations.SetEnable(ButtonType.PrintPreview, false);

@@ -41,7 +41,7 @@ namespace BelmeRa.MISReports
         public SubBrokerTracker()
         {
             InitializeComponent();
-            oMISReportSrv = ServiceFactory<MISReportSrvClient>.CreateInstance();
+            oMISReportSrv = ServiceFactory.GetMISReportSrvClient();
             oMISReportSrv.GetDataForSubbrokertrackerCompleted += new EventHandler<GetDataForSubbrokertrackerCompletedEventArgs>(_MISReportSrvClient_GetDataForSubbrokertrackerCompleted);
 
             // The criteria live in DataContext. _ReportData reads them back with an "as" cast, so

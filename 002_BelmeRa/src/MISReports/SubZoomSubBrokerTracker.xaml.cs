@@ -24,7 +24,7 @@ namespace BelmeRa.MISReports
             WindowStyle = System.Windows.WindowStyle.ToolWindow;
             DataContext = vReportSubbrokertrackerParam;
 
-            _MISReportSrvClient = ServiceFactory.CreateMISReportSrvClient();
+            _MISReportSrvClient = ServiceFactory.GetMISReportSrvClient();
             // The panel stays up until rows arrive.
             dgvSubBrokerTackerSubZoomView.ShowLoadingPanel = true;
             _MISReportSrvClient.GetDataForSubbrokertrackerSubZoomCompleted += _MISReportSrvClient_GetDataForSubbrokertrackerSubZoomCompleted;

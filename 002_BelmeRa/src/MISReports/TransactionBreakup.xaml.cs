@@ -38,7 +38,7 @@ namespace BelmeRa.MISReports
         public TransactionBreakup()
         {
             InitializeComponent();
-            _MISReportSrvClient = ServiceFactory.CreateMISReportServiceForTransactionBreakup();
+            _MISReportSrvClient = ServiceFactory.GetMISReportSrvClient();
             _MISReportSrvClient.GettransactionBreakupListCompleted += new EventHandler<GettransactionBreakupListCompletedEventArgs>(_MISReportSrvClient_GettransactionBreakupListCompleted);
             // Criteria start on the current firm with ISGST set.
             _ReportData = new ReportTransactionBreakupParam

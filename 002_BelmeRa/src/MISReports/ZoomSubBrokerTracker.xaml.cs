@@ -99,7 +99,7 @@ namespace BelmeRa.MISReports
             ShowInTaskbar = false;
             WindowStartupLocation = WindowStartupLocation.CenterOwner;
             WindowStyle = System.Windows.WindowStyle.ToolWindow;
-            _MisCOmmSrvClient = ServiceFactory.CreateMISReport2WayClient();
+            _MisCOmmSrvClient = ServiceFactory.GetMISReportSrvClient();
             ZoomData = vReportSubbrokertrackerParam;
             dgvCreditView.ShowLoadingPanel = true;
             dgvDebitView.ShowLoadingPanel = true;

@@ -29,11 +29,11 @@ namespace BelmeRa.Masters
         /// DataContext of this control, so assigning any of them replaces the object that every
         /// other one sees.
         /// </summary>
-        Product vProduct
+        BelmeRa.Model.Masters.Client.ProductSC vProduct
         {
             // The as-cast returns null instead of throwing when DataContext is null or holds
             // another type. Check the result for null before using it.
-            get { return this.DataContext as Product; }
+            get { return this.DataContext as BelmeRa.Model.Masters.Client.ProductSC; }
             // DataContext is inherited down the WPF element tree unless a child sets its own.
             // Assigning here therefore also changes what the bindings of this control and its
             // children resolve against.

@@ -11,6 +11,7 @@ using BelmeRa.Model.Masters;
 
 
 using System;
+using AppControls;
 
 
 

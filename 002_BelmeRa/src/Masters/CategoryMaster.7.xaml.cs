@@ -691,7 +691,7 @@ namespace BelmeRa.Masters
                     // The cast holds because ItemsSource was assigned a List<Status> on the line
                     // above. FirstOrDefault gives null on an empty list, which leaves the status
                     // combo with nothing selected.
-                    Status c1 = ((List<Status>)cboStatus.ItemsSource).FirstOrDefault();
+                    BelmeRa.Model.Masters.Client.StatusSC c1 = ((List<BelmeRa.Model.Masters.Client.StatusSC>)cboStatus.ItemsSource).FirstOrDefault();
 
                     cboStatus.SelectedItem = c1;
 
@@ -768,7 +768,7 @@ namespace BelmeRa.Masters
                 // Keep this full list in CboStatusList. cboproductcode_SelectedIndexChanged always
                 // filters from it, never from the combo's current items. Filtering the combo's own
                 // items would lose statuses of other products after the first choice.
-                CboStatusList = LC.GetSourceOfType<List<Status>>(0);
+                CboStatusList = LC.GetSourceOfType<List<BelmeRa.Model.Masters.Client.StatusSC>>(0);
                 // The status combo shows every status until a product is picked.
                 cboStatus.ItemsSource = CboStatusList;
                 // The product combo is bound to the third slot of the container as it comes.

@@ -71,8 +71,8 @@ namespace BelmeRa.Masters
       private List<CdslPledgeSubTypeSC> _CboCdslPledgeSubTypeLookupList;
       private List<ConsentFlagSC> _CboConsentFlagList;
       private List<SegmentMasterSC> _CboSegmentMasterList;
-      private List<Product> _CboProductList;
-      private List<Status> _CboStatusList;
+      private List<BelmeRa.Model.Masters.Client.ProductSC> _CboProductList;
+      private List<BelmeRa.Model.Masters.Client.StatusSC> _CboStatusList;
 
       #endregion
 
@@ -102,8 +102,8 @@ namespace BelmeRa.Masters
       /// This holds the window type given to the constructor, which also passes it to Reset.
       /// </summary>
       public WindowType CurrWindowType { get => _WindowType; set => _WindowType = value; }
-      List<Product> CboProductList { get => _CboProductList; set => _CboProductList = value; }
-      List<Status> CboStatusList { get => _CboStatusList; set => _CboStatusList = value; }
+      List<BelmeRa.Model.Masters.Client.ProductSC> CboProductList { get => _CboProductList; set => _CboProductList = value; }
+      List<BelmeRa.Model.Masters.Client.StatusSC> CboStatusList { get => _CboStatusList; set => _CboStatusList = value; }
       /// <summary>
       /// These four properties all read and write the same DataContext, so assigning one replaces
       /// the record bound through the others. Each getter uses an "as" cast and returns null
@@ -124,9 +124,9 @@ namespace BelmeRa.Masters
          get { return this.DataContext as StatusMasterSC; }
          set { this.DataContext = value; }
       }
-      private Status vStatus
+      private BelmeRa.Model.Masters.Client.StatusSC vStatus
       {
-         get { return this.DataContext as Status; }
+         get { return this.DataContext as BelmeRa.Model.Masters.Client.StatusSC; }
          set { this.DataContext = value; }
       }
       #endregion

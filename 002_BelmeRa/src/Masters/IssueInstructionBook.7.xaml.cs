@@ -312,7 +312,7 @@ namespace BelmeRa.Masters {
         /// events cannot reach this screen after close. Then all state and control references are
         /// released.
         /// </summary>
-        override public void Dispose()
+        public void Dispose()
         {
             if (mClient != null)
             {
@@ -433,7 +433,7 @@ namespace BelmeRa.Masters {
         /// builds the title. A type that matches no case leaves the visibility as it was and the
         /// instruction empty. The title is then the base text followed by a space.
         /// </summary>
-        override public string GetTitle()
+        public string GetTitle()
         {
             Instruction = string.Empty;
             switch (CurrIssueInstructionType)

@@ -17,6 +17,7 @@ using BelmeRa.Model.Masters;
 using BelmeRa.DataControls;
 using BelmeRa.HelpersRef;
 using BelmeRa.MastersRef;
+using GetISINDetailsCompletedEventArgs = BelmeRa.HelpersRef.GetISINDetailsCompletedEventArgs;
 
 
 namespace BelmeRa.Masters

@@ -5,7 +5,6 @@ using System.Windows.Controls;
 using BelmeRa.Model;
 using BelmeRa.Model.Masters;
 using AppControls;
-using Client = BelmeRa.BLL.Masters.Client;
 using System.Data;
 
 namespace BelmeRa.Masters

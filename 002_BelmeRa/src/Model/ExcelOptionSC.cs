@@ -8,6 +8,20 @@ namespace BelmeRa.Model
     [DataContract]
     public class ExcelOptionSC : ModelBase<ExcelOptionSC>
     {
+        public ExcelOptionSC()
+        {
+        }
+
+        /// <summary>
+        /// The export options of a screen: the screen's window type names the report, and the
+        /// firm is the one whose data is exported (0 when none is given).
+        /// </summary>
+        public ExcelOptionSC(WindowType vWindowType, int vFirmNumber = 0)
+        {
+            ReportName = vWindowType.ToString();
+            FirmNumber = vFirmNumber;
+        }
+
         private string _CompanyName;
         [DataMember]
         public string CompanyName

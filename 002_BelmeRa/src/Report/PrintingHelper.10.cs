@@ -36,57 +36,57 @@ namespace BelmeRa.Report
                 var status = StartWriting(Holder.Stream, Holder.ClientAddresses, Holder.HoldingReports, Holder.BoHoldLedgers, Holder.ReportNotes, Holder.Clients, Holder.Holding);
                 // The flag decides whether the caller receives the written stream or the other
                 // field's value.
-                if (cd2b4816b89957a8daecb2f174e93fd30)
+                if (lbReportFinished)
                 {
                     e.Result = Holder.Stream;
                 }
                 else
-                    e.Result = cd38291dfd8ca60174f5e2ce58a8bdeb5;
+                    e.Result = UploadLists;
 
             }
             else if(lcReportName == "aiGlobalBills")
             {
                 var Holder = (ParametersBill)e.Argument;
                 var status = StartWritingBill(Holder.Stream, Holder.GlobalBills, Holder.GlobalBillFirstPage,Holder.GlobalBillTranAll,Holder.GlobalBillTranOnly,Holder.HoldingReport, Holder.GlobalBillLedger,Holder.GlobalBillSummary,Holder.ReportNotes,Holder.GlobalBillClients,Holder.GlobalBill);
-                if (cd2b4816b89957a8daecb2f174e93fd30)
+                if (lbReportFinished)
                 {
                     e.Result = Holder.Stream;
                 }
                 else
-                    e.Result = cd38291dfd8ca60174f5e2ce58a8bdeb5;
+                    e.Result = UploadLists;
             }
             else if(lcReportName == "aiTransaction")
             {
                 var Holder = (ParametersTran)e.Argument;
                 var status = StartWritingTran(Holder.Stream, Holder.ClientAddresses, Holder.TranReports, Holder.BoHoldLedgers, Holder.ReportNotes, Holder.Cliens, Holder.Transaction);
-                if (cd2b4816b89957a8daecb2f174e93fd30)
+                if (lbReportFinished)
                 {
                     e.Result = Holder.Stream;
                 }
                 else
-                    e.Result = cd38291dfd8ca60174f5e2ce58a8bdeb5;
+                    e.Result = UploadLists;
             }
             else if(lcReportName == "aiFinancialBills")
             {
                 var Holder = (ParametersFinance)e.Argument;
                 var status = StartWritingFinance(Holder.Stream,Holder.ClientAddresses, Holder.GlobalBillLedgers,Holder.Financial);
-                if (cd2b4816b89957a8daecb2f174e93fd30)
+                if (lbReportFinished)
                 {
                     e.Result = Holder.Stream;
                 }
                 else
-                    e.Result = cd38291dfd8ca60174f5e2ce58a8bdeb5;
+                    e.Result = UploadLists;
             }
             else if(lcReportName == "aiGlobalBillSummary")
             {
                 var Holder = (ParametersCombinedBill)e.Argument;
                 var status = StartWritingCombinedBill(Holder.Stream,Holder.CombBillMainClientSC,Holder.CombBillFirstSC,Holder.CombBillLedgerSC,Holder.CombBillHoldTranSC,Holder.ReportNotes,Holder.GlobalBillClients,Holder.GlobalBill);
-                if (cd2b4816b89957a8daecb2f174e93fd30)
+                if (lbReportFinished)
                 {
                     e.Result = Holder.Stream;
                 }
                 else
-                    e.Result = cd38291dfd8ca60174f5e2ce58a8bdeb5;
+                    e.Result = UploadLists;
                 
             }
         }
@@ -99,8 +99,8 @@ namespace BelmeRa.Report
         {
             // The null check lets the event be raised when nobody is subscribed. The first
             // StatusArgs value is always 0 here.
-            if (cae9b3bb5ac923b654c8b0ac32461a60f != null)
-                cae9b3bb5ac923b654c8b0ac32461a60f(sender, new StatusArgs(0, e.ProgressPercentage));
+            if (WritingProgressEvent != null)
+                WritingProgressEvent(sender, new StatusArgs(0, e.ProgressPercentage));
         }
 
 
@@ -118,8 +118,8 @@ namespace BelmeRa.Report
                 for (int J = 0; J <= cbcca5abb8cb986c358b5fa6e2c11fe25; J++)
                 {
                     str = " ";
-                    c35745bbd815461a19158150e3fd80338.AppendLine(lcDosstr + str);
-                    c72b9e1946caeb515bf52cb389b475ff9 = c72b9e1946caeb515bf52cb389b475ff9 + 1;
+                    lReport.AppendLine(lcDosstr + str);
+                    lineCount = lineCount + 1;
                 }
             }
             else
@@ -136,11 +136,11 @@ namespace BelmeRa.Report
                         // starts with an empty page.
                         str = (c940085bd2eb632346fbeb6272527286a == 0 ? "" : "\f") + "                                                    ";
                     }
-                    c35745bbd815461a19158150e3fd80338.AppendLine(str);
-                    c72b9e1946caeb515bf52cb389b475ff9++;
+                    lReport.AppendLine(str);
+                    lineCount++;
                     str = (!lbIsDos ? new string(' ', 52) : "") + Company.Current.CCOMPANYNAME;
-                    c35745bbd815461a19158150e3fd80338.AppendLine(str);
-                    c72b9e1946caeb515bf52cb389b475ff9++;
+                    lReport.AppendLine(str);
+                    lineCount++;
                 }
                 else
                 {
@@ -153,8 +153,8 @@ namespace BelmeRa.Report
                     {
                         str = (c940085bd2eb632346fbeb6272527286a == 0 ? "" : lcDosstr) + Company.Current.CCOMPANYNAME;
                     }
-                    c35745bbd815461a19158150e3fd80338.AppendLine(str);
-                    c72b9e1946caeb515bf52cb389b475ff9++;
+                    lReport.AppendLine(str);
+                    lineCount++;
                 }
             }
 
@@ -165,43 +165,43 @@ namespace BelmeRa.Report
                 case "CY":
                     {
                         str = lcDosstr + "                                                    ";
-                        c35745bbd815461a19158150e3fd80338.AppendLine(str);
+                        lReport.AppendLine(str);
                         str = lbIsDos ? InitCondense : lcDosstr;
-                        c35745bbd815461a19158150e3fd80338.AppendLine(str);
+                        lReport.AppendLine(str);
 
-                        c72b9e1946caeb515bf52cb389b475ff9 = c72b9e1946caeb515bf52cb389b475ff9 + 2;
+                        lineCount = lineCount + 2;
 
                         break;
                     }
                 case "YC":
                     {
                         str = lcDosstr + "                              " + "\t";
-                        c35745bbd815461a19158150e3fd80338.AppendLine(str);
+                        lReport.AppendLine(str);
                         str = lbIsDos ? InitNormal : lcDosstr;
-                        c35745bbd815461a19158150e3fd80338.AppendLine(str);
+                        lReport.AppendLine(str);
 
-                        c72b9e1946caeb515bf52cb389b475ff9 = c72b9e1946caeb515bf52cb389b475ff9 + 2;
+                        lineCount = lineCount + 2;
 
                         break;
                     }
                 case "CC":
                     {
                         str = lcDosstr + "                                                   ";
-                        c35745bbd815461a19158150e3fd80338.AppendLine(str);
+                        lReport.AppendLine(str);
                         str = lbIsDos ? InitCondense : lcDosstr;
-                        c35745bbd815461a19158150e3fd80338.AppendLine(str);
+                        lReport.AppendLine(str);
 
-                        c72b9e1946caeb515bf52cb389b475ff9 = c72b9e1946caeb515bf52cb389b475ff9 + 2;
+                        lineCount = lineCount + 2;
                         break;
                     }
                 case "YY":
                     {
                         str = lcDosstr + "                                                 ";
-                        c35745bbd815461a19158150e3fd80338.AppendLine(str);
+                        lReport.AppendLine(str);
                         str = lbIsDos ? InitNormal : lcDosstr;
-                        c35745bbd815461a19158150e3fd80338.AppendLine(str);
+                        lReport.AppendLine(str);
 
-                        c72b9e1946caeb515bf52cb389b475ff9 = c72b9e1946caeb515bf52cb389b475ff9 + 2;
+                        lineCount = lineCount + 2;
 
                         break;
 
@@ -216,25 +216,25 @@ namespace BelmeRa.Report
                     // The " -  " separator is added only when the first part contains non-blank
                     // text, so an empty first part doesn't leave a stray dash.
                     str = cf269e44f5b73753c5698c0146f9b7130 + (cf269e44f5b73753c5698c0146f9b7130.Trim().Length > 0 ? " -  " : string.Empty) + c6bb01de1aa755f14bea88e0bacbc6554;
-                    c35745bbd815461a19158150e3fd80338.AppendLine(lcDosstr + str);
-                    c72b9e1946caeb515bf52cb389b475ff9++;
+                    lReport.AppendLine(lcDosstr + str);
+                    lineCount++;
 
                     str = c4d68e2550f238dca013c784a8c14559c + (c4d68e2550f238dca013c784a8c14559c.Trim().Length > 0 ? " -  " : string.Empty) + c23e1d5a572010e1762512c82726a6f7c;
-                    c35745bbd815461a19158150e3fd80338.AppendLine(lcDosstr + str);
-                    c72b9e1946caeb515bf52cb389b475ff9++;
+                    lReport.AppendLine(lcDosstr + str);
+                    lineCount++;
 
                     if (c093cd346d8a5c073691a110fbbeb2d0f.Trim() + cb18d6beac41b2851a49f2620af744372.Trim() != string.Empty)
                     {
                         str = c093cd346d8a5c073691a110fbbeb2d0f.Trim() + Environment.NewLine + cb18d6beac41b2851a49f2620af744372.Trim();
-                        c35745bbd815461a19158150e3fd80338.AppendLine(lcDosstr + str);
-                        c72b9e1946caeb515bf52cb389b475ff9++;
+                        lReport.AppendLine(lcDosstr + str);
+                        lineCount++;
                     }
 
                     if (!IsPrintOldDosFormat)
                     {
                         str = cd58b819de7d32e4d11d00d7e4c7b2846;
-                        c35745bbd815461a19158150e3fd80338.AppendLine(lcDosstr + str);
-                        c72b9e1946caeb515bf52cb389b475ff9++;
+                        lReport.AppendLine(lcDosstr + str);
+                        lineCount++;
                         str = "";
                     }
                 
@@ -253,7 +253,7 @@ namespace BelmeRa.Report
             // The page counter goes up before the footer text is built, so the first footer shows
             // "Page No.  1". Once it is non-zero, later headers start with a form feed.
             c940085bd2eb632346fbeb6272527286a = c940085bd2eb632346fbeb6272527286a + 1;
-            lnLineCount = lnPageLine > 0 ? lnPageLine : c72b9e1946caeb515bf52cb389b475ff9;
+            lnLineCount = lnPageLine > 0 ? lnPageLine : lineCount;
 
             if (lnLineCount <= 67)
             {
@@ -261,8 +261,8 @@ namespace BelmeRa.Report
                 for (lnL = lnLineCount; lnL <= 67; lnL++)
                 {
                     str = " ";
-                    c35745bbd815461a19158150e3fd80338.AppendLine(lcDosstr + str);
-                    c72b9e1946caeb515bf52cb389b475ff9 = c72b9e1946caeb515bf52cb389b475ff9 + 1;
+                    lReport.AppendLine(lcDosstr + str);
+                    lineCount = lineCount + 1;
                 }
             }
 
@@ -277,45 +277,45 @@ namespace BelmeRa.Report
                     cbe3c69f205cd95ab561b3c4fe638d821.PadLeft(5, ' ') + "Page No.  " + Convert.ToString(c940085bd2eb632346fbeb6272527286a);
             else
                 str = (lbIsDos ? "" : "\f") + cbe3c69f205cd95ab561b3c4fe638d821.PadLeft(50, ' ') + "Page No.  " + Convert.ToString(c940085bd2eb632346fbeb6272527286a);
-            c35745bbd815461a19158150e3fd80338.AppendLine(str);
-            c72b9e1946caeb515bf52cb389b475ff9 = c72b9e1946caeb515bf52cb389b475ff9 + 1;
+            lReport.AppendLine(str);
+            lineCount = lineCount + 1;
 
             // The running line count restarts here for the next page. In DOS mode it ends at 3
             // (page init, InitM and a blank line). Otherwise it ends at 2 (two form-feed lines).
             // Callers compare against 66 starting from these values.
             if (lbIsDos)
             {
-                c72b9e1946caeb515bf52cb389b475ff9 = 0;
+                lineCount = 0;
                 str = InitPage;
-                c35745bbd815461a19158150e3fd80338.AppendLine(str);
-                c72b9e1946caeb515bf52cb389b475ff9 = c72b9e1946caeb515bf52cb389b475ff9 + 1;
+                lReport.AppendLine(str);
+                lineCount = lineCount + 1;
 
                 str = InitM;
-                c35745bbd815461a19158150e3fd80338.AppendLine(str);
-                c72b9e1946caeb515bf52cb389b475ff9 = c72b9e1946caeb515bf52cb389b475ff9 + 1;
+                lReport.AppendLine(str);
+                lineCount = lineCount + 1;
 
                 str = " ";
-                c35745bbd815461a19158150e3fd80338.AppendLine(str);
-                c72b9e1946caeb515bf52cb389b475ff9 = c72b9e1946caeb515bf52cb389b475ff9 + 1;
+                lReport.AppendLine(str);
+                lineCount = lineCount + 1;
             }
             else
             {
-                c72b9e1946caeb515bf52cb389b475ff9 = 0;
+                lineCount = 0;
                 str = "\f";
                 if (lcReportName == "aiGlobalBillSummary" && IsPrintOldDosFormat && IsRichTextPlain)
                 {
                     str = "\f";
                 }
-                c35745bbd815461a19158150e3fd80338.AppendLine(str);
-                c72b9e1946caeb515bf52cb389b475ff9 = c72b9e1946caeb515bf52cb389b475ff9 + 1;
+                lReport.AppendLine(str);
+                lineCount = lineCount + 1;
 
                 str = "\f";
                 if (lcReportName == "aiGlobalBillSummary" && IsPrintOldDosFormat && IsRichTextPlain)
                 {
                     str = lcDosstr;
                 }
-                c35745bbd815461a19158150e3fd80338.AppendLine(str);
-                c72b9e1946caeb515bf52cb389b475ff9 = c72b9e1946caeb515bf52cb389b475ff9 + 1;
+                lReport.AppendLine(str);
+                lineCount = lineCount + 1;
             }
         }
         #endregion
@@ -330,14 +330,14 @@ namespace BelmeRa.Report
 
             // Breaks to a new page before the list when more than 3 lines are already used. The
             // list header is then printed with the client detail block (IsNEW true).
-            if (c72b9e1946caeb515bf52cb389b475ff9 + 7 > 10) PrintFooter();
+            if (lineCount + 7 > 10) PrintFooter();
             PrintHeader(c940085bd2eb632346fbeb6272527286a.ToString(), lcmodule, true);
             foreach (vwRptGlobBillClientListSC ld in row)
             {
                 // Each client takes at most 5 lines (old layout) or 4 lines (new layout). Keeping
                 // 7 lines of headroom below 66 stops a client's block from being split across
                 // pages.
-                if (c72b9e1946caeb515bf52cb389b475ff9 + 7 > 66)
+                if (lineCount + 7 > 66)
                 {
                     PrintFooter();
                     PrintHeader(c940085bd2eb632346fbeb6272527286a.ToString(), lcmodule);
@@ -358,16 +358,16 @@ namespace BelmeRa.Report
                           " " + ld.cClientName.PadRight(26, ' ').Substring(0, 25) + " " +
                           ld.cBranchCode.PadRight(10, ' ').Substring(0, 9) + "  " +
                           ld.cClientAddress1.PadRight(15, ' ');
-                    c35745bbd815461a19158150e3fd80338.AppendLine(Gap);
-                    c72b9e1946caeb515bf52cb389b475ff9++;
+                    lReport.AppendLine(Gap);
+                    lineCount++;
 
                     if (!string.IsNullOrEmpty(ld.cClientAddress2.Trim()))
                     {
                         Gap = lcDosstr + cbe3c69f205cd95ab561b3c4fe638d821.PadRight(26, ' ') +
                               lcclientname.PadRight(49, ' ').Substring(0, 37) +
                               ld.cClientAddress2.PadRight(40, ' ');
-                        c35745bbd815461a19158150e3fd80338.AppendLine(Gap);
-                        c72b9e1946caeb515bf52cb389b475ff9++;
+                        lReport.AppendLine(Gap);
+                        lineCount++;
                         lcclientname = " ".PadLeft(25, ' ');
                     }
                     if (!string.IsNullOrEmpty(ld.cClientAddress3.Trim()))
@@ -375,8 +375,8 @@ namespace BelmeRa.Report
                         Gap = lcDosstr + cbe3c69f205cd95ab561b3c4fe638d821.PadRight(26, ' ') +
                               lcclientname.PadRight(49, ' ').Substring(0, 37) +
                               ld.cClientAddress3.PadRight(40, ' ');
-                        c35745bbd815461a19158150e3fd80338.AppendLine(Gap);
-                        c72b9e1946caeb515bf52cb389b475ff9++;
+                        lReport.AppendLine(Gap);
+                        lineCount++;
 
                         lcclientname = " ".PadLeft(25, ' ');
                     }
@@ -397,8 +397,8 @@ namespace BelmeRa.Report
                         Gap = lcDosstr + cbe3c69f205cd95ab561b3c4fe638d821.PadRight(26, ' ') +
                               lcclientname.PadRight(49, ' ').Substring(0, 37) +
                               cCityStateCountryPincode.PadRight(40, ' ');
-                        c35745bbd815461a19158150e3fd80338.AppendLine(Gap);
-                        c72b9e1946caeb515bf52cb389b475ff9++;
+                        lReport.AppendLine(Gap);
+                        lineCount++;
 
                         lcclientname = " ".PadLeft(25, ' ');
                     }
@@ -417,8 +417,8 @@ namespace BelmeRa.Report
                            ld.cClientName.PadRight(25, ' ').Substring(0, 25) + " " +
                           ld.cBranchCode.PadRight(10, ' ').Substring(0, 10) + "  " +
                           ld.cClientAddress1.PadRight(40, ' ');
-                    c35745bbd815461a19158150e3fd80338.AppendLine(Gap);
-                    c72b9e1946caeb515bf52cb389b475ff9++;
+                    lReport.AppendLine(Gap);
+                    lineCount++;
 
                     if (!string.IsNullOrEmpty(ld.cClientAddress2.Trim()))
                     {
@@ -427,16 +427,16 @@ namespace BelmeRa.Report
                         // the first one.
                         Gap = lcDosstr + cbe3c69f205cd95ab561b3c4fe638d821.PadRight(64, ' ') +
                               ld.cClientAddress2.PadRight(40, ' ');
-                        c35745bbd815461a19158150e3fd80338.AppendLine(Gap);
-                        c72b9e1946caeb515bf52cb389b475ff9++;
+                        lReport.AppendLine(Gap);
+                        lineCount++;
                     }
 
                     if (!string.IsNullOrEmpty(ld.cClientAddress3.Trim()))
                     {
                         Gap = lcDosstr + cbe3c69f205cd95ab561b3c4fe638d821.PadRight(64, ' ') +
                               ld.cClientAddress3.PadRight(40, ' ');
-                        c35745bbd815461a19158150e3fd80338.AppendLine(Gap);
-                        c72b9e1946caeb515bf52cb389b475ff9++;
+                        lReport.AppendLine(Gap);
+                        lineCount++;
                     }
 
                     // Old layout splits the place into two lines: city/state, then country/pin.
@@ -448,8 +448,8 @@ namespace BelmeRa.Report
                     if (!string.IsNullOrEmpty(cCityStatePincode.Trim()))
                     {
                         Gap = lcDosstr + cbe3c69f205cd95ab561b3c4fe638d821.PadRight(64, ' ') + cCityStatePincode.PadRight(40, ' ');
-                        c35745bbd815461a19158150e3fd80338.AppendLine(Gap);
-                        c72b9e1946caeb515bf52cb389b475ff9++;
+                        lReport.AppendLine(Gap);
+                        lineCount++;
                     }
 
                     var cCountryPincode = (ld.cClientCountry.Trim() == string.Empty ? " " : ld.cClientCountry.Trim().PadRight(15) + "/") +
@@ -457,15 +457,15 @@ namespace BelmeRa.Report
                     if (!string.IsNullOrEmpty(cCountryPincode.Trim()))
                     {
                         Gap = lcDosstr + cbe3c69f205cd95ab561b3c4fe638d821.PadRight(64, ' ') + cCountryPincode.PadRight(40, ' ');
-                        c35745bbd815461a19158150e3fd80338.AppendLine(Gap);
-                        c72b9e1946caeb515bf52cb389b475ff9++;
+                        lReport.AppendLine(Gap);
+                        lineCount++;
                     }
                 }
             }
            
             // Keeps the closing rule on the same page as the list, starting a new page if no line
             // is left before 66.
-            if (c72b9e1946caeb515bf52cb389b475ff9 + 1 > 66)
+            if (lineCount + 1 > 66)
             {
                 PrintFooter();
                 PrintHeader(c940085bd2eb632346fbeb6272527286a.ToString(), lcmodule);
@@ -474,8 +474,8 @@ namespace BelmeRa.Report
             // PadRight with '-' fills the string with dashes up to a total width of 104, drawing
             // the closing rule.
             Gap = lcDosstr + cbe3c69f205cd95ab561b3c4fe638d821.PadRight(104, '-');
-            c35745bbd815461a19158150e3fd80338.AppendLine(Gap);
-            c72b9e1946caeb515bf52cb389b475ff9++;
+            lReport.AppendLine(Gap);
+            lineCount++;
 
             // The list always ends with a footer, so whatever follows starts on a new page.
             PrintFooter();

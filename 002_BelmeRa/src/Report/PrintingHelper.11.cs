@@ -22,9 +22,9 @@ namespace BelmeRa.Report
     public partial class PrintingHelper
     {
         /// <summary>
-        /// Appends the holdings section to sbPrint, one row per item in list order, and keeps
-        /// nPageCount equal to the lines on the current page. Each block checks that its lines fit
-        /// within nPageLines, and otherwise feeds a page and reprints the header. nValuationType 1
+        /// Appends the holdings section to lReport, one row per item in list order, and keeps
+        /// lineCount equal to the lines on the current page. Each block checks that its lines fit
+        /// within lnPageLength, and otherwise feeds a page and reprints the header. nValuationType 1
         /// adds rate and value columns and 0 prints quantity only; any other value prints quantity
         /// rows but no subtotals.
         /// </summary>
@@ -80,38 +80,38 @@ namespace BelmeRa.Report
                         // && binds tighter than ||, so the test is: (15 more lines would overflow
                         // the page and this is not a DOVE statement, or it is a DOVE statement)
                         // and the client is unchanged.
-                        if ((nPageCount + 15 > nPageLines && IsDOVEStatement == false || IsDOVEStatement == true) && currentClientId == previousClientId)
+                        if ((lineCount + 15 > lnPageLength && IsDOVEStatement == false || IsDOVEStatement == true) && currentClientId == previousClientId)
                         {
-                            if (dSaveID > -1 || (IsDOVEStatement && nPageCount != 70 && dSaveID == 0))
+                            if (c940085bd2eb632346fbeb6272527286a > -1 || (IsDOVEStatement && lineCount != 70 && c940085bd2eb632346fbeb6272527286a == 0))
                             {
                                 PrintPageFeed(0, 0);
                             }
                             // Print Header Information in that page.
-                            else if (nPageCount == 70 && dSaveID == -1)
+                            else if (lineCount == 70 && c940085bd2eb632346fbeb6272527286a == -1)
                             {
-                                // Leaving dSaveID at 0 makes the next pass through this block take
+                                // Leaving c940085bd2eb632346fbeb6272527286a at 0 makes the next pass through this block take
                                 // the page-feed branch above instead of this one.
-                                dSaveID = 0;
-                                nPageCount = 0;
-                                // Every appended line is counted in nPageCount, three in DOS mode
+                                c940085bd2eb632346fbeb6272527286a = 0;
+                                lineCount = 0;
+                                // Every appended line is counted in lineCount, three in DOS mode
                                 // and one otherwise, so the overflow checks stay accurate.
                                 if (lbIsDos)
                                 {
                                     y = InitPageNormal;
-                                    sbPrint.AppendLine(y);
-                                    nPageCount++;
+                                    lReport.AppendLine(y);
+                                    lineCount++;
                                     y = InitM;
-                                    sbPrint.AppendLine(y);
-                                    nPageCount++;
+                                    lReport.AppendLine(y);
+                                    lineCount++;
                                     y = "";
-                                    sbPrint.AppendLine(y);
-                                    nPageCount++;
+                                    lReport.AppendLine(y);
+                                    lineCount++;
                                 }
                                 else
                                 {
                                     y = "";
-                                    sbPrint.AppendLine(y);
-                                    nPageCount++;
+                                    lReport.AppendLine(y);
+                                    lineCount++;
                                 }
                             }
                             // Set before the header call so the later header blocks, which need
@@ -128,14 +128,14 @@ namespace BelmeRa.Report
                                         // this call. In DOS mode the flag is never cleared, so
                                         // InitCondense can be written from each block.
                                         lcOldDosFlag = "2";
-                                        sbPrint.AppendLine(lcDosstr + lcOldDosFlag);
+                                        lReport.AppendLine(lcDosstr + lcOldDosFlag);
                                         lcOldDosFlag = "";
-                                        nPageCount++;
+                                        lineCount++;
                                     }
                                     else
                                     {
-                                        sbPrint.AppendLine(lcDosstr + InitCondense);
-                                        nPageCount++;
+                                        lReport.AppendLine(lcDosstr + InitCondense);
+                                        lineCount++;
                                     }
                                 }
                             }
@@ -155,21 +155,21 @@ namespace BelmeRa.Report
                                         if (!lbIsDos)
                                         {
                                             lcOldDosFlag = "2";
-                                            sbPrint.AppendLine(lcDosstr + lcOldDosFlag);
+                                            lReport.AppendLine(lcDosstr + lcOldDosFlag);
                                             lcOldDosFlag = "";
-                                            nPageCount++;
+                                            lineCount++;
                                         }
                                         else
                                         {
-                                            sbPrint.AppendLine(lcDosstr + InitCondense);
-                                            nPageCount++;
+                                            lReport.AppendLine(lcDosstr + InitCondense);
+                                            lineCount++;
                                         }
                                     }
                                 }
                                 // Call the header info routine here...
                                 PrintHeaderInfo(cLastClientBoId, cHoldingDate, isHeaderPrinted, nValuationType, false, printMode);
                             }
-                            else if (nPageCount + 15 < nPageLines && IsDOVEStatement == false)
+                            else if (lineCount + 15 < lnPageLength && IsDOVEStatement == false)
                             {
                                 // Reached only when printMode is not "SingleRegular", so the fifth
                                 // argument is always true here.
@@ -198,7 +198,7 @@ namespace BelmeRa.Report
                         if (currentClientId != previousClientId && currentClientId == string.Empty && isHeaderPrinted == false)
                         {
                             //Print New DP
-                            if (nPageCount > 3)
+                            if (lineCount > 3)
                             {
                                 // For an empty client id the page is fed only when more than three
                                 // lines are already on it.
@@ -212,14 +212,14 @@ namespace BelmeRa.Report
                                     if (!lbIsDos)
                                     {
                                         lcOldDosFlag = "2";
-                                        sbPrint.AppendLine(lcDosstr + lcOldDosFlag);
+                                        lReport.AppendLine(lcDosstr + lcOldDosFlag);
                                         lcOldDosFlag = "";
-                                        nPageCount++;
+                                        lineCount++;
                                     }
                                     else
                                     {
-                                        sbPrint.AppendLine(lcDosstr + InitCondense);
-                                        nPageCount++;
+                                        lReport.AppendLine(lcDosstr + InitCondense);
+                                        lineCount++;
                                     }
                                 }
                             }
@@ -251,7 +251,7 @@ namespace BelmeRa.Report
                     if (item.nHoldingtype != 0)
                     {
                         // Three lines are reserved for the subtotal block that follows.
-                        if (nPageCount + 3 > nPageLines)
+                        if (lineCount + 3 > lnPageLength)
                         {
                             PrintPageFeed(0, 0);
                             isHeaderPrinted = true;
@@ -268,28 +268,28 @@ namespace BelmeRa.Report
                         {
                             if (!IsPrintOldDosFormat)
                             {
-                                y = lcDosstr + "".PadLeft(nLineWidth + 13 + 15, '_');
-                                sbPrint.AppendLine(y);
+                                y = lcDosstr + "".PadLeft(lnPageWidth + 13 + 15, '_');
+                                lReport.AppendLine(y);
                                 // Column widths 22 + 57 + 15 + 25 + 16 give a 135-character line
                                 // after lcDosstr. PadLeft never truncates, so a wider number
                                 // pushes the value column right.
                                 y = lcDosstr + "".PadLeft(22, ' ') + strholdingtype.PadRight(57, ' ') + (g == 0 ? "".PadLeft(15, ' ') : string.Format("{0:f3}", g).PadLeft(15)) + "".PadLeft(25, ' ') + (m == 0 ? "".PadLeft(16, ' ') : string.Format("{0:f2}", m).PadLeft(16));
-                                sbPrint.AppendLine(y);
-                                y = lcDosstr + "".PadLeft(nLineWidth + 13 + 15, '_');
-                                sbPrint.AppendLine(y);
-                                nPageCount = nPageCount + 3;
+                                lReport.AppendLine(y);
+                                y = lcDosstr + "".PadLeft(lnPageWidth + 13 + 15, '_');
+                                lReport.AppendLine(y);
+                                lineCount = lineCount + 3;
                             }
                             else
                             {
                                 y = "";
-                                sbPrint.AppendLine(lcDosstr + y);
+                                lReport.AppendLine(lcDosstr + y);
                                 // Old format: 13 + 30 + 7 + 16 + 26 + 25 = 117 characters, with
                                 // the group name cut to 30.
                                 y = lcDosstr + "".PadLeft(13, ' ') + strholdingtype.PadRight(30, ' ').Substring(0, 30) + "".PadLeft(7, ' ') + (g == 0 ? "".PadLeft(16, ' ') : string.Format("{0:f3}", g).PadLeft(16)) + "".PadLeft(26, ' ') + (m == 0 ? "".PadLeft(25, ' ') : string.Format("{0:f2}", m).PadLeft(25));
-                                sbPrint.AppendLine(y);
+                                lReport.AppendLine(y);
                                 y = "";
-                                sbPrint.AppendLine(lcDosstr + y);
-                                nPageCount = nPageCount + 3;
+                                lReport.AppendLine(lcDosstr + y);
+                                lineCount = lineCount + 3;
                             }
                         }
                         else if (nValuationType == 0 & g > 0)
@@ -297,31 +297,31 @@ namespace BelmeRa.Report
                             if (!IsPrintOldDosFormat)
                             {
 
-                                y = lcDosstr + "".PadLeft(nLineWidth + 13 + 15, '_');
-                                sbPrint.AppendLine(y);
+                                y = lcDosstr + "".PadLeft(lnPageWidth + 13 + 15, '_');
+                                lReport.AppendLine(y);
                                 // 22 + 82 + 16 = 120 characters.
                                 y = lcDosstr + "".PadLeft(22, ' ') + strholdingtype.PadRight(82, ' ') + (g == 0 ? "".PadLeft(20, ' ') : string.Format("{0:f3}", g).PadLeft(16));
-                                sbPrint.AppendLine(y);
-                                y = lcDosstr + "".PadLeft(nLineWidth + 13 + 15, '_');
-                                sbPrint.AppendLine(y);
-                                nPageCount = nPageCount + 3;
+                                lReport.AppendLine(y);
+                                y = lcDosstr + "".PadLeft(lnPageWidth + 13 + 15, '_');
+                                lReport.AppendLine(y);
+                                lineCount = lineCount + 3;
                             }
                             else
                             {
                                 y = "";
-                                sbPrint.AppendLine(lcDosstr + y);
+                                lReport.AppendLine(lcDosstr + y);
                                 // 13 + 30 + 26 + 16 = 85 characters.
                                 y = "".PadLeft(13, ' ') + strholdingtype.PadRight(30, ' ').Substring(0, 30) + "".PadLeft(26, ' ') + (g == 0 ? "".PadLeft(16, ' ') : string.Format("{0:f3}", g).PadLeft(16));
 
-                                sbPrint.AppendLine(lcDosstr + y);
+                                lReport.AppendLine(lcDosstr + y);
                                 y = "";
-                                sbPrint.AppendLine(lcDosstr + y);
-                                nPageCount = nPageCount + 3;
+                                lReport.AppendLine(lcDosstr + y);
+                                lineCount = lineCount + 3;
                             }
                         }
 
                         // One line is reserved for the group title.
-                        if (nPageCount + 1 > nPageLines)
+                        if (lineCount + 1 > lnPageLength)
                         {
                             PrintPageFeed(0, 0);
                             isHeaderPrinted = true;
@@ -337,8 +337,8 @@ namespace BelmeRa.Report
                             // line.
                             y = (lbIsDos ? "" + InitM + InitBold : "") + item.cHoldingtypeDescription.PadRight(15, ' ') + (lbIsDos ? "" + InitBoldRelease + InitSmallPageHeader : "");
 
-                            sbPrint.AppendLine(lcDosstr + y);
-                            nPageCount++;
+                            lReport.AppendLine(lcDosstr + y);
+                            lineCount++;
                         }
                         else if (nValuationType == 1 && g == 0)
                         {
@@ -348,8 +348,8 @@ namespace BelmeRa.Report
                             // mode, on their first row.
                             y = "";
                             y = y + "".PadLeft(13, ' ') + item.cHoldingtypeDescription;
-                            sbPrint.AppendLine(lcDosstr + y);
-                            nPageCount++;
+                            lReport.AppendLine(lcDosstr + y);
+                            lineCount++;
                         }
 
                         // Reset only after the subtotal and the old-format title test above have
@@ -396,7 +396,7 @@ namespace BelmeRa.Report
                 if (n == 0)
                 {
                     // Three lines are reserved for the spacer block.
-                    if (nPageCount + 3 > nPageLines)
+                    if (lineCount + 3 > lnPageLength)
                     {
                         PrintPageFeed(0, 0);
                         isHeaderPrinted = true;
@@ -406,25 +406,25 @@ namespace BelmeRa.Report
 
                     y = string.Empty;
                     y = lcDosstr + "".PadLeft(15, ' ') + "".PadLeft(70 + 15, ' ');
-                    sbPrint.AppendLine(y);
+                    lReport.AppendLine(y);
                     y = lcDosstr + "";
-                    sbPrint.AppendLine(y);
-                    sbPrint.AppendLine(y);
-                    nPageCount = nPageCount + 3;
+                    lReport.AppendLine(y);
+                    lReport.AppendLine(y);
+                    lineCount = lineCount + 3;
                 }
                 else
                 {
                     // When a row breaks onto a new page, the group title is repeated under the
                     // header so the continued group stays labelled.
-                    if (nPageCount + 1 > nPageLines)
+                    if (lineCount + 1 > lnPageLength)
                     {
                         PrintPageFeed(0, 0);
                         isHeaderPrinted = true;
                         // Call the header info routine here...
                         PrintHeaderInfo(cLastClientBoId, cHoldingDate, isHeaderPrinted, nValuationType, false, printMode);
                         @as = item.cHoldingtypeDescription.PadRight(15, ' ') + "".PadLeft(1, ' ');
-                        sbPrint.AppendLine(lcDosstr + @as);
-                        nPageCount++;
+                        lReport.AppendLine(lcDosstr + @as);
+                        lineCount++;
                     }
 
                     if (!(nValuationType == 1) && n == item.nHoldingtype)
@@ -491,8 +491,8 @@ namespace BelmeRa.Report
                             y = y + (e == 0 ? "" : string.Format("{0:f2}", e)).PadLeft(18, ' ') + "";
                         }
                     }
-                    sbPrint.AppendLine(y);
-                    nPageCount++;
+                    lReport.AppendLine(y);
+                    lineCount++;
                     y = string.Empty;
                     // Type 0 rows never reach this point, so their quantity stays out of g and o,
                     // while their value, when rated, was already added to m and x.
@@ -506,7 +506,7 @@ namespace BelmeRa.Report
             if (is_First_Page)
             {
                 // Page Feed due to number of lines overflow in the same page. due to Record Count...
-                if (nPageCount + 3 > nPageLines)
+                if (lineCount + 3 > lnPageLength)
                 {
                     PrintPageFeed(0, 0);
                     isHeaderPrinted = true;
@@ -517,46 +517,46 @@ namespace BelmeRa.Report
                 {
                     if (!IsPrintOldDosFormat)
                     {
-                        y = lcDosstr + "".PadLeft(nLineWidth + 13 + 15, '_');
-                        sbPrint.AppendLine(y);
+                        y = lcDosstr + "".PadLeft(lnPageWidth + 13 + 15, '_');
+                        lReport.AppendLine(y);
                         y = lcDosstr + "".PadLeft(22, ' ') + strholdingtype.PadRight(57, ' ') + (g == 0 ? "".PadLeft(15, ' ') : string.Format("{0:f3}", g).PadLeft(15)) + "".PadLeft(25, ' ') + (m == 0 ? "".PadLeft(16, ' ') : string.Format("{0:f2}", m).PadLeft(16));
-                        sbPrint.AppendLine(y);
-                        y = lcDosstr + "".PadLeft(nLineWidth + 13 + 15, '_');
-                        sbPrint.AppendLine(y);
-                        nPageCount = nPageCount + 3;
+                        lReport.AppendLine(y);
+                        y = lcDosstr + "".PadLeft(lnPageWidth + 13 + 15, '_');
+                        lReport.AppendLine(y);
+                        lineCount = lineCount + 3;
                     }
                     else
                     {
                         y = "";
-                        sbPrint.AppendLine(lcDosstr + y);
+                        lReport.AppendLine(lcDosstr + y);
                         y = "".PadLeft(13, ' ') + strholdingtype.PadRight(30, ' ').Substring(0, 30) + "".PadLeft(7, ' ') + (g == 0 ? "".PadLeft(16, ' ') : string.Format("{0:f3}", g).PadLeft(16)) + "".PadLeft(26, ' ') + (m == 0 ? "".PadLeft(25, ' ') : string.Format("{0:f2}", m).PadLeft(25));
-                        sbPrint.AppendLine(lcDosstr + y);
+                        lReport.AppendLine(lcDosstr + y);
                         y = "";
-                        sbPrint.AppendLine(lcDosstr + y);
-                        nPageCount = nPageCount + 3;
+                        lReport.AppendLine(lcDosstr + y);
+                        lineCount = lineCount + 3;
                     }
                 }
                 else if (nValuationType == 0 & g > 0)
                 {
                     if (!IsPrintOldDosFormat)
                     {
-                        y = lcDosstr + "".PadLeft(nLineWidth + 13 + 15, '_');
-                        sbPrint.AppendLine(y);
+                        y = lcDosstr + "".PadLeft(lnPageWidth + 13 + 15, '_');
+                        lReport.AppendLine(y);
                         y = lcDosstr + "".PadLeft(22, ' ') + strholdingtype.PadRight(82, ' ') + (g == 0 ? "".PadLeft(16, ' ') : string.Format("{0:f3}", g).PadLeft(16));
-                        sbPrint.AppendLine(y);
-                        y = lcDosstr + "".PadLeft(nLineWidth + 13 + 15, '_');
-                        sbPrint.AppendLine(y);
-                        nPageCount = nPageCount + 3;
+                        lReport.AppendLine(y);
+                        y = lcDosstr + "".PadLeft(lnPageWidth + 13 + 15, '_');
+                        lReport.AppendLine(y);
+                        lineCount = lineCount + 3;
                     }
                     else
                     {
                         y = "";
-                        sbPrint.AppendLine(lcDosstr + y);
+                        lReport.AppendLine(lcDosstr + y);
                         y = "".PadLeft(13, ' ') + strholdingtype.PadRight(30, ' ').Substring(0, 30) + "".PadLeft(26, ' ') + (g == 0 ? "".PadLeft(16, ' ') : string.Format("{0:f3}", g).PadLeft(16));
-                        sbPrint.AppendLine(lcDosstr + y);
+                        lReport.AppendLine(lcDosstr + y);
                         y = "";
-                        sbPrint.AppendLine(lcDosstr + y);
-                        nPageCount = nPageCount + 3;
+                        lReport.AppendLine(lcDosstr + y);
+                        lineCount = lineCount + 3;
                     }
                 }
             }
@@ -568,7 +568,7 @@ namespace BelmeRa.Report
             // The grand total is written only when o > 0 and is_First_Page.
             if (o > 0 && is_First_Page)
             {
-                if (nPageCount + 3 > nPageLines)
+                if (lineCount + 3 > lnPageLength)
                 {
                     PrintPageFeed(0, 0);
                     isHeaderPrinted = true;
@@ -582,20 +582,20 @@ namespace BelmeRa.Report
                         // 90 + 44 + 16 + 25 + 16 = 191 characters. The total and its rule count as
                         // two lines.
                         y = lcDosstr + "".PadLeft(90, ' ') + "".PadLeft(44, ' ') + (o == 0 ? "".PadLeft(16, ' ') : string.Format("{0:f3}", o).PadLeft(16)) + "".PadLeft(25, ' ') + (x == 0 ? "".PadLeft(16, ' ') : string.Format("{0:f2}", x).PadLeft(16));
-                        sbPrint.AppendLine(y);
-                        y = lcDosstr + "".PadLeft(nLineWidth + 13 + 15, '_');
-                        sbPrint.AppendLine(y);
-                        nPageCount = nPageCount + 2;
+                        lReport.AppendLine(y);
+                        y = lcDosstr + "".PadLeft(lnPageWidth + 13 + 15, '_');
+                        lReport.AppendLine(y);
+                        lineCount = lineCount + 2;
                     }
                     else
                     {
                         // The literals pad to 10 and 34 spaces: 10 + 34 + 12 + 13 + 25 = 94
                         // characters.
                         y = "          ".PadLeft(10, ' ') + "                             ".PadLeft(34, ' ') + (o == 0 ? "".PadLeft(12, ' ') : string.Format("{0:f3}", o).PadLeft(12)) + "".PadLeft(13, ' ') + (x == 0 ? "".PadLeft(25, ' ') : string.Format("{0:f2}", x).PadLeft(25));
-                        sbPrint.AppendLine(lcDosstr + y);
+                        lReport.AppendLine(lcDosstr + y);
                         y = "";
-                        sbPrint.AppendLine(lcDosstr + y);
-                        nPageCount = nPageCount + 2;
+                        lReport.AppendLine(lcDosstr + y);
+                        lineCount = lineCount + 2;
                     }
                 }
                 else
@@ -604,19 +604,19 @@ namespace BelmeRa.Report
                     {
                         // 97 + 73 + 12 = 182 characters.
                         y = lcDosstr + "".PadLeft(97, ' ') + "".PadLeft(73, ' ') + (o == 0 ? "".PadLeft(12, ' ') : string.Format("{0:f3}", o).PadLeft(12));
-                        sbPrint.AppendLine(y);
-                        y = lcDosstr + "".PadLeft(nLineWidth + 13 + 15, '_');
-                        sbPrint.AppendLine(y);
-                        nPageCount = nPageCount + 2;
+                        lReport.AppendLine(y);
+                        y = lcDosstr + "".PadLeft(lnPageWidth + 13 + 15, '_');
+                        lReport.AppendLine(y);
+                        lineCount = lineCount + 2;
                     }
                     else
                     {
                         // 10 + 53 + 12 = 75 characters.
                         y = "          ".PadLeft(10, ' ') + "       ".PadLeft(53, ' ') + (o == 0 ? "".PadLeft(12, ' ') : string.Format("{0:f3}", o).PadLeft(12));
-                        sbPrint.AppendLine(lcDosstr + y);
+                        lReport.AppendLine(lcDosstr + y);
                         y = "";
-                        sbPrint.AppendLine(lcDosstr + y);
-                        nPageCount = nPageCount + 2;
+                        lReport.AppendLine(lcDosstr + y);
+                        lineCount = lineCount + 2;
                     }
                 }
             }

@@ -13,7 +13,7 @@ namespace BelmeRa.Report
     public partial class PrintingHelper
     {
         /// <summary>
-        /// Writes the page header into printBuffer. Every appended line is counted in lineCount,
+        /// Writes the page header into lReport. Every appended line is counted in lineCount,
         /// some blocks in one step (+= 3 or += 4), so lineCount keeps matching the lines written.
         /// </summary>
         private void PrintPageHeader(string pageHeaderText, string documentDate, bool printCompanyInfo, int layoutType, bool extraOption, string headerSize)
@@ -39,14 +39,14 @@ namespace BelmeRa.Report
                             d = (lbIsDos ? InitSmallPageHeader : lcDosstr) + "";
                         }
 
-                        printBuffer.AppendLine(d);
+                        lReport.AppendLine(d);
                         lineCount++;
 
                         // On DOS the name is wrapped in the bold codes and ends with
                         // InitBoldRelease + InitSmallPageHeader, so bold is off and the small
                         // header mode is back on before the next line.
                         d = (lbIsDos ? InitM + InitBold : "") + Company.Current.CCOMPANYNAME + (!lbIsDos ? "" : InitBoldRelease + InitSmallPageHeader);
-                        printBuffer.AppendLine(lcDosstr + d);
+                        lReport.AppendLine(lcDosstr + d);
                         lineCount++;
                     }
                     else
@@ -56,12 +56,12 @@ namespace BelmeRa.Report
                             // With headerStyle 0 this line gets no lcDosstr prefix and starts
                             // directly with the printer codes.
                             d = (lbIsDos ? InitM + InitBold : IsRichTextPlain ? "" : InitBoldRelease) + Company.Current.CCOMPANYNAME + (!lbIsDos ? "" : InitBoldRelease + InitSmallPageHeader);
-                            printBuffer.AppendLine(d);
+                            lReport.AppendLine(d);
                         }
                         else
                         {
                             d = (lbIsDos ? InitM + InitBold : "") + Company.Current.CCOMPANYNAME + (!lbIsDos ? "" : InitBoldRelease + InitSmallPageHeader);
-                            printBuffer.AppendLine(lcDosstr + d);
+                            lReport.AppendLine(lcDosstr + d);
                         }
 
                         lineCount++;
@@ -76,17 +76,17 @@ namespace BelmeRa.Report
                         // address gives no leading space. A blank detail still leaves a trailing
                         // space.
                         d = companyAddress + ((companyAddress.Trim().Length > 0 ? " " : string.Empty)) + companyAddressDetail;
-                        printBuffer.AppendLine(lcDosstr + d);
+                        lReport.AppendLine(lcDosstr + d);
                         lineCount++;
                         d = companyDistrict + ((companyDistrict.Trim().Length > 0 ? " " : string.Empty)) + companyCity;
-                        printBuffer.AppendLine(lcDosstr + d);
+                        lReport.AppendLine(lcDosstr + d);
                         lineCount++;
                         // The phone line is written only when phone or fax is non-blank after
                         // trimming.
                         if ((companyPhone.Trim() + companyFax.Trim()) != string.Empty)
                         {
                             d = companyPhone.Trim() + "" + companyFax.Trim();
-                            printBuffer.AppendLine(lcDosstr + d);
+                            lReport.AppendLine(lcDosstr + d);
                             lineCount++;
                         }
 
@@ -95,7 +95,7 @@ namespace BelmeRa.Report
                             // Written even when companyTaxInfo is empty, so this format always
                             // uses this line.
                             d = companyTaxInfo;
-                            printBuffer.AppendLine(lcDosstr + d);
+                            lReport.AppendLine(lcDosstr + d);
                             lineCount++;
                         }
                     }
@@ -109,17 +109,17 @@ namespace BelmeRa.Report
                     for (int e = 1; e < headerBlankLines; e++)
                     {
                         d = string.Empty;
-                        printBuffer.AppendLine(lcDosstr + d);
+                        lReport.AppendLine(lcDosstr + d);
                         lineCount++;
                     }
 
                     d = (lbIsDos ? InitSmallPageHeader : "") + "";
-                    printBuffer.AppendLine(lcDosstr + d);
+                    lReport.AppendLine(lcDosstr + d);
                     lineCount++;
                 }
 
                 d = string.Empty;
-                printBuffer.AppendLine(lcDosstr + d);
+                lReport.AppendLine(lcDosstr + d);
                 lineCount++;
 
                 if (printTitleFirst)
@@ -130,10 +130,10 @@ namespace BelmeRa.Report
                         // its first 10 are printed. The title is padded but not cut, so a title
                         // longer than 50 pushes the date to the right.
                         d = "" + "" + documentTitle.PadRight(50, ' ') + "".PadRight(25, ' ') + "" + documentDate.Substring(0, 10) + "";
-                        printBuffer.AppendLine(lcDosstr + d);
+                        lReport.AppendLine(lcDosstr + d);
                         lineCount++;
                         d = "" + documentNumber.PadRight(50, ' ').Substring(0, 50) + "".PadRight(25, ' ') + "";
-                        printBuffer.AppendLine(lcDosstr + d);
+                        lReport.AppendLine(lcDosstr + d);
                         lineCount++;
                     }
                     else if (layoutType != 1)
@@ -143,19 +143,19 @@ namespace BelmeRa.Report
                         // not counting control codes.
                         d = lbIsDos ? InitM + InitBold : "";
                         d += "" + documentTitle.PadRight(35, ' ').Substring(0, 35) + (lbIsDos ? "".PadRight(18, ' ') : "".PadRight(20, ' ')) + "" + documentDate.Substring(0, 10) + (lbIsDos ? InitM + InitSmallPageHeader : "");
-                        printBuffer.AppendLine(d);
+                        lReport.AppendLine(d);
                         lineCount++;
                         d = (lbIsDos ? InitM + InitBold : "") + "" + documentNumber.PadRight(35, ' ') + (lbIsDos ? InitM + InitSmallPageHeader : "");
-                        printBuffer.AppendLine(d);
+                        lReport.AppendLine(d);
                         lineCount++;
                     }
                     else
                     {
                         d = "" + "" + documentTitle.PadRight(35, ' ').Substring(0, 35) + (lbIsDos ? "".PadRight(18, ' ') : "".PadRight(20, ' ')) + "" + documentDate.Substring(0, 10);
-                        printBuffer.AppendLine(lcDosstr + d);
+                        lReport.AppendLine(lcDosstr + d);
                         lineCount++;
                         d = "" + documentNumber.PadRight(35, ' ');
-                        printBuffer.AppendLine(lcDosstr + d);
+                        lReport.AppendLine(lcDosstr + d);
                         lineCount++;
                     }
 
@@ -165,10 +165,10 @@ namespace BelmeRa.Report
                     // The number is cut to 50 and followed by 25 spaces, so the date always starts
                     // at column 76.
                     d = "" + "" + documentNumber.PadRight(50, ' ').Substring(0, 50) + "".PadRight(25, ' ') + "" + documentDate.Substring(0, 10) + "";
-                    printBuffer.AppendLine(lcDosstr + d);
+                    lReport.AppendLine(lcDosstr + d);
                     lineCount++;
                     d = "" + documentTitle.PadRight(50, ' ') + "".PadRight(25, ' ') + "";
-                    printBuffer.AppendLine(lcDosstr + d);
+                    lReport.AppendLine(lcDosstr + d);
                     lineCount++;
                 }
 
@@ -186,7 +186,7 @@ namespace BelmeRa.Report
                                 // name is cut to 74. The right column is added only when its value
                                 // is non-blank, padded to 30.
                                 d = "" + customerName.PadRight(76, ' ').Substring(0, 74) + "" + (customerCode.Trim().Length > 0 ? "" + customerCode.PadRight(30, ' ') : "");
-                                printBuffer.AppendLine(lcDosstr + d);
+                                lReport.AppendLine(lcDosstr + d);
                                 lineCount++;
                             }
 
@@ -196,14 +196,14 @@ namespace BelmeRa.Report
                                 // reach 10 + 74 + 30 = 114 characters, against 104 for the name
                                 // line.
                                 d = "".PadRight(10, ' ') + customerAddress1.PadRight(76, ' ').Substring(0, 74) + "" + (customerInfo2.Trim().Length > 0 ? "" + customerInfo2.PadRight(30, ' ') : "");
-                                printBuffer.AppendLine(lcDosstr + d);
+                                lReport.AppendLine(lcDosstr + d);
                                 lineCount++;
                             }
 
                             if (customerAddress2.Trim().Length > 0 || customerInfo3.Trim().Length > 0)
                             {
                                 d = "".PadRight(10, ' ') + customerAddress2.PadRight(76, ' ').Substring(0, 74) + "" + (customerInfo3.Trim().Length > 0 ? "" + customerInfo3.PadRight(30, ' ') : "");
-                                printBuffer.AppendLine(lcDosstr + d);
+                                lReport.AppendLine(lcDosstr + d);
                                 lineCount++;
                             }
 
@@ -212,7 +212,7 @@ namespace BelmeRa.Report
                                 // Unlike the company line, the space depends on the city being
                                 // non-blank, so a district alone gets no trailing space.
                                 d = "".PadRight(10, ' ') + ((customerDistrict.Trim() + (customerCity.Trim().Length > 0 ? " " : string.Empty)) + customerCity.Trim()).PadRight(76, ' ').Substring(0, 74) + "" + (customerInfo4.Trim().Length > 0 ? "" + customerInfo4.PadRight(30, ' ') : "");
-                                printBuffer.AppendLine(lcDosstr + d);
+                                lReport.AppendLine(lcDosstr + d);
                                 lineCount++;
                             }
 
@@ -220,7 +220,7 @@ namespace BelmeRa.Report
                             {
                                 // Tax and ID numbers are joined with no separator between them.
                                 d = "".PadRight(10, ' ') + (customerTaxNumber + customerIdNumber).PadRight(76, ' ').Substring(0, 74) + "" + (customerInfo5.Trim().Length > 0 ? "" + customerInfo5.PadRight(30, ' ') : "");
-                                printBuffer.AppendLine(lcDosstr + d);
+                                lReport.AppendLine(lcDosstr + d);
                                 lineCount++;
                             }
 
@@ -230,28 +230,28 @@ namespace BelmeRa.Report
                             if (customerName.Trim().Length > 0)
                             {
                                 d = "" + customerName.PadRight(76, ' ').Substring(0, 74);
-                                printBuffer.AppendLine(lcDosstr + d);
+                                lReport.AppendLine(lcDosstr + d);
                                 lineCount++;
                             }
 
                             if (customerAddress1.Trim().Length > 0)
                             {
                                 d = "".PadRight(10, ' ') + customerAddress1.PadRight(76, ' ').Substring(0, 74);
-                                printBuffer.AppendLine(lcDosstr + d);
+                                lReport.AppendLine(lcDosstr + d);
                                 lineCount++;
                             }
 
                             if (customerAddress2.Trim().Length > 0)
                             {
                                 d = "".PadRight(10, ' ') + customerAddress2.PadRight(76, ' ').Substring(0, 74);
-                                printBuffer.AppendLine(lcDosstr + d);
+                                lReport.AppendLine(lcDosstr + d);
                                 lineCount++;
                             }
 
                             if ((customerDistrict.Trim() + customerCity.Trim()).Length > 0)
                             {
                                 d = "".PadRight(10, ' ') + ((customerDistrict.Trim() + (customerCity.Trim().Length > 0 ? " " : string.Empty)) + customerCity.Trim()).PadRight(76, ' ').Substring(0, 74);
-                                printBuffer.AppendLine(lcDosstr + d);
+                                lReport.AppendLine(lcDosstr + d);
                                 lineCount++;
                             }
 
@@ -286,7 +286,7 @@ namespace BelmeRa.Report
                                 // The label is padded to 10, lining the value up with the indented
                                 // address lines above it.
                                 d = "" + m.PadRight(10, ' ') + o.PadRight(76, ' ').Substring(0, 74);
-                                printBuffer.AppendLine(lcDosstr + d);
+                                lReport.AppendLine(lcDosstr + d);
                                 lineCount++;
                             }
                         }
@@ -330,7 +330,7 @@ namespace BelmeRa.Report
                     if (g != string.Empty)
                     {
                         d = g;
-                        printBuffer.AppendLine(lcDosstr + d);
+                        lReport.AppendLine(lcDosstr + d);
                         lineCount++;
                     }
 
@@ -341,12 +341,12 @@ namespace BelmeRa.Report
                         if (!string.IsNullOrEmpty(documentNote))
                         {
                             d = "" + documentNote;
-                            printBuffer.AppendLine(lcDosstr + d);
+                            lReport.AppendLine(lcDosstr + d);
                             lineCount++;
                         }
 
                         d = "";
-                        printBuffer.AppendLine(lcDosstr + d);
+                        lReport.AppendLine(lcDosstr + d);
                         lineCount++;
                     }
                 }
@@ -356,29 +356,29 @@ namespace BelmeRa.Report
                 if (!IsPrintOldDosFormat)
                 {
                     d = "" + "" + documentTitle.PadRight(50, ' ') + "".PadRight(25, ' ') + "" + documentDate.Substring(0, 10) + "";
-                    printBuffer.AppendLine(lcDosstr + d);
+                    lReport.AppendLine(lcDosstr + d);
                     lineCount++;
                     d = "" + documentNumber.PadRight(50, ' ').Substring(0, 50) + "".PadRight(25, ' ') + "";
-                    printBuffer.AppendLine(lcDosstr + d);
+                    lReport.AppendLine(lcDosstr + d);
                     lineCount++;
                 }
                 else if (layoutType != 1)
                 {
                     d = lbIsDos ? InitM + InitBold : "";
                     d += "" + documentTitle.PadRight(35, ' ').Substring(0, 35) + (lbIsDos ? "".PadRight(18, ' ') : "".PadRight(20, ' ')) + "" + documentDate.Substring(0, 10) + (lbIsDos ? InitM + InitSmallPageHeader : "");
-                    printBuffer.AppendLine(d);
+                    lReport.AppendLine(d);
                     lineCount++;
                     d = (lbIsDos ? InitM + InitBold : "") + "" + documentNumber.PadRight(35, ' ') + (lbIsDos ? InitM + InitSmallPageHeader : "");
-                    printBuffer.AppendLine(d);
+                    lReport.AppendLine(d);
                     lineCount++;
                 }
                 else
                 {
                     d = "" + "" + documentTitle.PadRight(35, ' ').Substring(0, 35) + (lbIsDos ? "".PadRight(18, ' ') : "".PadRight(20, ' ')) + "" + documentDate.Substring(0, 10);
-                    printBuffer.AppendLine(lcDosstr + d);
+                    lReport.AppendLine(lcDosstr + d);
                     lineCount++;
                     d = "" + documentNumber.PadRight(35, ' ');
-                    printBuffer.AppendLine(lcDosstr + d);
+                    lReport.AppendLine(lcDosstr + d);
                     lineCount++;
                 }
 
@@ -386,17 +386,17 @@ namespace BelmeRa.Report
             else
             {
                 d = "" + "" + documentNumber.PadRight(50, ' ').Substring(0, 50) + "".PadRight(25, ' ') + "" + documentDate.Substring(0, 10) + "";
-                printBuffer.AppendLine(lcDosstr + d);
+                lReport.AppendLine(lcDosstr + d);
                 lineCount++;
                 d = "" + documentTitle.PadRight(50, ' ') + "".PadRight(25, ' ') + "";
-                printBuffer.AppendLine(lcDosstr + d);
+                lReport.AppendLine(lcDosstr + d);
                 lineCount++;
             }
 
             // Always written. On DOS it puts the printer back in small header mode before the
             // column headings.
             d = "" + (lbIsDos ? InitSmallPageHeader : "") + "";
-            printBuffer.AppendLine(lcDosstr + d);
+            lReport.AppendLine(lcDosstr + d);
             lineCount++;
 
             if (!IsPrintOldDosFormat)
@@ -406,16 +406,16 @@ namespace BelmeRa.Report
                     // The rule is descriptionWidth + 28 underscores wide; with a descriptionWidth
                     // of 40 it is 68.
                     d = "" + "".PadLeft(descriptionWidth + 13 + 15, '_') + "";
-                    printBuffer.AppendLine(lcDosstr + d);
+                    lReport.AppendLine(lcDosstr + d);
                     d = "";
                     // Segments total 10 + 7 + 10 + 39 + 18 + 21 = 105 characters.
                     d = d + "" + "".PadRight(10, ' ') + columnCaption.PadRight(7, ' ');
                     d = d + "" + "".PadRight(10, ' ') + columnCaption.PadRight(39, ' ');
                     d = d + "" + "".PadRight(18, ' ') + "";
                     d = d + "" + "".PadLeft(21, ' ') + "";
-                    printBuffer.AppendLine(lcDosstr + d);
+                    lReport.AppendLine(lcDosstr + d);
                     d = "" + "".PadLeft(descriptionWidth + 13 + 15, '_') + "";
-                    printBuffer.AppendLine(lcDosstr + d);
+                    lReport.AppendLine(lcDosstr + d);
                     // Counts the rule, the caption line and the closing rule at once.
                     lineCount += 3;
                 }
@@ -423,7 +423,7 @@ namespace BelmeRa.Report
                 if (layoutType == 1)
                 {
                     d = "" + "".PadLeft(descriptionWidth + 13 + 15, '_') + "";
-                    printBuffer.AppendLine(lcDosstr + d);
+                    lReport.AppendLine(lcDosstr + d);
                     d = "";
                     d = d + "" + "".PadRight(10, ' ') + columnCaption.PadRight(5, ' ');
                     d = d + "" + "".PadRight(26, ' ') + "";
@@ -431,9 +431,9 @@ namespace BelmeRa.Report
                     d = d + "" + "".PadLeft(21, ' ') + "";
                     d = d + "" + "".PadLeft(17, ' ');
                     d = d + "" + "".PadLeft(16, ' ');
-                    printBuffer.AppendLine(lcDosstr + d);
+                    lReport.AppendLine(lcDosstr + d);
                     d = "" + "".PadLeft(descriptionWidth + 13 + 15, '_') + "";
-                    printBuffer.AppendLine(lcDosstr + d);
+                    lReport.AppendLine(lcDosstr + d);
                     lineCount += 3;
                     return;
                 }
@@ -443,7 +443,7 @@ namespace BelmeRa.Report
                 if (layoutType != 1)
                 {
                     d = "";
-                    printBuffer.AppendLine(lcDosstr + d);
+                    lReport.AppendLine(lcDosstr + d);
                     d = "";
                     // Blank fields of 12 + 18 + 15 + 13 + 16 = 74 characters.
                     d = d + "".PadRight(12, ' ').Substring(0, 12) + "";
@@ -451,16 +451,16 @@ namespace BelmeRa.Report
                     d = d + "".PadRight(15, ' ').Substring(0, 15) + "";
                     d = d + "".PadRight(13, ' ').Substring(0, 13) + "";
                     d = d + "".PadLeft(16, ' ').Substring(0, 16) + "";
-                    printBuffer.AppendLine(lcDosstr + d);
+                    lReport.AppendLine(lcDosstr + d);
                     d = "";
-                    printBuffer.AppendLine(lcDosstr + d);
+                    lReport.AppendLine(lcDosstr + d);
                     lineCount += 3;
                 }
 
                 if (layoutType == 1)
                 {
                     d = "";
-                    printBuffer.AppendLine(lcDosstr + d);
+                    lReport.AppendLine(lcDosstr + d);
                     d = "";
                     d = d + "".PadRight(12, ' ').Substring(0, 12) + "";
                     d = d + "".PadRight(15, ' ').Substring(0, 15) + "";
@@ -468,15 +468,15 @@ namespace BelmeRa.Report
                     d = d + "".PadLeft(16, ' ').Substring(0, 16) + "";
                     d = d + "".PadLeft(8, ' ').Substring(0, 8) + "";
                     d = d + "".PadLeft(18, ' ').Substring(0, 18) + "";
-                    printBuffer.AppendLine(lcDosstr + d);
+                    lReport.AppendLine(lcDosstr + d);
                     d = "";
                     d = d + "".PadRight(64, ' ');
                     d = d + "";
                     d = d + "".PadRight(14, ' ');
                     d = d + "";
-                    printBuffer.AppendLine(lcDosstr + d);
+                    lReport.AppendLine(lcDosstr + d);
                     d = "";
-                    printBuffer.AppendLine(lcDosstr + d);
+                    lReport.AppendLine(lcDosstr + d);
                     // This layout writes four lines: a blank line, the field line, the 78-space
                     // line and a final blank line.
                     lineCount += 4;

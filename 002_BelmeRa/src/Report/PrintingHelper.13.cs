@@ -20,34 +20,34 @@ ExecProcDos(valueString1, Strings.PSPACE, IsOnlyGroupHeader, true);
 if (c2c91786a0504c830b2c23845ff154104 == false)
 {
 valueString = PRINT.PRINTPAGEFORMFEED + lcIsin;
-c35745bbd815461a19158150e3fd80338.AppendLine(lcDosstr + valueString);
+lReport.AppendLine(lcDosstr + valueString);
 }
 
 if (IsPrintOldDosFormat == false)
 {
 // The new layout is 140 characters wide and the old DOS layout is 104.
 valueString = cbe3c69f205cd95ab561b3c4fe638d821.PadRight(140, '-');
-c35745bbd815461a19158150e3fd80338.AppendLine(lcDosstr + valueString);
+lReport.AppendLine(lcDosstr + valueString);
 valueString = PRINT.SEPARATOR + cbe3c69f205cd95ab561b3c4fe638d821.PadRight(2, ' ') + Strings.PSPACE
 + cbe3c69f205cd95ab561b3c4fe638d821.PadRight(8, ' ') + Strings.PSPACE + cbe3c69f205cd95ab561b3c4fe638d821.PadRight(15, ' ')
 + Strings.PSPACE + cbe3c69f205cd95ab561b3c4fe638d821.PadRight(5, ' ') + Strings.PSEPARATOR;
-c35745bbd815461a19158150e3fd80338.AppendLine(lcDosstr + valueString);
+lReport.AppendLine(lcDosstr + valueString);
 valueString = cbe3c69f205cd95ab561b3c4fe638d821.PadRight(140, '-');
-c35745bbd815461a19158150e3fd80338.AppendLine(lcDosstr + valueString);
+lReport.AppendLine(lcDosstr + valueString);
 }
 else
 {
 valueString = cbe3c69f205cd95ab561b3c4fe638d821.PadRight(104, '-');
-c35745bbd815461a19158150e3fd80338.AppendLine(lcDosstr + valueString);
+lReport.AppendLine(lcDosstr + valueString);
 valueString = PRINT.OLDDOSSEPARATOR + cbe3c69f205cd95ab561b3c4fe638d821.PadRight(2, ' ') + Strings.PSPACE
 + cbe3c69f205cd95ab561b3c4fe638d821.PadRight(8, ' ') + Strings.PSPACE + cbe3c69f205cd95ab561b3c4fe638d821.PadRight(15, ' ')
 + Strings.PSPACE + cbe3c69f205cd95ab561b3c4fe638d821.PadRight(6, ' ') + Strings.PSEPARATOR;
-c35745bbd815461a19158150e3fd80338.AppendLine(lcDosstr + valueString);
+lReport.AppendLine(lcDosstr + valueString);
 valueString = cbe3c69f205cd95ab561b3c4fe638d821.PadRight(104, '-');
-c35745bbd815461a19158150e3fd80338.AppendLine(lcDosstr + valueString);
+lReport.AppendLine(lcDosstr + valueString);
 }
 // The counter always goes up by 4, whichever branch above ran.
-c72b9e1946caeb515bf52cb389b475ff9 = c72b9e1946caeb515bf52cb389b475ff9 + 4;
+lineCount = lineCount + 4;
 }
 
 private bool Print_Details(string cPrevPageGroupFieldValue, string cPrevPageGroupFieldValue1, string cPrevPageGroupFieldValue2, List<vwRptTranAllSC> BelmeRaInstance, List<vwRptTranAllSC> lcSubString, bool pnPrintFlag = false, string cFieldvalue = "")
@@ -77,12 +77,12 @@ rows.CCOUNTERSETTLEMENTID
 select sett;
 // With no groups nothing is printed, and none of the shared state or counters change.
 if (group.ToList().Count == 0) return false;
-if (c3746ad404ad1c8d073ae4bd1d783fd3e == true && cd2b4816b89957a8daecb2f174e93fd30 == true)
+if (c3746ad404ad1c8d073ae4bd1d783fd3e == true && lbReportFinished == true)
 {
-// && binds tighter than ||, so this breaks the page when c2610dec1e46408540ef687560e7468b7 is
-// true, or when 12 more lines (7 + 5) would pass c2e715e768cba8709693b0a7f3854172c. Even then it
+// && binds tighter than ||, so this breaks the page when lbPageSkip is
+// true, or when 12 more lines (7 + 5) would pass lnPageLength. Even then it
 // only breaks if cFieldvalue matches the value kept from the last call.
-if (c72b9e1946caeb515bf52cb389b475ff9 + 7 + 5 > c2e715e768cba8709693b0a7f3854172c && c2610dec1e46408540ef687560e7468b7 == false || c2610dec1e46408540ef687560e7468b7 == true)
+if (lineCount + 7 + 5 > lnPageLength && lbPageSkip == false || lbPageSkip == true)
 {
 if (c1f6665493a1bbc20fa58af71e4b2744a == cFieldvalue)
 {
@@ -95,7 +95,7 @@ if (c3746ad404ad1c8d073ae4bd1d783fd3e == false)
 {
 pnPrintFlag = true;
 }
-if (cd2b4816b89957a8daecb2f174e93fd30 == true)
+if (lbReportFinished == true)
 {
 // If the field value differs from a previous non-empty one, a new page starts.
 if (c1f6665493a1bbc20fa58af71e4b2744a != cFieldvalue && c1f6665493a1bbc20fa58af71e4b2744a != string.Empty)
@@ -106,7 +106,7 @@ pnPrintFlag = true;
 }
 // This value is kept for the comparisons on the next call.
 c1f6665493a1bbc20fa58af71e4b2744a = cFieldvalue;
-if (cd2b4816b89957a8daecb2f174e93fd30 == true)
+if (lbReportFinished == true)
 {
 Print_PageHeader(cPrevPageGroupFieldValue, cPrevPageGroupFieldValue1, cPrevPageGroupFieldValue2, pnPrintFlag, Strings.HOLD_TOTAL_DEPOSITORY_HOLDING);
 }
@@ -124,27 +124,27 @@ cb6be4ce5f7b9299d3418449203773c10 = false;
 // break.
 pnPrintFlag = false;
 cReference1 = sett.Key.cTransactiontype;
-if (cd2b4816b89957a8daecb2f174e93fd30 == true)
+if (lbReportFinished == true)
 {
 // Each heading line checks for one free line first, and breaks the page if there is none.
-if (c72b9e1946caeb515bf52cb389b475ff9 + 1 > c2e715e768cba8709693b0a7f3854172c)
+if (lineCount + 1 > lnPageLength)
 {
 PrintPageFix(0, 0);
 pnPrintFlag = true;
 Print_PageHeader(cPrevPageGroupFieldValue, cPrevPageGroupFieldValue1, cPrevPageGroupFieldValue2, pnPrintFlag, Strings.HOLD_TOTAL_DEPOSITORY_HOLDING);
 }
 cString = (lbIsDos == true ? InitM + InitBold : lcDosstr) + Strings.PISINCODE + cDripopulated + Strings.PSHORTNAME + cReference2 + (lbIsDos == true ? InitBoldRelease + InitSmallPageHeader : string.Empty);
-c35745bbd815461a19158150e3fd80338.AppendLine(cString);
-c72b9e1946caeb515bf52cb389b475ff9++;
-if (c72b9e1946caeb515bf52cb389b475ff9 + 1 > c2e715e768cba8709693b0a7f3854172c)
+lReport.AppendLine(cString);
+lineCount++;
+if (lineCount + 1 > lnPageLength)
 {
 PrintPageFix(0, 0);
 pnPrintFlag = true;
 Print_PageHeader(cPrevPageGroupFieldValue, cPrevPageGroupFieldValue1, cPrevPageGroupFieldValue2, pnPrintFlag, Strings.HOLD_TOTAL_DEPOSITORY_HOLDING);
 }
 cString = (lbIsDos == true ? InitM + InitBold : lcDosstr) + cReference1 + (lbIsDos == true ? InitBoldRelease + InitSmallPageHeader : string.Empty);
-c35745bbd815461a19158150e3fd80338.AppendLine(cString);
-c72b9e1946caeb515bf52cb389b475ff9++;
+lReport.AppendLine(cString);
+lineCount++;
 }
 cReference1 = sett.Key.cTransactiontype;
 nDebit = 0;
@@ -191,9 +191,9 @@ cReference3 = (string.IsNullOrWhiteSpace(BelmeRaInstanceRow.nCdslTransactionNo) 
 );
 
 pnPrintFlag = false;
-if (cd2b4816b89957a8daecb2f174e93fd30 == true)
+if (lbReportFinished == true)
 {
-if (c72b9e1946caeb515bf52cb389b475ff9 + 1 > c2e715e768cba8709693b0a7f3854172c)
+if (lineCount + 1 > lnPageLength)
 {
 PrintPageFix(0, 0);
 pnPrintFlag = true;
@@ -208,8 +208,8 @@ cString = cCrAddress + Strings.PSPACE + cReference3 + Strings.PSPACE + cRollover
 ((nCredit == 0) ? Strings.PSPACE.PadLeft(11, ' ') : (String.Format(Formats.FORMAT3, nCredit)).PadLeft(11, ' '))
 + Strings.PSEPARATOR +
 ((nBalance == 0) ? Strings.PSPACE.PadLeft(10, ' ') : (String.Format(Formats.FORMAT2, nBalance)).PadLeft(10, ' '));
-c35745bbd815461a19158150e3fd80338.AppendLine(lcDosstr + cString);
-c72b9e1946caeb515bf52cb389b475ff9++;
+lReport.AppendLine(lcDosstr + cString);
+lineCount++;
 }
 cProductCode = cProductCode.Trim();
 int lnTotLen = cProductCode.Length;
@@ -230,17 +230,17 @@ break;
 else
 {
 pnPrintFlag = false;
-if (cd2b4816b89957a8daecb2f174e93fd30 == true)
+if (lbReportFinished == true)
 {
-if (c72b9e1946caeb515bf52cb389b475ff9 + 1 > c2e715e768cba8709693b0a7f3854172c)
+if (lineCount + 1 > lnPageLength)
 {
 PrintPageFix(0, 0);
 pnPrintFlag = true;
 Print_PageHeader(cPrevPageGroupFieldValue, cPrevPageGroupFieldValue1, cPrevPageGroupFieldValue2, pnPrintFlag, Strings.PSPACE);
 }
 cString = Strings.PSPACE.PadLeft(34, ' ') + cprodinner.Trim();
-c35745bbd815461a19158150e3fd80338.AppendLine(lcDosstr + cString);
-c72b9e1946caeb515bf52cb389b475ff9++;
+lReport.AppendLine(lcDosstr + cString);
+lineCount++;
 }
 }
 lnStart = lnStart + 60;
@@ -250,24 +250,24 @@ z = lnStart;
 cb6be4ce5f7b9299d3418449203773c10 = true;
 }
 pnPrintFlag = false;
-if (cd2b4816b89957a8daecb2f174e93fd30 == true)
+if (lbReportFinished == true)
 {
 // The totals block needs 3 lines, so the page breaks first if they will not fit.
-if (c72b9e1946caeb515bf52cb389b475ff9 + 3 > c2e715e768cba8709693b0a7f3854172c)
+if (lineCount + 3 > lnPageLength)
 {
 PrintPageFix(0, 0);
 pnPrintFlag = true;
 Print_PageHeader(cPrevPageGroupFieldValue, cPrevPageGroupFieldValue1, cPrevPageGroupFieldValue2, pnPrintFlag, Strings.HOLD_TOTAL_DEPOSITORY_HOLDING);
 }
 
-cString = Strings.PUNDERLINE.PadLeft(c062abc59a90ae90ea93bb859ffd05d03 + 13 + 15, '_');
-c35745bbd815461a19158150e3fd80338.AppendLine(lcDosstr + cString);
-c72b9e1946caeb515bf52cb389b475ff9++;
+cString = Strings.PUNDERLINE.PadLeft(lnPageWidth + 13 + 15, '_');
+lReport.AppendLine(lcDosstr + cString);
+lineCount++;
 cString = Strings.PSPACE.PadLeft(41, ' ') + (Strings.PCAPTION) + Strings.PSPACE.PadLeft(38, ' ') +
 (nTotDebit == 0 ? Strings.PSPACE.PadLeft(24, ' ') : string.Format(Formats.FORMAT3, nTotDebit).PadLeft(24, ' ')) +
 (nTotCredit == 0 ? Strings.PSPACE.PadLeft(11, ' ') : string.Format(Formats.FORMAT3, nTotCredit).PadLeft(11, ' '));
-c35745bbd815461a19158150e3fd80338.AppendLine(lcDosstr + cString);
-c72b9e1946caeb515bf52cb389b475ff9++;
+lReport.AppendLine(lcDosstr + cString);
+lineCount++;
 }
 // After the first group this stays true, so later calls skip the forced flag above.
 c3746ad404ad1c8d073ae4bd1d783fd3e = true;
@@ -276,11 +276,11 @@ nTotDebit = 0;
 nTotCredit = 0;
 nDebit = 0;
 nCredit = 0;
-if (cd2b4816b89957a8daecb2f174e93fd30 == true)
+if (lbReportFinished == true)
 {
-cString = Strings.PUNDERLINE.PadLeft(c062abc59a90ae90ea93bb859ffd05d03 + 13 + 15, '_');
-c35745bbd815461a19158150e3fd80338.AppendLine(lcDosstr + cString);
-c72b9e1946caeb515bf52cb389b475ff9++;
+cString = Strings.PUNDERLINE.PadLeft(lnPageWidth + 13 + 15, '_');
+lReport.AppendLine(lcDosstr + cString);
+lineCount++;
 }
 }
 pnPrintFlag = false;

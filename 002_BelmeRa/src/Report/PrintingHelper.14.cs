@@ -13,7 +13,7 @@ namespace BelmeRa.Report
     public partial class PrintingHelper
     {
         /// <summary>
-        /// Appends the statement text to lsbDosText and advances lpCurrentRow for every line
+        /// Appends the statement text to lReport and advances lineCount for every line
         /// written. IsPrintOldDosFormat picks the narrower layout, and "HOLDLOT" adds a slip-number
         /// column. The method returns false only when ldetails is empty, and true otherwise, even
         /// if nothing was printed.
@@ -63,7 +63,7 @@ namespace BelmeRa.Report
                 // one-page-per-ISIN) and same ISIN as the previous call. The 7 + 5 reserves room
                 // for the header block plus the usual 5-line margin. A different ISIN is handled
                 // by the page break below instead.
-                if ((lpCurrentRow + 7 + 5 > lpPageRows & !lbNewPageEachIsin || lbNewPageEachIsin) & lcTmpGenIsin == isincode)
+                if ((lineCount + 7 + 5 > lnPageLength & !lbNewPageEachIsin || lbNewPageEachIsin) & lcTmpGenIsin == isincode)
                 {
                     NewPageDOS(0, 0);
                     IsRepeatHeader = true;
@@ -120,23 +120,23 @@ namespace BelmeRa.Report
                     {
                         if (lbDosPrint)
                         {
-                            // Every write checks for a 5-row margin first. With lpPageRows 66 and
-                            // lpCurrentRow 62, 62 + 5 > 66, so a new page and header come first.
-                            if (lpCurrentRow + 5 > lpPageRows)
+                            // Every write checks for a 5-row margin first. With lnPageLength 66 and
+                            // lineCount 62, 62 + 5 > 66, so a new page and header come first.
+                            if (lineCount + 5 > lnPageLength)
                             {
                                 NewPageDOS(0, 0);
                                 IsRepeatHeader = true;
                                 DOSHeaderWrite(companyname, companyAddr1, branchname, true, TranTypeDescription);
                             }
                             lstr = " ";
-                            lsbDosText.AppendLine(lcDosstr + lstr);
-                            lpCurrentRow++;
+                            lReport.AppendLine(lcDosstr + lstr);
+                            lineCount++;
                         }
                         lbIssuePurchase = true;
                     }
                     if (lbDosPrint)
                     {
-                        if (lpCurrentRow + 5 > lpPageRows)
+                        if (lineCount + 5 > lnPageLength)
                         {
                             NewPageDOS(0, 0);
                             IsRepeatHeader = true;
@@ -180,8 +180,8 @@ namespace BelmeRa.Report
                         {
                             lstr = ldocDt + "" + ldet.PadRight(61, ' ').Substring(0, 61) + "".PadLeft(10, ' ') + (lquantity == 0 ? (lamount == 0 ? "".PadLeft(34, ' ') : string.Format("{0,10:####.00}", lamount)) : (lquantity == 0 ? "".PadLeft(29, ' ') : string.Format("{0,10:####.00}", lquantity)).PadLeft(29, ' '));
                         }
-                        lsbDosText.AppendLine(lcDosstr + lstr);
-                        lpCurrentRow++;
+                        lReport.AppendLine(lcDosstr + lstr);
+                        lineCount++;
                     }
                     lDrDebitTotal = lDrDebitTotal + ldrDebit;
                     lDebitTotal = lDebitTotal + TDebit;
@@ -196,7 +196,7 @@ namespace BelmeRa.Report
                 if (lbDosPrint)
                 {
                     // Four lines follow: a rule, a blank line, the total and the closing rule.
-                    if (lpCurrentRow + 4 + 5 > lpPageRows)
+                    if (lineCount + 4 + 5 > lnPageLength)
                     {
                         NewPageDOS(0, 0);
                         IsRepeatHeader = true;
@@ -212,11 +212,11 @@ namespace BelmeRa.Report
                     {
                         lstr = "-".PadLeft(104, '-');
                     }
-                    lsbDosText.AppendLine(lcDosstr + lstr);
-                    lpCurrentRow++;
+                    lReport.AppendLine(lcDosstr + lstr);
+                    lineCount++;
                     lstr = " ";
-                    lsbDosText.AppendLine(lcDosstr + lstr);
-                    lpCurrentRow++;
+                    lReport.AppendLine(lcDosstr + lstr);
+                    lineCount++;
                     if (!IsPrintOldDosFormat)
                     {
                         lstr = "".PadLeft(45, ' ') + "Total for the Account / ISIN" + string.Format("{0,10:####.00}", lAmountTotal).PadLeft(68, ' ');
@@ -225,8 +225,8 @@ namespace BelmeRa.Report
                     {
                         lstr = "".PadLeft(28, ' ') + "Total for the Account / ISIN" + string.Format("{0,10:####.00}", lAmountTotal).PadLeft(62, ' ');
                     }
-                    lsbDosText.AppendLine(lcDosstr + lstr);
-                    lpCurrentRow++;
+                    lReport.AppendLine(lcDosstr + lstr);
+                    lineCount++;
                 }
                 lDrDebitTotal = 0;
                 lDebitTotal = 0;
@@ -243,8 +243,8 @@ namespace BelmeRa.Report
                 {
                     lstr = "-".PadLeft(104, '-');
                 }
-                lsbDosText.AppendLine(lcDosstr + lstr);
-                lpCurrentRow++;
+                lReport.AppendLine(lcDosstr + lstr);
+                lineCount++;
             }
             // This reset keeps the ldata rates from being counted again in the first group.
             lAmountTotal = 0;
@@ -260,7 +260,7 @@ namespace BelmeRa.Report
                     ltrantype = lrptg.Key.cTransactiontype;
                     if (lbDosPrint)
                     {
-                        if (lpCurrentRow + 5 > lpPageRows)
+                        if (lineCount + 5 > lnPageLength)
                         {
                             NewPageDOS(0, 0);
                             IsRepeatHeader = true;
@@ -276,9 +276,9 @@ namespace BelmeRa.Report
                         {
                             lstr = (lbIsDos ? InitM + InitBold : "") + "Isin: " + lisin_name + " Symbol Name: " + ltmp + (lbIsDos ? InitBoldRelease + InitSmallPageHeader : "");
                         }
-                        lsbDosText.AppendLine(lstr);
-                        lpCurrentRow++;
-                        if (lpCurrentRow + 5 > lpPageRows)
+                        lReport.AppendLine(lstr);
+                        lineCount++;
+                        if (lineCount + 5 > lnPageLength)
                         {
                             NewPageDOS(0, 0);
                             IsRepeatHeader = true;
@@ -294,8 +294,8 @@ namespace BelmeRa.Report
                         {
                             lstr = (lbIsDos ? "" : "".PadRight(6, ' ')) + "".PadRight(11, ' ') + ltrantype;
                         }
-                        lsbDosText.AppendLine(lstr);
-                        lpCurrentRow++;
+                        lReport.AppendLine(lstr);
+                        lineCount++;
                     }
                     ltrantype = lrptg.Key.cTransactiontype;
                     ldrDebit = 0;
@@ -375,7 +375,7 @@ namespace BelmeRa.Report
                                     IsRepeatHeader = false;
                                     if (lbDosPrint)
                                     {
-                                        if (lpCurrentRow + 5 > lpPageRows)
+                                        if (lineCount + 5 > lnPageLength)
                                         {
                                             NewPageDOS(0, 0);
                                             IsRepeatHeader = true;
@@ -409,8 +409,8 @@ namespace BelmeRa.Report
                                         {
                                             lstr = ldocDt + "" + ldescription.PadRight(58, ' ').Substring(0, 58) + "" + (ldrDebit == 0 ? "".PadLeft(11, ' ') : string.Format("{0,11:####.00}", ldrDebit).PadLeft(11, ' ')) + "" + (TDebit == 0 ? "".PadLeft(11, ' ') : string.Format("{0,11:####.00}", TDebit).PadLeft(11, ' ')) + "" + (lrqty == 0 ? "".PadLeft(10, ' ') : string.Format("{0,10:####.00}", lrqty).PadLeft(10, ' '));
                                         }
-                                        lsbDosText.AppendLine(lcDosstr + lstr);
-                                        lpCurrentRow++;
+                                        lReport.AppendLine(lcDosstr + lstr);
+                                        lineCount++;
                                         lnarration = lnarration.Trim();
                                         int lnarrationlen = lnarration.Length;
                                         if (!IsPrintOldDosFormat)
@@ -446,7 +446,7 @@ namespace BelmeRa.Report
                                                 }
                                                 if (lbDosPrint)
                                                 {
-                                                    if (lpCurrentRow + 5 > lpPageRows)
+                                                    if (lineCount + 5 > lnPageLength)
                                                     {
                                                         NewPageDOS(0, 0);
                                                         IsRepeatHeader = true;
@@ -455,8 +455,8 @@ namespace BelmeRa.Report
                                                     // The indent of 11 columns, or 20 for HOLDLOT, keeps
                                                     // continuation text away from the date column.
                                                     lstr = "".PadLeft(11 + lncharwid, ' ') + ltmpnarration.Trim();
-                                                    lsbDosText.AppendLine(lcDosstr + lstr);
-                                                    lpCurrentRow++;
+                                                    lReport.AppendLine(lcDosstr + lstr);
+                                                    lineCount++;
                                                 }
                                                 lnn = lnn + (70 - lncharwid);
                                             }
@@ -488,7 +488,7 @@ namespace BelmeRa.Report
                                                 }
                                                 if (lbDosPrint)
                                                 {
-                                                    if (lpCurrentRow + 5 > lpPageRows)
+                                                    if (lineCount + 5 > lnPageLength)
                                                     {
                                                         NewPageDOS(0, 0);
                                                         IsRepeatHeader = true;
@@ -502,8 +502,8 @@ namespace BelmeRa.Report
                                                     {
                                                         lstr = "".PadLeft(11, ' ') + ltmpnarration.Trim();
                                                     }
-                                                    lsbDosText.AppendLine(lcDosstr + lstr);
-                                                    lpCurrentRow++;
+                                                    lReport.AppendLine(lcDosstr + lstr);
+                                                    lineCount++;
                                                 }
                                                 lnn = lnn + (58 - lncharwid);
                                             }
@@ -550,7 +550,7 @@ namespace BelmeRa.Report
                     if (lbDosPrint)
                     {
                         // Four lines follow: a rule, two total lines and the closing rule.
-                        if (lpCurrentRow + 4 + 5 > lpPageRows)
+                        if (lineCount + 4 + 5 > lnPageLength)
                         {
                             NewPageDOS(0, 0);
                             IsRepeatHeader = true;
@@ -559,26 +559,26 @@ namespace BelmeRa.Report
                         if (!IsPrintOldDosFormat)
                         {
                             lstr = "_".PadLeft(recordswidth + 13 + 15, '_');
-                            lsbDosText.AppendLine(lcDosstr + lstr);
-                            lpCurrentRow++;
+                            lReport.AppendLine(lcDosstr + lstr);
+                            lineCount++;
                             lstr = "".PadLeft(43, ' ') + "Total of Debit and Credit:" + "".PadLeft(21, ' ') + (lDrDebitTotal == 0 ? "".PadLeft(29, ' ') : string.Format("{0,11:####.00}", lDrDebitTotal).PadLeft(29, ' ')) + (lDebitTotal == 0 ? "".PadLeft(16, ' ') : string.Format("{0,11:####.00}", lDebitTotal).PadLeft(16, ' '));
-                            lsbDosText.AppendLine(lcDosstr + lstr);
-                            lpCurrentRow++;
+                            lReport.AppendLine(lcDosstr + lstr);
+                            lineCount++;
                             lstr = "".PadLeft(43, ' ') + "Net Payable/Debit Balance:" + (ldrcrAmt == 0 ? "".PadLeft(27, ' ') : string.Format("{0,11:####.00}", ldrcrAmt).PadLeft(27, ' ')) + (ldrdbAmt == 0 ? "".PadLeft(14, ' ') : string.Format("{0,11:####.00}", ldrdbAmt).PadLeft(14, ' ')) + "".PadLeft(10, ' ') + (lAmountTotal == 0 ? "".PadLeft(10, ' ') : string.Format("{0,10:####.00}", lAmountTotal).PadLeft(10, ' '));
-                            lsbDosText.AppendLine(lcDosstr + lstr);
-                            lpCurrentRow++;
+                            lReport.AppendLine(lcDosstr + lstr);
+                            lineCount++;
                         }
                         else
                         {
                             lstr = "-".PadLeft(104, '-');
-                            lsbDosText.AppendLine(lcDosstr + lstr);
-                            lpCurrentRow++;
+                            lReport.AppendLine(lcDosstr + lstr);
+                            lineCount++;
                             lstr = "".PadLeft(28, ' ') + "Total of Debit and Credit:" + "".PadLeft(24, ' ') + (lDrDebitTotal == 0 ? "".PadLeft(24, ' ') : string.Format("{0,11:####.00}", lDrDebitTotal).PadLeft(24, ' ')) + (lDebitTotal == 0 ? "".PadLeft(12, ' ') : string.Format("{0,11:####.00}", lDebitTotal).PadLeft(12, ' '));
-                            lsbDosText.AppendLine(lcDosstr + lstr);
-                            lpCurrentRow++;
+                            lReport.AppendLine(lcDosstr + lstr);
+                            lineCount++;
                             lstr = "".PadLeft(28, ' ') + " Netpayable-CustomerdebitAcBalance:" + (ldrcrAmt == 0 ? "".PadLeft(24, ' ') : string.Format("{0,11:####.00}", ldrcrAmt).PadLeft(24, ' ')) + " " + (ldrdbAmt == 0 ? "".PadLeft(10, ' ') : string.Format("{0,11:####.00}", ldrdbAmt).PadLeft(10, ' ')) + "" + (lAmountTotal == 0 ? "".PadLeft(10, ' ') : string.Format("{0,10:####.00}", lAmountTotal).PadLeft(10, ' '));
-                            lsbDosText.AppendLine(lcDosstr + lstr);
-                            lpCurrentRow++;
+                            lReport.AppendLine(lcDosstr + lstr);
+                            lineCount++;
                         }
                     }
 
@@ -603,8 +603,8 @@ namespace BelmeRa.Report
                         {
                             lstr = "-".PadLeft(104, '-');
                         }
-                        lsbDosText.AppendLine(lcDosstr + lstr);
-                        lpCurrentRow++;
+                        lReport.AppendLine(lcDosstr + lstr);
+                        lineCount++;
                     }
                 }
             }
@@ -612,7 +612,7 @@ namespace BelmeRa.Report
             // NET RECEIVABLE is printed only when the accumulated rate total is positive.
             if (lDrDebitTotalall > 0 && lbDosPrint)
             {
-                if (lpCurrentRow + 5 > lpPageRows)
+                if (lineCount + 5 > lnPageLength)
                 {
                     NewPageDOS(0, 0);
                     IsRepeatHeader = true;
@@ -626,8 +626,8 @@ namespace BelmeRa.Report
                 {
                     lstr = "".PadLeft(78, ' ') + "NET RECEIVABLE: " + (lDrDebitTotalall == 0 ? string.Empty : string.Format("{0,10:####.00}", lDrDebitTotalall).PadLeft(10, ' '));
                 }
-                lsbDosText.AppendLine(lcDosstr + lstr);
-                lpCurrentRow++;
+                lReport.AppendLine(lcDosstr + lstr);
+                lineCount++;
             }
             // Each charge amount prints with the caption in the next argument position. TDrDebit
             // pairs with TStt_caption, TStt with TGst_caption, TGst with TStampDuty_caption,
@@ -638,7 +638,7 @@ namespace BelmeRa.Report
                 IsRepeatHeader = false;
                 if (lbDosPrint)
                 {
-                    if (lpCurrentRow + 5 > lpPageRows)
+                    if (lineCount + 5 > lnPageLength)
                     {
                         NewPageDOS(0, 0);
                         IsRepeatHeader = true;
@@ -652,8 +652,8 @@ namespace BelmeRa.Report
                     {
                         lstr = "".PadLeft(39, ' ') + TStt_caption.PadLeft(53, ' ').Substring(0, 53) + (TDrDebit == 0 ? string.Empty : string.Format("{0,10:####.00}", TDrDebit).PadLeft(12, ' '));
                     }
-                    lsbDosText.AppendLine(lcDosstr + lstr);
-                    lpCurrentRow++;
+                    lReport.AppendLine(lcDosstr + lstr);
+                    lineCount++;
                 }
             }
             if (TStt > 0 & rtnvalue)
@@ -661,7 +661,7 @@ namespace BelmeRa.Report
                 IsRepeatHeader = false;
                 if (lbDosPrint)
                 {
-                    if (lpCurrentRow + 5 > lpPageRows)
+                    if (lineCount + 5 > lnPageLength)
                     {
                         NewPageDOS(0, 0);
                         IsRepeatHeader = true;
@@ -675,8 +675,8 @@ namespace BelmeRa.Report
                     {
                         lstr = "".PadLeft(39, ' ') + TGst_caption.PadLeft(53, ' ') + (TStt == 0 ? string.Empty : string.Format("{0,10:####.00}", TStt).PadLeft(12, ' '));
                     }
-                    lsbDosText.AppendLine(lcDosstr + lstr);
-                    lpCurrentRow++;
+                    lReport.AppendLine(lcDosstr + lstr);
+                    lineCount++;
                 }
             }
             if (TGst > 0 & rtnvalue)
@@ -684,7 +684,7 @@ namespace BelmeRa.Report
                 IsRepeatHeader = false;
                 if (lbDosPrint)
                 {
-                    if (lpCurrentRow + 5 > lpPageRows)
+                    if (lineCount + 5 > lnPageLength)
                     {
                         NewPageDOS(0, 0);
                         IsRepeatHeader = true;
@@ -698,8 +698,8 @@ namespace BelmeRa.Report
                     {
                         lstr = "".PadLeft(39, ' ') + TStampDuty_caption.PadLeft(53, ' ') + (TGst == 0 ? string.Empty : string.Format("{0,10:####.00}", TGst).PadLeft(12, ' '));
                     }
-                    lsbDosText.AppendLine(lcDosstr + lstr);
-                    lpCurrentRow++;
+                    lReport.AppendLine(lcDosstr + lstr);
+                    lineCount++;
                 }
             }
             if (TStampDuty > 0 & rtnvalue)
@@ -707,7 +707,7 @@ namespace BelmeRa.Report
                 IsRepeatHeader = false;
                 if (lbDosPrint)
                 {
-                    if (lpCurrentRow + 5 > lpPageRows)
+                    if (lineCount + 5 > lnPageLength)
                     {
                         NewPageDOS(0, 0);
                         IsRepeatHeader = true;
@@ -721,8 +721,8 @@ namespace BelmeRa.Report
                     {
                         lstr = "".PadLeft(39, ' ') + TOther_label.PadLeft(53, ' ') + (TStampDuty == 0 ? string.Empty : string.Format("{0,10:####.00}", TStampDuty).PadLeft(12, ' '));
                     }
-                    lsbDosText.AppendLine(lcDosstr + lstr);
-                    lpCurrentRow++;
+                    lReport.AppendLine(lcDosstr + lstr);
+                    lineCount++;
                 }
             }
             if (TOthers > 0 & rtnvalue)
@@ -730,7 +730,7 @@ namespace BelmeRa.Report
                 IsRepeatHeader = false;
                 if (lbDosPrint)
                 {
-                    if (lpCurrentRow + 5 > lpPageRows)
+                    if (lineCount + 5 > lnPageLength)
                     {
                         NewPageDOS(0, 0);
                         IsRepeatHeader = true;
@@ -744,8 +744,8 @@ namespace BelmeRa.Report
                     {
                         lstr = "".PadLeft(39, ' ') + TOther_caption.PadLeft(53, ' ') + (TOthers == 0 ? string.Empty : string.Format("{0,10:####.00}", TOthers).PadLeft(12, ' '));
                     }
-                    lsbDosText.AppendLine(lcDosstr + lstr);
-                    lpCurrentRow++;
+                    lReport.AppendLine(lcDosstr + lstr);
+                    lineCount++;
                 }
             }
 
@@ -755,7 +755,7 @@ namespace BelmeRa.Report
             // which is why three lines plus the margin are reserved.
             if ((lDrDebitTotalall + TDrDebit + TStt + TGst + TStampDuty + TOthers > 0) & rtnvalue && lbDosPrint)
             {
-                if (lpCurrentRow + 3 + 5 > lpPageRows)
+                if (lineCount + 3 + 5 > lnPageLength)
                 {
                     NewPageDOS(0, 0);
                     IsRepeatHeader = true;
@@ -769,8 +769,8 @@ namespace BelmeRa.Report
                 {
                     lstr = "".PadLeft(90, ' ') + "-".PadLeft(14, '-');
                 }
-                lsbDosText.AppendLine(lcDosstr + lstr);
-                lpCurrentRow++;
+                lReport.AppendLine(lcDosstr + lstr);
+                lineCount++;
                 if (!IsPrintOldDosFormat)
                 {
                     lstr = "".PadLeft(115, ' ') + (lDrDebitTotalall + TDrDebit + TStt + TGst + TStampDuty + TOthers == 0 ? string.Empty : string.Format("{0,10:####.00}", lDrDebitTotalall + TDrDebit + TStt + TGst + TStampDuty + TOthers).PadLeft(12, ' '));
@@ -779,8 +779,8 @@ namespace BelmeRa.Report
                 {
                     lstr = "".PadLeft(92, ' ') + (lDrDebitTotalall + TDrDebit + TStt + TGst + TStampDuty + TOthers == 0 ? string.Empty : string.Format("{0,10:####.00}", lDrDebitTotalall + TDrDebit + TStt + TGst + TStampDuty + TOthers).PadLeft(12, ' '));
                 }
-                lsbDosText.AppendLine(lcDosstr + lstr);
-                lpCurrentRow++;
+                lReport.AppendLine(lcDosstr + lstr);
+                lineCount++;
                 if (!IsPrintOldDosFormat)
                 {
                     lstr = "".PadLeft(113, ' ') + "_".PadLeft(14, '_');
@@ -789,8 +789,8 @@ namespace BelmeRa.Report
                 {
                     lstr = "".PadLeft(90, ' ') + "-".PadLeft(14, '-');
                 }
-                lsbDosText.AppendLine(lcDosstr + lstr);
-                lpCurrentRow++;
+                lReport.AppendLine(lcDosstr + lstr);
+                lineCount++;
             }
             // Reached for any non-empty ldetails, whether or not anything was printed.
             return true;

@@ -8,7 +8,7 @@ namespace BelmeRa.Report
     {
         /// <summary>
         /// Writes the per-security charge lines, then the brokerage, scheme, interest and
-        /// petty-cash lines and a net total, into lstLineStr. Nothing is appended unless FirstPage
+        /// petty-cash lines and a net total, into lReport. Nothing is appended unless FirstPage
         /// is true, but the totals are still computed. The caller's lcNextPage is always
         /// overwritten. Inside this call it only tells rFooter whether the current block has just
         /// started a new page.
@@ -50,7 +50,7 @@ namespace BelmeRa.Report
             {
                 //**************************For Header************************************
                 if (IsPageBreakOnChange == true && FirstPage == true)
-                    if (((iHeaderLine + 7 + 5 > iMaxLine & iAddFooter == false) || iAddFooter == true) & lcChgCodeGlob == lcChgCode)
+                    if (((lineCount + 7 + 5 > lnPageLength & iAddFooter == false) || iAddFooter == true) & lcChgCodeGlob == lcChgCode)
                     {
                         rHeader_SC(0, 0);
                         lcNextPage = true;
@@ -100,7 +100,7 @@ namespace BelmeRa.Report
                     {
                         if (lcShow == false && FirstPage == true)
                         {
-                            if (iHeaderLine + 5 > iMaxLine)
+                            if (lineCount + 5 > lnPageLength)
                             {
                                 rHeader_SC(0, 0);
                                 lcNextPage = true;
@@ -110,8 +110,8 @@ namespace BelmeRa.Report
                             }
 
                             lcLineStr = "CHARGES :";
-                            lstLineStr.AppendLine(lcDosstr + lcLineStr);
-                            iHeaderLine = iHeaderLine + 1;
+                            lReport.AppendLine(lcDosstr + lcLineStr);
+                            lineCount = lineCount + 1;
                             lcLineStr = "";
                         }
                         // This is set even when FirstPage is false, so the heading can never
@@ -123,7 +123,7 @@ namespace BelmeRa.Report
                             // reassigned only further down.
                             lcLineStr = lcLineStr + "" + "".PadLeft(35, ' ') + (lcAmount == 0 ? "" : string.Format("{0}", lcAmount)).PadLeft(17, ' ');
                             lcAmtPP = 0;
-                            if (FirstPage == true) { lstLineStr.AppendLine(lcDosstr + lcLineStr); iHeaderLine = iHeaderLine + 1; }
+                            if (FirstPage == true) { lReport.AppendLine(lcDosstr + lcLineStr); lineCount = lineCount + 1; }
                         }
                     }
                     else
@@ -140,9 +140,9 @@ namespace BelmeRa.Report
                                 lcLineStr = lcLineStr + "" + string.Format("{0}", lcAmount).PadLeft(17, ' ') + "".PadLeft(17, ' ');
 
                             // A new page starts when fewer than 5 lines are left. Example:
-                            // iMaxLine 60 and iHeaderLine 56 give a break. The header is always
+                            // lnPageLength 60 and lineCount 56 give a break. The header is always
                             // written before the footer.
-                            if (iHeaderLine + 5 > iMaxLine & FirstPage == true)
+                            if (lineCount + 5 > lnPageLength & FirstPage == true)
                             {
                                 rHeader_SC(0, 0);
                                 lcNextPage = true;
@@ -151,7 +151,7 @@ namespace BelmeRa.Report
 
                             }
 
-                            if (FirstPage == true) { lstLineStr.AppendLine(lcDosstr + lcLineStr); iHeaderLine = iHeaderLine + 1; }
+                            if (FirstPage == true) { lReport.AppendLine(lcDosstr + lcLineStr); lineCount = lineCount + 1; }
                         }
                         // This runs after the pending line is printed, so that line still carries
                         // the old group's total.
@@ -224,7 +224,7 @@ namespace BelmeRa.Report
                         lcLineStr = lcDateStr + "" + lcAmcStr1 + "" + lcFeesStr + "" + lcFeesStr1.PadRight(15, ' ').Substring(0, 15) + "" + (lcFeesStr == "".PadLeft(12, ' ') ? "" : lcBrokeragestr) + (lcFeesStr == "".PadLeft(12, ' ') ? "".PadLeft(11, ' ') : string.Format("{0}", lcQty).PadLeft(11, ' ')) + (lcAmtPP > 1 ? string.Format("{0}", lcAmount).PadLeft(17, ' ') : "".PadLeft(17, ' ')) + "" + (lcAmtPP > 1 ? lcAmtTot == 0 ? "" : string.Format("{0}", lcAmtTot).PadLeft(17, ' ') : lcAmount == 0 ? "" : string.Format("{0}", lcAmount)).PadLeft(17, ' ');
                     
                 }
-                if (iHeaderLine + 5 > iMaxLine & FirstPage == true)
+                if (lineCount + 5 > lnPageLength & FirstPage == true)
                 {
                     rHeader_SC(0, 0);
                     lcNextPage = true;
@@ -232,7 +232,7 @@ namespace BelmeRa.Report
                     rFooter(cCmbCode, cIntermCode, cBranchCode, lcNextPage);
                 }
 
-                if (FirstPage == true) { lstLineStr.AppendLine(lcDosstr + lcLineStr); iHeaderLine = iHeaderLine + 1; }
+                if (FirstPage == true) { lReport.AppendLine(lcDosstr + lcLineStr); lineCount = lineCount + 1; }
             }
             // Each summary block below resets the flag, so rFooter sees true only when that block
             // itself broke the page.
@@ -243,7 +243,7 @@ namespace BelmeRa.Report
             {
                 if (FirstPage == true)
                 {
-                    if (iHeaderLine + 5 > iMaxLine)
+                    if (lineCount + 5 > lnPageLength)
                     {
                         rHeader_SC(0, 0);
                         lcNextPage = true;
@@ -253,7 +253,7 @@ namespace BelmeRa.Report
                         lcLineStr = "".PadLeft(97, ' ') + " " + "BROKERAGE" + (lcTotAppRate == 0 ? string.Empty : string.Format("{0}", lcTotAppRate).PadLeft(10, ' '));
                     else
                         lcLineStr = "".PadLeft(41, ' ') + "" + "SCHEME BROKERAGE  AMOUNT (Rs.)".PadLeft(50, ' ') + (lcTotAppRate == 0 ? string.Empty : string.Format("{0}", lcTotAppRate).PadLeft(13, ' '));
-                    lstLineStr.AppendLine(lcDosstr + lcLineStr); iHeaderLine = iHeaderLine + 1;
+                    lReport.AppendLine(lcDosstr + lcLineStr); lineCount = lineCount + 1;
                 }
             }
 
@@ -262,7 +262,7 @@ namespace BelmeRa.Report
                 lcNextPage = false;
                 if (FirstPage == true)
                 {
-                    if (iHeaderLine + 5 > iMaxLine)
+                    if (lineCount + 5 > lnPageLength)
                     {
                         rHeader_SC(0, 0);
                         lcNextPage = true;
@@ -273,7 +273,7 @@ namespace BelmeRa.Report
                     else
                         lcLineStr = "".PadLeft(41, ' ') + "" + lcSchemeNameMTF.PadLeft(50, ' ') + (lcSchmefix == 0 ? string.Empty : string.Format("{0}", lcSchmefix).PadLeft(13, ' '));
 
-                    lstLineStr.AppendLine(lcDosstr + lcLineStr); iHeaderLine = iHeaderLine + 1;
+                    lReport.AppendLine(lcDosstr + lcLineStr); lineCount = lineCount + 1;
                 }
             }
 
@@ -282,7 +282,7 @@ namespace BelmeRa.Report
                 lcNextPage = false;
                 if (FirstPage == true)
                 {
-                    if (iHeaderLine + 5 > iMaxLine)
+                    if (lineCount + 5 > lnPageLength)
                     {
                         rHeader_SC(0, 0);
                         lcNextPage = true;
@@ -293,7 +293,7 @@ namespace BelmeRa.Report
                     else
                         lcLineStr = "".PadLeft(41, ' ') + "" + lcSchemeNameMTF2.PadLeft(50, ' ') + (lcSchmevar == 0 ? string.Empty : string.Format("{0}", lcSchmevar).PadLeft(13, ' '));
 
-                    lstLineStr.AppendLine(lcDosstr + lcLineStr); iHeaderLine = iHeaderLine + 1;
+                    lReport.AppendLine(lcDosstr + lcLineStr); lineCount = lineCount + 1;
                 }
             }
 
@@ -302,7 +302,7 @@ namespace BelmeRa.Report
                 lcNextPage = false;
                 if (FirstPage == true)
                 {
-                    if (iHeaderLine + 5 > iMaxLine)
+                    if (lineCount + 5 > lnPageLength)
                     {
                         rHeader_SC(0, 0);
                         lcNextPage = true;
@@ -313,7 +313,7 @@ namespace BelmeRa.Report
                     else
                         lcLineStr = "".PadLeft(41, ' ') + "" + lcSchemeNameSlab.PadLeft(50, ' ') + (lcMtfinterest == 0 ? string.Empty : string.Format("{0}", lcMtfinterest).PadLeft(13, ' '));
 
-                    lstLineStr.AppendLine(lcDosstr + lcLineStr); iHeaderLine = iHeaderLine + 1;
+                    lReport.AppendLine(lcDosstr + lcLineStr); lineCount = lineCount + 1;
                 }
             }
 
@@ -322,7 +322,7 @@ namespace BelmeRa.Report
                 lcNextPage = false;
                 if (FirstPage == true)
                 {
-                    if (iHeaderLine + 5 > iMaxLine)
+                    if (lineCount + 5 > lnPageLength)
                     {
                         rHeader_SC(0, 0);
                         lcNextPage = true;
@@ -333,7 +333,7 @@ namespace BelmeRa.Report
                     else
                         lcLineStr = "".PadLeft(41, ' ') + "" + lcSchemeNameCriteria.PadLeft(50, ' ') + (lcMtfPettycash == 0 ? string.Empty : string.Format("{0}", lcMtfPettycash).PadLeft(13, ' '));
 
-                    lstLineStr.AppendLine(lcDosstr + lcLineStr); iHeaderLine = iHeaderLine + 1;
+                    lReport.AppendLine(lcDosstr + lcLineStr); lineCount = lineCount + 1;
                 }
             }
 
@@ -342,7 +342,7 @@ namespace BelmeRa.Report
                 lcNextPage = false;
                 if (FirstPage == true)
                 {
-                    if (iHeaderLine + 5 > iMaxLine)
+                    if (lineCount + 5 > lnPageLength)
                     {
                         rHeader_SC(0, 0);
                         lcNextPage = true;
@@ -354,7 +354,7 @@ namespace BelmeRa.Report
                     else
                         lcLineStr = "".PadLeft(41, ' ') + "" + lcSchemeNameCriteria2.PadLeft(50, ' ') + (lcMtfInterestForTransaction == 0 ? string.Empty : string.Format("{0}", lcMtfInterestForTransaction).PadLeft(13, ' '));
 
-                    lstLineStr.AppendLine(lcDosstr + lcLineStr); iHeaderLine = iHeaderLine + 1;
+                    lReport.AppendLine(lcDosstr + lcLineStr); lineCount = lineCount + 1;
                 }
             }
 
@@ -366,7 +366,7 @@ namespace BelmeRa.Report
             if (lcNetTotal > 0 && FirstPage == true)
             {
                 // Three lines are reserved for rule, total and rule, plus the usual margin of 5.
-                if (iHeaderLine + 3 + 5 > iMaxLine)
+                if (lineCount + 3 + 5 > lnPageLength)
                 {
                     rHeader_SC(0, 0);
                     lcNextPage = true;
@@ -377,24 +377,24 @@ namespace BelmeRa.Report
                     // The rule spans columns 108 to 122, and the total is right-aligned to column
                     // 122 (110 + 12).
                     lcLineStr = "".PadLeft(108, ' ') + "".PadLeft(14, '_');
-                    lstLineStr.AppendLine(lcDosstr + lcLineStr); iHeaderLine = iHeaderLine + 1;
+                    lReport.AppendLine(lcDosstr + lcLineStr); lineCount = lineCount + 1;
 
                     lcLineStr = "".PadLeft(110, ' ') + (lcNetTotal == 0 ? string.Empty : string.Format("{0}", lcNetTotal).PadLeft(12, ' '));
-                    lstLineStr.AppendLine(lcDosstr + lcLineStr); iHeaderLine = iHeaderLine + 1;
+                    lReport.AppendLine(lcDosstr + lcLineStr); lineCount = lineCount + 1;
 
                     lcLineStr = "".PadLeft(108, ' ') + "".PadLeft(14, '_');
-                    lstLineStr.AppendLine(lcDosstr + lcLineStr); iHeaderLine = iHeaderLine + 1;
+                    lReport.AppendLine(lcDosstr + lcLineStr); lineCount = lineCount + 1;
                 }
                 else
                 {
                     lcLineStr = "".PadLeft(95, ' ') + "".PadLeft(10, '-');
-                    lstLineStr.AppendLine(lcDosstr + lcLineStr); iHeaderLine = iHeaderLine + 1;
+                    lReport.AppendLine(lcDosstr + lcLineStr); lineCount = lineCount + 1;
 
                     lcLineStr = "".PadLeft(79, ' ') + "TOTAL ".PadLeft(13, ' ') + (lcNetTotal == 0 ? string.Empty : string.Format("{0}", lcNetTotal).PadLeft(12, ' '));
-                    lstLineStr.AppendLine(lcDosstr + lcLineStr); iHeaderLine = iHeaderLine + 1;
+                    lReport.AppendLine(lcDosstr + lcLineStr); lineCount = lineCount + 1;
 
                     lcLineStr = "".PadLeft(95, ' ') + "".PadLeft(10, '-');
-                    lstLineStr.AppendLine(lcDosstr + lcLineStr); iHeaderLine = iHeaderLine + 1;
+                    lReport.AppendLine(lcDosstr + lcLineStr); lineCount = lineCount + 1;
                 }
             }
         }

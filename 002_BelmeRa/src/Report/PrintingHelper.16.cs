@@ -35,10 +35,10 @@ namespace BelmeRa.Report
                         lcDos = ""
                         + (lbIsDos ? InitSmallPageHeader : PLU.Current.CHAR10);//  embolden + 10cpi 
                     }
-                    StringBuilder lcDosStrAppendLine = strAppend.AppendLine(lcDos);
-                    // lnPageLines grows by exactly one per AppendLine, whatever newlines the
+                    StringBuilder lcDosStrAppendLine = lReport.AppendLine(lcDos);
+                    // lineCount grows by exactly one per AppendLine, whatever newlines the
                     // appended text itself holds. Keep this pairing when adding or removing lines.
-                    this.lnPageLines++;
+                    this.lineCount++;
                     // An empty companyName selects the full company block taken from
                     // Company.Current. Otherwise, retail B2C prints only "Date:", and the other
                     // branch prints just the company name and "Date:".
@@ -47,49 +47,49 @@ namespace BelmeRa.Report
                         lcDos = (lbIsDos ? InitM + InitBold : "")
                             + Company.Current.CCOMPANYNAME
                             + (lbIsDos ? InitBoldRelease + InitSmallPageHeader : "");
-                        lcDosStrAppendLine = strAppend.AppendLine(lcDos);
-                        this.lnPageLines++;
+                        lcDosStrAppendLine = lReport.AppendLine(lcDos);
+                        this.lineCount++;
                         // The newline is inserted only when ADD1 is not blank. So a blank ADD1
                         // leaves ADD2 alone on the line instead of after an empty row.
                         lcDos = Company.Current.CCOMPANYADD1 + (Company.Current.CCOMPANYADD1.Trim().Length > 0 ? Environment.NewLine : string.Empty) + Company.Current.CCOMPANYADD2;
-                        lcDosStrAppendLine = strAppend.AppendLine(lcDosstr + lcDos);
-                        this.lnPageLines++;
+                        lcDosStrAppendLine = lReport.AppendLine(lcDosstr + lcDos);
+                        this.lineCount++;
                         lcDos = Company.Current.CCOMPANYADD3 + (Company.Current.CCOMPANYADD3.Trim().Length > 0 ? Environment.NewLine : string.Empty) + Company.Current.CCOMPANYADD4;
-                        lcDosStrAppendLine = strAppend.AppendLine(lcDosstr + lcDos);
-                        this.lnPageLines++;
+                        lcDosStrAppendLine = lReport.AppendLine(lcDosstr + lcDos);
+                        this.lineCount++;
                         // The phone/TAN line is skipped only when both are blank. A blank phone
                         // still prints, e.g. ", 12345" with a leading comma.
                         if ((Company.Current.CPHONE.Trim() + Company.Current.CTANNO.Trim()) != string.Empty)
                         {
                             lcDos = Company.Current.CPHONE.Trim() +  ", " + Company.Current.CTANNO.Trim();
-                            lcDosStrAppendLine = strAppend.AppendLine(lcDosstr + lcDos);
-                            this.lnPageLines++;
+                            lcDosStrAppendLine = lReport.AppendLine(lcDosstr + lcDos);
+                            this.lineCount++;
                         }
                         if (!IsPrintOldDosFormat)
                         {
                             lcDos = Company.Current.CCOMPANYADD5;
-                            strAppend.AppendLine(lcDosstr + lcDos);
-                            this.lnPageLines++;
+                            lReport.AppendLine(lcDosstr + lcDos);
+                            this.lineCount++;
                         }
                         lcDos = "Date:";
-                        lcDosStrAppendLine = strAppend.AppendLine(lcDosstr + lcDos);
-                        this.lnPageLines++;
+                        lcDosStrAppendLine = lReport.AppendLine(lcDosstr + lcDos);
+                        this.lineCount++;
                     }
                     else if (isRetailB2CPrint)
                     {
                         lcDos = (lbIsDos ? InitM + InitBold : "") + "Date:" + (lbIsDos ? InitBoldRelease + InitSmallPageHeader : "");
-                        lcDosStrAppendLine = strAppend.AppendLine(lcDos);
-                        this.lnPageLines++;
+                        lcDosStrAppendLine = lReport.AppendLine(lcDos);
+                        this.lineCount++;
                     }
                     else
                     {
 
                         lcDos = (lbIsDos ? InitM + InitBold : "") + Company.Current.CCOMPANYNAME + (lbIsDos ? InitBoldRelease + InitSmallPageHeader : "");
-                        lcDosStrAppendLine = strAppend.AppendLine(lcDos);
-                        this.lnPageLines++;
+                        lcDosStrAppendLine = lReport.AppendLine(lcDos);
+                        this.lineCount++;
                         lcDos = "Date:";
-                        lcDosStrAppendLine = strAppend.AppendLine(lcDosstr + lcDos);
-                        this.lnPageLines++;
+                        lcDosStrAppendLine = lReport.AppendLine(lcDosstr + lcDos);
+                        this.lineCount++;
                     }
                 }
                 else
@@ -99,14 +99,14 @@ namespace BelmeRa.Report
                     for (int i = 1; i < lnLinesToSkipinPage; i++)
                     {
                         lcDos = string.Empty;
-                        StringBuilder lcDosStrAppendLine = strAppend.AppendLine(lcDosstr + lcDos);
-                        this.lnPageLines++;
+                        StringBuilder lcDosStrAppendLine = lReport.AppendLine(lcDosstr + lcDos);
+                        this.lineCount++;
                     }
 
                     lcDos = (lbIsDos ? InitSmallPageHeader : "" //  embolden + 12cpi 
                         );
-                    StringBuilder lcDosStrAppendLine1 = strAppend.AppendLine(lcDosstr + lcDos);
-                    this.lnPageLines++;
+                    StringBuilder lcDosStrAppendLine1 = lReport.AppendLine(lcDosstr + lcDos);
+                    this.lineCount++;
                 }
 
                 // These two lines hold only padding, so the retail layout keeps the same number of
@@ -119,26 +119,26 @@ namespace BelmeRa.Report
                         lcDos = ""
                                    + string.Format("{0,360}", "")
                                    + (lbIsDos ? Environment.NewLine : string.Empty);
-                        StringBuilder lcDosStrAppendLine = strAppend.AppendLine(lcDos);
-                        this.lnPageLines++;
+                        StringBuilder lcDosStrAppendLine = lReport.AppendLine(lcDos);
+                        this.lineCount++;
                         lcDos = ""
                                    + string.Format("{0,360}", "")
                                    + (lbIsDos ? Environment.NewLine : string.Empty);
-                        lcDosStrAppendLine = strAppend.AppendLine(lcDosstr + lcDos);
-                        this.lnPageLines++;
+                        lcDosStrAppendLine = lReport.AppendLine(lcDosstr + lcDos);
+                        this.lineCount++;
                     }
                     else
                     {
                         lcDos = ""
                                    + string.Format("{0,350}", "")
                                    + (lbIsDos ? Environment.NewLine : string.Empty);
-                        StringBuilder lcDosStrAppendLine = strAppend.AppendLine(lcDos);
-                        this.lnPageLines++;
+                        StringBuilder lcDosStrAppendLine = lReport.AppendLine(lcDos);
+                        this.lineCount++;
                         lcDos = ""
                                    + string.Format("{0,350}", "")
                                    + (lbIsDos ? Environment.NewLine : string.Empty);
-                        lcDosStrAppendLine = strAppend.AppendLine(lcDosstr + lcDos);
-                        this.lnPageLines++;
+                        lcDosStrAppendLine = lReport.AppendLine(lcDosstr + lcDos);
+                        this.lineCount++;
                     }
                 }
                 else
@@ -152,15 +152,15 @@ namespace BelmeRa.Report
                                    + (lbIsDos ? InitSmallPageHeader : "") //  embolden + 12cpi 
                                    + finvoice.Name.PadRight(50, ' ').Substring(0, 50)
                                    + Environment.NewLine.PadRight(25, ' ');
-                        StringBuilder lcDosStrAppendLine = strAppend.AppendLine(lcDos);
-                        this.lnPageLines++;
+                        StringBuilder lcDosStrAppendLine = lReport.AppendLine(lcDos);
+                        this.lineCount++;
                         lcDos = ""
                                    + string.Format("{0,360}", "")
                                    + (lbIsDos ? InitSmallPageHeader : "") //  embolden + 12cpi 
                                    + bankShortName
                                    + Environment.NewLine.PadRight(25, ' ');
-                        lcDosStrAppendLine = strAppend.AppendLine(lcDosstr + lcDos);
-                        this.lnPageLines++;
+                        lcDosStrAppendLine = lReport.AppendLine(lcDosstr + lcDos);
+                        this.lineCount++;
                     }
                     else
                     {
@@ -169,15 +169,15 @@ namespace BelmeRa.Report
                                    + (lbIsDos ? InitSmallPageHeader : "") //  embolden + 12cpi 
                                    + finvoice.Name.PadRight(35, ' ').Substring(0, 35)
                                    + Environment.NewLine.PadRight(15, ' ');
-                        StringBuilder lcDosStrAppendLine = strAppend.AppendLine(lcDos);
-                        this.lnPageLines++;
+                        StringBuilder lcDosStrAppendLine = lReport.AppendLine(lcDos);
+                        this.lineCount++;
                         lcDos = ""
                                    + string.Format("{0,350}", "")
                                    + (lbIsDos ? InitSmallPageHeader : "") //  embolden + 12cpi 
                                    + bankShortName.PadRight(35, ' ').Substring(0, 35)
                                    + Environment.NewLine.PadRight(15, ' ');
-                        lcDosStrAppendLine = strAppend.AppendLine(lcDosstr + lcDos);
-                        this.lnPageLines++;
+                        lcDosStrAppendLine = lReport.AppendLine(lcDosstr + lcDos);
+                        this.lineCount++;
                     }
                 }
                 // The customer block, item captions and currency line are printed only when
@@ -199,8 +199,8 @@ namespace BelmeRa.Report
                                      + "Inv No: "
                                      + (draftCustInfo.Cinvbuyname2.Trim().Length > 0 ? "P. Amt : " + draftCustInfo.Cinvbuyname2.PadRight(30, ' ') : "");
 
-                                StringBuilder lcDosStrAppendLine = strAppend.AppendLine(lcDos);
-                                this.lnPageLines++;
+                                StringBuilder lcDosStrAppendLine = lReport.AppendLine(lcDos);
+                                this.lineCount++;
                             }
                             if (draftCustInfo.Cinvbuyname3.Trim().Length > 0 || draftCustInfo.Cinvbuyadd.Trim().Length > 0)
                             {
@@ -209,8 +209,8 @@ namespace BelmeRa.Report
                                      + draftCustInfo.Cinvbuyname3.PadRight(76, ' ').Substring(0, 74)
                                      + "Inv Date: "
                                      + (draftCustInfo.Cinvbuyadd.Trim().Length > 0 ? "Inv Dt: " + draftCustInfo.Cinvbuyadd.PadRight(30, ' ') : "");
-                                StringBuilder lcDosStrAppendLine = strAppend.AppendLine(lcDosstr + lcDos);
-                                this.lnPageLines++;
+                                StringBuilder lcDosStrAppendLine = lReport.AppendLine(lcDosstr + lcDos);
+                                this.lineCount++;
                             }
                             if (draftCustInfo.Cinvbuyadd2.Trim().Length > 0 || draftCustInfo.Cinvbuyadd3.Trim().Length > 0)
                             {
@@ -219,8 +219,8 @@ namespace BelmeRa.Report
                                  + draftCustInfo.Cinvbuyadd2.PadRight(76, ' ').Substring(0, 74)
                                  + "Supply Dt: "
                                  + (draftCustInfo.Cinvbuyadd3.Trim().Length > 0 ? "Supply Date : " + draftCustInfo.Cinvbuyadd3.PadRight(30, ' ') : "");
-                                StringBuilder lcDosStrAppendLine = strAppend.AppendLine(lcDosstr + lcDos);
-                                this.lnPageLines++;
+                                StringBuilder lcDosStrAppendLine = lReport.AppendLine(lcDosstr + lcDos);
+                                this.lineCount++;
                             }
 
                             // Cinvbuyadd4 and Cinvbuyadd5 are tested untrimmed, so whitespace-only
@@ -237,8 +237,8 @@ namespace BelmeRa.Report
                                           + "".PadRight(10, ' ')
                                           + "T/N : "
                                           + (draftCustInfo.Cinvbuyadd3.Trim().Length > 0 ? "Trans No : " + draftCustInfo.Cinvbuyadd3.PadRight(30, ' ') : "");
-                                StringBuilder lcDosStrAppendLine = strAppend.AppendLine(lcDosstr + lcDos);
-                                this.lnPageLines++;
+                                StringBuilder lcDosStrAppendLine = lReport.AppendLine(lcDosstr + lcDos);
+                                this.lineCount++;
                             }
                         }
                         else
@@ -250,16 +250,16 @@ namespace BelmeRa.Report
                                 lcDos = (lbIsDos ? InitM + InitBold : "") //  embolden + 10cpi 
                                     + "Name  : "
                                     + draftCustInfo.Cinvbuyname.PadRight(30, ' ').Substring(0, 30);
-                                StringBuilder lcDosStrAppendLine = strAppend.AppendLine(lcDos);
-                                this.lnPageLines++;
+                                StringBuilder lcDosStrAppendLine = lReport.AppendLine(lcDos);
+                                this.lineCount++;
 
                             }
                             if (draftCustInfo.Cinvbuyname3.Trim().Length > 0)
                             {
                                 lcDos = "".PadRight(10, ' ')
                                      + draftCustInfo.Cinvbuyname3.PadRight(30, ' ').Substring(0, 30);
-                                StringBuilder lcDosStrAppendLine = strAppend.AppendLine(lcDosstr + lcDos);
-                                this.lnPageLines++;
+                                StringBuilder lcDosStrAppendLine = lReport.AppendLine(lcDosstr + lcDos);
+                                this.lineCount++;
 
                             }
 
@@ -267,8 +267,8 @@ namespace BelmeRa.Report
                             {
                                 lcDos = "".PadRight(10, ' ')
                                  + draftCustInfo.Cinvbuyadd2.PadRight(30, ' ').Substring(0, 30);
-                                strAppend.AppendLine(lcDosstr + lcDos);
-                                this.lnPageLines++;
+                                lReport.AppendLine(lcDosstr + lcDos);
+                                this.lineCount++;
                             }
                             // As above, the untrimmed length test lets whitespace-only values
                             // print a line.
@@ -280,8 +280,8 @@ namespace BelmeRa.Report
                                 lcDos = "".PadRight(10, ' ')
                                          + (draftCustInfo.Cinvbuyadd4 + (draftCustInfo.Cinvbuyadd5.Trim().Length > 0 ? Environment.NewLine : string.Empty)
                                          + draftCustInfo.Cinvbuyadd5).PadRight(76, ' ').Substring(0, 74);
-                                strAppend.AppendLine(lcDosstr + lcDos);
-                                this.lnPageLines++;
+                                lReport.AppendLine(lcDosstr + lcDos);
+                                this.lineCount++;
                             }
                             if (draftCustInfo.Cinvbuyadd3.Trim() != string.Empty || draftCustInfo.Cinvbuyadd.Trim() != string.Empty)
                             {
@@ -311,8 +311,8 @@ namespace BelmeRa.Report
                                 // The caption takes a 10-character column, and the value is fixed
                                 // at 74. For example, "GSTin : " is padded with two spaces.
                                 lcDos = sCaption.PadRight(10, ' ') + sValue.PadRight(76, ' ').Substring(0, 74);
-                                strAppend.AppendLine(lcDosstr + lcDos);
-                                this.lnPageLines++;
+                                lReport.AppendLine(lcDosstr + lcDos);
+                                this.lineCount++;
                             }
 
 
@@ -358,13 +358,13 @@ namespace BelmeRa.Report
                         lcDosStr = "VEN BAT NO :"
                             + Environment.NewLine.PadRight(35, ' ');
                     }
-                    // An empty caption adds no line, so lnPageLines is left unchanged in that
+                    // An empty caption adds no line, so lineCount is left unchanged in that
                     // case.
                     if (lcDosStr != string.Empty)
                     {
                         lcDos = lcDosStr;
-                        StringBuilder lcDosStrAppendLine = strAppend.AppendLine(lcDosstr + lcDos);
-                        this.lnPageLines++;
+                        StringBuilder lcDosStrAppendLine = lReport.AppendLine(lcDosstr + lcDos);
+                        this.lineCount++;
                     }
                     // The old format always adds the GSTin/T/N line, the Supply Date line and a
                     // blank line. That is three counted lines, even when the fields are empty.
@@ -379,14 +379,14 @@ namespace BelmeRa.Report
                                 + "".PadRight(10, ' ')
                                 + "T/N : "
                                 + draftCustInfo.Cinvbuyadd3.PadRight(35, ' ');
-                            StringBuilder lcDosStrAppendLine = strAppend.AppendLine(lcDosstr + lcDos);
-                            this.lnPageLines++;
+                            StringBuilder lcDosStrAppendLine = lReport.AppendLine(lcDosstr + lcDos);
+                            this.lineCount++;
 
                             lcDos =
                                 (draftCustInfo.Cinvbuyadd3.Trim().Length > 0 ? "Supply Date : " + draftCustInfo.Cinvbuyadd3.PadRight(45, ' ').Substring(0, 45) : "".PadRight(45, ' '))
                                 + "".PadRight(10, ' ');
-                            StringBuilder lcDosStrAppendLine1 = strAppend.AppendLine(lcDosstr + lcDos);
-                            this.lnPageLines++;
+                            StringBuilder lcDosStrAppendLine1 = lReport.AppendLine(lcDosstr + lcDos);
+                            this.lineCount++;
                         }
                         else
                         {
@@ -396,19 +396,19 @@ namespace BelmeRa.Report
                                 + "T/N : "
                                 + draftCustInfo.Cinvbuyadd3.PadRight(35, ' ');
 
-                            StringBuilder lcDosStrAppendLine = strAppend.AppendLine(lcDosstr + lcDos);
-                            this.lnPageLines++;
+                            StringBuilder lcDosStrAppendLine = lReport.AppendLine(lcDosstr + lcDos);
+                            this.lineCount++;
 
                             lcDos =
                             "Supply Date: "
                             + draftCustInfo.Cinvbuyadd3.PadRight(45, ' ').Substring(0, 45)
                             + "".PadRight(3, ' ');
-                            StringBuilder lcDosStrAppendLine1 = strAppend.AppendLine(lcDosstr + lcDos);
-                            this.lnPageLines++;
+                            StringBuilder lcDosStrAppendLine1 = lReport.AppendLine(lcDosstr + lcDos);
+                            this.lineCount++;
                         }
                         lcDos = Environment.NewLine;
-                        strAppend.AppendLine(lcDosstr + lcDos);
-                        this.lnPageLines++;
+                        lReport.AppendLine(lcDosstr + lcDos);
+                        this.lineCount++;
                     }
                     if (!IsPrintOldDosFormat)
                     {
@@ -417,12 +417,12 @@ namespace BelmeRa.Report
                         if (!string.IsNullOrEmpty(Fcurrency))
                         {
                             lcDos = "Currency Rate : " + Fcurrency;
-                            StringBuilder lcDosStrAppendLine1 = strAppend.AppendLine(lcDosstr + lcDos);
-                            this.lnPageLines++;
+                            StringBuilder lcDosStrAppendLine1 = lReport.AppendLine(lcDosstr + lcDos);
+                            this.lineCount++;
                         }
                         lcDos = Environment.NewLine;
-                        StringBuilder lcDosStrAppendLine = strAppend.AppendLine(lcDosstr + lcDos);
-                        this.lnPageLines++;
+                        StringBuilder lcDosStrAppendLine = lReport.AppendLine(lcDosstr + lcDos);
+                        this.lineCount++;
                     }
                 }
 
@@ -457,15 +457,15 @@ namespace BelmeRa.Report
                         + (lbIsDos ? PLU.Current.CHAR10 : "")              // Printer control for 10 cpi
                         + (lbIsDos ? InitBoldRelease + InitSmallPageHeader : "");
                 }
-                StringBuilder lcDosStrAppendLine12 = strAppend.AppendLine(lcDos);
-                this.lnPageLines++;
+                StringBuilder lcDosStrAppendLine12 = lReport.AppendLine(lcDos);
+                this.lineCount++;
 
                 // A Windows printer gets Index10Cpi here, so the rule and captions print at 10
                 // cpi. A DOS printer gets a plain blank line.
                 lcDos = (lbIsDos ? "" : Index10Cpi)
                     + Environment.NewLine;
-                StringBuilder lcDosStrAppendLine13 = strAppend.AppendLine(lcDos);
-                this.lnPageLines++;
+                StringBuilder lcDosStrAppendLine13 = lReport.AppendLine(lcDos);
+                this.lineCount++;
 
                 if (!IsPrintOldDosFormat)
                 {
@@ -480,8 +480,8 @@ namespace BelmeRa.Report
                     // "12.50" gives 105.
                     lcDos = new string('_', 97 + (lcPrintStmtPrefix.Length == 0 ? (Fcurrency.Length == 0 ? 0 : Fcurrency.Length + 3) : 0));
                 }
-                strAppend.AppendLine(lcDosstr + lcDos);
-                this.lnPageLines++;
+                lReport.AppendLine(lcDosstr + lcDos);
+                this.lineCount++;
 
                 // "Sales Return" is checked first, so it uses its own caption layout in both
                 // formats.
@@ -552,8 +552,8 @@ namespace BelmeRa.Report
                         + new string(' ', 4) + "Tax"
                         + new string(' ', 6) + "Amount";
                 }
-                StringBuilder lcDosStrAppendLine14 = strAppend.AppendLine(lcDosstr + lcDos);
-                this.lnPageLines++;
+                StringBuilder lcDosStrAppendLine14 = lReport.AppendLine(lcDosstr + lcDos);
+                this.lineCount++;
                 // The closing rule is computed exactly like the opening one, so both rules under
                 // and over the captions have the same width.
                 if (!IsPrintOldDosFormat)
@@ -564,8 +564,8 @@ namespace BelmeRa.Report
                 {
                     lcDos = new string('_', 97 + (lcPrintStmtPrefix.Length == 0 ? (Fcurrency.Length == 0 ? 0 : Fcurrency.Length + 3) : 0));
                 }
-                StringBuilder lcDosStrAppendLine15 = strAppend.AppendLine(lcDosstr + lcDos);
-                this.lnPageLines++;
+                StringBuilder lcDosStrAppendLine15 = lReport.AppendLine(lcDosstr + lcDos);
+                this.lineCount++;
                 // The full header ends here. The continuation header below is reached only when
                 // lbHeader is false.
                 return;
@@ -573,8 +573,8 @@ namespace BelmeRa.Report
             // The continuation header starts with a blank line, then repeats the identifier line,
             // rules and captions without company or customer details.
             lcDos = Environment.NewLine;
-            StringBuilder lcDosStrAppendLine151 = strAppend.AppendLine(lcDosstr + lcDos);
-            this.lnPageLines++;
+            StringBuilder lcDosStrAppendLine151 = lReport.AppendLine(lcDosstr + lcDos);
+            this.lineCount++;
             if (isRetailB2CPrint) // can be considered as Retail
             {
                 if (companyName == string.Empty)
@@ -602,13 +602,13 @@ namespace BelmeRa.Report
                     + (lbIsDos ? PLU.Current.CHAR10 : "")              // Printer control for 10 cpi
                     + (lbIsDos ? InitBoldRelease + InitSmallPageHeader : "");
             }
-            StringBuilder lcDosStrAppendLine16 = strAppend.AppendLine(lcDos);
-            this.lnPageLines++;
+            StringBuilder lcDosStrAppendLine16 = lReport.AppendLine(lcDos);
+            this.lineCount++;
 
             lcDos = (lbIsDos ? "" : Index10Cpi)
                 + Environment.NewLine;
-            StringBuilder lcDosStrAppendLine17 = strAppend.AppendLine(lcDos);
-            this.lnPageLines++;
+            StringBuilder lcDosStrAppendLine17 = lReport.AppendLine(lcDos);
+            this.lineCount++;
 
             if (!IsPrintOldDosFormat)
             {
@@ -618,8 +618,8 @@ namespace BelmeRa.Report
             {
                 lcDos = new string('_', 97 + (lcPrintStmtPrefix.Length == 0 ? (Fcurrency.Length == 0 ? 0 : Fcurrency.Length + 3) : 0));
             }
-            StringBuilder lcDosStrAppendLine18 = strAppend.AppendLine(lcDosstr + lcDos);
-            this.lnPageLines++;
+            StringBuilder lcDosStrAppendLine18 = lReport.AppendLine(lcDosstr + lcDos);
+            this.lineCount++;
             // The continuation "Sales Return" captions use 42 spaces after "Description". The
             // first-page ones use 56, so the column positions differ between pages.
             if (Finvtype == "Sales Return")
@@ -687,8 +687,8 @@ namespace BelmeRa.Report
                 }
 
             }
-            StringBuilder lcDosStrAppendLine19 = strAppend.AppendLine(lcDosstr + lcDos);
-            this.lnPageLines++;
+            StringBuilder lcDosStrAppendLine19 = lReport.AppendLine(lcDosstr + lcDos);
+            this.lineCount++;
             // This rule matches the rule above the captions, following the same width formula.
             if (!IsPrintOldDosFormat)
             {
@@ -698,8 +698,8 @@ namespace BelmeRa.Report
             {
                 lcDos = new string('_', 97 + (lcPrintStmtPrefix.Length == 0 ? (Fcurrency.Length == 0 ? 0 : Fcurrency.Length + 3) : 0));
             }
-            StringBuilder lcDosStrAppendLine10 = strAppend.AppendLine(lcDosstr + lcDos);
-            this.lnPageLines++;
+            StringBuilder lcDosStrAppendLine10 = lReport.AppendLine(lcDosstr + lcDos);
+            this.lineCount++;
             return;
         }
     }

@@ -13,10 +13,10 @@ namespace BelmeRa.Report
 	public partial class PrintingHelper
 	{
 		/// <summary>
-		/// Writes the closing section of a text-mode document into sbRtn. bPrintDetail selects the
+		/// Writes the closing section of a text-mode document into lReport. bPrintDetail selects the
 		/// full footer (header, bank, remarks, rates and signatures); otherwise only the cr1/cr2
 		/// line and the signature row are written. Every AppendLine is followed by
-		/// CurrentRowIndex++, so the row counter always matches the lines written. Keep that
+		/// lineCount++, so the row counter always matches the lines written. Keep that
 		/// pairing when adding lines.
 		/// </summary>
 		private void PrintDos(string bcode, string cr1 = "", string cr2 = "", bool bPrintDetail = false)
@@ -32,16 +32,16 @@ namespace BelmeRa.Report
 						poArrDest = (lbIsDos ? InitSmallPageHeader : StringTable.Get(101804)) + StringTable.Get(102712);
 					else
 						poArrDest = lcDosstr + StringTable.Get(102712);
-					sbRtn.AppendLine(poArrDest);
-					CurrentRowIndex++;
+					lReport.AppendLine(poArrDest);
+					lineCount++;
 					// Printer control codes are added only when lbIsDos is set. In plain-text mode
 					// the bold on and off parts are empty, so the company name prints unchanged.
 					string vInitM = lbIsDos ? InitM + InitBold : "";
 					var fcName = Company.Current.CCOMPANYNAME;
 					var tmpFcName = lbIsDos ? InitBoldRelease + InitSmallPageHeader : "";
 					poArrDest = vInitM + fcName + tmpFcName;
-					sbRtn.AppendLine(lcDosstr + poArrDest);
-					CurrentRowIndex++;
+					lReport.AppendLine(lcDosstr + poArrDest);
+					lineCount++;
 					// The address, tax office, remark and rate blocks are written only when bcode
 					// is empty.
 					if (bcode == string.Empty)
@@ -49,23 +49,23 @@ namespace BelmeRa.Report
 						// The joining text goes in only when caddr1 has non-blank content, so an
 						// empty first part leaves no leading separator.
 						poArrDest = caddr1 + (caddr1.Trim().Length > 0 ? StringTable.Get(33130) : string.Empty) + caddr2;
-						sbRtn.AppendLine(lcDosstr + poArrDest);
-						CurrentRowIndex++;
+						lReport.AppendLine(lcDosstr + poArrDest);
+						lineCount++;
 
 						poArrDest = caddr3 + (caddr3.Trim().Length > 0 ? StringTable.Get(33130) : string.Empty) + ccityzip;
-						sbRtn.AppendLine(lcDosstr + poArrDest);
-						CurrentRowIndex++;
+						lReport.AppendLine(lcDosstr + poArrDest);
+						lineCount++;
 						if ((caddr4.Trim() + ccountry.Trim()) != string.Empty)
 						{
 							poArrDest = caddr4.Trim() + StringTable.Get(7757) + ccountry.Trim();
-							sbRtn.AppendLine(lcDosstr + poArrDest);
-							CurrentRowIndex++;
+							lReport.AppendLine(lcDosstr + poArrDest);
+							lineCount++;
 						}
 						if (!IsPrintOldDosFormat)
 						{
 							poArrDest = ctaxOffice;
-							sbRtn.AppendLine(lcDosstr + poArrDest);
-							CurrentRowIndex++;
+							lReport.AppendLine(lcDosstr + poArrDest);
+							lineCount++;
 						}
 					}
 				}
@@ -77,20 +77,20 @@ namespace BelmeRa.Report
 					for (int i = 1; i < vpomissamount; i++)
 					{
 						poArrDest = string.Empty;
-						sbRtn.AppendLine(lcDosstr + poArrDest);
-						CurrentRowIndex++;
+						lReport.AppendLine(lcDosstr + poArrDest);
+						lineCount++;
 					}
 					poArrDest += StringTable.Get(7757);
-					sbRtn.AppendLine(lcDosstr + poArrDest);
-					CurrentRowIndex++;
+					lReport.AppendLine(lcDosstr + poArrDest);
+					lineCount++;
 
 					poArrDest = (lbIsDos ? InitSmallPageHeader : lcDosstr) + StringTable.Get(102712);
-					sbRtn.AppendLine(poArrDest);
-					CurrentRowIndex++;
+					lReport.AppendLine(poArrDest);
+					lineCount++;
 				}
 				poArrDest = StringTable.Get(7757);
-				sbRtn.AppendLine(lcDosstr + poArrDest);
-				CurrentRowIndex++;
+				lReport.AppendLine(lcDosstr + poArrDest);
+				lineCount++;
 
 				// lbOdenisVar sets the order of the bank and account lines, and whether cr1/cr2
 				// follow them in the new layout. The old layout always puts cr1 and cr2 at the
@@ -100,26 +100,26 @@ namespace BelmeRa.Report
 					if (!IsPrintOldDosFormat)
 					{
 						poArrDest = StringTable.Get(102837) + BankfcBankFullName.PadRight(50, ' ') + StringTable.Get(7757).PadRight(25, ' ');
-						sbRtn.AppendLine(lcDosstr + poArrDest);
-						CurrentRowIndex++;
+						lReport.AppendLine(lcDosstr + poArrDest);
+						lineCount++;
 
 						poArrDest = "";
 						// PadRight followed by Substring(0, 50) makes the account column exactly
 						// 50 characters wide. Longer values are cut at 50.
 						poArrDest += StringTable.Get(102887) + cAccountobj.PadRight(50, ' ').Substring(0, 50) + StringTable.Get(7757).PadRight(25, ' ');
-						sbRtn.AppendLine(lcDosstr + poArrDest);
-						CurrentRowIndex++;
+						lReport.AppendLine(lcDosstr + poArrDest);
+						lineCount++;
 					}
 					else
 					{
 						poArrDest = StringTable.Get(102837) + BankfcBankFullName.PadRight(35, ' ') + StringTable.Get(7757).PadRight(20, ' ') + StringTable.Get(104056) + cr1;
-						sbRtn.AppendLine(lcDosstr + poArrDest);
-						CurrentRowIndex++;
+						lReport.AppendLine(lcDosstr + poArrDest);
+						lineCount++;
 
 						poArrDest = "";
 						poArrDest += StringTable.Get(102887) + cAccountobj.PadRight(35, ' ').Substring(0, 35) + StringTable.Get(7757).PadRight(20, ' ') + StringTable.Get(104071) + cr2;
-						sbRtn.AppendLine(lcDosstr + poArrDest);
-						CurrentRowIndex++;
+						lReport.AppendLine(lcDosstr + poArrDest);
+						lineCount++;
 					}
 				}
 				else
@@ -128,23 +128,23 @@ namespace BelmeRa.Report
 					{
 						poArrDest = "";
 						poArrDest += StringTable.Get(102887) + cAccountobj.PadRight(50, ' ').Substring(0, 50) + StringTable.Get(7757).PadRight(25, ' ') + StringTable.Get(103998) + cr1;
-						sbRtn.AppendLine(lcDosstr + poArrDest);
-						CurrentRowIndex++;
+						lReport.AppendLine(lcDosstr + poArrDest);
+						lineCount++;
 
 						poArrDest = StringTable.Get(102837) + BankfcBankFullName.PadRight(50, ' ') + StringTable.Get(7757).PadRight(25, ' ') + StringTable.Get(104027) + cr2;
-						sbRtn.AppendLine(lcDosstr + poArrDest);
-						CurrentRowIndex++;
+						lReport.AppendLine(lcDosstr + poArrDest);
+						lineCount++;
 					}
 					else
 					{
 						poArrDest = "";
 						poArrDest += StringTable.Get(102887) + cAccountobj.PadRight(35, ' ').Substring(0, 35) + StringTable.Get(7757).PadRight(20, ' ') + StringTable.Get(104056) + cr1;
-						sbRtn.AppendLine(lcDosstr + poArrDest);
-						CurrentRowIndex++;
+						lReport.AppendLine(lcDosstr + poArrDest);
+						lineCount++;
 
 						poArrDest = StringTable.Get(102837) + BankfcBankFullName.PadRight(35, ' ').Substring(0, 35) + StringTable.Get(7757).PadRight(20, ' ') + StringTable.Get(104071) + cr2;
-						sbRtn.AppendLine(lcDosstr + poArrDest);
-						CurrentRowIndex++;
+						lReport.AppendLine(lcDosstr + poArrDest);
+						lineCount++;
 					}
 				}
 
@@ -162,36 +162,36 @@ namespace BelmeRa.Report
 								// columns. For example, "ABC" becomes "ABC" plus 71 spaces. The
 								// right-hand remark follows after the 61302 text.
 								poArrDest = StringTable.Get(102939) + ccomment1.PadRight(76, ' ').Substring(0, 74) + StringTable.Get(61302) + (ccomment2.Trim().Length > 0 ? StringTable.Get(102960) + ccomment2.PadRight(30, ' ') : StringTable.Get(7757));
-								sbRtn.AppendLine(lcDosstr + poArrDest);
-								CurrentRowIndex++;
+								lReport.AppendLine(lcDosstr + poArrDest);
+								lineCount++;
 							}
 
 							if ((ccomment3.Trim().Length > 0 || ccomment4.Trim().Length > 0))
 							{
 								poArrDest = StringTable.Get(7757).PadRight(10, ' ') + ccomment3.PadRight(76, ' ').Substring(0, 74) + StringTable.Get(61302) + (ccomment4.Trim().Length > 0 ? StringTable.Get(102983) + ccomment4.PadRight(30, ' ') : StringTable.Get(7757));
-								sbRtn.AppendLine(lcDosstr + poArrDest);
-								CurrentRowIndex++;
+								lReport.AppendLine(lcDosstr + poArrDest);
+								lineCount++;
 							}
 
 							if ((ccomment5.Trim().Length > 0 || cccomment3.Trim().Length > 0))
 							{
 								poArrDest = StringTable.Get(7757).PadRight(10, ' ') + ccomment5.PadRight(76, ' ').Substring(0, 74) + StringTable.Get(61302) + (cccomment3.Trim().Length > 0 ? StringTable.Get(103006) + cccomment3.PadRight(30, ' ') : StringTable.Get(7757));
-								sbRtn.AppendLine(lcDosstr + poArrDest);
-								CurrentRowIndex++;
+								lReport.AppendLine(lcDosstr + poArrDest);
+								lineCount++;
 							}
 
 							if ((ccomment6.Trim() + ccomment7.Trim()).Length > 0 || cccomment3.Trim().Length > 0)
 							{
 								poArrDest = StringTable.Get(7757).PadRight(10, ' ') + (ccomment6.Trim() + (ccomment7.Trim().Length > 0 ? StringTable.Get(33130) : string.Empty) + ccomment7.Trim()).PadRight(76, ' ').Substring(0, 74) + StringTable.Get(61302) + (ccomment8.Trim().Length > 0 ? StringTable.Get(103029) + ccomment8.PadRight(30, ' ') : StringTable.Get(7757));
 							}
-							sbRtn.AppendLine(lcDosstr + poArrDest);
-							CurrentRowIndex++;
+							lReport.AppendLine(lcDosstr + poArrDest);
+							lineCount++;
 
 							if (ccomment9.Trim() != string.Empty || (ccomment10.Trim() != string.Empty || ccomment11.Trim() != string.Empty))
 							{
 								poArrDest = StringTable.Get(7757).PadRight(10, ' ') + (ccomment9 + ccomment10).PadRight(76, ' ').Substring(0, 74) + StringTable.Get(61302) + (ccomment11.Trim().Length > 0 ? StringTable.Get(103052) + ccomment11.PadRight(30, ' ') : StringTable.Get(7757));
-								sbRtn.AppendLine(lcDosstr + poArrDest);
-								CurrentRowIndex++;
+								lReport.AppendLine(lcDosstr + poArrDest);
+								lineCount++;
 							}
 						}
 						else
@@ -201,30 +201,30 @@ namespace BelmeRa.Report
 							if (ccomment1.Trim().Length > 0)
 							{
 								poArrDest = StringTable.Get(102939) + ccomment1.PadRight(76, ' ').Substring(0, 74);
-								sbRtn.AppendLine(lcDosstr + poArrDest);
-								CurrentRowIndex++;
+								lReport.AppendLine(lcDosstr + poArrDest);
+								lineCount++;
 							}
 
 							if (ccomment3.Trim().Length > 0)
 							{
 								poArrDest = StringTable.Get(7757).PadRight(10, ' ') + ccomment3.PadRight(76, ' ').Substring(0, 74);
-								sbRtn.AppendLine(lcDosstr + poArrDest);
-								CurrentRowIndex++;
+								lReport.AppendLine(lcDosstr + poArrDest);
+								lineCount++;
 							}
 
 							if (ccomment5.Trim().Length > 0)
 							{
 								poArrDest = StringTable.Get(7757).PadRight(10, ' ') + ccomment5.PadRight(76, ' ').Substring(0, 74);
-								sbRtn.AppendLine(lcDosstr + poArrDest);
-								CurrentRowIndex++;
+								lReport.AppendLine(lcDosstr + poArrDest);
+								lineCount++;
 							}
 
 							if ((ccomment6.Trim() + ccomment7.Trim()).Length > 0)
 							{
 								poArrDest = StringTable.Get(7757).PadRight(14, ' ') + (ccomment6.Trim() + (ccomment7.Trim().Length > 0 ? StringTable.Get(33130) : string.Empty) + ccomment7.Trim()).PadRight(76, ' ').Substring(0, 74);
 							}
-							sbRtn.AppendLine(lcDosstr + poArrDest);
-							CurrentRowIndex++;
+							lReport.AppendLine(lcDosstr + poArrDest);
+							lineCount++;
 
 							if (ccomment9.Trim() != string.Empty || ccomment10.Trim() != string.Empty)
 							{
@@ -252,8 +252,8 @@ namespace BelmeRa.Report
 									co9_val += ccomment10;
 
 								poArrDest = co9.PadRight(10, ' ') + co9_val.PadRight(76, ' ').Substring(0, 74);
-								sbRtn.AppendLine(lcDosstr + poArrDest);
-								CurrentRowIndex++;
+								lReport.AppendLine(lcDosstr + poArrDest);
+								lineCount++;
 							}
 						}
 					}
@@ -283,8 +283,8 @@ namespace BelmeRa.Report
 					if (cmsg != string.Empty)
 					{
 						poArrDest = cmsg;
-						sbRtn.AppendLine(lcDosstr + poArrDest);
-						CurrentRowIndex++;
+						lReport.AppendLine(lcDosstr + poArrDest);
+						lineCount++;
 					}
 					// The old layout prints ccomment4, ccomment2 and cccomment3 on their own
 					// lines, after the rate note.
@@ -296,18 +296,18 @@ namespace BelmeRa.Report
 							+ StringTable.Get(101312)
 							+ ccomment2;
 
-						sbRtn.AppendLine(lcDosstr + poArrDest);
-						CurrentRowIndex++;
+						lReport.AppendLine(lcDosstr + poArrDest);
+						lineCount++;
 
 						poArrDest = StringTable.Get(104105)
 							+ cccomment3;
 
-						sbRtn.AppendLine(lcDosstr + poArrDest);
-						CurrentRowIndex++;
+						lReport.AppendLine(lcDosstr + poArrDest);
+						lineCount++;
 					}
 					poArrDest = StringTable.Get(7757);
-					sbRtn.AppendLine(lcDosstr + poArrDest);
-					CurrentRowIndex++;
+					lReport.AppendLine(lcDosstr + poArrDest);
+					lineCount++;
 				}
 
 
@@ -323,11 +323,11 @@ namespace BelmeRa.Report
 					+ StringTable.Get(104540)
 					+ (lbIsDos ? InitBoldRelease + InitSmallPageHeader : "");
 				}
-				sbRtn.AppendLine(poArrDest);
-				CurrentRowIndex++;
+				lReport.AppendLine(poArrDest);
+				lineCount++;
 				poArrDest = StringTable.Get(7757);
-				sbRtn.AppendLine(lcDosstr + poArrDest);
-				CurrentRowIndex++;
+				lReport.AppendLine(lcDosstr + poArrDest);
+				lineCount++;
 				// New layout: the separator is left-padded with '_' to DocumentWidth + 28 columns.
 				// For example, DocumentWidth 100 gives 128. The short footer uses DocumentWidth +
 				// 13. The old layout is always 104 columns of '-'. PadLeft never shortens the
@@ -341,8 +341,8 @@ namespace BelmeRa.Report
 				{
 					poArrDest = StringTable.Get(10597).PadLeft(104, '-');
 				}
-				sbRtn.AppendLine(lcDosstr + poArrDest);
-				CurrentRowIndex++;
+				lReport.AppendLine(lcDosstr + poArrDest);
+				lineCount++;
 				// Signature caption row. Each gap is the 7757 entry left-padded to n, so it is at
 				// least n columns wide. The new layout uses gaps of 5, 25 and 4 where the old one
 				// uses 7, 7 and 2, so both match their own separator width.
@@ -388,8 +388,8 @@ namespace BelmeRa.Report
 						+ StringTable.Get(103944)
 						;
 				}
-				sbRtn.AppendLine(lcDosstr + poArrDest);
-				CurrentRowIndex++;
+				lReport.AppendLine(lcDosstr + poArrDest);
+				lineCount++;
 				if (!IsPrintOldDosFormat)
 				{
 					poArrDest = StringTable.Get(99608).PadLeft(DocumentWidth + 13 + 15, '_');
@@ -398,25 +398,25 @@ namespace BelmeRa.Report
 				{
 					poArrDest = StringTable.Get(10597).PadLeft(104, '-');
 				}
-				sbRtn.AppendLine(lcDosstr + poArrDest);
-				CurrentRowIndex++;
+				lReport.AppendLine(lcDosstr + poArrDest);
+				lineCount++;
 				// Ends the detailed footer. The code below writes only the short footer.
 				return;
 			}
 			poArrDest = StringTable.Get(7757);
-			sbRtn.AppendLine(lcDosstr + poArrDest);
-			CurrentRowIndex++;
+			lReport.AppendLine(lcDosstr + poArrDest);
+			lineCount++;
 			// The short footer shows cr1 and cr2 on one line, in bold when lbIsDos is set.
 			poArrDest = (lbIsDos ? InitM + InitBold : lcDosstr) + StringTable.Get(104642)
 				+ cr1
 				+ StringTable.Get(104707)
 				+ cr2
 				+ (lbIsDos ? InitBoldRelease + InitSmallPageHeader : "");
-			sbRtn.AppendLine(poArrDest);
-			CurrentRowIndex++;
+			lReport.AppendLine(poArrDest);
+			lineCount++;
 			poArrDest = StringTable.Get(7757);
-			sbRtn.AppendLine(lcDosstr + poArrDest);
-			CurrentRowIndex++;
+			lReport.AppendLine(lcDosstr + poArrDest);
+			lineCount++;
 			if (!IsPrintOldDosFormat)
 			{
 				poArrDest = StringTable.Get(99608).PadLeft(DocumentWidth + 13, '_');
@@ -425,8 +425,8 @@ namespace BelmeRa.Report
 			{
 				poArrDest = StringTable.Get(10597).PadLeft(104, '-');
 			}
-			sbRtn.AppendLine(lcDosstr + poArrDest);
-			CurrentRowIndex++;
+			lReport.AppendLine(lcDosstr + poArrDest);
+			lineCount++;
 			if (!IsPrintOldDosFormat)
 			{
 				poArrDest = StringTable.Get(104244)
@@ -470,8 +470,8 @@ namespace BelmeRa.Report
 					+ StringTable.Get(103944)
 					;
 			}
-			sbRtn.AppendLine(lcDosstr + poArrDest);
-			CurrentRowIndex++;
+			lReport.AppendLine(lcDosstr + poArrDest);
+			lineCount++;
 			if (!IsPrintOldDosFormat)
 			{
 				poArrDest = StringTable.Get(99608).PadLeft(DocumentWidth + 13, '_');
@@ -480,8 +480,8 @@ namespace BelmeRa.Report
 			{
 				poArrDest = StringTable.Get(10597).PadLeft(104, '-');
 			}
-			sbRtn.AppendLine(lcDosstr + poArrDest);
-			CurrentRowIndex++;
+			lReport.AppendLine(lcDosstr + poArrDest);
+			lineCount++;
 		}
 	}
 }

@@ -19,8 +19,8 @@ namespace BelmeRa.Report
     {
 
         /// <summary>
-        /// Prints one ledger's rows into SB as fixed-width text and keeps PrintedLines in step with
-        /// every line appended. Page breaks are decided here from PrintedLines and LinesPerPage.
+        /// Prints one ledger's rows into lReport as fixed-width text and keeps lineCount in step with
+        /// every line appended. Page breaks are decided here from lineCount and lnPageLength.
         /// With an empty lContext no header is printed, but the closing block still runs when
         /// Ledger_Code is non-empty.
         /// </summary>
@@ -77,7 +77,7 @@ namespace BelmeRa.Report
                         // With PageEject set, the page is closed when fewer than 18 lines (13 + 5)
                         // remain or when IsForceEject is set. This applies only when this call
                         // continues the ledger printed last.
-                        if ( (((PrintedLines + 13 + 5 > LinesPerPage) && !IsForceEject) || IsForceEject) && Ledger_Code == cLedgerCode)
+                        if ( (((lineCount + 13 + 5 > lnPageLength) && !IsForceEject) || IsForceEject) && Ledger_Code == cLedgerCode)
                         {
                             PrintPageFooter(0, 0);
                             ContinuPrint = true;
@@ -118,7 +118,7 @@ namespace BelmeRa.Report
                        
                             // A new page starts once fewer than five lines remain. The same check
                             // guards every row and continuation line below.
-                            if (PrintedLines + 5 > LinesPerPage)
+                            if (lineCount + 5 > lnPageLength)
                             {
                                 PrintPageFooter(0, 0);
                                 ContinuPrint = true;
@@ -140,8 +140,8 @@ namespace BelmeRa.Report
                                 res_str = res_str + alltrim(narration.PadRight(20, ' '), 0, 20) + "".PadLeft(0, ' ') + (debit_amt == 0 ? "'" + "".PadLeft(9, ' ') + "'" : "'" + string.Format("{0:#,0.00}", debit_amt) + "'.PadLeft(9, ' ')") + (credit_amt == 0 ? "'" + "".PadLeft(10, ' ') + "'" : "'" + string.Format("{0:#,0.00}", credit_amt) + "'.PadLeft(10, ' ')");
 
                                 }
-                            PrintedLines++;
-                            SB.AppendLine(res_str);
+                            lineCount++;
+                            lReport.AppendLine(res_str);
 
                             if (debit_amt > 0) { voucher_debit_Amt = debit_amt; }
                             if (credit_amt > 0) { voucher_credit_Amt = credit_amt; }
@@ -213,7 +213,7 @@ namespace BelmeRa.Report
 
                         ContinuPrint = false;
                         
-                            if (PrintedLines + 5 > LinesPerPage)
+                            if (lineCount + 5 > lnPageLength)
                             {
                                 PrintPageFooter(0, 0);
                                 ContinuPrint = true;
@@ -237,8 +237,8 @@ namespace BelmeRa.Report
                             {
                                 res_str = lcDosstr + "'" + context.cDLedgerDate.Substring(0, 10).PadRight(12, ' ') + voucher_series.PadRight(6, ' ') + voucher_number.PadRight(14, ' ') + context.cBankChequeNo.PadRight(10, ' ') + narration.PadRight(20, ' ').Substring(0, 20) + "".PadLeft(2, ' ') + "'" + (debit_amt == 0 ? "'" + "".PadLeft(8, ' ') + "'" : "'" + string.Format("{0:#,0.00}", debit_amt) + "'.PadLeft(8, ' ')") + "  " + (credit_amt == 0 ? "'" + "".PadLeft(10, ' ') + "'" : "'" + string.Format("{0:#,0.00}", credit_amt) + "'.PadLeft(10, ' ')") + (voucher_debit_Amt <= 0 ? "'" + "".PadLeft(9, ' ') + "'" : "'" + string.Format("{0:#,0.00}", voucher_debit_Amt) + "'.PadLeft(9, ' ')") + (voucher_credit_Amt <= 0 ? "'" + "".PadLeft(10, ' ') + "'" : "'" + string.Format("{0:#,0.00}", voucher_credit_Amt) + "'.PadLeft(10, ' ')");
                             }
-                            PrintedLines++;
-                            SB.AppendLine(res_str);
+                            lineCount++;
+                            lReport.AppendLine(res_str);
                         
                         if (!IsPrintOldDosFormat)
                         {
@@ -256,7 +256,7 @@ namespace BelmeRa.Report
                                 if (narration.Trim() == string.Empty) { break; }
                                
                                     ContinuPrint = false;
-                                    if (PrintedLines + 5 > LinesPerPage)
+                                    if (lineCount + 5 > lnPageLength)
                                     {
                                         PrintPageFooter(0, 0);
                                         ContinuPrint = true;
@@ -266,8 +266,8 @@ namespace BelmeRa.Report
                                     // Continuation text is indented 42 spaces so it sits under the
                                     // narration column rather than the date.
                                     res_str = "".PadLeft(42, ' ') + narration.Trim();
-                                    SB.AppendLine(lcDosstr + "'" + res_str + "'");
-                                    PrintedLines++;
+                                    lReport.AppendLine(lcDosstr + "'" + res_str + "'");
+                                    lineCount++;
                                 
                                 ij += 45;
                             }
@@ -284,7 +284,7 @@ namespace BelmeRa.Report
                                 if (narration.Trim() == string.Empty) { break; }
                               
                                     ContinuPrint = false;
-                                    if (PrintedLines + 5 > LinesPerPage)
+                                    if (lineCount + 5 > lnPageLength)
                                     {
                                         PrintPageFooter(0, 0);
                                         ContinuPrint = true;
@@ -292,8 +292,8 @@ namespace BelmeRa.Report
                                     }
 
                                     res_str = "".PadLeft(42, ' ') + narration.Trim();
-                                    SB.AppendLine(lcDosstr + "'" + res_str + "'");
-                                    PrintedLines++;
+                                    lReport.AppendLine(lcDosstr + "'" + res_str + "'");
+                                    lineCount++;
                                 
                                 ij += 20;
                             }
@@ -304,7 +304,7 @@ namespace BelmeRa.Report
                 if (Ledger_Code != string.Empty)
                 {
                         ContinuPrint = false;
-                        if (PrintedLines + 5 > LinesPerPage)
+                        if (lineCount + 5 > lnPageLength)
                         {
                             PrintPageFooter(0, 0);
                             ContinuPrint = true;
@@ -350,8 +350,8 @@ namespace BelmeRa.Report
                                 {
                                     res_str += ("'" + (Close_Amt > 0 ? "'" + "".PadLeft(16, ' ') + "'" : "'" + "".PadLeft(18, ' ') + "'") + "   " + (Close_Amt > 0 ? string.Format("{0:#,0.00}", Math.Abs(Close_Amt)) : string.Format("{0:#,0.00}", Math.Abs(Close_Amt))).PadLeft(15, ' ') + "'");
                                 }
-                                SB.AppendLine(lcDosstr + res_str);
-                                PrintedLines++;
+                                lReport.AppendLine(lcDosstr + res_str);
+                                lineCount++;
                             }
                         }
                         else
@@ -361,17 +361,17 @@ namespace BelmeRa.Report
                                 res_str = "'" + "Balance C/F." +
                                         (default_str_Value > 0 ? InitSmallPageHeader : InitBoldRelease + InitSmallPageHeader) + "'"
                                         + (default_str_Value > 0 ? "'" + "".PadLeft(16, ' ') + "'" : "'" + "".PadLeft(18, ' ') + "'") + "   " + (default_str_Value > 0 ? string.Format("{0:#,0.00}", Math.Abs(default_str_Value)) : string.Format("{0:#,0.00}", Math.Abs(default_str_Value))).PadLeft(43, ' ');
-                                SB.AppendLine(lcDosstr + res_str);
-                                PrintedLines++;
+                                lReport.AppendLine(lcDosstr + res_str);
+                                lineCount++;
                                 // Both amount columns repeat the same total. It is the credit
                                 // total when the ledger closes in credit (value below 0) and the
                                 // debit total otherwise.
                                 res_str = ((default_str_Value < 0) ? string.Format("{0:#,0.00}", balance_credit_Amt) : string.Format("{0:#,0.00}", balance_debit_Amt)).PadLeft(72, ' ') + "".PadLeft(10, ' ') + "" + ((default_str_Value < 0) ? string.Format("{0:#,0.00}", balance_credit_Amt) : string.Format("{0:#,0.00}", balance_debit_Amt)).PadLeft(10, ' ') + "";
-                                SB.AppendLine(lcDosstr + res_str);
-                                PrintedLines++;
+                                lReport.AppendLine(lcDosstr + res_str);
+                                lineCount++;
                                 res_str = "'" + "".PadLeft(14, ' ') + "" + "".PadLeft(30, ' ') + InitSmallPageHeader + "'" + "".PadLeft(16, ' ') + "'" + "".PadLeft(14, ' ') + "" + "".PadLeft(15, ' ') + "" + "".PadLeft(10, ' ');
-                                SB.AppendLine(lcDosstr + res_str);
-                                PrintedLines++;
+                                lReport.AppendLine(lcDosstr + res_str);
+                                lineCount++;
                             }
                         }
                     }
@@ -380,17 +380,17 @@ namespace BelmeRa.Report
                     {
                         // The rule is w + 28 underscores wide, so it changes with w.
                         res_str = lcDosstr + "'" + "".PadLeft(w + 13 + 15, '_');
-                        SB.AppendLine(res_str);
-                        PrintedLines++;
+                        lReport.AppendLine(res_str);
+                        lineCount++;
                         res_str = lcDosstr + "'" + "SubTotal:'" + "".PadLeft(20, ' ') + (default_str_Value < 0 ? string.Format("{0:#,0.00}", balance_credit_Amt) : string.Format("{0:#,0.00}", balance_debit_Amt)).PadLeft(75, ' ') + "'" + "".PadLeft(12, ' ') + (default_str_Value < 0 ? string.Format("{0:#,0.00}", balance_credit_Amt) : string.Format("{0:#,0.00}", balance_debit_Amt)).PadLeft(12, ' ') + "";
-                        SB.AppendLine(res_str);
-                        PrintedLines++;
+                        lReport.AppendLine(res_str);
+                        lineCount++;
                         res_str = lcDosstr + "'" + "".PadLeft(w + 13 + 15, '_');
-                        SB.AppendLine(res_str);
-                        PrintedLines++;
+                        lReport.AppendLine(res_str);
+                        lineCount++;
                         res_str = lcDosstr + "'" + "".PadLeft(w + 13, ' ') + "'";
-                        SB.AppendLine(res_str);
-                        PrintedLines++;
+                        lReport.AppendLine(res_str);
+                        lineCount++;
                     }
 
 
@@ -401,7 +401,7 @@ namespace BelmeRa.Report
                         ContinuPrint = false;
                         if (!string.IsNullOrWhiteSpace(Diff_Narration))
                         {
-                            if (PrintedLines + 1 > LinesPerPage)
+                            if (lineCount + 1 > lnPageLength)
                             {
                                 PrintPageFooter(0, 0);
                                 ContinuPrint = true;
@@ -420,11 +420,11 @@ namespace BelmeRa.Report
                                           + Diff_Narration.Trim().Substring(0, 120)
                                           + (!lbIsDos ? "" : (InitBoldRelease + InitSmallPageHeader));
                             }
-                            SB.AppendLine(lcDosstr + "'" + res_str + "'");
-                            PrintedLines++;
+                            lReport.AppendLine(lcDosstr + "'" + res_str + "'");
+                            lineCount++;
                             if (Diff_Narration.Trim().Length > 120)
                             {
-                                if (PrintedLines + 1 > LinesPerPage)
+                                if (lineCount + 1 > lnPageLength)
                                 {
                                     PrintPageFooter(0, 0);
                                     ContinuPrint = true;
@@ -434,61 +434,61 @@ namespace BelmeRa.Report
                                 res_str = (lbIsDos ? (InitM + InitBold) : "")
                                           + Diff_Narration.Trim().PadRight(250, ' ').Substring(120, 120)
                                           + (!lbIsDos ? "" : (InitBoldRelease + InitSmallPageHeader));
-                                SB.AppendLine(lcDosstr + "'" + res_str + "'");
-                                PrintedLines++;
+                                lReport.AppendLine(lcDosstr + "'" + res_str + "'");
+                                lineCount++;
                             }
-                            if (PrintedLines + 1 > LinesPerPage)
+                            if (lineCount + 1 > lnPageLength)
                             {
                                 PrintPageFooter(0, 0);
                                 ContinuPrint = true;
                                 PrintPageHeader(Group_Code, Ledger_Code, Ledger_Name, ContinuPrint);
                             }
                             res_str = string.Empty;
-                            SB.AppendLine(lcDosstr + "'" + res_str + "'");
-                            PrintedLines++;
+                            lReport.AppendLine(lcDosstr + "'" + res_str + "'");
+                            lineCount++;
                         }
                         // At least 24 free lines (13 + 11) are needed before the signature block,
                         // which itself writes 7 lines.
-                        if (PrintedLines + 13 + 11 > LinesPerPage)
+                        if (lineCount + 13 + 11 > lnPageLength)
                         {
                             PrintPageFooter(0, 0);
                             ContinuPrint = true;
                             PrintPageHeader(Group_Code, Ledger_Code, Ledger_Name, ContinuPrint);
                         }
                         res_str = "'" + "".PadLeft(0, ' ') + "_______________________ ".PadLeft(30, ' ') + "" + " ______________________".PadLeft(25, ' ') + "________________________ ".PadLeft(30, ' ') + "                  For " + Company.Current.CCOMPANYNAME.PadRight(40, ' ');
-                        SB.AppendLine(lcDosstr + "'" + res_str + "'");
-                        PrintedLines++;
+                        lReport.AppendLine(lcDosstr + "'" + res_str + "'");
+                        lineCount++;
                         res_str = "'" + "".PadLeft(0, ' ') + "     Accountant     ".PadLeft(30, ' ') + "               " + "      Customer     ".PadLeft(25, ' ') + "      Authorised Signatory    ".PadLeft(30, ' ') + "".PadLeft(18, ' ');
-                        SB.AppendLine(lcDosstr + "'" + res_str + "'");
-                        PrintedLines++;
+                        lReport.AppendLine(lcDosstr + "'" + res_str + "'");
+                        lineCount++;
                         res_str = "'" + "              " + "  ".PadRight(35, ' ') + "  " + "Happy to do businees with you at all times.".PadRight(8, ' ') + "              " + "                  ".PadRight(35, ' ') + "                            " + "Printed On " + string.Format("{0:dd-MMM-yyyy}", Company.Current.DSystemDate).PadRight(8, ' ');
-                        SB.AppendLine(lcDosstr + "'" + res_str + "'");
-                        PrintedLines++;
+                        lReport.AppendLine(lcDosstr + "'" + res_str + "'");
+                        lineCount++;
                         res_str = "'" + "".PadLeft(0, ' ') + "".PadRight(30, ' ') + "" + "".PadRight(25, ' ') + "Happy to do businees with you at all times.".PadRight(30, ' ') + "";
-                        SB.AppendLine(lcDosstr + "'" + res_str + "'");
-                        PrintedLines++;
+                        lReport.AppendLine(lcDosstr + "'" + res_str + "'");
+                        lineCount++;
                         res_str = "'" + "     Computer     ".PadLeft(30, ' ') + "               " + "                  ".PadLeft(25, ' ') + "      Computer     ".PadLeft(30, ' ') + "";
-                        SB.AppendLine(lcDosstr + "'" + res_str + "'");
-                        PrintedLines++;
+                        lReport.AppendLine(lcDosstr + "'" + res_str + "'");
+                        lineCount++;
                         res_str = "'" + "        Generated        ".PadLeft(30, ' ') + "               " + "                  ".PadLeft(25, ' ') + "      Generated    ".PadLeft(30, ' ') + "";
-                        SB.AppendLine(lcDosstr + "'" + res_str + "'");
-                        PrintedLines++;
+                        lReport.AppendLine(lcDosstr + "'" + res_str + "'");
+                        lineCount++;
                         res_str = "'" + "                       ".PadLeft(30, ' ') + "               " + "    * This is System Generated Report * ".PadRight(38, ' ') + "                            " + "";
-                        SB.AppendLine(lcDosstr + "'" + res_str + "'");
-                        PrintedLines++;
+                        lReport.AppendLine(lcDosstr + "'" + res_str + "'");
+                        lineCount++;
                     }
                     else
                     {
                         // The blank closing line needs two free lines, or it moves to a new page.
-                        if (PrintedLines + 2 > LinesPerPage)
+                        if (lineCount + 2 > lnPageLength)
                         {
                             PrintPageFooter(0, 0);
                             ContinuPrint = true;
                             PrintPageHeader(Group_Code, Ledger_Code, Ledger_Name, ContinuPrint);
                         }
                         res_str = "'" + "".PadLeft(0, ' ');
-                        SB.AppendLine(lcDosstr + "'" + res_str + "'");
-                        PrintedLines++;
+                        lReport.AppendLine(lcDosstr + "'" + res_str + "'");
+                        lineCount++;
                     }
                     IsPrinted = true;
                 }

@@ -6,7 +6,7 @@ namespace BelmeRa.Report {
 	public partial class PrintingHelper {
 		
 		/// <summary>
-		/// Appends the page header to printText and adds one to lineCount for every line appended,
+		/// Appends the page header to lReport and adds one to lineCount for every line appended,
 		/// so lineCount always equals the header lines written. The first page gets the full
 		/// header; other pages get a short one with the document line, party name and address, and
 		/// the column headings. documentNo and documentDate are printed as given, and their empty
@@ -40,7 +40,7 @@ namespace BelmeRa.Report {
 						// lcDosstr, so the line is appended without a second lcDosstr prefix.
 						d = (d + (Company.Current.CCOMPANYNAME + (InitBoldRelease + (lbIsDos ? InitSmallPageHeader : ""))));
 					}
-					printText.AppendLine(d);
+					lReport.AppendLine(d);
 					lineCount++;
 					// The company address, phone and tax lines and the party detail block further
 					// down are printed only for an empty reportType.
@@ -49,22 +49,22 @@ namespace BelmeRa.Report {
 						// missing companyAddress1 does not leave a separator at the start of the
 						// line.
 						d = (companyAddress1 + ((companyAddress1.Trim().Length > 0) ? A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(33130) : string.Empty) + companyAddress2);
-						StringBuilder ul = printText.AppendLine((lcDosstr + d));
+						StringBuilder ul = lReport.AppendLine((lcDosstr + d));
 						lineCount++;
 						d = (companyAddress3 + ((companyAddress3.Trim().Length > 0) ? A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(33130) : string.Empty) + companyAddress4);
-						StringBuilder us = printText.AppendLine((lcDosstr + d));
+						StringBuilder us = lReport.AppendLine((lcDosstr + d));
 						lineCount++;
 						// This line is skipped only when both phone and email are blank after
 						// trimming.
 						if (((companyPhone.Trim() + companyEmail.Trim()) 
 									!= string.Empty)) {
 							d = (companyPhone.Trim() + (A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(7757) + companyEmail.Trim()));
-							StringBuilder uy = printText.AppendLine((lcDosstr + d));
+							StringBuilder uy = lReport.AppendLine((lcDosstr + d));
 							lineCount++;
 						}
 						if ((IsPrintOldDosFormat == false)) {
 							d = companyTaxLine;
-							StringBuilder vb = printText.AppendLine((lcDosstr + d));
+							StringBuilder vb = lReport.AppendLine((lcDosstr + d));
 							lineCount++;
 						}
 					}
@@ -76,15 +76,15 @@ namespace BelmeRa.Report {
 					for (int e = 1; (e 
 								< prePrintedHeaderLines); e = (e + 1)) {
 						d = string.Empty;
-						StringBuilder ve = printText.AppendLine((lcDosstr + d));
+						StringBuilder ve = lReport.AppendLine((lcDosstr + d));
 						lineCount++;
                     }
 					d += A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(7757);
-					printText.AppendLine((lcDosstr + d));
+					lReport.AppendLine((lcDosstr + d));
 					lineCount++;
 				}
 				d = A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(7757);
-				StringBuilder vn = printText.AppendLine((lcDosstr + d));
+				StringBuilder vn = lReport.AppendLine((lcDosstr + d));
 				lineCount++;
 				if ((IsPrintOldDosFormat == false)) {
 					d = (lbIsDos ? (InitM + InitBold) : lcDosstr);
@@ -101,11 +101,11 @@ namespace BelmeRa.Report {
 					d = (d + (lbIsDos ? InitBoldRelease : ""));
 				}
 				// d already starts with control codes or lcDosstr, so no prefix is added here.
-				StringBuilder wh = printText.AppendLine(d);
+				StringBuilder wh = lReport.AppendLine(d);
 				lineCount++;
 				d = string.Empty;
 				d = A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(7757);
-				printText.AppendLine((lcDosstr + d));
+				lReport.AppendLine((lcDosstr + d));
 				lineCount++;
 				d = string.Empty;
 				if (partyHeaderMode) {
@@ -122,11 +122,11 @@ namespace BelmeRa.Report {
 									+ (A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(106641) + documentDate))));
 						d = (d + (lbIsDos ? InitBoldRelease : ""));
 					}
-					printText.AppendLine(d);
+					lReport.AppendLine(d);
 					lineCount++;
 					d = (d + (A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(102837) + (partyAddress.PadRight(50, ' ') 
 									+ A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(7757).PadRight(25, ' '))));
-					StringBuilder xl = printText.AppendLine((lcDosstr + d));
+					StringBuilder xl = lReport.AppendLine((lcDosstr + d));
 					lineCount++;
 				}
 				else {
@@ -140,11 +140,11 @@ namespace BelmeRa.Report {
 									+ (A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(106641) + documentDate))));
 						d = (d + (lbIsDos ? InitBoldRelease : ""));
 					}
-					printText.AppendLine(d);
+					lReport.AppendLine(d);
 					lineCount++;
 					d = (A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(102837) + (partyAddress.PadRight(50, ' ') 
 									+ A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(7757).PadRight(25, ' ')));
-					StringBuilder yh = printText.AppendLine((lcDosstr + d));
+					StringBuilder yh = lReport.AppendLine((lcDosstr + d));
 					lineCount++;
 				}
 				// The party's address lines are printed only when hidePartyAddress is false. The
@@ -160,7 +160,7 @@ namespace BelmeRa.Report {
 								// 100-character address keeps only its first 74 characters. This
 								// keeps the info column aligned.
 								d = (A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(102939) + (partyAddress1.PadRight(76, ' ').Substring(0, 74) + (A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(61302) + ((partyInfo1.Trim().Length > 0) ? (A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(102960) + partyInfo1.PadRight(30, ' ')) : A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(7757)))));
-								StringBuilder yy = printText.AppendLine((lcDosstr + d));
+								StringBuilder yy = lReport.AppendLine((lcDosstr + d));
 								lineCount++;
 							}
 							if (((partyAddress2.Trim().Length > 0) 
@@ -169,14 +169,14 @@ namespace BelmeRa.Report {
 								// lines are indented under the first address line.
 								d = (A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(7757).PadRight(10, ' ') + (partyAddress2.PadRight(76, ' ').Substring(0, 74) 
 									+ (A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(61302) + ((partyInfo2.Trim().Length > 0) ? (A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(102983) + partyInfo2.PadRight(30, ' ')) : A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(7757)))));
-								printText.AppendLine((lcDosstr + d));
+								lReport.AppendLine((lcDosstr + d));
 								lineCount++;
 							}
 							if (((partyAddress3.Trim().Length > 0) 
 										|| (partyInfo3.Trim().Length > 0))) {
 								d = (A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(7757).PadRight(10, ' ') + (partyAddress3.PadRight(76, ' ').Substring(0, 74) 
 									+ (A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(61302) + ((partyInfo3.Trim().Length > 0) ? (A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(103006) + partyInfo3.PadRight(30, ' ')) : A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(7757)))));
-								StringBuilder aae = printText.AppendLine((lcDosstr + d));
+								StringBuilder aae = lReport.AppendLine((lcDosstr + d));
 								lineCount++;
 							}
 							// City and pin code are joined by the separator only when the pin code
@@ -189,7 +189,7 @@ namespace BelmeRa.Report {
 												? A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(33130)
 														: string.Empty) + partyPinCode.Trim()).PadRight(76, ' ').Substring(0, 74) 
 									+ (A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(61302) + ((partyInfo4.Trim().Length > 0) ? (A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(103029) + partyInfo4.PadRight(30, ' ')) : A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(7757)))));
-								StringBuilder aav = printText.AppendLine((lcDosstr + d));
+								StringBuilder aav = lReport.AppendLine((lcDosstr + d));
 								lineCount++;
 							}
 							if (((partyPhone.Trim() != string.Empty) 
@@ -199,7 +199,7 @@ namespace BelmeRa.Report {
 								// then cut to 74 characters.
 								d = (A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(7757).PadRight(10, ' ') + ((partyPhone + partyMobile).PadRight(76, ' ').Substring(0, 74) 
 									+ (A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(61302) + ((partyInfo5.Trim().Length > 0) ? (A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(103052) + partyInfo5.PadRight(30, ' ')) : A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(7757)))));
-								StringBuilder abl = printText.AppendLine((lcDosstr + d));
+								StringBuilder abl = lReport.AppendLine((lcDosstr + d));
 								lineCount++;
 							}
 						}
@@ -208,17 +208,17 @@ namespace BelmeRa.Report {
 							// column, and it skips each blank line.
 							if ((partyAddress1.Trim().Length > 0)) {
 								d = (A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(102939) + partyAddress1.PadRight(76, ' ').Substring(0, 74));
-								printText.AppendLine((lcDosstr + d));
+								lReport.AppendLine((lcDosstr + d));
 								lineCount++;
 							}
 							if ((partyAddress2.Trim().Length > 0)) {
 								d = (A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(7757).PadRight(10, ' ') + partyAddress2.PadRight(76, ' ').Substring(0, 74));
-								printText.AppendLine((lcDosstr + d));
+								lReport.AppendLine((lcDosstr + d));
 								lineCount++;
 							}
 							if ((partyAddress3.Trim().Length > 0)) {
 								d = (A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(7757).PadRight(10, ' ') + partyAddress3.PadRight(76, ' ').Substring(0, 74));
-								StringBuilder acf = printText.AppendLine((lcDosstr + d));
+								StringBuilder acf = lReport.AppendLine((lcDosstr + d));
 								lineCount++;
 							}
 							if (((partyCity.Trim() + partyPinCode.Trim()).Length 
@@ -226,7 +226,7 @@ namespace BelmeRa.Report {
 								d = (A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(7757).PadRight(10, ' ') + (partyCity.Trim() + ((partyPinCode.Trim().Length > 0) 
 												? A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(33130)
 														: string.Empty) + partyPinCode.Trim()).PadRight(76, ' ').Substring(0, 74));
-								StringBuilder acr = printText.AppendLine((lcDosstr + d));
+								StringBuilder acr = lReport.AppendLine((lcDosstr + d));
 								lineCount++;
 							}
 								if (
@@ -256,7 +256,7 @@ namespace BelmeRa.Report {
 									o = (o + partyMobile);
 								}
 								d = (m.PadRight(10, ' ') + o.PadRight(76, ' ').Substring(0, 74));
-								StringBuilder adm = printText.AppendLine((lcDosstr + d));
+								StringBuilder adm = lReport.AppendLine((lcDosstr + d));
 								lineCount++;
                             }
 						}
@@ -294,33 +294,33 @@ namespace BelmeRa.Report {
 					// printed.
 					if ((g != string.Empty)) {
 						d = g;
-						StringBuilder aeu = printText.AppendLine((lcDosstr + d));
+						StringBuilder aeu = lReport.AppendLine((lcDosstr + d));
 						lineCount++;
 					}
 					d = string.Empty;
-					StringBuilder aex = printText.AppendLine((lcDosstr + d));
+					StringBuilder aex = lReport.AppendLine((lcDosstr + d));
 					lineCount++;
 					d = A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(106660);
-					printText.AppendLine((lcDosstr + d));
+					lReport.AppendLine((lcDosstr + d));
 					lineCount++;
 					d = string.Empty;
-					StringBuilder afd = printText.AppendLine((lcDosstr + d));
+					StringBuilder afd = lReport.AppendLine((lcDosstr + d));
 					lineCount++;
 					d = A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(106691);
-					StringBuilder afg = printText.AppendLine((lcDosstr + d));
+					StringBuilder afg = lReport.AppendLine((lcDosstr + d));
 					lineCount++;
 					d = A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(106895);
-					StringBuilder afk = printText.AppendLine((lcDosstr + d));
+					StringBuilder afk = lReport.AppendLine((lcDosstr + d));
 					lineCount++;
                 }
 				d = string.Empty;
-				StringBuilder afl = printText.AppendLine((lcDosstr + d));
+				StringBuilder afl = lReport.AppendLine((lcDosstr + d));
 				lineCount++;
 				if ((IsPrintOldDosFormat == false)) {
-					// The rule is padded with underscores to lineWidth + 28 characters; for
-					// example, a lineWidth of 80 gives 108.
-					d = A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(99608).PadLeft((lineWidth + (13 + 15)), '_');
-					StringBuilder afp = printText.AppendLine((lcDosstr + d));
+					// The rule is padded with underscores to lnPageWidth + 28 characters; for
+					// example, a lnPageWidth of 80 gives 108.
+					d = A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(99608).PadLeft((lnPageWidth + (13 + 15)), '_');
+					StringBuilder afp = lReport.AppendLine((lcDosstr + d));
 					lineCount++;
 					// The gap widths 8, 2, 9, 2, 30, 5 and 1 set where each heading starts.
 					// Changing one gap moves every heading to its right.
@@ -329,35 +329,35 @@ namespace BelmeRa.Report {
 								+ (A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(7757).PadLeft(9, ' ') + (A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(107111) + (A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(7757).PadLeft(2, ' ') + (A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(107124) 
 								+ (A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(7757).PadLeft(30, ' ') + (A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(107167) + (A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(7757).PadLeft(5, ' ') + (A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(107182) 
 								+ (A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(7757).PadLeft(1, ' ') + A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(107199)))))))))))))));
-					StringBuilder ahg = printText.AppendLine((lcDosstr + d));
+					StringBuilder ahg = lReport.AppendLine((lcDosstr + d));
 					lineCount++;
-					d = A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(99608).PadLeft((lineWidth + (13 + 15)), '_');
-					StringBuilder ahj = printText.AppendLine((lcDosstr + d));
+					d = A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(99608).PadLeft((lnPageWidth + (13 + 15)), '_');
+					StringBuilder ahj = lReport.AppendLine((lcDosstr + d));
 					lineCount++;
 				}
 				else {
 					// The old layout frames its headings with this line above and below, instead
 					// of the underscore rules.
 					d = A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(104903);
-					StringBuilder ahn = printText.AppendLine((lcDosstr + d));
+					StringBuilder ahn = lReport.AppendLine((lcDosstr + d));
 					lineCount++;
 					d = (A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(104244) + (A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(7757).PadLeft(8, ' ') 
 								+ (A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(107226) + (A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(7757).PadLeft(9, ' ') + A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(107253)))));
-					printText.AppendLine((lcDosstr + d));
+					lReport.AppendLine((lcDosstr + d));
 					lineCount++;
 					// The 65- and 87-column indents push these heading rows under the right-hand
 					// columns of the row above.
 					d = (A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(7757).PadLeft(65, ' ') + A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(107389));
-					StringBuilder aij = printText.AppendLine((lcDosstr + d));
+					StringBuilder aij = lReport.AppendLine((lcDosstr + d));
 					lineCount++;
 					d = (A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(7757).PadLeft(65, ' ') + A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(107460));
-					StringBuilder aip = printText.AppendLine((lcDosstr + d));
+					StringBuilder aip = lReport.AppendLine((lcDosstr + d));
 					lineCount++;
 					d = (A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(7757).PadLeft(87, ' ') + (A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(107533) + (A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(7757).PadLeft(6, ' ') + A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(107533))));
-					StringBuilder aiy = printText.AppendLine((lcDosstr + d));
+					StringBuilder aiy = lReport.AppendLine((lcDosstr + d));
 					lineCount++;
 					d = A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(104903);
-					StringBuilder ajc = printText.AppendLine((lcDosstr + d));
+					StringBuilder ajc = lReport.AppendLine((lcDosstr + d));
 					lineCount++;
 				}
 			}
@@ -365,63 +365,63 @@ namespace BelmeRa.Report {
 				// This is the continuation-page header. It always prints the party name and
 				// address, whatever partyHeaderMode, reportType or hidePartyAddress are set to.
 				d = string.Empty;
-				StringBuilder ajf = printText.AppendLine((lcDosstr + d));
+				StringBuilder ajf = lReport.AppendLine((lcDosstr + d));
 				lineCount++;
 				d = (lbIsDos ? (InitM + InitBold) : lcDosstr);
 				d = (d + (A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(107542) + (documentNo + (A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(100592) + documentDate))));
 				d = (d + (lbIsDos ? (InitBoldRelease + InitSmallPageHeader) : ""));
 				// d already starts with control codes or lcDosstr, so no prefix is added here.
-				printText.AppendLine(d);
+				lReport.AppendLine(d);
 				lineCount++;
 				d = string.Empty;
-				printText.AppendLine((lcDosstr + d));
+				lReport.AppendLine((lcDosstr + d));
 				lineCount++;
 				d = "";
 				d = (d + (A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(102887) + (partyName.PadRight(50, ' ').Substring(0, 50) 
 							+ A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(7757).PadRight(25, ' '))));
-				StringBuilder akb = printText.AppendLine((lcDosstr + d));
+				StringBuilder akb = lReport.AppendLine((lcDosstr + d));
 				lineCount++;
 				d = (A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(102837) + (partyAddress.PadRight(50, ' ') 
 							+ A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(7757).PadRight(25, ' ')));
-				StringBuilder aki = printText.AppendLine((lcDosstr + d));
+				StringBuilder aki = lReport.AppendLine((lcDosstr + d));
 				lineCount++;
 				d = string.Empty;
-				StringBuilder akl = printText.AppendLine((lcDosstr + d));
+				StringBuilder akl = lReport.AppendLine((lcDosstr + d));
 				lineCount++;
 				if ((IsPrintOldDosFormat == false)) {
-					d = A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(99608).PadLeft((lineWidth + (13 + 15)), '_');
-					printText.AppendLine((lcDosstr + d));
+					d = A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(99608).PadLeft((lnPageWidth + (13 + 15)), '_');
+					lReport.AppendLine((lcDosstr + d));
 					lineCount++;
 					d = (A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(104244) + (A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(7757).PadLeft(8, ' ') 
 								+ (A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(107087) + (A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(7757).PadLeft(2, ' ') + (A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(107096) 
 								+ (A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(7757).PadLeft(9, ' ') + (A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(107111) + (A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(7757).PadLeft(2, ' ') + (A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(107124) 
 								+ (A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(7757).PadLeft(30, ' ') + (A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(107167) + (A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(7757).PadLeft(5, ' ') + (A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(107182) 
 								+ (A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(7757).PadLeft(1, ' ') + A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(107199)))))))))))))));
-					StringBuilder amp = printText.AppendLine((lcDosstr + d));
+					StringBuilder amp = lReport.AppendLine((lcDosstr + d));
 					lineCount++;
-					d = A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(99608).PadLeft((lineWidth + (13 + 15)), '_');
-					printText.AppendLine((lcDosstr + d));
+					d = A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(99608).PadLeft((lnPageWidth + (13 + 15)), '_');
+					lReport.AppendLine((lcDosstr + d));
 					lineCount++;
 				}
 				else {
 					d = A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(104903);
-					StringBuilder amu = printText.AppendLine((lcDosstr + d));
+					StringBuilder amu = lReport.AppendLine((lcDosstr + d));
 					lineCount++;
 					d = (A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(104244) + (A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(7757).PadLeft(8, ' ') 
 								+ (A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(107226) + (A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(7757).PadLeft(9, ' ') + A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(107253)))));
-					StringBuilder ann = printText.AppendLine((lcDosstr + d));
+					StringBuilder ann = lReport.AppendLine((lcDosstr + d));
 					lineCount++;
 					d = (A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(7757).PadLeft(65, ' ') + A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(107389));
-					StringBuilder ans = printText.AppendLine((lcDosstr + d));
+					StringBuilder ans = lReport.AppendLine((lcDosstr + d));
 					lineCount++;
 					d = (A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(7757).PadLeft(65, ' ') + A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(107460));
-					StringBuilder any = printText.AppendLine((lcDosstr + d));
+					StringBuilder any = lReport.AppendLine((lcDosstr + d));
 					lineCount++;
                     d = (A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(7757).PadLeft(87, ' ') + (A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(107533) + (A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(7757).PadLeft(6, ' ') + A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(107533))));
-					StringBuilder aog = printText.AppendLine((lcDosstr + d));
+					StringBuilder aog = lReport.AppendLine((lcDosstr + d));
 					lineCount++;
                     d = A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(104903);
-					printText.AppendLine((lcDosstr + d));
+					lReport.AppendLine((lcDosstr + d));
 					lineCount++;
 				}
 			}

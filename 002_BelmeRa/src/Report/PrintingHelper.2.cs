@@ -15,21 +15,21 @@ namespace BelmeRa.Report
     public partial class PrintingHelper
     {
         /// <summary>
-        /// Writes one section per row of pdtClientAddr into c35745bbd815461a19158150e3fd80338 and
+        /// Writes one section per row of pdtClientAddr into lReport and
         /// returns its text. Removes printed rows from pdtHolding.
         /// </summary>
         private string FillContent(List<vwRptClientAddrSC> pdtClientAddr, List<vwRptClHoldingReportSC> pdtHolding, List<vwRptReportNoteSC> pdtreportnote, List<vwRptBoHoldLedgerSC> pdtBoHoldLedger, List<vwRptGlobBillClientListSC> pdtGlobBillClientList, HoldingSC mobjcompany)
         {
             string lcDispbl = null;
-            c4c4549f019a7ad28fd754b17729d6ac6 = 0;
+            lNCounter = 0;
             double sum = 0d;
-            c2e715e768cba8709693b0a7f3854172c = 66;
+            lnPageLength = 66;
             c473dbb0e2a996e7bb1d292e68734ba23 = string.Empty;
             ceaa13c5d6ec52d4595474820c6258630 = string.Empty;
 
             // 70 is above the 66-line limit tested at 162 and outside the range tested at 191.
             if (c940085bd2eb632346fbeb6272527286a == -1L)
-                c72b9e1946caeb515bf52cb389b475ff9 = 70;
+                lineCount = 70;
 
             cf269e44f5b73753c5698c0146f9b7130 = ((CompanySC)mobjcompany).CADDRESS1;
             c6bb01de1aa755f14bea88e0bacbc6554 = ((CompanySC)mobjcompany).CADDRESS2;
@@ -46,7 +46,7 @@ namespace BelmeRa.Report
             cf1e27a88c441d37702450d34ccc5f4ef = false;
             ca8b2992cfb8cf9a3f17a3054dc421d70 = Company.Parameters.CPrintBranchName;
             c2763363f0b124fdd9c831e033f1b0a0c = Company.Parameters.CPrintFamilyName;
-            c2610dec1e46408540ef687560e7468b7 = ((ReportBaseSC)mobjcompany).PAGESKIP;
+            lbPageSkip = ((ReportBaseSC)mobjcompany).PAGESKIP;
             int j = 0;
             // With no client rows, only the final page fill at 191 can run.
             while (j < pdtClientAddr.Count())
@@ -177,7 +177,7 @@ namespace BelmeRa.Report
                     sum = pdtHolding.First().NBAL == null ? 0d : pdtHolding.First().NBAL.Value;
                 }
                 // Running count of printed holding rows over all clients. It is reset at 24.
-                c4c4549f019a7ad28fd754b17729d6ac6 += lSecHolding.Count;
+                lNCounter += lSecHolding.Count;
                 PrintStatement(mobjcompany.NShowValue, lSecHolding, pdtreportnote, c07d93ae7c5d0ee89f6875c93701eb422, ce48dea5d0bfc7d92214ea95ce6fe81ac, string.Empty, string.Empty, false, global::A.cfe94212e3(98571));
 
                 // The filter must stay identical to the one at 148, so that exactly the rows just
@@ -187,13 +187,13 @@ namespace BelmeRa.Report
 
                 if (mobjcompany.NLedgerBalance == 1 && sum > 0)
                 {
-                    if (c72b9e1946caeb515bf52cb389b475ff9 + 3 > 66)
+                    if (lineCount + 3 > 66)
                     {
                         Pagefill(0, 0);
                         BindReportHeader(c30b271f2567c37a5948eec52507125c8, cb3bcec646065283dc3514341c807b003, true, mobjcompany.NShowValue, false, global::A.cfe94212e3(98580));
                     }
                     lcDispbl = global::A.cfe94212e3(7757);
-                    c35745bbd815461a19158150e3fd80338.AppendLine(lcDosstr + lcDispbl);
+                    lReport.AppendLine(lcDosstr + lcDispbl);
                     // For DOS output the amount is wrapped in the printer control strings.
                     // Otherwise the line takes the lcDosstr prefix instead.
                     if (lbIsDos == true)
@@ -205,12 +205,12 @@ namespace BelmeRa.Report
                         lcDispbl = lcDosstr + global::A.cfe94212e3(98589) + String.Format(global::A.cfe94212e3(98710), sum).Trim() + global::A.cfe94212e3(98739);
                     }
 
-                    c35745bbd815461a19158150e3fd80338.AppendLine(lcDispbl);
+                    lReport.AppendLine(lcDispbl);
                     lcDispbl = global::A.cfe94212e3(98794);
-                    c35745bbd815461a19158150e3fd80338.AppendLine(lcDosstr + lcDispbl);
+                    lReport.AppendLine(lcDosstr + lcDispbl);
 
                     // Counts the three lines appended at 168, 178 and 180.
-                    c72b9e1946caeb515bf52cb389b475ff9 += 3;
+                    lineCount += 3;
                 }
 
                 var lReportNoteHold = pdtreportnote.Where(d => d.CSHORTNAME != null && d.CSHORTNAME.Trim() == global::A.cfe94212e3(98141)).ToList();
@@ -219,13 +219,13 @@ namespace BelmeRa.Report
                 j++;
             }
 
-            // Fills the last page only when c9d9760e596908de1fb7555a55bc09b61 is at most 2 and the
+            // Fills the last page only when lRecordCount is at most 2 and the
             // line counter is in 0..69. A counter left at 70 skips the fill.
-            if (c9d9760e596908de1fb7555a55bc09b61 <= 2 && (c72b9e1946caeb515bf52cb389b475ff9 >= 0 & c72b9e1946caeb515bf52cb389b475ff9 < 70))
+            if (lRecordCount <= 2 && (lineCount >= 0 & lineCount < 70))
             {
                 Pagefill(0, 0);
             }
-            return c35745bbd815461a19158150e3fd80338.ToString();
+            return lReport.ToString();
         }
     }
 }

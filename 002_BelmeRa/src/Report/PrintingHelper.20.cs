@@ -18,7 +18,7 @@ namespace BelmeRa.Report
         /// </summary>
         private void PrintFieldNoteEC(string Title, string lcLogo, string lcBarcode, List<vwRptReportNoteSC> noteList)
         {
-            // Appends the shop order note lines to the text in c35745bbd815461a19158150e3fd80338.
+            // Appends the shop order note lines to the text in lReport.
             // The new format prints the ReportnoteBill templates and the "{SPACE}" substitutes.
             // The old format numbers and wraps each cNotes field of noteList. Title is not read
             // here.
@@ -70,19 +70,19 @@ namespace BelmeRa.Report
                                 
                                 foreach (var cell in lcSubLines)
                                 {
-                                    // When cd2b4816b89957a8daecb2f174e93fd30 is false, nothing is
-                                    // appended and the count in c72b9e1946caeb515bf52cb389b475ff9
+                                    // When lbReportFinished is false, nothing is
+                                    // appended and the count in lineCount
                                     // does not change.
-                                    if (cd2b4816b89957a8daecb2f174e93fd30 == true)
+                                    if (lbReportFinished == true)
                                     {
                                         if (cell.Trim().Length > 0)
                                         {
                                             // A new page starts when fewer than three lines of
                                             // room are left. For example, with
-                                            // c2e715e768cba8709693b0a7f3854172c at 40 and the
+                                            // lnPageLength at 40 and the
                                             // count at 38, 38 + 3 = 41 > 40. The header then goes
                                             // out before this line is written.
-                                            if (c72b9e1946caeb515bf52cb389b475ff9 + 3 > c2e715e768cba8709693b0a7f3854172c)
+                                            if (lineCount + 3 > lnPageLength)
                                             {
                                                 // EndLine has to run before the header call, so the
                                                 // full page is closed before the next page's header
@@ -106,11 +106,11 @@ namespace BelmeRa.Report
 
                                             lcAppendStr = cell;
 
-                                            this.c35745bbd815461a19158150e3fd80338.AppendLine(lcDosstr + lcAppendStr);
+                                            this.lReport.AppendLine(lcDosstr + lcAppendStr);
                                             // The count must go up once for each appended line,
                                             // because every page check compares it with
-                                            // c2e715e768cba8709693b0a7f3854172c.
-                                            c72b9e1946caeb515bf52cb389b475ff9++;
+                                            // lnPageLength.
+                                            lineCount++;
                                         }
 
                                     }
@@ -127,9 +127,9 @@ namespace BelmeRa.Report
                                 if (lcNotes.Trim()=="{SPACE}")
                                 {
                                     lcNotes = "(用信联)";
-                                    if (cd2b4816b89957a8daecb2f174e93fd30 == true)
+                                    if (lbReportFinished == true)
                                     {
-                                        if (c72b9e1946caeb515bf52cb389b475ff9 + 3 > c2e715e768cba8709693b0a7f3854172c)
+                                        if (lineCount + 3 > lnPageLength)
                                         {
                                             EndLine(0, 0);
 
@@ -146,8 +146,8 @@ namespace BelmeRa.Report
                                         }
 
                                         lcAppendStr = lcNotes;
-                                        this.c35745bbd815461a19158150e3fd80338.AppendLine(lcDosstr + lcAppendStr);
-                                        c72b9e1946caeb515bf52cb389b475ff9++;
+                                        this.lReport.AppendLine(lcDosstr + lcAppendStr);
+                                        lineCount++;
 
                                     }
                                 }
@@ -157,11 +157,11 @@ namespace BelmeRa.Report
                                     lcSubLines = lcSubStr.ToString().Split('\n');
                                     foreach (var cell in lcSubLines)
                                     {
-                                        if (cd2b4816b89957a8daecb2f174e93fd30 == true)
+                                        if (lbReportFinished == true)
                                         {
                                             if (cell.Trim().Length > 0)
                                             {
-                                                if (c72b9e1946caeb515bf52cb389b475ff9 + 3 > c2e715e768cba8709693b0a7f3854172c)
+                                                if (lineCount + 3 > lnPageLength)
                                                 {
                                                     EndLine(0, 0);
 
@@ -179,8 +179,8 @@ namespace BelmeRa.Report
 
                                                 lcAppendStr = cell;
 
-                                                this.c35745bbd815461a19158150e3fd80338.AppendLine(lcDosstr + lcAppendStr);
-                                                c72b9e1946caeb515bf52cb389b475ff9++;
+                                                this.lReport.AppendLine(lcDosstr + lcAppendStr);
+                                                lineCount++;
 
                                             }
 
@@ -199,9 +199,9 @@ namespace BelmeRa.Report
                                     // c06176f704f33f3b57e7a6c9112b034d3 after the signature label.
                                     // Any other value prints the ReportnoteBill3 template.
                                     lcNotes = "(存根)(签名:" + c06176f704f33f3b57e7a6c9112b034d3 + ")";
-                                    if (cd2b4816b89957a8daecb2f174e93fd30 == true)
+                                    if (lbReportFinished == true)
                                     {
-                                        if (c72b9e1946caeb515bf52cb389b475ff9 + 3 > c2e715e768cba8709693b0a7f3854172c)
+                                        if (lineCount + 3 > lnPageLength)
                                         {
                                             EndLine(0, 0);
 
@@ -218,9 +218,9 @@ namespace BelmeRa.Report
                                         }
 
                                         lcAppendStr = lcNotes;
-                                        this.c35745bbd815461a19158150e3fd80338.AppendLine(lcDosstr + lcAppendStr);
+                                        this.lReport.AppendLine(lcDosstr + lcAppendStr);
 
-                                        c72b9e1946caeb515bf52cb389b475ff9++;
+                                        lineCount++;
 
                                     }
                                 }
@@ -230,11 +230,11 @@ namespace BelmeRa.Report
                                     lcSubLines = lcSubStr.ToString().Split('\n');
                                     foreach (var cell in lcSubLines)
                                     {
-                                        if (cd2b4816b89957a8daecb2f174e93fd30 == true)
+                                        if (lbReportFinished == true)
                                         {
                                             if (cell.Trim().Length > 0)
                                             {
-                                                if (c72b9e1946caeb515bf52cb389b475ff9 + 3 > c2e715e768cba8709693b0a7f3854172c)
+                                                if (lineCount + 3 > lnPageLength)
                                                 {
                                                     EndLine(0, 0);
 
@@ -252,9 +252,9 @@ namespace BelmeRa.Report
 
                                                 lcAppendStr = cell;
 
-                                                this.c35745bbd815461a19158150e3fd80338.AppendLine(lcDosstr + lcAppendStr);
+                                                this.lReport.AppendLine(lcDosstr + lcAppendStr);
 
-                                                c72b9e1946caeb515bf52cb389b475ff9++;
+                                                lineCount++;
 
                                             }
 
@@ -275,7 +275,7 @@ namespace BelmeRa.Report
                 // adds nothing and does not move the count.
                 if (noteList.Count>0)
                 {
-                    if (c72b9e1946caeb515bf52cb389b475ff9 + 3 > c2e715e768cba8709693b0a7f3854172c)
+                    if (lineCount + 3 > lnPageLength)
                     {
                         EndLine(0, 0);
                         if (lcReportName == "brimelin01013")
@@ -289,9 +289,9 @@ namespace BelmeRa.Report
                     }
 
                     lcAppendStr = string.Empty;
-                    this.c35745bbd815461a19158150e3fd80338.AppendLine(lcDosstr + lcAppendStr);
+                    this.lReport.AppendLine(lcDosstr + lcAppendStr);
 
-                    c72b9e1946caeb515bf52cb389b475ff9++;
+                    lineCount++;
                     return;
                 }
                
@@ -366,9 +366,9 @@ namespace BelmeRa.Report
                                     break;
 
                                 // This branch keeps five lines of room instead of three. With
-                                // c2e715e768cba8709693b0a7f3854172c at 60, a count of 56 already
+                                // lnPageLength at 60, a count of 56 already
                                 // starts a new page before the piece is written.
-                                if (c72b9e1946caeb515bf52cb389b475ff9 + 5 > c2e715e768cba8709693b0a7f3854172c)
+                                if (lineCount + 5 > lnPageLength)
                                 {
                                     EndLine(0, 0);
 
@@ -397,8 +397,8 @@ namespace BelmeRa.Report
 
                                 lcAppendStr = lcPart;
 
-                                this.c35745bbd815461a19158150e3fd80338.AppendLine(lcDosstr + lcAppendStr);
-                                c72b9e1946caeb515bf52cb389b475ff9++;
+                                this.lReport.AppendLine(lcDosstr + lcAppendStr);
+                                lineCount++;
                                 lnFrom += 100;
 
                                 // lnTo follows lnFrom, so the loop stops once the next start is at
@@ -432,7 +432,7 @@ namespace BelmeRa.Report
 
             // One line of room is enough here, because only the single blank line below is
             // written.
-            if (c72b9e1946caeb515bf52cb389b475ff9 + 1 > c2e715e768cba8709693b0a7f3854172c)
+            if (lineCount + 1 > lnPageLength)
             {
                 if (lcAddType == "AftAddSC")
                 {
@@ -442,8 +442,8 @@ namespace BelmeRa.Report
                 PrintBody(Title, lcLogo, lcBarcode, true, "付款联");
             }
             lcAppendStr = string.Empty;
-            this.c35745bbd815461a19158150e3fd80338.AppendLine(lcDosstr + lcAppendStr);
-            c72b9e1946caeb515bf52cb389b475ff9++;
+            this.lReport.AppendLine(lcDosstr + lcAppendStr);
+            lineCount++;
 
             if (this.IsPrintOldDosFormat == false)
             {
@@ -451,11 +451,11 @@ namespace BelmeRa.Report
                 // count.
                 foreach (var item in TxtReport.ToString().Split('\n'))
                 {
-                    if (cd2b4816b89957a8daecb2f174e93fd30 == true)
+                    if (lbReportFinished == true)
                     {
                         if (item.Trim().Length > 0)
                         {
-                            if (c72b9e1946caeb515bf52cb389b475ff9 + 3 > c2e715e768cba8709693b0a7f3854172c)
+                            if (lineCount + 3 > lnPageLength)
                             {
                                 if (lcAddType == "AftAddSC")
                                 {
@@ -467,8 +467,8 @@ namespace BelmeRa.Report
 
                             lcAppendStr = item;
 
-                            this.c35745bbd815461a19158150e3fd80338.AppendLine(lcDosstr + lcAppendStr);
-                            c72b9e1946caeb515bf52cb389b475ff9++;
+                            this.lReport.AppendLine(lcDosstr + lcAppendStr);
+                            lineCount++;
                         }
 
                     }
@@ -523,7 +523,7 @@ namespace BelmeRa.Report
                                 if (lcSubStr.Trim() == string.Empty)
                                     break;
 
-                                if (c72b9e1946caeb515bf52cb389b475ff9 + 3 > c2e715e768cba8709693b0a7f3854172c)
+                                if (lineCount + 3 > lnPageLength)
                                 {
                                     if (lcAddType == "AftAddSC")
                                     {
@@ -548,8 +548,8 @@ namespace BelmeRa.Report
 
                                 lcAppendStr = lcSubStr;
 
-                                this.c35745bbd815461a19158150e3fd80338.AppendLine(lcDosstr + lcAppendStr);
-                                c72b9e1946caeb515bf52cb389b475ff9++;
+                                this.lReport.AppendLine(lcDosstr + lcAppendStr);
+                                lineCount++;
                                 lnFrom += 100;
 
                                 lnTo = lnFrom;
@@ -567,7 +567,7 @@ namespace BelmeRa.Report
         /// </summary>
         private void PrintFieldNote(int lnBillType, int lnCopy, System.Text.StringBuilder TxtReport, string lcLogo, string lcBarcode, bool lbNewPage, List<vwRptReportNoteSC> noteList, string lcSubTitle = "")
         {
-            // Appends the notes for one copy of a bill. When cd2b4816b89957a8daecb2f174e93fd30 is
+            // Appends the notes for one copy of a bill. When lbReportFinished is
             // true, it first writes the copy label and page marker. It then writes TxtReport (new
             // format) or the wrapped cNotes fields (old format). In the old format, the first copy
             // also gets one closing line.
@@ -579,9 +579,9 @@ namespace BelmeRa.Report
             int lnNo = 0;
             int lnField = 1;
 
-            if (cd2b4816b89957a8daecb2f174e93fd30 == true)
+            if (lbReportFinished == true)
             {
-                if (c72b9e1946caeb515bf52cb389b475ff9 + 3 > c2e715e768cba8709693b0a7f3854172c)
+                if (lineCount + 3 > lnPageLength)
                 {
                     EndLine(0, 0);
 
@@ -589,18 +589,18 @@ namespace BelmeRa.Report
                     // the second-copy label.
                     PrintBody(c30b271f2567c37a5948eec52507125c8, lcSubTitle, true, lnCopy, false, lnBillType == 512 ? "第一联:客户付款联" : "第二联:商城订单联");
                 }
-                // The "付款联" label and the page marker built from c454d96abb5fe3df713ade0b4e7337e98
-                // are appended only when cd2b4816b89957a8daecb2f174e93fd30 is true. The check
+                // The "付款联" label and the page marker built from lHoldMarketDate
+                // are appended only when lbReportFinished is true. The check
                 // above leaves room for both.
                 lcAppendStr = "付款联";
-                this.c35745bbd815461a19158150e3fd80338.AppendLine(lcDosstr + lcAppendStr);
-                this.c72b9e1946caeb515bf52cb389b475ff9++;
+                this.lReport.AppendLine(lcDosstr + lcAppendStr);
+                this.lineCount++;
 
 
-                lcAppendStr = "-------- 第" + c454d96abb5fe3df713ade0b4e7337e98 + "页 --------";
+                lcAppendStr = "-------- 第" + lHoldMarketDate + "页 --------";
 
-                this.c35745bbd815461a19158150e3fd80338.AppendLine(lcDosstr + lcAppendStr);
-                this.c72b9e1946caeb515bf52cb389b475ff9++;
+                this.lReport.AppendLine(lcDosstr + lcAppendStr);
+                this.lineCount++;
 
             }
 
@@ -608,11 +608,11 @@ namespace BelmeRa.Report
             {
                 foreach (var cell in TxtReport.ToString().Split('\n'))
                 {
-                    if (cd2b4816b89957a8daecb2f174e93fd30 == true)
+                    if (lbReportFinished == true)
                     {
                         if (cell.Trim().Length > 0)
                         {
-                            if (c72b9e1946caeb515bf52cb389b475ff9 + 3 > c2e715e768cba8709693b0a7f3854172c)
+                            if (lineCount + 3 > lnPageLength)
                             {
                                 EndLine(0, 0);
 
@@ -622,8 +622,8 @@ namespace BelmeRa.Report
                             lcAppendStr = cell;
 
 
-                            this.c35745bbd815461a19158150e3fd80338.AppendLine(lcDosstr + lcAppendStr);
-                            this.c72b9e1946caeb515bf52cb389b475ff9++;
+                            this.lReport.AppendLine(lcDosstr + lcAppendStr);
+                            this.lineCount++;
 
                         }
                     }
@@ -678,7 +678,7 @@ namespace BelmeRa.Report
                                 if (lcSubStr.Trim() == string.Empty)
                                     break;
 
-                                if (c72b9e1946caeb515bf52cb389b475ff9 + 3 > c2e715e768cba8709693b0a7f3854172c)
+                                if (lineCount + 3 > lnPageLength)
                                 {
                                     EndLine(0, 0);
 
@@ -700,8 +700,8 @@ namespace BelmeRa.Report
 
                                 lcAppendStr = lcSubStr;
 
-                                this.c35745bbd815461a19158150e3fd80338.AppendLine(lcDosstr + lcAppendStr);
-                                this.c72b9e1946caeb515bf52cb389b475ff9++;
+                                this.lReport.AppendLine(lcDosstr + lcAppendStr);
+                                this.lineCount++;
                                 lnFrom += 100;
 
                                 lnTo = lnFrom;
@@ -720,26 +720,26 @@ namespace BelmeRa.Report
             {
                 if (this.lbIsDos == true)
                 {
-                    if (c72b9e1946caeb515bf52cb389b475ff9 + 1 > c2e715e768cba8709693b0a7f3854172c)
+                    if (lineCount + 1 > lnPageLength)
                     {
                         EndLine(0, 0);
 
                         PrintBody(c30b271f2567c37a5948eec52507125c8, lcSubTitle, true, lnCopy, false, lnBillType == 512 ? "第一联:客户付款联" : "第二联:商城订单联");
                     }
 
-                    this.c35745bbd815461a19158150e3fd80338.AppendLine(lcDosstr + this.InitNormal);
-                    this.c72b9e1946caeb515bf52cb389b475ff9++;
+                    this.lReport.AppendLine(lcDosstr + this.InitNormal);
+                    this.lineCount++;
                 }
                 else
                 {
-                    if (c72b9e1946caeb515bf52cb389b475ff9 + 1 > c2e715e768cba8709693b0a7f3854172c)
+                    if (lineCount + 1 > lnPageLength)
                     {
                         EndLine(0, 0);
 
                         PrintBody(c30b271f2567c37a5948eec52507125c8, lcSubTitle, true, lnCopy, false, lnBillType == 512 ? "第一联:客户付款联" : "第二联:商城订单联");
                     }
-                    this.c35745bbd815461a19158150e3fd80338.AppendLine(lcDosstr + "Insert Report Product . And Smaill Detail");
-                    this.c72b9e1946caeb515bf52cb389b475ff9++;
+                    this.lReport.AppendLine(lcDosstr + "Insert Report Product . And Smaill Detail");
+                    this.lineCount++;
                 }
             }
         }

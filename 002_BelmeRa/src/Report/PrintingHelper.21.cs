@@ -127,64 +127,64 @@ namespace BelmeRa.Report
             pcno = ceaa13c5d6ec52d4595474820c6258630;
             c1f6665493a1bbc20fa58af71e4b2744a = ceaa13c5d6ec52d4595474820c6258630;
             // A new page is started before the block when the running line count plus 14 exceeds
-            // c2e715e768cba8709693b0a7f3854172c.
-            if (cd2b4816b89957a8daecb2f174e93fd30)
+            // lnPageLength.
+            if (lbReportFinished)
             {
                 //  換頁
-                if (c72b9e1946caeb515bf52cb389b475ff9 + 9 + 5 > c2e715e768cba8709693b0a7f3854172c)
+                if (lineCount + 9 + 5 > lnPageLength)
                 {
                     c2606fcc4d502b48d5864b6cb52b2b00d(0, 0);
                     c0c3f9693dce147eae63672f6b40c107d(pcno, pcid, pcname, pctype == "1" ? 3 : 1, " ", true);
                 }
                 lcline1 = $@"{(lbIsDos ? InitM + InitBold : "")}<title|適用全部（卷上三）>{(lbIsDos ? InitBoldRelease + InitSmallPageHeader : "")}";
-                c35745bbd815461a19158150e3fd80338.AppendLine(lcline1);
+                lReport.AppendLine(lcline1);
 
 
                 // Every AppendLine is paired with a count increment, which the page-break check
                 // depends on.
-                c72b9e1946caeb515bf52cb389b475ff9 = c72b9e1946caeb515bf52cb389b475ff9 + 1;
+                lineCount = lineCount + 1;
                 if (IsPrintOldDosFormat == false)
                 {
                     // In the old format the rule is a fixed 105 dashes. Otherwise it is '_' up to
-                    // c062abc59a90ae90ea93bb859ffd05d03 + 28.
-                    lcline1 = $@"{(lbIsDos ? "" : ceaa13c5d6ec52d4595474820c6258630)}{"品名".PadRight(c062abc59a90ae90ea93bb859ffd05d03 + 13 + 15, '_')}";
+                    // lnPageWidth + 28.
+                    lcline1 = $@"{(lbIsDos ? "" : ceaa13c5d6ec52d4595474820c6258630)}{"品名".PadRight(lnPageWidth + 13 + 15, '_')}";
                 }
                 else
                 {
                     lcline1 = $@"{(lbIsDos ? "" : ceaa13c5d6ec52d4595474820c6258630)}{"品名".PadRight(120 - 15, '-')}";
                 }
-                c35745bbd815461a19158150e3fd80338.AppendLine(lcline1);
-                c72b9e1946caeb515bf52cb389b475ff9 = c72b9e1946caeb515bf52cb389b475ff9 + 1;
+                lReport.AppendLine(lcline1);
+                lineCount = lineCount + 1;
                 lcline1 = $@"{"總包數"}{" ".PadRight(5, ' ')}{"      須付金額"}{" ".PadRight(3, ' ')}{"  更正金額"}{" ".PadRight(7, ' ')}{"    折讓金額"}{" ".PadRight(2, ' ')}{ceaa13c5d6ec52d4595474820c6258630}";
-                c35745bbd815461a19158150e3fd80338.AppendLine(lcDosstr + lcline1);
-                c72b9e1946caeb515bf52cb389b475ff9 = c72b9e1946caeb515bf52cb389b475ff9 + 1;
+                lReport.AppendLine(lcDosstr + lcline1);
+                lineCount = lineCount + 1;
                 if (IsPrintOldDosFormat == false)
                 {
-                    lcline1 = "品名".PadRight(c062abc59a90ae90ea93bb859ffd05d03 + 13 + 15, '_');
+                    lcline1 = "品名".PadRight(lnPageWidth + 13 + 15, '_');
                 }
                 else
                 {
                     lcline1 = "品名".PadRight(120 - 15, '-');
                 }
-                c35745bbd815461a19158150e3fd80338.AppendLine(lcDosstr + lcline1);
-                c72b9e1946caeb515bf52cb389b475ff9 = c72b9e1946caeb515bf52cb389b475ff9 + 1;
+                lReport.AppendLine(lcDosstr + lcline1);
+                lineCount = lineCount + 1;
                 // The balance is pnamt + pnadjamt - pnpamt + pndamt. For example, 1000 + 50 - 800
                 // + 0 = 250 prints as 250 with the positive-balance label. A zero balance prints
                 // blank with the completion text. U+2213 (∓) marks a negative pnamt and U+00B1 (±)
                 // a positive one.
                 lcline1 = ceaa13c5d6ec52d4595474820c6258630 + (pnamt == 0 ? " ".PadRight(10, ' ') + string.Empty : string.Format("{0:#,##0}", Math.Abs(pnamt)).PadLeft(14, ' ')) + (pnamt < 0 ? char.ConvertFromUtf32(8723) + string.Empty : pnamt > 0 ? char.ConvertFromUtf32(177) + string.Empty : "元") + " " + (pnpamt == 0 ? " ".PadRight(10, ' ') + "0" : string.Format("{0:#,##0}", pnpamt).PadLeft(15, ' ')) + " ".PadLeft(5, ' ') + (string.Format("{0:#,##0}", pnadjamt).ToString() == "-0" ? " ".PadRight(10, ' ') + "0" : string.Format("{0:#,##0}", pnadjamt).PadLeft(15, ' ')) + " ".PadLeft(10, ' ') + (pndamt == 0 ? " ".PadLeft(10, ' ') : string.Format("{0:#,##0}", pndamt).PadLeft(10, ' ')) + " ".PadLeft(10, ' ') + (pnamt + pnadjamt - pnpamt + pndamt == 0 ? " ".PadLeft(15, ' ') : string.Format("{0:#,##0}", Math.Abs(pnamt + pnadjamt - pnpamt + pndamt)).PadLeft(15, ' ')) + " " + (pnamt + pnadjamt - pnpamt + pndamt < 0 ? "(已多付)" : (pnamt + pnadjamt - pnpamt + pndamt > 0 ? "(退還)" : "登錄完成")) + "";
-                c35745bbd815461a19158150e3fd80338.AppendLine(lcDosstr + lcline1);
-                c72b9e1946caeb515bf52cb389b475ff9 = c72b9e1946caeb515bf52cb389b475ff9 + 1;
+                lReport.AppendLine(lcDosstr + lcline1);
+                lineCount = lineCount + 1;
                 if (IsPrintOldDosFormat == false)
                 {
-                    lcline1 = "品名".PadRight(c062abc59a90ae90ea93bb859ffd05d03 + 13 + 15, '_');
+                    lcline1 = "品名".PadRight(lnPageWidth + 13 + 15, '_');
                 }
                 else
                 {
                     lcline1 = "品名".PadRight(120 - 15, '-');
                 }
-                c35745bbd815461a19158150e3fd80338.AppendLine(lcDosstr + lcline1);
-                c72b9e1946caeb515bf52cb389b475ff9 = c72b9e1946caeb515bf52cb389b475ff9 + 1;
+                lReport.AppendLine(lcDosstr + lcline1);
+                lineCount = lineCount + 1;
 
             }
             pnamt = 0;

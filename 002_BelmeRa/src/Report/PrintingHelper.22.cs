@@ -10,8 +10,8 @@ namespace BelmeRa.Report
     public partial class PrintingHelper
     {
         /// <summary>
-        /// Appends the voucher header, description and signature lines to printLog and advances
-        /// printRow once per appended line, so printRow always equals the rows this method added.
+        /// Appends the voucher header, description and signature lines to lReport and advances
+        /// lineCount once per appended line, so lineCount always equals the rows this method added.
         /// An empty accountMasterTypeString prints the general voucher body. lnPrintType 1 adds the
         /// maker and signature block, 2 adds the monthly title, and 3 prints only the month and
         /// book lines with no rule or signature rows. When doPrint is false, only the type-2 title
@@ -41,33 +41,33 @@ namespace BelmeRa.Report
                                   (lbIsDos ? InitBoldRelease + InitSmallPageHeader : "");
                     }
 
-                    printLog.AppendLine(tempStr);
-                    printRow++;
+                    lReport.AppendLine(tempStr);
+                    lineCount++;
 
                     tempStr = (lbIsDos ? "" : "傳令起號: ") + Company.Current.CCOMPANYNAME;
 
-                    printLog.AppendLine(tempStr);
-                    printRow++;
+                    lReport.AppendLine(tempStr);
+                    lineCount++;
 
                     if (accountMasterTypeString == string.Empty) //印一般傳票
                     {
                         // The "．" separator is added only when moneyOut has non-blank content. "A"
                         // and "B" give "A．B", and a blank moneyOut leaves just moneyIn.
                         tempStr = moneyOut + (moneyOut.Trim().Length > 0 ? "．" : "") + moneyIn;
-                        printLog.AppendLine(lcDosstr + tempStr);
-                        printRow++;
+                        lReport.AppendLine(lcDosstr + tempStr);
+                        lineCount++;
 
                         tempStr = DTV56Q12 + (DTV56Q12.Trim().Length > 0 ? "．" : "") + DTV56Q22;
-                        printLog.AppendLine(lcDosstr + tempStr);
-                        printRow++;
+                        lReport.AppendLine(lcDosstr + tempStr);
+                        lineCount++;
 
                         // This line is printed only when at least one of the two voucher numbers
                         // is non-blank after trimming.
                         if (CPVNO.Trim() + CPVNO2.Trim() != string.Empty)
                         {
                             tempStr = CPVNO.Trim() + @"─" + CPVNO2.Trim();
-                            printLog.AppendLine(lcDosstr + tempStr);
-                            printRow++;
+                            lReport.AppendLine(lcDosstr + tempStr);
+                            lineCount++;
                         }
 
                         // The new format adds two more rows, and the second repeats the pair
@@ -75,12 +75,12 @@ namespace BelmeRa.Report
                         if (!IsPrintOldDosFormat)
                         {
                             tempStr = DTV56K06;
-                            printLog.AppendLine(lcDosstr + tempStr);
-                            printRow++;
+                            lReport.AppendLine(lcDosstr + tempStr);
+                            lineCount++;
 
                             tempStr = DTV56Q12 + (DTV56Q12.Trim().Length > 0 ? "．" : "") + DTV56Q22;
-                            printLog.AppendLine(lcDosstr + tempStr);
-                            printRow++;
+                            lReport.AppendLine(lcDosstr + tempStr);
+                            lineCount++;
                         }
 
                         // The customer and sales names are each padded to fixed widths of 30 and
@@ -90,26 +90,26 @@ namespace BelmeRa.Report
                             if (!string.IsNullOrWhiteSpace(CNAMECD) || !string.IsNullOrWhiteSpace(CNAMECD2))
                             {
                                 tempStr = "客戶：" + CNAMECD.PadRight(30, ' ') + "銷貨：" + CNAMECD2.PadRight(50, ' ');
-                                printLog.AppendLine(lcDosstr + tempStr);
-                                printRow++;
+                                lReport.AppendLine(lcDosstr + tempStr);
+                                lineCount++;
 
                                 tempStr = "";
-                                printLog.AppendLine(lcDosstr + tempStr);
-                                printRow++;
+                                lReport.AppendLine(lcDosstr + tempStr);
+                                lineCount++;
 
                                 tempStr = (lbIsDos ? InitSmallPageHeader : "") + "傳　票".PadLeft(30) + "[B]" + "\t\t" +
                                           "月報...[B]";
 
-                                printLog.AppendLine(lcDosstr + tempStr);
-                                printRow++;
+                                lReport.AppendLine(lcDosstr + tempStr);
+                                lineCount++;
                             }
                         }
                     }
 
                     tempStr = string.Empty;
 
-                    printLog.AppendLine(lcDosstr + tempStr);
-                    printRow++;
+                    lReport.AppendLine(lcDosstr + tempStr);
+                    lineCount++;
                 }
                 else
                 {
@@ -119,14 +119,14 @@ namespace BelmeRa.Report
                     {
                         tempStr = string.Empty;
 
-                        printLog.AppendLine(lcDosstr + tempStr);
-                        printRow++;
+                        lReport.AppendLine(lcDosstr + tempStr);
+                        lineCount++;
                     }
 
                     tempStr = string.Empty;
                     tempStr = tempStr + (lbIsDos ? InitSmallPageHeader : "") + "傳　票" + "[B]";
-                    printLog.AppendLine(lcDosstr + tempStr);
-                    printRow++;
+                    lReport.AppendLine(lcDosstr + tempStr);
+                    lineCount++;
                 }
 
                 if (lnPrintType != 3)
@@ -155,8 +155,8 @@ namespace BelmeRa.Report
                                 tempStr = "帳簿別 " + lcAccountM.PadRight(66, ' ').Substring(0, 65) + "廠商별 " + pcFileName;
                             }
 
-                            printLog.AppendLine(lcDosstr + tempStr);
-                            printRow++;
+                            lReport.AppendLine(lcDosstr + tempStr);
+                            lineCount++;
 
                             tempStr = "";
 
@@ -171,8 +171,8 @@ namespace BelmeRa.Report
                                 tempStr += "月　報 " + lcY9.PadRight(66, ' ').Substring(0, 65) + "傳票編號" + pcCustName;
                             }
 
-                            printLog.AppendLine(lcDosstr + tempStr);
-                            printRow++;
+                            lReport.AppendLine(lcDosstr + tempStr);
+                            lineCount++;
                         }
                         else
                         {
@@ -183,16 +183,16 @@ namespace BelmeRa.Report
                                 tempStr = "";
                                 tempStr += "月　報 " + lcY9.PadRight(50, ' ').Substring(0, 50) + " ".PadRight(25, ' ')
                                             + "立　號" + pcCustName;
-                                printLog.AppendLine(lcDosstr + tempStr);
-                                printRow++;
+                                lReport.AppendLine(lcDosstr + tempStr);
+                                lineCount++;
 
                                 tempStr = "";
                                 tempStr =
                                     "帳簿別 " + lcAccountM.PadRight(50, ' ') + " ".PadRight(4, ' ') +
                                     (!IsPrintOldDosFormat ? "傳票編號" + c6as_cvoucherno : " ".PadRight(21, ' ')) +
                                     "立　號" + pcCustName2;
-                                printLog.AppendLine(lcDosstr + tempStr);
-                                printRow++;
+                                lReport.AppendLine(lcDosstr + tempStr);
+                                lineCount++;
                             }
                             else
                             {
@@ -201,16 +201,16 @@ namespace BelmeRa.Report
                                         "月　報 " + lcY9.PadRight(35, ' ').Substring(0, 35) + " ".PadRight(30, ' ') + "傳立 號"
                                         + pcCustName;
 
-                                printLog.AppendLine(lcDosstr + tempStr);
-                                printRow++;
+                                lReport.AppendLine(lcDosstr + tempStr);
+                                lineCount++;
 
                                 tempStr = "";
                                 tempStr +=
                                         "帳簿別 " + lcAccountM.PadRight(16, ' ') + " ".PadRight(49, ' ') + "傳票編號" +
                                         pcCustName2;
 
-                                printLog.AppendLine(lcDosstr + tempStr);
-                                printRow++;
+                                lReport.AppendLine(lcDosstr + tempStr);
+                                lineCount++;
                             }
                         }
                     }
@@ -229,8 +229,8 @@ namespace BelmeRa.Report
                                 tempStr = "帳簿別 " + lcAccountM.PadRight(66, ' ').Substring(0, 65) + "廠商별 " + pcFileName;
                             }
 
-                            printLog.AppendLine(lcDosstr + tempStr);
-                            printRow++;
+                            lReport.AppendLine(lcDosstr + tempStr);
+                            lineCount++;
 
                             tempStr = "";
                             if (!IsPrintOldDosFormat)
@@ -245,8 +245,8 @@ namespace BelmeRa.Report
                                 tempStr += "月　報 " + lcY9.PadRight(66, ' ').Substring(0, 65) + "傳票編號" + pcCustName;
                             }
 
-                            printLog.AppendLine(lcDosstr + tempStr);
-                            printRow++;
+                            lReport.AppendLine(lcDosstr + tempStr);
+                            lineCount++;
                         }
                         else
                         {
@@ -255,8 +255,8 @@ namespace BelmeRa.Report
                                 tempStr = "";
                                 tempStr += "月　報 " + lcY9.PadRight(50, ' ').Substring(0, 50) + " ".PadRight(25, ' ') +
                                             "立　號" + pcCustName;
-                                printLog.AppendLine(lcDosstr + tempStr);
-                                printRow++;
+                                lReport.AppendLine(lcDosstr + tempStr);
+                                lineCount++;
 
                                 tempStr = "";
                                 tempStr += "帳簿別 " + lcAccountM.PadRight(50, ' ') + " ".PadRight(4, ' ') +
@@ -264,8 +264,8 @@ namespace BelmeRa.Report
                                                 ? "傳票編號" + c6as_cvoucherno
                                                 : " ".PadRight(21, ' ')) + "立　號" + pcCustName2;
 
-                                printLog.AppendLine(lcDosstr + tempStr);
-                                printRow++;
+                                lReport.AppendLine(lcDosstr + tempStr);
+                                lineCount++;
                             }
                             else
                             {
@@ -274,16 +274,16 @@ namespace BelmeRa.Report
                                         "月　報 " + lcY9.PadRight(35, ' ').Substring(0, 35) + " ".PadRight(30, ' ') + "傳立 號"
                                         + pcCustName;
 
-                                printLog.AppendLine(lcDosstr + tempStr);
-                                printRow++;
+                                lReport.AppendLine(lcDosstr + tempStr);
+                                lineCount++;
 
                                 tempStr = "";
                                 tempStr +=
                                         "帳簿別 " + lcAccountM.PadRight(16, ' ') + " ".PadRight(49, ' ') + "傳票編號" +
                                         pcCustName2;
 
-                                printLog.AppendLine(lcDosstr + tempStr);
-                                printRow++;
+                                lReport.AppendLine(lcDosstr + tempStr);
+                                lineCount++;
                             }
                         }
                     }
@@ -294,12 +294,12 @@ namespace BelmeRa.Report
                     // Type 3 prints only these two padded lines, with no customer or
                     // voucher-number fields.
                     tempStr += "月　報 " + lcY9.PadRight(50, ' ').Substring(0, 50) + " ".PadRight(25, ' ');
-                    printLog.AppendLine(lcDosstr + tempStr);
-                    printRow++;
+                    lReport.AppendLine(lcDosstr + tempStr);
+                    lineCount++;
 
                     tempStr = "帳簿別 " + lcAccountM.PadRight(50, ' ') + " ".PadRight(25, ' ');
-                    printLog.AppendLine(lcDosstr + tempStr);
-                    printRow++;
+                    lReport.AppendLine(lcDosstr + tempStr);
+                    lineCount++;
                 }
 
                 if (accountMasterTypeString == string.Empty)
@@ -322,8 +322,8 @@ namespace BelmeRa.Report
                                 tempStr = "[" + CDESC1.PadRight(76, ' ').Substring(0, 74) + " ]　　摘　要 " +
                                          (CDESC12.Trim().Length > 0 ? "　" + CDESC12.PadRight(30, ' ') : " ");
 
-                                printLog.AppendLine(lcDosstr + tempStr);
-                                printRow++;
+                                lReport.AppendLine(lcDosstr + tempStr);
+                                lineCount++;
                             }
 
                             if (CDESC21.Trim().Length > 0 || CDESC22.Trim().Length > 0)
@@ -331,8 +331,8 @@ namespace BelmeRa.Report
                                 tempStr = " ".PadRight(10, ' ') + CDESC21.PadRight(76, ' ').Substring(0, 74) + " ]　　　　　　　 " +
                                          (CDESC22.Trim().Length > 0 ? "　" + CDESC22.PadRight(30, ' ') : " ");
 
-                                printLog.AppendLine(lcDosstr + tempStr);
-                                printRow++;
+                                lReport.AppendLine(lcDosstr + tempStr);
+                                lineCount++;
                             }
 
                             if (CDESC31.Trim().Length > 0 || CDESC32.Trim().Length > 0)
@@ -340,8 +340,8 @@ namespace BelmeRa.Report
                                 tempStr = " ".PadRight(10, ' ') + CDESC31.PadRight(76, ' ').Substring(0, 74) + " ]　　　　　　　 " +
                                          (CDESC32.Trim().Length > 0 ? "　" + CDESC32.PadRight(30, ' ') : " ");
 
-                                printLog.AppendLine(lcDosstr + tempStr);
-                                printRow++;
+                                lReport.AppendLine(lcDosstr + tempStr);
+                                lineCount++;
                             }
 
                             if (("" + CUNICD1.Trim() + CUNICD2.Trim()).Length > 0 || CDESC42.Trim().Length > 0)
@@ -352,16 +352,16 @@ namespace BelmeRa.Report
                                 tempStr = " ".PadRight(10, ' ') + tmpComma1.PadRight(76, ' ').Substring(0, 74) + " ]　　　　　　　 " +
                                          (CDESC42.Trim().Length > 0 ? "　" + CDESC42.PadRight(30, ' ') : " ");
 
-                                printLog.AppendLine(lcDosstr + tempStr);
-                                printRow++;
+                                lReport.AppendLine(lcDosstr + tempStr);
+                                lineCount++;
                             }
 
                             if ((CMAKERGREAT.Trim() != string.Empty) || (CMAKERMIDDLE.Trim() != string.Empty) || (CMAKERLITTLE.Trim() != string.Empty))
                             {
                                 tempStr = " ".PadRight(10, ' ') + (CMAKERGREAT + CMAKERMIDDLE).PadRight(76, ' ').Substring(0, 74) + " ]　　　　　　　 " +
                                          (CMAKERLITTLE.Trim().Length > 0 ? "　" + CMAKERLITTLE.PadRight(30, ' ') : " ");
-                                printLog.AppendLine(lcDosstr + tempStr);
-                                printRow++;
+                                lReport.AppendLine(lcDosstr + tempStr);
+                                lineCount++;
                             }
                         }
                         else
@@ -370,24 +370,24 @@ namespace BelmeRa.Report
                             {
                                 tempStr = "" + CDESC1.PadRight(76, ' ').Substring(0, 74);
 
-                                printLog.AppendLine(lcDosstr + tempStr);
-                                printRow++;
+                                lReport.AppendLine(lcDosstr + tempStr);
+                                lineCount++;
                             }
 
                             if (CDESC21.Trim().Length > 0)
                             {
                                 tempStr = " ".PadRight(10, ' ') + CDESC21.PadRight(76, ' ').Substring(0, 74);
 
-                                printLog.AppendLine(lcDosstr + tempStr);
-                                printRow++;
+                                lReport.AppendLine(lcDosstr + tempStr);
+                                lineCount++;
                             }
 
                             if (CDESC31.Trim().Length > 0)
                             {
                                 tempStr = " ".PadRight(10, ' ') + CDESC31.PadRight(76, ' ').Substring(0, 74);
 
-                                printLog.AppendLine(lcDosstr + tempStr);
-                                printRow++;
+                                lReport.AppendLine(lcDosstr + tempStr);
+                                lineCount++;
                             }
 
                             if (("" + CUNICD1.Trim() + CUNICD2.Trim()).Length > 0)
@@ -402,8 +402,8 @@ namespace BelmeRa.Report
                                     tempStr += "彙　號" + c6as_cvoucherno;
                                 }
 
-                                printLog.AppendLine(lcDosstr + tempStr);
-                                printRow++;
+                                lReport.AppendLine(lcDosstr + tempStr);
+                                lineCount++;
                             }
 
                             if (CMAKERGREAT.Trim() != string.Empty || CMAKERMIDDLE.Trim() != string.Empty)
@@ -435,8 +435,8 @@ namespace BelmeRa.Report
                                 // 10-space indent of the other description lines.
                                 tempStr = T1.PadRight(10, ' ') + T2.PadRight(76, ' ').Substring(0, 74);
 
-                                printLog.AppendLine(lcDosstr + tempStr);
-                                printRow++;
+                                lReport.AppendLine(lcDosstr + tempStr);
+                                lineCount++;
                             }
 
                             if (lGcNn23)
@@ -444,8 +444,8 @@ namespace BelmeRa.Report
                                 if (!String.IsNullOrWhiteSpace(CMEMO))
                                 {
                                     tempStr = "備　註 " + CMEMO;
-                                    printLog.AppendLine(lcDosstr + tempStr);
-                                    printRow++;
+                                    lReport.AppendLine(lcDosstr + tempStr);
+                                    lineCount++;
                                 }
                             }
                         }
@@ -481,8 +481,8 @@ namespace BelmeRa.Report
                     if (Comma1 != string.Empty)
                     {
                         tempStr = Comma1;
-                        printLog.AppendLine(lcDosstr + tempStr);
-                        printRow++;
+                        lReport.AppendLine(lcDosstr + tempStr);
+                        lineCount++;
                     }
                 }
 
@@ -493,8 +493,8 @@ namespace BelmeRa.Report
                         if (!String.IsNullOrEmpty(CMEMO))
                         {
                             tempStr = "備　註 " + CCOMMENT;
-                            printLog.AppendLine(lcDosstr + tempStr);
-                            printRow++;
+                            lReport.AppendLine(lcDosstr + tempStr);
+                            lineCount++;
                         }
 
                         if (lGsc == Strings.STATUS_ON)
@@ -509,8 +509,8 @@ namespace BelmeRa.Report
                                 tempStr = "製單 " + CMAKER.PadRight(15, ' ').Substring(0, 15) +
                                          "" + "".PadRight(55, ' ') + "經辦　" + CMAKER2;
 
-                                printLog.AppendLine(lcDosstr + tempStr);
-                                printRow++;
+                                lReport.AppendLine(lcDosstr + tempStr);
+                                lineCount++;
                             }
                         }
                     }
@@ -525,8 +525,8 @@ namespace BelmeRa.Report
                                 tempStr = "製單 " + CMAKER.PadRight(15, ' ').Substring(0, 15) +
                                          "" + "".PadRight(55, ' ') + "經辦　" + CMAKER2;
 
-                                printLog.AppendLine(lcDosstr + tempStr);
-                                printRow++;
+                                lReport.AppendLine(lcDosstr + tempStr);
+                                lineCount++;
                             }
                         }
 
@@ -535,8 +535,8 @@ namespace BelmeRa.Report
                             tempStr = (lbIsDos ? InitSmallPageHeader : "") + "　兌收證明條號";
                             // Like the title lines, this row is appended without the lcDosstr
                             // prefix.
-                            printLog.AppendLine(tempStr);
-                            printRow++;
+                            lReport.AppendLine(tempStr);
+                            lineCount++;
                         }
 
                         if (!lGcNn23)
@@ -546,16 +546,16 @@ namespace BelmeRa.Report
                             tempStr = "製單 " + CDESC12.PadRight(19, ' ').Substring(0, 19) + "兌現人 " +
                                      CDESC22.PadRight(24, ' ').Substring(0, 24) + "傳票編號" + c6as_cvoucherno;
 
-                            printLog.AppendLine(lcDosstr + tempStr);
-                            printRow++;
+                            lReport.AppendLine(lcDosstr + tempStr);
+                            lineCount++;
 
                             tempStr = "備　註 " + CDESC32;
-                            printLog.AppendLine(lcDosstr + tempStr);
-                            printRow++;
+                            lReport.AppendLine(lcDosstr + tempStr);
+                            lineCount++;
 
                             tempStr = (lbIsDos ? InitSmallPageHeader : "") + "　兌收證明條號 ";
-                            printLog.AppendLine(tempStr);
-                            printRow++;
+                            lReport.AppendLine(tempStr);
+                            lineCount++;
                         }
                     }
                 }
@@ -566,8 +566,8 @@ namespace BelmeRa.Report
                     tempStr = (lbIsDos ? InitM + InitBold : "月報傳票") + "[B]";
                     tempStr += lbIsDos ? InitBoldRelease + InitSmallPageHeader : "";
 
-                    printLog.AppendLine(tempStr);
-                    printRow++;
+                    lReport.AppendLine(tempStr);
+                    lineCount++;
                 }
             }
             else
@@ -577,8 +577,8 @@ namespace BelmeRa.Report
                     tempStr = (lbIsDos ? InitM + InitBold : "月報傳票") + "[B]";
                     tempStr += lbIsDos ? InitBoldRelease + InitSmallPageHeader : "";
 
-                    printLog.AppendLine(tempStr);
-                    printRow++;
+                    lReport.AppendLine(tempStr);
+                    lineCount++;
                 }
             }
 
@@ -588,9 +588,9 @@ namespace BelmeRa.Report
             {
                 if (!IsPrintOldDosFormat)
                 {
-                    // The rule width is lnLineWidth + 28. For example, a lnLineWidth of 100 gives
+                    // The rule width is lnPageWidth + 28. For example, a lnPageWidth of 100 gives
                     // 128 underscores. The old format uses a fixed 104 dashes.
-                    tempStr = "_".PadRight(lnLineWidth + 13 + 15, '_');
+                    tempStr = "_".PadRight(lnPageWidth + 13 + 15, '_');
                 }
                 else
                 {
@@ -598,8 +598,8 @@ namespace BelmeRa.Report
                 }
 
                 // In non-DOS output, the first rule carries the text prefix instead of lcDosstr.
-                printLog.AppendLine((lbIsDos ? "" : "傳令起號: ") + tempStr);
-                printRow++;
+                lReport.AppendLine((lbIsDos ? "" : "傳令起號: ") + tempStr);
+                lineCount++;
 
                 tempStr = string.Empty;
 
@@ -632,20 +632,20 @@ namespace BelmeRa.Report
                     }
                 }
 
-                printLog.AppendLine(lcDosstr + tempStr);
-                printRow++;
+                lReport.AppendLine(lcDosstr + tempStr);
+                lineCount++;
 
                 if (!IsPrintOldDosFormat)
                 {
-                    tempStr = "_".PadRight(lnLineWidth + 13 + 15, '_');
+                    tempStr = "_".PadRight(lnPageWidth + 13 + 15, '_');
                 }
                 else
                 {
                     tempStr = "-".PadRight(104, '-');
                 }
 
-                printLog.AppendLine(lcDosstr + tempStr);
-                printRow++;
+                lReport.AppendLine(lcDosstr + tempStr);
+                lineCount++;
             }
         }
     }

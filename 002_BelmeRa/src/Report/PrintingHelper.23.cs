@@ -54,8 +54,8 @@ namespace BelmeRa.Report
 		}
 
 		/// <summary>
-		/// Appends header lines to c35745bbd815461a19158150e3fd80338 and adds one to
-		/// c72b9e1946caeb515bf52cb389b475ff9 per line, so that counter always equals lines written.
+		/// Appends header lines to lReport and adds one to
+		/// lineCount per line, so that counter always equals lines written.
 		/// strMyQrySql and strWhereForPrint are only printed as text here. With printHead false
 		/// only the column block is written, and only for iCount 1 to 3.
 		/// </summary>
@@ -68,7 +68,7 @@ namespace BelmeRa.Report
 				{
 					// The date and company lines go out only while fewer than 10 lines are
 					// counted. This block adds exactly 2.
-					if (c72b9e1946caeb515bf52cb389b475ff9 < 10)
+					if (lineCount < 10)
 					{
 						text = string.Empty;
 						// Only page index 0 starts with "\\b" (or nothing for plain rich text).
@@ -79,31 +79,31 @@ namespace BelmeRa.Report
 							{
 								// The page index is zero-based, so index 0 prints "Page:1".
 								text = text + (lbIsDos ? InitSmallPageHeader : (IsRichTextPlain ? "" : "\\b")) + "日期：" + DateTime.Now.GetString() + cbe3c69f205cd95ab561b3c4fe638d821.PadLeft(5, ' ') + "    " + cd21747aa10cf2e6545a54335f2432e0d.ToString("HH:mm:ss", cbabd16a192fd56fff7c2a3bb10e6a13d) + cbe3c69f205cd95ab561b3c4fe638d821.PadLeft(5, ' ') + "Page:" + Convert.ToString(c940085bd2eb632346fbeb6272527286a + 1);
-								c35745bbd815461a19158150e3fd80338.AppendLine(text);
+								lReport.AppendLine(text);
 							}
 							else
 							{
 								text = text + (lbIsDos ? InitSmallPageHeader : (IsRichTextPlain ? "" : "\\b")) + "序号：";
-								c35745bbd815461a19158150e3fd80338.AppendLine(text);
+								lReport.AppendLine(text);
 							}
 						}
 						else if (IsPrintOldDosFormat)
 						{
 							text = text + (lbIsDos ? InitSmallPageHeader : lcDosstr) + "日期：" + DateTime.Now.GetString() + cbe3c69f205cd95ab561b3c4fe638d821.PadLeft(5, ' ') + "    " + cd21747aa10cf2e6545a54335f2432e0d.ToString("HH:mm:ss", cbabd16a192fd56fff7c2a3bb10e6a13d) + cbe3c69f205cd95ab561b3c4fe638d821.PadLeft(5, ' ') + "Page:" + Convert.ToString(c940085bd2eb632346fbeb6272527286a + 1);
-							c35745bbd815461a19158150e3fd80338.AppendLine(text);
+							lReport.AppendLine(text);
 						}
 						else
 						{
 							text = text + (lbIsDos ? InitSmallPageHeader : lcDosstr) + "序号：";
-							c35745bbd815461a19158150e3fd80338.AppendLine(lcDosstr + text);
+							lReport.AppendLine(lcDosstr + text);
 						}
-						c72b9e1946caeb515bf52cb389b475ff9++;
+						lineCount++;
 						// Only DOS output wraps the name in InitM/InitBold and closes with
 						// InitBoldRelease plus InitSmallPageHeader. Other output gets the bare
 						// name.
 						text = (lbIsDos ? InitM + InitBold : "") + Company.Current.CCOMPANYNAME + (lbIsDos ? InitBoldRelease + InitSmallPageHeader : "");
-						c35745bbd815461a19158150e3fd80338.AppendLine(lcDosstr + text);
-						c72b9e1946caeb515bf52cb389b475ff9++;
+						lReport.AppendLine(lcDosstr + text);
+						lineCount++;
 					}
 					if (strTitle == string.Empty)
 					{
@@ -112,51 +112,51 @@ namespace BelmeRa.Report
 						if (IsPrintOldDosFormat)
 						{
 							text = cf269e44f5b73753c5698c0146f9b7130;
-							c35745bbd815461a19158150e3fd80338.AppendLine(lcDosstr + text);
-							c72b9e1946caeb515bf52cb389b475ff9++;
+							lReport.AppendLine(lcDosstr + text);
+							lineCount++;
 							text = c6bb01de1aa755f14bea88e0bacbc6554;
-							c35745bbd815461a19158150e3fd80338.AppendLine(lcDosstr + text);
-							c72b9e1946caeb515bf52cb389b475ff9++;
+							lReport.AppendLine(lcDosstr + text);
+							lineCount++;
 							text = c4d68e2550f238dca013c784a8c14559c;
-							c35745bbd815461a19158150e3fd80338.AppendLine(lcDosstr + text);
-							c72b9e1946caeb515bf52cb389b475ff9++;
+							lReport.AppendLine(lcDosstr + text);
+							lineCount++;
 							text = c23e1d5a572010e1762512c82726a6f7c;
-							c35745bbd815461a19158150e3fd80338.AppendLine(lcDosstr + text);
-							c72b9e1946caeb515bf52cb389b475ff9++;
+							lReport.AppendLine(lcDosstr + text);
+							lineCount++;
 							text = cd58b819de7d32e4d11d00d7e4c7b2846;
-							c35745bbd815461a19158150e3fd80338.AppendLine(lcDosstr + text);
-							c72b9e1946caeb515bf52cb389b475ff9++;
+							lReport.AppendLine(lcDosstr + text);
+							lineCount++;
 						}
 						else
 						{
 							// The joining space is added only when the first part is non-blank.
 							// For example, "" with "X" gives "X", not " X".
 							text = cf269e44f5b73753c5698c0146f9b7130 + ((cf269e44f5b73753c5698c0146f9b7130.Trim().Length > 0) ? " " : string.Empty) + c6bb01de1aa755f14bea88e0bacbc6554;
-							c35745bbd815461a19158150e3fd80338.AppendLine(lcDosstr + text);
-							c72b9e1946caeb515bf52cb389b475ff9++;
+							lReport.AppendLine(lcDosstr + text);
+							lineCount++;
 							text = c4d68e2550f238dca013c784a8c14559c + ((c4d68e2550f238dca013c784a8c14559c.Trim().Length > 0) ? " " : string.Empty) + c23e1d5a572010e1762512c82726a6f7c;
-							c35745bbd815461a19158150e3fd80338.AppendLine(lcDosstr + text);
-							c72b9e1946caeb515bf52cb389b475ff9++;
+							lReport.AppendLine(lcDosstr + text);
+							lineCount++;
 							// This line is skipped when both trimmed parts are empty, so this
 							// branch writes 3 or 4 lines.
 							if ((c093cd346d8a5c073691a110fbbeb2d0f.Trim() + cb18d6beac41b2851a49f2620af744372.Trim()) != string.Empty)
 							{
 								text = c093cd346d8a5c073691a110fbbeb2d0f.Trim() + "" + cb18d6beac41b2851a49f2620af744372.Trim();
-								c35745bbd815461a19158150e3fd80338.AppendLine(lcDosstr + text);
-								c72b9e1946caeb515bf52cb389b475ff9++;
+								lReport.AppendLine(lcDosstr + text);
+								lineCount++;
 							}
 							text = cd58b819de7d32e4d11d00d7e4c7b2846;
-							c35745bbd815461a19158150e3fd80338.AppendLine(lcDosstr + text);
-							c72b9e1946caeb515bf52cb389b475ff9++;
+							lReport.AppendLine(lcDosstr + text);
+							lineCount++;
 						}
 					}
 					text = string.Empty;
-					c35745bbd815461a19158150e3fd80338.AppendLine(lcDosstr + text);
-					c72b9e1946caeb515bf52cb389b475ff9++;
+					lReport.AppendLine(lcDosstr + text);
+					lineCount++;
 					text = string.Empty;
 					text = (lbIsDos ? (text + InitSmallPageHeader) : "") + "".PadRight(20, ' ') + "折合本位币";
-					c35745bbd815461a19158150e3fd80338.AppendLine(lcDosstr + text);
-					c72b9e1946caeb515bf52cb389b475ff9++;
+					lReport.AppendLine(lcDosstr + text);
+					lineCount++;
 				}
 				else
 				{
@@ -166,27 +166,27 @@ namespace BelmeRa.Report
 					for (int i = 1; i < cbcca5abb8cb986c358b5fa6e2c11fe25; i++)
 					{
 						text = string.Empty;
-						c35745bbd815461a19158150e3fd80338.AppendLine(lcDosstr + text);
-						c72b9e1946caeb515bf52cb389b475ff9++;
+						lReport.AppendLine(lcDosstr + text);
+						lineCount++;
 					}
 					text = string.Empty;
 					text = (lbIsDos ? (text + InitSmallPageHeader) : "") + "".PadRight(20, ' ') + "折合本位币";
-					c35745bbd815461a19158150e3fd80338.AppendLine(lcDosstr + text);
-					c72b9e1946caeb515bf52cb389b475ff9++;
+					lReport.AppendLine(lcDosstr + text);
+					lineCount++;
 				}
 				// The project and manager lines are written only while fewer than 14 lines are
 				// counted.
-				if (c72b9e1946caeb515bf52cb389b475ff9 < 14)
+				if (lineCount < 14)
 				{
 					// PadRight before Substring keeps Substring from throwing on short values and
 					// fixes the width. "AB" becomes "AB" plus 14 spaces, and longer names are cut
 					// to 16. When the code is blank, 25 spaces take its place.
 					text = (lbIsDos ? (InitM + InitBold) : "") + "项目：" + ceaa13c5d6ec52d4595474820c6258630.PadRight(16, ' ').Substring(0, 16) + (string.IsNullOrWhiteSpace(cf3138c044ca8a87ef54752edd8d7289a) ? "".PadRight(25, ' ') : ("编号" + cf3138c044ca8a87ef54752edd8d7289a.PadRight(10, ' '))) + "本位币：" + strMyQrySql + (lbIsDos ? (InitBoldRelease + InitSmallPageHeader) : "");
-					c35745bbd815461a19158150e3fd80338.AppendLine(lcDosstr + text);
-					c72b9e1946caeb515bf52cb389b475ff9++;
+					lReport.AppendLine(lcDosstr + text);
+					lineCount++;
 					text = (lbIsDos ? (InitM + InitBold) : "") + "经理：" + c473dbb0e2a996e7bb1d292e68734ba23.PadRight(40, ' ').Substring(0, 40) + "相关单位：" + strWhereForPrint + (lbIsDos ? (InitBoldRelease + InitSmallPageHeader) : "");
-					c35745bbd815461a19158150e3fd80338.AppendLine(lcDosstr + text);
-					c72b9e1946caeb515bf52cb389b475ff9++;
+					lReport.AppendLine(lcDosstr + text);
+					lineCount++;
 				}
 				if (strTitle == string.Empty)
 				{
@@ -195,36 +195,36 @@ namespace BelmeRa.Report
 						// PadRight(40).Substring(0, 39) yields exactly 39 characters. A value of
 						// 40 or more characters loses everything from the 40th on.
 						text = "公司：" + c6dd280d96aae95446b327f80ae212958.PadRight(40, ' ').Substring(0, 39) + "帐 号：" + c06176f704f33f3b57e7a6c9112b034d3;
-						c35745bbd815461a19158150e3fd80338.AppendLine(lcDosstr + text);
-						c72b9e1946caeb515bf52cb389b475ff9++;
+						lReport.AppendLine(lcDosstr + text);
+						lineCount++;
 						// Each continuation line is indented 14 spaces and written only if either
 						// of its parts is non-blank. The right-hand label appears only when its
 						// own value is non-blank.
 						if (cdd5265e54ca862eeb21f05fb8416da55.Trim().Length > 0 || c51438b7548d4199ab6cac642610d2da5.Trim().Length > 0)
 						{
 							text = "".PadRight(14, ' ') + cdd5265e54ca862eeb21f05fb8416da55.PadRight(40, ' ').Substring(0, 39) + ((c51438b7548d4199ab6cac642610d2da5.Trim().Length > 0) ? ("余额" + c51438b7548d4199ab6cac642610d2da5.PadRight(30, ' ')) : "");
-							c35745bbd815461a19158150e3fd80338.AppendLine(lcDosstr + text);
-							c72b9e1946caeb515bf52cb389b475ff9++;
+							lReport.AppendLine(lcDosstr + text);
+							lineCount++;
 						}
 						if (c4742bcefba181eeb38292f73b5de6fab.Trim().Length > 0 || cce1a1eedd80f1cce87b489211878f41f.Trim().Length > 0)
 						{
 							text = "".PadRight(14, ' ') + c4742bcefba181eeb38292f73b5de6fab.PadRight(40, ' ').Substring(0, 39) + ((cce1a1eedd80f1cce87b489211878f41f.Trim().Length > 0) ? ("股票代码" + cce1a1eedd80f1cce87b489211878f41f.PadRight(30, ' ')) : "");
-							c35745bbd815461a19158150e3fd80338.AppendLine(lcDosstr + text);
-							c72b9e1946caeb515bf52cb389b475ff9++;
+							lReport.AppendLine(lcDosstr + text);
+							lineCount++;
 						}
 						if ((cfc401417d2b60e00251858aa1c3095a1.Trim() + c7311b9d88019e65a97b2d98fdbabc271.Trim()).Length > 0 || cdff5be3befbf0bb34360adc7f7577997.Trim().Length > 0)
 						{
 							text = "".PadRight(14, ' ') + (cfc401417d2b60e00251858aa1c3095a1.Trim() + ((c7311b9d88019e65a97b2d98fdbabc271.Trim().Length > 0) ? " " : string.Empty) + c7311b9d88019e65a97b2d98fdbabc271.Trim()).PadRight(40, ' ').Substring(0, 39) + ((cdff5be3befbf0bb34360adc7f7577997.Trim().Length > 0) ? ("备注" + cdff5be3befbf0bb34360adc7f7577997.PadRight(30, ' ')) : "");
-							c35745bbd815461a19158150e3fd80338.AppendLine(lcDosstr + text);
-							c72b9e1946caeb515bf52cb389b475ff9++;
+							lReport.AppendLine(lcDosstr + text);
+							lineCount++;
 						}
 						if (c3d8fb8d8545499bea619697a4854ad01.Trim() != string.Empty || cf5042ccd483dda7c82a5d8f245a7cbd7.Trim() != string.Empty)
 						{
 							// The label is padded to 14. The joined values are padded to 76 and
 							// then cut to 74.
 							text = "帐户：".PadRight(14, ' ') + (c3d8fb8d8545499bea619697a4854ad01 + cf5042ccd483dda7c82a5d8f245a7cbd7).PadRight(76, ' ').Substring(0, 74);
-							c35745bbd815461a19158150e3fd80338.AppendLine(lcDosstr + text);
-							c72b9e1946caeb515bf52cb389b475ff9++;
+							lReport.AppendLine(lcDosstr + text);
+							lineCount++;
 						}
 					}
 					string text2 = string.Empty;
@@ -247,15 +247,15 @@ namespace BelmeRa.Report
 					if (text2 != string.Empty)
 					{
 						text = text2;
-						c35745bbd815461a19158150e3fd80338.AppendLine(lcDosstr + text);
-						c72b9e1946caeb515bf52cb389b475ff9++;
+						lReport.AppendLine(lcDosstr + text);
+						lineCount++;
 					}
 				}
 				if (iCount == 1 && !string.IsNullOrEmpty(c07d93ae7c5d0ee89f6875c93701eb422))
 				{
 					text = "备注：" + c7c77581209e8bd8ffb7906c6517f5cca;
-					c35745bbd815461a19158150e3fd80338.AppendLine(lcDosstr + text);
-					c72b9e1946caeb515bf52cb389b475ff9++;
+					lReport.AppendLine(lcDosstr + text);
+					lineCount++;
 				}
 			}
 			// The column blocks do not depend on printHead. Each writes 4 lines: caption, rule,
@@ -267,21 +267,21 @@ namespace BelmeRa.Report
 				string text5 = "识别号：";
 				string text6 = lbIsDos ? (InitBoldRelease + InitSmallPageHeader) : "";
 				text = text3 + text4 + text5 + text6;
-				c35745bbd815461a19158150e3fd80338.AppendLine(lcDosstr + text);
-				c72b9e1946caeb515bf52cb389b475ff9++;
-				// The rule is "==========" filled with '_' to c062abc59a90ae90ea93bb859ffd05d03 +
+				lReport.AppendLine(lcDosstr + text);
+				lineCount++;
+				// The rule is "==========" filled with '_' to lnPageWidth +
 				// 28 characters. For 80 that is 108 characters, 10 '=' then 98 '_'. At 10 or less
 				// the rule is just the ten '='. A negative total makes PadRight throw
 				// ArgumentOutOfRangeException.
-				text = "==========".PadRight(c062abc59a90ae90ea93bb859ffd05d03 + 13 + 15, '_');
-				c35745bbd815461a19158150e3fd80338.AppendLine(lcDosstr + text);
-				c72b9e1946caeb515bf52cb389b475ff9++;
+				text = "==========".PadRight(lnPageWidth + 13 + 15, '_');
+				lReport.AppendLine(lcDosstr + text);
+				lineCount++;
 				text = "品名" + "".PadRight(42, ' ') + "本位币" + "".PadRight(16, ' ') + "外币";
-				c35745bbd815461a19158150e3fd80338.AppendLine(lcDosstr + text);
-				c72b9e1946caeb515bf52cb389b475ff9++;
-				text = "==========".PadRight(c062abc59a90ae90ea93bb859ffd05d03 + 13 + 15, '_');
-				c35745bbd815461a19158150e3fd80338.AppendLine(lcDosstr + text);
-				c72b9e1946caeb515bf52cb389b475ff9++;
+				lReport.AppendLine(lcDosstr + text);
+				lineCount++;
+				text = "==========".PadRight(lnPageWidth + 13 + 15, '_');
+				lReport.AppendLine(lcDosstr + text);
+				lineCount++;
 			}
 			if (iCount == 2)
 			{
@@ -290,17 +290,17 @@ namespace BelmeRa.Report
 				string text9 = "可用数量";
 				string text10 = lbIsDos ? (InitBoldRelease + InitSmallPageHeader) : "";
 				text = text7 + text8 + text9 + text10;
-				c35745bbd815461a19158150e3fd80338.AppendLine(lcDosstr + text);
-				c72b9e1946caeb515bf52cb389b475ff9++;
-				text = "==========".PadRight(c062abc59a90ae90ea93bb859ffd05d03 + 13 + 15, '_');
-				c35745bbd815461a19158150e3fd80338.AppendLine(lcDosstr + text);
-				c72b9e1946caeb515bf52cb389b475ff9++;
+				lReport.AppendLine(lcDosstr + text);
+				lineCount++;
+				text = "==========".PadRight(lnPageWidth + 13 + 15, '_');
+				lReport.AppendLine(lcDosstr + text);
+				lineCount++;
 				text = "品名" + "".PadRight(45, ' ') + "摘要" + "".PadRight(13, ' ') + "原币" + "".PadRight(14, ' ') + "本位币" + "".PadRight(15, ' ');
-				c35745bbd815461a19158150e3fd80338.AppendLine(lcDosstr + text);
-				c72b9e1946caeb515bf52cb389b475ff9++;
-				text = "==========".PadRight(c062abc59a90ae90ea93bb859ffd05d03 + 13 + 15, '_');
-				c35745bbd815461a19158150e3fd80338.AppendLine(lcDosstr + text);
-				c72b9e1946caeb515bf52cb389b475ff9++;
+				lReport.AppendLine(lcDosstr + text);
+				lineCount++;
+				text = "==========".PadRight(lnPageWidth + 13 + 15, '_');
+				lReport.AppendLine(lcDosstr + text);
+				lineCount++;
 			}
 			if (iCount == 3)
 			{
@@ -309,17 +309,17 @@ namespace BelmeRa.Report
 				string text13 = "可用数量";
 				string text14 = lbIsDos ? (InitBoldRelease + InitSmallPageHeader) : "";
 				text = text11 + text12 + text13 + text14;
-				c35745bbd815461a19158150e3fd80338.AppendLine(lcDosstr + text);
-				c72b9e1946caeb515bf52cb389b475ff9++;
-				text = "==========".PadRight(c062abc59a90ae90ea93bb859ffd05d03 + 13 + 15, '_');
-				c35745bbd815461a19158150e3fd80338.AppendLine(lcDosstr + text);
-				c72b9e1946caeb515bf52cb389b475ff9++;
+				lReport.AppendLine(lcDosstr + text);
+				lineCount++;
+				text = "==========".PadRight(lnPageWidth + 13 + 15, '_');
+				lReport.AppendLine(lcDosstr + text);
+				lineCount++;
 				text = "品名" + "".PadRight(15, ' ') + "摘要" + "".PadRight(14, ' ') + "数量" + "".PadRight(7, ' ') + "多计量数量" + "".PadRight(6, ' ') + "多计量" + "".PadRight(9, ' ') + "单价" + "".PadRight(5, ' ') + "原币" + "".PadLeft(6, ' ') + "本位币";
-				c35745bbd815461a19158150e3fd80338.AppendLine(lcDosstr + text);
-				c72b9e1946caeb515bf52cb389b475ff9++;
-				text = "==========".PadRight(c062abc59a90ae90ea93bb859ffd05d03 + 13 + 15, '_');
-				c35745bbd815461a19158150e3fd80338.AppendLine(lcDosstr + text);
-				c72b9e1946caeb515bf52cb389b475ff9++;
+				lReport.AppendLine(lcDosstr + text);
+				lineCount++;
+				text = "==========".PadRight(lnPageWidth + 13 + 15, '_');
+				lReport.AppendLine(lcDosstr + text);
+				lineCount++;
 			}
 		}
 	}

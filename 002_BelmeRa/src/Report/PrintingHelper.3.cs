@@ -45,7 +45,7 @@ namespace BelmeRa.Report
                 // True only when the output type's text matches the lookup value. When it is true,
                 // StartWritingBill writes each batch to the stream; otherwise the content is
                 // queued as an upload file.
-                cd2b4816b89957a8daecb2f174e93fd30 = vGlobalBillSC.REPORTOUTPUTTYPE.ToString() == A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(99069) ? true : false;
+                lbReportFinished = vGlobalBillSC.REPORTOUTPUTTYPE.ToString() == A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(99069) ? true : false;
                 lbIsDos = vGlobalBillSC.IsDosPrint;
                 // DOS printing uses an empty string here, while other output starts with the
                 // lookup text. Plain rich text then clears it as well.
@@ -60,17 +60,17 @@ namespace BelmeRa.Report
 
 
                 // Reset before each run so a previous run's value does not carry over.
-                c72b9e1946caeb515bf52cb389b475ff9 = 0;
+                lineCount = 0;
                 // Date drops the time part, so only the market day reaches the output.
-                c454d96abb5fe3df713ade0b4e7337e98 =Extensions.GetString(vGlobalBillSC.DMARKETDATE.Date);
+                lHoldMarketDate =Extensions.GetString(vGlobalBillSC.DMARKETDATE.Date);
 
                 // ReportProgress in StartWritingBill throws InvalidOperationException unless this
                 // is true.
                 backgroundworker.WorkerReportsProgress = true;
                 backgroundworker.WorkerSupportsCancellation = true;
-                backgroundworker.DoWork += new DoWorkEventHandler(BackgroundWorker_DoWork);
-                backgroundworker.ProgressChanged += new ProgressChangedEventHandler(BackgroundWorker_ProgressChanged);
-                backgroundworker.RunWorkerCompleted += new RunWorkerCompletedEventHandler(BackgroundWorker_RunWorkerCompleted);
+                backgroundworker.DoWork += new DoWorkEventHandler(WritingBackground_DoWork);
+                backgroundworker.ProgressChanged += new ProgressChangedEventHandler(WritingBackground_ProgressChanged);
+                backgroundworker.RunWorkerCompleted += new RunWorkerCompletedEventHandler(bw_this_RunWorkerCompleted);
 
                 // The parameter object reaches DoWork as its argument, and the work runs on a
                 // thread-pool thread.
@@ -90,7 +90,7 @@ namespace BelmeRa.Report
                 vParameters.GlobalBillClients = (List<vwRptGlobBillClientListSC>)mResult[8];
                 vParameters.GlobalBill = vGlobalBillSC;
                 vParameters.Stream = pfs;
-                cd2b4816b89957a8daecb2f174e93fd30 = vGlobalBillSC.REPORTOUTPUTTYPE.ToString() == A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(99069) ? true : false;
+                lbReportFinished = vGlobalBillSC.REPORTOUTPUTTYPE.ToString() == A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(99069) ? true : false;
                 lbIsDos = vGlobalBillSC.IsDosPrint;
                 lcDosstr = lbIsDos == true ? string.Empty : A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(98160);
                 // lGsc is set only on this path; the combined-bill path leaves whatever value it
@@ -101,14 +101,14 @@ namespace BelmeRa.Report
                     lGsc = A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(4407);
                 }
 
-                c72b9e1946caeb515bf52cb389b475ff9 = 0;
-                c454d96abb5fe3df713ade0b4e7337e98 =Extensions.GetString(vGlobalBillSC.DMARKETDATE.Date);
+                lineCount = 0;
+                lHoldMarketDate =Extensions.GetString(vGlobalBillSC.DMARKETDATE.Date);
 
                 backgroundworker.WorkerReportsProgress = true;
                 backgroundworker.WorkerSupportsCancellation = true;
-                backgroundworker.DoWork += new DoWorkEventHandler(BackgroundWorker_DoWork);
-                backgroundworker.ProgressChanged += new ProgressChangedEventHandler(BackgroundWorker_ProgressChanged);
-                backgroundworker.RunWorkerCompleted += new RunWorkerCompletedEventHandler(BackgroundWorker_RunWorkerCompleted);
+                backgroundworker.DoWork += new DoWorkEventHandler(WritingBackground_DoWork);
+                backgroundworker.ProgressChanged += new ProgressChangedEventHandler(WritingBackground_ProgressChanged);
+                backgroundworker.RunWorkerCompleted += new RunWorkerCompletedEventHandler(bw_this_RunWorkerCompleted);
                 backgroundworker.RunWorkerAsync(vParameters);
             }
             return null;
@@ -125,11 +125,11 @@ namespace BelmeRa.Report
             int reporttype = 0;
             // Remaining bill count; it drives batch sizes and progress and must start equal to the
             // list's Count.
-            c9d9760e596908de1fb7555a55bc09b61 = vListRptGlobBillMainSC.Count;
+            lRecordCount = vListRptGlobBillMainSC.Count;
             c940085bd2eb632346fbeb6272527286a = -1;
             // Starts at the client-list count and drops by each batch size. For example, 5 clients
             // and 5 bills end at 0.
-            cfe3ffbd9a582b008fd9de38711bd8415 = vListRptGlobBillClientListSC.Count;
+            lRecordForceWrite = vListRptGlobBillClientListSC.Count;
             c2c91786a0504c830b2c23845ff154104 = vGlobalBillSC.IsMonthlyBill;
             IsPrintOldDosFormat = vGlobalBillSC.cprintolddosformat == A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(4407) ? true : false;
             int lcount = 0;
@@ -205,7 +205,7 @@ namespace BelmeRa.Report
 
                         // Hold notes are formatted only in print mode with the new format; in the
                         // old DOS format they are left out entirely.
-                        if (cd2b4816b89957a8daecb2f174e93fd30 && !IsPrintOldDosFormat)
+                        if (lbReportFinished && !IsPrintOldDosFormat)
                         {
                             FormateReportNote(lcount, note, 130, 2, ReportnoteHold);
                         }
@@ -277,7 +277,7 @@ namespace BelmeRa.Report
                     {
                         lcount = lcount + 1;
 
-                        if (cd2b4816b89957a8daecb2f174e93fd30)
+                        if (lbReportFinished)
                         {
                             if (!IsPrintOldDosFormat)
                             {
@@ -362,7 +362,7 @@ namespace BelmeRa.Report
                     {
                         lcount = lcount + 1;
 
-                        if (cd2b4816b89957a8daecb2f174e93fd30)
+                        if (lbReportFinished)
                         {
                             if (!IsPrintOldDosFormat)
                             {
@@ -436,39 +436,39 @@ namespace BelmeRa.Report
                 // single bill.
                 var range = vListRptGlobBillMainSC.Take(2).ToList<GlobalBillMainSC>();
                 var test = WriteStreamdata(range, vListRptGlobBillFirstPageSC, vListRptGlobBillTranAllSC, vListRptGlobBillTranOnlySC, vListRptClHoldingReportSC, vListRptGlobBillLedgerSC, vListRptGlobBillSummarySC, vListRptReportNoteSC, vListRptGlobBillClientListSC, vGlobalBillSC);
-                if (cd2b4816b89957a8daecb2f174e93fd30)
+                if (lbReportFinished)
                 {
                     // The buffer is encoded as UTF-8 and written per batch, and only in print
                     // mode. The length of the last write is kept.
-                    c6b9bb72ebfe15cbf321c6ef8792d642b = new System.Text.UTF8Encoding(true).GetBytes(c35745bbd815461a19158150e3fd80338.ToString());
-                    vWriteStream.Write(c6b9bb72ebfe15cbf321c6ef8792d642b, 0, c6b9bb72ebfe15cbf321c6ef8792d642b.Length);
-                    c4a221d5d30a753933aabdf726dc8ca4f = c6b9bb72ebfe15cbf321c6ef8792d642b.Length;
+                    lbArrForceWrite = new System.Text.UTF8Encoding(true).GetBytes(lReport.ToString());
+                    vWriteStream.Write(lbArrForceWrite, 0, lbArrForceWrite.Length);
+                    lnForceWriteLen = lbArrForceWrite.Length;
 
                 }
                 // Removes the smaller of the remaining count and 2. For example, 5 bills give
                 // batches of 2, 2 and 1, and progress reports 3, 1 and 0.
-                vListRptGlobBillMainSC.RemoveRange(0, c9d9760e596908de1fb7555a55bc09b61 < 2 ? c9d9760e596908de1fb7555a55bc09b61 : 2);
-                cfe3ffbd9a582b008fd9de38711bd8415 = cfe3ffbd9a582b008fd9de38711bd8415 - (c9d9760e596908de1fb7555a55bc09b61 < 2 ? c9d9760e596908de1fb7555a55bc09b61 : 2);
-                if (c9d9760e596908de1fb7555a55bc09b61 < 2)
+                vListRptGlobBillMainSC.RemoveRange(0, lRecordCount < 2 ? lRecordCount : 2);
+                lRecordForceWrite = lRecordForceWrite - (lRecordCount < 2 ? lRecordCount : 2);
+                if (lRecordCount < 2)
                 {
-                    c9d9760e596908de1fb7555a55bc09b61 = 0;
+                    lRecordCount = 0;
                 }
                 else
                 {
-                    c9d9760e596908de1fb7555a55bc09b61 -= 2;
+                    lRecordCount -= 2;
                 }
                 // Clearing after each batch keeps earlier pages from being written again and
                 // limits the buffer to one batch.
-                var clear1 = c35745bbd815461a19158150e3fd80338.Clear();
+                var clear1 = lReport.Clear();
                 // The value passed is the count of bills still waiting, not a percentage, so
                 // ProgressPercentage can exceed 100 for large runs.
-                backgroundworker.ReportProgress(c9d9760e596908de1fb7555a55bc09b61);
+                backgroundworker.ReportProgress(lRecordCount);
             }
 
             #endregion for pagewise printing
 
             #region genrate content if print not called
-            if (!cd2b4816b89957a8daecb2f174e93fd30)
+            if (!lbReportFinished)
             {
                 // The substrings assume Extensions.GetString returns at least 10 characters; a
                 // shorter result throws ArgumentOutOfRangeException.
@@ -476,7 +476,7 @@ namespace BelmeRa.Report
                 var filename = vGlobalBillSC.LocalOutputFolder + A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(99080) + vrandomfilename.Substring(0, 2) + vrandomfilename.Substring(3, 2) + vrandomfilename.Substring(8, 2) + A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(99085);
                 // The queued content comes from c3245dad1729fbba82a9eac4d955ebbd9, not from the
                 // per-batch buffer that was cleared above.
-                cd38291dfd8ca60174f5e2ce58a8bdeb5.Add(new UploadList() { FileName = filename, FileContent = c3245dad1729fbba82a9eac4d955ebbd9.ToString() });
+                UploadLists.Add(new UploadList() { FileName = filename, FileContent = c3245dad1729fbba82a9eac4d955ebbd9.ToString() });
             }
 
             #endregion genrate conten if print not called
@@ -495,15 +495,15 @@ namespace BelmeRa.Report
             {
                 // Appended after all batches so it is written once, at the end. DOS output never
                 // gets it.
-                c35745bbd815461a19158150e3fd80338.AppendLine(A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(98198));
+                lReport.AppendLine(A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(98198));
             }
             // In non-print mode this closing text stays in the buffer and is not written to the
             // stream.
-            if (cd2b4816b89957a8daecb2f174e93fd30)
+            if (lbReportFinished)
             {
-                c6b9bb72ebfe15cbf321c6ef8792d642b = new System.Text.UTF8Encoding(true).GetBytes(c35745bbd815461a19158150e3fd80338.ToString());
-                vWriteStream.Write(c6b9bb72ebfe15cbf321c6ef8792d642b, 0, c6b9bb72ebfe15cbf321c6ef8792d642b.Length);
-                c4a221d5d30a753933aabdf726dc8ca4f = c6b9bb72ebfe15cbf321c6ef8792d642b.Length;
+                lbArrForceWrite = new System.Text.UTF8Encoding(true).GetBytes(lReport.ToString());
+                vWriteStream.Write(lbArrForceWrite, 0, lbArrForceWrite.Length);
+                lnForceWriteLen = lbArrForceWrite.Length;
             }
 
             // Nothing here changes reporttype, so this method always returns 0.

@@ -12,7 +12,7 @@ namespace BelmeRa.Report
 
         /// <summary>
         /// Builds the bill text for every client in dsGlobalBillMain. In direct print the whole run
-        /// stays in _stringBuilder and is returned. Otherwise each client's text goes to
+        /// stays in lReport and is returned. Otherwise each client's text goes to
         /// UploadFiles with one MailListBuilder entry, and the builder is cleared. oGlobalBillSC is
         /// cast to CompanySC and ReportBaseSC, so it must be both, or the cast throws
         /// InvalidCastException. Rows are removed from dsGlobalBillFirstPage and
@@ -108,33 +108,33 @@ namespace BelmeRa.Report
 
             #region    // code for Header 
             // PageNo of -1 marks the first call. The counters reset and the start-up lines are
-            // written once. tempcounter counts lines on the current page, so each line written
+            // written once. lineCount counts lines on the current page, so each line written
             // here also bumps it.
             if (PageNo == -1)
             {
                 PageNo = 0;
-                tempcounter = 0;
+                lineCount = 0;
                 if (lbIsDos)
                 {
                     lctemp = InitPageNormal;
-                    _stringBuilder.AppendLine(lctemp);
-                    tempcounter = tempcounter + 1;
+                    lReport.AppendLine(lctemp);
+                    lineCount = lineCount + 1;
 
                     lctemp = InitM;
-                    _stringBuilder.AppendLine(lctemp);
-                    tempcounter = tempcounter + 1;
+                    lReport.AppendLine(lctemp);
+                    lineCount = lineCount + 1;
 
                     lctemp = string.Empty;
-                    _stringBuilder.AppendLine(lctemp);
-                    tempcounter = tempcounter + 1;
+                    lReport.AppendLine(lctemp);
+                    lineCount = lineCount + 1;
                 }
                 else
                 {
                     // In non-DOS mode the start-up is this single fixed line instead of the three
                     // DOS lines.
                     lctemp = "^FS^PQ1";
-                    _stringBuilder.AppendLine(lctemp);
-                    tempcounter = tempcounter + 1;
+                    lReport.AppendLine(lctemp);
+                    lineCount = lineCount + 1;
                 }
             }
             #endregion
@@ -767,7 +767,7 @@ namespace BelmeRa.Report
                                     // fewer than 15 lines are left, or PageSkip is set. Nothing
                                     // has been printed yet. Or the last printed section belongs to
                                     // another client.
-                                    if (((tempcounter + 10 + 5 > temppcounter & !PageSkip) || PageSkip) & nholdBoid == ClientBoid)
+                                    if (((lineCount + 10 + 5 > temppcounter & !PageSkip) || PageSkip) & nholdBoid == ClientBoid)
                                     {
                                         lPrnTopLines(0, 0);
                                         PageHf = true;
@@ -788,7 +788,7 @@ namespace BelmeRa.Report
                             }
                             // Each summary row reserves five lines and repeats the summary header
                             // on a new page.
-                            if (tempcounter + 5 > temppcounter)
+                            if (lineCount + 5 > temppcounter)
                             {
                                 lPrnTopLines(0, 0);
                                 PageHf = true;
@@ -817,7 +817,7 @@ namespace BelmeRa.Report
                         }
                         if (T.Trim().Length > 0)
                         {
-                            if (tempcounter + 2 + 5 > temppcounter)
+                            if (lineCount + 2 + 5 > temppcounter)
                             {
                                 lPrnTopLines(0, 0);
                                 PageHf = true;
@@ -929,12 +929,12 @@ namespace BelmeRa.Report
                 // file.
                 if (!IsDirectPrint)
                 {
-                    if (_stringBuilder.ToString() != string.Empty)
+                    if (lReport.ToString() != string.Empty)
                     {
                         UploadFiles.Add(new UploadList()
                         {
                             FileName = ((ReportBaseSC)oGlobalBillSC).CFILENAME + lcFileSuffix,
-                            FileContent = _stringBuilder.ToString()
+                            FileContent = lReport.ToString()
                         });
                         // Mail-list fields are joined by the StringTable 84382 text: firm number,
                         // financial year, BOID, name, time of run, output path, then CC, BCC and
@@ -945,7 +945,7 @@ namespace BelmeRa.Report
                         lctemp = lctemp + Convert.ToString(item.CEMAILADDRESSBCC).Trim() + StringTable.Get(84382) + Convert.ToString(item.CEMAILADDRESS).Trim() + StringTable.Get(100865);
                         MailListBuilder.AppendLine(lctemp);
                     }
-                    _stringBuilder.Clear();
+                    lReport.Clear();
                 }
             }
             // The final page eject is written only in direct print, for PrintMode 2 or below, and
@@ -955,17 +955,17 @@ namespace BelmeRa.Report
                 lPrnTopLines(0, 0);
             }
 
-            return _stringBuilder.ToString();
+            return lReport.ToString();
         }
 
         /// <summary>
-        /// Every bill line must pass through here, or bump tempcounter by hand, for the page-break
+        /// Every bill line must pass through here, or bump lineCount by hand, for the page-break
         /// checks to stay right. Each line is prefixed with lcDosstr.
         /// </summary>
         private void AppendBillLine(string text)
         {
-            _stringBuilder.AppendLine(lcDosstr + text);
-            tempcounter = tempcounter + 1;
+            lReport.AppendLine(lcDosstr + text);
+            lineCount = lineCount + 1;
         }
 
         /// <summary>
@@ -998,7 +998,7 @@ namespace BelmeRa.Report
         /// </summary>
         private void CheckBillPageBreak(int lines, string fromDate, string toDate)
         {
-            if (tempcounter + lines > temppcounter)
+            if (lineCount + lines > temppcounter)
             {
                 lPrnTopLines(0, 0);
                 PrintBillHeader(T, fromDate, toDate, 1, CBillNumber, true);

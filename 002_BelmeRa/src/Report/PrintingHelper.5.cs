@@ -28,7 +28,7 @@ namespace BelmeRa.Report
 
             this.lbrundate = vGlobalBillSC.bRunDateRunTime;
 
-            lintWriteCount = vReportCombBillMainClientSC.Count;
+            lRecordCount = vReportCombBillMainClientSC.Count;
             lintBlockNo = -1;
             lintCurrentBlockSize = vReportCombBillMainClientSC.Count;
 
@@ -120,7 +120,7 @@ namespace BelmeRa.Report
                 while (lLp <= 6);
 
             }
-            // lintWriteCount starts at the client count and tracks how many are left. Example: 5
+            // lRecordCount starts at the client count and tracks how many are left. Example: 5
             // clients are written as 2, 2 and 1, and progress reports 3, 1 and 0.
             while (vReportCombBillMainClientSC.Count > 0)
             {
@@ -133,23 +133,23 @@ namespace BelmeRa.Report
                 if (lbOldDosFormat)
                 {
 
-                    info = new UTF8Encoding(true).GetBytes(vStrblFileContent.ToString());
+                    lbArrForceWrite = new UTF8Encoding(true).GetBytes(lReport.ToString());
                     // Add file content to the output stream.
-                    vWriteStream.Write(info, 0, info.Length);
-                    lintPosition = info.Length;
+                    vWriteStream.Write(lbArrForceWrite, 0, lbArrForceWrite.Length);
+                    lintPosition = lbArrForceWrite.Length;
                 }
 
-                vReportCombBillMainClientSC.RemoveRange(0, lintWriteCount < 2 ? lintWriteCount : 2);
-                lintCurrentBlockSize -= lintWriteCount < 2 ? lintWriteCount : 2;
-                if (lintWriteCount < 2)
-                    lintWriteCount = 0;
+                vReportCombBillMainClientSC.RemoveRange(0, lRecordCount < 2 ? lRecordCount : 2);
+                lintCurrentBlockSize -= lRecordCount < 2 ? lRecordCount : 2;
+                if (lRecordCount < 2)
+                    lRecordCount = 0;
                 else
-                    lintWriteCount -= 2;
+                    lRecordCount -= 2;
 
-                _ = vStrblFileContent.Clear();
+                _ = lReport.Clear();
 
                 // The value passed is the remaining client count, not a percentage.
-                backgroundworker.ReportProgress(lintWriteCount);
+                backgroundworker.ReportProgress(lRecordCount);
 
             }
 
@@ -179,7 +179,7 @@ namespace BelmeRa.Report
             {
                 if (!IsRichTextPlain)
                 {
-                    _ = vStrblFileContent.AppendLine(CommonDisplay.EXCHANGE_LETTER_NOTE);
+                    _ = lReport.AppendLine(CommonDisplay.EXCHANGE_LETTER_NOTE);
 
                 }
 
@@ -188,12 +188,12 @@ namespace BelmeRa.Report
             if (lbOldDosFormat)
             {
 
-                info = new UTF8Encoding(true).GetBytes(vStrblFileContent.ToString());
+                lbArrForceWrite = new UTF8Encoding(true).GetBytes(lReport.ToString());
 
                 // Add file content to the output stream.
-                vWriteStream.Write(info, 0, info.Length);
+                vWriteStream.Write(lbArrForceWrite, 0, lbArrForceWrite.Length);
 
-                lintPosition = info.Length;
+                lintPosition = lbArrForceWrite.Length;
 
             }
 

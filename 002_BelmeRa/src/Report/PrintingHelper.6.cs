@@ -17,8 +17,8 @@ namespace BelmeRa.Report
         /// </summary>
         string getBillPrintingPreview(List<ReportCombBillMainClientSC> billMain, List<ReportCombBillFirstSC> firstSlab, List<ReportCombBillLedgerSC> ledger, List<ReportCombBillHoldTranSC> holdTrans, List<vwRptReportNoteSC> dtReportNotes, GlobalBillSC globals)
         {
-            // Output is appended to the shared sb, and the whole buffer is returned. printedlines
-            // counts every appended line and is compared with nPageCount to force page breaks.
+            // Output is appended to the shared lReport, and the whole buffer is returned. lineCount
+            // counts every appended line and is compared with lnPageLength to force page breaks.
             string sCid = string.Empty;
             double dblBalance = 0;
             double dblDebitTotal = 0;
@@ -57,27 +57,27 @@ namespace BelmeRa.Report
             if (linePosition == -1)
             {
                 linePosition = 0;
-                printedlines = 0;
+                lineCount = 0;
 
                 if (lbIsDos)
                 {
                     lcTemp = InitPageNormal;
-                    sb.AppendLine(lcTemp);
-                    printedlines++;
+                    lReport.AppendLine(lcTemp);
+                    lineCount++;
 
                     lcTemp = InitM;
-                    sb.AppendLine(lcTemp);
-                    printedlines++;
+                    lReport.AppendLine(lcTemp);
+                    lineCount++;
 
                     lcTemp = string.Empty;
-                    sb.AppendLine(lcTemp);
-                    printedlines++;
+                    lReport.AppendLine(lcTemp);
+                    lineCount++;
                 }
                 else if (!lbIsDos && IsRichTextPlain == false)
                 {
                     lcTemp = InitPageA4;
-                    sb.AppendLine(lcTemp);
-                    printedlines++;
+                    lReport.AppendLine(lcTemp);
+                    lineCount++;
                 }
             }
 
@@ -169,27 +169,27 @@ namespace BelmeRa.Report
 
                 lcTemp = lbIsDos ? InitM + InitBold : "";
                 lcTemp = lcTemp + "\r\n" + (lbIsDos ? InitBoldRelease + InitSmallPageHeader : "") + LineTitle.PadLeft(30, ' ') + Constants.vbTab.PadRight(45, ' ') + row.COPAMT;
-                sb.AppendLine(lcDosstr + lcTemp);
-                printedlines++;
+                lReport.AppendLine(lcDosstr + lcTemp);
+                lineCount++;
 
                 lcTemp = lbIsDos ? InitM + InitBold : "";
                 // A null CTOTAMT prints the text "Clients Copy" in its place.
                 var total = row.CTOTAMT == null ? "Clients Copy" : row.CTOTAMT;
                 lcTemp = lcTemp + "\r\n" + (lbIsDos ? InitBoldRelease + InitSmallPageHeader : "") + LineTitle.PadLeft(30, ' ') + Constants.vbTab.PadRight(45, ' ') + total;
-                sb.AppendLine(lcDosstr + lcTemp);
-                printedlines++;
+                lReport.AppendLine(lcDosstr + lcTemp);
+                lineCount++;
 
                 lcTemp = lbIsDos ? InitM + InitBold : "";
                 lcTemp = lcTemp + "\r\n" + (lbIsDos ? InitBoldRelease + InitSmallPageHeader : "");
-                sb.AppendLine(lcDosstr + lcTemp);
-                printedlines++;
+                lReport.AppendLine(lcDosstr + lcTemp);
+                lineCount++;
 
                 dblBalance = row.NOPENING;
                 foreach (var firstRow in firstSlab.Where(a => a.CBOID == prvDPId))
                 {
-                    // The page break is taken before a line that would exceed nPageCount, and the
+                    // The page break is taken before a line that would exceed lnPageLength, and the
                     // client header is repeated on the new page.
-                    if (printedlines + 1 > nPageCount)
+                    if (lineCount + 1 > lnPageLength)
                     {
                         WriteHeaderInBillRecord(0, 0);
                         WriteClientHeaderInfo(lcClient, fromDate, tillDate, 1, true);
@@ -200,13 +200,13 @@ namespace BelmeRa.Report
                     // joined string is always at least 50 long. Substring(0, 49) therefore cannot
                     // throw, even for an empty description.
                     lcTemp = string.Format("{0}{1}{2}", (firstRow.CFEESDESCRIPTION.Trim() + LineTitle.PadLeft(50, ' ')).Substring(0, 49), Constants.vbTab.PadLeft(2, ' '), string.Format("{0:0.00}", firstRow.NBILLAMT).PadLeft(15, ' '));
-                    sb.AppendLine(lcDosstr + lcTemp);
-                    printedlines++;
+                    lReport.AppendLine(lcDosstr + lcTemp);
+                    lineCount++;
                     dblSlabTotal = dblSlabTotal + firstRow.NBILLAMT;
                 }
                 // Five lines are reserved so the ledger section header does not start at the foot
                 // of a page.
-                if (printedlines + 5 > nPageCount)
+                if (lineCount + 5 > lnPageLength)
                 {
                     WriteHeaderInBillRecord(0, 0); WriteClientHeaderInfo(lcClient, fromDate, tillDate, 2, true);
                 }
@@ -220,7 +220,7 @@ namespace BelmeRa.Report
                     // inclusive.
                     foreach (var ledgerRow in ledger.Where(a => a.DLEDGERDATE >= globals.DLDSTARTDATE && a.DLEDGERDATE <= globals.DLDENDDATE).ToList())
                     {
-                        if (printedlines + 1 > nPageCount)
+                        if (lineCount + 1 > lnPageLength)
                         {
                             WriteHeaderInBillRecord(0, 0);
                             WriteClientHeaderInfo(lcClient, fromDate, tillDate, 2, true);
@@ -248,8 +248,8 @@ namespace BelmeRa.Report
                         // DateTime.ToString() with the current culture, so this column's width
                         // depends on that culture's format.
                         lcTemp = firstPart.PadRight(55, ' ').Substring(0, 54) + Constants.vbTab + (ledgerRow.DLEDGERDATE == Convert.ToDateTime("01/01/1800") ? string.Empty.PadRight(10, ' ') : ledgerRow.DLEDGERDATE.ToString()) + "Cr : " + string.Format("{0:0.00}", ledgerRow.NLEDGERCREDITAMT).PadLeft(15, ' ') + "Dr : " + string.Format("{0:0.00}", ledgerRow.NLEDGERDEBITAMT).PadLeft(15, ' ');
-                        sb.AppendLine(lcDosstr + lcTemp);
-                        printedlines++;
+                        lReport.AppendLine(lcDosstr + lcTemp);
+                        lineCount++;
                         dblCreditTotal = dblCreditTotal + ledgerRow.NLEDGERCREDITAMT;
                         dblDebitTotal = dblDebitTotal + ledgerRow.NLEDGERDEBITAMT;
                         int nPos = 0;
@@ -262,13 +262,13 @@ namespace BelmeRa.Report
                         {
                             firstPart = tranDesc.Substring((nNx + 1), ((narrationLength - nNx) > 55 ? 55 : (narrationLength - nNx - 1)));
                             if (firstPart.Trim() == string.Empty) break;
-                            if (printedlines + 1 > nPageCount)
+                            if (lineCount + 1 > lnPageLength)
                             {
                                 WriteHeaderInBillRecord(0, 0); WriteClientHeaderInfo(lcClient, fromDate, tillDate, 2, true);
                             }
                             lcTemp = firstPart.Trim();
-                            sb.AppendLine(lcDosstr + lcTemp);
-                            printedlines++;
+                            lReport.AppendLine(lcDosstr + lcTemp);
+                            lineCount++;
                             nNx = nNx + 55;
                             nPos = nNx;
                         }
@@ -281,49 +281,49 @@ namespace BelmeRa.Report
                 {
                     // Three lines are reserved so the rule, the amount and the closing rule stay
                     // on one page.
-                    if (printedlines + 3 > nPageCount)
+                    if (lineCount + 3 > lnPageLength)
                     {
                         WriteHeaderInBillRecord(0, 0); WriteClientHeaderInfo(lcClient, fromDate, tillDate, 2, true);
                     }
                     // The rule line is a tab followed by underscores, nNameLength + 28 characters
                     // in all.
                     lcTemp = Constants.vbTab.PadRight(nNameLength + 13 + 15, '_');
-                    sb.AppendLine(lcDosstr + lcTemp);
-                    printedlines++;
+                    lReport.AppendLine(lcDosstr + lcTemp);
+                    lineCount++;
                     // A positive debit-minus-credit is labelled Cr and anything else Dr. The
                     // amount itself is printed unsigned through Math.Abs.
                     string sgn = (dblDebitTotal - dblCreditTotal > 0 ? "Cr" : "Dr");
                     lcTemp = lbIsDos ? InitM + InitBold : "";
                     lcTemp = lcTemp + "\r\n" + (lbIsDos ? InitBoldRelease + InitSmallPageHeader : "") + LineTitle.PadLeft(41, ' ') + string.Format("{0:0.00}", Math.Abs(dblDebitTotal - dblCreditTotal)).PadLeft(30, ' ') + sgn;
-                    sb.AppendLine(lcDosstr + lcTemp);
-                    printedlines++;
+                    lReport.AppendLine(lcDosstr + lcTemp);
+                    lineCount++;
                     lcTemp = Constants.vbTab.PadRight(nNameLength + 13 + 15, '_');
-                    sb.AppendLine(lcDosstr + lcTemp);
-                    printedlines++;
+                    lReport.AppendLine(lcDosstr + lcTemp);
+                    lineCount++;
                 }
 
                 // The closing balance is opening plus slab fees plus debits minus credits. For
                 // example, opening 100, slabs 50, debits 30 and credits 80 give 100 + 50 + (30 −
                 // 80) = 100.00, printed with "Cr".
                 dblBalance = dblBalance + dblSlabTotal + (dblDebitTotal - dblCreditTotal);
-                if (printedlines + 3 > nPageCount)
+                if (lineCount + 3 > lnPageLength)
                 {
                     WriteHeaderInBillRecord(0, 0); WriteClientHeaderInfo(lcClient, fromDate, tillDate, 2, true);
                 }
                 lcTemp = Constants.vbTab.PadRight(nNameLength + 13 + 15, '_');
-                sb.AppendLine(lcDosstr + lcTemp);
-                printedlines++;
+                lReport.AppendLine(lcDosstr + lcTemp);
+                lineCount++;
                 // Only a positive balance is labelled Cr, so a zero balance prints as 0.00Dr.
                 var txtBalance_Sign = (dblBalance > 0 ? "Cr" : "Dr");
                 lcTemp = lbIsDos ? InitM + InitBold : "";
                 lcTemp = lcTemp + "\r\n" + (lbIsDos ? InitBoldRelease + InitSmallPageHeader : "") + LineTitle.PadLeft(52, ' ') + string.Format("{0:0.00}", Math.Abs(dblBalance)).PadLeft(30, ' ') + txtBalance_Sign;
-                sb.AppendLine(lcDosstr + lcTemp);
-                printedlines++;
+                lReport.AppendLine(lcDosstr + lcTemp);
+                lineCount++;
                 lcTemp = Constants.vbTab.PadRight(nNameLength + 13 + 15, '_');
-                sb.AppendLine(lcDosstr + lcTemp);
-                printedlines++;
+                lReport.AppendLine(lcDosstr + lcTemp);
+                lineCount++;
 
-                if (printedlines + 5 > nPageCount)
+                if (lineCount + 5 > lnPageLength)
                 {
                     WriteHeaderInBillRecord(0, 0); WriteClientHeaderInfo(lcClient, fromDate, tillDate, 3, true);
                 }
@@ -352,50 +352,50 @@ namespace BelmeRa.Report
                             if (lcIsin != holdsRow.CISIN)
                             {
 
-                                if (printedlines + 1 > nPageCount)
+                                if (lineCount + 1 > lnPageLength)
                                 {
                                     WriteHeaderInBillRecord(0, 0); WriteClientHeaderInfo(lcClient, fromDate, tillDate, 3, true);
                                 }
                                 lcTemp = Constants.vbTab;
-                                sb.AppendLine(lcDosstr + lcTemp);
-                                printedlines++;
+                                lReport.AppendLine(lcDosstr + lcTemp);
+                                lineCount++;
 
                                 // Two lines are reserved so the ISIN heading and the blank line
                                 // after it are not split across a page break.
-                                if (printedlines + 2 > nPageCount)
+                                if (lineCount + 2 > lnPageLength)
                                 {
                                     WriteHeaderInBillRecord(0, 0); WriteClientHeaderInfo(lcClient, fromDate, tillDate, 3, true);
                                 }
                                 lcTemp = lbIsDos ? InitM + InitBold : "";
                                 lcTemp = lcTemp + holdsRow.CISIN + (lbIsDos ? InitBoldRelease + InitSmallPageHeader : "");
-                                sb.AppendLine(lcDosstr + lcTemp);
-                                printedlines++;
+                                lReport.AppendLine(lcDosstr + lcTemp);
+                                lineCount++;
 
                                 lcTemp = Constants.vbTab;
-                                sb.AppendLine(lcDosstr + lcTemp);
-                                printedlines++;
+                                lReport.AppendLine(lcDosstr + lcTemp);
+                                lineCount++;
                             }
                         }
 
                         if (string.IsNullOrWhiteSpace(lcIsin))
                         {
-                            if (printedlines + 2 > nPageCount)
+                            if (lineCount + 2 > lnPageLength)
                             {
                                 WriteHeaderInBillRecord(0, 0); WriteClientHeaderInfo(lcClient, fromDate, tillDate, 3, true);
                             }
                             lcTemp = lbIsDos ? InitM + InitBold : "";
                             lcTemp = lcTemp + holdsRow.CISIN + (lbIsDos ? InitBoldRelease + InitSmallPageHeader : "");
-                            sb.AppendLine(lcDosstr + lcTemp);
-                            printedlines++;
+                            lReport.AppendLine(lcDosstr + lcTemp);
+                            lineCount++;
 
                             lcTemp = Constants.vbTab;
-                            sb.AppendLine(lcDosstr + lcTemp);
-                            printedlines++;
+                            lReport.AppendLine(lcDosstr + lcTemp);
+                            lineCount++;
                         }
 
                         lcIsin = holdsRow.CISIN;
 
-                        if (printedlines + 1 > nPageCount)
+                        if (lineCount + 1 > lnPageLength)
                         {
                             WriteHeaderInBillRecord(0, 0); WriteClientHeaderInfo(lcClient, fromDate, tillDate, 3, true);
                         }
@@ -410,8 +410,8 @@ namespace BelmeRa.Report
                         lcTemp = lcTemp + (holdsRow.NPLEDGE == 0 ? Constants.vbTab.PadLeft(15, ' ') : string.Format("{0:#,0}", holdsRow.NPLEDGE).PadLeft(15, ' ')) + Constants.vbTab;
                         lcTemp = lcTemp + (holdsRow.NCLRATE == 0 ? Constants.vbTab.PadLeft(13, ' ') : string.Format("{0:#,0.00}", holdsRow.NCLRATE).PadLeft(13, ' ')) + Constants.vbTab;
                         lcTemp = lcTemp + (holdsRow.NCHARGES == 0 ? Constants.vbTab.PadLeft(16, ' ') : string.Format("{0:#,0.00}", holdsRow.NCHARGES).PadLeft(16, ' ')) + Constants.vbTab;
-                        sb.AppendLine(lcDosstr + lcTemp);
-                        printedlines++;
+                        lReport.AppendLine(lcDosstr + lcTemp);
+                        lineCount++;
 
                         // Charges are summed over every printed holding row, including rows where
                         // the charge is zero.
@@ -426,18 +426,18 @@ namespace BelmeRa.Report
                 // that client's holdings.
                 if (lbIsPageHeader)
                 {
-                    if (printedlines + 2 > nPageCount)
+                    if (lineCount + 2 > lnPageLength)
                     {
                         WriteHeaderInBillRecord(0, 0); WriteClientHeaderInfo(lcClient, fromDate, tillDate, 3, true);
                     }
                     lcTemp = Constants.vbTab.PadRight(nNameLength + 13 + 15, '_');
-                    sb.AppendLine(lcDosstr + lcTemp);
-                    printedlines++;
+                    lReport.AppendLine(lcDosstr + lcTemp);
+                    lineCount++;
                     // Blank fields of the holding column widths place the charges total under the
                     // charges column. Zero charges print as blanks.
                     lcTemp = string.Format("{0}{1}{2}{1}{3}{1}{4}{1}{5}{1}{6}{1}{7}{1}{8}{1}", "Total".PadRight(25, ' ').Substring(0, 25), Constants.vbTab, string.Empty.PadLeft(8, ' '), string.Empty.PadLeft(11, ' '), string.Empty.PadLeft(12, ' '), string.Empty.PadLeft(16, ' '), string.Empty.PadLeft(15, ' '), string.Empty.PadLeft(13, ' '), (dblCharges == 0 ? string.Empty.PadLeft(16, ' ') : string.Format("{0:#,0.00}", dblCharges).PadLeft(16, ' ')));
-                    sb.AppendLine(lcDosstr + lcTemp);
-                    printedlines++;
+                    lReport.AppendLine(lcDosstr + lcTemp);
+                    lineCount++;
 
                     WriteNotesInBillRecord(lcClient, fromDate, tillDate, dtNote);
                 }
@@ -447,7 +447,7 @@ namespace BelmeRa.Report
             // printed and btIsFotter is set.
             if (nPageNo <= 2 && isFotter && btIsFotter) WriteHeaderInBillRecord(0, 0);
 
-            return sb.ToString();
+            return lReport.ToString();
         }
     }
 }

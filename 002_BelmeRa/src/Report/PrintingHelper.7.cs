@@ -35,22 +35,22 @@ namespace BelmeRa.Report
             parameters.Transaction = vTransactionSC;
 
             cceeabe827e9422c01b8966cb1cbad10f = vTransactionSC.DFROMDATE.Date.GetString();
-            c2610dec1e46408540ef687560e7468b7 = vTransactionSC.PAGESKIP;
+            lbPageSkip = vTransactionSC.PAGESKIP;
             cf0b9e9323bd19bcf09ea1a77929abe75 = vTransactionSC.NLedgerBalance;
-            c63f128e67dc16ea870cfdf418d24eda4 = vTransactionSC.NClientList;
-            cd2b4816b89957a8daecb2f174e93fd30 = vTransactionSC.REPORTOUTPUTTYPE == ReportOutputType.PDF;
+            lbGiveisstockldg = vTransactionSC.NClientList;
+            lbReportFinished = vTransactionSC.REPORTOUTPUTTYPE == ReportOutputType.PDF;
             IsPrintOldDosFormat = vTransactionSC.cprintolddosformat == "1";
             lbIsDos = vTransactionSC.IsDosPrint;
             lcDosstr = lbIsDos ? string.Empty : "";
-            c72b9e1946caeb515bf52cb389b475ff9 = 0;
+            lineCount = 0;
             parameters.Stream = vStream;
             // RunWorkerAsync throws InvalidOperationException if this worker is still busy from an
             // earlier run.
             backgroundworker.WorkerReportsProgress = true;
             backgroundworker.WorkerSupportsCancellation = true;
-            backgroundworker.DoWork += new DoWorkEventHandler(BackgroundWorkerDoWork);
-            backgroundworker.ProgressChanged += new ProgressChangedEventHandler(BackgroundWorkerProgrssChanged);
-            backgroundworker.RunWorkerCompleted += new RunWorkerCompletedEventHandler(BackgroundWorkerCompleted);
+            backgroundworker.DoWork += new DoWorkEventHandler(WritingBackground_DoWork);
+            backgroundworker.ProgressChanged += new ProgressChangedEventHandler(WritingBackground_ProgressChanged);
+            backgroundworker.RunWorkerCompleted += new RunWorkerCompletedEventHandler(bw_this_RunWorkerCompleted);
             backgroundworker.RunWorkerAsync(parameters);
 
             // The report is written later on the worker thread, so this returns null before any
@@ -66,8 +66,8 @@ namespace BelmeRa.Report
 
             lbrundate = vTransactionSC.bRunDateRunTime;
             c940085bd2eb632346fbeb6272527286a = -1;
-            c9d9760e596908de1fb7555a55bc09b61 = vListClientAddrSC.Count;
-            cfe3ffbd9a582b008fd9de38711bd8415 = vListClTranAllReportSC.Count;
+            lRecordCount = vListClientAddrSC.Count;
+            lRecordForceWrite = vListClTranAllReportSC.Count;
 
             // Only notes for the statement's own client with a cPara of "NOTE" go into the header.
             // A null note field throws when trimmed.
@@ -103,7 +103,7 @@ namespace BelmeRa.Report
 
                     if (!string.IsNullOrWhiteSpace(lcNotes))
                     {
-                        if (cd2b4816b89957a8daecb2f174e93fd30)
+                        if (lbReportFinished)
                         {
                             // The counter runs across all matching notes, so blank lines leave no
                             // gaps: two notes with three non-blank lines each are numbered 1 to 6.
@@ -120,33 +120,33 @@ namespace BelmeRa.Report
 
                 GetClientAddrReport(lcClientAddrSCCollections, vListClTranAllReportSC, vListReportNoteSC, vListBoHoldLedgerSC, vListClientListSC, vTransactionSC);
 
-                if (cd2b4816b89957a8daecb2f174e93fd30)
+                if (lbReportFinished)
                 {
                     // GetBytes never emits the byte order mark, even with the flag set, so chunks
                     // join without stray marks.
-                    c6b9bb72ebfe15cbf321c6ef8792d642b = (new System.Text.UTF8Encoding(true)).GetBytes(c35745bbd815461a19158150e3fd80338.ToString());
-                    vWriteStream.Write(c6b9bb72ebfe15cbf321c6ef8792d642b, 0, c6b9bb72ebfe15cbf321c6ef8792d642b.Length);
+                    lbArrForceWrite = (new System.Text.UTF8Encoding(true)).GetBytes(lReport.ToString());
+                    vWriteStream.Write(lbArrForceWrite, 0, lbArrForceWrite.Length);
                     // Holds only the size of the last chunk written, not a running total.
-                    c4a221d5d30a753933aabdf726dc8ca4f = c6b9bb72ebfe15cbf321c6ef8792d642b.Length;
+                    lnForceWriteLen = lbArrForceWrite.Length;
                 }
 
                 // Removes at most the two entries just taken, so an odd count ends with a
                 // single-entry pass: 5 addresses are removed as 2, 2, 1. This empties the caller's
                 // list.
-                vListClientAddrSC.RemoveRange(0, c9d9760e596908de1fb7555a55bc09b61 < 2 ? c9d9760e596908de1fb7555a55bc09b61 : 2);
+                vListClientAddrSC.RemoveRange(0, lRecordCount < 2 ? lRecordCount : 2);
 
-                c9d9760e596908de1fb7555a55bc09b61 = c9d9760e596908de1fb7555a55bc09b61 - 2;
-                cfe3ffbd9a582b008fd9de38711bd8415 = cfe3ffbd9a582b008fd9de38711bd8415 - c4c4549f019a7ad28fd754b17729d6ac6;
+                lRecordCount = lRecordCount - 2;
+                lRecordForceWrite = lRecordForceWrite - lNCounter;
 
                 // The buffer is cleared after every pass, so each address pair is written exactly
                 // once.
-                c35745bbd815461a19158150e3fd80338.Clear();
+                lReport.Clear();
 
                 // Passes a remaining count rather than a percentage.
-                backgroundworker.ReportProgress(cfe3ffbd9a582b008fd9de38711bd8415);
+                backgroundworker.ReportProgress(lRecordForceWrite);
             }
 
-            if (c63f128e67dc16ea870cfdf418d24eda4 == 1)
+            if (lbGiveisstockldg == 1)
             {
                 List<vwRptGlobBillClientListSC> lcClients = vListClientListSC;
                 // The "/" in these formats is the current culture's date separator.
@@ -157,14 +157,14 @@ namespace BelmeRa.Report
             {
                 // The closing " |" line is added only for non-DOS output, after the billed client
                 // list.
-                c35745bbd815461a19158150e3fd80338.AppendLine(" |");
+                lReport.AppendLine(" |");
             }
 
-            if (cd2b4816b89957a8daecb2f174e93fd30)
+            if (lbReportFinished)
             {
-                c6b9bb72ebfe15cbf321c6ef8792d642b = (new System.Text.UTF8Encoding(true)).GetBytes(c35745bbd815461a19158150e3fd80338.ToString());
-                vWriteStream.Write(c6b9bb72ebfe15cbf321c6ef8792d642b, 0, c6b9bb72ebfe15cbf321c6ef8792d642b.Length);
-                c4a221d5d30a753933aabdf726dc8ca4f = c6b9bb72ebfe15cbf321c6ef8792d642b.Length;
+                lbArrForceWrite = (new System.Text.UTF8Encoding(true)).GetBytes(lReport.ToString());
+                vWriteStream.Write(lbArrForceWrite, 0, lbArrForceWrite.Length);
+                lnForceWriteLen = lbArrForceWrite.Length;
             }
 
             return lnSuccess;

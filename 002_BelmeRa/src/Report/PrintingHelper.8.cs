@@ -29,19 +29,19 @@ namespace BelmeRa.Report
             parameters.ClientAddresses = (List<vwRptClientAddrSC>) vResult[0];
             parameters.GlobalBillLedgers = (List<vwRptGlobBillLedgerSC>) vResult[1];
             parameters.Financial = vFinancialSC;
-            c2610dec1e46408540ef687560e7468b7 = vFinancialSC.PAGESKIP;
-            cd2b4816b89957a8daecb2f174e93fd30 = vFinancialSC.REPORTOUTPUTTYPE == ReportOutputType.PDF;
+            lbPageSkip = vFinancialSC.PAGESKIP;
+            lbReportFinished = vFinancialSC.REPORTOUTPUTTYPE == ReportOutputType.PDF;
             IsPrintOldDosFormat = vFinancialSC.cprintolddosformat == "1" ? true : false;
             lbIsDos = vFinancialSC.IsDosPrint;
             // Lines written here get "#" in front outside DOS mode and nothing in DOS mode.
             lcDosstr = lbIsDos == true ? "" : "#";
-            c72b9e1946caeb515bf52cb389b475ff9 = 0;
+            lineCount = 0;
             parameters.Stream = vStream;
             backgroundworker.WorkerReportsProgress = true;
             backgroundworker.WorkerSupportsCancellation = true;
-            backgroundworker.DoWork += new DoWorkEventHandler(backgroundworker_DoWork);
-            backgroundworker.ProgressChanged += new ProgressChangedEventHandler(backgroundworker_ProgressChanged);
-            backgroundworker.RunWorkerCompleted += new RunWorkerCompletedEventHandler(backgroundworker_RunWorkerCompleted);
+            backgroundworker.DoWork += new DoWorkEventHandler(WritingBackground_DoWork);
+            backgroundworker.ProgressChanged += new ProgressChangedEventHandler(WritingBackground_ProgressChanged);
+            backgroundworker.RunWorkerCompleted += new RunWorkerCompletedEventHandler(bw_this_RunWorkerCompleted);
             backgroundworker.RunWorkerAsync(parameters);
             return null;
         }
@@ -51,8 +51,8 @@ namespace BelmeRa.Report
             string lcBdate = null;
             string ReportFromDate = null;
             string ReportToDate = null;
-            c4c4549f019a7ad28fd754b17729d6ac6 = 0;
-            c2e715e768cba8709693b0a7f3854172c = 66;
+            lNCounter = 0;
+            lnPageLength = 66;
             c473dbb0e2a996e7bb1d292e68734ba23 = string.Empty;
             ceaa13c5d6ec52d4595474820c6258630 = string.Empty;
             // -1 means the heading has not been written yet. Setting it to 0 keeps the heading to
@@ -60,26 +60,26 @@ namespace BelmeRa.Report
             if (c940085bd2eb632346fbeb6272527286a == -1)
             {
                 c940085bd2eb632346fbeb6272527286a = 0;
-                c72b9e1946caeb515bf52cb389b475ff9 = 0;
+                lineCount = 0;
                 if (lbIsDos == true)
                 {
                     lcBdate = InitPageNormal;
-                    c35745bbd815461a19158150e3fd80338.AppendLine(lcBdate);
-                    c72b9e1946caeb515bf52cb389b475ff9 = c72b9e1946caeb515bf52cb389b475ff9 + 1;
+                    lReport.AppendLine(lcBdate);
+                    lineCount = lineCount + 1;
                     lcBdate = InitM;
-                    c35745bbd815461a19158150e3fd80338.AppendLine(lcBdate);
-                    c72b9e1946caeb515bf52cb389b475ff9 = c72b9e1946caeb515bf52cb389b475ff9 + 1;
+                    lReport.AppendLine(lcBdate);
+                    lineCount = lineCount + 1;
                     lcBdate = System.Environment.NewLine;
-                    c35745bbd815461a19158150e3fd80338.AppendLine(lcBdate);
-                    c72b9e1946caeb515bf52cb389b475ff9 = c72b9e1946caeb515bf52cb389b475ff9 + 1;
+                    lReport.AppendLine(lcBdate);
+                    lineCount = lineCount + 1;
                 }
                 else
                 {
                     // Right-aligns the title in a 90-character field, half of 180. The
                     // 18-character title gets 72 leading spaces and ends at column 90.
                     lcBdate = String.Format("{0," + ((180) / 2).ToString() + "}", "CLIENT LEDGER CARD");
-                    c35745bbd815461a19158150e3fd80338.AppendLine(lcBdate);
-                    c72b9e1946caeb515bf52cb389b475ff9 = c72b9e1946caeb515bf52cb389b475ff9 + 1;
+                    lReport.AppendLine(lcBdate);
+                    lineCount = lineCount + 1;
                 }
             }
 
@@ -112,7 +112,7 @@ namespace BelmeRa.Report
             ca8b2992cfb8cf9a3f17a3054dc421d70 = Company.Parameters.CPrintBranchName;
             c2763363f0b124fdd9c831e033f1b0a0c = Company.Parameters.CPrintFamilyName;
             // Replaces the page-skip value set from FinancialSC when the job started.
-            c2610dec1e46408540ef687560e7468b7 = transaction.PAGESKIP;
+            lbPageSkip = transaction.PAGESKIP;
             bool isGlob;
             double LedgerBalance;
             foreach (var clntaddress in lstClientAddresses)
@@ -185,7 +185,7 @@ namespace BelmeRa.Report
                 }
 
                 // Adds up, across all clients, the rows with some positive quantity.
-                c4c4549f019a7ad28fd754b17729d6ac6 += TempTrxAll1.Count;
+                lNCounter += TempTrxAll1.Count;
 
                 ReportFromDate = Extensions.GetString(transaction.DFROMDATE);
                 ReportToDate = Extensions.GetString(transaction.DTODATE);
@@ -203,19 +203,19 @@ namespace BelmeRa.Report
                 {
                     // The balance block needs 3 lines, so a new page header is written first if
                     // those lines would pass the 66-line page.
-                    if (c72b9e1946caeb515bf52cb389b475ff9 + 3 > 66)
+                    if (lineCount + 3 > 66)
                     {
                         AddPageHeader(c30b271f2567c37a5948eec52507125c8, ReportFromDate, ReportToDate, isGlob, System.Environment.NewLine);
                     }
 
                     lcBdate = System.Environment.NewLine;
-                    c35745bbd815461a19158150e3fd80338.AppendLine(lcDosstr + lcBdate);
+                    lReport.AppendLine(lcDosstr + lcBdate);
                     // Only in DOS mode is the amount wrapped in the Init and release sequences.
                     lcBdate = "Ledger Balance : " + (lbIsDos == true ? InitM + InitBold : "") + string.Format("{0}", LedgerBalance).Trim() + (lbIsDos == true ? InitBoldRelease + InitSmallPageHeader : "");
-                    c35745bbd815461a19158150e3fd80338.AppendLine(lcDosstr + lcBdate);
+                    lReport.AppendLine(lcDosstr + lcBdate);
                     lcBdate = string.Empty;
-                    c35745bbd815461a19158150e3fd80338.AppendLine(lcDosstr + lcBdate);
-                    c72b9e1946caeb515bf52cb389b475ff9 = c72b9e1946caeb515bf52cb389b475ff9 + 3;
+                    lReport.AppendLine(lcDosstr + lcBdate);
+                    lineCount = lineCount + 3;
                 }
 
                 // Notes are matched by BO id and written only when LegacyBalanceFS found a
@@ -235,17 +235,17 @@ namespace BelmeRa.Report
                 var RemoveRecordTrxAll1 = lstTransactionAlls.RemoveAll(delegate (vwRptTranAllSC s) { return lstTransactionAlls.Any(r => r == s); });
             }
 
-            if (c9d9760e596908de1fb7555a55bc09b61 <= 1185)
+            if (lRecordCount <= 1185)
             {
                 c350c0516ab17c90edd56361471174c51 = string.Empty;
             }
 
-            if (c9d9760e596908de1fb7555a55bc09b61 <= 2 && c72b9e1946caeb515bf52cb389b475ff9 >= 0 && c72b9e1946caeb515bf52cb389b475ff9 < 70)
+            if (lRecordCount <= 2 && lineCount >= 0 && lineCount < 70)
             {
                 ReportFooter(0, 0);
             }
 
-            return c35745bbd815461a19158150e3fd80338.ToString();
+            return lReport.ToString();
         }
     }
 }

@@ -32,7 +32,7 @@ namespace BelmeRa.Report
                 // The returned text is not used. Each batch's output builds up in UploadString and
                 // is written below.
                 string clientText = StartWritingFinance(vListClientAddrSC.Take<vwRptClientAddrSC>(2).ToList<vwRptClientAddrSC>(), vListRptGlobBillLedgerSC, vFinancialSC);
-                if (checkOnSize)
+                if (lbReportFinished)
                 {
                     // GetBytes does not emit a byte-order mark, even with the true argument, so no
                     // mark is repeated between chunks.
@@ -147,7 +147,7 @@ namespace BelmeRa.Report
                 UploadString.AppendLine("/* [Report Break] */ ");
             }
 
-            if (checkOnSize)
+            if (lbReportFinished)
             {
                 uploadBytes = new UTF8Encoding(true).GetBytes(UploadString.ToString());
                 vWriteStream.Write(uploadBytes, 0, uploadBytes.Length);
@@ -326,7 +326,7 @@ namespace BelmeRa.Report
 
             // The worker's result is a Stream only when checkOnSize is set. It is disposed here on
             // every outcome, including cancellation and error.
-            if (checkOnSize)
+            if (lbReportFinished)
             {
                 ((Stream)e.Result).Dispose();
             }

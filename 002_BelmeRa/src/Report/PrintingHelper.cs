@@ -51,6 +51,8 @@ namespace BelmeRa.Report
         bool lbBillWriteFalse;
         private WritingProgressHandler WritingProgressEvent;
         bool lbFinished;
+        int lineCount;
+        long c940085bd2eb632346fbeb6272527286a;
         public bool IsPrintOldDosFormat;
         public bool IsRichTextPlain;
         public string InitPage = "\x1b\x1e\x1d";
@@ -223,9 +225,9 @@ namespace BelmeRa.Report
                 backgroundworker.WorkerSupportsCancellation = true;
                 // Handlers are attached on every call, so calling this twice on one instance
                 // attaches them twice. RunWorkerAsync throws while the worker is still busy.
-                backgroundworker.DoWork += new System.ComponentModel.DoWorkEventHandler(bw_DoWork);
-                backgroundworker.ProgressChanged += new System.ComponentModel.ProgressChangedEventHandler(bw_ProgressChanged);
-                backgroundworker.RunWorkerCompleted += new System.ComponentModel.RunWorkerCompletedEventHandler(bw_RunWorkerCompleted);
+                backgroundworker.DoWork += new System.ComponentModel.DoWorkEventHandler(WritingBackground_DoWork);
+                backgroundworker.ProgressChanged += new System.ComponentModel.ProgressChangedEventHandler(WritingBackground_ProgressChanged);
+                backgroundworker.RunWorkerCompleted += new System.ComponentModel.RunWorkerCompletedEventHandler(bw_this_RunWorkerCompleted);
                 backgroundworker.RunWorkerAsync(args);
             }
             catch (Exception ex)

@@ -50,8 +50,8 @@ namespace BelmeRa.Transactions
         public BOSetupInternalReject()
         {
             InitializeComponent();
-            _HelpersProxy = ServiceFactory.GetHelpersService();
-            _TxnProxy = ServiceFactory.GetTxnService();
+            _HelpersProxy = ServiceFactory.GetHelpersSrvClient();
+            _TxnProxy = ServiceFactory.GetTransactionsSrvClient();
             _TxnProxy.SaveBOInternalRejectCompleted += new EventHandler<TransactionsRef.SaveBOInternalRejectCompletedEventArgs>(TransactionsSrvClient_SaveBOInternalRejectCompleted);
             _TxnProxy.GetBOInternalRejectDataCompleted += new EventHandler<GetBOInternalRejectDataCompletedEventArgs>(TransactionsSrvClient_GetBOInternalRejectDataCompleted);
             _TxnProxy.CheckInternalRefNoCompleted += new EventHandler<TransactionsRef.CheckInternalRefNoCompletedEventArgs>(TransactionsSrvClient_CheckInternalRefNoCompleted);
@@ -763,5 +763,11 @@ namespace BelmeRa.Transactions
             return new ExcelOptionSC(WindowType.BOSetupInternalRejectList, BOSetupRejectData.NFIRMNUMBER);
         }
         #endregion
+
+        // The positions of the lists in the service's result container (the list is its first source).
+        internal enum BOSetupInternalRejectDataEnum
+        {
+            BOSetupInternalRejectList
+        }
     }
 }

@@ -25,7 +25,7 @@ namespace BelmeRa.Transactions
         public BOSetupInternalRevoke()
         {
             this.InitializeComponent();
-            this.srvClient = ServiceFactory.GetTransactionsService();
+            this.srvClient = ServiceFactory.GetTransactionsSrvClient();
             this.BOSetupRevokeData = new BOSetupInternalRevokeSC();
             // The grid group stays disabled until editing is enabled. Cancel disables it again.
             this.SetCRUDElementsState(false);
@@ -225,7 +225,7 @@ namespace BelmeRa.Transactions
             if ((Company.Current.NDPID == 0x620CL) || ((Company.Current.NDPID == 0xDD18L) || ((Company.Current.NDPID == 0x18C7CL) || (Company.Current.NDPID == 0x33F4L))))
             {
                 this.Write("LOG-1", "BO Setup Internal Revoke", "Inside FILE UPLOAD CONTROL");
-                this.UploadControl.WebHandlerUri = ServiceFactory.GetCompUrl("FileUploadHandlerPath");
+                this.UploadControl.WebHandlerUri = ServiceFactory.GetWebHandlerUri("FileUploadHandlerPath");
                 this.UploadControl.Visibility = Visibility.Visible;
                 this.VchrFileName = "";
                 this.VchrFileName = this.GenerateTMPNameWithRandomUID();

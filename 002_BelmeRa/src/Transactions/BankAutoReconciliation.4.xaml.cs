@@ -320,5 +320,18 @@ namespace BelmeRa.Transactions
             }
             
         }
+
+        // The table behind these names is not in the source: each constant is its own name as a key.
+        internal static class Protect
+        {
+            internal const string False = nameof(False);
+            internal const string True = nameof(True);
+            internal const string UnRecon = nameof(UnRecon);
+        }
+        internal static class TransactionID
+        {
+            internal const string CashBankDeposit = nameof(CashBankDeposit);
+            internal const string UnReconBankstatement = nameof(UnReconBankstatement);
+        }
     }
 }

@@ -411,5 +411,13 @@ namespace BelmeRa.Transactions
                 }
             }
         }
+
+        // The table behind these names is not in the source: each constant is its own name as a key.
+        internal static class TransactionMessages
+        {
+            internal const string InvalidCreditLessthanBankCredit = nameof(InvalidCreditLessthanBankCredit);
+            internal const string InvalidCreditLessthanR = nameof(InvalidCreditLessthanR);
+            internal const string InvalidDebitLessthanR = nameof(InvalidDebitLessthanR);
+        }
 	}
 }

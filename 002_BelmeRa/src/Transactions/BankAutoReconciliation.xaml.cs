@@ -208,7 +208,7 @@ public partial class BankAutoReconciliation : BaseControl, IBaseControl
 	public BankAutoReconciliation()
 	{
 		InitializeComponent();
-		_transactionSrvClient = ServiceFactory.Create_vTransactionsSrvClient();
+		_transactionSrvClient = ServiceFactory.GetTransactionsSrvClient();
 		// The model becomes the DataContext so the bindings see it. Its grid filter starts at the
 		// same value as the first search option.
 		mBankRecoParamSC = new BankRecoParamSC

@@ -210,5 +210,16 @@ namespace BelmeRa.Transactions
             }
             return true;
         }
+
+        // The table behind these names is not in the source: each constant is its own name as a key.
+        internal static class ResTran
+        {
+            internal const string Msg_No_Bank_Statement_Matched = nameof(Msg_No_Bank_Statement_Matched);
+            internal const string Msg_No_Rec_Format = nameof(Msg_No_Rec_Format);
+            internal const string Msg_Selctd_Bnk_Bal_Mat = nameof(Msg_Selctd_Bnk_Bal_Mat);
+            internal const string gMsg_All = nameof(gMsg_All);
+            internal const string gMsg_Select = nameof(gMsg_Select);
+            internal const string gMsg_Show_All = nameof(gMsg_Show_All);
+        }
     }
 }

@@ -404,5 +404,20 @@ namespace BelmeRa.Transactions
                 }
             }
         }
+
+        // The table behind these names is not in the source: each constant is its own name as a key.
+        internal static class MsgTransactionCaption
+        {
+            internal const string MSG_ALREADY_RECONCILED = nameof(MSG_ALREADY_RECONCILED);
+            internal const string MSG_DATETIME12 = nameof(MSG_DATETIME12);
+            internal const string MSG_DATEWISE = nameof(MSG_DATEWISE);
+            internal const string MSG_FALSE = nameof(MSG_FALSE);
+            internal const string MSG_J = nameof(MSG_J);
+            internal const string MSG_NO_AMOUNT = nameof(MSG_NO_AMOUNT);
+            internal const string MSG_NO_CREDITAMOUNT = nameof(MSG_NO_CREDITAMOUNT);
+            internal const string MSG_NO_DEBITAMOUNT = nameof(MSG_NO_DEBITAMOUNT);
+            internal const string MSG_STRING_CC_CASH_CHECK = nameof(MSG_STRING_CC_CASH_CHECK);
+            internal const string MSG_TRUE = nameof(MSG_TRUE);
+        }
     }
 }

@@ -52,7 +52,7 @@ namespace BelmeRa.Transactions
         public BankAutoReconciliationNew()
         {
             InitializeComponent();
-            vTransactionsSrvClient = ServiceFactory.TransactionsService();
+            vTransactionsSrvClient = ServiceFactory.GetTransactionsSrvClient();
             // The parameter object is the DataContext, so bindings and the service call share one
             // instance. GRIDFILTER starts as "ALL" to agree with the first criteria entry.
             mBankRecoParamSC = new BankRecoParamSC() { NFIRMNUMBER = Company.CurrentFirmNumber, GRIDFILTER = "ALL" };

@@ -42,7 +42,7 @@ namespace BelmeRa.Transactions
         {
             string msg = string.Empty;
             Dictionary<CashBankReceiptPaymentAccDetailsSC, RowState> rowstate = null;
-            if (this.CurrFormState == FormStates.OnTextChange)
+            if (this.crudControl.CurrFormState == FormStates.OnTextChange)
             {
                 // While typing, every row in the list is checked. Otherwise only added, modified
                 // or deleted rows are checked.
@@ -50,7 +50,7 @@ namespace BelmeRa.Transactions
             }
             else
             {
-                rowstate = DgvCashBankView.GetRowStates<CashBankReceiptPaymentAccDetailsSC>(true)
+                rowstate = dgvCashBankView.GetRowStates<CashBankReceiptPaymentAccDetailsSC>(true)
                     .Where(x => x.Value != RowState.Unchanged)
                     .ToDictionary(x => x.Key, y => y.Value);
             }
@@ -92,14 +92,14 @@ namespace BelmeRa.Transactions
             {
                 // While navigating, only First follows isEnable. Previous, Last and the cash/bank
                 // combo stay disabled.
-                if (this.CurrFormState == FormStates.OnNavigationMove)
+                if (this.crudControl.CurrFormState == FormStates.OnNavigationMove)
                 {
                     btnFirst.IsEnabled = isEnable;
                     btnPrev.IsEnabled = false;
                     cboCashBank.IsEnabled = false;
                     btnLast.IsEnabled = false;
                 }
-                else if (this.CurrFormState == FormStates.UpdatingPrevious)
+                else if (this.crudControl.CurrFormState == FormStates.UpdatingPrevious)
                 {
                     btnPrev.IsEnabled = true;
                     btnLast.IsEnabled = true;
@@ -110,7 +110,7 @@ namespace BelmeRa.Transactions
                         btnLastBalance.IsEnabled = true;
                     }
                 }
-                else if (this.CurrFormState == FormStates.AddingNew)
+                else if (this.crudControl.CurrFormState == FormStates.AddingNew)
                 {
                     btnLast.IsEnabled = true;
                 }
@@ -183,7 +183,7 @@ namespace BelmeRa.Transactions
             PopulateOthers();
             if (((DpComboEdit)sender).SelectedCompany != null)
             {
-                if (this.CurrFormState == FormStates.AddingNew || this.CurrFormState == FormStates.UpdatingPrevious)
+                if (this.crudControl.CurrFormState == FormStates.AddingNew || this.crudControl.CurrFormState == FormStates.UpdatingPrevious)
                 {
                     this.Data.NFIRMNUMBER = ((DpComboEdit)sender).SelectedFirmNumber;
                     GetSeries();
@@ -243,7 +243,7 @@ namespace BelmeRa.Transactions
         {
             // Numbers are built only while adding and once a series code is known. Edit keeps the
             // stored number.
-            if (this.Data.CBCODE != null && (this.CurrFormState == FormStates.AddingNew))
+            if (this.Data.CBCODE != null && (this.crudControl.CurrFormState == FormStates.AddingNew))
             {
                 if (this.Data.CBCODE.Trim().Length <= 5)
                 {
@@ -269,17 +269,17 @@ namespace BelmeRa.Transactions
             {
                 // Detached so the SetCellValue calls below do not re-enter the cell-changed
                 // handler. It is reattached at the end of this branch.
-                DgvCashBankView.CellValueChanged -= DgvCashBankView_CellValueChanged;
-                DgvCashBank.SetCellValue(DgvCashBankView.FocusedRowHandle, "CCLIENTBOID", cls.CCLIENTBOID);
-                DgvCashBank.SetCellValue(DgvCashBankView.FocusedRowHandle, "CCOMPANYNAME", cls.CCLIENTNAME);
-                DgvCashBank.SetCellValue(DgvCashBankView.FocusedRowHandle, "CDIVIDENDBANKCODE", cls.CDIVIDENDBANKCODE);
-                DgvCashBank.SetCellValue(DgvCashBankView.FocusedRowHandle, "CDIVIDENDBANKACNO", cls.CDIVIDENDBANKACNO);
-                DgvCashBank.SetCellValue(DgvCashBankView.FocusedRowHandle, "CDPACCOUNT", cls.CDPACCOUNT);
-                DgvCashBank.SetCellValue(DgvCashBankView.FocusedRowHandle, "CBRANCHCODE", cls.CBRANCHCODE);
-                DgvCashBank.SetCellValue(DgvCashBankView.FocusedRowHandle, "CBRANCHNAME", cls.CBRANCHNAME);
+                dgvCashBankView.CellValueChanged -= DgvCashBankView_CellValueChanged;
+                dgvCashBank.SetCellValue(dgvCashBankView.FocusedRowHandle, "CCLIENTBOID", cls.CCLIENTBOID);
+                dgvCashBank.SetCellValue(dgvCashBankView.FocusedRowHandle, "CCOMPANYNAME", cls.CCLIENTNAME);
+                dgvCashBank.SetCellValue(dgvCashBankView.FocusedRowHandle, "CDIVIDENDBANKCODE", cls.CDIVIDENDBANKCODE);
+                dgvCashBank.SetCellValue(dgvCashBankView.FocusedRowHandle, "CDIVIDENDBANKACNO", cls.CDIVIDENDBANKACNO);
+                dgvCashBank.SetCellValue(dgvCashBankView.FocusedRowHandle, "CDPACCOUNT", cls.CDPACCOUNT);
+                dgvCashBank.SetCellValue(dgvCashBankView.FocusedRowHandle, "CBRANCHCODE", cls.CBRANCHCODE);
+                dgvCashBank.SetCellValue(dgvCashBankView.FocusedRowHandle, "CBRANCHNAME", cls.CBRANCHNAME);
                 // Only the first row sets the voucher's branch, and a branch login keeps its own
                 // branch.
-                if (DgvCashBankView.FocusedRowHandle == 0)
+                if (dgvCashBankView.FocusedRowHandle == 0)
                 {
                     if (!ModuleHelper.IsBranchLogin)
                     {
@@ -287,17 +287,17 @@ namespace BelmeRa.Transactions
                         this.Data.CBRANCHNAME = cls.CBRANCHNAME;
                     }
                 }
-                DgvCashBankView.CellValueChanged += DgvCashBankView_CellValueChanged;
+                dgvCashBankView.CellValueChanged += DgvCashBankView_CellValueChanged;
             }
             else
             {
-                DgvCashBank.SetCellValue(DgvCashBankView.FocusedRowHandle, "CCLIENTBOID", null);
-                DgvCashBank.SetCellValue(DgvCashBankView.FocusedRowHandle, "CCOMPANYNAME", null);
-                DgvCashBank.SetCellValue(DgvCashBankView.FocusedRowHandle, "CDIVIDENDBANKCODE", null);
-                DgvCashBank.SetCellValue(DgvCashBankView.FocusedRowHandle, "CDIVIDENDBANKACNO", null);
-                DgvCashBank.SetCellValue(DgvCashBankView.FocusedRowHandle, "CDPACCOUNT", null);
-                DgvCashBank.SetCellValue(DgvCashBankView.FocusedRowHandle, "CBRANCHCODE", null);
-                DgvCashBank.SetCellValue(DgvCashBankView.FocusedRowHandle, "CBRANCHNAME", null);
+                dgvCashBank.SetCellValue(dgvCashBankView.FocusedRowHandle, "CCLIENTBOID", null);
+                dgvCashBank.SetCellValue(dgvCashBankView.FocusedRowHandle, "CCOMPANYNAME", null);
+                dgvCashBank.SetCellValue(dgvCashBankView.FocusedRowHandle, "CDIVIDENDBANKCODE", null);
+                dgvCashBank.SetCellValue(dgvCashBankView.FocusedRowHandle, "CDIVIDENDBANKACNO", null);
+                dgvCashBank.SetCellValue(dgvCashBankView.FocusedRowHandle, "CDPACCOUNT", null);
+                dgvCashBank.SetCellValue(dgvCashBankView.FocusedRowHandle, "CBRANCHCODE", null);
+                dgvCashBank.SetCellValue(dgvCashBankView.FocusedRowHandle, "CBRANCHNAME", null);
             }
         }
 
@@ -321,34 +321,34 @@ namespace BelmeRa.Transactions
                     {
                         // Takes focus off the contra column once the message is closed, so the
                         // cell just reset to "N" is not left focused.
-                        if (DgvCashBankView.FocusedColumn != null)
+                        if (dgvCashBankView.FocusedColumn != null)
                         {
-                            if (DgvCashBankView.FocusedColumn.FieldName == "CCOLCONTRAENTRY")
+                            if (dgvCashBankView.FocusedColumn.FieldName == "CCOLCONTRAENTRY")
                             {
-                                DgvCashBankView.FocusedColumn = null;
+                                dgvCashBankView.FocusedColumn = null;
                             }
                         }
                     });
                     this.Data.CCONTRAENTRY = "N";
-                    DgvCashBank.SetCellValue(DgvCashBankView.FocusedRowHandle, "CCOLCONTRAENTRY", "N");
+                    dgvCashBank.SetCellValue(dgvCashBankView.FocusedRowHandle, "CCOLCONTRAENTRY", "N");
                 }
                 else
                 {
                     this.Data.CCONTRAENTRY = "Y";
-                    DgvCashBank.SetCellValue(DgvCashBankView.FocusedRowHandle, "CCOLCONTRAENTRY", "Y");
+                    dgvCashBank.SetCellValue(dgvCashBankView.FocusedRowHandle, "CCOLCONTRAENTRY", "Y");
                 }
             }
             else
             {
                 this.Data.CCONTRAENTRY = "Y";
-                DgvCashBank.SetCellValue(DgvCashBankView.FocusedRowHandle, "CCOLCONTRAENTRY", "Y");
+                dgvCashBank.SetCellValue(dgvCashBankView.FocusedRowHandle, "CCOLCONTRAENTRY", "Y");
             }
         }
 
         private bool CheckLockedDate(DateTime date)
         {
             // Outside add and edit, every date is accepted.
-            if (this.CurrFormState == FormStates.AddingNew || this.CurrFormState == FormStates.UpdatingPrevious)
+            if (this.crudControl.CurrFormState == FormStates.AddingNew || this.crudControl.CurrFormState == FormStates.UpdatingPrevious)
             {
                 if (!string.IsNullOrWhiteSpace(Convert.ToString(date)))
                 {

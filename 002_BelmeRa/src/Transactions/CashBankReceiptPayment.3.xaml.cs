@@ -23,7 +23,7 @@ namespace BelmeRa.Transactions
         {
             string value = Convert.ToString(e.Value);
 
-            CashBankReceiptPaymentAccDetailsSC rowItem = DgvCashBank.CurrentItem as CashBankReceiptPaymentAccDetailsSC;
+            CashBankReceiptPaymentAccDetailsSC rowItem = dgvCashBank.CurrentItem as CashBankReceiptPaymentAccDetailsSC;
 
             if (rowItem != null)
             {
@@ -31,7 +31,7 @@ namespace BelmeRa.Transactions
                 {
                     // The lookups match on the cell's display text, while the empty check uses
                     // e.Value.
-                    string rawInput = DgvCashBank.GetCellDisplayText(e.RowHandle, e.Column);
+                    string rawInput = dgvCashBank.GetCellDisplayText(e.RowHandle, e.Column);
                     if (string.IsNullOrWhiteSpace(value)) rowItem.CACCOUNTNAME = null;
                     else
                     {
@@ -52,15 +52,15 @@ namespace BelmeRa.Transactions
                                 // A CDPACCOUNT "13" account from another branch, on any row after
                                 // the first, is refused only if some non-removed row already has a
                                 // branch other than the voucher's.
-                                if (DgvCashBankView.FocusedRowHandle > 0 && selectedouter.CDPACCOUNT == "13")
+                                if (dgvCashBankView.FocusedRowHandle > 0 && selectedouter.CDPACCOUNT == "13")
                                 {
                                     if (selectedouter.CBRANCHCODE != this.Data.CBRANCHCODE)
                                     {
-                                        if (DgvCashBankView.GetRowStates<CashBankReceiptPaymentAccDetailsSC>().Where(x => x.Value != RowState.D).Select(x => x.Key).ToList().Any(x => x.CBRANCHCODE != this.Data.CBRANCHCODE))
+                                        if (dgvCashBankView.GetRowStates<CashBankReceiptPaymentAccDetailsSC>().Where(x => x.Value != RowState.D).Select(x => x.Key).ToList().Any(x => x.CBRANCHCODE != this.Data.CBRANCHCODE))
                                         {
                                             ShowInformation("You can't enter Accounts from Different Branch in same. Record", () =>
                                             {
-                                                DgvCashBankView.CancelEditor();
+                                                dgvCashBankView.CancelEditor();
                                             });
                                             return;
                                         }
@@ -69,15 +69,15 @@ namespace BelmeRa.Transactions
 
                                 // Once the grid shows more than one row, the first row must belong
                                 // to the voucher's own branch.
-                                if (DgvCashBank.VisibleRowCount > 1)
+                                if (dgvCashBank.VisibleRowCount > 1)
                                 {
-                                    if (DgvCashBankView.FocusedRowHandle == 0)
+                                    if (dgvCashBankView.FocusedRowHandle == 0)
                                     {
                                         if (selectedouter.CBRANCHCODE != this.Data.CBRANCHCODE)
                                         {
                                             ShowInformation("You can't enter Accounts from Different Branch in same. Record", () =>
                                             {
-                                                DgvCashBankView.CancelEditor();
+                                                dgvCashBankView.CancelEditor();
                                             });
                                             return;
                                         }
@@ -107,18 +107,18 @@ namespace BelmeRa.Transactions
                                 // for receipts, debit for payments.
                                 if (formType == WindowType.CashBankReceipt) //Shifting Cell in Receipt case
                                 {
-                                    DgvCashBankView.ShowEditor("NCREDITAMOUNT");
+                                    dgvCashBankView.ShowEditor("NCREDITAMOUNT");
                                 }
                                 else
                                 {
-                                    DgvCashBankView.ShowEditor("NDEBITAMOUNT");
+                                    dgvCashBankView.ShowEditor("NDEBITAMOUNT");
                                 }
                             }
                             else
                             {
                                 ShowInformation("Invalid A/C Code!", () =>
                                 {
-                                    DgvCashBankView.CancelEditor();
+                                    dgvCashBankView.CancelEditor();
                                 });
                             }
                         }
@@ -135,7 +135,7 @@ namespace BelmeRa.Transactions
                 if (e.Column.FieldName == "NCREDITAMOUNT")
                 {
                     Dictionary<CashBankReceiptPaymentAccDetailsSC, RowState> allRecords = null;
-                    allRecords = DgvCashBankView.GetRowStates<CashBankReceiptPaymentAccDetailsSC>();
+                    allRecords = dgvCashBankView.GetRowStates<CashBankReceiptPaymentAccDetailsSC>();
 
                     if (allRecords != null)
                     {
@@ -167,7 +167,7 @@ namespace BelmeRa.Transactions
                 if (e.Column.FieldName == "NDEBITAMOUNT")
                 {
                     Dictionary<CashBankReceiptPaymentAccDetailsSC, RowState> allRecords = null;
-                    allRecords = DgvCashBankView.GetRowStates<CashBankReceiptPaymentAccDetailsSC>();
+                    allRecords = dgvCashBankView.GetRowStates<CashBankReceiptPaymentAccDetailsSC>();
 
                     if (allRecords != null)
                     {
@@ -202,19 +202,19 @@ namespace BelmeRa.Transactions
                         // it is still there.
                         if (value == "C")
                         {
-                            if (Convert.ToDouble(DgvCashBank.GetCellValue(e.RowHandle, "NDEBITAMOUNT")) != 0)
+                            if (Convert.ToDouble(dgvCashBank.GetCellValue(e.RowHandle, "NDEBITAMOUNT")) != 0)
                             {
-                                Data.NDEBIT = Data.NDEBIT - Convert.ToDouble(DgvCashBank.GetCellValue(e.RowHandle, "NDEBITAMOUNT"));
+                                Data.NDEBIT = Data.NDEBIT - Convert.ToDouble(dgvCashBank.GetCellValue(e.RowHandle, "NDEBITAMOUNT"));
                             }
-                            DgvCashBank.SetCellValue(e.RowHandle, "NDEBITAMOUNT", 0);
+                            dgvCashBank.SetCellValue(e.RowHandle, "NDEBITAMOUNT", 0);
                         }
                         else
                         {
-                            if (Convert.ToDouble(DgvCashBank.GetCellValue(e.RowHandle, "NCREDITAMOUNT")) != 0)
+                            if (Convert.ToDouble(dgvCashBank.GetCellValue(e.RowHandle, "NCREDITAMOUNT")) != 0)
                             {
-                                Data.NCREDIT = Data.NCREDIT - Convert.ToDouble(DgvCashBank.GetCellValue(e.RowHandle, "NCREDITAMOUNT"));
+                                Data.NCREDIT = Data.NCREDIT - Convert.ToDouble(dgvCashBank.GetCellValue(e.RowHandle, "NCREDITAMOUNT"));
                             }
-                            DgvCashBank.SetCellValue(e.RowHandle, "NCREDITAMOUNT", 0);
+                            dgvCashBank.SetCellValue(e.RowHandle, "NCREDITAMOUNT", 0);
                         }
                     }
                 }
@@ -232,7 +232,7 @@ namespace BelmeRa.Transactions
                 {
                     // Defaults apply to an error-free insert on a saved form, or to any state
                     // change while the form is New.
-                    if ((e.RowState == RowState.I && !e.HasErrors && ucOperations.CurrFormState == FormStates.Saved) || ucOperations.CurrFormState == FormStates.AddingNew)
+                    if ((e.RowState == RowState.I && !e.HasErrors && crudControl.CurrFormState == FormStates.Saved) || crudControl.CurrFormState == FormStates.AddingNew)
                     {
                         var newRow = e.NewItem as CashBankReceiptPaymentAccDetailsSC;
                         if (newRow != null)
@@ -242,10 +242,10 @@ namespace BelmeRa.Transactions
                         else
                             (e.NewItem as CashBankReceiptPaymentAccDetailsSC).CDEBITCREDIT = "C";
 
-                        if (DgvCashBank.VisibleRowCount > 0)
+                        if (dgvCashBank.VisibleRowCount > 0)
                         {
                             // New lines take their narration from the first row.
-                            var tt = (CashBankReceiptPaymentAccDetailsSC)DgvCashBank.GetRow(0);
+                            var tt = (CashBankReceiptPaymentAccDetailsSC)dgvCashBank.GetRow(0);
                             (e.NewItem as CashBankReceiptPaymentAccDetailsSC).CNARRATION = tt.CNARRATION;
                         }
                     }
@@ -254,7 +254,7 @@ namespace BelmeRa.Transactions
                     // current row's amount. This happens only when that sum is positive.
                     if (e.RowState == RowState.D)
                     {
-                        var rowItem = DgvCashBank.CurrentItem as CashBankReceiptPaymentAccDetailsSC;
+                        var rowItem = dgvCashBank.CurrentItem as CashBankReceiptPaymentAccDetailsSC;
                         if (DgvCashBankList.Sum(z => z.NDEBITAMOUNT) > 0)
                         {
                             this.Data.NDEBIT = (DgvCashBankList.Sum(z => z.NDEBITAMOUNT) - rowItem.NDEBITAMOUNT);
@@ -276,7 +276,7 @@ namespace BelmeRa.Transactions
                     // instead of a fresh sum.
                     if (e.RowState == RowState.D)
                     {
-                        var rowItem = DgvCashBank.CurrentItem as CashBankReceiptPaymentAccDetailsSC;
+                        var rowItem = dgvCashBank.CurrentItem as CashBankReceiptPaymentAccDetailsSC;
 
                         if (DgvCashBankList.Sum(z => z.NDEBITAMOUNT) > 0)
                         {

@@ -47,7 +47,7 @@ namespace BelmeRa.Transactions
 
                             Dictionary<CashBankReceiptPaymentAccDetailsSC, RowState> dataList = null;
 
-                            dataList = DgvCashBankListView.GetRowStates<CashBankReceiptPaymentAccDetailsSC>();
+                            dataList = dgvCashBankView.GetRowStates<CashBankReceiptPaymentAccDetailsSC>();
                             if (dataList != null)
                             {
                                 if (dataList.Count > 0)
@@ -70,9 +70,9 @@ namespace BelmeRa.Transactions
 
                             // In edit mode the cash account list is rebound from the first grid
                             // row's account code, so that row must hold a code.
-                            if (MasterControls.CurrFormState == FormStates.UpdatingPrevious)
+                            if (crudControl.CurrFormState == FormStates.UpdatingPrevious)
                             {
-                                BindCashAccountList(DgvCashBank.GetCellValue(0, "CACCOUNTCODE").ToString(), "PartyCashSundry_CMB");
+                                BindCashAccountList(dgvCashBank.GetCellValue(0, "CACCOUNTCODE").ToString(), "PartyCashSundry_CMB");
                             }
 
                         }
@@ -98,7 +98,7 @@ namespace BelmeRa.Transactions
                         {
                             Dictionary<CashBankReceiptPaymentAccDetailsSC, RowState> dataList = null;
 
-                            dataList = DgvCashBankListView.GetRowStates<CashBankReceiptPaymentAccDetailsSC>();
+                            dataList = dgvCashBankView.GetRowStates<CashBankReceiptPaymentAccDetailsSC>();
                             if (dataList != null)
                             {
                                 if (dataList.Count > 0)
@@ -119,9 +119,9 @@ namespace BelmeRa.Transactions
                                 Data.NCREDIT = Data.NAMOUNT;
                             }
 
-                            if (MasterControls.CurrFormState == FormStates.UpdatingPrevious)
+                            if (crudControl.CurrFormState == FormStates.UpdatingPrevious)
                             {
-                                BindCashAccountList(DgvCashBank.GetCellValue(0, "CACCOUNTCODE").ToString(), "PartyCashSundry_CMB");
+                                BindCashAccountList(dgvCashBank.GetCellValue(0, "CACCOUNTCODE").ToString(), "PartyCashSundry_CMB");
                             }
 
 
@@ -143,9 +143,9 @@ namespace BelmeRa.Transactions
 
         private void DtpVoucherDate_Validate(object sender, ValidationEventArgs e)
         {
-            if (MasterControls != null)
+            if (crudControl != null)
             {
-                if (MasterControls.CurrFormState != FormStates.View)
+                if (crudControl.CurrFormState != FormStates.View)
                 {
                     //validate voucherdate check less than Company Blockdate (or) not
                     if (!string.IsNullOrWhiteSpace(Data.CBCODE))
@@ -174,7 +174,7 @@ namespace BelmeRa.Transactions
                         {
                             // The blocked-period list is checked only for new vouchers. Only the
                             // entry with firm number 0 is used.
-                            if (MasterControls.CurrFormState == FormStates.AddingNew)
+                            if (crudControl.CurrFormState == FormStates.AddingNew)
                             {
                                 if (!string.IsNullOrWhiteSpace(Convert.ToString(e.Value)))
                                 {
@@ -294,7 +294,7 @@ namespace BelmeRa.Transactions
 
         private void DgvCashBankView_ShowingEditor(object sender, ShowingEditorEventArgs e)
         {
-            CashBankReceiptPaymentAccDetailsSC selectedAccDetails = DgvCashBank.CurrentItem as CashBankReceiptPaymentAccDetailsSC;
+            CashBankReceiptPaymentAccDetailsSC selectedAccDetails = dgvCashBank.CurrentItem as CashBankReceiptPaymentAccDetailsSC;
 
             // The cash account columns can be edited only when neither mDebitIds nor mCreditIds is
             // "0". Handled is set so the grid uses this decision instead of its own.
@@ -375,11 +375,11 @@ namespace BelmeRa.Transactions
                 // account code editor on it.
                 if(DgvCashBankList.Count == 0)
                 {
-                    DgvCashBankListView.AddNewEmptyRow(null);
+                    dgvCashBankView.AddNewEmptyRow(null);
                 }
 
-                DgvCashBank.IsEnabled = true;
-                DgvCashBankListView.ShowEditor("CACCOUNTCODE");
+                dgvCashBank.IsEnabled = true;
+                dgvCashBankView.ShowEditor("CACCOUNTCODE");
             }
         }
 
@@ -390,21 +390,21 @@ namespace BelmeRa.Transactions
             {
                 if (e.UpdateSource == UpdateEditorSource.ValueChanging)
                 {
-                    DgvCashBank.IsEnabled = true;
+                    dgvCashBank.IsEnabled = true;
                     if (DgvCashBankList.Count == 0)
                     {
                         // The grid view is put into edit mode before the first row is added.
-                        DgvCashBankListView.BeginEditExtended();
+                        dgvCashBankView.BeginEditExtended();
 
-                        DgvCashBankListView.AddNewEmptyRow(null);
+                        dgvCashBankView.AddNewEmptyRow(null);
 
-                        DgvCashBankListView.ShowEditor("CACCOUNTCODE");
+                        dgvCashBankView.ShowEditor("CACCOUNTCODE");
                     }
                     else
                     {
                         // When rows exist, the last row is focused instead of adding a new one.
-                        DgvCashBankListView.FocusedRowHandle = DgvCashBankList.Count - 1;
-                        DgvCashBankListView.ShowEditor("CACCOUNTCODE");
+                        dgvCashBankView.FocusedRowHandle = DgvCashBankList.Count - 1;
+                        dgvCashBankView.ShowEditor("CACCOUNTCODE");
                     }
                 }
             }
@@ -498,7 +498,7 @@ namespace BelmeRa.Transactions
                 // In edit mode the voucher number is cleared. On a new voucher the server's number
                 // is taken only when mIsInitialSeriesNo is set; otherwise the current number is
                 // kept.
-                if (MasterControls.CurrFormState == FormStates.UpdatingPrevious)
+                if (crudControl.CurrFormState == FormStates.UpdatingPrevious)
                 {
                     this.Data.NVOUCHERNO = null;
                 }

@@ -42,12 +42,12 @@ namespace BelmeRa.Transactions
 			{
                 // In Add mode, any returned detail means this voucher already exists, so nothing
                 // is copied into Data and the screen keeps its new-entry state.
-                if(c0b3790dbc70f59f5abe6f7bbc194f46e.CurrFormState == FormStates.AddingNew)
+                if(crudControl.CurrFormState == FormStates.AddingNew)
                 {
                     ShowInformation(A.cfe94212e3(70235));
                     return;
                 }
-                else if(c0b3790dbc70f59f5abe6f7bbc194f46e.CurrFormState == FormStates.UpdatingPrevious)
+                else if(crudControl.CurrFormState == FormStates.UpdatingPrevious)
                 {
                     // Only the first returned row's reconciliation count is checked. A value above
                     // zero stops the load before any field is overwritten.
@@ -97,7 +97,7 @@ namespace BelmeRa.Transactions
 
                 // In Edit mode the document number is taken from the server, two controls are
                 // locked and one is unlocked.
-                if (c0b3790dbc70f59f5abe6f7bbc194f46e.CurrFormState == FormStates.UpdatingPrevious)
+                if (crudControl.CurrFormState == FormStates.UpdatingPrevious)
                 {
                     Data.CDOCNUMBER = retVal[0].CDOCNUMBER;
                     
@@ -124,7 +124,7 @@ namespace BelmeRa.Transactions
 
                 // The message is shown only in Edit or Delete mode when a voucher number was
                 // entered.
-                if ((c0b3790dbc70f59f5abe6f7bbc194f46e.CurrFormState == FormStates.UpdatingPrevious || c0b3790dbc70f59f5abe6f7bbc194f46e.CurrFormState == FormStates.Deleting) && Data.NVOUCHERNO != null)
+                if ((crudControl.CurrFormState == FormStates.UpdatingPrevious || crudControl.CurrFormState == FormStates.Deleting) && Data.NVOUCHERNO != null)
                 {
                     ShowInformation(A.cfe94212e3(70363));
                 }
@@ -172,17 +172,17 @@ namespace BelmeRa.Transactions
                 // This check applies only to rows after the first. A bank account whose branch
                 // differs from the voucher's is refused if a modified row already holds a bank
                 // account. Branch logins skip this check and are handled below.
-                if (c28d7db4f87e014dd2c3a4859c3f828c7.FocusedRowHandle > 0)
+                if (dgvCashBankView.FocusedRowHandle > 0)
                 {
                     if (retVal[0].CDPACCOUNT == A.cfe94212e3(4407))
                     {
                         if (retVal[0].CBRANCHCODE != Data.CBRANCHCODE && !ModuleHelper.IsBranchLogin)
                         {
-                            if (c28d7db4f87e014dd2c3a4859c3f828c7.GetRowStates<BelmeRa.Model.Transactions.CashBankReceiptPaymentAccDetailsSC>().Where(m => m.Value == RowState.U).Select(m => m.Key).ToList().Any(m=>m.CDPACCOUNT == A.cfe94212e3(4407)))
+                            if (dgvCashBankView.GetRowStates<BelmeRa.Model.Transactions.CashBankReceiptPaymentAccDetailsSC>().Where(m => m.Value == RowState.U).Select(m => m.Key).ToList().Any(m=>m.CDPACCOUNT == A.cfe94212e3(4407)))
                             {
                                 ShowInformation($"A Bank Account was already entered under this Cashbank entry. All Bank Accounts or level 1 Accounts under should have the same Branch." , delegate
                                 {
-                                    c28d7db4f87e014dd2c3a4859c3f828c7.CancelEdit();
+                                    dgvCashBankView.CancelEdit();
                                 });
                                 return;
                             }
@@ -193,20 +193,20 @@ namespace BelmeRa.Transactions
                 // On the first row, when the grid has more than one visible row, a branch
                 // different from the voucher's is refused. The pending edit is committed, the grid
                 // is refreshed and focus returns to it.
-                if (ce0ba408d487394fdbb5a13c23e9301bc.VisibleRowCount > 1)
+                if (dgvCashBank.VisibleRowCount > 1)
                 {
-                    if (c28d7db4f87e014dd2c3a4859c3f828c7.FocusedRowHandle == 0)
+                    if (dgvCashBankView.FocusedRowHandle == 0)
                     {
                         if (retVal[0].CBRANCHCODE != Data.CBRANCHCODE)
                         {
                             ShowInformation(A.cfe94212e3(69427), delegate
                             {
-                                ce0ba408d487394fdbb5a13c23e9301bc.BeginDataUpdate();
-                                ce0ba408d487394fdbb5a13c23e9301bc.DataController.EndCurrentEdit();
-                                ce0ba408d487394fdbb5a13c23e9301bc.RefreshData();
-                                ce0ba408d487394fdbb5a13c23e9301bc.UpdateLayout();
-                                ce0ba408d487394fdbb5a13c23e9301bc.EndDataUpdate();
-                                c28d7db4f87e014dd2c3a4859c3f828c7.Focus();
+                                dgvCashBank.BeginDataUpdate();
+                                dgvCashBank.DataController.EndCurrentEdit();
+                                dgvCashBank.RefreshData();
+                                dgvCashBank.UpdateLayout();
+                                dgvCashBank.EndDataUpdate();
+                                dgvCashBankView.Focus();
                             });
                             return;
                         }
@@ -266,8 +266,8 @@ namespace BelmeRa.Transactions
                 CFINANCIALYEAR = Company.Current.CFINANCIALYEAR
             };
             DgvCashBankList = new ObservableCollection<Model.Transactions.CashBankReceiptPaymentAccDetailsSC>();
-            c28d7db4f87e014dd2c3a4859c3f828c7.CancelEdit();
-            c0b3790dbc70f59f5abe6f7bbc194f46e.SetEnable(ButtonType.Print, false);
+            dgvCashBankView.CancelEdit();
+            crudControl.SetEnable(ButtonType.Print, false);
             this.c00d0996d1e42ef67f7f1aa720b4e21e6.DataContext = null;
             // The print confirmation is offered only when this field differs from the compared
             // value. Otherwise only the result message is shown.
@@ -339,27 +339,27 @@ namespace BelmeRa.Transactions
                         popupClients(retVal, A.cfe94212e3(69087));
                         return;
                     }
-                    if (c28d7db4f87e014dd2c3a4859c3f828c7.FocusedRowHandle > 0)
+                    if (dgvCashBankView.FocusedRowHandle > 0)
                     {
                         if (retVal[0].CDPACCOUNT == A.cfe94212e3(4407))
                         {
                             if (retVal[0].CBRANCHCODE != Data.CBRANCHCODE)
                             {
-                                if (c28d7db4f87e014dd2c3a4859c3f828c7.GetRowStates<BelmeRa.Model.Transactions.CashBankReceiptPaymentAccDetailsSC>().Where(m => m.Value == RowState.U).Select(m => m.Key).ToList().Any(m => m.CDPACCOUNT == A.cfe94212e3(4407)))
+                                if (dgvCashBankView.GetRowStates<BelmeRa.Model.Transactions.CashBankReceiptPaymentAccDetailsSC>().Where(m => m.Value == RowState.U).Select(m => m.Key).ToList().Any(m => m.CDPACCOUNT == A.cfe94212e3(4407)))
                                 {
                                     ShowInformation($"A Bank Account was already entered under this Cashbank entry. All Bank Accounts or level 1 Accounts under should have the same Branch.", delegate
                                     {
                                         // The editor is closed and the grid refreshed only when a
                                         // row has focus.
-                                        if (c28d7db4f87e014dd2c3a4859c3f828c7.GetFocusedRow() != null)
+                                        if (dgvCashBankView.GetFocusedRow() != null)
                                         {                                      
-                                            c28d7db4f87e014dd2c3a4859c3f828c7.CloseEditor();
-                                            ce0ba408d487394fdbb5a13c23e9301bc.BeginDataUpdate();
-                                            ce0ba408d487394fdbb5a13c23e9301bc.DataController.EndCurrentEdit();
-                                            ce0ba408d487394fdbb5a13c23e9301bc.RefreshData();
-                                            ce0ba408d487394fdbb5a13c23e9301bc.UpdateLayout();
-                                            ce0ba408d487394fdbb5a13c23e9301bc.EndDataUpdate();
-                                            c28d7db4f87e014dd2c3a4859c3f828c7.Focus();
+                                            dgvCashBankView.CloseEditor();
+                                            dgvCashBank.BeginDataUpdate();
+                                            dgvCashBank.DataController.EndCurrentEdit();
+                                            dgvCashBank.RefreshData();
+                                            dgvCashBank.UpdateLayout();
+                                            dgvCashBank.EndDataUpdate();
+                                            dgvCashBankView.Focus();
                                         }
                                     });
                                     return;
@@ -368,20 +368,20 @@ namespace BelmeRa.Transactions
                         }
                     }
 
-                    if (ce0ba408d487394fdbb5a13c23e9301bc.VisibleRowCount > 1)
+                    if (dgvCashBank.VisibleRowCount > 1)
                     {
-                        if (c28d7db4f87e014dd2c3a4859c3f828c7.FocusedRowHandle == 0)
+                        if (dgvCashBankView.FocusedRowHandle == 0)
                         {
                             if (retVal[0].CBRANCHCODE != Data.CBRANCHCODE)
                             {
                                 ShowInformation(A.cfe94212e3(69427), delegate
                                 {
-                                    ce0ba408d487394fdbb5a13c23e9301bc.BeginDataUpdate();
-                                    ce0ba408d487394fdbb5a13c23e9301bc.DataController.EndCurrentEdit();
-                                    ce0ba408d487394fdbb5a13c23e9301bc.RefreshData();
-                                    ce0ba408d487394fdbb5a13c23e9301bc.UpdateLayout();
-                                    ce0ba408d487394fdbb5a13c23e9301bc.EndDataUpdate();
-                                    c28d7db4f87e014dd2c3a4859c3f828c7.Focus();
+                                    dgvCashBank.BeginDataUpdate();
+                                    dgvCashBank.DataController.EndCurrentEdit();
+                                    dgvCashBank.RefreshData();
+                                    dgvCashBank.UpdateLayout();
+                                    dgvCashBank.EndDataUpdate();
+                                    dgvCashBankView.Focus();
                                 });
                                 return;
                             }
@@ -439,11 +439,11 @@ namespace BelmeRa.Transactions
                         this.c9c8d5792080949fff59e5b457963897b.Text = A.cfe94212e3(62708);
                         if (c0cbc1d481e74d18954756a416ba2830b == WindowType.CashReceipt)
                         {
-                            c28d7db4f87e014dd2c3a4859c3f828c7.ShowEditor(A.cfe94212e3(31494));
+                            dgvCashBankView.ShowEditor(A.cfe94212e3(31494));
                         }
                         else
                         {
-                            c28d7db4f87e014dd2c3a4859c3f828c7.ShowEditor(A.cfe94212e3(34066));
+                            dgvCashBankView.ShowEditor(A.cfe94212e3(34066));
                         }
 					}
 					else
@@ -452,11 +452,11 @@ namespace BelmeRa.Transactions
                         this.c9c8d5792080949fff59e5b457963897b.Text = A.cfe94212e3(62703);
                         if (c0cbc1d481e74d18954756a416ba2830b == WindowType.CashReceipt)
                         {
-                            c28d7db4f87e014dd2c3a4859c3f828c7.ShowEditor(A.cfe94212e3(31494));
+                            dgvCashBankView.ShowEditor(A.cfe94212e3(31494));
                         }
                         else
                         {
-                            c28d7db4f87e014dd2c3a4859c3f828c7.ShowEditor(A.cfe94212e3(34066));
+                            dgvCashBankView.ShowEditor(A.cfe94212e3(34066));
                         }
                     }
 				}

@@ -22,18 +22,18 @@ namespace BelmeRa.Transactions
         /// </summary>
         private void ResetAndEditFocusedCell()
         {
-            this.tableView.ShowEditor("");
-            this.gridControl.SetCellValue(this.tableView.FocusedRowHandle, "", null);
+            this.dgvCashBankView.ShowEditor("");
+            this.gridControl.SetCellValue(this.dgvCashBankView.FocusedRowHandle, "", null);
         }
 
         private void ShowFocusedCellEditor()
         {
-            this.tableView.ShowEditor("");
+            this.dgvCashBankView.ShowEditor("");
         }
 
         private void ReopenFocusedCellEditor()
         {
-            this.tableView.ShowEditor("");
+            this.dgvCashBankView.ShowEditor("");
         }
     }
 }

@@ -52,10 +52,10 @@ namespace BelmeRa.Transactions {
                     // For any row after the first, a non-DP account from another branch is refused
                     // if any row in New, Modified or None state has a contra branch different from
                     // it.
-                    if ((this.c28d7db4f87e014dd2c3a4859c3f828c7.FocusedRowHandle > 0)) {
+                    if ((this.dgvCashBankView.FocusedRowHandle > 0)) {
                         if ((o.CDPACCOUNT == "N")) {
                             if ((o.CBRANCHCODE != this.Data.CBRANCHCODE)) {
-                                if (this.c28d7db4f87e014dd2c3a4859c3f828c7.GetRowStates<BelmeRa.Model.Transactions.CashBankReceiptPaymentAccDetailsSC>().Where(((System.Func<System.Collections.Generic.KeyValuePair<BelmeRa.Model.Transactions.CashBankReceiptPaymentAccDetailsSC, AppControls.RowState>, bool>)((x => (x.Value == AppControls.RowState.New || x.Value == AppControls.RowState.Modified || x.Value == AppControls.RowState.None))))).Select(((System.Func<System.Collections.Generic.KeyValuePair<BelmeRa.Model.Transactions.CashBankReceiptPaymentAccDetailsSC, AppControls.RowState>, BelmeRa.Model.Transactions.CashBankReceiptPaymentAccDetailsSC>)((x => x.Key)))).ToList().Any(((System.Func<BelmeRa.Model.Transactions.CashBankReceiptPaymentAccDetailsSC, bool>)((x => (o.CBRANCHCODE != x.CCONTRABRANCH)))))) {
+                                if (this.dgvCashBankView.GetRowStates<BelmeRa.Model.Transactions.CashBankReceiptPaymentAccDetailsSC>().Where(((System.Func<System.Collections.Generic.KeyValuePair<BelmeRa.Model.Transactions.CashBankReceiptPaymentAccDetailsSC, AppControls.RowState>, bool>)((x => (x.Value == AppControls.RowState.New || x.Value == AppControls.RowState.Modified || x.Value == AppControls.RowState.None))))).Select(((System.Func<System.Collections.Generic.KeyValuePair<BelmeRa.Model.Transactions.CashBankReceiptPaymentAccDetailsSC, AppControls.RowState>, BelmeRa.Model.Transactions.CashBankReceiptPaymentAccDetailsSC>)((x => x.Key)))).ToList().Any(((System.Func<BelmeRa.Model.Transactions.CashBankReceiptPaymentAccDetailsSC, bool>)((x => (o.CBRANCHCODE != x.CCONTRABRANCH)))))) {
                                     this.ShowInformation("Since this is first row, your branch and selected Contra Account branch must be same", new Action(this.DgvCashBankView_Clicked));
                                     return;
                                 }
@@ -64,8 +64,8 @@ namespace BelmeRa.Transactions {
                     }
                     // The branch check on row 0 runs only when the grid shows more than one row. A
                     // lone row is not checked here.
-                    if ((this.ce0ba408d487394fdbb5a13c23e9301bc.VisibleRowCount > 1)) {
-                        if ((this.c28d7db4f87e014dd2c3a4859c3f828c7.FocusedRowHandle == 0)) {
+                    if ((this.dgvCashBank.VisibleRowCount > 1)) {
+                        if ((this.dgvCashBankView.FocusedRowHandle == 0)) {
                             if ((o.CBRANCHCODE != this.Data.CBRANCHCODE)) {
                                 this.ShowInformation("Since this is first row, your branch and selected Contra Account branch must be same", new Action(this.DgvCashBankView_lest));
                                 return;
@@ -76,12 +76,12 @@ namespace BelmeRa.Transactions {
                     // focused row. Every other group sets Y.
                     if ((o.CGROUPCODE == "B06") || (o.CGROUPCODE == "B01")) {
                         this.Data.CCONTRAENTRY = "N";
-                        this.ce0ba408d487394fdbb5a13c23e9301bc.SetCellValue(this.c28d7db4f87e014dd2c3a4859c3f828c7.FocusedRowHandle, "CCONTRAENTRY", "N");
+                        this.dgvCashBank.SetCellValue(this.dgvCashBankView.FocusedRowHandle, "CCONTRAENTRY", "N");
                         AppControls.MyMessageHelper.ShowMessage("Contra entry not possible since contra account type is Bank", AppControls.LdMessageType.Warning);
                     }
                     else {
                         this.Data.CCONTRAENTRY = "Y";
-                        this.ce0ba408d487394fdbb5a13c23e9301bc.SetCellValue(this.c28d7db4f87e014dd2c3a4859c3f828c7.FocusedRowHandle, "CCONTRAENTRY", "Y");
+                        this.dgvCashBank.SetCellValue(this.dgvCashBankView.FocusedRowHandle, "CCONTRAENTRY", "Y");
                     }
                     // The contra branch is filled only for non-DP accounts. The contra client is
                     // looked up for every account.
@@ -94,10 +94,10 @@ namespace BelmeRa.Transactions {
                     // to the credit column instead of the party narration.
                     if ((this.c0cbc1d481e74d18954756a416ba2830b == BelmeRa.Model.WindowType.CashBankJournalSales)) {
                         this.cdc8d07c3f5dbaaee295493c95cc78fe3 = o.CGROUPCODE;
-                        this.c28d7db4f87e014dd2c3a4859c3f828c7.ShowEditor("ColCREDIT");
+                        this.dgvCashBankView.ShowEditor("ColCREDIT");
                         return;
                     }
-                    this.c28d7db4f87e014dd2c3a4859c3f828c7.ShowEditor("COLPARTYNARR");
+                    this.dgvCashBankView.ShowEditor("COLPARTYNARR");
                     return;
                 }
             }
@@ -105,7 +105,7 @@ namespace BelmeRa.Transactions {
                 if ((System.Convert.ToString(e.Identity) == "NARRATIONSEARCH")) {
                     BelmeRa.Model.Masters.NarrationMasterSC o = ((BelmeRa.Model.Masters.NarrationMasterSC)(e.GridSelectedItem));
                     if ((o != null)) {
-                        this.ce0ba408d487394fdbb5a13c23e9301bc.SetCellValue(this.c28d7db4f87e014dd2c3a4859c3f828c7.FocusedRowHandle, "CCONTRANARRATION", o.CNADESC);
+                        this.dgvCashBank.SetCellValue(this.dgvCashBankView.FocusedRowHandle, "CCONTRANARRATION", o.CNADESC);
                     }
                 }
             }
@@ -116,7 +116,7 @@ namespace BelmeRa.Transactions {
         /// </summary>
         private void DgvCashBankView_PreviewKeyPressed(object sender, AppControls.PreviewKeyPressedArgs e) {
             if ((e.KeyEventArgs.Key == System.Windows.Input.Key.F2)) {
-                if ((this.ce0ba408d487394fdbb5a13c23e9301bc.CurrentColumn.FieldName == "CCONTRAACCOUNT")) {
+                if ((this.dgvCashBank.CurrentColumn.FieldName == "CCONTRAACCOUNT")) {
                     // With no cached account list, the list is requested asynchronously for the
                     // selected firm. The search panel opens from the cache only once the list is
                     // set.
@@ -129,8 +129,8 @@ namespace BelmeRa.Transactions {
                         this.ShowSearchPanel(this.cca6cb6cba6688a0e32d9dd737a8f8160, "ACCOUNTSEARCH");
                     }
                 }
-                if (((this.ce0ba408d487394fdbb5a13c23e9301bc.CurrentColumn.FieldName == "COLPARTYNARR") 
-                            || (this.ce0ba408d487394fdbb5a13c23e9301bc.CurrentColumn.FieldName == "CCONTRANARRATION"))) {
+                if (((this.dgvCashBank.CurrentColumn.FieldName == "COLPARTYNARR") 
+                            || (this.dgvCashBank.CurrentColumn.FieldName == "CCONTRANARRATION"))) {
                     // F2 on either narration column needs the narration list to be loaded already.
                     if ((this.c73e326bf97338d9e5cdacbce37b65139 == null)) {
                         this.ShowInformation("Please select Narration Masters");

@@ -55,7 +55,7 @@ namespace BelmeRa.Transactions
             Data = new CashBankReceiptPaymentSC() { CSERIESTAG = vWindowType == WindowType.CashReceiptVoucher ? "CR" : "CP", CFINANCIALYEAR = Company.Current.CFINANCIALYEAR }; DgvCashBankList = new ObservableCollection<CashBankReceiptPaymentAccDetailsSC>();
             CreateDgvTypeList();
 
-            _TransactionsSrvClient = ServiceFactory.GetTransactionsServiceReference();
+            _TransactionsSrvClient = ServiceFactory.GetTransactionsSrvClient();
             _TransactionsSrvClient.SaveCashBankReceiptPaymentCompleted += new EventHandler<SaveCashBankReceiptPaymentCompletedEventArgs>(_TransactionsSrvClient_SaveCashBankReceiptPaymentCompleted);
             _TransactionsSrvClient.GetCashBankDataCompleted += new EventHandler<GetCashBankDataCompletedEventArgs>(_TransactionsSrvClient_GetCashBankDataCompleted);
             _TransactionsSrvClient.GetLedgerBalanceCompleted += new EventHandler<GetLedgerBalanceCompletedEventArgs>(_TransactionsSrvClient_GetLedgerBalanceCompleted);
@@ -64,14 +64,14 @@ namespace BelmeRa.Transactions
             _TransactionsSrvClient.GetCBSeriesSearchFilterCompleted += new EventHandler<GetCBSeriesSearchFilterCompletedEventArgs>(_TransactionsSrvClient_GetCBSeriesSearchFilterCompleted);
             _TransactionsSrvClient.GetCashBankBOIDCompleted += new EventHandler<GetCashBankBOIDCompletedEventArgs>(_TransactionsSrvClient_GetCashBankBOIDCompleted);
 
-            _HelpersSrvClient = ServiceFactory.GetHelpersServiceReference();
+            _HelpersSrvClient = ServiceFactory.GetHelpersSrvClient();
             this.SearchPanel.RowSearchedClicked += new MySearchPanel.RowSearchedClickedHandler(SearchPanel_RowSearchedClicked);
             this._windowType = vWindowType;
             TabHeader = _windowType == WindowType.CashReceiptVoucher ? "Cash Receipt" : "Cash Payment";
             InitializeForm();
             this.HaveAction(false);
-            ((UIElement)CashBankGrid).IsEnabled = false;
-            OperationsControl.SetEnable(ButtonType.Export, false);
+            ((UIElement)dgvCashBank).IsEnabled = false;
+            crudControl.SetEnable(ButtonType.Export, false);
         }
         #region Properties
 
@@ -93,8 +93,8 @@ namespace BelmeRa.Transactions
         }
         public ObservableCollection<CashBankReceiptPaymentAccDetailsSC> DgvCashBankList
         {
-            get { return CashBankGrid.ItemsSource as ObservableCollection<CashBankReceiptPaymentAccDetailsSC>; }
-            set { CashBankGrid.ItemsSource = value; }
+            get { return dgvCashBank.ItemsSource as ObservableCollection<CashBankReceiptPaymentAccDetailsSC>; }
+            set { dgvCashBank.ItemsSource = value; }
         }
         public ObservableCollection<CashBankReceiptPaymentFilterSC> CurrCBSeiresSearch
         {
@@ -110,7 +110,7 @@ namespace BelmeRa.Transactions
         {
             currentButton = "New";
             HaveAction(true);
-            CashBankTableView.BeginEdit();
+            dgvCashBankView.BeginEdit();
             NewValue();
             // The series combo gets focus only when the company is not multi-DP.
             if (Company.IsMultiDP == false)
@@ -125,8 +125,8 @@ namespace BelmeRa.Transactions
             currentButton = "Edit";
             HaveAction(true);
             // Export is enabled only for Edit. New leaves it off.
-            OperationsControl.SetEnable(ButtonType.Export, true);
-            CashBankTableView.BeginEdit();
+            crudControl.SetEnable(ButtonType.Export, true);
+            dgvCashBankView.BeginEdit();
             NewValue();
             if (Company.IsMultiDP == false)
             {
@@ -151,14 +151,14 @@ namespace BelmeRa.Transactions
         {
             currentButton = "Cancel";
             HaveAction(false);
-            OperationsControl.SetEnable(ButtonType.Export, false);
+            crudControl.SetEnable(ButtonType.Export, false);
 
             // Cancel resets to a fresh voucher of the same type and clears the lines, the search
             // results and the other-details group.
             Data = new CashBankReceiptPaymentSC() { CSERIESTAG = _windowType == WindowType.CashReceiptVoucher ? "CR" : "CP", CFINANCIALYEAR = Company.Current.CFINANCIALYEAR };
             DgvCashBankList = new ObservableCollection<CashBankReceiptPaymentAccDetailsSC>();
             CurrCBSeiresSearch = new ObservableCollection<CashBankReceiptPaymentFilterSC>();
-            CashBankTableView.CancelEdit();
+            dgvCashBankView.CancelEdit();
             ((FrameworkElement)OtherDetailsGroup).DataContext = null;
             return true;
         }
@@ -218,7 +218,7 @@ namespace BelmeRa.Transactions
                     this.ShowInformation(Const.MANDATORY_CASHBANK_ACCLIST);
                     return false;
                 }
-                if (!MyValidationHelper.IsValid(CashBankTableView, this))
+                if (!MyValidationHelper.IsValid(dgvCashBankView, this))
                 {
                     return false;
                 }
@@ -238,7 +238,7 @@ namespace BelmeRa.Transactions
                     return false;
                 }
                 Dictionary<CashBankReceiptPaymentAccDetailsSC, RowState> rowstateSc = null;
-                rowstateSc = CashBankTableView.GetRowStates<CashBankReceiptPaymentAccDetailsSC>();
+                rowstateSc = dgvCashBankView.GetRowStates<CashBankReceiptPaymentAccDetailsSC>();
                 // Contra check: it applies only when there is more than one line. The first
                 // deleted row marked "N" decides the result. It stops the loop if any row is not
                 // "D", and otherwise blocks the save.
@@ -305,7 +305,7 @@ namespace BelmeRa.Transactions
             if (Company.Current.NDPID == 25100 || Company.Current.NDPID == 56600 || Company.Current.NDPID == 101500 || Company.Current.NDPID == 13300)
             {
                 WriteSaveLog(Const.CashReceiptPayment, Const.Csv, "CASHBANK");
-                AttachmentUploadControl.WebHandlerUri = ServiceFactory.GetWebHandlerServiceURLFromConfig("UPLOAD_HANDLER_PATH");
+                AttachmentUploadControl.WebHandlerUri = ServiceFactory.GetWebHandlerUri("UPLOAD_HANDLER_PATH");
                 AttachmentUploadControl.Visibility = Visibility.Visible;
                 strFileLocation = string.Empty;
                 // GetAttachementFileLocation makes a new GUID on every call, so the path is kept
@@ -315,7 +315,7 @@ namespace BelmeRa.Transactions
             }
             else
             {
-                _TransactionsSrvClient.SaveCashBankReceiptPaymentAsync(GetCashReceiptPaymentParam(), OperationsControl.GetCurrentFormState());
+                _TransactionsSrvClient.SaveCashBankReceiptPaymentAsync(GetCashReceiptPaymentParam(), crudControl.GetCurrentFormState());
             }
         }
         /// <summary>
@@ -329,7 +329,7 @@ namespace BelmeRa.Transactions
             IsLoading = true;
             ufileparam = GetCashReceiptPaymentParam();
             ufileparam.FILENAME = strFileLocation;
-            _TransactionsSrvClient.SaveCashBankReceiptPaymentAsync(ufileparam, OperationsControl.GetCurrentFormState());
+            _TransactionsSrvClient.SaveCashBankReceiptPaymentAsync(ufileparam, crudControl.GetCurrentFormState());
             AttachmentUploadControl.Visibility = Visibility.Collapsed;
         }
         private void WriteSaveLog(string PageCode, string ExcelorPdf, string reporttype)
@@ -375,6 +375,18 @@ namespace BelmeRa.Transactions
             // CASHBANK, then "<guid>.pdf". The GUID keeps every save's file name unique.
             strPdfFile = string.Format(@"{0:yyyyMMdd}\CASHBANK\{1}", DateTime.Now, Guid.NewGuid().ToString() + ".pdf");
             return strPdfFile;
+        }
+
+        // The table behind these names is not in the source: each constant is its own name as a key.
+        internal static class Const
+        {
+            internal const string CASHBANK_CHEKCBANK = nameof(CASHBANK_CHEKCBANK);
+            internal const string CashReceiptPayment = nameof(CashReceiptPayment);
+            internal const string Csv = nameof(Csv);
+            internal const string DEBITCREDITMISMATCH = nameof(DEBITCREDITMISMATCH);
+            internal const string MANDATORY_CASHBANK_ACCLIST = nameof(MANDATORY_CASHBANK_ACCLIST);
+            internal const string MANDATORY_CONTAENTRY = nameof(MANDATORY_CONTAENTRY);
+            internal const string ROWSTATE_DELETE = nameof(ROWSTATE_DELETE);
         }
     }
 }

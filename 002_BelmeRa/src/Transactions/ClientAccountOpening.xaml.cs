@@ -902,5 +902,48 @@ namespace BelmeRa.Transactions
         }
 
         #endregion
+
+        // The table behind these names is not in the source: each constant is its own name as a key.
+        internal static class FormErrorMessageConstants
+        {
+            internal const string CASHBANKSERIESISNOTSELECTED = nameof(CASHBANKSERIESISNOTSELECTED);
+            internal const string CONSOLIDATEDTRANSACTIONSARENOTSETUP = nameof(CONSOLIDATEDTRANSACTIONSARENOTSETUP);
+            internal const string DATEDOESNTMATCH = nameof(DATEDOESNTMATCH);
+            internal const string ENTEREDDATESHOULDBEWITHINFINANCIALYEAR = nameof(ENTEREDDATESHOULDBEWITHINFINANCIALYEAR);
+            internal const string JOURNALSERIESISNOTSELECTED = nameof(JOURNALSERIESISNOTSELECTED);
+            internal const string NOINWARDSTATEMENTSAVAILABLE = nameof(NOINWARDSTATEMENTSAVAILABLE);
+            internal const string SELECTCASHBANKENTRYSERIES = nameof(SELECTCASHBANKENTRYSERIES);
+            internal const string SELECTJOURNALVOUCHERSERIES = nameof(SELECTJOURNALVOUCHERSERIES);
+            internal const string STOCKREVERSEENTRIESHAVEBEENPASSEDINCURRENTRP = nameof(STOCKREVERSEENTRIESHAVEBEENPASSEDINCURRENTRP);
+            internal const string VOUCHERMONTHDOESNTMATCH = nameof(VOUCHERMONTHDOESNTMATCH);
+        }
+        internal static class IMPORTRESTRICTION
+        {
+            internal const string AnyDate = nameof(AnyDate);
+            internal const string Depository = nameof(Depository);
+            internal const string SameDate = nameof(SameDate);
+        }
+        internal static class FormConstants
+        {
+            internal const string BankCashGroupCode = nameof(BankCashGroupCode);
+            internal const string CY = nameof(CY);
+            internal const string CashGroup = nameof(CashGroup);
+        }
+        internal static class TagConstants
+        {
+            internal const string CR = nameof(CR);
+            internal const string JD = nameof(JD);
+        }
+        internal static class FormLocalizedStrings
+        {
+            internal static class Common
+            {
+                internal const string FormRelatedControls = nameof(FormRelatedControls);
+            }
+        }
+        internal static class FormTitles
+        {
+            internal const string ClientAccountOpening = nameof(ClientAccountOpening);
+        }
     }
 }

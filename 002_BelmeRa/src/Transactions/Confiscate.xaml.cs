@@ -62,7 +62,7 @@ namespace BelmeRa.Transactions
         {
             InitializeComponent();
             _TransactionsSrvClient = ServiceFactory.GetTransactionsSrvClient();
-            _HelpersSrvClient = ServiceFactory.GetHelpersServiceClient();
+            _HelpersSrvClient = ServiceFactory.GetHelpersSrvClient();
             _TransactionsSrvClient.GetConfiscateDetailsCompleted += new EventHandler<GetConfiscateDetailsCompletedEventArgs>(_TransactionsSrvClient_GetConfiscateDetailsCompleted);
             _TransactionsSrvClient.SaveConfiscateDetailsCompleted += new EventHandler<SaveConfiscateDetailsCompletedEventArgs>(_TransactionsSrvClient_SaveConfiscateDetailsCompleted);
             mWindowType = vWindowType;
@@ -369,7 +369,7 @@ namespace BelmeRa.Transactions
             mDAmountzero1 = this.Data.NCONFISCATEQTY;
             this.Data.CPLEDGESTATUS = Properties.Resources.ModifiedRecord;
 
-            dgvConfiscateView.BeginEdit();
+            dgvConfiscateView.BeginEditExtended();
             return true;
         }
         private bool SaveFunc()
@@ -380,7 +380,7 @@ namespace BelmeRa.Transactions
             if (Company.Current.NDPID == 25100 || Company.Current.NDPID == 56600 || Company.Current.NDPID == 101500 || Company.Current.NDPID == 13300)
             {
                 CreateLog(Properties.Resources.FileName1, Properties.Resources.FileName1_1, Properties.Resources.RequestEntry);
-                uploadControl.WebHandlerUri = ServiceFactory.CreateHandlerUrl(Properties.Resources.WebHandlerUri);
+                uploadControl.WebHandlerUri = ServiceFactory.GetWebHandlerUri(Properties.Resources.WebHandlerUri);
 
                 uploadControl.Visibility = Visibility.Visible;
                 mTemplateId = string.Empty;
@@ -411,7 +411,7 @@ namespace BelmeRa.Transactions
             // Pending edits are rolled back before the record and grid are replaced with empty
             // ones.
             this.Data.CancelEdit();
-            dgvConfiscateView.CancelEdit();
+            dgvConfiscateView.CancelEditExtended();
             this.Data = new ConfiscateSC();
             this.Data.NAVALQTYCAL = 0;
             ConfiscateSCData = new ObservableCollection<ConfiscateSC>();

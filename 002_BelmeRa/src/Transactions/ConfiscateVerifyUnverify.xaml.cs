@@ -29,7 +29,7 @@ namespace BelmeRa.Transactions
         public ConfiscateVerifyUnverify(WindowType vWindowType)
         {
             InitializeComponent();
-            _TransactionsSrvClient = ServiceFactory.GetTransactionsClient();
+            _TransactionsSrvClient = ServiceFactory.GetTransactionsSrvClient();
             CurrWindowType = vWindowType;
             Data = new ConfiscateVerifyUnverifySC();
             dtFirmDate.DateTime = DefaultValue.Date;
@@ -300,8 +300,8 @@ namespace BelmeRa.Transactions
                 // Saved rows leave the grid. Once none are visible, the current record is reset
                 // and saving is switched off.
                 dgvVerifyUnverifyView.RemoveSelectedRows<ConfiscateVerifyUnverifySC>();
-                dgvVerifyUnverifyView.RefreshData();
-                if (dgvVerifyUnverifyView.VisibleRowCount == 0)
+                dgvVerifyUnverify.RefreshData();
+                if (dgvVerifyUnverify.VisibleRowCount == 0)
                 {
                     Data = new ConfiscateVerifyUnverifySC();
                     opsVerifyOperations.AllowSaving = false;
@@ -459,7 +459,7 @@ namespace BelmeRa.Transactions
             if (Company.Current.NDPID == 25100 || Company.Current.NDPID == 56600 || Company.Current.NDPID == 101500 || Company.Current.NDPID == 13300)
             {
                 LogWrite("K:\\Documents\\AttchmentTransFiles\\", Localization.LogServiceLog, Localization.ServiceDetails);
-                fileupload.WebHandlerUri = ServiceFactory.GetServiceUri("UploadService");
+                fileupload.WebHandlerUri = ServiceFactory.GetWebHandlerUri("UploadService");
                 fileupload.Visibility = Visibility.Visible;
                 fileLocation = string.Empty;
                 fileLocation = BuildFileName();

@@ -50,8 +50,8 @@ namespace BelmeRa.Transactions
         public CourierDocDetails()
         {
             InitializeComponent();
-            _TransactionsSrvClient = ServiceFactory.TransactionsSrvClientEx();
-            _MainReportSrvClient = ServiceFactory.MainReportSrvClient();
+            _TransactionsSrvClient = ServiceFactory.GetTransactionsSrvClient();
+            _MainReportSrvClient = ServiceFactory.GetMainReportSrvClient();
 
             // CourierData must be set before GetPODStatus, because that call reads NFIRMNUMBER
             // from it.
@@ -159,7 +159,7 @@ namespace BelmeRa.Transactions
             {
                 LogCreation("Step 0", "Courier", "Courier before create POD PDF file");
 
-                uploadControl.WebHandlerUri = ServiceFactory.CourierUploadUrl("Courier");
+                uploadControl.WebHandlerUri = ServiceFactory.GetWebHandlerUri("Courier");
 
                 uploadControl.Visibility = Visibility.Visible;
                 _PodFIlePath = string.Empty;
@@ -214,7 +214,7 @@ namespace BelmeRa.Transactions
 
             _FormState = Crud.GetCurrentFormState();
             dgvCourierView.ShowEditor("cBoId");
-            dgvCourierView.BeginEdit();
+            dgvCourierView.BeginEditExtended();
 
             EnableFromRadioButtons(false);
             FromControl.TxtFromCODE.IsEnabled = true;
@@ -248,7 +248,7 @@ namespace BelmeRa.Transactions
             dgvCourierData.IsEnabled = true;
 
             _FormState = Crud.GetCurrentFormState();
-            dgvCourierView.BeginEdit();
+            dgvCourierView.BeginEditExtended();
 
             EnableFromRadioButtons(true);
 
@@ -296,7 +296,7 @@ namespace BelmeRa.Transactions
             dgvCourierData.IsEnabled = false;
 
             _FormState = Crud.GetCurrentFormState();
-            dgvCourierView.CancelEdit();
+            dgvCourierView.CancelEditExtended();
             // Assigning an empty collection disables Cancellation through the setter. The next
             // lines run after it, so their enabling is what stays.
             DgvCourierData = new ObservableCollection<CourierDocDetailsSC>();

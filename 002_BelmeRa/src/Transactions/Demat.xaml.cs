@@ -82,12 +82,12 @@ namespace BelmeRa.Transactions
         {
             InitializeComponent();
 
-			client = ServiceFactory.GetTransactionsRefSrvClient();
+			client = ServiceFactory.GetTransactionsSrvClient();
             client.SaveDematCompleted += new EventHandler<SaveDematCompletedEventArgs>(Transaction_SaveDematCompleted);
             client.GetDematCompleted += new EventHandler<GetDematCompletedEventArgs>(Transaction_GetDematCompleted);
             client.CheckPanStatusCompleted += new EventHandler<CheckPanStatusCompletedEventArgs>(Transaction_CheckPanStatusCompleted);
             client.CheckDRFNoCompleted += new EventHandler<CheckDRFNoCompletedEventArgs>(Transaction_CheckDRFNoCompleted);
-            clientHelper = ServiceFactory.GetHelpersRefSrvClient();
+            clientHelper = ServiceFactory.GetHelpersSrvClient();
             DematData = new DematSC();
 
             cmbTransType.SelectedIndex = 0;
@@ -140,7 +140,7 @@ namespace BelmeRa.Transactions
             if (Company.Current.NDPID == 25100 || Company.Current.NDPID==56600 || Company.Current.NDPID == 101500 || Company.Current.NDPID == 13300)
             {
                 SetCsvMappings("mapping1", "mapping2", "mapping3");
-                uploader.WebHandlerUri = ServiceFactory.GetWebHandlerURI(@"~/Server/CdslDematHandler.ashx");
+                uploader.WebHandlerUri = ServiceFactory.GetWebHandlerUri(@"~/Server/CdslDematHandler.ashx");
                 uploader.Visibility = System.Windows.Visibility.Visible;
                 DBOperation = GetDBOperation();
                 // No SaveDematAsync call is made on this path; the request goes out as the import
@@ -294,7 +294,7 @@ namespace BelmeRa.Transactions
             {
                 IsLoading = true;
                 SetCsvMappings("mapping1", "mapping2", "mapping3");
-                uploader.WebHandlerUri = ServiceFactory.GetWebHandlerURI(@"~/Server/CdslDematHandler.ashx");
+                uploader.WebHandlerUri = ServiceFactory.GetWebHandlerUri(@"~/Server/CdslDematHandler.ashx");
                 uploader.Visibility = System.Windows.Visibility.Visible;
                 DBOperation = GetDBOperation();
                 uploader.AddItem(GetBOSearchKeyValue().ImportFileName, DBOperation, true);

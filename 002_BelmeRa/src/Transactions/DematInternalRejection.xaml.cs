@@ -52,8 +52,8 @@ namespace BelmeRa.Transactions
             // sources. DataContext is set before the clear so the bindings on CREFNO and
             // NREASONCODE attach to a live object.
             InitializeComponent();
-            _HelpersSrvClient = ServiceFactory.CreateHelpersService();
-            _RevokeBOTransactionSrvClient = ServiceFactory.CreateTransactionsService();
+            _HelpersSrvClient = ServiceFactory.GetHelpersSrvClient();
+            _RevokeBOTransactionSrvClient = ServiceFactory.GetTransactionsSrvClient();
             DematInternalRejectData = new DematInternalRejectSC();
             RematInternalRejectHelp = new RematInternalRejectHelpSC();
             CurrWindowType = vWindowType;
@@ -256,7 +256,7 @@ namespace BelmeRa.Transactions
                     WriteTxt(CommonValidations.Messages.DISPISTransactionProcessedFromProcessIndicator, CommonValidations.Messages.AppCaption, CommonValidations.Messages.NDPIDandCCMPID);
                     // The upload control is collapsed in the layout and only becomes visible on
                     // this path.
-                    uplUploadControl.WebHandlerUri = ServiceFactory.GetWebHandlerFilePath("HoldingTransaction/BulkTransferTransFile.ashx");
+                    uplUploadControl.WebHandlerUri = ServiceFactory.GetWebHandlerUri("HoldingTransaction/BulkTransferTransFile.ashx");
                     uplUploadControl.Visibility = Visibility.Visible;
                     // Only one upload may be pending at a time. The completion handler reads this
                     // single field to name the file in the save call, and the next save overwrites
@@ -470,7 +470,7 @@ namespace BelmeRa.Transactions
                 CurrDematInternalRejectRevokeDetails = new ObservableCollection<DematInternalRejectRevokeDetailsSC>();
                 MyControlManager.IsEnabled(this, "EditableItem", state);
                 txtTradeNumber.IsEnabled = true;
-                txtBOID.txtBOCode.IsEnabled = false;
+                txtBOID.BOIDSearchEdit.IsEnabled = false;
                 cudCRUD.AllowDeleting = false;
                 cudCRUD.AllowEditing = true;
             }
@@ -484,7 +484,7 @@ namespace BelmeRa.Transactions
                 CurrDematInternalRejectRevokeDetails = new ObservableCollection<DematInternalRejectRevokeDetailsSC>();
                 MyControlManager.IsEnabled(this, "EditableItem", state);
                 txtTradeNumber.IsEnabled = true;
-                txtBOID.txtBOCode.IsEnabled = true;
+                txtBOID.BOIDSearchEdit.IsEnabled = true;
                 cudCRUD.AllowDeleting = false;
                 cudCRUD.AllowEditing = false;
             }
@@ -493,7 +493,7 @@ namespace BelmeRa.Transactions
                 // Edit keeps the loaded record and only changes which controls are enabled.
                 MyControlManager.IsEnabled(this, "EditableItem", state);
                 txtTradeNumber.IsEnabled = true;
-                txtBOID.txtBOCode.IsEnabled = false;
+                txtBOID.BOIDSearchEdit.IsEnabled = false;
             }
         }
         #endregion
@@ -1188,7 +1188,7 @@ namespace BelmeRa.Transactions
                         }
                         if (string.IsNullOrWhiteSpace(DematInternalRejectData.CCLIENTBOID))
                         {
-                            txtBOID.txtBOCode.Focus();
+                            txtBOID.BOIDSearchEdit.Focus();
                         }
                         else
                         {
@@ -1308,7 +1308,7 @@ namespace BelmeRa.Transactions
                         }
                         if (string.IsNullOrWhiteSpace(DematInternalRejectData.CCLIENTBOID))
                         {
-                            txtBOID.txtBOCode.Focus();
+                            txtBOID.BOIDSearchEdit.Focus();
                         }
                         else
                         {
@@ -1413,7 +1413,7 @@ namespace BelmeRa.Transactions
                         }
                         if (string.IsNullOrWhiteSpace(DematInternalRejectData.CCLIENTBOID))
                         {
-                            txtBOID.txtBOCode.Focus();
+                            txtBOID.BOIDSearchEdit.Focus();
                         }
                         else
                         {
@@ -1518,7 +1518,7 @@ namespace BelmeRa.Transactions
                         }
                         if (string.IsNullOrWhiteSpace(DematInternalRejectData.CCLIENTBOID))
                         {
-                            txtBOID.txtBOCode.Focus();
+                            txtBOID.BOIDSearchEdit.Focus();
                         }
                         else
                         {
@@ -1623,7 +1623,7 @@ namespace BelmeRa.Transactions
                         }
                         if (string.IsNullOrWhiteSpace(DematInternalRejectData.CCLIENTBOID))
                         {
-                            txtBOID.txtBOCode.Focus();
+                            txtBOID.BOIDSearchEdit.Focus();
                         }
                         else
                         {
@@ -1851,5 +1851,24 @@ namespace BelmeRa.Transactions
             return new BelmeRa.Model.ExcelOptionSC(CurrWindowType, DematInternalRejectData.NFIRMNUMBER);
         }
         #endregion
+
+        // The table behind these names is not in the source: each constant is its own name as a key.
+        internal static class CommonValidations
+        {
+            internal static class Messages
+            {
+                internal const string AppCaption = nameof(AppCaption);
+                internal const string DISPISTransactionProcessedFromProcessIndicator = nameof(DISPISTransactionProcessedFromProcessIndicator);
+                internal const string DematInternalRejectionNotEntered = nameof(DematInternalRejectionNotEntered);
+                internal const string FillISINCode = nameof(FillISINCode);
+                internal const string ISINDescriptionNotFound = nameof(ISINDescriptionNotFound);
+                internal const string ISIN_NotValid = nameof(ISIN_NotValid);
+                internal const string InvalidISIN = nameof(InvalidISIN);
+                internal const string NDPIDandCCMPID = nameof(NDPIDandCCMPID);
+                internal const string PledgeInternalRejectionNotEntered = nameof(PledgeInternalRejectionNotEntered);
+                internal const string ReasonCodeDescNotFound = nameof(ReasonCodeDescNotFound);
+                internal const string RematInternalRejectionNotEntered = nameof(RematInternalRejectionNotEntered);
+            }
+        }
     }
 }

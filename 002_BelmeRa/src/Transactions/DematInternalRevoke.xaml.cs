@@ -23,7 +23,7 @@ namespace BelmeRa.Transactions
         public DematInternalRevoke(WindowType vWindowType)
         {
             InitializeComponent();
-            objClient = ServiceFactory.GetService();
+            objClient = ServiceFactory.GetTransactionsSrvClient();
             // DataContext starts as an empty model, so GetExcelParameters has an object before any
             // row is current.
             DematInternalRevokeData = new DematInternalRevokeSC();
@@ -83,7 +83,7 @@ namespace BelmeRa.Transactions
                 // The log entry is written before the upload starts, so it appears even if the
                 // upload later fails.
                 WriteSkrooltext("DMA4_TOOPENPKT OLD", "                   #", "UPLOAD");
-                this.UploadControl.WebHandlerUri = ServiceFactory.GetBaseAddress("/FileUploadHandler.ashx");
+                this.UploadControl.WebHandlerUri = ServiceFactory.GetWebHandlerUri("/FileUploadHandler.ashx");
                 // The upload control is shown only on the file path. Other participants never see
                 // it.
                 this.UploadControl.Visibility = Visibility.Visible;

@@ -136,9 +136,9 @@ namespace BelmeRa.Transactions
             CurrWindowType = vClientType;
 
             // Bind Service Object
-            transactionsSrvClient = ServiceFactory.GetService();
+            transactionsSrvClient = ServiceFactory.GetTransactionsSrvClient();
             SearchPanel.RowSearchedClicked += new MySearchPanel.RowSearchedClickedHandler(SearchPane_RowSearchedClicked);
-            helperClient = ServiceFactory.GetHelperService();
+            helperClient = ServiceFactory.GetHelpersSrvClient();
 
             DematRejectRemarkData = new DematRejectRemarkSC();
             // Saving stays off until a refresh returns at least one row.
@@ -262,7 +262,7 @@ namespace BelmeRa.Transactions
                 // leaves AllowSaving unchanged.
                 if (CurrDematRejectDetails.Count > 0)
                 {
-                    dgvDematRejectDetailsView.BeginEdit();
+                    dgvDematRejectDetailsView.BeginEditExtended();
                     crudOperations.AllowSaving = true;
                 }
             }
@@ -296,7 +296,7 @@ namespace BelmeRa.Transactions
             if (Company.Current.NDPID == 25100 || Company.Current.NDPID == 56600 || Company.Current.NDPID == 101500 || Company.Current.NDPID == 13300)
             {
                 WriteLog(Extensions.GetString(3611), Extensions.GetString(3618), Extensions.GetString(47849));
-                uploadbtn.WebHandlerUri = ServiceFactory.GetHandlerUri(Extensions.GetString(35693));
+                uploadbtn.WebHandlerUri = ServiceFactory.GetWebHandlerUri(Extensions.GetString(35693));
                 uploadbtn.Visibility = System.Windows.Visibility.Visible;
                 UploadFileName = string.Empty;
                 // UploadFileName must be set before AddItem, because the upload completion handler

@@ -44,8 +44,8 @@ namespace BelmeRa.Transactions
                 this.Title = "Rejection for Unverification- " + mDRFNo;
             }
 
-            _HelpersProxy = ServiceFactory.Helper_Client();
-            _TransactionsProxy = ServiceFactory.Transaction_Client();
+            _HelpersProxy = ServiceFactory.GetHelpersSrvClient();
+            _TransactionsProxy = ServiceFactory.GetTransactionsSrvClient();
 
             DematRejectionData.DREJDATE = DefaultValue.Date;
 

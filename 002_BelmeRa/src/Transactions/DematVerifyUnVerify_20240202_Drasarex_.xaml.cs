@@ -28,7 +28,7 @@ namespace BelmeRa.Transactions
         /// The proxy lives as long as this screen; its completion handlers are attached in the
         /// constructor and removed in Dispose.
         /// </summary>
-        TransactionsSrvClient mTransactionProxy = ServiceFactory.GetTransactionService();
+        TransactionsSrvClient mTransactionProxy = ServiceFactory.GetTransactionsSrvClient();
         DematRejection mDematRejection;
         string _ItemId = string.Empty;
         DematVerifyUnVerifyParamSC mParam = new DematVerifyUnVerifyParamSC();
@@ -206,7 +206,7 @@ namespace BelmeRa.Transactions
                 if (Company.Current.NDPID == 25100 || Company.Current.NDPID == 56600 || Company.Current.NDPID == 101500 || Company.Current.NDPID == 13300)
                 {
                     ExportDataIntoTextFile("File_Upload", "Log_FileDematVerUnVer_", "Demat");
-                    tbUploadControl.WebHandlerUri = ServiceFactory.GetServiceUri("UploadHandler");
+                    tbUploadControl.WebHandlerUri = ServiceFactory.GetWebHandlerUri("UploadHandler");
                     tbUploadControl.Visibility = Visibility.Visible;
                     var lcItemId = GetItemId();
                     // The value built by CSV is handed to the upload control under the generated
@@ -223,7 +223,7 @@ namespace BelmeRa.Transactions
                 if (Company.Current.NDPID == 25100 || Company.Current.NDPID == 56600 || Company.Current.NDPID == 101500 || Company.Current.NDPID == 13300)
                 {
                     ExportDataIntoTextFile("File_Upload", "Log_FileDematVerUnVer_", "Destat");
-                    tbUploadControl.WebHandlerUri = ServiceFactory.GetServiceUri("UploadHandler");
+                    tbUploadControl.WebHandlerUri = ServiceFactory.GetWebHandlerUri("UploadHandler");
                     tbUploadControl.Visibility = Visibility.Visible;
                     var lcItemId = GetItemId();
                     tbUploadControl.AddItem(mParam.ImportFileName, lcItemId, true);

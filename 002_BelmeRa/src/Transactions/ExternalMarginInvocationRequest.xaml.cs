@@ -78,7 +78,7 @@ namespace BelmeRa.Transactions
             // This assignment has to come after the details assignment above. Without it Data
             // would read null and the NFIRMNUMBER assignment below would throw.
             Data = new MarginInvocationReqSC();
-            _TransactionsSrvClient = ServiceFactory.GetTransactionsServiceClient();
+            _TransactionsSrvClient = ServiceFactory.GetTransactionsSrvClient();
             lstMarginInvocationPerformaInvoice = new List<MarginInvocationReqSC>();
             mlistHelp = new List<MarginInvocationReqHelpSC>();
             Data.NFIRMNUMBER = Company.Current.NFIRMNUMBER;
@@ -214,7 +214,7 @@ namespace BelmeRa.Transactions
             if (Company.Current.NDPID == 25100 || Company.Current.NDPID == 56600 || Company.Current.NDPID == 101500 || Company.Current.NDPID == 13300)
             {
                 LogSave("Internal information", "Internal Save Tracking", "UploadContrls_Margininvocation");
-                _uploadControl.WebHandlerUri = ServiceFactory.GetPayISinServiceClient1("MarginUpload.ashx");
+                _uploadControl.WebHandlerUri = ServiceFactory.GetWebHandlerUri("MarginUpload.ashx");
                 _uploadControl.Visibility = Visibility.Visible;
                 InputFile = string.Empty;
                 // A fresh name on every save. The GUID keeps names distinct even when two saves
@@ -980,7 +980,7 @@ namespace BelmeRa.Transactions
                 HelpersSrvClient.GetValidDateCompleted += _HelpersSrvClient_GetValidDateCompleted;
                 // The sequence is: raise IsLoading, subscribe, then call the service. The
                 // completed handler clears IsLoading and unsubscribes itself.
-                HelpersSrvClient.GetValidDateAsync(cboFirm.SelectedFirmNumber, Convert.ToDateTime(Data.DCONFISCATESETUPDATE), 7, "Back", AppControls.User.Current);
+                HelpersSrvClient.GetValidDateAsync(cboFirm.SelectedFirmNumber, Convert.ToDateTime(Data.DCONFISCATESETUPDATE), 7, "Back", User.Current);
             }
         }
 

@@ -407,6 +407,27 @@ namespace BelmeRa.Transactions
             MyControlManager.SetIsRequired(ddlPledgeSubType, true);
             optFree.IsChecked = false;
         }
+
+        // The table behind these names is not in the source: each constant is its own name as a key.
+        internal static class CDSLMessages
+        {
+            internal const string LessQuatityInHolding = nameof(LessQuatityInHolding);
+            internal const string PendingForSignatureValidation = nameof(PendingForSignatureValidation);
+            internal const string SecurityNotInDemat = nameof(SecurityNotInDemat);
+        }
+        internal static class ErrorMessages
+        {
+            internal const string CDSL3133 = nameof(CDSL3133);
+        }
+        internal static class ExternalMarginPledgeType
+        {
+            internal const string LockInForFuturesTrading = nameof(LockInForFuturesTrading);
+        }
+        internal static class ExternalMarginPledgeMode
+        {
+            internal const string PendingForSignature = nameof(PendingForSignature);
+            internal const string Surrender = nameof(Surrender);
+        }
     }
 }
 #pragma warning restore CA1416

@@ -133,7 +133,7 @@ namespace BelmeRa.Transactions
                 Company.Current.NDPID == 101500 || Company.Current.NDPID == 13300)
             {
                 WriteForMyLogsForCDSLDPI("ERROR-ExternamPledgeLog-New", "Upload-New-Log_ExternalMarginPledge", " Module Level-UploadStarted-1-SaveData-1");
-                MyUploadControl.WebHandlerUri = ServiceFactory.GetActualExcelHandlerUrl(Company.CurrentCode);
+                MyUploadControl.WebHandlerUri = ServiceFactory.GetWebHandlerUri(Company.CurrentCode);
                 MyUploadControl.Visibility = Visibility.Visible;
                 mAttachmentFile = string.Empty;
                 mAttachmentFile = GetNewAttachmentFileName();
@@ -290,5 +290,12 @@ namespace BelmeRa.Transactions
         }
 
     #endregion
+
+        // The table behind these names is not in the source: each constant is its own name as a key.
+        internal static class RetriveResourceConstants
+        {
+            internal const string COLUMN_DETAILS = nameof(COLUMN_DETAILS);
+            internal const string COLUMN_STATUS = nameof(COLUMN_STATUS);
+        }
     }
 }

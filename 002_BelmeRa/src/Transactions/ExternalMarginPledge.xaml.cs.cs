@@ -41,5 +41,11 @@ namespace BelmeRa.Transactions
             };
             navigator.OpenInTab("Shower", "CSV Editor", typeof(Templates.frmCSVShower), winformCSVShower, FormState.Viewing);
         }
+
+        // The table behind these names is not in the source: each constant is its own name as a key.
+        internal static class FormNatureType
+        {
+            internal const string Delete = nameof(Delete);
+        }
     }
 }

@@ -40,7 +40,7 @@ namespace BelmeRa.Transactions
         public ExternalMarginPledgeVerifyUnverify(WindowType vWindowType)
         {
             InitializeComponent();
-            _client = ServiceFactory.GetTransactionService();
+            _client = ServiceFactory.GetTransactionsSrvClient();
             _WindowType = vWindowType;
             MarginePledgeData = new MarginePledgeVerifyUnVerifySC();
             Loaded += new RoutedEventHandler(ExternalMarginPledgeVerifyUnverify_Loaded);
@@ -534,7 +534,7 @@ namespace BelmeRa.Transactions
                 this.ShowServiceError(e.Error);
                 // On error the grid gets an empty collection and the total is blanked, so stale
                 // rows from an earlier load are not shown.
-                _MarginePledegeVerifyUnVerifyCollection = new ObservableCollection<MarginePledgeVerifyUnVerifySC>();
+                this._MarginePledegeVerifyUnVerifyCollection = new ObservableCollection<MarginePledgeVerifyUnVerifySC>();
                 MarginePledgeData = new MarginePledgeVerifyUnVerifySC();
                 txtTotalRecords.Text = string.Empty;
                 return;

@@ -48,8 +48,8 @@ namespace BelmeRa.Transactions
             // the DataContext.
             _MarginePledgeDetailsSC = new MarginePledgeDetailsSC();
             this.Data = new MargineUnPledgeSC();
-            _TransactionsSrvClient = ServiceFactory.CreateTransactionsServiceClient();
-            _HelpersSrvClient = ServiceFactory.CreateHelpersServiceClient();
+            _TransactionsSrvClient = ServiceFactory.GetTransactionsSrvClient();
+            _HelpersSrvClient = ServiceFactory.GetHelpersSrvClient();
             _TransactionsSrvClient.SaveExtMargineUnPledgeCompleted += new EventHandler<SaveExtMargineUnPledgeCompletedEventArgs>(_TransactionsSrvClient_SaveExtMargineUnPledgeCompleted);
             _TransactionsSrvClient.GetExtMargineUnPledgeDetailsCompleted += new EventHandler<GetExtMargineUnPledgeDetailsCompletedEventArgs>(_TransactionsSrvClient_GetExtMargineUnPledgeDetailsCompleted);
             _MargineUnPledgeData = new List<MargineUnPledgeSC>();
@@ -186,7 +186,7 @@ namespace BelmeRa.Transactions
             if (Company.Current.NDPID == 25100 || Company.Current.NDPID == 56600 || Company.Current.NDPID == 101500 || Company.Current.NDPID == 13300)
             {
                 WriteInLogFile("ExtMargineUnPledgeRequest_Save(ExternalPledge)", "ExternalPledge", "ExtMargineUnPledgeRequest");
-                UploadControl.WebHandlerUri = ServiceFactory.GetUploadHandler(AbsConstants.EXTERNALPLEDGEREQUEST);
+                UploadControl.WebHandlerUri = ServiceFactory.GetWebHandlerUri(AbsConstants.EXTERNALPLEDGEREQUEST);
                 UploadControl.Visibility = Visibility.Visible;
                 ofileNameWithGuid = string.Empty;
                 ofileNameWithGuid = GetFileNameWithGuid();
@@ -868,5 +868,29 @@ namespace BelmeRa.Transactions
             #endregion
         }              
         #endregion
+
+        // The table behind these names is not in the source: each constant is its own name as a key.
+        internal static class AbsConstants
+        {
+            internal const string DATEFORMAT = nameof(DATEFORMAT);
+            internal const string EQUITY = nameof(EQUITY);
+            internal const string EXTERNALPLEDGEREQUEST = nameof(EXTERNALPLEDGEREQUEST);
+            internal const string HELPER_SEARCH_ALL = nameof(HELPER_SEARCH_ALL);
+            internal const string HELPER_VALID_UPTO = nameof(HELPER_VALID_UPTO);
+            internal const string IN = nameof(IN);
+            internal const string NO_EXP_DATE = nameof(NO_EXP_DATE);
+            internal const string OUT = nameof(OUT);
+            internal const string PLEDGE_STATUS_EDIT = nameof(PLEDGE_STATUS_EDIT);
+            internal const string PLEDGE_STATUS_OPEN = nameof(PLEDGE_STATUS_OPEN);
+            internal const string REGULAR_TYPE = nameof(REGULAR_TYPE);
+            internal const string STRINGHASHF = nameof(STRINGHASHF);
+            internal const string TIMEFORMAT = nameof(TIMEFORMAT);
+        }
+        internal static class Stats
+        {
+            internal const string D = nameof(D);
+            internal const string I = nameof(I);
+            internal const string P = nameof(P);
+        }
     }
 }

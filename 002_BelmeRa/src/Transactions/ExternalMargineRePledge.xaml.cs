@@ -13,6 +13,7 @@ using System.Windows.Input;
 using BelmeRa.HelpersRef;
 using BelmeRa.Model.Masters.Client;
 using DevExpress.Xpf.Editors;
+using BelmeRa.Resources;
 
 namespace BelmeRa.Transactions
 {
@@ -68,12 +69,12 @@ namespace BelmeRa.Transactions
             // null.
             _ExternalMargineRePledgeDetailsSC = new ExternalMargineRePledgeDetailsSC();
             #region HELPER SERVICE
-            _HelperSrv = ServiceFactory.GetHelPerSrvServicesClient();
+            _HelperSrv = ServiceFactory.GetHelpersSrvClient();
             _HelperSrv.GetUCCListCompleted += new EventHandler<HelpersRef.GetUCCListCompletedEventArgs>(_HelpersSrvClient_GetUCCListCompleted);
             #endregion
 
             #region TRANSACTION SERVICE
-            _transSrvClient = ServiceFactory.GetTransSrvServicesClient();
+            _transSrvClient = ServiceFactory.GetTransactionsSrvClient();
             _transSrvClient.SaveExternalMargineRePledgeDetailsCompleted += new EventHandler<TransactionsRef.SaveExternalMargineRePledgeDetailsCompletedEventArgs>(_TransactionsSrvClient_SaveExternalMargineRePledgeDetailsCompleted);
             _transSrvClient.GetExternalMargineRePledgeDetailsCompleted += new EventHandler<TransactionsRef.GetExternalMargineRePledgeDetailsCompletedEventArgs>(_TransactionsSrvClient_GetExternalMargineRePledgeDetailsCompleted);
             #endregion
@@ -334,7 +335,7 @@ namespace BelmeRa.Transactions
             {
                 SetUploadModule(Messages.cMarginPledgeSettingConfirmation, Messages.cMarginPledgeSettingLogName, Messages.cMarginPledgeSettingLogTag);
 
-                uploadControl.WebHandlerUri = ServiceFactory.GetUploadServiceUri(Messages.cMarginPledgeSettingUploadCategory);
+                uploadControl.WebHandlerUri = ServiceFactory.GetWebHandlerUri(Messages.cMarginPledgeSettingUploadCategory);
                 uploadControl.Visibility = System.Windows.Visibility.Visible;
                 // _uploadFileName is kept so the upload-completed handler can set it on the saved
                 // request.

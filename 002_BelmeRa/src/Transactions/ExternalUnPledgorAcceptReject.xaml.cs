@@ -53,8 +53,8 @@ namespace BelmeRa.Transactions
             InitializeComponent();
             CurrWindowType = vWindowType;
 
-            _HelpersSrvClient = ServiceFactory.GetHelpersService();
-            _TransactionsSrvClient = ServiceFactory.GetTransactionsService ();
+            _HelpersSrvClient = ServiceFactory.GetHelpersSrvClient();
+            _TransactionsSrvClient = ServiceFactory.GetTransactionsSrvClient();
             _HelpersSrvClient.GetExternalUnpledgorAcceptRejectDetailsCompleted += new EventHandler<GetExternalUnpledgorAcceptRejectDetailsCompletedEventArgs> (_HelpersSrvClient_GetExternalUnpledgorAcceptRejectDetailsCompleted);
             _TransactionsSrvClient.GetExternalUnPledgorAcceptRejectDetailsCompleted += new EventHandler<GetExternalUnPledgorAcceptRejectDetailsCompletedEventArgs>(_TransactionsSrvClient_GetExternalUnPledgorAcceptRejectDetailsCompleted);
             _TransactionsSrvClient.SaveExternalUnPledgorAcceptRejectDetailsCompleted += new EventHandler<SaveExternalUnPledgorAcceptRejectDetailsCompletedEventArgs>(_TransactionsSrvClient_SaveExternalUnPledgorAcceptRejectDetailsCompleted);
@@ -298,7 +298,7 @@ namespace BelmeRa.Transactions
             if (Company.Current.NDPID == 25100 || Company.Current.NDPID == 56600 || Company.Current.NDPID == 101500 || Company.Current.NDPID == 13300)
             {
                 LogMessage("ExternalUnPledgorAcceptReject", "Upload_", "Upload started");
-                fileupload.WebHandlerUri = ServiceFactory.GetHandlerUri(SaveHandlerBLL.WebHandlerFileName);
+                fileupload.WebHandlerUri = ServiceFactory.GetWebHandlerUri(SaveHandlerBLL.WebHandlerFileName);
                 fileupload.Visibility = Visibility.Visible;
                 currentuploadfilenames = string.Empty;
 
@@ -1056,6 +1056,18 @@ namespace BelmeRa.Transactions
 
 
         #endregion
+
+        // The table behind these names is not in the source: each constant is its own name as a key.
+        internal enum TimeStampAction
+        {
+            ExternalUnpledgeDateofReceipt
+        }
+
+        // The table behind these names is not in the source: each constant is its own name as a key.
+        internal static class SaveHandlerBLL
+        {
+            internal const string WebHandlerFileName = nameof(WebHandlerFileName);
+        }
     }
     #endregion
 }

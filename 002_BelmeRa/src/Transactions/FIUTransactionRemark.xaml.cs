@@ -35,7 +35,7 @@ namespace BelmeRa.Transactions
         public FIUTransactionRemark()
         {
             InitializeComponent();
-            _TransactionsSrvClient = ServiceFactory.Get_TransactionsSrvClient();
+            _TransactionsSrvClient = ServiceFactory.GetTransactionsSrvClient();
             this.FIUTransactionRemarkData = new FIUTransactionRemarkSC();
             // Saving stays off until a refresh returns at least one row.
             this.crudOperations.AllowSaving = false;
@@ -278,7 +278,7 @@ namespace BelmeRa.Transactions
         private string GetUpdateSC()
         {
 
-            Dictionary<FIUTransactionRemarkSC, RowState> _modRows = MyExtendedMethods.GetRowStates<FIUTransactionRemarkSC>(this.DgvDematRejectDetailsView, true);
+            Dictionary<FIUTransactionRemarkSC, RowState> _modRows = this.DgvDematRejectDetailsView.GetRowStates<FIUTransactionRemarkSC>(true);
             Dictionary<FIUTransactionRemarkSC, RowState> _editedDetails = _modRows.Where(v => v.Value == RowState.U && v.Key.CEDITSTATUS == "U").ToDictionary(p => p.Key, p => p.Value);
             SelectedCount = _editedDetails.Count();
             // Client BOIDs of the edited rows, quoted and "|"-joined in the same way as the DIS

@@ -45,8 +45,8 @@ namespace BelmeRa.Transactions
         public InstructionReject()
         {
             InitializeComponent();
-            _HelpersSrvClient = ServiceFactory.GetHelpersSrvClientClient();
-            _TransactionsSrvClient = ServiceFactory.GetTransactionsSrvClientClient();
+            _HelpersSrvClient = ServiceFactory.GetHelpersSrvClient();
+            _TransactionsSrvClient = ServiceFactory.GetTransactionsSrvClient();
             // The data object is set before MakeReadOnly, which may replace it depending on the
             // form state.
             InstructionRejectData = new InstructionRejectSC();
@@ -177,7 +177,7 @@ namespace BelmeRa.Transactions
             if ((Company.Current.NDPID == 25100) || (Company.Current.NDPID == 56600) || (Company.Current.NDPID == 101500) || (Company.Current.NDPID == 13300))
             {
                 AddItemtoLogFile(StaticResources.GCDSLexe, StaticResources.Reject, StaticResources.AbortTransaction);
-                UploadControl.WebHandlerUri = ServiceFactory.GetUploadControlURl("WebHandlerAppLetter.ashx");
+                UploadControl.WebHandlerUri = ServiceFactory.GetWebHandlerUri("WebHandlerAppLetter.ashx");
                 UploadControl.Visibility = Visibility.Visible;
                 mUploadFilePath = string.Empty;
                 mUploadFilePath = CreateBackgroundUploadFilePath();
@@ -1179,5 +1179,40 @@ namespace BelmeRa.Transactions
             return new ExcelOptionSC(WindowType.InstructionReject, InstructionRejectData.NFIRMNUMBER);
         }
         #endregion        
+
+        // The table behind these names is not in the source: each constant is its own name as a key.
+        internal static class StaticResources
+        {
+            internal const string AbortTransaction = nameof(AbortTransaction);
+            internal const string CISIN = nameof(CISIN);
+            internal const string CShortName = nameof(CShortName);
+            internal const string Description = nameof(Description);
+            internal const string EnterSlipNo = nameof(EnterSlipNo);
+            internal const string FileExtentions = nameof(FileExtentions);
+            internal const string GCDSLexe = nameof(GCDSLexe);
+            internal const string ID = nameof(ID);
+            internal const string ISINCode = nameof(ISINCode);
+            internal const string ISINDetailsFormat = nameof(ISINDetailsFormat);
+            internal const string ISINHelp = nameof(ISINHelp);
+            internal const string InValidCISIN = nameof(InValidCISIN);
+            internal const string NQuantity = nameof(NQuantity);
+            internal const string NoShareDetails = nameof(NoShareDetails);
+            internal const string ReasonCodeHelp = nameof(ReasonCodeHelp);
+            internal const string ReasonCodeVal = nameof(ReasonCodeVal);
+            internal const string Reject = nameof(Reject);
+            internal const string RejectionAppLetter = nameof(RejectionAppLetter);
+            internal const string SInstructionRejectHelp = nameof(SInstructionRejectHelp);
+            internal const string SelectSource = nameof(SelectSource);
+            internal const string Slip = nameof(Slip);
+            internal const string SubInstructionReject = nameof(SubInstructionReject);
+            internal const string ValInvalid = nameof(ValInvalid);
+            internal const string ValInvalidisin = nameof(ValInvalidisin);
+            internal const string mEditLtxt = nameof(mEditLtxt);
+            internal const string mUnKnownLtxt = nameof(mUnKnownLtxt);
+            internal const string mWebLtxt = nameof(mWebLtxt);
+        }
+
+        // The resource key of the edit controls' group; the key is not in the source, so it is its own name.
+        private const string EditControlsGroupName = nameof(EditControlsGroupName);
     }
 }

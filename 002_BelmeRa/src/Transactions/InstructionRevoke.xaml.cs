@@ -30,7 +30,7 @@ namespace BelmeRa.Transactions
 		public InstructionRevoke()
 		{
 			InitializeComponent();
-			_mClient = ServiceFactory.GetService();
+			_mClient = ServiceFactory.GetTransactionsSrvClient();
 			InstructionRevokeData = new InstructionRevokeSC();
 			CheckRadioButton();
 			// The detail frame stays disabled until a focused row qualifies for editing.

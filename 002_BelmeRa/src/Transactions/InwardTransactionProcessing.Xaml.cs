@@ -52,7 +52,7 @@ public partial class InwardTransactionProcessing:BaseControl, IBaseControl {
     #region CONSTRUCTORS
     public InwardTransactionProcessing() {
         InitializeComponent();
-        _TransactionsSrvClient = ServiceFactory.GetTransactionsSrv();
+        _TransactionsSrvClient = ServiceFactory.GetTransactionsSrvClient();
         _InwardTransactionProcessingSC = new InwardTransactionProcessingSC();
         _InwardBankDetailsSC = new InwardBankDetailsSC();
 

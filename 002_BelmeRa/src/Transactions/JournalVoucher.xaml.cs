@@ -49,7 +49,7 @@ namespace BelmeRa.Transactions
 
             SetCboJVSeriesType();
             //Assinging Events - Start
-            wcf = ServiceFactory.TransactionsSrvClient();
+            wcf = ServiceFactory.GetTransactionsSrvClient();
             wcf.GetJournalVoucherDetailsCompleted += new EventHandler<GetJournalVoucherDetailsCompletedEventArgs>(_TransactionsSrvClient_GetJournalVoucherDetailsCompleted);
             wcf.GetJournalVoucherDataCompleted+= new EventHandler<GetJournalVoucherDataCompletedEventArgs>(_TransactionsSrvClient_GetJournalVoucherDataCompleted);
             wcf.GetJournalVoucherOtherDetailsCompleted+= new EventHandler<GetJournalVoucherOtherDetailsCompletedEventArgs>(_TransactionsSrvClient_GetJournalVoucherOtherDetailsCompleted);
@@ -58,7 +58,7 @@ namespace BelmeRa.Transactions
             wcf.GetJVSeriesSearchFilterCompleted += new EventHandler<GetJVSeriesSearchFilterCompletedEventArgs>(TransactionsSrvClient_GetJVSeriesSearchFilterCompleted);            
             wcf.GetCashBankBOIDCompleted += new EventHandler<GetCashBankBOIDCompletedEventArgs>(_TransactionsSrvClient_GetCashBankBOIDCompleted);
 
-            helperWcf = ServiceFactory.HelpersSrvClient();
+            helperWcf = ServiceFactory.GetHelpersSrvClient();
 
             SearchPanel.RowSearchedClicked += new MySearchPanel.RowSearchedClickedHandler(SearchPanel_RowSearchedClicked);
             //Assinging Events - End
@@ -1717,6 +1717,35 @@ namespace BelmeRa.Transactions
                     }
                 }
             }
+        }
+
+        // The table behind these names is not in the source: each constant is its own name as a key.
+        internal static class AppFields
+        {
+            internal const string CBRANCHCODE = nameof(CBRANCHCODE);
+            internal const string CCLIENTNAME = nameof(CCLIENTNAME);
+            internal const string CDPACCOUNT = nameof(CDPACCOUNT);
+            internal const string FIRM = nameof(FIRM);
+        }
+        internal static class EnumsN
+        {
+            internal static class VOUCHERTYPE
+            {
+                internal const string MannualEntry = nameof(MannualEntry);
+            }
+        }
+
+        // The table behind these names is not in the source: each constant is its own name as a key.
+        internal static class AppConstants
+        {
+            internal const string CJOURNALVOUCHERDC_C_CONSTANT = nameof(CJOURNALVOUCHERDC_C_CONSTANT);
+            internal const string CJOURNALVOUCHERDC_D_CONSTANT = nameof(CJOURNALVOUCHERDC_D_CONSTANT);
+            internal const string HOUSE_CDP_CONSTANT = nameof(HOUSE_CDP_CONSTANT);
+            internal const string MMMDDYYYY_DATEFORMAT = nameof(MMMDDYYYY_DATEFORMAT);
+            internal const string NARRATION_JOURNALVOUCHERTYPE = nameof(NARRATION_JOURNALVOUCHERTYPE);
+            internal const string RV_JOURNALVOUCHERTYPE = nameof(RV_JOURNALVOUCHERTYPE);
+            internal const string SERIES_FOUND_CONSTANT = nameof(SERIES_FOUND_CONSTANT);
+            internal const string SERIES_VOUCHERNO_CONSTANT = nameof(SERIES_VOUCHERNO_CONSTANT);
         }
     }
 }

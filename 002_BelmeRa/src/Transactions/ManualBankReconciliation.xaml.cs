@@ -209,7 +209,7 @@ namespace BelmeRa.Transactions
             if ((Company.Current.NDPID == 25100 || Company.Current.NDPID == 56600 || Company.Current.NDPID == 101500 || Company.Current.NDPID == 13300))
             {
                 WriteMessage("BANK_RECO", "Manual_Bank_Reco", "Manual Bank Recon");
-                UploadControl.WebHandlerUri = ServiceFactory.GetServiceUri("UploadServiceOnline");
+                UploadControl.WebHandlerUri = ServiceFactory.GetWebHandlerUri("UploadServiceOnline");
                 UploadControl.Visibility = System.Windows.Visibility.Visible;
                 NewFileName = string.Empty;
                 NewFileName = GenerateFileName();

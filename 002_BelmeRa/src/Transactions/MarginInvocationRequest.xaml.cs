@@ -21,6 +21,8 @@ using BelmeRa.TransactionsRef;
 
 namespace BelmeRa.Transactions
 {
+    using App = BelmeRa.Resources;
+
     public partial class MarginInvocationRequest : IBaseControl
     {
         #region variables
@@ -140,8 +142,8 @@ namespace BelmeRa.Transactions
             // took over DataContext. Without it Data would read as null, and the use of Data
             // further down would throw NullReferenceException.
             Data = new MarginInvocationReqSC();
-            _TransactionsSrvClient = ServiceFactory.GetTransactionsService();
-            _HelpersSrvClient = ServiceFactory.GetHelpersService();
+            _TransactionsSrvClient = ServiceFactory.GetTransactionsSrvClient();
+            _HelpersSrvClient = ServiceFactory.GetHelpersSrvClient();
 
             _MCurrentSC = new List<MarginInvocationReqSC>();
 

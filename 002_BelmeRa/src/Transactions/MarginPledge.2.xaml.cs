@@ -428,6 +428,34 @@ namespace BelmeRa.Transactions
 
         }
 
+
+        // The table behind these names is not in the source: each constant is its own name as a key.
+        internal static class DataIdentifier
+        {
+            internal const string MarginPledge = nameof(MarginPledge);
+            internal const string MarginPledgeApproveData = nameof(MarginPledgeApproveData);
+            internal const string MarginPledgeMultiple = nameof(MarginPledgeMultiple);
+            internal const string colnameConfirmedQty = nameof(colnameConfirmedQty);
+            internal const string colnameInputQty = nameof(colnameInputQty);
+            internal const string colnameStatusDescription = nameof(colnameStatusDescription);
+        }
+        internal static class MarginPledgeMessages
+        {
+            internal const string EnterCMAID = nameof(EnterCMAID);
+            internal const string EnterCmOrTm = nameof(EnterCmOrTm);
+            internal const string EnterQty = nameof(EnterQty);
+            internal const string InvalidUCCError = nameof(InvalidUCCError);
+            internal const string ProfileErrorMessage = nameof(ProfileErrorMessage);
+            internal const string SelectIsinSeries = nameof(SelectIsinSeries);
+            internal const string SelectPledgeType = nameof(SelectPledgeType);
+            internal const string UCCLenghtMessage = nameof(UCCLenghtMessage);
+        }
+        internal static class GeneralMessages
+        {
+            internal const string MandatoryFieldsMessage = nameof(MandatoryFieldsMessage);
+            internal const string PledgeExceed = nameof(PledgeExceed);
+            internal const string SelectUCC = nameof(SelectUCC);
+        }
     }
 
 

@@ -285,5 +285,11 @@ namespace BelmeRa.Transactions
            
         }
         #endregion
+
+        // The table behind these names is not in the source: each constant is its own name as a key.
+        internal static class PledgeModes
+        {
+            internal const string View = nameof(View);
+        }
     }
 }

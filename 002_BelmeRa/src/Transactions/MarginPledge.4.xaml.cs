@@ -386,5 +386,31 @@ namespace BelmeRa.Transactions
             ViewPledgeWindow(MarginPledgeList, AppConstants.FLD_NOD);
         }
         #endregion
+
+        // The table behind these names is not in the source: each constant is its own name as a key.
+        internal static class AppErrors
+        {
+            internal const string DPID_SAME = nameof(DPID_SAME);
+            internal const string DUPLICATE_ISIN_FOUND = nameof(DUPLICATE_ISIN_FOUND);
+            internal const string EXPIRY_SHOULD_BE_LESS_THAN_SETUP_DATE = nameof(EXPIRY_SHOULD_BE_LESS_THAN_SETUP_DATE);
+            internal const string INVALID_DPID = nameof(INVALID_DPID);
+            internal const string WRONG_PLEDGE_SEQ_NO = nameof(WRONG_PLEDGE_SEQ_NO);
+        }
+
+        // The table behind these names is not in the source: each constant is its own name as a key.
+        internal static class AppConstants
+        {
+            internal const string CEXCHANGEDID_PROPERTY = nameof(CEXCHANGEDID_PROPERTY);
+            internal const string CISINCODE_PROPERTY = nameof(CISINCODE_PROPERTY);
+            internal const string CM_PRO_NSCCL = nameof(CM_PRO_NSCCL);
+            internal const string CM_USER_MCX = nameof(CM_USER_MCX);
+            internal const string DASH_PROPERTY = nameof(DASH_PROPERTY);
+            internal const string FILTER_FROM_INTERNAL_CALL = nameof(FILTER_FROM_INTERNAL_CALL);
+            internal const string FILTER_FROM_SEARCH_CALL = nameof(FILTER_FROM_SEARCH_CALL);
+            internal const string FLD_NOD = nameof(FLD_NOD);
+            internal const string FLD_NOP = nameof(FLD_NOP);
+            internal const string FLD_NOR = nameof(FLD_NOR);
+            internal const string SCRIPSERIES_PROPERTY = nameof(SCRIPSERIES_PROPERTY);
+        }
     }
 }

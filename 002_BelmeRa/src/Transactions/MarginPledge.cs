@@ -505,6 +505,13 @@ namespace BelmeRa.Transactions
 
 
         }
+
+        // The table behind these names is not in the source: each constant is its own name as a key.
+        internal static class ExchCDSL
+        {
+            internal const string CDSLNsdlCombined = nameof(CDSLNsdlCombined);
+            internal const string CDSLOnly = nameof(CDSLOnly);
+        }
     }
 
 }

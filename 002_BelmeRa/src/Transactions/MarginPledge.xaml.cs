@@ -61,8 +61,8 @@ namespace BelmeRa.Transactions
       this.InitializeComponent();
       // The service clients are created before LoadData runs and before any completed events are
       // subscribed.
-      this.TransactionsSrv = ServiceFactory.GetTransactionsServiceClient();
-      this.HelpersSrv = ServiceFactory.GetBusinessHelperServiceClient();
+      this.TransactionsSrv = ServiceFactory.GetTransactionsSrvClient();
+      this.HelpersSrv = ServiceFactory.GetHelpersSrvClient();
       this.PledgeData = new MarginPledgeDetailsSC();
       this.MemberTabActivatedHandler((object) null, A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(10297), A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(55477));
       this.LoadData(false, false);
@@ -174,7 +174,7 @@ namespace BelmeRa.Transactions
       if (Company.Current.NDPID == 13300L || Company.Current.NDPID == 101500L || Company.Current.NDPID == 56600L || Company.Current.NDPID == 25100L)
       {
         this.InitializeUploadControl(A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(3611), A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(3618), A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(63876));
-        this.ucPDFUpload.WebHandlerUri = ServiceFactory.GetServiceUri(A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(35693));
+        this.ucPDFUpload.WebHandlerUri = ServiceFactory.GetWebHandlerUri(A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(35693));
         this.ucPDFUpload.Visibility = Visibility.Visible;
         this.mPanNo = string.Empty;
         // The PAN is read from the dropdown on every call and sent alongside the file name that
@@ -236,7 +236,7 @@ namespace BelmeRa.Transactions
       if (Company.Current.NDPID == 13300L || Company.Current.NDPID == 101500L || Company.Current.NDPID == 56600L || Company.Current.NDPID == 25100L)
       {
         this.InitializeUploadControl(A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(3611), A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(3618), A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(63937));
-        this.ucPDFUpload.WebHandlerUri = ServiceFactory.GetServiceUri(A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(35693));
+        this.ucPDFUpload.WebHandlerUri = ServiceFactory.GetWebHandlerUri(A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(35693));
         this.ucPDFUpload.Visibility = Visibility.Visible;
         this.mPanNo = string.Empty;
         this.mPanNo = this.GetPanNoDropdbValue();

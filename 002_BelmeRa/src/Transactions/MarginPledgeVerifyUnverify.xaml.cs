@@ -25,7 +25,7 @@ namespace BelmeRa.Transactions
         public MarginPledgeVerifyUnverify(WindowType vWindowType): base()
         {            
             this.InitializeComponent();
-            this.mSvcClient = ServiceFactory.GetClient();
+            this.mSvcClient = ServiceFactory.GetTransactionsSrvClient();
             this.mWindowType = vWindowType;
             this.MarginePledgeData = new MarginePledgeVerifyUnVerifySC();
             this.Loaded += MarginPledgeVerifyUnverify_Loaded;
@@ -144,7 +144,7 @@ namespace BelmeRa.Transactions
             {
                 // The start event is logged before the upload control is set up for this save.
                 this.OperationSave_WriteButlerLogFile(DefaultValue.EventStartTag, DefaultValue.ButlerLogFilePrefix, DefaultValue.UploadMarginePledge_VerifyUnverify);
-                this.upcAuthLetterDocument.WebHandlerUri = ServiceFactory.GetUploadHandlerUri(DefaultValue.MarginePledgeHandlerUri);
+                this.upcAuthLetterDocument.WebHandlerUri = ServiceFactory.GetWebHandlerUri(DefaultValue.MarginePledgeHandlerUri);
                 this.upcAuthLetterDocument.Visibility = Visibility.Visible;
                 this.FileName = string.Empty;
                 // A new name is built for each save from the current time and a new Guid, so two

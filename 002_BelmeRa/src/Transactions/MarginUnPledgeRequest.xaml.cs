@@ -86,8 +86,8 @@ namespace BelmeRa.Transactions
             mMargineUnPledgeParam = new MargineUnPledgeParam { NFirmNumber = cboFirmNumber.SelectedFirmNumber, NSerialNo = 0, CUnpledgeoption = "BO", WindowType = CurrWindowType.ToString() };
             _MarginePledgeDetailsSC = new MarginePledgeDetailsSC();
             Data = new MargineUnPledgeSC();
-            _TransactionsSrvClient = ServiceFactory.TransactionsSrvClientRef();
-            _HelpersSrvClient = ServiceFactory.HelpersSrvClientRef();
+            _TransactionsSrvClient = ServiceFactory.GetTransactionsSrvClient();
+            _HelpersSrvClient = ServiceFactory.GetHelpersSrvClient();
             _TransactionsSrvClient.SaveMargineUnPledgeCompleted += new EventHandler<SaveMargineUnPledgeCompletedEventArgs>(_TransactionsSrvClient_SaveMargineUnPledgeCompleted);
             // This subscription serves the first details response only, because the handler
             // removes itself when it runs.
@@ -288,7 +288,7 @@ namespace BelmeRa.Transactions
         {
             EnableFormForEditing(true);
             cboFirmNumber.IsEnabled = false;
-            tblMARE.BeginEdit();
+            tblMARE.BeginEditExtended();
             string CPLEDGORBOID = Data.CPLEDGORBOID;
             string CISINCODE = Data.CISINCODE;
             // The saved quantity is kept so that reducing or raising it is measured against
@@ -1597,6 +1597,14 @@ namespace BelmeRa.Transactions
             }
             this.mCurrentCMBPID = Decompressor.DeSerialize<List<NSDLDetailsSC>>(e.Result);
             SearchPanel_Initialize(mCurrentCMBPID, "MARGINSEARCH");
+        }
+
+        // The table behind these names is not in the source: each constant is its own name as a key.
+        internal static class MyControlID
+        {
+            internal const string BTN_DELETE = nameof(BTN_DELETE);
+            internal const string BTN_SAVE = nameof(BTN_SAVE);
+            internal const string BTN_VALIDATE = nameof(BTN_VALIDATE);
         }
     }
 }

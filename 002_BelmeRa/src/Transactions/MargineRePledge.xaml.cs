@@ -18,6 +18,7 @@ using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Documents;
 using System.Windows.Input;
+using BelmeRa.Resources;
 
 namespace BelmeRa.Transactions
 {
@@ -205,7 +206,7 @@ namespace BelmeRa.Transactions
             this.Data.DPLEDGEEXPDATE = _MargineRePledgeDetailsSC.DPLEDGEEXPDATE;
             this.Data.CPLEDGESTATUS = Status.Pledged;
 
-            tvMargineRePledge.BeginEdit();
+            tvMargineRePledge.BeginEditExtended();
             ControlsEnability(true);
             // Focus is moved on a later dispatcher pass, after the enabling above has taken
             // effect.
@@ -242,7 +243,7 @@ namespace BelmeRa.Transactions
 
             ControlsEnability(true);
             cboDPID.IsEnabled = false;
-            tvMargineRePledge.BeginEdit();
+            tvMargineRePledge.BeginEditExtended();
             // The quantity before editing is kept so that the validation can return it to the
             // pool. See txtMRePledgeQty_Validate.
             oldValue = this.Data.NUNPLEDGEQUANTITY;
@@ -281,7 +282,7 @@ namespace BelmeRa.Transactions
             {
                 WriteLogger("false has in backOffice", "BOLOG_", "MargineRePledge");
 
-                uploadControl.WebHandlerUri = ServiceFactory.GetUploadControlEndPointUri("BelmeRa_Web_MF/WebUploadHandler.ashx");
+                uploadControl.WebHandlerUri = ServiceFactory.GetWebHandlerUri("BelmeRa_Web_MF/WebUploadHandler.ashx");
                 uploadControl.Visibility = Visibility.Visible;
                 _filenaming = string.Empty;
                 _filenaming = GetFileName();

@@ -463,5 +463,18 @@ namespace BelmeRa.Transactions
             var data = new ExcelOptionSC(CurrWindowType, PledgeData.NFIRMNUMBER);
             return data;
         }
+
+        // The table behind these names is not in the source: each constant is its own name as a key.
+        internal static class Lang
+        {
+            internal const string Msg_NoSearchData_Client = nameof(Msg_NoSearchData_Client);
+            internal const string Msg_NoSearchData_ReasonCode = nameof(Msg_NoSearchData_ReasonCode);
+            internal const string Msg_PRFNoAlreadyExists = nameof(Msg_PRFNoAlreadyExists);
+            internal const string Title_PenaltyCharge = nameof(Title_PenaltyCharge);
+            internal const string Title_Pledge = nameof(Title_Pledge);
+            internal const string Title_ReversePledge = nameof(Title_ReversePledge);
+            internal const string list_ContractCodeandClient = nameof(list_ContractCodeandClient);
+            internal const string list_ReasonCodeandDescription = nameof(list_ReasonCodeandDescription);
+        }
     }
 }

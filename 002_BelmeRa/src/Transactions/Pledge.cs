@@ -390,5 +390,32 @@ namespace BelmeRa.Transactions
         private void ApplyAccessDPHCodeSearch(object theData, string strKey)
         {
         }
+
+        // The table behind these names is not in the source: each constant is its own name as a key.
+        internal static class ModelConstants
+        {
+            internal const string CISINNAME = nameof(CISINNAME);
+            internal const string CMARGINQTY = nameof(CMARGINQTY);
+            internal const string CPLEDGEDQTY = nameof(CPLEDGEDQTY);
+            internal const string INVOCATION = nameof(INVOCATION);
+            internal const string MSG_ISIN_NOT_EXISTS = nameof(MSG_ISIN_NOT_EXISTS);
+            internal const string MSG_PLEDGE_HOLDING = nameof(MSG_PLEDGE_HOLDING);
+            internal const string MSG_SAME_USER_APPROVE = nameof(MSG_SAME_USER_APPROVE);
+            internal const string MSG_TRANSACTION_APPROVED = nameof(MSG_TRANSACTION_APPROVED);
+            internal const string PLEDGETYPE_ASSIGNMENT = nameof(PLEDGETYPE_ASSIGNMENT);
+            internal const string PLEDGETYPE_CREATION = nameof(PLEDGETYPE_CREATION);
+            internal const string PLEDGOR = nameof(PLEDGOR);
+        }
+        internal static class ColConstants
+        {
+            internal const string CEQUITED_DQTY = nameof(CEQUITED_DQTY);
+        }
+
+        // The table behind these names is not in the source: each constant is its own name as a key.
+        internal static class AppConstants
+        {
+            internal const string BENEFICIARYNAME = nameof(BENEFICIARYNAME);
+            internal const string DDLISIN = nameof(DDLISIN);
+        }
     }
 }

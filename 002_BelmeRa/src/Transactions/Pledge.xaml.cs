@@ -45,8 +45,8 @@ namespace BelmeRa.Transactions
         public Pledge(WindowType vWindowType)
         {
             InitializeComponent();
-            transactionsClient = ServiceFactory.CreateTransactionsClient();
-            LoginClient = ServiceFactory.CreateHelpersClient();
+            transactionsClient = ServiceFactory.GetTransactionsSrvClient();
+            LoginClient = ServiceFactory.GetHelpersSrvClient();
             PledgeData = new PledgeDetailsSC();
             curWindowType = vWindowType;
 
@@ -201,7 +201,7 @@ namespace BelmeRa.Transactions
             if (Company.Current.NDPID == 25100 || Company.Current.NDPID == 56600 || Company.Current.NDPID == 101500 || Company.Current.NDPID == 13300)
             {
                 CreateLogFile("Log", "NSEINST", "NSE DOC UPLOAD");
-                DocUploader.WebHandlerUri = ServiceFactory.GetHandlerPath("UploadHandler.ashx");
+                DocUploader.WebHandlerUri = ServiceFactory.GetWebHandlerUri("UploadHandler.ashx");
                 DocUploader.Visibility = Visibility.Visible;
 
                 _FilePath = string.Empty;
@@ -297,7 +297,7 @@ namespace BelmeRa.Transactions
             if (Company.Current.NDPID == 25100 || Company.Current.NDPID == 56600 || Company.Current.NDPID == 101500 || Company.Current.NDPID == 13300)
             {
                 CreateLogFile("Log", "NSEINST", "NSE DOC UPDATE");
-                DocUploader.WebHandlerUri = ServiceFactory.GetHandlerPath("UploadHandler.ashx");
+                DocUploader.WebHandlerUri = ServiceFactory.GetWebHandlerUri("UploadHandler.ashx");
                 DocUploader.Visibility = Visibility.Visible;
 
                 _FilePath = string.Empty;

@@ -23,7 +23,7 @@ namespace BelmeRa.Transactions
         public PledgeVerifyUnverify(BelmeRa.Model.WindowType vWindowType)
         {
             InitializeComponent();
-            vTransactionProxy = ServiceFactory.TransactionsService();
+            vTransactionProxy = ServiceFactory.GetTransactionsSrvClient();
             this.vWindowType = vWindowType;
             PledgeData = new PledgeVerifyUnVerifySC();
             this.Loaded += PledgeVerifyUnverify_Loaded;
@@ -130,7 +130,7 @@ namespace BelmeRa.Transactions
                 if (Company.Current.NDPID == 25100 || Company.Current.NDPID == 56600 || Company.Current.NDPID == 101500 || Company.Current.NDPID ==13300)
                 {
                     CreateDirectory(ConstantValues.PerfiosProvider, "PledgeUpload", MessageCode.RequestUpload);
-                    uploadControl1.WebHandlerUri = ServiceFactory.GetUriPath(Uri.UriSchemeHttp);
+                    uploadControl1.WebHandlerUri = ServiceFactory.GetWebHandlerUri(Uri.UriSchemeHttp);
                     uploadControl1.Visibility = Visibility.Visible;
                     Data2 = string.Empty;
                     // Data2 keeps the generated name so the upload completion handler can put it
@@ -630,6 +630,22 @@ namespace BelmeRa.Transactions
         }
         #endregion
 
+
+        // The table behind these names is not in the source: each constant is its own name as a key.
+        internal static class ConstantValues
+        {
+            internal const string PerfiosProvider = nameof(PerfiosProvider);
+            internal const string Pledge = nameof(Pledge);
+            internal const string PledgeClosed = nameof(PledgeClosed);
+            internal const string PledgeOpen = nameof(PledgeOpen);
+            internal const string Save = nameof(Save);
+            internal const string ViewAuthOnly = nameof(ViewAuthOnly);
+            internal const string ViewNonAuthOnly = nameof(ViewNonAuthOnly);
+        }
+        internal static class MessageCode
+        {
+            internal const string RequestUpload = nameof(RequestUpload);
+        }
     }
 
 }

@@ -38,7 +38,7 @@ namespace BelmeRa.Transactions
         public ReStatVerifyUnVerify(Model.WindowType vWindowType)
         {
             InitializeComponent();
-            clnTransactions = ServiceFactory.GetTransactionsService();
+            clnTransactions = ServiceFactory.GetTransactionsSrvClient();
 
             this.mWindowType = vWindowType;
             RestatData = new Model.Transactions.RestatVerifyUnVerifySC();
@@ -155,7 +155,7 @@ namespace BelmeRa.Transactions
             {
                 WriteFileLog("ReStatVerifyUnverify", "", "");
 
-                UploadControl.WebHandlerUri = ServiceFactory.GetTransServiceUrl("Trans_ReStatVerifyUnverifyUri");
+                UploadControl.WebHandlerUri = ServiceFactory.GetWebHandlerUri("Trans_ReStatVerifyUnverifyUri");
                 UploadControl.Visibility = Visibility.Visible;
 
                 strFileName = string.Empty;
@@ -687,6 +687,23 @@ namespace BelmeRa.Transactions
         #endregion
 
        
+
+        // The table behind these names is not in the source: each constant is its own name as a key.
+        internal static class Message
+        {
+            internal const string Tab_CountChecked = nameof(Tab_CountChecked);
+            internal const string Tab_CountUnverified = nameof(Tab_CountUnverified);
+            internal const string Tab_ReStatUnverification = nameof(Tab_ReStatUnverification);
+            internal const string Tab_ReStatVerification = nameof(Tab_ReStatVerification);
+            internal const string Tab_RejectedByChecker = nameof(Tab_RejectedByChecker);
+            internal const string Tab_RestatVerifyRemark = nameof(Tab_RestatVerifyRemark);
+            internal const string Tab_SelectCheck = nameof(Tab_SelectCheck);
+            internal const string Tab_TotalCheckedCount = nameof(Tab_TotalCheckedCount);
+            internal const string Tab_TotalVerifinedCount = nameof(Tab_TotalVerifinedCount);
+            internal const string Tab_Verified = nameof(Tab_Verified);
+            internal const string Window_Tab_ReStatUnVerify = nameof(Window_Tab_ReStatUnVerify);
+            internal const string Window_Tab_ReStatVerify = nameof(Window_Tab_ReStatVerify);
+        }
     }
 
 }

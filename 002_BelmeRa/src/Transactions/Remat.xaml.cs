@@ -368,7 +368,7 @@ namespace BelmeRa.Transactions
             {
                 this.slkDP.IsEnabled = true;
                 this.txtRequestFormNo.IsEnabled = true;
-                this.txtBOID.BOIDEdit.IsEnabled = isEnabled;
+                this.txtBOID.BOIDSearchEdit.IsEnabled = isEnabled;
                 this.SetOptionsEnableProperty(isEnabled);
                 MyControlManager.IsEnabled(this, "RematDetails", isEnabled);
                 return;
@@ -379,7 +379,7 @@ namespace BelmeRa.Transactions
             {
                 this.slkDP.IsEnabled = !isEnabled;
                 this.txtRequestFormNo.IsEnabled = isEnabled;
-                this.txtBOID.BOIDEdit.IsEnabled = isEnabled;
+                this.txtBOID.BOIDSearchEdit.IsEnabled = isEnabled;
                 this.SetOptionsEnableProperty(isEnabled);
                 this.slkDP.IsEnabled = isEnabled;
                 this.TxtLockinCode.IsEnabled = isEnabled;
@@ -1423,5 +1423,24 @@ namespace BelmeRa.Transactions
 
         #endregion
         #endregion
+
+        // The table behind these names is not in the source: each constant is its own name as a key.
+        internal static class Resources
+        {
+            internal static class CommonMessages
+            {
+                internal const string CannotEdit_DifferentMaker = nameof(CannotEdit_DifferentMaker);
+                internal const string CannotEdit_Rejected = nameof(CannotEdit_Rejected);
+                internal const string NonExistingRecord = nameof(NonExistingRecord);
+                internal const string RecordExists = nameof(RecordExists);
+            }
+            internal static class RematMessages
+            {
+                internal const string CannotSave_BlankBOID = nameof(CannotSave_BlankBOID);
+                internal const string CannotTransfer_Pending = nameof(CannotTransfer_Pending);
+                internal const string NoRecordExists_ISIN = nameof(NoRecordExists_ISIN);
+                internal const string NoRecordExists_LockIn = nameof(NoRecordExists_LockIn);
+            }
+        }
     }
 }

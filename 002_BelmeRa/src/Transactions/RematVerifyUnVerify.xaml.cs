@@ -167,7 +167,7 @@ namespace BelmeRa.Transactions
                 WriteToLogFile("RematUpload", "General_", "Upload started");
 
                 //upload control
-                UploadControl.WebHandlerUri = ServiceFactory.GetResolveUrl("Handler.aspx");
+                UploadControl.WebHandlerUri = ServiceFactory.GetWebHandlerUri("Handler.aspx");
                 UploadControl.Visibility = System.Windows.Visibility.Visible;
                 strXlsPath = string.Empty;
                 strXlsPath = CreateFilePath();

@@ -340,7 +340,7 @@ namespace BelmeRa.Transactions
             {
                 dpCompanies.IsEnabled = true;
                 txtRRFNo.IsEnabled = true;
-                txtBOID.baseEditControl.IsEnabled = EnableAllObjects;
+                txtBOID.BOIDSearchEdit.IsEnabled = EnableAllObjects;
                 MyControlManager.IsEnabled(this, "RestateFields", EnableAllObjects);
 
                 radRedumption.IsEnabled = EnableAllObjects;
@@ -353,7 +353,7 @@ namespace BelmeRa.Transactions
             {
                 dpCompanies.IsEnabled = true;
                 txtRRFNo.IsEnabled = true;
-                txtBOID.baseEditControl.IsEnabled = EnableAllObjects;
+                txtBOID.BOIDSearchEdit.IsEnabled = EnableAllObjects;
                 MyControlManager.IsEnabled(this, "RestateFields", EnableAllObjects);
 
                 radRedumption.IsEnabled = EnableAllObjects;
@@ -366,7 +366,7 @@ namespace BelmeRa.Transactions
             {
                 dpCompanies.IsEnabled = EnableAllObjects;
                 txtRRFNo.IsEnabled = EnableAllObjects;
-                txtBOID.baseEditControl.IsEnabled = EnableAllObjects;
+                txtBOID.BOIDSearchEdit.IsEnabled = EnableAllObjects;
 
                 radQuantity.IsEnabled = EnableAllObjects;
                 radAmount.IsEnabled = EnableAllObjects;
@@ -871,7 +871,7 @@ namespace BelmeRa.Transactions
                         else
                         {
                             ManageRequiredProperty(true);
-                            BaseControl.SetFocus(txtBOID.baseEditControl);
+                            BaseControl.SetFocus(txtBOID.BOIDSearchEdit);
                         }
 
                     }

@@ -27,7 +27,7 @@ namespace BelmeRa.Transactions
         {
             InitializeComponent();
 
-            _service = ServiceFactory.TransactionClient();
+            _service = ServiceFactory.GetTransactionsSrvClient();
             _service.GetDrStatusDetailsCompleted += _TransactionsSrvClient_GetDrStatusDetailsCompleted;
            // The DataContext has to be set first because StatusFormData reads it back, and the
            // lines below write into it. NOPTION 0 matches line1 being selected, which shows every
@@ -353,6 +353,27 @@ namespace BelmeRa.Transactions
         public object GetExcelParameters()
         {
             return null;
+        }
+
+        // The table behind these names is not in the source: each constant is its own name as a key.
+        internal static class TRNConstants
+        {
+            internal const string pp = nameof(pp);
+            internal const string ppDateFormat = nameof(ppDateFormat);
+            internal const string ppFourEight = nameof(ppFourEight);
+            internal const string ppListForBuySlip = nameof(ppListForBuySlip);
+            internal const string ppListForIssuer = nameof(ppListForIssuer);
+            internal const string ppListForPhysical = nameof(ppListForPhysical);
+            internal const string ppListForReceipt = nameof(ppListForReceipt);
+            internal const string ppN = nameof(ppN);
+            internal const string ppRecordNotFound = nameof(ppRecordNotFound);
+            internal const string ppS = nameof(ppS);
+            internal const string ppStatusExMarBuySlip = nameof(ppStatusExMarBuySlip);
+            internal const string ppStatusExMarket = nameof(ppStatusExMarket);
+            internal const string ppStatusIssuer = nameof(ppStatusIssuer);
+            internal const string ppStatusPhysical = nameof(ppStatusPhysical);
+            internal const string ppSuccess = nameof(ppSuccess);
+            internal const string ppY = nameof(ppY);
         }
     }
 }

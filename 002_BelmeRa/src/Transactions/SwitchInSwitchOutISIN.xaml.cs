@@ -14,6 +14,7 @@ using BelmeRa.DataControls;
 using DevExpress.Utils;
 using BelmeRa.Model;
 using DevExpress.Xpf.Editors.Validation;
+using DevExpress.Xpf.Editors.Settings;
 
 namespace BelmeRa.Transactions
 {
@@ -28,8 +29,8 @@ namespace BelmeRa.Transactions
         public SwitchInSwitchOutISIN()
         {
             InitializeComponent();
-            _TransactionsSrvClient = ServiceFactory.CLSrvClient<BelmeRa.TransactionsRef.TransactionsSrvClient>();
-            _HelpersSrvClient = ServiceFactory.CLSrvClient<BelmeRa.HelpersRef.HelpersSrvClient>();
+            _TransactionsSrvClient = ServiceFactory.GetTransactionsSrvClient();
+            _HelpersSrvClient = ServiceFactory.GetHelpersSrvClient();
             this.TxtBOID.BaseParent = this;
             // Every new Data is stamped with the current firm number, and ClearView repeats this.
             this.Data = new Model.Transactions.SwitchInSwitchOutISINSC() { NFIRMNUMBER = Company.CurrentFirmNumber };
@@ -75,7 +76,7 @@ namespace BelmeRa.Transactions
             else
             {
                 MyControlManager.IsEnabled(this, nameof(Model.Transactions.SwitchInSwitchOutISINSC.CSWITCHINREFNO), b);
-                this.TxtBOID.TxtBOID.IsEnabled = b;
+                this.TxtBOID.BOIDSearchEdit.IsEnabled = b;
             }
 
             // In Edit or Open the grid columns are always unlocked, whatever is passed in. In
@@ -138,7 +139,7 @@ namespace BelmeRa.Transactions
             {
                 this.WriteToFile("INFO001", "INFO", "Trying upload attached files");
 
-                this.UploadControl.WebHandlerUri = ServiceFactory.GetClientConnectionSetting("WebHandlerUri");
+                this.UploadControl.WebHandlerUri = ServiceFactory.GetWebHandlerUri("WebHandlerUri");
                 this.UploadControl.Visibility = Visibility.Visible;
                 cUploadedFilename = string.Empty;
                 cUploadedFilename = GetFileName();
@@ -403,7 +404,7 @@ namespace BelmeRa.Transactions
                     this.Enable(false);
                     // Args becomes available only after a record has been loaded.
                     this.OperationsControl.SetEnable(ButtonType.Args, true);
-                    this.DgvSwitchInOutDetailsView.BeginEdit();
+                    this.DgvSwitchInOutDetailsView.BeginEditExtended();
                 }
             }
         }

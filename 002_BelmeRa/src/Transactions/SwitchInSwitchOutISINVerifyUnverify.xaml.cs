@@ -344,7 +344,7 @@ namespace BelmeRa.Transactions
             {
                 WriteToLogFile("SIVU-Save", "Log", "BsePcm save in isin verify");
 
-                UploadControl.WebHandlerUri = ServiceFactory.WebHandlerUri("Switch.GenericSwitchInVerifyUnverifyHandler.ashx");
+                UploadControl.WebHandlerUri = ServiceFactory.GetWebHandlerUri("Switch.GenericSwitchInVerifyUnverifyHandler.ashx");
                 UploadControl.Visibility = System.Windows.Visibility.Visible;
                 csvFile = string.Empty;
                 // Stored in csvFile before AddItem, so the completion handler sends the name that

@@ -56,8 +56,8 @@ namespace BelmeRa.Transactions
         public Destat()
         {
             InitializeComponent();
-            _HelpersSrvClient = ServiceFactory.GetHelpersServiceChannel();
-            _TransactionsSrvClient = ServiceFactory.GetTransactionsServiceChannel();
+            _HelpersSrvClient = ServiceFactory.GetHelpersSrvClient();
+            _TransactionsSrvClient = ServiceFactory.GetTransactionsSrvClient();
             _HelpersSrvClient.GetISINDetailsCompleted += HelpersSrvClient_GetISINDetailsCompleted;
             _HelpersSrvClient.GetLockInDetailsCompleted += HelpersSrvClient_GetLockInDetailsCompleted;
             _HelpersSrvClient.GetCourierDetailsCompleted += Helpers_GetCourierDetailsCompleted;
@@ -113,11 +113,11 @@ namespace BelmeRa.Transactions
                                         CLOCKINSTATUS = MasterTableType.NO 
             };
             SetEnable_Disable_Fields(true);
-            _ucBOEditControl._txtBOID.IsEnabled = true;
+            _ucBOEditControl.BOIDSearchEdit.IsEnabled = true;
             CurrCertDetails = new ObservableCollection<DestatCertificateDetailsSC>();
             // Opening an edit and adding a blank row gives the trailing empty line that
             // ValidateFunction removes before saving.
-            _dgvCertDetailsView.BeginEdit();
+            _dgvCertDetailsView.BeginEditExtended();
             _dgvCertDetailsView.AddNewEmptyRow(null);
             LoadComboBoxEdits();
             if (Company.IsMultiDP)
@@ -172,7 +172,7 @@ namespace BelmeRa.Transactions
                 txtDRFNo.IsEnabled = false;
                 _ucDpComboEdit.IsEnabled = false;
                 DestatData.BeginEdit();
-                _dgvCertDetailsView.BeginEdit();
+                _dgvCertDetailsView.BeginEditExtended();
                 txtEntryDate.Focus();
                 _currentMethod = ModeEdit;
             }
@@ -189,7 +189,7 @@ namespace BelmeRa.Transactions
             {
                 string _xmlstr = GetEntityString();
                 CreateAuditTrail("Destat", "Log_", "Destat save request");
-                _uploadcontrol.WebHandlerUri = ServiceFactory.GetOfflineDPWebHandler("OfflineDPWebHandler");
+                _uploadcontrol.WebHandlerUri = ServiceFactory.GetWebHandlerUri("OfflineDPWebHandler");
                 _uploadcontrol.Visibility = Visibility.Visible;
                 _transfileString = string.Empty;
                 // _transfileString holds the generated upload file name, not row data.
@@ -213,7 +213,7 @@ namespace BelmeRa.Transactions
                 _currentMethod = ModeDelete;
                 string _xmlstr = GetEntityStringforDelete();
                 CreateAuditTrail("Destat", "Log_", "Destat delete request");
-                _uploadcontrol.WebHandlerUri = ServiceFactory.GetOfflineDPWebHandler("OfflineDPWebHandler");
+                _uploadcontrol.WebHandlerUri = ServiceFactory.GetWebHandlerUri("OfflineDPWebHandler");
                 _uploadcontrol.Visibility = Visibility.Visible;
                 _transfileString = string.Empty;
                 _transfileString = CreateCSVFile();
@@ -233,7 +233,7 @@ namespace BelmeRa.Transactions
         {
             SetEnable_Disable_Fields(false);
             _Operations.AllowDeleting = false;
-            _dgvCertDetailsView.CancelEdit();
+            _dgvCertDetailsView.CancelEditExtended();
             // After cancel the form goes to View if a DRF is on screen, otherwise to None.
             _currentMethod = !string.IsNullOrWhiteSpace(DestatData.CDRFNUMBER) ? ModeView : ModeNone;
             if (string.IsNullOrWhiteSpace(DestatData.CDRFNUMBER))
@@ -313,7 +313,7 @@ namespace BelmeRa.Transactions
             CurrCertDetails = new ObservableCollection<DestatCertificateDetailsSC>();
             ftHolderAndTransfer.IsEnabled = false;
             ftLockIn.IsEnabled = false;
-            _ucBOEditControl._txtBOID.IsEnabled = false;
+            _ucBOEditControl.BOIDSearchEdit.IsEnabled = false;
             return true;
         }
 
@@ -352,7 +352,7 @@ namespace BelmeRa.Transactions
             {
                 ftLockIn.IsEnabled = false;
                 ftHolderAndTransfer.IsEnabled = false;
-                _ucBOEditControl._txtBOID.IsEnabled = false;
+                _ucBOEditControl.BOIDSearchEdit.IsEnabled = false;
             }
             else
             {
@@ -702,7 +702,7 @@ namespace BelmeRa.Transactions
                     DestatData.CTHFULLNAME = null;
                     DestatData.CFEESCODE = null;
                     DestatData.COPERATIONMODE = null;
-                    _ucBOEditControl._txtBOID.Focus();
+                    _ucBOEditControl.BOIDSearchEdit.Focus();
                     return;
                 }
                 if (e.ClientDetailsSC.CBACKOFFICEFREEZ != null)
@@ -717,7 +717,7 @@ namespace BelmeRa.Transactions
                         DestatData.CTHFULLNAME = null;
                         DestatData.CFEESCODE = null;
                         DestatData.COPERATIONMODE = null;
-                        _ucBOEditControl._txtBOID.Focus();
+                        _ucBOEditControl.BOIDSearchEdit.Focus();
                         return;
                     }
                 }
@@ -1327,7 +1327,7 @@ namespace BelmeRa.Transactions
                         txtDRFNo.IsEnabled = false;
                         txtEntryDate.Focus();
                         DestatData.BeginEdit();
-                        _dgvCertDetailsView.BeginEdit();
+                        _dgvCertDetailsView.BeginEditExtended();
                     }
                 }
             }
@@ -1623,5 +1623,33 @@ namespace BelmeRa.Transactions
             return objExcelParameters;
         }
         #endregion
+
+        // The table behind these names is not in the source: each constant is its own name as a key.
+        internal static class MasterTableType
+        {
+            internal static class DPSTATUS
+            {
+                internal const string ACTIVE = nameof(ACTIVE);
+            }
+            internal static class ExtendStatus
+            {
+                internal const string Processed = nameof(Processed);
+                internal const string Rejected = nameof(Rejected);
+            }
+            internal const string NO = nameof(NO);
+            internal static class SecurityType
+            {
+                internal const string CertificateOfDeposit = nameof(CertificateOfDeposit);
+                internal const string FixedIncome = nameof(FixedIncome);
+            }
+            internal const string YES = nameof(YES);
+        }
+        internal static class MasterClassCode
+        {
+            internal const string Courier = nameof(Courier);
+            internal const string DestatLockinStatus = nameof(DestatLockinStatus);
+            internal const string DestatSchedule = nameof(DestatSchedule);
+            internal const string ISINWithPaidupvalue = nameof(ISINWithPaidupvalue);
+        }
     }
 }

@@ -118,8 +118,8 @@ namespace BelmeRa.Transactions
 
             _UnPledgeDetailsSC = new UnPledgeDetailsSC();
 
-            _HelpersSrvClient = ServiceFactory.CreateHelperSrvClient();
-            _TransactionsSrvClient = ServiceFactory.CreateTransactionsSrvClient();
+            _HelpersSrvClient = ServiceFactory.GetHelpersSrvClient();
+            _TransactionsSrvClient = ServiceFactory.GetTransactionsSrvClient();
             _TransactionsSrvClient.SaveUnPledgeDetailsCompleted += new EventHandler<SaveUnPledgeDetailsCompletedEventArgs>(Transaction_SaveUnPledgeDetailsCompleted);
             _TransactionsSrvClient.GetUnPledgeDetailsCompleted += new EventHandler<GetUnPledgeDetailsCompletedEventArgs>(Transaction_GetUnPledgeDetailsCompleted);
             UnPledgeSC_List = new List<UnPledgeSC>();
@@ -1627,6 +1627,12 @@ namespace BelmeRa.Transactions
             {
                 SetFocus(dtpReceipt);
             }
+        }
+
+        // The table behind these names is not in the source: each constant is its own name as a key.
+        internal static class S
+        {
+            internal const string DateFormat = nameof(DateFormat);
         }
     }
 }

@@ -39,8 +39,8 @@ namespace BelmeRa.Transactions
         {
             InitializeComponent();
             Data = new UnPledgeSC { NFIRMNUMBER = Company.Current.NFIRMNUMBER };
-            _TransactionsSrvClient = ServiceFactory.GetTransactionsService();
-            _HelpersSrvClient = ServiceFactory.GetHelpService();
+            _TransactionsSrvClient = ServiceFactory.GetTransactionsSrvClient();
+            _HelpersSrvClient = ServiceFactory.GetHelpersSrvClient();
             SetEditingMode(false);
             crudUnPledgeInitiation.AllowEditing = false;
             SearchPanel.RowSearchedClicked += SearchPanel_RowSearchedClicked;
@@ -371,7 +371,7 @@ namespace BelmeRa.Transactions
                     // The log entry is written before the upload starts, so it appears even if the
                     // upload fails.
                     WriteLogFile("UploadFunction", "UnPledgeAcceptReject", "UploadLog");
-                    uocUploadControl.WebHandlerUri = ServiceFactory.GetAddress("UploadHandler");
+                    uocUploadControl.WebHandlerUri = ServiceFactory.GetWebHandlerUri("UploadHandler");
 
                     uocUploadControl.Visibility = Visibility.Visible;
                     _UploadedFileName = string.Empty;

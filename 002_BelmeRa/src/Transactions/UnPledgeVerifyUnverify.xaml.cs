@@ -30,7 +30,7 @@ namespace BelmeRa.Transactions
         public UnPledgeVerifyUnverify(WindowType vWindowType)
         {
             InitializeComponent();
-            serviceClient = ServiceFactory.GetServiceAgent();
+            serviceClient = ServiceFactory.GetTransactionsSrvClient();
             CurrWindowType = vWindowType;
             _UnPledgeVerifyUnVerifySCData = new BelmeRa.Model.Transactions.UnPledgeVerifyUnVerifySC();
             DatePlEditor.DateTime = DefaultValue.Date;
@@ -581,7 +581,7 @@ namespace BelmeRa.Transactions
             if (Company.Current.NDPID == 13300 || Company.Current.NDPID == 25100 || Company.Current.NDPID == 56600 || Company.Current.NDPID == 101500)
             {
                 UpdateErrorMessageBox("Save Process is Started while Generating CSV File", null, null);
-                upload.WebHandlerUri = ServiceFactory.UploadHandlerUri("Loan");
+                upload.WebHandlerUri = ServiceFactory.GetWebHandlerUri("Loan");
                 upload.Visibility = System.Windows.Visibility.Visible;
                 UploadedFileName = string.Empty;
                 UploadedFileName = GenerateTempReportPath();

@@ -69,8 +69,8 @@ namespace BelmeRa.Transactions
                     break;
             }
 
-            _IHelpersSrv = ServiceFactory.GetHelpersService();
-            _ITransactionsSrv = ServiceFactory.GetTransactionsService();
+            _IHelpersSrv = ServiceFactory.GetHelpersSrvClient();
+            _ITransactionsSrv = ServiceFactory.GetTransactionsSrvClient();
 
             if (_ReasonCode == null)
             {
@@ -108,7 +108,7 @@ namespace BelmeRa.Transactions
             // also blocks unknown reasons.
             if (string.IsNullOrWhiteSpace(VerifyRejRemarkData.CREJCODE))
             {
-                MessageBoxResult _PopUpResult = MessageBox.Show(Resources.Messages.Select_Reason_Reject);
+                MessageBoxResult _PopUpResult = MessageBox.Show(BelmeRa.Resources.Messages.Select_Reason_Reject);
                 return false;
             }
 
@@ -156,7 +156,7 @@ namespace BelmeRa.Transactions
                     if (!_ReasonCode.Any(b => b.DisplayMember == Convert.ToString(e.Value)))
                     {
                         e.IsValid = false;
-                        e.ErrorContent = Resources.Messages.Invalid_Reason_Reject;
+                        e.ErrorContent = BelmeRa.Resources.Messages.Invalid_Reason_Reject;
                         // Clearing the code makes ValidateFun refuse to save while an unknown
                         // reason is entered.
                         VerifyRejRemarkData.CREJCODE = null;
@@ -184,7 +184,7 @@ namespace BelmeRa.Transactions
                     VerifyRejRemarkData.CREJCODE = null;
                     VerifyRejRemarkData.CREJNAME = null;
                     e.IsValid = false;
-                    e.ErrorContent = Resources.Messages.Invalid_Reason_Reject;
+                    e.ErrorContent = BelmeRa.Resources.Messages.Invalid_Reason_Reject;
                     cboReason.Focus();
                 }
             }
@@ -214,7 +214,7 @@ namespace BelmeRa.Transactions
                 _ReasonCode = Decompressor.DeSerialize<ComboBoxSource>(e.Result);
                 if (_ReasonCode == null)
                 {
-                    MessageBoxResult _PopUpResult = MessageBox.Show(Resources.Messages.Blank_Reason_Reject);
+                    MessageBoxResult _PopUpResult = MessageBox.Show(BelmeRa.Resources.Messages.Blank_Reason_Reject);
                 }
                 else
                 {
@@ -237,5 +237,15 @@ namespace BelmeRa.Transactions
             _DatePickerStart.Focus();
         }
 
+
+        // The table behind these names is not in the source: each constant is its own name as a key.
+        internal static class Resources
+        {
+            internal static class WindowTitle
+            {
+                internal const string Verified_Rejection_Remarks = nameof(Verified_Rejection_Remarks);
+                internal const string Verify_Rejection_Remarks = nameof(Verify_Rejection_Remarks);
+            }
+        }
     }
 }

@@ -159,39 +159,39 @@ namespace BelmeRa.TransactionsRef {
         
         public event System.EventHandler<GetCashBankDataCompletedEventArgs> GetCashBankDataCompleted;
         
-        private System.EventHandler<GetCashBankOtherDetailsCompletedEventArgs> GetCashBankOtherDetailsCompleted;
+        public event System.EventHandler<GetCashBankOtherDetailsCompletedEventArgs> GetCashBankOtherDetailsCompleted;
         
-        private System.EventHandler<GetLedgerBalanceCompletedEventArgs> GetLedgerBalanceCompleted;
+        public event System.EventHandler<GetLedgerBalanceCompletedEventArgs> GetLedgerBalanceCompleted;
         
-        private System.EventHandler<GetCBSeriesSearchFilterCompletedEventArgs> GetCBSeriesSearchFilterCompleted;
+        public event System.EventHandler<GetCBSeriesSearchFilterCompletedEventArgs> GetCBSeriesSearchFilterCompleted;
         
-        private System.EventHandler<SaveCashBankReceiptPaymentCompletedEventArgs> SaveCashBankReceiptPaymentCompleted;
+        public event System.EventHandler<SaveCashBankReceiptPaymentCompletedEventArgs> SaveCashBankReceiptPaymentCompleted;
         
-        private System.EventHandler<GetCashBankBOIDCompletedEventArgs> GetCashBankBOIDCompleted;
+        public event System.EventHandler<GetCashBankBOIDCompletedEventArgs> GetCashBankBOIDCompleted;
         
-        private System.EventHandler<GetJournalVoucherDetailsCompletedEventArgs> GetJournalVoucherDetailsCompleted;
+        public event System.EventHandler<GetJournalVoucherDetailsCompletedEventArgs> GetJournalVoucherDetailsCompleted;
         
-        private System.EventHandler<GetJVInvoiceCreationDetailsCompletedEventArgs> GetJVInvoiceCreationDetailsCompleted;
+        public event System.EventHandler<GetJVInvoiceCreationDetailsCompletedEventArgs> GetJVInvoiceCreationDetailsCompleted;
         
-        private System.EventHandler<GetStateDetailsCompletedEventArgs> GetStateDetailsCompleted;
+        public event System.EventHandler<GetStateDetailsCompletedEventArgs> GetStateDetailsCompleted;
         
-        private System.EventHandler<SaveInvoiceCompletedEventArgs> SaveInvoiceCompleted;
+        public event System.EventHandler<SaveInvoiceCompletedEventArgs> SaveInvoiceCompleted;
         
-        private System.EventHandler<GetJournalVoucherDataCompletedEventArgs> GetJournalVoucherDataCompleted;
+        public event System.EventHandler<GetJournalVoucherDataCompletedEventArgs> GetJournalVoucherDataCompleted;
         
-        private System.EventHandler<GetJournalVoucherOtherDetailsCompletedEventArgs> GetJournalVoucherOtherDetailsCompleted;
+        public event System.EventHandler<GetJournalVoucherOtherDetailsCompletedEventArgs> GetJournalVoucherOtherDetailsCompleted;
         
-        private System.EventHandler<GetJVSeriesSearchFilterCompletedEventArgs> GetJVSeriesSearchFilterCompleted;
+        public event System.EventHandler<GetJVSeriesSearchFilterCompletedEventArgs> GetJVSeriesSearchFilterCompleted;
         
-        private System.EventHandler<SaveJournalVoucherDetailsCompletedEventArgs> SaveJournalVoucherDetailsCompleted;
+        public event System.EventHandler<SaveJournalVoucherDetailsCompletedEventArgs> SaveJournalVoucherDetailsCompleted;
         
-        private System.EventHandler<GetConfiscateDetailsCompletedEventArgs> GetConfiscateDetailsCompleted;
+        public event System.EventHandler<GetConfiscateDetailsCompletedEventArgs> GetConfiscateDetailsCompleted;
         
-        private System.EventHandler<GetConfiscateEditDetailsCompletedEventArgs> GetConfiscateEditDetailsCompleted;
+        public event System.EventHandler<GetConfiscateEditDetailsCompletedEventArgs> GetConfiscateEditDetailsCompleted;
         
-        private System.EventHandler<SaveConfiscateDetailsCompletedEventArgs> SaveConfiscateDetailsCompleted;
+        public event System.EventHandler<SaveConfiscateDetailsCompletedEventArgs> SaveConfiscateDetailsCompleted;
         
-        private System.EventHandler<GetConfiscateVerifyUnverifyDetailsCompletedEventArgs> GetConfiscateVerifyUnverifyDetailsCompleted;
+        public event System.EventHandler<GetConfiscateVerifyUnverifyDetailsCompletedEventArgs> GetConfiscateVerifyUnverifyDetailsCompleted;
         
         public event System.EventHandler<SaveConfiscateVerifyUnVerifyDetailsCompletedEventArgs> SaveConfiscateVerifyUnVerifyDetailsCompleted;
         

@@ -12,7 +12,6 @@ using System.Data;
 using BelmeRa.Model.Utilities;
 using BelmeRa.Model.Admin;
 
-using Common;
 using AppControls;
 using BelmeRa.BLL;
 

@@ -202,8 +202,7 @@ namespace DevExpress.Xpf.Editors
     }
     public class CheckEdit : BaseEdit
     {
-        public static readonly DependencyProperty SettingsBindingsProperty = DependencyProperty.Register("SettingsBindings", typeof(BaseEditSettings), typeof(CheckEdit));
-        public BaseEditSettings SettingsBindings { get { return (BaseEditSettings)GetValue(SettingsBindingsProperty); } set { SetValue(SettingsBindingsProperty, value); } }
+        public System.Collections.Generic.List<BaseEditSettings> SettingsBindings { get; } = new System.Collections.Generic.List<BaseEditSettings>();
         public static readonly RoutedEvent ContentChangedEvent = EventManager.RegisterRoutedEvent("ContentChanged", RoutingStrategy.Direct, typeof(RoutedEventHandler), typeof(CheckEdit));
         public static readonly DependencyProperty ContentProperty = DependencyProperty.Register("Content", typeof(object), typeof(CheckEdit));
         public object Content { get { return (object)GetValue(ContentProperty); } set { SetValue(ContentProperty, value); } }

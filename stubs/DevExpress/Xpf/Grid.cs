@@ -93,6 +93,7 @@ namespace DevExpress.Xpf.Grid
         public object GetCellValueByListIndex(int listSourceRowIndex, string fieldName) { return GetCellValue(listSourceRowIndex, fieldName); }
         public string GetCellDisplayText(int rowHandle, string fieldName) { return Convert.ToString(GetCellValue(rowHandle, fieldName)); }
         public string GetCellDisplayText(int rowHandle, GridColumn column) { return Convert.ToString(GetCellValue(rowHandle, column)); }
+        public string GetCellDisplayText(int rowHandle, ColumnBase column) { return column == null ? null : GetCellDisplayText(rowHandle, column.FieldName); }
         public string GetCellDisplayTextByListIndex(int listSourceRowIndex, string fieldName) { return GetCellDisplayText(listSourceRowIndex, fieldName); }
         private int FocusedHandle { get { DataViewBase view = View; return view == null ? 0 : view.FocusedRowHandle; } }
         public object GetFocusedRow() { return GetRow(FocusedHandle); }

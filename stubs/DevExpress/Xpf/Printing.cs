@@ -7,6 +7,10 @@ using DevExpress.Xpf.Bars;
 
 namespace DevExpress.Xpf.Printing
 {
+    public class FaultEventArgs : EventArgs
+    {
+        public Exception Fault { get; set; }
+    }
     public class TemplatedLink
     {
         public DataTemplate PageHeaderTemplate { get; set; }

@@ -44,6 +44,7 @@ namespace DevExpress.XtraReports.UI
         public SizeF SizeF { get; set; }
         public float HeightF { get { return SizeF.Height; } set { SizeF = new SizeF(SizeF.Width, value); } }
         public float WidthF { get { return SizeF.Width; } set { SizeF = new SizeF(value, SizeF.Height); } }
+        public float TopF { get { return LocationFloat.Y; } set { LocationFloat = new PointFloat(LocationFloat.X, value); } }
         public bool Visible { get; set; } = true;
         public bool CanGrow { get; set; } = true;
         public bool CanShrink { get; set; }
@@ -111,6 +112,7 @@ namespace DevExpress.XtraReports.UI
         public XRTableRow() { Cells = new XRTableCellCollection(this); }
         public double Weight { get; set; } = 1;
         public XRTableCellCollection Cells { get; }
+        public void DeleteCell(XRTableCell cell) { Cells.Remove(cell); }
     }
 
     public class XRTableCellCollection : XRCollection<XRTableCell>
@@ -125,6 +127,8 @@ namespace DevExpress.XtraReports.UI
     {
         public XRTable() { Rows = new XRTableRowCollection(this); }
         public XRTableRowCollection Rows { get; }
+        public void DeleteRow(XRTableRow row) { Rows.Remove(row); }
+        public void DeleteColumn(XRTableCell cell) { int index = cell.Parent is XRTableRow ? ((XRTableRow)cell.Parent).Cells.IndexOf(cell) : -1; foreach (XRTableRow row in Rows) if (index >= 0 && index < row.Cells.Count) row.Cells.RemoveAt(index); }
     }
 
     public class XRTableRowCollection : XRCollection<XRTableRow>

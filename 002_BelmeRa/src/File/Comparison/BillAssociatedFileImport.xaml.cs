@@ -580,7 +580,7 @@ namespace BelmeRa.File.Comparison
                 {
                     return;
                 }
-                this.UploadBar.WebHandlerUri = ServiceFactory.GetCompleteServerURI("FileUploadHandler.ashx");
+                this.UploadBar.WebHandlerUri = ServiceFactory.GetWebHandlerUri("FileUploadHandler.ashx");
 
                 // A missing setting converts to false. A value that is not a boolean string
                 // throws, and the catch below shows that message.

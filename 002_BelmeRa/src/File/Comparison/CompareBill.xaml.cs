@@ -19,7 +19,7 @@ namespace BelmeRa.File.Comparison
         {
             this.InitializeComponent();
             _WindowType = vWindowType;
-            _FileSrvClient = ServiceFactory.GetFileClient();
+            _FileSrvClient = ServiceFactory.GetFileSrvClient();
                         
             // The two modes differ in the initial file code, which tabs are collapsed and which
             // columns of the first grid are shown. The file type list is built only in the default

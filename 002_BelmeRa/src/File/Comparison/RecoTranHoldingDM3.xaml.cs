@@ -44,7 +44,7 @@ namespace BelmeRa.File.Comparison
         public RecoTranHoldingDM3()
         {
             InitializeComponent();
-            _client = ServiceFactory.GetFileServiceClient();
+            _client = ServiceFactory.GetFileSrvClient();
             _client.GetRecoTranHoldingDpm3Completed += File_GetRecoTranHoldingDpm3Completed;
             RecoData = new ALLImportParamSC();
             ReconsiledData = new List<RecoTranHoldingDPM3SC>();

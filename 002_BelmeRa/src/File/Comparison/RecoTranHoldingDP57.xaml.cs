@@ -50,7 +50,7 @@ namespace BelmeRa.File.Comparison
         public RecoTranHoldingDP57()
         {
             InitializeComponent();
-            client = ServiceFactory.GetFileClient();
+            client = ServiceFactory.GetFileSrvClient();
             // Both completion handlers are attached before any async call, since the constructor
             // already requests the last compared date.
             client.GetRecoTranHoldingDp57Completed += new EventHandler<GetRecoTranHoldingDp57CompletedEventArgs>(File_GetRecoTranHoldingDp57Completed);

@@ -47,7 +47,7 @@ namespace BelmeRa.File.Comparison
         public TransactionHistoryDP57()
         {
             InitializeComponent();
-            FileService = ServiceFactory.GetFileServiceClient();
+            FileService = ServiceFactory.GetFileSrvClient();
             // The handler is attached before any request can be sent, so no completion is missed.
             FileService.GetTransHistoryCompareDP57Completed += new EventHandler<GetTransHistoryCompareDP57CompletedEventArgs>(_FileSrvClient_GetTransHistoryCompareDP57Completed);
             CurrImportType = WindowType.TransactionHistoryImport_DP57;
@@ -140,7 +140,7 @@ namespace BelmeRa.File.Comparison
 
                 SetLoadingState(true);
 
-                BulkUploadBar.WebHandlerUri = ServiceFactory.GetUrl(WebConstants.FILE_SAVE_HANDLER);
+                BulkUploadBar.WebHandlerUri = ServiceFactory.GetWebHandlerUri(WebConstants.FILE_SAVE_HANDLER);
                 BulkUploadBar.StartUpload(Constants.DP57);
             }
             catch (Exception error) { MessageBoxResult result = MessageBox.Show(error.Message); }

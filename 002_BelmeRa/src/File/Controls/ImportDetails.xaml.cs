@@ -115,7 +115,7 @@ namespace BelmeRa.File.Controls
             if (DesignerProperties.GetIsInDesignMode(this))
                 return;
             InitializeComponent();
-            svcClient = ServiceFactory.GetFileSvcClient();
+            svcClient = ServiceFactory.GetFileSrvClient();
             // The control is its own DataContext, so bindings in its XAML resolve against its own
             // properties.
             DataContext = this;

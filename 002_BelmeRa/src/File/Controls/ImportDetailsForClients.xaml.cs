@@ -24,7 +24,7 @@ namespace BelmeRa.File.Controls
             // created and File stays null.
             if (DesignerProperties.GetIsInDesignMode(this)) return;
             InitializeComponent();
-            File = ServiceFactory.GetFileService();
+            File = ServiceFactory.GetFileSrvClient();
             // XAML bindings resolve against this control's own properties.
             DataContext = this;
             // The grid gets an empty collection so it has a source before any fetch.

@@ -134,7 +134,7 @@ namespace BelmeRa.File.Export
         _isEnabled = false;
       // The three completion handlers are attached once, here, before this instance issues any
       // service call, so every asynchronous result reaching this client is routed to this screen.
-      _fileSrvClient = ServiceFactory.c04dcc8c527896373f6bbc340cbbd701e();
+      _fileSrvClient = ServiceFactory.GetFileSrvClient();
       _fileSrvClient.GetExportCommonFileUploadRecordsCompleted += new EventHandler<GetExportCommonFileUploadRecordsCompletedEventArgs>(File_GetExportCommonFileUploadRecordsCompleted);
       _fileSrvClient.ExportCommonFileRecordsCompleted += new EventHandler<ExportCommonFileRecordsCompletedEventArgs>(File_ExportCommonFileRecordsCompleted);
       _fileSrvClient.GetFtpAutoResponseCompleted += new EventHandler<GetFtpAutoResponseCompletedEventArgs>(_FileSrvClient_GetFtpAutoResponseCompleted);

@@ -35,7 +35,7 @@ namespace BelmeRa.File.Export
         public ExportAldeRia(WindowType vWindowType)
         {
             InitializeComponent();
-            _FileSrvClient = ServiceFactory.GetFileSrvService();
+            _FileSrvClient = ServiceFactory.GetFileSrvClient();
             _FileSrvClient.ExportOffMktLTCGCompleted += new EventHandler<ExportOffMktLTCGCompletedEventArgs>(_FileSrvClient_ExportOffMktLTCGCompleted);
             _FileSrvClient.ExportRightsLTCGCompleted += new EventHandler<ExportRightsLTCGCompletedEventArgs>(_FileSrvClient_ExportRightsLTCGCompleted);
             // Defaults are option "D" and both dates set to DefaultValue.Date. The XAML binds the

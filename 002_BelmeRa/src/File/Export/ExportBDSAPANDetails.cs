@@ -35,7 +35,7 @@ namespace BelmeRa.File.Export
             mPrefix = String.Empty;
             InitializeComponent();
             this.CurrWindowType = vCurrWindowType;
-            _FileSrvClient = ServiceFactory.GetSrvClientFileSrv();
+            _FileSrvClient = ServiceFactory.GetFileSrvClient();
 
             // The mode is chosen by comparing the window type's name with "CAPAN".
             if (CurrWindowType.ToString() != "CAPAN")

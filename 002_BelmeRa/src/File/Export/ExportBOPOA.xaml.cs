@@ -33,7 +33,7 @@ namespace BelmeRa.File.Export
         public ExportBOPOA()
         {
             InitializeComponent();
-            fileClient = ServiceFactory.CreateFileSrvClient();
+            fileClient = ServiceFactory.GetFileSrvClient();
             fileClient.GetExportBOPOASinaturesCompleted += new EventHandler<GetExportBOPOASinaturesCompletedEventArgs>(File_GetExportBOPOASinaturesCompleted);
             BOPOAData = new TempBOPOAParamSC();
         }

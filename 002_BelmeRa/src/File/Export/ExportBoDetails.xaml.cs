@@ -66,7 +66,7 @@ namespace BelmeRa.File.Export
             InitializeComponent();
             // Completion handlers are attached before any request can be sent, so no result
             // arrives unhandled.
-            this.FileSrvClient = ServiceFactory.GetFileService();
+            this.FileSrvClient = ServiceFactory.GetFileSrvClient();
             this.FileSrvClient.GetExportBoRecordsCompleted += new EventHandler<GetExportBoRecordsCompletedEventArgs>(File_GetExportBoRecordsCompleted);
             this.FileSrvClient.ExportBoRecordsCompleted += new EventHandler<ExportBoRecordsCompletedEventArgs>(File_ExportBoRecordsCompleted);
             this.FileSrvClient.GetExportBoRecordsDetailsCompleted += new EventHandler<GetExportBoRecordsDetailsCompletedEventArgs>(_FileSrvClient_GetExportBoRecordsDetailsCompleted);

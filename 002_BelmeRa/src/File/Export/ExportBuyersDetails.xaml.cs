@@ -40,7 +40,7 @@ namespace BelmeRa.File.Export
         public ExportBuyersDetails()
         {
             InitializeComponent();
-            _FileSrvClient = ServiceFactory.GetFileSrvService();
+            _FileSrvClient = ServiceFactory.GetFileSrvClient();
             ExportBuyersDetailsSCP = new ExportBuyersDetailsSC() { NFIRMNUMBER = BelmeRa.Model.Masters.Company.CurrentFirmNumber };
             GetCRUDControl().SetEnable(ButtonType.Export, false);
         }

@@ -28,7 +28,7 @@ namespace BelmeRa.File.Export
         public ExportMilesTransaction(WindowType vWindowType)
         {
             InitializeComponent();
-            _FileSrvClient = ServiceFactory.GetFileService();
+            _FileSrvClient = ServiceFactory.GetFileSrvClient();
             _FileSrvClient.ExportMilesTransactionCompleted += new EventHandler<ExportMilesTransactionCompletedEventArgs>(_FileSrvClient_ExportMilesTransactionCompleted);
             _FileSrvClient.ExportMilesHoldingCompleted += new EventHandler<ExportMilesHoldingCompletedEventArgs>(_FileSrvClient_ExportMilesHoldingCompleted);
             // The firm's "ALL" group is preselected, so the screen opens with a group already

@@ -43,7 +43,7 @@ namespace BelmeRa.File.Export
         {
             InitializeComponent();
             m_WindowType = vWindowType;
-            client = ServiceFactory.GetFileClient();
+            client = ServiceFactory.GetFileSrvClient();
             cOperations.SetEnable(ButtonType.Export, false);
             cOperations.SetEnable(ButtonType.BulkUpdate, false);
             client.GetExportBoRecordsCompleted += new EventHandler<GetExportBoRecordsCompletedEventArgs>(File_GetExportBoRecordsCompleted);
@@ -223,7 +223,7 @@ namespace BelmeRa.File.Export
                 // the file content, to the server.
                 _UploadFileName = Extensions.GenerateUploadFileName();
 
-                uploadControl.WebHandlerUri = ServiceFactory.LocalServiceUri("FileHandler.ashx");
+                uploadControl.WebHandlerUri = ServiceFactory.GetWebHandlerUri("FileHandler.ashx");
                 uploadControl.Visibility = System.Windows.Visibility.Visible;
                 uploadControl.AddItem(clientBODetails, _UploadFileName, true);
             }

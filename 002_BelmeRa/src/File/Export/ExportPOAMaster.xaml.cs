@@ -46,7 +46,7 @@ namespace BelmeRa.File.Export
         public ExportPOAMaster()
         {
             this.InitializeComponent();
-            File = ServiceFactory.GetFileService();
+            File = ServiceFactory.GetFileSrvClient();
             // Both handlers are attached once here and removed in Dispose.
             File.GetExportBoRecordsCompleted += new EventHandler<GetExportBoRecordsCompletedEventArgs>(File_GetExportBoRecordsCompleted);
             File.ExportBoRecordsCompleted += new EventHandler<ExportBoRecordsCompletedEventArgs>(File_ExportBoRecordsCompleted);

@@ -49,7 +49,7 @@ namespace BelmeRa.File.Import
 
               
                 // The handler URI is set after the file is queued and before StartUpload sends it.
-                imgUploadBar.WebHandlerUri = ServiceFactory.BuildGatewayUri("cdsldpmgmt/cdsldpmgmt.ashx?handler=UploadHandler&fileType=ImportData");
+                imgUploadBar.WebHandlerUri = ServiceFactory.GetWebHandlerUri("cdsldpmgmt/cdsldpmgmt.ashx?handler=UploadHandler&fileType=ImportData");
                 if (Convert.ToBoolean(ApplicationSettings.AppSettings["IsFTPEnabled"]))
                 {
                     imgUploadBar.StartUpload("FTP");

@@ -133,7 +133,7 @@ namespace BelmeRa.File.Import
             // Hidden rather than Collapsed, so the validation label keeps its place in the layout
             // and nothing shifts when it is shown.
             importDetails.lblFileValidation.Visibility = Visibility.Hidden;
-            mFileSrvClient = ServiceFactory.GetFileClient();
+            mFileSrvClient = ServiceFactory.GetFileSrvClient();
             // The completion handler is attached right after the client is created and before any
             // import request can be sent, so no completion event is missed.
             mFileSrvClient.ImportDataCompleted += File_ImportDataCompleted;

@@ -32,7 +32,7 @@ namespace BelmeRa.File.Import
         {
             InitializeComponent();
 
-            mClient = ServiceFactory.GetFileServiceClient();
+            mClient = ServiceFactory.GetFileSrvClient();
 
             CurrImportType = vImportType;
             UploadHelper = new ImportHelper(UploadGraph);

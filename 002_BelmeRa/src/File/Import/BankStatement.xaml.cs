@@ -31,10 +31,10 @@ namespace BelmeRa.File.Import
         public BankStatement(WindowType vImportType)
         {
             InitializeComponent();
-            _FileSrvClient = ServiceFactory.GetFileService;
+            _FileSrvClient = ServiceFactory.GetFileSrvClient();
             // This handler is attached once for the life of the control and removed in Dispose.
             _FileSrvClient.ImportBankStatementCompleted+=_FileSrvClient_ImportBankStatementCompleted;
-            _mClient = ServiceFactory.GetHelpersSrv;
+            _mClient = ServiceFactory.GetHelpersSrvClient();
             CurrImportType = vImportType;
             importHelper = new ImportHelper();
             importHelper.UploadCompleted += ImportHelper_UploadCompleted;

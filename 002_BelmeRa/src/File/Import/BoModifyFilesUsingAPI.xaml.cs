@@ -684,7 +684,7 @@ namespace BelmeRa.File.Import
                     }
                 }
                 //Start the Upload Process
-                UploadBar.WebHandlerUri = ServiceFactory.GetServiceUri("file/UploadImport.ashx");
+                UploadBar.WebHandlerUri = ServiceFactory.GetWebHandlerUri("file/UploadImport.ashx");
                 // The upload key depends on the import type: bulk-modify files go under
                 // "BO_MODFILES", everything else under "LDPICKUP".
                 if (CurrImportType == WindowType.Bulk_Modify_Files_from_LD)

@@ -33,7 +33,7 @@ namespace BelmeRa.File.Import
                 CDISPLAYOP = "csv"
             };
             // One client serves every import from this screen. Dispose aborts it.
-            Proxy = ServiceFactory.GetMastersService();
+            Proxy = ServiceFactory.GetMastersSrvClient();
        
            // Read once at construction. A parameter change made while the screen is open is not
            // seen by the import check.
@@ -244,7 +244,7 @@ namespace BelmeRa.File.Import
                                 ExceptionLogging("Import",
                                                  "Started",
                                                  "Client data file upload started");
-                                UploadControl.WebHandlerUri = ServiceFactory.GetWebServiceUri("FileStorage.axd");
+                                UploadControl.WebHandlerUri = ServiceFactory.GetWebHandlerUri("FileStorage.axd");
                                 UploadControl.Visibility = Visibility.Visible;
                                 mstrFileName = string.Empty;
                                 // These four DP ids get the file name kept here. When the upload
@@ -255,7 +255,7 @@ namespace BelmeRa.File.Import
                             }
                             else
                             {
-                                UploadControl.WebHandlerUri = ServiceFactory.GetWebServiceUri("FileStorage.axd");
+                                UploadControl.WebHandlerUri = ServiceFactory.GetWebHandlerUri("FileStorage.axd");
                                 UploadControl.Visibility = Visibility.Visible;
                                 UploadControl.AddItem(mstrDocumentData, importFile.SafeFileName, true);
                                 // Shown only while the item is added, then hidden again. These DPs
@@ -266,7 +266,7 @@ namespace BelmeRa.File.Import
                         }
                         else
                         {
-                            UploadControl.WebHandlerUri = ServiceFactory.GetWebServiceUri("FileStorage.axd");
+                            UploadControl.WebHandlerUri = ServiceFactory.GetWebHandlerUri("FileStorage.axd");
                             UploadControl.Visibility = Visibility.Visible;
                             UploadControl.AddItem(mstrDocumentData, importFile.SafeFileName, true);
                             UploadControl.Visibility = Visibility.Collapsed;

@@ -31,7 +31,7 @@ namespace BelmeRa.File.Import
         {
             InitializeComponent();
             IsLoading = true;
-            _ProxyInstance = ServiceFactory.GetFileServiceInstance();
+            _ProxyInstance = ServiceFactory.GetFileSrvClient();
             // The handler is attached before the async call so the completion cannot be missed.
             _ProxyInstance.GetImportBillFilecodeDataCompleted += new EventHandler<GetImportBillFilecodeDataCompletedEventArgs>(_FileSrvClient_GetImportBillFilecodeDataCompleted);
             _ProxyInstance.GetImportBillFilecodeDataAsync();
@@ -205,7 +205,7 @@ namespace BelmeRa.File.Import
                         cUploader.AddFile(vRow.FileName, vFileStream);
                     }
                 }
-                cUploader.WebHandlerUri = ServiceFactory.GetHandlerURI("BillZipFile.ashx");
+                cUploader.WebHandlerUri = ServiceFactory.GetWebHandlerUri("BillZipFile.ashx");
                 cUploader.StartUpload("");
             }
             catch (Exception ex)

@@ -35,7 +35,7 @@ namespace BelmeRa.File.Import
             InitializeComponent();
 
             mInstructions = new InstructionsSC();
-            _FileSrvClient = ServiceFactory.GetFileService();
+            _FileSrvClient = ServiceFactory.GetFileSrvClient();
             _FileSrvClient.ImportInstructionsDataCompleted += File_ImportInstructionsDataCompleted; ;
             _FileSrvClient.GetFailedInstructionCompleted += _FileSrvClient_GetFailedInstructionCompleted;
             _FileSrvClient.GetInstTranReasonCodeCompleted += _FileSrvClient_GetInstTranReasonCodeCompleted;

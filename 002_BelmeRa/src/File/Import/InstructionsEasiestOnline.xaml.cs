@@ -46,7 +46,7 @@ namespace BelmeRa.File.Import
             MInstructions = new InstructionsSC();
             //09/21/2007 :Added to prevent XML exception
             // Instantiate The client
-            this._FileSrvClient = ServiceFactory.GetFileSrv();
+            this._FileSrvClient = ServiceFactory.GetFileSrvClient();
 
 
             //File

@@ -105,7 +105,7 @@ namespace BelmeRa.File.Import
         public Transactions(WindowType vImportType)
         {
             InitializeComponent();
-            Client = ServiceFactory.GetFileServiceClient();
+            Client = ServiceFactory.GetFileSrvClient();
             LdItems = new List<ItemInfo>();
             CurrImportType = vImportType;
 
@@ -732,7 +732,7 @@ namespace BelmeRa.File.Import
                                             uploadAuto = false;
                                             upload.Items.Clear();
                                             upload.AddFile(strSourcefilepath, LdStream);
-                                            upload.WebHandlerUri = ServiceFactory.GetHandlerUri("FileUpdownHandler");
+                                            upload.WebHandlerUri = ServiceFactory.GetWebHandlerUri("FileUpdownHandler");
                                             upload.StartLdUpload(ftpUri);
                                         }
                                         else if (!string.IsNullOrWhiteSpace(bulk.FullFileName))
@@ -796,7 +796,7 @@ namespace BelmeRa.File.Import
                     }
                 }
 
-                upload.WebHandlerUri = ServiceFactory.GetHandlerUri("FileUpdownHandler");
+                upload.WebHandlerUri = ServiceFactory.GetWebHandlerUri("FileUpdownHandler");
                 // SUPPORTREFRESHCMLTABLE uploads under the "UPLOADFILEWITHOBONSE" key, and every
                 // other type uses "UPLOAD". When the in-house setting is true and the DP ID is not
                 // one of the four listed, CallImportService is also called right after the upload

@@ -42,7 +42,7 @@ namespace BelmeRa.File.Import
             thisImportType = vImportType;
             // The starting context carries the current firm number.
             meInvoiceResponseSCp = new BelmeRa.Model.Import.eInvoiceResponseSC { NFIRMNUMBER = Company.CurrentFirmNumber };
-            wsc = ServiceFactory.GetFileSvcServClient();
+            wsc = ServiceFactory.GetFileSrvClient();
             // Subscribed once per client, so every UpdateEInvoiceDetAsync call from this control
             // reports through this handler.
             wsc.UpdateEInvoiceDetCompleted += _FileSrvClient_UpdateEInvoiceDetCompleted;

@@ -14,7 +14,6 @@ using BelmeRa.Model.Transactions;
 using BelmeRa.MastersRef;
 using BelmeRa.HelpersRef;
 using TransactionsRef = BelmeRa.TransactionsRef;
-using OutwardsRef = BelmeRa.OutwardsRef;
 using System.ServiceModel;
 
 namespace BelmeRa.Masters.Client
@@ -35,7 +34,7 @@ namespace BelmeRa.Masters.Client
         #region ServiceVariables
         MastersSrvClient _MastersSrvClient = null;
         HelpersSrvClient _HelpersSrvClient = null;
-        TransactionsRef.TransactionsSvcClient Transaction = null;
+        TransactionsRef.TransactionsSrvClient Transaction = null;
         #endregion ServiceVariables
 
         #region Layout

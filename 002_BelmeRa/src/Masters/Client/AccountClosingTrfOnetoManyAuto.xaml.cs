@@ -8,7 +8,6 @@ using System.Linq;
 using BelmeRa.Model;
 using BelmeRa.Model.Masters.Client;
 using BelmeRa.Model.Transactions;
-using BelmeRaClient.Helpers;
 using System.Collections.ObjectModel;
 using System.Windows.Controls.Primitives;
 using DevExpress.Xpf.Editors.Validation;

@@ -61,9 +61,9 @@ namespace BelmeRa.Masters.Client
         /// </summary>
         public void SetHolderCheckBox()
         {
-            if (CurrParent.formStateManager.CurrFormState == AppControls.FormStates.AddingNew || CurrParent.formStateManager.CurrFormState == AppControls.FormStates.UpdatingPrevious)
+            if (CurrParent.itemOperations.CurrFormState == AppControls.FormStates.AddingNew || CurrParent.itemOperations.CurrFormState == AppControls.FormStates.UpdatingPrevious)
             {
-                if (CurrParent.Data == null || CurrParent.cteBackOffDesc.Data == null)
+                if (CurrParent.Data == null || CurrParent.mdlCLFGSHSJOINT.Data == null)
                     return;
 
                 // A blank or whitespace-only KRA reference disables the non-compliance box.
@@ -79,7 +79,7 @@ namespace BelmeRa.Masters.Client
 
                 // The second and third holder boxes follow whether that holder's first name is
                 // filled in.
-                if (!string.IsNullOrWhiteSpace(CurrParent.cteBackOffDesc.Data.CSHFIRSTNAME))
+                if (!string.IsNullOrWhiteSpace(CurrParent.mdlCLFGSHSJOINT.Data.CSHFIRSTNAME))
                 {
                     chkCShDifend.IsEnabled = true;
                 }
@@ -88,7 +88,7 @@ namespace BelmeRa.Masters.Client
                     chkCShDifend.IsEnabled = false;
                 }
 
-                if (!string.IsNullOrWhiteSpace(CurrParent.cteBackOffDesc.Data.CTHFIRSTNAME))
+                if (!string.IsNullOrWhiteSpace(CurrParent.mdlCLFGSHSJOINT.Data.CTHFIRSTNAME))
                 {
                     chkCTHDifend.IsEnabled = true;
                 }

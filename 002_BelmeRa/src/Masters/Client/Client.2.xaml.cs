@@ -157,14 +157,14 @@ namespace BelmeRa.Masters.Client
             // The remissier code list goes into a property rather than ItemsSource. The type
             // argument must stay List<RemissierCodeSC> to match what is stored under
             // ClientRemissierType.
-            deptRemisserCode.RemisserCode = DefaultSources.GetSourceOfKey<List<RemissierCodeSC>>(AppSources.ClientRemissierType.ToString());
-            deptRemisserCode.leRemisserCodeType.ItemsSource = DefaultSources.GetSourceOfKey<ComboBoxSource>(AppSources.CommonMasterList.ToString());
-            deptRemisserCode.leBankCode.ItemsSource = DefaultSources.GetSourceOfKey<ComboBoxSource>(AppSources.BankCommonMasterList.ToString());
+            ucBackOfficeII.RemisserCode = DefaultSources.GetSourceOfKey<List<RemissierCodeSC>>(AppSources.ClientRemissierType.ToString());
+            ucBackOfficeII.leRemisserCodeType.ItemsSource = DefaultSources.GetSourceOfKey<ComboBoxSource>(AppSources.CommonMasterList.ToString());
+            ucBackOfficeII.leBankCode.ItemsSource = DefaultSources.GetSourceOfKey<ComboBoxSource>(AppSources.BankCommonMasterList.ToString());
             // The POA, fee and CDSL POA flag masters are handed to deptPoaDetails as typed lists.
             // That control fills its own lookups from these properties.
-            deptPoaDetails.MasterPoaID = DefaultSources.GetSourceOfKey<List<MasterPOASC>>(AppSources.MasterPOACommonMasterList.ToString());
-            deptPoaDetails.FeesCodeMaster = DefaultSources.GetSourceOfKey<List<FeesMasterSC>>(AppSources.MasterFeesCommonMasterList.ToString());
-            deptPoaDetails.CdslPoaFlagMaster = DefaultSources.GetSourceOfKey<List<CDSLPOAFLAGSC>>(AppSources.MasterPoaFlag.ToString());
+            ucPOADetails.MasterPoaID = DefaultSources.GetSourceOfKey<List<MasterPOASC>>(AppSources.MasterPOACommonMasterList.ToString());
+            ucPOADetails.FeesCodeMaster = DefaultSources.GetSourceOfKey<List<FeesMasterSC>>(AppSources.MasterFeesCommonMasterList.ToString());
+            ucPOADetails.CdslPoaFlagMaster = DefaultSources.GetSourceOfKey<List<CDSLPOAFLAGSC>>(AppSources.MasterPoaFlag.ToString());
             this.dealingDetails.ExcutiveIdList.ItemsSource = DefaultSources.GetSourceOfKey<System.Collections.IEnumerable>(AppSources.ClientDealingExcutive.ToString());
             this.dealingDetails.leDealingType.ItemsSource = DefaultSources.GetSourceOfKey<System.Collections.IEnumerable>(AppSources.ClientDealingTypeMasterList.ToString());
             this.dealingDetails.leDealingMode.ItemsSource = DefaultSources.GetSourceOfKey<System.Collections.IEnumerable>(AppSources.ClientDealingModeMasterList.ToString());
@@ -181,10 +181,10 @@ namespace BelmeRa.Masters.Client
             // The key here is nameof(SMSOutputSC), the string "SMSOutputSC", not an AppSources
             // member. Renaming that class changes the key, so the side that stores the list must
             // follow. The result is converted to an ObservableCollection before it is assigned.
-            this.deptRemisserCode.SMSOutput = DefaultSources.GetSourceOfKey<List<SMSOutputSC>>(nameof(SMSOutputSC)).ToObservableCollection();
+            this.ucBackOfficeII.SMSOutput = DefaultSources.GetSourceOfKey<List<SMSOutputSC>>(nameof(SMSOutputSC)).ToObservableCollection();
             this.DematEdit.leOperationMode.ItemsSource = DefaultSources.GetSourceOfKey<System.Collections.IEnumerable>(AppSources.MasterOperationModeList.ToString());
             this.dealingDetails.leBifillication.ItemsSource = DefaultSources.GetSourceOfKey<System.Collections.IEnumerable>(AppSources.MasterBifillicationCommonMasterList.ToString());
-            this.deptRemisserCode.leBoSegment.ItemsSource = DefaultSources.GetSourceOfKey<System.Collections.IEnumerable>(AppSources.ClientBOSegmentCommonMasterList.ToString());
+            this.ucBackOfficeII.leBoSegment.ItemsSource = DefaultSources.GetSourceOfKey<System.Collections.IEnumerable>(AppSources.ClientBOSegmentCommonMasterList.ToString());
             // The search-type choices are kept in a field rather than bound here. Another member
             // decides where they are shown.
             dfSearchValuesComboboxSC = DefaultSources.GetSourceOfKey<ComboBoxSource>(AppSources.SearchTypeCommonMasterList.ToString());

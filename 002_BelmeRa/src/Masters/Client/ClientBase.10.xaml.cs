@@ -50,21 +50,21 @@ namespace BelmeRa.Masters.Client
 
 			// The list snapshots are read from the tab controls once, here, and reused by the
 			// summaries below.
-			var oFeesMainCodeSC = oclientbaseFees.FeesMainCode;
-			var oRemissierSC = oclientbaseRemissier.Remissier;
-			var oSendEmailSC = oclientbaseFees.SendEmail;
-			var oSMSOutputSC = oclientbaseRemissier.SMSOutput;
-			var oBOMultiHolderSC = oclientbaseFees.BOPOAHolders;
+			var oFeesMainCodeSC = ucPOADetails.FeesMainCode;
+			var oRemissierSC = ucBackOfficeII.Remissier;
+			var oSendEmailSC = ucPOADetails.SendEmail;
+			var oSMSOutputSC = ucBackOfficeII.SMSOutput;
+			var oBOMultiHolderSC = ucPOADetails.BOPOAHolders;
 			var oBOAutorisedSignatoryList = oclientbaseBackofficeThird.BOAutorisedSignatory;
-			var oAdditionalKYCSC = oclientbaseAdditionalKYC3.ocAdditionalKYCSC;
+			var oAdditionalKYCSC = ucAdditionalKYC.ocAdditionalKYCSC;
 			var oTrustSCList = oclientbaseBackofficeFourth.TrustSCList;
-			var oUCCSCList = oclientbaseUCCDetail.UCCSCList;
-			var oClientAMCFees = oclientbaseAMCFees.ClientAMCFees;
+			var oUCCSCList = ucUCCDetails.UCCSCList;
+			var oClientAMCFees = ucAMCFeesDetails.ClientAMCFees;
 
 			// The second back-office section comes from the remissier tab, not from a separate
 			// back-office control.
 			oClientParamSC.BackOfficeFirstSC = oclientbaseBackofficeFirst.Data;
-			oClientParamSC.BackOfficeSecondSC = oclientbaseRemissier.Data;
+			oClientParamSC.BackOfficeSecondSC = ucBackOfficeII.Data;
 			oClientParamSC.BackOfficeThirdSC = oclientbaseBackofficeThird.Data;
 			oClientParamSC.BackOfficeFourthSC = oclientbaseBackofficeFourth.Data;
 
@@ -72,28 +72,28 @@ namespace BelmeRa.Masters.Client
 			oClientParamSC.ClientBaseSC = this.Data;
 			// Nominee tab Data1 to Data10 map to nominee sections 1 to 10. Data11 holds the minor
 			// details.
-			oClientParamSC.NomineeSC = oclientbaseNominee.Data1;
-			oClientParamSC.NomineeSC2 = oclientbaseNominee.Data2;
-			oClientParamSC.NomineeSC3 = oclientbaseNominee.Data3;
-			oClientParamSC.NomineeSC4 = oclientbaseNominee.Data4;
-			oClientParamSC.NomineeSC5 = oclientbaseNominee.Data5;
-			oClientParamSC.NomineeSC6 = oclientbaseNominee.Data6;
-			oClientParamSC.NomineeSC7 = oclientbaseNominee.Data7;
-			oClientParamSC.NomineeSC8 = oclientbaseNominee.Data8;
-			oClientParamSC.NomineeSC9 = oclientbaseNominee.Data9;
-			oClientParamSC.NomineeSC10 = oclientbaseNominee.Data10;
-			oClientParamSC.MinorDetailSC = oclientbaseNominee.Data11;
+			oClientParamSC.NomineeSC = mdlCLFGNOMINATION.Data1;
+			oClientParamSC.NomineeSC2 = mdlCLFGNOMINATION.Data2;
+			oClientParamSC.NomineeSC3 = mdlCLFGNOMINATION.Data3;
+			oClientParamSC.NomineeSC4 = mdlCLFGNOMINATION.Data4;
+			oClientParamSC.NomineeSC5 = mdlCLFGNOMINATION.Data5;
+			oClientParamSC.NomineeSC6 = mdlCLFGNOMINATION.Data6;
+			oClientParamSC.NomineeSC7 = mdlCLFGNOMINATION.Data7;
+			oClientParamSC.NomineeSC8 = mdlCLFGNOMINATION.Data8;
+			oClientParamSC.NomineeSC9 = mdlCLFGNOMINATION.Data9;
+			oClientParamSC.NomineeSC10 = mdlCLFGNOMINATION.Data10;
+			oClientParamSC.MinorDetailSC = mdlCLFGNOMINATION.Data11;
 
-			oClientParamSC.SecondThirdHolderSC = oclientbaseSecondThirdHolder.Data;
-			oClientParamSC.FourthFifthHolderSC = oclientbaseFourthFiftHolder.Data;
-			oClientParamSC.SixthSeventhHolderSC = oclientbaseSixthSeventhHolder.Data;
-			oClientParamSC.EighthNinethHolderSC = oclientbaseEighthNinethHolder.Data;
-			oClientParamSC.TenthHolderSC = oclientbaseTenthHolder.Data;
+			oClientParamSC.SecondThirdHolderSC = mdlCLFGSHSJOINT.Data;
+			oClientParamSC.FourthFifthHolderSC = mdlCLFGLHLJHOINT.Data;
+			oClientParamSC.SixthSeventhHolderSC = mdlCLFGLHLJHOINT2.Data;
+			oClientParamSC.EighthNinethHolderSC = mdlCLFGLHLJHOINT3.Data;
+			oClientParamSC.TenthHolderSC = mdlCLFGLHLJHOINT4.Data;
 
 
 			// UccDetailSC takes the tab's single UCCData record. The UCC summary further down
 			// reads the grid instead.
-			oClientParamSC.UccDetailSC = oclientbaseUCCDetail.UCCData;
+			oClientParamSC.UccDetailSC = ucUCCDetails.UCCData;
 			oClientParamSC.PMSDetailsSC = oclientBasePMSDetails.Data;
 			oClientParamSC.MarkForIncapacitationSC = oclientbaseMarkForIncapaciication.Data;
 			oClientParamSC.ModUserDefined = oclientbaseUserDefined.Data;
@@ -182,7 +182,7 @@ namespace BelmeRa.Masters.Client
 					// The source of the row states decides the labels. Edit mode takes precedence
 					// and uses each holder's own RowState. Otherwise, CPOAID "N" marks every
 					// holder Read, and only the remaining case asks the grid.
-					if (oParentForm.CurrFormState == FormStates.UpdatingPrevious)
+					if (itemOperations.CurrFormState == FormStates.UpdatingPrevious)
 					{
 						// The keys are the holder objects themselves, so the same holder object
 						// appearing twice in the list makes ToDictionary throw.
@@ -197,7 +197,7 @@ namespace BelmeRa.Masters.Client
 
 					else
 					{
-						BoMulitHolderDict = oclientbaseFees.ogridboBackofficeSecond.GetRowStates<BOPOAHolderSC>(true);
+						BoMulitHolderDict = ucPOADetails.ogridboBackofficeSecond.GetRowStates<BOPOAHolderSC>(true);
 						// Only this branch drops holders with a blank first name. The other two
 						// branches list every holder.
 						BoMulitHolderDict = BoMulitHolderDict.Where(_ => _.Key.CFIRSTNAME.IsNotBlank()).ToDictionary(_ => _.Key, _ => _.Value);
@@ -254,7 +254,7 @@ namespace BelmeRa.Masters.Client
 				// Summary 10 reads the UCC grid and drops rows with a blank client code. The
 				// format puts a space before a label that itself starts with one, so a line reads
 				// "CODE  Insert " with two spaces inside and one at the end.
-				var UccListDict = oclientbaseUCCDetail.dgriducclient.GetRowStates<UCCSC>(true);
+				var UccListDict = ucUCCDetails.dgriducclient.GetRowStates<UCCSC>(true);
 				UccListDict = UccListDict.Where(_ => _.Key.CUCCCLTCODE.IsNotBlank()).ToDictionary(_ => _.Key, _ => _.Value);
 				oFeesMainCodeSCCSVString = string.Join(Environment.NewLine, UccListDict.Select(_ => $"{_.Key.CUCCCLTCODE} {((_.Value == RowState.I) ? " Insert" : (_.Value == RowState.D) ? " Deleted" : " Modified")} ").ToArray());
 

@@ -26,7 +26,7 @@ namespace BelmeRa.Masters.Client
                 List<ComboBoxData> amcFeesHelpList = c85b756500681d975b11c3038fdf9f55c.ToList();
                 ComboBoxSource clientAMCFeesHelp = new ComboBoxSource();
                 clientAMCFeesHelp.AddRange(amcFeesHelpList);
-                c464611d73b4b0e57c54026242cc2eddc.ClientAMCFeesHelp = clientAMCFeesHelp;
+                ucAMCFeesDetails.ClientAMCFeesHelp = clientAMCFeesHelp;
             }
         }
 
@@ -36,7 +36,7 @@ namespace BelmeRa.Masters.Client
         /// </summary>
         public void ValidateProductAndStatus()
         {
-            if (c0b3790dbc70f59f5abe6f7bbc194f46e.CurrFormState == FormStates.AddingNew || c0b3790dbc70f59f5abe6f7bbc194f46e.CurrFormState == FormStates.UpdatingPrevious)
+            if (itemOperations.CurrFormState == FormStates.AddingNew || itemOperations.CurrFormState == FormStates.UpdatingPrevious)
             {
                 ProductSC selectedProduct = (ProductSC)cf531098334d706d8f2cdff32986ed195.SelectedItem;
                 StatusSC selectedStatus = (StatusSC)c607a1a0d614db9a377c9042ddbb70ad7.SelectedItem;
@@ -49,13 +49,13 @@ namespace BelmeRa.Masters.Client
                 selectedSubStatus = selectedSubStatus ?? new SubStatusSC();
 
                 //for new client
-                if (c0b3790dbc70f59f5abe6f7bbc194f46e.CurrFormState == FormStates.AddingNew)
+                if (itemOperations.CurrFormState == FormStates.AddingNew)
                 {
                     // This runs on every call while the form is new, so it overwrites any
                     // nationality already entered whenever status code 2000200 is selected.
                     if (selectedStatus.CCUSTOMERSTATUSCODE == "2000200")
                     {
-                        c28343591e44b0cbd20567c275d98ebee.Data.CNATIONALITY = "I";
+                        PrimaryDetail.Data.CNATIONALITY = "I";
                     }
                 }
 
@@ -64,7 +64,7 @@ namespace BelmeRa.Masters.Client
                 {
                     // Under this sub-status the direct account number is disabled. Nothing in this
                     // method enables it again when the sub-status changes.
-                    MyControlManager.SetIsRequired(c28343591e44b0cbd20567c275d98ebee.cbollcentercode, true);
+                    MyControlManager.SetIsRequired(PrimaryDetail.cbollcentercode, true);
                     c5de161efe3226cfef942502acec71cc1.txtDirectAccNo.IsEnabled = false;
                 }
 
@@ -77,20 +77,20 @@ namespace BelmeRa.Masters.Client
                     {
                         // This branch only clears these two required flags. It never sets them, so
                         // for other products they keep whatever state they already had.
-                        MyControlManager.SetIsRequired(c28343591e44b0cbd20567c275d98ebee.cbosalesperson, false);
-                        MyControlManager.SetIsRequired(c28343591e44b0cbd20567c275d98ebee.cboreferenceperson, false);
+                        MyControlManager.SetIsRequired(PrimaryDetail.cbosalesperson, false);
+                        MyControlManager.SetIsRequired(PrimaryDetail.cboreferenceperson, false);
                     }
                 }
 
                 //for new client
-                if (c0b3790dbc70f59f5abe6f7bbc194f46e.CurrFormState == FormStates.AddingNew)
+                if (itemOperations.CurrFormState == FormStates.AddingNew)
                 {
                     //if sub status = embassy
                     if (selectedSubStatus.CSUBSTATUS == "EMB")
                     {
                         // Like the nationality default, this overwrites the education code on
                         // every call for a new client with sub-status EMB.
-                        c28343591e44b0cbd20567c275d98ebee.Data.CCUSTOMEREDUCATIONCODE = "99";
+                        PrimaryDetail.Data.CCUSTOMEREDUCATIONCODE = "99";
                     }
                 }
 
@@ -112,7 +112,7 @@ namespace BelmeRa.Masters.Client
                 blockUtility1(selectedProduct);
 
                 //for new client
-                if (c0b3790dbc70f59f5abe6f7bbc194f46e.CurrFormState == FormStates.AddingNew)
+                if (itemOperations.CurrFormState == FormStates.AddingNew)
                 {
                     if (selectedStatus.CCUSTOMERSTATUS == "OTHERS")
                     {
@@ -149,14 +149,14 @@ namespace BelmeRa.Masters.Client
                         isreq = true;
                     }
                 }
-                MyControlManager.SetIsRequired(c04874857521e16636a48c88b71a17926.dtpDOB, isreq);
-                MyControlManager.SetIsRequired(c04874857521e16636a48c88b71a17926.txtRelationship, isreq);
-                MyControlManager.SetIsRequired(c04874857521e16636a48c88b71a17926.txtInPercentage, isreq);
-                MyControlManager.SetIsRequired(c04874857521e16636a48c88b71a17926.txtBelow18Add1, isreq);
-                MyControlManager.SetIsRequired(c04874857521e16636a48c88b71a17926.cbolegalgrd, isreq);
-                MyControlManager.SetIsRequired(c04874857521e16636a48c88b71a17926.dtpLegalDOB, isreq);
-                MyControlManager.SetIsRequired(c04874857521e16636a48c88b71a17926.txtLegalPanAdd, isreq);
-                MyControlManager.SetIsRequired(c04874857521e16636a48c88b71a17926.txtLegalCity, isreq);
+                MyControlManager.SetIsRequired(mdlCLFGNOMINATION.dtpDOB, isreq);
+                MyControlManager.SetIsRequired(mdlCLFGNOMINATION.txtRelationship, isreq);
+                MyControlManager.SetIsRequired(mdlCLFGNOMINATION.txtInPercentage, isreq);
+                MyControlManager.SetIsRequired(mdlCLFGNOMINATION.txtBelow18Add1, isreq);
+                MyControlManager.SetIsRequired(mdlCLFGNOMINATION.cbolegalgrd, isreq);
+                MyControlManager.SetIsRequired(mdlCLFGNOMINATION.dtpLegalDOB, isreq);
+                MyControlManager.SetIsRequired(mdlCLFGNOMINATION.txtLegalPanAdd, isreq);
+                MyControlManager.SetIsRequired(mdlCLFGNOMINATION.txtLegalCity, isreq);
 
                 // The field defaults to enabled and is disabled only for SAPLING with SDH.
                 isreq = true;
@@ -170,7 +170,7 @@ namespace BelmeRa.Masters.Client
                 {
                     if (Data.CCLIENTSTATUS == "S" || Data.CCLIENTSTATUS == "H")
                     {
-                        MyControlManager.IsEnabled(c04874857521e16636a48c88b71a17926, "cboSecondtaken", isreq);
+                        MyControlManager.IsEnabled(mdlCLFGNOMINATION, "cboSecondtaken", isreq);
                     }
                 }
 
@@ -206,11 +206,11 @@ namespace BelmeRa.Masters.Client
                    selectedProduct.CCUSTOMERPRODUCTNO == "CS0023" ||
                    selectedProduct.CCUSTOMERPRODUCTNO == "CS0002")
                 {
-                    c381050a2d39a309855a077d0a7763174.tabSTT.IsEnabled = true;
+                    oclientbaseBackofficeThird.tabSTT.IsEnabled = true;
                 }
                 else
                 {
-                    c381050a2d39a309855a077d0a7763174.tabSTT.IsEnabled = false;
+                    oclientbaseBackofficeThird.tabSTT.IsEnabled = false;
                 }
 
                 // This control is shown only for the listed combinations of status, sub-status and
@@ -280,7 +280,7 @@ namespace BelmeRa.Masters.Client
 
                 // The default AMC payment field is disabled only for products CS0020 and REG0014
                 // and enabled for all others.
-                c688a24871231673ab399e9bd89b97d61.cboDefAMCPaymentRes.IsEnabled = (selectedProduct.CCUSTOMERPRODUCTNO == "CS0020" || selectedProduct.CCUSTOMERPRODUCTNO == "REG0014") ? false : true;
+                ucBackOfficeII.cboDefAMCPaymentRes.IsEnabled = (selectedProduct.CCUSTOMERPRODUCTNO == "CS0020" || selectedProduct.CCUSTOMERPRODUCTNO == "REG0014") ? false : true;
             }
         }
 
@@ -292,7 +292,7 @@ namespace BelmeRa.Masters.Client
         {
             // This repeats the caller's form-state check, so the fields are left untouched when
             // this method runs in any other state.
-            if (c0b3790dbc70f59f5abe6f7bbc194f46e.CurrFormState == FormStates.AddingNew || c0b3790dbc70f59f5abe6f7bbc194f46e.CurrFormState == FormStates.UpdatingPrevious)
+            if (itemOperations.CurrFormState == FormStates.AddingNew || itemOperations.CurrFormState == FormStates.UpdatingPrevious)
             {
                 bool isenable = new[] { "CODE_39538", "CODE_82175", "CODE_55057", "CS0020", "REG0014", "CODE_479946", "CS0008", "CODE_39538", "CODE_82175", "CODE_55057", "CS0020", "CS0022", "CODE_479951", "CS0023", "CODE_479962", "CS0002" }.Contains(selectedProduct.CCUSTOMERPRODUCTNO);
                 c5de161efe3226cfef942502acec71cc1.txtPanVerficationBy.IsEnabled = isenable;

@@ -60,11 +60,11 @@ namespace BelmeRa.Masters.Client
         {
             if (Data != null)
             {
-                if (baseMode != null)
+                if (itemOperations != null)
                 {
                     if (!string.IsNullOrWhiteSpace(Data.CDPINTERNALREFERENCENO))
                     {
-                        if (baseMode.CurrFormState == FormStates.AddingNew)
+                        if (itemOperations.CurrFormState == FormStates.AddingNew)
                         {
                             if (e.UpdateSource == DevExpress.Xpf.Editors.Validation.Native.UpdateEditorSource.EnterKeyPressed || e.UpdateSource == DevExpress.Xpf.Editors.Validation.Native.UpdateEditorSource.DoValidate)
                             {
@@ -88,7 +88,7 @@ namespace BelmeRa.Masters.Client
                                 }
                                 // IsLoading is raised before the asynchronous server check starts.
                                 IsLoading = true;
-                                model.CheckInternalRefNoAsync(Company.CurrentFirmNumber, Data.CDPINTERNALREFERENCENO, null);
+                                _MastersSrvClient.CheckInternalRefNoAsync(Company.CurrentFirmNumber, Data.CDPINTERNALREFERENCENO, null);
                             }
                         }
                     }
@@ -101,7 +101,7 @@ namespace BelmeRa.Masters.Client
         /// </summary>
         private void ClientBase_ValidationControlSelected(object sender, AppControls.ValidationPanelArg e)
         {
-            if (e.ValidationControl == clientPowerDetail.ctrlBtnSubmit)
+            if (e.ValidationControl == ucPOADetails.ctrlBtnSubmit)
             {
                 bckStage.SelectedTab = tabPowerDetails;
             }
@@ -140,17 +140,17 @@ namespace BelmeRa.Masters.Client
                 // The account-code list defaults to NDPID 0 entries. A BO id of exactly 16
                 // characters after trimming switches it to NDPID 1 entries. Any other length shows
                 // every entry except NDPID 1. A null BO id keeps the default.
-                ClientMainDetails.cAcodeHold.ItemsSource = MasterAICode.Where(x => x.NDPID == 0).ToList();
+                PrimaryDetail.cAcodeHold.ItemsSource = MasterAICode.Where(x => x.NDPID == 0).ToList();
 
                 if (Data.CCLIENTBOID != null)
                 {
                     if (Data.CCLIENTBOID.Trim().Length == 16)
                     {
-                        ClientMainDetails.cAcodeHold.ItemsSource = MasterAICode.Where(x => x.NDPID == 1).ToList();
+                        PrimaryDetail.cAcodeHold.ItemsSource = MasterAICode.Where(x => x.NDPID == 1).ToList();
                     }
                     else
                     {
-                        ClientMainDetails.cAcodeHold.ItemsSource = MasterAICode.Where(x => !(x.NDPID == 1));
+                        PrimaryDetail.cAcodeHold.ItemsSource = MasterAICode.Where(x => !(x.NDPID == 1));
                     }
                 }
                 leStatus.SelectedItem = FillData;
@@ -166,26 +166,26 @@ namespace BelmeRa.Masters.Client
                 if ((prod).CCUSTOMERPRODUCTNO.ToString() == "008" || (prod).CCUSTOMERPRODUCTNO.ToString() == "404" || (prod).CCUSTOMERPRODUCTNO.ToString() == "022" || (prod).CCUSTOMERPRODUCTNO.ToString() == "030" || (prod).CCUSTOMERPRODUCTNO.ToString() == "050" || (prod).CCUSTOMERPRODUCTNO.ToString() == "046")
                 {
                     clientSignatureInstruction.ctrlAAcode.IsEnabled = true;
-                    ClientMainDetails.Data.CAICODE = "AA";
+                    PrimaryDetail.Data.CAICODE = "AA";
                 }
             }
             // Category and education defaults are applied only while adding, so editing an
             // existing client never overwrites saved values.
-            if (baseMode.CurrFormState == FormStates.AddingNew)
+            if (itemOperations.CurrFormState == FormStates.AddingNew)
             {
                 if (prod != null)
                 {
                     if ((prod).CCUSTOMERPRODUCTNO == "005" || (prod).CCUSTOMERPRODUCTNO == "010") // INDIVIDUAL (FOR INS / MIN ACCOUNT) PRODUCT / SINGLE ( FOR INS / MIN ACCOUNT) INDIVIDUAL
                     {
-                        ClientGeneralDetailsControlview.Data.CCATEGORY = "Y"; // NRI
+                        PrimaryDetail.Data.CCATEGORY = "Y"; // NRI
                     }
-                    else if ((prod).CCUSTOMERPRODUCTNO == "502" || (prod).CCUSTOMERPRODUCTNO == "514" || (prod).CCUSTOMERPRODUCTNO == "521" || (prod).CCUSTOMERPRODUCTNO == "529") // MIN ACC 1 CORPORATE / Minor Account Corporate / Non Individu - stockbroker / Non Individual client is a (Corporate)
+                    else if ((prod).CCUSTOMERPRODUCTNO == "502" || (prod).CCUSTOMERPRODUCTNO == "514" || (prod).CCUSTOMERPRODUCTNO == "521" || (prod).CCUSTOMERPRODUCTNO == "529") // MIN ACC 1 CORPORATE / Minor Account Corporate / Non Individu - stockbroker / Non Individual _HelpersSrvClient is a (Corporate)
                     {
-                        ClientGeneralDetailsControlview.Data.CCATEGORY = "9"; // Corporate
+                        PrimaryDetail.Data.CCATEGORY = "9"; // Corporate
                     }
                     else if ((prod).CCUSTOMERPRODUCTNO == "007" || (prod).CCUSTOMERPRODUCTNO == "403") // NRI Accounts with Indian Bank (SA/ Corporate Account)
                     {
-                        ClientMainDetails.Data.CCUSTOMEREDUCATIONCODE = "99"; // 99 - OTHERS
+                        PrimaryDetail.Data.CCUSTOMEREDUCATIONCODE = "99"; // 99 - OTHERS
                     }
                 }
             }
@@ -201,17 +201,17 @@ namespace BelmeRa.Masters.Client
             {
                 if ((Status = leStatus.SelectedItem as StatusSC) != null)
                 {
-                    ClientMainDetails.cAcodeHold.ItemsSource = MasterAICode.Where(x => x.NDPID == 0).ToList();
+                    PrimaryDetail.cAcodeHold.ItemsSource = MasterAICode.Where(x => x.NDPID == 0).ToList();
 
                     if (Data.CCLIENTBOID != null)
                     {
                         if (Data.CCLIENTBOID.Trim().Length == 16)
                         {
-                            ClientMainDetails.cAcodeHold.ItemsSource = MasterAICode.Where(x => x.NDPID == 1).ToList();
+                            PrimaryDetail.cAcodeHold.ItemsSource = MasterAICode.Where(x => x.NDPID == 1).ToList();
                         }
                         else
                         {
-                            ClientMainDetails.cAcodeHold.ItemsSource = MasterAICode.Where(x => !(x.NDPID == 1)).ToList();
+                            PrimaryDetail.cAcodeHold.ItemsSource = MasterAICode.Where(x => !(x.NDPID == 1)).ToList();
                         }
                     }
 
@@ -221,8 +221,8 @@ namespace BelmeRa.Masters.Client
 
                     // Applies only while adding. Either status code "46" or product number "405"
                     // forces sub-status "600".
-                    if (baseMode.CurrFormState == FormStates.AddingNew && (Status.CCUSTOMERSTATUSCODE == "46" || Status.CCUSTOMERPRODUCTNO == "405"))//EXITING CLIENT
-                        ClientMainDetails.Data.CCUSTOMERSUBSTATUSCODE = "600";
+                    if (itemOperations.CurrFormState == FormStates.AddingNew && (Status.CCUSTOMERSTATUSCODE == "46" || Status.CCUSTOMERPRODUCTNO == "405"))//EXITING CLIENT
+                        PrimaryDetail.Data.CCUSTOMERSUBSTATUSCODE = "600";
                 }
                 else
                 {
@@ -253,7 +253,7 @@ namespace BelmeRa.Masters.Client
             if (Keyboard2.IsShiftPressed)
                 return;
 
-            SetFocus(ClientMainDetails.ctrlcCpAdharNo);
+            SetFocus(PrimaryDetail.ctrlcCpAdharNo);
         }
         private void SearchPane_RowSearchedClicked(object sender, AppControls.RowSearchedArgs e)
         {
@@ -277,7 +277,7 @@ namespace BelmeRa.Masters.Client
             {
                 // A null OldValue means the first selection, so focus is not moved at that point.
                 if (e.OldValue != null)
-                    SetFocus(ClientMainDetails.ctrlTxtSurname);
+                    SetFocus(PrimaryDetail.ctrlTxtSurname);
             }
             else if (e.NewValue == tabSecHold)
             {
@@ -308,8 +308,8 @@ namespace BelmeRa.Masters.Client
             }
             else if (e.NewValue == tabPowerDetails)
             {
-                clientPowerDetail.SetHolderCombo();
-                SetFocus(clientPowerDetail.ctrlHolder);
+                ucPOADetails.SetHolderCombo();
+                SetFocus(ucPOADetails.ctrlHolder);
             }
             else if (e.NewValue == tabServicesReq)
             {
@@ -320,9 +320,9 @@ namespace BelmeRa.Masters.Client
                 SetFocus(ClientContactCommunication.cTxtContactFirst);
                 // While adding, the SMS email is copied from the main email every time this tab
                 // opens, replacing anything typed here earlier.
-                if (baseMode.CurrFormState == FormStates.AddingNew)
+                if (itemOperations.CurrFormState == FormStates.AddingNew)
                 {
-                    ClientContactCommunication.Data.CEMAILFORSMS = ClientMainDetails.Data.CEMAILADDRESS;
+                    ClientContactCommunication.Data.CEMAILFORSMS = PrimaryDetail.Data.CEMAILADDRESS;
                 }
             }
             else if (e.NewValue == tabSignInst)
@@ -332,8 +332,8 @@ namespace BelmeRa.Masters.Client
             }
             else if (e.NewValue == tabGeneralDetails)
             {
-                ClientGeneralDetailsControlview.SetHolderCheckBox();
-                SetFocus(ClientGeneralDetailsControlview.ckBHolder);
+                PrimaryDetail.SetHolderCheckBox();
+                SetFocus(PrimaryDetail.ckBHolder);
             }
             else if (e.NewValue == tabAnnualIncome)
             {
@@ -366,10 +366,10 @@ namespace BelmeRa.Masters.Client
         /// </summary>
         private void cboDP_SelectedIndexChanged(object sender, RoutedEventArgs e)
         {
-            if (clientPowerDetail.MasterPoaID != null)
+            if (ucPOADetails.MasterPoaID != null)
             {
-                var tempList = clientPowerDetail.MasterPoaID.Where(w => w.CTYPEOFDPCODE == cboDP.SelectedItem.CCODE).ToList();
-                AppHelpers.SetComboSource(clientPowerDetail.ctrlHolder, PropertyNames.MasterPoaID, tempList);
+                var tempList = ucPOADetails.MasterPoaID.Where(w => w.CTYPEOFDPCODE == cboDP.SelectedItem.CCODE).ToList();
+                AppHelpers.SetComboSource(ucPOADetails.ctrlHolder, PropertyNames.MasterPoaID, tempList);
 
                 if (ClientContactCommunication.RemisserCode != null)
                 {
@@ -377,14 +377,14 @@ namespace BelmeRa.Masters.Client
                     AppHelpers.SetComboSource(ClientContactCommunication.ctrlRemName, PropertyNames.RemissierCode, tempList1);
                 }
             }
-            if (clientPowerDetail.FeesCodeMaster != null)
+            if (ucPOADetails.FeesCodeMaster != null)
             {
-                var tempList1 = clientPowerDetail.FeesCodeMaster.Where(x => x.CHOLDERCATEGORY == (cboDP.SelectedItem).CCODE).ToList();
-                AppHelpers.SetComboSource(clientPowerDetail.cLookupMostFrCharArrangFeescode, PropertyNames.FeesCodeMaster, tempList1);
+                var tempList1 = ucPOADetails.FeesCodeMaster.Where(x => x.CHOLDERCATEGORY == (cboDP.SelectedItem).CCODE).ToList();
+                AppHelpers.SetComboSource(ucPOADetails.cLookupMostFrCharArrangFeescode, PropertyNames.FeesCodeMaster, tempList1);
             }
             // The DP reference number is revalidated so its check reruns after the depository
             // changes.
-            ClientMainDetails.ctrlTxtDpRefNo.DoValidate();
+            PrimaryDetail.ctrlTxtDpRefNo.DoValidate();
         }
         #endregion
     }

@@ -111,7 +111,7 @@ namespace BelmeRa.Masters.Client
             // Convert.ToDateTime parses with the current culture, so the machine's regional
             // settings decide whether the first number is read as day or month.
             objFees.DTODATE = Convert.ToDateTime("01/01/2099");
-            c967a480c794fc0f258f0d2b2153d9a39.grdMaintFees.AddNewEmptyRow(objFees);
+            ucPOADetails.grdMaintFees.AddNewEmptyRow(objFees);
 
             CLIENTAMCFEESSC objAMC = new CLIENTAMCFEESSC();
             // The AMC scheme takes the same text before the '~' as the fee code. When that text is
@@ -129,16 +129,16 @@ namespace BelmeRa.Masters.Client
             // the machine's regional settings.
             objAMC.DFROMDATE = Convert.ToDateTime("01/04/2023");
             objAMC.DTODATE = Convert.ToDateTime("01/01/2099");
-            c464611d73b4b0e57c54026242cc2eddc.grdAMCDetails.AddNewEmptyRow(objAMC);
+            ucAMCFeesDetails.grdAMCDetails.AddNewEmptyRow(objAMC);
 
-            c09dfbca46c11c30bc79ca80637d7660c.Data.CGSTSTATE = stateCode;
+            oclientbaseBackofficeFourth.Data.CGSTSTATE = stateCode;
 
             AdditionalKYCSC objAddKyc = new AdditionalKYCSC();
             // New accounts start with one blank additional KYC row numbered 1.
             objAddKyc.NASNUMBER = 1;
             objAddKyc.CASNAME = string.Empty;
             objAddKyc.CKYCNUMBER = string.Empty;
-            c203c0da6e4cd14773586a2b81586c531.grdAdditionalKYC.AddNewEmptyRow(objAddKyc);
+            ucAdditionalKYC.grdAdditionalKYC.AddNewEmptyRow(objAddKyc);
             
 
             SetFocus(DefaultFocusableControl);
@@ -148,7 +148,7 @@ namespace BelmeRa.Masters.Client
         {
             // The handler detaches itself so that a handler attached for a later save cannot fire
             // twice.
-            c4abec00ec2984c07652dfd6f695c3c96.SaveClientDetailsCompleted -= Master_SaveClientDetailsCompleted;
+            _MastersSrvClient.SaveClientDetailsCompleted -= Master_SaveClientDetailsCompleted;
             if (e.Error != null)
             {
                 MyMessageHelperEx.ShowServiceError(this, e.Error);
@@ -169,7 +169,7 @@ namespace BelmeRa.Masters.Client
 
                 // After an edit, the saved client is dropped from the cached search list. Without
                 // a cached list, the form is cleared to its defaults instead.
-                if (c0b3790dbc70f59f5abe6f7bbc194f46e.CurrFormState == FormStates.UpdatingPrevious)
+                if (itemOperations.CurrFormState == FormStates.UpdatingPrevious)
                 {
                     if (ClientDetails != null && ClientDetails.Count > 0)
                     {
@@ -181,7 +181,7 @@ namespace BelmeRa.Masters.Client
                         SetControlDefaults();
                     }
                 }
-                else if (c0b3790dbc70f59f5abe6f7bbc194f46e.CurrFormState == FormStates.AddingNew)
+                else if (itemOperations.CurrFormState == FormStates.AddingNew)
                 {
                     // After a new save, the client joins the cached search list, which is created
                     // here if none exists yet.
@@ -210,18 +210,18 @@ namespace BelmeRa.Masters.Client
 
                 // After saving, grid editing and the key AMC and fee columns are locked, so saved
                 // rows stay read-only until the next add or edit.
-                c967a480c794fc0f258f0d2b2153d9a39.SetGridColumns(DevExpress.Utils.DefaultBoolean.False);
-                c688a24871231673ab399e9bd89b97d61.SetGridColumns(DevExpress.Utils.DefaultBoolean.False);
-                c381050a2d39a309855a077d0a7763174.MasterList.Columns["CFEESMAINCODE"].AllowEditing = DevExpress.Utils.DefaultBoolean.False;
-                c3101e53d0fe5fca5880a9aa6ea25b57d.MasterList.Columns["CAMCSCHEMECODE"].AllowEditing = DevExpress.Utils.DefaultBoolean.False;
-                c3101e53d0fe5fca5880a9aa6ea25b57d.MasterList.Columns["DFROMDATE"].AllowEditing = DevExpress.Utils.DefaultBoolean.False;
-                c3101e53d0fe5fca5880a9aa6ea25b57d.MasterList.Columns["CAMCCONTRACTNO"].AllowEditing = DevExpress.Utils.DefaultBoolean.False;
-                c3101e53d0fe5fca5880a9aa6ea25b57d.MasterList.Columns["CAMCCORPORATECODE"].AllowEditing = DevExpress.Utils.DefaultBoolean.False;
-                c3101e53d0fe5fca5880a9aa6ea25b57d.MasterList.Columns["CAMCEXEMPTED"].AllowEditing = DevExpress.Utils.DefaultBoolean.False;
-                c3101e53d0fe5fca5880a9aa6ea25b57d.MasterList.Columns["CAMCWAIVER"].AllowEditing = DevExpress.Utils.DefaultBoolean.False;
+                ucPOADetails.SetGridColumns(DevExpress.Utils.DefaultBoolean.False);
+                ucBackOfficeII.SetGridColumns(DevExpress.Utils.DefaultBoolean.False);
+                oclientbaseBackofficeThird.MasterList.Columns["CFEESMAINCODE"].AllowEditing = DevExpress.Utils.DefaultBoolean.False;
+                ucUCCDetails.MasterList.Columns["CAMCSCHEMECODE"].AllowEditing = DevExpress.Utils.DefaultBoolean.False;
+                ucUCCDetails.MasterList.Columns["DFROMDATE"].AllowEditing = DevExpress.Utils.DefaultBoolean.False;
+                ucUCCDetails.MasterList.Columns["CAMCCONTRACTNO"].AllowEditing = DevExpress.Utils.DefaultBoolean.False;
+                ucUCCDetails.MasterList.Columns["CAMCCORPORATECODE"].AllowEditing = DevExpress.Utils.DefaultBoolean.False;
+                ucUCCDetails.MasterList.Columns["CAMCEXEMPTED"].AllowEditing = DevExpress.Utils.DefaultBoolean.False;
+                ucUCCDetails.MasterList.Columns["CAMCWAIVER"].AllowEditing = DevExpress.Utils.DefaultBoolean.False;
                 cc8dbf66907889097764b0c569354da2c.SelectedTabIndex = 0;
-                c464611d73b4b0e57c54026242cc2eddc.SetGridColumns(DevExpress.Utils.DefaultBoolean.False);
-                c203c0da6e4cd14773586a2b81586c531.SetGridColumns(DevExpress.Utils.DefaultBoolean.False);
+                ucAMCFeesDetails.SetGridColumns(DevExpress.Utils.DefaultBoolean.False);
+                ucAdditionalKYC.SetGridColumns(DevExpress.Utils.DefaultBoolean.False);
             }
             // Runs on both the error and success paths, so a failed save still ends the loading
             // state.
@@ -231,7 +231,7 @@ namespace BelmeRa.Masters.Client
 
         void mClient_GetClientDetailsCompleted(object sender, MastersRef.GetClientDetailsCompletedEventArgs e)
         {
-            c4abec00ec2984c07652dfd6f695c3c96.GetClientDetailsCompleted -= mClient_GetClientDetailsCompleted;
+            _MastersSrvClient.GetClientDetailsCompleted -= mClient_GetClientDetailsCompleted;
             ListContainer objMainContainer = null;
             if (e.Error != null)
             {
@@ -258,23 +258,23 @@ namespace BelmeRa.Masters.Client
                 else if (CurrWindowType == WindowType.ClientHistory)
                 {
                     setvaluesClientHistory(objMainContainer);
-                    if (c967a480c794fc0f258f0d2b2153d9a39.FeesCodeMaster != null)
+                    if (ucPOADetails.FeesCodeMaster != null)
                     {
-                        List<FeesMasterSC> feesMasterlst = c967a480c794fc0f258f0d2b2153d9a39.FeesCodeMaster.Where(p => p.CFEESSCHEMECODE == "--DEFAULT--").ToList();
-                        AppHelpers.SetComboSource(c967a480c794fc0f258f0d2b2153d9a39.dbFeescode, "CFEESMAINCODE", feesMasterlst);
+                        List<FeesMasterSC> feesMasterlst = ucPOADetails.FeesCodeMaster.Where(p => p.CFEESSCHEMECODE == "--DEFAULT--").ToList();
+                        AppHelpers.SetComboSource(ucPOADetails.dbFeescode, "CFEESMAINCODE", feesMasterlst);
                     }
 
-                    if (c967a480c794fc0f258f0d2b2153d9a39.MasterPoaID != null)
+                    if (ucPOADetails.MasterPoaID != null)
                     {
                         // Convert.ToDateTime returns DateTime.MinValue for null, so entries
                         // without a withdrawal date also pass this filter.
-                        var oldPOA = c967a480c794fc0f258f0d2b2153d9a39.MasterPoaID.Where(p => Convert.ToDateTime(p.DWITHDRAWAL) <= DateTime.Now.Date && p.CPOADEFAULT == "0" && p.CPOADELETEFLAG == "N").ToList();
-                        AppHelpers.SetComboSource(c967a480c794fc0f258f0d2b2153d9a39.dbPOAID, "NPOAID", oldPOA);
+                        var oldPOA = ucPOADetails.MasterPoaID.Where(p => Convert.ToDateTime(p.DWITHDRAWAL) <= DateTime.Now.Date && p.CPOADEFAULT == "0" && p.CPOADELETEFLAG == "N").ToList();
+                        AppHelpers.SetComboSource(ucPOADetails.dbPOAID, "NPOAID", oldPOA);
 
-                        if (c688a24871231673ab399e9bd89b97d61.RemisserCode != null)
+                        if (ucBackOfficeII.RemisserCode != null)
                         {
-                            List<RemissierCodeSC> remlst = c688a24871231673ab399e9bd89b97d61.RemisserCode.Where(p => p.CDEFULT == "0").ToList();
-                            AppHelpers.SetComboSource(c688a24871231673ab399e9bd89b97d61.dbRemCode, "NREMCODE", remlst);
+                            List<RemissierCodeSC> remlst = ucBackOfficeII.RemisserCode.Where(p => p.CDEFULT == "0").ToList();
+                            AppHelpers.SetComboSource(ucBackOfficeII.dbRemCode, "NREMCODE", remlst);
                         }
                     }
                     setvalueGetClientDetails(objMainContainer);
@@ -357,7 +357,7 @@ namespace BelmeRa.Masters.Client
                     if (ex.Detail.ExceptionType == ExceptionType.Other)
                     {
                         ShowInformation(ex.Detail.Header, c4c43cd7468ddc937eecbb0d2b782b225);
-                        c0b3790dbc70f59f5abe6f7bbc194f46e.AllowSaving = false;
+                        itemOperations.AllowSaving = false;
                         this.Data.CDPINTERNALREFERENCENO = null;
                     }
                     else
@@ -375,18 +375,18 @@ namespace BelmeRa.Masters.Client
                 // Data is replaced first, so the reference number is cleared on the loaded record
                 // rather than the old one.
                 this.Data = Decompressor.DeSerialize<ClientBaseSC>(e.Result);
-                c0b3790dbc70f59f5abe6f7bbc194f46e.AllowSaving = false;
+                itemOperations.AllowSaving = false;
                 ShowInformation("ClientVerified", c4c43cd7468ddc937eecbb0d2b782b225);
                 this.Data.CDPINTERNALREFERENCENO = null;
             }
             else
             {
-                c0b3790dbc70f59f5abe6f7bbc194f46e.AllowSaving = true;
+                itemOperations.AllowSaving = true;
 
                 DisableControlsOnView(true);
-                c28343591e44b0cbd20567c275d98ebee.rdgrpCoh.IsChecked = false;
-                c28343591e44b0cbd20567c275d98ebee.ccgrpCoh.IsEnabled = false;
-                cef6a1be9396983013935e725763000aa.cboCohAccount.SelectedIndex = 0;
+                PrimaryDetail.rdgrpCoh.IsChecked = false;
+                PrimaryDetail.ccgrpCoh.IsEnabled = false;
+                mdlCLFGSHSJOINT.cboCohAccount.SelectedIndex = 0;
 
                 EnableControlsOnSave(true);
                 c4c43cd7468ddc937eecbb0d2b782b225.IsEnabled = false;
@@ -414,7 +414,7 @@ namespace BelmeRa.Masters.Client
 
         private void _MastersSrvClient_ExportToExcelForClientMasterSetupCompleted(object sender, System.ComponentModel.AsyncCompletedEventArgs e)
         {
-            c4abec00ec2984c07652dfd6f695c3c96.ExportToExcelForClientMasterSetupCompleted -= _MastersSrvClient_ExportToExcelForClientMasterSetupCompleted;
+            _MastersSrvClient.ExportToExcelForClientMasterSetupCompleted -= _MastersSrvClient_ExportToExcelForClientMasterSetupCompleted;
 
             if (e.Error != null)
             {
@@ -430,7 +430,7 @@ namespace BelmeRa.Masters.Client
 
         private void Helpers_GetClientListCompleted(object sender, HelpersRef.GetClientListCompletedEventArgs e)
         {
-            c972b9f9ffcb303e3f9b93829f59da46f.GetClientListCompleted -= Helpers_GetClientListCompleted;
+            _HelpersSrvClient.GetClientListCompleted -= Helpers_GetClientListCompleted;
             if (e.Error != null)
             {
                 MyMessageHelperEx.ShowServiceError(this, e.Error);
@@ -466,7 +466,7 @@ namespace BelmeRa.Masters.Client
 
         void _MastersSrvClient_GetLabelIdentifierDetailsCompleted(object sender, MastersRef.GetLabelIdentifierDetailsCompletedEventArgs e)
         {
-            c4abec00ec2984c07652dfd6f695c3c96.GetLabelIdentifierDetailsCompleted -= _MastersSrvClient_GetLabelIdentifierDetailsCompleted;
+            _MastersSrvClient.GetLabelIdentifierDetailsCompleted -= _MastersSrvClient_GetLabelIdentifierDetailsCompleted;
 
             if (e.Error != null)
             {
@@ -477,7 +477,7 @@ namespace BelmeRa.Masters.Client
             ListContainer mainContainer = Decompressor.DeSerialize<ListContainer>(e.Result);
             // This takes the first list in the container. It is assigned as returned, even when
             // that is null.
-            c94923678b0cbb5275ea4db74da9c0743.ModClientUserDefineds = mainContainer.GetSourceOfType<List<ModClientUserDefined>>(0);
+            oclientbaseUserDefined.ModClientUserDefineds = mainContainer.GetSourceOfType<List<ModClientUserDefined>>(0);
 
         }
 

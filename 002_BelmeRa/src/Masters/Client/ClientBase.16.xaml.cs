@@ -20,24 +20,24 @@ namespace BelmeRa.Masters.Client
 
         public void Dispose()
         {
-            if (_proxy != null)
+            if (_MastersSrvClient != null)
             {
                 // Abort is used instead of Close, so closing the screen does not wait on an
                 // unfinished call or throw from a faulted channel.
-                _proxy.Abort();
+                _MastersSrvClient.Abort();
 
                 // Detaching the proxy events drops the proxy's references back to this screen.
-                _proxy.GetDefaultOnAddCompleted -= Master_GetDefaultOnAddCompleted;
-                _proxy.CheckInternalRefNoCompleted -= Master_CheckInternalRefNoCompleted;
+                _MastersSrvClient.GetDefaultOnAddCompleted -= Master_GetDefaultOnAddCompleted;
+                _MastersSrvClient.CheckInternalRefNoCompleted -= Master_CheckInternalRefNoCompleted;
 
-                _proxy = null;
+                _MastersSrvClient = null;
             }
 
-            if (_helperProxy != null)
+            if (_HelpersSrvClient != null)
             {
-                _helperProxy.Abort();
+                _HelpersSrvClient.Abort();
 
-                _helperProxy = null;
+                _HelpersSrvClient = null;
             }
 
             // Every handler this screen attached is removed, so control and panel events cannot
@@ -116,7 +116,7 @@ namespace BelmeRa.Masters.Client
 
             lcHoldersDetail = null;
             clControl = null;
-            crudControl = null;
+            itemOperations = null;
             lgRefNo = null;
             liDP = null;
             liInstaBOID = null;
@@ -178,7 +178,7 @@ namespace BelmeRa.Masters.Client
 
         public Operations GetCRUDControl()
         {
-            return crudControl;
+            return itemOperations;
         }
 
         /// <summary>
@@ -187,14 +187,14 @@ namespace BelmeRa.Masters.Client
         /// </summary>
         public void IntializeCRUD()
         {
-            crudControl.AddFunc = new System.Func<bool>(Controller_OnAddNew);
-            crudControl.SaveFunc = new System.Func<bool>(Controller_OnSaveData);
-            crudControl.EditFunc = new System.Func<bool>(Controller_OnEditData);
-            crudControl.CancelFunc = new System.Func<bool>(Controller_OnCancelClick);
-            crudControl.DeleteFunc = new System.Func<bool>(Controller_OnDeletePress);
-            crudControl.ValidateFunc = new System.Func<bool>(Controller_OnValidateData);
-            crudControl.SearchFunc = new System.Func<bool>(Controller_OnSearchPress);
-            crudControl.ExcelFunc = new System.Func<bool>(Controller_ExcelClick);
+            itemOperations.AddFunc = new System.Func<bool>(Controller_OnAddNew);
+            itemOperations.SaveFunc = new System.Func<bool>(Controller_OnSaveData);
+            itemOperations.EditFunc = new System.Func<bool>(Controller_OnEditData);
+            itemOperations.CancelFunc = new System.Func<bool>(Controller_OnCancelClick);
+            itemOperations.DeleteFunc = new System.Func<bool>(Controller_OnDeletePress);
+            itemOperations.ValidateFunc = new System.Func<bool>(Controller_OnValidateData);
+            itemOperations.SearchFunc = new System.Func<bool>(Controller_OnSearchPress);
+            itemOperations.ExcelFunc = new System.Func<bool>(Controller_ExcelClick);
         }
 
         /// <summary>
@@ -211,7 +211,7 @@ namespace BelmeRa.Masters.Client
                 if (cTxtIntRefno.IsEnabled)
                     return cTxtIntRefno;
 
-                return crudControl;
+                return itemOperations;
             }
         }
 
@@ -230,89 +230,89 @@ namespace BelmeRa.Masters.Client
         /// </summary>
         void _UploadControl_TotalUploadCompleted(object sender, System.EventArgs e)
         {
-            if (string.IsNullOrWhiteSpace(_cParam.ImportFileName1) == false)
+            if (string.IsNullOrWhiteSpace(oClientParamSC.ImportFileName1) == false)
             {
-                _cParam.iCImportFileName1 = _cParam.ImportFileName1;
+                oClientParamSC.iCImportFileName1 = oClientParamSC.ImportFileName1;
             }
 
-            if (string.IsNullOrWhiteSpace(_cParam.ImportFileName2) == false)
+            if (string.IsNullOrWhiteSpace(oClientParamSC.ImportFileName2) == false)
             {
-                _cParam.iCImportFileName2 = _cParam.ImportFileName2;
+                oClientParamSC.iCImportFileName2 = oClientParamSC.ImportFileName2;
             }
 
-            if (string.IsNullOrWhiteSpace(_cParam.ImportFileName3) == false)
+            if (string.IsNullOrWhiteSpace(oClientParamSC.ImportFileName3) == false)
             {
-                _cParam.iCImportFileName3 = _cParam.ImportFileName3;
+                oClientParamSC.iCImportFileName3 = oClientParamSC.ImportFileName3;
             }
 
-            if (string.IsNullOrWhiteSpace(_cParam.ImportFileName4) == false)
+            if (string.IsNullOrWhiteSpace(oClientParamSC.ImportFileName4) == false)
             {
-                _cParam.iCImportFileName4 = _cParam.ImportFileName4;
+                oClientParamSC.iCImportFileName4 = oClientParamSC.ImportFileName4;
             }
 
-            if (string.IsNullOrWhiteSpace(_cParam.ImportFileName5) == false)
+            if (string.IsNullOrWhiteSpace(oClientParamSC.ImportFileName5) == false)
             {
-                _cParam.iCImportFileName5 = _cParam.ImportFileName5;
+                oClientParamSC.iCImportFileName5 = oClientParamSC.ImportFileName5;
             }
 
-            if (string.IsNullOrWhiteSpace(_cParam.ImportFileName6) == false)
+            if (string.IsNullOrWhiteSpace(oClientParamSC.ImportFileName6) == false)
             {
-                _cParam.iCImportFileName6 = _cParam.ImportFileName6;
+                oClientParamSC.iCImportFileName6 = oClientParamSC.ImportFileName6;
             }
 
-            if (string.IsNullOrWhiteSpace(_cParam.ImportFileName7) == false)
+            if (string.IsNullOrWhiteSpace(oClientParamSC.ImportFileName7) == false)
             {
-                _cParam.iCImportFileName7 = _cParam.ImportFileName7;
+                oClientParamSC.iCImportFileName7 = oClientParamSC.ImportFileName7;
             }
 
-            if (string.IsNullOrWhiteSpace(_cParam.ImportFileName9) == false)
+            if (string.IsNullOrWhiteSpace(oClientParamSC.ImportFileName9) == false)
             {
-                _cParam.iCImportFileName9 = _cParam.ImportFileName9;
+                oClientParamSC.iCImportFileName9 = oClientParamSC.ImportFileName9;
             }
 
             // The nominee fields follow the same rule. Blank values leave the DETAILS fields
             // unchanged.
-            if (string.IsNullOrWhiteSpace(_cParam.NOMINEE2ANDNOMINEE3) == false)
+            if (string.IsNullOrWhiteSpace(oClientParamSC.NOMINEE2ANDNOMINEE3) == false)
             {
-                _cParam.CNOMINEE2ANDNOMINEE3DETAILS = _cParam.NOMINEE2ANDNOMINEE3;
+                oClientParamSC.CNOMINEE2ANDNOMINEE3DETAILS = oClientParamSC.NOMINEE2ANDNOMINEE3;
             }
 
-            if (string.IsNullOrWhiteSpace(_cParam.NOMINEE2ANDNOMINEE3GUARDIAN) == false)
+            if (string.IsNullOrWhiteSpace(oClientParamSC.NOMINEE2ANDNOMINEE3GUARDIAN) == false)
             {
-                _cParam.CNOMINEE2ANDNOMINEE3GUARDIANDETAILS = _cParam.NOMINEE2ANDNOMINEE3GUARDIAN;
+                oClientParamSC.CNOMINEE2ANDNOMINEE3GUARDIANDETAILS = oClientParamSC.NOMINEE2ANDNOMINEE3GUARDIAN;
             }
 
-            if (string.IsNullOrWhiteSpace(_cParam.ImportFileName10) == false)
+            if (string.IsNullOrWhiteSpace(oClientParamSC.ImportFileName10) == false)
             {
-                _cParam.iCImportFileName10 = _cParam.ImportFileName10;
+                oClientParamSC.iCImportFileName10 = oClientParamSC.ImportFileName10;
             }
 
-            if (string.IsNullOrWhiteSpace(_cParam.ImportFileName11) == false)
+            if (string.IsNullOrWhiteSpace(oClientParamSC.ImportFileName11) == false)
             {
-                _cParam.iCImportFileName11 = _cParam.ImportFileName11;
+                oClientParamSC.iCImportFileName11 = oClientParamSC.ImportFileName11;
             }
 
-            if (string.IsNullOrWhiteSpace(_cParam.ImportFileName12) == false)
+            if (string.IsNullOrWhiteSpace(oClientParamSC.ImportFileName12) == false)
             {
-                _cParam.iCImportFileName12 = _cParam.ImportFileName12;
+                oClientParamSC.iCImportFileName12 = oClientParamSC.ImportFileName12;
             }
 
-            if (string.IsNullOrWhiteSpace(_cParam.ImportFileName13) == false)
+            if (string.IsNullOrWhiteSpace(oClientParamSC.ImportFileName13) == false)
             {
-                _cParam.iCImportFileName13 = _cParam.ImportFileName13;
+                oClientParamSC.iCImportFileName13 = oClientParamSC.ImportFileName13;
             }
 
-            if (string.IsNullOrWhiteSpace(_cParam.ImportFileName14) == false)
+            if (string.IsNullOrWhiteSpace(oClientParamSC.ImportFileName14) == false)
             {
-                _cParam.iCImportFileName14 = _cParam.ImportFileName14;
+                oClientParamSC.iCImportFileName14 = oClientParamSC.ImportFileName14;
             }
 
             // The completion handler is attached just before the call, so it is in place before
             // the asynchronous save can finish.
-            _proxy.SaveClientDetailsCompleted += Master_SaveClientDetailsCompleted;
+            _MastersSrvClient.SaveClientDetailsCompleted += Master_SaveClientDetailsCompleted;
             // The record is sent only after the copies above, so it carries the uploaded names
             // together with the firm number and database name.
-            _proxy.SaveClientDetailsAsync(_cParam, Data.NFIRMNUMBER, GetDBName(), null);
+            _MastersSrvClient.SaveClientDetailsAsync(oClientParamSC, Data.NFIRMNUMBER, GetDBName(), null);
 
             // The upload area is hidden as soon as the save is sent, without waiting for its
             // result.

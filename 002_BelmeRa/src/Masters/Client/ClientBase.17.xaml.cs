@@ -9,7 +9,6 @@ using DevExpress.Xpf.Core.Serialization;
 using System.Collections.Generic;
 using System.Collections;
 using A = AppControls.Resource;
-using C = BelmeRa.Model.ControlsDataDependent;
 using BelmeRa.Model.Masters.Client;
 using BelmeRa.Model.Masters;
 using DevExpress.Xpf.Editors.Settings;

@@ -35,7 +35,7 @@ namespace BelmeRa.Masters.Client
 			// Multi-DP companies pass firm 0 instead of the selected firm number.
 			if (!Company.IsMultiDP)
 			{
-				g = c8c763a7e9d629bf5d43d4f88dcf44b90.SelectedFirmNumber;
+				g = cmbFirm.SelectedFirmNumber;
 			}
 			else
 			{
@@ -52,11 +52,11 @@ namespace BelmeRa.Masters.Client
 		void InitializeClient()
 		{
 			InitializeComponent();
-			_mastersService = ServiceFactory.GetMastersSrvClient();
-			_helpersService = ServiceFactory.GetHelpersSrvClient();
+			_MastersSrvClient = ServiceFactory.GetMastersSrvClient();
+			_HelpersSrvClient = ServiceFactory.GetHelpersSrvClient();
 			// The handler is attached once here, so calling InitializeClient again would make it
 			// run twice for each completed check.
-			_mastersService.CheckInternalRefNoCompleted += new EventHandler<CheckInternalRefNoCompletedEventArgs>(Master_CheckInternalRefNoCompleted);
+			_MastersSrvClient.CheckInternalRefNoCompleted += new EventHandler<CheckInternalRefNoCompletedEventArgs>(Master_CheckInternalRefNoCompleted);
 			// Grids start read-only and stay that way until SetGridsEditable(true) is called.
 			LockGrids();
 			ce9ac47583713f922f91ca78dbeb5aa8f();
@@ -73,16 +73,16 @@ namespace BelmeRa.Masters.Client
 			c1d3c17487a1ce7b031e4a221811376d1.IsEnabled = false;
 			c34de06fe1889f9997995847125bab603.IsEnabled = false;
 			cabced224e1bc9afd2276110cb476609f.IsEnabled = false;
-			c0b3790dbc70f59f5abe6f7bbc194f46e.IsEnabled = false;
+			itemOperations.IsEnabled = false;
 			_CalledOption = true;
 			SetHolderOptionsEnabled(false);
-			c967a480c794fc0f258f0d2b2153d9a39.SetGridColumns(DefaultBoolean.False, "");
-			c688a24871231673ab399e9bd89b97d61.SetGridColumns(DefaultBoolean.False);
+			ucPOADetails.SetGridColumns(DefaultBoolean.False, "");
+			ucBackOfficeII.SetGridColumns(DefaultBoolean.False);
 			// On this grid only one column is locked. The other columns keep their editing
 			// setting.
-			c381050a2d39a309855a077d0a7763174.c209fab623b040340a1e5dd7be28ed484.Columns[A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(469380)].AllowEditing = DefaultBoolean.False;
-			c203c0da6e4cd14773586a2b81586c531.SetGridColumns(DefaultBoolean.False);
-			c464611d73b4b0e57c54026242cc2eddc.SetGridColumns(DefaultBoolean.False, "");
+			oclientbaseBackofficeThird.c209fab623b040340a1e5dd7be28ed484.Columns[A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(469380)].AllowEditing = DefaultBoolean.False;
+			ucAdditionalKYC.SetGridColumns(DefaultBoolean.False);
+			ucAMCFeesDetails.SetGridColumns(DefaultBoolean.False, "");
 		}
 		void SetHolderOptionsEnabled(bool isEnabled)
 		{
@@ -92,15 +92,15 @@ namespace BelmeRa.Masters.Client
 		}
 		string GetFormStateCode()
 		{
-			if (c0b3790dbc70f59f5abe6f7bbc194f46e.CurrFormState == FormStates.AddingNew)
+			if (itemOperations.CurrFormState == FormStates.AddingNew)
 			{
 				return A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(8473);
 			}
-			if (c0b3790dbc70f59f5abe6f7bbc194f46e.CurrFormState == FormStates.UpdatingPrevious)
+			if (itemOperations.CurrFormState == FormStates.UpdatingPrevious)
 			{
 				return A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(8476);
 			}
-			if (c0b3790dbc70f59f5abe6f7bbc194f46e.CurrFormState == FormStates.View)
+			if (itemOperations.CurrFormState == FormStates.View)
 			{
 				// In View state, a client whose status is the Add-state code or the default
 				// new-client status, or any client in the incomplete-client window, gets a
@@ -161,41 +161,41 @@ namespace BelmeRa.Masters.Client
 		/// </summary>
 		void SetGridsEditable(bool allow)
 		{
-			c688a24871231673ab399e9bd89b97d61.cb4027dc8d4431e62bb50a6da14a6e8d3.AllowAddButton = allow;
-			c688a24871231673ab399e9bd89b97d61.c9016c6c12db3327488493468be90186f.AllowAddButton = allow;
-			c688a24871231673ab399e9bd89b97d61.c02afbeeed4129c2845073a46a219ded9.AllowAddButton = allow;
-			c688a24871231673ab399e9bd89b97d61.cb4027dc8d4431e62bb50a6da14a6e8d3.AllowEditing = allow;
-			c688a24871231673ab399e9bd89b97d61.cb4027dc8d4431e62bb50a6da14a6e8d3.AllowDeleteButton = allow;
-			c688a24871231673ab399e9bd89b97d61.c9016c6c12db3327488493468be90186f.AllowEditing = allow;
-			c688a24871231673ab399e9bd89b97d61.c02afbeeed4129c2845073a46a219ded9.AllowEditing = allow;
-			c203c0da6e4cd14773586a2b81586c531.c4314365145ede8f6db798dd482bde3ed.AllowAddButton = allow;
-			c203c0da6e4cd14773586a2b81586c531.c4314365145ede8f6db798dd482bde3ed.AllowDeleteButton = allow;
-			c967a480c794fc0f258f0d2b2153d9a39.c45989912ec552b91bf48e7f4e45b0f7e.AllowAddButton = allow;
-			c967a480c794fc0f258f0d2b2153d9a39.cad5de8189e8742b4820d142b03eadff3.AllowAddButton = allow;
-			c967a480c794fc0f258f0d2b2153d9a39.c45989912ec552b91bf48e7f4e45b0f7e.AllowEditing = allow;
-			c967a480c794fc0f258f0d2b2153d9a39.cad5de8189e8742b4820d142b03eadff3.AllowEditing = allow;
-			c967a480c794fc0f258f0d2b2153d9a39.cb2ddac47c517c6b1f0ecaafcbb6226b2.AllowEditing = allow;
-			c967a480c794fc0f258f0d2b2153d9a39.cad5de8189e8742b4820d142b03eadff3.AllowDeleteButton = allow;
+			ucBackOfficeII.cb4027dc8d4431e62bb50a6da14a6e8d3.AllowAddButton = allow;
+			ucBackOfficeII.c9016c6c12db3327488493468be90186f.AllowAddButton = allow;
+			ucBackOfficeII.c02afbeeed4129c2845073a46a219ded9.AllowAddButton = allow;
+			ucBackOfficeII.cb4027dc8d4431e62bb50a6da14a6e8d3.AllowEditing = allow;
+			ucBackOfficeII.cb4027dc8d4431e62bb50a6da14a6e8d3.AllowDeleteButton = allow;
+			ucBackOfficeII.c9016c6c12db3327488493468be90186f.AllowEditing = allow;
+			ucBackOfficeII.c02afbeeed4129c2845073a46a219ded9.AllowEditing = allow;
+			ucAdditionalKYC.c4314365145ede8f6db798dd482bde3ed.AllowAddButton = allow;
+			ucAdditionalKYC.c4314365145ede8f6db798dd482bde3ed.AllowDeleteButton = allow;
+			ucPOADetails.c45989912ec552b91bf48e7f4e45b0f7e.AllowAddButton = allow;
+			ucPOADetails.cad5de8189e8742b4820d142b03eadff3.AllowAddButton = allow;
+			ucPOADetails.c45989912ec552b91bf48e7f4e45b0f7e.AllowEditing = allow;
+			ucPOADetails.cad5de8189e8742b4820d142b03eadff3.AllowEditing = allow;
+			ucPOADetails.cb2ddac47c517c6b1f0ecaafcbb6226b2.AllowEditing = allow;
+			ucPOADetails.cad5de8189e8742b4820d142b03eadff3.AllowDeleteButton = allow;
 			// When editing is turned on for a client whose status is neither the Add-state code
 			// nor the default new-client status, add and delete on this holder grid are switched
 			// off again, so only editing stays open there.
 			if (this.Data != null && this.Data.CCLIENTSTATUS != A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(8473) && this.Data.CCLIENTSTATUS != A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(469706) && allow)
 			{
-				c967a480c794fc0f258f0d2b2153d9a39.cad5de8189e8742b4820d142b03eadff3.AllowAddButton = false;
-				c967a480c794fc0f258f0d2b2153d9a39.cad5de8189e8742b4820d142b03eadff3.AllowDeleteButton = false;
+				ucPOADetails.cad5de8189e8742b4820d142b03eadff3.AllowAddButton = false;
+				ucPOADetails.cad5de8189e8742b4820d142b03eadff3.AllowDeleteButton = false;
 			}
 			// This check must stay after the one above: in the incomplete-client window, add and
 			// delete on this grid are forced on even when allow is false.
 			if (CurrWindowType == WindowType.CINCOMPLETECLIENT)
 			{
-				c967a480c794fc0f258f0d2b2153d9a39.cad5de8189e8742b4820d142b03eadff3.AllowAddButton = true;
-				c967a480c794fc0f258f0d2b2153d9a39.cad5de8189e8742b4820d142b03eadff3.AllowDeleteButton = true;
+				ucPOADetails.cad5de8189e8742b4820d142b03eadff3.AllowAddButton = true;
+				ucPOADetails.cad5de8189e8742b4820d142b03eadff3.AllowDeleteButton = true;
 			}
-			c3101e53d0fe5fca5880a9aa6ea25b57d.c96422a8fd3fc8ff7863a9812a1673493.AllowAddButton = allow;
-			c3101e53d0fe5fca5880a9aa6ea25b57d.c96422a8fd3fc8ff7863a9812a1673493.AllowEditing = allow;
-			c3101e53d0fe5fca5880a9aa6ea25b57d.c96422a8fd3fc8ff7863a9812a1673493.AllowDeleteButton = allow;
-			c464611d73b4b0e57c54026242cc2eddc.c1781140f36224861d74db852f91a2a99.AllowAddButton = allow;
-			c464611d73b4b0e57c54026242cc2eddc.c1781140f36224861d74db852f91a2a99.AllowEditing = allow;
+			ucUCCDetails.c96422a8fd3fc8ff7863a9812a1673493.AllowAddButton = allow;
+			ucUCCDetails.c96422a8fd3fc8ff7863a9812a1673493.AllowEditing = allow;
+			ucUCCDetails.c96422a8fd3fc8ff7863a9812a1673493.AllowDeleteButton = allow;
+			ucAMCFeesDetails.c1781140f36224861d74db852f91a2a99.AllowAddButton = allow;
+			ucAMCFeesDetails.c1781140f36224861d74db852f91a2a99.AllowEditing = allow;
 		}
 		public void SetData5()
 		{
@@ -203,15 +203,15 @@ namespace BelmeRa.Masters.Client
 			// Each blank masked PAN field adds one piece to d. The first check reads from a
 			// different control than the next two, so the three pieces do not all come from one
 			// place.
-			if (string.IsNullOrWhiteSpace(c28343591e44b0cbd20567c275d98ebee.Data.CITPANNUMBERFORMASK))
+			if (string.IsNullOrWhiteSpace(PrimaryDetail.Data.CITPANNUMBERFORMASK))
 			{
 				d = A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(23172);
 			}
-			if (string.IsNullOrWhiteSpace(cef6a1be9396983013935e725763000aa.Data.CSHITPANNUMBERFORMASK))
+			if (string.IsNullOrWhiteSpace(mdlCLFGSHSJOINT.Data.CSHITPANNUMBERFORMASK))
 			{
 				d += A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(23172);
 			}
-			if (string.IsNullOrWhiteSpace(cef6a1be9396983013935e725763000aa.Data.CTHITPANNUMBERFORMASK))
+			if (string.IsNullOrWhiteSpace(mdlCLFGSHSJOINT.Data.CTHITPANNUMBERFORMASK))
 			{
 				d += A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(23172);
 			}
@@ -220,7 +220,7 @@ namespace BelmeRa.Masters.Client
 			// can be shorter than the formatted one. PadRight only lengthens d: when no mask field
 			// is blank, d is "" and becomes "000", and a d longer than three characters is kept
 			// whole.
-			c688a24871231673ab399e9bd89b97d61.Data.CUSERDEFINED5 = Convert.ToInt32(Convert.ToInt32(string.Format(A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(33152), d.PadRight(3, '0'), this.Data.CUIDSTATUS))).ToString();
+			ucBackOfficeII.Data.CUSERDEFINED5 = Convert.ToInt32(Convert.ToInt32(string.Format(A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(33152), d.PadRight(3, '0'), this.Data.CUIDSTATUS))).ToString();
 		}
 	}
 }

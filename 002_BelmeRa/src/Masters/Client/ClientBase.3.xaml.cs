@@ -14,6 +14,11 @@ namespace BelmeRa.Masters.Client
 {
     public partial class ClientBase : BaseControl
     {
+        private string strClientFileName;
+        private int iTrayID;
+        private int oldFreeze;
+        private bool iMode;
+
         /// <summary>
         /// Saves the client in one of two ways: participants in the listed set upload their
         /// attachments, and all others send the record to the service. Both paths finish
@@ -70,7 +75,7 @@ namespace BelmeRa.Masters.Client
                 ucUploadControl1.Visibility = Visibility.Visible;
                 strClientFileName = string.Empty; strClientFileName = Extensions.GenerateUploadFileName();
 
-                ClientParamSC _clntFilesData = GetFilePath();
+                ClientParamSC _clntData = GetClientParamSC();
 
                 // Empty or whitespace attachment slots are skipped, so no file is queued for them.
                 // Each filled slot gets a freshly generated name before its stream is added.
@@ -191,9 +196,9 @@ namespace BelmeRa.Masters.Client
             {
                 // The result of the save is handled in Master_SaveClientDetailsCompleted, not
                 // here.
-                _getClntSvc.SaveClientDetailsCompleted += new EventHandler<SaveClientDetailsCompletedEventArgs>(Master_SaveClientDetailsCompleted);
+                _MastersSrvClient.SaveClientDetailsCompleted += new EventHandler<SaveClientDetailsCompletedEventArgs>(Master_SaveClientDetailsCompleted);
                 // The tray ID passed here comes from GetTrayID. iTrayID was reset to 0 above.
-                _getClntSvc.SaveClientDetailsAsync(GetFilePath(), Data.NFIRMNUMBER, GetTrayID(), null);
+                _MastersSrvClient.SaveClientDetailsAsync(GetClientParamSC(), Data.NFIRMNUMBER, GetTrayID(), null);
             }
             return true;
         }

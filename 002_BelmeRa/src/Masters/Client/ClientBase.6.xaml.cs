@@ -27,10 +27,10 @@ namespace BelmeRa.Masters.Client
         private bool ExportClientMasterSetupExcel()
         {
             IsLoading = true;
-            c4abec00ec2984c07652dfd6f695c3c96.ExportToExcelForClientMasterSetupCompleted += _MastersSrvClient_ExportToExcelForClientMasterSetupCompleted;
+            _MastersSrvClient.ExportToExcelForClientMasterSetupCompleted += _MastersSrvClient_ExportToExcelForClientMasterSetupCompleted;
             // The final null is the async user state; the handler gets no per-call context back
             // from it.
-            c4abec00ec2984c07652dfd6f695c3c96.ExportToExcelForClientMasterSetupAsync(W.clsAppControl.CurrentUser.UserID,
+            _MastersSrvClient.ExportToExcelForClientMasterSetupAsync(W.clsAppControl.CurrentUser.UserID,
                 ExcelFileName, Data.NFIRMNUMBER, CurrWindowType.ToString(), null);
             return true;
         }
@@ -67,9 +67,9 @@ namespace BelmeRa.Masters.Client
         /// </summary>
         public bool IsSecondHolderPOA()
         {
-            if (!string.IsNullOrWhiteSpace(cef6a1be9396983013935e725763000aa.Data.CSHFIRSTNAME))
+            if (!string.IsNullOrWhiteSpace(mdlCLFGSHSJOINT.Data.CSHFIRSTNAME))
             {
-                if (c28343591e44b0cbd20567c275d98ebee.chkPowerofAttorny.IsChecked.GetValueOrDefault() && c967a480c794fc0f258f0d2b2153d9a39.BOPOAHolders == null)
+                if (PrimaryDetail.chkPowerofAttorny.IsChecked.GetValueOrDefault() && ucPOADetails.BOPOAHolders == null)
                 {
                     ShowInformation("Please Assign The POA Flags to the Holders ...!!!");
                     return true;
@@ -82,9 +82,9 @@ namespace BelmeRa.Masters.Client
         /// </summary>
         public bool IsThirdHolderPOA()
         {
-            if (!string.IsNullOrWhiteSpace(cef6a1be9396983013935e725763000aa.Data.CTHFIRSTNAME))
+            if (!string.IsNullOrWhiteSpace(mdlCLFGSHSJOINT.Data.CTHFIRSTNAME))
             {
-                if (c28343591e44b0cbd20567c275d98ebee.chkPowerofAttorny.IsChecked.GetValueOrDefault() && c967a480c794fc0f258f0d2b2153d9a39.BOPOAHolders == null)
+                if (PrimaryDetail.chkPowerofAttorny.IsChecked.GetValueOrDefault() && ucPOADetails.BOPOAHolders == null)
                 {
                     ShowInformation("Please Assign The POA Flags to the Holders ...!!!");
                     return true;
@@ -99,8 +99,8 @@ namespace BelmeRa.Masters.Client
         public bool IsvalidPOA()
         {
             // Entries with hierarchy "I" are the ones checked below; "II" is only gathered.
-            var _BOPOAHolderSC = c967a480c794fc0f258f0d2b2153d9a39.BOPOAHolders.Where(x => x.CHIERARCHY == "I").ToList();
-            var _BOPOAHolderSCII = c967a480c794fc0f258f0d2b2153d9a39.BOPOAHolders.Where(x => x.CHIERARCHY == "II").ToList();
+            var _BOPOAHolderSC = ucPOADetails.BOPOAHolders.Where(x => x.CHIERARCHY == "I").ToList();
+            var _BOPOAHolderSCII = ucPOADetails.BOPOAHolders.Where(x => x.CHIERARCHY == "II").ToList();
             // With CPOAID "NA", the first holder must have at least one hierarchy "I" POA entry.
             if (Data.CPOAID == "NA")
             {
@@ -130,8 +130,8 @@ namespace BelmeRa.Masters.Client
                     }
                     // Single throws unless exactly one MasterPoaID row matches, and this runs for
                     // every non-null master ID, blank ones included.
-                    string strPOAType = c967a480c794fc0f258f0d2b2153d9a39.MasterPoaID.Where(x => x.CMASTERPOAID == strMasterPOAID).Single().CMASTERPOATYPE;
-                    var POAFlagMaster = c967a480c794fc0f258f0d2b2153d9a39.CdslPoaFlagMaster.Where(x => x.CPOAFLAGTYPE == strPOAType).ToList();
+                    string strPOAType = ucPOADetails.MasterPoaID.Where(x => x.CMASTERPOAID == strMasterPOAID).Single().CMASTERPOATYPE;
+                    var POAFlagMaster = ucPOADetails.CdslPoaFlagMaster.Where(x => x.CPOAFLAGTYPE == strPOAType).ToList();
                 }
             }
             return false;
@@ -156,7 +156,7 @@ namespace BelmeRa.Masters.Client
                 {
                     // The message choice reads the ISD code from another control's Data, not from
                     // the Data tested above, so the two can disagree.
-                    if (!string.IsNullOrWhiteSpace(c28343591e44b0cbd20567c275d98ebee.Data.CISDCODE))
+                    if (!string.IsNullOrWhiteSpace(PrimaryDetail.Data.CISDCODE))
                     {
                         ShowInformation("Enter The First Holder Telephone No ...!");
                         return true;
@@ -169,10 +169,10 @@ namespace BelmeRa.Masters.Client
                 }
                 // Second and third holder contacts live on one control, fourth and fifth on
                 // another, then sixth and seventh, eighth and ninth, and the tenth alone.
-                if (!string.IsNullOrWhiteSpace(cef6a1be9396983013935e725763000aa.Data.CSECONDHOLDERISDCODE) && string.IsNullOrWhiteSpace(cef6a1be9396983013935e725763000aa.Data.CSECONDHOLDERMOBILE)
-                    || string.IsNullOrWhiteSpace(cef6a1be9396983013935e725763000aa.Data.CSECONDHOLDERISDCODE) && !string.IsNullOrWhiteSpace(cef6a1be9396983013935e725763000aa.Data.CSECONDHOLDERMOBILE))
+                if (!string.IsNullOrWhiteSpace(mdlCLFGSHSJOINT.Data.CSECONDHOLDERISDCODE) && string.IsNullOrWhiteSpace(mdlCLFGSHSJOINT.Data.CSECONDHOLDERMOBILE)
+                    || string.IsNullOrWhiteSpace(mdlCLFGSHSJOINT.Data.CSECONDHOLDERISDCODE) && !string.IsNullOrWhiteSpace(mdlCLFGSHSJOINT.Data.CSECONDHOLDERMOBILE))
                 {
-                    if (!string.IsNullOrWhiteSpace(cef6a1be9396983013935e725763000aa.Data.CSECONDHOLDERISDCODE))
+                    if (!string.IsNullOrWhiteSpace(mdlCLFGSHSJOINT.Data.CSECONDHOLDERISDCODE))
                     {
                         ShowInformation("Enter The Second Holder Mobile No ...!");
                         return true;
@@ -183,10 +183,10 @@ namespace BelmeRa.Masters.Client
                         return true;
                     }
                 }
-                if (!string.IsNullOrWhiteSpace(cef6a1be9396983013935e725763000aa.Data.CTHIRDHOLDERISDCODE) && string.IsNullOrWhiteSpace(cef6a1be9396983013935e725763000aa.Data.CTHIRDHOLDERMOBILE)
-                    || string.IsNullOrWhiteSpace(cef6a1be9396983013935e725763000aa.Data.CTHIRDHOLDERISDCODE) && !string.IsNullOrWhiteSpace(cef6a1be9396983013935e725763000aa.Data.CTHIRDHOLDERMOBILE))
+                if (!string.IsNullOrWhiteSpace(mdlCLFGSHSJOINT.Data.CTHIRDHOLDERISDCODE) && string.IsNullOrWhiteSpace(mdlCLFGSHSJOINT.Data.CTHIRDHOLDERMOBILE)
+                    || string.IsNullOrWhiteSpace(mdlCLFGSHSJOINT.Data.CTHIRDHOLDERISDCODE) && !string.IsNullOrWhiteSpace(mdlCLFGSHSJOINT.Data.CTHIRDHOLDERMOBILE))
                 {
-                    if (!string.IsNullOrWhiteSpace(cef6a1be9396983013935e725763000aa.Data.CTHIRDHOLDERISDCODE))
+                    if (!string.IsNullOrWhiteSpace(mdlCLFGSHSJOINT.Data.CTHIRDHOLDERISDCODE))
                     {
                         ShowInformation("Enter The Third Holder Mobile No ...!");
                         return true;
@@ -197,10 +197,10 @@ namespace BelmeRa.Masters.Client
                         return true;
                     }
                 }
-                if (!string.IsNullOrWhiteSpace(c04281c90dc4e036dac021ed8a4805566.Data.CFOURTHHOLDERISDCODE) && string.IsNullOrWhiteSpace(c04281c90dc4e036dac021ed8a4805566.Data.CFOURTHHOLDERMOBILE)
-                    || string.IsNullOrWhiteSpace(c04281c90dc4e036dac021ed8a4805566.Data.CFOURTHHOLDERISDCODE) && !string.IsNullOrWhiteSpace(c04281c90dc4e036dac021ed8a4805566.Data.CFOURTHHOLDERMOBILE))
+                if (!string.IsNullOrWhiteSpace(mdlCLFGLHLJHOINT.Data.CFOURTHHOLDERISDCODE) && string.IsNullOrWhiteSpace(mdlCLFGLHLJHOINT.Data.CFOURTHHOLDERMOBILE)
+                    || string.IsNullOrWhiteSpace(mdlCLFGLHLJHOINT.Data.CFOURTHHOLDERISDCODE) && !string.IsNullOrWhiteSpace(mdlCLFGLHLJHOINT.Data.CFOURTHHOLDERMOBILE))
                 {
-                    if (!string.IsNullOrWhiteSpace(c04281c90dc4e036dac021ed8a4805566.Data.CFOURTHHOLDERISDCODE))
+                    if (!string.IsNullOrWhiteSpace(mdlCLFGLHLJHOINT.Data.CFOURTHHOLDERISDCODE))
                     {
                         ShowInformation("Enter The Fourth Holder Mobile No ...!");
                         return true;
@@ -211,10 +211,10 @@ namespace BelmeRa.Masters.Client
                         return true;
                     }
                 }
-                if (!string.IsNullOrWhiteSpace(c04281c90dc4e036dac021ed8a4805566.Data.CFIFTHHOLDERISDCODE) && string.IsNullOrWhiteSpace(c04281c90dc4e036dac021ed8a4805566.Data.CFIFTHHOLDERMOBILE)
-                    || string.IsNullOrWhiteSpace(c04281c90dc4e036dac021ed8a4805566.Data.CFIFTHHOLDERISDCODE) && !string.IsNullOrWhiteSpace(c04281c90dc4e036dac021ed8a4805566.Data.CFIFTHHOLDERMOBILE))
+                if (!string.IsNullOrWhiteSpace(mdlCLFGLHLJHOINT.Data.CFIFTHHOLDERISDCODE) && string.IsNullOrWhiteSpace(mdlCLFGLHLJHOINT.Data.CFIFTHHOLDERMOBILE)
+                    || string.IsNullOrWhiteSpace(mdlCLFGLHLJHOINT.Data.CFIFTHHOLDERISDCODE) && !string.IsNullOrWhiteSpace(mdlCLFGLHLJHOINT.Data.CFIFTHHOLDERMOBILE))
                 {
-                    if (!string.IsNullOrWhiteSpace(c04281c90dc4e036dac021ed8a4805566.Data.CFIFTHHOLDERISDCODE))
+                    if (!string.IsNullOrWhiteSpace(mdlCLFGLHLJHOINT.Data.CFIFTHHOLDERISDCODE))
                     {
                         ShowInformation("Enter The Fifth Holder Mobile No ...!");
                         return true;
@@ -225,10 +225,10 @@ namespace BelmeRa.Masters.Client
                         return true;
                     }
                 }
-                if (!string.IsNullOrWhiteSpace(cc4fb28cd2b4b281d30e573bda8aa7ead.Data.CSIXTHHOLDERISDCODE) && string.IsNullOrWhiteSpace(cc4fb28cd2b4b281d30e573bda8aa7ead.Data.CSIXTHHOLDERMOBILE)
-                    || string.IsNullOrWhiteSpace(cc4fb28cd2b4b281d30e573bda8aa7ead.Data.CSIXTHHOLDERISDCODE) && !string.IsNullOrWhiteSpace(cc4fb28cd2b4b281d30e573bda8aa7ead.Data.CSIXTHHOLDERMOBILE))
+                if (!string.IsNullOrWhiteSpace(mdlCLFGLHLJHOINT2.Data.CSIXTHHOLDERISDCODE) && string.IsNullOrWhiteSpace(mdlCLFGLHLJHOINT2.Data.CSIXTHHOLDERMOBILE)
+                    || string.IsNullOrWhiteSpace(mdlCLFGLHLJHOINT2.Data.CSIXTHHOLDERISDCODE) && !string.IsNullOrWhiteSpace(mdlCLFGLHLJHOINT2.Data.CSIXTHHOLDERMOBILE))
                 {
-                    if (!string.IsNullOrWhiteSpace(cc4fb28cd2b4b281d30e573bda8aa7ead.Data.CSIXTHHOLDERISDCODE))
+                    if (!string.IsNullOrWhiteSpace(mdlCLFGLHLJHOINT2.Data.CSIXTHHOLDERISDCODE))
                     {
                         ShowInformation("Enter The Sixth Holder Mobile No ...!");
                         return true;
@@ -239,10 +239,10 @@ namespace BelmeRa.Masters.Client
                         return true;
                     }
                 }
-                if (!string.IsNullOrWhiteSpace(cc4fb28cd2b4b281d30e573bda8aa7ead.Data.CSEVENTHHOLDERISDCODE) && string.IsNullOrWhiteSpace(cc4fb28cd2b4b281d30e573bda8aa7ead.Data.CSEVENTHHOLDERMOBILE)
-                    || string.IsNullOrWhiteSpace(cc4fb28cd2b4b281d30e573bda8aa7ead.Data.CSEVENTHHOLDERISDCODE) && !string.IsNullOrWhiteSpace(cc4fb28cd2b4b281d30e573bda8aa7ead.Data.CSEVENTHHOLDERMOBILE))
+                if (!string.IsNullOrWhiteSpace(mdlCLFGLHLJHOINT2.Data.CSEVENTHHOLDERISDCODE) && string.IsNullOrWhiteSpace(mdlCLFGLHLJHOINT2.Data.CSEVENTHHOLDERMOBILE)
+                    || string.IsNullOrWhiteSpace(mdlCLFGLHLJHOINT2.Data.CSEVENTHHOLDERISDCODE) && !string.IsNullOrWhiteSpace(mdlCLFGLHLJHOINT2.Data.CSEVENTHHOLDERMOBILE))
                 {
-                    if (!string.IsNullOrWhiteSpace(cc4fb28cd2b4b281d30e573bda8aa7ead.Data.CSEVENTHHOLDERISDCODE))
+                    if (!string.IsNullOrWhiteSpace(mdlCLFGLHLJHOINT2.Data.CSEVENTHHOLDERISDCODE))
                     {
                         ShowInformation("Enter The Seventh Holder Mobile No ...!");
                         return true;
@@ -253,10 +253,10 @@ namespace BelmeRa.Masters.Client
                         return true;
                     }
                 }
-                if (!string.IsNullOrWhiteSpace(cb78ac1d120de62bb157b8287ca2b33ae.Data.CEIGHTHHOLDERISDCODE) && string.IsNullOrWhiteSpace(cb78ac1d120de62bb157b8287ca2b33ae.Data.CEIGHTHHOLDERMOBILE)
-                    || string.IsNullOrWhiteSpace(cb78ac1d120de62bb157b8287ca2b33ae.Data.CEIGHTHHOLDERISDCODE) && !string.IsNullOrWhiteSpace(cb78ac1d120de62bb157b8287ca2b33ae.Data.CEIGHTHHOLDERMOBILE))
+                if (!string.IsNullOrWhiteSpace(mdlCLFGLHLJHOINT3.Data.CEIGHTHHOLDERISDCODE) && string.IsNullOrWhiteSpace(mdlCLFGLHLJHOINT3.Data.CEIGHTHHOLDERMOBILE)
+                    || string.IsNullOrWhiteSpace(mdlCLFGLHLJHOINT3.Data.CEIGHTHHOLDERISDCODE) && !string.IsNullOrWhiteSpace(mdlCLFGLHLJHOINT3.Data.CEIGHTHHOLDERMOBILE))
                 {
-                    if (!string.IsNullOrWhiteSpace(cb78ac1d120de62bb157b8287ca2b33ae.Data.CEIGHTHHOLDERISDCODE))
+                    if (!string.IsNullOrWhiteSpace(mdlCLFGLHLJHOINT3.Data.CEIGHTHHOLDERISDCODE))
                     {
                         ShowInformation("Enter The Eighth Holder Mobile No ...!");
                         return true;
@@ -267,10 +267,10 @@ namespace BelmeRa.Masters.Client
                         return true;
                     }
                 }
-                if (!string.IsNullOrWhiteSpace(cb78ac1d120de62bb157b8287ca2b33ae.Data.CNINETHHOLDERISDCODE) && string.IsNullOrWhiteSpace(cb78ac1d120de62bb157b8287ca2b33ae.Data.CNINETHHOLDERMOBILE)
-                    || string.IsNullOrWhiteSpace(cb78ac1d120de62bb157b8287ca2b33ae.Data.CNINETHHOLDERISDCODE) && !string.IsNullOrWhiteSpace(cb78ac1d120de62bb157b8287ca2b33ae.Data.CNINETHHOLDERMOBILE))
+                if (!string.IsNullOrWhiteSpace(mdlCLFGLHLJHOINT3.Data.CNINETHHOLDERISDCODE) && string.IsNullOrWhiteSpace(mdlCLFGLHLJHOINT3.Data.CNINETHHOLDERMOBILE)
+                    || string.IsNullOrWhiteSpace(mdlCLFGLHLJHOINT3.Data.CNINETHHOLDERISDCODE) && !string.IsNullOrWhiteSpace(mdlCLFGLHLJHOINT3.Data.CNINETHHOLDERMOBILE))
                 {
-                    if (!string.IsNullOrWhiteSpace(cb78ac1d120de62bb157b8287ca2b33ae.Data.CNINETHHOLDERISDCODE))
+                    if (!string.IsNullOrWhiteSpace(mdlCLFGLHLJHOINT3.Data.CNINETHHOLDERISDCODE))
                     {
                         ShowInformation("Enter The Nineth Holder Mobile No ...!");
                         return true;
@@ -281,10 +281,10 @@ namespace BelmeRa.Masters.Client
                         return true;
                     }
                 }
-                if (!string.IsNullOrWhiteSpace(c0ffa0e8e244534e3729e862dacd661f0.Data.CTENTHHOLDERISDCODE) && string.IsNullOrWhiteSpace(c0ffa0e8e244534e3729e862dacd661f0.Data.CTENTHHOLDERMOBILE)
-                    || string.IsNullOrWhiteSpace(c0ffa0e8e244534e3729e862dacd661f0.Data.CTENTHHOLDERISDCODE) && !string.IsNullOrWhiteSpace(c0ffa0e8e244534e3729e862dacd661f0.Data.CTENTHHOLDERMOBILE))
+                if (!string.IsNullOrWhiteSpace(mdlCLFGLHLJHOINT4.Data.CTENTHHOLDERISDCODE) && string.IsNullOrWhiteSpace(mdlCLFGLHLJHOINT4.Data.CTENTHHOLDERMOBILE)
+                    || string.IsNullOrWhiteSpace(mdlCLFGLHLJHOINT4.Data.CTENTHHOLDERISDCODE) && !string.IsNullOrWhiteSpace(mdlCLFGLHLJHOINT4.Data.CTENTHHOLDERMOBILE))
                 {
-                    if (!string.IsNullOrWhiteSpace(c0ffa0e8e244534e3729e862dacd661f0.Data.CTENTHHOLDERISDCODE))
+                    if (!string.IsNullOrWhiteSpace(mdlCLFGLHLJHOINT4.Data.CTENTHHOLDERISDCODE))
                     {
                         ShowInformation("Enter The Tenth Holder Mobile No ...!");
                         return true;
@@ -297,10 +297,10 @@ namespace BelmeRa.Masters.Client
                 }
                 // Nominees 1 to 3 are Data1 to Data3 of the same control and share identical
                 // messages, so the text does not say which nominee is meant.
-                if (!string.IsNullOrWhiteSpace(c04874857521e16636a48c88b71a17926.Data1.CNOMINEEISDCODE) && string.IsNullOrWhiteSpace(c04874857521e16636a48c88b71a17926.Data1.CNOMINEEPHONE)
-                    || string.IsNullOrWhiteSpace(c04874857521e16636a48c88b71a17926.Data1.CNOMINEEISDCODE) && !string.IsNullOrWhiteSpace(c04874857521e16636a48c88b71a17926.Data1.CNOMINEEPHONE))
+                if (!string.IsNullOrWhiteSpace(mdlCLFGNOMINATION.Data1.CNOMINEEISDCODE) && string.IsNullOrWhiteSpace(mdlCLFGNOMINATION.Data1.CNOMINEEPHONE)
+                    || string.IsNullOrWhiteSpace(mdlCLFGNOMINATION.Data1.CNOMINEEISDCODE) && !string.IsNullOrWhiteSpace(mdlCLFGNOMINATION.Data1.CNOMINEEPHONE))
                 {
-                    if (!string.IsNullOrWhiteSpace(c04874857521e16636a48c88b71a17926.Data1.CNOMINEEISDCODE))
+                    if (!string.IsNullOrWhiteSpace(mdlCLFGNOMINATION.Data1.CNOMINEEISDCODE))
                     {
                         ShowInformation("Enter The Nominee Telephone No ...!");
                         return true;
@@ -311,10 +311,10 @@ namespace BelmeRa.Masters.Client
                         return true;
                     }
                 }
-                if (!string.IsNullOrWhiteSpace(c04874857521e16636a48c88b71a17926.Data1.CNMGUARDIANISDCODE) && string.IsNullOrWhiteSpace(c04874857521e16636a48c88b71a17926.Data1.CNMGUARDIANPHONE)
-                    || string.IsNullOrWhiteSpace(c04874857521e16636a48c88b71a17926.Data1.CNMGUARDIANISDCODE) && !string.IsNullOrWhiteSpace(c04874857521e16636a48c88b71a17926.Data1.CNMGUARDIANPHONE))
+                if (!string.IsNullOrWhiteSpace(mdlCLFGNOMINATION.Data1.CNMGUARDIANISDCODE) && string.IsNullOrWhiteSpace(mdlCLFGNOMINATION.Data1.CNMGUARDIANPHONE)
+                    || string.IsNullOrWhiteSpace(mdlCLFGNOMINATION.Data1.CNMGUARDIANISDCODE) && !string.IsNullOrWhiteSpace(mdlCLFGNOMINATION.Data1.CNMGUARDIANPHONE))
                 {
-                    if (!string.IsNullOrWhiteSpace(c04874857521e16636a48c88b71a17926.Data1.CNMGUARDIANISDCODE))
+                    if (!string.IsNullOrWhiteSpace(mdlCLFGNOMINATION.Data1.CNMGUARDIANISDCODE))
                     {
                         ShowInformation("Enter The Nominee Guardian Telephone No ...!");
                         return true;
@@ -325,10 +325,10 @@ namespace BelmeRa.Masters.Client
                         return true;
                     }
                 }
-                if (!string.IsNullOrWhiteSpace(c04874857521e16636a48c88b71a17926.Data2.CNOMINEEISDCODE) && string.IsNullOrWhiteSpace(c04874857521e16636a48c88b71a17926.Data2.CNOMINEEPHONE)
-                    || string.IsNullOrWhiteSpace(c04874857521e16636a48c88b71a17926.Data2.CNOMINEEISDCODE) && !string.IsNullOrWhiteSpace(c04874857521e16636a48c88b71a17926.Data2.CNOMINEEPHONE))
+                if (!string.IsNullOrWhiteSpace(mdlCLFGNOMINATION.Data2.CNOMINEEISDCODE) && string.IsNullOrWhiteSpace(mdlCLFGNOMINATION.Data2.CNOMINEEPHONE)
+                    || string.IsNullOrWhiteSpace(mdlCLFGNOMINATION.Data2.CNOMINEEISDCODE) && !string.IsNullOrWhiteSpace(mdlCLFGNOMINATION.Data2.CNOMINEEPHONE))
                 {
-                    if (!string.IsNullOrWhiteSpace(c04874857521e16636a48c88b71a17926.Data2.CNOMINEEISDCODE))
+                    if (!string.IsNullOrWhiteSpace(mdlCLFGNOMINATION.Data2.CNOMINEEISDCODE))
                     {
                         ShowInformation("Enter The Nominee Telephone No ...!");
                         return true;
@@ -339,10 +339,10 @@ namespace BelmeRa.Masters.Client
                         return true;
                     }
                 }
-                if (!string.IsNullOrWhiteSpace(c04874857521e16636a48c88b71a17926.Data2.CNMGUARDIANISDCODE) && string.IsNullOrWhiteSpace(c04874857521e16636a48c88b71a17926.Data2.CNMGUARDIANPHONE)
-                    || string.IsNullOrWhiteSpace(c04874857521e16636a48c88b71a17926.Data2.CNMGUARDIANISDCODE) && !string.IsNullOrWhiteSpace(c04874857521e16636a48c88b71a17926.Data2.CNMGUARDIANPHONE))
+                if (!string.IsNullOrWhiteSpace(mdlCLFGNOMINATION.Data2.CNMGUARDIANISDCODE) && string.IsNullOrWhiteSpace(mdlCLFGNOMINATION.Data2.CNMGUARDIANPHONE)
+                    || string.IsNullOrWhiteSpace(mdlCLFGNOMINATION.Data2.CNMGUARDIANISDCODE) && !string.IsNullOrWhiteSpace(mdlCLFGNOMINATION.Data2.CNMGUARDIANPHONE))
                 {
-                    if (!string.IsNullOrWhiteSpace(c04874857521e16636a48c88b71a17926.Data2.CNMGUARDIANISDCODE))
+                    if (!string.IsNullOrWhiteSpace(mdlCLFGNOMINATION.Data2.CNMGUARDIANISDCODE))
                     {
                         ShowInformation("Enter The Nominee Guardian Telephone No ...!");
                         return true;
@@ -353,10 +353,10 @@ namespace BelmeRa.Masters.Client
                         return true;
                     }
                 }
-                if (!string.IsNullOrWhiteSpace(c04874857521e16636a48c88b71a17926.Data3.CNOMINEEISDCODE) && string.IsNullOrWhiteSpace(c04874857521e16636a48c88b71a17926.Data3.CNOMINEEPHONE)
-                    || string.IsNullOrWhiteSpace(c04874857521e16636a48c88b71a17926.Data3.CNOMINEEISDCODE) && !string.IsNullOrWhiteSpace(c04874857521e16636a48c88b71a17926.Data3.CNOMINEEPHONE))
+                if (!string.IsNullOrWhiteSpace(mdlCLFGNOMINATION.Data3.CNOMINEEISDCODE) && string.IsNullOrWhiteSpace(mdlCLFGNOMINATION.Data3.CNOMINEEPHONE)
+                    || string.IsNullOrWhiteSpace(mdlCLFGNOMINATION.Data3.CNOMINEEISDCODE) && !string.IsNullOrWhiteSpace(mdlCLFGNOMINATION.Data3.CNOMINEEPHONE))
                 {
-                    if (!string.IsNullOrWhiteSpace(c04874857521e16636a48c88b71a17926.Data3.CNOMINEEISDCODE))
+                    if (!string.IsNullOrWhiteSpace(mdlCLFGNOMINATION.Data3.CNOMINEEISDCODE))
                     {
                         ShowInformation("Enter The Nominee Telephone No ...!");
                         return true;
@@ -367,10 +367,10 @@ namespace BelmeRa.Masters.Client
                         return true;
                     }
                 }
-                if (!string.IsNullOrWhiteSpace(c04874857521e16636a48c88b71a17926.Data3.CNMGUARDIANISDCODE) && string.IsNullOrWhiteSpace(c04874857521e16636a48c88b71a17926.Data3.CNMGUARDIANPHONE)
-                    || string.IsNullOrWhiteSpace(c04874857521e16636a48c88b71a17926.Data3.CNMGUARDIANISDCODE) && !string.IsNullOrWhiteSpace(c04874857521e16636a48c88b71a17926.Data3.CNMGUARDIANPHONE))
+                if (!string.IsNullOrWhiteSpace(mdlCLFGNOMINATION.Data3.CNMGUARDIANISDCODE) && string.IsNullOrWhiteSpace(mdlCLFGNOMINATION.Data3.CNMGUARDIANPHONE)
+                    || string.IsNullOrWhiteSpace(mdlCLFGNOMINATION.Data3.CNMGUARDIANISDCODE) && !string.IsNullOrWhiteSpace(mdlCLFGNOMINATION.Data3.CNMGUARDIANPHONE))
                 {
-                    if (!string.IsNullOrWhiteSpace(c04874857521e16636a48c88b71a17926.Data3.CNMGUARDIANISDCODE))
+                    if (!string.IsNullOrWhiteSpace(mdlCLFGNOMINATION.Data3.CNMGUARDIANISDCODE))
                     {
                         ShowInformation("Enter The Nominee Guardian Telephone No ...!");
                         return true;
@@ -383,10 +383,10 @@ namespace BelmeRa.Masters.Client
                 }
                 // Data11 is tested on its guardian ISD and telephone fields, although the messages
                 // name the AdHoc nominee.
-                if (!string.IsNullOrWhiteSpace(c04874857521e16636a48c88b71a17926.Data11.CGUARDIANISDCODE) && string.IsNullOrWhiteSpace(c04874857521e16636a48c88b71a17926.Data11.CGUARDIANTELEPHONENO)
-                    || string.IsNullOrWhiteSpace(c04874857521e16636a48c88b71a17926.Data11.CGUARDIANISDCODE) && !string.IsNullOrWhiteSpace(c04874857521e16636a48c88b71a17926.Data11.CGUARDIANTELEPHONENO))
+                if (!string.IsNullOrWhiteSpace(mdlCLFGNOMINATION.Data11.CGUARDIANISDCODE) && string.IsNullOrWhiteSpace(mdlCLFGNOMINATION.Data11.CGUARDIANTELEPHONENO)
+                    || string.IsNullOrWhiteSpace(mdlCLFGNOMINATION.Data11.CGUARDIANISDCODE) && !string.IsNullOrWhiteSpace(mdlCLFGNOMINATION.Data11.CGUARDIANTELEPHONENO))
                 {
-                    if (!string.IsNullOrWhiteSpace(c04874857521e16636a48c88b71a17926.Data11.CGUARDIANISDCODE))
+                    if (!string.IsNullOrWhiteSpace(mdlCLFGNOMINATION.Data11.CGUARDIANISDCODE))
                     {
                         ShowInformation("Enter The AdHoc Nominee Mobile No ...!");
                         return true;

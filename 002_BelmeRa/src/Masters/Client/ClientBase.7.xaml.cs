@@ -43,26 +43,26 @@ namespace BelmeRa.Masters.Client
                 // left alone. Worked example: "1234567890" is typed, so the copy becomes
                 // "1234567890". The field is then shown as "12********90", so the copy stays
                 // "1234567890".
-                if (!string.IsNullOrWhiteSpace(mdlCLFGCLIENTDETAILS.Data.CCLIENTTELEPHONENO))
+                if (!string.IsNullOrWhiteSpace(PrimaryDetail.Data.CCLIENTTELEPHONENO))
                 {
                     // String.Contains with a string argument is an ordinal, case-sensitive search,
                     // here for a run of eight '*' characters. Only such a run marks the value as
                     // the masked display. "12********90" is skipped and the earlier copy kept.
                     // "12****90" has only four asterisks, so it is taken as typed text and copied
                     // as it stands.
-                    if (mdlCLFGCLIENTDETAILS.Data.CCLIENTTELEPHONENO.Contains("********") == false)
+                    if (PrimaryDetail.Data.CCLIENTTELEPHONENO.Contains("********") == false)
                     {
-                        mdlCLFGCLIENTDETAILS.Data.CCLIENTTELEPHONENOFORMASk = mdlCLFGCLIENTDETAILS.Data.CCLIENTTELEPHONENO;
+                        PrimaryDetail.Data.CCLIENTTELEPHONENOFORMASk = PrimaryDetail.Data.CCLIENTTELEPHONENO;
                     }
                 }
                 // The client's PAN follows the same rule as the phone above. A whitespace-only
                 // entry such as "   " counts as blank for IsNullOrWhiteSpace, so it never reaches
                 // the copy.
-                if (!string.IsNullOrWhiteSpace(mdlCLFGCLIENTDETAILS.Data.CITPANNUMBER))
+                if (!string.IsNullOrWhiteSpace(PrimaryDetail.Data.CITPANNUMBER))
                 {
-                    if (mdlCLFGCLIENTDETAILS.Data.CITPANNUMBER.Contains("********") == false)
+                    if (PrimaryDetail.Data.CITPANNUMBER.Contains("********") == false)
                     {
-                        mdlCLFGCLIENTDETAILS.Data.CITPANNUMBERFORMASK = mdlCLFGCLIENTDETAILS.Data.CITPANNUMBER;
+                        PrimaryDetail.Data.CITPANNUMBERFORMASK = PrimaryDetail.Data.CITPANNUMBER;
                     }
                 }
 
@@ -149,11 +149,11 @@ namespace BelmeRa.Masters.Client
                 // Emails follow the phones, in the same holder order from the client to the tenth
                 // holder. Each block reads and writes only its own field and copy, so the blocks
                 // can be reordered or regrouped without changing the result.
-                if (!string.IsNullOrWhiteSpace(mdlCLFGCLIENTDETAILS.Data.CEMAILADDRESS))
+                if (!string.IsNullOrWhiteSpace(PrimaryDetail.Data.CEMAILADDRESS))
                 {
-                    if (mdlCLFGCLIENTDETAILS.Data.CEMAILADDRESS.Contains("********") == false)
+                    if (PrimaryDetail.Data.CEMAILADDRESS.Contains("********") == false)
                     {
-                        mdlCLFGCLIENTDETAILS.Data.CEMAILADDRESSFORMASK = mdlCLFGCLIENTDETAILS.Data.CEMAILADDRESS;
+                        PrimaryDetail.Data.CEMAILADDRESSFORMASK = PrimaryDetail.Data.CEMAILADDRESS;
                     }
                 }
                 if (!string.IsNullOrWhiteSpace(mdlCLFGSHSJOINT.Data.CSECONDHOLDEREMAIL))

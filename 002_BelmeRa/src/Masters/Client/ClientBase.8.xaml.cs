@@ -26,35 +26,35 @@ namespace BelmeRa.Masters.Client
                         // subset of identity, nominee and guardian fields and then returns early.
                         // A SUSPEND or DELETE client, or any other form state, falls through to
                         // the full toggling below.
-                        if ((this.Data.CCLIENTSTATUS.ToUpper() != "DELETE") && (this.cFormActions.CurrFormState == FormStates.View))
+                        if ((this.Data.CCLIENTSTATUS.ToUpper() != "DELETE") && (this.itemOperations.CurrFormState == FormStates.View))
                         {
                             if (CurrWindowType != WindowType.Agent)
                             {
                                 // The containers are disabled before single fields are switched
                                 // back on. Because the field assignments come after the container
                                 // calls, they decide the final state of the listed fields.
-                                MyControlManager.IsEnabled(this.cSecondThirdHolder, "Name", false);
-                                MyControlManager.IsEnabled(this.cFourthFifthHolder, "Name", false);
-                                MyControlManager.IsEnabled(this.cSixthSeventhHolder, "Name", false);
-                                MyControlManager.IsEnabled(this.cEighthNinthHolder, "Name", false);
-                                MyControlManager.IsEnabled(this.cTenthHolder, "Name", false);
+                                MyControlManager.IsEnabled(this.mdlCLFGSHSJOINT, "Name", false);
+                                MyControlManager.IsEnabled(this.mdlCLFGLHLJHOINT, "Name", false);
+                                MyControlManager.IsEnabled(this.mdlCLFGLHLJHOINT2, "Name", false);
+                                MyControlManager.IsEnabled(this.mdlCLFGLHLJHOINT3, "Name", false);
+                                MyControlManager.IsEnabled(this.mdlCLFGLHLJHOINT4, "Name", false);
                                 MyControlManager.IsEnabled(this.cFirstHolder, "Name", false);
                                 MyControlManager.IsEnabled(this.cBankDetails, "Name", false);
                                 MyControlManager.IsEnabled(this.cContactDetails, "Name", false);
 
-                                this.cSecondThirdHolder.SecondHolderName.IsEnabled = false;
-                                this.cSecondThirdHolder.ThirdHolderName.IsEnabled = false;
+                                this.mdlCLFGSHSJOINT.SecondHolderName.IsEnabled = false;
+                                this.mdlCLFGSHSJOINT.ThirdHolderName.IsEnabled = false;
 
-                                this.cFourthFifthHolder.FourthHolderName.IsEnabled = false;
-                                this.cFourthFifthHolder.FifthHolderName.IsEnabled = false;
+                                this.mdlCLFGLHLJHOINT.FourthHolderName.IsEnabled = false;
+                                this.mdlCLFGLHLJHOINT.FifthHolderName.IsEnabled = false;
 
-                                this.cSixthSeventhHolder.SixthHolderName.IsEnabled = false;
-                                this.cSixthSeventhHolder.SeventhHolderName.IsEnabled = false;
+                                this.mdlCLFGLHLJHOINT2.SixthHolderName.IsEnabled = false;
+                                this.mdlCLFGLHLJHOINT2.SeventhHolderName.IsEnabled = false;
 
-                                this.cEighthNinthHolder.EighthHolderName.IsEnabled = false;
-                                this.cEighthNinthHolder.NinthHolderName.IsEnabled = false;
+                                this.mdlCLFGLHLJHOINT3.EighthHolderName.IsEnabled = false;
+                                this.mdlCLFGLHLJHOINT3.NinthHolderName.IsEnabled = false;
 
-                                this.cTenthHolder.TenthHolderName.IsEnabled = false;
+                                this.mdlCLFGLHLJHOINT4.TenthHolderName.IsEnabled = false;
 
                                 MyControlManager.IsEnabled(this.cDocumentDetails, "Name", false);
                                 MyControlManager.IsEnabled(this.cNominationDetails, "Name", false);
@@ -112,11 +112,11 @@ namespace BelmeRa.Masters.Client
                 // then disable the rest.
                 if (!IsChecked)
                 {
-                    MyControlManager.IsEnabled(this.cSecondThirdHolder, "Name", false);
-                    MyControlManager.IsEnabled(this.cFourthFifthHolder, "Name", false);
-                    MyControlManager.IsEnabled(this.cSixthSeventhHolder, "Name", false);
-                    MyControlManager.IsEnabled(this.cEighthNinthHolder, "Name", false);
-                    MyControlManager.IsEnabled(this.cTenthHolder, "Name", false);
+                    MyControlManager.IsEnabled(this.mdlCLFGSHSJOINT, "Name", false);
+                    MyControlManager.IsEnabled(this.mdlCLFGLHLJHOINT, "Name", false);
+                    MyControlManager.IsEnabled(this.mdlCLFGLHLJHOINT2, "Name", false);
+                    MyControlManager.IsEnabled(this.mdlCLFGLHLJHOINT3, "Name", false);
+                    MyControlManager.IsEnabled(this.mdlCLFGLHLJHOINT4, "Name", false);
                     MyControlManager.IsEnabled(this.cNominationDetails, "Name", false);
 
                     this.cFirstHolder.MER.IsEnabled = false;
@@ -141,17 +141,17 @@ namespace BelmeRa.Masters.Client
                     this.cClientDetails.Relation4.IsEnabled = false;
                     this.cClientDetails.Relation5.IsEnabled = false;
 
-                    this.cNominationDetails.IsNominee1Enabled(false);
-                    this.cNominationDetails.IsNominee2Enabled(false);
-                    this.cNominationDetails.IsNominee3Enabled(false);
-                    this.cNominationDetails.IsNominee4Enabled(false);
-                    this.cNominationDetails.IsNominee5Enabled(false);
-                    this.cNominationDetails.IsNominee6Enabled(false);
-                    this.cNominationDetails.IsNominee7Enabled(false);
-                    this.cNominationDetails.IsNominee8Enabled(false);
-                    this.cNominationDetails.IsNominee9Enabled(false);
-                    this.cNominationDetails.IsNominee10Enabled(false);
-                    this.cNominationDetails.SetEnableDisable(false);
+                    this.mdlCLFGNOMINATION.IsNominee1Enabled(false);
+                    this.mdlCLFGNOMINATION.IsNominee2Enabled(false);
+                    this.mdlCLFGNOMINATION.IsNominee3Enabled(false);
+                    this.mdlCLFGNOMINATION.IsNominee4Enabled(false);
+                    this.mdlCLFGNOMINATION.IsNominee5Enabled(false);
+                    this.mdlCLFGNOMINATION.IsNominee6Enabled(false);
+                    this.mdlCLFGNOMINATION.IsNominee7Enabled(false);
+                    this.mdlCLFGNOMINATION.IsNominee8Enabled(false);
+                    this.mdlCLFGNOMINATION.IsNominee9Enabled(false);
+                    this.mdlCLFGNOMINATION.IsNominee10Enabled(false);
+                    this.mdlCLFGNOMINATION.SetEnableDisable(false);
 
                     this.cNomineeDetails.NomineeName.IsEnabled = false;
                     this.cFirstHolder.GuardianRelation.IsEnabled = false;
@@ -174,49 +174,49 @@ namespace BelmeRa.Masters.Client
             // The per-holder rules run after their containers are toggled. The holder name fields
             // are then overwritten just below, so a name field's final state comes from IsChecked
             // and the window type, not from these methods.
-            cSecondThirdHolder.SetSecondHolderEnableDisable();
-            cSecondThirdHolder.SetThirdHolderEnableDisable();
-            cFourthFifthHolder.SetFourthHolderEnableDisable();
-            cFourthFifthHolder.SetFifthHolderEnableDisable();
-            cSixthSeventhHolder.SetSixthHolderEnableDisable();
-            cSixthSeventhHolder.SetSeventhHolderEnableDisable();
-            cEighthNinthHolder.SetEighthHolderEnableDisable();
-            cEighthNinthHolder.SetNinethHolderEnableDisable();
-            cTenthHolder.SetTenthHolderEnableDisable();
+            mdlCLFGSHSJOINT.SetSecondHolderEnableDisable();
+            mdlCLFGSHSJOINT.SetThirdHolderEnableDisable();
+            mdlCLFGLHLJHOINT.SetFourthHolderEnableDisable();
+            mdlCLFGLHLJHOINT.SetFifthHolderEnableDisable();
+            mdlCLFGLHLJHOINT2.SetSixthHolderEnableDisable();
+            mdlCLFGLHLJHOINT2.SetSeventhHolderEnableDisable();
+            mdlCLFGLHLJHOINT3.SetEighthHolderEnableDisable();
+            mdlCLFGLHLJHOINT3.SetNinethHolderEnableDisable();
+            mdlCLFGLHLJHOINT4.SetTenthHolderEnableDisable();
 
             // An agent window never gets editable names for holders two to ten, even when the
             // checkbox is checked.
             if (IsChecked && (CurrWindowType == WindowType.Agent))
             {
-                this.cSecondThirdHolder.SecondHolderName.IsEnabled = false;
-                this.cSecondThirdHolder.ThirdHolderName.IsEnabled = false;
+                this.mdlCLFGSHSJOINT.SecondHolderName.IsEnabled = false;
+                this.mdlCLFGSHSJOINT.ThirdHolderName.IsEnabled = false;
 
-                this.cFourthFifthHolder.FourthHolderName.IsEnabled = false;
-                this.cFourthFifthHolder.FifthHolderName.IsEnabled = false;
+                this.mdlCLFGLHLJHOINT.FourthHolderName.IsEnabled = false;
+                this.mdlCLFGLHLJHOINT.FifthHolderName.IsEnabled = false;
 
-                this.cSixthSeventhHolder.SixthHolderName.IsEnabled = false;
-                this.cSixthSeventhHolder.SeventhHolderName.IsEnabled = false;
+                this.mdlCLFGLHLJHOINT2.SixthHolderName.IsEnabled = false;
+                this.mdlCLFGLHLJHOINT2.SeventhHolderName.IsEnabled = false;
 
-                this.cEighthNinthHolder.EighthHolderName.IsEnabled = false;
-                this.cEighthNinthHolder.NinthHolderName.IsEnabled = false;
+                this.mdlCLFGLHLJHOINT3.EighthHolderName.IsEnabled = false;
+                this.mdlCLFGLHLJHOINT3.NinthHolderName.IsEnabled = false;
 
-                this.cTenthHolder.TenthHolderName.IsEnabled = false;
+                this.mdlCLFGLHLJHOINT4.TenthHolderName.IsEnabled = false;
             }
             else
             {
-                this.cSecondThirdHolder.SecondHolderName.IsEnabled = IsChecked;
-                this.cSecondThirdHolder.ThirdHolderName.IsEnabled = IsChecked;
+                this.mdlCLFGSHSJOINT.SecondHolderName.IsEnabled = IsChecked;
+                this.mdlCLFGSHSJOINT.ThirdHolderName.IsEnabled = IsChecked;
 
-                this.cFourthFifthHolder.FourthHolderName.IsEnabled = IsChecked;
-                this.cFourthFifthHolder.FifthHolderName.IsEnabled = IsChecked;
+                this.mdlCLFGLHLJHOINT.FourthHolderName.IsEnabled = IsChecked;
+                this.mdlCLFGLHLJHOINT.FifthHolderName.IsEnabled = IsChecked;
 
-                this.cSixthSeventhHolder.SixthHolderName.IsEnabled = IsChecked;
-                this.cSixthSeventhHolder.SeventhHolderName.IsEnabled = IsChecked;
+                this.mdlCLFGLHLJHOINT2.SixthHolderName.IsEnabled = IsChecked;
+                this.mdlCLFGLHLJHOINT2.SeventhHolderName.IsEnabled = IsChecked;
 
-                this.cEighthNinthHolder.EighthHolderName.IsEnabled = IsChecked;
-                this.cEighthNinthHolder.NinthHolderName.IsEnabled = IsChecked;
+                this.mdlCLFGLHLJHOINT3.EighthHolderName.IsEnabled = IsChecked;
+                this.mdlCLFGLHLJHOINT3.NinthHolderName.IsEnabled = IsChecked;
 
-                this.cTenthHolder.TenthHolderName.IsEnabled = IsChecked;
+                this.mdlCLFGLHLJHOINT4.TenthHolderName.IsEnabled = IsChecked;
             }
 
             MyControlManager.IsEnabled(this.cClientDetails, "Name", IsChecked);
@@ -248,84 +248,84 @@ namespace BelmeRa.Masters.Client
             // false. An indeterminate (null) box leaves its nominee row as the container call set
             // it. When editing is switched on, rows whose own box is unticked stay locked even
             // though cNominationDetails was just enabled.
-            var isChecked = this.cNominationDetails.chkNominee1.IsChecked;
+            var isChecked = this.mdlCLFGNOMINATION.chkNominee1.IsChecked;
 
             if (isChecked == false)
             {
                 if (IsChecked)
-                    this.cNominationDetails.IsNominee1Enabled(false);
+                    this.mdlCLFGNOMINATION.IsNominee1Enabled(false);
             }
 
-            isChecked = this.cNominationDetails.chkNominee2.IsChecked;
+            isChecked = this.mdlCLFGNOMINATION.chkNominee2.IsChecked;
 
             if (isChecked == false)
             {
                 if (IsChecked)
-                    this.cNominationDetails.IsNominee2Enabled(false);
+                    this.mdlCLFGNOMINATION.IsNominee2Enabled(false);
             }
 
-            isChecked = this.cNominationDetails.chkNominee3.IsChecked;
+            isChecked = this.mdlCLFGNOMINATION.chkNominee3.IsChecked;
 
             if (isChecked == false)
             {
                 if (IsChecked)
-                    this.cNominationDetails.IsNominee3Enabled(false);
+                    this.mdlCLFGNOMINATION.IsNominee3Enabled(false);
             }
 
-            isChecked = this.cNominationDetails.chkNominee4.IsChecked;
+            isChecked = this.mdlCLFGNOMINATION.chkNominee4.IsChecked;
 
             if (isChecked == false)
             {
                 if (IsChecked)
-                    this.cNominationDetails.IsNominee4Enabled(false);
+                    this.mdlCLFGNOMINATION.IsNominee4Enabled(false);
             }
 
-            isChecked = this.cNominationDetails.chkNominee5.IsChecked;
+            isChecked = this.mdlCLFGNOMINATION.chkNominee5.IsChecked;
 
             if (isChecked == false)
             {
                 if (IsChecked)
-                    this.cNominationDetails.IsNominee5Enabled(false);
+                    this.mdlCLFGNOMINATION.IsNominee5Enabled(false);
             }
 
-            isChecked = this.cNominationDetails.chkNominee6.IsChecked;
+            isChecked = this.mdlCLFGNOMINATION.chkNominee6.IsChecked;
 
             if (isChecked == false)
             {
                 if (IsChecked)
-                    this.cNominationDetails.IsNominee6Enabled(false);
+                    this.mdlCLFGNOMINATION.IsNominee6Enabled(false);
             }
 
-            isChecked = this.cNominationDetails.chkNominee7.IsChecked;
+            isChecked = this.mdlCLFGNOMINATION.chkNominee7.IsChecked;
 
             if (isChecked == false)
             {
                 if (IsChecked)
-                    this.cNominationDetails.IsNominee7Enabled(false);
+                    this.mdlCLFGNOMINATION.IsNominee7Enabled(false);
             }
 
-            isChecked = this.cNominationDetails.chkNominee8.IsChecked;
+            isChecked = this.mdlCLFGNOMINATION.chkNominee8.IsChecked;
 
             if (isChecked == false)
             {
                 if (IsChecked)
-                    this.cNominationDetails.IsNominee8Enabled(false);
+                    this.mdlCLFGNOMINATION.IsNominee8Enabled(false);
             }
 
-            isChecked = this.cNominationDetails.chkNominee9.IsChecked;
+            isChecked = this.mdlCLFGNOMINATION.chkNominee9.IsChecked;
 
             if (isChecked == false)
             {
                 if (IsChecked)
-                    this.cNominationDetails.IsNominee9Enabled(false);
+                    this.mdlCLFGNOMINATION.IsNominee9Enabled(false);
             }
 
-            isChecked = this.cNominationDetails.chkNominee10.IsChecked;
+            isChecked = this.mdlCLFGNOMINATION.chkNominee10.IsChecked;
 
             if (isChecked == false)
             {
                 if (IsChecked)
-                    this.cNominationDetails.IsNominee10Enabled(false);
+                    this.mdlCLFGNOMINATION.IsNominee10Enabled(false);
             }
 
             this.cGroupDetails.GroupView.AllowEditing = IsChecked;
@@ -334,16 +334,16 @@ namespace BelmeRa.Masters.Client
 
             // Net banking stays locked in Edit mode even after the screen has been opened for
             // editing.
-            if ((this.cFormActions.CurrFormState == FormStates.UpdatingPrevious) && IsChecked)
+            if ((this.itemOperations.CurrFormState == FormStates.UpdatingPrevious) && IsChecked)
             {
                 this.cFirstHolder.NetBanking.IsEnabled = false;
             }
 
             // In Insert mode the guardian section inside nomination details starts disabled,
             // whatever the checkbox state.
-            if (this.cFormActions.CurrFormState == FormStates.AddingNew)
+            if (this.itemOperations.CurrFormState == FormStates.AddingNew)
             {
-                this.cNominationDetails.SetGuardianDetailsEnableDisable(false);
+                this.mdlCLFGNOMINATION.SetGuardianDetailsEnableDisable(false);
             }
 
             // This runs after every enable and disable above, so any state it sets wins over them,
@@ -353,7 +353,7 @@ namespace BelmeRa.Masters.Client
             // A client that has not yet been saved cannot be previewed, printed, exported to PDF
             // or emailed. This comes after ValidateProductAndStatus so that nothing it does can
             // re-enable these buttons.
-            if (this.cFormActions.CurrFormState == FormStates.AddingNew)
+            if (this.itemOperations.CurrFormState == FormStates.AddingNew)
             {
                 this.cClientDetails.cBtnPreview.IsEnabled = false;
                 this.cClientDetails.cBtnPrint.IsEnabled = false;

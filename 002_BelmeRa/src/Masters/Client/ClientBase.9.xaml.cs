@@ -74,13 +74,13 @@ namespace BelmeRa.Masters.Client
             if (Company.IsMultiDP)
             {
                 ShowProgressIndicator(true);
-                client.GetClientListCompleted += new EventHandler<GetClientListCompletedEventArgs>(Helpers_GetClientListCompleted);
+                _HelpersSrvClient.GetClientListCompleted += new EventHandler<GetClientListCompletedEventArgs>(Helpers_GetClientListCompleted);
                 // The "BOID," prefix tells the server the entry is an account number rather than a
                 // client ID.
-                client.GetClientListAsync(0, rdAccountNo.IsChecked == true ? "BOID," + AccText.Text : AccText.Text, true, null);
+                _HelpersSrvClient.GetClientListAsync(0, rdAccountNo.IsChecked == true ? "BOID," + AccText.Text : AccText.Text, true, null);
             }
             else GetClientDetails(rdAccountNo.IsChecked == true ? AccText.Text : (Company.IsMultiDP ? AccText.Text : AppHelpers.ConvertToBOID(AccText.Text)),
-                Company.IsMultiDP ? 0 : cmbAccNo.SelectedFirmNumber, string.Empty, string.Empty, string.Empty, rdAccountNo.IsChecked == true ? "BOID" : string.Empty);
+                Company.IsMultiDP ? 0 : cmbFirm.SelectedFirmNumber, string.Empty, string.Empty, string.Empty, rdAccountNo.IsChecked == true ? "BOID" : string.Empty);
 
             // True here means the lookup was started, since in multi-DP mode the result arrives
             // later in the completed handler.

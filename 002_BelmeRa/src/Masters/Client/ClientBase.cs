@@ -65,7 +65,7 @@ namespace BelmeRa.Masters.Client
             // A minor account cannot be saved without a guardian name.
             if (PrimaryDetail.chkminor.IsChecked == true)
             {
-                if (string.IsNullOrWhiteSpace(KycEntryClient.Data11.CGUARDIANNAME))
+                if (string.IsNullOrWhiteSpace(mdlCLFGNOMINATION.Data11.CGUARDIANNAME))
                 {
                     ShowInformation(CommonFunctions.GetConstant("GUARDIANNAMEMANDATORY"));
                     return false;
@@ -74,11 +74,11 @@ namespace BelmeRa.Masters.Client
 
             // Share and flag checks run only when the first nominee is named. Nominees named only
             // from slot 2 onward are caught by the order check further down.
-            if (!string.IsNullOrWhiteSpace(KycEntryClient.Data1.CNOMINEENAME))
+            if (!string.IsNullOrWhiteSpace(mdlCLFGNOMINATION.Data1.CNOMINEENAME))
             {
                 // The ten share values must add up to exactly 100. For example, 50 + 30 + 20 with
                 // the other seven at 0 passes, and 50 + 30 + 10 fails.
-                if (Convert.ToDouble(KycEntryClient.Data1.NNOMINEESHARES) + Convert.ToDouble(KycEntryClient.Data2.NNOMINEESHARES) + Convert.ToDouble(KycEntryClient.Data3.NNOMINEESHARES) + Convert.ToDouble(KycEntryClient.Data4.NNOMINEESHARES) + Convert.ToDouble(KycEntryClient.Data5.NNOMINEESHARES) + Convert.ToDouble(KycEntryClient.Data6.NNOMINEESHARES) + Convert.ToDouble(KycEntryClient.Data7.NNOMINEESHARES) + Convert.ToDouble(KycEntryClient.Data8.NNOMINEESHARES) + Convert.ToDouble(KycEntryClient.Data9.NNOMINEESHARES) + Convert.ToDouble(KycEntryClient.Data10.NNOMINEESHARES) != 100)
+                if (Convert.ToDouble(mdlCLFGNOMINATION.Data1.NNOMINEESHARES) + Convert.ToDouble(mdlCLFGNOMINATION.Data2.NNOMINEESHARES) + Convert.ToDouble(mdlCLFGNOMINATION.Data3.NNOMINEESHARES) + Convert.ToDouble(mdlCLFGNOMINATION.Data4.NNOMINEESHARES) + Convert.ToDouble(mdlCLFGNOMINATION.Data5.NNOMINEESHARES) + Convert.ToDouble(mdlCLFGNOMINATION.Data6.NNOMINEESHARES) + Convert.ToDouble(mdlCLFGNOMINATION.Data7.NNOMINEESHARES) + Convert.ToDouble(mdlCLFGNOMINATION.Data8.NNOMINEESHARES) + Convert.ToDouble(mdlCLFGNOMINATION.Data9.NNOMINEESHARES) + Convert.ToDouble(mdlCLFGNOMINATION.Data10.NNOMINEESHARES) != 100)
                 {
                     ShowInformation(CommonFunctions.GetConstant("NOMINEESHARESCHECK"));
                     return false;
@@ -89,7 +89,7 @@ namespace BelmeRa.Masters.Client
                 // set.
                 int check = 0;
                 string residental = string.Empty;
-                if ((string.IsNullOrWhiteSpace(KycEntryClient.Data1.CNOMINEERESIDUALFLAG) ? "N" : KycEntryClient.Data1.CNOMINEERESIDUALFLAG).Substring(0, 1) == "Y")
+                if ((string.IsNullOrWhiteSpace(mdlCLFGNOMINATION.Data1.CNOMINEERESIDUALFLAG) ? "N" : mdlCLFGNOMINATION.Data1.CNOMINEERESIDUALFLAG).Substring(0, 1) == "Y")
                 {
                     check++;
                     // A nominee's number is appended only from the second flagged nominee onward.
@@ -97,55 +97,55 @@ namespace BelmeRa.Masters.Client
                     residental = residental + (check > 1 ? ",1" : "");
                 }
 
-                if ((string.IsNullOrWhiteSpace(KycEntryClient.Data2.CNOMINEERESIDUALFLAG) ? "N" : KycEntryClient.Data2.CNOMINEERESIDUALFLAG).Substring(0, 1) == "Y")
+                if ((string.IsNullOrWhiteSpace(mdlCLFGNOMINATION.Data2.CNOMINEERESIDUALFLAG) ? "N" : mdlCLFGNOMINATION.Data2.CNOMINEERESIDUALFLAG).Substring(0, 1) == "Y")
                 {
                     check++;
                     residental = residental + (check > 1 ? ",2" : "");
                 }
 
-                if ((string.IsNullOrWhiteSpace(KycEntryClient.Data3.CNOMINEERESIDUALFLAG) ? "N" : KycEntryClient.Data3.CNOMINEERESIDUALFLAG).Substring(0, 1) == "Y")
+                if ((string.IsNullOrWhiteSpace(mdlCLFGNOMINATION.Data3.CNOMINEERESIDUALFLAG) ? "N" : mdlCLFGNOMINATION.Data3.CNOMINEERESIDUALFLAG).Substring(0, 1) == "Y")
                 {
                     check++;
                     residental = residental + (check > 1 ? ",3" : "");
                 }
 
-                if ((string.IsNullOrWhiteSpace(KycEntryClient.Data4.CNOMINEERESIDUALFLAG) ? "N" : KycEntryClient.Data4.CNOMINEERESIDUALFLAG).Substring(0, 1) == "Y")
+                if ((string.IsNullOrWhiteSpace(mdlCLFGNOMINATION.Data4.CNOMINEERESIDUALFLAG) ? "N" : mdlCLFGNOMINATION.Data4.CNOMINEERESIDUALFLAG).Substring(0, 1) == "Y")
                 {
                     check++;
                     residental = residental + (check > 1 ? ",4" : "");
                 }
 
-                if ((string.IsNullOrWhiteSpace(KycEntryClient.Data5.CNOMINEERESIDUALFLAG) ? "N" : KycEntryClient.Data5.CNOMINEERESIDUALFLAG).Substring(0, 1) == "Y")
+                if ((string.IsNullOrWhiteSpace(mdlCLFGNOMINATION.Data5.CNOMINEERESIDUALFLAG) ? "N" : mdlCLFGNOMINATION.Data5.CNOMINEERESIDUALFLAG).Substring(0, 1) == "Y")
                 {
                     check++;
                     residental = residental + (check > 1 ? ",5" : "");
                 }
 
-                if ((string.IsNullOrWhiteSpace(KycEntryClient.Data6.CNOMINEERESIDUALFLAG) ? "N" : KycEntryClient.Data6.CNOMINEERESIDUALFLAG).Substring(0, 1) == "Y")
+                if ((string.IsNullOrWhiteSpace(mdlCLFGNOMINATION.Data6.CNOMINEERESIDUALFLAG) ? "N" : mdlCLFGNOMINATION.Data6.CNOMINEERESIDUALFLAG).Substring(0, 1) == "Y")
                 {
                     check++;
                     residental = residental + (check > 1 ? ",6" : "");
                 }
 
-                if ((string.IsNullOrWhiteSpace(KycEntryClient.Data7.CNOMINEERESIDUALFLAG) ? "N" : KycEntryClient.Data7.CNOMINEERESIDUALFLAG).Substring(0, 1) == "Y")
+                if ((string.IsNullOrWhiteSpace(mdlCLFGNOMINATION.Data7.CNOMINEERESIDUALFLAG) ? "N" : mdlCLFGNOMINATION.Data7.CNOMINEERESIDUALFLAG).Substring(0, 1) == "Y")
                 {
                     check++;
                     residental = residental + (check > 1 ? ",7" : "");
                 }
 
-                if ((string.IsNullOrWhiteSpace(KycEntryClient.Data8.CNOMINEERESIDUALFLAG) ? "N" : KycEntryClient.Data8.CNOMINEERESIDUALFLAG).Substring(0, 1) == "Y")
+                if ((string.IsNullOrWhiteSpace(mdlCLFGNOMINATION.Data8.CNOMINEERESIDUALFLAG) ? "N" : mdlCLFGNOMINATION.Data8.CNOMINEERESIDUALFLAG).Substring(0, 1) == "Y")
                 {
                     check++;
                     residental = residental + (check > 1 ? ",8" : "");
                 }
 
-                if ((string.IsNullOrWhiteSpace(KycEntryClient.Data9.CNOMINEERESIDUALFLAG) ? "N" : KycEntryClient.Data9.CNOMINEERESIDUALFLAG).Substring(0, 1) == "Y")
+                if ((string.IsNullOrWhiteSpace(mdlCLFGNOMINATION.Data9.CNOMINEERESIDUALFLAG) ? "N" : mdlCLFGNOMINATION.Data9.CNOMINEERESIDUALFLAG).Substring(0, 1) == "Y")
                 {
                     check++;
                     residental = residental + (check > 1 ? ",9" : "");
                 }
 
-                if ((string.IsNullOrWhiteSpace(KycEntryClient.Data10.CNOMINEERESIDUALFLAG) ? "N" : KycEntryClient.Data10.CNOMINEERESIDUALFLAG).Substring(0, 1) == "Y")
+                if ((string.IsNullOrWhiteSpace(mdlCLFGNOMINATION.Data10.CNOMINEERESIDUALFLAG) ? "N" : mdlCLFGNOMINATION.Data10.CNOMINEERESIDUALFLAG).Substring(0, 1) == "Y")
                 {
                     check++;
                     residental = residental + (check > 1 ? ",10" : "");
@@ -163,61 +163,61 @@ namespace BelmeRa.Masters.Client
                 int checkincap = 0;
                 string incap = string.Empty;
 
-                if ((string.IsNullOrWhiteSpace(KycEntryClient.Data1.CN1CINCAPINDICATOR) ? "N" : KycEntryClient.Data1.CN1CINCAPINDICATOR).Substring(0, 1) == "Y")
+                if ((string.IsNullOrWhiteSpace(mdlCLFGNOMINATION.Data1.CN1CINCAPINDICATOR) ? "N" : mdlCLFGNOMINATION.Data1.CN1CINCAPINDICATOR).Substring(0, 1) == "Y")
                 {
                     checkincap++;
                     incap = incap + (checkincap > 1 ? ",1" : "");
                 }
 
-                if ((string.IsNullOrWhiteSpace(KycEntryClient.Data2.CN2CINCAPINDICATOR) ? "N" : KycEntryClient.Data2.CN2CINCAPINDICATOR).Substring(0, 1) == "Y")
+                if ((string.IsNullOrWhiteSpace(mdlCLFGNOMINATION.Data2.CN2CINCAPINDICATOR) ? "N" : mdlCLFGNOMINATION.Data2.CN2CINCAPINDICATOR).Substring(0, 1) == "Y")
                 {
                     checkincap++;
                     incap = incap + (checkincap > 1 ? ",2" : "");
                 }
 
-                if ((string.IsNullOrWhiteSpace(KycEntryClient.Data3.CN3CINCAPINDICATOR) ? "N" : KycEntryClient.Data3.CN3CINCAPINDICATOR).Substring(0, 1) == "Y")
+                if ((string.IsNullOrWhiteSpace(mdlCLFGNOMINATION.Data3.CN3CINCAPINDICATOR) ? "N" : mdlCLFGNOMINATION.Data3.CN3CINCAPINDICATOR).Substring(0, 1) == "Y")
                 {
                     checkincap++;
                     incap = incap + (checkincap > 1 ? ",3" : "");
                 }
 
-                if ((string.IsNullOrWhiteSpace(KycEntryClient.Data4.CN4CINCAPINDICATOR) ? "N" : KycEntryClient.Data4.CN4CINCAPINDICATOR).Substring(0, 1) == "Y")
+                if ((string.IsNullOrWhiteSpace(mdlCLFGNOMINATION.Data4.CN4CINCAPINDICATOR) ? "N" : mdlCLFGNOMINATION.Data4.CN4CINCAPINDICATOR).Substring(0, 1) == "Y")
                 {
                     checkincap++;
                     incap = incap + (checkincap > 1 ? ",4" : "");
                 }
 
-                if ((string.IsNullOrWhiteSpace(KycEntryClient.Data5.CN5CINCAPINDICATOR) ? "N" : KycEntryClient.Data5.CN5CINCAPINDICATOR).Substring(0, 1) == "Y")
+                if ((string.IsNullOrWhiteSpace(mdlCLFGNOMINATION.Data5.CN5CINCAPINDICATOR) ? "N" : mdlCLFGNOMINATION.Data5.CN5CINCAPINDICATOR).Substring(0, 1) == "Y")
                 {
                     checkincap++;
                     incap = incap + (checkincap > 1 ? ",5" : "");
                 }
 
-                if ((string.IsNullOrWhiteSpace(KycEntryClient.Data6.CN6CINCAPINDICATOR) ? "N" : KycEntryClient.Data6.CN6CINCAPINDICATOR).Substring(0, 1) == "Y")
+                if ((string.IsNullOrWhiteSpace(mdlCLFGNOMINATION.Data6.CN6CINCAPINDICATOR) ? "N" : mdlCLFGNOMINATION.Data6.CN6CINCAPINDICATOR).Substring(0, 1) == "Y")
                 {
                     checkincap++;
                     incap = incap + (checkincap > 1 ? ",6" : "");
                 }
 
-                if ((string.IsNullOrWhiteSpace(KycEntryClient.Data7.CN7CINCAPINDICATOR) ? "N" : KycEntryClient.Data7.CN7CINCAPINDICATOR).Substring(0, 1) == "Y")
+                if ((string.IsNullOrWhiteSpace(mdlCLFGNOMINATION.Data7.CN7CINCAPINDICATOR) ? "N" : mdlCLFGNOMINATION.Data7.CN7CINCAPINDICATOR).Substring(0, 1) == "Y")
                 {
                     checkincap++;
                     incap = incap + (checkincap > 1 ? ",7" : "");
                 }
 
-                if ((string.IsNullOrWhiteSpace(KycEntryClient.Data8.CN8CINCAPINDICATOR) ? "N" : KycEntryClient.Data8.CN8CINCAPINDICATOR).Substring(0, 1) == "Y")
+                if ((string.IsNullOrWhiteSpace(mdlCLFGNOMINATION.Data8.CN8CINCAPINDICATOR) ? "N" : mdlCLFGNOMINATION.Data8.CN8CINCAPINDICATOR).Substring(0, 1) == "Y")
                 {
                     checkincap++;
                     incap = incap + (checkincap > 1 ? ",8" : "");
                 }
 
-                if ((string.IsNullOrWhiteSpace(KycEntryClient.Data9.CN9CINCAPINDICATOR) ? "N" : KycEntryClient.Data9.CN9CINCAPINDICATOR).Substring(0, 1) == "Y")
+                if ((string.IsNullOrWhiteSpace(mdlCLFGNOMINATION.Data9.CN9CINCAPINDICATOR) ? "N" : mdlCLFGNOMINATION.Data9.CN9CINCAPINDICATOR).Substring(0, 1) == "Y")
                 {
                     checkincap++;
                     incap = incap + (checkincap > 1 ? ",9" : "");
                 }
 
-                if ((string.IsNullOrWhiteSpace(KycEntryClient.Data10.CN10CINCAPINDICATOR) ? "N" : KycEntryClient.Data10.CN10CINCAPINDICATOR).Substring(0, 1) == "Y")
+                if ((string.IsNullOrWhiteSpace(mdlCLFGNOMINATION.Data10.CN10CINCAPINDICATOR) ? "N" : mdlCLFGNOMINATION.Data10.CN10CINCAPINDICATOR).Substring(0, 1) == "Y")
                 {
                     checkincap++;
                     incap = incap + (checkincap > 1 ? ",10" : "");
@@ -232,19 +232,19 @@ namespace BelmeRa.Masters.Client
 
             // Names are copied into the slot variables only when at least one slot is blank.
             // Whitespace-only names count as blank.
-            if (string.IsNullOrWhiteSpace(KycEntryClient.Data1.CNOMINEENAME) || string.IsNullOrWhiteSpace(KycEntryClient.Data2.CNOMINEENAME) || string.IsNullOrWhiteSpace(KycEntryClient.Data3.CNOMINEENAME) || string.IsNullOrWhiteSpace(KycEntryClient.Data4.CNOMINEENAME) || string.IsNullOrWhiteSpace(KycEntryClient.Data5.CNOMINEENAME) || string.IsNullOrWhiteSpace(KycEntryClient.Data6.CNOMINEENAME) || string.IsNullOrWhiteSpace(KycEntryClient.Data7.CNOMINEENAME) || string.IsNullOrWhiteSpace(KycEntryClient.Data8.CNOMINEENAME) || string.IsNullOrWhiteSpace(KycEntryClient.Data9.CNOMINEENAME) || string.IsNullOrWhiteSpace(KycEntryClient.Data10.CNOMINEENAME))
+            if (string.IsNullOrWhiteSpace(mdlCLFGNOMINATION.Data1.CNOMINEENAME) || string.IsNullOrWhiteSpace(mdlCLFGNOMINATION.Data2.CNOMINEENAME) || string.IsNullOrWhiteSpace(mdlCLFGNOMINATION.Data3.CNOMINEENAME) || string.IsNullOrWhiteSpace(mdlCLFGNOMINATION.Data4.CNOMINEENAME) || string.IsNullOrWhiteSpace(mdlCLFGNOMINATION.Data5.CNOMINEENAME) || string.IsNullOrWhiteSpace(mdlCLFGNOMINATION.Data6.CNOMINEENAME) || string.IsNullOrWhiteSpace(mdlCLFGNOMINATION.Data7.CNOMINEENAME) || string.IsNullOrWhiteSpace(mdlCLFGNOMINATION.Data8.CNOMINEENAME) || string.IsNullOrWhiteSpace(mdlCLFGNOMINATION.Data9.CNOMINEENAME) || string.IsNullOrWhiteSpace(mdlCLFGNOMINATION.Data10.CNOMINEENAME))
             {
 
-                C12 = string.IsNullOrWhiteSpace(KycEntryClient.Data1.CNOMINEENAME) ? "N" : KycEntryClient.Data1.CNOMINEENAME;
-                C13 = string.IsNullOrWhiteSpace(KycEntryClient.Data2.CNOMINEENAME) ? "N" : KycEntryClient.Data2.CNOMINEENAME;
-                C14 = string.IsNullOrWhiteSpace(KycEntryClient.Data3.CNOMINEENAME) ? "N" : KycEntryClient.Data3.CNOMINEENAME;
-                C15 = string.IsNullOrWhiteSpace(KycEntryClient.Data4.CNOMINEENAME) ? "N" : KycEntryClient.Data4.CNOMINEENAME;
-                C16 = string.IsNullOrWhiteSpace(KycEntryClient.Data5.CNOMINEENAME) ? "N" : KycEntryClient.Data5.CNOMINEENAME;
-                EmpName1 = string.IsNullOrWhiteSpace(KycEntryClient.Data6.CNOMINEENAME) ? "N" : KycEntryClient.Data6.CNOMINEENAME;
-                EmpName2 = string.IsNullOrWhiteSpace(KycEntryClient.Data7.CNOMINEENAME) ? "N" : KycEntryClient.Data7.CNOMINEENAME;
-                EmpName3 = string.IsNullOrWhiteSpace(KycEntryClient.Data8.CNOMINEENAME) ? "N" : KycEntryClient.Data8.CNOMINEENAME;
-                EmpName4 = string.IsNullOrWhiteSpace(KycEntryClient.Data9.CNOMINEENAME) ? "N" : KycEntryClient.Data9.CNOMINEENAME;
-                EmpName5 = string.IsNullOrWhiteSpace(KycEntryClient.Data10.CNOMINEENAME) ? "N" : KycEntryClient.Data10.CNOMINEENAME;
+                C12 = string.IsNullOrWhiteSpace(mdlCLFGNOMINATION.Data1.CNOMINEENAME) ? "N" : mdlCLFGNOMINATION.Data1.CNOMINEENAME;
+                C13 = string.IsNullOrWhiteSpace(mdlCLFGNOMINATION.Data2.CNOMINEENAME) ? "N" : mdlCLFGNOMINATION.Data2.CNOMINEENAME;
+                C14 = string.IsNullOrWhiteSpace(mdlCLFGNOMINATION.Data3.CNOMINEENAME) ? "N" : mdlCLFGNOMINATION.Data3.CNOMINEENAME;
+                C15 = string.IsNullOrWhiteSpace(mdlCLFGNOMINATION.Data4.CNOMINEENAME) ? "N" : mdlCLFGNOMINATION.Data4.CNOMINEENAME;
+                C16 = string.IsNullOrWhiteSpace(mdlCLFGNOMINATION.Data5.CNOMINEENAME) ? "N" : mdlCLFGNOMINATION.Data5.CNOMINEENAME;
+                EmpName1 = string.IsNullOrWhiteSpace(mdlCLFGNOMINATION.Data6.CNOMINEENAME) ? "N" : mdlCLFGNOMINATION.Data6.CNOMINEENAME;
+                EmpName2 = string.IsNullOrWhiteSpace(mdlCLFGNOMINATION.Data7.CNOMINEENAME) ? "N" : mdlCLFGNOMINATION.Data7.CNOMINEENAME;
+                EmpName3 = string.IsNullOrWhiteSpace(mdlCLFGNOMINATION.Data8.CNOMINEENAME) ? "N" : mdlCLFGNOMINATION.Data8.CNOMINEENAME;
+                EmpName4 = string.IsNullOrWhiteSpace(mdlCLFGNOMINATION.Data9.CNOMINEENAME) ? "N" : mdlCLFGNOMINATION.Data9.CNOMINEENAME;
+                EmpName5 = string.IsNullOrWhiteSpace(mdlCLFGNOMINATION.Data10.CNOMINEENAME) ? "N" : mdlCLFGNOMINATION.Data10.CNOMINEENAME;
             }
 
 
@@ -342,15 +342,15 @@ namespace BelmeRa.Masters.Client
             // Taking null as "N", the combined condition reduces to rows whose three flags are all
             // "N". Those rows are dropped before the completeness check below, so they do not
             // count towards it.
-            if (MasterBOAutorisedSignatory.BOAutorisedSignatory != null)
+            if (oclientbaseBackofficeThird.BOAutorisedSignatory != null)
             {
-                if (MasterBOAutorisedSignatory.BOAutorisedSignatory.Count > 0)
+                if (oclientbaseBackofficeThird.BOAutorisedSignatory.Count > 0)
                 {
                     // ToList takes a snapshot so rows can be removed from the collection while
                     // iterating.
-                    foreach (BOAutorisedSignatorySC bc in MasterBOAutorisedSignatory.BOAutorisedSignatory.Where(x => ((x.CALEERNTITY ?? "N") == "1" || (x.CSIGNATURELR ?? "N") == "1" || (x.CIPVERIFICATION ?? "N") == "N") && (x.CALEERNTITY ?? "N") == "N" && (x.CSIGNATURELR ?? "N") == "N" && (x.CIPVERIFICATION ?? "N") == "N").ToList())
+                    foreach (BOAutorisedSignatorySC bc in oclientbaseBackofficeThird.BOAutorisedSignatory.Where(x => ((x.CALEERNTITY ?? "N") == "1" || (x.CSIGNATURELR ?? "N") == "1" || (x.CIPVERIFICATION ?? "N") == "N") && (x.CALEERNTITY ?? "N") == "N" && (x.CSIGNATURELR ?? "N") == "N" && (x.CIPVERIFICATION ?? "N") == "N").ToList())
                     {
-                        bool a = MasterBOAutorisedSignatory.BOAutorisedSignatory.Remove(bc);
+                        bool a = oclientbaseBackofficeThird.BOAutorisedSignatory.Remove(bc);
 
                     }
                 }
@@ -358,13 +358,13 @@ namespace BelmeRa.Masters.Client
 
             // Additional KYC rows with null, empty or whitespace-only details are dropped before
             // the grid is validated below.
-            if (MasterAdditionalKYC.ocAdditionalKYCSC != null)
+            if (ucAdditionalKYC.ocAdditionalKYCSC != null)
             {
-                if (MasterAdditionalKYC.ocAdditionalKYCSC.Count > 0)
+                if (ucAdditionalKYC.ocAdditionalKYCSC.Count > 0)
                 {
-                    foreach (AdditionalKYCSC bc in MasterAdditionalKYC.ocAdditionalKYCSC.Where(x => x.CDETAILS == null || x.CDETAILS.Trim() == "").ToList())
+                    foreach (AdditionalKYCSC bc in ucAdditionalKYC.ocAdditionalKYCSC.Where(x => x.CDETAILS == null || x.CDETAILS.Trim() == "").ToList())
                     {
-                        bool a = MasterAdditionalKYC.ocAdditionalKYCSC.Remove(bc);
+                        bool a = ucAdditionalKYC.ocAdditionalKYCSC.Remove(bc);
 
                     }
                 }
@@ -378,7 +378,7 @@ namespace BelmeRa.Masters.Client
 
             // Rows with any of the five key fields blank are ignored. CTMID is passed to int.Parse
             // here and must be numeric text, otherwise a FormatException is thrown.
-            foreach (var item in MasterUCC.UCCSCList.Where(m => (string.IsNullOrWhiteSpace(m.CUCC) || string.IsNullOrWhiteSpace(m.CEXCHANGEDID) || string.IsNullOrWhiteSpace(m.CSEGMENTCODE) || string.IsNullOrWhiteSpace(m.CCMID) || string.IsNullOrWhiteSpace(m.CTMID)) == false && (int.Parse(m.CTMID == null ? "0" : m.CTMID) > 0 || string.IsNullOrWhiteSpace(m.CTMID) == false)).OrderBy(m => m.CCMID).ThenBy(m => m.CTMID).ThenBy(m => m.CEXCHANGEDID).ThenBy(m => m.CSEGMENTCODE).ThenBy(m => m.CUCC).ToList())
+            foreach (var item in ucUCCDetails.UCCSCList.Where(m => (string.IsNullOrWhiteSpace(m.CUCC) || string.IsNullOrWhiteSpace(m.CEXCHANGEDID) || string.IsNullOrWhiteSpace(m.CSEGMENTCODE) || string.IsNullOrWhiteSpace(m.CCMID) || string.IsNullOrWhiteSpace(m.CTMID)) == false && (int.Parse(m.CTMID == null ? "0" : m.CTMID) > 0 || string.IsNullOrWhiteSpace(m.CTMID) == false)).OrderBy(m => m.CCMID).ThenBy(m => m.CTMID).ThenBy(m => m.CEXCHANGEDID).ThenBy(m => m.CSEGMENTCODE).ThenBy(m => m.CUCC).ToList())
             {
                 if (string.IsNullOrWhiteSpace(UCCChecking))
                 {
@@ -400,9 +400,9 @@ namespace BelmeRa.Masters.Client
 
             // When the signatory section is enabled, at least one signatory row must remain and
             // every listed field must be non-empty in every row.
-            if (MasterBOAutorisedSignatory.AuthSignFrame.IsEnabled)
+            if (oclientbaseBackofficeThird.AuthSignFrame.IsEnabled)
             {
-                if (MasterBOAutorisedSignatory.BOAutorisedSignatory == null || MasterBOAutorisedSignatory.BOAutorisedSignatory.Count == 0 || MasterBOAutorisedSignatory.BOAutorisedSignatory.Any(m => string.IsNullOrEmpty(m.CSIGNATURELR) || string.IsNullOrEmpty(m.CDATEFROM) || string.IsNullOrEmpty(m.CDATETO) || string.IsNullOrEmpty(m.CSECURITIESALLL) || string.IsNullOrEmpty(m.CALEERNTITY) || string.IsNullOrEmpty(m.CISINNO) || string.IsNullOrEmpty(m.CFINANCIALLEDGER) || string.IsNullOrEmpty(m.CDELMATPOAISIN) || string.IsNullOrEmpty(m.CHOLDINGPATTERN) || string.IsNullOrEmpty(m.CRTAMENDMENT) || string.IsNullOrEmpty(m.CBANKACCOUNTOPERATION) || string.IsNullOrEmpty(m.CTRANSLIMITSIGNATORY) || string.IsNullOrEmpty(m.CIPDEREGISTEREDACCOUNT) || string.IsNullOrEmpty(m.CDATEOFRECEIPT)))
+                if (oclientbaseBackofficeThird.BOAutorisedSignatory == null || oclientbaseBackofficeThird.BOAutorisedSignatory.Count == 0 || oclientbaseBackofficeThird.BOAutorisedSignatory.Any(m => string.IsNullOrEmpty(m.CSIGNATURELR) || string.IsNullOrEmpty(m.CDATEFROM) || string.IsNullOrEmpty(m.CDATETO) || string.IsNullOrEmpty(m.CSECURITIESALLL) || string.IsNullOrEmpty(m.CALEERNTITY) || string.IsNullOrEmpty(m.CISINNO) || string.IsNullOrEmpty(m.CFINANCIALLEDGER) || string.IsNullOrEmpty(m.CDELMATPOAISIN) || string.IsNullOrEmpty(m.CHOLDINGPATTERN) || string.IsNullOrEmpty(m.CRTAMENDMENT) || string.IsNullOrEmpty(m.CBANKACCOUNTOPERATION) || string.IsNullOrEmpty(m.CTRANSLIMITSIGNATORY) || string.IsNullOrEmpty(m.CIPDEREGISTEREDACCOUNT) || string.IsNullOrEmpty(m.CDATEOFRECEIPT)))
                 {
                     ShowInformation(CommonFunctions.GetConstant("BOAUTHORRIZED"));
                     return false;
@@ -413,112 +413,112 @@ namespace BelmeRa.Masters.Client
             // first name is blank is not checked.
             if (ccommunication.Data.CCOMMUNICATIONPREF == "07")
             {
-                if (!string.IsNullOrWhiteSpace(csecondholder.Data.CSHFIRSTNAME))
+                if (!string.IsNullOrWhiteSpace(mdlCLFGSHSJOINT.Data.CSHFIRSTNAME))
                 {
-                    if (string.IsNullOrWhiteSpace(csecondholder.Data.CSECONDHOLDERMOBILE))
+                    if (string.IsNullOrWhiteSpace(mdlCLFGSHSJOINT.Data.CSECONDHOLDERMOBILE))
                     {
                         ShowInformation(CommonFunctions.GetConstant("FOR07DUALHOLDERMOBILE"));
                         return false;
                     }
-                    if (string.IsNullOrWhiteSpace(csecondholder.Data.CSECONDHOLDEREMAIL))
+                    if (string.IsNullOrWhiteSpace(mdlCLFGSHSJOINT.Data.CSECONDHOLDEREMAIL))
                     {
                         ShowInformation(CommonFunctions.GetConstant("FOR07DUALHOLDEREMAIL"));
                         return false;
                     }
                 }
 
-                if (!string.IsNullOrWhiteSpace(csecondholder.Data.CTHFIRSTNAME))
+                if (!string.IsNullOrWhiteSpace(mdlCLFGSHSJOINT.Data.CTHFIRSTNAME))
                 {
-                    if (string.IsNullOrWhiteSpace(csecondholder.Data.CTHIRDHOLDERMOBILE))
+                    if (string.IsNullOrWhiteSpace(mdlCLFGSHSJOINT.Data.CTHIRDHOLDERMOBILE))
                     {
                         ShowInformation("Third Holder Mobile should not be Blank.");
                         return false;
                     }
-                    if (string.IsNullOrWhiteSpace(csecondholder.Data.CTHIRDHOLDEREMAIL))
+                    if (string.IsNullOrWhiteSpace(mdlCLFGSHSJOINT.Data.CTHIRDHOLDEREMAIL))
                     {
                         ShowInformation("Third Holder EMail should not be Blank.");
                         return false;
                     }
                 }
 
-                if (!string.IsNullOrWhiteSpace(cfourtholder.Data.CFOURTHHOLDERFIRSTNAME))
+                if (!string.IsNullOrWhiteSpace(mdlCLFGLHLJHOINT.Data.CFOURTHHOLDERFIRSTNAME))
                 {
-                    if (string.IsNullOrWhiteSpace(cfourtholder.Data.CFOURTHHOLDERMOBILE))
+                    if (string.IsNullOrWhiteSpace(mdlCLFGLHLJHOINT.Data.CFOURTHHOLDERMOBILE))
                     {
                         ShowInformation(CommonFunctions.GetConstant("FORFOURTHHOLDERMOBILE"));
                         return false;
                     }
-                    if (string.IsNullOrWhiteSpace(cfourtholder.Data.CFOURTHHOLDEREMAIL))
+                    if (string.IsNullOrWhiteSpace(mdlCLFGLHLJHOINT.Data.CFOURTHHOLDEREMAIL))
                     {
                         ShowInformation(CommonFunctions.GetConstant("FORFOURTHHOLDEREMAIL"));
                         return false;
                     }
                 }
 
-                if (!string.IsNullOrWhiteSpace(cfourtholder.Data.CFIFTHHOLDERFIRSTNAME))
+                if (!string.IsNullOrWhiteSpace(mdlCLFGLHLJHOINT.Data.CFIFTHHOLDERFIRSTNAME))
                 {
-                    if (string.IsNullOrWhiteSpace(cfourtholder.Data.CFIFTHHOLDERMOBILE))
+                    if (string.IsNullOrWhiteSpace(mdlCLFGLHLJHOINT.Data.CFIFTHHOLDERMOBILE))
                     {
                         ShowInformation(CommonFunctions.GetConstant("FORFIFTHHOLDERMOBILE"));
                         return false;
                     }
-                    if (string.IsNullOrWhiteSpace(cfourtholder.Data.CFIFTHHOLDEREMAIL))
+                    if (string.IsNullOrWhiteSpace(mdlCLFGLHLJHOINT.Data.CFIFTHHOLDEREMAIL))
                     {
                         ShowInformation(CommonFunctions.GetConstant("FORFIFTHHOLDEREMAIL"));
                         return false;
                     }
                 }
 
-                if (!string.IsNullOrWhiteSpace(csixfourtholder.Data.CSIXTHHOLDERFIRSTNAME))
+                if (!string.IsNullOrWhiteSpace(mdlCLFGLHLJHOINT2.Data.CSIXTHHOLDERFIRSTNAME))
                 {
-                    if (string.IsNullOrWhiteSpace(csixfourtholder.Data.CSIXTHHOLDERMOBILE))
+                    if (string.IsNullOrWhiteSpace(mdlCLFGLHLJHOINT2.Data.CSIXTHHOLDERMOBILE))
                     {
                         ShowInformation(CommonFunctions.GetConstant("FORSIXTHHOLDERMOBILE"));
                         return false;
                     }
-                    if (string.IsNullOrWhiteSpace(csixfourtholder.Data.CSIXTHHOLDEREMAIL))
+                    if (string.IsNullOrWhiteSpace(mdlCLFGLHLJHOINT2.Data.CSIXTHHOLDEREMAIL))
                     {
                         ShowInformation(CommonFunctions.GetConstant("FORSIXTHHOLDEREMAIL"));
                         return false;
                     }
                 }
 
-                if (!string.IsNullOrWhiteSpace(csixfourtholder.Data.CSEVENTHHOLDERFIRSTNAME))
+                if (!string.IsNullOrWhiteSpace(mdlCLFGLHLJHOINT2.Data.CSEVENTHHOLDERFIRSTNAME))
                 {
-                    if (string.IsNullOrWhiteSpace(csixfourtholder.Data.CSEVENTHHOLDERMOBILE))
+                    if (string.IsNullOrWhiteSpace(mdlCLFGLHLJHOINT2.Data.CSEVENTHHOLDERMOBILE))
                     {
                         ShowInformation(CommonFunctions.GetConstant("FORSEVENTHHOLDERMOBILE"));
                         return false;
                     }
-                    if (string.IsNullOrWhiteSpace(csixfourtholder.Data.CSEVENTHHOLDEREMAIL))
+                    if (string.IsNullOrWhiteSpace(mdlCLFGLHLJHOINT2.Data.CSEVENTHHOLDEREMAIL))
                     {
                         ShowInformation(CommonFunctions.GetConstant("FORSEVENTHHOLDEREMAIL"));
                         return false;
                     }
                 }
 
-                if (!string.IsNullOrWhiteSpace(cnineeigtholder.Data.CEIGHTHHOLDERFIRSTNAME))
+                if (!string.IsNullOrWhiteSpace(mdlCLFGLHLJHOINT3.Data.CEIGHTHHOLDERFIRSTNAME))
                 {
-                    if (string.IsNullOrWhiteSpace(cnineeigtholder.Data.CEIGHTHHOLDERMOBILE))
+                    if (string.IsNullOrWhiteSpace(mdlCLFGLHLJHOINT3.Data.CEIGHTHHOLDERMOBILE))
                     {
                         ShowInformation(CommonFunctions.GetConstant("FOREIGHTHHOLDERMOBILE"));
                         return false;
                     }
-                    if (string.IsNullOrWhiteSpace(cnineeigtholder.Data.CEIGHTHHOLDEREMAIL))
+                    if (string.IsNullOrWhiteSpace(mdlCLFGLHLJHOINT3.Data.CEIGHTHHOLDEREMAIL))
                     {
                         ShowInformation(CommonFunctions.GetConstant("FOREIGHTHHOLDEREMAIL"));
                         return false;
                     }
                 }
 
-                if (!string.IsNullOrWhiteSpace(cnineeigtholder.Data.CNINETHHOLDERFIRSTNAME))
+                if (!string.IsNullOrWhiteSpace(mdlCLFGLHLJHOINT3.Data.CNINETHHOLDERFIRSTNAME))
                 {
-                    if (string.IsNullOrWhiteSpace(cnineeigtholder.Data.CNINETHHOLDERMOBILE))
+                    if (string.IsNullOrWhiteSpace(mdlCLFGLHLJHOINT3.Data.CNINETHHOLDERMOBILE))
                     {
                         ShowInformation(CommonFunctions.GetConstant("FORNINETHHOLDERMOBILE"));
                         return false;
                     }
-                    if (string.IsNullOrWhiteSpace(cnineeigtholder.Data.CNINETHHOLDEREMAIL))
+                    if (string.IsNullOrWhiteSpace(mdlCLFGLHLJHOINT3.Data.CNINETHHOLDEREMAIL))
                     {
                         ShowInformation(CommonFunctions.GetConstant("FORNINTHHOLDEREMAIL"));
                         return false;
@@ -526,14 +526,14 @@ namespace BelmeRa.Masters.Client
                 }
 
                 // The tenth holder uses the ninth holder's message keys.
-                if (!string.IsNullOrWhiteSpace(ctinholder.Data.CTENTHHOLDERFIRSTNAME))
+                if (!string.IsNullOrWhiteSpace(mdlCLFGLHLJHOINT4.Data.CTENTHHOLDERFIRSTNAME))
                 {
-                    if (string.IsNullOrWhiteSpace(ctinholder.Data.CTENTHHOLDERMOBILE))
+                    if (string.IsNullOrWhiteSpace(mdlCLFGLHLJHOINT4.Data.CTENTHHOLDERMOBILE))
                     {
                         ShowInformation(CommonFunctions.GetConstant("FORNINETHHOLDERMOBILE"));
                         return false;
                     }
-                    if (string.IsNullOrWhiteSpace(ctinholder.Data.CTENTHHOLDEREMAIL))
+                    if (string.IsNullOrWhiteSpace(mdlCLFGLHLJHOINT4.Data.CTENTHHOLDEREMAIL))
                     {
                         ShowInformation(CommonFunctions.GetConstant("FORNINTHHOLDEREMAIL"));
                         return false;
@@ -553,11 +553,11 @@ namespace BelmeRa.Masters.Client
             {
                 return false;
             }
-            if (!MyValidationHelper.IsValid(MasterAdditionalKYC.addkycgrid, this))
+            if (!MyValidationHelper.IsValid(ucAdditionalKYC.addkycgrid, this))
             {
                 return false;
             }
-            if (!MyValidationHelper.IsValid(PrimaryDetail) || !MyValidationHelper.IsValid(MasterBOAutorisedSignatory) || !MyValidationHelper.IsValid(mstclose) || !MyValidationHelper.IsValid(mastbat) || !MyValidationHelper.IsValid(mstadditional))
+            if (!MyValidationHelper.IsValid(PrimaryDetail) || !MyValidationHelper.IsValid(oclientbaseBackofficeThird) || !MyValidationHelper.IsValid(mstclose) || !MyValidationHelper.IsValid(mastbat) || !MyValidationHelper.IsValid(mstadditional))
             {
                 return false;
             }

@@ -37,7 +37,7 @@ namespace BelmeRa.Masters.Client
         private string _BOID;
         private string _Gender1;
         private int _nFirmNumber;
-        private ClientParamSC _ClientParam;
+        private ClientParamSC oClientParamSC;
         private bool _ViewAssetsCliam;
         public bool _CalledOption = false;
         private bool _IsContentLoading = false;
@@ -127,9 +127,9 @@ namespace BelmeRa.Masters.Client
             AssetCaptureTemplatedefaultsetting();
             tabPmsDetails.Visibility = System.Windows.Visibility.Collapsed;
             // With this constructor the record opens with Save, Delete and Edit all disabled.
-            ucOperations.SetEnable(ButtonType.Save, false);
-            ucOperations.SetEnable(ButtonType.Delete, false);
-            ucOperations.SetEnable(ButtonType.Edit, false);
+            itemOperations.SetEnable(ButtonType.Save, false);
+            itemOperations.SetEnable(ButtonType.Delete, false);
+            itemOperations.SetEnable(ButtonType.Edit, false);
             if (Company.Current.NDPID != 25100 && Company.Current.NDPID != 56600)
             {
                 tabUserDefined.Visibility = System.Windows.Visibility.Collapsed;

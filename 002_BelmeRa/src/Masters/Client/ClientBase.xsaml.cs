@@ -84,7 +84,7 @@ namespace BelmeRa.Masters.Client
 
                     // If the form-state or status guard fails, the tab keeps whatever IsEnabled
                     // value it already had.
-                    secondThirdHolder.clientsupptab.IsEnabled = value;
+                    mdlCLFGSHSJOINT.clientsupptab.IsEnabled = value;
                 }
             }
         }
@@ -108,7 +108,7 @@ namespace BelmeRa.Masters.Client
                         value = false;
                     }
 
-                    fourthFifthHolder.clientPRMMtab.IsEnabled = value;
+                    mdlCLFGLHLJHOINT.clientPRMMtab.IsEnabled = value;
                 }
             }
         }
@@ -132,7 +132,7 @@ namespace BelmeRa.Masters.Client
                         value = false;
                     }
 
-                    sixthSeventhHolder.clienttipstab.IsEnabled = value;
+                    mdlCLFGLHLJHOINT2.clienttipstab.IsEnabled = value;
                 }
             }
         }
@@ -156,7 +156,7 @@ namespace BelmeRa.Masters.Client
                         value = false;
                     }
 
-                    eighthNinethHolder.clientUIDtab.IsEnabled = value;
+                    mdlCLFGLHLJHOINT3.clientUIDtab.IsEnabled = value;
                 }
             }
         }
@@ -180,7 +180,7 @@ namespace BelmeRa.Masters.Client
                         value = false;
                     }
 
-                    tenthHolder.clientsbitab.IsEnabled = value;
+                    mdlCLFGLHLJHOINT4.clientsbitab.IsEnabled = value;
                 }
             }
         }

@@ -134,15 +134,15 @@ namespace BelmeRa.Masters.Client
             txtIXSameAsFirstHolder.IsEnabledChanged -= txtIXSameAsFirstHolder_IsEnabledChanged;
             txtIXSameAsFirstHolder.Unchecked -= txtIXSameAsFirstHolder_Unchecked;
             txtIXSameAsFirstHolder.Checked -= txtIXSameAsFirstHolder_Checked;
-            if (CurrParent.FirstHolder != null)
+            if (CurrParent.PrimaryDetail != null)
             {
-                if (CurrParent.FirstHolder != null && CurrParent.FirstHolder.Data != null)
+                if (CurrParent.PrimaryDetail != null && CurrParent.PrimaryDetail.Data != null)
                 {
-                    if (String.IsNullOrWhiteSpace(CurrParent.FirstHolder.Data.CCLIENTADDRESS1))
+                    if (String.IsNullOrWhiteSpace(CurrParent.PrimaryDetail.Data.CCLIENTADDRESS1))
                     {
-                        if (String.IsNullOrWhiteSpace(CurrParent.FirstHolder.Data.CCLIENTADDRESS2))
+                        if (String.IsNullOrWhiteSpace(CurrParent.PrimaryDetail.Data.CCLIENTADDRESS2))
                         {
-                            if (String.IsNullOrWhiteSpace(CurrParent.FirstHolder.Data.CCLIENTADDRESS3))
+                            if (String.IsNullOrWhiteSpace(CurrParent.PrimaryDetail.Data.CCLIENTADDRESS3))
                             {
                                 txtIXSameAsFirstHolder.IsChecked = false;
                                 txtIXSameAsFirstHolder.IsEnabled = false;
@@ -168,15 +168,15 @@ namespace BelmeRa.Masters.Client
             txtVIIISameAsFirstHolder.IsEnabledChanged -= txtVIIISameAsFirstHolder_IsEnabledChanged;
             txtVIIISameAsFirstHolder.Unchecked -= txtVIIISameAsFirstHolder_Unchecked;
             txtVIIISameAsFirstHolder.Checked -= txtVIIISameAsFirstHolder_Checked;
-            if (CurrParent.FirstHolder != null)
+            if (CurrParent.PrimaryDetail != null)
             {
-                if (CurrParent.FirstHolder != null && CurrParent.FirstHolder.Data != null)
+                if (CurrParent.PrimaryDetail != null && CurrParent.PrimaryDetail.Data != null)
                 {
-                    if (String.IsNullOrWhiteSpace(CurrParent.FirstHolder.Data.CCLIENTADDRESS1))
+                    if (String.IsNullOrWhiteSpace(CurrParent.PrimaryDetail.Data.CCLIENTADDRESS1))
                     {
-                        if (String.IsNullOrWhiteSpace(CurrParent.FirstHolder.Data.CCLIENTADDRESS2))
+                        if (String.IsNullOrWhiteSpace(CurrParent.PrimaryDetail.Data.CCLIENTADDRESS2))
                         {
-                            if (String.IsNullOrWhiteSpace(CurrParent.FirstHolder.Data.CCLIENTADDRESS3))
+                            if (String.IsNullOrWhiteSpace(CurrParent.PrimaryDetail.Data.CCLIENTADDRESS3))
                             {
                                 txtVIIISameAsFirstHolder.IsChecked = false;
                                 txtVIIISameAsFirstHolder.IsEnabled = false;
@@ -409,13 +409,13 @@ namespace BelmeRa.Masters.Client
         private void txtVIIIPan_PanVerifing(object sender, EventArgs e)
         {
             // The eighth holder's PAN maps to Pan2Verified.
-            CurrParent.mClientController.Pan2Verified = true;
+            CurrParent.ucBackOfficeII.Pan2Verified = true;
         }
 
         private void txtIXPan_PanVerifing(object sender, EventArgs e)
         {
             // The ninth holder's PAN maps to Pan3Verified.
-            CurrParent.mClientController.Pan3Verified = true;
+            CurrParent.ucBackOfficeII.Pan3Verified = true;
         }
 
         private void cbIXPANVerificationCode_Validate(object sender, ValidationEventArgs e)
@@ -432,18 +432,18 @@ namespace BelmeRa.Masters.Client
             if (!string.IsNullOrWhiteSpace(Convert.ToString(e.Value)))
             {
                 var mVerificationCode = Convert.ToInt32(e.Value);
-                if (CurrParent.mCRUDControl != null)
+                if (CurrParent.itemOperations != null)
                 {
                     if (e.UpdateSource == UpdateEditorSource.TextInput || e.UpdateSource == UpdateEditorSource.LostFocus)
                     {
-                        if (CurrParent.mCRUDControl.CurrFormState == FormStates.UpdatingPrevious || CurrParent.mCRUDControl.CurrFormState == FormStates.Verify)
+                        if (CurrParent.itemOperations.CurrFormState == FormStates.UpdatingPrevious || CurrParent.itemOperations.CurrFormState == FormStates.Verify)
                         {
-                            if (CurrParent.mClientController != null)
+                            if (CurrParent.ucBackOfficeII != null)
                             {
                                 if (!string.IsNullOrWhiteSpace(Convert.ToString(e.Value)))
                                 {
                                     // The ninth holder's code goes to PanVerifyCode3.
-                                    CurrParent.mClientController.PanVerifyCode3 = mVerificationCode;
+                                    CurrParent.ucBackOfficeII.PanVerifyCode3 = mVerificationCode;
                                 }
                             }
                         }
@@ -468,20 +468,20 @@ namespace BelmeRa.Masters.Client
             if (!string.IsNullOrWhiteSpace(Convert.ToString(e.Value)))
             {
                 var mVerificationCode = Convert.ToInt32(e.Value);
-                if (CurrParent.mCRUDControl != null)
+                if (CurrParent.itemOperations != null)
                 {
                     // Only a typed value or leaving the field updates the controller, and only in
                     // Modify or Verify.
                     if (e.UpdateSource == UpdateEditorSource.TextInput || e.UpdateSource == UpdateEditorSource.LostFocus)
                     {
-                        if (CurrParent.mCRUDControl.CurrFormState == FormStates.UpdatingPrevious || CurrParent.mCRUDControl.CurrFormState == FormStates.Verify)
+                        if (CurrParent.itemOperations.CurrFormState == FormStates.UpdatingPrevious || CurrParent.itemOperations.CurrFormState == FormStates.Verify)
                         {
-                            if (CurrParent.mClientController != null)
+                            if (CurrParent.ucBackOfficeII != null)
                             {
                                 if (!string.IsNullOrWhiteSpace(Convert.ToString(e.Value)))
                                 {
                                     // The eighth holder's code goes to PanVerifyCode2.
-                                    CurrParent.mClientController.PanVerifyCode2 = mVerificationCode;
+                                    CurrParent.ucBackOfficeII.PanVerifyCode2 = mVerificationCode;
                                 }
                             }
                         }
@@ -997,15 +997,15 @@ namespace BelmeRa.Masters.Client
             // The snapshot is taken before the first holder's address is copied in, so unchecking
             // can put back what was there.
             this.mNinethHolderSameAsFirst = this.Data.CreateCopy();
-            this.Data.CNINETHHOLDERADD1 = CurrParent.FirstHolder.Data.CCLIENTADDRESS1;
-            this.Data.CNINETHHOLDERADD2 = CurrParent.FirstHolder.Data.CCLIENTADDRESS2;
-            this.Data.CNINETHHOLDERADD3 = CurrParent.FirstHolder.Data.CCLIENTADDRESS3;
+            this.Data.CNINETHHOLDERADD1 = CurrParent.PrimaryDetail.Data.CCLIENTADDRESS1;
+            this.Data.CNINETHHOLDERADD2 = CurrParent.PrimaryDetail.Data.CCLIENTADDRESS2;
+            this.Data.CNINETHHOLDERADD3 = CurrParent.PrimaryDetail.Data.CCLIENTADDRESS3;
 
-            this.Data.CNINETHHOLDERCOUNTRY = CurrParent.FirstHolder.Data.CCLIENTCOUNTRY;
-            this.Data.CNINETHHOLDERCITY = CurrParent.FirstHolder.Data.CCLIENTCITY;
-            this.Data.CNINETHHOLDERSTATE = CurrParent.FirstHolder.Data.CCLIENTSTATE;
-            this.Data.CNINETHHOLDERPIN = CurrParent.FirstHolder.Data.CCLIENTPINCODE;
-            this.Data.CNINETHHOLDERISDCODE = CurrParent.FirstHolder.Data.CISDCODE;
+            this.Data.CNINETHHOLDERCOUNTRY = CurrParent.PrimaryDetail.Data.CCLIENTCOUNTRY;
+            this.Data.CNINETHHOLDERCITY = CurrParent.PrimaryDetail.Data.CCLIENTCITY;
+            this.Data.CNINETHHOLDERSTATE = CurrParent.PrimaryDetail.Data.CCLIENTSTATE;
+            this.Data.CNINETHHOLDERPIN = CurrParent.PrimaryDetail.Data.CCLIENTPINCODE;
+            this.Data.CNINETHHOLDERISDCODE = CurrParent.PrimaryDetail.Data.CISDCODE;
         }
 
         private void txtIXSameAsFirstHolder_Unchecked(object sender, RoutedEventArgs e)
@@ -1034,15 +1034,15 @@ namespace BelmeRa.Masters.Client
             // The snapshot is taken before the first holder's address is copied in, so unchecking
             // can put back what was there.
             this.mEighthHolderSameAsFirst = this.Data.CreateCopy();
-            this.Data.CEIGHTHHOLDERADD1 = CurrParent.FirstHolder.Data.CCLIENTADDRESS1;
-            this.Data.CEIGHTHHOLDERADD2 = CurrParent.FirstHolder.Data.CCLIENTADDRESS2;
-            this.Data.CEIGHTHHOLDERADD3 = CurrParent.FirstHolder.Data.CCLIENTADDRESS3;
+            this.Data.CEIGHTHHOLDERADD1 = CurrParent.PrimaryDetail.Data.CCLIENTADDRESS1;
+            this.Data.CEIGHTHHOLDERADD2 = CurrParent.PrimaryDetail.Data.CCLIENTADDRESS2;
+            this.Data.CEIGHTHHOLDERADD3 = CurrParent.PrimaryDetail.Data.CCLIENTADDRESS3;
 
-            this.Data.CEIGHTHHOLDERCOUNTRY = CurrParent.FirstHolder.Data.CCLIENTCOUNTRY;
-            this.Data.CEIGHTHHOLDERCITY = CurrParent.FirstHolder.Data.CCLIENTCITY;
-            this.Data.CEIGHTHHOLDERSTATE = CurrParent.FirstHolder.Data.CCLIENTSTATE;
-            this.Data.CEIGHTHHOLDERPIN = CurrParent.FirstHolder.Data.CCLIENTPINCODE;
-            this.Data.CEIGHTHHOLDERISDCODE = CurrParent.FirstHolder.Data.CISDCODE;
+            this.Data.CEIGHTHHOLDERCOUNTRY = CurrParent.PrimaryDetail.Data.CCLIENTCOUNTRY;
+            this.Data.CEIGHTHHOLDERCITY = CurrParent.PrimaryDetail.Data.CCLIENTCITY;
+            this.Data.CEIGHTHHOLDERSTATE = CurrParent.PrimaryDetail.Data.CCLIENTSTATE;
+            this.Data.CEIGHTHHOLDERPIN = CurrParent.PrimaryDetail.Data.CCLIENTPINCODE;
+            this.Data.CEIGHTHHOLDERISDCODE = CurrParent.PrimaryDetail.Data.CISDCODE;
         }
 
         private void txtVIIISameAsFirstHolder_Unchecked(object sender, RoutedEventArgs e)
@@ -1073,7 +1073,7 @@ namespace BelmeRa.Masters.Client
             // verification.
             if (CurrParent != null)
             {
-                if (CurrParent.mCRUDControl.CurrFormState == FormStates.UpdatingPrevious || CurrParent.mCRUDControl.CurrFormState == FormStates.Verify)
+                if (CurrParent.itemOperations.CurrFormState == FormStates.UpdatingPrevious || CurrParent.itemOperations.CurrFormState == FormStates.Verify)
                 {
                     if (!string.IsNullOrWhiteSpace(Convert.ToString(cboVIIITitle.EditValue)))
                     {
@@ -1164,7 +1164,7 @@ namespace BelmeRa.Masters.Client
                             this.Data.CEIGHTHHOLDERUID = null;
                             // Clearing the PAN also drops its verified state, so a new PAN has to
                             // be verified again.
-                            CurrParent.mClientController.Pan2Verified = false;
+                            CurrParent.ucBackOfficeII.Pan2Verified = false;
                             // The ninth title stays locked until an eighth title is chosen again,
                             // which unlocks it in the branch above.
                             this.cboIXTitle.IsEnabled = false;
@@ -1210,7 +1210,7 @@ namespace BelmeRa.Masters.Client
             // cleared title wipes them and resets Pan3Verified.
             if (CurrParent != null)
             {
-                if (CurrParent.mCRUDControl.CurrFormState == FormStates.UpdatingPrevious || CurrParent.mCRUDControl.CurrFormState == FormStates.Verify)
+                if (CurrParent.itemOperations.CurrFormState == FormStates.UpdatingPrevious || CurrParent.itemOperations.CurrFormState == FormStates.Verify)
                 {
                     if (!string.IsNullOrWhiteSpace(Convert.ToString(cboIXTitle.EditValue)))
                     {
@@ -1241,7 +1241,7 @@ namespace BelmeRa.Masters.Client
                             this.Data.CNINETHHOLDERUID = null;
                             // Clearing the PAN also drops its verified state, so a new PAN has to
                             // be verified again.
-                            CurrParent.mClientController.Pan3Verified = false;
+                            CurrParent.ucBackOfficeII.Pan3Verified = false;
                         }
                     }
                     this.txtIXSameAsFirstHolder.IsEnabled = mEnable;
@@ -1307,7 +1307,7 @@ namespace BelmeRa.Masters.Client
             }
             if (this.Data.CEIGHTHHOLDERUID != null)
             {
-                if (CurrParent.mCRUDControl.CurrFormState == FormStates.UpdatingPrevious || CurrParent.mCRUDControl.CurrFormState == FormStates.Verify)
+                if (CurrParent.itemOperations.CurrFormState == FormStates.UpdatingPrevious || CurrParent.itemOperations.CurrFormState == FormStates.Verify)
                 {
                     if (!string.IsNullOrWhiteSpace(Convert.ToString(e.Value)))
                     {
@@ -1336,7 +1336,7 @@ namespace BelmeRa.Masters.Client
             }
             if (this.Data.CNINETHHOLDERUID != null)
             {
-                if (CurrParent.mCRUDControl.CurrFormState == FormStates.UpdatingPrevious || CurrParent.mCRUDControl.CurrFormState == FormStates.Verify)
+                if (CurrParent.itemOperations.CurrFormState == FormStates.UpdatingPrevious || CurrParent.itemOperations.CurrFormState == FormStates.Verify)
                 {
                     if (!string.IsNullOrWhiteSpace(Convert.ToString(e.Value)))
                     {
@@ -1376,33 +1376,33 @@ namespace BelmeRa.Masters.Client
                 if (e.UpdateSource == UpdateEditorSource.TextInput)
                 {
                     e.IsValid = true;
-                    CurrParent.mClientController.Pan3Verified = true;
+                    CurrParent.ucBackOfficeII.Pan3Verified = true;
                 }
             }
-            if (this.CurrParent.mCRUDControl != null && e.UpdateSource == UpdateEditorSource.ValueChanging)
+            if (this.CurrParent.itemOperations != null && e.UpdateSource == UpdateEditorSource.ValueChanging)
             {
-                if (this.CurrParent.mCRUDControl.CurrFormState == FormStates.UpdatingPrevious || CurrParent.mCRUDControl.CurrFormState == FormStates.Verify)
+                if (this.CurrParent.itemOperations.CurrFormState == FormStates.UpdatingPrevious || CurrParent.itemOperations.CurrFormState == FormStates.Verify)
                 {
-                    if (CurrParent.mClientController != null)
+                    if (CurrParent.ucBackOfficeII != null)
                     {
                         if (!string.IsNullOrWhiteSpace(Convert.ToString(e.Value)))
                         {
-                            CurrParent.mClientController.Pan3Verified = false;
+                            CurrParent.ucBackOfficeII.Pan3Verified = false;
                         }
                     }
                 }
             }
-            if (this.CurrParent.mCRUDControl != null)
+            if (this.CurrParent.itemOperations != null)
             {
-                if (this.CurrParent.mCRUDControl.CurrFormState == FormStates.UpdatingPrevious || CurrParent.mCRUDControl.CurrFormState == FormStates.Verify)
+                if (this.CurrParent.itemOperations.CurrFormState == FormStates.UpdatingPrevious || CurrParent.itemOperations.CurrFormState == FormStates.Verify)
                 {
-                    if (CurrParent.mClientController != null)
+                    if (CurrParent.ucBackOfficeII != null)
                     {
                         if (!string.IsNullOrWhiteSpace(Convert.ToString(e.Value)))
                         {
                             // In Modify or Verify an unverified PAN is rejected whatever its
                             // format.
-                            if (!CurrParent.mClientController.Pan3Verified)
+                            if (!CurrParent.ucBackOfficeII.Pan3Verified)
                             {
                                 e.IsValid = false;
                                 e.ErrorContent = "Pan Verification required";
@@ -1418,11 +1418,11 @@ namespace BelmeRa.Masters.Client
             {
                 return;
             }
-            if (CurrParent.SecondHolder.Data != null)
+            if (CurrParent.ucBackOfficeII.Data != null)
             {
-                if (CurrParent.FirstHolder.Data.CITPANNUMBER == mPan)
+                if (CurrParent.PrimaryDetail.Data.CITPANNUMBER == mPan)
                 {
-                    if (CurrParent.SecondHolder.Data.CEIGHTHHOLDERITPANNUMBER == mPan)
+                    if (CurrParent.ucBackOfficeII.Data.CEIGHTHHOLDERITPANNUMBER == mPan)
                     {
                         // mIsCheckITPANVerification is shared with txtVIIIPan_Validate, and a true
                         // value suppresses both duplicate messages below. This validator only ever
@@ -1437,14 +1437,14 @@ namespace BelmeRa.Masters.Client
                 e.ErrorContent = "This Pan already Available in EighthHolder";
                 e.Handled = true;
             }
-            else if (CurrParent.FirstHolder.Data.CITPANNUMBER == mPan && !mIsCheckITPANVerification)
+            else if (CurrParent.PrimaryDetail.Data.CITPANNUMBER == mPan && !mIsCheckITPANVerification)
             {
                 e.IsValid = false;
                 e.ErrorContent = "This Pan already Available in First Holder";
                 e.Handled = true;
             }
             #endregion
-            CurrParent.FirstHolder.CheckPanType(mPan, 1);
+            CurrParent.PrimaryDetail.CheckPanType(mPan, 1);
         }
 
         private void txtVIIIPan_Validate(object sender, ValidationEventArgs e)
@@ -1464,11 +1464,11 @@ namespace BelmeRa.Masters.Client
             }
             // If this PAN equals the first holder's, duplicates are allowed when no ninth PAN is
             // set or the ninth PAN is the same value. Otherwise the flag is cleared.
-            if (CurrParent.SecondHolder.Data != null)
+            if (CurrParent.ucBackOfficeII.Data != null)
             {
-                if (CurrParent.FirstHolder.Data.CITPANNUMBER == mPan)
+                if (CurrParent.PrimaryDetail.Data.CITPANNUMBER == mPan)
                 {
-                    if (!string.IsNullOrWhiteSpace(CurrParent.SecondHolder.Data.CNINETHHOLDERITPANNUMBER))
+                    if (!string.IsNullOrWhiteSpace(CurrParent.ucBackOfficeII.Data.CNINETHHOLDERITPANNUMBER))
                     {
                         if (this.Data.CNINETHHOLDERITPANNUMBER == mPan)
                         {
@@ -1485,17 +1485,17 @@ namespace BelmeRa.Masters.Client
                     }
                 }
             }
-            if (CurrParent.mCRUDControl != null)
+            if (CurrParent.itemOperations != null)
             {
-                if (CurrParent.mCRUDControl.CurrFormState == FormStates.UpdatingPrevious || CurrParent.mCRUDControl.CurrFormState == FormStates.Verify)
+                if (CurrParent.itemOperations.CurrFormState == FormStates.UpdatingPrevious || CurrParent.itemOperations.CurrFormState == FormStates.Verify)
                 {
-                    if (CurrParent.mClientController != null)
+                    if (CurrParent.ucBackOfficeII != null)
                     {
                         if (!string.IsNullOrWhiteSpace(Convert.ToString(e.Value)))
                         {
                             // In Modify or Verify an unverified PAN is rejected whatever its
                             // format.
-                            if (!CurrParent.mClientController.Pan2Verified)
+                            if (!CurrParent.ucBackOfficeII.Pan2Verified)
                             {
                                 e.IsValid = false;
                                 e.ErrorContent = "Pan Verification required";
@@ -1520,14 +1520,14 @@ namespace BelmeRa.Masters.Client
                     e.ErrorContent = "This Pan Not available in Ninth Holder";
                     e.Handled = true;
                 }
-                else if (CurrParent.FirstHolder.Data.CITPANNUMBER == mPan && !mIsCheckITPANVerification)
+                else if (CurrParent.PrimaryDetail.Data.CITPANNUMBER == mPan && !mIsCheckITPANVerification)
                 {
                     e.IsValid = false;
                     e.ErrorContent = "This Pan already Available in First Holder";
                     e.Handled = true;
                 }
             }
-            CurrParent.FirstHolder.CheckPanType(mPan, 1);
+            CurrParent.PrimaryDetail.CheckPanType(mPan, 1);
             #endregion
         }
         #endregion

@@ -18,6 +18,7 @@ using DevExpress.Xpf.Editors.Validation;
 using DevExpress.Xpf.Editors.Validation.Native;
 using System.Windows.Input;
 using BelmeRa.HelpersRef;
+using GetBankDetailsCompletedEventArgs = BelmeRa.MastersRef.GetBankDetailsCompletedEventArgs;
 using BelmeRa.DataControls;
 using DevExpress.Xpf.LayoutControl;
 namespace BelmeRa.Masters.Client
@@ -626,14 +627,14 @@ namespace BelmeRa.Masters.Client
             if (CurrParent.CurrCRUDControl.CurrFormState == FormStates.AddingNew || CurrParent.CurrCRUDControl.CurrFormState == FormStates.UpdatingPrevious)
             {
                 CurrParent.Data.CCLIENTNAME = string.Format("{0} {1} {2}", this.Data.CCLIENTFIRSTNAME, this.Data.CCLIENTMIDDLENAME, this.Data.CCLIENTLASTNAME);
-                CurrParent.CurrSecondHolder.ValidateSSameAsFirstHolder();
-                CurrParent.CurrSecondHolder.ValidateTSameAsFirstHolder();
+                CurrParent.mdlCLFGSHSJOINT.ValidateSSameAsFirstHolder();
+                CurrParent.mdlCLFGSHSJOINT.ValidateTSameAsFirstHolder();
             }
         }
 
         private void cTxtPANId_PanVerifing(object sender, EventArgs e)
         {
-            CurrParent.CurrOtherDetails.Pan1Verified = true;
+            CurrParent.ucBackOfficeII.Pan1Verified = true;
         }
 
         private void cTxtPANId_Validate(object sender, ValidationEventArgs e)
@@ -649,18 +650,18 @@ namespace BelmeRa.Masters.Client
             {
                 if (e.UpdateSource == UpdateEditorSource.TextInput)
                     if (CurrParent.CurrCRUDControl.CurrFormState == FormStates.AddingNew || CurrParent.CurrCRUDControl.CurrFormState == FormStates.UpdatingPrevious)
-                        if (CurrParent.CurrOtherDetails != null)
+                        if (CurrParent.ucBackOfficeII != null)
                             if (!string.IsNullOrWhiteSpace(Convert.ToString(e.Value)))
-                                CurrParent.CurrOtherDetails.Pan1Verified = true;
+                                CurrParent.ucBackOfficeII.Pan1Verified = true;
             }
             // If the second and third holder PANs both equal this PAN, IsPanEditable_IHPanNoSAndT
             // is set. From then on both duplicate-PAN errors below are suppressed, and nothing in
             // this class clears the flag.
-            if (CurrParent.CurrSecondHolder.Data != null)
+            if (CurrParent.mdlCLFGSHSJOINT.Data != null)
             {
-                if (CurrParent.CurrSecondHolder.Data.CSHITPANNUMBER == _PanNo)
+                if (CurrParent.mdlCLFGSHSJOINT.Data.CSHITPANNUMBER == _PanNo)
                 {
-                    if (CurrParent.CurrSecondHolder.Data.CTHITPANNUMBER == _PanNo)
+                    if (CurrParent.mdlCLFGSHSJOINT.Data.CTHITPANNUMBER == _PanNo)
                         IsPanEditable_IHPanNoSAndT = true;
                 }
             }
@@ -668,11 +669,11 @@ namespace BelmeRa.Masters.Client
             {
                 if (CurrParent.CurrCRUDControl.CurrFormState == FormStates.AddingNew || CurrParent.CurrCRUDControl.CurrFormState == FormStates.UpdatingPrevious)
                 {
-                    if (CurrParent.CurrOtherDetails != null)
+                    if (CurrParent.ucBackOfficeII != null)
                     {
                         if (!string.IsNullOrWhiteSpace(Convert.ToString(e.Value)))
                         {
-                            if (!CurrParent.CurrOtherDetails.Pan1Verified)
+                            if (!CurrParent.ucBackOfficeII.Pan1Verified)
                             {
                                 e.IsValid = false;
                                 e.ErrorContent = "Please verify the Pan to ensure its Valid.";
@@ -682,9 +683,9 @@ namespace BelmeRa.Masters.Client
                     }
                 }
             }
-            if (!vHasError && CurrParent.CurrSecondHolder.Data != null)
+            if (!vHasError && CurrParent.mdlCLFGSHSJOINT.Data != null)
             {
-                if (CurrParent.CurrSecondHolder.Data.CSHITPANNUMBER == _PanNo && !IsPanEditable_IHPanNoSAndT)
+                if (CurrParent.mdlCLFGSHSJOINT.Data.CSHITPANNUMBER == _PanNo && !IsPanEditable_IHPanNoSAndT)
                 {
                     e.IsValid = false;
                     e.ErrorContent = "Holder panNo should not be same as SecondHolder PanNo";
@@ -692,9 +693,9 @@ namespace BelmeRa.Masters.Client
                     vHasError = true;
                 }
             }
-            if (!vHasError && CurrParent.CurrSecondHolder.Data != null)
+            if (!vHasError && CurrParent.mdlCLFGSHSJOINT.Data != null)
             {
-                if (CurrParent.CurrSecondHolder.Data.CTHITPANNUMBER == _PanNo && !IsPanEditable_IHPanNoSAndT)
+                if (CurrParent.mdlCLFGSHSJOINT.Data.CTHITPANNUMBER == _PanNo && !IsPanEditable_IHPanNoSAndT)
                 {
                     e.IsValid = false;
                     e.ErrorContent = "Holder panNo should not be same as ThirdHolder PanNo";
@@ -725,11 +726,11 @@ namespace BelmeRa.Masters.Client
                 {
                     if (CurrParent.CurrCRUDControl.CurrFormState == FormStates.AddingNew || CurrParent.CurrCRUDControl.CurrFormState == FormStates.UpdatingPrevious)
                     {
-                        if (CurrParent.CurrOtherDetails != null)
+                        if (CurrParent.ucBackOfficeII != null)
                         {
                             if (!string.IsNullOrWhiteSpace(Convert.ToString(e.Value)))
                             {
-                                CurrParent.CurrOtherDetails.PanVerifyCode1 = vValue;
+                                CurrParent.ucBackOfficeII.PanVerifyCode1 = vValue;
                             }
                         }
                     }
@@ -1251,14 +1252,14 @@ namespace BelmeRa.Masters.Client
                     this.chkMinor.IsChecked = new bool?(true);
                     this.CurrParent.Data.CMINORSTATUS = "Y";
                     this.CurrParent.Data.DMINORDATEOFBIRTH = new DateTime?(value.Value);
-                    this.CurrParent.CurrOtherDetails.SetGuardianDetailsEnableDisable(true);
+                    this.CurrParent.ucBackOfficeII.SetGuardianDetailsEnableDisable(true);
                 }
                 else
                 {
                     this.chkMinor.IsChecked = new bool?(false);
                     this.CurrParent.Data.CMINORSTATUS = "N";
                     this.CurrParent.Data.DMINORDATEOFBIRTH = new DateTime?();
-                    this.CurrParent.CurrOtherDetails.SetGuardianDetailsEnableDisable(false);
+                    this.CurrParent.ucBackOfficeII.SetGuardianDetailsEnableDisable(false);
                 }
                 this.ddpMinorDob.DoValidate();
             }
@@ -1311,22 +1312,22 @@ namespace BelmeRa.Masters.Client
             // Only a new record gets an empty POA row on check. In Edit the existing rows are
             // kept, and only adding is re-enabled.
             if (this.CurrParent.CurrCRUDControl.CurrFormState == FormStates.AddingNew)
-                this.CurrParent.CurrPOA.cTgPOA.AddNewEmptyRow((object)null);
-            this.CurrParent.CurrPOA.cTgPOA.AllowAddButton = true;
-            this.CurrParent.CurrPOA.cBtnAddPOA.IsEnabled = true;
+                this.CurrParent.ucPOADetails.cTgPOA.AddNewEmptyRow((object)null);
+            this.CurrParent.ucPOADetails.cTgPOA.AllowAddButton = true;
+            this.CurrParent.ucPOADetails.cBtnAddPOA.IsEnabled = true;
         }
 
         private void chkPoa_Unchecked(object sender, RoutedEventArgs e)
         {
             // With no POA rows there is nothing to delete, so unchecking needs no confirmation.
-            if (this.CurrParent.Data == null || this.CurrParent.CurrPOA.BOPOAHolders == null || this.CurrParent.CurrPOA.BOPOAHolders.Count == 0)
+            if (this.CurrParent.Data == null || this.CurrParent.ucPOADetails.BOPOAHolders == null || this.CurrParent.ucPOADetails.BOPOAHolders.Count == 0)
                 return;
             if (this.CurrParent.CurrCRUDControl.CurrFormState == FormStates.AddingNew)
             {
-                if (this.CurrParent.CurrPOA.BOPOAHolders != null && this.CurrParent.CurrPOA.BOPOAHolders.Count == 0)
+                if (this.CurrParent.ucPOADetails.BOPOAHolders != null && this.CurrParent.ucPOADetails.BOPOAHolders.Count == 0)
                 {
-                    this.CurrParent.CurrPOA.cTgPOA.AllowAddButton = false;
-                    this.CurrParent.CurrPOA.cBtnAddPOA.IsEnabled = false;
+                    this.CurrParent.ucPOADetails.cTgPOA.AllowAddButton = false;
+                    this.CurrParent.ucPOADetails.cBtnAddPOA.IsEnabled = false;
                     return;
                 }
             }
@@ -1336,8 +1337,8 @@ namespace BelmeRa.Masters.Client
                 // call so later dialogs elsewhere do not reach this form.
                 MyMessageHelper.Closed += new EventHandler(Message_Closed);
                 MyMessageBox myMessageBox = MyMessageHelper.ShowConfirmation("POA will be deleted from grid while save. Are you sure want to delete?");
-                this.CurrParent.CurrPOA.cBtnAddPOA.IsEnabled = false;
-                this.CurrParent.CurrPOA.cTgPOA.AllowAddButton = false;
+                this.CurrParent.ucPOADetails.cBtnAddPOA.IsEnabled = false;
+                this.CurrParent.ucPOADetails.cTgPOA.AllowAddButton = false;
             }
             else if (this.CurrParent.CurrCRUDControl.CurrFormState == FormStates.UpdatingPrevious)
             {

@@ -122,17 +122,17 @@ namespace BelmeRa.Masters.Client
 
             txtVSameAsFirstHolder.Unchecked -= txtVSameAsFirstHolder_Unchecked;
             txtVSameAsFirstHolder.Checked -= txtVSameAsFirstHolder_Checked;
-            if (CurrParent.secondholder != null)
+            if (CurrParent.PrimaryDetail != null)
             {
-                if (CurrParent.secondholder != null)
+                if (CurrParent.PrimaryDetail != null)
                 {
-                    if (CurrParent.secondholder.Data != null)
+                    if (CurrParent.PrimaryDetail.Data != null)
                     {
-                        if (string.IsNullOrWhiteSpace(CurrParent.secondholder.Data.CCLIENTADDRESS1))
+                        if (string.IsNullOrWhiteSpace(CurrParent.PrimaryDetail.Data.CCLIENTADDRESS1))
                         {
-                            if (string.IsNullOrWhiteSpace(CurrParent.secondholder.Data.CCLIENTADDRESS2))
+                            if (string.IsNullOrWhiteSpace(CurrParent.PrimaryDetail.Data.CCLIENTADDRESS2))
                             {
-                                if (string.IsNullOrWhiteSpace(CurrParent.secondholder.Data.CCLIENTADDRESS3))
+                                if (string.IsNullOrWhiteSpace(CurrParent.PrimaryDetail.Data.CCLIENTADDRESS3))
                                 {
                                     txtVSameAsFirstHolder.IsChecked = false;
                                     txtVSameAsFirstHolder.IsEnabled = false;
@@ -158,17 +158,17 @@ namespace BelmeRa.Masters.Client
             txtIVSameAsFirstHolder.IsEnabledChanged -= txtIVSameAsFirstHolder_IsEnabledChanged;
             txtIVSameAsFirstHolder.Unchecked -= txtIVSameAsFirstHolder_Unchecked;
             txtIVSameAsFirstHolder.Checked -= txtIVSameAsFirstHolder_Checked;
-            if (CurrParent.secondholder != null)
+            if (CurrParent.PrimaryDetail != null)
             {
-                if (CurrParent.secondholder.Data != null)
+                if (CurrParent.PrimaryDetail.Data != null)
                 {
                     // All three address lines must be null or whitespace to disable the box. Any
                     // single filled line keeps it usable.
-                    if (string.IsNullOrWhiteSpace(CurrParent.secondholder.Data.CCLIENTADDRESS1))
+                    if (string.IsNullOrWhiteSpace(CurrParent.PrimaryDetail.Data.CCLIENTADDRESS1))
                     {
-                        if (string.IsNullOrWhiteSpace(CurrParent.secondholder.Data.CCLIENTADDRESS2))
+                        if (string.IsNullOrWhiteSpace(CurrParent.PrimaryDetail.Data.CCLIENTADDRESS2))
                         {
-                            if (string.IsNullOrWhiteSpace(CurrParent.secondholder.Data.CCLIENTADDRESS3))
+                            if (string.IsNullOrWhiteSpace(CurrParent.PrimaryDetail.Data.CCLIENTADDRESS3))
                             {
                                 txtIVSameAsFirstHolder.IsChecked = false; 
                                 
@@ -382,19 +382,19 @@ namespace BelmeRa.Masters.Client
             {
                 int idx = Convert.ToInt32(e.Value);
 
-                if (CurrParent.crudControl != null)
+                if (CurrParent.itemOperations != null)
                 {
                     // The code is stored only on ValueChanging or LostFocus, and only in Add or
                     // Edit.
                     if ((e.UpdateSource == DevExpress.Xpf.Editors.Validation.Native.UpdateEditorSource.ValueChanging) || (e.UpdateSource == DevExpress.Xpf.Editors.Validation.Native.UpdateEditorSource.LostFocus))
                     {
-                        if (CurrParent.crudControl.CurrFormState == FormStates.AddingNew || CurrParent.crudControl.CurrFormState == FormStates.UpdatingPrevious)
+                        if (CurrParent.itemOperations.CurrFormState == FormStates.AddingNew || CurrParent.itemOperations.CurrFormState == FormStates.UpdatingPrevious)
                         {
-                            if (CurrParent.currentUI != null)
+                            if (CurrParent.ucBackOfficeII != null)
                             {
                                 if (!string.IsNullOrWhiteSpace(Convert.ToString(e.Value)))
                                 {
-                                   CurrParent.currentUI.PanVerifyCode3 = idx; 
+                                   CurrParent.ucBackOfficeII.PanVerifyCode3 = idx; 
                                 }
                             }
                         }
@@ -421,17 +421,17 @@ namespace BelmeRa.Masters.Client
             {
                 int idx = Convert.ToInt32(e.Value);
 
-                if (CurrParent.crudControl != null)
+                if (CurrParent.itemOperations != null)
                 {
                     if ((e.UpdateSource == DevExpress.Xpf.Editors.Validation.Native.UpdateEditorSource.ValueChanging) || (e.UpdateSource == DevExpress.Xpf.Editors.Validation.Native.UpdateEditorSource.LostFocus))
                     {
-                        if (CurrParent.crudControl.CurrFormState == FormStates.AddingNew || CurrParent.crudControl.CurrFormState == FormStates.UpdatingPrevious)
+                        if (CurrParent.itemOperations.CurrFormState == FormStates.AddingNew || CurrParent.itemOperations.CurrFormState == FormStates.UpdatingPrevious)
                         {
-                            if (CurrParent.currentUI != null)
+                            if (CurrParent.ucBackOfficeII != null)
                             {
                                 if (!string.IsNullOrWhiteSpace(Convert.ToString(e.Value)))
                                 {
-                                    CurrParent.currentUI.PanVerifyCode2 = idx;
+                                    CurrParent.ucBackOfficeII.PanVerifyCode2 = idx;
                                 }
                             }
                         }
@@ -477,12 +477,12 @@ namespace BelmeRa.Masters.Client
         /// </summary>
         void txtIVPan_PanVerifing(object sender, EventArgs e)
         {
-            CurrParent.currentUI.Pan2Verified = true;
+            CurrParent.ucBackOfficeII.Pan2Verified = true;
         }
 
         void txtVPan_PanVerifing(object sender, EventArgs e)
         {
-            CurrParent.currentUI.Pan3Verified = true;
+            CurrParent.ucBackOfficeII.Pan3Verified = true;
         }
 
         /// <summary>
@@ -520,35 +520,35 @@ namespace BelmeRa.Masters.Client
                  if (e.UpdateSource == DevExpress.Xpf.Editors.Validation.Native.UpdateEditorSource.ValueChanging)
                  {
                      e.IsValid = true;
-                     CurrParent.currentUI.Pan3Verified = true; 
+                     CurrParent.ucBackOfficeII.Pan3Verified = true; 
                  }
              }
-             if (CurrParent.crudControl != null)
+             if (CurrParent.itemOperations != null)
              {
                  if ((e.UpdateSource == DevExpress.Xpf.Editors.Validation.Native.UpdateEditorSource.TextInput))
                  {
-                     if (CurrParent.crudControl.CurrFormState == FormStates.AddingNew || CurrParent.crudControl.CurrFormState == FormStates.UpdatingPrevious)
+                     if (CurrParent.itemOperations.CurrFormState == FormStates.AddingNew || CurrParent.itemOperations.CurrFormState == FormStates.UpdatingPrevious)
                      {
-                         if (CurrParent.currentUI != null)
+                         if (CurrParent.ucBackOfficeII != null)
                          {
                              if (!string.IsNullOrWhiteSpace(Convert.ToString(e.Value)))
                              {
-                                 CurrParent.currentUI.Pan3Verified = false;
+                                 CurrParent.ucBackOfficeII.Pan3Verified = false;
                              }
                          }
                      }
                  }
              }
              bool panNotVerified = false;
-             if (CurrParent.crudControl != null)
+             if (CurrParent.itemOperations != null)
              {
-                 if (CurrParent.crudControl.CurrFormState == FormStates.AddingNew || CurrParent.crudControl.CurrFormState == FormStates.UpdatingPrevious)
+                 if (CurrParent.itemOperations.CurrFormState == FormStates.AddingNew || CurrParent.itemOperations.CurrFormState == FormStates.UpdatingPrevious)
                  {
-                     if (CurrParent.currentUI != null)
+                     if (CurrParent.ucBackOfficeII != null)
                      {
                          if (!string.IsNullOrWhiteSpace(Convert.ToString(e.Value)))
                          {
-                         if (!CurrParent.currentUI.Pan3Verified)
+                         if (!CurrParent.ucBackOfficeII.Pan3Verified)
                              {
                                  e.IsValid = false;
                                  e.ErrorContent = GlobalVariables.VerfiyPan;
@@ -568,11 +568,11 @@ namespace BelmeRa.Masters.Client
 
             // Here the repeat is allowed only when the entered PAN equals both the
             // CurrParent.secondholder PAN and the fourth holder's PAN.
-            if (this.CurrParent.fourthholder.Data != null)
+            if (this.CurrParent.mdlCLFGLHLJHOINT.Data != null)
             {
-                if (this.CurrParent.secondholder.Data.CITPANNUMBER == enteredText)
+                if (this.CurrParent.PrimaryDetail.Data.CITPANNUMBER == enteredText)
                 {
-                    if (this.CurrParent.fourthholder.Data.CFOURTHHOLDERITPANNUMBER == enteredText)
+                    if (this.CurrParent.mdlCLFGLHLJHOINT.Data.CFOURTHHOLDERITPANNUMBER == enteredText)
                     {
                         isvalidpincode = true;
                     }
@@ -587,7 +587,7 @@ namespace BelmeRa.Masters.Client
                 e.ErrorContent = "Shareholder (Fourth Holder) PAN and Shareholder (Fifth Holder) PAN should not be same.";
                 e.Handled = true;
              }
-             else if (CurrParent.secondholder.Data.CITPANNUMBER == enteredText && (!isvalidpincode))
+             else if (CurrParent.PrimaryDetail.Data.CITPANNUMBER == enteredText && (!isvalidpincode))
              {
                  e.IsValid = false;
                  e.ErrorContent = GlobalVariables.InvalidPANMatch;
@@ -595,7 +595,7 @@ namespace BelmeRa.Masters.Client
              }
             // Runs on every path that reaches this point, whether the value passed or failed
             // above.
-            CurrParent.secondholder.CheckPanType(enteredText, 1);
+            CurrParent.PrimaryDetail.CheckPanType(enteredText, 1);
             return;
         }
 
@@ -621,7 +621,7 @@ namespace BelmeRa.Masters.Client
                 {
                     e.IsValid = true;
                     Data.CFOURTHHOLDERITPANNUMBER = null;
-                    CurrParent.currentUI.Pan2Verified = true;
+                    CurrParent.ucBackOfficeII.Pan2Verified = true;
                     return;
                 }
             }
@@ -630,11 +630,11 @@ namespace BelmeRa.Masters.Client
             // the fifth PAN is the same value. Example: secondholder P1, fifth empty, entered P1
             // is allowed. With the fifth set to P2, the flag becomes false and the error below
             // applies.
-            if (this.CurrParent.fourthholder.Data != null)
+            if (this.CurrParent.mdlCLFGLHLJHOINT.Data != null)
             {
-                if (this.CurrParent.secondholder.Data.CITPANNUMBER == enteredText)
+                if (this.CurrParent.PrimaryDetail.Data.CITPANNUMBER == enteredText)
                 {
-                    if (!string.IsNullOrWhiteSpace(this.CurrParent.fourthholder.Data.CFIFTHHOLDERITPANNUMBER))
+                    if (!string.IsNullOrWhiteSpace(this.CurrParent.mdlCLFGLHLJHOINT.Data.CFIFTHHOLDERITPANNUMBER))
                     {
                         if (this.Data.CFIFTHHOLDERITPANNUMBER == enteredText)
                         {
@@ -652,15 +652,15 @@ namespace BelmeRa.Masters.Client
                 }
             }
             bool panNotVerified = false;
-            if (CurrParent.crudControl != null)
+            if (CurrParent.itemOperations != null)
             {
-                if (CurrParent.crudControl.CurrFormState == FormStates.AddingNew || CurrParent.crudControl.CurrFormState == FormStates.UpdatingPrevious)
+                if (CurrParent.itemOperations.CurrFormState == FormStates.AddingNew || CurrParent.itemOperations.CurrFormState == FormStates.UpdatingPrevious)
                 {
-                    if (CurrParent.currentUI != null)
+                    if (CurrParent.ucBackOfficeII != null)
                     {
                         if (!string.IsNullOrWhiteSpace(Convert.ToString(e.Value)))
                         {
-                            if (!CurrParent.currentUI.Pan2Verified)
+                            if (!CurrParent.ucBackOfficeII.Pan2Verified)
                             {
                                 e.IsValid = false;
                                 e.ErrorContent = GlobalVariables.VerfiyPan;
@@ -684,7 +684,7 @@ namespace BelmeRa.Masters.Client
                     e.ErrorContent = GlobalVariables.FourthHoldePANValidation;
                     e.Handled = true;
                 }
-                else if (CurrParent.secondholder.Data.CITPANNUMBER == enteredText && (!isvalidpincode))
+                else if (CurrParent.PrimaryDetail.Data.CITPANNUMBER == enteredText && (!isvalidpincode))
                 {
                     e.IsValid = false;
                     e.ErrorContent = GlobalVariables.InvalidPANMatch;
@@ -692,7 +692,7 @@ namespace BelmeRa.Masters.Client
                 }
             }
             // Called on every path that gets past the empty and disabled check.
-            CurrParent.secondholder.CheckPanType(enteredText, 1);
+            CurrParent.PrimaryDetail.CheckPanType(enteredText, 1);
             return;
         }
 
@@ -703,14 +703,14 @@ namespace BelmeRa.Masters.Client
         private void txtIVSameAsFirstHolder_Checked(object sender, RoutedEventArgs e)
         {
                 fourthholderBeforechecking = Data.CreateCopy();
-                Data.CFOURTHHOLDERADD1 = CurrParent.secondholder.Data.CCLIENTADDRESS1;
-                Data.CFOURTHHOLDERADD2 = CurrParent.secondholder.Data.CCLIENTADDRESS2;
-                Data.CFOURTHHOLDERADD3 = CurrParent.secondholder.Data.CCLIENTADDRESS3;
-                Data.CFOURTHHOLDERCOUNTRY = CurrParent.secondholder.Data.CCLIENTCOUNTRY;
-                Data.CFOURTHHOLDERCITY = CurrParent.secondholder.Data.CCLIENTCITY;
-                Data.CFOURTHHOLDERSTATE = CurrParent.secondholder.Data.CCLIENTSTATE;
-                Data.CFOURTHHOLDERPIN = CurrParent.secondholder.Data.CCLIENTPINCODE;
-                Data.CFOURTHHOLDERISDCODE = CurrParent.secondholder.Data.CISDCODE;
+                Data.CFOURTHHOLDERADD1 = CurrParent.PrimaryDetail.Data.CCLIENTADDRESS1;
+                Data.CFOURTHHOLDERADD2 = CurrParent.PrimaryDetail.Data.CCLIENTADDRESS2;
+                Data.CFOURTHHOLDERADD3 = CurrParent.PrimaryDetail.Data.CCLIENTADDRESS3;
+                Data.CFOURTHHOLDERCOUNTRY = CurrParent.PrimaryDetail.Data.CCLIENTCOUNTRY;
+                Data.CFOURTHHOLDERCITY = CurrParent.PrimaryDetail.Data.CCLIENTCITY;
+                Data.CFOURTHHOLDERSTATE = CurrParent.PrimaryDetail.Data.CCLIENTSTATE;
+                Data.CFOURTHHOLDERPIN = CurrParent.PrimaryDetail.Data.CCLIENTPINCODE;
+                Data.CFOURTHHOLDERISDCODE = CurrParent.PrimaryDetail.Data.CISDCODE;
         }
 
         /// <summary>
@@ -742,14 +742,14 @@ namespace BelmeRa.Masters.Client
         private void txtVSameAsFirstHolder_Checked(object sender, RoutedEventArgs e)
         {
                 fifthholderBeforechecking = Data.CreateCopy();
-                Data.CFIFTHHOLDERADD1 = CurrParent.secondholder.Data.CCLIENTADDRESS1;
-                Data.CFIFTHHOLDERADD2 = CurrParent.secondholder.Data.CCLIENTADDRESS2;
-                Data.CFIFTHHOLDERADD3 = CurrParent.secondholder.Data.CCLIENTADDRESS3;
-                Data.CFIFTHHOLDERCOUNTRY = CurrParent.secondholder.Data.CCLIENTCOUNTRY;
-                Data.CFIFTHHOLDERCITY = CurrParent.secondholder.Data.CCLIENTCITY;
-                Data.CFIFTHHOLDERSTATE = CurrParent.secondholder.Data.CCLIENTSTATE;
-                Data.CFIFTHHOLDERPIN = CurrParent.secondholder.Data.CCLIENTPINCODE;
-                Data.CFIFTHHOLDERISDCODE = CurrParent.secondholder.Data.CISDCODE;
+                Data.CFIFTHHOLDERADD1 = CurrParent.PrimaryDetail.Data.CCLIENTADDRESS1;
+                Data.CFIFTHHOLDERADD2 = CurrParent.PrimaryDetail.Data.CCLIENTADDRESS2;
+                Data.CFIFTHHOLDERADD3 = CurrParent.PrimaryDetail.Data.CCLIENTADDRESS3;
+                Data.CFIFTHHOLDERCOUNTRY = CurrParent.PrimaryDetail.Data.CCLIENTCOUNTRY;
+                Data.CFIFTHHOLDERCITY = CurrParent.PrimaryDetail.Data.CCLIENTCITY;
+                Data.CFIFTHHOLDERSTATE = CurrParent.PrimaryDetail.Data.CCLIENTSTATE;
+                Data.CFIFTHHOLDERPIN = CurrParent.PrimaryDetail.Data.CCLIENTPINCODE;
+                Data.CFIFTHHOLDERISDCODE = CurrParent.PrimaryDetail.Data.CISDCODE;
         }
 
         /// <summary>
@@ -781,8 +781,8 @@ namespace BelmeRa.Masters.Client
             bool isvalid = false;
             if (CurrParent != null)
             {
-                if (CurrParent.crudControl.CurrFormState == FormStates.AddingNew ||
-                CurrParent.crudControl.CurrFormState == FormStates.UpdatingPrevious)
+                if (CurrParent.itemOperations.CurrFormState == FormStates.AddingNew ||
+                CurrParent.itemOperations.CurrFormState == FormStates.UpdatingPrevious)
                 {
                     if (!string.IsNullOrWhiteSpace(Convert.ToString(cboIVTitle.EditValue)))
                     {
@@ -870,7 +870,7 @@ namespace BelmeRa.Masters.Client
                         var isvalidpan1 = txtIVPan.DoValidate();
                         Data.CFOURTHHOLDERUID = null;
                         // Forces PAN re-verification when a fourth holder is entered again.
-                        CurrParent.currentUI.Pan2Verified = false;
+                        CurrParent.ucBackOfficeII.Pan2Verified = false;
                         cboVTitle.IsEnabled = isvalid;
                     }
 
@@ -913,8 +913,8 @@ namespace BelmeRa.Masters.Client
             bool isvalid = false;
             if (CurrParent != null)
             {
-                if (CurrParent.crudControl.CurrFormState == FormStates.AddingNew ||
-            CurrParent.crudControl.CurrFormState == FormStates.UpdatingPrevious)
+                if (CurrParent.itemOperations.CurrFormState == FormStates.AddingNew ||
+            CurrParent.itemOperations.CurrFormState == FormStates.UpdatingPrevious)
                 {
                     if (!string.IsNullOrWhiteSpace(Convert.ToString(cboVTitle.EditValue)))
                     {
@@ -945,7 +945,7 @@ namespace BelmeRa.Masters.Client
                         Data.CFIFTHHOLDERITPANNUMBER = null;
                         Data.CFIFTHHOLDERUID = null;
                         // Forces PAN re-verification when a fifth holder is entered again.
-                        CurrParent.currentUI.Pan3Verified = false;
+                        CurrParent.ucBackOfficeII.Pan3Verified = false;
                     }
                     txtVSameAsFirstHolder.IsEnabled = isvalid;
                     txtVTitle.IsEnabled = isvalid;
@@ -1045,7 +1045,7 @@ namespace BelmeRa.Masters.Client
                             {
                                 if (this.Data.CFOURTHHOLDERUID != null)
                                 {
-                                    if (CurrParent.crudControl.CurrFormState == FormStates.AddingNew || CurrParent.crudControl.CurrFormState == FormStates.UpdatingPrevious)
+                                    if (CurrParent.itemOperations.CurrFormState == FormStates.AddingNew || CurrParent.itemOperations.CurrFormState == FormStates.UpdatingPrevious)
                                     {
                                         if (!string.IsNullOrWhiteSpace(Convert.ToString(e.Value)))
                                         {
@@ -1088,7 +1088,7 @@ namespace BelmeRa.Masters.Client
                             {
                                 if (this.Data.CFIFTHHOLDERUID != null)
                                 {
-                                    if (CurrParent.crudControl.CurrFormState == FormStates.AddingNew || CurrParent.crudControl.CurrFormState == FormStates.UpdatingPrevious)
+                                    if (CurrParent.itemOperations.CurrFormState == FormStates.AddingNew || CurrParent.itemOperations.CurrFormState == FormStates.UpdatingPrevious)
                                     {
                                         if (!string.IsNullOrWhiteSpace(Convert.ToString(e.Value)))
                                         {

@@ -560,7 +560,7 @@ namespace BelmeRa.Masters.Client
                 return;
             if (Data1.CNOMINEEUID != null)
             {
-                if (CurrParent.ParentForm.CurrFormState == FormStates.AddingNew || CurrParent.ParentForm.CurrFormState == FormStates.UpdatingPrevious)
+                if (CurrParent.itemOperations.CurrFormState == FormStates.AddingNew || CurrParent.itemOperations.CurrFormState == FormStates.UpdatingPrevious)
                 {
                     // The typed value (e.Value) is tested, not the bound model field, so the check
                     // reflects the text being committed.
@@ -595,7 +595,7 @@ namespace BelmeRa.Masters.Client
                 return;
             if (Data2.CNOMINEEUID != null)
             {
-                if (CurrParent.ParentForm.CurrFormState == FormStates.AddingNew || CurrParent.ParentForm.CurrFormState == FormStates.UpdatingPrevious)
+                if (CurrParent.itemOperations.CurrFormState == FormStates.AddingNew || CurrParent.itemOperations.CurrFormState == FormStates.UpdatingPrevious)
                 {
                     if (!string.IsNullOrWhiteSpace(Convert.ToString(e.Value)))
                     {
@@ -621,7 +621,7 @@ namespace BelmeRa.Masters.Client
 
             if (Data3.CNOMINEEUID != null)
             {
-                if (CurrParent.ParentForm.CurrFormState == FormStates.AddingNew || CurrParent.ParentForm.CurrFormState == FormStates.UpdatingPrevious)
+                if (CurrParent.itemOperations.CurrFormState == FormStates.AddingNew || CurrParent.itemOperations.CurrFormState == FormStates.UpdatingPrevious)
                 {
                     if (!string.IsNullOrWhiteSpace(Convert.ToString(e.Value)))
                     {
@@ -647,7 +647,7 @@ namespace BelmeRa.Masters.Client
 
             if (Data4.CNOMINEEUID != null)
             {
-                if (CurrParent.ParentForm.CurrFormState == FormStates.AddingNew || CurrParent.ParentForm.CurrFormState == FormStates.UpdatingPrevious)
+                if (CurrParent.itemOperations.CurrFormState == FormStates.AddingNew || CurrParent.itemOperations.CurrFormState == FormStates.UpdatingPrevious)
                 {
                     if (!string.IsNullOrWhiteSpace(Convert.ToString(e.Value)))
                     {
@@ -672,7 +672,7 @@ namespace BelmeRa.Masters.Client
 
             if (Data5.CNOMINEEUID != null)
             {
-                if (CurrParent.ParentForm.CurrFormState == FormStates.AddingNew || CurrParent.ParentForm.CurrFormState == FormStates.UpdatingPrevious)
+                if (CurrParent.itemOperations.CurrFormState == FormStates.AddingNew || CurrParent.itemOperations.CurrFormState == FormStates.UpdatingPrevious)
                 {
                     if (!string.IsNullOrWhiteSpace(Convert.ToString(e.Value)))
                     {
@@ -698,7 +698,7 @@ namespace BelmeRa.Masters.Client
 
             if (Data6.CNOMINEEUID != null)
             {
-                if (CurrParent.ParentForm.CurrFormState == FormStates.AddingNew || CurrParent.ParentForm.CurrFormState == FormStates.UpdatingPrevious)
+                if (CurrParent.itemOperations.CurrFormState == FormStates.AddingNew || CurrParent.itemOperations.CurrFormState == FormStates.UpdatingPrevious)
                 {
                     if (!string.IsNullOrWhiteSpace(Convert.ToString(e.Value)))
                     {
@@ -723,7 +723,7 @@ namespace BelmeRa.Masters.Client
 
             if (Data7.CNOMINEEUID != null)
             {
-                if (CurrParent.ParentForm.CurrFormState == FormStates.AddingNew || CurrParent.ParentForm.CurrFormState == FormStates.UpdatingPrevious)
+                if (CurrParent.itemOperations.CurrFormState == FormStates.AddingNew || CurrParent.itemOperations.CurrFormState == FormStates.UpdatingPrevious)
                 {
                     if (!string.IsNullOrWhiteSpace(Convert.ToString(e.Value)))
                     {
@@ -748,7 +748,7 @@ namespace BelmeRa.Masters.Client
 
             if (Data8.CNOMINEEUID != null)
             {
-                if (CurrParent.ParentForm.CurrFormState == FormStates.AddingNew || CurrParent.ParentForm.CurrFormState == FormStates.UpdatingPrevious)
+                if (CurrParent.itemOperations.CurrFormState == FormStates.AddingNew || CurrParent.itemOperations.CurrFormState == FormStates.UpdatingPrevious)
                 {
                     if (!string.IsNullOrWhiteSpace(Convert.ToString(e.Value)))
                     {
@@ -773,7 +773,7 @@ namespace BelmeRa.Masters.Client
 
             if (Data9.CNOMINEEUID != null)
             {
-                if (CurrParent.ParentForm.CurrFormState == FormStates.AddingNew || CurrParent.ParentForm.CurrFormState == FormStates.UpdatingPrevious)
+                if (CurrParent.itemOperations.CurrFormState == FormStates.AddingNew || CurrParent.itemOperations.CurrFormState == FormStates.UpdatingPrevious)
                 {
                     if (!string.IsNullOrWhiteSpace(Convert.ToString(e.Value)))
                     {
@@ -798,7 +798,7 @@ namespace BelmeRa.Masters.Client
 
             if (Data10.CNOMINEEUID != null)
             {
-                if (CurrParent.ParentForm.CurrFormState == FormStates.AddingNew || CurrParent.ParentForm.CurrFormState == FormStates.UpdatingPrevious)
+                if (CurrParent.itemOperations.CurrFormState == FormStates.AddingNew || CurrParent.itemOperations.CurrFormState == FormStates.UpdatingPrevious)
                 {
                     if (!string.IsNullOrWhiteSpace(Convert.ToString(e.Value)))
                     {
@@ -822,14 +822,14 @@ namespace BelmeRa.Masters.Client
             string st = Convert.ToString(e.Value);
             if (string.IsNullOrEmpty(st))
                 return;
-            if (CurrParent.ParentForm != null)
+            if (CurrParent.itemOperations != null)
             {
                 // In Add_1 or Edit_2 state, when the editor loses focus, CheckPanType is skipped
                 // as long as rwPAN is set and the value is not blank. In every other case, such as
                 // other update sources or other form states, the value goes on to CheckPanType.
                 if (e.UpdateSource == DevExpress.Xpf.Editors.Validation.Native.UpdateEditorSource.LostFocus)
                 {
-                    if (CurrParent.ParentForm.CurrFormState == FormStates.AddingNew || CurrParent.ParentForm.CurrFormState == FormStates.UpdatingPrevious)
+                    if (CurrParent.itemOperations.CurrFormState == FormStates.AddingNew || CurrParent.itemOperations.CurrFormState == FormStates.UpdatingPrevious)
                     {
                         if (CurrParent.rwPAN != null)
                         {

@@ -30,9 +30,9 @@ namespace BelmeRa.Masters.Client
             // below covers both null and empty input.
             var vStrPan = Convert.ToString(e.Value);
             if (string.IsNullOrEmpty(vStrPan)) return;
-            if (CurrParent.mClientNominee != null && e.UpdateSource == DevExpress.Xpf.Editors.Validation.Native.UpdateEditorSource.ValueChanged)
+            if (CurrParent.itemOperations != null && e.UpdateSource == DevExpress.Xpf.Editors.Validation.Native.UpdateEditorSource.ValueChanged)
             {
-                if (CurrParent.mClientNominee.CurrFormState == FormStates.AddingNew || CurrParent.mClientNominee.CurrFormState == FormStates.UpdatingPrevious)
+                if (CurrParent.itemOperations.CurrFormState == FormStates.AddingNew || CurrParent.itemOperations.CurrFormState == FormStates.UpdatingPrevious)
                 {
                     if (CurrParent.mClientBasePref != null)
                         if (!string.IsNullOrWhiteSpace(Convert.ToString(e.Value)))
@@ -41,135 +41,135 @@ namespace BelmeRa.Masters.Client
             }
             // Every nominee handler passes the same second argument, so nothing in this call tells
             // one nominee from another.
-            CurrParent.checker.CheckPanType(vStrPan, 0);
+            CurrParent.PrimaryDetail.CheckPanType(vStrPan, 0);
         }
 
         private void TxtNominee3PAN_Validate(object sender, ValidationEventArgs e)
         {
             var vStrPan = Convert.ToString(e.Value);
             if (string.IsNullOrEmpty(vStrPan)) return;
-            if (CurrParent.mClientNominee != null && e.UpdateSource == DevExpress.Xpf.Editors.Validation.Native.UpdateEditorSource.ValueChanged)
+            if (CurrParent.itemOperations != null && e.UpdateSource == DevExpress.Xpf.Editors.Validation.Native.UpdateEditorSource.ValueChanged)
             {
-                if (CurrParent.mClientNominee.CurrFormState == FormStates.AddingNew || CurrParent.mClientNominee.CurrFormState == FormStates.UpdatingPrevious)
+                if (CurrParent.itemOperations.CurrFormState == FormStates.AddingNew || CurrParent.itemOperations.CurrFormState == FormStates.UpdatingPrevious)
                 {
                     if (CurrParent.mClientBasePref != null)
                         if (!string.IsNullOrWhiteSpace(Convert.ToString(e.Value)))
                             return;
                 }
             }
-            CurrParent.checker.CheckPanType(vStrPan, 0);
+            CurrParent.PrimaryDetail.CheckPanType(vStrPan, 0);
         }
 
         private void TxtNominee4PAN_Validate(object sender, ValidationEventArgs e)
         {
             var vStrPan = Convert.ToString(e.Value);
             if (string.IsNullOrEmpty(vStrPan)) return;
-            if (CurrParent.mClientNominee != null && e.UpdateSource == DevExpress.Xpf.Editors.Validation.Native.UpdateEditorSource.ValueChanged)
+            if (CurrParent.itemOperations != null && e.UpdateSource == DevExpress.Xpf.Editors.Validation.Native.UpdateEditorSource.ValueChanged)
             {
-                if (CurrParent.mClientNominee.CurrFormState == FormStates.AddingNew || CurrParent.mClientNominee.CurrFormState == FormStates.UpdatingPrevious)
+                if (CurrParent.itemOperations.CurrFormState == FormStates.AddingNew || CurrParent.itemOperations.CurrFormState == FormStates.UpdatingPrevious)
                 {
                     if (CurrParent.mClientBasePref != null)
                         if (!string.IsNullOrWhiteSpace(Convert.ToString(e.Value)))
                             return;
                 }
             }
-            CurrParent.checker.CheckPanType(vStrPan, 0);
+            CurrParent.PrimaryDetail.CheckPanType(vStrPan, 0);
         }
 
         private void TxtNominee5PAN_Validate(object sender, ValidationEventArgs e)
         {
             var vStrPan = Convert.ToString(e.Value);
             if (string.IsNullOrEmpty(vStrPan)) return;
-            if (CurrParent.mClientNominee != null && e.UpdateSource == DevExpress.Xpf.Editors.Validation.Native.UpdateEditorSource.ValueChanged)
+            if (CurrParent.itemOperations != null && e.UpdateSource == DevExpress.Xpf.Editors.Validation.Native.UpdateEditorSource.ValueChanged)
             {
-                if (CurrParent.mClientNominee.CurrFormState == FormStates.AddingNew || CurrParent.mClientNominee.CurrFormState == FormStates.UpdatingPrevious)
+                if (CurrParent.itemOperations.CurrFormState == FormStates.AddingNew || CurrParent.itemOperations.CurrFormState == FormStates.UpdatingPrevious)
                 {
                     if (CurrParent.mClientBasePref != null)
                         if (!string.IsNullOrWhiteSpace(Convert.ToString(e.Value)))
                             return;
                 }
             }
-            CurrParent.checker.CheckPanType(vStrPan, 0);
+            CurrParent.PrimaryDetail.CheckPanType(vStrPan, 0);
         }
 
         private void TxtNominee6PAN_Validate(object sender, ValidationEventArgs e)
         {
             var vStrPan = Convert.ToString(e.Value);
             if (string.IsNullOrEmpty(vStrPan)) return;
-            if (CurrParent.mClientNominee != null && e.UpdateSource == DevExpress.Xpf.Editors.Validation.Native.UpdateEditorSource.ValueChanged)
+            if (CurrParent.itemOperations != null && e.UpdateSource == DevExpress.Xpf.Editors.Validation.Native.UpdateEditorSource.ValueChanged)
             {
-                if (CurrParent.mClientNominee.CurrFormState == FormStates.AddingNew || CurrParent.mClientNominee.CurrFormState == FormStates.UpdatingPrevious)
+                if (CurrParent.itemOperations.CurrFormState == FormStates.AddingNew || CurrParent.itemOperations.CurrFormState == FormStates.UpdatingPrevious)
                 {
                     if (CurrParent.mClientBasePref != null)
                         if (!string.IsNullOrWhiteSpace(Convert.ToString(e.Value)))
                             return;
                 }
             }
-            CurrParent.checker.CheckPanType(vStrPan, 0);
+            CurrParent.PrimaryDetail.CheckPanType(vStrPan, 0);
         }
 
         private void TxtNominee7PAN_Validate(object sender, ValidationEventArgs e)
         {
             var vStrPan = Convert.ToString(e.Value);
             if (string.IsNullOrEmpty(vStrPan)) return;
-            if (CurrParent.mClientNominee != null && e.UpdateSource == DevExpress.Xpf.Editors.Validation.Native.UpdateEditorSource.ValueChanged)
+            if (CurrParent.itemOperations != null && e.UpdateSource == DevExpress.Xpf.Editors.Validation.Native.UpdateEditorSource.ValueChanged)
             {
-                if (CurrParent.mClientNominee.CurrFormState == FormStates.AddingNew || CurrParent.mClientNominee.CurrFormState == FormStates.UpdatingPrevious)
+                if (CurrParent.itemOperations.CurrFormState == FormStates.AddingNew || CurrParent.itemOperations.CurrFormState == FormStates.UpdatingPrevious)
                 {
                     if (CurrParent.mClientBasePref != null)
                         if (!string.IsNullOrWhiteSpace(Convert.ToString(e.Value)))
                             return;
                 }
             }
-            CurrParent.checker.CheckPanType(vStrPan, 0);
+            CurrParent.PrimaryDetail.CheckPanType(vStrPan, 0);
         }
 
         private void TxtNominee8PAN_Validate(object sender, ValidationEventArgs e)
         {
             var vStrPan = Convert.ToString(e.Value);
             if (string.IsNullOrEmpty(vStrPan)) return;
-            if (CurrParent.mClientNominee != null && e.UpdateSource == DevExpress.Xpf.Editors.Validation.Native.UpdateEditorSource.ValueChanged)
+            if (CurrParent.itemOperations != null && e.UpdateSource == DevExpress.Xpf.Editors.Validation.Native.UpdateEditorSource.ValueChanged)
             {
-                if (CurrParent.mClientNominee.CurrFormState == FormStates.AddingNew || CurrParent.mClientNominee.CurrFormState == FormStates.UpdatingPrevious)
+                if (CurrParent.itemOperations.CurrFormState == FormStates.AddingNew || CurrParent.itemOperations.CurrFormState == FormStates.UpdatingPrevious)
                 {
                     if (CurrParent.mClientBasePref != null)
                         if (!string.IsNullOrWhiteSpace(Convert.ToString(e.Value)))
                             return;
                 }
             }
-            CurrParent.checker.CheckPanType(vStrPan, 0);
+            CurrParent.PrimaryDetail.CheckPanType(vStrPan, 0);
         }
 
         private void TxtNominee9PAN_Validate(object sender, ValidationEventArgs e)
         {
             var vStrPan = Convert.ToString(e.Value);
             if (string.IsNullOrEmpty(vStrPan)) return;
-            if (CurrParent.mClientNominee != null && e.UpdateSource == DevExpress.Xpf.Editors.Validation.Native.UpdateEditorSource.ValueChanged)
+            if (CurrParent.itemOperations != null && e.UpdateSource == DevExpress.Xpf.Editors.Validation.Native.UpdateEditorSource.ValueChanged)
             {
-                if (CurrParent.mClientNominee.CurrFormState == FormStates.AddingNew || CurrParent.mClientNominee.CurrFormState == FormStates.UpdatingPrevious)
+                if (CurrParent.itemOperations.CurrFormState == FormStates.AddingNew || CurrParent.itemOperations.CurrFormState == FormStates.UpdatingPrevious)
                 {
                     if (CurrParent.mClientBasePref != null)
                         if (!string.IsNullOrWhiteSpace(Convert.ToString(e.Value)))
                             return;
                 }
             }
-            CurrParent.checker.CheckPanType(vStrPan, 0);
+            CurrParent.PrimaryDetail.CheckPanType(vStrPan, 0);
         }
 
         private void TxtNominee10PAN_Validate(object sender, ValidationEventArgs e)
         {
             var vStrPan = Convert.ToString(e.Value);
             if (string.IsNullOrEmpty(vStrPan)) return;
-            if (CurrParent.mClientNominee != null && e.UpdateSource == DevExpress.Xpf.Editors.Validation.Native.UpdateEditorSource.ValueChanged)
+            if (CurrParent.itemOperations != null && e.UpdateSource == DevExpress.Xpf.Editors.Validation.Native.UpdateEditorSource.ValueChanged)
             {
-                if (CurrParent.mClientNominee.CurrFormState == FormStates.AddingNew || CurrParent.mClientNominee.CurrFormState == FormStates.UpdatingPrevious)
+                if (CurrParent.itemOperations.CurrFormState == FormStates.AddingNew || CurrParent.itemOperations.CurrFormState == FormStates.UpdatingPrevious)
                 {
                     if (CurrParent.mClientBasePref != null)
                         if (!string.IsNullOrWhiteSpace(Convert.ToString(e.Value)))
                             return;
                 }
             }
-            CurrParent.checker.CheckPanType(vStrPan, 0);
+            CurrParent.PrimaryDetail.CheckPanType(vStrPan, 0);
         }
 
         /// <summary>

@@ -77,7 +77,7 @@ namespace BelmeRa.Masters.Client {
                 if (Data1.CNMGUARDIANUID != null)
             {
                 // In any other form state the value is accepted without checking.
-                if (CurrParent.UCMaster.CurrFormState == FormStates.AddingNew || CurrParent.UCMaster.CurrFormState == FormStates.UpdatingPrevious)
+                if (CurrParent.itemOperations.CurrFormState == FormStates.AddingNew || CurrParent.itemOperations.CurrFormState == FormStates.UpdatingPrevious)
                 {
                     // Convert.ToString turns a null e.Value into an empty string, so null and
                     // blank input are both accepted and the field may be cleared.
@@ -112,7 +112,7 @@ namespace BelmeRa.Masters.Client {
 
                 if (Data2.CNMGUARDIANUID != null)
             {
-                if (CurrParent.UCMaster.CurrFormState == FormStates.AddingNew || CurrParent.UCMaster.CurrFormState == FormStates.UpdatingPrevious)
+                if (CurrParent.itemOperations.CurrFormState == FormStates.AddingNew || CurrParent.itemOperations.CurrFormState == FormStates.UpdatingPrevious)
                 {
                     if (!string.IsNullOrWhiteSpace(Convert.ToString(e.Value)))
                     {
@@ -139,7 +139,7 @@ namespace BelmeRa.Masters.Client {
 
                 if (Data3.CNMGUARDIANUID != null)
             {
-                if (CurrParent.UCMaster.CurrFormState == FormStates.AddingNew || CurrParent.UCMaster.CurrFormState == FormStates.UpdatingPrevious)
+                if (CurrParent.itemOperations.CurrFormState == FormStates.AddingNew || CurrParent.itemOperations.CurrFormState == FormStates.UpdatingPrevious)
                 {
                     if (!string.IsNullOrWhiteSpace(Convert.ToString(e.Value)))
                     {
@@ -166,7 +166,7 @@ namespace BelmeRa.Masters.Client {
 
                 if (Data4.CNMGUARDIANUID != null)
             {
-                if (CurrParent.UCMaster.CurrFormState == FormStates.AddingNew || CurrParent.UCMaster.CurrFormState == FormStates.UpdatingPrevious)
+                if (CurrParent.itemOperations.CurrFormState == FormStates.AddingNew || CurrParent.itemOperations.CurrFormState == FormStates.UpdatingPrevious)
                 {
                     if (!string.IsNullOrWhiteSpace(Convert.ToString(e.Value)))
                     {
@@ -193,7 +193,7 @@ namespace BelmeRa.Masters.Client {
 
                 if (Data5.CNMGUARDIANUID != null)
             {
-                if (CurrParent.UCMaster.CurrFormState == FormStates.AddingNew || CurrParent.UCMaster.CurrFormState == FormStates.UpdatingPrevious)
+                if (CurrParent.itemOperations.CurrFormState == FormStates.AddingNew || CurrParent.itemOperations.CurrFormState == FormStates.UpdatingPrevious)
                 {
                     if (!string.IsNullOrWhiteSpace(Convert.ToString(e.Value)))
                     {
@@ -221,7 +221,7 @@ namespace BelmeRa.Masters.Client {
 
                 if (Data6.CNMGUARDIANUID != null)
             {
-                if (CurrParent.UCMaster.CurrFormState == FormStates.AddingNew || CurrParent.UCMaster.CurrFormState == FormStates.UpdatingPrevious)
+                if (CurrParent.itemOperations.CurrFormState == FormStates.AddingNew || CurrParent.itemOperations.CurrFormState == FormStates.UpdatingPrevious)
                 {
                     if (!string.IsNullOrWhiteSpace(Convert.ToString(e.Value)))
                     {
@@ -248,7 +248,7 @@ namespace BelmeRa.Masters.Client {
 
                 if (Data7.CNMGUARDIANUID != null)
             {
-                if (CurrParent.UCMaster.CurrFormState == FormStates.AddingNew || CurrParent.UCMaster.CurrFormState == FormStates.UpdatingPrevious)
+                if (CurrParent.itemOperations.CurrFormState == FormStates.AddingNew || CurrParent.itemOperations.CurrFormState == FormStates.UpdatingPrevious)
                 {
                     if (!string.IsNullOrWhiteSpace(Convert.ToString(e.Value)))
                     {
@@ -275,7 +275,7 @@ namespace BelmeRa.Masters.Client {
 
                 if (Data8.CNMGUARDIANUID != null)
             {
-                if (CurrParent.UCMaster.CurrFormState == FormStates.AddingNew || CurrParent.UCMaster.CurrFormState == FormStates.UpdatingPrevious)
+                if (CurrParent.itemOperations.CurrFormState == FormStates.AddingNew || CurrParent.itemOperations.CurrFormState == FormStates.UpdatingPrevious)
                 {
                     if (!string.IsNullOrWhiteSpace(Convert.ToString(e.Value)))
                     {
@@ -302,7 +302,7 @@ namespace BelmeRa.Masters.Client {
 
                 if (Data9.CNMGUARDIANUID != null)
             {
-                if (CurrParent.UCMaster.CurrFormState == FormStates.AddingNew || CurrParent.UCMaster.CurrFormState == FormStates.UpdatingPrevious)
+                if (CurrParent.itemOperations.CurrFormState == FormStates.AddingNew || CurrParent.itemOperations.CurrFormState == FormStates.UpdatingPrevious)
                 {
                     if (!string.IsNullOrWhiteSpace(Convert.ToString(e.Value)))
                     {
@@ -329,7 +329,7 @@ namespace BelmeRa.Masters.Client {
 
                 if (Data10.CNMGUARDIANUID != null)
             {
-                if (CurrParent.UCMaster.CurrFormState == FormStates.AddingNew || CurrParent.UCMaster.CurrFormState == FormStates.UpdatingPrevious)
+                if (CurrParent.itemOperations.CurrFormState == FormStates.AddingNew || CurrParent.itemOperations.CurrFormState == FormStates.UpdatingPrevious)
                 {
                     if (!string.IsNullOrWhiteSpace(Convert.ToString(e.Value)))
                     {
@@ -360,13 +360,13 @@ namespace BelmeRa.Masters.Client {
 
             // When UCMaster is null the skip below cannot apply, and CheckPanType runs for every
             // non-empty value from every update source.
-            if (CurrParent.UCMaster != null)
+            if (CurrParent.itemOperations != null)
             {
                 // Keystroke updates are skipped, so the type is not checked on every character.
                 // Any other update source still reaches CheckPanType.
                 if (e.UpdateSource == UpdateEditorSource.TextInput)
                 {
-                    if (CurrParent.UCMaster.CurrFormState == FormStates.AddingNew || CurrParent.UCMaster.CurrFormState == FormStates.UpdatingPrevious)
+                    if (CurrParent.itemOperations.CurrFormState == FormStates.AddingNew || CurrParent.itemOperations.CurrFormState == FormStates.UpdatingPrevious)
                     {
                         // A whitespace-only value gets past the IsNullOrEmpty check but fails this
                         // test. It is therefore not skipped and reaches CheckPanType. When there
@@ -379,7 +379,7 @@ namespace BelmeRa.Masters.Client {
 
             // All ten guardian handlers pass the same second argument, 0, so this call does not
             // tell the guardians apart.
-            CurrParent.PersonalDetails.CheckPanType(PanDetails, 0);
+            CurrParent.PrimaryDetail.CheckPanType(PanDetails, 0);
         }
         /// <summary>
         /// Same rules as TxtNomineeGPAN1_Validate for the second guardian.
@@ -394,16 +394,16 @@ namespace BelmeRa.Masters.Client {
 
             // The UCMaster and update-source tests are joined in one condition here. The result is
             // the same as the nested form in the other handlers.
-            if (CurrParent.UCMaster != null && e.UpdateSource == UpdateEditorSource.TextInput)
+            if (CurrParent.itemOperations != null && e.UpdateSource == UpdateEditorSource.TextInput)
             {
-                if (CurrParent.UCMaster.CurrFormState == FormStates.AddingNew || CurrParent.UCMaster.CurrFormState == FormStates.UpdatingPrevious)
+                if (CurrParent.itemOperations.CurrFormState == FormStates.AddingNew || CurrParent.itemOperations.CurrFormState == FormStates.UpdatingPrevious)
                 {
                     if (CurrParent.CurrentRecord != null && !string.IsNullOrWhiteSpace(Convert.ToString(e.Value)))
                         return;
                 }
             }
 
-            CurrParent.PersonalDetails.CheckPanType(PanDetails, 0);
+            CurrParent.PrimaryDetail.CheckPanType(PanDetails, 0);
         }
         /// <summary>
         /// Same rules as TxtNomineeGPAN1_Validate for the third guardian.
@@ -416,11 +416,11 @@ namespace BelmeRa.Masters.Client {
             if (string.IsNullOrEmpty(PanDetails))
                 return;
 
-            if (CurrParent.UCMaster != null)
+            if (CurrParent.itemOperations != null)
             {
                 if (e.UpdateSource == UpdateEditorSource.TextInput)
                 {
-                    if (CurrParent.UCMaster.CurrFormState == FormStates.AddingNew || CurrParent.UCMaster.CurrFormState == FormStates.UpdatingPrevious)
+                    if (CurrParent.itemOperations.CurrFormState == FormStates.AddingNew || CurrParent.itemOperations.CurrFormState == FormStates.UpdatingPrevious)
                     {
                         if (CurrParent.CurrentRecord != null && !string.IsNullOrWhiteSpace(Convert.ToString(e.Value)))
                             return;
@@ -428,7 +428,7 @@ namespace BelmeRa.Masters.Client {
                 }
             }
 
-            CurrParent.PersonalDetails.CheckPanType(PanDetails, 0);
+            CurrParent.PrimaryDetail.CheckPanType(PanDetails, 0);
         }
         /// <summary>
         /// Same rules as TxtNomineeGPAN1_Validate for the fourth guardian.
@@ -441,11 +441,11 @@ namespace BelmeRa.Masters.Client {
             if (string.IsNullOrEmpty(PanDetails))
                 return;
 
-            if (CurrParent.UCMaster != null)
+            if (CurrParent.itemOperations != null)
             {
                 if (e.UpdateSource == UpdateEditorSource.TextInput)
                 {
-                    if (CurrParent.UCMaster.CurrFormState == FormStates.AddingNew || CurrParent.UCMaster.CurrFormState == FormStates.UpdatingPrevious)
+                    if (CurrParent.itemOperations.CurrFormState == FormStates.AddingNew || CurrParent.itemOperations.CurrFormState == FormStates.UpdatingPrevious)
                     {
                         if (CurrParent.CurrentRecord != null && !string.IsNullOrWhiteSpace(Convert.ToString(e.Value)))
                             return;
@@ -453,7 +453,7 @@ namespace BelmeRa.Masters.Client {
                 }
             }
 
-            CurrParent.PersonalDetails.CheckPanType(PanDetails, 0);
+            CurrParent.PrimaryDetail.CheckPanType(PanDetails, 0);
         }
         /// <summary>
         /// Same rules as TxtNomineeGPAN1_Validate for the fifth guardian.
@@ -466,11 +466,11 @@ namespace BelmeRa.Masters.Client {
             if (string.IsNullOrEmpty(PanDetails))
                 return;
 
-            if (CurrParent.UCMaster != null)
+            if (CurrParent.itemOperations != null)
             {
                 if (e.UpdateSource == UpdateEditorSource.TextInput)
                 {
-                    if (CurrParent.UCMaster.CurrFormState == FormStates.AddingNew || CurrParent.UCMaster.CurrFormState == FormStates.UpdatingPrevious)
+                    if (CurrParent.itemOperations.CurrFormState == FormStates.AddingNew || CurrParent.itemOperations.CurrFormState == FormStates.UpdatingPrevious)
                     {
                         if (CurrParent.CurrentRecord != null && !string.IsNullOrWhiteSpace(Convert.ToString(e.Value)))
                             return;
@@ -478,7 +478,7 @@ namespace BelmeRa.Masters.Client {
                 }
             }
 
-            CurrParent.PersonalDetails.CheckPanType(PanDetails, 0);
+            CurrParent.PrimaryDetail.CheckPanType(PanDetails, 0);
         }
         /// <summary>
         /// Same rules as TxtNomineeGPAN1_Validate for the sixth guardian.
@@ -491,11 +491,11 @@ namespace BelmeRa.Masters.Client {
             if (string.IsNullOrEmpty(PanDetails))
                 return;
 
-            if (CurrParent.UCMaster != null)
+            if (CurrParent.itemOperations != null)
             {
                 if (e.UpdateSource == UpdateEditorSource.TextInput)
                 {
-                    if (CurrParent.UCMaster.CurrFormState == FormStates.AddingNew || CurrParent.UCMaster.CurrFormState == FormStates.UpdatingPrevious)
+                    if (CurrParent.itemOperations.CurrFormState == FormStates.AddingNew || CurrParent.itemOperations.CurrFormState == FormStates.UpdatingPrevious)
                     {
                         if (CurrParent.CurrentRecord != null && !string.IsNullOrWhiteSpace(Convert.ToString(e.Value)))
                             return;
@@ -503,7 +503,7 @@ namespace BelmeRa.Masters.Client {
                 }
             }
 
-            CurrParent.PersonalDetails.CheckPanType(PanDetails, 0);
+            CurrParent.PrimaryDetail.CheckPanType(PanDetails, 0);
         }
         /// <summary>
         /// Same rules as TxtNomineeGPAN1_Validate for the seventh guardian.
@@ -518,16 +518,16 @@ namespace BelmeRa.Masters.Client {
 
             // The UCMaster and update-source tests are joined in one condition, as in the second
             // guardian's handler.
-            if (CurrParent.UCMaster != null && e.UpdateSource == UpdateEditorSource.TextInput)
+            if (CurrParent.itemOperations != null && e.UpdateSource == UpdateEditorSource.TextInput)
             {
-                if (CurrParent.UCMaster.CurrFormState == FormStates.AddingNew || CurrParent.UCMaster.CurrFormState == FormStates.UpdatingPrevious)
+                if (CurrParent.itemOperations.CurrFormState == FormStates.AddingNew || CurrParent.itemOperations.CurrFormState == FormStates.UpdatingPrevious)
                 {
                     if (CurrParent.CurrentRecord != null && !string.IsNullOrWhiteSpace(Convert.ToString(e.Value)))
                         return;
                 }
             }
 
-            CurrParent.PersonalDetails.CheckPanType(PanDetails, 0);
+            CurrParent.PrimaryDetail.CheckPanType(PanDetails, 0);
         }
         /// <summary>
         /// Same rules as TxtNomineeGPAN1_Validate for the eighth guardian.
@@ -540,11 +540,11 @@ namespace BelmeRa.Masters.Client {
             if (string.IsNullOrEmpty(PanDetails))
                 return;
 
-            if (CurrParent.UCMaster != null)
+            if (CurrParent.itemOperations != null)
             {
                 if (e.UpdateSource == UpdateEditorSource.TextInput)
                 {
-                    if (CurrParent.UCMaster.CurrFormState == FormStates.AddingNew || CurrParent.UCMaster.CurrFormState == FormStates.UpdatingPrevious)
+                    if (CurrParent.itemOperations.CurrFormState == FormStates.AddingNew || CurrParent.itemOperations.CurrFormState == FormStates.UpdatingPrevious)
                     {
                         if (CurrParent.CurrentRecord != null && !string.IsNullOrWhiteSpace(Convert.ToString(e.Value)))
                             return;
@@ -552,7 +552,7 @@ namespace BelmeRa.Masters.Client {
                 }
             }
 
-            CurrParent.PersonalDetails.CheckPanType(PanDetails, 0);
+            CurrParent.PrimaryDetail.CheckPanType(PanDetails, 0);
         }
         /// <summary>
         /// Same rules as TxtNomineeGPAN1_Validate for the ninth guardian.
@@ -565,11 +565,11 @@ namespace BelmeRa.Masters.Client {
             if (string.IsNullOrEmpty(PanDetails))
                 return;
 
-            if (CurrParent.UCMaster != null)
+            if (CurrParent.itemOperations != null)
             {
                 if (e.UpdateSource == UpdateEditorSource.TextInput)
                 {
-                    if (CurrParent.UCMaster.CurrFormState == FormStates.AddingNew || CurrParent.UCMaster.CurrFormState == FormStates.UpdatingPrevious)
+                    if (CurrParent.itemOperations.CurrFormState == FormStates.AddingNew || CurrParent.itemOperations.CurrFormState == FormStates.UpdatingPrevious)
                     {
                         if (CurrParent.CurrentRecord != null && !string.IsNullOrWhiteSpace(Convert.ToString(e.Value)))
                             return;
@@ -577,7 +577,7 @@ namespace BelmeRa.Masters.Client {
                 }
             }
 
-            CurrParent.PersonalDetails.CheckPanType(PanDetails, 0);
+            CurrParent.PrimaryDetail.CheckPanType(PanDetails, 0);
         }
         /// <summary>
         /// Same rules as TxtNomineeGPAN1_Validate for the tenth guardian.
@@ -590,11 +590,11 @@ namespace BelmeRa.Masters.Client {
             if (string.IsNullOrEmpty(PanDetails))
                 return;
 
-            if (CurrParent.UCMaster != null)
+            if (CurrParent.itemOperations != null)
             {
                 if (e.UpdateSource == UpdateEditorSource.TextInput)
                 {
-                    if (CurrParent.UCMaster.CurrFormState == FormStates.AddingNew || CurrParent.UCMaster.CurrFormState == FormStates.UpdatingPrevious)
+                    if (CurrParent.itemOperations.CurrFormState == FormStates.AddingNew || CurrParent.itemOperations.CurrFormState == FormStates.UpdatingPrevious)
                     {
                         if (CurrParent.CurrentRecord != null && !string.IsNullOrWhiteSpace(Convert.ToString(e.Value)))
                             return;
@@ -602,7 +602,7 @@ namespace BelmeRa.Masters.Client {
                 }
             }
 
-            CurrParent.PersonalDetails.CheckPanType(PanDetails, 0);
+            CurrParent.PrimaryDetail.CheckPanType(PanDetails, 0);
         }
     }
 }

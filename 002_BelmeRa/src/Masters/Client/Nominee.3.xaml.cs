@@ -47,14 +47,14 @@ namespace BelmeRa.Masters.Client
 					// CCLIENTPINCODE and CISDCODE land in CNOMINEEPIN and CNOMINEEISDCODE. The
 					// values are taken once, at tick time; later edits to the client are not
 					// carried over by this method.
-					Data1.CNOMINEEADDRESS1 = CurrParent.ClientInfo.Data.CCLIENTADDRESS1;
-					Data1.CNOMINEEADDRESS2 = CurrParent.ClientInfo.Data.CCLIENTADDRESS2;
-					Data1.CNOMINEEADDRESS3 = CurrParent.ClientInfo.Data.CCLIENTADDRESS3;
-					Data1.CNOMINEECOUNTRY = CurrParent.ClientInfo.Data.CCLIENTCOUNTRY;
-					Data1.CNOMINEECITY = CurrParent.ClientInfo.Data.CCLIENTCITY;
-					Data1.CNOMINEESTATE = CurrParent.ClientInfo.Data.CCLIENTSTATE;
-					Data1.CNOMINEEPIN = CurrParent.ClientInfo.Data.CCLIENTPINCODE;
-					Data1.CNOMINEEISDCODE = CurrParent.ClientInfo.Data.CISDCODE;
+					Data1.CNOMINEEADDRESS1 = CurrParent.PrimaryDetail.Data.CCLIENTADDRESS1;
+					Data1.CNOMINEEADDRESS2 = CurrParent.PrimaryDetail.Data.CCLIENTADDRESS2;
+					Data1.CNOMINEEADDRESS3 = CurrParent.PrimaryDetail.Data.CCLIENTADDRESS3;
+					Data1.CNOMINEECOUNTRY = CurrParent.PrimaryDetail.Data.CCLIENTCOUNTRY;
+					Data1.CNOMINEECITY = CurrParent.PrimaryDetail.Data.CCLIENTCITY;
+					Data1.CNOMINEESTATE = CurrParent.PrimaryDetail.Data.CCLIENTSTATE;
+					Data1.CNOMINEEPIN = CurrParent.PrimaryDetail.Data.CCLIENTPINCODE;
+					Data1.CNOMINEEISDCODE = CurrParent.PrimaryDetail.Data.CISDCODE;
 					break;
 				// Nominee 1: copies the nominee's own address into that nominee's guardian
 				// address.
@@ -104,14 +104,14 @@ namespace BelmeRa.Masters.Client
 					// For nominees 2 to 10 the edit is begun only on the copy path, after the null
 					// check. The clearing path sets fields without beginning one.
 					Data2.BeginEdit();
-					Data2.CNOMINEEADDRESS1 = CurrParent.ClientInfo.Data.CCLIENTADDRESS1;
-					Data2.CNOMINEEADDRESS2 = CurrParent.ClientInfo.Data.CCLIENTADDRESS2;
-					Data2.CNOMINEEADDRESS3 = CurrParent.ClientInfo.Data.CCLIENTADDRESS3;
-					Data2.CNOMINEECOUNTRY = CurrParent.ClientInfo.Data.CCLIENTCOUNTRY;
-					Data2.CNOMINEECITY = CurrParent.ClientInfo.Data.CCLIENTCITY;
-					Data2.CNOMINEESTATE = CurrParent.ClientInfo.Data.CCLIENTSTATE;
-					Data2.CNOMINEEPIN = CurrParent.ClientInfo.Data.CCLIENTPINCODE;
-					Data2.CNOMINEEISDCODE = CurrParent.ClientInfo.Data.CISDCODE;
+					Data2.CNOMINEEADDRESS1 = CurrParent.PrimaryDetail.Data.CCLIENTADDRESS1;
+					Data2.CNOMINEEADDRESS2 = CurrParent.PrimaryDetail.Data.CCLIENTADDRESS2;
+					Data2.CNOMINEEADDRESS3 = CurrParent.PrimaryDetail.Data.CCLIENTADDRESS3;
+					Data2.CNOMINEECOUNTRY = CurrParent.PrimaryDetail.Data.CCLIENTCOUNTRY;
+					Data2.CNOMINEECITY = CurrParent.PrimaryDetail.Data.CCLIENTCITY;
+					Data2.CNOMINEESTATE = CurrParent.PrimaryDetail.Data.CCLIENTSTATE;
+					Data2.CNOMINEEPIN = CurrParent.PrimaryDetail.Data.CCLIENTPINCODE;
+					Data2.CNOMINEEISDCODE = CurrParent.PrimaryDetail.Data.CISDCODE;
 					break;
 				// Nominee 2: copies the nominee's address into the guardian address. Ticking it
 				// before the client-to-nominee box for the same nominee copies whatever the
@@ -161,14 +161,14 @@ namespace BelmeRa.Masters.Client
 						break;
 					}
 					Data3.BeginEdit();
-					Data3.CNOMINEEADDRESS1 = CurrParent.ClientInfo.Data.CCLIENTADDRESS1;
-					Data3.CNOMINEEADDRESS2 = CurrParent.ClientInfo.Data.CCLIENTADDRESS2;
-					Data3.CNOMINEEADDRESS3 = CurrParent.ClientInfo.Data.CCLIENTADDRESS3;
-					Data3.CNOMINEECOUNTRY = CurrParent.ClientInfo.Data.CCLIENTCOUNTRY;
-					Data3.CNOMINEECITY = CurrParent.ClientInfo.Data.CCLIENTCITY;
-					Data3.CNOMINEESTATE = CurrParent.ClientInfo.Data.CCLIENTSTATE;
-					Data3.CNOMINEEPIN = CurrParent.ClientInfo.Data.CCLIENTPINCODE;
-					Data3.CNOMINEEISDCODE = CurrParent.ClientInfo.Data.CISDCODE;
+					Data3.CNOMINEEADDRESS1 = CurrParent.PrimaryDetail.Data.CCLIENTADDRESS1;
+					Data3.CNOMINEEADDRESS2 = CurrParent.PrimaryDetail.Data.CCLIENTADDRESS2;
+					Data3.CNOMINEEADDRESS3 = CurrParent.PrimaryDetail.Data.CCLIENTADDRESS3;
+					Data3.CNOMINEECOUNTRY = CurrParent.PrimaryDetail.Data.CCLIENTCOUNTRY;
+					Data3.CNOMINEECITY = CurrParent.PrimaryDetail.Data.CCLIENTCITY;
+					Data3.CNOMINEESTATE = CurrParent.PrimaryDetail.Data.CCLIENTSTATE;
+					Data3.CNOMINEEPIN = CurrParent.PrimaryDetail.Data.CCLIENTPINCODE;
+					Data3.CNOMINEEISDCODE = CurrParent.PrimaryDetail.Data.CISDCODE;
 					break;
 				case "chk3guardianadd_False":
 					if (Data3 == null) {
@@ -212,14 +212,14 @@ namespace BelmeRa.Masters.Client
 						break;
 					}
 					Data4.BeginEdit();
-					Data4.CNOMINEEADDRESS1 = CurrParent.ClientInfo.Data.CCLIENTADDRESS1;
-					Data4.CNOMINEEADDRESS2 = CurrParent.ClientInfo.Data.CCLIENTADDRESS2;
-					Data4.CNOMINEEADDRESS3 = CurrParent.ClientInfo.Data.CCLIENTADDRESS3;
-					Data4.CNOMINEECOUNTRY = CurrParent.ClientInfo.Data.CCLIENTCOUNTRY;
-					Data4.CNOMINEECITY = CurrParent.ClientInfo.Data.CCLIENTCITY;
-					Data4.CNOMINEESTATE = CurrParent.ClientInfo.Data.CCLIENTSTATE;
-					Data4.CNOMINEEPIN = CurrParent.ClientInfo.Data.CCLIENTPINCODE;
-					Data4.CNOMINEEISDCODE = CurrParent.ClientInfo.Data.CISDCODE;
+					Data4.CNOMINEEADDRESS1 = CurrParent.PrimaryDetail.Data.CCLIENTADDRESS1;
+					Data4.CNOMINEEADDRESS2 = CurrParent.PrimaryDetail.Data.CCLIENTADDRESS2;
+					Data4.CNOMINEEADDRESS3 = CurrParent.PrimaryDetail.Data.CCLIENTADDRESS3;
+					Data4.CNOMINEECOUNTRY = CurrParent.PrimaryDetail.Data.CCLIENTCOUNTRY;
+					Data4.CNOMINEECITY = CurrParent.PrimaryDetail.Data.CCLIENTCITY;
+					Data4.CNOMINEESTATE = CurrParent.PrimaryDetail.Data.CCLIENTSTATE;
+					Data4.CNOMINEEPIN = CurrParent.PrimaryDetail.Data.CCLIENTPINCODE;
+					Data4.CNOMINEEISDCODE = CurrParent.PrimaryDetail.Data.CISDCODE;
 					break;
 				case "chk4guardianadd_False":
 					if (Data4 == null) {
@@ -263,14 +263,14 @@ namespace BelmeRa.Masters.Client
 						break;
 					}
 					Data5.BeginEdit();
-					Data5.CNOMINEEADDRESS1 = CurrParent.ClientInfo.Data.CCLIENTADDRESS1;
-					Data5.CNOMINEEADDRESS2 = CurrParent.ClientInfo.Data.CCLIENTADDRESS2;
-					Data5.CNOMINEEADDRESS3 = CurrParent.ClientInfo.Data.CCLIENTADDRESS3;
-					Data5.CNOMINEECOUNTRY = CurrParent.ClientInfo.Data.CCLIENTCOUNTRY;
-					Data5.CNOMINEECITY = CurrParent.ClientInfo.Data.CCLIENTCITY;
-					Data5.CNOMINEESTATE = CurrParent.ClientInfo.Data.CCLIENTSTATE;
-					Data5.CNOMINEEPIN = CurrParent.ClientInfo.Data.CCLIENTPINCODE;
-					Data5.CNOMINEEISDCODE = CurrParent.ClientInfo.Data.CISDCODE;
+					Data5.CNOMINEEADDRESS1 = CurrParent.PrimaryDetail.Data.CCLIENTADDRESS1;
+					Data5.CNOMINEEADDRESS2 = CurrParent.PrimaryDetail.Data.CCLIENTADDRESS2;
+					Data5.CNOMINEEADDRESS3 = CurrParent.PrimaryDetail.Data.CCLIENTADDRESS3;
+					Data5.CNOMINEECOUNTRY = CurrParent.PrimaryDetail.Data.CCLIENTCOUNTRY;
+					Data5.CNOMINEECITY = CurrParent.PrimaryDetail.Data.CCLIENTCITY;
+					Data5.CNOMINEESTATE = CurrParent.PrimaryDetail.Data.CCLIENTSTATE;
+					Data5.CNOMINEEPIN = CurrParent.PrimaryDetail.Data.CCLIENTPINCODE;
+					Data5.CNOMINEEISDCODE = CurrParent.PrimaryDetail.Data.CISDCODE;
 					break;
 				case "chk5guardianadd_False":
 					if (Data5 == null) {
@@ -314,14 +314,14 @@ namespace BelmeRa.Masters.Client
 						break;
 					}
 					Data6.BeginEdit();
-					Data6.CNOMINEEADDRESS1 = CurrParent.ClientInfo.Data.CCLIENTADDRESS1;
-					Data6.CNOMINEEADDRESS2 = CurrParent.ClientInfo.Data.CCLIENTADDRESS2;
-					Data6.CNOMINEEADDRESS3 = CurrParent.ClientInfo.Data.CCLIENTADDRESS3;
-					Data6.CNOMINEECOUNTRY = CurrParent.ClientInfo.Data.CCLIENTCOUNTRY;
-					Data6.CNOMINEECITY = CurrParent.ClientInfo.Data.CCLIENTCITY;
-					Data6.CNOMINEESTATE = CurrParent.ClientInfo.Data.CCLIENTSTATE;
-					Data6.CNOMINEEPIN = CurrParent.ClientInfo.Data.CCLIENTPINCODE;
-					Data6.CNOMINEEISDCODE = CurrParent.ClientInfo.Data.CISDCODE;
+					Data6.CNOMINEEADDRESS1 = CurrParent.PrimaryDetail.Data.CCLIENTADDRESS1;
+					Data6.CNOMINEEADDRESS2 = CurrParent.PrimaryDetail.Data.CCLIENTADDRESS2;
+					Data6.CNOMINEEADDRESS3 = CurrParent.PrimaryDetail.Data.CCLIENTADDRESS3;
+					Data6.CNOMINEECOUNTRY = CurrParent.PrimaryDetail.Data.CCLIENTCOUNTRY;
+					Data6.CNOMINEECITY = CurrParent.PrimaryDetail.Data.CCLIENTCITY;
+					Data6.CNOMINEESTATE = CurrParent.PrimaryDetail.Data.CCLIENTSTATE;
+					Data6.CNOMINEEPIN = CurrParent.PrimaryDetail.Data.CCLIENTPINCODE;
+					Data6.CNOMINEEISDCODE = CurrParent.PrimaryDetail.Data.CISDCODE;
 					break;
 				case "chk6guardianadd_False":
 					if (Data6 == null) {
@@ -365,14 +365,14 @@ namespace BelmeRa.Masters.Client
 						break;
 					}
 					Data7.BeginEdit();
-					Data7.CNOMINEEADDRESS1 = CurrParent.ClientInfo.Data.CCLIENTADDRESS1;
-					Data7.CNOMINEEADDRESS2 = CurrParent.ClientInfo.Data.CCLIENTADDRESS2;
-					Data7.CNOMINEEADDRESS3 = CurrParent.ClientInfo.Data.CCLIENTADDRESS3;
-					Data7.CNOMINEECOUNTRY = CurrParent.ClientInfo.Data.CCLIENTCOUNTRY;
-					Data7.CNOMINEECITY = CurrParent.ClientInfo.Data.CCLIENTCITY;
-					Data7.CNOMINEESTATE = CurrParent.ClientInfo.Data.CCLIENTSTATE;
-					Data7.CNOMINEEPIN = CurrParent.ClientInfo.Data.CCLIENTPINCODE;
-					Data7.CNOMINEEISDCODE = CurrParent.ClientInfo.Data.CISDCODE;
+					Data7.CNOMINEEADDRESS1 = CurrParent.PrimaryDetail.Data.CCLIENTADDRESS1;
+					Data7.CNOMINEEADDRESS2 = CurrParent.PrimaryDetail.Data.CCLIENTADDRESS2;
+					Data7.CNOMINEEADDRESS3 = CurrParent.PrimaryDetail.Data.CCLIENTADDRESS3;
+					Data7.CNOMINEECOUNTRY = CurrParent.PrimaryDetail.Data.CCLIENTCOUNTRY;
+					Data7.CNOMINEECITY = CurrParent.PrimaryDetail.Data.CCLIENTCITY;
+					Data7.CNOMINEESTATE = CurrParent.PrimaryDetail.Data.CCLIENTSTATE;
+					Data7.CNOMINEEPIN = CurrParent.PrimaryDetail.Data.CCLIENTPINCODE;
+					Data7.CNOMINEEISDCODE = CurrParent.PrimaryDetail.Data.CISDCODE;
 					break;
 				case "chk7guardianadd_False":
 					if (Data7 == null) {
@@ -416,14 +416,14 @@ namespace BelmeRa.Masters.Client
 						break;
 					}
 					Data8.BeginEdit();
-					Data8.CNOMINEEADDRESS1 = CurrParent.ClientInfo.Data.CCLIENTADDRESS1;
-					Data8.CNOMINEEADDRESS2 = CurrParent.ClientInfo.Data.CCLIENTADDRESS2;
-					Data8.CNOMINEEADDRESS3 = CurrParent.ClientInfo.Data.CCLIENTADDRESS3;
-					Data8.CNOMINEECOUNTRY = CurrParent.ClientInfo.Data.CCLIENTCOUNTRY;
-					Data8.CNOMINEECITY = CurrParent.ClientInfo.Data.CCLIENTCITY;
-					Data8.CNOMINEESTATE = CurrParent.ClientInfo.Data.CCLIENTSTATE;
-					Data8.CNOMINEEPIN = CurrParent.ClientInfo.Data.CCLIENTPINCODE;
-					Data8.CNOMINEEISDCODE = CurrParent.ClientInfo.Data.CISDCODE;
+					Data8.CNOMINEEADDRESS1 = CurrParent.PrimaryDetail.Data.CCLIENTADDRESS1;
+					Data8.CNOMINEEADDRESS2 = CurrParent.PrimaryDetail.Data.CCLIENTADDRESS2;
+					Data8.CNOMINEEADDRESS3 = CurrParent.PrimaryDetail.Data.CCLIENTADDRESS3;
+					Data8.CNOMINEECOUNTRY = CurrParent.PrimaryDetail.Data.CCLIENTCOUNTRY;
+					Data8.CNOMINEECITY = CurrParent.PrimaryDetail.Data.CCLIENTCITY;
+					Data8.CNOMINEESTATE = CurrParent.PrimaryDetail.Data.CCLIENTSTATE;
+					Data8.CNOMINEEPIN = CurrParent.PrimaryDetail.Data.CCLIENTPINCODE;
+					Data8.CNOMINEEISDCODE = CurrParent.PrimaryDetail.Data.CISDCODE;
 					break;
 				case "chk8guardianadd_False":
 					if (Data8 == null) {
@@ -467,14 +467,14 @@ namespace BelmeRa.Masters.Client
 						break;
 					}
 					Data9.BeginEdit();
-					Data9.CNOMINEEADDRESS1 = CurrParent.ClientInfo.Data.CCLIENTADDRESS1;
-					Data9.CNOMINEEADDRESS2 = CurrParent.ClientInfo.Data.CCLIENTADDRESS2;
-					Data9.CNOMINEEADDRESS3 = CurrParent.ClientInfo.Data.CCLIENTADDRESS3;
-					Data9.CNOMINEECOUNTRY = CurrParent.ClientInfo.Data.CCLIENTCOUNTRY;
-					Data9.CNOMINEECITY = CurrParent.ClientInfo.Data.CCLIENTCITY;
-					Data9.CNOMINEESTATE = CurrParent.ClientInfo.Data.CCLIENTSTATE;
-					Data9.CNOMINEEPIN = CurrParent.ClientInfo.Data.CCLIENTPINCODE;
-					Data9.CNOMINEEISDCODE = CurrParent.ClientInfo.Data.CISDCODE;
+					Data9.CNOMINEEADDRESS1 = CurrParent.PrimaryDetail.Data.CCLIENTADDRESS1;
+					Data9.CNOMINEEADDRESS2 = CurrParent.PrimaryDetail.Data.CCLIENTADDRESS2;
+					Data9.CNOMINEEADDRESS3 = CurrParent.PrimaryDetail.Data.CCLIENTADDRESS3;
+					Data9.CNOMINEECOUNTRY = CurrParent.PrimaryDetail.Data.CCLIENTCOUNTRY;
+					Data9.CNOMINEECITY = CurrParent.PrimaryDetail.Data.CCLIENTCITY;
+					Data9.CNOMINEESTATE = CurrParent.PrimaryDetail.Data.CCLIENTSTATE;
+					Data9.CNOMINEEPIN = CurrParent.PrimaryDetail.Data.CCLIENTPINCODE;
+					Data9.CNOMINEEISDCODE = CurrParent.PrimaryDetail.Data.CISDCODE;
 					break;
 				case "chk9guardianadd_False":
 					if (Data9 == null) {
@@ -520,14 +520,14 @@ namespace BelmeRa.Masters.Client
 						break;
 					}
 					Data10.BeginEdit();
-					Data10.CNOMINEEADDRESS1 = CurrParent.ClientInfo.Data.CCLIENTADDRESS1;
-					Data10.CNOMINEEADDRESS2 = CurrParent.ClientInfo.Data.CCLIENTADDRESS2;
-					Data10.CNOMINEEADDRESS3 = CurrParent.ClientInfo.Data.CCLIENTADDRESS3;
-					Data10.CNOMINEECOUNTRY = CurrParent.ClientInfo.Data.CCLIENTCOUNTRY;
-					Data10.CNOMINEECITY = CurrParent.ClientInfo.Data.CCLIENTCITY;
-					Data10.CNOMINEESTATE = CurrParent.ClientInfo.Data.CCLIENTSTATE;
-					Data10.CNOMINEEPIN = CurrParent.ClientInfo.Data.CCLIENTPINCODE;
-					Data10.CNOMINEEISDCODE = CurrParent.ClientInfo.Data.CISDCODE;
+					Data10.CNOMINEEADDRESS1 = CurrParent.PrimaryDetail.Data.CCLIENTADDRESS1;
+					Data10.CNOMINEEADDRESS2 = CurrParent.PrimaryDetail.Data.CCLIENTADDRESS2;
+					Data10.CNOMINEEADDRESS3 = CurrParent.PrimaryDetail.Data.CCLIENTADDRESS3;
+					Data10.CNOMINEECOUNTRY = CurrParent.PrimaryDetail.Data.CCLIENTCOUNTRY;
+					Data10.CNOMINEECITY = CurrParent.PrimaryDetail.Data.CCLIENTCITY;
+					Data10.CNOMINEESTATE = CurrParent.PrimaryDetail.Data.CCLIENTSTATE;
+					Data10.CNOMINEEPIN = CurrParent.PrimaryDetail.Data.CCLIENTPINCODE;
+					Data10.CNOMINEEISDCODE = CurrParent.PrimaryDetail.Data.CISDCODE;
 					break;
 				// This name has no digit but belongs to nominee 10's guardian. The name without
 				// the suffix, "chkguardianadd", belongs to nominee 1.

@@ -2,7 +2,6 @@ using AppControls;
 using DevExpress.Spreadsheet;
 using DevExpress.Xpf.Editors;
 using BelmeRa.HelpersRef;
-using BelmeRaControl.Helper;
 using System;
 using System.Data;
 using System.Text;

@@ -18,14 +18,14 @@ namespace BelmeRa.Masters.Client
             {
                 return;
             }
-            if (CurrParent.ParentForm != null)
+            if (CurrParent.itemOperations != null)
             {
                 // On losing focus while adding or editing with an existing record loaded, a
                 // non-blank tax number returns here without the type check; every other path
                 // reaches CheckPanType.
                 if (e.UpdateSource == UpdateEditorSource.LostFocus)
                 {
-                    if (CurrParent.ParentForm.CurrFormState == FormStates.UpdatingPrevious || CurrParent.ParentForm.CurrFormState == FormStates.AddingNew)
+                    if (CurrParent.itemOperations.CurrFormState == FormStates.UpdatingPrevious || CurrParent.itemOperations.CurrFormState == FormStates.AddingNew)
                     {
                         if (CurrParent.ExistingRecord != null)
                         {
@@ -57,7 +57,7 @@ namespace BelmeRa.Masters.Client
 
             if (Data11.CMINORUID != null)
             {
-                if (CurrParent.ParentForm.CurrFormState == FormStates.UpdatingPrevious || CurrParent.ParentForm.CurrFormState == FormStates.AddingNew)
+                if (CurrParent.itemOperations.CurrFormState == FormStates.UpdatingPrevious || CurrParent.itemOperations.CurrFormState == FormStates.AddingNew)
                 {
                     // A blank value stays valid; a non-blank one must be exactly twelve
                     // characters, so eleven or thirteen fails.

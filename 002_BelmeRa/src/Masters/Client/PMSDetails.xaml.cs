@@ -1,7 +1,7 @@
 using BelmeRa.Model.Masters.Client;
 using System;using System.Collections.Generic;
 using System.Linq;using System.Windows;using System.Windows.Controls;
-using BelmeRa.DataControls;using BelmeRa.Service_References;
+using BelmeRa.DataControls;
 using BelmeRa.MastersRef;
 using Newtonsoft.Json;
 
@@ -178,7 +178,7 @@ namespace BelmeRa.Masters.Client
 
             if (_currParent.Data.CUID != null)
             {
-                if (_currParent._CRUDControl.CurrFormState == FormStates.UpdatingPrevious || _currParent._CRUDControl.CurrFormState == FormStates.AddingNew)
+                if (_currParent.itemOperations.CurrFormState == FormStates.UpdatingPrevious || _currParent.itemOperations.CurrFormState == FormStates.AddingNew)
                 {
                     if (!(string.IsNullOrWhiteSpace(Convert.ToString(e.Value))))
                     {
@@ -200,7 +200,7 @@ namespace BelmeRa.Masters.Client
         private void cTxtPMSFirstName_EditValueChanged(object sender, EditValueChangedEventArgs e)
         {
             // Limited to edit and new so that loading a record does not rewrite the client name.
-            if (_currParent._CRUDControl.CurrFormState == FormStates.UpdatingPrevious || _currParent._CRUDControl.CurrFormState == FormStates.AddingNew)
+            if (_currParent.itemOperations.CurrFormState == FormStates.UpdatingPrevious || _currParent.itemOperations.CurrFormState == FormStates.AddingNew)
             {
                 _currParent.Data.CCLIENTNAME = string.Format("{0}{1}{2}", this.Data.CPMSFIRSTNAME, this.Data.CPMSMIDDLENAME, this.Data.CPMSLASTNAME);
                 _currParent.ThirdHolderDetailsControl.ValidateSSameAsFirstHolder();
@@ -222,11 +222,11 @@ namespace BelmeRa.Masters.Client
 
             var isPanInvalid = false;
 
-            if (_currParent._CRUDControl != null)
-                if (_currParent._CRUDControl.CurrFormState == FormStates.UpdatingPrevious || _currParent._CRUDControl.CurrFormState == FormStates.AddingNew)
-                    if (_currParent._POAControl != null)
+            if (_currParent.itemOperations != null)
+                if (_currParent.itemOperations.CurrFormState == FormStates.UpdatingPrevious || _currParent.itemOperations.CurrFormState == FormStates.AddingNew)
+                    if (_currParent.ucBackOfficeII != null)
                         if (!(string.IsNullOrWhiteSpace(Convert.ToString(e.Value))))
-                            if (!_currParent._POAControl.Pan1Verified)
+                            if (!_currParent.ucBackOfficeII.Pan1Verified)
                             {
                                 e.IsValid = false;
                                 e.ErrorContent = "Use Verify Button to verify PAN Number";
@@ -296,7 +296,7 @@ namespace BelmeRa.Masters.Client
                         {
                             // The ISD code is filled only for new records, so editing a record
                             // keeps its stored code.
-                            if (_currParent._CRUDControl.CurrFormState == FormStates.AddingNew)
+                            if (_currParent.itemOperations.CurrFormState == FormStates.AddingNew)
                                 this.Data.CPMSISDCODE = _countryListData.Where(c => c.CCOUNTRYNAME.Trim().ToUpper() == Convert.ToString(e.Value).ToUpper().Trim()).FirstOrDefault().CISDCODE;
                             TxtCMSState.IsEnabled = true;
                             TxtCMSCity.IsEnabled = true;
@@ -305,7 +305,7 @@ namespace BelmeRa.Masters.Client
                         }
                         else
                         {
-                            if (_currParent._CRUDControl.CurrFormState == FormStates.AddingNew)
+                            if (_currParent.itemOperations.CurrFormState == FormStates.AddingNew)
                                 this.Data.CPMSISDCODE = _countryListData.Where(c => c.CCOUNTRYNAME.Trim().ToUpper() == Convert.ToString(e.Value).ToUpper().Trim()).FirstOrDefault().CISDCODE;
                             TxtCMSState.IsEnabled = false;
                             TxtCMSCity.IsEnabled = false;
@@ -525,7 +525,7 @@ namespace BelmeRa.Masters.Client
                     this.Data.CPMSCOUNTRY = CountryData.FirstOrDefault().CCOUNTRYNAME;
                     if (this.Data.CPMSCOUNTRY.Trim().ToUpper() != "INDIA")
                     {
-                        if (_currParent._CRUDControl.CurrFormState == FormStates.AddingNew)
+                        if (_currParent.itemOperations.CurrFormState == FormStates.AddingNew)
                             this.Data.CPMSISDCODE = CountryData.Where(c => c.CCOUNTRYNAME.Trim().ToUpper() == this.Data.CPMSCOUNTRY.Trim().ToUpper()).FirstOrDefault().CISDCODE;
                         TxtCMSCity.IsEnabled = true;
                         TxtCMSState.IsEnabled = true;
@@ -534,7 +534,7 @@ namespace BelmeRa.Masters.Client
                     }
                     else
                     {
-                        if (_currParent._CRUDControl.CurrFormState == FormStates.AddingNew)
+                        if (_currParent.itemOperations.CurrFormState == FormStates.AddingNew)
                             this.Data.CPMSISDCODE = CountryData.Where(c => c.CCOUNTRYNAME.Trim().ToUpper() == this.Data.CPMSCOUNTRY.Trim().ToUpper()).FirstOrDefault().CISDCODE;
                         TxtCMSCity.IsEnabled = false;
                         TxtCMSState.IsEnabled = false;

@@ -72,40 +72,40 @@ namespace BelmeRa.Masters.Client
             ComboBoxSource comboSource = new();
             // Returns without touching the combo when the client or first-holder data is missing.
             // The later holders' Data are read without a null check.
-            if (CurrParent.Data == null || CurrParent.FirstHolder.Data == null) { return; }
+            if (CurrParent.Data == null || CurrParent.PrimaryDetail.Data == null) { return; }
             if (!string.IsNullOrWhiteSpace(CurrParent.Data.CCLIENTFIRSTNAME))
             {
                 comboSource.Add(new ComboBoxData() { CValueMember = "First", DisplayMember = "First" });
             }
-            if (!string.IsNullOrWhiteSpace(CurrParent.FirstHolder.Data.CSHFIRSTNAME))
+            if (!string.IsNullOrWhiteSpace(CurrParent.PrimaryDetail.Data.CSHFIRSTNAME))
             {
                 comboSource.Add(new ComboBoxData() { CValueMember = "Second", DisplayMember = "Second" });
             }
-            if (!string.IsNullOrWhiteSpace(CurrParent.FirstHolder.Data.CTHFIRSTNAME))
+            if (!string.IsNullOrWhiteSpace(CurrParent.PrimaryDetail.Data.CTHFIRSTNAME))
             {
                 comboSource.Add(new ComboBoxData() { CValueMember = "Third", DisplayMember = "Third" });
             }
-            if (!string.IsNullOrWhiteSpace(CurrParent.SecondHolder.Data.CFOURTHHOLDERFIRSTNAME))
+            if (!string.IsNullOrWhiteSpace(CurrParent.ucBackOfficeII.Data.CFOURTHHOLDERFIRSTNAME))
             {
                 comboSource.Add(new ComboBoxData() { CValueMember = "Fourth", DisplayMember = "Fourth" });
             }
-            if (!string.IsNullOrWhiteSpace(CurrParent.SecondHolder.Data.CFIFTHHOLDERFIRSTNAME))
+            if (!string.IsNullOrWhiteSpace(CurrParent.ucBackOfficeII.Data.CFIFTHHOLDERFIRSTNAME))
             {
                 comboSource.Add(new ComboBoxData() { CValueMember = "Fifth", DisplayMember = "Fifth" });
             }
-            if (!string.IsNullOrWhiteSpace(CurrParent.ThirdHolder.Data.CSIXTHHOLDERFIRSTNAME))
+            if (!string.IsNullOrWhiteSpace(CurrParent.mdlCLFGLHLJHOINT2.Data.CSIXTHHOLDERFIRSTNAME))
             {
                 comboSource.Add(new ComboBoxData() { CValueMember = "Sixth", DisplayMember = "Sixth" });
             }
-            if (!string.IsNullOrWhiteSpace(CurrParent.ThirdHolder.Data.CSEVENTHHOLDERFIRSTNAME))
+            if (!string.IsNullOrWhiteSpace(CurrParent.mdlCLFGLHLJHOINT2.Data.CSEVENTHHOLDERFIRSTNAME))
             {
                 comboSource.Add(new ComboBoxData() { CValueMember = "Seventh", DisplayMember = "Seventh" });
             }
-            if (!string.IsNullOrWhiteSpace(CurrParent.FourthHolder.Data.CEIGHTHHOLDERFIRSTNAME))
+            if (!string.IsNullOrWhiteSpace(CurrParent.mdlCLFGLHLJHOINT3.Data.CEIGHTHHOLDERFIRSTNAME))
             {
                 comboSource.Add(new ComboBoxData() { CValueMember = "Eighth", DisplayMember = "Eighth" });
             }
-            if (!string.IsNullOrWhiteSpace(CurrParent.FourthHolder.Data.CNINETHHOLDERFIRSTNAME))
+            if (!string.IsNullOrWhiteSpace(CurrParent.mdlCLFGLHLJHOINT3.Data.CNINETHHOLDERFIRSTNAME))
             {
                 comboSource.Add(new ComboBoxData() { CValueMember = "Ninth", DisplayMember = "Ninth" });
             }

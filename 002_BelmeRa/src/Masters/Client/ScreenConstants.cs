@@ -236,4 +236,19 @@ namespace BelmeRa.Masters.Client
         public const string Message52 = nameof(Message52);
         public const string Message57 = nameof(Message57);
     }
+
+    /// <summary>Keys of the lists that ClientBase reads from its ListContainer (the key is the member's name).</summary>
+    public enum AppSources
+    {
+        BankCommonMasterList, BranchListSC, ChequeDpetailsMasterList, ClientASSETMANAGEMENTSERVICESMasterList, ClientAccountingMasterList, ClientActiveMasterList, ClientBOSegmentCommonMasterList, ClientBillingMasterList, ClientCDSLDPTypeMasterList, ClientCaList, ClientCommissionMasterList, ClientDPMasterList, ClientDPPOSITIONTYPEMasterList, ClientDPPositiontMasterList, ClientDealingExcutive, ClientDealingModeMasterList, ClientDealingTypeMasterList, ClientDormantMasterList, ClientDprestrictionMasterList, ClientFatcaMasterList, ClientFilterCommonMasterList, ClientFlagTypeMasterList, ClientGroupMasterList, ClientIncomeRangeMasterList, ClientMTFSOMMasterList, ClientMarginMasterList, ClientModuleWindowType, ClientOccupationMasterList, ClientOnDemandPaymentCommonMasterList, ClientProportionateMasterList, ClientREDEMPTIONPAYOUTMasterList, ClientReasonMasterList, ClientRemissierType, ClientRescrtictionMasterList, ClientSURVEILLANCEMasterList, ClientSettlementMasterList, ClientSourceMasterList, ClientStatusTypeMasterList, ClientSuspendedMasterList, ClientTradeSettlementMasterList, ClientTredingRestrictionMasterList, ClientYesNoMasterList, ClientsignupdateCommonMasterList, CommonMasterList, CountryMasterList, DealingCodeCommonMasterList, FamilyListSC, GenderMasterList, MaritalStatusMasterList, MasterAiCodeList, MasterBifillicationCommonMasterList, MasterFeesCommonMasterList, MasterOperationModeList, MasterPOACommonMasterList, MasterPoaFlag, MasterRemiFeesRemisser, MasterStatusList, MasterSubStatusList, PanelFiveTypeMasterList, PanelFourFirstTypeMasterList, PanelFourSecondTypeMasterList, PanelOneFirstTypeMasterList, PanelOneSecondTypeMasterList, PanelThreeFirstTypeMasterList, PanelThreeSecondTypeMasterList, PanelTwoFirstTypeMasterList, PanelTwoSecondTypeMasterList, ProductList, ResidenceStatusMasterList, SearchTypeCommonMasterList, StateMasterList, TitleMasterList, TradingPreferenceMasterList, UserMasterList
+    }
+
+    /// <summary>Constants of ClientBase; their values are not in the source.</summary>
+    public static class CommonFunctions
+    {
+        public static string GetConstant(string vKey)
+        {
+            return vKey;
+        }
+    }
 }

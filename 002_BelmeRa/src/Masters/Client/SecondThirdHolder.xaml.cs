@@ -113,17 +113,17 @@ namespace BelmeRa.Masters.Client
              txtTSameAsFirstHolder.IsEnabledChanged -= new DependencyPropertyChangedEventHandler(txtTSameAsFirstHolder_IsEnabledChanged);
              txtTSameAsFirstHolder.Unchecked -= new RoutedEventHandler(txtTSameAsFirstHolder_Unchecked);
              txtTSameAsFirstHolder.Checked -= new RoutedEventHandler(txtTSameAsFirstHolder_Checked);
-             if (CurrParent.Client2 != null)
+             if (CurrParent.PrimaryDetail != null)
              {
-                 if (CurrParent.Client2 != null)
+                 if (CurrParent.PrimaryDetail != null)
                  {
-                     if (CurrParent.Client2.Data != null)
+                     if (CurrParent.PrimaryDetail.Data != null)
                      {
-                         if (string.IsNullOrWhiteSpace(CurrParent.Client2.Data.CCLIENTADDRESS1))
+                         if (string.IsNullOrWhiteSpace(CurrParent.PrimaryDetail.Data.CCLIENTADDRESS1))
                          {
-                             if (string.IsNullOrWhiteSpace(CurrParent.Client2.Data.CCLIENTADDRESS2))
+                             if (string.IsNullOrWhiteSpace(CurrParent.PrimaryDetail.Data.CCLIENTADDRESS2))
                              {
-                                 if (string.IsNullOrWhiteSpace(CurrParent.Client2.Data.CCLIENTADDRESS3))
+                                 if (string.IsNullOrWhiteSpace(CurrParent.PrimaryDetail.Data.CCLIENTADDRESS3))
                                  {
                                      txtTSameAsFirstHolder.IsChecked = false;
                                      txtTSameAsFirstHolder.IsEnabled = false;
@@ -150,15 +150,15 @@ namespace BelmeRa.Masters.Client
              txtSSameAsFirstHolder.IsEnabledChanged -= new DependencyPropertyChangedEventHandler(txtSSameAsFirstHolder_IsEnabledChanged);
              txtSSameAsFirstHolder.Unchecked -= new RoutedEventHandler(txtSSameAsFirstHolder_Unchecked);
              txtSSameAsFirstHolder.Checked -= new RoutedEventHandler(txtSSameAsFirstHolder_Checked);
-             if (CurrParent.Client2 != null)
+             if (CurrParent.PrimaryDetail != null)
              {
-                 if (CurrParent.Client2.Data != null)
+                 if (CurrParent.PrimaryDetail.Data != null)
                      {
-                         if (string.IsNullOrWhiteSpace(CurrParent.Client2.Data.CCLIENTADDRESS1))
+                         if (string.IsNullOrWhiteSpace(CurrParent.PrimaryDetail.Data.CCLIENTADDRESS1))
                          {
-                             if (string.IsNullOrWhiteSpace(CurrParent.Client2.Data.CCLIENTADDRESS2))
+                             if (string.IsNullOrWhiteSpace(CurrParent.PrimaryDetail.Data.CCLIENTADDRESS2))
                               {
-                                    if (string.IsNullOrWhiteSpace(CurrParent.Client2.Data.CCLIENTADDRESS3))
+                                    if (string.IsNullOrWhiteSpace(CurrParent.PrimaryDetail.Data.CCLIENTADDRESS3))
                                      {
                                          txtSSameAsFirstHolder.IsChecked = false;
                                          txtSSameAsFirstHolder.IsEnabled = false;
@@ -412,17 +412,17 @@ namespace BelmeRa.Masters.Client
              if (!string.IsNullOrWhiteSpace(Convert.ToString(e.Value)))
              {
                  int mCode = Convert.ToInt32(e.Value);
-                 if (CurrParent.CurrHead1 != null)
+                 if (CurrParent.itemOperations != null)
                  {
                      if (e.UpdateSource == UpdateEditorSource.DoValidate || e.UpdateSource == UpdateEditorSource.EnterKeyPressed)
                      {
-                         if (CurrParent.CurrHead1.CurrFormState == FormStates.AddingNew || CurrParent.CurrHead1.CurrFormState == FormStates.UpdatingPrevious)
+                         if (CurrParent.itemOperations.CurrFormState == FormStates.AddingNew || CurrParent.itemOperations.CurrFormState == FormStates.UpdatingPrevious)
                          {
-                             if (CurrParent.Client4Data != null)
+                             if (CurrParent.ucBackOfficeII != null)
                              {
                                  if (!string.IsNullOrWhiteSpace(Convert.ToString(e.Value)))
                                  {
-                                     CurrParent.Client4Data.PanVerifyCode3 = mCode;
+                                     CurrParent.ucBackOfficeII.PanVerifyCode3 = mCode;
                                  }
                              }
                          }
@@ -444,17 +444,17 @@ namespace BelmeRa.Masters.Client
              if (!string.IsNullOrWhiteSpace(Convert.ToString(e.Value)))
              {
                  int mCode = Convert.ToInt32(e.Value);
-                 if (CurrParent.CurrHead1 != null)
+                 if (CurrParent.itemOperations != null)
                  {
                      if (e.UpdateSource == UpdateEditorSource.DoValidate || e.UpdateSource == UpdateEditorSource.EnterKeyPressed)
                      {
-                         if (CurrParent.CurrHead1.CurrFormState == FormStates.AddingNew || CurrParent.CurrHead1.CurrFormState == FormStates.UpdatingPrevious)
+                         if (CurrParent.itemOperations.CurrFormState == FormStates.AddingNew || CurrParent.itemOperations.CurrFormState == FormStates.UpdatingPrevious)
                          {
-                             if (CurrParent.Client4Data != null)
+                             if (CurrParent.ucBackOfficeII != null)
                              {
                                  if (!string.IsNullOrWhiteSpace(Convert.ToString(e.Value)))
                                  {
-                                     CurrParent.Client4Data.PanVerifyCode2 = mCode;
+                                     CurrParent.ucBackOfficeII.PanVerifyCode2 = mCode;
                                  }
                              }
                          }
@@ -493,12 +493,12 @@ namespace BelmeRa.Masters.Client
 
          private void txtSPan_PanVerifing(object sender, EventArgs e)
          {
-             CurrParent.Client4Data.Pan2Verified = true;
+             CurrParent.ucBackOfficeII.Pan2Verified = true;
          }
 
          private void txtTPan_PanVerifing(object sender, EventArgs e)
          {
-             CurrParent.Client4Data.Pan3Verified = true;
+             CurrParent.ucBackOfficeII.Pan3Verified = true;
          }
 
          private void txtTPan_Validate(object sender, ValidationEventArgs e)
@@ -531,37 +531,37 @@ namespace BelmeRa.Masters.Client
                  if (e.UpdateSource == UpdateEditorSource.DoValidate)
                  {
                      e.IsValid = true;
-                     CurrParent.Client4Data.Pan3Verified = true;
+                     CurrParent.ucBackOfficeII.Pan3Verified = true;
                  }
              }
-             if (CurrParent.CurrHead1 != null)
+             if (CurrParent.itemOperations != null)
              {
                  // Any change while typing clears Pan3Verified, so the new number has to be
                  // verified again.
                  if (e.UpdateSource == UpdateEditorSource.ValueChanging)
                  {
-                     if (CurrParent.CurrHead1.CurrFormState == FormStates.AddingNew || CurrParent.CurrHead1.CurrFormState == FormStates.UpdatingPrevious)
+                     if (CurrParent.itemOperations.CurrFormState == FormStates.AddingNew || CurrParent.itemOperations.CurrFormState == FormStates.UpdatingPrevious)
                      {
-                         if (CurrParent.Client4Data != null)
+                         if (CurrParent.ucBackOfficeII != null)
                          {
                              if (!string.IsNullOrWhiteSpace(Convert.ToString(e.Value)))
                              {
-                                 CurrParent.Client4Data.Pan3Verified = false;
+                                 CurrParent.ucBackOfficeII.Pan3Verified = false;
                              }
                          }
                      }
                  }
              }
              bool mNotVerified = false;
-             if (CurrParent.CurrHead1 != null)
+             if (CurrParent.itemOperations != null)
              {
-                 if (CurrParent.CurrHead1.CurrFormState == FormStates.AddingNew || CurrParent.CurrHead1.CurrFormState == FormStates.UpdatingPrevious)
+                 if (CurrParent.itemOperations.CurrFormState == FormStates.AddingNew || CurrParent.itemOperations.CurrFormState == FormStates.UpdatingPrevious)
                  {
-                     if (CurrParent.Client4Data != null)
+                     if (CurrParent.ucBackOfficeII != null)
                      {
                          if (!string.IsNullOrWhiteSpace(Convert.ToString(e.Value)))
                          {
-                             if (!CurrParent.Client4Data.Pan3Verified)
+                             if (!CurrParent.ucBackOfficeII.Pan3Verified)
                              {
                                  e.IsValid = false;
                                  e.ErrorContent = global::A.cfe94212e3(491073);
@@ -581,11 +581,11 @@ namespace BelmeRa.Masters.Client
              // mFromValidatePANVerified is a field shared with txtSPan_Validate, and this method
              // only ever sets it to true. While it is true, the duplicate-PAN errors below are
              // skipped.
-             if (CurrParent.Client1.Data != null)
+             if (CurrParent.mdlCLFGSHSJOINT.Data != null)
              {
-                 if (CurrParent.Client2.Data.CITPANNUMBER == txtValue)
+                 if (CurrParent.PrimaryDetail.Data.CITPANNUMBER == txtValue)
                  {
-                     if (CurrParent.Client1.Data.CSHITPANNUMBER == txtValue)
+                     if (CurrParent.mdlCLFGSHSJOINT.Data.CSHITPANNUMBER == txtValue)
                      {
                          mFromValidatePANVerified = true;
                      }
@@ -599,7 +599,7 @@ namespace BelmeRa.Masters.Client
                  e.ErrorContent = global::A.cfe94212e3(491164);
                  e.Handled = true;
              }
-             else if (CurrParent.Client2.Data.CITPANNUMBER == txtValue && !mFromValidatePANVerified)
+             else if (CurrParent.PrimaryDetail.Data.CITPANNUMBER == txtValue && !mFromValidatePANVerified)
              {
                  e.IsValid = false;
                  e.ErrorContent = global::A.cfe94212e3(491257);
@@ -608,7 +608,7 @@ namespace BelmeRa.Masters.Client
              #endregion
 
              // This runs even when the value was just marked invalid.
-             CurrParent.Client2.CheckPanType(txtValue, 1);
+             CurrParent.PrimaryDetail.CheckPanType(txtValue, 1);
          }
 
          private void txtSPan_Validate(object sender, ValidationEventArgs e)
@@ -629,7 +629,7 @@ namespace BelmeRa.Masters.Client
                  {
                      e.IsValid = true;
                      Data.CSHITPANNUMBER = null;
-                     CurrParent.Client4Data.Pan2Verified = true;
+                     CurrParent.ucBackOfficeII.Pan2Verified = true;
                      return;
                  }
              }
@@ -638,11 +638,11 @@ namespace BelmeRa.Masters.Client
              // Client2.Data.CITPANNUMBER, the flag becomes true if Client1.Data.CTHITPANNUMBER is
              // blank or if Data.CTHITPANNUMBER equals this value. If the PAN does not match, the
              // flag keeps its previous value.
-             if (CurrParent.Client1.Data != null)
+             if (CurrParent.mdlCLFGSHSJOINT.Data != null)
              {
-                 if (CurrParent.Client2.Data.CITPANNUMBER == txtValue)
+                 if (CurrParent.PrimaryDetail.Data.CITPANNUMBER == txtValue)
                  {
-                     if (!string.IsNullOrWhiteSpace(CurrParent.Client1.Data.CTHITPANNUMBER))
+                     if (!string.IsNullOrWhiteSpace(CurrParent.mdlCLFGSHSJOINT.Data.CTHITPANNUMBER))
                      {
                          if (Data.CTHITPANNUMBER == txtValue)
                          {
@@ -662,15 +662,15 @@ namespace BelmeRa.Masters.Client
              // A DoValidate does not set Pan2Verified here, unlike the third-holder validator. An
              // unverified second PAN stays invalid until txtSPan_PanVerifing sets the flag.
              bool mNotVerified = false;
-             if (CurrParent.CurrHead1 != null)
+             if (CurrParent.itemOperations != null)
              {
-                 if (CurrParent.CurrHead1.CurrFormState == FormStates.AddingNew || CurrParent.CurrHead1.CurrFormState == FormStates.UpdatingPrevious)
+                 if (CurrParent.itemOperations.CurrFormState == FormStates.AddingNew || CurrParent.itemOperations.CurrFormState == FormStates.UpdatingPrevious)
                  {
-                     if (CurrParent.Client4Data != null)
+                     if (CurrParent.ucBackOfficeII != null)
                      {
                          if (!string.IsNullOrWhiteSpace(Convert.ToString(e.Value)))
                          {
-                             if (!CurrParent.Client4Data.Pan2Verified)
+                             if (!CurrParent.ucBackOfficeII.Pan2Verified)
                              {
                                  e.IsValid = false;
                                  e.ErrorContent = global::A.cfe94212e3(491348);
@@ -694,7 +694,7 @@ namespace BelmeRa.Masters.Client
                      e.ErrorContent = global::A.cfe94212e3(491441);
                      e.Handled = true;
                  }
-                 else if (CurrParent.Client2.Data.CITPANNUMBER == txtValue && !mFromValidatePANVerified)
+                 else if (CurrParent.PrimaryDetail.Data.CITPANNUMBER == txtValue && !mFromValidatePANVerified)
                  {
                      e.IsValid = false;
                      e.ErrorContent = global::A.cfe94212e3(491257);
@@ -702,7 +702,7 @@ namespace BelmeRa.Masters.Client
                  }
              }
              #endregion
-             CurrParent.Client2.CheckPanType(txtValue, 1);
+             CurrParent.PrimaryDetail.CheckPanType(txtValue, 1);
          }
 
          #region SECOND Holder 
@@ -712,14 +712,14 @@ namespace BelmeRa.Masters.Client
              // The snapshot is taken before the address is overwritten, so Unchecked can put back
              // the holder's own address.
              mOldSecondHolderData = Data.CreateCopy();
-             Data.CSECONDHOLDERADD1 = CurrParent.Client2.Data.CCLIENTADDRESS1;
-             Data.CSECONDHOLDERADD2 = CurrParent.Client2.Data.CCLIENTADDRESS2;
-             Data.CSECONDHOLDERADD3 = CurrParent.Client2.Data.CCLIENTADDRESS3;
-             Data.CSECONDHOLDERCOUNTRY = CurrParent.Client2.Data.CCLIENTCOUNTRY;
-             Data.CSECONDHOLDERCITY = CurrParent.Client2.Data.CCLIENTCITY;
-             Data.CSECONDHOLDERSTATE = CurrParent.Client2.Data.CCLIENTSTATE;
-             Data.CSECONDHOLDERPIN = CurrParent.Client2.Data.CCLIENTPINCODE;
-             Data.CSECONDHOLDERISDCODE = CurrParent.Client2.Data.CISDCODE;
+             Data.CSECONDHOLDERADD1 = CurrParent.PrimaryDetail.Data.CCLIENTADDRESS1;
+             Data.CSECONDHOLDERADD2 = CurrParent.PrimaryDetail.Data.CCLIENTADDRESS2;
+             Data.CSECONDHOLDERADD3 = CurrParent.PrimaryDetail.Data.CCLIENTADDRESS3;
+             Data.CSECONDHOLDERCOUNTRY = CurrParent.PrimaryDetail.Data.CCLIENTCOUNTRY;
+             Data.CSECONDHOLDERCITY = CurrParent.PrimaryDetail.Data.CCLIENTCITY;
+             Data.CSECONDHOLDERSTATE = CurrParent.PrimaryDetail.Data.CCLIENTSTATE;
+             Data.CSECONDHOLDERPIN = CurrParent.PrimaryDetail.Data.CCLIENTPINCODE;
+             Data.CSECONDHOLDERISDCODE = CurrParent.PrimaryDetail.Data.CISDCODE;
          }
          private void txtSSameAsFirstHolder_Unchecked(object sender, RoutedEventArgs e)
          {
@@ -749,14 +749,14 @@ namespace BelmeRa.Masters.Client
          private void txtTSameAsFirstHolder_Checked(object sender, RoutedEventArgs e)
          {
              mOldThirdHolderData = Data.CreateCopy();
-             Data.CTHIRDHOLDERADD1 = CurrParent.Client2.Data.CCLIENTADDRESS1;
-             Data.CTHIRDHOLDERADD2 = CurrParent.Client2.Data.CCLIENTADDRESS2;
-             Data.CTHIRDHOLDERADD3 = CurrParent.Client2.Data.CCLIENTADDRESS3;
-             Data.CTHIRDHOLDERCOUNTRY = CurrParent.Client2.Data.CCLIENTCOUNTRY;
-             Data.CTHIRDHOLDERCITY = CurrParent.Client2.Data.CCLIENTCITY;
-             Data.CTHIRDHOLDERSTATE = CurrParent.Client2.Data.CCLIENTSTATE;
-             Data.CTHIRDHOLDERPIN = CurrParent.Client2.Data.CCLIENTPINCODE;
-             Data.CTHIRDHOLDERISDCODE = CurrParent.Client2.Data.CISDCODE;
+             Data.CTHIRDHOLDERADD1 = CurrParent.PrimaryDetail.Data.CCLIENTADDRESS1;
+             Data.CTHIRDHOLDERADD2 = CurrParent.PrimaryDetail.Data.CCLIENTADDRESS2;
+             Data.CTHIRDHOLDERADD3 = CurrParent.PrimaryDetail.Data.CCLIENTADDRESS3;
+             Data.CTHIRDHOLDERCOUNTRY = CurrParent.PrimaryDetail.Data.CCLIENTCOUNTRY;
+             Data.CTHIRDHOLDERCITY = CurrParent.PrimaryDetail.Data.CCLIENTCITY;
+             Data.CTHIRDHOLDERSTATE = CurrParent.PrimaryDetail.Data.CCLIENTSTATE;
+             Data.CTHIRDHOLDERPIN = CurrParent.PrimaryDetail.Data.CCLIENTPINCODE;
+             Data.CTHIRDHOLDERISDCODE = CurrParent.PrimaryDetail.Data.CISDCODE;
          }
          private void txtTSameAsFirstHolder_Unchecked(object sender, RoutedEventArgs e)
          {
@@ -787,7 +787,7 @@ namespace BelmeRa.Masters.Client
              bool mSwitch = false;
              if (CurrParent != null)
              {
-                 if (CurrParent.CurrHead1.CurrFormState == FormStates.AddingNew || CurrParent.CurrHead1.CurrFormState == FormStates.UpdatingPrevious)
+                 if (CurrParent.itemOperations.CurrFormState == FormStates.AddingNew || CurrParent.itemOperations.CurrFormState == FormStates.UpdatingPrevious)
                  {
                      if (!string.IsNullOrWhiteSpace(Convert.ToString(cboSTitle.EditValue)))
                      {
@@ -864,7 +864,7 @@ namespace BelmeRa.Masters.Client
                          // txtSPan_Validate accepts an empty value.
                          bool m = txtSPan.DoValidate();
                          Data.CSHUID = null;
-                         CurrParent.Client4Data.Pan2Verified = false;
+                         CurrParent.ucBackOfficeII.Pan2Verified = false;
                          cboTTitle.IsEnabled = false;
                      }
 
@@ -906,7 +906,7 @@ namespace BelmeRa.Masters.Client
              bool mSwitch = false;
              if (CurrParent != null)
              {
-                 if (CurrParent.CurrHead1.CurrFormState == FormStates.AddingNew || CurrParent.CurrHead1.CurrFormState == FormStates.UpdatingPrevious)
+                 if (CurrParent.itemOperations.CurrFormState == FormStates.AddingNew || CurrParent.itemOperations.CurrFormState == FormStates.UpdatingPrevious)
                  {
                      if (!string.IsNullOrWhiteSpace(Convert.ToString(cboTTitle.EditValue)))
                      {
@@ -931,7 +931,7 @@ namespace BelmeRa.Masters.Client
                          Data.CTHIRDHOLDERSTATE = null;
                          Data.CTHITPANNUMBER = null;
                          Data.CTHUID = null;
-                         CurrParent.Client4Data.Pan3Verified = false;
+                         CurrParent.ucBackOfficeII.Pan3Verified = false;
                      }
 
                      #region others
@@ -969,11 +969,11 @@ namespace BelmeRa.Masters.Client
          /// </summary>
          void txtSFirstName_EditValueChanged(object sender, EditValueChangedEventArgs e)
          {
-             CurrParent.CurrHead2.SetHolderCheckBox();
+             CurrParent.oclientbaseBackofficeFourth.SetHolderCheckBox();
          }
          void txtTFirstName_EditValueChanged(object sender, EditValueChangedEventArgs e)
          {
-             CurrParent.CurrHead2.SetHolderCheckBox();
+             CurrParent.oclientbaseBackofficeFourth.SetHolderCheckBox();
          }
 
          private void txtSMobile_Validate(object sender, ValidationEventArgs e)
@@ -1016,7 +1016,7 @@ namespace BelmeRa.Masters.Client
                      {
                          if (Data.CSHUID != null)
                          {
-                             if (CurrParent.CurrHead1.CurrFormState == FormStates.AddingNew || CurrParent.CurrHead1.CurrFormState == FormStates.UpdatingPrevious)
+                             if (CurrParent.itemOperations.CurrFormState == FormStates.AddingNew || CurrParent.itemOperations.CurrFormState == FormStates.UpdatingPrevious)
                              {
                                  if (!string.IsNullOrWhiteSpace(Convert.ToString(e.Value)))
                                  {
@@ -1046,7 +1046,7 @@ namespace BelmeRa.Masters.Client
                      {
                          if (Data.CTHUID != null)
                          {
-                             if (CurrParent.CurrHead1.CurrFormState == FormStates.AddingNew || CurrParent.CurrHead1.CurrFormState == FormStates.UpdatingPrevious)
+                             if (CurrParent.itemOperations.CurrFormState == FormStates.AddingNew || CurrParent.itemOperations.CurrFormState == FormStates.UpdatingPrevious)
                              {
                                  if (!string.IsNullOrWhiteSpace(Convert.ToString(e.Value)))
                                  {

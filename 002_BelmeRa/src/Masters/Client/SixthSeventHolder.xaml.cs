@@ -133,17 +133,17 @@ namespace BelmeRa.Masters.Client
             txtVIISameAsFirstHolder.IsEnabledChanged -= new System.Windows.DependencyPropertyChangedEventHandler(txtVIISameAsFirstHolder_IsEnabledChanged);
             txtVIISameAsFirstHolder.Unchecked -= new System.Windows.RoutedEventHandler(txtVIISameAsFirstHolder_Unchecked);
             txtVIISameAsFirstHolder.Checked -= new System.Windows.RoutedEventHandler(txtVIISameAsFirstHolder_Checked);
-            if (CurrParent.CcliendActionDetails != null)
+            if (CurrParent.PrimaryDetail != null)
             {
-                if (CurrParent.CcliendActionDetails != null)
+                if (CurrParent.PrimaryDetail != null)
                 {
-                    if (CurrParent.CcliendActionDetails.Data != null)
+                    if (CurrParent.PrimaryDetail.Data != null)
                     {
-                        if (string.IsNullOrWhiteSpace(CurrParent.CcliendActionDetails.Data.CCLIENTADDRESS1))
+                        if (string.IsNullOrWhiteSpace(CurrParent.PrimaryDetail.Data.CCLIENTADDRESS1))
                         {
-                            if (string.IsNullOrWhiteSpace(CurrParent.CcliendActionDetails.Data.CCLIENTADDRESS2))
+                            if (string.IsNullOrWhiteSpace(CurrParent.PrimaryDetail.Data.CCLIENTADDRESS2))
                             {
-                                if (string.IsNullOrWhiteSpace(CurrParent.CcliendActionDetails.Data.CCLIENTADDRESS3))
+                                if (string.IsNullOrWhiteSpace(CurrParent.PrimaryDetail.Data.CCLIENTADDRESS3))
                                 {
                                     txtVIISameAsFirstHolder.IsChecked = false;
                                     txtVIISameAsFirstHolder.IsEnabled = false;
@@ -169,18 +169,18 @@ namespace BelmeRa.Masters.Client
             txtVISameAsFirstHolder.IsEnabledChanged -= new System.Windows.DependencyPropertyChangedEventHandler(txtVISameAsFirstHolder_IsEnabledChanged);
             txtVISameAsFirstHolder.Unchecked -= new System.Windows.RoutedEventHandler(txtVISameAsFirstHolder_Unchecked);
             txtVISameAsFirstHolder.Checked -= new System.Windows.RoutedEventHandler(txtVISameAsFirstHolder_Checked);
-            if (CurrParent.CcliendActionDetails != null)
+            if (CurrParent.PrimaryDetail != null)
             {
-                if (CurrParent.CcliendActionDetails.Data != null)
+                if (CurrParent.PrimaryDetail.Data != null)
                 {
                     // The checkbox is unchecked and disabled only when all three first-holder
                     // address lines are null, empty or whitespace. For example, "", null and " "
                     // disable it, while any one line with text leaves the checkbox as it is.
-                    if (string.IsNullOrWhiteSpace(CurrParent.CcliendActionDetails.Data.CCLIENTADDRESS1))
+                    if (string.IsNullOrWhiteSpace(CurrParent.PrimaryDetail.Data.CCLIENTADDRESS1))
                     {
-                        if (string.IsNullOrWhiteSpace(CurrParent.CcliendActionDetails.Data.CCLIENTADDRESS2))
+                        if (string.IsNullOrWhiteSpace(CurrParent.PrimaryDetail.Data.CCLIENTADDRESS2))
                         {
-                            if (string.IsNullOrWhiteSpace(CurrParent.CcliendActionDetails.Data.CCLIENTADDRESS3))
+                            if (string.IsNullOrWhiteSpace(CurrParent.PrimaryDetail.Data.CCLIENTADDRESS3))
                             {
                                 txtVISameAsFirstHolder.IsChecked = false;
                                 txtVISameAsFirstHolder.IsEnabled = false;
@@ -400,17 +400,17 @@ namespace BelmeRa.Masters.Client
                 // Non-numeric text of up to three characters makes Convert.ToInt32 throw
                 // FormatException.
                 int lValue = Convert.ToInt32(e.Value);
-                if (CurrParent.CmessageHelper != null)
+                if (CurrParent.itemOperations != null)
                 {
                     if (e.UpdateSource == UpdateEditorSource.ValueChanging || e.UpdateSource == UpdateEditorSource.LostFocus)
                     {
-                        if (CurrParent.CmessageHelper.CurrFormState == AppControls.FormStates.AddingNew || CurrParent.CmessageHelper.CurrFormState == AppControls.FormStates.UpdatingPrevious)
+                        if (CurrParent.itemOperations.CurrFormState == AppControls.FormStates.AddingNew || CurrParent.itemOperations.CurrFormState == AppControls.FormStates.UpdatingPrevious)
                         {
-                            if (CurrParent.CcliendPanDetails != null)
+                            if (CurrParent.ucBackOfficeII != null)
                             {
                                 if (!string.IsNullOrWhiteSpace(Convert.ToString(e.Value)))
                                 {
-                                    CurrParent.CcliendPanDetails.PanVerifyCode3 = lValue;
+                                    CurrParent.ucBackOfficeII.PanVerifyCode3 = lValue;
                                 }
                             }
                         }
@@ -434,17 +434,17 @@ namespace BelmeRa.Masters.Client
             if (!string.IsNullOrWhiteSpace(Convert.ToString(e.Value)))
             {
                 int lValue = Convert.ToInt32(e.Value);
-                if (CurrParent.CmessageHelper != null)
+                if (CurrParent.itemOperations != null)
                 {
                     if (e.UpdateSource == UpdateEditorSource.ValueChanging || e.UpdateSource == UpdateEditorSource.LostFocus)
                     {
-                        if (CurrParent.CmessageHelper.CurrFormState == AppControls.FormStates.AddingNew || CurrParent.CmessageHelper.CurrFormState == AppControls.FormStates.UpdatingPrevious)
+                        if (CurrParent.itemOperations.CurrFormState == AppControls.FormStates.AddingNew || CurrParent.itemOperations.CurrFormState == AppControls.FormStates.UpdatingPrevious)
                         {
-                            if (CurrParent.CcliendPanDetails != null)
+                            if (CurrParent.ucBackOfficeII != null)
                             {
                                 if (!string.IsNullOrWhiteSpace(Convert.ToString(e.Value)))
                                 {
-                                    CurrParent.CcliendPanDetails.PanVerifyCode2 = lValue;
+                                    CurrParent.ucBackOfficeII.PanVerifyCode2 = lValue;
                                 }
                             }
                         }
@@ -482,11 +482,11 @@ namespace BelmeRa.Masters.Client
         /// </summary>
         void txtVIPan_PanVerifing(object sender, EventArgs e)
         {
-            CurrParent.CcliendPanDetails.Pan2Verified = true;
+            CurrParent.ucBackOfficeII.Pan2Verified = true;
         }
         void txtVIIPan_PanVerifing(object sender, EventArgs e)
         {
-            CurrParent.CcliendPanDetails.Pan3Verified = true;
+            CurrParent.ucBackOfficeII.Pan3Verified = true;
         }
         /// <summary>
         /// Seventh-holder PAN check. A blank value, or a value in a disabled editor, is always
@@ -515,37 +515,37 @@ namespace BelmeRa.Masters.Client
                 if (e.UpdateSource == UpdateEditorSource.ValueChanging)
                 {
                     e.IsValid = true;
-                    CurrParent.CcliendPanDetails.Pan3Verified = true;
+                    CurrParent.ucBackOfficeII.Pan3Verified = true;
                 }
             }
-            if (CurrParent.CmessageHelper != null)
+            if (CurrParent.itemOperations != null)
             {
                 if (e.UpdateSource == UpdateEditorSource.TextInput)
                 {
-                    if (CurrParent.CmessageHelper.CurrFormState == AppControls.FormStates.AddingNew || CurrParent.CmessageHelper.CurrFormState == AppControls.FormStates.UpdatingPrevious)
+                    if (CurrParent.itemOperations.CurrFormState == AppControls.FormStates.AddingNew || CurrParent.itemOperations.CurrFormState == AppControls.FormStates.UpdatingPrevious)
                     {
-                        if (CurrParent.CcliendPanDetails != null)
+                        if (CurrParent.ucBackOfficeII != null)
                         {
                             if (!string.IsNullOrWhiteSpace(Convert.ToString(e.Value)))
                             {
-                                CurrParent.CcliendPanDetails.Pan3Verified = false;
+                                CurrParent.ucBackOfficeII.Pan3Verified = false;
                             }
                         }
                     }
                 }
             }
             bool lNotVerified = false;
-            if (CurrParent.CmessageHelper != null)
+            if (CurrParent.itemOperations != null)
             {
-                if (CurrParent.CmessageHelper.CurrFormState == AppControls.FormStates.AddingNew || CurrParent.CmessageHelper.CurrFormState == AppControls.FormStates.UpdatingPrevious)
+                if (CurrParent.itemOperations.CurrFormState == AppControls.FormStates.AddingNew || CurrParent.itemOperations.CurrFormState == AppControls.FormStates.UpdatingPrevious)
                 {
-                    if (CurrParent.CcliendPanDetails != null)
+                    if (CurrParent.ucBackOfficeII != null)
                     {
                         if (!string.IsNullOrWhiteSpace(Convert.ToString(e.Value)))
                         {
                             // In New or Edit, a non-blank PAN that is not verified fails with
                             // PROCESS_THE_DETAILS.
-                            if (!CurrParent.CcliendPanDetails.Pan3Verified)
+                            if (!CurrParent.ucBackOfficeII.Pan3Verified)
                             {
                                 e.IsValid = false;
                                 e.ErrorContent = CSQLHELP.Helpers.GetDisplayValue(BelmeRa.Model.CCliendPanDetailsValidation.PROCESS_THE_DETAILS);
@@ -561,11 +561,11 @@ namespace BelmeRa.Masters.Client
                 return;
             }
 
-            if (CurrParent.CcliendDPPanDetails.Data != null)
+            if (CurrParent.mdlCLFGLHLJHOINT2.Data != null)
             {
-                if (CurrParent.CcliendActionDetails.Data.CITPANNUMBER == lCurrValue)
+                if (CurrParent.PrimaryDetail.Data.CITPANNUMBER == lCurrValue)
                 {
-                    if (CurrParent.CcliendDPPanDetails.Data.CSIXTHHOLDERITPANNUMBER == lCurrValue)
+                    if (CurrParent.mdlCLFGLHLJHOINT2.Data.CSIXTHHOLDERITPANNUMBER == lCurrValue)
                     {
                         mHolderPin = true;
                     }
@@ -578,13 +578,13 @@ namespace BelmeRa.Masters.Client
                 e.ErrorContent = CSQLHELP.Helpers.GetDisplayValue(BelmeRa.Model.SixthSeventhHolderSCValidation.IT_PAN_NUMBER_AND_CLIENT_IT_PAN_NUMBER_CANT_BE_SAME);
                 e.Handled = true;
             }
-            else if ((CurrParent.CcliendActionDetails.Data.CITPANNUMBER == lCurrValue) && !mHolderPin)
+            else if ((CurrParent.PrimaryDetail.Data.CITPANNUMBER == lCurrValue) && !mHolderPin)
             {
                 e.IsValid = false;
                 e.ErrorContent = CSQLHELP.Helpers.GetDisplayValue(BelmeRa.Model.SixthSeventhHolderSCValidation.FIRST_HOLDER_IT_PAN_NUBER_AND_CLIENT_IT_PAN_NUBER_CANT_BE_SAME);
                 e.Handled = true;
             }
-            CurrParent.CcliendActionDetails.CheckPanType(lCurrValue, 1);
+            CurrParent.PrimaryDetail.CheckPanType(lCurrValue, 1);
         }
         void txtVIPan_Validate(object sender, ValidationEventArgs e)
         {
@@ -604,11 +604,11 @@ namespace BelmeRa.Masters.Client
             // When the value equals the client's PAN: if no seventh-holder PAN is on DP record,
             // mHolderPin is set to true. Otherwise it is true only when the seventh holder's
             // current PAN equals the value.
-            if (CurrParent.CcliendDPPanDetails.Data != null)
+            if (CurrParent.mdlCLFGLHLJHOINT2.Data != null)
             {
-                if (CurrParent.CcliendActionDetails.Data.CITPANNUMBER == lCurrValue)
+                if (CurrParent.PrimaryDetail.Data.CITPANNUMBER == lCurrValue)
                 {
-                    if (!string.IsNullOrWhiteSpace(CurrParent.CcliendDPPanDetails.Data.CSEVENTHHOLDERITPANNUMBER))
+                    if (!string.IsNullOrWhiteSpace(CurrParent.mdlCLFGLHLJHOINT2.Data.CSEVENTHHOLDERITPANNUMBER))
                     {
                         if (Data.CSEVENTHHOLDERITPANNUMBER == lCurrValue)
                         {
@@ -627,15 +627,15 @@ namespace BelmeRa.Masters.Client
             }
 
             bool lNotVerified = false;
-            if (CurrParent.CmessageHelper != null)
+            if (CurrParent.itemOperations != null)
             {
-                if (CurrParent.CmessageHelper.CurrFormState == AppControls.FormStates.AddingNew || CurrParent.CmessageHelper.CurrFormState == AppControls.FormStates.UpdatingPrevious)
+                if (CurrParent.itemOperations.CurrFormState == AppControls.FormStates.AddingNew || CurrParent.itemOperations.CurrFormState == AppControls.FormStates.UpdatingPrevious)
                 {
-                    if (CurrParent.CcliendPanDetails != null)
+                    if (CurrParent.ucBackOfficeII != null)
                     {
                         if (!string.IsNullOrWhiteSpace(Convert.ToString(e.Value)))
                         {
-                            if (!CurrParent.CcliendPanDetails.Pan2Verified)
+                            if (!CurrParent.ucBackOfficeII.Pan2Verified)
                             {
                                 e.IsValid = false;
                                 e.ErrorContent = CSQLHELP.Helpers.GetDisplayValue(BelmeRa.Model.CCliendPanDetailsValidation.PROCESS_THE_DETAILS);
@@ -659,14 +659,14 @@ namespace BelmeRa.Masters.Client
                     e.ErrorContent = CSQLHELP.Helpers.GetDisplayValue(BelmeRa.Model.SixthSeventhHolderSCValidation.FIRST_HOLDER_IT_PAN_NUBER_AND_CLIENT_IT_PAN_NUBER_CANT_BE_SAME_C);
                     e.Handled = true;
                 }
-                else if (CurrParent.CcliendActionDetails.Data.CITPANNUMBER == lCurrValue && !mHolderPin)
+                else if (CurrParent.PrimaryDetail.Data.CITPANNUMBER == lCurrValue && !mHolderPin)
                 {
                     e.IsValid = false;
                     e.ErrorContent = CSQLHELP.Helpers.GetDisplayValue(BelmeRa.Model.SixthSeventhHolderSCValidation.FIRST_HOLDER_IT_PAN_NUBER_AND_CLIENT_IT_PAN_NUBER_CANT_BE_SAME);
                     e.Handled = true;
                 }
             }
-            CurrParent.CcliendActionDetails.CheckPanType(lCurrValue, 1);
+            CurrParent.PrimaryDetail.CheckPanType(lCurrValue, 1);
         }
         /// <summary>
         /// Snapshot first, then copy the first holder's address lines, country, city, state, PIN
@@ -675,14 +675,14 @@ namespace BelmeRa.Masters.Client
         void txtVISameAsFirstHolder_Checked(object sender, System.Windows.RoutedEventArgs e)
         {
             pSixthHolderClone = Data.CreateCopy();
-            Data.CSIXTHHOLDERADD1 = CurrParent.CcliendActionDetails.Data.CCLIENTADDRESS1;
-            Data.CSIXTHHOLDERADD2 = CurrParent.CcliendActionDetails.Data.CCLIENTADDRESS2;
-            Data.CSIXTHHOLDERADD3 = CurrParent.CcliendActionDetails.Data.CCLIENTADDRESS3;
-            Data.CSIXTHHOLDERCOUNTRY = CurrParent.CcliendActionDetails.Data.CCLIENTCOUNTRY;
-            Data.CSIXTHHOLDERCITY = CurrParent.CcliendActionDetails.Data.CCLIENTCITY;
-            Data.CSIXTHHOLDERSTATE = CurrParent.CcliendActionDetails.Data.CCLIENTSTATE;
-            Data.CSIXTHHOLDERPIN = CurrParent.CcliendActionDetails.Data.CCLIENTPINCODE;
-            Data.CSIXTHHOLDERISDCODE = CurrParent.CcliendActionDetails.Data.CISDCODE;
+            Data.CSIXTHHOLDERADD1 = CurrParent.PrimaryDetail.Data.CCLIENTADDRESS1;
+            Data.CSIXTHHOLDERADD2 = CurrParent.PrimaryDetail.Data.CCLIENTADDRESS2;
+            Data.CSIXTHHOLDERADD3 = CurrParent.PrimaryDetail.Data.CCLIENTADDRESS3;
+            Data.CSIXTHHOLDERCOUNTRY = CurrParent.PrimaryDetail.Data.CCLIENTCOUNTRY;
+            Data.CSIXTHHOLDERCITY = CurrParent.PrimaryDetail.Data.CCLIENTCITY;
+            Data.CSIXTHHOLDERSTATE = CurrParent.PrimaryDetail.Data.CCLIENTSTATE;
+            Data.CSIXTHHOLDERPIN = CurrParent.PrimaryDetail.Data.CCLIENTPINCODE;
+            Data.CSIXTHHOLDERISDCODE = CurrParent.PrimaryDetail.Data.CISDCODE;
         }
 
         /// <summary>
@@ -714,14 +714,14 @@ namespace BelmeRa.Masters.Client
         void txtVIISameAsFirstHolder_Checked(object sender, System.Windows.RoutedEventArgs e)
         {
             pSeventHolderClone = Data.CreateCopy();
-            Data.CSEVENTHHOLDERADD1 = CurrParent.CcliendActionDetails.Data.CCLIENTADDRESS1;
-            Data.CSEVENTHHOLDERADD2 = CurrParent.CcliendActionDetails.Data.CCLIENTADDRESS2;
-            Data.CSEVENTHHOLDERADD3 = CurrParent.CcliendActionDetails.Data.CCLIENTADDRESS3;
-            Data.CSEVENTHHOLDERCOUNTRY = CurrParent.CcliendActionDetails.Data.CCLIENTCOUNTRY;
-            Data.CSEVENTHHOLDERCITY = CurrParent.CcliendActionDetails.Data.CCLIENTCITY;
-            Data.CSEVENTHHOLDERSTATE = CurrParent.CcliendActionDetails.Data.CCLIENTSTATE;
-            Data.CSEVENTHHOLDERPIN = CurrParent.CcliendActionDetails.Data.CCLIENTPINCODE;
-            Data.CSEVENTHHOLDERISDCODE = CurrParent.CcliendActionDetails.Data.CISDCODE;
+            Data.CSEVENTHHOLDERADD1 = CurrParent.PrimaryDetail.Data.CCLIENTADDRESS1;
+            Data.CSEVENTHHOLDERADD2 = CurrParent.PrimaryDetail.Data.CCLIENTADDRESS2;
+            Data.CSEVENTHHOLDERADD3 = CurrParent.PrimaryDetail.Data.CCLIENTADDRESS3;
+            Data.CSEVENTHHOLDERCOUNTRY = CurrParent.PrimaryDetail.Data.CCLIENTCOUNTRY;
+            Data.CSEVENTHHOLDERCITY = CurrParent.PrimaryDetail.Data.CCLIENTCITY;
+            Data.CSEVENTHHOLDERSTATE = CurrParent.PrimaryDetail.Data.CCLIENTSTATE;
+            Data.CSEVENTHHOLDERPIN = CurrParent.PrimaryDetail.Data.CCLIENTPINCODE;
+            Data.CSEVENTHHOLDERISDCODE = CurrParent.PrimaryDetail.Data.CISDCODE;
         }
 
         void txtVIISameAsFirstHolder_Unchecked(object sender, System.Windows.RoutedEventArgs e)
@@ -751,7 +751,7 @@ namespace BelmeRa.Masters.Client
             bool lEnabled = false;
             if (CurrParent != null)
             {
-                if (CurrParent.CmessageHelper.CurrFormState == AppControls.FormStates.AddingNew || CurrParent.CmessageHelper.CurrFormState == AppControls.FormStates.UpdatingPrevious)
+                if (CurrParent.itemOperations.CurrFormState == AppControls.FormStates.AddingNew || CurrParent.itemOperations.CurrFormState == AppControls.FormStates.UpdatingPrevious)
                 {
                     if (!string.IsNullOrWhiteSpace(Convert.ToString(cboVITitle.EditValue)))
                     {
@@ -834,7 +834,7 @@ namespace BelmeRa.Masters.Client
                         pnlVIPan.DoValidate();
                         this.Data.CSIXTHHOLDERUID = null;
                         // Any PAN entered later must be verified again.
-                        CurrParent.CcliendPanDetails.Pan2Verified = false;
+                        CurrParent.ucBackOfficeII.Pan2Verified = false;
                         cboVIITitle.IsEnabled = false;
                     }
                     txtVIThirdHolderName.IsEnabled = lEnabled;
@@ -875,7 +875,7 @@ namespace BelmeRa.Masters.Client
             bool lEnabled = false;
             if (CurrParent != null)
             {
-                if (CurrParent.CmessageHelper.CurrFormState == AppControls.FormStates.AddingNew || CurrParent.CmessageHelper.CurrFormState == AppControls.FormStates.UpdatingPrevious)
+                if (CurrParent.itemOperations.CurrFormState == AppControls.FormStates.AddingNew || CurrParent.itemOperations.CurrFormState == AppControls.FormStates.UpdatingPrevious)
                 {
                     if (!string.IsNullOrWhiteSpace(Convert.ToString(cboVIITitle.EditValue)))
                     {
@@ -903,7 +903,7 @@ namespace BelmeRa.Masters.Client
                         this.Data.CSEVENTHHOLDERSTATE = null;
                         this.Data.CSEVENTHHOLDERITPANNUMBER = null;
                         this.Data.CSEVENTHHOLDERUID = null;
-                        CurrParent.CcliendPanDetails.Pan3Verified = false;
+                        CurrParent.ucBackOfficeII.Pan3Verified = false;
                     }
 
                     txtVIISameAsFirstHolder.IsEnabled = lEnabled;
@@ -1007,7 +1007,7 @@ namespace BelmeRa.Masters.Client
             if (this.Data.CSIXTHHOLDERUID != null)
             {
 
-                if (CurrParent.CmessageHelper.CurrFormState == AppControls.FormStates.AddingNew || CurrParent.CmessageHelper.CurrFormState == AppControls.FormStates.UpdatingPrevious)
+                if (CurrParent.itemOperations.CurrFormState == AppControls.FormStates.AddingNew || CurrParent.itemOperations.CurrFormState == AppControls.FormStates.UpdatingPrevious)
                 {
                     if (!string.IsNullOrWhiteSpace(Convert.ToString(e.Value)))
                     {
@@ -1047,7 +1047,7 @@ namespace BelmeRa.Masters.Client
 
             if (this.Data.CSEVENTHHOLDERUID != null)
             {
-                if (CurrParent.CmessageHelper.CurrFormState == AppControls.FormStates.AddingNew || CurrParent.CmessageHelper.CurrFormState == AppControls.FormStates.UpdatingPrevious)
+                if (CurrParent.itemOperations.CurrFormState == AppControls.FormStates.AddingNew || CurrParent.itemOperations.CurrFormState == AppControls.FormStates.UpdatingPrevious)
                 {
                     if (!string.IsNullOrWhiteSpace(Convert.ToString(e.Value)))
                     {

@@ -111,15 +111,15 @@ namespace BelmeRa.Masters.Client
             // The box is cleared and disabled only when the first holder has all three address
             // lines blank. In every other case, including a null FirstHolder or Data, its state is
             // left as it is.
-            if (CurrParent.FirstHolder != null)
+            if (CurrParent.PrimaryDetail != null)
             {
-                if (CurrParent.FirstHolder.Data != null)
+                if (CurrParent.PrimaryDetail.Data != null)
                 {
-                    if (string.IsNullOrWhiteSpace(CurrParent.FirstHolder.Data.CCLIENTADDRESS1))
+                    if (string.IsNullOrWhiteSpace(CurrParent.PrimaryDetail.Data.CCLIENTADDRESS1))
                     {
-                        if (string.IsNullOrWhiteSpace(CurrParent.FirstHolder.Data.CCLIENTADDRESS2))
+                        if (string.IsNullOrWhiteSpace(CurrParent.PrimaryDetail.Data.CCLIENTADDRESS2))
                         {
-                            if (string.IsNullOrWhiteSpace(CurrParent.FirstHolder.Data.CCLIENTADDRESS3))
+                            if (string.IsNullOrWhiteSpace(CurrParent.PrimaryDetail.Data.CCLIENTADDRESS3))
                             {
                                 this.txtXSameAsFirstHolder.IsChecked = false;
                                 this.txtXSameAsFirstHolder.IsEnabled = false;
@@ -283,19 +283,19 @@ namespace BelmeRa.Masters.Client
             if (!string.IsNullOrWhiteSpace(Convert.ToString(e.Value)))
             {
                 int Code = Convert.ToInt32(e.Value);
-                if (CurrParent.TradingDetail != null)
+                if (CurrParent.itemOperations != null)
                 {
                     if (e.UpdateSource == UpdateEditorSource.EditValueChanged ||
                         e.UpdateSource == UpdateEditorSource.TextInput)
                     {
-                        if (CurrParent.TradingDetail.CurrFormState == FormStates.UpdatingPrevious ||
-                            CurrParent.TradingDetail.CurrFormState == FormStates.UpdatingPrevious)
+                        if (CurrParent.itemOperations.CurrFormState == FormStates.UpdatingPrevious ||
+                            CurrParent.itemOperations.CurrFormState == FormStates.UpdatingPrevious)
                         {
-                            if (CurrParent.SecondHolder != null)
+                            if (CurrParent.ucBackOfficeII != null)
                             {
                                 if (!string.IsNullOrWhiteSpace(Convert.ToString(e.Value)))
                                 {
-                                    CurrParent.SecondHolder.PanVerifyCode3 = Code;
+                                    CurrParent.ucBackOfficeII.PanVerifyCode3 = Code;
                                 }
                             }
                         }
@@ -323,19 +323,19 @@ namespace BelmeRa.Masters.Client
             if (!string.IsNullOrWhiteSpace(Convert.ToString(e.Value)))
             {
                 int Code = Convert.ToInt32(e.Value);
-                if (CurrParent.TradingDetail != null)
+                if (CurrParent.itemOperations != null)
                 {
                     if (e.UpdateSource == UpdateEditorSource.EditValueChanged ||
                         e.UpdateSource == UpdateEditorSource.TextInput)
                     {
-                        if (CurrParent.TradingDetail.CurrFormState == FormStates.UpdatingPrevious ||
-                            CurrParent.TradingDetail.CurrFormState == FormStates.UpdatingPrevious)
+                        if (CurrParent.itemOperations.CurrFormState == FormStates.UpdatingPrevious ||
+                            CurrParent.itemOperations.CurrFormState == FormStates.UpdatingPrevious)
                         {
-                            if (CurrParent.SecondHolder != null)
+                            if (CurrParent.ucBackOfficeII != null)
                             {
                                 if (!string.IsNullOrWhiteSpace(Convert.ToString(e.Value)))
                                 {
-                                    CurrParent.SecondHolder.PanVerifyCode2 = Code;
+                                    CurrParent.ucBackOfficeII.PanVerifyCode2 = Code;
                                 }
                             }
                         }
@@ -368,11 +368,11 @@ namespace BelmeRa.Masters.Client
         }
         private void txtXPan_PanVerifing(object sender, EventArgs e)
         {
-            CurrParent.SecondHolder.Pan2Verified = true;
+            CurrParent.ucBackOfficeII.Pan2Verified = true;
         }
         private void txtVPan_PanVerifing(object sender, EventArgs e)
         {
-            CurrParent.SecondHolder.Pan3Verified = true;
+            CurrParent.ucBackOfficeII.Pan3Verified = true;
         }
 
         private void txtXPan_Validate(object sender, ValidationEventArgs e)
@@ -391,21 +391,21 @@ namespace BelmeRa.Masters.Client
                 return;
             }
 
-            if (CurrParent.TradingDetail != null)
+            if (CurrParent.itemOperations != null)
             {
-                if (CurrParent.TradingDetail.CurrFormState == FormStates.UpdatingPrevious || CurrParent.TradingDetail.CurrFormState == FormStates.UpdatingPrevious)
+                if (CurrParent.itemOperations.CurrFormState == FormStates.UpdatingPrevious || CurrParent.itemOperations.CurrFormState == FormStates.UpdatingPrevious)
                 {
-                    if (CurrParent.SecondHolder != null)
+                    if (CurrParent.ucBackOfficeII != null)
                     {
                         if (!string.IsNullOrWhiteSpace(Convert.ToString(e.Value)))
                         {
                             // In Edit or Modified, a PAN entered here fails until Pan2Verified is
                             // set, which txtXPan_PanVerifing does.
-                            if (CurrParent.SecondHolder.Pan2Verified == false)
+                            if (CurrParent.ucBackOfficeII.Pan2Verified == false)
                             {
                                 e.IsValid = false;
                                 e.ErrorContent = "Please verify PanNo with CVL";
-                                CurrParent.FirstHolder.CheckPanType(strPAN, 1);
+                                CurrParent.PrimaryDetail.CheckPanType(strPAN, 1);
                                 return;
                             }
                         }
@@ -418,13 +418,13 @@ namespace BelmeRa.Masters.Client
                 return;
             }
 
-            if (CurrParent.FirstHolder.Data.CITPANNUMBER == strPAN && !_isPanCardEdit)
+            if (CurrParent.PrimaryDetail.Data.CITPANNUMBER == strPAN && !_isPanCardEdit)
             {
                 e.IsValid = false;
                 e.ErrorContent = "PAN should not be same as 1st Client's PAN";
                 e.Handled = true;
             }
-            CurrParent.FirstHolder.CheckPanType(strPAN, 1);
+            CurrParent.PrimaryDetail.CheckPanType(strPAN, 1);
         }
 
         private void txtXSameAsFirstHolder_Checked(object sender, RoutedEventArgs e)
@@ -432,14 +432,14 @@ namespace BelmeRa.Masters.Client
             // The snapshot is taken before copying so Unchecked can put back the holder's own
             // address.
             _old = this.Data.CreateCopy() as TenthHolderSC;
-            this.Data.CTENTHHOLDERADD1 = CurrParent.FirstHolder.Data.CCLIENTADDRESS1;
-            this.Data.CTENTHHOLDERADD2 = CurrParent.FirstHolder.Data.CCLIENTADDRESS2;
-            this.Data.CTENTHHOLDERADD3 = CurrParent.FirstHolder.Data.CCLIENTADDRESS3;
-            this.Data.CTENTHHOLDERCOUNTRY = CurrParent.FirstHolder.Data.CCLIENTCOUNTRY;
-            this.Data.CTENTHHOLDERCITY = CurrParent.FirstHolder.Data.CCLIENTCITY;
-            this.Data.CTENTHHOLDERSTATE = CurrParent.FirstHolder.Data.CCLIENTSTATE;
-            this.Data.CTENTHHOLDERPIN = CurrParent.FirstHolder.Data.CCLIENTPINCODE;
-            this.Data.CTENTHHOLDERISDCODE = CurrParent.FirstHolder.Data.CISDCODE;
+            this.Data.CTENTHHOLDERADD1 = CurrParent.PrimaryDetail.Data.CCLIENTADDRESS1;
+            this.Data.CTENTHHOLDERADD2 = CurrParent.PrimaryDetail.Data.CCLIENTADDRESS2;
+            this.Data.CTENTHHOLDERADD3 = CurrParent.PrimaryDetail.Data.CCLIENTADDRESS3;
+            this.Data.CTENTHHOLDERCOUNTRY = CurrParent.PrimaryDetail.Data.CCLIENTCOUNTRY;
+            this.Data.CTENTHHOLDERCITY = CurrParent.PrimaryDetail.Data.CCLIENTCITY;
+            this.Data.CTENTHHOLDERSTATE = CurrParent.PrimaryDetail.Data.CCLIENTSTATE;
+            this.Data.CTENTHHOLDERPIN = CurrParent.PrimaryDetail.Data.CCLIENTPINCODE;
+            this.Data.CTENTHHOLDERISDCODE = CurrParent.PrimaryDetail.Data.CISDCODE;
         }
 
         private void txtXSameAsFirstHolder_Unchecked(object sender, RoutedEventArgs e)
@@ -476,8 +476,8 @@ namespace BelmeRa.Masters.Client
             {
                 // Unlike SetTenthHolderEnableDisable, this keys on TradingDetail's form state and
                 // does not check client status. In any other state the editors are left untouched.
-                if (CurrParent.TradingDetail.CurrFormState == FormStates.UpdatingPrevious ||
-                   CurrParent.TradingDetail.CurrFormState == FormStates.UpdatingPrevious)
+                if (CurrParent.itemOperations.CurrFormState == FormStates.UpdatingPrevious ||
+                   CurrParent.itemOperations.CurrFormState == FormStates.UpdatingPrevious)
                 {
                     if (!string.IsNullOrWhiteSpace(Convert.ToString(this.cboXTitle.EditValue)))
                     {
@@ -512,7 +512,7 @@ namespace BelmeRa.Masters.Client
                             this.Data.CTENTHHOLDERUID = null;
                             // The flag is reset so a PAN entered after a new title has to be
                             // verified again.
-                            CurrParent.SecondHolder.Pan2Verified = false;
+                            CurrParent.ucBackOfficeII.Pan2Verified = false;
                         }
                     }
 
@@ -602,7 +602,7 @@ namespace BelmeRa.Masters.Client
             }
             if (Data.CTENTHHOLDERUID != null)
             {
-                if (CurrParent.TradingDetail.CurrFormState == FormStates.UpdatingPrevious || CurrParent.TradingDetail.CurrFormState == FormStates.UpdatingPrevious)
+                if (CurrParent.itemOperations.CurrFormState == FormStates.UpdatingPrevious || CurrParent.itemOperations.CurrFormState == FormStates.UpdatingPrevious)
                 {
                     if (!string.IsNullOrWhiteSpace(Convert.ToString(e.Value)))
                     {

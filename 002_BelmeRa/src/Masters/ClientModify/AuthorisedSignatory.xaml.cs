@@ -221,7 +221,7 @@ namespace BelmeRa.Masters.ClientModify
             {
                 if ((bool)e.NewValue == false)
                 {
-                    if (!string.IsNullOrWhiteSpace(Extensions.GetCurrentFormState(CurrParent._FormState)))
+                    if (!string.IsNullOrWhiteSpace(Extensions.GetCurrentFormState(CurrParent.CurrCRUDControl)))
                     {
                         myActionType = Constants.UNCHECKED;
                         MyControlManager.IsEnabled(this, Constants.GRIDVIEW, true);

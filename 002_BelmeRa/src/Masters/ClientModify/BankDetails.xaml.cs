@@ -325,7 +325,7 @@ namespace BelmeRa.Masters.ClientModify
                     // Unchecking re-enables the section and asks for the "False" details only when
                     // the form has a current state. Otherwise nothing changes and the section
                     // stays disabled.
-                    if (!string.IsNullOrWhiteSpace(CurrParent.crudControl.GetCurrentFormState()))
+                    if (!string.IsNullOrWhiteSpace(CurrParent.CurrCRUDControl.GetCurrentFormState()))
                     {
                         strCheckRevert = "False";
                         AppControls.MyControlManager.IsEnabled(this, "BankDetails", true);

@@ -391,10 +391,10 @@ namespace BelmeRa.Masters.ClientModify
             rdoBtnCD = null;
             OtherDetails = null;
             OtherDetails2 = null;
-            permanentAdd = null;
+            PermanentAddress = null;
             pName = null;
             POAHolderDetails = null;
-            SecondHolderDetails = null;
+            Holder2 = null;
             tabItem10 = null;
             tabItem5 = null;
             tabItem12 = null;
@@ -408,14 +408,14 @@ namespace BelmeRa.Masters.ClientModify
             tabItem2 = null;
             tabItem3 = null;
             tabItem13 = null;
-            thirdHolderDetails = null;
-            FourthHolderDetails = null;
-            FifthHolderDetails = null;
-            sixthHolderDetails = null;
-            SeventhHolderDetails = null;
-            EigthHolderDetails = null;
-            NinethHolderDetails = null;
-            TentheHolderDetails = null;
+            Holder3 = null;
+            Holder4 = null;
+            Holder5 = null;
+            Holder6 = null;
+            Holder7 = null;
+            Holder8 = null;
+            Holder9 = null;
+            Holder10 = null;
         }
 
         #endregion
@@ -464,7 +464,7 @@ namespace BelmeRa.Masters.ClientModify
             // not resend it.
             if (cnMCashInitialCalling == gnMCashCalling)
             {
-                this.UploadControl.Visibility = System.Windows.Visibility.Collapsed;
+                this.myuploadcollabMngmntImport.Visibility = System.Windows.Visibility.Collapsed;
                 _MastersSrvClient.SaveClientModifyCompleted += new EventHandler<BelmeRa.MastersRef.SaveClientModifyCompletedEventArgs>(Master_SaveClientModifyCompleted);
                 _MastersSrvClient.SaveClientModifyAsync(mClientParamSC, this.Data.NFIRMNUMBER, BOCRUDOperations.GetCurrentFormState(), "");
             }

@@ -27,25 +27,25 @@ namespace BelmeRa.Masters.ClientModify
 
             // IsChecked is a nullable bool, so an indeterminate (null) box is treated like an
             // unticked one.
-            if (c215281f9019dd4dcf83034f2d6ef18d2.chkCkNominee.IsChecked == true)
+            if (NomineeDetails.chkCkNominee.IsChecked == true)
             {
                 if (pParam.NomineeSC.CNOMINEESTATUS == Success)
                 {
                     // A fresh object here clears this slot's entry data on screen.
                     // pParam.NomineeSC is still written on the next line, so its status is kept
                     // after the reset.
-                    c215281f9019dd4dcf83034f2d6ef18d2.Data = new NomineeSC();
+                    NomineeDetails.Data = new NomineeSC();
                     pParam.NomineeSC.CNOMINEESTATUS = Success;
 
                     // This editor text is read after Data has been replaced. Text equal to this
                     // pattern means no birth date was entered, and the guardian stays unmarked. A
                     // guardian is only marked together with a nominee that passed both checks
                     // above.
-                    if (c215281f9019dd4dcf83034f2d6ef18d2.edNomineeGuardianDob.Text != "  :  :  ")
+                    if (NomineeDetails.edNomineeGuardianDob.Text != "  :  :  ")
                     {
                         // This only ever ticks the guardian box; a box that is already ticked is
                         // never cleared here.
-                        c215281f9019dd4dcf83034f2d6ef18d2.chkCkNomineeGuardian.IsChecked = true;
+                        NomineeDetails.chkCkNomineeGuardian.IsChecked = true;
                         pParam.NomineeSC.CNMGUARDIANSTATUS = Success;
                     }
                 }
@@ -54,136 +54,136 @@ namespace BelmeRa.Masters.ClientModify
             // Nominees 2 to 10 repeat the same steps, each with its own numbered checkbox, Data
             // property, NomineeSC type and guardian editor. A change made to one slot must be made
             // in all ten.
-            if (c215281f9019dd4dcf83034f2d6ef18d2.chkCkNominee2.IsChecked == true)
+            if (NomineeDetails.chkCkNominee2.IsChecked == true)
             {
                 if (pParam.NomineeSC2.CNOMINEESTATUS == Success)
                 {
-                    c215281f9019dd4dcf83034f2d6ef18d2.Data2 = new NomineeSC2();
+                    NomineeDetails.Data2 = new NomineeSC2();
                     pParam.NomineeSC2.CNOMINEESTATUS = Success;
 
-                    if (c215281f9019dd4dcf83034f2d6ef18d2.edNomineeGuardianDob2.Text != "  :  :  ")
+                    if (NomineeDetails.edNomineeGuardianDob2.Text != "  :  :  ")
                     {
-                        c215281f9019dd4dcf83034f2d6ef18d2.chkCkNomineeGuardian2.IsChecked = true;
+                        NomineeDetails.chkCkNomineeGuardian2.IsChecked = true;
                         pParam.NomineeSC2.CNMGUARDIANSTATUS = Success;
                     }
                 }
             }
 
-            if (c215281f9019dd4dcf83034f2d6ef18d2.chkCkNominee3.IsChecked == true)
+            if (NomineeDetails.chkCkNominee3.IsChecked == true)
             {
                 if (pParam.NomineeSC3.CNOMINEESTATUS == Success)
                 {
-                    c215281f9019dd4dcf83034f2d6ef18d2.Data3 = new NomineeSC3();
+                    NomineeDetails.Data3 = new NomineeSC3();
                     pParam.NomineeSC3.CNOMINEESTATUS = Success;
 
-                    if (c215281f9019dd4dcf83034f2d6ef18d2.edNomineeGuardianDob3.Text != "  :  :  ")
+                    if (NomineeDetails.edNomineeGuardianDob3.Text != "  :  :  ")
                     {
-                        c215281f9019dd4dcf83034f2d6ef18d2.chkCkNomineeGuardian3.IsChecked = true;
+                        NomineeDetails.chkCkNomineeGuardian3.IsChecked = true;
                         pParam.NomineeSC3.CNMGUARDIANSTATUS = Success;
                     }
                 }
             }
 
-            if (c215281f9019dd4dcf83034f2d6ef18d2.chkCkNominee4.IsChecked == true)
+            if (NomineeDetails.chkCkNominee4.IsChecked == true)
             {
                 if (pParam.NomineeSC4.CNOMINEESTATUS == Success)
                 {
-                    c215281f9019dd4dcf83034f2d6ef18d2.Data4 = new NomineeSC4();
+                    NomineeDetails.Data4 = new NomineeSC4();
                     pParam.NomineeSC4.CNOMINEESTATUS = Success;
 
-                    if (c215281f9019dd4dcf83034f2d6ef18d2.edNomineeGuardianDob4.Text != "  :  :  ")
+                    if (NomineeDetails.edNomineeGuardianDob4.Text != "  :  :  ")
                     {
-                        c215281f9019dd4dcf83034f2d6ef18d2.chkCkNomineeGuardian4.IsChecked = true;
+                        NomineeDetails.chkCkNomineeGuardian4.IsChecked = true;
                         pParam.NomineeSC4.CNMGUARDIANSTATUS = Success;
                     }
                 }
             }
 
-            if (c215281f9019dd4dcf83034f2d6ef18d2.chkCkNominee5.IsChecked == true)
+            if (NomineeDetails.chkCkNominee5.IsChecked == true)
             {
                 if (pParam.NomineeSC5.CNOMINEESTATUS == Success)
                 {
-                    c215281f9019dd4dcf83034f2d6ef18d2.Data5 = new NomineeSC5();
+                    NomineeDetails.Data5 = new NomineeSC5();
                     pParam.NomineeSC5.CNOMINEESTATUS = Success;
 
-                    if (c215281f9019dd4dcf83034f2d6ef18d2.edNomineeGuardianDob5.Text != "  :  :  ")
+                    if (NomineeDetails.edNomineeGuardianDob5.Text != "  :  :  ")
                     {
-                        c215281f9019dd4dcf83034f2d6ef18d2.chkCkNomineeGuardian5.IsChecked = true;
+                        NomineeDetails.chkCkNomineeGuardian5.IsChecked = true;
                         pParam.NomineeSC5.CNMGUARDIANSTATUS = Success;
                     }
                 }
             }
 
-            if (c215281f9019dd4dcf83034f2d6ef18d2.chkCkNominee6.IsChecked == true)
+            if (NomineeDetails.chkCkNominee6.IsChecked == true)
             {
                 if (pParam.NomineeSC6.CNOMINEESTATUS == Success)
                 {
-                    c215281f9019dd4dcf83034f2d6ef18d2.Data6 = new NomineeSC6();
+                    NomineeDetails.Data6 = new NomineeSC6();
                     pParam.NomineeSC6.CNOMINEESTATUS = Success;
 
-                    if (c215281f9019dd4dcf83034f2d6ef18d2.edNomineeGuardianDob6.Text != "  :  :  ")
+                    if (NomineeDetails.edNomineeGuardianDob6.Text != "  :  :  ")
                     {
-                        c215281f9019dd4dcf83034f2d6ef18d2.chkCkNomineeGuardian6.IsChecked = true;
+                        NomineeDetails.chkCkNomineeGuardian6.IsChecked = true;
                         pParam.NomineeSC6.CNMGUARDIANSTATUS = Success;
                     }
                 }
             }
 
-            if (c215281f9019dd4dcf83034f2d6ef18d2.chkCkNominee7.IsChecked == true)
+            if (NomineeDetails.chkCkNominee7.IsChecked == true)
             {
                 if (pParam.NomineeSC7.CNOMINEESTATUS == Success)
                 {
-                    c215281f9019dd4dcf83034f2d6ef18d2.Data7 = new NomineeSC7();
+                    NomineeDetails.Data7 = new NomineeSC7();
                     pParam.NomineeSC7.CNOMINEESTATUS = Success;
 
-                    if (c215281f9019dd4dcf83034f2d6ef18d2.edNomineeGuardianDob7.Text != "  :  :  ")
+                    if (NomineeDetails.edNomineeGuardianDob7.Text != "  :  :  ")
                     {
-                        c215281f9019dd4dcf83034f2d6ef18d2.chkCkNomineeGuardian7.IsChecked = true;
+                        NomineeDetails.chkCkNomineeGuardian7.IsChecked = true;
                         pParam.NomineeSC7.CNMGUARDIANSTATUS = Success;
                     }
                 }
             }
 
-            if (c215281f9019dd4dcf83034f2d6ef18d2.chkCkNominee8.IsChecked == true)
+            if (NomineeDetails.chkCkNominee8.IsChecked == true)
             {
                 if (pParam.NomineeSC8.CNOMINEESTATUS == Success)
                 {
-                    c215281f9019dd4dcf83034f2d6ef18d2.Data8 = new NomineeSC8();
+                    NomineeDetails.Data8 = new NomineeSC8();
                     pParam.NomineeSC8.CNOMINEESTATUS = Success;
 
-                    if (c215281f9019dd4dcf83034f2d6ef18d2.edNomineeGuardianDob8.Text != "  :  :  ")
+                    if (NomineeDetails.edNomineeGuardianDob8.Text != "  :  :  ")
                     {
-                        c215281f9019dd4dcf83034f2d6ef18d2.chkCkNomineeGuardian8.IsChecked = true;
+                        NomineeDetails.chkCkNomineeGuardian8.IsChecked = true;
                         pParam.NomineeSC8.CNMGUARDIANSTATUS = Success;
                     }
                 }
             }
 
-            if (c215281f9019dd4dcf83034f2d6ef18d2.chkCkNominee9.IsChecked == true)
+            if (NomineeDetails.chkCkNominee9.IsChecked == true)
             {
                 if (pParam.NomineeSC9.CNOMINEESTATUS == Success)
                 {
-                    c215281f9019dd4dcf83034f2d6ef18d2.Data9 = new NomineeSC9();
+                    NomineeDetails.Data9 = new NomineeSC9();
                     pParam.NomineeSC9.CNOMINEESTATUS = Success;
 
-                    if (c215281f9019dd4dcf83034f2d6ef18d2.edNomineeGuardianDob9.Text != "  :  :  ")
+                    if (NomineeDetails.edNomineeGuardianDob9.Text != "  :  :  ")
                     {
-                        c215281f9019dd4dcf83034f2d6ef18d2.chkCkNomineeGuardian9.IsChecked = true;
+                        NomineeDetails.chkCkNomineeGuardian9.IsChecked = true;
                         pParam.NomineeSC9.CNMGUARDIANSTATUS = Success;
                     }
                 }
             }
 
-            if (c215281f9019dd4dcf83034f2d6ef18d2.chkCkNominee10.IsChecked == true)
+            if (NomineeDetails.chkCkNominee10.IsChecked == true)
             {
                 if (pParam.NomineeSC10.CNOMINEESTATUS == Success)
                 {
-                    c215281f9019dd4dcf83034f2d6ef18d2.Data10 = new NomineeSC10();
+                    NomineeDetails.Data10 = new NomineeSC10();
                     pParam.NomineeSC10.CNOMINEESTATUS = Success;
 
-                    if (c215281f9019dd4dcf83034f2d6ef18d2.edNomineeGuardianDob10.Text != "  :  :  ")
+                    if (NomineeDetails.edNomineeGuardianDob10.Text != "  :  :  ")
                     {
-                        c215281f9019dd4dcf83034f2d6ef18d2.chkCkNomineeGuardian10.IsChecked = true;
+                        NomineeDetails.chkCkNomineeGuardian10.IsChecked = true;
                         pParam.NomineeSC10.CNMGUARDIANSTATUS = Success;
                     }
                 }

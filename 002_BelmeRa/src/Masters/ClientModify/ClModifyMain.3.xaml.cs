@@ -25,63 +25,63 @@ namespace BelmeRa.Masters.ClientModify
 
             SaveParamSC = new ClientParamSC();
             SaveParamSC.ClientBaseSC = Data;
-            SaveParamSC.ModifySecondHolderSC = AuthorisedHolders.Data;
-            SaveParamSC.ModifyThirdHolderSC = AuthorisedHolders2.Data;
-            SaveParamSC.ModifyFourthHolderSC = AuthorisedHolders3.Data;
-            SaveParamSC.ModifyFifthHolderSC = AuthorisedHolders4.Data;
-            SaveParamSC.ModifySixthHolderSC = AuthorisedHolders5.Data;
-            SaveParamSC.ModifySeventhHolderSC = AuthorisedHolders6.Data;
-            SaveParamSC.ModifyEighthHolderSC = AuthorisedHolders7.Data;
-            SaveParamSC.ModifyNinethHolderSC = AuthorisedHolders8.Data;
-            SaveParamSC.ModifyTenthHolderSC = AuthorisedHolders9.Data;
+            SaveParamSC.ModifySecondHolderSC = Holder2.Data;
+            SaveParamSC.ModifyThirdHolderSC = Holder3.Data;
+            SaveParamSC.ModifyFourthHolderSC = Holder4.Data;
+            SaveParamSC.ModifyFifthHolderSC = Holder5.Data;
+            SaveParamSC.ModifySixthHolderSC = Holder6.Data;
+            SaveParamSC.ModifySeventhHolderSC = Holder7.Data;
+            SaveParamSC.ModifyEighthHolderSC = Holder8.Data;
+            SaveParamSC.ModifyNinethHolderSC = Holder9.Data;
+            SaveParamSC.ModifyTenthHolderSC = Holder10.Data;
 
             SaveParamSC.ModifyBankDetails = BankDetails.Data;
 
-            SaveParamSC.NomineeSC = Nominee1.Data;
-            SaveParamSC.NomineeSC2 = Nominee1.Data2;
+            SaveParamSC.NomineeSC = NomineeDetails.Data;
+            SaveParamSC.NomineeSC2 = NomineeDetails.Data2;
 
-            SaveParamSC.NomineeSC3 = Nominee1.Data3;
-            SaveParamSC.NomineeSC4 = Nominee1.Data4;
-            SaveParamSC.NomineeSC5 = Nominee1.Data5;
-            SaveParamSC.NomineeSC6 = Nominee1.Data6;
-            SaveParamSC.NomineeSC7 = Nominee1.Data7;
-            SaveParamSC.NomineeSC8 = Nominee1.Data8;
-            SaveParamSC.NomineeSC9 = Nominee1.Data9;
-            SaveParamSC.NomineeSC10 = Nominee1.Data10;
+            SaveParamSC.NomineeSC3 = NomineeDetails.Data3;
+            SaveParamSC.NomineeSC4 = NomineeDetails.Data4;
+            SaveParamSC.NomineeSC5 = NomineeDetails.Data5;
+            SaveParamSC.NomineeSC6 = NomineeDetails.Data6;
+            SaveParamSC.NomineeSC7 = NomineeDetails.Data7;
+            SaveParamSC.NomineeSC8 = NomineeDetails.Data8;
+            SaveParamSC.NomineeSC9 = NomineeDetails.Data9;
+            SaveParamSC.NomineeSC10 = NomineeDetails.Data10;
             SaveParamSC.MinorDetailSC = MinorDetails.Data;
             SaveParamSC.ModifyOtherDetails = OtherDetails.Data;
-            SaveParamSC.ModifyPermanentSC = ModifyPermanent.Data;
-            SaveParamSC.BackOfficeSecondSC = BackOfficeSec.Data;
-            SaveParamSC.ModifyAuthorisedSignatory = AuthSignature.Data;
+            SaveParamSC.ModifyPermanentSC = PermanentAddress.Data;
+            SaveParamSC.BackOfficeSecondSC = OtherDetails2.Data;
+            SaveParamSC.ModifyAuthorisedSignatory = AuthorisedSignatory.Data;
 
-            SaveParamSC.BOPOAHolderSC = BOPOA.Data;
-            SaveParamSC.ModifyBOSignatureSC = BOSignature.Data;
-            SaveParamSC.ModifyUCCHolderSC = UCC.Data;
-            SaveParamSC.PMSDetailsSC = PMSDetailsUC.Data;
-            SaveParamSC.MarkForIncapacitationSC = MarkForIncapacitation.Data;
+            SaveParamSC.BOPOAHolderSC = POAHolderDetails.Data;
+            SaveParamSC.ModifyBOSignatureSC = BOSignatureDetails.Data;
+            SaveParamSC.ModifyUCCHolderSC = MUCCDetails.Data;
+            SaveParamSC.PMSDetailsSC = ucPMSDetails.Data;
+            SaveParamSC.MarkForIncapacitationSC = ucMarkForIncapModify.Data;
 
-            if (AuthSignature.AuthSignatureNewList != null)
+            if (AuthorisedSignatory.AuthSignatureNewList != null)
             {
                 // Zero-ID rows are removed from AuthSignatureNewList itself, not just left out of
                 // the text. Each remaining row becomes ID|TRXTYPE|CDP|holder. An empty CDPID falls
                 // back to FH_CDPID. An empty HOLDER falls back to FUNCTION_DESC1, then
                 // HOLDER_DESC. For example, ID 12, TRXTYPE 2, empty CDPID, FH_CDPID "X" and HOLDER
                 // "H" give "12|2|X|H".
-                AuthSignature.AuthSignatureNewList.RemoveAll(a => a.ID.Equals(0L));
-                SaveParamSC.iCImportFileName1 = AuthSignature.AuthSignatureNewList.CSV(p => p.ID.ToString() + "|" + p.TRXTYPE.ToString() + "|" + (string.IsNullOrEmpty(p.CDPID) ? p.FH_CDPID : p.CDPID) + "|" + (string.IsNullOrEmpty(p.HOLDER) ? (!string.IsNullOrEmpty(p.FUNCTION_DESC1) ? p.FUNCTION_DESC1 : p.HOLDER_DESC) : p.HOLDER));
+                AuthorisedSignatory.AuthSignatureNewList.RemoveAll(a => a.ID.Equals(0L));
+                SaveParamSC.iCImportFileName1 = AuthorisedSignatory.AuthSignatureNewList.CSV(p => p.ID.ToString() + "|" + p.TRXTYPE.ToString() + "|" + (string.IsNullOrEmpty(p.CDPID) ? p.FH_CDPID : p.CDPID) + "|" + (string.IsNullOrEmpty(p.HOLDER) ? (!string.IsNullOrEmpty(p.FUNCTION_DESC1) ? p.FUNCTION_DESC1 : p.HOLDER_DESC) : p.HOLDER));
 
                 // The row text is followed by a line break and a dictionary message. The same tail
                 // is added to the POA, signature and trading-code texts below.
                 SaveParamSC.iCImportFileName1 = SaveParamSC.iCImportFileName1 + System.Environment.NewLine + Framework.DataDictionaryManager.GetMessageCode(511388);
             }
 
-            if (BOPOA.BOPOAHoldersNew != null)
+            if (POAHolderDetails.BOPOAHoldersNew != null)
             {
                 // Rows are removed from a copy, because removing from the ObservableCollection
                 // while a foreach walks it throws InvalidOperationException.
-                var newResult = BOPOA.BOPOAHoldersNew.ToList();
+                var newResult = POAHolderDetails.BOPOAHoldersNew.ToList();
 
-                foreach (var item in BOPOA.BOPOAHoldersNew)
+                foreach (var item in POAHolderDetails.BOPOAHoldersNew)
                 {
                     if (string.IsNullOrWhiteSpace(item.CHOLDER))
                     {
@@ -90,39 +90,39 @@ namespace BelmeRa.Masters.ClientModify
                 }
 
                 // The section's collection is replaced by a new instance rather than edited.
-                BOPOA.BOPOAHoldersNew = newResult.ToObservableCollection();
+                POAHolderDetails.BOPOAHoldersNew = newResult.ToObservableCollection();
             }
-            if (BOPOA.BOPOAHoldersNew != null)
+            if (POAHolderDetails.BOPOAHoldersNew != null)
             {
                 // Only permanent POA holders go into this text, as ID|TRXTYPE|CDPID|CHOLDER.
                 // Temporary ones are taken out of the live collection right after, so they reach
                 // neither the request nor the screen.
-                SaveParamSC.iCImportFileName3 = BOPOA.BOPOAHoldersNew.Where(x => x.IsBOPOAHolderPerm).ToList().CSV(x => x.ID.ToString() + "|" + x.TRXTYPE.ToString() + "|" + x.CDPID + "|" + x.CHOLDER);
+                SaveParamSC.iCImportFileName3 = POAHolderDetails.BOPOAHoldersNew.Where(x => x.IsBOPOAHolderPerm).ToList().CSV(x => x.ID.ToString() + "|" + x.TRXTYPE.ToString() + "|" + x.CDPID + "|" + x.CHOLDER);
 
                 SaveParamSC.iCImportFileName3 = SaveParamSC.iCImportFileName3 + System.Environment.NewLine + Framework.DataDictionaryManager.GetMessageCode(511388);
 
                 // ToList snapshots the temporary rows first, so removing them from BOPOAHoldersNew
                 // does not disturb the enumeration.
-                foreach (var item in BOPOA.BOPOAHoldersNew.Where(x => x.IsBOPOAHolderTemp).ToList().ToObservableCollection())
+                foreach (var item in POAHolderDetails.BOPOAHoldersNew.Where(x => x.IsBOPOAHolderTemp).ToList().ToObservableCollection())
                 {
-                    _ = BOPOA.BOPOAHoldersNew.Remove(item);
+                    _ = POAHolderDetails.BOPOAHoldersNew.Remove(item);
                 }
 
             }
 
-            if (BOSignature.BOSignatureNew != null)
+            if (BOSignatureDetails.BOSignatureNew != null)
             {
                 // Rows whose InputDate equals milOfDate are the newly added signatures. The text
                 // of the other rows is written only when at least one new row exists; otherwise
                 // iCImportFileName4 is not assigned here.
-                if (BOSignature.BOSignatureNew.Any(a => a.InputDate.Equals(milOfDate)))
+                if (BOSignatureDetails.BOSignatureNew.Any(a => a.InputDate.Equals(milOfDate)))
                 {
-                    SaveParamSC.iCImportFileName4 = BOSignature.BOSignatureNew.Where(a => !a.InputDate.Equals(milOfDate)).ToList().CSV(p => p.ID.ToString() + "|" + p.TRXTYPE.ToString() + "|" + p.FolioNo + "|" + p.SeqNo);
+                    SaveParamSC.iCImportFileName4 = BOSignatureDetails.BOSignatureNew.Where(a => !a.InputDate.Equals(milOfDate)).ToList().CSV(p => p.ID.ToString() + "|" + p.TRXTYPE.ToString() + "|" + p.FolioNo + "|" + p.SeqNo);
 
                     SaveParamSC.iCImportFileName4 = SaveParamSC.iCImportFileName4 + System.Environment.NewLine + Framework.DataDictionaryManager.GetMessageCode(511388);
                 }
 
-                var tempList = BOSignature.BOSignatureNew.Where(a => a.InputDate.Equals(milOfDate)).ToList();
+                var tempList = BOSignatureDetails.BOSignatureNew.Where(a => a.InputDate.Equals(milOfDate)).ToList();
 
                 tempList.ForEach(a => a.SerialNumber = "");
 
@@ -134,13 +134,13 @@ namespace BelmeRa.Masters.ClientModify
             }
 
 
-            if (UCC.UCCSCNew != null)
+            if (MUCCDetails.UCCSCNew != null)
             {
                 // Same clean-up as for POA holders: rows with a blank CUCC are dropped through a
                 // copy before the text is built.
-                var newResult = UCC.UCCSCNew.ToList();
+                var newResult = MUCCDetails.UCCSCNew.ToList();
 
-                foreach (var item in UCC.UCCSCNew)
+                foreach (var item in MUCCDetails.UCCSCNew)
                 {
                     if (string.IsNullOrWhiteSpace(item.CUCC))
                     {
@@ -148,19 +148,19 @@ namespace BelmeRa.Masters.ClientModify
                     }
                 }
 
-                UCC.UCCSCNew = newResult.ToObservableCollection();
+                MUCCDetails.UCCSCNew = newResult.ToObservableCollection();
             }
-            if (UCC.UCCSCNew != null)
+            if (MUCCDetails.UCCSCNew != null)
             {
                 // Permanent trading codes only, as ID|TRXTYPE|CUCC|SinceWhen. Temporary ones are
                 // removed from UCCSCNew below.
-                SaveParamSC.iCImportFileName10 = UCC.UCCSCNew.Where(x => x.IsUCCHolderPerm).ToList().CSV(x => x.ID.ToString() + "|" + x.TRXTYPE.ToString() + "|" + x.CUCC + "|" + x.SinceWhen);
+                SaveParamSC.iCImportFileName10 = MUCCDetails.UCCSCNew.Where(x => x.IsUCCHolderPerm).ToList().CSV(x => x.ID.ToString() + "|" + x.TRXTYPE.ToString() + "|" + x.CUCC + "|" + x.SinceWhen);
 
                 SaveParamSC.iCImportFileName10 = SaveParamSC.iCImportFileName10 + System.Environment.NewLine + Framework.DataDictionaryManager.GetMessageCode(511388);
 
-                foreach (UCCSC item in UCC.UCCSCNew.Where(x => x.IsUCCHolderTemp).ToList().ToObservableCollection())
+                foreach (UCCSC item in MUCCDetails.UCCSCNew.Where(x => x.IsUCCHolderTemp).ToList().ToObservableCollection())
                 {
-                    _ = UCC.UCCSCNew.Remove(item);
+                    _ = MUCCDetails.UCCSCNew.Remove(item);
                 }
             }
 
@@ -320,7 +320,7 @@ namespace BelmeRa.Masters.ClientModify
                             {
                                 strErrorMessage = Framework.DataDictionaryManager.GetMessageCode(539357);
                                 SelectTab("Nominee");
-                                Nominee1.txtNomHolderPanNo.Focus();
+                                NomineeDetails.txtNomHolderPanNo.Focus();
                                 strErrorFrom = "txtNomHolderPanNo";
                                 isValidationSuccessful = false;
                                 break;
@@ -328,11 +328,11 @@ namespace BelmeRa.Masters.ClientModify
 
                             // The percentage is required only when OptionFlag is "Y" or "N". The
                             // holder name, holder type, guardian and relation are always required.
-                            if (string.IsNullOrWhiteSpace(Nominee1.txtHolderNameNom.Text) || string.IsNullOrWhiteSpace(Nominee1.cmbHolderTypeNom.Text) || (string.IsNullOrWhiteSpace(Nominee1.txtPercentageNominee11.Text) && OptionFlag.Equals("N")) || (string.IsNullOrWhiteSpace(Nominee1.txtPercentageNominee11.Text) && OptionFlag.Equals("Y")) || string.IsNullOrWhiteSpace(Nominee1.cmdHOldGardianSlctNom.Text) || string.IsNullOrWhiteSpace(Nominee1.cmdRelSlctNom.Text))
+                            if (string.IsNullOrWhiteSpace(NomineeDetails.txtHolderNameNom.Text) || string.IsNullOrWhiteSpace(NomineeDetails.cmbHolderTypeNom.Text) || (string.IsNullOrWhiteSpace(NomineeDetails.txtPercentageNominee11.Text) && OptionFlag.Equals("N")) || (string.IsNullOrWhiteSpace(NomineeDetails.txtPercentageNominee11.Text) && OptionFlag.Equals("Y")) || string.IsNullOrWhiteSpace(NomineeDetails.cmdHOldGardianSlctNom.Text) || string.IsNullOrWhiteSpace(NomineeDetails.cmdRelSlctNom.Text))
                             {
                                 strErrorMessage = Framework.DataDictionaryManager.GetMessageCode(539725);
                                 SelectTab("Nominee");
-                                Nominee1.txtNomHolderPanNo.Focus();
+                                NomineeDetails.txtNomHolderPanNo.Focus();
                                 strErrorFrom = "txtNomHolderPanNo";
                                 isValidationSuccessful = false;
                                 break;
@@ -363,10 +363,10 @@ namespace BelmeRa.Masters.ClientModify
             Data.CancelEdit();
             HolderSectionVisibility(false);
             VisibilityFlags(false);
-            if (AuthorisedHolders.Data != null || AuthorisedHolders2.Data != null || AuthorisedHolders3.Data != null || AuthorisedHolders4.Data != null || AuthorisedHolders5.Data != null || AuthorisedHolders6.Data != null || AuthorisedHolders7.Data != null || AuthorisedHolders8.Data != null || AuthorisedHolders9.Data != null)
+            if (Holder2.Data != null || Holder3.Data != null || Holder4.Data != null || Holder5.Data != null || Holder6.Data != null || Holder7.Data != null || Holder8.Data != null || Holder9.Data != null || Holder10.Data != null)
             {
-                AuthorisedHolders.Data.CancelEdit();
-                AuthorisedHolders2.Data.CancelEdit();
+                Holder2.Data.CancelEdit();
+                Holder3.Data.CancelEdit();
             }
             if (BankDetails.Data != null)
             {
@@ -374,23 +374,23 @@ namespace BelmeRa.Masters.ClientModify
             }
 
 
-            Nominee1.Data.CancelEdit();
+            NomineeDetails.Data.CancelEdit();
             OtherDetails.Data.CancelEdit();
-            BackOfficeSec.Data.CancelEdit();
+            OtherDetails2.Data.CancelEdit();
             MinorDetails.Data.CancelEdit();
-            ModifyPermanent.Data.CancelEdit();
-            BackOfficeFirst.Data.CancelEdit();
+            PermanentAddress.Data.CancelEdit();
+            EmailPhoneDetails.Data.CancelEdit();
 
-            BOPOA.Data.CancelEdit();
-            BOPOA.tblBOPOADetail.CancelEdit();
+            POAHolderDetails.Data.CancelEdit();
+            POAHolderDetails.tblBOPOADetail.CancelEdit();
 
-            AuthSignature.tblAuthSignDetail.CancelEdit();
+            AuthorisedSignatory.tblAuthSignDetail.CancelEdit();
 
-            BOSignature.Data.CancelEdit();
-            BOSignature.tblBOSignDetail.CancelEdit();
+            BOSignatureDetails.Data.CancelEdit();
+            BOSignatureDetails.tblBOSignDetail.CancelEdit();
 
-            UCC.Data.CancelEdit();
-            UCC.tblUCCDetail.CancelEdit();
+            MUCCDetails.Data.CancelEdit();
+            MUCCDetails.tblUCCDetail.CancelEdit();
 
             // With every box unticked, a later validation pass has no section to check.
             grdDetail.FindAllChildren<CheckEdit>().ForEach(checkEdit => { checkEdit.IsChecked = false; });

@@ -39,46 +39,46 @@ namespace BelmeRa.Masters.ClientModify
             comSource.Add(new ComboBoxData { DisplayMember = "No", CValueMember = "N" });
             comSource.Add(new ComboBoxData { DisplayMember = "Hexa Network Limited (CM)", CValueMember = "HNLCM" });
 
-            c215281f9019dd4dcf83034f2d6ef18d2.cmbNomineeOption1.ItemsSource = comSource;
-            c215281f9019dd4dcf83034f2d6ef18d2.cmbNomineeOption2.ItemsSource = comSource;
-            c215281f9019dd4dcf83034f2d6ef18d2.cmbNomineeOption3.ItemsSource = comSource;
-            c215281f9019dd4dcf83034f2d6ef18d2.cmbNomineeOption4.ItemsSource = comSource;
-            c215281f9019dd4dcf83034f2d6ef18d2.cmbNomineeOption5.ItemsSource = comSource;
-            c215281f9019dd4dcf83034f2d6ef18d2.cmbNomineeOption6.ItemsSource = comSource;
-            c215281f9019dd4dcf83034f2d6ef18d2.cmbNomineeOption7.ItemsSource = comSource;
-            c215281f9019dd4dcf83034f2d6ef18d2.cmbNomineeOption8.ItemsSource = comSource;
-            c215281f9019dd4dcf83034f2d6ef18d2.cmbNomineeOption9.ItemsSource = comSource;
-            c215281f9019dd4dcf83034f2d6ef18d2.cmbNomineeOption10.ItemsSource = comSource;
-            c215281f9019dd4dcf83034f2d6ef18d2.cmbNomineeOption11.ItemsSource = comSource;
-            c215281f9019dd4dcf83034f2d6ef18d2.cmbNomineeOption12.ItemsSource = comSource;
-            c215281f9019dd4dcf83034f2d6ef18d2.cmbNomineeOption13.ItemsSource = comSource;
-            c215281f9019dd4dcf83034f2d6ef18d2.cmbNomineeOption14.ItemsSource = comSource;
-            c215281f9019dd4dcf83034f2d6ef18d2.cmbNomineeOption15.ItemsSource = comSource;
-            c215281f9019dd4dcf83034f2d6ef18d2.cmbNomineeOption16.ItemsSource = comSource;
-            c215281f9019dd4dcf83034f2d6ef18d2.cmbNomineeOption17.ItemsSource = comSource;
-            c215281f9019dd4dcf83034f2d6ef18d2.cmbNomineeOption18.ItemsSource = comSource;
-            c215281f9019dd4dcf83034f2d6ef18d2.cmbNomineeOption19.ItemsSource = comSource;
-            c215281f9019dd4dcf83034f2d6ef18d2.cmbNomineeOption20.ItemsSource = comSource;
-            c215281f9019dd4dcf83034f2d6ef18d2.cmbNomineeOption21.ItemsSource = comSource;
-            c215281f9019dd4dcf83034f2d6ef18d2.cmbNomineeOption22.ItemsSource = comSource;
-            c215281f9019dd4dcf83034f2d6ef18d2.cmbNomineeOption23.ItemsSource = comSource;
-            c215281f9019dd4dcf83034f2d6ef18d2.cmbNomineeOption24.ItemsSource = comSource;
-            c215281f9019dd4dcf83034f2d6ef18d2.cmbNomineeOption25.ItemsSource = comSource;
-            c215281f9019dd4dcf83034f2d6ef18d2.cmbNomineeOption26.ItemsSource = comSource;
-            c215281f9019dd4dcf83034f2d6ef18d2.cmbNomineeOption27.ItemsSource = comSource;
-            c215281f9019dd4dcf83034f2d6ef18d2.cmbNomineeOption28.ItemsSource = comSource;
-            c215281f9019dd4dcf83034f2d6ef18d2.cmbNomineeOption29.ItemsSource = comSource;
-            c215281f9019dd4dcf83034f2d6ef18d2.cmbNomineeOption30.ItemsSource = comSource;
-            c215281f9019dd4dcf83034f2d6ef18d2.cmbNomineeOption31.ItemsSource = comSource;
-            c215281f9019dd4dcf83034f2d6ef18d2.cmbNomineeOption32.ItemsSource = comSource;
-            c215281f9019dd4dcf83034f2d6ef18d2.cmbNomineeOption33.ItemsSource = comSource;
-            c215281f9019dd4dcf83034f2d6ef18d2.cmbNomineeOption34.ItemsSource = comSource;
-            c215281f9019dd4dcf83034f2d6ef18d2.cmbNomineeOption35.ItemsSource = comSource;
-            c215281f9019dd4dcf83034f2d6ef18d2.cmbNomineeOption36.ItemsSource = comSource;
-            c215281f9019dd4dcf83034f2d6ef18d2.cmbNomineeOption37.ItemsSource = comSource;
-            c215281f9019dd4dcf83034f2d6ef18d2.cmbNomineeOption38.ItemsSource = comSource;
-            c215281f9019dd4dcf83034f2d6ef18d2.cmbNomineeOption39.ItemsSource = comSource;
-            c215281f9019dd4dcf83034f2d6ef18d2.cmbNomineeOption40.ItemsSource = comSource;
+            NomineeDetails.cmbNomineeOption1.ItemsSource = comSource;
+            NomineeDetails.cmbNomineeOption2.ItemsSource = comSource;
+            NomineeDetails.cmbNomineeOption3.ItemsSource = comSource;
+            NomineeDetails.cmbNomineeOption4.ItemsSource = comSource;
+            NomineeDetails.cmbNomineeOption5.ItemsSource = comSource;
+            NomineeDetails.cmbNomineeOption6.ItemsSource = comSource;
+            NomineeDetails.cmbNomineeOption7.ItemsSource = comSource;
+            NomineeDetails.cmbNomineeOption8.ItemsSource = comSource;
+            NomineeDetails.cmbNomineeOption9.ItemsSource = comSource;
+            NomineeDetails.cmbNomineeOption10.ItemsSource = comSource;
+            NomineeDetails.cmbNomineeOption11.ItemsSource = comSource;
+            NomineeDetails.cmbNomineeOption12.ItemsSource = comSource;
+            NomineeDetails.cmbNomineeOption13.ItemsSource = comSource;
+            NomineeDetails.cmbNomineeOption14.ItemsSource = comSource;
+            NomineeDetails.cmbNomineeOption15.ItemsSource = comSource;
+            NomineeDetails.cmbNomineeOption16.ItemsSource = comSource;
+            NomineeDetails.cmbNomineeOption17.ItemsSource = comSource;
+            NomineeDetails.cmbNomineeOption18.ItemsSource = comSource;
+            NomineeDetails.cmbNomineeOption19.ItemsSource = comSource;
+            NomineeDetails.cmbNomineeOption20.ItemsSource = comSource;
+            NomineeDetails.cmbNomineeOption21.ItemsSource = comSource;
+            NomineeDetails.cmbNomineeOption22.ItemsSource = comSource;
+            NomineeDetails.cmbNomineeOption23.ItemsSource = comSource;
+            NomineeDetails.cmbNomineeOption24.ItemsSource = comSource;
+            NomineeDetails.cmbNomineeOption25.ItemsSource = comSource;
+            NomineeDetails.cmbNomineeOption26.ItemsSource = comSource;
+            NomineeDetails.cmbNomineeOption27.ItemsSource = comSource;
+            NomineeDetails.cmbNomineeOption28.ItemsSource = comSource;
+            NomineeDetails.cmbNomineeOption29.ItemsSource = comSource;
+            NomineeDetails.cmbNomineeOption30.ItemsSource = comSource;
+            NomineeDetails.cmbNomineeOption31.ItemsSource = comSource;
+            NomineeDetails.cmbNomineeOption32.ItemsSource = comSource;
+            NomineeDetails.cmbNomineeOption33.ItemsSource = comSource;
+            NomineeDetails.cmbNomineeOption34.ItemsSource = comSource;
+            NomineeDetails.cmbNomineeOption35.ItemsSource = comSource;
+            NomineeDetails.cmbNomineeOption36.ItemsSource = comSource;
+            NomineeDetails.cmbNomineeOption37.ItemsSource = comSource;
+            NomineeDetails.cmbNomineeOption38.ItemsSource = comSource;
+            NomineeDetails.cmbNomineeOption39.ItemsSource = comSource;
+            NomineeDetails.cmbNomineeOption40.ItemsSource = comSource;
 
 
             ComboBoxSource comSource1 = new ComboBoxSource();
@@ -86,32 +86,32 @@ namespace BelmeRa.Masters.ClientModify
             comSource1.Add(new ComboBoxData { DisplayMember = "Yes", CValueMember = "Y" });
             comSource1.Add(new ComboBoxData { DisplayMember = "No", CValueMember = "N" });
 
-            c6728ca86461108772932d6f5db236d63.cmbTaxDetails.ItemsSource = comSource1;
-            c6728ca86461108772932d6f5db236d63.cmbJoinHldSing.ItemsSource = comSource1;
+            Holder2.cmbTaxDetails.ItemsSource = comSource1;
+            Holder2.cmbJoinHldSing.ItemsSource = comSource1;
 
-            cf502d142faea26ecefc45ded310636da.cmbTaxDetails.ItemsSource = comSource1;
-            cf502d142faea26ecefc45ded310636da.cmbJoinHldSing.ItemsSource = comSource1;
+            Holder3.cmbTaxDetails.ItemsSource = comSource1;
+            Holder3.cmbJoinHldSing.ItemsSource = comSource1;
 
-            c2238014266ed6fc06c735be321bcc8a5.cmbTaxDetails.ItemsSource = comSource1;
-            c2238014266ed6fc06c735be321bcc8a5.cmbJoinHldSing.ItemsSource = comSource1;
+            Holder4.cmbTaxDetails.ItemsSource = comSource1;
+            Holder4.cmbJoinHldSing.ItemsSource = comSource1;
 
-            ca339f4f4eba855187f0ee5f72b0c4a66.cmbTaxDetails.ItemsSource = comSource1;
-            ca339f4f4eba855187f0ee5f72b0c4a66.cmbJoinHldSing.ItemsSource = comSource1;
+            Holder5.cmbTaxDetails.ItemsSource = comSource1;
+            Holder5.cmbJoinHldSing.ItemsSource = comSource1;
 
-            ce5e3cb562b30f1be6ae60f9dab763c8e.cmbTaxDetails.ItemsSource = comSource1;
-            ce5e3cb562b30f1be6ae60f9dab763c8e.cmbJoinHldSing.ItemsSource = comSource1;
+            Holder6.cmbTaxDetails.ItemsSource = comSource1;
+            Holder6.cmbJoinHldSing.ItemsSource = comSource1;
 
-            c8e255bf5f86cb267b696bd3450a6afaa.cmbTaxDetails.ItemsSource = comSource1;
-            c8e255bf5f86cb267b696bd3450a6afaa.cmbJoinHldSing.ItemsSource = comSource1;
+            Holder7.cmbTaxDetails.ItemsSource = comSource1;
+            Holder7.cmbJoinHldSing.ItemsSource = comSource1;
 
-            c2c150c838d7c0d23b2db0102fdba2dcd.cmbTaxDetails.ItemsSource = comSource1;
-            c2c150c838d7c0d23b2db0102fdba2dcd.cmbJoinHldSing.ItemsSource = comSource1;
+            Holder8.cmbTaxDetails.ItemsSource = comSource1;
+            Holder8.cmbJoinHldSing.ItemsSource = comSource1;
 
-            c73e2fdda5c84db0d151dd4487929e3bb.cmbTaxDetails.ItemsSource = comSource1;
-            c73e2fdda5c84db0d151dd4487929e3bb.cmbJoinHldSing.ItemsSource = comSource1;
+            Holder9.cmbTaxDetails.ItemsSource = comSource1;
+            Holder9.cmbJoinHldSing.ItemsSource = comSource1;
 
-            c23f60765fe7657a7a931a6c22b16d09d.cmbTaxDetails.ItemsSource = comSource1;
-            c23f60765fe7657a7a931a6c22b16d09d.cmbJoinHldSing.ItemsSource = comSource1;
+            Holder10.cmbTaxDetails.ItemsSource = comSource1;
+            Holder10.cmbJoinHldSing.ItemsSource = comSource1;
         }
 
         private void AddSearchPanel1(IList DetailGRid)
@@ -146,32 +146,32 @@ namespace BelmeRa.Masters.ClientModify
 
         private void AssignOwners()
         {
-            c62fea54be72ece0217fee141c8eb27c7.CurrParent = this;
-            c6728ca86461108772932d6f5db236d63.CurrParent = this;
-            cf502d142faea26ecefc45ded310636da.CurrParent = this;
-            c2238014266ed6fc06c735be321bcc8a5.CurrParent = this;
-            ca339f4f4eba855187f0ee5f72b0c4a66.CurrParent = this;
-            ce5e3cb562b30f1be6ae60f9dab763c8e.CurrParent = this;
-            c8e255bf5f86cb267b696bd3450a6afaa.CurrParent = this;
-            c2c150c838d7c0d23b2db0102fdba2dcd.CurrParent = this;
-            c73e2fdda5c84db0d151dd4487929e3bb.CurrParent = this;
-            c23f60765fe7657a7a931a6c22b16d09d.CurrParent = this;
+            ucHolderOne.CurrParent = this;
+            Holder2.CurrParent = this;
+            Holder3.CurrParent = this;
+            Holder4.CurrParent = this;
+            Holder5.CurrParent = this;
+            Holder6.CurrParent = this;
+            Holder7.CurrParent = this;
+            Holder8.CurrParent = this;
+            Holder9.CurrParent = this;
+            Holder10.CurrParent = this;
 
-            c215281f9019dd4dcf83034f2d6ef18d2.CurrParent = this;
-            c6ba1d5c664e00a093e5d2186b2dea3b1.CurrParent = this;
+            NomineeDetails.CurrParent = this;
+            POAHolderDetails.CurrParent = this;
 
-            c172d127e74ddbc1cf078fa6b1aea3b10.CurrParent = this;
-            c2962763d5617c478bcbf958aaf644e7d.CurrParent = this;
+            OtherDetails.CurrParent = this;
+            OtherDetails2.CurrParent = this;
 
-            ca1620106cc422525c83fe0c3fa25555d.CurrParent = this;
-            c8e8fb05d64cbf971074068546ed5dcda.CurrParent = this;
-            c7bc65a59607f0ea6839cdca7efa7ecc6.CurrParent = this;
-            c9e0055f4e2e249913f6a6354c07e5075.CurrParent = this;
-            cf9fcbda61a9f84a4080ac4ee46cd5ee8.CurrParent = this;
-            c37c9773b09fae1052cc7666fe89e858e.CurrParent = this;
-            c6bf040c3fdef88373d91a164c14fcb9d.CurrParent = this;
-            ca9d4bb7800ed702356b178921b8128bf.CurrParent = this;
-            cc40660506507b3f136a6172f3014fd65.CurrParent = this;
+            MinorDetails.CurrParent = this;
+            EmailPhoneDetails.CurrParent = this;
+            BankDetails.CurrParent = this;
+            AuthorisedSignatory.CurrParent = this;
+            PermanentAddress.CurrParent = this;
+            BOSignatureDetails.CurrParent = this;
+            MUCCDetails.CurrParent = this;
+            ucMarkForIncapModify.CurrParent = this;
+            ucPMSDetails.CurrParent = this;
         }
 
         private void CheckClientReg(string CReg)
@@ -192,28 +192,28 @@ namespace BelmeRa.Masters.ClientModify
         private void ClearAllData()
         {
             this.Data = new ClientBaseSC();
-            c62fea54be72ece0217fee141c8eb27c7.ClearData();
-            c6728ca86461108772932d6f5db236d63.ClearData();
-            cf502d142faea26ecefc45ded310636da.ClearData();
-            c2238014266ed6fc06c735be321bcc8a5.ClearData();
-            ca339f4f4eba855187f0ee5f72b0c4a66.ClearData();
-            ce5e3cb562b30f1be6ae60f9dab763c8e.ClearData();
-            c8e255bf5f86cb267b696bd3450a6afaa.ClearData();
-            c2c150c838d7c0d23b2db0102fdba2dcd.ClearData();
-            c73e2fdda5c84db0d151dd4487929e3bb.ClearData();
-            c23f60765fe7657a7a931a6c22b16d09d.ClearData();
-            c2238014266ed6fc06c735be321bcc8a5.ClearData();
-            c7bc65a59607f0ea6839cdca7efa7ecc6.ClearData();
-            c215281f9019dd4dcf83034f2d6ef18d2.ClearData();
-            cf9fcbda61a9f84a4080ac4ee46cd5ee8.ClearData();
-            c172d127e74ddbc1cf078fa6b1aea3b10.ClearData();
-            c2962763d5617c478bcbf958aaf644e7d.ClearData();
-            ca1620106cc422525c83fe0c3fa25555d.ClearData();
-            c6ba1d5c664e00a093e5d2186b2dea3b1.ClearData();
-            c37c9773b09fae1052cc7666fe89e858e.ClearData();
-            c6bf040c3fdef88373d91a164c14fcb9d.ClearData();
-            cc40660506507b3f136a6172f3014fd65.ClearData();
-            ca9d4bb7800ed702356b178921b8128bf.ClearData();
+            ucHolderOne.ClearData();
+            Holder2.ClearData();
+            Holder3.ClearData();
+            Holder4.ClearData();
+            Holder5.ClearData();
+            Holder6.ClearData();
+            Holder7.ClearData();
+            Holder8.ClearData();
+            Holder9.ClearData();
+            Holder10.ClearData();
+            Holder4.ClearData();
+            BankDetails.ClearData();
+            NomineeDetails.ClearData();
+            PermanentAddress.ClearData();
+            OtherDetails.ClearData();
+            OtherDetails2.ClearData();
+            MinorDetails.ClearData();
+            POAHolderDetails.ClearData();
+            BOSignatureDetails.ClearData();
+            MUCCDetails.ClearData();
+            ucPMSDetails.ClearData();
+            ucMarkForIncapModify.ClearData();
         }
 
         private void SetCheckEdit(bool val)

@@ -20,30 +20,30 @@ namespace BelmeRa.Masters.ClientModify
 		/// </summary>
 		private void EnableAllReqdFields(bool boolvalue)
 		{
-			AppControls.MyControlManager.IsEnabled(UC_Firstholderdetails, "reqd", boolvalue);
-			AppControls.MyControlManager.IsEnabled(UC_Secondholderdetails, "reqd", boolvalue);
-			AppControls.MyControlManager.IsEnabled(UC_Thirdholderdetails, "reqd", boolvalue);
-			AppControls.MyControlManager.IsEnabled(UC_Fourthholderdetails, "reqd", boolvalue);
-			AppControls.MyControlManager.IsEnabled(UC_Fifthholderdetails, "reqd", boolvalue);
-			AppControls.MyControlManager.IsEnabled(UC_Sixthholderdetails, "reqd", boolvalue);
-			AppControls.MyControlManager.IsEnabled(UC_Seventholderdetails, "reqd", boolvalue);
-			AppControls.MyControlManager.IsEnabled(UC_Eigthholderdetails, "reqd", boolvalue);
-			AppControls.MyControlManager.IsEnabled(UC_Ninethholderdetails, "reqd", boolvalue);
-			AppControls.MyControlManager.IsEnabled(UC_Tenthholderdetails, "reqd", boolvalue);
-			AppControls.MyControlManager.IsEnabled(UC_PermanentAddress, "reqd", boolvalue);
-			AppControls.MyControlManager.IsEnabled(UC_BankDetails, "reqd", boolvalue);
-			AppControls.MyControlManager.IsEnabled(UC_Otherdetails, "reqd", boolvalue);
-			AppControls.MyControlManager.IsEnabled(UC_Otherdetails2, "reqd", boolvalue);
-			AppControls.MyControlManager.IsEnabled(UC_Minordetails, "reqd", boolvalue);
-			AppControls.MyControlManager.IsEnabled(UC_Nominee, "reqd", boolvalue);
+			AppControls.MyControlManager.IsEnabled(ucHolderOne, "reqd", boolvalue);
+			AppControls.MyControlManager.IsEnabled(Holder2, "reqd", boolvalue);
+			AppControls.MyControlManager.IsEnabled(Holder3, "reqd", boolvalue);
+			AppControls.MyControlManager.IsEnabled(Holder4, "reqd", boolvalue);
+			AppControls.MyControlManager.IsEnabled(Holder5, "reqd", boolvalue);
+			AppControls.MyControlManager.IsEnabled(Holder6, "reqd", boolvalue);
+			AppControls.MyControlManager.IsEnabled(Holder7, "reqd", boolvalue);
+			AppControls.MyControlManager.IsEnabled(Holder8, "reqd", boolvalue);
+			AppControls.MyControlManager.IsEnabled(Holder9, "reqd", boolvalue);
+			AppControls.MyControlManager.IsEnabled(Holder10, "reqd", boolvalue);
+			AppControls.MyControlManager.IsEnabled(PermanentAddress, "reqd", boolvalue);
+			AppControls.MyControlManager.IsEnabled(BankDetails, "reqd", boolvalue);
+			AppControls.MyControlManager.IsEnabled(OtherDetails, "reqd", boolvalue);
+			AppControls.MyControlManager.IsEnabled(OtherDetails2, "reqd", boolvalue);
+			AppControls.MyControlManager.IsEnabled(MinorDetails, "reqd", boolvalue);
+			AppControls.MyControlManager.IsEnabled(NomineeDetails, "reqd", boolvalue);
 			AppControls.MyControlManager.IsEnabled(EmailPhoneDetails, "reqd", boolvalue);
-			AppControls.MyControlManager.IsEnabled(UC_AuthorisedSignatory, "reqd", boolvalue);
-			AppControls.MyControlManager.IsEnabled(UC_POAHolderdetails, "reqd", boolvalue);
-			AppControls.MyControlManager.IsEnabled(UC_BOSignatureDetails, "reqd", boolvalue);
-			AppControls.MyControlManager.IsEnabled(UC_MUCCDetails, "reqd", boolvalue);
-			AppControls.MyControlManager.IsEnabled(UC_PMSModify, "reqd", boolvalue);
+			AppControls.MyControlManager.IsEnabled(AuthorisedSignatory, "reqd", boolvalue);
+			AppControls.MyControlManager.IsEnabled(POAHolderDetails, "reqd", boolvalue);
+			AppControls.MyControlManager.IsEnabled(BOSignatureDetails, "reqd", boolvalue);
+			AppControls.MyControlManager.IsEnabled(MUCCDetails, "reqd", boolvalue);
+			AppControls.MyControlManager.IsEnabled(ucPMSDetails, "reqd", boolvalue);
 			// The last section passed to the manager is the one for marking incapacitation.
-			AppControls.MyControlManager.IsEnabled(UC_MarkForIncapModify, "reqd", boolvalue);//mark for incapacitation
+			AppControls.MyControlManager.IsEnabled(ucMarkForIncapModify, "reqd", boolvalue);//mark for incapacitation
 		}
 
 		/// <summary>
@@ -54,150 +54,150 @@ namespace BelmeRa.Masters.ClientModify
 		{
 			// The relation options take the flag in every form state, before the View check is
 			// made.
-			UC_Nominee.cmbNomineeRel1.IsEnabled = boolvalue;
-			UC_Nominee.cmbNomineeRel2.IsEnabled = boolvalue;
-			UC_Nominee.cmbNomineeRel3.IsEnabled = boolvalue;
-			UC_Nominee.cmbNomineeRel4.IsEnabled = boolvalue;
-			UC_Nominee.cmbNomineeRel5.IsEnabled = boolvalue;
-			UC_Nominee.cmbNomineeRel6.IsEnabled = boolvalue;
-			UC_Nominee.cmbNomineeRel7.IsEnabled = boolvalue;
-			UC_Nominee.cmbNomineeRel8.IsEnabled = boolvalue;
-			UC_Nominee.cmbNomineeRel9.IsEnabled = boolvalue;
-			UC_Nominee.cmbNomineeRel10.IsEnabled = boolvalue;
+			NomineeDetails.cmbNomineeRel1.IsEnabled = boolvalue;
+			NomineeDetails.cmbNomineeRel2.IsEnabled = boolvalue;
+			NomineeDetails.cmbNomineeRel3.IsEnabled = boolvalue;
+			NomineeDetails.cmbNomineeRel4.IsEnabled = boolvalue;
+			NomineeDetails.cmbNomineeRel5.IsEnabled = boolvalue;
+			NomineeDetails.cmbNomineeRel6.IsEnabled = boolvalue;
+			NomineeDetails.cmbNomineeRel7.IsEnabled = boolvalue;
+			NomineeDetails.cmbNomineeRel8.IsEnabled = boolvalue;
+			NomineeDetails.cmbNomineeRel9.IsEnabled = boolvalue;
+			NomineeDetails.cmbNomineeRel10.IsEnabled = boolvalue;
 
 			// In View state the flag drives the nominee and guardian options directly, so calling
 			// with false both unchecks and locks all ten of them.
-			if (UC_Operations.CurrFormState == FormStates.View)
+			if (ucOperations.CurrFormState == FormStates.View)
 			{
 				// The checked state is reset only in View; in any other state the current ticks
 				// are left as they are.
-				UC_Nominee.cmbNomineeRel1.IsChecked = boolvalue;
-				UC_Nominee.cmbNomineeGuardianStatus1.IsChecked = boolvalue;
-				UC_Nominee.cmbNomineeRel2.IsChecked = boolvalue;
-				UC_Nominee.cmbNomineeGuardianStatus2.IsChecked = boolvalue;
-				UC_Nominee.cmbNomineeRel3.IsChecked = boolvalue;
-				UC_Nominee.cmbNomineeGuardianStatus3.IsChecked = boolvalue;
-				UC_Nominee.cmbNomineeRel4.IsChecked = boolvalue;
-				UC_Nominee.cmbNomineeGuardianStatus4.IsChecked = boolvalue;
-				UC_Nominee.cmbNomineeRel5.IsChecked = boolvalue;
-				UC_Nominee.cmbNomineeGuardianStatus5.IsChecked = boolvalue;
-				UC_Nominee.cmbNomineeRel6.IsChecked = boolvalue;
-				UC_Nominee.cmbNomineeGuardianStatus6.IsChecked = boolvalue;
-				UC_Nominee.cmbNomineeRel7.IsChecked = boolvalue;
-				UC_Nominee.cmbNomineeGuardianStatus7.IsChecked = boolvalue;
-				UC_Nominee.cmbNomineeRel8.IsChecked = boolvalue;
-				UC_Nominee.cmbNomineeGuardianStatus8.IsChecked = boolvalue;
-				UC_Nominee.cmbNomineeRel9.IsChecked = boolvalue;
-				UC_Nominee.cmbNomineeGuardianStatus9.IsChecked = boolvalue;
-				UC_Nominee.cmbNomineeRel10.IsChecked = boolvalue;
-				UC_Nominee.cmbNomineeGuardianStatus10.IsChecked = boolvalue;
+				NomineeDetails.cmbNomineeRel1.IsChecked = boolvalue;
+				NomineeDetails.cmbNomineeGuardianStatus1.IsChecked = boolvalue;
+				NomineeDetails.cmbNomineeRel2.IsChecked = boolvalue;
+				NomineeDetails.cmbNomineeGuardianStatus2.IsChecked = boolvalue;
+				NomineeDetails.cmbNomineeRel3.IsChecked = boolvalue;
+				NomineeDetails.cmbNomineeGuardianStatus3.IsChecked = boolvalue;
+				NomineeDetails.cmbNomineeRel4.IsChecked = boolvalue;
+				NomineeDetails.cmbNomineeGuardianStatus4.IsChecked = boolvalue;
+				NomineeDetails.cmbNomineeRel5.IsChecked = boolvalue;
+				NomineeDetails.cmbNomineeGuardianStatus5.IsChecked = boolvalue;
+				NomineeDetails.cmbNomineeRel6.IsChecked = boolvalue;
+				NomineeDetails.cmbNomineeGuardianStatus6.IsChecked = boolvalue;
+				NomineeDetails.cmbNomineeRel7.IsChecked = boolvalue;
+				NomineeDetails.cmbNomineeGuardianStatus7.IsChecked = boolvalue;
+				NomineeDetails.cmbNomineeRel8.IsChecked = boolvalue;
+				NomineeDetails.cmbNomineeGuardianStatus8.IsChecked = boolvalue;
+				NomineeDetails.cmbNomineeRel9.IsChecked = boolvalue;
+				NomineeDetails.cmbNomineeGuardianStatus9.IsChecked = boolvalue;
+				NomineeDetails.cmbNomineeRel10.IsChecked = boolvalue;
+				NomineeDetails.cmbNomineeGuardianStatus10.IsChecked = boolvalue;
 
 				// Guardian options are enabled here only in View state; the other branch decides
 				// them one by one from the nominee data.
-				UC_Nominee.cmbNomineeGuardianStatus1.IsEnabled = boolvalue;
-				UC_Nominee.cmbNomineeGuardianStatus2.IsEnabled = boolvalue;
-				UC_Nominee.cmbNomineeGuardianStatus3.IsEnabled = boolvalue;
-				UC_Nominee.cmbNomineeGuardianStatus4.IsEnabled = boolvalue;
-				UC_Nominee.cmbNomineeGuardianStatus5.IsEnabled = boolvalue;
-				UC_Nominee.cmbNomineeGuardianStatus6.IsEnabled = boolvalue;
-				UC_Nominee.cmbNomineeGuardianStatus7.IsEnabled = boolvalue;
-				UC_Nominee.cmbNomineeGuardianStatus8.IsEnabled = boolvalue;
-				UC_Nominee.cmbNomineeGuardianStatus9.IsEnabled = boolvalue;
-				UC_Nominee.cmbNomineeGuardianStatus10.IsEnabled = boolvalue;
+				NomineeDetails.cmbNomineeGuardianStatus1.IsEnabled = boolvalue;
+				NomineeDetails.cmbNomineeGuardianStatus2.IsEnabled = boolvalue;
+				NomineeDetails.cmbNomineeGuardianStatus3.IsEnabled = boolvalue;
+				NomineeDetails.cmbNomineeGuardianStatus4.IsEnabled = boolvalue;
+				NomineeDetails.cmbNomineeGuardianStatus5.IsEnabled = boolvalue;
+				NomineeDetails.cmbNomineeGuardianStatus6.IsEnabled = boolvalue;
+				NomineeDetails.cmbNomineeGuardianStatus7.IsEnabled = boolvalue;
+				NomineeDetails.cmbNomineeGuardianStatus8.IsEnabled = boolvalue;
+				NomineeDetails.cmbNomineeGuardianStatus9.IsEnabled = boolvalue;
+				NomineeDetails.cmbNomineeGuardianStatus10.IsEnabled = boolvalue;
 			}
 			else
 			{
 				// Outside View state the flag passed in is ignored for the guardian options: each
 				// one is enabled only when its nominee has a date of birth or a guardian last
 				// name, and a last name of only spaces counts as missing.
-				if (UC_Nominee.Data.DNOMINEEDOB != null || !string.IsNullOrWhiteSpace(UC_Nominee.Data.CNMGUARDIANLASTNAME))
+				if (NomineeDetails.Data.DNOMINEEDOB != null || !string.IsNullOrWhiteSpace(NomineeDetails.Data.CNMGUARDIANLASTNAME))
 				{
-					UC_Nominee.cmbNomineeGuardianStatus1.IsEnabled = true;
+					NomineeDetails.cmbNomineeGuardianStatus1.IsEnabled = true;
 				}
 				else
 				{
-					UC_Nominee.cmbNomineeGuardianStatus1.IsEnabled = false;
+					NomineeDetails.cmbNomineeGuardianStatus1.IsEnabled = false;
 				}
 
-				if (UC_Nominee.Data2.DNOMINEEDOB != null || !string.IsNullOrWhiteSpace(UC_Nominee.Data2.CNMGUARDIANLASTNAME))
+				if (NomineeDetails.Data2.DNOMINEEDOB != null || !string.IsNullOrWhiteSpace(NomineeDetails.Data2.CNMGUARDIANLASTNAME))
 				{
-					UC_Nominee.cmbNomineeGuardianStatus2.IsEnabled = true;
+					NomineeDetails.cmbNomineeGuardianStatus2.IsEnabled = true;
 				}
 				else
 				{
-					UC_Nominee.cmbNomineeGuardianStatus2.IsEnabled = false;
+					NomineeDetails.cmbNomineeGuardianStatus2.IsEnabled = false;
 				}
 
-				if (UC_Nominee.Data3.DNOMINEEDOB != null || !string.IsNullOrWhiteSpace(UC_Nominee.Data3.CNMGUARDIANLASTNAME))
+				if (NomineeDetails.Data3.DNOMINEEDOB != null || !string.IsNullOrWhiteSpace(NomineeDetails.Data3.CNMGUARDIANLASTNAME))
 				{
-					UC_Nominee.cmbNomineeGuardianStatus3.IsEnabled = true;
+					NomineeDetails.cmbNomineeGuardianStatus3.IsEnabled = true;
 				}
 				else
 				{
-					UC_Nominee.cmbNomineeGuardianStatus3.IsEnabled = false;
+					NomineeDetails.cmbNomineeGuardianStatus3.IsEnabled = false;
 				}
 
-				if (UC_Nominee.Data4.DNOMINEEDOB != null || !string.IsNullOrWhiteSpace(UC_Nominee.Data4.CNMGUARDIANLASTNAME))
+				if (NomineeDetails.Data4.DNOMINEEDOB != null || !string.IsNullOrWhiteSpace(NomineeDetails.Data4.CNMGUARDIANLASTNAME))
 				{
-					UC_Nominee.cmbNomineeGuardianStatus4.IsEnabled = true;
+					NomineeDetails.cmbNomineeGuardianStatus4.IsEnabled = true;
 				}
 				else
 				{
-					UC_Nominee.cmbNomineeGuardianStatus4.IsEnabled = false;
+					NomineeDetails.cmbNomineeGuardianStatus4.IsEnabled = false;
 				}
 
-				if (UC_Nominee.Data5.DNOMINEEDOB != null || !string.IsNullOrWhiteSpace(UC_Nominee.Data5.CNMGUARDIANLASTNAME))
+				if (NomineeDetails.Data5.DNOMINEEDOB != null || !string.IsNullOrWhiteSpace(NomineeDetails.Data5.CNMGUARDIANLASTNAME))
 				{
-					UC_Nominee.cmbNomineeGuardianStatus5.IsEnabled = true;
+					NomineeDetails.cmbNomineeGuardianStatus5.IsEnabled = true;
 				}
 				else
 				{
-					UC_Nominee.cmbNomineeGuardianStatus5.IsEnabled = false;
+					NomineeDetails.cmbNomineeGuardianStatus5.IsEnabled = false;
 				}
 
-				if (UC_Nominee.Data6.DNOMINEEDOB != null || !string.IsNullOrWhiteSpace(UC_Nominee.Data6.CNMGUARDIANLASTNAME))
+				if (NomineeDetails.Data6.DNOMINEEDOB != null || !string.IsNullOrWhiteSpace(NomineeDetails.Data6.CNMGUARDIANLASTNAME))
 				{
-					UC_Nominee.cmbNomineeGuardianStatus6.IsEnabled = true;
+					NomineeDetails.cmbNomineeGuardianStatus6.IsEnabled = true;
 				}
 				else
 				{
-					UC_Nominee.cmbNomineeGuardianStatus6.IsEnabled = false;
+					NomineeDetails.cmbNomineeGuardianStatus6.IsEnabled = false;
 				}
 
-				if (UC_Nominee.Data7.DNOMINEEDOB != null || !string.IsNullOrWhiteSpace(UC_Nominee.Data7.CNMGUARDIANLASTNAME))
+				if (NomineeDetails.Data7.DNOMINEEDOB != null || !string.IsNullOrWhiteSpace(NomineeDetails.Data7.CNMGUARDIANLASTNAME))
 				{
-					UC_Nominee.cmbNomineeGuardianStatus7.IsEnabled = true;
+					NomineeDetails.cmbNomineeGuardianStatus7.IsEnabled = true;
 				}
 				else
 				{
-					UC_Nominee.cmbNomineeGuardianStatus7.IsEnabled = false;
+					NomineeDetails.cmbNomineeGuardianStatus7.IsEnabled = false;
 				}
 
-				if (UC_Nominee.Data8.DNOMINEEDOB != null || !string.IsNullOrWhiteSpace(UC_Nominee.Data8.CNMGUARDIANLASTNAME))
+				if (NomineeDetails.Data8.DNOMINEEDOB != null || !string.IsNullOrWhiteSpace(NomineeDetails.Data8.CNMGUARDIANLASTNAME))
 				{
-					UC_Nominee.cmbNomineeGuardianStatus8.IsEnabled = true;
+					NomineeDetails.cmbNomineeGuardianStatus8.IsEnabled = true;
 				}
 				else
 				{
-					UC_Nominee.cmbNomineeGuardianStatus8.IsEnabled = false;
+					NomineeDetails.cmbNomineeGuardianStatus8.IsEnabled = false;
 				}
 
-				if (UC_Nominee.Data9.DNOMINEEDOB != null || !string.IsNullOrWhiteSpace(UC_Nominee.Data9.CNMGUARDIANLASTNAME))
+				if (NomineeDetails.Data9.DNOMINEEDOB != null || !string.IsNullOrWhiteSpace(NomineeDetails.Data9.CNMGUARDIANLASTNAME))
 				{
-					UC_Nominee.cmbNomineeGuardianStatus9.IsEnabled = true;
+					NomineeDetails.cmbNomineeGuardianStatus9.IsEnabled = true;
 				}
 				else
 				{
-					UC_Nominee.cmbNomineeGuardianStatus9.IsEnabled = false;
+					NomineeDetails.cmbNomineeGuardianStatus9.IsEnabled = false;
 				}
 
-				if (UC_Nominee.Data10.DNOMINEEDOB != null || !string.IsNullOrWhiteSpace(UC_Nominee.Data10.CNMGUARDIANLASTNAME))
+				if (NomineeDetails.Data10.DNOMINEEDOB != null || !string.IsNullOrWhiteSpace(NomineeDetails.Data10.CNMGUARDIANLASTNAME))
 				{
-					UC_Nominee.cmbNomineeGuardianStatus10.IsEnabled = true;
+					NomineeDetails.cmbNomineeGuardianStatus10.IsEnabled = true;
 				}
 				else
 				{
-					UC_Nominee.cmbNomineeGuardianStatus10.IsEnabled = false;
+					NomineeDetails.cmbNomineeGuardianStatus10.IsEnabled = false;
 				}
 			}
 		}

@@ -22,74 +22,74 @@ namespace BelmeRa.Masters.ClientModify
         /// </summary>
         private void NomineeStatusSelection()
         {
-            if (nomineeDetails.Data != null)
+            if (NomineeDetails.Data != null)
             {
-                if (string.IsNullOrWhiteSpace(nomineeDetails.Data.CNOMINEENAME))
+                if (string.IsNullOrWhiteSpace(NomineeDetails.Data.CNOMINEENAME))
                 {
-                    nomineeDetails.Data.CNOMINEESTATUS = VarIconRange.StaticValues.GetDropDownValue(10603);
+                    NomineeDetails.Data.CNOMINEESTATUS = VarIconRange.StaticValues.GetDropDownValue(10603);
                 }
             }
-            if (nomineeDetails.Data2 != null)
+            if (NomineeDetails.Data2 != null)
             {
-                if (string.IsNullOrWhiteSpace(nomineeDetails.Data2.CNOMINEENAME))
+                if (string.IsNullOrWhiteSpace(NomineeDetails.Data2.CNOMINEENAME))
                 {
-                    nomineeDetails.Data2.CNOMINEESTATUS = VarIconRange.StaticValues.GetDropDownValue(10603);
+                    NomineeDetails.Data2.CNOMINEESTATUS = VarIconRange.StaticValues.GetDropDownValue(10603);
                 }
             }
-            if (nomineeDetails.Data3 != null)
+            if (NomineeDetails.Data3 != null)
             {
-                if (string.IsNullOrWhiteSpace(nomineeDetails.Data3.CNOMINEENAME))
+                if (string.IsNullOrWhiteSpace(NomineeDetails.Data3.CNOMINEENAME))
                 {
-                    nomineeDetails.Data3.CNOMINEESTATUS = VarIconRange.StaticValues.GetDropDownValue(10603);
+                    NomineeDetails.Data3.CNOMINEESTATUS = VarIconRange.StaticValues.GetDropDownValue(10603);
                 }
             }
-            if (nomineeDetails.Data4 != null)
+            if (NomineeDetails.Data4 != null)
             {
-                if (string.IsNullOrWhiteSpace(nomineeDetails.Data4.CNOMINEENAME))
+                if (string.IsNullOrWhiteSpace(NomineeDetails.Data4.CNOMINEENAME))
                 {
-                    nomineeDetails.Data4.CNOMINEESTATUS = VarIconRange.StaticValues.GetDropDownValue(10603);
+                    NomineeDetails.Data4.CNOMINEESTATUS = VarIconRange.StaticValues.GetDropDownValue(10603);
                 }
             }
-            if (nomineeDetails.Data5 != null)
+            if (NomineeDetails.Data5 != null)
             {
-                if (string.IsNullOrWhiteSpace(nomineeDetails.Data5.CNOMINEENAME))
+                if (string.IsNullOrWhiteSpace(NomineeDetails.Data5.CNOMINEENAME))
                 {
-                    nomineeDetails.Data5.CNOMINEESTATUS = VarIconRange.StaticValues.GetDropDownValue(10603);
+                    NomineeDetails.Data5.CNOMINEESTATUS = VarIconRange.StaticValues.GetDropDownValue(10603);
                 }
             }
-            if (nomineeDetails.Data6 != null)
+            if (NomineeDetails.Data6 != null)
             {
-                if (string.IsNullOrWhiteSpace(nomineeDetails.Data6.CNOMINEENAME))
+                if (string.IsNullOrWhiteSpace(NomineeDetails.Data6.CNOMINEENAME))
                 {
-                    nomineeDetails.Data6.CNOMINEESTATUS = VarIconRange.StaticValues.GetDropDownValue(10603);
+                    NomineeDetails.Data6.CNOMINEESTATUS = VarIconRange.StaticValues.GetDropDownValue(10603);
                 }
             }
-            if (nomineeDetails.Data7 != null)
+            if (NomineeDetails.Data7 != null)
             {
-                if (string.IsNullOrWhiteSpace(nomineeDetails.Data7.CNOMINEENAME))
+                if (string.IsNullOrWhiteSpace(NomineeDetails.Data7.CNOMINEENAME))
                 {
-                    nomineeDetails.Data7.CNOMINEESTATUS = VarIconRange.StaticValues.GetDropDownValue(10603);
+                    NomineeDetails.Data7.CNOMINEESTATUS = VarIconRange.StaticValues.GetDropDownValue(10603);
                 }
             }
-            if (nomineeDetails.Data8 != null)
+            if (NomineeDetails.Data8 != null)
             {
-                if (string.IsNullOrWhiteSpace(nomineeDetails.Data8.CNOMINEENAME))
+                if (string.IsNullOrWhiteSpace(NomineeDetails.Data8.CNOMINEENAME))
                 {
-                    nomineeDetails.Data8.CNOMINEESTATUS = VarIconRange.StaticValues.GetDropDownValue(10603);
+                    NomineeDetails.Data8.CNOMINEESTATUS = VarIconRange.StaticValues.GetDropDownValue(10603);
                 }
             }
-            if (nomineeDetails.Data9 != null)
+            if (NomineeDetails.Data9 != null)
             {
-                if (string.IsNullOrWhiteSpace(nomineeDetails.Data9.CNOMINEENAME))
+                if (string.IsNullOrWhiteSpace(NomineeDetails.Data9.CNOMINEENAME))
                 {
-                    nomineeDetails.Data9.CNOMINEESTATUS = VarIconRange.StaticValues.GetDropDownValue(10603);
+                    NomineeDetails.Data9.CNOMINEESTATUS = VarIconRange.StaticValues.GetDropDownValue(10603);
                 }
             }
-            if (nomineeDetails.Data10 != null)
+            if (NomineeDetails.Data10 != null)
             {
-                if (string.IsNullOrWhiteSpace(nomineeDetails.Data10.CNOMINEENAME))
+                if (string.IsNullOrWhiteSpace(NomineeDetails.Data10.CNOMINEENAME))
                 {
-                    nomineeDetails.Data10.CNOMINEESTATUS = VarIconRange.StaticValues.GetDropDownValue(10603);
+                    NomineeDetails.Data10.CNOMINEESTATUS = VarIconRange.StaticValues.GetDropDownValue(10603);
                 }
             }
         }
@@ -110,17 +110,17 @@ namespace BelmeRa.Masters.ClientModify
               sConstant == VarIconRange.StaticValues.GetDropDownValue(480018) || sConstant == VarIconRange.StaticValues.GetDropDownValue(480027)||
               sConstant == VarIconRange.StaticValues.GetDropDownValue(457016))
             {
-                otherDetails.beDocId.IsEnabled = true;
-                MyControlManager.SetIsRequired(otherDetails.beDocId, true);
-                otherDetails.txtDPId.IsEnabled = false;
-                MyControlManager.SetIsRequired(otherDetails.txtDPId, false);
+                OtherDetails.beDocId.IsEnabled = true;
+                MyControlManager.SetIsRequired(OtherDetails.beDocId, true);
+                OtherDetails.txtDPId.IsEnabled = false;
+                MyControlManager.SetIsRequired(OtherDetails.txtDPId, false);
             }
             else
             {
-                otherDetails.beDocId.IsEnabled = false;
-                MyControlManager.SetIsRequired(otherDetails.beDocId, false);
-                otherDetails.txtDPId.IsEnabled = true;
-                MyControlManager.SetIsRequired(otherDetails.txtDPId, true);
+                OtherDetails.beDocId.IsEnabled = false;
+                MyControlManager.SetIsRequired(OtherDetails.beDocId, false);
+                OtherDetails.txtDPId.IsEnabled = true;
+                MyControlManager.SetIsRequired(OtherDetails.txtDPId, true);
             }
         }
         private bool ShowReactivateStatus(string sConstant)
@@ -198,7 +198,7 @@ namespace BelmeRa.Masters.ClientModify
             // The holder combo is rebuilt every time this tab is entered, not only the first time.
             if (e.NewValue == tabPOAHolderDetails)
             {
-                pOAHolderDetails.SetHolderCombo();
+                POAHolderDetails.SetHolderCombo();
             }
             pName = e.NewValue.ToString();
         }

@@ -138,33 +138,33 @@ namespace BelmeRa.Masters.ClientModify
                     if (modifyMode == "C" && approvalMode == "C")
                     {
                         if (((bool)e.NewValue))
-                            ucClMdSecHol.btnAcctFinalUpdSHB.IsEnabled = true;
+                            Holder2.btnAcctFinalUpdSHB.IsEnabled = true;
                     }
                     else
                     {
-                        SetCardRelatedControlsStatus(ucClMdSecHol, (bool)e.NewValue);
+                        SetCardRelatedControlsStatus(Holder2, (bool)e.NewValue);
                         // The reactivate button is available only when the holder's status flag is
                         // "I", whatever the tick state. It is set after the card call so this rule
                         // wins. Data must already be loaded, since a null Data throws here.
-                        if (ucClMdSecHol.Data.CSHSTATUSFLAG == "I")
-                            ucClMdSecHol.btnReactivateSHB.IsEnabled = true;
+                        if (Holder2.Data.CSHSTATUSFLAG == "I")
+                            Holder2.btnReactivateSHB.IsEnabled = true;
                         else
-                            ucClMdSecHol.btnReactivateSHB.IsEnabled = false;
+                            Holder2.btnReactivateSHB.IsEnabled = false;
                         // The numbered update buttons serve other flows and are kept locked, so
                         // only btnAcctFinalUpdSHB can save from this section. The same holds for
                         // the numbered buttons of each holder below.
-                        ucClMdSecHol.btnAcctFinalUpdSHB2.IsEnabled = false;
-                        ucClMdSecHol.btnAcctFinalUpdSHB3.IsEnabled = false;
-                        ucClMdSecHol.btnAcctFinalUpdSHB4.IsEnabled = false;
-                        ucClMdSecHol.btnAcctFinalUpdSHB5.IsEnabled = false;
-                        ucClMdSecHol.btnAcctFinalUpdSHB6.IsEnabled = false;
+                        Holder2.btnAcctFinalUpdSHB2.IsEnabled = false;
+                        Holder2.btnAcctFinalUpdSHB3.IsEnabled = false;
+                        Holder2.btnAcctFinalUpdSHB4.IsEnabled = false;
+                        Holder2.btnAcctFinalUpdSHB5.IsEnabled = false;
+                        Holder2.btnAcctFinalUpdSHB6.IsEnabled = false;
 
                         if ((bool)e.NewValue)
-                            ucClMdSecHol.btnAcctFinalUpdSHB.IsEnabled = true;
+                            Holder2.btnAcctFinalUpdSHB.IsEnabled = true;
                         else
                         {
-                            ucClMdSecHol.btnAcctFinalUpdSHB.IsChecked = new bool?(false);
-                            ucClMdSecHol.btnAcctFinalUpdSHB.IsEnabled = false;
+                            Holder2.btnAcctFinalUpdSHB.IsChecked = new bool?(false);
+                            Holder2.btnAcctFinalUpdSHB.IsEnabled = false;
                         }
                     }
                     // Holder tabs run in order from 1 for the second holder to 9 for the tenth.
@@ -175,29 +175,29 @@ namespace BelmeRa.Masters.ClientModify
                     if (modifyMode == "C" && approvalMode == "C")
                     {
                         if (((bool)e.NewValue))
-                            this.ucClMdThrHol.btnAcctFnlUpdTHB.IsEnabled = true;
+                            this.Holder3.btnAcctFnlUpdTHB.IsEnabled = true;
                     }
                     else
                     {
                         // Same pattern as the second holder: card state first, then the reactivate
                         // and update button rules.
-                        SetCardRelatedControlsStatus(this.ucClMdThrHol, (bool)e.NewValue);
-                        if (ucClMdThrHol.Data.CTHSTATUSFLAG == "I")
-                            this.ucClMdThrHol.btnReactivateTHB.IsEnabled = true;
+                        SetCardRelatedControlsStatus(this.Holder3, (bool)e.NewValue);
+                        if (Holder3.Data.CTHSTATUSFLAG == "I")
+                            this.Holder3.btnReactivateTHB.IsEnabled = true;
                         else
-                            this.ucClMdThrHol.btnReactivateTHB.IsEnabled = false;
-                        this.ucClMdThrHol.btnAcctFnlUpdTHB2.IsEnabled = false;
-                        this.ucClMdThrHol.btnAcctFnlUpdTHB3.IsEnabled = false;
-                        this.ucClMdThrHol.btnAcctFnlUpdTHB4.IsEnabled = false;
-                        this.ucClMdThrHol.btnAcctFnlUpdTHB5.IsEnabled = false;
-                        this.ucClMdThrHol.btnAcctFnlUpdTHB6.IsEnabled = false;
+                            this.Holder3.btnReactivateTHB.IsEnabled = false;
+                        this.Holder3.btnAcctFnlUpdTHB2.IsEnabled = false;
+                        this.Holder3.btnAcctFnlUpdTHB3.IsEnabled = false;
+                        this.Holder3.btnAcctFnlUpdTHB4.IsEnabled = false;
+                        this.Holder3.btnAcctFnlUpdTHB5.IsEnabled = false;
+                        this.Holder3.btnAcctFnlUpdTHB6.IsEnabled = false;
 
                         if ((bool)e.NewValue)
-                            ucClMdThrHol.btnAcctFnlUpdTHB.IsEnabled = true;
+                            Holder3.btnAcctFnlUpdTHB.IsEnabled = true;
                         else
                         {
-                            ucClMdThrHol.btnAcctFnlUpdTHB.IsChecked = new bool?(false);
-                            ucClMdThrHol.btnAcctFnlUpdTHB.IsEnabled = false;
+                            Holder3.btnAcctFnlUpdTHB.IsChecked = new bool?(false);
+                            Holder3.btnAcctFnlUpdTHB.IsEnabled = false;
                         }
                     }
 
@@ -208,29 +208,29 @@ namespace BelmeRa.Masters.ClientModify
                     if (modifyMode == "C" && approvalMode == "C")
                     {
                         if (((bool)e.NewValue))
-                            ucClMdFouHol.btnAcctFinalUpdFHB.IsEnabled = true;
+                            Holder4.btnAcctFinalUpdFHB.IsEnabled = true;
                     }
                     else
                     {
                         // Same pattern as the second holder, with its own status flag and button
                         // names.
-                        SetCardRelatedControlsStatus(ucClMdFouHol, (bool)e.NewValue);
-                        if (ucClMdFouHol.Data.CFOURTHHOLDERSTATUSFLAG == "I")
-                            ucClMdFouHol.btnReactivateFHB.IsEnabled = true;
+                        SetCardRelatedControlsStatus(Holder4, (bool)e.NewValue);
+                        if (Holder4.Data.CFOURTHHOLDERSTATUSFLAG == "I")
+                            Holder4.btnReactivateFHB.IsEnabled = true;
                         else
-                            ucClMdFouHol.btnReactivateFHB.IsEnabled = false;
-                        ucClMdFouHol.btnAcctFinalUpdFHB2.IsEnabled = false;
-                        ucClMdFouHol.btnAcctFinalUpdFHB3.IsEnabled = false;
-                        ucClMdFouHol.btnAcctFinalUpdFHB4.IsEnabled = false;
-                        ucClMdFouHol.btnAcctFinalUpdFHB5.IsEnabled = false;
-                        ucClMdFouHol.btnAcctFinalUpdFHB6.IsEnabled = false;
+                            Holder4.btnReactivateFHB.IsEnabled = false;
+                        Holder4.btnAcctFinalUpdFHB2.IsEnabled = false;
+                        Holder4.btnAcctFinalUpdFHB3.IsEnabled = false;
+                        Holder4.btnAcctFinalUpdFHB4.IsEnabled = false;
+                        Holder4.btnAcctFinalUpdFHB5.IsEnabled = false;
+                        Holder4.btnAcctFinalUpdFHB6.IsEnabled = false;
 
                         if ((bool)e.NewValue)
-                            ucClMdFouHol.btnAcctFinalUpdFHB.IsEnabled = true;
+                            Holder4.btnAcctFinalUpdFHB.IsEnabled = true;
                         else
                         {
-                            ucClMdFouHol.btnAcctFinalUpdFHB.IsChecked = new bool?(false);
-                            ucClMdFouHol.btnAcctFinalUpdFHB.IsEnabled = false;
+                            Holder4.btnAcctFinalUpdFHB.IsChecked = new bool?(false);
+                            Holder4.btnAcctFinalUpdFHB.IsEnabled = false;
                         }
                     }
 
@@ -241,29 +241,29 @@ namespace BelmeRa.Masters.ClientModify
                     if (modifyMode == "C" && approvalMode == "C")
                     {
                         if (((bool)e.NewValue))
-                            ucClMdFifHol.btnAcctFnlUpdFfHB.IsEnabled = true;
+                            Holder5.btnAcctFnlUpdFfHB.IsEnabled = true;
                     }
                     else
                     {
                         // Same pattern as the second holder, with its own status flag and button
                         // names.
-                        SetCardRelatedControlsStatus(ucClMdFifHol, (bool)e.NewValue);
-                        if (ucClMdFifHol.Data.CFIFTHHOLDERSTATUSFLAG == "I")
-                            ucClMdFifHol.btnReactivateFfHB.IsEnabled = true;
+                        SetCardRelatedControlsStatus(Holder5, (bool)e.NewValue);
+                        if (Holder5.Data.CFIFTHHOLDERSTATUSFLAG == "I")
+                            Holder5.btnReactivateFfHB.IsEnabled = true;
                         else
-                            ucClMdFifHol.btnReactivateFfHB.IsEnabled = false;
-                        ucClMdFifHol.btnAcctFnlUpdFfHB2.IsEnabled = false;
-                        ucClMdFifHol.btnAcctFnlUpdFfHB3.IsEnabled = false;
-                        ucClMdFifHol.btnAcctFnlUpdFfHB4.IsEnabled = false;
-                        ucClMdFifHol.btnAcctFnlUpdFfHB5.IsEnabled = false;
-                        ucClMdFifHol.btnAcctFnlUpdFfHB6.IsEnabled = false;
+                            Holder5.btnReactivateFfHB.IsEnabled = false;
+                        Holder5.btnAcctFnlUpdFfHB2.IsEnabled = false;
+                        Holder5.btnAcctFnlUpdFfHB3.IsEnabled = false;
+                        Holder5.btnAcctFnlUpdFfHB4.IsEnabled = false;
+                        Holder5.btnAcctFnlUpdFfHB5.IsEnabled = false;
+                        Holder5.btnAcctFnlUpdFfHB6.IsEnabled = false;
 
                         if ((bool)e.NewValue)
-                            ucClMdFifHol.btnAcctFnlUpdFfHB.IsEnabled = true;
+                            Holder5.btnAcctFnlUpdFfHB.IsEnabled = true;
                         else
                         {
-                            ucClMdFifHol.btnAcctFnlUpdFfHB.IsChecked = new bool?(false);
-                            ucClMdFifHol.btnAcctFnlUpdFfHB.IsEnabled = false;
+                            Holder5.btnAcctFnlUpdFfHB.IsChecked = new bool?(false);
+                            Holder5.btnAcctFnlUpdFfHB.IsEnabled = false;
                         }
                     }
 
@@ -274,30 +274,30 @@ namespace BelmeRa.Masters.ClientModify
                     if (modifyMode == "C" && approvalMode == "C")
                     {
                         if (((bool)e.NewValue))
-                            ucClMdSixHol.btnAcctFnlUpdSxHB.IsEnabled = true;
+                            Holder6.btnAcctFnlUpdSxHB.IsEnabled = true;
                     }
                     else
                     {
                         // Same pattern as the second holder, with its own status flag and button
                         // names.
-                        SetCardRelatedControlsStatus(ucClMdSixHol, (bool)e.NewValue);
+                        SetCardRelatedControlsStatus(Holder6, (bool)e.NewValue);
 
-                        if (ucClMdSixHol.Data.CSIXTHHOLDERSTATUSFLAG == "I")
-                            ucClMdSixHol.btnReactivateSxHB.IsEnabled = true;
+                        if (Holder6.Data.CSIXTHHOLDERSTATUSFLAG == "I")
+                            Holder6.btnReactivateSxHB.IsEnabled = true;
                         else
-                            ucClMdSixHol.btnReactivateSxHB.IsEnabled = false;
-                        ucClMdSixHol.btnAcctFnlUpdSxHB2.IsEnabled = false;
-                        ucClMdSixHol.btnAcctFnlUpdSxHB3.IsEnabled = false;
-                        ucClMdSixHol.btnAcctFnlUpdSxHB4.IsEnabled = false;
-                        ucClMdSixHol.btnAcctFnlUpdSxHB5.IsEnabled = false;
-                        ucClMdSixHol.btnAcctFnlUpdSxHB6.IsEnabled = false;
+                            Holder6.btnReactivateSxHB.IsEnabled = false;
+                        Holder6.btnAcctFnlUpdSxHB2.IsEnabled = false;
+                        Holder6.btnAcctFnlUpdSxHB3.IsEnabled = false;
+                        Holder6.btnAcctFnlUpdSxHB4.IsEnabled = false;
+                        Holder6.btnAcctFnlUpdSxHB5.IsEnabled = false;
+                        Holder6.btnAcctFnlUpdSxHB6.IsEnabled = false;
 
                         if ((bool)e.NewValue)
-                            ucClMdSixHol.btnAcctFnlUpdSxHB.IsEnabled = true;
+                            Holder6.btnAcctFnlUpdSxHB.IsEnabled = true;
                         else
                         {
-                            ucClMdSixHol.btnAcctFnlUpdSxHB.IsChecked = new bool?(false);
-                            ucClMdSixHol.btnAcctFnlUpdSxHB.IsEnabled = false;
+                            Holder6.btnAcctFnlUpdSxHB.IsChecked = new bool?(false);
+                            Holder6.btnAcctFnlUpdSxHB.IsEnabled = false;
                         }
                     }
 
@@ -308,30 +308,30 @@ namespace BelmeRa.Masters.ClientModify
                     if (modifyMode == "C" && approvalMode == "C")
                     {
                         if (((bool)e.NewValue))
-                            ucClSeventHol.btnAcctFnlUpSvHB.IsEnabled = true;
+                            Holder7.btnAcctFnlUpSvHB.IsEnabled = true;
                     }
                     else
                     {
                         // Same pattern as the second holder. Some of the numbered button names
                         // differ in spelling, so use them as they stand.
-                        SetCardRelatedControlsStatus(ucClSeventHol, (bool)e.NewValue);
+                        SetCardRelatedControlsStatus(Holder7, (bool)e.NewValue);
 
-                        if (ucClSeventHol.Data.CSEVENTHHOLDERSTATUSFLAG == "I")
-                            ucClSeventHol.btnReactivateSvHB.IsEnabled = true;
+                        if (Holder7.Data.CSEVENTHHOLDERSTATUSFLAG == "I")
+                            Holder7.btnReactivateSvHB.IsEnabled = true;
                         else
-                            ucClSeventHol.btnReactivateSvHB.IsEnabled = false;
-                        ucClSeventHol.btnAcctFinalUpSvHB2.IsEnabled = false;
-                        ucClSeventHol.btnAcctFinalUpSvHB3.IsEnabled = false;
-                        ucClSeventHol.btnAcctFinalUpSvHB4.IsEnabled = false;
-                        ucClSeventHol.btnAcctFnlUpSvHB5.IsEnabled = false;
-                        ucClSeventHol.btnAcctFnlUpSvHB6.IsEnabled = false;
+                            Holder7.btnReactivateSvHB.IsEnabled = false;
+                        Holder7.btnAcctFinalUpSvHB2.IsEnabled = false;
+                        Holder7.btnAcctFinalUpSvHB3.IsEnabled = false;
+                        Holder7.btnAcctFinalUpSvHB4.IsEnabled = false;
+                        Holder7.btnAcctFnlUpSvHB5.IsEnabled = false;
+                        Holder7.btnAcctFnlUpSvHB6.IsEnabled = false;
 
                         if ((bool)e.NewValue)
-                            ucClSeventHol.btnAcctFnlUpSvHB.IsEnabled = true;
+                            Holder7.btnAcctFnlUpSvHB.IsEnabled = true;
                         else
                         {
-                            ucClSeventHol.btnAcctFnlUpSvHB.IsChecked = new bool?(false);
-                            ucClSeventHol.btnAcctFnlUpSvHB.IsEnabled = false;
+                            Holder7.btnAcctFnlUpSvHB.IsChecked = new bool?(false);
+                            Holder7.btnAcctFnlUpSvHB.IsEnabled = false;
                         }
                     }
 
@@ -342,29 +342,29 @@ namespace BelmeRa.Masters.ClientModify
                     if (modifyMode == "C" && approvalMode == "C")
                     {
                         if (((bool)e.NewValue))
-                            this.ucClMdEigHol.btnAcctFnlUnvHB.IsEnabled = true;
+                            this.Holder8.btnAcctFnlUnvHB.IsEnabled = true;
                     }
                     else
                     {
                         // Same pattern as the second holder, with its own status flag and button
                         // names.
-                        SetCardRelatedControlsStatus(this.ucClMdEigHol, (bool)e.NewValue);
-                        if (ucClMdEigHol.Data.CEIGHTHHOLDERSTATUSFLAG == "I")
-                            this.ucClMdEigHol.btnReactivateUnvHB.IsEnabled = true;
+                        SetCardRelatedControlsStatus(this.Holder8, (bool)e.NewValue);
+                        if (Holder8.Data.CEIGHTHHOLDERSTATUSFLAG == "I")
+                            this.Holder8.btnReactivateUnvHB.IsEnabled = true;
                         else
-                            this.ucClMdEigHol.btnReactivateUnvHB.IsEnabled = false;
-                        this.ucClMdEigHol.btnAcctFnlUnvHB2.IsEnabled = false;
-                        this.ucClMdEigHol.btnAcctFnlUnvHB3.IsEnabled = false;
-                        this.ucClMdEigHol.btnAcctFnlUnvHB4.IsEnabled = false;
-                        this.ucClMdEigHol.btnAcctFnlUnvHB5.IsEnabled = false;
-                        this.ucClMdEigHol.btnAcctFnlUnvHB6.IsEnabled = false;
+                            this.Holder8.btnReactivateUnvHB.IsEnabled = false;
+                        this.Holder8.btnAcctFnlUnvHB2.IsEnabled = false;
+                        this.Holder8.btnAcctFnlUnvHB3.IsEnabled = false;
+                        this.Holder8.btnAcctFnlUnvHB4.IsEnabled = false;
+                        this.Holder8.btnAcctFnlUnvHB5.IsEnabled = false;
+                        this.Holder8.btnAcctFnlUnvHB6.IsEnabled = false;
 
                         if ((bool)e.NewValue)
-                            ucClMdEigHol.btnAcctFnlUnvHB.IsEnabled = true;
+                            Holder8.btnAcctFnlUnvHB.IsEnabled = true;
                         else
                         {
-                            ucClMdEigHol.btnAcctFnlUnvHB.IsChecked = new bool?(false);
-                            ucClMdEigHol.btnAcctFnlUnvHB.IsEnabled = false;
+                            Holder8.btnAcctFnlUnvHB.IsChecked = new bool?(false);
+                            Holder8.btnAcctFnlUnvHB.IsEnabled = false;
                         }
                     }
 
@@ -375,29 +375,29 @@ namespace BelmeRa.Masters.ClientModify
                     if (modifyMode == "C" && approvalMode == "C")
                     {
                         if (((bool)e.NewValue))
-                            ucClMdNinHol.btnAcctFinalUpdNinHB.IsEnabled = true;
+                            Holder9.btnAcctFinalUpdNinHB.IsEnabled = true;
                     }
                     else
                     {
                         // Same pattern as the second holder, with its own status flag and button
                         // names.
-                        SetCardRelatedControlsStatus(ucClMdNinHol, (bool)e.NewValue);
-                        if (ucClMdNinHol.Data.CNINETHHOLDERSTATUSFLAG == "I")
-                            ucClMdNinHol.btnReactivateNinHB.IsEnabled = true;
+                        SetCardRelatedControlsStatus(Holder9, (bool)e.NewValue);
+                        if (Holder9.Data.CNINETHHOLDERSTATUSFLAG == "I")
+                            Holder9.btnReactivateNinHB.IsEnabled = true;
                         else
-                            ucClMdNinHol.btnReactivateNinHB.IsEnabled = false;
-                        ucClMdNinHol.btnAcctFinalUpdNinHB2.IsEnabled = false;
-                        ucClMdNinHol.btnAcctFinalUpdNinHB3.IsEnabled = false;
-                        ucClMdNinHol.btnAcctFinalUpdNinHB4.IsEnabled = false;
-                        ucClMdNinHol.btnAcctFinalUpdNinHB5.IsEnabled = false;
-                        ucClMdNinHol.btnAcctFinalUpdNinHB6.IsEnabled = false;
+                            Holder9.btnReactivateNinHB.IsEnabled = false;
+                        Holder9.btnAcctFinalUpdNinHB2.IsEnabled = false;
+                        Holder9.btnAcctFinalUpdNinHB3.IsEnabled = false;
+                        Holder9.btnAcctFinalUpdNinHB4.IsEnabled = false;
+                        Holder9.btnAcctFinalUpdNinHB5.IsEnabled = false;
+                        Holder9.btnAcctFinalUpdNinHB6.IsEnabled = false;
 
                         if ((bool)e.NewValue)
-                            ucClMdNinHol.btnAcctFinalUpdNinHB.IsEnabled = true;
+                            Holder9.btnAcctFinalUpdNinHB.IsEnabled = true;
                         else
                         {
-                            ucClMdNinHol.btnAcctFinalUpdNinHB.IsChecked = new bool?(false);
-                            ucClMdNinHol.btnAcctFinalUpdNinHB.IsEnabled = false;
+                            Holder9.btnAcctFinalUpdNinHB.IsChecked = new bool?(false);
+                            Holder9.btnAcctFinalUpdNinHB.IsEnabled = false;
                         }
                     }
 
@@ -408,29 +408,29 @@ namespace BelmeRa.Masters.ClientModify
                     if (modifyMode == "C" && approvalMode == "C")
                     {
                         if (((bool)e.NewValue))
-                            this.ucClMdTenthHol.btnAcctFnlUpdTenHB.IsEnabled = true;
+                            this.Holder10.btnAcctFnlUpdTenHB.IsEnabled = true;
                     }
                     else
                     {
                         // Same pattern as the second holder, with its own status flag and button
                         // names.
-                        SetCardRelatedControlsStatus(this.ucClMdTenthHol, (bool)e.NewValue);
-                        if (ucClMdTenthHol.Data.CTENTHHOLDERSTATUSFLAG == "I")
-                            this.ucClMdTenthHol.btnReactivateTenHB.IsEnabled = true;
+                        SetCardRelatedControlsStatus(this.Holder10, (bool)e.NewValue);
+                        if (Holder10.Data.CTENTHHOLDERSTATUSFLAG == "I")
+                            this.Holder10.btnReactivateTenHB.IsEnabled = true;
                         else
-                            this.ucClMdTenthHol.btnReactivateTenHB.IsEnabled = false;
-                        this.ucClMdTenthHol.btnAcctFnlUpdTenHB2.IsEnabled = false;
-                        this.ucClMdTenthHol.btnAcctFnlUpdTenHB3.IsEnabled = false;
-                        this.ucClMdTenthHol.btnAcctFnlUpdTenHB4.IsEnabled = false;
-                        this.ucClMdTenthHol.btnAcctFnlUpdTenHB5.IsEnabled = false;
-                        this.ucClMdTenthHol.btnAcctFnlUpdTenHB6.IsEnabled = false;
+                            this.Holder10.btnReactivateTenHB.IsEnabled = false;
+                        this.Holder10.btnAcctFnlUpdTenHB2.IsEnabled = false;
+                        this.Holder10.btnAcctFnlUpdTenHB3.IsEnabled = false;
+                        this.Holder10.btnAcctFnlUpdTenHB4.IsEnabled = false;
+                        this.Holder10.btnAcctFnlUpdTenHB5.IsEnabled = false;
+                        this.Holder10.btnAcctFnlUpdTenHB6.IsEnabled = false;
 
                         if ((bool)e.NewValue)
-                            this.ucClMdTenthHol.btnAcctFnlUpdTenHB.IsEnabled = true;
+                            this.Holder10.btnAcctFnlUpdTenHB.IsEnabled = true;
                         else
                         {
-                            this.ucClMdTenthHol.btnAcctFnlUpdTenHB.IsChecked = new bool?(false);
-                            this.ucClMdTenthHol.btnAcctFnlUpdTenHB.IsEnabled = false;
+                            this.Holder10.btnAcctFnlUpdTenHB.IsChecked = new bool?(false);
+                            this.Holder10.btnAcctFnlUpdTenHB.IsEnabled = false;
                         }
                     }
 
@@ -441,48 +441,48 @@ namespace BelmeRa.Masters.ClientModify
                     if (modifyMode == "C" && approvalMode == "C")
                     {
                         if (((bool)e.NewValue))
-                            ucClMdOthDtls.btnOthDtlsUpd.IsEnabled = true;
+                            OtherDetails.btnOthDtlsUpd.IsEnabled = true;
                     }
                     else
                     {
                         // The card lock follows the tick, and the update and API button rules
                         // below override it.
-                        SetCardRelatedControlsStatus(ucClMdOthDtls, (bool)e.NewValue);
+                        SetCardRelatedControlsStatus(OtherDetails, (bool)e.NewValue);
 
                         if ((bool)e.NewValue)
                         {
                             // The existing selective MIN is set from the section's own product
                             // number before the update button is unlocked.
-                            this.SetExisitngSelectiveMIN(ucClMdOthDtls.Data.CCUSTOMERPRODUCTNO);
-                            ucClMdOthDtls.btnOthDtlsUpd.IsEnabled = true;
+                            this.SetExisitngSelectiveMIN(OtherDetails.Data.CCUSTOMERPRODUCTNO);
+                            OtherDetails.btnOthDtlsUpd.IsEnabled = true;
                             // Both API buttons are first locked, then reopened if either rule
                             // below holds. The product-number match and the status-code match are
                             // OR-ed. The product number is trimmed so padded values still match,
                             // but a null CCUSTOMERPRODUCTNO would throw on Trim.
-                            ucClMdOthDtls.btnCallAPIValidateCustomerType.IsEnabled = false;
-                            ucClMdOthDtls.btnCallAPISelectiveMinorMI.IsEnabled = false;
+                            OtherDetails.btnCallAPIValidateCustomerType.IsEnabled = false;
+                            OtherDetails.btnCallAPISelectiveMinorMI.IsEnabled = false;
                             // The product number compared here is read from this screen's Data,
                             // not from the section's Data.
                             if (this.Data.CCUSTOMERPRODUCTNO.Trim() == "20212" || this.Data.CCUSTOMERPRODUCTNO.Trim() == "20313")
                             {
-                                ucClMdOthDtls.btnCallAPIValidateCustomerType.IsEnabled = true;
-                                ucClMdOthDtls.btnCallAPISelectiveMinorMI.IsEnabled = true;
+                                OtherDetails.btnCallAPIValidateCustomerType.IsEnabled = true;
+                                OtherDetails.btnCallAPISelectiveMinorMI.IsEnabled = true;
                             }
 
                             // Status codes 14 and 13 also open the two API buttons, independent of
                             // product number.
                             if (this.Data.CCUSTOMERSTATUSCODE == "14" || this.Data.CCUSTOMERSTATUSCODE == "13")
                             {
-                                ucClMdOthDtls.btnCallAPIValidateCustomerType.IsEnabled = true;
-                                ucClMdOthDtls.btnCallAPISelectiveMinorMI.IsEnabled = true;
+                                OtherDetails.btnCallAPIValidateCustomerType.IsEnabled = true;
+                                OtherDetails.btnCallAPISelectiveMinorMI.IsEnabled = true;
                             }
                         }
                         else
                         {
                             // Untick only unpresses and locks the update button. The two API
                             // buttons keep whatever state the last tick gave them.
-                            ucClMdOthDtls.btnOthDtlsUpd.IsChecked = new bool?(false);
-                            ucClMdOthDtls.btnOthDtlsUpd.IsEnabled = false;
+                            OtherDetails.btnOthDtlsUpd.IsChecked = new bool?(false);
+                            OtherDetails.btnOthDtlsUpd.IsEnabled = false;
                         }
                     }
 
@@ -669,43 +669,43 @@ namespace BelmeRa.Masters.ClientModify
                     if (modifyMode == "C" && approvalMode == "C")
                     {
                         if (((bool)e.NewValue))
-                            ucClBOPOHNew.btnUpdBOPOAHolder.IsEnabled = true;
+                            POAHolderDetails.btnUpdBOPOAHolder.IsEnabled = true;
                     }
                     else
                     {
                         // The BO/POA card is locked or unlocked before the row seeding, so a
                         // seeded row lands in a grid already in its final state.
-                        SetCardRelatedControlsStatus(ucClBOPOHNew, (bool)e.NewValue);
+                        SetCardRelatedControlsStatus(POAHolderDetails, (bool)e.NewValue);
                         // With no BO/POA holder rows, one empty row is added and its defaults are
                         // written to row 0. Row 0 can be assumed because the list was empty. The
                         // editor then opens on CBOID. Like the UCCSC seeding, this also runs when
                         // the box is unticked.
-                        if (ucClBOPOHNew.BOPOAHoldersNew == null || ucClBOPOHNew.BOPOAHoldersNew.Count == 0)
+                        if (POAHolderDetails.BOPOAHoldersNew == null || POAHolderDetails.BOPOAHoldersNew.Count == 0)
                         {
                             // AddNewEmptyRow takes null here, so the new row starts with the
                             // grid's empty values before the defaults below are written.
-                            ucClBOPOHNew.gridControlNewBO.AddNewEmptyRow(null);
-                            ucClBOPOHNew.gvNewBO.SetCellValue(0, "CCUSTODIANCODE", DateTime.Now);
+                            POAHolderDetails.gridControlNewBO.AddNewEmptyRow(null);
+                            POAHolderDetails.gvNewBO.SetCellValue(0, "CCUSTODIANCODE", DateTime.Now);
                             // These are the default values for a new BO/POA holder row: name "N",
                             // toggle "D", comparer "C", subtype "0" and company name "C".
-                            ucClBOPOHNew.gvNewBO.SetCellValue(0, "CCUSTOCODEDATE", DateTime.Now);
-                            ucClBOPOHNew.gvNewBO.SetCellValue(0, "CNAME", "N");
-                            ucClBOPOHNew.gvNewBO.SetCellValue(0, "CTOGGLEFLAG", "D");
-                            ucClBOPOHNew.gvNewBO.SetCellValue(0, "CCOMPARER", "C");
-                            ucClBOPOHNew.gvNewBO.SetCellValue(0, "CCLIENTSUBTYPE", "0");
-                            ucClBOPOHNew.gvNewBO.SetCellValue(0, "CCOMPNAME", "C");
+                            POAHolderDetails.gvNewBO.SetCellValue(0, "CCUSTOCODEDATE", DateTime.Now);
+                            POAHolderDetails.gvNewBO.SetCellValue(0, "CNAME", "N");
+                            POAHolderDetails.gvNewBO.SetCellValue(0, "CTOGGLEFLAG", "D");
+                            POAHolderDetails.gvNewBO.SetCellValue(0, "CCOMPARER", "C");
+                            POAHolderDetails.gvNewBO.SetCellValue(0, "CCLIENTSUBTYPE", "0");
+                            POAHolderDetails.gvNewBO.SetCellValue(0, "CCOMPNAME", "C");
                             // The grid takes focus before the editor is opened so that typing goes
                             // straight into CBOID.
-                            ucClBOPOHNew.gvNewBO.Focus();
-                            ucClBOPOHNew.gridControlNewBO.ShowEditor("CBOID");
+                            POAHolderDetails.gvNewBO.Focus();
+                            POAHolderDetails.gridControlNewBO.ShowEditor("CBOID");
                         }
 
                         if (((bool)e.NewValue))
-                            ucClBOPOHNew.btnUpdBOPOAHolder.IsEnabled = true;
+                            POAHolderDetails.btnUpdBOPOAHolder.IsEnabled = true;
                         else
                         {
-                            ucClBOPOHNew.btnUpdBOPOAHolder.IsChecked = new bool?(false);
-                            ucClBOPOHNew.btnUpdBOPOAHolder.IsEnabled = false;
+                            POAHolderDetails.btnUpdBOPOAHolder.IsChecked = new bool?(false);
+                            POAHolderDetails.btnUpdBOPOAHolder.IsEnabled = false;
                         };
                     }
                     // BO/POA holders sit at tab 17.
@@ -716,7 +716,7 @@ namespace BelmeRa.Masters.ClientModify
                     if (modifyMode == "C" && approvalMode == "C")
                     {
                         if (((bool)e.NewValue))
-                            ucClMdRB.btnUpdateUCCSC.IsEnabled = true;
+                            MUCCDetails.btnUpdateUCCSC.IsEnabled = true;
                     }
                     else
                     {
@@ -725,23 +725,23 @@ namespace BelmeRa.Masters.ClientModify
                         // marked "N", and one that does not is marked "C". Example: old flags {P,
                         // S} and new flags {P, X} give P = "N" and X = "C". This runs before the
                         // card is unlocked and on both tick and untick.
-                        radioButtonList = ucClMdRB.UCCSCOld.ToList();
+                        radioButtonList = MUCCDetails.UCCSCOld.ToList();
                         if (radioButtonList != null && radioButtonList.Count != 0)
                         {
-                            if (ucClMdRB.UCCSCNew != null)
+                            if (MUCCDetails.UCCSCNew != null)
                             {
-                                foreach (UCCSC ucCsc in ucClMdRB.UCCSCNew)
+                                foreach (UCCSC ucCsc in MUCCDetails.UCCSCNew)
                                 {
                                     UCCSC item = ucCsc;
                                     if (radioButtonList.Any(p => p.CTOGGLEFLAG == item.CTOGGLEFLAG))
                                     {
                                         item.CCOMPARER = "N";
-                                        ucClMdRB.grcNewUCCSC.AllowDeleteButton = false;
+                                        MUCCDetails.grcNewUCCSC.AllowDeleteButton = false;
                                     }
                                     else
                                     {
                                         item.CCOMPARER = "C";
-                                        ucClMdRB.grcNewUCCSC.AllowDeleteButton = true;
+                                        MUCCDetails.grcNewUCCSC.AllowDeleteButton = true;
                                     }
                                 }
                             }
@@ -749,32 +749,32 @@ namespace BelmeRa.Masters.ClientModify
 
                         // The card state is applied after the comparer marks are set, so the marks
                         // are in place before the grid becomes editable.
-                        SetCardRelatedControlsStatus(ucClMdRB, (bool)e.NewValue);
+                        SetCardRelatedControlsStatus(MUCCDetails, (bool)e.NewValue);
 
                         // With no new rows, the collection is replaced and one empty row is seeded
                         // with flag "P" and comparer "C". The editor opens on CTOGGLEFLAG so the
                         // user can type straight away. This seeding is not gated on the tick
                         // state.
-                        if (ucClMdRB.UCCSCNew == null || ucClMdRB.UCCSCNew.Count == 0)
+                        if (MUCCDetails.UCCSCNew == null || MUCCDetails.UCCSCNew.Count == 0)
                         {
-                            ucClMdRB.UCCSCNew = new ObservableCollection<UCCSC>();
-                            ucClMdRB.grcNewUCCSC.AddNewEmptyRow(null);
+                            MUCCDetails.UCCSCNew = new ObservableCollection<UCCSC>();
+                            MUCCDetails.grcNewUCCSC.AddNewEmptyRow(null);
                             // The seeded UCCSC row starts with flag "P" and is marked "C", the
                             // mark for a row not found in the old list.
-                            ucClMdRB.grvNewUCCSC.SetCellValue(0, "CTOGGLEFLAG", "P");
-                            ucClMdRB.grvNewUCCSC.SetCellValue(0, "CCOMPARER", "C");
+                            MUCCDetails.grvNewUCCSC.SetCellValue(0, "CTOGGLEFLAG", "P");
+                            MUCCDetails.grvNewUCCSC.SetCellValue(0, "CCOMPARER", "C");
                             // The grid takes focus before the editor is opened so that typing goes
                             // straight into CTOGGLEFLAG.
-                            ucClMdRB.grvNewUCCSC.Focus();
-                            ucClMdRB.grcNewUCCSC.ShowEditor("CTOGGLEFLAG");
+                            MUCCDetails.grvNewUCCSC.Focus();
+                            MUCCDetails.grcNewUCCSC.ShowEditor("CTOGGLEFLAG");
                         }
 
                         if (((bool)e.NewValue))
-                            ucClMdRB.btnUpdateUCCSC.IsEnabled = true;
+                            MUCCDetails.btnUpdateUCCSC.IsEnabled = true;
                         else
                         {
-                            ucClMdRB.btnUpdateUCCSC.IsChecked = new bool?(false);
-                            ucClMdRB.btnUpdateUCCSC.IsEnabled = false;
+                            MUCCDetails.btnUpdateUCCSC.IsChecked = new bool?(false);
+                            MUCCDetails.btnUpdateUCCSC.IsEnabled = false;
                         };
                     }
                     

@@ -7,7 +7,6 @@ namespace BelmeRa.Masters.ClientModify
     using BelmeRa.Model.Masters.Client;
     using BelmeRa.Model.Masters.ClientModify;
     using Ionic.Zip;
-    using BelmeRa.Reports;
     using System;
     using System.Collections.Generic;
     using AppControls;
@@ -49,7 +48,7 @@ namespace BelmeRa.Masters.ClientModify
     using DevExpress.Xpf.Docking;
     using DevExpress.Xpf.Ribbon;
 
-    public partial class ClModifyMain : BaseControl, IBaseControl, IComponentConnector, IStyleConnector
+    public partial class ClModifyMain : BaseControl, IBaseControl
     {
         private int _nFirmNumber = 0;
         private bool _yMastersFiles;

@@ -47,7 +47,7 @@ namespace BelmeRa.Masters.ClientModify
         private bool IsMatchingSubStatus(SubStatusSC subStatus)
         {
             // Case is ignored on both sides, so "a" matches "A".
-            return subStatus.CSUBSTATUS.ToUpper() == OtherDetailsControl.Data.CSUBSTATUS.ToUpper();
+            return subStatus.CSUBSTATUS.ToUpper() == OtherDetails.Data.CSUBSTATUS.ToUpper();
         }
         private bool IsMatchingAiCode(AICODESC aiCode)
         {

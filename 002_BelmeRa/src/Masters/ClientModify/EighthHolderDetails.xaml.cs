@@ -642,7 +642,7 @@ namespace BelmeRa.Masters.ClientModify
             {
                 if (!(bool)e.NewValue)
                 {
-                    if (!String.IsNullOrWhiteSpace(Extensions.GetCurrentFormState(CurrParent.FormState)))
+                    if (!String.IsNullOrWhiteSpace(Extensions.GetCurrentFormState(CurrParent.CurrCRUDControl)))
                     {
                         CurrentState = "Curr";
                         MyControlManager.IsEnabled(this, "", true);

@@ -106,7 +106,7 @@ namespace BelmeRa.Masters.ClientModify
                 {
                     // Unchecking refetches only when the parent form reports a non-empty state;
                     // otherwise the fields stay disabled and keep the reverted values.
-                    string State1 = CurrParent.MyCrtllr.GetCurrentFormState();
+                    string State1 = CurrParent.CurrCRUDControl.GetCurrentFormState();
                     if (!string.IsNullOrWhiteSpace(State1))
                     {
                         State = "N";

@@ -653,7 +653,7 @@ namespace BelmeRa.Masters.ClientModify
             {
                 if ((bool)e.NewValue == false)
                 {
-                    if (!string.IsNullOrWhiteSpace(CurrParent.CurrFormState.GetCurrentFormState()))
+                    if (!string.IsNullOrWhiteSpace(CurrParent.CurrCRUDControl.GetCurrentFormState()))
                     {
                         mRevertState = "Off";
                         MyControlManager.IsEnabled(this, "AmendmentFormState", true);

@@ -556,7 +556,7 @@ namespace BelmeRa.Masters.ClientModify
             {
                 // Current details are reloaded only when the parent reports a non-empty form
                 // state.
-                if(!string.IsNullOrWhiteSpace(this.CurrParent._CurrFormMode.GetCurrentFormState())){
+                if(!string.IsNullOrWhiteSpace(this.CurrParent.CurrCRUDControl.GetCurrentFormState())){
 
                         this._strRevertStatus = "Current";
                         AppControls.MyControlManager.IsEnabled(this, "FirstHolderRevertGroup", true);

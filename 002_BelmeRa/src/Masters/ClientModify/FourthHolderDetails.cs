@@ -714,7 +714,7 @@ namespace BelmeRa.Masters.ClientModify
                 {
                     // Unchecking requests the "N" details and unlocks the controls only when the
                     // parent form has a current state. Otherwise nothing happens.
-                    if (!string.IsNullOrWhiteSpace(CurrParent.Root.GetCurrentFormState()))
+                    if (!string.IsNullOrWhiteSpace(CurrParent.CurrCRUDControl.GetCurrentFormState()))
                     {
                         MME_Current_revert_Status = "N";
                         MyControlManager.IsEnabled(this, "P", true);

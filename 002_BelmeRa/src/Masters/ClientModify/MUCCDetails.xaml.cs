@@ -550,7 +550,7 @@ namespace BelmeRa.Masters.ClientModify
             {
                 if (!(bool)e.NewValue)
                 {
-                    if (!string.IsNullOrWhiteSpace(CurrParent.CurForm.GetCurrentFormState()))
+                    if (!string.IsNullOrWhiteSpace(CurrParent.CurrCRUDControl.GetCurrentFormState()))
                     {
                         mChkRevertStatus = MyExtendedMethods.UCCDataview;
                         MyControlManager.IsEnabled(this, MyExtendedMethods.CCDSLSTATUS, true);

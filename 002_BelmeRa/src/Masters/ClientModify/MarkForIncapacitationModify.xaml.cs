@@ -118,7 +118,7 @@ namespace BelmeRa.Masters.ClientModify
 				// throws.
 				oMastersSrvClient.GetRevertDetailsAsync(CurrParent.Data.NFIRMNUMBER, CurrParent.Data.CCLIENTBOID, "MarkForIncapacitation", Consts.Insert);
 			}
-			else if (e.NewValue != null && (bool)e.NewValue == false && !string.IsNullOrWhiteSpace(CurrParent.CrudControl.GetCurrentFormState()))
+			else if (e.NewValue != null && (bool)e.NewValue == false && !string.IsNullOrWhiteSpace(CurrParent.CurrCRUDControl.GetCurrentFormState()))
 			{
 				// Reached only when the box is unticked and the parent form reports a non-blank
 				// state; otherwise unticking leaves the revert group disabled.

@@ -602,7 +602,7 @@ namespace BelmeRa.Masters.ClientModify
             {
                 if ((bool)e.NewValue == false)
                 {
-                    if (!string.IsNullOrWhiteSpace(CurrParent.CurCrudform.GetCurrentFormState()))
+                    if (!string.IsNullOrWhiteSpace(CurrParent.CurrCRUDControl.GetCurrentFormState()))
                     {
                         _CurrentFormState = ModelConstant.VIEW_EDIT_MODE;
                         MyControlManager.IsEnabled(this, CONTAINER_BASECONTROL, true);

@@ -13,7 +13,6 @@ namespace BelmeRa.Masters.ClientModify
     using DevExpress.Xpf.LayoutControl;
     using BelmeRa.HelpersRef;
     using BelmeRa.Model.HelpList;
-    using Common = BelmeRa.Model.Base.Common;
 
     public partial class NomineeDetails : BaseControl, IBaseControl
     {
@@ -292,9 +291,9 @@ namespace BelmeRa.Masters.ClientModify
                         // With no cached list the value is accepted at once. The lookup result
                         // only arrives later, through the completed handler, so an unknown pin
                         // still passes validation at this point.
-                        HelperReference.GetPinCodelistCompleted +=
+                        svcHelpers.GetPinCodelistCompleted +=
                             HelpersSrvClient_GetPinCodelistCompleted;
-                        HelperReference.GetPinCodelistAsync(Convert.ToString(ReasonCodeStr), true);
+                        svcHelpers.GetPinCodelistAsync(Convert.ToString(ReasonCodeStr), true);
                         e.IsValid = true;
                         e.ErrorContent = null;
                     }

@@ -9,6 +9,20 @@ namespace BelmeRa.Masters.ClientModify
     public partial class NomineeDetails : BaseControl
     {
         /// <summary>
+        /// The nominee and guardian tabs that a revert reply can be written to. Nothing in the
+        /// source sets CurrentTabName, so it stays at its first value until something does.
+        /// </summary>
+        private enum C04_03_CLIDTL_Tabs
+        {
+            NomineeDetails, TwoNomineeDetails, ThreeNomineeDetails, FourNomineeDetails, FiveNomineeDetails,
+            SixNomineeDetails, SevenNomineeDetails, EightNomineeDetails, NineNomineeDetails, TenNomineeDetails,
+            GuardianDetails, TwoNomineeGuardianDetails, ThreeNomineeGuardianDetails, FourNomineeGuardianDetails,
+            FiveNomineeGuardianDetails, SixNomineeGuardianDetails, SevenNomineeGuardianDetails,
+            EightNomineeGuardianDetails, NineNomineeGuardianDetails, TenNomineeGuardianDetails
+        }
+        private C04_03_CLIDTL_Tabs CurrentTabName;
+
+        /// <summary>
         /// Handles the reply to a revert request for whichever nominee or guardian tab is open. A
         /// failed call shows the service error and sets one pending revert flag back to "N". A
         /// reply with a stored record overwrites that tab's fields with it. A reply with no record

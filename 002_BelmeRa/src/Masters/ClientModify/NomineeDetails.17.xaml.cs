@@ -35,7 +35,7 @@ namespace BelmeRa.Masters.ClientModify
                      // GetCountryListAsync call needs its own subscription. If the handler was
                      // added twice, one removal leaves a copy attached, which runs again for the
                      // same result and repeats the messages and field writes.
-                     HSrvClient.GetCountryListCompleted -= HelpersSrvClient_GetCountryListCompleted;
+                     svcHelpers.GetCountryListCompleted -= HelpersSrvClient_GetCountryListCompleted;
                      // This is cleared before the error check. As a result, a failed call or any
                      // lookup that returns early leaves no list from an earlier search behind.
                      // Only the search path at the end assigns it again.

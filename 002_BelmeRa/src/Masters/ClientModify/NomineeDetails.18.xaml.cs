@@ -17,11 +17,11 @@ namespace BelmeRa.Masters.ClientModify
             // Detaching these callbacks stops a service call that finishes after disposal from
             // running this screen's handlers. Removing with a new delegate instance works because
             // delegates compare equal by target and method.
-            proxyMasters.GetRevertDetailsCompleted -= new EventHandler<GetRevertDetailsCompletedEventArgs>( MastersSrvClient_GetRevertDetailsCompleted );
-            proxyMasters.GetReasonCodeCompleted -= new EventHandler<GetReasonCodeCompletedEventArgs>( MastersSrvClient_GetReasonCodeCompleted );
-            proxyMasters.CheckReasonCodeCompleted -= new EventHandler<CheckReasonCodeCompletedEventArgs>( MastersSrvClient_CheckReasonCodeCompleted );
-            proxyHelpers.GetCountryListCompleted -= new EventHandler<GetCountryListCompletedEventArgs>( HelpersSrvClient_GetCountryListCompleted );
-            proxyHelpers.GetPinCodelistCompleted -= new EventHandler<GetPinCodelistCompletedEventArgs>( HelpersSrvClient_GetPinCodelistCompleted );
+            svcMasters.GetRevertDetailsCompleted -= new EventHandler<GetRevertDetailsCompletedEventArgs>( MastersSrvClient_GetRevertDetailsCompleted );
+            svcMasters.GetReasonCodeCompleted -= new EventHandler<GetReasonCodeCompletedEventArgs>( MastersSrvClient_GetReasonCodeCompleted );
+            svcMasters.CheckReasonCodeCompleted -= new EventHandler<CheckReasonCodeCompletedEventArgs>( MastersSrvClient_CheckReasonCodeCompleted );
+            svcHelpers.GetCountryListCompleted -= new EventHandler<GetCountryListCompletedEventArgs>( HelpersSrvClient_GetCountryListCompleted );
+            svcHelpers.GetPinCodelistCompleted -= new EventHandler<GetPinCodelistCompletedEventArgs>( HelpersSrvClient_GetPinCodelistCompleted );
             ddpNomineeDobNew.EditValueChanged -= new DevExpress.Xpf.Editors.EditValueChangedEventHandler( ddpNomineeDobNew_EditValueChanged );
             ddpNomineeIIDobNew.EditValueChanged -= new DevExpress.Xpf.Editors.EditValueChangedEventHandler( ddpNomineeIIDobNew_EditValueChanged );
             ddpNomineeIIIDobNew.EditValueChanged -= new DevExpress.Xpf.Editors.EditValueChangedEventHandler( ddpNomineeIIIDobNew_EditValueChanged );

@@ -29,12 +29,12 @@ namespace BelmeRa.Masters.ClientModify
         public NomineeDetails()
         {
             InitializeComponent();
-            proxy = ServiceFactory.GetMastersSrvClient();
-            CommonserviceProxy = ServiceFactory.CommonServiceProxy();
+            svcMasters = ServiceFactory.GetMastersSrvClient();
+            svcHelpers = ServiceFactory.GetHelpersSrvClient();
             this.Loaded += NomineeDetails_Loaded;
-            proxy.GetRevertDetailsCompleted += new EventHandler<GetRevertDetailsCompletedEventArgs>(MastersSrvClient_GetRevertDetailsCompleted);
-            proxy.GetReasonCodeCompleted += new EventHandler<GetReasonCodeCompletedEventArgs>(MastersSrvClient_GetReasonCodeCompleted);
-            proxy.CheckReasonCodeCompleted += new EventHandler<CheckReasonCodeCompletedEventArgs>(MastersSrvClient_CheckReasonCodeCompleted);
+            svcMasters.GetRevertDetailsCompleted += new EventHandler<GetRevertDetailsCompletedEventArgs>(MastersSrvClient_GetRevertDetailsCompleted);
+            svcMasters.GetReasonCodeCompleted += new EventHandler<GetReasonCodeCompletedEventArgs>(MastersSrvClient_GetReasonCodeCompleted);
+            svcMasters.CheckReasonCodeCompleted += new EventHandler<CheckReasonCodeCompletedEventArgs>(MastersSrvClient_CheckReasonCodeCompleted);
 
             // These controls start disabled. The Checked methods below never re-enable them. Only
             // the MasterTxt and mltxt editors are switched by those methods.

@@ -68,14 +68,14 @@ namespace BelmeRa.Masters.ClientModify
                     // address must be loaded before any correspondence box is ticked. Values are
                     // taken as they are now. A null client field, CISDCODE included, becomes null
                     // on the nominee rather than "+91".
-                    Data.CNOMINEEADDRESS1 = CurrParent.clientAddress.Data.CCLIENTADDRESS1;
-                    Data.CNOMINEEADDRESS2 = CurrParent.clientAddress.Data.CCLIENTADDRESS2;
-                    Data.CNOMINEEADDRESS3 = CurrParent.clientAddress.Data.CCLIENTADDRESS3;
-                    Data.CNOMINEECOUNTRY = CurrParent.clientAddress.Data.CCLIENTCOUNTRY;
-                    Data.CNOMINEECITY = CurrParent.clientAddress.Data.CCLIENTCITY;
-                    Data.CNOMINEESTATE = CurrParent.clientAddress.Data.CCLIENTSTATE;
-                    Data.CNOMINEEPIN = CurrParent.clientAddress.Data.CCLIENTPINCODE;
-                    Data.CNOMINEEISDCODE = CurrParent.clientAddress.Data.CISDCODE;
+                    Data.CNOMINEEADDRESS1 = CurrParent.ucHolderOne.Data.CCLIENTADDRESS1;
+                    Data.CNOMINEEADDRESS2 = CurrParent.ucHolderOne.Data.CCLIENTADDRESS2;
+                    Data.CNOMINEEADDRESS3 = CurrParent.ucHolderOne.Data.CCLIENTADDRESS3;
+                    Data.CNOMINEECOUNTRY = CurrParent.ucHolderOne.Data.CCLIENTCOUNTRY;
+                    Data.CNOMINEECITY = CurrParent.ucHolderOne.Data.CCLIENTCITY;
+                    Data.CNOMINEESTATE = CurrParent.ucHolderOne.Data.CCLIENTSTATE;
+                    Data.CNOMINEEPIN = CurrParent.ucHolderOne.Data.CCLIENTPINCODE;
+                    Data.CNOMINEEISDCODE = CurrParent.ucHolderOne.Data.CISDCODE;
                     break;
 
                 // Unticking the guardian box clears only guardian fields. The nominee address it
@@ -137,14 +137,14 @@ namespace BelmeRa.Masters.ClientModify
                     // Nominees 3 to 10 follow the same order.
                     Data2.BeginEdit();
 
-                    Data2.CNOMINEEADDRESS1 = CurrParent.clientAddress.Data.CCLIENTADDRESS1;
-                    Data2.CNOMINEEADDRESS2 = CurrParent.clientAddress.Data.CCLIENTADDRESS2;
-                    Data2.CNOMINEEADDRESS3 = CurrParent.clientAddress.Data.CCLIENTADDRESS3;
-                    Data2.CNOMINEECOUNTRY = CurrParent.clientAddress.Data.CCLIENTCOUNTRY;
-                    Data2.CNOMINEECITY = CurrParent.clientAddress.Data.CCLIENTCITY;
-                    Data2.CNOMINEESTATE = CurrParent.clientAddress.Data.CCLIENTSTATE;
-                    Data2.CNOMINEEPIN = CurrParent.clientAddress.Data.CCLIENTPINCODE;
-                    Data2.CNOMINEEISDCODE = CurrParent.clientAddress.Data.CISDCODE;
+                    Data2.CNOMINEEADDRESS1 = CurrParent.ucHolderOne.Data.CCLIENTADDRESS1;
+                    Data2.CNOMINEEADDRESS2 = CurrParent.ucHolderOne.Data.CCLIENTADDRESS2;
+                    Data2.CNOMINEEADDRESS3 = CurrParent.ucHolderOne.Data.CCLIENTADDRESS3;
+                    Data2.CNOMINEECOUNTRY = CurrParent.ucHolderOne.Data.CCLIENTCOUNTRY;
+                    Data2.CNOMINEECITY = CurrParent.ucHolderOne.Data.CCLIENTCITY;
+                    Data2.CNOMINEESTATE = CurrParent.ucHolderOne.Data.CCLIENTSTATE;
+                    Data2.CNOMINEEPIN = CurrParent.ucHolderOne.Data.CCLIENTPINCODE;
+                    Data2.CNOMINEEISDCODE = CurrParent.ucHolderOne.Data.CISDCODE;
                     break;
 
                 case "chkSameNomineeGuard2":
@@ -199,14 +199,14 @@ namespace BelmeRa.Masters.ClientModify
 
                     Data3.BeginEdit();
 
-                    Data3.CNOMINEEADDRESS1 = CurrParent.clientAddress.Data.CCLIENTADDRESS1;
-                    Data3.CNOMINEEADDRESS2 = CurrParent.clientAddress.Data.CCLIENTADDRESS2;
-                    Data3.CNOMINEEADDRESS3 = CurrParent.clientAddress.Data.CCLIENTADDRESS3;
-                    Data3.CNOMINEECOUNTRY = CurrParent.clientAddress.Data.CCLIENTCOUNTRY;
-                    Data3.CNOMINEECITY = CurrParent.clientAddress.Data.CCLIENTCITY;
-                    Data3.CNOMINEESTATE = CurrParent.clientAddress.Data.CCLIENTSTATE;
-                    Data3.CNOMINEEPIN = CurrParent.clientAddress.Data.CCLIENTPINCODE;
-                    Data3.CNOMINEEISDCODE = CurrParent.clientAddress.Data.CISDCODE;
+                    Data3.CNOMINEEADDRESS1 = CurrParent.ucHolderOne.Data.CCLIENTADDRESS1;
+                    Data3.CNOMINEEADDRESS2 = CurrParent.ucHolderOne.Data.CCLIENTADDRESS2;
+                    Data3.CNOMINEEADDRESS3 = CurrParent.ucHolderOne.Data.CCLIENTADDRESS3;
+                    Data3.CNOMINEECOUNTRY = CurrParent.ucHolderOne.Data.CCLIENTCOUNTRY;
+                    Data3.CNOMINEECITY = CurrParent.ucHolderOne.Data.CCLIENTCITY;
+                    Data3.CNOMINEESTATE = CurrParent.ucHolderOne.Data.CCLIENTSTATE;
+                    Data3.CNOMINEEPIN = CurrParent.ucHolderOne.Data.CCLIENTPINCODE;
+                    Data3.CNOMINEEISDCODE = CurrParent.ucHolderOne.Data.CISDCODE;
                     break;
 
                 case "chkSameNomineeGuard3":
@@ -260,14 +260,14 @@ namespace BelmeRa.Masters.ClientModify
 
                     Data4.BeginEdit();
 
-                    Data4.CNOMINEEADDRESS1 = CurrParent.clientAddress.Data.CCLIENTADDRESS1;
-                    Data4.CNOMINEEADDRESS2 = CurrParent.clientAddress.Data.CCLIENTADDRESS2;
-                    Data4.CNOMINEEADDRESS3 = CurrParent.clientAddress.Data.CCLIENTADDRESS3;
-                    Data4.CNOMINEECOUNTRY = CurrParent.clientAddress.Data.CCLIENTCOUNTRY;
-                    Data4.CNOMINEECITY = CurrParent.clientAddress.Data.CCLIENTCITY;
-                    Data4.CNOMINEESTATE = CurrParent.clientAddress.Data.CCLIENTSTATE;
-                    Data4.CNOMINEEPIN = CurrParent.clientAddress.Data.CCLIENTPINCODE;
-                    Data4.CNOMINEEISDCODE = CurrParent.clientAddress.Data.CISDCODE;
+                    Data4.CNOMINEEADDRESS1 = CurrParent.ucHolderOne.Data.CCLIENTADDRESS1;
+                    Data4.CNOMINEEADDRESS2 = CurrParent.ucHolderOne.Data.CCLIENTADDRESS2;
+                    Data4.CNOMINEEADDRESS3 = CurrParent.ucHolderOne.Data.CCLIENTADDRESS3;
+                    Data4.CNOMINEECOUNTRY = CurrParent.ucHolderOne.Data.CCLIENTCOUNTRY;
+                    Data4.CNOMINEECITY = CurrParent.ucHolderOne.Data.CCLIENTCITY;
+                    Data4.CNOMINEESTATE = CurrParent.ucHolderOne.Data.CCLIENTSTATE;
+                    Data4.CNOMINEEPIN = CurrParent.ucHolderOne.Data.CCLIENTPINCODE;
+                    Data4.CNOMINEEISDCODE = CurrParent.ucHolderOne.Data.CISDCODE;
                     break;
 
                 case "chkSameNomineeGuard4":
@@ -321,14 +321,14 @@ namespace BelmeRa.Masters.ClientModify
 
                     Data5.BeginEdit();
 
-                    Data5.CNOMINEEADDRESS1 = CurrParent.clientAddress.Data.CCLIENTADDRESS1;
-                    Data5.CNOMINEEADDRESS2 = CurrParent.clientAddress.Data.CCLIENTADDRESS2;
-                    Data5.CNOMINEEADDRESS3 = CurrParent.clientAddress.Data.CCLIENTADDRESS3;
-                    Data5.CNOMINEECOUNTRY = CurrParent.clientAddress.Data.CCLIENTCOUNTRY;
-                    Data5.CNOMINEECITY = CurrParent.clientAddress.Data.CCLIENTCITY;
-                    Data5.CNOMINEESTATE = CurrParent.clientAddress.Data.CCLIENTSTATE;
-                    Data5.CNOMINEEPIN = CurrParent.clientAddress.Data.CCLIENTPINCODE;
-                    Data5.CNOMINEEISDCODE = CurrParent.clientAddress.Data.CISDCODE;
+                    Data5.CNOMINEEADDRESS1 = CurrParent.ucHolderOne.Data.CCLIENTADDRESS1;
+                    Data5.CNOMINEEADDRESS2 = CurrParent.ucHolderOne.Data.CCLIENTADDRESS2;
+                    Data5.CNOMINEEADDRESS3 = CurrParent.ucHolderOne.Data.CCLIENTADDRESS3;
+                    Data5.CNOMINEECOUNTRY = CurrParent.ucHolderOne.Data.CCLIENTCOUNTRY;
+                    Data5.CNOMINEECITY = CurrParent.ucHolderOne.Data.CCLIENTCITY;
+                    Data5.CNOMINEESTATE = CurrParent.ucHolderOne.Data.CCLIENTSTATE;
+                    Data5.CNOMINEEPIN = CurrParent.ucHolderOne.Data.CCLIENTPINCODE;
+                    Data5.CNOMINEEISDCODE = CurrParent.ucHolderOne.Data.CISDCODE;
                     break;
 
                 case "chkSameNomineeGuard5":
@@ -382,14 +382,14 @@ namespace BelmeRa.Masters.ClientModify
 
                     Data6.BeginEdit();
 
-                    Data6.CNOMINEEADDRESS1 = CurrParent.clientAddress.Data.CCLIENTADDRESS1;
-                    Data6.CNOMINEEADDRESS2 = CurrParent.clientAddress.Data.CCLIENTADDRESS2;
-                    Data6.CNOMINEEADDRESS3 = CurrParent.clientAddress.Data.CCLIENTADDRESS3;
-                    Data6.CNOMINEECOUNTRY = CurrParent.clientAddress.Data.CCLIENTCOUNTRY;
-                    Data6.CNOMINEECITY = CurrParent.clientAddress.Data.CCLIENTCITY;
-                    Data6.CNOMINEESTATE = CurrParent.clientAddress.Data.CCLIENTSTATE;
-                    Data6.CNOMINEEPIN = CurrParent.clientAddress.Data.CCLIENTPINCODE;
-                    Data6.CNOMINEEISDCODE = CurrParent.clientAddress.Data.CISDCODE;
+                    Data6.CNOMINEEADDRESS1 = CurrParent.ucHolderOne.Data.CCLIENTADDRESS1;
+                    Data6.CNOMINEEADDRESS2 = CurrParent.ucHolderOne.Data.CCLIENTADDRESS2;
+                    Data6.CNOMINEEADDRESS3 = CurrParent.ucHolderOne.Data.CCLIENTADDRESS3;
+                    Data6.CNOMINEECOUNTRY = CurrParent.ucHolderOne.Data.CCLIENTCOUNTRY;
+                    Data6.CNOMINEECITY = CurrParent.ucHolderOne.Data.CCLIENTCITY;
+                    Data6.CNOMINEESTATE = CurrParent.ucHolderOne.Data.CCLIENTSTATE;
+                    Data6.CNOMINEEPIN = CurrParent.ucHolderOne.Data.CCLIENTPINCODE;
+                    Data6.CNOMINEEISDCODE = CurrParent.ucHolderOne.Data.CISDCODE;
                     break;
 
                 case "chkSameNomineeGuard6":
@@ -443,14 +443,14 @@ namespace BelmeRa.Masters.ClientModify
 
                     Data7.BeginEdit();
 
-                    Data7.CNOMINEEADDRESS1 = CurrParent.clientAddress.Data.CCLIENTADDRESS1;
-                    Data7.CNOMINEEADDRESS2 = CurrParent.clientAddress.Data.CCLIENTADDRESS2;
-                    Data7.CNOMINEEADDRESS3 = CurrParent.clientAddress.Data.CCLIENTADDRESS3;
-                    Data7.CNOMINEECOUNTRY = CurrParent.clientAddress.Data.CCLIENTCOUNTRY;
-                    Data7.CNOMINEECITY = CurrParent.clientAddress.Data.CCLIENTCITY;
-                    Data7.CNOMINEESTATE = CurrParent.clientAddress.Data.CCLIENTSTATE;
-                    Data7.CNOMINEEPIN = CurrParent.clientAddress.Data.CCLIENTPINCODE;
-                    Data7.CNOMINEEISDCODE = CurrParent.clientAddress.Data.CISDCODE;
+                    Data7.CNOMINEEADDRESS1 = CurrParent.ucHolderOne.Data.CCLIENTADDRESS1;
+                    Data7.CNOMINEEADDRESS2 = CurrParent.ucHolderOne.Data.CCLIENTADDRESS2;
+                    Data7.CNOMINEEADDRESS3 = CurrParent.ucHolderOne.Data.CCLIENTADDRESS3;
+                    Data7.CNOMINEECOUNTRY = CurrParent.ucHolderOne.Data.CCLIENTCOUNTRY;
+                    Data7.CNOMINEECITY = CurrParent.ucHolderOne.Data.CCLIENTCITY;
+                    Data7.CNOMINEESTATE = CurrParent.ucHolderOne.Data.CCLIENTSTATE;
+                    Data7.CNOMINEEPIN = CurrParent.ucHolderOne.Data.CCLIENTPINCODE;
+                    Data7.CNOMINEEISDCODE = CurrParent.ucHolderOne.Data.CISDCODE;
                     break;
 
                 case "chkSameNomineeGuard7":
@@ -504,14 +504,14 @@ namespace BelmeRa.Masters.ClientModify
 
                     Data8.BeginEdit();
 
-                    Data8.CNOMINEEADDRESS1 = CurrParent.clientAddress.Data.CCLIENTADDRESS1;
-                    Data8.CNOMINEEADDRESS2 = CurrParent.clientAddress.Data.CCLIENTADDRESS2;
-                    Data8.CNOMINEEADDRESS3 = CurrParent.clientAddress.Data.CCLIENTADDRESS3;
-                    Data8.CNOMINEECOUNTRY = CurrParent.clientAddress.Data.CCLIENTCOUNTRY;
-                    Data8.CNOMINEECITY = CurrParent.clientAddress.Data.CCLIENTCITY;
-                    Data8.CNOMINEESTATE = CurrParent.clientAddress.Data.CCLIENTSTATE;
-                    Data8.CNOMINEEPIN = CurrParent.clientAddress.Data.CCLIENTPINCODE;
-                    Data8.CNOMINEEISDCODE = CurrParent.clientAddress.Data.CISDCODE;
+                    Data8.CNOMINEEADDRESS1 = CurrParent.ucHolderOne.Data.CCLIENTADDRESS1;
+                    Data8.CNOMINEEADDRESS2 = CurrParent.ucHolderOne.Data.CCLIENTADDRESS2;
+                    Data8.CNOMINEEADDRESS3 = CurrParent.ucHolderOne.Data.CCLIENTADDRESS3;
+                    Data8.CNOMINEECOUNTRY = CurrParent.ucHolderOne.Data.CCLIENTCOUNTRY;
+                    Data8.CNOMINEECITY = CurrParent.ucHolderOne.Data.CCLIENTCITY;
+                    Data8.CNOMINEESTATE = CurrParent.ucHolderOne.Data.CCLIENTSTATE;
+                    Data8.CNOMINEEPIN = CurrParent.ucHolderOne.Data.CCLIENTPINCODE;
+                    Data8.CNOMINEEISDCODE = CurrParent.ucHolderOne.Data.CISDCODE;
                     break;
 
                 case "chkSameNomineeGuard8":
@@ -565,14 +565,14 @@ namespace BelmeRa.Masters.ClientModify
 
                     Data9.BeginEdit();
 
-                    Data9.CNOMINEEADDRESS1 = CurrParent.clientAddress.Data.CCLIENTADDRESS1;
-                    Data9.CNOMINEEADDRESS2 = CurrParent.clientAddress.Data.CCLIENTADDRESS2;
-                    Data9.CNOMINEEADDRESS3 = CurrParent.clientAddress.Data.CCLIENTADDRESS3;
-                    Data9.CNOMINEECOUNTRY = CurrParent.clientAddress.Data.CCLIENTCOUNTRY;
-                    Data9.CNOMINEECITY = CurrParent.clientAddress.Data.CCLIENTCITY;
-                    Data9.CNOMINEESTATE = CurrParent.clientAddress.Data.CCLIENTSTATE;
-                    Data9.CNOMINEEPIN = CurrParent.clientAddress.Data.CCLIENTPINCODE;
-                    Data9.CNOMINEEISDCODE = CurrParent.clientAddress.Data.CISDCODE;
+                    Data9.CNOMINEEADDRESS1 = CurrParent.ucHolderOne.Data.CCLIENTADDRESS1;
+                    Data9.CNOMINEEADDRESS2 = CurrParent.ucHolderOne.Data.CCLIENTADDRESS2;
+                    Data9.CNOMINEEADDRESS3 = CurrParent.ucHolderOne.Data.CCLIENTADDRESS3;
+                    Data9.CNOMINEECOUNTRY = CurrParent.ucHolderOne.Data.CCLIENTCOUNTRY;
+                    Data9.CNOMINEECITY = CurrParent.ucHolderOne.Data.CCLIENTCITY;
+                    Data9.CNOMINEESTATE = CurrParent.ucHolderOne.Data.CCLIENTSTATE;
+                    Data9.CNOMINEEPIN = CurrParent.ucHolderOne.Data.CCLIENTPINCODE;
+                    Data9.CNOMINEEISDCODE = CurrParent.ucHolderOne.Data.CISDCODE;
                     break;
 
                 case "chkSameNomineeGuard9":
@@ -626,14 +626,14 @@ namespace BelmeRa.Masters.ClientModify
 
                     Data10.BeginEdit();
 
-                    Data10.CNOMINEEADDRESS1 = CurrParent.clientAddress.Data.CCLIENTADDRESS1;
-                    Data10.CNOMINEEADDRESS2 = CurrParent.clientAddress.Data.CCLIENTADDRESS2;
-                    Data10.CNOMINEEADDRESS3 = CurrParent.clientAddress.Data.CCLIENTADDRESS3;
-                    Data10.CNOMINEECOUNTRY = CurrParent.clientAddress.Data.CCLIENTCOUNTRY;
-                    Data10.CNOMINEECITY = CurrParent.clientAddress.Data.CCLIENTCITY;
-                    Data10.CNOMINEESTATE = CurrParent.clientAddress.Data.CCLIENTSTATE;
-                    Data10.CNOMINEEPIN = CurrParent.clientAddress.Data.CCLIENTPINCODE;
-                    Data10.CNOMINEEISDCODE = CurrParent.clientAddress.Data.CISDCODE;
+                    Data10.CNOMINEEADDRESS1 = CurrParent.ucHolderOne.Data.CCLIENTADDRESS1;
+                    Data10.CNOMINEEADDRESS2 = CurrParent.ucHolderOne.Data.CCLIENTADDRESS2;
+                    Data10.CNOMINEEADDRESS3 = CurrParent.ucHolderOne.Data.CCLIENTADDRESS3;
+                    Data10.CNOMINEECOUNTRY = CurrParent.ucHolderOne.Data.CCLIENTCOUNTRY;
+                    Data10.CNOMINEECITY = CurrParent.ucHolderOne.Data.CCLIENTCITY;
+                    Data10.CNOMINEESTATE = CurrParent.ucHolderOne.Data.CCLIENTSTATE;
+                    Data10.CNOMINEEPIN = CurrParent.ucHolderOne.Data.CCLIENTPINCODE;
+                    Data10.CNOMINEEISDCODE = CurrParent.ucHolderOne.Data.CISDCODE;
                     break;
 
                 case "chkSameNomineeGuard10":

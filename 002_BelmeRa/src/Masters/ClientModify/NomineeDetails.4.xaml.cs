@@ -52,14 +52,14 @@ namespace BelmeRa.Masters.ClientModify
 				mRevertFlag = A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(4407);
 				MyControlManager.IsEnabled(this, A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(22440), false);
 				base.IsLoading = true;
-				mClientModifyClient.GetRevertDetailsAsync(CurrParent.Data.NFIRMNUMBER, CurrParent.Data.CCLIENTBOID, mRevertFieldName, A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(4407));
+				svcMasters.GetRevertDetailsAsync(CurrParent.Data.NFIRMNUMBER, CurrParent.Data.CCLIENTBOID, mRevertFieldName, A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(4407));
 			}
-			else if (e.NewValue != null && !(bool)e.NewValue && !string.IsNullOrWhiteSpace(CurrParent.ParentForm.GetCurrentFormState()))
+			else if (e.NewValue != null && !(bool)e.NewValue && !string.IsNullOrWhiteSpace(CurrParent.CurrCRUDControl.GetCurrentFormState()))
 			{
 				mRevertFlag = A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(10297);
 				MyControlManager.IsEnabled(this, A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(22440), true);
 				base.IsLoading = true;
-				mClientModifyClient.GetRevertDetailsAsync(CurrParent.Data.NFIRMNUMBER, CurrParent.Data.CCLIENTBOID, mRevertFieldName, A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(10297));
+				svcMasters.GetRevertDetailsAsync(CurrParent.Data.NFIRMNUMBER, CurrParent.Data.CCLIENTBOID, mRevertFieldName, A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(10297));
 			}
 		}
 
@@ -90,14 +90,14 @@ namespace BelmeRa.Masters.ClientModify
 				mRevertFlag = A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(4407);
 				MyControlManager.IsEnabled(this, A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(22440), false);
 				base.IsLoading = true;
-				mClientModifyClient.GetRevertDetailsAsync(CurrParent.Data.NFIRMNUMBER, CurrParent.Data.CCLIENTBOID, mRevertFieldName, A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(4407));
+				svcMasters.GetRevertDetailsAsync(CurrParent.Data.NFIRMNUMBER, CurrParent.Data.CCLIENTBOID, mRevertFieldName, A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(4407));
 			}
-			else if (e.NewValue != null && !(bool)e.NewValue && !string.IsNullOrWhiteSpace(CurrParent.ParentForm.GetCurrentFormState()))
+			else if (e.NewValue != null && !(bool)e.NewValue && !string.IsNullOrWhiteSpace(CurrParent.CurrCRUDControl.GetCurrentFormState()))
 			{
 				mRevertFlag = A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(10297);
 				MyControlManager.IsEnabled(this, A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(22440), true);
 				base.IsLoading = true;
-				mClientModifyClient.GetRevertDetailsAsync(CurrParent.Data.NFIRMNUMBER, CurrParent.Data.CCLIENTBOID, mRevertFieldName, A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(10297));
+				svcMasters.GetRevertDetailsAsync(CurrParent.Data.NFIRMNUMBER, CurrParent.Data.CCLIENTBOID, mRevertFieldName, A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(10297));
 			}
 		}
 

@@ -28,8 +28,8 @@ namespace BelmeRa.Masters.ClientModify
             ccff13ec0f2d90236a20c3b7af6ea38f3.IsEnabled = false;
             // The two editable fields take the checkbox control's own IsChecked, not e.IsChecked.
             // The selector below branches on e.IsChecked.
-            cfa43697a55d526136bb11cb04d13824d.IsEnabled = c0b7f2b7dad387610a76a51f9a5f96b87.IsChecked;
-            c79fc405021ff0bb61ff43578c8473232.IsEnabled = c0b7f2b7dad387610a76a51f9a5f96b87.IsChecked;
+            cfa43697a55d526136bb11cb04d13824d.IsEnabled = NewNomineeIDetails.IsChecked;
+            c79fc405021ff0bb61ff43578c8473232.IsEnabled = NewNomineeIDetails.IsChecked;
 
             if (e.IsChecked)
             {
@@ -66,8 +66,8 @@ namespace BelmeRa.Masters.ClientModify
             ccdf226dfc8cc46d8dc396b5f0c4a00be.IsEnabled = false;
             c7bbcf65bcfed6646507c5b2bb6de573e.IsEnabled = false;
             c634ecf4c46405f142153cb4674c679a3.IsEnabled = false;
-            cf5abd1189028bdc895d724fd786ac9b1.IsEnabled = c0607ae379b046ec0186b666bd4e042c8.IsChecked;
-            c7ee526b178f7f1b4075e57efaa149ace.IsEnabled = c0607ae379b046ec0186b666bd4e042c8.IsChecked;
+            cf5abd1189028bdc895d724fd786ac9b1.IsEnabled = NewNomineeIIDetails.IsChecked;
+            c7ee526b178f7f1b4075e57efaa149ace.IsEnabled = NewNomineeIIDetails.IsChecked;
 
             if (e.IsChecked)
             {
@@ -100,8 +100,8 @@ namespace BelmeRa.Masters.ClientModify
             cd451359b2799cbb9657f944558a59c06.IsEnabled = false;
             cd9febffdbd62119450431c2807e1165e.IsEnabled = false;
             c4a354f176a0aabce73337a2e216c5725.IsEnabled = false;
-            cb599f2bec3d8a5ddb7a2ac780b3c41bb.IsEnabled = cff80a8e75e0c638a53255b24b8dc15e4.IsChecked;
-            c413bcdaee42b2346dc527d4ebb9a8f17.IsEnabled = cff80a8e75e0c638a53255b24b8dc15e4.IsChecked;
+            cb599f2bec3d8a5ddb7a2ac780b3c41bb.IsEnabled = NewNomineeIIIDetails.IsChecked;
+            c413bcdaee42b2346dc527d4ebb9a8f17.IsEnabled = NewNomineeIIIDetails.IsChecked;
 
             if (e.IsChecked)
             {
@@ -133,8 +133,8 @@ namespace BelmeRa.Masters.ClientModify
             c7bd7ad4faaae5051a89c3a9815846a33.IsEnabled = false;
             cd5cffac07d3e407af712e8f132187a5c.IsEnabled = false;
             c6270129950936827562357b16cc85d17.IsEnabled = false;
-            c756a947338862cbb517fbd0db53c19f3.IsEnabled = c6acb60a869697f4679e95412ec58beec.IsChecked;
-            c41dd98a68247f49a2325f9dce1c191fc.IsEnabled = c6acb60a869697f4679e95412ec58beec.IsChecked;
+            c756a947338862cbb517fbd0db53c19f3.IsEnabled = NewNomineeIVDetails.IsChecked;
+            c41dd98a68247f49a2325f9dce1c191fc.IsEnabled = NewNomineeIVDetails.IsChecked;
             if (e.IsChecked)
             {
                 // As for nominee 1, a null Data4 while checked leaves the selector's current state
@@ -165,8 +165,8 @@ namespace BelmeRa.Masters.ClientModify
             c67149a39b60bf1bc5c581fbba40da98e.IsEnabled = false;
             c5d7cb071e69e232cb824ac60cfd6552b.IsEnabled = false;
             cfb246255a41999214d6b57817890c285.IsEnabled = false;
-            cd3cae5f91ea6e183ded4a888a7ada9c6.IsEnabled = c8845325302314b0b337223e78a9f0b6d.IsChecked;
-            c8e6737698b50e89bc2d0687190193843.IsEnabled = c8845325302314b0b337223e78a9f0b6d.IsChecked;
+            cd3cae5f91ea6e183ded4a888a7ada9c6.IsEnabled = NewNomineeVDetails.IsChecked;
+            c8e6737698b50e89bc2d0687190193843.IsEnabled = NewNomineeVDetails.IsChecked;
             if (e.IsChecked)
             {
                 // As for nominee 1, a null Data5 while checked leaves the selector's current state
@@ -197,8 +197,8 @@ namespace BelmeRa.Masters.ClientModify
             cfa4af51bbeae169631a45f235dcd4825.IsEnabled = false;
             c72eb72ca2dc2384d731584caf933903c.IsEnabled = false;
             c91f41cd0d2c5724a44e199fb489507fc.IsEnabled = false;
-            c6f5c7b804eed7e176658b3e31caf0857.IsEnabled = c42668ba170df9c31c92382738fff440b.IsChecked;
-            c04e5e67949399b98e19366b0f4f2857c.IsEnabled = c42668ba170df9c31c92382738fff440b.IsChecked;
+            c6f5c7b804eed7e176658b3e31caf0857.IsEnabled = NewNomineeVIDetails.IsChecked;
+            c04e5e67949399b98e19366b0f4f2857c.IsEnabled = NewNomineeVIDetails.IsChecked;
             if (e.IsChecked)
             {
                 // As for nominee 1, a null Data6 while checked leaves the selector's current state
@@ -229,8 +229,8 @@ namespace BelmeRa.Masters.ClientModify
             c0d13dadc9c76149e3afa8beead23d374.IsEnabled = false;
             cef96c857319da3d1e4f494826fcdff9f.IsEnabled = false;
             c9ba61bde52fcd6a633340a293feadb10.IsEnabled = false;
-            c1d05b6f393b3cb2ea6d36c597077c3f1.IsEnabled = c448edfd9bc8a890d24f88c019a09204c.IsChecked;
-            c3c872e28cd6e14310d5deab944b5654b.IsEnabled = c448edfd9bc8a890d24f88c019a09204c.IsChecked;
+            c1d05b6f393b3cb2ea6d36c597077c3f1.IsEnabled = NewNomineeVIIDetails.IsChecked;
+            c3c872e28cd6e14310d5deab944b5654b.IsEnabled = NewNomineeVIIDetails.IsChecked;
             if (e.IsChecked)
             {
                 // As for nominee 1, a null Data7 while checked leaves the selector's current state
@@ -261,8 +261,8 @@ namespace BelmeRa.Masters.ClientModify
             ca4117ab6cc37a1d1c92f0c96d65dab8c.IsEnabled = false;
             cba2361ba14f089b2f54abb6d74584009.IsEnabled = false;
             c03ee3f24dc25b5da2434bc892f819631.IsEnabled = false;
-            c347dfc64567046fd694103389c0eae0d.IsEnabled = cdf71592e7d98dd8ff56a20cf74448e51.IsChecked;
-            ce962c3c40f0fcff91d7b96937fbad768.IsEnabled = cdf71592e7d98dd8ff56a20cf74448e51.IsChecked;
+            c347dfc64567046fd694103389c0eae0d.IsEnabled = NewNomineeVIIIDetails.IsChecked;
+            ce962c3c40f0fcff91d7b96937fbad768.IsEnabled = NewNomineeVIIIDetails.IsChecked;
             if (e.IsChecked)
             {
                 // As for nominee 1, a null Data8 while checked leaves the selector's current state
@@ -293,8 +293,8 @@ namespace BelmeRa.Masters.ClientModify
             c54bf020ed87984fa4188cc77a3f50041.IsEnabled = false;
             c2a66e4708072b6af3ab379b16b7e0976.IsEnabled = false;
             c5dd74a4e6b0851695ed029ad9a87d1ab.IsEnabled = false;
-            ce75e26926066857443e653cab3f3b097.IsEnabled = c4bf1a995dc8c25f0ea295b044085fc2c.IsChecked;
-            c099afaaa2a245ae8b4c01e0e4249a8ca.IsEnabled = c4bf1a995dc8c25f0ea295b044085fc2c.IsChecked;
+            ce75e26926066857443e653cab3f3b097.IsEnabled = NewNomineeIXDetails.IsChecked;
+            c099afaaa2a245ae8b4c01e0e4249a8ca.IsEnabled = NewNomineeIXDetails.IsChecked;
             if (e.IsChecked)
             {
                 // As for nominee 1, a null Data9 while checked leaves the selector's current state
@@ -325,8 +325,8 @@ namespace BelmeRa.Masters.ClientModify
             ce3ba0d62dcfc45f4a37b982c7277ab8e.IsEnabled = false;
             cfecd08db55155b5538cc4ddd873c7e37.IsEnabled = false;
             ce79df1b30a0c6270aa56966f67725461.IsEnabled = false;
-            c0cc9a89910024befeb0323f47260f012.IsEnabled = c3ad849967575b417faa752362f5db616.IsChecked;
-            c53f9e93101241929de742eb2b5bd5cc7.IsEnabled = c3ad849967575b417faa752362f5db616.IsChecked;
+            c0cc9a89910024befeb0323f47260f012.IsEnabled = NewNomineeXDetails.IsChecked;
+            c53f9e93101241929de742eb2b5bd5cc7.IsEnabled = NewNomineeXDetails.IsChecked;
             if (e.IsChecked)
             {
                 // As for nominee 1, a null Data10 while checked leaves the selector's current

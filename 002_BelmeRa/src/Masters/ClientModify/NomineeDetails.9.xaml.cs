@@ -1,6 +1,5 @@
 using System;
 using AppControls;
-using Common;
 using BelmeRa.Model;
 using BelmeRa.BLL;
 using System.Windows;

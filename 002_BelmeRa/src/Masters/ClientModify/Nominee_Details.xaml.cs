@@ -176,7 +176,7 @@ namespace BelmeRa.Masters.ClientModify
         public void GetReasonCode(Action vCallBack)
         {
             CurrParent.IsLoading = true;
-            reasonCodeClient.GetReasonCodeAsync(vCallBack);
+            svcMasters.GetReasonCodeAsync(vCallBack);
         }
         /// <summary>
         /// Sends the reason code for the active field's slot to the service for checking. Guardian
@@ -272,7 +272,7 @@ namespace BelmeRa.Masters.ClientModify
             }
 
             // No callback is passed, so this call does not receive the check result.
-            reasonCodeClient.CheckReasonCodeAsync(_client, null);
+            svcMasters.CheckReasonCodeAsync(_client, null);
         }
         /// <summary>
         /// Enables or disables the reason, mobile and email inputs as one group. All the DETAIL
@@ -417,10 +417,10 @@ namespace BelmeRa.Masters.ClientModify
                 isLoadDataBank = true;
                 // The handler is subscribed before the async call starts, so the completion cannot
                 // be raised before anyone is listening.
-                helperClient.GetCountryListCompleted += HelpersSrvClient_GetCountryListCompleted;
+                svcHelpers.GetCountryListCompleted += HelpersSrvClient_GetCountryListCompleted;
                 // The country list is requested for the current firm number with an empty string
                 // filter.
-                helperClient.GetCountryListAsync(CurrParent.Data.NFIRMNUMBER, string.Empty, true);
+                svcHelpers.GetCountryListAsync(CurrParent.Data.NFIRMNUMBER, string.Empty, true);
             }
             else
             {
@@ -439,8 +439,8 @@ namespace BelmeRa.Masters.ClientModify
                 isLoadDataPincode = true;
                 // The handler is subscribed before the request starts, for the same reason as the
                 // country list.
-                helperClient.GetPinCodelistCompleted += HelpersSrvClient_GetPinCodelistCompleted;
-                helperClient.GetPinCodelistAsync(string.Empty, true);
+                svcHelpers.GetPinCodelistCompleted += HelpersSrvClient_GetPinCodelistCompleted;
+                svcHelpers.GetPinCodelistAsync(string.Empty, true);
             }
             else
             {

@@ -154,8 +154,8 @@ namespace BelmeRa.Masters.ClientModify
                     {
                         // No country list is loaded yet, so the entered value cannot be checked
                         // here and the list is requested instead.
-                        mHelpersSrvClient.GetCountryListCompleted += new EventHandler<GetCountryListCompletedEventArgs>(HelpersSrvClient_GetCountryListCompleted);
-                        mHelpersSrvClient.GetCountryListAsync(CurrParent.Data.NFIRMNUMBER, e.Value.ToString(), true);
+                        svcHelpers.GetCountryListCompleted += new EventHandler<GetCountryListCompletedEventArgs>(HelpersSrvClient_GetCountryListCompleted);
+                        svcHelpers.GetCountryListAsync(CurrParent.Data.NFIRMNUMBER, e.Value.ToString(), true);
                         // The value is accepted until the list arrives. No ISD code is set and no
                         // field is locked or unlocked on this path.
                         e.IsValid = true;

@@ -365,7 +365,7 @@ namespace BelmeRa.Masters.ClientModify
                 {
                     // Values are restored only while the parent form is in some state. Otherwise
                     // unchecking the box does nothing.
-                    if (!string.IsNullOrWhiteSpace(this.CurrParent.mOperations.GetCurrentFormState()))
+                    if (!string.IsNullOrWhiteSpace(this.CurrParent.CurrCRUDControl.GetCurrentFormState()))
                     {
                         ChkState = "Edit";
                         MyControlManager.IsEnabled(this, "TagRevertPanel", true);

@@ -133,7 +133,7 @@ namespace BelmeRa.Masters.ClientModify
                 // request is keyed by their firm number and client BO id.
                 msc.GetRevertDetailsAsync(CurrParent.Data.NFIRMNUMBER, CurrParent.Data.CCLIENTBOID, SAControlType.CDRPage2, SAResources.CDROTHERDETAILS2, null);
             }
-            else if ((bool?)e.NewValue == false && !string.IsNullOrWhiteSpace(CurrParent.CurrentMode.GetCurrentFormState()))
+            else if ((bool?)e.NewValue == false && !string.IsNullOrWhiteSpace(CurrParent.CurrCRUDControl.GetCurrentFormState()))
             {
                 CFormstatus = SAResources.ALLCONTROLS;
                 MyControlManager.IsEnabled(this, SAControlType.CDRPage2, true);

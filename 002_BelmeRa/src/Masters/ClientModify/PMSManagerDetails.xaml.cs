@@ -467,7 +467,7 @@ namespace BelmeRa.Masters.ClientModify
                 {
                     // The previous details are reloaded only when the parent form reports a
                     // current state.
-                    if (!string.IsNullOrWhiteSpace(CurrParent.CRUDOperations.GetCurrentFormState()))
+                    if (!string.IsNullOrWhiteSpace(CurrParent.CurrCRUDControl.GetCurrentFormState()))
                     {
                         ms_Logmessage = "PrevPMSDetails";
                         MyControlManager.IsEnabled(this, "InnerGridControl", true);

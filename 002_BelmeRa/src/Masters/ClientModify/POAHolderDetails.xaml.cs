@@ -105,7 +105,7 @@ namespace BelmeRa.Masters.ClientModify
         {
             var comboSource = new ComboBoxSource();
             // No holder choices are set until the main, fourth and fifth holder data all exist.
-            if (CurrParent.Data == null || CurrParent.fourHolder.Data == null || CurrParent.fifthHolder.Data == null)
+            if (CurrParent.Data == null || CurrParent.Holder4.Data == null || CurrParent.Holder5.Data == null)
                 return;
             // Codes "0" to "9" are offered only for holders whose first name is filled, so the
             // combo lists only existing holders.
@@ -113,31 +113,31 @@ namespace BelmeRa.Masters.ClientModify
             {
                 comboSource.Add(new ComboBoxData { CValueMember = "0", DisplayMember = "0" });
             }
-            if (!string.IsNullOrWhiteSpace(CurrParent.fourHolder.Data.CSHFIRSTNAME))
+            if (!string.IsNullOrWhiteSpace(CurrParent.Holder4.Data.CSHFIRSTNAME))
             {
                 comboSource.Add(new ComboBoxData { CValueMember = "1", DisplayMember = "1" });
             }
-            if (!string.IsNullOrWhiteSpace(CurrParent.fifthHolder.Data.CTHFIRSTNAME))
+            if (!string.IsNullOrWhiteSpace(CurrParent.Holder5.Data.CTHFIRSTNAME))
             {
                 comboSource.Add(new ComboBoxData { CValueMember = "2", DisplayMember = "2" });
             }
-            if (!string.IsNullOrWhiteSpace(CurrParent.SixthHolder.Data.CFOURTHHOLDERFIRSTNAME))
+            if (!string.IsNullOrWhiteSpace(CurrParent.Holder6.Data.CFOURTHHOLDERFIRSTNAME))
             {
                 comboSource.Add(new ComboBoxData { CValueMember = "3", DisplayMember = "3" });
             }
-            if (!string.IsNullOrWhiteSpace(CurrParent.SeventhHolder.Data.CFIFTHHOLDERFIRSTNAME))
+            if (!string.IsNullOrWhiteSpace(CurrParent.Holder7.Data.CFIFTHHOLDERFIRSTNAME))
             {
                 comboSource.Add(new ComboBoxData { CValueMember = "4", DisplayMember = "4" });
             }
-            if (!string.IsNullOrWhiteSpace(CurrParent.EighthHolder.Data.CSIXTHHOLDERFIRSTNAME))
+            if (!string.IsNullOrWhiteSpace(CurrParent.Holder8.Data.CSIXTHHOLDERFIRSTNAME))
             {
                 comboSource.Add(new ComboBoxData { CValueMember = "5", DisplayMember = "5" });
             }
-            if (!string.IsNullOrWhiteSpace(CurrParent.NinthHolder.Data.CSEVENTHHOLDERFIRSTNAME))
+            if (!string.IsNullOrWhiteSpace(CurrParent.Holder9.Data.CSEVENTHHOLDERFIRSTNAME))
             {
                 comboSource.Add(new ComboBoxData { CValueMember = "6", DisplayMember = "6" });
             }
-            if (!string.IsNullOrWhiteSpace(CurrParent.TenthHolder.Data.CEIGHTHHOLDERFIRSTNAME))
+            if (!string.IsNullOrWhiteSpace(CurrParent.Holder10.Data.CEIGHTHHOLDERFIRSTNAME))
             {
                 comboSource.Add(new ComboBoxData { CValueMember = "7", DisplayMember = "7" });
             }
@@ -414,7 +414,7 @@ namespace BelmeRa.Masters.ClientModify
                 {
                     // Unchecking reloads with "S" only while the parent form reports a state.
                     // Otherwise no request is sent.
-                    if (!String.IsNullOrWhiteSpace(CurrParent.CrudControl.GetCurrentFormState()))
+                    if (!String.IsNullOrWhiteSpace(CurrParent.CurrCRUDControl.GetCurrentFormState()))
                     {
                         POARevertstatus = "S";
                         AppControls.MyControlManager.IsEnabled(this, "labelPOARevertDetails", true);

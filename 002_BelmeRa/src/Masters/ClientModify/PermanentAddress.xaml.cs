@@ -129,13 +129,13 @@ namespace BelmeRa.Masters.ClientModify
                 {
                     PreviousData = this.Data.CreateCopy();
 
-                    this.Data.CPCLIENTADDRESS1 = CurrParent.Correspondence.Data.CCLIENTADDRESS1;
-                    this.Data.CPCLIENTADDRESS2 = CurrParent.Correspondence.Data.CCLIENTADDRESS2;
-                    this.Data.CPCLIENTADDRESS3 = CurrParent.Correspondence.Data.CCLIENTADDRESS3;
-                    this.Data.CPCLIENTCOUNTRY = CurrParent.Correspondence.Data.CCLIENTCOUNTRY;
-                    this.Data.CPCLIENTCITY = CurrParent.Correspondence.Data.CCLIENTCITY;
-                    this.Data.CPCLIENTSTATE = CurrParent.Correspondence.Data.CCLIENTSTATE;
-                    this.Data.CPCLIENTPINCODE = CurrParent.Correspondence.Data.CCLIENTPINCODE;
+                    this.Data.CPCLIENTADDRESS1 = CurrParent.ucHolderOne.Data.CCLIENTADDRESS1;
+                    this.Data.CPCLIENTADDRESS2 = CurrParent.ucHolderOne.Data.CCLIENTADDRESS2;
+                    this.Data.CPCLIENTADDRESS3 = CurrParent.ucHolderOne.Data.CCLIENTADDRESS3;
+                    this.Data.CPCLIENTCOUNTRY = CurrParent.ucHolderOne.Data.CCLIENTCOUNTRY;
+                    this.Data.CPCLIENTCITY = CurrParent.ucHolderOne.Data.CCLIENTCITY;
+                    this.Data.CPCLIENTSTATE = CurrParent.ucHolderOne.Data.CCLIENTSTATE;
+                    this.Data.CPCLIENTPINCODE = CurrParent.ucHolderOne.Data.CCLIENTPINCODE;
                 }
                 else
                 {
@@ -187,7 +187,7 @@ namespace BelmeRa.Masters.ClientModify
                 if ((bool)e.NewValue == false)
                 {
 
-                    if (!string.IsNullOrWhiteSpace(CurrParent.FormStateTracker.GetCurrentFormState()))
+                    if (!string.IsNullOrWhiteSpace(CurrParent.CurrCRUDControl.GetCurrentFormState()))
                     {
                         This_Form_State = "SYSTEM";
                         MyControlManager.IsEnabled(this, "TabControl_Details", true);

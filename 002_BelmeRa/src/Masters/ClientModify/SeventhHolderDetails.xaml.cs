@@ -668,7 +668,7 @@ namespace BelmeRa.Masters.ClientModify
             {
                 if ((bool)e.NewValue == false)
                 {
-                    if (!string.IsNullOrWhiteSpace(Extensions.GetCurrentFormState(CurrParent.CRUDOperations)))
+                    if (!string.IsNullOrWhiteSpace(Extensions.GetCurrentFormState(CurrParent.CurrCRUDControl)))
                     {
                         vRevertStatus = "C";
 

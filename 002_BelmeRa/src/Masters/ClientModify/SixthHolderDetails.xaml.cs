@@ -606,7 +606,7 @@ namespace BelmeRa.Masters.ClientModify
             // value does nothing.
             if (e.NewValue != null && (bool)e.NewValue == false)  //change to view/edit mode
             {
-                if (!string.IsNullOrWhiteSpace(CurrParent.mCRUDControl.GetCurrentFormState()))
+                if (!string.IsNullOrWhiteSpace(CurrParent.CurrCRUDControl.GetCurrentFormState()))
                 {
                     FormState = ModelConstant.VIEW_EDIT_MODE;
                     MyControlManager.IsEnabled(this, "dckSixthHolderDetails", true);

@@ -601,7 +601,7 @@ namespace BelmeRa.Masters.ClientModify
             if (e.NewValue != null && (bool)e.NewValue == false)
             {
                 // The "U" fetch happens only while the parent CRUD form reports a non-blank state.
-                if (!string.IsNullOrWhiteSpace(CurrParent.CRUDControl.GetCurrentFormState()))
+                if (!string.IsNullOrWhiteSpace(CurrParent.CurrCRUDControl.GetCurrentFormState()))
                 {
                     mReFreshStatus = "U";
                     MyControlManager.IsEnabled(this, "ReadOnly", true);

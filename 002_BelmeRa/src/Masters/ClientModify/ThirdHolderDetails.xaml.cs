@@ -5,7 +5,7 @@ using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Documents;
 using BelmeRa.Model.Masters;
-using Decompressor = BelmeRa.BLL.Decompressor;
+using Decompressor = BelmeRa.Decompressor;
 using AppControls;
 using DevExpress.Xpf.Editors;
 using System.Windows.Threading;
@@ -685,7 +685,7 @@ namespace BelmeRa.Masters.ClientModify
             {
                 if (!(bool)e.NewValue)
                 {
-                    if (!string.IsNullOrWhiteSpace(CurrParent.mainControl.GetCurrentFormState()))
+                    if (!string.IsNullOrWhiteSpace(CurrParent.CurrCRUDControl.GetCurrentFormState()))
                     {
                         mStrReqStatus = ((int)ApplicationModifyRequestStatus.Approved).ToString();
                         AppControls.MyControlManager.IsEnabled(this, "RevertFiedBase", true);

@@ -22,7 +22,7 @@ namespace BelmeRa.Masters.FATCA
         /// </summary>
         public List<FatcaBaseSC> mlistFatcaBaseSC;
         public List<CitySC> citylist;
-        public List<Country> Countrylist;
+        public List<BelmeRa.Model.HelpList.CountrySC> Countrylist;
         public List<MaritalStatusSC> MaritalStatuslist;
         public List<FatcaIndividualSC> FatcaIndividualList;
         public List<FatcaNonIndSC> FatcaNonIndList;
@@ -65,9 +65,9 @@ namespace BelmeRa.Masters.FATCA
             set { DataContext = value; }
         }
 
-        public Country vCountry
+        public BelmeRa.Model.HelpList.CountrySC vCountry
         {
-            get { return DataContext as Country; }
+            get { return DataContext as BelmeRa.Model.HelpList.CountrySC; }
             set { DataContext = value; }
         }
 
@@ -125,7 +125,7 @@ namespace BelmeRa.Masters.FATCA
             InitializeComponent();
             vFatcaBaseSC = new FatcaBaseSC();
             vCitySC = new CitySC();
-            vCountry = new Country();
+            vCountry = new BelmeRa.Model.HelpList.CountrySC();
             vMaritalStatusSC = new MaritalStatusSC();
             
             m_MastersSrv = ServiceFactory.GetMastersSrvClient();
@@ -918,7 +918,7 @@ namespace BelmeRa.Masters.FATCA
                 ListContainer objlistcontainer = Decompressor.DeSerialize<ListContainer>(e.Result);
                 mlistFatcaBaseSC = objlistcontainer[0] as List<FatcaBaseSC>;
                 citylist = objlistcontainer[1] as List<CitySC>;
-                Countrylist = objlistcontainer[2] as List<Country>;
+                Countrylist = objlistcontainer[2] as List<BelmeRa.Model.HelpList.CountrySC>;
                 MaritalStatuslist = objlistcontainer[3] as List<MaritalStatusSC>;
                 FatcaIndividualList = objlistcontainer[4] as List<FatcaIndividualSC>;
                 FatcaNonIndList = objlistcontainer[5] as List<FatcaNonIndSC>;

@@ -10,6 +10,7 @@ namespace BelmeRa.Model
         public const string YES = "Y";
         public const string NO = "N";
         public const string BACKSLASH = "\\";
+        public const string vbTab = "\t";
         public const string INACTIVE = nameof(INACTIVE);
         public const string INACTIVECLIENTS = nameof(INACTIVECLIENTS);
         public const string CLIENTNOTAIL = nameof(CLIENTNOTAIL);
@@ -21,5 +22,17 @@ namespace BelmeRa.Model
         public const string OPEN_RESULT_IN_FILE_PATH = nameof(OPEN_RESULT_IN_FILE_PATH);
         public const string REMOTE_PATH = nameof(REMOTE_PATH);
         public const string SFTP_UPLOAD_PATH = nameof(SFTP_UPLOAD_PATH);
+        // Printer control codes: the source does not hold them, so they are empty codes.
+        public const string BOLD = "";
+        public const string CONDENSEDON = "";
+        public const string CONDENSEDOFF = "";
+        public const string DATE_INCASE_NULL = nameof(DATE_INCASE_NULL);
+        public const string CHK_UDS = nameof(CHK_UDS);
+        public const string RPT_CLIENTREJECTION_LETTER = nameof(RPT_CLIENTREJECTION_LETTER);
+        public const string RPT_CLIENTDESTAT_SETUP_AND_REJECTION_LETTER = nameof(RPT_CLIENTDESTAT_SETUP_AND_REJECTION_LETTER);
+        public const string RPT_CLIENTREMAT_SETUP_AND_REJECTION_LETTER = nameof(RPT_CLIENTREMAT_SETUP_AND_REJECTION_LETTER);
+        public const string PRINTFILE_FILTER = nameof(PRINTFILE_FILTER);
+        public const string PRINTFILE_EXTENSION = nameof(PRINTFILE_EXTENSION);
+        public const string ACTIVE = nameof(ACTIVE);
     }
 }

@@ -72,5 +72,11 @@ namespace BelmeRa.Model
                 return (T)item;
             return default(T);
         }
+
+        /// <summary>The item the server handed under vKey; null when missing.</summary>
+        public object GetSourceOfKey(string vKey)
+        {
+            return GetSourceOfKey<object>(vKey);
+        }
     }
 }

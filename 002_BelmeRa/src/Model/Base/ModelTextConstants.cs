@@ -11,11 +11,63 @@ namespace BelmeRa.Model
         public const string N = "N";
     }
 
+    /// <summary>Names of report parameters that screens and reports set (see CommonBase for the values).</summary>
+    public static class ReportParam
+    {
+        public const string BRUNDATERUNTIME = nameof(BRUNDATERUNTIME);
+        public const string CAUTHORISEDSIGNATORY = nameof(CAUTHORISEDSIGNATORY);
+        public const string COMPANYADDRESS1 = nameof(COMPANYADDRESS1);
+        public const string COMPANYADDRESS2 = nameof(COMPANYADDRESS2);
+        public const string COMPANYADDRESS3 = nameof(COMPANYADDRESS3);
+        public const string COMPANYCITY = nameof(COMPANYCITY);
+        public const string COMPANYLETTERHEAD = nameof(COMPANYLETTERHEAD);
+        public const string COMPANYNAME = nameof(COMPANYNAME);
+        public const string COMPANYNAME1 = nameof(COMPANYNAME1);
+        public const string COMPANYREGDDATE = nameof(COMPANYREGDDATE);
+        public const string COMPANY_PAN_CIN = nameof(COMPANY_PAN_CIN);
+        public const string COMPNAY_TELEX = nameof(COMPNAY_TELEX);
+        public const string CPRINTSIGNATURE = nameof(CPRINTSIGNATURE);
+        public const string CVOPTION = nameof(CVOPTION);
+        public const string FILTEREDCLIENTS = nameof(FILTEREDCLIENTS);
+        public const string FINANCIALYEAR = nameof(FINANCIALYEAR);
+        public const string FLAGNAME = nameof(FLAGNAME);
+        public const string FROMDATE = nameof(FROMDATE);
+        public const string FinancialYear = nameof(FinancialYear);
+        public const string ISCLIENTWISEPDF = nameof(ISCLIENTWISEPDF);
+        public const string NDPID = nameof(NDPID);
+        public const string NHTMLPASSWORD = nameof(NHTMLPASSWORD);
+        public const string NREPORTTOP = nameof(NREPORTTOP);
+        public const string OUTPUTTYPE = nameof(OUTPUTTYPE);
+        public const string PARAM_CDPID = nameof(PARAM_CDPID);
+        public const string PARAM_NSORTROD = nameof(PARAM_NSORTROD);
+        public const string PARAM_REPORTPARAMETERSC = nameof(PARAM_REPORTPARAMETERSC);
+        public const string REPORTOUTPUTTYPE = nameof(REPORTOUTPUTTYPE);
+        public const string TODATE = nameof(TODATE);
+    }
+
     /// <summary>Names of application resources (see CommonBase for the values).</summary>
     public static class ResourceKeys
     {
         public const string FeeChargesTuple = nameof(FeeChargesTuple);
         public const string FeeChargesSearchTupleExOpen = nameof(FeeChargesSearchTupleExOpen);
+        public const string All = nameof(All);
+        public const string Branch = nameof(Branch);
+        public const string DCreditAmount = nameof(DCreditAmount);
+        public const string DDebitAmount = nameof(DDebitAmount);
+        public const string ExcelClickToToggle = nameof(ExcelClickToToggle);
+        public const string Exclude = nameof(Exclude);
+        public const string FromDate = nameof(FromDate);
+        public const string FromDateToGreateer = nameof(FromDateToGreateer);
+        public const string FromToDate = nameof(FromToDate);
+        public const string Include = nameof(Include);
+        public const string InvalidDate = nameof(InvalidDate);
+        public const string LedgerProfileOf = nameof(LedgerProfileOf);
+        public const string NILBalance = nameof(NILBalance);
+        public const string PandL = nameof(PandL);
+        public const string TrialBalReportFromTo = nameof(TrialBalReportFromTo);
+        public const string TrialBalance = nameof(TrialBalance);
+        public const string WRNG_008 = nameof(WRNG_008);
+        public const string dgvClient = nameof(dgvClient);
     }
 
     /// <summary>What a report result stands for (ReportServiceResponse.Identity); see CommonBase for the values.</summary>

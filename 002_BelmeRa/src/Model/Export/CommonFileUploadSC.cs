@@ -8,25 +8,25 @@ namespace BelmeRa.Model.Export
     [DataContract]
     public class CommonFileUploadSC : ModelBase<CommonFileUploadSC>
     {
-        private DateTime _AUPLICTRANDATE;
+        private DateTime? _AUPLICTRANDATE;
         [DataMember]
-        public DateTime AUPLICTRANDATE
+        public DateTime? AUPLICTRANDATE
         {
             get { return _AUPLICTRANDATE; }
             set { SetValue(ref _AUPLICTRANDATE, value, "AUPLICTRANDATE"); }
         }
 
-        private DateTime _BILFICTRANDATE;
+        private DateTime? _BILFICTRANDATE;
         [DataMember]
-        public DateTime BILFICTRANDATE
+        public DateTime? BILFICTRANDATE
         {
             get { return _BILFICTRANDATE; }
             set { SetValue(ref _BILFICTRANDATE, value, "BILFICTRANDATE"); }
         }
 
-        private DateTime _BLFICTRANDATE;
+        private DateTime? _BLFICTRANDATE;
         [DataMember]
-        public DateTime BLFICTRANDATE
+        public DateTime? BLFICTRANDATE
         {
             get { return _BLFICTRANDATE; }
             set { SetValue(ref _BLFICTRANDATE, value, "BLFICTRANDATE"); }
@@ -56,17 +56,17 @@ namespace BelmeRa.Model.Export
             set { SetValue(ref _CMAKER, value, "CMAKER"); }
         }
 
-        private DateTime _CSICTRANDATE;
+        private DateTime? _CSICTRANDATE;
         [DataMember]
-        public DateTime CSICTRANDATE
+        public DateTime? CSICTRANDATE
         {
             get { return _CSICTRANDATE; }
             set { SetValue(ref _CSICTRANDATE, value, "CSICTRANDATE"); }
         }
 
-        private DateTime _DCANCELDISPOA;
+        private DateTime? _DCANCELDISPOA;
         [DataMember]
-        public DateTime DCANCELDISPOA
+        public DateTime? DCANCELDISPOA
         {
             get { return _DCANCELDISPOA; }
             set { SetValue(ref _DCANCELDISPOA, value, "DCANCELDISPOA"); }
@@ -88,65 +88,65 @@ namespace BelmeRa.Model.Export
             set { SetValue(ref _DINCLEXCLTODATE, value, "DINCLEXCLTODATE"); }
         }
 
-        private DateTime _DISCANCELCLIENTFROM;
+        private DateTime? _DISCANCELCLIENTFROM;
         [DataMember]
-        public DateTime DISCANCELCLIENTFROM
+        public DateTime? DISCANCELCLIENTFROM
         {
             get { return _DISCANCELCLIENTFROM; }
             set { SetValue(ref _DISCANCELCLIENTFROM, value, "DISCANCELCLIENTFROM"); }
         }
 
-        private DateTime _DISCANCELCLIENTTO;
+        private DateTime? _DISCANCELCLIENTTO;
         [DataMember]
-        public DateTime DISCANCELCLIENTTO
+        public DateTime? DISCANCELCLIENTTO
         {
             get { return _DISCANCELCLIENTTO; }
             set { SetValue(ref _DISCANCELCLIENTTO, value, "DISCANCELCLIENTTO"); }
         }
 
-        private DateTime _DISISSUEDCLIENTFROM;
+        private DateTime? _DISISSUEDCLIENTFROM;
         [DataMember]
-        public DateTime DISISSUEDCLIENTFROM
+        public DateTime? DISISSUEDCLIENTFROM
         {
             get { return _DISISSUEDCLIENTFROM; }
             set { SetValue(ref _DISISSUEDCLIENTFROM, value, "DISISSUEDCLIENTFROM"); }
         }
 
-        private DateTime _DISISSUEDCLIENTTO;
+        private DateTime? _DISISSUEDCLIENTTO;
         [DataMember]
-        public DateTime DISISSUEDCLIENTTO
+        public DateTime? DISISSUEDCLIENTTO
         {
             get { return _DISISSUEDCLIENTTO; }
             set { SetValue(ref _DISISSUEDCLIENTTO, value, "DISISSUEDCLIENTTO"); }
         }
 
-        private DateTime _DISSUEDISPOA;
+        private DateTime? _DISSUEDISPOA;
         [DataMember]
-        public DateTime DISSUEDISPOA
+        public DateTime? DISSUEDISPOA
         {
             get { return _DISSUEDISPOA; }
             set { SetValue(ref _DISSUEDISPOA, value, "DISSUEDISPOA"); }
         }
 
-        private DateTime _DMICTRANDATE;
+        private DateTime? _DMICTRANDATE;
         [DataMember]
-        public DateTime DMICTRANDATE
+        public DateTime? DMICTRANDATE
         {
             get { return _DMICTRANDATE; }
             set { SetValue(ref _DMICTRANDATE, value, "DMICTRANDATE"); }
         }
 
-        private DateTime _DSICTRANDATE;
+        private DateTime? _DSICTRANDATE;
         [DataMember]
-        public DateTime DSICTRANDATE
+        public DateTime? DSICTRANDATE
         {
             get { return _DSICTRANDATE; }
             set { SetValue(ref _DSICTRANDATE, value, "DSICTRANDATE"); }
         }
 
-        private DateTime _DSWITCHISSUEDATE;
+        private DateTime? _DSWITCHISSUEDATE;
         [DataMember]
-        public DateTime DSWITCHISSUEDATE
+        public DateTime? DSWITCHISSUEDATE
         {
             get { return _DSWITCHISSUEDATE; }
             set { SetValue(ref _DSWITCHISSUEDATE, value, "DSWITCHISSUEDATE"); }
@@ -184,25 +184,25 @@ namespace BelmeRa.Model.Export
             set { SetValue(ref _EPcsettlementid, value, "EPcsettlementid"); }
         }
 
-        private DateTime _EXTCSARICTRANDATE;
+        private DateTime? _EXTCSARICTRANDATE;
         [DataMember]
-        public DateTime EXTCSARICTRANDATE
+        public DateTime? EXTCSARICTRANDATE
         {
             get { return _EXTCSARICTRANDATE; }
             set { SetValue(ref _EXTCSARICTRANDATE, value, "EXTCSARICTRANDATE"); }
         }
 
-        private DateTime _EXTPLARICTRANDATE;
+        private DateTime? _EXTPLARICTRANDATE;
         [DataMember]
-        public DateTime EXTPLARICTRANDATE
+        public DateTime? EXTPLARICTRANDATE
         {
             get { return _EXTPLARICTRANDATE; }
             set { SetValue(ref _EXTPLARICTRANDATE, value, "EXTPLARICTRANDATE"); }
         }
 
-        private DateTime _EXTUPLARICTRANDATE;
+        private DateTime? _EXTUPLARICTRANDATE;
         [DataMember]
-        public DateTime EXTUPLARICTRANDATE
+        public DateTime? EXTUPLARICTRANDATE
         {
             get { return _EXTUPLARICTRANDATE; }
             set { SetValue(ref _EXTUPLARICTRANDATE, value, "EXTUPLARICTRANDATE"); }
@@ -256,9 +256,9 @@ namespace BelmeRa.Model.Export
             set { SetValue(ref _IDnslipnoto, value, "IDnslipnoto"); }
         }
 
-        private DateTime _INERDPCLOSUREDATE;
+        private DateTime? _INERDPCLOSUREDATE;
         [DataMember]
-        public DateTime INERDPCLOSUREDATE
+        public DateTime? INERDPCLOSUREDATE
         {
             get { return _INERDPCLOSUREDATE; }
             set { SetValue(ref _INERDPCLOSUREDATE, value, "INERDPCLOSUREDATE"); }
@@ -288,33 +288,33 @@ namespace BelmeRa.Model.Export
             set { SetValue(ref _LDFRCS, value, "LDFRCS"); }
         }
 
-        private DateTime _MCFICTRANDATE;
+        private DateTime? _MCFICTRANDATE;
         [DataMember]
-        public DateTime MCFICTRANDATE
+        public DateTime? MCFICTRANDATE
         {
             get { return _MCFICTRANDATE; }
             set { SetValue(ref _MCFICTRANDATE, value, "MCFICTRANDATE"); }
         }
 
-        private DateTime _MPICTRANDATE;
+        private DateTime? _MPICTRANDATE;
         [DataMember]
-        public DateTime MPICTRANDATE
+        public DateTime? MPICTRANDATE
         {
             get { return _MPICTRANDATE; }
             set { SetValue(ref _MPICTRANDATE, value, "MPICTRANDATE"); }
         }
 
-        private DateTime _MRICTRANDATE;
+        private DateTime? _MRICTRANDATE;
         [DataMember]
-        public DateTime MRICTRANDATE
+        public DateTime? MRICTRANDATE
         {
             get { return _MRICTRANDATE; }
             set { SetValue(ref _MRICTRANDATE, value, "MRICTRANDATE"); }
         }
 
-        private DateTime _MUNICTRANDATE;
+        private DateTime? _MUNICTRANDATE;
         [DataMember]
-        public DateTime MUNICTRANDATE
+        public DateTime? MUNICTRANDATE
         {
             get { return _MUNICTRANDATE; }
             set { SetValue(ref _MUNICTRANDATE, value, "MUNICTRANDATE"); }
@@ -400,9 +400,9 @@ namespace BelmeRa.Model.Export
             set { SetValue(ref _NOFFMARKETCLOSURE, value, "NOFFMARKETCLOSURE"); }
         }
 
-        private DateTime _OFFMCLOSRDCLOSERDATE;
+        private DateTime? _OFFMCLOSRDCLOSERDATE;
         [DataMember]
-        public DateTime OFFMCLOSRDCLOSERDATE
+        public DateTime? OFFMCLOSRDCLOSERDATE
         {
             get { return _OFFMCLOSRDCLOSERDATE; }
             set { SetValue(ref _OFFMCLOSRDCLOSERDATE, value, "OFFMCLOSRDCLOSERDATE"); }
@@ -480,57 +480,57 @@ namespace BelmeRa.Model.Export
             set { SetValue(ref _OMcsettlementid, value, "OMcsettlementid"); }
         }
 
-        private DateTime _PLARICTRANDATE;
+        private DateTime? _PLARICTRANDATE;
         [DataMember]
-        public DateTime PLARICTRANDATE
+        public DateTime? PLARICTRANDATE
         {
             get { return _PLARICTRANDATE; }
             set { SetValue(ref _PLARICTRANDATE, value, "PLARICTRANDATE"); }
         }
 
-        private DateTime _PLICTRANDATE;
+        private DateTime? _PLICTRANDATE;
         [DataMember]
-        public DateTime PLICTRANDATE
+        public DateTime? PLICTRANDATE
         {
             get { return _PLICTRANDATE; }
             set { SetValue(ref _PLICTRANDATE, value, "PLICTRANDATE"); }
         }
 
-        private DateTime _RMICTRANDATE;
+        private DateTime? _RMICTRANDATE;
         [DataMember]
-        public DateTime RMICTRANDATE
+        public DateTime? RMICTRANDATE
         {
             get { return _RMICTRANDATE; }
             set { SetValue(ref _RMICTRANDATE, value, "RMICTRANDATE"); }
         }
 
-        private DateTime _RSICTRANDATE;
+        private DateTime? _RSICTRANDATE;
         [DataMember]
-        public DateTime RSICTRANDATE
+        public DateTime? RSICTRANDATE
         {
             get { return _RSICTRANDATE; }
             set { SetValue(ref _RSICTRANDATE, value, "RSICTRANDATE"); }
         }
 
-        private DateTime _UFICTRANDATE;
+        private DateTime? _UFICTRANDATE;
         [DataMember]
-        public DateTime UFICTRANDATE
+        public DateTime? UFICTRANDATE
         {
             get { return _UFICTRANDATE; }
             set { SetValue(ref _UFICTRANDATE, value, "UFICTRANDATE"); }
         }
 
-        private DateTime _UPLARICTRANDATE;
+        private DateTime? _UPLARICTRANDATE;
         [DataMember]
-        public DateTime UPLARICTRANDATE
+        public DateTime? UPLARICTRANDATE
         {
             get { return _UPLARICTRANDATE; }
             set { SetValue(ref _UPLARICTRANDATE, value, "UPLARICTRANDATE"); }
         }
 
-        private DateTime _UPLICTRANDATE;
+        private DateTime? _UPLICTRANDATE;
         [DataMember]
-        public DateTime UPLICTRANDATE
+        public DateTime? UPLICTRANDATE
         {
             get { return _UPLICTRANDATE; }
             set { SetValue(ref _UPLICTRANDATE, value, "UPLICTRANDATE"); }

@@ -48,12 +48,13 @@ namespace BelmeRa.Model.Import
             set { SetValue(ref _NFIRMNUMBER, value, "NFIRMNUMBER"); }
         }
 
-        private string _SelectTypeFormat;
-        [DataMember]
-        public string SelectTypeFormat
+        /// <summary>The instruction file formats that the import screens list, in this order.</summary>
+        public enum SelectTypeFormat
         {
-            get { return _SelectTypeFormat; }
-            set { SetValue(ref _SelectTypeFormat, value, "SelectTypeFormat"); }
+            LinesGenerated,
+            GPCSAPALine,
+            TyroFTPLine,
+            Range
         }
 
         private string _UseDigitalFileName;

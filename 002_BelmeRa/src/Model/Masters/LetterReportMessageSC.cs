@@ -40,6 +40,30 @@ namespace BelmeRa.Model.Masters
             set { SetValue(ref _NCODE, value, "NCODE"); }
         }
 
+        private string _CSTARTID;
+        [DataMember]
+        public string CSTARTID
+        {
+            get { return _CSTARTID; }
+            set { SetValue(ref _CSTARTID, value, "CSTARTID"); }
+        }
+
+        private string _CENDID;
+        [DataMember]
+        public string CENDID
+        {
+            get { return _CENDID; }
+            set { SetValue(ref _CENDID, value, "CENDID"); }
+        }
+
+        private string _CSTAGEID;
+        [DataMember]
+        public string CSTAGEID
+        {
+            get { return _CSTAGEID; }
+            set { SetValue(ref _CSTAGEID, value, "CSTAGEID"); }
+        }
+
         private int _NFIRMNUMBER;
         [DataMember]
         public int NFIRMNUMBER

@@ -48,9 +48,9 @@ namespace BelmeRa.Model.Reports
             set { SetValue(ref _CVOUCHERNO, value, "CVOUCHERNO"); }
         }
 
-        private DateTime? _DVOUCHERDATE;
+        private DateTime _DVOUCHERDATE;
         [DataMember]
-        public DateTime? DVOUCHERDATE
+        public DateTime DVOUCHERDATE
         {
             get { return _DVOUCHERDATE; }
             set { SetValue(ref _DVOUCHERDATE, value, "DVOUCHERDATE"); }

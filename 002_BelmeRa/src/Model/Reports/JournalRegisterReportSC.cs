@@ -40,9 +40,9 @@ namespace BelmeRa.Model.Reports
             set { SetValue(ref _CJOURNALVOUCHER, value, "CJOURNALVOUCHER"); }
         }
 
-        private DateTime? _DJOURNALDATE;
+        private DateTime _DJOURNALDATE;
         [DataMember]
-        public DateTime? DJOURNALDATE
+        public DateTime DJOURNALDATE
         {
             get { return _DJOURNALDATE; }
             set { SetValue(ref _DJOURNALDATE, value, "DJOURNALDATE"); }

@@ -232,9 +232,9 @@ namespace BelmeRa.Model.Reports
             set { SetValue(ref _dAcOpenToDate, value, "dAcOpenToDate"); }
         }
 
-        private DateTime? _dHoldDate;
+        private DateTime _dHoldDate;
         [DataMember]
-        public DateTime? dHoldDate
+        public DateTime dHoldDate
         {
             get { return _dHoldDate; }
             set { SetValue(ref _dHoldDate, value, "dHoldDate"); }

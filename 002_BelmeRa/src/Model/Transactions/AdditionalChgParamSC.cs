@@ -64,9 +64,9 @@ namespace BelmeRa.Model.Transactions
             set { SetValue(ref _CWEBSITE, value, "CWEBSITE"); }
         }
 
-        private DateTime? _DFROMDATE;
+        private DateTime _DFROMDATE;
         [DataMember]
-        public DateTime? DFROMDATE
+        public DateTime DFROMDATE
         {
             get { return _DFROMDATE; }
             set { SetValue(ref _DFROMDATE, value, "DFROMDATE"); }

@@ -88,9 +88,9 @@ namespace BelmeRa.Model.Transactions
             set { SetValue(ref _NFIRMNUMBER, value, "NFIRMNUMBER"); }
         }
 
-        private int _NOPBAL;
+        private double _NOPBAL;
         [DataMember]
-        public int NOPBAL
+        public double NOPBAL
         {
             get { return _NOPBAL; }
             set { SetValue(ref _NOPBAL, value, "NOPBAL"); }

@@ -72,17 +72,17 @@ namespace BelmeRa.Model.Transactions
             set { SetValue(ref _CLDINVOICENO, value, "CLDINVOICENO"); }
         }
 
-        private DateTime? _DTRANSACTIONDATE;
+        private DateTime _DTRANSACTIONDATE;
         [DataMember]
-        public DateTime? DTRANSACTIONDATE
+        public DateTime DTRANSACTIONDATE
         {
             get { return _DTRANSACTIONDATE; }
             set { SetValue(ref _DTRANSACTIONDATE, value, "DTRANSACTIONDATE"); }
         }
 
-        private DateTime? _DTRANSACTIONDATE1;
+        private DateTime _DTRANSACTIONDATE1;
         [DataMember]
-        public DateTime? DTRANSACTIONDATE1
+        public DateTime DTRANSACTIONDATE1
         {
             get { return _DTRANSACTIONDATE1; }
             set { SetValue(ref _DTRANSACTIONDATE1, value, "DTRANSACTIONDATE1"); }

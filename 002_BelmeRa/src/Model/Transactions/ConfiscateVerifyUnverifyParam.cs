@@ -32,9 +32,9 @@ namespace BelmeRa.Model.Transactions
             set { SetValue(ref _FileType, value, "FileType"); }
         }
 
-        private string _FirmNumber;
+        private int _FirmNumber;
         [DataMember]
-        public string FirmNumber
+        public int FirmNumber
         {
             get { return _FirmNumber; }
             set { SetValue(ref _FirmNumber, value, "FirmNumber"); }

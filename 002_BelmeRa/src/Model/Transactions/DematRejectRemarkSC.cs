@@ -207,5 +207,13 @@ namespace BelmeRa.Model.Transactions
             get { return _NTOTALRECDQTY; }
             set { SetValue(ref _NTOTALRECDQTY, value, "NTOTALRECDQTY"); }
         }
+
+        private string _CEDITSTATUS;
+        [DataMember]
+        public string CEDITSTATUS
+        {
+            get { return _CEDITSTATUS; }
+            set { SetValue(ref _CEDITSTATUS, value, "CEDITSTATUS"); }
+        }
     }
 }

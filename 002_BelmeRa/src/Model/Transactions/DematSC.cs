@@ -16,9 +16,9 @@ namespace BelmeRa.Model.Transactions
             set { SetValue(ref _CCLIENTBOID, value, "CCLIENTBOID"); }
         }
 
-        private int? _CCLIENTNAME;
+        private string _CCLIENTNAME;
         [DataMember]
-        public int? CCLIENTNAME
+        public string CCLIENTNAME
         {
             get { return _CCLIENTNAME; }
             set { SetValue(ref _CCLIENTNAME, value, "CCLIENTNAME"); }
@@ -320,9 +320,9 @@ namespace BelmeRa.Model.Transactions
             set { SetValue(ref _NFIRMNUMBER, value, "NFIRMNUMBER"); }
         }
 
-        private int _NISINPAIDUPVAL;
+        private string _NISINPAIDUPVAL;
         [DataMember]
-        public int NISINPAIDUPVAL
+        public string NISINPAIDUPVAL
         {
             get { return _NISINPAIDUPVAL; }
             set { SetValue(ref _NISINPAIDUPVAL, value, "NISINPAIDUPVAL"); }

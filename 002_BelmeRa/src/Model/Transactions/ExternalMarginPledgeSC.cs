@@ -8,9 +8,9 @@ namespace BelmeRa.Model.Transactions
     [DataContract]
     public class ExternalMarginPledgeSC : ModelBase<ExternalMarginPledgeSC>
     {
-        private int _CPLEDGORBOID;
+        private string _CPLEDGORBOID;
         [DataMember]
-        public int CPLEDGORBOID
+        public string CPLEDGORBOID
         {
             get { return _CPLEDGORBOID; }
             set { SetValue(ref _CPLEDGORBOID, value, "CPLEDGORBOID"); }

@@ -32,9 +32,9 @@ namespace BelmeRa.Model.Transactions
             set { SetValue(ref _CENTITY, value, "CENTITY"); }
         }
 
-        private int _CEXCHNGEID;
+        private string _CEXCHNGEID;
         [DataMember]
-        public int CEXCHNGEID
+        public string CEXCHNGEID
         {
             get { return _CEXCHNGEID; }
             set { SetValue(ref _CEXCHNGEID, value, "CEXCHNGEID"); }
@@ -48,9 +48,9 @@ namespace BelmeRa.Model.Transactions
             set { SetValue(ref _CISINCODE, value, "CISINCODE"); }
         }
 
-        private int _CPLEDGEEBOID;
+        private string _CPLEDGEEBOID;
         [DataMember]
-        public int CPLEDGEEBOID
+        public string CPLEDGEEBOID
         {
             get { return _CPLEDGEEBOID; }
             set { SetValue(ref _CPLEDGEEBOID, value, "CPLEDGEEBOID"); }

@@ -16,17 +16,17 @@ namespace BelmeRa.Model.Transactions
             set { SetValue(ref _CFilename, value, "CFilename"); }
         }
 
-        private int _CPLEDGEEBOID;
+        private string _CPLEDGEEBOID;
         [DataMember]
-        public int CPLEDGEEBOID
+        public string CPLEDGEEBOID
         {
             get { return _CPLEDGEEBOID; }
             set { SetValue(ref _CPLEDGEEBOID, value, "CPLEDGEEBOID"); }
         }
 
-        private int _CPLEDGORBOID;
+        private string _CPLEDGORBOID;
         [DataMember]
-        public int CPLEDGORBOID
+        public string CPLEDGORBOID
         {
             get { return _CPLEDGORBOID; }
             set { SetValue(ref _CPLEDGORBOID, value, "CPLEDGORBOID"); }

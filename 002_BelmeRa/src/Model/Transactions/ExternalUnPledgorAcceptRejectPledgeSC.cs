@@ -32,9 +32,9 @@ namespace BelmeRa.Model.Transactions
             set { SetValue(ref _CISINSHORTNAME, value, "CISINSHORTNAME"); }
         }
 
-        private int _CPLEDGEEBOID;
+        private string _CPLEDGEEBOID;
         [DataMember]
-        public int CPLEDGEEBOID
+        public string CPLEDGEEBOID
         {
             get { return _CPLEDGEEBOID; }
             set { SetValue(ref _CPLEDGEEBOID, value, "CPLEDGEEBOID"); }
@@ -56,9 +56,9 @@ namespace BelmeRa.Model.Transactions
             set { SetValue(ref _CPLEDGEREASON, value, "CPLEDGEREASON"); }
         }
 
-        private int _CPLEDGORBOID;
+        private string _CPLEDGORBOID;
         [DataMember]
-        public int CPLEDGORBOID
+        public string CPLEDGORBOID
         {
             get { return _CPLEDGORBOID; }
             set { SetValue(ref _CPLEDGORBOID, value, "CPLEDGORBOID"); }
@@ -96,9 +96,9 @@ namespace BelmeRa.Model.Transactions
             set { SetValue(ref _DPLEDGEEXPDATE, value, "DPLEDGEEXPDATE"); }
         }
 
-        private DateTime? _DTRANSACTIONDATE;
+        private DateTime _DTRANSACTIONDATE;
         [DataMember]
-        public DateTime? DTRANSACTIONDATE
+        public DateTime DTRANSACTIONDATE
         {
             get { return _DTRANSACTIONDATE; }
             set { SetValue(ref _DTRANSACTIONDATE, value, "DTRANSACTIONDATE"); }

@@ -64,9 +64,9 @@ namespace BelmeRa.Model.Transactions
             set { SetValue(ref _CPLEDGECODE, value, "CPLEDGECODE"); }
         }
 
-        private int _CPLEDGEEBOID;
+        private string _CPLEDGEEBOID;
         [DataMember]
-        public int CPLEDGEEBOID
+        public string CPLEDGEEBOID
         {
             get { return _CPLEDGEEBOID; }
             set { SetValue(ref _CPLEDGEEBOID, value, "CPLEDGEEBOID"); }
@@ -104,9 +104,9 @@ namespace BelmeRa.Model.Transactions
             set { SetValue(ref _CPLEDGESUBCODE, value, "CPLEDGESUBCODE"); }
         }
 
-        private int _CPLEDGORBOID;
+        private string _CPLEDGORBOID;
         [DataMember]
-        public int CPLEDGORBOID
+        public string CPLEDGORBOID
         {
             get { return _CPLEDGORBOID; }
             set { SetValue(ref _CPLEDGORBOID, value, "CPLEDGORBOID"); }

@@ -8,9 +8,9 @@ namespace BelmeRa.Model.Transactions
     [DataContract]
     public class FIUTransactionRemarkSC : ModelBase<FIUTransactionRemarkSC>
     {
-        private object[] _CCLIENTBOID;
+        private string _CCLIENTBOID;
         [DataMember]
-        public object[] CCLIENTBOID
+        public string CCLIENTBOID
         {
             get { return _CCLIENTBOID; }
             set { SetValue(ref _CCLIENTBOID, value, "CCLIENTBOID"); }

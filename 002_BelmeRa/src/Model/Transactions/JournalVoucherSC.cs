@@ -136,9 +136,9 @@ namespace BelmeRa.Model.Transactions
             set { SetValue(ref _DVOUCHERDATE, value, "DVOUCHERDATE"); }
         }
 
-        private int _NBANKRECO;
+        private int? _NBANKRECO;
         [DataMember]
-        public int NBANKRECO
+        public int? NBANKRECO
         {
             get { return _NBANKRECO; }
             set { SetValue(ref _NBANKRECO, value, "NBANKRECO"); }

@@ -56,9 +56,9 @@ namespace BelmeRa.Model.Transactions
             set { SetValue(ref _CPLEDGECODE, value, "CPLEDGECODE"); }
         }
 
-        private int _CPLEDGEEBOID;
+        private string _CPLEDGEEBOID;
         [DataMember]
-        public int CPLEDGEEBOID
+        public string CPLEDGEEBOID
         {
             get { return _CPLEDGEEBOID; }
             set { SetValue(ref _CPLEDGEEBOID, value, "CPLEDGEEBOID"); }

@@ -39,5 +39,21 @@ namespace BelmeRa.Model.Transactions
             get { return _NSERIALNO; }
             set { SetValue(ref _NSERIALNO, value, "NSERIALNO"); }
         }
+
+        private int _NTRANSACTION;
+        [DataMember]
+        public int NTRANSACTION
+        {
+            get { return _NTRANSACTION; }
+            set { SetValue(ref _NTRANSACTION, value, "NTRANSACTION"); }
+        }
+
+        private int _NSUBTRANSACTION;
+        [DataMember]
+        public int NSUBTRANSACTION
+        {
+            get { return _NSUBTRANSACTION; }
+            set { SetValue(ref _NSUBTRANSACTION, value, "NSUBTRANSACTION"); }
+        }
     }
 }

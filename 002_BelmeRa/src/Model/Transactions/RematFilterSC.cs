@@ -32,9 +32,9 @@ namespace BelmeRa.Model.Transactions
             set { SetValue(ref _DRematDate, value, "DRematDate"); }
         }
 
-        private string _Nfirmnumber;
+        private int _Nfirmnumber;
         [DataMember]
-        public string Nfirmnumber
+        public int Nfirmnumber
         {
             get { return _Nfirmnumber; }
             set { SetValue(ref _Nfirmnumber, value, "Nfirmnumber"); }

@@ -16,9 +16,9 @@ namespace BelmeRa.Model.Transactions
             set { SetValue(ref _CCLIENTBOID, value, "CCLIENTBOID"); }
         }
 
-        private int? _CCLIENTNAME;
+        private string _CCLIENTNAME;
         [DataMember]
-        public int? CCLIENTNAME
+        public string CCLIENTNAME
         {
             get { return _CCLIENTNAME; }
             set { SetValue(ref _CCLIENTNAME, value, "CCLIENTNAME"); }
@@ -48,9 +48,9 @@ namespace BelmeRa.Model.Transactions
             set { SetValue(ref _CISINCode, value, "CISINCode"); }
         }
 
-        private int _CLockinID;
+        private string _CLockinID;
         [DataMember]
-        public int CLockinID
+        public string CLockinID
         {
             get { return _CLockinID; }
             set { SetValue(ref _CLockinID, value, "CLockinID"); }

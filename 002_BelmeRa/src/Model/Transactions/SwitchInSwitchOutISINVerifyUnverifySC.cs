@@ -55,5 +55,37 @@ namespace BelmeRa.Model.Transactions
             get { return _NFIRMNUMBER; }
             set { SetValue(ref _NFIRMNUMBER, value, "NFIRMNUMBER"); }
         }
+
+        private string _CCLIENTID;
+        [DataMember]
+        public string CCLIENTID
+        {
+            get { return _CCLIENTID; }
+            set { SetValue(ref _CCLIENTID, value, "CCLIENTID"); }
+        }
+
+        private string _CCLIENTNAME;
+        [DataMember]
+        public string CCLIENTNAME
+        {
+            get { return _CCLIENTNAME; }
+            set { SetValue(ref _CCLIENTNAME, value, "CCLIENTNAME"); }
+        }
+
+        private string _CSECONDHOLDER;
+        [DataMember]
+        public string CSECONDHOLDER
+        {
+            get { return _CSECONDHOLDER; }
+            set { SetValue(ref _CSECONDHOLDER, value, "CSECONDHOLDER"); }
+        }
+
+        private string _CTHIRDHOLDER;
+        [DataMember]
+        public string CTHIRDHOLDER
+        {
+            get { return _CTHIRDHOLDER; }
+            set { SetValue(ref _CTHIRDHOLDER, value, "CTHIRDHOLDER"); }
+        }
     }
 }

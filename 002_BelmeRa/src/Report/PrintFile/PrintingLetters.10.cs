@@ -15,7 +15,7 @@ namespace BelmeRa.Report.PrintFile
                      List<RptClientDestatLettersSC> vListReportClientDestatLettersSC, RptClientDestatLettersParamSC vRptClientDestatLettersParamSC)
         {
             int returnValue = 0;
-            c940085bd2eb632346fbeb6272527286a = -1;
+            _pageState = -1;
             // Only the first record of each DESTATFORMSBILLNO is kept, so each bill number drives
             // one letter; the full list is still passed on for detail rows.
             var listOfClientRejectReports = vListReportClientDestatLettersSC.GroupBy(x => x.DESTATFORMSBILLNO).
@@ -40,8 +40,8 @@ namespace BelmeRa.Report.PrintFile
                     CPA = report.CRTANUMBER
                 }).ToList();
             }
-            c9d9760e596908de1fb7555a55bc09b61 = listOfClientRejectReports.Count;
-            cfe3ffbd9a582b008fd9de38711bd8415 = vListReportClientDestatLettersSC.Count;
+            lRecordCount = listOfClientRejectReports.Count;
+            lRecordForceWrite = vListReportClientDestatLettersSC.Count;
             // Sort order 0 sorts by CRTAFIRSTNAME, then client name; any other value sorts by
             // client name only.
             switch (vRptClientDestatLettersParamSC.NSORTORDER)
@@ -59,35 +59,35 @@ namespace BelmeRa.Report.PrintFile
                 var records = listOfClientRejectReports.Take(2).ToList();
                 string printedLetter = PrintForm5xLetter(records, vListReportClientDestatLettersSC, vRptClientDestatLettersParamSC);
 
-                if (cd2b4816b89957a8daecb2f174e93fd30)
+                if (lbReportFinished)
                 {
                     // GetBytes never emits the UTF-8 preamble, so no byte order mark lands between
                     // pages.
-                    c6b9bb72ebfe15cbf321c6ef8792d642b = new UTF8Encoding(true).GetBytes(c35745bbd815461a19158150e3fd80338.ToString());
-                    vWriteStream.Write(c6b9bb72ebfe15cbf321c6ef8792d642b, 0, c6b9bb72ebfe15cbf321c6ef8792d642b.Length);
+                    mbytToPrint = new UTF8Encoding(true).GetBytes(m_objStringBuilder.ToString());
+                    vWriteStream.Write(mbytToPrint, 0, mbytToPrint.Length);
                 }
 
                 // The count is capped at 2 so the last pass can remove a single record; with 5
                 // bills, passes remove 2, 2, then 1.
-                listOfClientRejectReports.RemoveRange(0, c9d9760e596908de1fb7555a55bc09b61 < 2 ? c9d9760e596908de1fb7555a55bc09b61 : 2);
-                c9d9760e596908de1fb7555a55bc09b61 -= 2;
+                listOfClientRejectReports.RemoveRange(0, lRecordCount < 2 ? lRecordCount : 2);
+                lRecordCount -= 2;
                 // Progress drops by the number of detail rows the pair consumed, which
                 // PrintForm5xLetter accumulates from zero on each call.
-                cfe3ffbd9a582b008fd9de38711bd8415 -= c4c4549f019a7ad28fd754b17729d6ac6;
+                lRecordForceWrite -= lNCounter;
                 // The buffer is cleared after each write, so the later write only carries what the
                 // client list adds.
-                c35745bbd815461a19158150e3fd80338.Clear();
-                backgroundworker.ReportProgress(cfe3ffbd9a582b008fd9de38711bd8415);
+                m_objStringBuilder.Clear();
+                backgroundworker.ReportProgress(lRecordForceWrite);
             }
             if (vRptClientDestatLettersParamSC.IsClientList)
             {
                 Printclientlist(listOfClientList, "CLIENT LIST", "");
             }
 
-            if (cd2b4816b89957a8daecb2f174e93fd30)
+            if (lbReportFinished)
             {
-                c6b9bb72ebfe15cbf321c6ef8792d642b = new UTF8Encoding(true).GetBytes(c35745bbd815461a19158150e3fd80338.ToString());
-                vWriteStream.Write(c6b9bb72ebfe15cbf321c6ef8792d642b, 0, c6b9bb72ebfe15cbf321c6ef8792d642b.Length);
+                mbytToPrint = new UTF8Encoding(true).GetBytes(m_objStringBuilder.ToString());
+                vWriteStream.Write(mbytToPrint, 0, mbytToPrint.Length);
             }
 
             return returnValue;
@@ -96,15 +96,15 @@ namespace BelmeRa.Report.PrintFile
         private string PrintForm5xLetter(List<RptClientDestatLettersSC> vListReportClientOutwardsList,
                                             List<RptClientDestatLettersSC> vListReportClientDestatLettersSC, RptClientDestatLettersParamSC vRptClientConfirmationParameterSC)
 		{
-			c2e715e768cba8709693b0a7f3854172c = 66;
+			intLengthPerPage = 66;
 			// This count restarts for every pair and is read back by the caller for progress.
-			c4c4549f019a7ad28fd754b17729d6ac6 = 0;
+			lNCounter = 0;
 			c9295b70cf69210a93deee7fb39e8ae43 = string.Empty;
 
 			cd331638e4f1ebf9c4056cdee1a952830 = string.Empty;
-			if (c940085bd2eb632346fbeb6272527286a == -1)
+			if (_pageState == -1)
 			{
-				c72b9e1946caeb515bf52cb389b475ff9 = 70;
+				m_intLinesOnPage = 70;
 			}
 
 			cf269e44f5b73753c5698c0146f9b7130 = vRptClientConfirmationParameterSC.CADDRESS1;
@@ -124,20 +124,20 @@ namespace BelmeRa.Report.PrintFile
 			c12f65fbcd00ad5fe8070cc476a2918b0 = Company.Parameters.CPrePrinted == "1" ? true : false;
 			cbcca5abb8cb986c358b5fa6e2c11fe25 = Company.Parameters.NReportTop;
 			cf1e27a88c441d37702450d34ccc5f4ef = false;
-			c2610dec1e46408540ef687560e7468b7 = vRptClientConfirmationParameterSC.PAGESKIP;
+			lbPageSkip = vRptClientConfirmationParameterSC.PAGESKIP;
 			List<RptClientDestatLettersSC> listdrf = null;
 			foreach (var letterClientDestatSC in vListReportClientOutwardsList)
 			{
 				// Folio_numeric matches on BOID and CRTAFIRSTNAME, sorted by DP ID, BOID, then
 				// folio. Folio_Date matches on BOID only, sorted by outward date.
-				if (c3e154a5a9d5f6d8b3a9023a4cc2e445a == "Folio_numeric")
+				if (lcReportName == "Folio_numeric")
 				{
 					listdrf = vListReportClientDestatLettersSC.Where(report => report.CCLIENTBOID == letterClientDestatSC.CCLIENTBOID
 						&& report.CRTAFIRSTNAME == letterClientDestatSC.CRTAFIRSTNAME).
 						OrderBy(report => report.CDPID).ThenBy(report => report.CCLIENTBOID).ThenBy(report => report.NFOLIONO).
 						ToList();
 				}
-				if (c3e154a5a9d5f6d8b3a9023a4cc2e445a == "Folio_Date")
+				if (lcReportName == "Folio_Date")
 				{
 					listdrf = vListReportClientDestatLettersSC.Where(report => report.CCLIENTBOID == letterClientDestatSC.CCLIENTBOID).
 						OrderBy(report => report.NOUTWARDDATE).ThenBy(report => report.CRTAFIRSTNAME).
@@ -171,15 +171,15 @@ namespace BelmeRa.Report.PrintFile
 					c9581d2017391bcc3746dc3064f5426cc = letterClientDestatSC.CDRFNUMBER;
 					ce986573b4e93b9441e4a6ca459e26e37 = letterClientDestatSC.CRTAFIRSTNAME;
 					c9c4af798435ea7afdc33e29e976105e7 = false;
-					c4c4549f019a7ad28fd754b17729d6ac6 += listdrf.Count;
+					lNCounter += listdrf.Count;
 
-					if (c3e154a5a9d5f6d8b3a9023a4cc2e445a == "Folio_numeric")
+					if (lcReportName == "Folio_numeric")
 					{
 
 						PrintForm5LetterHead(listdrf);
 					}
 
-					if (c3e154a5a9d5f6d8b3a9023a4cc2e445a == "Folio_Date")
+					if (lcReportName == "Folio_Date")
 					{
 
 						PrintForm5LetterHeader(listdrf);
@@ -195,14 +195,14 @@ namespace BelmeRa.Report.PrintFile
 			}
 			// if only 1 -2 records are there then 70 lines will be created for printing to occupy the paper to print signatory
 
-			if (c9d9760e596908de1fb7555a55bc09b61 <= 2 && (c72b9e1946caeb515bf52cb389b475ff9 >= 0 && c72b9e1946caeb515bf52cb389b475ff9 < 70))
+			if (lRecordCount <= 2 && (m_intLinesOnPage >= 0 && m_intLinesOnPage < 70))
 			{
 				// The bill counter is reduced only after this call returns, so a value of 2 or
 				// less here marks the final pair.
 				PrintForm5LetterFooter(0, 0);
 			}
             #endregion
-			return c35745bbd815461a19158150e3fd80338.ToString();
+			return m_objStringBuilder.ToString();
 		}
 
 

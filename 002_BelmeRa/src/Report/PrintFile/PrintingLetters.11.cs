@@ -20,16 +20,16 @@ namespace BelmeRa.Report.PrintFile
 		{
 			// Page length in lines. The line counter is checked against it before each detail row
 			// and before the closing block.
-			c2e715e768cba8709693b0a7f3854172c = 66;
-			c4c4549f019a7ad28fd754b17729d6ac6 = 0;
+			intLengthPerPage = 66;
+			lNCounter = 0;
 			c9295b70cf69210a93deee7fb39e8ae43 = string.Empty;
 			cd331638e4f1ebf9c4056cdee1a952830 = string.Empty;
 			// The value 70 is above the 66-line page and marks that nothing has been printed yet.
 			// AppendLockInDetails resets it to 0 before the first header, and the final call at
 			// the end is skipped while it is still 70.
-			if (c940085bd2eb632346fbeb6272527286a == -1)
+			if (_pageState == -1)
 			{
-				c72b9e1946caeb515bf52cb389b475ff9 = 70;
+				m_intLinesOnPage = 70;
 			}
 			cf269e44f5b73753c5698c0146f9b7130 = ((CompanySC)param).CADDRESS1;
 			c6bb01de1aa755f14bea88e0bacbc6554 = ((CompanySC)param).CADDRESS2;
@@ -43,18 +43,18 @@ namespace BelmeRa.Report.PrintFile
 			c12f65fbcd00ad5fe8070cc476a2918b0 = ((Company.Parameters.CPrePrinted == A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(4407)) ? true : false);
 			cbcca5abb8cb986c358b5fa6e2c11fe25 = Company.Parameters.NReportTop;
 			cf1e27a88c441d37702450d34ccc5f4ef = false;
-			c2610dec1e46408540ef687560e7468b7 = ((ReportBaseSC)param).PAGESKIP;
+			lbPageSkip = ((ReportBaseSC)param).PAGESKIP;
 			List<RptRTADestatLettersSC> list = null;
 			foreach (RptRTADestatLettersSC current in rtaList)
 			{
 				// The two modes differ only in row order and in which method writes the rows. Rows
 				// are grouped by benefit type and account in one mode, and by lock-in expiry then
 				// folio in the other.
-				if (c3e154a5a9d5f6d8b3a9023a4cc2e445a == A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(371343))
+				if (lcReportName == A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(371343))
 				{
 					list = letterRows.Where((RptRTADestatLettersSC o) => o.CRTAID == current.CRTAID).OrderBy((RptRTADestatLettersSC o) => o.CBENTYPE).ThenBy((RptRTADestatLettersSC o) => o.COPTIONACCCODE).ToList();
 				}
-				if (c3e154a5a9d5f6d8b3a9023a4cc2e445a == A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(371378))
+				if (lcReportName == A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(371378))
 				{
 					list = letterRows.Where((RptRTADestatLettersSC o) => o.CRTAID == current.CRTAID).OrderBy((RptRTADestatLettersSC o) => o.DLOCKINEXPIRYDATE).ThenBy((RptRTADestatLettersSC o) => o.CFOLIONUMBER).ToList();
 				}
@@ -85,12 +85,12 @@ namespace BelmeRa.Report.PrintFile
 					c07ee9f9378fa7f76126173818a12eded = ((CompanySC)param).NDPID.ToString();
 					c9c4af798435ea7afdc33e29e976105e7 = false;
 					// Running total of detail rows across all registrars.
-					c4c4549f019a7ad28fd754b17729d6ac6 += list.Count;
-					if (c3e154a5a9d5f6d8b3a9023a4cc2e445a == A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(371343))
+					lNCounter += list.Count;
+					if (lcReportName == A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(371343))
 					{
 						AppendLockInDetails(list);
 					}
-					if (c3e154a5a9d5f6d8b3a9023a4cc2e445a == A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(371378))
+					if (lcReportName == A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(371378))
 					{
 						cd147e4a016aeb514a13fbb0591e3b182(list);
 					}
@@ -98,13 +98,13 @@ namespace BelmeRa.Report.PrintFile
 				// Removing the rows already used keeps later registrars from filtering them again.
 				letterRows.RemoveAll((RptRTADestatLettersSC o) => o.CRTAID == current.CRTAID);
 			}
-			if (c9d9760e596908de1fb7555a55bc09b61 <= 2 && c72b9e1946caeb515bf52cb389b475ff9 >= 0L & c72b9e1946caeb515bf52cb389b475ff9 < 70)
+			if (lRecordCount <= 2 && m_intLinesOnPage >= 0L & m_intLinesOnPage < 70)
 			{
 				c2606fcc4d502b48d5864b6cb52b2b00d(0, 0);
 			}
 			// The buffer is not cleared here, so any text appended before this call is returned
 			// too.
-			return c35745bbd815461a19158150e3fd80338.ToString();
+			return m_objStringBuilder.ToString();
 		}
 
 		/// <summary>
@@ -120,17 +120,17 @@ namespace BelmeRa.Report.PrintFile
 			{
 				// An empty previousRtaId means this is the first row of the list, so every
 				// registrar's letter opens with a header even when the page has room.
-				if (c72b9e1946caeb515bf52cb389b475ff9 + 1 > c2e715e768cba8709693b0a7f3854172c || previousRtaId == string.Empty)
+				if (m_intLinesOnPage + 1 > intLengthPerPage || previousRtaId == string.Empty)
 				{
 					// A negative value suppresses the page break, so the first page is not
 					// preceded by an empty one.
-					if (c940085bd2eb632346fbeb6272527286a >= 0L)
+					if (_pageState >= 0L)
 					{
 						c2606fcc4d502b48d5864b6cb52b2b00d(0, 0);
 					}
-					if (c72b9e1946caeb515bf52cb389b475ff9 == 70 & c940085bd2eb632346fbeb6272527286a == -1)
+					if (m_intLinesOnPage == 70 & _pageState == -1)
 					{
-						c72b9e1946caeb515bf52cb389b475ff9 = 0;
+						m_intLinesOnPage = 0;
 					}
 					c0892fbd63615cecac4d214be4b3ad9c3(A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(371415), previousRtaId, "", "");
 				}
@@ -142,59 +142,59 @@ namespace BelmeRa.Report.PrintFile
 				// cut to their widths. A zero quantity prints the same filler used for other
 				// absent values.
 				text = string.Format(A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(9929), row.NSUBTRANSACTION).PadRight(20, ' ').Substring(0, 20) + A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(41249) + string.Format(A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(9929), row.NDRNNUMBER).PadRight(8, ' ') + A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(41249) + row.CFOLIONUMBER.PadRight(16, ' ').Substring(0, 16) + A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(41249) + row.CISINCODE + A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(41249) + row.CISINSHORTNAME.PadRight(25, ' ').Substring(0, 25) + A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(41249) + ((row.NQUANTITY == 0.0) ? A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(7757).PadLeft(12) : string.Format(A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(82884), row.NQUANTITY)).PadLeft(12, ' ') + A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(41249) + row.CLOCKINSTATUS + A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(41249) + lockInExpiry;
-				c35745bbd815461a19158150e3fd80338.AppendLine(text);
-				c72b9e1946caeb515bf52cb389b475ff9++;
+				m_objStringBuilder.AppendLine(text);
+				m_intLinesOnPage++;
 			}
 			// The closing block is exactly 12 lines. For example, with a 66-line page and the
 			// counter at 55, 55 + 12 = 67, so a new page and header come first and the block is
 			// never split.
-			if (c72b9e1946caeb515bf52cb389b475ff9 + 12 > c2e715e768cba8709693b0a7f3854172c)
+			if (m_intLinesOnPage + 12 > intLengthPerPage)
 			{
-				if (c940085bd2eb632346fbeb6272527286a > 0)
+				if (_pageState > 0)
 				{
 					c2606fcc4d502b48d5864b6cb52b2b00d(0, 0);
 				}
 				c0892fbd63615cecac4d214be4b3ad9c3(A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(371415), previousRtaId, "", "");
 			}
 			// The rule width follows the stored column width plus 28.
-			text = A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(99608).PadLeft(c062abc59a90ae90ea93bb859ffd05d03 + 13 + 15, '_');
-			c35745bbd815461a19158150e3fd80338.AppendLine(text);
-			c72b9e1946caeb515bf52cb389b475ff9++;
+			text = A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(99608).PadLeft(intPageNoPosition + 13 + 15, '_');
+			m_objStringBuilder.AppendLine(text);
+			m_intLinesOnPage++;
 			text = A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(371444);
-			c35745bbd815461a19158150e3fd80338.AppendLine(text);
-			c72b9e1946caeb515bf52cb389b475ff9++;
+			m_objStringBuilder.AppendLine(text);
+			m_intLinesOnPage++;
 			text = A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(372018);
-			c35745bbd815461a19158150e3fd80338.AppendLine(text);
-			c72b9e1946caeb515bf52cb389b475ff9++;
+			m_objStringBuilder.AppendLine(text);
+			m_intLinesOnPage++;
 			text = A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(372246);
-			c35745bbd815461a19158150e3fd80338.AppendLine(text);
-			c72b9e1946caeb515bf52cb389b475ff9++;
+			m_objStringBuilder.AppendLine(text);
+			m_intLinesOnPage++;
 			text = A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(7757);
-			c35745bbd815461a19158150e3fd80338.AppendLine(text);
-			c72b9e1946caeb515bf52cb389b475ff9++;
+			m_objStringBuilder.AppendLine(text);
+			m_intLinesOnPage++;
 			text = A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(321587);
-			c35745bbd815461a19158150e3fd80338.AppendLine(text);
-			c72b9e1946caeb515bf52cb389b475ff9++;
+			m_objStringBuilder.AppendLine(text);
+			m_intLinesOnPage++;
 			text = A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(7757);
-			c35745bbd815461a19158150e3fd80338.AppendLine(text);
-			c72b9e1946caeb515bf52cb389b475ff9++;
+			m_objStringBuilder.AppendLine(text);
+			m_intLinesOnPage++;
 			text = A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(7757);
-			c35745bbd815461a19158150e3fd80338.AppendLine(text);
-			c72b9e1946caeb515bf52cb389b475ff9++;
+			m_objStringBuilder.AppendLine(text);
+			m_intLinesOnPage++;
 			// The company name is wrapped in bold on and bold off sequences inside the print mode
 			// switches.
 			text = A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(106198) + InitM + InitBold + Company.Current.CCOMPANYNAME + InitBoldRelease + InitSmallPageHeader;
-			c35745bbd815461a19158150e3fd80338.AppendLine(text);
-			c72b9e1946caeb515bf52cb389b475ff9++;
+			m_objStringBuilder.AppendLine(text);
+			m_intLinesOnPage++;
 			text = A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(41249);
-			c35745bbd815461a19158150e3fd80338.AppendLine(text);
-			c72b9e1946caeb515bf52cb389b475ff9++;
+			m_objStringBuilder.AppendLine(text);
+			m_intLinesOnPage++;
 			text = A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(41249);
-			c35745bbd815461a19158150e3fd80338.AppendLine(text);
-			c72b9e1946caeb515bf52cb389b475ff9++;
+			m_objStringBuilder.AppendLine(text);
+			m_intLinesOnPage++;
 			text = A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(294174);
-			c35745bbd815461a19158150e3fd80338.AppendLine(text);
-			c72b9e1946caeb515bf52cb389b475ff9++;
+			m_objStringBuilder.AppendLine(text);
+			m_intLinesOnPage++;
 		}
 	}
 }

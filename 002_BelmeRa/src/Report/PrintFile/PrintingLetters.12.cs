@@ -14,8 +14,8 @@ namespace BelmeRa.Report.PrintFile
     {
         /// <summary>
         /// Writes the rows for one registrar and then its closing block, starting a new page
-        /// whenever the rows would pass c2e715e768cba8709693b0a7f3854172c. Every AppendLine is
-        /// matched by one increment of c72b9e1946caeb515bf52cb389b475ff9, and the page checks
+        /// whenever the rows would pass intLengthPerPage. Every AppendLine is
+        /// matched by one increment of m_intLinesOnPage, and the page checks
         /// depend on that.
         /// </summary>
         void ReportDividerOnTopofPage(List<RptRTADestatLettersSC> vListReportDestatLettersSC)
@@ -28,14 +28,14 @@ namespace BelmeRa.Report.PrintFile
             {
                 // Each record takes two lines, hence the +2. An empty RTAID means this is the
                 // first record, so a header is always written before any row.
-                if (c72b9e1946caeb515bf52cb389b475ff9 + 2 > c2e715e768cba8709693b0a7f3854172c || RTAID == string.Empty)
+                if (m_intLinesOnPage + 2 > intLengthPerPage || RTAID == string.Empty)
                 {
-                    // The footer is skipped while c940085bd2eb632346fbeb6272527286a is still -1,
+                    // The footer is skipped while _pageState is still -1,
                     // the value StartRTARematSetupRejLetWriting sets before the first page.
-                    if (c940085bd2eb632346fbeb6272527286a >= 0)
+                    if (_pageState >= 0)
                         AddPageFooterSection(0, 0);
-                    if (c72b9e1946caeb515bf52cb389b475ff9 == 70 & c940085bd2eb632346fbeb6272527286a == -1)
-                        c72b9e1946caeb515bf52cb389b475ff9 = 0;
+                    if (m_intLinesOnPage == 70 & _pageState == -1)
+                        m_intLinesOnPage = 0;
                     // RTAID is assigned only after this call, so the header gets the previous
                     // record's registrar, which is empty on the first pass.
                     WritePageHeader("", RTAID, "", "");
@@ -64,8 +64,8 @@ namespace BelmeRa.Report.PrintFile
                     "".PadRight(2, ' ') +
                     rptDESTATLettersSC.CCLIENTBOID;
 
-                c35745bbd815461a19158150e3fd80338.AppendLine(line);
-                c72b9e1946caeb515bf52cb389b475ff9++;
+                m_objStringBuilder.AppendLine(line);
+                m_intLinesOnPage++;
 
                 // The second line sits under the first. PadRight(25) always leaves at least 25
                 // characters, so Substring(0, 24) cuts the short name and the client name to
@@ -79,37 +79,37 @@ namespace BelmeRa.Report.PrintFile
                     rptDESTATLettersSC.CISINSHORTNAME.PadRight(25, ' ').Substring(0, 24) + "".PadRight(2, ' ') + "".PadRight(12, ' ') +
                     rptDESTATLettersSC.CCLIENTNAME.PadRight(25, ' ').Substring(0, 24);
 
-                c35745bbd815461a19158150e3fd80338.AppendLine(line);
-                c72b9e1946caeb515bf52cb389b475ff9++;
+                m_objStringBuilder.AppendLine(line);
+                m_intLinesOnPage++;
             }
 
             // The closing block below appends exactly 10 lines. It moves to a new page unless all
             // 10 fit.
-            if (c72b9e1946caeb515bf52cb389b475ff9 + 10 > c2e715e768cba8709693b0a7f3854172c)
+            if (m_intLinesOnPage + 10 > intLengthPerPage)
             {
-                if (c940085bd2eb632346fbeb6272527286a > 0)
+                if (_pageState > 0)
                     AddPageFooterSection(0, 0);
                 WritePageHeader("", RTAID, "", "");
             }
-            line = string.Empty.PadLeft(c062abc59a90ae90ea93bb859ffd05d03 + 13 + 15, '_');
-            c35745bbd815461a19158150e3fd80338.AppendLine(line);
-            c72b9e1946caeb515bf52cb389b475ff9++;
+            line = string.Empty.PadLeft(intPageNoPosition + 13 + 15, '_');
+            m_objStringBuilder.AppendLine(line);
+            m_intLinesOnPage++;
             line = "";
-            c35745bbd815461a19158150e3fd80338.AppendLine(line);
-            c72b9e1946caeb515bf52cb389b475ff9++;
+            m_objStringBuilder.AppendLine(line);
+            m_intLinesOnPage++;
             line = "";
-            c35745bbd815461a19158150e3fd80338.AppendLine(line);
-            c72b9e1946caeb515bf52cb389b475ff9++;
+            m_objStringBuilder.AppendLine(line);
+            m_intLinesOnPage++;
 
             line = "Please check the reasons for the rejection and take follow up with ";
-            c35745bbd815461a19158150e3fd80338.AppendLine(line);
-            c72b9e1946caeb515bf52cb389b475ff9++;
+            m_objStringBuilder.AppendLine(line);
+            m_intLinesOnPage++;
             line = "";
-            c35745bbd815461a19158150e3fd80338.AppendLine(line);
-            c72b9e1946caeb515bf52cb389b475ff9++;
+            m_objStringBuilder.AppendLine(line);
+            m_intLinesOnPage++;
             line = "";
-            c35745bbd815461a19158150e3fd80338.AppendLine(line);
-            c72b9e1946caeb515bf52cb389b475ff9++;
+            m_objStringBuilder.AppendLine(line);
+            m_intLinesOnPage++;
 
 
             // InitBold and InitBoldRelease wrap only the company name, so the rest of the line
@@ -117,19 +117,19 @@ namespace BelmeRa.Report.PrintFile
             line = "issuer. In case of any query on this statement, please contact" + InitM +
                 InitBold + Company.Current.CCOMPANYNAME + InitBoldRelease +
                          InitSmallPageHeader;
-            c35745bbd815461a19158150e3fd80338.AppendLine(line);
-            c72b9e1946caeb515bf52cb389b475ff9++;
+            m_objStringBuilder.AppendLine(line);
+            m_intLinesOnPage++;
             line = "";
-            c35745bbd815461a19158150e3fd80338.AppendLine(line);
-            c72b9e1946caeb515bf52cb389b475ff9++;
+            m_objStringBuilder.AppendLine(line);
+            m_intLinesOnPage++;
             line = "";
-            c35745bbd815461a19158150e3fd80338.AppendLine(line);
-            c72b9e1946caeb515bf52cb389b475ff9++;
+            m_objStringBuilder.AppendLine(line);
+            m_intLinesOnPage++;
             line = "What is a Statement of Rejection";
 
-            c35745bbd815461a19158150e3fd80338.AppendLine(line);
+            m_objStringBuilder.AppendLine(line);
 
-            c72b9e1946caeb515bf52cb389b475ff9++;
+            m_intLinesOnPage++;
         }
 
         /// <summary>
@@ -144,30 +144,30 @@ namespace BelmeRa.Report.PrintFile
             ParametersRTARematSetupRejectLet aRepParams = new ParametersRTARematSetupRejectLet();
             if (vReportoption == WindowType.BODY.ToString())
             {
-                c3e154a5a9d5f6d8b3a9023a4cc2e445a = "BODY LETTER PRINT";
+                lcReportName = "BODY LETTER PRINT";
             }
             if (vReportoption == WindowType.DRN.ToString())
             {
-                c3e154a5a9d5f6d8b3a9023a4cc2e445a = "DRN LETTER PRINT";
+                lcReportName = "DRN LETTER PRINT";
             }
             aRepParams.ListReportRTARematSetupAndRejectionLetterSC = (List<RptRTARematSetupAndRejectionLetterSC>)vResult;
             aRepParams.PRptRTARematSetupAndRejectionLetterParamSC = vRptRTARematSetupAndRejectionLetterParamSC;
 
             // Pages are written to the stream only for TXTFILE output.
-            cd2b4816b89957a8daecb2f174e93fd30 = vRptRTARematSetupAndRejectionLetterParamSC.REPORTOUTPUTTYPE == ReportOutputType.TXTFILE;
+            lbReportFinished = vRptRTARematSetupAndRejectionLetterParamSC.REPORTOUTPUTTYPE == ReportOutputType.TXTFILE;
 
             c44370f3de7e2081309e6cfcda226067d = vRptRTARematSetupAndRejectionLetterParamSC.bRunDateRunTime;
 
             c5d366a32960eabaa3bb9190fbe37b3d2 = 1;
-            c72b9e1946caeb515bf52cb389b475ff9 = 0;
+            m_intLinesOnPage = 0;
             aRepParams.Stream = vStream;
 
             //Initialising background worker
             backgroundworker.WorkerReportsProgress = true;
             backgroundworker.WorkerSupportsCancellation = true;
-            backgroundworker.DoWork += new DoWorkEventHandler(backgroundworker_DoWork);
-            backgroundworker.ProgressChanged += new ProgressChangedEventHandler(backgroundworker_ProgressChanged);
-            backgroundworker.RunWorkerCompleted += new RunWorkerCompletedEventHandler(backgroundworker_RunWorkerCompleted);
+            backgroundworker.DoWork += new DoWorkEventHandler(LetterWorker_DoWork);
+            backgroundworker.ProgressChanged += new ProgressChangedEventHandler(LetterWorker_ProgressChanged);
+            backgroundworker.RunWorkerCompleted += new RunWorkerCompletedEventHandler(LetterWorker_RunWorkerCompleted);
             backgroundworker.RunWorkerAsync(aRepParams);
             return null;
         }
@@ -176,7 +176,7 @@ namespace BelmeRa.Report.PrintFile
             List<RptRTARematSetupAndRejectionLetterSC> vListReportRTARematLettersSC,RptRTARematSetupAndRejectionLetterParamSC vRptRTARematSetupAndRejectionLetterParamSC)
         {
             int num = 0;
-            c940085bd2eb632346fbeb6272527286a = -1;
+            _pageState = -1;
 
             List<RptRTARematSetupAndRejectionLetterSC> RptRTARematSetupAndRejectionLetterSCList1 = vListReportRTARematLettersSC;
             // Keeps the first record for each NRTAID, so there is one letter per registrar.
@@ -227,8 +227,8 @@ namespace BelmeRa.Report.PrintFile
 
 
 
-            c9d9760e596908de1fb7555a55bc09b61 = RptRTARematSetupAndRejectionLetterSCList.Count;
-            cfe3ffbd9a582b008fd9de38711bd8415 = vListReportRTARematLettersSC.Count;
+            lRecordCount = RptRTARematSetupAndRejectionLetterSCList.Count;
+            lRecordForceWrite = vListReportRTARematLettersSC.Count;
 
             while (RptRTARematSetupAndRejectionLetterSCList.Count > 0)
             {
@@ -237,22 +237,22 @@ namespace BelmeRa.Report.PrintFile
 
                 string val = writeRematSetupRejectntionLetterRow(vListReportDestatLettersSC,vListReportRTARematLettersSC,vRptRTARematSetupAndRejectionLetterParamSC);
 
-                if (cd2b4816b89957a8daecb2f174e93fd30 == true)
+                if (lbReportFinished == true)
                 {
                     // GetBytes emits no byte order mark. The true flag only affects GetPreamble.
-                    c6b9bb72ebfe15cbf321c6ef8792d642b = new System.Text.UTF8Encoding(true).GetBytes(c35745bbd815461a19158150e3fd80338.ToString());
-                    vWriteStream.Write(c6b9bb72ebfe15cbf321c6ef8792d642b, 0, c6b9bb72ebfe15cbf321c6ef8792d642b.Length);
+                    mbytToPrint = new System.Text.UTF8Encoding(true).GetBytes(m_objStringBuilder.ToString());
+                    vWriteStream.Write(mbytToPrint, 0, mbytToPrint.Length);
                 }
 
-                // c9d9760e596908de1fb7555a55bc09b61 tracks how many entries remain, so the removal
+                // lRecordCount tracks how many entries remain, so the removal
                 // never exceeds the list. For 5 registrars it goes 5, 3, 1, -1, and the last pass
                 // removes one entry.
-                RptRTARematSetupAndRejectionLetterSCList.RemoveRange(0, c9d9760e596908de1fb7555a55bc09b61 < 2 ? c9d9760e596908de1fb7555a55bc09b61 : 2);
-                c9d9760e596908de1fb7555a55bc09b61 = c9d9760e596908de1fb7555a55bc09b61 - 2;
-                cfe3ffbd9a582b008fd9de38711bd8415 = cfe3ffbd9a582b008fd9de38711bd8415 - c4c4549f019a7ad28fd754b17729d6ac6;
+                RptRTARematSetupAndRejectionLetterSCList.RemoveRange(0, lRecordCount < 2 ? lRecordCount : 2);
+                lRecordCount = lRecordCount - 2;
+                lRecordForceWrite = lRecordForceWrite - lNCounter;
                 // The buffer is cleared after each pair so that no page is written twice.
-                c35745bbd815461a19158150e3fd80338.Clear();
-                backgroundworker.ReportProgress(cfe3ffbd9a582b008fd9de38711bd8415);
+                m_objStringBuilder.Clear();
+                backgroundworker.ReportProgress(lRecordForceWrite);
             }
 
             if (vRptRTARematSetupAndRejectionLetterParamSC.IsRTAtList)
@@ -262,10 +262,10 @@ namespace BelmeRa.Report.PrintFile
 
             // After the loop, this writes whatever the buffer holds once the client list step has
             // run.
-            if (cd2b4816b89957a8daecb2f174e93fd30 == true)
+            if (lbReportFinished == true)
             {
-                c6b9bb72ebfe15cbf321c6ef8792d642b = new System.Text.UTF8Encoding(true).GetBytes(c35745bbd815461a19158150e3fd80338.ToString());
-                vWriteStream.Write(c6b9bb72ebfe15cbf321c6ef8792d642b, 0, c6b9bb72ebfe15cbf321c6ef8792d642b.Length);
+                mbytToPrint = new System.Text.UTF8Encoding(true).GetBytes(m_objStringBuilder.ToString());
+                vWriteStream.Write(mbytToPrint, 0, mbytToPrint.Length);
             }
             return num;
         }

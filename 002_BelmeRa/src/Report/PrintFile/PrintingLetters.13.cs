@@ -15,16 +15,16 @@ namespace BelmeRa.Report.PrintFile
         /// </summary>
         private string PrintBankBranch(List<RptRTARematSetupAndRejectionLetterSC> objBankBranchRTAOtherBankBranchCollection, List<RptRTARematSetupAndRejectionLetterSC> objBankBranchSingleCollection, RptRTARematSetupAndRejectionLetterParamSC objBankBranchParam)
         {
-            c2e715e768cba8709693b0a7f3854172c = 66;
-            c4c4549f019a7ad28fd754b17729d6ac6 = 0;
+            intLengthPerPage = 66;
+            lNCounter = 0;
             c9295b70cf69210a93deee7fb39e8ae43 = string.Empty;
             cd331638e4f1ebf9c4056cdee1a952830 = string.Empty;
             // A row counter of 70 is above the 66 compared against in
             // CreateRTARematSetupAndRejectionLetter, so the first row always takes the page-break
             // branch. That branch resets the counter to 0 instead of skipping a page.
-            if (c940085bd2eb632346fbeb6272527286a == -1)
+            if (_pageState == -1)
             {
-                c72b9e1946caeb515bf52cb389b475ff9 = 70;
+                m_intLinesOnPage = 70;
             }
             cf269e44f5b73753c5698c0146f9b7130 = ((CompanySC)objBankBranchParam).CADDRESS1;
             c6bb01de1aa755f14bea88e0bacbc6554 = ((CompanySC)objBankBranchParam).CADDRESS2;
@@ -44,16 +44,16 @@ namespace BelmeRa.Report.PrintFile
             c12f65fbcd00ad5fe8070cc476a2918b0 = Company.Parameters.CPrePrinted == "Y" ? true : false;
             cbcca5abb8cb986c358b5fa6e2c11fe25 = Company.Parameters.NReportTop;
             cf1e27a88c441d37702450d34ccc5f4ef = false;
-            c2610dec1e46408540ef687560e7468b7 = objBankBranchParam.PAGESKIP;
+            lbPageSkip = objBankBranchParam.PAGESKIP;
             List<RptRTARematSetupAndRejectionLetterSC> objBankBranchRTACollection = null;
             foreach (RptRTARematSetupAndRejectionLetterSC RTAAddressCollection in objBankBranchRTAOtherBankBranchCollection)
             {
-                if (c3e154a5a9d5f6d8b3a9023a4cc2e445a == "Letter")
+                if (lcReportName == "Letter")
                 {
                     objBankBranchRTACollection = objBankBranchSingleCollection.Where(z => z.NRTAID == RTAAddressCollection.NRTAID)
                                           .OrderBy(q => q.CSHORTNAME).ThenBy(r => r.NBANKID).ToList();
                 }
-                if (c3e154a5a9d5f6d8b3a9023a4cc2e445a == "Mail")
+                if (lcReportName == "Mail")
                 {
                     objBankBranchRTACollection = objBankBranchSingleCollection.Where(z => z.NRTAID == RTAAddressCollection.NRTAID)
                                       .OrderBy(q => q.NBANKID).ThenBy(r => r.CSHORTNAME).ToList();
@@ -90,13 +90,13 @@ namespace BelmeRa.Report.PrintFile
                     c9c4af798435ea7afdc33e29e976105e7 = false;
 
                     // Running total of rows printed across all registrars.
-                    c4c4549f019a7ad28fd754b17729d6ac6 += objBankBranchRTACollection.Count;
+                    lNCounter += objBankBranchRTACollection.Count;
 
-                    if (c3e154a5a9d5f6d8b3a9023a4cc2e445a == "Letter")
+                    if (lcReportName == "Letter")
                     {
                         CreateRTARematSetupAndRejectionLetter(objBankBranchRTACollection);
                     }
-                    if (c3e154a5a9d5f6d8b3a9023a4cc2e445a == "Mail")
+                    if (lcReportName == "Mail")
                     {
                         CreateRTARematSetupAndRejectionMail(objBankBranchRTACollection);
                     }
@@ -104,11 +104,11 @@ namespace BelmeRa.Report.PrintFile
                 int iRow = objBankBranchSingleCollection.RemoveAll(x => x.NRTAID == RTAAddressCollection.NRTAID);
             }
             // A counter still at 70 means no page was started, so no final page skip is made.
-            if (c9d9760e596908de1fb7555a55bc09b61 <= 2 && c72b9e1946caeb515bf52cb389b475ff9 >= 0 && (c72b9e1946caeb515bf52cb389b475ff9 < 70))
+            if (lRecordCount <= 2 && m_intLinesOnPage >= 0 && (m_intLinesOnPage < 70))
             {
                 PageSkip(0, 0);
             }
-            return c35745bbd815461a19158150e3fd80338.ToString();
+            return m_objStringBuilder.ToString();
         }
         /// <summary>
         /// Writes one registrar's rows and then a fixed 15-line trailer. Every appended line
@@ -125,13 +125,13 @@ namespace BelmeRa.Report.PrintFile
             {
                 // An empty LetterId means this is the first row of the letter, so a header is
                 // always written before it.
-                if ((c72b9e1946caeb515bf52cb389b475ff9 + 1 > c2e715e768cba8709693b0a7f3854172c) || LetterId == string.Empty)
+                if ((m_intLinesOnPage + 1 > intLengthPerPage) || LetterId == string.Empty)
                 {
-                    if (c940085bd2eb632346fbeb6272527286a >= 0)
+                    if (_pageState >= 0)
                         PageSkip(0, 0);
-                    if (c72b9e1946caeb515bf52cb389b475ff9 == 70 && c940085bd2eb632346fbeb6272527286a == -1)
+                    if (m_intLinesOnPage == 70 && _pageState == -1)
                     {
-                        c72b9e1946caeb515bf52cb389b475ff9 = 0;
+                        m_intLinesOnPage = 0;
                     }
                     PageHeader("Remat Setup And Rejection Letter", LetterId, "", "");
                 }
@@ -150,69 +150,69 @@ namespace BelmeRa.Report.PrintFile
                                       + objBankBranch.CISINCODE + "| " + objBankBranch.CISINSHORTNAME.PadRight(25, ' ').Substring(0, 24) + " |"
                                       + (objBankBranch.NQUANTITY == 0 ? string.Empty.PadLeft(12) : string.Format("{0:############}", objBankBranch.NQUANTITY)).PadLeft(12, ' ') + "| "
                                       + objBankBranch.CLOCKINSTATUS + string.Empty.PadRight(14, ' ') + ConfirmationDate;
-                c35745bbd815461a19158150e3fd80338.AppendLine(Letter);
+                m_objStringBuilder.AppendLine(Letter);
 
-                c72b9e1946caeb515bf52cb389b475ff9++;
+                m_intLinesOnPage++;
             }
             // The trailer below is exactly 15 lines. Breaking here first keeps the trailer from
             // being split across pages.
-            if (c72b9e1946caeb515bf52cb389b475ff9 + 15 > c2e715e768cba8709693b0a7f3854172c)
+            if (m_intLinesOnPage + 15 > intLengthPerPage)
             {
-                if (c940085bd2eb632346fbeb6272527286a > 0)
+                if (_pageState > 0)
                     PageSkip(0, 0);
                 PageHeader("Remat Setup And Rejection Letter", LetterId, "", "");
             }
-            // The line is padded to c062abc59a90ae90ea93bb859ffd05d03 + 28 characters, with
+            // The line is padded to intPageNoPosition + 28 characters, with
             // underscores ahead of the final "--". For example, 60 gives 84 underscores and then
             // "--", 86 characters in all.
-            Letter = "--".PadLeft(c062abc59a90ae90ea93bb859ffd05d03 + 13 + 15, '_');
-            c35745bbd815461a19158150e3fd80338.AppendLine(Letter);
-            c72b9e1946caeb515bf52cb389b475ff9++;
+            Letter = "--".PadLeft(intPageNoPosition + 13 + 15, '_');
+            m_objStringBuilder.AppendLine(Letter);
+            m_intLinesOnPage++;
             Letter = "\r";
-            c35745bbd815461a19158150e3fd80338.AppendLine(Letter);
-            c72b9e1946caeb515bf52cb389b475ff9++;
+            m_objStringBuilder.AppendLine(Letter);
+            m_intLinesOnPage++;
             Letter = "\rOther Charges :";
-            c35745bbd815461a19158150e3fd80338.AppendLine(Letter);
-            c72b9e1946caeb515bf52cb389b475ff9++;
+            m_objStringBuilder.AppendLine(Letter);
+            m_intLinesOnPage++;
             Letter = "\r";
-            c35745bbd815461a19158150e3fd80338.AppendLine(Letter);
-            c72b9e1946caeb515bf52cb389b475ff9++;
+            m_objStringBuilder.AppendLine(Letter);
+            m_intLinesOnPage++;
             Letter = "\r";
-            c35745bbd815461a19158150e3fd80338.AppendLine(Letter);
-            c72b9e1946caeb515bf52cb389b475ff9++;
+            m_objStringBuilder.AppendLine(Letter);
+            m_intLinesOnPage++;
             Letter = "\r";
-            c35745bbd815461a19158150e3fd80338.AppendLine(Letter);
-            c72b9e1946caeb515bf52cb389b475ff9++;
+            m_objStringBuilder.AppendLine(Letter);
+            m_intLinesOnPage++;
             Letter = string.Empty;
-            c35745bbd815461a19158150e3fd80338.AppendLine(Letter);
-            c72b9e1946caeb515bf52cb389b475ff9++;
+            m_objStringBuilder.AppendLine(Letter);
+            m_intLinesOnPage++;
             Letter = string.Empty;
-            c35745bbd815461a19158150e3fd80338.AppendLine(Letter);
-            c72b9e1946caeb515bf52cb389b475ff9++;
+            m_objStringBuilder.AppendLine(Letter);
+            m_intLinesOnPage++;
             Letter = "\r";
-            c35745bbd815461a19158150e3fd80338.AppendLine(Letter);
-            c72b9e1946caeb515bf52cb389b475ff9++;
+            m_objStringBuilder.AppendLine(Letter);
+            m_intLinesOnPage++;
             Letter = string.Empty;
-            c35745bbd815461a19158150e3fd80338.AppendLine(Letter);
-            c72b9e1946caeb515bf52cb389b475ff9++;
+            m_objStringBuilder.AppendLine(Letter);
+            m_intLinesOnPage++;
             Letter = string.Empty;
-            c35745bbd815461a19158150e3fd80338.AppendLine(Letter);
-            c72b9e1946caeb515bf52cb389b475ff9++;
+            m_objStringBuilder.AppendLine(Letter);
+            m_intLinesOnPage++;
 
             // The printer control strings around the company name must keep this order: bold is
             // switched off before the small-header setting is applied.
             Letter = "\r" + InitM + InitBold + Company.Current.CCOMPANYNAME + InitBoldRelease + InitSmallPageHeader;
-            c35745bbd815461a19158150e3fd80338.AppendLine(Letter);
-            c72b9e1946caeb515bf52cb389b475ff9++;
+            m_objStringBuilder.AppendLine(Letter);
+            m_intLinesOnPage++;
             Letter = "| ";
-            c35745bbd815461a19158150e3fd80338.AppendLine(Letter);
-            c72b9e1946caeb515bf52cb389b475ff9++;
+            m_objStringBuilder.AppendLine(Letter);
+            m_intLinesOnPage++;
             Letter = "| ";
-            c35745bbd815461a19158150e3fd80338.AppendLine(Letter);
-            c72b9e1946caeb515bf52cb389b475ff9++;
+            m_objStringBuilder.AppendLine(Letter);
+            m_intLinesOnPage++;
             Letter = " S.No |Req No |ISIN       |Name.....................|     Qty Req|Status|Confirmation Date";
-            c35745bbd815461a19158150e3fd80338.AppendLine(Letter);
-            c72b9e1946caeb515bf52cb389b475ff9++;
+            m_objStringBuilder.AppendLine(Letter);
+            m_intLinesOnPage++;
         }
     }
 }

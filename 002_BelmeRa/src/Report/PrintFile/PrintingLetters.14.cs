@@ -24,21 +24,21 @@ namespace BelmeRa.Report.PrintFile
             foreach (RptRTARematSetupAndRejectionLetterSC item in objRptRTARematLettersSC)
             {
                 // Each entry writes two lines, so a new page starts when two more would pass
-                // c2e715e768cba8709693b0a7f3854172c. LastAPPLICATIONID is empty only on the first
+                // intLengthPerPage. LastAPPLICATIONID is empty only on the first
                 // entry, so the output always opens with a form feed.
-                if (c72b9e1946caeb515bf52cb389b475ff9 + 2 > c2e715e768cba8709693b0a7f3854172c || LastAPPLICATIONID == string.Empty)
+                if (m_intLinesOnPage + 2 > intLengthPerPage || LastAPPLICATIONID == string.Empty)
                 {
                     // StartClientRematSetupRejLetWriting sets this to -1, so no trailer comes
                     // before the first page.
-                    if (c940085bd2eb632346fbeb6272527286a >= 0)
+                    if (_pageState >= 0)
                     {
                         AddCopyPageTrailer(0, 0);
                     }
                     // The counter is reset only when it is exactly 70 and no trailer has been
                     // written.
-                    if (c72b9e1946caeb515bf52cb389b475ff9 == 70 && c940085bd2eb632346fbeb6272527286a == -1)
+                    if (m_intLinesOnPage == 70 && _pageState == -1)
                     {
-                        c72b9e1946caeb515bf52cb389b475ff9 = 0;
+                        m_intLinesOnPage = 0;
                     }
                     WriteToFile("\f", LastAPPLICATIONID, "", "");
                 }
@@ -62,58 +62,58 @@ namespace BelmeRa.Report.PrintFile
                      .PadLeft(12, ' ') + " " +      //t0000000000
                      item.CCLIENTBOID;          //A17
 
-                c35745bbd815461a19158150e3fd80338.AppendLine(stringOutput);
-                c72b9e1946caeb515bf52cb389b475ff9++;
+                m_objStringBuilder.AppendLine(stringOutput);
+                m_intLinesOnPage++;
                 stringOutput = "".PadRight(6, ' ') + " " +
                               string.Format("{0}", item.CRRFNUMBER).PadRight(16, ' ') + " " +
                                  "".PadRight(10, ' ') + " " +
                                  item.CISINSHORTNAME.PadRight(25, ' ').Substring(0, 24) + " " +
                                  "".PadRight(12, ' ') + item.CCLIENTNAME.PadRight(25, ' ').Substring(0, 24);
-                c35745bbd815461a19158150e3fd80338.AppendLine(stringOutput);
-                c72b9e1946caeb515bf52cb389b475ff9++;
+                m_objStringBuilder.AppendLine(stringOutput);
+                m_intLinesOnPage++;
             }
             // The block below appends exactly 10 lines, so it goes to a new page unless all 10 fit
             // on the current one.
-            if (c72b9e1946caeb515bf52cb389b475ff9 + 10 > c2e715e768cba8709693b0a7f3854172c)
+            if (m_intLinesOnPage + 10 > intLengthPerPage)
             {
-                if (c940085bd2eb632346fbeb6272527286a > 0)
+                if (_pageState > 0)
                 {
                     AddCopyPageTrailer(0, 0);
                 }
                 WriteToFile("\f", LastAPPLICATIONID, "", "");
             }
             // The text is left-padded with underscores to a width of
-            // c062abc59a90ae90ea93bb859ffd05d03 + 28. The label is 17 characters, so if that field
+            // intPageNoPosition + 28. The label is 17 characters, so if that field
             // is 10 there are 21 underscores.
-            string BlankLine = "TOTALNOOFRECORDS:".PadLeft(c062abc59a90ae90ea93bb859ffd05d03 + 13 + 15, '_');
-            StringBuilder sb = c35745bbd815461a19158150e3fd80338.AppendLine(BlankLine);
-            c72b9e1946caeb515bf52cb389b475ff9++;
+            string BlankLine = "TOTALNOOFRECORDS:".PadLeft(intPageNoPosition + 13 + 15, '_');
+            StringBuilder sb = m_objStringBuilder.AppendLine(BlankLine);
+            m_intLinesOnPage++;
             BlankLine = "";
-            StringBuilder sb1 = c35745bbd815461a19158150e3fd80338.AppendLine(BlankLine);
-            c72b9e1946caeb515bf52cb389b475ff9++;
+            StringBuilder sb1 = m_objStringBuilder.AppendLine(BlankLine);
+            m_intLinesOnPage++;
             BlankLine = "";
-            StringBuilder sb2 = c35745bbd815461a19158150e3fd80338.AppendLine(BlankLine);
-            c72b9e1946caeb515bf52cb389b475ff9++;
+            StringBuilder sb2 = m_objStringBuilder.AppendLine(BlankLine);
+            m_intLinesOnPage++;
             BlankLine = "";
-            StringBuilder sb3 = c35745bbd815461a19158150e3fd80338.AppendLine(BlankLine);
-            c72b9e1946caeb515bf52cb389b475ff9++;
+            StringBuilder sb3 = m_objStringBuilder.AppendLine(BlankLine);
+            m_intLinesOnPage++;
             BlankLine = "";
-            StringBuilder sb7 = c35745bbd815461a19158150e3fd80338.AppendLine(BlankLine);
-            c72b9e1946caeb515bf52cb389b475ff9++;
+            StringBuilder sb7 = m_objStringBuilder.AppendLine(BlankLine);
+            m_intLinesOnPage++;
             BlankLine = "";
-            StringBuilder sb8 = c35745bbd815461a19158150e3fd80338.AppendLine(BlankLine);
-            c72b9e1946caeb515bf52cb389b475ff9++;
+            StringBuilder sb8 = m_objStringBuilder.AppendLine(BlankLine);
+            m_intLinesOnPage++;
             BlankLine = InitM + InitBold + Company.Current.CCOMPANYNAME + InitBoldRelease + InitSmallPageHeader;
-            StringBuilder sb4 = c35745bbd815461a19158150e3fd80338.AppendLine(BlankLine);
-            c72b9e1946caeb515bf52cb389b475ff9++;
+            StringBuilder sb4 = m_objStringBuilder.AppendLine(BlankLine);
+            m_intLinesOnPage++;
             BlankLine = "";
-            StringBuilder sb5 = c35745bbd815461a19158150e3fd80338.AppendLine(BlankLine);
-            c72b9e1946caeb515bf52cb389b475ff9++;
-            StringBuilder sb6 = c35745bbd815461a19158150e3fd80338.AppendLine(BlankLine);
-            c72b9e1946caeb515bf52cb389b475ff9++;
+            StringBuilder sb5 = m_objStringBuilder.AppendLine(BlankLine);
+            m_intLinesOnPage++;
+            StringBuilder sb6 = m_objStringBuilder.AppendLine(BlankLine);
+            m_intLinesOnPage++;
             BlankLine = "";
-            StringBuilder sb9 = c35745bbd815461a19158150e3fd80338.AppendLine(BlankLine);
-            c72b9e1946caeb515bf52cb389b475ff9++;
+            StringBuilder sb9 = m_objStringBuilder.AppendLine(BlankLine);
+            m_intLinesOnPage++;
         }
 
         public string ShowRematClientLettersSaveBox(object vResult, Stream vStream, string vFileName,
@@ -124,26 +124,26 @@ namespace BelmeRa.Report.PrintFile
             // its earlier value.
             if (vReportoption == WindowType.ReportClientRematList.ToString())
             {
-                c3e154a5a9d5f6d8b3a9023a4cc2e445a = "REPORTRTASETUPRECCLIENTREMATLETTERS";
+                lcReportName = "REPORTRTASETUPRECCLIENTREMATLETTERS";
             }
             else if (vReportoption == WindowType.ReportClientRejectionList.ToString())
             {
-                c3e154a5a9d5f6d8b3a9023a4cc2e445a = "REPORTRTASETUPRECCLIENTREJLETTERS";
+                lcReportName = "REPORTRTASETUPRECCLIENTREJLETTERS";
             }
             objParametersRptRTARematSetupandRejectionLettersSC.ListReportClientRematSetupAndRejectionSC = (List<RptClientRematSetupAndRejectionSC>)vResult;
             objParametersRptRTARematSetupandRejectionLettersSC.PRptClientRematSetupAndRejectionParamSC = vRptClientRematSetupAndRejectionParamSC;
-            cd2b4816b89957a8daecb2f174e93fd30 = vRptClientRematSetupAndRejectionParamSC.REPORTOUTPUTTYPE == ReportOutputType.HTML;
+            lbReportFinished = vRptClientRematSetupAndRejectionParamSC.REPORTOUTPUTTYPE == ReportOutputType.HTML;
             c44370f3de7e2081309e6cfcda226067d = vRptClientRematSetupAndRejectionParamSC.bRunDateRunTime;
             c5d366a32960eabaa3bb9190fbe37b3d2 = 1;
             // The counter is reset here so a new run does not carry lines over from an earlier
             // one.
-            c72b9e1946caeb515bf52cb389b475ff9 = 0;
+            m_intLinesOnPage = 0;
             objParametersRptRTARematSetupandRejectionLettersSC.Stream = vStream;
             backgroundworker.WorkerReportsProgress = true;
             backgroundworker.WorkerSupportsCancellation = true;
-            backgroundworker.DoWork += new DoWorkEventHandler(backgroundWorker_DoWork);
-            backgroundworker.ProgressChanged += new ProgressChangedEventHandler(backgroundWorker_ProgressChanged);
-            backgroundworker.RunWorkerCompleted += new RunWorkerCompletedEventHandler(backgroundWorker_RunWorkerCompleted);
+            backgroundworker.DoWork += new DoWorkEventHandler(LetterWorker_DoWork);
+            backgroundworker.ProgressChanged += new ProgressChangedEventHandler(LetterWorker_ProgressChanged);
+            backgroundworker.RunWorkerCompleted += new RunWorkerCompletedEventHandler(LetterWorker_RunWorkerCompleted);
             // The work runs on the background worker, and this method returns null at once, before
             // any output is written.
             backgroundworker.RunWorkerAsync(objParametersRptRTARematSetupandRejectionLettersSC);
@@ -154,7 +154,7 @@ namespace BelmeRa.Report.PrintFile
            RptClientRematSetupAndRejectionParamSC vRptClientRematSetupAndRejectionParamSC)
         {
             int retVal = 0;
-            c940085bd2eb632346fbeb6272527286a = -1;
+            _pageState = -1;
             // Keeps only the first entry for each NRTAID, so each RTA ID produces one letter.
             var objRTADematMasterDataSC = vListReportClientRematLettersSC.GroupBy(item => item.NRTAID).Select(g => g.FirstOrDefault()).ToList();
 
@@ -175,8 +175,8 @@ namespace BelmeRa.Report.PrintFile
             }
             // This is the count after duplicates are removed. It decides how many entries each
             // RemoveRange drops.
-            c9d9760e596908de1fb7555a55bc09b61 = objRTADematMasterDataSC.Count;
-            cfe3ffbd9a582b008fd9de38711bd8415 = vListReportClientRematLettersSC.Count;
+            lRecordCount = objRTADematMasterDataSC.Count;
+            lRecordForceWrite = vListReportClientRematLettersSC.Count;
             if (vRptClientRematSetupAndRejectionParamSC.NSORTORDER == 0)
             {
                 objRTADematMasterDataSC = (from item in objRTADematMasterDataSC
@@ -202,21 +202,21 @@ namespace BelmeRa.Report.PrintFile
                         vRptClientRematSetupAndRejectionParamSC);
 
                 // Only HTML output is written to the stream here, once per pair.
-                if (cd2b4816b89957a8daecb2f174e93fd30)
+                if (lbReportFinished)
                 {
-                    c6b9bb72ebfe15cbf321c6ef8792d642b = new UTF8Encoding(true).GetBytes(c35745bbd815461a19158150e3fd80338.ToString());
-                    vWriteStream.Write(c6b9bb72ebfe15cbf321c6ef8792d642b, 0, c6b9bb72ebfe15cbf321c6ef8792d642b.Length);
+                    mbytToPrint = new UTF8Encoding(true).GetBytes(m_objStringBuilder.ToString());
+                    vWriteStream.Write(mbytToPrint, 0, mbytToPrint.Length);
                 }
 
-                objRTADematMasterDataSC.RemoveRange(0, c9d9760e596908de1fb7555a55bc09b61 < 2 ? c9d9760e596908de1fb7555a55bc09b61 : 2);
-                c9d9760e596908de1fb7555a55bc09b61 = c9d9760e596908de1fb7555a55bc09b61 - 2;
-                cfe3ffbd9a582b008fd9de38711bd8415 = cfe3ffbd9a582b008fd9de38711bd8415 - c4c4549f019a7ad28fd754b17729d6ac6;
+                objRTADematMasterDataSC.RemoveRange(0, lRecordCount < 2 ? lRecordCount : 2);
+                lRecordCount = lRecordCount - 2;
+                lRecordForceWrite = lRecordForceWrite - lNCounter;
                 // The buffer must be cleared after each write, or the next pair would write this
                 // pair's text again.
-                StringBuilder sbCleared = c35745bbd815461a19158150e3fd80338.Clear();
+                StringBuilder sbCleared = m_objStringBuilder.Clear();
 
                 // Reports the remaining count, not the number done.
-                backgroundworker.ReportProgress(cfe3ffbd9a582b008fd9de38711bd8415);
+                backgroundworker.ReportProgress(lRecordForceWrite);
 
             }
 
@@ -228,10 +228,10 @@ namespace BelmeRa.Report.PrintFile
                 }
                 // The client list is built into the same buffer after the loop, so in HTML mode it
                 // is written last.
-                if (cd2b4816b89957a8daecb2f174e93fd30)
+                if (lbReportFinished)
                 {
-                    c6b9bb72ebfe15cbf321c6ef8792d642b = new UTF8Encoding(true).GetBytes(c35745bbd815461a19158150e3fd80338.ToString());
-                    vWriteStream.Write(c6b9bb72ebfe15cbf321c6ef8792d642b, 0, c6b9bb72ebfe15cbf321c6ef8792d642b.Length);
+                    mbytToPrint = new UTF8Encoding(true).GetBytes(m_objStringBuilder.ToString());
+                    vWriteStream.Write(mbytToPrint, 0, mbytToPrint.Length);
                 }
 
                 return retVal;

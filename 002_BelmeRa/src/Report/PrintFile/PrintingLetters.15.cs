@@ -27,12 +27,12 @@ namespace BelmeRa.Report.PrintFile
             intCounter = 0;
             strClientName = string.Empty;
             strClientBOId = string.Empty;
-            if (_intTop == -1)
+            if (_pageState == -1)
             {
                 // With no top offset, 70 marks "nothing printed yet". It exceeds the 66-line
                 // limit, so the first body row forces a page header, and the check after the loop
                 // treats 70 as an empty page.
-                intCounterLineCount = 70;
+                m_intLinesOnPage = 70;
             }
             strAddr1 = ((CompanySC)objRptClientRematSetupAndRejectionParamSC).CADDRESS1;
             strAddr2 = ((CompanySC)objRptClientRematSetupAndRejectionParamSC).CADDRESS2;
@@ -117,13 +117,13 @@ namespace BelmeRa.Report.PrintFile
 
             // Flushes the last page only when something was printed on it; a count of 70 means the
             // marker was never cleared.
-            if (intSafetyLockerWidth <= 2 && intCounterLineCount >= 0 && intCounterLineCount < 70)
+            if (intSafetyLockerWidth <= 2 && m_intLinesOnPage >= 0 && m_intLinesOnPage < 70)
             {
                 PrintNextPage(0, 0);
             }
 
             //--------Returning the final Compiled string-----
-            return stringBuilderReportBody.ToString();
+            return m_objStringBuilder.ToString();
         }
 
         /// <summary>
@@ -141,17 +141,17 @@ namespace BelmeRa.Report.PrintFile
                 // Starts a new page when the next row would pass the 66-line limit, and always
                 // before the first row because strTempString is still empty. A row with an empty
                 // BOID leaves it empty, so the following row also breaks.
-                if (intCounterLineCount + 1 > intQtyLen || strTempString == string.Empty)
+                if (m_intLinesOnPage + 1 > intQtyLen || strTempString == string.Empty)
                 {
-                    if (_intTop >= 0)
+                    if (_pageState >= 0)
                     {
                         PrintNextPage(0, 0);
                     }
                     // Clears the 70 marker so counting starts at zero on the first page instead of
                     // carrying the marker forward.
-                    if (intCounterLineCount == 70 && _intTop == -1)
+                    if (m_intLinesOnPage == 70 && _pageState == -1)
                     {
-                        intCounterLineCount = 0;
+                        m_intLinesOnPage = 0;
                     }
                     PrintBodyPageBreak(enResources.Messages.CONTNEXTPAGE, strTempString, string.Empty, string.Empty);
                 }
@@ -177,15 +177,15 @@ namespace BelmeRa.Report.PrintFile
                         + obRptDPSlipSettlementMappingFromSC.CLOCKINSTATUS + enResources.Messages.LetterSpace
                         + enResources.Messages.EmptyString.PadRight(11, ' ') + strBodyHeaderLine;
                 }
-                _aryAccDarts = stringBuilderReportBody.AppendLine(strFinalString).ToString();
+                _aryAccDarts = m_objStringBuilder.AppendLine(strFinalString).ToString();
 
-                intCounterLineCount = intCounterLineCount + 1;
+                m_intLinesOnPage = m_intLinesOnPage + 1;
             }
-            if (intCounterLineCount + 11 > intQtyLen)
+            if (m_intLinesOnPage + 11 > intQtyLen)
             {
                 // Unlike the per-row break, the page is advanced here only for a positive top
                 // offset.
-                if (_intTop > 0)
+                if (_pageState > 0)
                 {
                     PrintNextPage(0, 0);
                 }
@@ -194,37 +194,37 @@ namespace BelmeRa.Report.PrintFile
             // PadLeft fills the rule out to ConfigurationValueChgHere + 28 characters with
             // underscores.
             strFinalString = enResources.Messages.LINE_.PadLeft((ConfigurationValueChgHere + 13 + 15), '_');
-            _aryAccDarts = stringBuilderReportBody.AppendLine(strFinalString).ToString();
-            intCounterLineCount = intCounterLineCount + 1;
+            _aryAccDarts = m_objStringBuilder.AppendLine(strFinalString).ToString();
+            m_intLinesOnPage = m_intLinesOnPage + 1;
             strFinalString = enResources.Messages.DeletedRematRejectionLetter;
-            _aryAccDarts = stringBuilderReportBody.AppendLine(strFinalString).ToString();
-            intCounterLineCount = intCounterLineCount + 1;
+            _aryAccDarts = m_objStringBuilder.AppendLine(strFinalString).ToString();
+            m_intLinesOnPage = m_intLinesOnPage + 1;
             strFinalString = enResources.Messages.ReletedRRFNo + strRRFNumber + enResources.Messages.DeletedFromYourAccount;
-            _aryAccDarts = stringBuilderReportBody.AppendLine(strFinalString).ToString();
-            intCounterLineCount = intCounterLineCount + 1;
+            _aryAccDarts = m_objStringBuilder.AppendLine(strFinalString).ToString();
+            m_intLinesOnPage = m_intLinesOnPage + 1;
             strFinalString = enResources.Messages.Request;
-            _aryAccDarts = stringBuilderReportBody.AppendLine(strFinalString).ToString();
-            intCounterLineCount = intCounterLineCount + 1;
+            _aryAccDarts = m_objStringBuilder.AppendLine(strFinalString).ToString();
+            m_intLinesOnPage = m_intLinesOnPage + 1;
             strFinalString = enResources.Messages.INITDATE;
-            _aryAccDarts = stringBuilderReportBody.AppendLine(strFinalString).ToString();
-            intCounterLineCount = intCounterLineCount + 1;
+            _aryAccDarts = m_objStringBuilder.AppendLine(strFinalString).ToString();
+            m_intLinesOnPage = m_intLinesOnPage + 1;
             strFinalString = enResources.Messages.EmptyString;
-            _aryAccDarts = stringBuilderReportBody.AppendLine(strFinalString).ToString();
-            intCounterLineCount = intCounterLineCount + 1;
+            _aryAccDarts = m_objStringBuilder.AppendLine(strFinalString).ToString();
+            m_intLinesOnPage = m_intLinesOnPage + 1;
             // Printer control codes switch to bold for the company name and release bold before
             // the small header setting.
             strFinalString = enResources.Messages.COLWIDTH + InitM + InitBold + Company.Current.CCOMPANYNAME + InitBoldRelease + InitSmallPageHeader;
-            _aryAccDarts = stringBuilderReportBody.AppendLine(strFinalString).ToString();
-            intCounterLineCount = intCounterLineCount + 1;
+            _aryAccDarts = m_objStringBuilder.AppendLine(strFinalString).ToString();
+            m_intLinesOnPage = m_intLinesOnPage + 1;
             strFinalString = enResources.Messages.EmptyString;
-            _aryAccDarts = stringBuilderReportBody.AppendLine(strFinalString).ToString();
-            intCounterLineCount = intCounterLineCount + 1;
+            _aryAccDarts = m_objStringBuilder.AppendLine(strFinalString).ToString();
+            m_intLinesOnPage = m_intLinesOnPage + 1;
             strFinalString = enResources.Messages.EmptyString;
-            _aryAccDarts = stringBuilderReportBody.AppendLine(strFinalString).ToString();
-            intCounterLineCount = intCounterLineCount + 1;
+            _aryAccDarts = m_objStringBuilder.AppendLine(strFinalString).ToString();
+            m_intLinesOnPage = m_intLinesOnPage + 1;
             strFinalString = enResources.Messages.SLIPSETTLEMENTLETTERTYPE;
-            _aryAccDarts = stringBuilderReportBody.AppendLine(strFinalString).ToString();
-            intCounterLineCount = intCounterLineCount + 1;
+            _aryAccDarts = m_objStringBuilder.AppendLine(strFinalString).ToString();
+            m_intLinesOnPage = m_intLinesOnPage + 1;
 
         }
     }

@@ -25,20 +25,20 @@ namespace BelmeRa.Report.PrintFile
                 // A new header starts when fewer than 3 lines of room are left, or on the first
                 // row; an empty CCLIENTBOID keeps strOixreVanID empty, so the next row also
                 // starts one.
-                if (c72b9e1946caeb515bf52cb389b475ff9 + 3 > c2e715e768cba8709693b0a7f3854172c || strOixreVanID == string.Empty)
+                if (m_intLinesOnPage + 3 > intLengthPerPage || strOixreVanID == string.Empty)
                 {
-                    // StartClientRestatSetupRejLetWriting sets c940085bd2eb632346fbeb6272527286a
+                    // StartClientRestatSetupRejLetWriting sets _pageState
                     // to -1, so in that state the first header gets no page break.
-                    if (c940085bd2eb632346fbeb6272527286a >= 0)
+                    if (_pageState >= 0)
                     {
                         RwAddPage(0, 0);
                     }
                     // The counter is reset only when it is exactly 70 and no page has been added.
-                    if (c72b9e1946caeb515bf52cb389b475ff9 == 70)
+                    if (m_intLinesOnPage == 70)
                     {
-                        if (c940085bd2eb632346fbeb6272527286a == -1)
+                        if (_pageState == -1)
                         {
-                            c72b9e1946caeb515bf52cb389b475ff9 = 0;
+                            m_intLinesOnPage = 0;
                         }
                     }
                     CreateDematHeader("DP APPROVAL ", strOixreVanID, "", "");
@@ -59,72 +59,72 @@ namespace BelmeRa.Report.PrintFile
                           (row.NDEMATREJECTEDQTY == 0 ? "".PadLeft(12) : string.Format("{0:0}", row.NDEMATREJECTEDQTY)).PadLeft(12, ' ') + "|" +
                           RfDate;
                 // Each AppendLine is matched by one increment of
-                // c72b9e1946caeb515bf52cb389b475ff9, which the page-room checks rely on.
-                c35745bbd815461a19158150e3fd80338.AppendLine(strData);
-                c72b9e1946caeb515bf52cb389b475ff9 += 1;
+                // m_intLinesOnPage, which the page-room checks rely on.
+                m_objStringBuilder.AppendLine(strData);
+                m_intLinesOnPage += 1;
 
                 // Remark lines are written only when not blank, one counted line each.
                 if (!string.IsNullOrWhiteSpace(row.CREJREMARK))
                 {
                     strData = row.CREJREMARK;
-                    c35745bbd815461a19158150e3fd80338.AppendLine(strData);
-                    c72b9e1946caeb515bf52cb389b475ff9 += 1;
+                    m_objStringBuilder.AppendLine(strData);
+                    m_intLinesOnPage += 1;
                 }
 
                 if (!string.IsNullOrWhiteSpace(row.CREMARKS))
                 {
                     strData = row.CREMARKS;
-                    c35745bbd815461a19158150e3fd80338.AppendLine(strData);
-                    c72b9e1946caeb515bf52cb389b475ff9 += 1;
+                    m_objStringBuilder.AppendLine(strData);
+                    m_intLinesOnPage += 1;
                 }
 
                 strData = "";
-                c35745bbd815461a19158150e3fd80338.AppendLine(strData);
-                c72b9e1946caeb515bf52cb389b475ff9 += 1;
+                m_objStringBuilder.AppendLine(strData);
+                m_intLinesOnPage += 1;
             }
 
             // The 10 matches the ten trailer lines appended below, so the trailer stays together.
             // A page is added here only when the value is above 0, not at or above 0 as in the
             // loop.
-            if (c72b9e1946caeb515bf52cb389b475ff9 + 10 > c2e715e768cba8709693b0a7f3854172c)
+            if (m_intLinesOnPage + 10 > intLengthPerPage)
             {
-                if (c940085bd2eb632346fbeb6272527286a > 0)
+                if (_pageState > 0)
                 {
                     RwAddPage(0, 0);
                 }
                 CreateDematHeader("DP APPROVAL ", strOixreVanID, "", "");
             }
-            // The rule is 28 characters wider than c062abc59a90ae90ea93bb859ffd05d03.
-            strData = "".PadLeft(c062abc59a90ae90ea93bb859ffd05d03 + 13 + 15, '_');
-            c35745bbd815461a19158150e3fd80338.AppendLine(strData);
-            c72b9e1946caeb515bf52cb389b475ff9 += 1;
+            // The rule is 28 characters wider than intPageNoPosition.
+            strData = "".PadLeft(intPageNoPosition + 13 + 15, '_');
+            m_objStringBuilder.AppendLine(strData);
+            m_intLinesOnPage += 1;
             strData = "";
-            c35745bbd815461a19158150e3fd80338.AppendLine(strData);
-            c72b9e1946caeb515bf52cb389b475ff9 += 1;
+            m_objStringBuilder.AppendLine(strData);
+            m_intLinesOnPage += 1;
             strData = "";
-            c35745bbd815461a19158150e3fd80338.AppendLine(strData);
-            c72b9e1946caeb515bf52cb389b475ff9 += 1;
+            m_objStringBuilder.AppendLine(strData);
+            m_intLinesOnPage += 1;
             strData = "END OF THE REPORT";
-            c35745bbd815461a19158150e3fd80338.AppendLine(strData);
-            c72b9e1946caeb515bf52cb389b475ff9 += 1;
+            m_objStringBuilder.AppendLine(strData);
+            m_intLinesOnPage += 1;
             strData = "";
-            c35745bbd815461a19158150e3fd80338.AppendLine(strData);
-            c72b9e1946caeb515bf52cb389b475ff9 += 1;
+            m_objStringBuilder.AppendLine(strData);
+            m_intLinesOnPage += 1;
             strData = "";
-            c35745bbd815461a19158150e3fd80338.AppendLine(strData);
-            c72b9e1946caeb515bf52cb389b475ff9 += 1;
+            m_objStringBuilder.AppendLine(strData);
+            m_intLinesOnPage += 1;
             strData = InitM + InitBold + Company.Current.CCOMPANYNAME + InitBoldRelease + InitSmallPageHeader;
-            c35745bbd815461a19158150e3fd80338.AppendLine(strData);
-            c72b9e1946caeb515bf52cb389b475ff9 += 1;
+            m_objStringBuilder.AppendLine(strData);
+            m_intLinesOnPage += 1;
             strData = "";
-            c35745bbd815461a19158150e3fd80338.AppendLine(strData);
-            c72b9e1946caeb515bf52cb389b475ff9 += 1;
+            m_objStringBuilder.AppendLine(strData);
+            m_intLinesOnPage += 1;
             strData = "";
-            c35745bbd815461a19158150e3fd80338.AppendLine(strData);
-            c72b9e1946caeb515bf52cb389b475ff9 += 1;
+            m_objStringBuilder.AppendLine(strData);
+            m_intLinesOnPage += 1;
             strData = "";
-            c35745bbd815461a19158150e3fd80338.AppendLine(strData);
-            c72b9e1946caeb515bf52cb389b475ff9 += 1;
+            m_objStringBuilder.AppendLine(strData);
+            m_intLinesOnPage += 1;
         }
 
         #endregion " Private "
@@ -141,29 +141,29 @@ namespace BelmeRa.Report.PrintFile
 
             if (vReportoption == WindowType.T2H634.ToString())
             {
-                c3e154a5a9d5f6d8b3a9023a4cc2e445a = "Rejection";
+                lcReportName = "Rejection";
             }
 
             if (vReportoption == WindowType.T2H635.ToString())
             {
-                c3e154a5a9d5f6d8b3a9023a4cc2e445a = "Restat_Approval";
+                lcReportName = "Restat_Approval";
             }
 
             // This throws InvalidCastException unless vResult is a List<RptClientRestatLettersSC>.
             param.ListReportClientRestatLettersSC = (List<RptClientRestatLettersSC>)vResult;
             param.PRptClientRestatLettersParamSC = vRptClientRestatLettersParamSC;
 
-            cd2b4816b89957a8daecb2f174e93fd30 = vRptClientRestatLettersParamSC.REPORTOUTPUTTYPE == ReportOutputType.File;
+            lbReportFinished = vRptClientRestatLettersParamSC.REPORTOUTPUTTYPE == ReportOutputType.File;
             c44370f3de7e2081309e6cfcda226067d = vRptClientRestatLettersParamSC.bRunDateRunTime;
 
             c5d366a32960eabaa3bb9190fbe37b3d2 = 1;
-            c72b9e1946caeb515bf52cb389b475ff9 = 0;
+            m_intLinesOnPage = 0;
             param.Stream = vStream;
             backgroundworker.WorkerReportsProgress = true;
             backgroundworker.WorkerSupportsCancellation = true;
-            backgroundworker.DoWork += backgroundworker_DoWork;
-            backgroundworker.ProgressChanged += backgroundworker_ProgressChanged;
-            backgroundworker.RunWorkerCompleted += backgroundworker_RunWorkerCompleted;
+            backgroundworker.DoWork += LetterWorker_DoWork;
+            backgroundworker.ProgressChanged += LetterWorker_ProgressChanged;
+            backgroundworker.RunWorkerCompleted += LetterWorker_RunWorkerCompleted;
             backgroundworker.RunWorkerAsync(param);
 
             return null;
@@ -176,7 +176,7 @@ namespace BelmeRa.Report.PrintFile
         {
             int retval = 0;
 
-            c940085bd2eb632346fbeb6272527286a = -1;
+            _pageState = -1;
 
             // Keeps one row per CCLIENTBOID, the first seen. The client list below uses
             // CREFCLIENTBOID instead.
@@ -198,8 +198,8 @@ namespace BelmeRa.Report.PrintFile
                 }).ToList();
             }
 
-            c9d9760e596908de1fb7555a55bc09b61 = groupReportData.Count;
-            cfe3ffbd9a582b008fd9de38711bd8415 = vListReportClientRestatLettersSC.Count;
+            lRecordCount = groupReportData.Count;
+            lRecordForceWrite = vListReportClientRestatLettersSC.Count;
 
             // NSORTORDER 0 orders by CPANNO, then CCLIENTNAME; any other value orders by
             // CCLIENTBOID.
@@ -219,20 +219,20 @@ namespace BelmeRa.Report.PrintFile
 
                 // UTF8Encoding(true) adds no byte order mark through GetBytes. Without File output
                 // the buffer is cleared unwritten.
-                if (cd2b4816b89957a8daecb2f174e93fd30)
+                if (lbReportFinished)
                 {
-                    c6b9bb72ebfe15cbf321c6ef8792d642b = (new UTF8Encoding(true)).GetBytes(c35745bbd815461a19158150e3fd80338.ToString());
-                    vWriteStream.Write(c6b9bb72ebfe15cbf321c6ef8792d642b, 0, c6b9bb72ebfe15cbf321c6ef8792d642b.Length);
+                    mbytToPrint = (new UTF8Encoding(true)).GetBytes(m_objStringBuilder.ToString());
+                    vWriteStream.Write(mbytToPrint, 0, mbytToPrint.Length);
                 }
                 // For example, 5 clients remove 2, 2, then 1 while the count goes 5, 3, 1, -1.
-                groupReportData.RemoveRange(0, c9d9760e596908de1fb7555a55bc09b61 < 2 ? c9d9760e596908de1fb7555a55bc09b61 : 2);
-                c9d9760e596908de1fb7555a55bc09b61 -= 2;
+                groupReportData.RemoveRange(0, lRecordCount < 2 ? lRecordCount : 2);
+                lRecordCount -= 2;
 
-                cfe3ffbd9a582b008fd9de38711bd8415 -= c4c4549f019a7ad28fd754b17729d6ac6;
+                lRecordForceWrite -= lNCounter;
 
                 // Clearing after each write keeps every pass from rewriting earlier pages.
-                c35745bbd815461a19158150e3fd80338.Clear();
-                backgroundworker.ReportProgress(cfe3ffbd9a582b008fd9de38711bd8415);
+                m_objStringBuilder.Clear();
+                backgroundworker.ReportProgress(lRecordForceWrite);
             }
 
 
@@ -244,10 +244,10 @@ namespace BelmeRa.Report.PrintFile
                 PrintClientList(ClientListSC, "END OF CLIENT REPORT", "");
 
             }
-            if (cd2b4816b89957a8daecb2f174e93fd30)
+            if (lbReportFinished)
             {
-                c6b9bb72ebfe15cbf321c6ef8792d642b = (new UTF8Encoding(true)).GetBytes(c35745bbd815461a19158150e3fd80338.ToString());
-                vWriteStream.Write(c6b9bb72ebfe15cbf321c6ef8792d642b, 0, c6b9bb72ebfe15cbf321c6ef8792d642b.Length);
+                mbytToPrint = (new UTF8Encoding(true)).GetBytes(m_objStringBuilder.ToString());
+                vWriteStream.Write(mbytToPrint, 0, mbytToPrint.Length);
             }
 
             return retval;

@@ -14,22 +14,22 @@ namespace BelmeRa.Report.PrintFile
         /// For each client in oRptCLRSI, picks that client's rows out of oRptCLRsql, sorts them by
         /// the current mode and prints them. It then removes those rows from oRptCLRsql, so the
         /// caller's list is changed. Returns the whole buffer built in
-        /// c35745bbd815461a19158150e3fd80338.
+        /// m_objStringBuilder.
         /// </summary>
         private string PrintTheLetters(List<RptClientRestatLettersSC> oRptCLRSI, List<RptClientRestatLettersSC> oRptCLRsql, RptClientRestatLettersParamSC oRptCLRParamSC)
         {
             // 66 is the limit that getDetails checks the line counter against, both for row page
             // breaks and for fitting the footer.
-            this.c2e715e768cba8709693b0a7f3854172c = 66;
-            this.c4c4549f019a7ad28fd754b17729d6ac6 = 0;
+            this.intLengthPerPage = 66;
+            this.lNCounter = 0;
             this.cd331638e4f1ebf9c4056cdee1a952830 = string.Empty;
             this.c9295b70cf69210a93deee7fb39e8ae43 = string.Empty;
-            // When c940085bd2eb632346fbeb6272527286a is -1, the counter starts at 70. The first
+            // When _pageState is -1, the counter starts at 70. The first
             // header pass in getDetails then resets it to 0, and the closing PrintLine after the
             // loop is skipped while it still reads 70.
-            if (this.c940085bd2eb632346fbeb6272527286a == (long)-1)
+            if (this._pageState == (long)-1)
             {
-                this.c72b9e1946caeb515bf52cb389b475ff9 = 70;
+                this.m_intLinesOnPage = 70;
             }
             this.cf269e44f5b73753c5698c0146f9b7130 = ((CompanySC)oRptCLRParamSC).CADDRESS1;
             this.c6bb01de1aa755f14bea88e0bacbc6554 = ((CompanySC)oRptCLRParamSC).CADDRESS2;
@@ -44,11 +44,11 @@ namespace BelmeRa.Report.PrintFile
             this.c12f65fbcd00ad5fe8070cc476a2918b0 = (Company.Parameters.CPrePrinted == A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(4407));
             this.cbcca5abb8cb986c358b5fa6e2c11fe25 = Company.Parameters.NReportTop;
             this.cf1e27a88c441d37702450d34ccc5f4ef = false;
-            this.c2610dec1e46408540ef687560e7468b7 = ((ReportBaseSC)oRptCLRParamSC).PAGESKIP;
+            this.lbPageSkip = ((ReportBaseSC)oRptCLRParamSC).PAGESKIP;
             List<RptClientRestatLettersSC> list = null;
             foreach (RptClientRestatLettersSC item in oRptCLRSI)
             {
-                if (this.c3e154a5a9d5f6d8b3a9023a4cc2e445a == A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(373348))
+                if (this.lcReportName == A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(373348))
                 {
                     // Order is client name, then reason code, then DRN number.
                     list = (from x in oRptCLRsql
@@ -56,7 +56,7 @@ namespace BelmeRa.Report.PrintFile
                             orderby x.CCLIENTNAME, x.NREASONCODE, x.NDRNNUMBER
                             select x).ToList();
                 }
-                if (this.c3e154a5a9d5f6d8b3a9023a4cc2e445a == A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(373389))
+                if (this.lcReportName == A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(373389))
                 {
                     // Order is letter date, then client name.
                     list = (from x in oRptCLRsql
@@ -89,12 +89,12 @@ namespace BelmeRa.Report.PrintFile
                     this.ce986573b4e93b9441e4a6ca459e26e37 = item.CRTAFIRSTNAME;
                     this.c9c4af798435ea7afdc33e29e976105e7 = false;
                     // This is a running total of detail rows across all clients.
-                    this.c4c4549f019a7ad28fd754b17729d6ac6 += list.Count;
-                    if (this.c3e154a5a9d5f6d8b3a9023a4cc2e445a == A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(373348))
+                    this.lNCounter += list.Count;
+                    if (this.lcReportName == A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(373348))
                     {
                         this.getDetails(list);
                     }
-                    if (this.c3e154a5a9d5f6d8b3a9023a4cc2e445a == A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(373389))
+                    if (this.lcReportName == A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(373389))
                     {
                         this.getDetails1(list);
                     }
@@ -102,18 +102,18 @@ namespace BelmeRa.Report.PrintFile
                 // Rows already printed are dropped, so later clients search a shorter list.
                 oRptCLRsql.RemoveAll((RptClientRestatLettersSC x) => x.CDPID == item.CDPID && x.CCLIENTID == item.CCLIENTID);
             }
-            // & binds tighter than &&, so this reads as: c9d9760e596908de1fb7555a55bc09b61 <= 2
+            // & binds tighter than &&, so this reads as: lRecordCount <= 2
             // and (counter >= 0 and counter < 70).
-            if (this.c9d9760e596908de1fb7555a55bc09b61 <= 2 && this.c72b9e1946caeb515bf52cb389b475ff9 >= 0 & this.c72b9e1946caeb515bf52cb389b475ff9 < 70)
+            if (this.lRecordCount <= 2 && this.m_intLinesOnPage >= 0 & this.m_intLinesOnPage < 70)
             {
                 this.PrintLine(0, 0);
             }
-            return this.c35745bbd815461a19158150e3fd80338.ToString();
+            return this.m_objStringBuilder.ToString();
         }
 
         /// <summary>
         /// Writes one fixed-width row per holding, then a fixed ten-line signature footer. Every
-        /// appended line adds one to c72b9e1946caeb515bf52cb389b475ff9.
+        /// appended line adds one to m_intLinesOnPage.
         /// </summary>
         private void getDetails(List<RptClientRestatLettersSC> oRptCLRSQL)
         {
@@ -125,17 +125,17 @@ namespace BelmeRa.Report.PrintFile
                 // value is empty before the first row, so a header always comes first. After that
                 // a header is printed only on overflow. For example, with the limit at 66 and the
                 // counter at 66, 67 > 66 starts a new page.
-                if (this.c72b9e1946caeb515bf52cb389b475ff9 + 1 > this.c2e715e768cba8709693b0a7f3854172c || value == string.Empty)
+                if (this.m_intLinesOnPage + 1 > this.intLengthPerPage || value == string.Empty)
                 {
-                    if (this.c940085bd2eb632346fbeb6272527286a >= 0)
+                    if (this._pageState >= 0)
                     {
                         this.PrintLine(0, 0);
                     }
                     // Both operands of & are evaluated. The counter is reset only in the -1 mode
                     // while it still holds its starting 70.
-                    if (this.c72b9e1946caeb515bf52cb389b475ff9 == 70 & this.c940085bd2eb632346fbeb6272527286a == (long)-1)
+                    if (this.m_intLinesOnPage == 70 & this._pageState == (long)-1)
                     {
-                        this.c72b9e1946caeb515bf52cb389b475ff9 = 0;
+                        this.m_intLinesOnPage = 0;
                     }
                     this.DetailHeader(A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(373432), value, "", "");
                 }
@@ -149,52 +149,52 @@ namespace BelmeRa.Report.PrintFile
                 // padded to 25 and then cut to 24. Quantity is right-aligned in 12 and printed
                 // blank when it is exactly 0.
                 value2 = string.Concat(string.Format(A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(9929), (object)item.NSUBTRANSACTION).PadRight(20, ' ').Substring(0, 20), A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(41249), string.Format(A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(9929), (object)item.NDRNNUMBER).PadRight(8, ' '), A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(41249), item.CFOLIONUMBER.PadRight(16, ' ').Substring(0, 16), A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(41249), item.CISINCODE, A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(41249), item.CISINSHORTNAME.PadRight(25, ' ').Substring(0, 24), A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(41249), (item.NQUANTITY == 0.0) ? A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(7757).PadLeft(12) : string.Format(A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(82884), (object)item.NQUANTITY).PadLeft(12, ' '), A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(41249), A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(7757).PadRight(10), item.CLOCKINSTATUS, A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(61302), value3);
-                this.c35745bbd815461a19158150e3fd80338.AppendLine(value2);
-                this.c72b9e1946caeb515bf52cb389b475ff9++;
+                this.m_objStringBuilder.AppendLine(value2);
+                this.m_intLinesOnPage++;
             }
             // The footer below appends exactly 10 lines. If they would overrun the limit, a new
             // page header comes first. For example, a counter of 57 gives 67 > 66, which triggers
             // the break.
-            if (this.c72b9e1946caeb515bf52cb389b475ff9 + 10 > this.c2e715e768cba8709693b0a7f3854172c)
+            if (this.m_intLinesOnPage + 10 > this.intLengthPerPage)
             {
-                if (this.c940085bd2eb632346fbeb6272527286a > 0)
+                if (this._pageState > 0)
                 {
                     this.PrintLine(0, 0);
                 }
                 this.DetailHeader(A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(373432), value, "", "");
             }
-            // The rule width is c062abc59a90ae90ea93bb859ffd05d03 + 28.
-            value2 = A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(99608).PadLeft(this.c062abc59a90ae90ea93bb859ffd05d03 + 13 + 15, '_');
-            this.c35745bbd815461a19158150e3fd80338.AppendLine(value2);
-            this.c72b9e1946caeb515bf52cb389b475ff9++;
+            // The rule width is intPageNoPosition + 28.
+            value2 = A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(99608).PadLeft(this.intPageNoPosition + 13 + 15, '_');
+            this.m_objStringBuilder.AppendLine(value2);
+            this.m_intLinesOnPage++;
             value2 = A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(7757);
-            this.c35745bbd815461a19158150e3fd80338.AppendLine(value2);
-            this.c72b9e1946caeb515bf52cb389b475ff9++;
+            this.m_objStringBuilder.AppendLine(value2);
+            this.m_intLinesOnPage++;
             value2 = A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(7757);
-            this.c35745bbd815461a19158150e3fd80338.AppendLine(value2);
-            this.c72b9e1946caeb515bf52cb389b475ff9++;
+            this.m_objStringBuilder.AppendLine(value2);
+            this.m_intLinesOnPage++;
             value2 = A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(321587);
-            this.c35745bbd815461a19158150e3fd80338.AppendLine(value2);
-            this.c72b9e1946caeb515bf52cb389b475ff9++;
+            this.m_objStringBuilder.AppendLine(value2);
+            this.m_intLinesOnPage++;
             value2 = A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(7757);
-            this.c35745bbd815461a19158150e3fd80338.AppendLine(value2);
-            this.c72b9e1946caeb515bf52cb389b475ff9++;
+            this.m_objStringBuilder.AppendLine(value2);
+            this.m_intLinesOnPage++;
             value2 = A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(7757);
-            this.c35745bbd815461a19158150e3fd80338.AppendLine(value2);
-            this.c72b9e1946caeb515bf52cb389b475ff9++;
+            this.m_objStringBuilder.AppendLine(value2);
+            this.m_intLinesOnPage++;
             // The company name is wrapped in the bold on and off sequences.
             value2 = A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(106198) + this.InitM + this.InitBold + Company.Current.CCOMPANYNAME + this.InitBoldRelease + this.InitSmallPageHeader;
-            this.c35745bbd815461a19158150e3fd80338.AppendLine(value2);
-            this.c72b9e1946caeb515bf52cb389b475ff9++;
+            this.m_objStringBuilder.AppendLine(value2);
+            this.m_intLinesOnPage++;
             value2 = A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(41249);
-            this.c35745bbd815461a19158150e3fd80338.AppendLine(value2);
-            this.c72b9e1946caeb515bf52cb389b475ff9++;
+            this.m_objStringBuilder.AppendLine(value2);
+            this.m_intLinesOnPage++;
             value2 = A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(41249);
-            this.c35745bbd815461a19158150e3fd80338.AppendLine(value2);
-            this.c72b9e1946caeb515bf52cb389b475ff9++;
+            this.m_objStringBuilder.AppendLine(value2);
+            this.m_intLinesOnPage++;
             value2 = A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(294174);
-            this.c35745bbd815461a19158150e3fd80338.AppendLine(value2);
-            this.c72b9e1946caeb515bf52cb389b475ff9++;
+            this.m_objStringBuilder.AppendLine(value2);
+            this.m_intLinesOnPage++;
         }
     }
 }

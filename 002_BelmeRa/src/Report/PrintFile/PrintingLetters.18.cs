@@ -25,17 +25,17 @@ namespace BelmeRa.Report.PrintFile
             foreach (RptClientRestatLettersSC rptClientRestatLettersSC in vRestatLetters)
             {
                 // On the first row CLIENTBOID is still empty, which forces a header. After that, a
-                // page break happens when the next two lines would pass maxlines.
-                if (nTotalLinesEntered + 2 > maxlines || CLIENTBOID == string.Empty)
+                // page break happens when the next two lines would pass intLengthPerPage.
+                if (m_intLinesOnPage + 2 > intLengthPerPage || CLIENTBOID == string.Empty)
                 {
-                    if (linecnt >= 0)
+                    if (_pageState >= 0)
                     {
                         PrintPageFooter(0, 0);
                     }
-                    // The count is reset only when no page has been printed yet (linecnt is -1).
-                    if (nTotalLinesEntered == 70 && linecnt == -1)
+                    // The count is reset only when no page has been printed yet (_pageState is -1).
+                    if (m_intLinesOnPage == 70 && _pageState == -1)
                     {
-                        nTotalLinesEntered = 0;
+                        m_intLinesOnPage = 0;
                     }
                     Content(BelmeRa.Model.Resource.DP_INFO_PAGE_HEADER, CLIENTBOID, "", "");
                 }
@@ -53,25 +53,25 @@ namespace BelmeRa.Report.PrintFile
                 str = ((string.Format("{0}", rptClientRestatLettersSC.NSERIALNO)).PadRight(12, ' ') + (!BelmeRa.Model.Resource.BLOCKSEPARATOR.Equals("") ? BelmeRa.Model.Resource.BLOCKSEPARATOR : BelmeRa.Model.Resource.BLOCKSEPARATOR.Substring(0, BelmeRa.Model.Resource.BLOCKSEPARATOR.Length))) +
                     rptClientRestatLettersSC.CISINCODE + (!BelmeRa.Model.Resource.BLOCKSEPARATOR.Equals("") ? BelmeRa.Model.Resource.BLOCKSEPARATOR : BelmeRa.Model.Resource.BLOCKSEPARATOR.Substring(0, BelmeRa.Model.Resource.BLOCKSEPARATOR.Length)) +
                     rptClientRestatLettersSC.CISINSHORTNAME.PadRight(25, ' ').Substring(0, 25) + (!BelmeRa.Model.Resource.BLOCKSEPARATOR.Equals("") ? BelmeRa.Model.Resource.BLOCKSEPARATOR : BelmeRa.Model.Resource.BLOCKSEPARATOR.Substring(0, BelmeRa.Model.Resource.BLOCKSEPARATOR.Length)) + (string.Format("{0}", rptClientRestatLettersSC.NDRNNUMBER)).PadRight(8, ' ') + (!BelmeRa.Model.Resource.BLOCKSEPARATOR.Equals("") ? BelmeRa.Model.Resource.BLOCKSEPARATOR : BelmeRa.Model.Resource.BLOCKSEPARATOR.Substring(0, BelmeRa.Model.Resource.BLOCKSEPARATOR.Length)) + (rptClientRestatLettersSC.NDEMATREJECTEDQTY == 0 ? "".PadLeft(12) : (string.Format("{0:##,###,###,###}", rptClientRestatLettersSC.NDEMATREJECTEDQTY))).PadLeft(12, ' ') + (!BelmeRa.Model.Resource.BLOCKSEPARATOR.Equals("") ? BelmeRa.Model.Resource.BLOCKSEPARATOR : BelmeRa.Model.Resource.BLOCKSEPARATOR.Substring(0, BelmeRa.Model.Resource.BLOCKSEPARATOR.Length)) + CISINNAME;
-                this.Completestr.AppendLine(str);
+                this.m_objStringBuilder.AppendLine(str);
                 str = rptClientRestatLettersSC.CREJECTIONREASON;
-                this.Completestr.AppendLine(str);
+                this.m_objStringBuilder.AppendLine(str);
                 // A remarks line is written only when the remarks are not blank, and it counts as
                 // one more line.
                 if (!((string.IsNullOrWhiteSpace(rptClientRestatLettersSC.CDPREMARKS))))
                 {
-                    this.Completestr.AppendLine(rptClientRestatLettersSC.CDPREMARKS);
-                    nTotalLinesEntered++;
+                    this.m_objStringBuilder.AppendLine(rptClientRestatLettersSC.CDPREMARKS);
+                    m_intLinesOnPage++;
                 }
                 // These two counted lines are the detail row and the rejection reason.
-                nTotalLinesEntered = nTotalLinesEntered + 2;
+                m_intLinesOnPage = m_intLinesOnPage + 2;
             }
 
             // The closing block below writes exactly 10 lines, so a new page is started when they
             // would not all fit on the current one.
-            if (nTotalLinesEntered + 10 > maxlines)
+            if (m_intLinesOnPage + 10 > intLengthPerPage)
             {
-                if (linecnt > 0)
+                if (_pageState > 0)
                 {
                     PrintPageFooter(0, 0);
                 }
@@ -81,46 +81,46 @@ namespace BelmeRa.Report.PrintFile
             // underscores number exactly _ContentStartLine. For example, 10 gives ten leading
             // underscores and 0 gives none.
             str = "     *****END OF LETTER*****".PadLeft(_ContentStartLine + 13 + 15, '_');
-            this.Completestr.AppendLine(str);
-            nTotalLinesEntered++;
+            this.m_objStringBuilder.AppendLine(str);
+            m_intLinesOnPage++;
 
              str = "";
-            this.Completestr.AppendLine(str);
-            nTotalLinesEntered++;
+            this.m_objStringBuilder.AppendLine(str);
+            m_intLinesOnPage++;
 
              str = "";
-            this.Completestr.AppendLine(str);
-            nTotalLinesEntered++;
+            this.m_objStringBuilder.AppendLine(str);
+            m_intLinesOnPage++;
 
              str = "     BEST REGARDS,";
-            this.Completestr.AppendLine(str);
-            nTotalLinesEntered++;
+            this.m_objStringBuilder.AppendLine(str);
+            m_intLinesOnPage++;
 
              str = "";
-            this.Completestr.AppendLine(str);
-            nTotalLinesEntered++;
+            this.m_objStringBuilder.AppendLine(str);
+            m_intLinesOnPage++;
 
              str = "";
-            this.Completestr.AppendLine(str);
-            nTotalLinesEntered++;
+            this.m_objStringBuilder.AppendLine(str);
+            m_intLinesOnPage++;
 
              // Printer control strings sit inside this line, so its character count is not its
              // printed width.
              str = "     FOR " + InitM + InitBold + Company.Current.CCOMPANYNAME + InitBoldRelease + InitSmallPageHeader;
-            this.Completestr.AppendLine(str);
-            nTotalLinesEntered++;
+            this.m_objStringBuilder.AppendLine(str);
+            m_intLinesOnPage++;
 
              str = "";
-            this.Completestr.AppendLine(str);
-            nTotalLinesEntered++;
+            this.m_objStringBuilder.AppendLine(str);
+            m_intLinesOnPage++;
 
              str = "";
-            this.Completestr.AppendLine(str);
-            nTotalLinesEntered++;
+            this.m_objStringBuilder.AppendLine(str);
+            m_intLinesOnPage++;
 
              str = BelmeRa.Model.Resource.RTALABELPATTERN;
-            this.Completestr.AppendLine(str);
-            nTotalLinesEntered++;
+            this.m_objStringBuilder.AppendLine(str);
+            m_intLinesOnPage++;
 
         }
         #endregion
@@ -147,15 +147,15 @@ namespace BelmeRa.Report.PrintFile
             _bPrintOptions = ((vRptRTARestatLettersParamSC.REPORTOUTPUTTYPE == ReportOutputType.File));
             bDisplayDateRunTime = vRptRTARestatLettersParamSC.bRunDateRunTime;
             iPage = 1;
-            nTotalLinesEntered = 0;
+            m_intLinesOnPage = 0;
             pr.Stream = vStream;
             this.backgroundworker.WorkerReportsProgress = true;
             this.backgroundworker.WorkerSupportsCancellation = true;
             // The handlers are added on every call, so a second call on the same instance runs
             // each handler twice.
-            this.backgroundworker.DoWork += new DoWorkEventHandler(ClientWiseFilesWrite);
-            this.backgroundworker.ProgressChanged += new ProgressChangedEventHandler(LetterProgressChanged);
-            this.backgroundworker.RunWorkerCompleted += new RunWorkerCompletedEventHandler(LetterCompleted);
+            this.backgroundworker.DoWork += new DoWorkEventHandler(LetterWorker_DoWork);
+            this.backgroundworker.ProgressChanged += new ProgressChangedEventHandler(LetterWorker_ProgressChanged);
+            this.backgroundworker.RunWorkerCompleted += new RunWorkerCompletedEventHandler(LetterWorker_RunWorkerCompleted);
             this.backgroundworker.RunWorkerAsync(pr);
 
             return null;
@@ -168,7 +168,7 @@ namespace BelmeRa.Report.PrintFile
         {
 
             int totpage = 0;
-            linecnt = -1;
+            _pageState = -1;
             string finalDesc = string.Empty;
             string CFILESAVE = string.Empty;
 
@@ -218,13 +218,13 @@ namespace BelmeRa.Report.PrintFile
                 {
                     // GetBytes never emits the byte-order mark, so every chunk is written without
                     // a preamble.
-                    line = new UTF8Encoding(true).GetBytes(Completestr.ToString());
-                    vWriteStream.Write(line, 0, line.Length);
+                    mbytToPrint = new UTF8Encoding(true).GetBytes(m_objStringBuilder.ToString());
+                    vWriteStream.Write(mbytToPrint, 0, mbytToPrint.Length);
                 }
                 vListReportRTARestatLettersSCFinal.RemoveRange(0, _RecordsNoForListing < 2 ? _RecordsNoForListing : 2);
                 _RecordsNoForListing = _RecordsNoForListing - 2;
                 _ActualRecordsCount = _ActualRecordsCount - _recordcnt;
-                Completestr.Clear();
+                m_objStringBuilder.Clear();
                 this.backgroundworker.ReportProgress(_ActualRecordsCount);
             }
 
@@ -235,8 +235,8 @@ namespace BelmeRa.Report.PrintFile
             }
             if (_bPrintOptions == true)
             {
-                line = new UTF8Encoding(true).GetBytes(Completestr.ToString());
-                vWriteStream.Write(line, 0, line.Length);
+                mbytToPrint = new UTF8Encoding(true).GetBytes(m_objStringBuilder.ToString());
+                vWriteStream.Write(mbytToPrint, 0, mbytToPrint.Length);
             }
             // totpage is never changed, so this always returns 0.
             return totpage;

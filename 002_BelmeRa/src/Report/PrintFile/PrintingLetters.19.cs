@@ -13,13 +13,13 @@ namespace BelmeRa.Report.PrintFile
 		/// </summary>
 		private string PrintingText(List<RptRTARestatLettersSC> lstRptRTARestatLettersSCSORT, List<RptRTARestatLettersSC> lstRptRTARestatLettersSC, RptRTARestatLettersParamSC oRptRTARestatLettersParam)
 		{
-			c2e715e768cba8709693b0a7f3854172c = 66;
-			c4c4549f019a7ad28fd754b17729d6ac6 = 0;
+			intLengthPerPage = 66;
+			lNCounter = 0;
 			c9295b70cf69210a93deee7fb39e8ae43 = string.Empty;
 			cd331638e4f1ebf9c4056cdee1a952830 = string.Empty;
-			if (c940085bd2eb632346fbeb6272527286a == -1)
+			if (_pageState == -1)
 			{
-				c72b9e1946caeb515bf52cb389b475ff9 = 70;
+				m_intLinesOnPage = 70;
 			}
 			cf269e44f5b73753c5698c0146f9b7130 = oRptRTARestatLettersParam.CADDRESS1;
 			c6bb01de1aa755f14bea88e0bacbc6554 = oRptRTARestatLettersParam.CADDRESS2;
@@ -34,16 +34,16 @@ namespace BelmeRa.Report.PrintFile
 			c12f65fbcd00ad5fe8070cc476a2918b0 = ((Company.Parameters.CPrePrinted == "Yes") ? true : false);
 			cbcca5abb8cb986c358b5fa6e2c11fe25 = Company.Parameters.NReportTop;
 			cf1e27a88c441d37702450d34ccc5f4ef = false;
-			c2610dec1e46408540ef687560e7468b7 = oRptRTARestatLettersParam.PAGESKIP;
+			lbPageSkip = oRptRTARestatLettersParam.PAGESKIP;
 			// Only set when the mode is "NAME" or "DATE".
 			List<RptRTARestatLettersSC> lstGroup = null;
 			foreach (RptRTARestatLettersSC objRPT in lstRptRTARestatLettersSCSORT)
 			{
-				if (c3e154a5a9d5f6d8b3a9023a4cc2e445a == "NAME")
+				if (lcReportName == "NAME")
 				{
 					lstGroup = lstRptRTARestatLettersSC.Where((RptRTARestatLettersSC x) => x.CCLIENTNAME == objRPT.CCLIENTNAME).OrderBy((RptRTARestatLettersSC y) => y.CCLIENTNAME).ThenBy((RptRTARestatLettersSC y) => y.NRTAID).ToList();
 				}
-				if (c3e154a5a9d5f6d8b3a9023a4cc2e445a == "DATE")
+				if (lcReportName == "DATE")
 				{
 					lstGroup = lstRptRTARestatLettersSC.Where((RptRTARestatLettersSC x) => x.DDISPATCHDATE == objRPT.DDISPATCHDATE).OrderBy((RptRTARestatLettersSC y) => y.DDISPATCHDATE).ThenBy((RptRTARestatLettersSC y) => y.CDRFNUMBER).ToList();
 				}
@@ -74,12 +74,12 @@ namespace BelmeRa.Report.PrintFile
 					c07ee9f9378fa7f76126173818a12eded = oRptRTARestatLettersParam.NDPID.ToString();
 					c9c4af798435ea7afdc33e29e976105e7 = false;
 					// Running total of rows printed across all groups.
-					c4c4549f019a7ad28fd754b17729d6ac6 += lstGroup.Count;
-					if (c3e154a5a9d5f6d8b3a9023a4cc2e445a == "NAME")
+					lNCounter += lstGroup.Count;
+					if (lcReportName == "NAME")
 					{
 						PrintUnits(lstGroup);
 					}
-					if (c3e154a5a9d5f6d8b3a9023a4cc2e445a == "DATE")
+					if (lcReportName == "DATE")
 					{
 						PrintUnitsbyDate(lstGroup);
 					}
@@ -90,11 +90,11 @@ namespace BelmeRa.Report.PrintFile
 			}
 			// Here a value of 70 means no rows were printed since it was set at the start, so no
 			// closing header is added.
-			if (c9d9760e596908de1fb7555a55bc09b61 <= 2 && c72b9e1946caeb515bf52cb389b475ff9 >= 0 && c72b9e1946caeb515bf52cb389b475ff9 < 70)
+			if (lRecordCount <= 2 && m_intLinesOnPage >= 0 && m_intLinesOnPage < 70)
 			{
 				PrintHeaderP(0, 0);
 			}
-			return c35745bbd815461a19158150e3fd80338.ToString();
+			return m_objStringBuilder.ToString();
 		}
 
 		private void PrintUnits(List<RptRTARestatLettersSC> lstRptRTARestatLettersSC)
@@ -106,19 +106,19 @@ namespace BelmeRa.Report.PrintFile
 			foreach (RptRTARestatLettersSC onelstRptRTARestatLettersSC in lstRptRTARestatLettersSC)
 			{
 				// Starts a page before the first row of each group (PREVORDNO still empty) and
-				// whenever one more line would pass c2e715e768cba8709693b0a7f3854172c.
-				if (c72b9e1946caeb515bf52cb389b475ff9 + 1 > c2e715e768cba8709693b0a7f3854172c || PREVORDNO == string.Empty)
+				// whenever one more line would pass intLengthPerPage.
+				if (m_intLinesOnPage + 1 > intLengthPerPage || PREVORDNO == string.Empty)
 				{
-					if (c940085bd2eb632346fbeb6272527286a >= 0)
+					if (_pageState >= 0)
 					{
 						PrintHeaderP(0, 0);
 					}
 					// 70 is the value set at the start of PrintingText when
-					// c940085bd2eb632346fbeb6272527286a is -1, so the count restarts at 0 for the
+					// _pageState is -1, so the count restarts at 0 for the
 					// first page.
-					if (c72b9e1946caeb515bf52cb389b475ff9 == 70 && c940085bd2eb632346fbeb6272527286a == -1)
+					if (m_intLinesOnPage == 70 && _pageState == -1)
 					{
-						c72b9e1946caeb515bf52cb389b475ff9 = 0;
+						m_intLinesOnPage = 0;
 					}
 					PrintBarCode("99", PREVORDNO, "", "");
 				}
@@ -132,56 +132,56 @@ namespace BelmeRa.Report.PrintFile
 				// cut, so long values shift the columns after them. A zero quantity prints as 12
 				// blanks, and 1234567 prints as 1,234,567 right-aligned in 12.
 				record2 = string.Format("{0}", onelstRptRTARestatLettersSC.NSUBTRANSACTION).PadRight(20, ' ').Substring(0, 20) + "     " + string.Format("{0}", onelstRptRTARestatLettersSC.NDRNNUMBER).PadRight(8, ' ') + "     " + onelstRptRTARestatLettersSC.CFOLIONUMBER.PadRight(16, ' ').Substring(0, 16) + "     " + onelstRptRTARestatLettersSC.CISINCODE + "     " + onelstRptRTARestatLettersSC.CISINSHORTNAME.PadRight(25, ' ').Substring(0, 25) + "     " + ((onelstRptRTARestatLettersSC.NQUANTITY == 0.0) ? "".PadLeft(12) : string.Format("{0:0,0}", onelstRptRTARestatLettersSC.NQUANTITY)).PadLeft(12, ' ') + "     " + onelstRptRTARestatLettersSC.CLOCKINSTATUS + "     " + LINE2;
-				c35745bbd815461a19158150e3fd80338.AppendLine(record2);
-				c72b9e1946caeb515bf52cb389b475ff9++;
+				m_objStringBuilder.AppendLine(record2);
+				m_intLinesOnPage++;
 			}
 			// The footer below appends exactly 12 lines, so it moves to a fresh page when it would
 			// pass the limit of 66. For example, 55 + 12 = 67 starts a new page, while 54 + 12 =
 			// 66 stays.
-			if (c72b9e1946caeb515bf52cb389b475ff9 + 12 > c2e715e768cba8709693b0a7f3854172c)
+			if (m_intLinesOnPage + 12 > intLengthPerPage)
 			{
-				if (c940085bd2eb632346fbeb6272527286a > 0)
+				if (_pageState > 0)
 				{
 					PrintHeaderP(0, 0);
 				}
 				PrintBarCode("99", PREVORDNO, "", "");
 			}
-			record2 = string.Empty.PadLeft(c062abc59a90ae90ea93bb859ffd05d03 + 13 + 15, '_');
-			c35745bbd815461a19158150e3fd80338.AppendLine(record2);
-			c72b9e1946caeb515bf52cb389b475ff9++;
+			record2 = string.Empty.PadLeft(intPageNoPosition + 13 + 15, '_');
+			m_objStringBuilder.AppendLine(record2);
+			m_intLinesOnPage++;
 			record2 = "Salient feature of this statement:";
-			c35745bbd815461a19158150e3fd80338.AppendLine(record2);
-			c72b9e1946caeb515bf52cb389b475ff9++;
+			m_objStringBuilder.AppendLine(record2);
+			m_intLinesOnPage++;
 			record2 = "1.  All alterations to your details should be made only through your DP.";
-			c35745bbd815461a19158150e3fd80338.AppendLine(record2);
-			c72b9e1946caeb515bf52cb389b475ff9++;
+			m_objStringBuilder.AppendLine(record2);
+			m_intLinesOnPage++;
 			record2 = "2.  Friendly, Rough and OTC debits will be not be required if transactions are done through NSDL/CDSL system and marked as BOOK.";
-			c35745bbd815461a19158150e3fd80338.AppendLine(record2);
-			c72b9e1946caeb515bf52cb389b475ff9++;
+			m_objStringBuilder.AppendLine(record2);
+			m_intLinesOnPage++;
 			record2 = string.Empty;
-			c35745bbd815461a19158150e3fd80338.AppendLine(record2);
-			c72b9e1946caeb515bf52cb389b475ff9++;
+			m_objStringBuilder.AppendLine(record2);
+			m_intLinesOnPage++;
 			record2 = "NOTE.FREEZE/LOCK/MARK/LIEN:The securities watch shown above is indicative only.It doed not cover prior encumberances not reported to us";
-			c35745bbd815461a19158150e3fd80338.AppendLine(record2);
-			c72b9e1946caeb515bf52cb389b475ff9++;
+			m_objStringBuilder.AppendLine(record2);
+			m_intLinesOnPage++;
 			record2 = string.Empty;
-			c35745bbd815461a19158150e3fd80338.AppendLine(record2);
-			c72b9e1946caeb515bf52cb389b475ff9++;
+			m_objStringBuilder.AppendLine(record2);
+			m_intLinesOnPage++;
 			record2 = string.Empty;
-			c35745bbd815461a19158150e3fd80338.AppendLine(record2);
-			c72b9e1946caeb515bf52cb389b475ff9++;
+			m_objStringBuilder.AppendLine(record2);
+			m_intLinesOnPage++;
 			record2 = "For " + InitM + InitBold + Company.Current.CCOMPANYNAME + InitBoldRelease + InitSmallPageHeader;
-			c35745bbd815461a19158150e3fd80338.AppendLine(record2);
-			c72b9e1946caeb515bf52cb389b475ff9++;
+			m_objStringBuilder.AppendLine(record2);
+			m_intLinesOnPage++;
 			record2 = "     ";
-			c35745bbd815461a19158150e3fd80338.AppendLine(record2);
-			c72b9e1946caeb515bf52cb389b475ff9++;
+			m_objStringBuilder.AppendLine(record2);
+			m_intLinesOnPage++;
 			record2 = "     ";
-			c35745bbd815461a19158150e3fd80338.AppendLine(record2);
-			c72b9e1946caeb515bf52cb389b475ff9++;
+			m_objStringBuilder.AppendLine(record2);
+			m_intLinesOnPage++;
 			record2 = "--------------------------------------------------------------------------------------------------------";
-			c35745bbd815461a19158150e3fd80338.AppendLine(record2);
-			c72b9e1946caeb515bf52cb389b475ff9++;
+			m_objStringBuilder.AppendLine(record2);
+			m_intLinesOnPage++;
 		}
 	}
 }

@@ -15,16 +15,16 @@ namespace BelmeRa.Report.PrintFile
         {
             
             // Page length in lines; the checks in PrintSchemewise compare the counter against it.
-            c2e715e768cba8709693b0a7f3854172c = 66;
-            c4c4549f019a7ad28fd754b17729d6ac6 = 0;
+            intLengthPerPage = 66;
+            lNCounter = 0;
             cd331638e4f1ebf9c4056cdee1a952830 = string.Empty;
             c9295b70cf69210a93deee7fb39e8ae43 = string.Empty;
-            if (c940085bd2eb632346fbeb6272527286a == -1)
+            if (_pageState == -1)
             {//beginning of the report , so 
                 // 70 is above the page length of 66, so the first record cannot trigger a page
-                // break. PrintSchemewise resets it to 0 while c940085bd2eb632346fbeb6272527286a is
+                // break. PrintSchemewise resets it to 0 while _pageState is
                 // still -1.
-                c72b9e1946caeb515bf52cb389b475ff9 = 70;///just assume a number, make sure no next page is printed at beging
+                m_intLinesOnPage = 70;///just assume a number, make sure no next page is printed at beging
             }
             
             cf269e44f5b73753c5698c0146f9b7130 =SelectedLetter.CADDRESS1;
@@ -44,7 +44,7 @@ namespace BelmeRa.Report.PrintFile
             c12f65fbcd00ad5fe8070cc476a2918b0 = Company.Parameters.CPrePrinted == "Y"? true : false;
             cbcca5abb8cb986c358b5fa6e2c11fe25 = Company.Parameters.NReportTop;
             cf1e27a88c441d37702450d34ccc5f4ef = false;
-            c2610dec1e46408540ef687560e7468b7 = SelectedLetter.PAGESKIP;
+            lbPageSkip = SelectedLetter.PAGESKIP;
 
 
             foreach (var SelectedRTA in BaseDataReportDematLetter)
@@ -84,7 +84,7 @@ namespace BelmeRa.Report.PrintFile
                     }
                     c9c4af798435ea7afdc33e29e976105e7 = false;
                     // Running count of scheme-wise rows across all clients printed in this call.
-                    c4c4549f019a7ad28fd754b17729d6ac6 = c4c4549f019a7ad28fd754b17729d6ac6 + selectedSCRip.Count;
+                    lNCounter = lNCounter + selectedSCRip.Count;
                     PrintSchemewise(selectedSCRip);
                     
 
@@ -100,19 +100,19 @@ namespace BelmeRa.Report.PrintFile
 
             // The trailing PrintHeader1 runs only if the counter left the 70 start value and
             // stayed in 0..69, that is, if at least one line was counted.
-            if (c9d9760e596908de1fb7555a55bc09b61 <= 2 && c72b9e1946caeb515bf52cb389b475ff9 >= 0 && c72b9e1946caeb515bf52cb389b475ff9 < 70)
+            if (lRecordCount <= 2 && m_intLinesOnPage >= 0 && m_intLinesOnPage < 70)
             {
                 PrintHeader1(0, 0);
             }
 
-            return c35745bbd815461a19158150e3fd80338.ToString();
+            return m_objStringBuilder.ToString();
         }
         
         
         /// <summary>
         /// Writes one detail line per consecutive run of rows with the same client BOID, request
         /// number and RTA id+address1. Then it writes the total and closing blocks. Every
-        /// AppendLine adds 1 to c72b9e1946caeb515bf52cb389b475ff9 so page breaks stay right.
+        /// AppendLine adds 1 to m_intLinesOnPage so page breaks stay right.
         /// </summary>
         private void PrintSchemewise(List<ReportRTAPendingSC> BaseDataReportDematLetterSCWISE)
         {
@@ -132,16 +132,16 @@ namespace BelmeRa.Report.PrintFile
                 
                 // Breaks when one more line would pass 66, or on the first record of this call, so
                 // every letter starts with a client header.
-                if ((c72b9e1946caeb515bf52cb389b475ff9 + 1) > c2e715e768cba8709693b0a7f3854172c || PrevIRTAIDAdd == string.Empty)
+                if ((m_intLinesOnPage + 1) > intLengthPerPage || PrevIRTAIDAdd == string.Empty)
                    
                 {//next page or first record, so header followed by client header
-                    if (c940085bd2eb632346fbeb6272527286a >= 0)
+                    if (_pageState >= 0)
                     {
                         PrintHeader1(0,0);
                     }
-                    if (c72b9e1946caeb515bf52cb389b475ff9 == 70 && c940085bd2eb632346fbeb6272527286a == -1)
+                    if (m_intLinesOnPage == 70 && _pageState == -1)
                     {
-                        c72b9e1946caeb515bf52cb389b475ff9 = 0;
+                        m_intLinesOnPage = 0;
                     }
                     PrintClientHeader(PrintingLetters.Tabs, PrevIRTAIDAdd, "", "");
                 }
@@ -160,9 +160,9 @@ namespace BelmeRa.Report.PrintFile
                     DPrintString +=" "+Tempt5  + " "+(NDematReqQtyAll==0.0?"".PadLeft(20) :string.Format("{0,15:########0}",NDematReqQtyAll)).PadLeft(20, ' ')+" "+ string.Format("{0,5}",TempLPno);
                     
 
-                    c35745bbd815461a19158150e3fd80338.AppendLine(DPrintString);
+                    m_objStringBuilder.AppendLine(DPrintString);
                     
-                    c72b9e1946caeb515bf52cb389b475ff9 = c72b9e1946caeb515bf52cb389b475ff9 + 1;
+                    m_intLinesOnPage = m_intLinesOnPage + 1;
                     
                     PrevSecurityId = SCWISE.CCLIENTBOID;
                     NREQNoAll = SCWISE.NDEMATREQUESTNUMBER;
@@ -202,7 +202,7 @@ namespace BelmeRa.Report.PrintFile
 
             }
 
-            if ((c72b9e1946caeb515bf52cb389b475ff9 + 1) > c2e715e768cba8709693b0a7f3854172c  )
+            if ((m_intLinesOnPage + 1) > intLengthPerPage  )
             {
                 //next page
                 PrintHeader1(0, 0);
@@ -218,16 +218,16 @@ namespace BelmeRa.Report.PrintFile
             DPrintString += TempHoldingDate + " " + ShortscipName.PadRight(20, ' ');            
             DPrintString += " " + Tempt5 + " " + (NDematReqQtyAll == 0.0 ? "".PadLeft(20) : string.Format("{0,15:########0}", NDematReqQtyAll)).PadLeft(20, ' ') + " " + string.Format("{0,5}", TempLPno);
 
-            c35745bbd815461a19158150e3fd80338.AppendLine(DPrintString);
-            c72b9e1946caeb515bf52cb389b475ff9 = c72b9e1946caeb515bf52cb389b475ff9 + 1;
+            m_objStringBuilder.AppendLine(DPrintString);
+            m_intLinesOnPage = m_intLinesOnPage + 1;
 
             // Keeps the rule, the total and the second rule on one page. When the grand total is 0
             // this reservation is skipped.
-            if ((c72b9e1946caeb515bf52cb389b475ff9 + 3) > c2e715e768cba8709693b0a7f3854172c && TempDematReqQty>0.0)
+            if ((m_intLinesOnPage + 3) > intLengthPerPage && TempDematReqQty>0.0)
                
             {
                 //next page
-                if (c940085bd2eb632346fbeb6272527286a > 0)
+                if (_pageState > 0)
                 {
                     //new page(form feed) after footer then print header2 and client header
                     PrintHeader1(0, 0);
@@ -236,9 +236,9 @@ namespace BelmeRa.Report.PrintFile
                 PrintClientHeader(PrintingLetters.Tabs, PrevIRTAIDAdd, "", "");//WHEN NEW PAGE PRINT CLIENT
             }
             
-            DPrintString = "".PadLeft(c062abc59a90ae90ea93bb859ffd05d03+13 + 15, '_');
-            var s = c35745bbd815461a19158150e3fd80338.AppendLine(DPrintString);
-            c72b9e1946caeb515bf52cb389b475ff9 = c72b9e1946caeb515bf52cb389b475ff9 + 1;
+            DPrintString = "".PadLeft(intPageNoPosition+13 + 15, '_');
+            var s = m_objStringBuilder.AppendLine(DPrintString);
+            m_intLinesOnPage = m_intLinesOnPage + 1;
 
             
            
@@ -248,17 +248,17 @@ namespace BelmeRa.Report.PrintFile
                 "".PadLeft(11, ' ') + " " +
                 "".PadRight(20, ' ')+" "+(TempDematReqQty == 0.0 ? "".PadLeft(20) : string.Format("{0,15:########0}", TempDematReqQty)).PadLeft(20, ' ');
 
-            c35745bbd815461a19158150e3fd80338.AppendLine(DPrintString);
-            c72b9e1946caeb515bf52cb389b475ff9 = c72b9e1946caeb515bf52cb389b475ff9 + 1;
+            m_objStringBuilder.AppendLine(DPrintString);
+            m_intLinesOnPage = m_intLinesOnPage + 1;
 
-            DPrintString = "".PadLeft(c062abc59a90ae90ea93bb859ffd05d03 + 13 + 15, '_');
-            c35745bbd815461a19158150e3fd80338.AppendLine(DPrintString);
-            c72b9e1946caeb515bf52cb389b475ff9 = c72b9e1946caeb515bf52cb389b475ff9 + 1;
+            DPrintString = "".PadLeft(intPageNoPosition + 13 + 15, '_');
+            m_objStringBuilder.AppendLine(DPrintString);
+            m_intLinesOnPage = m_intLinesOnPage + 1;
             //------------------------------------------------------
-            if ((c72b9e1946caeb515bf52cb389b475ff9 + 11) > c2e715e768cba8709693b0a7f3854172c  )
+            if ((m_intLinesOnPage + 11) > intLengthPerPage  )
             {//not to break the footer  so print footer and new page
                 //next page
-                if (c940085bd2eb632346fbeb6272527286a > 0)
+                if (_pageState > 0)
                 {
                     //new page(form feed) after footer then print header2 and client header
                     PrintHeader1(0, 0);
@@ -268,36 +268,36 @@ namespace BelmeRa.Report.PrintFile
             }
                                         
             DPrintString = "";
-            var v6 = c35745bbd815461a19158150e3fd80338.AppendLine(DPrintString);
-            c72b9e1946caeb515bf52cb389b475ff9 = c72b9e1946caeb515bf52cb389b475ff9 + 1;
+            var v6 = m_objStringBuilder.AppendLine(DPrintString);
+            m_intLinesOnPage = m_intLinesOnPage + 1;
             DPrintString = "";
-            c35745bbd815461a19158150e3fd80338.AppendLine(DPrintString);
-            c72b9e1946caeb515bf52cb389b475ff9 = c72b9e1946caeb515bf52cb389b475ff9 + 1;
+            m_objStringBuilder.AppendLine(DPrintString);
+            m_intLinesOnPage = m_intLinesOnPage + 1;
             DPrintString = "";
-            var v7 = c35745bbd815461a19158150e3fd80338.AppendLine(DPrintString);
-            c72b9e1946caeb515bf52cb389b475ff9 = c72b9e1946caeb515bf52cb389b475ff9 + 1;
+            var v7 = m_objStringBuilder.AppendLine(DPrintString);
+            m_intLinesOnPage = m_intLinesOnPage + 1;
             DPrintString =string.Format("\x1B" + "\x02");
-            c35745bbd815461a19158150e3fd80338.AppendLine(DPrintString);
-            c72b9e1946caeb515bf52cb389b475ff9 = c72b9e1946caeb515bf52cb389b475ff9 + 1;
+            m_objStringBuilder.AppendLine(DPrintString);
+            m_intLinesOnPage = m_intLinesOnPage + 1;
             DPrintString = "";
-            var v8 = c35745bbd815461a19158150e3fd80338.AppendLine(DPrintString);
-            c72b9e1946caeb515bf52cb389b475ff9 = c72b9e1946caeb515bf52cb389b475ff9 + 1;
+            var v8 = m_objStringBuilder.AppendLine(DPrintString);
+            m_intLinesOnPage = m_intLinesOnPage + 1;
             DPrintString = "";
-            c35745bbd815461a19158150e3fd80338.AppendLine(DPrintString);
-            c72b9e1946caeb515bf52cb389b475ff9 = c72b9e1946caeb515bf52cb389b475ff9 + 1;
+            m_objStringBuilder.AppendLine(DPrintString);
+            m_intLinesOnPage = m_intLinesOnPage + 1;
             DPrintString = ""+InitM+ InitBold +Company.Current.CCOMPANYNAME+InitBoldRelease+ InitSmallPageHeader;
-            var v9 = c35745bbd815461a19158150e3fd80338.AppendLine(DPrintString);
-            c72b9e1946caeb515bf52cb389b475ff9 = c72b9e1946caeb515bf52cb389b475ff9 + 1;
+            var v9 = m_objStringBuilder.AppendLine(DPrintString);
+            m_intLinesOnPage = m_intLinesOnPage + 1;
 
             DPrintString = " ";
-            var v0 = c35745bbd815461a19158150e3fd80338.AppendLine(DPrintString);
-            c72b9e1946caeb515bf52cb389b475ff9 = c72b9e1946caeb515bf52cb389b475ff9 + 1;
+            var v0 = m_objStringBuilder.AppendLine(DPrintString);
+            m_intLinesOnPage = m_intLinesOnPage + 1;
             DPrintString = " ";
-            var v1 = c35745bbd815461a19158150e3fd80338.AppendLine(DPrintString);
-            c72b9e1946caeb515bf52cb389b475ff9 = c72b9e1946caeb515bf52cb389b475ff9 + 1;
+            var v1 = m_objStringBuilder.AppendLine(DPrintString);
+            m_intLinesOnPage = m_intLinesOnPage + 1;
             DPrintString = "";
-            var v10 = c35745bbd815461a19158150e3fd80338.AppendLine(DPrintString);
-            c72b9e1946caeb515bf52cb389b475ff9 = c72b9e1946caeb515bf52cb389b475ff9 + 1 ;
+            var v10 = m_objStringBuilder.AppendLine(DPrintString);
+            m_intLinesOnPage = m_intLinesOnPage + 1 ;
         }
 
     }

@@ -22,16 +22,16 @@ namespace BelmeRa.Report.PrintFile
             {
                 // Each record takes two lines, so a new page starts when two more would pass the
                 // limit. An empty rep forces the heading before the first record.
-                if (c72b9e1946caeb515bf52cb389b475ff9 + 2 > c2e715e768cba8709693b0a7f3854172c || rep == string.Empty)
+                if (m_intLinesOnPage + 2 > intLengthPerPage || rep == string.Empty)
                 {
-                    if (c940085bd2eb632346fbeb6272527286a >= 0L)
+                    if (_pageState >= 0L)
                     {
                         CallRelease(0, 0);
                     }
                     // Only the exact count 70, together with -1, resets the line counter.
-                    if (c72b9e1946caeb515bf52cb389b475ff9 == 70 && c940085bd2eb632346fbeb6272527286a == -1L)
+                    if (m_intLinesOnPage == 70 && _pageState == -1L)
                     {
-                        c72b9e1946caeb515bf52cb389b475ff9 = 0;
+                        m_intLinesOnPage = 0;
                     }
                     WriteTopPartOfLetter("268", rep, "", "");
                 }
@@ -51,20 +51,20 @@ namespace BelmeRa.Report.PrintFile
                 // as "1,500" and 5 as "05". A zero quantity prints as blanks. PadLeft never
                 // truncates, so wider values push the client ID to the right.
                 text = string.Format("{0}", current.NSERIALNO).PadRight(6, ' ') + "" + string.Format("{0}", current.NDRNNUMBER).PadRight(16, ' ') + " " + text2 + " " + current.CISINCODE + "".PadRight(12, ' ') + ((current.NDEMATREJECTEDQTY == 0.0) ? "".PadLeft(12) : string.Format("{0:0,0}", current.NDEMATREJECTEDQTY)).PadLeft(12, ' ') + " " + current.CCLIENTBOID;
-                c35745bbd815461a19158150e3fd80338.AppendLine(text);
-                c72b9e1946caeb515bf52cb389b475ff9++;
+                m_objStringBuilder.AppendLine(text);
+                m_intLinesOnPage++;
                 // PadRight then Substring(0, 24) always yields exactly 24 characters and cuts
                 // longer names. A null short name or client name throws.
                 text = "".PadRight(6, ' ') + "" + string.Format("{0}", current.CDRFNUMBER).PadRight(16, ' ') + " " + "".PadRight(10, ' ') + " " + current.CISINSHORTNAME.PadRight(25, ' ').Substring(0, 24) + "   " + "".PadRight(12, ' ') + current.CCLIENTNAME.PadRight(25, ' ').Substring(0, 24);
-                c35745bbd815461a19158150e3fd80338.AppendLine(text);
-                c72b9e1946caeb515bf52cb389b475ff9++;
+                m_objStringBuilder.AppendLine(text);
+                m_intLinesOnPage++;
             }
             // The closing block below adds exactly ten lines, so it moves to a fresh page if those
             // ten would not fit.
-            if (c72b9e1946caeb515bf52cb389b475ff9 + 10 > c2e715e768cba8709693b0a7f3854172c)
+            if (m_intLinesOnPage + 10 > intLengthPerPage)
             {
                 // Unlike the check inside the loop, zero here does not trigger a release.
-                if (c940085bd2eb632346fbeb6272527286a > 0L)
+                if (_pageState > 0L)
                 {
                     CallRelease(0, 0);
                 }
@@ -72,36 +72,36 @@ namespace BelmeRa.Report.PrintFile
             }
             // Gives a rule of underscores one shorter than the padded width, ending in a form
             // feed. A field value of 50 gives 77 underscores and then \f.
-            text = "\f".PadLeft(c062abc59a90ae90ea93bb859ffd05d03 + 13 + 15, '_');
-            c35745bbd815461a19158150e3fd80338.AppendLine(text);
-            c72b9e1946caeb515bf52cb389b475ff9++;
+            text = "\f".PadLeft(intPageNoPosition + 13 + 15, '_');
+            m_objStringBuilder.AppendLine(text);
+            m_intLinesOnPage++;
             text = "";
-            c35745bbd815461a19158150e3fd80338.AppendLine(text);
-            c72b9e1946caeb515bf52cb389b475ff9++;
+            m_objStringBuilder.AppendLine(text);
+            m_intLinesOnPage++;
             text = "";
-            c35745bbd815461a19158150e3fd80338.AppendLine(text);
-            c72b9e1946caeb515bf52cb389b475ff9++;
+            m_objStringBuilder.AppendLine(text);
+            m_intLinesOnPage++;
             text = "[LETTER_TEXT_1]";
-            c35745bbd815461a19158150e3fd80338.AppendLine(text);
-            c72b9e1946caeb515bf52cb389b475ff9++;
+            m_objStringBuilder.AppendLine(text);
+            m_intLinesOnPage++;
             text = "";
-            c35745bbd815461a19158150e3fd80338.AppendLine(text);
-            c72b9e1946caeb515bf52cb389b475ff9++;
+            m_objStringBuilder.AppendLine(text);
+            m_intLinesOnPage++;
             text = "";
-            c35745bbd815461a19158150e3fd80338.AppendLine(text);
-            c72b9e1946caeb515bf52cb389b475ff9++;
+            m_objStringBuilder.AppendLine(text);
+            m_intLinesOnPage++;
             text = " " + InitM + InitBold + Company.Current.CCOMPANYNAME + InitBoldRelease + InitSmallPageHeader;
-            c35745bbd815461a19158150e3fd80338.AppendLine(text);
-            c72b9e1946caeb515bf52cb389b475ff9++;
+            m_objStringBuilder.AppendLine(text);
+            m_intLinesOnPage++;
             text = " ";
-            c35745bbd815461a19158150e3fd80338.AppendLine(text);
-            c72b9e1946caeb515bf52cb389b475ff9++;
+            m_objStringBuilder.AppendLine(text);
+            m_intLinesOnPage++;
             text = " ";
-            c35745bbd815461a19158150e3fd80338.AppendLine(text);
-            c72b9e1946caeb515bf52cb389b475ff9++;
+            m_objStringBuilder.AppendLine(text);
+            m_intLinesOnPage++;
             text = "[LETTER_TEXT_2]";
-            c35745bbd815461a19158150e3fd80338.AppendLine(text);
-            c72b9e1946caeb515bf52cb389b475ff9++;
+            m_objStringBuilder.AppendLine(text);
+            m_intLinesOnPage++;
         }
 
         /// <summary>
@@ -114,45 +114,45 @@ namespace BelmeRa.Report.PrintFile
             // An option matching none of these leaves the code from any earlier call.
             if (vReportoption == WindowType.InternalRejectionLetter.ToString())
             {
-                c3e154a5a9d5f6d8b3a9023a4cc2e445a = "intrej";
+                lcReportName = "intrej";
             }
             if (vReportoption == WindowType.InternalRejectionSMS.ToString())
             {
-                c3e154a5a9d5f6d8b3a9023a4cc2e445a = "intrejsms";
+                lcReportName = "intrejsms";
             }
             if (vReportoption == WindowType.InternalRejectionMail.ToString())
             {
-                c3e154a5a9d5f6d8b3a9023a4cc2e445a = "intrejmail";
+                lcReportName = "intrejmail";
             }
             if (vReportoption == WindowType.DematRejectionLetter.ToString())
             {
-                c3e154a5a9d5f6d8b3a9023a4cc2e445a = "dematrej";
+                lcReportName = "dematrej";
             }
             if (vReportoption == WindowType.DematRejectionSMS.ToString())
             {
-                c3e154a5a9d5f6d8b3a9023a4cc2e445a = "dematrejsms";
+                lcReportName = "dematrejsms";
             }
             if (vReportoption == WindowType.DematRejectionMail.ToString())
             {
-                c3e154a5a9d5f6d8b3a9023a4cc2e445a = "dematrejmail";
+                lcReportName = "dematrejmail";
             }
             if (vReportoption == WindowType.ClientForDemat.ToString())
             {
-                c3e154a5a9d5f6d8b3a9023a4cc2e445a = "clientfordemat";
+                lcReportName = "clientfordemat";
             }
             // Throws InvalidCastException unless vResult is this list type.
             parametersIntRejectionLet.ListReportInternalRejectionAndClientModifyLetterSC = (List<RptInternalRejectionAndClientModifyLetterSC>)vResult;
             parametersIntRejectionLet.PRptInternalRejectionAndClientModifyLetterParamSC = vRptInternalRejectionAndClientModifyLetterParamSC;
-            cd2b4816b89957a8daecb2f174e93fd30 = (vRptInternalRejectionAndClientModifyLetterParamSC.REPORTOUTPUTTYPE == ReportOutputType.LatterTypeNewFile);
+            lbReportFinished = (vRptInternalRejectionAndClientModifyLetterParamSC.REPORTOUTPUTTYPE == ReportOutputType.LatterTypeNewFile);
             c44370f3de7e2081309e6cfcda226067d = vRptInternalRejectionAndClientModifyLetterParamSC.bRunDateRunTime;
             c5d366a32960eabaa3bb9190fbe37b3d2 = 1L;
-            c72b9e1946caeb515bf52cb389b475ff9 = 0;
+            m_intLinesOnPage = 0;
             parametersIntRejectionLet.Stream = vStream;
             backgroundworker.WorkerReportsProgress = true;
             backgroundworker.WorkerSupportsCancellation = true;
-            backgroundworker.DoWork += IntRejectionLet_DoWork;
-            backgroundworker.ProgressChanged += IntRejectionLet_ProgressChanged;
-            backgroundworker.RunWorkerCompleted += IntRejectionLet_RunWorkerCompleted;
+            backgroundworker.DoWork += LetterWorker_DoWork;
+            backgroundworker.ProgressChanged += LetterWorker_ProgressChanged;
+            backgroundworker.RunWorkerCompleted += LetterWorker_RunWorkerCompleted;
             backgroundworker.RunWorkerAsync(parametersIntRejectionLet);
             return null;
         }
@@ -164,7 +164,7 @@ namespace BelmeRa.Report.PrintFile
         public int StartIntRejectionLetWriting(Stream vWriteStream, List<RptInternalRejectionAndClientModifyLetterSC> vListReportInternalRejectionAndClientModifyLetterSC, RptInternalRejectionAndClientModifyLetterParamSC vRptInternalRejectionAndClientModifyLetterParamSC)
         {
             var res = 0;
-            c940085bd2eb632346fbeb6272527286a = -1L;
+            _pageState = -1L;
             // One representative row per NRTAID. The full list is still passed to the writer for
             // the detail rows.
             List<RptInternalRejectionAndClientModifyLetterSC> list = (from r in vListReportInternalRejectionAndClientModifyLetterSC
@@ -189,8 +189,8 @@ namespace BelmeRa.Report.PrintFile
                              NCLIENTRESIDENTIALPHONE = (r.CCLIENTCONTACTNO ?? "")
                          }).ToList();
             }
-            c9d9760e596908de1fb7555a55bc09b61 = list.Count;
-            cfe3ffbd9a582b008fd9de38711bd8415 = vListReportInternalRejectionAndClientModifyLetterSC.Count;
+            lRecordCount = list.Count;
+            lRecordForceWrite = vListReportInternalRejectionAndClientModifyLetterSC.Count;
             if (vRptInternalRejectionAndClientModifyLetterParamSC.NSORTORDER == 0)
             {
                 list = (from r in list.OrderBy((RptInternalRejectionAndClientModifyLetterSC s) => s.CCLIENTBOID).ThenBy((RptInternalRejectionAndClientModifyLetterSC s) => s.CISINCODE)
@@ -206,21 +206,21 @@ namespace BelmeRa.Report.PrintFile
                 List<RptInternalRejectionAndClientModifyLetterSC> ListReportInternalRejectionAndClientModifyLetterSC = (from r in list.Take(2)
                                                                                                                         select r).ToList();
                 WriteInternalRejectionLetter(ListReportInternalRejectionAndClientModifyLetterSC, vListReportInternalRejectionAndClientModifyLetterSC, vRptInternalRejectionAndClientModifyLetterParamSC);
-                if (cd2b4816b89957a8daecb2f174e93fd30)
+                if (lbReportFinished)
                 {
                     // UTF8Encoding(true) only affects GetPreamble, so GetBytes writes no byte
                     // order mark into the stream.
-                    c6b9bb72ebfe15cbf321c6ef8792d642b = new UTF8Encoding(true).GetBytes(c35745bbd815461a19158150e3fd80338.ToString());
-                    vWriteStream.Write(c6b9bb72ebfe15cbf321c6ef8792d642b, 0, c6b9bb72ebfe15cbf321c6ef8792d642b.Length);
+                    mbytToPrint = new UTF8Encoding(true).GetBytes(m_objStringBuilder.ToString());
+                    vWriteStream.Write(mbytToPrint, 0, mbytToPrint.Length);
                 }
                 // Removes at most two rows. With five letters, the passes remove 2, 2 and 1, and
                 // the counter goes 5, 3, 1, -1. The loop ends on list.Count, not on the counter.
-                list.RemoveRange(0, (c9d9760e596908de1fb7555a55bc09b61 < 2) ? c9d9760e596908de1fb7555a55bc09b61 : 2);
-                c9d9760e596908de1fb7555a55bc09b61 -= 2;
-                cfe3ffbd9a582b008fd9de38711bd8415 -= c4c4549f019a7ad28fd754b17729d6ac6;
+                list.RemoveRange(0, (lRecordCount < 2) ? lRecordCount : 2);
+                lRecordCount -= 2;
+                lRecordForceWrite -= lNCounter;
                 // Clearing after each pass stops the next write from repeating earlier letters.
-                c35745bbd815461a19158150e3fd80338.Clear();
-                backgroundworker.ReportProgress(cfe3ffbd9a582b008fd9de38711bd8415);
+                m_objStringBuilder.Clear();
+                backgroundworker.ReportProgress(lRecordForceWrite);
             }
             if (vRptInternalRejectionAndClientModifyLetterParamSC.IsClientList)
             {
@@ -228,10 +228,10 @@ namespace BelmeRa.Report.PrintFile
             }
             // The buffer was cleared after the last pass, so this writes only text appended after
             // the loop.
-            if (cd2b4816b89957a8daecb2f174e93fd30)
+            if (lbReportFinished)
             {
-                c6b9bb72ebfe15cbf321c6ef8792d642b = new UTF8Encoding(true).GetBytes(c35745bbd815461a19158150e3fd80338.ToString());
-                vWriteStream.Write(c6b9bb72ebfe15cbf321c6ef8792d642b, 0, c6b9bb72ebfe15cbf321c6ef8792d642b.Length);
+                mbytToPrint = new UTF8Encoding(true).GetBytes(m_objStringBuilder.ToString());
+                vWriteStream.Write(mbytToPrint, 0, mbytToPrint.Length);
             }
             return res;
         }

@@ -16,13 +16,13 @@ namespace BelmeRa.Report.PrintFile
         {
             // The detail-row and footer checks compare the running count against this 66-line
             // limit.
-            c2e715e768cba8709693b0a7f3854172c = 66;
-            c4c4549f019a7ad28fd754b17729d6ac6 = 0;
+            intLengthPerPage = 66;
+            lNCounter = 0;
             c9295b70cf69210a93deee7fb39e8ae43 = "";
             cd331638e4f1ebf9c4056cdee1a952830 = "";
-            if (c940085bd2eb632346fbeb6272527286a == -1)
+            if (_pageState == -1)
             {
-                c72b9e1946caeb515bf52cb389b475ff9 = 70;
+                m_intLinesOnPage = 70;
             }
 
             cf269e44f5b73753c5698c0146f9b7130 = ((CompanySC)ObjField).CADDRESS1;
@@ -48,7 +48,7 @@ namespace BelmeRa.Report.PrintFile
             cbcca5abb8cb986c358b5fa6e2c11fe25 = Company.Parameters.NReportTop;
             cf1e27a88c441d37702450d34ccc5f4ef = false;
 
-            c2610dec1e46408540ef687560e7468b7 = ((ReportBaseSC)ObjField).PAGESKIP;
+            lbPageSkip = ((ReportBaseSC)ObjField).PAGESKIP;
             foreach (RptInternalRejectionAndClientModifyLetterSC CData in lstPaySlips)
             {
                     RptInternalRejectionAndClientModifyLetterSC CData1 = CData;
@@ -82,7 +82,7 @@ namespace BelmeRa.Report.PrintFile
 
                     c9c4af798435ea7afdc33e29e976105e7 = false;
                     // This adds this client's row count to the total kept across all clients.
-                    this.c4c4549f019a7ad28fd754b17729d6ac6 = this.c4c4549f019a7ad28fd754b17729d6ac6 + LData.Count;
+                    this.lNCounter = this.lNCounter + LData.Count;
                     addreportDetails(LData);
                 }
                 // This removes rows from the caller's list. A BOID repeated in lstPaySlips finds
@@ -91,12 +91,12 @@ namespace BelmeRa.Report.PrintFile
                 lstPaySlipFields.RemoveAll(x => x.CCLIENTBOID == CData1.CCLIENTBOID);
             }
 
-            if ((c9d9760e596908de1fb7555a55bc09b61 <= 2) && (c72b9e1946caeb515bf52cb389b475ff9 >= 0 & c72b9e1946caeb515bf52cb389b475ff9 < 70))
+            if ((lRecordCount <= 2) && (m_intLinesOnPage >= 0 & m_intLinesOnPage < 70))
             {
                 PrintBlankLines(0, 0);
             }
 
-            return c35745bbd815461a19158150e3fd80338.ToString();
+            return m_objStringBuilder.ToString();
         }
 
         private void addreportDetails(List<RptInternalRejectionAndClientModifyLetterSC> LData)
@@ -110,7 +110,7 @@ namespace BelmeRa.Report.PrintFile
             {
                 CData = LData1;
 
-                if (c3e154a5a9d5f6d8b3a9023a4cc2e445a == "CMPRC")
+                if (lcReportName == "CMPRC")
                 {
                     c8dc295bad7d0fcf19971a88ec31115f1 = CData.CBRANCHNAME;
                 }
@@ -120,12 +120,12 @@ namespace BelmeRa.Report.PrintFile
                 // then, or when the next row would pass the limit. SEGMENT2 reserves 2 lines
                 // because it may add a Remarks line. With the count at 65, a SEGMENT2 row breaks
                 // (67 > 66), while other types still fit (66).
-                if (c72b9e1946caeb515bf52cb389b475ff9 + (c3e154a5a9d5f6d8b3a9023a4cc2e445a == "SEGMENT2" ? 2 : 1) > c2e715e768cba8709693b0a7f3854172c || OpenDate == string.Empty)
+                if (m_intLinesOnPage + (lcReportName == "SEGMENT2" ? 2 : 1) > intLengthPerPage || OpenDate == string.Empty)
                 {
-                    if (c940085bd2eb632346fbeb6272527286a >= 0)
+                    if (_pageState >= 0)
                         PrintBlankLines(0, 0);
-                    if (c72b9e1946caeb515bf52cb389b475ff9 == 70 && c940085bd2eb632346fbeb6272527286a == -1)
-                        c72b9e1946caeb515bf52cb389b475ff9 = 0;
+                    if (m_intLinesOnPage == 70 && _pageState == -1)
+                        m_intLinesOnPage = 0;
 
                     addHeadRow("Transaction Number", OpenDate, CData.DREJECTDATE.ToString("dd/MM/yyyy"), "");
                 }
@@ -134,12 +134,12 @@ namespace BelmeRa.Report.PrintFile
                 // that a header has already been printed.
                 OpenDate = CData.CCLIENTBOID;
 
-                if (c3e154a5a9d5f6d8b3a9023a4cc2e445a == "CMPRC")
+                if (lcReportName == "CMPRC")
                 {
                     AcDetails = "Remarks    : " + CData.CREMARKS;
                 }
-                if (c3e154a5a9d5f6d8b3a9023a4cc2e445a == "SEGMENT2" || c3e154a5a9d5f6d8b3a9023a4cc2e445a == "SEGMENT3" ||
-                    c3e154a5a9d5f6d8b3a9023a4cc2e445a == "SEGMENT4" || c3e154a5a9d5f6d8b3a9023a4cc2e445a == "SEGMENT5")
+                if (lcReportName == "SEGMENT2" || lcReportName == "SEGMENT3" ||
+                    lcReportName == "SEGMENT4" || lcReportName == "SEGMENT5")
                 {
                     // PadRight then Substring gives exact widths: a 4-character DRF becomes 16
                     // with 12 trailing spaces, and a 20-character one is cut to 16. Substring
@@ -151,7 +151,7 @@ namespace BelmeRa.Report.PrintFile
                                 CData.DREJECTDATE.ToString("dd/MM/yyyy") +
                                 CData.CREJECTIONDESC;
                 }
-                if (c3e154a5a9d5f6d8b3a9023a4cc2e445a == "CMREJ")
+                if (lcReportName == "CMREJ")
                 {
                     // The column widths are 4, 16 and 20, followed by the 10-character date. The
                     // rejection text is trimmed but not cut.
@@ -161,7 +161,7 @@ namespace BelmeRa.Report.PrintFile
                                 CData.DREJECTDATE.ToString("dd/MM/yyyy") +
                                 CData.CREJECTIONDESC.Trim();
                 }
-                if (c3e154a5a9d5f6d8b3a9023a4cc2e445a == "SEGMENT7")
+                if (lcReportName == "SEGMENT7")
                 {
                     AcDetails = CData.CPRFNUMBER.PadRight(16, ' ').Substring(0, 16) +
                                 CData.CISINCODE +
@@ -174,17 +174,17 @@ namespace BelmeRa.Report.PrintFile
 
                 // Every AppendLine is paired with one increment so the count matches the lines
                 // printed. The page checks rely on that pairing.
-                c35745bbd815461a19158150e3fd80338.AppendLine(AcDetails);
-                c72b9e1946caeb515bf52cb389b475ff9++;
+                m_objStringBuilder.AppendLine(AcDetails);
+                m_intLinesOnPage++;
                 // The Remarks line appears only for SEGMENT2 and CMREJ, and only when CREMARKS is
                 // not null. An empty string still prints "Remarks: ".
-                if (c3e154a5a9d5f6d8b3a9023a4cc2e445a == "SEGMENT2" || c3e154a5a9d5f6d8b3a9023a4cc2e445a == "CMREJ")
+                if (lcReportName == "SEGMENT2" || lcReportName == "CMREJ")
                 {
                     if (CData.CREMARKS != null)
                     {
                         AcDetails = "Remarks: " + CData.CREMARKS;
-                        StringBuilder Report1 = c35745bbd815461a19158150e3fd80338.AppendLine(AcDetails);
-                        c72b9e1946caeb515bf52cb389b475ff9++;
+                        StringBuilder Report1 = m_objStringBuilder.AppendLine(AcDetails);
+                        m_intLinesOnPage++;
                     }
                 }
 
@@ -194,73 +194,73 @@ namespace BelmeRa.Report.PrintFile
             // 13 is the longest closing block: underline 1 + SEGMENT7 notes 3 + default block 9 =
             // 13 lines. If the footer would pass the limit, a fresh header is printed so the
             // footer is not split across pages.
-            if (c72b9e1946caeb515bf52cb389b475ff9 + 13 > c2e715e768cba8709693b0a7f3854172c)
+            if (m_intLinesOnPage + 13 > intLengthPerPage)
             {
-                if (c940085bd2eb632346fbeb6272527286a > 0)
+                if (_pageState > 0)
                     PrintBlankLines(0, 0);
 
                 addHeadRow("Transaction Number", OpenDate, "", "");
             }
             // Print dash lines at the end
 
-            AcDetails = "".PadLeft(c062abc59a90ae90ea93bb859ffd05d03 + 13 + 15, '_');
-            StringBuilder Report2 = c35745bbd815461a19158150e3fd80338.AppendLine(AcDetails);
-            c72b9e1946caeb515bf52cb389b475ff9++;
+            AcDetails = "".PadLeft(intPageNoPosition + 13 + 15, '_');
+            StringBuilder Report2 = m_objStringBuilder.AppendLine(AcDetails);
+            m_intLinesOnPage++;
             // print disclaimer at the end
             AcDetails = "";
-            if (c3e154a5a9d5f6d8b3a9023a4cc2e445a == "SEGMENT7")
+            if (lcReportName == "SEGMENT7")
             {
-                StringBuilder Report3 = c35745bbd815461a19158150e3fd80338.AppendLine(AcDetails);
-                c72b9e1946caeb515bf52cb389b475ff9++;
+                StringBuilder Report3 = m_objStringBuilder.AppendLine(AcDetails);
+                m_intLinesOnPage++;
                 AcDetails = "                 Candidates selected for appropriation of the Securities/Mutual Funds may please use" +
                             "the enclosed Demat Form for the purpose. The Demat Form may please be filled in all respects" +
                             " to avoid rejection.";
-                c35745bbd815461a19158150e3fd80338.AppendLine(AcDetails);
-                c72b9e1946caeb515bf52cb389b475ff9++;
+                m_objStringBuilder.AppendLine(AcDetails);
+                m_intLinesOnPage++;
 
                 AcDetails = " Loss arising out of any discrepancy between the name, address and other details recorded " +
                             "with the Depository Participant and your depository account will be solely on your account.";
-                c35745bbd815461a19158150e3fd80338.AppendLine(AcDetails);
-                c72b9e1946caeb515bf52cb389b475ff9++;
+                m_objStringBuilder.AppendLine(AcDetails);
+                m_intLinesOnPage++;
             }
-            if (c3e154a5a9d5f6d8b3a9023a4cc2e445a == "CMPRC")
+            if (lcReportName == "CMPRC")
             {
                 AcDetails = "";
-                c35745bbd815461a19158150e3fd80338.AppendLine(AcDetails);
-                c72b9e1946caeb515bf52cb389b475ff9++;
+                m_objStringBuilder.AppendLine(AcDetails);
+                m_intLinesOnPage++;
                 AcDetails = "";
-                c35745bbd815461a19158150e3fd80338.AppendLine(AcDetails);
-                c72b9e1946caeb515bf52cb389b475ff9++;
+                m_objStringBuilder.AppendLine(AcDetails);
+                m_intLinesOnPage++;
             }
             //Default Print
             {
                 AcDetails = "";
-                c35745bbd815461a19158150e3fd80338.AppendLine(AcDetails);
-                c72b9e1946caeb515bf52cb389b475ff9++;
+                m_objStringBuilder.AppendLine(AcDetails);
+                m_intLinesOnPage++;
                 AcDetails = "";
-                c35745bbd815461a19158150e3fd80338.AppendLine(AcDetails);
-                c72b9e1946caeb515bf52cb389b475ff9++;
+                m_objStringBuilder.AppendLine(AcDetails);
+                m_intLinesOnPage++;
                 AcDetails = "";
-                c35745bbd815461a19158150e3fd80338.AppendLine(AcDetails);
-                c72b9e1946caeb515bf52cb389b475ff9++;
+                m_objStringBuilder.AppendLine(AcDetails);
+                m_intLinesOnPage++;
                 AcDetails = "";
-                c35745bbd815461a19158150e3fd80338.AppendLine(AcDetails);
-                c72b9e1946caeb515bf52cb389b475ff9++;
+                m_objStringBuilder.AppendLine(AcDetails);
+                m_intLinesOnPage++;
                 AcDetails = "                       " + InitM + InitBold + Company.Current.CCOMPANYNAME + InitBoldRelease + InitSmallPageHeader;
-                StringBuilder Report4 = c35745bbd815461a19158150e3fd80338.AppendLine(AcDetails);
-                c72b9e1946caeb515bf52cb389b475ff9++;
+                StringBuilder Report4 = m_objStringBuilder.AppendLine(AcDetails);
+                m_intLinesOnPage++;
                 AcDetails = "";
-                StringBuilder Report5 = c35745bbd815461a19158150e3fd80338.AppendLine(AcDetails);
-                c72b9e1946caeb515bf52cb389b475ff9++;
+                StringBuilder Report5 = m_objStringBuilder.AppendLine(AcDetails);
+                m_intLinesOnPage++;
                 AcDetails = "";
-                c35745bbd815461a19158150e3fd80338.AppendLine(AcDetails);
-                c72b9e1946caeb515bf52cb389b475ff9++;
+                m_objStringBuilder.AppendLine(AcDetails);
+                m_intLinesOnPage++;
                 AcDetails = "";
-                c35745bbd815461a19158150e3fd80338.AppendLine(AcDetails);
-                c72b9e1946caeb515bf52cb389b475ff9++;
+                m_objStringBuilder.AppendLine(AcDetails);
+                m_intLinesOnPage++;
                 AcDetails = "            ";
-                StringBuilder Report6 = c35745bbd815461a19158150e3fd80338.AppendLine(AcDetails);
-                c72b9e1946caeb515bf52cb389b475ff9++;
+                StringBuilder Report6 = m_objStringBuilder.AppendLine(AcDetails);
+                m_intLinesOnPage++;
             }
 
         }

@@ -32,13 +32,13 @@ namespace BelmeRa.Report.PrintFile
                 boStreamWrite = vRptAccountOpeningAndWelComeLetterParamSC.REPORTOUTPUTTYPE == ReportOutputType.File;
                 lbpgnorun = vRptAccountOpeningAndWelComeLetterParamSC.bRunDateRunTime;
                 lnTranId = 1;
-                lnCompanyheadstart = 0;
+                m_intLinesOnPage = 0;
                 obj.Stream = vStream;
                 backgroundworker.WorkerReportsProgress = true;
                 backgroundworker.WorkerSupportsCancellation = true;
-                backgroundworker.DoWork += StartWritingParam;
-                backgroundworker.ProgressChanged += backgroundworker_ProgressChanged;
-                backgroundworker.RunWorkerCompleted += new RunWorkerCompletedEventHandler(backgroundWorker_RunWorkerCompleted);
+                backgroundworker.DoWork += LetterWorker_DoWork;
+                backgroundworker.ProgressChanged += LetterWorker_ProgressChanged;
+                backgroundworker.RunWorkerCompleted += new RunWorkerCompletedEventHandler(LetterWorker_RunWorkerCompleted);
                 backgroundworker.RunWorkerAsync(obj);
 
             }
@@ -53,7 +53,7 @@ namespace BelmeRa.Report.PrintFile
         public int StartACOpenLetWriting(Stream vWriteStream, List<RptAccountOpeningAndWelComeLetterSC> vListReportAccountOpeningAndWelComeLetterSC, RptAccountOpeningAndWelComeLetterParamSC vRptAccountOpeningAndWelComeLetterParamSC)
         {
             int result = 0;
-            lpagecntr = -1;
+            _pageState = -1;
             // Takes one record per trimmed client id. This list is sorted and drained two at a
             // time below.
             var lRetClientTable = vListReportAccountOpeningAndWelComeLetterSC.GroupBy(x => x.CCLIENTID.Trim()).Select(x => x.First()).ToList();
@@ -70,8 +70,8 @@ namespace BelmeRa.Report.PrintFile
             }
             //for client list end.
 
-            lnCounter = lRetClientTable.Count;
-            linputcnt = vListReportAccountOpeningAndWelComeLetterSC.Count;
+            lRecordCount = lRetClientTable.Count;
+            lRecordForceWrite = vListReportAccountOpeningAndWelComeLetterSC.Count;
 
             if (vRptAccountOpeningAndWelComeLetterParamSC.NSORTORDER == 0)
             {
@@ -91,42 +91,42 @@ namespace BelmeRa.Report.PrintFile
                 {
                     // The true flag affects only GetPreamble. GetBytes emits no byte order mark,
                     // so each chunk is plain UTF-8.
-                    buffer = new UTF8Encoding(true).GetBytes(lsb.ToString());
-                    vWriteStream.Write(buffer, 0, buffer.Length);
+                    mbytToPrint = new UTF8Encoding(true).GetBytes(m_objStringBuilder.ToString());
+                    vWriteStream.Write(mbytToPrint, 0, mbytToPrint.Length);
                 }
-                // lnCounter mirrors the number of unsorted clients left, so the last pass of an
+                // lRecordCount mirrors the number of unsorted clients left, so the last pass of an
                 // odd count removes one. RemoveRange(0, 2) on a one-item list would throw.
-                lRetClientTable.RemoveRange(0, lnCounter < 2 ? lnCounter : 2);
-                lnCounter = lnCounter - 2;
-                // lnPageCnt is the number of input rows printed for this pair, so progress reports
+                lRetClientTable.RemoveRange(0, lRecordCount < 2 ? lRecordCount : 2);
+                lRecordCount = lRecordCount - 2;
+                // lNCounter is the number of input rows printed for this pair, so progress reports
                 // the rows still pending. For example, 10 rows with 3 in the first pair reports 7.
-                linputcnt = linputcnt - lnPageCnt;
+                lRecordForceWrite = lRecordForceWrite - lNCounter;
                 // Clearing after each write keeps the next pair from writing this text again.
-                lsb.Clear();
-                backgroundworker.ReportProgress(linputcnt);
+                m_objStringBuilder.Clear();
+                backgroundworker.ReportProgress(lRecordForceWrite);
             }
             if (vRptAccountOpeningAndWelComeLetterParamSC.IsClientList)
             {
                 PrintClientList(lclientlist, "Demo Registry Desk/Telvidex", "Client List (" + vRptAccountOpeningAndWelComeLetterParamSC.DFROMDATE.ToString("dd-MM-yyyy") + " to " + vRptAccountOpeningAndWelComeLetterParamSC.DTODATE.ToString("dd-MM-yyyy") + ")");
             }
-            // The loop clears lsb after every pair, so this writes only text appended after the
+            // The loop clears m_objStringBuilder after every pair, so this writes only text appended after the
             // last pair.
             if (boStreamWrite)
             {
-                buffer = new UTF8Encoding(true).GetBytes(lsb.ToString());
-                vWriteStream.Write(buffer, 0, buffer.Length);
+                mbytToPrint = new UTF8Encoding(true).GetBytes(m_objStringBuilder.ToString());
+                vWriteStream.Write(mbytToPrint, 0, mbytToPrint.Length);
             }
             return result;
         }
         private string Print_AccountOpeningAndWelComeLetter(List<RptAccountOpeningAndWelComeLetterSC> clclientdt, List<RptAccountOpeningAndWelComeLetterSC> rptcursor, RptAccountOpeningAndWelComeLetterParamSC vRptAccountOpeningAndWelComeLetterParamSC)
         {
             lcValueLen = 66;
-            lnPageCnt = 0;
+            lNCounter = 0;
             lcFirstHolderName = String.Empty;
             lcFirstHolderID = String.Empty;
             // On the first pair, the company header starts at 70.
-            if (lpagecntr == -1)
-                lnCompanyheadstart = 70;
+            if (_pageState == -1)
+                m_intLinesOnPage = 70;
 
             lcCompanyAdd1 = vRptAccountOpeningAndWelComeLetterParamSC.CADDRESS1;
             lcCompanyAdd2 = vRptAccountOpeningAndWelComeLetterParamSC.CADDRESS2;
@@ -182,7 +182,7 @@ namespace BelmeRa.Report.PrintFile
                     lb01 = false;
                     // This adds up the rows for both clients of the pair and is read by the caller
                     // for progress.
-                    lnPageCnt = lnPageCnt + rsaoreport.Count;
+                    lNCounter = lNCounter + rsaoreport.Count;
 
                     // NAnnuturestatus 0 prints both sections, 1 only this one, 2 only the
                     // systematic transfer one.
@@ -201,9 +201,9 @@ namespace BelmeRa.Report.PrintFile
             }
 
             // Runs only when two or fewer clients remain and the header start lies in 0 to 69.
-            if ((lnCounter <= 2) && ((lnCompanyheadstart >= 0) & (lnCompanyheadstart < 70))) Retdescription(0, 0);
+            if ((lRecordCount <= 2) && ((m_intLinesOnPage >= 0) & (m_intLinesOnPage < 70))) Retdescription(0, 0);
 
-            return lsb.ToString();
+            return m_objStringBuilder.ToString();
         }
     }
 }

@@ -36,15 +36,15 @@ namespace BelmeRa.Report.PrintFile
 
                 }
 
-                if (c72b9e1946caeb515bf52cb389b475ff9 + 1 > c2e715e768cba8709693b0a7f3854172c || strreqtype == string.Empty)
+                if (m_intLinesOnPage + 1 > intLengthPerPage || strreqtype == string.Empty)
                 {
-                    if (c940085bd2eb632346fbeb6272527286a >= 0)
+                    if (_pageState >= 0)
                     {
                         pointer(0, 0);
                     }
-                    if (c72b9e1946caeb515bf52cb389b475ff9 == 70 & this.c940085bd2eb632346fbeb6272527286a == -1)
+                    if (m_intLinesOnPage == 70 & this._pageState == -1)
                     {
-                        this.c72b9e1946caeb515bf52cb389b475ff9 = 0;
+                        this.m_intLinesOnPage = 0;
                     }
                     printSpLetter("AccountOpenWelcomeLetter", strreqtype, string.Empty, string.Empty);
                 }
@@ -53,14 +53,14 @@ namespace BelmeRa.Report.PrintFile
                 PrintLine = drAccountInfo.CSHFIRSTNAME.Trim().PadRight(54, ' ');
 
                 PrintContent1 = "To " + PrintLine.Substring(0, 51);
-                c35745bbd815461a19158150e3fd80338.AppendLine(PrintContent1);
-                c72b9e1946caeb515bf52cb389b475ff9++;
+                m_objStringBuilder.AppendLine(PrintContent1);
+                m_intLinesOnPage++;
                 PrintLine = drAccountInfo.CTHFIRSTNAME.Trim().PadRight(54, ' ');
                 PrintContent1 = "   " + PrintLine.Substring(0, 51);
-                c35745bbd815461a19158150e3fd80338.AppendLine(PrintContent1);
-                c72b9e1946caeb515bf52cb389b475ff9++;
+                m_objStringBuilder.AppendLine(PrintContent1);
+                m_intLinesOnPage++;
 
-                c35745bbd815461a19158150e3fd80338.AppendLine("");
+                m_objStringBuilder.AppendLine("");
 
                 if (entRptParam.CDPSTATUS != "2")
                 {
@@ -77,22 +77,22 @@ namespace BelmeRa.Report.PrintFile
                 }
 
 
-                c35745bbd815461a19158150e3fd80338.AppendLine(PrintContent1);
+                m_objStringBuilder.AppendLine(PrintContent1);
 
-                c35745bbd815461a19158150e3fd80338.AppendLine("");
-                c72b9e1946caeb515bf52cb389b475ff9 += 3;
+                m_objStringBuilder.AppendLine("");
+                m_intLinesOnPage += 3;
 
                 stbBeforeRows.AppendLine(string.Format("<BLANK>"));
-                c35745bbd815461a19158150e3fd80338.AppendLine(stbBeforeRows.ToString());
-                c72b9e1946caeb515bf52cb389b475ff9 += 2;
+                m_objStringBuilder.AppendLine(stbBeforeRows.ToString());
+                m_intLinesOnPage += 2;
                 stbBeforeRows = new StringBuilder();
 
                     if (entRptParam.CDPSTATUS != "2")
                     {
                         stbBeforeRows.AppendLine(string.Format(""));
                         stbBeforeRows.AppendLine(string.Format(""));
-                        c35745bbd815461a19158150e3fd80338.AppendLine(stbBeforeRows.ToString());
-                        c72b9e1946caeb515bf52cb389b475ff9 += 2;
+                        m_objStringBuilder.AppendLine(stbBeforeRows.ToString());
+                        m_intLinesOnPage += 2;
 
                         PrintLine = entRptParam.CCoverMsg.Trim().PadRight(200, ' ');
 
@@ -111,17 +111,17 @@ namespace BelmeRa.Report.PrintFile
 
                         PrintLinHeader = PrintLine.Substring(0, 130);
                         PrintLineBody = PrintLine.Substring(130);
-                        c35745bbd815461a19158150e3fd80338.AppendLine(PrintLinHeader);
-                        c72b9e1946caeb515bf52cb389b475ff9++;
+                        m_objStringBuilder.AppendLine(PrintLinHeader);
+                        m_intLinesOnPage++;
                         if (PrintLineBody.Trim().Length > 0)
                         {
-                            c35745bbd815461a19158150e3fd80338.AppendLine(PrintLineBody);
-                            c72b9e1946caeb515bf52cb389b475ff9++;
+                            m_objStringBuilder.AppendLine(PrintLineBody);
+                            m_intLinesOnPage++;
                         }
 
                         PrintLinHeader = string.Format("");
-                        c35745bbd815461a19158150e3fd80338.AppendLine(PrintLinHeader);
-                        c72b9e1946caeb515bf52cb389b475ff9 += 3;
+                        m_objStringBuilder.AppendLine(PrintLinHeader);
+                        m_intLinesOnPage += 3;
 
                     }
 
@@ -144,16 +144,16 @@ namespace BelmeRa.Report.PrintFile
                                 @"margin holding on the demat account" +
                                 @" will remain till your account becomes active."));
 
-                            c35745bbd815461a19158150e3fd80338.AppendLine(stbBeforeRows.ToString());
-                            c72b9e1946caeb515bf52cb389b475ff9 += 4;
+                            m_objStringBuilder.AppendLine(stbBeforeRows.ToString());
+                            m_intLinesOnPage += 4;
                         }
                         else
                         {
                             if (!string.IsNullOrWhiteSpace(entRptParam.CCoverMsg))
                             {
-                                if (c72b9e1946caeb515bf52cb389b475ff9 + 2 > c2e715e768cba8709693b0a7f3854172c)
+                                if (m_intLinesOnPage + 2 > intLengthPerPage)
                                 {
-                                    if (c940085bd2eb632346fbeb6272527286a > 0)
+                                    if (_pageState > 0)
                                     {
                                         pointer(0, 0);
                                     }
@@ -162,14 +162,14 @@ namespace BelmeRa.Report.PrintFile
                                 PrintLine = entRptParam.CCoverMsg.Trim().PadRight(200, ' ');
                                 PrintLinHeader = PrintLine.Substring(0, 130);
                                 PrintLineBody = PrintLine.Substring(130);
-                                c35745bbd815461a19158150e3fd80338.AppendLine(PrintLinHeader);
-                                c72b9e1946caeb515bf52cb389b475ff9++;
+                                m_objStringBuilder.AppendLine(PrintLinHeader);
+                                m_intLinesOnPage++;
 
 
                                 if (PrintLineBody.Trim().Length > 0)
                                 {
-                                    c35745bbd815461a19158150e3fd80338.AppendLine(PrintLineBody);
-                                    c72b9e1946caeb515bf52cb389b475ff9++;
+                                    m_objStringBuilder.AppendLine(PrintLineBody);
+                                    m_intLinesOnPage++;
                                 }
                             }
 
@@ -187,8 +187,8 @@ namespace BelmeRa.Report.PrintFile
                             stbBeforeRows.AppendLine(PrintLinHeader);
 
 
-                            c35745bbd815461a19158150e3fd80338.AppendLine(stbBeforeRows.ToString());
-                            c72b9e1946caeb515bf52cb389b475ff9 += 2;
+                            m_objStringBuilder.AppendLine(stbBeforeRows.ToString());
+                            m_intLinesOnPage += 2;
 
                         }
                     }
@@ -197,8 +197,8 @@ namespace BelmeRa.Report.PrintFile
                     if (entRptParam.CDPSTATUS == "3")
                     {
                         PrintLinHeader = string.Format("");
-                        c35745bbd815461a19158150e3fd80338.AppendLine(PrintLinHeader);
-                        c72b9e1946caeb515bf52cb389b475ff9++;
+                        m_objStringBuilder.AppendLine(PrintLinHeader);
+                        m_intLinesOnPage++;
 
                         StringBuilder strbuilder = new StringBuilder();
 
@@ -215,15 +215,15 @@ namespace BelmeRa.Report.PrintFile
                         strbuilder.AppendLine();
                         strbuilder.AppendLine();
                         strbuilder.AppendLine();
-                        c35745bbd815461a19158150e3fd80338.AppendLine(strbuilder.ToString());
-                        c72b9e1946caeb515bf52cb389b475ff9 += 13;
+                        m_objStringBuilder.AppendLine(strbuilder.ToString());
+                        m_intLinesOnPage += 13;
 
                     }
                     else
                     {
                         PrintLinHeader = string.Format(InitM + InitBold + "New Account Opening" + InitBoldRelease + InitSmallPageHeader);
-                        c35745bbd815461a19158150e3fd80338.AppendLine(PrintLinHeader);
-                        c72b9e1946caeb515bf52cb389b475ff9 += 1;
+                        m_objStringBuilder.AppendLine(PrintLinHeader);
+                        m_intLinesOnPage += 1;
 
                         StringBuilder strbuilder = new StringBuilder();
 
@@ -245,9 +245,9 @@ namespace BelmeRa.Report.PrintFile
 
                         strbuilder.AppendLine(string.Format("Password            : {0}", drAccountInfo.CPASSWORD));
                         strbuilder.AppendLine();
-                        c35745bbd815461a19158150e3fd80338.AppendLine(strbuilder.ToString());
+                        m_objStringBuilder.AppendLine(strbuilder.ToString());
 
-                        c72b9e1946caeb515bf52cb389b475ff9 += 13;
+                        m_intLinesOnPage += 13;
                     }
 
                     StringBuilder stbAccountHolder = new StringBuilder();
@@ -273,9 +273,9 @@ namespace BelmeRa.Report.PrintFile
 
                     if (!string.IsNullOrWhiteSpace(entRptParam.cConSecialMsg))
                     {
-                        if (c72b9e1946caeb515bf52cb389b475ff9 + 2 > c2e715e768cba8709693b0a7f3854172c)
+                        if (m_intLinesOnPage + 2 > intLengthPerPage)
                         {
-                            if (c940085bd2eb632346fbeb6272527286a > 0)
+                            if (_pageState > 0)
                             {
                                 pointer(0, 0);
                             }
@@ -285,22 +285,22 @@ namespace BelmeRa.Report.PrintFile
                         PrintLineFooter3 = PrintLine.Substring(0, 130);
                         PrintLineFooter4 = PrintLine.Substring(130);
                         stbAccountHolder.AppendLine(PrintLineFooter3);
-                        c72b9e1946caeb515bf52cb389b475ff9++;
+                        m_intLinesOnPage++;
                         if (PrintLineFooter4.Trim().Length > 0)
                         {
                             stbAccountHolder.AppendLine(PrintLineFooter4);
-                            c72b9e1946caeb515bf52cb389b475ff9++;
+                            m_intLinesOnPage++;
                         }
                     }
 
                     stbAccountHolder.AppendLine(string.Format("<BLANK>"));
-                    c35745bbd815461a19158150e3fd80338.AppendLine(stbAccountHolder.ToString());
-                    c72b9e1946caeb515bf52cb389b475ff9 += 4;
+                    m_objStringBuilder.AppendLine(stbAccountHolder.ToString());
+                    m_intLinesOnPage += 4;
 
 
-                    if (c72b9e1946caeb515bf52cb389b475ff9 + 6 > c2e715e768cba8709693b0a7f3854172c)
+                    if (m_intLinesOnPage + 6 > intLengthPerPage)
                     {
-                        if (c940085bd2eb632346fbeb6272527286a > 0)
+                        if (_pageState > 0)
                         {
                             pointer(0, 0);
                         }
@@ -308,97 +308,97 @@ namespace BelmeRa.Report.PrintFile
                     }
 
                     PrintLinHeader = "";
-                    c35745bbd815461a19158150e3fd80338.AppendLine(PrintLinHeader);
-                    c72b9e1946caeb515bf52cb389b475ff9++;
+                    m_objStringBuilder.AppendLine(PrintLinHeader);
+                    m_intLinesOnPage++;
 
                     PrintLinHeader = "";
-                    c35745bbd815461a19158150e3fd80338.AppendLine(PrintLinHeader);
-                    c72b9e1946caeb515bf52cb389b475ff9++;
+                    m_objStringBuilder.AppendLine(PrintLinHeader);
+                    m_intLinesOnPage++;
 
                     PrintLinHeader = "<BLANK>" + InitM + InitBold + Company.Current.CCOMPANYNAME + InitBoldRelease + InitSmallPageHeader;
-                    c35745bbd815461a19158150e3fd80338.AppendLine(PrintLinHeader);
-                    c72b9e1946caeb515bf52cb389b475ff9++;
+                    m_objStringBuilder.AppendLine(PrintLinHeader);
+                    m_intLinesOnPage++;
 
                     PrintLinHeader = string.Format("<BLANK>");
-                    c35745bbd815461a19158150e3fd80338.AppendLine(PrintLinHeader);
-                    c72b9e1946caeb515bf52cb389b475ff9++;
+                    m_objStringBuilder.AppendLine(PrintLinHeader);
+                    m_intLinesOnPage++;
 
                     PrintLinHeader = string.Format("<BLANK>") ;
-                    c35745bbd815461a19158150e3fd80338.AppendLine(PrintLinHeader);
-                    c72b9e1946caeb515bf52cb389b475ff9++;
+                    m_objStringBuilder.AppendLine(PrintLinHeader);
+                    m_intLinesOnPage++;
 
                     PrintLinHeader = string.Format("Encl. ");
-                    c35745bbd815461a19158150e3fd80338.AppendLine(PrintLinHeader);
-                    c72b9e1946caeb515bf52cb389b475ff9++;
+                    m_objStringBuilder.AppendLine(PrintLinHeader);
+                    m_intLinesOnPage++;
 
                     PrintLinHeader = string.Format("<BLANK>") ;
-                    c35745bbd815461a19158150e3fd80338.AppendLine(PrintLinHeader);
-                    c72b9e1946caeb515bf52cb389b475ff9++;
+                    m_objStringBuilder.AppendLine(PrintLinHeader);
+                    m_intLinesOnPage++;
 
                     DISCLOSUERCLOB = drAccountInfo.csliplist.Trim();
                     if (DISCLOSUERCLOB.Trim().Length > 0)
                     {
-                        if (c72b9e1946caeb515bf52cb389b475ff9 + 1 > c2e715e768cba8709693b0a7f3854172c)
+                        if (m_intLinesOnPage + 1 > intLengthPerPage)
                         {
-                            if (c940085bd2eb632346fbeb6272527286a > 0)
+                            if (_pageState > 0)
                             {
                                 pointer(0, 0);
                             }
                             printSpLetter("AccountOpenWelcomeLetter", strreqtype, string.Empty, string.Empty);
                         }
-                        c35745bbd815461a19158150e3fd80338.AppendLine(DISCLOSUERCLOB);
-                        c72b9e1946caeb515bf52cb389b475ff9++;
+                        m_objStringBuilder.AppendLine(DISCLOSUERCLOB);
+                        m_intLinesOnPage++;
                     }
 
                     // ofm
                     DISCLOSUERCLOB = drAccountInfo.coffmrkslip.Trim();
                     if (DISCLOSUERCLOB.Trim().Length > 0)
                     {
-                        if (c72b9e1946caeb515bf52cb389b475ff9 + 1 > c2e715e768cba8709693b0a7f3854172c)
+                        if (m_intLinesOnPage + 1 > intLengthPerPage)
                         {
-                            if (c940085bd2eb632346fbeb6272527286a > 0)
+                            if (_pageState > 0)
                             {
                                 pointer(0, 0);
                             }
                             printSpLetter("AccountOpenWelcomeLetter", strreqtype, string.Empty, string.Empty);
                         }
 
-                        c35745bbd815461a19158150e3fd80338.AppendLine(DISCLOSUERCLOB);
-                        c72b9e1946caeb515bf52cb389b475ff9++;
+                        m_objStringBuilder.AppendLine(DISCLOSUERCLOB);
+                        m_intLinesOnPage++;
                     }
 
                     // onfm
                     DISCLOSUERCLOB = drAccountInfo.conmrkslip.Trim();
                     if (DISCLOSUERCLOB.Trim().Length > 0)
                     {
-                        if (c72b9e1946caeb515bf52cb389b475ff9 + 1 > c2e715e768cba8709693b0a7f3854172c)
+                        if (m_intLinesOnPage + 1 > intLengthPerPage)
                         {
-                            if (c940085bd2eb632346fbeb6272527286a > 0)
+                            if (_pageState > 0)
                             {
                                 pointer(0, 0);
                             }
                             printSpLetter("AccountOpenWelcomeLetter", strreqtype, string.Empty, string.Empty);
                         }
 
-                        c35745bbd815461a19158150e3fd80338.AppendLine(DISCLOSUERCLOB);
-                        c72b9e1946caeb515bf52cb389b475ff9++;
+                        m_objStringBuilder.AppendLine(DISCLOSUERCLOB);
+                        m_intLinesOnPage++;
                     }
 
                     // GEN
                     DISCLOSUERCLOB = drAccountInfo.cgenslip.Trim();
                     if (DISCLOSUERCLOB.Trim().Length > 0)
                     {
-                        if (c72b9e1946caeb515bf52cb389b475ff9 + 1 > c2e715e768cba8709693b0a7f3854172c)
+                        if (m_intLinesOnPage + 1 > intLengthPerPage)
                         {
-                            if (c940085bd2eb632346fbeb6272527286a > 0)
+                            if (_pageState > 0)
                             {
                                 pointer(0, 0);
                             }
                             printSpLetter("AccountOpenWelcomeLetter", strreqtype, string.Empty, string.Empty);
                         }
 
-                        c35745bbd815461a19158150e3fd80338.AppendLine(DISCLOSUERCLOB);
-                        c72b9e1946caeb515bf52cb389b475ff9++;
+                        m_objStringBuilder.AppendLine(DISCLOSUERCLOB);
+                        m_intLinesOnPage++;
                     }
 
                     //DEMAT REQ ---------------
@@ -406,20 +406,20 @@ namespace BelmeRa.Report.PrintFile
                     DISCLOSUERCLOB = drAccountInfo.cdematreq.Trim();
                     if (DISCLOSUERCLOB.Trim().Length > 0)
                     {
-                        if (c72b9e1946caeb515bf52cb389b475ff9 + 1 > c2e715e768cba8709693b0a7f3854172c)
+                        if (m_intLinesOnPage + 1 > intLengthPerPage)
                         {
-                            if (c940085bd2eb632346fbeb6272527286a > 0)
+                            if (_pageState > 0)
                             {
                                 pointer(0, 0);
                             }
                             printSpLetter("AccountOpenWelcomeLetter", strreqtype, string.Empty, string.Empty);
                         }
 
-                        c35745bbd815461a19158150e3fd80338.AppendLine(DISCLOSUERCLOB);
-                        c72b9e1946caeb515bf52cb389b475ff9++;
+                        m_objStringBuilder.AppendLine(DISCLOSUERCLOB);
+                        m_intLinesOnPage++;
                     }
 
-                    if (c940085bd2eb632346fbeb6272527286a >= 0)
+                    if (_pageState >= 0)
                         if (entRptParam.NAnnuturestatus != 1)
                         {
                             pointer(0, 0);

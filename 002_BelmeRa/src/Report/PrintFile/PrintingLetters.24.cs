@@ -13,8 +13,8 @@ namespace BelmeRa.Report.PrintFile
     public partial class PrintingLetters
     {
         /// <summary>
-        /// Writes the account-opening letter into my_sb, counting every appended line in nLines
-        /// against nMaxLines. The detail block and the footnote and slip texts come from the first
+        /// Writes the account-opening letter into m_objStringBuilder, counting every appended line in m_intLinesOnPage
+        /// against intLengthPerPage. The detail block and the footnote and slip texts come from the first
         /// record only. Every record, the first included, adds one power-of-attorney row. The
         /// footnote, special message and signature block follow once, and the slip lines only when
         /// NAnnuturestatus is 2.
@@ -41,10 +41,10 @@ namespace BelmeRa.Report.PrintFile
                 {
                     CCLIENTBOID = rptAccOpenLetter.CCLIENTBOID;
                 }
-                // A page is opened when one more line would pass nMaxLines, or when the id is
+                // A page is opened when one more line would pass intLengthPerPage, or when the id is
                 // empty. With any status other than 2, a record with an empty CCLIENTBOID
                 // therefore starts a new page every time.
-                if (nLines + 1 > nMaxLines || CCLIENTBOID == string.Empty)
+                if (m_intLinesOnPage + 1 > intLengthPerPage || CCLIENTBOID == string.Empty)
                 {
                     // This is the only break that sends the buffer at mHandle 0; the other breaks
                     // require mHandle > 0.
@@ -52,7 +52,7 @@ namespace BelmeRa.Report.PrintFile
                     {
                         mpn_Send(Term_Buffer, -1);
                     }
-                    nLines = 0;
+                    m_intLinesOnPage = 0;
                     this.EnterPrintLoop(A.Dlx.c837270baa5ad10f2cf2d629f68f1d7ea(374776), CCLIENTBOID, "", "");
                 }
                 // Set after the page check, so a page opened above for status 2 carries the
@@ -75,10 +75,10 @@ namespace BelmeRa.Report.PrintFile
                     str1 = rptAccOpenLetterParam.CAnnexSubject;
                     if (!string.IsNullOrWhiteSpace(str1))
                     {
-                        my_sb.AppendLine(str1);
-                        nLines++;
-                        my_sb.AppendLine(A.Dlx.c837270baa5ad10f2cf2d629f68f1d7ea(7757));
-                        nLines++;
+                        m_objStringBuilder.AppendLine(str1);
+                        m_intLinesOnPage++;
+                        m_objStringBuilder.AppendLine(A.Dlx.c837270baa5ad10f2cf2d629f68f1d7ea(7757));
+                        m_intLinesOnPage++;
                     }
                     // Padding to 200 keeps Substring(0, 130) and Substring(130) valid for short
                     // texts. PadRight never truncates, so a 260-char message gives a 130-char
@@ -87,12 +87,12 @@ namespace BelmeRa.Report.PrintFile
                     sValue = rptAccOpenLetterParam.CAnnextureMsg.Trim().PadRight(200, ' ');
                     str1 = sValue.Substring(0, 130);
                     strFmt1 = sValue.Substring(130);
-                    my_sb.AppendLine(str1);
-                    nLines++;
+                    m_objStringBuilder.AppendLine(str1);
+                    m_intLinesOnPage++;
                     if (strFmt1.Trim().Length > 0)
                     {
-                        my_sb.AppendLine(strFmt1);
-                        nLines++;
+                        m_objStringBuilder.AppendLine(strFmt1);
+                        m_intLinesOnPage++;
                     }
 
                     // Each label and value is forced to an exact width with
@@ -108,8 +108,8 @@ namespace BelmeRa.Report.PrintFile
                           A.Dlx.c837270baa5ad10f2cf2d629f68f1d7ea(376887) + rptAccOpenLetter.CSEX.PadRight(12, ' ').Substring(0, 12) +
                           A.Dlx.c837270baa5ad10f2cf2d629f68f1d7ea(291828).PadRight(12, ' ').Substring(0, 12) + A.Dlx.c837270baa5ad10f2cf2d629f68f1d7ea(376884) +
                           rptAccOpenLetter.DACCOUNTOPENINGDATE.ToString(A.Dlx.c837270baa5ad10f2cf2d629f68f1d7ea(7434));
-                    my_sb.AppendLine(str);
-                    nLines++;
+                    m_objStringBuilder.AppendLine(str);
+                    m_intLinesOnPage++;
                     // Each value is padded to 40 so the continuation slices below stay in range.
                     // First-line widths are 19, 21, 27 and 10.
                     sValue = rptAccOpenLetter.CDPSTATUSDESCRIPTION.Trim().PadRight(40, ' ');
@@ -132,13 +132,13 @@ namespace BelmeRa.Report.PrintFile
                           A.Dlx.c837270baa5ad10f2cf2d629f68f1d7ea(7757).PadRight(14, ' ') + strFmt1.Substring(20, 20) +
                           A.Dlx.c837270baa5ad10f2cf2d629f68f1d7ea(7757).PadRight(16, ' ') + strValue.Substring(28, 12) +
                           A.Dlx.c837270baa5ad10f2cf2d629f68f1d7ea(7757).PadRight(13, ' ') + strValue1.Substring(11, 20);
-                    my_sb.AppendLine(str);
-                    nLines++;
+                    m_objStringBuilder.AppendLine(str);
+                    m_intLinesOnPage++;
                     // The continuation row is written only when at least one slice holds text.
                     if (strFmt1.Trim().Length > 0)
                     {
-                        my_sb.AppendLine(strFmt1);
-                        nLines++;
+                        m_objStringBuilder.AppendLine(strFmt1);
+                        m_intLinesOnPage++;
                     }
                     sValue = rptAccOpenLetter.coccupation.Trim().PadRight(40, ' ');
                     strFmt1 = rptAccOpenLetter.cstdesc.Trim().PadRight(40, ' ');
@@ -157,12 +157,12 @@ namespace BelmeRa.Report.PrintFile
                           A.Dlx.c837270baa5ad10f2cf2d629f68f1d7ea(7757).PadRight(14, ' ') + strFmt1.Substring(20, 20) +
                           A.Dlx.c837270baa5ad10f2cf2d629f68f1d7ea(7757).PadRight(16, ' ') + strValue.Substring(28, 12) +
                           A.Dlx.c837270baa5ad10f2cf2d629f68f1d7ea(7757).PadRight(13, ' ') + strValue1.Substring(11, 20);
-                    my_sb.AppendLine(str);
-                    nLines++;
+                    m_objStringBuilder.AppendLine(str);
+                    m_intLinesOnPage++;
                     if (strFmt1.Trim().Length > 0)
                     {
-                        my_sb.AppendLine(strFmt1);
-                        nLines++;
+                        m_objStringBuilder.AppendLine(strFmt1);
+                        m_intLinesOnPage++;
                     }
                     sValue = rptAccOpenLetter.CRBIREFERENCENO.Trim().PadRight(40, ' ');
                     strFmt1 = rptAccOpenLetter.CRBIAPPROVALDATE.Trim().PadRight(40, ' ');
@@ -181,12 +181,12 @@ namespace BelmeRa.Report.PrintFile
                           A.Dlx.c837270baa5ad10f2cf2d629f68f1d7ea(7757).PadRight(14, ' ') + strFmt1.Substring(20, 20) +
                           A.Dlx.c837270baa5ad10f2cf2d629f68f1d7ea(7757).PadRight(16, ' ') + strValue.Substring(28, 12) +
                           A.Dlx.c837270baa5ad10f2cf2d629f68f1d7ea(7757).PadRight(13, ' ') + strValue1.Substring(11, 20);
-                    my_sb.AppendLine(str);
-                    nLines++;
+                    m_objStringBuilder.AppendLine(str);
+                    m_intLinesOnPage++;
                     if (strFmt1.Trim().Length > 0)
                     {
-                        my_sb.AppendLine(strFmt1);
-                        nLines++;
+                        m_objStringBuilder.AppendLine(strFmt1);
+                        m_intLinesOnPage++;
                     }
 
                     sValue = rptAccOpenLetter.CSMSREG.Trim().PadRight(40, ' ');
@@ -209,12 +209,12 @@ namespace BelmeRa.Report.PrintFile
                           A.Dlx.c837270baa5ad10f2cf2d629f68f1d7ea(7757).PadRight(14, ' ') + strFmt1.Substring(20, 20) +
                           A.Dlx.c837270baa5ad10f2cf2d629f68f1d7ea(7757).PadRight(16, ' ') + strValue.Substring(28, 12) +
                           A.Dlx.c837270baa5ad10f2cf2d629f68f1d7ea(7757).PadRight(13, ' ');
-                    my_sb.AppendLine(str);
-                    nLines++;
+                    m_objStringBuilder.AppendLine(str);
+                    m_intLinesOnPage++;
                     if (strFmt1.Trim().Length > 0)
                     {
-                        my_sb.AppendLine(strFmt1);
-                        nLines++;
+                        m_objStringBuilder.AppendLine(strFmt1);
+                        m_intLinesOnPage++;
                     }
 
                     sValue = rptAccOpenLetter.CBSDAACCOUNT.Trim().PadRight(40, ' ');
@@ -236,8 +236,8 @@ namespace BelmeRa.Report.PrintFile
                           strValue1.Substring(0, 2) + A.Dlx.c837270baa5ad10f2cf2d629f68f1d7ea(377136) + strValue2;
 
                     // This row has no continuation line.
-                    my_sb.AppendLine(str);
-                    nLines++;
+                    m_objStringBuilder.AppendLine(str);
+                    m_intLinesOnPage++;
 
                     // The digital-status row is printed only when IsDig is set, and it has no
                     // continuation line.
@@ -254,8 +254,8 @@ namespace BelmeRa.Report.PrintFile
                             + A.Dlx.c837270baa5ad10f2cf2d629f68f1d7ea(377163).PadRight(15, ' ').Substring(0, 15) + A.Dlx.c837270baa5ad10f2cf2d629f68f1d7ea(376884) +
                             strValue.Substring(0, 40);
 
-                        my_sb.AppendLine(str);
-                        nLines++;
+                        m_objStringBuilder.AppendLine(str);
+                        m_intLinesOnPage++;
 
                     }
 
@@ -274,20 +274,20 @@ namespace BelmeRa.Report.PrintFile
 
                     strFmt1 = A.Dlx.c837270baa5ad10f2cf2d629f68f1d7ea(7757).PadRight(13, ' ') + sValue.Substring(20, 19);
 
-                    my_sb.AppendLine(str);
-                    nLines++;
+                    m_objStringBuilder.AppendLine(str);
+                    m_intLinesOnPage++;
                     if (strFmt1.Trim().Length > 0)
                     {
-                        my_sb.AppendLine(strFmt1);
-                        nLines++;
+                        m_objStringBuilder.AppendLine(strFmt1);
+                        m_intLinesOnPage++;
                     }
 
                     // The heading is wrapped in the printer control strings: InitM and InitBold
                     // before it, InitBoldRelease and InitSmallPageHeader after. The same order is
                     // used for every bold heading below.
                     str = InitM + InitBold + A.Dlx.c837270baa5ad10f2cf2d629f68f1d7ea(310656) + InitBoldRelease + InitSmallPageHeader;
-                    my_sb.AppendLine(str);
-                    nLines++;
+                    m_objStringBuilder.AppendLine(str);
+                    m_intLinesOnPage++;
 
                     // The name is padded to 54 and 51 chars are printed. The PAN is padded to 40
                     // and 27 chars are printed. A missing birth date prints as blank padding of
@@ -300,8 +300,8 @@ namespace BelmeRa.Report.PrintFile
                           sValue.Substring(0, 51) +
                           A.Dlx.c837270baa5ad10f2cf2d629f68f1d7ea(377221) +
                           strFmt1.Substring(0, 10 * 2 + 7) + A.Dlx.c837270baa5ad10f2cf2d629f68f1d7ea(377254) + strValue;
-                    my_sb.AppendLine(str);
-                    nLines++;
+                    m_objStringBuilder.AppendLine(str);
+                    m_intLinesOnPage++;
 
                     sValue = rptAccOpenLetter.CSHFIRSTNAME.Trim().PadRight(18 * 3, ' ');
                     // Second and third holders print 25 chars of PAN and 20 of the 25-wide UID.
@@ -312,8 +312,8 @@ namespace BelmeRa.Report.PrintFile
                           sValue.Substring(0, 51) +
                           A.Dlx.c837270baa5ad10f2cf2d629f68f1d7ea(377314) +
                           strFmt1.Substring(0, 10 * 2 + 5) + A.Dlx.c837270baa5ad10f2cf2d629f68f1d7ea(377347) + strValue.Substring(0, 20);
-                    my_sb.AppendLine(str);
-                    nLines++;
+                    m_objStringBuilder.AppendLine(str);
+                    m_intLinesOnPage++;
 
                     sValue = rptAccOpenLetter.CTHFIRSTNAME.Trim().PadRight(18 * 3, ' ');
                     strFmt1 = rptAccOpenLetter.CTHITPANNUMBER.Trim().PadRight(10 * 4, ' ');
@@ -323,8 +323,8 @@ namespace BelmeRa.Report.PrintFile
                           sValue.Substring(0, 51) +
                           A.Dlx.c837270baa5ad10f2cf2d629f68f1d7ea(377411) +
                           strFmt1.Substring(0, 10 * 2 + 5) + A.Dlx.c837270baa5ad10f2cf2d629f68f1d7ea(377347) + strValue.Substring(0, 20);
-                    my_sb.AppendLine(str);
-                    nLines++;
+                    m_objStringBuilder.AppendLine(str);
+                    m_intLinesOnPage++;
 
                     // Address values are padded to 52. The left column always prints 51 chars; the
                     // right column prints 51 on this row and 52 on the rows below.
@@ -333,76 +333,76 @@ namespace BelmeRa.Report.PrintFile
 
                     str = A.Dlx.c837270baa5ad10f2cf2d629f68f1d7ea(377444) +
                           sValue.Substring(0, 51) + A.Dlx.c837270baa5ad10f2cf2d629f68f1d7ea(377477) + strFmt1.Substring(0, 51);
-                    my_sb.AppendLine(str);
-                    nLines++;
+                    m_objStringBuilder.AppendLine(str);
+                    m_intLinesOnPage++;
 
                     sValue = rptAccOpenLetter.CCLIENTADDRESS2.Trim().PadRight(17 * 3 + 1, ' ');
                     strFmt1 = rptAccOpenLetter.CPCLIENTADDRESS2.Trim().PadRight(17 * 3 + 1, ' ');
 
                     str = A.Dlx.c837270baa5ad10f2cf2d629f68f1d7ea(377510) +
                           sValue.Substring(0, 51) + A.Dlx.c837270baa5ad10f2cf2d629f68f1d7ea(377510) + strFmt1.Substring(0, 52);
-                    my_sb.AppendLine(str);
-                    nLines++;
+                    m_objStringBuilder.AppendLine(str);
+                    m_intLinesOnPage++;
 
                     sValue = rptAccOpenLetter.CCLIENTADDRESS3.Trim().PadRight(17 * 3 + 1, ' ');
                     strFmt1 = rptAccOpenLetter.CPCLIENTADDRESS3.Trim().PadRight(17 * 3 + 1, ' ');
 
                     str = A.Dlx.c837270baa5ad10f2cf2d629f68f1d7ea(7757).PadRight(16, ' ') +
                           sValue.Substring(0, 51) + A.Dlx.c837270baa5ad10f2cf2d629f68f1d7ea(7757).PadRight(16, ' ') + strFmt1.Substring(0, 52);
-                    my_sb.AppendLine(str);
-                    nLines++;
+                    m_objStringBuilder.AppendLine(str);
+                    m_intLinesOnPage++;
 
                     sValue = rptAccOpenLetter.CCLIENTCITY.Trim().PadRight(17 * 3 + 1, ' ');
                     strFmt1 = rptAccOpenLetter.CPCLIENTCITY.Trim().PadRight(17 * 3 + 1, ' ');
 
                     str = A.Dlx.c837270baa5ad10f2cf2d629f68f1d7ea(7757).PadRight(16, ' ') +
                           sValue.Substring(0, 51) + A.Dlx.c837270baa5ad10f2cf2d629f68f1d7ea(7757).PadRight(16, ' ') + strFmt1.Substring(0, 52);
-                    my_sb.AppendLine(str);
-                    nLines++;
+                    m_objStringBuilder.AppendLine(str);
+                    m_intLinesOnPage++;
 
                     sValue = rptAccOpenLetter.CCLIENTTELEPHONENO.Trim().PadRight(17 * 3 + 1, ' ');
                     strFmt1 = rptAccOpenLetter.CPCLIENTTELEPHONENO.Trim().PadRight(17 * 3 + 1, ' ');
 
                     str = A.Dlx.c837270baa5ad10f2cf2d629f68f1d7ea(377543) +
                           sValue.Substring(0, 51) + A.Dlx.c837270baa5ad10f2cf2d629f68f1d7ea(377543) + strFmt1.Substring(0, 52);
-                    my_sb.AppendLine(str);
-                    nLines++;
+                    m_objStringBuilder.AppendLine(str);
+                    m_intLinesOnPage++;
 
                     sValue = rptAccOpenLetter.CEMAILADDRESS.Trim().PadRight(17 * 3 + 1, ' ');
                     strFmt1 = rptAccOpenLetter.CPEMAILADDRESS.Trim().PadRight(17 * 3 + 1, ' ');
 
                     str = A.Dlx.c837270baa5ad10f2cf2d629f68f1d7ea(377576) +
                           sValue.Substring(0, 51) + A.Dlx.c837270baa5ad10f2cf2d629f68f1d7ea(377576) + strFmt1.Substring(0, 52);
-                    my_sb.AppendLine(str);
-                    nLines++;
+                    m_objStringBuilder.AppendLine(str);
+                    m_intLinesOnPage++;
 
                     str = A.Dlx.c837270baa5ad10f2cf2d629f68f1d7ea(291383);
-                    my_sb.AppendLine(str);
-                    nLines++;
+                    m_objStringBuilder.AppendLine(str);
+                    m_intLinesOnPage++;
 
                     sValue = rptAccOpenLetter.CDPBANKNAME.Trim().PadRight(17 * 3 + 1, ' ');
                     strFmt1 = rptAccOpenLetter.CBANKACCOUNTTYPEDESC.Trim().PadRight(17 * 3 + 1, ' ');
 
                     str = A.Dlx.c837270baa5ad10f2cf2d629f68f1d7ea(377609) +
                           sValue.Substring(0, 51) + A.Dlx.c837270baa5ad10f2cf2d629f68f1d7ea(377609) + strFmt1.Substring(0, 52);
-                    my_sb.AppendLine(str);
-                    nLines++;
+                    m_objStringBuilder.AppendLine(str);
+                    m_intLinesOnPage++;
 
                     sValue = rptAccOpenLetter.CDPBANKADDRESS1and2.Trim().PadRight(17 * 3 + 1, ' ');
                     strFmt1 = rptAccOpenLetter.CDIVIDENDBANKACNO.Trim().PadRight(17 * 3 + 1, ' ');
 
                     str = A.Dlx.c837270baa5ad10f2cf2d629f68f1d7ea(7757).PadRight(16, ' ') +
                           sValue.Substring(0, 51) + A.Dlx.c837270baa5ad10f2cf2d629f68f1d7ea(377642) + strFmt1.Substring(0, 52);
-                    my_sb.AppendLine(str);
-                    nLines++;
+                    m_objStringBuilder.AppendLine(str);
+                    m_intLinesOnPage++;
 
                     sValue = rptAccOpenLetter.CDPBANKADDRESS3citypin.Trim().PadRight(17 * 3 + 1, ' ');
                     strFmt1 = rptAccOpenLetter.CDIVIDENDBANKCODE.Trim().PadRight(17 * 3 + 1, ' ');
 
                     str = A.Dlx.c837270baa5ad10f2cf2d629f68f1d7ea(7757).PadRight(16, ' ') +
                           sValue.Substring(0, 51) + A.Dlx.c837270baa5ad10f2cf2d629f68f1d7ea(377675) + strFmt1.Substring(0, 52);
-                    my_sb.AppendLine(str);
-                    nLines++;
+                    m_objStringBuilder.AppendLine(str);
+                    m_intLinesOnPage++;
 
                     sValue = rptAccOpenLetter.CDPBANKADDRESSSTATECOUNTY.Trim().PadRight(17 * 3 + 1, ' ');
                     strFmt1 = rptAccOpenLetter.CDIVIDENDBANKCODE.Trim().PadRight(17 * 3 + 1, ' ');
@@ -410,21 +410,21 @@ namespace BelmeRa.Report.PrintFile
 
                     str = A.Dlx.c837270baa5ad10f2cf2d629f68f1d7ea(7757).PadRight(16, ' ') +
                           sValue.Substring(0, 51) + A.Dlx.c837270baa5ad10f2cf2d629f68f1d7ea(377708) + strFmt1.Substring(0, 10 * 2 + 7) + A.Dlx.c837270baa5ad10f2cf2d629f68f1d7ea(377741) + strValue.Substring(0, 20);
-                    my_sb.AppendLine(str);
-                    nLines++;
+                    m_objStringBuilder.AppendLine(str);
+                    m_intLinesOnPage++;
 
                     // Nominee rows are printed only when there is no signatory list. When a list
                     // is present, signatories are printed instead.
                     if (rptAccOpenLetter.ReportAthoriseSignSC == null)
                     {
                         str = InitM + InitBold + A.Dlx.c837270baa5ad10f2cf2d629f68f1d7ea(377762).PadRight(3 * 20, ' ') + A.Dlx.c837270baa5ad10f2cf2d629f68f1d7ea(293567).PadRight(2 * 20, ' ') + InitBoldRelease + InitSmallPageHeader;
-                        my_sb.AppendLine(str);
-                        nLines++;
+                        m_objStringBuilder.AppendLine(str);
+                        m_intLinesOnPage++;
 
                         str = InitM + InitBold + A.Dlx.c837270baa5ad10f2cf2d629f68f1d7ea(377831).PadRight(50, ' ') + A.Dlx.c837270baa5ad10f2cf2d629f68f1d7ea(377860).PadRight(10, ' ') +
                             A.Dlx.c837270baa5ad10f2cf2d629f68f1d7ea(377869).PadRight(8, ' ') + A.Dlx.c837270baa5ad10f2cf2d629f68f1d7ea(377890).PadRight(2 * 20, ' ') + InitBoldRelease + InitSmallPageHeader;
-                        my_sb.AppendLine(str);
-                        nLines++;
+                        m_objStringBuilder.AppendLine(str);
+                        m_intLinesOnPage++;
 
                         // A nominee cell is 68 wide: name 50, a separator, share percent 10 and
                         // residual code 8. A blank name becomes padding of the same width, and
@@ -438,8 +438,8 @@ namespace BelmeRa.Report.PrintFile
 
                         // The first nominee row is written even when both cells are blank.
                         str = A.Dlx.c837270baa5ad10f2cf2d629f68f1d7ea(7757) + sValue.Substring(0, 50 + 10 + 8 - 1) + strFmt1.Substring(0, 50 + 10 + 8 - 1);
-                        my_sb.AppendLine(str);
-                        nLines++;
+                        m_objStringBuilder.AppendLine(str);
+                        m_intLinesOnPage++;
 
                         sValue = string.IsNullOrWhiteSpace(rptAccOpenLetter.NM2CNOMINEENM) ? A.Dlx.c837270baa5ad10f2cf2d629f68f1d7ea(7757).PadRight(50 + 10 + 8, ' ') :
                            rptAccOpenLetter.NM2CNOMINEENM.Trim().PadRight(50, ' ') + A.Dlx.c837270baa5ad10f2cf2d629f68f1d7ea(7757) +
@@ -453,8 +453,8 @@ namespace BelmeRa.Report.PrintFile
                         if (!string.IsNullOrWhiteSpace(sValue))
                         {
                             str = A.Dlx.c837270baa5ad10f2cf2d629f68f1d7ea(7757) + sValue.Substring(0, 50 + 10 + 8 - 1) + strFmt1.Substring(0, 50 + 10 + 8 - 1);
-                            my_sb.AppendLine(str);
-                            nLines++;
+                            m_objStringBuilder.AppendLine(str);
+                            m_intLinesOnPage++;
                         }
 
                         sValue = string.IsNullOrWhiteSpace(rptAccOpenLetter.NM3CNOMINEENM) ? A.Dlx.c837270baa5ad10f2cf2d629f68f1d7ea(7757).PadRight(50 + 10 + 8, ' ') :
@@ -467,27 +467,27 @@ namespace BelmeRa.Report.PrintFile
                         if (!string.IsNullOrWhiteSpace(sValue))
                         {
                             str = A.Dlx.c837270baa5ad10f2cf2d629f68f1d7ea(7757) + sValue.Substring(0, 50 + 10 + 8 - 1) + strFmt1.Substring(0, 50 + 10 + 8 - 1);
-                            my_sb.AppendLine(str);
-                            nLines++;
+                            m_objStringBuilder.AppendLine(str);
+                            m_intLinesOnPage++;
                         }
                     }
                     else
                     {
                         str = InitM + InitBold + A.Dlx.c837270baa5ad10f2cf2d629f68f1d7ea(293948).PadRight(2 * 20, ' ') + InitBoldRelease + InitSmallPageHeader;
-                        my_sb.AppendLine(str);
-                        nLines++;
+                        m_objStringBuilder.AppendLine(str);
+                        m_intLinesOnPage++;
 
                         // Each signatory row checks for page room first, so a long list can span
                         // several pages.
                         foreach (ReportAthoriseSignSC ReportAthorise in rptAccOpenLetter.ReportAthoriseSignSC)
                         {
-                            if (nLines + 1 > nMaxLines)
+                            if (m_intLinesOnPage + 1 > intLengthPerPage)
                             {
                                 if (this.mHandle > 0)
                                 {
                                     mpn_Send(Term_Buffer, -1);
                                 }
-                                nLines = 0;
+                                m_intLinesOnPage = 0;
                                 this.EnterPrintLoop(A.Dlx.c837270baa5ad10f2cf2d629f68f1d7ea(374776), CCLIENTBOID, "", "");
                             }
 
@@ -497,19 +497,19 @@ namespace BelmeRa.Report.PrintFile
                             if (!string.IsNullOrWhiteSpace(sValue))
                             {
                                 str = A.Dlx.c837270baa5ad10f2cf2d629f68f1d7ea(7757) + sValue.Substring(0, 50 + 10 + 8 - 1);
-                                my_sb.AppendLine(str);
-                                nLines++;
+                                m_objStringBuilder.AppendLine(str);
+                                m_intLinesOnPage++;
                             }
                         }
                         // After the signatory list, a new page is opened unless 4 more lines fit.
                         // The nominee branch makes no such check.
-                        if (nLines + 4 > nMaxLines)
+                        if (m_intLinesOnPage + 4 > intLengthPerPage)
                         {
                             if (this.mHandle > 0)
                             {
                                 mpn_Send(Term_Buffer, -1);
                             }
-                            nLines = 0;
+                            m_intLinesOnPage = 0;
                             this.EnterPrintLoop(A.Dlx.c837270baa5ad10f2cf2d629f68f1d7ea(374776), CCLIENTBOID, "", "");
                         }
                     }
@@ -517,27 +517,27 @@ namespace BelmeRa.Report.PrintFile
                     // The header of the power-of-attorney table closes the first-record block. The
                     // rows themselves follow after the page check below.
                     str = InitM + InitBold + A.Dlx.c837270baa5ad10f2cf2d629f68f1d7ea(294467).PadRight(2 * 20, ' ') + InitBoldRelease + InitSmallPageHeader;
-                    my_sb.AppendLine(str);
-                    nLines++;
+                    m_objStringBuilder.AppendLine(str);
+                    m_intLinesOnPage++;
 
                     str = A.Dlx.c837270baa5ad10f2cf2d629f68f1d7ea(377937).PadRight(16, ' ') + A.Dlx.c837270baa5ad10f2cf2d629f68f1d7ea(41249) +
                        A.Dlx.c837270baa5ad10f2cf2d629f68f1d7ea(377966).PadRight(2 * 20, ' ') + A.Dlx.c837270baa5ad10f2cf2d629f68f1d7ea(41249) +
                        A.Dlx.c837270baa5ad10f2cf2d629f68f1d7ea(294517).PadRight(10 * 2, ' ') + A.Dlx.c837270baa5ad10f2cf2d629f68f1d7ea(377985);
 
-                    my_sb.AppendLine(str);
-                    nLines++;
+                    m_objStringBuilder.AppendLine(str);
+                    m_intLinesOnPage++;
                 }
                 // Only later records check for room before their row. The first record's row
                 // follows its own header without a check.
                 if (recordCounter > 0)
                 {
-                    if (nLines + 1 > nMaxLines)
+                    if (m_intLinesOnPage + 1 > intLengthPerPage)
                     {
                         if (this.mHandle > 0)
                         {
                             mpn_Send(Term_Buffer, -1);
                         }
-                        nLines = 0;
+                        m_intLinesOnPage = 0;
                         this.EnterPrintLoop(A.Dlx.c837270baa5ad10f2cf2d629f68f1d7ea(374776), CCLIENTBOID, "", "");
                     }
                 }
@@ -550,158 +550,158 @@ namespace BelmeRa.Report.PrintFile
                 strValue1 = string.IsNullOrWhiteSpace(rptAccOpenLetter.cholder) ? A.Dlx.c837270baa5ad10f2cf2d629f68f1d7ea(7757).PadRight((20 * 2), ' ') : rptAccOpenLetter.cholder.Trim().PadRight((20 * 2), ' ');
                 str = sValue.Substring(0, 16) + A.Dlx.c837270baa5ad10f2cf2d629f68f1d7ea(41249) + strFmt1.Substring(0, 20 * 2) + A.Dlx.c837270baa5ad10f2cf2d629f68f1d7ea(41249) + strValue.Substring(0, 20) +
                     A.Dlx.c837270baa5ad10f2cf2d629f68f1d7ea(41249) + strValue1.Substring(0, 20);
-                my_sb.AppendLine(str);
-                nLines++;
+                m_objStringBuilder.AppendLine(str);
+                m_intLinesOnPage++;
                 // The counter only separates the first record from the rest.
                 recordCounter++;
             }
             // With an empty list the loop never runs. footNotes and the slip texts stay empty and
             // no detail block is written, but the closing lines still are.
             str = footNotes;
-            my_sb.AppendLine(str);
-            nLines++;
+            m_objStringBuilder.AppendLine(str);
+            m_intLinesOnPage++;
             // The special message is split at 130 chars in the same way as the annexure message.
             // Its page check reserves 2 lines, enough for both parts.
             if (!string.IsNullOrWhiteSpace(rptAccOpenLetterParam.cSecialMsg))
             {
-                if (nLines + 2 > nMaxLines)
+                if (m_intLinesOnPage + 2 > intLengthPerPage)
                 {
                     if (this.mHandle > 0)
                     {
                         mpn_Send(Term_Buffer, -1);
                     }
-                    nLines = 0;
+                    m_intLinesOnPage = 0;
                     this.EnterPrintLoop(A.Dlx.c837270baa5ad10f2cf2d629f68f1d7ea(374776), CCLIENTBOID, "", "");
                 }
                 sValue = rptAccOpenLetterParam.cSecialMsg.Trim().PadRight(200, ' ');
                 str = sValue.Substring(0, 130);
                 strValue = sValue.Substring(130);
-                my_sb.AppendLine(str);
-                nLines++;
+                m_objStringBuilder.AppendLine(str);
+                m_intLinesOnPage++;
                 if (strValue.Trim().Length > 0)
                 {
-                    my_sb.AppendLine(strValue);
-                    nLines++;
+                    m_objStringBuilder.AppendLine(strValue);
+                    m_intLinesOnPage++;
                 }
             }
             // The closing block is exactly 7 lines, so reserving 7 keeps it together on one page.
-            if (nLines + 7 > nMaxLines)
+            if (m_intLinesOnPage + 7 > intLengthPerPage)
             {
                 if (this.mHandle > 0)
                 {
                     mpn_Send(Term_Buffer, -1);
                 }
-                nLines = 0;
+                m_intLinesOnPage = 0;
                 this.EnterPrintLoop(A.Dlx.c837270baa5ad10f2cf2d629f68f1d7ea(374776), CCLIENTBOID, "", "");
             }
             // Each of the next seven appends adds one line, matching the 7 reserved above.
             str = A.Dlx.c837270baa5ad10f2cf2d629f68f1d7ea(41249);
-            my_sb.AppendLine(str);
-            nLines++;
+            m_objStringBuilder.AppendLine(str);
+            m_intLinesOnPage++;
             str = A.Dlx.c837270baa5ad10f2cf2d629f68f1d7ea(321587);
-            my_sb.AppendLine(str);
-            nLines++;
+            m_objStringBuilder.AppendLine(str);
+            m_intLinesOnPage++;
             str = A.Dlx.c837270baa5ad10f2cf2d629f68f1d7ea(7757);
-            my_sb.AppendLine(str);
-            nLines++;
+            m_objStringBuilder.AppendLine(str);
+            m_intLinesOnPage++;
             // The company name is printed bold, wrapped in the same control strings as the
             // headings.
             str = A.Dlx.c837270baa5ad10f2cf2d629f68f1d7ea(106198) + InitM + InitBold + Company.Current.CCOMPANYNAME + InitBoldRelease + InitSmallPageHeader;
-            my_sb.AppendLine(str);
-            nLines++;
+            m_objStringBuilder.AppendLine(str);
+            m_intLinesOnPage++;
             str = A.Dlx.c837270baa5ad10f2cf2d629f68f1d7ea(41249);
-            my_sb.AppendLine(str);
-            nLines++;
+            m_objStringBuilder.AppendLine(str);
+            m_intLinesOnPage++;
             str = A.Dlx.c837270baa5ad10f2cf2d629f68f1d7ea(41249);
-            my_sb.AppendLine(str);
-            nLines++;
+            m_objStringBuilder.AppendLine(str);
+            m_intLinesOnPage++;
 
             str = A.Dlx.c837270baa5ad10f2cf2d629f68f1d7ea(294174);
-            my_sb.AppendLine(str);
-            nLines++;
+            m_objStringBuilder.AppendLine(str);
+            m_intLinesOnPage++;
 
             // Slip lines are printed only when NAnnuturestatus is 2. The heading line has no page
             // check; each slip that follows has its own.
             if (rptAccOpenLetterParam.NAnnuturestatus == 2)
             {
                 str = A.Dlx.c837270baa5ad10f2cf2d629f68f1d7ea(376844);
-                my_sb.AppendLine(str);
-                nLines++;
+                m_objStringBuilder.AppendLine(str);
+                m_intLinesOnPage++;
                 // An empty or blank slip text is skipped and uses no line.
                 str = Liplist;
                 if (str.Trim().Length > 0)
                 {
-                    if (nLines + 1 > nMaxLines)
+                    if (m_intLinesOnPage + 1 > intLengthPerPage)
                     {
                         if (this.mHandle > 0)
                         {
                             mpn_Send(Term_Buffer, -1);
                         }
-                        nLines = 0;
+                        m_intLinesOnPage = 0;
                         this.EnterPrintLoop(A.Dlx.c837270baa5ad10f2cf2d629f68f1d7ea(374776), CCLIENTBOID, "", "");
                     }
-                    my_sb.AppendLine(str);
-                    nLines++;
+                    m_objStringBuilder.AppendLine(str);
+                    m_intLinesOnPage++;
                 }
                 str = OffMrkSlip;
                 if (str.Trim().Length > 0)
                 {
-                    if (nLines + 1 > nMaxLines)
+                    if (m_intLinesOnPage + 1 > intLengthPerPage)
                     {
                         if (this.mHandle > 0)
                         {
                             mpn_Send(Term_Buffer, -1);
                         }
-                        nLines = 0;
+                        m_intLinesOnPage = 0;
                         this.EnterPrintLoop(A.Dlx.c837270baa5ad10f2cf2d629f68f1d7ea(374776), CCLIENTBOID, "", "");
                     }
-                    my_sb.AppendLine(str);
-                    nLines++;
+                    m_objStringBuilder.AppendLine(str);
+                    m_intLinesOnPage++;
                 }
                 str = ONMrkSlip;
                 if (str.Trim().Length > 0)
                 {
-                    if (nLines + 1 > nMaxLines)
+                    if (m_intLinesOnPage + 1 > intLengthPerPage)
                     {
                         if (this.mHandle > 0)
                         {
                             mpn_Send(Term_Buffer, -1);
                         }
-                        nLines = 0;
+                        m_intLinesOnPage = 0;
                         this.EnterPrintLoop(A.Dlx.c837270baa5ad10f2cf2d629f68f1d7ea(374776), CCLIENTBOID, "", "");
                     }
-                    my_sb.AppendLine(str);
-                    nLines++;
+                    m_objStringBuilder.AppendLine(str);
+                    m_intLinesOnPage++;
                 }
                 str = GenSlip;
                 if (str.Trim().Length > 0)
                 {
-                    if (nLines + 1 > nMaxLines)
+                    if (m_intLinesOnPage + 1 > intLengthPerPage)
                     {
                         if (this.mHandle > 0)
                         {
                             mpn_Send(Term_Buffer, -1);
                         }
-                        nLines = 0;
+                        m_intLinesOnPage = 0;
                         this.EnterPrintLoop(A.Dlx.c837270baa5ad10f2cf2d629f68f1d7ea(374776), CCLIENTBOID, "", "");
                     }
-                    my_sb.AppendLine(str);
-                    nLines++;
+                    m_objStringBuilder.AppendLine(str);
+                    m_intLinesOnPage++;
                 }
                 str = DemReq;
                 if (str.Trim().Length > 0)
                 {
-                    if (nLines + 1 > nMaxLines)
+                    if (m_intLinesOnPage + 1 > intLengthPerPage)
                     {
                         if (this.mHandle > 0)
                         {
                             mpn_Send(Term_Buffer, -1);
                         }
-                        nLines = 0;
+                        m_intLinesOnPage = 0;
                         this.EnterPrintLoop(A.Dlx.c837270baa5ad10f2cf2d629f68f1d7ea(374776), CCLIENTBOID, "", "");
                     }
-                    my_sb.AppendLine(str);
-                    nLines++;
+                    m_objStringBuilder.AppendLine(str);
+                    m_intLinesOnPage++;
                 }
             }
         }

@@ -33,33 +33,33 @@ namespace BelmeRa.Report.PrintFile
             ParametersIntRejectionLet obj = new ParametersIntRejectionLet();
 
             // Defaults to "Modified" when the option matches none of the three window types.
-            c3e154a5a9d5f6d8b3a9023a4cc2e445a = "Modified";
+            lcReportName = "Modified";
             if (vReportoption == WindowType.Rpt_Rejection_Letter.ToString())
             {
-                c3e154a5a9d5f6d8b3a9023a4cc2e445a = "Rejection";
+                lcReportName = "Rejection";
             }
             if (vReportoption == WindowType.Rpt_BoConfirm_Regulated.ToString())
             {
-                c3e154a5a9d5f6d8b3a9023a4cc2e445a = "BoConfirmRegulated";
+                lcReportName = "BoConfirmRegulated";
             }
             if (vReportoption == WindowType.Rpt_BoConfirm_Nationalized.ToString())
             {
-                c3e154a5a9d5f6d8b3a9023a4cc2e445a = "BoConfirmNationalized";
+                lcReportName = "BoConfirmNationalized";
             }
             // Throws InvalidCastException unless vResult is exactly this list type.
             obj.ListReportInternalRejectionAndClientModifyLetterSC = (List<RptInternalRejectionAndClientModifyLetterSC>)vResult;
             obj.PRptInternalRejectionAndClientModifyLetterParamSC = vRptInternalRejectionAndClientModifyLetterParamSC;
-            this.cd2b4816b89957a8daecb2f174e93fd30 = vRptInternalRejectionAndClientModifyLetterParamSC.REPORTOUTPUTTYPE == ReportOutputType.RTF_File ? true : false;
+            this.lbReportFinished = vRptInternalRejectionAndClientModifyLetterParamSC.REPORTOUTPUTTYPE == ReportOutputType.RTF_File ? true : false;
             c44370f3de7e2081309e6cfcda226067d = vRptInternalRejectionAndClientModifyLetterParamSC.bRunDateRunTime;
 
             c5d366a32960eabaa3bb9190fbe37b3d2 = 1;
-            this.c72b9e1946caeb515bf52cb389b475ff9 = 0;
+            this.m_intLinesOnPage = 0;
             obj.Stream = vStream;
             backgroundworker.WorkerReportsProgress = true;
             backgroundworker.WorkerSupportsCancellation = true;
-            backgroundworker.DoWork += new DoWorkEventHandler(backgroundworker_DoWork);
-            backgroundworker.ProgressChanged += new ProgressChangedEventHandler(backgroundworker_ProgressChanged);
-            backgroundworker.RunWorkerCompleted += new RunWorkerCompletedEventHandler(backgroundworker_RunWorkerCompleted);
+            backgroundworker.DoWork += new DoWorkEventHandler(LetterWorker_DoWork);
+            backgroundworker.ProgressChanged += new ProgressChangedEventHandler(LetterWorker_ProgressChanged);
+            backgroundworker.RunWorkerCompleted += new RunWorkerCompletedEventHandler(LetterWorker_RunWorkerCompleted);
             backgroundworker.RunWorkerAsync(obj);
 
             return null;
@@ -69,7 +69,7 @@ namespace BelmeRa.Report.PrintFile
         {
             
             int vRetVal = 0;
-            c940085bd2eb632346fbeb6272527286a = -1;
+            _pageState = -1;
 
             string strAddTo = "";
             string strCittyPin = "";
@@ -93,8 +93,8 @@ namespace BelmeRa.Report.PrintFile
                 }).ToList();
             }
 
-           this.c9d9760e596908de1fb7555a55bc09b61 = _ListboLetter.Count;
-           this.cfe3ffbd9a582b008fd9de38711bd8415 = vListReportInternalRejectionAndClientModifyLetterSC.Count;
+           this.lRecordCount = _ListboLetter.Count;
+           this.lRecordForceWrite = vListReportInternalRejectionAndClientModifyLetterSC.Count;
 
            // A sort order of 0 sorts by BO id, then destination DP id. Any other value sorts by
            // NAUTONO.
@@ -116,35 +116,35 @@ namespace BelmeRa.Report.PrintFile
 
                 strAddTo = GetBoLetter(objReportInternalRejectionAndClientModifyLetterSC, vListReportInternalRejectionAndClientModifyLetterSC, vRptInternalRejectionAndClientModifyLetterParamSC);//get message body
 
-                if (cd2b4816b89957a8daecb2f174e93fd30)
+                if (lbReportFinished)
                 {
                     // The true flag only affects GetPreamble. GetBytes emits no byte order mark,
                     // so no BOM is inserted between pairs in the stream.
-                    c6b9bb72ebfe15cbf321c6ef8792d642b = new UTF8Encoding(true).GetBytes(c35745bbd815461a19158150e3fd80338.ToString());
-                    vWriteStream.Write(c6b9bb72ebfe15cbf321c6ef8792d642b, 0, c6b9bb72ebfe15cbf321c6ef8792d642b.Length);
+                    mbytToPrint = new UTF8Encoding(true).GetBytes(m_objStringBuilder.ToString());
+                    vWriteStream.Write(mbytToPrint, 0, mbytToPrint.Length);
                 }
                 // Removes at most two letters, or fewer when fewer remain. The counter may go
                 // below zero on the last pass, but by then the list is empty and the loop ends.
                 // With 5 letters: removes 2, 2, 1; counter 5, 3, 1, -1.
-                _ListboLetter.RemoveRange(0, c9d9760e596908de1fb7555a55bc09b61 < 2 ? c9d9760e596908de1fb7555a55bc09b61 : 2);
-                c9d9760e596908de1fb7555a55bc09b61 = c9d9760e596908de1fb7555a55bc09b61 - 2;
+                _ListboLetter.RemoveRange(0, lRecordCount < 2 ? lRecordCount : 2);
+                lRecordCount = lRecordCount - 2;
                 // Subtracts the rows GetBoLetter consumed for this pair, so progress reports the
                 // remaining row count, not a percentage.
-                cfe3ffbd9a582b008fd9de38711bd8415 = cfe3ffbd9a582b008fd9de38711bd8415 - c4c4549f019a7ad28fd754b17729d6ac6;
+                lRecordForceWrite = lRecordForceWrite - lNCounter;
 
                 // The buffer is cleared after each pair is written, so each pair is written once.
-                c35745bbd815461a19158150e3fd80338 = c35745bbd815461a19158150e3fd80338.Clear();
-                this.backgroundworker.ReportProgress(cfe3ffbd9a582b008fd9de38711bd8415);
+                m_objStringBuilder = m_objStringBuilder.Clear();
+                this.backgroundworker.ReportProgress(lRecordForceWrite);
             }
             if (vRptInternalRejectionAndClientModifyLetterParamSC.IsClientList)
             {
                 ShowReportClientList(ListReportClientListSC, "Client Name List", "");
             }
-            if (cd2b4816b89957a8daecb2f174e93fd30)
+            if (lbReportFinished)
             {
                 // Writes whatever the buffer holds after the last pair was cleared.
-                c6b9bb72ebfe15cbf321c6ef8792d642b = new UTF8Encoding(true).GetBytes(c35745bbd815461a19158150e3fd80338.ToString());
-                vWriteStream.Write(c6b9bb72ebfe15cbf321c6ef8792d642b, 0, c6b9bb72ebfe15cbf321c6ef8792d642b.Length);
+                mbytToPrint = new UTF8Encoding(true).GetBytes(m_objStringBuilder.ToString());
+                vWriteStream.Write(mbytToPrint, 0, mbytToPrint.Length);
             }
 
             return vRetVal;
@@ -155,14 +155,14 @@ namespace BelmeRa.Report.PrintFile
             #region initialization
 
             // Resets the row count so it covers only this pair.
-            c4c4549f019a7ad28fd754b17729d6ac6 = 0;
-            c2e715e768cba8709693b0a7f3854172c = 66;
+            lNCounter = 0;
+            intLengthPerPage = 66;
             c9295b70cf69210a93deee7fb39e8ae43 = string.Empty;
             cd331638e4f1ebf9c4056cdee1a952830 = string.Empty;
 
-            if (c940085bd2eb632346fbeb6272527286a == -1)
+            if (_pageState == -1)
             {
-                c72b9e1946caeb515bf52cb389b475ff9 = 70;
+                m_intLinesOnPage = 70;
             }
 
             cf269e44f5b73753c5698c0146f9b7130 = vParamSC.CADDRESS1;
@@ -185,7 +185,7 @@ namespace BelmeRa.Report.PrintFile
             cbcca5abb8cb986c358b5fa6e2c11fe25 = Company.Parameters.NReportTop;
             cf1e27a88c441d37702450d34ccc5f4ef = false;
             string strReason = string.Empty;
-            c2610dec1e46408540ef687560e7468b7 = vParamSC.PAGESKIP;
+            lbPageSkip = vParamSC.PAGESKIP;
 
             #endregion
 
@@ -230,7 +230,7 @@ namespace BelmeRa.Report.PrintFile
 
                     c9c4af798435ea7afdc33e29e976105e7 = false;
                     // Adds this client's rows to the count the caller subtracts for progress.
-                    c4c4549f019a7ad28fd754b17729d6ac6 = c4c4549f019a7ad28fd754b17729d6ac6 + objFilterReportInternalRejectionAndClientModifyLetterSC.Count;
+                    lNCounter = lNCounter + objFilterReportInternalRejectionAndClientModifyLetterSC.Count;
                     PrintLetter(objFilterReportInternalRejectionAndClientModifyLetterSC);
                 }
                 // This removes rows from the caller's list, not a copy. A later letter with the
@@ -239,11 +239,11 @@ namespace BelmeRa.Report.PrintFile
             }
 
             // Runs only while this pair is among the last two letters.
-            if (this.c9d9760e596908de1fb7555a55bc09b61 <= 2 && c72b9e1946caeb515bf52cb389b475ff9 >= 0 && c72b9e1946caeb515bf52cb389b475ff9 < 70)
+            if (this.lRecordCount <= 2 && m_intLinesOnPage >= 0 && m_intLinesOnPage < 70)
             {
                 LinesFeedRequired(0, 0);
             }
-            return c35745bbd815461a19158150e3fd80338.ToString();
+            return m_objStringBuilder.ToString();
         }
     }
     #endregion

@@ -17,15 +17,15 @@ namespace BelmeRa.Report.PrintFile
             {
                 // Breaks the page before the first row, or when one more row would pass the page
                 // length.
-                if (c72b9e1946caeb515bf52cb389b475ff9 + 1 > c2e715e768cba8709693b0a7f3854172c || a == string.Empty)
+                if (m_intLinesOnPage + 1 > intLengthPerPage || a == string.Empty)
                 {
-                    if (c940085bd2eb632346fbeb6272527286a >= 0)
+                    if (_pageState >= 0)
                     {
                         PrintPageEnd(0, 0);
                     }
-                    if (c72b9e1946caeb515bf52cb389b475ff9 == 70 && c940085bd2eb632346fbeb6272527286a == -1)
+                    if (m_intLinesOnPage == 70 && _pageState == -1)
                     {
-                        c72b9e1946caeb515bf52cb389b475ff9 = 0;
+                        m_intLinesOnPage = 0;
                     }
                     PrintLetterHeader(StringTable.Get(378051), a, "", "");
                 }
@@ -43,14 +43,14 @@ namespace BelmeRa.Report.PrintFile
                     item.DUPLOADEDON.ToString(StringTable.Get(7434))
                 };
                 a2 = string.Concat(t);
-                c35745bbd815461a19158150e3fd80338.AppendLine(a2);
-                c72b9e1946caeb515bf52cb389b475ff9++;
+                m_objStringBuilder.AppendLine(a2);
+                m_intLinesOnPage++;
             }
             // Starts a new page unless 13 lines remain. The closing block below adds at most 12
             // lines, so it stays on one page.
-            if (c72b9e1946caeb515bf52cb389b475ff9 + 13 > c2e715e768cba8709693b0a7f3854172c)
+            if (m_intLinesOnPage + 13 > intLengthPerPage)
             {
-                if (c940085bd2eb632346fbeb6272527286a > 0)
+                if (_pageState > 0)
                 {
                     PrintPageEnd(0, 0);
                 }
@@ -58,48 +58,48 @@ namespace BelmeRa.Report.PrintFile
             }
             // Right-aligns the text after a run of underscores. With the other width at 50, the
             // line is 78 characters long.
-            a2 = StringTable.Get(99608).PadLeft(c062abc59a90ae90ea93bb859ffd05d03 + 13 + 15, '_');
-            c35745bbd815461a19158150e3fd80338.AppendLine(a2);
-            c72b9e1946caeb515bf52cb389b475ff9++;
+            a2 = StringTable.Get(99608).PadLeft(intPageNoPosition + 13 + 15, '_');
+            m_objStringBuilder.AppendLine(a2);
+            m_intLinesOnPage++;
             a2 = StringTable.Get(41249);
             // Two extra lines are added only for the letter type that matches this letter's own
             // header title.
-            if (c3e154a5a9d5f6d8b3a9023a4cc2e445a == StringTable.Get(378051))
+            if (lcReportName == StringTable.Get(378051))
             {
-                c35745bbd815461a19158150e3fd80338.AppendLine(a2);
-                c72b9e1946caeb515bf52cb389b475ff9++;
+                m_objStringBuilder.AppendLine(a2);
+                m_intLinesOnPage++;
                 a2 = StringTable.Get(378080);
-                c35745bbd815461a19158150e3fd80338.AppendLine(a2);
-                c72b9e1946caeb515bf52cb389b475ff9++;
+                m_objStringBuilder.AppendLine(a2);
+                m_intLinesOnPage++;
             }
             a2 = StringTable.Get(41249);
-            c35745bbd815461a19158150e3fd80338.AppendLine(a2);
-            c72b9e1946caeb515bf52cb389b475ff9++;
+            m_objStringBuilder.AppendLine(a2);
+            m_intLinesOnPage++;
             a2 = StringTable.Get(321587);
-            c35745bbd815461a19158150e3fd80338.AppendLine(a2);
-            c72b9e1946caeb515bf52cb389b475ff9++;
+            m_objStringBuilder.AppendLine(a2);
+            m_intLinesOnPage++;
             a2 = StringTable.Get(7757);
-            c35745bbd815461a19158150e3fd80338.AppendLine(a2);
-            c72b9e1946caeb515bf52cb389b475ff9++;
+            m_objStringBuilder.AppendLine(a2);
+            m_intLinesOnPage++;
             a2 = StringTable.Get(7757);
-            c35745bbd815461a19158150e3fd80338.AppendLine(a2);
-            c72b9e1946caeb515bf52cb389b475ff9++;
+            m_objStringBuilder.AppendLine(a2);
+            m_intLinesOnPage++;
             // Company name in bold. This counts as one printed line.
             a2 = StringTable.Get(106198) + InitM + InitBold + Company.Current.CCOMPANYNAME + InitBoldRelease + InitSmallPageHeader;
-            c35745bbd815461a19158150e3fd80338.AppendLine(a2);
-            c72b9e1946caeb515bf52cb389b475ff9++;
+            m_objStringBuilder.AppendLine(a2);
+            m_intLinesOnPage++;
             a2 = StringTable.Get(41249);
-            c35745bbd815461a19158150e3fd80338.AppendLine(a2);
-            c72b9e1946caeb515bf52cb389b475ff9++;
+            m_objStringBuilder.AppendLine(a2);
+            m_intLinesOnPage++;
             a2 = StringTable.Get(41249);
-            c35745bbd815461a19158150e3fd80338.AppendLine(a2);
-            c72b9e1946caeb515bf52cb389b475ff9++;
+            m_objStringBuilder.AppendLine(a2);
+            m_intLinesOnPage++;
             a2 = StringTable.Get(41249);
-            c35745bbd815461a19158150e3fd80338.AppendLine(a2);
-            c72b9e1946caeb515bf52cb389b475ff9++;
+            m_objStringBuilder.AppendLine(a2);
+            m_intLinesOnPage++;
             a2 = StringTable.Get(294174);
-            c35745bbd815461a19158150e3fd80338.AppendLine(a2);
-            c72b9e1946caeb515bf52cb389b475ff9++;
+            m_objStringBuilder.AppendLine(a2);
+            m_intLinesOnPage++;
         }
 
         public string ShowDebitInfClientLettersSaveBox(object vResult, Stream vStream, string vFileName, RptDormantCommonDebitDISCloseNoteLetterParamSC vRptDormantCommonDebitDISCloseNoteLetterParamSC, string vReportoption)
@@ -108,33 +108,33 @@ namespace BelmeRa.Report.PrintFile
             // If no option matches, the title from the previous run stays in place.
             if (vReportoption == WindowType.CommonLetter.ToString())
             {
-                c3e154a5a9d5f6d8b3a9023a4cc2e445a = StringTable.Get(378308);
+                lcReportName = StringTable.Get(378308);
             }
             if (vReportoption == WindowType.DebitLetter.ToString())
             {
-                c3e154a5a9d5f6d8b3a9023a4cc2e445a = StringTable.Get(378341);
+                lcReportName = StringTable.Get(378341);
             }
             if (vReportoption == WindowType.DISCloseNoteLetter.ToString())
             {
-                c3e154a5a9d5f6d8b3a9023a4cc2e445a = StringTable.Get(165578);
+                lcReportName = StringTable.Get(165578);
             }
             if (vReportoption == WindowType.DormantLetter.ToString())
             {
-                c3e154a5a9d5f6d8b3a9023a4cc2e445a = StringTable.Get(163968);
+                lcReportName = StringTable.Get(163968);
             }
             parametersDebitAmtLet.ListReportMainDormantAndCommonAndDebitLetterSC = (List<RptDormantCommonDebitDISCloseNoteLetterSC>)vResult;
             parametersDebitAmtLet.PRptDormantCommonDebitDISCloseNoteLetterParamSC = vRptDormantCommonDebitDISCloseNoteLetterParamSC;
             // The stream is written only for File output.
-            cd2b4816b89957a8daecb2f174e93fd30 = vRptDormantCommonDebitDISCloseNoteLetterParamSC.REPORTOUTPUTTYPE == ReportOutputType.File;
+            lbReportFinished = vRptDormantCommonDebitDISCloseNoteLetterParamSC.REPORTOUTPUTTYPE == ReportOutputType.File;
             c44370f3de7e2081309e6cfcda226067d = vRptDormantCommonDebitDISCloseNoteLetterParamSC.bRunDateRunTime;
             c5d366a32960eabaa3bb9190fbe37b3d2 = 1L;
-            c72b9e1946caeb515bf52cb389b475ff9 = 0;
+            m_intLinesOnPage = 0;
             parametersDebitAmtLet.Stream = vStream;
             backgroundworker.WorkerReportsProgress = true;
             backgroundworker.WorkerSupportsCancellation = true;
-            backgroundworker.DoWork += BackgroundWorker_DoWork;
-            backgroundworker.ProgressChanged += BackgroundWorker_ProgressChanged;
-            backgroundworker.RunWorkerCompleted += BackgroundWorker_RunWorkerCompleted;
+            backgroundworker.DoWork += LetterWorker_DoWork;
+            backgroundworker.ProgressChanged += LetterWorker_ProgressChanged;
+            backgroundworker.RunWorkerCompleted += LetterWorker_RunWorkerCompleted;
             // RunWorkerAsync throws if the worker is still busy. This method returns null at once,
             // and the letters are written on the worker thread.
             backgroundworker.RunWorkerAsync(parametersDebitAmtLet);
@@ -146,7 +146,7 @@ namespace BelmeRa.Report.PrintFile
             int result = 0;
             // -1 means no page has been printed yet. The page-end and counter-reset checks in the
             // letter writers rely on it.
-            c940085bd2eb632346fbeb6272527286a = -1L;
+            _pageState = -1L;
             // Keeps the first row of each CCLIENTBOID, one entry per client letter. The full list
             // is still passed to the writer, so each letter can use all of that client's rows.
             List<RptDormantCommonDebitDISCloseNoteLetterSC> list = vListReportDormantAndCommonAndDebitLetterSC.GroupBy((RptDormantCommonDebitDISCloseNoteLetterSC x) => x.CCLIENTBOID).Select((IGrouping<string, RptDormantCommonDebitDISCloseNoteLetterSC> ac) => ac.First())
@@ -167,8 +167,8 @@ namespace BelmeRa.Report.PrintFile
                     return reportClientListSC;
                 }).ToList();
             }
-            c9d9760e596908de1fb7555a55bc09b61 = list.Count;
-            cfe3ffbd9a582b008fd9de38711bd8415 = vListReportDormantAndCommonAndDebitLetterSC.Count;
+            lRecordCount = list.Count;
+            lRecordForceWrite = vListReportDormantAndCommonAndDebitLetterSC.Count;
             // Sort order 0 orders by account type, then account number. Any other value orders by
             // BO id.
             if (vRptDormantCommonDebitDISCloseNoteLetterParamSC.NSORTORDER == 0)
@@ -185,33 +185,33 @@ namespace BelmeRa.Report.PrintFile
                 // before it is flushed.
                 List<RptDormantCommonDebitDISCloseNoteLetterSC> list4 = list.Take(2).ToList();
                 WriteDebitInfClientLetters(list4, vListReportDormantAndCommonAndDebitLetterSC, vRptDormantCommonDebitDISCloseNoteLetterParamSC);
-                if (cd2b4816b89957a8daecb2f174e93fd30)
+                if (lbReportFinished)
                 {
                     // GetBytes never adds the UTF-8 byte-order mark, so each chunk written here
                     // joins the file without a stray mark between chunks.
-                    c6b9bb72ebfe15cbf321c6ef8792d642b = new UTF8Encoding(encoderShouldEmitUTF8Identifier: true).GetBytes(c35745bbd815461a19158150e3fd80338.ToString());
-                    vWriteStream.Write(c6b9bb72ebfe15cbf321c6ef8792d642b, 0, c6b9bb72ebfe15cbf321c6ef8792d642b.Length);
+                    mbytToPrint = new UTF8Encoding(encoderShouldEmitUTF8Identifier: true).GetBytes(m_objStringBuilder.ToString());
+                    vWriteStream.Write(mbytToPrint, 0, mbytToPrint.Length);
                 }
                 // Removes at most the two clients just written. With one client left, only one is
                 // removed, which empties the list and ends the loop.
-                list.RemoveRange(0, (c9d9760e596908de1fb7555a55bc09b61 < 2) ? c9d9760e596908de1fb7555a55bc09b61 : 2);
-                c9d9760e596908de1fb7555a55bc09b61 -= 2;
-                cfe3ffbd9a582b008fd9de38711bd8415 -= c4c4549f019a7ad28fd754b17729d6ac6;
+                list.RemoveRange(0, (lRecordCount < 2) ? lRecordCount : 2);
+                lRecordCount -= 2;
+                lRecordForceWrite -= lNCounter;
                 // The buffer is cleared after every pair even when output is not File, so nothing
                 // is written twice and, outside File output, the text is dropped.
-                c35745bbd815461a19158150e3fd80338.Clear();
+                m_objStringBuilder.Clear();
                 // Reports the number of rows still to go, not a percentage, as the worker's
                 // progress value.
-                backgroundworker.ReportProgress(cfe3ffbd9a582b008fd9de38711bd8415);
+                backgroundworker.ReportProgress(lRecordForceWrite);
             }
             if (vRptDormantCommonDebitDISCloseNoteLetterParamSC.IsClientList)
             {
                 PrintClientList(lstClientListSC, StringTable.Get(40086), "");
             }
-            if (cd2b4816b89957a8daecb2f174e93fd30)
+            if (lbReportFinished)
             {
-                c6b9bb72ebfe15cbf321c6ef8792d642b = new UTF8Encoding(encoderShouldEmitUTF8Identifier: true).GetBytes(c35745bbd815461a19158150e3fd80338.ToString());
-                vWriteStream.Write(c6b9bb72ebfe15cbf321c6ef8792d642b, 0, c6b9bb72ebfe15cbf321c6ef8792d642b.Length);
+                mbytToPrint = new UTF8Encoding(encoderShouldEmitUTF8Identifier: true).GetBytes(m_objStringBuilder.ToString());
+                vWriteStream.Write(mbytToPrint, 0, mbytToPrint.Length);
             }
             // Always returns 0.
             return result;

@@ -20,9 +20,9 @@ namespace BelmeRa.Report.PrintFile
         {
             #region BULK INIT
 
-            c2e715e768cba8709693b0a7f3854172c = 66; c4c4549f019a7ad28fd754b17729d6ac6 = 0; c9295b70cf69210a93deee7fb39e8ae43 = string.Empty; cd331638e4f1ebf9c4056cdee1a952830 = string.Empty;
-            if (c940085bd2eb632346fbeb6272527286a == -1)
-                c72b9e1946caeb515bf52cb389b475ff9 = 70;
+            intLengthPerPage = 66; lNCounter = 0; c9295b70cf69210a93deee7fb39e8ae43 = string.Empty; cd331638e4f1ebf9c4056cdee1a952830 = string.Empty;
+            if (_pageState == -1)
+                m_intLinesOnPage = 70;
 
             cf269e44f5b73753c5698c0146f9b7130 = Param.CADDRESS1;
             c6bb01de1aa755f14bea88e0bacbc6554 = Param.CADDRESS2;
@@ -46,7 +46,7 @@ namespace BelmeRa.Report.PrintFile
             cbcca5abb8cb986c358b5fa6e2c11fe25 = Company.Parameters.NReportTop;
             cf1e27a88c441d37702450d34ccc5f4ef = false;
 
-            c2610dec1e46408540ef687560e7468b7 = Param.PAGESKIP;
+            lbPageSkip = Param.PAGESKIP;
             List<RptDormantCommonDebitDISCloseNoteLetterSC> lstReference = null;
             foreach (var RptData in lstReport)
             {
@@ -82,22 +82,22 @@ namespace BelmeRa.Report.PrintFile
                     }
                     c9c4af798435ea7afdc33e29e976105e7 = false;
 
-                    c4c4549f019a7ad28fd754b17729d6ac6 += lstReference.Count;
+                    lNCounter += lstReference.Count;
                     // Only one layout can match the code. An unrecognised code prints nothing for
                     // this client, but the rows are still counted above and removed below.
-                    if (c3e154a5a9d5f6d8b3a9023a4cc2e445a == "Y")
+                    if (lcReportName == "Y")
                     {
                         PageExecute(lstReference, Param);
                     }
-                    if (c3e154a5a9d5f6d8b3a9023a4cc2e445a == "M")
+                    if (lcReportName == "M")
                     {
                         cbacef4f8f4711599152012cc40a9c6ba(lstReference, Param);
                     }
-                    if (c3e154a5a9d5f6d8b3a9023a4cc2e445a == "V")
+                    if (lcReportName == "V")
                     {
                         c0cd1f7a757cb1dce633acbd389182061(lstReference, Param);
                     }
-                    if (c3e154a5a9d5f6d8b3a9023a4cc2e445a == "C")
+                    if (lcReportName == "C")
                     {
                         cb5572f2e840c49675325248d98f0b1b7(lstReference, Param);
                     }
@@ -111,11 +111,11 @@ namespace BelmeRa.Report.PrintFile
 
             // The closing call runs only while the counter is between 0 and 69. A counter still at
             // 70 means no record ever reset it.
-            if (c9d9760e596908de1fb7555a55bc09b61 <= 2 && c72b9e1946caeb515bf52cb389b475ff9 >= 0 & c72b9e1946caeb515bf52cb389b475ff9 < 70)
+            if (lRecordCount <= 2 && m_intLinesOnPage >= 0 & m_intLinesOnPage < 70)
             {
                 c2606fcc4d502b48d5864b6cb52b2b00d(0, 0);
             }
-            return c35745bbd815461a19158150e3fd80338.ToString();
+            return m_objStringBuilder.ToString();
         }
 
         /// <summary>
@@ -133,16 +133,16 @@ namespace BelmeRa.Report.PrintFile
                 strFirstRecord = string.Empty;
                 // strFirstRecord was just cleared, so this header branch runs for every record
                 // that reaches here.
-                if (c72b9e1946caeb515bf52cb389b475ff9 + 1 > c2e715e768cba8709693b0a7f3854172c || strFirstRecord == string.Empty)
+                if (m_intLinesOnPage + 1 > intLengthPerPage || strFirstRecord == string.Empty)
                 {
-                    if (c940085bd2eb632346fbeb6272527286a >= 0)
+                    if (_pageState >= 0)
                     {
                         c2606fcc4d502b48d5864b6cb52b2b00d(0, 0);
                     }
 
-                    if (c72b9e1946caeb515bf52cb389b475ff9 == 70 && c940085bd2eb632346fbeb6272527286a == -1)
+                    if (m_intLinesOnPage == 70 && _pageState == -1)
                     {
-                        c72b9e1946caeb515bf52cb389b475ff9 = 0;
+                        m_intLinesOnPage = 0;
                     }
                     if (Param.IncludeFinance)
                     {
@@ -185,98 +185,98 @@ namespace BelmeRa.Report.PrintFile
                 // Every emphasised value is closed with InitBoldRelease and InitSmallPageHeader.
                 // Keep that pair together when editing a line.
                 strLineText2 = "Balance:" + InitM + InitBold + creditDebit + InitBoldRelease + InitSmallPageHeader;
-                System.Text.StringBuilder sbpage = c35745bbd815461a19158150e3fd80338.AppendLine(strLineText2);
-                c72b9e1946caeb515bf52cb389b475ff9 += 1;
+                System.Text.StringBuilder sbpage = m_objStringBuilder.AppendLine(strLineText2);
+                m_intLinesOnPage += 1;
                 strLineText2 = "       ";
-                System.Text.StringBuilder sbpage1 = c35745bbd815461a19158150e3fd80338.AppendLine(strLineText2);
-                c72b9e1946caeb515bf52cb389b475ff9 = c72b9e1946caeb515bf52cb389b475ff9 + 1;
+                System.Text.StringBuilder sbpage1 = m_objStringBuilder.AppendLine(strLineText2);
+                m_intLinesOnPage = m_intLinesOnPage + 1;
                 strLineText2 = "Rupee(s) " + InitM + InitBold + amountInWord + InitBoldRelease + InitSmallPageHeader;
-                System.Text.StringBuilder sbpage2 = c35745bbd815461a19158150e3fd80338.AppendLine(strLineText2);
-                c72b9e1946caeb515bf52cb389b475ff9 = c72b9e1946caeb515bf52cb389b475ff9 + 1;
+                System.Text.StringBuilder sbpage2 = m_objStringBuilder.AppendLine(strLineText2);
+                m_intLinesOnPage = m_intLinesOnPage + 1;
                 strLineText2 = "       ";
-                System.Text.StringBuilder sbpage3 = c35745bbd815461a19158150e3fd80338.AppendLine(strLineText2);
-                c72b9e1946caeb515bf52cb389b475ff9 = c72b9e1946caeb515bf52cb389b475ff9 + 1;
+                System.Text.StringBuilder sbpage3 = m_objStringBuilder.AppendLine(strLineText2);
+                m_intLinesOnPage = m_intLinesOnPage + 1;
                 strLineText2 = "by Account No      : " + cd331638e4f1ebf9c4056cdee1a952830;
-                c35745bbd815461a19158150e3fd80338.AppendLine(strLineText2);
-                c72b9e1946caeb515bf52cb389b475ff9 = c72b9e1946caeb515bf52cb389b475ff9 + 1;
+                m_objStringBuilder.AppendLine(strLineText2);
+                m_intLinesOnPage = m_intLinesOnPage + 1;
                 strLineText2 = "       ";
-                System.Text.StringBuilder sbpage4 = c35745bbd815461a19158150e3fd80338.AppendLine(strLineText2);
-                c72b9e1946caeb515bf52cb389b475ff9 = c72b9e1946caeb515bf52cb389b475ff9 + 1;
+                System.Text.StringBuilder sbpage4 = m_objStringBuilder.AppendLine(strLineText2);
+                m_intLinesOnPage = m_intLinesOnPage + 1;
                 // These letters always state the shares as NIL.
                 strLineText2 = "        Shares   " + InitM + InitBold + "NIL" + InitBoldRelease + InitSmallPageHeader;
-                System.Text.StringBuilder sbpage5 = c35745bbd815461a19158150e3fd80338.AppendLine(strLineText2);
-                c72b9e1946caeb515bf52cb389b475ff9 = c72b9e1946caeb515bf52cb389b475ff9 + 1;
+                System.Text.StringBuilder sbpage5 = m_objStringBuilder.AppendLine(strLineText2);
+                m_intLinesOnPage = m_intLinesOnPage + 1;
                 strLineText2 = "       ";
-                c35745bbd815461a19158150e3fd80338.AppendLine(strLineText2);
-                c72b9e1946caeb515bf52cb389b475ff9 = c72b9e1946caeb515bf52cb389b475ff9 + 1;
+                m_objStringBuilder.AppendLine(strLineText2);
+                m_intLinesOnPage = m_intLinesOnPage + 1;
                 strLineText2 = InitM + InitBold + string.Empty + InitBoldRelease + InitSmallPageHeader;
-                c35745bbd815461a19158150e3fd80338.AppendLine(strLineText2);
-                c72b9e1946caeb515bf52cb389b475ff9 = c72b9e1946caeb515bf52cb389b475ff9 + 1;
+                m_objStringBuilder.AppendLine(strLineText2);
+                m_intLinesOnPage = m_intLinesOnPage + 1;
                 strLineText2 = "       ";
-                c35745bbd815461a19158150e3fd80338.AppendLine(strLineText2);
-                c72b9e1946caeb515bf52cb389b475ff9 = c72b9e1946caeb515bf52cb389b475ff9 + 1;
+                m_objStringBuilder.AppendLine(strLineText2);
+                m_intLinesOnPage = m_intLinesOnPage + 1;
                 strLineText2 = string.Empty;
-                c35745bbd815461a19158150e3fd80338.AppendLine(strLineText2);
-                c72b9e1946caeb515bf52cb389b475ff9 = c72b9e1946caeb515bf52cb389b475ff9 + 1;
+                m_objStringBuilder.AppendLine(strLineText2);
+                m_intLinesOnPage = m_intLinesOnPage + 1;
                 if (Param.IncludeFinance)
                 {
                     strLineText2 = "       ";
-                    c35745bbd815461a19158150e3fd80338.AppendLine(strLineText2);
-                    c72b9e1946caeb515bf52cb389b475ff9 = c72b9e1946caeb515bf52cb389b475ff9 + 1;
+                    m_objStringBuilder.AppendLine(strLineText2);
+                    m_intLinesOnPage = m_intLinesOnPage + 1;
                     strLineText2 = string.Empty;
-                    c35745bbd815461a19158150e3fd80338.AppendLine(strLineText2);
-                    c72b9e1946caeb515bf52cb389b475ff9 = c72b9e1946caeb515bf52cb389b475ff9 + 1;
+                    m_objStringBuilder.AppendLine(strLineText2);
+                    m_intLinesOnPage = m_intLinesOnPage + 1;
                     strLineText2 = "       ";
-                    c35745bbd815461a19158150e3fd80338.AppendLine(strLineText2);
-                    c72b9e1946caeb515bf52cb389b475ff9 = c72b9e1946caeb515bf52cb389b475ff9 + 1;
+                    m_objStringBuilder.AppendLine(strLineText2);
+                    m_intLinesOnPage = m_intLinesOnPage + 1;
                     strLineText2 = string.Empty;
-                    c35745bbd815461a19158150e3fd80338.AppendLine(strLineText2);
-                    c72b9e1946caeb515bf52cb389b475ff9 = c72b9e1946caeb515bf52cb389b475ff9 + 1;
+                    m_objStringBuilder.AppendLine(strLineText2);
+                    m_intLinesOnPage = m_intLinesOnPage + 1;
                     strLineText2 = "       ";
-                    c35745bbd815461a19158150e3fd80338.AppendLine(strLineText2);
-                    c72b9e1946caeb515bf52cb389b475ff9 = c72b9e1946caeb515bf52cb389b475ff9 + 1;
+                    m_objStringBuilder.AppendLine(strLineText2);
+                    m_intLinesOnPage = m_intLinesOnPage + 1;
                     // The leading spaces set the column of the sign-off. Keep it in step with the
                     // lines at 216 and 225.
                     strLineText2 = "                                                                                                                                                                                                For " + InitM + InitBold + Company.Current.CCOMPANYNAME + InitBoldRelease + InitSmallPageHeader;
-                    System.Text.StringBuilder sbpage6 = c35745bbd815461a19158150e3fd80338.AppendLine(strLineText2);
-                    c72b9e1946caeb515bf52cb389b475ff9 = c72b9e1946caeb515bf52cb389b475ff9 + 1;
+                    System.Text.StringBuilder sbpage6 = m_objStringBuilder.AppendLine(strLineText2);
+                    m_intLinesOnPage = m_intLinesOnPage + 1;
 
                 }
                 // With finance included, the letter ends after the company sign-off and leaves out
                 // the signatory block below.
                 if (bBillPrinted) break;
                 strLineText2 = "       ";
-                c35745bbd815461a19158150e3fd80338.AppendLine(strLineText2);
-                c72b9e1946caeb515bf52cb389b475ff9 = c72b9e1946caeb515bf52cb389b475ff9 + 1;
+                m_objStringBuilder.AppendLine(strLineText2);
+                m_intLinesOnPage = m_intLinesOnPage + 1;
                 strLineText2 = "                                                                                                                                                                               AUTHORISED SIGNATORY";
-                c35745bbd815461a19158150e3fd80338.AppendLine(strLineText2);
-                c72b9e1946caeb515bf52cb389b475ff9 = c72b9e1946caeb515bf52cb389b475ff9 + 1;
+                m_objStringBuilder.AppendLine(strLineText2);
+                m_intLinesOnPage = m_intLinesOnPage + 1;
                 strLineText2 = "       ";
-                c35745bbd815461a19158150e3fd80338.AppendLine(strLineText2);
-                c72b9e1946caeb515bf52cb389b475ff9 = c72b9e1946caeb515bf52cb389b475ff9 + 1;
+                m_objStringBuilder.AppendLine(strLineText2);
+                m_intLinesOnPage = m_intLinesOnPage + 1;
                 strLineText2 = "       ";
-                c35745bbd815461a19158150e3fd80338.AppendLine(strLineText2);
-                c72b9e1946caeb515bf52cb389b475ff9 = c72b9e1946caeb515bf52cb389b475ff9 + 1;
+                m_objStringBuilder.AppendLine(strLineText2);
+                m_intLinesOnPage = m_intLinesOnPage + 1;
                 strLineText2 = "                                                                                                                                                                                                For " + InitM + InitBold + Company.Current.CCOMPANYNAME + InitBoldRelease + InitSmallPageHeader;
-                c35745bbd815461a19158150e3fd80338.AppendLine(strLineText2);
-                c72b9e1946caeb515bf52cb389b475ff9 = c72b9e1946caeb515bf52cb389b475ff9 + 1;
+                m_objStringBuilder.AppendLine(strLineText2);
+                m_intLinesOnPage = m_intLinesOnPage + 1;
                 strLineText2 = "       ";
-                c35745bbd815461a19158150e3fd80338.AppendLine(strLineText2);
-                c72b9e1946caeb515bf52cb389b475ff9 = c72b9e1946caeb515bf52cb389b475ff9 + 1;
+                m_objStringBuilder.AppendLine(strLineText2);
+                m_intLinesOnPage = m_intLinesOnPage + 1;
                 strLineText2 = "       ";
-                c35745bbd815461a19158150e3fd80338.AppendLine(strLineText2);
-                c72b9e1946caeb515bf52cb389b475ff9 = c72b9e1946caeb515bf52cb389b475ff9 + 1;
+                m_objStringBuilder.AppendLine(strLineText2);
+                m_intLinesOnPage = m_intLinesOnPage + 1;
                 strLineText2 = "       ";
-                c35745bbd815461a19158150e3fd80338.AppendLine(strLineText2);
-                c72b9e1946caeb515bf52cb389b475ff9 = c72b9e1946caeb515bf52cb389b475ff9 + 1;
+                m_objStringBuilder.AppendLine(strLineText2);
+                m_intLinesOnPage = m_intLinesOnPage + 1;
                 break;
 
             }
             // When fewer than 8 lines remain before the limit, for example a counter of 59 (59 + 8
             // = 67 > 66), a fresh header is emitted for whatever follows.
-            if (c72b9e1946caeb515bf52cb389b475ff9 + 8 > c2e715e768cba8709693b0a7f3854172c)
+            if (m_intLinesOnPage + 8 > intLengthPerPage)
             {
-                if (c940085bd2eb632346fbeb6272527286a > 0)
+                if (_pageState > 0)
                     c2606fcc4d502b48d5864b6cb52b2b00d(0, 0);
                 c0892fbd63615cecac4d214be4b3ad9c3("BILL", strFirstRecord, "", "");
             }

@@ -8,9 +8,9 @@ namespace BelmeRa.Report.PrintFile
     public partial class PrintingLetters
     {
         /// <summary>
-        /// Writes the ledger into c35745bbd815461a19158150e3fd80338. Every appended line adds one
-        /// to c72b9e1946caeb515bf52cb389b475ff9. When that counter plus a margin exceeds
-        /// c2e715e768cba8709693b0a7f3854172c, c2606fcc4d502b48d5864b6cb52b2b00d(0, 0) is called and
+        /// Writes the ledger into m_objStringBuilder. Every appended line adds one
+        /// to m_intLinesOnPage. When that counter plus a margin exceeds
+        /// intLengthPerPage, c2606fcc4d502b48d5864b6cb52b2b00d(0, 0) is called and
         /// a header is written again.
         /// </summary>
         private void PrintDormantCloseNoteLetter(RptDormantCommonDebitDISCloseNoteLetterSC letterRow, List<RptDormantCommonDebitDISCloseNoteLetterSC> ledgerRows, RptDormantCommonDebitDISCloseNoteLetterParamSC letterParam, string line, string subTitle)
@@ -52,7 +52,7 @@ namespace BelmeRa.Report.PrintFile
                         creditBalance = Convert.ToDouble(row.NLEDGERCREDITAMT);
                     else
                         debitBalance = debitAmount;
-                    if ((c72b9e1946caeb515bf52cb389b475ff9 + 3) > c2e715e768cba8709693b0a7f3854172c)
+                    if ((m_intLinesOnPage + 3) > intLengthPerPage)
                     {
                         c2606fcc4d502b48d5864b6cb52b2b00d(0, 0);
                         PrintDormantCloseNoteLetterHeader(line, letterParam);
@@ -79,8 +79,8 @@ namespace BelmeRa.Report.PrintFile
                         (debitAmount == 0 ? string.Empty.PadLeft(11, ' ') : string.Format("{0}", debitAmount).PadLeft(11, ' ')) +
                         (creditBalance == 0 ? string.Empty.PadLeft(13, ' ') : string.Format("{0}", creditBalance).PadLeft(13, ' ')) +
                         balanceText;
-                    c35745bbd815461a19158150e3fd80338.AppendLine(line);
-                    c72b9e1946caeb515bf52cb389b475ff9 = c72b9e1946caeb515bf52cb389b475ff9 + 1;
+                    m_objStringBuilder.AppendLine(line);
+                    m_intLinesOnPage = m_intLinesOnPage + 1;
                     if (debitAmount > 0)
                         openingDebit = debitAmount;
                     if (creditBalance > 0)
@@ -137,10 +137,10 @@ namespace BelmeRa.Report.PrintFile
                     creditBalance = totalCredit - totalDebit;
                 else
                     debitBalance = Math.Abs(totalCredit - totalDebit);
-                if (cd2b4816b89957a8daecb2f174e93fd30)
+                if (lbReportFinished)
                 {
 
-                    if ((c72b9e1946caeb515bf52cb389b475ff9 + 3) > c2e715e768cba8709693b0a7f3854172c)
+                    if ((m_intLinesOnPage + 3) > intLengthPerPage)
                     {
                         c2606fcc4d502b48d5864b6cb52b2b00d(0, 0);
                         c0892fbd63615cecac4d214be4b3ad9c3("Closed A/c Indivitual", subTitle, fromDate, toDate);
@@ -162,9 +162,9 @@ namespace BelmeRa.Report.PrintFile
                          (debitAmount == 0 ? string.Empty.PadLeft(11, ' ') : string.Format("{0}", debitAmount).PadLeft(11, ' ')) +
                          (creditAmount == 0 ? string.Empty.PadLeft(13, ' ') : string.Format("{0}", creditAmount).PadLeft(13, ' ')) +
                               balanceText;
-                    c35745bbd815461a19158150e3fd80338.AppendLine(line);
+                    m_objStringBuilder.AppendLine(line);
 
-                    c72b9e1946caeb515bf52cb389b475ff9 = c72b9e1946caeb515bf52cb389b475ff9 + 1;
+                    m_intLinesOnPage = m_intLinesOnPage + 1;
                 }
                 // The first 45 characters (0 to 44) went on the main row, so continuation slices
                 // start at index 45. With length 100, the slices are 45 to 89 (45 characters) and
@@ -175,9 +175,9 @@ namespace BelmeRa.Report.PrintFile
                     narrationPart = narration.Substring((index + 1), (narrationLength - index) > 45 ? 45 : (narrationLength - index) - 1);
                     if (narrationPart.Trim() != string.Empty)
                     {
-                        if (cd2b4816b89957a8daecb2f174e93fd30)
+                        if (lbReportFinished)
                         {
-                            if ((c72b9e1946caeb515bf52cb389b475ff9 + 2) > c2e715e768cba8709693b0a7f3854172c)
+                            if ((m_intLinesOnPage + 2) > intLengthPerPage)
                             {
                                 c2606fcc4d502b48d5864b6cb52b2b00d(0, 0);
                                 c0892fbd63615cecac4d214be4b3ad9c3("Closed A/c Indivitual", subTitle, fromDate, toDate);
@@ -186,17 +186,17 @@ namespace BelmeRa.Report.PrintFile
                             line =
                                 string.Empty.PadLeft(42, ' ') +
                                 narrationPart.Trim();
-                            c35745bbd815461a19158150e3fd80338.AppendLine(line);
+                            m_objStringBuilder.AppendLine(line);
 
-                            c72b9e1946caeb515bf52cb389b475ff9 = c72b9e1946caeb515bf52cb389b475ff9 + 1;
+                            m_intLinesOnPage = m_intLinesOnPage + 1;
                         }
                     }
                     else
                         break;
                 }
             }
-            if (cd2b4816b89957a8daecb2f174e93fd30)
-                if ((c72b9e1946caeb515bf52cb389b475ff9 + 3) > c2e715e768cba8709693b0a7f3854172c)
+            if (lbReportFinished)
+                if ((m_intLinesOnPage + 3) > intLengthPerPage)
                 {
                     c2606fcc4d502b48d5864b6cb52b2b00d(0, 0);
                     c0892fbd63615cecac4d214be4b3ad9c3("Closed A/c Indivitual", subTitle, fromDate, toDate);
@@ -207,7 +207,7 @@ namespace BelmeRa.Report.PrintFile
             else
                 closingBalance = Math.Abs(totalDebit - totalCredit);
             displayBalance = closingBalance;
-            if (cd2b4816b89957a8daecb2f174e93fd30)
+            if (lbReportFinished)
             {
                 if (closingBalance != 0)
                     line = toDate +
@@ -219,18 +219,18 @@ namespace BelmeRa.Report.PrintFile
                                                InitBoldRelease + InitSmallPageHeader +
                                                (displayBalance > 0 ? string.Empty.PadLeft(14, ' ') : string.Empty.PadLeft(5, ' ')) +
                                                (displayBalance > 0 ? string.Format("{0}", Math.Abs(displayBalance)).PadLeft(15, ' ') : string.Format("{0}", Math.Abs(displayBalance)).PadLeft(13, ' '));
-                c35745bbd815461a19158150e3fd80338.AppendLine(line);
+                m_objStringBuilder.AppendLine(line);
 
-                c72b9e1946caeb515bf52cb389b475ff9 = c72b9e1946caeb515bf52cb389b475ff9 + 1;
+                m_intLinesOnPage = m_intLinesOnPage + 1;
                 balancePrinted = true;
             }
                 
 
             // Line Seperator
-            line = "_".PadLeft(c062abc59a90ae90ea93bb859ffd05d03 + 13 + 15, '_');
-            c35745bbd815461a19158150e3fd80338.AppendLine(line);
+            line = "_".PadLeft(intPageNoPosition + 13 + 15, '_');
+            m_objStringBuilder.AppendLine(line);
 
-            c72b9e1946caeb515bf52cb389b475ff9 = c72b9e1946caeb515bf52cb389b475ff9 + 1;
+            m_intLinesOnPage = m_intLinesOnPage + 1;
 
             // Totals By Opening, Grand Total
             line =
@@ -238,22 +238,22 @@ namespace BelmeRa.Report.PrintFile
                         string.Empty.PadLeft(20, ' ') +
                         (runningBalance < 0 ? string.Format("{0}", totalDebit).PadLeft(75, ' ') : string.Format("{0}", totalCredit).PadLeft(75, ' ')) +
                         (runningBalance < 0 ? string.Format("{0}", totalDebit).PadLeft(12, ' ') : string.Format("{0}", totalCredit).PadLeft(12, ' '));
-            c35745bbd815461a19158150e3fd80338.AppendLine(line);
+            m_objStringBuilder.AppendLine(line);
 
-            c72b9e1946caeb515bf52cb389b475ff9 = c72b9e1946caeb515bf52cb389b475ff9 + 1;
+            m_intLinesOnPage = m_intLinesOnPage + 1;
 
-            line = "_".PadLeft(c062abc59a90ae90ea93bb859ffd05d03 + 13 + 15, '_');
-            c35745bbd815461a19158150e3fd80338.AppendLine(line);
-            c72b9e1946caeb515bf52cb389b475ff9 = c72b9e1946caeb515bf52cb389b475ff9 + 1;
+            line = "_".PadLeft(intPageNoPosition + 13 + 15, '_');
+            m_objStringBuilder.AppendLine(line);
+            m_intLinesOnPage = m_intLinesOnPage + 1;
 
             line = string.Empty;
-            c35745bbd815461a19158150e3fd80338.AppendLine(line);
-            c72b9e1946caeb515bf52cb389b475ff9 = c72b9e1946caeb515bf52cb389b475ff9 + 1;
+            m_objStringBuilder.AppendLine(line);
+            m_intLinesOnPage = m_intLinesOnPage + 1;
             // The space check before the footer is made only when the balance block was not
             // written.
             if (balancePrinted == false)
             {
-                if ((c72b9e1946caeb515bf52cb389b475ff9 + 3) > c2e715e768cba8709693b0a7f3854172c)
+                if ((m_intLinesOnPage + 3) > intLengthPerPage)
                 {
                     c2606fcc4d502b48d5864b6cb52b2b00d(0, 0);
                     c0892fbd63615cecac4d214be4b3ad9c3("Closed A/c Indivitual", subTitle, fromDate, toDate);
@@ -261,13 +261,13 @@ namespace BelmeRa.Report.PrintFile
             }
             
             line = "______________________________________________________________________________________________________________________________________________________________________________________________________________________________________________";
-            c35745bbd815461a19158150e3fd80338.AppendLine(line);
+            m_objStringBuilder.AppendLine(line);
 
-            c72b9e1946caeb515bf52cb389b475ff9 = c72b9e1946caeb515bf52cb389b475ff9 + 1;
+            m_intLinesOnPage = m_intLinesOnPage + 1;
             line = "		âText-BookâCashâTransferâRemittanceâ";
-            c35745bbd815461a19158150e3fd80338.AppendLine(line);
+            m_objStringBuilder.AppendLine(line);
 
-            c72b9e1946caeb515bf52cb389b475ff9 = c72b9e1946caeb515bf52cb389b475ff9 + 1;
+            m_intLinesOnPage = m_intLinesOnPage + 1;
             c2606fcc4d502b48d5864b6cb52b2b00d(0, 0);
         }
 
@@ -278,32 +278,32 @@ namespace BelmeRa.Report.PrintFile
         private void PrintDormantCloseNoteLetterHeader(string line, RptDormantCommonDebitDISCloseNoteLetterParamSC letterParam)
         {
             line = string.Empty;
-            c35745bbd815461a19158150e3fd80338.AppendLine(line);
-            c72b9e1946caeb515bf52cb389b475ff9 = c72b9e1946caeb515bf52cb389b475ff9 + 1;
+            m_objStringBuilder.AppendLine(line);
+            m_intLinesOnPage = m_intLinesOnPage + 1;
             line =
                 string.Empty.PadLeft(10) + InitM + InitBold +
                 "DP CLOSING NOTE LETTER BASED ON BOID WISE TRANSACTION FROM " + letterParam.DFROMDATE.ToString() + " AND " +
                 letterParam.DTODATE.ToString() + InitBoldRelease + InitSmallPageHeader;
-            c35745bbd815461a19158150e3fd80338.AppendLine(line);
-            c72b9e1946caeb515bf52cb389b475ff9 = c72b9e1946caeb515bf52cb389b475ff9 + 1;
+            m_objStringBuilder.AppendLine(line);
+            m_intLinesOnPage = m_intLinesOnPage + 1;
             line = string.Empty;
-            c35745bbd815461a19158150e3fd80338.AppendLine(line);
-            c72b9e1946caeb515bf52cb389b475ff9 = c72b9e1946caeb515bf52cb389b475ff9 + 1;
+            m_objStringBuilder.AppendLine(line);
+            m_intLinesOnPage = m_intLinesOnPage + 1;
             line =
            "Tran.           Voucher    Cheque                                                              ".PadLeft(10) + InitM + InitBold +
            "Voucher" + InitBoldRelease + InitSmallPageHeader;
-            c35745bbd815461a19158150e3fd80338.AppendLine(line);
-            c72b9e1946caeb515bf52cb389b475ff9 = c72b9e1946caeb515bf52cb389b475ff9 + 1;
+            m_objStringBuilder.AppendLine(line);
+            m_intLinesOnPage = m_intLinesOnPage + 1;
             line =
                 "Date             No.        No.          Narration                                   Sys  DEBIT   CREDIT         Balance";
-            c35745bbd815461a19158150e3fd80338.AppendLine(line);
-            c72b9e1946caeb515bf52cb389b475ff9 = c72b9e1946caeb515bf52cb389b475ff9 + 1;
-            // The separator width is c062abc59a90ae90ea93bb859ffd05d03 plus 28 underscores. The
+            m_objStringBuilder.AppendLine(line);
+            m_intLinesOnPage = m_intLinesOnPage + 1;
+            // The separator width is intPageNoPosition plus 28 underscores. The
             // same width is used under the totals.
             line =
-                                    "_".PadLeft(c062abc59a90ae90ea93bb859ffd05d03 + 13 + 15, '_');
-            c35745bbd815461a19158150e3fd80338.AppendLine(line);
-            c72b9e1946caeb515bf52cb389b475ff9 = c72b9e1946caeb515bf52cb389b475ff9 + 1;
+                                    "_".PadLeft(intPageNoPosition + 13 + 15, '_');
+            m_objStringBuilder.AppendLine(line);
+            m_intLinesOnPage = m_intLinesOnPage + 1;
         }
     }
 }

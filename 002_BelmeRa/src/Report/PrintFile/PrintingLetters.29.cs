@@ -12,8 +12,8 @@ namespace BelmeRa.Report.PrintFile
     public partial class PrintingLetters
     {
         /// <summary>
-        /// Writes the letter text into _lettrPrint. Every AppendLine is paired with _pageNumber++,
-        /// and all page breaks compare that counter with _pageLength. Any new output line must
+        /// Writes the letter text into m_objStringBuilder. Every AppendLine is paired with m_intLinesOnPage++,
+        /// and all page breaks compare that counter with intLengthPerPage. Any new output line must
         /// increment it too, or the breaks drift. The address and company block is written only for
         /// the first record, because str2 is set once and never cleared. Later records add only
         /// their book line and slip table.
@@ -42,19 +42,19 @@ namespace BelmeRa.Report.PrintFile
                 // Starts a new page when the next line would overflow, or for the first record
                 // (str2 still empty). The header then receives that empty str2, because the client
                 // ID is assigned only below.
-                if (((this._pageNumber + 1) > this._pageLength) || (str2 == string.Empty))
+                if (((this.m_intLinesOnPage + 1) > this.intLengthPerPage) || (str2 == string.Empty))
                 {
-                    // This check uses >= 0, so it also fires when clineCount is 0. The later
+                    // This check uses >= 0, so it also fires when _pageState is 0. The later
                     // checks use > 0.
-                    if (this.clineCount >= 0L)
+                    if (this._pageState >= 0L)
                     {
                         this.PagePrint(0, 0);
                     }
-                    // The counter resets only in this exact state: _pageNumber is 70 and
-                    // clineCount is -1.
-                    if ((this._pageNumber == 70) && (this.clineCount == -1L))
+                    // The counter resets only in this exact state: m_intLinesOnPage is 70 and
+                    // _pageState is -1.
+                    if ((this.m_intLinesOnPage == 70) && (this._pageState == -1L))
                     {
-                        this._pageNumber = 0;
+                        this.m_intLinesOnPage = 0;
                     }
                     this.CommonHeaderPrinting(AlertMessage.MessageAlert(0x5d1afL), str2, "", "");
                 }
@@ -63,89 +63,89 @@ namespace BelmeRa.Report.PrintFile
                     str2 = rsc.CCLIENTBOID;
                     string str17 = rsc.CCLIENTBOID;
                     text = AlertMessage.MessageAlert(0x1e4dL);
-                    this._lettrPrint.AppendLine(text);
-                    this._pageNumber++;
+                    this.m_objStringBuilder.AppendLine(text);
+                    this.m_intLinesOnPage++;
                     text = AlertMessage.MessageAlert(0x5d1ccL) + rsc.cclientshname;
-                    this._lettrPrint.AppendLine(text);
-                    this._pageNumber++;
+                    this.m_objStringBuilder.AppendLine(text);
+                    this.m_intLinesOnPage++;
                     text = AlertMessage.MessageAlert(0x1e4dL);
-                    this._lettrPrint.AppendLine(text);
-                    this._pageNumber++;
+                    this.m_objStringBuilder.AppendLine(text);
+                    this.m_intLinesOnPage++;
                     text = AlertMessage.MessageAlert(0x5d1edL) + rsc.cclientthname;
-                    this._lettrPrint.AppendLine(text);
-                    this._pageNumber++;
+                    this.m_objStringBuilder.AppendLine(text);
+                    this.m_intLinesOnPage++;
                     text = AlertMessage.MessageAlert(0x1e4dL);
-                    this._lettrPrint.AppendLine(text);
-                    this._pageNumber++;
+                    this.m_objStringBuilder.AppendLine(text);
+                    this.m_intLinesOnPage++;
                     text = AlertMessage.MessageAlert(0x4e497L);
-                    this._lettrPrint.AppendLine(text);
-                    this._pageNumber++;
+                    this.m_objStringBuilder.AppendLine(text);
+                    this.m_intLinesOnPage++;
                     text = AlertMessage.MessageAlert(0x1e4dL);
-                    this._lettrPrint.AppendLine(text);
-                    this._pageNumber++;
+                    this.m_objStringBuilder.AppendLine(text);
+                    this.m_intLinesOnPage++;
                     text = AlertMessage.MessageAlert(0x1e4dL);
-                    this._lettrPrint.AppendLine(text);
-                    this._pageNumber++;
+                    this.m_objStringBuilder.AppendLine(text);
+                    this.m_intLinesOnPage++;
                     text = AlertMessage.MessageAlert(0x5d20eL);
-                    this._lettrPrint.AppendLine(text);
-                    this._pageNumber++;
+                    this.m_objStringBuilder.AppendLine(text);
+                    this.m_intLinesOnPage++;
                     text = AlertMessage.MessageAlert(0x5d2a0L);
-                    this._lettrPrint.AppendLine(text);
-                    this._pageNumber++;
+                    this.m_objStringBuilder.AppendLine(text);
+                    this.m_intLinesOnPage++;
                     text = AlertMessage.MessageAlert(0x5d31bL);
-                    this._lettrPrint.AppendLine(text);
-                    this._pageNumber++;
+                    this.m_objStringBuilder.AppendLine(text);
+                    this.m_intLinesOnPage++;
                     text = AlertMessage.MessageAlert(0x1e4dL);
-                    this._lettrPrint.AppendLine(text);
-                    this._pageNumber++;
+                    this.m_objStringBuilder.AppendLine(text);
+                    this.m_intLinesOnPage++;
                     text = AlertMessage.MessageAlert(0x1e4dL);
-                    this._lettrPrint.AppendLine(text);
-                    this._pageNumber++;
+                    this.m_objStringBuilder.AppendLine(text);
+                    this.m_intLinesOnPage++;
                     // The block below is exactly 10 lines, so it never splits across pages. With
-                    // _pageLength 66 and _pageNumber 57, 57 + 10 = 67 > 66, so the page breaks
+                    // intLengthPerPage 66 and m_intLinesOnPage 57, 57 + 10 = 67 > 66, so the page breaks
                     // first.
-                    if ((this._pageNumber + 10) > this._pageLength)
+                    if ((this.m_intLinesOnPage + 10) > this.intLengthPerPage)
                     {
-                        if (this.clineCount > 0L)
+                        if (this._pageState > 0L)
                         {
                             this.PagePrint(0, 0);
                         }
                         this.CommonHeaderPrinting(AlertMessage.MessageAlert(0x5d1afL), str2, "", "");
                     }
                     text = AlertMessage.MessageAlert(0xa121L);
-                    this._lettrPrint.AppendLine(text);
-                    this._pageNumber++;
+                    this.m_objStringBuilder.AppendLine(text);
+                    this.m_intLinesOnPage++;
                     text = AlertMessage.MessageAlert(0x4e833L);
-                    this._lettrPrint.AppendLine(text);
-                    this._pageNumber++;
+                    this.m_objStringBuilder.AppendLine(text);
+                    this.m_intLinesOnPage++;
                     text = AlertMessage.MessageAlert(0x1e4dL);
-                    this._lettrPrint.AppendLine(text);
-                    this._pageNumber++;
+                    this.m_objStringBuilder.AppendLine(text);
+                    this.m_intLinesOnPage++;
                     text = AlertMessage.MessageAlert(0x1e4dL);
-                    this._lettrPrint.AppendLine(text);
-                    this._pageNumber++;
+                    this.m_objStringBuilder.AppendLine(text);
+                    this.m_intLinesOnPage++;
                     text = AlertMessage.MessageAlert(0x19ed6L) + this.InitM + this.InitBold + Company.Current.CCOMPANYNAME + this.InitBoldRelease + this.InitSmallPageHeader;
-                    this._lettrPrint.AppendLine(text);
-                    this._pageNumber++;
+                    this.m_objStringBuilder.AppendLine(text);
+                    this.m_intLinesOnPage++;
                     text = AlertMessage.MessageAlert(0xa121L);
-                    this._lettrPrint.AppendLine(text);
-                    this._pageNumber++;
+                    this.m_objStringBuilder.AppendLine(text);
+                    this.m_intLinesOnPage++;
                     text = AlertMessage.MessageAlert(0xa121L);
-                    this._lettrPrint.AppendLine(text);
-                    this._pageNumber++;
+                    this.m_objStringBuilder.AppendLine(text);
+                    this.m_intLinesOnPage++;
                     text = AlertMessage.MessageAlert(0x47d1eL);
-                    this._lettrPrint.AppendLine(text);
-                    this._pageNumber++;
+                    this.m_objStringBuilder.AppendLine(text);
+                    this.m_intLinesOnPage++;
                     text = AlertMessage.MessageAlert(0xa121L);
-                    this._lettrPrint.AppendLine(text);
-                    this._pageNumber++;
+                    this.m_objStringBuilder.AppendLine(text);
+                    this.m_intLinesOnPage++;
                     text = AlertMessage.MessageAlert(0xa121L);
-                    this._lettrPrint.AppendLine(text);
-                    this._pageNumber++;
+                    this.m_objStringBuilder.AppendLine(text);
+                    this.m_intLinesOnPage++;
                 }
-                if ((this._pageNumber + 1) > this._pageLength)
+                if ((this.m_intLinesOnPage + 1) > this.intLengthPerPage)
                 {
-                    if (this.clineCount > 0L)
+                    if (this._pageState > 0L)
                     {
                         this.PagePrint(0, 0);
                     }
@@ -154,34 +154,34 @@ namespace BelmeRa.Report.PrintFile
                 // Book number, start cheque and total are each padded to 20 columns so the labels
                 // line up from book to book.
                 text = this.InitM + this.InitBold + str15 + this.InitBoldRelease + this.InitSmallPageHeader + AlertMessage.MessageAlert(0x5d394L) + string.Format(AlertMessage.MessageAlert(0x26c9L), rsc.nbooknumber).PadRight(20, ' ') + AlertMessage.MessageAlert(0x5d3b1L) + string.Format(AlertMessage.MessageAlert(0x26c9L), rsc.nstartchequeno).PadRight(20, ' ') + AlertMessage.MessageAlert(0x5d3e0L) + string.Format(AlertMessage.MessageAlert(0x26c9L), rsc.ntotalcheques).PadRight(20, ' ');
-                this._lettrPrint.AppendLine(text);
-                this._pageNumber++;
+                this.m_objStringBuilder.AppendLine(text);
+                this.m_intLinesOnPage++;
                 str15 = AlertMessage.MessageAlert(0x5d3f1L);
                 // This captures the note length for the wrapping loop after all records. With an
                 // empty _noteText it is 0, and that loop writes nothing.
                 length = _noteText.Length;
                 str14 = _noteText;
                 text = AlertMessage.MessageAlert(0x1e4dL);
-                this._lettrPrint.AppendLine(text);
-                this._pageNumber++;
+                this.m_objStringBuilder.AppendLine(text);
+                this.m_intLinesOnPage++;
                 text = AlertMessage.MessageAlert(0x1e4dL);
-                this._lettrPrint.AppendLine(text);
-                this._pageNumber++;
+                this.m_objStringBuilder.AppendLine(text);
+                this.m_intLinesOnPage++;
                 text = AlertMessage.MessageAlert(0x5d40aL);
-                this._lettrPrint.AppendLine(text);
-                this._pageNumber++;
-                // Left-pads the rule with underscores to _pageWidthInit + 28 characters. For
+                this.m_objStringBuilder.AppendLine(text);
+                this.m_intLinesOnPage++;
+                // Left-pads the rule with underscores to intPageNoPosition + 28 characters. For
                 // example, a width of 100 gives a 128-character line. The same rule is repeated
                 // below the column heading and in the continuation heading.
-                text = AlertMessage.MessageAlert(0x18518L).PadLeft((this._pageWidthInit + 13) + 15, '_');
-                this._lettrPrint.AppendLine(text);
-                this._pageNumber++;
+                text = AlertMessage.MessageAlert(0x18518L).PadLeft((this.intPageNoPosition + 13) + 15, '_');
+                this.m_objStringBuilder.AppendLine(text);
+                this.m_intLinesOnPage++;
                 text = AlertMessage.MessageAlert(0x5d50aL);
-                this._lettrPrint.AppendLine(text);
-                this._pageNumber++;
-                text = AlertMessage.MessageAlert(0x18518L).PadLeft((this._pageWidthInit + 13) + 15, '_');
-                this._lettrPrint.AppendLine(text);
-                this._pageNumber++;
+                this.m_objStringBuilder.AppendLine(text);
+                this.m_intLinesOnPage++;
+                text = AlertMessage.MessageAlert(0x18518L).PadLeft((this.intPageNoPosition + 13) + 15, '_');
+                this.m_objStringBuilder.AppendLine(text);
+                this.m_intLinesOnPage++;
                 foreach (UNUSEDSLIPSC unusedslipsc in rsc.UNUSEDSLIPSC)
                 {
                     UNUSEDSLIPSC dt = unusedslipsc;
@@ -194,42 +194,42 @@ namespace BelmeRa.Report.PrintFile
                     // number is replaced by a 12-wide left-padded filler, so the columns after it
                     // keep their position. This also avoids calling PadRight on null.
                     text = string.Format(AlertMessage.MessageAlert(0x26c9L), dt.NBOOKNUMBER).PadRight(0x10, ' ') + AlertMessage.MessageAlert(0x1e4dL) + string.Format(AlertMessage.MessageAlert(0x26c9L), dt.ntotalcheques).PadRight(13, ' ') + AlertMessage.MessageAlert(0x1e4dL) + string.Format(AlertMessage.MessageAlert(0x26c9L), (dt.cslipno == null) ? AlertMessage.MessageAlert(0x1e4dL).PadLeft(12, ' ') : dt.cslipno.PadRight(12, ' ')) + AlertMessage.MessageAlert(0x1e4dL) + string.Format(AlertMessage.MessageAlert(0x26c9L), dt.nstartchequeno).PadRight(0x13, ' ') + AlertMessage.MessageAlert(0x1e4dL) + string.Format(AlertMessage.MessageAlert(0x26c9L), dt.nendchequeno).PadRight(20, ' ') + AlertMessage.MessageAlert(0x1e4dL) + string.Format(AlertMessage.MessageAlert(0x26c9L), dt.ntotaluse).PadRight(12, ' ') + AlertMessage.MessageAlert(0x1e4dL) + string.Format(AlertMessage.MessageAlert(0x26c9L), str16);
-                    this._lettrPrint.AppendLine(text);
-                    this._pageNumber++;
+                    this.m_objStringBuilder.AppendLine(text);
+                    this.m_intLinesOnPage++;
                     // The check runs after the row is written. Once fewer than 3 lines remain, the
                     // page is closed and a continuation heading is written: blanks, a label, the
                     // client name, and the ruled column heading. The table then resumes under its
                     // own heading. No common page header is printed here.
-                    if ((this._pageNumber + 3) > this._pageLength)
+                    if ((this.m_intLinesOnPage + 3) > this.intLengthPerPage)
                     {
                         this.PagePrint(0, 0);
                         text = AlertMessage.MessageAlert(0x1e4dL);
-                        this._lettrPrint.AppendLine(text);
-                        this._pageNumber++;
+                        this.m_objStringBuilder.AppendLine(text);
+                        this.m_intLinesOnPage++;
                         text = AlertMessage.MessageAlert(0x1e4dL);
-                        this._lettrPrint.AppendLine(text);
-                        this._pageNumber++;
+                        this.m_objStringBuilder.AppendLine(text);
+                        this.m_intLinesOnPage++;
                         text = AlertMessage.MessageAlert(0x44276L);
-                        this._lettrPrint.AppendLine(text);
-                        this._pageNumber++;
+                        this.m_objStringBuilder.AppendLine(text);
+                        this.m_intLinesOnPage++;
                         text = rsc.CCLIENTNAME;
-                        this._lettrPrint.AppendLine(text);
-                        this._pageNumber++;
+                        this.m_objStringBuilder.AppendLine(text);
+                        this.m_intLinesOnPage++;
                         text = AlertMessage.MessageAlert(0x1e4dL);
-                        this._lettrPrint.AppendLine(text);
-                        this._pageNumber++;
+                        this.m_objStringBuilder.AppendLine(text);
+                        this.m_intLinesOnPage++;
                         text = AlertMessage.MessageAlert(0x1e4dL);
-                        this._lettrPrint.AppendLine(text);
-                        this._pageNumber++;
-                        text = AlertMessage.MessageAlert(0x18518L).PadLeft((this._pageWidthInit + 13) + 15, '_');
-                        this._lettrPrint.AppendLine(text);
-                        this._pageNumber++;
+                        this.m_objStringBuilder.AppendLine(text);
+                        this.m_intLinesOnPage++;
+                        text = AlertMessage.MessageAlert(0x18518L).PadLeft((this.intPageNoPosition + 13) + 15, '_');
+                        this.m_objStringBuilder.AppendLine(text);
+                        this.m_intLinesOnPage++;
                         text = AlertMessage.MessageAlert(0x5d50aL);
-                        this._lettrPrint.AppendLine(text);
-                        this._pageNumber++;
-                        text = AlertMessage.MessageAlert(0x18518L).PadLeft((this._pageWidthInit + 13) + 15, '_');
-                        this._lettrPrint.AppendLine(text);
-                        this._pageNumber++;
+                        this.m_objStringBuilder.AppendLine(text);
+                        this.m_intLinesOnPage++;
+                        text = AlertMessage.MessageAlert(0x18518L).PadLeft((this.intPageNoPosition + 13) + 15, '_');
+                        this.m_objStringBuilder.AppendLine(text);
+                        this.m_intLinesOnPage++;
                     }
                 }
             }
@@ -254,17 +254,17 @@ namespace BelmeRa.Report.PrintFile
                 {
                     break;
                 }
-                if ((this._pageNumber + 1) > this._pageLength)
+                if ((this.m_intLinesOnPage + 1) > this.intLengthPerPage)
                 {
-                    if (this.clineCount > 0L)
+                    if (this._pageState > 0L)
                     {
                         this.PagePrint(0, 0);
                     }
                     this.CommonHeaderPrinting(AlertMessage.MessageAlert(0x5d1afL), str2, "", "");
                 }
                 text = str14;
-                this._lettrPrint.AppendLine(text);
-                this._pageNumber++;
+                this.m_objStringBuilder.AppendLine(text);
+                this.m_intLinesOnPage++;
                 num7 += 100;
                 str15 = AlertMessage.MessageAlert(0x1e4dL).PadLeft(20, ' ');
             }
@@ -295,86 +295,86 @@ namespace BelmeRa.Report.PrintFile
                     // Because str2 is cleared here, the condition below is always true. The header
                     // is therefore called with an empty client ID.
                     str2 = string.Empty;
-                    if (((this._pageNumber + 1) > this._pageLength) || (str2 == string.Empty))
+                    if (((this.m_intLinesOnPage + 1) > this.intLengthPerPage) || (str2 == string.Empty))
                     {
-                        if (this.clineCount >= 0L)
+                        if (this._pageState >= 0L)
                         {
                             this.PagePrint(0, 0);
                         }
-                        if ((this._pageNumber == 70) && (this.clineCount == -1L))
+                        if ((this.m_intLinesOnPage == 70) && (this._pageState == -1L))
                         {
-                            this._pageNumber = 0;
+                            this.m_intLinesOnPage = 0;
                         }
                         this.CommonHeaderPrinting(AlertMessage.MessageAlert(0x5d60bL), str2, "", "");
                     }
                     str2 = rsc.CCLIENTBOID;
                     string str13 = rsc.CCLIENTBOID;
                     text = AlertMessage.MessageAlert(0x1e4dL);
-                    this._lettrPrint.AppendLine(text);
-                    this._pageNumber++;
+                    this.m_objStringBuilder.AppendLine(text);
+                    this.m_intLinesOnPage++;
                     text = AlertMessage.MessageAlert(0xa121L);
-                    this._lettrPrint.AppendLine(text);
-                    this._pageNumber++;
+                    this.m_objStringBuilder.AppendLine(text);
+                    this.m_intLinesOnPage++;
                     text = AlertMessage.MessageAlert(0x1e4dL);
-                    this._lettrPrint.AppendLine(text);
-                    this._pageNumber++;
+                    this.m_objStringBuilder.AppendLine(text);
+                    this.m_intLinesOnPage++;
                     // text still holds the previous line, so these two appends repeat it.
-                    this._lettrPrint.AppendLine(text);
-                    this._pageNumber++;
-                    this._lettrPrint.AppendLine(text);
-                    this._pageNumber++;
+                    this.m_objStringBuilder.AppendLine(text);
+                    this.m_intLinesOnPage++;
+                    this.m_objStringBuilder.AppendLine(text);
+                    this.m_intLinesOnPage++;
                     text = AlertMessage.MessageAlert(0x4e7a4L) + rsc.NDATE;
-                    this._lettrPrint.AppendLine(text);
-                    this._pageNumber++;
+                    this.m_objStringBuilder.AppendLine(text);
+                    this.m_intLinesOnPage++;
                     text = AlertMessage.MessageAlert(0x1e4dL);
-                    this._lettrPrint.AppendLine(text);
-                    this._pageNumber++;
+                    this.m_objStringBuilder.AppendLine(text);
+                    this.m_intLinesOnPage++;
                     text = AlertMessage.MessageAlert(0x1e4dL);
-                    this._lettrPrint.AppendLine(text);
-                    this._pageNumber++;
+                    this.m_objStringBuilder.AppendLine(text);
+                    this.m_intLinesOnPage++;
                     text = AlertMessage.MessageAlert(0x1e4dL);
-                    this._lettrPrint.AppendLine(text);
-                    this._pageNumber++;
+                    this.m_objStringBuilder.AppendLine(text);
+                    this.m_intLinesOnPage++;
                     text = AlertMessage.MessageAlert(0x1e4dL);
-                    this._lettrPrint.AppendLine(text);
-                    this._pageNumber++;
+                    this.m_objStringBuilder.AppendLine(text);
+                    this.m_intLinesOnPage++;
                     // The block after this check is 9 lines. The page breaks whenever fewer than
                     // 11 lines remain.
-                    if ((this._pageNumber + 11) > this._pageLength)
+                    if ((this.m_intLinesOnPage + 11) > this.intLengthPerPage)
                     {
-                        if (this.clineCount > 0L)
+                        if (this._pageState > 0L)
                         {
                             this.PagePrint(0, 0);
                         }
                         this.CommonHeaderPrinting(AlertMessage.MessageAlert(0x5d60bL), str2, "", "");
                     }
                     text = AlertMessage.MessageAlert(0xa121L);
-                    this._lettrPrint.AppendLine(text);
-                    this._pageNumber++;
+                    this.m_objStringBuilder.AppendLine(text);
+                    this.m_intLinesOnPage++;
                     text = AlertMessage.MessageAlert(0x4e833L);
-                    this._lettrPrint.AppendLine(text);
-                    this._pageNumber++;
+                    this.m_objStringBuilder.AppendLine(text);
+                    this.m_intLinesOnPage++;
                     text = AlertMessage.MessageAlert(0x1e4dL);
-                    this._lettrPrint.AppendLine(text);
-                    this._pageNumber++;
+                    this.m_objStringBuilder.AppendLine(text);
+                    this.m_intLinesOnPage++;
                     text = AlertMessage.MessageAlert(0x1e4dL);
-                    this._lettrPrint.AppendLine(text);
-                    this._pageNumber++;
+                    this.m_objStringBuilder.AppendLine(text);
+                    this.m_intLinesOnPage++;
                     text = AlertMessage.MessageAlert(0x19ed6L) + this.InitM + this.InitBold + Company.Current.CCOMPANYNAME + this.InitBoldRelease + this.InitSmallPageHeader;
-                    this._lettrPrint.AppendLine(text);
-                    this._pageNumber++;
+                    this.m_objStringBuilder.AppendLine(text);
+                    this.m_intLinesOnPage++;
                     text = AlertMessage.MessageAlert(0xa121L);
-                    this._lettrPrint.AppendLine(text);
-                    this._pageNumber++;
+                    this.m_objStringBuilder.AppendLine(text);
+                    this.m_intLinesOnPage++;
                     text = AlertMessage.MessageAlert(0xa121L);
-                    this._lettrPrint.AppendLine(text);
-                    this._pageNumber++;
+                    this.m_objStringBuilder.AppendLine(text);
+                    this.m_intLinesOnPage++;
                     text = AlertMessage.MessageAlert(0x47d1eL);
-                    this._lettrPrint.AppendLine(text);
-                    this._pageNumber++;
+                    this.m_objStringBuilder.AppendLine(text);
+                    this.m_intLinesOnPage++;
                     text = AlertMessage.MessageAlert(0xa121L);
-                    this._lettrPrint.AppendLine(text);
-                    this._pageNumber++;
+                    this.m_objStringBuilder.AppendLine(text);
+                    this.m_intLinesOnPage++;
                 }
             }
         }

@@ -19,10 +19,10 @@ namespace BelmeRa.Report.PrintFile
         /// </summary>
         private string GenFormatted_RTADematRejLet(List<RptRTADematRejLetSC> rtaDematRejListSC, List<RptRTADematRejLetSC> rtaDematRejTransListSC, RRptRTADematLetterSC rRRptRTADematLetterSC)
         {
-            m_intPageSlNo = 0; m_intMaxLine = 66; m_strERNo = string.Empty; m_str1stHldrName = string.Empty;
+            lNCounter = 0; intLengthPerPage = 66; m_strERNo = string.Empty; m_str1stHldrName = string.Empty;
             // 70 marks a page that has not been started yet. Print_RTADematRejLetSC resets it to 0
             // before the first header, and the final page jump only runs for values from 0 to 69.
-            if (m_nCopyNoIndex == -1) m_intLineNo = 70;
+            if (m_nCopyNoIndex == -1) m_intLinesOnPage = 70;
 
             m_strCompanyAddress1 = ((CompanySC)rRRptRTADematLetterSC).CADDRESS1;
             m_strCompanyAddress2 = ((CompanySC)rRRptRTADematLetterSC).CADDRESS2;
@@ -98,7 +98,7 @@ namespace BelmeRa.Report.PrintFile
                     m_blnPrintedLine = false;
 
                     // Running total of the request rows across all registrars in this letter.
-                    m_intPageSlNo = m_intPageSlNo + rtaTransRecordsBufList.Count;
+                    lNCounter = lNCounter + rtaTransRecordsBufList.Count;
 
                     //.Send each da row data to GenTxt for printing
                     Print_RTADematRejLetSC(rtaTransRecordsBufList);
@@ -113,12 +113,12 @@ namespace BelmeRa.Report.PrintFile
             if (m_intCopiesPrinted <= 2)
             {
                 //.Skip Lines
-                if (m_intLineNo >= 0 & m_intLineNo < 70)
+                if (m_intLinesOnPage >= 0 & m_intLinesOnPage < 70)
                 {
                     JumpPage(0, 0);
                 }
             }
-            return m_strbBuffPrinter.ToString();
+            return m_objStringBuilder.ToString();
         }
 
         //..--=> Private Methods <=--..
@@ -133,15 +133,15 @@ namespace BelmeRa.Report.PrintFile
             double nTrQty = 0;
             foreach (RptRTADematRejLetSC rtaDematRejTransSC in rtaDematRejTransListSC)
             {
-                if (m_intLineNo + 2 > m_intMaxLine || strDRFNo == string.Empty)
+                if (m_intLinesOnPage + 2 > intLengthPerPage || strDRFNo == string.Empty)
                 {
                     if (m_nCopyNoIndex >= 0)
                     {
                         JumpPage(0, 0);
                     }
-                    if (m_intLineNo == 70 & m_nCopyNoIndex == -1)
+                    if (m_intLinesOnPage == 70 & m_nCopyNoIndex == -1)
                     {
-                        m_intLineNo = 0;
+                        m_intLinesOnPage = 0;
                     }
                     if (strDRFNo == string.Empty)
                     {
@@ -170,20 +170,20 @@ namespace BelmeRa.Report.PrintFile
                                 string.Format(DPUruNet.LocaleHelper.GetString("d"), rtaDematRejTransSC.NDEMATREQUESTNUMBER).PadRight(20, ' ').Substring(0, 16) + DPUruNet.LocaleHelper.GetString("space") +
                                 strDate.PadRight(15, ' ') + DPUruNet.LocaleHelper.GetString("spaceSpace") +
                                 strISIN.PadRight(22, ' ') + DPUruNet.LocaleHelper.GetString("space") + rtaDematRejTransSC.CCLIENTBOID;
-                m_strbBuffPrinter.AppendLine(strLine);
-                m_intLineNo++;
+                m_objStringBuilder.AppendLine(strLine);
+                m_intLinesOnPage++;
 
                 //..--Line 2--..
                 strLine = DPUruNet.LocaleHelper.GetString("space").PadRight(5, ' ') + DPUruNet.LocaleHelper.GetString("space") +
                           rtaDematRejTransSC.CDRFNUMBER.PadRight(20, ' ').Substring(0, 16) + DPUruNet.LocaleHelper.GetString("space") +
                           ((nTrQty == 0 ? DPUruNet.LocaleHelper.GetString("space").PadLeft(15) : nTrQty.ToString("#,##0")).PadLeft(15, ' ')) +
                           DPUruNet.LocaleHelper.GetString("spaceSpace") + strISINDesc.PadRight(22, ' ') + DPUruNet.LocaleHelper.GetString("space") + rtaDematRejTransSC.CCLIENTNAME;
-                m_strbBuffPrinter.AppendLine(strLine);
-                m_intLineNo++;
+                m_objStringBuilder.AppendLine(strLine);
+                m_intLinesOnPage++;
             }
 
             //.Check for Page full
-            if (m_intLineNo + 11 > m_intMaxLine)
+            if (m_intLinesOnPage + 11 > intLengthPerPage)
             {
                 if (m_nCopyNoIndex > 0)
                 {
@@ -193,43 +193,43 @@ namespace BelmeRa.Report.PrintFile
             }
 
             //.Print the footer - 1
-            strLine = DPUruNet.LocaleHelper.GetString("underscore").PadLeft(m_Line_18 + 13 + 15, '_');
-            m_strbBuffPrinter.AppendLine(strLine);
-            m_intLineNo++;
+            strLine = DPUruNet.LocaleHelper.GetString("underscore").PadLeft(intPageNoPosition + 13 + 15, '_');
+            m_objStringBuilder.AppendLine(strLine);
+            m_intLinesOnPage++;
             strLine = DPUruNet.LocaleHelper.GetString("space");
-            m_strbBuffPrinter.AppendLine(strLine);
-            m_intLineNo++;
+            m_objStringBuilder.AppendLine(strLine);
+            m_intLinesOnPage++;
             strLine = DPUruNet.LocaleHelper.GetString("space");
-            m_strbBuffPrinter.AppendLine(strLine);
-            m_intLineNo++;
+            m_objStringBuilder.AppendLine(strLine);
+            m_intLinesOnPage++;
             strLine = DPUruNet.LocaleHelper.GetString("space");
-            m_strbBuffPrinter.AppendLine(strLine);
-            m_intLineNo++;
+            m_objStringBuilder.AppendLine(strLine);
+            m_intLinesOnPage++;
 
             strLine = DPUruNet.LocaleHelper.GetString("authSign");
-            m_strbBuffPrinter.AppendLine(strLine);
-            m_intLineNo++;
+            m_objStringBuilder.AppendLine(strLine);
+            m_intLinesOnPage++;
 
             strLine = DPUruNet.LocaleHelper.GetString("space");
-            m_strbBuffPrinter.AppendLine(strLine);
-            m_intLineNo++;
+            m_objStringBuilder.AppendLine(strLine);
+            m_intLinesOnPage++;
             strLine = DPUruNet.LocaleHelper.GetString("space");
-            m_strbBuffPrinter.AppendLine(strLine);
-            m_intLineNo++;
+            m_objStringBuilder.AppendLine(strLine);
+            m_intLinesOnPage++;
 
             //.Print the footer - 2
             strLine = DPUruNet.LocaleHelper.GetString("beNEFoBenCaBe") + Company.Current.CCOMPANYNAME;
-            m_strbBuffPrinter.AppendLine(strLine);
-            m_intLineNo++;
+            m_objStringBuilder.AppendLine(strLine);
+            m_intLinesOnPage++;
             strLine = DPUruNet.LocaleHelper.GetString("space1s1stHld");
-            m_strbBuffPrinter.AppendLine(strLine);
-            m_intLineNo++;
+            m_objStringBuilder.AppendLine(strLine);
+            m_intLinesOnPage++;
             strLine = DPUruNet.LocaleHelper.GetString("space1s1stHld");
-            m_strbBuffPrinter.AppendLine(strLine);
-            m_intLineNo++;
+            m_objStringBuilder.AppendLine(strLine);
+            m_intLinesOnPage++;
             strLine = DPUruNet.LocaleHelper.GetString("space1s0advice");
-            m_strbBuffPrinter.AppendLine(strLine);
-            m_intLineNo++;
+            m_objStringBuilder.AppendLine(strLine);
+            m_intLinesOnPage++;
         }
 
     }

@@ -9,8 +9,8 @@ namespace BelmeRa.Report.PrintFile
         /// Writes the top of one letter: printer setup on the first call, the letterhead or blank
         /// space for preprinted paper, the addressee block, the type-specific subject and body,
         /// then the column headings framed by underscore rules. Every AppendLine is paired with a
-        /// _lineCount increment, so the counter always equals the number of lines this method added
-        /// to _output; keep the pair together when adding or removing lines. firstValue and
+        /// m_intLinesOnPage increment, so the counter always equals the number of lines this method added
+        /// to m_objStringBuilder; keep the pair together when adding or removing lines. firstValue and
         /// secondValue are only read by some letter types, and default to empty for the rest.
         /// </summary>
         private void PrintLetterHeader(string letterType, string recipientMode, string firstValue = "", string secondValue = "")
@@ -24,8 +24,8 @@ namespace BelmeRa.Report.PrintFile
             {
                 _pageState = 0L;
                 d = InitPageNormal + InitM;
-                _output.AppendLine(d);
-                _lineCount++;
+                m_objStringBuilder.AppendLine(d);
+                m_intLinesOnPage++;
             }
             // On plain paper the company name and address are printed here. On preprinted
             // stationery that area is already printed, so blank lines take its place and the
@@ -36,8 +36,8 @@ namespace BelmeRa.Report.PrintFile
                 // The company name is printed bold, then bold is switched off and the small header
                 // setting is restored, so later lines are not bold.
                 d = InitM + InitBold + Company.Current.CCOMPANYNAME + InitBoldRelease + InitSmallPageHeader;
-                _output.AppendLine(d);
-                _lineCount++;
+                m_objStringBuilder.AppendLine(d);
+                m_intLinesOnPage++;
                 // A non-empty recipientMode leaves out the company address lines and, further
                 // down, the whole addressee address block. Only the name line is kept in that
                 // case.
@@ -47,22 +47,22 @@ namespace BelmeRa.Report.PrintFile
                     // all-blank first address line does not produce a line that starts with the
                     // separator.
                     d = _companyAddressLine1 + (_companyAddressLine1.Trim().Length > 0 ? StringTable.Get(33130) : string.Empty) + _companyAddressLine2;
-                    _output.AppendLine(d);
-                    _lineCount++;
+                    m_objStringBuilder.AppendLine(d);
+                    m_intLinesOnPage++;
                     d = _companyAddressLine3 + (_companyAddressLine3.Trim().Length > 0 ? StringTable.Get(33130) : string.Empty) + _companyAddressLine4;
-                    _output.AppendLine(d);
-                    _lineCount++;
+                    m_objStringBuilder.AppendLine(d);
+                    m_intLinesOnPage++;
                     // The phone/fax line is written only when at least one of the two has
                     // non-blank text after trimming.
                     if ((_companyPhone.Trim() + _companyFax.Trim()) != string.Empty)
                     {
                         d = _companyPhone.Trim() + _companyFax.Trim();
-                        _output.AppendLine(d);
-                        _lineCount++;
+                        m_objStringBuilder.AppendLine(d);
+                        m_intLinesOnPage++;
                     }
                     d = _companyFooterLine;
-                    _output.AppendLine(d);
-                    _lineCount++;
+                    m_objStringBuilder.AppendLine(d);
+                    m_intLinesOnPage++;
                 }
             }
             else
@@ -72,13 +72,13 @@ namespace BelmeRa.Report.PrintFile
                 for (int e = 1; e < _letterheadBlankLines; e++)
                 {
                     d = string.Empty;
-                    _output.AppendLine(d);
-                    _lineCount++;
+                    m_objStringBuilder.AppendLine(d);
+                    m_intLinesOnPage++;
                 }
             }
             d = StringTable.Get(7757);
-            _output.AppendLine(d);
-            _lineCount++;
+            m_objStringBuilder.AppendLine(d);
+            m_intLinesOnPage++;
             // This chain of != tests writes the bold line at 70 for every letter type except the
             // five listed.
             if (letterType != StringTable.Get(374776))
@@ -94,19 +94,19 @@ namespace BelmeRa.Report.PrintFile
                                 // The padding makes the leading text at least 30 characters wide,
                                 // so the bold text starts no earlier than column 31.
                                 d = StringTable.Get(7757).PadRight(30, ' ') + InitM + InitBold + StringTable.Get(382502) + InitBoldRelease + InitSmallPageHeader;
-                                _output.AppendLine(d);
-                                _lineCount++;
+                                m_objStringBuilder.AppendLine(d);
+                                m_intLinesOnPage++;
                             }
                         }
                     }
                 }
             }
             d = StringTable.Get(41249);
-            _output.AppendLine(d);
-            _lineCount++;
+            m_objStringBuilder.AppendLine(d);
+            m_intLinesOnPage++;
             d = StringTable.Get(382545);
-            _output.AppendLine(d);
-            _lineCount++;
+            m_objStringBuilder.AppendLine(d);
+            m_intLinesOnPage++;
             // Only these three letter types print _boId next to the addressee's name. All other
             // types print the name alone.
             if (letterType == StringTable.Get(366530) || (letterType == StringTable.Get(366590) || letterType == StringTable.Get(167313)))
@@ -117,8 +117,8 @@ namespace BelmeRa.Report.PrintFile
             {
                 d = InitM + InitBold + _clientName + InitBoldRelease + InitSmallPageHeader;
             }
-            _output.AppendLine(d);
-            _lineCount++;
+            m_objStringBuilder.AppendLine(d);
+            m_intLinesOnPage++;
             // The address block and the subject/body blocks below are all inside this test. With a
             // non-empty recipientMode, no type-specific text is written at all, and only the
             // heading and rules further down are printed.
@@ -130,20 +130,20 @@ namespace BelmeRa.Report.PrintFile
                     // values and fixes every address line at exactly 74 characters. A 10-character
                     // address gives 64 trailing spaces; a 90-character one is cut to its first 74.
                     d = _clientAddress1.PadRight(76, ' ').Substring(0, 74);
-                    _output.AppendLine(d);
-                    _lineCount++;
+                    m_objStringBuilder.AppendLine(d);
+                    m_intLinesOnPage++;
                 }
                 if (_clientAddress2.Trim().Length > 0)
                 {
                     d = _clientAddress2.PadRight(76, ' ').Substring(0, 74);
-                    _output.AppendLine(d);
-                    _lineCount++;
+                    m_objStringBuilder.AppendLine(d);
+                    m_intLinesOnPage++;
                 }
                 if (_clientAddress3.Trim().Length > 0)
                 {
                     d = _clientAddress3.PadRight(76, ' ').Substring(0, 74);
-                    _output.AppendLine(d);
-                    _lineCount++;
+                    m_objStringBuilder.AppendLine(d);
+                    m_intLinesOnPage++;
                 }
                 // The city/pin line is written if either part has text. The separator between them
                 // is added only when the pin code is present, so a city with no pin code has no
@@ -153,20 +153,20 @@ namespace BelmeRa.Report.PrintFile
                     // City and pin code are trimmed before joining, then cut to the same fixed
                     // 74-character width as the other address lines.
                     d = (_clientCity.Trim() + (_clientPinCode.Trim().Length > 0 ? StringTable.Get(33130) : string.Empty) + _clientPinCode.Trim()).PadRight(76, ' ').Substring(0, 74);
-                    _output.AppendLine(d);
-                    _lineCount++;
+                    m_objStringBuilder.AppendLine(d);
+                    m_intLinesOnPage++;
                 }
                 // Only the state decides whether this line appears. The country is appended
                 // untrimmed, and both are cut to 74 characters.
                 if (_clientState.Trim() != string.Empty)
                 {
                     d = (_clientState + _clientCountry).PadRight(76, ' ').Substring(0, 74);
-                    _output.AppendLine(d);
-                    _lineCount++;
+                    m_objStringBuilder.AppendLine(d);
+                    m_intLinesOnPage++;
                 }
                 d = StringTable.Get(7757);
-                _output.AppendLine(d);
-                _lineCount++;
+                m_objStringBuilder.AppendLine(d);
+                m_intLinesOnPage++;
                 // Each letter type below is handled by its own independent if, not an else-if
                 // chain. Every block follows the same pattern: a bold subject line, then fixed
                 // body lines and field values. A letter type that matches none of them gets no
@@ -176,17 +176,17 @@ namespace BelmeRa.Report.PrintFile
                     // PadLeft(10) makes the lead-in at least 10 characters wide, so the bold
                     // subject is indented. The same pattern opens every block below.
                     d = StringTable.Get(7757).PadLeft(10) + InitM + InitBold + StringTable.Get(382583) + InitBoldRelease + InitSmallPageHeader + StringTable.Get(382604);
-                    _output.AppendLine(d);
-                    _lineCount++;
+                    m_objStringBuilder.AppendLine(d);
+                    m_intLinesOnPage++;
                     d = StringTable.Get(7757);
-                    _output.AppendLine(d);
-                    _lineCount++;
+                    m_objStringBuilder.AppendLine(d);
+                    m_intLinesOnPage++;
                     d = StringTable.Get(382683);
-                    _output.AppendLine(d);
-                    _lineCount++;
+                    m_objStringBuilder.AppendLine(d);
+                    m_intLinesOnPage++;
                     d = StringTable.Get(7757);
-                    _output.AppendLine(d);
-                    _lineCount++;
+                    m_objStringBuilder.AppendLine(d);
+                    m_intLinesOnPage++;
                     // _printLetterDate chooses between two reference lines. One shows the
                     // reference and the formatted _letterDate, both in bold. The other shows the
                     // reference followed by _letterReferenceSuffix, with no date.
@@ -195,611 +195,611 @@ namespace BelmeRa.Report.PrintFile
                         // _letterDate is formatted through the format string held in the string
                         // table, so the date layout is controlled there rather than here.
                         d = StringTable.Get(382716) + InitM + InitBold + _letterReference + InitBoldRelease + InitSmallPageHeader + StringTable.Get(382874) + InitM + InitBold + string.Format(StringTable.Get(9929), _letterDate) + InitBoldRelease + InitSmallPageHeader + StringTable.Get(382885);
-                        _output.AppendLine(d);
-                        _lineCount++;
+                        m_objStringBuilder.AppendLine(d);
+                        m_intLinesOnPage++;
                     }
                     else
                     {
                         d = StringTable.Get(382960) + InitM + InitBold + _letterReference + StringTable.Get(92633) + _letterReferenceSuffix + InitBoldRelease + InitSmallPageHeader + StringTable.Get(383122);
-                        _output.AppendLine(d);
-                        _lineCount++;
+                        m_objStringBuilder.AppendLine(d);
+                        m_intLinesOnPage++;
                     }
                     d = StringTable.Get(383163);
-                    _output.AppendLine(d);
-                    _lineCount++;
+                    m_objStringBuilder.AppendLine(d);
+                    m_intLinesOnPage++;
                     d = StringTable.Get(7757);
-                    _output.AppendLine(d);
-                    _lineCount++;
+                    m_objStringBuilder.AppendLine(d);
+                    m_intLinesOnPage++;
                 }
                 if (letterType == StringTable.Get(167313))
                 {
                     // _dpId is printed as part of the subject line.
                     d = StringTable.Get(7757).PadLeft(10) + InitM + InitBold + StringTable.Get(382583) + InitBoldRelease + InitSmallPageHeader + StringTable.Get(383397) + _dpId;
-                    _output.AppendLine(d);
-                    _lineCount++;
+                    m_objStringBuilder.AppendLine(d);
+                    m_intLinesOnPage++;
                     d = StringTable.Get(7757);
-                    _output.AppendLine(d);
-                    _lineCount++;
+                    m_objStringBuilder.AppendLine(d);
+                    m_intLinesOnPage++;
                     d = StringTable.Get(382683);
-                    _output.AppendLine(d);
-                    _lineCount++;
+                    m_objStringBuilder.AppendLine(d);
+                    m_intLinesOnPage++;
                     d = StringTable.Get(7757);
-                    _output.AppendLine(d);
-                    _lineCount++;
+                    m_objStringBuilder.AppendLine(d);
+                    m_intLinesOnPage++;
                     d = StringTable.Get(383529);
-                    _output.AppendLine(d);
-                    _lineCount++;
+                    m_objStringBuilder.AppendLine(d);
+                    m_intLinesOnPage++;
                     d = StringTable.Get(383719);
-                    _output.AppendLine(d);
-                    _lineCount++;
+                    m_objStringBuilder.AppendLine(d);
+                    m_intLinesOnPage++;
                     d = StringTable.Get(7757);
-                    _output.AppendLine(d);
-                    _lineCount++;
+                    m_objStringBuilder.AppendLine(d);
+                    m_intLinesOnPage++;
                     d = StringTable.Get(383907);
-                    _output.AppendLine(d);
-                    _lineCount++;
+                    m_objStringBuilder.AppendLine(d);
+                    m_intLinesOnPage++;
                     d = StringTable.Get(384111);
-                    _output.AppendLine(d);
-                    _lineCount++;
+                    m_objStringBuilder.AppendLine(d);
+                    m_intLinesOnPage++;
                 }
                 if (letterType == StringTable.Get(366590))
                 {
                     d = StringTable.Get(7757).PadLeft(10) + InitM + InitBold + StringTable.Get(382583) + InitBoldRelease + InitSmallPageHeader + StringTable.Get(384238);
-                    _output.AppendLine(d);
-                    _lineCount++;
+                    m_objStringBuilder.AppendLine(d);
+                    m_intLinesOnPage++;
                     d = StringTable.Get(7757);
-                    _output.AppendLine(d);
-                    _lineCount++;
+                    m_objStringBuilder.AppendLine(d);
+                    m_intLinesOnPage++;
                     d = StringTable.Get(382683);
-                    _output.AppendLine(d);
-                    _lineCount++;
+                    m_objStringBuilder.AppendLine(d);
+                    m_intLinesOnPage++;
                     d = StringTable.Get(7757);
-                    _output.AppendLine(d);
-                    _lineCount++;
+                    m_objStringBuilder.AppendLine(d);
+                    m_intLinesOnPage++;
                     d = StringTable.Get(384321);
-                    _output.AppendLine(d);
-                    _lineCount++;
+                    m_objStringBuilder.AppendLine(d);
+                    m_intLinesOnPage++;
                     d = StringTable.Get(7757);
-                    _output.AppendLine(d);
-                    _lineCount++;
+                    m_objStringBuilder.AppendLine(d);
+                    m_intLinesOnPage++;
                 }
                 if (letterType == StringTable.Get(366617))
                 {
                     d = StringTable.Get(7757).PadLeft(10) + InitM + InitBold + StringTable.Get(382583) + InitBoldRelease + InitSmallPageHeader + StringTable.Get(384507);
-                    _output.AppendLine(d);
-                    _lineCount++;
+                    m_objStringBuilder.AppendLine(d);
+                    m_intLinesOnPage++;
                     d = StringTable.Get(7757);
-                    _output.AppendLine(d);
-                    _lineCount++;
+                    m_objStringBuilder.AppendLine(d);
+                    m_intLinesOnPage++;
                     d = StringTable.Get(382683);
-                    _output.AppendLine(d);
-                    _lineCount++;
+                    m_objStringBuilder.AppendLine(d);
+                    m_intLinesOnPage++;
                     d = StringTable.Get(7757);
-                    _output.AppendLine(d);
-                    _lineCount++;
+                    m_objStringBuilder.AppendLine(d);
+                    m_intLinesOnPage++;
                     d = StringTable.Get(384546);
-                    _output.AppendLine(d);
-                    _lineCount++;
+                    m_objStringBuilder.AppendLine(d);
+                    m_intLinesOnPage++;
                 }
                 if (letterType == StringTable.Get(368670))
                 {
                     d = StringTable.Get(7757).PadLeft(10) + InitM + InitBold + StringTable.Get(382583) + InitBoldRelease + InitSmallPageHeader + StringTable.Get(384696);
-                    _output.AppendLine(d);
-                    _lineCount++;
+                    m_objStringBuilder.AppendLine(d);
+                    m_intLinesOnPage++;
                     d = StringTable.Get(7757);
-                    _output.AppendLine(d);
-                    _lineCount++;
+                    m_objStringBuilder.AppendLine(d);
+                    m_intLinesOnPage++;
                     d = StringTable.Get(382683);
-                    _output.AppendLine(d);
-                    _lineCount++;
+                    m_objStringBuilder.AppendLine(d);
+                    m_intLinesOnPage++;
                     d = StringTable.Get(7757);
-                    _output.AppendLine(d);
-                    _lineCount++;
+                    m_objStringBuilder.AppendLine(d);
+                    m_intLinesOnPage++;
                     // _boId must be at least 16 characters long, or Substring throws
                     // ArgumentOutOfRangeException. It is printed as two 8-character halves with
                     // fixed text between them. For example, a 16-character id prints characters
                     // 1-8, then the text, then characters 9-16.
                     d = StringTable.Get(384775) + _boId.Substring(0, 8) + StringTable.Get(384812) + _boId.Substring(8, 8);
-                    _output.AppendLine(d);
-                    _lineCount++;
+                    m_objStringBuilder.AppendLine(d);
+                    m_intLinesOnPage++;
                     d = StringTable.Get(7757);
-                    _output.AppendLine(d);
-                    _lineCount++;
+                    m_objStringBuilder.AppendLine(d);
+                    m_intLinesOnPage++;
                     d = StringTable.Get(384839);
-                    _output.AppendLine(d);
-                    _lineCount++;
+                    m_objStringBuilder.AppendLine(d);
+                    m_intLinesOnPage++;
                     d = StringTable.Get(385045);
-                    _output.AppendLine(d);
-                    _lineCount++;
+                    m_objStringBuilder.AppendLine(d);
+                    m_intLinesOnPage++;
                     d = StringTable.Get(385245);
-                    _output.AppendLine(d);
-                    _lineCount++;
+                    m_objStringBuilder.AppendLine(d);
+                    m_intLinesOnPage++;
                     d = StringTable.Get(7757);
-                    _output.AppendLine(d);
-                    _lineCount++;
+                    m_objStringBuilder.AppendLine(d);
+                    m_intLinesOnPage++;
                 }
                 if (letterType == StringTable.Get(368720))
                 {
                     d = StringTable.Get(7757).PadLeft(10) + InitM + InitBold + StringTable.Get(382583) + InitBoldRelease + InitSmallPageHeader + StringTable.Get(385364);
-                    _output.AppendLine(d);
-                    _lineCount++;
+                    m_objStringBuilder.AppendLine(d);
+                    m_intLinesOnPage++;
                     d = StringTable.Get(7757);
-                    _output.AppendLine(d);
-                    _lineCount++;
+                    m_objStringBuilder.AppendLine(d);
+                    m_intLinesOnPage++;
                     d = StringTable.Get(382683);
-                    _output.AppendLine(d);
-                    _lineCount++;
+                    m_objStringBuilder.AppendLine(d);
+                    m_intLinesOnPage++;
                     d = StringTable.Get(7757);
-                    _output.AppendLine(d);
-                    _lineCount++;
+                    m_objStringBuilder.AppendLine(d);
+                    m_intLinesOnPage++;
                     // This is the same split of _boId as at 245, but with at least 12 padding
                     // characters inserted before the second label.
                     d = StringTable.Get(384775) + _boId.Substring(0, 8) + StringTable.Get(7757).PadRight(12, ' ') + StringTable.Get(384812) + _boId.Substring(8, 8);
-                    _output.AppendLine(d);
-                    _lineCount++;
+                    m_objStringBuilder.AppendLine(d);
+                    m_intLinesOnPage++;
                     d = StringTable.Get(7757);
-                    _output.AppendLine(d);
-                    _lineCount++;
+                    m_objStringBuilder.AppendLine(d);
+                    m_intLinesOnPage++;
                     d = StringTable.Get(385443);
-                    _output.AppendLine(d);
-                    _lineCount++;
+                    m_objStringBuilder.AppendLine(d);
+                    m_intLinesOnPage++;
                     d = StringTable.Get(385653);
-                    _output.AppendLine(d);
-                    _lineCount++;
+                    m_objStringBuilder.AppendLine(d);
+                    m_intLinesOnPage++;
                     d = StringTable.Get(7757);
-                    _output.AppendLine(d);
-                    _lineCount++;
+                    m_objStringBuilder.AppendLine(d);
+                    m_intLinesOnPage++;
                 }
                 if (letterType == StringTable.Get(371271))
                 {
                     d = StringTable.Get(7757).PadLeft(10) + InitM + InitBold + StringTable.Get(382583) + InitBoldRelease + InitSmallPageHeader + StringTable.Get(385720);
-                    _output.AppendLine(d);
-                    _lineCount++;
+                    m_objStringBuilder.AppendLine(d);
+                    m_intLinesOnPage++;
                     d = StringTable.Get(7757);
-                    _output.AppendLine(d);
-                    _lineCount++;
+                    m_objStringBuilder.AppendLine(d);
+                    m_intLinesOnPage++;
                     d = StringTable.Get(382683);
-                    _output.AppendLine(d);
-                    _lineCount++;
+                    m_objStringBuilder.AppendLine(d);
+                    m_intLinesOnPage++;
                     d = StringTable.Get(7757);
-                    _output.AppendLine(d);
-                    _lineCount++;
+                    m_objStringBuilder.AppendLine(d);
+                    m_intLinesOnPage++;
                     // _requestNumber and _requestDate are printed exactly as stored, with no
                     // trimming or formatting.
                     d = StringTable.Get(385799) + _requestNumber;
-                    _output.AppendLine(d);
-                    _lineCount++;
+                    m_objStringBuilder.AppendLine(d);
+                    m_intLinesOnPage++;
                     d = StringTable.Get(385653) + _requestDate;
-                    _output.AppendLine(d);
-                    _lineCount++;
+                    m_objStringBuilder.AppendLine(d);
+                    m_intLinesOnPage++;
                     d = StringTable.Get(7757);
-                    _output.AppendLine(d);
-                    _lineCount++;
+                    m_objStringBuilder.AppendLine(d);
+                    m_intLinesOnPage++;
                 }
                 if (letterType == StringTable.Get(373432))
                 {
                     // This block and 371271 share the same subject and layout. They differ only in
                     // the text placed before the request number.
                     d = StringTable.Get(7757).PadLeft(10) + InitM + InitBold + StringTable.Get(382583) + InitBoldRelease + InitSmallPageHeader + StringTable.Get(385720);
-                    _output.AppendLine(d);
-                    _lineCount++;
+                    m_objStringBuilder.AppendLine(d);
+                    m_intLinesOnPage++;
                     d = StringTable.Get(7757);
-                    _output.AppendLine(d);
-                    _lineCount++;
+                    m_objStringBuilder.AppendLine(d);
+                    m_intLinesOnPage++;
                     d = StringTable.Get(382683);
-                    _output.AppendLine(d);
-                    _lineCount++;
+                    m_objStringBuilder.AppendLine(d);
+                    m_intLinesOnPage++;
                     d = StringTable.Get(7757);
-                    _output.AppendLine(d);
-                    _lineCount++;
+                    m_objStringBuilder.AppendLine(d);
+                    m_intLinesOnPage++;
                     d = StringTable.Get(386011) + _requestNumber;
-                    _output.AppendLine(d);
-                    _lineCount++;
+                    m_objStringBuilder.AppendLine(d);
+                    m_intLinesOnPage++;
                     d = StringTable.Get(385653) + _requestDate;
-                    _output.AppendLine(d);
-                    _lineCount++;
+                    m_objStringBuilder.AppendLine(d);
+                    m_intLinesOnPage++;
                     d = StringTable.Get(7757);
-                    _output.AppendLine(d);
-                    _lineCount++;
+                    m_objStringBuilder.AppendLine(d);
+                    m_intLinesOnPage++;
                 }
                 if (letterType == StringTable.Get(371306))
                 {
                     d = StringTable.Get(7757).PadLeft(10) + InitM + InitBold + StringTable.Get(382583) + InitBoldRelease + InitSmallPageHeader + StringTable.Get(385720);
-                    _output.AppendLine(d);
-                    _lineCount++;
+                    m_objStringBuilder.AppendLine(d);
+                    m_intLinesOnPage++;
                     d = StringTable.Get(7757);
-                    _output.AppendLine(d);
-                    _lineCount++;
+                    m_objStringBuilder.AppendLine(d);
+                    m_intLinesOnPage++;
                     d = StringTable.Get(382683);
-                    _output.AppendLine(d);
-                    _lineCount++;
+                    m_objStringBuilder.AppendLine(d);
+                    m_intLinesOnPage++;
                     d = StringTable.Get(7757);
-                    _output.AppendLine(d);
-                    _lineCount++;
+                    m_objStringBuilder.AppendLine(d);
+                    m_intLinesOnPage++;
                     d = StringTable.Get(384775) + _boId.Substring(0, 8) + StringTable.Get(7757).PadRight(12, ' ') + StringTable.Get(384812) + _boId.Substring(8, 8);
-                    _output.AppendLine(d);
-                    _lineCount++;
+                    m_objStringBuilder.AppendLine(d);
+                    m_intLinesOnPage++;
                     d = StringTable.Get(7757);
-                    _output.AppendLine(d);
-                    _lineCount++;
+                    m_objStringBuilder.AppendLine(d);
+                    m_intLinesOnPage++;
                     d = StringTable.Get(386223);
-                    _output.AppendLine(d);
-                    _lineCount++;
+                    m_objStringBuilder.AppendLine(d);
+                    m_intLinesOnPage++;
                     d = StringTable.Get(386427);
-                    _output.AppendLine(d);
-                    _lineCount++;
+                    m_objStringBuilder.AppendLine(d);
+                    m_intLinesOnPage++;
                     d = StringTable.Get(300677);
-                    _output.AppendLine(d);
-                    _lineCount++;
+                    m_objStringBuilder.AppendLine(d);
+                    m_intLinesOnPage++;
                     d = StringTable.Get(7757);
-                    _output.AppendLine(d);
-                    _lineCount++;
+                    m_objStringBuilder.AppendLine(d);
+                    m_intLinesOnPage++;
                 }
                 if (letterType == StringTable.Get(373467))
                 {
                     d = StringTable.Get(7757).PadLeft(10) + InitM + InitBold + StringTable.Get(382583) + InitBoldRelease + InitSmallPageHeader + StringTable.Get(386621);
-                    _output.AppendLine(d);
-                    _lineCount++;
+                    m_objStringBuilder.AppendLine(d);
+                    m_intLinesOnPage++;
                     d = StringTable.Get(7757);
-                    _output.AppendLine(d);
-                    _lineCount++;
+                    m_objStringBuilder.AppendLine(d);
+                    m_intLinesOnPage++;
                     d = StringTable.Get(382683);
-                    _output.AppendLine(d);
-                    _lineCount++;
+                    m_objStringBuilder.AppendLine(d);
+                    m_intLinesOnPage++;
                     d = StringTable.Get(7757);
-                    _output.AppendLine(d);
-                    _lineCount++;
+                    m_objStringBuilder.AppendLine(d);
+                    m_intLinesOnPage++;
                     // _boId needs at least 16 characters here as well, for the same split into two
                     // 8-character halves.
                     d = StringTable.Get(384775) + _boId.Substring(0, 8) + StringTable.Get(7757).PadRight(12, ' ') + StringTable.Get(384812) + _boId.Substring(8, 8);
-                    _output.AppendLine(d);
-                    _lineCount++;
+                    m_objStringBuilder.AppendLine(d);
+                    m_intLinesOnPage++;
                     d = StringTable.Get(7757);
-                    _output.AppendLine(d);
-                    _lineCount++;
+                    m_objStringBuilder.AppendLine(d);
+                    m_intLinesOnPage++;
                     d = StringTable.Get(386223);
-                    _output.AppendLine(d);
-                    _lineCount++;
+                    m_objStringBuilder.AppendLine(d);
+                    m_intLinesOnPage++;
                     d = StringTable.Get(386427);
-                    _output.AppendLine(d);
-                    _lineCount++;
+                    m_objStringBuilder.AppendLine(d);
+                    m_intLinesOnPage++;
                     d = StringTable.Get(300677);
-                    _output.AppendLine(d);
-                    _lineCount++;
+                    m_objStringBuilder.AppendLine(d);
+                    m_intLinesOnPage++;
                     d = StringTable.Get(7757);
-                    _output.AppendLine(d);
-                    _lineCount++;
+                    m_objStringBuilder.AppendLine(d);
+                    m_intLinesOnPage++;
                 }
                 if (letterType == StringTable.Get(371415))
                 {
                     d = StringTable.Get(7757).PadLeft(10) + InitM + InitBold + StringTable.Get(382583) + InitBoldRelease + InitSmallPageHeader + StringTable.Get(386700);
-                    _output.AppendLine(d);
-                    _lineCount++;
+                    m_objStringBuilder.AppendLine(d);
+                    m_intLinesOnPage++;
                     d = StringTable.Get(7757);
-                    _output.AppendLine(d);
-                    _lineCount++;
+                    m_objStringBuilder.AppendLine(d);
+                    m_intLinesOnPage++;
                     d = StringTable.Get(382683);
-                    _output.AppendLine(d);
-                    _lineCount++;
+                    m_objStringBuilder.AppendLine(d);
+                    m_intLinesOnPage++;
                     d = StringTable.Get(7757);
-                    _output.AppendLine(d);
-                    _lineCount++;
+                    m_objStringBuilder.AppendLine(d);
+                    m_intLinesOnPage++;
                     // The request number is printed inside fixed text, followed by a block of
                     // account details. The account detail line holds _dpId, padding and _clientId,
                     // then the three _detailValue fields each go on their own labeled line.
                     d = StringTable.Get(386785) + _requestNumber + StringTable.Get(386943);
-                    _output.AppendLine(d);
-                    _lineCount++;
+                    m_objStringBuilder.AppendLine(d);
+                    m_intLinesOnPage++;
                     d = StringTable.Get(7757);
-                    _output.AppendLine(d);
-                    _lineCount++;
+                    m_objStringBuilder.AppendLine(d);
+                    m_intLinesOnPage++;
                     d = StringTable.Get(386982);
-                    _output.AppendLine(d);
-                    _lineCount++;
+                    m_objStringBuilder.AppendLine(d);
+                    m_intLinesOnPage++;
                     d = StringTable.Get(387005) + _dpId + StringTable.Get(7757).PadRight(12, ' ') + StringTable.Get(384812) + _clientId;
-                    _output.AppendLine(d);
-                    _lineCount++;
+                    m_objStringBuilder.AppendLine(d);
+                    m_intLinesOnPage++;
                     d = StringTable.Get(387046) + _detailValue1;
-                    _output.AppendLine(d);
-                    _lineCount++;
+                    m_objStringBuilder.AppendLine(d);
+                    m_intLinesOnPage++;
                     d = StringTable.Get(387087) + _detailValue2;
-                    _output.AppendLine(d);
-                    _lineCount++;
+                    m_objStringBuilder.AppendLine(d);
+                    m_intLinesOnPage++;
                     d = StringTable.Get(387128) + _detailValue3;
-                    _output.AppendLine(d);
-                    _lineCount++;
+                    m_objStringBuilder.AppendLine(d);
+                    m_intLinesOnPage++;
                     d = StringTable.Get(325863);
-                    _output.AppendLine(d);
-                    _lineCount++;
+                    m_objStringBuilder.AppendLine(d);
+                    m_intLinesOnPage++;
                     d = StringTable.Get(7757);
-                    _output.AppendLine(d);
-                    _lineCount++;
+                    m_objStringBuilder.AppendLine(d);
+                    m_intLinesOnPage++;
                 }
                 if (letterType == StringTable.Get(373576))
                 {
                     d = StringTable.Get(7757).PadLeft(10) + InitM + InitBold + StringTable.Get(382583) + InitBoldRelease + InitSmallPageHeader + StringTable.Get(386700);
-                    _output.AppendLine(d);
-                    _lineCount++;
+                    m_objStringBuilder.AppendLine(d);
+                    m_intLinesOnPage++;
                     d = StringTable.Get(7757);
-                    _output.AppendLine(d);
-                    _lineCount++;
+                    m_objStringBuilder.AppendLine(d);
+                    m_intLinesOnPage++;
                     d = StringTable.Get(382683);
-                    _output.AppendLine(d);
-                    _lineCount++;
+                    m_objStringBuilder.AppendLine(d);
+                    m_intLinesOnPage++;
                     d = StringTable.Get(7757);
-                    _output.AppendLine(d);
-                    _lineCount++;
+                    m_objStringBuilder.AppendLine(d);
+                    m_intLinesOnPage++;
                     d = StringTable.Get(387169) + _requestNumber + StringTable.Get(386943);
-                    _output.AppendLine(d);
-                    _lineCount++;
+                    m_objStringBuilder.AppendLine(d);
+                    m_intLinesOnPage++;
                     d = StringTable.Get(7757);
-                    _output.AppendLine(d);
-                    _lineCount++;
+                    m_objStringBuilder.AppendLine(d);
+                    m_intLinesOnPage++;
                     d = StringTable.Get(386982);
-                    _output.AppendLine(d);
-                    _lineCount++;
+                    m_objStringBuilder.AppendLine(d);
+                    m_intLinesOnPage++;
                     d = StringTable.Get(387005) + _dpId + StringTable.Get(7757).PadRight(12, ' ') + StringTable.Get(384812) + _clientId;
-                    _output.AppendLine(d);
-                    _lineCount++;
+                    m_objStringBuilder.AppendLine(d);
+                    m_intLinesOnPage++;
                     d = StringTable.Get(387046) + _detailValue1;
-                    _output.AppendLine(d);
-                    _lineCount++;
+                    m_objStringBuilder.AppendLine(d);
+                    m_intLinesOnPage++;
                     d = StringTable.Get(387087) + _detailValue2;
-                    _output.AppendLine(d);
-                    _lineCount++;
+                    m_objStringBuilder.AppendLine(d);
+                    m_intLinesOnPage++;
                     d = StringTable.Get(387128) + _detailValue3;
-                    _output.AppendLine(d);
-                    _lineCount++;
+                    m_objStringBuilder.AppendLine(d);
+                    m_intLinesOnPage++;
                     d = StringTable.Get(325863);
-                    _output.AppendLine(d);
-                    _lineCount++;
+                    m_objStringBuilder.AppendLine(d);
+                    m_intLinesOnPage++;
                     d = StringTable.Get(7757);
-                    _output.AppendLine(d);
-                    _lineCount++;
+                    m_objStringBuilder.AppendLine(d);
+                    m_intLinesOnPage++;
                 }
                 if (letterType == StringTable.Get(372345))
                 {
                     d = StringTable.Get(7757).PadLeft(10) + InitM + InitBold + StringTable.Get(382583) + InitBoldRelease + InitSmallPageHeader + StringTable.Get(387327);
-                    _output.AppendLine(d);
-                    _lineCount++;
+                    m_objStringBuilder.AppendLine(d);
+                    m_intLinesOnPage++;
                     d = StringTable.Get(7757);
-                    _output.AppendLine(d);
-                    _lineCount++;
+                    m_objStringBuilder.AppendLine(d);
+                    m_intLinesOnPage++;
                     d = StringTable.Get(382683);
-                    _output.AppendLine(d);
-                    _lineCount++;
+                    m_objStringBuilder.AppendLine(d);
+                    m_intLinesOnPage++;
                     d = StringTable.Get(7757);
-                    _output.AppendLine(d);
-                    _lineCount++;
+                    m_objStringBuilder.AppendLine(d);
+                    m_intLinesOnPage++;
                     // Only characters 9-16 of _clientId are printed, so _clientId must be at least
                     // 16 characters long, or Substring throws.
                     d = StringTable.Get(387422) + _dpId + StringTable.Get(7757).PadRight(12, ' ') + StringTable.Get(384812) + _clientId.Substring(8, 8);
-                    _output.AppendLine(d);
-                    _lineCount++;
+                    m_objStringBuilder.AppendLine(d);
+                    m_intLinesOnPage++;
                     d = StringTable.Get(7757);
-                    _output.AppendLine(d);
-                    _lineCount++;
+                    m_objStringBuilder.AppendLine(d);
+                    m_intLinesOnPage++;
                     d = StringTable.Get(387455);
-                    _output.AppendLine(d);
-                    _lineCount++;
+                    m_objStringBuilder.AppendLine(d);
+                    m_intLinesOnPage++;
                     d = StringTable.Get(387669);
-                    _output.AppendLine(d);
-                    _lineCount++;
+                    m_objStringBuilder.AppendLine(d);
+                    m_intLinesOnPage++;
                     d = StringTable.Get(387833);
-                    _output.AppendLine(d);
-                    _lineCount++;
+                    m_objStringBuilder.AppendLine(d);
+                    m_intLinesOnPage++;
                     d = StringTable.Get(388063);
-                    _output.AppendLine(d);
-                    _lineCount++;
+                    m_objStringBuilder.AppendLine(d);
+                    m_intLinesOnPage++;
                     d = StringTable.Get(7757);
-                    _output.AppendLine(d);
-                    _lineCount++;
+                    m_objStringBuilder.AppendLine(d);
+                    m_intLinesOnPage++;
                 }
                 if (letterType == StringTable.Get(374179))
                 {
                     d = StringTable.Get(7757).PadLeft(10) + InitM + InitBold + StringTable.Get(382583) + InitBoldRelease + InitSmallPageHeader + StringTable.Get(388156);
-                    _output.AppendLine(d);
-                    _lineCount++;
+                    m_objStringBuilder.AppendLine(d);
+                    m_intLinesOnPage++;
                     d = StringTable.Get(7757);
-                    _output.AppendLine(d);
-                    _lineCount++;
+                    m_objStringBuilder.AppendLine(d);
+                    m_intLinesOnPage++;
                     d = StringTable.Get(382683);
-                    _output.AppendLine(d);
-                    _lineCount++;
+                    m_objStringBuilder.AppendLine(d);
+                    m_intLinesOnPage++;
                     d = StringTable.Get(7757);
-                    _output.AppendLine(d);
-                    _lineCount++;
+                    m_objStringBuilder.AppendLine(d);
+                    m_intLinesOnPage++;
                     // This block has the same layout as 372345 but uses a different subject and a
                     // different first body line.
                     d = StringTable.Get(387422) + _dpId + StringTable.Get(7757).PadRight(12, ' ') + StringTable.Get(384812) + _clientId.Substring(8, 8);
-                    _output.AppendLine(d);
-                    _lineCount++;
+                    m_objStringBuilder.AppendLine(d);
+                    m_intLinesOnPage++;
                     d = StringTable.Get(7757);
-                    _output.AppendLine(d);
-                    _lineCount++;
+                    m_objStringBuilder.AppendLine(d);
+                    m_intLinesOnPage++;
                     d = StringTable.Get(388251);
-                    _output.AppendLine(d);
-                    _lineCount++;
+                    m_objStringBuilder.AppendLine(d);
+                    m_intLinesOnPage++;
                     d = StringTable.Get(387669);
-                    _output.AppendLine(d);
-                    _lineCount++;
+                    m_objStringBuilder.AppendLine(d);
+                    m_intLinesOnPage++;
                     d = StringTable.Get(387833);
-                    _output.AppendLine(d);
-                    _lineCount++;
+                    m_objStringBuilder.AppendLine(d);
+                    m_intLinesOnPage++;
                     d = StringTable.Get(388063);
-                    _output.AppendLine(d);
-                    _lineCount++;
+                    m_objStringBuilder.AppendLine(d);
+                    m_intLinesOnPage++;
                     d = StringTable.Get(7757);
-                    _output.AppendLine(d);
-                    _lineCount++;
+                    m_objStringBuilder.AppendLine(d);
+                    m_intLinesOnPage++;
                 }
                 if (letterType == StringTable.Get(369750))
                 {
                     d = StringTable.Get(7757).PadLeft(10) + InitM + InitBold + StringTable.Get(382583) + InitBoldRelease + InitSmallPageHeader + StringTable.Get(386700);
-                    _output.AppendLine(d);
-                    _lineCount++;
+                    m_objStringBuilder.AppendLine(d);
+                    m_intLinesOnPage++;
                     d = StringTable.Get(7757);
-                    _output.AppendLine(d);
-                    _lineCount++;
+                    m_objStringBuilder.AppendLine(d);
+                    m_intLinesOnPage++;
                     d = StringTable.Get(382683);
-                    _output.AppendLine(d);
-                    _lineCount++;
+                    m_objStringBuilder.AppendLine(d);
+                    m_intLinesOnPage++;
                     d = StringTable.Get(7757);
-                    _output.AppendLine(d);
-                    _lineCount++;
+                    m_objStringBuilder.AppendLine(d);
+                    m_intLinesOnPage++;
                     d = StringTable.Get(388465);
-                    _output.AppendLine(d);
-                    _lineCount++;
+                    m_objStringBuilder.AppendLine(d);
+                    m_intLinesOnPage++;
                     d = StringTable.Get(388687);
-                    _output.AppendLine(d);
-                    _lineCount++;
+                    m_objStringBuilder.AppendLine(d);
+                    m_intLinesOnPage++;
                     d = StringTable.Get(7757);
-                    _output.AppendLine(d);
-                    _lineCount++;
+                    m_objStringBuilder.AppendLine(d);
+                    m_intLinesOnPage++;
                 }
                 if (letterType == StringTable.Get(372444))
                 {
                     d = StringTable.Get(7757).PadLeft(10) + InitM + InitBold + StringTable.Get(382583) + InitBoldRelease + InitSmallPageHeader + StringTable.Get(386700);
-                    _output.AppendLine(d);
-                    _lineCount++;
+                    m_objStringBuilder.AppendLine(d);
+                    m_intLinesOnPage++;
                     d = StringTable.Get(7757);
-                    _output.AppendLine(d);
-                    _lineCount++;
+                    m_objStringBuilder.AppendLine(d);
+                    m_intLinesOnPage++;
                     d = StringTable.Get(382683);
-                    _output.AppendLine(d);
-                    _lineCount++;
+                    m_objStringBuilder.AppendLine(d);
+                    m_intLinesOnPage++;
                     d = StringTable.Get(7757);
-                    _output.AppendLine(d);
-                    _lineCount++;
+                    m_objStringBuilder.AppendLine(d);
+                    m_intLinesOnPage++;
                     // _requestNumber is trimmed here before it is placed in the text.
                     d = StringTable.Get(388780) + _requestNumber.Trim() + StringTable.Get(386943);
-                    _output.AppendLine(d);
-                    _lineCount++;
+                    m_objStringBuilder.AppendLine(d);
+                    m_intLinesOnPage++;
                     d = StringTable.Get(7757);
-                    _output.AppendLine(d);
-                    _lineCount++;
+                    m_objStringBuilder.AppendLine(d);
+                    m_intLinesOnPage++;
                     d = StringTable.Get(386982);
-                    _output.AppendLine(d);
-                    _lineCount++;
+                    m_objStringBuilder.AppendLine(d);
+                    m_intLinesOnPage++;
                     d = StringTable.Get(384775) + _dpId + StringTable.Get(7757).PadRight(12, ' ') + StringTable.Get(384812) + _clientId;
-                    _output.AppendLine(d);
-                    _lineCount++;
+                    m_objStringBuilder.AppendLine(d);
+                    m_intLinesOnPage++;
                     d = StringTable.Get(388936) + _detailValue1;
-                    _output.AppendLine(d);
-                    _lineCount++;
+                    m_objStringBuilder.AppendLine(d);
+                    m_intLinesOnPage++;
                     d = StringTable.Get(388977) + _detailValue2;
-                    _output.AppendLine(d);
-                    _lineCount++;
+                    m_objStringBuilder.AppendLine(d);
+                    m_intLinesOnPage++;
                     d = StringTable.Get(389018) + _detailValue3;
-                    _output.AppendLine(d);
-                    _lineCount++;
+                    m_objStringBuilder.AppendLine(d);
+                    m_intLinesOnPage++;
                     d = StringTable.Get(325863);
-                    _output.AppendLine(d);
-                    _lineCount++;
+                    m_objStringBuilder.AppendLine(d);
+                    m_intLinesOnPage++;
                     d = StringTable.Get(7757);
-                    _output.AppendLine(d);
-                    _lineCount++;
+                    m_objStringBuilder.AppendLine(d);
+                    m_intLinesOnPage++;
                 }
                 if (letterType == StringTable.Get(373041))
                 {
                     d = StringTable.Get(7757).PadLeft(10) + InitM + InitBold + StringTable.Get(382583) + InitBoldRelease + InitSmallPageHeader + StringTable.Get(387327);
-                    _output.AppendLine(d);
-                    _lineCount++;
+                    m_objStringBuilder.AppendLine(d);
+                    m_intLinesOnPage++;
                     d = StringTable.Get(7757);
-                    _output.AppendLine(d);
-                    _lineCount++;
+                    m_objStringBuilder.AppendLine(d);
+                    m_intLinesOnPage++;
                     d = StringTable.Get(382683);
-                    _output.AppendLine(d);
-                    _lineCount++;
+                    m_objStringBuilder.AppendLine(d);
+                    m_intLinesOnPage++;
                     d = StringTable.Get(7757);
-                    _output.AppendLine(d);
-                    _lineCount++;
+                    m_objStringBuilder.AppendLine(d);
+                    m_intLinesOnPage++;
                     d = StringTable.Get(384775) + _dpId + StringTable.Get(7757).PadRight(12, ' ') + StringTable.Get(384812) + _clientId;
-                    _output.AppendLine(d);
-                    _lineCount++;
+                    m_objStringBuilder.AppendLine(d);
+                    m_intLinesOnPage++;
                     d = StringTable.Get(7757);
-                    _output.AppendLine(d);
-                    _lineCount++;
+                    m_objStringBuilder.AppendLine(d);
+                    m_intLinesOnPage++;
                     d = StringTable.Get(389059);
-                    _output.AppendLine(d);
-                    _lineCount++;
+                    m_objStringBuilder.AppendLine(d);
+                    m_intLinesOnPage++;
                     d = StringTable.Get(389273);
-                    _output.AppendLine(d);
-                    _lineCount++;
+                    m_objStringBuilder.AppendLine(d);
+                    m_intLinesOnPage++;
                     d = StringTable.Get(387833);
-                    _output.AppendLine(d);
-                    _lineCount++;
+                    m_objStringBuilder.AppendLine(d);
+                    m_intLinesOnPage++;
                     d = StringTable.Get(388063);
-                    _output.AppendLine(d);
-                    _lineCount++;
+                    m_objStringBuilder.AppendLine(d);
+                    m_intLinesOnPage++;
                     d = StringTable.Get(7757);
-                    _output.AppendLine(d);
-                    _lineCount++;
+                    m_objStringBuilder.AppendLine(d);
+                    m_intLinesOnPage++;
                 }
                 if (letterType == StringTable.Get(373150))
                 {
                     d = StringTable.Get(7757).PadLeft(10) + InitM + InitBold + StringTable.Get(382583) + InitBoldRelease + InitSmallPageHeader + StringTable.Get(389463);
-                    _output.AppendLine(d);
-                    _lineCount++;
+                    m_objStringBuilder.AppendLine(d);
+                    m_intLinesOnPage++;
                     d = StringTable.Get(7757);
-                    _output.AppendLine(d);
-                    _lineCount++;
+                    m_objStringBuilder.AppendLine(d);
+                    m_intLinesOnPage++;
                     d = StringTable.Get(382683);
-                    _output.AppendLine(d);
-                    _lineCount++;
+                    m_objStringBuilder.AppendLine(d);
+                    m_intLinesOnPage++;
                     d = StringTable.Get(7757);
-                    _output.AppendLine(d);
-                    _lineCount++;
+                    m_objStringBuilder.AppendLine(d);
+                    m_intLinesOnPage++;
                     // Only characters 9-16 of _clientId are printed, so _clientId must be at least
                     // 16 characters long.
                     d = StringTable.Get(384775) + _dpId + StringTable.Get(7757).PadRight(12, ' ') + StringTable.Get(384812) + _clientId.Substring(8, 8);
-                    _output.AppendLine(d);
-                    _lineCount++;
+                    m_objStringBuilder.AppendLine(d);
+                    m_intLinesOnPage++;
                     d = StringTable.Get(7757);
-                    _output.AppendLine(d);
-                    _lineCount++;
+                    m_objStringBuilder.AppendLine(d);
+                    m_intLinesOnPage++;
                     d = StringTable.Get(389546) + _requestNumber;
-                    _output.AppendLine(d);
-                    _lineCount++;
+                    m_objStringBuilder.AppendLine(d);
+                    m_intLinesOnPage++;
                     d = StringTable.Get(389750) + _requestDate;
-                    _output.AppendLine(d);
-                    _lineCount++;
+                    m_objStringBuilder.AppendLine(d);
+                    m_intLinesOnPage++;
                     d = StringTable.Get(7757);
-                    _output.AppendLine(d);
-                    _lineCount++;
+                    m_objStringBuilder.AppendLine(d);
+                    m_intLinesOnPage++;
                 }
                 if (letterType == StringTable.Get(373313))
                 {
                     d = StringTable.Get(7757).PadLeft(10) + InitM + InitBold + StringTable.Get(382583) + InitBoldRelease + InitSmallPageHeader + StringTable.Get(389837);
-                    _output.AppendLine(d);
-                    _lineCount++;
+                    m_objStringBuilder.AppendLine(d);
+                    m_intLinesOnPage++;
                     d = StringTable.Get(7757);
-                    _output.AppendLine(d);
-                    _lineCount++;
+                    m_objStringBuilder.AppendLine(d);
+                    m_intLinesOnPage++;
                     d = StringTable.Get(382683);
-                    _output.AppendLine(d);
-                    _lineCount++;
+                    m_objStringBuilder.AppendLine(d);
+                    m_intLinesOnPage++;
                     d = StringTable.Get(7757);
-                    _output.AppendLine(d);
-                    _lineCount++;
+                    m_objStringBuilder.AppendLine(d);
+                    m_intLinesOnPage++;
                     d = StringTable.Get(384775) + _dpId + StringTable.Get(7757).PadRight(12, ' ') + StringTable.Get(384812) + _clientId.Substring(8, 8);
-                    _output.AppendLine(d);
-                    _lineCount++;
+                    m_objStringBuilder.AppendLine(d);
+                    m_intLinesOnPage++;
                     d = StringTable.Get(7757);
-                    _output.AppendLine(d);
-                    _lineCount++;
+                    m_objStringBuilder.AppendLine(d);
+                    m_intLinesOnPage++;
                     d = StringTable.Get(389914);
-                    _output.AppendLine(d);
-                    _lineCount++;
+                    m_objStringBuilder.AppendLine(d);
+                    m_intLinesOnPage++;
                     d = StringTable.Get(386427);
-                    _output.AppendLine(d);
-                    _lineCount++;
+                    m_objStringBuilder.AppendLine(d);
+                    m_intLinesOnPage++;
                     d = StringTable.Get(313525);
-                    _output.AppendLine(d);
-                    _lineCount++;
+                    m_objStringBuilder.AppendLine(d);
+                    m_intLinesOnPage++;
                     d = StringTable.Get(7757);
-                    _output.AppendLine(d);
-                    _lineCount++;
+                    m_objStringBuilder.AppendLine(d);
+                    m_intLinesOnPage++;
                 }
                 // This letter type is split further by _letterSubType. A subtype that matches none
                 // of the tests below gets a name line and address but no subject or body.
@@ -810,253 +810,253 @@ namespace BelmeRa.Report.PrintFile
                         // This subtype has extra blank lines around the salutation and the account
                         // line, giving a looser layout than the other subtypes.
                         d = StringTable.Get(7757).PadLeft(10) + InitM + InitBold + StringTable.Get(382583) + InitBoldRelease + InitSmallPageHeader + StringTable.Get(390140);
-                        _output.AppendLine(d);
-                        _lineCount++;
+                        m_objStringBuilder.AppendLine(d);
+                        m_intLinesOnPage++;
                         d = StringTable.Get(7757);
-                        _output.AppendLine(d);
-                        _lineCount++;
+                        m_objStringBuilder.AppendLine(d);
+                        m_intLinesOnPage++;
                         d = StringTable.Get(7757);
-                        _output.AppendLine(d);
-                        _lineCount++;
+                        m_objStringBuilder.AppendLine(d);
+                        m_intLinesOnPage++;
                         d = StringTable.Get(7757);
-                        _output.AppendLine(d);
-                        _lineCount++;
+                        m_objStringBuilder.AppendLine(d);
+                        m_intLinesOnPage++;
                         d = StringTable.Get(382683);
-                        _output.AppendLine(d);
-                        _lineCount++;
+                        m_objStringBuilder.AppendLine(d);
+                        m_intLinesOnPage++;
                         d = StringTable.Get(7757);
-                        _output.AppendLine(d);
-                        _lineCount++;
+                        m_objStringBuilder.AppendLine(d);
+                        m_intLinesOnPage++;
                         d = StringTable.Get(7757);
-                        _output.AppendLine(d);
-                        _lineCount++;
+                        m_objStringBuilder.AppendLine(d);
+                        m_intLinesOnPage++;
                         d = StringTable.Get(384775) + _dpId + StringTable.Get(7757).PadRight(12, ' ') + StringTable.Get(384812) + _clientId;
-                        _output.AppendLine(d);
-                        _lineCount++;
+                        m_objStringBuilder.AppendLine(d);
+                        m_intLinesOnPage++;
                         d = StringTable.Get(7757);
-                        _output.AppendLine(d);
-                        _lineCount++;
+                        m_objStringBuilder.AppendLine(d);
+                        m_intLinesOnPage++;
                         d = StringTable.Get(7757);
-                        _output.AppendLine(d);
-                        _lineCount++;
+                        m_objStringBuilder.AppendLine(d);
+                        m_intLinesOnPage++;
                         d = StringTable.Get(7757);
-                        _output.AppendLine(d);
-                        _lineCount++;
+                        m_objStringBuilder.AppendLine(d);
+                        m_intLinesOnPage++;
                         // _dpId and _clientId are joined with no separator in between.
                         d = StringTable.Get(390195) + _dpId + _clientId;
-                        _output.AppendLine(d);
-                        _lineCount++;
+                        m_objStringBuilder.AppendLine(d);
+                        m_intLinesOnPage++;
                         d = StringTable.Get(390232) + _clientName;
-                        _output.AppendLine(d);
-                        _lineCount++;
+                        m_objStringBuilder.AppendLine(d);
+                        m_intLinesOnPage++;
                         d = StringTable.Get(390269) + _additionalValue;
-                        _output.AppendLine(d);
-                        _lineCount++;
+                        m_objStringBuilder.AppendLine(d);
+                        m_intLinesOnPage++;
                         // This is the only use of firstValue for this letter type. The caller must
                         // supply it, or the label is followed by an empty value.
                         d = StringTable.Get(390306) + firstValue;
-                        _output.AppendLine(d);
-                        _lineCount++;
+                        m_objStringBuilder.AppendLine(d);
+                        m_intLinesOnPage++;
                         d = StringTable.Get(7757);
-                        _output.AppendLine(d);
-                        _lineCount++;
+                        m_objStringBuilder.AppendLine(d);
+                        m_intLinesOnPage++;
                         d = StringTable.Get(7757);
-                        _output.AppendLine(d);
-                        _lineCount++;
+                        m_objStringBuilder.AppendLine(d);
+                        m_intLinesOnPage++;
                         d = StringTable.Get(390343);
-                        _output.AppendLine(d);
-                        _lineCount++;
+                        m_objStringBuilder.AppendLine(d);
+                        m_intLinesOnPage++;
                         d = StringTable.Get(390479);
-                        _output.AppendLine(d);
-                        _lineCount++;
+                        m_objStringBuilder.AppendLine(d);
+                        m_intLinesOnPage++;
                         d = StringTable.Get(7757);
-                        _output.AppendLine(d);
-                        _lineCount++;
+                        m_objStringBuilder.AppendLine(d);
+                        m_intLinesOnPage++;
                         d = StringTable.Get(7757);
-                        _output.AppendLine(d);
-                        _lineCount++;
+                        m_objStringBuilder.AppendLine(d);
+                        m_intLinesOnPage++;
                     }
                     if (_letterSubType == StringTable.Get(374241))
                     {
                         // Subtypes 374241, 374270, 374299 and 374330 print the same subject and
                         // body. They are told apart only by the value of _letterSubType.
                         d = StringTable.Get(7757).PadLeft(10) + InitM + InitBold + StringTable.Get(382583) + InitBoldRelease + InitSmallPageHeader + StringTable.Get(390592);
-                        _output.AppendLine(d);
-                        _lineCount++;
+                        m_objStringBuilder.AppendLine(d);
+                        m_intLinesOnPage++;
                         d = StringTable.Get(7757);
-                        _output.AppendLine(d);
-                        _lineCount++;
+                        m_objStringBuilder.AppendLine(d);
+                        m_intLinesOnPage++;
                         d = StringTable.Get(382683);
-                        _output.AppendLine(d);
-                        _lineCount++;
+                        m_objStringBuilder.AppendLine(d);
+                        m_intLinesOnPage++;
                         d = StringTable.Get(7757);
-                        _output.AppendLine(d);
-                        _lineCount++;
+                        m_objStringBuilder.AppendLine(d);
+                        m_intLinesOnPage++;
                         d = StringTable.Get(384775) + _dpId + StringTable.Get(7757).PadRight(12, ' ') + StringTable.Get(384812) + _clientId;
-                        _output.AppendLine(d);
-                        _lineCount++;
+                        m_objStringBuilder.AppendLine(d);
+                        m_intLinesOnPage++;
                         d = StringTable.Get(7757);
-                        _output.AppendLine(d);
-                        _lineCount++;
+                        m_objStringBuilder.AppendLine(d);
+                        m_intLinesOnPage++;
                         d = StringTable.Get(390715);
-                        _output.AppendLine(d);
-                        _lineCount++;
+                        m_objStringBuilder.AppendLine(d);
+                        m_intLinesOnPage++;
                         d = StringTable.Get(390871);
-                        _output.AppendLine(d);
-                        _lineCount++;
+                        m_objStringBuilder.AppendLine(d);
+                        m_intLinesOnPage++;
                         d = StringTable.Get(7757);
-                        _output.AppendLine(d);
-                        _lineCount++;
+                        m_objStringBuilder.AppendLine(d);
+                        m_intLinesOnPage++;
                     }
                     if (_letterSubType == StringTable.Get(374270))
                     {
                         d = StringTable.Get(7757).PadLeft(10) + InitM + InitBold + StringTable.Get(382583) + InitBoldRelease + InitSmallPageHeader + StringTable.Get(390592);
-                        _output.AppendLine(d);
-                        _lineCount++;
+                        m_objStringBuilder.AppendLine(d);
+                        m_intLinesOnPage++;
                         d = StringTable.Get(7757);
-                        _output.AppendLine(d);
-                        _lineCount++;
+                        m_objStringBuilder.AppendLine(d);
+                        m_intLinesOnPage++;
                         d = StringTable.Get(382683);
-                        _output.AppendLine(d);
-                        _lineCount++;
+                        m_objStringBuilder.AppendLine(d);
+                        m_intLinesOnPage++;
                         d = StringTable.Get(7757);
-                        _output.AppendLine(d);
-                        _lineCount++;
+                        m_objStringBuilder.AppendLine(d);
+                        m_intLinesOnPage++;
                         d = StringTable.Get(384775) + _dpId + StringTable.Get(7757).PadRight(12, ' ') + StringTable.Get(384812) + _clientId;
-                        _output.AppendLine(d);
-                        _lineCount++;
+                        m_objStringBuilder.AppendLine(d);
+                        m_intLinesOnPage++;
                         d = StringTable.Get(7757);
-                        _output.AppendLine(d);
-                        _lineCount++;
+                        m_objStringBuilder.AppendLine(d);
+                        m_intLinesOnPage++;
                         d = StringTable.Get(390715);
-                        _output.AppendLine(d);
-                        _lineCount++;
+                        m_objStringBuilder.AppendLine(d);
+                        m_intLinesOnPage++;
                         d = StringTable.Get(390871);
-                        _output.AppendLine(d);
-                        _lineCount++;
+                        m_objStringBuilder.AppendLine(d);
+                        m_intLinesOnPage++;
                         d = StringTable.Get(7757);
-                        _output.AppendLine(d);
-                        _lineCount++;
+                        m_objStringBuilder.AppendLine(d);
+                        m_intLinesOnPage++;
                     }
                     if (_letterSubType == StringTable.Get(374299))
                     {
                         d = StringTable.Get(7757).PadLeft(10) + InitM + InitBold + StringTable.Get(382583) + InitBoldRelease + InitSmallPageHeader + StringTable.Get(390592);
-                        _output.AppendLine(d);
-                        _lineCount++;
+                        m_objStringBuilder.AppendLine(d);
+                        m_intLinesOnPage++;
                         d = StringTable.Get(7757);
-                        _output.AppendLine(d);
-                        _lineCount++;
+                        m_objStringBuilder.AppendLine(d);
+                        m_intLinesOnPage++;
                         d = StringTable.Get(382683);
-                        _output.AppendLine(d);
-                        _lineCount++;
+                        m_objStringBuilder.AppendLine(d);
+                        m_intLinesOnPage++;
                         d = StringTable.Get(7757);
-                        _output.AppendLine(d);
-                        _lineCount++;
+                        m_objStringBuilder.AppendLine(d);
+                        m_intLinesOnPage++;
                         d = StringTable.Get(384775) + _dpId + StringTable.Get(7757).PadRight(12, ' ') + StringTable.Get(384812) + _clientId;
-                        _output.AppendLine(d);
-                        _lineCount++;
+                        m_objStringBuilder.AppendLine(d);
+                        m_intLinesOnPage++;
                         d = StringTable.Get(7757);
-                        _output.AppendLine(d);
-                        _lineCount++;
+                        m_objStringBuilder.AppendLine(d);
+                        m_intLinesOnPage++;
                         d = StringTable.Get(390715);
-                        _output.AppendLine(d);
-                        _lineCount++;
+                        m_objStringBuilder.AppendLine(d);
+                        m_intLinesOnPage++;
                         d = StringTable.Get(390871);
-                        _output.AppendLine(d);
-                        _lineCount++;
+                        m_objStringBuilder.AppendLine(d);
+                        m_intLinesOnPage++;
                         d = StringTable.Get(7757);
-                        _output.AppendLine(d);
-                        _lineCount++;
+                        m_objStringBuilder.AppendLine(d);
+                        m_intLinesOnPage++;
                     }
                     if (_letterSubType == StringTable.Get(374330))
                     {
                         d = StringTable.Get(7757).PadLeft(10) + InitM + InitBold + StringTable.Get(382583) + InitBoldRelease + InitSmallPageHeader + StringTable.Get(390592);
-                        _output.AppendLine(d);
-                        _lineCount++;
+                        m_objStringBuilder.AppendLine(d);
+                        m_intLinesOnPage++;
                         d = StringTable.Get(7757);
-                        _output.AppendLine(d);
-                        _lineCount++;
+                        m_objStringBuilder.AppendLine(d);
+                        m_intLinesOnPage++;
                         d = StringTable.Get(382683);
-                        _output.AppendLine(d);
-                        _lineCount++;
+                        m_objStringBuilder.AppendLine(d);
+                        m_intLinesOnPage++;
                         d = StringTable.Get(7757);
-                        _output.AppendLine(d);
-                        _lineCount++;
+                        m_objStringBuilder.AppendLine(d);
+                        m_intLinesOnPage++;
                         d = StringTable.Get(384775) + _dpId + StringTable.Get(7757).PadRight(12, ' ') + StringTable.Get(384812) + _clientId;
-                        _output.AppendLine(d);
-                        _lineCount++;
+                        m_objStringBuilder.AppendLine(d);
+                        m_intLinesOnPage++;
                         d = StringTable.Get(7757);
-                        _output.AppendLine(d);
-                        _lineCount++;
+                        m_objStringBuilder.AppendLine(d);
+                        m_intLinesOnPage++;
                         d = StringTable.Get(390715);
-                        _output.AppendLine(d);
-                        _lineCount++;
+                        m_objStringBuilder.AppendLine(d);
+                        m_intLinesOnPage++;
                         d = StringTable.Get(390871);
-                        _output.AppendLine(d);
-                        _lineCount++;
+                        m_objStringBuilder.AppendLine(d);
+                        m_intLinesOnPage++;
                         d = StringTable.Get(7757);
-                        _output.AppendLine(d);
-                        _lineCount++;
+                        m_objStringBuilder.AppendLine(d);
+                        m_intLinesOnPage++;
                     }
                     if (_letterSubType == StringTable.Get(374361))
                     {
                         d = StringTable.Get(7757).PadLeft(10) + InitM + InitBold + StringTable.Get(382583) + InitBoldRelease + InitSmallPageHeader + StringTable.Get(390994);
-                        _output.AppendLine(d);
-                        _lineCount++;
+                        m_objStringBuilder.AppendLine(d);
+                        m_intLinesOnPage++;
                         d = StringTable.Get(7757);
-                        _output.AppendLine(d);
-                        _lineCount++;
+                        m_objStringBuilder.AppendLine(d);
+                        m_intLinesOnPage++;
                         d = StringTable.Get(382683);
-                        _output.AppendLine(d);
-                        _lineCount++;
+                        m_objStringBuilder.AppendLine(d);
+                        m_intLinesOnPage++;
                         d = StringTable.Get(7757);
-                        _output.AppendLine(d);
-                        _lineCount++;
+                        m_objStringBuilder.AppendLine(d);
+                        m_intLinesOnPage++;
                         d = StringTable.Get(384775) + _dpId + StringTable.Get(7757).PadRight(12, ' ') + StringTable.Get(384812) + _clientId;
-                        _output.AppendLine(d);
-                        _lineCount++;
+                        m_objStringBuilder.AppendLine(d);
+                        m_intLinesOnPage++;
                         d = StringTable.Get(7757);
-                        _output.AppendLine(d);
-                        _lineCount++;
+                        m_objStringBuilder.AppendLine(d);
+                        m_intLinesOnPage++;
                         d = StringTable.Get(391091);
-                        _output.AppendLine(d);
-                        _lineCount++;
+                        m_objStringBuilder.AppendLine(d);
+                        m_intLinesOnPage++;
                         d = StringTable.Get(391269);
-                        _output.AppendLine(d);
-                        _lineCount++;
+                        m_objStringBuilder.AppendLine(d);
+                        m_intLinesOnPage++;
                         d = StringTable.Get(7757);
-                        _output.AppendLine(d);
-                        _lineCount++;
+                        m_objStringBuilder.AppendLine(d);
+                        m_intLinesOnPage++;
                     }
                     if (_letterSubType == StringTable.Get(374386))
                     {
                         d = StringTable.Get(7757).PadLeft(10) + InitM + InitBold + StringTable.Get(382583) + InitBoldRelease + InitSmallPageHeader + StringTable.Get(391423);
-                        _output.AppendLine(d);
-                        _lineCount++;
+                        m_objStringBuilder.AppendLine(d);
+                        m_intLinesOnPage++;
                         d = StringTable.Get(7757);
-                        _output.AppendLine(d);
-                        _lineCount++;
+                        m_objStringBuilder.AppendLine(d);
+                        m_intLinesOnPage++;
                         d = StringTable.Get(382683);
-                        _output.AppendLine(d);
-                        _lineCount++;
+                        m_objStringBuilder.AppendLine(d);
+                        m_intLinesOnPage++;
                         d = StringTable.Get(7757);
-                        _output.AppendLine(d);
-                        _lineCount++;
+                        m_objStringBuilder.AppendLine(d);
+                        m_intLinesOnPage++;
                         d = StringTable.Get(384775) + _dpId + StringTable.Get(7757).PadRight(12, ' ') + StringTable.Get(384812) + _clientId;
-                        _output.AppendLine(d);
-                        _lineCount++;
+                        m_objStringBuilder.AppendLine(d);
+                        m_intLinesOnPage++;
                         d = StringTable.Get(7757);
-                        _output.AppendLine(d);
-                        _lineCount++;
+                        m_objStringBuilder.AppendLine(d);
+                        m_intLinesOnPage++;
                         d = StringTable.Get(323911);
-                        _output.AppendLine(d);
-                        _lineCount++;
+                        m_objStringBuilder.AppendLine(d);
+                        m_intLinesOnPage++;
                         d = StringTable.Get(391524);
-                        _output.AppendLine(d);
-                        _lineCount++;
+                        m_objStringBuilder.AppendLine(d);
+                        m_intLinesOnPage++;
                         d = StringTable.Get(7757);
-                        _output.AppendLine(d);
-                        _lineCount++;
+                        m_objStringBuilder.AppendLine(d);
+                        m_intLinesOnPage++;
                     }
                 }
                 if (letterType == StringTable.Get(378427))
@@ -1064,148 +1064,148 @@ namespace BelmeRa.Report.PrintFile
                     // This type and 378374 print only the subject and salutation. Neither gets a
                     // heading or rules further down.
                     d = StringTable.Get(7757).PadLeft(10) + InitM + InitBold + StringTable.Get(382583) + InitBoldRelease + InitSmallPageHeader + StringTable.Get(391629);
-                    _output.AppendLine(d);
-                    _lineCount++;
+                    m_objStringBuilder.AppendLine(d);
+                    m_intLinesOnPage++;
                     d = StringTable.Get(7757);
-                    _output.AppendLine(d);
-                    _lineCount++;
+                    m_objStringBuilder.AppendLine(d);
+                    m_intLinesOnPage++;
                     d = StringTable.Get(382683);
-                    _output.AppendLine(d);
-                    _lineCount++;
+                    m_objStringBuilder.AppendLine(d);
+                    m_intLinesOnPage++;
                 }
                 if (letterType == StringTable.Get(378374))
                 {
                     d = StringTable.Get(7757).PadLeft(10) + InitM + InitBold + StringTable.Get(382583) + InitBoldRelease + InitSmallPageHeader + StringTable.Get(391676);
-                    _output.AppendLine(d);
-                    _lineCount++;
+                    m_objStringBuilder.AppendLine(d);
+                    m_intLinesOnPage++;
                     d = StringTable.Get(7757);
-                    _output.AppendLine(d);
-                    _lineCount++;
+                    m_objStringBuilder.AppendLine(d);
+                    m_intLinesOnPage++;
                     d = StringTable.Get(382683);
-                    _output.AppendLine(d);
-                    _lineCount++;
+                    m_objStringBuilder.AppendLine(d);
+                    m_intLinesOnPage++;
                 }
                 if (letterType == StringTable.Get(379406))
                 {
                     // The subject line is built from firstValue and secondValue instead of a fixed
                     // subject, so callers must pass both for this letter type.
                     d = StringTable.Get(7757).PadLeft(10) + InitM + InitBold + StringTable.Get(106515) + firstValue + StringTable.Get(100592) + secondValue + InitBoldRelease + InitSmallPageHeader;
-                    _output.AppendLine(d);
-                    _lineCount++;
+                    m_objStringBuilder.AppendLine(d);
+                    m_intLinesOnPage++;
                     d = StringTable.Get(7757);
-                    _output.AppendLine(d);
-                    _lineCount++;
+                    m_objStringBuilder.AppendLine(d);
+                    m_intLinesOnPage++;
                     d = StringTable.Get(382683);
-                    _output.AppendLine(d);
-                    _lineCount++;
+                    m_objStringBuilder.AppendLine(d);
+                    m_intLinesOnPage++;
                     d = StringTable.Get(41249);
-                    _output.AppendLine(d);
-                    _lineCount++;
+                    m_objStringBuilder.AppendLine(d);
+                    m_intLinesOnPage++;
                     d = StringTable.Get(106691);
-                    _output.AppendLine(d);
-                    _lineCount++;
+                    m_objStringBuilder.AppendLine(d);
+                    m_intLinesOnPage++;
                     d = StringTable.Get(106895);
-                    _output.AppendLine(d);
-                    _lineCount++;
+                    m_objStringBuilder.AppendLine(d);
+                    m_intLinesOnPage++;
                     d = StringTable.Get(7757);
-                    _output.AppendLine(d);
-                    _lineCount++;
+                    m_objStringBuilder.AppendLine(d);
+                    m_intLinesOnPage++;
                 }
                 if (letterType == StringTable.Get(379452))
                 {
                     d = StringTable.Get(7757).PadLeft(10) + InitM + InitBold + StringTable.Get(382583) + InitBoldRelease + InitSmallPageHeader + StringTable.Get(391727);
-                    _output.AppendLine(d);
-                    _lineCount++;
+                    m_objStringBuilder.AppendLine(d);
+                    m_intLinesOnPage++;
                     d = StringTable.Get(7757);
-                    _output.AppendLine(d);
-                    _lineCount++;
+                    m_objStringBuilder.AppendLine(d);
+                    m_intLinesOnPage++;
                     d = StringTable.Get(382683);
-                    _output.AppendLine(d);
-                    _lineCount++;
+                    m_objStringBuilder.AppendLine(d);
+                    m_intLinesOnPage++;
                     d = StringTable.Get(7757);
-                    _output.AppendLine(d);
-                    _lineCount++;
+                    m_objStringBuilder.AppendLine(d);
+                    m_intLinesOnPage++;
                     d = StringTable.Get(7757);
-                    _output.AppendLine(d);
-                    _lineCount++;
+                    m_objStringBuilder.AppendLine(d);
+                    m_intLinesOnPage++;
                 }
                 if (letterType == StringTable.Get(381359))
                 {
                     d = StringTable.Get(7757).PadLeft(10) + InitM + InitBold + StringTable.Get(382583) + InitBoldRelease + InitSmallPageHeader + StringTable.Get(391863);
-                    _output.AppendLine(d);
-                    _lineCount++;
+                    m_objStringBuilder.AppendLine(d);
+                    m_intLinesOnPage++;
                     d = StringTable.Get(7757);
-                    _output.AppendLine(d);
-                    _lineCount++;
+                    m_objStringBuilder.AppendLine(d);
+                    m_intLinesOnPage++;
                     d = StringTable.Get(7757);
-                    _output.AppendLine(d);
-                    _lineCount++;
+                    m_objStringBuilder.AppendLine(d);
+                    m_intLinesOnPage++;
                     d = StringTable.Get(382683);
-                    _output.AppendLine(d);
-                    _lineCount++;
+                    m_objStringBuilder.AppendLine(d);
+                    m_intLinesOnPage++;
                     d = StringTable.Get(7757);
-                    _output.AppendLine(d);
-                    _lineCount++;
+                    m_objStringBuilder.AppendLine(d);
+                    m_intLinesOnPage++;
                     d = StringTable.Get(7757);
-                    _output.AppendLine(d);
-                    _lineCount++;
+                    m_objStringBuilder.AppendLine(d);
+                    m_intLinesOnPage++;
                     // The full _boId is printed here with no length requirement, unlike the split
                     // form used elsewhere.
                     d = StringTable.Get(391948) + _boId;
-                    _output.AppendLine(d);
-                    _lineCount++;
+                    m_objStringBuilder.AppendLine(d);
+                    m_intLinesOnPage++;
                 }
                 if (letterType == StringTable.Get(382475))
                 {
                     d = StringTable.Get(7757).PadLeft(10) + InitM + InitBold + StringTable.Get(382583) + InitBoldRelease + InitSmallPageHeader + StringTable.Get(391993);
-                    _output.AppendLine(d);
-                    _lineCount++;
+                    m_objStringBuilder.AppendLine(d);
+                    m_intLinesOnPage++;
                     d = StringTable.Get(7757);
-                    _output.AppendLine(d);
-                    _lineCount++;
+                    m_objStringBuilder.AppendLine(d);
+                    m_intLinesOnPage++;
                     d = StringTable.Get(382683);
-                    _output.AppendLine(d);
-                    _lineCount++;
+                    m_objStringBuilder.AppendLine(d);
+                    m_intLinesOnPage++;
                     d = StringTable.Get(7757);
-                    _output.AppendLine(d);
-                    _lineCount++;
+                    m_objStringBuilder.AppendLine(d);
+                    m_intLinesOnPage++;
                     d = StringTable.Get(7757);
-                    _output.AppendLine(d);
-                    _lineCount++;
+                    m_objStringBuilder.AppendLine(d);
+                    m_intLinesOnPage++;
                     d = StringTable.Get(391948) + _boId;
-                    _output.AppendLine(d);
-                    _lineCount++;
+                    m_objStringBuilder.AppendLine(d);
+                    m_intLinesOnPage++;
                 }
                 // This type skips the bold line at 70 and prints its own subject and body here.
                 if (letterType == StringTable.Get(378051))
                 {
                     d = StringTable.Get(7757).PadLeft(10) + InitM + InitBold + StringTable.Get(382583) + InitBoldRelease + InitSmallPageHeader + StringTable.Get(392040);
-                    _output.AppendLine(d);
-                    _lineCount++;
+                    m_objStringBuilder.AppendLine(d);
+                    m_intLinesOnPage++;
                     d = StringTable.Get(7757);
-                    _output.AppendLine(d);
-                    _lineCount++;
+                    m_objStringBuilder.AppendLine(d);
+                    m_intLinesOnPage++;
                     d = StringTable.Get(382683);
-                    _output.AppendLine(d);
-                    _lineCount++;
+                    m_objStringBuilder.AppendLine(d);
+                    m_intLinesOnPage++;
                     d = StringTable.Get(7757);
-                    _output.AppendLine(d);
-                    _lineCount++;
+                    m_objStringBuilder.AppendLine(d);
+                    m_intLinesOnPage++;
                     d = StringTable.Get(7757);
-                    _output.AppendLine(d);
-                    _lineCount++;
+                    m_objStringBuilder.AppendLine(d);
+                    m_intLinesOnPage++;
                     d = StringTable.Get(391948) + _boId;
-                    _output.AppendLine(d);
-                    _lineCount++;
+                    m_objStringBuilder.AppendLine(d);
+                    m_intLinesOnPage++;
                     d = StringTable.Get(7757);
-                    _output.AppendLine(d);
-                    _lineCount++;
+                    m_objStringBuilder.AppendLine(d);
+                    m_intLinesOnPage++;
                     d = StringTable.Get(392141);
-                    _output.AppendLine(d);
-                    _lineCount++;
+                    m_objStringBuilder.AppendLine(d);
+                    m_intLinesOnPage++;
                     d = StringTable.Get(7757);
-                    _output.AppendLine(d);
-                    _lineCount++;
+                    m_objStringBuilder.AppendLine(d);
+                    m_intLinesOnPage++;
                 }
             }
             // This is the opening underscore rule above the column headings. It is left out for
@@ -1237,8 +1237,8 @@ namespace BelmeRa.Report.PrintFile
                                                     // characters wide. The closing rule at 1292 uses the
                                                     // same width, so the two rules line up.
                                                     d = StringTable.Get(99608).PadLeft(_underlineWidth + 13 + 15, '_');
-                                                    _output.AppendLine(d);
-                                                    _lineCount++;
+                                                    m_objStringBuilder.AppendLine(d);
+                                                    m_intLinesOnPage++;
                                                 }
                                             }
                                         }
@@ -1262,8 +1262,8 @@ namespace BelmeRa.Report.PrintFile
                 // in d for the shared append at 1278. The column widths are 6, 17, 18 and 23, so
                 // the last label starts at column 65.
                 d = StringTable.Get(392642).PadRight(6, ' ') + StringTable.Get(168636).PadRight(17, ' ') + StringTable.Get(392649).PadRight(18, ' ') + StringTable.Get(392678).PadRight(23, ' ') + StringTable.Get(392699);
-                _output.AppendLine(d);
-                _lineCount++;
+                m_objStringBuilder.AppendLine(d);
+                m_intLinesOnPage++;
                 d = StringTable.Get(7757).PadRight(6, ' ') + StringTable.Get(50939).PadRight(17, ' ') + StringTable.Get(392720).PadRight(18, ' ') + StringTable.Get(103331).PadRight(23, ' ') + StringTable.Get(28320);
             }
             if (letterType == StringTable.Get(366590))
@@ -1308,15 +1308,15 @@ namespace BelmeRa.Report.PrintFile
                 // second is left in d for 1278. At least 10 spaces separate the two parts of each
                 // line.
                 d = StringTable.Get(393442) + StringTable.Get(7757).PadRight(10, ' ') + StringTable.Get(393549);
-                _output.AppendLine(d);
-                _lineCount++;
+                m_objStringBuilder.AppendLine(d);
+                m_intLinesOnPage++;
                 d = StringTable.Get(393594) + StringTable.Get(7757).PadRight(10, ' ') + StringTable.Get(393726);
             }
             if (letterType == StringTable.Get(374179))
             {
                 d = StringTable.Get(393751) + StringTable.Get(7757).PadRight(10, ' ') + StringTable.Get(393549);
-                _output.AppendLine(d);
-                _lineCount++;
+                m_objStringBuilder.AppendLine(d);
+                m_intLinesOnPage++;
                 d = StringTable.Get(393858) + StringTable.Get(7757).PadRight(10, ' ') + StringTable.Get(393726);
             }
             if (letterType == StringTable.Get(372444))
@@ -1326,8 +1326,8 @@ namespace BelmeRa.Report.PrintFile
             if (letterType == StringTable.Get(373041))
             {
                 d = StringTable.Get(393751) + StringTable.Get(7757).PadRight(10, ' ') + StringTable.Get(394196);
-                _output.AppendLine(d);
-                _lineCount++;
+                m_objStringBuilder.AppendLine(d);
+                m_intLinesOnPage++;
                 d = StringTable.Get(393858) + StringTable.Get(7757).PadRight(10, ' ') + StringTable.Get(394243);
             }
             if (letterType == StringTable.Get(373150))
@@ -1339,8 +1339,8 @@ namespace BelmeRa.Report.PrintFile
                 // This heading also takes two lines. The first is written here with fixed widths
                 // of 12, 12, 40, 12, 8 and 12, and the second line is left in d for 1278.
                 d = StringTable.Get(392642).PadRight(12, ' ').Substring(0, 12) + StringTable.Get(41249) + StringTable.Get(392678).PadRight(12, ' ').Substring(0, 12) + StringTable.Get(41249) + StringTable.Get(103331).PadRight(40, ' ').Substring(0, 40) + StringTable.Get(41249) + StringTable.Get(46055).PadRight(12, ' ').Substring(0, 12) + StringTable.Get(41249) + StringTable.Get(394512).PadRight(8, ' ').Substring(0, 8) + StringTable.Get(61302) + StringTable.Get(394519).PadRight(12, ' ').Substring(0, 12) + StringTable.Get(394540);
-                _output.AppendLine(d);
-                _lineCount++;
+                m_objStringBuilder.AppendLine(d);
+                m_intLinesOnPage++;
                 d = StringTable.Get(394567);
             }
             if (letterType == StringTable.Get(374417))
@@ -1399,8 +1399,8 @@ namespace BelmeRa.Report.PrintFile
             }
             // This single append writes the heading chosen above, or the second line of a two-line
             // heading, or the default from 1154.
-            _output.AppendLine(d);
-            _lineCount++;
+            m_objStringBuilder.AppendLine(d);
+            m_intLinesOnPage++;
             // This is the closing rule under the headings. It is left out for six letter types, a
             // shorter list than the one for the opening rule at 1121.
             if (letterType != StringTable.Get(374776))
@@ -1425,8 +1425,8 @@ namespace BelmeRa.Report.PrintFile
                                     {
                                         d = StringTable.Get(7757);
                                     }
-                                    _output.AppendLine(d);
-                                    _lineCount++;
+                                    m_objStringBuilder.AppendLine(d);
+                                    m_intLinesOnPage++;
                                 }
                             }
                         }

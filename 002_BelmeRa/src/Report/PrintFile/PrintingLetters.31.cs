@@ -20,7 +20,7 @@ namespace BelmeRa.Report.PrintFile
         /// <summary>
         /// Cancelled and failed runs return before e.Result is read, because BackgroundWorker
         /// throws when Result is read after a cancel or an error. When
-        /// cd2b4816b89957a8daecb2f174e93fd30 is set, the result is the caller's stream, and it is
+        /// lbReportFinished is set, the result is the caller's stream, and it is
         /// disposed here once the run has finished.
         /// </summary>
         private void LetterWorker_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
@@ -36,7 +36,7 @@ namespace BelmeRa.Report.PrintFile
                 return;
             }
 
-            if (cd2b4816b89957a8daecb2f174e93fd30)
+            if (lbReportFinished)
             {
                 ((Stream)e.Result).Dispose();
             }
@@ -44,18 +44,18 @@ namespace BelmeRa.Report.PrintFile
 
         /// <summary>
         /// This must stay in step with the completion handler. The stream is stored only when
-        /// cd2b4816b89957a8daecb2f174e93fd30 is set, and only in that case does the handler dispose
+        /// lbReportFinished is set, and only in that case does the handler dispose
         /// the result.
         /// </summary>
         private void SetWorkResult(DoWorkEventArgs e, object stream)
         {
-            if (cd2b4816b89957a8daecb2f174e93fd30)
+            if (lbReportFinished)
             {
                 e.Result = stream;
             }
             else
             {
-                e.Result = cd38291dfd8ca60174f5e2ce58a8bdeb5;
+                e.Result = UploadLists;
             }
         }
 
@@ -74,7 +74,7 @@ namespace BelmeRa.Report.PrintFile
                 return;
             }
 
-            string reportName = c3e154a5a9d5f6d8b3a9023a4cc2e445a;
+            string reportName = lcReportName;
 
             // Names are compared with ==, which is ordinal and case-sensitive. These are
             // independent ifs rather than else-ifs, so every block whose names match will run.
@@ -185,9 +185,9 @@ namespace BelmeRa.Report.PrintFile
         /// </summary>
         private void LetterWorker_ProgressChanged(object sender, ProgressChangedEventArgs e)
         {
-            if (cae9b3bb5ac923b654c8b0ac32461a60f != null)
+            if (WritingProgressEvent != null)
             {
-                cae9b3bb5ac923b654c8b0ac32461a60f(sender, new StatusArgs(0, e.ProgressPercentage));
+                WritingProgressEvent(sender, new StatusArgs(0, e.ProgressPercentage));
             }
         }
 
@@ -200,9 +200,9 @@ namespace BelmeRa.Report.PrintFile
             int LineCount = 0;
             // This counter goes up once per call and is printed as the REPORT number in the
             // footer.
-            c940085bd2eb632346fbeb6272527286a += 1;
+            _pageState += 1;
 
-            LineCount = nopad2 > 0 ? nopad2 : c72b9e1946caeb515bf52cb389b475ff9;
+            LineCount = nopad2 > 0 ? nopad2 : m_intLinesOnPage;
 
             if (LineCount < 66)
             {
@@ -210,9 +210,9 @@ namespace BelmeRa.Report.PrintFile
                 while (i <= 66)
                 {
                     str = "";
-                    c35745bbd815461a19158150e3fd80338.AppendLine(str);
+                    m_objStringBuilder.AppendLine(str);
                     i += 1;
-                    c72b9e1946caeb515bf52cb389b475ff9 += 1;
+                    m_intLinesOnPage += 1;
                 }
             }
 
@@ -220,16 +220,16 @@ namespace BelmeRa.Report.PrintFile
             {
                 // The run date uses a three-letter month and the culture held in
                 // cbabd16a192fd56fff7c2a3bb10e6a13d, not the thread culture.
-                str = "Page No  : " + DateTime.Now.GetString() + cbe3c69f205cd95ab561b3c4fe638d821.PadLeft(5, ' ') + "  RUN DATE  : " + cd21747aa10cf2e6545a54335f2432e0d.ToString("dd-MMM-yyyy", cbabd16a192fd56fff7c2a3bb10e6a13d) + cbe3c69f205cd95ab561b3c4fe638d821.PadLeft(5, ' ') + "  REPORT : "+ Convert.ToString(c940085bd2eb632346fbeb6272527286a);
+                str = "Page No  : " + DateTime.Now.GetString() + cbe3c69f205cd95ab561b3c4fe638d821.PadLeft(5, ' ') + "  RUN DATE  : " + cd21747aa10cf2e6545a54335f2432e0d.ToString("dd-MMM-yyyy", cbabd16a192fd56fff7c2a3bb10e6a13d) + cbe3c69f205cd95ab561b3c4fe638d821.PadLeft(5, ' ') + "  REPORT : "+ Convert.ToString(_pageState);
             }
             else
             {
-                str = cbe3c69f205cd95ab561b3c4fe638d821.PadLeft(30, ' ') + cbe3c69f205cd95ab561b3c4fe638d821.PadLeft(25, ' ') + "  REPORT : " + Convert.ToString(c940085bd2eb632346fbeb6272527286a);
+                str = cbe3c69f205cd95ab561b3c4fe638d821.PadLeft(30, ' ') + cbe3c69f205cd95ab561b3c4fe638d821.PadLeft(25, ' ') + "  REPORT : " + Convert.ToString(_pageState);
             }
-            c35745bbd815461a19158150e3fd80338.AppendLine(str);
-            c72b9e1946caeb515bf52cb389b475ff9 += 1;
+            m_objStringBuilder.AppendLine(str);
+            m_intLinesOnPage += 1;
 
-            c72b9e1946caeb515bf52cb389b475ff9 = 0;
+            m_intLinesOnPage = 0;
             str = InitPage;
             if (!cb381a1495f963f81afd16a4aab0f3fe7)
             {
@@ -239,8 +239,8 @@ namespace BelmeRa.Report.PrintFile
             {
                 str += InitCondense;
             }
-            c35745bbd815461a19158150e3fd80338.AppendLine(str);
-            c72b9e1946caeb515bf52cb389b475ff9 += 1;
+            m_objStringBuilder.AppendLine(str);
+            m_intLinesOnPage += 1;
         }
        /// <summary>
        /// Each page begins with InitPage, a blank line and the heading. Before each client, 7 lines
@@ -253,11 +253,11 @@ namespace BelmeRa.Report.PrintFile
             string str = string.Empty;
 
             str = string.Empty;
-            c72b9e1946caeb515bf52cb389b475ff9 = 69;
+            m_intLinesOnPage = 69;
             str = InitPage;
-           c35745bbd815461a19158150e3fd80338.AppendLine(str);
-            c35745bbd815461a19158150e3fd80338.AppendLine("");
-            c72b9e1946caeb515bf52cb389b475ff9 = 0;
+           m_objStringBuilder.AppendLine(str);
+            m_objStringBuilder.AppendLine("");
+            m_intLinesOnPage = 0;
             Reportheading(ReportName, type);
            
             foreach (var ReportclientlistInstance in ListReportClientListSC)
@@ -265,13 +265,13 @@ namespace BelmeRa.Report.PrintFile
 
                 // If the count is 60, then 60 + 7 = 67, which is more than 66, so the page is
                 // closed before this client is written.
-                if (c72b9e1946caeb515bf52cb389b475ff9 + 7 > 66)
+                if (m_intLinesOnPage + 7 > 66)
                 {
                     WriteClientLetter();
                     str = InitPage;
-                    c35745bbd815461a19158150e3fd80338.AppendLine(str);
-                    c35745bbd815461a19158150e3fd80338.AppendLine("");
-                    c72b9e1946caeb515bf52cb389b475ff9 = 0;
+                    m_objStringBuilder.AppendLine(str);
+                    m_objStringBuilder.AppendLine("");
+                    m_intLinesOnPage = 0;
                     Reportheading(ReportName, "");
 
                 }
@@ -298,8 +298,8 @@ namespace BelmeRa.Report.PrintFile
                                     "  ",
                                     ((ReportclientlistInstance.PRINTADDRESS1))
                                 });
-               c35745bbd815461a19158150e3fd80338.AppendLine(str);
-                c72b9e1946caeb515bf52cb389b475ff9 += 1;
+               m_objStringBuilder.AppendLine(str);
+                m_intLinesOnPage += 1;
 
                 // Blank address lines take no row. A null address field throws on Trim.
                 if (!(string.IsNullOrEmpty(ReportclientlistInstance.PRINTADDRESS2.Trim())))
@@ -307,8 +307,8 @@ namespace BelmeRa.Report.PrintFile
                     // The carried name text is cut to 37 characters, so every continuation address
                     // starts at column 38.
                     str = "" + SpaceClientNameStr.PadRight(49, ' ').Substring(0, 37) + ((ReportclientlistInstance.PRINTADDRESS2).PadRight(40, ' '));
-                   c35745bbd815461a19158150e3fd80338.AppendLine(str);
-                    c72b9e1946caeb515bf52cb389b475ff9 += 1;
+                   m_objStringBuilder.AppendLine(str);
+                    m_intLinesOnPage += 1;
                     // From here on, continuation lines for this client show only the address.
                     SpaceClientNameStr = "".PadLeft(25, ' ');
 
@@ -316,43 +316,43 @@ namespace BelmeRa.Report.PrintFile
                 if (!(string.IsNullOrEmpty(ReportclientlistInstance.PRINTADDRESS3.Trim())))
                 {
                     str = "" + SpaceClientNameStr.PadRight(49, ' ').Substring(0, 37) + ((ReportclientlistInstance.PRINTADDRESS3).PadRight(40, ' '));
-                   c35745bbd815461a19158150e3fd80338.AppendLine(str);
-                    c72b9e1946caeb515bf52cb389b475ff9 += 1;
+                   m_objStringBuilder.AppendLine(str);
+                    m_intLinesOnPage += 1;
                     SpaceClientNameStr = "".PadLeft(25, ' ');
                 }
 
                 if (!(string.IsNullOrEmpty(ReportclientlistInstance.PRINTADDRESS4.Trim())))
                 {
                     str = "" + SpaceClientNameStr.PadRight(49, ' ').Substring(0, 37) + ((ReportclientlistInstance.PRINTADDRESS4).PadRight(40, ' '));
-                   c35745bbd815461a19158150e3fd80338.AppendLine(str);
-                    c72b9e1946caeb515bf52cb389b475ff9 += 1;
+                   m_objStringBuilder.AppendLine(str);
+                    m_intLinesOnPage += 1;
                     SpaceClientNameStr = "".PadLeft(25, ' ');
                 }
 
                 if (!(string.IsNullOrEmpty(ReportclientlistInstance.PRINTADDRESS5.Trim())))
                 {
                     str = "" + SpaceClientNameStr.PadRight(49, ' ').Substring(0, 37) + ((ReportclientlistInstance.PRINTADDRESS5).PadRight(40, ' '));
-                    c35745bbd815461a19158150e3fd80338.AppendLine(str);
-                    c72b9e1946caeb515bf52cb389b475ff9 += 1;
+                    m_objStringBuilder.AppendLine(str);
+                    m_intLinesOnPage += 1;
                     SpaceClientNameStr = "".PadLeft(25, ' ');
                 }
 
             }
 
-            if (c72b9e1946caeb515bf52cb389b475ff9 + 1 > 66)
+            if (m_intLinesOnPage + 1 > 66)
             {
                 str = InitPage;
-               c35745bbd815461a19158150e3fd80338.AppendLine(str);
-                c35745bbd815461a19158150e3fd80338.AppendLine("");
-                c72b9e1946caeb515bf52cb389b475ff9 = 0;
+               m_objStringBuilder.AppendLine(str);
+                m_objStringBuilder.AppendLine("");
+                m_intLinesOnPage = 0;
                 Reportheading(ReportName, "");
 
             }
 
             // A 140-character dash rule marks the end of the list.
             str = "".PadRight(140, '-');
-            c35745bbd815461a19158150e3fd80338.AppendLine(str);
-            c72b9e1946caeb515bf52cb389b475ff9 += 1;
+            m_objStringBuilder.AppendLine(str);
+            m_intLinesOnPage += 1;
 
 
         }

@@ -79,11 +79,11 @@ namespace BelmeRa.Report.PrintFile
                 lstrReportTitle = PrintHelper.GetString("COMMON0108");
             }
 
-            c35745bbd815461a19158150e3fd80338.AppendLine(lstrReportTitle);
+            m_objStringBuilder.AppendLine(lstrReportTitle);
 
             //Table Header
             lstrPrintLine = cbe3c69f205cd95ab561b3c4fe638d821.PadRight(140, '-');
-            c35745bbd815461a19158150e3fd80338.AppendLine(lstrPrintLine);
+            m_objStringBuilder.AppendLine(lstrPrintLine);
 
             // The gaps between titles come from padding the same field with spaces to 2, 8, 15 and
             // 5 characters. The "Free" layout below uses 2, 8, 15 and 8 with different titles.
@@ -94,14 +94,14 @@ namespace BelmeRa.Report.PrintFile
                 lstrPrintLine = PrintHelper.GetString("CUSTOMER") + cbe3c69f205cd95ab561b3c4fe638d821.PadRight(2, ' ') + PrintHelper.GetString("COMMON0102") + cbe3c69f205cd95ab561b3c4fe638d821.PadRight(8, ' ') +
                                 PrintHelper.GetString("MATNONAME") + cbe3c69f205cd95ab561b3c4fe638d821.PadRight(15, ' ') + PrintHelper.GetString("COMMON0110") + cbe3c69f205cd95ab561b3c4fe638d821.PadRight(8, ' ') + PrintHelper.GetString("COMMON0102");
             }
-            c35745bbd815461a19158150e3fd80338.AppendLine(lstrPrintLine);
+            m_objStringBuilder.AppendLine(lstrPrintLine);
 
             lstrPrintLine = cbe3c69f205cd95ab561b3c4fe638d821.PadRight(140, '-');
-            c35745bbd815461a19158150e3fd80338.AppendLine(lstrPrintLine);
+            m_objStringBuilder.AppendLine(lstrPrintLine);
 
             // Counts only the four lines appended here. The header lines were already counted
             // inside PrintpHeader.
-            c72b9e1946caeb515bf52cb389b475ff9 = c72b9e1946caeb515bf52cb389b475ff9 + 4;
+            m_intLinesOnPage = m_intLinesOnPage + 4;
         }
 
 
@@ -120,8 +120,8 @@ namespace BelmeRa.Report.PrintFile
                 for (lintNextFrom = 0; lintNextFrom <= cbcca5abb8cb986c358b5fa6e2c11fe25; lintNextFrom++)
                 {
                     lstrPrintLine = PrintHelper.GetString("ItemLine");
-                    c35745bbd815461a19158150e3fd80338.AppendLine(lstrPrintLine);
-                    c72b9e1946caeb515bf52cb389b475ff9 = c72b9e1946caeb515bf52cb389b475ff9 + 1;
+                    m_objStringBuilder.AppendLine(lstrPrintLine);
+                    m_intLinesOnPage = m_intLinesOnPage + 1;
                 }
             }
             else
@@ -129,8 +129,8 @@ namespace BelmeRa.Report.PrintFile
                 // The company name is wrapped in bold on and off, and the small-header code is
                 // added to the same line, so it counts as one line.
                 lstrPrintLine = InitM + InitBold + Company.Current.CCOMPANYNAME + InitBoldRelease + InitSmallPageHeader;
-                c35745bbd815461a19158150e3fd80338.AppendLine(lstrPrintLine);
-                c72b9e1946caeb515bf52cb389b475ff9 = c72b9e1946caeb515bf52cb389b475ff9 + 1;
+                m_objStringBuilder.AppendLine(lstrPrintLine);
+                m_intLinesOnPage = m_intLinesOnPage + 1;
             }
 
             // Only the second letter matters: "Y" selects condensed type and "N" selects normal
@@ -139,35 +139,35 @@ namespace BelmeRa.Report.PrintFile
             {
                 case "YY":
                     lstrPrintLine = PrintHelper.GetString("ItemLine");
-                    c35745bbd815461a19158150e3fd80338.AppendLine(lstrPrintLine);
+                    m_objStringBuilder.AppendLine(lstrPrintLine);
                     lstrPrintLine = InitCondense;
-                    c35745bbd815461a19158150e3fd80338.AppendLine(lstrPrintLine);
+                    m_objStringBuilder.AppendLine(lstrPrintLine);
                     // Counts both appended lines, including the one holding only the control code.
-                    c72b9e1946caeb515bf52cb389b475ff9 = c72b9e1946caeb515bf52cb389b475ff9 + 2;
+                    m_intLinesOnPage = m_intLinesOnPage + 2;
                     break;
 
                 case "YN":
                     lstrPrintLine = PrintHelper.GetString("ItemLine");
-                    c35745bbd815461a19158150e3fd80338.AppendLine(lstrPrintLine);
+                    m_objStringBuilder.AppendLine(lstrPrintLine);
                     lstrPrintLine = InitNormal;
-                    c35745bbd815461a19158150e3fd80338.AppendLine(lstrPrintLine);
-                    c72b9e1946caeb515bf52cb389b475ff9 = c72b9e1946caeb515bf52cb389b475ff9 + 2;
+                    m_objStringBuilder.AppendLine(lstrPrintLine);
+                    m_intLinesOnPage = m_intLinesOnPage + 2;
                     break;
 
                 case "NY":
                     lstrPrintLine = PrintHelper.GetString("ItemLine");
-                    c35745bbd815461a19158150e3fd80338.AppendLine(lstrPrintLine);
+                    m_objStringBuilder.AppendLine(lstrPrintLine);
                     lstrPrintLine = InitCondense;
-                    c35745bbd815461a19158150e3fd80338.AppendLine(lstrPrintLine);
-                    c72b9e1946caeb515bf52cb389b475ff9 = c72b9e1946caeb515bf52cb389b475ff9 + 2;
+                    m_objStringBuilder.AppendLine(lstrPrintLine);
+                    m_intLinesOnPage = m_intLinesOnPage + 2;
                     break;
 
                 case "NN":
                     lstrPrintLine = PrintHelper.GetString("ItemLine");
-                    c35745bbd815461a19158150e3fd80338.AppendLine(lstrPrintLine);
+                    m_objStringBuilder.AppendLine(lstrPrintLine);
                     lstrPrintLine = InitNormal;
-                    c35745bbd815461a19158150e3fd80338.AppendLine(lstrPrintLine);
-                    c72b9e1946caeb515bf52cb389b475ff9 = c72b9e1946caeb515bf52cb389b475ff9 + 2;
+                    m_objStringBuilder.AppendLine(lstrPrintLine);
+                    m_intLinesOnPage = m_intLinesOnPage + 2;
                     break;
 
             }
@@ -182,24 +182,24 @@ namespace BelmeRa.Report.PrintFile
                     // The separator is added only when the first part is non-blank, which avoids a
                     // leading separator.
                     lstrPrintLine = cf269e44f5b73753c5698c0146f9b7130 + ((cf269e44f5b73753c5698c0146f9b7130.Trim().Length > 0 ? PrintHelper.GetString("COMMON0284") : string.Empty)) + c6bb01de1aa755f14bea88e0bacbc6554;
-                    c35745bbd815461a19158150e3fd80338.AppendLine(lstrPrintLine);
-                    c72b9e1946caeb515bf52cb389b475ff9 = c72b9e1946caeb515bf52cb389b475ff9 + 1;
+                    m_objStringBuilder.AppendLine(lstrPrintLine);
+                    m_intLinesOnPage = m_intLinesOnPage + 1;
 
                     lstrPrintLine = c4d68e2550f238dca013c784a8c14559c + ((c4d68e2550f238dca013c784a8c14559c.Trim().Length > 0 ? PrintHelper.GetString("COMMON0284") : string.Empty)) + c23e1d5a572010e1762512c82726a6f7c;
-                    c35745bbd815461a19158150e3fd80338.AppendLine(lstrPrintLine);
-                    c72b9e1946caeb515bf52cb389b475ff9 = c72b9e1946caeb515bf52cb389b475ff9 + 1;
+                    m_objStringBuilder.AppendLine(lstrPrintLine);
+                    m_intLinesOnPage = m_intLinesOnPage + 1;
 
                     // The contact line is skipped when both trimmed parts are empty, and the
                     // counter moves only when the line is written.
                     if (c093cd346d8a5c073691a110fbbeb2d0f.Trim() + cb18d6beac41b2851a49f2620af744372.Trim() != string.Empty)
                     {
                         lstrPrintLine = c093cd346d8a5c073691a110fbbeb2d0f.Trim() + PrintHelper.GetString("COMMON0029") + cb18d6beac41b2851a49f2620af744372.Trim();
-                        c35745bbd815461a19158150e3fd80338.AppendLine(lstrPrintLine);
-                        c72b9e1946caeb515bf52cb389b475ff9 = c72b9e1946caeb515bf52cb389b475ff9 + 1;
+                        m_objStringBuilder.AppendLine(lstrPrintLine);
+                        m_intLinesOnPage = m_intLinesOnPage + 1;
                     }
                     lstrPrintLine = cd58b819de7d32e4d11d00d7e4c7b2846;
-                    c35745bbd815461a19158150e3fd80338.AppendLine(lstrPrintLine);
-                    c72b9e1946caeb515bf52cb389b475ff9 = c72b9e1946caeb515bf52cb389b475ff9 + 1;
+                    m_objStringBuilder.AppendLine(lstrPrintLine);
+                    m_intLinesOnPage = m_intLinesOnPage + 1;
 
                     lstrPrintLine = PrintHelper.GetString("ItemLine");
                 }

@@ -19,9 +19,9 @@ namespace BelmeRa.Report.PrintFile
     {
         /// <summary>
         /// Writes one summary letter per registrar: a header, one fixed-width row per request, a
-        /// quantity and certificate total, and a sign-off. c72b9e1946caeb515bf52cb389b475ff9 goes
+        /// quantity and certificate total, and a sign-off. m_intLinesOnPage goes
         /// up by one for every appended line, and every page-break check below compares it with
-        /// c2e715e768cba8709693b0a7f3854172c. Any new AppendLine needs its matching increment, or
+        /// intLengthPerPage. Any new AppendLine needs its matching increment, or
         /// the breaks drift.
         /// </summary>
         private void WriteRTALetter(List<RptRTADematSetupLetSC> VSetupList, bool isMonthEnd)
@@ -51,19 +51,19 @@ namespace BelmeRa.Report.PrintFile
                 foreach (RptRTADematSetupLetSC VSetup in L)
                 {
                     // A header is written when the next row would pass
-                    // c2e715e768cba8709693b0a7f3854172c, and always on a letter's first row.
-                    if (c72b9e1946caeb515bf52cb389b475ff9 + 1 > c2e715e768cba8709693b0a7f3854172c || sCurRTAAdd == string.Empty)
+                    // intLengthPerPage, and always on a letter's first row.
+                    if (m_intLinesOnPage + 1 > intLengthPerPage || sCurRTAAdd == string.Empty)
                     {
-                        // WriteLnPrint_new runs here when c940085bd2eb632346fbeb6272527286a is
+                        // WriteLnPrint_new runs here when _pageState is
                         // zero or more. The sign-off check further down needs it to be above zero.
-                        if (c940085bd2eb632346fbeb6272527286a >= 0)
+                        if (_pageState >= 0)
                         {
                             WriteLnPrint_new(0, 0);
                         }
                         // The count is reset only when both conditions hold. The header that
                         // follows then counts its lines from zero.
-                        if ((c72b9e1946caeb515bf52cb389b475ff9 == 70) & (c940085bd2eb632346fbeb6272527286a == -1))
-                            c72b9e1946caeb515bf52cb389b475ff9 = 0;
+                        if ((m_intLinesOnPage == 70) & (_pageState == -1))
+                            m_intLinesOnPage = 0;
 
                         if (sCurRTAAdd == string.Empty)
                             WriteLetterHeaderRTA("10000", sCurRTAAdd, "", "");
@@ -89,9 +89,9 @@ namespace BelmeRa.Report.PrintFile
                          (VSetup.NDEMATREQQTY == 0 ? Fendavex_Space6.PadLeft(15) : string.Format("{0:#,##0}", VSetup.NDEMATREQQTY)).PadLeft(15, ' ') + Fendavex_pipe +
                           string.Format("{0," + 5 + "}", VSetup.NNOOFCERTIFICATES);
 
-                    c35745bbd815461a19158150e3fd80338.AppendLine(line);
+                    m_objStringBuilder.AppendLine(line);
 
-                    c72b9e1946caeb515bf52cb389b475ff9 = c72b9e1946caeb515bf52cb389b475ff9 + 1;
+                    m_intLinesOnPage = m_intLinesOnPage + 1;
 
                     // Totals are summed as doubles per registrar, and a zero total also prints
                     // blank.
@@ -101,33 +101,33 @@ namespace BelmeRa.Report.PrintFile
 
                 // The total block is three lines (rule, total, rule), so it moves to a new page if
                 // those three would not fit.
-                if (c72b9e1946caeb515bf52cb389b475ff9 + 3 > c2e715e768cba8709693b0a7f3854172c)
+                if (m_intLinesOnPage + 3 > intLengthPerPage)
                 {
                     WriteLnPrint_new(0, 0);
                     WriteLetterHeaderRTA("10000", sCurRTAAdd, "", "");
                 }
 
-                // Total width is c062abc59a90ae90ea93bb859ffd05d03 + 28 characters, with
+                // Total width is intPageNoPosition + 28 characters, with
                 // underscores filling in front of Fendavex_Space6.
-                line = Fendavex_Space6.PadLeft(c062abc59a90ae90ea93bb859ffd05d03 + 13 + 15, '_');
-                c35745bbd815461a19158150e3fd80338.AppendLine(line);
-                c72b9e1946caeb515bf52cb389b475ff9 = c72b9e1946caeb515bf52cb389b475ff9 + 1;
+                line = Fendavex_Space6.PadLeft(intPageNoPosition + 13 + 15, '_');
+                m_objStringBuilder.AppendLine(line);
+                m_intLinesOnPage = m_intLinesOnPage + 1;
                 // The 98 leading spaces place the total under the quantity column. Any change to
                 // earlier column widths must change this figure too.
                 line = "".PadRight(103 - 5, ' ') +
                        (ndematqty == 0 ? Fendavex_Space6.PadLeft(15) : string.Format("{0:#,##0}", ndematqty)).PadLeft(15, ' ') + Fendavex_pipe +
                        string.Format("{0," + 5 + "}", nnoofcert);
-                c35745bbd815461a19158150e3fd80338.AppendLine(line);
-                c72b9e1946caeb515bf52cb389b475ff9 = c72b9e1946caeb515bf52cb389b475ff9 + 1;
-                line = Fendavex_Space6.PadLeft(c062abc59a90ae90ea93bb859ffd05d03 + 13 + 15, '_');
-                c35745bbd815461a19158150e3fd80338.AppendLine(line);
-                c72b9e1946caeb515bf52cb389b475ff9 = c72b9e1946caeb515bf52cb389b475ff9 + 1;
+                m_objStringBuilder.AppendLine(line);
+                m_intLinesOnPage = m_intLinesOnPage + 1;
+                line = Fendavex_Space6.PadLeft(intPageNoPosition + 13 + 15, '_');
+                m_objStringBuilder.AppendLine(line);
+                m_intLinesOnPage = m_intLinesOnPage + 1;
 
                 // The sign-off below is exactly ten lines: six spacer lines, the company line and
                 // three more. This check keeps it from splitting across a page.
-                if (c72b9e1946caeb515bf52cb389b475ff9 + 10 > c2e715e768cba8709693b0a7f3854172c)
+                if (m_intLinesOnPage + 10 > intLengthPerPage)
                 {
-                    if (c940085bd2eb632346fbeb6272527286a > 0)
+                    if (_pageState > 0)
                     {
                         WriteLnPrint_new(0, 0);
                     }
@@ -135,38 +135,38 @@ namespace BelmeRa.Report.PrintFile
                 }
 
                 line = Fendavex_Space6;
-                c35745bbd815461a19158150e3fd80338.AppendLine(line);
-                c72b9e1946caeb515bf52cb389b475ff9 = c72b9e1946caeb515bf52cb389b475ff9 + 1;
+                m_objStringBuilder.AppendLine(line);
+                m_intLinesOnPage = m_intLinesOnPage + 1;
                 line = Fendavex_Space6;
-                c35745bbd815461a19158150e3fd80338.AppendLine(line);
-                c72b9e1946caeb515bf52cb389b475ff9 = c72b9e1946caeb515bf52cb389b475ff9 + 1;
+                m_objStringBuilder.AppendLine(line);
+                m_intLinesOnPage = m_intLinesOnPage + 1;
                 line = Fendavex_Space6;
-                c35745bbd815461a19158150e3fd80338.AppendLine(line);
-                c72b9e1946caeb515bf52cb389b475ff9 = c72b9e1946caeb515bf52cb389b475ff9 + 1;
+                m_objStringBuilder.AppendLine(line);
+                m_intLinesOnPage = m_intLinesOnPage + 1;
                 line = Fendavex_Space46;
-                c35745bbd815461a19158150e3fd80338.AppendLine(line);
-                c72b9e1946caeb515bf52cb389b475ff9 = c72b9e1946caeb515bf52cb389b475ff9 + 1;
+                m_objStringBuilder.AppendLine(line);
+                m_intLinesOnPage = m_intLinesOnPage + 1;
                 line = Fendavex_Space6;
-                c35745bbd815461a19158150e3fd80338.AppendLine(line);
-                c72b9e1946caeb515bf52cb389b475ff9 = c72b9e1946caeb515bf52cb389b475ff9 + 1;
+                m_objStringBuilder.AppendLine(line);
+                m_intLinesOnPage = m_intLinesOnPage + 1;
                 line = Fendavex_Space6;
-                c35745bbd815461a19158150e3fd80338.AppendLine(line);
-                c72b9e1946caeb515bf52cb389b475ff9 = c72b9e1946caeb515bf52cb389b475ff9 + 1;
+                m_objStringBuilder.AppendLine(line);
+                m_intLinesOnPage = m_intLinesOnPage + 1;
 
                 // The printer control strings around the company name switch bold on and back off,
                 // then restore the small page-header setting.
                 line = Fendavex_CompanyLinePrefix + InitM + InitBold + Company.Current.CCOMPANYNAME + InitBoldRelease + InitSmallPageHeader;
-                c35745bbd815461a19158150e3fd80338.AppendLine(line);
-                c72b9e1946caeb515bf52cb389b475ff9 = c72b9e1946caeb515bf52cb389b475ff9 + 1;
+                m_objStringBuilder.AppendLine(line);
+                m_intLinesOnPage = m_intLinesOnPage + 1;
                 line = Fendavex_Space39;
-                c35745bbd815461a19158150e3fd80338.AppendLine(line);
-                c72b9e1946caeb515bf52cb389b475ff9 = c72b9e1946caeb515bf52cb389b475ff9 + 1;
+                m_objStringBuilder.AppendLine(line);
+                m_intLinesOnPage = m_intLinesOnPage + 1;
                 line = Fendavex_Space39;
-                c35745bbd815461a19158150e3fd80338.AppendLine(line);
-                c72b9e1946caeb515bf52cb389b475ff9 = c72b9e1946caeb515bf52cb389b475ff9 + 1;
+                m_objStringBuilder.AppendLine(line);
+                m_intLinesOnPage = m_intLinesOnPage + 1;
                 line = Fendavex_Space47 + Fendavex_pipe;
-                c35745bbd815461a19158150e3fd80338.AppendLine(line);
-                c72b9e1946caeb515bf52cb389b475ff9 = c72b9e1946caeb515bf52cb389b475ff9 + 1;
+                m_objStringBuilder.AppendLine(line);
+                m_intLinesOnPage = m_intLinesOnPage + 1;
             }
         }
         /// <summary>
@@ -183,130 +183,130 @@ namespace BelmeRa.Report.PrintFile
             {
                 // sCurRTAAdd is never set in this method. This branch therefore runs for every
                 // request, and each one begins with a fresh header.
-                if ((c72b9e1946caeb515bf52cb389b475ff9 + 1 > c2e715e768cba8709693b0a7f3854172c) || (sCurRTAAdd == string.Empty))
+                if ((m_intLinesOnPage + 1 > intLengthPerPage) || (sCurRTAAdd == string.Empty))
                 {
-                    if (c940085bd2eb632346fbeb6272527286a >= 0)
+                    if (_pageState >= 0)
                     {
                         WriteLnPrint_new(0, 0);
                     }
 
-                    if ((c72b9e1946caeb515bf52cb389b475ff9 == 70) & (c940085bd2eb632346fbeb6272527286a == -1))
-                        c72b9e1946caeb515bf52cb389b475ff9 = 0;
+                    if ((m_intLinesOnPage == 70) & (_pageState == -1))
+                        m_intLinesOnPage = 0;
 
                     WriteLetterHeaderRTA("10000", sCurRTAAdd, "", "");
                 }
 
                 line = Fendavex_Space6;
-                c35745bbd815461a19158150e3fd80338.AppendLine(line);
-                c72b9e1946caeb515bf52cb389b475ff9 = c72b9e1946caeb515bf52cb389b475ff9 + 1;
+                m_objStringBuilder.AppendLine(line);
+                m_intLinesOnPage = m_intLinesOnPage + 1;
 
                 line = Fendavex_CtrNo + VSetup.NDRNNUMBER.ToString();
-                c35745bbd815461a19158150e3fd80338.AppendLine(line);
-                c72b9e1946caeb515bf52cb389b475ff9 = c72b9e1946caeb515bf52cb389b475ff9 + 1;
+                m_objStringBuilder.AppendLine(line);
+                m_intLinesOnPage = m_intLinesOnPage + 1;
 
                 line = Fendavex_CtrDRFNo + VSetup.CDRFNUMBER;
-                c35745bbd815461a19158150e3fd80338.AppendLine(line);
-                c72b9e1946caeb515bf52cb389b475ff9 = c72b9e1946caeb515bf52cb389b475ff9 + 1;
+                m_objStringBuilder.AppendLine(line);
+                m_intLinesOnPage = m_intLinesOnPage + 1;
 
                 line = Fendavex_CtrDPId + VSetup.CDPID;
-                c35745bbd815461a19158150e3fd80338.AppendLine(line);
-                c72b9e1946caeb515bf52cb389b475ff9 = c72b9e1946caeb515bf52cb389b475ff9 + 1;
+                m_objStringBuilder.AppendLine(line);
+                m_intLinesOnPage = m_intLinesOnPage + 1;
 
                 // Substring(8, 8) takes characters 9 to 16. A CCLIENTBOID shorter than 16
                 // characters throws ArgumentOutOfRangeException, because it is not padded here as
                 // it is in the summary table.
                 line = Fendavex_CtrClient_ID + VSetup.CCLIENTBOID.Substring(8, 8);
-                c35745bbd815461a19158150e3fd80338.AppendLine(line);
-                c72b9e1946caeb515bf52cb389b475ff9 = c72b9e1946caeb515bf52cb389b475ff9 + 1;
+                m_objStringBuilder.AppendLine(line);
+                m_intLinesOnPage = m_intLinesOnPage + 1;
                 line = Fendavex_CtrDate;
                 // Formatted with Fendavex_DateformLL under the current culture.
                 line = line + VSetup.DDRNSETUPDATE.ToString(Fendavex_DateformLL);
-                c35745bbd815461a19158150e3fd80338.AppendLine(line);
-                c72b9e1946caeb515bf52cb389b475ff9 = c72b9e1946caeb515bf52cb389b475ff9 + 1;
+                m_objStringBuilder.AppendLine(line);
+                m_intLinesOnPage = m_intLinesOnPage + 1;
                 line = Fendavex_CtrName + VSetup.CCLIENTNAME;
-                c35745bbd815461a19158150e3fd80338.AppendLine(line);
-                c72b9e1946caeb515bf52cb389b475ff9 = c72b9e1946caeb515bf52cb389b475ff9 + 1;
+                m_objStringBuilder.AppendLine(line);
+                m_intLinesOnPage = m_intLinesOnPage + 1;
                 line = Fendavex_CtrName2 + VSetup.CSECONDHOLDER;
-                c35745bbd815461a19158150e3fd80338.AppendLine(line);
-                c72b9e1946caeb515bf52cb389b475ff9 = c72b9e1946caeb515bf52cb389b475ff9 + 1;
+                m_objStringBuilder.AppendLine(line);
+                m_intLinesOnPage = m_intLinesOnPage + 1;
                 line = Fendavex_CtrName3 + VSetup.CTHIRDHOLDER;
-                c35745bbd815461a19158150e3fd80338.AppendLine(line);
-                c72b9e1946caeb515bf52cb389b475ff9 = c72b9e1946caeb515bf52cb389b475ff9 + 1;
+                m_objStringBuilder.AppendLine(line);
+                m_intLinesOnPage = m_intLinesOnPage + 1;
                 line = Fendavex_CtrAddress1 + VSetup.CCLIENTADDRESS1;
-                c35745bbd815461a19158150e3fd80338.AppendLine(line);
-                c72b9e1946caeb515bf52cb389b475ff9 = c72b9e1946caeb515bf52cb389b475ff9 + 1;
+                m_objStringBuilder.AppendLine(line);
+                m_intLinesOnPage = m_intLinesOnPage + 1;
                 if (!string.IsNullOrWhiteSpace(VSetup.CCLIENTADDRESS2))
                 {
                     line = Fendavex_CtrAddress2 + VSetup.CCLIENTADDRESS2;
-                    c35745bbd815461a19158150e3fd80338.AppendLine(line);
-                    c72b9e1946caeb515bf52cb389b475ff9 = c72b9e1946caeb515bf52cb389b475ff9 + 1;
+                    m_objStringBuilder.AppendLine(line);
+                    m_intLinesOnPage = m_intLinesOnPage + 1;
                 }
                 if (!string.IsNullOrWhiteSpace(VSetup.CCLIENTADDRESS3))
                 {
                     line = Fendavex_CtrAddress2 + VSetup.CCLIENTADDRESS3;
-                    c35745bbd815461a19158150e3fd80338.AppendLine(line);
-                    c72b9e1946caeb515bf52cb389b475ff9 = c72b9e1946caeb515bf52cb389b475ff9 + 1;
+                    m_objStringBuilder.AppendLine(line);
+                    m_intLinesOnPage = m_intLinesOnPage + 1;
                 }
                 if (!string.IsNullOrWhiteSpace(VSetup.CCITYPIN))
                 {
                     line = Fendavex_CtrAddress2 + VSetup.CCITYPIN;
-                    c35745bbd815461a19158150e3fd80338.AppendLine(line);
-                    c72b9e1946caeb515bf52cb389b475ff9 = c72b9e1946caeb515bf52cb389b475ff9 + 1;
+                    m_objStringBuilder.AppendLine(line);
+                    m_intLinesOnPage = m_intLinesOnPage + 1;
                 }
                 if (!string.IsNullOrWhiteSpace(VSetup.CSTATECOUNTRY))
                 {
                     line = Fendavex_CtrAddress2 + VSetup.CSTATECOUNTRY;
-                    c35745bbd815461a19158150e3fd80338.AppendLine(line);
-                    c72b9e1946caeb515bf52cb389b475ff9 = c72b9e1946caeb515bf52cb389b475ff9 + 1;
+                    m_objStringBuilder.AppendLine(line);
+                    m_intLinesOnPage = m_intLinesOnPage + 1;
                 }
                 line = Fendavex_CtrStatus + VSetup.CCUSTOMERSTATUS;
-                c35745bbd815461a19158150e3fd80338.AppendLine(line);
-                c72b9e1946caeb515bf52cb389b475ff9 = c72b9e1946caeb515bf52cb389b475ff9 + 1;
+                m_objStringBuilder.AppendLine(line);
+                m_intLinesOnPage = m_intLinesOnPage + 1;
                 line = Fendavex_CtrISIN + VSetup.CISINCODE;
-                c35745bbd815461a19158150e3fd80338.AppendLine(line);
-                c72b9e1946caeb515bf52cb389b475ff9 = c72b9e1946caeb515bf52cb389b475ff9 + 1;
+                m_objStringBuilder.AppendLine(line);
+                m_intLinesOnPage = m_intLinesOnPage + 1;
                 line = Fendavex_CtrCompany + VSetup.CISINSHORTNAME;
-                c35745bbd815461a19158150e3fd80338.AppendLine(line);
-                c72b9e1946caeb515bf52cb389b475ff9 = c72b9e1946caeb515bf52cb389b475ff9 + 1;
+                m_objStringBuilder.AppendLine(line);
+                m_intLinesOnPage = m_intLinesOnPage + 1;
                 line = Fendavex_CtrISINName + VSetup.CISINDESC;
-                c35745bbd815461a19158150e3fd80338.AppendLine(line);
-                c72b9e1946caeb515bf52cb389b475ff9 = c72b9e1946caeb515bf52cb389b475ff9 + 1;
+                m_objStringBuilder.AppendLine(line);
+                m_intLinesOnPage = m_intLinesOnPage + 1;
 
                 // Transaction and sub-transaction numbers are printed only for the month-end print
                 // type.
                 if (sPrintType == Fendavex_MONTH_END)
                 {
                     line = Fendavex_CtrOpTransaction + string.Format("{0}", VSetup.NTRANSACTION) + Fendavex_CtrOpSubTransaction + string.Format("{0}", VSetup.NSUBTRANSACTION);
-                    c35745bbd815461a19158150e3fd80338.AppendLine(line);
-                    c72b9e1946caeb515bf52cb389b475ff9 = c72b9e1946caeb515bf52cb389b475ff9 + 1;
+                    m_objStringBuilder.AppendLine(line);
+                    m_intLinesOnPage = m_intLinesOnPage + 1;
 
                 }
 
                 line = Fendavex_CtrTotalQnty + VSetup.CTOTALQTY;
-                c35745bbd815461a19158150e3fd80338.AppendLine(line);
-                c72b9e1946caeb515bf52cb389b475ff9 = c72b9e1946caeb515bf52cb389b475ff9 + 1;
+                m_objStringBuilder.AppendLine(line);
+                m_intLinesOnPage = m_intLinesOnPage + 1;
                 line = Fendavex_CtrCerti + VSetup.NNOOFCERTIFICATES.ToString();
-                c35745bbd815461a19158150e3fd80338.AppendLine(line);
-                c72b9e1946caeb515bf52cb389b475ff9 = c72b9e1946caeb515bf52cb389b475ff9 + 1;
+                m_objStringBuilder.AppendLine(line);
+                m_intLinesOnPage = m_intLinesOnPage + 1;
                 line = Fendavex_CtrStatus2 + VSetup.CLOCKINSTATUS;
-                c35745bbd815461a19158150e3fd80338.AppendLine(line);
-                c72b9e1946caeb515bf52cb389b475ff9 = c72b9e1946caeb515bf52cb389b475ff9 + 1;
-                if (c72b9e1946caeb515bf52cb389b475ff9 + 3 > c2e715e768cba8709693b0a7f3854172c)
+                m_objStringBuilder.AppendLine(line);
+                m_intLinesOnPage = m_intLinesOnPage + 1;
+                if (m_intLinesOnPage + 3 > intLengthPerPage)
                 {
                     WriteLnPrint_new(0, 0);
                     WriteLetterHeaderRTA("10000", sCurRTAAdd, "", "");
                 }
 
-                line = Fendavex_Space6.PadLeft(c062abc59a90ae90ea93bb859ffd05d03 + 13 + 15, '_');
-                c35745bbd815461a19158150e3fd80338.AppendLine(line);
-                c72b9e1946caeb515bf52cb389b475ff9 = c72b9e1946caeb515bf52cb389b475ff9 + 1;
+                line = Fendavex_Space6.PadLeft(intPageNoPosition + 13 + 15, '_');
+                m_objStringBuilder.AppendLine(line);
+                m_intLinesOnPage = m_intLinesOnPage + 1;
 
                 // This check decides whether the closing text and sign-off start on a new page.
-                // WriteLnPrint_new is only called when c940085bd2eb632346fbeb6272527286a is above
+                // WriteLnPrint_new is only called when _pageState is above
                 // zero.
-                if (c72b9e1946caeb515bf52cb389b475ff9 + 10 > c2e715e768cba8709693b0a7f3854172c)
+                if (m_intLinesOnPage + 10 > intLengthPerPage)
                 {
-                    if (c940085bd2eb632346fbeb6272527286a > 0)
+                    if (_pageState > 0)
                     {
                         WriteLnPrint_new(0, 0);
                     }
@@ -314,53 +314,53 @@ namespace BelmeRa.Report.PrintFile
                 }
 
                 line = Fendavex_Space6;
-                c35745bbd815461a19158150e3fd80338.AppendLine(line);
-                c72b9e1946caeb515bf52cb389b475ff9 = c72b9e1946caeb515bf52cb389b475ff9 + 1;
+                m_objStringBuilder.AppendLine(line);
+                m_intLinesOnPage = m_intLinesOnPage + 1;
                 line = Fendavex_LetterLine1;
-                c35745bbd815461a19158150e3fd80338.AppendLine(line);
-                c72b9e1946caeb515bf52cb389b475ff9 = c72b9e1946caeb515bf52cb389b475ff9 + 1;
+                m_objStringBuilder.AppendLine(line);
+                m_intLinesOnPage = m_intLinesOnPage + 1;
                 line = Fendavex_LetterLine2;
-                c35745bbd815461a19158150e3fd80338.AppendLine(line);
-                c72b9e1946caeb515bf52cb389b475ff9 = c72b9e1946caeb515bf52cb389b475ff9 + 1;
+                m_objStringBuilder.AppendLine(line);
+                m_intLinesOnPage = m_intLinesOnPage + 1;
                 line = Fendavex_Space6;
-                c35745bbd815461a19158150e3fd80338.AppendLine(line);
-                c72b9e1946caeb515bf52cb389b475ff9 = c72b9e1946caeb515bf52cb389b475ff9 + 1;
+                m_objStringBuilder.AppendLine(line);
+                m_intLinesOnPage = m_intLinesOnPage + 1;
                 line = Fendavex_LetterLine3;
-                c35745bbd815461a19158150e3fd80338.AppendLine(line);
-                c72b9e1946caeb515bf52cb389b475ff9 = c72b9e1946caeb515bf52cb389b475ff9 + 1;
+                m_objStringBuilder.AppendLine(line);
+                m_intLinesOnPage = m_intLinesOnPage + 1;
                 line = Fendavex_Space6;
-                c35745bbd815461a19158150e3fd80338.AppendLine(line);
-                c72b9e1946caeb515bf52cb389b475ff9 = c72b9e1946caeb515bf52cb389b475ff9 + 1;
+                m_objStringBuilder.AppendLine(line);
+                m_intLinesOnPage = m_intLinesOnPage + 1;
                 line = Fendavex_LetterLine4;
-                c35745bbd815461a19158150e3fd80338.AppendLine(line);
-                c72b9e1946caeb515bf52cb389b475ff9 = c72b9e1946caeb515bf52cb389b475ff9 + 1;
+                m_objStringBuilder.AppendLine(line);
+                m_intLinesOnPage = m_intLinesOnPage + 1;
                 line = Fendavex_LetterLine5;
-                c35745bbd815461a19158150e3fd80338.AppendLine(line);
-                c72b9e1946caeb515bf52cb389b475ff9 = c72b9e1946caeb515bf52cb389b475ff9 + 1;
+                m_objStringBuilder.AppendLine(line);
+                m_intLinesOnPage = m_intLinesOnPage + 1;
                 line = Fendavex_Space6;
-                c35745bbd815461a19158150e3fd80338.AppendLine(line);
-                c72b9e1946caeb515bf52cb389b475ff9 = c72b9e1946caeb515bf52cb389b475ff9 + 1;
+                m_objStringBuilder.AppendLine(line);
+                m_intLinesOnPage = m_intLinesOnPage + 1;
                 line = Fendavex_Space46;
-                c35745bbd815461a19158150e3fd80338.AppendLine(line);
-                c72b9e1946caeb515bf52cb389b475ff9 = c72b9e1946caeb515bf52cb389b475ff9 + 1;
+                m_objStringBuilder.AppendLine(line);
+                m_intLinesOnPage = m_intLinesOnPage + 1;
                 line = Fendavex_Space6;
-                c35745bbd815461a19158150e3fd80338.AppendLine(line);
-                c72b9e1946caeb515bf52cb389b475ff9 = c72b9e1946caeb515bf52cb389b475ff9 + 1;
+                m_objStringBuilder.AppendLine(line);
+                m_intLinesOnPage = m_intLinesOnPage + 1;
                 line = Fendavex_Space6;
-                c35745bbd815461a19158150e3fd80338.AppendLine(line);
-                c72b9e1946caeb515bf52cb389b475ff9 = c72b9e1946caeb515bf52cb389b475ff9 + 1;
+                m_objStringBuilder.AppendLine(line);
+                m_intLinesOnPage = m_intLinesOnPage + 1;
                 line = Fendavex_CompanyLinePrefix + InitM + InitBold + Company.Current.CCOMPANYNAME + InitBoldRelease + InitSmallPageHeader;
-                c35745bbd815461a19158150e3fd80338.AppendLine(line);
-                c72b9e1946caeb515bf52cb389b475ff9 = c72b9e1946caeb515bf52cb389b475ff9 + 1;
+                m_objStringBuilder.AppendLine(line);
+                m_intLinesOnPage = m_intLinesOnPage + 1;
                 line = Fendavex_Space39;
-                c35745bbd815461a19158150e3fd80338.AppendLine(line);
-                c72b9e1946caeb515bf52cb389b475ff9 = c72b9e1946caeb515bf52cb389b475ff9 + 1;
+                m_objStringBuilder.AppendLine(line);
+                m_intLinesOnPage = m_intLinesOnPage + 1;
                 line = Fendavex_Space39;
-                c35745bbd815461a19158150e3fd80338.AppendLine(line);
-                c72b9e1946caeb515bf52cb389b475ff9 = c72b9e1946caeb515bf52cb389b475ff9 + 1;
+                m_objStringBuilder.AppendLine(line);
+                m_intLinesOnPage = m_intLinesOnPage + 1;
                 line = Fendavex_Space47 + Fendavex_pipe;
-                c35745bbd815461a19158150e3fd80338.AppendLine(line);
-                c72b9e1946caeb515bf52cb389b475ff9 = c72b9e1946caeb515bf52cb389b475ff9 + 1;
+                m_objStringBuilder.AppendLine(line);
+                m_intLinesOnPage = m_intLinesOnPage + 1;
             }
         }
     }

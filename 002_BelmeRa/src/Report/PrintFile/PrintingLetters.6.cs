@@ -26,29 +26,29 @@ namespace BelmeRa.Report.PrintFile
             // stays null.
             if (vReportoption == WindowType.ClientDematSetUpLetter.ToString())
             {
-                c3e154a5a9d5f6d8b3a9023a4cc2e445a = trn.Trnrcm;
+                lcReportName = trn.Trnrcm;
             }
 
             if (vReportoption == WindowType.ClientRejectionLetter.ToString())
             {
-                c3e154a5a9d5f6d8b3a9023a4cc2e445a = trn.Trnrcr;
+                lcReportName = trn.Trnrcr;
             }
 
             // The result must be a List<RptClientDematLettersSC>, or this cast throws. The writer
             // later empties this same list.
             parameters.ListReportClientDematLettersSC = (List<RptClientDematLettersSC>)vResult;
             parameters.PRptClientDematLetterParamSC = vRptClientDematLetterParamSC;
-            cd2b4816b89957a8daecb2f174e93fd30 = vRptClientDematLetterParamSC.REPORTOUTPUTTYPE == ReportOutputType.PDF;
+            lbReportFinished = vRptClientDematLetterParamSC.REPORTOUTPUTTYPE == ReportOutputType.PDF;
             c44370f3de7e2081309e6cfcda226067d = vRptClientDematLetterParamSC.bRunDateRunTime;
             c5d366a32960eabaa3bb9190fbe37b3d2 = 1;
-            c72b9e1946caeb515bf52cb389b475ff9 = 0;
+            m_intLinesOnPage = 0;
             parameters.Stream = vStream;
 
             backgroundworker.WorkerReportsProgress = true;
             backgroundworker.WorkerSupportsCancellation = true;
-            backgroundworker.DoWork += backgroundworker_DoWork;
-            backgroundworker.ProgressChanged += backgroundworker_ProgressChanged;
-            backgroundworker.RunWorkerCompleted += backgroundworker_RunWorkerCompleted;
+            backgroundworker.DoWork += LetterWorker_DoWork;
+            backgroundworker.ProgressChanged += LetterWorker_ProgressChanged;
+            backgroundworker.RunWorkerCompleted += LetterWorker_RunWorkerCompleted;
             // The letters are built on the worker thread. This method always returns null at once,
             // before any output is written.
             backgroundworker.RunWorkerAsync(parameters);
@@ -60,7 +60,7 @@ namespace BelmeRa.Report.PrintFile
             RptClientDematLetterParamSC vRptClientDematLetterParamSC)
         {
             var IRetVal = 0;
-            c940085bd2eb632346fbeb6272527286a = -1;
+            _pageState = -1;
             var result = string.Empty;
 
 
@@ -90,9 +90,9 @@ namespace BelmeRa.Report.PrintFile
             }
 
             // Remaining distinct clients. Main reads it to spot the last page.
-            c9d9760e596908de1fb7555a55bc09b61 = data.Count;
+            lRecordCount = data.Count;
             // Remaining detail rows, used only for progress.
-            cfe3ffbd9a582b008fd9de38711bd8415 = vListReportClientDematLettersSC.Count;
+            lRecordForceWrite = vListReportClientDematLettersSC.Count;
             if (vRptClientDematLetterParamSC.NSORTORDER == 0)
             {
                 data = data.OrderBy(s => s.BenSLIPDATETIME).ThenBy(a => a.CCLIENTBOID).ToList();
@@ -107,23 +107,23 @@ namespace BelmeRa.Report.PrintFile
                 var pagelet = data.Take(2).ToList();
                 result = Main(pagelet, vListReportClientDematLettersSC, vRptClientDematLetterParamSC);
 
-                if (cd2b4816b89957a8daecb2f174e93fd30)
+                if (lbReportFinished)
                 {
-                    c6b9bb72ebfe15cbf321c6ef8792d642b = new UTF8Encoding(true).GetBytes(c35745bbd815461a19158150e3fd80338.ToString());
-                    vWriteStream.Write(c6b9bb72ebfe15cbf321c6ef8792d642b, 0, c6b9bb72ebfe15cbf321c6ef8792d642b.Length);
+                    mbytToPrint = new UTF8Encoding(true).GetBytes(m_objStringBuilder.ToString());
+                    vWriteStream.Write(mbytToPrint, 0, mbytToPrint.Length);
                 }
 
                 // Takes two clients per page, or one if only one is left. For example, 5 clients
                 // leave 3, then 1, then -1, and the loop stops when the list is empty.
-                data.RemoveRange(0, c9d9760e596908de1fb7555a55bc09b61 < 2 ? c9d9760e596908de1fb7555a55bc09b61 : 2);
-                c9d9760e596908de1fb7555a55bc09b61 -= 2;
+                data.RemoveRange(0, lRecordCount < 2 ? lRecordCount : 2);
+                lRecordCount -= 2;
                 // Main sets this to the number of detail rows printed for this pair.
-                cfe3ffbd9a582b008fd9de38711bd8415 -= c4c4549f019a7ad28fd754b17729d6ac6;
+                lRecordForceWrite -= lNCounter;
                 // The page text is cleared after each pair, so each page is written to the stream
                 // only once.
-                var clear = c35745bbd815461a19158150e3fd80338.Clear();
+                var clear = m_objStringBuilder.Clear();
                 // Reports the count of rows still to print, not a percentage.
-                backgroundworker.ReportProgress(cfe3ffbd9a582b008fd9de38711bd8415);
+                backgroundworker.ReportProgress(lRecordForceWrite);
             }
 
             if (vRptClientDematLetterParamSC.IsClientList)
@@ -133,10 +133,10 @@ namespace BelmeRa.Report.PrintFile
                 Clientslist(rcllist, trn.Trnrca, "");
             }
 
-            if (cd2b4816b89957a8daecb2f174e93fd30)
+            if (lbReportFinished)
             {
-                c6b9bb72ebfe15cbf321c6ef8792d642b = new UTF8Encoding(true).GetBytes(c35745bbd815461a19158150e3fd80338.ToString());
-                vWriteStream.Write(c6b9bb72ebfe15cbf321c6ef8792d642b, 0, c6b9bb72ebfe15cbf321c6ef8792d642b.Length);
+                mbytToPrint = new UTF8Encoding(true).GetBytes(m_objStringBuilder.ToString());
+                vWriteStream.Write(mbytToPrint, 0, mbytToPrint.Length);
             }
 
             return IRetVal;
@@ -147,13 +147,13 @@ namespace BelmeRa.Report.PrintFile
             RptClientDematLetterParamSC vRptBODematStatementParamSC)
         {
             // These page values are reset for every pair of clients.
-            c2e715e768cba8709693b0a7f3854172c = 66;
-            c4c4549f019a7ad28fd754b17729d6ac6 = 0;
+            intLengthPerPage = 66;
+            lNCounter = 0;
             c9295b70cf69210a93deee7fb39e8ae43 = string.Empty;
             cd331638e4f1ebf9c4056cdee1a952830 = string.Empty;
-            if (c940085bd2eb632346fbeb6272527286a == -1)
+            if (_pageState == -1)
             {
-                c72b9e1946caeb515bf52cb389b475ff9 = 70;
+                m_intLinesOnPage = 70;
             }
 
             cf269e44f5b73753c5698c0146f9b7130 = vRptBODematStatementParamSC.CADDRESS1;
@@ -189,7 +189,7 @@ namespace BelmeRa.Report.PrintFile
 
             cbcca5abb8cb986c358b5fa6e2c11fe25 = Company.Parameters.NReportTop;
             cf1e27a88c441d37702450d34ccc5f4ef = false;
-            c2610dec1e46408540ef687560e7468b7 = vRptBODematStatementParamSC.PAGESKIP;
+            lbPageSkip = vRptBODematStatementParamSC.PAGESKIP;
 
             List<RptClientDematLettersSC> SingleclientletterDatas = null;
 
@@ -197,7 +197,7 @@ namespace BelmeRa.Report.PrintFile
             {
                 // Setup letters use only rows that have a slip date, ordered by date, request
                 // number and serial.
-                if (c3e154a5a9d5f6d8b3a9023a4cc2e445a == trn.Trnrcm)
+                if (lcReportName == trn.Trnrcm)
                 {
                     SingleclientletterDatas = vListReportClientDematLettersSC.Where(a =>
                             a.BenSLIPDATETIME != null && a.CCLIENTBOID == item.CCLIENTBOID)
@@ -207,7 +207,7 @@ namespace BelmeRa.Report.PrintFile
                 }
 
                 // Rejection letters use every row of the client, ordered by slip number.
-                if (c3e154a5a9d5f6d8b3a9023a4cc2e445a == trn.Trnrcr)
+                if (lcReportName == trn.Trnrcr)
                 {
                     SingleclientletterDatas = vListReportClientDematLettersSC
                         .Where(a => a.CCLIENTBOID == item.CCLIENTBOID)
@@ -241,13 +241,13 @@ namespace BelmeRa.Report.PrintFile
                     c9c4af798435ea7afdc33e29e976105e7 = false;
                     // Adds up the detail rows of both clients for the progress countdown in the
                     // caller.
-                    c4c4549f019a7ad28fd754b17729d6ac6 = c4c4549f019a7ad28fd754b17729d6ac6 + SingleclientletterDatas.Count;
-                    if (c3e154a5a9d5f6d8b3a9023a4cc2e445a == trn.Trnrcm)
+                    lNCounter = lNCounter + SingleclientletterDatas.Count;
+                    if (lcReportName == trn.Trnrcm)
                     {
                         ExecuteRemaDmatFromPOSTranDemat(SingleclientletterDatas);
                     }
 
-                    if (c3e154a5a9d5f6d8b3a9023a4cc2e445a == trn.Trnrcr)
+                    if (lcReportName == trn.Trnrcr)
                     {
                         ExecuteRejectionFromPOSTranDemat(SingleclientletterDatas);
                     }
@@ -261,12 +261,12 @@ namespace BelmeRa.Report.PrintFile
 
             // The footer goes only on the last page (two or fewer clients left). It also needs the
             // line position to have moved into 0–69 from the 70 set at the start.
-            if (c9d9760e596908de1fb7555a55bc09b61 <= 2 && c72b9e1946caeb515bf52cb389b475ff9 >= 0 & c72b9e1946caeb515bf52cb389b475ff9 < 70)
+            if (lRecordCount <= 2 && m_intLinesOnPage >= 0 & m_intLinesOnPage < 70)
             {
                 EndOfPageFooter(0, 0);
             }
 
-            return c35745bbd815461a19158150e3fd80338.ToString();
+            return m_objStringBuilder.ToString();
         }
     }
 }

@@ -22,15 +22,15 @@ namespace BelmeRa.Report.PrintFile
                 // its reason together. For example, a counter of 64 against a limit of 66 gives
                 // 67, which starts a new page. An empty text forces the header before the first
                 // record.
-                if (c72b9e1946caeb515bf52cb389b475ff9 + 3 > c2e715e768cba8709693b0a7f3854172c || text == string.Empty)
+                if (m_intLinesOnPage + 3 > intLengthPerPage || text == string.Empty)
                 {
-                    if (c940085bd2eb632346fbeb6272527286a >= 0)
+                    if (_pageState >= 0)
                     {
                         CreatePage(0, 0);
                     }
-                    if (c72b9e1946caeb515bf52cb389b475ff9 == 70 && c940085bd2eb632346fbeb6272527286a == -1)
+                    if (m_intLinesOnPage == 70 && _pageState == -1)
                     {
-                        c72b9e1946caeb515bf52cb389b475ff9 = 0;
+                        m_intLinesOnPage = 0;
                     }
                     // text is assigned only after this call, so the header gets the previous
                     // record's CCLIENTBOID, or an empty string on the first pass.
@@ -46,62 +46,62 @@ namespace BelmeRa.Report.PrintFile
                 // CDRFNUMBER must not be null. A zero rejected quantity prints as 12 blanks.
                 // Otherwise 1500 prints as "1,500", right-aligned in 12.
                 value = $"{string.Format("{0}", (object)num).PadRight(4, ' ')}{item2.CISINCODE}{" "}{item2.CISINSHORTNAME.PadRight(22, ' ').Substring(0, 21)}{item2.CDRFNUMBER.PadRight(16, ' ').Substring(0, 15)}{string.Format("{0}", (object)item2.NDEMATREQUESTNUMBER).PadLeft(8, ' ')}{" "}{((item2.NDEMATREJECTEDQTY == 0.0) ? "".PadLeft(12) : string.Format("{0,12:#,###,##0}", (object)item2.NDEMATREJECTEDQTY)).PadLeft(12, ' ')}{" "}{item}{" "}{string.Format("{0}", (object)item2.NNOOFCERTIFICATES)}";
-                c35745bbd815461a19158150e3fd80338.AppendLine(value);
-                c72b9e1946caeb515bf52cb389b475ff9++;
+                m_objStringBuilder.AppendLine(value);
+                m_intLinesOnPage++;
                 value = $"{"Reason: "}{item2.CREJECTIONREASON}";
-                c35745bbd815461a19158150e3fd80338.AppendLine(value);
-                c72b9e1946caeb515bf52cb389b475ff9++;
+                m_objStringBuilder.AppendLine(value);
+                m_intLinesOnPage++;
                 int num2 = 13;
                 int num3 = 15;
-                // If c062abc59a90ae90ea93bb859ffd05d03 were 50, the rule would be 78 underscores.
-                value = "".PadLeft(c062abc59a90ae90ea93bb859ffd05d03 + num2 + num3, '_');
-                c35745bbd815461a19158150e3fd80338.AppendLine(value);
-                c72b9e1946caeb515bf52cb389b475ff9++;
+                // If intPageNoPosition were 50, the rule would be 78 underscores.
+                value = "".PadLeft(intPageNoPosition + num2 + num3, '_');
+                m_objStringBuilder.AppendLine(value);
+                m_intLinesOnPage++;
             }
             // The margin of 10 equals the lines counted in the closing block below. Unlike the
             // check in the loop, this one creates a page only when
-            // c940085bd2eb632346fbeb6272527286a is above 0. With an empty list the closing block
+            // _pageState is above 0. With an empty list the closing block
             // is still written.
-            if (c72b9e1946caeb515bf52cb389b475ff9 + 10 > c2e715e768cba8709693b0a7f3854172c)
+            if (m_intLinesOnPage + 10 > intLengthPerPage)
             {
-                if (c940085bd2eb632346fbeb6272527286a > 0)
+                if (_pageState > 0)
                 {
                     CreatePage(0, 0);
                 }
                 WriteNdMatSetupHeader("Duplicate Client Account Opening Letters", text, "", "");
             }
             value = "";
-            c35745bbd815461a19158150e3fd80338.AppendLine(value);
-            c72b9e1946caeb515bf52cb389b475ff9++;
+            m_objStringBuilder.AppendLine(value);
+            m_intLinesOnPage++;
             value = "";
-            c35745bbd815461a19158150e3fd80338.AppendLine(value);
-            c72b9e1946caeb515bf52cb389b475ff9++;
+            m_objStringBuilder.AppendLine(value);
+            m_intLinesOnPage++;
             value = "";
-            c35745bbd815461a19158150e3fd80338.AppendLine(value);
-            c72b9e1946caeb515bf52cb389b475ff9++;
+            m_objStringBuilder.AppendLine(value);
+            m_intLinesOnPage++;
             value = "".PadLeft(83, '-');
-            c35745bbd815461a19158150e3fd80338.AppendLine(value);
-            c72b9e1946caeb515bf52cb389b475ff9++;
+            m_objStringBuilder.AppendLine(value);
+            m_intLinesOnPage++;
             value = "";
-            c35745bbd815461a19158150e3fd80338.AppendLine(value);
-            c72b9e1946caeb515bf52cb389b475ff9++;
+            m_objStringBuilder.AppendLine(value);
+            m_intLinesOnPage++;
             value = "";
-            c35745bbd815461a19158150e3fd80338.AppendLine(value);
-            c72b9e1946caeb515bf52cb389b475ff9++;
+            m_objStringBuilder.AppendLine(value);
+            m_intLinesOnPage++;
             // InitBoldRelease follows the company name so bold does not carry into the lines after
             // it.
             value = $"{"".PadLeft(83, '*')}\n{InitM}{InitBold}{Company.Current.CCOMPANYNAME}{InitBoldRelease}{InitSmallPageHeader}";
-            c35745bbd815461a19158150e3fd80338.AppendLine(value);
-            c72b9e1946caeb515bf52cb389b475ff9++;
+            m_objStringBuilder.AppendLine(value);
+            m_intLinesOnPage++;
             value = " ";
-            c35745bbd815461a19158150e3fd80338.AppendLine(value);
-            c72b9e1946caeb515bf52cb389b475ff9++;
+            m_objStringBuilder.AppendLine(value);
+            m_intLinesOnPage++;
             value = " ";
-            c35745bbd815461a19158150e3fd80338.AppendLine(value);
-            c72b9e1946caeb515bf52cb389b475ff9++;
+            m_objStringBuilder.AppendLine(value);
+            m_intLinesOnPage++;
             value = "".PadLeft(10, '_');
-            c35745bbd815461a19158150e3fd80338.AppendLine(value);
-            c72b9e1946caeb515bf52cb389b475ff9++;
+            m_objStringBuilder.AppendLine(value);
+            m_intLinesOnPage++;
         }
 
         private void WriteNdMatDataCorrectionLetters(List<RptClientDematLettersSC> ListReportClient)
@@ -112,110 +112,110 @@ namespace BelmeRa.Report.PrintFile
             {
                 // Because text is reset to empty at the end of every record, this branch runs for
                 // each record, so every correction letter starts with its own header.
-                if (c72b9e1946caeb515bf52cb389b475ff9 + 1 > c2e715e768cba8709693b0a7f3854172c || text == string.Empty)
+                if (m_intLinesOnPage + 1 > intLengthPerPage || text == string.Empty)
                 {
-                    if (c940085bd2eb632346fbeb6272527286a >= 0)
+                    if (_pageState >= 0)
                     {
                         CreatePage(0, 0);
                     }
-                    if (c72b9e1946caeb515bf52cb389b475ff9 == 70 && c940085bd2eb632346fbeb6272527286a == -1)
+                    if (m_intLinesOnPage == 70 && _pageState == -1)
                     {
-                        c72b9e1946caeb515bf52cb389b475ff9 = 0;
+                        m_intLinesOnPage = 0;
                     }
                     WriteNdMatSetupHeader("Ndmat Request Data Correction letter", text, "", "");
                 }
                 text = item2.CCLIENTBOID;
                 value = "";
-                c35745bbd815461a19158150e3fd80338.AppendLine(value);
-                c72b9e1946caeb515bf52cb389b475ff9++;
+                m_objStringBuilder.AppendLine(value);
+                m_intLinesOnPage++;
                 value = $"{"     Request Number: "}{item2.NDEMATREQUESTNUMBER}";
-                c35745bbd815461a19158150e3fd80338.AppendLine(value);
-                c72b9e1946caeb515bf52cb389b475ff9++;
+                m_objStringBuilder.AppendLine(value);
+                m_intLinesOnPage++;
                 value = $"{"     Request Folio:  "}{item2.CDRFNUMBER}";
-                c35745bbd815461a19158150e3fd80338.AppendLine(value);
-                c72b9e1946caeb515bf52cb389b475ff9++;
+                m_objStringBuilder.AppendLine(value);
+                m_intLinesOnPage++;
                 // cd331638e4f1ebf9c4056cdee1a952830 must hold at least 16 characters, or
                 // Substring(8, 8) throws ArgumentOutOfRangeException. It is the same value for
                 // every record, not a field of item2.
                 value = $"{"     Requested Qty(1):  "}{cd331638e4f1ebf9c4056cdee1a952830.Substring(0, 8)}";
-                c35745bbd815461a19158150e3fd80338.AppendLine(value);
-                c72b9e1946caeb515bf52cb389b475ff9++;
+                m_objStringBuilder.AppendLine(value);
+                m_intLinesOnPage++;
                 value = $"{"     Requested Qty(2):  "}{cd331638e4f1ebf9c4056cdee1a952830.Substring(8, 8)}";
-                c35745bbd815461a19158150e3fd80338.AppendLine(value);
-                c72b9e1946caeb515bf52cb389b475ff9++;
+                m_objStringBuilder.AppendLine(value);
+                m_intLinesOnPage++;
                 value = $"{"     Setup Date:        "}{item2.DDRNSETUPDATE.ToString("dd/MM/yyyy")}";
-                c35745bbd815461a19158150e3fd80338.AppendLine(value);
-                c72b9e1946caeb515bf52cb389b475ff9++;
+                m_objStringBuilder.AppendLine(value);
+                m_intLinesOnPage++;
                 value = $"{"     ISIN:              "}{item2.CISINCODE}";
-                c35745bbd815461a19158150e3fd80338.AppendLine(value);
-                c72b9e1946caeb515bf52cb389b475ff9++;
+                m_objStringBuilder.AppendLine(value);
+                m_intLinesOnPage++;
                 value = $"{"     ISIN Name:         "}{item2.CISINSHORTNAME}";
-                c35745bbd815461a19158150e3fd80338.AppendLine(value);
-                c72b9e1946caeb515bf52cb389b475ff9++;
+                m_objStringBuilder.AppendLine(value);
+                m_intLinesOnPage++;
                 value = $"{"     ISIN Desc:         "}{item2.CSECURITYDESCRIPTION}";
-                c35745bbd815461a19158150e3fd80338.AppendLine(value);
-                c72b9e1946caeb515bf52cb389b475ff9++;
+                m_objStringBuilder.AppendLine(value);
+                m_intLinesOnPage++;
                 value = $"{"     Quantity (word):   "}{item2.QUANTITYINWORD}";
-                c35745bbd815461a19158150e3fd80338.AppendLine(value);
-                c72b9e1946caeb515bf52cb389b475ff9++;
+                m_objStringBuilder.AppendLine(value);
+                m_intLinesOnPage++;
                 value = $"{"     No of Certificates:"}{item2.NNOOFCERTIFICATES}";
-                c35745bbd815461a19158150e3fd80338.AppendLine(value);
-                c72b9e1946caeb515bf52cb389b475ff9++;
+                m_objStringBuilder.AppendLine(value);
+                m_intLinesOnPage++;
                 value = $"{"     Demat Status:      "}{item2.CLOCKINSTATUS}";
-                c35745bbd815461a19158150e3fd80338.AppendLine(value);
-                c72b9e1946caeb515bf52cb389b475ff9++;
+                m_objStringBuilder.AppendLine(value);
+                m_intLinesOnPage++;
                 value = "";
-                c35745bbd815461a19158150e3fd80338.AppendLine(value);
-                c72b9e1946caeb515bf52cb389b475ff9++;
+                m_objStringBuilder.AppendLine(value);
+                m_intLinesOnPage++;
                 value = "";
-                c35745bbd815461a19158150e3fd80338.AppendLine(value);
-                c72b9e1946caeb515bf52cb389b475ff9++;
+                m_objStringBuilder.AppendLine(value);
+                m_intLinesOnPage++;
                 value = "";
-                c35745bbd815461a19158150e3fd80338.AppendLine(value);
-                c72b9e1946caeb515bf52cb389b475ff9++;
+                m_objStringBuilder.AppendLine(value);
+                m_intLinesOnPage++;
                 value = "     Kindly carry out these changes before printing the certificates.";
-                c35745bbd815461a19158150e3fd80338.AppendLine(value);
-                c72b9e1946caeb515bf52cb389b475ff9++;
+                m_objStringBuilder.AppendLine(value);
+                m_intLinesOnPage++;
                 value = "     Kindly ensure that the scrip reaches next process before 2 mins.";
-                c35745bbd815461a19158150e3fd80338.AppendLine(value);
-                c72b9e1946caeb515bf52cb389b475ff9++;
+                m_objStringBuilder.AppendLine(value);
+                m_intLinesOnPage++;
                 // The margin of 9 equals the number of lines counted in the closing block below,
                 // so the block is not split across a page break.
-                if (c72b9e1946caeb515bf52cb389b475ff9 + 9 > c2e715e768cba8709693b0a7f3854172c)
+                if (m_intLinesOnPage + 9 > intLengthPerPage)
                 {
-                    if (c940085bd2eb632346fbeb6272527286a > 0)
+                    if (_pageState > 0)
                     {
                         CreatePage(0, 0);
                     }
                     WriteNdMatSetupHeader("Ndmat Request Data Correction letter", text, "", "");
                 }
                 value = "";
-                c35745bbd815461a19158150e3fd80338.AppendLine(value);
-                c72b9e1946caeb515bf52cb389b475ff9++;
+                m_objStringBuilder.AppendLine(value);
+                m_intLinesOnPage++;
                 value = "";
-                c35745bbd815461a19158150e3fd80338.AppendLine(value);
-                c72b9e1946caeb515bf52cb389b475ff9++;
+                m_objStringBuilder.AppendLine(value);
+                m_intLinesOnPage++;
                 value = "".PadLeft(83, '-');
-                c35745bbd815461a19158150e3fd80338.AppendLine(value);
-                c72b9e1946caeb515bf52cb389b475ff9++;
+                m_objStringBuilder.AppendLine(value);
+                m_intLinesOnPage++;
                 value = "";
-                c35745bbd815461a19158150e3fd80338.AppendLine(value);
-                c72b9e1946caeb515bf52cb389b475ff9++;
+                m_objStringBuilder.AppendLine(value);
+                m_intLinesOnPage++;
                 value = "";
-                c35745bbd815461a19158150e3fd80338.AppendLine(value);
-                c72b9e1946caeb515bf52cb389b475ff9++;
+                m_objStringBuilder.AppendLine(value);
+                m_intLinesOnPage++;
                 value = $"{"".PadLeft(83, '*')}\n{InitM}{InitBold}{Company.Current.CCOMPANYNAME}{InitBoldRelease}{InitSmallPageHeader}";
-                c35745bbd815461a19158150e3fd80338.AppendLine(value);
-                c72b9e1946caeb515bf52cb389b475ff9++;
+                m_objStringBuilder.AppendLine(value);
+                m_intLinesOnPage++;
                 value = " ";
-                c35745bbd815461a19158150e3fd80338.AppendLine(value);
-                c72b9e1946caeb515bf52cb389b475ff9++;
+                m_objStringBuilder.AppendLine(value);
+                m_intLinesOnPage++;
                 value = " ";
-                c35745bbd815461a19158150e3fd80338.AppendLine(value);
-                c72b9e1946caeb515bf52cb389b475ff9++;
+                m_objStringBuilder.AppendLine(value);
+                m_intLinesOnPage++;
                 value = "".PadLeft(10, '_');
-                c35745bbd815461a19158150e3fd80338.AppendLine(value);
-                c72b9e1946caeb515bf52cb389b475ff9++;
+                m_objStringBuilder.AppendLine(value);
+                m_intLinesOnPage++;
                 // Clearing text makes the next record take the header branch at the top of the
                 // loop.
                 text = string.Empty;
@@ -233,27 +233,27 @@ namespace BelmeRa.Report.PrintFile
             ParametersClientPledgeUnPledgeSetupLet parametersClientPledgeUnPledgeSetupLet = new ParametersClientPledgeUnPledgeSetupLet();
             if (vReportoption == WindowType.PledgeSetupLetters.ToString())
             {
-                c3e154a5a9d5f6d8b3a9023a4cc2e445a = "Pledge Package";
+                lcReportName = "Pledge Package";
             }
             if (vReportoption == WindowType.UnPledgeSetupLetters.ToString())
             {
-                c3e154a5a9d5f6d8b3a9023a4cc2e445a = "Unpledge Package";
+                lcReportName = "Unpledge Package";
             }
             parametersClientPledgeUnPledgeSetupLet.ListReportClientPledgeLettersSC = (List<RptPledgeSetupLetterSC>)vResult;
             parametersClientPledgeUnPledgeSetupLet.PRptPledgeLettersParamSC = vRptPledgeLettersParamSC;
             // This is true only for TextBook output.
-            cd2b4816b89957a8daecb2f174e93fd30 = vRptPledgeLettersParamSC.REPORTOUTPUTTYPE == ReportOutputType.TextBook;
+            lbReportFinished = vRptPledgeLettersParamSC.REPORTOUTPUTTYPE == ReportOutputType.TextBook;
             c44370f3de7e2081309e6cfcda226067d = vRptPledgeLettersParamSC.bRunDateRunTime;
             c5d366a32960eabaa3bb9190fbe37b3d2 = 1L;
-            c72b9e1946caeb515bf52cb389b475ff9 = 0;
+            m_intLinesOnPage = 0;
             parametersClientPledgeUnPledgeSetupLet.Stream = vStream;
             // Without this flag, ReportProgress in the worker would throw
             // InvalidOperationException.
             backgroundworker.WorkerReportsProgress = true;
             backgroundworker.WorkerSupportsCancellation = true;
-            backgroundworker.DoWork += Backgroundworker_DoWork;
-            backgroundworker.ProgressChanged += Backgroundworker_ProgressChanged;
-            backgroundworker.RunWorkerCompleted += Backgroundworker_RunWorkerCompleted;
+            backgroundworker.DoWork += LetterWorker_DoWork;
+            backgroundworker.ProgressChanged += LetterWorker_ProgressChanged;
+            backgroundworker.RunWorkerCompleted += LetterWorker_RunWorkerCompleted;
             // RunWorkerAsync throws InvalidOperationException if the worker is still busy from an
             // earlier run, so this must not be called again until that run completes.
             backgroundworker.RunWorkerAsync(parametersClientPledgeUnPledgeSetupLet);

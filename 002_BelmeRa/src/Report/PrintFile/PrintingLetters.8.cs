@@ -30,8 +30,8 @@ namespace BelmeRa.Report.PrintFile
         public int StartClientPledgeUnPledgerLetWriting(System.IO.Stream vWriteStream, List<RptPledgeSetupLetterSC> vListReportClientPledgeLettersSC, RptPledgeLettersParamSC vRptPledgeLettersParamSC)
         {
             int result = 0;
-            // The value -1 makes PrintingLetterHeader set c72b9e1946caeb515bf52cb389b475ff9 to 70.
-            this.c940085bd2eb632346fbeb6272527286a = -1;
+            // The value -1 makes PrintingLetterHeader set m_intLinesOnPage to 70.
+            this._pageState = -1;
             // One letter is printed per distinct CPLEDGORDPID, and the first row of each group
             // supplies the letter's client details.
             List<RptPledgeSetupLetterSC> lstDistinctRptPledgeSetupLetterSC = vListReportClientPledgeLettersSC.GroupBy(x => new { x.CPLEDGORDPID }).Select(y => y.First()).ToList();
@@ -47,8 +47,8 @@ namespace BelmeRa.Report.PrintFile
 
             }
 
-            c9d9760e596908de1fb7555a55bc09b61 = lstDistinctRptPledgeSetupLetterSC.Count;
-            cfe3ffbd9a582b008fd9de38711bd8415 = vListReportClientPledgeLettersSC.Count;
+            lRecordCount = lstDistinctRptPledgeSetupLetterSC.Count;
+            lRecordForceWrite = vListReportClientPledgeLettersSC.Count;
 
             // NSORTORDER 0 sorts by pledge order and then DP type, and any other value sorts by
             // account.
@@ -59,23 +59,23 @@ namespace BelmeRa.Report.PrintFile
                 List<RptPledgeSetupLetterSC> vTemplstRptPledgeSetupLetterSC = tmplst.Take(2).ToList();
                 string vResult = PrintingLetterHeader(vTemplstRptPledgeSetupLetterSC, vListReportClientPledgeLettersSC, vRptPledgeLettersParamSC);
 
-                if (cd2b4816b89957a8daecb2f174e93fd30)
+                if (lbReportFinished)
                 {
-                    this.c6b9bb72ebfe15cbf321c6ef8792d642b = new System.Text.UTF8Encoding(true).GetBytes(c35745bbd815461a19158150e3fd80338.ToString());
-                    vWriteStream.Write(this.c6b9bb72ebfe15cbf321c6ef8792d642b, 0, this.c6b9bb72ebfe15cbf321c6ef8792d642b.Length);
+                    this.mbytToPrint = new System.Text.UTF8Encoding(true).GetBytes(m_objStringBuilder.ToString());
+                    vWriteStream.Write(this.mbytToPrint, 0, this.mbytToPrint.Length);
                 };
 
                 // This removes two letters, or fewer on the last pass. For example, five letters
                 // are removed as 2, 2 and 1 while the counter goes 5, 3, 1, -1.
-                tmplst.RemoveRange(0, c9d9760e596908de1fb7555a55bc09b61 < 2 ? c9d9760e596908de1fb7555a55bc09b61 : 2);
-                c9d9760e596908de1fb7555a55bc09b61 = c9d9760e596908de1fb7555a55bc09b61 - 2;
-                // c4c4549f019a7ad28fd754b17729d6ac6 holds the detail rows used by the pair just
+                tmplst.RemoveRange(0, lRecordCount < 2 ? lRecordCount : 2);
+                lRecordCount = lRecordCount - 2;
+                // lNCounter holds the detail rows used by the pair just
                 // printed, so the progress value counts down the remaining rows.
-                cfe3ffbd9a582b008fd9de38711bd8415 = cfe3ffbd9a582b008fd9de38711bd8415 - this.c4c4549f019a7ad28fd754b17729d6ac6;
+                lRecordForceWrite = lRecordForceWrite - this.lNCounter;
                 // The buffer is cleared even when it was not written, so a pair's text reaches the
-                // stream only while cd2b4816b89957a8daecb2f174e93fd30 is true.
-                c35745bbd815461a19158150e3fd80338.Clear();
-                backgroundworker.ReportProgress(cfe3ffbd9a582b008fd9de38711bd8415);
+                // stream only while lbReportFinished is true.
+                m_objStringBuilder.Clear();
+                backgroundworker.ReportProgress(lRecordForceWrite);
             }
 
             if (vRptPledgeLettersParamSC.IsClientList)
@@ -84,10 +84,10 @@ namespace BelmeRa.Report.PrintFile
             };
 
             // This writes any text added to the buffer after the loop's last clear.
-            if (cd2b4816b89957a8daecb2f174e93fd30)
+            if (lbReportFinished)
             {
-                this.c6b9bb72ebfe15cbf321c6ef8792d642b = new System.Text.UTF8Encoding(true).GetBytes(c35745bbd815461a19158150e3fd80338.ToString());
-                vWriteStream.Write(this.c6b9bb72ebfe15cbf321c6ef8792d642b, 0, this.c6b9bb72ebfe15cbf321c6ef8792d642b.Length);
+                this.mbytToPrint = new System.Text.UTF8Encoding(true).GetBytes(m_objStringBuilder.ToString());
+                vWriteStream.Write(this.mbytToPrint, 0, this.mbytToPrint.Length);
             }
             // This always returns 0.
             return result;
@@ -100,15 +100,15 @@ namespace BelmeRa.Report.PrintFile
         /// </summary>
         private string PrintingLetterHeader(List<RptPledgeSetupLetterSC> vListPledgeSetupLetterSC, List<RptPledgeSetupLetterSC> vListReportClientPledgeLettersSC, RptPledgeLettersParamSC vRptPledgeLettersParamSC)
         {
-            c2e715e768cba8709693b0a7f3854172c = 66;
+            intLengthPerPage = 66;
 
             // This resets the per-pair row count that the caller subtracts from its progress
             // total.
-            this.c4c4549f019a7ad28fd754b17729d6ac6 = 0;
+            this.lNCounter = 0;
             cd331638e4f1ebf9c4056cdee1a952830 = c9295b70cf69210a93deee7fb39e8ae43 = string.Empty;
-            if (c940085bd2eb632346fbeb6272527286a == -1)
+            if (_pageState == -1)
             {
-                c72b9e1946caeb515bf52cb389b475ff9 = 70;
+                m_intLinesOnPage = 70;
             }
 
             cf269e44f5b73753c5698c0146f9b7130 = vRptPledgeLettersParamSC.CADDRESS1;
@@ -125,17 +125,17 @@ namespace BelmeRa.Report.PrintFile
             cbcca5abb8cb986c358b5fa6e2c11fe25 = Company.Parameters.NReportTop;
 
             cf1e27a88c441d37702450d34ccc5f4ef = false;
-            this.c2610dec1e46408540ef687560e7468b7 = vRptPledgeLettersParamSC.PAGESKIP;
+            this.lbPageSkip = vRptPledgeLettersParamSC.PAGESKIP;
             List<RptPledgeSetupLetterSC> _ListPledgeSetupLetterSC = null;
             foreach (var vRptPledgeSetupLetterSC in vListPledgeSetupLetterSC)
             {
-                if (c3e154a5a9d5f6d8b3a9023a4cc2e445a == "UNPLEDGER")
+                if (lcReportName == "UNPLEDGER")
                 {
                     // An unpledge letter lists DP rows that have an unpledge date, ordered by DP
                     // scrip code.
                     _ListPledgeSetupLetterSC = vListReportClientPledgeLettersSC.Where(x => x.CPLEDGORDPID == vRptPledgeSetupLetterSC.CPLEDGORDPID && x.CPLEDGSETNO == vRptPledgeSetupLetterSC.CPLEDGSETNO && x.CDPTYPE == "DP" && x.CUNPLEDGESETTRANDATE != null).OrderBy(x => x.CDPSCRIPCODE).ToList();
                 }
-                if (c3e154a5a9d5f6d8b3a9023a4cc2e445a == "PLEDGER")
+                if (lcReportName == "PLEDGER")
                 {
                     // A pledge letter lists LD rows that have a settlement date, ordered by scrip
                     // code.
@@ -171,8 +171,8 @@ namespace BelmeRa.Report.PrintFile
                     };
 
                     c9c4af798435ea7afdc33e29e976105e7 = false;
-                    this.c4c4549f019a7ad28fd754b17729d6ac6 += _ListPledgeSetupLetterSC.Count;
-                    switch (this.c3e154a5a9d5f6d8b3a9023a4cc2e445a)
+                    this.lNCounter += _ListPledgeSetupLetterSC.Count;
+                    switch (this.lcReportName)
                     {
                         case CConstant.Plegder:
                             this.PrintingPledgeLetter(_ListPledgeSetupLetterSC);
@@ -191,11 +191,11 @@ namespace BelmeRa.Report.PrintFile
 
             // The footer is printed only on the last pair, because the caller lowers the remaining
             // count only after this call returns.
-            if (this.c9d9760e596908de1fb7555a55bc09b61 <= 2 && c72b9e1946caeb515bf52cb389b475ff9 >= 0 && c72b9e1946caeb515bf52cb389b475ff9 < 70)
+            if (this.lRecordCount <= 2 && m_intLinesOnPage >= 0 && m_intLinesOnPage < 70)
             {
                 this.PrintingFooter(0, 0);
             }
-            return this.c35745bbd815461a19158150e3fd80338.ToString();
+            return this.m_objStringBuilder.ToString();
         }
        
     }

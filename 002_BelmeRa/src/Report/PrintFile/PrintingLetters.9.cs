@@ -12,8 +12,8 @@ namespace BelmeRa.Report.PrintFile
         #region "MEMBER FUNCTIONS"
 
         /// <summary>
-        /// Appends a 23-line block for each pledge to lists, counting every line in
-        /// nPageLinesCounter, then a 10-line closing block. With an empty list no pledge lines are
+        /// Appends a 23-line block for each pledge to m_objStringBuilder, counting every line in
+        /// m_intLinesOnPage, then a 10-line closing block. With an empty list no pledge lines are
         /// written, but the closing block still is.
         /// </summary>
         void WriteReportList(List<RptPledgeSetupLetterSC> pPledgeSetup)
@@ -22,21 +22,21 @@ namespace BelmeRa.Report.PrintFile
             string strs = string.Empty;
             foreach (RptPledgeSetupLetterSC pledge in pPledgeSetup)
             {
-                // A page break is taken when one more line would pass nPageLinesTotal, or while
+                // A page break is taken when one more line would pass intLengthPerPage, or while
                 // strspl is still empty. strspl is only set after this check, so the first pledge
                 // always opens a page. A pledge whose SPECIALINDEXFORSORT is empty makes the next
                 // pledge open one too.
-                if (nPageLinesCounter + 1 > nPageLinesTotal || strspl == string.Empty)
+                if (m_intLinesOnPage + 1 > intLengthPerPage || strspl == string.Empty)
                 {
-                    if (nPageCounter >= 0)
+                    if (_pageState >= 0)
                     {
                         writepageheader(0, 0);
                     }
                     // This only resets the line count when nothing has been printed yet (page
                     // counter -1) and the count is exactly 70. Both sides are evaluated, and
                     // neither has side effects.
-                    if ((nPageLinesCounter == 70) & (nPageCounter == -1))
-                        nPageLinesCounter = 0;
+                    if ((m_intLinesOnPage == 70) & (_pageState == -1))
+                        m_intLinesOnPage = 0;
 
                     // strspl still holds the previous pledge's sort index here, or is empty on the
                     // first page. Moving the assignment above this block would change both the
@@ -45,107 +45,107 @@ namespace BelmeRa.Report.PrintFile
 
                 }
                 strs = LineDrawString();
-                lists.AppendLine(strs);
-                nPageLinesCounter += 1;
+                m_objStringBuilder.AppendLine(strs);
+                m_intLinesOnPage += 1;
 
                 strspl = pledge.SPECIALINDEXFORSORT;
                 strs = LineDrawString();
-                lists.AppendLine(strs);
-                nPageLinesCounter += 1;
+                m_objStringBuilder.AppendLine(strs);
+                m_intLinesOnPage += 1;
 
                 strs = A.cfe94212e3(369775) + pledge.NPLEDGESEQUENCENO;
-                lists.AppendLine(strs);
-                nPageLinesCounter += 1;
+                m_objStringBuilder.AppendLine(strs);
+                m_intLinesOnPage += 1;
 
                 strs = A.cfe94212e3(369834) + pledge.NSERIALNO;
-                lists.AppendLine(strs);
-                nPageLinesCounter += 1;
+                m_objStringBuilder.AppendLine(strs);
+                m_intLinesOnPage += 1;
 
                 strs = A.cfe94212e3(369893) + pledge.CCLIENTNAME;
-                lists.AppendLine(strs);
-                nPageLinesCounter += 1;
+                m_objStringBuilder.AppendLine(strs);
+                m_intLinesOnPage += 1;
 
                 strs = A.cfe94212e3(369952) + pledge.CCLIENTSHNAME;
-                lists.AppendLine(strs);
-                nPageLinesCounter += 1;
+                m_objStringBuilder.AppendLine(strs);
+                m_intLinesOnPage += 1;
 
                 strs = A.cfe94212e3(370011) + pledge.CCLIENTTHNAME;
-                lists.AppendLine(strs);
-                nPageLinesCounter += 1;
+                m_objStringBuilder.AppendLine(strs);
+                m_intLinesOnPage += 1;
 
                 strs = A.cfe94212e3(370070) + pledge.CISINCODE;
-                lists.AppendLine(strs);
-                nPageLinesCounter += 1;
+                m_objStringBuilder.AppendLine(strs);
+                m_intLinesOnPage += 1;
 
                 strs = A.cfe94212e3(370129) + pledge.CISINSHORTNAME;
-                lists.AppendLine(strs);
-                nPageLinesCounter += 1;
+                m_objStringBuilder.AppendLine(strs);
+                m_intLinesOnPage += 1;
 
                 strs = A.cfe94212e3(370188) + pledge.CSECURITYTYPE;
-                lists.AppendLine(strs);
-                nPageLinesCounter += 1;
+                m_objStringBuilder.AppendLine(strs);
+                m_intLinesOnPage += 1;
 
                 strs = A.cfe94212e3(370247) + pledge.NQUANTITY;
-                lists.AppendLine(strs);
-                nPageLinesCounter += 1;
+                m_objStringBuilder.AppendLine(strs);
+                m_intLinesOnPage += 1;
 
                 strs = A.cfe94212e3(370306) + pledge.NPLEDGEVALUE;
-                lists.AppendLine(strs);
-                nPageLinesCounter += 1;
+                m_objStringBuilder.AppendLine(strs);
+                m_intLinesOnPage += 1;
 
                 strs = A.cfe94212e3(370365) + pledge.CDPINTERNALREFERENCENO;
-                lists.AppendLine(strs);
-                nPageLinesCounter += 1;
+                m_objStringBuilder.AppendLine(strs);
+                m_intLinesOnPage += 1;
 
                 strs = A.cfe94212e3(370424) + pledge.CPLEDGEEDPID;
-                lists.AppendLine(strs);
-                nPageLinesCounter += 1;
+                m_objStringBuilder.AppendLine(strs);
+                m_intLinesOnPage += 1;
 
                 strs = A.cfe94212e3(370483) + pledge.CPLEDGEECLIENTID;
-                lists.AppendLine(strs);
-                nPageLinesCounter += 1;
+                m_objStringBuilder.AppendLine(strs);
+                m_intLinesOnPage += 1;
 
                 strs = A.cfe94212e3(370542) + pledge.CDPNAME;
-                lists.AppendLine(strs);
-                nPageLinesCounter += 1;
+                m_objStringBuilder.AppendLine(strs);
+                m_intLinesOnPage += 1;
                 // The month abbreviation in dd-MMM-yyyy follows the current thread culture.
                 strs = A.cfe94212e3(370601) + pledge.DPLEDGEEXPDATE.ToString("dd-MMM-yyyy");
-                lists.AppendLine(strs);
-                nPageLinesCounter += 1;
+                m_objStringBuilder.AppendLine(strs);
+                m_intLinesOnPage += 1;
 
                 strs = A.cfe94212e3(370660) + pledge.CAGREEMENTNO;
-                lists.AppendLine(strs);
-                nPageLinesCounter += 1;
+                m_objStringBuilder.AppendLine(strs);
+                m_intLinesOnPage += 1;
 
                 strs = A.cfe94212e3(370719) + pledge.DDATEOFPLEDGE.ToString("dd-MMM-yyyy");
-                lists.AppendLine(strs);
-                nPageLinesCounter += 1;
+                m_objStringBuilder.AppendLine(strs);
+                m_intLinesOnPage += 1;
 
                 strs = LineDrawString();
-                lists.AppendLine(strs);
-                nPageLinesCounter += 1;
+                m_objStringBuilder.AppendLine(strs);
+                m_intLinesOnPage += 1;
 
                 strs = LineDrawString();
-                lists.AppendLine(strs);
-                nPageLinesCounter += 1;
+                m_objStringBuilder.AppendLine(strs);
+                m_intLinesOnPage += 1;
 
                 strs = A.cfe94212e3(370778);
-                lists.AppendLine(strs);
-                nPageLinesCounter += 1;
+                m_objStringBuilder.AppendLine(strs);
+                m_intLinesOnPage += 1;
 
                 strs = A.cfe94212e3(371000);
-                lists.AppendLine(strs);
-                nPageLinesCounter += 1;
+                m_objStringBuilder.AppendLine(strs);
+                m_intLinesOnPage += 1;
             }
 
             // Exactly 10 lines follow this check, so the closing block is never split across a
             // page break. Keep this number equal to the line count below if lines are added or
             // removed.
-            if (nPageLinesCounter + 10 > nPageLinesTotal)
+            if (m_intLinesOnPage + 10 > intLengthPerPage)
             {
-                // This needs nPageCounter above zero, while the in-loop break accepts zero too. On
+                // This needs _pageState above zero, while the in-loop break accepts zero too. On
                 // the first page the closing block gets a footer without a header.
-                if (nPageCounter > 0)
+                if (_pageState > 0)
                     writepageheader(0, 0);
 
                 writeMemberFooter(A.cfe94212e3(369750), strspl, "", "");
@@ -154,36 +154,36 @@ namespace BelmeRa.Report.PrintFile
             // nc5PageParticulars at 40, a 10-character message gets 58 leading underscores. A
             // message longer than the width is left unchanged.
             strs = A.cfe94212e3(99608).PadLeft(nc5PageParticulars + 13 + 15, '_');
-            lists.AppendLine(strs);
-            nPageLinesCounter += 1;
+            m_objStringBuilder.AppendLine(strs);
+            m_intLinesOnPage += 1;
             strs = LineDrawString();
-            lists.AppendLine(strs);
-            nPageLinesCounter += 1;
+            m_objStringBuilder.AppendLine(strs);
+            m_intLinesOnPage += 1;
             strs = LineDrawString();
-            lists.AppendLine(strs);
-            nPageLinesCounter += 1;
+            m_objStringBuilder.AppendLine(strs);
+            m_intLinesOnPage += 1;
             strs = A.cfe94212e3(321587);
-            lists.AppendLine(strs);
-            nPageLinesCounter += 1;
+            m_objStringBuilder.AppendLine(strs);
+            m_intLinesOnPage += 1;
             strs = LineDrawString();
-            lists.AppendLine(strs);
-            nPageLinesCounter += 1;
+            m_objStringBuilder.AppendLine(strs);
+            m_intLinesOnPage += 1;
             strs = LineDrawString();
-            lists.AppendLine(strs);
-            nPageLinesCounter += 1;
+            m_objStringBuilder.AppendLine(strs);
+            m_intLinesOnPage += 1;
 
             strs = A.cfe94212e3(106198) + InitM + InitBold + Company.Current.CCOMPANYNAME + InitBoldRelease + InitSmallPageHeader;
-            lists.AppendLine(strs);
-            nPageLinesCounter += 1;
+            m_objStringBuilder.AppendLine(strs);
+            m_intLinesOnPage += 1;
             strs = A.cfe94212e3(41249);
-            lists.AppendLine(strs);
-            nPageLinesCounter += 1;
+            m_objStringBuilder.AppendLine(strs);
+            m_intLinesOnPage += 1;
             strs = A.cfe94212e3(41249);
-            lists.AppendLine(strs);
-            nPageLinesCounter += 1;
+            m_objStringBuilder.AppendLine(strs);
+            m_intLinesOnPage += 1;
             strs = A.cfe94212e3(294174);
-            lists.AppendLine(strs);
-            nPageLinesCounter += 1;
+            m_objStringBuilder.AppendLine(strs);
+            m_intLinesOnPage += 1;
         }
         /// <summary>
         /// This matches WriteReportList, but with a 20-line block per pledge. It has no serial
@@ -196,14 +196,14 @@ namespace BelmeRa.Report.PrintFile
             string strs = string.Empty;
             foreach (RptPledgeSetupLetterSC pledge in pPledgeSetup)
             {
-                if (nPageLinesCounter + 1 > nPageLinesTotal || strspl == string.Empty)
+                if (m_intLinesOnPage + 1 > intLengthPerPage || strspl == string.Empty)
                 {
-                    if (nPageCounter >= 0)
+                    if (_pageState >= 0)
                     {
                         writepageheader(0, 0);
                     }
-                    if ((nPageLinesCounter == 70) & (nPageCounter == -1))
-                        nPageLinesCounter = 0;
+                    if ((m_intLinesOnPage == 70) & (_pageState == -1))
+                        m_intLinesOnPage = 0;
 
                     writeMemberFooter(A.cfe94212e3(369750), strspl, "", "");
 
@@ -211,125 +211,125 @@ namespace BelmeRa.Report.PrintFile
 
                 strspl = pledge.SPECIALINDEXFORSORT;
                 strs = LineDrawString();
-                lists.AppendLine(strs);
-                nPageLinesCounter += 1;
+                m_objStringBuilder.AppendLine(strs);
+                m_intLinesOnPage += 1;
 
                 strs = A.cfe94212e3(369775) + pledge.NPLEDGESEQUENCENO;
-                lists.AppendLine(strs);
-                nPageLinesCounter += 1;
+                m_objStringBuilder.AppendLine(strs);
+                m_intLinesOnPage += 1;
 
                 strs = A.cfe94212e3(369893) + pledge.CCLIENTNAME;
-                lists.AppendLine(strs);
-                nPageLinesCounter += 1;
+                m_objStringBuilder.AppendLine(strs);
+                m_intLinesOnPage += 1;
 
                 strs = A.cfe94212e3(369952) + pledge.CCLIENTSHNAME;
-                lists.AppendLine(strs);
-                nPageLinesCounter += 1;
+                m_objStringBuilder.AppendLine(strs);
+                m_intLinesOnPage += 1;
 
                 strs = A.cfe94212e3(370011) + pledge.CCLIENTTHNAME;
-                lists.AppendLine(strs);
-                nPageLinesCounter += 1;
+                m_objStringBuilder.AppendLine(strs);
+                m_intLinesOnPage += 1;
 
                 strs = A.cfe94212e3(370070) + pledge.CISINCODE;
-                lists.AppendLine(strs);
-                nPageLinesCounter += 1;
+                m_objStringBuilder.AppendLine(strs);
+                m_intLinesOnPage += 1;
 
                 strs = A.cfe94212e3(370129) + pledge.CISINSHORTNAME;
-                lists.AppendLine(strs);
-                nPageLinesCounter += 1;
+                m_objStringBuilder.AppendLine(strs);
+                m_intLinesOnPage += 1;
 
                 strs = A.cfe94212e3(370188) + pledge.CSECURITYTYPE;
-                lists.AppendLine(strs);
-                nPageLinesCounter += 1;
+                m_objStringBuilder.AppendLine(strs);
+                m_intLinesOnPage += 1;
 
                 strs = A.cfe94212e3(371069) + pledge.NQUANTITY;
-                lists.AppendLine(strs);
-                nPageLinesCounter += 1;
+                m_objStringBuilder.AppendLine(strs);
+                m_intLinesOnPage += 1;
 
                 strs = A.cfe94212e3(370306) + pledge.NPLEDGEVALUE;
-                lists.AppendLine(strs);
-                nPageLinesCounter += 1;
+                m_objStringBuilder.AppendLine(strs);
+                m_intLinesOnPage += 1;
 
                 strs = A.cfe94212e3(370365) + pledge.CDPINTERNALREFERENCENO;
-                lists.AppendLine(strs);
-                nPageLinesCounter += 1;
+                m_objStringBuilder.AppendLine(strs);
+                m_intLinesOnPage += 1;
 
                 strs = A.cfe94212e3(370424) + pledge.CPLEDGEEDPID;
-                lists.AppendLine(strs);
-                nPageLinesCounter += 1;
+                m_objStringBuilder.AppendLine(strs);
+                m_intLinesOnPage += 1;
 
                 strs = A.cfe94212e3(370483) + pledge.CPLEDGEECLIENTID;
-                lists.AppendLine(strs);
-                nPageLinesCounter += 1;
+                m_objStringBuilder.AppendLine(strs);
+                m_intLinesOnPage += 1;
 
                 strs = A.cfe94212e3(370542) + pledge.CDPNAME;
-                lists.AppendLine(strs);
-                nPageLinesCounter += 1;
+                m_objStringBuilder.AppendLine(strs);
+                m_intLinesOnPage += 1;
                 
                 strs = A.cfe94212e3(370660) + pledge.CAGREEMENTNO;
-                lists.AppendLine(strs);
-                nPageLinesCounter += 1;
+                m_objStringBuilder.AppendLine(strs);
+                m_intLinesOnPage += 1;
 
                 strs = A.cfe94212e3(371128) + pledge.DTRANSACTIONDATE.ToString("dd-MMM-yyyy");
-                lists.AppendLine(strs);
-                nPageLinesCounter += 1;
+                m_objStringBuilder.AppendLine(strs);
+                m_intLinesOnPage += 1;
 
                 strs = LineDrawString();
-                lists.AppendLine(strs);
-                nPageLinesCounter += 1;
+                m_objStringBuilder.AppendLine(strs);
+                m_intLinesOnPage += 1;
 
                 strs = LineDrawString();
-                lists.AppendLine(strs);
-                nPageLinesCounter += 1;
+                m_objStringBuilder.AppendLine(strs);
+                m_intLinesOnPage += 1;
 
                 strs = A.cfe94212e3(317691);
-                lists.AppendLine(strs);
-                nPageLinesCounter += 1;
+                m_objStringBuilder.AppendLine(strs);
+                m_intLinesOnPage += 1;
 
                 strs = LineDrawString();
-                lists.AppendLine(strs);
-                nPageLinesCounter += 1;
+                m_objStringBuilder.AppendLine(strs);
+                m_intLinesOnPage += 1;
 
             }
 
-            if (nPageLinesCounter + 10 > nPageLinesTotal)
+            if (m_intLinesOnPage + 10 > intLengthPerPage)
             {
-                if (nPageCounter > 0)
+                if (_pageState > 0)
                     writepageheader(0, 0);
 
                 writeMemberFooter(A.cfe94212e3(369750), strspl, "", "");
             }
             strs = A.cfe94212e3(99608).PadLeft(nc5PageParticulars + 13 + 15, '_');
-            lists.AppendLine(strs);
-            nPageLinesCounter += 1;
+            m_objStringBuilder.AppendLine(strs);
+            m_intLinesOnPage += 1;
             strs = LineDrawString();
-            lists.AppendLine(strs);
-            nPageLinesCounter += 1;
+            m_objStringBuilder.AppendLine(strs);
+            m_intLinesOnPage += 1;
             strs = LineDrawString();
-            lists.AppendLine(strs);
-            nPageLinesCounter += 1;
+            m_objStringBuilder.AppendLine(strs);
+            m_intLinesOnPage += 1;
             strs = A.cfe94212e3(321587);
-            lists.AppendLine(strs);
-            nPageLinesCounter += 1;
+            m_objStringBuilder.AppendLine(strs);
+            m_intLinesOnPage += 1;
             strs = LineDrawString();
-            lists.AppendLine(strs);
-            nPageLinesCounter += 1;
+            m_objStringBuilder.AppendLine(strs);
+            m_intLinesOnPage += 1;
             strs = LineDrawString();
-            lists.AppendLine(strs);
-            nPageLinesCounter += 1;
+            m_objStringBuilder.AppendLine(strs);
+            m_intLinesOnPage += 1;
 
             strs = A.cfe94212e3(106198) + InitM + InitBold + Company.Current.CCOMPANYNAME + InitBoldRelease + InitSmallPageHeader;
-            lists.AppendLine(strs);
-            nPageLinesCounter += 1;
+            m_objStringBuilder.AppendLine(strs);
+            m_intLinesOnPage += 1;
             strs = A.cfe94212e3(41249);
-            lists.AppendLine(strs);
-            nPageLinesCounter += 1;
+            m_objStringBuilder.AppendLine(strs);
+            m_intLinesOnPage += 1;
             strs = A.cfe94212e3(41249);
-            lists.AppendLine(strs);
-            nPageLinesCounter += 1;
+            m_objStringBuilder.AppendLine(strs);
+            m_intLinesOnPage += 1;
             strs = A.cfe94212e3(294174);
-            lists.AppendLine(strs);
-            nPageLinesCounter += 1;
+            m_objStringBuilder.AppendLine(strs);
+            m_intLinesOnPage += 1;
         }
         #region DESTAT START PLEDGESETUPREJECTALLETTERS
 
@@ -362,16 +362,16 @@ namespace BelmeRa.Report.PrintFile
             nPageTotal = 1;
             // The counters must be reset before RunWorkerAsync, because the worker's page breaks
             // read them.
-            nPageLinesCounter = 0;
+            m_intLinesOnPage = 0;
             oData.Stream = vStream;
             //End Printing Part
 
             backgroundworker.WorkerReportsProgress = true;
             backgroundworker.WorkerSupportsCancellation = true;
             //Attach the methods to the events
-            backgroundworker.DoWork += new DoWorkEventHandler(worker_DoWork_WriteClientDestatLetters);
-            backgroundworker.ProgressChanged += new ProgressChangedEventHandler(worker_ProgressChanged);
-            backgroundworker.RunWorkerCompleted += new RunWorkerCompletedEventHandler(worker_RunWorkerCompleted);
+            backgroundworker.DoWork += new DoWorkEventHandler(LetterWorker_DoWork);
+            backgroundworker.ProgressChanged += new ProgressChangedEventHandler(LetterWorker_ProgressChanged);
+            backgroundworker.RunWorkerCompleted += new RunWorkerCompletedEventHandler(LetterWorker_RunWorkerCompleted);
             // oData arrives as the DoWork argument. RunWorkerAsync throws
             // InvalidOperationException if this worker is still busy with an earlier run.
             backgroundworker.RunWorkerAsync(oData);

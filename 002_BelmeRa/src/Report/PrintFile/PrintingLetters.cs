@@ -37,6 +37,15 @@ namespace BelmeRa.Report.PrintFile
         private bool bLongForm;
         private bool bRDDLetter;
         private bool bRDDlessThanDD;
+        private long _pageState;
+        private int lRecordCount;
+        private int lRecordForceWrite;
+        private int lNCounter;
+        private bool lbReportFinished;
+        private int lnForceWriteLen;
+        private bool lbPageSkip;
+        public string lcReportName = string.Empty;
+        List<UploadList> UploadLists = new List<UploadList>();
 
         private WritingProgressHandler WritingProgressEvent;
 
@@ -185,9 +194,9 @@ namespace BelmeRa.Report.PrintFile
 
             // Handlers are attached on every call, so reusing this instance adds them again.
             // RunWorkerAsync throws InvalidOperationException while a previous run is still busy.
-            backgroundworker.DoWork += new DoWorkEventHandler(backgroundworkerPrint_DoWork);
-            backgroundworker.ProgressChanged += new ProgressChangedEventHandler(backgroundworkerPrint_ProgressChanged);
-            backgroundworker.RunWorkerCompleted += new RunWorkerCompletedEventHandler(backgroundworkerPrint_RunWorkerCompleted);
+            backgroundworker.DoWork += new DoWorkEventHandler(LetterWorker_DoWork);
+            backgroundworker.ProgressChanged += new ProgressChangedEventHandler(LetterWorker_ProgressChanged);
+            backgroundworker.RunWorkerCompleted += new RunWorkerCompletedEventHandler(LetterWorker_RunWorkerCompleted);
             // The parameters object is the only data handed to the worker thread; it reads it as
             // DoWorkEventArgs.Argument.
             backgroundworker.RunWorkerAsync(vParametersSendRecdLetter);

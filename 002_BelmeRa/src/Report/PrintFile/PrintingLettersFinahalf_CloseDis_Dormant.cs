@@ -8,8 +8,8 @@ namespace BelmeRa.Report.PrintFile
     public partial class PrintingLetters
     {
         /// <summary>
-        /// Writes one closure notice per row of impDP into sbFile, keeping total_line in step with
-        /// every appended line so page breaks land against _totlinespp. An empty list writes
+        /// Writes one closure notice per row of impDP into m_objStringBuilder, keeping m_intLinesOnPage in step with
+        /// every appended line so page breaks land against intLengthPerPage. An empty list writes
         /// nothing, not even a header.
         /// </summary>
         private void LETTERS_CLOSEDIS(List<RptDormantCommonDebitDISCloseNoteLetterSC> impDP, RptDormantCommonDebitDISCloseNoteLetterParamSC vCompanySC)
@@ -20,13 +20,13 @@ namespace BelmeRa.Report.PrintFile
                 stringHolderName = string.Empty;
                 // stringHolderName is cleared just above, so this always holds and every client
                 // starts under a fresh header.
-                if (total_line + 1 > _totlinespp || stringHolderName == string.Empty)
+                if (m_intLinesOnPage + 1 > intLengthPerPage || stringHolderName == string.Empty)
                 {
-                    // A footer is closed off only once pagination has started (PAGINATIONCOUNTLINE
+                    // A footer is closed off only once pagination has started (_pageState
                     // not -1) before the next header opens.
-                    if (PAGINATIONCOUNTLINE >= 0) CreatefooterandHeader(0, 0);
+                    if (_pageState >= 0) CreatefooterandHeader(0, 0);
                     // On the first page, a count of 70 restarts at zero.
-                    if (total_line == 70 & PAGINATIONCOUNTLINE == -1) total_line = 0;
+                    if (m_intLinesOnPage == 70 & _pageState == -1) m_intLinesOnPage = 0;
                     Createheader(@"AL-5179/Dormant HOlding CDBL/Close_Only/512/1/", stringHolderName, "", "");
                 }
 
@@ -35,110 +35,110 @@ namespace BelmeRa.Report.PrintFile
                 stringHolderName = rowlocal.CCLIENTBOID;
 
                 var lettertext = @"";
-                sbFile.AppendLine(lettertext);
+                m_objStringBuilder.AppendLine(lettertext);
                 // Every AppendLine must be matched by one increment, or the page-fit checks drift.
-                total_line = total_line + 1;
+                m_intLinesOnPage = m_intLinesOnPage + 1;
 
                 lettertext = @"Beneficial Owner, CDBL Account Number-";
-                sbFile.AppendLine(lettertext);
-                total_line = total_line + 1;
+                m_objStringBuilder.AppendLine(lettertext);
+                m_intLinesOnPage = m_intLinesOnPage + 1;
 
                 lettertext = @"";
-                sbFile.AppendLine(lettertext);
-                total_line = total_line + 1;
+                m_objStringBuilder.AppendLine(lettertext);
+                m_intLinesOnPage = m_intLinesOnPage + 1;
 
                 lettertext = @"We have the honor to inform you that your CDBL (Central Depository Bangladesh Limited) Beneficial Owner Account No. was opened on ";
-                sbFile.AppendLine(lettertext);
-                total_line = total_line + 1;
+                m_objStringBuilder.AppendLine(lettertext);
+                m_intLinesOnPage = m_intLinesOnPage + 1;
 
                 lettertext = @"However, no securities are lodged in your CDBL account. And there is no transaction in your investment account for the last 6 (six) years and there is no movement of securities or no transaction in your investment account.";
-                sbFile.AppendLine(lettertext);
-                total_line = total_line + 1;
+                m_objStringBuilder.AppendLine(lettertext);
+                m_intLinesOnPage = m_intLinesOnPage + 1;
 
                 lettertext = @"";
-                sbFile.AppendLine(lettertext);
-                total_line = total_line + 1;
+                m_objStringBuilder.AppendLine(lettertext);
+                m_intLinesOnPage = m_intLinesOnPage + 1;
 
                 lettertext = @"In compliance with the instruction of BSEC (Bangladesh Securities and Exchange Commission) vide tripartite instruction circular no. BSEC/CMRRCD/2020-779/49, dated November 05, 2020 each of the sub-account and combined account (if any) holding only Demat security(ies) (i.e., no physical stock/securities) with no securities balance, no transaction and no movement of shares during the last 06 (six) years will be closed unless instruction to the contrary is received from you within 30 (Thirty) days from the date of this letter. ";
-                sbFile.AppendLine(lettertext);
-                total_line = total_line + 1;
+                m_objStringBuilder.AppendLine(lettertext);
+                m_intLinesOnPage = m_intLinesOnPage + 1;
 
                 lettertext = @"";
-                sbFile.AppendLine(lettertext);
-                total_line = total_line + 1;
+                m_objStringBuilder.AppendLine(lettertext);
+                m_intLinesOnPage = m_intLinesOnPage + 1;
 
                 lettertext = @"";
-                sbFile.AppendLine(lettertext);
-                total_line = total_line + 1;
+                m_objStringBuilder.AppendLine(lettertext);
+                m_intLinesOnPage = m_intLinesOnPage + 1;
 
                 lettertext = @"Should you have no objection, to arrange further transaction in your Depository Account, we shall require bank solvency certificate in your name addressed to us, in this concern;";
-                sbFile.AppendLine(lettertext);
-                total_line = total_line + 1;
+                m_objStringBuilder.AppendLine(lettertext);
+                m_intLinesOnPage = m_intLinesOnPage + 1;
 
                 lettertext = @"";
-                sbFile.AppendLine(lettertext);
-                total_line = total_line + 1;
+                m_objStringBuilder.AppendLine(lettertext);
+                m_intLinesOnPage = m_intLinesOnPage + 1;
 
                 lettertext = @"";
-                sbFile.AppendLine(lettertext);
-                total_line = total_line + 1;
+                m_objStringBuilder.AppendLine(lettertext);
+                m_intLinesOnPage = m_intLinesOnPage + 1;
 
                 lettertext = @"";
-                sbFile.AppendLine(lettertext);
-                total_line = total_line + 1;
+                m_objStringBuilder.AppendLine(lettertext);
+                m_intLinesOnPage = m_intLinesOnPage + 1;
 
                 lettertext = @"";
-                sbFile.AppendLine(lettertext);
-                total_line = total_line + 1;
+                m_objStringBuilder.AppendLine(lettertext);
+                m_intLinesOnPage = m_intLinesOnPage + 1;
 
                 lettertext = @"";
-                sbFile.AppendLine(lettertext);
-                total_line = total_line + 1;
+                m_objStringBuilder.AppendLine(lettertext);
+                m_intLinesOnPage = m_intLinesOnPage + 1;
 
                 lettertext = @"In addition, as per BSEC (Bangladesh Securities and Exchange Commission) directive vide circular no. BSEC/CMRRCD/2020-779/49, dated September 30, 2020 we have already closed your BO Account maintained with" +
                              ((CompanySC)vCompanySC).CEMAIL;
-                sbFile.AppendLine(lettertext);
-                total_line = total_line + 1;
+                m_objStringBuilder.AppendLine(lettertext);
+                m_intLinesOnPage = m_intLinesOnPage + 1;
 
                 lettertext = @"";
-                sbFile.AppendLine(lettertext);
-                total_line = total_line + 1;
+                m_objStringBuilder.AppendLine(lettertext);
+                m_intLinesOnPage = m_intLinesOnPage + 1;
                 // The signature block below appends exactly 8 lines; reserving them keeps it from
                 // splitting across pages.
-                if (total_line + 8 > _totlinespp)
+                if (m_intLinesOnPage + 8 > intLengthPerPage)
                 {
-                    if (PAGINATIONCOUNTLINE > 0)CreatefooterandHeader(0, 0);
+                    if (_pageState > 0)CreatefooterandHeader(0, 0);
                     Createheader(@"AL-5179/Dormant HOlding CDBL/Close_Only/512/1/", stringHolderName, "", "");
                 }
 
                 lettertext = @"";
-                sbFile.AppendLine(lettertext);
-                total_line = total_line + 1;
+                m_objStringBuilder.AppendLine(lettertext);
+                m_intLinesOnPage = m_intLinesOnPage + 1;
 
                 lettertext = @"Best regards,";
-                sbFile.AppendLine(lettertext);
-                total_line = total_line + 1;
+                m_objStringBuilder.AppendLine(lettertext);
+                m_intLinesOnPage = m_intLinesOnPage + 1;
 
                 lettertext = @"";
-                sbFile.AppendLine(lettertext);
-                total_line = total_line + 1;
+                m_objStringBuilder.AppendLine(lettertext);
+                m_intLinesOnPage = m_intLinesOnPage + 1;
                 lettertext = @"";
-                sbFile.AppendLine(lettertext);
-                total_line = total_line + 1;
+                m_objStringBuilder.AppendLine(lettertext);
+                m_intLinesOnPage = m_intLinesOnPage + 1;
                 // The formatting codes sit inside this one line, so it still counts as a single
                 // line.
                 lettertext = @"For-" + InitM + InitBold + Company.Current.CCOMPANYNAME + InitBoldRelease + InitSmallPageHeader;
-                sbFile.AppendLine(lettertext);
-                total_line = total_line + 1;
+                m_objStringBuilder.AppendLine(lettertext);
+                m_intLinesOnPage = m_intLinesOnPage + 1;
                 lettertext = @"";
-                sbFile.AppendLine(lettertext);
-                total_line = total_line + 1;
+                m_objStringBuilder.AppendLine(lettertext);
+                m_intLinesOnPage = m_intLinesOnPage + 1;
                 lettertext = @"";
-                sbFile.AppendLine(lettertext);
-                total_line = total_line + 1;
+                m_objStringBuilder.AppendLine(lettertext);
+                m_intLinesOnPage = m_intLinesOnPage + 1;
                 lettertext = @"Authorised Signature";
-                sbFile.AppendLine(lettertext);
-                total_line = total_line + 1;
+                m_objStringBuilder.AppendLine(lettertext);
+                m_intLinesOnPage = m_intLinesOnPage + 1;
             }
         }
     }

@@ -19,7 +19,7 @@ namespace BelmeRa.Report.PrintFile
         public int StartRtaPendRejSetupLetWriting(Stream vWriteStream, List<ReportRTAPendingSC> vListReportRTAPendingSC, List<RptRTADematRejLetSC> vListReportRTADematRejLetSC
             , List<RptRTADematSetupLetSC> vListReportRTADematSetupLetSC, RRptRTADematLetterSC vRRptRTADematLetterSC, String vReportoption)
         {
-            Int32 i = 0; c940085bd2eb632346fbeb6272527286a = -1;
+            Int32 i = 0; _pageState = -1;
 
             List<ReportClientListSC> rptclist = null;
 
@@ -31,8 +31,8 @@ namespace BelmeRa.Report.PrintFile
                 // still passed to the converter with each pair.
                 var lQuery = (vListReportRTAPendingSC.GroupBy(x => new { x.POSITION, x.CDSLID, x.NAME }).Select(x => x.FirstOrDefault())).ToList();
 
-                c9d9760e596908de1fb7555a55bc09b61 = lQuery.Count;
-                cfe3ffbd9a582b008fd9de38711bd8415 = vListReportRTAPendingSC.Count;
+                lRecordCount = lQuery.Count;
+                lRecordForceWrite = vListReportRTAPendingSC.Count;
 
 
                 // NSORTORDER 0 sorts by EMPID first; any other value sorts by POSITION first. NAME
@@ -52,34 +52,34 @@ namespace BelmeRa.Report.PrintFile
                 {
                     var unprocessedRows = resolution.Take(2).ToList();
                     string xmlString = ConvertToXmlInRTAPendingRejection(unprocessedRows, vListReportRTAPendingSC, vRRptRTADematLetterSC);
-                    if (cd2b4816b89957a8daecb2f174e93fd30)
+                    if (lbReportFinished)
                     {
                         // GetBytes never emits a byte-order mark, even with the true flag, so no
                         // mark is written between batches.
-                        c6b9bb72ebfe15cbf321c6ef8792d642b = new System.Text.UTF8Encoding(true).GetBytes(c35745bbd815461a19158150e3fd80338.ToString());
-                        vWriteStream.Write(c6b9bb72ebfe15cbf321c6ef8792d642b, 0, c6b9bb72ebfe15cbf321c6ef8792d642b.Length);
+                        mbytToPrint = new System.Text.UTF8Encoding(true).GetBytes(m_objStringBuilder.ToString());
+                        vWriteStream.Write(mbytToPrint, 0, mbytToPrint.Length);
 
 
                     }
 
-                    // Removes at most what c9d9760e596908de1fb7555a55bc09b61 still counts, so the
+                    // Removes at most what lRecordCount still counts, so the
                     // last odd letter is taken alone. With 5 letters it removes 2, 2, then 1, and
                     // the counter goes 5, 3, 1, -1.
-                    resolution.RemoveRange(0, (c9d9760e596908de1fb7555a55bc09b61 < 2) ? c9d9760e596908de1fb7555a55bc09b61 : 2);
-                    c9d9760e596908de1fb7555a55bc09b61 -= 2;
+                    resolution.RemoveRange(0, (lRecordCount < 2) ? lRecordCount : 2);
+                    lRecordCount -= 2;
 
-                    cfe3ffbd9a582b008fd9de38711bd8415 -= c4c4549f019a7ad28fd754b17729d6ac6;
+                    lRecordForceWrite -= lNCounter;
                     // Clearing after each batch stops later writes from repeating earlier batches.
                     // It is cleared even when nothing was written.
-                    c35745bbd815461a19158150e3fd80338.Clear();
+                    m_objStringBuilder.Clear();
 
 
                     // Reports what is left of the raw row count, not the letter count.
-                    backgroundworker.ReportProgress(cfe3ffbd9a582b008fd9de38711bd8415);
+                    backgroundworker.ReportProgress(lRecordForceWrite);
 
                 }
 
-                if (!cd2b4816b89957a8daecb2f174e93fd30)
+                if (!lbReportFinished)
                 {
                     string lstrDate = DateTime.Now.GetString();
                     string strFolderName = vRRptRTADematLetterSC.LocalOutputFolder + @"HO_MISC_" + lstrDate.Substring(0, 2) + lstrDate.Substring(3, 2) + lstrDate.Substring(8, 2) + @"_HOLDING.LET";
@@ -104,27 +104,27 @@ namespace BelmeRa.Report.PrintFile
                     rptclist = uiQuery.Cast<RptRTADematRejLetSC>().Select(s => new ReportClientListSC { NLOOPCNT = 1, CDSLID = s.DPIDCLTID, CLTADDR1 = s.FOGADD1, CLTADDR2 = s.FOGADD2, CLTADDR3 = s.FOGADD3, CLTDPID = s.CLTDPID, CLTPRINO = s.CLTPRINO, POSITION = s.POSITION, EMPID = s.EMPID, NAME = s.FOGNAME, FOGID = s.FOGID, FOGNAME = s.FOGNAME, FOGADD1 = s.FOGADD1, FOGADD2 = s.FOGADD2, FOGADD3 = s.FOGADD3, FOGMBNO = s.FOGMBNO, FOGFAX = s.FOGFAX }).ToList();
                 }
 
-                c9d9760e596908de1fb7555a55bc09b61 = lQuery.Count;
-                cfe3ffbd9a582b008fd9de38711bd8415 = vListReportRTADematRejLetSC.Count;
+                lRecordCount = lQuery.Count;
+                lRecordForceWrite = vListReportRTADematRejLetSC.Count;
 
                 while (lQuery.Count > 0)
                 {
                     var unprocessedRows = lQuery.Take(2).ToList();
                     string xmlString = ConvertToXmlInRTAPendingRejection(unprocessedRows, vListReportRTADematRejLetSC, vRRptRTADematLetterSC);
-                    if (cd2b4816b89957a8daecb2f174e93fd30)
+                    if (lbReportFinished)
                     {
-                        c6b9bb72ebfe15cbf321c6ef8792d642b = new System.Text.UTF8Encoding(true).GetBytes(c35745bbd815461a19158150e3fd80338.ToString());
-                        vWriteStream.Write(c6b9bb72ebfe15cbf321c6ef8792d642b, 0, c6b9bb72ebfe15cbf321c6ef8792d642b.Length);
+                        mbytToPrint = new System.Text.UTF8Encoding(true).GetBytes(m_objStringBuilder.ToString());
+                        vWriteStream.Write(mbytToPrint, 0, mbytToPrint.Length);
                     }
 
-                    lQuery.RemoveRange(0, (c9d9760e596908de1fb7555a55bc09b61 < 2) ? c9d9760e596908de1fb7555a55bc09b61 : 2);
-                    c9d9760e596908de1fb7555a55bc09b61 -= 2;
+                    lQuery.RemoveRange(0, (lRecordCount < 2) ? lRecordCount : 2);
+                    lRecordCount -= 2;
 
-                    cfe3ffbd9a582b008fd9de38711bd8415 -= c4c4549f019a7ad28fd754b17729d6ac6;
-                    c35745bbd815461a19158150e3fd80338.Clear();
+                    lRecordForceWrite -= lNCounter;
+                    m_objStringBuilder.Clear();
 
 
-                    backgroundworker.ReportProgress(cfe3ffbd9a582b008fd9de38711bd8415);
+                    backgroundworker.ReportProgress(lRecordForceWrite);
 
                 }
 
@@ -133,8 +133,8 @@ namespace BelmeRa.Report.PrintFile
             if (vReportoption == WindowType.RTADematSetup.ToString())
             {
                 var lQuery = (vListReportRTADematSetupLetSC.GroupBy(x => new { x.FOGID, x.FOGCDSLID, x.FOGNAME }).Select(x => x.FirstOrDefault())).ToList();
-                c9d9760e596908de1fb7555a55bc09b61 = lQuery.Count;
-                cfe3ffbd9a582b008fd9de38711bd8415 = vListReportRTADematSetupLetSC.Count;
+                lRecordCount = lQuery.Count;
+                lRecordForceWrite = vListReportRTADematSetupLetSC.Count;
 
 
 
@@ -150,19 +150,19 @@ namespace BelmeRa.Report.PrintFile
                 {
                     var unprocessedRows = resolution.Take(2).ToList();
                     string xmlString = ConvertToXmlInRTAPendingRejection(unprocessedRows, vListReportRTADematSetupLetSC, vRRptRTADematLetterSC);
-                    if (cd2b4816b89957a8daecb2f174e93fd30)
+                    if (lbReportFinished)
                     {
-                        c6b9bb72ebfe15cbf321c6ef8792d642b = new System.Text.UTF8Encoding(true).GetBytes(c35745bbd815461a19158150e3fd80338.ToString());
-                        vWriteStream.Write(c6b9bb72ebfe15cbf321c6ef8792d642b, 0, c6b9bb72ebfe15cbf321c6ef8792d642b.Length);
+                        mbytToPrint = new System.Text.UTF8Encoding(true).GetBytes(m_objStringBuilder.ToString());
+                        vWriteStream.Write(mbytToPrint, 0, mbytToPrint.Length);
                     }
 
-                    resolution.RemoveRange(0, (c9d9760e596908de1fb7555a55bc09b61 < 2) ? c9d9760e596908de1fb7555a55bc09b61 : 2);
-                    c9d9760e596908de1fb7555a55bc09b61 -= 2;
+                    resolution.RemoveRange(0, (lRecordCount < 2) ? lRecordCount : 2);
+                    lRecordCount -= 2;
 
-                    cfe3ffbd9a582b008fd9de38711bd8415 -= c4c4549f019a7ad28fd754b17729d6ac6;
-                    c35745bbd815461a19158150e3fd80338.Clear();
+                    lRecordForceWrite -= lNCounter;
+                    m_objStringBuilder.Clear();
 
-                    backgroundworker.ReportProgress(cfe3ffbd9a582b008fd9de38711bd8415);
+                    backgroundworker.ReportProgress(lRecordForceWrite);
 
                 }
 
@@ -179,10 +179,10 @@ namespace BelmeRa.Report.PrintFile
 
             // Writes whatever the buffer holds after the loops, including anything added since the
             // last Clear.
-            if (cd2b4816b89957a8daecb2f174e93fd30)
+            if (lbReportFinished)
             {
-                c6b9bb72ebfe15cbf321c6ef8792d642b = new System.Text.UTF8Encoding(true).GetBytes(c35745bbd815461a19158150e3fd80338.ToString());
-                vWriteStream.Write(c6b9bb72ebfe15cbf321c6ef8792d642b, 0, c6b9bb72ebfe15cbf321c6ef8792d642b.Length);
+                mbytToPrint = new System.Text.UTF8Encoding(true).GetBytes(m_objStringBuilder.ToString());
+                vWriteStream.Write(mbytToPrint, 0, mbytToPrint.Length);
             }
             return i;
         }

@@ -29,16 +29,16 @@ namespace BelmeRa.Report.PrintFile
             string g = string.Empty;
             foreach (RptClientDestatLettersSC pResult in listResult)
             {
-                if (LNLINECOUNT + 1 > NPERPAGEDETAILLINECNT)
+                if (m_intLinesOnPage + 1 > intLengthPerPage)
                 {
-                    if (LNCOUNT - 2 >= 0)
+                    if (_pageState - 2 >= 0)
                     {
                         PrintBottom(0, 0);
                     }
-                    // When the line count is exactly 70 and LNCOUNT is still -1, the count
+                    // When the line count is exactly 70 and _pageState is still -1, the count
                     // restarts at zero before the header.
-                    if (LNLINECOUNT == 70 && LNCOUNT == -1)
-                        LNLINECOUNT = 0;
+                    if (m_intLinesOnPage == 70 && _pageState == -1)
+                        m_intLinesOnPage = 0;
 
                     CommonPrintHeaderLinesFlat("Client Master List", datausername, "", "");
                 }
@@ -62,14 +62,14 @@ namespace BelmeRa.Report.PrintFile
                    + pResult.CLOCKINSTATUS + " "
                    + g;
                 
-                wrPrint.AppendLine(data);
-                LNLINECOUNT = LNLINECOUNT + 1;
+                m_objStringBuilder.AppendLine(data);
+                m_intLinesOnPage = m_intLinesOnPage + 1;
             }
 
             // Leaves room for the closing block below before starting a new page.
-            if (LNLINECOUNT + 10 > NPERPAGEDETAILLINECNT)
+            if (m_intLinesOnPage + 10 > intLengthPerPage)
             {
-                if (LNCOUNT > 0)
+                if (_pageState > 0)
                 {
                     PrintBottom(0, 0);
                 }
@@ -77,35 +77,35 @@ namespace BelmeRa.Report.PrintFile
             }
             // Underline width is NHEADERCOUNT plus 28.
             data = "".PadLeft(NHEADERCOUNT + 13 + 15, '_');
-            wrPrint.AppendLine(data);
-            LNLINECOUNT = LNLINECOUNT + 1;
+            m_objStringBuilder.AppendLine(data);
+            m_intLinesOnPage = m_intLinesOnPage + 1;
             data = "";
-            wrPrint.AppendLine(data);
-            LNLINECOUNT = LNLINECOUNT + 1;
+            m_objStringBuilder.AppendLine(data);
+            m_intLinesOnPage = m_intLinesOnPage + 1;
             data = "";
-            wrPrint.AppendLine(data);
-            LNLINECOUNT = LNLINECOUNT + 1;
+            m_objStringBuilder.AppendLine(data);
+            m_intLinesOnPage = m_intLinesOnPage + 1;
             data = "";
-            wrPrint.AppendLine(data);
-            LNLINECOUNT = LNLINECOUNT + 1;
+            m_objStringBuilder.AppendLine(data);
+            m_intLinesOnPage = m_intLinesOnPage + 1;
             data = "";
-            wrPrint.AppendLine(data);
-            LNLINECOUNT = LNLINECOUNT + 1;
+            m_objStringBuilder.AppendLine(data);
+            m_intLinesOnPage = m_intLinesOnPage + 1;
 
             data = InitM + InitBold + Company.Current.CCOMPANYNAME + InitBoldRelease + InitSmallPageHeader;
-            wrPrint.AppendLine(data);
-            LNLINECOUNT = LNLINECOUNT + 1;
+            m_objStringBuilder.AppendLine(data);
+            m_intLinesOnPage = m_intLinesOnPage + 1;
             data = "";
-            wrPrint.AppendLine(data);
-            LNLINECOUNT = LNLINECOUNT + 1;
+            m_objStringBuilder.AppendLine(data);
+            m_intLinesOnPage = m_intLinesOnPage + 1;
             data = "";
-            wrPrint.AppendLine(data);
-            LNLINECOUNT = LNLINECOUNT + 1;
+            m_objStringBuilder.AppendLine(data);
+            m_intLinesOnPage = m_intLinesOnPage + 1;
             data = "Criteria: DESTAT REJECT LETTER" + System.Environment.NewLine
                          + " Serial No.            ISIN                      ISIN NAME                            DRN"
                          + "                     QUANTITY      DEL STATUS      Lock in Expiary Date";
-            wrPrint.AppendLine(data);
-            LNLINECOUNT = LNLINECOUNT + 1;
+            m_objStringBuilder.AppendLine(data);
+            m_intLinesOnPage = m_intLinesOnPage + 1;
         }
         #endregion
 
@@ -119,14 +119,14 @@ namespace BelmeRa.Report.PrintFile
             foreach (RptClientDestatLettersSC pResult in listResult)
             {
                 // Each row takes two lines, the row and its rejection reason.
-                if (LNLINECOUNT + 2 > NPERPAGEDETAILLINECNT)
+                if (m_intLinesOnPage + 2 > intLengthPerPage)
                 {
-                    if (LNCOUNT - 2 >= 0)
+                    if (_pageState - 2 >= 0)
                     {
                         PrintBottom(0, 0);
                     }
-                    if (LNLINECOUNT == 70 && LNCOUNT == -1)
-                        LNLINECOUNT = 0;
+                    if (m_intLinesOnPage == 70 && _pageState == -1)
+                        m_intLinesOnPage = 0;
 
                     CommonPrintHeaderLinesFlat("Client Master List", datausername, "", "");
                 }
@@ -142,58 +142,58 @@ namespace BelmeRa.Report.PrintFile
                     + ("") + " "
                     + g;
 
-                wrPrint.AppendLine(data);
+                m_objStringBuilder.AppendLine(data);
                 data = pResult.CREJECTIONREASON;
-                wrPrint.AppendLine(data);
+                m_objStringBuilder.AppendLine(data);
                 // Inserting the CDPId reject in new line in the report
                 if (!string.IsNullOrWhiteSpace(pResult.CDPREMARKS))
                 {
-                    wrPrint.AppendLine(pResult.CDPREMARKS);
-                    LNLINECOUNT = LNLINECOUNT + 1;
+                    m_objStringBuilder.AppendLine(pResult.CDPREMARKS);
+                    m_intLinesOnPage = m_intLinesOnPage + 1;
                 }
 
                 // DP remarks, when present, were counted separately above.
-                LNLINECOUNT = LNLINECOUNT + 2;
+                m_intLinesOnPage = m_intLinesOnPage + 2;
             }
 
-            if (LNLINECOUNT + 10 > NPERPAGEDETAILLINECNT)
+            if (m_intLinesOnPage + 10 > intLengthPerPage)
             {
-                if (LNCOUNT > 0)
+                if (_pageState > 0)
                 {
                     PrintBottom(0, 0);
                 }
                 CommonPrintHeaderLinesFlat("Client Master List", datausername, "", "");
             }
             data = "".PadLeft(NHEADERCOUNT + 13 + 15, '_');
-            wrPrint.AppendLine(data);
-            LNLINECOUNT = LNLINECOUNT + 1;
+            m_objStringBuilder.AppendLine(data);
+            m_intLinesOnPage = m_intLinesOnPage + 1;
             data = "";
-            wrPrint.AppendLine(data);
-            LNLINECOUNT = LNLINECOUNT + 1;
+            m_objStringBuilder.AppendLine(data);
+            m_intLinesOnPage = m_intLinesOnPage + 1;
             data = "";
-            wrPrint.AppendLine(data);
-            LNLINECOUNT = LNLINECOUNT + 1;
+            m_objStringBuilder.AppendLine(data);
+            m_intLinesOnPage = m_intLinesOnPage + 1;
             data = "";
-            wrPrint.AppendLine(data);
-            LNLINECOUNT = LNLINECOUNT + 1;
+            m_objStringBuilder.AppendLine(data);
+            m_intLinesOnPage = m_intLinesOnPage + 1;
             data = "";
-            wrPrint.AppendLine(data);
-            LNLINECOUNT = LNLINECOUNT + 1;
+            m_objStringBuilder.AppendLine(data);
+            m_intLinesOnPage = m_intLinesOnPage + 1;
 
             data = InitM + InitBold + Company.Current.CCOMPANYNAME + InitBoldRelease + InitSmallPageHeader;
-            wrPrint.AppendLine(data);
-            LNLINECOUNT = LNLINECOUNT + 1;
+            m_objStringBuilder.AppendLine(data);
+            m_intLinesOnPage = m_intLinesOnPage + 1;
             data = "";
-            wrPrint.AppendLine(data);
-            LNLINECOUNT = LNLINECOUNT + 1;
+            m_objStringBuilder.AppendLine(data);
+            m_intLinesOnPage = m_intLinesOnPage + 1;
             data = "";
-            wrPrint.AppendLine(data);
-            LNLINECOUNT = LNLINECOUNT + 1;
+            m_objStringBuilder.AppendLine(data);
+            m_intLinesOnPage = m_intLinesOnPage + 1;
             data = "" + System.Environment.NewLine
             + ""
             + "";
-            wrPrint.AppendLine(data);
-            LNLINECOUNT = LNLINECOUNT + 1;
+            m_objStringBuilder.AppendLine(data);
+            m_intLinesOnPage = m_intLinesOnPage + 1;
         }
         #endregion
 
@@ -231,14 +231,14 @@ namespace BelmeRa.Report.PrintFile
             blnFirstWriteHeader = vRptRTADestatLettersParamSC.bRunDateRunTime;
 
             LNPAGECOUNT = 1;
-            LNLINECOUNT = 0;
+            m_intLinesOnPage = 0;
 
             ParamDestatRTASetup.Stream = vStream;
             backgroundworker.WorkerReportsProgress = true;
             backgroundworker.WorkerSupportsCancellation = true;
-            backgroundworker.DoWork += new DoWorkEventHandler(backgroundworker_DoWork_DestatRTA);
-            backgroundworker.ProgressChanged += new ProgressChangedEventHandler(backgroundworker_ProgressChanged_DestatRTA);
-            backgroundworker.RunWorkerCompleted += new RunWorkerCompletedEventHandler(backgroundworker_RunWorkerCompleted_DestatRTA);
+            backgroundworker.DoWork += new DoWorkEventHandler(LetterWorker_DoWork);
+            backgroundworker.ProgressChanged += new ProgressChangedEventHandler(LetterWorker_ProgressChanged);
+            backgroundworker.RunWorkerCompleted += new RunWorkerCompletedEventHandler(LetterWorker_RunWorkerCompleted);
             // RunWorkerAsync throws if this worker is already running.
             backgroundworker.RunWorkerAsync(ParamDestatRTASetup);
 
@@ -253,9 +253,9 @@ namespace BelmeRa.Report.PrintFile
         {
             int nReturnValue = 0;
 
-            // Starting at -1 keeps the first page from printing a footer, because the LNCOUNT - 2
+            // Starting at -1 keeps the first page from printing a footer, because the _pageState - 2
             // >= 0 check fails.
-            LNCOUNT = -1;
+            _pageState = -1;
 
             // Keeps the first row per client BO ID, so each batch of two covers two clients. The
             // full row list is still passed on for their detail lines.
@@ -295,8 +295,8 @@ namespace BelmeRa.Report.PrintFile
                 {
                     // GetBytes does not prepend the byte-order mark, so only the buffered text is
                     // written.
-                    BytesToWrite = new UTF8Encoding(true).GetBytes(wrPrint.ToString());
-                    vWriteStream.Write(BytesToWrite, 0, (BytesToWrite.Length));
+                    mbytToPrint = new UTF8Encoding(true).GetBytes(m_objStringBuilder.ToString());
+                    vWriteStream.Write(mbytToPrint, 0, (mbytToPrint.Length));
                     
                 }
                 // increment always equals the number of clients left, so the final batch removes
@@ -307,7 +307,7 @@ namespace BelmeRa.Report.PrintFile
                 npagecount = npagecount - npagelinecount;
                 // Clear only after the batch is written, or that batch's text is lost; clearing
                 // also stops the buffer growing across batches.
-                wrPrint.Clear();
+                m_objStringBuilder.Clear();
                 // ReportProgress needs WorkerReportsProgress, which was set to true before the
                 // worker started.
                 backgroundworker.ReportProgress(npagecount);
@@ -319,12 +319,12 @@ namespace BelmeRa.Report.PrintFile
                 SaveCilentListReport(ListClients, "LIST", "");
             }
 
-            // Each batch clears wrPrint, so only text appended after the last batch reaches the
+            // Each batch clears m_objStringBuilder, so only text appended after the last batch reaches the
             // stream here.
             if (blnTXT)
             {
-                BytesToWrite = new UTF8Encoding(true).GetBytes(wrPrint.ToString());
-                vWriteStream.Write(BytesToWrite, 0, (BytesToWrite.Length));
+                mbytToPrint = new UTF8Encoding(true).GetBytes(m_objStringBuilder.ToString());
+                vWriteStream.Write(mbytToPrint, 0, (mbytToPrint.Length));
             }
             return (nReturnValue);
         }

@@ -18,7 +18,7 @@ namespace BelmeRa.Report.Type
         public AnnulIncomeTranValue()
         {
             InitializeComponent();
-            this.MainReportSrvClient = ServiceFactory.GetMainReportServiceClient();
+            this.MainReportSrvClient = ServiceFactory.GetMainReportSrvClient();
             // The filter is the DataContext, so the date editors bind to it. It defaults to the
             // current company's start and end dates.
             this.AnnulIncomeTranValueSCP = new AnnulIncomeTranValueSC()

@@ -30,7 +30,7 @@ namespace BelmeRa.Report.Type
 		public AutoExporInstructionSummaryReport()
 		{
 			InitializeComponent();
-			_service = ServiceFactory.CreateMainReportSrvClient();
+			_service = ServiceFactory.GetMainReportSrvClient();
 			_service.GetDataForAutobatchReportCompleted += new EventHandler<GetDataForAutobatchReportCompletedEventArgs>(_MainReportSrvClient_GetDataForAutobatchReportCompleted);
 			ReportData = new ReportAutoBatchSc { NFIRMNUMBER = Company.CurrentFirmNumber };
 		}

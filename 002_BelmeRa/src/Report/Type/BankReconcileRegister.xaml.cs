@@ -13,7 +13,7 @@ namespace BelmeRa.Report.Type
             // The parameter object is the DataContext, so the date editors bind straight into it;
             // it starts with the current firm number and financial year.
             ReportData = new BelmeRa.Model.Reports.BankReconcilationRegisterParamSC() { NFIRMNUMBER = Company.CurrentFirmNumber,FinancialYear=Company.Current.CFINANCIALYEAR };
-            _ServiceClient = ServiceFactory.GetMainReportServiceClient();
+            _ServiceClient = ServiceFactory.GetMainReportSrvClient();
             _ServiceClient.GetDataForBankReconcilationRegisterCompleted += new System.EventHandler<BelmeRa.MainReportRef.GetDataForBankReconcilationRegisterCompletedEventArgs>(_MainReportSrvClient_GetDataForBankReconcilationRegisterCompleted);
             InitializeContols();
         }

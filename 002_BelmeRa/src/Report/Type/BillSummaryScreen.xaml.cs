@@ -57,8 +57,8 @@ namespace BelmeRa.Report.Type
             // writes the holding date and valuation flag into it.
             ReportData = new ReportBillSummaryParamSC { NFIRMNUMBER = Company.CurrentFirmNumber, DFROMDATE = Company.Current.DSTARTDATE, DTODATE = Company.Current.DENDDATE };
             this.windowType = vWindowType;
-            this._MainReportSrvClient = ServiceFactory.GetMainReportService();
-            this._MastersSrvClient = ServiceFactory.GetMastersService();
+            this._MainReportSrvClient = ServiceFactory.GetMainReportSrvClient();
+            this._MastersSrvClient = ServiceFactory.GetMastersSrvClient();
             this._MainReportSrvClient.GetDataForBillSummaryReportCompleted += _MainReportSrvClient_GetDataForBillSummaryReportCompleted;
             this._MainReportSrvClient.GetFeesCodeListBillSummaryCompleted += _MainReportSrvClient_GetFeesCodeListBillSummaryCompleted;
             this.SearchPanel.RowSearchedClicked += SearchPanel_RowSearchedClicked;

@@ -26,7 +26,7 @@ namespace BelmeRa.Report.Type
             // these two lines would leave BindData with a null parameter.
             _CAISNDetailsReportSC = new CAISNDetailsReportSC();
             _CAISNDetailsReportParam = new CAISNDetailsReportParam();
-            _MainReportSrvClient = ServiceFactory.GetMainReportService();
+            _MainReportSrvClient = ServiceFactory.GetMainReportSrvClient();
             _MainReportSrvClient.GetCaisinDetailsReportCompleted += new EventHandler<GetCaisinDetailsReporCompletedEventArgs>(MainReportSrvClient_GetCaisinDetailsReportCompleted);
             // Excel and Print stay disabled until a query has been sent.
             BtnOperations.SetEnable(ButtonType.Excel, false);

@@ -41,7 +41,7 @@ namespace BelmeRa.Report.Type
         {
             InitializeComponent();
 
-            _MainReportSrvClient = ServiceFactory.CreateMainReportSrvClient();
+            _MainReportSrvClient = ServiceFactory.GetMainReportSrvClient();
             _MainReportSrvClient.GetDataForCashBankAndJVRegisterReportCompleted += new EventHandler<GetDataForCashBankAndJVRegisterReportCompletedEventArgs>(_MainReportSrvClient_GetDataForCashBankAndJVRegisterReportCompleted);
             _vCurrWindowType = vCurrWindowType;
 

@@ -58,7 +58,7 @@ namespace BelmeRa.Report.Type
             InitializeComponent();
             // The two list loads below and the client lookup all share this one service client, so
             // every completion handler is attached to it once, here.
-            _MainReportSrvClient = ServiceFactory.GetMainReportSrv();
+            _MainReportSrvClient = ServiceFactory.GetMainReportSrvClient();
             _MainReportSrvClient.GetDataForCatagorywiseHoldingCompleted += new EventHandler<GetDataForCatagorywiseHoldingCompletedEventArgs>(_MainReportSrvClient_GetDataForCatagorywiseHoldingCompleted);
             _MainReportSrvClient.GetDataForCatagorywiseHoldingSummaryCompleted += new EventHandler<GetDataForCatagorywiseHoldingSummaryCompletedEventArgs>(_MainReportSrvClient_GetDataForCatagorywiseHoldingSummaryCompleted);
             _MainReportSrvClient.GetCatagoryTypeDetailsCompleted += new EventHandler<GetCatagoryTypeDetailsCompletedEventArgs>(_MainReportSrvClient_GetCatagoryTypeDetailsCompleted);

@@ -42,7 +42,7 @@ public partial class DematSlipReconciliation : BaseControl, IBaseControl
     public DematSlipReconciliation(WindowType windowType)
     {
         InitializeComponent();
-        Report_Proxy = ServiceFactory.GetReportProxy();
+        Report_Proxy = ServiceFactory.GetMainReportSrvClient();
         // Subscribed once here and detached in Dispose.
         Report_Proxy.GetDematSlipSummaryCompleted += _MainReportSrvClient_GetDematSlipSummaryCompleted;
         _windowType = windowType;
@@ -54,7 +54,7 @@ public partial class DematSlipReconciliation : BaseControl, IBaseControl
             NFIRMNUMBER = Company.CurrentFirmNumber,
         };
         // Any window type other than Detail gets the summary file name.
-        ReportSelectionCriteria.DefaultFileName = _windowType == WindowType.DematSlipReconciliationDetail ? Resources.MAIN_CLIENT_DEMAT_SLIP_DET : Resources.DEMAT_SLIP_RECONCILIATION;
+        ReportSelectionCriteria.DefaultFileName = _windowType == WindowType.DematSlipReconciliationDetail ? Properties.Resources.MAIN_CLIENT_DEMAT_SLIP_DET : Properties.Resources.DEMAT_SLIP_RECONCILIATION;
         if (_windowType == WindowType.DematSlipReconciliationDetail)
         {
             // The mass-print options apply only to the summary view.
@@ -80,7 +80,7 @@ public partial class DematSlipReconciliation : BaseControl, IBaseControl
         // From and to client IDs must be both filled or both blank; whitespace counts as blank.
         if ((!string.IsNullOrWhiteSpace(_DematSlipReconciliationParam.CFROMCLIENTID) && string.IsNullOrWhiteSpace(_DematSlipReconciliationParam.CTOCLIENTID)) || (!string.IsNullOrWhiteSpace(_DematSlipReconciliationParam.CTOCLIENTID) && string.IsNullOrWhiteSpace(_DematSlipReconciliationParam.CFROMCLIENTID)))
         {
-            ShowInformation(Resources.FROMTOCLIENTID_COMPLETE);
+            ShowInformation(Properties.Resources.FROMTOCLIENTID_COMPLETE);
             return false;
         }
         return true;
@@ -93,8 +93,8 @@ public partial class DematSlipReconciliation : BaseControl, IBaseControl
         _DematSlipReconciliationParam.SetCompany(_currentCompany);
         _DematSlipReconciliationParam.CCOMPANYNAME = Company.Current.CCOMPANYNAME;
         _DematSlipReconciliationParam.FinancialYear = Company.Current.CFINANCIALYEAR;
-        // True only when CPrintRunDate equals Resources.YES exactly.
-        _DematSlipReconciliationParam.bRunDateRunTime = (Company.Parameters.CPrintRunDate == Resources.YES ? true : false);
+        // True only when CPrintRunDate equals Properties.Resources.YES exactly.
+        _DematSlipReconciliationParam.bRunDateRunTime = (Company.Parameters.CPrintRunDate == Properties.Resources.YES ? true : false);
 
         // Each case string must match an Instructions name and a Tag in the XAML. If _rType
         // matches no case, NFILETYPE keeps its previous value.
@@ -119,34 +119,34 @@ public partial class DematSlipReconciliation : BaseControl, IBaseControl
 
             // Summary report   
             ReportDematSlipSummary report = new ReportDematSlipSummary();
-            report.Parameters[Resources.FILEPATH].Value = fileName;
-            report.Parameters[Resources.PATH].Value = path;
-            report.Parameters[Resources.PRINTRUNTIME].Value = _DematSlipReconciliationParam.bRunDateRunTime;
-            report.Parameters[Resources.C_ADDRESS1].Value = _currentCompany.CADDRESS1;
-            report.Parameters[Resources.C_ADDRESS2].Value = _currentCompany.CADDRESS2;
-            report.Parameters[Resources.C_ADDRESS3].Value = _currentCompany.CADDRESS3;
-            report.Parameters[Resources.C_ADDRESS4].Value = _currentCompany.CCOMPANYCITYSTATEPIN;
-            report.Parameters[Resources.CCOMPNAME].Value = _currentCompany.CCOMPANYNAME.ToUpper();
-            report.Parameters[Resources.CCOMPANYNAME].Value = _currentCompany.CCOMPANYNAME;
+            report.Parameters[Properties.Resources.FILEPATH].Value = fileName;
+            report.Parameters[Properties.Resources.PATH].Value = path;
+            report.Parameters[Properties.Resources.PRINTRUNTIME].Value = _DematSlipReconciliationParam.bRunDateRunTime;
+            report.Parameters[Properties.Resources.C_ADDRESS1].Value = _currentCompany.CADDRESS1;
+            report.Parameters[Properties.Resources.C_ADDRESS2].Value = _currentCompany.CADDRESS2;
+            report.Parameters[Properties.Resources.C_ADDRESS3].Value = _currentCompany.CADDRESS3;
+            report.Parameters[Properties.Resources.C_ADDRESS4].Value = _currentCompany.CCOMPANYCITYSTATEPIN;
+            report.Parameters[Properties.Resources.CCOMPNAME].Value = _currentCompany.CCOMPANYNAME.ToUpper();
+            report.Parameters[Properties.Resources.CCOMPANYNAME].Value = _currentCompany.CCOMPANYNAME;
             // Each non-blank contact field adds its label, its value and a trailing TABTEXT; the
             // website comes last with no separator. With telephone "123" and website "w" set and
             // the rest blank, the result is TELEPHONE+"123"+TABTEXT+WEBSITE+"w". Every field must
             // be non-null, since Trim is called on it.
-            report.Parameters[Resources.CCOMPVALUES].Value = (_currentCompany.CTELEPHONE.Trim() != "" ? Resources.TELEPHONE + _currentCompany.CTELEPHONE.Trim() + Resources.TABTEXT : "") + (_currentCompany.CFAX.Trim() != "" ? Resources.FAX + _currentCompany.CFAX.Trim() + Resources.TABTEXT : "") + (_currentCompany.CEMAIL.Trim() != "" ? Resources.EMAIL + _currentCompany.CEMAIL.Trim() + Resources.TABTEXT : "") + (_currentCompany.CWEBSITE.Trim() != "" ? Resources.WEBSITE + _currentCompany.CWEBSITE.Trim() : "");
+            report.Parameters[Properties.Resources.CCOMPVALUES].Value = (_currentCompany.CTELEPHONE.Trim() != "" ? Properties.Resources.TELEPHONE + _currentCompany.CTELEPHONE.Trim() + Properties.Resources.TABTEXT : "") + (_currentCompany.CFAX.Trim() != "" ? Properties.Resources.FAX + _currentCompany.CFAX.Trim() + Properties.Resources.TABTEXT : "") + (_currentCompany.CEMAIL.Trim() != "" ? Properties.Resources.EMAIL + _currentCompany.CEMAIL.Trim() + Properties.Resources.TABTEXT : "") + (_currentCompany.CWEBSITE.Trim() != "" ? Properties.Resources.WEBSITE + _currentCompany.CWEBSITE.Trim() : "");
             // REPORT_DATA carries the from-date and REPORT_DATE the to-date; the two names differ
             // by one letter.
-            report.Parameters[Resources.REPORT_DATA].Value = _DematSlipReconciliationParam.DFROMDATE.ToString(Resources.DATE_TIME);
-            // A blank CPrePrinted setting falls back to Resources.NO.
-            report.Parameters[Resources.PRE_PRINTED].Value = string.IsNullOrWhiteSpace(Company.Parameters.CPrePrinted) ? Resources.NO : Company.Parameters.CPrePrinted;
-            report.Parameters[Resources.REPORTOUTPUTTYPE].Value = _DematSlipReconciliationParam.REPORTOUTPUTTYPE.ToString();
+            report.Parameters[Properties.Resources.REPORT_DATA].Value = _DematSlipReconciliationParam.DFROMDATE.ToString(Properties.Resources.DATE_TIME);
+            // A blank CPrePrinted setting falls back to Properties.Resources.NO.
+            report.Parameters[Properties.Resources.PRE_PRINTED].Value = string.IsNullOrWhiteSpace(Company.Parameters.CPrePrinted) ? Properties.Resources.NO : Company.Parameters.CPrePrinted;
+            report.Parameters[Properties.Resources.REPORTOUTPUTTYPE].Value = _DematSlipReconciliationParam.REPORTOUTPUTTYPE.ToString();
             // PAN and CIN are optional and each is followed by TAB_SPACE. CDSL_DP and the
             // registration number are always present. The registration date is left out when its
             // string is empty or equals BLANK_DATE.
-            report.Parameters[Resources.C_HEADINGVAL].Value = (_currentCompany.CITPANNUMBER.Trim() != "" ? Resources.ITPAN + _currentCompany.CITPANNUMBER.Trim() + Resources.TAB_SPACE : "") + (_currentCompany.CCIN.Trim() != "" ? Resources.CIN + _currentCompany.CCIN.Trim() + Resources.TAB_SPACE : "") + Resources.CDSL_DP + _currentCompany.CSTREGNUMBER.Trim() + Resources.TABTEXT + (_currentCompany.DSTREGDDATE.Date.GetString().Trim() == string.Empty || _currentCompany.DSTREGDDATE.Date.GetString().Trim() == Resources.BLANK_DATE ? string.Empty : Resources.REGISTRATIONDATE + _currentCompany.DSTREGDDATE.Date.GetString().Trim());
-            report.Parameters[Resources.REPORT_DATE].Value = _DematSlipReconciliationParam.DTODATE.ToString(Resources.DATE_TIME);
-            report.Parameters[Resources.NREPORTTOP].Value = Company.Parameters.NReportTop;
-            report.Parameters[Resources.NSORTORDER].Value = _DematSlipReconciliationParam.NSORTORDER;
-            report.Parameters[Resources.PARAMETER_PROPERTY].Value = _DematSlipReconciliationParam;
+            report.Parameters[Properties.Resources.C_HEADINGVAL].Value = (_currentCompany.CITPANNUMBER.Trim() != "" ? Properties.Resources.ITPAN + _currentCompany.CITPANNUMBER.Trim() + Properties.Resources.TAB_SPACE : "") + (_currentCompany.CCIN.Trim() != "" ? Properties.Resources.CIN + _currentCompany.CCIN.Trim() + Properties.Resources.TAB_SPACE : "") + Properties.Resources.CDSL_DP + _currentCompany.CSTREGNUMBER.Trim() + Properties.Resources.TABTEXT + (_currentCompany.DSTREGDDATE.Date.GetString().Trim() == string.Empty || _currentCompany.DSTREGDDATE.Date.GetString().Trim() == Properties.Resources.BLANK_DATE ? string.Empty : Properties.Resources.REGISTRATIONDATE + _currentCompany.DSTREGDDATE.Date.GetString().Trim());
+            report.Parameters[Properties.Resources.REPORT_DATE].Value = _DematSlipReconciliationParam.DTODATE.ToString(Properties.Resources.DATE_TIME);
+            report.Parameters[Properties.Resources.NREPORTTOP].Value = Company.Parameters.NReportTop;
+            report.Parameters[Properties.Resources.NSORTORDER].Value = _DematSlipReconciliationParam.NSORTORDER;
+            report.Parameters[Properties.Resources.PARAMETER_PROPERTY].Value = _DematSlipReconciliationParam;
             m = new ReportModel(report, _DematSlipReconciliationParam.REPORTOUTPUTTYPE, ds, this);
             ds = null;
             report = null;
@@ -156,24 +156,24 @@ public partial class DematSlipReconciliation : BaseControl, IBaseControl
             // This branch sets the same parameters as the summary branch, so any change must be
             // made in both.
             ReportDematSlipDetail report = new ReportDematSlipDetail();
-            report.Parameters[Resources.FILEPATH].Value = fileName;
-            report.Parameters[Resources.PATH].Value = path;
-            report.Parameters[Resources.PRINTRUNTIME].Value = _DematSlipReconciliationParam.bRunDateRunTime;
-            report.Parameters[Resources.C_ADDRESS1].Value = _currentCompany.CADDRESS1;
-            report.Parameters[Resources.C_ADDRESS2].Value = _currentCompany.CADDRESS2;
-            report.Parameters[Resources.C_ADDRESS3].Value = _currentCompany.CADDRESS3;
-            report.Parameters[Resources.C_ADDRESS4].Value = _currentCompany.CCOMPANYCITYSTATEPIN;
-            report.Parameters[Resources.CCOMPNAME].Value = _currentCompany.CCOMPANYNAME.ToUpper();
-            report.Parameters[Resources.CCOMPANYNAME].Value = _currentCompany.CCOMPANYNAME;
-            report.Parameters[Resources.CCOMPVALUES].Value = (_currentCompany.CTELEPHONE.Trim() != "" ? Resources.TELEPHONE + _currentCompany.CTELEPHONE.Trim() + Resources.TABTEXT : "") + (_currentCompany.CFAX.Trim() != "" ? Resources.FAX + _currentCompany.CFAX.Trim() + Resources.TABTEXT : "") + (_currentCompany.CEMAIL.Trim() != "" ? Resources.EMAIL + _currentCompany.CEMAIL.Trim() + Resources.TABTEXT : "") + (_currentCompany.CWEBSITE.Trim() != "" ? Resources.WEBSITE + _currentCompany.CWEBSITE.Trim() : "");
-            report.Parameters[Resources.REPORT_DATA].Value = _DematSlipReconciliationParam.DFROMDATE.ToString(Resources.DATE_TIME);
-            report.Parameters[Resources.PRE_PRINTED].Value = string.IsNullOrWhiteSpace(Company.Parameters.CPrePrinted) ? Resources.NO : Company.Parameters.CPrePrinted;
-            report.Parameters[Resources.REPORTOUTPUTTYPE].Value = _DematSlipReconciliationParam.REPORTOUTPUTTYPE.ToString();
-            report.Parameters[Resources.C_HEADINGVAL].Value = (_currentCompany.CITPANNUMBER.Trim() != "" ? Resources.ITPAN + _currentCompany.CITPANNUMBER.Trim() + Resources.TAB_SPACE : "") + (_currentCompany.CCIN.Trim() != "" ? Resources.CIN + _currentCompany.CCIN.Trim() + Resources.TAB_SPACE : "") + Resources.CDSL_DP + _currentCompany.CSTREGNUMBER.Trim() + Resources.TABTEXT + (_currentCompany.DSTREGDDATE.Date.GetString().Trim() == string.Empty || _currentCompany.DSTREGDDATE.Date.GetString().Trim() == Resources.BLANK_DATE ? string.Empty : Resources.REGISTRATIONDATE + _currentCompany.DSTREGDDATE.Date.GetString().Trim());
-            report.Parameters[Resources.REPORT_DATE].Value = _DematSlipReconciliationParam.DTODATE.ToString(Resources.DATE_TIME);
-            report.Parameters[Resources.NREPORTTOP].Value = Company.Parameters.NReportTop;
-            report.Parameters[Resources.NSORTORDER].Value = _DematSlipReconciliationParam.NSORTORDER;
-            report.Parameters[Resources.PARAMETER_PROPERTY].Value = _DematSlipReconciliationParam;
+            report.Parameters[Properties.Resources.FILEPATH].Value = fileName;
+            report.Parameters[Properties.Resources.PATH].Value = path;
+            report.Parameters[Properties.Resources.PRINTRUNTIME].Value = _DematSlipReconciliationParam.bRunDateRunTime;
+            report.Parameters[Properties.Resources.C_ADDRESS1].Value = _currentCompany.CADDRESS1;
+            report.Parameters[Properties.Resources.C_ADDRESS2].Value = _currentCompany.CADDRESS2;
+            report.Parameters[Properties.Resources.C_ADDRESS3].Value = _currentCompany.CADDRESS3;
+            report.Parameters[Properties.Resources.C_ADDRESS4].Value = _currentCompany.CCOMPANYCITYSTATEPIN;
+            report.Parameters[Properties.Resources.CCOMPNAME].Value = _currentCompany.CCOMPANYNAME.ToUpper();
+            report.Parameters[Properties.Resources.CCOMPANYNAME].Value = _currentCompany.CCOMPANYNAME;
+            report.Parameters[Properties.Resources.CCOMPVALUES].Value = (_currentCompany.CTELEPHONE.Trim() != "" ? Properties.Resources.TELEPHONE + _currentCompany.CTELEPHONE.Trim() + Properties.Resources.TABTEXT : "") + (_currentCompany.CFAX.Trim() != "" ? Properties.Resources.FAX + _currentCompany.CFAX.Trim() + Properties.Resources.TABTEXT : "") + (_currentCompany.CEMAIL.Trim() != "" ? Properties.Resources.EMAIL + _currentCompany.CEMAIL.Trim() + Properties.Resources.TABTEXT : "") + (_currentCompany.CWEBSITE.Trim() != "" ? Properties.Resources.WEBSITE + _currentCompany.CWEBSITE.Trim() : "");
+            report.Parameters[Properties.Resources.REPORT_DATA].Value = _DematSlipReconciliationParam.DFROMDATE.ToString(Properties.Resources.DATE_TIME);
+            report.Parameters[Properties.Resources.PRE_PRINTED].Value = string.IsNullOrWhiteSpace(Company.Parameters.CPrePrinted) ? Properties.Resources.NO : Company.Parameters.CPrePrinted;
+            report.Parameters[Properties.Resources.REPORTOUTPUTTYPE].Value = _DematSlipReconciliationParam.REPORTOUTPUTTYPE.ToString();
+            report.Parameters[Properties.Resources.C_HEADINGVAL].Value = (_currentCompany.CITPANNUMBER.Trim() != "" ? Properties.Resources.ITPAN + _currentCompany.CITPANNUMBER.Trim() + Properties.Resources.TAB_SPACE : "") + (_currentCompany.CCIN.Trim() != "" ? Properties.Resources.CIN + _currentCompany.CCIN.Trim() + Properties.Resources.TAB_SPACE : "") + Properties.Resources.CDSL_DP + _currentCompany.CSTREGNUMBER.Trim() + Properties.Resources.TABTEXT + (_currentCompany.DSTREGDDATE.Date.GetString().Trim() == string.Empty || _currentCompany.DSTREGDDATE.Date.GetString().Trim() == Properties.Resources.BLANK_DATE ? string.Empty : Properties.Resources.REGISTRATIONDATE + _currentCompany.DSTREGDDATE.Date.GetString().Trim());
+            report.Parameters[Properties.Resources.REPORT_DATE].Value = _DematSlipReconciliationParam.DTODATE.ToString(Properties.Resources.DATE_TIME);
+            report.Parameters[Properties.Resources.NREPORTTOP].Value = Company.Parameters.NReportTop;
+            report.Parameters[Properties.Resources.NSORTORDER].Value = _DematSlipReconciliationParam.NSORTORDER;
+            report.Parameters[Properties.Resources.PARAMETER_PROPERTY].Value = _DematSlipReconciliationParam;
             m = new ReportModel(report, _DematSlipReconciliationParam.REPORTOUTPUTTYPE, ds, this);
             ds = null;
             report = null;
@@ -184,7 +184,7 @@ public partial class DematSlipReconciliation : BaseControl, IBaseControl
             // Only PDF output opens a tab and clears IsLoading here; other output types add no tab
             // in this method. The counter only ever grows, so the first tab is headed
             // REPORT_HEADER + "1", the next REPORT_HEADER + "2", and so on.
-            AddTabItem(m, Resources.REPORT_HEADER + (++_iTabsLength));
+            AddTabItem(m, Properties.Resources.REPORT_HEADER + (++_iTabsLength));
             IsLoading = false;
         }
 
@@ -196,10 +196,10 @@ public partial class DematSlipReconciliation : BaseControl, IBaseControl
     {
         ComboBoxSource oItemSource = new ComboBoxSource();
         // Item order matters because SelectedIndex = 0 selects this first entry.
-        oItemSource.Add(new ComboBoxData { CValueMember = Resources.AAB, DisplayMember = Resources.ENDOFDAY });
-        oItemSource.Add(new ComboBoxData { CValueMember = Resources.DIR, DisplayMember = Resources.MANDATES });
-        oItemSource.Add(new ComboBoxData { CValueMember = Resources.FCN, DisplayMember = Resources.MANDATECANCELLATION });
-        oItemSource.Add(new ComboBoxData { CValueMember = Resources.N1C, DisplayMember = Resources.DAILYORDER });
+        oItemSource.Add(new ComboBoxData { CValueMember = Properties.Resources.AAB, DisplayMember = Properties.Resources.ENDOFDAY });
+        oItemSource.Add(new ComboBoxData { CValueMember = Properties.Resources.DIR, DisplayMember = Properties.Resources.MANDATES });
+        oItemSource.Add(new ComboBoxData { CValueMember = Properties.Resources.FCN, DisplayMember = Properties.Resources.MANDATECANCELLATION });
+        oItemSource.Add(new ComboBoxData { CValueMember = Properties.Resources.N1C, DisplayMember = Properties.Resources.DAILYORDER });
 
         BOType.ItemsSource = oItemSource;
     }
@@ -241,7 +241,7 @@ public partial class DematSlipReconciliation : BaseControl, IBaseControl
     /// </summary>
     private void SetPanelEnabled(bool isEnabled)
     {
-        MyControlManager.IsEnabled(this, Resources.MY_DATE, isEnabled);
+        MyControlManager.IsEnabled(this, Properties.Resources.MY_DATE, isEnabled);
 
         BranchFamily.ClearAll();
 
@@ -266,13 +266,13 @@ public partial class DematSlipReconciliation : BaseControl, IBaseControl
             // The review tab gets the Clone result, not the live DataContext object.
             var oReportParameters = _DematSlipReconciliationParam.Clone();
             ScreenDematSlipReconciliation obj = new ScreenDematSlipReconciliation(_windowType, oReportParameters as DematSlipReconciliationParam);
-            AddTabItem(obj, Resources.DEMAT_RECONCILIATION_WIZARD);
+            AddTabItem(obj, Properties.Resources.DEMAT_RECONCILIATION_WIZARD);
         }
         else
         {
             var oReportParameters = _DematSlipReconciliationParam.Clone();
             ScreenDematSlipReconciliation obj = new ScreenDematSlipReconciliation(_windowType, oReportParameters as DematSlipReconciliationParam);
-            DXTabItem tabItem = AddTabItem(obj, Resources.DEMAT_RECONCILIATION_SUMMARY_WIZARD);
+            DXTabItem tabItem = AddTabItem(obj, Properties.Resources.DEMAT_RECONCILIATION_SUMMARY_WIZARD);
         }
         return true;
     }
@@ -282,7 +282,7 @@ public partial class DematSlipReconciliation : BaseControl, IBaseControl
         // A to-date before the from-date is rejected; equal dates, giving a single day, pass.
         if (DateTime.Compare(_DematSlipReconciliationParam.DTODATE, _DematSlipReconciliationParam.DFROMDATE) < 0)
         {
-            ShowInformation(Resources.FROM_TO_DATE_VALIDATION);
+            ShowInformation(Properties.Resources.FROM_TO_DATE_VALIDATION);
             return false;
         }
 
@@ -349,7 +349,7 @@ public partial class DematSlipReconciliation : BaseControl, IBaseControl
                 if (_DematSlipReconciliationParam.REPORTOUTPUTTYPE == ReportOutputType.Export)
                 {
                     // save file dialog box...
-                    string sDefaultFileName = string.Format(Resources.DEFAULT_FILE_NAME, _DematSlipReconciliationParam.CFILENAME, DateTime.Now);
+                    string sDefaultFileName = string.Format(Properties.Resources.DEFAULT_FILE_NAME, _DematSlipReconciliationParam.CFILENAME, DateTime.Now);
                     Microsoft.Win32.SaveFileDialog dlg1 = new Microsoft.Win32.SaveFileDialog()
                     {
                         FileName = sDefaultFileName
@@ -382,7 +382,7 @@ public partial class DematSlipReconciliation : BaseControl, IBaseControl
             }
             else
             {
-                ShowInformation(Resources.NO_RECORDS_FOUND);
+                ShowInformation(Properties.Resources.NO_RECORDS_FOUND);
             }
 
         }
@@ -425,11 +425,11 @@ public partial class DematSlipReconciliation : BaseControl, IBaseControl
     {
         if (_windowType == WindowType.DematSlipReconciliationDetail)
         {
-            TabHeader = Resources.DEMAT_RECONCILIATION_WIZARD;
-            return Resources.DEMAT_RECONCILIATION_WIZARD;
+            TabHeader = Properties.Resources.DEMAT_RECONCILIATION_WIZARD;
+            return Properties.Resources.DEMAT_RECONCILIATION_WIZARD;
         }
-        TabHeader = Resources.DEMAT_RECONCILIATION_SUMMARY_WIZARD;
-        return Resources.DEMAT_RECONCILIATION_SUMMARY_WIZARD;
+        TabHeader = Properties.Resources.DEMAT_RECONCILIATION_SUMMARY_WIZARD;
+        return Properties.Resources.DEMAT_RECONCILIATION_SUMMARY_WIZARD;
     }
 
     public Operations GetCRUDControl()

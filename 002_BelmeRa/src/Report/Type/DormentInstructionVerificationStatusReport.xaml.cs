@@ -18,7 +18,7 @@ namespace BelmeRa.Report.Type
         public DormentInstructionVerificationStatusReport()
         {
             InitializeComponent();
-            _MainReportSrvClient = ServiceFactory.GetMainReport();
+            _MainReportSrvClient = ServiceFactory.GetMainReportSrvClient();
             _MainReportSrvClient.GetDataForInstructionVerificationStatusReportCompleted += _MainReportSrvClient_GetDataForInstructionVerificationStatusReportCompleted;
             // Stored as the DataContext, so the filter editors bind to this object. The defaults
             // are the current firm, status "OK" and file type 0.

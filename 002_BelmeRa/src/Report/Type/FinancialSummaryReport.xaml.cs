@@ -37,7 +37,7 @@ namespace BelmeRa.Report.Type
         public FinancialSummaryReport()
         {
             this.InitializeComponent();
-            _MainReportSrvClient = ServiceFactory.GetMainReportService(); _MainReportSrvClient.GetDataForClientFinanceCompleted += new EventHandler<GetDataForClientFinanceCompletedEventArgs>(_MainReportSrvClient_GetDataForClientFinanceCompleted);
+            _MainReportSrvClient = ServiceFactory.GetMainReportSrvClient(); _MainReportSrvClient.GetDataForClientFinanceCompleted += new EventHandler<GetDataForClientFinanceCompletedEventArgs>(_MainReportSrvClient_GetDataForClientFinanceCompleted);
 
             // The defaults are the current firm and the current company's start and end dates,
             // with the balance filter at 0.

@@ -58,7 +58,7 @@ namespace BelmeRa.Report.Type
             // The three completion events are hooked once for the life of the screen. Every call
             // that shares an operation lands in the same handler, whatever its state argument.
             // Dispose unhooks them.
-            _mMainReportClient = ServiceFactory.CreateMainReportClient();
+            _mMainReportClient = ServiceFactory.GetMainReportSrvClient();
             _mMainReportClient.GetDataForPoaNormalReportCompleted += MainReportSrvClient_GetDataForPoaNormalReportCompleted;
             _mMainReportClient.GetDatesCompleted += MainReportSrvClient_GetDatesCompleted;
             _mMainReportClient.GetListforSerialnoAndExchAndSettlementAndCmIdCompleted += MainReportSrvClient_GetListforSerialnoAndExchAndSettlementAndCmIdCompleted;

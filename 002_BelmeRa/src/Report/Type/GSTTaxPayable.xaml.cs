@@ -62,7 +62,7 @@ namespace BelmeRa.Report.Type
             this.Loaded -= GSTTaxPayable_Loaded;
             // The client exists only after Loaded, so a refresh before that point has no client to
             // call.
-            _MainReportSrvClient = ServiceFactory.GetMainReportClient();
+            _MainReportSrvClient = ServiceFactory.GetMainReportSrvClient();
             _MainReportSrvClient.getGSTTaxPayabledetailsCompleted += _MainReportSrvClient_getGSTTaxPayabledetailsCompleted;
             // The order of these blocks matters. Each one clears the combo and adds a single
             // entry, so a later match overrides an earlier one. Every participant ends with

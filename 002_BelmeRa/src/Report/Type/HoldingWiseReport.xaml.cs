@@ -45,8 +45,8 @@ namespace BelmeRa.Report.Type
                 IsNewClosingRate = true
             };
 
-            HelpersProxyFactory = ServiceFactory.GetService<HelpersSrvClient>();
-            MainReportProxyFactory = ServiceFactory.GetService<MainReportSrvClient>();
+            HelpersProxyFactory = ServiceFactory.GetHelpersSrvClient();
+            MainReportProxyFactory = ServiceFactory.GetMainReportSrvClient();
 
             SearchPanel.RowSearchedClicked += new MySearchPanel.RowSearchedClickedHandler(SearchPanel_RowSearchedClicked);
 

@@ -56,7 +56,7 @@ namespace BelmeRa.Report.Type
             {
                 ReportCriteria.ReportType = ReportNames.ConsolidatedHoldingReportIsin;
             }
-            _MainReportSrvClient = ServiceFactory.GetService_Silverlight<MainReportSrvClient>();
+            _MainReportSrvClient = ServiceFactory.GetMainReportSrvClient();
             _MainReportSrvClient.GetIsinBranchFamilyHoldCompleted += new EventHandler<GetIsinBranchFamilyHoldCompletedEventArgs>(_MainReportSrvClient_GetIsinBranchFamilyHoldCompleted);
             _MainReportSrvClient.GetHoldingTypeDetailsCompleted += new EventHandler<GetHoldingTypeDetailsCompletedEventArgs>(_MainReportSrvClient_GetHoldingTypeDetailsCompleted);
 

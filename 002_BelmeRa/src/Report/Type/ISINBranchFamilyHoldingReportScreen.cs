@@ -34,7 +34,7 @@ namespace BelmeRa.Report.Type
         {
             InitializeComponent();
             BindComboBoxInQuery();
-            _MainReportSrvClient = ServiceFactory.getMainReportSrvClient();
+            _MainReportSrvClient = ServiceFactory.GetMainReportSrvClient();
             // Both completion handlers are attached before GetReportTypeBangding starts the async
             // call, so its result cannot arrive unhandled.
             _MainReportSrvClient.GetIsinBranchFamilyHoldCompleted += new EventHandler<BelmeRa.MainReportRef.GetIsinBranchFamilyHoldCompletedEventArgs>(_MainReportSrvClient_GetIsinBranchFamilyHoldCompleted);

@@ -58,7 +58,7 @@ namespace BelmeRa.Report.Type
             mWindowType = vWindowType;
 
             // services intailizaton 
-            _MainReportSrvClient = ServiceFactory.GetMainReportSrv();
+            _MainReportSrvClient = ServiceFactory.GetMainReportSrvClient();
 
             // event asign
             dgvBranchHoldZoomlist.ShowLoadingPanel = true;

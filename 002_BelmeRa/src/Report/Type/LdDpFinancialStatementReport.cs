@@ -30,7 +30,7 @@ namespace BelmeRa.Report.Type
                 DFROMDATE = Company.Current.DSTARTDATE,
                 DTODATE = Company.Current.DENDDATE
             };           
-            this._MainReportSrvClient = ServiceFactory.GetMainReportSrv();
+            this._MainReportSrvClient = ServiceFactory.GetMainReportSrvClient();
             // Save and Refresh start disabled; Refresh enables them and Clear disables them again.
             CRUD.SetEnable(ButtonType.Save, false);
             CRUD.SetEnable(ButtonType.Refresh, false);

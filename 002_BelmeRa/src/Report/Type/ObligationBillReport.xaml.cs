@@ -35,7 +35,7 @@ namespace BelmeRa.Report.Type
             // The delete action is wired here. Refresh, Print and Clear are wired in
             // IntializeCRUD.
             this.Operations1.DeleteFunc = new Func<bool>(SaveDataOBReport);
-            _MainReportSrvClient = ServiceFactory.GetMainReportServiceInstance();
+            _MainReportSrvClient = ServiceFactory.GetMainReportSrvClient();
             _ObligationBillParamSC = new ObligationBillParamSC()
             {
                 NFIRMNUMBER = Company.CurrentFirmNumber,

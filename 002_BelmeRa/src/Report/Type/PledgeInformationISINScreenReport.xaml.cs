@@ -45,7 +45,7 @@ namespace BelmeRa.Report.Type
                 DTODATE = Company.Current.DENDDATE
             };
 
-            _MainReportSrvClient = ServiceFactory.CreateMainReportClient();
+            _MainReportSrvClient = ServiceFactory.GetMainReportSrvClient();
 
             // Subscribed once here; every GetDataForIsinPledgeReportAsync call ends in this
             // handler.

@@ -60,7 +60,7 @@ namespace BelmeRa.Report.Type
 
             branchFamily.grpMainFilter.View = LayoutGroupView.Group;
 
-            _MainReportSrvClient = ServiceFactory.CreateMainReportSrv();
+            _MainReportSrvClient = ServiceFactory.GetMainReportSrvClient();
             _MainReportSrvClient.GetProfitAndLossDataCompleted += new EventHandler<GetProfitAndLossDataCompletedEventArgs>(_MainReportSrvClient_GetProfitAndLossDataCompleted);
 
         }

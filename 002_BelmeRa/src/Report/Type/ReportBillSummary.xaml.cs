@@ -22,7 +22,7 @@ namespace BelmeRa.Report.Type
         {
             InitializeComponent();
 
-            _MainReportSrvClient = ServiceFactory.GetMainReportService();
+            _MainReportSrvClient = ServiceFactory.GetMainReportSrvClient();
             _MainReportSrvClient.GetReportDataForClientWiseBillSummaryCompleted += new EventHandler<GetReportDataForClientWiseBillSummaryCompletedEventArgs>(_MainReportSrvClient_GetReportDataForClientWiseBillSummaryCompleted);
 
             // ReportData is the DataContext, so the criteria bindings read and write this object.

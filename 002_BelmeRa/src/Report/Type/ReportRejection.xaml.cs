@@ -19,7 +19,7 @@ namespace BelmeRa.Report.Type
         {
             InitializeComponent();
 
-            _MainReportSrvClient = ServiceFactory.MainReportSrvClient();
+            _MainReportSrvClient = ServiceFactory.GetMainReportSrvClient();
             _MainReportSrvClient.GetDataForRejectionReportCompleted += new EventHandler<GetDataForRejectionReportCompletedEventArgs>(_MainReportSrvClient_GetDataForRejectionReportCompleted);
             _MainReportSrvClient.GetListForRejectionOptionCompleted += new EventHandler<GetListForRejectionOptionCompletedEventArgs>(_MainReportSrvClient_GetListForRejectionOptionCompleted);
 

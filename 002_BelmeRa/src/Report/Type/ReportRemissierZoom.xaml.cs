@@ -28,7 +28,7 @@ namespace BelmeRa.Report.Type
         {
             InitializeComponent();
             this.DataContext = vReportRemissierParamSC;
-            _MainReportSrvClient = ServiceFactory.CreateMainReportSrvClient();
+            _MainReportSrvClient = ServiceFactory.GetMainReportSrvClient();
             // The loading panel stays visible until the completion handler runs.
             this.dgvReportRemissierZoom.ShowLoadingPanel = true;
             _MainReportSrvClient.GetDataforRemissierRefundZoomReportCompleted += new EventHandler<GetDataforRemissierRefundZoomReportCompletedEventArgs>(_MainReportSrvClient_GetDataforRemissierRefundZoomReportCompleted);

@@ -38,7 +38,7 @@ namespace BelmeRa.Report.Type
         {
             InitializeComponent();
 
-            _MainReportSrvClient = ServiceFactory.CreateMainReportSrvClient();
+            _MainReportSrvClient = ServiceFactory.GetMainReportSrvClient();
             // Subscribed once here and removed only in Dispose, so repeated refreshes never stack
             // handlers.
             _MainReportSrvClient.GetRiskCategorywiseSummaryCompleted += _MainReportSrvClient_GetRiskCategorywiseSummaryCompleted;

@@ -31,7 +31,7 @@ namespace BelmeRa.Report.Type
         public ScreenCashBankAndJVRegisterReport(WindowType vCurrWindowType, CashBankAndJVRegisterReportParam reportData)
         {
             InitializeComponent();
-            _proxy = ServiceFactory.GetMainReportClient();
+            _proxy = ServiceFactory.GetMainReportSrvClient();
             _proxy.GetDataForCashBankAndJVRegisterReportCompleted += _MainReportSrvClient_GetDataForCashBankAndJVRegisterReportCompleted;
             this.ReportDataParam = reportData;
             this._currWindowType = vCurrWindowType;

@@ -18,7 +18,7 @@ namespace BelmeRa.Report.Type
         public ScreenClientPledgeInformation(RptClientPledgeInformationParam vRptClientPledgeInformationParam)
         {
             InitializeComponent();
-            this._MainReportSrvClient = ServiceFactory.CreateMainReportClient();
+            this._MainReportSrvClient = ServiceFactory.GetMainReportSrvClient();
             this._MainReportSrvClient.GetClientPledgeInformationDataCompleted += this._MainReportSrvClient_GetClientPledgeInformationDataCompleted;
             this.ScreenReportData = vRptClientPledgeInformationParam;
             // The parameter object becomes the DataContext, so bound criteria edits change it in

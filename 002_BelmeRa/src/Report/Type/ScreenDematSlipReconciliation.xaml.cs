@@ -36,7 +36,7 @@ namespace BelmeRa.Report.Type
             InitializeComponent();
             InitializeFileType();
             //   စကရင်အစတွင် Service Instance အရင် အတူတူကြေငြာရပါမည်။
-            _MainReportSourceClient = ServiceFactory.GetMainReportServiceClient();
+            _MainReportSourceClient = ServiceFactory.GetMainReportSrvClient();
             _MainReportSourceClient.GetDematSlipSummaryCompleted += new EventHandler<GetDematSlipSummaryCompletedEventArgs>(_MainReportSrvClient_GetDematSlipSummaryCompleted);
             _vCurrWindowType = vCurrWindowType;
             _DematSlipReconciliationParam = new DematSlipReconciliationParam() { NInstMode = -1 };

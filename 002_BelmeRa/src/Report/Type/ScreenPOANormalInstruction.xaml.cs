@@ -39,7 +39,7 @@ namespace BelmeRa.Report.Type
             InitializeComponent();
             // The report and slip-list completion handlers are attached once, here. The date
             // handler is attached per request instead.
-            _MainReportSrvClient = ServiceFactory.GetMainReportWcfObj();
+            _MainReportSrvClient = ServiceFactory.GetMainReportSrvClient();
             _MainReportSrvClient.GetDataForPoaNormalReportCompleted += MainReportSrvClient_GetDataForPoaNormalReportCompleted;
             _MainReportSrvClient.GetListforSerialnoAndExchAndSettlementAndCmIdCompleted += MainReportSrvClient_GetListforSerialnoAndExchAndSettlementAndCmIdCompleted;
             SearchPanel.RowSearchedClicked += SearchPanel_RowSearchedClicked;

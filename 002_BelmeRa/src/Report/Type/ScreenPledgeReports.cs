@@ -29,7 +29,7 @@ namespace BelmeRa.Report.Type
         public ScreenPledgeReports(WindowType vCurrWindowType)
         {
             InitializeComponent();
-            this._MainReportSrvClient = ServiceFactory.Get_MainReportSrvClient();
+            this._MainReportSrvClient = ServiceFactory.GetMainReportSrvClient();
             this._MainReportSrvClient.GetPledgeReportCompleted += new EventHandler<GetPledgeReportCompletedEventArgs>(_MainReportSrvClient_GetPledgeReportCompleted);
             this.vCurrWindowType = vCurrWindowType;
             this.operations.SetEnable(ButtonType.Excel, false);

@@ -36,7 +36,7 @@ namespace BelmeRa.Report.Type
             // A copy of the starting parameters, so Clear can put the screen back to the criteria
             // it opened with instead of the last edited ones.
             _StatusPrm_LastValid = vStatusofTransactionsParam.Clone() as StatusofTransactionsParam;
-            _NewClient = ServiceFactory.NewMainReportSrvClient();
+            _NewClient = ServiceFactory.GetMainReportSrvClient();
             _NewClient.GetDataForStatusOfTransactionAndSubTransactionsCompleted += new System.EventHandler<BelmeRa.MainReportRef.GetDataForStatusOfTransactionAndSubTransactionsCompletedEventArgs>(_MainReportSrvClient_GetDataForStatusOfTransactionAndSubTransactionsCompleted);
         }
 

@@ -61,7 +61,7 @@ namespace BelmeRa.Report.Type
         {
             InitializeComponent();
             CurrWindowType = vCurrWindowType;
-            proxyGetData = ServiceFactory.GetMainReportService();
+            proxyGetData = ServiceFactory.GetMainReportSrvClient();
             this.proxyGetData.GetClientstatusDataCompleted += new EventHandler<GetClientstatusDataCompletedEventArgs>(MainReport_GetClientstatusDataCompleted);
             this.proxyGetData.GetListForTranHoldReportCompleted += new EventHandler<GetListForTranHoldReportCompletedEventArgs>(_MainReportSrvClient_GetListForTranHoldReportCompleted);
             this.proxyGetData.GetDataForClientTranStReportCompleted += new EventHandler<GetDataForClientTranStReportCompletedEventArgs>(_MainReportSrvClient_GetDataForClientTranStReportCompleted);

@@ -43,7 +43,7 @@ namespace BelmeRa.Report.Type
             };
 
             _HelpersSrvClient = ServiceFactory.GetHelpersSrvClient();
-            _MainReportSrvClient = ServiceFactory.GetMainReportSrv();
+            _MainReportSrvClient = ServiceFactory.GetMainReportSrvClient();
 
             this.SearchPanel.RowSearchedClicked += SearchPanel_RowSearchedClicked;
 

@@ -55,7 +55,7 @@ namespace BelmeRa.Report.Type
             vTrialBalanceReportParamSC.DFROMDATE = Company.Current.DSTARTDATE;
             vTrialBalanceReportParamSC.DTODATE = Company.Current.DENDDATE;
             this.ReportData = vTrialBalanceReportParamSC;
-            this.mainReportservice = ServiceFactory.GetMainReportService();
+            this.mainReportservice = ServiceFactory.GetMainReportSrvClient();
             // One handler serves both the first search and level-1 drill-down requests. Which path
             // it takes depends on the screen state when the reply arrives.
             this.mainReportservice.GetDataForTrialBalanceReportCompleted += new System.EventHandler<BelmeRa.MainReportRef.GetDataForTrialBalanceReportCompletedEventArgs>(_MainReportSrvClient_GetDataForTrialBalanceReportCompleted);

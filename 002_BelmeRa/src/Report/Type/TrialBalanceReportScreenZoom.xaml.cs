@@ -26,7 +26,7 @@ namespace BelmeRa.Report.Type
         public TrialBalanceReportScreenZoom(TrialBalanceReportParamSC vTrialBalanceReportParamSC, string coption = null)
         {
             InitializeComponent();
-            _MainReportSrvClient = ServiceFactory.MainReportSrvClient;
+            _MainReportSrvClient = ServiceFactory.GetMainReportSrvClient();
             ReportZoomData = vTrialBalanceReportParamSC;
 
             // Only these three options start a load here; any other value, including null, leaves
@@ -45,7 +45,7 @@ namespace BelmeRa.Report.Type
         public TrialBalanceReportScreenZoom(TrialBalanceReportParamSC vTrialBalanceReportParamSC, List<TrialBalanceReportSC> vlist)
         {
             InitializeComponent();
-            _MainReportSrvClient = ServiceFactory.MainReportSrvClient;
+            _MainReportSrvClient = ServiceFactory.GetMainReportSrvClient();
             ReportZoomData = vTrialBalanceReportParamSC;
             dgvTrialBalanceReportZoom.ItemsSource = vlist;
         }

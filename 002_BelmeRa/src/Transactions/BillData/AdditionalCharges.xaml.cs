@@ -49,7 +49,7 @@ using BelmeRa.Model.Reports;
         {
             InitializeComponent();
             
-            mService = ServiceFactory.CreateTransactionsSrvClient();
+            mService = ServiceFactory.GetTransactionsSrvClient();
             mService.GetdataforadditionalchargesCompleted += new EventHandler<GetdataforadditionalchargesCompletedEventArgs>(vTransactionsSrvClient_GetdataforadditionalchargesCompleted);
 
             // The period range and firm here are the parameters of the first load request.

@@ -37,7 +37,7 @@ namespace BelmeRa.Transactions.BillData
         {
             InitializeComponent();
             CurrWindowType = vWindowType;
-            vTransactionsSrvClient = ServiceFactory.GetTransactionsServiceClient();
+            vTransactionsSrvClient = ServiceFactory.GetTransactionsSrvClient();
             // The parameter object is the DataContext, so the bound editors read and write it
             // directly.
             _BillGenerationParamData = new BillGenerationParamSC() { NFIRMNUMBER = Company.CurrentFirmNumber,dBillGenDate=DefaultValue.Date };
@@ -681,7 +681,7 @@ namespace BelmeRa.Transactions.BillData
             if (Company.Current.NDPID == 25100 || Company.Current.NDPID == 56600 || Company.Current.NDPID == 101500 || Company.Current.NDPID == 13300)
             {
                 PathGeneration("[", "BillData", "\t" + "Save Missing Data to CSV ");
-                uploadBillData.WebHandlerUri = ServiceFactory.GetDataPagesURI("FileUploadHandler.ashx");
+                uploadBillData.WebHandlerUri = ServiceFactory.GetWebHandlerUri("FileUploadHandler.ashx");
                 uploadBillData.Visibility = Visibility.Visible;
                 FileInfoForUpload = string.Empty;
                 FileInfoForUpload = GetFilePath_CRrep();
@@ -727,7 +727,7 @@ namespace BelmeRa.Transactions.BillData
             if (Company.Current.NDPID == 25100 || Company.Current.NDPID == 56600 || Company.Current.NDPID == 101500 || Company.Current.NDPID == 13300)
             {
                 PathGeneration("[", "BillData", "\t" + "Save Missing Close Rate to CSV ");
-                uploadBillData.WebHandlerUri = ServiceFactory.GetDataPagesURI("FileUploadHandler.ashx");
+                uploadBillData.WebHandlerUri = ServiceFactory.GetWebHandlerUri("FileUploadHandler.ashx");
                 uploadBillData.Visibility = Visibility.Visible;
                 FileInfoForUpload = string.Empty;
                 FileInfoForUpload = GetFilePath_CRrep();

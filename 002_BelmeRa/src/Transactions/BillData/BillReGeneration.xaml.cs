@@ -38,7 +38,7 @@ namespace BelmeRa.Transactions.BillData
         public BillReGeneration()
         {
             InitializeComponent();
-            RequisitionServiceObj = ServiceFactory.GetTransactionsServiceClient();
+            RequisitionServiceObj = ServiceFactory.GetTransactionsSrvClient();
             _BillGenerationParamData = new BillGenerationParamSC
             {
                 NFIRMNUMBER = Company.CurrentFirmNumber,
@@ -106,7 +106,7 @@ namespace BelmeRa.Transactions.BillData
                     string servicepath = "RegenNoClientCSVPathServiceName";
                     
                     WriteToFile(FilePath, servicepath, FileInsertData);
-                    uploader.WebHandlerUri = ServiceFactory.GetFilePath("FilePathKey");
+                    uploader.WebHandlerUri = ServiceFactory.GetWebHandlerUri("FilePathKey");
 
                     uploader.Visibility = Visibility.Visible;
                     

@@ -71,7 +71,7 @@ namespace BelmeRa.Transactions.BillData
 		{
 			InitializeComponent();
 			vImportHelper = new ImportHelper();
-			vTransactionsSrvClient = ServiceFactory.GetTransactionsClient();
+			vTransactionsSrvClient = ServiceFactory.GetTransactionsSrvClient();
 			vTransactionsSrvClient.GetBillDataCompleted += new EventHandler<GetBillDataCompletedEventArgs>(vTransactionsSrvClient_GetBillDataCompleted);
 			vTransactionsSrvClient.GetdataforBulkadditionalchargesCompleted += new EventHandler<GetdataforBulkadditionalchargesCompletedEventArgs>(vTransactionsSrvClient_GetdataforBulkadditionalchargesCompleted);
 			vTransactionsSrvClient.ImportDataForBulkAdditionalChgCompleted += new EventHandler<ImportDataForBulkAdditionalChgCompletedEventArgs>(vTransactionsSrvClient_ImportDataForBulkAdditionalChgCompleted);
@@ -469,7 +469,7 @@ namespace BelmeRa.Transactions.BillData
 				|| Company.Current.NDPID == 101500 || Company.Current.NDPID == 13300)
 			{
 				CopyTextToFile(DefaultValues.PRODUCT, DefaultValues.CLIENT, System.Reflection.MethodBase.GetCurrentMethod().Name);
-				UploadControl.WebHandlerUri = ServiceFactory.GetExportWebHandlerUri(DefaultValues.TRXREPORTEXPORT);
+				UploadControl.WebHandlerUri = ServiceFactory.GetWebHandlerUri(DefaultValues.TRXREPORTEXPORT);
 				UploadControl.Visibility = Visibility.Visible;
 				strResultFileName = string.Empty;
 				strResultFileName = GetZippedFileName();
@@ -625,5 +625,40 @@ namespace BelmeRa.Transactions.BillData
 				cmbType.Focus();
 			}
 		}
+
+        // The table behind these names is not in the source: each constant is its own name as a key.
+        internal static class DefaultValues
+        {
+            internal const string ADDITIONALCHARGESVIEWRESULTS = nameof(ADDITIONALCHARGESVIEWRESULTS);
+            internal const string BULKIMPORTMTM = nameof(BULKIMPORTMTM);
+            internal const string CLIENT = nameof(CLIENT);
+            internal const string CLIENTLOGFILEEXTENSION = nameof(CLIENTLOGFILEEXTENSION);
+            internal const string CLIENTSERVERLOGFILECONSTANTPATH = nameof(CLIENTSERVERLOGFILECONSTANTPATH);
+            internal const string DELIMITER1 = nameof(DELIMITER1);
+            internal const string DELIMITER2 = nameof(DELIMITER2);
+            internal const string DELIMITER3 = nameof(DELIMITER3);
+            internal const string GROUPBOX = nameof(GROUPBOX);
+            internal const string LOGFILEDATE = nameof(LOGFILEDATE);
+            internal const string PRODUCT = nameof(PRODUCT);
+            internal const string SAVEDATE = nameof(SAVEDATE);
+            internal const string SAVETIME = nameof(SAVETIME);
+            internal const string SAVEVALIDATEIMPORTDATA = nameof(SAVEVALIDATEIMPORTDATA);
+            internal const string SECURITYADDACT = nameof(SECURITYADDACT);
+            internal const string SECURITYDELETEACT = nameof(SECURITYDELETEACT);
+            internal const string SECURITYEDITACT = nameof(SECURITYEDITACT);
+            internal const string SECURITYIMPORTACT = nameof(SECURITYIMPORTACT);
+            internal const string TILERECORDCOUNT = nameof(TILERECORDCOUNT);
+            internal const string TRXREPORTEXPORT = nameof(TRXREPORTEXPORT);
+            internal const string VALIDATEFDATE = nameof(VALIDATEFDATE);
+            internal const string VALIDATEIMPORTDATA = nameof(VALIDATEIMPORTDATA);
+            internal const string ZIPPEDJSONFILEEXT = nameof(ZIPPEDJSONFILEEXT);
+            internal const string ZIPPEDJSONFILENAME = nameof(ZIPPEDJSONFILENAME);
+        }
+
+        // The table behind these names is not in the source: each constant is its own name as a key.
+        internal static class FormValidate
+        {
+            internal const string INVALIDREASONCODE = nameof(INVALIDREASONCODE);
+        }
 	}
 }

@@ -151,7 +151,7 @@ namespace BelmeRa.Transactions.BillData
             if (Company.Current.NDPID == 25100 || Company.Current.NDPID == 56600 || Company.Current.NDPID == 101500 || Company.Current.NDPID == 13300)
             {
                 WriteLog("Bill Amendment", "BillAmendmentLog", "BillAmendmentSave");
-                UploadControl.WebHandlerUri = ServiceFactory.GetUploadFileHandlerUri("BillAmendment");
+                UploadControl.WebHandlerUri = ServiceFactory.GetWebHandlerUri("BillAmendment");
                 UploadControl.Visibility = Visibility.Visible;
                 this.vCsv = string.Empty;
                 // The generated name is kept in vCsv because the upload completion handler needs

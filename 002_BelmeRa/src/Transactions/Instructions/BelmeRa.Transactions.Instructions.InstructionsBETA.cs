@@ -18,67 +18,67 @@ namespace BelmeRa.Transactions.Instructions {
         /// </summary>
         public void Dispose()
         {
-            Transaction.CheckSettlementDetailsCompleted -= new EventHandler<BelmeRa.TransactionsRef.
+            Transac.CheckSettlementDetailsCompleted -= new EventHandler<BelmeRa.TransactionsRef.
             CheckSettlementDetailsCompletedEventArgs>(Transaction_CheckSettlementDetailsCompleted);
-            Transaction.GetInstructionDetailsCompleted -= new EventHandler<BelmeRa.TransactionsRef.
+            Transac.GetInstructionDetailsCompleted -= new EventHandler<BelmeRa.TransactionsRef.
             GetInstructionDetailsCompletedEventArgs>(Transaction_GetInstructionDetailsCompleted);
-            Transaction.CheckISINDetailsCompleted -= new EventHandler<BelmeRa.TransactionsRef.
+            Transac.CheckISINDetailsCompleted -= new EventHandler<BelmeRa.TransactionsRef.
             CheckISINDetailsCompletedEventArgs>(Transaction_CheckISINDetailsCompleted);
-            Transaction.CheckInstructionEntryDateCompleted -= 
+            Transac.CheckInstructionEntryDateCompleted -= 
                 new EventHandler<BelmeRa.TransactionsRef.CheckInstructionEntryDateCompletedEventArgs>(
                     Transaction_CheckInstructionEntryDateCompleted);
-            Helpers.GetCMIDDetailsCompleted -= new EventHandler<BelmeRa.HelpersRef.GetCMIDDetailsCompletedEventArgs>(
+            Helper.GetCMIDDetailsCompleted -= new EventHandler<BelmeRa.HelpersRef.GetCMIDDetailsCompletedEventArgs>(
                     Helpers_GetCMIDDetailsCompleted);
-            Transaction.GetEarlyPayInBOIDAndCMIDCompleted -= 
+            Transac.GetEarlyPayInBOIDAndCMIDCompleted -= 
                 new EventHandler<BelmeRa.TransactionsRef.GetEarlyPayInBOIDAndCMIDCompletedEventArgs>(
                     Transaction_GetEarlyPayInBOIDCompleted);
-            Helpers.GetSettlementDetailsCompleted -= new EventHandler<BelmeRa.HelpersRef.GetSettlementDetailsCompletedEventArgs>(
+            Helper.GetSettlementDetailsCompleted -= new EventHandler<BelmeRa.HelpersRef.GetSettlementDetailsCompletedEventArgs>(
                     Helpers_GetSettlementDetailsCompleted);
-            _FileSrvClient.GetInstTranReasonCodeCompleted -= 
+            FileBll.GetInstTranReasonCodeCompleted -= 
                 new EventHandler<BelmeRa.FileRef.GetInstTranReasonCodeCompletedEventArgs>(
                     _FileSrvClient_GetInstTranReasonCodeCompleted);
 
             // Abort drops each WCF channel at once without waiting for pending calls, and unlike
             // Close it does not throw on a faulted channel. Replies still in flight are not
             // delivered, which is why the completion handlers are detached first.
-            if (Transaction != null) {Transaction.Abort();}
-            if (Helpers != null) { Helpers.Abort(); }
+            if (Transac != null) {Transac.Abort();}
+            if (Helper != null) { Helper.Abort(); }
             if (_CommonSrvClient != null) { _CommonSrvClient.Abort(); }
 
             this.cboMode.LostFocus -= new System.Windows.RoutedEventHandler(this.cboMode_LostFocus);
-            this.TxtEaryPayinBOID.Validate -= new DevExpress.Xpf.Editors.Validation.ValidateEventHandler(this.TxtEaryPayinBOID_Validate);
-            this.TxtEaryPayinBOID.SearchClicked -= new System.EventHandler<AppControls.SimpleSearchEditArgs>(this.TxtEaryPayinBOID_SearchClicked);
-            this.TxtCCMID.Validate -= new DevExpress.Xpf.Editors.Validation.ValidateEventHandler(this.TxtCCMID_Validate);
+            this.txtPledgeFinBuyerBenfID.Validate -= new DevExpress.Xpf.Editors.Validation.ValidateEventHandler(this.TxtEaryPayinBOID_Validate);
+            this.txtPledgeFinBuyerBenfID.SearchClicked -= new System.EventHandler<AppControls.SimpleSearchEditArgs>(this.TxtEaryPayinBOID_SearchClicked);
+            this.txtPledgeCollateralId.Validate -= new DevExpress.Xpf.Editors.Validation.ValidateEventHandler(this.TxtCCMID_Validate);
             this.cboExchange.SelectedIndexChanged -= new System.Windows.RoutedEventHandler(this.cboExchange_SelectedIndexChanged);
-            this.TxtBOID.Validate -= new DevExpress.Xpf.Editors.Validation.ValidateEventHandler(this.TxtBOID_Validate);
-            this.TxtBOID.SearchClicked -= new System.EventHandler<AppControls.SimpleSearchEditArgs>(this.TxtBOID_SearchClicked);
-            this.CRUD.FormStateChanged -= new System.EventHandler<AppControls.FormStateChangedArgs>(this.CRUD_FormStateChanged);
-            this.TxtCCMID.SearchClicked -= new System.EventHandler<AppControls.SimpleSearchEditArgs>(this.TxtCCMIDBOID_SearchClicked);
-            this.TxtBOID.Validate -= new DevExpress.Xpf.Editors.Validation.ValidateEventHandler(this.TxtBOID_Validate);
-            this.TxtSettlementName.Validate -= new DevExpress.Xpf.Editors.Validation.ValidateEventHandler(this.TxtSettlementName_Validate);
-            this.TxtSettlementName.SearchClicked -= new System.EventHandler<AppControls.SimpleSearchEditArgs>(this.TxtSettlementName_SearchClicked);
-            this.DgvISINView.CellValueChanged -= new DevExpress.Xpf.Grid.CellValueChangedEventHandler(this.DgvISINView_CellValueChanged);
-            this.DgvISINView.CellValueChanging -= new DevExpress.Xpf.Grid.CellValueChangedEventHandler(this.DgvISINView_CellValueChanging);
-            this.DgvISINView.FocusedRowChanged -= new DevExpress.Xpf.Grid.FocusedRowChangedEventHandler(this.DgvISINView_FocusedRowChanged);
-            this.DgvISINView.GridRowStateChanged -= new AppControls.MyTableView.GridRowStateChangedHandler(this.DgvISINView_GridRowStateChanged);
-            this.DgvISINView.HiddenEditor -= new DevExpress.Xpf.Grid.EditorEventHandler(this.DgvISINView_HiddenEditor);
-            this.DgvISINView.InvalidRowException -= new DevExpress.Xpf.Grid.InvalidRowExceptionEventHandler(this.DgvISINView_InvalidRowException);
-            this.DgvISINView.PreviewKeyPressed -= new System.EventHandler<AppControls.PreviewKeyPressedArgs>(this.DgvISINView_PreviewKeyPressed);
-            this.DgvISINView.ShownEditor -= new DevExpress.Xpf.Grid.EditorEventHandler(this.DgvISINView_ShownEditor);
-            this.DgvISINView.ValidateRow -= new DevExpress.Xpf.Grid.GridRowValidationEventHandler(this.DgvISINView_ValidateRow);
-            this.DgvISIN.CustomUnboundColumnData -= new DevExpress.Xpf.Grid.GridColumnDataEventHandler(this.DgvISIN_CustomUnboundColumnData);
-            this.DgvBOHolding.CustomUnboundColumnData -= new DevExpress.Xpf.Grid.GridColumnDataEventHandler(this.DgvBOHolding_CustomUnboundColumnData);
-            this.DgvBOHoldingView.RowDoubleClick -= new DevExpress.Xpf.Grid.RowDoubleClickEventHandler(this.DgvBOHoldingView_RowDoubleClick);
-            this.DtpHoldingDate.Validate -= new DevExpress.Xpf.Editors.Validation.ValidateEventHandler(this.DtpHoldingDate_Validate);
+            this.txtBOID.Validate -= new DevExpress.Xpf.Editors.Validation.ValidateEventHandler(this.TxtBOID_Validate);
+            this.txtBOID.SearchClicked -= new System.EventHandler<AppControls.SimpleSearchEditArgs>(this.TxtBOID_SearchClicked);
+            this.operations.FormStateChanged -= new System.EventHandler<AppControls.FormStateChangedArgs>(this.CRUD_FormStateChanged);
+            this.txtPledgeCollateralId.SearchClicked -= new System.EventHandler<AppControls.SimpleSearchEditArgs>(this.TxtCCMIDBOID_SearchClicked);
+            this.txtBOID.Validate -= new DevExpress.Xpf.Editors.Validation.ValidateEventHandler(this.TxtBOID_Validate);
+            this.scvpName.Validate -= new DevExpress.Xpf.Editors.Validation.ValidateEventHandler(this.TxtSettlementName_Validate);
+            this.scvpName.SearchClicked -= new System.EventHandler<AppControls.SimpleSearchEditArgs>(this.TxtSettlementName_SearchClicked);
+            this.dgvInstructionsDetailsView.CellValueChanged -= new DevExpress.Xpf.Grid.CellValueChangedEventHandler(this.DgvISINView_CellValueChanged);
+            this.dgvInstructionsDetailsView.CellValueChanging -= new DevExpress.Xpf.Grid.CellValueChangedEventHandler(this.DgvISINView_CellValueChanging);
+            this.dgvInstructionsDetailsView.FocusedRowChanged -= new DevExpress.Xpf.Grid.FocusedRowChangedEventHandler(this.DgvISINView_FocusedRowChanged);
+            this.dgvInstructionsDetailsView.GridRowStateChanged -= new AppControls.MyTableView.GridRowStateChangedHandler(this.DgvISINView_GridRowStateChanged);
+            this.dgvInstructionsDetailsView.HiddenEditor -= new DevExpress.Xpf.Grid.EditorEventHandler(this.DgvISINView_HiddenEditor);
+            this.dgvInstructionsDetailsView.InvalidRowException -= new DevExpress.Xpf.Grid.InvalidRowExceptionEventHandler(this.DgvISINView_InvalidRowException);
+            this.dgvInstructionsDetailsView.PreviewKeyPressed -= new System.EventHandler<AppControls.PreviewKeyPressedArgs>(this.DgvISINView_PreviewKeyPressed);
+            this.dgvInstructionsDetailsView.ShownEditor -= new DevExpress.Xpf.Grid.EditorEventHandler(this.DgvISINView_ShownEditor);
+            this.dgvInstructionsDetailsView.ValidateRow -= new DevExpress.Xpf.Grid.GridRowValidationEventHandler(this.DgvISINView_ValidateRow);
+            this.dgvInstructionsDetails.CustomUnboundColumnData -= new DevExpress.Xpf.Grid.GridColumnDataEventHandler(this.DgvISIN_CustomUnboundColumnData);
+            this.dgvBOHolding.CustomUnboundColumnData -= new DevExpress.Xpf.Grid.GridColumnDataEventHandler(this.DgvBOHolding_CustomUnboundColumnData);
+            this.dgvBOHoldingView.RowDoubleClick -= new DevExpress.Xpf.Grid.RowDoubleClickEventHandler(this.DgvBOHoldingView_RowDoubleClick);
+            this.dtpHoldingDate.Validate -= new DevExpress.Xpf.Editors.Validation.ValidateEventHandler(this.DtpHoldingDate_Validate);
             this.SearchPanel.SearchPanelOpened -= new System.EventHandler<AppControls.SearchPanelOpenedArgs>(this.SearchPanel_SearchPanelOpened);
             this.SearchPanel.SearchPanelClosed -= new System.EventHandler<AppControls.SearchPanelClosedArgs>(this.SearchPanel_SearchPanelClosed);
             this.SearchPanel.RowSearchedClicked -= new AppControls.MySearchPanel.RowSearchedClickedHandler(this.SearchPanel_RowSearchedClicked);
-            this.MarketType.SelectedIndexChanged -= new System.Windows.RoutedEventHandler(this.MarketType_SelectedIndexChanged);
+            this.MarketTypeCodeCbo.SelectedIndexChanged -= new System.Windows.RoutedEventHandler(this.MarketType_SelectedIndexChanged);
             this.cboExchange.SelectedIndexChanged -= new System.Windows.RoutedEventHandler(this.cboExchange_SelectedIndexChanged);
             this.cboTransferMode.SelectedIndexChanged -= new System.Windows.RoutedEventHandler(this.cboTransferMode_SelectedIndexChanged);
             this.cTxttranReasonCode.Validate -= new DevExpress.Xpf.Editors.Validation.ValidateEventHandler(this.cTxttranReasonCode_Validate);
             this.cTxttranReasonCode.SearchClicked -= new System.EventHandler<AppControls.SimpleSearchEditArgs>(this.cTxttranReasonCode_SearchClicked);
-            this.DgvISINView.GridRowDeleted -= new System.EventHandler<AppControls.GridRowDeletedArgs>(this.DgvISINView_GridRowDeleted);
+            this.dgvInstructionsDetailsView.GridRowDeleted -= new System.EventHandler<AppControls.GridRowDeletedArgs>(this.DgvISINView_GridRowDeleted);
 
             // Drops references to loaded lists and the current instruction so they can be
             // collected even if this control instance is still held.
@@ -91,7 +91,7 @@ namespace BelmeRa.Transactions.Instructions {
             InstructionBOHoldings = null;
             _ReasonCodeList = null; 
             _CMIDList = null;
-            txtSettlementName.Text = null;
+            scvpName.Text = null;
             txtISIN.Text = null; 
             txtISINName.Text = null;
             cTxttranReasonCode.Text = null; 
@@ -112,80 +112,80 @@ namespace BelmeRa.Transactions.Instructions {
                     currMenuName = "Conventional Physical DIS"; 
                     ViewTitle = true;
                     SetReadOnly(false);
-                    CRUD.IsEnabled = false;
-                    DgvISIN.Columns["IMATCH"].Visible = false; 
+                    operations.IsEnabled = false;
+                    dgvInstructionsDetails.Columns["IMATCH"].Visible = false; 
                     break;
                 // Leaves CRUD.IsEnabled and the read-only state as they were, unlike WRITE.
                 case Model.WindowType.WRITE_EARLY:
                     ToggleSettlementEarly = true;
-                    currMenuName = "Transaction For Early Pay In";
-                    DgvISIN.Columns["IMATCH"].Visible = false;
+                    currMenuName = "Transac For Early Pay In";
+                    dgvInstructionsDetails.Columns["IMATCH"].Visible = false;
                     break;
                 case Model.WindowType.AUTHORIZE:
-                    currMenuName = "Transaction For Early Pay In View";
+                    currMenuName = "Transac For Early Pay In View";
                     this.crUD_AUTHORIZE.IsSelected = true;
-                    CRUD.IsEnabled = true;
+                    operations.IsEnabled = true;
                     break;
                 // Import and export show the same set of quantity columns; keep the two lists in
                 // step.
                 case Model.WindowType.IMPORT:
-                    currMenuName = "Transaction For Early Pay In Import";
+                    currMenuName = "Transac For Early Pay In Import";
                     this.crUD_IMPORT.IsSelected = true;
-                    CRUD.IsEnabled = true; 
-                    DgvISIN.Columns["ISELECT"].Visible = true;
-                    DgvISIN.Columns["IAVAILQT"].Visible = true;
-                    DgvISIN.Columns["IDPQTY"].Visible = true;
-                    DgvISIN.Columns["IORDQTY"].Visible = true;
-                    DgvISIN.Columns["ISETTQTY"].Visible = true;
-                    DgvISIN.Columns["IHQTY"].Visible = true;
-                    DgvISIN.Columns["IPFQTY"].Visible = true;
-                    DgvISIN.Columns["IRQTY"].Visible = true;
+                    operations.IsEnabled = true; 
+                    dgvInstructionsDetails.Columns["ISELECT"].Visible = true;
+                    dgvInstructionsDetails.Columns["IAVAILQT"].Visible = true;
+                    dgvInstructionsDetails.Columns["IDPQTY"].Visible = true;
+                    dgvInstructionsDetails.Columns["IORDQTY"].Visible = true;
+                    dgvInstructionsDetails.Columns["ISETTQTY"].Visible = true;
+                    dgvInstructionsDetails.Columns["IHQTY"].Visible = true;
+                    dgvInstructionsDetails.Columns["IPFQTY"].Visible = true;
+                    dgvInstructionsDetails.Columns["IRQTY"].Visible = true;
                     break;
                 case Model.WindowType.EXPORT:
-                    currMenuName = "Transaction For Early Pay In Export";
+                    currMenuName = "Transac For Early Pay In Export";
                     this.crUD_EXPORT.IsSelected = true;
-                    CRUD.IsEnabled = true;
-                    DgvISIN.Columns["ISELECT"].Visible = true;
-                    DgvISIN.Columns["IAVAILQT"].Visible = true;
-                    DgvISIN.Columns["IDPQTY"].Visible = true;
-                    DgvISIN.Columns["IORDQTY"].Visible = true;
-                    DgvISIN.Columns["ISETTQTY"].Visible = true;
-                    DgvISIN.Columns["IHQTY"].Visible = true;
-                    DgvISIN.Columns["IPFQTY"].Visible = true;
-                    DgvISIN.Columns["IRQTY"].Visible = true;
+                    operations.IsEnabled = true;
+                    dgvInstructionsDetails.Columns["ISELECT"].Visible = true;
+                    dgvInstructionsDetails.Columns["IAVAILQT"].Visible = true;
+                    dgvInstructionsDetails.Columns["IDPQTY"].Visible = true;
+                    dgvInstructionsDetails.Columns["IORDQTY"].Visible = true;
+                    dgvInstructionsDetails.Columns["ISETTQTY"].Visible = true;
+                    dgvInstructionsDetails.Columns["IHQTY"].Visible = true;
+                    dgvInstructionsDetails.Columns["IPFQTY"].Visible = true;
+                    dgvInstructionsDetails.Columns["IRQTY"].Visible = true;
                     break;
                 // Hides the columns import and export show, plus two further acknowledgement-only
                 // columns.
                 case Model.WindowType.ACK:
-                    currMenuName = "Transaction For Early Pay In Acknowledgement";
+                    currMenuName = "Transac For Early Pay In Acknowledgement";
                     this.cRUD_ACK.IsSelected = true;
-                    CRUD.IsEnabled = true;
-                    DgvISIN.Columns["IAVAILQT"].Visible = false;
-                    DgvISIN.Columns["ISELECT"].Visible = false; 
-                    DgvISIN.Columns["IDPQTY"].Visible = false;
-                    DgvISIN.Columns["IORDQTY"].Visible = false;
-                    DgvISIN.Columns["ISETTQTY"].Visible = false;
-                    DgvISIN.Columns["IHQTY"].Visible = false;
-                    DgvISIN.Columns["IPFQTY"].Visible = false;
-                    DgvISIN.Columns["IRQTY"].Visible = false;
-                    DgvISIN.Columns["ACK_HIDDEN_COLUMN_1"].Visible = false;
-                    DgvISIN.Columns["ACK_HIDDEN_COLUMN_2"].Visible = false;
+                    operations.IsEnabled = true;
+                    dgvInstructionsDetails.Columns["IAVAILQT"].Visible = false;
+                    dgvInstructionsDetails.Columns["ISELECT"].Visible = false; 
+                    dgvInstructionsDetails.Columns["IDPQTY"].Visible = false;
+                    dgvInstructionsDetails.Columns["IORDQTY"].Visible = false;
+                    dgvInstructionsDetails.Columns["ISETTQTY"].Visible = false;
+                    dgvInstructionsDetails.Columns["IHQTY"].Visible = false;
+                    dgvInstructionsDetails.Columns["IPFQTY"].Visible = false;
+                    dgvInstructionsDetails.Columns["IRQTY"].Visible = false;
+                    dgvInstructionsDetails.Columns["ACK_HIDDEN_COLUMN_1"].Visible = false;
+                    dgvInstructionsDetails.Columns["ACK_HIDDEN_COLUMN_2"].Visible = false;
                     break;
                 // The authorized view enables export and import but not authorise or acknowledge.
                 case Model.WindowType.VIEW:
-                    currMenuName = "Transaction For Early Pay In Authorized View";
+                    currMenuName = "Transac For Early Pay In Authorized View";
                     mblnAuthorizedView = true;
-                    CRUD.IsEnabled = true;
+                    operations.IsEnabled = true;
                     crUD_EXPORT.IsEnabled = true;
                     crUD_IMPORT.IsEnabled = true;
                     crUD_AUTHORIZE.IsEnabled = false;
                     cRUD_ACK.IsEnabled = false;
-                    DgvISIN.Columns["IMATCH"].Visible = false;
+                    dgvInstructionsDetails.Columns["IMATCH"].Visible = false;
                     btnSelectBOHoldingData.Visibility = System.Windows.Visibility.Visible;
                     btnClearBOHoldingData.Visibility = System.Windows.Visibility.Collapsed;
 
                     // The settlement name is optional only in this mode.
-                    MyControlManager.SetIsRequiredNumber(this.TxtSettlementName, false);
+                    MyControlManager.SetIsRequiredNumber(this.scvpName, false);
                     mblnSaveBOHolding = true;
 
                     // Called last in this branch, after the flags and button visibility above are
@@ -202,7 +202,7 @@ namespace BelmeRa.Transactions.Instructions {
 
         public AppControls.Operations GetCRUDControl()
         {
-            return CRUD;
+            return operations;
         }
 
         /// <summary>
@@ -211,13 +211,13 @@ namespace BelmeRa.Transactions.Instructions {
         /// </summary>
         public void IntializeCRUD()
         {
-            CRUD.AddFunc = new Func<bool>(Add);
-            CRUD.EditFunc = new Func<bool>(Edit);
-            CRUD.SaveFunc = new Func<bool>(Save);
-            CRUD.DeleteFunc = new Func<bool>(Delete);
-            CRUD.CancelFunc = new Func<bool>(Cancel);
-            CRUD.ValidateFunc = new Func<bool>(Validate);
-            CRUD.RefreshFunc = new Func<bool>(Refresh);
+            operations.AddFunc = new Func<bool>(Add);
+            operations.EditFunc = new Func<bool>(Edit);
+            operations.SaveFunc = new Func<bool>(Save);
+            operations.DeleteFunc = new Func<bool>(Delete);
+            operations.CancelFunc = new Func<bool>(Cancel);
+            operations.ValidateFunc = new Func<bool>(Validate);
+            operations.RefreshFunc = new Func<bool>(Refresh);
         }
      
         /// <summary>
@@ -229,7 +229,7 @@ namespace BelmeRa.Transactions.Instructions {
             get
             {
                 //If CRUD Control is in View State
-                if (this.CRUD.CurrFormState == FormStates.CRUD_VIEW)
+                if (this.operations.CurrFormState == FormStates.CRUD_VIEW)
                 {
                     return this.crUD_AUTHORIZE.FocusableControl;
                 }
@@ -237,9 +237,9 @@ namespace BelmeRa.Transactions.Instructions {
                 {
                     // The firm/BO box takes focus only when the company works with several
                     // depository participants and the box is enabled.
-                    if (TxtCCMIDBOID.IsEnabled && Company.IsMultiDP)
+                    if (cmbCMMailbackFormatCode.IsEnabled && Company.IsMultiDP)
                     {
-                        return this.TxtCCMIDBOID;
+                        return this.cmbCMMailbackFormatCode;
                     }
                     else if (cboTransferMode.IsEnabled)
                     {
@@ -247,7 +247,7 @@ namespace BelmeRa.Transactions.Instructions {
                     }
                     else
                     {
-                        return liReceiptDate;
+                        return DateOfReceipt;
                     }
 
                 }
@@ -265,8 +265,8 @@ namespace BelmeRa.Transactions.Instructions {
                 // The same 7 is passed as the third argument of GetValidDateAsync below, so change
                 // the two together.
                 _strKEY1 = "7";
-                Helpers.GetValidDateCompleted += new EventHandler<BelmeRa.HelpersRef.GetValidDateCompletedEventArgs>(_HelpersSrvClient_GetValidDateCompleted);
-                Helpers.GetValidDateAsync(TxtCCMIDBOID.SelectedFirmNumber, CurrInstructions.DHOLDINGDATE, 7, _strMSGFILTER, User.Current, null);
+                Helper.GetValidDateCompleted += new EventHandler<BelmeRa.HelpersRef.GetValidDateCompletedEventArgs>(_HelpersSrvClient_GetValidDateCompleted);
+                Helper.GetValidDateAsync(cmbCMMailbackFormatCode.SelectedFirmNumber, CurrInstructions.DHOLDINGDATE, 7, _strMSGFILTER, User.Current, null);
             }
         }
     }

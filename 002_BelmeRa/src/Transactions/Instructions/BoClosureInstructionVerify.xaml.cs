@@ -23,7 +23,7 @@ namespace BelmeRa.Transactions.Instructions
 
             InitializeComponent();
             mOperationType = vWindowType;
-            mTransactionsClient = ServiceFactory.GetTransactionSClient();
+            mTransactionsClient = ServiceFactory.GetTransactionsSrvClient();
             // The search option starts from the window type. PayinInstructionVerifyEx has its own
             // option, and verify and re-verify have theirs.
             BoClosureInstructionVerifyData = mOperationType == WindowType.PayinInstructionVerifyEx ?
@@ -386,7 +386,7 @@ namespace BelmeRa.Transactions.Instructions
 
                 SaveToFile(A.cfe94212e3(24825), A.cfe94212e3(24831), A.cfe94212e3(53996));
 
-                UploaderControl.WebHandlerUri = ServiceFactory.GetHandlerUrl(A.cfe94212e3(21098));
+                UploaderControl.WebHandlerUri = ServiceFactory.GetWebHandlerUri(A.cfe94212e3(21098));
                 UploaderControl.Visibility = System.Windows.Visibility.Visible;
                 // UploadFileName must be set before AddItem starts the upload, because the
                 // completion handler reads it to name the file for the service.

@@ -36,7 +36,7 @@ namespace BelmeRa.Transactions.Instructions
             DefaultStatusPopula();
             Intialize_DporCombo();
 
-            vTransactionsSrvClient = ServiceFactory.Get_TransactionsSrvClient();
+            vTransactionsSrvClient = ServiceFactory.GetTransactionsSrvClient();
 
 
             vTransactionsSrvClient.GetInstructionsStatusDetailsCompleted += new EventHandler<GetInstructionsStatusDetailsCompletedEventArgs>(vTransactionsSrvClient_GetInstructionsStatusDetailsCompleted);
@@ -70,7 +70,7 @@ namespace BelmeRa.Transactions.Instructions
             Intialize_DporCombo1();
             DefaultStatusPopula();
 
-            vTransactionsSrvClient = ServiceFactory.Get_TransactionsSrvClient();
+            vTransactionsSrvClient = ServiceFactory.GetTransactionsSrvClient();
 
 
             vTransactionsSrvClient.GetInstructionsStatusDetailsCompleted += new EventHandler<GetInstructionsStatusDetailsCompletedEventArgs>(vTransactionsSrvClient_GetInstructionsStatusDetailsCompleted);

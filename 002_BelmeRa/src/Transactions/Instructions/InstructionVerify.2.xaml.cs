@@ -65,8 +65,8 @@ namespace BelmeRa.Transactions.Instructions
 
             // The firm number here comes from the filter parameters. The save payload instead uses
             // btnFirmSelection.SelectedFirmNumber.
-            service.GetSettlementDetailsCompleted += Transaction_GetSettlementDetailsCompleted;
-            service.GetSettlementDetailsAsync(CurrWindowType, NSLIPTO, CurrInstructionType, CurrInstructionVerifyParam.NFIRMNUMBER, null);
+            mClient.GetSettlementDetailsCompleted += Transaction_GetSettlementDetailsCompleted;
+            mClient.GetSettlementDetailsAsync(CurrWindowType, NSLIPTO, CurrInstructionType, CurrInstructionVerifyParam.NFIRMNUMBER, null);
         }
 
         private InstructionVerifyParamSC InstructionVerifyParam()
@@ -420,7 +420,7 @@ namespace BelmeRa.Transactions.Instructions
         private void GetHoldingDetails()
         {
             // The client, ISIN and firm are taken from the row held in InstructionVerifySC.
-            service.GetVerifyHoldingDetailsAsync(InstructionVerifySC.CCLIENTBOID, InstructionVerifySC.CISINCODE, InstructionVerifySC.NFIRMNUMBER, null);
+            mClient.GetVerifyHoldingDetailsAsync(InstructionVerifySC.CCLIENTBOID, InstructionVerifySC.CISINCODE, InstructionVerifySC.NFIRMNUMBER, null);
         }
 
         private void SetMoreDetails(string details)
@@ -445,7 +445,7 @@ namespace BelmeRa.Transactions.Instructions
             // applied before the grid is filled. Each instruction type leaves exactly one filter
             // enabled: Demat keeps slip, DRN keeps branch, APIOrder keeps family and OffMkt keeps
             // dates.
-            service.GetInstructionVerifyAsync(InstructionVerifyParam(), null);
+            mClient.GetInstructionVerifyAsync(InstructionVerifyParam(), null);
             if (CurrInstructionType == BelmeRa.Model.Masters.Instructions.DematInstruction)
             {
                 chkBranch.IsEnabled = false; chkFamily.IsEnabled = false; chkDates.IsEnabled = false;
@@ -477,7 +477,7 @@ namespace BelmeRa.Transactions.Instructions
             if (Company.Current.NDPID == 25100 || Company.Current.NDPID == 56600 || Company.Current.NDPID == 101500 || Company.Current.NDPID == 13300)
             {
                 AddHandler("BeforeFileUploadComplete", "OnBeforeFileUploadComplete", "HandleWebExceptions");
-                ucUpload.WebHandlerUri = ServiceFactory.GetWcfHostAddress("holdingupload.cmd");
+                ucUpload.WebHandlerUri = ServiceFactory.GetWebHandlerUri("holdingupload.cmd");
                 ucUpload.Visibility = Visibility.Visible;
                 CFILENAME = GetEncryptedFileName();
                 // InstructionVerifyUpload().CFILENAME holds the CSV text built from the selected
@@ -487,8 +487,8 @@ namespace BelmeRa.Transactions.Instructions
             }
             else
             {
-                service.SaveInstructionVerifyCompleted += Transaction_SaveInstructionVerifyCompleted;
-                service.SaveInstructionVerifyAsync(InstructionVerifyUpload().Serialize(), cmdVerification.GetCurrentFormState(), null);
+                mClient.SaveInstructionVerifyCompleted += Transaction_SaveInstructionVerifyCompleted;
+                mClient.SaveInstructionVerifyAsync(InstructionVerifyUpload().Serialize(), cmdVerification.GetCurrentFormState(), null);
             }
 
             return true;
@@ -584,7 +584,7 @@ namespace BelmeRa.Transactions.Instructions
             objInstructionVerifyParam.COPTION = Constants.INSTRUCTION_PENDING_FORM;
             // The userState comes back as UserState in the completed event. Refresh sends the same
             // call with null, so this value marks the pending-form request.
-            service.GetInstructionVerifyAsync(objInstructionVerifyParam, Constants.INSTRUCTION_PENDING_FORM);
+            mClient.GetInstructionVerifyAsync(objInstructionVerifyParam, Constants.INSTRUCTION_PENDING_FORM);
 
         }
         private void TxtBranch_SearchClicked(object sender, SimpleSearchEditArgs e)

@@ -258,16 +258,16 @@ namespace BelmeRa.Transactions.Instructions
             // serial number.
             switch (CurrInstructionType)
             {
-                case Masters.Instructions.Pledge:
+                case Model.Masters.Instructions.Pledge:
                     BioEntry = new Instructions(WindowType.iu, SelectedItem.CSERIALNO);
                     break;
-                case Masters.Instructions.InvokePledge:
+                case Model.Masters.Instructions.InvokePledge:
                     BioEntry = new Instructions(WindowType.iuu, SelectedItem.CSERIALNO);                 
                     break;
-                case Masters.Instructions.RevokePledge:
+                case Model.Masters.Instructions.RevokePledge:
                     BioEntry = new Instructions(WindowType.iur, SelectedItem.CSERIALNO);
                     break;
-                case Masters.Instructions.OffMarketTransfer:
+                case Model.Masters.Instructions.OffMarketTransfer:
                     BioEntry = new Instructions(WindowType.iua, SelectedItem.CSERIALNO);
                     break;
             }

@@ -43,7 +43,7 @@ namespace BelmeRa.Transactions.Instructions
         {
             InitializeComponent();
 
-            mClient = ServiceFactory.CreateTransactionsClient();
+            mClient = ServiceFactory.GetTransactionsSrvClient();
             mClient.GetVerifyHoldingDetailsCompleted += new EventHandler<GetVerifyHoldingDetailsCompletedEventArgs>(Transaction_GetVerifyHoldingDetailsCompleted);
             mClient.GetInstructionVerifyCompleted += new EventHandler<GetInstructionVerifyCompletedEventArgs>(mClient_GetInstructionVerifyCompleted);
             CurrWindowType = vWindowType;

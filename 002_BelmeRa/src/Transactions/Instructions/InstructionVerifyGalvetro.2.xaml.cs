@@ -70,19 +70,19 @@ namespace BelmeRa.Transactions.Instructions
                         c4de01422435464a314fc9b0ddef249b1.Visibility = System.Windows.Visibility.Collapsed;
                         c945969c17af62724a2c46676c5755458.Visibility = System.Windows.Visibility.Collapsed;
                         cbeb5dab23fe87e945b2dcd24fa5c8ba2.Visibility = System.Windows.Visibility.Collapsed;
-                        cb65141912bf592b4bbb02ac575e92426.Columns["DGCFAMILYNAME"].Visible = true;
-                        cb65141912bf592b4bbb02ac575e92426.Columns["DGCDPID"].Visible = false;
-                        cb65141912bf592b4bbb02ac575e92426.Columns["DGCLTID"].Visible = false;
-                        cb65141912bf592b4bbb02ac575e92426.Columns["DGCLTNAME"].Visible = false;
+                        dgvVerifyInstruction.Columns["DGCFAMILYNAME"].Visible = true;
+                        dgvVerifyInstruction.Columns["DGCDPID"].Visible = false;
+                        dgvVerifyInstruction.Columns["DGCLTID"].Visible = false;
+                        dgvVerifyInstruction.Columns["DGCLTNAME"].Visible = false;
                         // In Incoming and TurnOver the family name takes visible position 11, the
                         // slot used by the client ID in Outgoing.
-                        cb65141912bf592b4bbb02ac575e92426.Columns["DGCFAMILYNAME"].VisibleIndex = 11;
-                        cb65141912bf592b4bbb02ac575e92426.Columns["DGCFAMILYCODE"].Visible = false;
+                        dgvVerifyInstruction.Columns["DGCFAMILYNAME"].VisibleIndex = 11;
+                        dgvVerifyInstruction.Columns["DGCFAMILYCODE"].Visible = false;
                         cb6952b70117eb83f1b390c2f55d250e7.Visibility = System.Windows.Visibility.Collapsed;
-                        cb65141912bf592b4bbb02ac575e92426.Columns["DGCFALSHISIN"].Visible = false;
-                        cb65141912bf592b4bbb02ac575e92426.Columns["DGCCURRENTQTY"].Visible = true;
-                        cb65141912bf592b4bbb02ac575e92426.Columns["DGCBALQTY"].Visible = true;
-                        cb65141912bf592b4bbb02ac575e92426.Columns["DGCFALSHQTY"].Visible = false;
+                        dgvVerifyInstruction.Columns["DGCFALSHISIN"].Visible = false;
+                        dgvVerifyInstruction.Columns["DGCCURRENTQTY"].Visible = true;
+                        dgvVerifyInstruction.Columns["DGCBALQTY"].Visible = true;
+                        dgvVerifyInstruction.Columns["DGCFALSHQTY"].Visible = false;
                         break;
                     // TurnOver matches Incoming except that it shows its extra panel and hides the
                     // current and balance quantity columns.
@@ -93,17 +93,17 @@ namespace BelmeRa.Transactions.Instructions
                         c4de01422435464a314fc9b0ddef249b1.Visibility = System.Windows.Visibility.Collapsed;
                         c945969c17af62724a2c46676c5755458.Visibility = System.Windows.Visibility.Collapsed;
                         cbeb5dab23fe87e945b2dcd24fa5c8ba2.Visibility = System.Windows.Visibility.Collapsed;
-                        cb65141912bf592b4bbb02ac575e92426.Columns["DGCFAMILYNAME"].Visible = true;
-                        cb65141912bf592b4bbb02ac575e92426.Columns["DGCDPID"].Visible = false;
-                        cb65141912bf592b4bbb02ac575e92426.Columns["DGCLTID"].Visible = false;
-                        cb65141912bf592b4bbb02ac575e92426.Columns["DGCLTNAME"].Visible = false;
-                        cb65141912bf592b4bbb02ac575e92426.Columns["DGCFAMILYNAME"].VisibleIndex = 11;
-                        cb65141912bf592b4bbb02ac575e92426.Columns["DGCFAMILYCODE"].Visible = false;
+                        dgvVerifyInstruction.Columns["DGCFAMILYNAME"].Visible = true;
+                        dgvVerifyInstruction.Columns["DGCDPID"].Visible = false;
+                        dgvVerifyInstruction.Columns["DGCLTID"].Visible = false;
+                        dgvVerifyInstruction.Columns["DGCLTNAME"].Visible = false;
+                        dgvVerifyInstruction.Columns["DGCFAMILYNAME"].VisibleIndex = 11;
+                        dgvVerifyInstruction.Columns["DGCFAMILYCODE"].Visible = false;
                         cb6952b70117eb83f1b390c2f55d250e7.Visibility = System.Windows.Visibility.Visible;
-                        cb65141912bf592b4bbb02ac575e92426.Columns["DGCFALSHISIN"].Visible = false;
-                        cb65141912bf592b4bbb02ac575e92426.Columns["DGCCURRENTQTY"].Visible = false;
-                        cb65141912bf592b4bbb02ac575e92426.Columns["DGCBALQTY"].Visible = false;
-                        cb65141912bf592b4bbb02ac575e92426.Columns["DGCFALSHQTY"].Visible = false;
+                        dgvVerifyInstruction.Columns["DGCFALSHISIN"].Visible = false;
+                        dgvVerifyInstruction.Columns["DGCCURRENTQTY"].Visible = false;
+                        dgvVerifyInstruction.Columns["DGCBALQTY"].Visible = false;
+                        dgvVerifyInstruction.Columns["DGCFALSHQTY"].Visible = false;
                         break;
                     // Outgoing and ARN do not set the last two panels that Incoming and TurnOver
                     // collapse, so those keep whatever state the previous type left.
@@ -112,28 +112,28 @@ namespace BelmeRa.Transactions.Instructions
                         c55f60088c1aab767cedfcbdf01b426a5.Visibility = System.Windows.Visibility.Collapsed;
                         c3e8537a74fb57b4e0e060e2a83d70d77.Visibility = System.Windows.Visibility.Collapsed;
                         c4de01422435464a314fc9b0ddef249b1.Visibility = System.Windows.Visibility.Visible;
-                        cb65141912bf592b4bbb02ac575e92426.Columns["DGCFAMILYNAME"].Visible = false;
-                        cb65141912bf592b4bbb02ac575e92426.Columns["DGCDPID"].Visible = false;
-                        cb65141912bf592b4bbb02ac575e92426.Columns["DGCLTID"].Visible = true;
-                        cb65141912bf592b4bbb02ac575e92426.Columns["DGCLTNAME"].Visible = true;
+                        dgvVerifyInstruction.Columns["DGCFAMILYNAME"].Visible = false;
+                        dgvVerifyInstruction.Columns["DGCDPID"].Visible = false;
+                        dgvVerifyInstruction.Columns["DGCLTID"].Visible = true;
+                        dgvVerifyInstruction.Columns["DGCLTNAME"].Visible = true;
                         // The client ID takes visible position 11 and the client name 12, after
                         // the fixed columns.
-                        cb65141912bf592b4bbb02ac575e92426.Columns["DGCLTID"].VisibleIndex = 11;
-                        cb65141912bf592b4bbb02ac575e92426.Columns["DGCLTNAME"].VisibleIndex = 12;
+                        dgvVerifyInstruction.Columns["DGCLTID"].VisibleIndex = 11;
+                        dgvVerifyInstruction.Columns["DGCLTNAME"].VisibleIndex = 12;
                         // Outgoing and ARN show the result and balance columns. Incoming and
                         // TurnOver never hide them, so after Outgoing or ARN they stay visible.
-                        cb65141912bf592b4bbb02ac575e92426.Columns["DGCRESULT"].Visible = true;
-                        cb65141912bf592b4bbb02ac575e92426.Columns["DGCACCBALQTY"].Visible = true;
-                        cb65141912bf592b4bbb02ac575e92426.Columns["DGCTestBalQty"].Visible = true;
-                        cb65141912bf592b4bbb02ac575e92426.Columns["DGCMarginHoldingQty"].Visible = true;
-                        cb65141912bf592b4bbb02ac575e92426.Columns["DGCProvideBalQty"].Visible = true;
-                        cb65141912bf592b4bbb02ac575e92426.Columns["DGCProHoldingQty"].Visible = true;
-                        cb65141912bf592b4bbb02ac575e92426.Columns["DGCFalshBalQty"].Visible = true;
-                        cb65141912bf592b4bbb02ac575e92426.Columns["DGCFBHoldingQty"].Visible = true;
-                        cb65141912bf592b4bbb02ac575e92426.Columns["DGCFALSHISIN"].Visible = true;
-                        cb65141912bf592b4bbb02ac575e92426.Columns["DGCCURRENTQTY"].Visible = true;
-                        cb65141912bf592b4bbb02ac575e92426.Columns["DGCBALQTY"].Visible = true;
-                        cb65141912bf592b4bbb02ac575e92426.Columns["DGCFALSHQTY"].Visible = true;
+                        dgvVerifyInstruction.Columns["DGCRESULT"].Visible = true;
+                        dgvVerifyInstruction.Columns["DGCACCBALQTY"].Visible = true;
+                        dgvVerifyInstruction.Columns["DGCTestBalQty"].Visible = true;
+                        dgvVerifyInstruction.Columns["DGCMarginHoldingQty"].Visible = true;
+                        dgvVerifyInstruction.Columns["DGCProvideBalQty"].Visible = true;
+                        dgvVerifyInstruction.Columns["DGCProHoldingQty"].Visible = true;
+                        dgvVerifyInstruction.Columns["DGCFalshBalQty"].Visible = true;
+                        dgvVerifyInstruction.Columns["DGCFBHoldingQty"].Visible = true;
+                        dgvVerifyInstruction.Columns["DGCFALSHISIN"].Visible = true;
+                        dgvVerifyInstruction.Columns["DGCCURRENTQTY"].Visible = true;
+                        dgvVerifyInstruction.Columns["DGCBALQTY"].Visible = true;
+                        dgvVerifyInstruction.Columns["DGCFALSHQTY"].Visible = true;
                         // Called only for Outgoing and ARN, after the balance columns have been
                         // made visible.
                         SetProvideBal();
@@ -146,25 +146,25 @@ namespace BelmeRa.Transactions.Instructions
                         c4de01422435464a314fc9b0ddef249b1.Visibility = System.Windows.Visibility.Collapsed;
                         cb6952b70117eb83f1b390c2f55d250e7.Visibility = System.Windows.Visibility.Collapsed;
                         cb6952b70117eb83f1b390c2f55d250e7.Visibility = System.Windows.Visibility.Collapsed;
-                        cb65141912bf592b4bbb02ac575e92426.Columns["DGCFAMILYNAME"].Visible = false;
-                        cb65141912bf592b4bbb02ac575e92426.Columns["DGCDPID"].Visible = true;
-                        cb65141912bf592b4bbb02ac575e92426.Columns["DGCLTID"].Visible = false;
-                        cb65141912bf592b4bbb02ac575e92426.Columns["DGCLTNAME"].Visible = false;
+                        dgvVerifyInstruction.Columns["DGCFAMILYNAME"].Visible = false;
+                        dgvVerifyInstruction.Columns["DGCDPID"].Visible = true;
+                        dgvVerifyInstruction.Columns["DGCLTID"].Visible = false;
+                        dgvVerifyInstruction.Columns["DGCLTNAME"].Visible = false;
                         // In ARN the DP ID takes visible position 10, one place earlier than the
                         // family or client columns in the other types.
-                        cb65141912bf592b4bbb02ac575e92426.Columns["DGCDPID"].VisibleIndex = 10;
-                        cb65141912bf592b4bbb02ac575e92426.Columns["DGCRESULT"].Visible = true;
-                        cb65141912bf592b4bbb02ac575e92426.Columns["DGCACCBALQTY"].Visible = true;
-                        cb65141912bf592b4bbb02ac575e92426.Columns["DGCTestBalQty"].Visible = true;
-                        cb65141912bf592b4bbb02ac575e92426.Columns["DGCMarginHoldingQty"].Visible = true;
-                        cb65141912bf592b4bbb02ac575e92426.Columns["DGCProvideBalQty"].Visible = true;
-                        cb65141912bf592b4bbb02ac575e92426.Columns["DGCProHoldingQty"].Visible = true;
-                        cb65141912bf592b4bbb02ac575e92426.Columns["DGCFalshBalQty"].Visible = true;
-                        cb65141912bf592b4bbb02ac575e92426.Columns["DGCFBHoldingQty"].Visible = true;
-                        cb65141912bf592b4bbb02ac575e92426.Columns["DGCFALSHISIN"].Visible = false;
-                        cb65141912bf592b4bbb02ac575e92426.Columns["DGCCURRENTQTY"].Visible = true;
-                        cb65141912bf592b4bbb02ac575e92426.Columns["DGCBALQTY"].Visible = true;
-                        cb65141912bf592b4bbb02ac575e92426.Columns["DGCFALSHQTY"].Visible = false;
+                        dgvVerifyInstruction.Columns["DGCDPID"].VisibleIndex = 10;
+                        dgvVerifyInstruction.Columns["DGCRESULT"].Visible = true;
+                        dgvVerifyInstruction.Columns["DGCACCBALQTY"].Visible = true;
+                        dgvVerifyInstruction.Columns["DGCTestBalQty"].Visible = true;
+                        dgvVerifyInstruction.Columns["DGCMarginHoldingQty"].Visible = true;
+                        dgvVerifyInstruction.Columns["DGCProvideBalQty"].Visible = true;
+                        dgvVerifyInstruction.Columns["DGCProHoldingQty"].Visible = true;
+                        dgvVerifyInstruction.Columns["DGCFalshBalQty"].Visible = true;
+                        dgvVerifyInstruction.Columns["DGCFBHoldingQty"].Visible = true;
+                        dgvVerifyInstruction.Columns["DGCFALSHISIN"].Visible = false;
+                        dgvVerifyInstruction.Columns["DGCCURRENTQTY"].Visible = true;
+                        dgvVerifyInstruction.Columns["DGCBALQTY"].Visible = true;
+                        dgvVerifyInstruction.Columns["DGCFALSHQTY"].Visible = false;
                         SetProvideBal();
                         cb6952b70117eb83f1b390c2f55d250e7.Visibility = System.Windows.Visibility.Collapsed;
                         break;

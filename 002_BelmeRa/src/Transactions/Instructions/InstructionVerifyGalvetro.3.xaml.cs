@@ -72,7 +72,7 @@ namespace BelmeRa.Transactions.Instructions
             {
                 return;
             }
-            var itm = this.cb65141912bf592b4bbb02ac575e92426.CurrentItem as InstructionVerifySC;
+            var itm = this.dgvVerifyInstruction.CurrentItem as InstructionVerifySC;
             if (itm == null)
             {
                 return;
@@ -375,12 +375,12 @@ namespace BelmeRa.Transactions.Instructions
                         }
                         // Only a row with CSELECT unticked can be rejected. A ticked row gets the
                         // prompt below instead.
-                        if (Convert.ToBoolean(cb65141912bf592b4bbb02ac575e92426.GetCellValue(this.cd84388344e54d41ff0416574e15f6f15.FocusedRowHandle, "CSELECT")) == false)
+                        if (Convert.ToBoolean(dgvVerifyInstruction.GetCellValue(this.cd84388344e54d41ff0416574e15f6f15.FocusedRowHandle, "CSELECT")) == false)
                         {
                             // This instance is never shown. It is only used to read
                             // InstructionVerifyRejectData so the permission checks can run before
                             // any dialog appears.
-                            this.rejectDialog = new InstructionVerifyRejectDialog(Convert.ToString(cb65141912bf592b4bbb02ac575e92426.GetCellValue(this.cd84388344e54d41ff0416574e15f6f15.FocusedRowHandle, "CSERIALNO")), Convert.ToInt32(cb65141912bf592b4bbb02ac575e92426.GetCellValue(this.cd84388344e54d41ff0416574e15f6f15.FocusedRowHandle, "NTRANSACTION")));
+                            this.rejectDialog = new InstructionVerifyRejectDialog(Convert.ToString(dgvVerifyInstruction.GetCellValue(this.cd84388344e54d41ff0416574e15f6f15.FocusedRowHandle, "CSERIALNO")), Convert.ToInt32(dgvVerifyInstruction.GetCellValue(this.cd84388344e54d41ff0416574e15f6f15.FocusedRowHandle, "NTRANSACTION")));
                             InstructionVerifySC CurRow = this.rejectDialog.InstructionVerifyRejectData;
                             bool reject = false;
                             InstructionVerifySC slRow = new InstructionVerifySC();
@@ -452,7 +452,7 @@ namespace BelmeRa.Transactions.Instructions
                             {
                                 // A new dialog is built for display, and its Closed handler
                                 // applies the rejection.
-                                this.rejectDialog = new InstructionVerifyRejectDialog(Convert.ToString(cb65141912bf592b4bbb02ac575e92426.GetCellValue(this.cd84388344e54d41ff0416574e15f6f15.FocusedRowHandle, "CSERIALNO")), Convert.ToInt32(cb65141912bf592b4bbb02ac575e92426.GetCellValue(this.cd84388344e54d41ff0416574e15f6f15.FocusedRowHandle, "NTRANSACTION")));
+                                this.rejectDialog = new InstructionVerifyRejectDialog(Convert.ToString(dgvVerifyInstruction.GetCellValue(this.cd84388344e54d41ff0416574e15f6f15.FocusedRowHandle, "CSERIALNO")), Convert.ToInt32(dgvVerifyInstruction.GetCellValue(this.cd84388344e54d41ff0416574e15f6f15.FocusedRowHandle, "NTRANSACTION")));
                                 // The handler must be attached before ShowDialog. ShowDialog
                                 // blocks until the window closes, so Closed fires before
                                 // ShowDialog returns.

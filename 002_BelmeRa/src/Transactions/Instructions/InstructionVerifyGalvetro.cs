@@ -58,8 +58,8 @@ public partial class InstructionVerifyGalvetro : BaseControl, IBaseControl
 
     private void GetSettlementDetails(int nFilter)
     {
-        wcf.GetSettlementDetailsCompleted += Transaction_GetSettlementDetailsCompleted;
-        wcf.GetSettlementDetailsAsync(CurrWindowType, nFilter, CurrInstructionType, CurrInstructionVerifyParam.NFIRMNUMBER);
+        Transaction.GetSettlementDetailsCompleted += Transaction_GetSettlementDetailsCompleted;
+        Transaction.GetSettlementDetailsAsync(CurrWindowType, nFilter, CurrInstructionType, CurrInstructionVerifyParam.NFIRMNUMBER);
     }
     #region Parameters
     private InstructionVerifyParamSC GetInstructionVerifyParam()
@@ -214,7 +214,7 @@ public partial class InstructionVerifyGalvetro : BaseControl, IBaseControl
         IsLoading = true;
         // The fetch is asynchronous, so the tabs below are disabled before any result arrives.
         // Tabs of the other instruction types stay disabled until Cancel or Clear re-enables them.
-        wcf.GetInstructionVerifyAsync(GetInstructionVerifyParam());
+        Transaction.GetInstructionVerifyAsync(GetInstructionVerifyParam());
         if (CurrInstructionType == BelmeRa.Model.Masters.Instructions.Confiscate)
         {
             this.tiHoldSlip.IsEnabled = false;
@@ -265,10 +265,10 @@ public partial class InstructionVerifyGalvetro : BaseControl, IBaseControl
         }
         else
         {
-            wcf.SaveInstructionVerifyCompleted += Transaction_SaveInstructionVerifyCompleted;
+            Transaction.SaveInstructionVerifyCompleted += Transaction_SaveInstructionVerifyCompleted;
             // The parameter is serialized before this call returns, so replacing the list on the
             // next line does not change what is sent.
-            wcf.SaveInstructionVerifyAsync(Decompressor.Serialize(GetSaveVerifyInstructionsParam()), this.fc.GetCurrentFormState());
+            Transaction.SaveInstructionVerifyAsync(Decompressor.Serialize(GetSaveVerifyInstructionsParam()), this.fc.GetCurrentFormState());
             this.currInstructionVerify = new List<InstructionVerifySC>();
             UpdateRecordCount();
         }
@@ -343,7 +343,7 @@ public partial class InstructionVerifyGalvetro : BaseControl, IBaseControl
         // This overrides the option set by GetInstructionVerifyParam. Because param is the shared
         // object, "P" stays on it until the next GetInstructionVerifyParam call rewrites COPTION.
         param.COPTION = "P";
-        wcf.GetInstructionVerifyAsync(param, "P");
+        Transaction.GetInstructionVerifyAsync(param, "P");
     }
 
     private void TxtBranch_SearchClicked(object sender, SimpleSearchEditArgs e)

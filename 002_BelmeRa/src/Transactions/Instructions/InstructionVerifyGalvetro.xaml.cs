@@ -38,7 +38,7 @@ namespace BelmeRa.Transactions.Instructions
         {
             InitializeComponent();
 
-            Transaction = ServiceFactory.GetTransactionServiceReference();
+            Transaction = ServiceFactory.GetTransactionsSrvClient();
             Transaction.GetVerifyHoldingDetailsCompleted += new EventHandler<GetVerifyHoldingDetailsCompletedEventArgs>(Transaction_GetVerifyHoldingDetailsCompleted);
             Transaction.GetInstructionVerifyCompleted += new EventHandler<GetInstructionVerifyCompletedEventArgs>(mClient_GetInstructionVerifyCompleted);
 

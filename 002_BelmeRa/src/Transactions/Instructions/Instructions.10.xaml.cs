@@ -43,17 +43,17 @@ namespace BelmeRa.Transactions.Instructions
             }
             // A blank quantity moves focus to the CM ID/BO ID cell and leaves without marking the
             // row invalid. All later checks are skipped for that row.
-            if (dgvISINView.Columns[nameof(InstructionISINSC.NQUANTITY)].Visible)
+            if (dgvInstructionsDetailsView.Columns[nameof(InstructionISINSC.NQUANTITY)].Visible)
             {
                 // Convert.ToString turns null into an empty string, so null and whitespace both
                 // count as blank in every check here.
                 if (string.IsNullOrWhiteSpace(Convert.ToString(row.NQUANTITY)))
                 {
-                    this.tvwISINView.SelectCell(this.tvwISINView.FocusedRowHandle, dgvISINView.Columns[nameof(InstructionISINSC.CCMIDBOID)]);
+                    this.dgvInstructionsDetailsView.SelectCell(this.dgvInstructionsDetailsView.FocusedRowHandle, dgvInstructionsDetailsView.Columns[nameof(InstructionISINSC.CCMIDBOID)]);
                     return;
                 }
             }
-            if (dgvISINView.Columns[nameof(InstructionISINSC.CCMIDBOID)].Visible)
+            if (dgvInstructionsDetailsView.Columns[nameof(InstructionISINSC.CCMIDBOID)].Visible)
             {
                 if (string.IsNullOrWhiteSpace(Convert.ToString(row.CCMIDBOID)))
                 {
@@ -63,7 +63,7 @@ namespace BelmeRa.Transactions.Instructions
                     return;
                 }
             };
-            if (dgvISINView.Columns[nameof(InstructionISINSC.CNSDLDPID)].Visible)
+            if (dgvInstructionsDetailsView.Columns[nameof(InstructionISINSC.CNSDLDPID)].Visible)
             {
                 if (string.IsNullOrWhiteSpace(Convert.ToString(row.CNSDLDPID)))
                 {
@@ -86,7 +86,7 @@ namespace BelmeRa.Transactions.Instructions
                 && (CurrInstructions.CTRANSFERREASONCODE == "01" || (CurrInstructions.CTRANSFERREASONCODE == "15" || CurrInstructions.CTRANSFERREASONCODE == "39"))
             ))
             {
-                if (dgvISINView.Columns[nameof(InstructionISINSC.CINSTPAYMENTMODE)].Visible)
+                if (dgvInstructionsDetailsView.Columns[nameof(InstructionISINSC.CINSTPAYMENTMODE)].Visible)
                 {
                     if (string.IsNullOrWhiteSpace(Convert.ToString(row.CINSTPAYMENTMODE)))
                     {
@@ -98,7 +98,7 @@ namespace BelmeRa.Transactions.Instructions
                         ShowInformation(e.ErrorContent.ToString());
                     }
                 };
-                if (dgvISINView.Columns[nameof(InstructionISINSC.DINSTPAYMENTDATE)].Visible)
+                if (dgvInstructionsDetailsView.Columns[nameof(InstructionISINSC.DINSTPAYMENTDATE)].Visible)
                 {
                     if (string.IsNullOrWhiteSpace(Convert.ToString(row.DINSTPAYMENTDATE)))
                     {
@@ -110,9 +110,9 @@ namespace BelmeRa.Transactions.Instructions
                 // Bank, branch, transfer and cheque details are required only when the payment
                 // mode column is shown and the mode is not "CASH". If that column is hidden, all
                 // of them are skipped.
-                if (dgvISINView.Columns[nameof(InstructionISINSC.CINSTPAYMENTMODE)].Visible && row.CINSTPAYMENTMODE != "CASH")
+                if (dgvInstructionsDetailsView.Columns[nameof(InstructionISINSC.CINSTPAYMENTMODE)].Visible && row.CINSTPAYMENTMODE != "CASH")
                 {
-                    if (dgvISINView.Columns[nameof(InstructionISINSC.CINSTPAYMENTBANKAC)].Visible)
+                    if (dgvInstructionsDetailsView.Columns[nameof(InstructionISINSC.CINSTPAYMENTBANKAC)].Visible)
                     {
                         if (string.IsNullOrWhiteSpace(Convert.ToString(row.CINSTPAYMENTBANKAC)))
                         {
@@ -121,7 +121,7 @@ namespace BelmeRa.Transactions.Instructions
                             ShowInformation(e.ErrorContent.ToString());
                         }
                     }
-                    if (dgvISINView.Columns[nameof(InstructionISINSC.CINSTPAYMENTBANKAC)].Visible)
+                    if (dgvInstructionsDetailsView.Columns[nameof(InstructionISINSC.CINSTPAYMENTBANKAC)].Visible)
                     {
                         if (!string.IsNullOrWhiteSpace(Convert.ToString(row.CINSTPAYMENTBANKAC)))
                         {
@@ -135,7 +135,7 @@ namespace BelmeRa.Transactions.Instructions
                             }
                         }
                     }
-                    if (dgvISINView.Columns[nameof(InstructionISINSC.CINSTPAYMENTBANKNAME)].Visible)
+                    if (dgvInstructionsDetailsView.Columns[nameof(InstructionISINSC.CINSTPAYMENTBANKNAME)].Visible)
                     {
                         if (string.IsNullOrWhiteSpace(Convert.ToString(row.CINSTPAYMENTBANKNAME)))
                         {
@@ -144,7 +144,7 @@ namespace BelmeRa.Transactions.Instructions
                             ShowInformation(e.ErrorContent.ToString());
                         }
                     }
-                    if (dgvISINView.Columns[nameof(InstructionISINSC.CINSTPAYMENTBANKNAME)].Visible)
+                    if (dgvInstructionsDetailsView.Columns[nameof(InstructionISINSC.CINSTPAYMENTBANKNAME)].Visible)
                     {
                         if (!string.IsNullOrWhiteSpace(Convert.ToString(row.CINSTPAYMENTBANKNAME)))
                         {
@@ -156,7 +156,7 @@ namespace BelmeRa.Transactions.Instructions
                             }
                         }
                     }
-                    if (dgvISINView.Columns[nameof(InstructionISINSC.CINSTPAYMENTBANKBRANCH)].Visible)
+                    if (dgvInstructionsDetailsView.Columns[nameof(InstructionISINSC.CINSTPAYMENTBANKBRANCH)].Visible)
                     {
                         if (string.IsNullOrWhiteSpace(Convert.ToString(row.CINSTPAYMENTBANKBRANCH)))
                         {
@@ -165,7 +165,7 @@ namespace BelmeRa.Transactions.Instructions
                             ShowInformation(e.ErrorContent.ToString());
                         }
                     }
-                    if (dgvISINView.Columns[nameof(InstructionISINSC.CINSTPAYMENTBANKBRANCH)].Visible)
+                    if (dgvInstructionsDetailsView.Columns[nameof(InstructionISINSC.CINSTPAYMENTBANKBRANCH)].Visible)
                     {
                         if (!string.IsNullOrWhiteSpace(Convert.ToString(row.CINSTPAYMENTBANKBRANCH)))
                         {
@@ -177,7 +177,7 @@ namespace BelmeRa.Transactions.Instructions
                             }
                         }
                     }
-                    if (dgvISINView.Columns[nameof(InstructionISINSC.CINSTPAYMENTTRANSFREE)].Visible)
+                    if (dgvInstructionsDetailsView.Columns[nameof(InstructionISINSC.CINSTPAYMENTTRANSFREE)].Visible)
                     {
                         if (string.IsNullOrWhiteSpace(Convert.ToString(row.CINSTPAYMENTTRANSFREE)))
                         {
@@ -186,7 +186,7 @@ namespace BelmeRa.Transactions.Instructions
                             ShowInformation(e.ErrorContent.ToString());
                         }
                     }
-                    if (dgvISINView.Columns[nameof(InstructionISINSC.CINSTPAYMENTTRANSFREE)].Visible)
+                    if (dgvInstructionsDetailsView.Columns[nameof(InstructionISINSC.CINSTPAYMENTTRANSFREE)].Visible)
                     {
                         if (!string.IsNullOrWhiteSpace(Convert.ToString(row.CINSTPAYMENTTRANSFREE)))
                         {
@@ -198,7 +198,7 @@ namespace BelmeRa.Transactions.Instructions
                             }
                         }
                     }
-                    if (dgvISINView.Columns[nameof(InstructionISINSC.CINSTPAYMENTCHEQUENUMBER)].Visible)
+                    if (dgvInstructionsDetailsView.Columns[nameof(InstructionISINSC.CINSTPAYMENTCHEQUENUMBER)].Visible)
                     {
                         if (string.IsNullOrWhiteSpace(Convert.ToString(row.CINSTPAYMENTCHEQUENUMBER)))
                         {
@@ -207,7 +207,7 @@ namespace BelmeRa.Transactions.Instructions
                             ShowInformation(e.ErrorContent.ToString());
                         }
                     }
-                    if (dgvISINView.Columns[nameof(InstructionISINSC.CINSTPAYMENTCHEQUENUMBER)].Visible && !string.IsNullOrWhiteSpace(Convert.ToString(row.CINSTPAYMENTCHEQUENUMBER)))
+                    if (dgvInstructionsDetailsView.Columns[nameof(InstructionISINSC.CINSTPAYMENTCHEQUENUMBER)].Visible && !string.IsNullOrWhiteSpace(Convert.ToString(row.CINSTPAYMENTCHEQUENUMBER)))
                     {
                         if (Convert.ToString(row.CINSTPAYMENTCHEQUENUMBER).Trim().Length > 22)
                         {
@@ -246,7 +246,7 @@ namespace BelmeRa.Transactions.Instructions
             {
                 // The settlement number is copied only for a single row being created. With
                 // several rows, each keeps its own value.
-                if (InstructionISIN != null && ucOperations.CurrFormState == AppControls.FormStates.Create && InstructionISIN.Count == 1 && dgvISINView.Columns[nameof(InstructionISINSC.NSETTLEMENTNUMBER)].Visible)
+                if (InstructionISIN != null && operations.CurrFormState == AppControls.FormStates.Create && InstructionISIN.Count == 1 && dgvInstructionsDetailsView.Columns[nameof(InstructionISINSC.NSETTLEMENTNUMBER)].Visible)
                 {
                     InstructionISIN[0].NSETTLEMENTNUMBER = Convert.ToString(e.Value);
                 }
@@ -303,11 +303,11 @@ namespace BelmeRa.Transactions.Instructions
             // column.
             if (chkInterSettlement.IsChecked.GetValueOrDefault())
             {
-                dgvISINView.Columns[nameof(InstructionISINSC.CCMIDBOID)].AllowEditing = DevExpress.Utils.DefaultBoolean.True;
+                dgvInstructionsDetailsView.Columns[nameof(InstructionISINSC.CCMIDBOID)].AllowEditing = DevExpress.Utils.DefaultBoolean.True;
             }
             else
             {
-                dgvISINView.Columns[nameof(InstructionISINSC.CCMIDBOID)].AllowEditing = DevExpress.Utils.DefaultBoolean.False;
+                dgvInstructionsDetailsView.Columns[nameof(InstructionISINSC.CCMIDBOID)].AllowEditing = DevExpress.Utils.DefaultBoolean.False;
             }
         }
         private void cboMode_LostFocus(object sender, RoutedEventArgs e)
@@ -346,13 +346,13 @@ namespace BelmeRa.Transactions.Instructions
                 // The cached settlement is cleared so that it is looked up again for the new
                 // exchange.
                 tempSettlement = null;
-                if (ucOperations.CurrFormState == FormStates.AddingNew || ucOperations.CurrFormState == FormStates.UpdatingPrevious)
+                if (operations.CurrFormState == FormStates.AddingNew || operations.CurrFormState == FormStates.UpdatingPrevious)
                 {
                     // In create and edit, the market code is always reset to "CA" before CM ID
                     // details are fetched for the exchange ID.
                     CurrInstructions.CMARKETCODE = "CA";
                     IsLoading = true;
-                    proxyHelperClient.GetCMIDDetailsAsync(selectedValue[0], false);
+                    Helper.GetCMIDDetailsAsync(selectedValue[0], false);
                 }
                 if (selectedItem != null)
                 {
@@ -360,7 +360,7 @@ namespace BelmeRa.Transactions.Instructions
                     CurrInstructions.CSETTLEMENTYEAR = selectedItem.DisplayMember.Split(' ').FirstOrDefault();
 
                 }
-                if (ucOperations.CurrFormState == FormStates.AddingNew || ucOperations.CurrFormState == FormStates.UpdatingPrevious)
+                if (operations.CurrFormState == FormStates.AddingNew || operations.CurrFormState == FormStates.UpdatingPrevious)
                 {
                     // Early pay-in/pay-out also fetches BO ID and CM ID for the exchange and firm
                     // number.
@@ -373,13 +373,13 @@ namespace BelmeRa.Transactions.Instructions
                 }
                 if (InstructionISIN != null)
                 {
-                    if (ucOperations.CurrFormState == FormStates.AddingNew)
+                    if (operations.CurrFormState == FormStates.AddingNew)
                     {
                         // The year is copied only when exactly one row exists, so multi-row
                         // entries keep their own years.
                         if (InstructionISIN.Count == 1)
                         {
-                            if (dgvISINView.Columns[nameof(InstructionISINSC.CSETTLEMENTYEAR)].Visible)
+                            if (dgvInstructionsDetailsView.Columns[nameof(InstructionISINSC.CSETTLEMENTYEAR)].Visible)
                             {
                                 InstructionISIN[0].CSETTLEMENTYEAR = CurrInstructions.CSETTLEMENTYEAR;
                             }
@@ -388,7 +388,7 @@ namespace BelmeRa.Transactions.Instructions
                 }
                 if (CurrWindowType == WindowType.MarginPledge || CurrWindowType == WindowType.MarginPledgeClosure)
                 {
-                    if (ucOperations.CurrFormState == FormStates.UpdatingPrevious || ucOperations.CurrFormState == FormStates.AddingNew)
+                    if (operations.CurrFormState == FormStates.UpdatingPrevious || operations.CurrFormState == FormStates.AddingNew)
                     {
                         if (InstructionISIN.Count != 0)
                         {

@@ -36,20 +36,20 @@ namespace BelmeRa.Transactions.Instructions
             {
             // The cell's display text is written back as its value, so the column keeps the text
             // the user sees.
-            string Desc = Convert.ToString(dgViewerISIN.GetCellDisplayText(e.RowHandle, e.Column));
-            dgViewerISIN.SetCellValue(e.RowHandle, dgViewerISIN.Columns[nameof(InstructionISINSC.CISINDESC)], Desc);
+            string Desc = Convert.ToString(dgvInstructionsDetails.GetCellDisplayText(e.RowHandle, e.Column));
+            dgvInstructionsDetails.SetCellValue(e.RowHandle, dgvInstructionsDetails.Columns[nameof(InstructionISINSC.CISINDESC)], Desc);
             }
             else if (e.Column.FieldName == nameof(InstructionISINSC.NMID))
             {
                 if (!string.IsNullOrWhiteSpace(Convert.ToString(e.Value)))
                 {
-                    string curCMId = dgViewerISIN.GetCellDisplayText(e.RowHandle, e.Column);
+                    string curCMId = dgvInstructionsDetails.GetCellDisplayText(e.RowHandle, e.Column);
                     bool isValid = IsValidISIN(curCMId);
 
                     // IsLoading is raised before the asynchronous ISIN check and stays raised
                     // until its completion runs.
                     IsLoading = true;
-                    tClient.CheckISINDetailsAsync(curCMId, e.RowHandle);
+                    Transac.CheckISINDetailsAsync(curCMId, e.RowHandle);
                     return;
                 }
             }
@@ -57,13 +57,13 @@ namespace BelmeRa.Transactions.Instructions
             {          
                 if (!string.IsNullOrWhiteSpace(Convert.ToString(e.Value)))
                 {
-                    tClient.GetNSDLDPNameCompleted += new EventHandler<BelmeRa.TransactionsRef.GetNSDLDPNameCompletedEventArgs>(Transaction_GetNSDLDPNameCompleted);
-                    tClient.GetNSDLDPNameAsync(Convert.ToString(e.Value), e.RowHandle);
+                    Transac.GetNSDLDPNameCompleted += new EventHandler<BelmeRa.TransactionsRef.GetNSDLDPNameCompletedEventArgs>(Transaction_GetNSDLDPNameCompleted);
+                    Transac.GetNSDLDPNameAsync(Convert.ToString(e.Value), e.RowHandle);
 
 
                     // Rows are aligned only on a new instruction; nothing is done for an empty
                     // list.
-                    if (ucOperations.CurrFormState != FormStates.AddingNew)
+                    if (operations.CurrFormState != FormStates.AddingNew)
                     {
                         return;
                     }
@@ -87,7 +87,7 @@ namespace BelmeRa.Transactions.Instructions
                 if (!string.IsNullOrWhiteSpace(Convert.ToString(e.Value)))
                 {
                     InstructionISINSC row = e.Row as InstructionISINSC;
-                    double NCONQTY= Convert.ToDouble(dgViewerISIN.GetCellValue(e.RowHandle, nameof(InstructionISINSC.NCONQTY)));
+                    double NCONQTY= Convert.ToDouble(dgvInstructionsDetails.GetCellValue(e.RowHandle, nameof(InstructionISINSC.NCONQTY)));
                     double NPRICE = Convert.ToDouble(e.Value);
                     ChangePrice(row ,NPRICE );
                     setTotalAmt();
@@ -103,13 +103,13 @@ namespace BelmeRa.Transactions.Instructions
                     // The recalculation below applies only to these reason codes for off-market
                     // and margin instructions; code 1014 qualifies for the two listed DP IDs
                     // whatever the transaction type.
-                    if ((trans == Model.Masters.Instructions.OffMarket && (CurrInstructions.CTRANSFERREASONCODE == "1002" ||
+                    if ((iCurrMace == Model.Masters.Instructions.OffMarket && (CurrInstructions.CTRANSFERREASONCODE == "1002" ||
                         CurrInstructions.CTRANSFERREASONCODE == "1003" ||
                         CurrInstructions.CTRANSFERREASONCODE == "1012" ||
                         CurrInstructions.CTRANSFERREASONCODE == "1013")) ||
                         (CurrInstructions.CTRANSFERREASONCODE == "1014"
                         && (Company.Current.NDPID == 25100 || Company.Current.NDPID == 56600)) ||
-                        (trans == Model.Masters.Instructions.Margin && (CurrInstructions.CTRANSFERREASONCODE == "1002" || CurrInstructions.CTRANSFERREASONCODE == "1003" || CurrInstructions.CTRANSFERREASONCODE == "0806")))
+                        (iCurrMace == Model.Masters.Instructions.Margin && (CurrInstructions.CTRANSFERREASONCODE == "1002" || CurrInstructions.CTRANSFERREASONCODE == "1003" || CurrInstructions.CTRANSFERREASONCODE == "0806")))
                     {
                         double NComsqty = Convert.ToDouble(e.Value);
                         double NComamt = NCONQTY * NPRICE;
@@ -137,7 +137,7 @@ namespace BelmeRa.Transactions.Instructions
                     // Totals are kept only while creating or editing. Only the stored amounts are
                     // summed and nothing is recomputed from the new quantity, so amounts of 1250.5
                     // and 300 show as "1550.50".
-                    if (ucOperations.CurrFormState != FormStates.AddingNew && ucOperations.CurrFormState != FormStates.UpdatingPrevious)
+                    if (operations.CurrFormState != FormStates.AddingNew && operations.CurrFormState != FormStates.UpdatingPrevious)
                     {
                         return;
                     }
@@ -206,15 +206,15 @@ namespace BelmeRa.Transactions.Instructions
             {
                 if (!string.IsNullOrWhiteSpace(Convert.ToString(e.Value)))
                 {
-                    long NCCID= Convert.ToInt64(dgViewerISIN.GetCellValue(e.RowHandle, nameof(InstructionISINSC.NCCID)));
-                    string NCCIDConvert = AppHelpers.ConvertToBOID(NCCID, cbDepCode.SelectedCompany);
+                    long NCCID= Convert.ToInt64(dgvInstructionsDetails.GetCellValue(e.RowHandle, nameof(InstructionISINSC.NCCID)));
+                    string NCCIDConvert = AppHelpers.ConvertToBOID(NCCID, cmbCMMailbackFormatCode.SelectedCompany);
 
                     // The handler is detached around this write so storing the converted BO ID
                     // does not re-enter this branch and convert the already converted value a
                     // second time.
-                    dgvISINView.CellValueChanged -= DgvISINView_CellValueChanged;
-                    dgViewerISIN.SetCellValue(e.RowHandle, nameof(InstructionISINSC.NCCID), NCCIDConvert);
-                    dgvISINView.CellValueChanged += DgvISINView_CellValueChanged;
+                    dgvInstructionsDetailsView.CellValueChanged -= DgvISINView_CellValueChanged;
+                    dgvInstructionsDetails.SetCellValue(e.RowHandle, nameof(InstructionISINSC.NCCID), NCCIDConvert);
+                    dgvInstructionsDetailsView.CellValueChanged += DgvISINView_CellValueChanged;
 
                     if (NCCID == Convert.ToInt64(CurrInstructions.CCLIENTBOID))
                     {
@@ -224,13 +224,13 @@ namespace BelmeRa.Transactions.Instructions
                         if (cbKYCExists.IsChecked == false)
                         {
                             ShowInformation("You have entered your Bo Id in the CM BO ID. Please check.", () => { }); ;
-                            dgViewerISIN.SetCellValue(e.RowHandle, nameof(InstructionISINSC.NCCID), string.Empty);
+                            dgvInstructionsDetails.SetCellValue(e.RowHandle, nameof(InstructionISINSC.NCCID), string.Empty);
                         }
                     }
                     IsLoading = true;
-                    tClient.GetCMIDNameCompleted += new EventHandler<BelmeRa.TransactionsRef.GetCMIDNameCompletedEventArgs>(Transaction_GetCMIDNameCompleted);
-                    tClient.GetCMIDNameAsync(cbDepCode.SelectedCompany, NCCID.ToString(), Convert.ToString(cmbTransType.SelectedItem), e.RowHandle);
-                    if (ucOperations.CurrFormState != FormStates.AddingNew)
+                    Transac.GetCMIDNameCompleted += new EventHandler<BelmeRa.TransactionsRef.GetCMIDNameCompletedEventArgs>(Transaction_GetCMIDNameCompleted);
+                    Transac.GetCMIDNameAsync(cmbCMMailbackFormatCode.SelectedCompany, NCCID.ToString(), Convert.ToString(cmbTransType.SelectedItem), e.RowHandle);
+                    if (operations.CurrFormState != FormStates.AddingNew)
                     {
                         return;
                     }
@@ -256,16 +256,16 @@ namespace BelmeRa.Transactions.Instructions
                     }
                     // The exchange is read from the focused row, not e.RowHandle, so the edited
                     // row must be the focused one.
-                    var exch = Convert.ToString(dgViewerISIN.GetCellValue(dgvISINView.FocusedRowHandle , nameof(InstructionISINSC.CEXCHANGEID)));
+                    var exch = Convert.ToString(dgvInstructionsDetails.GetCellValue(dgvInstructionsDetailsView.FocusedRowHandle , nameof(InstructionISINSC.CEXCHANGEID)));
                     // _UCCParam is replaced on every lookup. COPTION selects the kind of lookup
                     // and CCALLFROM carries the column name that is sent with it.
-                    _UCCParam = new UCCPARAMSC();
-                    _UCCParam.COPTION = "UCC_DETAILS";
-                    _UCCParam.CCHKDATA = e.Value.ToString();
-                    _UCCParam.CCALLFROM = nameof(InstructionISINSC.EXCHPID);
-                    _UCCParam.CEXCHANGEDID = exch;
-                    cHelpersClient.GetUCCListCompleted += new EventHandler<GetUCCListCompletedEventArgs>(_HelpersSrvClient_GetUCCListCompleted);
-                    cHelpersClient.GetUCCListAsync(Company.Current.NFIRMNUMBER, _UCCParam);
+                    mUCCParam = new UCCPARAMSC();
+                    mUCCParam.COPTION = "UCC_DETAILS";
+                    mUCCParam.CCHKDATA = e.Value.ToString();
+                    mUCCParam.CCALLFROM = nameof(InstructionISINSC.EXCHPID);
+                    mUCCParam.CEXCHANGEDID = exch;
+                    Helper.GetUCCListCompleted += new EventHandler<GetUCCListCompletedEventArgs>(_HelpersSrvClient_GetUCCListCompleted);
+                    Helper.GetUCCListAsync(Company.Current.NFIRMNUMBER, mUCCParam);
                     return;
                 }
             }
@@ -273,17 +273,17 @@ namespace BelmeRa.Transactions.Instructions
             {
                 if (!string.IsNullOrWhiteSpace(Convert.ToString(e.Value)))
                 {
-                    string CTENDERID = dgViewerISIN.GetCellDisplayText(e.RowHandle, e.Column);
+                    string CTENDERID = dgvInstructionsDetails.GetCellDisplayText(e.RowHandle, e.Column);
 
-                    _UCCParam = new UCCPARAMSC();
-                    _UCCParam.COPTION = "TENDERID";
-                    _UCCParam.CCHKDATA = CTENDERID;
-                    _UCCParam.CCALLFROM = nameof(InstructionISINSC.CEXCHANGEID);
+                    mUCCParam = new UCCPARAMSC();
+                    mUCCParam.COPTION = "TENDERID";
+                    mUCCParam.CCHKDATA = CTENDERID;
+                    mUCCParam.CCALLFROM = nameof(InstructionISINSC.CEXCHANGEID);
                     // The old and new tender IDs are both sent so the lookup can see the change.
-                    _UCCParam.COLDVALUE = Convert.ToString(e.OldValue);
-                    _UCCParam.CNEWVALUE = e.Value.ToString();
-                    cHelpersClient.GetUCCListCompleted += new EventHandler<GetUCCListCompletedEventArgs>(_HelpersSrvClient_GetUCCListCompleted);
-                    cHelpersClient.GetUCCListAsync(Company.Current.NFIRMNUMBER, _UCCParam);
+                    mUCCParam.COLDVALUE = Convert.ToString(e.OldValue);
+                    mUCCParam.CNEWVALUE = e.Value.ToString();
+                    Helper.GetUCCListCompleted += new EventHandler<GetUCCListCompletedEventArgs>(_HelpersSrvClient_GetUCCListCompleted);
+                    Helper.GetUCCListAsync(Company.Current.NFIRMNUMBER, mUCCParam);
                     return;
                 }
             }
@@ -291,12 +291,12 @@ namespace BelmeRa.Transactions.Instructions
             {
                 if (!string.IsNullOrWhiteSpace(Convert.ToString(e.Value)))
                 {
-                    _UCCParam = new UCCPARAMSC();
-                    _UCCParam.COPTION = "RESON_DESC";
-                    _UCCParam.CCHKDATA = e.Value.ToString();
-                    _UCCParam.CCALLFROM = nameof(InstructionISINSC.CREASONDESC);
-                    cHelpersClient.GetUCCListCompleted += new EventHandler<GetUCCListCompletedEventArgs>(_HelpersSrvClient_GetUCCListCompleted);
-                    cHelpersClient.GetUCCListAsync(Company.Current.NFIRMNUMBER, _UCCParam);
+                    mUCCParam = new UCCPARAMSC();
+                    mUCCParam.COPTION = "RESON_DESC";
+                    mUCCParam.CCHKDATA = e.Value.ToString();
+                    mUCCParam.CCALLFROM = nameof(InstructionISINSC.CREASONDESC);
+                    Helper.GetUCCListCompleted += new EventHandler<GetUCCListCompletedEventArgs>(_HelpersSrvClient_GetUCCListCompleted);
+                    Helper.GetUCCListAsync(Company.Current.NFIRMNUMBER, mUCCParam);
                     return;
                 }
             }
@@ -305,14 +305,14 @@ namespace BelmeRa.Transactions.Instructions
                 if (!string.IsNullOrWhiteSpace(Convert.ToString(e.Value)))
                 {                  
                     // Client IDs are not converted or looked up for margin instructions.
-                    if (trans == Model.Masters.Instructions.Margin)
+                    if (iCurrMace == Model.Masters.Instructions.Margin)
                         return;
                     
-                    long NCLIENTID = Convert.ToInt64(dgViewerISIN.GetCellValue(e.RowHandle, nameof(InstructionISINSC.NCLIENTID)));
-                    string NCLIENTIDConvert = AppHelpers.ConvertToBOID(NCLIENTID, cbDepCode.SelectedCompany);
-                    dgvISINView.CellValueChanged -= DgvISINView_CellValueChanged;
-                    dgViewerISIN.SetCellValue(e.RowHandle, nameof(InstructionISINSC.NCLIENTID), NCLIENTIDConvert);
-                    dgvISINView.CellValueChanged += DgvISINView_CellValueChanged;
+                    long NCLIENTID = Convert.ToInt64(dgvInstructionsDetails.GetCellValue(e.RowHandle, nameof(InstructionISINSC.NCLIENTID)));
+                    string NCLIENTIDConvert = AppHelpers.ConvertToBOID(NCLIENTID, cmbCMMailbackFormatCode.SelectedCompany);
+                    dgvInstructionsDetailsView.CellValueChanged -= DgvISINView_CellValueChanged;
+                    dgvInstructionsDetails.SetCellValue(e.RowHandle, nameof(InstructionISINSC.NCLIENTID), NCLIENTIDConvert);
+                    dgvInstructionsDetailsView.CellValueChanged += DgvISINView_CellValueChanged;
                     if (NCLIENTID == Convert.ToInt64(CurrInstructions.CCLIENTBOID))
                     {
 
@@ -321,12 +321,12 @@ namespace BelmeRa.Transactions.Instructions
                         if (cbKYCExists.IsChecked == false)
                         {
                             ShowInformation("You have entered your Bo Id in the CM BO ID. Please check.", () => { });
-                            dgViewerISIN.SetCellValue(e.RowHandle, nameof(InstructionISINSC.NCLIENTID), string.Empty);
+                            dgvInstructionsDetails.SetCellValue(e.RowHandle, nameof(InstructionISINSC.NCLIENTID), string.Empty);
                         }
                     }
                     IsLoading = true;
-                    tClient.GetCMIDNameCompleted += new EventHandler<BelmeRa.TransactionsRef.GetCMIDNameCompletedEventArgs>(Transaction_GetCMIDNameCompleted);
-                    tClient.GetCMIDNameAsync(cbDepCode.SelectedCompany, NCLIENTID.ToString(), Convert.ToString(cmbTransType.SelectedItem), e.RowHandle);
+                    Transac.GetCMIDNameCompleted += new EventHandler<BelmeRa.TransactionsRef.GetCMIDNameCompletedEventArgs>(Transaction_GetCMIDNameCompleted);
+                    Transac.GetCMIDNameAsync(cmbCMMailbackFormatCode.SelectedCompany, NCLIENTID.ToString(), Convert.ToString(cmbTransType.SelectedItem), e.RowHandle);
                     return;
                 }
             }
@@ -335,11 +335,11 @@ namespace BelmeRa.Transactions.Instructions
                 if (!string.IsNullOrWhiteSpace(Convert.ToString(e.Value)))
                 {
 
-                    tClient.GetNSDLDPNameCompleted += new EventHandler<BelmeRa.TransactionsRef.GetNSDLDPNameCompletedEventArgs>(Transaction_GetNSDLDPNameCompleted);
-                    tClient.GetNSDLDPNameAsync(Convert.ToString(e.Value), e.RowHandle);
+                    Transac.GetNSDLDPNameCompleted += new EventHandler<BelmeRa.TransactionsRef.GetNSDLDPNameCompletedEventArgs>(Transaction_GetNSDLDPNameCompleted);
+                    Transac.GetNSDLDPNameAsync(Convert.ToString(e.Value), e.RowHandle);
 
                     // The same fill-down as for the NSDL DP ID, applied only to new instructions.
-                    if (ucOperations.CurrFormState == FormStates.AddingNew)
+                    if (operations.CurrFormState == FormStates.AddingNew)
                     {
                         if (InstructionISIN.Count != 0)
                         {

@@ -53,12 +53,12 @@ namespace BelmeRa.Transactions.Instructions
 
 
                     //Set properties of the parent set on sibling ISIN
-                    if (c12f11dada6f697213c54e80e8d98479a.VisibleRowCount > 0)
+                    if (dgvInstructionsDetails.VisibleRowCount > 0)
                     {
                         // Row 0 is the first visible row. It acts as the template for every line
                         // added after it, so clearing-member, DP, UCC and CCUSPA details follow
                         // the first line, not the header.
-                        var oldISIN = (InstructionISINSC)c12f11dada6f697213c54e80e8d98479a.GetRow(0);
+                        var oldISIN = (InstructionISINSC)dgvInstructionsDetails.GetRow(0);
                         newISIN.CCMIDBOID = oldISIN.CCMIDBOID;
                         newISIN.CCMIDNAME = oldISIN.CCMIDNAME;
                         newISIN.CNSDLDPID = oldISIN.CNSDLDPID;
@@ -92,7 +92,7 @@ namespace BelmeRa.Transactions.Instructions
                         // the codes are 13560, 82903, 82910 and 82915. With CDSLPMT they are
                         // 13560, 82903 and 83378. Code 82922 qualifies under either depository,
                         // but only when the current company's NDPID is 25100 or 56600.
-                        if ((c14402de362c6cd00372018156f3e4090 == Model.Masters.Instructions.NSDLPMT && (CurrInstructions.CTRANSFERREASONCODE == "13560" || CurrInstructions.CTRANSFERREASONCODE == "82903" || CurrInstructions.CTRANSFERREASONCODE == "82910" || CurrInstructions.CTRANSFERREASONCODE == "82915")) || ((CurrInstructions.CTRANSFERREASONCODE == "82922" && (Company.Current.NDPID == 25100 || Company.Current.NDPID == 56600)) || (c14402de362c6cd00372018156f3e4090 == Model.Masters.Instructions.CDSLPMT && (CurrInstructions.CTRANSFERREASONCODE == "13560" || (CurrInstructions.CTRANSFERREASONCODE == "82903" || CurrInstructions.CTRANSFERREASONCODE == "83378")))))
+                        if ((iCurrMace == Model.Masters.Instructions.NSDLPMT && (CurrInstructions.CTRANSFERREASONCODE == "13560" || CurrInstructions.CTRANSFERREASONCODE == "82903" || CurrInstructions.CTRANSFERREASONCODE == "82910" || CurrInstructions.CTRANSFERREASONCODE == "82915")) || ((CurrInstructions.CTRANSFERREASONCODE == "82922" && (Company.Current.NDPID == 25100 || Company.Current.NDPID == 56600)) || (iCurrMace == Model.Masters.Instructions.CDSLPMT && (CurrInstructions.CTRANSFERREASONCODE == "13560" || (CurrInstructions.CTRANSFERREASONCODE == "82903" || CurrInstructions.CTRANSFERREASONCODE == "83378")))))
                         {
                             // Even for a qualifying reason code, nothing is carried unless the
                             // parameter matches DepositoryMethod.PMT by name.
@@ -129,18 +129,18 @@ namespace BelmeRa.Transactions.Instructions
         private void DgvISINView_HiddenEditor(object sender, DevExpress.Xpf.Grid.EditorEventArgs e)
         {
             // Pending cell edits are committed before the column-specific cleanup.
-            var commit = c12f11dada6f697213c54e80e8d98479a.View.CommitEditing();
+            var commit = dgvInstructionsDetails.View.CommitEditing();
 
             // When the exchange editor closes, its selection handler is detached. Later selection
             // changes there then no longer reset the row's market type.
-            if (e.Column.FieldName == "CCOUNTEREXCHANGE" && c26ce643c2a0b2bc816f6226bd7076724.ActiveEditor != null)
+            if (e.Column.FieldName == "CCOUNTEREXCHANGE" && dgvInstructionsDetailsView.ActiveEditor != null)
             {
-                ((DevExpress.Xpf.Editors.ComboBoxEdit)c26ce643c2a0b2bc816f6226bd7076724.ActiveEditor).SelectedIndexChanged -= new System.Windows.RoutedEventHandler(ExchangeID_SelectedIndexChanged);
+                ((DevExpress.Xpf.Editors.ComboBoxEdit)dgvInstructionsDetailsView.ActiveEditor).SelectedIndexChanged -= new System.Windows.RoutedEventHandler(ExchangeID_SelectedIndexChanged);
             }
             else if (e.Column.FieldName == "CCOUNTERMARKETTYPE")
             {
                 // Rebinds the market-type column to InstructionMarketType after its editor closes.
-                AppHelpers.SetComboSource(c12f11dada6f697213c54e80e8d98479a, "CCOUNTERMARKETTYPE", this.InstructionMarketType);
+                AppHelpers.SetComboSource(dgvInstructionsDetails, "CCOUNTERMARKETTYPE", this.InstructionMarketType);
             }
         }
 
@@ -154,7 +154,7 @@ namespace BelmeRa.Transactions.Instructions
             {
                 if (e.GridSelectedItem == null)
                 {
-                    c26ce643c2a0b2bc816f6226bd7076724.ValidateEditor(@"VisibleUpdated");
+                    dgvInstructionsDetailsView.ValidateEditor(@"VisibleUpdated");
                 }
             }
         }
@@ -163,7 +163,7 @@ namespace BelmeRa.Transactions.Instructions
         {
             if (e.Identity.ToString() == "GridISIN")
             {
-                c26ce643c2a0b2bc816f6226bd7076724.ValidateEditor(@"VisibleUpdated");
+                dgvInstructionsDetailsView.ValidateEditor(@"VisibleUpdated");
             }
         }
 
@@ -182,24 +182,24 @@ namespace BelmeRa.Transactions.Instructions
             }
             else if (e.Identity.ToString() == "GridISIN")
             {
-                var row = (InstructionISINSC)c12f11dada6f697213c54e80e8d98479a.CurrentItem;
+                var row = (InstructionISINSC)dgvInstructionsDetails.CurrentItem;
                 var isin = (ISINDetailsSC)e.GridSelectedItem;
 
                 row.CISINCODE = isin.CISIN;
                 row.CISINSHORTNAME = isin.CISINNAME;
                 row.NCLOSINGVALUE = isin.NISINPAIDUPVAL;
 
-                c26ce643c2a0b2bc816f6226bd7076724.ShowEditor(@"CISINSHORTNAME");
+                dgvInstructionsDetailsView.ShowEditor(@"CISINSHORTNAME");
                 SetISINEditableAndSuggestions(row.CISINCODE);
 
                 // The screen is flagged as loading while the ISIN is checked asynchronously for
                 // the focused row handle.
                 this.IsLoading = true;
-                Transac.CheckISINDetailsAsync(row.CISINCODE, c26ce643c2a0b2bc816f6226bd7076724.FocusedRowHandle);
+                Transac.CheckISINDetailsAsync(row.CISINCODE, dgvInstructionsDetailsView.FocusedRowHandle);
             }
             else if (e.Identity.ToString() == "CMSPID")
             {
-                var newAcc = (InstructionISINSC)c12f11dada6f697213c54e80e8d98479a.CurrentItem;
+                var newAcc = (InstructionISINSC)dgvInstructionsDetails.CurrentItem;
                 var c = (Model.NSDLDetailsSC)e.GridSelectedItem;
                 newAcc.CNSDLDPNAME = c.CDPNAME;
                 newAcc.CNSDLDPID = c.CDPID;
@@ -207,11 +207,11 @@ namespace BelmeRa.Transactions.Instructions
 
                 if (!subsequentvalidation.Equals("") && !subsequentvalidation.Equals(""))
                 {
-                    c26ce643c2a0b2bc816f6226bd7076724.ShowEditor(@"CNSDLDPID");
+                    dgvInstructionsDetailsView.ShowEditor(@"CNSDLDPID");
                 }
                 else
                 {
-                    c26ce643c2a0b2bc816f6226bd7076724.ShowEditor(@"CCOUNTEREXCHANGE");
+                    dgvInstructionsDetailsView.ShowEditor(@"CCOUNTEREXCHANGE");
                 }
             }
             else if (e.Identity.ToString() == "DgvClientDetails")
@@ -222,12 +222,12 @@ namespace BelmeRa.Transactions.Instructions
             }
             else if (e.Identity.ToString() == "CTMID")
             {
-                var newAcc = (InstructionISINSC)c12f11dada6f697213c54e80e8d98479a.CurrentItem;
-                c26ce643c2a0b2bc816f6226bd7076724.UpdateRowState();
+                var newAcc = (InstructionISINSC)dgvInstructionsDetails.CurrentItem;
+                dgvInstructionsDetailsView.UpdateRowState();
                 var c = (ClientDetailsSC)e.GridSelectedItem;
                 newAcc.CCMIDBOID = c.CCLIENTBOID;
                 newAcc.CCMIDNAME = c.CCLIENTNAME;
-                c26ce643c2a0b2bc816f6226bd7076724.ShowEditor(@"CTMID");
+                dgvInstructionsDetailsView.ShowEditor(@"CTMID");
             }
             else if (e.Identity.ToString() == "CNSETTNO")
             {
@@ -253,7 +253,7 @@ namespace BelmeRa.Transactions.Instructions
                 cbb616c5d65144a3bf3948b7b0fd16cb9.Text = CurrInstructions.CDESCRIPTION;
                 // The description editors are shown for codes 81003 and 81004 under NSDLPMT, but
                 // only for 81003 under CDSLPMT.
-                if (((CurrInstructions.CTRANSFERREASONCODE == "81003" || CurrInstructions.CTRANSFERREASONCODE == "81004") && c14402de362c6cd00372018156f3e4090 == Model.Masters.Instructions.NSDLPMT) || (CurrInstructions.CTRANSFERREASONCODE == "81003" && c14402de362c6cd00372018156f3e4090 == Model.Masters.Instructions.CDSLPMT))
+                if (((CurrInstructions.CTRANSFERREASONCODE == "81003" || CurrInstructions.CTRANSFERREASONCODE == "81004") && iCurrMace == Model.Masters.Instructions.NSDLPMT) || (CurrInstructions.CTRANSFERREASONCODE == "81003" && iCurrMace == Model.Masters.Instructions.CDSLPMT))
                 {
                     c98443c0300fd44dbaaaf635ea093ab8b.Visibility = System.Windows.Visibility.Visible;
                     cbb616c5d65144a3bf3948b7b0fd16cb9.Visibility = System.Windows.Visibility.Visible;
@@ -267,61 +267,61 @@ namespace BelmeRa.Transactions.Instructions
             }
             else if (e.Identity.ToString() == "UCCCEXCH")
             {
-                var newAcc = (InstructionISINSC)c12f11dada6f697213c54e80e8d98479a.CurrentItem;
+                var newAcc = (InstructionISINSC)dgvInstructionsDetails.CurrentItem;
                 var c = (UCCCEXCH)e.GridSelectedItem;
                 newAcc.CUCCEXCHANGEID = c.CEXCHANGEID;
-                c26ce643c2a0b2bc816f6226bd7076724.ShowEditor(@"UCCCCCID");
+                dgvInstructionsDetailsView.ShowEditor(@"UCCCCCID");
             }
             else if (e.Identity.ToString() == "UCCCCCID")
             {
-                var newAcc = (InstructionISINSC)c12f11dada6f697213c54e80e8d98479a.CurrentItem;
+                var newAcc = (InstructionISINSC)dgvInstructionsDetails.CurrentItem;
                 var c = (UCCCCCID)e.GridSelectedItem;
                 newAcc.NCCID = c.nclearinghouseid;
-                c26ce643c2a0b2bc816f6226bd7076724.ShowEditor(@"CCMID");
+                dgvInstructionsDetailsView.ShowEditor(@"CCMID");
             }
             else if (e.Identity.ToString() == "UCCCMID")
             {
-                var newAcc = (InstructionISINSC)c12f11dada6f697213c54e80e8d98479a.CurrentItem;
+                var newAcc = (InstructionISINSC)dgvInstructionsDetails.CurrentItem;
                 var c = (UCCCMID)e.GridSelectedItem;
                 newAcc.CCMID = c.CCMID;
-                c26ce643c2a0b2bc816f6226bd7076724.ShowEditor(@"UCCTMID");
+                dgvInstructionsDetailsView.ShowEditor(@"UCCTMID");
             }
             else if (e.Identity.ToString() == "UCCTMID")
             {
-                var newAcc = (InstructionISINSC)c12f11dada6f697213c54e80e8d98479a.CurrentItem;
+                var newAcc = (InstructionISINSC)dgvInstructionsDetails.CurrentItem;
                 var c = (UCCTMID)e.GridSelectedItem;
                 newAcc.CTMID = c.CTMID;
-                c26ce643c2a0b2bc816f6226bd7076724.ShowEditor(@"CIdentifier");
+                dgvInstructionsDetailsView.ShowEditor(@"CIdentifier");
             }
             else if (e.Identity.ToString() == "UCCSEGMENT")
             {
-                var newAcc = (InstructionISINSC)c12f11dada6f697213c54e80e8d98479a.CurrentItem;
+                var newAcc = (InstructionISINSC)dgvInstructionsDetails.CurrentItem;
                 var c = (UCCSEGMENT)e.GridSelectedItem;              
                 newAcc.CSEGMENTCODE = c.CSEGMENTCODE;
-                c26ce643c2a0b2bc816f6226bd7076724.ShowEditor(@"UCCCMID");
+                dgvInstructionsDetailsView.ShowEditor(@"UCCCMID");
             }
             else if (e.Identity.ToString() == "UCCCCCID1")
             {
                 // With CDSLPMT the picked client is not written to the row. Focus still returns to
                 // the same column.
-                if (c14402de362c6cd00372018156f3e4090 != Model.Masters.Instructions.CDSLPMT)
+                if (iCurrMace != Model.Masters.Instructions.CDSLPMT)
                 {
-                    var newAcc = (InstructionISINSC)c12f11dada6f697213c54e80e8d98479a.CurrentItem;
-                    c26ce643c2a0b2bc816f6226bd7076724.UpdateRowState();
+                    var newAcc = (InstructionISINSC)dgvInstructionsDetails.CurrentItem;
+                    dgvInstructionsDetailsView.UpdateRowState();
                     var c = (ClientDetailsSC)e.GridSelectedItem;
                     newAcc.CCUSPABOID = c.CCLIENTBOID;
                     newAcc.CCMIDNAME = c.CCLIENTNAME;
                 }
 
-                c26ce643c2a0b2bc816f6226bd7076724.ShowEditor(@"UCCCCCID1");
+                dgvInstructionsDetailsView.ShowEditor(@"UCCCCCID1");
             }
             else if (e.Identity.ToString() == "CMSPID1")
             {
-                var newAcc = (InstructionISINSC)c12f11dada6f697213c54e80e8d98479a.CurrentItem;
+                var newAcc = (InstructionISINSC)dgvInstructionsDetails.CurrentItem;
                 var c = (Model.NSDLDetailsSC)e.GridSelectedItem;
                 newAcc.CNSDLDPNAME = c.CDPNAME;
                 newAcc.CCUSPADPID = c.CDPID;
-                c26ce643c2a0b2bc816f6226bd7076724.ShowEditor(@"UCCCCCID1");
+                dgvInstructionsDetailsView.ShowEditor(@"UCCCCCID1");
             }
         }
 
@@ -354,7 +354,7 @@ namespace BelmeRa.Transactions.Instructions
 
             // In New state, a single existing line also takes the header's settlement year. With
             // more lines, only the market code is pushed to each of them below.
-            if (selectedMarketType != null && this.InstructionISIN != null && c0b3790dbc70f59f5abe6f7bbc194f46e != null && c0b3790dbc70f59f5abe6f7bbc194f46e.CurrFormState == FormStates.AddingNew)
+            if (selectedMarketType != null && this.InstructionISIN != null && operations != null && operations.CurrFormState == FormStates.AddingNew)
             {
                 if (this.InstructionISIN.Count == 1)
                 {
@@ -363,7 +363,7 @@ namespace BelmeRa.Transactions.Instructions
                 }
             }
 
-            if (c0b3790dbc70f59f5abe6f7bbc194f46e.CurrFormState == FormStates.UpdatingPrevious || c0b3790dbc70f59f5abe6f7bbc194f46e.CurrFormState == FormStates.AddingNew)
+            if (operations.CurrFormState == FormStates.UpdatingPrevious || operations.CurrFormState == FormStates.AddingNew)
             {
                 if (this.InstructionISIN.Count != 0)
                 {
@@ -388,7 +388,7 @@ namespace BelmeRa.Transactions.Instructions
             // value.
             CurrInstructions.CTRANSFEROPTION = ((ComboBoxData)c91ee34e26275a5873322405e11879e58.SelectedItem).DisplayMember;
 
-            if (c14402de362c6cd00372018156f3e4090 == Model.Masters.Instructions.NSDLPMT)
+            if (iCurrMace == Model.Masters.Instructions.NSDLPMT)
             {
                 // Under NSDLPMT, a change of transfer mode drops the current client details.
                 CurrClientDetails = null;
@@ -425,8 +425,8 @@ namespace BelmeRa.Transactions.Instructions
                 // Marks the holding as used by a line. The row-state handler clears this if the
                 // new row has errors.
                 bo.Metadata = true;
-                int handle = c26ce643c2a0b2bc816f6226bd7076724.FocusedRowHandle;
-                var rows = c26ce643c2a0b2bc816f6226bd7076724.GetRowStates<InstructionISINSC>(RowState.I);
+                int handle = dgvInstructionsDetailsView.FocusedRowHandle;
+                var rows = dgvInstructionsDetailsView.GetRowStates<InstructionISINSC>(RowState.I);
                 InstructionISINSC newRow = null;
                 // An existing new row with a blank ISIN code is reused before a row is added.
                 // Repeated double-clicks therefore fill pending empty rows first and do not pile
@@ -443,7 +443,7 @@ namespace BelmeRa.Transactions.Instructions
                 if (newRow == null)
                 {
                     newRow = new InstructionISINSC();
-                    c26ce643c2a0b2bc816f6226bd7076724.AddNewEmptyRow(newRow);
+                    dgvInstructionsDetailsView.AddNewEmptyRow(newRow);
                 }
                 newRow.CISINCODE = bo.CISINCODE;
                 newRow.CISINSHORTNAME = bo.CISINSHORTNAME;
@@ -457,14 +457,14 @@ namespace BelmeRa.Transactions.Instructions
 
                 ShowCurrentBalanceTransfer();
 
-                c26ce643c2a0b2bc816f6226bd7076724.ShowEditor(@"CISINSHORTNAME");
-                c26ce643c2a0b2bc816f6226bd7076724.ValidateEditor();
+                dgvInstructionsDetailsView.ShowEditor(@"CISINSHORTNAME");
+                dgvInstructionsDetailsView.ValidateEditor();
             }
         }
 
         private void ExchangeID_SelectedIndexChanged(object sender, System.Windows.RoutedEventArgs e)
         {
-            var newAcc = c12f11dada6f697213c54e80e8d98479a.CurrentItem as InstructionISINSC;
+            var newAcc = dgvInstructionsDetails.CurrentItem as InstructionISINSC;
             // Picking an exchange on a line resets that line's market type to "N".
             newAcc.CCOUNTERMARKETTYPE = "N";
             GetFullSettlementYear(newAcc.CCOUNTEREXCHANGE, null);

@@ -76,8 +76,8 @@ namespace BelmeRa.Transactions.Instructions
                     , CurrInstructions.NFILETYPE
                     , System.DateTime.Now.ToString("dd-MMM-yyyy HH:mm:ss")) : null;
             instructionsParam.WindowType = CurrWindowType;
-            Transaction.SaveInstructionCompleted += new EventHandler<BelmeRa.TransactionsRef.SaveInstructionCompletedEventArgs>(Transaction_SaveInstructionCompleted);
-            Transaction.SaveInstructionAsync(instructionsParam, Extensions.GetCurrentFormState(dockLayoutManager1), Model.SerializationHelper.Serialize(DgvInstructionToInsert()), CurrInstructions.Clone());
+            Transac.SaveInstructionCompleted += new EventHandler<BelmeRa.TransactionsRef.SaveInstructionCompletedEventArgs>(Transaction_SaveInstructionCompleted);
+            Transac.SaveInstructionAsync(instructionsParam, Extensions.GetCurrentFormState(dockLayoutManager1), Model.SerializationHelper.Serialize(DgvInstructionToInsert()), CurrInstructions.Clone());
             // Cleared as soon as the async save starts, not when it completes.
             templiqaccount = string.Empty;
 
@@ -118,9 +118,9 @@ namespace BelmeRa.Transactions.Instructions
 
         private void TxtEaryPayinBOID_SearchClicked(object sender, SimpleSearchEditArgs e)
         {
-            _HelpersSrvClient.GetOtherClientListCompleted += _HelpersSrvClient_GetOtherClientListCompleted;
+            Helper.GetOtherClientListCompleted += _HelpersSrvClient_GetOtherClientListCompleted;
             // A null BOID asks for the whole early pay-in list.
-            _HelpersSrvClient.GetOtherClientListAsync(CurrInstructions.NFIRMNUMBER, null, Convert.ToString(GetExchangeCode(CurrInstructions.CEXCHANGEID)), User.Current, SearchType.EarlyPayIn, false);
+            Helper.GetOtherClientListAsync(CurrInstructions.NFIRMNUMBER, null, Convert.ToString(GetExchangeCode(CurrInstructions.CEXCHANGEID)), User.Current, SearchType.EarlyPayIn, false);
         }
 
         private void TxtEaryPayinBOID_Validate(object sender, DevExpress.Xpf.Editors.ValidationEventArgs e)
@@ -152,8 +152,8 @@ namespace BelmeRa.Transactions.Instructions
                     {
                         // The client list is not loaded yet, so fetch it for this BOID and accept
                         // the entry for now.
-                        _HelpersSrvClient.GetOtherClientListCompleted += _HelpersSrvClient_GetOtherClientListCompleted;
-                        _HelpersSrvClient.GetOtherClientListAsync(CurrInstructions.NFIRMNUMBER, BOID, Convert.ToString(GetExchangeCode(CurrInstructions.CEXCHANGEID)), User.Current, SearchType.EarlyPayIn, true);
+                        Helper.GetOtherClientListCompleted += _HelpersSrvClient_GetOtherClientListCompleted;
+                        Helper.GetOtherClientListAsync(CurrInstructions.NFIRMNUMBER, BOID, Convert.ToString(GetExchangeCode(CurrInstructions.CEXCHANGEID)), User.Current, SearchType.EarlyPayIn, true);
                         e.IsValid = true;
                         e.ErrorContent = null;
                     }

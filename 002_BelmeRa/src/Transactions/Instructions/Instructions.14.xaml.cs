@@ -62,14 +62,14 @@ namespace BelmeRa.Transactions.Instructions
                             {
                                 ctxtReleaseRateFP.IsEnabled = true;
                                 MyControlManager.SetIsRequired(ctxtReleaseRateFP, true);
-                                dgvISINView.Columns[Resource.FreeBalQTY].Visible = false;
-                                dgvISINView.Columns[Resource.PledgeBalQTY].Visible = false;
-                                dgvISINView.Columns[Resource.FrozenBalQty].Visible = false;
-                                dgvISINView.Columns[Resource.OwnerPendingConfQTY].Visible = false;
-                                dgvISINView.Columns[Resource.FreePendingConfQTY].Visible = false;
-                                dgvISINView.Columns[Resource.PledgePendingConfQTY].Visible = false;
-                                dgvISINView.Columns[Resource.FrozenPendingConfQTY].Visible = false;
-                                dgvISINView.Columns[Resource.TotalQTY].Visible = true;
+                                dgvInstructionsDetailsView.Columns[Resource.FreeBalQTY].Visible = false;
+                                dgvInstructionsDetailsView.Columns[Resource.PledgeBalQTY].Visible = false;
+                                dgvInstructionsDetailsView.Columns[Resource.FrozenBalQty].Visible = false;
+                                dgvInstructionsDetailsView.Columns[Resource.OwnerPendingConfQTY].Visible = false;
+                                dgvInstructionsDetailsView.Columns[Resource.FreePendingConfQTY].Visible = false;
+                                dgvInstructionsDetailsView.Columns[Resource.PledgePendingConfQTY].Visible = false;
+                                dgvInstructionsDetailsView.Columns[Resource.FrozenPendingConfQTY].Visible = false;
+                                dgvInstructionsDetailsView.Columns[Resource.TotalQTY].Visible = true;
                                 // This reduces to: the code is invocation or revalidation, and the
                                 // mode is NonSDBLREMATCH or NonSDBLIMPORT. Pledge creation always
                                 // takes the else branch.
@@ -123,14 +123,14 @@ namespace BelmeRa.Transactions.Instructions
                                         // codes. Every balance column and the stamp-duty field are
                                         // shown, and the relationship and remarks are cleared.
                                         MyControlManager.SetIsRequired(ctxtTransReasonCodeFP, true);
-                                        dgvISINView.Columns[Resource.FreeBalQTY].Visible = true;
-                                        dgvISINView.Columns[Resource.PledgeBalQTY].Visible = true;
-                                        dgvISINView.Columns[Resource.FrozenBalQty].Visible = true;
-                                        dgvISINView.Columns[Resource.OwnerPendingConfQTY].Visible = true;
-                                        dgvISINView.Columns[Resource.FreePendingConfQTY].Visible = true;
-                                        dgvISINView.Columns[Resource.PledgePendingConfQTY].Visible = true;
-                                        dgvISINView.Columns[Resource.FrozenPendingConfQTY].Visible = true;
-                                        dgvISINView.Columns[Resource.TotalQTY].Visible = true;
+                                        dgvInstructionsDetailsView.Columns[Resource.FreeBalQTY].Visible = true;
+                                        dgvInstructionsDetailsView.Columns[Resource.PledgeBalQTY].Visible = true;
+                                        dgvInstructionsDetailsView.Columns[Resource.FrozenBalQty].Visible = true;
+                                        dgvInstructionsDetailsView.Columns[Resource.OwnerPendingConfQTY].Visible = true;
+                                        dgvInstructionsDetailsView.Columns[Resource.FreePendingConfQTY].Visible = true;
+                                        dgvInstructionsDetailsView.Columns[Resource.PledgePendingConfQTY].Visible = true;
+                                        dgvInstructionsDetailsView.Columns[Resource.FrozenPendingConfQTY].Visible = true;
+                                        dgvInstructionsDetailsView.Columns[Resource.TotalQTY].Visible = true;
                                         cCboRelationShipLI.Visibility = Visibility.Collapsed;
                                         cTxtremarks.Visibility = Visibility.Collapsed;
                                         ctxtRemarks.Visibility = Visibility.Visible;
@@ -143,14 +143,14 @@ namespace BelmeRa.Transactions.Instructions
                                     {
                                         // Other codes in these modes hide all balance columns
                                         // except the total, and also hide the stamp-duty field.
-                                        dgvISINView.Columns[Resource.FreeBalQTY].Visible = false;
-                                        dgvISINView.Columns[Resource.PledgeBalQTY].Visible = false;
-                                        dgvISINView.Columns[Resource.FrozenBalQty].Visible = false;
-                                        dgvISINView.Columns[Resource.OwnerPendingConfQTY].Visible = false;
-                                        dgvISINView.Columns[Resource.FreePendingConfQTY].Visible = false;
-                                        dgvISINView.Columns[Resource.PledgePendingConfQTY].Visible = false;
-                                        dgvISINView.Columns[Resource.FrozenPendingConfQTY].Visible = false;
-                                        dgvISINView.Columns[Resource.TotalQTY].Visible = true;
+                                        dgvInstructionsDetailsView.Columns[Resource.FreeBalQTY].Visible = false;
+                                        dgvInstructionsDetailsView.Columns[Resource.PledgeBalQTY].Visible = false;
+                                        dgvInstructionsDetailsView.Columns[Resource.FrozenBalQty].Visible = false;
+                                        dgvInstructionsDetailsView.Columns[Resource.OwnerPendingConfQTY].Visible = false;
+                                        dgvInstructionsDetailsView.Columns[Resource.FreePendingConfQTY].Visible = false;
+                                        dgvInstructionsDetailsView.Columns[Resource.PledgePendingConfQTY].Visible = false;
+                                        dgvInstructionsDetailsView.Columns[Resource.FrozenPendingConfQTY].Visible = false;
+                                        dgvInstructionsDetailsView.Columns[Resource.TotalQTY].Visible = true;
                                         cCboRelationShipLI.Visibility = Visibility.Collapsed;
                                         cTxtremarks.Visibility = Visibility.Collapsed;
                                         ctxtRemarks.Visibility = Visibility.Visible;
@@ -168,8 +168,8 @@ namespace BelmeRa.Transactions.Instructions
                         // The reason-code list is not loaded yet, so it is requested from the file
                         // service. The value is accepted for now because the answer arrives
                         // asynchronously.
-                        _FileSrvClient.GetInstTranReasonCodeCompleted += _FileSrvClient_GetInstTranReasonCodeCompleted;
-                        _FileSrvClient.GetInstTranReasonCodeAsync(CurrInstructions);
+                        FileBll.GetInstTranReasonCodeCompleted += _FileSrvClient_GetInstTranReasonCodeCompleted;
+                        FileBll.GetInstTranReasonCodeAsync(CurrInstructions);
                         e.IsValid = true;
                         e.ErrorContent = null;
 

@@ -28,14 +28,14 @@ namespace BelmeRa.Transactions.Instructions
             if (e.Error != null)
             {
                 this.ShowServiceError(e.Error);
-                (gridControl1.CurrentItem as InstructionISINSC).CCMIDBOID = null;
+                (dgvInstructionsDetails.CurrentItem as InstructionISINSC).CCMIDBOID = null;
                 return;
             }
             // A null result shows the message but leaves the earlier name in place.
             var accountDetails = Decompressor.DeSerialize<AcTranferToBOName>(e.Result);
             if (accountDetails != null)
             {
-                (gridControl1.CurrentItem as InstructionISINSC).CCMIDNAME = accountDetails.CCLIENTNAME;
+                (dgvInstructionsDetails.CurrentItem as InstructionISINSC).CCMIDNAME = accountDetails.CCLIENTNAME;
             }
             else
             {
@@ -58,11 +58,11 @@ namespace BelmeRa.Transactions.Instructions
 
             // The firm number is kept before CurrInstructions is replaced, so the firm picked on
             // screen survives the reload. A null firm number leaves the value the service sent.
-            firmno = CurrInstructions.NFIRMNUMBER;
+            iCurrClientDPId = CurrInstructions.NFIRMNUMBER;
             CurrInstructions = retList.GetSourceOfType<InstructionsSC>(0);
-            if (firmno != null)
+            if (iCurrClientDPId != null)
             {
-                CurrInstructions.NFIRMNUMBER = firmno.Value;
+                CurrInstructions.NFIRMNUMBER = iCurrClientDPId.Value;
             }
 
             if (!CurrInstructions.IsMetadataEmpty())
@@ -95,9 +95,9 @@ namespace BelmeRa.Transactions.Instructions
             }
 
             // The market type combo source also feeds the settlement year column of the grid.
-            AppHelpers.SetComboSource(gridControl1, "CSETTLEMENTYEAR", cboMarketType.ItemsSource);
-            AppHelpers.SetComboSource(gridControl1, "NMARKETTYPEID", InstructionMarketType);
-            if (ModuleType==Masters.Instructions.IssuerPaymentInstruction || ModuleType==Masters.Instructions.Retirement)
+            AppHelpers.SetComboSource(dgvInstructionsDetails, "CSETTLEMENTYEAR", cboMarketType.ItemsSource);
+            AppHelpers.SetComboSource(dgvInstructionsDetails, "NMARKETTYPEID", InstructionMarketType);
+            if (iCurrMace==Model.Masters.Instructions.IssuerPaymentInstruction || iCurrMace==Model.Masters.Instructions.Retirement)
             {
                 // Only issuer payment and retirement read corporate holdings, from the fourth
                 // entry of the container. The as cast gives null if that entry is not a
@@ -111,14 +111,14 @@ namespace BelmeRa.Transactions.Instructions
             // The new BO id and name fields are shown, and the BO id type is hidden, only when the
             // reason code is one of these two and the module is issuer payment or retirement. This
             // method never collapses them back.
-            if ((CurrInstructions.CTRANSFERREASONCODE == "(09)AEL Cover" || CurrInstructions.CTRANSFERREASONCODE == "(10)Debit Cash Collateral") && ModuleType == Masters.Instructions.IssuerPaymentInstruction || (CurrInstructions.CTRANSFERREASONCODE == "(09)AEL Cover" || CurrInstructions.CTRANSFERREASONCODE == "(10)Debit Cash Collateral") && ModuleType == Masters.Instructions.Retirement)
+            if ((CurrInstructions.CTRANSFERREASONCODE == "(09)AEL Cover" || CurrInstructions.CTRANSFERREASONCODE == "(10)Debit Cash Collateral") && iCurrMace == Model.Masters.Instructions.IssuerPaymentInstruction || (CurrInstructions.CTRANSFERREASONCODE == "(09)AEL Cover" || CurrInstructions.CTRANSFERREASONCODE == "(10)Debit Cash Collateral") && iCurrMace == Model.Masters.Instructions.Retirement)
             {
                 grdNEWBOID.Visibility = System.Windows.Visibility.Visible;
                 grdNEWBOName.Visibility = System.Windows.Visibility.Visible;
                 grdNEWBOIDTYPE.Visibility = System.Windows.Visibility.Collapsed;
             }
 
-            FormButtons.AllowSaving = true;
+            operations.AllowSaving = true;
             IsLoading = false;
             tableView.BeginEditExtended();
             CurrInstructions.BeginEdit();
@@ -127,17 +127,17 @@ namespace BelmeRa.Transactions.Instructions
 
             // Add applies defaults and runs the market type handler by hand. Edit runs the
             // exchange handler instead and is the only state that enables Delete.
-            if (FormButtons.CurrFormState == FormStates.AddingNew)
+            if (operations.CurrFormState == FormStates.AddingNew)
             {
                 SetDefaultsForAdd();
                 MarketType_SelectedIndexChanged(null, null);
-                FormButtons.SetEnable(ButtonType.Save, true);
+                operations.SetEnable(ButtonType.Save, true);
             }
-            else if (FormButtons.CurrFormState == FormStates.UpdatingPrevious)
+            else if (operations.CurrFormState == FormStates.UpdatingPrevious)
             {
                 cboExchange_SelectedIndexChanged(null, null);
-                FormButtons.SetEnable(ButtonType.Delete, true);
-                FormButtons.SetEnable(ButtonType.Save, true);
+                operations.SetEnable(ButtonType.Delete, true);
+                operations.SetEnable(ButtonType.Save, true);
             }
 
             // The slip prefix and number are joined with no separator, so "AB" and 123 give
@@ -223,7 +223,7 @@ namespace BelmeRa.Transactions.Instructions
                 }
                 else
                 {
-                    InstructionISINSC instr = gridControl1.CurrentItem as InstructionISINSC;
+                    InstructionISINSC instr = dgvInstructionsDetails.CurrentItem as InstructionISINSC;
                     if (bo == null || !bo.HasRows())
                     {
                         ShowInformation("Account does not exist");
@@ -252,8 +252,8 @@ namespace BelmeRa.Transactions.Instructions
                 // An unknown ISIN clears the row's ISIN and name and resets NCCPercentage. Focus
                 // moves to the first row after the message.
                 ShowInformation("Invaild ISIN. Please select valid ISIN and continue...", new Action(delegate { gridView1.FocusedRowHandle = 0; }));
-                gridControl1.SetCellValue(rowhandle, gridControl1.Columns["CSELECTISIN"], null);
-                gridControl1.SetCellValue(rowhandle, gridControl1.Columns["CSELECTISINNAME"], null);
+                dgvInstructionsDetails.SetCellValue(rowhandle, dgvInstructionsDetails.Columns["CSELECTISIN"], null);
+                dgvInstructionsDetails.SetCellValue(rowhandle, dgvInstructionsDetails.Columns["CSELECTISINNAME"], null);
                 NCCPercentage = null;
                 return;
             }
@@ -265,12 +265,12 @@ namespace BelmeRa.Transactions.Instructions
             if (ISINDetails[0].CISINFLAG != "Y" && ISINDetails[0].CISINFLAG != "P")
             {
                 ShowInformation("You are not authorized to transact with this ISIN reason : " + ISINDetails[0].CISINSTATUS, new Action(delegate { gridView1.FocusedRowHandle = 0; }));
-                gridControl1.SetCellValue(rowhandle, gridControl1.Columns["CSELECTISIN"], null);
-                gridControl1.SetCellValue(rowhandle, gridControl1.Columns["CSELECTISINNAME"], null);
+                dgvInstructionsDetails.SetCellValue(rowhandle, dgvInstructionsDetails.Columns["CSELECTISIN"], null);
+                dgvInstructionsDetails.SetCellValue(rowhandle, dgvInstructionsDetails.Columns["CSELECTISINNAME"], null);
                 return;
             }
-            gridControl1.SetCellValue(rowhandle, gridControl1.Columns["CSELECTISINNAME"], ISINDetails[0].CISINNAME);
-           gridControl1.SetCellValue(rowhandle, gridControl1.Columns["NCMPRICE"], ISINDetails[0].NCLOSINGRATE);
+            dgvInstructionsDetails.SetCellValue(rowhandle, dgvInstructionsDetails.Columns["CSELECTISINNAME"], ISINDetails[0].CISINNAME);
+           dgvInstructionsDetails.SetCellValue(rowhandle, dgvInstructionsDetails.Columns["NCMPRICE"], ISINDetails[0].NCLOSINGRATE);
             if (InstructionBOHoldings != null )
             {
                 if (InstructionBOHoldings.Count >  0)
@@ -289,12 +289,12 @@ namespace BelmeRa.Transactions.Instructions
             // client.
             if (chkbxOwnBO.IsChecked == true)
             {
-                gridControl1.SetCellValue(rowhandle, gridControl1.Columns["CCMIDBOID"], CurrInstructions.CCLIENTBOID);
-                gridControl1.SetCellValue(rowhandle, gridControl1.Columns["CCMIDNAME"], CurrInstructions.CCLIENTNAME);
+                dgvInstructionsDetails.SetCellValue(rowhandle, dgvInstructionsDetails.Columns["CCMIDBOID"], CurrInstructions.CCLIENTBOID);
+                dgvInstructionsDetails.SetCellValue(rowhandle, dgvInstructionsDetails.Columns["CCMIDNAME"], CurrInstructions.CCLIENTNAME);
             }
             if (selectedholding != null)
             {
-                gridControl1.SetCellValue(rowhandle, gridControl1.Columns["NCCID"], selectedholding.NCCID);
+                dgvInstructionsDetails.SetCellValue(rowhandle, dgvInstructionsDetails.Columns["NCCID"], selectedholding.NCCID);
             }
         }
 
@@ -384,11 +384,11 @@ namespace BelmeRa.Transactions.Instructions
                 LongSlipNo = string.Empty;
                 return;
             }
-            var tstate = FormButtons.OldFormState;
+            var tstate = operations.OldFormState;
             // The firm number is captured before the form is reset below. The approval callback
             // runs only after the message is dismissed, when CurrInstructions is already a new
             // object.
-            firmno = CurrInstructions.NFIRMNUMBER;
+            iCurrClientDPId = CurrInstructions.NFIRMNUMBER;
             ListContainer list = null;
             list = Decompressor.DeSerialize<ListContainer>(e.Result);
             this.ShowSavedSuccessfully(list.GetSourceOfType<string>(0), new Action(
@@ -401,28 +401,28 @@ namespace BelmeRa.Transactions.Instructions
                         // The firm number property is picked per module and bound through dynamic.
                         // A wrong property name fails only at run time. The payout and pay-in
                         // modules set a request type code instead.
-                        if (ModuleType == Masters.Instructions.Dematerialization)
-                            (obj as dynamic).DematFirmNo = firmno;
-                        else if (ModuleType == Masters.Instructions.Rematerialization)
-                            (obj as dynamic).RematFirmNo = firmno;
-                        else if (ModuleType == Masters.Instructions.OffMarketTransfer)
-                            (obj as dynamic).OffMarketFirmNo = firmno;
-                        else if (ModuleType == Masters.Instructions.OpenMarketTransferBOtoBO)
-                            (obj as dynamic).OpenMarketBOtoBOFirmNo = firmno;
-                        else if (ModuleType == Masters.Instructions.OpenMarketTransferBOtoCM)
-                            (obj as dynamic).OpenMarketBOtoCMFirmNo = firmno;
-                        else if (ModuleType == Masters.Instructions.DP2OpenMarketPayout)
+                        if (iCurrMace == Model.Masters.Instructions.Dematerialization)
+                            (obj as dynamic).DematFirmNo = iCurrClientDPId;
+                        else if (iCurrMace == Model.Masters.Instructions.Rematerialization)
+                            (obj as dynamic).RematFirmNo = iCurrClientDPId;
+                        else if (iCurrMace == Model.Masters.Instructions.OffMarketTransfer)
+                            (obj as dynamic).OffMarketFirmNo = iCurrClientDPId;
+                        else if (iCurrMace == Model.Masters.Instructions.OpenMarketTransferBOtoBO)
+                            (obj as dynamic).OpenMarketBOtoBOFirmNo = iCurrClientDPId;
+                        else if (iCurrMace == Model.Masters.Instructions.OpenMarketTransferBOtoCM)
+                            (obj as dynamic).OpenMarketBOtoCMFirmNo = iCurrClientDPId;
+                        else if (iCurrMace == Model.Masters.Instructions.DP2OpenMarketPayout)
                             obj.RequestTypeCode = "BOCM";
-                        else if (ModuleType == Masters.Instructions.DP2OpenMarketPayIn)
+                        else if (iCurrMace == Model.Masters.Instructions.DP2OpenMarketPayIn)
                             obj.RequestTypeCode = "CMBO";
-                        else if (ModuleType == Masters.Instructions.IssuerPayoutInstruction)
-                            (obj as dynamic).IssuerPaymentFirmNo = firmno;
-                        else if (ModuleType == Masters.Instructions.IssuerPaymentInstruction)
-                            (obj as dynamic).IssuerPaymentFirmNo = firmno;
-                        else if (ModuleType == Masters.Instructions.ReverseCorporateAction)
-                            (obj as dynamic).ReverseCorporateActionFirmNo = firmno;
-                        else if (ModuleType == Masters.Instructions.Retirement)
-                            (obj as dynamic).ReverseCorporateActionFirmNo = firmno;
+                        else if (iCurrMace == Model.Masters.Instructions.IssuerPayoutInstruction)
+                            (obj as dynamic).IssuerPaymentFirmNo = iCurrClientDPId;
+                        else if (iCurrMace == Model.Masters.Instructions.IssuerPaymentInstruction)
+                            (obj as dynamic).IssuerPaymentFirmNo = iCurrClientDPId;
+                        else if (iCurrMace == Model.Masters.Instructions.ReverseCorporateAction)
+                            (obj as dynamic).ReverseCorporateActionFirmNo = iCurrClientDPId;
+                        else if (iCurrMace == Model.Masters.Instructions.Retirement)
+                            (obj as dynamic).ReverseCorporateActionFirmNo = iCurrClientDPId;
                         // The display is refreshed whenever the approval window calls back.
                         obj.RMSetCallBack += (x, y) => { RefreshDisplay(); };
                         obj.Show();
@@ -449,8 +449,8 @@ namespace BelmeRa.Transactions.Instructions
             // cboMarketType.ItemsSource is null by now, so the settlement year column loses its
             // list. InstructionMarketType is not reset, so the market type column keeps its
             // earlier list.
-            AppHelpers.SetComboSource(gridControl1, "CSETTLEMENTYEAR", cboMarketType.ItemsSource);
-            AppHelpers.SetComboSource(gridControl1, "NMARKETTYPEID", InstructionMarketType);
+            AppHelpers.SetComboSource(dgvInstructionsDetails, "CSETTLEMENTYEAR", cboMarketType.ItemsSource);
+            AppHelpers.SetComboSource(dgvInstructionsDetails, "NMARKETTYPEID", InstructionMarketType);
             LongSlipNo = string.Empty;
         }
 

@@ -49,8 +49,8 @@ namespace BelmeRa.Transactions.Instructions
                 this.cboPaymentMode.ItemsSource = PaymentModelist;
                 this.cboReason.ItemsSource = TransferReasonComboSource;
                 InstructionMarketType = null;
-                this.gvISIN.CancelEdit();
-                if (ucNext.CurrFormState != FormStates.AddingNew)
+                this.dgvInstructionsDetailsView.CancelEdit();
+                if (operations.CurrFormState != FormStates.AddingNew)
                 {
                     this.cboApplicationReason.SelectedIndex = -1;
                 }
@@ -65,8 +65,8 @@ namespace BelmeRa.Transactions.Instructions
                 dtIntroduced.Text = string.Empty;
                 txtDematCharges.Text = string.Empty;
                 grdMain.Background = new SolidColorBrush(Colors.Transparent);
-                this.ucNext.SetEnable(ButtonType.Add, false);
-                this.ucNext.SetEnable(ButtonType.Save, false);
+                this.operations.SetEnable(ButtonType.Add, false);
+                this.operations.SetEnable(ButtonType.Save, false);
                 cboExecBy.IsReadOnly = false;
                 cboExecBy.IsEnabled = true;
                 isTwofactorAuthenticationScreenOpened = false;
@@ -133,11 +133,11 @@ namespace BelmeRa.Transactions.Instructions
                     }
                 }
             }
-            AppHelpers.SetComboSource(dgvISIN, MCInstructionISIN.NMARKETTYPEID, cboExchange.ItemsSource);
-            AppHelpers.SetComboSource(dgvISIN, MCInstructionISIN.NISINID, InstructionMarketType);
-            AppHelpers.SetComboSource(dgvISIN, "PaymentMode", cboPaymentMode.ItemsSource);
+            AppHelpers.SetComboSource(dgvInstructionsDetails, MCInstructionISIN.NMARKETTYPEID, cboExchange.ItemsSource);
+            AppHelpers.SetComboSource(dgvInstructionsDetails, MCInstructionISIN.NISINID, InstructionMarketType);
+            AppHelpers.SetComboSource(dgvInstructionsDetails, "PaymentMode", cboPaymentMode.ItemsSource);
 
-            if (currentInstruction == Masters.Instructions.BankIPOApplication || currentInstruction == Masters.Instructions.IPOApplication)
+            if (currentInstruction == Model.Masters.Instructions.BankIPOApplication || currentInstruction == Model.Masters.Instructions.IPOApplication)
             {
                 NewlyExecutedSCList = NewlyExecutedSCList = NewlyExecutedSCList = results[3] as List<InstructionsSC>;
             }
@@ -147,34 +147,34 @@ namespace BelmeRa.Transactions.Instructions
             }
 
             NewlyExecutedSCList = NewlyExecutedSCList = NewlyExecutedSCList = results[3] as List<InstructionsSC>;
-            ucNext.AllowSaving = true;
+            operations.AllowSaving = true;
             IsLoading = false;
-            gvISIN.BeginEdit();
+            dgvInstructionsDetailsView.BeginEdit();
             CurrInstructions.BeginEdit();
 
 
             EnableOrDisableButtons(true);
             UpdateTransferOption();
-            if (ucNext.CurrFormState == FormStates.AddingNew)
+            if (operations.CurrFormState == FormStates.AddingNew)
             {
                 InitValuesForNewRequestCreation();
                 MarketType_SelectedIndexChanged(null, null);
-                ucNext.SetEnable(ButtonType.Save, true);
+                operations.SetEnable(ButtonType.Save, true);
                 if (CurrInstructions.CTRANSFERREASONCODE == (InstructionTransferReasonCodeType.eInstructionNonJoint).GetDescription() || CurrInstructions.CTRANSFERREASONCODE == (InstructionTransferReasonCodeType.eInstructionJoint).GetDescription())
                 {
                     cboReason.SelectedIndex = 1;
                 }
             }
-            else if (ucNext.CurrFormState == FormStates.UpdatingPrevious)
+            else if (operations.CurrFormState == FormStates.UpdatingPrevious)
             {
                 this.cboMarketType.ItemsSource = InstructionMarketType.Where(IsMarketTypeAllowedForEdit).ToList();
-                ucNext.SetEnable(ButtonType.Add, true);
-                ucNext.SetEnable(ButtonType.Save, true);
+                operations.SetEnable(ButtonType.Add, true);
+                operations.SetEnable(ButtonType.Save, true);
                 cboExecBy.IsEnabled = false;
                 // Because && binds tighter than ||, this matches either a joint or non-joint
                 // reason code on a bank IPO application, or only the non-joint code on an IPO
                 // application.
-                if ((CurrInstructions.CTRANSFERREASONCODE == (InstructionTransferReasonCodeType.eInstructionNonJoint).GetDescription() || CurrInstructions.CTRANSFERREASONCODE == (InstructionTransferReasonCodeType.eInstructionJoint).GetDescription()) && currentInstruction == Masters.Instructions.BankIPOApplication || (CurrInstructions.CTRANSFERREASONCODE == (InstructionTransferReasonCodeType.eInstructionNonJoint).GetDescription() && currentInstruction == Masters.Instructions.IPOApplication))
+                if ((CurrInstructions.CTRANSFERREASONCODE == (InstructionTransferReasonCodeType.eInstructionNonJoint).GetDescription() || CurrInstructions.CTRANSFERREASONCODE == (InstructionTransferReasonCodeType.eInstructionJoint).GetDescription()) && currentInstruction == Model.Masters.Instructions.BankIPOApplication || (CurrInstructions.CTRANSFERREASONCODE == (InstructionTransferReasonCodeType.eInstructionNonJoint).GetDescription() && currentInstruction == Model.Masters.Instructions.IPOApplication))
                 {
                     lblRelationshipCode.Visibility = Visibility.Visible;
                     txtRelationshipCode.Visibility = Visibility.Visible;
@@ -191,7 +191,7 @@ namespace BelmeRa.Transactions.Instructions
                         txtRelationshipCode.Text = selectedRelationship.CValueMember;
                     }
                 }
-                if (currentInstruction == Masters.Instructions.BankIPOApplication || currentInstruction == Masters.Instructions.IPOApplication)
+                if (currentInstruction == Model.Masters.Instructions.BankIPOApplication || currentInstruction == Model.Masters.Instructions.IPOApplication)
                 {
                     if (Convert.ToString(cboApplicationReason.SelectedItem) == (InstructionReasonType.eSPOTightAccount).GetDescription() || (Convert.ToString(cboApplicationReason.SelectedItem) == (InstructionReasonType.eSPOReductionDepth).GetDescription() || Convert.ToString(cboApplicationReason.SelectedItem) == (InstructionReasonType.eSPOLapsePricefallsbelowissueprice).GetDescription()))
                     {
@@ -230,7 +230,7 @@ namespace BelmeRa.Transactions.Instructions
             {
                 this.cboMarketType.ItemsSource = InstructionMarketType.Where(IsMarketTypeAllowedForView).ToList();
                 IsActiveExecutionDetails(false);
-                if (currentInstruction == Masters.Instructions.BankIPOApplication || currentInstruction == Masters.Instructions.IPOApplication)
+                if (currentInstruction == Model.Masters.Instructions.BankIPOApplication || currentInstruction == Model.Masters.Instructions.IPOApplication)
                 {
                     if (Convert.ToString(cboApplicationReason.SelectedItem) == (InstructionReasonType.eSPOTightAccount).GetDescription() || (Convert.ToString(cboApplicationReason.SelectedItem) == (InstructionReasonType.eSPOReductionDepth).GetDescription() || Convert.ToString(cboApplicationReason.SelectedItem) == (InstructionReasonType.eSPOLapsePricefallsbelowissueprice).GetDescription()))
                     {
@@ -239,7 +239,7 @@ namespace BelmeRa.Transactions.Instructions
                         cboExchange.SelectedIndexChanged += cboExchange_SelectedIndexChanged;
                     }
                 }
-                if ((CurrInstructions.CTRANSFERREASONCODE == (InstructionTransferReasonCodeType.eInstructionNonJoint).GetDescription() || CurrInstructions.CTRANSFERREASONCODE == (InstructionTransferReasonCodeType.eInstructionJoint).GetDescription()) && currentInstruction == Masters.Instructions.BankIPOApplication || (CurrInstructions.CTRANSFERREASONCODE == (InstructionTransferReasonCodeType.eInstructionNonJoint).GetDescription() && currentInstruction == Masters.Instructions.IPOApplication))
+                if ((CurrInstructions.CTRANSFERREASONCODE == (InstructionTransferReasonCodeType.eInstructionNonJoint).GetDescription() || CurrInstructions.CTRANSFERREASONCODE == (InstructionTransferReasonCodeType.eInstructionJoint).GetDescription()) && currentInstruction == Model.Masters.Instructions.BankIPOApplication || (CurrInstructions.CTRANSFERREASONCODE == (InstructionTransferReasonCodeType.eInstructionNonJoint).GetDescription() && currentInstruction == Model.Masters.Instructions.IPOApplication))
                 {
                     lblRelationshipCode.Visibility = Visibility.Visible;
                     txtRelationshipCode.Visibility = Visibility.Visible;
@@ -287,7 +287,7 @@ namespace BelmeRa.Transactions.Instructions
             // is reset so it applies once.
             if (isTwofactorAuthenticationScreenOpened)
             {
-                this.gvISIN.AllowAddButton = false;
+                this.dgvInstructionsDetailsView.AllowAddButton = false;
                 isTwofactorAuthenticationScreenOpened = false;
             }
 
@@ -300,9 +300,9 @@ namespace BelmeRa.Transactions.Instructions
 
             if (isFromBankSelection)
             {
-                dgvISIN.Columns[MCInstructionISIN.NMARKETTYPEID].Visible = true;
-                dgvISIN.Columns[MCInstructionISIN.NISINID].Visible = true;
-                dgvISIN.Columns[MCInstructionISIN.NMARKETTYPE].Visible = true;
+                dgvInstructionsDetails.Columns[MCInstructionISIN.NMARKETTYPEID].Visible = true;
+                dgvInstructionsDetails.Columns[MCInstructionISIN.NISINID].Visible = true;
+                dgvInstructionsDetails.Columns[MCInstructionISIN.NMARKETTYPE].Visible = true;
             }
         }
 
@@ -321,21 +321,21 @@ namespace BelmeRa.Transactions.Instructions
             // The cell changed handler is detached while the result is written so these writes
             // don't start another lookup. The error path returns before this line, so the handler
             // stays attached there.
-            this.gvISIN.CellValueChanged -= new CellValueChangedEventHandler(DgvISINView_CellValueChanged);
+            this.dgvInstructionsDetailsView.CellValueChanged -= new CellValueChangedEventHandler(DgvISINView_CellValueChanged);
             if (!string.IsNullOrWhiteSpace(e.Result))
             {
-                this.dgvISIN.SetCellValue(rowHandle, MCInstructionISIN.CNSDLSETTLEMENTSOURCE, e.Result);
+                this.dgvInstructionsDetails.SetCellValue(rowHandle, MCInstructionISIN.CNSDLSETTLEMENTSOURCE, e.Result);
             }
             else
             {
                 // With no source code found, the cell is cleared, the ISIN id is reset to 0 and
                 // its editor is reopened so the user can enter it again.
-                this.dgvISIN.SetCellValue(rowHandle, MCInstructionISIN.CNSDLSETTLEMENTSOURCE, string.Empty);
-                this.dgvISIN.SetCellValue(rowHandle, MCInstructionISIN.NISINID, 0);
+                this.dgvInstructionsDetails.SetCellValue(rowHandle, MCInstructionISIN.CNSDLSETTLEMENTSOURCE, string.Empty);
+                this.dgvInstructionsDetails.SetCellValue(rowHandle, MCInstructionISIN.NISINID, 0);
                 ShowInformation("NSDL Settlement source code not found for the entered DP Name.");
-                gvISIN.ShowEditor(MCInstructionISIN.NISINID);
+                dgvInstructionsDetailsView.ShowEditor(MCInstructionISIN.NISINID);
             }
-            this.gvISIN.CellValueChanged += new CellValueChangedEventHandler(DgvISINView_CellValueChanged);
+            this.dgvInstructionsDetailsView.CellValueChanged += new CellValueChangedEventHandler(DgvISINView_CellValueChanged);
         }
         #endregion EventHandler
     }

@@ -33,7 +33,7 @@ namespace BelmeRa.Transactions.Instructions
             // The handler removes itself first, so it runs once per request. Without this, each
             // new request would add another copy, and one completion would run the check several
             // times.
-            _HelpersSrvClient.GetValidDateCompleted -= new EventHandler<GetValidDateCompletedEventArgs>(_HelpersSrvClient_GetValidDateCompleted);
+            Helper.GetValidDateCompleted -= new EventHandler<GetValidDateCompletedEventArgs>(_HelpersSrvClient_GetValidDateCompleted);
             // On a service error the method shows the error and stops. _transactionInconsistent
             // and _transactionErrorMessage keep whatever values they had before.
             if (e.Error != null)

@@ -14,10 +14,10 @@ namespace BelmeRa.Transactions.Instructions
 
         void _Operations_FormSubmit(object sender, EventArgs e)
         {
-            if (cAddEditOperations.OldFormState == FormStates.UpdatingPrevious)
-                cAddEditOperations.ExecuteEdit();
-            else if (cAddEditOperations.OldFormState == FormStates.AddingNew)
-                cAddEditOperations.ExecuteAdd();
+            if (operations.OldFormState == FormStates.UpdatingPrevious)
+                operations.ExecuteEdit();
+            else if (operations.OldFormState == FormStates.AddingNew)
+                operations.ExecuteAdd();
         }
 
         private void _ImportQuestion_Closed(object sender, EventArgs e)
@@ -49,7 +49,7 @@ namespace BelmeRa.Transactions.Instructions
             {
                 this.ValidateInstructions(MyMethods.GetClientSegments(3611), MyMethods.GetClientSegments(3618), MyMethods.GetClientSegments(79633));
 
-                this.BankProofUploadControl.WebHandlerUri = ServiceFactory.GetServicePath("CDSLService.UploadHandler.BankSignedProof");
+                this.BankProofUploadControl.WebHandlerUri = ServiceFactory.GetWebHandlerUri("CDSLService.UploadHandler.BankSignedProof");
                 this.BankProofUploadControl.Visibility = Visibility.Visible;
                 this.Files = string.Empty;
                 this.Files = this.GetInstructionMasterData();
@@ -58,7 +58,7 @@ namespace BelmeRa.Transactions.Instructions
             }
             transClient.SaveInstructionCompleted += new System.EventHandler<SaveInstructionCompletedEventArgs>(this.Transaction_SaveInstructionCompleted);
             transClient.SaveInstructionAsync(param,
-                    cAddEditOperations.GetCurrentFormState(),
+                    operations.GetCurrentFormState(),
                     BelmeRa.Model.SerializationHelper.Serialize(GetCurrentInstructions()), CurrInstructions.Clone());
             this.CsvHelper = string.Empty;
         }
@@ -80,12 +80,12 @@ namespace BelmeRa.Transactions.Instructions
 
         void FocusToIDPDetailsGrid()
         {
-            IDPDetailsGrid.ShowEditor("BOCM_DPID");
+            dgvInstructionsDetailsView.ShowEditor("BOCM_DPID");
         }
 
         void FocusToClientDetailsGrid()
         {
-            IDPDetailsGrid.ShowEditor("BOCM_NSDL_CLTID");
+            dgvInstructionsDetailsView.ShowEditor("BOCM_NSDL_CLTID");
         }
 
         bool GetCompanyNumber(CompanySC firmnumber)
@@ -108,12 +108,12 @@ namespace BelmeRa.Transactions.Instructions
 
         void FocusToDetailsGridEditor()
         {
-            IDPDetailsGrid.ShowEditor(MyMethods.GetClientSegments(31573));
+            dgvInstructionsDetailsView.ShowEditor(MyMethods.GetClientSegments(31573));
         }
 
         void RefocusDetailsGridEditor()
         {
-            IDPDetailsGrid.ShowEditor(MyMethods.GetClientSegments(31573));
+            dgvInstructionsDetailsView.ShowEditor(MyMethods.GetClientSegments(31573));
         }
 
         void FocusAfterClientId()

@@ -606,7 +606,7 @@ namespace BelmeRa.Transactions.Instructions
                     // the upload later fails.
                     OffMktToFile(A.cfe94212e3(3611), A.cfe94212e3(3618), A.cfe94212e3(79633));
                     // The handler address and visibility are set before AddItem queues the text.
-                    CustomeUpload.WebHandlerUri = ServiceFactory.GetURI(A.cfe94212e3(35693));
+                    CustomeUpload.WebHandlerUri = ServiceFactory.GetWebHandlerUri(A.cfe94212e3(35693));
                     CustomeUpload.Visibility = Visibility.Visible;
                     ProcessPath = System.String.Empty;
                     ProcessPath = GetUploadFileName();
@@ -636,8 +636,8 @@ namespace BelmeRa.Transactions.Instructions
                     // The handler is attached before the async call starts so the completion
                     // cannot be missed. The += runs on every save, so each extra subscription
                     // makes the handler run once more unless it detaches itself.
-                    MyServer.SaveInstructionCompleted += Transaction_SaveInstructionCompleted;
-                    MyServer.SaveInstructionAsync(CurrParam, operations.GetCurrentFormState(), SerializationHelper.Serialize(XML()), CurrInstructions.Clone());
+                    Transac.SaveInstructionCompleted += Transaction_SaveInstructionCompleted;
+                    Transac.SaveInstructionAsync(CurrParam, operations.GetCurrentFormState(), SerializationHelper.Serialize(XML()), CurrInstructions.Clone());
                     CurrMessageID = string.Empty;
                 }
             }
@@ -750,7 +750,7 @@ namespace BelmeRa.Transactions.Instructions
                 }
                 // Columns are checked only while shown in the grid, so hiding a column drops its
                 // check.
-                if (gridInstructionISIN.Columns[A.cfe94212e3(31573)].Visible)
+                if (dgvInstructionsDetails.Columns[A.cfe94212e3(31573)].Visible)
                 {
                     // Only empty text fails; a quantity of 0 converts to "0" and passes.
                     if (string.IsNullOrWhiteSpace(Convert.ToString(row.NQUANTITY)))
@@ -759,7 +759,7 @@ namespace BelmeRa.Transactions.Instructions
                         return false;
                     }
                 }
-                if (gridInstructionISIN.Columns[A.cfe94212e3(31621)].Visible)
+                if (dgvInstructionsDetails.Columns[A.cfe94212e3(31621)].Visible)
                 {
                     if (string.IsNullOrWhiteSpace(Convert.ToString(row.NQUANTITY)))
                     {
@@ -767,7 +767,7 @@ namespace BelmeRa.Transactions.Instructions
                         return false;
                     }
                 }
-                if (gridInstructionISIN.Columns[A.cfe94212e3(52806)].Visible)
+                if (dgvInstructionsDetails.Columns[A.cfe94212e3(52806)].Visible)
                 {
                     if (string.IsNullOrWhiteSpace(Convert.ToString(row.NCCID)))
                     {

@@ -19,7 +19,7 @@ namespace BelmeRa.Transactions.Instructions
         {
             // Every CRUD action is logged with the firm, the window id, the button and a 1 or 0
             // branch-login flag.
-            AppHelpers.InsertCrud(Company.Current.NFIRMNUMBER, Convert.ToInt16(UID), Title, CRUD.CurrButtonState.ToString(), User.Current.IsBranchLogin == MessageConstants.GLOBAL_SETTING_YES ? 1 : 0);
+            AppHelpers.InsertCrud(Company.Current.NFIRMNUMBER, Convert.ToInt16(UID), Title, operations.CurrButtonState.ToString(), User.Current.IsBranchLogin == MessageConstants.GLOBAL_SETTING_YES ? 1 : 0);
 
             IsLoading = true;
             // Only these four NDPID values upload the slip content first; the save then runs from
@@ -28,7 +28,7 @@ namespace BelmeRa.Transactions.Instructions
             if (Company.Current.NDPID == 25100 || Company.Current.NDPID == 56600 || Company.Current.NDPID == 101500 || Company.Current.NDPID == 13300)
             {
                 GetUploadPath(MessageConstants.UPLOADED, MessageConstants.FILESYSTEM_FOLDER_CSVFILES, MessageConstants.DPM_CSVFILES_INS);
-                uploadControl.WebHandlerUri = ServiceFactory.GetUploadFileServiceUrl(MessageConstants.CDSL_UPLOADHANDLER_URL);
+                uploadControl.WebHandlerUri = ServiceFactory.GetWebHandlerUri(MessageConstants.CDSL_UPLOADHANDLER_URL);
                 uploadControl.Visibility = System.Windows.Visibility.Visible;
                 VumaToken = string.Empty;
                 // A new token is made on each save so each upload gets its own name. The save that
@@ -42,10 +42,10 @@ namespace BelmeRa.Transactions.Instructions
                 InstructionsParam objSaveClicked = new InstructionsParam();
                 objSaveClicked.iclooseslip = MessageConstants.GLOBAL_SETTING_NO;
                 objSaveClicked.WindowType = CurrWindowType;
-                _TransactionsSrvClient.SaveInstructionCompleted += new EventHandler<BelmeRa.TransactionsRef.SaveInstructionCompletedEventArgs>(Transaction_SaveInstructionCompleted);
+                Transac.SaveInstructionCompleted += new EventHandler<BelmeRa.TransactionsRef.SaveInstructionCompletedEventArgs>(Transaction_SaveInstructionCompleted);
                 // The last argument is null here. The upload-completed paths pass a clone of
                 // CurrInstructions instead.
-                _TransactionsSrvClient.SaveInstructionAsync(objSaveClicked, CRUD.GetCurrentFormState(), SerializationHelper.Serialize(GetInstructionsContent()), null);
+                Transac.SaveInstructionAsync(objSaveClicked, operations.GetCurrentFormState(), SerializationHelper.Serialize(GetInstructionsContent()), null);
                 MasterUploadFileName = string.Empty;
             }
             // This always returns true, because the save finishes asynchronously in
@@ -55,11 +55,11 @@ namespace BelmeRa.Transactions.Instructions
 
         private bool CRUD_AddClicked()
         {
-            AppHelpers.InsertCrud(Company.Current.NFIRMNUMBER, Convert.ToInt16(UID), Title, CRUD.CurrButtonState.ToString(), User.Current.IsBranchLogin == MessageConstants.GLOBAL_SETTING_YES ? 1 : 0);
+            AppHelpers.InsertCrud(Company.Current.NFIRMNUMBER, Convert.ToInt16(UID), Title, operations.CurrButtonState.ToString(), User.Current.IsBranchLogin == MessageConstants.GLOBAL_SETTING_YES ? 1 : 0);
 
             // Edit and Delete stay disabled while a new slip is being entered.
-            CRUD.SetEnable(ButtonType.Edit, false);
-            CRUD.SetEnable(ButtonType.Delete, false);
+            operations.SetEnable(ButtonType.Edit, false);
+            operations.SetEnable(ButtonType.Delete, false);
             MasterUploadFileName = string.Empty;
             SetAddButtonEnabled(false);
             SetAddISINButtonEnabled(false);
@@ -67,7 +67,7 @@ namespace BelmeRa.Transactions.Instructions
             // cannot run until a slip is set up again.
             CurrInstructions = null;
             InstructionMarketType = null;
-            dgvItemISIN.CancelEditExtended();
+            dgvInstructionsDetailsView.CancelEditExtended();
             InstructionISIN = new ObservableCollection<InstructionISINSC>();
             InstructionBOHoldings = new ObservableCollection<InstructionBOHoldingSC>();
             ((LookUpEditBase)cmbOrderStatus).SelectedIndex = -1;
@@ -90,14 +90,14 @@ namespace BelmeRa.Transactions.Instructions
       
         private bool CRUD_CancelClicked()
         {
-            AppHelpers.InsertCrud(Company.Current.NFIRMNUMBER, Convert.ToInt16(UID), Title, CRUD.CurrButtonState.ToString(), User.Current.IsBranchLogin == MessageConstants.GLOBAL_SETTING_YES ? 1 : 0);
+            AppHelpers.InsertCrud(Company.Current.NFIRMNUMBER, Convert.ToInt16(UID), Title, operations.CurrButtonState.ToString(), User.Current.IsBranchLogin == MessageConstants.GLOBAL_SETTING_YES ? 1 : 0);
             // A fresh collection replaces the BO holdings, so the grid no longer shows the
             // holdings of the cancelled slip.
             InstructionBOHoldings = new ObservableCollection<InstructionBOHoldingSC>();
 
             SetAddISINButtonEnabled(false);
             SetAddButtonEnabled(false);
-            this.CRUD.IsEnabled = false;
+            this.operations.IsEnabled = false;
 
             // When an instruction number was entered, only the ISIN and BO holding views are
             // reset. Otherwise all four grid views are unlocked and deselected.
@@ -195,7 +195,7 @@ namespace BelmeRa.Transactions.Instructions
                             {
                                 ImportedFileContent = streamReader.ReadToEnd();
                             }
-                            uploadControl.WebHandlerUri = ServiceFactory.GetUploadFileServiceUrl(MessageConstants.CDSL_UPLOADHANDLER_URL);
+                            uploadControl.WebHandlerUri = ServiceFactory.GetWebHandlerUri(MessageConstants.CDSL_UPLOADHANDLER_URL);
                             // The upload control is shown only for the duration of AddItem and
                             // then collapsed again.
                             uploadControl.Visibility = System.Windows.Visibility.Visible;
@@ -209,7 +209,7 @@ namespace BelmeRa.Transactions.Instructions
                             {
                                 ImportedFileContent = streamReader.ReadToEnd();
                             }
-                            uploadControl.WebHandlerUri = ServiceFactory.GetUploadFileServiceUrl(MessageConstants.CDSL_UPLOADHANDLER_URL);
+                            uploadControl.WebHandlerUri = ServiceFactory.GetWebHandlerUri(MessageConstants.CDSL_UPLOADHANDLER_URL);
                             uploadControl.Visibility = System.Windows.Visibility.Visible;
                             uploadControl.AddItem(ImportedFileContent, uploadDialog.SafeFileName, true);
                             uploadControl.Visibility = System.Windows.Visibility.Collapsed;
@@ -261,13 +261,13 @@ namespace BelmeRa.Transactions.Instructions
             // file text itself.
             if (Company.Current.NDPID == 25100 || Company.Current.NDPID == 56600 || Company.Current.NDPID == 101500 || Company.Current.NDPID == 13300)
             {
-                _TransactionsSrvClient.GetImportNormalInstCSVCompleted += new EventHandler<BelmeRa.TransactionsRef.GetImportNormalInstCSVCompletedEventArgs>(_TransactionsSrvClient_GetImportNormalInstCSVCompleted);
-                _TransactionsSrvClient.GetImportNormalInstCSVAsync(CurrInstructions, ImportedFile, null);
+                Transac.GetImportNormalInstCSVCompleted += new EventHandler<BelmeRa.TransactionsRef.GetImportNormalInstCSVCompletedEventArgs>(_TransactionsSrvClient_GetImportNormalInstCSVCompleted);
+                Transac.GetImportNormalInstCSVAsync(CurrInstructions, ImportedFile, null);
             }
             else
             {
-                _TransactionsSrvClient.GetImportNormalInstCSVCompleted += new EventHandler<BelmeRa.TransactionsRef.GetImportNormalInstCSVCompletedEventArgs>(_TransactionsSrvClient_GetImportNormalInstCSVCompleted);
-                _TransactionsSrvClient.GetImportNormalInstCSVAsync(CurrInstructions, ImportedFileContent, null);
+                Transac.GetImportNormalInstCSVCompleted += new EventHandler<BelmeRa.TransactionsRef.GetImportNormalInstCSVCompletedEventArgs>(_TransactionsSrvClient_GetImportNormalInstCSVCompleted);
+                Transac.GetImportNormalInstCSVAsync(CurrInstructions, ImportedFileContent, null);
             }
         }
         private void UploadControl_FileUploadCompleted(object sender, UploadItemEventArgs e)
@@ -284,19 +284,19 @@ namespace BelmeRa.Transactions.Instructions
                 {
                     // In the temporary add state, only the token is saved. No clone of
                     // CurrInstructions or loose-slip fields are sent.
-                    if (CRUD.GetCurrentFormState() == MessageConstants.INSTRUCTION_TEMP_FRMCRUD_ADD)
+                    if (operations.GetCurrentFormState() == MessageConstants.INSTRUCTION_TEMP_FRMCRUD_ADD)
                     {
                         InstructionsParam objInstructionsParam = new InstructionsParam();
                         objInstructionsParam.iclooseslip = MessageConstants.GLOBAL_SETTING_NO;
                         objInstructionsParam.WindowType = CurrWindowType;
 
-                        _TransactionsSrvClient.SaveInstructionCompleted += new EventHandler<BelmeRa.TransactionsRef.SaveInstructionCompletedEventArgs>(Transaction_SaveInstructionCompleted);
-                        _TransactionsSrvClient.SaveInstructionAsync(objInstructionsParam, CRUD.GetCurrentFormState(), SerializationHelper.Serialize(VumaToken), null);
+                        Transac.SaveInstructionCompleted += new EventHandler<BelmeRa.TransactionsRef.SaveInstructionCompletedEventArgs>(Transaction_SaveInstructionCompleted);
+                        Transac.SaveInstructionAsync(objInstructionsParam, operations.GetCurrentFormState(), SerializationHelper.Serialize(VumaToken), null);
                         MasterUploadFileName = string.Empty;
                     }
                     else
                     {
-                        if (CRUD.CurrFormState == FormStates.AddingNew)
+                        if (operations.CurrFormState == FormStates.AddingNew)
                         {
                             InstructionsParam objInstructionsParam = new InstructionsParam();
                             // The loose-slip flag and the slip fields are copied from
@@ -315,8 +315,8 @@ namespace BelmeRa.Transactions.Instructions
                             objInstructionsParam.CEPFLAG = CurrInstructions.CEPFLAG;
                             IsLoading = true;
                             objInstructionsParam.WindowType = CurrWindowType;
-                            _TransactionsSrvClient.SaveInstructionCompleted += new EventHandler<BelmeRa.TransactionsRef.SaveInstructionCompletedEventArgs>(Transaction_SaveInstructionCompleted);
-                            _TransactionsSrvClient.SaveInstructionAsync(objInstructionsParam, CRUD.GetCurrentFormState(), SerializationHelper.Serialize(VumaToken), CurrInstructions.Clone());
+                            Transac.SaveInstructionCompleted += new EventHandler<BelmeRa.TransactionsRef.SaveInstructionCompletedEventArgs>(Transaction_SaveInstructionCompleted);
+                            Transac.SaveInstructionAsync(objInstructionsParam, operations.GetCurrentFormState(), SerializationHelper.Serialize(VumaToken), CurrInstructions.Clone());
                             MasterUploadFileName = string.Empty;
                         }
                         else
@@ -341,8 +341,8 @@ namespace BelmeRa.Transactions.Instructions
                                 objInstructionsParam.CalledFrom = MessageConstants.FROMINST_LOOSESLIP;
                                 objInstructionsParam.CEPFLAG = CurrInstructions.CEPFLAG;
                                 objInstructionsParam.WindowType = CurrWindowType;
-                                _TransactionsSrvClient.SaveInstructionCompleted += new EventHandler<BelmeRa.TransactionsRef.SaveInstructionCompletedEventArgs>(Transaction_SaveInstructionCompleted);
-                                _TransactionsSrvClient.SaveInstructionAsync(objInstructionsParam, CRUD.GetCurrentFormState(), SerializationHelper.Serialize(VumaToken), CurrInstructions.Clone());
+                                Transac.SaveInstructionCompleted += new EventHandler<BelmeRa.TransactionsRef.SaveInstructionCompletedEventArgs>(Transaction_SaveInstructionCompleted);
+                                Transac.SaveInstructionAsync(objInstructionsParam, operations.GetCurrentFormState(), SerializationHelper.Serialize(VumaToken), CurrInstructions.Clone());
                                 MasterUploadFileName = string.Empty;
                                 GetUploadPath(MessageConstants.UPLOADED, MessageConstants.FILESYSTEM_FOLDER_CSVFILES, MessageConstants.DPM_CSVFILES_INS_SAVED);
                             }
@@ -363,8 +363,8 @@ namespace BelmeRa.Transactions.Instructions
             // null, this call only starts the fetch and returns without showing the panel.
             if (ReasonCodeList == null)
             {
-                _FileSrvClient.GetInstTranReasonCodeCompleted += new EventHandler<BelmeRa.FileRef.GetInstTranReasonCodeCompletedEventArgs>(_FileSrvClient_GetInstTranReasonCodeCompleted);
-                _FileSrvClient.GetInstTranReasonCodeAsync(CurrInstructions, null);
+                FileBll.GetInstTranReasonCodeCompleted += new EventHandler<BelmeRa.FileRef.GetInstTranReasonCodeCompletedEventArgs>(_FileSrvClient_GetInstTranReasonCodeCompleted);
+                FileBll.GetInstTranReasonCodeAsync(CurrInstructions, null);
                 return;
             }
             SearchPanel.Initialize(ReasonCodeList, MessageConstants.INST_TRAN_REASON_CODE_SEARCH);
@@ -382,22 +382,22 @@ namespace BelmeRa.Transactions.Instructions
             InitializeComponent();
            
             // The service clients are created before any completion handler is attached to them.
-            _HelpersSrvClient = ServiceFactory.GetHelperService();
-            _TransactionsSrvClient = ServiceFactory.GetTransactionService();
-            _MasterSrvClient = ServiceFactory.GetMasterService();
-            _FileSrvClient = ServiceFactory.GetFileService();
-            _TransactionsSrvClient.CheckSettlementDetailsCompleted += new EventHandler<BelmeRa.TransactionsRef.CheckSettlementDetailsCompletedEventArgs>(Transaction_CheckSettlementDetailsCompleted);
-            _TransactionsSrvClient.GetInstructionDetailsCompleted += new EventHandler<BelmeRa.TransactionsRef.GetInstructionDetailsCompletedEventArgs>(Transaction_GetInstructionDetailsCompleted);
-            _TransactionsSrvClient.CheckISINDetailsCompleted += new EventHandler<BelmeRa.TransactionsRef.CheckISINDetailsCompletedEventArgs>(Transaction_CheckISINDetailsCompleted);
-            _TransactionsSrvClient.CheckInstructionEntryDateCompleted += new EventHandler<BelmeRa.TransactionsRef.CheckInstructionEntryDateCompletedEventArgs>(Transaction_CheckInstructionEntryDateCompleted);
-            _HelpersSrvClient.GetCMIDDetailsCompleted += new EventHandler<BelmeRa.HelpersRef.GetCMIDDetailsCompletedEventArgs>(Helpers_GetCMIDDetailsCompleted);
-            _TransactionsSrvClient.GetEarlyPayInBOIDAndCMIDCompleted += new EventHandler<BelmeRa.TransactionsRef.GetEarlyPayInBOIDAndCMIDCompletedEventArgs>(Transaction_GetEarlyPayInBOIDCompleted);
-            _HelpersSrvClient.GetSettlementDetailsCompleted += new EventHandler<BelmeRa.HelpersRef.GetSettlementDetailsCompletedEventArgs>(Helpers_GetSettlementDetailsCompleted);
-            _FileSrvClient.GetInstTranReasonCodeCompleted += new EventHandler<BelmeRa.FileRef.GetInstTranReasonCodeCompletedEventArgs>(_FileSrvClient_GetInstTranReasonCodeCompleted);
+            Helper = ServiceFactory.GetHelpersSrvClient();
+            Transac = ServiceFactory.GetTransactionsSrvClient();
+            Master = ServiceFactory.GetMastersSrvClient();
+            FileBll = ServiceFactory.GetFileSrvClient();
+            Transac.CheckSettlementDetailsCompleted += new EventHandler<BelmeRa.TransactionsRef.CheckSettlementDetailsCompletedEventArgs>(Transaction_CheckSettlementDetailsCompleted);
+            Transac.GetInstructionDetailsCompleted += new EventHandler<BelmeRa.TransactionsRef.GetInstructionDetailsCompletedEventArgs>(Transaction_GetInstructionDetailsCompleted);
+            Transac.CheckISINDetailsCompleted += new EventHandler<BelmeRa.TransactionsRef.CheckISINDetailsCompletedEventArgs>(Transaction_CheckISINDetailsCompleted);
+            Transac.CheckInstructionEntryDateCompleted += new EventHandler<BelmeRa.TransactionsRef.CheckInstructionEntryDateCompletedEventArgs>(Transaction_CheckInstructionEntryDateCompleted);
+            Helper.GetCMIDDetailsCompleted += new EventHandler<BelmeRa.HelpersRef.GetCMIDDetailsCompletedEventArgs>(Helpers_GetCMIDDetailsCompleted);
+            Transac.GetEarlyPayInBOIDAndCMIDCompleted += new EventHandler<BelmeRa.TransactionsRef.GetEarlyPayInBOIDAndCMIDCompletedEventArgs>(Transaction_GetEarlyPayInBOIDCompleted);
+            Helper.GetSettlementDetailsCompleted += new EventHandler<BelmeRa.HelpersRef.GetSettlementDetailsCompletedEventArgs>(Helpers_GetSettlementDetailsCompleted);
+            FileBll.GetInstTranReasonCodeCompleted += new EventHandler<BelmeRa.FileRef.GetInstTranReasonCodeCompletedEventArgs>(_FileSrvClient_GetInstTranReasonCodeCompleted);
             // Set before any CRUD or search events are wired, because the save and import paths
             // read CurrWindowType.
             CurrWindowType = vImportType;
-            CRUD.FormStateChanged += CRUD_FormStateChanged;
+            operations.FormStateChanged += CRUD_FormStateChanged;
             InstructionBOHoldings = new ObservableCollection<InstructionBOHoldingSC>();
 
             SetAddButtonEnabled(false);
@@ -410,7 +410,7 @@ namespace BelmeRa.Transactions.Instructions
         {
             // Removing the handler means double-clicking a holdings row does nothing in the zoomed
             // view. Removal works with a new delegate because it matches on target and method.
-            DgvBOHoldingView.RowDoubleClick -= new DevExpress.Xpf.Grid.RowDoubleClickEventHandler(DgvBOHoldingView_RowDoubleClick);
+            dgvBOHoldingView.RowDoubleClick -= new DevExpress.Xpf.Grid.RowDoubleClickEventHandler(DgvBOHoldingView_RowDoubleClick);
             txtInstructionnumber.IsEnabled = false;
 
             // The first four characters of InstructionNumber become CSLIPNO, and the rest is
@@ -418,10 +418,10 @@ namespace BelmeRa.Transactions.Instructions
             // number of four characters or fewer throws. CurrInstructions must be non-null.
             CurrInstructions.NSLIPNO = Convert.ToInt64(InstructionNumber.Substring(4));
             CurrInstructions.CSLIPNO = InstructionNumber.Substring(0, 4);
-            this.CRUD.IsEnabled = false;
+            this.operations.IsEnabled = false;
             SetAddButtonEnabled(false);
             dgvOB_CMID.IsEnabled = true;
-            DgvItemISIN.IsEnabled = true;
+            dgvInstructionsDetails.IsEnabled = true;
             // Locks every column of both grids against editing, which makes the zoomed slip
             // read-only.
             EnableControlValidation();
@@ -431,7 +431,7 @@ namespace BelmeRa.Transactions.Instructions
             btnSampleFile.IsEnabled = false;
             txtImportFile.IsEnabled = false;
             ISCANCELCLICKED = true;
-            dgvItemISIN.AllowDeleteButton = false;
+            dgvInstructionsDetailsView.AllowDeleteButton = false;
         }
 
 
@@ -444,11 +444,39 @@ namespace BelmeRa.Transactions.Instructions
             {
                 item.AllowEditing = DevExpress.Utils.DefaultBoolean.False;
             }
-            foreach (GridColumn item in DgvItemISIN.Columns)
+            foreach (GridColumn item in dgvInstructionsDetails.Columns)
             {
                 item.AllowEditing = DevExpress.Utils.DefaultBoolean.False;
             }
         }
         #endregion
+
+        // The table behind these names is not in the source: each constant is its own name as a key.
+        internal static class MessageConstants
+        {
+            internal const string BLOCK_CUSTODY_FILE_USER = nameof(BLOCK_CUSTODY_FILE_USER);
+            internal const string BLOCK_CUSTODY_OPTION_COPTION = nameof(BLOCK_CUSTODY_OPTION_COPTION);
+            internal const string CDSL_UPLOADHANDLER_URL = nameof(CDSL_UPLOADHANDLER_URL);
+            internal const string CUSTODIAN_TO_POOL_ACCOUNT_COPTION = nameof(CUSTODIAN_TO_POOL_ACCOUNT_COPTION);
+            internal const string CUSTODIAN_TO_POOL_ACCOUNT_USER = nameof(CUSTODIAN_TO_POOL_ACCOUNT_USER);
+            internal const string DPM_CSVFILES_INS = nameof(DPM_CSVFILES_INS);
+            internal const string DPM_CSVFILES_INS_SAVED = nameof(DPM_CSVFILES_INS_SAVED);
+            internal const string DPM_CSVFILES_INS_UPLOAD = nameof(DPM_CSVFILES_INS_UPLOAD);
+            internal const string FILESYSTEM_FOLDER_CSVFILES = nameof(FILESYSTEM_FOLDER_CSVFILES);
+            internal const string FILE_FORMAT_NAME = nameof(FILE_FORMAT_NAME);
+            internal const string FROMINST_LOOSESLIP = nameof(FROMINST_LOOSESLIP);
+            internal const string GLOBAL_SETTING_NO = nameof(GLOBAL_SETTING_NO);
+            internal const string GLOBAL_SETTING_YES = nameof(GLOBAL_SETTING_YES);
+            internal const string INSTRUCTION_IMPORT_NORMAL_COPTION = nameof(INSTRUCTION_IMPORT_NORMAL_COPTION);
+            internal const string INSTRUCTION_TEMP_FRMCRUD_ADD = nameof(INSTRUCTION_TEMP_FRMCRUD_ADD);
+            internal const string INSTRUCTION_VALIDATION_IMPORT_FILE = nameof(INSTRUCTION_VALIDATION_IMPORT_FILE);
+            internal const string INST_TRAN_REASON_CODE_COLUMN = nameof(INST_TRAN_REASON_CODE_COLUMN);
+            internal const string INST_TRAN_REASON_CODE_SEARCH = nameof(INST_TRAN_REASON_CODE_SEARCH);
+            internal const string INST_TRAN_REASON_DESCRIPTION_COLUMN = nameof(INST_TRAN_REASON_DESCRIPTION_COLUMN);
+            internal const string INVENTORY_TRANSFERTOPOOL_AC_COPTION = nameof(INVENTORY_TRANSFERTOPOOL_AC_COPTION);
+            internal const string INVENTORY_TRANSFER_TO_POOL_AC_ACCOUNT_USER = nameof(INVENTORY_TRANSFER_TO_POOL_AC_ACCOUNT_USER);
+            internal const string NORMAL_INSTRUCTION_SLIP_OLD = nameof(NORMAL_INSTRUCTION_SLIP_OLD);
+            internal const string UPLOADED = nameof(UPLOADED);
+        }
     }
 }

@@ -21,7 +21,7 @@ namespace BelmeRa.Transactions.Instructions
 
         private void Ax_S_ClientBenISIN()
         {
-            object lConData = AxGrdInstContract.CurrentItem;
+            object lConData = dgvInstructionsDetails.CurrentItem;
             if (!string.IsNullOrWhiteSpace(mClientBeneficiaryCDSLAccount))
             {
                 // This needs the grid's current item to be a BeneficiaryAccountSC. A null current
@@ -52,9 +52,9 @@ namespace BelmeRa.Transactions.Instructions
         private int p_CheckAlreadyexist(InstructionISINSC vRowData)
         {
             int ReturnType = 1;
-            for (int i = 0; i < AxGrdInstContract.VisibleRowCount; i++)
+            for (int i = 0; i < dgvInstructionsDetails.VisibleRowCount; i++)
             {
-                InstructionISINSC vRow = (InstructionISINSC)AxGrdInstContract.GetRow(i);
+                InstructionISINSC vRow = (InstructionISINSC)dgvInstructionsDetails.GetRow(i);
                 if (vRowData.Equals(vRow))
                 {
                     ReturnType = i + 1;
@@ -78,7 +78,7 @@ namespace BelmeRa.Transactions.Instructions
             CboReasoncode.IsEnabled = vValue;
             AxCboTransferreasoncode.IsEnabled = vValue;
             ERPtransactiontypecombobox.IsEnabled = vValue;
-            AxToolBar.AllowSaving = vValue;
+            operations.AllowSaving = vValue;
             AxPlaceOfSupply.IsEnabled = vValue;
             txt_ActivityType.IsEnabled = vValue;
             CboIsinSecurityOrBorrowing.IsEnabled = vValue;
@@ -102,9 +102,9 @@ namespace BelmeRa.Transactions.Instructions
                 dtExchInstruction_Issue.IsEnabled = false;
                 cbConsidersecondakey.IsEnabled = false;
                 AxMySearch_SingleClientBen.IsEnabled = false;
-                AxGrdInstContract.Columns[AppConstants.NQUANTITY].AllowEditing = DevExpress.Utils.DefaultBoolean.False;
-                AxGrdInstContract.Columns[AppConstants.CDPCLIENTBENFID].AllowEditing = DevExpress.Utils.DefaultBoolean.False;
-                AxGrdInstContract.Columns[AppConstants.CSTOCKEXCHANGECODE].AllowEditing = DevExpress.Utils.DefaultBoolean.False;
+                dgvInstructionsDetails.Columns[AppConstants.NQUANTITY].AllowEditing = DevExpress.Utils.DefaultBoolean.False;
+                dgvInstructionsDetails.Columns[AppConstants.CDPCLIENTBENFID].AllowEditing = DevExpress.Utils.DefaultBoolean.False;
+                dgvInstructionsDetails.Columns[AppConstants.CSTOCKEXCHANGECODE].AllowEditing = DevExpress.Utils.DefaultBoolean.False;
             }
         }
 
@@ -125,7 +125,7 @@ namespace BelmeRa.Transactions.Instructions
             {
                 // When these fields are disabled in Edit, the transfer reason and exchange id are
                 // cleared so the old values are not kept on the instruction.
-                if (AxToolBar.CurrFormState == FormStates.UpdatingPrevious)
+                if (operations.CurrFormState == FormStates.UpdatingPrevious)
                 {
                     AxCboTransferreasoncode.SelectedIndex = -1;
                     CurrInstructions.CTRANSFERREASONCODE = "";
@@ -144,7 +144,7 @@ namespace BelmeRa.Transactions.Instructions
             txt_SingleClientBenStock.IsEnabled = lValue;
             // The transaction type can only be enabled in Edit when it has items, or in New on the
             // audit windows. Every other state keeps it disabled.
-            if (AxToolBar.CurrFormState == FormStates.UpdatingPrevious)
+            if (operations.CurrFormState == FormStates.UpdatingPrevious)
             {
                 if (AxCboTransactiontype.ItemsSource == null)
                 {
@@ -157,7 +157,7 @@ namespace BelmeRa.Transactions.Instructions
             }
             else
             {
-                if (AxToolBar.CurrFormState == FormStates.AddingNew)
+                if (operations.CurrFormState == FormStates.AddingNew)
                 {
                     if (CurrWindowType == WindowType.FrmAuditworkyplaceInstructions || CurrWindowType == WindowType.FrmAuditworkyplaceInstructions_Revoke)
                     {
@@ -371,7 +371,7 @@ namespace BelmeRa.Transactions.Instructions
         {
             if (lcWindowType == WindowType.FrmAuditworkyplaceInstructions)
             {
-                foreach (GridColumn column in AxGrdInstContract.Columns)
+                foreach (GridColumn column in dgvInstructionsDetails.Columns)
                 {
                     if (column.FieldName == "DEXECUTIONTIME")
                     {
@@ -387,7 +387,7 @@ namespace BelmeRa.Transactions.Instructions
             }
             if (lcWindowType == WindowType.FrmClearingMemberInstructions || lcWindowType == WindowType.FrmAuditworkyplaceInstructions_Revoke)
             {
-                foreach (GridColumn column in AxGrdInstContract.Columns)
+                foreach (GridColumn column in dgvInstructionsDetails.Columns)
                 {
                     if (column.FieldName == "DEXECUTIONTIME")
                     {
@@ -418,5 +418,26 @@ namespace BelmeRa.Transactions.Instructions
             }
         }
         #endregion
+
+        // The table behind these names is not in the source: each constant is its own name as a key.
+        internal static class AppConstants
+        {
+            internal const string ALM_CAAP = nameof(ALM_CAAP);
+            internal const string ALM_CCLTI = nameof(ALM_CCLTI);
+            internal const string ALM_CCLTO = nameof(ALM_CCLTO);
+            internal const string ALM_CCLTS = nameof(ALM_CCLTS);
+            internal const string ALM_CNFR = nameof(ALM_CNFR);
+            internal const string ALM_CNIA = nameof(ALM_CNIA);
+            internal const string ALM_CNIC = nameof(ALM_CNIC);
+            internal const string ALM_CNOC = nameof(ALM_CNOC);
+            internal const string ALM_CNSA = nameof(ALM_CNSA);
+            internal const string ALM_NSEM = nameof(ALM_NSEM);
+            internal const string CDPCLIENTBENFID = nameof(CDPCLIENTBENFID);
+            internal const string CSTOCKEXCHANGECODE = nameof(CSTOCKEXCHANGECODE);
+            internal const string NCLIENT1 = nameof(NCLIENT1);
+            internal const string NCLIENT2 = nameof(NCLIENT2);
+            internal const string NCLIENT3 = nameof(NCLIENT3);
+            internal const string NQUANTITY = nameof(NQUANTITY);
+        }
     }
 }

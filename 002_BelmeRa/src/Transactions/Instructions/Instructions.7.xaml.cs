@@ -34,10 +34,10 @@ namespace BelmeRa.Transactions.Instructions
      // cd4ecd8b7c98dcd4b4518de45fc84475a, c00cc525f79b3ec8dd53a96eaa6853001 and
      // c3404f1946a4e0885cc441520933927e1 gets AllowSelection false and the other three are
      // disabled.
-     c431cf41671fb869f3b9f58c772e50288.AllowSelection = false;
-     cd4ecd8b7c98dcd4b4518de45fc84475a.IsEnabled = false;
-     c00cc525f79b3ec8dd53a96eaa6853001.IsEnabled = false;
-     c3404f1946a4e0885cc441520933927e1.IsEnabled = false;
+     rbtnOne.AllowSelection = false;
+     rbtnTwo.IsEnabled = false;
+     rbtnThree.IsEnabled = false;
+     rbtnConfirmation.IsEnabled = false;
      // Only the cancel and lock-system cases give this combo a source, and each uses a different
      // one; the raise and RFA cases clear it.
      c91ee34e26275a5873322405e11879e58.ItemsSource = null;
@@ -61,16 +61,16 @@ namespace BelmeRa.Transactions.Instructions
      MyControlManager.SetIsRequired(c3b29a30f5fb378b18103e5d79b4d85f3, false);
 
      ca4baf93e584976c4a0bf10f1f1e52230.Visibility = Visibility.Collapsed;
-     c0b3790dbc70f59f5abe6f7bbc194f46e.IsEnabled = true;
+     operations.IsEnabled = true;
      break;
 
     case WindowType.DISSENSATION_POOL_RAISE_CANCEL_REQUEST:
      StrWindowTitle = CTranslation.Translate(R.DISSENSATION_POOL_RAISE_CANCEL_REQUEST);
-     cd4ecd8b7c98dcd4b4518de45fc84475a.AllowSelection = false;
+     rbtnTwo.AllowSelection = false;
 
-     c431cf41671fb869f3b9f58c772e50288.IsEnabled = false;
-     c00cc525f79b3ec8dd53a96eaa6853001.IsEnabled = false;
-     c3404f1946a4e0885cc441520933927e1.IsEnabled = false;
+     rbtnOne.IsEnabled = false;
+     rbtnThree.IsEnabled = false;
+     rbtnConfirmation.IsEnabled = false;
      c91ee34e26275a5873322405e11879e58.ItemsSource = GetComboBoxSource();
 
      ceb126d7cf3e4b4ff3b7fa746073ce11c.Visibility = Visibility.Collapsed;
@@ -86,16 +86,16 @@ namespace BelmeRa.Transactions.Instructions
 
      MyControlManager.SetIsRequired(c240185a65116041d287462f1ef4aefb9, false);
      c9f13ec517a0a77185ae2742c2177368c.Visibility = Visibility.Visible;
-     c0b3790dbc70f59f5abe6f7bbc194f46e.IsEnabled = true;
+     operations.IsEnabled = true;
      break;
 
     case WindowType.ISIN_CHANGE_OF_LOCK_SYSTEM_REQUEST:
      StrWindowTitle = CTranslation.Translate(R.ISIN_CHANGE_OF_LOCK_SYSTEM_REQUEST);
-     c00cc525f79b3ec8dd53a96eaa6853001.AllowSelection = false;
+     rbtnThree.AllowSelection = false;
 
-     c431cf41671fb869f3b9f58c772e50288.IsEnabled = false;
-     cd4ecd8b7c98dcd4b4518de45fc84475a.IsEnabled = false;
-     c3404f1946a4e0885cc441520933927e1.IsEnabled = false;
+     rbtnOne.IsEnabled = false;
+     rbtnTwo.IsEnabled = false;
+     rbtnConfirmation.IsEnabled = false;
      c91ee34e26275a5873322405e11879e58.ItemsSource = GetComboBoxSource1();
 
      ceb126d7cf3e4b4ff3b7fa746073ce11c.Visibility = Visibility.Collapsed;
@@ -111,16 +111,16 @@ namespace BelmeRa.Transactions.Instructions
      cb5ff4134d60cbca109b95258f1a9dc66.Visibility = Visibility.Visible;
 
      MyControlManager.SetIsRequired(c240185a65116041d287462f1ef4aefb9, false);
-     c0b3790dbc70f59f5abe6f7bbc194f46e.IsEnabled = true;
+     operations.IsEnabled = true;
      break;
 
     case WindowType.EMIR_RFA_REQUEST:
      StrWindowTitle = CTranslation.Translate(R.EMIR_RFA_REQUEST);
-     c3404f1946a4e0885cc441520933927e1.AllowSelection = false;
+     rbtnConfirmation.AllowSelection = false;
 
-     c431cf41671fb869f3b9f58c772e50288.IsEnabled = false;
-     cd4ecd8b7c98dcd4b4518de45fc84475a.IsEnabled = false;
-     c00cc525f79b3ec8dd53a96eaa6853001.IsEnabled = false;
+     rbtnOne.IsEnabled = false;
+     rbtnTwo.IsEnabled = false;
+     rbtnThree.IsEnabled = false;
      c91ee34e26275a5873322405e11879e58.ItemsSource = null;
 
      ceb126d7cf3e4b4ff3b7fa746073ce11c.Visibility = Visibility.Visible;
@@ -138,17 +138,17 @@ namespace BelmeRa.Transactions.Instructions
      cbb616c5d65144a3bf3948b7b0fd16cb9.Visibility = Visibility.Collapsed;
      c7fff0aca7341e8e6504f30bc877e0665.Visibility = Visibility.Collapsed;
      ca4baf93e584976c4a0bf10f1f1e52230.Visibility = Visibility.Collapsed;
-     c0b3790dbc70f59f5abe6f7bbc194f46e.IsEnabled = true;
+     operations.IsEnabled = true;
      break;
 
     default:
-     c0b3790dbc70f59f5abe6f7bbc194f46e.IsEnabled = false;
+     operations.IsEnabled = false;
      break;
    }
 
    // This runs for every window type, the unknown default included.
    if (bIsModify || bIsView || bIsCancel)
-    c0b3790dbc70f59f5abe6f7bbc194f46e.ShowRefresh = true;
+    operations.ShowRefresh = true;
 
    // These three calls run whatever the type, and matching columns always start hidden.
    ShowInstructionTypeSpecificFields();
@@ -162,17 +162,17 @@ namespace BelmeRa.Transactions.Instructions
   {
    // Defaults are applied first, so they are already in place when AddNewEmptyRow runs.
    SetDefaultExecutionDetails();
-   c26ce643c2a0b2bc816f6226bd7076724.AddNewEmptyRow(null);
+   dgvInstructionsDetailsView.AddNewEmptyRow(null);
   }
 
   public void SetDefaultExecutionDetails()
   {
    // In Modify state the current selection is kept; in every other state it is reset to the first
    // item. The reason code is written only in Add state.
-   if (c0b3790dbc70f59f5abe6f7bbc194f46e.CurrFormState != FormStates.UpdatingPrevious)
+   if (operations.CurrFormState != FormStates.UpdatingPrevious)
     c2b215b431f46d6bccb826f5041236633.SelectedIndex = 0;
 
-   if (c0b3790dbc70f59f5abe6f7bbc194f46e.CurrFormState == FormStates.AddingNew)
+   if (operations.CurrFormState == FormStates.AddingNew)
     CurrInstructions.CTRANSFERREASONCODE = GetTransferReasonDescription() == CTranslation.Translate(R.PLACEOFUNDERTAKING) ? "2" : "2";
   }
  }

@@ -30,7 +30,7 @@ namespace BelmeRa.Transactions.Instructions
         private void UpdateTotals() {
             if (CurrInstructions != null) {
                 CurrInstructions.COPTION = CurrentInstructions.ToString();
-                CurrInstructions.NFIRMNUMBER = cntrlSlipNo.SelectedFirmNumber;
+                CurrInstructions.NFIRMNUMBER = cmbCMMailbackFormatCode.SelectedFirmNumber;
                 CurrInstructions.CCHECKINSTWISE = Company.Parameters.CManagedIsinStWise;
                 CurrInstructions.CONMKTEPAYIN = Company.Parameters.COnMktEPaySame;
                 CurrInstructions.CCURRENTYEAR = Company.Current.CFINANCIALYEAR;
@@ -38,12 +38,12 @@ namespace BelmeRa.Transactions.Instructions
                 CurrInstructions.CSHOWLDLEGERBALANCE = Company.Parameters.CShowLdLedgerBalance;
                 // VERIFYOPTION is only set while the toolbar is enabled. Otherwise it keeps any
                 // earlier value.
-                if (cntrlToolbar.IsEnabled) {
+                if (operations.IsEnabled) {
                     CurrInstructions.VERIFYOPTION = "S";
                 }
-                Transaction.GetInstructionDetailsAsync(CurrInstructions,
-                    IsEditMode ? "FORMSTATE" : Extensions.GetCurrentFormState(cntrlToolbar),
-                    IsEditMode ? FormStates.UpdatingPrevious : cntrlToolbar.CurrFormState);
+                Transac.GetInstructionDetailsAsync(CurrInstructions,
+                    IsEditMode ? "FORMSTATE" : Extensions.GetCurrentFormState(operations),
+                    IsEditMode ? FormStates.UpdatingPrevious : operations.CurrFormState);
             }
         }
 
@@ -66,8 +66,8 @@ namespace BelmeRa.Transactions.Instructions
                 CurrInstructions.NCONSIDERATIONAMT = InstructionISIN.Sum(p => p.NCONAMT);
                 // The base total is only reduced when the grid reports row states and the current
                 // row has a non-zero amount.
-                var dr = dgInstructionISIN.CurrentItem as InstructionISINSC;
-                var rowsState = grdISIN.GetRowStates<InstructionISINSC>();
+                var dr = dgvInstructionsDetails.CurrentItem as InstructionISINSC;
+                var rowsState = dgvInstructionsDetailsView.GetRowStates<InstructionISINSC>();
                 if (rowsState != null && dr.NCONAMT != 0) {
                     CurrInstructions.NCONSIDERATIONAMT = InstructionISIN.Sum(p => p.NCONAMT);
                     // This takes rows added in this session back out of the sum, so the total
@@ -97,17 +97,17 @@ namespace BelmeRa.Transactions.Instructions
         private void VerifyManualSlipNo() {
             IsLoading = true;
             CurrInstructions.COPTION = CurrentInstructions.ToString();
-            CurrInstructions.NFIRMNUMBER = cntrlSlipNo.SelectedFirmNumber;
+            CurrInstructions.NFIRMNUMBER = cmbCMMailbackFormatCode.SelectedFirmNumber;
             CurrInstructions.CCHECKINSTWISE = Company.Parameters.CManagedIsinStWise;
             CurrInstructions.CONMKTEPAYIN = Company.Parameters.COnMktEPaySame;
             CurrInstructions.CCURRENTYEAR = Company.Current.CFINANCIALYEAR;
             CurrInstructions.NFILETYPE = InstructionTypeSC.GetInstructionCode(CurrentInstructions);
-            if (cntrlToolbar.IsEnabled) {
+            if (operations.IsEnabled) {
                 CurrInstructions.VERIFYOPTION = "S";
             }
             // Each call adds another subscription to the completion event.
-            Transaction.CheckSlipNoForLooseSlipCompleted += new EventHandler<TransactionsRef.CheckSlipNoForLooseSlipCompletedEventArgs>(Transaction_CheckSlipNoForLooseSlipCompleted);
-            Transaction.CheckSlipNoForLooseSlipAsync(CurrInstructions, Extensions.GetCurrentFormState(cntrlToolbar), null);
+            Transac.CheckSlipNoForLooseSlipCompleted += new EventHandler<TransactionsRef.CheckSlipNoForLooseSlipCompletedEventArgs>(Transaction_CheckSlipNoForLooseSlipCompleted);
+            Transac.CheckSlipNoForLooseSlipAsync(CurrInstructions, Extensions.GetCurrentFormState(operations), null);
         }
 
 
@@ -194,7 +194,7 @@ namespace BelmeRa.Transactions.Instructions
             if (drBOholdings != null) {
                 if (NQty > drBOholdings.NHOLDINGQTY) {
                     drInstructionISIN.Metadata = true;
-                    ShowInformation(Resources["strISINQtyNotMatching"].ToString(), () => { dgInstructionISIN.Focus(); });
+                    ShowInformation(Resources["strISINQtyNotMatching"].ToString(), () => { dgvInstructionsDetails.Focus(); });
                 }else { drInstructionISIN.Metadata = false; }
             }
         }
@@ -211,25 +211,25 @@ namespace BelmeRa.Transactions.Instructions
                     // and the columns unchanged.
                     case BelmeRa.Model.Masters.Instructions.TAPayin:
                         CurrWindowType = WindowType.InstructionTAPayinInfo;
-                        dgInstructionISIN.Columns[ResourceCodes.strcolProcessingFees].Visible = true;
-                        dgInstructionISIN.Columns[ResourceCodes.strcolCBLTransType].Visible = true;
+                        dgvInstructionsDetails.Columns[ResourceCodes.strcolProcessingFees].Visible = true;
+                        dgvInstructionsDetails.Columns[ResourceCodes.strcolCBLTransType].Visible = true;
                         break;
                     case BelmeRa.Model.Masters.Instructions.EPPayin:
                         CurrWindowType = WindowType.InstructionEPPayinInfo;
-                        dgInstructionISIN.Columns[ResourceCodes.strcolProcessingFees].Visible = true;
-                        dgInstructionISIN.Columns[ResourceCodes.strcolCBLTransType].Visible = true;
+                        dgvInstructionsDetails.Columns[ResourceCodes.strcolProcessingFees].Visible = true;
+                        dgvInstructionsDetails.Columns[ResourceCodes.strcolCBLTransType].Visible = true;
                         break;
                     case BelmeRa.Model.Masters.Instructions.POPayin:
                         CurrWindowType = WindowType.InstructionPOPayinInfo;
-                        dgInstructionISIN.Columns[ResourceCodes.strcolProcessingFees].Visible = false;
-                        dgInstructionISIN.Columns[ResourceCodes.strcolCBLTransType].Visible = false;
-                        dgInstructionISIN.Columns[ResourceCodes.strcolSchemeCode].Visible = false;
+                        dgvInstructionsDetails.Columns[ResourceCodes.strcolProcessingFees].Visible = false;
+                        dgvInstructionsDetails.Columns[ResourceCodes.strcolCBLTransType].Visible = false;
+                        dgvInstructionsDetails.Columns[ResourceCodes.strcolSchemeCode].Visible = false;
                         break;
                     case BelmeRa.Model.Masters.Instructions.MFPayin:
                         CurrWindowType = WindowType.InstructionMFPayinInfo;
-                        dgInstructionISIN.Columns[ResourceCodes.strcolProcessingFees].Visible = true;
-                        dgInstructionISIN.Columns[ResourceCodes.strcolCBLTransType].Visible = true;
-                        dgInstructionISIN.Columns[ResourceCodes.strcolSchemeCode].Visible = true;
+                        dgvInstructionsDetails.Columns[ResourceCodes.strcolProcessingFees].Visible = true;
+                        dgvInstructionsDetails.Columns[ResourceCodes.strcolCBLTransType].Visible = true;
+                        dgvInstructionsDetails.Columns[ResourceCodes.strcolSchemeCode].Visible = true;
                         break;
                 }
                 var res = UpdateTitle();
@@ -243,12 +243,12 @@ namespace BelmeRa.Transactions.Instructions
             // IsLoading.
             if (this.CurrClientDetails == null) {
                 Tuple<bool, string> tuplClientStatus = new Tuple<bool, string>(IsSellerBenf, NamedPipeMessage);
-                Helpers.GetClientListCompleted += Helpers_GetClientListCompleted;
+                Helper.GetClientListCompleted += Helpers_GetClientListCompleted;
                 // A contact request without an id falls back to the selected source beneficiary.
                 if (NamedPipeMessage.Equals(MessageCode.strGetContactDA) && String.IsNullOrEmpty(CDPId)) {
                     CDPId = Convert.ToString(lookSourceBenefNo.SelectedItem);
                 }
-                Helpers.GetClientListAsync(cntrlSlipNo.SelectedFirmNumber, CDPId, true, tuplClientStatus);
+                Helper.GetClientListAsync(cmbCMMailbackFormatCode.SelectedFirmNumber, CDPId, true, tuplClientStatus);
             }
             else {
                 // On the cached path, any message other than the status request is handled as a
@@ -265,8 +265,8 @@ namespace BelmeRa.Transactions.Instructions
 
         private void GetBOHoldingDetailsForLooseSlip() {
             IsLoading = true;
-            Transaction.GetBOHoldingDetailsForLooseSlipCompleted += new EventHandler<TransactionsRef.GetBOHoldingDetailsForLooseSlipCompletedEventArgs>(Transaction_GetBOHoldingDetailsForLooseSlipCompleted);
-            Transaction.GetBOHoldingDetailsForLooseSlipAsync(CurrInstructions, Extensions.GetCurrentFormState(cntrlToolbar), null);
+            Transac.GetBOHoldingDetailsForLooseSlipCompleted += new EventHandler<TransactionsRef.GetBOHoldingDetailsForLooseSlipCompletedEventArgs>(Transaction_GetBOHoldingDetailsForLooseSlipCompleted);
+            Transac.GetBOHoldingDetailsForLooseSlipAsync(CurrInstructions, Extensions.GetCurrentFormState(operations), null);
         }
 
         private string GetCMARKETCODEById() {
@@ -284,7 +284,7 @@ namespace BelmeRa.Transactions.Instructions
         /// </summary>
         private void GetSettlementYears(bool IsNamedPipeCalled = false) {
             IsLoading = true;
-            Helpers.GetSettlementDetailsAsync(cntrlSlipNo.SelectedFirmNumber, string.Format(ResourceCodes.strGetSettYearPipePara, Convert.ToString(Fetch_Settle_Year(CurrInstructions.CEXCHANGEID)), GetCMARKETCODEById(), CurrInstructions.CSETTLEMENTYEAR), IsNamedPipeCalled);
+            Helper.GetSettlementDetailsAsync(cmbCMMailbackFormatCode.SelectedFirmNumber, string.Format(ResourceCodes.strGetSettYearPipePara, Convert.ToString(Fetch_Settle_Year(CurrInstructions.CEXCHANGEID)), GetCMARKETCODEById(), CurrInstructions.CSETTLEMENTYEAR), IsNamedPipeCalled);
         }
 
         /// <summary>
@@ -345,5 +345,15 @@ namespace BelmeRa.Transactions.Instructions
         }
 
         #endregion Private Methods
+
+        // The table behind these names is not in the source: each constant is its own name as a key.
+        internal static class ResourceCodes
+        {
+            internal const string strFromNumNotExistInSlip = nameof(strFromNumNotExistInSlip);
+            internal const string strGetSettYearPipePara = nameof(strGetSettYearPipePara);
+            internal const string strcolCBLTransType = nameof(strcolCBLTransType);
+            internal const string strcolProcessingFees = nameof(strcolProcessingFees);
+            internal const string strcolSchemeCode = nameof(strcolSchemeCode);
+        }
     }
 }

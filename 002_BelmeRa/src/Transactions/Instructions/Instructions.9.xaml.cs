@@ -49,7 +49,7 @@ namespace BelmeRa.Transactions.Instructions
 
         private void FillCMID()
         {
-            object oSel = c12f11dada6f697213c54e80e8d98479a.CurrentItem;
+            object oSel = dgvInstructionsDetails.CurrentItem;
 
             if (!string.IsNullOrWhiteSpace(cef8c595bf6edccef987e8fef3d892f88))
             {
@@ -67,7 +67,7 @@ namespace BelmeRa.Transactions.Instructions
         {
             // Does nothing when there is no current UCCSC row. A null segment clears both code and
             // description to empty strings.
-            UCCSC obj = c12f11dada6f697213c54e80e8d98479a.CurrentItem as UCCSC;
+            UCCSC obj = dgvInstructionsDetails.CurrentItem as UCCSC;
 
             if (obj != null)
             {
@@ -86,7 +86,7 @@ namespace BelmeRa.Transactions.Instructions
 
         private void FillClearingHouse(UCCCCCID value, UCCPARAMSC parameter)
         {
-            UCCSC obj = c12f11dada6f697213c54e80e8d98479a.CurrentItem as UCCSC;
+            UCCSC obj = dgvInstructionsDetails.CurrentItem as UCCSC;
 
             if (obj != null)
             {
@@ -104,7 +104,7 @@ namespace BelmeRa.Transactions.Instructions
 
         private void FillCMID(UCCCMID value)
         {
-            UCCSC obj = c12f11dada6f697213c54e80e8d98479a.CurrentItem as UCCSC;
+            UCCSC obj = dgvInstructionsDetails.CurrentItem as UCCSC;
 
             if (obj != null)
             {
@@ -124,7 +124,7 @@ namespace BelmeRa.Transactions.Instructions
         {
             // Only MarginPledgeISINSC rows are updated. Any other row type, or no current row, is
             // ignored.
-            MarginPledgeISINSC objMarPledgeset = c12f11dada6f697213c54e80e8d98479a.CurrentItem as MarginPledgeISINSC;
+            MarginPledgeISINSC objMarPledgeset = dgvInstructionsDetails.CurrentItem as MarginPledgeISINSC;
             if (objMarPledgeset != null)
             {
                 if (value != null)
@@ -166,7 +166,7 @@ namespace BelmeRa.Transactions.Instructions
 
         private void FillTrm(UCCTMID value)
         {
-            UCCSC obj = c12f11dada6f697213c54e80e8d98479a.CurrentItem as UCCSC;
+            UCCSC obj = dgvInstructionsDetails.CurrentItem as UCCSC;
             
             if (obj != null)
             {
@@ -206,13 +206,13 @@ namespace BelmeRa.Transactions.Instructions
                     // only for Instructions4 and Instructions5. Its result arrives later in
                     // _HelpersSrvClient_GetValidDateCompleted, so this event always leaves e
                     // valid.
-                    if (c14402de362c6cd00372018156f3e4090 == BelmeRa.Model.Masters.Instructions.Instructions4 || c14402de362c6cd00372018156f3e4090 == BelmeRa.Model.Masters.Instructions.Instructions5)
+                    if (iCurrMace == BelmeRa.Model.Masters.Instructions.Instructions4 || iCurrMace == BelmeRa.Model.Masters.Instructions.Instructions5)
                     {
                         // Both fields are assigned before the async call starts.
                         c34284b812542bbcc3ed1f9f87f07426c = "ChkSlipInCommon";
                         c58b7006b13f6f39ad9fb68eae6b5e700 = "No Holding for this transaction!";
-                        _HelpersSrvClient.GetValidDateCompleted += _HelpersSrvClient_GetValidDateCompleted;
-                        _HelpersSrvClient.GetValidDateAsync(c8c763a7e9d629bf5d43d4f88dcf44b90.SelectedFirmNumber, CurrInstructions.DHOLDINGDATE,
+                        Helper.GetValidDateCompleted += _HelpersSrvClient_GetValidDateCompleted;
+                        Helper.GetValidDateAsync(cmbCMMailbackFormatCode.SelectedFirmNumber, CurrInstructions.DHOLDINGDATE,
                             10L, c34284b812542bbcc3ed1f9f87f07426c, User.Current);
                     }
                 }
@@ -281,7 +281,7 @@ namespace BelmeRa.Transactions.Instructions
                     // kept in View state so that viewing a saved record does not blank them.
                     if (ca682957ad612b2fbb50416127817ba9e == null)
                     {
-                        if (c0b3790dbc70f59f5abe6f7bbc194f46e.CurrFormState != FormStates.View)
+                        if (operations.CurrFormState != FormStates.View)
                         {
                             CurrInstructions.CCMIDBOID = string.Empty;
                             CurrInstructions.CCMIDNAME = string.Empty;

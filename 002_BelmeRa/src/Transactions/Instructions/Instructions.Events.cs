@@ -103,7 +103,7 @@ namespace BelmeRa.Transactions.Instructions
         /// </summary>
         void Transaction_GetCMIDNameCompleted(object sender, TransactionsRef.GetCMIDNameCompletedEventArgs e)
         {
-            this._TransactionsSrvClient.GetCMIDNameCompleted -= new EventHandler<TransactionsRef.GetCMIDNameCompletedEventArgs>(Transaction_GetCMIDNameCompleted);
+            this.Transac.GetCMIDNameCompleted -= new EventHandler<TransactionsRef.GetCMIDNameCompletedEventArgs>(Transaction_GetCMIDNameCompleted);
             this.IsLoading = false;
 
             int _FocusedRowHandle = (int)e.UserState;
@@ -122,8 +122,8 @@ namespace BelmeRa.Transactions.Instructions
                 {
                     // The empty callback means nothing follows once the message is closed.
                     ShowInformation(MyMessages.M84524, new Action(()=> { }));
-                    GrdInstrTran1.FocusedRowHandle = _FocusedRowHandle;
-                    GrdInstrTran1.ShowEditor("COTHERDPID");
+                    dgvInstructionsDetailsView.FocusedRowHandle = _FocusedRowHandle;
+                    dgvInstructionsDetailsView.ShowEditor("COTHERDPID");
                     GrdInstrTran.SetCellValue(_FocusedRowHandle, "CLEI", string.Empty);
                     GrdInstrTran.SetCellValue(_FocusedRowHandle, "COTHERDPID", string.Empty);
                 }
@@ -172,7 +172,7 @@ namespace BelmeRa.Transactions.Instructions
         /// </summary>
         private void Transaction_GetBOHoldingDetailsForLooseSlipCompleted(object sender, TransactionsRef.GetBOHoldingDetailsForLooseSlipCompletedEventArgs e)
         {
-            this._TransactionsSrvClient.GetBOHoldingDetailsForLooseSlipCompleted -= new EventHandler<TransactionsRef.GetBOHoldingDetailsForLooseSlipCompletedEventArgs>(Transaction_GetBOHoldingDetailsForLooseSlipCompleted);
+            this.Transac.GetBOHoldingDetailsForLooseSlipCompleted -= new EventHandler<TransactionsRef.GetBOHoldingDetailsForLooseSlipCompletedEventArgs>(Transaction_GetBOHoldingDetailsForLooseSlipCompleted);
             this.IsLoading = false;
             if (e.Error != null)
             {
@@ -196,7 +196,7 @@ namespace BelmeRa.Transactions.Instructions
         /// </summary>
         void _HelpersSrvClient_GetOtherClientListCompleted(object sender, HelpersRef.GetOtherClientListCompletedEventArgs e)
         {
-            this._HelpersSrvClient.GetOtherClientListCompleted -= new EventHandler<BelmeRa.HelpersRef.GetOtherClientListCompletedEventArgs>(_HelpersSrvClient_GetOtherClientListCompleted);
+            this.Helper.GetOtherClientListCompleted -= new EventHandler<BelmeRa.HelpersRef.GetOtherClientListCompletedEventArgs>(_HelpersSrvClient_GetOtherClientListCompleted);
             if (e.Error != null)
             {               
                 ExceptionType? _ExceptionType = null;
@@ -285,7 +285,7 @@ namespace BelmeRa.Transactions.Instructions
         /// </summary>
         void _HelpersSrvClient_GetUCCListCompleted(object sender, HelpersRef.GetUCCListCompletedEventArgs e)
         {
-            this._HelpersSrvClient.GetUCCListCompleted -= new EventHandler<BelmeRa.HelpersRef.GetUCCListCompletedEventArgs>(_HelpersSrvClient_GetUCCListCompleted);
+            this.Helper.GetUCCListCompleted -= new EventHandler<BelmeRa.HelpersRef.GetUCCListCompletedEventArgs>(_HelpersSrvClient_GetUCCListCompleted);
             this.IsLoading = false;
 
             if (e.Error != null)
@@ -294,7 +294,7 @@ namespace BelmeRa.Transactions.Instructions
                 return;
             }
 
-            if (UCCPARAM.COPTION == CONSTANTS.CMID)
+            if (mUCCParam.COPTION == CONSTANTS.CMID)
             {
                 #region CMID
                 mCurrentCCMIDSC = null;
@@ -304,9 +304,9 @@ namespace BelmeRa.Transactions.Instructions
                 {
                     ShowInformation(MyMessages.M38510);
                     SetClientMaster(null);
-                    GrdInstrTran1.ShowEditor(CONSTANTS.CMCLTCODE);
+                    dgvInstructionsDetailsView.ShowEditor(CONSTANTS.CMCLTCODE);
                 }
-                else if (UCCPARAM.CCALLFROM == CONSTANTS.CMCLTCODE)
+                else if (mUCCParam.CCALLFROM == CONSTANTS.CMCLTCODE)
                 {
                     if (mCurrentCCMIDSC.Count > 0)
                     {
@@ -319,7 +319,7 @@ namespace BelmeRa.Transactions.Instructions
                     {
                         ShowInformation(MyMessages.M38543);
                         SetClientMaster(null);
-                        GrdInstrTran1.ShowEditor(CONSTANTS.CMCLTCODE);
+                        dgvInstructionsDetailsView.ShowEditor(CONSTANTS.CMCLTCODE);
                     }
                 }
                 else
@@ -334,7 +334,7 @@ namespace BelmeRa.Transactions.Instructions
 
             // In this block the call origin is compared with CMEXAC03, while the editor reopened
             // on failure is CMEXAC05.
-            if (UCCPARAM.COPTION == CONSTANTS.BANKID)
+            if (mUCCParam.COPTION == CONSTANTS.BANKID)
             {
                 #region BANKID
                 mCurrentCCCEXCHSC = null;
@@ -343,21 +343,21 @@ namespace BelmeRa.Transactions.Instructions
                 if (mCurrentCCCEXCHSC == null)
                 {
                     ShowInformation(MyMessages.M38613);
-                    SetExchangeMaster(null, UCCPARAM);
-                    GrdInstrTran1.ShowEditor(CONSTANTS.CMEXAC05);
+                    SetExchangeMaster(null, mUCCParam);
+                    dgvInstructionsDetailsView.ShowEditor(CONSTANTS.CMEXAC05);
                 }
-                else if (UCCPARAM.CCALLFROM == CONSTANTS.CMEXAC03)
+                else if (mUCCParam.CCALLFROM == CONSTANTS.CMEXAC03)
                 {
                     if (mCurrentCCCEXCHSC.Count > 0)
                     {
                         var _selectclient = mCurrentCCCEXCHSC.FirstOrDefault();
-                        SetExchangeMaster(_selectclient, UCCPARAM);
+                        SetExchangeMaster(_selectclient, mUCCParam);
                     }
                     else
                     {
                         ShowInformation(MyMessages.M38613);
-                        SetExchangeMaster(null, UCCPARAM);
-                        GrdInstrTran1.ShowEditor(CONSTANTS.CMEXAC05);
+                        SetExchangeMaster(null, mUCCParam);
+                        dgvInstructionsDetailsView.ShowEditor(CONSTANTS.CMEXAC05);
                     }
 
                 }
@@ -370,7 +370,7 @@ namespace BelmeRa.Transactions.Instructions
             }
 
 
-            if (UCCPARAM.COPTION == CONSTANTS.CLTCODE)
+            if (mUCCParam.COPTION == CONSTANTS.CLTCODE)
             {
                 #region CLIENTID
                 mCurrentCcId = null;
@@ -379,21 +379,21 @@ namespace BelmeRa.Transactions.Instructions
                 if (mCurrentCcId == null)
                 {
                     ShowInformation(MyMessages.M38654);
-                    SetCCCCCID(null, UCCPARAM);
-                    GrdInstrTran1.ShowEditor(CONSTANTS.CMCCAC01);
+                    SetCCCCCID(null, mUCCParam);
+                    dgvInstructionsDetailsView.ShowEditor(CONSTANTS.CMCCAC01);
                 }
-                else if (UCCPARAM.CCALLFROM == CONSTANTS.CMCCAC01)
+                else if (mUCCParam.CCALLFROM == CONSTANTS.CMCCAC01)
                 {
                     if (mCurrentCcId.Count > 0)
                     {
                         var _selectclient = mCurrentCcId.FirstOrDefault();
-                        SetCCCCCID(_selectclient, UCCPARAM);
+                        SetCCCCCID(_selectclient, mUCCParam);
                     }
                     else
                     {
                         ShowInformation(MyMessages.M38681);
-                        SetCCCCCID(null, UCCPARAM);
-                        GrdInstrTran1.ShowEditor(CONSTANTS.CMCCAC01);
+                        SetCCCCCID(null, mUCCParam);
+                        dgvInstructionsDetailsView.ShowEditor(CONSTANTS.CMCCAC01);
                     }
                 }
                 else
@@ -405,7 +405,7 @@ namespace BelmeRa.Transactions.Instructions
             }
 
 
-            if (UCCPARAM.COPTION == CONSTANTS.SEGMENT)
+            if (mUCCParam.COPTION == CONSTANTS.SEGMENT)
             {
                 #region SEGMENT
                 mCurrentCCSEGMENT = null;
@@ -415,9 +415,9 @@ namespace BelmeRa.Transactions.Instructions
                 {
                     ShowInformation(MyMessages.M38706);
                     SetSegmentMaster(null);
-                    GrdInstrTran1.ShowEditor(CONSTANTS.CMSEGMENT);
+                    dgvInstructionsDetailsView.ShowEditor(CONSTANTS.CMSEGMENT);
                 }
-                else if (UCCPARAM.CCALLFROM == CONSTANTS.CMSEGMENT)
+                else if (mUCCParam.CCALLFROM == CONSTANTS.CMSEGMENT)
                 {
                     if (mCurrentCCSEGMENT.Count > 0)
                     {
@@ -428,7 +428,7 @@ namespace BelmeRa.Transactions.Instructions
                     {
                         ShowInformation(MyMessages.M38745);
                         SetSegmentMaster(null);
-                        GrdInstrTran1.ShowEditor(CONSTANTS.CMSEGMENT);
+                        dgvInstructionsDetailsView.ShowEditor(CONSTANTS.CMSEGMENT);
                     }
                 }
                 else
@@ -440,7 +440,7 @@ namespace BelmeRa.Transactions.Instructions
             }
 
 
-            if (UCCPARAM.COPTION == CONSTANTS.TMID)
+            if (mUCCParam.COPTION == CONSTANTS.TMID)
             {
                 #region TMID
                 mCurrentCCCTMID = null;
@@ -450,9 +450,9 @@ namespace BelmeRa.Transactions.Instructions
                 {
                     ShowInformation(MyMessages.M38794);
                     SetTradingMaster(null);
-                    GrdInstrTran1.ShowEditor(CONSTANTS.CMTMCODE);
+                    dgvInstructionsDetailsView.ShowEditor(CONSTANTS.CMTMCODE);
                 }
-                else if (UCCPARAM.CCALLFROM == CONSTANTS.CMTMCODE)
+                else if (mUCCParam.CCALLFROM == CONSTANTS.CMTMCODE)
                 {
                     if (mCurrentCCCTMID.Count > 0)
                     {
@@ -463,7 +463,7 @@ namespace BelmeRa.Transactions.Instructions
                     {
                         ShowInformation(MyMessages.M38827);
                         SetTradingMaster(null);
-                        GrdInstrTran1.ShowEditor(CONSTANTS.CMTMCODE);
+                        dgvInstructionsDetailsView.ShowEditor(CONSTANTS.CMTMCODE);
 
                     }
                 }
@@ -487,7 +487,7 @@ namespace BelmeRa.Transactions.Instructions
         void _TransactionsSrvClient_GetImportNormalInstCSVCompleted(object sender, TransactionsRef.GetImportNormalInstCSVCompletedEventArgs e)
         {
             this.IsLoading = false;
-            this._TransactionsSrvClient.GetImportNormalInstCSVCompleted -= new EventHandler<TransactionsRef.GetImportNormalInstCSVCompletedEventArgs>(_TransactionsSrvClient_GetImportNormalInstCSVCompleted);
+            this.Transac.GetImportNormalInstCSVCompleted -= new EventHandler<TransactionsRef.GetImportNormalInstCSVCompletedEventArgs>(_TransactionsSrvClient_GetImportNormalInstCSVCompleted);
 
             ListContainer _ListContainer = null;
             if (e.Error != null)
@@ -540,5 +540,43 @@ namespace BelmeRa.Transactions.Instructions
         }
         #endregion
 
+
+        // The table behind these names is not in the source: each constant is its own name as a key.
+        internal static class CONSTANTS
+        {
+            internal const string BANKID = nameof(BANKID);
+            internal const string CLTCODE = nameof(CLTCODE);
+            internal const string CMCCAC01 = nameof(CMCCAC01);
+            internal const string CMCLTCODE = nameof(CMCLTCODE);
+            internal const string CMEXAC03 = nameof(CMEXAC03);
+            internal const string CMEXAC05 = nameof(CMEXAC05);
+            internal const string CMID = nameof(CMID);
+            internal const string CMSEGMENT = nameof(CMSEGMENT);
+            internal const string CMTMCODE = nameof(CMTMCODE);
+            internal const string SEGMENT = nameof(SEGMENT);
+            internal const string TMID = nameof(TMID);
+        }
+
+        // The table behind these names is not in the source: each constant is its own name as a key.
+        internal static class MyMessages
+        {
+            internal const string M22779 = nameof(M22779);
+            internal const string M38159 = nameof(M38159);
+            internal const string M38182 = nameof(M38182);
+            internal const string M38510 = nameof(M38510);
+            internal const string M38543 = nameof(M38543);
+            internal const string M38613 = nameof(M38613);
+            internal const string M38654 = nameof(M38654);
+            internal const string M38681 = nameof(M38681);
+            internal const string M38706 = nameof(M38706);
+            internal const string M38745 = nameof(M38745);
+            internal const string M38794 = nameof(M38794);
+            internal const string M38827 = nameof(M38827);
+            internal const string M40099 = nameof(M40099);
+            internal const string M82047 = nameof(M82047);
+            internal const string M84245 = nameof(M84245);
+            internal const string M84451 = nameof(M84451);
+            internal const string M84524 = nameof(M84524);
+        }
     }
 }

@@ -25,7 +25,7 @@ namespace BelmeRa.Transactions.Instructions
             // blank value skips the lookup, and the name and branch are left as they are.
             if (!string.IsNullOrWhiteSpace(Convert.ToString(e.Value)) && e.UpdateSource == DevExpress.Xpf.Editors.Validation.Native.UpdateEditorSource.ImmediateHandler)
             {
-                var boid = (AppHelpers.ConvertToBOID(e.Value, c8c763a7e9d629bf5d43d4f88dcf44b90.SelectedCompany));
+                var boid = (AppHelpers.ConvertToBOID(e.Value, cmbCMMailbackFormatCode.SelectedCompany));
                 if (CurrClientDetails != null)
                 {
                     // A match needs the converted id to be equal and exactly 16 characters long.
@@ -82,7 +82,7 @@ namespace BelmeRa.Transactions.Instructions
             if (e.CurrentFormState == FormStates.View)
             {
                 // In View state the Lock button is disabled. Other states leave it as it is.
-                c0b3790dbc70f59f5abe6f7bbc194f46e.SetEnable(ButtonType.Lock, false);
+                operations.SetEnable(ButtonType.Lock, false);
             }
         }
 
@@ -93,7 +93,7 @@ namespace BelmeRa.Transactions.Instructions
             if (ca682957ad612b2fbb50416127817ba9e == null)
             {
                 IsLoading = true;
-                _HelpersSrvClient.GetCMIDDetailsAsync(GetExchangeId(CurrInstructions.CEXCHANGEID));
+                Helper.GetCMIDDetailsAsync(GetExchangeId(CurrInstructions.CEXCHANGEID));
             }
             else
                 BindMetadata();
@@ -102,40 +102,40 @@ namespace BelmeRa.Transactions.Instructions
         private void DgvISINView_PreviewKeyPressed(object sender, PreviewKeyPressedArgs e)
         {
             // A negative row handle is not a data row, so F2 does nothing there.
-            if (c26ce643c2a0b2bc816f6226bd7076724.FocusedRowHandle < 0)
+            if (dgvInstructionsDetailsView.FocusedRowHandle < 0)
                 return;
             if (e.KeyEventArgs.Key == Key.F2)
             {
-                if (c12f11dada6f697213c54e80e8d98479a.CurrentColumn.FieldName == Model.A.CInstructionISIN.Isinno)
+                if (dgvInstructionsDetails.CurrentColumn.FieldName == Model.A.CInstructionISIN.Isinno)
                 {
                     if (c28d7f3ee79ebc23c2c9580b4b44ade06 == null)
                     {
                         IsLoading = true;
                         // The completion handler is attached on every press made while the cache
                         // is still null.
-                        _HelpersSrvClient.GetISINDetailsCompleted += Helpers_GetISINDetailsCompleted;
-                        _HelpersSrvClient.GetISINDetailsAsync(c8c763a7e9d629bf5d43d4f88dcf44b90.SelectedFirmNumber, string.Empty);
+                        Helper.GetISINDetailsCompleted += Helpers_GetISINDetailsCompleted;
+                        Helper.GetISINDetailsAsync(cmbCMMailbackFormatCode.SelectedFirmNumber, string.Empty);
                     }
                     else
                         ShowISINSearchResult();
                     e.KeyEventArgs.Handled = true;
                     return;
                 }
-                else if (c12f11dada6f697213c54e80e8d98479a.CurrentColumn.FieldName == Model.A.CInstructionISIN.Cbeneficiarycd)
+                else if (dgvInstructionsDetails.CurrentColumn.FieldName == Model.A.CInstructionISIN.Cbeneficiarycd)
                 {
                     e.KeyEventArgs.Handled = true;
                     if (ce99f9c77a1e283ca5768691a9c2b5484 == null)
                     {
                         IsLoading = true;
-                        _HelpersSrvClient.GetNSDLDPDetailsCompleted += Helpers_GetNSDLDPDetailsCompleted;
-                        _HelpersSrvClient.GetNSDLDPDetailsAsync(c8c763a7e9d629bf5d43d4f88dcf44b90.SelectedFirmNumber, string.Empty);
+                        Helper.GetNSDLDPDetailsCompleted += Helpers_GetNSDLDPDetailsCompleted;
+                        Helper.GetNSDLDPDetailsAsync(cmbCMMailbackFormatCode.SelectedFirmNumber, string.Empty);
                     }
                     else
                         ShowPopupSearchResult(ce99f9c77a1e283ca5768691a9c2b5484, Model.A.CInstructionISIN.Cbeneficiarycd);
                     e.KeyEventArgs.Handled = true;
                     return;
                 }
-                else if (c12f11dada6f697213c54e80e8d98479a.CurrentColumn.FieldName == Model.A.CInstructionISIN.Cdpstatus)
+                else if (dgvInstructionsDetails.CurrentColumn.FieldName == Model.A.CInstructionISIN.Cdpstatus)
                 {
                     e.KeyEventArgs.Handled = true;
                     // This lookup runs only when the checkbox is unchecked. When it is checked, F2
@@ -154,7 +154,7 @@ namespace BelmeRa.Transactions.Instructions
                         return;
                     }
                 }
-                else if (c12f11dada6f697213c54e80e8d98479a.CurrentColumn.FieldName == "UCCEXCHANGEDID")
+                else if (dgvInstructionsDetails.CurrentColumn.FieldName == "UCCEXCHANGEDID")
                 {
                     // All UCC columns test the same cache field. Once it is non-null, every UCC
                     // column goes straight to BindUCC, whatever option filled it.
@@ -162,38 +162,38 @@ namespace BelmeRa.Transactions.Instructions
                     {
                         // The parameters are kept in a field rather than a local, so each request
                         // replaces the previous one's parameters.
-                        c7edb23403bdea02da8131fb31beda11d = new UCCPARAMSC
+                        mUCCParam = new UCCPARAMSC
                         {
                             COPTION = "CODE",
                             CEXCHANGEDID = "904",
                         };
                         // The UCC branches neither set Handled nor raise IsLoading, unlike the
                         // other lookups.
-                        _HelpersSrvClient.GetUCCListCompleted += _HelpersSrvClient_GetUCCListCompleted;
-                        _HelpersSrvClient.GetUCCListAsync(Company.Current.NFIRMNUMBER, c7edb23403bdea02da8131fb31beda11d);
+                        Helper.GetUCCListCompleted += _HelpersSrvClient_GetUCCListCompleted;
+                        Helper.GetUCCListAsync(Company.Current.NFIRMNUMBER, mUCCParam);
                         return;
                     }
                     BindUCC();
                     return;
                 }
-                else if (c12f11dada6f697213c54e80e8d98479a.CurrentColumn.FieldName == "CUCCISINREGTYPE")
+                else if (dgvInstructionsDetails.CurrentColumn.FieldName == "CUCCISINREGTYPE")
                 {
                     if (ce8cfb213b0541366f90247d3dc481c86 == null)
                     {
                         // The handler is attached before the exchange id is checked. It is
                         // therefore added even when no request is sent.
-                        _HelpersSrvClient.GetUCCListCompleted += _HelpersSrvClient_GetUCCListCompleted;
-                        InstructionISINSC CurrRowData = (InstructionISINSC)c12f11dada6f697213c54e80e8d98479a.CurrentItem;
+                        Helper.GetUCCListCompleted += _HelpersSrvClient_GetUCCListCompleted;
+                        InstructionISINSC CurrRowData = (InstructionISINSC)dgvInstructionsDetails.CurrentItem;
                         // Custodian and broker lists depend on the row's exchange id. Without one,
                         // no request is made and a message is shown.
                         if (CurrRowData.CUCCEXCHANGEID != null)
                         {
-                            c7edb23403bdea02da8131fb31beda11d = new UCCPARAMSC
+                            mUCCParam = new UCCPARAMSC
                             {
                                 COPTION = "CCUSTODIAN",
                                 CEXCHANGEDID = Convert.ToString(CurrRowData.CUCCEXCHANGEID),
                             };
-                            _HelpersSrvClient.GetUCCListAsync(Company.Current.NFIRMNUMBER, c7edb23403bdea02da8131fb31beda11d);
+                            Helper.GetUCCListAsync(Company.Current.NFIRMNUMBER, mUCCParam);
                         }
                         else
                             ShowInformation("Please select Custodian for BSE, NSE or MCX");
@@ -202,20 +202,20 @@ namespace BelmeRa.Transactions.Instructions
                     BindUCC();
                     return;
                 }
-                else if (c12f11dada6f697213c54e80e8d98479a.CurrentColumn.FieldName == "CUCCCUSTODIANID")
+                else if (dgvInstructionsDetails.CurrentColumn.FieldName == "CUCCCUSTODIANID")
                 {
                     if (ce8cfb213b0541366f90247d3dc481c86 == null)
                     {
-                        _HelpersSrvClient.GetUCCListCompleted += _HelpersSrvClient_GetUCCListCompleted;
-                        InstructionISINSC CurrRowData = (InstructionISINSC)c12f11dada6f697213c54e80e8d98479a.CurrentItem;
+                        Helper.GetUCCListCompleted += _HelpersSrvClient_GetUCCListCompleted;
+                        InstructionISINSC CurrRowData = (InstructionISINSC)dgvInstructionsDetails.CurrentItem;
                         if (CurrRowData.CUCCEXCHANGEID != null)
                         {
-                            c7edb23403bdea02da8131fb31beda11d = new UCCPARAMSC
+                            mUCCParam = new UCCPARAMSC
                             {
                                 COPTION = "CCUSTODIAN",
                                 CEXCHANGEDID = Convert.ToString(CurrRowData.CUCCEXCHANGEID),
                             };
-                            _HelpersSrvClient.GetUCCListAsync(Company.Current.NFIRMNUMBER, c7edb23403bdea02da8131fb31beda11d);
+                            Helper.GetUCCListAsync(Company.Current.NFIRMNUMBER, mUCCParam);
                         }
                         else
                             ShowInformation("Please select Custodian for BSE, NSE or MCX");
@@ -224,20 +224,20 @@ namespace BelmeRa.Transactions.Instructions
                     BindUCC();
                     return;
                 }
-                else if (c12f11dada6f697213c54e80e8d98479a.CurrentColumn.FieldName == "CUCCEXECUTINGBROKER")
+                else if (dgvInstructionsDetails.CurrentColumn.FieldName == "CUCCEXECUTINGBROKER")
                 {
                     if (ce8cfb213b0541366f90247d3dc481c86 == null)
                     {
-                        _HelpersSrvClient.GetUCCListCompleted += _HelpersSrvClient_GetUCCListCompleted;
-                        InstructionISINSC CurrRowData = (InstructionISINSC)c12f11dada6f697213c54e80e8d98479a.CurrentItem;
+                        Helper.GetUCCListCompleted += _HelpersSrvClient_GetUCCListCompleted;
+                        InstructionISINSC CurrRowData = (InstructionISINSC)dgvInstructionsDetails.CurrentItem;
                         if (CurrRowData.CUCCEXCHANGEID != null)
                         {
-                            c7edb23403bdea02da8131fb31beda11d = new UCCPARAMSC
+                            mUCCParam = new UCCPARAMSC
                             {
                                 COPTION = "CBROKER",
                                 CEXCHANGEDID = Convert.ToString(CurrRowData.CUCCEXCHANGEID),
                             };
-                            _HelpersSrvClient.GetUCCListAsync(Company.Current.NFIRMNUMBER, c7edb23403bdea02da8131fb31beda11d);
+                            Helper.GetUCCListAsync(Company.Current.NFIRMNUMBER, mUCCParam);
                         }
                         else
                             ShowInformation("Please select Custodian for BSE, NSE or MCX");
@@ -247,27 +247,27 @@ namespace BelmeRa.Transactions.Instructions
                     BindUCC();
                     return;
                 }
-                else if (c12f11dada6f697213c54e80e8d98479a.CurrentColumn.FieldName == "UCCTRADINGMEMBER")
+                else if (dgvInstructionsDetails.CurrentColumn.FieldName == "UCCTRADINGMEMBER")
                 {
                     if (ce8cfb213b0541366f90247d3dc481c86 == null)
                     {
-                        _HelpersSrvClient.GetUCCListCompleted += _HelpersSrvClient_GetUCCListCompleted;
+                        Helper.GetUCCListCompleted += _HelpersSrvClient_GetUCCListCompleted;
                         // The trading member request carries no exchange id.
-                        c7edb23403bdea02da8131fb31beda11d = new UCCPARAMSC
+                        mUCCParam = new UCCPARAMSC
                         {
                             COPTION = "TRADINGMEMBER",
                         };
-                        _HelpersSrvClient.GetUCCListAsync(Company.Current.NFIRMNUMBER, c7edb23403bdea02da8131fb31beda11d);
+                        Helper.GetUCCListAsync(Company.Current.NFIRMNUMBER, mUCCParam);
                         return;
                     }
                     BindUCC();
                     return;
                 }
-                else if (c12f11dada6f697213c54e80e8d98479a.CurrentColumn.FieldName == "CSTAMPDUTYCDWISE")
+                else if (dgvInstructionsDetails.CurrentColumn.FieldName == "CSTAMPDUTYCDWISE")
                 {
                     // Inter-depository instructions get no stamp duty lookup. In that case the key
                     // is not marked handled.
-                    if (c14402de362c6cd00372018156f3e4090 != Model.Masters.Instructions.InterDepository)
+                    if (iCurrMace != Model.Masters.Instructions.InterDepository)
                     {
                         e.KeyEventArgs.Handled = true;
                         if (CurrClientDetails == null)
@@ -284,14 +284,14 @@ namespace BelmeRa.Transactions.Instructions
                         return;
                     }
                 }
-                else if (c12f11dada6f697213c54e80e8d98479a.CurrentColumn.FieldName == "NSDLDPFIELD")
+                else if (dgvInstructionsDetails.CurrentColumn.FieldName == "NSDLDPFIELD")
                 {
                     e.KeyEventArgs.Handled = true;
                     if (ce99f9c77a1e283ca5768691a9c2b5484 == null)
                     {
                         IsLoading = true;
-                        _HelpersSrvClient.GetNSDLDPDetailsCompleted += Helpers_GetNSDLDPDetailsCompleted;
-                        _HelpersSrvClient.GetNSDLDPDetailsAsync(c8c763a7e9d629bf5d43d4f88dcf44b90.SelectedFirmNumber, string.Empty);
+                        Helper.GetNSDLDPDetailsCompleted += Helpers_GetNSDLDPDetailsCompleted;
+                        Helper.GetNSDLDPDetailsAsync(cmbCMMailbackFormatCode.SelectedFirmNumber, string.Empty);
                     }
                     else
                         ShowPopupSearchResult(ce99f9c77a1e283ca5768691a9c2b5484, "NSDLDPFIELD");

@@ -168,13 +168,13 @@ namespace BelmeRa.Transactions.Instructions
             // Returns null unless the grid's source is an ObservableCollection of
             // InstructionISINSC. A list of any other type bound to the grid reads back as null
             // here.
-            get { return gridControl.ItemsSource as ObservableCollection<InstructionISINSC>; }
-            set { gridControl.ItemsSource = value; }
+            get { return dgvInstructionsDetails.ItemsSource as ObservableCollection<InstructionISINSC>; }
+            set { dgvInstructionsDetails.ItemsSource = value; }
         }
         public ObservableCollection<InstructionBOHoldingSC> InstructionBOHoldings
         {
-            get { return gridControl1.ItemsSource as ObservableCollection<InstructionBOHoldingSC>; }
-            set { gridControl1.ItemsSource = value; }
+            get { return dgvBOHolding.ItemsSource as ObservableCollection<InstructionBOHoldingSC>; }
+            set { dgvBOHolding.ItemsSource = value; }
         }
 
 
@@ -184,7 +184,7 @@ namespace BelmeRa.Transactions.Instructions
             
             // This is logged before the record is replaced, so it records the button state as it
             // was on entry.
-            AppHelpers.InsertCrud(Company.Current.NFIRMNUMBER, (Int16)this.UID, this.Title, _MyButtons.CurrButtonState.ToString(), User.Current.IsBranchLogin == Authorize.getRightValue(42, 109) ? 1 : 0);
+            AppHelpers.InsertCrud(Company.Current.NFIRMNUMBER, (Int16)this.UID, this.Title, operations.CurrButtonState.ToString(), User.Current.IsBranchLogin == Authorize.getRightValue(42, 109) ? 1 : 0);
 
             // Binding a new InstructionsSC resets every control bound to the record. It also makes
             // mInstructionPaymentModeSC read as null from here on.
@@ -204,8 +204,8 @@ namespace BelmeRa.Transactions.Instructions
             cboPaymentmode.SelectedIndex = 0;
             dpId.IsEnabled = true;
             // A fresh record starts with Save and Branch disabled.
-            _MyButtons.SetEnable(ButtonType.Save, false);
-            _MyButtons.SetEnable(ButtonType.Branch, false);
+            operations.SetEnable(ButtonType.Save, false);
+            operations.SetEnable(ButtonType.Branch, false);
 
             // Cleared so a master number from the previous record does not carry into the new one.
             MasterNumber = string.Empty;
@@ -218,13 +218,13 @@ namespace BelmeRa.Transactions.Instructions
         public bool Edit()
         {
            
-            AppHelpers.InsertCrud(Company.Current.NFIRMNUMBER, (Int16)this.UID, this.Title, _MyButtons.CurrButtonState.ToString(), User.Current.IsBranchLogin == Authorize.getRightValue(42, 109) ? 1 : 0);
+            AppHelpers.InsertCrud(Company.Current.NFIRMNUMBER, (Int16)this.UID, this.Title, operations.CurrButtonState.ToString(), User.Current.IsBranchLogin == Authorize.getRightValue(42, 109) ? 1 : 0);
 
             CurrInstructions = new InstructionsSC();
             if (iCurrClientDPId.HasValue)
                 CurrInstructions.NFIRMNUMBER = iCurrClientDPId.Value;
           // Edit additionally blocks saving until something re-enables it.
-          _MyButtons.AllowSaving = false;
+          operations.AllowSaving = false;
             bool ct = txtDpQty.DoValidate();
             ClearControlValidation(true);
             // The first payment mode is selected only once the combo has a source, so this runs
@@ -233,8 +233,8 @@ namespace BelmeRa.Transactions.Instructions
             {
                 cboPaymentmode.SelectedIndex = 0;
             }
-            _MyButtons.SetEnable(ButtonType.Save, false);
-            _MyButtons.SetEnable(ButtonType.Branch, false);
+            operations.SetEnable(ButtonType.Save, false);
+            operations.SetEnable(ButtonType.Branch, false);
             MasterNumber = string.Empty;
             dpId.IsEnabled = true;
            

@@ -400,7 +400,7 @@ namespace BelmeRa.Transactions.Instructions
         private void _TransactionsSrvClient_GetImportPOAInstCSVCompleted(object sender, GetImportPOAInstCSVCompletedEventArgs e)
         {
             IsLoading = false;
-            _transactionsSrvClient.GetImportPOAInstCSVCompleted -= _TransactionsSrvClient_GetImportPOAInstCSVCompleted;
+            _TransactionsSrvClient.GetImportPOAInstCSVCompleted -= _TransactionsSrvClient_GetImportPOAInstCSVCompleted;
             ListContainer listContainer = null;
             if (e.Error != null)
             {
@@ -510,7 +510,7 @@ namespace BelmeRa.Transactions.Instructions
                 if (Company.Current.NDPID == 25100 || Company.Current.NDPID == 56600 || (Company.Current.NDPID == 101500 || Company.Current.NDPID == 13300))
                 {
                     SetUploadSettings("POA_Inst", "POA_IXF", "POA_Upload");
-                    uploadControl.WebHandlerUri = ServiceFactory.MakeUrl("UploadMultiPOA.ashx");
+                    uploadControl.WebHandlerUri = ServiceFactory.GetWebHandlerUri("UploadMultiPOA.ashx");
                     uploadControl.Visibility = Visibility.Visible;
                     xlFilename = string.Empty;
                     // The file name is generated before the upload item is added, which uses it.
@@ -519,7 +519,7 @@ namespace BelmeRa.Transactions.Instructions
                 }
                 else
                 {
-                    _transactionsSrvClient.SaveInstructionAsync(mInstructionsParam, CurrentState.GetCurrentFormState(), SerializationHelper.Serialize(GetInstructionList()), CurrPOAInstruction.Clone());
+                    _TransactionsSrvClient.SaveInstructionAsync(mInstructionsParam, CurrentState.GetCurrentFormState(), SerializationHelper.Serialize(GetInstructionList()), CurrPOAInstruction.Clone());
                     // The error message is reset only on the direct-save path.
                     mErrorMessage = string.Empty;
                 }

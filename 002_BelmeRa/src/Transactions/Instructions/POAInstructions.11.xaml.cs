@@ -105,17 +105,17 @@ namespace BelmeRa.Transactions.Instructions
 					}
 					// Convert.ToString turns null into an empty string, so a missing value fails
 					// the blank check the same way an empty one does.
-					if (dgvISIN.Columns[A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(31573)].Visible && string.IsNullOrWhiteSpace(Convert.ToString(current.NQUANTITY)))
+					if (Details.Columns[A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(31573)].Visible && string.IsNullOrWhiteSpace(Convert.ToString(current.NQUANTITY)))
 					{
 						ShowInformation(A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(64002));
 						return false;
 					}
-					if (dgvISIN.Columns[A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(31621)].Visible && string.IsNullOrWhiteSpace(Convert.ToString(current.NQUANTITY)))
+					if (Details.Columns[A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(31621)].Visible && string.IsNullOrWhiteSpace(Convert.ToString(current.NQUANTITY)))
 					{
 						ShowInformation(A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(55103));
 						return false;
 					}
-					if (dgvISIN.Columns[A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(52806)].Visible && string.IsNullOrWhiteSpace(Convert.ToString(current.NCCID)))
+					if (Details.Columns[A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(52806)].Visible && string.IsNullOrWhiteSpace(Convert.ToString(current.NCCID)))
 					{
 						ShowInformation(A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(64163));
 						return false;
@@ -140,7 +140,7 @@ namespace BelmeRa.Transactions.Instructions
 				iclooseslip = A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(22188),
 				WindowType = CurrWindowType
 			};
-			_transactionsSrvClient.SaveInstructionAsync(@object, c0b3790dbc70f59f5abe6f7bbc194f46e.GetCurrentFormState(), SerializationHelper.Serialize(GenerateInstructionXML()), null);
+			_TransactionsSrvClient.SaveInstructionAsync(@object, c0b3790dbc70f59f5abe6f7bbc194f46e.GetCurrentFormState(), SerializationHelper.Serialize(GenerateInstructionXML()), null);
 			c161b8daa96b77a1dc37547baa965e916 = string.Empty;
 			return true;
 		}
@@ -210,20 +210,20 @@ namespace BelmeRa.Transactions.Instructions
 		/// </summary>
 		public void Dispose()
 		{
-			if (_transactionsSrvClient != null)
+			if (_TransactionsSrvClient != null)
 			{
-				_transactionsSrvClient.Abort();
-				_transactionsSrvClient.CheckInstructionEntryDateCompleted -= Transaction_CheckInstructionEntryDateCompleted;
-				_transactionsSrvClient.CheckISINDetailsCompleted -= Transaction_CheckISINDetailsCompleted;
-				_transactionsSrvClient.CheckCMIDDetailsCompleted -= Transaction_CheckCMIDDetailsCompleted;
-				_transactionsSrvClient.SaveInstructionCompleted -= Transaction_SaveInstructionCompleted;
-				_transactionsSrvClient.GetPOAInstructionDetailsCompleted -= Transaction_GetPOAInstructionDetailsCompleted;
-				_transactionsSrvClient.GetNSDLDPNameCompleted -= Transaction_GetNSDLDPNameCompleted;
-				_transactionsSrvClient.CheckSettlementDetailsCompleted -= Transaction_CheckSettlementDetailsCompleted;
-				_transactionsSrvClient.GetEarlyPayInBOIDAndCMIDCompleted -= Transaction_GetEarlyPayInBOIDCompleted;
-				_transactionsSrvClient.GetCMIDNameCompleted -= Transaction_GetCMIDNameCompleted;
-				_transactionsSrvClient.GetImportPOAInstCSVCompleted -= _TransactionsSrvClient_GetImportPOAInstCSVCompleted;
-				_transactionsSrvClient = null;
+				_TransactionsSrvClient.Abort();
+				_TransactionsSrvClient.CheckInstructionEntryDateCompleted -= Transaction_CheckInstructionEntryDateCompleted;
+				_TransactionsSrvClient.CheckISINDetailsCompleted -= Transaction_CheckISINDetailsCompleted;
+				_TransactionsSrvClient.CheckCMIDDetailsCompleted -= Transaction_CheckCMIDDetailsCompleted;
+				_TransactionsSrvClient.SaveInstructionCompleted -= Transaction_SaveInstructionCompleted;
+				_TransactionsSrvClient.GetPOAInstructionDetailsCompleted -= Transaction_GetPOAInstructionDetailsCompleted;
+				_TransactionsSrvClient.GetNSDLDPNameCompleted -= Transaction_GetNSDLDPNameCompleted;
+				_TransactionsSrvClient.CheckSettlementDetailsCompleted -= Transaction_CheckSettlementDetailsCompleted;
+				_TransactionsSrvClient.GetEarlyPayInBOIDAndCMIDCompleted -= Transaction_GetEarlyPayInBOIDCompleted;
+				_TransactionsSrvClient.GetCMIDNameCompleted -= Transaction_GetCMIDNameCompleted;
+				_TransactionsSrvClient.GetImportPOAInstCSVCompleted -= _TransactionsSrvClient_GetImportPOAInstCSVCompleted;
+				_TransactionsSrvClient = null;
 			}
 			if (_HelpersSrvClient != null)
 			{
@@ -251,7 +251,7 @@ namespace BelmeRa.Transactions.Instructions
 			dgvISINView.PreviewKeyPressed -= DgvISINView_PreviewKeyPressed;
 			dgvISINView.ShownEditor -= DgvISINView_ShownEditor;
 			dgvISINView.ValidateRow -= DgvISINView_ValidateRow;
-			dgvISIN.CustomUnboundColumnData -= DgvISIN_CustomUnboundColumnData;
+			Details.CustomUnboundColumnData -= DgvISIN_CustomUnboundColumnData;
 			dtpHoldingDate.Validate -= DtpHoldingDate_Validate;
 			SearchPanel.SearchPanelOpened -= SearchPanel_SearchPanelOpened;
 			SearchPanel.SearchPanelClosed -= SearchPanel_SearchPanelClosed;
@@ -278,9 +278,9 @@ namespace BelmeRa.Transactions.Instructions
 			c0b3790dbc70f59f5abe6f7bbc194f46e.IsEnabled = false;
 			if (CurrWindowType == Model.WindowType.POA_Market)
 			{
-				dgvISIN.Columns[A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(83051)].Visible = false;
-				dgvISIN.Columns[A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(60968)].Visible = false;
-				dgvISIN.Columns[A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(82774)].Visible = false;
+				Details.Columns[A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(83051)].Visible = false;
+				Details.Columns[A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(60968)].Visible = false;
+				Details.Columns[A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(82774)].Visible = false;
 			}
 			return A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(90060);
 		}

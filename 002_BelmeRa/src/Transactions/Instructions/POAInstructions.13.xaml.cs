@@ -26,8 +26,8 @@ namespace BelmeRa.Transactions.Instructions
             }
 
             mInstructionsParam = new InstructionsParam();
-            mInstructionsParam.iclooseslip = CC._(22188);
-            mInstructionsParam.CalledFrom = CC._(79680);
+            mInstructionsParam.iclooseslip = A.cfe94212e3(22188);
+            mInstructionsParam.CalledFrom = A.cfe94212e3(79680);
             mInstructionsParam.WindowType = CurrWindowType;
             mInstructionsParam.CEPFLAG = CurrPOAInstruction.CEPFLAG;
             // For these four participant IDs the rows go to the upload handler and the method
@@ -35,8 +35,8 @@ namespace BelmeRa.Transactions.Instructions
             // value.
             if (Company.Current.NDPID == 25100 || Company.Current.NDPID == 56600 || Company.Current.NDPID == 101500 || Company.Current.NDPID == 13300)
             {
-                PrepareUploadControl(CC._(3611), CC._(3618), CC._(79633));
-                UploadControl1.WebHandlerUri = ServiceFactory.GetHandler(CC._(35693));
+                PrepareUploadControl(A.cfe94212e3(3611), A.cfe94212e3(3618), A.cfe94212e3(79633));
+                UploadControl1.WebHandlerUri = ServiceFactory.GetWebHandlerUri(A.cfe94212e3(35693));
                 UploadControl1.Visibility = Visibility.Visible;
                 result = string.Empty;
                 result = SerializeGrid();

@@ -35,7 +35,7 @@ namespace BelmeRa.Transactions.Instructions
 		{
 			// Selections apply to the grid's current row; with no current row the choice is
 			// dropped.
-			UCCSC uccsc = this.DgvISIN.CurrentItem as UCCSC;
+			UCCSC uccsc = this.Details.CurrentItem as UCCSC;
 			bool flag = uccsc != null;
 			if (flag)
 			{
@@ -57,7 +57,7 @@ namespace BelmeRa.Transactions.Instructions
 
 		private void OnClearingCorporationSelected(UCCCCCID clearingCorporation, UCCPARAMSC parameters)
 		{
-			UCCSC uccsc = this.DgvISIN.CurrentItem as UCCSC;
+			UCCSC uccsc = this.Details.CurrentItem as UCCSC;
 			bool flag = uccsc != null;
 			if (flag)
 			{
@@ -75,7 +75,7 @@ namespace BelmeRa.Transactions.Instructions
 
 		private void OnCMIDSelected(UCCCMID cmid)
 		{
-			UCCSC uccsc = this.DgvISIN.CurrentItem as UCCSC;
+			UCCSC uccsc = this.Details.CurrentItem as UCCSC;
 			bool flag = uccsc != null;
 			if (flag)
 			{
@@ -93,7 +93,7 @@ namespace BelmeRa.Transactions.Instructions
 
 		private void OnExchangeSelected(UCCCEXCH exchange, UCCPARAMSC parameters)
 		{
-			MarginPledgeISINSC marginPledgeISINSC = this.DgvISIN.CurrentItem as MarginPledgeISINSC;
+			MarginPledgeISINSC marginPledgeISINSC = this.Details.CurrentItem as MarginPledgeISINSC;
 			bool flag = marginPledgeISINSC != null;
 			if (flag)
 			{
@@ -137,7 +137,7 @@ namespace BelmeRa.Transactions.Instructions
 
 		private void OnTMIDSelected(UCCTMID tmid)
 		{
-			UCCSC uccsc = this.DgvISIN.CurrentItem as UCCSC;
+			UCCSC uccsc = this.Details.CurrentItem as UCCSC;
 			bool flag = uccsc != null;
 			if (flag)
 			{
@@ -225,7 +225,7 @@ namespace BelmeRa.Transactions.Instructions
 						if (flag5)
 						{
 							base.IsLoading = true;
-							TransactionsSrvClient transactionsSrvClient = this.mTransactionsSrvClient;
+							TransactionsSrvClient transactionsSrvClient = this._TransactionsSrvClient;
 							string mobileNoOrCMID = Convert.ToString(e.Value);
 							int num = this.GetExchangeNumber(this.CurrPOAInstruction.CEXCHANGEID);
 							transactionsSrvClient.CheckCMIDDetailsAsync(mobileNoOrCMID, num.ToString(), null);
@@ -313,7 +313,7 @@ namespace BelmeRa.Transactions.Instructions
 						bool flag4 = this.CurrPOAInstruction.NFILETYPE == 4;
 						if (flag4)
 						{
-							this.mTransactionsSrvClient.CheckInstructionEntryDateAsync(this.CurrPOAInstruction.NFIRMNUMBER, Convert.ToDateTime(e.Value), firmCode, this.CurrPOAInstruction.NFILETYPE, null);
+							this._TransactionsSrvClient.CheckInstructionEntryDateAsync(this.CurrPOAInstruction.NFIRMNUMBER, Convert.ToDateTime(e.Value), firmCode, this.CurrPOAInstruction.NFILETYPE, null);
 						}
 					}
 				}
@@ -338,7 +338,7 @@ namespace BelmeRa.Transactions.Instructions
 				{
 					// A column is checked only while it is visible, so hiding a column also drops
 					// its rule.
-					bool visible = this.DgvISIN.Columns["CCMIDBOID"].Visible;
+					bool visible = this.Details.Columns["CCMIDBOID"].Visible;
 					if (visible)
 					{
 						bool flag2 = string.IsNullOrWhiteSpace(Convert.ToString(poainstructionISINSC.CCMIDBOID));
@@ -351,7 +351,7 @@ namespace BelmeRa.Transactions.Instructions
 							return;
 						}
 					}
-					bool visible2 = this.DgvISIN.Columns["CNSDLDPID"].Visible;
+					bool visible2 = this.Details.Columns["CNSDLDPID"].Visible;
 					if (visible2)
 					{
 						bool flag4 = string.IsNullOrWhiteSpace(Convert.ToString(poainstructionISINSC.CNSDLDPID));
@@ -369,7 +369,7 @@ namespace BelmeRa.Transactions.Instructions
 					// sets the error again and the last failing one's message is shown.
 					if (flag6)
 					{
-						bool visible3 = this.DgvISIN.Columns["CINSTPAYMENTMODE"].Visible;
+						bool visible3 = this.Details.Columns["CINSTPAYMENTMODE"].Visible;
 						if (visible3)
 						{
 							bool flag8 = string.IsNullOrWhiteSpace(Convert.ToString(poainstructionISINSC.CINSTPAYMENTMODE));
@@ -379,7 +379,7 @@ namespace BelmeRa.Transactions.Instructions
 								e.ErrorContent = ErrorMessage.Msg83383;
 							}
 						}
-						bool visible4 = this.DgvISIN.Columns["DINSTPAYMENTDATE"].Visible;
+						bool visible4 = this.Details.Columns["DINSTPAYMENTDATE"].Visible;
 						if (visible4)
 						{
 							bool flag10 = string.IsNullOrWhiteSpace(Convert.ToString(poainstructionISINSC.DINSTPAYMENTDATE));
@@ -389,7 +389,7 @@ namespace BelmeRa.Transactions.Instructions
 								e.ErrorContent = ErrorMessage.Msg83450;
 							}
 						}
-						bool visible5 = this.DgvISIN.Columns["CINSTPAYMENTBANKAC"].Visible;
+						bool visible5 = this.Details.Columns["CINSTPAYMENTBANKAC"].Visible;
 						if (visible5)
 						{
 							bool flag12 = string.IsNullOrWhiteSpace(Convert.ToString(poainstructionISINSC.CINSTPAYMENTBANKAC));
@@ -399,7 +399,7 @@ namespace BelmeRa.Transactions.Instructions
 								e.ErrorContent = ErrorMessage.Msg83504;
 							}
 						}
-						bool visible6 = this.DgvISIN.Columns["CINSTPAYMENTBANKAC"].Visible;
+						bool visible6 = this.Details.Columns["CINSTPAYMENTBANKAC"].Visible;
 						if (visible6)
 						{
 							bool flag14 = !string.IsNullOrWhiteSpace(Convert.ToString(poainstructionISINSC.CINSTPAYMENTBANKAC));
@@ -416,7 +416,7 @@ namespace BelmeRa.Transactions.Instructions
 								}
 							}
 						}
-						bool visible7 = this.DgvISIN.Columns["CINSTPAYMENTBANKNAME"].Visible;
+						bool visible7 = this.Details.Columns["CINSTPAYMENTBANKNAME"].Visible;
 						if (visible7)
 						{
 							bool flag16 = string.IsNullOrWhiteSpace(Convert.ToString(poainstructionISINSC.CINSTPAYMENTBANKNAME));
@@ -426,7 +426,7 @@ namespace BelmeRa.Transactions.Instructions
 								e.ErrorContent = ErrorMessage.Msg83602;
 							}
 						}
-						bool visible8 = this.DgvISIN.Columns["CINSTPAYMENTBANKNAME"].Visible;
+						bool visible8 = this.Details.Columns["CINSTPAYMENTBANKNAME"].Visible;
 						if (visible8)
 						{
 							bool flag18 = !string.IsNullOrWhiteSpace(Convert.ToString(poainstructionISINSC.CINSTPAYMENTBANKNAME));
@@ -440,7 +440,7 @@ namespace BelmeRa.Transactions.Instructions
 								}
 							}
 						}
-						bool visible9 = this.DgvISIN.Columns["CINSTPAYMENTBANKBRANCH"].Visible;
+						bool visible9 = this.Details.Columns["CINSTPAYMENTBANKBRANCH"].Visible;
 						if (visible9)
 						{
 							bool flag21 = string.IsNullOrWhiteSpace(Convert.ToString(poainstructionISINSC.CINSTPAYMENTBANKBRANCH));
@@ -450,7 +450,7 @@ namespace BelmeRa.Transactions.Instructions
 								e.ErrorContent = ErrorMessage.Msg83698;
 							}
 						}
-						bool visible10 = this.DgvISIN.Columns["CINSTPAYMENTBANKBRANCH"].Visible;
+						bool visible10 = this.Details.Columns["CINSTPAYMENTBANKBRANCH"].Visible;
 						if (visible10)
 						{
 							bool flag23 = !string.IsNullOrWhiteSpace(Convert.ToString(poainstructionISINSC.CINSTPAYMENTBANKBRANCH));
@@ -464,7 +464,7 @@ namespace BelmeRa.Transactions.Instructions
 								}
 							}
 						}
-						bool visible11 = this.DgvISIN.Columns["CINSTPAYMENTTRANSFREE"].Visible;
+						bool visible11 = this.Details.Columns["CINSTPAYMENTTRANSFREE"].Visible;
 						if (visible11)
 						{
 							bool flag25 = string.IsNullOrWhiteSpace(Convert.ToString(poainstructionISINSC.CINSTPAYMENTTRANSFREE));
@@ -474,7 +474,7 @@ namespace BelmeRa.Transactions.Instructions
 								e.ErrorContent = ErrorMessage.Msg83806;
 							}
 						}
-						bool visible12 = this.DgvISIN.Columns["CINSTPAYMENTTRANSFREE"].Visible;
+						bool visible12 = this.Details.Columns["CINSTPAYMENTTRANSFREE"].Visible;
 						if (visible12)
 						{
 							bool flag27 = !string.IsNullOrWhiteSpace(Convert.ToString(poainstructionISINSC.CINSTPAYMENTTRANSFREE));
@@ -488,7 +488,7 @@ namespace BelmeRa.Transactions.Instructions
 								}
 							}
 						}
-						bool visible13 = this.DgvISIN.Columns["CINSTPAYMENTCHEQUENUMBER"].Visible;
+						bool visible13 = this.Details.Columns["CINSTPAYMENTCHEQUENUMBER"].Visible;
 						if (visible13)
 						{
 							bool flag29 = string.IsNullOrWhiteSpace(Convert.ToString(poainstructionISINSC.CINSTPAYMENTCHEQUENUMBER));
@@ -498,7 +498,7 @@ namespace BelmeRa.Transactions.Instructions
 								e.ErrorContent = ErrorMessage.Msg83922;
 							}
 						}
-						bool visible14 = this.DgvISIN.Columns["CINSTPAYMENTCHEQUENUMBER"].Visible;
+						bool visible14 = this.Details.Columns["CINSTPAYMENTCHEQUENUMBER"].Visible;
 						if (visible14)
 						{
 							bool flag31 = !string.IsNullOrWhiteSpace(Convert.ToString(poainstructionISINSC.CINSTPAYMENTCHEQUENUMBER));

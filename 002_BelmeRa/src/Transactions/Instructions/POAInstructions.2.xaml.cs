@@ -45,7 +45,7 @@ namespace BelmeRa.Transactions.Instructions
             ChkSlipBased(false);
             // The grid stays enabled so rows can still be scrolled and selected. SetAllowEditing
             // then makes every column read-only.
-            gdcISINDetails.IsEnabled = true;
+            Details.IsEnabled = true;
             // This must run after any RelocateColumnSequencing call, because that method switches
             // editing back on for most columns.
             SetAllowEditing();
@@ -61,7 +61,7 @@ namespace BelmeRa.Transactions.Instructions
         private void SetAllowEditing()
         {
             // This covers every column, including ones that are hidden.
-            foreach (GridColumn col in gdcISINDetails.Columns)
+            foreach (GridColumn col in Details.Columns)
             {
                 col.AllowEditing = DevExpress.Utils.DefaultBoolean.False;
             }
@@ -111,78 +111,78 @@ namespace BelmeRa.Transactions.Instructions
             {
                 case WindowType.POAInstructions:
                 case WindowType.POAMcxInstruction:
-                    gdcISINDetails.Columns["CTRANSTYPE"].Visible = false;
-                    gdcISINDetails.Columns["CISIN"].Visible = false;
-                    gdcISINDetails.Columns["CISINDescription"].Visible = false;
-                    gdcISINDetails.Columns["CTPTYPE"].Visible = false;
-                    gdcISINDetails.Columns["NTPACCOUNTNO"].Visible = false;
-                    gdcISINDetails.Columns["CCTGTYPE"].Visible = false;
-                    gdcISINDetails.Columns["SliptableType"].Visible = false;
-                    gdcISINDetails.Columns["CTRANSCODE"].Visible = false;
-                    gdcISINDetails.Columns["CTRANSDESCRIPTION"].Visible = false;
-                    gdcISINDetails.Columns["CREQUESTTRANSCODE"].Visible = false;
-                    gdcISINDetails.Columns["CREQUESTDESCRIPTION"].Visible = false;
-                    gdcISINDetails.Columns["CCOLLATERALTYPE"].Visible = false;
-                    gdcISINDetails.Columns["NCMVALUE"].Visible = false;
-                    gdcISINDetails.Columns["CREQSLIPNO"].Visible = false;
-                    gdcISINDetails.Columns["CREQTRANSACTIONNO"].Visible = false;
-                    gdcISINDetails.Columns["CREQTRANSDATETIME"].Visible = false;
+                    Details.Columns["CTRANSTYPE"].Visible = false;
+                    Details.Columns["CISIN"].Visible = false;
+                    Details.Columns["CISINDescription"].Visible = false;
+                    Details.Columns["CTPTYPE"].Visible = false;
+                    Details.Columns["NTPACCOUNTNO"].Visible = false;
+                    Details.Columns["CCTGTYPE"].Visible = false;
+                    Details.Columns["SliptableType"].Visible = false;
+                    Details.Columns["CTRANSCODE"].Visible = false;
+                    Details.Columns["CTRANSDESCRIPTION"].Visible = false;
+                    Details.Columns["CREQUESTTRANSCODE"].Visible = false;
+                    Details.Columns["CREQUESTDESCRIPTION"].Visible = false;
+                    Details.Columns["CCOLLATERALTYPE"].Visible = false;
+                    Details.Columns["NCMVALUE"].Visible = false;
+                    Details.Columns["CREQSLIPNO"].Visible = false;
+                    Details.Columns["CREQTRANSACTIONNO"].Visible = false;
+                    Details.Columns["CREQTRANSDATETIME"].Visible = false;
 
                     // These positions place the transaction type, ISIN and counterparty columns
                     // from index 4 onward, in this order, for when they are shown.
-                    gdcISINDetails.Columns["CTRANSTYPE"].VisibleIndex = 4;
-                    gdcISINDetails.Columns["CISIN"].VisibleIndex = 5;
-                    gdcISINDetails.Columns["CISINDescription"].VisibleIndex = 6;
-                    gdcISINDetails.Columns["CTPTYPE"].VisibleIndex = 7;
-                    gdcISINDetails.Columns["NTPACCOUNTNO"].VisibleIndex = 8;
-                    gdcISINDetails.Columns["CCTGTYPE"].VisibleIndex = 9;
-                    gdcISINDetails.Columns["SliptableType"].VisibleIndex = 10;
+                    Details.Columns["CTRANSTYPE"].VisibleIndex = 4;
+                    Details.Columns["CISIN"].VisibleIndex = 5;
+                    Details.Columns["CISINDescription"].VisibleIndex = 6;
+                    Details.Columns["CTPTYPE"].VisibleIndex = 7;
+                    Details.Columns["NTPACCOUNTNO"].VisibleIndex = 8;
+                    Details.Columns["CCTGTYPE"].VisibleIndex = 9;
+                    Details.Columns["SliptableType"].VisibleIndex = 10;
                     break;
                 case WindowType.POAMFInstructions:
-                    gdcISINDetails.Columns["CTRANSTYPE"].Visible = false;
+                    Details.Columns["CTRANSTYPE"].Visible = false;
                     break;
                 case WindowType.POAPayIn:
                     // For pay-in only, the transaction type is shown, ahead of the other detail
                     // columns at index 4.
-                    gdcISINDetails.Columns["CTRANSTYPE"].Visible = true;
-                    gdcISINDetails.Columns["CTRANSTYPE"].VisibleIndex = 4;
-                    gdcISINDetails.Columns["CISIN"].Visible = false;
-                    gdcISINDetails.Columns["CISINDescription"].Visible = false;
-                    gdcISINDetails.Columns["CTRANSCODE"].Visible = true;
-                    gdcISINDetails.Columns["CREQTRANSDATETIME"].Visible = false;
+                    Details.Columns["CTRANSTYPE"].Visible = true;
+                    Details.Columns["CTRANSTYPE"].VisibleIndex = 4;
+                    Details.Columns["CISIN"].Visible = false;
+                    Details.Columns["CISINDescription"].Visible = false;
+                    Details.Columns["CTRANSCODE"].Visible = true;
+                    Details.Columns["CREQTRANSDATETIME"].Visible = false;
 
-                    gdcISINDetails.Columns["CTRANSCODE"].VisibleIndex = 16;
-                    gdcISINDetails.Columns["CTRANSDESCRIPTION"].VisibleIndex = 17;
-                    gdcISINDetails.Columns["CREQUESTTRANSCODE"].VisibleIndex = 18;
-                    gdcISINDetails.Columns["CREQUESTDESCRIPTION"].VisibleIndex = 19;
-                    gdcISINDetails.Columns["CCOLLATERALTYPE"].VisibleIndex = 20;
-                    gdcISINDetails.Columns["NCMVALUE"].VisibleIndex = 21;
-                    gdcISINDetails.Columns["CREQSLIPNO"].VisibleIndex = 22;
-                    gdcISINDetails.Columns["CREQTRANSACTIONNO"].VisibleIndex = 23;
+                    Details.Columns["CTRANSCODE"].VisibleIndex = 16;
+                    Details.Columns["CTRANSDESCRIPTION"].VisibleIndex = 17;
+                    Details.Columns["CREQUESTTRANSCODE"].VisibleIndex = 18;
+                    Details.Columns["CREQUESTDESCRIPTION"].VisibleIndex = 19;
+                    Details.Columns["CCOLLATERALTYPE"].VisibleIndex = 20;
+                    Details.Columns["NCMVALUE"].VisibleIndex = 21;
+                    Details.Columns["CREQSLIPNO"].VisibleIndex = 22;
+                    Details.Columns["CREQTRANSACTIONNO"].VisibleIndex = 23;
                     break;
             }
             // This runs for every window type and turns editing back on. Calling it after
             // SetAllowEditing would undo the view-only lock.
-            gdcISINDetails.Columns["CSrNo"].AllowEditing = DevExpress.Utils.DefaultBoolean.True;
-            gdcISINDetails.Columns["NQUANTITY"].AllowEditing = DevExpress.Utils.DefaultBoolean.True;
-            gdcISINDetails.Columns["NAVAILQUANTITY"].AllowEditing = DevExpress.Utils.DefaultBoolean.True;
-            gdcISINDetails.Columns["CTRANSTYPE"].AllowEditing = DevExpress.Utils.DefaultBoolean.True;
-            gdcISINDetails.Columns["CTPTYPE"].AllowEditing = DevExpress.Utils.DefaultBoolean.True;
-            gdcISINDetails.Columns["NTPACCOUNTNO"].AllowEditing = DevExpress.Utils.DefaultBoolean.True;
-            gdcISINDetails.Columns["SliptableType"].AllowEditing = DevExpress.Utils.DefaultBoolean.True;
-            gdcISINDetails.Columns["CISIN"].AllowEditing = DevExpress.Utils.DefaultBoolean.True;
-            gdcISINDetails.Columns["CISINDescription"].AllowEditing = DevExpress.Utils.DefaultBoolean.True;
-            gdcISINDetails.Columns["CTRANSCODE"].AllowEditing = DevExpress.Utils.DefaultBoolean.True;
-            gdcISINDetails.Columns["NQUANTITY"].AllowEditing = DevExpress.Utils.DefaultBoolean.True;
-            gdcISINDetails.Columns["NAVAILQUANTITY"].AllowEditing = DevExpress.Utils.DefaultBoolean.True;
-            gdcISINDetails.Columns["CTRANSDESCRIPTION"].AllowEditing = DevExpress.Utils.DefaultBoolean.True;
-            gdcISINDetails.Columns["CREQUESTTRANSCODE"].AllowEditing = DevExpress.Utils.DefaultBoolean.True;
+            Details.Columns["CSrNo"].AllowEditing = DevExpress.Utils.DefaultBoolean.True;
+            Details.Columns["NQUANTITY"].AllowEditing = DevExpress.Utils.DefaultBoolean.True;
+            Details.Columns["NAVAILQUANTITY"].AllowEditing = DevExpress.Utils.DefaultBoolean.True;
+            Details.Columns["CTRANSTYPE"].AllowEditing = DevExpress.Utils.DefaultBoolean.True;
+            Details.Columns["CTPTYPE"].AllowEditing = DevExpress.Utils.DefaultBoolean.True;
+            Details.Columns["NTPACCOUNTNO"].AllowEditing = DevExpress.Utils.DefaultBoolean.True;
+            Details.Columns["SliptableType"].AllowEditing = DevExpress.Utils.DefaultBoolean.True;
+            Details.Columns["CISIN"].AllowEditing = DevExpress.Utils.DefaultBoolean.True;
+            Details.Columns["CISINDescription"].AllowEditing = DevExpress.Utils.DefaultBoolean.True;
+            Details.Columns["CTRANSCODE"].AllowEditing = DevExpress.Utils.DefaultBoolean.True;
+            Details.Columns["NQUANTITY"].AllowEditing = DevExpress.Utils.DefaultBoolean.True;
+            Details.Columns["NAVAILQUANTITY"].AllowEditing = DevExpress.Utils.DefaultBoolean.True;
+            Details.Columns["CTRANSDESCRIPTION"].AllowEditing = DevExpress.Utils.DefaultBoolean.True;
+            Details.Columns["CREQUESTTRANSCODE"].AllowEditing = DevExpress.Utils.DefaultBoolean.True;
 
-            gdcISINDetails.Columns["CREQUESTDESCRIPTION"].AllowEditing = DevExpress.Utils.DefaultBoolean.True;
-            gdcISINDetails.Columns["CCOLLATERALTYPE"].AllowEditing = DevExpress.Utils.DefaultBoolean.True;
-            gdcISINDetails.Columns["NCMVALUE"].AllowEditing = DevExpress.Utils.DefaultBoolean.True;
-            gdcISINDetails.Columns["CREQSLIPNO"].AllowEditing = DevExpress.Utils.DefaultBoolean.True;
-            gdcISINDetails.Columns["CREQTRANSACTIONNO"].AllowEditing = DevExpress.Utils.DefaultBoolean.True;
+            Details.Columns["CREQUESTDESCRIPTION"].AllowEditing = DevExpress.Utils.DefaultBoolean.True;
+            Details.Columns["CCOLLATERALTYPE"].AllowEditing = DevExpress.Utils.DefaultBoolean.True;
+            Details.Columns["NCMVALUE"].AllowEditing = DevExpress.Utils.DefaultBoolean.True;
+            Details.Columns["CREQSLIPNO"].AllowEditing = DevExpress.Utils.DefaultBoolean.True;
+            Details.Columns["CREQTRANSACTIONNO"].AllowEditing = DevExpress.Utils.DefaultBoolean.True;
         }
 
         private void OpenSearchPanel(object _source, string _searchPanelName)
@@ -193,7 +193,7 @@ namespace BelmeRa.Transactions.Instructions
 
         private void SearchISIN()
         {
-            var cCurrRow = gdcISINDetails.CurrentItem;
+            var cCurrRow = Details.CurrentItem;
             // A non-blank _ParamISIN limits the lookup to entries with that exact ISIN. If nothing
             // matches, the panel opens with an empty list. Blank or whitespace values show the
             // full list.

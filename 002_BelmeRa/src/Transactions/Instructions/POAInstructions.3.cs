@@ -31,7 +31,7 @@ namespace BelmeRa.Transactions.Instructions
 
             if (string.IsNullOrEmpty(Convert.ToString(e.Value)) == false && Convert.ToString(e.Value) != string.Empty)
             {
-                if (POAInstructionISIN != null && CRUD.CurrFormState == FormStates.AddingNew && POAInstructionISIN.Count == 1 && this.dgvISIN.Columns[Tx(60637)].Visible == true)
+                if (POAInstructionISIN != null && toolBar.CurrFormState == FormStates.AddingNew && POAInstructionISIN.Count == 1 && this.Details.Columns[A.cfe94212e3(60637)].Visible == true)
                     this.POAInstructionISIN[0].NSETTLEMENTNUMBER = Convert.ToString(e.Value);
             }
             else
@@ -85,8 +85,8 @@ namespace BelmeRa.Transactions.Instructions
             // The date check runs only when the editor loses focus, not on each keystroke.
             if (e.UpdateSource == DevExpress.Xpf.Editors.Validation.Native.UpdateEditorSource.LostFocus)
             {
-                this._PreviousReceiptDate = Tx(38971);
-                this._CurrReceiptDate = Tx(68139);
+                this._PreviousReceiptDate = A.cfe94212e3(38971);
+                this._CurrReceiptDate = A.cfe94212e3(68139);
                 // The completion handler is attached before the call is started so the result is
                 // received.
                 this._HelpersSrvClient.GetValidDateCompleted += new EventHandler<HelpersRef.GetValidDateCompletedEventArgs>(_HelpersSrvClient_GetValidDateCompleted);
@@ -112,11 +112,11 @@ namespace BelmeRa.Transactions.Instructions
             this.cboMarketType.ItemsSource = this.POAInstructionMarketType.Where(x => x.CEXCHANGE == comboData.CValueMember).ToList();
             // Settlement choices belong to the previous exchange, so they are cleared.
             this.SettlementSource = null;
-            if (this.CRUD.CurrFormState == FormStates.AddingNew || this.CRUD.CurrFormState == FormStates.UpdatingPrevious)
+            if (this.toolBar.CurrFormState == FormStates.AddingNew || this.toolBar.CurrFormState == FormStates.UpdatingPrevious)
             {
                 // The market code is reset before the settlement year below is derived, so in New
                 // or Edit the year is computed from the reset code.
-                this.CurrPOAInstruction.CMARKETCODE = Tx(41287);
+                this.CurrPOAInstruction.CMARKETCODE = A.cfe94212e3(41287);
                 this.IsLoading = true;
                 // The exchange value must parse as a whole number, because Convert.ToInt64 throws
                 // on other text.
@@ -126,7 +126,7 @@ namespace BelmeRa.Transactions.Instructions
             if (comboData != null)
                 this.CurrPOAInstruction.CSETTLEMENTYEAR = GetMarketCodeForTransaction(comboData.DisplayMember, this.CurrPOAInstruction.CMARKETCODE);
 
-            if (this.CRUD.CurrFormState == FormStates.AddingNew || this.CRUD.CurrFormState == FormStates.UpdatingPrevious)
+            if (this.toolBar.CurrFormState == FormStates.AddingNew || this.toolBar.CurrFormState == FormStates.UpdatingPrevious)
             {
                 // Early pay-in BO id and CMID are fetched only for sale and purchase POA windows.
                 if (this.CurrWindowType == WindowType.SalePOA || this.CurrWindowType == WindowType.PurchasePOA)
@@ -140,11 +140,11 @@ namespace BelmeRa.Transactions.Instructions
             // are mirrored into that row's counter fields while the column is shown.
             if (this.POAInstructionISIN != null)
             {
-                if (this.CRUD.CurrFormState == FormStates.AddingNew)
+                if (this.toolBar.CurrFormState == FormStates.AddingNew)
                 {
                     if (this.POAInstructionISIN.Count == 1)
                     {
-                        if (this.dgvISIN.Columns[Tx(82180)].Visible == true)
+                        if (this.Details.Columns[A.cfe94212e3(82180)].Visible == true)
                         {
                             this.POAInstructionISIN[0].CCOUNTEREXCHANGEID = comboData.CValueMember;
                             this.POAInstructionISIN[0].CCOUNTERMARKETTYPE = this.CurrPOAInstruction.CMARKETCODE;
@@ -159,7 +159,7 @@ namespace BelmeRa.Transactions.Instructions
             if (e.CurrentFormState == FormStates.Disable)
             {
                 // A disabled form cannot print.
-                this.CRUD.SetEnable(ButtonType.Print, false);
+                this.toolBar.SetEnable(ButtonType.Print, false);
             }
         }
 
@@ -193,7 +193,7 @@ namespace BelmeRa.Transactions.Instructions
             // afterwards.
             if (e.KeyEventArgs.Key == System.Windows.Input.Key.F2)
             {
-                if (this.dgvISIN.CurrentColumn.FieldName == Tx(31573))
+                if (this.Details.CurrentColumn.FieldName == A.cfe94212e3(31573))
                 {
                     if (_ISINDetailsSC == null)
                     {
@@ -207,7 +207,7 @@ namespace BelmeRa.Transactions.Instructions
                     e.KeyEventArgs.Handled = true;
                     return;
                 }
-                else if (this.dgvISIN.CurrentColumn.FieldName == Tx(60486))
+                else if (this.Details.CurrentColumn.FieldName == A.cfe94212e3(60486))
                 {
                     e.KeyEventArgs.Handled = true;
                     if (this._NSDLDetailsSC == null)
@@ -216,33 +216,33 @@ namespace BelmeRa.Transactions.Instructions
                         this._HelpersSrvClient.GetNSDLDPDetailsAsync(this.cboDP.SelectedFirmNumber, string.Empty);
                     }
                     else
-                        this.LookUpGenericEngine(this._NSDLDetailsSC, Tx(38252));
+                        this.LookUpGenericEngine(this._NSDLDetailsSC, A.cfe94212e3(38252));
 
                     e.KeyEventArgs.Handled = true;
                     return;
                 }
-                else if (this.dgvISIN.CurrentColumn.FieldName == Tx(60467))
+                else if (this.Details.CurrentColumn.FieldName == A.cfe94212e3(60467))
                 {
                     e.KeyEventArgs.Handled = true;
                     if (this.CurrClientDetails == null)
                     {
                         this.IsLoading = true;
-                        this.GetCDSLClientDetails(null, false, Tx(60467));
+                        this.GetCDSLClientDetails(null, false, A.cfe94212e3(60467));
                     }
                     else
-                        this.LookUpGenericEngine(this.CurrClientDetails, Tx(60467));
+                        this.LookUpGenericEngine(this.CurrClientDetails, A.cfe94212e3(60467));
 
                     e.KeyEventArgs.Handled = true;
                     return;
                 }
-                else if (this.dgvISIN.CurrentColumn.FieldName == Tx(30457))
+                else if (this.Details.CurrentColumn.FieldName == A.cfe94212e3(30457))
                 {
                     // This lookup uses the POA client details already held and makes no service
                     // call.
-                    this.LookUpGenericEngine(this._POAClientDetails, Tx(88859));
+                    this.LookUpGenericEngine(this._POAClientDetails, A.cfe94212e3(88859));
                     return;
                 }
-                else if (this.dgvISIN.CurrentColumn.FieldName == Tx(84020))
+                else if (this.Details.CurrentColumn.FieldName == A.cfe94212e3(84020))
                 {
                     // All UCC columns share _UCCSC. Once any of them has loaded it, the others
                     // open that same list rather than requesting one with their own option.
@@ -250,7 +250,7 @@ namespace BelmeRa.Transactions.Instructions
                     {
                         this._UCCPARAMSC = new Model.Masters.Client.UCCPARAMSC()
                         {
-                            COPTION = Tx(38495),
+                            COPTION = A.cfe94212e3(38495),
                             CEXCHANGEDID = ""
                         };
 
@@ -262,7 +262,7 @@ namespace BelmeRa.Transactions.Instructions
 
                     return;
                 }
-                else if (this.dgvISIN.CurrentColumn.FieldName == Tx(52806))
+                else if (this.Details.CurrentColumn.FieldName == A.cfe94212e3(52806))
                 {
                     if (this._UCCSC == null)
                     {
@@ -270,80 +270,80 @@ namespace BelmeRa.Transactions.Instructions
 
                         // The focused row must carry a UCC exchange id. Without it the user is
                         // told and no request is sent.
-                        BelmeRa.Model.Transactions.POAInstructionISINSC rowDetails = (BelmeRa.Model.Transactions.POAInstructionISINSC)this.dgvISIN.CurrentItem;
+                        BelmeRa.Model.Transactions.POAInstructionISINSC rowDetails = (BelmeRa.Model.Transactions.POAInstructionISINSC)this.Details.CurrentItem;
                         if (rowDetails.CUCCEXCHANGEID != null)
                         {
                             this._UCCPARAMSC = new Model.Masters.Client.UCCPARAMSC()
                             {
-                                COPTION = Tx(53020),
+                                COPTION = A.cfe94212e3(53020),
                                 CEXCHANGEDID = Convert.ToString(rowDetails.CUCCEXCHANGEID)
                             };
                             this._HelpersSrvClient.GetUCCListAsync(Company.Current.NFIRMNUMBER, this._UCCPARAMSC);
                         }
                         else
-                            this.ShowInformation(Tx(38362));
+                            this.ShowInformation(A.cfe94212e3(38362));
                     }
                     else
                         this.LookUpUCCDetails();
 
                     return;
                 }
-                else if (this.dgvISIN.CurrentColumn.FieldName == Tx(37825))
+                else if (this.Details.CurrentColumn.FieldName == A.cfe94212e3(37825))
                 {
                     if (this._UCCSC == null)
                     {
                         this._HelpersSrvClient.GetUCCListCompleted += new EventHandler<HelpersRef.GetUCCListCompletedEventArgs>(_HelpersSrvClient_GetUCCListCompleted);
 
-                        BelmeRa.Model.Transactions.POAInstructionISINSC rowDetails = (BelmeRa.Model.Transactions.POAInstructionISINSC)this.dgvISIN.CurrentItem;
+                        BelmeRa.Model.Transactions.POAInstructionISINSC rowDetails = (BelmeRa.Model.Transactions.POAInstructionISINSC)this.Details.CurrentItem;
                         if (rowDetails.CUCCEXCHANGEID != null)
                         {
                             this._UCCPARAMSC = new Model.Masters.Client.UCCPARAMSC()
                             {
-                                COPTION = Tx(38436),
+                                COPTION = A.cfe94212e3(38436),
                                 CEXCHANGEDID = rowDetails.CUCCEXCHANGEID
                             };
                             this._HelpersSrvClient.GetUCCListAsync(Company.Current.NFIRMNUMBER, this._UCCPARAMSC);
                         }
                         else
-                            this.ShowInformation(Tx(38362));
+                            this.ShowInformation(A.cfe94212e3(38362));
                     }
                     else
                         this.LookUpUCCDetails();
 
                     return;
                 }
-                else if (this.dgvISIN.CurrentColumn.FieldName == Tx(38216))
+                else if (this.Details.CurrentColumn.FieldName == A.cfe94212e3(38216))
                 {
                     if (this._UCCSC == null)
                     {
                         this._HelpersSrvClient.GetUCCListCompleted += new EventHandler<HelpersRef.GetUCCListCompletedEventArgs>(_HelpersSrvClient_GetUCCListCompleted);
 
-                        BelmeRa.Model.Transactions.POAInstructionISINSC rowDetails = (BelmeRa.Model.Transactions.POAInstructionISINSC)this.dgvISIN.CurrentItem;
+                        BelmeRa.Model.Transactions.POAInstructionISINSC rowDetails = (BelmeRa.Model.Transactions.POAInstructionISINSC)this.Details.CurrentItem;
                         if (rowDetails.CUCCEXCHANGEID != null)
                         {
                             this._UCCPARAMSC = new Model.Masters.Client.UCCPARAMSC()
                             {
-                                COPTION = Tx(38421),
+                                COPTION = A.cfe94212e3(38421),
                                 CEXCHANGEDID = rowDetails.CUCCEXCHANGEID
                             };
                             this._HelpersSrvClient.GetUCCListAsync(Company.Current.NFIRMNUMBER, this._UCCPARAMSC);
                         }
                         else
-                            this.ShowInformation(Tx(38362));
+                            this.ShowInformation(A.cfe94212e3(38362));
                     }
                     else
                         this.LookUpUCCDetails();
 
                     return;
                 }
-                else if (this.dgvISIN.CurrentColumn.FieldName == Tx(38227))
+                else if (this.Details.CurrentColumn.FieldName == A.cfe94212e3(38227))
                 {
                     if (this._UCCSC == null)
                     {
                         this._HelpersSrvClient.GetUCCListCompleted += new EventHandler<HelpersRef.GetUCCListCompletedEventArgs>(_HelpersSrvClient_GetUCCListCompleted);
                         this._UCCPARAMSC = new Model.Masters.Client.UCCPARAMSC()
                         {
-                            COPTION = Tx(84049)
+                            COPTION = A.cfe94212e3(84049)
                         };
                         this._HelpersSrvClient.GetUCCListAsync(Company.Current.NFIRMNUMBER, this._UCCPARAMSC);
                     }
@@ -352,7 +352,7 @@ namespace BelmeRa.Transactions.Instructions
 
                     return;
                 }
-                else if (this.dgvISIN.CurrentColumn.FieldName == Tx(82774))
+                else if (this.Details.CurrentColumn.FieldName == A.cfe94212e3(82774))
                 {
                     // When the form was opened for deletion, this lookup is not offered and the
                     // key is left unhandled.
@@ -362,16 +362,16 @@ namespace BelmeRa.Transactions.Instructions
                         if (this.CurrClientDetails == null)
                         {
                             this.IsLoading = true;
-                            this.GetCDSLClientDetails(null, false, Tx(82774));
+                            this.GetCDSLClientDetails(null, false, A.cfe94212e3(82774));
                         }
                         else
-                            this.LookUpGenericEngine(this.CurrClientDetails, Tx(82774));
+                            this.LookUpGenericEngine(this.CurrClientDetails, A.cfe94212e3(82774));
 
                         e.KeyEventArgs.Handled = true;
                         return;
                     }
                 }
-                else if (this.dgvISIN.CurrentColumn.FieldName == Tx(60968))
+                else if (this.Details.CurrentColumn.FieldName == A.cfe94212e3(60968))
                 {
                     // This column reuses the same cached NSDL DP list as the earlier NSDL column.
                     e.KeyEventArgs.Handled = true;
@@ -381,7 +381,7 @@ namespace BelmeRa.Transactions.Instructions
                         this._HelpersSrvClient.GetNSDLDPDetailsAsync(this.cboDP.SelectedFirmNumber, string.Empty);
                     }
                     else
-                        this.LookUpGenericEngine(this._NSDLDetailsSC, Tx(60968));
+                        this.LookUpGenericEngine(this._NSDLDetailsSC, A.cfe94212e3(60968));
 
                     e.KeyEventArgs.Handled = true;
                     return;

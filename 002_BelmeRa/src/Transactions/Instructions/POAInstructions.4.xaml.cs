@@ -42,75 +42,75 @@ namespace BelmeRa.Transactions.Instructions
 					if (strOption.Equals("WH"))
 					{
 						IsActiveExecutionDetails(false);
-						gvInstructions.Columns["HoldingDPID"].Visible = true;
-						gvInstructions.Columns["FromDPIDPseb"].Visible = false;
-						gvInstructions.Columns["HoldingClientCode"].Visible = true;
+						Details.Columns["HoldingDPID"].Visible = true;
+						Details.Columns["FromDPIDPseb"].Visible = false;
+						Details.Columns["HoldingClientCode"].Visible = true;
 
-						gvInstructions.Columns["ExecutionDetails"].Visible = false;
-						gvInstructions.Columns["AllocatedQuantity"].Visible = false;
-						gvInstructions.Columns["ExecutionQuantity"].Visible = false;
-						gvInstructions.Columns["AvailableQuantity"].Visible = false;
+						Details.Columns["ExecutionDetails"].Visible = false;
+						Details.Columns["AllocatedQuantity"].Visible = false;
+						Details.Columns["ExecutionQuantity"].Visible = false;
+						Details.Columns["AvailableQuantity"].Visible = false;
 
-						gvInstructions.Columns["Quantity"].Visible = true;
-						gvInstructions.Columns["SlipNumber"].Visible = true;
-						gvInstructions.Columns["SlipSerialNumber"].Visible = true;
-						gvInstructions.Columns["SlipDate"].Visible = true;
-						gvInstructions.Columns["StampDuty"].Visible = true;
-						gvInstructions.Columns["DepositoryCharges"].Visible = true;
-						gvInstructions.Columns["OperatingCharges"].Visible = true;
-						gvInstructions.Columns["MarketInstruction"].Visible = true;
+						Details.Columns["Quantity"].Visible = true;
+						Details.Columns["SlipNumber"].Visible = true;
+						Details.Columns["SlipSerialNumber"].Visible = true;
+						Details.Columns["SlipDate"].Visible = true;
+						Details.Columns["StampDuty"].Visible = true;
+						Details.Columns["DepositoryCharges"].Visible = true;
+						Details.Columns["OperatingCharges"].Visible = true;
+						Details.Columns["MarketInstruction"].Visible = true;
 					}
 					else
 					{
 						IsActiveExecutionDetails(true);
-						gvInstructions.Columns["HoldingDPID"].Visible = true;
-						gvInstructions.Columns["HoldingClientCode"].Visible = true;
+						Details.Columns["HoldingDPID"].Visible = true;
+						Details.Columns["HoldingClientCode"].Visible = true;
 
-						gvInstructions.Columns["ExecutionDetails"].Visible = true;
-						gvInstructions.Columns["AllocatedQuantity"].Visible = true;
-						gvInstructions.Columns["ExecutionQuantity"].Visible = true;
-						gvInstructions.Columns["AvailableQuantity"].Visible = true;
+						Details.Columns["ExecutionDetails"].Visible = true;
+						Details.Columns["AllocatedQuantity"].Visible = true;
+						Details.Columns["ExecutionQuantity"].Visible = true;
+						Details.Columns["AvailableQuantity"].Visible = true;
 
-						gvInstructions.Columns["Quantity"].Visible = true;
-						gvInstructions.Columns["SlipNumber"].Visible = true;
-						gvInstructions.Columns["SlipSerialNumber"].Visible = true;
-						gvInstructions.Columns["SlipDate"].Visible = true;
-						gvInstructions.Columns["StampDuty"].Visible = true;
-						gvInstructions.Columns["DepositoryCharges"].Visible = true;
-						gvInstructions.Columns["OperatingCharges"].Visible = true;
-						gvInstructions.Columns["MarketInstruction"].Visible = true;
+						Details.Columns["Quantity"].Visible = true;
+						Details.Columns["SlipNumber"].Visible = true;
+						Details.Columns["SlipSerialNumber"].Visible = true;
+						Details.Columns["SlipDate"].Visible = true;
+						Details.Columns["StampDuty"].Visible = true;
+						Details.Columns["DepositoryCharges"].Visible = true;
+						Details.Columns["OperatingCharges"].Visible = true;
+						Details.Columns["MarketInstruction"].Visible = true;
 
 						// Column order is set only here. The WH branch keeps whatever order an
 						// earlier call left.
-						gvInstructions.Columns["FromDPIDPseb"].VisibleIndex = 4;
-						gvInstructions.Columns["HoldingDPID"].VisibleIndex = 5;
-						gvInstructions.Columns["HoldingClientCode"].VisibleIndex = 6;
-						gvInstructions.Columns["ExecutionDetails"].VisibleIndex = 7;
-						gvInstructions.Columns["AllocatedQuantity"].VisibleIndex = 8;
-						gvInstructions.Columns["ExecutionQuantity"].VisibleIndex = 9;
-						gvInstructions.Columns["AvailableQuantity"].VisibleIndex = 10;
+						Details.Columns["FromDPIDPseb"].VisibleIndex = 4;
+						Details.Columns["HoldingDPID"].VisibleIndex = 5;
+						Details.Columns["HoldingClientCode"].VisibleIndex = 6;
+						Details.Columns["ExecutionDetails"].VisibleIndex = 7;
+						Details.Columns["AllocatedQuantity"].VisibleIndex = 8;
+						Details.Columns["ExecutionQuantity"].VisibleIndex = 9;
+						Details.Columns["AvailableQuantity"].VisibleIndex = 10;
 					}
 					// This runs after the WH/else block and overrides its visibility, so SI and SL
 					// end with the quantity, slip, charge and holding client columns hidden.
 					// Moving it above that block would let those columns show again.
 					if (strOption.Equals("SI") || strOption.Equals("SL"))
 					{
-						gvInstructions.Columns["HoldingClientCode"].Visible = false;
-						gvInstructions.Columns["Quantity"].Visible = false;
-						gvInstructions.Columns["HoldingClientCode"].Visible = false;
-						gvInstructions.Columns["SlipNumber"].Visible = false;
-						gvInstructions.Columns["SlipSerialNumber"].Visible = false;
-						gvInstructions.Columns["SlipDate"].Visible = false;
-						gvInstructions.Columns["StampDuty"].Visible = false;
-						gvInstructions.Columns["DepositoryCharges"].Visible = false;
-						gvInstructions.Columns["OperatingCharges"].Visible = false;
-						gvInstructions.Columns["MarketInstruction"].Visible = false;
+						Details.Columns["HoldingClientCode"].Visible = false;
+						Details.Columns["Quantity"].Visible = false;
+						Details.Columns["HoldingClientCode"].Visible = false;
+						Details.Columns["SlipNumber"].Visible = false;
+						Details.Columns["SlipSerialNumber"].Visible = false;
+						Details.Columns["SlipDate"].Visible = false;
+						Details.Columns["StampDuty"].Visible = false;
+						Details.Columns["DepositoryCharges"].Visible = false;
+						Details.Columns["OperatingCharges"].Visible = false;
+						Details.Columns["MarketInstruction"].Visible = false;
 					}
 					else
 					{
 						// This shows the holding client column again after an earlier SI or SL
 						// selection hid it.
-						gvInstructions.Columns["HoldingClientCode"].Visible = true;
+						Details.Columns["HoldingClientCode"].Visible = true;
 					}
 
 					// This is called only after the column layout is final, for every Execute
@@ -124,54 +124,54 @@ namespace BelmeRa.Transactions.Instructions
 					if (strOption.Equals("MI"))
 					{
 						IsActiveExecutionDetails(false);
-						gvInstructions.Columns["FromDPIDPseb"].Visible = true;
-						gvInstructions.Columns["DPIDPseb"].Visible = true;
+						Details.Columns["FromDPIDPseb"].Visible = true;
+						Details.Columns["DPIDPseb"].Visible = true;
 						// Indices 16 to 23 keep quantity, then the slip and charge columns,
 						// together in a fixed order after the leading columns.
-						gvInstructions.Columns["FromDPIDPseb"].VisibleIndex = 4;
-						gvInstructions.Columns["DPIDPseb"].VisibleIndex = 5;
+						Details.Columns["FromDPIDPseb"].VisibleIndex = 4;
+						Details.Columns["DPIDPseb"].VisibleIndex = 5;
 
-						gvInstructions.Columns["ExecutionDetails"].Visible = false;
-						gvInstructions.Columns["AllocatedQuantity"].Visible = false;
-						gvInstructions.Columns["ExecutionQuantity"].Visible = false;
-						gvInstructions.Columns["AvailableQuantity"].Visible = false;
+						Details.Columns["ExecutionDetails"].Visible = false;
+						Details.Columns["AllocatedQuantity"].Visible = false;
+						Details.Columns["ExecutionQuantity"].Visible = false;
+						Details.Columns["AvailableQuantity"].Visible = false;
 
-						gvInstructions.Columns["Quantity"].Visible = true;
-						gvInstructions.Columns["Quantity"].VisibleIndex = 16;
-						gvInstructions.Columns["SlipNumber"].Visible = true;
-						gvInstructions.Columns["SlipSerialNumber"].Visible = true;
-						gvInstructions.Columns["SlipDate"].Visible = true;
-						gvInstructions.Columns["StampDuty"].Visible = true;
-						gvInstructions.Columns["DepositoryCharges"].Visible = true;
-						gvInstructions.Columns["OperatingCharges"].Visible = true;
-						gvInstructions.Columns["MarketInstruction"].Visible = true;
+						Details.Columns["Quantity"].Visible = true;
+						Details.Columns["Quantity"].VisibleIndex = 16;
+						Details.Columns["SlipNumber"].Visible = true;
+						Details.Columns["SlipSerialNumber"].Visible = true;
+						Details.Columns["SlipDate"].Visible = true;
+						Details.Columns["StampDuty"].Visible = true;
+						Details.Columns["DepositoryCharges"].Visible = true;
+						Details.Columns["OperatingCharges"].Visible = true;
+						Details.Columns["MarketInstruction"].Visible = true;
 
-						gvInstructions.Columns["SlipNumber"].VisibleIndex = 17;
-						gvInstructions.Columns["SlipSerialNumber"].VisibleIndex = 18;
-						gvInstructions.Columns["SlipDate"].VisibleIndex = 19;
-						gvInstructions.Columns["StampDuty"].VisibleIndex = 20;
-						gvInstructions.Columns["DepositoryCharges"].VisibleIndex = 21;
-						gvInstructions.Columns["OperatingCharges"].VisibleIndex = 22;
-						gvInstructions.Columns["MarketInstruction"].VisibleIndex = 23;
+						Details.Columns["SlipNumber"].VisibleIndex = 17;
+						Details.Columns["SlipSerialNumber"].VisibleIndex = 18;
+						Details.Columns["SlipDate"].VisibleIndex = 19;
+						Details.Columns["StampDuty"].VisibleIndex = 20;
+						Details.Columns["DepositoryCharges"].VisibleIndex = 21;
+						Details.Columns["OperatingCharges"].VisibleIndex = 22;
+						Details.Columns["MarketInstruction"].VisibleIndex = 23;
 					}
 					else
 					{
 						IsActiveExecutionDetails(true);
-						gvInstructions.Columns["FromDPIDPseb"].Visible = true;
-						gvInstructions.Columns["DPIDPseb"].Visible = true;
+						Details.Columns["FromDPIDPseb"].Visible = true;
+						Details.Columns["DPIDPseb"].Visible = true;
 
-						gvInstructions.Columns["ExecutionDetails"].Visible = true;
-						gvInstructions.Columns["AllocatedQuantity"].Visible = true;
-						gvInstructions.Columns["ExecutionQuantity"].Visible = true;
-						gvInstructions.Columns["AvailableQuantity"].Visible = true;
+						Details.Columns["ExecutionDetails"].Visible = true;
+						Details.Columns["AllocatedQuantity"].Visible = true;
+						Details.Columns["ExecutionQuantity"].Visible = true;
+						Details.Columns["AvailableQuantity"].Visible = true;
 
-						gvInstructions.Columns["FromDPIDPseb"].VisibleIndex = 4;
-						gvInstructions.Columns["HoldingDPID"].VisibleIndex = 5;
-						gvInstructions.Columns["HoldingClientCode"].VisibleIndex = 6;
-						gvInstructions.Columns["ExecutionDetails"].VisibleIndex = 7;
-						gvInstructions.Columns["AllocatedQuantity"].VisibleIndex = 8;
-						gvInstructions.Columns["ExecutionQuantity"].VisibleIndex = 9;
-						gvInstructions.Columns["AvailableQuantity"].VisibleIndex = 10;
+						Details.Columns["FromDPIDPseb"].VisibleIndex = 4;
+						Details.Columns["HoldingDPID"].VisibleIndex = 5;
+						Details.Columns["HoldingClientCode"].VisibleIndex = 6;
+						Details.Columns["ExecutionDetails"].VisibleIndex = 7;
+						Details.Columns["AllocatedQuantity"].VisibleIndex = 8;
+						Details.Columns["ExecutionQuantity"].VisibleIndex = 9;
+						Details.Columns["AvailableQuantity"].VisibleIndex = 10;
 					}
 
 					SetDefaultExecutionDetails();

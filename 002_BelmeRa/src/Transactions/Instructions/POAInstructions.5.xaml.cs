@@ -29,14 +29,14 @@ namespace BelmeRa.Transactions.Instructions
             if (e.Column.FieldName == COLUMN_CISIN)
             {
                 // Copies the displayed ISIN text into the ISIN name column.
-                string strData = dgvISView.GetCellDisplayText(e.RowHandle, e.Column);
-                dgvISView.SetCellValue(e.RowHandle, dgvISView.Columns[COLUMN_CISINNAME], strData);
+                string strData = Details.GetCellDisplayText(e.RowHandle, e.Column);
+                Details.SetCellValue(e.RowHandle, dgvISView.Columns[COLUMN_CISINNAME], strData);
             }
             else if (e.Column.FieldName == COLUMN_CISINNAME)
             {
                 if (!string.IsNullOrWhiteSpace(Convert.ToString(e.Value)))
                 {
-                    string strData = dgvISView.GetCellDisplayText(e.RowHandle, e.Column);
+                    string strData = Details.GetCellDisplayText(e.RowHandle, e.Column);
                     // The row handle travels with the call so the reply can be matched to this
                     // row.
                     IsLoading = true;
@@ -55,7 +55,7 @@ namespace BelmeRa.Transactions.Instructions
                 if (!string.IsNullOrWhiteSpace(Convert.ToString(e.Value)))
                 {
                     POAInstructionISINSC obj = e.Row as POAInstructionISINSC;
-                    double qtyold = Convert.ToDouble(dgvISView.GetCellValue(e.RowHandle, COLUMN_NHLDQTY));
+                    double qtyold = Convert.ToDouble(Details.GetCellValue(e.RowHandle, COLUMN_NHLDQTY));
                     double newval = Convert.ToDouble(e.Value);
                     // This is the holding quantity times the entered value. For example, 1,000 ×
                     // 600 = 600,000 sets Metadata to true, while exactly 500,000 leaves it false.
@@ -155,14 +155,14 @@ namespace BelmeRa.Transactions.Instructions
                         // If several clients share the BOID, the first match wins.
                         POAClientDetailsSC row = POAInstructionClientsList.Where(a => (a.CCLIENTBOID == Boid && !a.CERRMSG.Contains("(CM)Client ID/DPID Mismatch"))).FirstOrDefault();
                         // The normalised BOID replaces what was typed.
-                        dgvISView.SetCellValue(e.RowHandle, COLUMN_CLIENTID, row.CCLIENTBOID);
-                        dgvISView.SetCellValue(e.RowHandle, COLUMN_CLIENTNAME, row.CCLIENTNAME);
-                        dgvISView.SetCellValue(e.RowHandle, COLUMN_CBRANCHCODE, row.CBRANCHCODE);
+                        Details.SetCellValue(e.RowHandle, COLUMN_CLIENTID, row.CCLIENTBOID);
+                        Details.SetCellValue(e.RowHandle, COLUMN_CLIENTNAME, row.CCLIENTNAME);
+                        Details.SetCellValue(e.RowHandle, COLUMN_CBRANCHCODE, row.CBRANCHCODE);
                     }
                     else
                     {
                         // The cell is cleared only after the message is acknowledged.
-                        ShowInformation("Client id doesn’t exist in database", () => dgvISView.SetCellValue(e.RowHandle, COLUMN_CLIENTID, string.Empty));
+                        ShowInformation("Client id doesn’t exist in database", () => Details.SetCellValue(e.RowHandle, COLUMN_CLIENTID, string.Empty));
                     }
                 }
             }
@@ -172,29 +172,29 @@ namespace BelmeRa.Transactions.Instructions
                 {
                     // A CM ID needs a client ID on the row first. Without one, both cells are
                     // cleared and the handler is reattached before returning.
-                    if (string.IsNullOrEmpty(Convert.ToString(dgvISView.GetCellValue(e.RowHandle, COLUMN_CLIENTID))))
+                    if (string.IsNullOrEmpty(Convert.ToString(Details.GetCellValue(e.RowHandle, COLUMN_CLIENTID))))
                     {
                         ShowInformation("Please enter open client", () =>
                         {
-                            dgvISView.SetCellValue(e.RowHandle, COLUMN_CCMID, string.Empty);
+                            Details.SetCellValue(e.RowHandle, COLUMN_CCMID, string.Empty);
                             dgvISView.CellValueChanged -= DgvISINView_CellValueChanged;
                         });
-                        dgvISView.SetCellValue(e.RowHandle, COLUMN_CLIENTID, string.Empty);
+                        Details.SetCellValue(e.RowHandle, COLUMN_CLIENTID, string.Empty);
                         dgvISINView.CellValueChanged += DgvISINView_CellValueChanged;
                         return;
                     }
                     else
                     {
                         // A non-numeric CM ID throws here.
-                        long inntcmid = Convert.ToInt64(dgvISView.GetCellValue(e.RowHandle, COLUMN_CCMID));
+                        long inntcmid = Convert.ToInt64(Details.GetCellValue(e.RowHandle, COLUMN_CCMID));
                         string Cmid = AppHelpers.ConvertToBOID(inntcmid, Company.Current.SelectedCompany);
-                        dgvISView.SetCellValue(e.RowHandle, COLUMN_CCMID, Cmid);
+                        Details.SetCellValue(e.RowHandle, COLUMN_CCMID, Cmid);
                         // The IDs are compared as numbers, so leading zeros are ignored. For
                         // example, "0012" equals "12".
-                        if (inntcmid == Convert.ToInt64(dgvISView.GetCellValue(e.RowHandle, COLUMN_CLIENTID)))
+                        if (inntcmid == Convert.ToInt64(Details.GetCellValue(e.RowHandle, COLUMN_CLIENTID)))
                         {
-                            ShowInformation("CM Boid should not be equal to Client Boid", () => dgvISView.SetCellValue(e.RowHandle, COLUMN_CCMID, string.Empty));
-                            dgvISView.SetCellValue(e.RowHandle, COLUMN_CCMID, string.Empty);
+                            ShowInformation("CM Boid should not be equal to Client Boid", () => Details.SetCellValue(e.RowHandle, COLUMN_CCMID, string.Empty));
+                            Details.SetCellValue(e.RowHandle, COLUMN_CCMID, string.Empty);
                         }
                         // The row handle travels with the call so the reply can be matched to this
                         // row.
@@ -241,7 +241,7 @@ namespace BelmeRa.Transactions.Instructions
             {
                 if (!string.IsNullOrWhiteSpace(Convert.ToString(e.Value)))
                 {
-                    string strData = dgvISView.GetCellDisplayText(e.RowHandle, e.Column);
+                    string strData = Details.GetCellDisplayText(e.RowHandle, e.Column);
                     // Both the old and new order values are sent so the lookup can allocate the
                     // change.
                     objUCCParamSC = new UCCPARAMSC
@@ -281,22 +281,22 @@ namespace BelmeRa.Transactions.Instructions
                     // OAPOA instructions skip the CM ID check for this column.
                     if (POAInstructionType != Instructions.OAPOA)
                     {
-                        if (string.IsNullOrEmpty(Convert.ToString(dgvISView.GetCellValue(e.RowHandle, COLUMN_COUTCTRID))))
+                        if (string.IsNullOrEmpty(Convert.ToString(Details.GetCellValue(e.RowHandle, COLUMN_COUTCTRID))))
                         {
-                            ShowInformation("Please enter open client", () => dgvISView.SetCellValue(e.RowHandle, COLUMN_COUTCTRID, string.Empty));
-                            dgvISView.SetCellValue(e.RowHandle, COLUMN_COUTCTRID, string.Empty);
+                            ShowInformation("Please enter open client", () => Details.SetCellValue(e.RowHandle, COLUMN_COUTCTRID, string.Empty));
+                            Details.SetCellValue(e.RowHandle, COLUMN_COUTCTRID, string.Empty);
                             dgvISINView.CellValueChanged += DgvISINView_CellValueChanged;
                             return;
                         }
                         // The CM ID column must hold a number, and it is rewritten in BOID form
                         // for the selected company.
-                        long outcmid = Convert.ToInt64(dgvISView.GetCellValue(e.RowHandle, COLUMN_CCMID));
+                        long outcmid = Convert.ToInt64(Details.GetCellValue(e.RowHandle, COLUMN_CCMID));
                         string OutCmid = AppHelpers.ConvertToBOID(outcmid, Company.Current.SelectedCompany);
-                        dgvISView.SetCellValue(e.RowHandle, COLUMN_CCMID, OutCmid);
-                        if (outcmid == Convert.ToInt64(dgvISView.GetCellValue(e.RowHandle, COLUMN_COUTCTRID)))
+                        Details.SetCellValue(e.RowHandle, COLUMN_CCMID, OutCmid);
+                        if (outcmid == Convert.ToInt64(Details.GetCellValue(e.RowHandle, COLUMN_COUTCTRID)))
                         {
-                            ShowInformation("CM Boid should not be equal to Client Boid", () => dgvISView.SetCellValue(e.RowHandle, COLUMN_CCMID, string.Empty));
-                            dgvISView.SetCellValue(e.RowHandle, COLUMN_CCMID, string.Empty);
+                            ShowInformation("CM Boid should not be equal to Client Boid", () => Details.SetCellValue(e.RowHandle, COLUMN_CCMID, string.Empty));
+                            Details.SetCellValue(e.RowHandle, COLUMN_CCMID, string.Empty);
                         }
                         IsLoading = true;
                         _HelpersSrvClient.GetCMIDNameAsync(Company.Current.SelectedCompany, outcmid.ToString(), Convert.ToString(cmbNSDLDPID.SelectedItem), e.RowHandle);

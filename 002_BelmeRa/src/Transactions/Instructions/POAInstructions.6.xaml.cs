@@ -58,9 +58,9 @@ namespace BelmeRa.Transactions.Instructions
                         INSCSavingrows.CCUSPADPID = this.CurrPOAInstruction.CCUSPADPID;
                         INSCSavingrows.CCUSPAFLAG = this.CurrPOAInstruction.CCUSPAFLAG;
 
-                        if (dgvISIN.VisibleRowCount > 0)
+                        if (Details.VisibleRowCount > 0)
                         {
-                            POAInstructionISINSC deliveryData2 = (POAInstructionISINSC)dgvISIN.GetRow(0);
+                            POAInstructionISINSC deliveryData2 = (POAInstructionISINSC)Details.GetRow(0);
                             INSCSavingrows.CCMIDBOID = deliveryData2.CCMIDBOID;
                             INSCSavingrows.CCMIDNAME = deliveryData2.CCMIDNAME;
                             INSCSavingrows.CNSDLDPID = deliveryData2.CNSDLDPID;
@@ -89,7 +89,7 @@ namespace BelmeRa.Transactions.Instructions
         {
             // The edit is committed before the column checks, so the typed value is already in the
             // row when the combo handler is detached or the market type source is reset.
-            dgvISIN.View.CommitEditing();
+            Details.View.CommitEditing();
             if (e.Column.FieldName == "CCOUNTEREXCHANGE")
             {
                 // Removes the handler added for this editor so it cannot fire again from a later
@@ -99,7 +99,7 @@ namespace BelmeRa.Transactions.Instructions
             }
             if (e.Column.FieldName == "CCOUNTERMARKETTYPE")
             {
-                AppHelpers.SetComboSource(dgvISIN, "CCOUNTERMARKETTYPE", POAInstructionMarketType);
+                AppHelpers.SetComboSource(Details, "CCOUNTERMARKETTYPE", POAInstructionMarketType);
 
             }
         }
@@ -141,7 +141,7 @@ namespace BelmeRa.Transactions.Instructions
 
             if (e.Identity.ToString() == "ISIN")
             {
-                POAInstructionISINSC vmmodel = (POAInstructionISINSC)dgvISIN.CurrentItem;
+                POAInstructionISINSC vmmodel = (POAInstructionISINSC)Details.CurrentItem;
                 ISINDetailsSC ss = (ISINDetailsSC)e.GridSelectedItem;
                 vmmodel.CISINCODE = ss.CISIN;
                 vmmodel.CISINSHORTNAME = ss.CISINNAME;
@@ -151,12 +151,12 @@ namespace BelmeRa.Transactions.Instructions
 
                 // IsLoading is raised before the asynchronous check starts. The focused row handle
                 // is sent with the request.
-                _transactionsSrvClient.CheckISINDetailsAsync(vmmodel.CISINCODE, dgvISINView.FocusedRowHandle);
+                _TransactionsSrvClient.CheckISINDetailsAsync(vmmodel.CISINCODE, dgvISINView.FocusedRowHandle);
             }
 
             else if (e.Identity.ToString() == "NSDLDPIDAdvance")
             {
-                POAInstructionISINSC deliveryinstruction = (POAInstructionISINSC)dgvISIN.CurrentItem;
+                POAInstructionISINSC deliveryinstruction = (POAInstructionISINSC)Details.CurrentItem;
                 NSDLDetailsSC omodel = (NSDLDetailsSC)e.GridSelectedItem;
                 deliveryinstruction.CNSDLDPNAME = omodel.CDPNAME;
                 deliveryinstruction.CNSDLDPID = omodel.CDPID;
@@ -183,7 +183,7 @@ namespace BelmeRa.Transactions.Instructions
             }
             else if (e.Identity.ToString() == "CCMIDNAME")
             {
-                POAInstructionISINSC vmmodel1 = (POAInstructionISINSC)dgvISIN.CurrentItem;
+                POAInstructionISINSC vmmodel1 = (POAInstructionISINSC)Details.CurrentItem;
                 // The row state is refreshed before the selected client is written into the
                 // current row.
                 dgvISINView.UpdateRowState();
@@ -201,7 +201,7 @@ namespace BelmeRa.Transactions.Instructions
             }
             else if (e.Identity.ToString() == "ClientBOIDAdvance")
             {
-                POAInstructionISINSC clientrow = (POAInstructionISINSC)dgvISIN.CurrentItem;
+                POAInstructionISINSC clientrow = (POAInstructionISINSC)Details.CurrentItem;
                 POAClientDetailsSC client = e.GridSelectedItem as POAClientDetailsSC;
                 clientrow.CCLIENTBOID = client.CCLIENTBOID;
                 clientrow.CCLIENTNAME = client.CCLIENTNAME;
@@ -222,7 +222,7 @@ namespace BelmeRa.Transactions.Instructions
                 // The UCC lookups form a chain: UCCEXCHANGE opens UCC, then UCCMARKETTYPE, then
                 // UCCTRXTYPE, then UCCSEGMENT, and segment opens UCCMARKETTYPE again. Each step
                 // writes one field of the current row.
-                POAInstructionISINSC d = (POAInstructionISINSC)dgvISIN.CurrentItem;
+                POAInstructionISINSC d = (POAInstructionISINSC)Details.CurrentItem;
                 UCCCEXCH omodel = (UCCCEXCH)e.GridSelectedItem;
                 d.CUCCEXCHANGEID = omodel.CEXCHANGEID;
                 dgvISINView.ShowEditor("UCC");
@@ -230,7 +230,7 @@ namespace BelmeRa.Transactions.Instructions
 
             else if (e.Identity.ToString() == "UCC")
             {
-                POAInstructionISINSC d = (POAInstructionISINSC)dgvISIN.CurrentItem;
+                POAInstructionISINSC d = (POAInstructionISINSC)Details.CurrentItem;
                 UCCCCCID omodel = (UCCCCCID)e.GridSelectedItem;
                 d.NCCID = omodel.nclearinghouseid;
                 dgvISINView.ShowEditor("UCCMARKETTYPE");
@@ -238,7 +238,7 @@ namespace BelmeRa.Transactions.Instructions
 
             else if (e.Identity.ToString() == "UCCMARKETTYPE")
             {
-                POAInstructionISINSC d = (POAInstructionISINSC)dgvISIN.CurrentItem;
+                POAInstructionISINSC d = (POAInstructionISINSC)Details.CurrentItem;
                 UCCCMID omodel = (UCCCMID)e.GridSelectedItem;
                 d.CCMID = omodel.CCMID;
                 dgvISINView.ShowEditor("UCCTRXTYPE");
@@ -246,7 +246,7 @@ namespace BelmeRa.Transactions.Instructions
 
             else if (e.Identity.ToString() == "UCCTRXTYPE")
             {
-                POAInstructionISINSC d = (POAInstructionISINSC)dgvISIN.CurrentItem;
+                POAInstructionISINSC d = (POAInstructionISINSC)Details.CurrentItem;
                 UCCTMID omodel = (UCCTMID)e.GridSelectedItem;
                 d.CTMID = omodel.CTMID;
                 dgvISINView.ShowEditor("UCCSEGMENT");
@@ -254,7 +254,7 @@ namespace BelmeRa.Transactions.Instructions
 
             else if (e.Identity.ToString() == "UCCSEGMENT")
             {
-                POAInstructionISINSC d = (POAInstructionISINSC)dgvISIN.CurrentItem;
+                POAInstructionISINSC d = (POAInstructionISINSC)Details.CurrentItem;
                 UCCSEGMENT ss = (UCCSEGMENT)e.GridSelectedItem;
                 d.CSEGMENTCODE = ss.CSEGMENTCODE;
                 dgvISINView.ShowEditor("UCCMARKETTYPE");
@@ -262,7 +262,7 @@ namespace BelmeRa.Transactions.Instructions
 
             else if (e.Identity.ToString() == "CCOUNTERBOIDAdvance")
             {
-                POAInstructionISINSC deliveryinstruction = (POAInstructionISINSC)dgvISIN.CurrentItem;
+                POAInstructionISINSC deliveryinstruction = (POAInstructionISINSC)Details.CurrentItem;
                 dgvISINView.UpdateRowState();
                 ClientDetailsSC ss = (ClientDetailsSC)e.GridSelectedItem;
                 deliveryinstruction.CCUSPABOID = ss.CCLIENTBOID;
@@ -270,7 +270,7 @@ namespace BelmeRa.Transactions.Instructions
             }
             else if (e.Identity.ToString() == "CCOUNTERDPIDAdvance")
             {
-                POAInstructionISINSC deliveryinstruction = (POAInstructionISINSC)dgvISIN.CurrentItem;
+                POAInstructionISINSC deliveryinstruction = (POAInstructionISINSC)Details.CurrentItem;
                 NSDLDetailsSC em = (NSDLDetailsSC)e.GridSelectedItem;
                 deliveryinstruction.CCUSPADPID = em.CDPID;
                 string transrefnotidfetching = FindTransRefNsdlNOT();
@@ -335,7 +335,7 @@ namespace BelmeRa.Transactions.Instructions
         }
         private void ExchangeID_SelectedIndexChanged(object sender, RoutedEventArgs e)
         {
-            POAInstructionISINSC data22 = dgvISIN.CurrentItem as POAInstructionISINSC;
+            POAInstructionISINSC data22 = Details.CurrentItem as POAInstructionISINSC;
             // Selecting an exchange always sets the row's counter market type to "FO".
             data22.CCOUNTERMARKETTYPE = "FO";
             GetFomattedSettlement(data22.CCOUNTEREXCHANGE, null);

@@ -37,14 +37,14 @@ namespace BelmeRa.Transactions.Instructions
                 {
                     c3b29a30f5fb378b18103e5d79b4d85f3.IsEnabled = true;
                     MyControlManager.SetIsRequired(c3b29a30f5fb378b18103e5d79b4d85f3, true);
-                    dgvISIN.Columns[AppConstants.NSTATUS].Visible = false;
-                    dgvISIN.Columns[AppConstants.COUNTER_QTY].Visible = false;
-                    dgvISIN.Columns[AppConstants.COOMITTED].Visible = false;
-                    dgvISIN.Columns[AppConstants.CBUSYSTATUSNAME].Visible = false;
-                    dgvISIN.Columns[AppConstants.CREMARK].Visible = false;
-                    dgvISIN.Columns[AppConstants.ADD_REMOVE_COMMENT].Visible = false;
-                    dgvISIN.Columns[AppConstants.COLL_MARGIN].Visible = false;
-                    dgvISIN.Columns[AppConstants.COLLATERAL_QTY].Visible = false;
+                    Details.Columns[AppConstants.NSTATUS].Visible = false;
+                    Details.Columns[AppConstants.COUNTER_QTY].Visible = false;
+                    Details.Columns[AppConstants.COOMITTED].Visible = false;
+                    Details.Columns[AppConstants.CBUSYSTATUSNAME].Visible = false;
+                    Details.Columns[AppConstants.CREMARK].Visible = false;
+                    Details.Columns[AppConstants.ADD_REMOVE_COMMENT].Visible = false;
+                    Details.Columns[AppConstants.COLL_MARGIN].Visible = false;
+                    Details.Columns[AppConstants.COLLATERAL_QTY].Visible = false;
 
                     // Invoke or recall on a COL/COLL instruction shows the relationship fields
                     // instead of ca4baf93e584976c4a0bf10f1f1e52230. The remark then comes from the
@@ -86,14 +86,14 @@ namespace BelmeRa.Transactions.Instructions
                         {
                             MyControlManager.SetIsRequired(c8e7563de02c10f8e99d36567537a83e5, true);
 
-                            dgvISIN.Columns[AppConstants.NSTATUS].Visible = true;
-                            dgvISIN.Columns[AppConstants.COUNTER_QTY].Visible = true;
-                            dgvISIN.Columns[AppConstants.COOMITTED].Visible = true;
-                            dgvISIN.Columns[AppConstants.CBUSYSTATUSNAME].Visible = true;
-                            dgvISIN.Columns[AppConstants.CREMARK].Visible = true;
-                            dgvISIN.Columns[AppConstants.ADD_REMOVE_COMMENT].Visible = true;
-                            dgvISIN.Columns[AppConstants.COLL_MARGIN].Visible = true;
-                            dgvISIN.Columns[AppConstants.COLLATERAL_QTY].Visible = true;
+                            Details.Columns[AppConstants.NSTATUS].Visible = true;
+                            Details.Columns[AppConstants.COUNTER_QTY].Visible = true;
+                            Details.Columns[AppConstants.COOMITTED].Visible = true;
+                            Details.Columns[AppConstants.CBUSYSTATUSNAME].Visible = true;
+                            Details.Columns[AppConstants.CREMARK].Visible = true;
+                            Details.Columns[AppConstants.ADD_REMOVE_COMMENT].Visible = true;
+                            Details.Columns[AppConstants.COLL_MARGIN].Visible = true;
+                            Details.Columns[AppConstants.COLLATERAL_QTY].Visible = true;
                             c979db5556755072b2a6edf3d9bb99329.Visibility = Visibility.Collapsed;
                             c5ecbf7c621bc6f94869502f56ad8256e.Visibility = Visibility.Collapsed;
                             ca4baf93e584976c4a0bf10f1f1e52230.Visibility = Visibility.Visible;
@@ -103,14 +103,14 @@ namespace BelmeRa.Transactions.Instructions
                         }
                         else
                         {
-                            dgvISIN.Columns[AppConstants.NSTATUS].Visible = false;
-                            dgvISIN.Columns[AppConstants.COUNTER_QTY].Visible = false;
-                            dgvISIN.Columns[AppConstants.COOMITTED].Visible = false;
-                            dgvISIN.Columns[AppConstants.CBUSYSTATUSNAME].Visible = false;
-                            dgvISIN.Columns[AppConstants.CREMARK].Visible = false;
-                            dgvISIN.Columns[AppConstants.ADD_REMOVE_COMMENT].Visible = false;
-                            dgvISIN.Columns[AppConstants.COLL_MARGIN].Visible = false;
-                            dgvISIN.Columns[AppConstants.COLLATERAL_QTY].Visible = false;
+                            Details.Columns[AppConstants.NSTATUS].Visible = false;
+                            Details.Columns[AppConstants.COUNTER_QTY].Visible = false;
+                            Details.Columns[AppConstants.COOMITTED].Visible = false;
+                            Details.Columns[AppConstants.CBUSYSTATUSNAME].Visible = false;
+                            Details.Columns[AppConstants.CREMARK].Visible = false;
+                            Details.Columns[AppConstants.ADD_REMOVE_COMMENT].Visible = false;
+                            Details.Columns[AppConstants.COLL_MARGIN].Visible = false;
+                            Details.Columns[AppConstants.COLLATERAL_QTY].Visible = false;
 
                             c979db5556755072b2a6edf3d9bb99329.Visibility = Visibility.Collapsed;
                             c5ecbf7c621bc6f94869502f56ad8256e.Visibility = Visibility.Collapsed;
@@ -161,7 +161,7 @@ namespace BelmeRa.Transactions.Instructions
             };
 
             SaveInstruction.WindowType = CurrWindowType;
-            _transactionsSrvClient.SaveInstructionAsync(SaveInstruction, Extensions.GetCurrentFormState(c0b3790dbc70f59f5abe6f7bbc194f46e), SerializationHelper.Serialize(GetPropertyValue()), CurrPOAInstruction.Clone());
+            _TransactionsSrvClient.SaveInstructionAsync(SaveInstruction, Extensions.GetCurrentFormState(c0b3790dbc70f59f5abe6f7bbc194f46e), SerializationHelper.Serialize(GetPropertyValue()), CurrPOAInstruction.Clone());
 
             // This is cleared as soon as the save request is sent, not when the save completes.
             c161b8daa96b77a1dc37547baa965e916 = string.Empty;

@@ -220,7 +220,7 @@ namespace BelmeRa.Transactions.Instructions
                 {
                     // The save is sent only after the upload finishes. The slip key is then
                     // cleared.
-                    _transactionsSrvClient.SaveInstructionAsync(mInstructionsParam, Extensions.GetCurrentFormState(c0b3790dbc70f59f5abe6f7bbc194f46e), SerializationHelper.Serialize(cb967e823f4891251c74d8cfb1cc87874), CurrPOAInstruction.Clone());
+                    _TransactionsSrvClient.SaveInstructionAsync(mInstructionsParam, Extensions.GetCurrentFormState(c0b3790dbc70f59f5abe6f7bbc194f46e), SerializationHelper.Serialize(cb967e823f4891251c74d8cfb1cc87874), CurrPOAInstruction.Clone());
                     c161b8daa96b77a1dc37547baa965e916 = string.Empty;
                 }
             }
@@ -328,12 +328,12 @@ namespace BelmeRa.Transactions.Instructions
             {
                 isin.CSETTLEMENTYEAR = GetSettlementYear(isin.CCOUNTEREXCHANGE, null);
             }
-            AppHelpers.SetComboSource(dgvISIN, "CEXCHANGE", cboExchange.ItemsSource);
-            AppHelpers.SetComboSource(dgvISIN, "CMARKETTYPE", POAInstructionMarketType);
+            AppHelpers.SetComboSource(Details, "CEXCHANGE", cboExchange.ItemsSource);
+            AppHelpers.SetComboSource(Details, "CMARKETTYPE", POAInstructionMarketType);
             if (c14402de362c6cd00372018156f3e4090 == BelmeRa.Model.Masters.Instructions.InterDepository || c14402de362c6cd00372018156f3e4090 == BelmeRa.Model.Masters.Instructions.OffMarket)
             {
                 cfb4dfabd4d8c344ad212657fb6835833.ItemsSource = container.GetSourceOfType<ComboBoxSource>(2);
-                AppHelpers.SetComboSource(dgvISIN, "CSETTLEMENTTYPE", c49440087a78e85017fd6ca9315b0c10d.ItemsSource);
+                AppHelpers.SetComboSource(Details, "CSETTLEMENTTYPE", c49440087a78e85017fd6ca9315b0c10d.ItemsSource);
             }
             else
             {
@@ -450,7 +450,7 @@ namespace BelmeRa.Transactions.Instructions
                 }
                 else
                 {
-                    var currItem = dgvISIN.CurrentItem as POAInstructionISINSC;
+                    var currItem = Details.CurrentItem as POAInstructionISINSC;
                     if (currClientDetails == null || !currClientDetails.HasRows())
                     {
                         ShowInformation("Client Not Found");

@@ -52,8 +52,8 @@ namespace BelmeRa.Transactions.Instructions
             if (e.Result == null)
             {
                 ShowInformation("Invalid ISIN No. Please Enter Valid ISIN No.", () => dgvISINView.ShowEditor(POAInstructionISINEditor.EditSettings.ISIN.Name));
-                dgvISIN.SetCellValue(rowindex, dgvISIN.Columns["NCMID"], null);
-                dgvISIN.SetCellValue(rowindex, dgvISIN.Columns["ISINDesc"], null);
+                Details.SetCellValue(rowindex, Details.Columns["NCMID"], null);
+                Details.SetCellValue(rowindex, Details.Columns["ISINDesc"], null);
                 CurrInputISIN = null;
                 return;
             }
@@ -63,20 +63,20 @@ namespace BelmeRa.Transactions.Instructions
             // other status is appended to the message.
             if (lstISINDetailsSC[0].CISINFLAG == "A" || lstISINDetailsSC[0].CISINFLAG == "D")
             {
-                dgvISIN.SetCellValue(rowindex, dgvISIN.Columns["ISINDesc"], lstISINDetailsSC[0].CISINNAME);
-                dgvISIN.SetCellValue(rowindex, dgvISIN.Columns["ISINRate"], lstISINDetailsSC[0].NCLOSINGRATE);
+                Details.SetCellValue(rowindex, Details.Columns["ISINDesc"], lstISINDetailsSC[0].CISINNAME);
+                Details.SetCellValue(rowindex, Details.Columns["ISINRate"], lstISINDetailsSC[0].NCLOSINGRATE);
 
                 // With no current clearing member, NCMID keeps whatever value the row already had.
                 if (CurrClearingMember != null)
                 {
-                    dgvISIN.SetCellValue(rowindex, dgvISIN.Columns["NCMID"], CurrClearingMember.NCCID);
+                    Details.SetCellValue(rowindex, Details.Columns["NCMID"], CurrClearingMember.NCCID);
                 }
             }
             else
             {
                 ShowInformation("Invalid ISIN No. Kindly Enter Valid ISIN No." + lstISINDetailsSC[0].CISINSTATUS, () => dgvISINView.ShowEditor(POAInstructionISINEditor.EditSettings.ISIN.Name));
-                dgvISIN.SetCellValue(rowindex, dgvISIN.Columns["NCMID"], null);
-                dgvISIN.SetCellValue(rowindex, dgvISIN.Columns["ISINDesc"], null);
+                Details.SetCellValue(rowindex, Details.Columns["NCMID"], null);
+                Details.SetCellValue(rowindex, Details.Columns["ISINDesc"], null);
             }
         }
 
@@ -188,9 +188,9 @@ namespace BelmeRa.Transactions.Instructions
 
                 // cboExchange was just cleared, so the grid's exchange column is emptied too. The
                 // market-type column keeps the previous POAInstructionMarketType.
-                AppHelpers.SetComboSource(dgvISIN, POAInstructionISINEditor.EditSettings.ExchangeType.Name, cboExchange.ItemsSource);
-                AppHelpers.SetComboSource(dgvISIN, POAInstructionISINEditor.EditSettings.MarketType.Name, POAInstructionMarketType);
-                AppHelpers.SetComboSource(dgvISIN, POAInstructionISINEditor.EditSettings.PaymentMode.Name, cboPaymentMode.ItemsSource);
+                AppHelpers.SetComboSource(Details, POAInstructionISINEditor.EditSettings.ExchangeType.Name, cboExchange.ItemsSource);
+                AppHelpers.SetComboSource(Details, POAInstructionISINEditor.EditSettings.MarketType.Name, POAInstructionMarketType);
+                AppHelpers.SetComboSource(Details, POAInstructionISINEditor.EditSettings.PaymentMode.Name, cboPaymentMode.ItemsSource);
             }
             // Runs on success and on error.
             LastBarFirmNo = string.Empty;
@@ -281,15 +281,15 @@ namespace BelmeRa.Transactions.Instructions
                 PaymentModelist = lstContainer.GetSourceOfType<List<POAInstructionPaymentModeSC>>(0);
                 cboPaymentMode.ItemsSource = PaymentModelist;
                 cboTransactionReason.ItemsSource = TranscationReasonList;
-                AppHelpers.SetComboSource(dgvISIN, POAInstructionISINEditor.EditSettings.ExchangeType.Name, cboExchange.ItemsSource);
-                AppHelpers.SetComboSource(dgvISIN, POAInstructionISINEditor.EditSettings.MarketType.Name, POAInstructionMarketType);
-                AppHelpers.SetComboSource(dgvISIN, POAInstructionISINEditor.EditSettings.PaymentMode.Name, cboPaymentMode.ItemsSource);
+                AppHelpers.SetComboSource(Details, POAInstructionISINEditor.EditSettings.ExchangeType.Name, cboExchange.ItemsSource);
+                AppHelpers.SetComboSource(Details, POAInstructionISINEditor.EditSettings.MarketType.Name, POAInstructionMarketType);
+                AppHelpers.SetComboSource(Details, POAInstructionISINEditor.EditSettings.PaymentMode.Name, cboPaymentMode.ItemsSource);
 
                 if (Instrument == Instructions.AC_Payee || Instrument == Instructions.POA)
                 {
                     cboParkingAC.ItemsSource = lstContainer.GetSourceOfType<ComboBoxSource>(2);
                     cboPaymentMode.ItemsSource = PaymentModelist;
-                    AppHelpers.SetComboSource(dgvISIN, POAInstructionISINEditor.EditSettings.PaymentMode.Name, cboPaymentMode.ItemsSource);
+                    AppHelpers.SetComboSource(Details, POAInstructionISINEditor.EditSettings.PaymentMode.Name, cboPaymentMode.ItemsSource);
                 }
                 else
                     cboParkingAC.ItemsSource = null;
@@ -402,13 +402,13 @@ namespace BelmeRa.Transactions.Instructions
             dgvISINView.CellValueChanged -= DgvISINView_CellValueChanged;
             if (!string.IsNullOrWhiteSpace(e.Result))
             {
-                dgvISIN.SetCellValue(rowIndex, "ClientName", e.Result);
+                Details.SetCellValue(rowIndex, "ClientName", e.Result);
             }
             else
             {
-                dgvISIN.SetCellValue(rowIndex, "ClientName", string.Empty);
+                Details.SetCellValue(rowIndex, "ClientName", string.Empty);
                 // An invalid CMID sets NCMID to 0 and reopens its editor for re-entry.
-                dgvISIN.SetCellValue(rowIndex, "NCMID", 0);
+                Details.SetCellValue(rowIndex, "NCMID", 0);
                 ShowInformation("INVALID CMID NO.");
                 dgvISINView.ShowEditor("NCMID");
             }

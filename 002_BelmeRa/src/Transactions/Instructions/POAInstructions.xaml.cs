@@ -113,8 +113,8 @@ namespace BelmeRa.Transactions.Instructions
             // Service handlers are attached once here, before any async call is made. This way
             // every completion raised by these clients reaches this screen.
             InitializeComponent();
-            _HelpersSrvClient = ServiceFactory.Helpers();
-            _TransactionsSrvClient = ServiceFactory.Transactions();
+            _HelpersSrvClient = ServiceFactory.GetHelpersSrvClient();
+            _TransactionsSrvClient = ServiceFactory.GetTransactionsSrvClient();
             _TransactionsSrvClient.CheckInstructionEntryDateCompleted += Transaction_CheckInstructionEntryDateCompleted;
             _HelpersSrvClient.GetClientListCompleted += Helpers_GetClientListCompleted;
             _TransactionsSrvClient.CheckISINDetailsCompleted += Transaction_CheckISINDetailsCompleted;
@@ -132,7 +132,7 @@ namespace BelmeRa.Transactions.Instructions
             _HelpersSrvClient.GetSettlementDetailsCompleted += Helpers_GetSettlementDetailsCompleted;
             _HelpersSrvClient.GetOtherClientListCompleted += _HelpersSrvClient_GetOtherClientListCompleted;
 
-            CRUD.FormStateChanged += CRUD_FormStateChanged;
+            toolBar.FormStateChanged += CRUD_FormStateChanged;
             // The screen starts with lookups and entry controls disabled, and the CRUD state
             // change handler is the one that turns them on.
             LookUpControlState(false);

@@ -27,7 +27,7 @@ namespace BelmeRa.Transactions.Instructions
         {
             InitializeComponent();
             ScanInstructionData = new ScanInstructionParam();
-            _TransactionsSrvClient = ServiceFactory.GetTransactionsService();
+            _TransactionsSrvClient = ServiceFactory.GetTransactionsSrvClient();
             InstructionToBeScanList = new ObservableCollection<InstructionToBeScanSC>();
         }
         #endregion

@@ -46,7 +46,7 @@ namespace BelmeRa.Transactions.Instructions
             // combos it creates.
             InitializeComponent();
             InitializeOptions();
-            mClient = ServiceFactory.GetTransactionsClient();
+            mClient = ServiceFactory.GetTransactionsSrvClient();
             mClient.GetSlipReconciliationCompleted += new EventHandler<GetSlipReconciliationCompletedEventArgs>(_TransactionsSrvClient_GetSlipReconciliationCompleted);
             mClient.GetSlipGridDetailsCompleted += new EventHandler<GetSlipGridDetailsCompletedEventArgs>(_TransactionsSrvClient_GetSlipGridDetailsCompleted);
             mClient.SaveSlipRecoCompleted += new EventHandler<SaveSlipRecoCompletedEventArgs>(_TransactionsSrvClient_SaveSlipRecoCompleted);

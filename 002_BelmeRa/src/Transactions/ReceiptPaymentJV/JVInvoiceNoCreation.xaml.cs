@@ -20,7 +20,7 @@ namespace BelmeRa.Transactions.ReceiptPaymentJV
         public JVInvoiceNoCreation()
         {
             InitializeComponent();
-            proxy = ServiceFactory.GetTransactionsService();
+            proxy = ServiceFactory.GetTransactionsSrvClient();
             // This handler stays attached for the control's lifetime and is detached only in
             // Dispose.
             proxy.GetJVInvoiceCreationDetailsCompleted += new EventHandler<GetJVInvoiceCreationDetailsCompletedEventArgs>(_TransactionsSrvClient_GetJVInvoiceCreationDetailsCompleted);
@@ -306,6 +306,17 @@ namespace BelmeRa.Transactions.ReceiptPaymentJV
         private void chkdrInvallow_EditValueChanged_1(object sender, EditValueChangedEventArgs e)
         {
 
+        }
+
+        // The table behind these names is not in the source: each constant is its own name as a key.
+        internal static class Modules
+        {
+            internal const string ACCOUNTS = nameof(ACCOUNTS);
+            internal const string FINANCIALSTOCK = nameof(FINANCIALSTOCK);
+        }
+        internal static class Roles
+        {
+            internal const string EDIT_LABEL_COLUMN = nameof(EDIT_LABEL_COLUMN);
         }
     }
 }

@@ -48,7 +48,7 @@ namespace BelmeRa.Transactions.ReceiptPaymentJV
             DgvJournalVoucherList = new ObservableCollection<JournalVoucherDetailsSC>();
             InitializeData();
 
-            _TransactionsSrvClient = ServiceFactory.GetTransactionSvc();
+            _TransactionsSrvClient = ServiceFactory.GetTransactionsSrvClient();
             _TransactionsSrvClient.GetJournalVoucherDetailsCompleted += new EventHandler<GetJournalVoucherDetailsCompletedEventArgs>(_TransactionsSrvClient_GetJournalVoucherDetailsCompleted);
             _TransactionsSrvClient.GetJournalVoucherDataCompleted += new EventHandler<GetJournalVoucherDataCompletedEventArgs>(_TransactionsSrvClient_GetJournalVoucherDataCompleted);
             _TransactionsSrvClient.GetJournalVoucherOtherDetailsCompleted += new EventHandler<GetJournalVoucherOtherDetailsCompletedEventArgs>(_TransactionsSrvClient_GetJournalVoucherOtherDetailsCompleted);
@@ -56,7 +56,7 @@ namespace BelmeRa.Transactions.ReceiptPaymentJV
             _TransactionsSrvClient.SaveJournalVoucherDetailsForGSTNIncomeCompleted += new EventHandler<SaveJournalVoucherDetailsForGSTNIncomeCompletedEventArgs>(_TransactionsSrvClient_SaveJournalVoucherDetailsForGSTNIncomeCompleted);
             _TransactionsSrvClient.GetJVSeriesSearchFilterCompleted += new EventHandler<GetJVSeriesSearchFilterCompletedEventArgs>(TransactionsSrvClient_GetJVSeriesSearchFilterCompleted);
 
-            _HelpersSrvClient = ServiceFactory.GetHelperSvc();
+            _HelpersSrvClient = ServiceFactory.GetHelpersSrvClient();
 
             SearchPanel.RowSearchedClicked += new MySearchPanel.RowSearchedClickedHandler(SearchPanel_RowSearchedClicked);
 
@@ -480,7 +480,7 @@ namespace BelmeRa.Transactions.ReceiptPaymentJV
             if (Company.Current.NDPID == 25100 || Company.Current.NDPID == 56600 || Company.Current.NDPID == 101500 || Company.Current.NDPID == 13300)
             {
                 WriteLog("JVGST", "JVGST_", "Journal voucher upload started.");
-                UploadControl.WebHandlerUri = ServiceFactory.GetHandlerUri("UploadHandler.ashx");
+                UploadControl.WebHandlerUri = ServiceFactory.GetWebHandlerUri("UploadHandler.ashx");
                 UploadControl.Visibility = Visibility.Visible;
                 csvFileNameAndPath = string.Empty;
                 csvFileNameAndPath = GenerateUploadFileName();

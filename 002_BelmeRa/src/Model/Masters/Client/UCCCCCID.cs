@@ -8,9 +8,9 @@ namespace BelmeRa.Model.Masters.Client
     [DataContract]
     public class UCCCCCID : ModelBase<UCCCCCID>
     {
-        private int _CCHID;
+        private string _CCHID;
         [DataMember]
-        public int CCHID
+        public string CCHID
         {
             get { return _CCHID; }
             set { SetValue(ref _CCHID, value, "CCHID"); }

@@ -47,8 +47,8 @@ namespace BelmeRa.Report.Type.Cheque_Book
         public MainChqbookIssueInfo()
         {
             InitializeComponent();
-            mainReportServiceClient = ServiceFactory.GetMainReportServiceClient();
-            helpersServiceClient = ServiceFactory.GetHelpersServiceClient();
+            mainReportServiceClient = ServiceFactory.GetMainReportSrvClient();
+            helpersServiceClient = ServiceFactory.GetHelpersSrvClient();
             AttachServiceEvents();
 
             RCheqbookIssueInfoSC = new RCheqbookIssueInfoSC

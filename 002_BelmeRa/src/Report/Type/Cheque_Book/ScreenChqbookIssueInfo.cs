@@ -59,7 +59,7 @@ namespace BelmeRa.Report.Type.Cheque_Book
 		public ScreenChqbookIssueInfo(RCheqbookIssueInfoSC vCheqbookInfoSC, List<BelmeRa.Model.Reports.ReportDateSC> vreportDates, List<GeneralCategorySC> vSortCategories, ref string vFilename)
 		{
 			this.InitializeComponent();
-			this.MainReportProxy = ServiceFactory.GetMainReportServiceClient();
+			this.MainReportProxy = ServiceFactory.GetMainReportSrvClient();
 			this.MainReportProxy.GetRptCheqBookIssueInfoCompleted += new EventHandler<GetRptCheqBookIssueInfoCompletedEventArgs>(this.MainReport_GetRptCheqBookIssueInfoCompleted);
 			this.CheqbookInfoSC = vCheqbookInfoSC;
 			this.listCompSC = Data.Companies;

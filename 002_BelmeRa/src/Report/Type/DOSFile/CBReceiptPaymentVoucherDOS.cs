@@ -8,6 +8,7 @@ using System.IO;
 using System.Linq;
 using System.Text;
 using System.Windows;
+using VC = System.Environment;
 
 namespace BelmeRa.Report.Type.DOSFile
 {
@@ -56,7 +57,7 @@ namespace BelmeRa.Report.Type.DOSFile
 
             // The footer needs 3 more rows on this 66-row page. If they don't fit, the page is
             // broken and the heading is repeated from the values saved in PrintSeries.
-            if (CurrentDosRow + 3 > 66)
+            if (intPageo + 3 > 66)
             {
                 PrintPageEndPara();
                 PrintPageStartPara();
@@ -81,7 +82,7 @@ namespace BelmeRa.Report.Type.DOSFile
 
             sbl.AppendLine(new string('-', 135));
             // The 4 rows are the two rules, the totals and the amount in words.
-            CurrentDosRow = CurrentDosRow + 4;
+            intPageo = intPageo + 4;
             var vDosLines = string.Empty;
             StringBuilder vNames = new StringBuilder();
             vNames.AppendLine();
@@ -94,16 +95,16 @@ namespace BelmeRa.Report.Type.DOSFile
 
             // The signature block is 7 rows: the six lines in vNames plus the extra line break
             // that sbl.AppendLine adds after them.
-            CurrentDosRow = CurrentDosRow + 7;
+            intPageo = intPageo + 7;
             // Padding the first voucher down to row 34 makes the second one start at mid-page. A
             // voucher that ends past row 34 sets the counter to 2, which closes the page instead.
-            if (CurrentDosRow < 34)
+            if (intPageo < 34)
             {
-                for (var j = CurrentDosRow; j < 34; j++)
+                for (var j = intPageo; j < 34; j++)
                 {
                     vDosLines = VC.NewLine;
                     var vEx1 = sbl.AppendLine(vDosLines);
-                    CurrentDosRow++;
+                    intPageo++;
                 }
             }
             else
@@ -130,7 +131,7 @@ namespace BelmeRa.Report.Type.DOSFile
             vStrPrint.AppendLine(string.Format("{0}{1}{2}", vRECEIPTPAYMENTDATE.PadRight(14).Substring(0, 14), DCASHBANKDATE.ToString("dd-MMM-yyyy").PadRight(40).Substring(0, 40), CBRANCHNAME.PadRight(40).Substring(0, 40)));
             vStrPrint.AppendLine(string.Format("{0}{1}", CCBCODE.PadRight(40).Substring(0, 40), CBANKACCOUNTNAME.PadRight(20)));
             sbl.AppendLine(vStrPrint.ToString());
-            CurrentDosRow = CurrentDosRow + 5;
+            intPageo = intPageo + 5;
             Ispageheader = false;
         }
 
@@ -226,7 +227,7 @@ namespace BelmeRa.Report.Type.DOSFile
                 {
                     // Before each entry line, a full page is closed and the column header is
                     // reprinted.
-                    if (CurrentDosRow + 1 > 66)
+                    if (intPageo + 1 > 66)
                     {
                         PrintPageEndPara();
                         PrintPageStartPara(false, vData);
@@ -276,7 +277,7 @@ namespace BelmeRa.Report.Type.DOSFile
                     vDosLines = string.Format("{0}{1}", vDosLines, String.Format("{0:#,0.00}", vItem1.NCREDITAMOUNT).PadLeft(15).Substring(0, 15));
 
                     var vEx2 = sbl.AppendLine(vDosLines);
-                    CurrentDosRow = CurrentDosRow + 1;
+                    intPageo = intPageo + 1;
                     if (vItem1.CENTRYDESCRIPTION.Trim().Length > 0)
                     {
 
@@ -292,14 +293,14 @@ namespace BelmeRa.Report.Type.DOSFile
                         {
                             if (vVal.Trim().Length > 0)
                             {
-                                if (CurrentDosRow + 1 > 66)
+                                if (intPageo + 1 > 66)
                                 {
                                     PrintPageEndPara();
                                     PrintPageStartPara();
                                     PrintSeriesStartPara();
                                 }
                                 sbl.AppendLine(VC.NewLine.PadLeft(24) + vVal.Trim());
-                                CurrentDosRow = CurrentDosRow + 1;
+                                intPageo = intPageo + 1;
                             }
                         }
                     }
@@ -423,7 +424,7 @@ namespace BelmeRa.Report.Type.DOSFile
 
             sbl.AppendLine(vMessageCommon);
             sbl.AppendLine(new string('-', 135));
-            CurrentDosRow = CurrentDosRow + 3;
+            intPageo = intPageo + 3;
 
         }
         #endregion Function

@@ -129,7 +129,7 @@ namespace BelmeRa.Report.Type.DOSFile
                 }
                 if (intLineno + 1 > 66)
                 {
-                    PrintPageEndPara(CurrentPageNo: 0, crpageno: 0);
+                    PrintPageEndPara(0, 0);
                     PrintReportHeader(false, vDateDetails, null);
                     PrintPageHeaderParaWithCompany();
                 }
@@ -157,7 +157,7 @@ namespace BelmeRa.Report.Type.DOSFile
             // the count left is no more than the batch size.
             if (mReportDataCount <= vFetchCount && intLineno >= 0 && intLineno < 70)
             {
-                PrintPageEndPara(CurrentPageNo: 0, crpageno: 0);
+                PrintPageEndPara(0, 0);
             }
             return sbl.ToString();
         }

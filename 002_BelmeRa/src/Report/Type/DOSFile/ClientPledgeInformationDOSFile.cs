@@ -59,9 +59,9 @@ namespace BelmeRa.Report.Type.DOSFile
             {
                 var str = GeneratePerDosData(lSummaryDataTable.Take(2).ToList(), vRptClientPledgeInformationSC, vRptClientPledgeInformationParam, 2);
                 // GetBytes never emits a preamble, so no byte order mark is written by this call.
-                Buffer = (new UTF8Encoding(true)).GetBytes(sbl.ToString());
-                vStream.Write(Buffer, 0, Buffer.Length);
-                mBufferLength = Buffer.Length;
+                vBytes = (new UTF8Encoding(true)).GetBytes(sbl.ToString());
+                vStream.Write(vBytes, 0, vBytes.Length);
+                mBufferLength = vBytes.Length;
                 // Only the last chunk can be shorter than 2, and mPageRecCount never drops below 2
                 // before then, so this never removes more than remains. For 5 groups,
                 // mPageRecCount goes 5→3→1→-1 and the removals are 2, 2 and 1.
@@ -75,9 +75,9 @@ namespace BelmeRa.Report.Type.DOSFile
             }
             // When the input list is empty the loop never runs and no header is produced. Only the
             // builder's current content is written.
-            Buffer = (new UTF8Encoding(true)).GetBytes(sbl.ToString());
-            vStream.Write(Buffer, 0, Buffer.Length);
-            mBufferLength = Buffer.Length;
+            vBytes = (new UTF8Encoding(true)).GetBytes(sbl.ToString());
+            vStream.Write(vBytes, 0, vBytes.Length);
+            mBufferLength = vBytes.Length;
         }
 
         private String GeneratePerDosData(List<RptClientPledgeInformationSC> vRptClientPledgeInformationSC, List<RptClientPledgeInformationSC> vRptClientPledgeInformationSCList, RptClientPledgeInformationParam vRptClientPledgeInformationParam, int vPageBreak)

@@ -22,7 +22,7 @@ namespace BelmeRa.Report.Type.DOSFile
     public class ExceptionalTransHoldingReportDOS : BaseDOSFile
     {
         /// <summary>
-        /// Rows per printed page. Before writing n lines, the code breaks the page when _currcounnt
+        /// Rows per printed page. Before writing n lines, the code breaks the page when _currCount
         /// + n would exceed this.
         /// </summary>
         private const int MaxRowCount = 66;
@@ -250,13 +250,13 @@ namespace BelmeRa.Report.Type.DOSFile
         /// </summary>
         private string InitClientHeaderAdvance(string vClientBoid, List<ExceptionHoldTransSC> vlstReportBase, TransactionHoldExcHoldParamSC vTransactionHoldExcHoldParamSC, int vCount)
         {
-            _companyAddress1 = vTransactionHoldExcHoldParamSC.CADDRESS1;
-            _companyAddress2 = vTransactionHoldExcHoldParamSC.CADDRESS2;
-            _companyAddress3 = vTransactionHoldExcHoldParamSC.CADDRESS3;
-            _companyCityLine = string.Format("{0}  {1} - {2}", vTransactionHoldExcHoldParamSC.CCITY.Trim(), vTransactionHoldExcHoldParamSC.CPIN.Trim(), vTransactionHoldExcHoldParamSC.CSTATE.Trim());
-            _companyPhoneLine = "Tel No.: " + vTransactionHoldExcHoldParamSC.CTELEPHONE + " , Fax No.: " + vTransactionHoldExcHoldParamSC.CFAX + ", ";
-            _companyPanLine = "PAN No: " + vTransactionHoldExcHoldParamSC.CITPANNUMBER;
-            _companyRegnLine = vTransactionHoldExcHoldParamSC.CSTREGNUMBER.Trim() + vTransactionHoldExcHoldParamSC.DSTREGDDATE.Date.GetString().Trim() != string.Empty ? "Regn No:  " + vTransactionHoldExcHoldParamSC.DSTREGDDATE.Date.GetString().Trim() : string.Empty;
+            vCaddress1 = vTransactionHoldExcHoldParamSC.CADDRESS1;
+            vCaddress2 = vTransactionHoldExcHoldParamSC.CADDRESS2;
+            vCaddress3 = vTransactionHoldExcHoldParamSC.CADDRESS3;
+            vCaddress4 = string.Format("{0}  {1} - {2}", vTransactionHoldExcHoldParamSC.CCITY.Trim(), vTransactionHoldExcHoldParamSC.CPIN.Trim(), vTransactionHoldExcHoldParamSC.CSTATE.Trim());
+            vCaddress5 = "Tel No.: " + vTransactionHoldExcHoldParamSC.CTELEPHONE + " , Fax No.: " + vTransactionHoldExcHoldParamSC.CFAX + ", ";
+            vC4 = "PAN No: " + vTransactionHoldExcHoldParamSC.CITPANNUMBER;
+            vC5 = vTransactionHoldExcHoldParamSC.CSTREGNUMBER.Trim() + vTransactionHoldExcHoldParamSC.DSTREGDDATE.Date.GetString().Trim() != string.Empty ? "Regn No:  " + vTransactionHoldExcHoldParamSC.DSTREGDDATE.Date.GetString().Trim() : string.Empty;
 
             _clearWork = true;
             // vClientBoid comes from rptList, and this client's rows are removed only at the end
@@ -350,14 +350,14 @@ namespace BelmeRa.Report.Type.DOSFile
                     if (!String.IsNullOrWhiteSpace(_BenfGroup))
                     {
                         // Room for rule, subtotal and rule.
-                        if (_currcounnt + 3 > MaxRowCount)
+                        if (_currCount + 3 > MaxRowCount)
                         {
                             PrintPageEndPara();
                             InitSmallPage(_clearWork, true, vTransactionHoldExcHoldParamSC, ReportConstValue.OpeningBalance);
                         }
 
                         sbl.AppendLine(new string('_', 135));
-                        _currcounnt++;
+                        _currCount++;
 
                         _BalAsOnDate = string.Empty; _BalAsOnDate = String.Format(string.Concat(ReportConstValue.Space25, "{0}"), " ".PadRight(17));
                         _BalAsOnDate = String.Format("{0}" + "{1}", _BalAsOnDate, _BenfGroup.PadRight(46).Substring(0, 46));
@@ -372,12 +372,12 @@ namespace BelmeRa.Report.Type.DOSFile
                             _BalAsOnDate = String.Format("{0}" + "{1}", _BalAsOnDate, Convert.ToString(_Val == 0 ? "".PadLeft(14, ' ') : (string.Format(ReportConstValue.NumberFormatWithDecPlaces5, _Val)).PadLeft(14).Substring(0, 14)));
                         }
                         sbl.AppendLine(_BalAsOnDate);
-                        _currcounnt++;
+                        _currCount++;
                         sbl.AppendLine(new string('_', 135));
-                        _currcounnt++;
+                        _currCount++;
                     }
 
-                    if (_currcounnt + 1 > MaxRowCount)
+                    if (_currCount + 1 > MaxRowCount)
                     {
                         PrintPageEndPara();
                         InitSmallPage(_clearWork, true, vTransactionHoldExcHoldParamSC, ReportConstValue.OpeningBalance);
@@ -388,7 +388,7 @@ namespace BelmeRa.Report.Type.DOSFile
                     _BalAsOnDate = String.Format("{0}" + "{1}", _BalAsOnDate, "".PadLeft(14, ' '));
                     _BalAsOnDate = String.Format("{0}" + "{1}", _BalAsOnDate, "".PadLeft(14, ' '));
                     sbl.AppendLine(_BalAsOnDate);
-                    _currcounnt++;
+                    _currCount++;
 
                     _BenfGroup = eHoldSC.CHOLDINGTYPEDESCRIPTION;
                     _Qty = 0;
@@ -397,7 +397,7 @@ namespace BelmeRa.Report.Type.DOSFile
                     _Val = 0;
                 }
 
-                if (_currcounnt + 1 > MaxRowCount)
+                if (_currCount + 1 > MaxRowCount)
                 {
                     PrintPageEndPara();
                     InitSmallPage(_clearWork, true, vTransactionHoldExcHoldParamSC, ReportConstValue.OpeningBalance);
@@ -418,7 +418,7 @@ namespace BelmeRa.Report.Type.DOSFile
                 _totalval = _totalval + Convert.ToDouble(eHoldSC.NAMT);
 
                 sbl.AppendLine(_BalAsOnDate);
-                _currcounnt++;
+                _currCount++;
 
                 _Qty = _Qty + eHoldSC.NHOLDINGQTY;
                 // _Val is nullable. Once a null amount is added, the group sum stays null for the
@@ -427,14 +427,14 @@ namespace BelmeRa.Report.Type.DOSFile
             }
             if (!String.IsNullOrWhiteSpace(_BenfGroup))
             {
-                if (_currcounnt + 3 > MaxRowCount)
+                if (_currCount + 3 > MaxRowCount)
                 {
                     PrintPageEndPara();
                     InitSmallPage(_clearWork, true, vTransactionHoldExcHoldParamSC, ReportConstValue.OpeningBalance);
                 }
 
                 sbl.AppendLine(new string('_', 135));
-                _currcounnt++;
+                _currCount++;
 
                 _BalAsOnDate = string.Empty; _BalAsOnDate = String.Format(string.Concat(ReportConstValue.Space25, "{0}"), " ".PadRight(17));
                 _BalAsOnDate = String.Format("{0}" + "{1}", _BalAsOnDate, Constants.BOLD + Constants.CONDENSEDON + _BenfGroup.PadRight(46).Substring(0, 46) + Constants.CONDENSEDOFF);
@@ -446,13 +446,13 @@ namespace BelmeRa.Report.Type.DOSFile
                     _BalAsOnDate = String.Format("{0}" + "{1}", _BalAsOnDate, Convert.ToString(_Val == 0 ? "".PadLeft(14, ' ') : (string.Format(ReportConstValue.NumberFormatWithDecPlaces5, _Val)).PadLeft(14).Substring(0, 14)));
                 }
                 sbl.AppendLine(_BalAsOnDate);
-                _currcounnt++;
+                _currCount++;
                 sbl.AppendLine(new string('_', 135));
-                _currcounnt++;
+                _currCount++;
             }
 
             // Room for rule, total and rule, counted by the += 3 below.
-            if (_currcounnt + 3 > MaxRowCount)
+            if (_currCount + 3 > MaxRowCount)
             {
                 PrintPageEndPara();
                 InitSmallPage(_clearWork, true, vTransactionHoldExcHoldParamSC, ReportConstValue.OpeningBalance);
@@ -470,7 +470,7 @@ namespace BelmeRa.Report.Type.DOSFile
 
             sbl.AppendLine(totalLine);
             sbl.AppendLine(new string('_', 135));
-            _currcounnt += 3;
+            _currCount += 3;
 
             // Every window except HOLDINGBALANCE prints the ledger balance after the holdings
             // total. HOLDINGBALANCE prints it at the end of TrnsactionDetails.
@@ -488,7 +488,7 @@ namespace BelmeRa.Report.Type.DOSFile
                         sbl.AppendLine(totalLine);
                         totalLine = "_".PadRight(136, '_');
                         sbl.AppendLine(totalLine);
-                        _currcounnt += 2;
+                        _currCount += 2;
                     }
                 }
             }
@@ -500,7 +500,7 @@ namespace BelmeRa.Report.Type.DOSFile
                     // The joined text is used as a format string, so it must contain no braces.
                     string period = String.Format(ReportConstValue.TransactionPeriod + vTransactionHoldExcHoldParamSC.DTRANSFROMDATE.ToString("yyyy/MM/dd") + " to " + vTransactionHoldExcHoldParamSC.DTRANSTODATE.ToString("yyyy/MM/dd"));
                     sbl.AppendLine(period);
-                    _currcounnt++;
+                    _currCount++;
                 }
             }
 
@@ -603,13 +603,13 @@ namespace BelmeRa.Report.Type.DOSFile
         private string InitClientHeaderAdvanceTran(string vClientBoid, List<TranMainSC> vlstReportBase, TransactionHoldExcHoldParamSC vTransactionHoldExcHoldParamSC, int vCount)
         {
             _currForeachclient = vlstReportBase.Count;
-            _companyAddress1 = vTransactionHoldExcHoldParamSC.CADDRESS1;
-            _companyAddress2 = vTransactionHoldExcHoldParamSC.CADDRESS2;
-            _companyAddress3 = vTransactionHoldExcHoldParamSC.CADDRESS3;
-            _companyCityLine = string.Format("{0}  {1} - {2}", vTransactionHoldExcHoldParamSC.CCITY.Trim(), vTransactionHoldExcHoldParamSC.CPIN.Trim(), vTransactionHoldExcHoldParamSC.CSTATE.Trim());
-            _companyPhoneLine = "Tel No.: " + vTransactionHoldExcHoldParamSC.CTELEPHONE + " , Fax No.: " + vTransactionHoldExcHoldParamSC.CFAX + ", ";
-            _companyPanLine = "PAN No: " + vTransactionHoldExcHoldParamSC.CITPANNUMBER;
-            _companyRegnLine = vTransactionHoldExcHoldParamSC.CSTREGNUMBER.Trim() + vTransactionHoldExcHoldParamSC.DSTREGDDATE.Date.GetString().Trim() != string.Empty ? "Regn No:  " + vTransactionHoldExcHoldParamSC.DSTREGDDATE.Date.GetString().Trim() : string.Empty;
+            vCaddress1 = vTransactionHoldExcHoldParamSC.CADDRESS1;
+            vCaddress2 = vTransactionHoldExcHoldParamSC.CADDRESS2;
+            vCaddress3 = vTransactionHoldExcHoldParamSC.CADDRESS3;
+            vCaddress4 = string.Format("{0}  {1} - {2}", vTransactionHoldExcHoldParamSC.CCITY.Trim(), vTransactionHoldExcHoldParamSC.CPIN.Trim(), vTransactionHoldExcHoldParamSC.CSTATE.Trim());
+            vCaddress5 = "Tel No.: " + vTransactionHoldExcHoldParamSC.CTELEPHONE + " , Fax No.: " + vTransactionHoldExcHoldParamSC.CFAX + ", ";
+            vC4 = "PAN No: " + vTransactionHoldExcHoldParamSC.CITPANNUMBER;
+            vC5 = vTransactionHoldExcHoldParamSC.CSTREGNUMBER.Trim() + vTransactionHoldExcHoldParamSC.DSTREGDDATE.Date.GetString().Trim() != string.Empty ? "Regn No:  " + vTransactionHoldExcHoldParamSC.DSTREGDDATE.Date.GetString().Trim() : string.Empty;
             _clearWork = true;
             // SingleOrDefault throws InvalidOperationException when two TranMainSC entries share a
             // BOID, so the list must hold one entry per client. An entry is always found: the BOID
@@ -727,7 +727,7 @@ namespace BelmeRa.Report.Type.DOSFile
                 transtype = gl.Key.CTRANSACTIONTYPE;
 
                 // The page breaks unless five more lines fit before the ISIN heading.
-                if (_currcounnt + 5 > MaxRowCount)
+                if (_currCount + 5 > MaxRowCount)
                 {
                     PrintPageEndPara();
                     InitSmallPage(_clearWork, false, vTransactionHoldExcHoldParamSC, ReportConstValue.ISINWiseStatementofAccounts);
@@ -736,9 +736,9 @@ namespace BelmeRa.Report.Type.DOSFile
                 _BalAsOnDate = string.Concat(Constants.BOLD, Constants.CONDENSEDON, "ISIN Code:", InCode, " ", InName, Constants.CONDENSEDOFF, InitSmallPageHeader);
                 sbl.AppendLine(_BalAsOnDate);
 
-                _currcounnt++;
+                _currCount++;
 
-                if (_currcounnt + 5 > MaxRowCount)
+                if (_currCount + 5 > MaxRowCount)
                 {
                     PrintPageEndPara();
                     InitSmallPage(_clearWork, false, vTransactionHoldExcHoldParamSC, ReportConstValue.ISINWiseStatementofAccounts);
@@ -746,7 +746,7 @@ namespace BelmeRa.Report.Type.DOSFile
 
                 _BalAsOnDate = string.Concat(Constants.BOLD, Constants.CONDENSEDON, transtype, Constants.CONDENSEDOFF, InitSmallPageHeader);
                 sbl.AppendLine(_BalAsOnDate);
-                _currcounnt++;
+                _currCount++;
 
                 dbldebit = 0;
 
@@ -805,7 +805,7 @@ namespace BelmeRa.Report.Type.DOSFile
                         // to 8 digits, so 1234 prints 00001234; longer numbers are not cut.
                         DPref = string.IsNullOrWhiteSpace(ts.NCDSLTRANSACTIONNO.ToString()) ? string.Empty.PadLeft(8) : string.Format("{0:00000000}", Convert.ToInt64(ts.NCDSLTRANSACTIONNO)).PadRight(8, ' ');
 
-                        if (_currcounnt + 5 > MaxRowCount)
+                        if (_currCount + 5 > MaxRowCount)
                         {
                             PrintPageEndPara();
                             InitSmallPage(_clearWork, false, vTransactionHoldExcHoldParamSC, ReportConstValue.ISINWiseStatementofAccounts);
@@ -825,7 +825,7 @@ namespace BelmeRa.Report.Type.DOSFile
 
                         sbl.AppendLine(_upslectname6);
 
-                        _currcounnt++;
+                        _currCount++;
                         // Wraps the rest of the description below the row. The row shows
                         // characters 0 to 48, so chunks start at index 49 and take up to 50
                         // characters. For a 120-character text, Substring(49, 50) gives 49 to 98;
@@ -846,14 +846,14 @@ namespace BelmeRa.Report.Type.DOSFile
                                 break;
                             }
 
-                            if (_currcounnt + 5 > MaxRowCount)
+                            if (_currCount + 5 > MaxRowCount)
                             {
                                 PrintPageEndPara();
                                 InitSmallPage(_clearWork, false, vTransactionHoldExcHoldParamSC, ReportConstValue.ISINWiseStatementofAccounts);
                             }
                             _BalAsOnDate = String.Concat(" ".PadLeft(36, ' '), subs.Trim());
                             sbl.AppendLine(_BalAsOnDate);
-                            _currcounnt++;
+                            _currCount++;
 
                             i = i + 50;
                             p = i;
@@ -863,7 +863,7 @@ namespace BelmeRa.Report.Type.DOSFile
                 }
                 // Total After Each ISIN Code
 
-                if (_currcounnt + 4 + 5 > MaxRowCount)
+                if (_currCount + 4 + 5 > MaxRowCount)
                 {
                     // Reached when the four lines of the total block plus five in reserve would
                     // pass the 66-row page.
@@ -872,7 +872,7 @@ namespace BelmeRa.Report.Type.DOSFile
                 }
 
                 sbl.AppendLine(new string('_', 135));
-                _currcounnt++;
+                _currCount++;
 
                 string totalLine = String.Format("{0}", string.Empty.PadRight(35));
                 totalLine = String.Format("{0}" + "{1}", totalLine, "Total".PadRight(51));
@@ -887,7 +887,7 @@ namespace BelmeRa.Report.Type.DOSFile
                     totalLine = String.Format("{0}" + "{1}", totalLine, NTotBal == 0 ? ("-").PadLeft(15) : (string.Format(ReportConstValue.NumberFormatWithDecPlaces2, NTotBal)).PadLeft(15));
                 }
                 sbl.AppendLine(totalLine);
-                _currcounnt++;
+                _currCount++;
 
                 // Debit and credit totals restart for each ISIN group, so the running balance
                 // restarts too.
@@ -900,13 +900,13 @@ namespace BelmeRa.Report.Type.DOSFile
                 dblcredit = 0;
 
                 sbl.AppendLine(new string('_', 135));
-                _currcounnt++;
+                _currCount++;
 
                 // ClientLedStatement holds CISINGRBAL of the group's last row and prints after the
                 // total when not blank.
                 if (!String.IsNullOrWhiteSpace(ClientLedStatement))
                 {
-                    if (_currcounnt + 2 > MaxRowCount)
+                    if (_currCount + 2 > MaxRowCount)
                     {
                         PrintPageEndPara();
                         InitSmallPage(_clearWork, false, vTransactionHoldExcHoldParamSC, ReportConstValue.ISINWiseStatementofAccounts);
@@ -915,10 +915,10 @@ namespace BelmeRa.Report.Type.DOSFile
                     _BalAsOnDate = String.Concat(Constants.BOLD, Constants.CONDENSEDON, ClientLedStatement, Constants.CONDENSEDOFF, InitSmallPageHeader);
 
                     sbl.AppendLine(_BalAsOnDate);
-                    _currcounnt++;
+                    _currCount++;
 
                     sbl.AppendLine(string.Empty);
-                    _currcounnt++;
+                    _currCount++;
                 }
             }
             // For HOLDINGBALANCE the ledger balance closes the transaction section.
@@ -930,7 +930,7 @@ namespace BelmeRa.Report.Type.DOSFile
                 sbl.AppendLine(formattedText);
                 formattedText = "_".PadRight(136, '_');
                 sbl.AppendLine(formattedText);
-                _currcounnt += 2;
+                _currCount += 2;
             }
             return sbl.ToString();
         }
@@ -960,14 +960,14 @@ namespace BelmeRa.Report.Type.DOSFile
                 {
                     if (!String.IsNullOrWhiteSpace(_BenfGroup))
                     {
-                        if (_currcounnt + 3 > MaxRowCount)
+                        if (_currCount + 3 > MaxRowCount)
                         {
                             PrintPageEndPara();
                             InitSmallPage(_clearWork, true, vTransactionHoldExcHoldParamSC, ReportConstValue.OpeningBalance);
                         }
 
                         sbl.AppendLine(new string('_', 135));
-                        _currcounnt++;
+                        _currCount++;
 
                         _BalAsOnDate = string.Empty; _BalAsOnDate = String.Format(string.Concat(ReportConstValue.Space25, "{0}"), " ".PadRight(17));
                         _BalAsOnDate = String.Format("{0}" + "{1}", _BalAsOnDate, _BenfGroup.PadRight(46).Substring(0, 46));
@@ -979,13 +979,13 @@ namespace BelmeRa.Report.Type.DOSFile
                             _BalAsOnDate = String.Format("{0}" + "{1}", _BalAsOnDate, Convert.ToString(_Val == 0 ? "".PadLeft(14, ' ') : (string.Format(ReportConstValue.NumberFormatWithDecPlaces5, _Val)).PadLeft(14).Substring(0, 14)));
                         }
                         sbl.AppendLine(_BalAsOnDate);
-                        _currcounnt++;
+                        _currCount++;
                         sbl.AppendLine(new string('_', 135));
-                        _currcounnt++;
+                        _currCount++;
 
                     }
 
-                    if (_currcounnt + 1 > MaxRowCount)
+                    if (_currCount + 1 > MaxRowCount)
                     {
                         PrintPageEndPara();
                         InitSmallPage(_clearWork, true, vTransactionHoldExcHoldParamSC, ReportConstValue.OpeningBalance);
@@ -996,14 +996,14 @@ namespace BelmeRa.Report.Type.DOSFile
                     _BalAsOnDate = String.Format("{0}" + "{1}", _BalAsOnDate, " ".PadLeft(14, ' '));
                     _BalAsOnDate = String.Format("{0}" + "{1}", _BalAsOnDate, " ".PadLeft(14, ' '));
                     sbl.AppendLine(_BalAsOnDate);
-                    _currcounnt++;
+                    _currCount++;
 
                     _BenfGroup = eHoldSC.CHOLDINGTYPEDESCRIPTION;
                     _Qty = 0;
                     _Val = 0;
                 }
 
-                if (_currcounnt + 1 > MaxRowCount)
+                if (_currCount + 1 > MaxRowCount)
                 {
                     PrintPageEndPara();
                     InitSmallPage(_clearWork, true, vTransactionHoldExcHoldParamSC, ReportConstValue.OpeningBalance);
@@ -1027,21 +1027,21 @@ namespace BelmeRa.Report.Type.DOSFile
                 }
 
                 sbl.AppendLine(_BalAsOnDate);
-                _currcounnt++;
+                _currCount++;
 
                 _Qty = _Qty + eHoldSC.NHOLDINGQTY;
                 _Val = _Val + eHoldSC.NAMT;
             }
             if (!String.IsNullOrWhiteSpace(_BenfGroup))
             {
-                if (_currcounnt + 3 > MaxRowCount)
+                if (_currCount + 3 > MaxRowCount)
                 {
                     PrintPageEndPara();
                     InitSmallPage(_clearWork, true, vTransactionHoldExcHoldParamSC, ReportConstValue.OpeningBalance);
                 }
 
                 sbl.AppendLine(new string('_', 135));
-                _currcounnt++;
+                _currCount++;
 
                 _BalAsOnDate = string.Empty; _BalAsOnDate = String.Format(string.Concat(ReportConstValue.Space25, "{0}"), " ".PadRight(17));
                 _BalAsOnDate = String.Format("{0}" + "{1}", _BalAsOnDate, Constants.BOLD + Constants.CONDENSEDON + _BenfGroup.PadRight(46).Substring(0, 46) + Constants.CONDENSEDOFF);
@@ -1053,12 +1053,12 @@ namespace BelmeRa.Report.Type.DOSFile
                     _BalAsOnDate = String.Format("{0}" + "{1}", _BalAsOnDate, Convert.ToString(_Val == 0 ? "".PadLeft(14, ' ') : (string.Format(ReportConstValue.NumberFormatWithDecPlaces5, _Val)).PadLeft(14).Substring(0, 14)));
                 }
                 sbl.AppendLine(_BalAsOnDate);
-                _currcounnt++;
+                _currCount++;
                 sbl.AppendLine(new string('_', 135));
-                _currcounnt++;
+                _currCount++;
             }
 
-            if (_currcounnt + 3 > MaxRowCount)
+            if (_currCount + 3 > MaxRowCount)
             {
                 PrintPageEndPara();
                 InitSmallPage(_clearWork, true, vTransactionHoldExcHoldParamSC, ReportConstValue.OpeningBalance);
@@ -1074,7 +1074,7 @@ namespace BelmeRa.Report.Type.DOSFile
 
             sbl.AppendLine(totalLine);
             sbl.AppendLine(new string('_', 135));
-            _currcounnt += 3;
+            _currCount += 3;
 
             if (_windowType != WindowType.HOLDINGBALANCE)
             {
@@ -1088,7 +1088,7 @@ namespace BelmeRa.Report.Type.DOSFile
                         sbl.AppendLine(formattedText);
                         formattedText = "_".PadRight(136, '_');
                         sbl.AppendLine(formattedText);
-                        _currcounnt += 2;
+                        _currCount += 2;
                     }
                 }
             }
@@ -1100,7 +1100,7 @@ namespace BelmeRa.Report.Type.DOSFile
                 {
                     string hold = String.Format(ReportConstValue.TransactionPeriod + vTransactionHoldExcHoldParamSC.DTRANSFROMDATE.ToString("yyyy/MM/dd") + " to " + vTransactionHoldExcHoldParamSC.DTRANSTODATE.ToString("yyyy/MM/dd"));
                     sbl.AppendLine(hold);
-                    _currcounnt++;
+                    _currCount++;
                 }
 
             }
@@ -1112,7 +1112,7 @@ namespace BelmeRa.Report.Type.DOSFile
         /// <summary>
         /// Starts a page: first-page form feed, then top margin or company header, the client name
         /// line, the optional client detail block and the column heading chosen by vTitle. Every
-        /// line written raises _currcounnt, which callers compare with MaxRowCount.
+        /// line written raises _currCount, which callers compare with MaxRowCount.
         /// </summary>
         internal void InitSmallPage(bool vPrintCompanyHeader, bool vPrintClientDetail, TransactionHoldExcHoldParamSC vTransactionHoldExcHoldParamSC, string vTitle)
         {
@@ -1121,11 +1121,11 @@ namespace BelmeRa.Report.Type.DOSFile
             // the form-feed line and a counter reset here.
             if (_CURRENTPAGE == -1)
             {
-                _currcounnt = 0;
+                _currCount = 0;
                 str1 = ReportConstValue.PreprintedFormFeed + Constants.BOLD;
 
                 sbl.AppendLine(str1);
-                _currcounnt++;
+                _currCount++;
                 _CURRENTPAGE = 0;
             }
 
@@ -1137,7 +1137,7 @@ namespace BelmeRa.Report.Type.DOSFile
                 {
                     str1 = string.Empty;
                     sbl.AppendLine(str1);
-                    _currcounnt++;
+                    _currCount++;
                 }
             }
             else if (vPrintCompanyHeader)
@@ -1146,19 +1146,19 @@ namespace BelmeRa.Report.Type.DOSFile
                 // either is non-blank; four or five lines in all.
                 str1 = String.Concat(Constants.BOLD, Constants.CONDENSEDON, Company.Current.CCOMPANYNAME, Constants.CONDENSEDOFF, InitSmallPageHeader);
                 sbl.AppendLine(str1);
-                str1 = _companyAddress1 + (_companyAddress1.Trim().Length > 0 ? " " : string.Empty) + _companyAddress2;
+                str1 = vCaddress1 + (vCaddress1.Trim().Length > 0 ? " " : string.Empty) + vCaddress2;
                 sbl.AppendLine(str1);
-                str1 = _companyAddress3 + (_companyAddress3.Trim().Length > 0 ? " " : string.Empty) + _companyCityLine;
+                str1 = vCaddress3 + (vCaddress3.Trim().Length > 0 ? " " : string.Empty) + vCaddress4;
                 sbl.AppendLine(str1);
-                str1 = _companyPhoneLine;
+                str1 = vCaddress5;
                 sbl.AppendLine(str1);
-                _currcounnt += 4;
+                _currCount += 4;
 
-                if ((_companyPanLine.Trim() + _companyRegnLine.Trim()) != string.Empty)
+                if ((vC4.Trim() + vC5.Trim()) != string.Empty)
                 {
-                    str1 = _companyPanLine.Trim() + _companyRegnLine.Trim();
+                    str1 = vC4.Trim() + vC5.Trim();
                     sbl.AppendLine(str1);
-                    _currcounnt++;
+                    _currCount++;
                 }
             }
             else
@@ -1167,20 +1167,20 @@ namespace BelmeRa.Report.Type.DOSFile
                 str1 = string.Empty;
                 str1 = String.Concat(Constants.BOLD, Constants.CONDENSEDON, Company.Current.CCOMPANYNAME, Constants.CONDENSEDOFF, InitSmallPageHeader);
                 sbl.AppendLine(str1);
-                _currcounnt++;
+                _currCount++;
                 str1 = ReportConstValue.Space2;
                 sbl.AppendLine(str1);
-                _currcounnt++;
+                _currCount++;
             }
 
             str1 = ReportConstValue.Space2;
             sbl.AppendLine(str1);
-            _currcounnt++;
+            _currCount++;
 
             // The client name fills 50 columns after its label and the BOID fills 16.
             str1 = String.Concat(Constants.BOLD, Constants.CONDENSEDON, "Client Name : ", _clientName.PadRight(50, ' '), "Client BO ID :", _clientBoid.PadRight(16, ' '), Constants.CONDENSEDOFF, InitSmallPageHeader);
             sbl.AppendLine(str1);
-            _currcounnt++;
+            _currCount++;
 
             // False on transaction continuation pages, which then skip the address block.
             if (vPrintClientDetail)
@@ -1190,21 +1190,21 @@ namespace BelmeRa.Report.Type.DOSFile
                     // Address text sits in a 74-column field: padded to 76, then cut to 74.
                     str1 = Constants.BOLD + _clientAddress1.PadRight(76, ' ').Substring(0, 74) + "   " + (_customerStatus.Trim().Length > 0 ? " Account No :" + _customerStatus.PadRight(30, ' ') : ReportConstValue.Space2);
                     sbl.AppendLine(str1);
-                    _currcounnt++;
+                    _currCount++;
                 }
 
                 if (_clientAddress2.Trim().Length > 0 || _customerSubStatus.Trim().Length > 0)
                 {
                     str1 = ReportConstValue.Space2.PadRight(14, ' ') + _clientAddress2.PadRight(76, ' ').Substring(0, 74) + "   " + (_customerSubStatus.Trim().Length > 0 ? " Account No :" + _customerSubStatus.PadRight(30, ' ') : ReportConstValue.Space2);
                     sbl.AppendLine(str1);
-                    _currcounnt++;
+                    _currCount++;
                 }
 
                 if (_clientAddress3.Trim().Length > 0 || _dpStatusDescription.Trim().Length > 0)
                 {
                     str1 = ReportConstValue.Space2.PadRight(14, ' ') + _clientAddress3.PadRight(76, ' ').Substring(0, 74) + "   " + (_dpStatusDescription.Trim().Length > 0 ? " Relation: " + _dpStatusDescription.PadRight(30, ' ') : ReportConstValue.Space2);
                     sbl.AppendLine(str1);
-                    _currcounnt++;
+                    _currCount++;
                 }
 
                 if ((_clientCityPin.Trim() + _clientStateCountry.Trim()).Length > 0 || _dpStatusDescription.Trim().Length > 0)
@@ -1213,13 +1213,13 @@ namespace BelmeRa.Report.Type.DOSFile
                 }
 
                 sbl.AppendLine(str1);
-                _currcounnt++;
+                _currCount++;
 
                 if (_clientPhoneFax.Trim() != string.Empty || _clientEmail.Trim() != string.Empty || _ixreVanCode.Trim() != string.Empty)
                 {
                     str1 = ReportConstValue.Space2.PadRight(14, ' ') + (_clientPhoneFax + _clientEmail).PadRight(76, ' ').Substring(0, 74) + "   " + (_ixreVanCode.Trim().Length > 0 ? "LD Client Code :" + _ixreVanCode.PadRight(30, ' ') : ReportConstValue.Space2);
                     sbl.AppendLine(str1);
-                    _currcounnt++;
+                    _currCount++;
                 }
 
                 string divcli = string.Empty;
@@ -1242,19 +1242,19 @@ namespace BelmeRa.Report.Type.DOSFile
                 {
                     str1 = divcli;
                     sbl.AppendLine(str1);
-                    _currcounnt++;
+                    _currCount++;
                 }
 
                 if (!string.IsNullOrEmpty(_jointHolderNames))
                 {
                     str1 = "Name of Client: " + _jointHolderNames;
                     sbl.AppendLine(str1);
-                    _currcounnt++;
+                    _currCount++;
                 }
 
                 str1 = ReportConstValue.Space2;
                 sbl.AppendLine(str1);
-                _currcounnt++;
+                _currCount++;
             }
             InitSmallPageEx(vTransactionHoldExcHoldParamSC, vTitle);
         }
@@ -1268,14 +1268,14 @@ namespace BelmeRa.Report.Type.DOSFile
             {
                 str1 = InitSmallPageHeader + "Balance as on" + _CommonBenfGroup;
                 sbl.AppendLine(str1);
-                _currcounnt++;
+                _currCount++;
 
                 // The two heading layouts exclude each other. Valuation adds Rate, MKT Value and
                 // Total Value columns.
                 if (!vTransactionHoldExcHoldParamSC.SHOWVALUATION)
                 {
                     sbl.AppendLine(new string('_', 135));
-                    _currcounnt++;
+                    _currCount++;
                     str1 = string.Empty;
 
                     str1 = String.Format("{0}" + "{1}", str1, string.Concat("ISIN".PadRight(10, ' '), ReportConstValue.Space2.PadRight(7, ' ')));
@@ -1286,15 +1286,15 @@ namespace BelmeRa.Report.Type.DOSFile
 
                     str1 = String.Format("{0}" + "{1}", str1, string.Concat("".PadLeft(21, ' '), ReportConstValue.Space2));
                     sbl.AppendLine(str1);
-                    _currcounnt++;
+                    _currCount++;
                     sbl.AppendLine(new string('_', 135));
-                    _currcounnt++;
+                    _currCount++;
                 }
 
                 if (vTransactionHoldExcHoldParamSC.SHOWVALUATION)
                 {
                     sbl.AppendLine(new string('_', 135));
-                    _currcounnt++;
+                    _currCount++;
                     str1 = string.Empty;
 
                     str1 = String.Format("{0}" + "{1}", str1, string.Concat("ISIN".PadRight(10, ' '), ReportConstValue.Space2.PadRight(6, ' ')));
@@ -1309,9 +1309,9 @@ namespace BelmeRa.Report.Type.DOSFile
 
                     str1 = String.Format("{0}" + "{1}", str1, string.Concat(ReportConstValue.Space2, "Total Value".PadLeft(16, ' ')));
                     sbl.AppendLine(str1);
-                    _currcounnt++;
+                    _currCount++;
                     sbl.AppendLine(new string('_', 135));
-                    _currcounnt++;
+                    _currCount++;
                 }
             }
 
@@ -1319,12 +1319,12 @@ namespace BelmeRa.Report.Type.DOSFile
             {
                 str1 = ReportConstValue.Space2;
                 sbl.AppendLine(str1);
-                _currcounnt++;
+                _currCount++;
                 str1 = String.Concat(Constants.BOLD, Constants.CONDENSEDON, "Transactions From :", _Fromdate, " To :", _Todate, Constants.CONDENSEDOFF, InitSmallPageHeader);
                 sbl.AppendLine(str1);
-                _currcounnt++;
+                _currCount++;
                 sbl.AppendLine(new string('_', 135));
-                _currcounnt++;
+                _currCount++;
 
                 str1 = String.Format("{0}", "Trans".PadRight(10));
                 str1 = String.Format("{0}" + "{1}", str1, "Counter".PadRight(10));
@@ -1334,9 +1334,9 @@ namespace BelmeRa.Report.Type.DOSFile
                 str1 = String.Format("{0}" + "{1}", str1, "Credit".PadLeft(15));
                 str1 = String.Format("{0}" + "{1}", str1, "Net Balance".PadLeft(15));
                 sbl.AppendLine(str1);
-                _currcounnt++;
+                _currCount++;
                 sbl.AppendLine(new string('_', 135));
-                _currcounnt++;
+                _currCount++;
             }
         }
 
@@ -1345,28 +1345,28 @@ namespace BelmeRa.Report.Type.DOSFile
             string str1 = string.Empty;
 
             // A page break here reprints the page header with the transaction heading.
-            if (_currcounnt + 3 > MaxRowCount)
+            if (_currCount + 3 > MaxRowCount)
             {
                 PrintPageEndPara();
                 InitSmallPage(_clearWork, true, vTransactionHoldExcHoldParamSC, ReportConstValue.ISINWiseStatementofAccounts);
             }
             str1 = ReportConstValue.Space2;
             sbl.AppendLine(str1);
-            _currcounnt++;
+            _currCount++;
 
             // Blank note lines are dropped, and room is checked before each printed line.
             foreach (string c in _RepNote.ToString().Split('\n'))
             {
                 if (c.Trim().Length > 0)
                 {
-                    if (_currcounnt + 3 > MaxRowCount)
+                    if (_currCount + 3 > MaxRowCount)
                     {
                         PrintPageEndPara();
                         InitSmallPage(_clearWork, true, vTransactionHoldExcHoldParamSC, ReportConstValue.ISINWiseStatementofAccounts);
                     }
                     str1 = c;
                     sbl.AppendLine(str1);
-                    _currcounnt++;
+                    _currCount++;
                 }
             }
         }
@@ -1375,36 +1375,36 @@ namespace BelmeRa.Report.Type.DOSFile
         {
             string str1 = string.Empty;
 
-            if (_currcounnt + 3 > MaxRowCount)
+            if (_currCount + 3 > MaxRowCount)
             {
                 PrintPageEndPara();
                 InitSmallPage(_clearWork, true, vTransactionHoldExcHoldParamSC, ReportConstValue.OpeningBalance);
             }
             str1 = ReportConstValue.Space2;
             sbl.AppendLine(str1);
-            _currcounnt++;
+            _currCount++;
 
             // The trading date line always comes before the hold note.
             str1 = ReportConstValue.Space22 + "Tr : " + _tradingdate + ReportConstValue.Space2;
             sbl.AppendLine(str1);
-            _currcounnt++;
+            _currCount++;
 
             str1 = ReportConstValue.Space2;
             sbl.AppendLine(str1);
-            _currcounnt++;
+            _currCount++;
 
             foreach (string c in _RepNote.ToString().Split('\n'))
             {
                 if (c.Trim().Length > 0)
                 {
-                    if (_currcounnt + 3 > MaxRowCount)
+                    if (_currCount + 3 > MaxRowCount)
                     {
                         PrintPageEndPara();
                         InitSmallPage(_clearWork, true, vTransactionHoldExcHoldParamSC, ReportConstValue.OpeningBalance);
                     }
                     str1 = c;
                     sbl.AppendLine(str1);
-                    _currcounnt++;
+                    _currCount++;
                 }
             }
         }
@@ -1416,27 +1416,27 @@ namespace BelmeRa.Report.Type.DOSFile
             string ClientList = string.Empty;
 
             ClientList = string.Empty;
-            _currcounnt = 69;
+            _currCount = 69;
             // Forces a page break so the list does not share a page with the last statement. The
             // counter restarts at 0 after the break text.
             ClientList = PageBreakHeader;
             sbl.AppendLine(ClientList);
-            _currcounnt++;
+            _currCount++;
             sbl.AppendLine(ReportConstValue.Space2);
-            _currcounnt = 0;
+            _currCount = 0;
 
             ClientListPrintHeader(vTitle, vAsOnDate);
 
             foreach (ReportClientListSC c in vClientList)
             {
                 // Seven lines of room cover the five lines a client can take at most.
-                if (_currcounnt + 7 > MaxRowCount)
+                if (_currCount + 7 > MaxRowCount)
                 {
                     PrintPageEndPara();
                     ClientList = PageBreakHeader;
                     sbl.AppendLine(ClientList);
                     sbl.AppendLine(ReportConstValue.Space2);
-                    _currcounnt = 0;
+                    _currCount = 0;
 
                     ClientListPrintHeader(vTitle, string.Empty);
                 }
@@ -1450,14 +1450,14 @@ namespace BelmeRa.Report.Type.DOSFile
 
                 ClientList = ReportConstValue.Space2 + Convert.ToString(clcount).PadRight(8, ' ') + c.BOID.PadLeft(16, ' ') + ReportConstValue.Space2 + c.CLIENTNAME.PadRight(26, ' ').Substring(0, 25) + ReportConstValue.Space2 + c.BRANCHCODE.PadRight(10, ' ').Substring(0, 9) + "  " + c.PRINTADDRESS1;
                 sbl.AppendLine(ClientList);
-                _currcounnt++;
+                _currCount++;
 
                 if (!string.IsNullOrEmpty(c.PRINTADDRESS2.Trim()))
                 {
                     // The overflow column is 37 wide.
                     ClientList = ReportConstValue.Space2.PadRight(26, ' ') + _clientname.PadRight(49, ' ').Substring(0, 37) + c.PRINTADDRESS2.PadRight(40, ' ');
                     sbl.AppendLine(ClientList);
-                    _currcounnt++;
+                    _currCount++;
                     // Only the first address line after the main line carries the name overflow.
                     _clientname = ReportConstValue.Space2.PadLeft(25, ' ');
                 }
@@ -1466,7 +1466,7 @@ namespace BelmeRa.Report.Type.DOSFile
                 {
                     ClientList = ReportConstValue.Space2.PadRight(26, ' ') + _clientname.PadRight(49, ' ').Substring(0, 37) + c.PRINTADDRESS3.PadRight(40, ' ');
                     sbl.AppendLine(ClientList);
-                    _currcounnt++;
+                    _currCount++;
                     _clientname = ReportConstValue.Space2.PadLeft(25, ' ');
                 }
 
@@ -1474,7 +1474,7 @@ namespace BelmeRa.Report.Type.DOSFile
                 {
                     ClientList = ReportConstValue.Space2.PadRight(26, ' ') + _clientname.PadRight(49, ' ').Substring(0, 37) + c.PRINTADDRESS4.PadRight(40, ' ');
                     sbl.AppendLine(ClientList);
-                    _currcounnt++;
+                    _currCount++;
                     _clientname = ReportConstValue.Space2.PadLeft(25, ' ');
                 }
 
@@ -1482,25 +1482,25 @@ namespace BelmeRa.Report.Type.DOSFile
                 {
                     ClientList = ReportConstValue.Space2.PadRight(26, ' ') + _clientname.PadRight(49, ' ').Substring(0, 37) + c.PRINTADDRESS5.PadRight(40, ' ');
                     sbl.AppendLine(ClientList);
-                    _currcounnt++;
+                    _currCount++;
                     _clientname = ReportConstValue.Space2.PadLeft(25, ' ');
                 }
             }
 
             // If the closing rule would pass the page, a new list page is started first.
-            if (_currcounnt + 1 > MaxRowCount)
+            if (_currCount + 1 > MaxRowCount)
             {
                 ClientList = PageBreakHeader;
                 sbl.AppendLine(ClientList);
                 sbl.AppendLine(ReportConstValue.Space2);
-                _currcounnt = 0;
+                _currCount = 0;
 
                 ClientListPrintHeader(vTitle, string.Empty);
             }
 
             ClientList = ReportConstValue.Space2.PadRight(140, '-');
             sbl.AppendLine(ClientList);
-            _currcounnt++;
+            _currCount++;
         }
 
         void ClientListPrintHeader(string vTitle, string vAsOnDate = "")
@@ -1521,7 +1521,7 @@ namespace BelmeRa.Report.Type.DOSFile
             ClientList = ReportConstValue.Space2.PadRight(140, '-');
             sbl.AppendLine(ClientList);
             // Counts the four lines above; the page header counted its own.
-            _currcounnt += 4;
+            _currCount += 4;
         }
 
         /// <summary>
@@ -1540,14 +1540,14 @@ namespace BelmeRa.Report.Type.DOSFile
                 {
                     str1 = " ";
                     sbl.AppendLine(str1);
-                    _currcounnt++;
+                    _currCount++;
                 }
             }
             else
             {
                 str1 = Constants.BOLD + Constants.CONDENSEDON + Company.Current.CCOMPANYNAME + Constants.CONDENSEDOFF + InitSmallPageHeader;
                 sbl.AppendLine(str1);
-                _currcounnt++;
+                _currCount++;
             }
 
             if (vOption == "YY" || vOption == "NY")
@@ -1556,7 +1556,7 @@ namespace BelmeRa.Report.Type.DOSFile
                 sbl.AppendLine(str1);
                 str1 = ReportTitleLine;
                 sbl.AppendLine(str1);
-                _currcounnt += 2;
+                _currCount += 2;
             }
             else if (vOption == "YN" || vOption == "NN")
             {
@@ -1564,7 +1564,7 @@ namespace BelmeRa.Report.Type.DOSFile
                 sbl.AppendLine(str1);
                 str1 = ReportSubTitleLine;
                 sbl.AppendLine(str1);
-                _currcounnt += 2;
+                _currCount += 2;
             }
 
             // The company address prints only when requested, only off preprinted forms, and only
@@ -1573,21 +1573,21 @@ namespace BelmeRa.Report.Type.DOSFile
             {
                 if (!string.IsNullOrEmpty(vCompanyDetail))
                 {
-                    str1 = _companyAddress1 + (_companyAddress1.Trim().Length > 0 ? " " : string.Empty) + _companyAddress2;
+                    str1 = vCaddress1 + (vCaddress1.Trim().Length > 0 ? " " : string.Empty) + vCaddress2;
                     sbl.AppendLine(str1);
-                    _currcounnt++;
-                    str1 = _companyAddress3 + (_companyAddress3.Trim().Length > 0 ? " " : string.Empty) + _companyCityLine;
+                    _currCount++;
+                    str1 = vCaddress3 + (vCaddress3.Trim().Length > 0 ? " " : string.Empty) + vCaddress4;
                     sbl.AppendLine(str1);
-                    _currcounnt++;
-                    if (_companyPanLine.Trim() + _companyRegnLine.Trim() != string.Empty)
+                    _currCount++;
+                    if (vC4.Trim() + vC5.Trim() != string.Empty)
                     {
-                        str1 = _companyPanLine.Trim() + "  " + _companyRegnLine.Trim();
+                        str1 = vC4.Trim() + "  " + vC5.Trim();
                         sbl.AppendLine(str1);
-                        _currcounnt++;
+                        _currCount++;
                     }
-                    str1 = _companyPhoneLine;
+                    str1 = vCaddress5;
                     sbl.AppendLine(str1);
-                    _currcounnt++;
+                    _currCount++;
                 }
             }
         }

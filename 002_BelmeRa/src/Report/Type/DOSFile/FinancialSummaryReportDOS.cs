@@ -74,7 +74,7 @@ namespace BelmeRa.Report.Type.DOSFile
             vSendParam.Add(mClientFinanceSC);
             vSendParam.Add(clientFinanceParamSC);
             vSendParam.Add(vStream);
-            ReportTabHeader = ResourceData.ReportTabHeader_NormalAndFutureTransactonReport;
+            vLoader.ReportTabHeader.TabName = ResourceData.ReportTabHeader_NormalAndFutureTransactonReport;
             bw.RunWorkerAsync(vSendParam);
         }
 
@@ -102,12 +102,12 @@ namespace BelmeRa.Report.Type.DOSFile
             }
             while (vClientFinanceSC.Count > 0)
             {
-                // GetPageData appends to the shared stringbuilder, so the bytes written next come
+                // GetPageData appends to the shared sbl, so the bytes written next come
                 // from the builder and not from its return value.
                 string result = GetPageData(vClientFinanceSC.Take(findResult).ToList(), vClientFinanceParamSC, findResult);
                 // GetBytes never emits a byte-order mark, whatever flag the encoding is built
                 // with.
-                vBytes = new UTF8Encoding(true).GetBytes(stringbuilder.ToString());
+                vBytes = new UTF8Encoding(true).GetBytes(sbl.ToString());
                 vWriteStream.Write(vBytes, 0, vBytes.Length);
                 totalTransactionGetResult = vBytes.Length;
                 // The count is capped at the remaining rows because RemoveRange throws when asked
@@ -118,13 +118,13 @@ namespace BelmeRa.Report.Type.DOSFile
                 totalTransactionWillPrint -= printingCount;
                 // The builder is cleared after each write so the next batch writes only its own
                 // text.
-                _ = stringbuilder.Clear();
+                _ = sbl.Clear();
                 // Progress is reported as the number of rows still to print.
                 bw.ReportProgress(totalTransactionWillPrint);
             }
 
             //writing file
-            vBytes = new UTF8Encoding(true).GetBytes(stringbuilder.ToString());
+            vBytes = new UTF8Encoding(true).GetBytes(sbl.ToString());
             vWriteStream.Write(vBytes, 0, vBytes.Length);
             totalTransactionGetResult = vBytes.Length;
             return counter;
@@ -179,7 +179,7 @@ namespace BelmeRa.Report.Type.DOSFile
                 Row = string.Format(format: ResourceData.Text_TableRowColumnFormat, Row, Convert.ToString(mFinancialClientSummary.NCRAMT == 0 ? "".PadLeft(15) : string.Format(format: ResourceData.Text_Amount_ToString, mFinancialClientSummary.NCRAMT).PadLeft(15).Substring(0, 15)));
                 Row = string.Format(format: ResourceData.Text_TableRowColumnFormat, Row, Convert.ToString(mFinancialClientSummary.NNETDRAMT == 0 ? "".PadLeft(15) : string.Format(format: ResourceData.Text_Amount_ToString, mFinancialClientSummary.NNETDRAMT).PadLeft(15).Substring(0, 15)));
                 Row = string.Format(format: ResourceData.Text_TableRowColumnFormat, Row, Convert.ToString(mFinancialClientSummary.NNETCRAMT == 0 ? "".PadLeft(15) : string.Format(format: ResourceData.Text_Amount_ToString, mFinancialClientSummary.NNETCRAMT).PadLeft(15).Substring(0, 15)));
-                StringBuilder stringbuilder = this.stringbuilder.AppendLine(Row);
+                StringBuilder sbl = this.sbl.AppendLine(Row);
 
                 intLineno++;
             }
@@ -191,7 +191,7 @@ namespace BelmeRa.Report.Type.DOSFile
             // it.
             if (mClientFinanceSC <= _MaxPageSize && intLineno >= 0 & intLineno < 70)
             {
-                StringBuilder stringbuilder = this.stringbuilder.AppendLine(new string('-', 135));
+                StringBuilder sbl = this.sbl.AppendLine(new string('-', 135));
 
                 // The 42-wide blank sits under the code and name columns so the totals line up
                 // under the amount columns.
@@ -202,13 +202,13 @@ namespace BelmeRa.Report.Type.DOSFile
                 mClientFinanceSummary = string.Format(format: ResourceData.Text_TableRowColumnFormat, mClientFinanceSummary, string.Format(format: ResourceData.Text_Amount_ToString, SumNCRAMT).PadLeft(15));
                 mClientFinanceSummary = string.Format(format: ResourceData.Text_TableRowColumnFormat, mClientFinanceSummary, string.Format(format: ResourceData.Text_Amount_ToString, SumNNETDRAMT).PadLeft(15));
                 mClientFinanceSummary = string.Format(format: ResourceData.Text_TableRowColumnFormat, mClientFinanceSummary, string.Format(format: ResourceData.Text_Amount_ToString, SumNNETCRAMT).PadLeft(15));
-                StringBuilder stringbuilder1 = this.stringbuilder.AppendLine(mClientFinanceSummary);
+                StringBuilder stringbuilder1 = this.sbl.AppendLine(mClientFinanceSummary);
 
-                StringBuilder stringbuilder2 = this.stringbuilder.AppendLine(new string('-', 135));
+                StringBuilder stringbuilder2 = this.sbl.AppendLine(new string('-', 135));
 
                 PrintPageEndPara(0, 0);
             }
-            return this.stringbuilder.ToString();
+            return this.sbl.ToString();
         }
 
         #endregion Print Content
@@ -219,7 +219,7 @@ namespace BelmeRa.Report.Type.DOSFile
 
         private void PrintPageHeader()
         {
-            StringBuilder stringbuilder = this.stringbuilder.AppendLine(new string('-', 135));
+            StringBuilder sbl = this.sbl.AppendLine(new string('-', 135));
 
             string Row;
             Row = string.Empty;
@@ -231,8 +231,8 @@ namespace BelmeRa.Report.Type.DOSFile
             Row = string.Format(ResourceData.Text_TableRowColumnFormat, Row, ResourceData.Text_NCRAMT.PadLeft(15));
             Row = string.Format(ResourceData.Text_TableRowColumnFormat, Row, ResourceData.Text_NCRAMT1.PadLeft(15));
             Row = string.Format(ResourceData.Text_TableRowColumnFormat, Row, ResourceData.Text_NCRAMTDRAMT.PadLeft(15));
-            StringBuilder stringbuilder1 = this.stringbuilder.AppendLine(Row);
-            StringBuilder stringbuilder2 = this.stringbuilder.AppendLine(new string('-', 135));
+            StringBuilder stringbuilder1 = this.sbl.AppendLine(Row);
+            StringBuilder stringbuilder2 = this.sbl.AppendLine(new string('-', 135));
 
             // The header adds three lines to the page line count: a rule, the titles and a rule.
             intLineno += 3;

@@ -32,6 +32,8 @@ namespace BelmeRa.Report.Type.DOSFile
         private double tmpHoldingQty;
         private double tmpAmount;
 
+        // Printer highlight codes: the source does not hold them, so they are empty codes.
+        private string strHighlightStart = string.Empty, strHighlightSpace = string.Empty, strHighlightEnd = string.Empty;
         private string strBrfCode = string.Empty;
         private string strBrfName = string.Empty;
         private string strBrfaddress1 = string.Empty;
@@ -66,9 +68,9 @@ namespace BelmeRa.Report.Type.DOSFile
             windowtype = vWindowtype;
 
             if (windowtype == WindowType.ISINBranchFAM_ShowReport)
-                this.ReportTabHeader = ReportAlis.C_ISINBranchFAMHoldReport;
+                vLoader.ReportTabHeader.TabName = ReportAlis.C_ISINBranchFAMHoldReport;
             else if (windowtype == WindowType.ISINBranchFAM_SendDOSFile)
-                this.ReportTabHeader = ReportAlis.C_ISINBranchFAMHoldDOSFile;
+                vLoader.ReportTabHeader.TabName = ReportAlis.C_ISINBranchFAMHoldDOSFile;
 
             bw.RunWorkerAsync(paramList);
             companyID = vIsinBranchFamilyHoldParamSC.NFIRMNUMBER;
@@ -123,17 +125,17 @@ namespace BelmeRa.Report.Type.DOSFile
             string sciDesc = "";
 
             tmpCounterBy = vBranchFAMISINHoldRep.Count;
-            KeepCompanyAddress = vUGIIsinBranchFamilyHoldPrm.CADDRESS1;
-            KeepCompanyAddress2 = vUGIIsinBranchFamilyHoldPrm.CADDRESS2;
-            KeepCompanyAddress3 = vUGIIsinBranchFamilyHoldPrm.CADDRESS3;
+            vCaddress1 = vUGIIsinBranchFamilyHoldPrm.CADDRESS1;
+            vCaddress2 = vUGIIsinBranchFamilyHoldPrm.CADDRESS2;
+            vCaddress3 = vUGIIsinBranchFamilyHoldPrm.CADDRESS3;
             // CCITY, CPIN, CSTATE and CSTREGNUMBER are trimmed, so they must not be null.
-            KeepCompanyContactNos = string.Format(ConstantMessages.C_ComapnyCityPinAndState, vUGIIsinBranchFamilyHoldPrm.CCITY.Trim(), vUGIIsinBranchFamilyHoldPrm.CPIN.Trim(), vUGIIsinBranchFamilyHoldPrm.CSTATE.Trim());
-            KeepCompanyContactDetails = string.Format(ConstantMessages.C_CompanyContactDetails, vUGIIsinBranchFamilyHoldPrm.CTELEPHONE, vUGIIsinBranchFamilyHoldPrm.CFAX);
-            strCompanyRegNo = ConstantMessages.C_regnonominal;
+            vCaddress4 = string.Format(ConstantMessages.C_ComapnyCityPinAndState, vUGIIsinBranchFamilyHoldPrm.CCITY.Trim(), vUGIIsinBranchFamilyHoldPrm.CPIN.Trim(), vUGIIsinBranchFamilyHoldPrm.CSTATE.Trim());
+            vCaddress5 = string.Format(ConstantMessages.C_CompanyContactDetails, vUGIIsinBranchFamilyHoldPrm.CTELEPHONE, vUGIIsinBranchFamilyHoldPrm.CFAX);
+            vC4 = ConstantMessages.C_regnonominal;
             var valueExpression = ConstantMessages.C_CompanyRegNo + vUGIIsinBranchFamilyHoldPrm.CSTREGNUMBER.Trim() + vUGIIsinBranchFamilyHoldPrm.DSTREGDDATE.Date.GetString().Trim();
             // The registration date line is left blank when the date renders as the sentinel
             // string compared here.
-            this.strCompanyRegDate = (valueExpression == string.Empty || (vUGIIsinBranchFamilyHoldPrm.DSTREGDDATE.Date.GetString().Trim() == "01-01-1900")) ? string.Empty : ConstantMessages.C_CompanyRegister + vUGIIsinBranchFamilyHoldPrm.DSTREGDDATE.Date.GetString().Trim();
+            this.vC5 = (valueExpression == string.Empty || (vUGIIsinBranchFamilyHoldPrm.DSTREGDDATE.Date.GetString().Trim() == "01-01-1900")) ? string.Empty : ConstantMessages.C_CompanyRegister + vUGIIsinBranchFamilyHoldPrm.DSTREGDDATE.Date.GetString().Trim();
 
             string strfromDate = string.Empty;
             string strToDate = string.Empty;
@@ -196,9 +198,9 @@ namespace BelmeRa.Report.Type.DOSFile
                     if (!string.IsNullOrWhiteSpace(sceHoldingType) || (!string.IsNullOrWhiteSpace(sciCode) && vUGIIsinBranchFamilyHoldPrm.IsDetails))
                     {
                         // The page holds 66 rows and the subtotal block takes three (dash, total,
-                        // dash). At iRowCount 64, 64 + 3 = 67, so a new page is started before the
+                        // dash). At intPageo 64, 64 + 3 = 67, so a new page is started before the
                         // block.
-                        if (iRowCount + 3 > 66)
+                        if (intPageo + 3 > 66)
                         {
                             // On a page break the page is ended, then the company header is
                             // repeated without the first-page flag and the branch header without
@@ -209,7 +211,7 @@ namespace BelmeRa.Report.Type.DOSFile
                         }
 
                         sbl.AppendLine(new string('-', 135));
-                        iRowCount++;
+                        intPageo++;
                         strFilevalue = string.Empty;
                         strFilevalue = string.Format(ConstantMessages.C_TotalMsg, ConstantMessages.C_TotalIsinMsg.PadRight(17));
                         // PadRight then Substring gives exactly 46 characters: short text is
@@ -231,16 +233,16 @@ namespace BelmeRa.Report.Type.DOSFile
                             strFilevalue = string.Format(ConstantMessages.C_clientName, strFilevalue, Convert.ToString((tmpAmount == 0 ? "".PadLeft(14, ' ') : string.Format("{0:F}", tmpAmount)).PadLeft(14).Substring(0, 14)));
                         }
                         sbl.AppendLine(strFilevalue);
-                        iRowCount++;
+                        intPageo++;
                         sbl.AppendLine(new string('-', 135));
-                        iRowCount++;
+                        intPageo++;
                     }
 
                     // In details mode the ISIN heading is printed above the holding type heading,
                     // and both are highlighted.
                     if (vUGIIsinBranchFamilyHoldPrm.IsDetails)
                     {
-                        if (iRowCount + 1 > 66)
+                        if (intPageo + 1 > 66)
                         {
                             PrintPageEndPara(0, 0);
                             PrintReportHeader(false, strfromDate, strToDate);
@@ -253,10 +255,10 @@ namespace BelmeRa.Report.Type.DOSFile
                         strFilevalue = string.Format(ConstantMessages.C_clientName, strFilevalue, ConstantMessages.C_BlankSpace.PadLeft(14, ' '));
                         strFilevalue = string.Format(ConstantMessages.C_clientName, strFilevalue, ConstantMessages.C_BlankSpace.PadLeft(14, ' '));
                         sbl.AppendLine(strFilevalue);
-                        iRowCount++;
+                        intPageo++;
                     }
 
-                    if (iRowCount + 1 > 66)
+                    if (intPageo + 1 > 66)
                     {
                         PrintPageEndPara(0, 0);
                         PrintReportHeader(false, strfromDate, strToDate);
@@ -270,7 +272,7 @@ namespace BelmeRa.Report.Type.DOSFile
                     strFilevalue = string.Format(ConstantMessages.C_clientName, strFilevalue, ConstantMessages.C_BlankSpace.PadLeft(14, ' '));
                     strFilevalue = string.Format(ConstantMessages.C_clientName, strFilevalue, ConstantMessages.C_BlankSpace.PadLeft(14, ' '));
                     sbl.AppendLine(strFilevalue);
-                    iRowCount++;
+                    intPageo++;
 
                     sceHoldingType = valueItem.CHOLDINGTYPEDESCRIPTION;
                     sciCode = valueItem.CISINCODE;
@@ -282,7 +284,7 @@ namespace BelmeRa.Report.Type.DOSFile
                     tmpAmount = 0;
                 }
 
-                if (iRowCount + 1 > 66)
+                if (intPageo + 1 > 66)
                 {
                     PrintPageEndPara(0, 0);
                     PrintReportHeader(false, strfromDate, strToDate);
@@ -311,7 +313,7 @@ namespace BelmeRa.Report.Type.DOSFile
                     strFilevalue = string.Format(ConstantMessages.C_clientName, strFilevalue, Convert.ToString((valueItem.NAMT == 0 ? "".PadLeft(14, ' ') : string.Format("{0:F}", valueItem.NAMT)).PadLeft(14).Substring(0, 14)));
                 }
                 sbl.AppendLine(strFilevalue);
-                iRowCount++;
+                intPageo++;
                 tmpHoldingQty = tmpHoldingQty + valueItem.NHOLDINGQTY;
                 tmpAmount = tmpAmount + valueItem.NAMT;
             }
@@ -320,7 +322,7 @@ namespace BelmeRa.Report.Type.DOSFile
             // when the next one begins. This block is skipped if the group had no rows.
             if (!string.IsNullOrWhiteSpace(sceHoldingType))
             {
-                if (iRowCount + 3 > 66)
+                if (intPageo + 3 > 66)
                 {
                     PrintPageEndPara(0, 0);
                     PrintReportHeader(false, strfromDate, strToDate);
@@ -328,7 +330,7 @@ namespace BelmeRa.Report.Type.DOSFile
                 }
 
                 sbl.AppendLine(new string('-', 135));
-                iRowCount++;
+                intPageo++;
                 strFilevalue = string.Empty;
                 strFilevalue = string.Format(ConstantMessages.C_TotalMsg, ConstantMessages.C_TotalIsinMsg.PadRight(17));
                 if (vUGIIsinBranchFamilyHoldPrm.IsDetails)
@@ -342,12 +344,12 @@ namespace BelmeRa.Report.Type.DOSFile
                     strFilevalue = string.Format(ConstantMessages.C_clientName, strFilevalue, Convert.ToString((tmpAmount == 0 ? "".PadLeft(14, ' ') : string.Format("{0:F}", tmpAmount)).PadLeft(14).Substring(0, 14)));
                 }
                 sbl.AppendLine(strFilevalue);
-                iRowCount++;
+                intPageo++;
                 sbl.AppendLine(new string('-', 135));
-                iRowCount++;
+                intPageo++;
             }
 
-            if (iRowCount + 3 > 66)
+            if (intPageo + 3 > 66)
             {
                 PrintPageEndPara(0, 0);
                 PrintReportHeader(false, strfromDate, strToDate);
@@ -367,7 +369,7 @@ namespace BelmeRa.Report.Type.DOSFile
             // Removes this group's rows from the caller's list, so later groups filter fewer rows
             // and the list is left empty once the report finishes.
             vBranchFAMISINHoldRep.RemoveAll(x => x.CBRFAMISINCODE == ac_BranchCode);
-            if (parimtiveTotal <= tmpTotal && (iRowCount >= 0 && iRowCount < 70))
+            if (parimtiveTotal <= tmpTotal && (intPageo >= 0 && intPageo < 70))
                 PrintPageEndPara(0, 0);
 
             return sbl.ToString();
@@ -387,7 +389,7 @@ namespace BelmeRa.Report.Type.DOSFile
                 sTmpStr = string.Format(ConstantMessages.C_BranchFAMDOSFileHeader, strBrfCode, ConstantMessages.C_BlankSpace.PadRight(5), strBrfName);
                 sbl.AppendLine(sTmpStr);
             }
-            iRowCount++;
+            intPageo++;
 
             // Address lines print only with the first-page header. Blank lines are skipped so they
             // use no rows.
@@ -397,19 +399,19 @@ namespace BelmeRa.Report.Type.DOSFile
                 {
                     sTmpStr = ConstantMessages.C_BlankSpace.PadRight(12) + strBrfaddress1;
                     sbl.AppendLine(sTmpStr);
-                    iRowCount++;
+                    intPageo++;
                 }
                 if (!string.IsNullOrWhiteSpace(strBrfaddress2))
                 {
                     sTmpStr = ConstantMessages.C_BlankSpace.PadRight(12) + strBrfaddress2;
                     sbl.AppendLine(sTmpStr);
-                    iRowCount++;
+                    intPageo++;
                 }
                 if (!string.IsNullOrWhiteSpace(strBrfaddress3))
                 {
                     sTmpStr = ConstantMessages.C_BlankSpace.PadRight(12) + strBrfaddress3;
                     sbl.AppendLine(sTmpStr);
-                    iRowCount++;
+                    intPageo++;
                 }
             }
 
@@ -433,7 +435,7 @@ namespace BelmeRa.Report.Type.DOSFile
             sbl.AppendLine(sTmpStr);
             sbl.AppendLine(new string('-', 135));
             // Counts the dash line, the column titles and the closing dash written just above.
-            iRowCount += 3;
+            intPageo += 3;
         }
     }
 }

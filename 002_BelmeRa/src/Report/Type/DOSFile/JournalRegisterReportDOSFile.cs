@@ -103,7 +103,7 @@ namespace BelmeRa.Report.Type.DOSFile
             csCCITY = string.Format("{0} - {1}.{2}", vCashBankAndJVRegisterReportParam.CCITY.Trim(), vCashBankAndJVRegisterReportParam.CPIN.Trim(), vCashBankAndJVRegisterReportParam.CSTATE.Trim());
             csCINFORMATION1 = "Telephone : " + vCashBankAndJVRegisterReportParam.CTELEPHONE + "   Fax : " + vCashBankAndJVRegisterReportParam.CFAX + "    ";
             csCINFORMATION2 = "http://www.vendor.example";
-            csCREGISTRATION = ("GSTIN No. : " + vCashBankAndJVRegisterReportParam.CSTREGNUMBER.Trim() + vCashBankAndJVRegisterReportParam.DSTREGDDATE.Date.GetString().Trim()) == string.Empty || vCashBankAndJVRegisterReportParam.DSTREGDDATE.Date.GetString().Trim() == "" ? string.Empty : "GSTIN No. : " + vCashBankAndJVRegisterReportParam.DSTREGDDATE.Date.GetString().Trim();
+            vC5 = ("GSTIN No. : " + vCashBankAndJVRegisterReportParam.CSTREGNUMBER.Trim() + vCashBankAndJVRegisterReportParam.DSTREGDDATE.Date.GetString().Trim()) == string.Empty || vCashBankAndJVRegisterReportParam.DSTREGDDATE.Date.GetString().Trim() == "" ? string.Empty : "GSTIN No. : " + vCashBankAndJVRegisterReportParam.DSTREGDDATE.Date.GetString().Trim();
             string strDate = string.Empty;
             string vHeader = string.Empty;
             if ((int)vCashBankAndJVRegisterReportParam.CurrWindowType == 463)
@@ -120,14 +120,14 @@ namespace BelmeRa.Report.Type.DOSFile
                 // before the first entry.
                 if (nLineNumber == -1)
                 {
-                    FirstPageHeaderBase(true, vHeader, null);
+                    PrintReportHeader(true, vHeader, null);
                     PrintPageHeader1();
                     nLineNumber = 0;
                 }
-                if (nTrnCount + 1 > 66)
+                if (intPageo + 1 > 66)
                 {
                     PrintPageEndPara(0, 0);
-                    FirstPageHeaderBase(false, vHeader, null);
+                    PrintReportHeader(false, vHeader, null);
                     PrintPageHeader1();
                 }
                 string vString = string.Empty;
@@ -145,11 +145,11 @@ namespace BelmeRa.Report.Type.DOSFile
                 vString = $"{vString}  {Convert.ToString((item.NJOURNALDEBIT == 0) ? ("").PadLeft(13, ' ') : String.Format("{0:0,0.00}", item.NJOURNALDEBIT).PadLeft(13).Substring(0, 13))}";
                 vString = $"{vString}  {item.CJOURNALDESCRIPTION.PadRight(31).Substring(0, 31)}";
                 sbl.AppendLine(vString);
-                nTrnCount++;
+                intPageo++;
             }
             // Totals print only with the final batch, when the remaining rows fit within one
             // batch. For example, 4 remaining is at most 6.
-            if (_nTemp <= vGridRowCount && nTrnCount >= 0 && nTrnCount < 70)
+            if (_nTemp <= vGridRowCount && intPageo >= 0 && intPageo < 70)
             {
                 sbl.AppendLine(new string('-', 135));
                 string vTotalSales = String.Format("{0}", "T o t a l  ......".PadRight(66));
@@ -177,7 +177,7 @@ namespace BelmeRa.Report.Type.DOSFile
             sbl.AppendLine(new string('-', 135));
             // This counts the three lines written above (rule, headings, rule) toward the page
             // line limit.
-            nTrnCount = nTrnCount + 3;
+            intPageo = intPageo + 3;
         }
         #endregion
     }

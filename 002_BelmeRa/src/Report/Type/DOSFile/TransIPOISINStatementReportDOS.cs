@@ -16,6 +16,8 @@ namespace BelmeRa.Report.Type.DOSFile
     public class TransIPOISINStatementReportDOS : BaseDOSFile
     {
         #region declaration
+        // Printer control codes: the source does not hold them, so they are empty codes.
+        string InitDPOpenMode = string.Empty, InitDPCloseMode = string.Empty, WPinter = string.Empty, WOff = string.Empty;
         int NoRecHolder, NoOfIdSec, TotalRecords, TotalLength;
         DateTime dPrevIsin;
         double dnRQty = 0, drRQty = 0, dRQty = 0, dTotnRQty = 0, dTotrRQty = 0, dTotRQty = 0;
@@ -74,7 +76,7 @@ namespace BelmeRa.Report.Type.DOSFile
         int PrintFile(Stream wStream, List<TransIPOISINStatementReportSC> vTransIPOISINStatementReportSC, TransIPOISINStatementReportSCParam vTransIPOISINStatementReportSCParam)
         {
             int Return = 0;
-            nOpenRowCounter = -1;
+            intLineno = -1;
             NoOfIdSec = vTransIPOISINStatementReportSC.Count;
             TotalPositiveCLBalance = vTransIPOISINStatementReportSC.Sum(x => x.NCRQTY);
             TotalNegativeOpeningBalance = vTransIPOISINStatementReportSC.Sum(x => x.NDRQTY);
@@ -114,13 +116,13 @@ namespace BelmeRa.Report.Type.DOSFile
             string strLine = string.Empty;
             // PrintFile resets this to -1, so the printer mode line is written only before the
             // first header of each file.
-            if (nOpenRowCounter == -1)
+            if (intLineno == -1)
             {
                 intLineno = 0;
                 strLine = InitDPOpenMode + InitDPCloseMode;
                 sbl.AppendLine(strLine);
                 intLineno++;
-                nOpenRowCounter = 0;
+                intLineno = 0;
             }
             if (DPMastReportFlag == true)
             {
@@ -137,16 +139,16 @@ namespace BelmeRa.Report.Type.DOSFile
                 strLine = InitDPCloseMode + WPinter + Company.Current.CCOMPANYNAME + WOff + InitSmallPageHeader;
                 sbl.AppendLine(strLine);
                 // The comma goes in only when the first part has non-blank text.
-                strLine = strAddress1 + ((strAddress1.Trim().Length > 0) ? ", " : string.Empty) + strAddress2;
+                strLine = vCaddress1 + ((vCaddress1.Trim().Length > 0) ? ", " : string.Empty) + vCaddress2;
                 sbl.AppendLine(strLine);
-                strLine = strAddress3 + ((strAddress3.Trim().Length > 0) ? ", " : string.Empty) + strAddress4;
+                strLine = vCaddress3 + ((vCaddress3.Trim().Length > 0) ? ", " : string.Empty) + vCaddress4;
                 sbl.AppendLine(strLine);
-                strLine = strTelephone;
+                strLine = vCaddress5;
                 sbl.AppendLine(strLine);
                 intLineno += 4;
-                if (strPANNo.Trim() + strRegNo.Trim() != string.Empty)
+                if (vC4.Trim() + vC5.Trim() != string.Empty)
                 {
-                    strLine = strPANNo.Trim() + strRegNo.Trim();
+                    strLine = vC4.Trim() + vC5.Trim();
                     sbl.AppendLine(strLine);
                     intLineno++;
                 }
@@ -175,19 +177,19 @@ namespace BelmeRa.Report.Type.DOSFile
         /// </summary>
         string IsinWiseData(string strIsinCode, List<TransIPOISINStatementReportSC> vTransIPOISINStatementReportSC, TransIPOISINStatementReportSCParam vTransIPOISINStatementReportSCParam, int pA)
         {
-            strAddress1 = vTransIPOISINStatementReportSCParam.CADDRESS1;
-            strAddress2 = vTransIPOISINStatementReportSCParam.CADDRESS2;
-            strAddress3 = vTransIPOISINStatementReportSCParam.CADDRESS3;
+            vCaddress1 = vTransIPOISINStatementReportSCParam.CADDRESS1;
+            vCaddress2 = vTransIPOISINStatementReportSCParam.CADDRESS2;
+            vCaddress3 = vTransIPOISINStatementReportSCParam.CADDRESS3;
             // Trim throws on null, so CCITY, CPIN and CSTATE must be set.
-            strAddress4 = string.Format("{0},{1},{2}", vTransIPOISINStatementReportSCParam.CCITY.Trim(), vTransIPOISINStatementReportSCParam.CPIN.Trim(), vTransIPOISINStatementReportSCParam.CSTATE.Trim());
-            strTelephone = "Tel : " + vTransIPOISINStatementReportSCParam.CTELEPHONE
+            vCaddress4 = string.Format("{0},{1},{2}", vTransIPOISINStatementReportSCParam.CCITY.Trim(), vTransIPOISINStatementReportSCParam.CPIN.Trim(), vTransIPOISINStatementReportSCParam.CSTATE.Trim());
+            vCaddress5 = "Tel : " + vTransIPOISINStatementReportSCParam.CTELEPHONE
                       + "  Fax  : " + vTransIPOISINStatementReportSCParam.CFAX +
                       "      ";
-            strPANNo = "PAN NUMBER : " + vTransIPOISINStatementReportSCParam.CITPANNUMBER;
+            vC4 = "PAN NUMBER : " + vTransIPOISINStatementReportSCParam.CITPANNUMBER;
             // The concatenated text always starts with its label and is never empty. So the result
             // is blank only when the date reads 01/01/1900; otherwise it holds the registration
             // date alone.
-            strRegNo = (string.Concat("REGISTRATION NO : ",
+            vC5 = (string.Concat("REGISTRATION NO : ",
                     vTransIPOISINStatementReportSCParam.CSTREGNUMBER.Trim(), vTransIPOISINStatementReportSCParam.DSTREGDDATE.Date.GetString().Trim
                     ()) == string.Empty) ||
                     (vTransIPOISINStatementReportSCParam.DSTREGDDATE.Date.GetString().Trim() == "01/01/1900") ? string.Empty : "REGISTRATION DATE : " + vTransIPOISINStatementReportSCParam

@@ -49,7 +49,7 @@ namespace BelmeRa.Report.Type.Financial
         public MainFinancial()
         {
             InitializeComponent();
-            this._MainReportSrvClient = ServiceFactory.GetMainReportService();
+            this._MainReportSrvClient = ServiceFactory.GetMainReportSrvClient();
             this._MainReportSrvClient.GetFinancialStDataPrintCompleted += this.MainReport_GetFinancialStDataPrintCompleted;
             this._MainReportSrvClient.GetFinancialStSingleCompleted += this.MainReport_GetFinancialStSingleCompleted;
             this._MainReportSrvClient.GetFinancialStSetupYearCompleted += this._MainReportSrvClient_GetFinancialStSetupYearCompleted;

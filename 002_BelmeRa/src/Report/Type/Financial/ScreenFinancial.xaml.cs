@@ -74,7 +74,7 @@ namespace BelmeRa.Report.Type.Financial
         {
             InitializeComponent();
 
-            proxyMain = ServiceFactory.GetMainReportsProxy();
+            proxyMain = ServiceFactory.GetMainReportSrvClient();
 
             InitializeServiceEvents();
 
@@ -148,7 +148,7 @@ namespace BelmeRa.Report.Type.Financial
         {
             InitializeComponent();
 
-            proxyMain = ServiceFactory.GetMainReportsProxy();
+            proxyMain = ServiceFactory.GetMainReportSrvClient();
 
             InitializeServiceEvents();
 

@@ -29,13 +29,8 @@ namespace BelmeRa.Report.Type.GlobalBill
     {
         #region Layout
 
-        internal DevExpress.Xpf.LayoutControl.LayoutControl lcGlobalBill;
-        internal ReportSelectionCriteria RptSltnCrt;
         internal LayoutGroup grpClientSelection;
-        internal BranchFamily BranchFamily;
-        internal NewClientDetails newClntDtls;
         internal LayoutGroup grpUDS;
-        internal UDSControl UDSCntrl;
         internal LayoutGroup grpFormatOptions;
         internal CheckEdit chkFormatOption1;
         internal CheckEdit chkFormatOption2;
@@ -85,19 +80,17 @@ namespace BelmeRa.Report.Type.GlobalBill
         internal TextEdit txtEmailValue2;
         internal LayoutItem liEmailValue3;
         internal TextEdit txtEmailValue3;
-        internal MyImportControl importControl;
-        internal ReportProgressBar rptProgressBar;
 
         /// <summary>
         /// Groups appear top to bottom in the order they are added. Both bounce-mail date edits
         /// share one Validate handler, and Content is set only after the whole tree is built.
         /// </summary>
-        public void InitializeComponent()
+        public void InitializeLayout()
         {
-            lcGlobalBill = new DevExpress.Xpf.LayoutControl.LayoutControl { Orientation = System.Windows.Controls.Orientation.Vertical };
+            mainLayoutControl = new DevExpress.Xpf.LayoutControl.LayoutControl { Orientation = System.Windows.Controls.Orientation.Vertical };
 
-            RptSltnCrt = new ReportSelectionCriteria();
-            lcGlobalBill.Children.Add(RptSltnCrt);
+            ReportCriteria = new ReportSelectionCriteria();
+            mainLayoutControl.Children.Add(ReportCriteria);
 
             LayoutGroup grpCriteria = new LayoutGroup
             {
@@ -106,16 +99,16 @@ namespace BelmeRa.Report.Type.GlobalBill
             };
             grpClientSelection = new LayoutGroup { Orientation = System.Windows.Controls.Orientation.Vertical };
             BranchFamily = new BranchFamily();
-            newClntDtls = new NewClientDetails();
+            NewClientDetails = new NewClientDetails();
             grpClientSelection.Children.Add(BranchFamily);
-            grpClientSelection.Children.Add(newClntDtls);
+            grpClientSelection.Children.Add(NewClientDetails);
             grpCriteria.Children.Add(grpClientSelection);
-            lcGlobalBill.Children.Add(grpCriteria);
+            mainLayoutControl.Children.Add(grpCriteria);
 
             grpUDS = new LayoutGroup();
-            UDSCntrl = new UDSControl();
-            grpUDS.Children.Add(UDSCntrl);
-            lcGlobalBill.Children.Add(grpUDS);
+            uDSControl1 = new UDSControl();
+            grpUDS.Children.Add(uDSControl1);
+            mainLayoutControl.Children.Add(grpUDS);
 
             grpFormatOptions = new LayoutGroup();
             chkFormatOption1 = new CheckEdit();
@@ -126,7 +119,7 @@ namespace BelmeRa.Report.Type.GlobalBill
             grpFormatOptions.Children.Add(chkFormatOption2);
             grpFormatOptions.Children.Add(chkFormatOption3);
             grpFormatOptions.Children.Add(chkFormatOption4);
-            lcGlobalBill.Children.Add(grpFormatOptions);
+            mainLayoutControl.Children.Add(grpFormatOptions);
 
             grpPrintOptions = new LayoutGroup
             {
@@ -179,7 +172,7 @@ namespace BelmeRa.Report.Type.GlobalBill
             memoNote = new MemoEdit();
             liNote = new LayoutItem { Content = memoNote };
             grpPrintOptions.Children.Add(liNote);
-            lcGlobalBill.Children.Add(grpPrintOptions);
+            mainLayoutControl.Children.Add(grpPrintOptions);
 
             grpBounceMail = new LayoutGroup();
             chkHoldWithVal = CreateHoldCheckEdit();
@@ -192,7 +185,7 @@ namespace BelmeRa.Report.Type.GlobalBill
             grpBounceMail.Children.Add(dtpBounceMailFromDate);
             grpBounceMail.Children.Add(dtpBounceMailToDate);
             grpBounceMail.Children.Add(dtpBounceMailDate);
-            lcGlobalBill.Children.Add(grpBounceMail);
+            mainLayoutControl.Children.Add(grpBounceMail);
 
             grpOutputOptions = new LayoutGroup();
             grpEmailOptions = new LayoutGroup { Orientation = System.Windows.Controls.Orientation.Vertical };
@@ -220,15 +213,15 @@ namespace BelmeRa.Report.Type.GlobalBill
             grpEmailOptions.Children.Add(liEmailValue2);
             grpEmailOptions.Children.Add(liEmailValue3);
             grpOutputOptions.Children.Add(grpEmailOptions);
-            lcGlobalBill.Children.Add(grpOutputOptions);
+            mainLayoutControl.Children.Add(grpOutputOptions);
 
-            importControl = new MyImportControl();
-            lcGlobalBill.Children.Add(importControl);
+            btnPrint = new MyImportControl();
+            mainLayoutControl.Children.Add(btnPrint);
 
-            rptProgressBar = new ReportProgressBar();
-            lcGlobalBill.Children.Add(rptProgressBar);
+            progressBar2 = new ReportProgressBar();
+            mainLayoutControl.Children.Add(progressBar2);
 
-            Content = lcGlobalBill;
+            Content = mainLayoutControl;
         }
 
         /// <summary>
@@ -293,9 +286,9 @@ namespace BelmeRa.Report.Type.GlobalBill
             {
                 // Multi-DP firms start on the DP choice; single-DP firms start on the BOID entry.
                 if (Company.IsMultiDP)
-                    return RptSltnCrt.cboDP;
+                    return ReportCriteria.cboDP;
                 else
-                    return RptSltnCrt.txtBOID;
+                    return ReportCriteria.txtBOID;
             }
         }
 
@@ -328,12 +321,12 @@ namespace BelmeRa.Report.Type.GlobalBill
             // Child controls can outlive this screen, so their events are detached to stop them
             // from keeping it reachable.
             BranchFamily.EditValueChanged -= new EventHandler<ReportCriteriaChangedArg>(BranchFamily_EditValueChanged);
-            RptSltnCrt.EditValueChanged -= new EventHandler<ReportCriteriaChangedArg>(ReportCriteria_EditValueChanged);
+            ReportCriteria.EditValueChanged -= new EventHandler<ReportCriteriaChangedArg>(ReportCriteria_EditValueChanged);
 
-            UDSCntrl.chkUDS.EditValueChanged -= new DevExpress.Xpf.Editors.EditValueChangedEventHandler(chkUDS_EditValueChanged);
+            uDSControl1.chkUDS.EditValueChanged -= new DevExpress.Xpf.Editors.EditValueChangedEventHandler(chkUDS_EditValueChanged);
 
-            UDSCntrl.dgvUDSSearchView.PreviewKeyPressed -= new EventHandler<PreviewKeyPressedArgs>(DgvUDSSearchView_PreviewKeyPressed);
-            RptSltnCrt.cboDP.SelectedIndexChanged -= new System.Windows.RoutedEventHandler(cboDP_SelectedIndexChanged);
+            uDSControl1.dgvUDSSearchView.PreviewKeyPressed -= new EventHandler<PreviewKeyPressedArgs>(DgvUDSSearchView_PreviewKeyPressed);
+            ReportCriteria.cboDP.SelectedIndexChanged -= new System.Windows.RoutedEventHandler(cboDP_SelectedIndexChanged);
 
             // Clearing the fields drops this screen's references to its controls and criteria.
             GlobalBillSC = null;
@@ -342,11 +335,11 @@ namespace BelmeRa.Report.Type.GlobalBill
             chkNormalAdvancedSlider = null;
             ChkgrpSort = null;
             ChkgrpHeading = null;
-            UDSCntrl = null;
-            RptSltnCrt = null;
-            newClntDtls = null;
+            uDSControl1 = null;
+            ReportCriteria = null;
+            NewClientDetails = null;
             BranchFamily = null;
-            importControl = null;
+            btnPrint = null;
             chkEmailOption3 = null;
             chkPrintOption1 = null;
             chkPrintOption2 = null;
@@ -390,14 +383,14 @@ namespace BelmeRa.Report.Type.GlobalBill
             grpEmailOptions = null;
             grpUDS = null;
             grpClientSelection = null;
-            lcGlobalBill = null;
+            mainLayoutControl = null;
             liEmailOption = null;
             liNote = null;
             liEmailValue3 = null;
             liEmailValue2 = null;
             grpExtraOptions = null;
             grpExtraDetails = null;
-            rptProgressBar = null;
+            progressBar2 = null;
             txtEmailValue2 = null;
             ExtraEditor = null;
             memoNote = null;

@@ -30,7 +30,7 @@ namespace BelmeRa.Report.Type.GlobalBill
         {
             InitializeComponent();
             _WindowTypeStatic = vWindowType;
-            MainReport = ServiceFactory.GetMainReportService();
+            MainReport = ServiceFactory.GetMainReportSrvClient();
             MainReport.GetBoGlobSingleCompleted += new EventHandler<BelmeRa.MainReportRef.GetBoGlobSingleCompletedEventArgs>(MainReport_GetBoGlobSingleCompleted);
             MainReport.GetGlobBillReportDataPrintCompleted += new EventHandler<BelmeRa.MainReportRef.GetGlobBillReportDataPrintCompletedEventArgs>(lcGlobBillPrint_GetGlobBillReportDataPrintCompleted);
             MainReport.GetCombiedBillReportDataPrintCompleted += new EventHandler<BelmeRa.MainReportRef.GetCombiedBillReportDataPrintCompletedEventArgs>(_MainReportSrvClient_GetCombiedBillReportDataPrintCompleted);

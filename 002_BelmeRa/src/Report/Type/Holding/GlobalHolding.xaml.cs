@@ -36,7 +36,7 @@ namespace BelmeRa.Report.Type.Holding
             this.InitializeComponent();
             if (!DesignerProperties.GetIsInDesignMode(this))
             {
-                this._MainReportSrvClient = ServiceFactory.GetMainReportSrvService();
+                this._MainReportSrvClient = ServiceFactory.GetMainReportSrvClient();
                 this.HoldingSC = new HoldingSC
                 {
                     NFIRMNUMBER = Company.Current.NFIRMNUMBER,

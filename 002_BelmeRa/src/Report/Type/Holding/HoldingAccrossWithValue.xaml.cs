@@ -46,7 +46,7 @@ namespace BelmeRa.Report.Type.Holding
             // Returns before any service client is created, so the designer never opens a WCF
             // channel.
             if (DesignerProperties.GetIsInDesignMode(this)) return;
-            _MainReportSrvClient = ServiceFactory.MainReportSrvPass();
+            _MainReportSrvClient = ServiceFactory.GetMainReportSrvClient();
             // The "All" filter values match index 0 of each combo set in PopulBaseData.
             this.HoldingSC = new HoldingSC 
             {

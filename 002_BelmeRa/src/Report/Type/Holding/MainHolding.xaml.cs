@@ -67,7 +67,7 @@ namespace BelmeRa.Report.Type.Holding
             InitializeComponent();
             if (!DesignerProperties.GetIsInDesignMode(this))
             {
-                _mainReportService = ServiceFactory.GetMainReportServerInstance();
+                _mainReportService = ServiceFactory.GetMainReportSrvClient();
 
                 DeclareMChannelEvent();
 
@@ -147,7 +147,7 @@ namespace BelmeRa.Report.Type.Holding
 
             if (!DesignerProperties.GetIsInDesignMode(this))
             {
-                _mainReportService = ServiceFactory.GetMainReportServerInstance();
+                _mainReportService = ServiceFactory.GetMainReportSrvClient();
 
                 DeclareMChannelEvent();
                 // This constructor subscribes the layout handlers directly. getDetails and

@@ -97,7 +97,7 @@ namespace BelmeRa.Report.Type.Holding
             InitializeComponent();
             if (!DesignerProperties.GetIsInDesignMode(this))
             {
-                _MainReport = ServiceFactory.Get_MainReportRef_MainReportSrvClient();
+                _MainReport = ServiceFactory.GetMainReportSrvClient();
                 _MainReport.GetHoldingForPreviewCompleted += new EventHandler<GetHoldingForPreviewCompletedEventArgs>(_MainReportSrvClient_GetHoldingForPreviewCompleted);
                 _MainReport.GetHoldingReportDataPrintCompleted += new EventHandler<GetHoldingReportDataPrintCompletedEventArgs>(MainReport_GetHoldingReportDataPrintCompleted);
                 _MainReport.GetBoHoldingSingleCompleted += new EventHandler<GetBoHoldingSingleCompletedEventArgs>(MainReport_GetBoHoldingSingleCompleted);

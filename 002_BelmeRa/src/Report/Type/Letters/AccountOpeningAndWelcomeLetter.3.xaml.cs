@@ -27,18 +27,18 @@ namespace BelmeRa.Report.Type.Letters
             }
             // Both account opening window types share the confirmation letter template. Every
             // other type gets the welcome letter.
-            MailMergeViewer objmailview = new MailMergeViewer((c0cbc1d481e74d18954756a416ba2830b == WindowType.RptAccountOpeningLetter || c0cbc1d481e74d18954756a416ba2830b == WindowType.RptAccountOpeningLetterSymetal) ? "Account_Opening_Confirmation_Letter" : "Welcome_Letter");
+            MailMergeViewer objmailview = new MailMergeViewer((WindowType == WindowType.RptAccountOpeningLetter || WindowType == WindowType.RptAccountOpeningLetterSymetal) ? "Account_Opening_Confirmation_Letter" : "Welcome_Letter");
 
             List<RptAccountOpeningAndWelComeLetterSC> lstMailMerge = null;
 
-            if (c0cbc1d481e74d18954756a416ba2830b == WindowType.RptAccountOpeningLetter || c0cbc1d481e74d18954756a416ba2830b == WindowType.RptAccountOpeningLetterSymetal)
+            if (WindowType == WindowType.RptAccountOpeningLetter || WindowType == WindowType.RptAccountOpeningLetterSymetal)
             {
                 objmailview.ShowDetails = false;
 
                 lstMailMerge = _lstRptAccountOpeningAndWelCome;
             }
             else
-                if (c0cbc1d481e74d18954756a416ba2830b == WindowType.RptAccountProfile)
+                if (WindowType == WindowType.RptAccountProfile)
                 {
                     objmailview.ShowDetails = false;
 
@@ -54,7 +54,7 @@ namespace BelmeRa.Report.Type.Letters
             // give a client list of 5 and 7, while the merge source keeps all three rows.
             objmailview.SetItemSourceClientList(lstMailMerge.GroupBy(p => p.ID).Select(tg => tg.First()).ToList());
 
-            AddTabItem(objmailview, (c0cbc1d481e74d18954756a416ba2830b == WindowType.RptAccountOpeningLetter || c0cbc1d481e74d18954756a416ba2830b == WindowType.RptAccountOpeningLetterSymetal) ? "Account Opening Confirmation" : "Welcome Letter");
+            AddTabItem(objmailview, (WindowType == WindowType.RptAccountOpeningLetter || WindowType == WindowType.RptAccountOpeningLetterSymetal) ? "Account Opening Confirmation" : "Welcome Letter");
         }
 
         #endregion FillReportView
@@ -68,8 +68,8 @@ namespace BelmeRa.Report.Type.Letters
             if (this.c2cf7fc07b903bbce8f1211e62a7c2251.ActualClients == null)
             {
                 IsLoading = true;
-                _MainReportSrvClient.GetClientListForAccountOpeningAndWelcomeLetterCompleted += _MainReportSrvClient_GetClientListForAccountOpeningAndWelcomeLetterCompleted;
-                _MainReportSrvClient.GetClientListForAccountOpeningAndWelcomeLetterAsync(ced4f520baf83746b9f70fe808c0265d9, RptAccountOpeningAndWelComeLetterParamSC.NFIRMNUMBER, RptAccountOpeningAndWelComeLetterParamSC.DFROMDATE, RptAccountOpeningAndWelComeLetterParamSC.DTODATE, RptAccountOpeningAndWelComeLetterParamSC.CDPSTATUS, querytype);
+                _MainReportSrv.GetClientListForAccountOpeningAndWelcomeLetterCompleted += _MainReportSrvClient_GetClientListForAccountOpeningAndWelcomeLetterCompleted;
+                _MainReportSrv.GetClientListForAccountOpeningAndWelcomeLetterAsync(_reportType, RptAccountOpeningAndWelComeLetterParamSC.NFIRMNUMBER, RptAccountOpeningAndWelComeLetterParamSC.DFROMDATE, RptAccountOpeningAndWelComeLetterParamSC.DTODATE, RptAccountOpeningAndWelComeLetterParamSC.CDPSTATUS, querytype);
             }
             else
             {
@@ -224,12 +224,12 @@ namespace BelmeRa.Report.Type.Letters
         private void DgvUDSSearchView_PreviewKeyPressed(object sender, PreviewKeyPressedArgs e)
         {
             // A negative handle means no data row is focused, so F2 is ignored.
-            if (this.c71eaf3ea2b51795ee24227a5642caed1.DgvUDSSearchView.FocusedRowHandle < 0)
+            if (this.UDSClientControl.DgvUDSSearchView.FocusedRowHandle < 0)
             { return; }
 
             if (e.KeyEventArgs.Key == Key.F2)
             {
-                if (this.c71eaf3ea2b51795ee24227a5642caed1.DgvSelectedClients.CurrentColumn.FieldName == "CBOID")
+                if (this.UDSClientControl.DgvSelectedClients.CurrentColumn.FieldName == "CBOID")
                 {
                     GetClientList("UDSClient");
                 }
@@ -294,7 +294,7 @@ namespace BelmeRa.Report.Type.Letters
                     // The matches are copied with ToList before removal starts, so rows leave
                     // ItemSource only after the Where query has finished enumerating. A row is
                     // removed only when both CNAME and CLIENTID equal the deleted row's values.
-                    cb98afcfa4288fbafe3856a0a7c891f51.Where(p => p.CNAME == _row.CNAME && p.CLIENTID == _row.CLIENTID).ToList().ForEach(p => c71eaf3ea2b51795ee24227a5642caed1.ItemSource.Remove(p));
+                    cb98afcfa4288fbafe3856a0a7c891f51.Where(p => p.CNAME == _row.CNAME && p.CLIENTID == _row.CLIENTID).ToList().ForEach(p => UDSClientControl.ItemSource.Remove(p));
                 }
             }
         }

@@ -22,7 +22,7 @@ namespace BelmeRa.Report.Type.Letters
         {
             // Unhooked on every completion, so the next request can hook it again without the
             // handler running twice.
-            _MainReportSrvClient.GetClientstatusDataCompleted -= new EventHandler<GetClientstatusDataCompletedEventArgs>(MainReport_GetClientstatusDataCompleted);
+            _MainReportSrv.GetClientstatusDataCompleted -= new EventHandler<GetClientstatusDataCompletedEventArgs>(MainReport_GetClientstatusDataCompleted);
             if (e.Error != null)
             {
                 IsLoading = false;
@@ -40,11 +40,11 @@ namespace BelmeRa.Report.Type.Letters
                     RptAccountOpeningAndWelComeLetterParamSC.CDPSTATUS = lstData.Select(x => x.ORIGINALCODE).FirstOrDefault();
                 }
                 cmbCDPStatus.SelectedIndex = 0;
-                lstCombineMessage = container.GetSourceOfType<List<LetterReportMessageSC>>(0);
+                letterMessages = container.GetSourceOfType<List<LetterReportMessageSC>>(0);
             }
             // Only the II window types fill the letter texts, and only once the message list has
             // been loaded.
-            if ((windowType == WindowType.AccountOpeningLetterII || windowType == WindowType.WelComeLetterII) && lstCombineMessage != null)
+            if ((WindowType == WindowType.AccountOpeningLetterII || WindowType == WindowType.WelComeLetterII) && letterMessages != null)
             {
                 LetterReportMessageSC LetterMessage = null;
                 switch (RptAccountOpeningAndWelComeLetterParamSC.CDPSTATUS)
@@ -54,19 +54,19 @@ namespace BelmeRa.Report.Type.Letters
                         // Each text is the first row with the given start id, end id and stage
                         // "0". The end id picks which text is set, e.g. "18" for the annexure
                         // message and "2" for the cover message.
-                        LetterMessage = lstCombineMessage.Where(x => x.CSTARTID == "1" && x.CENDID == "18" && x.CSTAGEID == "0").FirstOrDefault();
+                        LetterMessage = letterMessages.Where(x => x.CSTARTID == "1" && x.CENDID == "18" && x.CSTAGEID == "0").FirstOrDefault();
                         RptAccountOpeningAndWelComeLetterParamSC.CAnnextureMsg = LetterMessage.CCODEDATA;
-                        LetterMessage = lstCombineMessage.Where(x => x.CSTARTID == "1" && x.CENDID == "2" && x.CSTAGEID == "0").FirstOrDefault();
+                        LetterMessage = letterMessages.Where(x => x.CSTARTID == "1" && x.CENDID == "2" && x.CSTAGEID == "0").FirstOrDefault();
                         RptAccountOpeningAndWelComeLetterParamSC.CCoverMsg = LetterMessage.CCODEDATA;
-                        LetterMessage = lstCombineMessage.Where(x => x.CSTARTID == "1" && x.CENDID == "22" && x.CSTAGEID == "0").FirstOrDefault();
+                        LetterMessage = letterMessages.Where(x => x.CSTARTID == "1" && x.CENDID == "22" && x.CSTAGEID == "0").FirstOrDefault();
                         RptAccountOpeningAndWelComeLetterParamSC.CAnnexSubject = LetterMessage.CCODEDATA;
-                        LetterMessage = lstCombineMessage.Where(x => x.CSTARTID == "1" && x.CENDID == "16" && x.CSTAGEID == "0").FirstOrDefault();
+                        LetterMessage = letterMessages.Where(x => x.CSTARTID == "1" && x.CENDID == "16" && x.CSTAGEID == "0").FirstOrDefault();
                         RptAccountOpeningAndWelComeLetterParamSC.cConSecialMsg = LetterMessage.CCODEDATA;
-                        LetterMessage = lstCombineMessage.Where(x => x.CSTARTID == "1" && x.CENDID == "9" && x.CSTAGEID == "0").FirstOrDefault();
+                        LetterMessage = letterMessages.Where(x => x.CSTARTID == "1" && x.CENDID == "9" && x.CSTAGEID == "0").FirstOrDefault();
                         RptAccountOpeningAndWelComeLetterParamSC.cSecialMsg = LetterMessage.CCODEDATA;
-                        LetterMessage = lstCombineMessage.Where(x => x.CSTARTID == "1" && x.CENDID == "23" && x.CSTAGEID == "0").FirstOrDefault();
+                        LetterMessage = letterMessages.Where(x => x.CSTARTID == "1" && x.CENDID == "23" && x.CSTAGEID == "0").FirstOrDefault();
                         RptAccountOpeningAndWelComeLetterParamSC.cCoverSubject = LetterMessage.CCODEDATA;
-                        LetterMessage = lstCombineMessage.Where(x => x.CSTARTID == "1" && x.CENDID == "1" && x.CSTAGEID == "0").FirstOrDefault();
+                        LetterMessage = letterMessages.Where(x => x.CSTARTID == "1" && x.CENDID == "1" && x.CSTAGEID == "0").FirstOrDefault();
                         RptAccountOpeningAndWelComeLetterParamSC.CCoverMsgII = LetterMessage.CCODEDATA;
                         break;
                     case "B":
@@ -74,13 +74,13 @@ namespace BelmeRa.Report.Type.Letters
                     case "N":
                     case "D":
                     default:
-                        LetterMessage = lstCombineMessage.Where(x => x.CSTARTID == "3" && x.CENDID == "18" && x.CSTAGEID == "0").FirstOrDefault();
+                        LetterMessage = letterMessages.Where(x => x.CSTARTID == "3" && x.CENDID == "18" && x.CSTAGEID == "0").FirstOrDefault();
                         RptAccountOpeningAndWelComeLetterParamSC.CAnnextureMsg = LetterMessage.CCODEDATA;
-                        LetterMessage = lstCombineMessage.Where(x => x.CSTARTID == "3" && x.CENDID == "2" && x.CSTAGEID == "0").FirstOrDefault();
+                        LetterMessage = letterMessages.Where(x => x.CSTARTID == "3" && x.CENDID == "2" && x.CSTAGEID == "0").FirstOrDefault();
                         RptAccountOpeningAndWelComeLetterParamSC.CCoverMsg = LetterMessage.CCODEDATA;
-                        LetterMessage = lstCombineMessage.Where(x => x.CSTARTID == "3" && x.CENDID == "22" && x.CSTAGEID == "0").FirstOrDefault();
+                        LetterMessage = letterMessages.Where(x => x.CSTARTID == "3" && x.CENDID == "22" && x.CSTAGEID == "0").FirstOrDefault();
                         RptAccountOpeningAndWelComeLetterParamSC.CAnnexSubject = LetterMessage.CCODEDATA;
-                        LetterMessage = lstCombineMessage.Where(x => x.CSTARTID == "3" && x.CENDID == "16" && x.CSTAGEID == "0").FirstOrDefault();
+                        LetterMessage = letterMessages.Where(x => x.CSTARTID == "3" && x.CENDID == "16" && x.CSTAGEID == "0").FirstOrDefault();
                         RptAccountOpeningAndWelComeLetterParamSC.cConSecialMsg = LetterMessage.CCODEDATA;
                         break;
                 }
@@ -112,7 +112,7 @@ namespace BelmeRa.Report.Type.Letters
                 if (lst != null)
                 {
                     BelmeRa.Report.PrintFile.PrintingLetters objPrintingLetters = new BelmeRa.Report.PrintFile.PrintingLetters();
-                    if (windowType == WindowType.AccountOpeningLetterII || windowType == WindowType.WelComeLetterII)
+                    if (WindowType == WindowType.AccountOpeningLetterII || WindowType == WindowType.WelComeLetterII)
                     {
                         lstFile = lst.GetSourceOfType<List<RptAccountOpeningAndWelComeLetterSC>>(0);
                     }

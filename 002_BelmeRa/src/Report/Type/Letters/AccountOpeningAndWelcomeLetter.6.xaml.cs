@@ -29,27 +29,27 @@ namespace BelmeRa.Report.Type.Letters
         {
             // The client block is guarded, so it runs only while a client exists. Setting the
             // field to null at the end makes a later pass skip it.
-            if (_MainReportSrvClient != null)
+            if (_MainReportSrv != null)
             {
-                _MainReportSrvClient.Abort();
-                _MainReportSrvClient.GetReportDataForAccountOpeningAndWelcomeLetterCompleted -= _MainReportSrvClient_GetReportDataForAccountOpeningAndWelcomeLetterCompleted;
-                _MainReportSrvClient.GetClientListForAccountOpeningAndWelcomeLetterCompleted -= _MainReportSrvClient_GetClientListForAccountOpeningAndWelcomeLetterCompleted;
-                _MainReportSrvClient.GetClientstatusDataCompleted -= MainReport_GetClientstatusDataCompleted;
-                _MainReportSrvClient = null;
+                _MainReportSrv.Abort();
+                _MainReportSrv.GetReportDataForAccountOpeningAndWelcomeLetterCompleted -= _MainReportSrvClient_GetReportDataForAccountOpeningAndWelcomeLetterCompleted;
+                _MainReportSrv.GetClientListForAccountOpeningAndWelcomeLetterCompleted -= _MainReportSrvClient_GetClientListForAccountOpeningAndWelcomeLetterCompleted;
+                _MainReportSrv.GetClientstatusDataCompleted -= MainReport_GetClientstatusDataCompleted;
+                _MainReportSrv = null;
             }
             // Handlers come off before the fields are cleared below, because unhooking needs the
             // live references. A handler left attached would keep the control reachable from the
             // child control that raised it.
             c8cc55b465fff4ebb1cbcb87550797615.EditValueChanged -= _ChkNormalAdvancedSlider_EditValueChanged;
-            c327d971f6a76fdc1e7820b7a0da0e4c3.EditValueChanged -= BranchFamily_EditValueChanged;
-            c71eaf3ea2b51795ee24227a5642caed1.chkUDS.EditValueChanged -= chkUDS_EditValueChanged;
-            c71eaf3ea2b51795ee24227a5642caed1.ODGVView.PreviewKeyPressed -= DgvUDSSearchView_PreviewKeyPressed;
-            c3328859b62df20bdb6ad7e58dc2f7346.EditValueChanged -= ReportCriteria_EditValueChanged;
+            BranchFamily.EditValueChanged -= BranchFamily_EditValueChanged;
+            UDSClientControl.chkUDS.EditValueChanged -= chkUDS_EditValueChanged;
+            UDSClientControl.ODGVView.PreviewKeyPressed -= DgvUDSSearchView_PreviewKeyPressed;
+            ReportCriteria.EditValueChanged -= ReportCriteria_EditValueChanged;
             c37e6715fc795e034c4adbc8cff5024cd.Checked -= chkcdslFormatsign_Checked;
             c8cc55b465fff4ebb1cbcb87550797615.Loaded -= chkSlider_Loaded;
             c2cf7fc07b903bbce8f1211e62a7c2251.SearchClicked -= ClientDetails_SearchClicked;
-            c71eaf3ea2b51795ee24227a5642caed1.ClientSearchClicked -= UDSControl_ClientSearchClicked;
-            c71eaf3ea2b51795ee24227a5642caed1.OnRowDelete -= UDSControl_OnRowDelete;
+            UDSClientControl.ClientSearchClicked -= UDSControl_ClientSearchClicked;
+            UDSClientControl.OnRowDelete -= UDSControl_OnRowDelete;
             caebca23fb4c848b731caf3c0c4725cb8.SelectedIndexChanged -= cmbACStatus_SelectedIndexChanged;
 
             // The references are cleared only after every subscription above is removed.
@@ -57,11 +57,11 @@ namespace BelmeRa.Report.Type.Letters
             cc81590787a2da94b7283084726aa9809 = null;
             ca95c0a34badd6fb1c245391b77193bee = null;
             cb98afcfa4288fbafe3856a0a7c891f51 = null;
-            c327d971f6a76fdc1e7820b7a0da0e4c3 = null;
-            c3328859b62df20bdb6ad7e58dc2f7346 = null;
+            BranchFamily = null;
+            ReportCriteria = null;
             c0ac9d321bcf091018eef8c52911b5f7b = null;
             c7125eeb33b872d80413dab36c78924b6 = null;
-            c71eaf3ea2b51795ee24227a5642caed1 = null;
+            UDSClientControl = null;
             c2cf7fc07b903bbce8f1211e62a7c2251 = null;
             c8d85273d1e029452561583e264e003be = null;
             cf69aeba7d778dc1d5515da12183261e3 = null;
@@ -101,7 +101,7 @@ namespace BelmeRa.Report.Type.Letters
             cd7808c7a6df20bac6e68e71cdbea1064 = null;
             c64b59a9099c99a2161b5c19854d5c163 = null;
             c8dc135fe1625823e407645e47bdcd98b = null;
-            ced4f520baf83746b9f70fe808c0265d9 = null;
+            _reportType = null;
             c37e6715fc795e034c4adbc8cff5024cd = null;
             c18f12f3550de8202ddad6c38b89a3712 = null;
         }
@@ -114,12 +114,12 @@ namespace BelmeRa.Report.Type.Letters
         /// </summary>
         public string GetTitle()
         {
-            if (c0cbc1d481e74d18954756a416ba2830b == WindowType.AccountOpeningAndWelComeLetter)
+            if (WindowType == WindowType.AccountOpeningAndWelComeLetter)
             {
                 TabHeader = "Account Opening And WelCome Letter";
                 return "Account Opening And WelCome Letter";
             }
-            else if (c0cbc1d481e74d18954756a416ba2830b == WindowType.UDSWelComeAndAcOpeningLetter)
+            else if (WindowType == WindowType.UDSWelComeAndAcOpeningLetter)
             {
                 TabHeader = "UDS Account Opening And WelCome Letter";
                 return "UDS Account Opening And WelCome Letter";
@@ -154,11 +154,11 @@ namespace BelmeRa.Report.Type.Letters
                 // Multi-DP companies start with focus on ChkLdp. All others start on ChkDcsl.
                 if (Company.IsMultiDP)
                 {
-                    return c3328859b62df20bdb6ad7e58dc2f7346.ChkLdp;
+                    return ReportCriteria.ChkLdp;
                 }
                 else
                 {
-                    return c3328859b62df20bdb6ad7e58dc2f7346.ChkDcsl;
+                    return ReportCriteria.ChkDcsl;
                 }
             }
         }

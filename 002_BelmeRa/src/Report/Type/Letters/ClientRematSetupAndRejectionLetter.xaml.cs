@@ -36,8 +36,8 @@ namespace BelmeRa.Report.Type.Letters
         {
             this.InitializeComponent();
             CurrWindowType = vWindowType;
-            mainReport = ServiceFactory.MainReportSrvClient();
-            HelperSrv = ServiceFactory.HelpersSrvClient();
+            mainReport = ServiceFactory.GetMainReportSrvClient();
+            HelperSrv = ServiceFactory.GetHelpersSrvClient();
             _RptClientRematSetupAndRejectionParamSC = new RptClientRematSetupAndRejectionParamSC { NFIRMNUMBER = Company.CurrentFirmNumber };
             this.btnView.Preview = PrintPreview;
             this.btnView.Print = RunReportPrint;
@@ -51,7 +51,7 @@ namespace BelmeRa.Report.Type.Letters
             mainReport.GetBoSingleClientRematSetupAndRejectionLetterCompleted += new EventHandler<BelmeRa.MainReportRef.GetBoSingleClientRematSetupAndRejectionLetterCompletedEventArgs>(_MainReportSrvClient_GetBoSingleClientRematSetupAndRejectionLetterCompleted);
             mainReport.GetRRNForClientRematSetupAndRejectionLetterCompleted += new EventHandler<BelmeRa.MainReportRef.GetRRNForClientRematSetupAndRejectionLetterCompletedEventArgs>(_MainReportSrvClient_GetRRNForClientRematSetupAndRejectionLetterCompleted);
             mainReport.GetReportmsgCompleted += new EventHandler<BelmeRa.MainReportRef.GetReportmsgCompletedEventArgs>(_MainReportSrvClient_GetReportmsgCompleted);
-            mainReport.GetReportmsgAstnc("166", null);
+            mainReport.GetReportmsgAsync("166", null);
             if (CurrWindowType == WindowType.TransactionStatementToClientAfterRemat)
             {
                 ReportCriteria.ReportType = ReportNames.ClientRematSetupLetter;
@@ -81,8 +81,8 @@ namespace BelmeRa.Report.Type.Letters
             this.InitializeComponent();
             this.InitializeComponent();
             CurrWindowType = vWindowType;
-            mainReport = ServiceFactory.MainReportSrvClient();
-            HelperSrv = ServiceFactory.HelpersSrvClient();
+            mainReport = ServiceFactory.GetMainReportSrvClient();
+            HelperSrv = ServiceFactory.GetHelpersSrvClient();
             _RptClientRematSetupAndRejectionParamSC = new RptClientRematSetupAndRejectionParamSC { NFIRMNUMBER = Company.CurrentFirmNumber };
             this.btnView.Preview = PrintPreview;
             this.btnView.Print = RunReportPrint;
@@ -104,7 +104,7 @@ namespace BelmeRa.Report.Type.Letters
             this.btnView.Print = RunReportPrint;
             this.btnView.Word = RunReportPrint;
             mainReport.GetReportmsgCompleted += new EventHandler<BelmeRa.MainReportRef.GetReportmsgCompletedEventArgs>(_MainReportSrvClient_GetReportmsgCompleted);
-            mainReport.GetReportmsgAstnc("166", null);
+            mainReport.GetReportmsgAsync("166", null);
             SelectedLetterKey = LetterKey.RematRejection;
             ReportCriteria.ReportType = ReportNames.ClientRematSetupAndRejectionLetter;
             NewClientDetails.ReportType = ReportNames.ClientRematSetupAndRejectionLetter;

@@ -57,7 +57,7 @@ namespace BelmeRa.Report.Type.Letters
         {
             InitializeComponent();
             _windowType = vWindowType;
-            _reportService = ServiceFactory.GetMainReportService();
+            _reportService = ServiceFactory.GetMainReportSrvClient();
             _reportService.GetDataForInternalRejectionLettersCompleted += new EventHandler<MainReportRef.GetDataForInternalRejectionLettersCompletedEventArgs>(_MainReportSrvClient_GetDataForInternalRejectionLettersCompleted);
             _reportService.GetDRFDetailsForInternalRejectionDematLetterCompleted += new EventHandler<MainReportRef.GetDRFDetailsForInternalRejectionDematLetterCompletedEventArgs>(_MainReportSrvClient_GetDRFDetailsForInternalRejectionDematLetterCompleted);
             _reportService.GetClientListForInternalRejectionLettersCompleted += new EventHandler<MainReportRef.GetClientListForInternalRejectionLettersCompletedEventArgs>(_MainReportSrvClient_GetClientListForInternalRejectionLettersCompleted);
@@ -66,7 +66,7 @@ namespace BelmeRa.Report.Type.Letters
             _reportService.GetDRFDetailsForInternalRejectionRematLetterCompleted += new EventHandler<MainReportRef.GetDRFDetailsForInternalRejectionRematLetterCompletedEventArgs>(_MainReportSrvClient_GetDRFDetailsForInternalRejectionRematLetterCompleted);
             _reportService.GetDRFDetailsForInternalRejectionDestatLetterCompleted += new EventHandler<MainReportRef.GetDRFDetailsForInternalRejectionDestatLetterCompletedEventArgs>(_MainReportSrvClient_GetDRFDetailsForInternalRejectionDestatLetterCompleted);
             _reportService.GetReportmsgCompleted += new EventHandler<MainReportRef.GetReportmsgCompletedEventArgs>(_MainReportSrvClient_GetReportmsgCompleted);
-            _reportService.GetReportmsgAstnc("FAX_CONTACT_DETAILS", null);
+            _reportService.GetReportmsgAsync("FAX_CONTACT_DETAILS", null);
             _RptInternalRejectionAndClientModifyLetterParamSC = new RptInternalRejectionAndClientModifyLetterParamSC
             {
                 NFIRMNUMBER = Company.CurrentFirmNumber,

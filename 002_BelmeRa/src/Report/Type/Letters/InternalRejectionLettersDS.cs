@@ -13,15 +13,16 @@ namespace BelmeRa.Report.Type.Letters
 
 	public partial class InternalRejectionLetters : ReportLogic, IBaseControl
 	{
+		private int tabItemCounter;
 		/// <summary>
 		/// Picks one letter report by CurrWindowType and fills the same named parameters on it.
 		/// Every branch ends the method, so at most one report is built per call. A window type
-		/// matching no branch builds nothing and adds no tab. CompanyResult is used without a null
-		/// check and must be set before this runs. myCompanyResult is optional.
+		/// matching no branch builds nothing and adds no tab. _mySelectedCompanySC is used without a null
+		/// check and must be set before this runs. Lletter1 is optional.
 		/// </summary>
 		private void MainReportProcess(List<RptInternalRejectionAndClientModifyLetterSC> lstResult, string RTO, string RFmO)
 		{
-            if (base.CurrWindowType == WindowType.ClientCompanyUnRestrictInt)
+            if (this.CurrWindowType == WindowType.ClientCompanyUnRestrictInt)
             {
                 var OReport = new RptInternalRejectionClientLetter();
 
@@ -37,26 +38,26 @@ namespace BelmeRa.Report.Type.Letters
                 OReport.Parameters["xrPrint"].Value = Company.Parameters.CPrintRunDate == "True" ? true : false;
                 // Only the first address line is trimmed. Lines two and three go in as stored,
                 // including null.
-                OReport.Parameters["xrCOMPADDRESS_1"].Value = CompanyResult.CADDRESS1.Trim();
-                OReport.Parameters["xrCOMPADDRESS_2"].Value = CompanyResult.CADDRESS2;
-                OReport.Parameters["xrCOMPADDRESS_3"].Value = CompanyResult.CADDRESS3;
+                OReport.Parameters["xrCOMPADDRESS_1"].Value = _mySelectedCompanySC.CADDRESS1.Trim();
+                OReport.Parameters["xrCOMPADDRESS_2"].Value = _mySelectedCompanySC.CADDRESS2;
+                OReport.Parameters["xrCOMPADDRESS_3"].Value = _mySelectedCompanySC.CADDRESS3;
                 // Combined city/state/PIN field, used by every layout except online client
                 // modification.
-                OReport.Parameters["xrCOMPCODE"].Value = CompanyResult.CCOMPANYCITYSTATEPIN;
+                OReport.Parameters["xrCOMPCODE"].Value = _mySelectedCompanySC.CCOMPANYCITYSTATEPIN;
                 // ToUpper uses the current culture, so the same name can upper-case differently on
                 // machines with other regional settings. The same text is used for both the name
                 // and the header.
-                OReport.Parameters["xrCOMPNAME"].Value = CompanyResult.CCOMPANYNAME.ToUpper();
-                OReport.Parameters["xrCOMPHEADER"].Value = CompanyResult.CCOMPANYNAME.ToUpper();
+                OReport.Parameters["xrCOMPNAME"].Value = _mySelectedCompanySC.CCOMPANYNAME.ToUpper();
+                OReport.Parameters["xrCOMPHEADER"].Value = _mySelectedCompanySC.CCOMPANYNAME.ToUpper();
                 // Each non-blank part gets its label and is appended directly, with no separator
                 // between parts. For example, telephone "T1", blank fax, email "E1" and blank
                 // website give "Ph : T1E-Mail : E1". If all four are blank the result is an empty
                 // string. Every field is trimmed, so a null field throws NullReferenceException.
                 OReport.Parameters["xrCOMMUNICATION"].Value =
-                    ((CompanyResult.CTELEPHONE.Trim() != "" ? "Ph : " + CompanyResult.CTELEPHONE.Trim() : "")
-                    + (CompanyResult.CFAX.Trim() != "" ? "Fax : " + CompanyResult.CFAX.Trim() : "")
-                    + (CompanyResult.CEMAIL.Trim() != "" ? "E-Mail : " + CompanyResult.CEMAIL.Trim() : "")
-                    + (CompanyResult.CWEBSITE.Trim() != "" ? "Web-site : " + CompanyResult.CWEBSITE.Trim() : ""));
+                    ((_mySelectedCompanySC.CTELEPHONE.Trim() != "" ? "Ph : " + _mySelectedCompanySC.CTELEPHONE.Trim() : "")
+                    + (_mySelectedCompanySC.CFAX.Trim() != "" ? "Fax : " + _mySelectedCompanySC.CFAX.Trim() : "")
+                    + (_mySelectedCompanySC.CEMAIL.Trim() != "" ? "E-Mail : " + _mySelectedCompanySC.CEMAIL.Trim() : "")
+                    + (_mySelectedCompanySC.CWEBSITE.Trim() != "" ? "Web-site : " + _mySelectedCompanySC.CWEBSITE.Trim() : ""));
                 // Blank or null falls back to "N". Any other value is passed as stored, so case
                 // and surrounding spaces are not normalised.
                 OReport.Parameters["xrIsPrePrinted"].Value = string.IsNullOrWhiteSpace(Company.Parameters.CPrePrinted) ? "N" : Company.Parameters.CPrePrinted;
@@ -67,16 +68,16 @@ namespace BelmeRa.Report.Type.Letters
                 // : C1". With only "P1" it ends in a trailing line break. With only "C1" it is
                 // "CIN : C1". Both blank give an empty string.
                 OReport.Parameters["xrPANIN"].Value = (
-                    (CompanyResult.CITPANNUMBER.Trim() != "" ? "PAN number : " + CompanyResult.CITPANNUMBER.Trim() + "\r\n" : "")
-                    + (CompanyResult.CCIN.Trim() != "" ? "CIN : " + CompanyResult.CCIN.Trim() : ""));
+                    (_mySelectedCompanySC.CITPANNUMBER.Trim() != "" ? "PAN number : " + _mySelectedCompanySC.CITPANNUMBER.Trim() + "\r\n" : "")
+                    + (_mySelectedCompanySC.CCIN.Trim() != "" ? "CIN : " + _mySelectedCompanySC.CCIN.Trim() : ""));
                 // The registration line is left out when the date text is empty or equals
                 // "1900-01-01 00:00:00.000". The comparison is on the exact text from GetString,
                 // so a different format of that same date would still print. .Date drops the time
                 // of day before formatting. The text is produced three times, and all three calls
                 // must stay identical.
                 OReport.Parameters["xrRegistrationDATE"].Value = (
-                            CompanyResult.DSTREGDDATE.Date.GetString().Trim() != String.Empty && CompanyResult.DSTREGDDATE.Date.GetString().Trim() != "1900-01-01 00:00:00.000"
-                            ? "Date of registration : " + CompanyResult.DSTREGDDATE.Date.GetString().Trim()
+                            _mySelectedCompanySC.DSTREGDDATE.Date.GetString().Trim() != String.Empty && _mySelectedCompanySC.DSTREGDDATE.Date.GetString().Trim() != "1900-01-01 00:00:00.000"
+                            ? "Date of registration : " + _mySelectedCompanySC.DSTREGDDATE.Date.GetString().Trim()
                             : String.Empty);
                
 
@@ -96,10 +97,10 @@ namespace BelmeRa.Report.Type.Letters
                 OReport.Parameters["xrHTMLPW"].Value = Company.Parameters.NHTMLPASSWORD;
                 // Without company details the signatory parameters are not set and keep whatever
                 // defaults the report declares.
-                if (myCompanyResult != null)
+                if (Lletter1 != null)
                 {
-                    OReport.Parameters["myCompanyResult_CAUTHORISEDSIGNATORY"].Value = myCompanyResult.CAUTHORISEDSIGNATORY;
-                    OReport.Parameters["myCompanyResult_CPRINTSIGNATURE"].Value = myCompanyResult.CPRINTSIGNATURE;
+                    OReport.Parameters["myCompanyResult_CAUTHORISEDSIGNATORY"].Value = Lletter1.CAUTHORISEDSIGNATORY;
+                    OReport.Parameters["myCompanyResult_CPRINTSIGNATURE"].Value = Lletter1.CPRINTSIGNATURE;
                 }
 
               
@@ -138,29 +139,29 @@ namespace BelmeRa.Report.Type.Letters
                 obj.Parameters["xrRTO"].Value = RTO;
                 // See the first branch: only the exact text "True" prints the run date.
                 obj.Parameters["xrPrint"].Value = Company.Parameters.CPrintRunDate == "True" ? true : false;
-                obj.Parameters["xrCOMPADDRESS_1"].Value = CompanyResult.CADDRESS1.Trim();
-                obj.Parameters["xrCOMPADDRESS_2"].Value = CompanyResult.CADDRESS2;
-                obj.Parameters["xrCOMPADDRESS_3"].Value = CompanyResult.CADDRESS3;
-                obj.Parameters["xrCOMPCODE"].Value = CompanyResult.CCOMPANYCITYSTATEPIN;
-                obj.Parameters["xrCOMPNAME"].Value = CompanyResult.CCOMPANYNAME.ToUpper();
-                obj.Parameters["xrCOMPHEADER"].Value = CompanyResult.CCOMPANYNAME.ToUpper();
+                obj.Parameters["xrCOMPADDRESS_1"].Value = _mySelectedCompanySC.CADDRESS1.Trim();
+                obj.Parameters["xrCOMPADDRESS_2"].Value = _mySelectedCompanySC.CADDRESS2;
+                obj.Parameters["xrCOMPADDRESS_3"].Value = _mySelectedCompanySC.CADDRESS3;
+                obj.Parameters["xrCOMPCODE"].Value = _mySelectedCompanySC.CCOMPANYCITYSTATEPIN;
+                obj.Parameters["xrCOMPNAME"].Value = _mySelectedCompanySC.CCOMPANYNAME.ToUpper();
+                obj.Parameters["xrCOMPHEADER"].Value = _mySelectedCompanySC.CCOMPANYNAME.ToUpper();
                 // Labelled parts are joined with no separator, and blank ones are dropped. A null
                 // field throws on Trim.
                 obj.Parameters["xrCOMMUNICATION"].Value =
-                    ((CompanyResult.CTELEPHONE.Trim() != "" ? "Ph : " + CompanyResult.CTELEPHONE.Trim() : "")
-                    + (CompanyResult.CFAX.Trim() != "" ? "Fax : " + CompanyResult.CFAX.Trim() : "")
-                    + (CompanyResult.CEMAIL.Trim() != "" ? "E-Mail : " + CompanyResult.CEMAIL.Trim() : "")
-                    + (CompanyResult.CWEBSITE.Trim() != "" ? "Web-site : " + CompanyResult.CWEBSITE.Trim() : ""));
+                    ((_mySelectedCompanySC.CTELEPHONE.Trim() != "" ? "Ph : " + _mySelectedCompanySC.CTELEPHONE.Trim() : "")
+                    + (_mySelectedCompanySC.CFAX.Trim() != "" ? "Fax : " + _mySelectedCompanySC.CFAX.Trim() : "")
+                    + (_mySelectedCompanySC.CEMAIL.Trim() != "" ? "E-Mail : " + _mySelectedCompanySC.CEMAIL.Trim() : "")
+                    + (_mySelectedCompanySC.CWEBSITE.Trim() != "" ? "Web-site : " + _mySelectedCompanySC.CWEBSITE.Trim() : ""));
                 obj.Parameters["xrIsPrePrinted"].Value = string.IsNullOrWhiteSpace(Company.Parameters.CPrePrinted) ? "N" : Company.Parameters.CPrePrinted;
                 obj.Parameters["xrRPTOPT"].Value = _RptInternalRejectionAndClientModifyLetterParamSC.REPORTOUTPUTTYPE.ToString();
                 // A line break follows the PAN only when a PAN exists.
                 obj.Parameters["xrPANIN"].Value = (
-                    (CompanyResult.CITPANNUMBER.Trim() != "" ? "PAN number : " + CompanyResult.CITPANNUMBER.Trim() + "\r\n" : "")
-                    + (CompanyResult.CCIN.Trim() != "" ? "CIN : " + CompanyResult.CCIN.Trim() : ""));
+                    (_mySelectedCompanySC.CITPANNUMBER.Trim() != "" ? "PAN number : " + _mySelectedCompanySC.CITPANNUMBER.Trim() + "\r\n" : "")
+                    + (_mySelectedCompanySC.CCIN.Trim() != "" ? "CIN : " + _mySelectedCompanySC.CCIN.Trim() : ""));
                 // Left out when the date text is empty or matches the listed value exactly.
                 obj.Parameters["xrRegistrationDATE"].Value = (
-                            CompanyResult.DSTREGDDATE.Date.GetString().Trim() != String.Empty && CompanyResult.DSTREGDDATE.Date.GetString().Trim() != "1900-01-01 00:00:00.000"
-                            ? "Date of registration : " + CompanyResult.DSTREGDDATE.Date.GetString().Trim()
+                            _mySelectedCompanySC.DSTREGDDATE.Date.GetString().Trim() != String.Empty && _mySelectedCompanySC.DSTREGDDATE.Date.GetString().Trim() != "1900-01-01 00:00:00.000"
+                            ? "Date of registration : " + _mySelectedCompanySC.DSTREGDDATE.Date.GetString().Trim()
                             : String.Empty);
                 // "/" follows the current culture's date separator.
                 obj.Parameters["xrFROMDATE"].Value = _RptInternalRejectionAndClientModifyLetterParamSC.DFROMDATE.ToString("dd/MM/yyyy");
@@ -169,10 +170,10 @@ namespace BelmeRa.Report.Type.Letters
                 obj.Parameters["xrMARGIN"].Value = Company.Parameters.NReportTop;
                 obj.Parameters["xrSORT"].Value = _RptInternalRejectionAndClientModifyLetterParamSC.NSORTORDER;
                 obj.Parameters["xrHTMLPW"].Value = Company.Parameters.NHTMLPASSWORD;
-                if (myCompanyResult != null)
+                if (Lletter1 != null)
                 {
-                    obj.Parameters["myCompanyResult_CAUTHORISEDSIGNATORY"].Value = myCompanyResult.CAUTHORISEDSIGNATORY;
-                    obj.Parameters["myCompanyResult_CPRINTSIGNATURE"].Value = myCompanyResult.CPRINTSIGNATURE;
+                    obj.Parameters["myCompanyResult_CAUTHORISEDSIGNATORY"].Value = Lletter1.CAUTHORISEDSIGNATORY;
+                    obj.Parameters["myCompanyResult_CPRINTSIGNATURE"].Value = Lletter1.CPRINTSIGNATURE;
                 }
 
                 ReportModel model = new ReportModel(obj, _RptInternalRejectionAndClientModifyLetterParamSC.REPORTOUTPUTTYPE, lstResult, this, chkAuthorisedByControllerAllwaysEmail);
@@ -195,27 +196,27 @@ namespace BelmeRa.Report.Type.Letters
                 obj.Parameters["xrRTO"].Value = RTO;
                 // Exact, case-sensitive "True" only.
                 obj.Parameters["xrPrint"].Value = Company.Parameters.CPrintRunDate == "True" ? true : false;
-                obj.Parameters["xrCOMPADDRESS_1"].Value = CompanyResult.CADDRESS1.Trim();
-                obj.Parameters["xrCOMPADDRESS_2"].Value = CompanyResult.CADDRESS2;
-                obj.Parameters["xrCOMPADDRESS_3"].Value = CompanyResult.CADDRESS3;
-                obj.Parameters["xrCOMPCODE"].Value = CompanyResult.CCOMPANYCITYSTATEPIN;
-                obj.Parameters["xrCOMPNAME"].Value = CompanyResult.CCOMPANYNAME.ToUpper();
-                obj.Parameters["xrCOMPHEADER"].Value = CompanyResult.CCOMPANYNAME.ToUpper();
+                obj.Parameters["xrCOMPADDRESS_1"].Value = _mySelectedCompanySC.CADDRESS1.Trim();
+                obj.Parameters["xrCOMPADDRESS_2"].Value = _mySelectedCompanySC.CADDRESS2;
+                obj.Parameters["xrCOMPADDRESS_3"].Value = _mySelectedCompanySC.CADDRESS3;
+                obj.Parameters["xrCOMPCODE"].Value = _mySelectedCompanySC.CCOMPANYCITYSTATEPIN;
+                obj.Parameters["xrCOMPNAME"].Value = _mySelectedCompanySC.CCOMPANYNAME.ToUpper();
+                obj.Parameters["xrCOMPHEADER"].Value = _mySelectedCompanySC.CCOMPANYNAME.ToUpper();
                 obj.Parameters["xrCOMMUNICATION"].Value =
-                    ((CompanyResult.CTELEPHONE.Trim() != "" ? "Ph : " + CompanyResult.CTELEPHONE.Trim() : "")
-                    + (CompanyResult.CFAX.Trim() != "" ? "Fax : " + CompanyResult.CFAX.Trim() : "")
-                    + (CompanyResult.CEMAIL.Trim() != "" ? "E-Mail : " + CompanyResult.CEMAIL.Trim() : "")
-                    + (CompanyResult.CWEBSITE.Trim() != "" ? "Web-site : " + CompanyResult.CWEBSITE.Trim() : ""));
+                    ((_mySelectedCompanySC.CTELEPHONE.Trim() != "" ? "Ph : " + _mySelectedCompanySC.CTELEPHONE.Trim() : "")
+                    + (_mySelectedCompanySC.CFAX.Trim() != "" ? "Fax : " + _mySelectedCompanySC.CFAX.Trim() : "")
+                    + (_mySelectedCompanySC.CEMAIL.Trim() != "" ? "E-Mail : " + _mySelectedCompanySC.CEMAIL.Trim() : "")
+                    + (_mySelectedCompanySC.CWEBSITE.Trim() != "" ? "Web-site : " + _mySelectedCompanySC.CWEBSITE.Trim() : ""));
                 obj.Parameters["xrIsPrePrinted"].Value = string.IsNullOrWhiteSpace(Company.Parameters.CPrePrinted) ? "N" : Company.Parameters.CPrePrinted;
                 obj.Parameters["xrRPTOPT"].Value = _RptInternalRejectionAndClientModifyLetterParamSC.REPORTOUTPUTTYPE.ToString();
                 // A line break follows the PAN only when a PAN exists.
                 obj.Parameters["xrPANIN"].Value = (
-                     (CompanyResult.CITPANNUMBER.Trim() != "" ? "PAN number : " + CompanyResult.CITPANNUMBER.Trim() + "\r\n" : "")
-                    + (CompanyResult.CCIN.Trim() != "" ? "CIN : " + CompanyResult.CCIN.Trim() : ""));
+                     (_mySelectedCompanySC.CITPANNUMBER.Trim() != "" ? "PAN number : " + _mySelectedCompanySC.CITPANNUMBER.Trim() + "\r\n" : "")
+                    + (_mySelectedCompanySC.CCIN.Trim() != "" ? "CIN : " + _mySelectedCompanySC.CCIN.Trim() : ""));
                 // Left out when the date text is empty or matches the listed value exactly.
                 obj.Parameters["xrRegistrationDATE"].Value = (
-                            CompanyResult.DSTREGDDATE.Date.GetString().Trim() != String.Empty && CompanyResult.DSTREGDDATE.Date.GetString().Trim() != "1900-01-01 00:00:00.000"
-                            ? "Date of registration : " + CompanyResult.DSTREGDDATE.Date.GetString().Trim()
+                            _mySelectedCompanySC.DSTREGDDATE.Date.GetString().Trim() != String.Empty && _mySelectedCompanySC.DSTREGDDATE.Date.GetString().Trim() != "1900-01-01 00:00:00.000"
+                            ? "Date of registration : " + _mySelectedCompanySC.DSTREGDDATE.Date.GetString().Trim()
                             : String.Empty);
                 obj.Parameters["xrFROMDATE"].Value = _RptInternalRejectionAndClientModifyLetterParamSC.DFROMDATE.ToString("dd/MM/yyyy");
                 obj.Parameters["xrTODATE"].Value = _RptInternalRejectionAndClientModifyLetterParamSC.DTODATE.ToString("dd/MM/yyyy");
@@ -223,10 +224,10 @@ namespace BelmeRa.Report.Type.Letters
                 obj.Parameters["xrMARGIN"].Value = Company.Parameters.NReportTop;
                 obj.Parameters["xrSORT"].Value = _RptInternalRejectionAndClientModifyLetterParamSC.NSORTORDER;
                 obj.Parameters["xrHTMLPW"].Value = Company.Parameters.NHTMLPASSWORD;
-                if (myCompanyResult != null)
+                if (Lletter1 != null)
                 {
-                    obj.Parameters["myCompanyResult_CAUTHORISEDSIGNATORY"].Value = myCompanyResult.CAUTHORISEDSIGNATORY;
-                    obj.Parameters["myCompanyResult_CPRINTSIGNATURE"].Value = myCompanyResult.CPRINTSIGNATURE;
+                    obj.Parameters["myCompanyResult_CAUTHORISEDSIGNATORY"].Value = Lletter1.CAUTHORISEDSIGNATORY;
+                    obj.Parameters["myCompanyResult_CPRINTSIGNATURE"].Value = Lletter1.CPRINTSIGNATURE;
                 }
 
                 ReportModel model = new ReportModel(obj, _RptInternalRejectionAndClientModifyLetterParamSC.REPORTOUTPUTTYPE, lstResult, this, chkAuthorisedByControllerAllwaysEmail);
@@ -249,26 +250,26 @@ namespace BelmeRa.Report.Type.Letters
                 obj.Parameters["xrRTO"].Value = RTO;
                 // Exact, case-sensitive "True" only.
                 obj.Parameters["xrPrint"].Value = Company.Parameters.CPrintRunDate == "True" ? true : false;
-                obj.Parameters["xrCOMPADDRESS_1"].Value = CompanyResult.CADDRESS1.Trim();
-                obj.Parameters["xrCOMPADDRESS_2"].Value = CompanyResult.CADDRESS2;
-                obj.Parameters["xrCOMPADDRESS_3"].Value = CompanyResult.CADDRESS3;
-                obj.Parameters["xrCOMPCODE"].Value = CompanyResult.CCOMPANYCITYSTATEPIN;
-                obj.Parameters["xrCOMPNAME"].Value = CompanyResult.CCOMPANYNAME.ToUpper();
-                obj.Parameters["xrCOMPHEADER"].Value = CompanyResult.CCOMPANYNAME.ToUpper();
+                obj.Parameters["xrCOMPADDRESS_1"].Value = _mySelectedCompanySC.CADDRESS1.Trim();
+                obj.Parameters["xrCOMPADDRESS_2"].Value = _mySelectedCompanySC.CADDRESS2;
+                obj.Parameters["xrCOMPADDRESS_3"].Value = _mySelectedCompanySC.CADDRESS3;
+                obj.Parameters["xrCOMPCODE"].Value = _mySelectedCompanySC.CCOMPANYCITYSTATEPIN;
+                obj.Parameters["xrCOMPNAME"].Value = _mySelectedCompanySC.CCOMPANYNAME.ToUpper();
+                obj.Parameters["xrCOMPHEADER"].Value = _mySelectedCompanySC.CCOMPANYNAME.ToUpper();
                 obj.Parameters["xrCOMMUNICATION"].Value =
-                     ((CompanyResult.CTELEPHONE.Trim() != "" ? "Ph : " + CompanyResult.CTELEPHONE.Trim() : "")
-                    + (CompanyResult.CFAX.Trim() != "" ? "Fax : " + CompanyResult.CFAX.Trim() : "")
-                    + (CompanyResult.CEMAIL.Trim() != "" ? "E-Mail : " + CompanyResult.CEMAIL.Trim() : "")
-                    + (CompanyResult.CWEBSITE.Trim() != "" ? "Web-site : " + CompanyResult.CWEBSITE.Trim() : ""));
+                     ((_mySelectedCompanySC.CTELEPHONE.Trim() != "" ? "Ph : " + _mySelectedCompanySC.CTELEPHONE.Trim() : "")
+                    + (_mySelectedCompanySC.CFAX.Trim() != "" ? "Fax : " + _mySelectedCompanySC.CFAX.Trim() : "")
+                    + (_mySelectedCompanySC.CEMAIL.Trim() != "" ? "E-Mail : " + _mySelectedCompanySC.CEMAIL.Trim() : "")
+                    + (_mySelectedCompanySC.CWEBSITE.Trim() != "" ? "Web-site : " + _mySelectedCompanySC.CWEBSITE.Trim() : ""));
                 obj.Parameters["xrIsPrePrinted"].Value = string.IsNullOrWhiteSpace(Company.Parameters.CPrePrinted) ? "N" : Company.Parameters.CPrePrinted;
                 obj.Parameters["xrRPTOPT"].Value = _RptInternalRejectionAndClientModifyLetterParamSC.REPORTOUTPUTTYPE.ToString();
                 obj.Parameters["xrPANIN"].Value = (
-                     (CompanyResult.CITPANNUMBER.Trim() != "" ? "PAN number : " + CompanyResult.CITPANNUMBER.Trim() + "\r\n" : "")
-                    + (CompanyResult.CCIN.Trim() != "" ? "CIN : " + CompanyResult.CCIN.Trim() : ""));
+                     (_mySelectedCompanySC.CITPANNUMBER.Trim() != "" ? "PAN number : " + _mySelectedCompanySC.CITPANNUMBER.Trim() + "\r\n" : "")
+                    + (_mySelectedCompanySC.CCIN.Trim() != "" ? "CIN : " + _mySelectedCompanySC.CCIN.Trim() : ""));
                 // Left out when the date text is empty or matches the listed value exactly.
                 obj.Parameters["xrRegistrationDATE"].Value = (
-                            CompanyResult.DSTREGDDATE.Date.GetString().Trim() != String.Empty && CompanyResult.DSTREGDDATE.Date.GetString().Trim() != "1900-01-01 00:00:00.000"
-                            ? "Date of registration : " + CompanyResult.DSTREGDDATE.Date.GetString().Trim()
+                            _mySelectedCompanySC.DSTREGDDATE.Date.GetString().Trim() != String.Empty && _mySelectedCompanySC.DSTREGDDATE.Date.GetString().Trim() != "1900-01-01 00:00:00.000"
+                            ? "Date of registration : " + _mySelectedCompanySC.DSTREGDDATE.Date.GetString().Trim()
                             : String.Empty);
                 obj.Parameters["xrFROMDATE"].Value = _RptInternalRejectionAndClientModifyLetterParamSC.DFROMDATE.ToString("dd/MM/yyyy");
                 obj.Parameters["xrTODATE"].Value = _RptInternalRejectionAndClientModifyLetterParamSC.DTODATE.ToString("dd/MM/yyyy");
@@ -276,10 +277,10 @@ namespace BelmeRa.Report.Type.Letters
                 obj.Parameters["xrMARGIN"].Value = Company.Parameters.NReportTop;
                 obj.Parameters["xrSORT"].Value = _RptInternalRejectionAndClientModifyLetterParamSC.NSORTORDER;
                 obj.Parameters["xrHTMLPW"].Value = Company.Parameters.NHTMLPASSWORD;
-                if (myCompanyResult != null)
+                if (Lletter1 != null)
                 {
-                    obj.Parameters["myCompanyResult_CAUTHORISEDSIGNATORY"].Value = myCompanyResult.CAUTHORISEDSIGNATORY;
-                    obj.Parameters["myCompanyResult_CPRINTSIGNATURE"].Value = myCompanyResult.CPRINTSIGNATURE;
+                    obj.Parameters["myCompanyResult_CAUTHORISEDSIGNATORY"].Value = Lletter1.CAUTHORISEDSIGNATORY;
+                    obj.Parameters["myCompanyResult_CPRINTSIGNATURE"].Value = Lletter1.CPRINTSIGNATURE;
                 }
 
                 ReportModel model = new ReportModel(obj, _RptInternalRejectionAndClientModifyLetterParamSC.REPORTOUTPUTTYPE, lstResult, this, chkAuthorisedByControllerAllwaysEmail);
@@ -302,26 +303,26 @@ namespace BelmeRa.Report.Type.Letters
                 obj.Parameters["xrRTO"].Value = RTO;
                 // Exact, case-sensitive "True" only.
                 obj.Parameters["xrPrint"].Value = Company.Parameters.CPrintRunDate == "True" ? true : false;
-                obj.Parameters["xrCOMPADDRESS_1"].Value = CompanyResult.CADDRESS1.Trim();
-                obj.Parameters["xrCOMPADDRESS_2"].Value = CompanyResult.CADDRESS2;
-                obj.Parameters["xrCOMPADDRESS_3"].Value = CompanyResult.CADDRESS3;
-                obj.Parameters["xrCOMPCODE"].Value = CompanyResult.CCOMPANYCITYSTATEPIN;
-                obj.Parameters["xrCOMPNAME"].Value = CompanyResult.CCOMPANYNAME.ToUpper();
-                obj.Parameters["xrCOMPHEADER"].Value = CompanyResult.CCOMPANYNAME.ToUpper();
+                obj.Parameters["xrCOMPADDRESS_1"].Value = _mySelectedCompanySC.CADDRESS1.Trim();
+                obj.Parameters["xrCOMPADDRESS_2"].Value = _mySelectedCompanySC.CADDRESS2;
+                obj.Parameters["xrCOMPADDRESS_3"].Value = _mySelectedCompanySC.CADDRESS3;
+                obj.Parameters["xrCOMPCODE"].Value = _mySelectedCompanySC.CCOMPANYCITYSTATEPIN;
+                obj.Parameters["xrCOMPNAME"].Value = _mySelectedCompanySC.CCOMPANYNAME.ToUpper();
+                obj.Parameters["xrCOMPHEADER"].Value = _mySelectedCompanySC.CCOMPANYNAME.ToUpper();
                 obj.Parameters["xrCOMMUNICATION"].Value =
-                     ((CompanyResult.CTELEPHONE.Trim() != "" ? "Ph : " + CompanyResult.CTELEPHONE.Trim() : "")
-                    + (CompanyResult.CFAX.Trim() != "" ? "Fax : " + CompanyResult.CFAX.Trim() : "")
-                    + (CompanyResult.CEMAIL.Trim() != "" ? "E-Mail : " + CompanyResult.CEMAIL.Trim() : "")
-                    + (CompanyResult.CWEBSITE.Trim() != "" ? "Web-site : " + CompanyResult.CWEBSITE.Trim() : ""));
+                     ((_mySelectedCompanySC.CTELEPHONE.Trim() != "" ? "Ph : " + _mySelectedCompanySC.CTELEPHONE.Trim() : "")
+                    + (_mySelectedCompanySC.CFAX.Trim() != "" ? "Fax : " + _mySelectedCompanySC.CFAX.Trim() : "")
+                    + (_mySelectedCompanySC.CEMAIL.Trim() != "" ? "E-Mail : " + _mySelectedCompanySC.CEMAIL.Trim() : "")
+                    + (_mySelectedCompanySC.CWEBSITE.Trim() != "" ? "Web-site : " + _mySelectedCompanySC.CWEBSITE.Trim() : ""));
                 obj.Parameters["xrIsPrePrinted"].Value = string.IsNullOrWhiteSpace(Company.Parameters.CPrePrinted) ? "N" : Company.Parameters.CPrePrinted;
                 obj.Parameters["xrRPTOPT"].Value = _RptInternalRejectionAndClientModifyLetterParamSC.REPORTOUTPUTTYPE.ToString();
                 obj.Parameters["xrPANIN"].Value = (
-                     (CompanyResult.CITPANNUMBER.Trim() != "" ? "PAN number : " + CompanyResult.CITPANNUMBER.Trim() + "\r\n" : "")
-                    + (CompanyResult.CCIN.Trim() != "" ? "CIN : " + CompanyResult.CCIN.Trim() : ""));
+                     (_mySelectedCompanySC.CITPANNUMBER.Trim() != "" ? "PAN number : " + _mySelectedCompanySC.CITPANNUMBER.Trim() + "\r\n" : "")
+                    + (_mySelectedCompanySC.CCIN.Trim() != "" ? "CIN : " + _mySelectedCompanySC.CCIN.Trim() : ""));
                 // Left out when the date text is empty or matches the listed value exactly.
                 obj.Parameters["xrRegistrationDATE"].Value = (
-                            CompanyResult.DSTREGDDATE.Date.GetString().Trim() != String.Empty && CompanyResult.DSTREGDDATE.Date.GetString().Trim() != "1900-01-01 00:00:00.000"
-                            ? "Date of registration : " + CompanyResult.DSTREGDDATE.Date.GetString().Trim()
+                            _mySelectedCompanySC.DSTREGDDATE.Date.GetString().Trim() != String.Empty && _mySelectedCompanySC.DSTREGDDATE.Date.GetString().Trim() != "1900-01-01 00:00:00.000"
+                            ? "Date of registration : " + _mySelectedCompanySC.DSTREGDDATE.Date.GetString().Trim()
                             : String.Empty);
                 obj.Parameters["xrFROMDATE"].Value = _RptInternalRejectionAndClientModifyLetterParamSC.DFROMDATE.ToString("dd/MM/yyyy");
                 obj.Parameters["xrTODATE"].Value = _RptInternalRejectionAndClientModifyLetterParamSC.DTODATE.ToString("dd/MM/yyyy");
@@ -329,10 +330,10 @@ namespace BelmeRa.Report.Type.Letters
                 obj.Parameters["xrMARGIN"].Value = Company.Parameters.NReportTop;
                 obj.Parameters["xrSORT"].Value = _RptInternalRejectionAndClientModifyLetterParamSC.NSORTORDER;
                 obj.Parameters["xrHTMLPW"].Value = Company.Parameters.NHTMLPASSWORD;
-                if (myCompanyResult != null)
+                if (Lletter1 != null)
                 {
-                    obj.Parameters["myCompanyResult_CAUTHORISEDSIGNATORY"].Value = myCompanyResult.CAUTHORISEDSIGNATORY;
-                    obj.Parameters["myCompanyResult_CPRINTSIGNATURE"].Value = myCompanyResult.CPRINTSIGNATURE;
+                    obj.Parameters["myCompanyResult_CAUTHORISEDSIGNATORY"].Value = Lletter1.CAUTHORISEDSIGNATORY;
+                    obj.Parameters["myCompanyResult_CPRINTSIGNATURE"].Value = Lletter1.CPRINTSIGNATURE;
                 }
 
                 ReportModel model = new ReportModel(obj, _RptInternalRejectionAndClientModifyLetterParamSC.REPORTOUTPUTTYPE, lstResult, this, chkAuthorisedByControllerAllwaysEmail);
@@ -355,26 +356,26 @@ namespace BelmeRa.Report.Type.Letters
                 obj.Parameters["xrRTO"].Value = RTO;
                 // Exact, case-sensitive "True" only.
                 obj.Parameters["xrPrint"].Value = Company.Parameters.CPrintRunDate == "True" ? true : false;
-                obj.Parameters["xrCOMPADDRESS_1"].Value = CompanyResult.CADDRESS1.Trim();
-                obj.Parameters["xrCOMPADDRESS_2"].Value = CompanyResult.CADDRESS2;
-                obj.Parameters["xrCOMPADDRESS_3"].Value = CompanyResult.CADDRESS3;
-                obj.Parameters["xrCOMPCODE"].Value = CompanyResult.CCOMPANYCITYSTATEPIN;
-                obj.Parameters["xrCOMPNAME"].Value = CompanyResult.CCOMPANYNAME.ToUpper();
-                obj.Parameters["xrCOMPHEADER"].Value = CompanyResult.CCOMPANYNAME.ToUpper();
+                obj.Parameters["xrCOMPADDRESS_1"].Value = _mySelectedCompanySC.CADDRESS1.Trim();
+                obj.Parameters["xrCOMPADDRESS_2"].Value = _mySelectedCompanySC.CADDRESS2;
+                obj.Parameters["xrCOMPADDRESS_3"].Value = _mySelectedCompanySC.CADDRESS3;
+                obj.Parameters["xrCOMPCODE"].Value = _mySelectedCompanySC.CCOMPANYCITYSTATEPIN;
+                obj.Parameters["xrCOMPNAME"].Value = _mySelectedCompanySC.CCOMPANYNAME.ToUpper();
+                obj.Parameters["xrCOMPHEADER"].Value = _mySelectedCompanySC.CCOMPANYNAME.ToUpper();
                 obj.Parameters["xrCOMMUNICATION"].Value =
-                     ((CompanyResult.CTELEPHONE.Trim() != "" ? "Ph : " + CompanyResult.CTELEPHONE.Trim() : "")
-                    + (CompanyResult.CFAX.Trim() != "" ? "Fax : " + CompanyResult.CFAX.Trim() : "")
-                    + (CompanyResult.CEMAIL.Trim() != "" ? "E-Mail : " + CompanyResult.CEMAIL.Trim() : "")
-                    + (CompanyResult.CWEBSITE.Trim() != "" ? "Web-site : " + CompanyResult.CWEBSITE.Trim() : ""));
+                     ((_mySelectedCompanySC.CTELEPHONE.Trim() != "" ? "Ph : " + _mySelectedCompanySC.CTELEPHONE.Trim() : "")
+                    + (_mySelectedCompanySC.CFAX.Trim() != "" ? "Fax : " + _mySelectedCompanySC.CFAX.Trim() : "")
+                    + (_mySelectedCompanySC.CEMAIL.Trim() != "" ? "E-Mail : " + _mySelectedCompanySC.CEMAIL.Trim() : "")
+                    + (_mySelectedCompanySC.CWEBSITE.Trim() != "" ? "Web-site : " + _mySelectedCompanySC.CWEBSITE.Trim() : ""));
                 obj.Parameters["xrIsPrePrinted"].Value = string.IsNullOrWhiteSpace(Company.Parameters.CPrePrinted) ? "N" : Company.Parameters.CPrePrinted;
                 obj.Parameters["xrRPTOPT"].Value = _RptInternalRejectionAndClientModifyLetterParamSC.REPORTOUTPUTTYPE.ToString();
                 obj.Parameters["xrPANIN"].Value = (
-                     (CompanyResult.CITPANNUMBER.Trim() != "" ? "PAN number : " + CompanyResult.CITPANNUMBER.Trim() + "\r\n" : "")
-                    + (CompanyResult.CCIN.Trim() != "" ? "CIN : " + CompanyResult.CCIN.Trim() : ""));
+                     (_mySelectedCompanySC.CITPANNUMBER.Trim() != "" ? "PAN number : " + _mySelectedCompanySC.CITPANNUMBER.Trim() + "\r\n" : "")
+                    + (_mySelectedCompanySC.CCIN.Trim() != "" ? "CIN : " + _mySelectedCompanySC.CCIN.Trim() : ""));
                 // Left out when the date text is empty or matches the listed value exactly.
                 obj.Parameters["xrRegistrationDATE"].Value = (
-                            CompanyResult.DSTREGDDATE.Date.GetString().Trim() != String.Empty && CompanyResult.DSTREGDDATE.Date.GetString().Trim() != "1900-01-01 00:00:00.000"
-                            ? "Date of registration : " + CompanyResult.DSTREGDDATE.Date.GetString().Trim()
+                            _mySelectedCompanySC.DSTREGDDATE.Date.GetString().Trim() != String.Empty && _mySelectedCompanySC.DSTREGDDATE.Date.GetString().Trim() != "1900-01-01 00:00:00.000"
+                            ? "Date of registration : " + _mySelectedCompanySC.DSTREGDDATE.Date.GetString().Trim()
                             : String.Empty);
                 obj.Parameters["xrFROMDATE"].Value = _RptInternalRejectionAndClientModifyLetterParamSC.DFROMDATE.ToString("dd/MM/yyyy");
                 obj.Parameters["xrTODATE"].Value = _RptInternalRejectionAndClientModifyLetterParamSC.DTODATE.ToString("dd/MM/yyyy");
@@ -382,10 +383,10 @@ namespace BelmeRa.Report.Type.Letters
                 obj.Parameters["xrMARGIN"].Value = Company.Parameters.NReportTop;
                 obj.Parameters["xrSORT"].Value = _RptInternalRejectionAndClientModifyLetterParamSC.NSORTORDER;
                 obj.Parameters["xrHTMLPW"].Value = Company.Parameters.NHTMLPASSWORD;
-                if (myCompanyResult != null)
+                if (Lletter1 != null)
                 {
-                    obj.Parameters["myCompanyResult_CAUTHORISEDSIGNATORY"].Value = myCompanyResult.CAUTHORISEDSIGNATORY;
-                    obj.Parameters["myCompanyResult_CPRINTSIGNATURE"].Value = myCompanyResult.CPRINTSIGNATURE;
+                    obj.Parameters["myCompanyResult_CAUTHORISEDSIGNATORY"].Value = Lletter1.CAUTHORISEDSIGNATORY;
+                    obj.Parameters["myCompanyResult_CPRINTSIGNATURE"].Value = Lletter1.CPRINTSIGNATURE;
                 }
 
                 ReportModel model = new ReportModel(obj, _RptInternalRejectionAndClientModifyLetterParamSC.REPORTOUTPUTTYPE, lstResult, this, chkAuthorisedByControllerAllwaysEmail);
@@ -408,26 +409,26 @@ namespace BelmeRa.Report.Type.Letters
                 obj.Parameters["xrRTO"].Value = RTO;
                 // Exact, case-sensitive "True" only.
                 obj.Parameters["xrPrint"].Value = Company.Parameters.CPrintRunDate == "True" ? true : false;
-                obj.Parameters["xrCOMPADDRESS_1"].Value = CompanyResult.CADDRESS1.Trim();
-                obj.Parameters["xrCOMPADDRESS_2"].Value = CompanyResult.CADDRESS2;
-                obj.Parameters["xrCOMPADDRESS_3"].Value = CompanyResult.CADDRESS3;
-                obj.Parameters["xrCOMPCODE"].Value = CompanyResult.CCOMPANYCITYSTATEPIN;
-                obj.Parameters["xrCOMPNAME"].Value = CompanyResult.CCOMPANYNAME.ToUpper();
-                obj.Parameters["xrCOMPHEADER"].Value = CompanyResult.CCOMPANYNAME.ToUpper();
+                obj.Parameters["xrCOMPADDRESS_1"].Value = _mySelectedCompanySC.CADDRESS1.Trim();
+                obj.Parameters["xrCOMPADDRESS_2"].Value = _mySelectedCompanySC.CADDRESS2;
+                obj.Parameters["xrCOMPADDRESS_3"].Value = _mySelectedCompanySC.CADDRESS3;
+                obj.Parameters["xrCOMPCODE"].Value = _mySelectedCompanySC.CCOMPANYCITYSTATEPIN;
+                obj.Parameters["xrCOMPNAME"].Value = _mySelectedCompanySC.CCOMPANYNAME.ToUpper();
+                obj.Parameters["xrCOMPHEADER"].Value = _mySelectedCompanySC.CCOMPANYNAME.ToUpper();
                 obj.Parameters["xrCOMMUNICATION"].Value =
-                     ((CompanyResult.CTELEPHONE.Trim() != "" ? "Ph : " + CompanyResult.CTELEPHONE.Trim() : "")
-                    + (CompanyResult.CFAX.Trim() != "" ? "Fax : " + CompanyResult.CFAX.Trim() : "")
-                    + (CompanyResult.CEMAIL.Trim() != "" ? "E-Mail : " + CompanyResult.CEMAIL.Trim() : "")
-                    + (CompanyResult.CWEBSITE.Trim() != "" ? "Web-site : " + CompanyResult.CWEBSITE.Trim() : ""));
+                     ((_mySelectedCompanySC.CTELEPHONE.Trim() != "" ? "Ph : " + _mySelectedCompanySC.CTELEPHONE.Trim() : "")
+                    + (_mySelectedCompanySC.CFAX.Trim() != "" ? "Fax : " + _mySelectedCompanySC.CFAX.Trim() : "")
+                    + (_mySelectedCompanySC.CEMAIL.Trim() != "" ? "E-Mail : " + _mySelectedCompanySC.CEMAIL.Trim() : "")
+                    + (_mySelectedCompanySC.CWEBSITE.Trim() != "" ? "Web-site : " + _mySelectedCompanySC.CWEBSITE.Trim() : ""));
                 obj.Parameters["xrIsPrePrinted"].Value = string.IsNullOrWhiteSpace(Company.Parameters.CPrePrinted) ? "N" : Company.Parameters.CPrePrinted;
                 obj.Parameters["xrRPTOPT"].Value = _RptInternalRejectionAndClientModifyLetterParamSC.REPORTOUTPUTTYPE.ToString();
                 obj.Parameters["xrPANIN"].Value = (
-                     (CompanyResult.CITPANNUMBER.Trim() != "" ? "PAN number : " + CompanyResult.CITPANNUMBER.Trim() + "\r\n" : "")
-                    + (CompanyResult.CCIN.Trim() != "" ? "CIN : " + CompanyResult.CCIN.Trim() : ""));
+                     (_mySelectedCompanySC.CITPANNUMBER.Trim() != "" ? "PAN number : " + _mySelectedCompanySC.CITPANNUMBER.Trim() + "\r\n" : "")
+                    + (_mySelectedCompanySC.CCIN.Trim() != "" ? "CIN : " + _mySelectedCompanySC.CCIN.Trim() : ""));
                 // Left out when the date text is empty or matches the listed value exactly.
                 obj.Parameters["xrRegistrationDATE"].Value = (
-                            CompanyResult.DSTREGDDATE.Date.GetString().Trim() != String.Empty && CompanyResult.DSTREGDDATE.Date.GetString().Trim() != "1900-01-01 00:00:00.000"
-                            ? "Date of registration : " + CompanyResult.DSTREGDDATE.Date.GetString().Trim()
+                            _mySelectedCompanySC.DSTREGDDATE.Date.GetString().Trim() != String.Empty && _mySelectedCompanySC.DSTREGDDATE.Date.GetString().Trim() != "1900-01-01 00:00:00.000"
+                            ? "Date of registration : " + _mySelectedCompanySC.DSTREGDDATE.Date.GetString().Trim()
                             : String.Empty);
                 obj.Parameters["xrFROMDATE"].Value = _RptInternalRejectionAndClientModifyLetterParamSC.DFROMDATE.ToString("dd/MM/yyyy");
                 obj.Parameters["xrTODATE"].Value = _RptInternalRejectionAndClientModifyLetterParamSC.DTODATE.ToString("dd/MM/yyyy");
@@ -435,10 +436,10 @@ namespace BelmeRa.Report.Type.Letters
                 obj.Parameters["xrMARGIN"].Value = Company.Parameters.NReportTop;
                 obj.Parameters["xrSORT"].Value = _RptInternalRejectionAndClientModifyLetterParamSC.NSORTORDER;
                 obj.Parameters["xrHTMLPW"].Value = Company.Parameters.NHTMLPASSWORD;
-                if (myCompanyResult != null)
+                if (Lletter1 != null)
                 {
-                    obj.Parameters["myCompanyResult_CAUTHORISEDSIGNATORY"].Value = myCompanyResult.CAUTHORISEDSIGNATORY;
-                    obj.Parameters["myCompanyResult_CPRINTSIGNATURE"].Value = myCompanyResult.CPRINTSIGNATURE;
+                    obj.Parameters["myCompanyResult_CAUTHORISEDSIGNATORY"].Value = Lletter1.CAUTHORISEDSIGNATORY;
+                    obj.Parameters["myCompanyResult_CPRINTSIGNATURE"].Value = Lletter1.CPRINTSIGNATURE;
                 }
 
                 ReportModel model = new ReportModel(obj, _RptInternalRejectionAndClientModifyLetterParamSC.REPORTOUTPUTTYPE, lstResult, this, chkAuthorisedByControllerAllwaysEmail);
@@ -466,39 +467,39 @@ namespace BelmeRa.Report.Type.Letters
                     obj.Parameters["xrRFmO"].Value = RFmO;
                     obj.Parameters["xrRTO"].Value = RTO;
                     obj.Parameters["xrPrint"].Value = Company.Parameters.CPrintRunDate == "True" ? true : false;
-                    obj.Parameters["xrCOMPADDRESS_1"].Value = CompanyResult.CADDRESS1.Trim();
-                    obj.Parameters["xrCOMPADDRESS_2"].Value = CompanyResult.CADDRESS2;
-                    obj.Parameters["xrCOMPADDRESS_3"].Value = CompanyResult.CADDRESS3;
+                    obj.Parameters["xrCOMPADDRESS_1"].Value = _mySelectedCompanySC.CADDRESS1.Trim();
+                    obj.Parameters["xrCOMPADDRESS_2"].Value = _mySelectedCompanySC.CADDRESS2;
+                    obj.Parameters["xrCOMPADDRESS_3"].Value = _mySelectedCompanySC.CADDRESS3;
                     // This is built from CCITY and CPIN, not the combined CCOMPANYCITYSTATEPIN the
                     // other layouts use. Neither part is trimmed, so a city "C" and PIN "1" give
                     // "C , 1". A null part is treated as empty by string concatenation and does
                     // not throw.
-                    obj.Parameters["xrCOMPCODE"].Value = CompanyResult.CCITY + " , " + CompanyResult.CPIN;
+                    obj.Parameters["xrCOMPCODE"].Value = _mySelectedCompanySC.CCITY + " , " + _mySelectedCompanySC.CPIN;
                     // Only the CIN is shown under this name. It is empty when CIN is blank and
                     // never includes the PAN.
-                    obj.Parameters["xrTAXStatus"].Value = (CompanyResult.CCIN.Trim() != "" ? "CIN : " + CompanyResult.CCIN.Trim() : "");
-                    obj.Parameters["xrCOMPNAME"].Value = CompanyResult.CCOMPANYNAME.ToUpper();
-                    obj.Parameters["xrCOMPHEADER"].Value = CompanyResult.CCOMPANYNAME.ToUpper();
+                    obj.Parameters["xrTAXStatus"].Value = (_mySelectedCompanySC.CCIN.Trim() != "" ? "CIN : " + _mySelectedCompanySC.CCIN.Trim() : "");
+                    obj.Parameters["xrCOMPNAME"].Value = _mySelectedCompanySC.CCOMPANYNAME.ToUpper();
+                    obj.Parameters["xrCOMPHEADER"].Value = _mySelectedCompanySC.CCOMPANYNAME.ToUpper();
                     // Website is left out of this line for this layout because it is passed
                     // separately as xrCOMPWEBSITE.
                     obj.Parameters["xrCOMMUNICATION"].Value =
-                        ((CompanyResult.CTELEPHONE.Trim() != "" ? "Ph : " + CompanyResult.CTELEPHONE.Trim() : "")
-                        + (CompanyResult.CFAX.Trim() != "" ? "Fax : " + CompanyResult.CFAX.Trim() : "")
-                        + (CompanyResult.CEMAIL.Trim() != "" ? "E-Mail : " + CompanyResult.CEMAIL.Trim() : ""));
-                    obj.Parameters["xrCOMPWEBSITE"].Value = (CompanyResult.CWEBSITE.Trim() != "" ? "Web-site : " + CompanyResult.CWEBSITE.Trim() : "");
+                        ((_mySelectedCompanySC.CTELEPHONE.Trim() != "" ? "Ph : " + _mySelectedCompanySC.CTELEPHONE.Trim() : "")
+                        + (_mySelectedCompanySC.CFAX.Trim() != "" ? "Fax : " + _mySelectedCompanySC.CFAX.Trim() : "")
+                        + (_mySelectedCompanySC.CEMAIL.Trim() != "" ? "E-Mail : " + _mySelectedCompanySC.CEMAIL.Trim() : ""));
+                    obj.Parameters["xrCOMPWEBSITE"].Value = (_mySelectedCompanySC.CWEBSITE.Trim() != "" ? "Web-site : " + _mySelectedCompanySC.CWEBSITE.Trim() : "");
                     obj.Parameters["xrIsPrePrinted"].Value = string.IsNullOrWhiteSpace(Company.Parameters.CPrePrinted) ? "N" : Company.Parameters.CPrePrinted;
                     obj.Parameters["xrRPTOPT"].Value = _RptInternalRejectionAndClientModifyLetterParamSC.REPORTOUTPUTTYPE.ToString();
                     // This layout puts the trimmed registration number, with no label, into
                     // xrPANIN. The labelled PAN/CIN text goes to xrITPAN just below. A null
                     // CSTREGNUMBER throws here.
-                    obj.Parameters["xrPANIN"].Value = CompanyResult.CSTREGNUMBER.Trim();
+                    obj.Parameters["xrPANIN"].Value = _mySelectedCompanySC.CSTREGNUMBER.Trim();
                     obj.Parameters["xrITPAN"].Value = (
-                        (CompanyResult.CITPANNUMBER.Trim() != "" ? "PAN number : " + CompanyResult.CITPANNUMBER.Trim() + "\r\n" : "")
-                        + (CompanyResult.CCIN.Trim() != "" ? "CIN : " + CompanyResult.CCIN.Trim() : ""));
+                        (_mySelectedCompanySC.CITPANNUMBER.Trim() != "" ? "PAN number : " + _mySelectedCompanySC.CITPANNUMBER.Trim() + "\r\n" : "")
+                        + (_mySelectedCompanySC.CCIN.Trim() != "" ? "CIN : " + _mySelectedCompanySC.CCIN.Trim() : ""));
                     // Left out when the date text is empty or matches the listed value exactly.
                     obj.Parameters["xrRegistrationDATE"].Value = (
-                            CompanyResult.DSTREGDDATE.Date.GetString().Trim() != String.Empty && CompanyResult.DSTREGDDATE.Date.GetString().Trim() != "1900-01-01 00:00:00.000"
-                            ? "Date of registration : " + CompanyResult.DSTREGDDATE.Date.GetString().Trim()
+                            _mySelectedCompanySC.DSTREGDDATE.Date.GetString().Trim() != String.Empty && _mySelectedCompanySC.DSTREGDDATE.Date.GetString().Trim() != "1900-01-01 00:00:00.000"
+                            ? "Date of registration : " + _mySelectedCompanySC.DSTREGDDATE.Date.GetString().Trim()
                             : String.Empty);
                     // "/" follows the current culture's date separator.
                     obj.Parameters["xrFROMDATE"].Value = _RptInternalRejectionAndClientModifyLetterParamSC.DFROMDATE.ToString("dd/MM/yyyy");
@@ -507,10 +508,10 @@ namespace BelmeRa.Report.Type.Letters
                     obj.Parameters["xrMARGIN"].Value = Company.Parameters.NReportTop;
                     obj.Parameters["xrSORT"].Value = _RptInternalRejectionAndClientModifyLetterParamSC.NSORTORDER;
                     obj.Parameters["xrHTMLPW"].Value = Company.Parameters.NHTMLPASSWORD;
-                    if (myCompanyResult != null)
+                    if (Lletter1 != null)
                     {
-                        obj.Parameters["myCompanyResult_CAUTHORISEDSIGNATORY"].Value = myCompanyResult.CAUTHORISEDSIGNATORY;
-                        obj.Parameters["myCompanyResult_CPRINTSIGNATURE"].Value = myCompanyResult.CPRINTSIGNATURE;
+                        obj.Parameters["myCompanyResult_CAUTHORISEDSIGNATORY"].Value = Lletter1.CAUTHORISEDSIGNATORY;
+                        obj.Parameters["myCompanyResult_CPRINTSIGNATURE"].Value = Lletter1.CPRINTSIGNATURE;
                     }
 
                     ReportModel model = new ReportModel(obj, _RptInternalRejectionAndClientModifyLetterParamSC.REPORTOUTPUTTYPE, lstResult, this, chkAuthorisedByControllerAllwaysEmail);
@@ -534,26 +535,26 @@ namespace BelmeRa.Report.Type.Letters
                     obj.Parameters["xrRTO"].Value = RTO;
                     // Exact, case-sensitive "True" only.
                     obj.Parameters["xrPrint"].Value = Company.Parameters.CPrintRunDate == "True" ? true : false;
-                    obj.Parameters["xrCOMPADDRESS_1"].Value = CompanyResult.CADDRESS1.Trim();
-                    obj.Parameters["xrCOMPADDRESS_2"].Value = CompanyResult.CADDRESS2;
-                    obj.Parameters["xrCOMPADDRESS_3"].Value = CompanyResult.CADDRESS3;
-                    obj.Parameters["xrCOMPCODE"].Value = CompanyResult.CCOMPANYCITYSTATEPIN;
-                    obj.Parameters["xrCOMPNAME"].Value = CompanyResult.CCOMPANYNAME.ToUpper();
-                    obj.Parameters["xrCOMPHEADER"].Value = CompanyResult.CCOMPANYNAME.ToUpper();
+                    obj.Parameters["xrCOMPADDRESS_1"].Value = _mySelectedCompanySC.CADDRESS1.Trim();
+                    obj.Parameters["xrCOMPADDRESS_2"].Value = _mySelectedCompanySC.CADDRESS2;
+                    obj.Parameters["xrCOMPADDRESS_3"].Value = _mySelectedCompanySC.CADDRESS3;
+                    obj.Parameters["xrCOMPCODE"].Value = _mySelectedCompanySC.CCOMPANYCITYSTATEPIN;
+                    obj.Parameters["xrCOMPNAME"].Value = _mySelectedCompanySC.CCOMPANYNAME.ToUpper();
+                    obj.Parameters["xrCOMPHEADER"].Value = _mySelectedCompanySC.CCOMPANYNAME.ToUpper();
                     obj.Parameters["xrCOMMUNICATION"].Value =
-                        ((CompanyResult.CTELEPHONE.Trim() != "" ? "Ph : " + CompanyResult.CTELEPHONE.Trim() : "")
-                        + (CompanyResult.CFAX.Trim() != "" ? "Fax : " + CompanyResult.CFAX.Trim() : "")
-                        + (CompanyResult.CEMAIL.Trim() != "" ? "E-Mail : " + CompanyResult.CEMAIL.Trim() : "")
-                        + (CompanyResult.CWEBSITE.Trim() != "" ? "Web-site : " + CompanyResult.CWEBSITE.Trim() : ""));
+                        ((_mySelectedCompanySC.CTELEPHONE.Trim() != "" ? "Ph : " + _mySelectedCompanySC.CTELEPHONE.Trim() : "")
+                        + (_mySelectedCompanySC.CFAX.Trim() != "" ? "Fax : " + _mySelectedCompanySC.CFAX.Trim() : "")
+                        + (_mySelectedCompanySC.CEMAIL.Trim() != "" ? "E-Mail : " + _mySelectedCompanySC.CEMAIL.Trim() : "")
+                        + (_mySelectedCompanySC.CWEBSITE.Trim() != "" ? "Web-site : " + _mySelectedCompanySC.CWEBSITE.Trim() : ""));
                     obj.Parameters["xrIsPrePrinted"].Value = string.IsNullOrWhiteSpace(Company.Parameters.CPrePrinted) ? "N" : Company.Parameters.CPrePrinted;
                     obj.Parameters["xrRPTOPT"].Value = _RptInternalRejectionAndClientModifyLetterParamSC.REPORTOUTPUTTYPE.ToString();
                     obj.Parameters["xrPANIN"].Value = (
-                        (CompanyResult.CITPANNUMBER.Trim() != "" ? "PAN number : " + CompanyResult.CITPANNUMBER.Trim() + "\r\n" : "")
-                        + (CompanyResult.CCIN.Trim() != "" ? "CIN : " + CompanyResult.CCIN.Trim() : ""));
+                        (_mySelectedCompanySC.CITPANNUMBER.Trim() != "" ? "PAN number : " + _mySelectedCompanySC.CITPANNUMBER.Trim() + "\r\n" : "")
+                        + (_mySelectedCompanySC.CCIN.Trim() != "" ? "CIN : " + _mySelectedCompanySC.CCIN.Trim() : ""));
                     // Left out when the date text is empty or matches the listed value exactly.
                     obj.Parameters["xrRegistrationDATE"].Value = (
-                            CompanyResult.DSTREGDDATE.Date.GetString().Trim() != String.Empty && CompanyResult.DSTREGDDATE.Date.GetString().Trim() != "1900-01-01 00:00:00.000"
-                            ? "Date of registration : " + CompanyResult.DSTREGDDATE.Date.GetString().Trim()
+                            _mySelectedCompanySC.DSTREGDDATE.Date.GetString().Trim() != String.Empty && _mySelectedCompanySC.DSTREGDDATE.Date.GetString().Trim() != "1900-01-01 00:00:00.000"
+                            ? "Date of registration : " + _mySelectedCompanySC.DSTREGDDATE.Date.GetString().Trim()
                             : String.Empty);
                     obj.Parameters["xrFROMDATE"].Value = _RptInternalRejectionAndClientModifyLetterParamSC.DFROMDATE.ToString("dd/MM/yyyy");
                     obj.Parameters["xrTODATE"].Value = _RptInternalRejectionAndClientModifyLetterParamSC.DTODATE.ToString("dd/MM/yyyy");
@@ -561,10 +562,10 @@ namespace BelmeRa.Report.Type.Letters
                     obj.Parameters["xrMARGIN"].Value = Company.Parameters.NReportTop;
                     obj.Parameters["xrSORT"].Value = _RptInternalRejectionAndClientModifyLetterParamSC.NSORTORDER;
                     obj.Parameters["xrHTMLPW"].Value = Company.Parameters.NHTMLPASSWORD;
-                    if (myCompanyResult != null)
+                    if (Lletter1 != null)
                     {
-                        obj.Parameters["myCompanyResult_CAUTHORISEDSIGNATORY"].Value = myCompanyResult.CAUTHORISEDSIGNATORY;
-                        obj.Parameters["myCompanyResult_CPRINTSIGNATURE"].Value = myCompanyResult.CPRINTSIGNATURE;
+                        obj.Parameters["myCompanyResult_CAUTHORISEDSIGNATORY"].Value = Lletter1.CAUTHORISEDSIGNATORY;
+                        obj.Parameters["myCompanyResult_CPRINTSIGNATURE"].Value = Lletter1.CPRINTSIGNATURE;
                     }
 
                     ReportModel model = new ReportModel(obj, _RptInternalRejectionAndClientModifyLetterParamSC.REPORTOUTPUTTYPE, lstResult, this, chkAuthorisedByControllerAllwaysEmail);
@@ -589,26 +590,26 @@ namespace BelmeRa.Report.Type.Letters
                 obj.Parameters["xrRTO"].Value = RTO;
                 // Exact, case-sensitive "True" only.
                 obj.Parameters["xrPrint"].Value = Company.Parameters.CPrintRunDate == "True" ? true : false;
-                obj.Parameters["xrCOMPADDRESS_1"].Value = CompanyResult.CADDRESS1.Trim();
-                obj.Parameters["xrCOMPADDRESS_2"].Value = CompanyResult.CADDRESS2;
-                obj.Parameters["xrCOMPADDRESS_3"].Value = CompanyResult.CADDRESS3;
-                obj.Parameters["xrCOMPCODE"].Value = CompanyResult.CCOMPANYCITYSTATEPIN;
-                obj.Parameters["xrCOMPNAME"].Value = CompanyResult.CCOMPANYNAME.ToUpper();
-                obj.Parameters["xrCOMPHEADER"].Value = CompanyResult.CCOMPANYNAME.ToUpper();
+                obj.Parameters["xrCOMPADDRESS_1"].Value = _mySelectedCompanySC.CADDRESS1.Trim();
+                obj.Parameters["xrCOMPADDRESS_2"].Value = _mySelectedCompanySC.CADDRESS2;
+                obj.Parameters["xrCOMPADDRESS_3"].Value = _mySelectedCompanySC.CADDRESS3;
+                obj.Parameters["xrCOMPCODE"].Value = _mySelectedCompanySC.CCOMPANYCITYSTATEPIN;
+                obj.Parameters["xrCOMPNAME"].Value = _mySelectedCompanySC.CCOMPANYNAME.ToUpper();
+                obj.Parameters["xrCOMPHEADER"].Value = _mySelectedCompanySC.CCOMPANYNAME.ToUpper();
                 obj.Parameters["xrCOMMUNICATION"].Value =
-                    ((CompanyResult.CTELEPHONE.Trim() != "" ? "Ph : " + CompanyResult.CTELEPHONE.Trim() : "")
-                    + (CompanyResult.CFAX.Trim() != "" ? "Fax : " + CompanyResult.CFAX.Trim() : "")
-                    + (CompanyResult.CEMAIL.Trim() != "" ? "E-Mail : " + CompanyResult.CEMAIL.Trim() : "")
-                    + (CompanyResult.CWEBSITE.Trim() != "" ? "Web-site : " + CompanyResult.CWEBSITE.Trim() : ""));
+                    ((_mySelectedCompanySC.CTELEPHONE.Trim() != "" ? "Ph : " + _mySelectedCompanySC.CTELEPHONE.Trim() : "")
+                    + (_mySelectedCompanySC.CFAX.Trim() != "" ? "Fax : " + _mySelectedCompanySC.CFAX.Trim() : "")
+                    + (_mySelectedCompanySC.CEMAIL.Trim() != "" ? "E-Mail : " + _mySelectedCompanySC.CEMAIL.Trim() : "")
+                    + (_mySelectedCompanySC.CWEBSITE.Trim() != "" ? "Web-site : " + _mySelectedCompanySC.CWEBSITE.Trim() : ""));
                 obj.Parameters["xrIsPrePrinted"].Value = string.IsNullOrWhiteSpace(Company.Parameters.CPrePrinted) ? "N" : Company.Parameters.CPrePrinted;
                 obj.Parameters["xrRPTOPT"].Value = _RptInternalRejectionAndClientModifyLetterParamSC.REPORTOUTPUTTYPE.ToString();
                 obj.Parameters["xrPANIN"].Value = (
-                     (CompanyResult.CITPANNUMBER.Trim() != "" ? "PAN number : " + CompanyResult.CITPANNUMBER.Trim() + "\r\n" : "")
-                    + (CompanyResult.CCIN.Trim() != "" ? "CIN : " + CompanyResult.CCIN.Trim() : ""));
+                     (_mySelectedCompanySC.CITPANNUMBER.Trim() != "" ? "PAN number : " + _mySelectedCompanySC.CITPANNUMBER.Trim() + "\r\n" : "")
+                    + (_mySelectedCompanySC.CCIN.Trim() != "" ? "CIN : " + _mySelectedCompanySC.CCIN.Trim() : ""));
                 // Left out when the date text is empty or matches the listed value exactly.
                 obj.Parameters["xrRegistrationDATE"].Value = (
-                            CompanyResult.DSTREGDDATE.Date.GetString().Trim() != String.Empty && CompanyResult.DSTREGDDATE.Date.GetString().Trim() != "1900-01-01 00:00:00.000"
-                            ? "Date of registration : " + CompanyResult.DSTREGDDATE.Date.GetString().Trim()
+                            _mySelectedCompanySC.DSTREGDDATE.Date.GetString().Trim() != String.Empty && _mySelectedCompanySC.DSTREGDDATE.Date.GetString().Trim() != "1900-01-01 00:00:00.000"
+                            ? "Date of registration : " + _mySelectedCompanySC.DSTREGDDATE.Date.GetString().Trim()
                             : String.Empty);
                 obj.Parameters["xrFROMDATE"].Value = _RptInternalRejectionAndClientModifyLetterParamSC.DFROMDATE.ToString("dd/MM/yyyy");
                 obj.Parameters["xrTODATE"].Value = _RptInternalRejectionAndClientModifyLetterParamSC.DTODATE.ToString("dd/MM/yyyy");
@@ -616,10 +617,10 @@ namespace BelmeRa.Report.Type.Letters
                 obj.Parameters["xrMARGIN"].Value = Company.Parameters.NReportTop;
                 obj.Parameters["xrSORT"].Value = _RptInternalRejectionAndClientModifyLetterParamSC.NSORTORDER;
                 obj.Parameters["xrHTMLPW"].Value = Company.Parameters.NHTMLPASSWORD;
-                if (myCompanyResult != null)
+                if (Lletter1 != null)
                 {
-                    obj.Parameters["myCompanyResult_CAUTHORISEDSIGNATORY"].Value = myCompanyResult.CAUTHORISEDSIGNATORY;
-                    obj.Parameters["myCompanyResult_CPRINTSIGNATURE"].Value = myCompanyResult.CPRINTSIGNATURE;
+                    obj.Parameters["myCompanyResult_CAUTHORISEDSIGNATORY"].Value = Lletter1.CAUTHORISEDSIGNATORY;
+                    obj.Parameters["myCompanyResult_CPRINTSIGNATURE"].Value = Lletter1.CPRINTSIGNATURE;
                 }
 
                 ReportModel model = new ReportModel(obj, _RptInternalRejectionAndClientModifyLetterParamSC.REPORTOUTPUTTYPE, lstResult, this, chkAuthorisedByControllerAllwaysEmail);
@@ -643,26 +644,26 @@ namespace BelmeRa.Report.Type.Letters
                 obj.Parameters["xrRTO"].Value = RTO;
                 // Exact, case-sensitive "True" only.
                 obj.Parameters["xrPrint"].Value = Company.Parameters.CPrintRunDate == "True" ? true : false;
-                obj.Parameters["xrCOMPADDRESS_1"].Value = CompanyResult.CADDRESS1.Trim();
-                obj.Parameters["xrCOMPADDRESS_2"].Value = CompanyResult.CADDRESS2;
-                obj.Parameters["xrCOMPADDRESS_3"].Value = CompanyResult.CADDRESS3;
-                obj.Parameters["xrCOMPCODE"].Value = CompanyResult.CCOMPANYCITYSTATEPIN;
-                obj.Parameters["xrCOMPNAME"].Value = CompanyResult.CCOMPANYNAME.ToUpper();
-                obj.Parameters["xrCOMPHEADER"].Value = CompanyResult.CCOMPANYNAME.ToUpper();
+                obj.Parameters["xrCOMPADDRESS_1"].Value = _mySelectedCompanySC.CADDRESS1.Trim();
+                obj.Parameters["xrCOMPADDRESS_2"].Value = _mySelectedCompanySC.CADDRESS2;
+                obj.Parameters["xrCOMPADDRESS_3"].Value = _mySelectedCompanySC.CADDRESS3;
+                obj.Parameters["xrCOMPCODE"].Value = _mySelectedCompanySC.CCOMPANYCITYSTATEPIN;
+                obj.Parameters["xrCOMPNAME"].Value = _mySelectedCompanySC.CCOMPANYNAME.ToUpper();
+                obj.Parameters["xrCOMPHEADER"].Value = _mySelectedCompanySC.CCOMPANYNAME.ToUpper();
                 obj.Parameters["xrCOMMUNICATION"].Value =
-                    ((CompanyResult.CTELEPHONE.Trim() != "" ? "Ph : " + CompanyResult.CTELEPHONE.Trim() : "")
-                    + (CompanyResult.CFAX.Trim() != "" ? "Fax : " + CompanyResult.CFAX.Trim() : "")
-                    + (CompanyResult.CEMAIL.Trim() != "" ? "E-Mail : " + CompanyResult.CEMAIL.Trim() : "")
-                    + (CompanyResult.CWEBSITE.Trim() != "" ? "Web-site : " + CompanyResult.CWEBSITE.Trim() : ""));
+                    ((_mySelectedCompanySC.CTELEPHONE.Trim() != "" ? "Ph : " + _mySelectedCompanySC.CTELEPHONE.Trim() : "")
+                    + (_mySelectedCompanySC.CFAX.Trim() != "" ? "Fax : " + _mySelectedCompanySC.CFAX.Trim() : "")
+                    + (_mySelectedCompanySC.CEMAIL.Trim() != "" ? "E-Mail : " + _mySelectedCompanySC.CEMAIL.Trim() : "")
+                    + (_mySelectedCompanySC.CWEBSITE.Trim() != "" ? "Web-site : " + _mySelectedCompanySC.CWEBSITE.Trim() : ""));
                 obj.Parameters["xrIsPrePrinted"].Value = string.IsNullOrWhiteSpace(Company.Parameters.CPrePrinted) ? "N" : Company.Parameters.CPrePrinted;
                 obj.Parameters["xrRPTOPT"].Value = _RptInternalRejectionAndClientModifyLetterParamSC.REPORTOUTPUTTYPE.ToString();
                 obj.Parameters["xrPANIN"].Value = (
-                     (CompanyResult.CITPANNUMBER.Trim() != "" ? "PAN number : " + CompanyResult.CITPANNUMBER.Trim() + "\r\n" : "")
-                    + (CompanyResult.CCIN.Trim() != "" ? "CIN : " + CompanyResult.CCIN.Trim() : ""));
+                     (_mySelectedCompanySC.CITPANNUMBER.Trim() != "" ? "PAN number : " + _mySelectedCompanySC.CITPANNUMBER.Trim() + "\r\n" : "")
+                    + (_mySelectedCompanySC.CCIN.Trim() != "" ? "CIN : " + _mySelectedCompanySC.CCIN.Trim() : ""));
                 // Left out when the date text is empty or matches the listed value exactly.
                 obj.Parameters["xrRegistrationDATE"].Value = (
-                            CompanyResult.DSTREGDDATE.Date.GetString().Trim() != String.Empty && CompanyResult.DSTREGDDATE.Date.GetString().Trim() != "1900-01-01 00:00:00.000"
-                            ? "Date of registration : " + CompanyResult.DSTREGDDATE.Date.GetString().Trim()
+                            _mySelectedCompanySC.DSTREGDDATE.Date.GetString().Trim() != String.Empty && _mySelectedCompanySC.DSTREGDDATE.Date.GetString().Trim() != "1900-01-01 00:00:00.000"
+                            ? "Date of registration : " + _mySelectedCompanySC.DSTREGDDATE.Date.GetString().Trim()
                             : String.Empty);
                 obj.Parameters["xrFROMDATE"].Value = _RptInternalRejectionAndClientModifyLetterParamSC.DFROMDATE.ToString("dd/MM/yyyy");
                 obj.Parameters["xrTODATE"].Value = _RptInternalRejectionAndClientModifyLetterParamSC.DTODATE.ToString("dd/MM/yyyy");
@@ -670,10 +671,10 @@ namespace BelmeRa.Report.Type.Letters
                 obj.Parameters["xrMARGIN"].Value = Company.Parameters.NReportTop;
                 obj.Parameters["xrSORT"].Value = _RptInternalRejectionAndClientModifyLetterParamSC.NSORTORDER;
                 obj.Parameters["xrHTMLPW"].Value = Company.Parameters.NHTMLPASSWORD;
-                if (myCompanyResult != null)
+                if (Lletter1 != null)
                 {
-                    obj.Parameters["myCompanyResult_CAUTHORISEDSIGNATORY"].Value = myCompanyResult.CAUTHORISEDSIGNATORY;
-                    obj.Parameters["myCompanyResult_CPRINTSIGNATURE"].Value = myCompanyResult.CPRINTSIGNATURE;
+                    obj.Parameters["myCompanyResult_CAUTHORISEDSIGNATORY"].Value = Lletter1.CAUTHORISEDSIGNATORY;
+                    obj.Parameters["myCompanyResult_CPRINTSIGNATURE"].Value = Lletter1.CPRINTSIGNATURE;
                 }
 
                 ReportModel model = new ReportModel(obj, _RptInternalRejectionAndClientModifyLetterParamSC.REPORTOUTPUTTYPE, lstResult, this, chkAuthorisedByControllerAllwaysEmail);

@@ -182,7 +182,7 @@ namespace BelmeRa.Report.Type.Letters
 
         private void SetServiceChannel()
         {
-            portalClient = ServiceFactory.GetMainReportClient();
+            portalClient = ServiceFactory.GetMainReportSrvClient();
             portalClient.GetBoSingleForDematClientRejectionCompleted += new EventHandler<MainReportRef.GetBoSingleForDematClientRejectionCompletedEventArgs>(_MainReportSrvClient_GetBoSingleForDematClientRejectionCompleted);
             portalClient.GetBoSingleClientDematSetupLetterCompleted += new EventHandler<MainReportRef.GetBoSingleClientDematSetupLetterCompletedEventArgs>(_MainReportSrvClient_GetBoSingleClientDematSetupLetterCompleted);
             portalClient.GetDrnSingleClientDematSetupLetterCompleted += new EventHandler<MainReportRef.GetDrnSingleClientDematSetupLetterCompletedEventArgs>(_MainReportSrvClient_GetDrnSingleClientDematSetupLetterCompleted);
@@ -198,7 +198,7 @@ namespace BelmeRa.Report.Type.Letters
             portalClient.GetReportmsgCompleted += new EventHandler<MainReportRef.GetReportmsgCompletedEventArgs>(_MainReportSrvClient_GetReportmsgCompleted);
             // Messages are fetched by this fixed key. The result is written to CDetailsMsg and
             // CFooterMsg, which are bound to the two memo editors.
-            portalClient.GetReportmsgAstnc("CLIENT DEMAT LETTER", null);
+            portalClient.GetReportmsgAsync("CLIENT DEMAT LETTER", null);
         }
 
         /// <summary>

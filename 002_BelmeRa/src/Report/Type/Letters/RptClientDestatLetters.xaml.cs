@@ -11,6 +11,7 @@ using BelmeRa.Model;
 using BelmeRa.Model.Reports;
 using BelmeRa.Report.Controls;
 using BelmeRa.Report.Helper;
+using BelmeRa.Resources;
 using BelmeRa.Report.PrintFile;
 using BelmeRa.Report.Rpt.MainReports.Letters;
 using BelmeRa.Report.ReportConfiguration.Letters;
@@ -509,8 +510,8 @@ public partial class RptClientDestatLetters : IBaseControl
                                                                       ((_CompanySC.CWEBSITE.Trim() != "") ? ("Web Id - " + _CompanySC.CWEBSITE.Trim()) : "");
 
             _Report.Parameters[ReportParam.FROMDATE].Value = _RptClientDestatLettersParamSC.DFROMDATE.ToString("dd-MMM-yyyy");
-            // A blank pre-printed setting is sent as Constants.No.
-            _Report.Parameters[ReportParam.COMPANYLETTERHEAD].Value = (string.IsNullOrWhiteSpace(Company.Parameters.CPrePrinted)) ? Constants.No : Company.Parameters.CPrePrinted;
+            // A blank pre-printed setting is sent as Constants.NO.
+            _Report.Parameters[ReportParam.COMPANYLETTERHEAD].Value = (string.IsNullOrWhiteSpace(Company.Parameters.CPrePrinted)) ? Constants.NO : Company.Parameters.CPrePrinted;
             _Report.Parameters[ReportParam.OUTPUTTYPE].Value = _RptClientDestatLettersParamSC.REPORTOUTPUTTYPE.ToString();
             // Each non-empty part keeps a trailing ", ". PAN "P1" with a blank CIN gives "PAN  -
             // P1, ", with two spaces before the dash.
@@ -563,7 +564,7 @@ public partial class RptClientDestatLetters : IBaseControl
                                                                       ((_CompanySC.CWEBSITE.Trim() != "") ? ("Web Id - " + _CompanySC.CWEBSITE.Trim()) : "");
 
             _Report.Parameters[ReportParam.FROMDATE].Value = _RptClientDestatLettersParamSC.DFROMDATE.ToString("dd-MMM-yyyy");
-            _Report.Parameters[ReportParam.COMPANYLETTERHEAD].Value = (string.IsNullOrWhiteSpace(Company.Parameters.CPrePrinted)) ? Constants.No : Company.Parameters.CPrePrinted;
+            _Report.Parameters[ReportParam.COMPANYLETTERHEAD].Value = (string.IsNullOrWhiteSpace(Company.Parameters.CPrePrinted)) ? Constants.NO : Company.Parameters.CPrePrinted;
             _Report.Parameters[ReportParam.OUTPUTTYPE].Value = _RptClientDestatLettersParamSC.REPORTOUTPUTTYPE.ToString();
             _Report.Parameters[ReportParam.COMPANY_PAN_CIN].Value = (_CompanySC.CITPANNUMBER.Trim() != "" ? "PAN  - " + _CompanySC.CITPANNUMBER.Trim() + ", " : "") +
                                                                     (_CompanySC.CCIN.Trim() != "" ? "CIN  - " + _CompanySC.CCIN.Trim() + ", " : "");
@@ -608,7 +609,7 @@ public partial class RptClientDestatLetters : IBaseControl
                                                                       ((_CompanySC.CWEBSITE.Trim() != "") ? ("Web Id - " + _CompanySC.CWEBSITE.Trim()) : "");
 
             _Report.Parameters[ReportParam.FROMDATE].Value = _RptClientDestatLettersParamSC.DFROMDATE.ToString("dd-MMM-yyyy");
-            _Report.Parameters[ReportParam.COMPANYLETTERHEAD].Value = (string.IsNullOrWhiteSpace(Company.Parameters.CPrePrinted)) ? Constants.No : Company.Parameters.CPrePrinted;
+            _Report.Parameters[ReportParam.COMPANYLETTERHEAD].Value = (string.IsNullOrWhiteSpace(Company.Parameters.CPrePrinted)) ? Constants.NO : Company.Parameters.CPrePrinted;
             _Report.Parameters[ReportParam.OUTPUTTYPE].Value = _RptClientDestatLettersParamSC.REPORTOUTPUTTYPE.ToString();
             _Report.Parameters[ReportParam.COMPANY_PAN_CIN].Value = (_CompanySC.CITPANNUMBER.Trim() != "" ? "PAN  - " + _CompanySC.CITPANNUMBER.Trim() + ", " : "") +
                                                                     (_CompanySC.CCIN.Trim() != "" ? "CIN  - " + _CompanySC.CCIN.Trim() + ", " : "");
@@ -653,7 +654,7 @@ public partial class RptClientDestatLetters : IBaseControl
                                                                       ((_CompanySC.CWEBSITE.Trim() != "") ? ("Web Id - " + _CompanySC.CWEBSITE.Trim()) : "");
 
             _Report.Parameters[ReportParam.FROMDATE].Value = _RptClientDestatLettersParamSC.DFROMDATE.ToString("dd-MMM-yyyy");
-            _Report.Parameters[ReportParam.COMPANYLETTERHEAD].Value = (string.IsNullOrWhiteSpace(Company.Parameters.CPrePrinted)) ? Constants.No : Company.Parameters.CPrePrinted;
+            _Report.Parameters[ReportParam.COMPANYLETTERHEAD].Value = (string.IsNullOrWhiteSpace(Company.Parameters.CPrePrinted)) ? Constants.NO : Company.Parameters.CPrePrinted;
             _Report.Parameters[ReportParam.OUTPUTTYPE].Value = _RptClientDestatLettersParamSC.REPORTOUTPUTTYPE.ToString();
             _Report.Parameters[ReportParam.COMPANY_PAN_CIN].Value = (_CompanySC.CITPANNUMBER.Trim() != "" ? "PAN  - " + _CompanySC.CITPANNUMBER.Trim() + ", " : "") +
                                                                     (_CompanySC.CCIN.Trim() != "" ? "CIN  - " + _CompanySC.CCIN.Trim() + ", " : "");

@@ -4,6 +4,7 @@ using BelmeRa.Model;
 using BelmeRa.Model.Reports;
 using BelmeRa.Report.Controls;
 using BelmeRa.Report.Helper;
+using BelmeRa.Resources;
 using BelmeRa.Report.PrintFile;
 using BelmeRa.Report.Rpt.MainReports.Letters;
 using BelmeRa.Report.ReportConfiguration.Letters;

@@ -62,7 +62,7 @@ namespace BelmeRa.Report.Type.Letters
         public RptClientRestatLetter(WindowType vWindowType)
         {
             InitializeComponent();
-            service = ServiceFactory.CreateMainReportService();
+            service = ServiceFactory.GetMainReportSrvClient();
             service.GetClientListForRestatSetupAndRejectionCompleted += new EventHandler<GetClientListForRestatSetupAndRejectionCompletedEventArgs>(_MainReportSrvClient_GetClientListForRestatSetupAndRejectionCompleted);
             service.GetRestatSetupAndRejectionLetterDataCompleted += new EventHandler<GetRestatSetupAndRejectionLetterDataCompletedEventArgs>(_MainReportSrvClient_GetRestatSetupAndRejectionLetterDataCompleted);
             service.GetDRNNoListForClientRestatSetupAndRejectionLettersCompleted += new EventHandler<GetDRNNoListForClientRestatSetupAndRejectionLettersCompletedEventArgs>(_MainReportSrvClient_GetDRNNoListForClientRestatSetupAndRejectionLettersCompleted);
@@ -84,7 +84,7 @@ namespace BelmeRa.Report.Type.Letters
         public RptClientRestatLetter(WindowType vWindowType, string vDrfStringList, bool vrejection)
         {
             InitializeComponent();
-            service = ServiceFactory.CreateMainReportService();
+            service = ServiceFactory.GetMainReportSrvClient();
             service.GetClientListForRestatSetupAndRejectionCompleted += new EventHandler<GetClientListForRestatSetupAndRejectionCompletedEventArgs>(_MainReportSrvClient_GetClientListForRestatSetupAndRejectionCompleted);
             service.GetRestatSetupAndRejectionLetterDataCompleted += new EventHandler<GetRestatSetupAndRejectionLetterDataCompletedEventArgs>(_MainReportSrvClient_GetRestatSetupAndRejectionLetterDataCompleted);
             service.GetDRNNoListForClientRestatSetupAndRejectionLettersCompleted += new EventHandler<GetDRNNoListForClientRestatSetupAndRejectionLettersCompletedEventArgs>(_MainReportSrvClient_GetDRNNoListForClientRestatSetupAndRejectionLettersCompleted);

@@ -54,27 +54,27 @@ namespace BelmeRa.Report.Type.Letters
                     String CompanyAddress = String.Empty;
                     // The whitespace guard means the trimmed line has at least one character, so
                     // the Length - 1 substring below cannot go out of range.
-                    if (!string.IsNullOrWhiteSpace(CurrentCompany.CADDRESS1))
+                    if (!string.IsNullOrWhiteSpace(_CompanySc.CADDRESS1))
                     {
                         // The comma test yields an empty string on both arms, so each trimmed line
                         // is appended as it stands, with no separator. For example, "12 Main Rd,"
                         // then "Sector 5" give "12 Main Rd,Sector 5". A line without a trailing
                         // comma runs straight into the next one.
-                        CompanyAddress = CurrentCompany.CADDRESS1.Trim() + (((CurrentCompany.CADDRESS1.Trim().Length > 0) ? (CurrentCompany.CADDRESS1.Trim().Substring(CurrentCompany.CADDRESS1.Trim().Length - 1, 1) == "," ? "" : "") : "") + "");
+                        CompanyAddress = _CompanySc.CADDRESS1.Trim() + (((_CompanySc.CADDRESS1.Trim().Length > 0) ? (_CompanySc.CADDRESS1.Trim().Substring(_CompanySc.CADDRESS1.Trim().Length - 1, 1) == "," ? "" : "") : "") + "");
                     }
-                    if (!string.IsNullOrWhiteSpace(CurrentCompany.CADDRESS2))
-                        CompanyAddress = CompanyAddress + CurrentCompany.CADDRESS2.Trim() + (((CurrentCompany.CADDRESS2.Trim().Length > 0) ? (CurrentCompany.CADDRESS2.Trim().Substring(CurrentCompany.CADDRESS2.Trim().Length - 1, 1) == "," ? "" : "") : "") + "");
-                    if (!string.IsNullOrWhiteSpace(CurrentCompany.CADDRESS3))
-                        CompanyAddress = CompanyAddress + CurrentCompany.CADDRESS3.Trim() + (((CurrentCompany.CADDRESS3.Trim().Length > 0) ? (CurrentCompany.CADDRESS3.Trim().Substring(CurrentCompany.CADDRESS3.Trim().Length - 1, 1) == "," ? "" : "") : "") + "");
+                    if (!string.IsNullOrWhiteSpace(_CompanySc.CADDRESS2))
+                        CompanyAddress = CompanyAddress + _CompanySc.CADDRESS2.Trim() + (((_CompanySc.CADDRESS2.Trim().Length > 0) ? (_CompanySc.CADDRESS2.Trim().Substring(_CompanySc.CADDRESS2.Trim().Length - 1, 1) == "," ? "" : "") : "") + "");
+                    if (!string.IsNullOrWhiteSpace(_CompanySc.CADDRESS3))
+                        CompanyAddress = CompanyAddress + _CompanySc.CADDRESS3.Trim() + (((_CompanySc.CADDRESS3.Trim().Length > 0) ? (_CompanySc.CADDRESS3.Trim().Substring(_CompanySc.CADDRESS3.Trim().Length - 1, 1) == "," ? "" : "") : "") + "");
                     // City, state and pin go last, and they are joined the same way, with nothing
                     // between them and the previous line.
-                    if (!string.IsNullOrWhiteSpace(CurrentCompany.CCOMPANYCITYSTATEPIN))
-                        CompanyAddress = CompanyAddress + CurrentCompany.CCOMPANYCITYSTATEPIN.Trim();
+                    if (!string.IsNullOrWhiteSpace(_CompanySc.CCOMPANYCITYSTATEPIN))
+                        CompanyAddress = CompanyAddress + _CompanySc.CCOMPANYCITYSTATEPIN.Trim();
 
                     r_CHDB.Parameters["AddressHead"].Value = CompanyAddress;
                     // ToUpper uses the current culture's casing rules.
-                    r_CHDB.Parameters["CompanyNameAddressHead"].Value = CurrentCompany.CCOMPANYNAME.ToUpper();
-                    r_CHDB.Parameters["CompanyNameFotter"].Value = ((CurrentCompany.CTELEPHONE.Trim() != "") ? "Tel: " + CurrentCompany.CTELEPHONE.Trim() + ", " : "") + ((CurrentCompany.CFAX.Trim() != "") ? "Fax: " + CurrentCompany.CFAX.Trim() + ", " : "") + ((CurrentCompany.CEMAIL.Trim() != "") ? "E-Mail: " + CurrentCompany.CEMAIL.Trim() + ", " : "") + ((CurrentCompany.CWEBSITE.Trim() != "") ? "Web: " + CurrentCompany.CWEBSITE.Trim() : "");
+                    r_CHDB.Parameters["CompanyNameAddressHead"].Value = _CompanySc.CCOMPANYNAME.ToUpper();
+                    r_CHDB.Parameters["CompanyNameFotter"].Value = ((_CompanySc.CTELEPHONE.Trim() != "") ? "Tel: " + _CompanySc.CTELEPHONE.Trim() + ", " : "") + ((_CompanySc.CFAX.Trim() != "") ? "Fax: " + _CompanySc.CFAX.Trim() + ", " : "") + ((_CompanySc.CEMAIL.Trim() != "") ? "E-Mail: " + _CompanySc.CEMAIL.Trim() + ", " : "") + ((_CompanySc.CWEBSITE.Trim() != "") ? "Web: " + _CompanySc.CWEBSITE.Trim() : "");
                     // Dates reach the report as dd-MM-yyyy text rather than as DateTime values.
                     // Day and month are always two digits, the year four, joined by dashes.
                     r_CHDB.Parameters["FromDate"].Value = _RptDormantCommonDebitDISCloseNoteLetterParamSC.DFROMDATE.ToString("dd-MM-yyyy");
@@ -87,7 +87,7 @@ namespace BelmeRa.Report.Type.Letters
                     r_CHDB.Parameters["SpecialNote"].Value = _RptDormantCommonDebitDISCloseNoteLetterParamSC.CSpecialNote;
                     // Both parts keep their trailing ", ". A PAN of "AB12" with a blank CIN gives
                     // "PAN No : AB12, ", and both blank give an empty string.
-                    r_CHDB.Parameters["PinCinNo"].Value = ((CurrentCompany.CITPANNUMBER.Trim() != "") ? "PAN No : " + CurrentCompany.CITPANNUMBER.Trim() + ", " : "") + ((CurrentCompany.CCIN.Trim() != "") ? "CIN No : " + CurrentCompany.CCIN.Trim() + ", " : "");
+                    r_CHDB.Parameters["PinCinNo"].Value = ((_CompanySc.CITPANNUMBER.Trim() != "") ? "PAN No : " + _CompanySc.CITPANNUMBER.Trim() + ", " : "") + ((_CompanySc.CCIN.Trim() != "") ? "CIN No : " + _CompanySc.CCIN.Trim() + ", " : "");
                     r_CHDB.Parameters["ToDate"].Value = _RptDormantCommonDebitDISCloseNoteLetterParamSC.DTODATE.ToString("dd-MM-yyyy");
                     // The header top gap comes from the company parameters, not from this run's
                     // parameter object.
@@ -98,10 +98,10 @@ namespace BelmeRa.Report.Type.Letters
                     r_CHDB.Parameters["CdslCDSLDigitalSign2Msg"].Value = Company.Parameters.CDIGITALSIGNMSG;
                     // With no signatory details loaded, both Sign_ parameters keep whatever
                     // default the report defines.
-                    if (SignatoryDetails != null)
+                    if (_PrintAuthoriseSignName != null)
                     {
-                        r_CHDB.Parameters["Sign_AuthorisedSignatory"].Value = SignatoryDetails.CAUTHORISEDSIGNATORY;
-                        r_CHDB.Parameters["Sign_PrintSignature"].Value = SignatoryDetails.CPRINTSIGNATURE;
+                        r_CHDB.Parameters["Sign_AuthorisedSignatory"].Value = _PrintAuthoriseSignName.CAUTHORISEDSIGNATORY;
+                        r_CHDB.Parameters["Sign_PrintSignature"].Value = _PrintAuthoriseSignName.CPRINTSIGNATURE;
                     }
                     // The model is built for every output type. Only PDF output adds a preview tab
                     // and clears IsLoading here.
@@ -130,35 +130,35 @@ namespace BelmeRa.Report.Type.Letters
                     r_CHDB.Parameters["IncludeFinance"].Value = _RptDormantCommonDebitDISCloseNoteLetterParamSC.IncludeFinance;
                     r_CHDB.Parameters["RunDateRunTime"].Value = _RptDormantCommonDebitDISCloseNoteLetterParamSC.bRunDateRunTime;
                     String CompanyAddress = String.Empty;
-                    if (!string.IsNullOrWhiteSpace(CurrentCompany.CADDRESS1))
+                    if (!string.IsNullOrWhiteSpace(_CompanySc.CADDRESS1))
                     {
-                        CompanyAddress = CurrentCompany.CADDRESS1.Trim() + (((CurrentCompany.CADDRESS1.Trim().Length > 0) ? (CurrentCompany.CADDRESS1.Trim().Substring(CurrentCompany.CADDRESS1.Trim().Length - 1, 1) == "," ? "" : "") : "") + "");
+                        CompanyAddress = _CompanySc.CADDRESS1.Trim() + (((_CompanySc.CADDRESS1.Trim().Length > 0) ? (_CompanySc.CADDRESS1.Trim().Substring(_CompanySc.CADDRESS1.Trim().Length - 1, 1) == "," ? "" : "") : "") + "");
                     }
-                    if (!string.IsNullOrWhiteSpace(CurrentCompany.CADDRESS2))
-                        CompanyAddress = CompanyAddress + CurrentCompany.CADDRESS2.Trim() + (((CurrentCompany.CADDRESS2.Trim().Length > 0) ? (CurrentCompany.CADDRESS2.Trim().Substring(CurrentCompany.CADDRESS2.Trim().Length - 1, 1) == "," ? "" : "") : "") + "");
-                    if (!string.IsNullOrWhiteSpace(CurrentCompany.CADDRESS3))
-                        CompanyAddress = CompanyAddress + CurrentCompany.CADDRESS3.Trim() + (((CurrentCompany.CADDRESS3.Trim().Length > 0) ? (CurrentCompany.CADDRESS3.Trim().Substring(CurrentCompany.CADDRESS3.Trim().Length - 1, 1) == "," ? "" : "") : "") + "");
-                    if (!string.IsNullOrWhiteSpace(CurrentCompany.CCOMPANYCITYSTATEPIN))
-                        CompanyAddress = CompanyAddress + CurrentCompany.CCOMPANYCITYSTATEPIN.Trim();
+                    if (!string.IsNullOrWhiteSpace(_CompanySc.CADDRESS2))
+                        CompanyAddress = CompanyAddress + _CompanySc.CADDRESS2.Trim() + (((_CompanySc.CADDRESS2.Trim().Length > 0) ? (_CompanySc.CADDRESS2.Trim().Substring(_CompanySc.CADDRESS2.Trim().Length - 1, 1) == "," ? "" : "") : "") + "");
+                    if (!string.IsNullOrWhiteSpace(_CompanySc.CADDRESS3))
+                        CompanyAddress = CompanyAddress + _CompanySc.CADDRESS3.Trim() + (((_CompanySc.CADDRESS3.Trim().Length > 0) ? (_CompanySc.CADDRESS3.Trim().Substring(_CompanySc.CADDRESS3.Trim().Length - 1, 1) == "," ? "" : "") : "") + "");
+                    if (!string.IsNullOrWhiteSpace(_CompanySc.CCOMPANYCITYSTATEPIN))
+                        CompanyAddress = CompanyAddress + _CompanySc.CCOMPANYCITYSTATEPIN.Trim();
 
                     r_CHDB.Parameters["AddressHead"].Value = CompanyAddress;
-                    r_CHDB.Parameters["CompanyNameAddressHead"].Value = CurrentCompany.CCOMPANYNAME.ToUpper();
-                    r_CHDB.Parameters["CompanyNameFotter"].Value = ((CurrentCompany.CTELEPHONE.Trim() != "") ? "Tel: " + CurrentCompany.CTELEPHONE.Trim() + ", " : "") + ((CurrentCompany.CFAX.Trim() != "") ? "Fax: " + CurrentCompany.CFAX.Trim() + ", " : "") + ((CurrentCompany.CEMAIL.Trim() != "") ? "E-Mail: " + CurrentCompany.CEMAIL.Trim() + ", " : "") + ((CurrentCompany.CWEBSITE.Trim() != "") ? "Web: " + CurrentCompany.CWEBSITE.Trim() : "");
+                    r_CHDB.Parameters["CompanyNameAddressHead"].Value = _CompanySc.CCOMPANYNAME.ToUpper();
+                    r_CHDB.Parameters["CompanyNameFotter"].Value = ((_CompanySc.CTELEPHONE.Trim() != "") ? "Tel: " + _CompanySc.CTELEPHONE.Trim() + ", " : "") + ((_CompanySc.CFAX.Trim() != "") ? "Fax: " + _CompanySc.CFAX.Trim() + ", " : "") + ((_CompanySc.CEMAIL.Trim() != "") ? "E-Mail: " + _CompanySc.CEMAIL.Trim() + ", " : "") + ((_CompanySc.CWEBSITE.Trim() != "") ? "Web: " + _CompanySc.CWEBSITE.Trim() : "");
                     r_CHDB.Parameters["FromDate"].Value = _RptDormantCommonDebitDISCloseNoteLetterParamSC.DFROMDATE.ToString("dd-MM-yyyy");
                     r_CHDB.Parameters["HeaderImagePath"].Value = (String.IsNullOrWhiteSpace(Company.Parameters.CPrePrinted)) ? "No" : Company.Parameters.CPrePrinted;
                     r_CHDB.Parameters["ReportOutPutType"].Value = _RptDormantCommonDebitDISCloseNoteLetterParamSC.REPORTOUTPUTTYPE.ToString();
                     r_CHDB.Parameters["SpecialNote"].Value = _RptDormantCommonDebitDISCloseNoteLetterParamSC.CSpecialNote;
-                    r_CHDB.Parameters["PinCinNo"].Value = ((CurrentCompany.CITPANNUMBER.Trim() != "") ? "PAN No : " + CurrentCompany.CITPANNUMBER.Trim() + ", " : "") + ((CurrentCompany.CCIN.Trim() != "") ? "CIN No : " + CurrentCompany.CCIN.Trim() + ", " : "");
+                    r_CHDB.Parameters["PinCinNo"].Value = ((_CompanySc.CITPANNUMBER.Trim() != "") ? "PAN No : " + _CompanySc.CITPANNUMBER.Trim() + ", " : "") + ((_CompanySc.CCIN.Trim() != "") ? "CIN No : " + _CompanySc.CCIN.Trim() + ", " : "");
                     r_CHDB.Parameters["ToDate"].Value = _RptDormantCommonDebitDISCloseNoteLetterParamSC.DTODATE.ToString("dd-MM-yyyy");
                     r_CHDB.Parameters["TPageHeaderTopGap"].Value = Company.Parameters.NReportTop;
                     r_CHDB.Parameters["SortOrder"].Value = _RptDormantCommonDebitDISCloseNoteLetterParamSC.NSORTORDER;
                     r_CHDB.Parameters["PdfPassword"].Value = Company.Parameters.NHTMLPASSWORD;
                     r_CHDB.Parameters["CompanyFinancialYear"].Value = Company.Current.CFINANCIALYEAR;
 
-                    if (SignatoryDetails != null)
+                    if (_PrintAuthoriseSignName != null)
                     {
-                        r_CHDB.Parameters["Sign_AuthorisedSignatory"].Value = SignatoryDetails.CAUTHORISEDSIGNATORY;
-                        r_CHDB.Parameters["Sign_PrintSignature"].Value = SignatoryDetails.CPRINTSIGNATURE;
+                        r_CHDB.Parameters["Sign_AuthorisedSignatory"].Value = _PrintAuthoriseSignName.CAUTHORISEDSIGNATORY;
+                        r_CHDB.Parameters["Sign_PrintSignature"].Value = _PrintAuthoriseSignName.CPRINTSIGNATURE;
                     }
                     // Same construction as the finance layout; the choice of layout is the only
                     // difference in what is shown.
@@ -185,25 +185,25 @@ namespace BelmeRa.Report.Type.Letters
                 r_Dormant.Parameters["Location"].Value = Location;
                 r_Dormant.Parameters["RunDateRunTime"].Value = _RptDormantCommonDebitDISCloseNoteLetterParamSC.bRunDateRunTime;
                 String CompanyAddress = String.Empty;
-                if (!string.IsNullOrWhiteSpace(CurrentCompany.CADDRESS1))
+                if (!string.IsNullOrWhiteSpace(_CompanySc.CADDRESS1))
                 {
-                    CompanyAddress = CurrentCompany.CADDRESS1.Trim() + (((CurrentCompany.CADDRESS1.Trim().Length > 0) ? (CurrentCompany.CADDRESS1.Trim().Substring(CurrentCompany.CADDRESS1.Trim().Length - 1, 1) == "," ? "" : "") : "") + "");
+                    CompanyAddress = _CompanySc.CADDRESS1.Trim() + (((_CompanySc.CADDRESS1.Trim().Length > 0) ? (_CompanySc.CADDRESS1.Trim().Substring(_CompanySc.CADDRESS1.Trim().Length - 1, 1) == "," ? "" : "") : "") + "");
                 }
-                if (!string.IsNullOrWhiteSpace(CurrentCompany.CADDRESS2))
-                    CompanyAddress = CompanyAddress + CurrentCompany.CADDRESS2.Trim() + (((CurrentCompany.CADDRESS2.Trim().Length > 0) ? (CurrentCompany.CADDRESS2.Trim().Substring(CurrentCompany.CADDRESS2.Trim().Length - 1, 1) == "," ? "" : "") : "") + "");
-                if (!string.IsNullOrWhiteSpace(CurrentCompany.CADDRESS3))
-                    CompanyAddress = CompanyAddress + CurrentCompany.CADDRESS3.Trim() + (((CurrentCompany.CADDRESS3.Trim().Length > 0) ? (CurrentCompany.CADDRESS3.Trim().Substring(CurrentCompany.CADDRESS3.Trim().Length - 1, 1) == "," ? "" : "") : "") + "");
-                if (!string.IsNullOrWhiteSpace(CurrentCompany.CCOMPANYCITYSTATEPIN))
-                    CompanyAddress = CompanyAddress + CurrentCompany.CCOMPANYCITYSTATEPIN.Trim();
+                if (!string.IsNullOrWhiteSpace(_CompanySc.CADDRESS2))
+                    CompanyAddress = CompanyAddress + _CompanySc.CADDRESS2.Trim() + (((_CompanySc.CADDRESS2.Trim().Length > 0) ? (_CompanySc.CADDRESS2.Trim().Substring(_CompanySc.CADDRESS2.Trim().Length - 1, 1) == "," ? "" : "") : "") + "");
+                if (!string.IsNullOrWhiteSpace(_CompanySc.CADDRESS3))
+                    CompanyAddress = CompanyAddress + _CompanySc.CADDRESS3.Trim() + (((_CompanySc.CADDRESS3.Trim().Length > 0) ? (_CompanySc.CADDRESS3.Trim().Substring(_CompanySc.CADDRESS3.Trim().Length - 1, 1) == "," ? "" : "") : "") + "");
+                if (!string.IsNullOrWhiteSpace(_CompanySc.CCOMPANYCITYSTATEPIN))
+                    CompanyAddress = CompanyAddress + _CompanySc.CCOMPANYCITYSTATEPIN.Trim();
 
                 r_Dormant.Parameters["AddressHead"].Value = CompanyAddress;
-                r_Dormant.Parameters["CompanyNameAddressHead"].Value = CurrentCompany.CCOMPANYNAME.ToUpper();
-                r_Dormant.Parameters["CompanyNameHead"].Value = CurrentCompany.CCOMPANYNAME.ToUpper();
-                r_Dormant.Parameters["CompanyNameFotter"].Value = ((CurrentCompany.CTELEPHONE.Trim() != "") ? "Tel: " + CurrentCompany.CTELEPHONE.Trim() + ", " : "") + ((CurrentCompany.CFAX.Trim() != "") ? "Fax: " + CurrentCompany.CFAX.Trim() + ", " : "") + ((CurrentCompany.CEMAIL.Trim() != "") ? "E-Mail: " + CurrentCompany.CEMAIL.Trim() + ", " : "") + ((CurrentCompany.CWEBSITE.Trim() != "") ? "Web: " + CurrentCompany.CWEBSITE.Trim() : "");
+                r_Dormant.Parameters["CompanyNameAddressHead"].Value = _CompanySc.CCOMPANYNAME.ToUpper();
+                r_Dormant.Parameters["CompanyNameHead"].Value = _CompanySc.CCOMPANYNAME.ToUpper();
+                r_Dormant.Parameters["CompanyNameFotter"].Value = ((_CompanySc.CTELEPHONE.Trim() != "") ? "Tel: " + _CompanySc.CTELEPHONE.Trim() + ", " : "") + ((_CompanySc.CFAX.Trim() != "") ? "Fax: " + _CompanySc.CFAX.Trim() + ", " : "") + ((_CompanySc.CEMAIL.Trim() != "") ? "E-Mail: " + _CompanySc.CEMAIL.Trim() + ", " : "") + ((_CompanySc.CWEBSITE.Trim() != "") ? "Web: " + _CompanySc.CWEBSITE.Trim() : "");
                 r_Dormant.Parameters["FromDate"].Value = _RptDormantCommonDebitDISCloseNoteLetterParamSC.DFROMDATE.ToString("dd-MM-yyyy");
                 r_Dormant.Parameters["HeaderImagePath"].Value = (String.IsNullOrWhiteSpace(Company.Parameters.CPrePrinted)) ? "No" : Company.Parameters.CPrePrinted;
                 r_Dormant.Parameters["ReportOutPutType"].Value = _RptDormantCommonDebitDISCloseNoteLetterParamSC.REPORTOUTPUTTYPE.ToString();
-                r_Dormant.Parameters["PinCinNo"].Value = ((CurrentCompany.CITPANNUMBER.Trim() != "") ? "PAN No : " + CurrentCompany.CITPANNUMBER.Trim() + ", " : "") + ((CurrentCompany.CCIN.Trim() != "") ? "CIN No : " + CurrentCompany.CCIN.Trim() + ", " : "");
+                r_Dormant.Parameters["PinCinNo"].Value = ((_CompanySc.CITPANNUMBER.Trim() != "") ? "PAN No : " + _CompanySc.CITPANNUMBER.Trim() + ", " : "") + ((_CompanySc.CCIN.Trim() != "") ? "CIN No : " + _CompanySc.CCIN.Trim() + ", " : "");
                 r_Dormant.Parameters["ToDate"].Value = _RptDormantCommonDebitDISCloseNoteLetterParamSC.DTODATE.ToString("dd-MM-yyyy");
                 // NDpID is set only for the dormant, freeze, closing and cover letters, not for
                 // the two debit layouts.
@@ -212,10 +212,10 @@ namespace BelmeRa.Report.Type.Letters
                 r_Dormant.Parameters["SortOrder"].Value = _RptDormantCommonDebitDISCloseNoteLetterParamSC.NSORTORDER;
                 r_Dormant.Parameters["PdfPassword"].Value = Company.Parameters.NHTMLPASSWORD;
                 r_Dormant.Parameters["CompanyFinancialYear"].Value = Company.Current.CFINANCIALYEAR;
-                if (SignatoryDetails != null)
+                if (_PrintAuthoriseSignName != null)
                 {
-                    r_Dormant.Parameters["Sign_AuthorisedSignatory"].Value = SignatoryDetails.CAUTHORISEDSIGNATORY;
-                    r_Dormant.Parameters["Sign_PrintSignature"].Value = SignatoryDetails.CPRINTSIGNATURE;
+                    r_Dormant.Parameters["Sign_AuthorisedSignatory"].Value = _PrintAuthoriseSignName.CAUTHORISEDSIGNATORY;
+                    r_Dormant.Parameters["Sign_PrintSignature"].Value = _PrintAuthoriseSignName.CPRINTSIGNATURE;
                 }
                 ReportModel report_Dormant = new ReportModel(r_Dormant, _RptDormantCommonDebitDISCloseNoteLetterParamSC.REPORTOUTPUTTYPE, RptDataSource, this, Title, null);
                 if (_RptDormantCommonDebitDISCloseNoteLetterParamSC.REPORTOUTPUTTYPE == ReportOutputType.PDF)
@@ -241,35 +241,35 @@ namespace BelmeRa.Report.Type.Letters
                 r_Dormant.Parameters["Location"].Value = Location;
                 r_Dormant.Parameters["RunDateRunTime"].Value = _RptDormantCommonDebitDISCloseNoteLetterParamSC.bRunDateRunTime;
                 String CompanyAddress = String.Empty;
-                if (!string.IsNullOrWhiteSpace(CurrentCompany.CADDRESS1))
+                if (!string.IsNullOrWhiteSpace(_CompanySc.CADDRESS1))
                 {
-                    CompanyAddress = CurrentCompany.CADDRESS1.Trim() + (((CurrentCompany.CADDRESS1.Trim().Length > 0) ? (CurrentCompany.CADDRESS1.Trim().Substring(CurrentCompany.CADDRESS1.Trim().Length - 1, 1) == "," ? "" : "") : "") + "");
+                    CompanyAddress = _CompanySc.CADDRESS1.Trim() + (((_CompanySc.CADDRESS1.Trim().Length > 0) ? (_CompanySc.CADDRESS1.Trim().Substring(_CompanySc.CADDRESS1.Trim().Length - 1, 1) == "," ? "" : "") : "") + "");
                 }
-                if (!string.IsNullOrWhiteSpace(CurrentCompany.CADDRESS2))
-                    CompanyAddress = CompanyAddress + CurrentCompany.CADDRESS2.Trim() + (((CurrentCompany.CADDRESS2.Trim().Length > 0) ? (CurrentCompany.CADDRESS2.Trim().Substring(CurrentCompany.CADDRESS2.Trim().Length - 1, 1) == "," ? "" : "") : "") + "");
-                if (!string.IsNullOrWhiteSpace(CurrentCompany.CADDRESS3))
-                    CompanyAddress = CompanyAddress + CurrentCompany.CADDRESS3.Trim() + (((CurrentCompany.CADDRESS3.Trim().Length > 0) ? (CurrentCompany.CADDRESS3.Trim().Substring(CurrentCompany.CADDRESS3.Trim().Length - 1, 1) == "," ? "" : "") : "") + "");
-                if (!string.IsNullOrWhiteSpace(CurrentCompany.CCOMPANYCITYSTATEPIN))
-                    CompanyAddress = CompanyAddress + CurrentCompany.CCOMPANYCITYSTATEPIN.Trim();
+                if (!string.IsNullOrWhiteSpace(_CompanySc.CADDRESS2))
+                    CompanyAddress = CompanyAddress + _CompanySc.CADDRESS2.Trim() + (((_CompanySc.CADDRESS2.Trim().Length > 0) ? (_CompanySc.CADDRESS2.Trim().Substring(_CompanySc.CADDRESS2.Trim().Length - 1, 1) == "," ? "" : "") : "") + "");
+                if (!string.IsNullOrWhiteSpace(_CompanySc.CADDRESS3))
+                    CompanyAddress = CompanyAddress + _CompanySc.CADDRESS3.Trim() + (((_CompanySc.CADDRESS3.Trim().Length > 0) ? (_CompanySc.CADDRESS3.Trim().Substring(_CompanySc.CADDRESS3.Trim().Length - 1, 1) == "," ? "" : "") : "") + "");
+                if (!string.IsNullOrWhiteSpace(_CompanySc.CCOMPANYCITYSTATEPIN))
+                    CompanyAddress = CompanyAddress + _CompanySc.CCOMPANYCITYSTATEPIN.Trim();
 
                 r_Dormant.Parameters["AddressHead"].Value = CompanyAddress;
-                r_Dormant.Parameters["CompanyNameAddressHead"].Value = CurrentCompany.CCOMPANYNAME.ToUpper();
-                r_Dormant.Parameters["CompanyNameHead"].Value = CurrentCompany.CCOMPANYNAME.ToUpper();
-                r_Dormant.Parameters["CompanyNameFotter"].Value = ((CurrentCompany.CTELEPHONE.Trim() != "") ? "Tel: " + CurrentCompany.CTELEPHONE.Trim() + ", " : "") + ((CurrentCompany.CFAX.Trim() != "") ? "Fax: " + CurrentCompany.CFAX.Trim() + ", " : "") + ((CurrentCompany.CEMAIL.Trim() != "") ? "E-Mail: " + CurrentCompany.CEMAIL.Trim() + ", " : "") + ((CurrentCompany.CWEBSITE.Trim() != "") ? "Web: " + CurrentCompany.CWEBSITE.Trim() : "");
+                r_Dormant.Parameters["CompanyNameAddressHead"].Value = _CompanySc.CCOMPANYNAME.ToUpper();
+                r_Dormant.Parameters["CompanyNameHead"].Value = _CompanySc.CCOMPANYNAME.ToUpper();
+                r_Dormant.Parameters["CompanyNameFotter"].Value = ((_CompanySc.CTELEPHONE.Trim() != "") ? "Tel: " + _CompanySc.CTELEPHONE.Trim() + ", " : "") + ((_CompanySc.CFAX.Trim() != "") ? "Fax: " + _CompanySc.CFAX.Trim() + ", " : "") + ((_CompanySc.CEMAIL.Trim() != "") ? "E-Mail: " + _CompanySc.CEMAIL.Trim() + ", " : "") + ((_CompanySc.CWEBSITE.Trim() != "") ? "Web: " + _CompanySc.CWEBSITE.Trim() : "");
                 r_Dormant.Parameters["FromDate"].Value = _RptDormantCommonDebitDISCloseNoteLetterParamSC.DFROMDATE.ToString("dd-MM-yyyy");
                 r_Dormant.Parameters["HeaderImagePath"].Value = (String.IsNullOrWhiteSpace(Company.Parameters.CPrePrinted)) ? "No" : Company.Parameters.CPrePrinted;
                 r_Dormant.Parameters["ReportOutPutType"].Value = _RptDormantCommonDebitDISCloseNoteLetterParamSC.REPORTOUTPUTTYPE.ToString();
-                r_Dormant.Parameters["PinCinNo"].Value = ((CurrentCompany.CITPANNUMBER.Trim() != "") ? "PAN No : " + CurrentCompany.CITPANNUMBER.Trim() + ", " : "") + ((CurrentCompany.CCIN.Trim() != "") ? "CIN No : " + CurrentCompany.CCIN.Trim() + ", " : "");
+                r_Dormant.Parameters["PinCinNo"].Value = ((_CompanySc.CITPANNUMBER.Trim() != "") ? "PAN No : " + _CompanySc.CITPANNUMBER.Trim() + ", " : "") + ((_CompanySc.CCIN.Trim() != "") ? "CIN No : " + _CompanySc.CCIN.Trim() + ", " : "");
                 r_Dormant.Parameters["ToDate"].Value = _RptDormantCommonDebitDISCloseNoteLetterParamSC.DTODATE.ToString("dd-MM-yyyy");
                 r_Dormant.Parameters["NDpID"].Value = _RptDormantCommonDebitDISCloseNoteLetterParamSC.NDPID;
                 r_Dormant.Parameters["TPageHeaderTopGap"].Value = Company.Parameters.NReportTop;
                 r_Dormant.Parameters["SortOrder"].Value = _RptDormantCommonDebitDISCloseNoteLetterParamSC.NSORTORDER;
                 r_Dormant.Parameters["PdfPassword"].Value = Company.Parameters.NHTMLPASSWORD;
 
-                if (SignatoryDetails != null)
+                if (_PrintAuthoriseSignName != null)
                 {
-                    r_Dormant.Parameters["Sign_AuthorisedSignatory"].Value = SignatoryDetails.CAUTHORISEDSIGNATORY;
-                    r_Dormant.Parameters["Sign_PrintSignature"].Value = SignatoryDetails.CPRINTSIGNATURE;
+                    r_Dormant.Parameters["Sign_AuthorisedSignatory"].Value = _PrintAuthoriseSignName.CAUTHORISEDSIGNATORY;
+                    r_Dormant.Parameters["Sign_PrintSignature"].Value = _PrintAuthoriseSignName.CPRINTSIGNATURE;
                 }
                 ReportModel report_Dormant = new ReportModel(r_Dormant, _RptDormantCommonDebitDISCloseNoteLetterParamSC.REPORTOUTPUTTYPE, RptDataSource, this, Title, null);
                 if (_RptDormantCommonDebitDISCloseNoteLetterParamSC.REPORTOUTPUTTYPE == ReportOutputType.PDF)
@@ -295,27 +295,27 @@ namespace BelmeRa.Report.Type.Letters
                 r_Dormant.Parameters["Location"].Value = Location;
                 r_Dormant.Parameters["RunDateRunTime"].Value = _RptDormantCommonDebitDISCloseNoteLetterParamSC.bRunDateRunTime;
                 String CompanyAddress = String.Empty;
-                if (!string.IsNullOrWhiteSpace(CurrentCompany.CADDRESS1))
+                if (!string.IsNullOrWhiteSpace(_CompanySc.CADDRESS1))
                 {
-                    CompanyAddress = CurrentCompany.CADDRESS1.Trim() + (((CurrentCompany.CADDRESS1.Trim().Length > 0) ? (CurrentCompany.CADDRESS1.Trim().Substring(CurrentCompany.CADDRESS1.Trim().Length - 1, 1) == "," ? "" : "") : "") + "");
+                    CompanyAddress = _CompanySc.CADDRESS1.Trim() + (((_CompanySc.CADDRESS1.Trim().Length > 0) ? (_CompanySc.CADDRESS1.Trim().Substring(_CompanySc.CADDRESS1.Trim().Length - 1, 1) == "," ? "" : "") : "") + "");
                 }
-                if (!string.IsNullOrWhiteSpace(CurrentCompany.CADDRESS2))
-                    CompanyAddress = CompanyAddress + CurrentCompany.CADDRESS2.Trim() + (((CurrentCompany.CADDRESS2.Trim().Length > 0) ? (CurrentCompany.CADDRESS2.Trim().Substring(CurrentCompany.CADDRESS2.Trim().Length - 1, 1) == "," ? "" : "") : "") + "");
-                if (!string.IsNullOrWhiteSpace(CurrentCompany.CADDRESS3))
-                    CompanyAddress = CompanyAddress + CurrentCompany.CADDRESS3.Trim() + (((CurrentCompany.CADDRESS3.Trim().Length > 0) ? (CurrentCompany.CADDRESS3.Trim().Substring(CurrentCompany.CADDRESS3.Trim().Length - 1, 1) == "," ? "" : "") : "") + "");
-                if (!string.IsNullOrWhiteSpace(CurrentCompany.CCOMPANYCITYSTATEPIN))
-                    CompanyAddress = CompanyAddress + CurrentCompany.CCOMPANYCITYSTATEPIN.Trim();
+                if (!string.IsNullOrWhiteSpace(_CompanySc.CADDRESS2))
+                    CompanyAddress = CompanyAddress + _CompanySc.CADDRESS2.Trim() + (((_CompanySc.CADDRESS2.Trim().Length > 0) ? (_CompanySc.CADDRESS2.Trim().Substring(_CompanySc.CADDRESS2.Trim().Length - 1, 1) == "," ? "" : "") : "") + "");
+                if (!string.IsNullOrWhiteSpace(_CompanySc.CADDRESS3))
+                    CompanyAddress = CompanyAddress + _CompanySc.CADDRESS3.Trim() + (((_CompanySc.CADDRESS3.Trim().Length > 0) ? (_CompanySc.CADDRESS3.Trim().Substring(_CompanySc.CADDRESS3.Trim().Length - 1, 1) == "," ? "" : "") : "") + "");
+                if (!string.IsNullOrWhiteSpace(_CompanySc.CCOMPANYCITYSTATEPIN))
+                    CompanyAddress = CompanyAddress + _CompanySc.CCOMPANYCITYSTATEPIN.Trim();
 
                 r_Dormant.Parameters["AddressHead"].Value = CompanyAddress;
                 // This value is passed untrimmed, unlike the e-mail inside the footer text.
-                r_Dormant.Parameters["CompanyMailID"].Value = CurrentCompany.CEMAIL;
-                r_Dormant.Parameters["CompanyNameAddressHead"].Value = CurrentCompany.CCOMPANYNAME.ToUpper();
-                r_Dormant.Parameters["CompanyNameHead"].Value = CurrentCompany.CCOMPANYNAME.ToUpper();
-                r_Dormant.Parameters["CompanyNameFotter"].Value = ((CurrentCompany.CTELEPHONE.Trim() != "") ? "Tel: " + CurrentCompany.CTELEPHONE.Trim() + ", " : "") + ((CurrentCompany.CFAX.Trim() != "") ? "Fax: " + CurrentCompany.CFAX.Trim() + ", " : "") + ((CurrentCompany.CEMAIL.Trim() != "") ? "E-Mail: " + CurrentCompany.CEMAIL.Trim() + ", " : "") + ((CurrentCompany.CWEBSITE.Trim() != "") ? "Web: " + CurrentCompany.CWEBSITE.Trim() : "");
+                r_Dormant.Parameters["CompanyMailID"].Value = _CompanySc.CEMAIL;
+                r_Dormant.Parameters["CompanyNameAddressHead"].Value = _CompanySc.CCOMPANYNAME.ToUpper();
+                r_Dormant.Parameters["CompanyNameHead"].Value = _CompanySc.CCOMPANYNAME.ToUpper();
+                r_Dormant.Parameters["CompanyNameFotter"].Value = ((_CompanySc.CTELEPHONE.Trim() != "") ? "Tel: " + _CompanySc.CTELEPHONE.Trim() + ", " : "") + ((_CompanySc.CFAX.Trim() != "") ? "Fax: " + _CompanySc.CFAX.Trim() + ", " : "") + ((_CompanySc.CEMAIL.Trim() != "") ? "E-Mail: " + _CompanySc.CEMAIL.Trim() + ", " : "") + ((_CompanySc.CWEBSITE.Trim() != "") ? "Web: " + _CompanySc.CWEBSITE.Trim() : "");
                 r_Dormant.Parameters["FromDate"].Value = _RptDormantCommonDebitDISCloseNoteLetterParamSC.DFROMDATE.ToString("dd-MM-yyyy");
                 r_Dormant.Parameters["HeaderImagePath"].Value = (String.IsNullOrWhiteSpace(Company.Parameters.CPrePrinted)) ? "No" : Company.Parameters.CPrePrinted;
                 r_Dormant.Parameters["ReportOutPutType"].Value = _RptDormantCommonDebitDISCloseNoteLetterParamSC.REPORTOUTPUTTYPE.ToString();
-                r_Dormant.Parameters["PinCinNo"].Value = ((CurrentCompany.CITPANNUMBER.Trim() != "") ? "PAN No : " + CurrentCompany.CITPANNUMBER.Trim() + ", " : "") + ((CurrentCompany.CCIN.Trim() != "") ? "CIN No : " + CurrentCompany.CCIN.Trim() + ", " : "");
+                r_Dormant.Parameters["PinCinNo"].Value = ((_CompanySc.CITPANNUMBER.Trim() != "") ? "PAN No : " + _CompanySc.CITPANNUMBER.Trim() + ", " : "") + ((_CompanySc.CCIN.Trim() != "") ? "CIN No : " + _CompanySc.CCIN.Trim() + ", " : "");
                 r_Dormant.Parameters["ToDate"].Value = _RptDormantCommonDebitDISCloseNoteLetterParamSC.DTODATE.ToString("dd-MM-yyyy");
                 r_Dormant.Parameters["NDpID"].Value = _RptDormantCommonDebitDISCloseNoteLetterParamSC.NDPID;
                 r_Dormant.Parameters["TPageHeaderTopGap"].Value = Company.Parameters.NReportTop;
@@ -323,10 +323,10 @@ namespace BelmeRa.Report.Type.Letters
                 r_Dormant.Parameters["PdfPassword"].Value = Company.Parameters.NHTMLPASSWORD;
                 r_Dormant.Parameters["CompanyFinancialYear"].Value = Company.Current.CFINANCIALYEAR;
 
-                if (SignatoryDetails != null)
+                if (_PrintAuthoriseSignName != null)
                 {
-                    r_Dormant.Parameters["Sign_AuthorisedSignatory"].Value = SignatoryDetails.CAUTHORISEDSIGNATORY;
-                    r_Dormant.Parameters["Sign_PrintSignature"].Value = SignatoryDetails.CPRINTSIGNATURE;
+                    r_Dormant.Parameters["Sign_AuthorisedSignatory"].Value = _PrintAuthoriseSignName.CAUTHORISEDSIGNATORY;
+                    r_Dormant.Parameters["Sign_PrintSignature"].Value = _PrintAuthoriseSignName.CPRINTSIGNATURE;
                 }
                 ReportModel report_Dormant = new ReportModel(r_Dormant, _RptDormantCommonDebitDISCloseNoteLetterParamSC.REPORTOUTPUTTYPE, RptDataSource, this, Title, null);
                 if (_RptDormantCommonDebitDISCloseNoteLetterParamSC.REPORTOUTPUTTYPE == ReportOutputType.PDF)
@@ -355,22 +355,22 @@ namespace BelmeRa.Report.Type.Letters
                 r_Dormant.Parameters["RunDateRunTime"].Value = _RptDormantCommonDebitDISCloseNoteLetterParamSC.bRunDateRunTime;
                 // The address lines below are passed as they are stored, without the whitespace
                 // guards used by the other letters.
-                r_Dormant.Parameters["AddressHead"].Value = CurrentCompany.CADDRESS1.Trim();
-                r_Dormant.Parameters["CompanyAddress2"].Value = CurrentCompany.CADDRESS2;
-                r_Dormant.Parameters["CompanyAddress3"].Value = CurrentCompany.CADDRESS3;
-                r_Dormant.Parameters["CompanyAddress4"].Value = CurrentCompany.CCOMPANYCITYSTATEPIN;
-                r_Dormant.Parameters["CompanyNameAddressHead"].Value = CurrentCompany.CCOMPANYNAME.ToUpper();
-                r_Dormant.Parameters["CompanyNameHead"].Value = CurrentCompany.CCOMPANYNAME.ToUpper();
-                r_Dormant.Parameters["CompanyNameFotter"].Value = ((CurrentCompany.CTELEPHONE.Trim() != "") ? "Tel: " + CurrentCompany.CTELEPHONE.Trim() + ", " : "") + ((CurrentCompany.CFAX.Trim() != "") ? "Fax: " + CurrentCompany.CFAX.Trim() + ", " : "") + ((CurrentCompany.CEMAIL.Trim() != "") ? "E-Mail: " + CurrentCompany.CEMAIL.Trim() + ", " : "") + ((CurrentCompany.CWEBSITE.Trim() != "") ? "Web: " + CurrentCompany.CWEBSITE.Trim() : "");
+                r_Dormant.Parameters["AddressHead"].Value = _CompanySc.CADDRESS1.Trim();
+                r_Dormant.Parameters["CompanyAddress2"].Value = _CompanySc.CADDRESS2;
+                r_Dormant.Parameters["CompanyAddress3"].Value = _CompanySc.CADDRESS3;
+                r_Dormant.Parameters["CompanyAddress4"].Value = _CompanySc.CCOMPANYCITYSTATEPIN;
+                r_Dormant.Parameters["CompanyNameAddressHead"].Value = _CompanySc.CCOMPANYNAME.ToUpper();
+                r_Dormant.Parameters["CompanyNameHead"].Value = _CompanySc.CCOMPANYNAME.ToUpper();
+                r_Dormant.Parameters["CompanyNameFotter"].Value = ((_CompanySc.CTELEPHONE.Trim() != "") ? "Tel: " + _CompanySc.CTELEPHONE.Trim() + ", " : "") + ((_CompanySc.CFAX.Trim() != "") ? "Fax: " + _CompanySc.CFAX.Trim() + ", " : "") + ((_CompanySc.CEMAIL.Trim() != "") ? "E-Mail: " + _CompanySc.CEMAIL.Trim() + ", " : "") + ((_CompanySc.CWEBSITE.Trim() != "") ? "Web: " + _CompanySc.CWEBSITE.Trim() : "");
                 r_Dormant.Parameters["FromDate"].Value = _RptDormantCommonDebitDISCloseNoteLetterParamSC.DFROMDATE.ToString("dd-MM-yyyy");
                 r_Dormant.Parameters["HeaderImagePath"].Value = (String.IsNullOrWhiteSpace(Company.Parameters.CPrePrinted)) ? "No" : Company.Parameters.CPrePrinted;
                 r_Dormant.Parameters["ReportOutPutType"].Value = _RptDormantCommonDebitDISCloseNoteLetterParamSC.REPORTOUTPUTTYPE.ToString();
-                r_Dormant.Parameters["PinCinNo"].Value = ((CurrentCompany.CITPANNUMBER.Trim() != "") ? "PAN No : " + CurrentCompany.CITPANNUMBER.Trim() + ", " : "") + ((CurrentCompany.CCIN.Trim() != "") ? "CIN No : " + CurrentCompany.CCIN.Trim() + ", " : "");
+                r_Dormant.Parameters["PinCinNo"].Value = ((_CompanySc.CITPANNUMBER.Trim() != "") ? "PAN No : " + _CompanySc.CITPANNUMBER.Trim() + ", " : "") + ((_CompanySc.CCIN.Trim() != "") ? "CIN No : " + _CompanySc.CCIN.Trim() + ", " : "");
                 // Blank text, or the exact text "1-1-1753", leaves RegDate empty. Any other date
                 // becomes " Information to be provided " followed by the date text. The test is
                 // made on the string returned by Extensions.GetString, so a change in its date
                 // format would stop the "1-1-1753" match.
-                r_Dormant.Parameters["RegDate"].Value = ((Extensions.GetString(CurrentCompany.DSTREGDDATE.Date).Trim() != string.Empty) && (Extensions.GetString(CurrentCompany.DSTREGDDATE.Date).Trim() != "1-1-1753")) ? " Information to be provided " + Extensions.GetString(CurrentCompany.DSTREGDDATE.Date).Trim() : string.Empty;
+                r_Dormant.Parameters["RegDate"].Value = ((Extensions.GetString(_CompanySc.DSTREGDDATE.Date).Trim() != string.Empty) && (Extensions.GetString(_CompanySc.DSTREGDDATE.Date).Trim() != "1-1-1753")) ? " Information to be provided " + Extensions.GetString(_CompanySc.DSTREGDDATE.Date).Trim() : string.Empty;
                 r_Dormant.Parameters["ToDate"].Value = _RptDormantCommonDebitDISCloseNoteLetterParamSC.DTODATE.ToString("dd-MM-yyyy");
                 r_Dormant.Parameters["NDpID"].Value = _RptDormantCommonDebitDISCloseNoteLetterParamSC.NDPID;
                 r_Dormant.Parameters["SortOrder"].Value = _RptDormantCommonDebitDISCloseNoteLetterParamSC.NSORTORDER;
@@ -378,10 +378,10 @@ namespace BelmeRa.Report.Type.Letters
                 r_Dormant.Parameters["PdfPassword"].Value = Company.Parameters.NHTMLPASSWORD;
                 r_Dormant.Parameters["CompanyFinancialYear"].Value = Company.Current.CFINANCIALYEAR;
 
-                if (SignatoryDetails != null)
+                if (_PrintAuthoriseSignName != null)
                 {
-                    r_Dormant.Parameters["Sign_AuthorisedSignatory"].Value = SignatoryDetails.CAUTHORISEDSIGNATORY;
-                    r_Dormant.Parameters["Sign_PrintSignature"].Value = SignatoryDetails.CPRINTSIGNATURE;
+                    r_Dormant.Parameters["Sign_AuthorisedSignatory"].Value = _PrintAuthoriseSignName.CAUTHORISEDSIGNATORY;
+                    r_Dormant.Parameters["Sign_PrintSignature"].Value = _PrintAuthoriseSignName.CPRINTSIGNATURE;
                 }
                 ReportModel report_Dormant = new ReportModel(r_Dormant, _RptDormantCommonDebitDISCloseNoteLetterParamSC.REPORTOUTPUTTYPE, RptDataSource, this, Title, null);
                 if (_RptDormantCommonDebitDISCloseNoteLetterParamSC.REPORTOUTPUTTYPE == ReportOutputType.PDF)

@@ -30,47 +30,47 @@ namespace BelmeRa.Report.Type.Letters
             xtraRpt.Parameters["bRunDateRunTime"].Value = _RptDormantCommonDebitDISCloseNoteLetterParamSC.bRunDateRunTime;
 
             string strAddress = string.Empty;
-            if (!string.IsNullOrWhiteSpace(_Companysc.CADDRESS1))
+            if (!string.IsNullOrWhiteSpace(_CompanySc.CADDRESS1))
             {
                 // Each non-blank address line is trimmed and followed by one space, so the parts
                 // join as "ADDR1 ADDR2 ADDR3 CITYSTATEPIN"; blank or null lines are skipped.
-                strAddress = _Companysc.CADDRESS1.Trim() + (_Companysc.CADDRESS1.Trim().Length > 0 ? (_Companysc.CADDRESS1.Trim().Substring(_Companysc.CADDRESS1.Trim().Length - 1, 1) == " " ? " " : " ") : " ");
+                strAddress = _CompanySc.CADDRESS1.Trim() + (_CompanySc.CADDRESS1.Trim().Length > 0 ? (_CompanySc.CADDRESS1.Trim().Substring(_CompanySc.CADDRESS1.Trim().Length - 1, 1) == " " ? " " : " ") : " ");
             }
-            if (!string.IsNullOrWhiteSpace(_Companysc.CADDRESS2))
+            if (!string.IsNullOrWhiteSpace(_CompanySc.CADDRESS2))
             {
-                strAddress += _Companysc.CADDRESS2.Trim() + (_Companysc.CADDRESS2.Trim().Length > 0 ? (_Companysc.CADDRESS2.Trim().Substring(_Companysc.CADDRESS2.Trim().Length - 1, 1) == " " ? " " : " ") : " ");
+                strAddress += _CompanySc.CADDRESS2.Trim() + (_CompanySc.CADDRESS2.Trim().Length > 0 ? (_CompanySc.CADDRESS2.Trim().Substring(_CompanySc.CADDRESS2.Trim().Length - 1, 1) == " " ? " " : " ") : " ");
             }
-            if (!string.IsNullOrWhiteSpace(_Companysc.CADDRESS3))
+            if (!string.IsNullOrWhiteSpace(_CompanySc.CADDRESS3))
             {
-                strAddress += _Companysc.CADDRESS3.Trim() + (_Companysc.CADDRESS3.Trim().Length > 0 ? (_Companysc.CADDRESS3.Trim().Substring(_Companysc.CADDRESS3.Trim().Length - 1, 1) == " " ? " " : " ") : " ");
+                strAddress += _CompanySc.CADDRESS3.Trim() + (_CompanySc.CADDRESS3.Trim().Length > 0 ? (_CompanySc.CADDRESS3.Trim().Substring(_CompanySc.CADDRESS3.Trim().Length - 1, 1) == " " ? " " : " ") : " ");
             }
-            if (!string.IsNullOrWhiteSpace(_Companysc.CCOMPANYCITYSTATEPIN))
+            if (!string.IsNullOrWhiteSpace(_CompanySc.CCOMPANYCITYSTATEPIN))
             {
-                strAddress += _Companysc.CCOMPANYCITYSTATEPIN.Trim();
+                strAddress += _CompanySc.CCOMPANYCITYSTATEPIN.Trim();
             }
 
             xtraRpt.Parameters["_CompanyAddress"].Value = strAddress;
-            xtraRpt.Parameters["_CompanyName"].Value = _Companysc.CCOMPANYNAME.ToUpper();
+            xtraRpt.Parameters["_CompanyName"].Value = _CompanySc.CCOMPANYNAME.ToUpper();
             // Unlike the address lines, these fields are trimmed without a null check, so each
             // must be non-null. Blank fields drop both label and separator, and Website, being
             // last, gets no trailing separator.
-            xtraRpt.Parameters["_CompanyTel"].Value = (_Companysc.CTELEPHONE.Trim() != "" ? "Tel : " + _Companysc.CTELEPHONE.Trim() + " &#9;&#9;" : "") + (_Companysc.CFAX.Trim() != "" ? "Fax : " + _Companysc.CFAX.Trim() + " &#9;&#9;" : "") + (_Companysc.CEMAIL.Trim() != "" ? "E-Mail : " + _Companysc.CEMAIL.Trim() + " &#9;&#9;" : "") + (_Companysc.CWEBSITE.Trim() != "" ? "Website : " + _Companysc.CWEBSITE.Trim() : "");
+            xtraRpt.Parameters["_CompanyTel"].Value = (_CompanySc.CTELEPHONE.Trim() != "" ? "Tel : " + _CompanySc.CTELEPHONE.Trim() + " &#9;&#9;" : "") + (_CompanySc.CFAX.Trim() != "" ? "Fax : " + _CompanySc.CFAX.Trim() + " &#9;&#9;" : "") + (_CompanySc.CEMAIL.Trim() != "" ? "E-Mail : " + _CompanySc.CEMAIL.Trim() + " &#9;&#9;" : "") + (_CompanySc.CWEBSITE.Trim() != "" ? "Website : " + _CompanySc.CWEBSITE.Trim() : "");
             xtraRpt.Parameters["_FromDate"].Value = _RptDormantCommonDebitDISCloseNoteLetterParamSC.DFROMDATE.ToString("dd/MM/yyyy");
             // A blank pre-printed setting falls back to plain stationery.
             xtraRpt.Parameters["CPrePrinted"].Value = string.IsNullOrWhiteSpace(Company.Parameters.CPrePrinted) ? "BLANKSTATIONERY" : Company.Parameters.CPrePrinted;
             xtraRpt.Parameters["REPORTOUTPUTTYPE"].Value = _RptDormantCommonDebitDISCloseNoteLetterParamSC.REPORTOUTPUTTYPE.ToString();
 
             xtraRpt.Parameters["CSpecialNote"].Value = _RptDormantCommonDebitDISCloseNoteLetterParamSC.CSpecialNote;
-            xtraRpt.Parameters["_CompanyPAN"].Value = (_Companysc.CITPANNUMBER.Trim() != "" ? " PAN NO : " + _Companysc.CITPANNUMBER.Trim() + "            " : "") + (_Companysc.CCIN.Trim() != "" ? " CIN No : " + _Companysc.CCIN.Trim() + "            " : "");
+            xtraRpt.Parameters["_CompanyPAN"].Value = (_CompanySc.CITPANNUMBER.Trim() != "" ? " PAN NO : " + _CompanySc.CITPANNUMBER.Trim() + "            " : "") + (_CompanySc.CCIN.Trim() != "" ? " CIN No : " + _CompanySc.CCIN.Trim() + "            " : "");
             xtraRpt.Parameters["_ToDate"].Value = _RptDormantCommonDebitDISCloseNoteLetterParamSC.DTODATE.ToString("dd/MM/yyyy");
             xtraRpt.Parameters["_ReportTop"].Value = Company.Parameters.NReportTop;
             xtraRpt.Parameters["NSORTORDER"].Value = _RptDormantCommonDebitDISCloseNoteLetterParamSC.NSORTORDER;
 
             // With no signatory chosen, both signature parameters keep the report's defaults.
-            if (_PrintAuthoriseSignNameSC != null)
+            if (_PrintAuthoriseSignName != null)
             {
-                xtraRpt.Parameters["CAUTHORISEDSIGNATORY"].Value = _PrintAuthoriseSignNameSC.CAUTHORISEDSIGNATORY;
-                xtraRpt.Parameters["CPRINTSIGNATURE"].Value = _PrintAuthoriseSignNameSC.CPRINTSIGNATURE;
+                xtraRpt.Parameters["CAUTHORISEDSIGNATORY"].Value = _PrintAuthoriseSignName.CAUTHORISEDSIGNATORY;
+                xtraRpt.Parameters["CPRINTSIGNATURE"].Value = _PrintAuthoriseSignName.CPRINTSIGNATURE;
             }
 
             ReportModel _RptModel = new ReportModel(xtraRpt, _RptDormantCommonDebitDISCloseNoteLetterParamSC.REPORTOUTPUTTYPE, _RptCommonLetterSC, this, UsedBy, null, null);
@@ -120,8 +120,8 @@ namespace BelmeRa.Report.Type.Letters
         {
             // Single throws unless exactly one company matches the filter, with the comparison
             // ignoring case.
-            _Companysc = Data.Companies.Single(x => x.CCOMPANYID.ToLower() == CommFunc.GetDirPath(UDS.Parameters.FilterCompany).ToLower());
-            _RptDormantCommonDebitDISCloseNoteLetterParamSC.SetCompany(_Companysc);
+            _CompanySc = Data.Companies.Single(x => x.CCOMPANYID.ToLower() == CommFunc.GetDirPath(UDS.Parameters.FilterCompany).ToLower());
+            _RptDormantCommonDebitDISCloseNoteLetterParamSC.SetCompany(_CompanySc);
             _RptDormantCommonDebitDISCloseNoteLetterParamSC.CCOMPANYNAME = Company.Current.CCOMPANYNAME;
             _RptDormantCommonDebitDISCloseNoteLetterParamSC.FinancialYear = Company.Current.CFINANCIALYEAR;
             _RptDormantCommonDebitDISCloseNoteLetterParamSC.CRTAISINADDRESS = Company.Parameters.CRtaIsinAddress;

@@ -27,11 +27,11 @@ namespace BelmeRa.Report.Type.Letters
         {
             // Letter variant. Of this group of optional fields it is the only variant that shows
             // the one made visible below.
-            if (c0cbc1d481e74d18954756a416ba2830b == WindowType.DormantCommonDebitDISCloseNote)
+            if (_LocalWindowType == WindowType.DormantCommonDebitDISCloseNote)
             {
                 c3328859b62df20bdb6ad7e58dc2f7346.ReportType = ReportNames.DormantCommonDebitDISCloseNote;
                 _RptDormantCommonDebitDISCloseNoteLetterParamSC.ReportName = "Dormant Common Debit DIS Close Note";
-                ced4f520baf83746b9f70fe808c0265d9 = "Dormant Common Debit DIS Close Note";
+                _title = "Dormant Common Debit DIS Close Note";
                 c2cf7fc07b903bbce8f1211e62a7c2251.ReportType = ReportNames.DormantCommonDebitDISCloseNote;
                 c3328859b62df20bdb6ad7e58dc2f7346.DefaultFileName = "Dormant Common Debit DIS Close Note";
                 c579d5bfbd6f1ac092c6b065b3e052cb7.Visibility = Visibility.Collapsed;
@@ -53,11 +53,11 @@ namespace BelmeRa.Report.Type.Letters
                 c6fd223b2f0b0bca2990f8309448cee86.Visibility = Visibility.Collapsed;
                 c2a70953d2860bef3dff39400a22f18f6.Visibility = Visibility.Collapsed;
             }
-            else if (c0cbc1d481e74d18954756a416ba2830b == WindowType.DormantCommonDebitDISCloseNoteDigital)
+            else if (_LocalWindowType == WindowType.DormantCommonDebitDISCloseNoteDigital)
             {
                 c3328859b62df20bdb6ad7e58dc2f7346.ReportType = ReportNames.DormantCommonDebitDISCloseNoteDigital;
                 _RptDormantCommonDebitDISCloseNoteLetterParamSC.ReportName = "Dormant Common Debit DIS Close Note Digital";
-                ced4f520baf83746b9f70fe808c0265d9 = "Dormant Common Debit DIS Close Note Digital";
+                _title = "Dormant Common Debit DIS Close Note Digital";
                 c2cf7fc07b903bbce8f1211e62a7c2251.ReportType = ReportNames.DormantCommonDebitDISCloseNoteDigital;
                 c3328859b62df20bdb6ad7e58dc2f7346.DefaultFileName = "Dormant Common Debit DIS Close Note Digital";
                 c579d5bfbd6f1ac092c6b065b3e052cb7.Visibility = Visibility.Collapsed;
@@ -81,7 +81,7 @@ namespace BelmeRa.Report.Type.Letters
                 // leave ShowPrint as it was.
                 c3328859b62df20bdb6ad7e58dc2f7346.ShowPrint = false;
             }
-            else if (c0cbc1d481e74d18954756a416ba2830b == WindowType.DormantCommonDebitDISCloseNoteList)
+            else if (_LocalWindowType == WindowType.DormantCommonDebitDISCloseNoteList)
             {
                 _RptDormantCommonDebitDISCloseNoteLetterParamSC.ReportName = "Dormant Common Debit DIS Close Notice List";
                 // The UDS filter group is shown only for the List variant.
@@ -91,7 +91,7 @@ namespace BelmeRa.Report.Type.Letters
                 c3328859b62df20bdb6ad7e58dc2f7346.ShowScreen = false;
                 c3328859b62df20bdb6ad7e58dc2f7346.ShowDigital = false;
                 c3328859b62df20bdb6ad7e58dc2f7346.ShowPDF = true;
-                ced4f520baf83746b9f70fe808c0265d9 = "Dormant Common Debit DIS Close Notice List";
+                _title = "Dormant Common Debit DIS Close Notice List";
 
                 c3328859b62df20bdb6ad7e58dc2f7346.ReportType = ReportNames.DormantCommonDebitDISCloseNoteList;
                 c2cf7fc07b903bbce8f1211e62a7c2251.ReportType = ReportNames.DormantCommonDebitDISCloseNoteList;
@@ -119,10 +119,10 @@ namespace BelmeRa.Report.Type.Letters
                 c6fd223b2f0b0bca2990f8309448cee86.Visibility = Visibility.Collapsed;
                 c2a70953d2860bef3dff39400a22f18f6.Visibility = Visibility.Collapsed;
             }
-            else if (c0cbc1d481e74d18954756a416ba2830b == WindowType.DormantCommonDebitDISCloseNoteLetterScreeningList)
+            else if (_LocalWindowType == WindowType.DormantCommonDebitDISCloseNoteLetterScreeningList)
             {
                 _RptDormantCommonDebitDISCloseNoteLetterParamSC.ReportName = "Dormant Common Debit DIS Close Notice Screening List";
-                ced4f520baf83746b9f70fe808c0265d9 = "Dormant Common Debit DIS Close Notice Screening List";
+                _title = "Dormant Common Debit DIS Close Notice Screening List";
                 c3328859b62df20bdb6ad7e58dc2f7346.ReportType = ReportNames.DormantCommonDebitDISCloseNoteScreeningList;
                 c2cf7fc07b903bbce8f1211e62a7c2251.ReportType = ReportNames.DormantCommonDebitDISCloseNoteScreeningList;
                 c579d5bfbd6f1ac092c6b065b3e052cb7.Content = "Select All";
@@ -155,10 +155,10 @@ namespace BelmeRa.Report.Type.Letters
                 c6fd223b2f0b0bca2990f8309448cee86.Visibility = Visibility.Visible;
                 c2a70953d2860bef3dff39400a22f18f6.Visibility = Visibility.Visible;
             }
-            else if (c0cbc1d481e74d18954756a416ba2830b == WindowType.DormantCommonDebitDISCloseNoteLetterScreeningReport)
+            else if (_LocalWindowType == WindowType.DormantCommonDebitDISCloseNoteLetterScreeningReport)
             {
                 _RptDormantCommonDebitDISCloseNoteLetterParamSC.ReportName = "Dormant Common Debit DIS Close Notice Screening Report";
-                ced4f520baf83746b9f70fe808c0265d9 = "Dormant Common Debit DIS Close Notice Screening Report";
+                _title = "Dormant Common Debit DIS Close Notice Screening Report";
                 c3328859b62df20bdb6ad7e58dc2f7346.ShowDigital = true;
                 c3328859b62df20bdb6ad7e58dc2f7346.ReportType = ReportNames.DormantCommonDebitDISCloseNoteScreeningReport;
                 c2cf7fc07b903bbce8f1211e62a7c2251.ReportType = ReportNames.DormantCommonDebitDISCloseNoteScreeningReport;
@@ -180,10 +180,10 @@ namespace BelmeRa.Report.Type.Letters
                 c6fd223b2f0b0bca2990f8309448cee86.Visibility = Visibility.Collapsed;
                 c2a70953d2860bef3dff39400a22f18f6.Visibility = Visibility.Collapsed;
             }
-            else if (c0cbc1d481e74d18954756a416ba2830b == WindowType.DormantCommonDebitDISCloseNoteClosureReport)
+            else if (_LocalWindowType == WindowType.DormantCommonDebitDISCloseNoteClosureReport)
             {
                 _RptDormantCommonDebitDISCloseNoteLetterParamSC.ReportName = "Dormant Common Debit DIS Close Notice Closure Report";
-                ced4f520baf83746b9f70fe808c0265d9 = "Dormant Common Debit DIS Close Notice Closure Report";
+                _title = "Dormant Common Debit DIS Close Notice Closure Report";
                 c3328859b62df20bdb6ad7e58dc2f7346.ShowDigital = true;
                 c3328859b62df20bdb6ad7e58dc2f7346.ReportType = ReportNames.DormantCommonDebitDISCloseNoteClosureReport;
                 c2cf7fc07b903bbce8f1211e62a7c2251.ReportType = ReportNames.DormantCommonDebitDISCloseNoteClosureReport;
@@ -240,7 +240,7 @@ namespace BelmeRa.Report.Type.Letters
                 // Sends the name string set in SetSelectionReport, so that method must have run
                 // before this one. The call is asynchronous, and totals are not computed on this
                 // path.
-                _MainReportSrv.GetClientListForDormantCommonDebitDISCloseNoteLetterAsync(ced4f520baf83746b9f70fe808c0265d9, _RptDormantCommonDebitDISCloseNoteLetterParamSC.NFIRMNUMBER,
+                _MainReportSrv.GetClientListForDormantCommonDebitDISCloseNoteLetterAsync(_title, _RptDormantCommonDebitDISCloseNoteLetterParamSC.NFIRMNUMBER,
                     _RptDormantCommonDebitDISCloseNoteLetterParamSC.DFROMDATE, _RptDormantCommonDebitDISCloseNoteLetterParamSC.DTODATE,
                     reportType);
             }

@@ -24,6 +24,8 @@ namespace BelmeRa.Report.Type.Letters
     /// </summary>
     public partial class RptDormantCommonDebitDISCloseNoteLetter : BaseControl, IBaseControl
     {
+        private CheckEdit _ChkNormalAdvancedSlider;
+        private string _title;
         #region Private Method
         /// <summary>
         /// Both sort flags may be set. OrderBy is stable, so the later ACCODE sort wins, and
@@ -46,8 +48,8 @@ namespace BelmeRa.Report.Type.Letters
             {
                 if (searchIndicator == "cmdUDSSearch")
                 {
-                    _UDSClientCollection = FetchCheckList();
-                    udsControl.UpdateClientCollection(_UDSClientCollection, searchIndicator);
+                    _UDSClients = FetchCheckList();
+                    udsControl.UpdateClientCollection(_UDSClients, searchIndicator);
 
                     return;
                 }
@@ -98,7 +100,7 @@ namespace BelmeRa.Report.Type.Letters
             }
 
 
-            if (_NoteWindowType == WindowType.LetterCommonDebitDISCloseNoteLetter)
+            if (_LocalWindowType == WindowType.LetterCommonDebitDISCloseNoteLetter)
             {
                 if (_RptDormantCommonDebitDISCloseNoteLetterParamSC.IncludeFinance)
                 {
@@ -118,7 +120,7 @@ namespace BelmeRa.Report.Type.Letters
                 }
             }
 
-            if (_NoteWindowType == WindowType.LetterCommonCreditDISCloseNoteLetter)
+            if (_LocalWindowType == WindowType.LetterCommonCreditDISCloseNoteLetter)
             {
                 if (_RptDormantCommonDebitDISCloseNoteLetterParamSC.IncludeFinance)
                 {
@@ -143,7 +145,7 @@ namespace BelmeRa.Report.Type.Letters
                 }
             }
 
-            if (_NoteWindowType == WindowType.LetterFullTransferDormantCommonDebitDISCloseNoteLetter)
+            if (_LocalWindowType == WindowType.LetterFullTransferDormantCommonDebitDISCloseNoteLetter)
             {
                 // For full transfer, both the valuation date and the balance date must fall within
                 // the company's financial year, and both ends count as inside it.
@@ -261,11 +263,11 @@ namespace BelmeRa.Report.Type.Letters
             if (e.Row != null)
             {
                 var objsel = e.Row as SelectedClientSC;
-                if (_UDSClientCollection != null)
+                if (_UDSClients != null)
                 {
                     // ToList takes a copy first, so the master collection is not changed while it
                     // is being enumerated.
-                    _UDSClientCollection.Where(x => x.Equals(objsel)).ToList().ForEach(x => _UDSClientCollection.Remove(x));
+                    _UDSClients.Where(x => x.Equals(objsel)).ToList().ForEach(x => _UDSClients.Remove(x));
                 }
             }
         }
@@ -373,7 +375,7 @@ namespace BelmeRa.Report.Type.Letters
                 _LstData = objList.GetSourceOfType<List<RptDormantCommonDebitDISCloseNoteLetterSC>>();
                 _objPrints = objList.GetSourceOfType<PrintAuthoriseSignNameSC>();
 
-                if (_NoteWindowType == WindowType.LetterCommonDebitDISCloseNoteLetter)
+                if (_LocalWindowType == WindowType.LetterCommonDebitDISCloseNoteLetter)
                 {
                     // The common debit letter reads its data from the common-letter list, not from
                     // _LstData.
@@ -382,19 +384,19 @@ namespace BelmeRa.Report.Type.Letters
                 else
                 {
 
-                    if (_NoteWindowType == WindowType.LetterFullTransferDormantCommonDebitDISCloseNoteLetter)
+                    if (_LocalWindowType == WindowType.LetterFullTransferDormantCommonDebitDISCloseNoteLetter)
                     { _LstData = objList.GetSourceOfKey(SCConstants.LSTFULLDORMANTLETTER) as List<RptDormantCommonDebitDISCloseNoteLetterSC>; }
 
-                    if (_NoteWindowType == WindowType.LetterCommonCreditDISCloseNoteLetter)
+                    if (_LocalWindowType == WindowType.LetterCommonCreditDISCloseNoteLetter)
                     { _LstData = objList.GetSourceOfKey(SCConstants.LSTDORMANTCOMMONCREDIT) as List<RptDormantCommonDebitDISCloseNoteLetterSC>; }
 
-                    if (_NoteWindowType == WindowType.LetterFullTransferCreditDISCloseNoteLetter)
+                    if (_LocalWindowType == WindowType.LetterFullTransferCreditDISCloseNoteLetter)
                     { _LstData = objList.GetSourceOfKey(SCConstants.LSTDORMANTFULLCOMMONCREDIT) as List<RptDormantCommonDebitDISCloseNoteLetterSC>; }
 
-                    if (_NoteWindowType == WindowType.LetterFreezeUnfreezeCommonDebitDISCloseNoteLetter)
+                    if (_LocalWindowType == WindowType.LetterFreezeUnfreezeCommonDebitDISCloseNoteLetter)
                     { _LstData = objList.GetSourceOfKey(SCConstants.LSTDORMANTFRIZUFRIZ) as List<RptDormantCommonDebitDISCloseNoteLetterSC>; }
 
-                    if (_NoteWindowType == WindowType.LetterFullTransferCommonDebitDISCloseNoteLetter)
+                    if (_LocalWindowType == WindowType.LetterFullTransferCommonDebitDISCloseNoteLetter)
                     { _LstData = objList.GetSourceOfKey(SCConstants.LSTFULLCOMMONDEBITLETTER) as List<RptDormantCommonDebitDISCloseNoteLetterSC>; }
 
                 }
@@ -417,7 +419,7 @@ namespace BelmeRa.Report.Type.Letters
                     }
                     else if (_RptDormantCommonDebitDISCloseNoteLetterParamSC.REPORTOUTPUTTYPE == ReportOutputType.EXCEL)
                     {
-                        if (_NoteWindowType == WindowType.LetterCommonDebitDISCloseNoteLetter)
+                        if (_LocalWindowType == WindowType.LetterCommonDebitDISCloseNoteLetter)
                         {
                             // The common debit letter exports the common-letter list. Every other
                             // window type exports _LstData.
@@ -431,7 +433,7 @@ namespace BelmeRa.Report.Type.Letters
                     else
                     {
                         string Foldername;
-                        if (_NoteWindowType == WindowType.LetterCommonDebitDISCloseNoteLetter)
+                        if (_LocalWindowType == WindowType.LetterCommonDebitDISCloseNoteLetter)
                         {
                             CommonLetterConfig CommladetterC = new CommonLetterConfig();
                             // The configuration result is kept in _ServiceResponse for Processor

@@ -37,7 +37,7 @@ namespace BelmeRa.Report.Type.Letters
         {
             // Unhooks itself before anything else, so each GetReportmsg request runs this handler
             // once and repeated requests never stack handlers.
-            _MainReportSrvClient.GetReportmsgCompleted -= _MainReportSrvClient_GetReportmsgCompleted;
+            _MainReportSrv.GetReportmsgCompleted -= _MainReportSrvClient_GetReportmsgCompleted;
             if (e.Error != null)
             {
                 // On a service error the loading state is cleared here and the message fields keep
@@ -48,16 +48,16 @@ namespace BelmeRa.Report.Type.Letters
             }
 
 
-            _ListLetterReportMessageSC = Decompressor.DeSerialize<List<LetterReportMessageSC>>(e.Result);
+            lstReportmsg = Decompressor.DeSerialize<List<LetterReportMessageSC>>(e.Result);
 
             LetterReportMessageSC ReportMsgSC = null;
 
             // Message code 23 for the current firm becomes the letter body details. Code 24,
             // below, becomes the footer.
-            ReportMsgSC = _ListLetterReportMessageSC.Where(c => c.NFIRMNUMBER == _RptDormantCommonDebitDISCloseNoteLetterParamSC.NFIRMNUMBER && c.NCODE == 23).FirstOrDefault();
+            ReportMsgSC = lstReportmsg.Where(c => c.NFIRMNUMBER == _RptDormantCommonDebitDISCloseNoteLetterParamSC.NFIRMNUMBER && c.NCODE == 23).FirstOrDefault();
             _RptDormantCommonDebitDISCloseNoteLetterParamSC.CDetailsMsg = ReportMsgSC.CCODEDATA;
 
-            ReportMsgSC = _ListLetterReportMessageSC.Where(c => c.NFIRMNUMBER == _RptDormantCommonDebitDISCloseNoteLetterParamSC.NFIRMNUMBER && c.NCODE == 24).FirstOrDefault();
+            ReportMsgSC = lstReportmsg.Where(c => c.NFIRMNUMBER == _RptDormantCommonDebitDISCloseNoteLetterParamSC.NFIRMNUMBER && c.NCODE == 24).FirstOrDefault();
             _RptDormantCommonDebitDISCloseNoteLetterParamSC.CFooterMsg = ReportMsgSC.CCODEDATA;
         }
         #region BaseControl Members
@@ -208,16 +208,16 @@ namespace BelmeRa.Report.Type.Letters
         #region Helper Methods
         public void Dispose()
         {
-            if (_MainReportSrvClient != null)
+            if (_MainReportSrv != null)
             {
                 // Abort, not Close, so disposal neither waits on the channel nor throws when it is
                 // faulted. The completion handlers are then detached so the client keeps no
                 // reference to this control.
-                _MainReportSrvClient.Abort();
-                _MainReportSrvClient.GetReportDataForDormantCommonDebitDISCloseNoteLetterCompleted -= _MainReportSrvClient_GetReportDataForDormantCommonDebitDISCloseNoteLetterCompleted;
-                _MainReportSrvClient.GetClientListForDormantCommonDebitDISCloseNoteLetterCompleted -= _MainReportSrvClient_GetClientListForDormantCommonDebitDISCloseNoteLetterCompleted;
-                _MainReportSrvClient.GetReportmsgCompleted -= _MainReportSrvClient_GetReportmsgCompleted;
-                _MainReportSrvClient = null;
+                _MainReportSrv.Abort();
+                _MainReportSrv.GetReportDataForDormantCommonDebitDISCloseNoteLetterCompleted -= _MainReportSrvClient_GetReportDataForDormantCommonDebitDISCloseNoteLetterCompleted;
+                _MainReportSrv.GetClientListForDormantCommonDebitDISCloseNoteLetterCompleted -= _MainReportSrvClient_GetClientListForDormantCommonDebitDISCloseNoteLetterCompleted;
+                _MainReportSrv.GetReportmsgCompleted -= _MainReportSrvClient_GetReportmsgCompleted;
+                _MainReportSrv = null;
             }
             // Control events are detached before the fields are nulled, while the references are
             // still available.
@@ -246,7 +246,7 @@ namespace BelmeRa.Report.Type.Letters
             LiMemo4 = null;
             LiTextEdit1 = null;
             LiDebitDate = null;
-            _ListLetterReportMessageSC = null;
+            lstReportmsg = null;
             _PrintData = null;
             ImportControl = null;
             ReportSelectionCriteria = null;

@@ -42,7 +42,7 @@ namespace BelmeRa.Report.Type.Letters
         {
             InitializeComponent();
             _LocalWindowType = vWindowType;
-            _MainReportSrv = ServiceFactory.GetMainReportSrv();
+            _MainReportSrv = ServiceFactory.GetMainReportSrvClient();
             // Each handler is subscribed once here. Every later Async call on this client reports
             // back through these handlers.
             _MainReportSrv.GetReportDataForDormantCommonDebitDISCloseNoteLetterCompleted += new EventHandler<GetReportDataForDormantCommonDebitDISCloseNoteLetterCompletedEventArgs>(_MainReportSrvClient_GetReportDataForDormantCommonDebitDISCloseNoteLetterCompleted);
@@ -50,7 +50,7 @@ namespace BelmeRa.Report.Type.Letters
             _MainReportSrv.GetReportmsgCompleted += new EventHandler<GetReportmsgCompletedEventArgs>(_MainReportSrvClient_GetReportmsgCompleted);
             // Report messages are requested as soon as the screen is built. The reply is handled
             // by the GetReportmsgCompleted handler.
-            _MainReportSrv.GetReportmsgAstnc(FirmInterfaceType.AppClosure, null);
+            _MainReportSrv.GetReportmsgAsync(FirmInterfaceType.AppClosure, null);
             // Assigning the parameter object sets it as the DataContext, so the screen's bindings
             // and later reads of the property use this instance.
             _RptDormantCommonDebitDISCloseNoteLetterParamSC = new RptDormantCommonDebitDISCloseNoteLetterParamSC();

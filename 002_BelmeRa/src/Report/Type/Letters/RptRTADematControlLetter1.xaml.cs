@@ -188,18 +188,18 @@ namespace BelmeRa.Report.Type.Letters
             {
                 if ((bool)e.NewValue)
                 {
-                    if (_RTADetails.ActualRTAs == null)
+                    if (_newRTADetails.ActualRTAs == null)
                     {
-                        OnRTASearchClicked(nameof(_RTADetails));
+                        OnRTASearchClicked(nameof(_newRTADetails));
                     }
                     else
                     {
-                        OnRTAGridRefreshNeeded(nameof(_RTADetails));
+                        OnRTAGridRefreshNeeded(nameof(_newRTADetails));
                     }
                 }
                 else
                 {
-                    _RTADetails._chkAllRTACehck.IsChecked = true;
+                    _newRTADetails._chkAllRTACehck.IsChecked = true;
                 }
             }
         }
@@ -219,11 +219,11 @@ namespace BelmeRa.Report.Type.Letters
                 }
                 else if (e.Property == PropertyName.DP)
                 {
-                    _RTADetails.ActualRTAs = null;
+                    _newRTADetails.ActualRTAs = null;
 
                 }
-                _RTADetails.SetclearNone();
-                _RTADetails.ClearAll();
+                _newRTADetails.SetclearNone();
+                _newRTADetails.ClearAll();
                 
                dataSrc = null;
             }
@@ -239,7 +239,7 @@ namespace BelmeRa.Report.Type.Letters
             {
                 if (DgvUDSSearchView.DataControl.CurrentColumn.FieldName == nameof(RRptRTADematLetterSC.CDRNNO))
                 {
-                    OnRTASearchClicked(nameof(_RTADetails));
+                    OnRTASearchClicked(nameof(_newRTADetails));
                 }
             }
         }
@@ -262,7 +262,7 @@ namespace BelmeRa.Report.Type.Letters
                 || !string.IsNullOrWhiteSpace(this.RRptRTADematLetterSC.CFROMCLIENTNAME)
             ) 
             {
-                mMessageHelper_Closed = (s, a) => 
+                _reportCompleted = (s, a) => 
                 {
                     if (_chkIsNormalAdvancedSlider.IsChecked.Value)
                     {
@@ -272,7 +272,7 @@ namespace BelmeRa.Report.Type.Letters
                         this.RRptRTADematLetterSC.CFROMCLIENTNAME = "";
                     }
                 };
-                MyMessageHelper.Closed += mMessageHelper_Closed;
+                MyMessageHelper.Closed += _reportCompleted;
            MyMessageHelper.ShowConfirmation("You can't select Duis Range in Normal Charges (BO ID Wise)/Normal BOId (Rta Wise)/Slab Charges (Rta Wise) ,if  transaction date is filled. So pkz check this.");
                 // Returning here keeps Clear_RRptSCVaues from running. It runs only when no range
                 // is filled and no charges are pending.
@@ -287,7 +287,7 @@ namespace BelmeRa.Report.Type.Letters
                         // e.NewValue is captured now and used when the dialog closes. Unticking
                         // rebuilds the RTA list from the pending charges, shows only those RTAs
                         // and re-ticks UDS.
-                        mMessageHelper_Closed = (ss, ex) => {
+                        _reportCompleted = (ss, ex) => {
                             if ((bool)_chkIsNormalAdvancedSlider.IsChecked)
                             {
                                 CreateParamValue(e.NewValue, "UDS");
@@ -298,14 +298,14 @@ namespace BelmeRa.Report.Type.Letters
                                 this.RRptRTADematLetterSC.CTOCLIENTID = "";
                                 this.RRptRTADematLetterSC.CFROMCLIENTNAME = "";
                                 this.RRptRTADematLetterSC.CTOCLIENTNAME = "";
-                                _RTADetails.ActualRTAs = null;
+                                _newRTADetails.ActualRTAs = null;
                                 GetActualRTA();
-                                _RTADetails.SetActualRTAs(listPrintTypeCharges);
-                                _RTADetails.ShowSelectedRTAOnly = true;
+                                _newRTADetails.SetActualRTAs(listPrintTypeCharges);
+                                _newRTADetails.ShowSelectedRTAOnly = true;
                                 this._chkUDS.IsChecked = true;
                             }
                         };
-                        MyMessageHelper.Closed += mMessageHelper_Closed;
+                        MyMessageHelper.Closed += _reportCompleted;
                         MyMessageHelper.ShowConfirmation("All DP Transactions, Normal and Slab charges for selected par a will be lost. Are you sure you want to proceed?");
                         return;
                     }
@@ -378,8 +378,8 @@ namespace BelmeRa.Report.Type.Letters
         /// </summary>
         private void cboDP_SelectedIndexChanged(object sender, RoutedEventArgs e)
         {
-            _RTADetails.SetFromRTA(null);
-            _RTADetails.SetToRTA(null);
+            _newRTADetails.SetFromRTA(null);
+            _newRTADetails.SetToRTA(null);
             this.RRptRTADematLetterSC.CFROMFAMILYCODE = null;
             this.RRptRTADematLetterSC.CFROMFAMILYNAME = null;
             this.RRptRTADematLetterSC.CTOFAMILYCODE = null;
@@ -393,7 +393,7 @@ namespace BelmeRa.Report.Type.Letters
 
         private void UDSControl_RTASearchClicked(object sender, BelmeRa.DataControls.RTAIDSearchedArg e)
         {
-            OnRTASearchClicked(nameof(_RTADetails));
+            OnRTASearchClicked(nameof(_newRTADetails));
         }
 
         private void RTADetails_SearchClicked(object sender, SimpleSearchEditArgs e)
@@ -503,8 +503,8 @@ namespace BelmeRa.Report.Type.Letters
 
                         // DrawingOnPrintingLetter uses the results stream taken from UserState, so
                         // results has to be set before the confirmation is shown.
-                        mMessageHelper_Closed = (ss, ex) => { DrawingOnPrintingLetter(); };
-                        MyMessageHelper.Closed += mMessageHelper_Closed;
+                        _reportCompleted = (ss, ex) => { DrawingOnPrintingLetter(); };
+                        MyMessageHelper.Closed += _reportCompleted;
                         MyMessageHelper.ShowConfirmation(ApplicationBase.SystemMessage.PRINT_CONFIRM);
                     }
                     else if (this.RRptRTADematLetterSC.REPORTOUTPUTTYPE == ReportOutputType.Edit)
@@ -582,8 +582,8 @@ namespace BelmeRa.Report.Type.Letters
                         printingLetter = new PrintingLetters();
                         results = (Stream)e.UserState;
 
-                        mMessageHelper_Closed = (ss, ex) => { DrawingOnPrintingLetter(); };
-                        MyMessageHelper.Closed += mMessageHelper_Closed;
+                        _reportCompleted = (ss, ex) => { DrawingOnPrintingLetter(); };
+                        MyMessageHelper.Closed += _reportCompleted;
                         MyMessageHelper.ShowConfirmation(ApplicationBase.SystemMessage.PRINT_CONFIRM);
                     }
                     else if (this.RRptRTADematLetterSC.REPORTOUTPUTTYPE == ReportOutputType.Edit)

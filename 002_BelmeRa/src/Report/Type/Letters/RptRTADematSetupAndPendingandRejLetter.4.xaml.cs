@@ -30,38 +30,38 @@ namespace BelmeRa.Report.Type.Letters
             xtraReport1.Parameters["RunDateTime"].Value = RunDateTime;
             xtraReport1.Parameters["LoginId"].Value = LoginId;
             xtraReport1.Parameters["BranchName"].Value = RRptRTADematLetterSC.bRunDateRunTime;
-            xtraReport1.Parameters["Address1"].Value = Company.CADDRESS1.Trim();
-            xtraReport1.Parameters["Address2"].Value = Company.CADDRESS2;
-            xtraReport1.Parameters["Address3"].Value = Company.CADDRESS3;
-            xtraReport1.Parameters["Address4"].Value = Company.CCOMPANYCITYSTATEPIN;
-            xtraReport1.Parameters["CompanyName"].Value = Company.CCOMPANYNAME;
-            xtraReport1.Parameters["ParaCompanyName"].Value = Company.CCOMPANYNAME;
+            xtraReport1.Parameters["Address1"].Value = companySC.CADDRESS1.Trim();
+            xtraReport1.Parameters["Address2"].Value = companySC.CADDRESS2;
+            xtraReport1.Parameters["Address3"].Value = companySC.CADDRESS3;
+            xtraReport1.Parameters["Address4"].Value = companySC.CCOMPANYCITYSTATEPIN;
+            xtraReport1.Parameters["CompanyName"].Value = companySC.CCOMPANYNAME;
+            xtraReport1.Parameters["ParaCompanyName"].Value = companySC.CCOMPANYNAME;
             // Each non-empty contact part is trimmed and followed by " / ", except the website.
             // For example, telephone "22" and email "a@b" with no fax or website give "Tel:-22 /
             // Mail:-a@b / ".
-            xtraReport1.Parameters["CompanyAddress"].Value = (Company.CTELEPHONE.Trim() != "" ? "Tel:-" + Company.CTELEPHONE.Trim() + " / " : "") + (Company.CFAX.Trim() != "" ? "Fax:-" + Company.CFAX.Trim() + " / " : "") + (Company.CEMAIL.Trim() != "" ? "Mail:-" + Company.CEMAIL.Trim() + " / " : "") + (Company.CWEBSITE.Trim() != "" ? "Web:-" + Company.CWEBSITE.Trim() : "");
+            xtraReport1.Parameters["CompanyAddress"].Value = (companySC.CTELEPHONE.Trim() != "" ? "Tel:-" + companySC.CTELEPHONE.Trim() + " / " : "") + (companySC.CFAX.Trim() != "" ? "Fax:-" + companySC.CFAX.Trim() + " / " : "") + (companySC.CEMAIL.Trim() != "" ? "Mail:-" + companySC.CEMAIL.Trim() + " / " : "") + (companySC.CWEBSITE.Trim() != "" ? "Web:-" + companySC.CWEBSITE.Trim() : "");
             xtraReport1.Parameters["FromDate"].Value = RRptRTADematLetterSC.DFROMDATE.ToString(Format.DateFormat);
             xtraReport1.Parameters["DPeriod"].Value = RRptRTADematLetterSC.nPendingPeriod.ToString();
             // Only a true value gives "Y"; anything else gives "N".
             xtraReport1.Parameters["IsPeriod"].Value = RRptRTADematLetterSC.IsPeriaod == true ? "Y" : "N";
             // A blank or whitespace pre-printed setting is sent as "N".
-            xtraReport1.Parameters["CPrePrint"].Value = string.IsNullOrWhiteSpace(global::Company.Parameters.CPrePrinted) ? "N" : global::Company.Parameters.CPrePrinted;
+            xtraReport1.Parameters["CPrePrint"].Value = string.IsNullOrWhiteSpace(global::BelmeRa.Company.Parameters.CPrePrinted) ? "N" : global::BelmeRa.Company.Parameters.CPrePrinted;
             xtraReport1.Parameters["ReportOutputType"].Value = RRptRTADematLetterSC.REPORTOUTPUTTYPE.ToString();
             xtraReport1.Parameters["DSetupDate"].Value = RRptRTADematLetterSC.dSetupdatePeriod.ToString(Format.DateFormat);
             // PAN and CIN are each printed only when non-blank, with three spaces after the PAN.
             // For example, PAN "X" and CIN "Y" give "Company's PAN:X   CIN:Y".
-            xtraReport1.Parameters["PanNo"].Value = (Company.CITPANNUMBER.Trim() != "" ? "Company's PAN:" + Company.CITPANNUMBER.Trim() + "   " : "") + (Company.CCIN.Trim() != "" ? "CIN:" + Company.CCIN.Trim() : "");
+            xtraReport1.Parameters["PanNo"].Value = (companySC.CITPANNUMBER.Trim() != "" ? "Company's PAN:" + companySC.CITPANNUMBER.Trim() + "   " : "") + (companySC.CCIN.Trim() != "" ? "CIN:" + companySC.CCIN.Trim() : "");
             // The registration date is printed only when its text is non-empty and is not
             // "1/1/1900". That value counts as no date, so the line is left empty rather than
             // printed.
-            xtraReport1.Parameters["Regn.NO."].Value = string.IsNullOrEmpty(Company.DSTREGDDATE.Date.GetString().Trim()) == false && Company.DSTREGDDATE.Date.GetString().Trim() != "1/1/1900" ? "Regn No.:- " + Company.DSTREGDDATE.Date.GetString().Trim() : string.Empty;
+            xtraReport1.Parameters["Regn.NO."].Value = string.IsNullOrEmpty(companySC.DSTREGDDATE.Date.GetString().Trim()) == false && companySC.DSTREGDDATE.Date.GetString().Trim() != "1/1/1900" ? "Regn No.:- " + companySC.DSTREGDDATE.Date.GetString().Trim() : string.Empty;
             xtraReport1.Parameters["ParaFromDate"].Value = RRptRTADematLetterSC.DTODATE.ToString(Format.DateFormat);
-            xtraReport1.Parameters["ReportTop"].Value = global::Company.Parameters.NReportTop;
+            xtraReport1.Parameters["ReportTop"].Value = global::BelmeRa.Company.Parameters.NReportTop;
             xtraReport1.Parameters["SortOrder"].Value = RRptRTADematLetterSC.NSORTORDER;
             xtraReport1.Parameters["Fromdate"].Value = RRptRTADematLetterSC.dSetupdateFrom;
             xtraReport1.Parameters["ToDate"].Value = RRptRTADematLetterSC.dSetupdateTo;
-            xtraReport1.Parameters["PdfPassword"].Value = global::Company.Parameters.NHTMLPASSWORD;
-            xtraReport1.Parameters["FinYear"].Value = global::Company.Current.CFINANCIALYEAR;
+            xtraReport1.Parameters["PdfPassword"].Value = global::BelmeRa.Company.Parameters.NHTMLPASSWORD;
+            xtraReport1.Parameters["FinYear"].Value = global::BelmeRa.Company.Current.CFINANCIALYEAR;
 
             // The signatory parameters are set only when a signatory record exists; otherwise they
             // keep whatever values the report already holds.
@@ -96,16 +96,16 @@ namespace BelmeRa.Report.Type.Letters
             xtraReport1.Parameters["RunDateTime"].Value = RunDateTime;
             xtraReport1.Parameters["LoginId"].Value = LoginId;
             xtraReport1.Parameters["BranchName"].Value = RRptRTADematLetterSC.bRunDateRunTime;
-            xtraReport1.Parameters["Address1"].Value = Company.CADDRESS1.Trim();
-            xtraReport1.Parameters["Address2"].Value = Company.CADDRESS2;
-            xtraReport1.Parameters["Address3"].Value = Company.CADDRESS3;
-            xtraReport1.Parameters["Address4"].Value = Company.CCOMPANYCITYSTATEPIN;
-            xtraReport1.Parameters["CompanyName"].Value = Company.CCOMPANYNAME;
-            xtraReport1.Parameters["ParaCompanyName"].Value = Company.CCOMPANYNAME;
-            xtraReport1.Parameters["CompanyAddress"].Value = (Company.CTELEPHONE.Trim() != "" ? "Tel:-" + Company.CTELEPHONE.Trim() + " / " : "") + (Company.CFAX.Trim() != "" ? "Fax:-" + Company.CFAX.Trim() + " / " : "") + (Company.CEMAIL.Trim() != "" ? "Mail:-" + Company.CEMAIL.Trim() + " / " : "") + (Company.CWEBSITE.Trim() != "" ? "Web:-" + Company.CWEBSITE.Trim() : "");
+            xtraReport1.Parameters["Address1"].Value = companySC.CADDRESS1.Trim();
+            xtraReport1.Parameters["Address2"].Value = companySC.CADDRESS2;
+            xtraReport1.Parameters["Address3"].Value = companySC.CADDRESS3;
+            xtraReport1.Parameters["Address4"].Value = companySC.CCOMPANYCITYSTATEPIN;
+            xtraReport1.Parameters["CompanyName"].Value = companySC.CCOMPANYNAME;
+            xtraReport1.Parameters["ParaCompanyName"].Value = companySC.CCOMPANYNAME;
+            xtraReport1.Parameters["CompanyAddress"].Value = (companySC.CTELEPHONE.Trim() != "" ? "Tel:-" + companySC.CTELEPHONE.Trim() + " / " : "") + (companySC.CFAX.Trim() != "" ? "Fax:-" + companySC.CFAX.Trim() + " / " : "") + (companySC.CEMAIL.Trim() != "" ? "Mail:-" + companySC.CEMAIL.Trim() + " / " : "") + (companySC.CWEBSITE.Trim() != "" ? "Web:-" + companySC.CWEBSITE.Trim() : "");
             xtraReport1.Parameters["FromDate"].Value = RRptRTADematLetterSC.DFROMDATE.ToString(Format.DateFormat);
             xtraReport1.Parameters["IsPeriod"].Value = RRptRTADematLetterSC.IsPeriaod == true ? "Y" : "N";
-            xtraReport1.Parameters["CPrePrint"].Value = string.IsNullOrWhiteSpace(global::Company.Parameters.CPrePrinted) ? "N" : global::Company.Parameters.CPrePrinted;
+            xtraReport1.Parameters["CPrePrint"].Value = string.IsNullOrWhiteSpace(global::BelmeRa.Company.Parameters.CPrePrinted) ? "N" : global::BelmeRa.Company.Parameters.CPrePrinted;
             // Only null maps to "N"; an empty string is passed through unchanged.
             xtraReport1.Parameters["CPrePhyTranno"].Value = RRptRTADematLetterSC.cPrintPhyshareTranno == null ? "N" : RRptRTADematLetterSC.cPrintPhyshareTranno;
             xtraReport1.Parameters["ReportOutputType"].Value = RRptRTADematLetterSC.REPORTOUTPUTTYPE.ToString();
@@ -113,13 +113,13 @@ namespace BelmeRa.Report.Type.Letters
             // set.
             xtraReport1.Parameters["ISINRTA"].Value = RRptRTADematLetterSC.IsISINWISE == true ? "ISIN" : RRptRTADematLetterSC.IsRTAWISE ? "RTA" : "BROKER";
             // Unlike the pending letter, three spaces also follow the CIN here.
-            xtraReport1.Parameters["PanNo"].Value = (Company.CITPANNUMBER.Trim() != "" ? "Company's PAN:" + Company.CITPANNUMBER.Trim() + "   " : "") + (Company.CCIN.Trim() != "" ? "CIN:" + Company.CCIN.Trim() + "   " : "");
-            xtraReport1.Parameters["Regn.NO."].Value = string.IsNullOrEmpty(Company.DSTREGDDATE.Date.GetString().Trim()) == false && Company.DSTREGDDATE.Date.GetString().Trim() != "1/1/1900" ? "Regn No.:- " + Company.DSTREGDDATE.Date.GetString().Trim() : string.Empty;
+            xtraReport1.Parameters["PanNo"].Value = (companySC.CITPANNUMBER.Trim() != "" ? "Company's PAN:" + companySC.CITPANNUMBER.Trim() + "   " : "") + (companySC.CCIN.Trim() != "" ? "CIN:" + companySC.CCIN.Trim() + "   " : "");
+            xtraReport1.Parameters["Regn.NO."].Value = string.IsNullOrEmpty(companySC.DSTREGDDATE.Date.GetString().Trim()) == false && companySC.DSTREGDDATE.Date.GetString().Trim() != "1/1/1900" ? "Regn No.:- " + companySC.DSTREGDDATE.Date.GetString().Trim() : string.Empty;
             xtraReport1.Parameters["ParaFromDate"].Value = RRptRTADematLetterSC.DTODATE.ToString(Format.DateFormat);
-            xtraReport1.Parameters["ReportTop"].Value = global::Company.Parameters.NReportTop;
+            xtraReport1.Parameters["ReportTop"].Value = global::BelmeRa.Company.Parameters.NReportTop;
             xtraReport1.Parameters["SortOrder"].Value = RRptRTADematLetterSC.NSORTORDER;
-            xtraReport1.Parameters["PdfPassword"].Value = global::Company.Parameters.NHTMLPASSWORD;
-            xtraReport1.Parameters["FinYear"].Value = global::Company.Current.CFINANCIALYEAR;
+            xtraReport1.Parameters["PdfPassword"].Value = global::BelmeRa.Company.Parameters.NHTMLPASSWORD;
+            xtraReport1.Parameters["FinYear"].Value = global::BelmeRa.Company.Current.CFINANCIALYEAR;
 
             if (PrintAuthoriseSignNameSC != null)
             {

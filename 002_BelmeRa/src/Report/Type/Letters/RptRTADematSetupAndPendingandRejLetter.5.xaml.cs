@@ -179,7 +179,7 @@ namespace BelmeRa.Report.Type.Letters
                         PrintingLetters _objPrintingUtilities = new PrintingLetters();
                         _stPrint = (Stream)e.UserState;
                     
-                        _msgClosedHandler = (ss,se) =>
+                        _reportCompleted = (ss,se) =>
                         {
                             if (_objPrintingUtilities != null) _objPrintingUtilities.PrintPdfDocument();
 
@@ -187,7 +187,7 @@ namespace BelmeRa.Report.Type.Letters
                         // The handler is attached before the confirmation box is shown so that
                         // closing the box is not missed. Printing then runs from that Closed
                         // event.
-                        MyMessageHelper.Closed += _msgClosedHandler;
+                        MyMessageHelper.Closed += _reportCompleted;
 
                         MyMessageBox _msg = MyMessageHelper.ShowConfirmation(StaticMsgList.ConfirmPrinting);
                     }
@@ -273,12 +273,12 @@ namespace BelmeRa.Report.Type.Letters
                         PrintingLetters _objPrintingUtilities = new PrintingLetters();
                         _stPrint = (Stream)e.UserState;
 
-                        _msgClosedHandler = (ss, se) =>
+                        _reportCompleted = (ss, se) =>
                         {
                             if (_objPrintingUtilities != null) _objPrintingUtilities.PrintPdfDocument();
 
                         };
-                        MyMessageHelper.Closed += _msgClosedHandler;
+                        MyMessageHelper.Closed += _reportCompleted;
 
                         MyMessageBox _msg = MyMessageHelper.ShowConfirmation(StaticMsgList.ConfirmPrinting);
                     }
@@ -395,12 +395,12 @@ namespace BelmeRa.Report.Type.Letters
                         PrintingLetters _objPrintingUtilities = new PrintingLetters();
                         _stPrint = (Stream)e.UserState;
 
-                        _msgClosedHandler = (ss, se) =>
+                        _reportCompleted = (ss, se) =>
                         {
                             if (_objPrintingUtilities != null) _objPrintingUtilities.PrintPdfDocument();
 
                         };
-                        MyMessageHelper.Closed += _msgClosedHandler;
+                        MyMessageHelper.Closed += _reportCompleted;
 
                         MyMessageHelper.ShowConfirmation(StaticMsgList.ConfirmPrinting);
                     }
@@ -504,20 +504,20 @@ namespace BelmeRa.Report.Type.Letters
 
         public void Dispose()
         {
-            if (_MainReportSrvClient != null)
+            if (_mainReportSrvClient != null)
             {
                 // Abort ends the channel at once without the close handshake, so disposal does not
                 // wait on or throw from an outstanding call.
-                _MainReportSrvClient.Abort();
+                _mainReportSrvClient.Abort();
                 // Every completed handler is detached so a late reply cannot run against the
                 // fields nulled below.
-                _MainReportSrvClient.GetLetRTADematRejListSingleDrnDataCompleted -= _MainReportSrvClient_GetLetRTADematRejListSingleDrnDataCompleted;
-                _MainReportSrvClient.GetLetRTADematRejLISTSingleDataCompleted -= _MainReportSrvClient_GetLetRTADematRejLISTSingleDataCompleted;
-                _MainReportSrvClient.GetLetRTAPendDataPrintCompleted -= MainReport_GetLetRTAPendDataPrintCompleted;
-                _MainReportSrvClient.GetLetRTADematRejDataPrintCompleted -= _MainReportSrvClient_GetLetRTADematRejDataPrintCompleted;
-                _MainReportSrvClient.GetLetRTADematSetupDataPrintCompleted -= _MainReportSrvClient_GetLetRTADematSetupDataPrintCompleted;
-                _MainReportSrvClient.GetDestatPendDataPrintCompleted -= _MainReportSrvClient_GetDestatPendDataPrintCompleted;
-                _MainReportSrvClient = null;
+                _mainReportSrvClient.GetLetRTADematRejListSingleDrnDataCompleted -= _MainReportSrvClient_GetLetRTADematRejListSingleDrnDataCompleted;
+                _mainReportSrvClient.GetLetRTADematRejLISTSingleDataCompleted -= _MainReportSrvClient_GetLetRTADematRejLISTSingleDataCompleted;
+                _mainReportSrvClient.GetLetRTAPendDataPrintCompleted -= MainReport_GetLetRTAPendDataPrintCompleted;
+                _mainReportSrvClient.GetLetRTADematRejDataPrintCompleted -= _MainReportSrvClient_GetLetRTADematRejDataPrintCompleted;
+                _mainReportSrvClient.GetLetRTADematSetupDataPrintCompleted -= _MainReportSrvClient_GetLetRTADematSetupDataPrintCompleted;
+                _mainReportSrvClient.GetDestatPendDataPrintCompleted -= _MainReportSrvClient_GetDestatPendDataPrintCompleted;
+                _mainReportSrvClient = null;
             }
 
             // These detach calls dereference controls, so they must stay above the assignments

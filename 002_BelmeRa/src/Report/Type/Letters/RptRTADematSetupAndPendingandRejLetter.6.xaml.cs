@@ -15,6 +15,7 @@ namespace BelmeRa.Report.Type.Letters
 {
     public partial class RptRTADematSetupAndPendingandRejLetter : BaseControl, IBaseControl
     {
+        private DevExpress.Xpf.Editors.CheckEdit _chkNormalAdvancedSlider;
         private void OnSwitchToCheckedModeClosed(object src, EventArgs res)
         {
             // The handler leaves the shared MyMessageHelper.Closed event before anything else

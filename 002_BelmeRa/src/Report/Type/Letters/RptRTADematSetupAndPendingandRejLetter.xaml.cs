@@ -37,7 +37,7 @@ namespace BelmeRa.Report.Type.Letters
 		{
 			InitializeComponent();
 			_windowType = vWindowType;
-			_mainReportSrvClient = ServiceFactory.CreateMainReportClient();
+			_mainReportSrvClient = ServiceFactory.GetMainReportSrvClient();
 			_mainReportSrvClient.GetLetRTADematRejListSingleDrnDataCompleted += _MainReportSrvClient_GetLetRTADematRejListSingleDrnDataCompleted;
 			_mainReportSrvClient.GetLetRTADematRejLISTSingleDataCompleted += _MainReportSrvClient_GetLetRTADematRejLISTSingleDataCompleted;
 			_mainReportSrvClient.GetLetRTAPendDataPrintCompleted += MainReport_GetLetRTAPendDataPrintCompleted;
@@ -52,15 +52,15 @@ namespace BelmeRa.Report.Type.Letters
 				NFIRMNUMBER = Company.CurrentFirmNumber,
 				cPrintPhyshareTranno = Company.Parameters.CPrintPhyShareTranNo
 			};
-			importControl.Print = (Func<bool>)(() => ValidateAndPrint());
-			importControl.Preview = (Func<bool>)(() => ValidateAndPreview());
+			ctlImport.Print = (Func<bool>)(() => ValidateAndPrint());
+			ctlImport.Preview = (Func<bool>)(() => ValidateAndPreview());
 			// Word export takes the same path as Print.
-			importControl.Word = (Func<bool>)(() => ValidateAndPrint());
-			importControl.Digital = (Func<bool>)(() => ValidateAndSendDigital());
-			ReportCriteria.ShowDigital = true;
-			ReportCriteria.EditValueChanged += ReportCriteria_EditValueChanged;
-			udsControl.OnRowDelete += UDSControl_OnRowDelete;
-			ReportCriteria.cboDP.SelectedIndexChanged += cboDP_SelectedIndexChanged;
+			ctlImport.Word = (Func<bool>)(() => ValidateAndPrint());
+			ctlImport.Digital = (Func<bool>)(() => ValidateAndSendDigital());
+			ucReportCriteria.ShowDigital = true;
+			ucReportCriteria.EditValueChanged += ReportCriteria_EditValueChanged;
+			_dgvRTAEntryView.OnRowDelete += UDSControl_OnRowDelete;
+			ucReportCriteria.cboDP.SelectedIndexChanged += cboDP_SelectedIndexChanged;
 			SearchPanel.RowSearchedClicked += SearchPanel_RowSearchedClicked;
 			FormLoad(isLoadLayout: true);
 			LoadGridLayout();
@@ -90,87 +90,87 @@ namespace BelmeRa.Report.Type.Letters
 		{
 			if (_windowType == WindowType.RntDistinctiveNoLetter)
 			{
-				newRTADetails.Visibility = Visibility.Visible;
-				ReportCriteria.IsFromDateVisible = Visibility.Collapsed;
-				ReportCriteria.IsToDateVisible = Visibility.Collapsed;
-				udsControl.Visibility = Visibility.Visible;
+				_newRTADetails.Visibility = Visibility.Visible;
+				ucReportCriteria.IsFromDateVisible = Visibility.Collapsed;
+				ucReportCriteria.IsToDateVisible = Visibility.Collapsed;
+				_dgvRTAEntryView.Visibility = Visibility.Visible;
 				chkAllDrn.Visibility = Visibility.Collapsed;
 				dtLetterDate.Visibility = Visibility.Visible;
 				chkLetterDate.Visibility = Visibility.Visible;
 				TabHeader = Application.Current.TryFindResource("RTA_UNREGDRN_RANGE_TEXT").ToString();
 				TitleHint = Application.Current.TryFindResource("RTA_UNREGDRN_RANGE_TEXT").ToString();
-				ReportCriteria.FromDateLabel = Application.Current.TryFindResource("RTA_DEMATTRAN_DATEVAL").ToString();
+				ucReportCriteria.FromDateLabel = Application.Current.TryFindResource("RTA_DEMATTRAN_DATEVAL").ToString();
 				// The date pickers are hidden in these modes, but they still carry the company's
 				// period start and end into the criteria.
 				dtFromDate.EditValue = Company.Current.DSTARTDATE.Date;
 				dtToDate.EditValue = Company.Current.DENDDATE.Date;
-				ReportCriteria.DefaultFileName = Application.Current.TryFindResource("RTA_DEMAT_SETUPLETTER_TEXT").ToString();
+				ucReportCriteria.DefaultFileName = Application.Current.TryFindResource("RTA_DEMAT_SETUPLETTER_TEXT").ToString();
 				RRptRTADematLetterSC.Formnm = WindowType.RntDistinctiveNoLetter.ToString();
 				RRptRTADematLetterSC.IsRTAWISE = true;
 			}
 			if (_windowType == WindowType.RntDistinctiveNoRejLetter)
 			{
-				newRTADetails.Visibility = Visibility.Visible;
-				ReportCriteria.IsFromDateVisible = Visibility.Collapsed;
-				ReportCriteria.IsToDateVisible = Visibility.Collapsed;
-				udsControl.Visibility = Visibility.Visible;
+				_newRTADetails.Visibility = Visibility.Visible;
+				ucReportCriteria.IsFromDateVisible = Visibility.Collapsed;
+				ucReportCriteria.IsToDateVisible = Visibility.Collapsed;
+				_dgvRTAEntryView.Visibility = Visibility.Visible;
 				chkAllDrn.Visibility = Visibility.Collapsed;
 				dtLetterDate.Visibility = Visibility.Visible;
 				chkLetterDate.Visibility = Visibility.Visible;
 				TabHeader = Application.Current.TryFindResource("RTA_REDEMPATTRAN_RANGE_TEXT").ToString();
 				TitleHint = Application.Current.TryFindResource("RTA_REDEMPATTRAN_RANGE_TEXT").ToString();
-				ReportCriteria.FromDateLabel = Application.Current.TryFindResource("RTA_DEMATTRAN_DATEVAL").ToString();
+				ucReportCriteria.FromDateLabel = Application.Current.TryFindResource("RTA_DEMATTRAN_DATEVAL").ToString();
 				dtFromDate.EditValue = Company.Current.DSTARTDATE.Date;
 				dtToDate.EditValue = Company.Current.DENDDATE.Date;
-				ReportCriteria.DefaultFileName = Application.Current.TryFindResource("RTA_DEMAT_SETUPLETTER_TEXT").ToString();
+				ucReportCriteria.DefaultFileName = Application.Current.TryFindResource("RTA_DEMAT_SETUPLETTER_TEXT").ToString();
 				RRptRTADematLetterSC.Formnm = WindowType.RntDistinctiveNoRejLetter.ToString();
 				RRptRTADematLetterSC.IsRTAWISE = true;
 			}
 			if (_windowType == WindowType.RntRTALetter)
 			{
-				newRTADetails.Visibility = Visibility.Collapsed;
-				ReportCriteria.IsFromDateVisible = Visibility.Visible;
-				ReportCriteria.IsToDateVisible = Visibility.Visible;
-				udsControl.Visibility = Visibility.Collapsed;
+				_newRTADetails.Visibility = Visibility.Collapsed;
+				ucReportCriteria.IsFromDateVisible = Visibility.Visible;
+				ucReportCriteria.IsToDateVisible = Visibility.Visible;
+				_dgvRTAEntryView.Visibility = Visibility.Collapsed;
 				dtLetterDate.Visibility = Visibility.Collapsed;
 				chkLetterDate.Visibility = Visibility.Collapsed;
-				ReportCriteria.FromDateLabel = "From";
+				ucReportCriteria.FromDateLabel = "From";
 				TabHeader = Application.Current.TryFindResource("REA_REJECTED_CONFIRMATION_TEXT").ToString();
 				TitleHint = Application.Current.TryFindResource("REA_REJECTED_CONFIRMATION_TEXT").ToString();
-				ReportCriteria.DefaultFileName = Application.Current.TryFindResource("RTA_DEMAT_SETUPLETTER_TEXT").ToString();
+				ucReportCriteria.DefaultFileName = Application.Current.TryFindResource("RTA_DEMAT_SETUPLETTER_TEXT").ToString();
 				RRptRTADematLetterSC.Formnm = WindowType.RntRTALetter.ToString();
-				ReportCriteria.ShowEmail = true;
-				ReportCriteria.ShowWord = false;
+				ucReportCriteria.ShowEmail = true;
+				ucReportCriteria.ShowWord = false;
 			}
 			if (_windowType == WindowType.RejectionFollowupFirm)
 			{
-				newRTADetails.Visibility = Visibility.Collapsed;
-				ReportCriteria.IsFromDateVisible = Visibility.Visible;
-				ReportCriteria.IsToDateVisible = Visibility.Visible;
-				udsControl.Visibility = Visibility.Collapsed;
+				_newRTADetails.Visibility = Visibility.Collapsed;
+				ucReportCriteria.IsFromDateVisible = Visibility.Visible;
+				ucReportCriteria.IsToDateVisible = Visibility.Visible;
+				_dgvRTAEntryView.Visibility = Visibility.Collapsed;
 				dtLetterDate.Visibility = Visibility.Collapsed;
 				chkLetterDate.Visibility = Visibility.Collapsed;
-				ReportCriteria.FromDateLabel = "From";
+				ucReportCriteria.FromDateLabel = "From";
 				TabHeader = Application.Current.TryFindResource("RTA_REJECTION_FOLLOWUP_FIRM").ToString();
 				TitleHint = Application.Current.TryFindResource("RTA_REJECTION_FOLLOWUP_FIRM").ToString();
-				ReportCriteria.DefaultFileName = Application.Current.TryFindResource("RTA_REJECTION_FOLLOWUP_FIRM").ToString();
+				ucReportCriteria.DefaultFileName = Application.Current.TryFindResource("RTA_REJECTION_FOLLOWUP_FIRM").ToString();
 				RRptRTADematLetterSC.Formnm = WindowType.RejectionFollowupFirm.ToString();
-				ReportCriteria.ShowEmail = true;
-				ReportCriteria.ShowWord = false;
-				ReportCriteria.ShowPrint = false;
+				ucReportCriteria.ShowEmail = true;
+				ucReportCriteria.ShowWord = false;
+				ucReportCriteria.ShowPrint = false;
 			}
 			if (_windowType == WindowType.DeStatPending)
 			{
-				newRTADetails.Visibility = Visibility.Collapsed;
-				ReportCriteria.IsFromDateVisible = Visibility.Visible;
-				ReportCriteria.IsToDateVisible = Visibility.Visible;
-				udsControl.Visibility = Visibility.Visible;
-				ReportCriteria.FromDateLabel = Application.Current.TryFindResource("RTA_DEMATTRAN_DATEVAL").ToString();
+				_newRTADetails.Visibility = Visibility.Collapsed;
+				ucReportCriteria.IsFromDateVisible = Visibility.Visible;
+				ucReportCriteria.IsToDateVisible = Visibility.Visible;
+				_dgvRTAEntryView.Visibility = Visibility.Visible;
+				ucReportCriteria.FromDateLabel = Application.Current.TryFindResource("RTA_DEMATTRAN_DATEVAL").ToString();
 				TabHeader = Application.Current.TryFindResource("RTA_DESTAT_PENDING").ToString();
 				TitleHint = Application.Current.TryFindResource("RTA_DESTAT_PENDING").ToString();
-				ReportCriteria.DefaultFileName = Application.Current.TryFindResource("RTA_DESTAT_SETUPLETTER_TEXT").ToString();
+				ucReportCriteria.DefaultFileName = Application.Current.TryFindResource("RTA_DESTAT_SETUPLETTER_TEXT").ToString();
 				RRptRTADematLetterSC.Formnm = WindowType.DeStatPending.ToString();
-				ReportCriteria.ShowWord = false;
+				ucReportCriteria.ShowWord = false;
 			}
 		}
 
@@ -225,7 +225,7 @@ namespace BelmeRa.Report.Type.Letters
 		{
 			// The single | is deliberate: both checks always run, so the form and the UDS grid
 			// both flag their errors in one pass, even when the first check already failed.
-			if (!MyValidationHelper.IsValid(this) | !MyValidationHelper.IsValid(udsControl.UDSTableView, this))
+			if (!MyValidationHelper.IsValid(this) | !MyValidationHelper.IsValid(_dgvRTAEntryView.UDSTableView, this))
 			{
 				return false;
 			}
@@ -266,14 +266,14 @@ namespace BelmeRa.Report.Type.Letters
 		{
 			if (RRptRTADematLetterSC.RTAUDS)
 			{
-				if (udsControl.UDSRTACollection.Count > 0)
+				if (_dgvRTAEntryView.UDSRTACollection.Count > 0)
 				{
 					// Codes are joined with commas and no spaces, e.g. 12 and 45 give "12,45".
 					// When the collection is empty, UDSRTAs keeps its old value, but the caller
 					// then stops on the zero count.
-					RRptRTADematLetterSC.UDSRTAs = string.Format("{0}", string.Join(",", udsControl.UDSRTACollection.Select((SelectedRTASC f) => (long?)f.Code).ToArray()));
+					RRptRTADematLetterSC.UDSRTAs = string.Format("{0}", string.Join(",", _dgvRTAEntryView.UDSRTACollection.Select((SelectedRTASC f) => (long?)f.Code).ToArray()));
 				}
-				return udsControl.UDSRTACollection.Count;
+				return _dgvRTAEntryView.UDSRTACollection.Count;
 			}
 			return 0;
 		}
@@ -348,7 +348,7 @@ namespace BelmeRa.Report.Type.Letters
 				RRptRTADematLetterSC.NONE = true;
 				RRptRTADematLetterSC.CODE = false;
 				RRptRTADematLetterSC.ALPHA = false;
-				udsControl.UDSTableView.CancelEditExtended();
+				_dgvRTAEntryView.UDSTableView.CancelEditExtended();
 				(base.Resources["slideClose"] as Storyboard).Begin();
 			}
 			else
@@ -359,8 +359,8 @@ namespace BelmeRa.Report.Type.Letters
 				RRptRTADematLetterSC.ALPHA = false;
 				// Ticking always starts from an empty collection, so registrars picked earlier are
 				// dropped.
-				udsControl.UDSRTACollection = new ObservableCollection<SelectedRTASC>();
-				udsControl.UDSTableView.BeginEditExtended();
+				_dgvRTAEntryView.UDSRTACollection = new ObservableCollection<SelectedRTASC>();
+				_dgvRTAEntryView.UDSTableView.BeginEditExtended();
 				(base.Resources["slideOpen"] as Storyboard).Begin();
 			}
 		}

@@ -32,7 +32,7 @@ namespace BelmeRa.Report.Type.Letters
                 {
                     if (!RRptRTADematLetterSC.IsSetupdate)
                     {
-                        Base.ShowInformation(A.cfe94212e3(167939));
+                        base.ShowInformation(A.cfe94212e3(167939));
                         return false;
                     }
                 }
@@ -40,7 +40,7 @@ namespace BelmeRa.Report.Type.Letters
                 {
                     if (!RRptRTADematLetterSC.IsISINWISE)
                     {
-                        Base.ShowInformation(A.cfe94212e3(168062));
+                        base.ShowInformation(A.cfe94212e3(168062));
                         return false;
                     }
                 }
@@ -49,7 +49,7 @@ namespace BelmeRa.Report.Type.Letters
             {
                 if (CountDrgs() <= (int)MagicNumbers.Zero)
                 {
-                    Base.ShowInformation(A.cfe94212e3(27989));
+                    base.ShowInformation(A.cfe94212e3(27989));
                     return false;
                 }
             }
@@ -67,9 +67,9 @@ namespace BelmeRa.Report.Type.Letters
                 !string.IsNullOrWhiteSpace(RRptRTADematLetterSC.cDrnNoTo))
             {
                 if (string.IsNullOrWhiteSpace(RRptRTADematLetterSC.cDrnNoFrom))
-                    Base.ShowInformation(A.cfe94212e3(160627));
+                    base.ShowInformation(A.cfe94212e3(160627));
                 else
-                    Base.ShowInformation(A.cfe94212e3(160668));
+                    base.ShowInformation(A.cfe94212e3(160668));
                 return false;
             }
             if (!string.IsNullOrWhiteSpace(RRptRTADematLetterSC.cDrnNoFrom))
@@ -80,7 +80,7 @@ namespace BelmeRa.Report.Type.Letters
                     // Equal ends are allowed.
                     if (Convert.ToInt64(RRptRTADematLetterSC.cDrnNoTo) < Convert.ToInt64(RRptRTADematLetterSC.cDrnNoFrom))
                     {
-                        Base.ShowInformation(A.cfe94212e3(157628));
+                        base.ShowInformation(A.cfe94212e3(157628));
                         return false;
                     }
                 }
@@ -92,9 +92,9 @@ namespace BelmeRa.Report.Type.Letters
                     (RRptRTADematLetterSC.NFROMRTAID is null && RRptRTADematLetterSC.NTORTAID is not null))
                 {
                     if (string.IsNullOrWhiteSpace(RRptRTADematLetterSC.NFROMRTAID.ToString()))
-                        Base.ShowInformation(A.cfe94212e3(168151));
+                        base.ShowInformation(A.cfe94212e3(168151));
                     else
-                        Base.ShowInformation(A.cfe94212e3(168196));
+                        base.ShowInformation(A.cfe94212e3(168196));
                     return false;
                 }
                 if (!string.IsNullOrWhiteSpace(RRptRTADematLetterSC.NFROMRTAID.ToString()))
@@ -104,7 +104,7 @@ namespace BelmeRa.Report.Type.Letters
                         // An equal from and to code is allowed. Only a to below from is rejected.
                         if (RRptRTADematLetterSC.NTORTAID < RRptRTADematLetterSC.NFROMRTAID)
                         {
-                            Base.ShowInformation(A.cfe94212e3(168237));
+                            base.ShowInformation(A.cfe94212e3(168237));
                             return false;
                         }
                     }
@@ -116,9 +116,9 @@ namespace BelmeRa.Report.Type.Letters
                     (RRptRTADematLetterSC.CFROMRTANAME is null && RRptRTADematLetterSC.CTORTANAME is not null))
                 {
                     if (string.IsNullOrWhiteSpace(RRptRTADematLetterSC.CFROMRTANAME))
-                        Base.ShowInformation(A.cfe94212e3(168306));
+                        base.ShowInformation(A.cfe94212e3(168306));
                     else
-                        Base.ShowInformation(A.cfe94212e3(168196));
+                        base.ShowInformation(A.cfe94212e3(168196));
                     return false;
                 }
                 if (!string.IsNullOrWhiteSpace(RRptRTADematLetterSC.NFROMRTAID.ToString()))
@@ -127,7 +127,7 @@ namespace BelmeRa.Report.Type.Letters
                     {
                         if (string.Compare(RRptRTADematLetterSC.CTORTANAME, RRptRTADematLetterSC.CFROMRTANAME, StringComparison.Ordinal) > (int)MagicNumbers.Zero)
                         {
-                            Base.ShowInformation(A.cfe94212e3(168351));
+                            base.ShowInformation(A.cfe94212e3(168351));
                             return false;
                         }
                     }
@@ -136,7 +136,7 @@ namespace BelmeRa.Report.Type.Letters
                 {
                     if (CountDrgs() <= (int)MagicNumbers.Zero)
                     {
-                        Base.ShowInformation(A.cfe94212e3(168428));
+                        base.ShowInformation(A.cfe94212e3(168428));
                         return false;
                     }
                 }
@@ -160,7 +160,7 @@ namespace BelmeRa.Report.Type.Letters
             if (((ObservableCollection<SelectedRTASC>)UDS.DgvUDS.ItemsSource).Count(x => x.NRTACODE == RTACode) > (int)MagicNumbers.One)
             {
 
-                Base.ShowInformation(A.cfe94212e3(168537));
+                base.ShowInformation(A.cfe94212e3(168537));
                 return true;
             }
             return false;
@@ -298,7 +298,7 @@ namespace BelmeRa.Report.Type.Letters
                     // passes.
                     if (DrnNo < Convert.ToInt64(RRptRTADematLetterSC.cDrnNoFrom))
                     {
-                        Base.ShowInformation(A.cfe94212e3(157628));
+                        base.ShowInformation(A.cfe94212e3(157628));
 
                         if (FieldName == A.cfe94212e3(168594))
                         {
@@ -324,11 +324,11 @@ namespace BelmeRa.Report.Type.Letters
         {
             if (RRptRTADematLetterSC.RTAALPHA)
             {
-                RTADDS.ActualRTAs = RTADDS.ActualRTAs?.OrderBy(x => x.CRTANAME).ToList();
+                _newRTADetails.ActualRTAs = _newRTADetails.ActualRTAs?.OrderBy(x => x.CRTANAME).ToList();
             }
             if (RRptRTADematLetterSC.RTACODE)
             {
-                RTADDS.ActualRTAs = RTADDS.ActualRTAs?.OrderBy(x => x.LONG_DUMMY_ID).ToList();
+                _newRTADetails.ActualRTAs = _newRTADetails.ActualRTAs?.OrderBy(x => x.LONG_DUMMY_ID).ToList();
             }
 
 
@@ -338,26 +338,26 @@ namespace BelmeRa.Report.Type.Letters
                 // no empty check.
                 if (FieldName == A.cfe94212e3(135434))
                 {
-                    CollectActualRTAs = RTADDS.ActualRTAs;
+                    CollectActualRTAs = _newRTADetails.ActualRTAs;
                     UDS.SetItemsource(CollectActualRTAs, FieldName);
                     return;
                 }
             }
 
-            if (RTADDS.ActualRTAs is not null)
+            if (_newRTADetails.ActualRTAs is not null)
             {
                 // An empty list shows a message and leaves the dropdown as it was.
-                if (RTADDS.ActualRTAs.Count is (int)MagicNumbers.Zero)
+                if (_newRTADetails.ActualRTAs.Count is (int)MagicNumbers.Zero)
                 {
-                    Base.ShowInformation(A.cfe94212e3(168662));
+                    base.ShowInformation(A.cfe94212e3(168662));
                     return;
                 }
             }
-            FilteredRTAs = RTADDS.ActualRTAs.Select(x => { x.ChkBoxEnable = false; return x; }).ToList();
+            FilteredRTAs = _newRTADetails.ActualRTAs.Select(x => { x.ChkBoxEnable = false; return x; }).ToList();
 
             // The dropdown is always ordered by registrar code, whichever sort ran above.
-            FilteredRTAs = RTADDS.ActualRTAs.OrderBy(a => a.NRTACODE).ToList();
-            RTADDS.SetItemsource(FilteredRTAs, FieldName);
+            FilteredRTAs = _newRTADetails.ActualRTAs.OrderBy(a => a.NRTACODE).ToList();
+            _newRTADetails.SetItemsource(FilteredRTAs, FieldName);
 
         }
         /// <summary>
@@ -367,7 +367,7 @@ namespace BelmeRa.Report.Type.Letters
         void MasterCheckBox(string FieldName)
         {
 
-            if (RTADDS.ActualRTAs is null)
+            if (_newRTADetails.ActualRTAs is null)
             {
                 // The loading flag is set before the async call so the screen shows it is busy
                 // while the reply is pending.
@@ -422,14 +422,14 @@ namespace BelmeRa.Report.Type.Letters
         private void BooleanCheckChanged(object sender, RoutedEventArgs e)
         {
             // Any change to these options ticks the user-defined box on the registrar list.
-            RTADDS.chkUDS.IsChecked = true;
+            _newRTADetails.chkUDS.IsChecked = true;
         }
         private void DpDetailsChanged(object sender, DevExpress.Xpf.Editors.EditValueChangedEventArgs e)
         {
             // A change of firm or dates drops the cached registrars, so the next open fetches them
             // again for the new details.
-            RTADDS.ClearAll();
-            RTADDS.ActualRTAs = null;
+            _newRTADetails.ClearAll();
+            _newRTADetails.ActualRTAs = null;
         }
     }
 

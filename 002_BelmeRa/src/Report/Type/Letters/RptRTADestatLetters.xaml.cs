@@ -49,7 +49,7 @@ namespace BelmeRa.Report.Type.Letters
         {
             InitializeComponent();
             
-            RTADestatLevelsSrvClient = ServiceFactory.GetMainReportInstance();
+            RTADestatLevelsSrvClient = ServiceFactory.GetMainReportSrvClient();
             RTADestatLevelsSrvClient.GetRTADestatSetupAndRejectionLetterDataCompleted += _MainReportSrvClient_GetRTADestatSetupAndRejectionLetterDataCompleted;
             RTADestatLevelsSrvClient.GetDRNNoListForRTADestatSetupAndRejectionLettersCompleted += _MainReportSrvClient_GetDRNNoListForRTADestatSetupAndRejectionLettersCompleted;
             RTADestatLevelsSrvClient.GetRTAListForRTADestatSetupAndRejectionCompleted+= _MainReportSrvClient_GetRTAListForRTADestatSetupAndRejectionCompleted;

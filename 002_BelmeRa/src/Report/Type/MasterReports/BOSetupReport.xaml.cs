@@ -60,7 +60,7 @@ namespace BelmeRa.Report.Type.MasterReports
             };
             // The service client must exist before BindEvents, which attaches the completion
             // handlers to it.
-            _MainReportSrvClient = ServiceFactory.GetMainReportService();
+            _MainReportSrvClient = ServiceFactory.GetMainReportSrvClient();
             BindEvents();
             btnImport.Preview = BtnPreview_Click;
             btnImport.Print = BtnPrint_Click;

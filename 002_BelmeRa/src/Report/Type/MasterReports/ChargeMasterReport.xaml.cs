@@ -94,7 +94,7 @@ namespace BelmeRa.Report.Type.MasterReports
         public ChargeMasterReport()
         {
             this.InitializeComponent();
-            this.client = ServiceFactory.GetService<MainReportRef.MainReportSrvClient>();
+            this.client = ServiceFactory.GetMainReportSrvClient();
             // Events are wired before GetAccountList starts, so its reply cannot arrive before a
             // handler is attached.
             WireUpClientEvents();

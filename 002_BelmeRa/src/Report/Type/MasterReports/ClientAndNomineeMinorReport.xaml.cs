@@ -60,7 +60,7 @@ namespace BelmeRa.Report.Type.MasterReports
                 DFROMDATE = DateTime.Today,
                 DTODATE = DateTime.Today,
             };
-            dealerClient = ServiceFactory.GetMainReportClient();
+            dealerClient = ServiceFactory.GetMainReportSrvClient();
             dealerClient.GetBoSetupSingleCompleted += new EventHandler<GetBoSetupSingleCompletedEventArgs>(MainReport_GetBoSetupSingleCompleted);
             dealerClient.GetClientAndNomineeMinorCompleted += new EventHandler<GetClientAndNomineeMinorCompletedEventArgs>(_MainReportSrvClient_GetClientAndNomineeMinorCompleted);
             BtnActionEnabled(false);

@@ -50,7 +50,7 @@ namespace BelmeRa.Report.Type.MasterReports
                 CTOCLIENTID = vRBoSetupMasterSC.CTOCLIENTID
             };
 
-            svClient = ServiceFactory.GetMainReportSrv();
+            svClient = ServiceFactory.GetMainReportSrvClient();
             svClient.GetBoSetupSingleCompleted += MainReport_GetBoSetupSingleCompleted;
             svClient.GetBoSetupDataPrintCompleted += MainReport_GetBoSetupDataPrintCompleted;
             // Print and Excel stay disabled until a report load succeeds.

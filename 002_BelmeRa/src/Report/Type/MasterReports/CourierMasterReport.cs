@@ -43,7 +43,7 @@ namespace BelmeRa.Report.Type.MasterReports
         public CourierMasterReport()
         {
             this.InitializeComponent();
-            _MainReportSrvClient = ServiceFactory.GetMainReportServiceClient();
+            _MainReportSrvClient = ServiceFactory.GetMainReportSrvClient();
             _MainReportSrvClient.GetDataForCourierMasterCompleted += new EventHandler<BelmeRa.MainReportRef.GetDataForCourierMasterCompletedEventArgs>(_MainReportSrvClient_GetDataForCourierMasterCompleted);
             ReportData = new ReportCourierMasterParamSC() { NFIRMNUMBER = Company.CurrentFirmNumber };
 

@@ -21,7 +21,7 @@ namespace BelmeRa.Report.Type.MasterReports
         {
 
             InitializeComponent();
-            _MainReportSrvClient = ServiceFactory.MainReportSrvClientFactory();
+            _MainReportSrvClient = ServiceFactory.GetMainReportSrvClient();
             FreezeUnFreezeClientsSCP = new FreezeUnFreezeClientsSC();
             // Both dates default to today, so the first search covers a single day.
             FreezeUnFreezeClientsSCP.DFROMDATE = DateTime.Today;

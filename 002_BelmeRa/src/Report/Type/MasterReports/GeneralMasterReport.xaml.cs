@@ -34,7 +34,7 @@ namespace BelmeRa.Report.Type.MasterReports
         public GeneralMasterReport()
         {
             InitializeComponent();
-            service = ServiceFactory.GetMainReportService();
+            service = ServiceFactory.GetMainReportSrvClient();
             service.GetDataForGeneralMasterReportCompleted += new EventHandler<GetDataForGeneralMasterReportCompletedEventArgs>(_MainReportSrvClient_GetDataForGeneralMasterReportCompleted);
             this.ReportData = new ReportGeneralMasterParamSC() { NFIRMNUMBER = Company.CurrentFirmNumber };
             ImportControl.Preview = new Func<Boolean>(() =>

@@ -42,7 +42,7 @@ namespace BelmeRa.Report.Type.MasterReports
         public OpeningBalance()
         {
             InitializeComponent();
-            _MainReportSrvClient = ServiceFactory.GetMainSrvService();
+            _MainReportSrvClient = ServiceFactory.GetMainReportSrvClient();
             _MainReportSrvClient.GetDataForOpeningBalanceMasterReportCompleted += new EventHandler<GetDataForOpeningBalanceMasterReportCompletedEventArgs>(_MainReportSrvClient_GetDataForOpeningBalanceMasterReportCompleted);
 
             ReportData = new ReportOpeningBalanceMasterParamSC() { NFIRMNUMBER = Company.CurrentFirmNumber };

@@ -34,7 +34,7 @@ namespace BelmeRa.Report.Type.MasterReports
         {
             InitializeComponent();
 
-            _MainReportSrvClient = ServiceFactory.NewMainServiceClient();
+            _MainReportSrvClient = ServiceFactory.GetMainReportSrvClient();
             _MainReportSrvClient.GetDataForOpeningBalanceMasterReportCompleted += new EventHandler<GetDataForOpeningBalanceMasterReportCompletedEventArgs>(_MainReportSrvClient_GetDataForOpeningBalanceMasterReportCompleted);
             ReportData = vReportOpeningBalanceMasterParamSC;
             ReportData.CODE = true;

@@ -34,6 +34,7 @@ namespace BelmeRa.Report.Type.MasterReports
     {
         WindowType _CurrWindowType;
         CompanySC _SelectedFirm;
+        readonly LanguageCulture _LangCulture = new LanguageCulture();
         BelmeRa.Report.Helper.ReportParameters _ReportPaameters;
         CheckEdit _ChkNormalAdvancedSlider;
         int _TabIndex;

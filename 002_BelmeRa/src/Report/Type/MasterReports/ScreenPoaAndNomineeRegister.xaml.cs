@@ -89,7 +89,7 @@ namespace BelmeRa.Report.Type.MasterReports
                 Operations.ShowPrint = false;
             }
 
-            _proxy = ServiceFactory.GetMainReportClientProxy();
+            _proxy = ServiceFactory.GetMainReportSrvClient();
             _proxy.GetPOAAndNomineeReportsDataCompleted += new EventHandler<GetPOAAndNomineeReportsDataCompletedEventArgs>(_MainReportSrvClient_GetPOAAndNomineeReportsDataCompleted);
 
             _PoaAndNomineeRegisterParamSC = vPoaAndNomineeRegisterParamSC;

@@ -38,7 +38,7 @@ namespace BelmeRa.Report.Type.MasterReports
     		    btCrud.SetEnable(ButtonType.Zoom, false);
     		    btCrud.SetEnable(ButtonType.Print, false);
     
-    		    msMainService = ServiceFactory.CreateReportClient();
+    		    msMainService = ServiceFactory.GetMainReportSrvClient();
     		    msMainService.GetReportCheckBookMasterCompleted += new EventHandler<GetReportCheckBookMasterCompletedEventArgs>(_MainReportSrvClient_GetReportCheckBookMasterCompleted);
     		    CurrWindowType = vCurrWindowType;
     
@@ -57,7 +57,7 @@ namespace BelmeRa.Report.Type.MasterReports
         {
             InitializeComponent();
 
-            msMainService = ServiceFactory.CreateReportClient();
+            msMainService = ServiceFactory.GetMainReportSrvClient();
             msMainService.GetReportCheckBookMasterCompleted += new EventHandler<GetReportCheckBookMasterCompletedEventArgs>(_MainReportSrvClient_GetReportCheckBookMasterCompleted);
             // The criteria object is the DataContext, so the DP, From and To editors bind straight
             // to it. It starts with the current firm.

@@ -40,7 +40,7 @@ namespace BelmeRa.Report.Type.MasterReports
         {
             InitializeComponent();
 
-            _mainReportSrvClient = ServiceFactory.CreateMainReportSrvClient();
+            _mainReportSrvClient = ServiceFactory.GetMainReportSrvClient();
             _mainReportSrvClient.GetVoucherDataPrintCompleted += new EventHandler<GetVoucherDataPrintCompletedEventArgs>(MainReportSrvClient_GetVoucherDataPrintCompleted);
 
             this.ReportData = new RVoucherSeriesSC() { NFIRMNUMBER = Company.CurrentFirmNumber };

@@ -64,7 +64,7 @@ namespace BelmeRa.Report.Type.Transaction
             InitializeComponent();
             if (!DesignerProperties.GetIsInDesignMode(this))
             {
-                _MainReportSrvClient = ServiceFactory.Create();
+                _MainReportSrvClient = ServiceFactory.GetMainReportSrvClient();
 
                 _MainReportSrvClient.GetTranStReportDataPrintCompleted +=
                     new EventHandler<BelmeRa.MainReportRef.GetTranStReportDataPrintCompletedEventArgs>

@@ -82,7 +82,7 @@ namespace BelmeRa.Report.Type.Transaction
         public ScreenTransaction(TransactionSC vTransactionSC, List<ReportDate> vReportDates, List<GeneralCategorySC> vSortCategories, ref string vFilename)
         {
             this.InitializeComponent();
-            _MainReportSrvClient = ServiceFactory.GetReportSrvClient();
+            _MainReportSrvClient = ServiceFactory.GetMainReportSrvClient();
             _MainReportSrvClient.GetBoTranSingleCompleted += new EventHandler<MainReportRef.GetBoTranSingleCompletedEventArgs>(MainReport_GetBoTranSingleCompleted);
             _MainReportSrvClient.GetTranStReportDataPrintCompleted += MainReport_GetTranStReportDataPrintCompleted;
             // These defaults match the first entry of each list set in LoadResources.

@@ -36,7 +36,7 @@ namespace BelmeRa.Report.Type.VoucharPrinting
         public CBJvVoucharPrintingReport(WindowType vCurrWindowType)
         {
             InitializeComponent();
-            _MainReportSrvClient = ServiceFactory.MainReportClient();
+            _MainReportSrvClient = ServiceFactory.GetMainReportSrvClient();
             _MainReportSrvClient.GetJournalVoucherListCompleted += new EventHandler<BelmeRa.MainReportRef.GetJournalVoucherListCompletedEventArgs>(_MainReportSrvClient_GetJournalVoucherListCompleted);
             _MainReportSrvClient.GetDataForCashBankReceiptPaymentCompleted += new EventHandler<GetDataForCashBankReceiptPaymentCompletedEventArgs>(_MainReportSrvClient_GetDataForCashBankReceiptPaymentCompleted);
             // _ReportData is the DataContext. It must be set before LoadCaption and
@@ -56,7 +56,7 @@ namespace BelmeRa.Report.Type.VoucharPrinting
             _recentDirPath = string.Empty;
 
             InitializeComponent();
-            _MainReportSrvClient = ServiceFactory.MainReportClient();
+            _MainReportSrvClient = ServiceFactory.GetMainReportSrvClient();
             _MainReportSrvClient.GetJournalVoucherListCompleted += new EventHandler<BelmeRa.MainReportRef.GetJournalVoucherListCompletedEventArgs>(_MainReportSrvClient_GetJournalVoucherListCompleted);
             _MainReportSrvClient.GetDataForCashBankReceiptPaymentCompleted += new EventHandler<GetDataForCashBankReceiptPaymentCompletedEventArgs>(_MainReportSrvClient_GetDataForCashBankReceiptPaymentCompleted);
             _ReportData = new CBJVVoucherPrintParamSC()

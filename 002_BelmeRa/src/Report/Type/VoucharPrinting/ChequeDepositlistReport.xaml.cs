@@ -51,7 +51,7 @@ namespace BelmeRa.Report.Type.VoucharPrinting
         public ChequeDepositlistReport()
         {
             InitializeComponent();
-            MRService = ServiceFactory.GetMainReportServiceInstance();
+            MRService = ServiceFactory.GetMainReportSrvClient();
             MRService.GetJournalVoucherListCompleted += _MainReportSrvClient_GetJournalVoucherListCompleted;
             MRService.GetDataForCBDepositCompleted += _MainReportSrvClient_GetDataForCBDepositCompleted;
             // Defaults are the current firm, the company's whole period and the CBREC voucher

@@ -26,7 +26,7 @@ namespace BelmeRa.Report.Type.VoucharPrinting
         public ChequeDepositlistScreen(CBJVVoucherPrintParamSC mCBJVVoucherPrintParamSC)
         {
             InitializeComponent();
-            this._MainReportSrvClient = ServiceFactory.GetMainReportServiceContract();
+            this._MainReportSrvClient = ServiceFactory.GetMainReportSrvClient();
             this._MainReportSrvClient.GetDataForCBDepositCompleted += new EventHandler<GetDataForCBDepositCompletedEventArgs>(this._MainReportSrvClient_GetDataForCBDepositCompleted);
             _ReportData = mCBJVVoucherPrintParamSC;
             SetFormFieldsFromConfig();

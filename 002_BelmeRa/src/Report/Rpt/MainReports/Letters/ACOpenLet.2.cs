@@ -609,7 +609,7 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
 
                 // This runs after all the branch-specific edits. Any property it sets takes
                 // precedence over the same property set above.
-                SetLetterFormat(Convert.ToInt32(Parameters["pLetterFormat"].Value));
+                Data_Page(Convert.ToInt32(Parameters["pLetterFormat"].Value));
                 if (rptAccountOpeningAndWelComeLetterParamSC.REPORTOUTPUTTYPE == ReportOutputType.PDF)
                 {
                     NewLedPage1.DataMember = Constants.DETAILS;
@@ -656,7 +656,7 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
                 }
                 else if (rptAccountOpeningAndWelComeLetterParamSC.REPORTOUTPUTTYPE == ReportOutputType.EMAIL)
                 {
-                    ExportForEmail();
+                    Rpt_DsClnt_DW_5_BeforePrint();
                 }
                 else if (rptAccountOpeningAndWelComeLetterParamSC.REPORTOUTPUTTYPE == ReportOutputType.EMAILWITHATTACHMENT)
                 {

@@ -29,17 +29,17 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
                 // Reading rows [0] and [1] means the data source must hold at least two rows, or
                 // this throws. The full list stays in this field after DataSource is narrowed per
                 // client below.
-                cff5be444c8b38eccd295e4f84ec8ec2b = this.DataSource as List<CurrentModel.Reports.RptAccountOpeningAndWelComeLetterSC>;
-                c677f662e4b9c77f591b97c7865470914.DataMember = cff5be444c8b38eccd295e4f84ec8ec2b[0]._STR;
-                c1148af011e69fe9410a272c3faef9d8c.DataMember = cff5be444c8b38eccd295e4f84ec8ec2b[1]._STR;
+                objWrapper = this.DataSource as List<CurrentModel.Reports.RptAccountOpeningAndWelComeLetterSC>;
+                c677f662e4b9c77f591b97c7865470914.DataMember = objWrapper[0]._STR;
+                c1148af011e69fe9410a272c3faef9d8c.DataMember = objWrapper[1]._STR;
 
 
                 List<string> mailDataExportList = new List<string>();
-                string folderPath = Convert.ToString(this.Parameters[cff5be444c8b38eccd295e4f84ec8ec2b[0]._DATAFOLDERPATH]!.Value);
+                string folderPath = Convert.ToString(this.Parameters[objWrapper[0]._DATAFOLDERPATH]!.Value);
                 // LINQ GroupBy keeps the order in which keys first appear. Clients are therefore
                 // handled in ascending SORTID of their first row, and that row supplies the
                 // per-client fields.
-                var groupList = cff5be444c8b38eccd295e4f84ec8ec2b.OrderBy(x => x.SORTID).GroupBy(x => x.CCLIENTBOID).Select(y => y.First()).ToList();
+                var groupList = objWrapper.OrderBy(x => x.SORTID).GroupBy(x => x.CCLIENTBOID).Select(y => y.First()).ToList();
 
                 // Taken once, so the header line and every dispatch record share the same
                 // timestamp.
@@ -48,7 +48,7 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
 
                 foreach (var item in groupList)
                 {
-                    List<CurrentModel.Reports.RptAccountOpeningAndWelComeLetterSC> _data = cff5be444c8b38eccd295e4f84ec8ec2b.Where(i => i.CCLIENTBOID == item.CCLIENTBOID).ToList();
+                    List<CurrentModel.Reports.RptAccountOpeningAndWelComeLetterSC> _data = objWrapper.Where(i => i.CCLIENTBOID == item.CCLIENTBOID).ToList();
                     if (_data != null && _data.Count > 0)
                     {
                         // Narrowing the source to one client's rows makes each export hold that
@@ -67,19 +67,19 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
                         // Password modes: 0 means no password, 1 uses the client id, 2 passes no
                         // PDF options, and 3 uses the original tax number. Any other value leaves
                         // the key empty. Convert.ToInt32 turns a null parameter value into 0.
-                        if (Convert.ToInt32(this.Parameters[cff5be444c8b38eccd295e4f84ec8ec2b[0]._PDFPASSWORD]!.Value) != 0)
+                        if (Convert.ToInt32(this.Parameters[objWrapper[0]._PDFPASSWORD]!.Value) != 0)
                         {
-                            if (Convert.ToInt32(this.Parameters[cff5be444c8b38eccd295e4f84ec8ec2b[0]._PDFPASSWORD]!.Value) == 1)
+                            if (Convert.ToInt32(this.Parameters[objWrapper[0]._PDFPASSWORD]!.Value) == 1)
                             {
                                 encryptKey = item.CCLIENTBOID;
                             }
-                            else if (Convert.ToInt32(this.Parameters[cff5be444c8b38eccd295e4f84ec8ec2b[0]._PDFPASSWORD]!.Value) == 2)
+                            else if (Convert.ToInt32(this.Parameters[objWrapper[0]._PDFPASSWORD]!.Value) == 2)
                             {
                                 // The key stays empty here, so the password assignment below is
                                 // skipped for the null options.
                                 exportOption = null;
                             }
-                            else if (Convert.ToInt32(this.Parameters[cff5be444c8b38eccd295e4f84ec8ec2b[0]._PDFPASSWORD]!.Value) == 3)
+                            else if (Convert.ToInt32(this.Parameters[objWrapper[0]._PDFPASSWORD]!.Value) == 3)
                             {
                                 encryptKey = item.CITPANNUMBERORIGNAL;
                             }
@@ -98,10 +98,10 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
                         string mailDataExport = string.Empty;
                         // The dispatch record starts with firm number, file-name parameter and
                         // client id, separated by semicolons.
-                        mailDataExport = $"{Convert.ToString(item.NFIRMNUMBER).Trim()};{Convert.ToString(this.Parameters[cff5be444c8b38eccd295e4f84ec8ec2b[0]._FILENAME]!.Value)};{item.CCLIENTBOID}";
+                        mailDataExport = $"{Convert.ToString(item.NFIRMNUMBER).Trim()};{Convert.ToString(this.Parameters[objWrapper[0]._FILENAME]!.Value)};{item.CCLIENTBOID}";
                         // The channel is "BRJTS" when the branch code starts with "B", otherwise
                         // "OFFLINE". An empty branch code makes Substring throw.
-                        mailDataExport = $"{mailDataExport};;02-12-2023;1;1;{(Convert.ToString(this.Parameters[cff5be444c8b38eccd295e4f84ec8ec2b[0]._BRANCHCODE]!.Value).Substring(0, 1) != "B" ? "OFFLINE" : "BRJTS")};{item.CCLIENTNAME.Trim()} ;;{DateTime.Now.ToString("dd-MM-yyyy")};;;;;;;;;;;;";
+                        mailDataExport = $"{mailDataExport};;02-12-2023;1;1;{(Convert.ToString(this.Parameters[objWrapper[0]._BRANCHCODE]!.Value).Substring(0, 1) != "B" ? "OFFLINE" : "BRJTS")};{item.CCLIENTNAME.Trim()} ;;{DateTime.Now.ToString("dd-MM-yyyy")};;;;;;;;;;;;";
                         mailDataExport = $"{mailDataExport};{filePath1};{string.Empty}{item.CEMAILADDRESSCC.Trim()}";
                         // One record spans two text lines joined by "\n". The second line starts
                         // with the tax number.
@@ -136,16 +136,16 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
                 case 0:
 
                     this.c89b5d7f37f3cd0b9cb4a66f6885e2ccc.GroupFields.Clear();
-                    GroupField g4 = new GroupField(cff5be444c8b38eccd295e4f84ec8ec2b[0]._ACCOUNTNUMBER);                   
+                    GroupField g4 = new GroupField(objWrapper[0]._ACCOUNTNUMBER);                   
                     this.c89b5d7f37f3cd0b9cb4a66f6885e2ccc.GroupFields.Add(g4);
 
-                    GroupField g5 = new GroupField(cff5be444c8b38eccd295e4f84ec8ec2b[0]._EMAIL);                    
+                    GroupField g5 = new GroupField(objWrapper[0]._EMAIL);                    
                     this.c89b5d7f37f3cd0b9cb4a66f6885e2ccc.GroupFields.Add(g5);
                     break;
 
                 case 1:
                     this.c89b5d7f37f3cd0b9cb4a66f6885e2ccc.GroupFields.Clear();
-                    GroupField g1 = new GroupField(cff5be444c8b38eccd295e4f84ec8ec2b[0]._EMAIL);                    
+                    GroupField g1 = new GroupField(objWrapper[0]._EMAIL);                    
                     this.c89b5d7f37f3cd0b9cb4a66f6885e2ccc.GroupFields.Add(g1);
 
 
@@ -153,7 +153,7 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
 
                 default:
                     this.c89b5d7f37f3cd0b9cb4a66f6885e2ccc.GroupFields.Clear();
-                    GroupField g2 = new GroupField(cff5be444c8b38eccd295e4f84ec8ec2b[0]._EMAIL);                    
+                    GroupField g2 = new GroupField(objWrapper[0]._EMAIL);                    
                     this.c89b5d7f37f3cd0b9cb4a66f6885e2ccc.GroupFields.Add(g2);
                     break;
             }
@@ -161,7 +161,7 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
         private void GroupHeader4_BeforePrint(object sender, EventArgs e)
         {
             // Skipped when the parameter is 1. The value must be a boxed int, or the cast throws.
-            if ((int)this.Parameters[cff5be444c8b38eccd295e4f84ec8ec2b[0]._HIDECOPYOFORIGINALPARAM].Value != 1)
+            if ((int)this.Parameters[objWrapper[0]._HIDECOPYOFORIGINALPARAM].Value != 1)
             {
                 // The lookup key joins the two field texts. When both texts are equal, one copy
                 // alone is used as the key.
@@ -173,7 +173,7 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
                 {
                     originalEmail = cb635b02365bd6f34c2e74245745269e7.Text;
                 }
-                var emailContent = cff5be444c8b38eccd295e4f84ec8ec2b.Where(i => i.CCLIENTBOID == originalEmail).FirstOrDefault();
+                var emailContent = objWrapper.Where(i => i.CCLIENTBOID == originalEmail).FirstOrDefault();
 
                 // Each optional section is shown only when its data is present. Nominee rows 1 to
                 // 10 are shown only for names that are not blank.
@@ -293,10 +293,10 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
             // Runs only for modes 0 and 1. It must match DetailBand_PrintPageInfo, which uses the
             // same rule.
             if (
-            (int)this.Parameters[cff5be444c8b38eccd295e4f84ec8ec2b[0]._HIDECOPYOFORIGINALPARAM].Value == 0 ||
-            (int)this.Parameters[cff5be444c8b38eccd295e4f84ec8ec2b[0]._HIDECOPYOFORIGINALPARAM].Value == 1)
+            (int)this.Parameters[objWrapper[0]._HIDECOPYOFORIGINALPARAM].Value == 0 ||
+            (int)this.Parameters[objWrapper[0]._HIDECOPYOFORIGINALPARAM].Value == 1)
             {
-                if (c2a57070dc2d7a0a69cdc446fb71f150a == false)
+                if (isCdslLogo == false)
                 {
                     // A match with the stored text marks the second copy, labelled "2/2" and given
                     // the logo. Otherwise the page is the first copy, with no logo.
@@ -317,10 +317,10 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
         private void DetailBand_PrintPageInfo(object sender, CancelEventArgs e)
         {
             if (
-            (int)this.Parameters[cff5be444c8b38eccd295e4f84ec8ec2b[0]._HIDECOPYOFORIGINALPARAM].Value == 0 ||
-            (int)this.Parameters[cff5be444c8b38eccd295e4f84ec8ec2b[0]._HIDECOPYOFORIGINALPARAM].Value == 1)
+            (int)this.Parameters[objWrapper[0]._HIDECOPYOFORIGINALPARAM].Value == 0 ||
+            (int)this.Parameters[objWrapper[0]._HIDECOPYOFORIGINALPARAM].Value == 1)
             {
-                if (c2a57070dc2d7a0a69cdc446fb71f150a == false)
+                if (isCdslLogo == false)
                 {
                     if (c2fe900113de535a98bade1313916079a == cd4a0a0421429b09af68d1849ea5e2cf3.Text)
                     {

@@ -27,263 +27,263 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters {
         /// </summary>
         private System.ComponentModel.IContainer components = null;
         
-        private DevExpress.XtraReports.UI.XRTableCell xrcBenefName2;
+        private DevExpress.XtraReports.UI.XRTableCell xrTableCell1;
         
         private DevExpress.XtraReports.UI.XRLine xrLine1;
         
-        private DevExpress.XtraReports.UI.XRTableCell xrTableCell29;
+        private DevExpress.XtraReports.UI.XRTableCell xrTableCell2;
         
-        private DevExpress.XtraReports.UI.XRControlStyle Style_NTC;
+        private DevExpress.XtraReports.UI.XRControlStyle LabelOddStyle;
         
-        private DevExpress.XtraReports.UI.XRControlStyle Style_OTC;
+        private DevExpress.XtraReports.UI.XRControlStyle TimesNewRomanStyle;
         
-        private DevExpress.XtraReports.UI.XRTableCell xrTableCell30;
+        private DevExpress.XtraReports.UI.XRTableCell xrTableCell3;
         
-        private DevExpress.XtraReports.UI.XRTableRow xrTableRow13;
+        private DevExpress.XtraReports.UI.XRTableRow xrTableRow1;
         
-        private DevExpress.XtraReports.UI.XRTableCell xrTableCell28;
+        private DevExpress.XtraReports.UI.XRTableCell xrTableCell4;
         
-        private DevExpress.XtraReports.UI.XRTableRow xrTableRow15;
+        private DevExpress.XtraReports.UI.XRTableRow xrTableRow2;
         
-        private DevExpress.XtraReports.UI.XRTableCell xrTableCell34;
+        private DevExpress.XtraReports.UI.XRTableCell xrTableCell5;
         
-        private DevExpress.XtraReports.UI.XRLabel xrLabel4;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel1;
         
         private DevExpress.XtraReports.UI.XRTableCell xrTableCell6;
         
-        private DevExpress.XtraReports.Parameters.Parameter Pm_ReportType;
+        private DevExpress.XtraReports.Parameters.Parameter paramCompanyName;
         
-        private DevExpress.XtraReports.UI.XRPageInfo xrPageInfo4;
+        private DevExpress.XtraReports.UI.XRPageInfo xrPageInfo1;
         
-        private DevExpress.XtraReports.UI.XRControlStyle Style_Others;
+        private DevExpress.XtraReports.UI.XRControlStyle LabelEvenStyle;
         
-        private DevExpress.XtraReports.Parameters.Parameter Parameter2;
+        private DevExpress.XtraReports.Parameters.Parameter paramConditionalDescription;
         
-        private DevExpress.XtraReports.UI.XRTable tableHeader;
+        private DevExpress.XtraReports.UI.XRTable xrTable1;
+        
+        private DevExpress.XtraReports.UI.XRTableRow xrTableRow3;
+        
+        private DevExpress.XtraReports.UI.XRTableCell xrTableCell7;
+        
+        private DevExpress.XtraReports.UI.XRTableRow xrTableRow4;
+        
+        private DevExpress.XtraReports.UI.XRTableCell xrTableCell10;
+        
+        private DevExpress.XtraReports.UI.XRTableCell xrTableCell11;
+        
+        private DevExpress.XtraReports.UI.GroupFooterBand GroupFooter1;
+        
+        private DevExpress.XtraReports.UI.XRTable xrTable2;
         
         private DevExpress.XtraReports.UI.XRTableRow xrTableRow5;
         
-        private DevExpress.XtraReports.UI.XRTableCell xrTableCell8;
-        
-        private DevExpress.XtraReports.UI.XRTableRow xrTableRow6;
+        private DevExpress.XtraReports.UI.XRTableCell xrTableCell12;
         
         private DevExpress.XtraReports.UI.XRTableCell xrTableCell13;
         
         private DevExpress.XtraReports.UI.XRTableCell xrTableCell14;
         
-        private DevExpress.XtraReports.UI.GroupFooterBand GroupFooter2;
+        private DevExpress.XtraReports.UI.XRTableCell xrTableCell15;
         
-        private DevExpress.XtraReports.UI.XRTable XRTable4;
+        private DevExpress.XtraReports.UI.XRTableCell xrTableCell16;
         
-        private DevExpress.XtraReports.UI.XRTableRow XRTableRow19;
+        private DevExpress.XtraReports.UI.XRTableCell xrTableCell17;
         
-        private DevExpress.XtraReports.UI.XRTableCell xrTableCell46;
+        private DevExpress.XtraReports.UI.XRTableCell xrTableCell18;
         
-        private DevExpress.XtraReports.UI.XRTableCell xrTableCell47;
+        private DevExpress.XtraReports.Parameters.Parameter paramConditionalDetails;
         
-        private DevExpress.XtraReports.UI.XRTableCell xrTableCell48;
+        private DevExpress.XtraReports.UI.XRTable xrTable3;
         
-        private DevExpress.XtraReports.UI.XRTableCell xrTableCell49;
+        private DevExpress.XtraReports.UI.XRTableRow xrTableRow6;
         
-        private DevExpress.XtraReports.UI.XRTableCell xrTableCell37;
+        private DevExpress.XtraReports.UI.XRTableCell xrTableCell19;
         
-        private DevExpress.XtraReports.UI.XRTableCell xrTableCell38;
+        private DevExpress.XtraReports.UI.XRTableRow xrTableRow7;
         
-        private DevExpress.XtraReports.UI.XRTableCell xrTableCell39;
+        private DevExpress.XtraReports.UI.XRTableCell xrTableCell20;
         
-        private DevExpress.XtraReports.Parameters.Parameter Pm_UserName;
+        private DevExpress.XtraReports.Parameters.Parameter paramConditionalDetails1;
         
-        private DevExpress.XtraReports.UI.XRTable xrTable9;
+        private DevExpress.XtraReports.UI.XRTableCell xrTableCell21;
         
-        private DevExpress.XtraReports.UI.XRTableRow xrTableRow38;
+        private DevExpress.XtraReports.UI.XRTableRow xrTableRow8;
         
-        private DevExpress.XtraReports.UI.XRTableCell xrTableCell96;
+        private DevExpress.XtraReports.UI.XRTableCell xrTableCell22;
         
-        private DevExpress.XtraReports.UI.XRTableRow xrTableRow39;
+        private DevExpress.XtraReports.Parameters.Parameter paramConditionalDescription1;
         
-        private DevExpress.XtraReports.UI.XRTableCell xrTableCell102;
-        
-        private DevExpress.XtraReports.Parameters.Parameter Pm_CompLogo;
-        
-        private DevExpress.XtraReports.UI.XRTableCell xrTableCell111;
-        
-        private DevExpress.XtraReports.UI.XRTableRow xrTableRow40;
-        
-        private DevExpress.XtraReports.UI.XRTableCell xrTableCell112;
-        
-        private DevExpress.XtraReports.Parameters.Parameter Parameter4;
-        
-        private DevExpress.XtraReports.UI.XRTableCell xrTableCell114;
+        private DevExpress.XtraReports.UI.XRTableCell xrTableCell23;
         
         private DevExpress.XtraReports.UI.PageFooterBand PageFooter;
         
-        private DevExpress.XtraReports.UI.XRLabel xrLabel22;
-        
-        private DevExpress.XtraReports.UI.XRLabel xrLabel21;
-        
-        private DevExpress.XtraReports.UI.XRPageInfo xrPageInfo1;
-        
-        private DevExpress.XtraReports.UI.XRPageInfo xrPageInfo2;
-        
-        private DevExpress.XtraReports.UI.XRTable XRTable2;
-        
-        private DevExpress.XtraReports.UI.XRTableRow XRTableRow10;
-        
-        private DevExpress.XtraReports.UI.XRTableCell xrTableCell35;
-        
-        private DevExpress.XtraReports.UI.XRTableCell xrTableCell36;
-        
-        private DevExpress.XtraReports.Parameters.Parameter Parameter5;
-
-        private DevExpress.XtraReports.UI.XRTableCell xrTableCell18;
-
-        private DevExpress.XtraReports.Parameters.Parameter Pm_ShowBarAddress;
-
-        private DevExpress.XtraReports.UI.XRLabel xrLabeliN;
-
-        private DevExpress.XtraReports.UI.XRControlStyle Style_NRN;
-
-        private DevExpress.XtraReports.UI.XRTableCell xrTableCell16;
-
-        private DevExpress.XtraReports.Parameters.Parameter Pm_Dpid;
-
-        private DevExpress.XtraReports.UI.XRLabel xrLabel6;
-
-        private DevExpress.XtraReports.Parameters.Parameter Pm_PeraddressLine2;
-
-        private DevExpress.XtraReports.UI.XRControlStyle Style_SettlementNoHeading;
-
-        private DevExpress.XtraReports.UI.GroupHeaderBand GroupHeader1;
-
-        private DevExpress.XtraReports.UI.XRControlStyle Style_ReportHeading;
-
-        private DevExpress.XtraReports.Parameters.Parameter Pm_InsertPointDP;
-
-        private DevExpress.XtraReports.Parameters.Parameter Pm_CompanyName;
-
-        private DevExpress.XtraReports.UI.XRLabel xrLabeli;
-
-        private DevExpress.XtraReports.Parameters.Parameter Pm_PANNo;
-
-        private DevExpress.XtraReports.Parameters.Parameter Pm_InsertPointClient;
-
-        private DevExpress.XtraReports.UI.GroupHeaderBand GroupHeader3;
-
-        private DevExpress.XtraReports.UI.XRTableRow XRTableRow9;
-
-        private DevExpress.XtraReports.UI.XRTableCell xrTableCell4;
-
-        private DevExpress.XtraReports.UI.XRLabel xrLabel7;
-
-        private DevExpress.XtraReports.Parameters.Parameter Parameter1;
-
-        private DevExpress.XtraReports.UI.XRTableCell xrTableCell3;
-
-        private DevExpress.XtraReports.UI.XRControlStyle Style_SubHeading;
-
-        private DevExpress.XtraReports.UI.XRTableCell xrTableCell2;
-
-        private DevExpress.XtraReports.UI.TopMarginBand TopMargin;
-
-        private DevExpress.XtraReports.UI.XRPictureBox xrPictureProApp;
-
-        private DevExpress.XtraReports.UI.XRLine xrLine2;
-
-        private DevExpress.XtraReports.Parameters.Parameter Pm_PageHeading;
-
-        private DevExpress.XtraReports.UI.GroupHeaderBand GroupHeader2;
-
-        private DevExpress.XtraReports.UI.XRLabel xrLabel3;
-
-        private DevExpress.XtraReports.Parameters.Parameter Pm_LETTERTYPE;
-
-        private DevExpress.XtraReports.UI.XRControlStyle Style_BorderedCellOTC;
-
-        private DevExpress.XtraReports.UI.XRTableCell xrTableCell31;
-
-        private DevExpress.XtraReports.UI.XRTable Table_xrt1;
-
-        private DevExpress.XtraReports.UI.XRTableRow xrTableRow1;
-
-        private DevExpress.XtraReports.UI.XRTableCell xrTableCell15;
-
-        private DevExpress.XtraReports.UI.XRTableCell xrTableCell7;
-
-        private DevExpress.XtraReports.Parameters.Parameter Parameter8;
-
-        private DevExpress.XtraReports.UI.GroupHeaderBand GroupHeader4;
-
-        private DevExpress.XtraReports.UI.GroupHeaderBand GroupHeader5;
-
-        private DevExpress.XtraReports.Parameters.Parameter Parameter9;
-
-        private DevExpress.XtraReports.Parameters.Parameter Pm_PeraddressLine1;
-
-        private DevExpress.XtraReports.UI.GroupFooterBand GroupFooter3;
-
-        private DevExpress.XtraReports.UI.XRLabel xrLabel8;
-
-        private DevExpress.XtraReports.UI.XRTableRow xrTableRow2;
-
-        private DevExpress.XtraReports.UI.XRTableCell xrTableCell10;
-
-        private DevExpress.XtraReports.UI.BottomMarginBand BottomMargin;
-
-        private DevExpress.XtraReports.UI.XRLabel xrLabel9;
-
-        private DevExpress.XtraReports.UI.XRControlStyle Style_Detail;
-
-        private DevExpress.XtraReports.Parameters.Parameter Parameter10;
-
-        private DevExpress.XtraReports.UI.XRTableRow xrTableRow3;
-
-        private DevExpress.XtraReports.UI.GroupHeaderBand GroupHeader6;
-
-        private DevExpress.XtraReports.UI.XRTable XRTable1;
-
-        private DevExpress.XtraReports.UI.XRTableRow xrTableRow4;
-
-        private DevExpress.XtraReports.UI.DetailBand Detail;
-
-        private DevExpress.XtraReports.Parameters.Parameter Pm_SCHEMEDESC;
-
-        private DevExpress.XtraReports.Parameters.Parameter Pm_RandomNo;
-
-        private DevExpress.XtraReports.UI.XRControlStyle Style_OddEvenCellOTC;
-
-        private DevExpress.XtraReports.UI.XRLabel xrLabel1;
-
-        private DevExpress.XtraReports.UI.GroupFooterBand GroupFooter1;
-
-        private DevExpress.XtraReports.Parameters.Parameter Parameter6;
-
-        private DevExpress.XtraReports.Parameters.Parameter Pm_Fy;
-
-        private DevExpress.XtraReports.Parameters.Parameter Parameter3;
-
-        private DevExpress.XtraReports.Parameters.Parameter Parameter7;
-
-        private DevExpress.XtraReports.Parameters.Parameter Parameter11;
-
-        private DevExpress.XtraReports.UI.XRPictureBox xrPictureBox1;
-
-        private DevExpress.XtraReports.UI.XRLabel xrLabel5;
-
         private DevExpress.XtraReports.UI.XRLabel xrLabel2;
+        
+        private DevExpress.XtraReports.UI.XRLabel xrLabel3;
+        
+        private DevExpress.XtraReports.UI.XRPageInfo xrPageInfo3;
+        
+        private DevExpress.XtraReports.UI.XRPageInfo xrPageInfo4;
+        
+        private DevExpress.XtraReports.UI.XRTable xrTable4;
+        
+        private DevExpress.XtraReports.UI.XRTableRow xrTableRow9;
+        
+        private DevExpress.XtraReports.UI.XRTableCell xrTableCell24;
+        
+        private DevExpress.XtraReports.UI.XRTableCell xrTableCell25;
+        
+        private DevExpress.XtraReports.Parameters.Parameter paramConditionalTitle;
 
-        private DevExpress.XtraReports.Parameters.Parameter Parameter12;
+        private DevExpress.XtraReports.UI.XRTableCell xrTableCell26;
 
-        private DevExpress.XtraReports.Parameters.Parameter Parameter13;
+        private DevExpress.XtraReports.Parameters.Parameter paramIsFormatted;
+
+        private DevExpress.XtraReports.UI.XRLabel xrLabel4;
+
+        private DevExpress.XtraReports.UI.XRControlStyle BaseFontStyle;
 
         private DevExpress.XtraReports.UI.XRTableCell xrTableCell27;
 
+        private DevExpress.XtraReports.Parameters.Parameter paramIsFormattedDetail;
+
+        private DevExpress.XtraReports.UI.XRLabel xrLabel5;
+
+        private DevExpress.XtraReports.Parameters.Parameter paramConditionalStyles;
+
+        private DevExpress.XtraReports.UI.XRControlStyle ControlStyle;
+
+        private DevExpress.XtraReports.UI.GroupHeaderBand GroupHeader2;
+
+        private DevExpress.XtraReports.UI.XRControlStyle GCStyle;
+
+        private DevExpress.XtraReports.Parameters.Parameter paramConditionalDetailStyles;
+
+        private DevExpress.XtraReports.Parameters.Parameter paramConditionalDetails2;
+
+        private DevExpress.XtraReports.UI.XRLabel xrLabel6;
+
+        private DevExpress.XtraReports.Parameters.Parameter paramIsFormattedTitle;
+
+        private DevExpress.XtraReports.Parameters.Parameter paramConditionalTitle1;
+
+        private DevExpress.XtraReports.UI.GroupHeaderBand GroupHeader6;
+
+        private DevExpress.XtraReports.UI.XRTableRow xrTableRow10;
+
+        private DevExpress.XtraReports.UI.XRTableCell xrTableCell28;
+
+        private DevExpress.XtraReports.UI.XRLabel xrLabel7;
+
+        private DevExpress.XtraReports.Parameters.Parameter paramConditionalTitle2;
+
+        private DevExpress.XtraReports.UI.XRTableCell xrTableCell29;
+
+        private DevExpress.XtraReports.UI.XRControlStyle HeaderColorStyle;
+
+        private DevExpress.XtraReports.UI.XRTableCell xrTableCell30;
+
+        private DevExpress.XtraReports.UI.TopMarginBand TopMargin;
+
+        private DevExpress.XtraReports.UI.XRPictureBox xrPictureBox1;
+
+        private DevExpress.XtraReports.UI.XRLine xrLine2;
+
+        private DevExpress.XtraReports.Parameters.Parameter paramIsFormattedGroup;
+
+        private DevExpress.XtraReports.UI.GroupHeaderBand GroupHeader5;
+
+        private DevExpress.XtraReports.UI.XRLabel xrLabel8;
+
+        private DevExpress.XtraReports.Parameters.Parameter paramGroupCount;
+
+        private DevExpress.XtraReports.UI.XRControlStyle ConditionalStyles;
+
+        private DevExpress.XtraReports.UI.XRTableCell xrTableCell31;
+
+        private DevExpress.XtraReports.UI.XRTable xrTable5;
+
+        private DevExpress.XtraReports.UI.XRTableRow xrTableRow11;
+
         private DevExpress.XtraReports.UI.XRTableCell xrTableCell32;
 
-        private DevExpress.XtraReports.UI.XRPageInfo xrPageInfo3;
+        private DevExpress.XtraReports.UI.XRTableCell xrTableCell33;
 
-        private DevExpress.XtraReports.Parameters.Parameter Pm_PaymentAgainst;
+        private DevExpress.XtraReports.Parameters.Parameter paramIsFormattedGroupHeader;
 
-        private DevExpress.XtraReports.Parameters.Parameter Parameter14;
+        private DevExpress.XtraReports.UI.GroupHeaderBand GroupHeader3;
+
+        private DevExpress.XtraReports.UI.GroupHeaderBand GroupHeader4;
+
+        private DevExpress.XtraReports.Parameters.Parameter paramIsFormattedFooter;
+
+        private DevExpress.XtraReports.Parameters.Parameter paramConditionalFooter;
+
+        private DevExpress.XtraReports.UI.GroupFooterBand GroupFooter2;
+
+        private DevExpress.XtraReports.UI.XRLabel xrLabel9;
+
+        private DevExpress.XtraReports.UI.XRTableRow xrTableRow12;
+
+        private DevExpress.XtraReports.UI.XRTableCell xrTableCell34;
+
+        private DevExpress.XtraReports.UI.BottomMarginBand BottomMargin;
+
+        private DevExpress.XtraReports.UI.XRLabel xrLabel10;
+
+        private DevExpress.XtraReports.UI.XRControlStyle SubGCStyle;
+
+        private DevExpress.XtraReports.Parameters.Parameter paramGroupHeaderCount;
+
+        private DevExpress.XtraReports.UI.XRTableRow xrTableRow13;
+
+        private DevExpress.XtraReports.UI.GroupHeaderBand GroupHeader1;
+
+        private DevExpress.XtraReports.UI.XRTable xrTable6;
+
+        private DevExpress.XtraReports.UI.XRTableRow xrTableRow14;
+
+        private DevExpress.XtraReports.UI.DetailBand Detail;
+
+        private DevExpress.XtraReports.Parameters.Parameter paramGroupFooterCount;
+
+        private DevExpress.XtraReports.Parameters.Parameter paramIsFormattedFooter1;
+
+        private DevExpress.XtraReports.UI.XRControlStyle SubGCEvenStyle;
+
+        private DevExpress.XtraReports.UI.XRLabel xrLabel11;
+
+        private DevExpress.XtraReports.UI.GroupFooterBand GroupFooter3;
+
+        private DevExpress.XtraReports.Parameters.Parameter paramGroupMasterCount;
+
+        private DevExpress.XtraReports.Parameters.Parameter paramCompanyName1;
+
+        private DevExpress.XtraReports.Parameters.Parameter paramIsFormattedFooter2;
+
+        private DevExpress.XtraReports.Parameters.Parameter paramHeaderColorStyle;
+
+        private DevExpress.XtraReports.Parameters.Parameter paramSubGCStyle;
+
+        private DevExpress.XtraReports.UI.XRPictureBox xrPictureBox2;
+
+        private DevExpress.XtraReports.UI.XRLabel xrLabel12;
+
+        private DevExpress.XtraReports.UI.XRLabel xrLabel13;
+
+        private DevExpress.XtraReports.Parameters.Parameter paramReportCaption;
+
+        private DevExpress.XtraReports.Parameters.Parameter paramConditionalCertificate;
+
+        private DevExpress.XtraReports.UI.XRTableCell xrTableCell8;
+
+        private DevExpress.XtraReports.UI.XRTableCell xrTableCell9;
+
+        private DevExpress.XtraReports.UI.XRPageInfo xrPageInfo2;
+
+        private DevExpress.XtraReports.Parameters.Parameter paramConditionalStyles1;
+
+        private DevExpress.XtraReports.Parameters.Parameter paramMaxRecords;
 
         /// <summary>
         /// Stays true unless the CM path finds the watermark switched off. The non-CM path never
@@ -319,11 +319,11 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters {
                     // Only this NDPID value moves and resizes the logo. All others keep the
                     // designer layout.
                     if (param.NDPID == 48800) {
-                        xrPictureProApp.LocationFloat = new DevExpress.Utils.PointFloat(595.1456F, 0F);
-                        xrPictureProApp.SizeF = new System.Drawing.SizeF(185.4995F, 61F);
-                        xrPictureProApp.Sizing = DevExpress.XtraPrinting.ImageSizeMode.ZoomImage;
+                        xrPictureBox1.LocationFloat = new DevExpress.Utils.PointFloat(595.1456F, 0F);
+                        xrPictureBox1.SizeF = new System.Drawing.SizeF(185.4995F, 61F);
+                        xrPictureBox1.Sizing = DevExpress.XtraPrinting.ImageSizeMode.ZoomImage;
                     }
-                    xrPictureProApp.ImageUrl = MainMDI.GetCompanyLogoFullName;
+                    xrPictureBox1.ImageUrl = MainMDI.GetCompanyLogoFullName;
 
 
 
@@ -339,8 +339,8 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters {
                     { 
 
                         // Convert.ToString gives an empty string for a null value, so a missing
-                        // Pm_PaymentAgainst still produces prefix plus suffix.
-                        xrLabel2.Text = BelmeRa.Model.Reports.ReportHelper.WatermarkTextPrefix + Convert.ToString(Pm_PaymentAgainst.Value).Trim() + BelmeRa.Model.Reports.ReportHelper.WatermarkTextSuffix;
+                        // paramConditionalStyles1 still produces prefix plus suffix.
+                        xrLabel2.Text = BelmeRa.Model.Reports.ReportHelper.WatermarkTextPrefix + Convert.ToString(paramConditionalStyles1.Value).Trim() + BelmeRa.Model.Reports.ReportHelper.WatermarkTextSuffix;
 
                         // watermark
                         xrPictureBox1.ImageUrl = string.Format(BelmeRa.Model.Reports.ReportHelper.WatermarkImagePathFormat, System.AppDomain.CurrentDomain.BaseDirectory);
@@ -351,18 +351,18 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters {
                 } else {
                     
                     // blank these report parameters
-                    Pm_PeraddressLine1.Value = string.Empty;
+                    paramConditionalFooter.Value = string.Empty;
                     // These are cleared so the non-CM letter prints without the client address,
                     // PAN and header details.
-                    Pm_PeraddressLine2.Value = string.Empty;
-                    Pm_PANNo.Value = string.Empty;
-                    Pm_RandomNo.Value = string.Empty;
-                    Parameter1.Value = string.Empty;
-                    Pm_SCHEMEDESC.Value = string.Empty;
-                    Parameter2.Value = string.Empty;
-                    Pm_CompanyName.Value = string.Empty;
+                    paramConditionalStyles.Value = string.Empty;
+                    paramIsFormattedTitle.Value = string.Empty;
+                    paramIsFormattedFooter1.Value = string.Empty;
+                    paramConditionalTitle2.Value = string.Empty;
+                    paramGroupFooterCount.Value = string.Empty;
+                    paramConditionalDescription.Value = string.Empty;
+                    paramConditionalDetails2.Value = string.Empty;
                     xrLine2.Visible = false;
-                    xrPictureProApp.ImageUrl = null;
+                    xrPictureBox1.ImageUrl = null;
                     
                     // Only a positive value overrides the designer top margin. Null converts to 0,
                     // so it keeps the default. Non-numeric text throws and is reported as a fault.
@@ -378,7 +378,7 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters {
                     // the flag is true, the slip keeps its designer visibility.
                     xrLabel4.Visible = false;
                     xrPageInfo4.Visible = false;
-                    xrLabel21.Visible = false;
+                    xrLabel3.Visible = false;
                     xrPageInfo1.Visible = false;
                 }
 
@@ -390,11 +390,11 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters {
                 // this is yes, the other one otherwise.
                 if (Convert.ToString(Parameters[EnumHelper.GetEnumDesc(TableConstants.ReportParameterName_InsertPointWithSplit)].Value) == EnumHelper.GetEnumDesc(TableConstants.yes))
                 {
-                    xrLabeliN.Text = null;
+                    xrLabel4.Text = null;
                 }
                 else
                 { 
-                    xrLabeli.Text = null;
+                    xrLabel6.Text = null;
                 }
 
 
@@ -405,7 +405,7 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters {
                     {
                         // One PDF for all rows, named from the financial year and the page
                         // heading.
-                        string path = string.Format(BelmeRa.Model.Reports.ReportHelper.PdfPathFormat, Pm_Fy.Value, Pm_PageHeading.Value);
+                        string path = string.Format(BelmeRa.Model.Reports.ReportHelper.PdfPathFormat, paramCompanyName1.Value, paramIsFormattedGroup.Value);
 
                         ExportToPdf(path);
                     }
@@ -417,8 +417,8 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters {
                         // FaultException.
                         _reportData = DataSource as List<ReportRTAPendingSC>;
 
-                        string boiddir = System.Convert.ToString(Parameter6.Value);
-                        string settno = System.Convert.ToString(Pm_PageHeading.Value);
+                        string boiddir = System.Convert.ToString(paramGroupMasterCount.Value);
+                        string settno = System.Convert.ToString(paramIsFormattedGroup.Value);
                         // One pass per distinct CCLIENTBOID. The rows are sorted by NID first and
                         // GroupBy keeps first-seen order, so clients come out in the order of
                         // their lowest NID. For example, rows NID 1 (A), 2 (B) and 3 (A) give the

@@ -1336,7 +1336,7 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
             this.xrLabelBody.StylePriority.UseTextAlignment = false;
             this.xrLabelBody.Text = "We wish to inform you that your account shows a debit balance as detailed below.";
             this.xrLabelBody.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
-            this.xrLabelBody.BeforePrint += new DevExpress.XtraReports.UI.BeforePrintEventHandler(this.xrLabelBody_BeforePrint);
+            this.xrLabelBody.BeforePrint += new DevExpress.XtraReports.UI.BeforePrintEventHandler(this.letterBody_BeforePrint);
             // 
             // xrLabelBody2
             // 

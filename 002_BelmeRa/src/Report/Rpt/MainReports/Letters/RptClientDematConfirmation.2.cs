@@ -13,14 +13,37 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
 
     public partial class RptClientDematConfirmation : XtraReport
     {
+        private string footerTextSC;
+        private bool isDematConfirmationForPlege = true;
+        private XRLabel lblTransactionNumber;
+        private XRLabel lblFileNumber;
+        private XRLabel lblFooter;
+        private XRLabel lblControlSignature;
+        private XRLabel lblClientDetails;
+        private XRLabel lblClientDetails1;
+        private XRLabel lblDPIdAccountNo1;
+        private XRLabel lblDPIdAccountNo;
+        private XRLabel lblBOStatus1;
+        private XRTableCell ColTransactionSubType;
+        private ReportHeaderBand xrReportHeaderDynamic;
+        private DevExpress.XtraReports.Parameters.Parameter lblClientNo;
+        private DevExpress.XtraReports.Parameters.Parameter lblClientID;
+        private DevExpress.XtraReports.Parameters.Parameter xrLabelCompanyName;
+        private DevExpress.XtraReports.Parameters.Parameter xrLabelCompanyAddress1;
+        private DevExpress.XtraReports.Parameters.Parameter xrLabelCompanyAddress2;
+        private DevExpress.XtraReports.Parameters.Parameter xrLabelCompanyAddress3;
+        private DevExpress.XtraReports.Parameters.Parameter xrLabelCompanyAddress4;
+        private DevExpress.XtraReports.Parameters.Parameter xrLabelCompanyAddress5;
+        private DevExpress.XtraReports.Parameters.Parameter xrLabelCompanyAddress6;
+        private DevExpress.XtraReports.Parameters.Parameter xrLabelCompanyAddress7;
         public override void CreateDocument(bool buildPagesInBackground)
         {
             try
             {
                 RptClientDematLetterParamSC parameter = Parameters["ParameterList"].Value as RptClientDematLetterParamSC;
-                thisReport = this;
+                _printToReport = this;
 
-                records = DataSource as List<RptClientDematLettersSC>;
+                clDematConfirmRpt = DataSource as List<RptClientDematLettersSC>;
 
                 #region CompanyDetails
 
@@ -29,11 +52,11 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
                     // Only this NDPID gets the wider logo box at the right.
                     if (parameter.NDPID == 48800)
                     {
-                        xrPictureBox1.LocationFloat = new DevExpress.Utils.PointFloat(595.1456F, 0F);
-                        xrPictureBox1.SizeF = new System.Drawing.SizeF(185.4995F, 61F);
-                        xrPictureBox1.Sizing = DevExpress.XtraPrinting.ImageSizeMode.ZoomImage;
+                        xrPictureBox4.LocationFloat = new DevExpress.Utils.PointFloat(595.1456F, 0F);
+                        xrPictureBox4.SizeF = new System.Drawing.SizeF(185.4995F, 61F);
+                        xrPictureBox4.Sizing = DevExpress.XtraPrinting.ImageSizeMode.ZoomImage;
                     }
-                    xrPictureBox1.ImageUrl = MainMDI.GetCompanyLogoFullName;
+                    xrPictureBox4.ImageUrl = MainMDI.GetCompanyLogoFullName;
 
                     // Only type 2002 keeps the stamp path open. A blank or other type clears the
                     // stamp and turns off the pledge footer.
@@ -57,7 +80,7 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
                     xrLabelCompanyAddress5.Value = string.Empty;
                     xrLabelCompanyAddress6.Value = string.Empty;
                     xrLabelCompanyAddress7.Value = string.Empty;
-                    xrPictureBox1.ImageUrl = null;
+                    xrPictureBox4.ImageUrl = null;
 
                     // A zero or negative height keeps the header height set in the designer.
                     if (Convert.ToInt32(Parameters["ReportHeaderHeight"].Value) > 0)
@@ -151,17 +174,17 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
                     }
                     else
                     {
-                        records = DataSource as List<RptClientDematLettersSC>;
+                        clDematConfirmRpt = DataSource as List<RptClientDematLettersSC>;
                         var clientNoWriteIMG = Convert.ToString(Parameters["ClientNoIMG"].Value);
                         var clientIDValue = Convert.ToString(lblClientID.Value);
 
                         // Keeps one record per BOID, taken from the firm-number order. That record
                         // supplies the per-client fields and the file or email order.
-                        var distinctClients = records.OrderBy(c => c.NFIRMNUMBER).GroupBy(c => c.CCLIENTBOID).Select(g => g.First()).ToList();
+                        var distinctClients = clDematConfirmRpt.OrderBy(c => c.NFIRMNUMBER).GroupBy(c => c.CCLIENTBOID).Select(g => g.First()).ToList();
 
                         foreach (var item in distinctClients)
                         {
-                            var filteredRecords = records.Where(c => c.CCLIENTBOID == item.CCLIENTBOID).ToList();
+                            var filteredRecords = clDematConfirmRpt.Where(c => c.CCLIENTBOID == item.CCLIENTBOID).ToList();
 
                             if (filteredRecords != null && filteredRecords.Count > 0)
                             {
@@ -231,12 +254,12 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
         {
             try
             {
-                records = DataSource as List<RptClientDematLettersSC>;
+                clDematConfirmRpt = DataSource as List<RptClientDematLettersSC>;
 
                 List<string> arrListEmails = new List<string>();
                 string clientNoWrite = Convert.ToString(Parameters["ClientNoIMG"].Value);
 
-                var distinctClients = records.OrderBy(c => c.NFIRMNUMBER).GroupBy(c => c.CCLIENTBOID).Select(g => g.First()).ToList();
+                var distinctClients = clDematConfirmRpt.OrderBy(c => c.NFIRMNUMBER).GroupBy(c => c.CCLIENTBOID).Select(g => g.First()).ToList();
 
                 // The zip name changes once per day, so runs on the same day share it.
                 string zipFileName = string.Format("HTMLDocument_{0:dd-MMM-yyyy}.zip", DateTime.Now);
@@ -244,7 +267,7 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
 
                 foreach (var item in distinctClients)
                 {
-                    var filteredRecords = records.Where(c => c.CCLIENTBOID == item.CCLIENTBOID).ToList();
+                    var filteredRecords = clDematConfirmRpt.Where(c => c.CCLIENTBOID == item.CCLIENTBOID).ToList();
                     if (filteredRecords != null)
                     {
                         if (filteredRecords.Count > 0)

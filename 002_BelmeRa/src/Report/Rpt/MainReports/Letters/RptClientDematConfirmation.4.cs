@@ -40,7 +40,7 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
             this.DataSource = lstAcDemat;
 
             if (lstAcDemat.Any(x=>x.N_SCCOUNT > 1))
-                InitializeComponent1();
+                InitializeComponent();
             else
                 InitializeComponent();
         }

@@ -10,6 +10,7 @@ using System.Drawing;
 namespace BelmeRa.Report.Rpt.MainReports.Letters{
     public partial class RptClientDestatSetupLetter : DevExpress.XtraReports.UI.XtraReport
     {
+        private DevExpress.XtraReports.UI.BottomMarginBand BottomMargin1;
         /// <summary>
         /// TopMargin height 71 matches the Margins top of 71; GroupFooter1 breaks the page after
         /// each group.

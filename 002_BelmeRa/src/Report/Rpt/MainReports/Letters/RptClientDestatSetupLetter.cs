@@ -30,131 +30,131 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
       XtraReport xrReport = null;
       UserSC currUserObj;
       private IContainer components;
-      private XRLabel lblCompanyName;
-      private XRTableRow xrTableRow7;
-      private XRTableCell xrTableCell14;
-      private XRTableCell xrTableCell10;
-      private XRTableRow xrTableRow5;
-      private XRTableCell xrTableCell62;
-      private XRPageInfo xrPageInfo6;
-      private XRTable xrTable21;
-      private XRTableRow xrTableRow33;
-      private XRTableCell xrTableCell66;
-      private XRTableRow xrTableRow6;
+      private XRLabel xrLabel50_3;
+      private XRTableRow xrTableRow19;
+      private XRTableCell xrTableCell8;
+      private XRTableCell xrTableCell21_4_6;
+      private XRTableRow xrTableRow20;
+      private XRTableCell xrTableCell75;
+      private XRPageInfo xrPageInfo4;
+      private XRTable xrTable10;
+      private XRTableRow xrTableRow4_55;
+      private XRTableCell xrTableCell32;
+      private XRTableRow xrTableRow14_1;
       private XRTableCell xrTableCell78;
       private GroupHeaderBand GroupHeader5;
-      private XRTable xrTable8;
+      private XRTable pTitle8_5;
       private XRTableRow xrTableRow4;
-      private XRTableCell xrTableCell70;
-      private XRTableCell xrTableCell53;
+      private XRTableCell xrTableCell34;
+      private XRTableCell xrTableCell35;
       private XRTableCell xrTableCell44;
       private XRTableCell xrTableCell33;
-      private XRTableCell xrTableCell30;
-      private XRTableCell xrTableCell51;
+      private XRTableCell xrTableCell36;
+      private XRTableCell xrTableCell47_1_3;
       private XRTableCell xrTableCell1;
 
-      private Parameter parameter4;
+      private Parameter pAgentName_4;
       private XRLabel xrLabel1;
-      private Parameter parameter3;
-      private XRTableCell xrTableCell45;
-      private XRLine xrLine1;
-      private XRControlStyle Title;
-      private XRLine xrLine2;
-      private XRLabel lblCompanyAddress;
+      private Parameter pTaxNo;
+      private XRTableCell xrTableCell38;
+      private XRLine xrLine31;
+      private XRControlStyle pTitle7_3;
+      private XRLine xrLine29_4;
+      private XRLabel xrLabel80;
       private XRTableCell xrTableCell74;
       private XRTableRow xrTableRow3;
       private XRTableCell xrTableCell6;
-      private Parameter parameter2;
-      private GroupFooterBand GroupFooter4;
-      private XRLabel xrLabel6;
-      private XRLabel xrLabel5;
+      private Parameter pOwnerName;
+      private GroupFooterBand GroupFooter1;
+      private XRLabel pTitle5_3;
+      private XRLabel pAssignStaffPosition_1;
       private XRLabel xrLabel4;
-      private XRLabel xrLabel3;
+      private XRLabel pTitle4_3;
       private GroupHeaderBand GroupHeader4;
-      private XRTable xrTable9;
-      private XRTableRow xrTableRow11;
+      private XRTable xrTable46;
+      private XRTableRow xrTableRow57;
       private XRTableCell xrTableCell9;
-      private XRTableRow xrTableRow12;
-      private XRTableCell xrTableCell69;
-      private XRTableRow xrTableRow13;
-      private XRTableCell xrTableCell86;
-      private XRTableCell xrTableCell87;
-      private XRTableCell xrTableCell89;
-      private Parameter parameter8;
+      private XRTableRow xrTableRow58;
+      private XRTableCell xrTableCell76;
+      private XRTableRow xrTableRow59;
+      private XRTableCell xrTableCell77;
+      private XRTableCell xrTableCell79;
+      private XRTableCell xrTableCell80;
+      private Parameter pNO_4;
       private XRTableCell xrTableCell18;
-      private Parameter parameter1;
+      private Parameter pNAME_4;
       private XRLabel xrLabel2;
-      private XRControlStyle c_XrControlStyle1111;
-      private XRTableCell xrTableCell73;
-      private Parameter parameter7;
-      private XRTableRow xrTableRow14;
-      private XRTableCell xrTableCell71;
-      private Parameter parameter5;
-      private XRLine xrLine3;
-      private XRPageInfo xrPageInfo7;
-      private XRLabel lblReportHeader;
-      private XRControlStyle _XrControlStyle1;
-      private Parameter parameter9;
+      private XRControlStyle pTitle3_3;
+      private XRTableCell xrTableCell81;
+      private Parameter pEC;
+      private XRTableRow xrTableRow61;
+      private XRTableCell xrTableCell82;
+      private Parameter pTitle9;
+      private XRLine xrLine35;
+      private XRPageInfo xrPageInfo9;
+      private XRLabel xrLabel26_1;
+      private XRControlStyle pTitle3_1;
+      private Parameter pTitle8;
       private GroupHeaderBand GroupHeader1;
-      private XRLabel xrLabel21;
-      private XRTableRow xrTableRow10;
-      private XRControlStyle ConfirmationCaption;
-      private XRControlStyle ConfirmationData;
-      private Parameter parameter6;
-      private XRLabel xrLabel7;
+      private XRLabel pTitle6;
+      private XRTableRow xrTableRow30_3;
+      private XRControlStyle pTitle3;
+      private XRControlStyle pTitle2;
+      private Parameter pParameter1;
+      private XRLabel pAssignStaff_1;
       private XRControlStyle xrControlStyle1;
       private XRControlStyle xrControlStyle2;
       private XRTableRow xrTableRow1;
       private XRTableCell xrTableCell31;
-      private Parameter parameter11;
-      private XRControlStyle Control;
+      private Parameter pParameter2;
+      private XRControlStyle pTitle4;
       private XRTableCell xrTableCell2;
       private XRControlStyle xrControlStyle3;
       private XRTable xrTable1;
-      private XRTableRow xrTableRow8;
+      private XRTableRow xrTableRow36_1;
       private XRTableCell xrTableCell4;
-      private Parameter parameter22;
-      private Parameter parameter23;
-      private Parameter parameter24;
+      private Parameter pTitle12;
+      private Parameter pParameter3;
+      private Parameter pParameter4;
       private XRTableCell xrTableCell7;
       private XRControlStyle xrControlStyle4;
       private TopMarginBand TopMargin;
-      private XRLabel xrLabel9;
-      private XRPictureBox xrPictureBox2;
-      private GroupHeaderBand GroupHeader2;
+      private XRLabel xrLabel56;
+      private XRPictureBox xrPictureBox33;
+      private GroupHeaderBand GroupHeader6_6;
       private XRTable xrTable2;
-      private XRTableRow xrTableRow9;
-      private XRTable xrTable3;
+      private XRTableRow xrTableRow60;
+      private XRTable xrTable7;
       private GroupHeaderBand GroupHeader3;
-      private XRLabel xrLabel10;
-      private Parameter parameter25;
+      private XRLabel xrLabel106_3;
+      private Parameter pUid;
       private DetailBand Detail;
-      private Parameter parameter10;
-      private GroupHeaderBand GroupHeader;
+      private Parameter pNo;
+      private GroupHeaderBand GroupHeader3_4;
       private PageFooterBand PageFooter;
       private XRPageInfo xrPageInfo1;
-      private XRLabel lblMandatoryField1;
-      private XRControlStyle _XrControlStyle;
-      private Parameter spOutputFileName;
+      private XRLabel pTitle_3;
+      private XRControlStyle pTitle2_3;
+      private Parameter pTitle6_4;
       private BottomMarginBand BottomMargin;
-      private XRControlStyle Caption;
-      private Parameter parameter14;
-      private Parameter parameter13;
-      private Parameter parameter12;
-      private Parameter parameter15;
-      private Parameter parameter16;
-      private Parameter parameter17;
-      private XRLabel xrLabel8;
+      private XRControlStyle pTitle3_3_2;
+      private Parameter pTitle11;
+      private Parameter pTitle18;
+      private Parameter pTitle19;
+      private Parameter pParameter5;
+      private Parameter pParameter6;
+      private Parameter pParameter7;
+      private XRLabel xrLabel8_3;
       private XRPictureBox xrPictureBox1;
-      private Parameter parameter18;
-      private Parameter parameter19;
-      private XRTableCell xrTableCell13;
+      private Parameter pParameter8;
+      private Parameter pParameter9;
+      private XRTableCell xrTableCell49_1_2;
       private XRTableCell xrTableCell3;
-      private XRPageInfo xrPageInfo2;
+      private XRPageInfo xrPageInfo1_4;
       private XRTableRow xrTableRow2;
       private XRTableCell xrTableCell5;
-      private Parameter parameter20;
-      private Parameter parameter21;
+      private Parameter pParameter10;
+      private Parameter pParameter11;
       
 
       private UserSC CurrUserObj
@@ -190,12 +190,12 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
                // value keeps the designer layout.
                if (ReportParams.NDPID == 48800)
                {
-                  this.xrPictureBox2.LocationFloat = new DevExpress.Utils.PointFloat(595.1456F, 0F);
-                  this.xrPictureBox2.SizeF = new System.Drawing.SizeF(185.4995F, 61F);
-                  this.xrPictureBox2.Sizing = DevExpress.XtraPrinting.ImageSizeMode.ZoomImage;
+                  this.xrPictureBox33.LocationFloat = new DevExpress.Utils.PointFloat(595.1456F, 0F);
+                  this.xrPictureBox33.SizeF = new System.Drawing.SizeF(185.4995F, 61F);
+                  this.xrPictureBox33.Sizing = DevExpress.XtraPrinting.ImageSizeMode.ZoomImage;
                }
 
-               this.xrPictureBox2.ImageUrl = MainMDI.GetCompanyLogoFullName;
+               this.xrPictureBox33.ImageUrl = MainMDI.GetCompanyLogoFullName;
 
 
                if (!string.IsNullOrWhiteSpace(Convert.ToString(Parameters["CMPHEADER"].Value)))
@@ -209,23 +209,23 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
 
                      // The address is trimmed before use, so "  Main Rd  " prints as "at Main Rd
                      // (TW)".
-                     xrLabel8.Text = @"at " + Convert.ToString(Parameters["PARAMLBLCMPADDRESS"].Value).Trim() + @" (TW)";
+                     xrLabel8_3.Text = @"at " + Convert.ToString(Parameters["PARAMLBLCMPADDRESS"].Value).Trim() + @" (TW)";
                   }
                   else
                   {
-                     xrLabel8.Text = string.Empty;
+                     xrLabel8_3.Text = string.Empty;
                      xrPictureBox1.ImageUrl = string.Empty;
                      xrPictureBox1.Visible = false;
-                     xrLabel8.Visible = false;
+                     xrLabel8_3.Visible = false;
                   }
                }
 
                else
                {
-                  xrLabel8.Text = string.Empty;
+                  xrLabel8_3.Text = string.Empty;
                   xrPictureBox1.ImageUrl = string.Empty;
                   xrPictureBox1.Visible = false;
-                  xrLabel8.Visible = false;
+                  xrLabel8_3.Visible = false;
                }
             }
 
@@ -233,17 +233,17 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
             {
                // For sources other than clientwise, these parameter values and the top logo are
                // cleared to empty.
-               parameter8.Value = string.Empty;
-               parameter4.Value = string.Empty;
-               parameter22.Value = string.Empty;
-               parameter7.Value = string.Empty;
+               pNO_4.Value = string.Empty;
+               pAgentName_4.Value = string.Empty;
+               pTitle12.Value = string.Empty;
+               pEC.Value = string.Empty;
 
-               parameter3.Value = string.Empty;
-               parameter23.Value = string.Empty;
+               pTaxNo.Value = string.Empty;
+               pParameter3.Value = string.Empty;
 
-               parameter14.Value = string.Empty;
-               parameter5.Value = string.Empty;
-               xrPictureBox2.ImageUrl = null;
+               pTitle11.Value = string.Empty;
+               pTitle9.Value = string.Empty;
+               xrPictureBox33.ImageUrl = null;
 
                // Convert.ToInt32 turns a null value into 0, which keeps the designer margin. A
                // non-numeric value throws and becomes a FaultException.
@@ -257,9 +257,9 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
             // company name, page info and label fields are hidden.
             if (!(bool)Parameters[SpParameters.ISSHOWBLANKFIELD].Value)
             {
-               lblCompanyName.Visible = false;
-               xrPageInfo6.Visible = false;
-               xrLabel21.Visible = false;
+               xrLabel50_3.Visible = false;
+               xrPageInfo4.Visible = false;
+               pTitle6.Visible = false;
                xrPageInfo1.Visible = false;
             }
 
@@ -267,9 +267,9 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
             {
                if (!ReportParams.ISCLIENTWISEPDF)
                {
-                  // The single PDF goes under the parameter15 folder with the same fixed file name
+                  // The single PDF goes under the pParameter5 folder with the same fixed file name
                   // on every run.
-                  var pdfFileName = string.Format(@"{0}DPM\MainReports\Reports\Letters\DesTatSetupLetter.pdf", parameter15.Value, parameter25.Value);
+                  var pdfFileName = string.Format(@"{0}DPM\MainReports\Reports\Letters\DesTatSetupLetter.pdf", pParameter5.Value, pUid.Value);
                   ExportToPdf(pdfFileName);
                }
                else
@@ -277,7 +277,7 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
 
                   listObject = DataSource as List<RptClientDestatLettersSC>;
                   var sourcePath = Convert.ToString(Parameters["pREPORTSFOLDERPATH"].Value);
-                  string destinationPath = Convert.ToString(parameter25.Value);
+                  string destinationPath = Convert.ToString(pUid.Value);
                   // One file is made per CSETTLEMENTTYPECODE, named by the CCLIENTBOID of the row
                   // with the lowest CTOCLEDGERDPMNO in that group. GroupBy keeps the sorted order.
                   // Example: rows (1, A, x), (2, A, y), (3, B, z) give two files, one ending x.pdf

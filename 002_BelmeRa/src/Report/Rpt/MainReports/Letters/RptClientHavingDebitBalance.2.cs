@@ -10,36 +10,62 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
 {
     public partial class RptClientHavingDebitBalance : DevExpress.XtraReports.UI.XtraReport
     {
+        private XRTableCell cellHeader1;
+        private XRTableCell cellHeader2;
+        private XRTableCell cellHeader3;
+        private XRTableCell cellFooter1;
+        private XRTableCell cellFooter2;
+        private XRTableCell cellQuarters;
+        private XRTableCell cellHalfYearPeriod;
+        private XRTableCell cellDormantQuarters;
+        private XRTableCell celInstrumentName;
+        private bool blnAddDgSignatureConst = true;
+        private XRPictureBox imgDgSignature;
+        private XRLabel lblFooterMessage;
+        private XRLabel Time;
+        private XRLabel xrLabel15;
+        private XRLabel xrLabel17;
+        private DetailBand DetailBandWithCDSLSignature;
+        private DevExpress.XtraReports.Parameters.Parameter prmLetterFor;
+        private DevExpress.XtraReports.Parameters.Parameter prmEmailRMID;
+        private DevExpress.XtraReports.Parameters.Parameter prmDebitLetterYear;
+        private DevExpress.XtraReports.Parameters.Parameter prmDebitLetterMonth;
+        private DevExpress.XtraReports.Parameters.Parameter prmLetterDateToWords;
+        private DevExpress.XtraReports.Parameters.Parameter prmYear;
+        private DevExpress.XtraReports.Parameters.Parameter prmDate;
+        private DevExpress.XtraReports.Parameters.Parameter prmMonth;
+        private DevExpress.XtraReports.Parameters.Parameter prmCDate;
+        private DevExpress.XtraReports.Parameters.Parameter prmCMonth;
         /// <summary>
         /// Handlers are attached before any build so that they run while the pages render.
         /// </summary>
         public override void CreateDocument(bool buildPagesInBackground)
         {
-            cellHeader1.BeforePrint += CellHeader1_BeforePrint;
-            cellHeader2.BeforePrint += CellHeader_BeforePrint;
-            cellHeader3.BeforePrint += CellHeader_BeforePrint;
-            cellFooter1.SummaryCalculated += CellFooter1_SummaryCalculated;
-            cellFooter2.SummaryCalculated += CellFooter2_SummaryCalculated;
+            cellHeader1.BeforePrint += cell_sum_BeforePrint;
+            cellHeader2.BeforePrint += cellDebitCredit_BeforePrint;
+            cellHeader3.BeforePrint += cellDebitCredit_BeforePrint;
+            cellFooter1.SummaryCalculated += cellCreditTotal_SummaryCalculated;
+            cellFooter2.SummaryCalculated += cellDebitTotal_SummaryCalculated;
 
             try
             {
-                myParam = Parameters["RptDormantCommonDebitDISCloseNoteLetterParamSC"].Value as RptDormantCommonDebitDISCloseNoteLetterParamSC;
-                xtraReport = this;
-                RptDormantList = DataSource as List<RptDormantCommonDebitDISCloseNoteLetterSC>;
+                reportParams = Parameters["RptDormantCommonDebitDISCloseNoteLetterParamSC"].Value as RptDormantCommonDebitDISCloseNoteLetterParamSC;
+                innerReport = this;
+                reportData = DataSource as List<RptDormantCommonDebitDISCloseNoteLetterSC>;
 
                 if (Convert.ToString(Parameters["MenuCaption"].Value) == "RptLetter")
                 {
 
-                    if (myParam.NDPID == 48800)
+                    if (reportParams.NDPID == 48800)
                     {
-                        picLogo.LocationFloat = new DevExpress.Utils.PointFloat(595.1456F, 0.0F);
+                        xrPictureBox1.LocationFloat = new DevExpress.Utils.PointFloat(595.1456F, 0.0F);
 
-                        picLogo.SizeF = new System.Drawing.SizeF(185.4995F, 61F);
+                        xrPictureBox1.SizeF = new System.Drawing.SizeF(185.4995F, 61F);
 
-                        picLogo.Sizing = DevExpress.XtraPrinting.ImageSizeMode.ZoomImage;
+                        xrPictureBox1.Sizing = DevExpress.XtraPrinting.ImageSizeMode.ZoomImage;
                     }
 
-                    picLogo.ImageUrl = MainMDI.GetCompanyLogoFullName;
+                    xrPictureBox1.ImageUrl = MainMDI.GetCompanyLogoFullName;
 
                     if (String.IsNullOrWhiteSpace(Convert.ToString(Parameters["UseDigiSignature"].Value)) || Convert.ToString(Parameters["UseDigiSignature"].Value) != "0")
                     {
@@ -59,17 +85,17 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
                     prmMonth.Value = string.Empty;
                     prmCDate.Value = string.Empty;
                     prmCMonth.Value = string.Empty;
-                    picLogo.ImageUrl = null;
+                    xrPictureBox1.ImageUrl = null;
 
                     // A zero or negative value keeps the designer's top margin.
                     if (Convert.ToInt32(Parameters["MarginHeaderValue"].Value) > 0)
-                        topMarginBand.HeightF = Convert.ToInt32(Parameters["MarginHeaderValue"].Value);
+                        TopMargin.HeightF = Convert.ToInt32(Parameters["MarginHeaderValue"].Value);
                 }
 
                 if (!(Boolean)Parameters["ShowTimeStamp"].Value)
                 {
                     Time.Visible = false;
-                    xrPageInfo2.Visible = false;
+                    xrpPrintTime.Visible = false;
                     xrLabel15.Visible = false;
                     xrLabel17.Visible = false;
                 }
@@ -77,9 +103,9 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
 
                 if (((Object)Parameters["MenuCaption"].Value).ToString() == "RptLetter")
                 {
-                    if (myParam.REPORTOUTPUTTYPE == ReportOutputType.MERGEPRINT)
+                    if (reportParams.REPORTOUTPUTTYPE == ReportOutputType.MERGEPRINT)
                     {
-                        xrPictureBox2.Text = String.Empty;
+                        xrPictureSignature.Text = String.Empty;
                     }
                 }
 
@@ -89,51 +115,51 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
                     DetailBandWithCDSLSignature.Visible = false;
                 }
 
-                detailsMessage = myParam.CDetailsMsg;
+                valueText1 = reportParams.CDetailsMsg;
 
 
                 // A field is bound only when its placeholder appears in the message, so unused
                 // fields print nothing.
-                if (detailsMessage.Contains("%QuarterPeriod%"))
+                if (valueText1.Contains("%QuarterPeriod%"))
                 {
                     cellQuarters.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] { new DevExpress.XtraReports.UI.XRBinding("Text", null, "RptDormantCommonDebitDISCloseNoteLetterSC.CQuarterPeriod") });
                 }
 
-                if (detailsMessage.Contains("%HalfYearPeriod%"))
+                if (valueText1.Contains("%HalfYearPeriod%"))
                 {
                     cellHalfYearPeriod.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] { new DevExpress.XtraReports.UI.XRBinding("Text", null, "RptDormantCommonDebitDISCloseNoteLetterSC.CHalfYearPeriod") });
                 }
 
-                if (detailsMessage.Contains("%NoOfQuarters%"))
+                if (valueText1.Contains("%NoOfQuarters%"))
                 {
                     cellDormantQuarters.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] { new DevExpress.XtraReports.UI.XRBinding("Text", null, "RptDormantCommonDebitDISCloseNoteLetterSC.CNoOfQuarters") });
                 }
 
                 // Cleared first so that %DigitalSignatureXY% is erased when no signature reference
                 // is built.
-                xrLabel3.Text = String.Empty;
-                footerMessage = myParam.CFooterMsg;
+                xrReportTitle.Text = String.Empty;
+                valueText2 = reportParams.CFooterMsg;
 
-                if (footerMessage.Contains("%InstrumentName%"))
+                if (valueText2.Contains("%InstrumentName%"))
                 {
                     celInstrumentName.Text = ((Object)Parameters["PRMINSTRUMENTNAME"].Value).ToString();
                 }
 
-                if (footerMessage.Contains("%DigitalSignature%") && blnAddDgSignatureConst)
+                if (valueText2.Contains("%DigitalSignature%") && blnAddDgSignatureConst)
                 {
-                    if (footerMessage.Contains("%DigitalSignatureXY%"))
+                    if (valueText2.Contains("%DigitalSignatureXY%"))
                     {
-                        xrLabel3.Text = "Ref No: " + Convert.ToString(Parameters["BranchRefNo"].Value).Trim() + @"/%DigitalSignatureXY%";
+                        xrReportTitle.Text = "Ref No: " + Convert.ToString(Parameters["BranchRefNo"].Value).Trim() + @"/%DigitalSignatureXY%";
                     }
 
                     imgDgSignature.ImageUrl = string.Format(@"{0}\Gif\Digo-Signature.gif", AppDomain.CurrentDomain.BaseDirectory);
                 }
 
-                lblFooterMessage.Text = myParam.CFooterMsg;
+                lblFooterMessage.Text = reportParams.CFooterMsg;
                 lblFooterMessage.Text = lblFooterMessage.Text.Replace("%InstrumentName%", celInstrumentName.Text);
-                lblFooterMessage.Text = lblFooterMessage.Text.Replace("%DigitalSignatureXY%", xrLabel3.Text);
+                lblFooterMessage.Text = lblFooterMessage.Text.Replace("%DigitalSignatureXY%", xrReportTitle.Text);
 
-                xrLabel5.Text = string.Empty;
+                xrLabelSalutation.Text = string.Empty;
 
                 if (!string.IsNullOrWhiteSpace(imgDgSignature.ImageUrl))
                 {
@@ -147,9 +173,9 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
                     if (endIndex > 0)
                     {
                         imgDgSignature.Visible = true;
-                        xrLabel5.Text = lblFooterMessage.Text.Substring(endIndex + 16);
+                        xrLabelSalutation.Text = lblFooterMessage.Text.Substring(endIndex + 16);
                         // The text before the placeholder stays above the signature image, and the
-                        // rest goes to xrLabel5.
+                        // rest goes to xrLabelSalutation.
                         lblFooterMessage.Text = lblFooterMessage.Text.Substring(0, endIndex);
                     }
                 }
@@ -160,9 +186,9 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
                     lblFooterMessage.Text = lblFooterMessage.Text.Replace("%DigitalSignature%", " ");
                 }
 
-                if (myParam.REPORTOUTPUTTYPE == ReportOutputType.PDF)
+                if (reportParams.REPORTOUTPUTTYPE == ReportOutputType.PDF)
                 {
-                    if (myParam.ISCLIENTWISEPDF == false)
+                    if (reportParams.ISCLIENTWISEPDF == false)
                     {
                         // The prefix and RMID are joined directly. "B01" and "12" give
                         // "B01PDF_12.pdf".
@@ -171,16 +197,16 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
                     }
                     else
                     {
-                        RptDormantList = DataSource as List<RptDormantCommonDebitDISCloseNoteLetterSC>;
+                        reportData = DataSource as List<RptDormantCommonDebitDISCloseNoteLetterSC>;
                         string lBranchCode = Convert.ToString(Parameters["BranchCode"].Value);
                         string lRMID = Convert.ToString(prmEmailRMID.Value);
 
                         // There is one pass per distinct CCLIENTBOID, taken in order of its lowest
                         // ROWID. For example, rows for A, B and A give two files, and A's file
                         // holds two rows.
-                        foreach (var item in RptDormantList.OrderBy(x => x.ROWID).GroupBy(x => x.CCLIENTBOID).Select(x => x.First()).ToList())
+                        foreach (var item in reportData.OrderBy(x => x.ROWID).GroupBy(x => x.CCLIENTBOID).Select(x => x.First()).ToList())
                         {
-                            var list = RptDormantList.Where(p => p.CCLIENTBOID == item.CCLIENTBOID).ToList();
+                            var list = reportData.Where(p => p.CCLIENTBOID == item.CCLIENTBOID).ToList();
 
                             if (list != null)
                             {
@@ -205,12 +231,12 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
                         }
                     }
                 }
-                else if (myParam.REPORTOUTPUTTYPE == ReportOutputType.MAIL)
+                else if (reportParams.REPORTOUTPUTTYPE == ReportOutputType.MAIL)
                 {
                     string blnValue = ReportHelper.SendEmail(this, ((Object)Parameters["prmEmailType"].Value).ToString());
                 }
 
-                if (myParam.REPORTOUTPUTTYPE == ReportOutputType.SCREEN)
+                if (reportParams.REPORTOUTPUTTYPE == ReportOutputType.SCREEN)
                 {
                     // Only screen output builds through the base class. The other output types
                     // export, mail or merge-print and return without a base build.
@@ -218,9 +244,9 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
                     return;
                 }
 
-                if (myParam.REPORTOUTPUTTYPE == ReportOutputType.MERGEPRINT)
+                if (reportParams.REPORTOUTPUTTYPE == ReportOutputType.MERGEPRINT)
                 {
-                    RptMergePrint();
+                    WriteClientLetterFiles();
                 }
             }
             catch (CustomException cex)

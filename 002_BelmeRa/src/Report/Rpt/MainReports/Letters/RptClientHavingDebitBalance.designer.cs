@@ -12,6 +12,10 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters {
     using System.Windows;
     
     public partial class RptClientHavingDebitBalance : DevExpress.XtraReports.UI.XtraReport {
+        private XRTableCell cd1c77aea2b05b5b8cd49b1fab10d7ad9;
+        private XRTableCell c10e74f62587ae29bdc857d5ac2527166;
+        private XRTableCell c7f5f7a119799ff048746190165e9ba12;
+        private XRTableCell c0e2d24af6e40a85d23c8b11ded8fba63;
 		
 		private void WriteClientLetterFiles() {
 			try
@@ -40,17 +44,17 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters {
 						filePath = string.Format(@"DebitBalanceRemoveLetter/{0}/{1}.{2}", filePath, item.CCLIENTBOID, Convert.ToString(ReportHelper.GetReportOutputType()).ToLowerInvariant());
 						DevExpress.XtraPrinting.PdfExportOptions exportOptions = this.ExportOptions.Pdf;
 						string password = string.Empty;
-						if (Convert.ToInt32(c9d5b3ebb8d35fe9935fecbd1e5bbca98.NReportPDFPassword) != 0)
+						if (Convert.ToInt32(reportParams.NReportPDFPassword) != 0)
 						{
-							if (Convert.ToInt32(c9d5b3ebb8d35fe9935fecbd1e5bbca98.NReportPDFPassword) == (int)EnuPasswordType.DPID)
+							if (Convert.ToInt32(reportParams.NReportPDFPassword) == (int)EnuPasswordType.DPID)
 							{
 								password = item.CCLIENTBOID;
 							}
-							else if (Convert.ToInt32(c9d5b3ebb8d35fe9935fecbd1e5bbca98.NReportPDFPassword) == (int)EnuPasswordType.NoPassward)
+							else if (Convert.ToInt32(reportParams.NReportPDFPassword) == (int)EnuPasswordType.NoPassward)
 							{
 								exportOptions = null;
 							}
-							else if (Convert.ToInt32(c9d5b3ebb8d35fe9935fecbd1e5bbca98.NReportPDFPassword) == (int)EnuPasswordType.PANNumber)
+							else if (Convert.ToInt32(reportParams.NReportPDFPassword) == (int)EnuPasswordType.PANNumber)
 							{
 								password = item.CITPANNUMBERORIGINAL;
 							}
@@ -66,7 +70,7 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters {
 						//File Write for Digital Flow
 						string fileData = string.Empty;
 						fileData = string.Format("Sr No|File Name|Client Name|Search Code|POA|Cheque required - Y/N|Cheque photo (Please upload along with actual cheque) (filename with extension)|Cheque front side- Y/N|Cheque back side- Y/N|Email to be sent to|NSDL Peak +Rosys|User Name\n{0}|{1}|{2}",
-							System.Convert.ToString(c9d5b3ebb8d35fe9935fecbd1e5bbca98.NFIRMNUMBER).Trim(), c9d5b3ebb8d35fe9935fecbd1e5bbca98.FinancialYear, item.CCLIENTBOID);
+							System.Convert.ToString(reportParams.NFIRMNUMBER).Trim(), reportParams.FinancialYear, item.CCLIENTBOID);
 						fileData = string.Format("{0}|{1} Belmera_Feb_{2}.{3} Letter",
 							fileData, item.CCLIENTNAME.Trim(), DateTime.Now.ToString("ddMyyyStime"), "pdf");
 						fileData = string.Format("{0}|{1}||NO||NO|NO|{2},{3}",
@@ -97,9 +101,9 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters {
             XRTableCell cell = (XRTableCell)sender;
             if (cell != null)
             {
-                if (!string.IsNullOrWhiteSpace(ce3953be78cfa8c3289fa445f75929306.Text))
+                if (!string.IsNullOrWhiteSpace(xrctBalance.Text))
                 {
-                    cd1c77aea2b05b5b8cd49b1fab10d7ad9.Text = string.Format("Total in Rupees {0}", ce3953be78cfa8c3289fa445f75929306.Text.Substring(ce3953be78cfa8c3289fa445f75929306.Text.Length - 2, 2));
+                    cd1c77aea2b05b5b8cd49b1fab10d7ad9.Text = string.Format("Total in Rupees {0}", xrctBalance.Text.Substring(xrctBalance.Text.Length - 2, 2));
                 }
             }
         }
@@ -109,13 +113,13 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters {
             if (cell != null)
             {
                 cell.Text = cd1c77aea2b05b5b8cd49b1fab10d7ad9.Text = string.Empty;
-                if (ce3953be78cfa8c3289fa445f75929306.Text.Contains("Cr."))
+                if (xrctBalance.Text.Contains("Cr."))
                 {
-                    ceffe31d8acc536e00a7f8a69bc3bc44c.Text = ce3953be78cfa8c3289fa445f75929306.Text.Substring(0, ce3953be78cfa8c3289fa445f75929306.Text.Length - 2);
+                    xrctCredit.Text = xrctBalance.Text.Substring(0, xrctBalance.Text.Length - 2);
                 }
-                else if (ce3953be78cfa8c3289fa445f75929306.Text.Contains("Dr."))
+                else if (xrctBalance.Text.Contains("Dr."))
                 {
-                    c45c251e1c699dc5220ed8980e7551f96.Text = ce3953be78cfa8c3289fa445f75929306.Text.Substring(0, ce3953be78cfa8c3289fa445f75929306.Text.Length - 2);
+                    xrctDebit.Text = xrctBalance.Text.Substring(0, xrctBalance.Text.Length - 2);
                 }
             }
         }
@@ -128,13 +132,13 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters {
 				{
 					if (cell.Name == "xrTableCell11")
 					{
-						e.Text = !string.IsNullOrWhiteSpace(ceffe31d8acc536e00a7f8a69bc3bc44c.Text) ?
-							Convert.ToString(Convert.ToDouble(ceffe31d8acc536e00a7f8a69bc3bc44c.Text) + (string.IsNullOrWhiteSpace(e.Text) ? 0 : Convert.ToDouble(e.Text))) : e.Text;
+						e.Text = !string.IsNullOrWhiteSpace(xrctCredit.Text) ?
+							Convert.ToString(Convert.ToDouble(xrctCredit.Text) + (string.IsNullOrWhiteSpace(e.Text) ? 0 : Convert.ToDouble(e.Text))) : e.Text;
 					}
 					else if (cell.Name == "xrTableCell12")
 					{
-						e.Text = !string.IsNullOrWhiteSpace(c45c251e1c699dc5220ed8980e7551f96.Text) ?
-							Convert.ToString(Convert.ToDouble(c45c251e1c699dc5220ed8980e7551f96.Text) + (string.IsNullOrWhiteSpace(e.Text) ? 0 : Convert.ToDouble(e.Text))) : e.Text;
+						e.Text = !string.IsNullOrWhiteSpace(xrctDebit.Text) ?
+							Convert.ToString(Convert.ToDouble(xrctDebit.Text) + (string.IsNullOrWhiteSpace(e.Text) ? 0 : Convert.ToDouble(e.Text))) : e.Text;
 					}
 					e.Text = string.Format("{0:N2}", Convert.ToDouble(e.Text));
 				}
@@ -153,13 +157,13 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters {
 				{
 					if (cell.Name == "xrTableCell11")
 					{
-						e.Text = !string.IsNullOrWhiteSpace(ceffe31d8acc536e00a7f8a69bc3bc44c.Text) ?
-							Convert.ToString(Convert.ToDouble(ceffe31d8acc536e00a7f8a69bc3bc44c.Text) + (string.IsNullOrWhiteSpace(e.Text) ? 0 : Convert.ToDouble(e.Text))) : e.Text;
+						e.Text = !string.IsNullOrWhiteSpace(xrctCredit.Text) ?
+							Convert.ToString(Convert.ToDouble(xrctCredit.Text) + (string.IsNullOrWhiteSpace(e.Text) ? 0 : Convert.ToDouble(e.Text))) : e.Text;
 					}
 					else if (cell.Name == "xrTableCell12")
 					{
-						e.Text = !string.IsNullOrWhiteSpace(c45c251e1c699dc5220ed8980e7551f96.Text) ?
-							Convert.ToString(Convert.ToDouble(c45c251e1c699dc5220ed8980e7551f96.Text) + (string.IsNullOrWhiteSpace(e.Text) ? 0 : Convert.ToDouble(e.Text))) : e.Text;
+						e.Text = !string.IsNullOrWhiteSpace(xrctDebit.Text) ?
+							Convert.ToString(Convert.ToDouble(xrctDebit.Text) + (string.IsNullOrWhiteSpace(e.Text) ? 0 : Convert.ToDouble(e.Text))) : e.Text;
 					}
 					e.Text = string.Format("{0:N2}", Convert.ToDouble(e.Text));
 				}
@@ -205,15 +209,15 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters {
 		}
 		
 		private void letterBody_BeforePrint(object sender, System.ComponentModel.CancelEventArgs e) {
-			var value = cda8d5d2d8b1dae97826570305c8d2dc8;
-			c022d277c1825aa6ab58238bd18e38b55.Text = cda8d5d2d8b1dae97826570305c8d2dc8;
-			if (cda8d5d2d8b1dae97826570305c8d2dc8.Contains("##DEBIT_CREDIT##"))
+			var value = valueText1;
+			xrLabelBody.Text = valueText1;
+			if (valueText1.Contains("##DEBIT_CREDIT##"))
 			{
 				value = c10e74f62587ae29bdc857d5ac2527166.Text;
-				c022d277c1825aa6ab58238bd18e38b55.Text = c022d277c1825aa6ab58238bd18e38b55.Text.Replace("##DEBIT_CREDIT##", value);
+				xrLabelBody.Text = xrLabelBody.Text.Replace("##DEBIT_CREDIT##", value);
 			}
 
-			if (cda8d5d2d8b1dae97826570305c8d2dc8.Contains("##BALANCEINWORD##"))
+			if (valueText1.Contains("##BALANCEINWORD##"))
 			{
 				if (Convert.ToDouble(c7f5f7a119799ff048746190165e9ba12.Text) < 0)
 				{
@@ -227,13 +231,13 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters {
 				{
 					value = "ZERO";
 				}
-				c022d277c1825aa6ab58238bd18e38b55.Text = c022d277c1825aa6ab58238bd18e38b55.Text.Replace("##BALANCEINWORD##", value);
+				xrLabelBody.Text = xrLabelBody.Text.Replace("##BALANCEINWORD##", value);
 			}
 
-			if (cda8d5d2d8b1dae97826570305c8d2dc8.Contains("##TOTAL_IN_RUPEES##"))
+			if (valueText1.Contains("##TOTAL_IN_RUPEES##"))
 			{
 				value = c0e2d24af6e40a85d23c8b11ded8fba63.Text;
-				c022d277c1825aa6ab58238bd18e38b55.Text = c022d277c1825aa6ab58238bd18e38b55.Text.Replace("##TOTAL_IN_RUPEES##", value);
+				xrLabelBody.Text = xrLabelBody.Text.Replace("##TOTAL_IN_RUPEES##", value);
 			}
 		}
 

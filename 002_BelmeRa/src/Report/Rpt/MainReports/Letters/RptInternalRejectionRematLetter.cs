@@ -21,15 +21,15 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
 
         private System.ComponentModel.IContainer components;
         private DevExpress.XtraReports.UI.XRTableRow xrTableRow1;
-        private DevExpress.XtraReports.Parameters.Parameter _ClosureMonth;
+        private DevExpress.XtraReports.Parameters.Parameter FromDateLable3;
         private DevExpress.XtraReports.UI.XRTableRow xrTableRow2;
-        private DevExpress.XtraReports.UI.XRTableCell xrTableCell1;
-        private DevExpress.XtraReports.UI.GroupHeaderBand GroupHeader1;
+        private DevExpress.XtraReports.UI.XRTableCell itemCaptionCell;
+        private DevExpress.XtraReports.UI.GroupHeaderBand ItemHeader;
         private DevExpress.XtraReports.UI.XRTable xrTable1;
-        private DevExpress.XtraReports.UI.XRControlStyle xrControlStyle1;
-        private DevExpress.XtraReports.UI.XRLabel xrLabel1;
-        private DevExpress.XtraReports.UI.XRLabel xrLabel2;
-        private DevExpress.XtraReports.UI.GroupHeaderBand GroupHeader2;
+        private DevExpress.XtraReports.UI.XRControlStyle OddStyle;
+        private DevExpress.XtraReports.UI.XRLabel footerTextLabel;
+        private DevExpress.XtraReports.UI.XRLabel remarkByBranchLabel;
+        private DevExpress.XtraReports.UI.GroupHeaderBand RemarkHeader1;
         private DevExpress.XtraReports.UI.XRTable xrTable2;
         private DevExpress.XtraReports.UI.XRTableRow xrTableRow3;
         private DevExpress.XtraReports.UI.XRTableCell xrTableCell2;
@@ -39,107 +39,107 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
         private DevExpress.XtraReports.UI.XRTableCell xrTableCell4;
         private DevExpress.XtraReports.UI.XRTableRow xrTableRow6;
         private DevExpress.XtraReports.UI.XRTableCell xrTableCell5;
-        private DevExpress.XtraReports.UI.XRTableRow xrTableRow7;
+        private DevExpress.XtraReports.UI.XRTableRow itemInfoRow1;
         private DevExpress.XtraReports.UI.XRTableCell xrTableCell6;
         private DevExpress.XtraReports.UI.XRLine xrLine1;
         private DevExpress.XtraReports.UI.XRTableCell xrTableCell7;
-        private DevExpress.XtraReports.UI.XRLabel lbl_AddrDet;
-        private DevExpress.XtraReports.Parameters.Parameter _STLine7;
-        private DevExpress.XtraReports.Parameters.Parameter _STLine8;
-        private DevExpress.XtraReports.UI.XRLabel xrLabel3;
-        private DevExpress.XtraReports.Parameters.Parameter _STLine5;
+        private DevExpress.XtraReports.UI.XRLabel timeLabel;
+        private DevExpress.XtraReports.Parameters.Parameter ExportDate5;
+        private DevExpress.XtraReports.Parameters.Parameter LetterLine2;
+        private DevExpress.XtraReports.UI.XRLabel titleLabel;
+        private DevExpress.XtraReports.Parameters.Parameter RecievedDate16D9;
         private DevExpress.XtraReports.UI.XRTableRow xrTableRow8;
         private DevExpress.XtraReports.UI.XRTableCell xrTableCell8;
-        private DevExpress.XtraReports.UI.XRTable xrTable3;
-        private DevExpress.XtraReports.UI.XRTableRow xrTableRow9;
+        private DevExpress.XtraReports.UI.XRTable letterHeadTable;
+        private DevExpress.XtraReports.UI.XRTableRow letterHeadRow1;
         private DevExpress.XtraReports.UI.XRTableCell xrTableCell9;
         private DevExpress.XtraReports.UI.XRTableRow xrTableRow10;
         private DevExpress.XtraReports.UI.XRTableCell xrTableCell10;
-        private DevExpress.XtraReports.UI.XRTableRow xrTableRow11;
+        private DevExpress.XtraReports.UI.XRTableRow letterHeadRow2;
         private DevExpress.XtraReports.UI.XRTableCell xrTableCell11;
-        private DevExpress.XtraReports.Parameters.Parameter _STLine6;
+        private DevExpress.XtraReports.Parameters.Parameter LetterLine3;
         private DevExpress.XtraReports.UI.XRTableCell xrTableCell12;
-        private DevExpress.XtraReports.UI.XRControlStyle xrControlStyle2;
-        private DevExpress.XtraReports.UI.XRControlStyle xrControlStyle3;
-        private DevExpress.XtraReports.UI.XRControlStyle xrControlStyle4;
-        private DevExpress.XtraReports.Parameters.Parameter parameter1;
-        private DevExpress.XtraReports.Parameters.Parameter parameter2;
-        private DevExpress.XtraReports.Parameters.Parameter parameter3;
-        private DevExpress.XtraReports.Parameters.Parameter parameter4;
-        private DevExpress.XtraReports.Parameters.Parameter _STLine4;
+        private DevExpress.XtraReports.UI.XRControlStyle EvenStyle;
+        private DevExpress.XtraReports.UI.XRControlStyle HighlightStyle;
+        private DevExpress.XtraReports.UI.XRControlStyle LabelStyle;
+        private DevExpress.XtraReports.Parameters.Parameter EntityId1;
+        private DevExpress.XtraReports.Parameters.Parameter ItemId1;
+        private DevExpress.XtraReports.Parameters.Parameter ImageURL2;
+        private DevExpress.XtraReports.Parameters.Parameter BranchId3;
+        private DevExpress.XtraReports.Parameters.Parameter ToDateLable1;
         private DevExpress.XtraReports.UI.XRTableRow xrTableRow12;
         private DevExpress.XtraReports.UI.XRTableCell xrTableCell13;
-        private DevExpress.XtraReports.UI.XRTableCell xrTableCell14;
-        private DevExpress.XtraReports.UI.XRTableCell xrTableCell15;
-        private DevExpress.XtraReports.UI.GroupFooterBand GroupFooter1;
-        private DevExpress.XtraReports.UI.XRLabel lblStampText;
-        private DevExpress.XtraReports.UI.XRPictureBox lgStamp;
-        private DevExpress.XtraReports.UI.XRLine xrLine2;
-        private DevExpress.XtraReports.UI.XRLabel xrLabel4;
+        private DevExpress.XtraReports.UI.XRTableCell createdByCell;
+        private DevExpress.XtraReports.UI.XRTableCell managerCell;
+        private DevExpress.XtraReports.UI.GroupFooterBand ItemFooter;
+        private DevExpress.XtraReports.UI.XRLabel signatoryNameLabel;
+        private DevExpress.XtraReports.UI.XRPictureBox signaturePicture;
+        private DevExpress.XtraReports.UI.XRLine footerLine;
+        private DevExpress.XtraReports.UI.XRLabel closingLabel;
         private DevExpress.XtraReports.UI.XRLabel xrLabel5;
-        private DevExpress.XtraReports.UI.XRPageInfo xrPageInfo2;
-        private DevExpress.XtraReports.Parameters.Parameter parameter5;
-        private DevExpress.XtraReports.UI.XRTable xrTable4;
-        private DevExpress.XtraReports.UI.XRTableRow xrTableRow13;
-        private DevExpress.XtraReports.UI.XRTableCell xrTableCell16;
-        private DevExpress.XtraReports.UI.XRTableCell xrTableCell17;
-        private DevExpress.XtraReports.UI.XRTableRow xrTableRow14;
-        private DevExpress.XtraReports.UI.XRTableCell xrTableCell18;
-        private DevExpress.XtraReports.UI.XRTableCell xrTableCell19;
-        private DevExpress.XtraReports.UI.XRTableRow xrTableRow15;
-        private DevExpress.XtraReports.UI.XRTableCell xrTableCell20;
-        private DevExpress.XtraReports.UI.XRTableCell xrTableCell21;
-        private DevExpress.XtraReports.UI.XRControlStyle xrControlStyle5;
-        private DevExpress.XtraReports.UI.XRLabel xrLabel6;
-        private DevExpress.XtraReports.UI.XRControlStyle xrControlStyle6;
+        private DevExpress.XtraReports.UI.XRPageInfo timePageInfo;
+        private DevExpress.XtraReports.Parameters.Parameter CurrentDate13;
+        private DevExpress.XtraReports.UI.XRTable itemInfoTable;
+        private DevExpress.XtraReports.UI.XRTableRow itemInfoRow2;
+        private DevExpress.XtraReports.UI.XRTableCell telNoCaptionCell;
+        private DevExpress.XtraReports.UI.XRTableCell dateCaptionCell;
+        private DevExpress.XtraReports.UI.XRTableRow detailRow2;
+        private DevExpress.XtraReports.UI.XRTableCell dateValueCell;
+        private DevExpress.XtraReports.UI.XRTableCell statusHeaderCell;
+        private DevExpress.XtraReports.UI.XRTableRow letterHeadRow3;
+        private DevExpress.XtraReports.UI.XRTableCell remarkDetailCell;
+        private DevExpress.XtraReports.UI.XRTableCell letterHeadCell1;
+        private DevExpress.XtraReports.UI.XRControlStyle ValueStyle;
+        private DevExpress.XtraReports.UI.XRLabel letterDateLabel;
+        private DevExpress.XtraReports.UI.XRControlStyle LightYellowStyle;
         private DevExpress.XtraReports.UI.PageFooterBand PageFooter;
-        private DevExpress.XtraReports.UI.XRLabel lblSebiVerText;
-        private DevExpress.XtraReports.UI.XRPageInfo xrPageInfo1;
-        private DevExpress.XtraReports.UI.XRLabel xrLabel7;
-        private DevExpress.XtraReports.UI.XRPageInfo xrPageInfo3;
-        private DevExpress.XtraReports.UI.GroupHeaderBand GroupHeader3;
-        private DevExpress.XtraReports.UI.XRTable xrTable5;
-        private DevExpress.XtraReports.UI.XRTableRow xrTableRow16;
-        private DevExpress.XtraReports.UI.XRTableCell xrTableCell22;
-        private DevExpress.XtraReports.UI.XRTableCell xrTableCell23;
-        private DevExpress.XtraReports.UI.XRTableCell xrTableCell24;
-        private DevExpress.XtraReports.Parameters.Parameter parameter6;
-        private DevExpress.XtraReports.Parameters.Parameter _FinYear;
-        private DevExpress.XtraReports.UI.XRControlStyle xrControlStyle7;
-        private DevExpress.XtraReports.Parameters.Parameter _STLine1;
-        private DevExpress.XtraReports.Parameters.Parameter parameter7;
-        private DevExpress.XtraReports.UI.XRLabel xrLabel8;
-        private DevExpress.XtraReports.UI.XRPictureBox lgBanner;
-        private DevExpress.XtraReports.UI.XRTable xrTable6;
-        private DevExpress.XtraReports.Parameters.Parameter parameter8;
-        private DevExpress.XtraReports.Parameters.Parameter parameter9;
-        private DevExpress.XtraReports.Parameters.Parameter parameter10;
-        private DevExpress.XtraReports.Parameters.Parameter _STLine3;
-        private DevExpress.XtraReports.UI.GroupHeaderBand GroupHeader4;
-        private DevExpress.XtraReports.UI.XRLabel xrLabel9;
-        private DevExpress.XtraReports.Parameters.Parameter parameter11;
-        private DevExpress.XtraReports.UI.XRControlStyle xrControlStyle8;
-        private DevExpress.XtraReports.UI.GroupHeaderBand GroupHeader5;
-        private DevExpress.XtraReports.UI.XRControlStyle xrControlStyle9;
-        private DevExpress.XtraReports.Parameters.Parameter parameter12;
-        private DevExpress.XtraReports.UI.DetailBand Detail;
-        private DevExpress.XtraReports.UI.XRControlStyle xrControlStyle10;
-        private DevExpress.XtraReports.UI.XRControlStyle xrControlStyle11;
-        private DevExpress.XtraReports.UI.XRLine xrLine3;
-        private DevExpress.XtraReports.UI.TopMarginBand TopMargin;
-        private DevExpress.XtraReports.UI.BottomMarginBand BottomMargin;
-        private DevExpress.XtraReports.Parameters.Parameter parameter13;
-        private DevExpress.XtraReports.Parameters.Parameter _STLine2;
-        private DevExpress.XtraReports.UI.GroupHeaderBand GroupHeader6;
-        private DevExpress.XtraReports.UI.XRTableCell xrTableCell25;
-        private DevExpress.XtraReports.UI.XRTableCell xrTableCell26;
-        private DevExpress.XtraReports.UI.XRTableCell xrTableCell27;
-        private DevExpress.XtraReports.UI.XRTableCell xrTableCell28;
-        private DevExpress.XtraReports.UI.XRTableCell xrTableCell29;
-        private DevExpress.XtraReports.UI.XRPageInfo xrPageInfo4;
-        private DevExpress.XtraReports.UI.XRTableRow xrTableRow17;
-        private DevExpress.XtraReports.UI.XRTableCell xrTableCell30;
-        private DevExpress.XtraReports.Parameters.Parameter parameter14;
+        private DevExpress.XtraReports.UI.XRLabel AssignLabel4;
+        private DevExpress.XtraReports.UI.XRPageInfo PageInfo21;
+        private DevExpress.XtraReports.UI.XRLabel Network3;
+        private DevExpress.XtraReports.UI.XRPageInfo PageInfo31;
+        private DevExpress.XtraReports.UI.GroupHeaderBand PageHeader;
+        private DevExpress.XtraReports.UI.XRTable tableHeader;
+        private DevExpress.XtraReports.UI.XRTableRow tableHeaderRow;
+        private DevExpress.XtraReports.UI.XRTableCell createdByHeaderCell;
+        private DevExpress.XtraReports.UI.XRTableCell managerHeaderCell;
+        private DevExpress.XtraReports.UI.XRTableCell branchHeaderCell;
+        private DevExpress.XtraReports.Parameters.Parameter Report1__NameLable;
+        private DevExpress.XtraReports.Parameters.Parameter HobliName3;
+        private DevExpress.XtraReports.UI.XRControlStyle LightOrangeStyle;
+        private DevExpress.XtraReports.Parameters.Parameter FormName41;
+        private DevExpress.XtraReports.Parameters.Parameter ShowFlag;
+        private DevExpress.XtraReports.UI.XRLabel bodyTextLabel;
+        private DevExpress.XtraReports.UI.XRPictureBox logoPicture;
+        private DevExpress.XtraReports.UI.XRTable detailTable;
+        private DevExpress.XtraReports.Parameters.Parameter NumberParam1;
+        private DevExpress.XtraReports.Parameters.Parameter NumberParam2;
+        private DevExpress.XtraReports.Parameters.Parameter TextParam1;
+        private DevExpress.XtraReports.Parameters.Parameter FinYear3;
+        private DevExpress.XtraReports.UI.GroupHeaderBand ItemBranchHeader;
+        private DevExpress.XtraReports.UI.XRLabel signatoryLabel;
+        private DevExpress.XtraReports.Parameters.Parameter TextParam2;
+        private DevExpress.XtraReports.UI.XRControlStyle DetailStyle;
+        private DevExpress.XtraReports.UI.GroupHeaderBand ItemGroupHeader;
+        private DevExpress.XtraReports.UI.XRControlStyle PaddingStyle;
+        private DevExpress.XtraReports.Parameters.Parameter TextParam3;
+        private DevExpress.XtraReports.UI.DetailBand DetailBand;
+        private DevExpress.XtraReports.UI.XRControlStyle HeaderStyle;
+        private DevExpress.XtraReports.UI.XRControlStyle CaptionStyle;
+        private DevExpress.XtraReports.UI.XRLine HeaderLine1;
+        private DevExpress.XtraReports.UI.TopMarginBand TopMargin1;
+        private DevExpress.XtraReports.UI.BottomMarginBand BottomMargin1;
+        private DevExpress.XtraReports.Parameters.Parameter ShowFooterLabel2;
+        private DevExpress.XtraReports.Parameters.Parameter Report1__ModuleNameLable;
+        private DevExpress.XtraReports.UI.GroupHeaderBand LetterHeadHeader;
+        private DevExpress.XtraReports.UI.XRTableCell letterHeadCell2;
+        private DevExpress.XtraReports.UI.XRTableCell letterHeadCell3;
+        private DevExpress.XtraReports.UI.XRTableCell statusCell;
+        private DevExpress.XtraReports.UI.XRTableCell branchCell;
+        private DevExpress.XtraReports.UI.XRTableCell remarkCell;
+        private DevExpress.XtraReports.UI.XRPageInfo letterDateInfo;
+        private DevExpress.XtraReports.UI.XRTableRow detailRow1;
+        private DevExpress.XtraReports.UI.XRTableCell remarkHeaderCell;
+        private DevExpress.XtraReports.Parameters.Parameter LetterId9;
 
          #region Constructor
          public RptInternalRejectionRematLetter()
@@ -179,15 +179,15 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
                         // Only NDPID 48800 gets this fixed banner position and size. All other
                         // values keep the layout from the designer.
                         case 48800:
-                            lgBanner.LocationFloat = new DevExpress.Utils.PointFloat(595.1456F, 0F);
-                            lgBanner.SizeF = new System.Drawing.SizeF(185.4995F, 61F);
-                            lgBanner.Sizing = DevExpress.XtraPrinting.ImageSizeMode.StretchImage;
+                            logoPicture.LocationFloat = new DevExpress.Utils.PointFloat(595.1456F, 0F);
+                            logoPicture.SizeF = new System.Drawing.SizeF(185.4995F, 61F);
+                            logoPicture.Sizing = DevExpress.XtraPrinting.ImageSizeMode.StretchImage;
                             break;
                         default:
                             break;
                     }
                     // The logo is set for every NDPID in this group type, after any resize above.
-                    lgBanner.ImageUrl = MainMDI.GetCompanyLogoFullName;
+                    logoPicture.ImageUrl = MainMDI.GetCompanyLogoFullName;
                     // The stamp is shown only when EmailIdStamp is exactly "Y". A blank, missing
                     // or any other value clears and hides both the stamp image and its text.
                     if (!string.IsNullOrWhiteSpace(Convert.ToString(Parameters["EmailIdStamp"].Value)))
@@ -196,53 +196,53 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
                         {
                             // The stamp image is read from the application's base directory, so it
                             // must be deployed next to the executable.
-                            lgStamp.ImageUrl = string.Format(@"{0}LostELogo.png", AppDomain.CurrentDomain.BaseDirectory);
-                            lblStampText.Text = "Company registration details : " + Convert.ToString(Parameters["EmailIdStampText"].Value).Trim() + ". Please donot reply to this computer generated mail.";
+                            signaturePicture.ImageUrl = string.Format(@"{0}LostELogo.png", AppDomain.CurrentDomain.BaseDirectory);
+                            signatoryNameLabel.Text = "Company registration details : " + Convert.ToString(Parameters["EmailIdStampText"].Value).Trim() + ". Please donot reply to this computer generated mail.";
                         }
                         else
                         {
-                            lblStampText.Text = string.Empty;
-                            lgStamp.ImageUrl = string.Empty;
-                            lgStamp.Visible = false;
-                            lblStampText.Visible = false;
+                            signatoryNameLabel.Text = string.Empty;
+                            signaturePicture.ImageUrl = string.Empty;
+                            signaturePicture.Visible = false;
+                            signatoryNameLabel.Visible = false;
                         }
                     }
                     else
                     {
-                        lblStampText.Text = string.Empty;
-                        lgStamp.ImageUrl = string.Empty;
-                        lgStamp.Visible = false;
-                        lblStampText.Visible = false;
+                        signatoryNameLabel.Text = string.Empty;
+                        signaturePicture.ImageUrl = string.Empty;
+                        signaturePicture.Visible = false;
+                        signatoryNameLabel.Visible = false;
                     }
                 }
                 else
                 {
                     // Without the "Client-Wise With Pan" grouping, the statement line parameters
                     // are emptied and no banner is drawn.
-                    _STLine1.Value = string.Empty;
-                    _STLine2.Value = string.Empty;
-                    _STLine3.Value = string.Empty;
-                    _STLine4.Value = string.Empty;
-                    _STLine5.Value = string.Empty;
-                    _STLine6.Value = string.Empty;
-                    _STLine7.Value = string.Empty;
-                    _STLine8.Value = string.Empty;
-                    lgBanner.ImageUrl = null;
+                    FormName41.Value = string.Empty;
+                    Report1__ModuleNameLable.Value = string.Empty;
+                    FinYear3.Value = string.Empty;
+                    ToDateLable1.Value = string.Empty;
+                    RecievedDate16D9.Value = string.Empty;
+                    LetterLine3.Value = string.Empty;
+                    ExportDate5.Value = string.Empty;
+                    LetterLine2.Value = string.Empty;
+                    logoPicture.ImageUrl = null;
                     // Only a positive value replaces the top margin height. Zero or negative keeps
                     // the designer height. Convert.ToInt32 gives 0 for null, but a non-numeric
                     // string throws.
                     if (Convert.ToInt32(Parameters["BottomPanelMargin"].Value) > 0)
-                        TopMargin.HeightF = Convert.ToInt32(Parameters["BottomPanelMargin"].Value);
+                        TopMargin1.HeightF = Convert.ToInt32(Parameters["BottomPanelMargin"].Value);
                 }
 
                 // Convert.ToBoolean gives false for null, so a missing Showreliatext hides these
                 // four controls just as an explicit false does.
                 if (!Convert.ToBoolean(Parameters["Showreliatext"].Value))
                 {
-                    lblSebiVerText.Visible = false;
-                    xrPageInfo1.Visible = false;
-                    lbl_AddrDet.Visible = false;
-                    xrPageInfo2.Visible = false;
+                    AssignLabel4.Visible = false;
+                    PageInfo21.Visible = false;
+                    timeLabel.Visible = false;
+                    timePageInfo.Visible = false;
                 }
                 #endregion
 
@@ -253,14 +253,14 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
                     {
                         // Closure month and financial year are joined with no separator and no
                         // directory part. For example, "Mar" and "2023-24" give "Mar2023-24.pdf".
-                        string pdfFilename = string.Format(@"{0}{1}.pdf", _ClosureMonth.Value, _FinYear.Value);
+                        string pdfFilename = string.Format(@"{0}{1}.pdf", FromDateLable3.Value, HobliName3.Value);
                         ExportToPdf(pdfFilename);
                     }
                     else
                     {
                         _RptInternalRejectionAndClientModifyLetterSC = DataSource as List<RptInternalRejectionAndClientModifyLetterSC>;
                         string pdfPath = Convert.ToString(Parameters["PDFEXPORTPATH"].Value);
-                        string destFilePath = Convert.ToString(_FinYear.Value);
+                        string destFilePath = Convert.ToString(HobliName3.Value);
                         // This takes one row per CCLIENTBOID. OrderBy is stable and GroupBy keeps
                         // first-seen order, so accounts are exported in order of their lowest
                         // Holding_PanOrder. Each account's representative is its first row in that

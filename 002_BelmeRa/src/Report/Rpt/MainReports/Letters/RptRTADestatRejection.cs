@@ -16,138 +16,138 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
         private XtraReport _xtraRpt;
         UserSC _user;
         private System.ComponentModel.IContainer components;
-        private XRTableCell xrTableCell1;
-        private XRTableCell xrTableCell2;
-        private Parameter cDestatAddress;
+        private XRTableCell text_patientsEvent09;
+        private XRTableCell xrTableCell44;
+        private Parameter idText__0;
         private XRControlStyle xrControlStyle1;
-        private Parameter parameter1;
-        private XRTableRow xrTableRow1;
-        private XRTableCell xrTableCell3;
-        private XRTableCell xrTableCell4;
-        private XRTableCell xrTableCell5;
-        private XRTableCell xrTableCell6;
-        private XRTableCell xrTableCell7;
+        private Parameter inputFC_B;
+        private XRTableRow xrTableRow198;
+        private XRTableCell xrTableCell42;
+        private XRTableCell groupFooter_eClaim08;
+        private XRTableCell patientsEvent08;
+        private XRTableCell xrTableCell164;
+        private XRTableCell xrTableCell136;
         private XRTableCell xrTableCell8;
         private XRControlStyle xrControlStyle2;
-        private XRTableCell xrTableCell9;
-        private XRTableRow xrTableRow2;
-        private XRTableCell xrTableCell10;
-        private XRTableCell xrTableCell11;
-        private Parameter parameter2;
+        private XRTableCell xrTableCell155;
+        private XRTableRow xrTableRow81;
+        private XRTableCell xrTableCell178;
+        private XRTableCell DetailReport_paidMoney;
+        private Parameter localBean_last_idupd;
         private XRControlStyle xrControlStyle3;
         private GroupHeaderBand GroupHeader1;
-        private XRLine xrLine1;
-        private XRTable xrTable1;
-        private XRTableRow xrTableRow3;
+        private XRLine xrLine6;
+        private XRTable table_rs;
+        private XRTableRow xrTableRow44;
         private XRTableCell xrTableCell12;
         private XRTableRow xrTableRow4;
         private XRTableCell xrTableCell13;
-        private Parameter cDestatBankName;
+        private Parameter bean_an;
         private XRTableRow xrTableRow5;
         private XRTableCell xrTableCell14;
-        private Parameter CDessBankName;
+        private Parameter text_eClaim08;
         private XRTableCell xrTableCell15;
-        private GroupFooterBand GroupFooter1;
+        private GroupFooterBand GroupFooter3;
         private XRLabel xrLabel1;
         private XRLabel xrLabel2;
         private XRLabel xrLabel3;
-        private GroupHeaderBand GroupHeader2;
-        private XRTable xrTable2;
+        private GroupHeaderBand GroupHeader10;
+        private XRTable xrTable11;
         private XRTableRow xrTableRow6;
         private XRTableCell xrTableCell16;
         private XRTableRow xrTableRow7;
         private XRTableCell xrTableCell17;
-        private XRTableRow xrTableRow8;
+        private XRTableRow xrTableRow21;
         private XRTableRow xrTableRow9;
         private XRTableCell xrTableCell18;
         private XRTableRow xrTableRow10;
-        private XRTableCell xrTableCell19;
-        private XRTableRow xrTableRow11;
+        private XRTableCell xrTableCell196;
+        private XRTableRow xrTableRow110;
         private XRTableCell xrTableCell20;
-        private DetailBand Detail;
+        private DetailBand Detail3;
         private XRLine xrLine2;
         private XRTable xrTable3;
-        private XRTableRow xrTableRow12;
+        private XRTableRow xrTableRow96;
         private XRTableCell xrTableCell21;
         private XRTableCell xrTableCell22;
         private XRTableCell xrTableCell23;
         private XRTableCell xrTableCell24;
         private XRTableCell xrTableCell25;
         private XRTableCell xrTableCell26;
-        private XRTableRow xrTableRow13;
+        private XRTableRow xrTableRow118;
         private XRTableCell xrTableCell27;
         private XRTableCell xrTableCell28;
         private XRTableCell xrTableCell29;
         private XRTableCell xrTableCell30;
         private XRTableCell xrTableCell31;
-        private XRLabel xrLabel4;
-        private Parameter CDPAdd;
-        private XRLabel xrLabel112;
-        private XRLine xrLine3;
+        private XRLabel xrLabel29;
+        private Parameter beanMethodNAME2;
+        private XRLabel xrLabel27;
+        private XRLine xrLine5;
         private XRPageInfo xrPageInfo1;
-        private Parameter parameter3;
-        private XRTable xrTable4;
-        private XRControlStyle xrControlStyle4;
-        private Parameter parameter4;
+        private Parameter inputFC_A;
+        private XRTable table_rs2;
+        private XRControlStyle detailHeaderStyle;
+        private Parameter textSend;
         private XRTableCell xrTableCell32;
-        private Parameter cClientAddress;
+        private Parameter param_patientsEvent08;
         private XRPageInfo xrPageInfo2;
-        private GroupHeaderBand GroupHeader3;
-        private XRLabel xrLabel5;
-        private XRLabel xrLabel6;
-        private XRLabel xrLabel7;
-        private XRLabel xrLabel8;
-        private XRLabel xrLabel9;
+        private GroupHeaderBand GroupHeader8;
+        private XRLabel text_NSTEMI;
+        private XRLabel sendFromText;
+        private XRLabel text_STEMI;
+        private XRLabel text_Normal;
+        private XRLabel preAttributeCode;
         private XRControlStyle xrControlStyle5;
-        private Parameter parameter5;
-        private Parameter parameter6;
-        private XRLabel xrLabel10;
-        private XRTableRow xrTableRow14;
+        private Parameter bean_eClaim08;
+        private Parameter paidMoney;
+        private XRLabel xrLabel28;
+        private XRTableRow xrTableRow1_2_1;
         private XRTableCell xrTableCell33;
-        private XRTableCell xrTableCell34;
-        private XRTableCell xrTableCell35;
-        private XRTable xrTable5;
+        private XRTableCell xrTableCell37_2;
+        private XRTableCell xrTableCell38_2;
+        private XRTable table1;
         private XRControlStyle xrControlStyle6;
-        private BottomMarginBand BottomMarginBand1;
-        private Parameter parameter7;
-        private XRControlStyle xrControlStyle7;
-        private XRControlStyle xrControlStyle8;
+        private BottomMarginBand bottomMarginBand1;
+        private Parameter eClaim08__prefix;
+        private XRControlStyle highlightStyle;
+        private XRControlStyle ureaFemale;
         private XRPageInfo xrPageInfo3;
-        private XRLabel xrLabel11;
-        private Parameter parameter8;
-        private XRTableRow xrTableRow15;
-        private XRTableCell xrTableCell36;
-        private XRPictureBox xrPictureBox2;
-        private XRControlStyle xrControlStyle9;
-        private XRTableRow xrTableRow16;
-        private Parameter parameter9;
+        private XRLabel xrLabel17;
+        private Parameter bean_eClaim08_one;
+        private XRTableRow xrTableRow38;
+        private XRTableCell xrTableCell70;
+        private XRPictureBox pictureBox1;
+        private XRControlStyle ureaNeonate;
+        private XRTableRow xrTableRow9_1_1;
+        private Parameter idText__1;
         private GroupHeaderBand GroupHeader4;
-        private Parameter cDistinctRptAddress;
+        private Parameter bean_an__1;
         private GroupHeaderBand GroupHeader5;
-        private XRLabel xrLabel113;
-        private Parameter cDistinctAddress;
-        private XRTable xrTable6;
-        private XRControlStyle xrControlStyle10;
+        private XRLabel xrLabel26;
+        private Parameter inputTable;
+        private XRTable xrTable4_3;
+        private XRControlStyle ureaMale;
         private PageFooterBand PageFooter;
-        private Parameter cClientName;
+        private Parameter benefitPlanCode;
         private TopMarginBand TopMarginBand1;
-        private Parameter parameter10;
-        private XRControlStyle xrControlStyle11;
-        private Parameter DestinationPath;
+        private Parameter benePlanCode;
+        private XRControlStyle ImportantNoteText;
+        private Parameter idText__2;
         private GroupHeaderBand GroupHeader6;
-        private Parameter PDFPath;
-        private Parameter parameter11;
-        private Parameter parameter12;
-        private XRPictureBox xrPictureBox1;
-        private XRLabel xrLabel108;
-        private Parameter parameter13;
-        private Parameter parameter14;
-        private XRTableCell xrTableCell37;
-        private XRTableCell xrTableCell38;
-        private XRTableCell xrTableCell39;
-        private XRPageInfo xrPageInfo4;
-        private Parameter parameter15;
-        private Parameter parameter16;
+        private Parameter idText__3;
+        private Parameter idText__4;
+        private Parameter inputText;
+        private XRPictureBox FC_Logo;
+        private XRLabel fullPatientName;
+        private Parameter groupFooter_eClaim11;
+        private Parameter groupFooter_eClaim12;
+        private XRTableCell xrTableCell39_2;
+        private XRTableCell xrTableCell71;
+        private XRTableCell xrTableCell72;
+        private XRPageInfo PageInfo;
+        private Parameter groupFooter_eClaim10;
+        private Parameter groupFooter_eClaim09;
         private UserSC CurrUserObj
         {
             get { return _user; }
@@ -179,24 +179,24 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
                     // to fit it.
                     if (rptParm.NDPID == 48800)
                     {
-                        xrPictureBox2.LocationFloat = new DevExpress.Utils.PointFloat(595.1456F, 0F);
-                        xrPictureBox2.SizeF = new System.Drawing.SizeF(185.4995F, 61F);
-                        xrPictureBox2.Sizing = DevExpress.XtraPrinting.ImageSizeMode.ZoomImage;
+                        pictureBox1.LocationFloat = new DevExpress.Utils.PointFloat(595.1456F, 0F);
+                        pictureBox1.SizeF = new System.Drawing.SizeF(185.4995F, 61F);
+                        pictureBox1.Sizing = DevExpress.XtraPrinting.ImageSizeMode.ZoomImage;
                     }
 
-                    xrPictureBox2.ImageUrl = BelmeRa.Report.Helper.MainMDI.GetCompanyLogoFullName;
+                    pictureBox1.ImageUrl = BelmeRa.Report.Helper.MainMDI.GetCompanyLogoFullName;
 
                     // The declaration image is shown only when IsDPImageVisible is exactly "1".
                     // Null, blank or any other value clears it.
                     if (String.IsNullOrWhiteSpace(Convert.ToString(Parameters["IsDPImageVisible"].Value)) || Convert.ToString(Parameters["IsDPImageVisible"].Value) != "1")
                     {
-                        xrPictureBox1.ImageUrl = string.Empty;
+                        FC_Logo.ImageUrl = string.Empty;
                     }
                     else
                     {
-                        xrLabel108.Text = "[ DP DECLARATION ]  <DP ID  " + Convert.ToString(Parameters["CMBID"].Value).Trim() + " >";
+                        fullPatientName.Text = "[ DP DECLARATION ]  <DP ID  " + Convert.ToString(Parameters["CMBID"].Value).Trim() + " >";
                         // The image is read from DpComImages under the application base directory.
-                        xrPictureBox1.ImageUrl = string.Format("{0}DpComImages\\InformationFromDP.jpg", AppDomain.CurrentDomain.BaseDirectory);
+                        FC_Logo.ImageUrl = string.Format("{0}DpComImages\\InformationFromDP.jpg", AppDomain.CurrentDomain.BaseDirectory);
                     }
                 }
 
@@ -204,15 +204,15 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
                 {
                     // The stationery layout prints these address and bank fields empty and drops
                     // the logo.
-                    cClientAddress.Value = "";
-                    cClientName.Value = "";
-                    cDistinctAddress.Value = "";
-                    cDistinctRptAddress.Value = "";
-                    CDPAdd.Value = "";
-                    CDessBankName.Value = "";
-                    cDestatAddress.Value = "";
-                    cDestatBankName.Value = "";
-                    xrPictureBox2.ImageUrl = null;
+                    param_patientsEvent08.Value = "";
+                    benefitPlanCode.Value = "";
+                    inputTable.Value = "";
+                    bean_an__1.Value = "";
+                    beanMethodNAME2.Value = "";
+                    text_eClaim08.Value = "";
+                    idText__0.Value = "";
+                    bean_an.Value = "";
+                    pictureBox1.ImageUrl = null;
 
                     // AssignedBottomMargin sets the top margin band height. Zero, negative or null
                     // (Convert gives 0) keeps the designed height.
@@ -225,9 +225,9 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
                 // which surfaces as a fault.
                 if (!(bool)Parameters["ShowAddressBarcode"].Value)
                 {
-                    this.xrLabel112.Visible = false;
+                    this.xrLabel27.Visible = false;
                     this.xrPageInfo1.Visible = false;
-                    this.xrLabel113.Visible = false;
+                    this.xrLabel26.Visible = false;
                     this.xrPageInfo2.Visible = false;
 
                 }
@@ -236,9 +236,9 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
                 {
                     if (!rptParm.ISCLIENTWISEPDF)
                     {
-                        // Single-file export, e.g. PDFPath "C:\Out" and DestinationPath "Batch1"
+                        // Single-file export, e.g. idText__3 "C:\Out" and idText__2 "Batch1"
                         // give "C:\Out\Batch1.pdf".
-                        string strPdfFullFileName = string.Format("{0}\\{1}.pdf", PDFPath.Value, DestinationPath.Value);
+                        string strPdfFullFileName = string.Format("{0}\\{1}.pdf", idText__3.Value, idText__2.Value);
                         this.ExportToPdf(strPdfFullFileName);
                     }
                     else
@@ -248,7 +248,7 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
                         _datasource = this.DataSource as List<RptRTADestatLettersSC>;
 
                         string strPdfFullPath = Convert.ToString(Parameters["PDFPath"].Value);
-                        string strDestinationPath = Convert.ToString(DestinationPath.Value);
+                        string strDestinationPath = Convert.ToString(idText__2.Value);
 
                         // Keeps one row per CCLIENTBOID, the one with the lowest CDPMASTERID.
                         // Example: rows (A,5),(B,2),(A,1) sort to (A,1),(B,2),(A,5) and give A
@@ -275,7 +275,7 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
 
                                     this.ExportToPdf(strPdfFullFileName);
 
-                                    // Every per-client PDF goes to the same archive name, PDFPath
+                                    // Every per-client PDF goes to the same archive name, idText__3
                                     // plus ".zip". For example, "C:\Out" gives "C:\Out.zip",
                                     // beside the folder rather than inside it.
                                     ReportFileHelper.WriteFileForDigital(strPdfFullFileName, strDestinationPath, strPdfFullPath + ".zip", null);

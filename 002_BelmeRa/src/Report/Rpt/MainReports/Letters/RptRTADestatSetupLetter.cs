@@ -32,138 +32,138 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
         XtraReport report;
 
         private System.ComponentModel.IContainer components;
-        private XRTableCell xrTableCell1;
-        private XRTableCell xrTableCell2;
-        private Parameter clientBOId;
-        private XRControlStyle xrControlStyle1;
-        private XRTableCell xrTableCell3;
-        private XRLabel xrLabel1;
-        private XRTableCell xrTableCell4;
-        private XRTableCell xrTableCell5;
-        private GroupHeaderBand GroupHeader1;
-        private XRLine xrLine1;
-        private XRTable xrTable1;
-        private XRTableRow xrTableRow1;
-        private XRTableCell xrTableCell6;
-        private XRTableRow xrTableRow2;
-        private XRTableCell xrTableCell7;
-        private Parameter clientAddress;
-        private XRTableRow xrTableRow3;
-        private XRTableCell xrTableCell8;
-        private XRTable xrTable2;
-        private XRTableRow xrTableRow4;
-        private XRTableCell xrTableCell9;
-        private XRTableRow xrTableRow5;
-        private XRTableCell xrTableCell10;
-        private XRTableRow xrTableRow6;
-        private XRTableCell xrTableCell11;
-        private XRTableRow xrTableRow7;
-        private XRTableCell xrTableCell12;
-        private XRTableRow xrTableRow8;
-        private XRTableCell xrTableCell13;
-        private XRTableRow xrTableRow9;
-        private XRTableCell xrTableCell14;
-        private XRTableCell xrTableCell15;
-        private XRTableRow xrTableRow10;
-        private XRTableCell xrTableCell16;
-        private XRTableCell xrTableCell17;
-        private Parameter filePath;
-        private XRTableCell xrTableCell18;
-        private GroupHeaderBand GroupHeader2;
-        private XRTable xrTable3;
-        private XRTableRow xrTableRow11;
-        private XRTableCell xrTableCell19;
-        private XRTableCell xrTableCell20;
-        private XRTableCell xrTableCell21;
-        private XRTableCell xrTableCell22;
-        private XRControlStyle xrControlStyle2;
-        private Parameter reportParameter1;
-        private DetailBand Detail;
-        private XRLine xrLine2;
-        private XRTable xrTable4;
-        private XRTableRow xrTableRow12;
-        private XRTableCell xrTableCell23;
-        private XRTableCell xrTableCell24;
-        private XRTableCell xrTableCell25;
-        private XRTableCell xrTableCell26;
-        private XRTableCell xrTableCell27;
-        private XRTableCell xrTableCell28;
-        private Parameter clientName;
-        private XRLabel xrLabel2;
-        private Parameter clientId;
-        private XRTable xrTable5;
-        private XRTableRow xrTableRow13;
-        private XRTableRow xrTableRow14;
-        private XRTableCell xrTableCell29;
-        private XRTableRow xrTableRow15;
-        private XRTableCell xrTableCell30;
-        private XRTableCell xrTableCell31;
-        private XRLabel xrLabel3;
-        private XRControlStyle xrControlStyle3;
-        private XRLabel xrLabel16;
-        private Parameter reportParameter2;
-        private XRPageInfo xrPageInfo2;
-        private XRPageInfo xrPageInfo1;
-        private XRLabel xrLabel4;
-        private GroupHeaderBand GroupHeader3;
-        private XRLabel xrLabel5;
-        private XRLabel xrLabel6;
-        private XRLabel xrLabel7;
-        private XRLabel xrLabel9;
-        private XRLabel xrLabel11;
-        private XRLabel xrLabel12;
-        private XRLabel xrLabel13;
-        private XRLabel xrLabel14;
-        private XRControlStyle xrControlStyle4;
-        private Parameter reportParameter3;
-        private XRTable xrTable6;
-        private XRTableRow xrTableRow16;
-        private XRLabel xrLabel15;
-        private GroupHeaderBand GroupHeader4;
-        private XRControlStyle xrControlStyle5;
-        private BottomMarginBand bottomMarginBand1;
-        private Parameter reportParameter4;
-        private XRControlStyle xrControlStyle6;
-        private Parameter reportParameter5;
-        private XRControlStyle xrControlStyle7;
-        private XRLabel xrLabel17;
-        private Parameter reportParameter6;
-        private XRControlStyle xrControlStyle8;
-        private Parameter confirmationLetterNo;
-        private PageFooterBand PageFooter;
-        private XRLabel xrLabel10;
-        private XRPageInfo xrPageInfo3;
-        private GroupHeaderBand GroupHeader5;
-        private XRControlStyle xrControlStyle9;
-        private Parameter reportParameter7;
-        private XRControlStyle xrControlStyle10;
-        private Parameter reportParameter8;
-        private Parameter letterDate;
-        private XRLabel xrLabel18;
-        private Parameter requestLetterNo;
-        private GroupFooterBand GroupFooter1;
-        private Parameter reportParameter9;
-        private XRLine xrLine3;
-        private GroupHeaderBand GroupHeader6;
-        private Parameter requestLetterDate;
-        private XRPictureBox xrPictureBox1;
-        private Parameter reportParameter10;
-        private TopMarginBand topMarginBand1;
-        private Parameter filePathpdf;
-        private Parameter reportParameter11;
-        private Parameter reportParameter12;
-        private Parameter reportParameter13;
-        private Parameter reportParameter14;
-        private XRLabel xrLabel8;
-        private XRPictureBox xrPictureBox3;
-        private XRTableCell xrTableCell32;
-        private XRTableCell xrTableCell33;
-        private XRTableCell xrTableCell34;
-        private XRPageInfo xrPageInfo4;
-        private Parameter reportParameter15;
-        private Parameter reportParameter16;
-        private XRTableCell xrTableCell35;
-        private XRTableCell xrTableCell36;
+        private XRTableCell infoCaptionCell1;
+        private XRTableCell headerCell5;
+        private Parameter parameter10;
+        private XRControlStyle yellowStyle;
+        private XRTableCell headerCell7;
+        private XRLabel pageLabel;
+        private XRTableCell detailCell9;
+        private XRTableCell infoValueCell2;
+        private GroupHeaderBand contactGroupHeader;
+        private XRLine contactLine;
+        private XRTable contactTable;
+        private XRTableRow contactRow1;
+        private XRTableCell contactCell1;
+        private XRTableRow contactRow2;
+        private XRTableCell contactCell2;
+        private Parameter parameter16;
+        private XRTableRow contactRow3;
+        private XRTableCell contactCell3;
+        private XRTable recipientTable;
+        private XRTableRow recipientRow1;
+        private XRTableCell recipientCell1;
+        private XRTableRow recipientRow2;
+        private XRTableCell recipientCell2;
+        private XRTableRow recipientRow3;
+        private XRTableCell recipientCell3;
+        private XRTableRow recipientRow4;
+        private XRTableCell recipientCell4;
+        private XRTableRow recipientRow5;
+        private XRTableCell recipientCell5;
+        private XRTableRow recipientRow6;
+        private XRTableCell recipientCell6;
+        private XRTableCell headerCell4;
+        private XRTableRow titleRow2;
+        private XRTableCell titleCell4;
+        private XRTableCell detailCell3;
+        private Parameter parameter1;
+        private XRTableCell infoValueCell1;
+        private GroupHeaderBand columnsGroupHeader;
+        private XRTable headerTable;
+        private XRTableRow headerRow;
+        private XRTableCell headerCell1;
+        private XRTableCell headerCell2;
+        private XRTableCell headerCell3;
+        private XRTableCell headerCell6;
+        private XRControlStyle orangeStyle;
+        private Parameter parameter17;
+        private DetailBand detail;
+        private XRLine detailLine;
+        private XRTable detailTable;
+        private XRTableRow detailRow;
+        private XRTableCell detailCell1;
+        private XRTableCell detailCell2;
+        private XRTableCell detailCell4;
+        private XRTableCell detailCell5;
+        private XRTableCell detailCell6;
+        private XRTableCell detailCell7;
+        private Parameter parameter15;
+        private XRLabel titleLabel;
+        private Parameter parameter8;
+        private XRTable infoTable;
+        private XRTableRow infoRow1;
+        private XRTableRow infoRow2;
+        private XRTableCell infoCaptionCell2;
+        private XRTableRow infoRow3;
+        private XRTableCell infoCaptionCell3;
+        private XRTableCell infoValueCell3;
+        private XRLabel bodyTextLabel;
+        private XRControlStyle evenStyle;
+        private XRLabel printedLabel;
+        private Parameter parameter12;
+        private XRPageInfo pageNumberInfo;
+        private XRPageInfo printedDateInfo;
+        private XRLabel letterLabel1;
+        private GroupHeaderBand letterGroupHeader;
+        private XRLabel letterLabel2;
+        private XRLabel letterLabel3;
+        private XRLabel letterLabel4;
+        private XRLabel letterLabel5;
+        private XRLabel letterLabel6;
+        private XRLabel letterLabel7;
+        private XRLabel letterLabel8;
+        private XRLabel headingLabel;
+        private XRControlStyle fieldValueStyle;
+        private Parameter parameter18;
+        private XRTable titleTable;
+        private XRTableRow titleRow1;
+        private XRLabel footerLabel3;
+        private GroupHeaderBand recipientGroupHeader;
+        private XRControlStyle oddStyle;
+        private BottomMarginBand bottomMargin;
+        private Parameter parameter19;
+        private XRControlStyle plainStyle;
+        private Parameter parameter9;
+        private XRControlStyle bodyTextStyle;
+        private XRLabel footerLabel2;
+        private Parameter parameter3;
+        private XRControlStyle tableHeaderStyle;
+        private Parameter parameter4;
+        private PageFooterBand pageFooter;
+        private XRLabel timeLabel;
+        private XRPageInfo printedTimeInfo;
+        private GroupHeaderBand outerGroupHeader;
+        private XRControlStyle peachStyle;
+        private Parameter parameter13;
+        private XRControlStyle fieldCaptionStyle;
+        private Parameter parameter2;
+        private Parameter parameter5;
+        private XRLabel footerLabel1;
+        private Parameter parameter6;
+        private GroupFooterBand letterGroupFooter;
+        private Parameter parameter14;
+        private XRLine topMarginLine;
+        private GroupHeaderBand titleGroupHeader;
+        private Parameter parameter7;
+        private XRPictureBox logoPictureBox;
+        private Parameter parameter11;
+        private TopMarginBand topMargin;
+        private Parameter parameter20;
+        private Parameter parameter21;
+        private Parameter parameter22;
+        private Parameter parameter23;
+        private Parameter parameter24;
+        private XRLabel signatureLabel;
+        private XRPictureBox signaturePictureBox;
+        private XRTableCell headerCell8;
+        private XRTableCell detailCell8;
+        private XRTableCell titleCell1;
+        private XRPageInfo titleDateInfo;
+        private Parameter parameter25;
+        private Parameter parameter26;
+        private XRTableCell titleCell2;
+        private XRTableCell titleCell3;
 
         /// <summary>
         /// Only the View output builds pages through the base call. PDF, Mail and Printer produce
@@ -188,25 +188,25 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
                     // Every other value keeps the designed layout.
                     if (_param.NDPID == 48800)
                     {
-                        xrPictureBox1.LocationFloat = new DevExpress.Utils.PointFloat(595.145579F, 0F);
-                        xrPictureBox1.SizeF = new System.Drawing.SizeF(185.499527F, 61F);
-                        xrPictureBox1.Sizing = DevExpress.XtraPrinting.ImageSizeMode.ZoomImage;
+                        logoPictureBox.LocationFloat = new DevExpress.Utils.PointFloat(595.145579F, 0F);
+                        logoPictureBox.SizeF = new System.Drawing.SizeF(185.499527F, 61F);
+                        logoPictureBox.Sizing = DevExpress.XtraPrinting.ImageSizeMode.ZoomImage;
                     }
 
-                    xrPictureBox1.ImageUrl = appControls.MainMDI.GetCompanyLogoFullName;
+                    logoPictureBox.ImageUrl = appControls.MainMDI.GetCompanyLogoFullName;
 
                     // The footer tag and its image appear only when showTag is exactly "01". Blank
                     // or any other value clears the image.
                     if (string.IsNullOrWhiteSpace(Convert.ToString(Parameters["showTag"].Value)) || (Convert.ToString(Parameters["showTag"].Value) != "01"))
                     {
-                        xrPictureBox3.ImageUrl = string.Empty;
+                        signaturePictureBox.ImageUrl = string.Empty;
                     }
                     else
                     {
                         // bottomTag is trimmed before being placed between the fixed sentence and
                         // a trailing space.
-                        xrLabel8.Text = " This is a System Generated Letter. " + Convert.ToString(Parameters["bottomTag"].Value).Trim() + " ";
-                        xrPictureBox3.ImageUrl = string.Format(@"{0}\images\CDSLReporttITBLogo.bmp", AppDomain.CurrentDomain.BaseDirectory);
+                        signatureLabel.Text = " This is a System Generated Letter. " + Convert.ToString(Parameters["bottomTag"].Value).Trim() + " ";
+                        signaturePictureBox.ImageUrl = string.Format(@"{0}\images\CDSLReporttITBLogo.bmp", AppDomain.CurrentDomain.BaseDirectory);
                     }
 
                 }
@@ -214,23 +214,23 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
                 {
                     // Outside preview, the client and letter parameters are blanked and the logo
                     // is removed.
-                    confirmationLetterNo.Value = string.Empty;
-                    letterDate.Value = string.Empty;
-                    requestLetterNo.Value = string.Empty;
-                    requestLetterDate.Value = string.Empty;
-                    clientId.Value = string.Empty;
-                    clientBOId.Value = string.Empty;
-                    clientName.Value = string.Empty;
-                    clientAddress.Value = string.Empty;
+                    parameter4.Value = string.Empty;
+                    parameter5.Value = string.Empty;
+                    parameter6.Value = string.Empty;
+                    parameter7.Value = string.Empty;
+                    parameter8.Value = string.Empty;
+                    parameter10.Value = string.Empty;
+                    parameter15.Value = string.Empty;
+                    parameter16.Value = string.Empty;
 
 
-                    xrPictureBox1.ImageUrl = null;
+                    logoPictureBox.ImageUrl = null;
 
                     // The top margin takes logoTopPadding only when it is positive; zero or less
                     // keeps the designed height.
                     if (Convert.ToInt32(Parameters["logoTopPadding"].Value) > 0)
                     {
-                        topMarginBand1.HeightF = Convert.ToInt32(Parameters["logoTopPadding"].Value);
+                        topMargin.HeightF = Convert.ToInt32(Parameters["logoTopPadding"].Value);
                     }
                 }
 
@@ -238,10 +238,10 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
                 // direct cast means a non-bool value throws an exception here.
                 if (!((bool)Parameters["isNonPDF"].Value))
                 {
-                    xrLabel16.Visible = false;
-                    xrPageInfo1.Visible = false;
-                    xrLabel10.Visible = false;
-                    xrPageInfo3.Visible = false;
+                    printedLabel.Visible = false;
+                    printedDateInfo.Visible = false;
+                    timeLabel.Visible = false;
+                    printedTimeInfo.Visible = false;
                 }
 
                 if (_param.REPORTOUTPUTTYPE == ReportOutputType.PDF)
@@ -249,9 +249,9 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
                     if (!_param.ISCLIENTWISEPDF)
                     {
 
-                        // The folder in filePathpdf and the file name in filePath are joined with
+                        // The folder in parameter20 and the file name in parameter1 are joined with
                         // a backslash. For example, "D:\out" and "a.pdf" give "D:\out\a.pdf".
-                        this.ExportToPdf(string.Format(@"{0}\{1}", filePathpdf.Value, filePath.Value));
+                        this.ExportToPdf(string.Format(@"{0}\{1}", parameter20.Value, parameter1.Value));
                     }
                     else
                     {
@@ -264,9 +264,9 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
                         // files, A then B, and B's file holds two rows.
                         dsList = this.DataSource as List<RptRTADestatLettersSC>;
                         var cID = Convert.ToString(Parameters["clientID"].Value);
-                        // In client-wise mode, filePath is passed on as a destination for the
+                        // In client-wise mode, parameter1 is passed on as a destination for the
                         // digital files rather than used as a PDF file name.
-                        string ftpPath = Convert.ToString(filePath.Value);
+                        string ftpPath = Convert.ToString(parameter1.Value);
 
                         var clientID = dsList
                               .OrderBy(r => r.CCLIENTID)

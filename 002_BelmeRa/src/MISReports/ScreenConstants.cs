@@ -1,0 +1,163 @@
+// The program's constants and string table are not in the source. These classes only stand for the
+// ones that the screens of this namespace name: each string member returns its own name as its key,
+// never the text behind it; any other member takes its type's default.
+namespace BelmeRa.MISReports
+{
+    /// <summary>Constants of ReportOnlineOffline; their values are not in the source.</summary>
+    public static class Const
+    {
+        public const string Address1 = nameof(Address1);
+        public const string Address2 = nameof(Address2);
+        public const string Address3 = nameof(Address3);
+        public const string CIN = nameof(CIN);
+        public const string CityStatePincode = nameof(CityStatePincode);
+        public const string Comma = nameof(Comma);
+        public const string Company = nameof(Company);
+        public const string Companywithwot = nameof(Companywithwot);
+        public const string Contact = nameof(Contact);
+        public const string Criteria = nameof(Criteria);
+        public const string DownloadLocation = nameof(DownloadLocation);
+        public const string Empty = nameof(Empty);
+        public const string FileName = nameof(FileName);
+        public const string Flag_A = nameof(Flag_A);
+        public const string Flag_D = nameof(Flag_D);
+        public const string Flag_I = nameof(Flag_I);
+        public const string Flag_M = nameof(Flag_M);
+        public const string Flag_R = nameof(Flag_R);
+        public const string FromDate = nameof(FromDate);
+        public const string NDPId = nameof(NDPId);
+        public const string NReportTop = nameof(NReportTop);
+        public const string Pannumber = nameof(Pannumber);
+        public const string PreprintedString = nameof(PreprintedString);
+        public const string ReportHeader = nameof(ReportHeader);
+        public const string ReportOutputType = nameof(ReportOutputType);
+        public const string RunDateRunTime = nameof(RunDateRunTime);
+        public const string Slash = nameof(Slash);
+        public const string ToDate = nameof(ToDate);
+    }
+
+    /// <summary>Texts of MakerCheckerReport; their values are not in the source.</summary>
+    public static class MessageResource
+    {
+        public const string ExcelHeaderMakerCheckerReportAllExchangeSummary = nameof(ExcelHeaderMakerCheckerReportAllExchangeSummary);
+        public const string ExcelHeaderMakerCheckerReportExchangeWiseHolding = nameof(ExcelHeaderMakerCheckerReportExchangeWiseHolding);
+        public const string ExcelHeaderMakerCheckerReportExchangeWiseRematerialisation = nameof(ExcelHeaderMakerCheckerReportExchangeWiseRematerialisation);
+        public const string ExcelHeaderMakerCheckerReportExchangeWiseSales = nameof(ExcelHeaderMakerCheckerReportExchangeWiseSales);
+        public const string ExcelHeaderMakerCheckerReportExchangeWiseTransfers = nameof(ExcelHeaderMakerCheckerReportExchangeWiseTransfers);
+        public const string ExcelHeaderStartFromTo = nameof(ExcelHeaderStartFromTo);
+        public const string MakerCheckerHoldingReport = nameof(MakerCheckerHoldingReport);
+        public const string MakerCheckerRematerialisationReport = nameof(MakerCheckerRematerialisationReport);
+        public const string MakerCheckerSalesReport = nameof(MakerCheckerSalesReport);
+        public const string MakerCheckerSummaryReport = nameof(MakerCheckerSummaryReport);
+        public const string MakerCheckerTransferReport = nameof(MakerCheckerTransferReport);
+        public const string ToDateMustBeGreaterThanFromDate = nameof(ToDateMustBeGreaterThanFromDate);
+        public const string TooltipCorporateActionReport = nameof(TooltipCorporateActionReport);
+    }
+
+    /// <summary>Constants of ReportAmcRefund; their values are not in the source.</summary>
+    public static class AppConstants
+    {
+        public const string ALLCLIENT = nameof(ALLCLIENT);
+        public const string ReportAmcRefund = nameof(ReportAmcRefund);
+    }
+
+    /// <summary>Texts of BuyerDetailsLog; a text is its key.</summary>
+    public static class AppMsgs
+    {
+        public const string Control_BuyerDetailsLogTitle = nameof(Control_BuyerDetailsLogTitle);
+        public const string Control_BuyerDetailsLogTitleDpu9 = nameof(Control_BuyerDetailsLogTitleDpu9);
+        public const string Control_DPU9LogTitle = nameof(Control_DPU9LogTitle);
+        public const string Tab_BuyerDetailsLogTitle = nameof(Tab_BuyerDetailsLogTitle);
+        public const string Tab_BuyerDetailsLogTitle9 = nameof(Tab_BuyerDetailsLogTitle9);
+        public const string Tab_DPU9LogTitle = nameof(Tab_DPU9LogTitle);
+
+        public static string GetString(string key)
+        {
+            return key;
+        }
+    }
+
+    /// <summary>Status values of DematAgeingReport; their values are not in the source.</summary>
+    public static class cDRfTypeStatus
+    {
+        public const string cAllDrf = nameof(cAllDrf);
+        public const string cPendingDrfForDemat = nameof(cPendingDrfForDemat);
+        public const string cProcessedDrfdemat = nameof(cProcessedDrfdemat);
+        public const string ctInvalidDrfForDemat = nameof(ctInvalidDrfForDemat);
+    }
+
+    /// <summary>Texts of AMUReport, BillAnalysisReport; their values are not in the source.</summary>
+    public static class Res
+    {
+        public const string s114994 = nameof(s114994);
+        public const string s115462 = nameof(s115462);
+        public const string s22440 = nameof(s22440);
+        public const string s29471 = nameof(s29471);
+        public const string s400741 = nameof(s400741);
+        public const string s400849 = nameof(s400849);
+        public const string s400930 = nameof(s400930);
+        public const string s7434 = nameof(s7434);
+    }
+
+    /// <summary>Entry types that MakerCheckerOtherThanInstReport lists.</summary>
+    public enum DefaultBoardEntryType
+    {
+        ConfiscateMarginPledge,
+        ConfiscatePledge,
+        DematOrder,
+        DestatementOrder,
+        MarginPledge,
+        MarginRePledge,
+        MarginUnpledge,
+        Pledge,
+        RematOrder,
+        RestatementOrder,
+        UnPledge,
+    }
+
+    /// <summary>Titles of MakerCheckerOtherThanInstReport; a title is the entry type's name as its key.</summary>
+    public static class CommonFunctions
+    {
+        public static string GetBoardEntryTitle(DefaultBoardEntryType vEntryType)
+        {
+            return vEntryType.ToString();
+        }
+    }
+}
+
+namespace BelmeRa.MISReports.DOSFile
+{
+    /// <summary>Texts of DirectCDSLInstructionsReportDOS; their values are not in the source.</summary>
+    public static class stringRepository
+    {
+        public const string CDSL0001T = nameof(CDSL0001T);
+        public const string CDSL0004T = nameof(CDSL0004T);
+        public const string CDSL0033T = nameof(CDSL0033T);
+        public const string CDSL0034T = nameof(CDSL0034T);
+        public const string CDSLNDESCSPLITTER = nameof(CDSLNDESCSPLITTER);
+        public const string CDSLNTOT = nameof(CDSLNTOT);
+    }
+}
+
+namespace BelmeRa
+{
+    /// <summary>Constants of MIS_RptDormantAccount, ScreenTransactionBreakup; their values are not in the source.</summary>
+    public static class Consts
+    {
+        public static class CommonYesNo
+        {
+            public const string Yes = nameof(Yes);
+        }
+
+        public static class Messages
+        {
+            public const string MSG_INFO_CONTROL_SHORTUCUT = nameof(MSG_INFO_CONTROL_SHORTUCUT);
+            public const string PrintMessage = nameof(PrintMessage);
+        }
+
+        public static class Reports
+        {
+            public const string DormentClient_Report = nameof(DormentClient_Report);
+        }
+    }
+}

@@ -1,0 +1,15 @@
+using System.Windows.Controls;
+
+namespace BelmeRa.Masters.Client
+{
+    /// <summary>
+    /// The sixth/seventh holder tab of ClientInformation (ClientInformation.xaml places it; its code shows or fills the named parts).
+    /// </summary>
+    public partial class SSHolder : UserControl
+    {
+        public SSHolder()
+        {
+            InitializeComponent();
+        }
+    }
+}

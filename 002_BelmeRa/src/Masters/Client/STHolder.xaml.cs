@@ -1,0 +1,15 @@
+using System.Windows.Controls;
+
+namespace BelmeRa.Masters.Client
+{
+    /// <summary>
+    /// The second/third holder tab of ClientInformation (ClientInformation.xaml places it; its code shows or fills the named parts).
+    /// </summary>
+    public partial class STHolder : UserControl
+    {
+        public STHolder()
+        {
+            InitializeComponent();
+        }
+    }
+}
